@@ -10,7 +10,7 @@ namespace FrostySdk
 		/// </summary>
 		[HashAttribute(486233114)]
 		[GuidAttribute("6a0c971c-31c2-5d2a-c1c8-37d7cb67838c")]
-		[EbxClassMeta((ushort)18466, (byte)4, (ushort)40, "TormetroBroadcastingShared")]
+		[EbxClassMeta(18466, 4, 40, "TormetroBroadcastingShared")]
 		public class StandingTeam
 		{
 			protected int _TeamId;
@@ -33,7 +33,7 @@ namespace FrostySdk
 
 			protected int _Losses;
 
-			[EbxFieldMeta((ushort)24819, 0u, null, false, (ushort)0)]
+			[EbxFieldMeta(24819, 0u, null, false, 0)]
 			[HashAttribute(1009982918)]
 			[FieldIndex(0)]
 			public int TeamId
@@ -48,7 +48,7 @@ namespace FrostySdk
 				}
 			}
 
-			[EbxFieldMeta((ushort)24819, 4u, null, false, (ushort)0)]
+			[EbxFieldMeta(24819, 4u, null, false, 0)]
 			[HashAttribute(-1933287783)]
 			[FieldIndex(4)]
 			public int Draws
@@ -64,7 +64,7 @@ namespace FrostySdk
 			}
 
 			[FieldIndex(8)]
-			[EbxFieldMeta((ushort)24819, 8u, null, false, (ushort)0)]
+			[EbxFieldMeta(24819, 8u, null, false, 0)]
 			[HashAttribute(583492549)]
 			public int GoalsFor
 			{
@@ -79,7 +79,7 @@ namespace FrostySdk
 			}
 
 			[FieldIndex(7)]
-			[EbxFieldMeta((ushort)24819, 12u, null, false, (ushort)0)]
+			[EbxFieldMeta(24819, 12u, null, false, 0)]
 			[HashAttribute(419652755)]
 			public int Points
 			{
@@ -94,7 +94,7 @@ namespace FrostySdk
 			}
 
 			[FieldIndex(2)]
-			[EbxFieldMeta((ushort)24819, 16u, null, false, (ushort)0)]
+			[EbxFieldMeta(24819, 16u, null, false, 0)]
 			[HashAttribute(1932743254)]
 			public int GamesPlayed
 			{
@@ -108,7 +108,7 @@ namespace FrostySdk
 				}
 			}
 
-			[EbxFieldMeta((ushort)24819, 20u, null, false, (ushort)0)]
+			[EbxFieldMeta(24819, 20u, null, false, 0)]
 			[FieldIndex(9)]
 			[HashAttribute(1682816859)]
 			public int GoalsAgainst
@@ -124,7 +124,7 @@ namespace FrostySdk
 			}
 
 			[HashAttribute(2093860104)]
-			[EbxFieldMeta((ushort)24819, 24u, null, false, (ushort)0)]
+			[EbxFieldMeta(24819, 24u, null, false, 0)]
 			[FieldIndex(6)]
 			public int GoalDiff
 			{
@@ -138,7 +138,7 @@ namespace FrostySdk
 				}
 			}
 
-			[EbxFieldMeta((ushort)24819, 28u, null, false, (ushort)0)]
+			[EbxFieldMeta(24819, 28u, null, false, 0)]
 			[HashAttribute(-612271407)]
 			[FieldIndex(1)]
 			public int Position
@@ -155,7 +155,7 @@ namespace FrostySdk
 
 			[HashAttribute(269193176)]
 			[FieldIndex(3)]
-			[EbxFieldMeta((ushort)24819, 32u, null, false, (ushort)0)]
+			[EbxFieldMeta(24819, 32u, null, false, 0)]
 			public int Wins
 			{
 				get
@@ -168,7 +168,7 @@ namespace FrostySdk
 				}
 			}
 
-			[EbxFieldMeta((ushort)24819, 36u, null, false, (ushort)0)]
+			[EbxFieldMeta(24819, 36u, null, false, 0)]
 			[FieldIndex(5)]
 			[HashAttribute(-1140761026)]
 			public int Losses

@@ -10,12 +10,12 @@ namespace FrostySdk
 		/// </summary>
 		[GuidAttribute("1ce16ff1-d676-d8e9-6b32-66302b3b994c")]
 		[HashAttribute(1963826153)]
-		[EbxClassMeta((ushort)49, (byte)8, (ushort)16, "TORMETROGameModesShared")]
+		[EbxClassMeta(49, 8, 16, "TORMETROGameModesShared")]
 		public class StartFlowEvent : MessageCenter_MessageBase
 		{
 			protected CString _StartOnId = default(CString);
 
-			[EbxFieldMeta((ushort)8307, 32u, null, false, (ushort)0)]
+			[EbxFieldMeta(8307, 32u, null, false, 0)]
 			[FieldIndex(1)]
 			[HashAttribute(-544197328)]
 			public CString StartOnId

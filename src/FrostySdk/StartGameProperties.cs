@@ -10,7 +10,7 @@ namespace FrostySdk
 		/// 24709, sit at offsets 0 and 8, ahead of the scalars at 16 and up.
 		/// </summary>
 		[HashAttribute(589053762)]
-		[EbxClassMeta((ushort)34, (byte)8, (ushort)32, "TORMETROGameplayGuiShared")]
+		[EbxClassMeta(34, 8, 32, "TORMETROGameplayGuiShared")]
 		[GuidAttribute("5a93423e-7124-ed5e-dc48-593d925a3efd")]
 		public class StartGameProperties
 		{
@@ -30,7 +30,7 @@ namespace FrostySdk
 
 			protected CString _Name = default(CString);
 
-			[EbxFieldMeta((ushort)24709, 16u, null, false, (ushort)0)]
+			[EbxFieldMeta(24709, 16u, null, false, 0)]
 			[FieldIndex(0)]
 			[HashAttribute(1180613748)]
 			public GameIndex GameIndex
@@ -45,7 +45,7 @@ namespace FrostySdk
 				}
 			}
 
-			[EbxFieldMeta((ushort)8307, 32u, null, false, (ushort)0)]
+			[EbxFieldMeta(8307, 32u, null, false, 0)]
 			[FieldIndex(1)]
 			[HashAttribute(1311829619)]
 			public CString Name
@@ -62,7 +62,7 @@ namespace FrostySdk
 
 			[HashAttribute(-712189124)]
 			[FieldIndex(2)]
-			[EbxFieldMeta((ushort)24709, 40u, null, false, (ushort)0)]
+			[EbxFieldMeta(24709, 40u, null, false, 0)]
 			public TORMETROGameplayGameType GameType
 			{
 				get
@@ -77,7 +77,7 @@ namespace FrostySdk
 
 			[FieldIndex(3)]
 			[HashAttribute(1188941570)]
-			[EbxFieldMeta((ushort)24739, 44u, null, false, (ushort)0)]
+			[EbxFieldMeta(24739, 44u, null, false, 0)]
 			public bool IsSmallSided
 			{
 				get
@@ -91,7 +91,7 @@ namespace FrostySdk
 			}
 
 			[FieldIndex(4)]
-			[EbxFieldMeta((ushort)24739, 45u, null, false, (ushort)0)]
+			[EbxFieldMeta(24739, 45u, null, false, 0)]
 			[HashAttribute(1073167284)]
 			public bool AllowWalls
 			{
@@ -110,7 +110,7 @@ namespace FrostySdk
 			/// enums. FieldIndex 6 places it after JuegoName (5), even though its offset comes
 			/// first.
 			/// </summary>
-			[EbxFieldMeta((ushort)68, 0u, typeof(PitchSize), true, (ushort)24709)]
+			[EbxFieldMeta(68, 0u, typeof(PitchSize), true, 24709)]
 			[HashAttribute(1663639402)]
 			[FieldIndex(6)]
 			public List<PitchSize> PitchSizes
@@ -127,7 +127,7 @@ namespace FrostySdk
 
 			[FieldIndex(7)]
 			[HashAttribute(1396768262)]
-			[EbxFieldMeta((ushort)68, 8u, typeof(NetSize), true, (ushort)24709)]
+			[EbxFieldMeta(68, 8u, typeof(NetSize), true, 24709)]
 			public List<NetSize> NetSizes
 			{
 				get
@@ -141,7 +141,7 @@ namespace FrostySdk
 			}
 
 			[HashAttribute(1546936314)]
-			[EbxFieldMeta((ushort)8307, 24u, null, false, (ushort)0)]
+			[EbxFieldMeta(8307, 24u, null, false, 0)]
 			[FieldIndex(5)]
 			public CString JuegoName
 			{

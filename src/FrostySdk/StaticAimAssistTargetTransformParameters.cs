@@ -9,7 +9,7 @@ namespace FrostySdk
 		/// </summary>
 		[GuidAttribute("cc532749-00d8-8117-cc96-988e8e18cd8e")]
 		[HashAttribute(503402939)]
-		[EbxClassMeta((ushort)49, (byte)16, (ushort)32, "CamerasShared")]
+		[EbxClassMeta(49, 16, 32, "CamerasShared")]
 		public class StaticAimAssistTargetTransformParameters : AimAssistTargetTransformParameters
 		{
 		}

@@ -11,7 +11,7 @@ namespace FrostySdk
 		/// </summary>
 		[HashAttribute(2043896399)]
 		[GuidAttribute("7a75e1f0-2864-fa74-05ed-cdfd5b3ef3b5")]
-		[EbxClassMeta((ushort)49, (byte)16, (ushort)192, "TORMETROGameModesShared")]
+		[EbxClassMeta(49, 16, 192, "TORMETROGameModesShared")]
 		public class StadiumLoadStadiumInfo : DataContainer
 		{
 			protected int _SecondaryBannerPlayerSide;
@@ -98,7 +98,7 @@ namespace FrostySdk
 			/// FieldIndex gives a separate order, so declaration order, offset and index all differ
 			/// and none may be derived from another.
 			/// </summary>
-			[EbxFieldMeta((ushort)24819, 24u, null, false, (ushort)0)]
+			[EbxFieldMeta(24819, 24u, null, false, 0)]
 			[HashAttribute(1791394373)]
 			[FieldIndex(34)]
 			public int SecondaryBannerPlayerSide
@@ -119,7 +119,7 @@ namespace FrostySdk
 			/// </summary>
 			[FieldIndex(-2)]
 			[IsTransient]
-			[EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
+			[EbxFieldMeta(8310, 8u, null, false, 0)]
 			[Category("Annotations")]
 			[DisplayName("Id")]
 			public CString __Id
@@ -134,7 +134,7 @@ namespace FrostySdk
 				}
 			}
 
-			[EbxFieldMeta((ushort)24819, 28u, null, false, (ushort)0)]
+			[EbxFieldMeta(24819, 28u, null, false, 0)]
 			[HashAttribute(-789691278)]
 			[FieldIndex(19)]
 			public int PlaySurfaceType
@@ -153,7 +153,7 @@ namespace FrostySdk
 			/// Each Vec3 takes a 16-byte slot: 32, 48 and 64, with the next field at 80. Moving any
 			/// one of them shifts every offset after it.
 			/// </summary>
-			[EbxFieldMeta((ushort)26658, 32u, null, false, (ushort)0)]
+			[EbxFieldMeta(26658, 32u, null, false, 0)]
 			[FieldIndex(21)]
 			[HashAttribute(-789649209)]
 			public Vec3 StanchionSecondaryColor
@@ -170,7 +170,7 @@ namespace FrostySdk
 
 			[HashAttribute(608625366)]
 			[FieldIndex(24)]
-			[EbxFieldMeta((ushort)26658, 48u, null, false, (ushort)0)]
+			[EbxFieldMeta(26658, 48u, null, false, 0)]
 			public Vec3 CornerFlagColor
 			{
 				get
@@ -185,7 +185,7 @@ namespace FrostySdk
 
 			[HashAttribute(-558302704)]
 			[FieldIndex(20)]
-			[EbxFieldMeta((ushort)26658, 64u, null, false, (ushort)0)]
+			[EbxFieldMeta(26658, 64u, null, false, 0)]
 			public Vec3 StanchionPrimaryColor
 			{
 				get
@@ -202,7 +202,7 @@ namespace FrostySdk
 			/// Enum-typed fields share type code 24709 and take four bytes each, here at 80 and 84.
 			/// </summary>
 			[HashAttribute(2087335717)]
-			[EbxFieldMeta((ushort)24709, 80u, null, false, (ushort)0)]
+			[EbxFieldMeta(24709, 80u, null, false, 0)]
 			[FieldIndex(5)]
 			public WeatherType WeatherType
 			{
@@ -216,7 +216,7 @@ namespace FrostySdk
 				}
 			}
 
-			[EbxFieldMeta((ushort)24709, 84u, null, false, (ushort)0)]
+			[EbxFieldMeta(24709, 84u, null, false, 0)]
 			[FieldIndex(6)]
 			[HashAttribute(1265784600)]
 			public Climate Climate
@@ -232,7 +232,7 @@ namespace FrostySdk
 			}
 
 			[HashAttribute(175005674)]
-			[EbxFieldMeta((ushort)24819, 88u, null, false, (ushort)0)]
+			[EbxFieldMeta(24819, 88u, null, false, 0)]
 			[FieldIndex(18)]
 			public int PitchPuddleType
 			{
@@ -246,7 +246,7 @@ namespace FrostySdk
 				}
 			}
 
-			[EbxFieldMeta((ushort)24819, 92u, null, false, (ushort)0)]
+			[EbxFieldMeta(24819, 92u, null, false, 0)]
 			[HashAttribute(461503959)]
 			[FieldIndex(31)]
 			public int PrimaryBannerPlayerID
@@ -262,7 +262,7 @@ namespace FrostySdk
 			}
 
 			[FieldIndex(23)]
-			[EbxFieldMeta((ushort)24819, 96u, null, false, (ushort)0)]
+			[EbxFieldMeta(24819, 96u, null, false, 0)]
 			[HashAttribute(303064097)]
 			public int CornerFlagAssetId
 			{
@@ -277,7 +277,7 @@ namespace FrostySdk
 			}
 
 			[HashAttribute(-1727055628)]
-			[EbxFieldMeta((ushort)24819, 100u, null, false, (ushort)0)]
+			[EbxFieldMeta(24819, 100u, null, false, 0)]
 			[FieldIndex(15)]
 			public int GoalNetType
 			{
@@ -293,7 +293,7 @@ namespace FrostySdk
 
 			[FieldIndex(26)]
 			[HashAttribute(-712189124)]
-			[EbxFieldMeta((ushort)24819, 104u, null, false, (ushort)0)]
+			[EbxFieldMeta(24819, 104u, null, false, 0)]
 			public int GameType
 			{
 				get
@@ -306,7 +306,7 @@ namespace FrostySdk
 				}
 			}
 
-			[EbxFieldMeta((ushort)24819, 108u, null, false, (ushort)0)]
+			[EbxFieldMeta(24819, 108u, null, false, 0)]
 			[FieldIndex(12)]
 			[HashAttribute(544744097)]
 			public int StadiumId
@@ -322,7 +322,7 @@ namespace FrostySdk
 			}
 
 			[HashAttribute(881398350)]
-			[EbxFieldMeta((ushort)24819, 112u, null, false, (ushort)0)]
+			[EbxFieldMeta(24819, 112u, null, false, 0)]
 			[FieldIndex(17)]
 			public int PitchWearType
 			{
@@ -337,7 +337,7 @@ namespace FrostySdk
 			}
 
 			[FieldIndex(3)]
-			[EbxFieldMeta((ushort)24883, 116u, null, false, (ushort)0)]
+			[EbxFieldMeta(24883, 116u, null, false, 0)]
 			[HashAttribute(-2114783741)]
 			public float DynamicTimeOfDay
 			{
@@ -351,7 +351,7 @@ namespace FrostySdk
 				}
 			}
 
-			[EbxFieldMeta((ushort)24819, 120u, null, false, (ushort)0)]
+			[EbxFieldMeta(24819, 120u, null, false, 0)]
 			[FieldIndex(11)]
 			[HashAttribute(-1375154741)]
 			public int DynamicTodMin
@@ -368,7 +368,7 @@ namespace FrostySdk
 
 			[HashAttribute(1152467161)]
 			[FieldIndex(9)]
-			[EbxFieldMeta((ushort)24883, 124u, null, false, (ushort)0)]
+			[EbxFieldMeta(24883, 124u, null, false, 0)]
 			public float PitchLength
 			{
 				get
@@ -382,7 +382,7 @@ namespace FrostySdk
 			}
 
 			[HashAttribute(77397096)]
-			[EbxFieldMeta((ushort)24709, 128u, null, false, (ushort)0)]
+			[EbxFieldMeta(24709, 128u, null, false, 0)]
 			[FieldIndex(4)]
 			public Weather Weather
 			{
@@ -398,7 +398,7 @@ namespace FrostySdk
 
 			[FieldIndex(25)]
 			[HashAttribute(320729061)]
-			[EbxFieldMeta((ushort)24819, 132u, null, false, (ushort)0)]
+			[EbxFieldMeta(24819, 132u, null, false, 0)]
 			public int PoliceType
 			{
 				get
@@ -413,7 +413,7 @@ namespace FrostySdk
 
 			[FieldIndex(2)]
 			[HashAttribute(-1010931300)]
-			[EbxFieldMeta((ushort)24709, 136u, null, false, (ushort)0)]
+			[EbxFieldMeta(24709, 136u, null, false, 0)]
 			public TimeOfDay TimeOfDay
 			{
 				get
@@ -427,7 +427,7 @@ namespace FrostySdk
 			}
 
 			[FieldIndex(7)]
-			[EbxFieldMeta((ushort)24709, 140u, null, false, (ushort)0)]
+			[EbxFieldMeta(24709, 140u, null, false, 0)]
 			[HashAttribute(-1271046985)]
 			public Season Season
 			{
@@ -442,7 +442,7 @@ namespace FrostySdk
 			}
 
 			[FieldIndex(14)]
-			[EbxFieldMeta((ushort)24819, 144u, null, false, (ushort)0)]
+			[EbxFieldMeta(24819, 144u, null, false, 0)]
 			[HashAttribute(2076016206)]
 			public int GoalNetStyle
 			{
@@ -460,7 +460,7 @@ namespace FrostySdk
 			/// CString fields use type code 8307 and an 8-byte slot, so the next field starts at
 			/// 160, not 156.
 			/// </summary>
-			[EbxFieldMeta((ushort)8307, 152u, null, false, (ushort)0)]
+			[EbxFieldMeta(8307, 152u, null, false, 0)]
 			[FieldIndex(37)]
 			[HashAttribute(-331080657)]
 			public CString StadiumName
@@ -476,7 +476,7 @@ namespace FrostySdk
 			}
 
 			[FieldIndex(28)]
-			[EbxFieldMeta((ushort)24819, 160u, null, false, (ushort)0)]
+			[EbxFieldMeta(24819, 160u, null, false, 0)]
 			[HashAttribute(721272977)]
 			public int FirstSpecialMatchLeagueId
 			{
@@ -490,7 +490,7 @@ namespace FrostySdk
 				}
 			}
 
-			[EbxFieldMeta((ushort)24819, 164u, null, false, (ushort)0)]
+			[EbxFieldMeta(24819, 164u, null, false, 0)]
 			[FieldIndex(1)]
 			[HashAttribute(789777262)]
 			public int StadiumType
@@ -505,7 +505,7 @@ namespace FrostySdk
 				}
 			}
 
-			[EbxFieldMeta((ushort)24819, 168u, null, false, (ushort)0)]
+			[EbxFieldMeta(24819, 168u, null, false, 0)]
 			[FieldIndex(27)]
 			[HashAttribute(2115299913)]
 			public int MatchType
@@ -521,7 +521,7 @@ namespace FrostySdk
 			}
 
 			[FieldIndex(10)]
-			[EbxFieldMeta((ushort)24819, 172u, null, false, (ushort)0)]
+			[EbxFieldMeta(24819, 172u, null, false, 0)]
 			[HashAttribute(249570038)]
 			public int DynamicTodHr
 			{
@@ -535,7 +535,7 @@ namespace FrostySdk
 				}
 			}
 
-			[EbxFieldMeta((ushort)24819, 176u, null, false, (ushort)0)]
+			[EbxFieldMeta(24819, 176u, null, false, 0)]
 			[HashAttribute(661240500)]
 			[FieldIndex(16)]
 			public int GoalNetMeshPattern
@@ -551,7 +551,7 @@ namespace FrostySdk
 			}
 
 			[HashAttribute(-1310419531)]
-			[EbxFieldMeta((ushort)24819, 180u, null, false, (ushort)0)]
+			[EbxFieldMeta(24819, 180u, null, false, 0)]
 			[FieldIndex(32)]
 			public int PrimaryBannerPlayerSide
 			{
@@ -565,7 +565,7 @@ namespace FrostySdk
 				}
 			}
 
-			[EbxFieldMeta((ushort)24819, 184u, null, false, (ushort)0)]
+			[EbxFieldMeta(24819, 184u, null, false, 0)]
 			[HashAttribute(-1144917314)]
 			[FieldIndex(35)]
 			public int VEOverride
@@ -581,7 +581,7 @@ namespace FrostySdk
 			}
 
 			[FieldIndex(36)]
-			[EbxFieldMeta((ushort)8307, 192u, null, false, (ushort)0)]
+			[EbxFieldMeta(8307, 192u, null, false, 0)]
 			[HashAttribute(-1163308670)]
 			public CString SquadName
 			{
@@ -595,7 +595,7 @@ namespace FrostySdk
 				}
 			}
 
-			[EbxFieldMeta((ushort)24819, 200u, null, false, (ushort)0)]
+			[EbxFieldMeta(24819, 200u, null, false, 0)]
 			[FieldIndex(33)]
 			[HashAttribute(-353947678)]
 			public int SecondaryBannerPlayerID
@@ -610,7 +610,7 @@ namespace FrostySdk
 				}
 			}
 
-			[EbxFieldMeta((ushort)24883, 204u, null, false, (ushort)0)]
+			[EbxFieldMeta(24883, 204u, null, false, 0)]
 			[FieldIndex(8)]
 			[HashAttribute(306373137)]
 			public float PitchWidth
@@ -625,7 +625,7 @@ namespace FrostySdk
 				}
 			}
 
-			[EbxFieldMeta((ushort)24709, 208u, null, false, (ushort)0)]
+			[EbxFieldMeta(24709, 208u, null, false, 0)]
 			[FieldIndex(13)]
 			[HashAttribute(2013775892)]
 			public MowPattern MowPattern
@@ -640,7 +640,7 @@ namespace FrostySdk
 				}
 			}
 
-			[EbxFieldMeta((ushort)24819, 212u, null, false, (ushort)0)]
+			[EbxFieldMeta(24819, 212u, null, false, 0)]
 			[HashAttribute(-1493039746)]
 			[FieldIndex(22)]
 			public int CornerFlagType
@@ -661,7 +661,7 @@ namespace FrostySdk
 			/// changed together with care.
 			/// </summary>
 			[FieldIndex(0)]
-			[EbxFieldMeta((ushort)24739, 216u, null, false, (ushort)0)]
+			[EbxFieldMeta(24739, 216u, null, false, 0)]
 			[HashAttribute(-1320930804)]
 			public bool IsFrontEndStadium
 			{
@@ -675,7 +675,7 @@ namespace FrostySdk
 				}
 			}
 
-			[EbxFieldMeta((ushort)24739, 217u, null, false, (ushort)0)]
+			[EbxFieldMeta(24739, 217u, null, false, 0)]
 			[FieldIndex(29)]
 			[HashAttribute(976486358)]
 			public bool HomeTeamBanners
@@ -691,7 +691,7 @@ namespace FrostySdk
 			}
 
 			[FieldIndex(30)]
-			[EbxFieldMeta((ushort)24739, 218u, null, false, (ushort)0)]
+			[EbxFieldMeta(24739, 218u, null, false, 0)]
 			[HashAttribute(-925235200)]
 			public bool AwayTeamBanners
 			{
@@ -738,7 +738,7 @@ namespace FrostySdk
 		/// </summary>
 		[GuidAttribute("c0340e59-a3fc-fe02-b66a-570d85214407")]
 		[HashAttribute(1619165039)]
-		[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "TORMETROGameModes")]
+		[EbxClassMeta(49, 4, 0, "TORMETROGameModes")]
 		public class StadiumLocatorForwardingEntity : Entity
 		{
 		}

@@ -13,7 +13,7 @@ namespace FrostySdk
 		/// Alignment: 16
 		/// Size: 288
 		/// </summary>
-		[EbxClassMeta((ushort)49, 16, 288, "FootballShared")]
+		[EbxClassMeta(49, 16, 288, "FootballShared")]
 		[TypeInfoGuid("72ccade4-4e86-f8f6-9b64-8efdfd91e9c2")]
 		[Guid("f954449a-ade4-72cc-864e-f6f89b648efd")]
 		public class HeadEyeBrowItem : VanityHeadItem
@@ -35,7 +35,7 @@ namespace FrostySdk
 			/// Offset: 336
 			/// Size: 16
 			/// </summary>
-			[EbxFieldMeta((ushort)34, 336, null, false, (ushort)0)]
+			[EbxFieldMeta(34, 336, null, false, 0)]
 			[FieldIndex(39)]
 			[Hash(-630626096)]
 			public Vec3 EyebrowColor
@@ -50,7 +50,7 @@ namespace FrostySdk
 			/// Offset: 352
 			/// Size: 8
 			/// </summary>
-			[EbxFieldMeta((ushort)8307, 352, null, false, (ushort)0)]
+			[EbxFieldMeta(8307, 352, null, false, 0)]
 			[FieldIndex(38)]
 			[Hash(-1663546363)]
 			public CString BrowStylePalletizedTextureString
@@ -67,7 +67,7 @@ namespace FrostySdk
 			/// </summary>
 			[FieldIndex(41)]
 			[Hash(176638076)]
-			[EbxFieldMeta((ushort)24709, 360, null, false, (ushort)0)]
+			[EbxFieldMeta(24709, 360, null, false, 0)]
 			public MorphHeadBrowColor_DBE LegacyBrowColor
 			{
 				// FieldIndex 41 places this after LegacyEnumValue (40), although its offset is
@@ -82,7 +82,7 @@ namespace FrostySdk
 			/// </summary>
 			[FieldIndex(40)]
 			[Hash(-696005351)]
-			[EbxFieldMeta((ushort)24709, 364, null, false, (ushort)0)]
+			[EbxFieldMeta(24709, 364, null, false, 0)]
 			public MorphHeadBrowType_DBE LegacyEnumValue
 			{
 				// The hash -696005351 is repeated on every LegacyEnumValue in these classes, since
@@ -97,7 +97,7 @@ namespace FrostySdk
 		/// Alignment: 16
 		/// Size: 288
 		/// </summary>
-		[EbxClassMeta((ushort)49, 16, 288, "FootballShared")]
+		[EbxClassMeta(49, 16, 288, "FootballShared")]
 		[TypeInfoGuid("060601a0-5ff3-cc32-dfc8-3f650249a888")]
 		[Guid("21ebaf8d-01a0-0606-f35f-32ccdfc83f65")]
 		public class HeadEyeItem : VanityHeadItem
@@ -114,7 +114,7 @@ namespace FrostySdk
 			/// Offset: 336
 			/// Size: 16
 			/// </summary>
-			[EbxFieldMeta((ushort)34, 336, null, false, (ushort)0)]
+			[EbxFieldMeta(34, 336, null, false, 0)]
 			[FieldIndex(38)]
 			[Hash(580438069)]
 			public Vec3 EyeColor
@@ -127,7 +127,7 @@ namespace FrostySdk
 			/// Offset: 352
 			/// Size: 4
 			/// </summary>
-			[EbxFieldMeta((ushort)24709, 352, null, false, (ushort)0)]
+			[EbxFieldMeta(24709, 352, null, false, 0)]
 			[FieldIndex(40)]
 			[Hash(-1511531396)]
 			public MorphHeadEyeColor_DBE LegacyEyeColor
@@ -144,7 +144,7 @@ namespace FrostySdk
 			/// </summary>
 			[FieldIndex(39)]
 			[Hash(-696005351)]
-			[EbxFieldMeta((ushort)24709, 356, null, false, (ushort)0)]
+			[EbxFieldMeta(24709, 356, null, false, 0)]
 			public MorphHeadEyeShape_DBE LegacyEnumValue
 			{
 				get => _LegacyEnumValue;
@@ -157,7 +157,7 @@ namespace FrostySdk
 		/// Alignment: 16
 		/// Size: 272
 		/// </summary>
-		[EbxClassMeta((ushort)49, 16, 272, "FootballShared")]
+		[EbxClassMeta(49, 16, 272, "FootballShared")]
 		[TypeInfoGuid("0af49717-6386-40bc-158c-66a937df4681")]
 		[Guid("400dfa2c-9717-0af4-8663-bc40158c66a9")]
 		public class HeadFaceSkinDetailItem : VanityHeadItem
@@ -179,7 +179,7 @@ namespace FrostySdk
 			/// Offset: 336
 			/// Size: 8
 			/// </summary>
-			[EbxFieldMeta((ushort)8307, 336, null, false, (ushort)0)]
+			[EbxFieldMeta(8307, 336, null, false, 0)]
 			[FieldIndex(38)]
 			[Hash(-656295085)]
 			public CString SkinDetailAssetName
@@ -194,7 +194,7 @@ namespace FrostySdk
 			/// </summary>
 			[FieldIndex(41)]
 			[Hash(-696005351)]
-			[EbxFieldMeta((ushort)24709, 344, null, false, (ushort)0)]
+			[EbxFieldMeta(24709, 344, null, false, 0)]
 			public MorphHeadSkinTexture_DBE LegacyEnumValue
 			{
 				// Offsets here are 336, 344, 348 and 352 for the name, enum, opacity and blend
@@ -207,7 +207,7 @@ namespace FrostySdk
 			/// Offset: 348
 			/// Size: 4
 			/// </summary>
-			[EbxFieldMeta((ushort)24883, 348, null, false, (ushort)0)]
+			[EbxFieldMeta(24883, 348, null, false, 0)]
 			[FieldIndex(39)]
 			[Hash(604650568)]
 			public float SkinDetailOpacity
@@ -220,7 +220,7 @@ namespace FrostySdk
 			/// Offset: 352
 			/// Size: 4
 			/// </summary>
-			[EbxFieldMeta((ushort)24819, 352, null, false, (ushort)0)]
+			[EbxFieldMeta(24819, 352, null, false, 0)]
 			[FieldIndex(40)]
 			[Hash(845873814)]
 			public int SkinDetailBlendMode
@@ -235,7 +235,7 @@ namespace FrostySdk
 		/// Alignment: 16
 		/// Size: 288
 		/// </summary>
-		[EbxClassMeta((ushort)49, 16, 288, "FootballShared")]
+		[EbxClassMeta(49, 16, 288, "FootballShared")]
 		[TypeInfoGuid("ef7ab191-4725-ce3a-315b-15754b623785")]
 		[Guid("845706f4-b191-ef7a-2547-3ace315b1575")]
 		public class HeadFacialHairItem : VanityHeadItem
@@ -250,7 +250,7 @@ namespace FrostySdk
 			/// Offset: 336
 			/// Size: 16
 			/// </summary>
-			[EbxFieldMeta((ushort)34, 336, null, false, (ushort)0)]
+			[EbxFieldMeta(34, 336, null, false, 0)]
 			[FieldIndex(40)]
 			[Hash(1811220655)]
 			public Vec3 FacialHairColor
@@ -265,7 +265,7 @@ namespace FrostySdk
 			/// Offset: 352
 			/// Size: 8
 			/// </summary>
-			[EbxFieldMeta((ushort)8307, 352, null, false, (ushort)0)]
+			[EbxFieldMeta(8307, 352, null, false, 0)]
 			[FieldIndex(38)]
 			[Hash(-1063989526)]
 			public CString FacialHairPalletizedTextureString
@@ -278,7 +278,7 @@ namespace FrostySdk
 			/// Offset: 360
 			/// Size: 8
 			/// </summary>
-			[EbxFieldMeta((ushort)8307, 360, null, false, (ushort)0)]
+			[EbxFieldMeta(8307, 360, null, false, 0)]
 			[FieldIndex(39)]
 			[Hash(1580457623)]
 			public CString DetailTextureString
@@ -293,7 +293,7 @@ namespace FrostySdk
 			/// </summary>
 			[FieldIndex(42)]
 			[Hash(189452725)]
-			[EbxFieldMeta((ushort)24709, 368, null, false, (ushort)0)]
+			[EbxFieldMeta(24709, 368, null, false, 0)]
 			public MorphHeadBeardColor_DBE LegacyBeardColor
 			{
 				get => _LegacyBeardColor;
@@ -306,7 +306,7 @@ namespace FrostySdk
 			/// </summary>
 			[FieldIndex(41)]
 			[Hash(-696005351)]
-			[EbxFieldMeta((ushort)24709, 372, null, false, (ushort)0)]
+			[EbxFieldMeta(24709, 372, null, false, 0)]
 			public MorphHeadBeardType_DBE LegacyEnumValue
 			{
 				get => _LegacyEnumValue;
@@ -319,7 +319,7 @@ namespace FrostySdk
 		/// Alignment: 16
 		/// Size: 304
 		/// </summary>
-		[EbxClassMeta((ushort)49, 16, 304, "FootballShared")]
+		[EbxClassMeta(49, 16, 304, "FootballShared")]
 		[TypeInfoGuid("a5a98997-a79c-0a0f-298d-2138ec2e8cd6")]
 		[Guid("4d9c0fa2-8997-a5a9-9ca7-0f0a298d2138")]
 		public class HeadHairItem : VanityHeadItem
@@ -335,7 +335,7 @@ namespace FrostySdk
 			/// Offset: 336
 			/// Size: 16
 			/// </summary>
-			[EbxFieldMeta((ushort)34, 336, null, false, (ushort)0)]
+			[EbxFieldMeta(34, 336, null, false, 0)]
 			[FieldIndex(41)]
 			[Hash(-925695410)]
 			public Vec3 HairColor
@@ -350,7 +350,7 @@ namespace FrostySdk
 			/// Offset: 352
 			/// Size: 8
 			/// </summary>
-			[EbxFieldMeta((ushort)8307, 352, null, false, (ushort)0)]
+			[EbxFieldMeta(8307, 352, null, false, 0)]
 			[FieldIndex(40)]
 			[Hash(-1707990140)]
 			public CString StrandHairAsset
@@ -365,7 +365,7 @@ namespace FrostySdk
 			/// Offset: 360
 			/// Size: 8
 			/// </summary>
-			[EbxFieldMeta((ushort)8307, 360, null, false, (ushort)0)]
+			[EbxFieldMeta(8307, 360, null, false, 0)]
 			[FieldIndex(38)]
 			[Hash(2145587105)]
 			public CString HairAssetName
@@ -378,7 +378,7 @@ namespace FrostySdk
 			/// Offset: 368
 			/// Size: 8
 			/// </summary>
-			[EbxFieldMeta((ushort)8307, 368, null, false, (ushort)0)]
+			[EbxFieldMeta(8307, 368, null, false, 0)]
 			[FieldIndex(39)]
 			[Hash(248993172)]
 			public CString HairCapAssetName
@@ -393,7 +393,7 @@ namespace FrostySdk
 			/// </summary>
 			[FieldIndex(43)]
 			[Hash(223204534)]
-			[EbxFieldMeta((ushort)24709, 376, null, false, (ushort)0)]
+			[EbxFieldMeta(24709, 376, null, false, 0)]
 			public HairColor_DBE LegacyHairColor
 			{
 				get => _LegacyHairColor;
@@ -406,7 +406,7 @@ namespace FrostySdk
 			/// </summary>
 			[FieldIndex(42)]
 			[Hash(-696005351)]
-			[EbxFieldMeta((ushort)24709, 380, null, false, (ushort)0)]
+			[EbxFieldMeta(24709, 380, null, false, 0)]
 			public HairStyle_DBE LegacyEnumValue
 			{
 				get => _LegacyEnumValue;
@@ -419,7 +419,7 @@ namespace FrostySdk
 		/// Alignment: 16
 		/// Size: 272
 		/// </summary>
-		[EbxClassMeta((ushort)49, 16, 272, "FootballShared")]
+		[EbxClassMeta(49, 16, 272, "FootballShared")]
 		[TypeInfoGuid("f3be86bc-ef89-0f6c-7d61-389d642df1e8")]
 		[Guid("8aca2abf-86bc-f3be-89ef-6c0f7d61389d")]
 		public class HeadJawItem : VanityHeadItem
@@ -432,7 +432,7 @@ namespace FrostySdk
 			/// </summary>
 			[FieldIndex(38)]
 			[Hash(-696005351)]
-			[EbxFieldMeta((ushort)24709, 336, null, false, (ushort)0)]
+			[EbxFieldMeta(24709, 336, null, false, 0)]
 			public MorphHeadJawShape_DBE LegacyEnumValue
 			{
 				// Jaw, mouth and nose items add a single 4-byte enum at offset 336 and nothing
@@ -447,7 +447,7 @@ namespace FrostySdk
 		/// Alignment: 16
 		/// Size: 272
 		/// </summary>
-		[EbxClassMeta((ushort)49, 16, 272, "FootballShared")]
+		[EbxClassMeta(49, 16, 272, "FootballShared")]
 		[TypeInfoGuid("7cb4a111-f09c-0481-08c4-e41afa8ab078")]
 		[Guid("a509b247-a111-7cb4-9cf0-810408c4e41a")]
 		public class HeadMouthItem : VanityHeadItem
@@ -458,7 +458,7 @@ namespace FrostySdk
 			/// Offset: 336
 			/// Size: 4
 			/// </summary>
-			[EbxFieldMeta((ushort)24709, 336, null, false, (ushort)0)]
+			[EbxFieldMeta(24709, 336, null, false, 0)]
 			[FieldIndex(38)]
 			[Hash(-696005351)]
 			public MorphHeadLipShape_DBE LegacyEnumValue
@@ -473,7 +473,7 @@ namespace FrostySdk
 		/// Alignment: 16
 		/// Size: 272
 		/// </summary>
-		[EbxClassMeta((ushort)49, 16, 272, "FootballShared")]
+		[EbxClassMeta(49, 16, 272, "FootballShared")]
 		[TypeInfoGuid("7adfc9c7-696c-8e31-d86a-f46a3d3d6dfd")]
 		[Guid("a0f41e09-c9c7-7adf-6c69-318ed86af46a")]
 		public class HeadNoseItem : VanityHeadItem
@@ -486,7 +486,7 @@ namespace FrostySdk
 			/// </summary>
 			[FieldIndex(38)]
 			[Hash(-696005351)]
-			[EbxFieldMeta((ushort)24709, 336, null, false, (ushort)0)]
+			[EbxFieldMeta(24709, 336, null, false, 0)]
 			public MorphHeadNoseStyle_DBE LegacyEnumValue
 			{
 				get => _LegacyEnumValue;
@@ -499,7 +499,7 @@ namespace FrostySdk
 		/// Alignment: 8
 		/// Size: 56
 		/// </summary>
-		[EbxClassMeta((ushort)49, 8, 56, "FootballShared")]
+		[EbxClassMeta(49, 8, 56, "FootballShared")]
 		[TypeInfoGuid("8bed0e03-f96b-3fe3-eff9-d3ea9dd5e47c")]
 		[Guid("8c207bd4-0e03-8bed-6bf9-e33feff9d3ea")]
 		public class HeadTrack_Player_1NodeData : FootballAttributeNodeData
@@ -511,7 +511,7 @@ namespace FrostySdk
 			/// Offset: 80
 			/// Size: 4
 			/// </summary>
-			[EbxFieldMeta((ushort)24709, 80, null, false, (ushort)0)]
+			[EbxFieldMeta(24709, 80, null, false, 0)]
 			[FieldIndex(10)]
 			[Hash(2065448924)]
 			public BtReadWrite ReadWrite
@@ -526,7 +526,7 @@ namespace FrostySdk
 			/// Offset: 84
 			/// Size: 4
 			/// </summary>
-			[EbxFieldMeta((ushort)24709, 84, null, false, (ushort)0)]
+			[EbxFieldMeta(24709, 84, null, false, 0)]
 			[FieldIndex(11)]
 			[Hash(-504691492)]
 			public BlackboardPlayerId InputValue

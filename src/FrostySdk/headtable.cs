@@ -20,7 +20,7 @@ namespace FrostySdk
 		/// Alignment: 8
 		/// Size: 8
 		/// </summary>
-		[EbxClassMeta((ushort)34, 8, 8, "FootballShared")]
+		[EbxClassMeta(34, 8, 8, "FootballShared")]
 		[TypeInfoGuid("4fb8bee0-59f7-4d7e-d320-21dced246153")]
 		[Guid("531ee0c3-bee0-4fb8-f759-7e4dd32021dc")]
 		public class HeadTable
@@ -29,7 +29,7 @@ namespace FrostySdk
 			/// Offset: 0
 			/// Size: 8
 			/// </summary>
-			[EbxFieldMeta((ushort)68, 0, typeof(HeadEntry), true, (ushort)34)]
+			[EbxFieldMeta(68, 0, typeof(HeadEntry), true, 34)]
 			[FieldIndex(0)]
 			[Hash(-1616215263)]
 			public List<HeadEntry> HeadEntries

@@ -8,9 +8,9 @@ namespace Sdk
 		/// moving a member, keep its metadata as it is and don't renumber to match where it appears
 		/// in the file.
 		/// </summary>
-		[EbxClassMeta((System.UInt16)49, (System.Byte)16, (System.UInt16)160, "VegetationSim")]
+		[EbxClassMeta(49, 16, 160, "VegetationSim")]
 		[Guid("52e175b3-eee6-effb-b8b8-49df5dedb355")]
-		[Hash((System.Int32)1320353132)]
+		[Hash(1320353132)]
 		public class EcsVegetationComponent: EcsComponent
 		{
 			/// <summary>
@@ -23,9 +23,9 @@ namespace Sdk
 			/// The second argument is the memory offset. The Hash attribute is tied to the field
 			/// name, so renaming the property without the hash separates the two.
 			/// </summary>
-			[Hash((System.Int32)884782873)]
-			[EbxFieldMeta((System.UInt16)34, (System.Int32)32, (System.Type)null, false, (System.UInt16)0)]
-			[FieldIndex((System.Int32)2)]
+			[Hash(884782873)]
+			[EbxFieldMeta(34, 32, (System.Type)null, false, 0)]
+			[FieldIndex(2)]
 			public SparseTransformArray BasePoseTransforms
 			{
 				get => _BasePoseTransforms;
@@ -35,8 +35,8 @@ namespace Sdk
 			protected AxisAlignedBox _BoundingBox = new AxisAlignedBox();
 			
 			[Hash(-1315463883)]
-			[EbxFieldMeta((System.UInt16)16418, (System.Int32)64, (System.Type)null, false, (System.UInt16)0)]
-			[FieldIndex((System.Int32)1)]
+			[EbxFieldMeta(16418, 64, (System.Type)null, false, 0)]
+			[FieldIndex(1)]
 			public AxisAlignedBox BoundingBox
 			{
 				get => _BoundingBox;
@@ -45,9 +45,9 @@ namespace Sdk
 			
 			protected Vec4 _JointSoftness = new Vec4();
 			
-			[Hash((System.Int32)1676995530)]
-			[EbxFieldMeta((System.UInt16)16418, (System.Int32)96, (System.Type)null, false, (System.UInt16)0)]
-			[FieldIndex((System.Int32)11)]
+			[Hash(1676995530)]
+			[EbxFieldMeta(16418, 96, (System.Type)null, false, 0)]
+			[FieldIndex(11)]
 			public Vec4 JointSoftness
 			{
 				get => _JointSoftness;
@@ -66,9 +66,9 @@ namespace Sdk
 			/// Field index 0 makes this the first field in order, even though it sits at offset
 			/// 112, after three other members.
 			/// </summary>
-			[Hash((System.Int32)480228435)]
-			[EbxFieldMeta((System.UInt16)68, (System.Int32)112, typeof (LinearTransform), true, (System.UInt16)26656)]
-			[FieldIndex((System.Int32)0)]
+			[Hash(480228435)]
+			[EbxFieldMeta(68, 112, typeof (LinearTransform), true, 26656)]
+			[FieldIndex(0)]
 			public System.Collections.Generic.List<LinearTransform> JointObjectSpaceTransforms
 			{
 				get => _JointObjectSpaceTransforms;
@@ -82,8 +82,8 @@ namespace Sdk
 			/// That argument differs per list: 16691 here and 16627 for the Int32 list.
 			/// </summary>
 			[Hash(-953678917)]
-			[EbxFieldMeta((System.UInt16)68, (System.Int32)120, (System.Type)null, true, (System.UInt16)16691)]
-			[FieldIndex((System.Int32)5)]
+			[EbxFieldMeta(68, 120, (System.Type)null, true, 16691)]
+			[FieldIndex(5)]
 			public System.Collections.Generic.List<System.Single> BoneRadiusSpread
 			{
 				get => _BoneRadiusSpread;
@@ -97,8 +97,8 @@ namespace Sdk
 			/// The four bytes after each list are taken by whatever member comes next.
 			/// </summary>
 			[Hash(-1697878423)]
-			[EbxFieldMeta((System.UInt16)68, (System.Int32)128, (System.Type)null, true, (System.UInt16)16627)]
-			[FieldIndex((System.Int32)3)]
+			[EbxFieldMeta(68, 128, (System.Type)null, true, 16627)]
+			[FieldIndex(3)]
 			public System.Collections.Generic.List<System.Int32> Hierarchy
 			{
 				get => _Hierarchy;
@@ -108,8 +108,8 @@ namespace Sdk
 			protected System.Collections.Generic.List<VegetationAttachedPhysicsShape> _AttachedPhysicsShapes = new System.Collections.Generic.List<VegetationAttachedPhysicsShape>();
 			
 			[Hash(-979392149)]
-			[EbxFieldMeta((System.UInt16)68, (System.Int32)136, typeof (VegetationAttachedPhysicsShape), true, (System.UInt16)16418)]
-			[FieldIndex((System.Int32)8)]
+			[EbxFieldMeta(68, 136, typeof (VegetationAttachedPhysicsShape), true, 16418)]
+			[FieldIndex(8)]
 			public System.Collections.Generic.List<VegetationAttachedPhysicsShape> AttachedPhysicsShapes
 			{
 				get => _AttachedPhysicsShapes;
@@ -123,8 +123,8 @@ namespace Sdk
 			protected System.Single _BoundingBoxScaleFactor = (System.Single)0;
 			
 			[Hash(-706829162)]
-			[EbxFieldMeta((System.UInt16)16691, (System.Int32)144, (System.Type)null, false, (System.UInt16)0)]
-			[FieldIndex((System.Int32)10)]
+			[EbxFieldMeta(16691, 144, (System.Type)null, false, 0)]
+			[FieldIndex(10)]
 			public System.Single BoundingBoxScaleFactor
 			{
 				get => _BoundingBoxScaleFactor;
@@ -133,9 +133,9 @@ namespace Sdk
 			
 			protected MaterialDecl _BoneMaterialPair = new MaterialDecl();
 			
-			[Hash((System.Int32)224496944)]
-			[EbxFieldMeta((System.UInt16)16418, (System.Int32)148, (System.Type)null, false, (System.UInt16)0)]
-			[FieldIndex((System.Int32)6)]
+			[Hash(224496944)]
+			[EbxFieldMeta(16418, 148, (System.Type)null, false, 0)]
+			[FieldIndex(6)]
 			public MaterialDecl BoneMaterialPair
 			{
 				get => _BoneMaterialPair;
@@ -144,9 +144,9 @@ namespace Sdk
 			
 			protected System.Single _BreakableJointThreshold = (System.Single)0;
 			
-			[Hash((System.Int32)729917182)]
-			[EbxFieldMeta((System.UInt16)16691, (System.Int32)152, (System.Type)null, false, (System.UInt16)0)]
-			[FieldIndex((System.Int32)9)]
+			[Hash(729917182)]
+			[EbxFieldMeta(16691, 152, (System.Type)null, false, 0)]
+			[FieldIndex(9)]
 			public System.Single BreakableJointThreshold
 			{
 				get => _BreakableJointThreshold;
@@ -155,9 +155,9 @@ namespace Sdk
 			
 			protected System.Single _BoneRadius = (System.Single)0;
 			
-			[Hash((System.Int32)2002996676)]
-			[EbxFieldMeta((System.UInt16)16691, (System.Int32)156, (System.Type)null, false, (System.UInt16)0)]
-			[FieldIndex((System.Int32)4)]
+			[Hash(2002996676)]
+			[EbxFieldMeta(16691, 156, (System.Type)null, false, 0)]
+			[FieldIndex(4)]
 			public System.Single BoneRadius
 			{
 				get => _BoneRadius;
@@ -170,8 +170,8 @@ namespace Sdk
 			protected PhysicsShapePreset _BoneShapePreset;
 			
 			[Hash(-1465451234)]
-			[EbxFieldMeta((System.UInt16)16517, (System.Int32)160, (System.Type)null, false, (System.UInt16)0)]
-			[FieldIndex((System.Int32)7)]
+			[EbxFieldMeta(16517, 160, (System.Type)null, false, 0)]
+			[FieldIndex(7)]
 			public PhysicsShapePreset BoneShapePreset
 			{
 				get => _BoneShapePreset;
@@ -186,8 +186,8 @@ namespace Sdk
 			protected System.Boolean _TranslucencyEnabled = false;
 			
 			[Hash(-1435539369)]
-			[EbxFieldMeta((System.UInt16)16547, (System.Int32)164, (System.Type)null, false, (System.UInt16)0)]
-			[FieldIndex((System.Int32)12)]
+			[EbxFieldMeta(16547, 164, (System.Type)null, false, 0)]
+			[FieldIndex(12)]
 			public System.Boolean TranslucencyEnabled
 			{
 				get => _TranslucencyEnabled;
@@ -201,8 +201,8 @@ namespace Sdk
 			protected Vec3 _WindSampleOffset = new Vec3();
 			
 			[Hash(-1682000070)]
-			[EbxFieldMeta((System.UInt16)16418, (System.Int32)192, (System.Type)null, false, (System.UInt16)0)]
-			[FieldIndex((System.Int32)14)]
+			[EbxFieldMeta(16418, 192, (System.Type)null, false, 0)]
+			[FieldIndex(14)]
 			public Vec3 WindSampleOffset
 			{
 				get => _WindSampleOffset;
@@ -212,9 +212,9 @@ namespace Sdk
 			
 			protected System.Single _StemMass = (System.Single)0;
 			
-			[Hash((System.Int32)2046145334)]
-			[EbxFieldMeta((System.UInt16)16691, (System.Int32)176, (System.Type)null, false, (System.UInt16)0)]
-			[FieldIndex((System.Int32)17)]
+			[Hash(2046145334)]
+			[EbxFieldMeta(16691, 176, (System.Type)null, false, 0)]
+			[FieldIndex(17)]
 			public System.Single StemMass
 			{
 				get => _StemMass;
@@ -224,9 +224,9 @@ namespace Sdk
 			
 			protected System.Single _Damping = (System.Single)0;
 			
-			[Hash((System.Int32)1583954514)]
-			[EbxFieldMeta((System.UInt16)16691, (System.Int32)180, (System.Type)null, false, (System.UInt16)0)]
-			[FieldIndex((System.Int32)16)]
+			[Hash(1583954514)]
+			[EbxFieldMeta(16691, 180, (System.Type)null, false, 0)]
+			[FieldIndex(16)]
 			public System.Single Damping
 			{
 				get => _Damping;
@@ -238,9 +238,9 @@ namespace Sdk
 			/// </summary>
 			protected System.UInt32 _VectorFieldMask = 0;
 			
-			[Hash((System.Int32)1895957880)]
-			[EbxFieldMeta((System.UInt16)16643, (System.Int32)208, (System.Type)null, false, (System.UInt16)0)]
-			[FieldIndex((System.Int32)13)]
+			[Hash(1895957880)]
+			[EbxFieldMeta(16643, 208, (System.Type)null, false, 0)]
+			[FieldIndex(13)]
 			public System.UInt32 VectorFieldMask
 			{
 				get => _VectorFieldMask;
@@ -249,9 +249,9 @@ namespace Sdk
 			
 			protected System.Single _Stiffness = (System.Single)0;
 			
-			[Hash((System.Int32)910009295)]
-			[EbxFieldMeta((System.UInt16)16691, (System.Int32)212, (System.Type)null, false, (System.UInt16)0)]
-			[FieldIndex((System.Int32)15)]
+			[Hash(910009295)]
+			[EbxFieldMeta(16691, 212, (System.Type)null, false, 0)]
+			[FieldIndex(15)]
 			public System.Single Stiffness
 			{
 				get => _Stiffness;
@@ -263,16 +263,16 @@ namespace Sdk
 		/// Offsets here are scattered (SunScale at 32, BounceScale at 128, SkyBoxGroundColor at
 		/// 48). Field indexes, though, run 0 to 17 in declaration order.
 		/// </summary>
-		[EbxClassMeta((System.UInt16)49, (System.Byte)16, (System.UInt16)144, "WorldBase")]
+		[EbxClassMeta(49, 16, 144, "WorldBase")]
 		[Guid("89571850-9392-9280-3054-3357a319cab9")]
-		[Hash((System.Int32)1185731239)]
+		[Hash(1185731239)]
 		public class EcsVEGiComponent: EcsComponent
 		{
 			protected System.Single _BounceScale = (System.Single)0;
 			
 			[Hash(-1767510510)]
-			[EbxFieldMeta((System.UInt16)16691, (System.Int32)128, (System.Type)null, false, (System.UInt16)0)]
-			[FieldIndex((System.Int32)0)]
+			[EbxFieldMeta(16691, 128, (System.Type)null, false, 0)]
+			[FieldIndex(0)]
 			public System.Single BounceScale
 			{
 				get => _BounceScale;
@@ -282,8 +282,8 @@ namespace Sdk
 			protected System.Single _SunScale = (System.Single)0;
 			
 			[Hash(-599054593)]
-			[EbxFieldMeta((System.UInt16)16691, (System.Int32)32, (System.Type)null, false, (System.UInt16)0)]
-			[FieldIndex((System.Int32)1)]
+			[EbxFieldMeta(16691, 32, (System.Type)null, false, 0)]
+			[FieldIndex(1)]
 			public System.Single SunScale
 			{
 				get => _SunScale;
@@ -296,9 +296,9 @@ namespace Sdk
 			/// </summary>
 			protected System.Boolean _SunDirectLightmapEnable = false;
 			
-			[Hash((System.Int32)1599627865)]
-			[EbxFieldMeta((System.UInt16)16547, (System.Int32)164, (System.Type)null, false, (System.UInt16)0)]
-			[FieldIndex((System.Int32)2)]
+			[Hash(1599627865)]
+			[EbxFieldMeta(16547, 164, (System.Type)null, false, 0)]
+			[FieldIndex(2)]
 			public System.Boolean SunDirectLightmapEnable
 			{
 				get => _SunDirectLightmapEnable;
@@ -307,9 +307,9 @@ namespace Sdk
 			
 			protected Vec3 _TerrainColor = new Vec3();
 			
-			[Hash((System.Int32)1373356313)]
-			[EbxFieldMeta((System.UInt16)16418, (System.Int32)96, (System.Type)null, false, (System.UInt16)0)]
-			[FieldIndex((System.Int32)3)]
+			[Hash(1373356313)]
+			[EbxFieldMeta(16418, 96, (System.Type)null, false, 0)]
+			[FieldIndex(3)]
 			public Vec3 TerrainColor
 			{
 				get => _TerrainColor;
@@ -319,8 +319,8 @@ namespace Sdk
 			protected System.Single _CullDistance = (System.Single)0;
 			
 			[Hash(-177539822)]
-			[EbxFieldMeta((System.UInt16)16691, (System.Int32)160, (System.Type)null, false, (System.UInt16)0)]
-			[FieldIndex((System.Int32)4)]
+			[EbxFieldMeta(16691, 160, (System.Type)null, false, 0)]
+			[FieldIndex(4)]
 			public System.Single CullDistance
 			{
 				get => _CullDistance;
@@ -330,8 +330,8 @@ namespace Sdk
 			protected System.Single _CullRadius = (System.Single)0;
 			
 			[Hash(-1073818761)]
-			[EbxFieldMeta((System.UInt16)16691, (System.Int32)148, (System.Type)null, false, (System.UInt16)0)]
-			[FieldIndex((System.Int32)5)]
+			[EbxFieldMeta(16691, 148, (System.Type)null, false, 0)]
+			[FieldIndex(5)]
 			public System.Single CullRadius
 			{
 				get => _CullRadius;
@@ -341,8 +341,8 @@ namespace Sdk
 			protected System.Boolean _SkyBoxEnable = false;
 			
 			[Hash(-1372326337)]
-			[EbxFieldMeta((System.UInt16)16547, (System.Int32)165, (System.Type)null, false, (System.UInt16)0)]
-			[FieldIndex((System.Int32)6)]
+			[EbxFieldMeta(16547, 165, (System.Type)null, false, 0)]
+			[FieldIndex(6)]
 			public System.Boolean SkyBoxEnable
 			{
 				get => _SkyBoxEnable;
@@ -355,8 +355,8 @@ namespace Sdk
 			protected SkyBoxBlendMode _SkyBoxBlendMode;
 			
 			[Hash(-70811615)]
-			[EbxFieldMeta((System.UInt16)16517, (System.Int32)144, (System.Type)null, false, (System.UInt16)0)]
-			[FieldIndex((System.Int32)7)]
+			[EbxFieldMeta(16517, 144, (System.Type)null, false, 0)]
+			[FieldIndex(7)]
 			public SkyBoxBlendMode SkyBoxBlendMode
 			{
 				get => _SkyBoxBlendMode;
@@ -366,8 +366,8 @@ namespace Sdk
 			protected System.Single _SkyBoxBlend = (System.Single)0;
 			
 			[Hash(-272651620)]
-			[EbxFieldMeta((System.UInt16)16691, (System.Int32)140, (System.Type)null, false, (System.UInt16)0)]
-			[FieldIndex((System.Int32)8)]
+			[EbxFieldMeta(16691, 140, (System.Type)null, false, 0)]
+			[FieldIndex(8)]
 			public System.Single SkyBoxBlend
 			{
 				get => _SkyBoxBlend;
@@ -377,8 +377,8 @@ namespace Sdk
 			protected Vec3 _SkyBoxSkyColor = new Vec3();
 			
 			[Hash(-1563996058)]
-			[EbxFieldMeta((System.UInt16)16418, (System.Int32)64, (System.Type)null, false, (System.UInt16)0)]
-			[FieldIndex((System.Int32)9)]
+			[EbxFieldMeta(16418, 64, (System.Type)null, false, 0)]
+			[FieldIndex(9)]
 			public Vec3 SkyBoxSkyColor
 			{
 				get => _SkyBoxSkyColor;
@@ -388,8 +388,8 @@ namespace Sdk
 			protected Vec3 _SkyBoxGroundColor = new Vec3();
 			
 			[Hash(-1582858932)]
-			[EbxFieldMeta((System.UInt16)16418, (System.Int32)48, (System.Type)null, false, (System.UInt16)0)]
-			[FieldIndex((System.Int32)10)]
+			[EbxFieldMeta(16418, 48, (System.Type)null, false, 0)]
+			[FieldIndex(10)]
 			public Vec3 SkyBoxGroundColor
 			{
 				get => _SkyBoxGroundColor;
@@ -398,9 +398,9 @@ namespace Sdk
 			
 			protected Vec3 _SkyBoxSunLightColor = new Vec3();
 			
-			[Hash((System.Int32)2029882719)]
-			[EbxFieldMeta((System.UInt16)16418, (System.Int32)112, (System.Type)null, false, (System.UInt16)0)]
-			[FieldIndex((System.Int32)11)]
+			[Hash(2029882719)]
+			[EbxFieldMeta(16418, 112, (System.Type)null, false, 0)]
+			[FieldIndex(11)]
 			public Vec3 SkyBoxSunLightColor
 			{
 				get => _SkyBoxSunLightColor;
@@ -410,8 +410,8 @@ namespace Sdk
 			protected System.Single _SkyBoxSunLightColorSize = (System.Single)0;
 			
 			[Hash(-2098998689)]
-			[EbxFieldMeta((System.UInt16)16691, (System.Int32)132, (System.Type)null, false, (System.UInt16)0)]
-			[FieldIndex((System.Int32)12)]
+			[EbxFieldMeta(16691, 132, (System.Type)null, false, 0)]
+			[FieldIndex(12)]
 			public System.Single SkyBoxSunLightColorSize
 			{
 				get => _SkyBoxSunLightColorSize;
@@ -421,8 +421,8 @@ namespace Sdk
 			protected Vec3 _SkyBoxBackLightColor = new Vec3();
 			
 			[Hash(-1581069870)]
-			[EbxFieldMeta((System.UInt16)16418, (System.Int32)80, (System.Type)null, false, (System.UInt16)0)]
-			[FieldIndex((System.Int32)13)]
+			[EbxFieldMeta(16418, 80, (System.Type)null, false, 0)]
+			[FieldIndex(13)]
 			public Vec3 SkyBoxBackLightColor
 			{
 				get => _SkyBoxBackLightColor;
@@ -431,9 +431,9 @@ namespace Sdk
 			
 			protected System.Single _SkyBoxBackLightColorSize = (System.Single)0;
 			
-			[Hash((System.Int32)329020070)]
-			[EbxFieldMeta((System.UInt16)16691, (System.Int32)156, (System.Type)null, false, (System.UInt16)0)]
-			[FieldIndex((System.Int32)14)]
+			[Hash(329020070)]
+			[EbxFieldMeta(16691, 156, (System.Type)null, false, 0)]
+			[FieldIndex(14)]
 			public System.Single SkyBoxBackLightColorSize
 			{
 				get => _SkyBoxBackLightColorSize;
@@ -442,9 +442,9 @@ namespace Sdk
 			
 			protected System.Single _SkyBoxBackLightRotationX = (System.Single)0;
 			
-			[Hash((System.Int32)512598578)]
-			[EbxFieldMeta((System.UInt16)16691, (System.Int32)152, (System.Type)null, false, (System.UInt16)0)]
-			[FieldIndex((System.Int32)15)]
+			[Hash(512598578)]
+			[EbxFieldMeta(16691, 152, (System.Type)null, false, 0)]
+			[FieldIndex(15)]
 			public System.Single SkyBoxBackLightRotationX
 			{
 				get => _SkyBoxBackLightRotationX;
@@ -454,8 +454,8 @@ namespace Sdk
 			protected System.Single _SkyBoxBackLightRotationY = (System.Single)0;
 			
 			[Hash(-9742652)]
-			[EbxFieldMeta((System.UInt16)16691, (System.Int32)136, (System.Type)null, false, (System.UInt16)0)]
-			[FieldIndex((System.Int32)16)]
+			[EbxFieldMeta(16691, 136, (System.Type)null, false, 0)]
+			[FieldIndex(16)]
 			public System.Single SkyBoxBackLightRotationY
 			{
 				get => _SkyBoxBackLightRotationY;
@@ -471,8 +471,8 @@ namespace Sdk
 			protected System.UInt32 _FieldFlagOverride0 = 0;
 			
 			[Hash(-479240043)]
-			[EbxFieldMeta((System.UInt16)16643, (System.Int32)36, (System.Type)null, false, (System.UInt16)0)]
-			[FieldIndex((System.Int32)17)]
+			[EbxFieldMeta(16643, 36, (System.Type)null, false, 0)]
+			[FieldIndex(17)]
 			public System.UInt32 FieldFlagOverride0
 			{
 				get => _FieldFlagOverride0;
@@ -484,16 +484,16 @@ namespace Sdk
 		/// Two Vec2 members sit 8 bytes apart (80 and 88, then 96 and 104), while Vec3 members take
 		/// 16-byte steps (48 and 64).
 		/// </summary>
-		[EbxClassMeta((System.UInt16)49, (System.Byte)16, (System.UInt16)96, "WorldBase")]
+		[EbxClassMeta(49, 16, 96, "WorldBase")]
 		[Guid("b4b1be49-5adc-4ae2-3bec-4ba66d936110")]
 		[Hash(-686951476)]
 		public class EcsVELensScopeComponent: EcsComponent
 		{
 			protected Vec2 _ChromaticAberrationStrengths = new Vec2();
 			
-			[Hash((System.Int32)534954188)]
-			[EbxFieldMeta((System.UInt16)16418, (System.Int32)32, (System.Type)null, false, (System.UInt16)0)]
-			[FieldIndex((System.Int32)6)]
+			[Hash(534954188)]
+			[EbxFieldMeta(16418, 32, (System.Type)null, false, 0)]
+			[FieldIndex(6)]
 			public Vec2 ChromaticAberrationStrengths
 			{
 				get => _ChromaticAberrationStrengths;
@@ -503,8 +503,8 @@ namespace Sdk
 			protected Vec3 _ChromaticAberrationColor2 = new Vec3();
 			
 			[Hash(-126271008)]
-			[EbxFieldMeta((System.UInt16)16418, (System.Int32)48, (System.Type)null, false, (System.UInt16)0)]
-			[FieldIndex((System.Int32)5)]
+			[EbxFieldMeta(16418, 48, (System.Type)null, false, 0)]
+			[FieldIndex(5)]
 			public Vec3 ChromaticAberrationColor2
 			{
 				get => _ChromaticAberrationColor2;
@@ -514,8 +514,8 @@ namespace Sdk
 			protected Vec3 _ChromaticAberrationColor1 = new Vec3();
 			
 			[Hash(-2112319218)]
-			[EbxFieldMeta((System.UInt16)16418, (System.Int32)64, (System.Type)null, false, (System.UInt16)0)]
-			[FieldIndex((System.Int32)4)]
+			[EbxFieldMeta(16418, 64, (System.Type)null, false, 0)]
+			[FieldIndex(4)]
 			public Vec3 ChromaticAberrationColor1
 			{
 				get => _ChromaticAberrationColor1;
@@ -525,8 +525,8 @@ namespace Sdk
 			protected Vec2 _RadialBlendDistanceCoefficients = new Vec2();
 			
 			[Hash(-665853491)]
-			[EbxFieldMeta((System.UInt16)16418, (System.Int32)80, (System.Type)null, false, (System.UInt16)0)]
-			[FieldIndex((System.Int32)9)]
+			[EbxFieldMeta(16418, 80, (System.Type)null, false, 0)]
+			[FieldIndex(9)]
 			public Vec2 RadialBlendDistanceCoefficients
 			{
 				get => _RadialBlendDistanceCoefficients;
@@ -536,8 +536,8 @@ namespace Sdk
 			protected Vec2 _ChromaticAberrationDisplacement2 = new Vec2();
 			
 			[Hash(-742593036)]
-			[EbxFieldMeta((System.UInt16)16418, (System.Int32)88, (System.Type)null, false, (System.UInt16)0)]
-			[FieldIndex((System.Int32)8)]
+			[EbxFieldMeta(16418, 88, (System.Type)null, false, 0)]
+			[FieldIndex(8)]
 			public Vec2 ChromaticAberrationDisplacement2
 			{
 				get => _ChromaticAberrationDisplacement2;
@@ -546,9 +546,9 @@ namespace Sdk
 			
 			protected Vec2 _BlurCenter = new Vec2();
 			
-			[Hash((System.Int32)542091020)]
-			[EbxFieldMeta((System.UInt16)16418, (System.Int32)96, (System.Type)null, false, (System.UInt16)0)]
-			[FieldIndex((System.Int32)2)]
+			[Hash(542091020)]
+			[EbxFieldMeta(16418, 96, (System.Type)null, false, 0)]
+			[FieldIndex(2)]
 			public Vec2 BlurCenter
 			{
 				get => _BlurCenter;
@@ -557,9 +557,9 @@ namespace Sdk
 			
 			protected Vec2 _ChromaticAberrationDisplacement1 = new Vec2();
 			
-			[Hash((System.Int32)777051672)]
-			[EbxFieldMeta((System.UInt16)16418, (System.Int32)104, (System.Type)null, false, (System.UInt16)0)]
-			[FieldIndex((System.Int32)7)]
+			[Hash(777051672)]
+			[EbxFieldMeta(16418, 104, (System.Type)null, false, 0)]
+			[FieldIndex(7)]
 			public Vec2 ChromaticAberrationDisplacement1
 			{
 				get => _ChromaticAberrationDisplacement1;
@@ -569,8 +569,8 @@ namespace Sdk
 			protected System.Single _BlurScale = (System.Single)0;
 			
 			[Hash(-1064660661)]
-			[EbxFieldMeta((System.UInt16)16691, (System.Int32)112, (System.Type)null, false, (System.UInt16)0)]
-			[FieldIndex((System.Int32)1)]
+			[EbxFieldMeta(16691, 112, (System.Type)null, false, 0)]
+			[FieldIndex(1)]
 			public System.Single BlurScale
 			{
 				get => _BlurScale;
@@ -583,9 +583,9 @@ namespace Sdk
 			/// </summary>
 			protected System.Boolean _Enable = false;
 			
-			[Hash((System.Int32)1801454726)]
-			[EbxFieldMeta((System.UInt16)16547, (System.Int32)118, (System.Type)null, false, (System.UInt16)0)]
-			[FieldIndex((System.Int32)0)]
+			[Hash(1801454726)]
+			[EbxFieldMeta(16547, 118, (System.Type)null, false, 0)]
+			[FieldIndex(0)]
 			public System.Boolean Enable
 			{
 				get => _Enable;
@@ -595,8 +595,8 @@ namespace Sdk
 			protected System.Boolean _ProjectedLocation = false;
 			
 			[Hash(-252573252)]
-			[EbxFieldMeta((System.UInt16)16547, (System.Int32)119, (System.Type)null, false, (System.UInt16)0)]
-			[FieldIndex((System.Int32)3)]
+			[EbxFieldMeta(16547, 119, (System.Type)null, false, 0)]
+			[FieldIndex(3)]
 			public System.Boolean ProjectedLocation
 			{
 				get => _ProjectedLocation;
@@ -606,8 +606,8 @@ namespace Sdk
 			protected System.UInt16 _FieldFlagOverride0 = 0;
 			
 			[Hash(-479240043)]
-			[EbxFieldMeta((System.UInt16)16611, (System.Int32)116, (System.Type)null, false, (System.UInt16)0)]
-			[FieldIndex((System.Int32)10)]
+			[EbxFieldMeta(16611, 116, (System.Type)null, false, 0)]
+			[FieldIndex(10)]
 			public System.UInt16 FieldFlagOverride0
 			{
 				get => _FieldFlagOverride0;
@@ -619,16 +619,16 @@ namespace Sdk
 		/// Only two fields. HavePreviousPosition is field 1 at offset 32, and PreviousPosition is
 		/// field 0 at offset 48.
 		/// </summary>
-		[EbxClassMeta((System.UInt16)49, (System.Byte)16, (System.UInt16)32, "AudioClient")]
+		[EbxClassMeta(49, 16, 32, "AudioClient")]
 		[Guid("ffda803b-355c-4604-a1e7-1f118dd6ca9e")]
 		[Hash(-569661056)]
 		public class EcsVelocitySoundTraitComponent: EcsComponent
 		{
 			protected Vec3 _PreviousPosition = new Vec3();
 			
-			[Hash((System.Int32)1649096511)]
-			[EbxFieldMeta((System.UInt16)16418, (System.Int32)48, (System.Type)null, false, (System.UInt16)0)]
-			[FieldIndex((System.Int32)0)]
+			[Hash(1649096511)]
+			[EbxFieldMeta(16418, 48, (System.Type)null, false, 0)]
+			[FieldIndex(0)]
 			public Vec3 PreviousPosition
 			{
 				get => _PreviousPosition;
@@ -641,9 +641,9 @@ namespace Sdk
 			/// </summary>
 			protected System.Boolean _HavePreviousPosition = false;
 			
-			[Hash((System.Int32)118766812)]
-			[EbxFieldMeta((System.UInt16)16547, (System.Int32)32, (System.Type)null, false, (System.UInt16)0)]
-			[FieldIndex((System.Int32)1)]
+			[Hash(118766812)]
+			[EbxFieldMeta(16547, 32, (System.Type)null, false, 0)]
+			[FieldIndex(1)]
 			public System.Boolean HavePreviousPosition
 			{
 				get => _HavePreviousPosition;
@@ -654,7 +654,7 @@ namespace Sdk
 		/// <summary>
 		/// The second class-meta argument is 8 here, while the other four components shown use 16.
 		/// </summary>
-		[EbxClassMeta((System.UInt16)49, (System.Byte)8, (System.UInt16)32, "WorldBase")]
+		[EbxClassMeta(49, 8, 32, "WorldBase")]
 		[Guid("973ff1f7-ee27-9922-0612-dfa8c03991c3")]
 		[Hash(-1091724839)]
 		public class EcsVEMeshSettingsComponent: EcsComponent
@@ -664,9 +664,9 @@ namespace Sdk
 			/// </summary>
 			protected System.Int32 _ForceValrono = 0;
 			
-			[Hash((System.Int32)1351910396)]
-			[EbxFieldMeta((System.UInt16)16627, (System.Int32)28, (System.Type)null, false, (System.UInt16)0)]
-			[FieldIndex((System.Int32)0)]
+			[Hash(1351910396)]
+			[EbxFieldMeta(16627, 28, (System.Type)null, false, 0)]
+			[FieldIndex(0)]
 			public System.Int32 ForceValrono
 			{
 				get => _ForceValrono;
@@ -676,8 +676,8 @@ namespace Sdk
 			protected System.Single _RaytraceCullScreenAreaScale = (System.Single)0;
 			
 			[Hash(-1247391964)]
-			[EbxFieldMeta((System.UInt16)16691, (System.Int32)32, (System.Type)null, false, (System.UInt16)0)]
-			[FieldIndex((System.Int32)5)]
+			[EbxFieldMeta(16691, 32, (System.Type)null, false, 0)]
+			[FieldIndex(5)]
 			public System.Single RaytraceCullScreenAreaScale
 			{
 				get => _RaytraceCullScreenAreaScale;
@@ -687,8 +687,8 @@ namespace Sdk
 			protected System.Single _ShadowDistanceScale = (System.Single)0;
 			
 			[Hash(-1735321423)]
-			[EbxFieldMeta((System.UInt16)16691, (System.Int32)36, (System.Type)null, false, (System.UInt16)0)]
-			[FieldIndex((System.Int32)3)]
+			[EbxFieldMeta(16691, 36, (System.Type)null, false, 0)]
+			[FieldIndex(3)]
 			public System.Single ShadowDistanceScale
 			{
 				get => _ShadowDistanceScale;
@@ -698,8 +698,8 @@ namespace Sdk
 			protected System.Single _ValronoFadeTime = (System.Single)0;
 			
 			[Hash(-638256898)]
-			[EbxFieldMeta((System.UInt16)16691, (System.Int32)40, (System.Type)null, false, (System.UInt16)0)]
-			[FieldIndex((System.Int32)1)]
+			[EbxFieldMeta(16691, 40, (System.Type)null, false, 0)]
+			[FieldIndex(1)]
 			public System.Single ValronoFadeTime
 			{
 				get => _ValronoFadeTime;
@@ -709,8 +709,8 @@ namespace Sdk
 			protected System.Single _CullScreenAreaScale = (System.Single)0;
 			
 			[Hash(-1727111266)]
-			[EbxFieldMeta((System.UInt16)16691, (System.Int32)44, (System.Type)null, false, (System.UInt16)0)]
-			[FieldIndex((System.Int32)2)]
+			[EbxFieldMeta(16691, 44, (System.Type)null, false, 0)]
+			[FieldIndex(2)]
 			public System.Single CullScreenAreaScale
 			{
 				get => _CullScreenAreaScale;
@@ -723,9 +723,9 @@ namespace Sdk
 			/// </summary>
 			protected System.Boolean _EnableExtraBoundingBoxCullingCheck = false;
 			
-			[Hash((System.Int32)1898867108)]
-			[EbxFieldMeta((System.UInt16)16547, (System.Int32)49, (System.Type)null, false, (System.UInt16)0)]
-			[FieldIndex((System.Int32)4)]
+			[Hash(1898867108)]
+			[EbxFieldMeta(16547, 49, (System.Type)null, false, 0)]
+			[FieldIndex(4)]
 			public System.Boolean EnableExtraBoundingBoxCullingCheck
 			{
 				get => _EnableExtraBoundingBoxCullingCheck;
@@ -735,8 +735,8 @@ namespace Sdk
 			protected System.Byte _FieldFlagOverride0 = (System.Byte)0;
 			
 			[Hash(-479240043)]
-			[EbxFieldMeta((System.UInt16)16579, (System.Int32)48, (System.Type)null, false, (System.UInt16)0)]
-			[FieldIndex((System.Int32)6)]
+			[EbxFieldMeta(16579, 48, (System.Type)null, false, 0)]
+			[FieldIndex(6)]
 			public System.Byte FieldFlagOverride0
 			{
 				get => _FieldFlagOverride0;

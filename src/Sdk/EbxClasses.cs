@@ -10,7 +10,7 @@ namespace Sdk
 		/// with 16-byte alignment. The field offsets below (0, 16, 32, 36, 48, 64) must stay within
 		/// that size and alignment.
 		/// </summary>
-		[EbxClassMetaAttribute((global::System.UInt16)16416, (global::System.Byte)16, (global::System.UInt16)80, "AnimationDNNIK")]
+		[EbxClassMetaAttribute(16416, 16, 80, "AnimationDNNIK")]
 		[GuidAttribute("5cdb1547-3cae-90fe-1359-2effed76174a")]
 		[TypeInfoGuidAttribute("90fe3cae-5913-ff2e-ed76-174aff1a05e8")]
 		[HashAttribute(-909149512)]
@@ -21,7 +21,7 @@ namespace Sdk
 			/// after it.
 			/// </summary>
 			[HashAttribute(-1305123970)]
-			[EbxFieldMetaAttribute((global::System.UInt16)16517, 0u, null, false, (global::System.UInt16)0)]
+			[EbxFieldMetaAttribute(16517, 0u, null, false, 0)]
 			[FieldIndexAttribute(0)]
 			public AngleConstraintsId Node
 			{
@@ -42,7 +42,7 @@ namespace Sdk
 			/// being passed to the SceneOp.
 			/// </summary>
 			[HashAttribute(-1008534258)]
-			[EbxFieldMetaAttribute((global::System.UInt16)32, 16u, null, false, (global::System.UInt16)0)]
+			[EbxFieldMetaAttribute(32, 16u, null, false, 0)]
 			[FieldIndexAttribute(1)]
 			public Vec3 Direction
 			{
@@ -60,7 +60,7 @@ namespace Sdk
 			/// bytes 32..39, and TolNeg starts at the next 16-byte boundary, 48.
 			/// </summary>
 			[HashAttribute(-606814548)]
-			[EbxFieldMetaAttribute((global::System.UInt16)16691, 32u, null, false, (global::System.UInt16)0)]
+			[EbxFieldMetaAttribute(16691, 32u, null, false, 0)]
 			[FieldIndexAttribute(2)]
 			public float Angle
 			{
@@ -74,7 +74,7 @@ namespace Sdk
 				}
 			}
 			[HashAttribute(-1931722067)]
-			[EbxFieldMetaAttribute((global::System.UInt16)16691, 36u, null, false, (global::System.UInt16)0)]
+			[EbxFieldMetaAttribute(16691, 36u, null, false, 0)]
 			[FieldIndexAttribute(3)]
 			public float Rotation
 			{
@@ -92,7 +92,7 @@ namespace Sdk
 			/// ending at 80, which is the class size.
 			/// </summary>
 			[HashAttribute(1492458406)]
-			[EbxFieldMetaAttribute((global::System.UInt16)32, 48u, null, false, (global::System.UInt16)0)]
+			[EbxFieldMetaAttribute(32, 48u, null, false, 0)]
 			[FieldIndexAttribute(4)]
 			public Vec2Simd TolNeg
 			{
@@ -106,7 +106,7 @@ namespace Sdk
 				}
 			}
 			[HashAttribute(-434895759)]
-			[EbxFieldMetaAttribute((global::System.UInt16)32, 64u, null, false, (global::System.UInt16)0)]
+			[EbxFieldMetaAttribute(32, 64u, null, false, 0)]
 			[FieldIndexAttribute(5)]
 			public Vec2Simd TolPos
 			{
@@ -165,7 +165,7 @@ namespace Sdk
 		/// wide, running from offset 40 to 216. The field indices start at 1, presumably because
 		/// index 0 belongs to the base class.
 		/// </summary>
-		[EbxClassMetaAttribute((global::System.UInt16)48, (global::System.Byte)8, (global::System.UInt16)112, "AnimationTORMETRODataCodeGen")]
+		[EbxClassMetaAttribute(48, 8, 112, "AnimationTORMETRODataCodeGen")]
 		[GuidAttribute("0f47fe68-7272-37ee-0d95-fb99a9d57261")]
 		[TypeInfoGuidAttribute("37ee7272-950d-99fb-a9d5-7261d588b9b2")]
 		[HashAttribute(-1462453846)]
@@ -176,7 +176,7 @@ namespace Sdk
 			/// This scene-op takes only foot or hand IK targets and applies foot and or shoulder height and or hand direction
 			/// </summary>
 			[HashAttribute(-790869164)]
-			[EbxFieldMetaAttribute((global::System.UInt16)49, 40u, typeof(DNNIKSceneOpAsset), false, (global::System.UInt16)0)]
+			[EbxFieldMetaAttribute(49, 40u, typeof(DNNIKSceneOpAsset), false, 0)]
 			[FieldIndexAttribute(1)]
 			public PointerRef DNNIKSceneOpMain
 			{
@@ -194,7 +194,7 @@ namespace Sdk
 			/// This scene-op takes foot IK targets and applies foot and or shoulder height and or direction constraints. DOES NOT SUPPORT HANDS
 			/// </summary>
 			[HashAttribute(-1323052348)]
-			[EbxFieldMetaAttribute((global::System.UInt16)49, 48u, typeof(DNNIKSceneOpAsset), false, (global::System.UInt16)0)]
+			[EbxFieldMetaAttribute(49, 48u, typeof(DNNIKSceneOpAsset), false, 0)]
 			[FieldIndexAttribute(2)]
 			public PointerRef DNNIKSceneOpPushPull
 			{
@@ -212,7 +212,7 @@ namespace Sdk
 			/// This scene-op takes foot or hand IK targets and limb direction vectors for sandboxing purposes
 			/// </summary>
 			[HashAttribute(-343236813)]
-			[EbxFieldMetaAttribute((global::System.UInt16)49, 56u, typeof(DNNIKSceneOpAsset), false, (global::System.UInt16)0)]
+			[EbxFieldMetaAttribute(49, 56u, typeof(DNNIKSceneOpAsset), false, 0)]
 			[FieldIndexAttribute(3)]
 			public PointerRef DNNIKSceneOpSandBox
 			{
@@ -231,7 +231,7 @@ namespace Sdk
 			/// This scene-op applies perlin noise to limb direction vector.
 			/// </summary>
 			[HashAttribute(-43272531)]
-			[EbxFieldMetaAttribute((global::System.UInt16)49, 64u, typeof(PostIKSceneOpAsset), false, (global::System.UInt16)0)]
+			[EbxFieldMetaAttribute(49, 64u, typeof(PostIKSceneOpAsset), false, 0)]
 			[FieldIndexAttribute(4)]
 			public PointerRef PostIKSceneOp
 			{
@@ -266,7 +266,7 @@ namespace Sdk
 			/// 2HandNet section - IK_TYPE_CTRL - IK-Limb + HandsObject 
 			/// </summary>
 			[HashAttribute(-1529610125)]
-			[EbxFieldMetaAttribute((global::System.UInt16)49, 72u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[EbxFieldMetaAttribute(49, 72u, typeof(DNNGroup), false, 0)]
 			[FieldIndexAttribute(5)]
 			public PointerRef DribbleNN
 			{
@@ -286,7 +286,7 @@ namespace Sdk
 			/// <para>This group should contain 4 DNNs. Used when using non-personalized animations in 1 or 2 hands. These animations are stylized but aren't generally exaggerated.</para>
 			/// </summary>
 			[HashAttribute(-264952464)]
-			[EbxFieldMetaAttribute((global::System.UInt16)49, 80u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[EbxFieldMetaAttribute(49, 80u, typeof(DNNGroup), false, 0)]
 			[FieldIndexAttribute(6)]
 			public PointerRef DribbleTypeNN
 			{
@@ -306,7 +306,7 @@ namespace Sdk
 			/// <para>This group should contain 4 DNNs. Not to be confused with the tiny network in the the DNNIKPassReachabilityAsset which is just for blocking</para>
 			/// </summary>
 			[HashAttribute(-636688022)]
-			[EbxFieldMetaAttribute((global::System.UInt16)49, 88u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[EbxFieldMetaAttribute(49, 88u, typeof(DNNGroup), false, 0)]
 			[FieldIndexAttribute(7)]
 			public PointerRef PPReachablePassShotJogNN
 			{
@@ -326,7 +326,7 @@ namespace Sdk
 			/// keep new entries consistent with both the index and the offset.
 			/// </summary>
 			[HashAttribute(1273718991)]
-			[EbxFieldMetaAttribute((global::System.UInt16)49, 96u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[EbxFieldMetaAttribute(49, 96u, typeof(DNNGroup), false, 0)]
 			[FieldIndexAttribute(8)]
 			public PointerRef PPReachablePassShotStandNN
 			{
@@ -341,7 +341,7 @@ namespace Sdk
 			}
 
 			[HashAttribute(1027440666)]
-			[EbxFieldMetaAttribute((global::System.UInt16)49, 104u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[EbxFieldMetaAttribute(49, 104u, typeof(DNNGroup), false, 0)]
 			[FieldIndexAttribute(9)]
 			public PointerRef PPReachableTrapJogNN
 			{
@@ -356,7 +356,7 @@ namespace Sdk
 			}
 
 			[HashAttribute(1727647721)]
-			[EbxFieldMetaAttribute((global::System.UInt16)49, 112u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[EbxFieldMetaAttribute(49, 112u, typeof(DNNGroup), false, 0)]
 			[FieldIndexAttribute(10)]
 			public PointerRef PPReachableTrapStandNN
 			{
@@ -375,7 +375,7 @@ namespace Sdk
 			/// renumber every later field.
 			/// </summary>
 			[HashAttribute(-686367881)]
-			[EbxFieldMetaAttribute((global::System.UInt16)49, 120u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[EbxFieldMetaAttribute(49, 120u, typeof(DNNGroup), false, 0)]
 			[FieldIndexAttribute(11)]
 			public PointerRef PPReachableTimeNN
 			{
@@ -395,7 +395,7 @@ namespace Sdk
 			/// <para>This group should contain 4 DNNs, to be used by blockers who have to run faster to block an angle. For example, blockers behind the ball, who are generally more likely to use an alt_smooth blocking animation.</para>
 			/// </summary>
 			[HashAttribute(-304163087)]
-			[EbxFieldMetaAttribute((global::System.UInt16)49, 128u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[EbxFieldMetaAttribute(49, 128u, typeof(DNNGroup), false, 0)]
 			[FieldIndexAttribute(12)]
 			public PointerRef PPReachablePassShotJogFastNN
 			{
@@ -410,7 +410,7 @@ namespace Sdk
 			}
 
 			[HashAttribute(-192902739)]
-			[EbxFieldMetaAttribute((global::System.UInt16)49, 136u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[EbxFieldMetaAttribute(49, 136u, typeof(DNNGroup), false, 0)]
 			[FieldIndexAttribute(13)]
 			public PointerRef PPReachablePassShotStandFastNN
 			{
@@ -425,7 +425,7 @@ namespace Sdk
 			}
 
 			[HashAttribute(431323180)]
-			[EbxFieldMetaAttribute((global::System.UInt16)49, 144u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[EbxFieldMetaAttribute(49, 144u, typeof(DNNGroup), false, 0)]
 			[FieldIndexAttribute(14)]
 			public PointerRef PPReachableTrapJogFastNN
 			{
@@ -440,7 +440,7 @@ namespace Sdk
 			}
 
 			[HashAttribute(-1617261611)]
-			[EbxFieldMetaAttribute((global::System.UInt16)49, 152u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[EbxFieldMetaAttribute(49, 152u, typeof(DNNGroup), false, 0)]
 			[FieldIndexAttribute(15)]
 			public PointerRef PPReachableTrapStandFastNN
 			{
@@ -460,7 +460,7 @@ namespace Sdk
 			/// <para>This group should contain 4 DNNs, to be used by blockers who should run slower to block an angle. For example, back-blockers who are closer to the target player, who are generally more likely to use a blocking animation which comes to balance at the end.</para>
 			/// </summary>
 			[HashAttribute(933016455)]
-			[EbxFieldMetaAttribute((global::System.UInt16)49, 160u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[EbxFieldMetaAttribute(49, 160u, typeof(DNNGroup), false, 0)]
 			[FieldIndexAttribute(16)]
 			public PointerRef PPReachablePassShotJogSlowNN
 			{
@@ -475,7 +475,7 @@ namespace Sdk
 			}
 
 			[HashAttribute(367447892)]
-			[EbxFieldMetaAttribute((global::System.UInt16)49, 168u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[EbxFieldMetaAttribute(49, 168u, typeof(DNNGroup), false, 0)]
 			[FieldIndexAttribute(17)]
 			public PointerRef PPReachablePassShotStandSlowNN
 			{
@@ -490,7 +490,7 @@ namespace Sdk
 			}
 
 			[HashAttribute(1533296579)]
-			[EbxFieldMetaAttribute((global::System.UInt16)49, 176u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[EbxFieldMetaAttribute(49, 176u, typeof(DNNGroup), false, 0)]
 			[FieldIndexAttribute(18)]
 			public PointerRef PPReachableTrapJogSlowNN
 			{
@@ -505,7 +505,7 @@ namespace Sdk
 			}
 
 			[HashAttribute(-519879210)]
-			[EbxFieldMetaAttribute((global::System.UInt16)49, 184u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[EbxFieldMetaAttribute(49, 184u, typeof(DNNGroup), false, 0)]
 			[FieldIndexAttribute(19)]
 			public PointerRef PPReachableTrapStandSlowNN
 			{
@@ -525,7 +525,7 @@ namespace Sdk
 			/// <para>This group should contain 4 DNNs. This is for players with a scaling > 0.95 in their physics module</para>
 			/// </summary>
 			[HashAttribute(-2036980707)]
-			[EbxFieldMetaAttribute((global::System.UInt16)49, 192u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[EbxFieldMetaAttribute(49, 192u, typeof(DNNGroup), false, 0)]
 			[FieldIndexAttribute(20)]
 			public PointerRef PPReachablePassShotJogSmallSidedNN
 			{
@@ -540,7 +540,7 @@ namespace Sdk
 			}
 
 			[HashAttribute(174004539)]
-			[EbxFieldMetaAttribute((global::System.UInt16)49, 200u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[EbxFieldMetaAttribute(49, 200u, typeof(DNNGroup), false, 0)]
 			[FieldIndexAttribute(21)]
 			public PointerRef PPReachablePassShotStandSmallSidedNN
 			{
@@ -555,7 +555,7 @@ namespace Sdk
 			}
 
 			[HashAttribute(1323235796)]
-			[EbxFieldMetaAttribute((global::System.UInt16)49, 208u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[EbxFieldMetaAttribute(49, 208u, typeof(DNNGroup), false, 0)]
 			[FieldIndexAttribute(22)]
 			public PointerRef PPReachableTrapJogSmallSidedNN
 			{
@@ -570,7 +570,7 @@ namespace Sdk
 			}
 
 			[HashAttribute(1226241037)]
-			[EbxFieldMetaAttribute((global::System.UInt16)49, 216u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[EbxFieldMetaAttribute(49, 216u, typeof(DNNGroup), false, 0)]
 			[FieldIndexAttribute(23)]
 			public PointerRef PPReachableTrapStandSmallSidedNN
 			{
@@ -624,7 +624,7 @@ namespace Sdk
 		/// NOTE: @ClassGroup="FeatureGroup"
 		/// </para>
 		/// </summary>
-		[EbxClassMetaAttribute((global::System.UInt16)48, (global::System.Byte)8, (global::System.UInt16)48, "AnimationMLCommon")]
+		[EbxClassMetaAttribute(48, 8, 48, "AnimationMLCommon")]
 		[GuidAttribute("5e589262-3055-e261-8ae2-3ba79710de67")]
 		[TypeInfoGuidAttribute("e2613055-e28a-a73b-9710-de67ef254c29")]
 		[HashAttribute(1671723839)]
@@ -643,7 +643,7 @@ namespace Sdk
 			/// 
 			/// </summary>
 			[HashAttribute(-1633357741)]
-			[EbxFieldMetaAttribute((global::System.UInt16)68, 48u, null, true, (global::System.UInt16)16627)]
+			[EbxFieldMetaAttribute(68, 48u, null, true, 16627)]
 			[FieldIndexAttribute(2)]
 			public System.Collections.Generic.List<int> JointToNodeMap
 			{
@@ -657,7 +657,7 @@ namespace Sdk
 				}
 			}
 			[HashAttribute(-436562286)]
-			[EbxFieldMetaAttribute((global::System.UInt16)68, 56u, null, true, (global::System.UInt16)16627)]
+			[EbxFieldMetaAttribute(68, 56u, null, true, 16627)]
 			[FieldIndexAttribute(3)]
 			public System.Collections.Generic.List<int> NodeToJointMap
 			{
@@ -675,7 +675,7 @@ namespace Sdk
 			/// value-type classes in this file.
 			/// </summary>
 			[HashAttribute(1494800494)]
-			[EbxFieldMetaAttribute((global::System.UInt16)68, 64u, typeof(ParticleMapping), true, (global::System.UInt16)16416)]
+			[EbxFieldMetaAttribute(68, 64u, typeof(ParticleMapping), true, 16416)]
 			[FieldIndexAttribute(4)]
 			public System.Collections.Generic.List<ParticleMapping> Joints
 			{
@@ -702,7 +702,7 @@ namespace Sdk
 			/// 
 			/// </summary>
 			[HashAttribute(-2080361399)]
-			[EbxFieldMetaAttribute((global::System.UInt16)49, 72u, typeof(BaseJointMapTemplateAsset), false, (global::System.UInt16)0)]
+			[EbxFieldMetaAttribute(49, 72u, typeof(BaseJointMapTemplateAsset), false, 0)]
 			[FieldIndexAttribute(5)]
 			public PointerRef TrajectoryTemplate
 			{
@@ -716,7 +716,7 @@ namespace Sdk
 				}
 			}
 			[HashAttribute(-1639535844)]
-			[EbxFieldMetaAttribute((global::System.UInt16)49, 80u, typeof(BaseJointMapTemplateAsset), false, (global::System.UInt16)0)]
+			[EbxFieldMetaAttribute(49, 80u, typeof(BaseJointMapTemplateAsset), false, 0)]
 			[FieldIndexAttribute(6)]
 			public PointerRef HumanoidTemplate
 			{
@@ -734,7 +734,7 @@ namespace Sdk
 			/// Their order fixes their byte positions.
 			/// </summary>
 			[HashAttribute(-1929266001)]
-			[EbxFieldMetaAttribute((global::System.UInt16)16547, 88u, null, false, (global::System.UInt16)0)]
+			[EbxFieldMetaAttribute(16547, 88u, null, false, 0)]
 			[FieldIndexAttribute(7)]
 			public bool EnableFPS1pRigHack
 			{
@@ -748,7 +748,7 @@ namespace Sdk
 				}
 			}
 			[HashAttribute(1007457984)]
-			[EbxFieldMetaAttribute((global::System.UInt16)16547, 89u, null, false, (global::System.UInt16)0)]
+			[EbxFieldMetaAttribute(16547, 89u, null, false, 0)]
 			[FieldIndexAttribute(8)]
 			public bool EnableBFRollJointHack
 			{
@@ -783,14 +783,14 @@ namespace Sdk
 		/// at 16 and 32. The four floats fill 48..63 in the order MaxAngle, TolPos, TolNeg,
 		/// MinAngle, which differs from the order their names might suggest.
 		/// </summary>
-		[EbxClassMetaAttribute((global::System.UInt16)16416, (global::System.Byte)16, (global::System.UInt16)64, "AnimationDNNIK")]
+		[EbxClassMetaAttribute(16416, 16, 64, "AnimationDNNIK")]
 		[GuidAttribute("11f4c1e4-a2af-84f9-c8db-e72cc9ff9835")]
 		[TypeInfoGuidAttribute("84f9a2af-dbc8-2ce7-c9ff-9835056b6fd2")]
 		[HashAttribute(1878637063)]
 		public class DNNIKHingeConstraints
 		{
 			[HashAttribute(-1305123970)]
-			[EbxFieldMetaAttribute((global::System.UInt16)16517, 0u, null, false, (global::System.UInt16)0)]
+			[EbxFieldMetaAttribute(16517, 0u, null, false, 0)]
 			[FieldIndexAttribute(0)]
 			public HingeConstraintsId Node
 			{
@@ -804,7 +804,7 @@ namespace Sdk
 				}
 			}
 			[HashAttribute(-741681470)]
-			[EbxFieldMetaAttribute((global::System.UInt16)32, 16u, null, false, (global::System.UInt16)0)]
+			[EbxFieldMetaAttribute(32, 16u, null, false, 0)]
 			[FieldIndexAttribute(1)]
 			public Vec3 InitialDirection
 			{
@@ -818,7 +818,7 @@ namespace Sdk
 				}
 			}
 			[HashAttribute(2030548212)]
-			[EbxFieldMetaAttribute((global::System.UInt16)32, 32u, null, false, (global::System.UInt16)0)]
+			[EbxFieldMetaAttribute(32, 32u, null, false, 0)]
 			[FieldIndexAttribute(2)]
 			public Vec3 Axis
 			{
@@ -836,7 +836,7 @@ namespace Sdk
 			/// The maximum angle in which the limb is allowed to rotate about the Axis.
 			/// </summary>
 			[HashAttribute(-978100890)]
-			[EbxFieldMetaAttribute((global::System.UInt16)16691, 48u, null, false, (global::System.UInt16)0)]
+			[EbxFieldMetaAttribute(16691, 48u, null, false, 0)]
 			[FieldIndexAttribute(3)]
 			public float MaxAngle
 			{
@@ -855,7 +855,7 @@ namespace Sdk
 			/// the name and not the type.
 			/// </summary>
 			[HashAttribute(-434895759)]
-			[EbxFieldMetaAttribute((global::System.UInt16)16691, 52u, null, false, (global::System.UInt16)0)]
+			[EbxFieldMetaAttribute(16691, 52u, null, false, 0)]
 			[FieldIndexAttribute(4)]
 			public float TolPos
 			{
@@ -869,7 +869,7 @@ namespace Sdk
 				}
 			}
 			[HashAttribute(1492458406)]
-			[EbxFieldMetaAttribute((global::System.UInt16)16691, 56u, null, false, (global::System.UInt16)0)]
+			[EbxFieldMetaAttribute(16691, 56u, null, false, 0)]
 			[FieldIndexAttribute(5)]
 			public float TolNeg
 			{
@@ -883,7 +883,7 @@ namespace Sdk
 				}
 			}
 			[HashAttribute(1184839101)]
-			[EbxFieldMetaAttribute((global::System.UInt16)16691, 60u, null, false, (global::System.UInt16)0)]
+			[EbxFieldMetaAttribute(16691, 60u, null, false, 0)]
 			[FieldIndexAttribute(6)]
 			public float MinAngle
 			{
@@ -937,14 +937,14 @@ namespace Sdk
 		/// Asset class of 32 bytes. Network sits at 40, which is past that size, so offsets are
 		/// counted from the start of the base-class data.
 		/// </summary>
-		[EbxClassMetaAttribute((global::System.UInt16)48, (global::System.Byte)8, (global::System.UInt16)32, "AnimationDNNIK")]
+		[EbxClassMetaAttribute(48, 8, 32, "AnimationDNNIK")]
 		[GuidAttribute("bf28d4c9-e562-9527-d504-70d5d706a198")]
 		[TypeInfoGuidAttribute("9527e562-04d5-d570-d706-a198d2176e02")]
 		[HashAttribute(1275545770)]
 		public class DNNIKNetwork : AntAsset
 		{
 			[HashAttribute(-382559806)]
-			[EbxFieldMetaAttribute((global::System.UInt16)49, 40u, typeof(DNNAsset), false, (global::System.UInt16)0)]
+			[EbxFieldMetaAttribute(49, 40u, typeof(DNNAsset), false, 0)]
 			[FieldIndexAttribute(1)]
 			public PointerRef Network
 			{
@@ -958,7 +958,7 @@ namespace Sdk
 				}
 			}
 			[HashAttribute(-808929169)]
-			[EbxFieldMetaAttribute((global::System.UInt16)16517, 48u, null, false, (global::System.UInt16)0)]
+			[EbxFieldMetaAttribute(16517, 48u, null, false, 0)]
 			[FieldIndexAttribute(2)]
 			public DNNIKNetworkType NetworkType
 			{
@@ -975,7 +975,7 @@ namespace Sdk
 			/// A one-byte flag at 52, placed right after the 4-byte NetworkType at 48.
 			/// </summary>
 			[HashAttribute(1184992649)]
-			[EbxFieldMetaAttribute((global::System.UInt16)16547, 52u, null, false, (global::System.UInt16)0)]
+			[EbxFieldMetaAttribute(16547, 52u, null, false, 0)]
 			[FieldIndexAttribute(3)]
 			public bool IsArm1Network
 			{
@@ -997,7 +997,7 @@ namespace Sdk
 			}
 		}
 
-		[EbxClassMetaAttribute((global::System.UInt16)48, (global::System.Byte)8, (global::System.UInt16)24, "AnimationDNNIK")]
+		[EbxClassMetaAttribute(48, 8, 24, "AnimationDNNIK")]
 		[GuidAttribute("2076b215-0a03-a255-bc01-4cb0bdb49ede")]
 		[TypeInfoGuidAttribute("a2550a03-01bc-b04c-bdb4-9ede6c5072be")]
 		[HashAttribute(-415687727)]
@@ -1008,7 +1008,7 @@ namespace Sdk
 			/// though this field is a list of references.
 			/// </summary>
 			[HashAttribute(-382559806)]
-			[EbxFieldMetaAttribute((global::System.UInt16)68, 40u, typeof(DNNIKNetwork), true, (global::System.UInt16)48)]
+			[EbxFieldMetaAttribute(68, 40u, typeof(DNNIKNetwork), true, 48)]
 			[FieldIndexAttribute(1)]
 			public System.Collections.Generic.List<PointerRef> Network
 			{
@@ -1022,7 +1022,7 @@ namespace Sdk
 				}
 			}
 			[HashAttribute(-616586365)]
-			[EbxFieldMetaAttribute((global::System.UInt16)16517, 48u, null, false, (global::System.UInt16)0)]
+			[EbxFieldMetaAttribute(16517, 48u, null, false, 0)]
 			[FieldIndexAttribute(2)]
 			public DNNIKNetworkSetType NetworkSetType
 			{
@@ -1047,7 +1047,7 @@ namespace Sdk
 			}
 		}
 
-		[EbxClassMetaAttribute((global::System.UInt16)48, (global::System.Byte)8, (global::System.UInt16)32, "AnimationDNNIK")]
+		[EbxClassMetaAttribute(48, 8, 32, "AnimationDNNIK")]
 		[GuidAttribute("16e5ed9a-5308-78b7-a378-e77778082bac")]
 		[TypeInfoGuidAttribute("78b75308-78a3-77e7-7808-2bac2fc61a95")]
 		[HashAttribute(809831311)]
@@ -1058,7 +1058,7 @@ namespace Sdk
 			/// DNNIKNetwork. Together these form a three-level tree.
 			/// </summary>
 			[HashAttribute(1639906803)]
-			[EbxFieldMetaAttribute((global::System.UInt16)68, 40u, typeof(DNNIKNetworkSet), true, (global::System.UInt16)48)]
+			[EbxFieldMetaAttribute(68, 40u, typeof(DNNIKNetworkSet), true, 48)]
 			[FieldIndexAttribute(1)]
 			public System.Collections.Generic.List<PointerRef> NetworkSet
 			{
@@ -1072,7 +1072,7 @@ namespace Sdk
 				}
 			}
 			[HashAttribute(874182451)]
-			[EbxFieldMetaAttribute((global::System.UInt16)68, 48u, typeof(SDNNAssetList), true, (global::System.UInt16)48)]
+			[EbxFieldMetaAttribute(68, 48u, typeof(SDNNAssetList), true, 48)]
 			[FieldIndexAttribute(2)]
 			public System.Collections.Generic.List<PointerRef> SDNNSet
 			{
@@ -1086,7 +1086,7 @@ namespace Sdk
 				}
 			}
 			[HashAttribute(545506971)]
-			[EbxFieldMetaAttribute((global::System.UInt16)16517, 56u, null, false, (global::System.UInt16)0)]
+			[EbxFieldMetaAttribute(16517, 56u, null, false, 0)]
 			[FieldIndexAttribute(3)]
 			public DNNIKNetworkSetListType NetworkSetListType
 			{
@@ -1115,14 +1115,14 @@ namespace Sdk
 		/// Value type: 48 bytes with 16-byte alignment. Two Vec3 values at 0 and 16 are followed by
 		/// four floats packed into 32..47.
 		/// </summary>
-		[EbxClassMetaAttribute((global::System.UInt16)16416, (global::System.Byte)16, (global::System.UInt16)48, "AnimationDNNIK")]
+		[EbxClassMetaAttribute(16416, 16, 48, "AnimationDNNIK")]
 		[GuidAttribute("159fe525-629c-1348-efc6-36e41c6d012b")]
 		[TypeInfoGuidAttribute("1348629c-c6ef-e436-1c6d-012b9013a319")]
 		[HashAttribute(-359819354)]
 		public class PalmControlAsset
 		{
 			[HashAttribute(-1781167192)]
-			[EbxFieldMetaAttribute((global::System.UInt16)32, 0u, null, false, (global::System.UInt16)0)]
+			[EbxFieldMetaAttribute(32, 0u, null, false, 0)]
 			[FieldIndexAttribute(0)]
 			public Vec3 PalmDirection
 			{
@@ -1136,7 +1136,7 @@ namespace Sdk
 				}
 			}
 			[HashAttribute(751546128)]
-			[EbxFieldMetaAttribute((global::System.UInt16)32, 16u, null, false, (global::System.UInt16)0)]
+			[EbxFieldMetaAttribute(32, 16u, null, false, 0)]
 			[FieldIndexAttribute(1)]
 			public Vec3 PalmOffset
 			{
@@ -1150,7 +1150,7 @@ namespace Sdk
 				}
 			}
 			[HashAttribute(94684229)]
-			[EbxFieldMetaAttribute((global::System.UInt16)16691, 32u, null, false, (global::System.UInt16)0)]
+			[EbxFieldMetaAttribute(16691, 32u, null, false, 0)]
 			[FieldIndexAttribute(2)]
 			public float ForeArmWeight
 			{
@@ -1164,7 +1164,7 @@ namespace Sdk
 				}
 			}
 			[HashAttribute(-1950739623)]
-			[EbxFieldMetaAttribute((global::System.UInt16)16691, 36u, null, false, (global::System.UInt16)0)]
+			[EbxFieldMetaAttribute(16691, 36u, null, false, 0)]
 			[FieldIndexAttribute(3)]
 			public float MaximumPalmAngle
 			{
@@ -1178,7 +1178,7 @@ namespace Sdk
 				}
 			}
 			[HashAttribute(990743149)]
-			[EbxFieldMetaAttribute((global::System.UInt16)16691, 40u, null, false, (global::System.UInt16)0)]
+			[EbxFieldMetaAttribute(16691, 40u, null, false, 0)]
 			[FieldIndexAttribute(4)]
 			public float MaximumPalmInitAngle
 			{
@@ -1192,7 +1192,7 @@ namespace Sdk
 				}
 			}
 			[HashAttribute(-1569563243)]
-			[EbxFieldMetaAttribute((global::System.UInt16)16691, 44u, null, false, (global::System.UInt16)0)]
+			[EbxFieldMetaAttribute(16691, 44u, null, false, 0)]
 			[FieldIndexAttribute(5)]
 			public float MaximumForeArmAngle
 			{

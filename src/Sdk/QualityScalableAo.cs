@@ -1,7 +1,7 @@
 using System;
 namespace Sdk {
     namespace Ebx {
-        [Guid("83124319-1976-7bd7-133b-59fe3b35bf85"), EbxClassMeta((ushort)16416, (byte)4, (ushort)16, "WorldBase"), TypeInfoGuid("7bd71976-3b13-fe59-3b35-bf85ccd20dda"), Hash(1854857301)]
+        [Guid("83124319-1976-7bd7-133b-59fe3b35bf85"), EbxClassMeta(16416, 4, 16, "WorldBase"), TypeInfoGuid("7bd71976-3b13-fe59-3b35-bf85ccd20dda"), Hash(1854857301)]
         public class QualityScalableAo {
 
             #region Private and Protected Members
@@ -15,7 +15,7 @@ namespace Sdk {
             /// follows the byte offsets, not FieldIndex. Each method value
             /// takes 4 bytes.
             /// </summary>
-            [Hash(984798019), FieldIndex(3), EbxFieldMeta((ushort)16517, (uint)0, null, false, (ushort)0)]
+            [Hash(984798019), FieldIndex(3), EbxFieldMeta(16517, 0, null, false, 0)]
             public DynamicAOMethod Ultra { 
                 get {
                     return this._Ultra;
@@ -27,7 +27,7 @@ namespace Sdk {
             /// <summary>
             /// Low is field index 0, at offset 4.
             /// </summary>
-            [Hash(298118192), FieldIndex(0), EbxFieldMeta((ushort)16517, (uint)4, null, false, (ushort)0)]
+            [Hash(298118192), FieldIndex(0), EbxFieldMeta(16517, 4, null, false, 0)]
             public DynamicAOMethod Low { 
                 get {
                     return this._Low;
@@ -36,7 +36,7 @@ namespace Sdk {
                     this._Low = value;
                 }
             }
-            [Hash(-318991095), FieldIndex(1), EbxFieldMeta((ushort)16517, (uint)8, null, false, (ushort)0)]
+            [Hash(-318991095), FieldIndex(1), EbxFieldMeta(16517, 8, null, false, 0)]
             public DynamicAOMethod Med { 
                 get {
                     return this._Med;
@@ -45,7 +45,7 @@ namespace Sdk {
                     this._Med = value;
                 }
             }
-            [Hash(1398085995), FieldIndex(2), EbxFieldMeta((ushort)16517, (uint)12, null, false, (ushort)0)]
+            [Hash(1398085995), FieldIndex(2), EbxFieldMeta(16517, 12, null, false, 0)]
             public DynamicAOMethod High { 
                 get {
                     return this._High;

@@ -6,7 +6,7 @@ namespace Sdk
 {
 	namespace Ebx
 	{
-		[EbxClassMeta((ushort)49, (byte)8, (ushort)32, "InGameCameraEditorShared")]
+		[EbxClassMeta(49, 8, 32, "InGameCameraEditorShared")]
 		[Guid("25e9a085-eb5e-d9a3-526f-a0fde896704c")]
 		[Hash(-948384120)]
 		public class TORMETROInEditorEffectValues : DataContainer
@@ -19,7 +19,7 @@ namespace Sdk
 			[IsTransient]
 			[DisplayName("Id")]
 			[Category("Annotations")]
-			[EbxFieldMeta((ushort)8310, (uint)8, null)]
+			[EbxFieldMeta(8310, 8, null)]
 			[FieldIndex(-2)]
 			public CString __Id
 			{
@@ -45,7 +45,7 @@ namespace Sdk
 			/// properties does not change their indices.
 			/// </summary>
 			[Hash(-2035496007)]
-			[EbxFieldMeta((ushort)16627, (uint)24, null)]
+			[EbxFieldMeta(16627, 24, null)]
 			[FieldIndex(5)]
 			public int ObjectLayersMask
 			{
@@ -65,7 +65,7 @@ namespace Sdk
 
 			protected int _NetVisibilityMask;
 			[Hash(-475246364)]
-			[EbxFieldMeta((ushort)16627, (uint)28, null)]
+			[EbxFieldMeta(16627, 28, null)]
 			[FieldIndex(2)]
 			public int NetVisibilityMask
 			{
@@ -85,7 +85,7 @@ namespace Sdk
 
 			protected int _CrossFadeTransitionValue;
 			[Hash(-1639686492)]
-			[EbxFieldMeta((ushort)16627, (uint)32, null)]
+			[EbxFieldMeta(16627, 32, null)]
 			[FieldIndex(0)]
 			public int CrossFadeTransitionValue
 			{
@@ -105,7 +105,7 @@ namespace Sdk
 
 			protected int _FadeTransitionValue;
 			[Hash(767844675)]
-			[EbxFieldMeta((ushort)16627, (uint)36, null)]
+			[EbxFieldMeta(16627, 36, null)]
 			[FieldIndex(1)]
 			public int FadeTransitionValue
 			{
@@ -125,7 +125,7 @@ namespace Sdk
 
 			protected bool _GlareEnabled;
 			[Hash(-978751558)]
-			[EbxFieldMeta((ushort)16547, (uint)40, null)]
+			[EbxFieldMeta(16547, 40, null)]
 			[FieldIndex(4)]
 			public bool GlareEnabled
 			{
@@ -145,7 +145,7 @@ namespace Sdk
 
 			protected bool _HighResGrassEnabled;
 			[Hash(-509700282)]
-			[EbxFieldMeta((ushort)16547, (uint)41, null)]
+			[EbxFieldMeta(16547, 41, null)]
 			[FieldIndex(3)]
 			public bool HighResGrassEnabled
 			{

@@ -1,6 +1,6 @@
 namespace FrostySdk.Ebx {
     [FrostySdk.Attributes.GuidAttribute("62fc74aa-7475-8206-4e91-6e110da4bf6d")]
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "AudioBase")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(49, 8, 64, "AudioBase")]
     public class SoundComponentData : DataContainer {
         /// <summary>
         /// Unlike the TypeRef fields, this backing field has no initializer, so it starts at zero.
@@ -14,7 +14,7 @@ namespace FrostySdk.Ebx {
         [FrostySdk.Attributes.DisplayNameAttribute("Id")]
         [FrostySdk.Attributes.IsTransientAttribute]
         [FrostySdk.Attributes.CategoryAttribute("Annotations")]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(8310, 8u, (System.Type)null, false, 0)]
         public CString __Id {
             get {
                 return GetId();
@@ -30,7 +30,7 @@ namespace FrostySdk.Ebx {
         /// layout. Changing it moves where the value is read and written.
         /// </summary>
         [FrostySdk.Attributes.HashAttribute(1351251447)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)8595, 24u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(8595, 24u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(0)]
         public TypeRef StateType {
             get {
@@ -42,7 +42,7 @@ namespace FrostySdk.Ebx {
         }
         [FrostySdk.Attributes.FieldIndexAttribute(5)]
         [FrostySdk.Attributes.HashAttribute(1145429266)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)8595, 32u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(8595, 32u, (System.Type)null, false, 0)]
         public TypeRef AudioPostUpdateFunction {
             get {
                 return _AudioPostUpdateFunction;
@@ -51,7 +51,7 @@ namespace FrostySdk.Ebx {
                 _AudioPostUpdateFunction = value;
             }
         }
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)8595, 40u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(8595, 40u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(3)]
         [FrostySdk.Attributes.HashAttribute(-1659754526)]
         public TypeRef ClientUpdateFunction {
@@ -62,7 +62,7 @@ namespace FrostySdk.Ebx {
                 _ClientUpdateFunction = value;
             }
         }
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)8595, 48u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(8595, 48u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
         [FrostySdk.Attributes.HashAttribute(817045464)]
         public TypeRef ConstructFunction {
@@ -74,7 +74,7 @@ namespace FrostySdk.Ebx {
             }
         }
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)8595, 56u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(8595, 56u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.HashAttribute(-1714693103)]
         public TypeRef DestructFunction {
             get {
@@ -85,7 +85,7 @@ namespace FrostySdk.Ebx {
             }
         }
         [FrostySdk.Attributes.HashAttribute(1600880007)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)8595, 64u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(8595, 64u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(4)]
         public TypeRef AudioPreUpdateFunction {
             get {
@@ -101,7 +101,7 @@ namespace FrostySdk.Ebx {
         /// </summary>
         [FrostySdk.Attributes.HashAttribute(-1721422025)]
         [FrostySdk.Attributes.FieldIndexAttribute(6)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24835, 72u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24835, 72u, (System.Type)null, false, 0)]
         public uint StateOffset {
             get {
                 return _StateOffset;
@@ -159,13 +159,13 @@ namespace FrostySdk.Ebx {
     /// namespace can be selected while it shares the base layout of size 64.
     /// </summary>
     [FrostySdk.Attributes.GuidAttribute("22eeac33-a78d-0d62-17a2-a3ce214aea87")]
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "Audio")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(49, 8, 64, "Audio")]
     public class LegacyMixerSoundComponentData : SoundComponentData {
         public LegacyMixerSoundComponentData() {
         }
     }
     [FrostySdk.Attributes.GuidAttribute("fa685a4a-3660-9171-b9c3-3c26b24e7459")]
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "Audio")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(34, 8, 16, "Audio")]
     public class LegacyMixerSoundComponentState {
         protected PointerRef _Mixer;
         protected long _MixerInstance;
@@ -173,7 +173,7 @@ namespace FrostySdk.Ebx {
         /// The type argument in the field meta restricts the pointer to a MixerAsset target when
         /// values are read or picked.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, 0u, typeof(MixerAsset), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49, 0u, typeof(MixerAsset), false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(0)]
         [FrostySdk.Attributes.HashAttribute(-711402283)]
         public PointerRef Mixer {
@@ -186,7 +186,7 @@ namespace FrostySdk.Ebx {
         }
         [FrostySdk.Attributes.HashAttribute(-1098586981)]
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24867, 8u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24867, 8u, (System.Type)null, false, 0)]
         public long MixerInstance {
             get {
                 return _MixerInstance;
@@ -269,7 +269,7 @@ namespace FrostySdk.Ebx.Reflection {
 }
 namespace FrostySdk.Ebx {
     [FrostySdk.Attributes.GuidAttribute("18e7c5f6-2149-7dbb-f055-35ccf96ecda3")]
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)40, "Audio")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(34, 8, 40, "Audio")]
     public class LegacyOutputNodeState {
         protected PointerRef _MainSend;
         /// <summary>
@@ -292,7 +292,7 @@ namespace FrostySdk.Ebx {
         /// </summary>
         [FrostySdk.Attributes.HashAttribute(1059006983)]
         [FrostySdk.Attributes.FieldIndexAttribute(0)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, 0u, typeof(SoundBusData), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49, 0u, typeof(SoundBusData), false, 0)]
         public PointerRef MainSend {
             get {
                 return _MainSend;
@@ -308,7 +308,7 @@ namespace FrostySdk.Ebx {
         /// </summary>
         [FrostySdk.Attributes.FieldIndexAttribute(3)]
         [FrostySdk.Attributes.HashAttribute(-320100731)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24867, 8u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24867, 8u, (System.Type)null, false, 0)]
         public long PacketPlayerPtr {
             get {
                 return _PacketPlayerPtr;
@@ -319,7 +319,7 @@ namespace FrostySdk.Ebx {
         }
         [FrostySdk.Attributes.HashAttribute(-818554857)]
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24867, 16u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24867, 16u, (System.Type)null, false, 0)]
         public long VoicePtr {
             get {
                 return _VoicePtr;
@@ -330,7 +330,7 @@ namespace FrostySdk.Ebx {
         }
         [FrostySdk.Attributes.FieldIndexAttribute(4)]
         [FrostySdk.Attributes.HashAttribute(1888573368)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24867, 24u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24867, 24u, (System.Type)null, false, 0)]
         public long SampleBufferPtr {
             get {
                 return _SampleBufferPtr;
@@ -341,7 +341,7 @@ namespace FrostySdk.Ebx {
         }
         [FrostySdk.Attributes.HashAttribute(-1653149897)]
         [FrostySdk.Attributes.FieldIndexAttribute(6)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24835, 32u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24835, 32u, (System.Type)null, false, 0)]
         public uint CommandTimeStamp {
             get {
                 return _CommandTimeStamp;
@@ -352,7 +352,7 @@ namespace FrostySdk.Ebx {
         }
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
         [FrostySdk.Attributes.HashAttribute(-724887344)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24709, 36u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24709, 36u, (System.Type)null, false, 0)]
         public AudioSignalFormat SignalFormat {
             get {
                 return _SignalFormat;
@@ -363,7 +363,7 @@ namespace FrostySdk.Ebx {
         }
         [FrostySdk.Attributes.HashAttribute(12833422)]
         [FrostySdk.Attributes.FieldIndexAttribute(5)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24739, 40u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 40u, (System.Type)null, false, 0)]
         public bool PacketPlayerHasStarted {
             get {
                 return _PacketPlayerHasStarted;
@@ -404,7 +404,7 @@ namespace FrostySdk.Ebx {
     /// Quad, Stereo and plain panner states use the same layout and field hashes.
     /// </summary>
     [FrostySdk.Attributes.GuidAttribute("03de7fb2-2279-533a-4973-c33cfa8f5a5c")]
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)12, "AudioClient")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(16418, 4, 12, "AudioClient")]
     public class LegacyPannerHelper5_1NodeState {
         protected float _BleedMaxDistance;
         protected float _PanSize;
@@ -415,7 +415,7 @@ namespace FrostySdk.Ebx {
         /// </summary>
         [FrostySdk.Attributes.HashAttribute(266093664)]
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 0u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 0u, (System.Type)null, false, 0)]
         public float BleedMaxDistance {
             get {
                 return _BleedMaxDistance;
@@ -426,7 +426,7 @@ namespace FrostySdk.Ebx {
         }
         [FrostySdk.Attributes.FieldIndexAttribute(0)]
         [FrostySdk.Attributes.HashAttribute(1929389162)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 4u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 4u, (System.Type)null, false, 0)]
         public float PanSize {
             get {
                 return _PanSize;
@@ -437,7 +437,7 @@ namespace FrostySdk.Ebx {
         }
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
         [FrostySdk.Attributes.HashAttribute(1706579742)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 8u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 8u, (System.Type)null, false, 0)]
         public float BleedMinDistance {
             get {
                 return _BleedMinDistance;
@@ -479,13 +479,13 @@ namespace FrostySdk.Ebx.Reflection {
 }
 namespace FrostySdk.Ebx {
     [FrostySdk.Attributes.GuidAttribute("48cd78cb-306a-4d4e-a238-ed5ad879e38e")]
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)12, "AudioClient")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(16418, 4, 12, "AudioClient")]
     public class LegacyPannerHelper7_1NodeState {
         protected float _BleedMaxDistance;
         protected float _PanSize;
         protected float _BleedMinDistance;
         [FrostySdk.Attributes.HashAttribute(266093664)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 0u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 0u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
         public float BleedMaxDistance {
             get {
@@ -497,7 +497,7 @@ namespace FrostySdk.Ebx {
         }
         [FrostySdk.Attributes.HashAttribute(1929389162)]
         [FrostySdk.Attributes.FieldIndexAttribute(0)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 4u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 4u, (System.Type)null, false, 0)]
         public float PanSize {
             get {
                 return _PanSize;
@@ -508,7 +508,7 @@ namespace FrostySdk.Ebx {
         }
         [FrostySdk.Attributes.HashAttribute(1706579742)]
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 8u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 8u, (System.Type)null, false, 0)]
         public float BleedMinDistance {
             get {
                 return _BleedMinDistance;
@@ -535,14 +535,14 @@ namespace FrostySdk.Ebx {
         }
     }
     [FrostySdk.Attributes.GuidAttribute("fde4e089-2044-727c-323e-d9c3ed9b78d0")]
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)12, "AudioClient")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(16418, 4, 12, "AudioClient")]
     public class LegacyPannerHelperNodeState {
         protected float _BleedMaxDistance;
         protected float _PanSize;
         protected float _BleedMinDistance;
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
         [FrostySdk.Attributes.HashAttribute(266093664)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 0u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 0u, (System.Type)null, false, 0)]
         public float BleedMaxDistance {
             get {
                 return _BleedMaxDistance;
@@ -553,7 +553,7 @@ namespace FrostySdk.Ebx {
         }
         [FrostySdk.Attributes.HashAttribute(1929389162)]
         [FrostySdk.Attributes.FieldIndexAttribute(0)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 4u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 4u, (System.Type)null, false, 0)]
         public float PanSize {
             get {
                 return _PanSize;
@@ -564,7 +564,7 @@ namespace FrostySdk.Ebx {
         }
         [FrostySdk.Attributes.HashAttribute(1706579742)]
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 8u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 8u, (System.Type)null, false, 0)]
         public float BleedMinDistance {
             get {
                 return _BleedMinDistance;
@@ -601,7 +601,7 @@ namespace FrostySdk.Ebx.Reflection {
     }
 }
 namespace FrostySdk.Ebx {
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)12, "AudioClient")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(16418, 4, 12, "AudioClient")]
     [FrostySdk.Attributes.GuidAttribute("5e8005e4-08f2-ade3-c2f4-c5307061392a")]
     public class LegacyPannerHelperQuadNodeState {
         protected float _BleedMaxDistance;
@@ -609,7 +609,7 @@ namespace FrostySdk.Ebx {
         protected float _BleedMinDistance;
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
         [FrostySdk.Attributes.HashAttribute(266093664)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 0u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 0u, (System.Type)null, false, 0)]
         public float BleedMaxDistance {
             get {
                 return _BleedMaxDistance;
@@ -620,7 +620,7 @@ namespace FrostySdk.Ebx {
         }
         [FrostySdk.Attributes.HashAttribute(1929389162)]
         [FrostySdk.Attributes.FieldIndexAttribute(0)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 4u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 4u, (System.Type)null, false, 0)]
         public float PanSize {
             get {
                 return _PanSize;
@@ -631,7 +631,7 @@ namespace FrostySdk.Ebx {
         }
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
         [FrostySdk.Attributes.HashAttribute(1706579742)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 8u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 8u, (System.Type)null, false, 0)]
         public float BleedMinDistance {
             get {
                 return _BleedMinDistance;
@@ -669,14 +669,14 @@ namespace FrostySdk.Ebx.Reflection {
 }
 namespace FrostySdk.Ebx {
     [FrostySdk.Attributes.GuidAttribute("d21d65da-d80b-9ad3-7b6d-afb0d2bcc7d6")]
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)12, "AudioClient")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(16418, 4, 12, "AudioClient")]
     public class LegacyPannerHelperStereoNodeState {
         protected float _BleedMaxDistance;
         protected float _PanSize;
         protected float _BleedMinDistance;
         [FrostySdk.Attributes.HashAttribute(266093664)]
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 0u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 0u, (System.Type)null, false, 0)]
         public float BleedMaxDistance {
             get {
                 return _BleedMaxDistance;
@@ -687,7 +687,7 @@ namespace FrostySdk.Ebx {
         }
         [FrostySdk.Attributes.FieldIndexAttribute(0)]
         [FrostySdk.Attributes.HashAttribute(1929389162)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 4u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 4u, (System.Type)null, false, 0)]
         public float PanSize {
             get {
                 return _PanSize;
@@ -698,7 +698,7 @@ namespace FrostySdk.Ebx {
         }
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
         [FrostySdk.Attributes.HashAttribute(1706579742)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 8u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 8u, (System.Type)null, false, 0)]
         public float BleedMinDistance {
             get {
                 return _BleedMinDistance;
@@ -729,7 +729,7 @@ namespace FrostySdk.Ebx {
     /// with its own guid and the "Render" namespace.
     /// </summary>
     [FrostySdk.Attributes.GuidAttribute("dd70d171-8c83-970a-f4c0-72435d9b8f3f")]
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "Render")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(49, 8, 8, "Render")]
     public class LegacyParameterFunctions : CompoundParamFunctionContainer {
         public LegacyParameterFunctions() {
         }
@@ -749,7 +749,7 @@ namespace FrostySdk.Ebx {
     /// The declared size is 0 and no fields are added here. All the data lives in the Entity base.
     /// </summary>
     [FrostySdk.Attributes.GuidAttribute("75571796-9760-4e22-b5ad-48383cb14860")]
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Audio")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(49, 4, 0, "Audio")]
     public class LegacySoundEntity : Entity {
         public LegacySoundEntity() {
         }

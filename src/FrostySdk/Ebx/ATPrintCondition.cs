@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// fields before it come from ATConditionNode.
 	/// </summary>
 	[EbxClassMeta(49, 16, 96, "ActionTreeShared")]
-	[HashAttribute((int)-178275553)]
+	[HashAttribute(-178275553)]
 	[GuidAttribute("b5cb17cb-e67c-4421-654a-e0d0091e4756")]
 	public class ATPrintCondition : ATConditionNode
 	{
@@ -48,7 +48,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[EbxFieldMeta(26658, 48, null, false, 0)]
 		[FieldIndex(7)]
-		[HashAttribute((int)-274670312)]
+		[HashAttribute(-274670312)]
 		public Vec3 Color
 		{
 			get
@@ -67,7 +67,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[EbxFieldMeta(49, 64, typeof(ATVectorInput), false, 0)]
 		[FieldIndex(15)]
-		[HashAttribute((int)-1712346010)]
+		[HashAttribute(-1712346010)]
 		public PointerRef VectorVal
 		{
 			get
@@ -86,7 +86,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[EbxFieldMeta(49, 72, typeof(ATFloatInput), false, 0)]
 		[FieldIndex(9)]
-		[HashAttribute((int)-1698135149)]
+		[HashAttribute(-1698135149)]
 		public PointerRef ScreenX
 		{
 			get
@@ -101,7 +101,7 @@ namespace FrostySdk.Ebx
 
 		[EbxFieldMeta(49, 80, typeof(ATVectorInput), false, 0)]
 		[FieldIndex(8)]
-		[HashAttribute((int)-612271407)]
+		[HashAttribute(-612271407)]
 		public PointerRef Position
 		{
 			get
@@ -116,7 +116,7 @@ namespace FrostySdk.Ebx
 
 		[EbxFieldMeta(49, 88, typeof(ATAngleInput), false, 0)]
 		[FieldIndex(14)]
-		[HashAttribute((int)-1700085033)]
+		[HashAttribute(-1700085033)]
 		public PointerRef AngleVal
 		{
 			get
@@ -131,7 +131,7 @@ namespace FrostySdk.Ebx
 
 		[EbxFieldMeta(49, 96, typeof(ATFloatInput), false, 0)]
 		[FieldIndex(13)]
-		[HashAttribute((int)-529612216)]
+		[HashAttribute(-529612216)]
 		public PointerRef FloatVal
 		{
 			get
@@ -146,7 +146,7 @@ namespace FrostySdk.Ebx
 
 		[EbxFieldMeta(49, 104, typeof(ATBoolInput), false, 0)]
 		[FieldIndex(12)]
-		[HashAttribute((int)838825538)]
+		[HashAttribute(838825538)]
 		public PointerRef BoolVal
 		{
 			get
@@ -161,7 +161,7 @@ namespace FrostySdk.Ebx
 
 		[EbxFieldMeta(49, 112, typeof(ATFloatInput), false, 0)]
 		[FieldIndex(11)]
-		[HashAttribute((int)1235997583)]
+		[HashAttribute(1235997583)]
 		public PointerRef Scale
 		{
 			get
@@ -176,7 +176,7 @@ namespace FrostySdk.Ebx
 
 		[EbxFieldMeta(49, 120, typeof(ATFloatInput), false, 0)]
 		[FieldIndex(10)]
-		[HashAttribute((int)1364784043)]
+		[HashAttribute(1364784043)]
 		public PointerRef ScreenY
 		{
 			get
@@ -194,7 +194,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[EbxFieldMeta(8307, 128, null, false, 0)]
 		[FieldIndex(2)]
-		[HashAttribute((int)1105271190)]
+		[HashAttribute(1105271190)]
 		public CString Text
 		{
 			get
@@ -209,7 +209,7 @@ namespace FrostySdk.Ebx
 
 		[EbxFieldMeta(8307, 136, null, false, 0)]
 		[FieldIndex(3)]
-		[HashAttribute((int)1009143715)]
+		[HashAttribute(1009143715)]
 		public CString BoolText
 		{
 			get
@@ -224,7 +224,7 @@ namespace FrostySdk.Ebx
 
 		[EbxFieldMeta(8307, 144, null, false, 0)]
 		[FieldIndex(5)]
-		[HashAttribute((int)-1919091138)]
+		[HashAttribute(-1919091138)]
 		public CString AngleText
 		{
 			get
@@ -239,7 +239,7 @@ namespace FrostySdk.Ebx
 
 		[EbxFieldMeta(8307, 152, null, false, 0)]
 		[FieldIndex(4)]
-		[HashAttribute((int)458824950)]
+		[HashAttribute(458824950)]
 		public CString FloatText
 		{
 			get
@@ -257,7 +257,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[EbxFieldMeta(8307, 160, null, false, 0)]
 		[FieldIndex(6)]
-		[HashAttribute((int)-2047556186)]
+		[HashAttribute(-2047556186)]
 		public CString VectorText
 		{
 			get

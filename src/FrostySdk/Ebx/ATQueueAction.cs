@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// Derives from ATActionNode, with 8-byte alignment and a declared size of 40.
 	/// </summary>
 	[EbxClassMeta(49, 8, 40, "ActionTreeShared")]
-	[HashAttribute((int)838017899)]
+	[HashAttribute(838017899)]
 	[GuidAttribute("f3de4396-afe9-fd50-35dc-a34976753997")]
 	public class ATQueueAction : ATActionNode
 	{
@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx
 		/// offset.
 		/// </summary>
 		[FieldIndex(7)]
-		[HashAttribute((int)484609332)]
+		[HashAttribute(484609332)]
 		[EbxFieldMeta(49, 48, typeof(ATConditionInput), false, 0)]
 		public PointerRef If
 		{
@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(5)]
-		[HashAttribute((int)-1983558637)]
+		[HashAttribute(-1983558637)]
 		[EbxFieldMeta(49, 56, typeof(ATBranchReference), false, 0)]
 		public PointerRef Branch
 		{
@@ -54,7 +54,7 @@ namespace FrostySdk.Ebx
 		/// Enum stored at offset 64, after both pointers.
 		/// </summary>
 		[FieldIndex(6)]
-		[HashAttribute((int)1036170159)]
+		[HashAttribute(1036170159)]
 		[EbxFieldMeta(24709, 64, null, false, 0)]
 		public ATQueuePriority Priority
 		{

@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Fields start at offset 128, so ATBranch occupies the bytes before them.
 	/// </summary>
-	[HashAttribute((int)779828481)]
+	[HashAttribute(779828481)]
 	[EbxClassMeta(49, 16, 48, "ActionTreeShared")]
 	[GuidAttribute("981079af-546b-84fd-1546-25f019c47b6a")]
 	public class ATReference : ATBranch
@@ -20,7 +20,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[EbxFieldMeta(49, 128, typeof(ATBranchReference), false, 0)]
 		[FieldIndex(4)]
-		[HashAttribute((int)-1983558637)]
+		[HashAttribute(-1983558637)]
 		public PointerRef Branch
 		{
 			get
@@ -35,7 +35,7 @@ namespace FrostySdk.Ebx
 
 		[EbxFieldMeta(49, 136, typeof(ATConditionGraph), false, 0)]
 		[FieldIndex(5)]
-		[HashAttribute((int)-1481644216)]
+		[HashAttribute(-1481644216)]
 		public PointerRef ConditionGraph
 		{
 			get

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// here.
 	/// </summary>
 	[EbxClassMeta(49, 8, 24, "ActionTreeShared")]
-	[HashAttribute((int)1595249642)]
+	[HashAttribute(1595249642)]
 	[GuidAttribute("143f71a6-0e85-252b-6376-9542aa62a99b")]
 	public class ATSchematicEventReceivedCondition : ATConditionNode
 	{
@@ -18,7 +18,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FieldIndex(2)]
 		[EbxFieldMeta(49, 40, typeof(SchematicTreeInputEvent), false, 0)]
-		[HashAttribute((int)-1553749840)]
+		[HashAttribute(-1553749840)]
 		public PointerRef Event
 		{
 			get

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// Command nodes start their fields at offset 32, sooner than condition nodes at 40.
 	/// </summary>
 	[EbxClassMeta(49, 8, 24, "ActionTreeShared")]
-	[HashAttribute((int)-1875701917)]
+	[HashAttribute(-1875701917)]
 	[GuidAttribute("9f99c087-00f5-f803-9a7d-067f300733eb")]
 	public class ATSchematicFireEventCommand : ATCommandNode
 	{
@@ -17,7 +17,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FieldIndex(1)]
 		[EbxFieldMeta(49, 32, typeof(SchematicTreeOutputEvent), false, 0)]
-		[HashAttribute((int)-1553749840)]
+		[HashAttribute(-1553749840)]
 		public PointerRef Event
 		{
 			get

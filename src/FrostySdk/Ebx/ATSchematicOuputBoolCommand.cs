@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// form.
 	/// </summary>
 	[EbxClassMeta(49, 8, 24, "ActionTreeShared")]
-	[HashAttribute((int)419635371)]
+	[HashAttribute(419635371)]
 	[GuidAttribute("cb7a9e7b-0478-a076-546f-0a6653c54a35")]
 	public class ATSchematicOuputBoolCommand : ATCommandNode
 	{
@@ -20,7 +20,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FieldIndex(1)]
 		[EbxFieldMeta(49, 32, typeof(SchematicTreeOutputProperty), false, 0)]
-		[HashAttribute((int)1611738118)]
+		[HashAttribute(1611738118)]
 		public PointerRef Property
 		{
 			get
@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Value sits 8 bytes after Property.
 		/// </summary>
-		[HashAttribute((int)883009459)]
+		[HashAttribute(883009459)]
 		[FieldIndex(2)]
 		[EbxFieldMeta(49, 40, typeof(ATBoolInput), false, 0)]
 		public PointerRef Value

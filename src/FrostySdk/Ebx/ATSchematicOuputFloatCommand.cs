@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// Same layout as the bool variant: Property at 32 and Value at 40.
 	/// </summary>
 	[EbxClassMeta(49, 8, 24, "ActionTreeShared")]
-	[HashAttribute((int)1435586402)]
+	[HashAttribute(1435586402)]
 	[GuidAttribute("1b787fc6-e8c8-de80-9c5c-7aea487df651")]
 	public class ATSchematicOuputFloatCommand : ATCommandNode
 	{
@@ -15,7 +15,7 @@ namespace FrostySdk.Ebx
 		protected PointerRef _Value;
 
 		[FieldIndex(1)]
-		[HashAttribute((int)1611738118)]
+		[HashAttribute(1611738118)]
 		[EbxFieldMeta(49, 32, typeof(SchematicTreeOutputProperty), false, 0)]
 		public PointerRef Property
 		{
@@ -34,7 +34,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[EbxFieldMeta(49, 40, typeof(ATFloatInput), false, 0)]
 		[FieldIndex(2)]
-		[HashAttribute((int)883009459)]
+		[HashAttribute(883009459)]
 		public PointerRef Value
 		{
 			get

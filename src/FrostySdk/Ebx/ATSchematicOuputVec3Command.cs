@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Same layout as the other Ouput commands, with Property at 32 and Value at 40.
 	/// </summary>
-	[HashAttribute((int)-1508684291)]
+	[HashAttribute(-1508684291)]
 	[EbxClassMeta(49, 8, 24, "ActionTreeShared")]
 	[GuidAttribute("46ae1167-9e83-c6bb-a050-245f76999ca8")]
 	public class ATSchematicOuputVec3Command : ATCommandNode
@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
 
 		[EbxFieldMeta(49, 32, typeof(SchematicTreeOutputProperty), false, 0)]
 		[FieldIndex(1)]
-		[HashAttribute((int)1611738118)]
+		[HashAttribute(1611738118)]
 		public PointerRef Property
 		{
 			get
@@ -33,7 +33,7 @@ namespace FrostySdk.Ebx
 		/// Vector input, the same kind as ATPrintCondition.VectorVal.
 		/// </summary>
 		[FieldIndex(2)]
-		[HashAttribute((int)883009459)]
+		[HashAttribute(883009459)]
 		[EbxFieldMeta(49, 40, typeof(ATVectorInput), false, 0)]
 		public PointerRef Value
 		{

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// Property is at offset 40, after the condition-node base.
 	/// </summary>
 	[EbxClassMeta(49, 8, 24, "ActionTreeShared")]
-	[HashAttribute((int)-1817795595)]
+	[HashAttribute(-1817795595)]
 	[GuidAttribute("4ff5aa26-15b1-4c1f-0572-906ac3e306c5")]
 	public class ATSchematicReadBoolCondition : ATConditionNode
 	{
@@ -17,7 +17,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FieldIndex(2)]
 		[EbxFieldMeta(49, 40, typeof(SchematicTreeInputProperty), false, 0)]
-		[HashAttribute((int)1611738118)]
+		[HashAttribute(1611738118)]
 		public PointerRef Property
 		{
 			get

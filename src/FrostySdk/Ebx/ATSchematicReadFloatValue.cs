@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// Value nodes start their fields at offset 32, and the declared size is 16.
 	/// </summary>
 	[EbxClassMeta(49, 8, 16, "ActionTreeShared")]
-	[HashAttribute((int)1608018092)]
+	[HashAttribute(1608018092)]
 	[GuidAttribute("6d655006-e9ef-1e69-c1f1-160bef6052e4")]
 	public class ATSchematicReadFloatValue : ATValueNode
 	{
@@ -14,7 +14,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(1)]
 		[EbxFieldMeta(49, 32, typeof(SchematicTreeInputProperty), false, 0)]
-		[HashAttribute((int)1611738118)]
+		[HashAttribute(1611738118)]
 		public PointerRef Property
 		{
 			get

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// Inherits the name and hash, then adds Value; the declared size rises from 24 to 32.
 	/// </summary>
 	[EbxClassMeta(49, 8, 32, "ActionTreeShared")]
-	[HashAttribute((int)1683941767)]
+	[HashAttribute(1683941767)]
 	[GuidAttribute("b81aea7b-d561-153c-fd69-8f81d56dbe25")]
 	public class ATSetBoolVariableCommand : ATSetVariableCommand
 	{
@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
 		/// Value at offset 48 follows the inherited hash at 40.
 		/// </summary>
 		[FieldIndex(3)]
-		[HashAttribute((int)883009459)]
+		[HashAttribute(883009459)]
 		[EbxFieldMeta(49, 48, typeof(ATBoolInput), false, 0)]
 		public PointerRef Value
 		{

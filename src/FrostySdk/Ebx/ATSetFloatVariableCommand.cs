@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// Same layout as the bool variant, with Value at offset 48 and a declared size of 32.
 	/// </summary>
 	[EbxClassMeta(49, 8, 32, "ActionTreeShared")]
-	[HashAttribute((int)-503904079)]
+	[HashAttribute(-503904079)]
 	[GuidAttribute("d923edb5-25e8-35bf-877a-578c84410d51")]
 	public class ATSetFloatVariableCommand : ATSetVariableCommand
 	{
@@ -17,7 +17,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[EbxFieldMeta(49, 48, typeof(ATFloatInput), false, 0)]
 		[FieldIndex(3)]
-		[HashAttribute((int)883009459)]
+		[HashAttribute(883009459)]
 		public PointerRef Value
 		{
 			get

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// Same layout as the bool variant, with Value at offset 48 and a declared size of 32.
 	/// </summary>
 	[EbxClassMeta(49, 8, 32, "ActionTreeShared")]
-	[HashAttribute((int)1190628452)]
+	[HashAttribute(1190628452)]
 	[GuidAttribute("de0c8651-e6be-4000-add3-1b7235d9ae09")]
 	public class ATSetIntVariableCommand : ATSetVariableCommand
 	{
@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
 		/// Takes an integer input.
 		/// </summary>
 		[FieldIndex(3)]
-		[HashAttribute((int)883009459)]
+		[HashAttribute(883009459)]
 		[EbxFieldMeta(49, 48, typeof(ATIntegerInput), false, 0)]
 		public PointerRef Value
 		{

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// Base for the typed Set*Variable commands; they add Value at offset 48.
 	/// </summary>
 	[EbxClassMeta(49, 8, 24, "ActionTreeShared")]
-	[HashAttribute((int)-1735782045)]
+	[HashAttribute(-1735782045)]
 	[GuidAttribute("0d19f7ce-69d5-499d-52b0-9fbd7549cc53")]
 	public class ATSetVariableCommand : ATCommandNode
 	{
@@ -20,7 +20,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(1)]
 		[EbxFieldMeta(8307, 32, null, false, 0)]
-		[HashAttribute((int)-886720145)]
+		[HashAttribute(-886720145)]
 		public CString VariableName
 		{
 			get
@@ -33,7 +33,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[HashAttribute((int)1673583528)]
+		[HashAttribute(1673583528)]
 		[FieldIndex(2)]
 		[EbxFieldMeta(24835, 40, null, false, 0)]
 		public uint VariableNameHash

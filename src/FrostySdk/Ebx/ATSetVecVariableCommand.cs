@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[EbxClassMeta(49, 8, 32, "ActionTreeShared")]
 	[GuidAttribute("c1a425b7-36eb-fa52-0cbf-9107e4959fff")]
-	[HashAttribute((int)858234704)]
+	[HashAttribute(858234704)]
 	public class ATSetVecVariableCommand : ATSetVariableCommand
 	{
 		protected PointerRef _Value;
@@ -17,7 +17,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[EbxFieldMeta(49, 48, typeof(ATVectorInput), false, 0)]
 		[FieldIndex(3)]
-		[HashAttribute((int)883009459)]
+		[HashAttribute(883009459)]
 		public PointerRef Value
 		{
 			get

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// FieldIndex order differs from the storage order. Translation is stored first at offset 32
 	/// but is listed as field 3, after Axis and Angle.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)32, "ActionTreeShared")]
+	[EbxClassMeta(49, 8, 32, "ActionTreeShared")]
 	[HashAttribute(-1568076623)]
 	[GuidAttribute("41fe586f-c826-4c2e-7eae-8fcc0c4313ce")]
 	public class ATTransformAxisRotation : ATFunctionNode
@@ -20,7 +20,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(-2113819449)]
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute((ushort)49, 32u, typeof(ATVectorInput), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 32u, typeof(ATVectorInput), false, 0)]
 		public PointerRef Translation
 		{
 			get
@@ -35,7 +35,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(2030548212)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)49, 40u, typeof(ATVectorInput), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 40u, typeof(ATVectorInput), false, 0)]
 		public PointerRef Axis
 		{
 			get
@@ -50,7 +50,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(2)]
 		[HashAttribute(-606814548)]
-		[EbxFieldMetaAttribute((ushort)49, 48u, typeof(ATFloatInput), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 48u, typeof(ATFloatInput), false, 0)]
 		public PointerRef Angle
 		{
 			get

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// Transform is listed first by FieldIndex but stored after Component. Component sits at offset
 	/// 32 and Transform at 40.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)24, "ActionTreeShared")]
+	[EbxClassMeta(49, 8, 24, "ActionTreeShared")]
 	[HashAttribute(-76632054)]
 	[GuidAttribute("10945083-51ef-88a9-f8cf-a5d02430f114")]
 	public class ATTransformComponentFunction : ATFunctionNode
@@ -20,7 +20,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(2)]
 		[HashAttribute(1614875411)]
-		[EbxFieldMetaAttribute((ushort)24709, 32u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 32u, (System.Type)null, false, 0)]
 		public ATTransformComponent Component
 		{
 			get
@@ -35,7 +35,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(1)]
 		[HashAttribute(-34316162)]
-		[EbxFieldMetaAttribute((ushort)49, 40u, typeof(ATTransformInput), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 40u, typeof(ATTransformInput), false, 0)]
 		public PointerRef Transform
 		{
 			get

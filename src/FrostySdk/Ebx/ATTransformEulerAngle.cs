@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// AngleType is stored at offset 32 but listed as field 2. Transform is listed as field 1 at
 	/// offset 40.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)24, "ActionTreeShared")]
+	[EbxClassMeta(49, 8, 24, "ActionTreeShared")]
 	[HashAttribute(1356421376)]
 	[GuidAttribute("95f26163-417c-9c3a-5a1b-c681ec64e8b8")]
 	public class ATTransformEulerAngle : ATFunctionNode
@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(2)]
 		[HashAttribute(346884900)]
-		[EbxFieldMetaAttribute((ushort)24709, 32u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 32u, (System.Type)null, false, 0)]
 		public ATTransformEulerAngles AngleType
 		{
 			get
@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(-34316162)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)49, 40u, typeof(ATTransformInput), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 40u, typeof(ATTransformInput), false, 0)]
 		public PointerRef Transform
 		{
 			get

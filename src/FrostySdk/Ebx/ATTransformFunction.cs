@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// Storage order is Translation, Left, Up, Forward, at offsets 32, 40, 48 and 56, 8 bytes
 	/// apart. Translation is still listed last by FieldIndex.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)32, "ActionTreeShared")]
+	[EbxClassMeta(49, 8, 32, "ActionTreeShared")]
 	[HashAttribute(-167872822)]
 	[GuidAttribute("5f171916-2417-852a-afe9-95d249f26ed0")]
 	public class ATTransformFunction : ATFunctionNode
@@ -22,7 +22,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(4)]
 		[HashAttribute(-2113819449)]
-		[EbxFieldMetaAttribute((ushort)49, 32u, typeof(ATVectorInput), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 32u, typeof(ATVectorInput), false, 0)]
 		public PointerRef Translation
 		{
 			get
@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(1)]
 		[HashAttribute(1728903584)]
-		[EbxFieldMetaAttribute((ushort)49, 40u, typeof(ATVectorInput), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 40u, typeof(ATVectorInput), false, 0)]
 		public PointerRef Left
 		{
 			get
@@ -52,7 +52,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(2)]
 		[HashAttribute(1625099261)]
-		[EbxFieldMetaAttribute((ushort)49, 48u, typeof(ATVectorInput), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 48u, typeof(ATVectorInput), false, 0)]
 		public PointerRef Up
 		{
 			get
@@ -67,7 +67,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(3)]
 		[HashAttribute(974695790)]
-		[EbxFieldMetaAttribute((ushort)49, 56u, typeof(ATVectorInput), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 56u, typeof(ATVectorInput), false, 0)]
 		public PointerRef Forward
 		{
 			get

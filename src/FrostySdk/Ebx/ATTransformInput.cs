@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// Alignment is 16 and the size is 80. DefaultValue starts at 32, so the transform takes the
 	/// remaining 48 bytes.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)16, (ushort)80, "ActionTreeShared")]
+	[EbxClassMeta(49, 16, 80, "ActionTreeShared")]
 	[HashAttribute(-1924913271)]
 	[GuidAttribute("29e2d0ff-0e49-d0e1-6422-9f00a64ea229")]
 	public class ATTransformInput : ATInputProperty
@@ -19,7 +19,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(1)]
 		[HashAttribute(-1191034173)]
-		[EbxFieldMetaAttribute((ushort)26658, 32u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(26658, 32u, (System.Type)null, false, 0)]
 		public LinearTransform DefaultValue
 		{
 			get

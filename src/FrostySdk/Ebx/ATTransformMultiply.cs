@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// Both operands point to ATTransformInput, at offsets 32 and 40. Field indexes 1 and 2 follow
 	/// storage order.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)24, "ActionTreeShared")]
+	[EbxClassMeta(49, 8, 24, "ActionTreeShared")]
 	[HashAttribute(579253793)]
 	[GuidAttribute("2662de7c-1b40-157b-66b8-533c61d4d2e9")]
 	public class ATTransformMultiply : ATFunctionNode
@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(-1465441504)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)49, 32u, typeof(ATTransformInput), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 32u, typeof(ATTransformInput), false, 0)]
 		public PointerRef TransformA
 		{
 			get
@@ -31,7 +31,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(-1929212815)]
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((ushort)49, 40u, typeof(ATTransformInput), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 40u, typeof(ATTransformInput), false, 0)]
 		public PointerRef TransformB
 		{
 			get

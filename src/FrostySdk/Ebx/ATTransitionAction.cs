@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// If is field 8 but stored first, at 48. Indexes 5 to 8 follow fields inherited from the base
 	/// node.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)40, "ActionTreeShared")]
+	[EbxClassMeta(49, 8, 40, "ActionTreeShared")]
 	[HashAttribute(898728019)]
 	[GuidAttribute("c049b164-a862-2898-1bd2-fe3d0f2071e6")]
 	public class ATTransitionAction : ATActionNode
@@ -24,7 +24,7 @@ namespace FrostySdk.Ebx
 		/// This attribute uses the short name EbxFieldMeta, which is the same attribute as
 		/// EbxFieldMetaAttribute.
 		/// </summary>
-		[EbxFieldMeta((ushort)49, 48u, typeof(ATConditionInput), false, (ushort)0)]
+		[EbxFieldMeta(49, 48u, typeof(ATConditionInput), false, 0)]
 		[HashAttribute(484609332)]
 		[FieldIndexAttribute(8)]
 		public PointerRef If
@@ -41,7 +41,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(-1983558637)]
 		[FieldIndexAttribute(6)]
-		[EbxFieldMetaAttribute((ushort)49, 56u, typeof(ATBranchReference), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 56u, typeof(ATBranchReference), false, 0)]
 		public PointerRef Branch
 		{
 			get
@@ -54,7 +54,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24883, 64u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 64u, (System.Type)null, false, 0)]
 		[HashAttribute(1831805382)]
 		[FieldIndexAttribute(5)]
 		public float TransitionTime
@@ -71,7 +71,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(1036170159)]
 		[FieldIndexAttribute(7)]
-		[EbxFieldMetaAttribute((ushort)24709, 68u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 68u, (System.Type)null, false, 0)]
 		public ATQueuePriority Priority
 		{
 			get

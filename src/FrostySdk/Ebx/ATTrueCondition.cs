@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Has no fields and uses the base condition node layout.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)16, "ActionTreeShared")]
+	[EbxClassMeta(49, 8, 16, "ActionTreeShared")]
 	[HashAttribute(1408125846)]
 	[GuidAttribute("18003cdd-ba33-48eb-dd66-1fbfcde79aea")]
 	public class ATTrueCondition : ATConditionNode

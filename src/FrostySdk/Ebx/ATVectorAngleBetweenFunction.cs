@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Input1 is stored at offset 32 and Input2 at 40, and both point to ATVectorInput.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)24, "ActionTreeShared")]
+	[EbxClassMeta(49, 8, 24, "ActionTreeShared")]
 	[HashAttribute(766782086)]
 	[GuidAttribute("c8c59659-aff5-16db-0b0d-c04c89520afa")]
 	public class ATVectorAngleBetweenFunction : ATFunctionNode
@@ -15,7 +15,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(1)]
 		[HashAttribute(-742899185)]
-		[EbxFieldMetaAttribute((ushort)49, 32u, typeof(ATVectorInput), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 32u, typeof(ATVectorInput), false, 0)]
 		public PointerRef Input1
 		{
 			get
@@ -30,7 +30,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(-883707413)]
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((ushort)49, 40u, typeof(ATVectorInput), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 40u, typeof(ATVectorInput), false, 0)]
 		public PointerRef Input2
 		{
 			get

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// PlaneNormal is stored first at offset 32 but listed as field 3. The two inputs follow at 40
 	/// and 48 and use the same hashes as ATVectorAngleBetweenFunction.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)32, "ActionTreeShared")]
+	[EbxClassMeta(49, 8, 32, "ActionTreeShared")]
 	[HashAttribute(1622171122)]
 	[GuidAttribute("7fa9d90c-ca16-bf9f-40ba-ff4f0eb55a6f")]
 	public class ATVectorAngleBetweenOnPlaneFunction : ATFunctionNode
@@ -17,7 +17,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(1185926124)]
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute((ushort)49, 32u, typeof(ATVectorInput), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 32u, typeof(ATVectorInput), false, 0)]
 		public PointerRef PlaneNormal
 		{
 			get
@@ -32,7 +32,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(-742899185)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)49, 40u, typeof(ATVectorInput), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 40u, typeof(ATVectorInput), false, 0)]
 		public PointerRef Input1
 		{
 			get
@@ -47,7 +47,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(-883707413)]
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((ushort)49, 48u, typeof(ATVectorInput), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 48u, typeof(ATVectorInput), false, 0)]
 		public PointerRef Input2
 		{
 			get

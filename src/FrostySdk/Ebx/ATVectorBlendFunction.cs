@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// BlendRotation is stored at offset 32 but listed as field 4. The three references follow at
 	/// 40, 48 and 56.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)32, "ActionTreeShared")]
+	[EbxClassMeta(49, 8, 32, "ActionTreeShared")]
 	[HashAttribute(1081688647)]
 	[GuidAttribute("b5c289c7-4a62-399d-9844-2acbf445edb7")]
 	public class ATVectorBlendFunction : ATFunctionNode
@@ -22,7 +22,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(4)]
 		[HashAttribute(-991879952)]
-		[EbxFieldMetaAttribute((ushort)24739, 32u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24739, 32u, (System.Type)null, false, 0)]
 		public bool BlendRotation
 		{
 			get
@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)49, 40u, typeof(ATVectorInput), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 40u, typeof(ATVectorInput), false, 0)]
 		[HashAttribute(509710032)]
 		public PointerRef VectorAtZero
 		{
@@ -52,7 +52,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(-1132848451)]
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((ushort)49, 48u, typeof(ATVectorInput), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 48u, typeof(ATVectorInput), false, 0)]
 		public PointerRef VectorAtOne
 		{
 			get
@@ -67,7 +67,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(1518975378)]
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute((ushort)49, 56u, typeof(ATFloatInput), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 56u, typeof(ATFloatInput), false, 0)]
 		public PointerRef Blend
 		{
 			get

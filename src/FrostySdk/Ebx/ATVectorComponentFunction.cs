@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// Component is listed as field 2 but stored first. Its hash is the same as Component in
 	/// ATTransformComponentFunction.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)24, "ActionTreeShared")]
+	[EbxClassMeta(49, 8, 24, "ActionTreeShared")]
 	[HashAttribute(-1270796678)]
 	[GuidAttribute("f37f0a56-f28a-2463-9d06-af264c15fc68")]
 	public class ATVectorComponentFunction : ATFunctionNode
@@ -17,7 +17,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(1614875411)]
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((ushort)24709, 32u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 32u, (System.Type)null, false, 0)]
 		public ATVectorComponent Component
 		{
 			get
@@ -32,7 +32,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(1)]
 		[HashAttribute(-225767855)]
-		[EbxFieldMetaAttribute((ushort)49, 40u, typeof(ATVectorInput), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 40u, typeof(ATVectorInput), false, 0)]
 		public PointerRef Vector
 		{
 			get

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// Input1 and Input2 use the same hashes and offsets, 32 and 40, as
 	/// ATVectorAngleBetweenFunction.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)24, "ActionTreeShared")]
+	[EbxClassMeta(49, 8, 24, "ActionTreeShared")]
 	[HashAttribute(-328666517)]
 	[GuidAttribute("a20147b7-506a-a363-a8fb-12c8683e483b")]
 	public class ATVectorCrossFunction : ATFunctionNode
@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(1)]
 		[HashAttribute(-742899185)]
-		[EbxFieldMetaAttribute((ushort)49, 32u, typeof(ATVectorInput), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 32u, typeof(ATVectorInput), false, 0)]
 		public PointerRef Input1
 		{
 			get
@@ -31,7 +31,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(-883707413)]
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((ushort)49, 40u, typeof(ATVectorInput), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 40u, typeof(ATVectorInput), false, 0)]
 		public PointerRef Input2
 		{
 			get

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// Vector is stored at offset 32 and ZeroLengthDefault at 40. Both point to ATVectorInput, and
 	/// field indexes follow storage order.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)24, "ActionTreeShared")]
+	[EbxClassMeta(49, 8, 24, "ActionTreeShared")]
 	[HashAttribute(-565389349)]
 	[GuidAttribute("05c6005f-6ee9-2e60-3fca-a37cc1df21af")]
 	public class ATVectorDirectionFunction : ATFunctionNode
@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(-225767855)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)49, 32u, typeof(ATVectorInput), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 32u, typeof(ATVectorInput), false, 0)]
 		public PointerRef Vector
 		{
 			get
@@ -31,7 +31,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(2)]
 		[HashAttribute(-1743729245)]
-		[EbxFieldMetaAttribute((ushort)49, 40u, typeof(ATVectorInput), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 40u, typeof(ATVectorInput), false, 0)]
 		public PointerRef ZeroLengthDefault
 		{
 			get

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// number. Reordering or inserting members changes what existing assets decode to.
 	/// </summary>
 	[GuidAttribute("45bc8ebb-76a6-d87f-6f5c-255dda80d465")]
-	[EbxClassMetaAttribute((ushort)0x6085, (byte)0, (ushort)4, "FootballShared")]
+	[EbxClassMetaAttribute(0x6085, 0, 4, "FootballShared")]
 	[TypeInfoGuidAttribute("d87f76a6-5c6f-5d25-da80-d46529aae7c5")]
 	public enum AV_PartType_DBE
 	{

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// Numbering starts at 1, so 0 has no name here.
 	/// </summary>
 	[GuidAttribute("9fa72345-fd70-a09b-a984-c90103158795")]
-	[EbxClassMetaAttribute((ushort)0x6085, (byte)1, (ushort)4, "FootballShared")]
+	[EbxClassMetaAttribute(0x6085, 1, 4, "FootballShared")]
 	public enum AbilityActivationStyleType
 	{
 		/// <summary>

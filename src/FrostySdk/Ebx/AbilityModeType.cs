@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// The members are 1 and 2, and 0 has no name.
 	/// </summary>
 	[GuidAttribute("dc3a7fa4-739a-064e-88a2-7b162948850d")]
-	[EbxClassMetaAttribute((ushort)0x6085, (byte)1, (ushort)4, "FootballShared")]
+	[EbxClassMetaAttribute(0x6085, 1, 4, "FootballShared")]
 	public enum AbilityModeType
 	{
 		AbilityModeType_FotF = 1,

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// store that number, so new members must go at the end.
 	/// </summary>
 	[GuidAttribute("c1c03710-0612-4e47-1282-459f5c054831")]
-	[EbxClassMetaAttribute((ushort)0x6085, (byte)1, (ushort)4, "FootballShared")]
+	[EbxClassMetaAttribute(0x6085, 1, 4, "FootballShared")]
 	public enum AbilityOutputBlockingData
 	{
 		/// <summary>

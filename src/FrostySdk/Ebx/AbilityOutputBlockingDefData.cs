@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// shifts every later value and breaks stored data.
 	/// </summary>
 	[GuidAttribute("2c456522-ca39-c411-37ca-860fc5309112")]
-	[EbxClassMetaAttribute((ushort)0x6085, (byte)1, (ushort)4, "FootballShared")]
+	[EbxClassMetaAttribute(0x6085, 1, 4, "FootballShared")]
 	public enum AbilityOutputBlockingDefData
 	{
 		/// <summary>

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// existing order and add new members only at the end.
 	/// </summary>
 	[GuidAttribute("13728458-6727-f384-4aa4-d4be831a0146")]
-	[EbxClassMetaAttribute((ushort)0x6085, (byte)1, (ushort)4, "FootballShared")]
+	[EbxClassMetaAttribute(0x6085, 1, 4, "FootballShared")]
 	public enum AbilityOutputCatchingData
 	{
 		/// <summary>

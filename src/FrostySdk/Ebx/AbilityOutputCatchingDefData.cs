@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// middle would change the meaning of every later entry.
 	/// </summary>
 	[GuidAttribute("3c81fae7-2424-cea8-e741-92c68b197b39")]
-	[EbxClassMetaAttribute((ushort)0x6085, (byte)1, (ushort)4, "FootballShared")]
+	[EbxClassMetaAttribute(0x6085, 1, 4, "FootballShared")]
 	public enum AbilityOutputCatchingDefData
 	{
 		/// <summary>

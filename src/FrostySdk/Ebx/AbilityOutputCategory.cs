@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[TypeInfoGuidAttribute("e3e00638-d025-425d-6eb7-24bf33203669")]
 	[GuidAttribute("5f40607a-0638-e3e0-25d0-5d426eb724bf")]
-	[EbxClassMetaAttribute((ushort)0x6085, (byte)0, (ushort)4, "FootballShared")]
+	[EbxClassMetaAttribute(0x6085, 0, 4, "FootballShared")]
 	public enum AbilityOutputCategory
 	{
 		/// <summary>

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// their meaning.
 	/// </summary>
 	[GuidAttribute("43cfbf8a-6d06-f496-33e8-0ae2e03c849d")]
-	[EbxClassMetaAttribute((ushort)0x6085, (byte)1, (ushort)4, "FootballShared")]
+	[EbxClassMetaAttribute(0x6085, 1, 4, "FootballShared")]
 	public enum AbilityOutputDefenseData
 	{
 		Defense_PressureDistanceLimit,

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// read.
 	/// </summary>
 	[GuidAttribute("50265ee9-8639-5d86-fbbc-123186220272")]
-	[EbxClassMetaAttribute((ushort)0x6085, (byte)1, (ushort)4, "FootballShared")]
+	[EbxClassMetaAttribute(0x6085, 1, 4, "FootballShared")]
 	public enum AbilityOutputGeneralData
 	{
 		General_BuffKnockoutRequirements,

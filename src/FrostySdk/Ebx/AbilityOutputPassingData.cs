@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// new entries at the end.
 	/// </summary>
 	[GuidAttribute("b0968c64-827c-b70e-00b1-4638f7dbb892")]
-	[EbxClassMetaAttribute((ushort)0x6085, (byte)1, (ushort)4, "FootballShared")]
+	[EbxClassMetaAttribute(0x6085, 1, 4, "FootballShared")]
 	public enum AbilityOutputPassingData
 	{
 		/// <summary>

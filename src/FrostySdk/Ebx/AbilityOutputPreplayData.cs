@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// that assets already hold.
 	/// </summary>
 	[GuidAttribute("c01ba2e3-3cb2-c223-4e68-59a7b7f4ff1b")]
-	[EbxClassMetaAttribute((ushort)0x6085, (byte)1, (ushort)4, "FootballShared")]
+	[EbxClassMetaAttribute(0x6085, 1, 4, "FootballShared")]
 	public enum AbilityOutputPreplayData
 	{
 		Preplay_ChanceFactor_FakeSnapVsUndisc,

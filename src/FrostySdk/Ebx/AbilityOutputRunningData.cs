@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// keep the existing order and add new members at the end.
 	/// </summary>
 	[GuidAttribute("5569d038-737d-5b9a-2002-6fecd49fe7e4")]
-	[EbxClassMetaAttribute((ushort)0x6085, (byte)1, (ushort)4, "FootballShared")]
+	[EbxClassMetaAttribute(0x6085, 1, 4, "FootballShared")]
 	public enum AbilityOutputRunningData
 	{
 		/// <summary>

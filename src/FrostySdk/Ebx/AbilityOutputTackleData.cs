@@ -3,7 +3,7 @@ using FrostySdk.Attributes;
 namespace FrostySdk.Ebx
 {
 	[GuidAttribute("75512a0d-5725-b9f6-0f30-fa824d1596f4")]
-	[EbxClassMetaAttribute((ushort)0x6085, (byte)1, (ushort)4, "FootballShared")]
+	[EbxClassMetaAttribute(0x6085, 1, 4, "FootballShared")]
 	public enum AbilityOutputTackleData
 	{
 		/// <summary>

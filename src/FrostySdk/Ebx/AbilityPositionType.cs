@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// Numbering starts at 1, so 0 has no name.
 	/// </summary>
 	[GuidAttribute("fb2bbde7-25ee-5611-ffbf-979e53b74419")]
-	[EbxClassMetaAttribute((ushort)0x6085, (byte)1, (ushort)4, "FootballShared")]
+	[EbxClassMetaAttribute(0x6085, 1, 4, "FootballShared")]
 	public enum AbilityPositionType
 	{
 		/// <summary>

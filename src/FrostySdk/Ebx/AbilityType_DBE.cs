@@ -2,7 +2,7 @@ using FrostySdk.Attributes;
 
 namespace FrostySdk.Ebx
 {
-	[EbxClassMetaAttribute((ushort)0x6085, (byte)1, (ushort)4, "FootballShared")]
+	[EbxClassMetaAttribute(0x6085, 1, 4, "FootballShared")]
 	[GuidAttribute("d3217ac6-ee48-df89-0ad0-b56b7bbb5101")]
 	public enum AbilityType_DBE
 	{

@@ -2,7 +2,7 @@ using FrostySdk.Attributes;
 
 namespace FrostySdk.Ebx
 {
-	[EbxClassMetaAttribute((ushort)0x6085, (byte)1, (ushort)4, "FootballShared")]
+	[EbxClassMetaAttribute(0x6085, 1, 4, "FootballShared")]
 	[GuidAttribute("626bec90-66f0-66bd-91f9-0692ee29a9b6")]
 	public enum AbilityUpdateFrequency
 	{

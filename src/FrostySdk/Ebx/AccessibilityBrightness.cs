@@ -2,7 +2,7 @@ using FrostySdk.Attributes;
 
 namespace FrostySdk.Ebx
 {
-	[EbxClassMetaAttribute((ushort)0x6085, (byte)1, (ushort)4, "FootballRenderingShared")]
+	[EbxClassMetaAttribute(0x6085, 1, 4, "FootballRenderingShared")]
 	[GuidAttribute("dc2af7b7-910a-202b-f99b-1f7e054501c9")]
 	public enum AccessibilityBrightness
 	{

@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[Guid("3aed31bd-1dfc-2bf8-8dce-435e6378e1a8")]
 	[Hash(813440698)]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "ActionTreeShared")]
+	[EbxClassMeta(24709, 1, 4, "ActionTreeShared")]
 	public enum ATTransformEulerAngles : int
 	{
 		X = 0,
@@ -19,7 +19,7 @@ namespace FrostySdk.Ebx
 	}
 	[Guid("1fd45769-348f-f302-43d7-ba348de6a75d")]
 	[Hash(695174931)]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "ActionTreeShared")]
+	[EbxClassMeta(24709, 1, 4, "ActionTreeShared")]
 	public enum ATVectorComponent : int
 	{
 		Vec_Magnitude = 0,
@@ -30,7 +30,7 @@ namespace FrostySdk.Ebx
 	}
 	[Guid("ebb1ceae-f7af-6f5f-70b2-bf49f69221f3")]
 	[Hash(128388310)]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "ActionTreeShared")]
+	[EbxClassMeta(24709, 1, 4, "ActionTreeShared")]
 	public enum ATVectorFlatten : int
 	{
 		Flatten_XZ = 0,

@@ -11,7 +11,7 @@ namespace FrostySdk.Ebx
     /// classes here.
     /// </summary>
     [GuidAttribute("6b1340e6-5c1b-1558-5b85-2b8680ae24bf")]
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "FootballShared")]
     public class AnalogMapping : DataContainer
     {
         protected CString __id;
@@ -26,7 +26,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         [DisplayName("Id"), IsTransient]
         [FieldIndex(-2)]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, 0)]
+        [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         [Category("Annotations")]
         public CString __Id { get { return GetId(); } set { __id = value; } }
 
@@ -36,22 +36,22 @@ namespace FrostySdk.Ebx
         /// </summary>
         [FieldIndex(0)]
         [Hash(-256878488)]
-        [EbxFieldMetaAttribute((ushort)24709, 24u, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 24u, (Type)null, false, 0)]
         public MappedAnalogInput MappedInputId { get { return _MappedInputId; } set { _MappedInputId = value; } }
 
         [FieldIndex(1)]
         [Hash(741040554)]
-        [EbxFieldMetaAttribute((ushort)24709, 28u, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 28u, (Type)null, false, 0)]
         public FootballInputId DeviceInputId { get { return _DeviceInputId; } set { _DeviceInputId = value; } }
 
         [FieldIndex(2)]
         [Hash(-797858725)]
-        [EbxFieldMetaAttribute((ushort)24709, 32u, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 32u, (Type)null, false, 0)]
         public FootballInputId DeviceInputIdNegative { get { return _DeviceInputIdNegative; } set { _DeviceInputIdNegative = value; } }
 
         [FieldIndex(3)]
         [Hash(-1680497365)]
-        [EbxFieldMetaAttribute((ushort)24739, 36u, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 36u, (Type)null, false, 0)]
         public bool Invert { get { return _Invert; } set { _Invert = value; } }
 
         /// <summary>

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Entity type that adds no fields; only its GUID and class metadata tell it apart.
     /// </summary>
     [GuidAttribute("32a0ba1b-6234-69b0-aeb6-392f31d7701c")]
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Entity")]
+    [EbxClassMetaAttribute(49, 4, 0, "Entity")]
     public class AndOperationEntity : Entity
     {
     }

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
     /// Asset that holds a list of structs, each mapping an animation asset to its levels.
     /// </summary>
     [GuidAttribute("6c51da0e-b3c9-f2d1-e953-dd77ff0be939")]
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "AnimationCore")]
+    [EbxClassMetaAttribute(49, 8, 24, "AnimationCore")]
     public class AnimAssetToLevelResult : Asset
     {
         /// <summary>
@@ -19,7 +19,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// The true flag and type argument mark an array of AnimLevelsContainingAsset at offset 32.
         /// </summary>
-        [Hash(1583777047), EbxFieldMetaAttribute((ushort)68, 32u, typeof(AnimLevelsContainingAsset), true, (ushort)34)]
+        [Hash(1583777047), EbxFieldMetaAttribute(68, 32u, typeof(AnimLevelsContainingAsset), true, 34)]
         [FieldIndex(1)]
         public List<AnimLevelsContainingAsset> AssetToLevelMap { get { return _AssetToLevelMap; } set { _AssetToLevelMap = value; } }
     }

@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
     /// editor-assigned instance GUID.
     /// </summary>
     [GuidAttribute("0b9950e0-6de1-c37b-e9b2-770ad2ce760f")]
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Ant")]
+    [EbxClassMetaAttribute(49, 4, 0, "Ant")]
     public class Animatable
     {
         protected AssetClassGuid __Guid;
@@ -19,7 +19,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         [FieldIndex(-1), IsReadOnly, IsTransient]
         [Category("Annotations"), DisplayName("Guid")]
-        [EbxFieldMetaAttribute((ushort)24918, 1u, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24918, 1u, (Type)null, false, 0)]
         public AssetClassGuid __InstanceGuid { get { return __Guid; } }
 
         public AssetClassGuid GetInstanceGuid()

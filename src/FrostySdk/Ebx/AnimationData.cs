@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
     /// Record for one animation body type, kept as a plain container that the shown code never
     /// copies into or out of another record.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)16, "FootballShared")]
+    [EbxClassMeta(49, 8, 16, "FootballShared")]
     [Guid("db84a36b-ef08-a3e6-0982-1d1f6f88d910")]
     public class AnimationData : DataContainer
     {
@@ -19,7 +19,7 @@ namespace FrostySdk.Ebx
         [DisplayName("Id")]
         [FieldIndex(-2)]
         [Category("Annotations")]
-        [EbxFieldMeta((ushort)8310, 8U, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(8310, 8U, (Type)null, false, 0)]
         public CString __Id
         {
             get
@@ -33,7 +33,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)24771, 24U, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(24771, 24U, (Type)null, false, 0)]
         [Hash(-1382502097)]
         public byte AvatarMovementBodyType
         {

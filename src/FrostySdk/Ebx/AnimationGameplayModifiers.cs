@@ -7,11 +7,11 @@ namespace FrostySdk.Ebx
     /// Struct with a single field: a 4-byte enum at offset 0.
     /// </summary>
     [GuidAttribute("da94d7ca-5f51-4e6c-4776-2df291362ad2")]
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(16418, 4, 4, "FootballShared")]
     public class AnimationGameplayModifiers
     {
         protected AnimationPassingStyle _PassingStyle;
-        [FieldIndex(0), Hash(803162665), EbxFieldMetaAttribute((ushort)24709, 0u, (Type)null, false, (ushort)0)]
+        [FieldIndex(0), Hash(803162665), EbxFieldMetaAttribute(24709, 0u, (Type)null, false, 0)]
         public AnimationPassingStyle PassingStyle { get { return _PassingStyle; } set { _PassingStyle = value; } }
 
         /// <summary>

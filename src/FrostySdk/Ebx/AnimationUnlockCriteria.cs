@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
     /// Embedded struct with 8-byte alignment because it holds a string and list references.
     /// </summary>
     [GuidAttribute("ed02ed22-244c-fd99-d99d-6410f7b6d778")]
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "FootballShared")]
+    [EbxClassMetaAttribute(34, 8, 16, "FootballShared")]
     public class AnimationUnlockCriteria
     {
         protected CString _UnlockMethodDescription;
@@ -16,20 +16,20 @@ namespace FrostySdk.Ebx
         protected List<PointerRef> _EquippedAbilities = new List<PointerRef>();
         protected uint _Level;
 
-        [FieldIndex(3), Hash(-1473941265), EbxFieldMetaAttribute((ushort)8307, 0u, (Type)null, false, (ushort)0)]
+        [FieldIndex(3), Hash(-1473941265), EbxFieldMetaAttribute(8307, 0u, (Type)null, false, 0)]
         public CString UnlockMethodDescription { get { return _UnlockMethodDescription; } set { _UnlockMethodDescription = value; } }
 
         /// <summary>
         /// Two arrays: one of Rating structs, and one of pointers to Ability objects stored as
         /// PointerRef.
         /// </summary>
-        [FieldIndex(1), Hash(-1281470380), EbxFieldMetaAttribute((ushort)68, 8u, typeof(Rating), true, (ushort)34)]
+        [FieldIndex(1), Hash(-1281470380), EbxFieldMetaAttribute(68, 8u, typeof(Rating), true, 34)]
         public List<Rating> Ratings { get { return _Ratings; } set { _Ratings = value; } }
 
-        [FieldIndex(2), Hash(-1407784459), EbxFieldMetaAttribute((ushort)68, 16u, typeof(Ability), true, (ushort)49)]
+        [FieldIndex(2), Hash(-1407784459), EbxFieldMetaAttribute(68, 16u, typeof(Ability), true, 49)]
         public List<PointerRef> EquippedAbilities { get { return _EquippedAbilities; } set { _EquippedAbilities = value; } }
 
-        [FieldIndex(0), Hash(-1883113265), EbxFieldMetaAttribute((ushort)24835, 24u, (Type)null, false, (ushort)0)]
+        [FieldIndex(0), Hash(-1883113265), EbxFieldMetaAttribute(24835, 24u, (Type)null, false, 0)]
         public uint Level { get { return _Level; } set { _Level = value; } }
 
         /// <summary>

@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
     /// Appearance component entity data; it adds no fields to GameComponentEntityData.
     /// </summary>
     [Guid("78231206-bc21-d757-c2c4-030cdfe1f765")]
-    [EbxClassMeta((ushort)49, (byte)16, (ushort)112, "AppearanceShared")]
+    [EbxClassMeta(49, 16, 112, "AppearanceShared")]
     public class AppearanceEntityData : GameComponentEntityData
     {
     }

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Entity data that holds a single comparison record at offset 32, after the EntityData fields.
     /// </summary>
     [Guid("4b1844cf-94d8-08d7-2708-f37f45d3da29")]
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)24, "FootballRenderingShared")]
+    [EbxClassMeta(49, 8, 24, "FootballRenderingShared")]
     public class AppearanceEventCompareEntityData : EntityData
     {
         /// <summary>
@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
 
         [FieldIndex(1)]
         [Hash(-1844767079)]
-        [EbxFieldMeta((ushort)34, 32u)]
+        [EbxFieldMeta(34, 32u)]
         public AppearanceEventCompareData EventComparisonData
         {
             get

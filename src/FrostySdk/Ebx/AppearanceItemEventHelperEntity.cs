@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Runtime entity type that carries no editable fields.
     /// </summary>
     [Guid("0a6821d9-c0f6-b059-d887-1dae303097d0")]
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Appearance")]
+    [EbxClassMeta(49, 4, 0, "Appearance")]
     public class AppearanceItemEventHelperEntity : Entity
     {
     }

@@ -8,11 +8,11 @@ namespace FrostySdk.Ebx
     /// ItemName.
     /// </summary>
     [Guid("1880c874-df64-534c-86ef-8d8ad3bc940b")]
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)32, "AppearanceShared")]
+    [EbxClassMeta(49, 8, 32, "AppearanceShared")]
     public class AppearanceItemEventHelperEntityData : BaseAppearanceEventHelperEntityData
     {
         [Hash(1008136524)]
-        [EbxFieldMeta((ushort)49, 48u, typeof(RuntimeCompositedAppearanceItemData))]
+        [EbxFieldMeta(49, 48u, typeof(RuntimeCompositedAppearanceItemData))]
         [FieldIndex(3)]
         public PointerRef CompositeData { get; set; }
     }

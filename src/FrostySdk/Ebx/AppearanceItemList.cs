@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
     /// Appearance item list asset; it adds no fields to AssetGatherer.
     /// </summary>
     [Guid("a9394ae7-59fe-cfd6-4575-4bb672dc825b")]
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)40, "AppearanceShared")]
+    [EbxClassMeta(49, 8, 40, "AppearanceShared")]
     public class AppearanceItemList : AssetGatherer
     {
     }

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
     /// Runtime entity type that carries no editable fields.
     /// </summary>
     [Guid("0f2bbe5d-548c-9c65-10a4-43789cf42638")]
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Appearance")]
+    [EbxClassMeta(49, 4, 0, "Appearance")]
     public class AppearanceItemListEntity : Entity
     {
     }

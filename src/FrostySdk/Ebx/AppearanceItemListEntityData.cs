@@ -8,12 +8,12 @@ namespace FrostySdk.Ebx
     /// is index 2 at offset 32.
     /// </summary>
     [Guid("b8db99fd-ab48-fd97-44c6-f6009c204629")]
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)40, "AppearanceShared")]
+    [EbxClassMeta(49, 8, 40, "AppearanceShared")]
     public class AppearanceItemListEntityData : EntityData
     {
         [FieldIndex(2)]
         [Hash(-81019461)]
-        [EbxFieldMeta((ushort)49, 32u, typeof(AppearanceItemList))]
+        [EbxFieldMeta(49, 32u, typeof(AppearanceItemList))]
         public PointerRef ItemList { get; set; }
 
         [FieldIndex(1)]
@@ -23,12 +23,12 @@ namespace FrostySdk.Ebx
 
         [FieldIndex(3)]
         [Hash(1278898660)]
-        [EbxFieldMeta((ushort)24819, 40u)]
+        [EbxFieldMeta(24819, 40u)]
         public int Start { get; set; }
 
         [FieldIndex(4)]
         [Hash(921397810)]
-        [EbxFieldMeta((ushort)24819, 48u)]
+        [EbxFieldMeta(24819, 48u)]
         public int ItemIndex { get; set; }
 
         /// <summary>
@@ -37,12 +37,12 @@ namespace FrostySdk.Ebx
         /// </summary>
         [FieldIndex(5)]
         [Hash(-1749502090)]
-        [EbxFieldMeta((ushort)24739, 53u)]
+        [EbxFieldMeta(24739, 53u)]
         public bool RandomlySelect { get; set; }
 
         [FieldIndex(6)]
         [Hash(-63799554)]
-        [EbxFieldMeta((ushort)24739, 52u)]
+        [EbxFieldMeta(24739, 52u)]
         public bool UnloadPreviousItem { get; set; }
 
     }

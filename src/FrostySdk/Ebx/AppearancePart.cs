@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Carries only an instance Guid and has no serialized fields of its own.
     /// </summary>
     [Guid("2ee01914-7a98-7e9d-73d2-28ccad88e5d0")]
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Appearance")]
+    [EbxClassMeta(49, 4, 0, "Appearance")]
     public class AppearancePart
     {
         protected AssetClassGuid __Guid;
@@ -15,7 +15,7 @@ namespace FrostySdk.Ebx
         /// Index -1, transient and read-only: shown in the editor under Annotations but never
         /// written as a field.
         /// </summary>
-        [EbxFieldMeta((ushort)24918, 1u)]
+        [EbxFieldMeta(24918, 1u)]
         [IsTransient]
         [IsReadOnly]
         [Category("Annotations")]

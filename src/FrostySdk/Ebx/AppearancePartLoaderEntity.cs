@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Runtime entity type that carries no editable fields.
     /// </summary>
     [Guid("ac4016fc-3434-2894-4940-9a2e089fde30")]
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Appearance")]
+    [EbxClassMeta(49, 4, 0, "Appearance")]
     public class AppearancePartLoaderEntity : Entity
     {
     }

@@ -7,11 +7,11 @@ namespace FrostySdk.Ebx
     /// index.
     /// </summary>
     [Guid("721fa6d1-9ac3-fe74-00e0-6aa278a02479")]
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)24, "AppearanceShared")]
+    [EbxClassMeta(49, 8, 24, "AppearanceShared")]
     public class AppearancePartLoaderEntityData : EntityData
     {
         [Hash(-1932200096)]
-        [EbxFieldMeta((ushort)8307, 32u)]
+        [EbxFieldMeta(8307, 32u)]
         [FieldIndex(2)]
         public CString QueueID { get; set; }
 

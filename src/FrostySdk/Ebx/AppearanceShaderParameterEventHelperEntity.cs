@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Runtime entity type that carries no editable fields.
     /// </summary>
     [Guid("f84b669e-e888-28d2-669f-ccd525725ade")]
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Appearance")]
+    [EbxClassMeta(49, 4, 0, "Appearance")]
     public class AppearanceShaderParameterEventHelperEntity : Entity
     {
     }

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Appearance variation blueprint; it adds no fields to Blueprint.
     /// </summary>
     [Guid("ee8877d3-28fb-d4bf-f85b-572f73581824")]
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)56, "AppearanceShared")]
+    [EbxClassMeta(49, 8, 56, "AppearanceShared")]
     public class AppearanceVariationBlueprint : Blueprint
     {
     }

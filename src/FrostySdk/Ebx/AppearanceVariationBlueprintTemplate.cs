@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
     /// Variation blueprint template; it adds no fields to BlueprintTemplate.
     /// </summary>
     [Guid("6ed49b56-d3f9-5f94-6547-e496c96ce4a1")]
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)24, "AppearanceShared")]
+    [EbxClassMeta(49, 8, 24, "AppearanceShared")]
     public class AppearanceVariationBlueprintTemplate : BlueprintTemplate
     {
     }

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
     /// Application message type that carries no fields.
     /// </summary>
     [Guid("32cf3536-f7fe-d0e2-8a02-6b38748491ae")]
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "App")]
+    [EbxClassMeta(16418, 8, 0, "App")]
     public class ApplicationWindowCreatedMessage
     {
     }

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
     /// Application message type that carries no fields.
     /// </summary>
     [Guid("09b9048e-c9db-b467-1b7a-4d2e1b9c1f10")]
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "App")]
+    [EbxClassMeta(16418, 8, 0, "App")]
     public class ApplicationWindowFullScreenRequestCompleteMessage
     {
     }

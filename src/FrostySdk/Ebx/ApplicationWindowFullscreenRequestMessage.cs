@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
     /// Application message type that carries no fields.
     /// </summary>
     [Guid("5269b7e0-2d1d-2dfc-cd90-2388deb79ae6")]
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "App")]
+    [EbxClassMeta(16418, 8, 0, "App")]
     public class ApplicationWindowFullscreenRequestMessage
     {
     }

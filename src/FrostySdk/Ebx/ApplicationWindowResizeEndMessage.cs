@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
     /// Application message type that carries no fields.
     /// </summary>
     [Guid("541ea593-dbcb-59c0-2ac5-e337ae913240")]
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "App")]
+    [EbxClassMeta(16418, 8, 0, "App")]
     public class ApplicationWindowResizeEndMessage
     {
     }

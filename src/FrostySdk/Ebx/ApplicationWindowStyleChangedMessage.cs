@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
     /// Application message type that carries no fields.
     /// </summary>
     [Guid("a97c73ed-54ff-9acd-21ba-c0ee0dabb6a7")]
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "App")]
+    [EbxClassMeta(16418, 8, 0, "App")]
     public class ApplicationWindowStyleChangedMessage
     {
     }

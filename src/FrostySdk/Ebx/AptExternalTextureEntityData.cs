@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// The layout follows index order: TextureId at 32, Texture at 40, AutoActivate at 48.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)32, "FraptShared")]
+    [EbxClassMeta(49, 8, 32, "FraptShared")]
     [Guid("be5b43fd-f5e2-1691-b41c-a0b8d4d22f05")]
     public class AptExternalTextureEntityData : EntityData
     {
@@ -20,7 +20,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         protected CString _TextureId = default(CString);
 
-        [EbxFieldMeta((ushort)8307, 32u)]
+        [EbxFieldMeta(8307, 32u)]
         [Hash(1506318015)]
         [FieldIndex(1)]
         public CString TextureId
@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx
         }
 
         [Hash(-1130374495)]
-        [EbxFieldMeta((ushort)49, 40u, typeof(TextureBaseAsset))]
+        [EbxFieldMeta(49, 40u, typeof(TextureBaseAsset))]
         [FieldIndex(2)]
         public PointerRef Texture
         {
@@ -52,7 +52,7 @@ namespace FrostySdk.Ebx
 
         [FieldIndex(3)]
         [Hash(1759728096)]
-        [EbxFieldMeta((ushort)24739, 48u)]
+        [EbxFieldMeta(24739, 48u)]
         public bool AutoActivate
         {
             get

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Runtime entity type that carries no editable fields.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Frapt")]
+    [EbxClassMeta(49, 4, 0, "Frapt")]
     [Guid("d4b7710a-583c-87da-3c70-ac35b5e9d68e")]
     public class AptMovieResolveEntity : Entity
     {

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Runtime entity type that carries no editable fields.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Frapt")]
+    [EbxClassMeta(49, 4, 0, "Frapt")]
     [Guid("2b7dd2d5-707d-219a-4056-303861cd5f05")]
     public class AptRenderTargetEntity : Entity
     {

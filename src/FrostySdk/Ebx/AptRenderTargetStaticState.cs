@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
     /// at 0 and Name (index 5) at 8, followed by Width 16, AptLevelMask 20, Height 24, MaxMips 28,
     /// the two bools at 32 and 33, and FieldFlagChanged0 at 34.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)32, "Frapt")]
+    [EbxClassMeta(34, 8, 32, "Frapt")]
     [Guid("25a4ef1c-c429-1e68-0b22-be20ab92c9e3")]
     public class AptRenderTargetStaticState
     {
@@ -35,7 +35,7 @@ namespace FrostySdk.Ebx
         protected CString _Name = default(CString);
 
         [Hash(-53712096)]
-        [EbxFieldMeta((ushort)49, 0u, typeof(TextureBaseAsset))]
+        [EbxFieldMeta(49, 0u, typeof(TextureBaseAsset))]
         [FieldIndex(7)]
         public PointerRef TargetTexture
         {
@@ -49,7 +49,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)8307, 8u)]
+        [EbxFieldMeta(8307, 8u)]
         [FieldIndex(5)]
         [Hash(1835484523)]
         public CString Name
@@ -66,7 +66,7 @@ namespace FrostySdk.Ebx
 
         [FieldIndex(0)]
         [Hash(-323082323)]
-        [EbxFieldMeta((ushort)24819, 16u)]
+        [EbxFieldMeta(24819, 16u)]
         public int Width
         {
             get
@@ -84,7 +84,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         [FieldIndex(6)]
         [Hash(-66631579)]
-        [EbxFieldMeta((ushort)24835, 20u)]
+        [EbxFieldMeta(24835, 20u)]
         public uint AptLevelMask
         {
             get
@@ -98,7 +98,7 @@ namespace FrostySdk.Ebx
         }
 
         [Hash(-180015182)]
-        [EbxFieldMeta((ushort)24819, 24u)]
+        [EbxFieldMeta(24819, 24u)]
         [FieldIndex(1)]
         public int Height
         {
@@ -114,7 +114,7 @@ namespace FrostySdk.Ebx
 
         [FieldIndex(2)]
         [Hash(957212902)]
-        [EbxFieldMeta((ushort)24819, 28u)]
+        [EbxFieldMeta(24819, 28u)]
         public int MaxMips
         {
             get
@@ -127,7 +127,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)24739, 32u)]
+        [EbxFieldMeta(24739, 32u)]
         [FieldIndex(3)]
         [Hash(-2036836607)]
         public bool EnableDepthBuffer
@@ -144,7 +144,7 @@ namespace FrostySdk.Ebx
 
         [FieldIndex(4)]
         [Hash(-1201528711)]
-        [EbxFieldMeta((ushort)24739, 33u)]
+        [EbxFieldMeta(24739, 33u)]
         public bool SampleSRGB
         {
             get
@@ -158,7 +158,7 @@ namespace FrostySdk.Ebx
         }
 
         [Hash(-673607336)]
-        [EbxFieldMeta((ushort)24771, 34u)]
+        [EbxFieldMeta(24771, 34u)]
         [FieldIndex(8)]
         public byte FieldFlagChanged0
         {

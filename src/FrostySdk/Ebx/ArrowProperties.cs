@@ -8,10 +8,10 @@ namespace FrostySdk.Ebx
 	/// Each Vec3 field takes 16 bytes, so Pos1, Pos2 and Up sit at offsets 16, 32 and 48 and end
 	/// exactly at the class size of 64.
 	/// </summary>
-	[EbxClassMeta((ushort)50, (byte)16, (ushort)64, "DiceCommons"), Guid("fbb6b325-0c08-456f-abf7-ce55a449d9f2"), ArrayGuid("ad3c7912-f813-bc19-38e9-737289f3f8a4")]
+	[EbxClassMeta(50, 16, 64, "DiceCommons"), Guid("fbb6b325-0c08-456f-abf7-ce55a449d9f2"), ArrayGuid("ad3c7912-f813-bc19-38e9-737289f3f8a4")]
 	public class ArrowProperties : ShapeProperties
 	{
-		[EbxFieldMeta((ushort)26660, 16u, null, false, unchecked((ushort)0))]
+		[EbxFieldMeta(26660, 16u, null, false, 0)]
 		[FieldIndex(0)]
 		public Vec3 Pos1
 		{
@@ -25,7 +25,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)26660, 32u, null, false, unchecked((ushort)0))]
+		[EbxFieldMeta(26660, 32u, null, false, 0)]
 		[FieldIndex(1)]
 		public Vec3 Pos2
 		{
@@ -40,7 +40,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(2)]
-		[EbxFieldMeta((ushort)26660, 48u, null, false, unchecked((ushort)0))]
+		[EbxFieldMeta(26660, 48u, null, false, 0)]
 		public Vec3 Up
 		{
 			get

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// The class size of 144 leaves room after FollowSoldier, the last field, at offset 132.
 	/// </summary>
-	[EbxClassMeta((ushort)50, (byte)16, (ushort)144, "Casablanca"), Guid("87677609-337a-c1e6-fc7a-e64569508ff9"), ArrayGuid("6215549e-2740-e342-d099-74b97e387a32")]
+	[EbxClassMeta(50, 16, 144, "Casablanca"), Guid("87677609-337a-c1e6-fc7a-e64569508ff9"), ArrayGuid("6215549e-2740-e342-d099-74b97e387a32")]
 	public class ArtilleryStrikeEntityData : SpatialEntityData
 	{
 		protected PointerRef _MissileData;
@@ -43,7 +43,7 @@ namespace FrostySdk.Ebx
 		/// SpatialEntityData.
 		/// </summary>
 		[FieldIndex(2)]
-		[EbxFieldMeta((ushort)50, 80u, typeof(MissileEntityData), false, unchecked((ushort)0))]
+		[EbxFieldMeta(50, 80u, typeof(MissileEntityData), false, 0)]
 		public PointerRef MissileData
 		{
 			get
@@ -61,7 +61,7 @@ namespace FrostySdk.Ebx
 		/// follow at 120, 124 and 128; a new field needs its own free offset.
 		/// </summary>
 		[FieldIndex(3)]
-		[EbxFieldMeta((ushort)24886, 84u, null, false, unchecked((ushort)0))]
+		[EbxFieldMeta(24886, 84u, null, false, 0)]
 		public float MissileSpawnRadius
 		{
 			get
@@ -74,7 +74,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24886, 88u, null, false, unchecked((ushort)0))]
+		[EbxFieldMeta(24886, 88u, null, false, 0)]
 		[FieldIndex(4)]
 		public float DurationOfArtilleryStrike
 		{
@@ -93,7 +93,7 @@ namespace FrostySdk.Ebx
 		/// the strike delays and projectile counts; nothing in this class checks that Min is not
 		/// greater than Max.
 		/// </summary>
-		[EbxFieldMeta((ushort)24886, 92u, null, false, unchecked((ushort)0))]
+		[EbxFieldMeta(24886, 92u, null, false, 0)]
 		[FieldIndex(5)]
 		public float MaxDelayBetweenProjectiles
 		{
@@ -107,7 +107,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24886, 96u, null, false, unchecked((ushort)0))]
+		[EbxFieldMeta(24886, 96u, null, false, 0)]
 		[FieldIndex(6)]
 		public float MinDelayBetweenProjectiles
 		{
@@ -121,7 +121,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24886, 100u, null, false, unchecked((ushort)0))]
+		[EbxFieldMeta(24886, 100u, null, false, 0)]
 		[FieldIndex(7)]
 		public float MaxDelayBetweenStrikes
 		{
@@ -136,7 +136,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(8)]
-		[EbxFieldMeta((ushort)24886, 104u, null, false, unchecked((ushort)0))]
+		[EbxFieldMeta(24886, 104u, null, false, 0)]
 		public float MinDelayBetweenStrikes
 		{
 			get
@@ -150,7 +150,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(9)]
-		[EbxFieldMeta((ushort)24886, 108u, null, false, unchecked((ushort)0))]
+		[EbxFieldMeta(24886, 108u, null, false, 0)]
 		public float MinRadiusToSoldier
 		{
 			get
@@ -164,7 +164,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(10)]
-		[EbxFieldMeta((ushort)24886, 112u, null, false, unchecked((ushort)0))]
+		[EbxFieldMeta(24886, 112u, null, false, 0)]
 		public float RadiusWhenFollowingSoldier
 		{
 			get
@@ -178,7 +178,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(11)]
-		[EbxFieldMeta((ushort)24886, 116u, null, false, unchecked((ushort)0))]
+		[EbxFieldMeta(24886, 116u, null, false, 0)]
 		public float HeightOffsetWhenFollowingSoldier
 		{
 			get
@@ -195,7 +195,7 @@ namespace FrostySdk.Ebx
 		/// Counts are unsigned, so a negative value cannot be stored.
 		/// </summary>
 		[FieldIndex(12)]
-		[EbxFieldMeta((ushort)24838, 120u, null, false, unchecked((ushort)0))]
+		[EbxFieldMeta(24838, 120u, null, false, 0)]
 		public uint NumberOfStrikes
 		{
 			get
@@ -208,7 +208,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24838, 124u, null, false, unchecked((ushort)0))]
+		[EbxFieldMeta(24838, 124u, null, false, 0)]
 		[FieldIndex(13)]
 		public uint MaxProjectilesPerStrike
 		{
@@ -222,7 +222,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24838, 128u, null, false, unchecked((ushort)0))]
+		[EbxFieldMeta(24838, 128u, null, false, 0)]
 		[FieldIndex(14)]
 		public uint MinProjectilesPerStrike
 		{
@@ -236,7 +236,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24742, 132u, null, false, unchecked((ushort)0))]
+		[EbxFieldMeta(24742, 132u, null, false, 0)]
 		[FieldIndex(15)]
 		public bool FollowSoldier
 		{

@@ -4,7 +4,7 @@ namespace FrostySdk.Ebx {
     /// one-byte bool, so the bytes after it up to 320 are padding. Changing any offset below means
     /// keeping every field inside that size.
     /// </summary>
-    [FrostySdk.Attributes.EbxClassMetaAttribute(((ushort)(53)), ((byte)(16)), ((ushort)(320)), "Contact")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute((53), (16), (320), "Contact")]
     public class NaturalTerrainCoverConfiguration : DataContainerPolicyAsset {
         protected float _LowRayCastLength;
         protected float _BackCoverRadius;
@@ -49,7 +49,7 @@ namespace FrostySdk.Ebx {
         /// 12 but index 1, and FallbackOnEdgeCoverOnCenterMiss at offset 308 has index 2. Keep the
         /// two numbering schemes apart when adding fields.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(32809)), ((uint)(12)), null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((32809), (12), null, false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
         public NaturalCoverComponentBinding NaturalCoverBinding {
             get {
@@ -60,7 +60,7 @@ namespace FrostySdk.Ebx {
             }
         }
         
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(49469)), ((uint)(132)), null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((49469), (132), null, false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(4)]
         public float LowRayCastLength {
             get {
@@ -71,7 +71,7 @@ namespace FrostySdk.Ebx {
             }
         }
         
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(49469)), ((uint)(136)), null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((49469), (136), null, false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(5)]
         public float BackCoverRadius {
             get {
@@ -82,7 +82,7 @@ namespace FrostySdk.Ebx {
             }
         }
         
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(49469)), ((uint)(140)), null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((49469), (140), null, false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(7)]
         public float HighRayCastLength {
             get {
@@ -97,7 +97,7 @@ namespace FrostySdk.Ebx {
         /// Each Vec3 takes 16 bytes here, not 12. The offsets run 144, 160, 176, 192, and the next
         /// float starts at 208 = 192 + 16. A new field after a Vec3 must leave that room.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(53289)), ((uint)(144)), null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((53289), (144), null, false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(3)]
         public Vec3 LowRayCastOffset {
             get {
@@ -108,7 +108,7 @@ namespace FrostySdk.Ebx {
             }
         }
         
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(53289)), ((uint)(160)), null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((53289), (160), null, false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(6)]
         public Vec3 HighRayCastOffset {
             get {
@@ -119,7 +119,7 @@ namespace FrostySdk.Ebx {
             }
         }
         
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(53289)), ((uint)(176)), null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((53289), (176), null, false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(8)]
         public Vec3 RightEdgeRayCastOffset {
             get {
@@ -130,7 +130,7 @@ namespace FrostySdk.Ebx {
             }
         }
         
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(53289)), ((uint)(192)), null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((53289), (192), null, false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(10)]
         public Vec3 LeftEdgeRayCastOffset {
             get {
@@ -141,7 +141,7 @@ namespace FrostySdk.Ebx {
             }
         }
         
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(49469)), ((uint)(208)), null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((49469), (208), null, false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(9)]
         public float RightEdgeRayCastLength {
             get {
@@ -152,7 +152,7 @@ namespace FrostySdk.Ebx {
             }
         }
         
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(49469)), ((uint)(212)), null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((49469), (212), null, false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(11)]
         public float LeftEdgeRayCastLength {
             get {
@@ -163,7 +163,7 @@ namespace FrostySdk.Ebx {
             }
         }
         
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(49469)), ((uint)(216)), null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((49469), (216), null, false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(12)]
         public float CoverExitDistance {
             get {
@@ -174,7 +174,7 @@ namespace FrostySdk.Ebx {
             }
         }
         
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(49469)), ((uint)(220)), null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((49469), (220), null, false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(13)]
         public float CoverReevaluateAngleRad {
             get {
@@ -185,7 +185,7 @@ namespace FrostySdk.Ebx {
             }
         }
         
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(49469)), ((uint)(224)), null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((49469), (224), null, false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(14)]
         public float CoverLockedTime {
             get {
@@ -196,7 +196,7 @@ namespace FrostySdk.Ebx {
             }
         }
         
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(49469)), ((uint)(228)), null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((49469), (228), null, false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(15)]
         public float CoverExitLockedTime {
             get {
@@ -207,7 +207,7 @@ namespace FrostySdk.Ebx {
             }
         }
         
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(49469)), ((uint)(232)), null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((49469), (232), null, false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(16)]
         public float CoverAngleValidRadius {
             get {
@@ -218,7 +218,7 @@ namespace FrostySdk.Ebx {
             }
         }
         
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(49469)), ((uint)(236)), null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((49469), (236), null, false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(17)]
         public float HysteresisValue {
             get {
@@ -229,7 +229,7 @@ namespace FrostySdk.Ebx {
             }
         }
         
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(49469)), ((uint)(240)), null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((49469), (240), null, false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(18)]
         public float CastRaysPerpenticularToCoverMaxAngle {
             get {
@@ -240,7 +240,7 @@ namespace FrostySdk.Ebx {
             }
         }
         
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(49469)), ((uint)(244)), null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((49469), (244), null, false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(19)]
         public float CoverHeightCheckCapsuleRadius {
             get {
@@ -251,7 +251,7 @@ namespace FrostySdk.Ebx {
             }
         }
         
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(49469)), ((uint)(248)), null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((49469), (248), null, false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(20)]
         public float CoverNormalPitchBase {
             get {
@@ -262,7 +262,7 @@ namespace FrostySdk.Ebx {
             }
         }
         
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(49469)), ((uint)(252)), null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((49469), (252), null, false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(21)]
         public float CoverNormalPitchRange {
             get {
@@ -273,7 +273,7 @@ namespace FrostySdk.Ebx {
             }
         }
         
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(49469)), ((uint)(256)), null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((49469), (256), null, false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(22)]
         public float ApproachMinSpeed {
             get {
@@ -284,7 +284,7 @@ namespace FrostySdk.Ebx {
             }
         }
         
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(49469)), ((uint)(260)), null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((49469), (260), null, false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(23)]
         public float ApproachMaxRelativeAngle {
             get {
@@ -295,7 +295,7 @@ namespace FrostySdk.Ebx {
             }
         }
         
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(49469)), ((uint)(264)), null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((49469), (264), null, false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(24)]
         public float ApproachCheckMinDistance {
             get {
@@ -306,7 +306,7 @@ namespace FrostySdk.Ebx {
             }
         }
         
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(49469)), ((uint)(268)), null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((49469), (268), null, false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(25)]
         public float CoverEnterMinSpeed {
             get {
@@ -317,7 +317,7 @@ namespace FrostySdk.Ebx {
             }
         }
         
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(49469)), ((uint)(272)), null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((49469), (272), null, false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(26)]
         public float CoverExitMinSpeed {
             get {
@@ -332,7 +332,7 @@ namespace FrostySdk.Ebx {
         /// This int sits between floats at 276. Each scalar here takes 4 bytes, so the offsets step
         /// by 4 from 132 through 300 apart from the Vec3 block.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(49405)), ((uint)(276)), null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((49405), (276), null, false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(27)]
         public int ZoomEntryInputAction {
             get {
@@ -343,7 +343,7 @@ namespace FrostySdk.Ebx {
             }
         }
         
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(49469)), ((uint)(280)), null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((49469), (280), null, false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(28)]
         public float HightCoverTopRayCastOffset {
             get {
@@ -354,7 +354,7 @@ namespace FrostySdk.Ebx {
             }
         }
         
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(49469)), ((uint)(284)), null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((49469), (284), null, false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(29)]
         public float CoverHeightTestOffset {
             get {
@@ -365,7 +365,7 @@ namespace FrostySdk.Ebx {
             }
         }
         
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(49469)), ((uint)(288)), null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((49469), (288), null, false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(30)]
         public float CoverHeightSmoothingStep {
             get {
@@ -376,7 +376,7 @@ namespace FrostySdk.Ebx {
             }
         }
         
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(49469)), ((uint)(292)), null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((49469), (292), null, false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(31)]
         public float CoverDistanceMax {
             get {
@@ -387,7 +387,7 @@ namespace FrostySdk.Ebx {
             }
         }
         
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(49469)), ((uint)(296)), null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((49469), (296), null, false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(32)]
         public float EdgeCoverMaxRelativeAngle {
             get {
@@ -398,7 +398,7 @@ namespace FrostySdk.Ebx {
             }
         }
         
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(49469)), ((uint)(300)), null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((49469), (300), null, false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(33)]
         public float BackCoverMaxAngle {
             get {
@@ -413,7 +413,7 @@ namespace FrostySdk.Ebx {
         /// The pointer sits at offset 304, right after the last float, which ended at 300 + 4. The
         /// typeof names the class the reference is expected to point at.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(53)), ((uint)(304)), typeof(CoverSelectionStrategyClosestData), false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((53), (304), typeof(CoverSelectionStrategyClosestData), false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(35)]
         public PointerRef CoverSelectionStrategy {
             get {
@@ -428,7 +428,7 @@ namespace FrostySdk.Ebx {
         /// This bool and the next one are packed together at 308 and 309, one byte each. The float
         /// before them ends at 304 + 4 = 308, so there is no gap.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(49325)), ((uint)(308)), null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((49325), (308), null, false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
         public bool FallbackOnEdgeCoverOnCenterMiss {
             get {
@@ -439,7 +439,7 @@ namespace FrostySdk.Ebx {
             }
         }
         
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(49325)), ((uint)(309)), null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((49325), (309), null, false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(34)]
         public bool EdgeRaysPerpendicularToCover {
             get {
@@ -456,7 +456,7 @@ namespace FrostySdk.Ebx {
     /// at 36 and FuelCost at 68, so each PlotConditionReference spans 32 bytes (36 - 4), and 68 + 4
     /// = 72 fills the record exactly.
     /// </summary>
-    [FrostySdk.Attributes.EbxClassMetaAttribute(((ushort)(41)), ((byte)(4)), ((ushort)(72)), "Contact")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute((41), (4), (72), "Contact")]
     public class NeighboringSystemInfo {
         /// <summary>
         /// Backing fields are declared in a different order from the properties and from the
@@ -472,7 +472,7 @@ namespace FrostySdk.Ebx {
         protected PlotConditionReference _HideCondition = new PlotConditionReference();
 
         [FrostySdk.Attributes.FieldIndexAttribute(0)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(53)), ((uint)(0)), typeof(SystemDataReference), false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((53), (0), typeof(SystemDataReference), false, (0))]
         public PointerRef NeighboringSystem {
             get {
                 return this._NeighboringSystem;
@@ -482,7 +482,7 @@ namespace FrostySdk.Ebx {
             }
         }
         
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(41)), ((uint)(4)), null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((41), (4), null, false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
         public PlotConditionReference DisplayCondition {
             get {
@@ -493,7 +493,7 @@ namespace FrostySdk.Ebx {
             }
         }
         
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(41)), ((uint)(36)), null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((41), (36), null, false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
         public PlotConditionReference HideCondition {
             get {
@@ -504,7 +504,7 @@ namespace FrostySdk.Ebx {
             }
         }
         
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(49405)), ((uint)(68)), null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((49405), (68), null, false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(3)]
         public int FuelCost {
             get {
@@ -545,7 +545,7 @@ namespace FrostySdk.Ebx {
     /// The class size is 80 bytes. The last field, ConditionGoesFalseBehavior, starts at 76 and
     /// takes 4 bytes, ending exactly at 80. The inherited fields occupy the first 20 bytes.
     /// </summary>
-    [FrostySdk.Attributes.EbxClassMetaAttribute(((ushort)(53)), ((byte)(16)), ((ushort)(80)), "Cinebot")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute((53), (16), (80), "Cinebot")]
     public class NoiseControllerData : CinebotControllerData {
         protected CinebotNoiseParameter _Parameter;
         protected float _Frequency;
@@ -565,7 +565,7 @@ namespace FrostySdk.Ebx {
         protected Sdk.Ebx.Vec3 _Magnitude = new Vec3();
 
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(49289)), ((uint)(20)), null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((49289), (20), null, false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(3)]
         public CinebotNoiseParameter Parameter {
             get {
@@ -576,7 +576,7 @@ namespace FrostySdk.Ebx {
             }
         }
         
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(49469)), ((uint)(24)), null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((49469), (24), null, false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(5)]
         public float Frequency {
             get {
@@ -587,7 +587,7 @@ namespace FrostySdk.Ebx {
             }
         }
         
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(49469)), ((uint)(28)), null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((49469), (28), null, false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(6)]
         public float Roughness {
             get {
@@ -602,7 +602,7 @@ namespace FrostySdk.Ebx {
         /// Magnitude at 32 spans 16 bytes, so Octaves follows at 48. Its FieldIndex 4 places it
         /// before Frequency (5) even though its offset comes after Roughness.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(53289)), ((uint)(32)), null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((53289), (32), null, false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(4)]
         public Sdk.Ebx.Vec3 Magnitude {
             get {
@@ -613,7 +613,7 @@ namespace FrostySdk.Ebx {
             }
         }
         
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(49405)), ((uint)(48)), null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((49405), (48), null, false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(7)]
         public int Octaves {
             get {
@@ -624,7 +624,7 @@ namespace FrostySdk.Ebx {
             }
         }
         
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(49469)), ((uint)(52)), null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((49469), (52), null, false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(8)]
         public float Delay {
             get {
@@ -635,7 +635,7 @@ namespace FrostySdk.Ebx {
             }
         }
         
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(49469)), ((uint)(56)), null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((49469), (56), null, false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(9)]
         public float RampIn {
             get {
@@ -646,7 +646,7 @@ namespace FrostySdk.Ebx {
             }
         }
         
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(49469)), ((uint)(60)), null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((49469), (60), null, false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(10)]
         public float Duration {
             get {
@@ -657,7 +657,7 @@ namespace FrostySdk.Ebx {
             }
         }
         
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(49469)), ((uint)(64)), null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((49469), (64), null, false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(11)]
         public float RampOut {
             get {
@@ -672,7 +672,7 @@ namespace FrostySdk.Ebx {
         /// The pointer at 68 carries no typeof, unlike the other pointer fields in this file, so no
         /// target class is named for it here.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(53)), ((uint)(68)), null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((53), (68), null, false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(12)]
         public PointerRef CurveParams {
             get {
@@ -683,7 +683,7 @@ namespace FrostySdk.Ebx {
             }
         }
         
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(49469)), ((uint)(72)), null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((49469), (72), null, false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(13)]
         public float CurveDampingTime {
             get {
@@ -694,7 +694,7 @@ namespace FrostySdk.Ebx {
             }
         }
         
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(49289)), ((uint)(76)), null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((49289), (76), null, false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(14)]
         public CinebotConditionGoesFalseBehavior ConditionGoesFalseBehavior {
             get {
@@ -709,14 +709,14 @@ namespace FrostySdk.Ebx {
     /// <summary>
     /// No fields are declared here. The 24-byte size comes entirely from the base class layout.
     /// </summary>
-    [FrostySdk.Attributes.EbxClassMetaAttribute(((ushort)(53)), ((byte)(4)), ((ushort)(24)), "ContactCamera")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute((53), (4), (24), "ContactCamera")]
     public class NoRollControllerData : ModifierControllerData {
     }
 
     /// <summary>
     /// The size is 8 bytes: the enum at 0 and the string reference at 4.
     /// </summary>
-    [FrostySdk.Attributes.EbxClassMetaAttribute(((ushort)(41)), ((byte)(4)), ((ushort)(8)), "ContactNotifications")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute((41), (4), (8), "ContactNotifications")]
     public class NotificationArgumentData {
         protected NotificationStringArgumentType _ArgumentType;
 
@@ -727,7 +727,7 @@ namespace FrostySdk.Ebx {
         protected CString _ArgumentName = new CString();
 
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(49289)), ((uint)(0)), null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((49289), (0), null, false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(0)]
         public NotificationStringArgumentType ArgumentType {
             get {
@@ -738,7 +738,7 @@ namespace FrostySdk.Ebx {
             }
         }
         
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(16509)), ((uint)(4)), null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((16509), (4), null, false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
         public CString ArgumentName {
             get {
@@ -772,7 +772,7 @@ namespace FrostySdk.Ebx {
     /// Four list references at 12, 16, 20 and 24, four bytes each. 24 + 4 = 28 gives the class
     /// size, and the base class holds the bytes before 12.
     /// </summary>
-    [FrostySdk.Attributes.EbxClassMetaAttribute(((ushort)(53)), ((byte)(4)), ((ushort)(28)), "ContactNotifications")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute((53), (4), (28), "ContactNotifications")]
     public class NotificationConfigurationData : Asset {
         /// <summary>
         /// Every list starts empty, never null. Reading and editing code can add to it directly on
@@ -789,7 +789,7 @@ namespace FrostySdk.Ebx {
         /// The typeof names the class each element should reference, so each list expects its own
         /// notification config type.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(65)), ((uint)(12)), typeof(ShelfNotificationConfigData), true, ((ushort)(53)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((65), (12), typeof(ShelfNotificationConfigData), true, (53))]
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
         public System.Collections.Generic.List<PointerRef> ShelfData {
             get {
@@ -800,7 +800,7 @@ namespace FrostySdk.Ebx {
             }
         }
         
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(65)), ((uint)(16)), typeof(UberNotificationConfigData), true, ((ushort)(53)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((65), (16), typeof(UberNotificationConfigData), true, (53))]
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
         public System.Collections.Generic.List<PointerRef> UberData {
             get {
@@ -811,7 +811,7 @@ namespace FrostySdk.Ebx {
             }
         }
         
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(65)), ((uint)(20)), typeof(MessageBoxNotificationConfigData), true, ((ushort)(53)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((65), (20), typeof(MessageBoxNotificationConfigData), true, (53))]
         [FrostySdk.Attributes.FieldIndexAttribute(3)]
         public System.Collections.Generic.List<PointerRef> MessageBoxData {
             get {
@@ -822,7 +822,7 @@ namespace FrostySdk.Ebx {
             }
         }
         
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(65)), ((uint)(24)), typeof(ContentUpdateNotificationConfigData), true, ((ushort)(53)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((65), (24), typeof(ContentUpdateNotificationConfigData), true, (53))]
         [FrostySdk.Attributes.FieldIndexAttribute(4)]
         public System.Collections.Generic.List<PointerRef> ContentUpdateData {
             get {
@@ -838,7 +838,7 @@ namespace FrostySdk.Ebx {
     /// The class size is 20 bytes: the enum list at 12 and the string at 16. Both hold 4-byte
     /// references.
     /// </summary>
-    [FrostySdk.Attributes.EbxClassMetaAttribute(((ushort)(53)), ((byte)(4)), ((ushort)(20)), "Contact")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute((53), (4), (20), "Contact")]
     public class NotificationsDataProviderData : EntityData {
         protected System.Collections.Generic.List<NotificationQueueType> _QueuedNotificationOrder = new System.Collections.Generic.List<NotificationQueueType>();
 
@@ -849,7 +849,7 @@ namespace FrostySdk.Ebx {
         /// This is an array of enum values, element type 49289, not pointers. The position in the
         /// list is the data, since the field name describes an order.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(65)), ((uint)(12)), typeof(NotificationQueueType), true, ((ushort)(49289)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((65), (12), typeof(NotificationQueueType), true, (49289))]
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
         public System.Collections.Generic.List<NotificationQueueType> QueuedNotificationOrder {
             get {
@@ -860,7 +860,7 @@ namespace FrostySdk.Ebx {
             }
         }
         
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(16509)), ((uint)(16)), null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((16509), (16), null, false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
         public CString MessageBoxUIState {
             get {
@@ -876,11 +876,11 @@ namespace FrostySdk.Ebx {
     /// A single pointer at 12 gives the 16-byte size. Its typeof ties it to
     /// NotificationConfigurationData.
     /// </summary>
-    [FrostySdk.Attributes.EbxClassMetaAttribute(((ushort)(53)), ((byte)(4)), ((ushort)(16)), "ContactNotifications")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute((53), (4), (16), "ContactNotifications")]
     public class NotificationSystemData : SingletonEntityData {
         protected PointerRef _ConfigurationData;
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(53)), ((uint)(12)), typeof(NotificationConfigurationData), false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((53), (12), typeof(NotificationConfigurationData), false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
         public PointerRef ConfigurationData {
             get {
@@ -896,12 +896,12 @@ namespace FrostySdk.Ebx {
     /// The size is 8 bytes: a 32-bit hash at 0 and a float at 4. The attribute is stored by its
     /// name hash, not by the name text.
     /// </summary>
-    [FrostySdk.Attributes.EbxClassMetaAttribute(((ushort)(41)), ((byte)(4)), ((ushort)(8)), "Contact")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute((41), (4), (8), "Contact")]
     public class NPCAttributeValue {
         protected uint _AttributeNameHash;
         protected float _Value;
         
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(49421)), ((uint)(0)), null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((49421), (0), null, false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(0)]
         public uint AttributeNameHash {
             get {
@@ -912,7 +912,7 @@ namespace FrostySdk.Ebx {
             }
         }
         
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(49469)), ((uint)(4)), null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((49469), (4), null, false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
         public float Value {
             get {
@@ -946,12 +946,12 @@ namespace FrostySdk.Ebx {
     /// The record is 4 bytes: a single list reference at 0 whose elements are inline
     /// NPCAttributeValue structs, element type 41.
     /// </summary>
-    [FrostySdk.Attributes.EbxClassMetaAttribute(((ushort)(41)), ((byte)(4)), ((ushort)(4)), "Contact")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute((41), (4), (4), "Contact")]
     public class NPCDifficultyVariant {
         protected System.Collections.Generic.List<NPCAttributeValue> _Values = new System.Collections.Generic.List<NPCAttributeValue>();
 
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(65)), ((uint)(0)), typeof(NPCAttributeValue), true, ((ushort)(41)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((65), (0), typeof(NPCAttributeValue), true, (41))]
         [FrostySdk.Attributes.FieldIndexAttribute(0)]
         public System.Collections.Generic.List<NPCAttributeValue> Values {
             get {
@@ -984,7 +984,7 @@ namespace FrostySdk.Ebx {
     /// The class size is 12 bytes. The base provider fills the first 8, and the name hash sits at
     /// offset 8.
     /// </summary>
-    [FrostySdk.Attributes.EbxClassMetaAttribute(((ushort)(53)), ((byte)(4)), ((ushort)(12)), "Contact")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute((53), (4), (12), "Contact")]
     public class NPCTableProvider : FloatProvider {
         protected uint _AttributeNameHash;
         
@@ -992,7 +992,7 @@ namespace FrostySdk.Ebx {
         /// This field uses the same hash type code, 49421, as NPCAttributeValue.AttributeNameHash,
         /// so the two can hold comparable 32-bit values.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(49421)), ((uint)(8)), null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((49421), (8), null, false, (0))]
         [FrostySdk.Attributes.FieldIndexAttribute(0)]
         public uint AttributeNameHash {
             get {

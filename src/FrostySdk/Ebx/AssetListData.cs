@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// The class size of 16 fits the Id at offset 8 and the list pointer that shares that offset.
 	/// </summary>
-	[EbxClassMeta((ushort)50, (byte)8, (ushort)16, "DiceCommonsShared"), ArrayGuid("1b65e965-e07d-0730-9bf4-69c7b59b50ae"), Guid("dab1b65f-d78b-7963-2920-66d996b6fc44")]
+	[EbxClassMeta(50, 8, 16, "DiceCommonsShared"), ArrayGuid("1b65e965-e07d-0730-9bf4-69c7b59b50ae"), Guid("dab1b65f-d78b-7963-2920-66d996b6fc44")]
 	public class AssetListData : DataContainer
 	{
 		/// <summary>
@@ -19,7 +19,7 @@ namespace FrostySdk.Ebx
 		[FieldIndex(-2)]
 		[IsTransient]
 		[Category("Annotations"), DisplayName("Id")]
-		[EbxFieldMeta((ushort)8310, 8u, null, false, unchecked((ushort)0))]
+		[EbxFieldMeta(8310, 8u, null, false, 0)]
 		public CString __Id
 		{
 			get
@@ -33,7 +33,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(0)]
-		[EbxFieldMeta((ushort)72, 8u, typeof(Asset), true, (ushort)53)]
+		[EbxFieldMeta(72, 8u, typeof(Asset), true, 53)]
 		public List<PointerRef> AssetList
 		{
 			get

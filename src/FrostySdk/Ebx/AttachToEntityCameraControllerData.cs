@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Data half; LinkName at offset 32 is its only field.
 	/// </summary>
-	[HashAttribute((int)1613832781)]
+	[HashAttribute(1613832781)]
 	[GuidAttribute("47ecbd6b-4f52-6b4c-cda1-d8e1fbf0d74d")]
 	[EbxClassMeta(49, 8, 16, "CamerasShared")]
 	public class AttachToEntityCameraControllerData : CameraControllerData
@@ -14,7 +14,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(1)]
 		[EbxFieldMeta(8307, 32, null, false, 0)]
-		[HashAttribute((int)1252863742)]
+		[HashAttribute(1252863742)]
 		public CString LinkName
 		{
 			get

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// Field order and offsets are fixed by the metadata attributes. PropertyName is stored at
 	/// offset 32 and AlignCamera at 40, and the flags in EbxClassMeta must agree with them.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)24, "CamerasShared")]
+	[EbxClassMeta(49, 8, 24, "CamerasShared")]
 	[HashAttribute(635628310)]
 	[GuidAttribute("206c0bed-08ba-8be7-5bcd-d24dc44cdfda")]
 	public class AttachToPositionCameraControllerData : CameraControllerData
@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(1910481304)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)8307, 32u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8307, 32u, (System.Type)null, false, 0)]
 		public CString PropertyName
 		{
 			get
@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(1064510624)]
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((ushort)24739, 40u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24739, 40u, (System.Type)null, false, 0)]
 		public bool AlignCamera
 		{
 			get

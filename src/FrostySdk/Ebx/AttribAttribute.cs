@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// AttributeName is stored at offset 32 and Value at 40.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)32, "AttribulatorShared")]
+	[EbxClassMeta(49, 8, 32, "AttribulatorShared")]
 	[HashAttribute(-562364160)]
 	[GuidAttribute("f4136b06-816d-d85b-4c05-b4abbf69bedb")]
 	public class AttribAttribute : Asset
@@ -19,7 +19,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(-292298030)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)8307, 32u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8307, 32u, (System.Type)null, false, 0)]
 		public CString AttributeName
 		{
 			get
@@ -34,7 +34,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(883009459)]
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((ushort)8611, 40u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8611, 40u, (System.Type)null, false, 0)]
 		public BoxedValueRef Value
 		{
 			get

@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
     /// The third value, 32, equals the last field offset (28) plus 4, the width of each field slot.
     /// Adding, removing or moving a field has to keep this in step with the offsets below.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)32, "TormetroAttribulatorShared")]
+    [EbxClassMeta(49, 4, 32, "TormetroAttribulatorShared")]
     [HashAttribute(-2122782085)]
     [GuidAttribute("80396ce9-7c8c-b8a4-02a4-4bac31916f77")]
     [TypeInfoGuidAttribute("b8cfc712-49f2-e38c-29fe-1a687f9cf565")]
@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx
         /// FieldIndex order. FieldIndex runs separately from 0 to 5, so a field's place in the file
         /// tells you nothing about its index.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)49, 8u, typeof(AttribSchema_gp_kickpass_receiverselection), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 8u, typeof(AttribSchema_gp_kickpass_receiverselection), false, 0)]
         [FieldIndex(5)]
         [HashAttribute(-433852695)]
         public PointerRef gp_kickpass_receiverselection
@@ -38,7 +38,7 @@ namespace FrostySdk.Ebx
             }
         }
         [FieldIndex(4)]
-        [EbxFieldMetaAttribute((ushort)49, 12u, typeof(AttribSchema_gp_kickpass_passing), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 12u, typeof(AttribSchema_gp_kickpass_passing), false, 0)]
         [HashAttribute(-435023095)]
         public PointerRef gp_kickpass_passing
         {
@@ -53,7 +53,7 @@ namespace FrostySdk.Ebx
         }
         [FieldIndex(2)]
         [HashAttribute(1800734459)]
-        [EbxFieldMetaAttribute((ushort)49, 16u, typeof(AttribSchema_gp_kickpass_flexiblefull), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 16u, typeof(AttribSchema_gp_kickpass_flexiblefull), false, 0)]
         public PointerRef gp_kickpass_flexiblefull
         {
             get
@@ -69,7 +69,7 @@ namespace FrostySdk.Ebx
         /// This field has the lowest FieldIndex (0) but sits at offset 20. Sorting by index and
         /// sorting by offset give different orders, so never derive one from the other.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)49, 20u, typeof(AttribSchema_gp_kickpass_cross), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 20u, typeof(AttribSchema_gp_kickpass_cross), false, 0)]
         [FieldIndex(0)]
         [HashAttribute(-925339334)]
         public PointerRef gp_kickpass_cross
@@ -85,7 +85,7 @@ namespace FrostySdk.Ebx
         }
         [FieldIndex(1)]
         [HashAttribute(-1337611880)]
-        [EbxFieldMetaAttribute((ushort)49, 24u, typeof(AttribSchema_gp_kickpass_cornerkick), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 24u, typeof(AttribSchema_gp_kickpass_cornerkick), false, 0)]
         public PointerRef gp_kickpass_cornerkick
         {
             get
@@ -98,7 +98,7 @@ namespace FrostySdk.Ebx
             }
         }
         [FieldIndex(3)]
-        [EbxFieldMetaAttribute((ushort)49, 28u, typeof(AttribSchema_gp_kickpass_flexiblesemi), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 28u, typeof(AttribSchema_gp_kickpass_flexiblesemi), false, 0)]
         [HashAttribute(-1097149200)]
         public PointerRef gp_kickpass_flexiblesemi
         {

@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
     /// The third value, 68, equals the last field offset (64) plus 4. There are fifteen four-byte
     /// slots from offset 8: 8 + 15 × 4 = 68. Any field change must keep these figures consistent.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)68, "TormetroAttribulatorShared")]
+    [EbxClassMeta(49, 4, 68, "TormetroAttribulatorShared")]
     [HashAttribute(746140586)]
     [GuidAttribute("892e99e2-de39-9298-49f0-9db5b02502cf")]
     [TypeInfoGuidAttribute("7326a7cf-625f-eb55-fee8-663f3249095d")]
@@ -22,7 +22,7 @@ namespace FrostySdk.Ebx
         /// The hash and offset tell the shooting variants apart, so copying one field's attributes
         /// onto another must change both values, not just the name.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)49, 8u, typeof(AttribSchema_gp_kickshot_shooting), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 8u, typeof(AttribSchema_gp_kickshot_shooting), false, 0)]
         [FieldIndex(9)]
         [HashAttribute(1379390887)]
         public PointerRef gp_kickshot_shootinglowvolley
@@ -43,7 +43,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         [FieldIndex(0)]
         [HashAttribute(1690903855)]
-        [EbxFieldMetaAttribute((ushort)49, 12u, typeof(AttribSchema_gp_kickshot_autofinesse), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 12u, typeof(AttribSchema_gp_kickshot_autofinesse), false, 0)]
         public PointerRef gp_kickshot_autofinesse
         {
             // This accessor, like the others in this type, only passes the value through. It does
@@ -62,7 +62,7 @@ namespace FrostySdk.Ebx
         /// other. Offsets follow the order in which they are declared here, not any grouping by
         /// name.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)49, 16u, typeof(AttribSchema_gp_kickshot_shooting), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 16u, typeof(AttribSchema_gp_kickshot_shooting), false, 0)]
         [FieldIndex(12)]
         [HashAttribute(434779222)]
         public PointerRef gp_kickshot_shootingfinessepk
@@ -77,7 +77,7 @@ namespace FrostySdk.Ebx
             }
         }
         [HashAttribute(-946348977)]
-        [EbxFieldMetaAttribute((ushort)49, 20u, typeof(AttribSchema_gp_kickshot_opengoal), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 20u, typeof(AttribSchema_gp_kickshot_opengoal), false, 0)]
         [FieldIndex(1)]
         public PointerRef gp_kickshot_opengoal
         {
@@ -90,7 +90,7 @@ namespace FrostySdk.Ebx
                 _gp_kickshot_opengoal = value;
             }
         }
-        [EbxFieldMetaAttribute((ushort)49, 24u, typeof(AttribSchema_gp_kickshot_shooting), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 24u, typeof(AttribSchema_gp_kickshot_shooting), false, 0)]
         [HashAttribute(-1834619387)]
         [FieldIndex(6)]
         public PointerRef gp_kickshot_shootingfinesselow
@@ -105,7 +105,7 @@ namespace FrostySdk.Ebx
             }
         }
         [HashAttribute(-497222808)]
-        [EbxFieldMetaAttribute((ushort)49, 28u, typeof(AttribSchema_gp_kickshot_shooting), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 28u, typeof(AttribSchema_gp_kickshot_shooting), false, 0)]
         [FieldIndex(14)]
         public PointerRef gp_kickshot_shootinglowpk
         {
@@ -118,7 +118,7 @@ namespace FrostySdk.Ebx
                 _gp_kickshot_shootinglowpk = value;
             }
         }
-        [EbxFieldMetaAttribute((ushort)49, 32u, typeof(AttribSchema_gp_kickshot_shooting), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 32u, typeof(AttribSchema_gp_kickshot_shooting), false, 0)]
         [FieldIndex(7)]
         [HashAttribute(-559254541)]
         public PointerRef gp_kickshot_shootingfinesselowvolley
@@ -132,7 +132,7 @@ namespace FrostySdk.Ebx
                 _gp_kickshot_shootingfinesselowvolley = value;
             }
         }
-        [EbxFieldMetaAttribute((ushort)49, 36u, typeof(AttribSchema_gp_kickshot_shooting), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 36u, typeof(AttribSchema_gp_kickshot_shooting), false, 0)]
         [FieldIndex(13)]
         [HashAttribute(1998608771)]
         public PointerRef gp_kickshot_shootingfinesselowpk
@@ -150,7 +150,7 @@ namespace FrostySdk.Ebx
         /// The plain shooting entry has FieldIndex 2 but offset 40. It sits in the middle of the
         /// layout, not at its start.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(AttribSchema_gp_kickshot_shooting), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 40u, typeof(AttribSchema_gp_kickshot_shooting), false, 0)]
         [HashAttribute(1041459090)]
         [FieldIndex(2)]
         public PointerRef gp_kickshot_shooting
@@ -165,7 +165,7 @@ namespace FrostySdk.Ebx
             }
         }
         [FieldIndex(4)]
-        [EbxFieldMetaAttribute((ushort)49, 44u, typeof(AttribSchema_gp_kickshot_shooting), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 44u, typeof(AttribSchema_gp_kickshot_shooting), false, 0)]
         [HashAttribute(1287853182)]
         public PointerRef gp_kickshot_shootingchipvolley
         {
@@ -180,7 +180,7 @@ namespace FrostySdk.Ebx
         }
         [FieldIndex(11)]
         [HashAttribute(1674979614)]
-        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(AttribSchema_gp_kickshot_shooting), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 48u, typeof(AttribSchema_gp_kickshot_shooting), false, 0)]
         public PointerRef gp_kickshot_shootingchippk
         {
             get
@@ -193,7 +193,7 @@ namespace FrostySdk.Ebx
             }
         }
         [FieldIndex(10)]
-        [EbxFieldMetaAttribute((ushort)49, 52u, typeof(AttribSchema_gp_kickshot_shooting), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 52u, typeof(AttribSchema_gp_kickshot_shooting), false, 0)]
         [HashAttribute(-2080589595)]
         public PointerRef gp_kickshot_shootingpk
         {
@@ -206,7 +206,7 @@ namespace FrostySdk.Ebx
                 _gp_kickshot_shootingpk = value;
             }
         }
-        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(AttribSchema_gp_kickshot_shooting), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 56u, typeof(AttribSchema_gp_kickshot_shooting), false, 0)]
         [HashAttribute(1047367368)]
         [FieldIndex(3)]
         public PointerRef gp_kickshot_shootingchip
@@ -222,7 +222,7 @@ namespace FrostySdk.Ebx
         }
         [HashAttribute(-1127831987)]
         [FieldIndex(5)]
-        [EbxFieldMetaAttribute((ushort)49, 60u, typeof(AttribSchema_gp_kickshot_shooting), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 60u, typeof(AttribSchema_gp_kickshot_shooting), false, 0)]
         public PointerRef gp_kickshot_shootingfinesse
         {
             get
@@ -239,7 +239,7 @@ namespace FrostySdk.Ebx
         /// value in the class metadata above.
         /// </summary>
         [FieldIndex(8)]
-        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(AttribSchema_gp_kickshot_shooting), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 64u, typeof(AttribSchema_gp_kickshot_shooting), false, 0)]
         [HashAttribute(-1453175949)]
         public PointerRef gp_kickshot_shootinglow
         {

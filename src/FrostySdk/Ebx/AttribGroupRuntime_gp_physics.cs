@@ -11,7 +11,7 @@ namespace FrostySdk.Ebx
 	[GuidAttribute("f1ff8e38-2a32-953d-767d-69b3db43423a")]
 	[HashAttribute(-946774645)]
 	[TypeInfoGuidAttribute("54ffa001-b911-8d18-814f-fe07ec1ed179")]
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)292, "TormetroAttribulatorShared")]
+	[EbxClassMetaAttribute(49, 4, 292, "TormetroAttribulatorShared")]
 	public class AttribGroupRuntime_gp_physics : AttribGroupRuntime
 	{
 		/// <summary>
@@ -97,7 +97,7 @@ namespace FrostySdk.Ebx
 		/// be derived from the other.
 		/// </summary>
 		[FieldIndexAttribute(17)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)8, typeof(AttribSchema_gp_physics_soccernet), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 8, typeof(AttribSchema_gp_physics_soccernet), false, 0)]
 		[HashAttribute(-1599309711)]
 		public PointerRef gp_physics_soccernetboxdeeptense2supports
 		{
@@ -120,7 +120,7 @@ namespace FrostySdk.Ebx
 		/// follows the position in this file.
 		/// </summary>
 		[FieldIndexAttribute(40)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)12, typeof(AttribSchema_gp_physics_soccernet), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 12, typeof(AttribSchema_gp_physics_soccernet), false, 0)]
 		[HashAttribute(-1191444743)]
 		public PointerRef gp_physics_soccernetmininetcurved
 		{
@@ -135,7 +135,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(37)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)16, typeof(AttribSchema_gp_physics_soccernet), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 16, typeof(AttribSchema_gp_physics_soccernet), false, 0)]
 		[HashAttribute(573445434)]
 		public PointerRef gp_physics_soccernetboxshallowtense2supports
 		{
@@ -154,7 +154,7 @@ namespace FrostySdk.Ebx
 		/// AttribSchema_gp_physics_touchcontacts and take indexes 58 to 70.
 		/// </summary>
 		[FieldIndexAttribute(64)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)20, typeof(AttribSchema_gp_physics_touchcontacts), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 20, typeof(AttribSchema_gp_physics_touchcontacts), false, 0)]
 		[HashAttribute(756923756)]
 		public PointerRef gp_physics_touchcontactspasschest
 		{
@@ -169,7 +169,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(65)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)24, typeof(AttribSchema_gp_physics_touchcontacts), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 24, typeof(AttribSchema_gp_physics_touchcontacts), false, 0)]
 		[HashAttribute(1828619420)]
 		public PointerRef gp_physics_touchcontactspassheaders
 		{
@@ -184,7 +184,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(9)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)28, typeof(AttribSchema_gp_physics_soccernet), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 28, typeof(AttribSchema_gp_physics_soccernet), false, 0)]
 		[HashAttribute(-1152953827)]
 		public PointerRef gp_physics_soccernetboxdeep
 		{
@@ -203,7 +203,7 @@ namespace FrostySdk.Ebx
 		/// is used by no other member.
 		/// </summary>
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)32, typeof(AttribSchema_gp_physics_adboard), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 32, typeof(AttribSchema_gp_physics_adboard), false, 0)]
 		[HashAttribute(1752128325)]
 		public PointerRef gp_physics_adboard
 		{
@@ -218,7 +218,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(15)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)36, typeof(AttribSchema_gp_physics_soccernet), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 36, typeof(AttribSchema_gp_physics_soccernet), false, 0)]
 		[HashAttribute(1933081987)]
 		public PointerRef gp_physics_soccernetboxdeepnormal4supports
 		{
@@ -233,7 +233,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(25)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)40, typeof(AttribSchema_gp_physics_soccernet), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 40, typeof(AttribSchema_gp_physics_soccernet), false, 0)]
 		[HashAttribute(1663232965)]
 		public PointerRef gp_physics_soccernetboxnormalnormal4supports
 		{
@@ -248,7 +248,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(34)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)44, typeof(AttribSchema_gp_physics_soccernet), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 44, typeof(AttribSchema_gp_physics_soccernet), false, 0)]
 		[HashAttribute(-1102879962)]
 		public PointerRef gp_physics_soccernetboxshallownormal2supports
 		{
@@ -267,7 +267,7 @@ namespace FrostySdk.Ebx
 		/// but it is an ordinary reference like the rest.
 		/// </summary>
 		[FieldIndexAttribute(4)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)48, typeof(AttribSchema_gp_physics_physics), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 48, typeof(AttribSchema_gp_physics_physics), false, 0)]
 		[HashAttribute(-453163533)]
 		public PointerRef gp_physics_physics
 		{
@@ -285,7 +285,7 @@ namespace FrostySdk.Ebx
 		/// Typed AttribSchema_gp_physics_airflow, used by no other member here.
 		/// </summary>
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)52, typeof(AttribSchema_gp_physics_airflow), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 52, typeof(AttribSchema_gp_physics_airflow), false, 0)]
 		[HashAttribute(-1063508269)]
 		public PointerRef gp_physics_airflow
 		{
@@ -300,7 +300,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(53)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)56, typeof(AttribSchema_gp_physics_soccernet), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 56, typeof(AttribSchema_gp_physics_soccernet), false, 0)]
 		[HashAttribute(-624317074)]
 		public PointerRef gp_physics_soccernetfutsalchain
 		{
@@ -315,7 +315,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(62)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)60, typeof(AttribSchema_gp_physics_touchcontacts), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 60, typeof(AttribSchema_gp_physics_touchcontacts), false, 0)]
 		[HashAttribute(1097010036)]
 		public PointerRef gp_physics_touchcontactsdribble
 		{
@@ -330,7 +330,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(48)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)64, typeof(AttribSchema_gp_physics_soccernet), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 64, typeof(AttribSchema_gp_physics_soccernet), false, 0)]
 		[HashAttribute(-1849231178)]
 		public PointerRef gp_physics_soccernettrinormal
 		{
@@ -345,7 +345,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(31)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)68, typeof(AttribSchema_gp_physics_soccernet), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 68, typeof(AttribSchema_gp_physics_soccernet), false, 0)]
 		[HashAttribute(-89320909)]
 		public PointerRef gp_physics_soccernetboxshallowloose2supports
 		{
@@ -360,7 +360,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(24)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)72, typeof(AttribSchema_gp_physics_soccernet), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 72, typeof(AttribSchema_gp_physics_soccernet), false, 0)]
 		[HashAttribute(1912539781)]
 		public PointerRef gp_physics_soccernetboxnormalnormal2supports
 		{
@@ -375,7 +375,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(69)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)76, typeof(AttribSchema_gp_physics_touchcontacts), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 76, typeof(AttribSchema_gp_physics_touchcontacts), false, 0)]
 		[HashAttribute(1199962993)]
 		public PointerRef gp_physics_touchcontactstrap
 		{
@@ -390,7 +390,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(55)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)80, typeof(AttribSchema_gp_physics_soccernet), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 80, typeof(AttribSchema_gp_physics_soccernet), false, 0)]
 		[HashAttribute(600944405)]
 		public PointerRef gp_physics_soccernetstreetnormal
 		{
@@ -405,7 +405,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(50)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)84, typeof(AttribSchema_gp_physics_soccernet), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 84, typeof(AttribSchema_gp_physics_soccernet), false, 0)]
 		[HashAttribute(-1098625262)]
 		public PointerRef gp_physics_soccernettrinormalnormal
 		{
@@ -424,7 +424,7 @@ namespace FrostySdk.Ebx
 		/// alphabetical order, not from any priority.
 		/// </summary>
 		[FieldIndexAttribute(5)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)88, typeof(AttribSchema_gp_physics_soccerball), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 88, typeof(AttribSchema_gp_physics_soccerball), false, 0)]
 		[HashAttribute(-330902903)]
 		public PointerRef gp_physics_soccerball
 		{
@@ -443,7 +443,7 @@ namespace FrostySdk.Ebx
 		/// name sorts among the net members, which is why its index 57 sits between net indexes.
 		/// </summary>
 		[FieldIndexAttribute(57)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)92, typeof(AttribSchema_gp_physics_soccerposts), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 92, typeof(AttribSchema_gp_physics_soccerposts), false, 0)]
 		[HashAttribute(2025940289)]
 		public PointerRef gp_physics_soccerposts
 		{
@@ -458,7 +458,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(14)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)96, typeof(AttribSchema_gp_physics_soccernet), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 96, typeof(AttribSchema_gp_physics_soccernet), false, 0)]
 		[HashAttribute(1512428189)]
 		public PointerRef gp_physics_soccernetboxdeepnormal2supports
 		{
@@ -473,7 +473,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(47)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)100, typeof(AttribSchema_gp_physics_soccernet), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 100, typeof(AttribSchema_gp_physics_soccernet), false, 0)]
 		[HashAttribute(-1991290792)]
 		public PointerRef gp_physics_soccernettrideepnormal
 		{
@@ -488,7 +488,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(22)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)104, typeof(AttribSchema_gp_physics_soccernet), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 104, typeof(AttribSchema_gp_physics_soccernet), false, 0)]
 		[HashAttribute(-1835888216)]
 		public PointerRef gp_physics_soccernetboxnormalloose4supports
 		{
@@ -503,7 +503,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(13)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)108, typeof(AttribSchema_gp_physics_soccernet), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 108, typeof(AttribSchema_gp_physics_soccernet), false, 0)]
 		[HashAttribute(-1374726172)]
 		public PointerRef gp_physics_soccernetboxdeepnormal
 		{
@@ -518,7 +518,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(28)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)112, typeof(AttribSchema_gp_physics_soccernet), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 112, typeof(AttribSchema_gp_physics_soccernet), false, 0)]
 		[HashAttribute(1121725172)]
 		public PointerRef gp_physics_soccernetboxnormaltense4supports
 		{
@@ -533,7 +533,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(21)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)116, typeof(AttribSchema_gp_physics_soccernet), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 116, typeof(AttribSchema_gp_physics_soccernet), false, 0)]
 		[HashAttribute(-2094908169)]
 		public PointerRef gp_physics_soccernetboxnormalloose2supports
 		{
@@ -548,7 +548,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(10)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)120, typeof(AttribSchema_gp_physics_soccernet), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 120, typeof(AttribSchema_gp_physics_soccernet), false, 0)]
 		[HashAttribute(-841899460)]
 		public PointerRef gp_physics_soccernetboxdeeploose
 		{
@@ -563,7 +563,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(56)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)124, typeof(AttribSchema_gp_physics_soccernet), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 124, typeof(AttribSchema_gp_physics_soccernet), false, 0)]
 		[HashAttribute(1356856635)]
 		public PointerRef gp_physics_soccernetstreetchain
 		{
@@ -578,7 +578,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(67)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)128, typeof(AttribSchema_gp_physics_touchcontacts), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 128, typeof(AttribSchema_gp_physics_touchcontacts), false, 0)]
 		[HashAttribute(148426142)]
 		public PointerRef gp_physics_touchcontactsshotchest
 		{
@@ -593,7 +593,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(33)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)132, typeof(AttribSchema_gp_physics_soccernet), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 132, typeof(AttribSchema_gp_physics_soccernet), false, 0)]
 		[HashAttribute(2086725685)]
 		public PointerRef gp_physics_soccernetboxshallownormal
 		{
@@ -613,7 +613,7 @@ namespace FrostySdk.Ebx
 		/// only by which member holds the reference, not by its type.
 		/// </summary>
 		[FieldIndexAttribute(8)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)136, typeof(AttribSchema_gp_physics_soccernet), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 136, typeof(AttribSchema_gp_physics_soccernet), false, 0)]
 		[HashAttribute(993063665)]
 		public PointerRef gp_physics_soccernetbox
 		{
@@ -628,7 +628,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(20)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)140, typeof(AttribSchema_gp_physics_soccernet), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 140, typeof(AttribSchema_gp_physics_soccernet), false, 0)]
 		[HashAttribute(1156895748)]
 		public PointerRef gp_physics_soccernetboxnormalloose
 		{
@@ -647,7 +647,7 @@ namespace FrostySdk.Ebx
 		/// net variants elsewhere in this class.
 		/// </summary>
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)144, typeof(AttribSchema_gp_physics_chainlink), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 144, typeof(AttribSchema_gp_physics_chainlink), false, 0)]
 		[HashAttribute(1836489239)]
 		public PointerRef gp_physics_chainlink
 		{
@@ -662,7 +662,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(46)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)148, typeof(AttribSchema_gp_physics_soccernet), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 148, typeof(AttribSchema_gp_physics_soccernet), false, 0)]
 		[HashAttribute(1551347470)]
 		public PointerRef gp_physics_soccernettrideeploose
 		{
@@ -677,7 +677,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(49)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)152, typeof(AttribSchema_gp_physics_soccernet), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 152, typeof(AttribSchema_gp_physics_soccernet), false, 0)]
 		[HashAttribute(-1266017303)]
 		public PointerRef gp_physics_soccernettrinormalloose
 		{
@@ -692,7 +692,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(41)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)156, typeof(AttribSchema_gp_physics_soccernet), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 156, typeof(AttribSchema_gp_physics_soccernet), false, 0)]
 		[HashAttribute(-1862860615)]
 		public PointerRef gp_physics_soccernetmininetcurvedlarge
 		{
@@ -707,7 +707,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(61)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)160, typeof(AttribSchema_gp_physics_touchcontacts), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 160, typeof(AttribSchema_gp_physics_touchcontacts), false, 0)]
 		[HashAttribute(-2009949952)]
 		public PointerRef gp_physics_touchcontactsclearanceheaders
 		{
@@ -725,7 +725,7 @@ namespace FrostySdk.Ebx
 		/// Field settings, typed AttribSchema_gp_physics_soccerfield, used by no other member.
 		/// </summary>
 		[FieldIndexAttribute(6)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)164, typeof(AttribSchema_gp_physics_soccerfield), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 164, typeof(AttribSchema_gp_physics_soccerfield), false, 0)]
 		[HashAttribute(2047216541)]
 		public PointerRef gp_physics_soccerfield
 		{
@@ -740,7 +740,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(18)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)168, typeof(AttribSchema_gp_physics_soccernet), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 168, typeof(AttribSchema_gp_physics_soccernet), false, 0)]
 		[HashAttribute(205732628)]
 		public PointerRef gp_physics_soccernetboxdeeptense4supports
 		{
@@ -755,7 +755,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(52)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)172, typeof(AttribSchema_gp_physics_soccernet), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 172, typeof(AttribSchema_gp_physics_soccernet), false, 0)]
 		[HashAttribute(2047026991)]
 		public PointerRef gp_physics_soccernetfutsalnormal
 		{
@@ -770,7 +770,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(38)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)176, typeof(AttribSchema_gp_physics_soccernet), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 176, typeof(AttribSchema_gp_physics_soccernet), false, 0)]
 		[HashAttribute(590599575)]
 		public PointerRef gp_physics_soccernetboxshallowtense4supports
 		{
@@ -785,7 +785,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(43)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)180, typeof(AttribSchema_gp_physics_soccernet), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 180, typeof(AttribSchema_gp_physics_soccernet), false, 0)]
 		[HashAttribute(-820931736)]
 		public PointerRef gp_physics_soccernetmininetcurvedsmall
 		{
@@ -800,7 +800,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(44)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)184, typeof(AttribSchema_gp_physics_soccernet), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 184, typeof(AttribSchema_gp_physics_soccernet), false, 0)]
 		[HashAttribute(207981107)]
 		public PointerRef gp_physics_soccernettri
 		{
@@ -815,7 +815,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(39)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)188, typeof(AttribSchema_gp_physics_soccernet), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 188, typeof(AttribSchema_gp_physics_soccernet), false, 0)]
 		[HashAttribute(824232821)]
 		public PointerRef gp_physics_soccernetmininet
 		{
@@ -830,7 +830,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(11)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)192, typeof(AttribSchema_gp_physics_soccernet), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 192, typeof(AttribSchema_gp_physics_soccernet), false, 0)]
 		[HashAttribute(-1123504699)]
 		public PointerRef gp_physics_soccernetboxdeeploose2supports
 		{
@@ -845,7 +845,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(35)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)196, typeof(AttribSchema_gp_physics_soccernet), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 196, typeof(AttribSchema_gp_physics_soccernet), false, 0)]
 		[HashAttribute(-296397784)]
 		public PointerRef gp_physics_soccernetboxshallownormal4supports
 		{
@@ -860,7 +860,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(30)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)200, typeof(AttribSchema_gp_physics_soccernet), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 200, typeof(AttribSchema_gp_physics_soccernet), false, 0)]
 		[HashAttribute(-1748553226)]
 		public PointerRef gp_physics_soccernetboxshallowloose
 		{
@@ -875,7 +875,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(12)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)204, typeof(AttribSchema_gp_physics_soccernet), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 204, typeof(AttribSchema_gp_physics_soccernet), false, 0)]
 		[HashAttribute(1870537226)]
 		public PointerRef gp_physics_soccernetboxdeeploose4supports
 		{
@@ -890,7 +890,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(63)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)208, typeof(AttribSchema_gp_physics_touchcontacts), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 208, typeof(AttribSchema_gp_physics_touchcontacts), false, 0)]
 		[HashAttribute(2128749648)]
 		public PointerRef gp_physics_touchcontactspass
 		{
@@ -905,7 +905,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(45)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)212, typeof(AttribSchema_gp_physics_soccernet), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 212, typeof(AttribSchema_gp_physics_soccernet), false, 0)]
 		[HashAttribute(589853824)]
 		public PointerRef gp_physics_soccernettrideep
 		{
@@ -924,7 +924,7 @@ namespace FrostySdk.Ebx
 		/// alphabetical order.
 		/// </summary>
 		[FieldIndexAttribute(7)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)216, typeof(AttribSchema_gp_physics_soccernet), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 216, typeof(AttribSchema_gp_physics_soccernet), false, 0)]
 		[HashAttribute(1527308880)]
 		public PointerRef gp_physics_soccernet
 		{
@@ -939,7 +939,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(19)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)220, typeof(AttribSchema_gp_physics_soccernet), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 220, typeof(AttribSchema_gp_physics_soccernet), false, 0)]
 		[HashAttribute(1446449637)]
 		public PointerRef gp_physics_soccernetboxnormal
 		{
@@ -957,7 +957,7 @@ namespace FrostySdk.Ebx
 		/// Base touch-contacts member, index 58, the lowest of the touch-contact indexes.
 		/// </summary>
 		[FieldIndexAttribute(58)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)224, typeof(AttribSchema_gp_physics_touchcontacts), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 224, typeof(AttribSchema_gp_physics_touchcontacts), false, 0)]
 		[HashAttribute(860009038)]
 		public PointerRef gp_physics_touchcontacts
 		{
@@ -972,7 +972,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(54)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)228, typeof(AttribSchema_gp_physics_soccernet), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 228, typeof(AttribSchema_gp_physics_soccernet), false, 0)]
 		[HashAttribute(-1319019201)]
 		public PointerRef gp_physics_soccernetstreet
 		{
@@ -987,7 +987,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(32)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)232, typeof(AttribSchema_gp_physics_soccernet), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 232, typeof(AttribSchema_gp_physics_soccernet), false, 0)]
 		[HashAttribute(483941513)]
 		public PointerRef gp_physics_soccernetboxshallowloose4supports
 		{
@@ -1005,7 +1005,7 @@ namespace FrostySdk.Ebx
 		/// Typed AttribSchema_gp_physics_environment, used by no other member.
 		/// </summary>
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)236, typeof(AttribSchema_gp_physics_environment), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 236, typeof(AttribSchema_gp_physics_environment), false, 0)]
 		[HashAttribute(-15749703)]
 		public PointerRef gp_physics_environment
 		{
@@ -1020,7 +1020,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(60)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)240, typeof(AttribSchema_gp_physics_touchcontacts), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 240, typeof(AttribSchema_gp_physics_touchcontacts), false, 0)]
 		[HashAttribute(-636634748)]
 		public PointerRef gp_physics_touchcontactsclearancechest
 		{
@@ -1035,7 +1035,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(23)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)244, typeof(AttribSchema_gp_physics_soccernet), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 244, typeof(AttribSchema_gp_physics_soccernet), false, 0)]
 		[HashAttribute(-91646197)]
 		public PointerRef gp_physics_soccernetboxnormalnormal
 		{
@@ -1050,7 +1050,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(36)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)248, typeof(AttribSchema_gp_physics_soccernet), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 248, typeof(AttribSchema_gp_physics_soccernet), false, 0)]
 		[HashAttribute(-734847426)]
 		public PointerRef gp_physics_soccernetboxshallowtense
 		{
@@ -1065,7 +1065,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(29)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)252, typeof(AttribSchema_gp_physics_soccernet), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 252, typeof(AttribSchema_gp_physics_soccernet), false, 0)]
 		[HashAttribute(795624645)]
 		public PointerRef gp_physics_soccernetboxshallow
 		{
@@ -1080,7 +1080,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(51)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)256, typeof(AttribSchema_gp_physics_soccernet), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 256, typeof(AttribSchema_gp_physics_soccernet), false, 0)]
 		[HashAttribute(211078538)]
 		public PointerRef gp_physics_soccernetfutsal
 		{
@@ -1095,7 +1095,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(70)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)260, typeof(AttribSchema_gp_physics_touchcontacts), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 260, typeof(AttribSchema_gp_physics_touchcontacts), false, 0)]
 		[HashAttribute(1957578045)]
 		public PointerRef gp_physics_touchcontactstrapchest
 		{
@@ -1110,7 +1110,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(68)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)264, typeof(AttribSchema_gp_physics_touchcontacts), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 264, typeof(AttribSchema_gp_physics_touchcontacts), false, 0)]
 		[HashAttribute(-1415169111)]
 		public PointerRef gp_physics_touchcontactsshotheaders
 		{
@@ -1125,7 +1125,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(27)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)268, typeof(AttribSchema_gp_physics_soccernet), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 268, typeof(AttribSchema_gp_physics_soccernet), false, 0)]
 		[HashAttribute(950896157)]
 		public PointerRef gp_physics_soccernetboxnormaltense2supports
 		{
@@ -1140,7 +1140,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(66)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)272, typeof(AttribSchema_gp_physics_touchcontacts), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 272, typeof(AttribSchema_gp_physics_touchcontacts), false, 0)]
 		[HashAttribute(-407511407)]
 		public PointerRef gp_physics_touchcontactsshot
 		{
@@ -1155,7 +1155,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(59)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)276, typeof(AttribSchema_gp_physics_touchcontacts), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 276, typeof(AttribSchema_gp_physics_touchcontacts), false, 0)]
 		[HashAttribute(1885374231)]
 		public PointerRef gp_physics_touchcontactsclearance
 		{
@@ -1170,7 +1170,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(16)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)280, typeof(AttribSchema_gp_physics_soccernet), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 280, typeof(AttribSchema_gp_physics_soccernet), false, 0)]
 		[HashAttribute(569424751)]
 		public PointerRef gp_physics_soccernetboxdeeptense
 		{
@@ -1185,7 +1185,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(26)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)284, typeof(AttribSchema_gp_physics_soccernet), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 284, typeof(AttribSchema_gp_physics_soccernet), false, 0)]
 		[HashAttribute(-1055684927)]
 		public PointerRef gp_physics_soccernetboxnormaltense
 		{
@@ -1205,7 +1205,7 @@ namespace FrostySdk.Ebx
 		/// metadata must grow with it.
 		/// </summary>
 		[FieldIndexAttribute(42)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)288, typeof(AttribSchema_gp_physics_soccernet), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 288, typeof(AttribSchema_gp_physics_soccernet), false, 0)]
 		[HashAttribute(-1750770967)]
 		public PointerRef gp_physics_soccernetmininetcurvedmedium
 		{

@@ -14,7 +14,7 @@ namespace FrostySdk.Ebx
 	[GuidAttribute("73b0d73a-9a73-839a-44cd-066c760067de")]
 	[TypeInfoGuidAttribute("4fc15bfe-8a2f-f4c1-bb0d-49235b5fbe69")]
 	[HashAttribute(-56965984)]
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)152, "TormetroAttribulatorShared")]
+	[EbxClassMetaAttribute(49, 4, 152, "TormetroAttribulatorShared")]
 	public class AttribSchema_gp_actor_movement : AttribSchema
 	{
 		/// <summary>
@@ -69,7 +69,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(24)]
 		[HashAttribute(2407266)]
 		[GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
-		[EbxFieldMetaAttribute((ushort)68, 16u, null, true, (ushort)24883)]
+		[EbxFieldMetaAttribute(68, 16u, null, true, 24883)]
 		public List<float> ATTR_SprintSpeedFatiguedTblMinMax_Slow
 		{
 			get { return _ATTR_SprintSpeedFatiguedTblMinMax_Slow; }
@@ -85,7 +85,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(28)]
 		[HashAttribute(1259072996)]
 		[GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
-		[EbxFieldMetaAttribute((ushort)68, 20u, null, true, (ushort)24883)]
+		[EbxFieldMetaAttribute(68, 20u, null, true, 24883)]
 		public List<float> ATTR_SprintSpeedTblMinMax_Slow
 		{
 			get { return _ATTR_SprintSpeedTblMinMax_Slow; }
@@ -95,7 +95,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(6)]
 		[HashAttribute(-1882460334)]
 		[GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
-		[EbxFieldMetaAttribute((ushort)68, 24u, null, true, (ushort)24883)]
+		[EbxFieldMetaAttribute(68, 24u, null, true, 24883)]
 		public List<float> ATTR_DribbleJogSpeedModifier
 		{
 			get { return _ATTR_DribbleJogSpeedModifier; }
@@ -109,7 +109,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FieldIndexAttribute(35)]
 		[HashAttribute(-2049994728)]
-		[EbxFieldMetaAttribute((ushort)49, 28u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 28u, typeof(FloatCurve), false, 0)]
 		public PointerRef DribbleSprintTouchSlowdownSpeedByAngle
 		{
 			// Returns a struct copy, so changing the result does not update this object. Assign a
@@ -124,7 +124,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(2)]
 		[HashAttribute(-665500042)]
 		[GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
-		[EbxFieldMetaAttribute((ushort)68, 32u, null, true, (ushort)24883)]
+		[EbxFieldMetaAttribute(68, 32u, null, true, 24883)]
 		public List<float> ATTR_AccelerationReductionByShortTermFatigue
 		{
 			get { return _ATTR_AccelerationReductionByShortTermFatigue; }
@@ -134,7 +134,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(18)]
 		[HashAttribute(-1224614867)]
 		[GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
-		[EbxFieldMetaAttribute((ushort)68, 36u, null, true, (ushort)24883)]
+		[EbxFieldMetaAttribute(68, 36u, null, true, 24883)]
 		public List<float> ATTR_SprintAccelerationTbl
 		{
 			get { return _ATTR_SprintAccelerationTbl; }
@@ -144,7 +144,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(25)]
 		[HashAttribute(141964232)]
 		[GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
-		[EbxFieldMetaAttribute((ushort)68, 40u, null, true, (ushort)24883)]
+		[EbxFieldMetaAttribute(68, 40u, null, true, 24883)]
 		public List<float> ATTR_SprintSpeedTbl
 		{
 			get { return _ATTR_SprintSpeedTbl; }
@@ -154,7 +154,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(17)]
 		[HashAttribute(1366684764)]
 		[GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
-		[EbxFieldMetaAttribute((ushort)68, 44u, null, true, (ushort)24883)]
+		[EbxFieldMetaAttribute(68, 44u, null, true, 24883)]
 		public List<float> ATTR_SkillMovesTimeRatioForDribble
 		{
 			get { return _ATTR_SkillMovesTimeRatioForDribble; }
@@ -164,7 +164,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(10)]
 		[HashAttribute(672280355)]
 		[GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
-		[EbxFieldMetaAttribute((ushort)68, 48u, null, true, (ushort)24883)]
+		[EbxFieldMetaAttribute(68, 48u, null, true, 24883)]
 		public List<float> ATTR_DribbleSprintAccelerationTbl
 		{
 			get { return _ATTR_DribbleSprintAccelerationTbl; }
@@ -174,7 +174,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(32)]
 		[HashAttribute(-1025018886)]
 		[GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
-		[EbxFieldMetaAttribute((ushort)68, 52u, null, true, (ushort)24883)]
+		[EbxFieldMetaAttribute(68, 52u, null, true, 24883)]
 		public List<float> ATTR_TurnTimeRatioForSprintDribble
 		{
 			get { return _ATTR_TurnTimeRatioForSprintDribble; }
@@ -184,7 +184,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(21)]
 		[HashAttribute(-1275577699)]
 		[GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
-		[EbxFieldMetaAttribute((ushort)68, 56u, null, true, (ushort)24883)]
+		[EbxFieldMetaAttribute(68, 56u, null, true, 24883)]
 		public List<float> ATTR_SprintSpeedFatiguedTbl
 		{
 			get { return _ATTR_SprintSpeedFatiguedTbl; }
@@ -194,7 +194,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(27)]
 		[HashAttribute(-205397489)]
 		[GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
-		[EbxFieldMetaAttribute((ushort)68, 60u, null, true, (ushort)24883)]
+		[EbxFieldMetaAttribute(68, 60u, null, true, 24883)]
 		public List<float> ATTR_SprintSpeedTblMinMax_Normal
 		{
 			get { return _ATTR_SprintSpeedTblMinMax_Normal; }
@@ -204,7 +204,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(30)]
 		[HashAttribute(691703041)]
 		[GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
-		[EbxFieldMetaAttribute((ushort)68, 64u, null, true, (ushort)24883)]
+		[EbxFieldMetaAttribute(68, 64u, null, true, 24883)]
 		public List<float> ATTR_TurnTimeRatioForContextualDribble
 		{
 			get { return _ATTR_TurnTimeRatioForContextualDribble; }
@@ -214,7 +214,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(20)]
 		[HashAttribute(-1899409017)]
 		[GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
-		[EbxFieldMetaAttribute((ushort)68, 68u, null, true, (ushort)24883)]
+		[EbxFieldMetaAttribute(68, 68u, null, true, 24883)]
 		public List<float> ATTR_SprintReduceTbl
 		{
 			get { return _ATTR_SprintReduceTbl; }
@@ -224,7 +224,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(26)]
 		[HashAttribute(-2063971151)]
 		[GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
-		[EbxFieldMetaAttribute((ushort)68, 72u, null, true, (ushort)24883)]
+		[EbxFieldMetaAttribute(68, 72u, null, true, 24883)]
 		public List<float> ATTR_SprintSpeedTblMinMax_Fast
 		{
 			get { return _ATTR_SprintSpeedTblMinMax_Fast; }
@@ -234,7 +234,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(3)]
 		[HashAttribute(-9782525)]
 		[GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
-		[EbxFieldMetaAttribute((ushort)68, 76u, null, true, (ushort)24883)]
+		[EbxFieldMetaAttribute(68, 76u, null, true, 24883)]
 		public List<float> ATTR_DribbleInterruptDelay
 		{
 			get { return _ATTR_DribbleInterruptDelay; }
@@ -244,7 +244,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(11)]
 		[HashAttribute(-771148364)]
 		[GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
-		[EbxFieldMetaAttribute((ushort)68, 80u, null, true, (ushort)24883)]
+		[EbxFieldMetaAttribute(68, 80u, null, true, 24883)]
 		public List<float> ATTR_DribbleSprintTouchSlowdownSpeed
 		{
 			get { return _ATTR_DribbleSprintTouchSlowdownSpeed; }
@@ -254,7 +254,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(16)]
 		[HashAttribute(-1412872512)]
 		[GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
-		[EbxFieldMetaAttribute((ushort)68, 84u, null, true, (ushort)24883)]
+		[EbxFieldMetaAttribute(68, 84u, null, true, 24883)]
 		public List<float> ATTR_ReactionTimeRate
 		{
 			get { return _ATTR_ReactionTimeRate; }
@@ -264,7 +264,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(23)]
 		[HashAttribute(-469905710)]
 		[GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
-		[EbxFieldMetaAttribute((ushort)68, 88u, null, true, (ushort)24883)]
+		[EbxFieldMetaAttribute(68, 88u, null, true, 24883)]
 		public List<float> ATTR_SprintSpeedFatiguedTblMinMax_Normal
 		{
 			get { return _ATTR_SprintSpeedFatiguedTblMinMax_Normal; }
@@ -274,7 +274,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(19)]
 		[HashAttribute(-137876388)]
 		[GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
-		[EbxFieldMetaAttribute((ushort)68, 92u, null, true, (ushort)24883)]
+		[EbxFieldMetaAttribute(68, 92u, null, true, 24883)]
 		public List<float> ATTR_SprintAccelerationTblMinMax
 		{
 			get { return _ATTR_SprintAccelerationTblMinMax; }
@@ -284,7 +284,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(31)]
 		[HashAttribute(-1353875483)]
 		[GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
-		[EbxFieldMetaAttribute((ushort)68, 96u, null, true, (ushort)24883)]
+		[EbxFieldMetaAttribute(68, 96u, null, true, 24883)]
 		public List<float> ATTR_TurnTimeRatioForDribble
 		{
 			get { return _ATTR_TurnTimeRatioForDribble; }
@@ -294,7 +294,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(29)]
 		[HashAttribute(-847564750)]
 		[GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
-		[EbxFieldMetaAttribute((ushort)68, 100u, null, true, (ushort)24883)]
+		[EbxFieldMetaAttribute(68, 100u, null, true, 24883)]
 		public List<float> ATTR_TurnIntensityClampForRun
 		{
 			get { return _ATTR_TurnIntensityClampForRun; }
@@ -307,7 +307,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FieldIndexAttribute(9)]
 		[HashAttribute(1971314779)]
-		[EbxFieldMetaAttribute((ushort)49, 104u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 104u, typeof(FloatCurve), false, 0)]
 		public PointerRef ATTR_DribbleMinTouchTime
 		{
 			get { return _ATTR_DribbleMinTouchTime; }
@@ -317,7 +317,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(22)]
 		[HashAttribute(-866044839)]
 		[GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
-		[EbxFieldMetaAttribute((ushort)68, 108u, null, true, (ushort)24883)]
+		[EbxFieldMetaAttribute(68, 108u, null, true, 24883)]
 		public List<float> ATTR_SprintSpeedFatiguedTblMinMax_Fast
 		{
 			get { return _ATTR_SprintSpeedFatiguedTblMinMax_Fast; }
@@ -330,7 +330,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FieldIndexAttribute(7)]
 		[HashAttribute(-1845434918)]
-		[EbxFieldMetaAttribute((ushort)24883, 112u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 112u, null, false, 0)]
 		public float ATTR_DribbleMinTouchInterruptPenalty
 		{
 			get { return _ATTR_DribbleMinTouchInterruptPenalty; }
@@ -339,7 +339,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(12)]
 		[HashAttribute(928077076)]
-		[EbxFieldMetaAttribute((ushort)24883, 116u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 116u, null, false, 0)]
 		public float ATTR_DribbleWalkAcceleration
 		{
 			get { return _ATTR_DribbleWalkAcceleration; }
@@ -348,7 +348,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(5)]
 		[HashAttribute(1854667495)]
-		[EbxFieldMetaAttribute((ushort)24883, 120u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 120u, null, false, 0)]
 		public float ATTR_DribbleJogSpeed
 		{
 			get { return _ATTR_DribbleJogSpeed; }
@@ -357,7 +357,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(4)]
 		[HashAttribute(571503914)]
-		[EbxFieldMetaAttribute((ushort)24883, 124u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 124u, null, false, 0)]
 		public float ATTR_DribbleJogAcceleration
 		{
 			get { return _ATTR_DribbleJogAcceleration; }
@@ -366,7 +366,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(8)]
 		[HashAttribute(664983799)]
-		[EbxFieldMetaAttribute((ushort)24883, 128u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 128u, null, false, 0)]
 		public float ATTR_DribbleMinTouchStretchPenalty
 		{
 			get { return _ATTR_DribbleMinTouchStretchPenalty; }
@@ -375,7 +375,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(15)]
 		[HashAttribute(-1115794480)]
-		[EbxFieldMetaAttribute((ushort)24883, 132u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 132u, null, false, 0)]
 		public float ATTR_JogSpeed
 		{
 			get { return _ATTR_JogSpeed; }
@@ -384,7 +384,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(13)]
 		[HashAttribute(1629184467)]
-		[EbxFieldMetaAttribute((ushort)24883, 136u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 136u, null, false, 0)]
 		public float ATTR_DribbleWalkSpeed
 		{
 			get { return _ATTR_DribbleWalkSpeed; }
@@ -393,7 +393,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(33)]
 		[HashAttribute(-467401734)]
-		[EbxFieldMetaAttribute((ushort)24883, 140u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 140u, null, false, 0)]
 		public float ATTR_WalkAcceleration
 		{
 			get { return _ATTR_WalkAcceleration; }
@@ -402,7 +402,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(34)]
 		[HashAttribute(2044621092)]
-		[EbxFieldMetaAttribute((ushort)24883, 144u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 144u, null, false, 0)]
 		public float ATTR_WalkSpeed
 		{
 			get { return _ATTR_WalkSpeed; }
@@ -411,7 +411,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(14)]
 		[HashAttribute(855584901)]
-		[EbxFieldMetaAttribute((ushort)24883, 148u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 148u, null, false, 0)]
 		public float ATTR_JogAcceleration
 		{
 			get { return _ATTR_JogAcceleration; }

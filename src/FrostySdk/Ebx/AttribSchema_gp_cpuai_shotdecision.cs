@@ -11,7 +11,7 @@ namespace FrostySdk.Ebx
 	/// value is a 4-byte float at 164, so it ends at 168 (0xa8), the size given here. Adding,
 	/// removing or resizing a field means updating this size and every later offset together.
 	/// </summary>
-	[EbxClassMeta((ushort)0x31, (byte)0x04, (ushort)0xa8, "TormetroAttribulatorShared")]
+	[EbxClassMeta(0x31, 0x04, 0xa8, "TormetroAttribulatorShared")]
 	[Hash(1476611062)]
 	[Guid("0ab9c875-97aa-7356-cb73-83024ab14612")]
 	[TypeInfoGuid("a1644042-71f6-8ffd-32da-9bc6d03a7673")]
@@ -107,7 +107,7 @@ namespace FrostySdk.Ebx
 		/// own terms.
 		/// </summary>
 		[FieldIndex(36)]
-		[EbxFieldMeta((ushort)0x31, 16u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(0x31, 16u, typeof(FloatCurve), false, 0)]
 		[Hash(1997873715)]
 		public PointerRef shotRandomScoreBoostAbsolute
 		{
@@ -126,7 +126,7 @@ namespace FrostySdk.Ebx
 		/// field shifts every offset after it.
 		/// </summary>
 		[Hash(-1516192764)]
-		[EbxFieldMeta((ushort)0x31, 20u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(0x31, 20u, typeof(FloatCurve), false, 0)]
 		[FieldIndex(21)]
 		public PointerRef shotErrorRandomFactorMinDifficulty
 		{
@@ -146,7 +146,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[Hash(255243136)]
 		[FieldIndex(2)]
-		[EbxFieldMeta((ushort)0x31, 24u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(0x31, 24u, typeof(FloatCurve), false, 0)]
 		public PointerRef chipShotDecisionAttributeScoreDinkType
 		{
 			get
@@ -160,7 +160,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[Hash(-1919035049)]
-		[EbxFieldMeta((ushort)0x31, 28u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(0x31, 28u, typeof(FloatCurve), false, 0)]
 		[FieldIndex(20)]
 		public PointerRef shotErrorRandomFactorMaxDifficulty
 		{
@@ -179,7 +179,7 @@ namespace FrostySdk.Ebx
 		/// assigned through the setter is not checked against that type, so it must point at a
 		/// FloatCurve.
 		/// </summary>
-		[EbxFieldMeta((ushort)0x31, 32u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(0x31, 32u, typeof(FloatCurve), false, 0)]
 		[FieldIndex(33)]
 		[Hash(671889627)]
 		public PointerRef shotMaxDistScore
@@ -196,7 +196,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(25)]
 		[Hash(-1508283258)]
-		[EbxFieldMeta((ushort)0x31, 36u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(0x31, 36u, typeof(FloatCurve), false, 0)]
 		public PointerRef shotFinesseChanceModForNonTraitPlayer
 		{
 			get
@@ -210,7 +210,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[Hash(-2126504667)]
-		[EbxFieldMeta((ushort)0x31, 40u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(0x31, 40u, typeof(FloatCurve), false, 0)]
 		[FieldIndex(31)]
 		public PointerRef shotFinesseWeakFootScore
 		{
@@ -224,7 +224,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)0x31, 44u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(0x31, 44u, typeof(FloatCurve), false, 0)]
 		[Hash(-746402811)]
 		[FieldIndex(17)]
 		public PointerRef chipShotProbabilityOverGkType
@@ -239,7 +239,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)0x31, 48u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(0x31, 48u, typeof(FloatCurve), false, 0)]
 		[Hash(1345704288)]
 		[FieldIndex(28)]
 		public PointerRef shotFinessesMinAngleDiff
@@ -259,7 +259,7 @@ namespace FrostySdk.Ebx
 		/// three indices are consecutive but their offsets are not (52, 20, 28).
 		/// </summary>
 		[FieldIndex(19)]
-		[EbxFieldMeta((ushort)0x31, 52u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(0x31, 52u, typeof(FloatCurve), false, 0)]
 		[Hash(-1125551733)]
 		public PointerRef shotErrorRandomFactorDifficultyMapping
 		{
@@ -277,7 +277,7 @@ namespace FrostySdk.Ebx
 		/// The Max variant has index 5 and the Min variant index 6, but Max sits at the lower
 		/// offset. Min/Max pairs follow no shared ordering rule in this class.
 		/// </summary>
-		[EbxFieldMeta((ushort)0x31, 56u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(0x31, 56u, typeof(FloatCurve), false, 0)]
 		[FieldIndex(5)]
 		[Hash(1826567881)]
 		public PointerRef chipShotDecisionBallGoalieDistMax
@@ -293,7 +293,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[Hash(-753461853)]
-		[EbxFieldMeta((ushort)0x31, 60u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(0x31, 60u, typeof(FloatCurve), false, 0)]
 		[FieldIndex(11)]
 		public PointerRef chipShotDecisionGoalieGoalDistScoreDinkType
 		{
@@ -309,7 +309,7 @@ namespace FrostySdk.Ebx
 
 		[Hash(2016149222)]
 		[FieldIndex(6)]
-		[EbxFieldMeta((ushort)0x31, 64u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(0x31, 64u, typeof(FloatCurve), false, 0)]
 		public PointerRef chipShotDecisionBallGoalieDistMin
 		{
 			get
@@ -322,7 +322,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)0x31, 68u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(0x31, 68u, typeof(FloatCurve), false, 0)]
 		[Hash(-1013858459)]
 		[FieldIndex(23)]
 		public PointerRef shotFinesseAngleDiffFromForwardMin
@@ -338,7 +338,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(27)]
-		[EbxFieldMeta((ushort)0x31, 72u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(0x31, 72u, typeof(FloatCurve), false, 0)]
 		[Hash(1913881133)]
 		public PointerRef shotFinessesMaxAngleDiff
 		{
@@ -354,7 +354,7 @@ namespace FrostySdk.Ebx
 
 		[Hash(262143515)]
 		[FieldIndex(4)]
-		[EbxFieldMeta((ushort)0x31, 76u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(0x31, 76u, typeof(FloatCurve), false, 0)]
 		public PointerRef chipShotDecisionAttributeScoreOverGkType
 		{
 			get
@@ -371,7 +371,7 @@ namespace FrostySdk.Ebx
 		/// The long-driven goalkeeper-distance pair is split: Max is at offset 80 and Min at 140.
 		/// Editing one does not move the other.
 		/// </summary>
-		[EbxFieldMeta((ushort)0x31, 80u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(0x31, 80u, typeof(FloatCurve), false, 0)]
 		[Hash(894974140)]
 		[FieldIndex(9)]
 		public PointerRef chipShotDecisionGkGoalDistMaxLongDrivenType
@@ -386,7 +386,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)0x31, 84u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(0x31, 84u, typeof(FloatCurve), false, 0)]
 		[FieldIndex(16)]
 		[Hash(-1386265654)]
 		public PointerRef chipShotProbabilityLongDrivenType
@@ -402,7 +402,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[Hash(1265648012)]
-		[EbxFieldMeta((ushort)0x31, 88u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(0x31, 88u, typeof(FloatCurve), false, 0)]
 		[FieldIndex(39)]
 		public PointerRef turningShotEasynessByDistanceWeakFoot
 		{
@@ -418,7 +418,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(30)]
 		[Hash(-571518842)]
-		[EbxFieldMeta((ushort)0x31, 92u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(0x31, 92u, typeof(FloatCurve), false, 0)]
 		public PointerRef shotFinesseTargetGoalieDistMin
 		{
 			get
@@ -431,7 +431,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)0x31, 96u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(0x31, 96u, typeof(FloatCurve), false, 0)]
 		[Hash(-2128223599)]
 		[FieldIndex(3)]
 		public PointerRef chipShotDecisionAttributeScoreLongDrivenType
@@ -448,7 +448,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(29)]
 		[Hash(1183870248)]
-		[EbxFieldMeta((ushort)0x31, 100u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(0x31, 100u, typeof(FloatCurve), false, 0)]
 		public PointerRef shotFinesseTargetGoalieDistMax
 		{
 			get
@@ -463,7 +463,7 @@ namespace FrostySdk.Ebx
 
 		[Hash(1976119697)]
 		[FieldIndex(12)]
-		[EbxFieldMeta((ushort)0x31, 104u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(0x31, 104u, typeof(FloatCurve), false, 0)]
 		public PointerRef chipShotDecisionGoalieGoalDistScoreOverGkType
 		{
 			get
@@ -482,7 +482,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[Hash(-1537783183)]
 		[FieldIndex(18)]
-		[EbxFieldMeta((ushort)0x31, 108u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(0x31, 108u, typeof(FloatCurve), false, 0)]
 		public PointerRef shotErrorMax
 		{
 			get
@@ -496,7 +496,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[Hash(564652123)]
-		[EbxFieldMeta((ushort)0x31, 112u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(0x31, 112u, typeof(FloatCurve), false, 0)]
 		[FieldIndex(34)]
 		public PointerRef shotMinDistBySkill
 		{
@@ -512,7 +512,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(26)]
 		[Hash(-1491693268)]
-		[EbxFieldMeta((ushort)0x31, 116u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(0x31, 116u, typeof(FloatCurve), false, 0)]
 		public PointerRef shotFinesseDistScore
 		{
 			get
@@ -527,7 +527,7 @@ namespace FrostySdk.Ebx
 
 		[Hash(1256120502)]
 		[FieldIndex(22)]
-		[EbxFieldMeta((ushort)0x31, 120u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(0x31, 120u, typeof(FloatCurve), false, 0)]
 		public PointerRef shotFinesseAngleDiffFromForwardMax
 		{
 			get
@@ -541,7 +541,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[Hash(1276330611)]
-		[EbxFieldMeta((ushort)0x31, 124u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(0x31, 124u, typeof(FloatCurve), false, 0)]
 		[FieldIndex(37)]
 		public PointerRef shotRandomScoreBoostMaxScore
 		{
@@ -555,7 +555,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)0x31, 128u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(0x31, 128u, typeof(FloatCurve), false, 0)]
 		[FieldIndex(38)]
 		[Hash(243602173)]
 		public PointerRef turningShotEasynessByDistanceStrongFoot
@@ -571,7 +571,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(35)]
-		[EbxFieldMeta((ushort)0x31, 132u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(0x31, 132u, typeof(FloatCurve), false, 0)]
 		[Hash(1412444885)]
 		public PointerRef shotRandomScoreBoost
 		{
@@ -585,7 +585,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)0x31, 136u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(0x31, 136u, typeof(FloatCurve), false, 0)]
 		[FieldIndex(32)]
 		[Hash(-1660168258)]
 		public PointerRef shotMaxDistBySkill
@@ -601,7 +601,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(10)]
-		[EbxFieldMeta((ushort)0x31, 140u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(0x31, 140u, typeof(FloatCurve), false, 0)]
 		[Hash(978495487)]
 		public PointerRef chipShotDecisionGkGoalDistMinLongDrivenType
 		{
@@ -617,7 +617,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(15)]
 		[Hash(-1258322375)]
-		[EbxFieldMeta((ushort)0x31, 144u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(0x31, 144u, typeof(FloatCurve), false, 0)]
 		public PointerRef chipShotProbabilityDinkType
 		{
 			get
@@ -630,7 +630,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)0x31, 148u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(0x31, 148u, typeof(FloatCurve), false, 0)]
 		[FieldIndex(24)]
 		[Hash(-54611356)]
 		public PointerRef shotFinesseChance
@@ -649,7 +649,7 @@ namespace FrostySdk.Ebx
 		/// The field type here is given as null because this is a plain float, not a reference. Its
 		/// type code differs from the one used for the PointerRef fields above.
 		/// </summary>
-		[EbxFieldMeta((ushort)0x6133, 152u, null, false, (ushort)0)]
+		[EbxFieldMeta(0x6133, 152u, null, false, 0)]
 		[Hash(1222441754)]
 		[FieldIndex(7)]
 		public float chipShotDecisionDinkMaxOptimalDist
@@ -668,7 +668,7 @@ namespace FrostySdk.Ebx
 		/// The min optimal distance is a separate float from the max at 152. Nothing in this class
 		/// makes sure the min does not exceed the max.
 		/// </summary>
-		[EbxFieldMeta((ushort)0x6133, 156u, null, false, (ushort)0)]
+		[EbxFieldMeta(0x6133, 156u, null, false, 0)]
 		[Hash(1272686810)]
 		[FieldIndex(8)]
 		public float chipShotDecisionDinkMinOptimalDist
@@ -684,7 +684,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[Hash(2085592728)]
-		[EbxFieldMeta((ushort)0x6133, 160u, null, false, (ushort)0)]
+		[EbxFieldMeta(0x6133, 160u, null, false, 0)]
 		[FieldIndex(14)]
 		public float chipShotDecisionOverGkOptimalDist
 		{
@@ -702,7 +702,7 @@ namespace FrostySdk.Ebx
 		/// Index 13 sits before index 14 above, yet this field has the higher offset, 164. It is
 		/// the last field, and its 4 bytes bring the size to 168.
 		/// </summary>
-		[EbxFieldMeta((ushort)0x6133, 164u, null, false, (ushort)0)]
+		[EbxFieldMeta(0x6133, 164u, null, false, 0)]
 		[Hash(-367711822)]
 		[FieldIndex(13)]
 		public float chipShotDecisionMaxDinkShotDist

@@ -11,7 +11,7 @@ namespace FrostySdk.Ebx
 	/// (0x24), which must match the size given here.
 	/// </summary>
 	[TypeInfoGuid("42e3f856-e04c-a71c-cc87-762b320933c3")]
-	[EbxClassMeta((ushort)0x31, (byte)0x04, (ushort)0x24, "TormetroAttribulatorShared")]
+	[EbxClassMeta(0x31, 0x04, 0x24, "TormetroAttribulatorShared")]
 	[Hash(551145816)]
 	[Guid("b14f3d38-efd0-d445-65db-4c2965d0a453")]
 	public class AttribSchema_gp_cpuai_shotpower : AttribSchema
@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[Hash(-176948305)]
 		[FieldIndex(6)]
-		[EbxFieldMeta((ushort)0x31, 16u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(0x31, 16u, typeof(FloatCurve), false, 0)]
 		public PointerRef shotPowerForMiddleLow
 		{
 			get
@@ -51,7 +51,7 @@ namespace FrostySdk.Ebx
 
 		[Hash(-193453011)]
 		[FieldIndex(5)]
-		[EbxFieldMeta((ushort)0x31, 20u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(0x31, 20u, typeof(FloatCurve), false, 0)]
 		public PointerRef shotPowerForMiddleHigh
 		{
 			get
@@ -65,7 +65,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(2)]
-		[EbxFieldMeta((ushort)0x31, 24u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(0x31, 24u, typeof(FloatCurve), false, 0)]
 		[Hash(-876889311)]
 		public PointerRef shotPowerForHigh
 		{
@@ -80,7 +80,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(3)]
-		[EbxFieldMeta((ushort)0x31, 28u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(0x31, 28u, typeof(FloatCurve), false, 0)]
 		[Hash(-310358333)]
 		public PointerRef shotPowerForLow
 		{
@@ -95,7 +95,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(4)]
-		[EbxFieldMeta((ushort)0x31, 32u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(0x31, 32u, typeof(FloatCurve), false, 0)]
 		[Hash(-794538815)]
 		public PointerRef shotPowerForMiddle
 		{

@@ -12,7 +12,7 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[Hash(-482825760)]
 	[TypeInfoGuid("e97dc2d5-dfa1-ae88-297b-14683ead9ec4")]
-	[EbxClassMeta((ushort)0x31, (byte)0x04, (ushort)0x28, "TormetroAttribulatorShared")]
+	[EbxClassMeta(0x31, 0x04, 0x28, "TormetroAttribulatorShared")]
 	[Guid("7e9a4cdb-a3a0-6380-a722-11d4daec9a4a")]
 	public class AttribSchema_gp_cpuai_shotpowerchip : AttribSchema
 	{
@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx
 		/// This field has index 7, the highest in this class, which runs from 2 to 7, but it sits
 		/// at the lowest offset, 16.
 		/// </summary>
-		[EbxFieldMeta((ushort)0x31, 16u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(0x31, 16u, typeof(FloatCurve), false, 0)]
 		[Hash(69359989)]
 		[FieldIndex(7)]
 		public PointerRef chipShotPowerOverGkTypeMin
@@ -51,7 +51,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)0x31, 20u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(0x31, 20u, typeof(FloatCurve), false, 0)]
 		[Hash(857339089)]
 		[FieldIndex(6)]
 		public PointerRef chipShotPowerOverGkTypeMax
@@ -70,7 +70,7 @@ namespace FrostySdk.Ebx
 		/// The long-driven Max is at offset 24 while its Min is at 36. Other fields lie between
 		/// them.
 		/// </summary>
-		[EbxFieldMeta((ushort)0x31, 24u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(0x31, 24u, typeof(FloatCurve), false, 0)]
 		[Hash(1699745939)]
 		[FieldIndex(4)]
 		public PointerRef chipShotPowerLongDrivenTypeMax
@@ -87,7 +87,7 @@ namespace FrostySdk.Ebx
 
 		[Hash(-904630515)]
 		[FieldIndex(2)]
-		[EbxFieldMeta((ushort)0x31, 28u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(0x31, 28u, typeof(FloatCurve), false, 0)]
 		public PointerRef chipShotPowerDinkTypeMax
 		{
 			get
@@ -105,7 +105,7 @@ namespace FrostySdk.Ebx
 		/// offset 32.
 		/// </summary>
 		[FieldIndex(3)]
-		[EbxFieldMeta((ushort)0x31, 32u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(0x31, 32u, typeof(FloatCurve), false, 0)]
 		[Hash(444663705)]
 		public PointerRef chipShotPowerDinkTypeMin
 		{
@@ -120,7 +120,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[Hash(-763742624)]
-		[EbxFieldMeta((ushort)0x31, 36u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(0x31, 36u, typeof(FloatCurve), false, 0)]
 		[FieldIndex(5)]
 		public PointerRef chipShotPowerLongDrivenTypeMin
 		{

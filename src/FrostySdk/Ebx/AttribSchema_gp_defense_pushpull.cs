@@ -4,7 +4,7 @@ namespace FrostySdk.Ebx {
     /// plus its 4 bytes. Adding, removing or moving a field means updating this size and every
     /// field offset together.
     /// </summary>
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)120, "TormetroAttribulatorShared")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(49, 4, 120, "TormetroAttribulatorShared")]
     [FrostySdk.Attributes.TypeInfoGuidAttribute("69758041-b83f-f17c-6ab5-d9cd63869312")]
     [FrostySdk.Attributes.HashAttribute(1982248194)]
     [FrostySdk.Attributes.GuidAttribute("cdb8f952-5f61-8b5e-fa96-2f044d7ba24d")]
@@ -40,7 +40,7 @@ namespace FrostySdk.Ebx {
         /// Curve references occupy offsets 16 through 68 in steps of 4 bytes. The first field
         /// starts at 16, so the bytes before it are taken up by the base schema.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, 16u, typeof(FloatCurve), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49, 16u, typeof(FloatCurve), false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(19)]
         [FrostySdk.Attributes.HashAttribute(-1998468701)]
         public PointerRef PushPull_MashRateIntensityScale {
@@ -51,7 +51,7 @@ namespace FrostySdk.Ebx {
                 _PushPull_MashRateIntensityScale = value;
             }
         }
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, 20u, typeof(FloatCurve), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49, 20u, typeof(FloatCurve), false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(15)]
         [FrostySdk.Attributes.HashAttribute(1545170631)]
         public PointerRef PushPull_HarassmentIncreaseShirtPulled {
@@ -68,7 +68,7 @@ namespace FrostySdk.Ebx {
         /// offsets 24, 28 and 32.
         /// </summary>
         [FrostySdk.Attributes.FieldIndexAttribute(4)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 24u, (System.Type)null, true, (ushort)24883)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(68, 24u, (System.Type)null, true, 24883)]
         [FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
         [FrostySdk.Attributes.HashAttribute(-1940570404)]
         public System.Collections.Generic.List<float> PushPull_FallContextIncreaseBalance {
@@ -79,7 +79,7 @@ namespace FrostySdk.Ebx {
                 _PushPull_FallContextIncreaseBalance = value;
             }
         }
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 28u, (System.Type)null, true, (ushort)24883)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(68, 28u, (System.Type)null, true, 24883)]
         [FrostySdk.Attributes.HashAttribute(1721597147)]
         [FrostySdk.Attributes.FieldIndexAttribute(9)]
         [FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
@@ -94,7 +94,7 @@ namespace FrostySdk.Ebx {
         [FrostySdk.Attributes.HashAttribute(1601305055)]
         [FrostySdk.Attributes.FieldIndexAttribute(6)]
         [FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 32u, (System.Type)null, true, (ushort)24883)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(68, 32u, (System.Type)null, true, 24883)]
         public System.Collections.Generic.List<float> PushPull_FallContextIncreaseStrength {
             get {
                 return _PushPull_FallContextIncreaseStrength;
@@ -103,7 +103,7 @@ namespace FrostySdk.Ebx {
                 _PushPull_FallContextIncreaseStrength = value;
             }
         }
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, 36u, typeof(FloatCurve), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49, 36u, typeof(FloatCurve), false, 0)]
         [FrostySdk.Attributes.HashAttribute(312461642)]
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
         public PointerRef PushPull_BalanceIntensityScale {
@@ -115,7 +115,7 @@ namespace FrostySdk.Ebx {
             }
         }
         [FrostySdk.Attributes.HashAttribute(2071399149)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, 40u, typeof(FloatCurve), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49, 40u, typeof(FloatCurve), false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(18)]
         public PointerRef PushPull_MashRateIntensityRampUp {
             get {
@@ -127,7 +127,7 @@ namespace FrostySdk.Ebx {
         }
         [FrostySdk.Attributes.HashAttribute(-69122665)]
         [FrostySdk.Attributes.FieldIndexAttribute(21)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, 44u, typeof(FloatCurve), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49, 44u, typeof(FloatCurve), false, 0)]
         public PointerRef PushPull_PullSpeedAdjust_Strength {
             get {
                 return _PushPull_PullSpeedAdjust_Strength;
@@ -136,7 +136,7 @@ namespace FrostySdk.Ebx {
                 _PushPull_PullSpeedAdjust_Strength = value;
             }
         }
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, 48u, typeof(FloatCurve), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49, 48u, typeof(FloatCurve), false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(24)]
         [FrostySdk.Attributes.HashAttribute(-1677681765)]
         public PointerRef PushPull_StrengthDiffReductionScale {
@@ -149,7 +149,7 @@ namespace FrostySdk.Ebx {
         }
         [FrostySdk.Attributes.FieldIndexAttribute(16)]
         [FrostySdk.Attributes.HashAttribute(1821109118)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, 52u, typeof(FloatCurve), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49, 52u, typeof(FloatCurve), false, 0)]
         public PointerRef PushPull_HeldSpeedAdjust_Strength {
             get {
                 return _PushPull_HeldSpeedAdjust_Strength;
@@ -159,7 +159,7 @@ namespace FrostySdk.Ebx {
             }
         }
         [FrostySdk.Attributes.HashAttribute(-286626634)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, 56u, typeof(FloatCurve), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49, 56u, typeof(FloatCurve), false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(25)]
         public PointerRef PushPull_StumbleTouchThreshold {
             get {
@@ -170,7 +170,7 @@ namespace FrostySdk.Ebx {
             }
         }
         [FrostySdk.Attributes.FieldIndexAttribute(10)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, 60u, typeof(FloatCurve), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49, 60u, typeof(FloatCurve), false, 0)]
         [FrostySdk.Attributes.HashAttribute(-527305805)]
         public PointerRef PushPull_FallHarassmentIncreaseHold {
             get {
@@ -182,7 +182,7 @@ namespace FrostySdk.Ebx {
         }
         [FrostySdk.Attributes.HashAttribute(1903915288)]
         [FrostySdk.Attributes.FieldIndexAttribute(23)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, 64u, typeof(FloatCurve), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49, 64u, typeof(FloatCurve), false, 0)]
         public PointerRef PushPull_StrengthDiffIntensityScale {
             get {
                 return _PushPull_StrengthDiffIntensityScale;
@@ -192,7 +192,7 @@ namespace FrostySdk.Ebx {
             }
         }
         [FrostySdk.Attributes.HashAttribute(-847088590)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, 68u, typeof(FloatCurve), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49, 68u, typeof(FloatCurve), false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(22)]
         public PointerRef PushPull_ReactionIntensityBalanceEffect {
             get {
@@ -208,7 +208,7 @@ namespace FrostySdk.Ebx {
         /// </summary>
         [FrostySdk.Attributes.HashAttribute(-1441740760)]
         [FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 72u, (System.Type)null, true, (ushort)24883)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(68, 72u, (System.Type)null, true, 24883)]
         [FrostySdk.Attributes.FieldIndexAttribute(7)]
         public System.Collections.Generic.List<float> PushPull_FallContextRecoverBalance {
             get {
@@ -222,7 +222,7 @@ namespace FrostySdk.Ebx {
         /// Plain floats use type code 24883 and fill offsets 76 through 116, one 4-byte slot each.
         /// </summary>
         [FrostySdk.Attributes.FieldIndexAttribute(20)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 76u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 76u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.HashAttribute(1548770862)]
         public float PushPull_MedIntensityThreshold {
             get {
@@ -238,7 +238,7 @@ namespace FrostySdk.Ebx {
         /// </summary>
         [FrostySdk.Attributes.FieldIndexAttribute(27)]
         [FrostySdk.Attributes.HashAttribute(-633739415)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 80u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 80u, (System.Type)null, false, 0)]
         public float PushPull_TicksIntoReactForStumble {
             get {
                 return _PushPull_TicksIntoReactForStumble;
@@ -249,7 +249,7 @@ namespace FrostySdk.Ebx {
         }
         [FrostySdk.Attributes.HashAttribute(1157073019)]
         [FrostySdk.Attributes.FieldIndexAttribute(3)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 84u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 84u, (System.Type)null, false, 0)]
         public float PushPull_DiverTraitMod {
             get {
                 return _PushPull_DiverTraitMod;
@@ -259,7 +259,7 @@ namespace FrostySdk.Ebx {
             }
         }
         [FrostySdk.Attributes.FieldIndexAttribute(5)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 88u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 88u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.HashAttribute(967359218)]
         public float PushPull_FallContextIncreaseDiver {
             get {
@@ -271,7 +271,7 @@ namespace FrostySdk.Ebx {
         }
         [FrostySdk.Attributes.HashAttribute(-848444680)]
         [FrostySdk.Attributes.FieldIndexAttribute(13)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 92u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 92u, (System.Type)null, false, 0)]
         public float PushPull_FallThreshold {
             get {
                 return _PushPull_FallThreshold;
@@ -281,7 +281,7 @@ namespace FrostySdk.Ebx {
             }
         }
         [FrostySdk.Attributes.HashAttribute(635804075)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 96u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 96u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(12)]
         public float PushPull_FallHarassmentRecoverRate {
             get {
@@ -291,7 +291,7 @@ namespace FrostySdk.Ebx {
                 _PushPull_FallHarassmentRecoverRate = value;
             }
         }
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 100u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 100u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(8)]
         [FrostySdk.Attributes.HashAttribute(-1527263273)]
         public float PushPull_FallContextRecoverDiver {
@@ -302,7 +302,7 @@ namespace FrostySdk.Ebx {
                 _PushPull_FallContextRecoverDiver = value;
             }
         }
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 104u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 104u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(26)]
         [FrostySdk.Attributes.HashAttribute(337401053)]
         public float PushPull_TicksBeforeTouchForStumble {
@@ -313,7 +313,7 @@ namespace FrostySdk.Ebx {
                 _PushPull_TicksBeforeTouchForStumble = value;
             }
         }
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 108u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 108u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.HashAttribute(1542087710)]
         [FrostySdk.Attributes.FieldIndexAttribute(14)]
         public float PushPull_FallThresholdDiver {
@@ -325,7 +325,7 @@ namespace FrostySdk.Ebx {
             }
         }
         [FrostySdk.Attributes.FieldIndexAttribute(11)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 112u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 112u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.HashAttribute(2145348004)]
         public float PushPull_FallHarassmentIncreaseRate {
             get {
@@ -335,7 +335,7 @@ namespace FrostySdk.Ebx {
                 _PushPull_FallHarassmentIncreaseRate = value;
             }
         }
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 116u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 116u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(17)]
         [FrostySdk.Attributes.HashAttribute(1224808316)]
         public float PushPull_HighIntensityThreshold {

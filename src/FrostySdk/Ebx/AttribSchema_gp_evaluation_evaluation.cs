@@ -79,7 +79,7 @@ namespace FrostySdk.Ebx
 		/// FieldIndex follows a different order. Both attributes are fixed per field, so adding or
 		/// moving a property must keep them consistent with each other.
 		/// </summary>
-		[EbxFieldMeta(49, 16, typeof(FloatCurve), false, (ushort)0), FieldIndex(55), Hash(567553053)]
+		[EbxFieldMeta(49, 16, typeof(FloatCurve), false, 0), FieldIndex(55), Hash(567553053)]
 		public PointerRef EVAL_XG_HeightPenalty
 		{
 			get
@@ -92,7 +92,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(49, 20, typeof(FloatCurve), false, (ushort)0), FieldIndex(57), Hash(482756913)]
+		[EbxFieldMeta(49, 20, typeof(FloatCurve), false, 0), FieldIndex(57), Hash(482756913)]
 		public PointerRef EVAL_XG_DistToNetBonus
 		{
 			get
@@ -155,7 +155,7 @@ namespace FrostySdk.Ebx
 		/// PressureMaxDistVsComposure and PressureMinDistVsComposure are separate curves. Nothing
 		/// here keeps the max curve above the min curve.
 		/// </summary>
-		[FieldIndex(31), Hash(2040208477), EbxFieldMeta(49, 36, typeof(FloatCurve), false, (ushort)0)]
+		[FieldIndex(31), Hash(2040208477), EbxFieldMeta(49, 36, typeof(FloatCurve), false, 0)]
 		public PointerRef EVAL_PressureMaxDistVsComposure
 		{
 			get
@@ -181,7 +181,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(53), Hash(-879818922), EbxFieldMeta(49, 44, typeof(FloatCurve), false, (ushort)0)]
+		[FieldIndex(53), Hash(-879818922), EbxFieldMeta(49, 44, typeof(FloatCurve), false, 0)]
 		public PointerRef EVAL_XG_OpenAngleScore
 		{
 			get
@@ -194,7 +194,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(32), Hash(1367565175), EbxFieldMeta(49, 48, typeof(FloatCurve), false, (ushort)0)]
+		[FieldIndex(32), Hash(1367565175), EbxFieldMeta(49, 48, typeof(FloatCurve), false, 0)]
 		public PointerRef EVAL_PressureMinDistVsComposure
 		{
 			get
@@ -224,7 +224,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(56), Hash(234101111), EbxFieldMeta(49, 56, typeof(FloatCurve), false, (ushort)0)]
+		[FieldIndex(56), Hash(234101111), EbxFieldMeta(49, 56, typeof(FloatCurve), false, 0)]
 		public PointerRef EVAL_XG_AngleBetweenScore
 		{
 			get
@@ -237,7 +237,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(49, 60, typeof(FloatCurve), false, (ushort)0), FieldIndex(54), Hash(-652356994)]
+		[EbxFieldMeta(49, 60, typeof(FloatCurve), false, 0), FieldIndex(54), Hash(-652356994)]
 		public PointerRef EVAL_XG_DistToNetPenalty
 		{
 			get
@@ -250,7 +250,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(19), EbxFieldMeta(24819, 64, null, false, (ushort)0), Hash(-138605321)]
+		[FieldIndex(19), EbxFieldMeta(24819, 64, null, false, 0), Hash(-138605321)]
 		public int EVAL_NumSecondsForAfterASkillMove
 		{
 			get
@@ -267,7 +267,7 @@ namespace FrostySdk.Ebx
 		/// BreakawayMaxAngleInDegrees pairs with BreakawayMinAngleInDegrees. Nothing here checks
 		/// that min is at most max, and the value is not clamped to a degree range.
 		/// </summary>
-		[Hash(-1280333516), EbxFieldMeta(24883, 68, null, false, (ushort)0), FieldIndex(2)]
+		[Hash(-1280333516), EbxFieldMeta(24883, 68, null, false, 0), FieldIndex(2)]
 		public float EVAL_BreakawayMaxAngleInDegrees
 		{
 			get
@@ -280,7 +280,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[Hash(-35016531), EbxFieldMeta(24819, 72, null, false, (ushort)0), FieldIndex(18)]
+		[Hash(-35016531), EbxFieldMeta(24819, 72, null, false, 0), FieldIndex(18)]
 		public int EVAL_NumSecondsForAfterAGiveaway
 		{
 			get
@@ -297,7 +297,7 @@ namespace FrostySdk.Ebx
 		/// zPercentForCentreOfPitch and zPercentForWideOnPitch are plain floats. No scale, such as
 		/// 0 to 1 or 0 to 100, is enforced here.
 		/// </summary>
-		[Hash(-468201988), EbxFieldMeta(24883, 76, null, false, (ushort)0), FieldIndex(51)]
+		[Hash(-468201988), EbxFieldMeta(24883, 76, null, false, 0), FieldIndex(51)]
 		public float EVAL_zPercentForCentreOfPitch
 		{
 			get
@@ -314,7 +314,7 @@ namespace FrostySdk.Ebx
 		/// BreakawayMinDistanceInYards and BreakawayMaxDistanceInYards are independent floats. A
 		/// min larger than the max is stored without error.
 		/// </summary>
-		[Hash(1396520011), EbxFieldMeta(24883, 80, null, false, (ushort)0), FieldIndex(5)]
+		[Hash(1396520011), EbxFieldMeta(24883, 80, null, false, 0), FieldIndex(5)]
 		public float EVAL_BreakawayMinDistanceInYards
 		{
 			get
@@ -330,7 +330,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// This count is a signed int, so a negative value is accepted by the setter.
 		/// </summary>
-		[Hash(1026520759), FieldIndex(45), EbxFieldMeta(24819, 84, null, false, (ushort)0)]
+		[Hash(1026520759), FieldIndex(45), EbxFieldMeta(24819, 84, null, false, 0)]
 		public int EVAL_SupportMaxOpponentsAgainst
 		{
 			get
@@ -343,7 +343,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(44), EbxFieldMeta(24883, 88, null, false, (ushort)0), Hash(1770734465)]
+		[FieldIndex(44), EbxFieldMeta(24883, 88, null, false, 0), Hash(1770734465)]
 		public float EVAL_SupportMarginInYards
 		{
 			get
@@ -356,7 +356,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(17), Hash(-1717562645), EbxFieldMeta(24819, 92, null, false, (ushort)0)]
+		[FieldIndex(17), Hash(-1717562645), EbxFieldMeta(24819, 92, null, false, 0)]
 		public int EVAL_NumSecondsForAfterAFreekick
 		{
 			get
@@ -369,7 +369,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(58), EbxFieldMeta(24883, 96, null, false, (ushort)0), Hash(-1152566356)]
+		[FieldIndex(58), EbxFieldMeta(24883, 96, null, false, 0), Hash(-1152566356)]
 		public float EVAL_XG_PlayerControlDist
 		{
 			get
@@ -386,7 +386,7 @@ namespace FrostySdk.Ebx
 		/// The xPercentIncrease fields have no range check. Zero or negative values are stored as
 		/// given.
 		/// </summary>
-		[EbxFieldMeta(24883, 100, null, false, (ushort)0), Hash(-1252032348), FieldIndex(50)]
+		[EbxFieldMeta(24883, 100, null, false, 0), Hash(-1252032348), FieldIndex(50)]
 		public float EVAL_xPercentIncreaseToBeHeadedOn
 		{
 			get
@@ -399,7 +399,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24883, 104, null, false, (ushort)0), Hash(-582814159), FieldIndex(12)]
+		[EbxFieldMeta(24883, 104, null, false, 0), Hash(-582814159), FieldIndex(12)]
 		public float EVAL_DribbleMinAngleToBeConsideredATurn
 		{
 			get
@@ -412,7 +412,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[Hash(311873794), EbxFieldMeta(24883, 108, null, false, (ushort)0), FieldIndex(47)]
+		[Hash(311873794), EbxFieldMeta(24883, 108, null, false, 0), FieldIndex(47)]
 		public float EVAL_TackleEndedADribbleDistance
 		{
 			get
@@ -425,7 +425,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(25), EbxFieldMeta(24883, 112, null, false, (ushort)0), Hash(-1149006083)]
+		[FieldIndex(25), EbxFieldMeta(24883, 112, null, false, 0), Hash(-1149006083)]
 		public float EVAL_PassMaxSpeed
 		{
 			get
@@ -438,7 +438,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[Hash(-1998990553), EbxFieldMeta(24883, 116, null, false, (ushort)0), FieldIndex(52)]
+		[Hash(-1998990553), EbxFieldMeta(24883, 116, null, false, 0), FieldIndex(52)]
 		public float EVAL_zPercentForWideOnPitch
 		{
 			get
@@ -451,7 +451,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[Hash(-2054956450), EbxFieldMeta(24883, 120, null, false, (ushort)0), FieldIndex(46)]
+		[Hash(-2054956450), EbxFieldMeta(24883, 120, null, false, 0), FieldIndex(46)]
 		public float EVAL_SupportMiddleMarginInYards
 		{
 			get
@@ -464,7 +464,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24883, 124, null, false, (ushort)0), Hash(-1531630074), FieldIndex(14)]
+		[EbxFieldMeta(24883, 124, null, false, 0), Hash(-1531630074), FieldIndex(14)]
 		public float EVAL_MinKeeperTooFarDistanceInYards
 		{
 			get
@@ -477,7 +477,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24883, 128, null, false, (ushort)0), Hash(1503397949), FieldIndex(3)]
+		[EbxFieldMeta(24883, 128, null, false, 0), Hash(1503397949), FieldIndex(3)]
 		public float EVAL_BreakawayMaxDistanceInYards
 		{
 			get
@@ -490,7 +490,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(8), Hash(-398956480), EbxFieldMeta(24883, 132, null, false, (ushort)0)]
+		[FieldIndex(8), Hash(-398956480), EbxFieldMeta(24883, 132, null, false, 0)]
 		public float EVAL_DistThresholdNoPressure
 		{
 			get
@@ -503,7 +503,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(9), EbxFieldMeta(24883, 136, null, false, (ushort)0), Hash(2114498213)]
+		[FieldIndex(9), EbxFieldMeta(24883, 136, null, false, 0), Hash(2114498213)]
 		public float EVAL_CrossWastedRadiusInYards
 		{
 			get
@@ -516,7 +516,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(21), Hash(-119660738), EbxFieldMeta(24819, 140, null, false, (ushort)0)]
+		[FieldIndex(21), Hash(-119660738), EbxFieldMeta(24819, 140, null, false, 0)]
 		public int EVAL_NumSecondsForOtherRecentlyScored
 		{
 			get
@@ -529,7 +529,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24883, 144, null, false, (ushort)0), Hash(1297556158), FieldIndex(33)]
+		[EbxFieldMeta(24883, 144, null, false, 0), Hash(1297556158), FieldIndex(33)]
 		public float EVAL_ShotCloseToPost
 		{
 			get
@@ -542,7 +542,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[Hash(-1252206814), FieldIndex(13), EbxFieldMeta(24883, 148, null, false, (ushort)0)]
+		[Hash(-1252206814), FieldIndex(13), EbxFieldMeta(24883, 148, null, false, 0)]
 		public float EVAL_KeeperOutOfPositionAngle
 		{
 			get
@@ -555,7 +555,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24883, 152, null, false, (ushort)0), FieldIndex(6), Hash(-1391321120)]
+		[EbxFieldMeta(24883, 152, null, false, 0), FieldIndex(6), Hash(-1391321120)]
 		public float EVAL_BreakawayRadiusBehindInYards
 		{
 			get
@@ -568,7 +568,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24883, 156, null, false, (ushort)0), FieldIndex(28), Hash(538226021)]
+		[EbxFieldMeta(24883, 156, null, false, 0), FieldIndex(28), Hash(538226021)]
 		public float EVAL_PassUnderMinPressure
 		{
 			get
@@ -585,7 +585,7 @@ namespace FrostySdk.Ebx
 		/// ShotPowerWeak and ShotPowerStrong can be set in either order, and nothing here keeps
 		/// weak below strong.
 		/// </summary>
-		[FieldIndex(43), Hash(1088748872), EbxFieldMeta(24883, 160, null, false, (ushort)0)]
+		[FieldIndex(43), Hash(1088748872), EbxFieldMeta(24883, 160, null, false, 0)]
 		public float EVAL_ShotPowerWeak
 		{
 			get
@@ -598,7 +598,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[Hash(1483281401), EbxFieldMeta(24883, 164, null, false, (ushort)0), FieldIndex(10)]
+		[Hash(1483281401), EbxFieldMeta(24883, 164, null, false, 0), FieldIndex(10)]
 		public float EVAL_DribbleLongRunDistance
 		{
 			get
@@ -615,7 +615,7 @@ namespace FrostySdk.Ebx
 		/// This threshold is an int, unlike most scores in this table, so it holds whole values
 		/// only.
 		/// </summary>
-		[FieldIndex(27), Hash(-32608620), EbxFieldMeta(24819, 168, null, false, (ushort)0)]
+		[FieldIndex(27), Hash(-32608620), EbxFieldMeta(24819, 168, null, false, 0)]
 		public int EVAL_PassScoreNeedForGoodPass
 		{
 			get
@@ -628,7 +628,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(11), EbxFieldMeta(24883, 172, null, false, (ushort)0), Hash(1751760858)]
+		[FieldIndex(11), EbxFieldMeta(24883, 172, null, false, 0), Hash(1751760858)]
 		public float EVAL_DribbleMaxDistanceToBeConsideredForBeating
 		{
 			get
@@ -645,7 +645,7 @@ namespace FrostySdk.Ebx
 		/// ShotDistanceClose and ShotDistanceFarOut are separate values. Their order relative to
 		/// each other is not enforced.
 		/// </summary>
-		[FieldIndex(35), Hash(1936084094), EbxFieldMeta(24883, 176, null, false, (ushort)0)]
+		[FieldIndex(35), Hash(1936084094), EbxFieldMeta(24883, 176, null, false, 0)]
 		public float EVAL_ShotDistanceFarOut
 		{
 			get
@@ -658,7 +658,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(7), EbxFieldMeta(24883, 180, null, false, (ushort)0), Hash(1676270868)]
+		[FieldIndex(7), EbxFieldMeta(24883, 180, null, false, 0), Hash(1676270868)]
 		public float EVAL_BreakawayRadiusInYards
 		{
 			get
@@ -671,7 +671,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(16), EbxFieldMeta(24819, 184, null, false, (ushort)0), Hash(412156017)]
+		[FieldIndex(16), EbxFieldMeta(24819, 184, null, false, 0), Hash(412156017)]
 		public int EVAL_NumSecondsForAfterACross
 		{
 			get
@@ -684,7 +684,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[Hash(447259944), FieldIndex(48), EbxFieldMeta(24883, 188, null, false, (ushort)0)]
+		[Hash(447259944), FieldIndex(48), EbxFieldMeta(24883, 188, null, false, 0)]
 		public float EVAL_UpfieldPassMinDistanceYards
 		{
 			get
@@ -697,7 +697,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(42), EbxFieldMeta(24883, 192, null, false, (ushort)0), Hash(1989755631)]
+		[FieldIndex(42), EbxFieldMeta(24883, 192, null, false, 0), Hash(1989755631)]
 		public float EVAL_ShotPowerStrong
 		{
 			get
@@ -713,7 +713,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// This count is an int with no lower bound here. A value of 0 or less is stored unchanged.
 		/// </summary>
-		[Hash(-515911245), EbxFieldMeta(24819, 196, null, false, (ushort)0), FieldIndex(26)]
+		[Hash(-515911245), EbxFieldMeta(24819, 196, null, false, 0), FieldIndex(26)]
 		public int EVAL_PassNumNeededForStringOfPasses
 		{
 			get
@@ -726,7 +726,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24883, 200, null, false, (ushort)0), FieldIndex(4), Hash(1905264276)]
+		[EbxFieldMeta(24883, 200, null, false, 0), FieldIndex(4), Hash(1905264276)]
 		public float EVAL_BreakawayMinAngleInDegrees
 		{
 			get
@@ -739,7 +739,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[Hash(847337194), EbxFieldMeta(24883, 204, null, false, (ushort)0), FieldIndex(30)]
+		[Hash(847337194), EbxFieldMeta(24883, 204, null, false, 0), FieldIndex(30)]
 		public float EVAL_PlayerIsFatigued
 		{
 			get
@@ -752,7 +752,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24819, 208, null, false, (ushort)0), Hash(2068094090), FieldIndex(20)]
+		[EbxFieldMeta(24819, 208, null, false, 0), Hash(2068094090), FieldIndex(20)]
 		public int EVAL_NumSecondsForOtherRecentlySaved
 		{
 			get
@@ -765,7 +765,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[Hash(-2097942073), EbxFieldMeta(24883, 212, null, false, (ushort)0), FieldIndex(29)]
+		[Hash(-2097942073), EbxFieldMeta(24883, 212, null, false, 0), FieldIndex(29)]
 		public float EVAL_PassUnmarkedRadiusInYards
 		{
 			get
@@ -778,7 +778,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24883, 216, null, false, (ushort)0), FieldIndex(24), Hash(1961164249)]
+		[EbxFieldMeta(24883, 216, null, false, 0), FieldIndex(24), Hash(1961164249)]
 		public float EVAL_PassForwardSpaceMaxDistanceYards
 		{
 			get
@@ -791,7 +791,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24883, 220, null, false, (ushort)0), FieldIndex(34), Hash(-1440264088)]
+		[EbxFieldMeta(24883, 220, null, false, 0), FieldIndex(34), Hash(-1440264088)]
 		public float EVAL_ShotDistanceClose
 		{
 			get
@@ -804,7 +804,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24883, 224, null, false, (ushort)0), FieldIndex(23), Hash(-32856715)]
+		[EbxFieldMeta(24883, 224, null, false, 0), FieldIndex(23), Hash(-32856715)]
 		public float EVAL_PassForwardSpaceMaxAngle
 		{
 			get
@@ -817,7 +817,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[Hash(-43555783), EbxFieldMeta(24883, 228, null, false, (ushort)0), FieldIndex(49)]
+		[Hash(-43555783), EbxFieldMeta(24883, 228, null, false, 0), FieldIndex(49)]
 		public float EVAL_xPercentIncreaseForLobUpPitch
 		{
 			get
@@ -830,7 +830,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24819, 232, null, false, (ushort)0), Hash(1087633443), FieldIndex(15)]
+		[EbxFieldMeta(24819, 232, null, false, 0), Hash(1087633443), FieldIndex(15)]
 		public int EVAL_NumSecondsForAfterACorner
 		{
 			get
@@ -843,7 +843,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[Hash(-709541375), FieldIndex(22), EbxFieldMeta(24819, 236, null, false, (ushort)0)]
+		[Hash(-709541375), FieldIndex(22), EbxFieldMeta(24819, 236, null, false, 0)]
 		public int EVAL_NumSecondsForScoringAfterBeatingPlayers
 		{
 			get
@@ -856,7 +856,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24883, 240, null, false, (ushort)0), FieldIndex(36), Hash(-733446353)]
+		[EbxFieldMeta(24883, 240, null, false, 0), FieldIndex(36), Hash(-733446353)]
 		public float EVAL_ShotMaxSpeed
 		{
 			get

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	[FrostySdk.Attributes.TypeInfoGuidAttribute("3009e8cf-71f7-fa46-7684-646019207806")]
 	[FrostySdk.Attributes.GuidAttribute("2ea1b08c-94e8-4bba-b7f1-1ec9992b7e65")]
 	[FrostySdk.Attributes.HashAttribute(1630323972)]
-	[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)380, "TormetroAttribulatorShared")]
+	[FrostySdk.Attributes.EbxClassMetaAttribute(49, 4, 380, "TormetroAttribulatorShared")]
 	public class AttribSchema_gp_kickerror_balltoucheffect : AttribSchema
 	{
 		/// <summary>
@@ -214,7 +214,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FrostySdk.Attributes.HashAttribute(2098823449)]
 		[FrostySdk.Attributes.FieldIndexAttribute(83)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 16u, null, true, (ushort)24883)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(68, 16u, null, true, 24883)]
 		[FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		public System.Collections.Generic.List<float> ERROR_MISS_UpperHit_SpeedEffect
 		{
@@ -237,7 +237,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FrostySdk.Attributes.HashAttribute(-918076880)]
 		[FrostySdk.Attributes.FieldIndexAttribute(16)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, 20u, typeof(Sdk.Ebx.FloatCurve), false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(49, 20u, typeof(Sdk.Ebx.FloatCurve), false, 0)]
 		public PointerRef ERROR_KickPower_PitchModifier
 		{
 			get
@@ -254,7 +254,7 @@ namespace FrostySdk.Ebx
 		/// FieldIndex values are not sequential in declaration order. This one is 24 while its
 		/// neighbours are 83 and 4, so each index has to stay bound to its own property.
 		/// </summary>
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 24u, null, true, (ushort)24883)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(68, 24u, null, true, 24883)]
 		[FrostySdk.Attributes.FieldIndexAttribute(24)]
 		[FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		[FrostySdk.Attributes.HashAttribute(-954878954)]
@@ -274,7 +274,7 @@ namespace FrostySdk.Ebx
 		/// All CONDITION_ lists carry low FieldIndex values (2 to 13), ahead of the MISS_ lists and
 		/// the scalar values.
 		/// </summary>
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 28u, null, true, (ushort)24883)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(68, 28u, null, true, 24883)]
 		[FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		[FrostySdk.Attributes.HashAttribute(1366086489)]
 		[FrostySdk.Attributes.FieldIndexAttribute(4)]
@@ -292,7 +292,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.HashAttribute(-525577332)]
 		[FrostySdk.Attributes.FieldIndexAttribute(8)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 32u, null, true, (ushort)24883)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(68, 32u, null, true, 24883)]
 		[FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		public System.Collections.Generic.List<float> ERROR_CONDITION_SideHit_RotationPitchEffect
 		{
@@ -307,7 +307,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.HashAttribute(-961442666)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 36u, null, true, (ushort)24883)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(68, 36u, null, true, 24883)]
 		[FrostySdk.Attributes.FieldIndexAttribute(44)]
 		[FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		public System.Collections.Generic.List<float> ERROR_MISS_OverHit_ElevationAngleEffect
@@ -324,7 +324,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		[FrostySdk.Attributes.FieldIndexAttribute(72)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 40u, null, true, (ushort)24883)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(68, 40u, null, true, 24883)]
 		[FrostySdk.Attributes.HashAttribute(2115265579)]
 		public System.Collections.Generic.List<float> ERROR_MISS_UnderHit_SpeedEffect
 		{
@@ -340,7 +340,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(26)]
 		[FrostySdk.Attributes.HashAttribute(1164463915)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 44u, null, true, (ushort)24883)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(68, 44u, null, true, 24883)]
 		[FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		public System.Collections.Generic.List<float> ERROR_MISS_ImpactDirection_RotationRollEffect
 		{
@@ -355,7 +355,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndexAttribute(81)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 48u, null, true, (ushort)24883)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(68, 48u, null, true, 24883)]
 		[FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		[FrostySdk.Attributes.HashAttribute(-1312578225)]
 		public System.Collections.Generic.List<float> ERROR_MISS_UpperHit_RotationRollEffect
@@ -373,7 +373,7 @@ namespace FrostySdk.Ebx
 		[FrostySdk.Attributes.FieldIndexAttribute(10)]
 		[FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		[FrostySdk.Attributes.HashAttribute(-1550155993)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 52u, null, true, (ushort)24883)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(68, 52u, null, true, 24883)]
 		public System.Collections.Generic.List<float> ERROR_CONDITION_UnderHit_RotationPitchEffect
 		{
 			get
@@ -387,7 +387,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndexAttribute(11)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 56u, null, true, (ushort)24883)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(68, 56u, null, true, 24883)]
 		[FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		[FrostySdk.Attributes.HashAttribute(-111988820)]
 		public System.Collections.Generic.List<float> ERROR_CONDITION_UnderHit_RotationRollEffect
@@ -402,7 +402,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 60u, null, true, (ushort)24883)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(68, 60u, null, true, 24883)]
 		[FrostySdk.Attributes.FieldIndexAttribute(3)]
 		[FrostySdk.Attributes.HashAttribute(602706999)]
 		[FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
@@ -421,7 +421,7 @@ namespace FrostySdk.Ebx
 		[FrostySdk.Attributes.FieldIndexAttribute(61)]
 		[FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		[FrostySdk.Attributes.HashAttribute(1384901582)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 64u, null, true, (ushort)24883)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(68, 64u, null, true, 24883)]
 		public System.Collections.Generic.List<float> ERROR_MISS_SideHit_SpeedEffect
 		{
 			get
@@ -440,7 +440,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndexAttribute(17)]
 		[FrostySdk.Attributes.HashAttribute(-454174307)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, 68u, typeof(Sdk.Ebx.FloatCurve), false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(49, 68u, typeof(Sdk.Ebx.FloatCurve), false, 0)]
 		public PointerRef ERROR_KickPower_RollModifier
 		{
 			get
@@ -454,7 +454,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndexAttribute(2)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 72u, null, true, (ushort)24883)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(68, 72u, null, true, 24883)]
 		[FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		[FrostySdk.Attributes.HashAttribute(-806026418)]
 		public System.Collections.Generic.List<float> ERROR_CONDITION_ImpactDirection_RotationPitchEffect
@@ -470,7 +470,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndexAttribute(48)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 76u, null, true, (ushort)24883)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(68, 76u, null, true, 24883)]
 		[FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		[FrostySdk.Attributes.HashAttribute(1810663688)]
 		public System.Collections.Generic.List<float> ERROR_MISS_OverHit_RotationRollEffect
@@ -488,7 +488,7 @@ namespace FrostySdk.Ebx
 		[FrostySdk.Attributes.FieldIndexAttribute(39)]
 		[FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		[FrostySdk.Attributes.HashAttribute(-30722987)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 80u, null, true, (ushort)24883)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(68, 80u, null, true, 24883)]
 		public System.Collections.Generic.List<float> ERROR_MISS_LowerHit_SpeedEffect
 		{
 			get
@@ -504,7 +504,7 @@ namespace FrostySdk.Ebx
 		[FrostySdk.Attributes.FieldIndexAttribute(9)]
 		[FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		[FrostySdk.Attributes.HashAttribute(-73655836)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 84u, null, true, (ushort)24883)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(68, 84u, null, true, 24883)]
 		public System.Collections.Generic.List<float> ERROR_CONDITION_SideHit_RotationRollEffect
 		{
 			get
@@ -520,7 +520,7 @@ namespace FrostySdk.Ebx
 		[FrostySdk.Attributes.FieldIndexAttribute(70)]
 		[FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		[FrostySdk.Attributes.HashAttribute(778174250)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 88u, null, true, (ushort)24883)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(68, 88u, null, true, 24883)]
 		public System.Collections.Generic.List<float> ERROR_MISS_UnderHit_RotationRollEffect
 		{
 			get
@@ -539,7 +539,7 @@ namespace FrostySdk.Ebx
 		/// separately.
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndexAttribute(14)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, 92u, typeof(Sdk.Ebx.FloatCurve), false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(49, 92u, typeof(Sdk.Ebx.FloatCurve), false, 0)]
 		[FrostySdk.Attributes.HashAttribute(935776338)]
 		public PointerRef ERROR_DeflectShot_BallBounceSpeed_Shank_Probabiliy
 		{
@@ -553,7 +553,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 96u, null, true, (ushort)24883)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(68, 96u, null, true, 24883)]
 		[FrostySdk.Attributes.FieldIndexAttribute(68)]
 		[FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		[FrostySdk.Attributes.HashAttribute(-612130267)]
@@ -569,7 +569,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 100u, null, true, (ushort)24883)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(68, 100u, null, true, 24883)]
 		[FrostySdk.Attributes.FieldIndexAttribute(59)]
 		[FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		[FrostySdk.Attributes.HashAttribute(619766411)]
@@ -587,7 +587,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(7)]
 		[FrostySdk.Attributes.HashAttribute(1729796810)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 104u, null, true, (ushort)24883)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(68, 104u, null, true, 24883)]
 		[FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		public System.Collections.Generic.List<float> ERROR_CONDITION_OverHit_RotationRollEffect
 		{
@@ -602,7 +602,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndexAttribute(30)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 108u, null, true, (ushort)24883)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(68, 108u, null, true, 24883)]
 		[FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		[FrostySdk.Attributes.HashAttribute(-89845728)]
 		public System.Collections.Generic.List<float> ERROR_MISS_ImpactDirection_XZAngleEffect
@@ -617,7 +617,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 112u, null, true, (ushort)24883)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(68, 112u, null, true, 24883)]
 		[FrostySdk.Attributes.FieldIndexAttribute(22)]
 		[FrostySdk.Attributes.HashAttribute(2134632718)]
 		[FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
@@ -633,7 +633,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 116u, null, true, (ushort)24883)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(68, 116u, null, true, 24883)]
 		[FrostySdk.Attributes.HashAttribute(-2002293950)]
 		[FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		[FrostySdk.Attributes.FieldIndexAttribute(85)]
@@ -649,7 +649,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 120u, null, true, (ushort)24883)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(68, 120u, null, true, 24883)]
 		[FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		[FrostySdk.Attributes.FieldIndexAttribute(41)]
 		[FrostySdk.Attributes.HashAttribute(1043322971)]
@@ -665,7 +665,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 124u, null, true, (ushort)24883)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(68, 124u, null, true, 24883)]
 		[FrostySdk.Attributes.FieldIndexAttribute(55)]
 		[FrostySdk.Attributes.HashAttribute(501164028)]
 		[FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
@@ -685,7 +685,7 @@ namespace FrostySdk.Ebx
 		/// Fourth and last FloatCurve reference, at offset 128, with FieldIndex 15, next to its
 		/// sibling at 14.
 		/// </summary>
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, 128u, typeof(Sdk.Ebx.FloatCurve), false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(49, 128u, typeof(Sdk.Ebx.FloatCurve), false, 0)]
 		[FrostySdk.Attributes.HashAttribute(1871013082)]
 		[FrostySdk.Attributes.FieldIndexAttribute(15)]
 		public PointerRef ERROR_DeflectShot_BallBounceTime_Shank_Probabiliy
@@ -700,7 +700,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 132u, null, true, (ushort)24883)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(68, 132u, null, true, 24883)]
 		[FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		[FrostySdk.Attributes.FieldIndexAttribute(5)]
 		[FrostySdk.Attributes.HashAttribute(-1570144567)]
@@ -716,7 +716,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 136u, null, true, (ushort)24883)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(68, 136u, null, true, 24883)]
 		[FrostySdk.Attributes.FieldIndexAttribute(13)]
 		[FrostySdk.Attributes.HashAttribute(-2064438601)]
 		[FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
@@ -732,7 +732,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 140u, null, true, (ushort)24883)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(68, 140u, null, true, 24883)]
 		[FrostySdk.Attributes.HashAttribute(-1153020607)]
 		[FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		[FrostySdk.Attributes.FieldIndexAttribute(63)]
@@ -748,7 +748,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 144u, null, true, (ushort)24883)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(68, 144u, null, true, 24883)]
 		[FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		[FrostySdk.Attributes.FieldIndexAttribute(77)]
 		[FrostySdk.Attributes.HashAttribute(-1793774662)]
@@ -764,7 +764,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 148u, null, true, (ushort)24883)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(68, 148u, null, true, 24883)]
 		[FrostySdk.Attributes.FieldIndexAttribute(74)]
 		[FrostySdk.Attributes.HashAttribute(-707879718)]
 		[FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
@@ -780,7 +780,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 152u, null, true, (ushort)24883)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(68, 152u, null, true, 24883)]
 		[FrostySdk.Attributes.HashAttribute(-1274687202)]
 		[FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		[FrostySdk.Attributes.FieldIndexAttribute(66)]
@@ -796,7 +796,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 156u, null, true, (ushort)24883)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(68, 156u, null, true, 24883)]
 		[FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		[FrostySdk.Attributes.FieldIndexAttribute(12)]
 		[FrostySdk.Attributes.HashAttribute(559502285)]
@@ -812,7 +812,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 160u, null, true, (ushort)24883)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(68, 160u, null, true, 24883)]
 		[FrostySdk.Attributes.FieldIndexAttribute(28)]
 		[FrostySdk.Attributes.HashAttribute(1576684551)]
 		[FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
@@ -828,7 +828,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 164u, null, true, (ushort)24883)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(68, 164u, null, true, 24883)]
 		[FrostySdk.Attributes.HashAttribute(37828225)]
 		[FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		[FrostySdk.Attributes.FieldIndexAttribute(52)]
@@ -844,7 +844,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 168u, null, true, (ushort)24883)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(68, 168u, null, true, 24883)]
 		[FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		[FrostySdk.Attributes.FieldIndexAttribute(46)]
 		[FrostySdk.Attributes.HashAttribute(1755634361)]
@@ -860,7 +860,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 172u, null, true, (ushort)24883)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(68, 172u, null, true, 24883)]
 		[FrostySdk.Attributes.FieldIndexAttribute(6)]
 		[FrostySdk.Attributes.HashAttribute(251017723)]
 		[FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
@@ -876,7 +876,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 176u, null, true, (ushort)24883)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(68, 176u, null, true, 24883)]
 		[FrostySdk.Attributes.HashAttribute(1427421477)]
 		[FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		[FrostySdk.Attributes.FieldIndexAttribute(33)]
@@ -892,7 +892,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 180u, null, true, (ushort)24883)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(68, 180u, null, true, 24883)]
 		[FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		[FrostySdk.Attributes.FieldIndexAttribute(50)]
 		[FrostySdk.Attributes.HashAttribute(-890324515)]
@@ -908,7 +908,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 184u, null, true, (ushort)24883)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(68, 184u, null, true, 24883)]
 		[FrostySdk.Attributes.FieldIndexAttribute(57)]
 		[FrostySdk.Attributes.HashAttribute(1450695639)]
 		[FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
@@ -927,7 +927,7 @@ namespace FrostySdk.Ebx
 		[FrostySdk.Attributes.FieldIndexAttribute(37)]
 		[FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		[FrostySdk.Attributes.HashAttribute(-1057854371)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 188u, null, true, (ushort)24883)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(68, 188u, null, true, 24883)]
 		public System.Collections.Generic.List<float> ERROR_MISS_LowerHit_RotationRollEffect
 		{
 			get
@@ -940,7 +940,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 192u, null, true, (ushort)24883)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(68, 192u, null, true, 24883)]
 		[FrostySdk.Attributes.FieldIndexAttribute(79)]
 		[FrostySdk.Attributes.HashAttribute(1896815649)]
 		[FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
@@ -956,7 +956,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 196u, null, true, (ushort)24883)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(68, 196u, null, true, 24883)]
 		[FrostySdk.Attributes.HashAttribute(1055569287)]
 		[FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		[FrostySdk.Attributes.FieldIndexAttribute(35)]
@@ -976,7 +976,7 @@ namespace FrostySdk.Ebx
 		/// First scalar float, at offset 200, directly after the last list at 196. The meta here
 		/// names type 24883 as the field's own type, with no array flag.
 		/// </summary>
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 200u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 200u, null, false, 0)]
 		[FrostySdk.Attributes.HashAttribute(1453143154)]
 		[FrostySdk.Attributes.FieldIndexAttribute(82)]
 		public float ERROR_MISS_UpperHit_RotationRollMax
@@ -991,7 +991,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 204u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 204u, null, false, 0)]
 		[FrostySdk.Attributes.HashAttribute(1681329398)]
 		[FrostySdk.Attributes.FieldIndexAttribute(36)]
 		public float ERROR_MISS_LowerHit_RotationPitchMax
@@ -1008,7 +1008,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.HashAttribute(719724491)]
 		[FrostySdk.Attributes.FieldIndexAttribute(31)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 208u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 208u, null, false, 0)]
 		public float ERROR_MISS_ImpactDirection_XZAngleMax
 		{
 			get
@@ -1026,7 +1026,7 @@ namespace FrostySdk.Ebx
 		/// lateral-velocity bounds. Nothing in this class checks that the Min value stays below the
 		/// Max value.
 		/// </summary>
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 212u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 212u, null, false, 0)]
 		[FrostySdk.Attributes.HashAttribute(477727569)]
 		[FrostySdk.Attributes.FieldIndexAttribute(92)]
 		public float ERROR_XZAngleMax_MinLateralVelocity
@@ -1045,7 +1045,7 @@ namespace FrostySdk.Ebx
 		/// The per-hit DueToLateralVelocity maxima sit beside the plain XZAngleMax values. They are
 		/// separate fields, and neither is derived from the other here.
 		/// </summary>
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 216u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 216u, null, false, 0)]
 		[FrostySdk.Attributes.HashAttribute(206035152)]
 		[FrostySdk.Attributes.FieldIndexAttribute(87)]
 		public float ERROR_MISS_UpperHit_XZAngleMaxDueToLateralVelocity
@@ -1060,7 +1060,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 220u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 220u, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(49)]
 		[FrostySdk.Attributes.HashAttribute(-1839393021)]
 		public float ERROR_MISS_OverHit_RotationRollMax
@@ -1076,7 +1076,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndexAttribute(29)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 224u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 224u, null, false, 0)]
 		[FrostySdk.Attributes.HashAttribute(-1902963544)]
 		public float ERROR_MISS_ImpactDirection_SpeedEffectMax
 		{
@@ -1090,7 +1090,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 228u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 228u, null, false, 0)]
 		[FrostySdk.Attributes.HashAttribute(-870857817)]
 		[FrostySdk.Attributes.FieldIndexAttribute(34)]
 		public float ERROR_MISS_LowerHit_ElevationAngleMax
@@ -1105,7 +1105,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 232u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 232u, null, false, 0)]
 		[FrostySdk.Attributes.HashAttribute(1629560175)]
 		[FrostySdk.Attributes.FieldIndexAttribute(64)]
 		public float ERROR_MISS_SideHit_XZAngleMax
@@ -1122,7 +1122,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(43)]
 		[FrostySdk.Attributes.HashAttribute(1988175237)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 236u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 236u, null, false, 0)]
 		public float ERROR_MISS_LowerHit_XZAngleMaxDueToLateralVelocity
 		{
 			get
@@ -1135,7 +1135,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 240u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 240u, null, false, 0)]
 		[FrostySdk.Attributes.HashAttribute(969540576)]
 		[FrostySdk.Attributes.FieldIndexAttribute(53)]
 		public float ERROR_MISS_OverHit_XZAngleMax
@@ -1151,7 +1151,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.HashAttribute(-561425069)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 244u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 244u, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(42)]
 		public float ERROR_MISS_LowerHit_XZAngleMax
 		{
@@ -1167,7 +1167,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.HashAttribute(367278495)]
 		[FrostySdk.Attributes.FieldIndexAttribute(80)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 248u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 248u, null, false, 0)]
 		public float ERROR_MISS_UpperHit_RotationPitchMax
 		{
 			get
@@ -1185,7 +1185,7 @@ namespace FrostySdk.Ebx
 		/// FieldIndex values (88 to 90) apart from the lateral-velocity pair (91, 92).
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndexAttribute(89)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 252u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 252u, null, false, 0)]
 		[FrostySdk.Attributes.HashAttribute(-1319833090)]
 		public float ERROR_RollBoostCoefficient
 		{
@@ -1199,7 +1199,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 256u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 256u, null, false, 0)]
 		[FrostySdk.Attributes.HashAttribute(248038842)]
 		[FrostySdk.Attributes.FieldIndexAttribute(78)]
 		public float ERROR_MISS_UpperHit_ElevationAngleMax
@@ -1214,7 +1214,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 260u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 260u, null, false, 0)]
 		[FrostySdk.Attributes.HashAttribute(-1256471966)]
 		[FrostySdk.Attributes.FieldIndexAttribute(62)]
 		public float ERROR_MISS_SideHit_SpeedEffectMax
@@ -1230,7 +1230,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndexAttribute(32)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 264u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 264u, null, false, 0)]
 		[FrostySdk.Attributes.HashAttribute(-423902153)]
 		public float ERROR_MISS_ImpactDirection_XZAngleMaxDueToLateralVelocity
 		{
@@ -1244,7 +1244,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 268u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 268u, null, false, 0)]
 		[FrostySdk.Attributes.HashAttribute(-613642431)]
 		[FrostySdk.Attributes.FieldIndexAttribute(86)]
 		public float ERROR_MISS_UpperHit_XZAngleMax
@@ -1261,7 +1261,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.HashAttribute(-68918249)]
 		[FrostySdk.Attributes.FieldIndexAttribute(27)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 272u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 272u, null, false, 0)]
 		public float ERROR_MISS_ImpactDirection_RotationRollMax
 		{
 			get
@@ -1274,7 +1274,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 276u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 276u, null, false, 0)]
 		[FrostySdk.Attributes.HashAttribute(-905005251)]
 		[FrostySdk.Attributes.FieldIndexAttribute(84)]
 		public float ERROR_MISS_UpperHit_SpeedEffectMax
@@ -1289,7 +1289,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 280u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 280u, null, false, 0)]
 		[FrostySdk.Attributes.HashAttribute(-639134487)]
 		[FrostySdk.Attributes.FieldIndexAttribute(25)]
 		public float ERROR_MISS_ImpactDirection_RotationPitchMax
@@ -1309,7 +1309,7 @@ namespace FrostySdk.Ebx
 		/// they imply is not applied by this class, and the setters accept any float, including
 		/// negative values and NaN.
 		/// </summary>
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 284u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 284u, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(20)]
 		[FrostySdk.Attributes.HashAttribute(1705934277)]
 		public float ERROR_LIMIT_SpeedEffectModifierLimit
@@ -1326,7 +1326,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.HashAttribute(2039781815)]
 		[FrostySdk.Attributes.FieldIndexAttribute(38)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 288u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 288u, null, false, 0)]
 		public float ERROR_MISS_LowerHit_RotationRollMax
 		{
 			get
@@ -1340,7 +1340,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.HashAttribute(-366130512)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 292u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 292u, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(54)]
 		public float ERROR_MISS_OverHit_XZAngleMaxDueToLateralVelocity
 		{
@@ -1356,7 +1356,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(91)]
 		[FrostySdk.Attributes.HashAttribute(-1484456270)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 296u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 296u, null, false, 0)]
 		public float ERROR_XZAngleMax_MaxLateralVelocity
 		{
 			get
@@ -1371,7 +1371,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.HashAttribute(1106776655)]
 		[FrostySdk.Attributes.FieldIndexAttribute(71)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 300u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 300u, null, false, 0)]
 		public float ERROR_MISS_UnderHit_RotationRollMax
 		{
 			get
@@ -1384,7 +1384,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 304u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 304u, null, false, 0)]
 		[FrostySdk.Attributes.HashAttribute(-1919451920)]
 		[FrostySdk.Attributes.FieldIndexAttribute(21)]
 		public float ERROR_LIMIT_XZAngleLimit
@@ -1400,7 +1400,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndexAttribute(47)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 308u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 308u, null, false, 0)]
 		[FrostySdk.Attributes.HashAttribute(-1397843187)]
 		public float ERROR_MISS_OverHit_RotationPitchMax
 		{
@@ -1415,7 +1415,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.HashAttribute(1849305887)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 312u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 312u, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(67)]
 		public float ERROR_MISS_UnderHit_ElevationAngleMax
 		{
@@ -1431,7 +1431,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(73)]
 		[FrostySdk.Attributes.HashAttribute(-375259144)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 316u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 316u, null, false, 0)]
 		public float ERROR_MISS_UnderHit_SpeedEffectMax
 		{
 			get
@@ -1444,7 +1444,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 320u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 320u, null, false, 0)]
 		[FrostySdk.Attributes.HashAttribute(-76701728)]
 		[FrostySdk.Attributes.FieldIndexAttribute(58)]
 		public float ERROR_MISS_SideHit_RotationPitchMax
@@ -1459,7 +1459,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 324u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 324u, null, false, 0)]
 		[FrostySdk.Attributes.HashAttribute(594212253)]
 		[FrostySdk.Attributes.FieldIndexAttribute(18)]
 		public float ERROR_LIMIT_ElevationAngleLimit
@@ -1476,7 +1476,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(76)]
 		[FrostySdk.Attributes.HashAttribute(-1887070740)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 328u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 328u, null, false, 0)]
 		public float ERROR_MISS_UnderHit_XZAngleMaxDueToLateralVelocity
 		{
 			get
@@ -1489,7 +1489,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 332u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 332u, null, false, 0)]
 		[FrostySdk.Attributes.HashAttribute(-1254768064)]
 		[FrostySdk.Attributes.FieldIndexAttribute(45)]
 		public float ERROR_MISS_OverHit_ElevationAngleMax
@@ -1506,7 +1506,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.HashAttribute(941972078)]
 		[FrostySdk.Attributes.FieldIndexAttribute(19)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 336u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 336u, null, false, 0)]
 		public float ERROR_LIMIT_PitchRotationLimit
 		{
 			get
@@ -1519,7 +1519,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 340u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 340u, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(60)]
 		[FrostySdk.Attributes.HashAttribute(614345675)]
 		public float ERROR_MISS_SideHit_RotationRollMax
@@ -1534,7 +1534,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 344u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 344u, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(65)]
 		[FrostySdk.Attributes.HashAttribute(1506936606)]
 		public float ERROR_MISS_SideHit_XZAngleMaxDueToLateralVelocity
@@ -1551,7 +1551,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.HashAttribute(388316711)]
 		[FrostySdk.Attributes.FieldIndexAttribute(75)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 348u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 348u, null, false, 0)]
 		public float ERROR_MISS_UnderHit_XZAngleMax
 		{
 			get
@@ -1564,7 +1564,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 352u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 352u, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(51)]
 		[FrostySdk.Attributes.HashAttribute(1801484426)]
 		public float ERROR_MISS_OverHit_SpeedEffectMax
@@ -1580,7 +1580,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndexAttribute(40)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 356u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 356u, null, false, 0)]
 		[FrostySdk.Attributes.HashAttribute(-2010677465)]
 		public float ERROR_MISS_LowerHit_SpeedEffectMax
 		{
@@ -1595,7 +1595,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.HashAttribute(-1100898008)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 360u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 360u, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(69)]
 		public float ERROR_MISS_UnderHit_RotationPitchMax
 		{
@@ -1609,7 +1609,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 364u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 364u, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(90)]
 		[FrostySdk.Attributes.HashAttribute(2104729589)]
 		public float ERROR_RollMaxRotate
@@ -1624,7 +1624,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 368u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 368u, null, false, 0)]
 		[FrostySdk.Attributes.HashAttribute(106863904)]
 		[FrostySdk.Attributes.FieldIndexAttribute(88)]
 		public float ERROR_RollAdjustCoefficient
@@ -1641,7 +1641,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(23)]
 		[FrostySdk.Attributes.HashAttribute(-443302457)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 372u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 372u, null, false, 0)]
 		public float ERROR_MISS_ImpactDirection_ElevationAngleMax
 		{
 			get
@@ -1659,7 +1659,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FrostySdk.Attributes.HashAttribute(-1293998639)]
 		[FrostySdk.Attributes.FieldIndexAttribute(56)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 376u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 376u, null, false, 0)]
 		public float ERROR_MISS_SideHit_ElevationAngleMax
 		{
 			get

@@ -13,7 +13,7 @@ namespace FrostySdk.Ebx
 	/// largest second EbxFieldMeta argument in the class (400) plus the step of 4 that every
 	/// property uses.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)404, "TormetroAttribulatorShared")]
+	[EbxClassMeta(49, 4, 404, "TormetroAttribulatorShared")]
 	[HashAttribute(-368905350)]
 	[GuidAttribute("439262f2-8681-3aad-2dca-7e8e7d7589c6")]
 	[TypeInfoGuidAttribute("e8d4b70d-15ae-f75d-051e-0210c6abda39")]
@@ -138,7 +138,7 @@ namespace FrostySdk.Ebx
 		/// the value of every later one.
 		/// </summary>
 		[FieldIndex(27)]
-		[EbxFieldMeta((ushort)49, 16u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 16u, typeof(FloatCurve), false, 0)]
 		[Hash(-116712574)]
 		public PointerRef PASSSHOT_CONTEXTEFFECT_BallYVelocity_Attribute_Max_ReduceRate
 		{
@@ -156,7 +156,7 @@ namespace FrostySdk.Ebx
 		/// Guid.
 		/// </summary>
 		[FieldIndex(86)]
-		[EbxFieldMeta((ushort)68, 20u, (Type)null, true, (ushort)24883)]
+		[EbxFieldMeta(68, 20u, (Type)null, true, 24883)]
 		[Hash(840196934)]
 		[Guid("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		public List<float> PASSSHOT_CONTEXTEFFECT_TouchPart_BackHeel_Modifier
@@ -174,7 +174,7 @@ namespace FrostySdk.Ebx
 		/// takes 24.
 		/// </summary>
 		[FieldIndex(54)]
-		[EbxFieldMeta((ushort)49, 24u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 24u, typeof(FloatCurve), false, 0)]
 		[Hash(-247413401)]
 		public PointerRef PASSSHOT_CONTEXTEFFECT_Momentum_Attribute_Max_ReduceRate
 		{
@@ -183,7 +183,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(29)]
-		[EbxFieldMeta((ushort)49, 28u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 28u, typeof(FloatCurve), false, 0)]
 		[Hash(-867737840)]
 		public PointerRef PASSSHOT_CONTEXTEFFECT_BallYVelocity_Difficulty
 		{
@@ -192,7 +192,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(62)]
-		[EbxFieldMeta((ushort)49, 32u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 32u, typeof(FloatCurve), false, 0)]
 		[Hash(-564056067)]
 		public PointerRef PASSSHOT_CONTEXTEFFECT_Perception_Attribute_Max_ReduceRate
 		{
@@ -206,7 +206,7 @@ namespace FrostySdk.Ebx
 		/// OutsideFoot 91, Toe 92), not in the order they are declared.
 		/// </summary>
 		[FieldIndex(89)]
-		[EbxFieldMeta((ushort)68, 36u, (Type)null, true, (ushort)24883)]
+		[EbxFieldMeta(68, 36u, (Type)null, true, 24883)]
 		[Hash(-279056899)]
 		[Guid("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		public List<float> PASSSHOT_CONTEXTEFFECT_TouchPart_InsideFootTop_Modifier
@@ -216,7 +216,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(67)]
-		[EbxFieldMeta((ushort)49, 40u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 40u, typeof(FloatCurve), false, 0)]
 		[Hash(1112023419)]
 		public PointerRef PASSSHOT_CONTEXTEFFECT_PressureAngle_Difficulty
 		{
@@ -231,7 +231,7 @@ namespace FrostySdk.Ebx
 		/// back from one to another when a reference is unset.
 		/// </summary>
 		[FieldIndex(12)]
-		[EbxFieldMeta((ushort)49, 44u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 44u, typeof(FloatCurve), false, 0)]
 		[Hash(748168284)]
 		public PointerRef PASSSHOT_CONTEXTEFFECT_Attribute_Max_ReduceRate
 		{
@@ -240,7 +240,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(39)]
-		[EbxFieldMeta((ushort)49, 48u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 48u, typeof(FloatCurve), false, 0)]
 		[Hash(-468442424)]
 		public PointerRef PASSSHOT_CONTEXTEFFECT_MaxPitchAngleUpVsDiff
 		{
@@ -249,7 +249,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(95)]
-		[EbxFieldMeta((ushort)49, 52u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 52u, typeof(FloatCurve), false, 0)]
 		[Hash(284648505)]
 		public PointerRef PASSSHOT_CONTEXTEFFECT_WeakFoot_Difficulty
 		{
@@ -258,7 +258,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(49)]
-		[EbxFieldMeta((ushort)49, 56u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 56u, typeof(FloatCurve), false, 0)]
 		[Hash(1794100713)]
 		public PointerRef PASSSHOT_CONTEXTEFFECT_MissRateVsAttribute
 		{
@@ -267,7 +267,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(90)]
-		[EbxFieldMeta((ushort)68, 60u, (Type)null, true, (ushort)24883)]
+		[EbxFieldMeta(68, 60u, (Type)null, true, 24883)]
 		[Hash(-1083773084)]
 		[Guid("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		public List<float> PASSSHOT_CONTEXTEFFECT_TouchPart_Laces_Modifier
@@ -277,7 +277,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(52)]
-		[EbxFieldMeta((ushort)49, 64u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 64u, typeof(FloatCurve), false, 0)]
 		[Hash(-1696705487)]
 		public PointerRef PASSSHOT_CONTEXTEFFECT_Momentum_AddSpeed_BallSpeedEffect
 		{
@@ -286,7 +286,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(66)]
-		[EbxFieldMeta((ushort)49, 68u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 68u, typeof(FloatCurve), false, 0)]
 		[Hash(-397517356)]
 		public PointerRef PASSSHOT_CONTEXTEFFECT_Pressure_Difficulty
 		{
@@ -295,7 +295,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(87)]
-		[EbxFieldMeta((ushort)68, 72u, (Type)null, true, (ushort)24883)]
+		[EbxFieldMeta(68, 72u, (Type)null, true, 24883)]
 		[Hash(-722596954)]
 		[Guid("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		public List<float> PASSSHOT_CONTEXTEFFECT_TouchPart_Head_Modifier
@@ -305,7 +305,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(34)]
-		[EbxFieldMeta((ushort)49, 76u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 76u, typeof(FloatCurve), false, 0)]
 		[Hash(-670182331)]
 		public PointerRef PASSSHOT_CONTEXTEFFECT_KickAngle_Difficulty
 		{
@@ -314,7 +314,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(93)]
-		[EbxFieldMeta((ushort)49, 80u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 80u, typeof(FloatCurve), false, 0)]
 		[Hash(1466085714)]
 		public PointerRef PASSSHOT_CONTEXTEFFECT_UnderHit_DifficultyMult
 		{
@@ -323,7 +323,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(35)]
-		[EbxFieldMeta((ushort)49, 84u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 84u, typeof(FloatCurve), false, 0)]
 		[Hash(574164132)]
 		public PointerRef PASSSHOT_CONTEXTEFFECT_KickAnglePower_Attribute_Max_ReduceRate
 		{
@@ -332,7 +332,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(88)]
-		[EbxFieldMeta((ushort)68, 88u, (Type)null, true, (ushort)24883)]
+		[EbxFieldMeta(68, 88u, (Type)null, true, 24883)]
 		[Hash(1868530391)]
 		[Guid("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		public List<float> PASSSHOT_CONTEXTEFFECT_TouchPart_InsideFoot_Modifier
@@ -342,7 +342,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(18)]
-		[EbxFieldMeta((ushort)49, 92u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 92u, typeof(FloatCurve), false, 0)]
 		[Hash(-817730641)]
 		public PointerRef PASSSHOT_CONTEXTEFFECT_BallIncomingVelocity_Difficulty
 		{
@@ -356,7 +356,7 @@ namespace FrostySdk.Ebx
 		/// inferred from type.
 		/// </summary>
 		[FieldIndex(85)]
-		[EbxFieldMeta((ushort)49, 96u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 96u, typeof(FloatCurve), false, 0)]
 		[Hash(-1194522321)]
 		public PointerRef PASSSHOT_CONTEXTEFFECT_ShankZoneVsDifficulty
 		{
@@ -365,7 +365,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(58)]
-		[EbxFieldMeta((ushort)49, 100u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 100u, typeof(FloatCurve), false, 0)]
 		[Hash(-1258844643)]
 		public PointerRef PASSSHOT_CONTEXTEFFECT_Momentum_PlayerSpeed_Difficulty
 		{
@@ -374,7 +374,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(16)]
-		[EbxFieldMeta((ushort)49, 104u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 104u, typeof(FloatCurve), false, 0)]
 		[Hash(-248520104)]
 		public PointerRef PASSSHOT_CONTEXTEFFECT_BallIncoming_RelBallOut_Difficulty
 		{
@@ -383,7 +383,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(26)]
-		[EbxFieldMeta((ushort)49, 108u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 108u, typeof(FloatCurve), false, 0)]
 		[Hash(43673781)]
 		public PointerRef PASSSHOT_CONTEXTEFFECT_BallRollRotate_Difficulty
 		{
@@ -392,7 +392,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(68)]
-		[EbxFieldMeta((ushort)49, 112u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 112u, typeof(FloatCurve), false, 0)]
 		[Hash(-592720338)]
 		public PointerRef PASSSHOT_CONTEXTEFFECT_RelativeDistanceDifficulty
 		{
@@ -401,7 +401,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(20)]
-		[EbxFieldMeta((ushort)49, 116u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 116u, typeof(FloatCurve), false, 0)]
 		[Hash(1658952426)]
 		public PointerRef PASSSHOT_CONTEXTEFFECT_BallLateralVelocity_Attribute_Max_ReduceRate
 		{
@@ -415,7 +415,7 @@ namespace FrostySdk.Ebx
 		/// Setting one leaves the other unchanged.
 		/// </summary>
 		[FieldIndex(15)]
-		[EbxFieldMeta((ushort)49, 120u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 120u, typeof(FloatCurve), false, 0)]
 		[Hash(2087280967)]
 		public PointerRef PASSSHOT_CONTEXTEFFECT_BallHeight_DiffVsDist
 		{
@@ -424,7 +424,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(33)]
-		[EbxFieldMeta((ushort)49, 124u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 124u, typeof(FloatCurve), false, 0)]
 		[Hash(1459824965)]
 		public PointerRef PASSSHOT_CONTEXTEFFECT_KickAngle_BallHeight_Modifier
 		{
@@ -433,7 +433,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(92)]
-		[EbxFieldMeta((ushort)68, 128u, (Type)null, true, (ushort)24883)]
+		[EbxFieldMeta(68, 128u, (Type)null, true, 24883)]
 		[Hash(-1471038614)]
 		[Guid("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		public List<float> PASSSHOT_CONTEXTEFFECT_TouchPart_Toe_Modifier
@@ -443,7 +443,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(22)]
-		[EbxFieldMeta((ushort)49, 132u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 132u, typeof(FloatCurve), false, 0)]
 		[Hash(-326104098)]
 		public PointerRef PASSSHOT_CONTEXTEFFECT_BallLateralVelocity_Difficulty
 		{
@@ -452,7 +452,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(60)]
-		[EbxFieldMeta((ushort)49, 136u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 136u, typeof(FloatCurve), false, 0)]
 		[Hash(1066586249)]
 		public PointerRef PASSSHOT_CONTEXTEFFECT_OverUnderHit_Probabillity
 		{
@@ -461,7 +461,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(91)]
-		[EbxFieldMeta((ushort)68, 140u, (Type)null, true, (ushort)24883)]
+		[EbxFieldMeta(68, 140u, (Type)null, true, 24883)]
 		[Hash(1617909161)]
 		[Guid("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		public List<float> PASSSHOT_CONTEXTEFFECT_TouchPart_OutsideFoot_Modifier
@@ -471,7 +471,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(17)]
-		[EbxFieldMeta((ushort)49, 144u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 144u, typeof(FloatCurve), false, 0)]
 		[Hash(-24596440)]
 		public PointerRef PASSSHOT_CONTEXTEFFECT_BallIncomingVelocity_Attribute_Max_ReduceRate
 		{
@@ -480,7 +480,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(38)]
-		[EbxFieldMeta((ushort)49, 148u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 148u, typeof(FloatCurve), false, 0)]
 		[Hash(717641821)]
 		public PointerRef PASSSHOT_CONTEXTEFFECT_MaxPitchAngleDownVsDiff
 		{
@@ -489,7 +489,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(23)]
-		[EbxFieldMeta((ushort)49, 152u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 152u, typeof(FloatCurve), false, 0)]
 		[Hash(1881605615)]
 		public PointerRef PASSSHOT_CONTEXTEFFECT_BallLateralVelocity_RelBallOut_Difficulty
 		{
@@ -498,7 +498,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(14)]
-		[EbxFieldMeta((ushort)49, 156u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 156u, typeof(FloatCurve), false, 0)]
 		[Hash(-861026416)]
 		public PointerRef PASSSHOT_CONTEXTEFFECT_BallHeight_Difficulty
 		{
@@ -507,7 +507,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(51)]
-		[EbxFieldMeta((ushort)49, 160u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 160u, typeof(FloatCurve), false, 0)]
 		[Hash(1868047077)]
 		public PointerRef PASSSHOT_CONTEXTEFFECT_MODIFIER_KickPower
 		{
@@ -516,7 +516,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(64)]
-		[EbxFieldMeta((ushort)49, 164u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 164u, typeof(FloatCurve), false, 0)]
 		[Hash(1169753711)]
 		public PointerRef PASSSHOT_CONTEXTEFFECT_PowerBarDifficulty
 		{
@@ -525,7 +525,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(63)]
-		[EbxFieldMeta((ushort)49, 168u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 168u, typeof(FloatCurve), false, 0)]
 		[Hash(-607898138)]
 		public PointerRef PASSSHOT_CONTEXTEFFECT_Perception_Difficulty
 		{
@@ -534,7 +534,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(19)]
-		[EbxFieldMeta((ushort)49, 172u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 172u, typeof(FloatCurve), false, 0)]
 		[Hash(-1135124534)]
 		public PointerRef PASSSHOT_CONTEXTEFFECT_BallIncomingVelocity_DiffVsDist
 		{
@@ -543,7 +543,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(57)]
-		[EbxFieldMeta((ushort)49, 176u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 176u, typeof(FloatCurve), false, 0)]
 		[Hash(893226245)]
 		public PointerRef PASSSHOT_CONTEXTEFFECT_Momentum_PlayerMoveSpeedBack_Difficulty
 		{
@@ -552,7 +552,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(21)]
-		[EbxFieldMeta((ushort)49, 180u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 180u, typeof(FloatCurve), false, 0)]
 		[Hash(1327815362)]
 		public PointerRef PASSSHOT_CONTEXTEFFECT_BallLateralVelocity_DiffVsDist
 		{
@@ -561,7 +561,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(65)]
-		[EbxFieldMeta((ushort)49, 184u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 184u, typeof(FloatCurve), false, 0)]
 		[Hash(-1976954328)]
 		public PointerRef PASSSHOT_CONTEXTEFFECT_Pressure_Attribute_Max_ReduceRate
 		{
@@ -570,7 +570,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(13)]
-		[EbxFieldMeta((ushort)49, 188u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 188u, typeof(FloatCurve), false, 0)]
 		[Hash(-340756581)]
 		public PointerRef PASSSHOT_CONTEXTEFFECT_Balance_Attribute_Max_ReduceRate
 		{
@@ -579,7 +579,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(30)]
-		[EbxFieldMeta((ushort)49, 192u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 192u, typeof(FloatCurve), false, 0)]
 		[Hash(926043807)]
 		public PointerRef PASSSHOT_CONTEXTEFFECT_BallYVelocity_DiffVsDist
 		{
@@ -588,7 +588,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(56)]
-		[EbxFieldMeta((ushort)49, 196u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 196u, typeof(FloatCurve), false, 0)]
 		[Hash(-188729668)]
 		public PointerRef PASSSHOT_CONTEXTEFFECT_Momentum_PlayerMoveSpeed_Difficulty
 		{
@@ -597,7 +597,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(50)]
-		[EbxFieldMeta((ushort)49, 200u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 200u, typeof(FloatCurve), false, 0)]
 		[Hash(-210657431)]
 		public PointerRef PASSSHOT_CONTEXTEFFECT_MissRateVsDifficulty
 		{
@@ -606,7 +606,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(55)]
-		[EbxFieldMeta((ushort)49, 204u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 204u, typeof(FloatCurve), false, 0)]
 		[Hash(1114110203)]
 		public PointerRef PASSSHOT_CONTEXTEFFECT_Momentum_PlayerMoveAngle_ForwardRate
 		{
@@ -615,7 +615,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(36)]
-		[EbxFieldMeta((ushort)49, 208u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 208u, typeof(FloatCurve), false, 0)]
 		[Hash(-1465454466)]
 		public PointerRef PASSSHOT_CONTEXTEFFECT_KickAngleScalarVsPower
 		{
@@ -624,7 +624,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(53)]
-		[EbxFieldMeta((ushort)49, 212u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 212u, typeof(FloatCurve), false, 0)]
 		[Hash(169287700)]
 		public PointerRef PASSSHOT_CONTEXTEFFECT_Momentum_AddSpeed_PlayerSpeedEffect
 		{
@@ -633,7 +633,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(61)]
-		[EbxFieldMeta((ushort)49, 216u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 216u, typeof(FloatCurve), false, 0)]
 		[Hash(562481065)]
 		public PointerRef PASSSHOT_CONTEXTEFFECT_OverUnderMissRateShift
 		{
@@ -642,7 +642,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(25)]
-		[EbxFieldMeta((ushort)49, 220u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 220u, typeof(FloatCurve), false, 0)]
 		[Hash(-758231763)]
 		public PointerRef PASSSHOT_CONTEXTEFFECT_BallPosition_Difficulty
 		{
@@ -651,7 +651,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(40)]
-		[EbxFieldMeta((ushort)49, 224u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 224u, typeof(FloatCurve), false, 0)]
 		[Hash(-635369790)]
 		public PointerRef PASSSHOT_CONTEXTEFFECT_MaxYawAngleVsDiff
 		{
@@ -660,7 +660,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(94)]
-		[EbxFieldMeta((ushort)49, 228u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 228u, typeof(FloatCurve), false, 0)]
 		[Hash(1793105098)]
 		public PointerRef PASSSHOT_CONTEXTEFFECT_Vision_Difficulty
 		{
@@ -669,7 +669,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(24)]
-		[EbxFieldMeta((ushort)49, 232u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 232u, typeof(FloatCurve), false, 0)]
 		[Hash(1313377177)]
 		public PointerRef PASSSHOT_CONTEXTEFFECT_BallPitchRotate_Difficulty
 		{
@@ -678,7 +678,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(37)]
-		[EbxFieldMeta((ushort)49, 236u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 236u, typeof(FloatCurve), false, 0)]
 		[Hash(-252794990)]
 		public PointerRef PASSSHOT_CONTEXTEFFECT_KickPower_Difficulty
 		{
@@ -687,7 +687,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(59)]
-		[EbxFieldMeta((ushort)49, 240u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 240u, typeof(FloatCurve), false, 0)]
 		[Hash(-1975781689)]
 		public PointerRef PASSSHOT_CONTEXTEFFECT_OverHit_DifficultyMult
 		{
@@ -701,7 +701,7 @@ namespace FrostySdk.Ebx
 		/// the first meta argument, a null type and a false array flag.
 		/// </summary>
 		[FieldIndex(44)]
-		[EbxFieldMeta((ushort)24883, 244u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 244u, (Type)null, false, 0)]
 		[Hash(-1987136466)]
 		public float PASSSHOT_CONTEXTEFFECT_MissRateScalarOverHit
 		{
@@ -715,7 +715,7 @@ namespace FrostySdk.Ebx
 		/// FieldIndex 69 to 76 and the MinReduceRate set holds 77 to 84, in that direction order.
 		/// </summary>
 		[FieldIndex(83)]
-		[EbxFieldMeta((ushort)24883, 248u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 248u, (Type)null, false, 0)]
 		[Hash(-1419765232)]
 		public float PASSSHOT_CONTEXTEFFECT_Shank_MinReduceRate_UnderHit
 		{
@@ -724,7 +724,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(6)]
-		[EbxFieldMeta((ushort)24883, 252u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 252u, (Type)null, false, 0)]
 		[Hash(1859866060)]
 		public float PASSSHOT_CONTEXTEFFECT_Animation_Lace_Difficulty
 		{
@@ -733,7 +733,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(75)]
-		[EbxFieldMeta((ushort)24883, 256u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 256u, (Type)null, false, 0)]
 		[Hash(469402596)]
 		public float PASSSHOT_CONTEXTEFFECT_Shank_MaxZone_UnderHit
 		{
@@ -746,7 +746,7 @@ namespace FrostySdk.Ebx
 		/// WeakFoot_Difficulty curve at 95. Their index run crosses from a curve into floats.
 		/// </summary>
 		[FieldIndex(96)]
-		[EbxFieldMeta((ushort)24883, 260u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 260u, (Type)null, false, 0)]
 		[Hash(1801862177)]
 		public float PASSSHOT_CONTEXTEFFECT_WeakFoot_InsideFoot_Difficulty
 		{
@@ -759,7 +759,7 @@ namespace FrostySdk.Ebx
 		/// value between them exactly once, so no index in that range is free.
 		/// </summary>
 		[FieldIndex(2)]
-		[EbxFieldMeta((ushort)24883, 264u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 264u, (Type)null, false, 0)]
 		[Hash(1924176244)]
 		public float PASSSHOT_CONTEXTEFFECT_Animation_BicycleKick_Difficulty
 		{
@@ -768,7 +768,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(10)]
-		[EbxFieldMeta((ushort)24883, 268u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 268u, (Type)null, false, 0)]
 		[Hash(-2004347064)]
 		public float PASSSHOT_CONTEXTEFFECT_Animation_Sliding_Difficulty
 		{
@@ -781,7 +781,7 @@ namespace FrostySdk.Ebx
 		/// value 272 places it in the middle of the scalar block.
 		/// </summary>
 		[FieldIndex(98)]
-		[EbxFieldMeta((ushort)24883, 272u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 272u, (Type)null, false, 0)]
 		[Hash(-40744633)]
 		public float PASSSHOT_CONTEXTEFFECT_WeakFoot_OSF_Difficulty
 		{
@@ -790,7 +790,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(46)]
-		[EbxFieldMeta((ushort)24883, 276u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 276u, (Type)null, false, 0)]
 		[Hash(-2099393296)]
 		public float PASSSHOT_CONTEXTEFFECT_MissRateScalarRightSideHit
 		{
@@ -799,7 +799,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(4)]
-		[EbxFieldMeta((ushort)24883, 280u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 280u, (Type)null, false, 0)]
 		[Hash(1790291909)]
 		public float PASSSHOT_CONTEXTEFFECT_Animation_Clearance_Difficulty
 		{
@@ -808,7 +808,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(9)]
-		[EbxFieldMeta((ushort)24883, 284u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 284u, (Type)null, false, 0)]
 		[Hash(448575677)]
 		public float PASSSHOT_CONTEXTEFFECT_Animation_Scoop_Difficulty
 		{
@@ -817,7 +817,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(78)]
-		[EbxFieldMeta((ushort)24883, 288u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 288u, (Type)null, false, 0)]
 		[Hash(-592856498)]
 		public float PASSSHOT_CONTEXTEFFECT_Shank_MinReduceRate_LeftSideHit
 		{
@@ -830,7 +830,7 @@ namespace FrostySdk.Ebx
 		/// FieldIndex 41 to 48, LeftDir first and Upper last.
 		/// </summary>
 		[FieldIndex(41)]
-		[EbxFieldMeta((ushort)24883, 292u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 292u, (Type)null, false, 0)]
 		[Hash(136403391)]
 		public float PASSSHOT_CONTEXTEFFECT_MissRateScalarLeftDirHit
 		{
@@ -839,7 +839,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(76)]
-		[EbxFieldMeta((ushort)24883, 296u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 296u, (Type)null, false, 0)]
 		[Hash(-135225371)]
 		public float PASSSHOT_CONTEXTEFFECT_Shank_MaxZone_UpperHit
 		{
@@ -848,7 +848,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(3)]
-		[EbxFieldMeta((ushort)24883, 300u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 300u, (Type)null, false, 0)]
 		[Hash(-322553783)]
 		public float PASSSHOT_CONTEXTEFFECT_Animation_Chip_Difficulty
 		{
@@ -857,7 +857,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(79)]
-		[EbxFieldMeta((ushort)24883, 304u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 304u, (Type)null, false, 0)]
 		[Hash(-1226521199)]
 		public float PASSSHOT_CONTEXTEFFECT_Shank_MinReduceRate_LowerHit
 		{
@@ -871,7 +871,7 @@ namespace FrostySdk.Ebx
 		/// alphabetical run.
 		/// </summary>
 		[FieldIndex(11)]
-		[EbxFieldMeta((ushort)24883, 308u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 308u, (Type)null, false, 0)]
 		[Hash(1639904389)]
 		public float PASSSHOT_CONTEXTEFFECT_Animation_FancyPass_Scalar
 		{
@@ -880,7 +880,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(82)]
-		[EbxFieldMeta((ushort)24883, 312u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 312u, (Type)null, false, 0)]
 		[Hash(-498129476)]
 		public float PASSSHOT_CONTEXTEFFECT_Shank_MinReduceRate_RightSideHit
 		{
@@ -894,7 +894,7 @@ namespace FrostySdk.Ebx
 		/// and NaN.
 		/// </summary>
 		[FieldIndex(32)]
-		[EbxFieldMeta((ushort)24883, 316u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 316u, (Type)null, false, 0)]
 		[Hash(1049687124)]
 		public float PASSSHOT_CONTEXTEFFECT_BallYVelocity_TimeSinceBallBounce_Min
 		{
@@ -903,7 +903,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(97)]
-		[EbxFieldMeta((ushort)24883, 320u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 320u, (Type)null, false, 0)]
 		[Hash(-706936968)]
 		public float PASSSHOT_CONTEXTEFFECT_WeakFoot_Laces_Difficulty
 		{
@@ -912,7 +912,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(8)]
-		[EbxFieldMeta((ushort)24883, 324u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 324u, (Type)null, false, 0)]
 		[Hash(445930660)]
 		public float PASSSHOT_CONTEXTEFFECT_Animation_Rabona_Difficulty
 		{
@@ -921,7 +921,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(47)]
-		[EbxFieldMeta((ushort)24883, 328u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 328u, (Type)null, false, 0)]
 		[Hash(93141206)]
 		public float PASSSHOT_CONTEXTEFFECT_MissRateScalarUnderHit
 		{
@@ -935,7 +935,7 @@ namespace FrostySdk.Ebx
 		/// indices run 27 to 32 across both types.
 		/// </summary>
 		[FieldIndex(28)]
-		[EbxFieldMeta((ushort)24883, 332u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 332u, (Type)null, false, 0)]
 		[Hash(54651229)]
 		public float PASSSHOT_CONTEXTEFFECT_BallYVelocity_BallBounce_Difficulty
 		{
@@ -944,7 +944,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(42)]
-		[EbxFieldMeta((ushort)24883, 336u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 336u, (Type)null, false, 0)]
 		[Hash(1333954578)]
 		public float PASSSHOT_CONTEXTEFFECT_MissRateScalarLeftSideHit
 		{
@@ -953,7 +953,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(73)]
-		[EbxFieldMeta((ushort)24883, 340u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 340u, (Type)null, false, 0)]
 		[Hash(-620690992)]
 		public float PASSSHOT_CONTEXTEFFECT_Shank_MaxZone_RightDirHit
 		{
@@ -962,7 +962,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(45)]
-		[EbxFieldMeta((ushort)24883, 344u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 344u, (Type)null, false, 0)]
 		[Hash(646517688)]
 		public float PASSSHOT_CONTEXTEFFECT_MissRateScalarRightDirHit
 		{
@@ -971,7 +971,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(5)]
-		[EbxFieldMeta((ushort)24883, 348u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 348u, (Type)null, false, 0)]
 		[Hash(910928918)]
 		public float PASSSHOT_CONTEXTEFFECT_Animation_Finesse_Difficulty
 		{
@@ -980,7 +980,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(77)]
-		[EbxFieldMeta((ushort)24883, 352u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 352u, (Type)null, false, 0)]
 		[Hash(-350333386)]
 		public float PASSSHOT_CONTEXTEFFECT_Shank_MinReduceRate_LeftDirHit
 		{
@@ -989,7 +989,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(69)]
-		[EbxFieldMeta((ushort)24883, 356u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 356u, (Type)null, false, 0)]
 		[Hash(-1088040607)]
 		public float PASSSHOT_CONTEXTEFFECT_Shank_MaxZone_LeftDirHit
 		{
@@ -1002,7 +1002,7 @@ namespace FrostySdk.Ebx
 		/// a fresh object, the range is empty until a value is assigned.
 		/// </summary>
 		[FieldIndex(31)]
-		[EbxFieldMeta((ushort)24883, 360u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 360u, (Type)null, false, 0)]
 		[Hash(1437216234)]
 		public float PASSSHOT_CONTEXTEFFECT_BallYVelocity_TimeSinceBallBounce_Max
 		{
@@ -1011,7 +1011,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(80)]
-		[EbxFieldMeta((ushort)24883, 364u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 364u, (Type)null, false, 0)]
 		[Hash(658567112)]
 		public float PASSSHOT_CONTEXTEFFECT_Shank_MinReduceRate_OverHit
 		{
@@ -1020,7 +1020,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(72)]
-		[EbxFieldMeta((ushort)24883, 368u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 368u, (Type)null, false, 0)]
 		[Hash(480326932)]
 		public float PASSSHOT_CONTEXTEFFECT_Shank_MaxZone_OverHit
 		{
@@ -1029,7 +1029,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(71)]
-		[EbxFieldMeta((ushort)24883, 372u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 372u, (Type)null, false, 0)]
 		[Hash(-1454827454)]
 		public float PASSSHOT_CONTEXTEFFECT_Shank_MaxZone_LowerHit
 		{
@@ -1038,7 +1038,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(48)]
-		[EbxFieldMeta((ushort)24883, 376u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 376u, (Type)null, false, 0)]
 		[Hash(442444901)]
 		public float PASSSHOT_CONTEXTEFFECT_MissRateScalarUpperHit
 		{
@@ -1047,7 +1047,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(70)]
-		[EbxFieldMeta((ushort)24883, 380u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 380u, (Type)null, false, 0)]
 		[Hash(-810055762)]
 		public float PASSSHOT_CONTEXTEFFECT_Shank_MaxZone_LeftSideHit
 		{
@@ -1056,7 +1056,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(81)]
-		[EbxFieldMeta((ushort)24883, 384u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 384u, (Type)null, false, 0)]
 		[Hash(-1102068009)]
 		public float PASSSHOT_CONTEXTEFFECT_Shank_MinReduceRate_RightDirHit
 		{
@@ -1065,7 +1065,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(7)]
-		[EbxFieldMeta((ushort)24883, 388u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 388u, (Type)null, false, 0)]
 		[Hash(-1101065430)]
 		public float PASSSHOT_CONTEXTEFFECT_Animation_OSF_Difficulty
 		{
@@ -1074,7 +1074,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(43)]
-		[EbxFieldMeta((ushort)24883, 392u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 392u, (Type)null, false, 0)]
 		[Hash(823802159)]
 		public float PASSSHOT_CONTEXTEFFECT_MissRateScalarLowerHit
 		{
@@ -1083,7 +1083,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(74)]
-		[EbxFieldMeta((ushort)24883, 396u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 396u, (Type)null, false, 0)]
 		[Hash(-21567374)]
 		public float PASSSHOT_CONTEXTEFFECT_Shank_MaxZone_RightSideHit
 		{
@@ -1096,7 +1096,7 @@ namespace FrostySdk.Ebx
 		/// one would land on 404, the number the class meta now carries.
 		/// </summary>
 		[FieldIndex(84)]
-		[EbxFieldMeta((ushort)24883, 400u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 400u, (Type)null, false, 0)]
 		[Hash(-555186254)]
 		public float PASSSHOT_CONTEXTEFFECT_Shank_MinReduceRate_UpperHit
 		{

@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// PASS_CrossPowerForNearPost, starts at offset 188 and takes 4 bytes, so 188 + 4 = 192.
     /// Adding, removing or moving a field means updating this number too.
     /// </summary>
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)192, "TormetroAttribulatorShared")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(49, 4, 192, "TormetroAttribulatorShared")]
     [FrostySdk.Attributes.HashAttribute(-261218523)]
     [FrostySdk.Attributes.GuidAttribute("d2e00c41-5a4c-3907-04e9-75a36cbc11c0")]
     [FrostySdk.Attributes.TypeInfoGuidAttribute("9e5018fd-97af-dcf5-ee80-31640202d149")]
@@ -73,10 +73,10 @@ namespace FrostySdk.Ebx
         /// declaration or offset order. For example, this property has index 24 but offset 16. Keep
         /// each index attached to its own property when reordering members.
         /// </summary>
-        [FrostySdk.Attributes.FieldIndexAttribute(index: (int)24)]
+        [FrostySdk.Attributes.FieldIndexAttribute(index: 24)]
         [FrostySdk.Attributes.HashAttribute(-1946304081)]
         [FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, (uint)16, null, true, (ushort)24883)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(68, 16, null, true, 24883)]
         public System.Collections.Generic.List<float> PASS_IdealLocationCrossLow
         {
             get
@@ -97,9 +97,9 @@ namespace FrostySdk.Ebx
         /// Unlike the list properties, the curve properties carry no GuidAttribute. They pass
         /// typeof(FloatCurve) as the element type, with a trailing argument of 0.
         /// </summary>
-        [FrostySdk.Attributes.FieldIndexAttribute(index: (int)10)]
+        [FrostySdk.Attributes.FieldIndexAttribute(index: 10)]
         [FrostySdk.Attributes.HashAttribute(1638225039)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, (uint)20, typeof(FloatCurve), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49, 20, typeof(FloatCurve), false, 0)]
         public PointerRef PASS_CrossDistanceFromPowerBar_NEAR
         {
             get
@@ -117,9 +117,9 @@ namespace FrostySdk.Ebx
         /// offset of 20, which has index 10. The index and the offset are independent of each
         /// other.
         /// </summary>
-        [FrostySdk.Attributes.FieldIndexAttribute(index: (int)9)]
+        [FrostySdk.Attributes.FieldIndexAttribute(index: 9)]
         [FrostySdk.Attributes.HashAttribute(1028899561)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, (uint)24, typeof(FloatCurve), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49, 24, typeof(FloatCurve), false, 0)]
         public PointerRef PASS_CrossDistanceFromPowerBar_HEADER
         {
             get
@@ -132,9 +132,9 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(index: (int)42)]
+        [FrostySdk.Attributes.FieldIndexAttribute(index: 42)]
         [FrostySdk.Attributes.HashAttribute(-1502082554)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, (uint)28, typeof(FloatCurve), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49, 28, typeof(FloatCurve), false, 0)]
         public PointerRef PASS_TravelTimeGroundCrossVsDistance
         {
             get
@@ -147,9 +147,9 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(index: (int)32)]
+        [FrostySdk.Attributes.FieldIndexAttribute(index: 32)]
         [FrostySdk.Attributes.HashAttribute(2041328445)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, (uint)32, typeof(FloatCurve), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49, 32, typeof(FloatCurve), false, 0)]
         public PointerRef PASS_MaxHeightGroundCrossVsDist
         {
             get
@@ -167,10 +167,10 @@ namespace FrostySdk.Ebx
         /// EbxFieldMetaAttribute argument. They differ only in index, hash and offset, so a new
         /// list property should copy that shared pattern.
         /// </summary>
-        [FrostySdk.Attributes.FieldIndexAttribute(index: (int)25)]
+        [FrostySdk.Attributes.FieldIndexAttribute(index: 25)]
         [FrostySdk.Attributes.HashAttribute(-380152148)]
         [FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, (uint)36, null, true, (ushort)24883)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(68, 36, null, true, 24883)]
         public System.Collections.Generic.List<float> PASS_IdealLocationEarlyCrossGround
         {
             get
@@ -186,10 +186,10 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// This property has the lowest field index, 2, in this class.
         /// </summary>
-        [FrostySdk.Attributes.FieldIndexAttribute(index: (int)2)]
+        [FrostySdk.Attributes.FieldIndexAttribute(index: 2)]
         [FrostySdk.Attributes.HashAttribute(1019496254)]
         [FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, (uint)40, null, true, (ushort)24883)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(68, 40, null, true, 24883)]
         public System.Collections.Generic.List<float> PASS_AssistanceCrossGround
         {
             get
@@ -202,9 +202,9 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(index: (int)43)]
+        [FrostySdk.Attributes.FieldIndexAttribute(index: 43)]
         [FrostySdk.Attributes.HashAttribute(886980421)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, (uint)44, typeof(FloatCurve), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49, 44, typeof(FloatCurve), false, 0)]
         public PointerRef PASS_TravelTimeLoftedCrossVsDistance
         {
             get
@@ -217,10 +217,10 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(index: (int)27)]
+        [FrostySdk.Attributes.FieldIndexAttribute(index: 27)]
         [FrostySdk.Attributes.HashAttribute(1552684703)]
         [FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, (uint)48, null, true, (ushort)24883)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(68, 48, null, true, 24883)]
         public System.Collections.Generic.List<float> PASS_IdealLocationEarlyCrossLow
         {
             get
@@ -236,9 +236,9 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// Index 45 is the highest field index in this class.
         /// </summary>
-        [FrostySdk.Attributes.FieldIndexAttribute(index: (int)45)]
+        [FrostySdk.Attributes.FieldIndexAttribute(index: 45)]
         [FrostySdk.Attributes.HashAttribute(-210599362)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, (uint)52, typeof(FloatCurve), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49, 52, typeof(FloatCurve), false, 0)]
         public PointerRef PASS_TravelTimeLowCrossVsDistance
         {
             get
@@ -255,10 +255,10 @@ namespace FrostySdk.Ebx
         /// Like every list here, this one can hold any number of entries, including none. No length
         /// is enforced by this class.
         /// </summary>
-        [FrostySdk.Attributes.FieldIndexAttribute(index: (int)33)]
+        [FrostySdk.Attributes.FieldIndexAttribute(index: 33)]
         [FrostySdk.Attributes.HashAttribute(-761861287)]
         [FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, (uint)56, null, true, (ushort)24883)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(68, 56, null, true, 24883)]
         public System.Collections.Generic.List<float> PASS_SpinCross
         {
             get
@@ -275,9 +275,9 @@ namespace FrostySdk.Ebx
         /// The FAR curve has index 8 but offset 60. The three PowerBar curves (NEAR, HEADER, FAR)
         /// have neighbouring indices 8 to 10, while their offsets are far apart.
         /// </summary>
-        [FrostySdk.Attributes.FieldIndexAttribute(index: (int)8)]
+        [FrostySdk.Attributes.FieldIndexAttribute(index: 8)]
         [FrostySdk.Attributes.HashAttribute(1549457355)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, (uint)60, typeof(FloatCurve), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49, 60, typeof(FloatCurve), false, 0)]
         public PointerRef PASS_CrossDistanceFromPowerBar_FAR
         {
             get
@@ -290,10 +290,10 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(index: (int)4)]
+        [FrostySdk.Attributes.FieldIndexAttribute(index: 4)]
         [FrostySdk.Attributes.HashAttribute(1028072075)]
         [FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, (uint)64, null, true, (ushort)24883)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(68, 64, null, true, 24883)]
         public System.Collections.Generic.List<float> PASS_AssistanceCrossLow
         {
             get
@@ -310,9 +310,9 @@ namespace FrostySdk.Ebx
         /// Like the other curve properties, this one stores a PointerRef whose target type is
         /// declared as FloatCurve.
         /// </summary>
-        [FrostySdk.Attributes.FieldIndexAttribute(index: (int)16)]
+        [FrostySdk.Attributes.FieldIndexAttribute(index: 16)]
         [FrostySdk.Attributes.HashAttribute(1486273153)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, (uint)68, typeof(FloatCurve), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49, 68, typeof(FloatCurve), false, 0)]
         public PointerRef PASS_CrossSpinRateVsAttribute
         {
             get
@@ -325,10 +325,10 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(index: (int)29)]
+        [FrostySdk.Attributes.FieldIndexAttribute(index: 29)]
         [FrostySdk.Attributes.HashAttribute(456553844)]
         [FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, (uint)72, null, true, (ushort)24883)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(68, 72, null, true, 24883)]
         public System.Collections.Generic.List<float> PASS_LeadingAngleBaseScoreCrossLofted
         {
             get
@@ -341,10 +341,10 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(index: (int)37)]
+        [FrostySdk.Attributes.FieldIndexAttribute(index: 37)]
         [FrostySdk.Attributes.HashAttribute(-671958312)]
         [FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, (uint)76, null, true, (ushort)24883)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(68, 76, null, true, 24883)]
         public System.Collections.Generic.List<float> PASS_SpinLowCross
         {
             get
@@ -357,10 +357,10 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(index: (int)36)]
+        [FrostySdk.Attributes.FieldIndexAttribute(index: 36)]
         [FrostySdk.Attributes.HashAttribute(627948187)]
         [FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, (uint)80, null, true, (ushort)24883)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(68, 80, null, true, 24883)]
         public System.Collections.Generic.List<float> PASS_SpinGroundEarlyCross
         {
             get
@@ -373,10 +373,10 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(index: (int)6)]
+        [FrostySdk.Attributes.FieldIndexAttribute(index: 6)]
         [FrostySdk.Attributes.HashAttribute(173073451)]
         [FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, (uint)84, null, true, (ushort)24883)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(68, 84, null, true, 24883)]
         public System.Collections.Generic.List<float> PASS_AssistanceEarlyCrossLofted
         {
             get
@@ -389,10 +389,10 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(index: (int)34)]
+        [FrostySdk.Attributes.FieldIndexAttribute(index: 34)]
         [FrostySdk.Attributes.HashAttribute(2081432494)]
         [FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, (uint)88, null, true, (ushort)24883)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(68, 88, null, true, 24883)]
         public System.Collections.Generic.List<float> PASS_SpinEarlyCross
         {
             get
@@ -405,10 +405,10 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(index: (int)7)]
+        [FrostySdk.Attributes.FieldIndexAttribute(index: 7)]
         [FrostySdk.Attributes.HashAttribute(1169934272)]
         [FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, (uint)92, null, true, (ushort)24883)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(68, 92, null, true, 24883)]
         public System.Collections.Generic.List<float> PASS_AssistanceEarlyCrossLow
         {
             get
@@ -421,10 +421,10 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(index: (int)23)]
+        [FrostySdk.Attributes.FieldIndexAttribute(index: 23)]
         [FrostySdk.Attributes.HashAttribute(-1892423674)]
         [FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, (uint)96, null, true, (ushort)24883)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(68, 96, null, true, 24883)]
         public System.Collections.Generic.List<float> PASS_IdealLocationCrossLofted
         {
             get
@@ -437,10 +437,10 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(index: (int)5)]
+        [FrostySdk.Attributes.FieldIndexAttribute(index: 5)]
         [FrostySdk.Attributes.HashAttribute(1545301109)]
         [FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, (uint)100, null, true, (ushort)24883)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(68, 100, null, true, 24883)]
         public System.Collections.Generic.List<float> PASS_AssistanceEarlyCrossGround
         {
             get
@@ -457,9 +457,9 @@ namespace FrostySdk.Ebx
         /// This is one of the "Early" cross travel-time curves. Each of these is a separate
         /// PointerRef with its own index and offset, not derived from the non-early curve.
         /// </summary>
-        [FrostySdk.Attributes.FieldIndexAttribute(index: (int)39)]
+        [FrostySdk.Attributes.FieldIndexAttribute(index: 39)]
         [FrostySdk.Attributes.HashAttribute(-184002643)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, (uint)104, typeof(FloatCurve), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49, 104, typeof(FloatCurve), false, 0)]
         public PointerRef PASS_TravelTimeEarlyLoftedCrossVsDistance
         {
             get
@@ -472,10 +472,10 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(index: (int)20)]
+        [FrostySdk.Attributes.FieldIndexAttribute(index: 20)]
         [FrostySdk.Attributes.HashAttribute(-965243611)]
         [FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, (uint)108, null, true, (ushort)24883)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(68, 108, null, true, 24883)]
         public System.Collections.Generic.List<float> PASS_ElevationAngleGroundEarlyCross
         {
             get
@@ -488,10 +488,10 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(index: (int)30)]
+        [FrostySdk.Attributes.FieldIndexAttribute(index: 30)]
         [FrostySdk.Attributes.HashAttribute(-1133436772)]
         [FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, (uint)112, null, true, (ushort)24883)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(68, 112, null, true, 24883)]
         public System.Collections.Generic.List<float> PASS_LeadingAngleBaseScoreCrossLow
         {
             get
@@ -504,10 +504,10 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(index: (int)19)]
+        [FrostySdk.Attributes.FieldIndexAttribute(index: 19)]
         [FrostySdk.Attributes.HashAttribute(1343026422)]
         [FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, (uint)116, null, true, (ushort)24883)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(68, 116, null, true, 24883)]
         public System.Collections.Generic.List<float> PASS_ElevationAngleGroundCross
         {
             get
@@ -520,10 +520,10 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(index: (int)3)]
+        [FrostySdk.Attributes.FieldIndexAttribute(index: 3)]
         [FrostySdk.Attributes.HashAttribute(463615940)]
         [FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, (uint)120, null, true, (ushort)24883)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(68, 120, null, true, 24883)]
         public System.Collections.Generic.List<float> PASS_AssistanceCrossLofted
         {
             get
@@ -536,10 +536,10 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(index: (int)35)]
+        [FrostySdk.Attributes.FieldIndexAttribute(index: 35)]
         [FrostySdk.Attributes.HashAttribute(-1906795747)]
         [FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, (uint)124, null, true, (ushort)24883)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(68, 124, null, true, 24883)]
         public System.Collections.Generic.List<float> PASS_SpinGroundCross
         {
             get
@@ -552,10 +552,10 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(index: (int)22)]
+        [FrostySdk.Attributes.FieldIndexAttribute(index: 22)]
         [FrostySdk.Attributes.HashAttribute(944894294)]
         [FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, (uint)128, null, true, (ushort)24883)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(68, 128, null, true, 24883)]
         public System.Collections.Generic.List<float> PASS_IdealLocationCrossGround
         {
             get
@@ -568,9 +568,9 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(index: (int)40)]
+        [FrostySdk.Attributes.FieldIndexAttribute(index: 40)]
         [FrostySdk.Attributes.HashAttribute(-2114218708)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, (uint)132, typeof(FloatCurve), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49, 132, typeof(FloatCurve), false, 0)]
         public PointerRef PASS_TravelTimeEarlyLowCrossVsDistance
         {
             get
@@ -583,10 +583,10 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(index: (int)31)]
+        [FrostySdk.Attributes.FieldIndexAttribute(index: 31)]
         [FrostySdk.Attributes.HashAttribute(166540568)]
         [FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, (uint)136, null, true, (ushort)24883)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(68, 136, null, true, 24883)]
         public System.Collections.Generic.List<float> PASS_LeadingAngleOffsetCrossNormal
         {
             get
@@ -599,10 +599,10 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(index: (int)26)]
+        [FrostySdk.Attributes.FieldIndexAttribute(index: 26)]
         [FrostySdk.Attributes.HashAttribute(473687629)]
         [FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, (uint)140, null, true, (ushort)24883)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(68, 140, null, true, 24883)]
         public System.Collections.Generic.List<float> PASS_IdealLocationEarlyCrossLofted
         {
             get
@@ -619,9 +619,9 @@ namespace FrostySdk.Ebx
         /// PASS_CrossDistanceGraphBlendRate is stored as a curve reference, not as a single float,
         /// even though its name reads like a single value.
         /// </summary>
-        [FrostySdk.Attributes.FieldIndexAttribute(index: (int)11)]
+        [FrostySdk.Attributes.FieldIndexAttribute(index: 11)]
         [FrostySdk.Attributes.HashAttribute(-543913840)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, (uint)144, typeof(FloatCurve), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49, 144, typeof(FloatCurve), false, 0)]
         public PointerRef PASS_CrossDistanceGraphBlendRate
         {
             get
@@ -634,9 +634,9 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(index: (int)44)]
+        [FrostySdk.Attributes.FieldIndexAttribute(index: 44)]
         [FrostySdk.Attributes.HashAttribute(-191171630)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, (uint)148, typeof(FloatCurve), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49, 148, typeof(FloatCurve), false, 0)]
         public PointerRef PASS_TravelTimeLowCrossHardVsDistance
         {
             get
@@ -649,9 +649,9 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(index: (int)41)]
+        [FrostySdk.Attributes.FieldIndexAttribute(index: 41)]
         [FrostySdk.Attributes.HashAttribute(-1407737521)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, (uint)152, typeof(FloatCurve), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49, 152, typeof(FloatCurve), false, 0)]
         public PointerRef PASS_TravelTimeGroundCrossHardVsDistance
         {
             get
@@ -664,9 +664,9 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(index: (int)38)]
+        [FrostySdk.Attributes.FieldIndexAttribute(index: 38)]
         [FrostySdk.Attributes.HashAttribute(970295749)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, (uint)156, typeof(FloatCurve), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49, 156, typeof(FloatCurve), false, 0)]
         public PointerRef PASS_TravelTimeEarlyGroundCrossVsDistance
         {
             get
@@ -683,9 +683,9 @@ namespace FrostySdk.Ebx
         /// The curve properties' indices are 8 to 12, 16 and 38 to 45. The list properties fill 2
         /// to 7, 18 to 20 and 22 to 37, and the floats take 13 to 15, 17 and 21.
         /// </summary>
-        [FrostySdk.Attributes.FieldIndexAttribute(index: (int)12)]
+        [FrostySdk.Attributes.FieldIndexAttribute(index: 12)]
         [FrostySdk.Attributes.HashAttribute(491645231)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, (uint)160, typeof(FloatCurve), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49, 160, typeof(FloatCurve), false, 0)]
         public PointerRef PASS_CrossDistanceVsPower
         {
             get
@@ -702,10 +702,10 @@ namespace FrostySdk.Ebx
         /// This property sits at offset 164 and is one of the last list properties. The two lists
         /// end at 168 + 4 = 172, where the float properties begin.
         /// </summary>
-        [FrostySdk.Attributes.FieldIndexAttribute(index: (int)18)]
+        [FrostySdk.Attributes.FieldIndexAttribute(index: 18)]
         [FrostySdk.Attributes.HashAttribute(-953792430)]
         [FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, (uint)164, null, true, (ushort)24883)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(68, 164, null, true, 24883)]
         public System.Collections.Generic.List<float> PASS_DistanceNormalCross
         {
             get
@@ -718,10 +718,10 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.FieldIndexAttribute(index: (int)28)]
+        [FrostySdk.Attributes.FieldIndexAttribute(index: 28)]
         [FrostySdk.Attributes.HashAttribute(-1684307915)]
         [FrostySdk.Attributes.GuidAttribute("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, (uint)168, null, true, (ushort)24883)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(68, 168, null, true, 24883)]
         public System.Collections.Generic.List<float> PASS_LeadingAngleBaseScoreCrossGround
         {
             get
@@ -739,9 +739,9 @@ namespace FrostySdk.Ebx
         /// 184 and 188. Their first EbxFieldMetaAttribute argument is the same number that the list
         /// properties give as their last argument.
         /// </summary>
-        [FrostySdk.Attributes.FieldIndexAttribute(index: (int)13)]
+        [FrostySdk.Attributes.FieldIndexAttribute(index: 13)]
         [FrostySdk.Attributes.HashAttribute(-1174004558)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, (uint)172, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 172, null, false, 0)]
         public float PASS_CrossMaxXDistanceFromGoal
         {
             get
@@ -758,9 +758,9 @@ namespace FrostySdk.Ebx
         /// This property has index 14 while PASS_CrossPowerForNearPost has index 15. The two are
         /// not adjacent by offset, at 176 and 188.
         /// </summary>
-        [FrostySdk.Attributes.FieldIndexAttribute(index: (int)14)]
+        [FrostySdk.Attributes.FieldIndexAttribute(index: 14)]
         [FrostySdk.Attributes.HashAttribute(1823209816)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, (uint)176, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 176, null, false, 0)]
         public float PASS_CrossPowerForFarPost
         {
             get
@@ -777,9 +777,9 @@ namespace FrostySdk.Ebx
         /// The name states the value is in yards. The setter does no conversion, so callers must
         /// supply yards directly.
         /// </summary>
-        [FrostySdk.Attributes.FieldIndexAttribute(index: (int)17)]
+        [FrostySdk.Attributes.FieldIndexAttribute(index: 17)]
         [FrostySdk.Attributes.HashAttribute(-1372777608)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, (uint)180, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 180, null, false, 0)]
         public float PASS_DistanceFromCentreNormalCrossCloseInYards
         {
             get
@@ -795,9 +795,9 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// The name also states this value is in yards, and it is stored exactly as given.
         /// </summary>
-        [FrostySdk.Attributes.FieldIndexAttribute(index: (int)21)]
+        [FrostySdk.Attributes.FieldIndexAttribute(index: 21)]
         [FrostySdk.Attributes.HashAttribute(377384870)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, (uint)184, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 184, null, false, 0)]
         public float PASS_HeightOfCrossInYards
         {
             get
@@ -814,9 +814,9 @@ namespace FrostySdk.Ebx
         /// This is the last field in the layout, ending at byte 192, the size declared on the
         /// class.
         /// </summary>
-        [FrostySdk.Attributes.FieldIndexAttribute(index: (int)15)]
+        [FrostySdk.Attributes.FieldIndexAttribute(index: 15)]
         [FrostySdk.Attributes.HashAttribute(1132232868)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, (uint)188, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 188, null, false, 0)]
         public float PASS_CrossPowerForNearPost
         {
             get

@@ -17,7 +17,7 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[GuidAttribute("2d655408-76b6-2f51-9dd4-f16a5911abee")]
 	[HashAttribute(1028091449)]
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)104, "TormetroAttribulatorShared")]
+	[EbxClassMetaAttribute(49, 4, 104, "TormetroAttribulatorShared")]
 	[TypeInfoGuidAttribute("065276a7-3e9b-9d30-6d57-f31cddb00300")]
 	public class AttribSchema_gp_player_injury : AttribSchema
 	{
@@ -27,14 +27,14 @@ namespace FrostySdk.Ebx
 		/// between them. FieldIndex is a separate ordering and does not follow the order of
 		/// declaration.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)68, 16u, null, true, (ushort)24883)]
+		[EbxFieldMetaAttribute(68, 16u, null, true, 24883)]
 		[FieldIndex(5)]
 		[Hash(-1097192737)]
 		[Guid("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		public List<float> ATTR_InjuryProbabilityTableForLight { get => (_ATTR_InjuryProbabilityTableForLight); set { _ATTR_InjuryProbabilityTableForLight = value; } }
 
 
-		[EbxFieldMetaAttribute((ushort)68, 20u, null, true, (ushort)24883)]
+		[EbxFieldMetaAttribute(68, 20u, null, true, 24883)]
 		[FieldIndex(7)]
 		[Hash(-339343595)]
 		[Guid("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
@@ -46,13 +46,13 @@ namespace FrostySdk.Ebx
 		/// default PointerRef means no curve is set, so callers must check it before resolving the
 		/// reference.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)49, 24u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 24u, typeof(FloatCurve), false, 0)]
 		[FieldIndex(10)]
 		[Hash(1796958637)]
 		public PointerRef Injury_AOGStretchInjuryProbabilityByFatigue { get => (_Injury_AOGStretchInjuryProbabilityByFatigue); set { _Injury_AOGStretchInjuryProbabilityByFatigue = value; } }
 
 
-		[EbxFieldMetaAttribute((ushort)68, 28u, null, true, (ushort)24883)]
+		[EbxFieldMetaAttribute(68, 28u, null, true, 24883)]
 		[FieldIndex(3)]
 		[Hash(-2086346597)]
 		[Guid("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
@@ -63,42 +63,42 @@ namespace FrostySdk.Ebx
 		/// This is the only list of uint values, and its element type code differs from the float
 		/// lists. Values written here must be whole numbers.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)68, 32u, null, true, (ushort)24835)]
+		[EbxFieldMetaAttribute(68, 32u, null, true, 24835)]
 		[FieldIndex(23)]
 		[Hash(152311101)]
 		[Guid("5d98f997-5606-a883-308a-5977469c7355")]
 		public List<uint> Injury_SprintMinMaxTime { get => (_Injury_SprintMinMaxTime); set { _Injury_SprintMinMaxTime = value; } }
 
 
-		[EbxFieldMetaAttribute((ushort)68, 36u, null, true, (ushort)24883)]
+		[EbxFieldMetaAttribute(68, 36u, null, true, 24883)]
 		[FieldIndex(16)]
 		[Hash(1772925608)]
 		[Guid("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		public List<float> Injury_MinForceForBodyJoint { get => (_Injury_MinForceForBodyJoint); set { _Injury_MinForceForBodyJoint = value; } }
 
 
-		[EbxFieldMetaAttribute((ushort)68, 40u, null, true, (ushort)24883)]
+		[EbxFieldMetaAttribute(68, 40u, null, true, 24883)]
 		[FieldIndex(12)]
 		[Hash(1515705617)]
 		[Guid("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		public List<float> Injury_LongTermFatigueThresholds { get => (_Injury_LongTermFatigueThresholds); set { _Injury_LongTermFatigueThresholds = value; } }
 
 
-		[EbxFieldMetaAttribute((ushort)68, 44u, null, true, (ushort)24883)]
+		[EbxFieldMetaAttribute(68, 44u, null, true, 24883)]
 		[FieldIndex(2)]
 		[Hash(-362073445)]
 		[Guid("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		public List<float> ATTR_InjuryProbabilityModifierByAngle { get => (_ATTR_InjuryProbabilityModifierByAngle); set { _ATTR_InjuryProbabilityModifierByAngle = value; } }
 
 
-		[EbxFieldMetaAttribute((ushort)68, 48u, null, true, (ushort)24883)]
+		[EbxFieldMetaAttribute(68, 48u, null, true, 24883)]
 		[FieldIndex(14)]
 		[Hash(1690047784)]
 		[Guid("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		public List<float> Injury_MaxForceForBodyPart { get => (_Injury_MaxForceForBodyPart); set { _Injury_MaxForceForBodyPart = value; } }
 
 
-		[EbxFieldMetaAttribute((ushort)68, 52u, null, true, (ushort)24883)]
+		[EbxFieldMetaAttribute(68, 52u, null, true, 24883)]
 		[FieldIndex(17)]
 		[Hash(1296973056)]
 		[Guid("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
@@ -110,68 +110,68 @@ namespace FrostySdk.Ebx
 		/// similar names. Their hashes and offsets differ, so editing one does not change the
 		/// other.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)68, 56u, null, true, (ushort)24883)]
+		[EbxFieldMetaAttribute(68, 56u, null, true, 24883)]
 		[FieldIndex(20)]
 		[Hash(1969573890)]
 		[Guid("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		public List<float> Injury_probabilityTableForLight { get => (_Injury_probabilityTableForLight); set { _Injury_probabilityTableForLight = value; } }
 
 
-		[EbxFieldMetaAttribute((ushort)49, 60u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 60u, typeof(FloatCurve), false, 0)]
 		[FieldIndex(8)]
 		[Hash(-512300220)]
 		public PointerRef Injury_AOGPowerKickInjuryProbabilityByFatigue { get => (_Injury_AOGPowerKickInjuryProbabilityByFatigue); set { _Injury_AOGPowerKickInjuryProbabilityByFatigue = value; } }
 
 
-		[EbxFieldMetaAttribute((ushort)68, 64u, null, true, (ushort)24883)]
+		[EbxFieldMetaAttribute(68, 64u, null, true, 24883)]
 		[FieldIndex(13)]
 		[Hash(-1693823680)]
 		[Guid("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		public List<float> Injury_MaxForceForBodyJoint { get => (_Injury_MaxForceForBodyJoint); set { _Injury_MaxForceForBodyJoint = value; } }
 
 
-		[EbxFieldMetaAttribute((ushort)68, 68u, null, true, (ushort)24883)]
+		[EbxFieldMetaAttribute(68, 68u, null, true, 24883)]
 		[FieldIndex(11)]
 		[Hash(-2056052031)]
 		[Guid("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		public List<float> Injury_LongTermFatigueInjuryProbability { get => (_Injury_LongTermFatigueInjuryProbability); set { _Injury_LongTermFatigueInjuryProbability = value; } }
 
 
-		[EbxFieldMetaAttribute((ushort)68, 72u, null, true, (ushort)24883)]
+		[EbxFieldMetaAttribute(68, 72u, null, true, 24883)]
 		[FieldIndex(21)]
 		[Hash(1152008177)]
 		[Guid("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		public List<float> Injury_probabilityTableForMiddle { get => (_Injury_probabilityTableForMiddle); set { _Injury_probabilityTableForMiddle = value; } }
 
 
-		[EbxFieldMetaAttribute((ushort)68, 76u, null, true, (ushort)24883)]
+		[EbxFieldMetaAttribute(68, 76u, null, true, 24883)]
 		[FieldIndex(22)]
 		[Hash(1290601961)]
 		[Guid("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		public List<float> Injury_probabilityTableForSevere { get => (_Injury_probabilityTableForSevere); set { _Injury_probabilityTableForSevere = value; } }
 
 
-		[EbxFieldMetaAttribute((ushort)68, 80u, null, true, (ushort)24883)]
+		[EbxFieldMetaAttribute(68, 80u, null, true, 24883)]
 		[FieldIndex(18)]
 		[Hash(27917596)]
 		[Guid("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		public List<float> Injury_MinTorqueForBodyJoint { get => (_Injury_MinTorqueForBodyJoint); set { _Injury_MinTorqueForBodyJoint = value; } }
 
 
-		[EbxFieldMetaAttribute((ushort)68, 84u, null, true, (ushort)24883)]
+		[EbxFieldMetaAttribute(68, 84u, null, true, 24883)]
 		[FieldIndex(6)]
 		[Hash(539673811)]
 		[Guid("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
 		public List<float> ATTR_InjuryProbabilityTableForMiddle { get => (_ATTR_InjuryProbabilityTableForMiddle); set { _ATTR_InjuryProbabilityTableForMiddle = value; } }
 
 
-		[EbxFieldMetaAttribute((ushort)49, 88u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 88u, typeof(FloatCurve), false, 0)]
 		[FieldIndex(9)]
 		[Hash(-1426086326)]
 		public PointerRef Injury_AOGSprintInjuryProbabilityByFatigue { get => (_Injury_AOGSprintInjuryProbabilityByFatigue); set { _Injury_AOGSprintInjuryProbabilityByFatigue = value; } }
 
 
-		[EbxFieldMetaAttribute((ushort)68, 92u, null, true, (ushort)24883)]
+		[EbxFieldMetaAttribute(68, 92u, null, true, 24883)]
 		[FieldIndex(15)]
 		[Hash(-1537926004)]
 		[Guid("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
@@ -182,7 +182,7 @@ namespace FrostySdk.Ebx
 		/// Scalar float stored inline at offset 96. The leading attribute argument is the float
 		/// element type code that the float lists use for their elements.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)24883, 96u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 96u, null, false, 0)]
 		[FieldIndex(4)]
 		[Hash(-498355847)]
 		public float ATTR_InjuryProbabilityModifierByTraits { get => (_ATTR_InjuryProbabilityModifierByTraits); set { _ATTR_InjuryProbabilityModifierByTraits = value; } }
@@ -192,7 +192,7 @@ namespace FrostySdk.Ebx
 		/// Final field at offset 100. Any size assumption for this type ends four bytes after this
 		/// offset.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)24883, 100u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 100u, null, false, 0)]
 		[FieldIndex(19)]
 		[Hash(-1209987892)]
 		public float Injury_PlayerAttributesMaximumReductionRate { get => (_Injury_PlayerAttributesMaximumReductionRate); set { _Injury_PlayerAttributesMaximumReductionRate = value; } }

@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
     [EbxClassMeta(49, 4, 44, "TormetroAttribulatorShared")]
     [Guid("0418aeb1-0eff-1d99-6a0d-80730668aca7")]
     [TypeInfoGuid("3053adf9-79e7-dce1-491c-b1edeb0d9ee4")]
-    [Hash((int)-525204233)]
+    [Hash(-525204233)]
     public class AttribSchema_gp_playerbehavior_reactionbehaviour : AttribSchema
     {
         #region -- Properties --
@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         [EbxFieldMeta(49, 16, typeof(FloatCurve), false, 0)]
         [FieldIndex(5)]
-        [Hash((int)-1281217013)]
+        [Hash(-1281217013)]
         public PointerRef reactionBehaviourTeammateMissDistanceLookUp { get => _reactionBehaviourTeammateMissDistanceLookUp; set => _reactionBehaviourTeammateMissDistanceLookUp = value; }
 
         /// <summary>
@@ -30,7 +30,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         [EbxFieldMeta(49, 20, typeof(FloatCurve), false, 0)]
         [FieldIndex(3)]
-        [Hash((int)659505782)]
+        [Hash(659505782)]
         public PointerRef reactionbehaviourTeammateDangerThreshold { get => _reactionbehaviourTeammateDangerThreshold; set => _reactionbehaviourTeammateDangerThreshold = value; }
 
         /// <summary>
@@ -39,27 +39,27 @@ namespace FrostySdk.Ebx
         /// </summary>
         [EbxFieldMeta(24883, 24, null, false, 0)]
         [FieldIndex(8)]
-        [Hash((int)-454143884)]
+        [Hash(-454143884)]
         public Single reactionBehaviouTeammateMissWeight { get => _reactionBehaviouTeammateMissWeight; set => _reactionBehaviouTeammateMissWeight = value; }
 
         [EbxFieldMeta(24883, 28, null, false, 0)]
         [FieldIndex(2)]
-        [Hash((int)1929624697)]
+        [Hash(1929624697)]
         public Single reactionBehaviourTeammateDangerForceComplainThreshold { get => _reactionBehaviourTeammateDangerForceComplainThreshold; set => _reactionBehaviourTeammateDangerForceComplainThreshold = value; }
 
         [EbxFieldMeta(24883, 32, null, false, 0)]
         [FieldIndex(7)]
-        [Hash((int)-2091599073)]
+        [Hash(-2091599073)]
         public Single reactionBehaviourTeammateMoraleWeight { get => _reactionBehaviourTeammateMoraleWeight; set => _reactionBehaviourTeammateMoraleWeight = value; }
 
         [EbxFieldMeta(24883, 36, null, false, 0)]
         [FieldIndex(4)]
-        [Hash((int)968670493)]
+        [Hash(968670493)]
         public Single reactionBehaviourTeammateForceComplainBonus { get => _reactionBehaviourTeammateForceComplainBonus; set => _reactionBehaviourTeammateForceComplainBonus = value; }
 
         [EbxFieldMeta(24883, 40, null, false, 0)]
         [FieldIndex(6)]
-        [Hash((int)228201152)]
+        [Hash(228201152)]
         public Single reactionBehaviourTeammateMissMaxDistance { get => _reactionBehaviourTeammateMissMaxDistance; set => _reactionBehaviourTeammateMissMaxDistance = value; }
 
         #endregion

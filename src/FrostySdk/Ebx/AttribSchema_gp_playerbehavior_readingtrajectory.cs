@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
     [EbxClassMeta(49, 4, 44, "TormetroAttribulatorShared")]
     [Guid("eec2713f-cf5c-d8b5-de43-f166055b326a")]
     [TypeInfoGuid("36c4a28d-467e-b1e1-9bf6-7d864d84241f")]
-    [Hash((int)-1282116840)]
+    [Hash(-1282116840)]
     public class AttribSchema_gp_playerbehavior_readingtrajectory : AttribSchema
     {
         #region -- Properties --
@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         [EbxFieldMeta(49, 16, typeof(FloatCurve), false, 0)]
         [FieldIndex(8)]
-        [Hash((int)-957337119)]
+        [Hash(-957337119)]
         public PointerRef touchTimeToFinishReadingTrajectory { get => _touchTimeToFinishReadingTrajectory; set => _touchTimeToFinishReadingTrajectory = value; }
 
         /// <summary>
@@ -30,32 +30,32 @@ namespace FrostySdk.Ebx
         /// </summary>
         [EbxFieldMeta(49, 20, typeof(FloatCurve), false, 0)]
         [FieldIndex(2)]
-        [Hash((int)1753144764)]
+        [Hash(1753144764)]
         public PointerRef playerSpeedWhileReadingTrajectoryForBestPlayer { get => _playerSpeedWhileReadingTrajectoryForBestPlayer; set => _playerSpeedWhileReadingTrajectoryForBestPlayer = value; }
 
         [EbxFieldMeta(49, 24, typeof(FloatCurve), false, 0)]
         [FieldIndex(7)]
-        [Hash((int)-2068718441)]
+        [Hash(-2068718441)]
         public PointerRef readingTimeWeightByAttribute { get => _readingTimeWeightByAttribute; set => _readingTimeWeightByAttribute = value; }
 
         [EbxFieldMeta(49, 28, typeof(FloatCurve), false, 0)]
         [FieldIndex(5)]
-        [Hash((int)662395226)]
+        [Hash(662395226)]
         public PointerRef readingTimeForBestPlayer { get => _readingTimeForBestPlayer; set => _readingTimeForBestPlayer = value; }
 
         [EbxFieldMeta(49, 32, typeof(FloatCurve), false, 0)]
         [FieldIndex(3)]
-        [Hash((int)-789401766)]
+        [Hash(-789401766)]
         public PointerRef playerSpeedWhileReadingTrajectoryForWorstPlayer { get => _playerSpeedWhileReadingTrajectoryForWorstPlayer; set => _playerSpeedWhileReadingTrajectoryForWorstPlayer = value; }
 
         [EbxFieldMeta(49, 36, typeof(FloatCurve), false, 0)]
         [FieldIndex(4)]
-        [Hash((int)2021853743)]
+        [Hash(2021853743)]
         public PointerRef playerSpeedWhileReadingTrajectoryWeight { get => _playerSpeedWhileReadingTrajectoryWeight; set => _playerSpeedWhileReadingTrajectoryWeight = value; }
 
         [EbxFieldMeta(49, 40, typeof(FloatCurve), false, 0)]
         [FieldIndex(6)]
-        [Hash((int)193388648)]
+        [Hash(193388648)]
         public PointerRef readingTimeForWorstPlayer { get => _readingTimeForWorstPlayer; set => _readingTimeForWorstPlayer = value; }
 
         #endregion

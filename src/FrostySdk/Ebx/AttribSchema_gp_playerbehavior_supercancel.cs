@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
     [EbxClassMeta(49, 4, 20, "TormetroAttribulatorShared")]
     [Guid("7a01e179-8c3d-47d6-1490-57eaaaa5eaa3")]
     [TypeInfoGuid("6dd95d85-f09f-941b-5f15-ac8e6c78ebde")]
-    [Hash((int)185618849)]
+    [Hash(185618849)]
     public class AttribSchema_gp_playerbehavior_supercancel : AttribSchema
     {
         #region -- Properties --
@@ -20,7 +20,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         [EbxFieldMeta(24883, 16, null, false, 0)]
         [FieldIndex(2)]
-        [Hash((int)1565664349)]
+        [Hash(1565664349)]
         public Single superCancelTriggerTimeAfterPass { get => _superCancelTriggerTimeAfterPass; set => _superCancelTriggerTimeAfterPass = value; }
 
         #endregion

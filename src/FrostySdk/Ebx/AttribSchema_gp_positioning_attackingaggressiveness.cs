@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
     [EbxClassMeta(49, 4, 20, "TormetroAttribulatorShared")]
     [Guid("87e2403e-450f-13b8-45ee-3582b51e0230")]
     [TypeInfoGuid("c81f1121-e5ba-891a-26c0-5d03d5907842")]
-    [Hash((int)-282475300)]
+    [Hash(-282475300)]
     public class AttribSchema_gp_positioning_attackingaggressiveness : AttribSchema
     {
         #region -- Properties --
@@ -20,7 +20,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         [EbxFieldMeta(24883, 16, null, false, 0)]
         [FieldIndex(2)]
-        [Hash((int)-1483407692)]
+        [Hash(-1483407692)]
         public Single runFrequencyUniversialModifier { get => _runFrequencyUniversialModifier; set => _runFrequencyUniversialModifier = value; }
 
         #endregion

@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
     [EbxClassMeta(49, 4, 24, "TormetroAttribulatorShared")]
     [Guid("bde2939d-467a-90d4-63b0-ba22dd9e3c88")]
     [TypeInfoGuid("f11f8d57-a7bf-8174-4a52-2c1c75c0e791")]
-    [Hash((int)540369321)]
+    [Hash(540369321)]
     public class AttribSchema_gp_positioning_difficulty : AttribSchema
     {
         #region -- Properties --
@@ -22,13 +22,13 @@ namespace FrostySdk.Ebx
         [EbxFieldMeta(68, 16, null, true, 24883)]
         [Guid("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
         [FieldIndex(2)]
-        [Hash((int)-482103902)]
+        [Hash(-482103902)]
         public List<Single> attackingWorkRateModifierByDifficultyLevel { get => _attackingWorkRateModifierByDifficultyLevel; set => _attackingWorkRateModifierByDifficultyLevel = value; }
 
         [EbxFieldMeta(68, 20, null, true, 24883)]
         [Guid("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
         [FieldIndex(3)]
-        [Hash((int)1289178967)]
+        [Hash(1289178967)]
         public List<Single> defensiveWorkRateModifierByDifficultyLevel { get => _defensiveWorkRateModifierByDifficultyLevel; set => _defensiveWorkRateModifierByDifficultyLevel = value; }
 
         #endregion

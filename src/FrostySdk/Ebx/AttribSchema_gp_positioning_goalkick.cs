@@ -11,7 +11,7 @@ namespace FrostySdk.Ebx
     [EbxClassMeta(49, 4, 40, "TormetroAttribulatorShared")]
     [Guid("de1ad540-ec81-3dcf-4106-625c4fb0832c")]
     [TypeInfoGuid("902e2143-5f26-f4d7-e5c9-7e78d02971c0")]
-    [Hash((int)-1613141822)]
+    [Hash(-1613141822)]
     public class AttribSchema_gp_positioning_goalkick : AttribSchema
     {
         #region -- Properties --
@@ -22,19 +22,19 @@ namespace FrostySdk.Ebx
         [EbxFieldMeta(68, 16, null, true, 24883)]
         [Guid("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
         [FieldIndex(7)]
-        [Hash((int)1326077880)]
+        [Hash(1326077880)]
         public List<Single> goalKickDefensiveLineWidth { get => _goalKickDefensiveLineWidth; set => _goalKickDefensiveLineWidth = value; }
 
         [EbxFieldMeta(68, 20, null, true, 24883)]
         [Guid("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
         [FieldIndex(6)]
-        [Hash((int)263673132)]
+        [Hash(263673132)]
         public List<Single> goalKickDefensiveLinePos { get => _goalKickDefensiveLinePos; set => _goalKickDefensiveLinePos = value; }
 
         [EbxFieldMeta(68, 24, null, true, 24883)]
         [Guid("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
         [FieldIndex(4)]
-        [Hash((int)436844656)]
+        [Hash(436844656)]
         public List<Single> goalKickAttackingLinePos { get => _goalKickAttackingLinePos; set => _goalKickAttackingLinePos = value; }
 
         /// <summary>
@@ -44,13 +44,13 @@ namespace FrostySdk.Ebx
         [EbxFieldMeta(68, 28, null, true, 24883)]
         [Guid("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
         [FieldIndex(2)]
-        [Hash((int)-1824865232)]
+        [Hash(-1824865232)]
         public List<Single> defensiveLineLength { get => _defensiveLineLength; set => _defensiveLineLength = value; }
 
         [EbxFieldMeta(68, 32, null, true, 24883)]
         [Guid("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
         [FieldIndex(3)]
-        [Hash((int)-589336773)]
+        [Hash(-589336773)]
         public List<Single> goalKickAttackingLineLength { get => _goalKickAttackingLineLength; set => _goalKickAttackingLineLength = value; }
 
         /// <summary>
@@ -59,7 +59,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         [EbxFieldMeta(24883, 36, null, false, 0)]
         [FieldIndex(5)]
-        [Hash((int)53189144)]
+        [Hash(53189144)]
         public Single goalKickAttackingLineWidth { get => _goalKickAttackingLineWidth; set => _goalKickAttackingLineWidth = value; }
 
         #endregion

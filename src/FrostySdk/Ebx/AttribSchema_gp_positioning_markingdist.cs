@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
     [EbxClassMeta(49, 4, 36, "TormetroAttribulatorShared")]
     [Guid("dfb56be7-e883-3c12-4aa2-3450e0d8bc4f")]
     [TypeInfoGuid("52c539f2-167f-f844-b949-dda896a30909")]
-    [Hash((int)1512551173)]
+    [Hash(1512551173)]
     public class AttribSchema_gp_positioning_markingdist : AttribSchema
     {
         #region -- Properties --
@@ -21,12 +21,12 @@ namespace FrostySdk.Ebx
         /// </summary>
         [EbxFieldMeta(49, 16, typeof(FloatCurve), false, 0)]
         [FieldIndex(6)]
-        [Hash((int)-600355456)]
+        [Hash(-600355456)]
         public PointerRef tacticsMappingTableForMaxDistFromFormationPos { get => _tacticsMappingTableForMaxDistFromFormationPos; set => _tacticsMappingTableForMaxDistFromFormationPos = value; }
 
         [EbxFieldMeta(49, 20, typeof(FloatCurve), false, 0)]
         [FieldIndex(5)]
-        [Hash((int)-402329951)]
+        [Hash(-402329951)]
         public PointerRef maxDistFromFormationPosZForLowPressureTactic { get => _maxDistFromFormationPosZForLowPressureTactic; set => _maxDistFromFormationPosZForLowPressureTactic = value; }
 
         /// <summary>
@@ -34,17 +34,17 @@ namespace FrostySdk.Ebx
         /// </summary>
         [EbxFieldMeta(49, 24, typeof(FloatCurve), false, 0)]
         [FieldIndex(2)]
-        [Hash((int)-1736597759)]
+        [Hash(-1736597759)]
         public PointerRef maxDistFromFormationPosXForHighPressureTactic { get => _maxDistFromFormationPosXForHighPressureTactic; set => _maxDistFromFormationPosXForHighPressureTactic = value; }
 
         [EbxFieldMeta(49, 28, typeof(FloatCurve), false, 0)]
         [FieldIndex(3)]
-        [Hash((int)139051194)]
+        [Hash(139051194)]
         public PointerRef maxDistFromFormationPosXForLowPressureTactic { get => _maxDistFromFormationPosXForLowPressureTactic; set => _maxDistFromFormationPosXForLowPressureTactic = value; }
 
         [EbxFieldMeta(49, 32, typeof(FloatCurve), false, 0)]
         [FieldIndex(4)]
-        [Hash((int)-1951984282)]
+        [Hash(-1951984282)]
         public PointerRef maxDistFromFormationPosZForHighPressureTactic { get => _maxDistFromFormationPosZForHighPressureTactic; set => _maxDistFromFormationPosZForHighPressureTactic = value; }
 
         #endregion

@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
     [EbxClassMeta(49, 4, 28, "TormetroAttribulatorShared")]
     [Guid("e2ce6ea9-22c2-a755-8cb8-e2f011093041")]
     [TypeInfoGuid("1050fccd-6300-cfea-6820-4181577c4567")]
-    [Hash((int)-1532930548)]
+    [Hash(-1532930548)]
     public class AttribSchema_gp_positioning_markingspeed : AttribSchema
     {
         #region -- Properties --
@@ -19,17 +19,17 @@ namespace FrostySdk.Ebx
         /// </summary>
         [EbxFieldMeta(49, 16, typeof(FloatCurve), false, 0)]
         [FieldIndex(4)]
-        [Hash((int)1091996653)]
+        [Hash(1091996653)]
         public PointerRef markingSpeedModifierByWorkRates { get => _markingSpeedModifierByWorkRates; set => _markingSpeedModifierByWorkRates = value; }
 
         [EbxFieldMeta(49, 20, typeof(FloatCurve), false, 0)]
         [FieldIndex(2)]
-        [Hash((int)-984026069)]
+        [Hash(-984026069)]
         public PointerRef markingSpeedModifierByAttackerThreat { get => _markingSpeedModifierByAttackerThreat; set => _markingSpeedModifierByAttackerThreat = value; }
 
         [EbxFieldMeta(49, 24, typeof(FloatCurve), false, 0)]
         [FieldIndex(3)]
-        [Hash((int)-1739499273)]
+        [Hash(-1739499273)]
         public PointerRef markingSpeedModifierByBallDist { get => _markingSpeedModifierByBallDist; set => _markingSpeedModifierByBallDist = value; }
 
         #endregion

@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
     [EbxClassMeta(49, 4, 20, "TormetroAttribulatorShared")]
     [Guid("b11c586f-c343-3516-26a0-47b1513596e7")]
     [TypeInfoGuid("99b75616-b51b-c303-ee2b-a73c4f0aedcc")]
-    [Hash((int)1511051483)]
+    [Hash(1511051483)]
     public class AttribSchema_gp_positioning_markingtightness : AttribSchema
     {
         #region -- Properties --
@@ -20,7 +20,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         [EbxFieldMeta(24883, 16, null, false, 0)]
         [FieldIndex(2)]
-        [Hash((int)227640679)]
+        [Hash(227640679)]
         public Single markingTightnessUniversalModifier { get => _markingTightnessUniversalModifier; set => _markingTightnessUniversalModifier = value; }
 
         #endregion

@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
     [EbxClassMeta(49, 4, 24, "TormetroAttribulatorShared")]
     [Guid("8e513753-fe11-ec40-cfd1-4f2196fbdc40")]
     [TypeInfoGuid("ee5531c4-cd5c-c492-3c13-2e07c2aa1d6e")]
-    [Hash((int)1128380107)]
+    [Hash(1128380107)]
     public class AttribSchema_gp_positioning_passinglane : AttribSchema
     {
         #region -- Properties --
@@ -19,12 +19,12 @@ namespace FrostySdk.Ebx
         /// </summary>
         [EbxFieldMeta(49, 16, typeof(FloatCurve), false, 0)]
         [FieldIndex(2)]
-        [Hash((int)364913039)]
+        [Hash(364913039)]
         public PointerRef passingLaneClearanceForRuns { get => _passingLaneClearanceForRuns; set => _passingLaneClearanceForRuns = value; }
 
         [EbxFieldMeta(49, 20, typeof(FloatCurve), false, 0)]
         [FieldIndex(3)]
-        [Hash((int)-275882837)]
+        [Hash(-275882837)]
         public PointerRef passingLaneClearanceForSupports { get => _passingLaneClearanceForSupports; set => _passingLaneClearanceForSupports = value; }
 
         #endregion

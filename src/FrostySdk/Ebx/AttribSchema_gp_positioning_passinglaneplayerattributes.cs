@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
     [EbxClassMeta(49, 4, 28, "TormetroAttribulatorShared")]
     [Guid("38c8b2bd-228a-86db-fbb6-7c6ebe057846")]
     [TypeInfoGuid("6378eebc-fe14-f508-12bf-e8031072d480")]
-    [Hash((int)-1996121172)]
+    [Hash(-1996121172)]
     public class AttribSchema_gp_positioning_passinglaneplayerattributes : AttribSchema
     {
         #region -- Properties --
@@ -19,12 +19,12 @@ namespace FrostySdk.Ebx
         /// </summary>
         [EbxFieldMeta(49, 16, typeof(FloatCurve), false, 0)]
         [FieldIndex(4)]
-        [Hash((int)-2097079440)]
+        [Hash(-2097079440)]
         public PointerRef playerSpeedAdjustByPassingLaneMissJudgement { get => _playerSpeedAdjustByPassingLaneMissJudgement; set => _playerSpeedAdjustByPassingLaneMissJudgement = value; }
 
         [EbxFieldMeta(49, 20, typeof(FloatCurve), false, 0)]
         [FieldIndex(2)]
-        [Hash((int)-1598933200)]
+        [Hash(-1598933200)]
         public PointerRef fullPassingLaneAnalysisTime { get => _fullPassingLaneAnalysisTime; set => _fullPassingLaneAnalysisTime = value; }
 
         /// <summary>
@@ -33,7 +33,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         [EbxFieldMeta(49, 24, typeof(FloatCurve), false, 0)]
         [FieldIndex(3)]
-        [Hash((int)27038627)]
+        [Hash(27038627)]
         public PointerRef fullPassingLaneAnalysisTimeWhileNotLooking { get => _fullPassingLaneAnalysisTimeWhileNotLooking; set => _fullPassingLaneAnalysisTimeWhileNotLooking = value; }
 
         #endregion

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
     /// Class size is 44, matching the last field at offset 0x28 plus four bytes; adding a field
     /// requires raising this size.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)44, "TormetroAttribulatorShared")]
+    [EbxClassMeta(49, 4, 44, "TormetroAttribulatorShared")]
     [TypeInfoGuid("e46194e9-0d2b-bf48-8cd9-9a36de5067ac")]
     [Guid("1e444536-b57d-484f-fe0b-7aa4027af743")]
     [Hash(-1922029462)]
@@ -33,7 +33,7 @@ namespace FrostySdk.Ebx
         /// The 0x10 offset starts right after the AttribSchema base part; each PointerRef slot
         /// takes four bytes, so the next field sits at 0x14.
         /// </summary>
-        [EbxFieldMeta((ushort)49, 0x10U, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMeta(49, 0x10U, typeof(FloatCurve), false, 0)]
         [FieldIndex(8)]
         [Hash(-1518431144)]
         public PointerRef minScoreForWorkRate
@@ -53,7 +53,7 @@ namespace FrostySdk.Ebx
         /// The array flag is true here, and each element uses the same type id (24883) as the plain
         /// float fields in the other schema classes.
         /// </summary>
-        [EbxFieldMeta((ushort)68, 0x14U, null, true, (ushort)24883)]
+        [EbxFieldMeta(68, 0x14U, null, true, 24883)]
         [FieldIndex(2)]
         [Hash(-217993980)]
         [Guid("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
@@ -74,7 +74,7 @@ namespace FrostySdk.Ebx
         /// FieldIndex 7 sits between offsets 0x14 and 0x1C, so offset and index order must be kept
         /// apart when fields are edited.
         /// </summary>
-        [EbxFieldMeta((ushort)49, 0x18U, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMeta(49, 0x18U, typeof(FloatCurve), false, 0)]
         [FieldIndex(7)]
         [Hash(1512653738)]
         public PointerRef maxRunPathBlockWorkRateMappingSideOfPitch
@@ -90,7 +90,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)68, 0x1CU, null, true, (ushort)24883)]
+        [EbxFieldMeta(68, 0x1CU, null, true, 24883)]
         [FieldIndex(5)]
         [Hash(1665552639)]
         [Guid("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
@@ -107,7 +107,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)68, 0x20U, null, true, (ushort)24883)]
+        [EbxFieldMeta(68, 0x20U, null, true, 24883)]
         [FieldIndex(3)]
         [Hash(-702493727)]
         [Guid("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
@@ -124,7 +124,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)68, 0x24U, null, true, (ushort)24883)]
+        [EbxFieldMeta(68, 0x24U, null, true, 24883)]
         [FieldIndex(4)]
         [Hash(-1768030989)]
         [Guid("c95ee421-2c0d-d48c-a057-fece2bc314ba")]
@@ -144,7 +144,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// Last field: 0x28 + 4 = 44, the class size in the class attribute.
         /// </summary>
-        [EbxFieldMeta((ushort)49, 0x28U, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMeta(49, 0x28U, typeof(FloatCurve), false, 0)]
         [FieldIndex(6)]
         [Hash(-1059975363)]
         public PointerRef maxRunPathBlockWorkRateMappingCenterOfPitch

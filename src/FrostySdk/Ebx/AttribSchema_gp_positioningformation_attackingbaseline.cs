@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Size 32 holds three curve references from 0x10 to 0x18 and a float at 0x1C.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)32, "TormetroAttribulatorShared")]
+    [EbxClassMeta(49, 4, 32, "TormetroAttribulatorShared")]
     [TypeInfoGuid("a0e420b5-fe95-80c7-5ecd-32ac0d6c960d")]
     [Guid("c9cc14af-169d-b601-6c27-38352ea0d7c9")]
     [Hash(-1800569269)]
@@ -24,7 +24,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// FieldIndex 5 while sitting first by offset; the indices run 5, 3, 4, 2 in offset order.
         /// </summary>
-        [EbxFieldMeta((ushort)49, 0x10U, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMeta(49, 0x10U, typeof(FloatCurve), false, 0)]
         [FieldIndex(5)]
         [Hash(-178856492)]
         public PointerRef defesiveLinePosWeightWhileAdvancing
@@ -39,7 +39,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)49, 0x14U, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMeta(49, 0x14U, typeof(FloatCurve), false, 0)]
         [FieldIndex(3)]
         [Hash(-691233005)]
         public PointerRef defensiveLinePosWeightMappingTable
@@ -54,7 +54,7 @@ namespace FrostySdk.Ebx
             }
         }
         
-        [EbxFieldMeta((ushort)49, 0x18U, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMeta(49, 0x18U, typeof(FloatCurve), false, 0)]
         [FieldIndex(4)]
         [Hash(-1507042370)]
         public PointerRef defensiveLinePosWeightWhileRetreating
@@ -73,7 +73,7 @@ namespace FrostySdk.Ebx
         /// This field has the same hash as defensiveLineHeightUniversalModifier in the defensive
         /// baseline class, but a different FieldIndex and offset.
         /// </summary>
-        [EbxFieldMeta((ushort)24883, 0x1CU, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 0x1CU, null, false, 0)]
         [FieldIndex(2)]
         [Hash(693630760)]
         public float defensiveLineHeightUniversalModifier

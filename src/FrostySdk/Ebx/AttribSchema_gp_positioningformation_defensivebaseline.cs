@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Size 44 holds six curve references from 0x10 to 0x24, then a float at 0x28 (0x28 + 4 = 44).
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)44, "TormetroAttribulatorShared")]
+    [EbxClassMeta(49, 4, 44, "TormetroAttribulatorShared")]
     [TypeInfoGuid("f30bb5fd-c57a-aecd-4ace-f3defbb0b67b")]
     [Guid("5085bcd7-03ab-64a2-bb31-66fcf7d468db")]
     [Hash(1156040371)]
@@ -28,7 +28,7 @@ namespace FrostySdk.Ebx
         /// FieldIndex 8 while sitting first in memory; the offsets follow storage layout, not index
         /// order.
         /// </summary>
-        [EbxFieldMeta((ushort)49, 0x10U, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMeta(49, 0x10U, typeof(FloatCurve), false, 0)]
         [FieldIndex(8)]
         [Hash(-178856492)]
         public PointerRef defesiveLinePosWeightWhileAdvancing
@@ -47,7 +47,7 @@ namespace FrostySdk.Ebx
         /// This curve has no counterpart in the attacking baseline class, which has only three
         /// curves.
         /// </summary>
-        [EbxFieldMeta((ushort)49, 0x14U, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMeta(49, 0x14U, typeof(FloatCurve), false, 0)]
         [FieldIndex(2)]
         [Hash(410607842)]
         public PointerRef defensiveLineHeightModifierByAverageAttackerPos
@@ -62,7 +62,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)49, 0x18U, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMeta(49, 0x18U, typeof(FloatCurve), false, 0)]
         [FieldIndex(7)]
         [Hash(-1507042370)]
         public PointerRef defensiveLinePosWeightWhileRetreating
@@ -77,7 +77,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)49, 0x1CU, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMeta(49, 0x1CU, typeof(FloatCurve), false, 0)]
         [FieldIndex(3)]
         [Hash(-1801634576)]
         public PointerRef defensiveLineHeightModifierByFirstAttackerPos
@@ -92,7 +92,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)49, 0x20U, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMeta(49, 0x20U, typeof(FloatCurve), false, 0)]
         [FieldIndex(4)]
         [Hash(-76453172)]
         public PointerRef defensiveLineHeightModifierByPossessorPos
@@ -111,7 +111,7 @@ namespace FrostySdk.Ebx
         /// Shares its hash with the mapping table in the attacking baseline class, but is stored at
         /// 0x24 instead of 0x14.
         /// </summary>
-        [EbxFieldMeta((ushort)49, 0x24U, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMeta(49, 0x24U, typeof(FloatCurve), false, 0)]
         [FieldIndex(6)]
         [Hash(-691233005)]
         public PointerRef defensiveLinePosWeightMappingTable
@@ -130,7 +130,7 @@ namespace FrostySdk.Ebx
         /// The only inline value in this class. It follows all the PointerRef slots, ending at
         /// 0x2C, which is the class size of 44.
         /// </summary>
-        [EbxFieldMeta((ushort)24883, 0x28U, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 0x28U, null, false, 0)]
         [FieldIndex(5)]
         [Hash(693630760)]
         public float defensiveLineHeightUniversalModifier

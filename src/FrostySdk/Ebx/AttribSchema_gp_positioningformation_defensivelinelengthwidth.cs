@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
     /// Has the same layout and field hashes as the attacking line class. Only the class hashes and
     /// GUIDs tell the two apart.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)24, "TormetroAttribulatorShared")]
+    [EbxClassMeta(49, 4, 24, "TormetroAttribulatorShared")]
     [TypeInfoGuid("ddb72bf9-b488-bfc7-f7fa-d62a8f288ccc")]
     [Guid("051af609-6675-85d6-9220-05183e5dbea6")]
     [Hash(-466054798)]
@@ -20,7 +20,7 @@ namespace FrostySdk.Ebx
         /// Same 0x10 offset and hash as the attacking counterpart, so the two classes cannot be
         /// told apart by this field.
         /// </summary>
-        [EbxFieldMeta((ushort)24883, 0x10U, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 0x10U, null, false, 0)]
         [FieldIndex(2)]
         [Hash(1785214110)]
         public float lineLengthModifier
@@ -35,7 +35,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)24883, 0x14U, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 0x14U, null, false, 0)]
         [FieldIndex(3)]
         [Hash(-986352805)]
         public float lineWidthModifier

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[Guid("c79a47a1-809b-6990-a676-fc9db8e614c0")]
 	[Hash(-1112618974)]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "TormetroAudioBridgeShared")]
+	[EbxClassMeta(24709, 1, 4, "TormetroAudioBridgeShared")]
 	public enum AudioRegionId : int
 	{
 		REGION_ID_INVALID = -1,
@@ -32,7 +32,7 @@ namespace FrostySdk.Ebx
 	}
 	[Guid("4fa8cb3e-21bb-1ac0-2368-dc2dfd565a3d")]
 	[Hash(-861411768)]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "TormetroBroadcastingShared")]
+	[EbxClassMeta(24709, 1, 4, "TormetroBroadcastingShared")]
 	public enum AudioTargetType : int
 	{
 		/// <summary>
@@ -59,7 +59,7 @@ namespace FrostySdk.Ebx
 	[Guid("61dd1bb7-b8c2-0208-def9-9168bee1f677")]
 	[TypeInfoGuid("7e8abbf8-6954-c691-04fc-5ada48e57bb2")]
 	[Hash(1375670926)]
-	[EbxClassMeta((ushort)24709, (byte)4, (ushort)4, "SceneSetupShared")]
+	[EbxClassMeta(24709, 4, 4, "SceneSetupShared")]
 	public enum AutoActivateState : int
 	{
 		/// <summary>
@@ -72,7 +72,7 @@ namespace FrostySdk.Ebx
 	}
 	[Guid("af61eb79-b57d-5802-e1ed-32aadf504b13")]
 	[Hash(-1154262967)]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "TORMETROGameModesShared")]
+	[EbxClassMeta(24709, 1, 4, "TORMETROGameModesShared")]
 	public enum AvatarDataSourceType : int
 	{
 		/// <summary>

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[Guid("08be736e-c944-1553-d6f6-d2947fb32632")]
 	[Hash(-682148633)]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "AudioBase")]
+	[EbxClassMeta(24709, 1, 4, "AudioBase")]
 	public enum AudioGraphInterfaceDirection : int
 	{
 		AudioGraphInterfaceDirection_Input = 0,

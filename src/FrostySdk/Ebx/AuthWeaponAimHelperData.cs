@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// Record read at a 20-byte size with 4-byte alignment; its own fields start at offset 12,
 	/// after the base entity data.
 	/// </summary>
-	[EbxClassMeta((ushort)50, (byte)4, (ushort)20, "WSShared")]
+	[EbxClassMeta(50, 4, 20, "WSShared")]
 	[Guid("54961082-9685-6c85-377c-8441c2a851a6")]
 	public class AuthWeaponAimHelperData : EntityData
 	{
@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
 		protected bool _ContinouslyOutputProperties;
 
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort)24714, 12u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24714, 12u, (Type)null, false, 0)]
 		public AuthWeaponAimHelperFireEvents FireEvent
 		{
 			get
@@ -33,7 +33,7 @@ namespace FrostySdk.Ebx
 		/// Byte offset 16 follows the 4-byte enum at 12; FieldIndex, not declaration order, sets
 		/// the editor order.
 		/// </summary>
-		[EbxFieldMeta((ushort)24742, 16u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24742, 16u, (Type)null, false, 0)]
 		[FieldIndex(2)]
 		public bool ContinouslyOutputProperties
 		{

@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Value type embedded inline in other records, 8 bytes in all: an enum at 0 and a string at 4.
 	/// </summary>
-	[EbxClassMeta((ushort)36, (byte)4, (ushort)8, "AutoPlayers")]
+	[EbxClassMeta(36, 4, 8, "AutoPlayers")]
 	[Guid("677ad1e2-1819-fd5a-a583-409e578547f1")]
 	public class AutoPlayerSettingsChoice
 	{
@@ -14,7 +14,7 @@ namespace FrostySdk.Ebx
 		protected CString _Name = new CString();
 
 		[FieldIndex(0)]
-		[EbxFieldMeta((ushort)24714, 0u, null, false, 0)]
+		[EbxFieldMeta(24714, 0u, null, false, 0)]
 		public AutoPlayerSettingsKind Kind
 		{
 			get
@@ -28,7 +28,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort)8310, 4u, null, false, 0)]
+		[EbxFieldMeta(8310, 4u, null, false, 0)]
 		public CString Name
 		{
 			get

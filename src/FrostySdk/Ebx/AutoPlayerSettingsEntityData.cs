@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Embeds the 8-byte choice inline at offset 12, giving the 20-byte total size.
 	/// </summary>
-	[EbxClassMeta((ushort)50, (byte)4, (ushort)20, "AutoPlayers")]
+	[EbxClassMeta(50, 4, 20, "AutoPlayers")]
 	[Guid("a903bf24-982c-8d9b-4fad-5c37e59d8cce")]
 	public class AutoPlayerSettingsEntityData : EntityData
 	{
@@ -15,7 +15,7 @@ namespace FrostySdk.Ebx
 		protected AutoPlayerSettingsChoice _Choice = new AutoPlayerSettingsChoice();
 
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort)36, 12u, null, false, 0)]
+		[EbxFieldMeta(36, 12u, null, false, 0)]
 		public AutoPlayerSettingsChoice Choice
 		{
 			get

@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
     /// denied items are edited here; it derives from MarketplaceItemData, so inherited fields share
     /// the FieldIndex numbering.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)232, "FootballShared")]
+    [EbxClassMeta(49, 8, 232, "FootballShared")]
     [Guid("33ecdc27-94a0-5f37-b531-24781fba7751")]
     public class AvatarClassDefinitionMetaDef : MarketplaceItemData
     {
@@ -18,7 +18,7 @@ namespace FrostySdk.Ebx
         /// icon.
         /// </summary>
         [FieldIndex(40)]
-        [EbxFieldMeta((ushort)49, 216U, typeof(CalririoItemSwappableImage), false, (ushort)0)]
+        [EbxFieldMeta(49, 216U, typeof(CalririoItemSwappableImage), false, 0)]
         [Hash(1164686261)]
         public PointerRef Icon
         {
@@ -34,7 +34,7 @@ namespace FrostySdk.Ebx
 
         [Hash(-280749802)]
         [FieldIndex(44)]
-        [EbxFieldMeta((ushort)24819, 300U, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 300U, (Type)null, false, 0)]
         public int ProgressionDefinition
         {
             get
@@ -47,7 +47,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)24709, 304U, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(24709, 304U, (Type)null, false, 0)]
         [FieldIndex(22)]
         [Hash(-1358522919)]
         public AvatarClassArchetype Archetype
@@ -69,7 +69,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         [Hash(-326517989)]
         [FieldIndex(31)]
-        [EbxFieldMeta((ushort)24835, 308U, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(24835, 308U, (Type)null, false, 0)]
         public uint InitialUnlockedXfactorSlots
         {
             get
@@ -83,7 +83,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(32)]
-        [EbxFieldMeta((ushort)24835, 312U, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(24835, 312U, (Type)null, false, 0)]
         [Hash(-15298029)]
         public uint DefaultUnlockedAbilitySlots
         {
@@ -103,7 +103,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         [FieldIndex(27)]
         [Hash(-727062326)]
-        [EbxFieldMeta((ushort)24835, 316U, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(24835, 316U, (Type)null, false, 0)]
         public uint XfactorSlots
         {
             get
@@ -120,7 +120,7 @@ namespace FrostySdk.Ebx
         /// Total ability slots. As with X-factor slots, the related unlocked counts are stored
         /// separately and not checked against this value.
         /// </summary>
-        [EbxFieldMeta((ushort)24835, 320U, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(24835, 320U, (Type)null, false, 0)]
         [FieldIndex(26)]
         [Hash(791722631)]
         public uint AbilitySlots
@@ -137,7 +137,7 @@ namespace FrostySdk.Ebx
 
         [FieldIndex(30)]
         [Hash(-546420482)]
-        [EbxFieldMeta((ushort)24835, 324U, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(24835, 324U, (Type)null, false, 0)]
         public uint InitialUnlockedAbilitySlots
         {
             get
@@ -154,7 +154,7 @@ namespace FrostySdk.Ebx
         /// Unsigned, so it cannot go negative; a zero value gives no starting points to spend.
         /// </summary>
         [Hash(1742286343)]
-        [EbxFieldMeta((ushort)24835, 328U, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(24835, 328U, (Type)null, false, 0)]
         [FieldIndex(47)]
         public uint DefaultSpendableSkillPoints
         {
@@ -168,7 +168,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)24835, 332U, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(24835, 332U, (Type)null, false, 0)]
         [Hash(7468541)]
         [FieldIndex(33)]
         public uint DefaultUnlockedXfactorSlots
@@ -188,7 +188,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         [Hash(-401732986)]
         [FieldIndex(43)]
-        [EbxFieldMeta((ushort)24835, 336U, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(24835, 336U, (Type)null, false, 0)]
         public uint OrderingWeight
         {
             get
@@ -203,7 +203,7 @@ namespace FrostySdk.Ebx
 
         [FieldIndex(25)]
         [Hash(-974195067)]
-        [EbxFieldMeta((ushort)24709, 340U, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(24709, 340U, (Type)null, false, 0)]
         public AvatarBodyType PreferredBodyType
         {
             get
@@ -222,7 +222,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         [Hash(709962402)]
         [FieldIndex(34)]
-        [EbxFieldMeta((ushort)24739, 344U, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(24739, 344U, (Type)null, false, 0)]
         public bool CanSwapXfactor
         {
             get
@@ -258,7 +258,7 @@ namespace FrostySdk.Ebx
         /// only refer to Ability or image records stored elsewhere.
         /// </summary>
         [FieldIndex(38)]
-        [EbxFieldMeta((ushort)68, 160U, typeof(AttributeWeights), true, (ushort)16418)]
+        [EbxFieldMeta(68, 160U, typeof(AttributeWeights), true, 16418)]
         [Hash(-2062974658)]
         public List<AttributeWeights> AttributeWeights
         {
@@ -273,7 +273,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(35)]
-        [EbxFieldMeta((ushort)68, 168U, typeof(Rating), true, (ushort)16418)]
+        [EbxFieldMeta(68, 168U, typeof(Rating), true, 16418)]
         [Hash(-1281470380)]
         public List<Rating> Ratings
         {
@@ -288,7 +288,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(45)]
-        [EbxFieldMeta((ushort)68, 176U, typeof(AbilitySlot), true, (ushort)34)]
+        [EbxFieldMeta(68, 176U, typeof(AbilitySlot), true, 34)]
         [Hash(-899156324)]
         public List<AbilitySlot> DefaultEquippedAbilities
         {
@@ -302,7 +302,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)68, 184U, typeof(BodyTypeRatings), true, (ushort)34)]
+        [EbxFieldMeta(68, 184U, typeof(BodyTypeRatings), true, 34)]
         [FieldIndex(37)]
         [Hash(-1806799093)]
         public List<BodyTypeRatings> BodyTypeRatings
@@ -318,7 +318,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(21)]
-        [EbxFieldMeta((ushort)68, 192U, typeof(PlayerPositions), true, (ushort)24709)]
+        [EbxFieldMeta(68, 192U, typeof(PlayerPositions), true, 24709)]
         [Hash(772055891)]
         public List<PlayerPositions> AllowedPositions
         {
@@ -334,7 +334,7 @@ namespace FrostySdk.Ebx
 
         [FieldIndex(20)]
         [Hash(-678432701)]
-        [EbxFieldMeta((ushort)8307, 200U, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(8307, 200U, (Type)null, false, 0)]
         public CString ClassName
         {
             get
@@ -348,7 +348,7 @@ namespace FrostySdk.Ebx
         }
 
         [Hash(287696538)]
-        [EbxFieldMeta((ushort)68, 208U, typeof(AbilityModeType), true, (ushort)24709)]
+        [EbxFieldMeta(68, 208U, typeof(AbilityModeType), true, 24709)]
         [FieldIndex(23)]
         public List<AbilityModeType> AllowedModes
         {
@@ -363,7 +363,7 @@ namespace FrostySdk.Ebx
         }
 
         [Hash(1497233408)]
-        [EbxFieldMeta((ushort)8307, 224U, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(8307, 224U, (Type)null, false, 0)]
         [FieldIndex(19)]
         public CString ClassDescription
         {
@@ -377,7 +377,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)8307, 232U, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(8307, 232U, (Type)null, false, 0)]
         [FieldIndex(42)]
         [Hash(-1139268608)]
         public CString UnlockRequirement
@@ -398,7 +398,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         [FieldIndex(28)]
         [Hash(1455891092)]
-        [EbxFieldMeta((ushort)68, 240U, typeof(Ability), true, (ushort)49)]
+        [EbxFieldMeta(68, 240U, typeof(Ability), true, 49)]
         public List<PointerRef> DeniedAbilities
         {
             get
@@ -413,7 +413,7 @@ namespace FrostySdk.Ebx
 
         [FieldIndex(24)]
         [Hash(-257561496)]
-        [EbxFieldMeta((ushort)68, 248U, typeof(Skill), true, (ushort)34)]
+        [EbxFieldMeta(68, 248U, typeof(Skill), true, 34)]
         public List<Skill> Skills
         {
             get
@@ -432,7 +432,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         [FieldIndex(46)]
         [Hash(-783200912)]
-        [EbxFieldMeta((ushort)68, 256U, typeof(AbilitySlot), true, (ushort)34)]
+        [EbxFieldMeta(68, 256U, typeof(AbilitySlot), true, 34)]
         public List<AbilitySlot> DefaultEquippedXfactors
         {
             get
@@ -445,7 +445,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)68, 264U, typeof(CalririoItemSwappableImage), true, (ushort)49)]
+        [EbxFieldMeta(68, 264U, typeof(CalririoItemSwappableImage), true, 49)]
         [Hash(-1926218657)]
         [FieldIndex(41)]
         public List<PointerRef> Images
@@ -461,7 +461,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(29)]
-        [EbxFieldMeta((ushort)68, 272U, typeof(Ability), true, (ushort)49)]
+        [EbxFieldMeta(68, 272U, typeof(Ability), true, 49)]
         [Hash(-416339324)]
         public List<PointerRef> DeniedXfactors
         {
@@ -475,7 +475,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)68, 280U, typeof(LevelRatings), true, (ushort)34)]
+        [EbxFieldMeta(68, 280U, typeof(LevelRatings), true, 34)]
         [FieldIndex(36)]
         [Hash(1705598248)]
         public List<LevelRatings> LevelRatings
@@ -494,7 +494,7 @@ namespace FrostySdk.Ebx
         /// Single embedded settings object rather than a list; it starts as a new instance, so it
         /// is not null on a fresh record.
         /// </summary>
-        [EbxFieldMeta((ushort)16418, 288U, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 288U, (Type)null, false, 0)]
         [FieldIndex(39)]
         [Hash(1308255967)]
         public OvrSettings OvrSettings

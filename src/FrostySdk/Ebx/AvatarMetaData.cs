@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
     /// Per-avatar details: home town, handedness, a GUID held as text, head template and morph-head
     /// flag.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)24, "FootballShared")]
+    [EbxClassMeta(49, 8, 24, "FootballShared")]
     [Guid("65081495-9c99-3064-ee25-ee91fb4c5937")]
     public class AvatarMetaData : DataContainer
     {
@@ -17,7 +17,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         [FieldIndex(4)]
         [Hash(-731486637)]
-        [EbxFieldMeta((ushort)24739, 50U, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(24739, 50U, (Type)null, false, 0)]
         public bool IsMorphHead
         {
             get
@@ -31,7 +31,7 @@ namespace FrostySdk.Ebx
         }
 
         [IsTransient]
-        [EbxFieldMeta((ushort)8310, 8U, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(8310, 8U, (Type)null, false, 0)]
         [Category("Annotations")]
         [DisplayName("Id")]
         [FieldIndex(-2)]
@@ -48,7 +48,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)8307, 24U, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(8307, 24U, (Type)null, false, 0)]
         [Hash(643167057)]
         public CString homeTown
         {
@@ -63,7 +63,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)8307, 32U, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(8307, 32U, (Type)null, false, 0)]
         [Hash(558484797)]
         public CString handedness
         {
@@ -81,7 +81,7 @@ namespace FrostySdk.Ebx
         /// Held as a CString, not a Guid, so its format is not checked on set.
         /// </summary>
         [Hash(-1474032995)]
-        [EbxFieldMeta((ushort)8307, 40U, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(8307, 40U, (Type)null, false, 0)]
         [FieldIndex(2)]
         public CString avatarGuid
         {
@@ -100,7 +100,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         [Hash(-1111504859)]
         [FieldIndex(3)]
-        [EbxFieldMeta((ushort)24803, 48U, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(24803, 48U, (Type)null, false, 0)]
         public ushort headTemplate
         {
             get

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Adds a list of obstacle materials after the 8-byte base, giving 12 bytes.
 	/// </summary>
-	[EbxClassMeta((ushort)50, (byte)4, (ushort)12, "JalreToShared")]
+	[EbxClassMeta(50, 4, 12, "JalreToShared")]
 	[Guid("1554fc20-08f9-e580-14a5-56935bd99955")]
 	public class AvoidanceBehaviourBaseData : InputFilterBaseData
 	{
@@ -17,7 +17,7 @@ namespace FrostySdk.Ebx
 		/// ObstacleMaterial.
 		/// </summary>
 		[FieldIndex(0)]
-		[EbxFieldMeta((ushort)72, 8u, typeof(ObstacleMaterial), true, 36)]
+		[EbxFieldMeta(72, 8u, typeof(ObstacleMaterial), true, 36)]
 		public List<ObstacleMaterial> ObstacleMaterials
 		{
 			get

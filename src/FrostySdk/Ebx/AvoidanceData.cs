@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Inline value type of 32 bytes: seven 4-byte values at offsets 0 to 24, then a bool at 28.
 	/// </summary>
-	[EbxClassMeta((ushort)18468, (byte)4, (ushort)32, "CreatureLocoShared")]
+	[EbxClassMeta(18468, 4, 32, "CreatureLocoShared")]
 	[Guid("2b4d3d21-a06f-5771-472c-d5408c905aad")]
 	public class AvoidanceData
 	{
@@ -25,7 +25,7 @@ namespace FrostySdk.Ebx
 
 		protected bool _AvoidsWeaponsFire;
 
-		[EbxFieldMeta((ushort)24886, 0u, null, false, 0)]
+		[EbxFieldMeta(24886, 0u, null, false, 0)]
 		[FieldIndex(0)]
 		public float TimeToConsider
 		{
@@ -40,7 +40,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort)24886, 4u, null, false, 0)]
+		[EbxFieldMeta(24886, 4u, null, false, 0)]
 		public float ObsticalWidth
 		{
 			get
@@ -57,7 +57,7 @@ namespace FrostySdk.Ebx
 		/// Offset 8 but FieldIndex 3: editor order differs from byte layout, so keep both numbers
 		/// as they are.
 		/// </summary>
-		[EbxFieldMeta((ushort)24714, 8u, null, false, 0)]
+		[EbxFieldMeta(24714, 8u, null, false, 0)]
 		[FieldIndex(3)]
 		public AIAvoidancePlayerBehaviour BehaviourTowardsPlayers
 		{
@@ -72,7 +72,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(4)]
-		[EbxFieldMeta((ushort)24886, 12u, null, false, 0)]
+		[EbxFieldMeta(24886, 12u, null, false, 0)]
 		public float AvoidanceConeWidth
 		{
 			get
@@ -86,7 +86,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(5)]
-		[EbxFieldMeta((ushort)24886, 16u, null, false, 0)]
+		[EbxFieldMeta(24886, 16u, null, false, 0)]
 		public float MaxRepulsionWeight
 		{
 			get
@@ -100,7 +100,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(6)]
-		[EbxFieldMeta((ushort)24886, 20u, null, false, 0)]
+		[EbxFieldMeta(24886, 20u, null, false, 0)]
 		public float RepulsionGainRate
 		{
 			get
@@ -114,7 +114,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(7)]
-		[EbxFieldMeta((ushort)24886, 24u, null, false, 0)]
+		[EbxFieldMeta(24886, 24u, null, false, 0)]
 		public float RepulsionDecayRate
 		{
 			get
@@ -132,7 +132,7 @@ namespace FrostySdk.Ebx
 		/// behaviour.
 		/// </summary>
 		[FieldIndex(2)]
-		[EbxFieldMeta((ushort)24742, 28u, null, false, 0)]
+		[EbxFieldMeta(24742, 28u, null, false, 0)]
 		public bool AvoidsWeaponsFire
 		{
 			get

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// Inline 20-byte value type: string 0, uint 4, string 8, float 12, enum 16, with index
 	/// matching layout order.
 	/// </summary>
-	[EbxClassMeta((ushort)36, (byte)4, (ushort)20, "WSShared")]
+	[EbxClassMeta(36, 4, 20, "WSShared")]
 	[Guid("e004b3fa-d94e-dc19-2f93-0b407874288b")]
 	public class AwardDemoItem
 	{
@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx
 		protected MappedEORDataField _DataField;
 
 		[FieldIndex(0)]
-		[EbxFieldMeta((ushort)8310, 0u, null, false, 0)]
+		[EbxFieldMeta(8310, 0u, null, false, 0)]
 		public CString Key
 		{
 			get
@@ -35,7 +35,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort)24838, 4u, null, false, 0)]
+		[EbxFieldMeta(24838, 4u, null, false, 0)]
 		public uint HonorAwardId
 		{
 			get
@@ -48,7 +48,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)8310, 8u, null, false, 0)]
+		[EbxFieldMeta(8310, 8u, null, false, 0)]
 		[FieldIndex(2)]
 		public CString StatCode
 		{
@@ -62,7 +62,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24886, 12u, null, false, 0)]
+		[EbxFieldMeta(24886, 12u, null, false, 0)]
 		[FieldIndex(3)]
 		public float FloatValue
 		{
@@ -77,7 +77,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(4)]
-		[EbxFieldMeta((ushort)24714, 16u, null, false, 0)]
+		[EbxFieldMeta(24714, 16u, null, false, 0)]
 		public MappedEORDataField DataField
 		{
 			get

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Adds a pointer at 24 and an enum at 28 after the 24-byte honour record, making 32.
 	/// </summary>
-	[EbxClassMeta((ushort)50, (byte)4, (ushort)32, "WSShared")]
+	[EbxClassMeta(50, 4, 32, "WSShared")]
 	[Guid("ce8a384a-f740-9f61-ff90-0e89f64ddcb3")]
 	public class AwardHonorCategoryTreeData : AwardHonorData
 	{
@@ -17,7 +17,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Pointer field whose target must be StatsCategoryBaseData or a subtype.
 		/// </summary>
-		[EbxFieldMeta((ushort)50, 24u, typeof(StatsCategoryBaseData), false, 0)]
+		[EbxFieldMeta(50, 24u, typeof(StatsCategoryBaseData), false, 0)]
 		[FieldIndex(4)]
 		public PointerRef CategoryTree
 		{
@@ -32,7 +32,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(5)]
-		[EbxFieldMeta((ushort)24714, 28u, null, false, 0)]
+		[EbxFieldMeta(24714, 28u, null, false, 0)]
 		public StatEvent StatEvent
 		{
 			get

@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Extends the award base with fields at 12, 16 and 20, filling a 24-byte record.
 	/// </summary>
-	[EbxClassMeta((ushort)50, (byte)4, (ushort)24, "WSShared")]
+	[EbxClassMeta(50, 4, 24, "WSShared")]
 	[Guid("3aff4199-654b-6002-50f9-1f5d18e81601")]
 	public class AwardHonorData : AbstractAwardData
 	{
@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
 		protected uint _HonorId;
 
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort)24714, 12u, null, false, 0)]
+		[EbxFieldMeta(24714, 12u, null, false, 0)]
 		public HonorPredicateKind HonorPredicate
 		{
 			get
@@ -29,7 +29,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)8310, 16u, null, false, 0)]
+		[EbxFieldMeta(8310, 16u, null, false, 0)]
 		[FieldIndex(2)]
 		public CString GameModeName
 		{
@@ -43,7 +43,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24838, 20u, null, false, 0)]
+		[EbxFieldMeta(24838, 20u, null, false, 0)]
 		[FieldIndex(3)]
 		public uint HonorId
 		{

@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// UI element record of 224 bytes with 16-byte alignment; its own fields start at offset 208.
 	/// </summary>
-	[EbxClassMeta((ushort)50, (byte)16, (ushort)224, "WSShared")]
+	[EbxClassMeta(50, 16, 224, "WSShared")]
 	[Guid("484b4dee-f51d-aa36-be14-56e9c043352f")]
 	public class AwarenessDisplayElementData : WSUIElementEntityData
 	{
@@ -18,7 +18,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Offset 208 comes first in memory but FieldIndex 22 shows it last in the editor.
 		/// </summary>
-		[EbxFieldMeta((ushort)50, 208u, typeof(Blueprint), false, 0)]
+		[EbxFieldMeta(50, 208u, typeof(Blueprint), false, 0)]
 		[FieldIndex(22)]
 		public PointerRef Blueprint
 		{
@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx
 		/// Arrow count at 212 is shown before the display time and the blueprint.
 		/// </summary>
 		[FieldIndex(20)]
-		[EbxFieldMeta((ushort)24838, 212u, null, false, 0)]
+		[EbxFieldMeta(24838, 212u, null, false, 0)]
 		public uint MaxArrows
 		{
 			get
@@ -49,7 +49,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24886, 216u, null, false, 0)]
+		[EbxFieldMeta(24886, 216u, null, false, 0)]
 		[FieldIndex(21)]
 		public float TimeToDisplayAfterAlerted
 		{

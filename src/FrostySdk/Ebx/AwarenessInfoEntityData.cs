@@ -2,14 +2,14 @@ using FrostySdk.Attributes;
 
 namespace FrostySdk.Ebx
 {
-	[EbxClassMeta((ushort)50, (byte)4, (ushort)16, "WSShared")]
+	[EbxClassMeta(50, 4, 16, "WSShared")]
 	[Guid("2cf258c6-6ebc-110d-71ac-49c52023e28e")]
 	public class AwarenessInfoEntityData : EntityData
 	{
 		protected float _RadarRadius;
 
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort)24886, 12u, null, false, 0)]
+		[EbxFieldMeta(24886, 12u, null, false, 0)]
 		public float RadarRadius
 		{
 			get

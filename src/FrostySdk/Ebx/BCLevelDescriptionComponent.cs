@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
 	/// Adds no fields of its own. Its size of 8 bytes means it carries only what the base
 	/// description component already holds.
 	/// </summary>
-	[EbxClassMeta((ushort)50, (byte)4, (ushort)8, "WSShared")]
+	[EbxClassMeta(50, 4, 8, "WSShared")]
 	[Guid("f0f21d7b-50e2-25cc-0dc5-270978052a6d")]
 	public class BCLevelDescriptionComponent : LevelDescriptionComponent
     {

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [GuidAttribute("A1668E87-F216-A169-32F6-A1F66175C45B")]
     [ArrayGuidAttribute("d0edc9f5-8a4e-5e3f-356d-675b5214f780")]
-    [EbxClassMetaAttribute((ushort)53, (byte)16, (ushort)192, "CasablancaShared")]
+    [EbxClassMetaAttribute(53, 16, 192, "CasablancaShared")]
     public class BFAnimControlledSpectatorCameraEntityData : BFSpectatorCameraEntityData
     {
     }

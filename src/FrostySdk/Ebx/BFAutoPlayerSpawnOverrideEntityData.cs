@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [GuidAttribute("8582170A-3378-2DD8-FBC5-2BD07F49096C")]
     [ArrayGuidAttribute("aca88203-4463-faed-9ab6-4eda41ba43cd")]
-    [EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)24, "CasablancaShared")]
+    [EbxClassMetaAttribute(53, 4, 24, "CasablancaShared")]
     public class BFAutoPlayerSpawnOverrideEntityData : EntityData
     {
         /// <summary>
@@ -20,7 +20,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         protected System.Collections.Generic.List<PointerRef> _UnlockAssets = new System.Collections.Generic.List<PointerRef>();
 
-        [EbxFieldMeta((ushort)8310, 12u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(8310, 12u, (System.Type)null, false, 0)]
         [FieldIndex(1)]
         public CString SpawnerName
         {
@@ -35,7 +35,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)24886, 16u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(24886, 16u, (System.Type)null, false, 0)]
         public float SpawnRadius
         {
             get
@@ -49,7 +49,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(3)]
-        [EbxFieldMeta((ushort)72, 20u, typeof (UnlockAssetBase), true, (ushort)53)]
+        [EbxFieldMeta(72, 20u, typeof (UnlockAssetBase), true, 53)]
         public System.Collections.Generic.List<PointerRef> UnlockAssets
         {
             get

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [GuidAttribute("EFCC395B-AEDC-0D16-C486-2028B712781B")]
     [ArrayGuidAttribute("c4b6fc28-1fb0-3f80-40ae-374b5c5eb987")]
-    [EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)20, "CasablancaShared")]
+    [EbxClassMetaAttribute(53, 4, 20, "CasablancaShared")]
     public class BFBlazePresenceBackendData : BlazePresenceBackendData
     {
     }

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [GuidAttribute("3047A171-1366-8920-12C4-0C1A2516C4BB")]
     [ArrayGuidAttribute("348d534c-13d8-c95e-1c43-a18b8c39d3f4")]
-    [EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)16, "CasablancaShared")]
+    [EbxClassMetaAttribute(53, 4, 16, "CasablancaShared")]
     public class BFBlazeServerBackendData : BlazeServerBackendData
     {
     }

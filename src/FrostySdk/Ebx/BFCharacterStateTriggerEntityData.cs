@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [GuidAttribute("1B0138B2-24B0-41CE-B3F6-4033CB155AEF")]
     [ArrayGuidAttribute("4b00c63a-2878-df29-f4d9-3a7065a08ec2")]
-    [EbxClassMetaAttribute((ushort)53, (byte)16, (ushort)256, "CasablancaShared")]
+    [EbxClassMetaAttribute(53, 16, 256, "CasablancaShared")]
     public class BFCharacterStateTriggerEntityData : CharacterStateTriggerEntityData
     {
         /// <summary>
@@ -32,7 +32,7 @@ namespace FrostySdk.Ebx
         /// come first by offset.
         /// </summary>
         [FieldIndex(36)]
-        [EbxFieldMeta((ushort)53289, 176u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(53289, 176u, (System.Type)null, false, 0)]
         public Vec3 DamageDirection
         {
             get
@@ -46,7 +46,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(37)]
-        [EbxFieldMeta((ushort)53289, 192u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(53289, 192u, (System.Type)null, false, 0)]
         public Vec3 DamageOrigin
         {
             get
@@ -60,7 +60,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(38)]
-        [EbxFieldMeta((ushort)53289, 208u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(53289, 208u, (System.Type)null, false, 0)]
         public Vec3 DamageImpactDirection
         {
             get
@@ -74,7 +74,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(33)]
-        [EbxFieldMeta((ushort)24714, 224u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(24714, 224u, (System.Type)null, false, 0)]
         public Realm Realm
         {
             get
@@ -88,7 +88,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(34)]
-        [EbxFieldMeta((ushort)24886, 228u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(24886, 228u, (System.Type)null, false, 0)]
         public float DamageToGive
         {
             get
@@ -102,7 +102,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(39)]
-        [EbxFieldMeta((ushort)41, 232u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(41, 232u, (System.Type)null, false, 0)]
         public MaterialDecl DamageDamagedMaterial
         {
             get
@@ -115,7 +115,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)41, 236u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(41, 236u, (System.Type)null, false, 0)]
         [FieldIndex(40)]
         public MaterialDecl DamageCollidingMaterial
         {
@@ -132,7 +132,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// The last byte used is 240. The size of 256 comes from rounding up to 16.
         /// </summary>
-        [EbxFieldMeta((ushort)24742, 240u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(24742, 240u, (System.Type)null, false, 0)]
         [FieldIndex(35)]
         public bool DamageShouldForce
         {

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [GuidAttribute("78FADEB2-EC02-BDCC-8BB8-D326C2864AB6")]
     [ArrayGuidAttribute("52bcf9e6-e2cc-65f7-6ae3-642e63a241cf")]
-    [EbxClassMetaAttribute((ushort)53, (byte)16, (ushort)192, "CasablancaShared")]
+    [EbxClassMetaAttribute(53, 16, 192, "CasablancaShared")]
     public class BFSpectatorCameraEntityData : CameraEntityData
     {
         /// <summary>
@@ -32,7 +32,7 @@ namespace FrostySdk.Ebx
         /// offset.
         /// </summary>
         [FieldIndex(21)]
-        [EbxFieldMeta((ushort)24714, 160u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(24714, 160u, (System.Type)null, false, 0)]
         public SpectatorViewType SpectatorMode
         {
             get
@@ -49,7 +49,7 @@ namespace FrostySdk.Ebx
         /// A PointerRef is stored in a 4-byte slot (164 to 168). The typeof names the kind of
         /// object the reference is expected to point at.
         /// </summary>
-        [EbxFieldMeta((ushort)50, 164u, typeof (CameraBodyPreset), false, (ushort)0)]
+        [EbxFieldMeta(50, 164u, typeof (CameraBodyPreset), false, 0)]
         [FieldIndex(23)]
         public PointerRef PhysicalCameraBodyAsset
         {
@@ -63,7 +63,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)50, 168u, typeof (CameraLensPreset), false, (ushort)0)]
+        [EbxFieldMeta(50, 168u, typeof (CameraLensPreset), false, 0)]
         [FieldIndex(24)]
         public PointerRef PhysicalCameraLensAsset
         {
@@ -78,7 +78,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(25)]
-        [EbxFieldMeta((ushort)24714, 172u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(24714, 172u, (System.Type)null, false, 0)]
         public ExposureMode ExposureModeType
         {
             get
@@ -96,7 +96,7 @@ namespace FrostySdk.Ebx
         /// from single references, and CameraData is its element type.
         /// </summary>
         [FieldIndex(29)]
-        [EbxFieldMeta((ushort)72, 176u, typeof (CameraData), true, (ushort)53)]
+        [EbxFieldMeta(72, 176u, typeof (CameraData), true, 53)]
         public System.Collections.Generic.List<PointerRef> DefaultCameras
         {
             get
@@ -110,7 +110,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(30)]
-        [EbxFieldMeta((ushort)24714, 180u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(24714, 180u, (System.Type)null, false, 0)]
         public SpectatorCameraBoundsCheckingType BoundaryCheckingType
         {
             get
@@ -128,7 +128,7 @@ namespace FrostySdk.Ebx
         /// fields.
         /// </summary>
         [FieldIndex(22)]
-        [EbxFieldMeta((ushort)24742, 184u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(24742, 184u, (System.Type)null, false, 0)]
         public bool OnlyUsedForControllablePlayerView
         {
             get
@@ -142,7 +142,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(26)]
-        [EbxFieldMeta((ushort)24742, 185u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(24742, 185u, (System.Type)null, false, 0)]
         public bool IsControllablePlayerViewCamera
         {
             get
@@ -156,7 +156,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(27)]
-        [EbxFieldMeta((ushort)24742, 186u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(24742, 186u, (System.Type)null, false, 0)]
         public bool UseTransformOverrideForCamTargetTransform
         {
             get
@@ -170,7 +170,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(28)]
-        [EbxFieldMeta((ushort)24742, 187u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(24742, 187u, (System.Type)null, false, 0)]
         public bool OnlyUseDefaultCameraData
         {
             get

@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[ArrayGuid("78000100-48e9-6bf2-af6b-f9712277bb87")]
 	[Guid("cbb600d5-fa5b-8be9-9a08-30a88ab233a0")]
-	[EbxClassMeta((ushort)53, 16, 304, "CasablancaShared")]
+	[EbxClassMeta(53, 16, 304, "CasablancaShared")]
 	public class BFUIElementFrontlineLineEntityData : BFUIElementEntityData
 	{
 		/// <summary>
@@ -18,7 +18,7 @@ namespace FrostySdk.Ebx
 		/// floats, so reorder by offset, not index, when matching the binary layout.
 		/// </summary>
 		[FieldIndex( 17)]
-		[EbxFieldMeta((ushort)50, (uint)272, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(50, 272, (Type)null, false, 0)]
 		public PointerRef CapturePointList
 		{
 			get
@@ -32,7 +32,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex( 18)]
-		[EbxFieldMeta((ushort)24886, (uint)276, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 276, (Type)null, false, 0)]
 		public float LineWidth
 		{
 			get
@@ -50,7 +50,7 @@ namespace FrostySdk.Ebx
 		/// later at offsets 297 and 298.
 		/// </summary>
 		[FieldIndex( 20)]
-		[EbxFieldMeta((ushort)24886, (uint)280, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 280, (Type)null, false, 0)]
 		public float Opacity
 		{
 			get
@@ -64,7 +64,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex( 22)]
-		[EbxFieldMeta((ushort)24886, (uint)284, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 284, (Type)null, false, 0)]
 		public float VolumeLineWidth
 		{
 			get
@@ -78,7 +78,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex( 23)]
-		[EbxFieldMeta((ushort)24886, (uint)288, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 288, (Type)null, false, 0)]
 		public float VolumeHeight
 		{
 			get
@@ -96,7 +96,7 @@ namespace FrostySdk.Ebx
 		/// is left unset.
 		/// </summary>
 		[FieldIndex( 24)]
-		[EbxFieldMeta((ushort)50, (uint)292, typeof(DecalVolumeEntityData), false, (ushort)0)]
+		[EbxFieldMeta(50, 292, typeof(DecalVolumeEntityData), false, 0)]
 		public PointerRef DecalVolumeData
 		{
 			get
@@ -110,7 +110,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex( 16)]
-		[EbxFieldMeta((ushort)24742, (uint)296, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24742, 296, (Type)null, false, 0)]
 		public bool Test
 		{
 			get
@@ -127,7 +127,7 @@ namespace FrostySdk.Ebx
 		/// The misspelled name is kept as it stands, since the field is matched by this name.
 		/// </summary>
 		[FieldIndex( 19)]
-		[EbxFieldMeta((ushort)24742, (uint)297, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24742, 297, (Type)null, false, 0)]
 		public bool FadeLineAtEnemeyBase
 		{
 			get
@@ -141,7 +141,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex( 21)]
-		[EbxFieldMeta((ushort)24742, (uint)298, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24742, 298, (Type)null, false, 0)]
 		public bool UseDecalVolumes
 		{
 			get

@@ -10,11 +10,11 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[Guid("907e6b06-caad-bba9-d1b3-ce5a906b88ba")]
 	[ArrayGuid("f811630b-cd70-dd05-6df3-07776fa92065")]
-	[EbxClassMeta((ushort)53, 16, 304, "CasablancaShared")]
+	[EbxClassMeta(53, 16, 304, "CasablancaShared")]
 	public class BFUIElementMinimapCaptureAreaEntityData : BFUIElementEntityData
 	{
 		[FieldIndex( 16)]
-		[EbxFieldMeta((ushort)50, (uint)272, typeof(BFUIMinimapWorldViewAsset), false, (ushort)0)]
+		[EbxFieldMeta(50, 272, typeof(BFUIMinimapWorldViewAsset), false, 0)]
 		public PointerRef MinimapWorldViewAsset
 		{
 			get
@@ -27,7 +27,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24714, (uint)276, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24714, 276, (Type)null, false, 0)]
 		[FieldIndex( 18)]
 		public UIBlendMode BlendMode
 		{
@@ -41,7 +41,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24886, (uint)280, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 280, (Type)null, false, 0)]
 		[FieldIndex( 19)]
 		public float AntiAliasingWidth
 		{
@@ -56,7 +56,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex( 20)]
-		[EbxFieldMeta((ushort)24886, (uint)284, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 284, (Type)null, false, 0)]
 		public float BevelWorldWidth
 		{
 			get
@@ -74,7 +74,7 @@ namespace FrostySdk.Ebx
 		/// at offset 288.
 		/// </summary>
 		[FieldIndex( 17)]
-		[EbxFieldMeta((ushort)24742, (uint)288, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24742, 288, (Type)null, false, 0)]
 		public bool OverrideBlendMode
 		{
 			get
@@ -87,7 +87,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24742, (uint)289, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24742, 289, (Type)null, false, 0)]
 		[FieldIndex( 21)]
 		public bool UseCapturePointEntityTransform
 		{

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// Class size is 336 bytes. The two Vec3 colors come first at 272 and 288, each taking 16
 	/// bytes, so the pointer starts at 304.
 	/// </summary>
-	[EbxClassMeta((ushort)53, 16, 336, "CasablancaShared")]
+	[EbxClassMeta(53, 16, 336, "CasablancaShared")]
 	[ArrayGuid("a2d8baa5-5a25-8fce-35da-9fcec1ca7007")]
 	[Guid("ac51cae4-7633-5640-9a20-084de6c292c6")]
 	public class BFUIElementMinimapCombatAreaEntityData : BFUIElementEntityData
@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Each Vec3 occupies 16 bytes in the layout: 272 + 16 = 288, and 288 + 16 = 304.
 		/// </summary>
-		[EbxFieldMeta((ushort)53289, (uint)272, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(53289, 272, (Type)null, false, 0)]
 		[FieldIndex( 19)]
 		public Vec3 PrimaryColor
 		{
@@ -31,7 +31,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex( 21)]
-		[EbxFieldMeta((ushort)53289, (uint)288, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(53289, 288, (Type)null, false, 0)]
 		public Vec3 SecondaryColor
 		{
 			get
@@ -44,7 +44,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)50, (uint)304, typeof(BFUIMinimapWorldViewAsset), false, (ushort)0)]
+		[EbxFieldMeta(50, 304, typeof(BFUIMinimapWorldViewAsset), false, 0)]
 		[FieldIndex( 16)]
 		public PointerRef MinimapWorldViewAsset
 		{
@@ -59,7 +59,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex( 18)]
-		[EbxFieldMeta((ushort)24714, (uint)308, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24714, 308, (Type)null, false, 0)]
 		public UIBlendMode BlendMode
 		{
 			get
@@ -72,7 +72,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24886, (uint)312, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 312, (Type)null, false, 0)]
 		[FieldIndex( 20)]
 		public float PrimaryAlpha
 		{
@@ -87,7 +87,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex( 22)]
-		[EbxFieldMeta((ushort)24886, (uint)316, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 316, (Type)null, false, 0)]
 		public float SecondaryAlpha
 		{
 			get
@@ -101,7 +101,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex( 23)]
-		[EbxFieldMeta((ushort)24886, (uint)320, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 320, (Type)null, false, 0)]
 		public float AntiAliasingWidth
 		{
 			get
@@ -114,7 +114,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24886, (uint)324, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 324, (Type)null, false, 0)]
 		[FieldIndex( 24)]
 		public float PatternWorldWidth
 		{
@@ -132,7 +132,7 @@ namespace FrostySdk.Ebx
 		/// The only bool sits at 328; bytes 329 to 335 are padding up to the 336 size.
 		/// </summary>
 		[FieldIndex( 17)]
-		[EbxFieldMeta((ushort)24742, (uint)328, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24742, 328, (Type)null, false, 0)]
 		public bool OverrideBlendMode
 		{
 			get

@@ -8,12 +8,12 @@ namespace FrostySdk.Ebx
 	/// This layout matches the capture-area class field for field without the transform flag: 272
 	/// pointer, 276 blend mode, 280 and 284 floats, 288 bool.
 	/// </summary>
-	[EbxClassMeta((ushort)53, 16, 304, "CasablancaShared")]
+	[EbxClassMeta(53, 16, 304, "CasablancaShared")]
 	[ArrayGuid("24d8b3d2-2bc9-7b2d-4e2c-89e3e36fad96")]
 	[Guid("411c2c63-da39-f55b-afd5-f4248364aed5")]
 	public class BFUIElementMinimapEncounterAreaData : BFUIElementEntityData
 	{
-		[EbxFieldMeta((ushort)50, (uint)272, typeof(BFUIMinimapWorldViewAsset), false, (ushort)0)]
+		[EbxFieldMeta(50, 272, typeof(BFUIMinimapWorldViewAsset), false, 0)]
 		[FieldIndex( 16)]
 		public PointerRef MinimapWorldViewAsset
 		{
@@ -27,7 +27,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24714, (uint)276, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24714, 276, (Type)null, false, 0)]
 		[FieldIndex( 18)]
 		public UIBlendMode BlendMode
 		{
@@ -42,7 +42,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex( 19)]
-		[EbxFieldMeta((ushort)24886, (uint)280, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 280, (Type)null, false, 0)]
 		public float AntiAliasingWidth
 		{
 			get
@@ -56,7 +56,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex( 20)]
-		[EbxFieldMeta((ushort)24886, (uint)284, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 284, (Type)null, false, 0)]
 		public float BevelWorldWidth
 		{
 			get
@@ -69,7 +69,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24742, (uint)288, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24742, 288, (Type)null, false, 0)]
 		[FieldIndex( 17)]
 		public bool OverrideBlendMode
 		{

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Has no fields of its own, so the type is identified only by these GUIDs and its inherited
     /// BFUIElementEntity layout.
     /// </summary>
-    [EbxClassMeta((ushort)50, (byte)4, (ushort)0, "Casablanca")]
+    [EbxClassMeta(50, 4, 0, "Casablanca")]
     [Guid("7724492c-cd68-6dac-96f0-0cb021405658"), ArrayGuid("4c6cee19-6909-2689-08f2-83497a6d63c5")]
     public class BFUIElementMinimapEnemySensorEntity : BFUIElementEntity
     {

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
     /// these GUIDs.
     /// </summary>
     [Guid("52682381-deb7-d229-85c1-7f29f26f501d"), ArrayGuid("4de1a1b4-09bf-eb65-92ca-2b84a66d8e88")]
-    [EbxClassMeta((ushort)50, (byte)4, (ushort)0, "Casablanca")]
+    [EbxClassMeta(50, 4, 0, "Casablanca")]
     public class BFUIElementMinimapIconsEntity : BFUIElementEntity
     {
         public BFUIElementMinimapIconsEntity()

@@ -10,11 +10,11 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[Guid("1744b6e9-3bd1-9b8e-ef5e-81ae95bb73ca")]
 	[ArrayGuid("ffc18ac9-83ad-741e-8c1b-f5530bb2cc08")]
-	[EbxClassMeta((ushort)53, 16, 288, "CasablancaShared")]
+	[EbxClassMeta(53, 16, 288, "CasablancaShared")]
 	public class BFUIElementMinimapIconsEntityData : BFUIElementEntityData
 	{
 		[FieldIndex( 16)]
-		[EbxFieldMeta((ushort)50, (uint)272, typeof(BFUIMinimapWorldViewAsset), false, (ushort)0)]
+		[EbxFieldMeta(50, 272, typeof(BFUIMinimapWorldViewAsset), false, 0)]
 		public PointerRef MinimapWorldViewAsset
 		{
 			get
@@ -31,7 +31,7 @@ namespace FrostySdk.Ebx
 		/// This is an array of UIWorldIconCategory values; the final argument is the array element
 		/// type code, unlike the zero used for scalar fields.
 		/// </summary>
-		[EbxFieldMeta((ushort)72, (uint)276, typeof(UIWorldIconCategory), true, (ushort)49289)]
+		[EbxFieldMeta(72, 276, typeof(UIWorldIconCategory), true, 49289)]
 		[FieldIndex( 17)]
 		public List<UIWorldIconCategory> IconCategories
 		{
@@ -46,7 +46,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex( 18)]
-		[EbxFieldMeta((ushort)24886, (uint)280, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 280, (Type)null, false, 0)]
 		public float IconsScale
 		{
 			get
@@ -59,7 +59,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24742, (uint)284, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24742, 284, (Type)null, false, 0)]
 		[FieldIndex( 19)]
 		public bool OnlyShowFriendlyVehicles
 		{

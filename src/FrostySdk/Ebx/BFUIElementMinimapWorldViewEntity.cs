@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Declares no fields, so the GUIDs here are all that separate it from other BFUIElementEntity
     /// subclasses.
     /// </summary>
-    [EbxClassMeta((ushort)50, (byte)4, (ushort)0, "Casablanca")]
+    [EbxClassMeta(50, 4, 0, "Casablanca")]
     [Guid("729846bd-5aec-0a49-8ce4-4482ffd4d808"), ArrayGuid("3509634c-70cc-a209-76ae-396c76095f1f")]
     public class BFUIElementMinimapWorldViewEntity : BFUIElementEntity
     {

@@ -9,14 +9,14 @@ namespace FrostySdk.Ebx
 	/// 400, where the pointer starts.
 	/// </summary>
 	[Guid("bc88a324-faef-9783-0083-049b74ced633")]
-	[EbxClassMeta((ushort)53, 16, 416, "CasablancaShared")]
+	[EbxClassMeta(53, 16, 416, "CasablancaShared")]
 	[ArrayGuid("2a733762-f19e-081a-9a43-051982346937")]
 	public class BFUIElementMinimapWorldViewEntityData : BFUIElementEntityData
 	{
 		/// <summary>
 		/// Index 18 is stored first; TargetMinimapWorldViewAsset has index 16 yet lies at 400.
 		/// </summary>
-		[EbxFieldMeta((ushort)53289, (uint)272, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(53289, 272, (Type)null, false, 0)]
 		[FieldIndex( 18)]
 		public LinearTransform WorldTransform
 		{
@@ -31,7 +31,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex( 19)]
-		[EbxFieldMeta((ushort)53289, (uint)336, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(53289, 336, (Type)null, false, 0)]
 		public LinearTransform AlternateWorldTransform
 		{
 			get
@@ -45,7 +45,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex( 16)]
-		[EbxFieldMeta((ushort)50, (uint)400, typeof(BFUIMinimapWorldViewAsset), false, (ushort)0)]
+		[EbxFieldMeta(50, 400, typeof(BFUIMinimapWorldViewAsset), false, 0)]
 		public PointerRef TargetMinimapWorldViewAsset
 		{
 			get
@@ -58,7 +58,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24886, (uint)404, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 404, (Type)null, false, 0)]
 		[FieldIndex( 22)]
 		public float ViewRadius
 		{
@@ -73,7 +73,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex( 23)]
-		[EbxFieldMeta((ushort)24886, (uint)408, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 408, (Type)null, false, 0)]
 		public float AdditiveBlendAdmixture
 		{
 			get
@@ -86,7 +86,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24742, (uint)412, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24742, 412, (Type)null, false, 0)]
 		[FieldIndex( 17)]
 		public bool DrawTextures
 		{
@@ -101,7 +101,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex( 20)]
-		[EbxFieldMeta((ushort)24742, (uint)413, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24742, 413, (Type)null, false, 0)]
 		public bool RotateWithTransform
 		{
 			get
@@ -117,7 +117,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// The three bools pack at 412 to 414, with padding to 416.
 		/// </summary>
-		[EbxFieldMeta((ushort)24742, (uint)414, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24742, 414, (Type)null, false, 0)]
 		[FieldIndex( 21)]
 		public bool UseAlternateWorldTransform
 		{

@@ -9,11 +9,11 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[Guid("28ecb43a-4fc3-febe-0c78-6f24754078e7")]
 	[ArrayGuid("34eef654-454e-ad76-c82d-83e9ebba5a81")]
-	[EbxClassMeta((ushort)53, 16, 288, "CasablancaShared")]
+	[EbxClassMeta(53, 16, 288, "CasablancaShared")]
 	public class BFUIElementPathEntityData : BFUIElementEntityData
 	{
 		[FieldIndex( 16)]
-		[EbxFieldMeta((ushort)50, (uint)272, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(50, 272, (Type)null, false, 0)]
 		public PointerRef PathData
 		{
 			get
@@ -26,7 +26,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24886, (uint)276, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 276, (Type)null, false, 0)]
 		[FieldIndex( 17)]
 		public float AntialiasWidth
 		{
@@ -40,7 +40,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24742, (uint)280, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24742, 280, (Type)null, false, 0)]
 		[FieldIndex( 18)]
 		public bool UseAbsolutePathCoordinates
 		{

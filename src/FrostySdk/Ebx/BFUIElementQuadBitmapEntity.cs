@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
     /// element's fields.
     /// </summary>
     [Guid("77d22478-04c0-82a4-dbc4-bed350982d07"), ArrayGuid("2513e878-5d72-e87e-e025-8da7e5378f2a")]
-    [EbxClassMeta((ushort)50, (byte)4, (ushort)0, "Casablanca")]
+    [EbxClassMeta(50, 4, 0, "Casablanca")]
     public class BFUIElementQuadBitmapEntity : BFUIElementBitmapEntity
     {
         public BFUIElementQuadBitmapEntity()

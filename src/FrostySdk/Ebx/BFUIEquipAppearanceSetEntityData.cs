@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
 	/// The record is 0x20 bytes. Fields sit at 0xc, 0x10, 0x14, 0x18 and 0x19, so each offset must
 	/// stay inside that size.
 	/// </summary>
-	[EbxClassMeta((ushort)0x32, 8, (ushort)0x20, "CasablancaShared"), ArrayGuid("89e92ccd-e235-d907-b3ed-c49d7d07a412"), Guid("e0ce85be-c8ee-2a3b-42a2-33ae116ab444")]
+	[EbxClassMeta(0x32, 8, 0x20, "CasablancaShared"), ArrayGuid("89e92ccd-e235-d907-b3ed-c49d7d07a412"), Guid("e0ce85be-c8ee-2a3b-42a2-33ae116ab444")]
 	public class BFUIEquipAppearanceSetEntityData : EntityData
 	{
 		protected Realm _Realm;
@@ -24,7 +24,7 @@ namespace FrostySdk.Ebx
 		/// FieldIndex gives the serialized order, which differs from declaration order: Realm 1,
 		/// SaveAutomatically 2, SaveOnDeinit 3, Body 4, AppearanceSet 5.
 		/// </summary>
-		[EbxFieldMeta((ushort)24714, 0xc, (Type)null, false), FieldIndex(1)]
+		[EbxFieldMeta(24714, 0xc, (Type)null, false), FieldIndex(1)]
 		public Realm Realm
 		{
 			get
@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)50, 0x10, typeof(BFUIBodyInstanceObject), false), FieldIndex(4)]
+		[EbxFieldMeta(50, 0x10, typeof(BFUIBodyInstanceObject), false), FieldIndex(4)]
 		public PointerRef Body
 		{
 			get
@@ -53,7 +53,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Offset 20 is 0x14, four bytes after Body at 0x10, so each pointer takes four bytes.
 		/// </summary>
-		[FieldIndex(5), EbxFieldMeta((ushort)50, 20, typeof(BFUIAppearanceSetInstanceObject), false)]
+		[FieldIndex(5), EbxFieldMeta(50, 20, typeof(BFUIAppearanceSetInstanceObject), false)]
 		public PointerRef AppearanceSet
 		{
 			get
@@ -69,7 +69,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// The two bools pack into consecutive bytes 0x18 and 0x19, one byte each.
 		/// </summary>
-		[EbxFieldMeta((ushort)24742, 0x18, (Type)null, false), FieldIndex(2)]
+		[EbxFieldMeta(24742, 0x18, (Type)null, false), FieldIndex(2)]
 		public bool SaveAutomatically
 		{
 			get
@@ -82,7 +82,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(3), EbxFieldMeta((ushort)24742, 0x19, (Type)null, false)]
+		[FieldIndex(3), EbxFieldMeta(24742, 0x19, (Type)null, false)]
 		public bool SaveOnDeinit
 		{
 			get

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Has no fields of its own beyond Identifiable; it is the element type referenced by the
     /// faction lists and by the Faction pointer in BFUIGetSoldierSlotEntityData.
     /// </summary>
-    [ArrayGuid("a3dae691-65aa-730b-623a-d456f786e757"), EbxClassMeta((ushort)50, (byte)8, (ushort)8, "CasablancaShared"), Guid("c3195595-e926-e19a-9613-bb355376451a")]
+    [ArrayGuid("a3dae691-65aa-730b-623a-d456f786e757"), EbxClassMeta(50, 8, 8, "CasablancaShared"), Guid("c3195595-e926-e19a-9613-bb355376451a")]
     public class BFUIFactionObject : Identifiable
     {
         public BFUIFactionObject()

@@ -7,7 +7,7 @@ using FrostySdk.Ebx;
 
 namespace FrostySdk.Ebx
 {
-	[EbxClassMeta((ushort)0x32, 8, (ushort)0x10, "CasablancaShared"), ArrayGuid("1147e14c-6bce-b7f0-5ef0-9a35f59554d6"), Guid("e83498a5-b544-34c4-7125-30ba37ecd728")]
+	[EbxClassMeta(0x32, 8, 0x10, "CasablancaShared"), ArrayGuid("1147e14c-6bce-b7f0-5ef0-9a35f59554d6"), Guid("e83498a5-b544-34c4-7125-30ba37ecd728")]
 	public class BFUIFactionObjectList : UIObjectList
 	{
 		protected List<PointerRef> _Factions = new List<PointerRef>();
@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
 		/// Array field at offset 8, typed as BFUIFactionObject, with 50 passed as the element type
 		/// code.
 		/// </summary>
-		[FieldIndex(0), EbxFieldMeta((ushort)0x48, 8, typeof(BFUIFactionObject), true, (ushort)50)]
+		[FieldIndex(0), EbxFieldMeta(0x48, 8, typeof(BFUIFactionObject), true, 50)]
 		public List<PointerRef> Factions
 		{
 			get

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
     /// The record is 0x18 bytes. Realm is at 12, the seat list pointer at 0x10, and the four
     /// exclude flags fill bytes 20 to 0x17.
     /// </summary>
-    [Guid("01e8667c-c45c-73a6-4cdf-1fbbe58f8dda"), EbxClassMeta((ushort)0x32, 8, (ushort)0x18, "CasablancaShared"), ArrayGuid("b6a39de2-6aa7-6825-2332-55d43923ad79")]
+    [Guid("01e8667c-c45c-73a6-4cdf-1fbbe58f8dda"), EbxClassMeta(0x32, 8, 0x18, "CasablancaShared"), ArrayGuid("b6a39de2-6aa7-6825-2332-55d43923ad79")]
     public class BFUIFilterVehicleSeatListEntityData : EntityData
     {
         protected Realm _Realm;
@@ -17,7 +17,7 @@ namespace FrostySdk.Ebx
         protected bool _ExcludeEquipments;
         protected bool _ExcludeUpgrades;
 
-        [EbxFieldMeta((ushort)24714, 12, (Type)null, false), FieldIndex(1)]
+        [EbxFieldMeta(24714, 12, (Type)null, false), FieldIndex(1)]
         public Realm Realm
         {
             get
@@ -33,7 +33,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// Must point to a BFUIVehiclePackageSeatList.
         /// </summary>
-        [EbxFieldMeta((ushort)50, 0x10, typeof(BFUIVehiclePackageSeatList), false), FieldIndex(2)]
+        [EbxFieldMeta(50, 0x10, typeof(BFUIVehiclePackageSeatList), false), FieldIndex(2)]
         public PointerRef SeatList
         {
             get
@@ -50,7 +50,7 @@ namespace FrostySdk.Ebx
         /// The flags occupy consecutive single bytes, 20 (0x14) through 0x17, in FieldIndex order 3
         /// to 6. Adding a flag would pass the 0x18 class size.
         /// </summary>
-        [FieldIndex(3), EbxFieldMeta((ushort)24742, 20, (Type)null, false)]
+        [FieldIndex(3), EbxFieldMeta(24742, 20, (Type)null, false)]
         public bool ExcludeEmptySeats
         {
             get
@@ -63,7 +63,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)24742, 0x15, (Type)null, false), FieldIndex(4)]
+        [EbxFieldMeta(24742, 0x15, (Type)null, false), FieldIndex(4)]
         public bool ExcludeWeapons
         {
             get
@@ -76,7 +76,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)24742, 0x16, (Type)null, false), FieldIndex(5)]
+        [EbxFieldMeta(24742, 0x16, (Type)null, false), FieldIndex(5)]
         public bool ExcludeEquipments
         {
             get
@@ -89,7 +89,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)24742, 0x17, (Type)null, false), FieldIndex(6)]
+        [EbxFieldMeta(24742, 0x17, (Type)null, false), FieldIndex(6)]
         public bool ExcludeUpgrades
         {
             get

@@ -18,7 +18,7 @@ namespace FrostySdk.Ebx
 		/// FieldIndex -2 with IsTransient makes this an editor annotation. The getter returns a
 		/// computed id, so setting "" makes the id derive from the type again.
 		/// </summary>
-		[IsTransient, Category("Annotations"), FieldIndex(-2), DisplayName("Id"), EbxFieldMeta(8310, (byte)8, (Type)null, false)]
+		[IsTransient, Category("Annotations"), FieldIndex(-2), DisplayName("Id"), EbxFieldMeta(8310, 8, (Type)null, false)]
 		public CString __Id
 		{
 			get
@@ -35,7 +35,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Each entry must reference a BFUIFrontlineCapturePoint.
 		/// </summary>
-		[FieldIndex(0), EbxFieldMeta((ushort)72, 8, typeof(BFUIFrontlineCapturePoint), true, (ushort)50)]
+		[FieldIndex(0), EbxFieldMeta(72, 8, typeof(BFUIFrontlineCapturePoint), true, 50)]
 		public List<PointerRef> CapturePoints
 		{
 			get

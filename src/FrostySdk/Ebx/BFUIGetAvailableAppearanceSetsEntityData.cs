@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// The record is 0x20 bytes. Set and Body are pointers at 16 and 20, and the two bools are
 	/// single bytes at 24 and 25.
 	/// </summary>
-	[ArrayGuid("159d3cea-dc73-7bf9-3189-9b531511d388"), EbxClassMeta((ushort)0x32, 8, (ushort)0x20, "CasablancaShared"), Guid("5d8169ff-0e49-6f65-8b97-aff382d5b421")]
+	[ArrayGuid("159d3cea-dc73-7bf9-3189-9b531511d388"), EbxClassMeta(0x32, 8, 0x20, "CasablancaShared"), Guid("5d8169ff-0e49-6f65-8b97-aff382d5b421")]
 	public class BFUIGetAvailableAppearanceSetsEntityData : EntityData
 	{
 		protected Realm _Realm;
@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
 		protected bool _IncludeUnownedObjects = false;
 		protected bool _ListUnownedObjectsLast = false;
 
-		[EbxFieldMeta((ushort)24714, 12, (Type)null, false), FieldIndex(1)]
+		[EbxFieldMeta(24714, 12, (Type)null, false), FieldIndex(1)]
 		public Realm Realm
 		{
 			get
@@ -29,7 +29,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(2), EbxFieldMeta((ushort)50, 16, typeof(BFUIAppearanceSetObject), false)]
+		[FieldIndex(2), EbxFieldMeta(50, 16, typeof(BFUIAppearanceSetObject), false)]
 		public PointerRef Set
 		{
 			get
@@ -42,7 +42,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)50, 20, typeof(BFUIBodyInstanceObject), false), FieldIndex(3)]
+		[EbxFieldMeta(50, 20, typeof(BFUIBodyInstanceObject), false), FieldIndex(3)]
 		public PointerRef Body
 		{
 			get
@@ -55,7 +55,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(4), EbxFieldMeta((ushort)24742, 24, (Type)null, false)]
+		[FieldIndex(4), EbxFieldMeta(24742, 24, (Type)null, false)]
 		public bool IncludeUnownedObjects
 		{
 			get
@@ -71,7 +71,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Occupies the byte right after IncludeUnownedObjects at offset 24.
 		/// </summary>
-		[EbxFieldMeta((ushort)24742, 25, (Type)null, false), FieldIndex(5)]
+		[EbxFieldMeta(24742, 25, (Type)null, false), FieldIndex(5)]
 		public bool ListUnownedObjectsLast
 		{
 			get

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// The record is 24 bytes. Realm is at 12, the vehicle pointer at 16, and the slot at 20.
 	/// </summary>
-	[ArrayGuid("74f255a2-9734-87c4-d707-fc71e0102642"), EbxClassMeta((ushort)0x32, 8, (ushort)24, "CasablancaShared"), Guid("3a15e775-4355-4a79-1139-8bb093267781")]
+	[ArrayGuid("74f255a2-9734-87c4-d707-fc71e0102642"), EbxClassMeta(0x32, 8, 24, "CasablancaShared"), Guid("3a15e775-4355-4a79-1139-8bb093267781")]
 	public class BFUIGetAvailableVehicleWeaponsEntityData : EntityData
 	{
 		protected Realm _Realm;
@@ -15,7 +15,7 @@ namespace FrostySdk.Ebx
 		
 		protected UIVehicleWeaponSlot _Slot;
 
-		[EbxFieldMeta((ushort)24714, 12, (Type)null, false), FieldIndex(1)]
+		[EbxFieldMeta(24714, 12, (Type)null, false), FieldIndex(1)]
 		public Realm Realm
 		{
 			get
@@ -28,7 +28,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(2), EbxFieldMeta((ushort)50, 16, typeof(BFUIVehicleInstanceObject), false)]
+		[FieldIndex(2), EbxFieldMeta(50, 16, typeof(BFUIVehicleInstanceObject), false)]
 		public PointerRef Vehicle
 		{
 			get
@@ -45,7 +45,7 @@ namespace FrostySdk.Ebx
 		/// Slot is an enum written with the same type code as Realm, at the four bytes following
 		/// the Vehicle pointer.
 		/// </summary>
-		[EbxFieldMeta((ushort)24714, 20, (Type)null, false), FieldIndex(3)]
+		[EbxFieldMeta(24714, 20, (Type)null, false), FieldIndex(3)]
 		public UIVehicleWeaponSlot Slot
 		{
 			get

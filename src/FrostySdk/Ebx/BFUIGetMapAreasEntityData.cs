@@ -6,12 +6,12 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Its only field sits at offset 12 in a 16-byte record.
 	/// </summary>
-	[EbxClassMeta((ushort)0x32, 8, (ushort)16, "CasablancaShared"), Guid("4fe15ebc-d260-2333-19f5-0c37aec75ddf"), ArrayGuid("5bc6ae43-167b-a81e-427a-26fbb95c1bb7")]
+	[EbxClassMeta(0x32, 8, 16, "CasablancaShared"), Guid("4fe15ebc-d260-2333-19f5-0c37aec75ddf"), ArrayGuid("5bc6ae43-167b-a81e-427a-26fbb95c1bb7")]
 	public class BFUIGetMapAreasEntityData : EntityData
 	{
 		protected bool _UpdateAutomatically = false;
 
-		[EbxFieldMeta((ushort)24742, 12, (Type)null, false), FieldIndex(1)]
+		[EbxFieldMeta(24742, 12, (Type)null, false), FieldIndex(1)]
 		public bool UpdateAutomatically
 		{
 			get

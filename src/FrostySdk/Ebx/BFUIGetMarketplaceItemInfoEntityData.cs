@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// Serialized order puts Enabled (index 2) before UIObjectType (index 3), although UIObjectType
 	/// has the lower offset, 16, against 20 for Enabled.
 	/// </summary>
-	[EbxClassMeta((ushort)0x32, 8, (ushort)24, "CasablancaShared"), Guid("17d456fd-01ab-eb47-5a5e-81e0f9d1c131"), ArrayGuid("edbcac4a-74e2-dc6f-b73c-7ea0aaad6a17")]
+	[EbxClassMeta(0x32, 8, 24, "CasablancaShared"), Guid("17d456fd-01ab-eb47-5a5e-81e0f9d1c131"), ArrayGuid("edbcac4a-74e2-dc6f-b73c-7ea0aaad6a17")]
 	public class BFUIGetMarketplaceItemInfoEntityData : EntityData
 	{
 		protected Realm _Realm;
@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
 		
 		protected bool _Enabled = false;
 
-		[EbxFieldMeta((ushort)24714, 12, (Type)null, false), FieldIndex(1)]
+		[EbxFieldMeta(24714, 12, (Type)null, false), FieldIndex(1)]
 		public Realm Realm
 		{
 			get
@@ -29,7 +29,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(3), EbxFieldMeta((ushort)8310, 16, (Type)null, false)]
+		[FieldIndex(3), EbxFieldMeta(8310, 16, (Type)null, false)]
 		public CString UIObjectType
 		{
 			get
@@ -42,7 +42,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(2), EbxFieldMeta((ushort)24742, 20, (Type)null, false)]
+		[FieldIndex(2), EbxFieldMeta(24742, 20, (Type)null, false)]
 		public bool Enabled
 		{
 			get

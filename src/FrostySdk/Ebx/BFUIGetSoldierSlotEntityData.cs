@@ -7,14 +7,14 @@ namespace FrostySdk.Ebx
     /// The record is 24 bytes. Realm is at 12, then the faction and soldier pointers at 16 and 20,
     /// four bytes apart.
     /// </summary>
-    [EbxClassMeta((ushort)0x32, 8, (ushort)24, "CasablancaShared"), ArrayGuid("cc33d2a3-9900-cbfb-0675-cfdfa86bc721"), Guid("b1aac859-abcc-88cb-3198-0b691dcd3f71")]
+    [EbxClassMeta(0x32, 8, 24, "CasablancaShared"), ArrayGuid("cc33d2a3-9900-cbfb-0675-cfdfa86bc721"), Guid("b1aac859-abcc-88cb-3198-0b691dcd3f71")]
 	public class BFUIGetSoldierSlotEntityData : EntityData
 	{
 		protected Realm _Realm;
 		protected PointerRef _Faction;
 		protected PointerRef _Soldier;
 
-		[EbxFieldMeta((ushort)24714, 12, (Type)null, false), FieldIndex(1)]
+		[EbxFieldMeta(24714, 12, (Type)null, false), FieldIndex(1)]
 		public Realm Realm
 		{
 			get
@@ -27,7 +27,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)50, 16, typeof(BFUIFactionObject), false), FieldIndex(2)]
+		[EbxFieldMeta(50, 16, typeof(BFUIFactionObject), false), FieldIndex(2)]
 		public PointerRef Faction
 		{
 			get
@@ -40,7 +40,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)50, 20, typeof(BFUISoldierInstanceObject), false), FieldIndex(3)]
+		[EbxFieldMeta(50, 20, typeof(BFUISoldierInstanceObject), false), FieldIndex(3)]
 		public PointerRef Soldier
 		{
 			get

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Size 0x34 covers the inherited fields plus the four added here, which start at offset 0x28;
     /// the two bools pack into 0x30 and 0x31 and are followed by padding.
     /// </summary>
-    [EbxClassMeta((ushort)0x35, 4, 0x34, "Contact")]
+    [EbxClassMeta(0x35, 4, 0x34, "Contact")]
     public class BWProjectileImpactBehaviorData_MEBouncing : BWProjectileImpactBehaviorData_Bouncing
     {
         /// <summary>
@@ -18,7 +18,7 @@ namespace FrostySdk.Ebx
         protected bool _DetonateWhenDoneBouncing;
         protected bool _OnlyApplyDamageOnceWhenBoucingOffCharacters;
 
-        [EbxFieldMeta((ushort)0x35, 0x28, typeof(FloatProvider), false, 0), FieldIndex(8)]
+        [EbxFieldMeta(0x35, 0x28, typeof(FloatProvider), false, 0), FieldIndex(8)]
         public PointerRef RestitutionCoefficient {
             get => 
                 this._RestitutionCoefficient;
@@ -26,7 +26,7 @@ namespace FrostySdk.Ebx
                 this._RestitutionCoefficient = value;
         }
 
-        [FieldIndex(9), EbxFieldMeta((ushort)0x35, 0x2c, typeof(FloatProvider), false, 0)]
+        [FieldIndex(9), EbxFieldMeta(0x35, 0x2c, typeof(FloatProvider), false, 0)]
         public PointerRef VerticalRestitutionCoefficient {
             get => 
                 this._VerticalRestitutionCoefficient;
@@ -34,7 +34,7 @@ namespace FrostySdk.Ebx
                 this._VerticalRestitutionCoefficient = value;
         }
 
-        [FieldIndex(10), EbxFieldMeta((ushort)0xc0ad, 0x30, null, false, 0)]
+        [FieldIndex(10), EbxFieldMeta(0xc0ad, 0x30, null, false, 0)]
         public bool DetonateWhenDoneBouncing {
             get => 
                 this._DetonateWhenDoneBouncing;
@@ -46,7 +46,7 @@ namespace FrostySdk.Ebx
         /// The spelling "Boucing" is part of the field name and must stay as it is, or the name
         /// will no longer match the stored field.
         /// </summary>
-        [FieldIndex(11), EbxFieldMeta((ushort)0xc0ad, 0x31, null, false, 0)]
+        [FieldIndex(11), EbxFieldMeta(0xc0ad, 0x31, null, false, 0)]
         public bool OnlyApplyDamageOnceWhenBoucingOffCharacters {
             get => 
                 this._OnlyApplyDamageOnceWhenBoucingOffCharacters;

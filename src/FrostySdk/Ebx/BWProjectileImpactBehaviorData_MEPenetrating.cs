@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Added fields run from 0x18 to 0x20; the single bool at 0x20 is padded up to the 0x24 size.
     /// </summary>
-    [EbxClassMeta((ushort)0x35, 4, 0x24, "Contact")]
+    [EbxClassMeta(0x35, 4, 0x24, "Contact")]
     public class BWProjectileImpactBehaviorData_MEPenetrating : BWProjectileImpactBehaviorDataBase
     {
         /// <summary>
@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
         protected PointerRef _PenetrationDamageModifier;
         protected bool _ResetPenetrationDistanceForEachVolume;
 
-        [EbxFieldMeta((ushort)0x35, 0x18, typeof(FloatProvider), false, 0), FieldIndex(4)]
+        [EbxFieldMeta(0x35, 0x18, typeof(FloatProvider), false, 0), FieldIndex(4)]
         public PointerRef PenetrationDistance {
             get => 
                 this._PenetrationDistance;
@@ -24,7 +24,7 @@ namespace FrostySdk.Ebx
                 this._PenetrationDistance = value;
         }
 
-        [EbxFieldMeta((ushort)0x35, 0x1c, typeof(FloatProvider), false, 0), FieldIndex(5)]
+        [EbxFieldMeta(0x35, 0x1c, typeof(FloatProvider), false, 0), FieldIndex(5)]
         public PointerRef PenetrationDamageModifier {
             get => 
                 this._PenetrationDamageModifier;
@@ -32,7 +32,7 @@ namespace FrostySdk.Ebx
                 this._PenetrationDamageModifier = value;
         }
 
-        [EbxFieldMeta((ushort)0xc0ad, 0x20, null, false, 0), FieldIndex(6)]
+        [EbxFieldMeta(0xc0ad, 0x20, null, false, 0), FieldIndex(6)]
         public bool ResetPenetrationDistanceForEachVolume {
             get => 
                 this._ResetPenetrationDistanceForEachVolume;

@@ -6,12 +6,12 @@ namespace FrostySdk.Ebx
     /// Extends the sticky layout by one reference at 0x2c, which gives the 0x30 size; FieldIndex 12
     /// continues after the base's last index, 11.
     /// </summary>
-    [EbxClassMeta((ushort)0x35, 4, 0x30, "Contact")]
+    [EbxClassMeta(0x35, 4, 0x30, "Contact")]
     public class BWProjectileImpactBehaviorData_MESticky : BWProjectileImpactBehaviorData_Sticky
     {
         protected PointerRef _StickyDuration;
 
-        [EbxFieldMeta((ushort)0x35, 0x2c, typeof(FloatProvider), false, 0), FieldIndex(12)]
+        [EbxFieldMeta(0x35, 0x2c, typeof(FloatProvider), false, 0), FieldIndex(12)]
         public PointerRef StickyDuration {
             get => 
                 this._StickyDuration;

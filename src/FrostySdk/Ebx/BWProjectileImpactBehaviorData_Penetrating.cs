@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// UseMaterialGridRelations has index 4 but offset 0x20, so here too index order and byte order
     /// differ.
     /// </summary>
-    [EbxClassMeta((ushort)0x35, 4, 0x24, "BWProjectile")]
+    [EbxClassMeta(0x35, 4, 0x24, "BWProjectile")]
     public class BWProjectileImpactBehaviorData_Penetrating : BWProjectileImpactBehaviorDataBase
     {
         protected float _TimeToApplyPenalty;
@@ -18,7 +18,7 @@ namespace FrostySdk.Ebx
         /// Index 4 belongs to UseMaterialGridRelations, so this float takes index 5 although it is
         /// first in memory.
         /// </summary>
-        [EbxFieldMeta((ushort)0xc13d, 0x18, null, false, 0), FieldIndex(5)]
+        [EbxFieldMeta(0xc13d, 0x18, null, false, 0), FieldIndex(5)]
         public float TimeToApplyPenalty {
             get => 
                 this._TimeToApplyPenalty;
@@ -26,7 +26,7 @@ namespace FrostySdk.Ebx
                 this._TimeToApplyPenalty = value;
         }
 
-        [EbxFieldMeta((ushort)0xc13d, 0x1c, null, false, 0), FieldIndex(6)]
+        [EbxFieldMeta(0xc13d, 0x1c, null, false, 0), FieldIndex(6)]
         public float Deceleration {
             get => 
                 this._Deceleration;
@@ -34,7 +34,7 @@ namespace FrostySdk.Ebx
                 this._Deceleration = value;
         }
 
-        [FieldIndex(4), EbxFieldMeta((ushort)0xc0ad, 0x20, null, false, 0)]
+        [FieldIndex(4), EbxFieldMeta(0xc0ad, 0x20, null, false, 0)]
         public bool UseMaterialGridRelations {
             get => 
                 this._UseMaterialGridRelations;
@@ -42,7 +42,7 @@ namespace FrostySdk.Ebx
                 this._UseMaterialGridRelations = value;
         }
 
-        [FieldIndex(7), EbxFieldMeta((ushort)0xc0ad, 0x21, null, false, 0)]
+        [FieldIndex(7), EbxFieldMeta(0xc0ad, 0x21, null, false, 0)]
         public bool DetonateOnTarget {
             get => 
                 this._DetonateOnTarget;

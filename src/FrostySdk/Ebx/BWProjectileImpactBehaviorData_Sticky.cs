@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
     /// before DurationSticky at index 5. Index drives field order and offset drives layout, so
     /// change neither on its own.
     /// </summary>
-    [EbxClassMeta((ushort)0x35, 4, 0x2c, "BWProjectile")]
+    [EbxClassMeta(0x35, 4, 0x2c, "BWProjectile")]
     public class BWProjectileImpactBehaviorData_Sticky : BWProjectileImpactBehaviorDataBase
     {
         protected float _DurationSticky;
@@ -23,7 +23,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         protected bool _DetonateWhenAttachedEntityIsDestroyed;
 
-        [EbxFieldMeta((ushort)0xc13d, 0x18, null, false, 0), FieldIndex(5)]
+        [EbxFieldMeta(0xc13d, 0x18, null, false, 0), FieldIndex(5)]
         public float DurationSticky {
             get => 
                 this._DurationSticky;
@@ -34,7 +34,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// Indices 10 and 11 come after the bools even though these fields sit at lower offsets.
         /// </summary>
-        [FieldIndex(10), EbxFieldMeta((ushort)0x35, 0x1c, typeof(EffectBlueprint), false, 0)]
+        [FieldIndex(10), EbxFieldMeta(0x35, 0x1c, typeof(EffectBlueprint), false, 0)]
         public PointerRef StickyEffect {
             get => 
                 this._StickyEffect;
@@ -42,7 +42,7 @@ namespace FrostySdk.Ebx
                 this._StickyEffect = value;
         }
 
-        [FieldIndex(11), EbxFieldMeta((ushort)0xc089, 0x20, null, false, 0)]
+        [FieldIndex(11), EbxFieldMeta(0xc089, 0x20, null, false, 0)]
         public BWProjectileEffectOrientation StickyEffectOrientation {
             get => 
                 this._StickyEffectOrientation;
@@ -50,7 +50,7 @@ namespace FrostySdk.Ebx
                 this._StickyEffectOrientation = value;
         }
 
-        [FieldIndex(4), EbxFieldMeta((ushort)0xc0ad, 0x24, null, false, 0)]
+        [FieldIndex(4), EbxFieldMeta(0xc0ad, 0x24, null, false, 0)]
         public bool MobileImpactEffect {
             get => 
                 this._MobileImpactEffect;
@@ -58,7 +58,7 @@ namespace FrostySdk.Ebx
                 this._MobileImpactEffect = value;
         }
 
-        [FieldIndex(6), EbxFieldMeta((ushort)0xc0ad, 0x25, null, false, 0)]
+        [FieldIndex(6), EbxFieldMeta(0xc0ad, 0x25, null, false, 0)]
         public bool StickToControlledEntities {
             get => 
                 this._StickToControlledEntities;
@@ -66,7 +66,7 @@ namespace FrostySdk.Ebx
                 this._StickToControlledEntities = value;
         }
 
-        [FieldIndex(7), EbxFieldMeta((ushort)0xc0ad, 0x26, null, false, 0)]
+        [FieldIndex(7), EbxFieldMeta(0xc0ad, 0x26, null, false, 0)]
         public bool StickToFriendlies {
             get => 
                 this._StickToFriendlies;
@@ -74,7 +74,7 @@ namespace FrostySdk.Ebx
                 this._StickToFriendlies = value;
         }
 
-        [EbxFieldMeta((ushort)0xc0ad, 0x27, null, false, 0), FieldIndex(8)]
+        [EbxFieldMeta(0xc0ad, 0x27, null, false, 0), FieldIndex(8)]
         public bool StickToCreator {
             get => 
                 this._StickToCreator;
@@ -82,7 +82,7 @@ namespace FrostySdk.Ebx
                 this._StickToCreator = value;
         }
 
-        [EbxFieldMeta((ushort)0xc0ad, 0x28, null, false, 0), FieldIndex(9)]
+        [EbxFieldMeta(0xc0ad, 0x28, null, false, 0), FieldIndex(9)]
         public bool DetonateWhenAttachedEntityIsDestroyed {
             get => 
                 this._DetonateWhenAttachedEntityIsDestroyed;

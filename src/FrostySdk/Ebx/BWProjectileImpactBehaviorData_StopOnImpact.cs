@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Adds no fields; its size 0x18 equals where the other impact subclasses begin their own
     /// fields.
     /// </summary>
-    [EbxClassMeta((ushort)0x35, 4, 0x18, "BWProjectile")]
+    [EbxClassMeta(0x35, 4, 0x18, "BWProjectile")]
     public class BWProjectileImpactBehaviorData_StopOnImpact : BWProjectileImpactBehaviorDataBase
     {
     }

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// The size is written in decimal: 20 is 0x14. The three floats fill 0x08 to 0x14, and
     /// subclasses add fields from 0x14.
     /// </summary>
-    [EbxClassMeta((ushort)0x35, 4, 20, "BWProjectile")]
+    [EbxClassMeta(0x35, 4, 20, "BWProjectile")]
     public class BWProjectileLauncherBehaviorDataBase : BWProjectileBehaviorDataBase
     {
         protected float _InitialSpeed;
@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// Indices 0 to 2 are taken here, so launcher subclasses number their fields from 3.
         /// </summary>
-        [FieldIndex(0), EbxFieldMeta((ushort)0xc13d, 0x08, null, false, 0)]
+        [FieldIndex(0), EbxFieldMeta(0xc13d, 0x08, null, false, 0)]
         public float InitialSpeed {
             get => 
                 this._InitialSpeed;
@@ -24,7 +24,7 @@ namespace FrostySdk.Ebx
                 this._InitialSpeed = value;
         }
 
-        [EbxFieldMeta((ushort)0xc13d, 0x0c, null, false, 0), FieldIndex(1)]
+        [EbxFieldMeta(0xc13d, 0x0c, null, false, 0), FieldIndex(1)]
         public float TimeToLive {
             get => 
                 this._TimeToLive;
@@ -32,7 +32,7 @@ namespace FrostySdk.Ebx
                 this._TimeToLive = value;
         }
 
-        [FieldIndex(2), EbxFieldMeta((ushort)0xc13d, 0x10, null, false, 0)]
+        [FieldIndex(2), EbxFieldMeta(0xc13d, 0x10, null, false, 0)]
         public float DistanceToBlendVisualTransform {
             get => 
                 this._DistanceToBlendVisualTransform;

@@ -5,12 +5,12 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// The one float at 0x14 gives the 0x18 size.
     /// </summary>
-    [EbxClassMeta((ushort)0x35, 4, 0x18, "BWProjectile")]
+    [EbxClassMeta(0x35, 4, 0x18, "BWProjectile")]
     public class BWProjectileLauncherBehaviorData_FixedTimeToTarget : BWProjectileLauncherBehaviorDataBase
     {
         protected float _TimeToTarget;
 
-        [EbxFieldMeta((ushort)0xc13d, 0x14, null, false, 0), FieldIndex(3)]
+        [EbxFieldMeta(0xc13d, 0x14, null, false, 0), FieldIndex(3)]
         public float TimeToTarget {
             get => 
                 this._TimeToTarget;

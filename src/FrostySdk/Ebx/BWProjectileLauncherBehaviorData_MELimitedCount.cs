@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Size 0x20 covers two provider references and one bool at 0x1c, plus padding.
     /// </summary>
-    [EbxClassMeta((ushort)0x35, 4, 0x20, "Contact")]
+    [EbxClassMeta(0x35, 4, 0x20, "Contact")]
     public class BWProjectileLauncherBehaviorData_MELimitedCount : BWProjectileLauncherBehaviorDataBase
     {
         protected PointerRef _MaxCount;
@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
         /// Refers to an IntegerProvider, so the count is resolved through that object rather than
         /// stored inline.
         /// </summary>
-        [FieldIndex(3), EbxFieldMeta((ushort)0x35, 0x14, typeof(IntegerProvider), false, 0)]
+        [FieldIndex(3), EbxFieldMeta(0x35, 0x14, typeof(IntegerProvider), false, 0)]
         public PointerRef MaxCount {
             get => 
                 this._MaxCount;
@@ -24,7 +24,7 @@ namespace FrostySdk.Ebx
                 this._MaxCount = value;
         }
 
-        [FieldIndex(4), EbxFieldMeta((ushort)0x35, 0x18, typeof(IntegerProvider), false, 0)]
+        [FieldIndex(4), EbxFieldMeta(0x35, 0x18, typeof(IntegerProvider), false, 0)]
         public PointerRef GroupId {
             get => 
                 this._GroupId;
@@ -32,7 +32,7 @@ namespace FrostySdk.Ebx
                 this._GroupId = value;
         }
 
-        [FieldIndex(5), EbxFieldMeta((ushort)0xc0ad, 0x1c, null, false, 0)]
+        [FieldIndex(5), EbxFieldMeta(0xc0ad, 0x1c, null, false, 0)]
         public bool TriggerDetonationWhenRemoving {
             get => 
                 this._TriggerDetonationWhenRemoving;

@@ -6,12 +6,12 @@ namespace FrostySdk.Ebx
     /// Continues the RandomAngle layout: this float goes at 0x1c with index 5, making the size
     /// 0x20.
     /// </summary>
-    [EbxClassMeta((ushort)0x35, 4, 0x20, "Contact")]
+    [EbxClassMeta(0x35, 4, 0x20, "Contact")]
     public class BWProjectileLauncherBehaviorData_RandomAngleAndTimeToLive : BWProjectileLauncherBehaviorData_RandomAngle
     {
         protected float _TimeToLiveRandomWindow;
 
-        [FieldIndex(5), EbxFieldMeta((ushort)0xc13d, 0x1c, null, false, 0)]
+        [FieldIndex(5), EbxFieldMeta(0xc13d, 0x1c, null, false, 0)]
         public float TimeToLiveRandomWindow {
             get => 
                 this._TimeToLiveRandomWindow;

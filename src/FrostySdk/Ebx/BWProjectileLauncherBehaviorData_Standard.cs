@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Adds no fields, so it keeps the base size of 20 (0x14).
     /// </summary>
-    [EbxClassMeta((ushort)0x35, 4, 20, "BWProjectile")]
+    [EbxClassMeta(0x35, 4, 20, "BWProjectile")]
     public class BWProjectileLauncherBehaviorData_Standard : BWProjectileLauncherBehaviorDataBase
     {
     }

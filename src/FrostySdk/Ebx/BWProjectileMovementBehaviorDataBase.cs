@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Fields begin at 0x08, as in the launcher base; subclasses continue from 0x10 with index 2.
     /// </summary>
-    [EbxClassMeta((ushort)0x35, 4, 0x10, "BWProjectile")]
+    [EbxClassMeta(0x35, 4, 0x10, "BWProjectile")]
     public class BWProjectileMovementBehaviorDataBase : BWProjectileBehaviorDataBase
     {
         protected PointerRef _TrailEffect;
@@ -14,7 +14,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// Refers to an EffectBlueprint object.
         /// </summary>
-        [FieldIndex(0), EbxFieldMeta((ushort)0x35, 0x08, typeof(EffectBlueprint), false, 0)]
+        [FieldIndex(0), EbxFieldMeta(0x35, 0x08, typeof(EffectBlueprint), false, 0)]
         public PointerRef TrailEffect {
             get => 
                 this._TrailEffect;
@@ -22,7 +22,7 @@ namespace FrostySdk.Ebx
                 this._TrailEffect = value;
         }
 
-        [FieldIndex(1), EbxFieldMeta((ushort)0xc13d, 0x0c, null, false, 0)]
+        [FieldIndex(1), EbxFieldMeta(0xc13d, 0x0c, null, false, 0)]
         public float VFXTrailSpeed {
             get => 
                 this._VFXTrailSpeed;

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Derives directly from the movement base, so the GravityScalar here is separate from the one
     /// on Ballistic.
     /// </summary>
-    [EbxClassMeta((ushort)0x35, 4, 0x20, "Contact")]
+    [EbxClassMeta(0x35, 4, 0x20, "Contact")]
     public class BWProjectileMovementBehaviorData_MESniper : BWProjectileMovementBehaviorDataBase
     {
         protected float _GravityScalar;
@@ -14,7 +14,7 @@ namespace FrostySdk.Ebx
         protected float _FallOffSegmentLength;
         protected int _NumberOfFallOffSegments;
 
-        [EbxFieldMeta((ushort)0xc13d, 0x10, null, false, 0), FieldIndex(2)]
+        [EbxFieldMeta(0xc13d, 0x10, null, false, 0), FieldIndex(2)]
         public float GravityScalar {
             get => 
                 this._GravityScalar;
@@ -22,7 +22,7 @@ namespace FrostySdk.Ebx
                 this._GravityScalar = value;
         }
 
-        [EbxFieldMeta((ushort)0xc13d, 0x14, null, false, 0), FieldIndex(3)]
+        [EbxFieldMeta(0xc13d, 0x14, null, false, 0), FieldIndex(3)]
         public float FallOffStartDistance {
             get => 
                 this._FallOffStartDistance;
@@ -30,7 +30,7 @@ namespace FrostySdk.Ebx
                 this._FallOffStartDistance = value;
         }
 
-        [FieldIndex(4), EbxFieldMeta((ushort)0xc13d, 0x18, null, false, 0)]
+        [FieldIndex(4), EbxFieldMeta(0xc13d, 0x18, null, false, 0)]
         public float FallOffSegmentLength {
             get => 
                 this._FallOffSegmentLength;
@@ -42,7 +42,7 @@ namespace FrostySdk.Ebx
         /// The only int here, using type code 0xc0fd; changing it to float would break reading and
         /// writing of existing files.
         /// </summary>
-        [FieldIndex(5), EbxFieldMeta((ushort)0xc0fd, 0x1c, null, false, 0)]
+        [FieldIndex(5), EbxFieldMeta(0xc0fd, 0x1c, null, false, 0)]
         public int NumberOfFallOffSegments {
             get => 
                 this._NumberOfFallOffSegments;

@@ -5,12 +5,12 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Adds one float at 0x1c with index 5, after Ballistic's indices 2 to 4.
     /// </summary>
-    [EbxClassMeta((ushort)0x35, 4, 0x20, "BWProjectile")]
+    [EbxClassMeta(0x35, 4, 0x20, "BWProjectile")]
     public class BWProjectileMovementBehaviorData_Parabolic : BWProjectileMovementBehaviorData_Ballistic
     {
         protected float _DefaultDistance;
 
-        [EbxFieldMeta((ushort)0xc13d, 0x1c, null, false, 0), FieldIndex(5)]
+        [EbxFieldMeta(0xc13d, 0x1c, null, false, 0), FieldIndex(5)]
         public float DefaultDistance {
             get => 
                 this._DefaultDistance;

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Size 0x40: eleven 4-byte slots from 0x10 to 0x38, including the SeekType enum at 0x20, then
     /// three bools at 0x3c to 0x3e and one byte of padding.
     /// </summary>
-    [EbxClassMeta((ushort)0x35, 4, 0x40, "BWProjectile")]
+    [EbxClassMeta(0x35, 4, 0x40, "BWProjectile")]
     public class BWProjectileMovementBehaviorData_Seeking : BWProjectileMovementBehaviorDataBase
     {
         protected float _DistanceRatioToTargetToStartSeeking;
@@ -28,7 +28,7 @@ namespace FrostySdk.Ebx
         /// Index 2 comes right after the base's indices 0 and 1; the bools at the end take indices
         /// 3, 6 and 7 in between other fields.
         /// </summary>
-        [FieldIndex(2), EbxFieldMeta((ushort)0xc13d, 0x10, null, false, 0)]
+        [FieldIndex(2), EbxFieldMeta(0xc13d, 0x10, null, false, 0)]
         public float DistanceRatioToTargetToStartSeeking {
             get => 
                 this._DistanceRatioToTargetToStartSeeking;
@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx
                 this._DistanceRatioToTargetToStartSeeking = value;
         }
 
-        [EbxFieldMeta((ushort)0xc13d, 0x14, null, false, 0), FieldIndex(4)]
+        [EbxFieldMeta(0xc13d, 0x14, null, false, 0), FieldIndex(4)]
         public float TimeTillPromiscuous {
             get => 
                 this._TimeTillPromiscuous;
@@ -44,7 +44,7 @@ namespace FrostySdk.Ebx
                 this._TimeTillPromiscuous = value;
         }
 
-        [FieldIndex(5), EbxFieldMeta((ushort)0xc13d, 0x18, null, false, 0)]
+        [FieldIndex(5), EbxFieldMeta(0xc13d, 0x18, null, false, 0)]
         public float PromiscuousRadius {
             get => 
                 this._PromiscuousRadius;
@@ -52,7 +52,7 @@ namespace FrostySdk.Ebx
                 this._PromiscuousRadius = value;
         }
 
-        [EbxFieldMeta((ushort)0xc13d, 0x1c, null, false, 0), FieldIndex(8)]
+        [EbxFieldMeta(0xc13d, 0x1c, null, false, 0), FieldIndex(8)]
         public float RetargetTimeDelay {
             get => 
                 this._RetargetTimeDelay;
@@ -64,7 +64,7 @@ namespace FrostySdk.Ebx
         /// Enum stored in a 4-byte slot with its own type code, 0xc089, distinct from the float
         /// code 0xc13d.
         /// </summary>
-        [EbxFieldMeta((ushort)0xc089, 0x20, null, false, 0), FieldIndex(9)]
+        [EbxFieldMeta(0xc089, 0x20, null, false, 0), FieldIndex(9)]
         public SeekType SeekType {
             get => 
                 this._SeekType;
@@ -72,7 +72,7 @@ namespace FrostySdk.Ebx
                 this._SeekType = value;
         }
 
-        [FieldIndex(10), EbxFieldMeta((ushort)0xc13d, 0x24, null, false, 0)]
+        [FieldIndex(10), EbxFieldMeta(0xc13d, 0x24, null, false, 0)]
         public float TurnSpeed {
             get => 
                 this._TurnSpeed;
@@ -80,7 +80,7 @@ namespace FrostySdk.Ebx
                 this._TurnSpeed = value;
         }
 
-        [FieldIndex(11), EbxFieldMeta((ushort)0xc13d, 0x28, null, false, 0)]
+        [FieldIndex(11), EbxFieldMeta(0xc13d, 0x28, null, false, 0)]
         public float SpiralRatio {
             get => 
                 this._SpiralRatio;
@@ -88,7 +88,7 @@ namespace FrostySdk.Ebx
                 this._SpiralRatio = value;
         }
 
-        [FieldIndex(12), EbxFieldMeta((ushort)0xc13d, 0x2c, null, false, 0)]
+        [FieldIndex(12), EbxFieldMeta(0xc13d, 0x2c, null, false, 0)]
         public float LaunchRotationRatio {
             get => 
                 this._LaunchRotationRatio;
@@ -96,7 +96,7 @@ namespace FrostySdk.Ebx
                 this._LaunchRotationRatio = value;
         }
 
-        [FieldIndex(13), EbxFieldMeta((ushort)0xc13d, 0x30, null, false, 0)]
+        [FieldIndex(13), EbxFieldMeta(0xc13d, 0x30, null, false, 0)]
         public float MaximumLaunchRotation {
             get => 
                 this._MaximumLaunchRotation;
@@ -107,7 +107,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// Squared distance: a 5 unit cutoff is stored as 25.
         /// </summary>
-        [EbxFieldMeta((ushort)0xc13d, 0x34, null, false, 0), FieldIndex(14)]
+        [EbxFieldMeta(0xc13d, 0x34, null, false, 0), FieldIndex(14)]
         public float DistanceFromTargetToStopSeekingSquared {
             get => 
                 this._DistanceFromTargetToStopSeekingSquared;
@@ -118,7 +118,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// Also stored squared, so a 20 unit spawn distance is written as 400.
         /// </summary>
-        [EbxFieldMeta((ushort)0xc13d, 0x38, null, false, 0), FieldIndex(15)]
+        [EbxFieldMeta(0xc13d, 0x38, null, false, 0), FieldIndex(15)]
         public float DistanceBetweenTargetAndProjectileSpawnToAllowSeekingSquared {
             get => 
                 this._DistanceBetweenTargetAndProjectileSpawnToAllowSeekingSquared;
@@ -130,7 +130,7 @@ namespace FrostySdk.Ebx
         /// Index 3 puts this bool between DistanceRatioToTargetToStartSeeking and
         /// TimeTillPromiscuous, though it sits at offset 0x3c.
         /// </summary>
-        [EbxFieldMeta((ushort)0xc0ad, 0x3c, null, false, 0), FieldIndex(3)]
+        [EbxFieldMeta(0xc0ad, 0x3c, null, false, 0), FieldIndex(3)]
         public bool Promiscuous {
             get => 
                 this._Promiscuous;
@@ -138,7 +138,7 @@ namespace FrostySdk.Ebx
                 this._Promiscuous = value;
         }
 
-        [FieldIndex(6), EbxFieldMeta((ushort)0xc0ad, 0x3d, null, false, 0)]
+        [FieldIndex(6), EbxFieldMeta(0xc0ad, 0x3d, null, false, 0)]
         public bool FilterDead {
             get => 
                 this._FilterDead;
@@ -146,7 +146,7 @@ namespace FrostySdk.Ebx
                 this._FilterDead = value;
         }
 
-        [FieldIndex(7), EbxFieldMeta((ushort)0xc0ad, 0x3e, null, false, 0)]
+        [FieldIndex(7), EbxFieldMeta(0xc0ad, 0x3e, null, false, 0)]
         public bool HostileOnly {
             get => 
                 this._HostileOnly;

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
     /// name at offset 40.
     /// </summary>
     [Guid("793352f1-9aa8-e512-e554-8d7ba53c37de")]
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)24, "AppearanceShared")]
+    [EbxClassMeta(49, 8, 24, "AppearanceShared")]
     public class BaseAppearanceEventHelperEntityData : EntityData
     {
         protected PointerRef _ItemAsset;
@@ -19,7 +19,7 @@ namespace FrostySdk.Ebx
 
         [FieldIndex(1)]
         [Hash(-1184556099)]
-        [EbxFieldMeta((ushort)49, 32u, typeof(AppearanceItemData))]
+        [EbxFieldMeta(49, 32u, typeof(AppearanceItemData))]
         public PointerRef ItemAsset
         {
             get
@@ -34,7 +34,7 @@ namespace FrostySdk.Ebx
 
         [FieldIndex(2)]
         [Hash(-261073763)]
-        [EbxFieldMeta((ushort)8307, 40u)]
+        [EbxFieldMeta(8307, 40u)]
         public CString ItemName
         {
             get

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// Unlock rule base: Id annotation, then the criteria type enum, both at offset 8, in a 12-byte
 	/// record.
 	/// </summary>
-	[EbxClassMeta((ushort)50, (byte)4, (ushort)12, "WSShared")]
+	[EbxClassMeta(50, 4, 12, "WSShared")]
 	[Guid("27804c9c-7a19-0d56-4144-9f76eac02d98")]
 	public class BaseUnlockCriteria : DataContainer
 	{
@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FieldIndex(-2)]
 		[Category("Annotations")]
-		[EbxFieldMeta((ushort)8310, 8u, null, false, 0)]
+		[EbxFieldMeta(8310, 8u, null, false, 0)]
 		[IsTransient]
 		[DisplayName("Id")]
 		public CString __Id
@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(0)]
-		[EbxFieldMeta((ushort)24714, 8u, null, false, 0)]
+		[EbxFieldMeta(24714, 8u, null, false, 0)]
 		public UnlockCriteriaType UnlockCriteriaType
 		{
 			get

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// Query filter with six one-byte flags packed at offsets 32 to 37 of a 48-byte,
 	/// 16-byte-aligned record.
 	/// </summary>
-	[EbxClassMeta((ushort)50, (byte)16, (ushort)48, "JalreToShared")]
+	[EbxClassMeta(50, 16, 48, "JalreToShared")]
 	[Guid("943acde0-8d6d-17b5-7987-62e4ea95b0eb")]
 	public class BasicQueryFilter : QueryFilter
 	{
@@ -25,7 +25,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Flags are consecutive bytes; inserting or reordering one shifts every later offset.
 		/// </summary>
-		[EbxFieldMeta((ushort)24742, 32u, null, false, 0)]
+		[EbxFieldMeta(24742, 32u, null, false, 0)]
 		[FieldIndex(3)]
 		public bool SortOutputLeftToRight
 		{
@@ -40,7 +40,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(4)]
-		[EbxFieldMeta((ushort)24742, 33u, null, false, 0)]
+		[EbxFieldMeta(24742, 33u, null, false, 0)]
 		public bool FilterOutFriently
 		{
 			get
@@ -54,7 +54,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(5)]
-		[EbxFieldMeta((ushort)24742, 34u, null, false, 0)]
+		[EbxFieldMeta(24742, 34u, null, false, 0)]
 		public bool FilterOutEnemies
 		{
 			get
@@ -67,7 +67,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24742, 35u, null, false, 0)]
+		[EbxFieldMeta(24742, 35u, null, false, 0)]
 		[FieldIndex(6)]
 		public bool FilterOutSpecificControllable
 		{
@@ -82,7 +82,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(7)]
-		[EbxFieldMeta((ushort)24742, 36u, null, false, 0)]
+		[EbxFieldMeta(24742, 36u, null, false, 0)]
 		public bool SelectOnlyFirstMatching
 		{
 			get
@@ -96,7 +96,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(8)]
-		[EbxFieldMeta((ushort)24742, 37u, null, false, 0)]
+		[EbxFieldMeta(24742, 37u, null, false, 0)]
 		public bool FilterOutDeadControllables
 		{
 			get

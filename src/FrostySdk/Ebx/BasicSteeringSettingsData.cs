@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
 	/// Struct-like record with three floats laid out back to back at offsets 0, 4 and 8, so the
 	/// third field ends at byte 12, which matches the size in the class metadata.
 	/// </summary>
-	[EbxClassMeta((ushort)18468, (byte)4, (ushort)12, "CreatureLocoShared")]
+	[EbxClassMeta(18468, 4, 12, "CreatureLocoShared")]
 	[Guid("a110dd0e-ba98-9394-f2d2-b13d46824100")]
 	public class BasicSteeringSettingsData
     {
@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx
 		protected float _ErrorDistance;
 
 		[FieldIndex(0)]
-		[EbxFieldMeta((ushort)24886, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 0u, null, false, 0)]
 		public float ResponseTime
 		{
 			get
@@ -35,7 +35,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort)24886, 4u, null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 4u, null, false, 0)]
 		public float MaximumAngleDeflection
 		{
 			get
@@ -48,7 +48,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24886, 8u, null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 8u, null, false, 0)]
 		[FieldIndex(2)]
 		public float ErrorDistance
 		{

@@ -11,7 +11,7 @@ namespace FrostySdk.Ebx
 	/// Root asset holding two lists, hero costs and unit costs. Each list is stored as an array
 	/// reference at offsets 12 and 16, after the base asset fields.
 	/// </summary>
-	[EbxClassMeta((ushort)50, (byte)4, (ushort)20, "WSShared")]
+	[EbxClassMeta(50, 4, 20, "WSShared")]
 	[Guid("76e4c5a3-a0dd-67ff-5eb6-d40c73c984db")]
 	public class BattlepointCostData : Asset
     {
@@ -23,7 +23,7 @@ namespace FrostySdk.Ebx
 		/// Holds one config per game mode. Elements are inline structs, per the element type
 		/// metadata.
 		/// </summary>
-		[EbxFieldMeta((ushort)72, 12u, typeof(BattlepointHeroCostConfig), true, (ushort)36)]
+		[EbxFieldMeta(72, 12u, typeof(BattlepointHeroCostConfig), true, 36)]
 		[FieldIndex(1)]
 		public List<BattlepointHeroCostConfig> HeroCostConfig
 		{
@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)72, 16u, typeof(BattlepointUnitCostConfig), true, (ushort)36)]
+		[EbxFieldMeta(72, 16u, typeof(BattlepointUnitCostConfig), true, 36)]
 		[FieldIndex(2)]
 		public List<BattlepointUnitCostConfig> UnitCostConfig
 		{

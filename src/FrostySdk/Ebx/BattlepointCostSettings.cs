@@ -10,13 +10,13 @@ namespace FrostySdk.Ebx
 	/// System settings that point to the BattlepointCostData asset. The pointer may be null or
 	/// external, so readers must check it before resolving it.
 	/// </summary>
-	[EbxClassMeta((ushort)50, (byte)4, (ushort)16, "WSShared")]
+	[EbxClassMeta(50, 4, 16, "WSShared")]
 	[Guid("e6731611-8e0b-9d6e-66fb-de50934a1df5")]
 	public class BattlepointCostSettings : SystemSettings
     {
 		protected PointerRef _BattlepointCostData;
 
-		[EbxFieldMeta((ushort)50, 12u, typeof(BattlepointCostData), false, (ushort)0)]
+		[EbxFieldMeta(50, 12u, typeof(BattlepointCostData), false, 0)]
 		[FieldIndex(1)]
 		public PointerRef BattlepointCostData
 		{

@@ -11,7 +11,7 @@ namespace FrostySdk.Ebx
 	/// Hero costs for one game mode. The list sits at offset 0 and the mode string at 4, but the
 	/// editor shows GameMode first because of its field index.
 	/// </summary>
-	[EbxClassMeta((ushort)36, (byte)4, (ushort)8, "WSShared")]
+	[EbxClassMeta(36, 4, 8, "WSShared")]
 	[Guid("2d6ed9ed-9161-22e0-d321-cac1387cc88c")]
 	public class BattlepointHeroCostConfig
     {
@@ -19,7 +19,7 @@ namespace FrostySdk.Ebx
 
 		protected CString _GameMode = default(CString);
 
-		[EbxFieldMeta((ushort)72, 0u, typeof(BattlepointHeroCostEntry), true, (ushort)36)]
+		[EbxFieldMeta(72, 0u, typeof(BattlepointHeroCostEntry), true, 36)]
 		[FieldIndex(1)]
 		public List<BattlepointHeroCostEntry> BattlepointHeroCostEntries
 		{
@@ -33,7 +33,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)8310, 4u, null, false, (ushort)0)]
+		[EbxFieldMeta(8310, 4u, null, false, 0)]
 		[FieldIndex(0)]
 		public CString GameMode
 		{

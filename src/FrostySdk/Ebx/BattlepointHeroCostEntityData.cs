@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
 	/// Entity that looks up a hero's cost for a game mode. EraAppropriate presumably picks between
 	/// EraCost and NoneEraCost. Fields start at offset 12, after the base entity data.
 	/// </summary>
-	[EbxClassMeta((ushort)50, (byte)4, (ushort)28, "WSShared")]
+	[EbxClassMeta(50, 4, 28, "WSShared")]
 	[Guid("fae75f26-e807-4327-3bfb-9362acf5a57f")]
 	public class BattlepointHeroCostEntityData : EntityData
     {
@@ -22,7 +22,7 @@ namespace FrostySdk.Ebx
 
 		protected bool _EraAppropriate;
 
-		[EbxFieldMeta((ushort)24714, 12u, null, false, (ushort)0)]
+		[EbxFieldMeta(24714, 12u, null, false, 0)]
 		[FieldIndex(1)]
 		public Realm Realm
 		{
@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(2)]
-		[EbxFieldMeta((ushort)8310, 16u, null, false, (ushort)0)]
+		[EbxFieldMeta(8310, 16u, null, false, 0)]
 		public CString Hero
 		{
 			get
@@ -50,7 +50,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)8310, 20u, null, false, (ushort)0)]
+		[EbxFieldMeta(8310, 20u, null, false, 0)]
 		[FieldIndex(3)]
 		public CString GameMode
 		{
@@ -65,7 +65,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(4)]
-		[EbxFieldMeta((ushort)24742, 24u, null, false, (ushort)0)]
+		[EbxFieldMeta(24742, 24u, null, false, 0)]
 		public bool EraAppropriate
 		{
 			get

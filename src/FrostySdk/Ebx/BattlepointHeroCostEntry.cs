@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
 	/// One hero's two prices: EraCost and NoneEraCost. Both are unsigned, so negative costs cannot
 	/// be stored.
 	/// </summary>
-	[EbxClassMeta((ushort)36, (byte)4, (ushort)12, "WSShared")]
+	[EbxClassMeta(36, 4, 12, "WSShared")]
 	[Guid("b5b73157-11d9-c5f9-d329-1da8ce679e84")]
 	public class BattlepointHeroCostEntry
     {
@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx
 		protected uint _NoneEraCost;
 
 		[FieldIndex(0)]
-		[EbxFieldMeta((ushort)8310, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(8310, 0u, null, false, 0)]
 		public CString Hero
 		{
 			get
@@ -34,7 +34,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24838, 4u, null, false, (ushort)0)]
+		[EbxFieldMeta(24838, 4u, null, false, 0)]
 		[FieldIndex(1)]
 		public uint EraCost
 		{
@@ -48,7 +48,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24838, 8u, null, false, (ushort)0)]
+		[EbxFieldMeta(24838, 8u, null, false, 0)]
 		[FieldIndex(2)]
 		public uint NoneEraCost
 		{

@@ -11,7 +11,7 @@ namespace FrostySdk.Ebx
 	/// Unit costs keyed by both game mode and map. The list is at offset 0, but its field index of
 	/// 2 puts it last in the editor, after GameMode and Map.
 	/// </summary>
-	[EbxClassMeta((ushort)36, (byte)4, (ushort)12, "WSShared")]
+	[EbxClassMeta(36, 4, 12, "WSShared")]
 	[Guid("c29a469e-3199-a93f-fe71-ec9e185b20bf")]
 	public class BattlepointUnitCostConfig
     {
@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx
 
 		protected CString _Map = default(CString);
 
-		[EbxFieldMeta((ushort)72, 0u, typeof(BattlepointUnitCostEntry), true, (ushort)36)]
+		[EbxFieldMeta(72, 0u, typeof(BattlepointUnitCostEntry), true, 36)]
 		[FieldIndex(2)]
 		public List<BattlepointUnitCostEntry> BattlepointUnitCostEntries
 		{
@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(0)]
-		[EbxFieldMeta((ushort)8310, 4u, null, false, (ushort)0)]
+		[EbxFieldMeta(8310, 4u, null, false, 0)]
 		public CString GameMode
 		{
 			get
@@ -49,7 +49,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
+		[EbxFieldMeta(8310, 8u, null, false, 0)]
 		[FieldIndex(1)]
 		public CString Map
 		{

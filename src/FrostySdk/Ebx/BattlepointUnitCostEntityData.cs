@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
 	/// Entity that looks up a character's cost for a given mode and map. The three strings sit at
 	/// 16, 20 and 24 after Realm at 12, giving a size of 28.
 	/// </summary>
-	[EbxClassMeta((ushort)50, (byte)4, (ushort)28, "WSShared")]
+	[EbxClassMeta(50, 4, 28, "WSShared")]
 	[Guid("72635416-cd42-27c3-8a58-56c04d3258aa")]
 	public class BattlepointUnitCostEntityData : EntityData
     {
@@ -22,7 +22,7 @@ namespace FrostySdk.Ebx
 
 		protected CString _Map = default(CString);
 
-		[EbxFieldMeta((ushort)24714, 12u, null, false, (ushort)0)]
+		[EbxFieldMeta(24714, 12u, null, false, 0)]
 		[FieldIndex(1)]
 		public Realm Realm
 		{
@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)8310, 16u, null, false, (ushort)0)]
+		[EbxFieldMeta(8310, 16u, null, false, 0)]
 		[FieldIndex(2)]
 		public CString Character
 		{
@@ -50,7 +50,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)8310, 20u, null, false, (ushort)0)]
+		[EbxFieldMeta(8310, 20u, null, false, 0)]
 		[FieldIndex(3)]
 		public CString GameMode
 		{
@@ -64,7 +64,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)8310, 24u, null, false, (ushort)0)]
+		[EbxFieldMeta(8310, 24u, null, false, 0)]
 		[FieldIndex(4)]
 		public CString Map
 		{

@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
 	/// One character's cost. It is stored in 8 bytes: a string reference at 0 and an unsigned cost
 	/// at 4.
 	/// </summary>
-	[EbxClassMeta((ushort)36, (byte)4, (ushort)8, "WSShared")]
+	[EbxClassMeta(36, 4, 8, "WSShared")]
 	[Guid("78925eac-bf1f-149f-a18f-5b2edc7684b2")]
 	public class BattlepointUnitCostEntry
     {
@@ -18,7 +18,7 @@ namespace FrostySdk.Ebx
 
 		protected uint _Cost;
 
-		[EbxFieldMeta((ushort)8310, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(8310, 0u, null, false, 0)]
 		[FieldIndex(0)]
 		public CString Character
 		{
@@ -32,7 +32,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24838, 4u, null, false, (ushort)0)]
+		[EbxFieldMeta(24838, 4u, null, false, 0)]
 		[FieldIndex(1)]
 		public uint Cost
 		{

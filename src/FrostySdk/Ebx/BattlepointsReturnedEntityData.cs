@@ -10,13 +10,13 @@ namespace FrostySdk.Ebx
 	/// Entity with only a realm field, at offset 12 after the base entity data. Its whole size is
 	/// 16 bytes.
 	/// </summary>
-	[EbxClassMeta((ushort)50, (byte)4, (ushort)16, "WSShared")]
+	[EbxClassMeta(50, 4, 16, "WSShared")]
 	[Guid("568967b1-7caa-47fe-8453-ec2deefb6c86")]
 	public class BattlepointsReturnedEntityData : EntityData
     {
 		protected Realm _Realm;
 
-		[EbxFieldMeta((ushort)24714, 12u, null, false, (ushort)0)]
+		[EbxFieldMeta(24714, 12u, null, false, 0)]
 		[FieldIndex(1)]
 		public Realm Realm
 		{

@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
 	/// Adds two fields after the score curve base, at offsets 36 and 40. Their indices of 7 and 8
 	/// continue the base class's numbering.
 	/// </summary>
-	[EbxClassMeta((ushort)50, (byte)4, (ushort)44, "BattleAI")]
+	[EbxClassMeta(50, 4, 44, "BattleAI")]
 	[Guid("2c455043-30c3-d54a-b90f-8848f8498a72")]
 	public class BehindFollowObjectScoreData : CoverScoreDataWithScoreCurve
     {
@@ -23,7 +23,7 @@ namespace FrostySdk.Ebx
 		/// stored first.
 		/// </summary>
 		[FieldIndex(8)]
-		[EbxFieldMeta((ushort)50, 36u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(50, 36u, typeof(FloatCurve), false, 0)]
 		public PointerRef EnemyPositionWeightCurve
 		{
 			get
@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24886, 40u, null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 40u, null, false, 0)]
 		[FieldIndex(7)]
 		public float MaxEnemyDistance
 		{

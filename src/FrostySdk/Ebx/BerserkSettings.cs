@@ -11,7 +11,7 @@ namespace FrostySdk.Ebx
 	/// Data container whose four pointers are stored at offsets 8 to 20, followed by a float and a
 	/// bool. The field indices, not the offsets, set the editor order.
 	/// </summary>
-	[EbxClassMeta((ushort)50, (byte)4, (ushort)32, "BattleAIShared")]
+	[EbxClassMeta(50, 4, 32, "BattleAIShared")]
 	[Guid("a2bb6093-c5e2-71fc-d801-47321ff6e720")]
 	public class BerserkSettings : DataContainer
     {
@@ -33,7 +33,7 @@ namespace FrostySdk.Ebx
 		/// Editor-only annotation. It is marked transient, so it is shown but not treated as game
 		/// data. Reading it goes through GetId, so it never returns empty.
 		/// </summary>
-		[EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
+		[EbxFieldMeta(8310, 8u, null, false, 0)]
 		[FieldIndex(-2)]
 		[IsTransient]
 		[DisplayName("Id")]
@@ -50,7 +50,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)50, 8u, typeof(MoveSettings), false, (ushort)0)]
+		[EbxFieldMeta(50, 8u, typeof(MoveSettings), false, 0)]
 		[FieldIndex(1)]
 		public PointerRef MoveSettings
 		{
@@ -65,7 +65,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(2)]
-		[EbxFieldMeta((ushort)50, 12u, typeof(CoverQueryData), false, (ushort)0)]
+		[EbxFieldMeta(50, 12u, typeof(CoverQueryData), false, 0)]
 		public PointerRef BerserkCoverQuery
 		{
 			get
@@ -79,7 +79,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(4)]
-		[EbxFieldMeta((ushort)50, 16u, typeof(ProjectileSettings), false, (ushort)0)]
+		[EbxFieldMeta(50, 16u, typeof(ProjectileSettings), false, 0)]
 		public PointerRef MeleeProjectileSettings
 		{
 			get
@@ -93,7 +93,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(5)]
-		[EbxFieldMeta((ushort)50, 20u, typeof(ProjectileSettings), false, (ushort)0)]
+		[EbxFieldMeta(50, 20u, typeof(ProjectileSettings), false, 0)]
 		public PointerRef ProjectileSettings
 		{
 			get
@@ -106,7 +106,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24886, 24u, null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 24u, null, false, 0)]
 		[FieldIndex(3)]
 		public float MaxBerserkDistance
 		{
@@ -120,7 +120,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24742, 28u, null, false, (ushort)0)]
+		[EbxFieldMeta(24742, 28u, null, false, 0)]
 		[FieldIndex(0)]
 		public bool OnlyScriptable
 		{

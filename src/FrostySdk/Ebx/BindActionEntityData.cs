@@ -11,7 +11,7 @@ namespace FrostySdk.Ebx
 	/// Entity describing one rebindable input action. The two bools are packed into adjacent bytes,
 	/// 32 and 33, so the total size is 36.
 	/// </summary>
-	[EbxClassMeta((ushort)50, (byte)4, (ushort)36, "WSShared")]
+	[EbxClassMeta(50, 4, 36, "WSShared")]
 	[Guid("d2631ff1-6438-0e6d-b6a5-868c8fa929fa")]
 	public class BindActionEntityData : EntityData
     {
@@ -29,7 +29,7 @@ namespace FrostySdk.Ebx
 
 		protected bool _CanRebindPad;
 
-		[EbxFieldMeta((ushort)8310, 12u, null, false, (ushort)0)]
+		[EbxFieldMeta(8310, 12u, null, false, 0)]
 		[FieldIndex(1)]
 		public CString InputMap
 		{
@@ -48,7 +48,7 @@ namespace FrostySdk.Ebx
 		/// rather than 36, which is the value used for struct elements.
 		/// </summary>
 		[FieldIndex(6)]
-		[EbxFieldMeta((ushort)72, 16u, typeof(InputDeviceKeys), true, (ushort)24714)]
+		[EbxFieldMeta(72, 16u, typeof(InputDeviceKeys), true, 24714)]
 		public List<InputDeviceKeys> InvalidKeys
 		{
 			get
@@ -66,7 +66,7 @@ namespace FrostySdk.Ebx
 		/// them to valid values.
 		/// </summary>
 		[FieldIndex(2)]
-		[EbxFieldMeta((ushort)24822, 20u, null, false, (ushort)0)]
+		[EbxFieldMeta(24822, 20u, null, false, 0)]
 		public int ConceptIndex
 		{
 			get
@@ -80,7 +80,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(4)]
-		[EbxFieldMeta((ushort)24822, 24u, null, false, (ushort)0)]
+		[EbxFieldMeta(24822, 24u, null, false, 0)]
 		public int ListenToDeviceType
 		{
 			get
@@ -94,7 +94,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(5)]
-		[EbxFieldMeta((ushort)24822, 28u, null, false, (ushort)0)]
+		[EbxFieldMeta(24822, 28u, null, false, 0)]
 		public int DeviceTypeToClear
 		{
 			get
@@ -107,7 +107,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24742, 32u, null, false, (ushort)0)]
+		[EbxFieldMeta(24742, 32u, null, false, 0)]
 		[FieldIndex(3)]
 		public bool IsNegated
 		{
@@ -122,7 +122,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(7)]
-		[EbxFieldMeta((ushort)24742, 33u, null, false, (ushort)0)]
+		[EbxFieldMeta(24742, 33u, null, false, 0)]
 		public bool CanRebindPad
 		{
 			get

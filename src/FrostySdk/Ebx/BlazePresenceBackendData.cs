@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [GuidAttribute("97335D24-9158-5D36-FDB5-80D6C8A08609")]
     [ArrayGuidAttribute("04b519da-8a63-b7b5-cc20-658d0d44a288")]
-    [EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)20, "Online")]
+    [EbxClassMetaAttribute(53, 4, 20, "Online")]
     public class BlazePresenceBackendData : PresenceBackendData
     {
         /// <summary>
@@ -18,7 +18,7 @@ namespace FrostySdk.Ebx
         protected bool _UseDirtySockVoip;
 
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)8310, 12u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(8310, 12u, (System.Type)null, false, 0)]
         public CString DefaultRoleName
         {
             get
@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx
         /// offsets.
         /// </summary>
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)24742, 16u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(24742, 16u, (System.Type)null, false, 0)]
         public bool UseDemanglerService
         {
             get
@@ -49,7 +49,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)24742, 17u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(24742, 17u, (System.Type)null, false, 0)]
         [FieldIndex(3)]
         public bool UseDirtySockVoip
         {

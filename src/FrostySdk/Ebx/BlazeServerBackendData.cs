@@ -7,13 +7,13 @@ namespace FrostySdk.Ebx
     /// </summary>
     [GuidAttribute("51822B9F-9CD7-B439-77D2-64185C4FD8DB")]
     [ArrayGuidAttribute("153d71b2-7459-7d83-0484-55a2cc10c62e")]
-    [EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)16, "Online")]
+    [EbxClassMetaAttribute(53, 4, 16, "Online")]
     public class BlazeServerBackendData : ServerBackendData
     {
         protected CString _CreateGameTemplateName = default(CString);
 
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)8310, 12u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(8310, 12u, (System.Type)null, false, 0)]
         public CString CreateGameTemplateName
         {
             get

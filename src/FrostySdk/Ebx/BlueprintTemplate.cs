@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
     /// pointers first and then the flags.
     /// </summary>
     [Guid("41cbf7c0-c0ba-da3b-1066-86e615ad7a54")]
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)24, "Entity")]
+    [EbxClassMeta(49, 8, 24, "Entity")]
     public class BlueprintTemplate : Template
     {
 		protected PointerRef _ClientSchematics;
@@ -26,7 +26,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         [FieldIndex(0)]
         [Hash(-1136042492)]
-        [EbxFieldMeta((ushort)49, 24u, typeof(SchematicsBaseAsset))]
+        [EbxFieldMeta(49, 24u, typeof(SchematicsBaseAsset))]
         public PointerRef ClientSchematics
         {
             get
@@ -45,7 +45,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         [Hash(-1620401798)]
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)49, 32u, typeof(SchematicsBaseAsset))]
+        [EbxFieldMeta(49, 32u, typeof(SchematicsBaseAsset))]
         public PointerRef ServerSchematics
         {
             get
@@ -60,7 +60,7 @@ namespace FrostySdk.Ebx
 
         [FieldIndex(3)]
         [Hash(942786923)]
-        [EbxFieldMeta((ushort)24739, 40u)]
+        [EbxFieldMeta(24739, 40u)]
         public bool HasServerSchematics
         {
             get
@@ -78,7 +78,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         [Hash(1831214949)]
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)24739, 41u)]
+        [EbxFieldMeta(24739, 41u)]
         public bool HasClientSchematics
         {
             get

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [GuidAttribute("babb2d23-9094-d660-c190-51991f4e1c1d")]
     [TypeInfoGuidAttribute("7f5373a0-1ad6-9d73-3c1c-abfb415ed523")]
-    [EbxClassMetaAttribute((ushort)0x6085, (byte)4, (ushort)4, "TormetroSystemIdsShared")]
+    [EbxClassMetaAttribute(0x6085, 4, 4, "TormetroSystemIdsShared")]
     [HashAttribute(343083707)]
     public enum BodyZones
     {

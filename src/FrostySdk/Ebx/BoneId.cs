@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [GuidAttribute("fa7317a3-8076-7973-f46d-d6ee0224dcd9")]
     [TypeInfoGuidAttribute("f137bd9c-e087-831d-ac77-503c71e238dd")]
-    [EbxClassMetaAttribute((ushort)0x6085, (byte)4, (ushort)4, "TORMETROGameplayShared")]
+    [EbxClassMetaAttribute(0x6085, 4, 4, "TORMETROGameplayShared")]
     [HashAttribute(58189458)]
     public enum BoneId
     {

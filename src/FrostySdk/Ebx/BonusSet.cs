@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// 24, so each field sits 4 bytes after the last.
 	/// </summary>
 	[GuidAttribute("175de544-87e6-04e1-501d-6764456e21e4")]
-	[EbxClassMetaAttribute((ushort)18468, (byte)4, (ushort)28, "RaceShared")]
+	[EbxClassMetaAttribute(18468, 4, 28, "RaceShared")]
 	public class BonusSet
 	{
 		protected ItemBrand _Brand;
@@ -25,7 +25,7 @@ namespace FrostySdk.Ebx
 		protected float _BrakeUpgradePercent;
 
 		[FieldIndex(0)]
-		[EbxFieldMeta((ushort)24714, 0, null, false, (ushort)0)]
+		[EbxFieldMeta(24714, 0, null, false, 0)]
 		public ItemBrand Brand
 		{
 			get
@@ -39,7 +39,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort)24822, 4, null, false, (ushort)0)]
+		[EbxFieldMeta(24822, 4, null, false, 0)]
 		public int BrandCountRequirement
 		{
 			get
@@ -53,7 +53,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(2)]
-		[EbxFieldMeta((ushort)24886, 8, null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 8, null, false, 0)]
 		public float SpeedUpgradePercent
 		{
 			get
@@ -67,7 +67,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(3)]
-		[EbxFieldMeta((ushort)24886, 12, null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 12, null, false, 0)]
 		public float AccelerationUpgradePercent
 		{
 			get
@@ -81,7 +81,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(4)]
-		[EbxFieldMeta((ushort)24886, 16, null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 16, null, false, 0)]
 		public float NosUpgradePercent
 		{
 			get
@@ -95,7 +95,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(5)]
-		[EbxFieldMeta((ushort)24886, 20, null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 20, null, false, 0)]
 		public float AeroUpgradePercent
 		{
 			get
@@ -109,7 +109,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(6)]
-		[EbxFieldMeta((ushort)24886, 24, null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 24, null, false, 0)]
 		public float BrakeUpgradePercent
 		{
 			get

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// bytes 16 and 17 of a 20-byte record.
 	/// </summary>
 	[GuidAttribute("e60360ab-284c-12d2-8477-e0cae175f7a1")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)20, "RaceShared")]
+	[EbxClassMetaAttribute(50, 4, 20, "RaceShared")]
 	public class BoolCacheEntityData : EntityData
 	{
 		protected Realm _Realm;
@@ -17,7 +17,7 @@ namespace FrostySdk.Ebx
 		protected bool _InValue;
 
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort)24714, 12, null, false, (ushort)0)]
+		[EbxFieldMeta(24714, 12, null, false, 0)]
 		public Realm Realm
 		{
 			get
@@ -30,7 +30,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24742, 16, null, false, (ushort)0)]
+		[EbxFieldMeta(24742, 16, null, false, 0)]
 		[FieldIndex(2)]
 		public bool LoadOnCreate
 		{
@@ -45,7 +45,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(3)]
-		[EbxFieldMeta((ushort)24742, 17, null, false, (ushort)0)]
+		[EbxFieldMeta(24742, 17, null, false, 0)]
 		public bool InValue
 		{
 			get

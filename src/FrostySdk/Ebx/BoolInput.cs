@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// Record of 12 bytes: uint at 0, int at 4, bool at 8 padded to 4-byte alignment.
 	/// </summary>
 	[GuidAttribute("07b97b78-69da-d753-19b0-6c6efba60986")]
-	[EbxClassMetaAttribute((ushort)36, (byte)4, (ushort)12, "RaceShared")]
+	[EbxClassMetaAttribute(36, 4, 12, "RaceShared")]
 	public class BoolInput
 	{
 		protected uint _NameHash;
@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
 		protected bool _Input;
 
 		[FieldIndex(0)]
-		[EbxFieldMeta((ushort)24838, 0, null, false, (ushort)0)]
+		[EbxFieldMeta(24838, 0, null, false, 0)]
 		public uint NameHash
 		{
 			get
@@ -30,7 +30,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort)24822, 4, null, false, (ushort)0)]
+		[EbxFieldMeta(24822, 4, null, false, 0)]
 		public int Index
 		{
 			get
@@ -44,7 +44,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(2)]
-		[EbxFieldMeta((ushort)24742, 8, null, false, (ushort)0)]
+		[EbxFieldMeta(24742, 8, null, false, 0)]
 		public bool Input
 		{
 			get

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// to the end.
 	/// </summary>
 	[GuidAttribute("68a1439b-92cf-f889-f14e-0401380230f2")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)32, "RaceShared")]
+	[EbxClassMetaAttribute(50, 4, 32, "RaceShared")]
 	public class BoolIntervalFloatTickerEntityData : EntityData
 	{
 		protected Realm _Realm;
@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx
 		protected bool _ValueInput;
 
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort)24714, 12, null, false, (ushort)0)]
+		[EbxFieldMeta(24714, 12, null, false, 0)]
 		public Realm Realm
 		{
 			get
@@ -38,7 +38,7 @@ namespace FrostySdk.Ebx
 		/// HighValue and LowValue are stored as given; nothing here checks that high is above low.
 		/// </summary>
 		[FieldIndex(2)]
-		[EbxFieldMeta((ushort)24886, 16, null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 16, null, false, 0)]
 		public float HighValue
 		{
 			get
@@ -52,7 +52,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(3)]
-		[EbxFieldMeta((ushort)24886, 20, null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 20, null, false, 0)]
 		public float LowValue
 		{
 			get
@@ -69,7 +69,7 @@ namespace FrostySdk.Ebx
 		/// Attribute order on the property does not matter; the offset and field index decide the
 		/// layout.
 		/// </summary>
-		[EbxFieldMeta((ushort)24886, 24, null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 24, null, false, 0)]
 		[FieldIndex(4)]
 		public float TimeInterval
 		{
@@ -83,7 +83,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24742, 28, null, false, (ushort)0)]
+		[EbxFieldMeta(24742, 28, null, false, 0)]
 		[FieldIndex(5)]
 		public bool ValueInput
 		{

@@ -6,13 +6,13 @@ namespace FrostySdk.Ebx
 	/// Single bool at offset 12; size rounds up to 16.
 	/// </summary>
 	[GuidAttribute("67d53730-522f-5ec4-9477-b8eec407bcd6")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)16, "RaceShared")]
+	[EbxClassMetaAttribute(50, 4, 16, "RaceShared")]
 	public class BoolParticipantPropertyAccessorEntityData : EntityData
 	{
 		protected bool _Value;
 
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort)24742, 12, null, false, (ushort)0)]
+		[EbxFieldMeta(24742, 12, null, false, 0)]
 		public bool Value
 		{
 			get

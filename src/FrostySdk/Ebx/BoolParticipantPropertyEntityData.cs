@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// alignment.
 	/// </summary>
 	[GuidAttribute("7ed35f5a-d4f6-d196-2f74-570c5fbb8a6e")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)16, "RaceGameFrameworkCommon")]
+	[EbxClassMetaAttribute(50, 4, 16, "RaceGameFrameworkCommon")]
 	public class BoolParticipantPropertyEntityData : EntityData
 	{
 		protected bool _HasDefaultValue;
@@ -18,7 +18,7 @@ namespace FrostySdk.Ebx
 		/// DefaultValue sits right after this flag at offset 13.
 		/// </summary>
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort)24742, 12, null, false, (ushort)0)]
+		[EbxFieldMeta(24742, 12, null, false, 0)]
 		public bool HasDefaultValue
 		{
 			get
@@ -32,7 +32,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(2)]
-		[EbxFieldMeta((ushort)24742, 13, null, false, (ushort)0)]
+		[EbxFieldMeta(24742, 13, null, false, 0)]
 		public bool DefaultValue
 		{
 			get

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// record.
 	/// </summary>
 	[GuidAttribute("b8b9b62d-520a-189d-a4e3-a9d94c8bfa8e")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)16, "RaceShared")]
+	[EbxClassMetaAttribute(50, 4, 16, "RaceShared")]
 	public class BoolParticipantTransitionEntityData : ParticipantTransitionEntityData
 	{
 		protected bool _TransitionValue;
@@ -15,7 +15,7 @@ namespace FrostySdk.Ebx
 		protected bool _TransitionOnParticipantMissing;
 
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort)24742, 12, null, false, (ushort)0)]
+		[EbxFieldMeta(24742, 12, null, false, 0)]
 		public bool TransitionValue
 		{
 			get
@@ -32,7 +32,7 @@ namespace FrostySdk.Ebx
 		/// Stored beside TransitionValue at offset 13.
 		/// </summary>
 		[FieldIndex(2)]
-		[EbxFieldMeta((ushort)24742, 13, null, false, (ushort)0)]
+		[EbxFieldMeta(24742, 13, null, false, 0)]
 		public bool TransitionOnParticipantMissing
 		{
 			get

@@ -7,13 +7,13 @@ namespace FrostySdk.Ebx
 	/// 24 bytes.
 	/// </summary>
 	[GuidAttribute("80241715-41f1-9b49-9a81-efa7f4c82f19")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)24, "RacePresentationCommon")]
+	[EbxClassMetaAttribute(50, 4, 24, "RacePresentationCommon")]
 	public class BoolPresentationDataCollectorEntityData : PresentationDataCollectorEntityData
 	{
 		protected bool _Value;
 
 		[FieldIndex(3)]
-		[EbxFieldMeta((ushort)24742, 20, null, false, (ushort)0)]
+		[EbxFieldMeta(24742, 20, null, false, 0)]
 		public bool Value
 		{
 			get

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// Enum at 12 and bool at 16 make a 20-byte record.
 	/// </summary>
 	[GuidAttribute("acc81c65-c0bf-0df2-5a42-e85f5c52061a")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)20, "RaceCinematicsCommon")]
+	[EbxClassMetaAttribute(50, 4, 20, "RaceCinematicsCommon")]
 	public class BoolTimelineTrackConditionEntityData : EntityData
 	{
 		protected Realm _Realm;
@@ -14,7 +14,7 @@ namespace FrostySdk.Ebx
 		protected bool _DefaultEnabled;
 
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort)24714, 12, null, false, (ushort)0)]
+		[EbxFieldMeta(24714, 12, null, false, 0)]
 		public Realm Realm
 		{
 			get
@@ -27,7 +27,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24742, 16, null, false, (ushort)0)]
+		[EbxFieldMeta(24742, 16, null, false, 0)]
 		[FieldIndex(2)]
 		public bool DefaultEnabled
 		{

@@ -7,14 +7,14 @@ namespace FrostySdk.Ebx
 	/// and take indices 3 and 4.
 	/// </summary>
 	[GuidAttribute("01fa4dd6-8c9d-ce5b-922e-09c9501c94ec")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)24, "RaceShared")]
+	[EbxClassMetaAttribute(50, 4, 24, "RaceShared")]
 	public class BooleanOperationPredicateEntityData : BoolParticipantPropertyEntityData
 	{
 		protected int _NumberOfOperands;
 
 		protected LogicOperation _Operation;
 
-		[EbxFieldMeta((ushort)24822, 16, null, false, (ushort)0)]
+		[EbxFieldMeta(24822, 16, null, false, 0)]
 		[FieldIndex(3)]
 		public int NumberOfOperands
 		{
@@ -29,7 +29,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(4)]
-		[EbxFieldMeta((ushort)24714, 20, null, false, (ushort)0)]
+		[EbxFieldMeta(24714, 20, null, false, 0)]
 		public LogicOperation Operation
 		{
 			get

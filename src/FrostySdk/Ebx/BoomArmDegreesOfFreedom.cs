@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [GuidAttribute("13482364-cbb4-1557-38b9-f56f8ef89396")]
     [HashAttribute(1163384632)]
-    [EbxClassMetaAttribute((ushort)0x6085, (byte)1, (ushort)4, "CamerasShared")]
+    [EbxClassMetaAttribute(0x6085, 1, 4, "CamerasShared")]
     public enum BoomArmDegreesOfFreedom
     {
         BoomArmDOF_Yaw,

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [GuidAttribute("39056491-49f8-94fe-c08d-2bc9986fb844")]
     [TypeInfoGuidAttribute("66608694-f69c-fa8e-30ab-d26950615776")]
-    [EbxClassMetaAttribute((ushort)0x6085, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(0x6085, 4, 4, "TormetroBroadcastingShared")]
     [HashAttribute(-1888502870)]
     public enum BootflowState
     {

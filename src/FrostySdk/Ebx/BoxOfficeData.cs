@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// Adds nothing to the base entity layout.
 	/// </summary>
 	[GuidAttribute("82cc11f6-78fc-5668-5609-10484bda8e63")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)12, "IgniteAudioShared")]
+	[EbxClassMetaAttribute(50, 4, 12, "IgniteAudioShared")]
 	public class BoxOfficeData : EntityData
 	{
 	}

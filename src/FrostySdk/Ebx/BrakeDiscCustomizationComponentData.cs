@@ -6,12 +6,12 @@ namespace FrostySdk.Ebx
 	/// Adds one float at offset 192, so the 16-byte aligned size grows to 208.
 	/// </summary>
 	[GuidAttribute("f644a0f5-26a5-8852-6433-f97f0bb74e95")]
-	[EbxClassMetaAttribute((ushort)50, (byte)16, (ushort)208, "RaceShared")]
+	[EbxClassMetaAttribute(50, 16, 208, "RaceShared")]
 	public class BrakeDiscCustomizationComponentData : MeshCustomizationComponentWithFacingData
 	{
 		protected float _Angle;
 
-		[EbxFieldMeta((ushort)24886, 192, null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 192, null, false, 0)]
 		[FieldIndex(12)]
 		public float Angle
 		{

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// indices 29 to 32.
 	/// </summary>
 	[GuidAttribute("78676c24-4187-13d4-5c25-e8a080499b3b")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)120, "RaceShared")]
+	[EbxClassMetaAttribute(50, 4, 120, "RaceShared")]
 	public class BrakeDiscsItemData : SpatialCustomizationItemData
 	{
 		protected PointerRef _BrakeTuning;
@@ -22,7 +22,7 @@ namespace FrostySdk.Ebx
 		/// Reference to a tuning config; the tuning values themselves are not copied here.
 		/// </summary>
 		[FieldIndex(29)]
-		[EbxFieldMeta((ushort)50, 104, typeof(BrakeTuningConfigData), false, (ushort)0)]
+		[EbxFieldMeta(50, 104, typeof(BrakeTuningConfigData), false, 0)]
 		public PointerRef BrakeTuning
 		{
 			get
@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(30)]
-		[EbxFieldMeta((ushort)24838, 108, null, false, (ushort)0)]
+		[EbxFieldMeta(24838, 108, null, false, 0)]
 		public uint GlobalAssetListIndex
 		{
 			get
@@ -50,7 +50,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(31)]
-		[EbxFieldMeta((ushort)24838, 112, null, false, (ushort)0)]
+		[EbxFieldMeta(24838, 112, null, false, 0)]
 		public uint BrakeStrengthSetting
 		{
 			get
@@ -64,7 +64,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(32)]
-		[EbxFieldMeta((ushort)24838, 116, null, false, (ushort)0)]
+		[EbxFieldMeta(24838, 116, null, false, 0)]
 		public uint BrakeBiasSetting
 		{
 			get

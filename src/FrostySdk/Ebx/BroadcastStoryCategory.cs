@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [GuidAttribute("48c28963-edf6-eb02-0044-c9cc2f2df479")]
     [HashAttribute(-1148035790)]
-    [EbxClassMetaAttribute((ushort)0x6085, (byte)1, (ushort)4, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(0x6085, 1, 4, "TormetroBroadcastingShared")]
     public enum BroadcastStoryCategory
     {
         BroadcastStoryCategory_PlayerToWatch,

@@ -4,7 +4,7 @@ namespace FrostySdk.Ebx
 {
 	[Guid("0aff733b-2964-cad7-bf82-f1a112876a29")]
 	[Hash(1076618874)]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "TormetroBroadcastingShared")]
+	[EbxClassMeta(24709, 1, 4, "TormetroBroadcastingShared")]
 	public enum AttachDampingSetting : int
 	{
 		AttachDampingSetting_Default = 0,
@@ -13,7 +13,7 @@ namespace FrostySdk.Ebx
 	}
 	[Guid("1b5b29cb-d548-a7ac-b593-748faddfb10e")]
 	[Hash(1250578070)]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "TormetroBroadcastingShared")]
+	[EbxClassMeta(24709, 1, 4, "TormetroBroadcastingShared")]
 	public enum AttachLookAtOption : int
 	{
 		AttachLookAtOption_NotUsed = 0,
@@ -27,7 +27,7 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[Guid("b4e32b8b-5a8f-b4ec-f21d-fa4b2b265228")]
 	[Hash(1564345430)]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "TormetroBroadcastingShared")]
+	[EbxClassMeta(24709, 1, 4, "TormetroBroadcastingShared")]
 	public enum AudioEvents : int
 	{
 		AudioEvents_Audio_Foul_No_Card_Trigger = 1,
@@ -120,7 +120,7 @@ namespace FrostySdk.Ebx
 
 	[Guid("9833d70a-77da-8c6c-b4e3-27a40000ec9e")]
 	[Hash(-699884236)]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "TormetroBroadcastingShared")]
+	[EbxClassMeta(24709, 1, 4, "TormetroBroadcastingShared")]
 	public enum AudioHighlightSfx : int
 	{
 		AudioHighlightSfx_Use_SFX = 0,
@@ -133,7 +133,7 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[Guid("55b8e1a2-cf84-8da5-9923-e2bb25b414a7")]
 	[Hash(1814578169)]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "TormetroBroadcastingShared")]
+	[EbxClassMeta(24709, 1, 4, "TormetroBroadcastingShared")]
 	public enum AudioReplayOptions : int
 	{
 		AudioReplayOptions_ReplaySpeechOn = 1,
@@ -145,7 +145,7 @@ namespace FrostySdk.Ebx
 	}
 	[Guid("ea5a5351-7349-4d00-279f-d7cafa8ba883")]
 	[Hash(1984666004)]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "TormetroBroadcastingShared")]
+	[EbxClassMeta(24709, 1, 4, "TormetroBroadcastingShared")]
 	public enum AudioReplaySpeedRampType : int
 	{
 		AudioReplaySpeedRampType_GOAL = 0,
@@ -157,7 +157,7 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[Guid("1676a1ca-28a8-acd4-c331-26c163d89865")]
 	[Hash(-1059766715)]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "TORMETROGameplayShared")]
+	[EbxClassMeta(24709, 1, 4, "TORMETROGameplayShared")]
 	public enum BallTouchType : int
 	{
 		BallTouchType_Dribble = 0,
@@ -197,7 +197,7 @@ namespace FrostySdk.Ebx
 	}
 	[Guid("c2fbb026-4a54-b281-a61d-076db0fd4850")]
 	[Hash(121128)]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "TormetroBroadcastingShared")]
+	[EbxClassMeta(24709, 1, 4, "TormetroBroadcastingShared")]
 	public enum BanterStorySubTypes : int
 	{
 		BanterStorySubTypes_Default = 0,
@@ -217,7 +217,7 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[Guid("c9b7d654-1ff7-b6ea-0994-370cb8e3b611")]
 	[Hash(-599822981)]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "TormetroBroadcastingShared")]
+	[EbxClassMeta(24709, 1, 4, "TormetroBroadcastingShared")]
 	public enum BlockTypes : int
 	{
 		BlockTypes_None = 0,

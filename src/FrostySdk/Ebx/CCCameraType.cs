@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [GuidAttribute("2cd4f857-a8a6-ce9d-1752-fce39e89ad9a")]
     [TypeInfoGuidAttribute("58a98b36-1fe2-9a67-05cb-1acfaac13215")]
-    [EbxClassMetaAttribute((ushort)0x6085, (byte)4, (ushort)4, "CamCreator3Shared")]
+    [EbxClassMetaAttribute(0x6085, 4, 4, "CamCreator3Shared")]
     [HashAttribute(945937602)]
     public enum CCCameraType
     {

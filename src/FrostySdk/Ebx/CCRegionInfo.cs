@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [GuidAttribute("6a670348-5cbd-3608-600f-efb758238c81")]
     [HashAttribute(-1412233388)]
-    [EbxClassMetaAttribute((ushort)0x6085, (byte)1, (ushort)4, "CamCreator3Shared")]
+    [EbxClassMetaAttribute(0x6085, 1, 4, "CamCreator3Shared")]
     public enum CCRegionInfo
     {
         CCRegionInfo_RegionLength = 427,

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [GuidAttribute("effcb9f1-5dce-3a9c-087d-346f8c6a6cae")]
     [HashAttribute(1588778893)]
-    [EbxClassMetaAttribute((ushort)0x6085, (byte)1, (ushort)4, "CamCreator3Shared")]
+    [EbxClassMetaAttribute(0x6085, 1, 4, "CamCreator3Shared")]
     public enum CCTimelineTrackType
     {
         CCTimelineTrackType_PosX,

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [GuidAttribute("6fd6f37a-44c3-b231-a159-81405d1c4c96")]
     [TypeInfoGuidAttribute("8064b052-552a-ea17-8a93-e37eb0bc7d31")]
-    [EbxClassMetaAttribute((ushort)0x6085, (byte)4, (ushort)4, "TORMETROGameModesShared")]
+    [EbxClassMetaAttribute(0x6085, 4, 4, "TORMETROGameModesShared")]
     [HashAttribute(-1383531213)]
     public enum CMNewsCinematicSceneId
     {

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [GuidAttribute("78bf91e5-6aa3-a608-203d-74472bdf6d90")]
     [TypeInfoGuidAttribute("6dcb09f3-de43-8a0e-0631-b7170430b846")]
-    [EbxClassMetaAttribute((ushort)0x6085, (byte)4, (ushort)4, "TORMETROGameModesShared")]
+    [EbxClassMetaAttribute(0x6085, 4, 4, "TORMETROGameModesShared")]
     [HashAttribute(1330389192)]
     public enum CMPressConfKeyAnswerMurmurType
     {

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [GuidAttribute("54cc5d82-be35-cc52-3517-8d75b4c798fe")]
     [HashAttribute(1927068426)]
-    [EbxClassMetaAttribute((ushort)0x6085, (byte)1, (ushort)4, "CamCreator3Shared")]
+    [EbxClassMetaAttribute(0x6085, 1, 4, "CamCreator3Shared")]
     public enum CamCreatorMessage
     {
         CamCreatorMessage_LiveUpdateData,

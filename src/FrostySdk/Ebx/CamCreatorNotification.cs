@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [GuidAttribute("1c086002-4ce3-00f5-3035-76610fed38fa")]
     [HashAttribute(-404059534)]
-    [EbxClassMetaAttribute((ushort)0x6085, (byte)1, (ushort)4, "CamCreator3Shared")]
+    [EbxClassMetaAttribute(0x6085, 1, 4, "CamCreator3Shared")]
     public enum CamCreatorNotification
     {
         CamCreatorNotification_CameraCollectionChanged,

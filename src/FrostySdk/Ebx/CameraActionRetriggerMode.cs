@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [GuidAttribute("8085a3e1-6a08-5343-e011-0b9ccc3ad6bc")]
     [HashAttribute(1191110456)]
-    [EbxClassMetaAttribute((ushort)0x6085, (byte)1, (ushort)4, "CamerasShared")]
+    [EbxClassMetaAttribute(0x6085, 1, 4, "CamerasShared")]
     public enum CameraActionRetriggerMode
     {
         CameraActionRetriggerMode_Disabled,

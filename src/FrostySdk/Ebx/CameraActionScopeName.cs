@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [GuidAttribute("c5fb25da-b364-0ba5-9a8f-262da7465c92")]
     [HashAttribute(-2015160451)]
-    [EbxClassMetaAttribute((ushort)0x6085, (byte)1, (ushort)4, "CamerasShared")]
+    [EbxClassMetaAttribute(0x6085, 1, 4, "CamerasShared")]
     public enum CameraActionScopeName
     {
         CameraActionScopeName_Invalid = 639977217,

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [GuidAttribute("3c52b801-9d68-9c49-8e28-0adca2cf7bbc")]
     [TypeInfoGuidAttribute("b46b5779-7e0d-b6b4-0f6a-9cc908fb33fc")]
-    [EbxClassMetaAttribute((ushort)0x6085, (byte)4, (ushort)4, "CamerasShared")]
+    [EbxClassMetaAttribute(0x6085, 4, 4, "CamerasShared")]
     [HashAttribute(2058673606)]
     public enum CameraActivationPolicy
     {

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [GuidAttribute("7da9928d-7044-40b7-0043-cdb2782bf08f")]
     [HashAttribute(1616987514)]
-    [EbxClassMetaAttribute((ushort)0x6085, (byte)1, (ushort)4, "CamerasShared")]
+    [EbxClassMetaAttribute(0x6085, 1, 4, "CamerasShared")]
     public enum CameraAssetFormat
     {
         CameraAssetFormat_Original = 1,

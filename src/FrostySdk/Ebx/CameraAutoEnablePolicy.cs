@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [GuidAttribute("9fceae7b-7665-874c-7f9f-b3cc14c40470")]
     [HashAttribute(-314566601)]
-    [EbxClassMetaAttribute((ushort)0x6085, (byte)1, (ushort)4, "CamerasShared")]
+    [EbxClassMetaAttribute(0x6085, 1, 4, "CamerasShared")]
     public enum CameraAutoEnablePolicy
     {
         CameraAutoEnablePolicy_OnInit,

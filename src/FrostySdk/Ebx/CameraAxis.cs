@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [GuidAttribute("6e67f5e6-5529-c978-5dec-9a7286c26dc7")]
     [HashAttribute(-1707952306)]
-    [EbxClassMetaAttribute((ushort)0x6085, (byte)1, (ushort)4, "CamerasShared")]
+    [EbxClassMetaAttribute(0x6085, 1, 4, "CamerasShared")]
     public enum CameraAxis
     {
         CameraAxis_Roll,

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [GuidAttribute("dbdd3703-da0e-4b27-aec9-846cae0e2dad")]
     [HashAttribute(-1833019673)]
-    [EbxClassMetaAttribute((ushort)0x6085, (byte)1, (ushort)4, "CamerasShared")]
+    [EbxClassMetaAttribute(0x6085, 1, 4, "CamerasShared")]
     public enum CameraBehaviourAssetFormat
     {
         CameraBehaviourAssetFormat_Original = 1,

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [GuidAttribute("6aede404-4795-7328-76e7-81c06b490784")]
     [TypeInfoGuidAttribute("c59e09b5-c0e4-af58-c241-c33990ad41bc")]
-    [EbxClassMetaAttribute((ushort)0x6085, (byte)4, (ushort)4, "CamerasShared")]
+    [EbxClassMetaAttribute(0x6085, 4, 4, "CamerasShared")]
     [HashAttribute(-577913060)]
     public enum CameraBehaviourPreservationPolicy
     {

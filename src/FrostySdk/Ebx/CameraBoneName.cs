@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [GuidAttribute("8a515f05-e553-b9a2-df61-0bed90af06f2")]
     [TypeInfoGuidAttribute("efb3b4d1-2555-df79-fd07-f3f6b96a5ab7")]
-    [EbxClassMetaAttribute((ushort)0x6085, (byte)4, (ushort)4, "CamerasShared")]
+    [EbxClassMetaAttribute(0x6085, 4, 4, "CamerasShared")]
     [HashAttribute(1940147755)]
     public enum CameraBoneName
     {

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [GuidAttribute("ee84bbb0-e693-20e2-558b-cde3086e1c1c")]
     [HashAttribute(1314986603)]
-    [EbxClassMetaAttribute((ushort)0x6085, (byte)1, (ushort)4, "CamerasShared")]
+    [EbxClassMetaAttribute(0x6085, 1, 4, "CamerasShared")]
     public enum CameraBreakpointTriggerMode
     {
         CameraBreakpointTriggerMode_Warn,

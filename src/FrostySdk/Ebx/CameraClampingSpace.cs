@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [GuidAttribute("00374024-5e2d-9f8e-1141-a8542d359402")]
     [HashAttribute(-1641124486)]
-    [EbxClassMetaAttribute((ushort)0x6085, (byte)1, (ushort)4, "CamerasShared")]
+    [EbxClassMetaAttribute(0x6085, 1, 4, "CamerasShared")]
     public enum CameraClampingSpace
     {
         CameraClampingSpace_Absolute,

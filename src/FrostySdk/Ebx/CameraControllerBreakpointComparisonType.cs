@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [GuidAttribute("6a40623c-44e9-eae3-6131-79af27a7249c")]
     [HashAttribute(-1829461540)]
-    [EbxClassMetaAttribute((ushort)0x6085, (byte)1, (ushort)4, "CamerasShared")]
+    [EbxClassMetaAttribute(0x6085, 1, 4, "CamerasShared")]
     public enum CameraControllerBreakpointComparisonType
     {
         CameraControllerBreakpointComparisonType_PreviousController,

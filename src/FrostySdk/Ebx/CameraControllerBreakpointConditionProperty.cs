@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
     /// order.
     /// </summary>
     [HashAttribute(1875352909)]
-    [EbxClassMetaAttribute((ushort)0x6085, (byte)1, (ushort)4, "CamerasShared")]
+    [EbxClassMetaAttribute(0x6085, 1, 4, "CamerasShared")]
     [GuidAttribute("2ce8ae81-c3e9-550e-c8f8-78d8b69a0a11")]
     public enum CameraControllerBreakpointConditionProperty
     {

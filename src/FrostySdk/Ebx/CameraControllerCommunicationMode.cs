@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [GuidAttribute("fb70fe7e-f471-a25e-2df5-a24922feea68")]
     [HashAttribute(-571384595)]
-    [EbxClassMetaAttribute((ushort)0x6085, (byte)1, (ushort)4, "CamerasShared")]
+    [EbxClassMetaAttribute(0x6085, 1, 4, "CamerasShared")]
     public enum CameraControllerCommunicationMode
     {
         CameraControllerCommunicationMode_None,

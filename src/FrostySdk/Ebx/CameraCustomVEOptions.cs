@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Unset is zero and Custom1 to Custom12 are 1 to 12, so each option number matches its value.
     /// </summary>
     [HashAttribute(-361567264)]
-    [EbxClassMetaAttribute((ushort)0x6085, (byte)1, (ushort)4, "TormetroRenderingShared")]
+    [EbxClassMetaAttribute(0x6085, 1, 4, "TormetroRenderingShared")]
     [GuidAttribute("1813b0b4-670f-533e-2064-6e21a6af5fb5")]
     public enum CameraCustomVEOptions
     {

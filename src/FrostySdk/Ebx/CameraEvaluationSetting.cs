@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [GuidAttribute("9e2db2f0-885d-7b5a-ce10-185d1e1b7801")]
     [HashAttribute(-1509516700)]
-    [EbxClassMetaAttribute((ushort)0x6085, (byte)1, (ushort)4, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(0x6085, 1, 4, "TormetroBroadcastingShared")]
     public enum CameraEvaluationSetting
     {
         CameraEvaluationSetting_Invalid = -1,

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Manual is zero, the default exposure mode.
     /// </summary>
     [HashAttribute(1016045791)]
-    [EbxClassMetaAttribute((ushort)0x6085, (byte)1, (ushort)4, "CamerasShared")]
+    [EbxClassMetaAttribute(0x6085, 1, 4, "CamerasShared")]
     [GuidAttribute("a81df06e-6276-64a5-f503-0795b77a5ee7")]
     public enum CameraExposureMode
     {

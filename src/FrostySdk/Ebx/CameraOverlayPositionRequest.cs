@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [GuidAttribute("ccc28a7e-aa3a-bf19-1bd8-7730c7f747ec")]
     [HashAttribute(100320340)]
-    [EbxClassMetaAttribute((ushort)0x6085, (byte)1, (ushort)4, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(0x6085, 1, 4, "TormetroBroadcastingShared")]
     public enum CameraOverlayPositionRequest
     {
         CameraOverlayPositionRequest_Invalid,

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [GuidAttribute("9f7a3dc4-8771-ab71-5449-b96c372d9466")]
     [HashAttribute(1885032900)]
-    [EbxClassMetaAttribute((ushort)0x6085, (byte)1, (ushort)4, "CamerasShared")]
+    [EbxClassMetaAttribute(0x6085, 1, 4, "CamerasShared")]
     public enum CameraShakeRetriggerMode
     {
         CameraShakeRetriggerMode_Disabled,

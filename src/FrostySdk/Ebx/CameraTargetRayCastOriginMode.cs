@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Values 0 to 4 by position, with the two collision hooks at 2 and 3; reordering them would
     /// remap stored assets.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)0x6085, (byte)1, (ushort)4, "CamerasShared")]
+    [EbxClassMetaAttribute(0x6085, 1, 4, "CamerasShared")]
     [HashAttribute(-627452155)]
     [GuidAttribute("de1628fc-9079-4b3b-f860-5c6750bbb284")]
     public enum CameraTargetRayCastOriginMode

@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// None is zero, the default teleport policy.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)0x6085, (byte)1, (ushort)4, "CamerasShared")]
+    [EbxClassMetaAttribute(0x6085, 1, 4, "CamerasShared")]
     [GuidAttribute("108d870d-41f8-2f6c-cdc8-0a8247a0b676")]
     [HashAttribute(-197342766)]
     public enum CameraTeleportPolicy

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// and the second argument of EbxFieldMetaAttribute gives the byte offset. The two differ,
 	/// because community and enabled have indices 2 and 3 but sit at offsets 76 and 77.
 	/// </summary>
-	[EbxClassMetaAttribute(41, (byte)8, 80, "OrbitShared")]
+	[EbxClassMetaAttribute(41, 8, 80, "OrbitShared")]
 	public class ChallengeDto
 	{
 		protected CString _i18nTitle = default(CString);

@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Has no fields and a size of 0, so it only marks the type.
 	/// </summary>
-	[EbxClassMetaAttribute(41, (byte)8, 0, "Contact")]
+	[EbxClassMetaAttribute(41, 8, 0, "Contact")]
 	public class ChallengeEventMessage
 	{
 	}

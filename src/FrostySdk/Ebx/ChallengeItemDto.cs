@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// One named item with a count, for example a reward entry, taking 16 bytes.
 	/// </summary>
-	[EbxClassMetaAttribute(41, (byte)8, 16, "OrbitShared")]
+	[EbxClassMetaAttribute(41, 8, 16, "OrbitShared")]
 	public class ChallengeItemDto
 	{
 		protected CString _name = default(CString);

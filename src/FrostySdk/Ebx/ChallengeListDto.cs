@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Top-level container that holds every ChallengeDto, with the challenges embedded by value.
 	/// </summary>
-	[EbxClassMetaAttribute(53, (byte)8, 16, "OrbitShared")]
+	[EbxClassMetaAttribute(53, 8, 16, "OrbitShared")]
 	public class ChallengeListDto : DataContainer
 	{
 		protected CString __id = default(CString);

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// Counter value from a server response, taking 8 bytes: an int at offset 0 and a string at
 	/// offset 4.
 	/// </summary>
-	[EbxClassMetaAttribute(41, (byte)8, 8, "OrbitShared")]
+	[EbxClassMetaAttribute(41, 8, 8, "OrbitShared")]
 	public class ChallengeProcessorResponseCounterDto
 	{
 		protected int _currentCount = 0;

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Server reply for one challenge: a status change string and its counters.
 	/// </summary>
-	[EbxClassMetaAttribute(41, (byte)8, 16, "OrbitShared")]
+	[EbxClassMetaAttribute(41, 8, 16, "OrbitShared")]
 	public class ChallengeProcessorResponseDto
 	{
 		protected CString _challengeId = default(CString);

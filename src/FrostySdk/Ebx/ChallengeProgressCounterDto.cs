@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// Progress on one counter. The shown code does not enforce any relation among currentCount,
 	/// targetCount and totalCount, so currentCount may exceed targetCount or be negative.
 	/// </summary>
-	[EbxClassMetaAttribute(41, (byte)8, 16, "OrbitShared")]
+	[EbxClassMetaAttribute(41, 8, 16, "OrbitShared")]
 	public class ChallengeProgressCounterDto
 	{
 		protected CString _name = default(CString);

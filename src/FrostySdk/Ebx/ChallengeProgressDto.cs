@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Progress of one challenge: how many times it was completed plus a counter for each entry.
 	/// </summary>
-	[EbxClassMetaAttribute(41, (byte)8, 8, "OrbitShared")]
+	[EbxClassMetaAttribute(41, 8, 8, "OrbitShared")]
 	public class ChallengeProgressDto
 	{
 		protected int _timesCompleted = 0;

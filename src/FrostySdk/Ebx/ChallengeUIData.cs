@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// Menu entry for one challenge. Its fields start at offset 24 because the bytes before that
 	/// belong to UISimpleStateSelectorChildItem.
 	/// </summary>
-	[EbxClassMetaAttribute(53, (byte)8, 120, "Contact")]
+	[EbxClassMetaAttribute(53, 8, 120, "Contact")]
 	public class ChallengeUIData : UISimpleStateSelectorChildItem
 	{
 		protected CString _Name = default(CString);

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// Field metadata offsets below run 0, 4, 8, 12, 16, 20, so the six four-byte fields fill the
 	/// 24-byte size declared here.
 	/// </summary>
-	[EbxClassMeta(41, (byte)8, (ushort)24, "OrbitShared")]
+	[EbxClassMeta(41, 8, 24, "OrbitShared")]
 	public class ChallengeViewCounterDto
 	{
 		protected CString _name = default(CString);
@@ -23,7 +23,7 @@ namespace FrostySdk.Ebx
 
 		protected int _lastChanged;
 
-		[EbxFieldMeta((ushort)16509, 0u, null, false, 0)]
+		[EbxFieldMeta(16509, 0u, null, false, 0)]
 		[FieldIndex(0)]
 		public CString name
 		{
@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)49405, 4u)]
+		[EbxFieldMeta(49405, 4u)]
 		[FieldIndex(1)]
 		public int targetCount
 		{
@@ -52,7 +52,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(2)]
-		[EbxFieldMeta((ushort)49405, 8u)]
+		[EbxFieldMeta(49405, 8u)]
 		public int interval
 		{
 			get
@@ -65,7 +65,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)49405, 12u)]
+		[EbxFieldMeta(49405, 12u)]
 		[FieldIndex(3)]
 		public int totalCount
 		{
@@ -79,7 +79,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)49405, 16u)]
+		[EbxFieldMeta(49405, 16u)]
 		[FieldIndex(4)]
 		public int currentCount
 		{
@@ -93,7 +93,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)49405, 20u)]
+		[EbxFieldMeta(49405, 20u)]
 		[FieldIndex(5)]
 		public int lastChanged
 		{

@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
 	/// Offsets run to 49 for the last bool; the declared size of 56 leaves room for the padding
 	/// after it.
 	/// </summary>
-	[EbxClassMeta(41, (byte)8, (ushort)56, "OrbitShared")]
+	[EbxClassMeta(41, 8, 56, "OrbitShared")]
 	public class ChallengeViewDto
 	{
 		protected CString _i18nTitle = default(CString);
@@ -41,7 +41,7 @@ namespace FrostySdk.Ebx
 		protected bool _community;
 
 		[FieldIndex(0)]
-		[EbxFieldMeta((ushort)16509, 0u, null, false, 0)]
+		[EbxFieldMeta(16509, 0u, null, false, 0)]
 		public CString i18nTitle
 		{
 			get
@@ -54,7 +54,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)16509, 4u, null, false, 0)]
+		[EbxFieldMeta(16509, 4u, null, false, 0)]
 		[FieldIndex(1)]
 		public CString i18nIncomplete
 		{
@@ -69,7 +69,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(2)]
-		[EbxFieldMeta((ushort)16509, 8u, null, false, 0)]
+		[EbxFieldMeta(16509, 8u, null, false, 0)]
 		public CString i18nDescription
 		{
 			get
@@ -82,7 +82,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)16509, 12u, null, false, 0)]
+		[EbxFieldMeta(16509, 12u, null, false, 0)]
 		[FieldIndex(3)]
 		public CString i18nComplete
 		{
@@ -96,7 +96,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)16509, 16u, null, false, 0)]
+		[EbxFieldMeta(16509, 16u, null, false, 0)]
 		[FieldIndex(4)]
 		public CString i18nNotification
 		{
@@ -110,7 +110,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)16509, 20u, null, false, 0)]
+		[EbxFieldMeta(16509, 20u, null, false, 0)]
 		[FieldIndex(5)]
 		public CString i18nMultiPlayerNotification
 		{
@@ -125,7 +125,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(6)]
-		[EbxFieldMeta((ushort)16509, 24u, null, false, 0)]
+		[EbxFieldMeta(16509, 24u, null, false, 0)]
 		public CString i18nRewardDescription
 		{
 			get
@@ -138,7 +138,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)16509, 28u, null, false, 0)]
+		[EbxFieldMeta(16509, 28u, null, false, 0)]
 		[FieldIndex(7)]
 		public CString name
 		{
@@ -152,7 +152,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)49405, 32u)]
+		[EbxFieldMeta(49405, 32u)]
 		[FieldIndex(8)]
 		public int timesCompleted
 		{
@@ -166,7 +166,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)49405, 36u)]
+		[EbxFieldMeta(49405, 36u)]
 		[FieldIndex(9)]
 		public int pointValue
 		{
@@ -181,7 +181,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(10)]
-		[EbxFieldMeta((ushort)16509, 40u, null, false, 0)]
+		[EbxFieldMeta(16509, 40u, null, false, 0)]
 		public CString challengeId
 		{
 			get
@@ -199,7 +199,7 @@ namespace FrostySdk.Ebx
 		/// two bools at 48 and 49. Keep index and offset paired as they are when reordering.
 		/// </summary>
 		[FieldIndex(13)]
-		[EbxFieldMeta((ushort)65, 44u, typeof(ChallengeViewCounterDto), true, 41)]
+		[EbxFieldMeta(65, 44u, typeof(ChallengeViewCounterDto), true, 41)]
 		public List<ChallengeViewCounterDto> counters
 		{
 			get
@@ -213,7 +213,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(11)]
-		[EbxFieldMeta((ushort)49325, 48u)]
+		[EbxFieldMeta(49325, 48u)]
 		public bool canRepeat
 		{
 			get
@@ -226,7 +226,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)49325, 49u)]
+		[EbxFieldMeta(49325, 49u)]
 		[FieldIndex(12)]
 		public bool community
 		{

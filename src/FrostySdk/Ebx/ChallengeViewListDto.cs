@@ -6,7 +6,7 @@ using Action = System.Action;
 
 namespace FrostySdk.Ebx
 {
-	[EbxClassMeta(53, (byte)8, (ushort)16, "OrbitShared")]
+	[EbxClassMeta(53, 8, 16, "OrbitShared")]
 	public class ChallengeViewListDto : DataContainer
 	{
 		protected CString __id = default(CString);
@@ -14,7 +14,7 @@ namespace FrostySdk.Ebx
 		protected List<ChallengeViewDto> _challenges = new List<ChallengeViewDto>();
 
 		[FieldIndex(0)]
-		[EbxFieldMeta((ushort)65, 8u, typeof(ChallengeViewDto), true, 41)]
+		[EbxFieldMeta(65, 8u, typeof(ChallengeViewDto), true, 41)]
 		public List<ChallengeViewDto> challenges
 		{
 			get
@@ -28,7 +28,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(-2)]
-		[EbxFieldMeta((ushort)8310, 8u, null, false, 0)]
+		[EbxFieldMeta(8310, 8u, null, false, 0)]
 		[DisplayName("Id")]
 		[IsTransient]
 		[Category("Annotations")]

@@ -7,14 +7,14 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Two four-byte fields at offsets 0 and 4 give the declared size of 8.
 	/// </summary>
-	[EbxClassMeta(41, (byte)8, (ushort)8, "OrbitShared")]
+	[EbxClassMeta(41, 8, 8, "OrbitShared")]
 	public class ChallengeXpDto
 	{
 		protected CString _characterClass = default(CString);
 
 		protected int _xp;
 
-		[EbxFieldMeta((ushort)16509, 0u, null, false, 0)]
+		[EbxFieldMeta(16509, 0u, null, false, 0)]
 		[FieldIndex(0)]
 		public CString characterClass
 		{
@@ -28,7 +28,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)49405, 4u)]
+		[EbxFieldMeta(49405, 4u)]
 		[FieldIndex(1)]
 		public int xp
 		{

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// Links the challenge UI entries to a persistence table and group. Challenges holds pointers
 	/// to MPChallengesUIIDFilter assets, not inline data.
 	/// </summary>
-	[EbxClassMetaAttribute(41, (byte)8, 16, "Contact")]
+	[EbxClassMetaAttribute(41, 8, 16, "Contact")]
 	public class ChallengesPersistenceData
 	{
 		protected List<PointerRef> _Challenges = new List<PointerRef>();

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Adds no fields; it takes the instance guid handling from SoundsetFilter.
 	/// </summary>
-	[EbxClassMeta(53, (byte)4, (ushort)0, "Conversations")]
+	[EbxClassMeta(53, 4, 0, "Conversations")]
 	public class ChanceToFireSoundsetFilter : SoundsetFilter
 	{
 	}

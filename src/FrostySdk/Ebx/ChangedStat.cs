@@ -4,7 +4,7 @@ using Action = System.Action;
 
 namespace FrostySdk.Ebx
 {
-	[EbxClassMeta(41, (byte)8, (ushort)16, "Contact")]
+	[EbxClassMeta(41, 8, 16, "Contact")]
 	public class ChangedStat
 	{
 		protected CString _StatName = default(CString);
@@ -12,7 +12,7 @@ namespace FrostySdk.Ebx
 		protected StatValue _Value = new StatValue();
 
 		[FieldIndex(0)]
-		[EbxFieldMeta((ushort)16509, 0u, null, false, 0)]
+		[EbxFieldMeta(16509, 0u, null, false, 0)]
 		public CString StatName
 		{
 			get
@@ -25,7 +25,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)32809, 4u)]
+		[EbxFieldMeta(32809, 4u)]
 		[FieldIndex(1)]
 		public StatValue Value
 		{

@@ -8,11 +8,11 @@ namespace FrostySdk.Ebx
     /// and character number. The pointed-to records are referenced, not embedded, so edits there
     /// affect every context that points at them.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)32, "FootballShared")]
+    [EbxClassMeta(49, 8, 32, "FootballShared")]
     [Guid("13865394-804f-615b-85b5-9fa812762288")]
     public class CharacterAppearanceContextData : DataContainer
     {
-        [EbxFieldMeta((ushort)8310, 8U, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(8310, 8U, (Type)null, false, 0)]
         [Category("Annotations")]
         [DisplayName("Id")]
         [IsTransient]
@@ -35,7 +35,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         [Hash(-492129056)]
         [FieldIndex(4)]
-        [EbxFieldMeta((ushort)49, 24U, typeof(AnimationData), false, (ushort)0)]
+        [EbxFieldMeta(49, 24U, typeof(AnimationData), false, 0)]
         public PointerRef animationData
         {
             get
@@ -51,7 +51,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// Points at an AvatarMetaData record, which can be shared between contexts.
         /// </summary>
-        [EbxFieldMeta((ushort)49, 32U, typeof(AvatarMetaData), false, (ushort)0)]
+        [EbxFieldMeta(49, 32U, typeof(AvatarMetaData), false, 0)]
         [Hash(1606678222)]
         [FieldIndex(3)]
         public PointerRef avatarMetaData
@@ -69,7 +69,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// FieldIndex 0, so the appearance is the first field shown although it is declared later.
         /// </summary>
-        [EbxFieldMeta((ushort)49, 40U, typeof(FootballCharacterAppearance), false, (ushort)0)]
+        [EbxFieldMeta(49, 40U, typeof(FootballCharacterAppearance), false, 0)]
         [Hash(1269514175)]
         [FieldIndex(0)]
         public PointerRef appearance
@@ -85,7 +85,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)8307, 48U, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(8307, 48U, (Type)null, false, 0)]
         [Hash(1545169787)]
         public CString avatarInstanceId
         {
@@ -104,7 +104,7 @@ namespace FrostySdk.Ebx
         /// avatarInstanceId.
         /// </summary>
         [Hash(-1146815370)]
-        [EbxFieldMeta((ushort)24803, 56U, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(24803, 56U, (Type)null, false, 0)]
         [FieldIndex(1)]
         public ushort characterId
         {

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Same id fallback as the other DataContainer records in this set.
 	/// </summary>
-	[EbxClassMeta(53, (byte)8, (ushort)16, "OrbitShared")]
+	[EbxClassMeta(53, 8, 16, "OrbitShared")]
 	public class CharacterAppearanceDto : DataContainer
 	{
 		protected CString __id = default(CString);
@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
 		protected PointerRef _customization;
 
 		[FieldIndex(0)]
-		[EbxFieldMeta((ushort)53, 8u, typeof(JsonMap), false, 0)]
+		[EbxFieldMeta(53, 8u, typeof(JsonMap), false, 0)]
 		public PointerRef customization
 		{
 			get
@@ -31,7 +31,7 @@ namespace FrostySdk.Ebx
 
 		[DisplayName("Id")]
 		[IsTransient]
-		[EbxFieldMeta((ushort)8310, 8u)]
+		[EbxFieldMeta(8310, 8u)]
 		[Category("Annotations")]
 		[FieldIndex(-2)]
 		public CString __Id

@@ -8,14 +8,14 @@ namespace FrostySdk.Ebx
 	/// Fields start at offset 12 with FieldIndex 1, after the fields of the
 	/// DataContainerPolicyAsset base.
 	/// </summary>
-	[EbxClassMeta(53, (byte)8, (ushort)56, "Contact")]
+	[EbxClassMeta(53, 8, 56, "Contact")]
 	public class CharacterBlueprintBundle : DataContainerPolicyAsset
 	{
 		protected PointerRef _Template;
 
 		protected BlueprintBundleReference _Bundle = new BlueprintBundleReference();
 
-		[EbxFieldMeta((ushort)53, 12u, typeof(AssetTemplate))]
+		[EbxFieldMeta(53, 12u, typeof(AssetTemplate))]
 		[FieldIndex(1)]
 		public PointerRef Template
 		{
@@ -33,7 +33,7 @@ namespace FrostySdk.Ebx
 		/// Bundle is held inline at offset 16, not as a pointer, so the setter replaces the whole
 		/// value object.
 		/// </summary>
-		[EbxFieldMeta((ushort)41, 16u, null, false, 0)]
+		[EbxFieldMeta(41, 16u, null, false, 0)]
 		[FieldIndex(2)]
 		public BlueprintBundleReference Bundle
 		{

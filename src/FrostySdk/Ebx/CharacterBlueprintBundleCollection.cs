@@ -5,7 +5,7 @@ using Action = System.Action;
 
 namespace FrostySdk.Ebx
 {
-	[EbxClassMeta(53, (byte)8, (ushort)16, "Contact")]
+	[EbxClassMeta(53, 8, 16, "Contact")]
 	public class CharacterBlueprintBundleCollection : DataContainerPolicyAsset
 	{
 		/// <summary>
@@ -15,7 +15,7 @@ namespace FrostySdk.Ebx
 		protected List<PointerRef> _Items = new List<PointerRef>();
 
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort)65, 12u, typeof(CharacterBlueprintBundle), true, 53)]
+		[EbxFieldMeta(65, 12u, typeof(CharacterBlueprintBundle), true, 53)]
 		public List<PointerRef> Items
 		{
 			get

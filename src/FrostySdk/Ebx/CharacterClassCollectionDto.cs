@@ -6,7 +6,7 @@ using Action = System.Action;
 
 namespace FrostySdk.Ebx
 {
-	[EbxClassMeta(53, (byte)8, (ushort)16, "OrbitShared")]
+	[EbxClassMeta(53, 8, 16, "OrbitShared")]
 	public class CharacterClassCollectionDto : DataContainer
 	{
 		protected CString __id = default(CString);
@@ -18,7 +18,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Both lists hold inline records, with the list pointers at offsets 8 and 12.
 		/// </summary>
-		[EbxFieldMeta((ushort)65, 8u, typeof(CharacterClassDto), true, 41)]
+		[EbxFieldMeta(65, 8u, typeof(CharacterClassDto), true, 41)]
 		[FieldIndex(0)]
 		public List<CharacterClassDto> list
 		{
@@ -33,7 +33,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort)65, 12u, typeof(SkillTreeDto), true, 41)]
+		[EbxFieldMeta(65, 12u, typeof(SkillTreeDto), true, 41)]
 		public List<SkillTreeDto> skillDefinitions
 		{
 			get
@@ -47,7 +47,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[DisplayName("Id")]
-		[EbxFieldMeta((ushort)8310, 8u)]
+		[EbxFieldMeta(8310, 8u)]
 		[Category("Annotations")]
 		[FieldIndex(-2)]
 		[IsTransient]

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Adds no fields over Entity.
 	/// </summary>
-	[EbxClassMeta(53, (byte)4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class CharacterClassDataQueryEntity : Entity
 	{
 	}

@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
 	/// Field indexes do not follow offsets: unlocked at 44 is index 2 and initialActiveCandidate at
 	/// 45 is index 10. Keep each index with its field.
 	/// </summary>
-	[EbxClassMeta(41, (byte)8, (ushort)48, "OrbitShared")]
+	[EbxClassMeta(41, 8, 48, "OrbitShared")]
 	public class CharacterClassDto
 	{
 		protected CString _i18nName = default(CString);
@@ -39,7 +39,7 @@ namespace FrostySdk.Ebx
 		protected bool _initialActiveCandidate;
 
 		[FieldIndex(0)]
-		[EbxFieldMeta((ushort)16509, 0u, null, false, 0)]
+		[EbxFieldMeta(16509, 0u, null, false, 0)]
 		public CString i18nName
 		{
 			get
@@ -52,7 +52,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)16509, 4u, null, false, 0)]
+		[EbxFieldMeta(16509, 4u, null, false, 0)]
 		[FieldIndex(1)]
 		public CString i18nDescription
 		{
@@ -66,7 +66,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)16509, 8u, null, false, 0)]
+		[EbxFieldMeta(16509, 8u, null, false, 0)]
 		[FieldIndex(3)]
 		public CString name
 		{
@@ -81,7 +81,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(4)]
-		[EbxFieldMeta((ushort)16509, 12u, null, false, 0)]
+		[EbxFieldMeta(16509, 12u, null, false, 0)]
 		public CString locName
 		{
 			get
@@ -95,7 +95,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(5)]
-		[EbxFieldMeta((ushort)16509, 16u, null, false, 0)]
+		[EbxFieldMeta(16509, 16u, null, false, 0)]
 		public CString locDescription
 		{
 			get
@@ -109,7 +109,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(6)]
-		[EbxFieldMeta((ushort)16509, 20u, null, false, 0)]
+		[EbxFieldMeta(16509, 20u, null, false, 0)]
 		public CString levelName
 		{
 			get
@@ -122,7 +122,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)65, 24u, typeof(CharacterSkillTreeDto), true, 41)]
+		[EbxFieldMeta(65, 24u, typeof(CharacterSkillTreeDto), true, 41)]
 		[FieldIndex(7)]
 		public List<CharacterSkillTreeDto> skillTrees
 		{
@@ -140,7 +140,7 @@ namespace FrostySdk.Ebx
 		/// customAttributes and defaultCustomization are pointer references whose metadata names
 		/// JsonMap as the target type.
 		/// </summary>
-		[EbxFieldMeta((ushort)53, 28u, typeof(JsonMap), false, 0)]
+		[EbxFieldMeta(53, 28u, typeof(JsonMap), false, 0)]
 		[FieldIndex(8)]
 		public PointerRef customAttributes
 		{
@@ -154,7 +154,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)16509, 32u, null, false, 0)]
+		[EbxFieldMeta(16509, 32u, null, false, 0)]
 		[FieldIndex(9)]
 		public CString prestigeLevelName
 		{
@@ -169,7 +169,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(11)]
-		[EbxFieldMeta((ushort)16509, 36u, null, false, 0)]
+		[EbxFieldMeta(16509, 36u, null, false, 0)]
 		public CString itemLink
 		{
 			get
@@ -182,7 +182,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)53, 40u, typeof(JsonMap), false, 0)]
+		[EbxFieldMeta(53, 40u, typeof(JsonMap), false, 0)]
 		[FieldIndex(12)]
 		public PointerRef defaultCustomization
 		{
@@ -197,7 +197,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(2)]
-		[EbxFieldMeta((ushort)49325, 44u)]
+		[EbxFieldMeta(49325, 44u)]
 		public bool unlocked
 		{
 			get
@@ -210,7 +210,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)49325, 45u)]
+		[EbxFieldMeta(49325, 45u)]
 		[FieldIndex(10)]
 		public bool initialActiveCandidate
 		{

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// Each property's FieldIndex and byte offset are separate from declaration order, so
 	/// reordering members here changes nothing on disk, but editing an offset or index does.
 	/// </summary>
-	[EbxClassMeta((ushort)53, (byte)16, (ushort)128, "MotionMachineShared")]
+	[EbxClassMeta(53, 16, 128, "MotionMachineShared")]
 	[Guid("64fbd23a-fc27-8fe2-f342-423f28e050ed")]
 	[ArrayGuid("8c40dff9-e053-a13b-5c8b-04ca02c28067")]
 	public class CharacterStateConstantVelocityControllerData : CharacterStateBaseControllerData
@@ -56,7 +56,7 @@ namespace FrostySdk.Ebx
 		protected bool _FollowLookDirection;
 
 		[FieldIndex(6)]
-		[EbxFieldMeta((ushort)50, 24u, typeof(FloatChannelData), false, (ushort)0)]
+		[EbxFieldMeta(50, 24u, typeof(FloatChannelData), false, 0)]
 		public PointerRef RotateTargetVelocityAboutXChannel
 		{
 			get
@@ -70,7 +70,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(7)]
-		[EbxFieldMeta((ushort)24886, 28u, null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 28u, null, false, 0)]
 		public float ScaleRotationValue
 		{
 			get
@@ -84,7 +84,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(4)]
-		[EbxFieldMeta((ushort)53289, 32u, null, false, (ushort)0)]
+		[EbxFieldMeta(53289, 32u, null, false, 0)]
 		public Vec3 TargetVelocity
 		{
 			get
@@ -98,7 +98,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(5)]
-		[EbxFieldMeta((ushort)53289, 48u, null, false, (ushort)0)]
+		[EbxFieldMeta(53289, 48u, null, false, 0)]
 		public Vec3 Weights
 		{
 			get
@@ -112,7 +112,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(8)]
-		[EbxFieldMeta((ushort)24886, 64u, null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 64u, null, false, 0)]
 		public float ClampRotationValueMin
 		{
 			get
@@ -126,7 +126,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(9)]
-		[EbxFieldMeta((ushort)24886, 68u, null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 68u, null, false, 0)]
 		public float ClampRotationValueMax
 		{
 			get
@@ -140,7 +140,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(11)]
-		[EbxFieldMeta((ushort)50, 72u, typeof(FloatChannelData), false, (ushort)0)]
+		[EbxFieldMeta(50, 72u, typeof(FloatChannelData), false, 0)]
 		public PointerRef MovementPitchChannel
 		{
 			get
@@ -154,7 +154,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(12)]
-		[EbxFieldMeta((ushort)50, 76u, typeof(FloatChannelData), false, (ushort)0)]
+		[EbxFieldMeta(50, 76u, typeof(FloatChannelData), false, 0)]
 		public PointerRef MovementYawChannel
 		{
 			get
@@ -168,7 +168,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(13)]
-		[EbxFieldMeta((ushort)50, 80u, typeof(Vec3ChannelData), false, (ushort)0)]
+		[EbxFieldMeta(50, 80u, typeof(Vec3ChannelData), false, 0)]
 		public PointerRef CurrentVelocityChannel
 		{
 			get
@@ -182,7 +182,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(14)]
-		[EbxFieldMeta((ushort)50, 84u, typeof(TransformChannelData), false, (ushort)0)]
+		[EbxFieldMeta(50, 84u, typeof(TransformChannelData), false, 0)]
 		public PointerRef CurrentTransformChannel
 		{
 			get
@@ -196,7 +196,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(15)]
-		[EbxFieldMeta((ushort)50, 88u, typeof(Vec3ChannelData), false, (ushort)0)]
+		[EbxFieldMeta(50, 88u, typeof(Vec3ChannelData), false, 0)]
 		public PointerRef Acceleration
 		{
 			get
@@ -210,7 +210,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(16)]
-		[EbxFieldMeta((ushort)41, 92u, null, false, (ushort)0)]
+		[EbxFieldMeta(41, 92u, null, false, 0)]
 		public AntRef AntController
 		{
 			get
@@ -224,7 +224,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(10)]
-		[EbxFieldMeta((ushort)24742, 112u, null, false, (ushort)0)]
+		[EbxFieldMeta(24742, 112u, null, false, 0)]
 		public bool FollowLookDirection
 		{
 			get

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Record of alignment 4 and size 8: a four-byte name followed by a four-byte array reference.
 	/// </summary>
-	[EbxClassMeta((ushort)41, (byte)4, (ushort)8, "MotionMachineShared")]
+	[EbxClassMeta(41, 4, 8, "MotionMachineShared")]
 	[Guid("ccf9b137-c897-2620-7c34-c3f4785f59eb")]
 	[ArrayGuid("605fda21-c66e-43fd-a72b-cd2f17eb5a36")]
 	public class CharacterStateControllerGroup
@@ -44,7 +44,7 @@ namespace FrostySdk.Ebx
 			return (hash * 16777619) ^ ControllersInGroup.GetHashCode();
 		}
 
-		[EbxFieldMeta((ushort)8310, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(8310, 0u, null, false, 0)]
 		[FieldIndex(0)]
 		public CString Name
 		{
@@ -59,7 +59,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort)72, 4u, typeof(CharacterStateBaseControllerData), true, (ushort)53)]
+		[EbxFieldMeta(72, 4u, typeof(CharacterStateBaseControllerData), true, 53)]
 		public List<PointerRef> ControllersInGroup
 		{
 			get

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// Size 68: six four-byte fields from offset 24 to 48 plus the twenty-byte AntRef that ends at
 	/// 68.
 	/// </summary>
-	[EbxClassMeta((ushort)53, (byte)4, (ushort)68, "MotionMachineShared")]
+	[EbxClassMeta(53, 4, 68, "MotionMachineShared")]
 	[Guid("a1e54cfa-7a89-1ea1-1bf6-81249d556073")]
 	[ArrayGuid("7fe03796-1364-00c3-72bc-016dd4456ec2")]
 	public class CharacterStateFallWithGravityControllerData : CharacterStateBaseControllerData
@@ -31,7 +31,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected AntRef _AntController = new AntRef();
 
-		[EbxFieldMeta((ushort)24886, 24u, null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 24u, null, false, 0)]
 		[FieldIndex(4)]
 		public float Gravity
 		{
@@ -46,7 +46,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(5)]
-		[EbxFieldMeta((ushort)24886, 28u, null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 28u, null, false, 0)]
 		public float Drag
 		{
 			get
@@ -60,7 +60,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(6)]
-		[EbxFieldMeta((ushort)24886, 32u, null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 32u, null, false, 0)]
 		public float DragXZCoefficient
 		{
 			get
@@ -74,7 +74,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(7)]
-		[EbxFieldMeta((ushort)24886, 36u, null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 36u, null, false, 0)]
 		public float DragXZStartSpeed
 		{
 			get
@@ -88,7 +88,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(8)]
-		[EbxFieldMeta((ushort)50, 40u, typeof(Vec3ChannelData), false, (ushort)0)]
+		[EbxFieldMeta(50, 40u, typeof(Vec3ChannelData), false, 0)]
 		public PointerRef Acceleration
 		{
 			get
@@ -101,7 +101,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)50, 44u, typeof(Vec3ChannelData), false, (ushort)0)]
+		[EbxFieldMeta(50, 44u, typeof(Vec3ChannelData), false, 0)]
 		[FieldIndex(9)]
 		public PointerRef Velocity
 		{
@@ -116,7 +116,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(10)]
-		[EbxFieldMeta((ushort)41, 48u, null, false, (ushort)0)]
+		[EbxFieldMeta(41, 48u, null, false, 0)]
 		public AntRef AntController
 		{
 			get

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Size 24: six four-byte fields at offsets 0 to 20.
 	/// </summary>
-	[EbxClassMeta((ushort)41, (byte)4, (ushort)24, "MotionMachineShared")]
+	[EbxClassMeta(41, 4, 24, "MotionMachineShared")]
 	[Guid("3113573d-500b-0e43-c408-2418c3484b2c")]
 	[ArrayGuid("ab02dd24-61c9-1c39-66fb-c409d3d92a25")]
 	public class CharacterStateFloatTagData
@@ -62,7 +62,7 @@ namespace FrostySdk.Ebx
 			return (hash * 16777619) ^ Duration.GetHashCode();
 		}
 
-		[EbxFieldMeta((ushort)50, 0u, typeof(FloatChannelData), false, (ushort)0)]
+		[EbxFieldMeta(50, 0u, typeof(FloatChannelData), false, 0)]
 		[FieldIndex(0)]
 		public PointerRef CopyFrom
 		{
@@ -76,7 +76,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)72, 4u, typeof(FloatKeyFrameData), true, (ushort)32809)]
+		[EbxFieldMeta(72, 4u, typeof(FloatKeyFrameData), true, 32809)]
 		[FieldIndex(1)]
 		public List<FloatKeyFrameData> Keyframes
 		{
@@ -91,7 +91,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(2)]
-		[EbxFieldMeta((ushort)24714, 8u, null, false, (ushort)0)]
+		[EbxFieldMeta(24714, 8u, null, false, 0)]
 		public TagResetMode ResetMode
 		{
 			get
@@ -104,7 +104,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24886, 12u, null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 12u, null, false, 0)]
 		[FieldIndex(3)]
 		public float ResetValue
 		{
@@ -119,7 +119,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(4)]
-		[EbxFieldMeta((ushort)24838, 16u, null, false, (ushort)0)]
+		[EbxFieldMeta(24838, 16u, null, false, 0)]
 		public uint Time
 		{
 			get
@@ -132,7 +132,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24838, 20u, null, false, (ushort)0)]
+		[EbxFieldMeta(24838, 20u, null, false, 0)]
 		[FieldIndex(5)]
 		public uint Duration
 		{

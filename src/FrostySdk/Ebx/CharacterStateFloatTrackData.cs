@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Size 4: the record holds only the array reference at offset 0.
 	/// </summary>
-	[EbxClassMeta((ushort)41, (byte)4, (ushort)4, "MotionMachineShared")]
+	[EbxClassMeta(41, 4, 4, "MotionMachineShared")]
 	[Guid("9f82bed0-2971-6fb9-f07c-0e9788c7e95e")]
 	[ArrayGuid("d6be1341-6b74-a758-13ee-3bd46a6d4e1c")]
 	public class CharacterStateFloatTrackData
@@ -39,7 +39,7 @@ namespace FrostySdk.Ebx
 			return (hash * 16777619) ^ FloatTags.GetHashCode();
 		}
 
-		[EbxFieldMeta((ushort)72, 0u, typeof(CharacterStateFloatTagData), true, (ushort)41)]
+		[EbxFieldMeta(72, 0u, typeof(CharacterStateFloatTagData), true, 41)]
 		[FieldIndex(0)]
 		public List<CharacterStateFloatTagData> FloatTags
 		{

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Size 96: AntController takes offsets 76 to 96, right after the last float at 72.
 	/// </summary>
-	[EbxClassMeta((ushort)53, (byte)4, (ushort)96, "MotionMachineShared")]
+	[EbxClassMeta(53, 4, 96, "MotionMachineShared")]
 	[Guid("fb99ec81-2525-60b6-25e4-cd8a7762aca1")]
 	[ArrayGuid("89e0cc4e-6b95-2150-1f58-b60920e802cc")]
 	public class CharacterStateFluidDragAndBuoyancyControllerData : CharacterStateBaseControllerData
@@ -55,7 +55,7 @@ namespace FrostySdk.Ebx
 		protected float _TargetOffsetVarianceFrequency;
 
 		[FieldIndex(4)]
-		[EbxFieldMeta((ushort)50, 24u, typeof(FloatChannelData), false, (ushort)0)]
+		[EbxFieldMeta(50, 24u, typeof(FloatChannelData), false, 0)]
 		public PointerRef DistanceFromFluidSurface
 		{
 			get
@@ -68,7 +68,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)50, 28u, typeof(FloatChannelData), false, (ushort)0)]
+		[EbxFieldMeta(50, 28u, typeof(FloatChannelData), false, 0)]
 		[FieldIndex(5)]
 		public PointerRef FluidSurfaceSpeed
 		{
@@ -83,7 +83,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(6)]
-		[EbxFieldMeta((ushort)72, 32u, typeof(BoolChannelData), true, (ushort)53)]
+		[EbxFieldMeta(72, 32u, typeof(BoolChannelData), true, 53)]
 		public List<PointerRef> EnabledChannels
 		{
 			get
@@ -97,7 +97,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(7)]
-		[EbxFieldMeta((ushort)50, 36u, typeof(Vec3ChannelData), false, (ushort)0)]
+		[EbxFieldMeta(50, 36u, typeof(Vec3ChannelData), false, 0)]
 		public PointerRef Acceleration
 		{
 			get
@@ -111,7 +111,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(8)]
-		[EbxFieldMeta((ushort)50, 40u, typeof(Vec3ChannelData), false, (ushort)0)]
+		[EbxFieldMeta(50, 40u, typeof(Vec3ChannelData), false, 0)]
 		public PointerRef Velocity
 		{
 			get
@@ -125,7 +125,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(9)]
-		[EbxFieldMeta((ushort)24886, 44u, null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 44u, null, false, 0)]
 		public float BuoyancyCoefficient
 		{
 			get
@@ -138,7 +138,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24886, 48u, null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 48u, null, false, 0)]
 		[FieldIndex(10)]
 		public float DragCoefficientLinear
 		{
@@ -153,7 +153,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(11)]
-		[EbxFieldMeta((ushort)24886, 52u, null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 52u, null, false, 0)]
 		public float DragCoefficientQuadratic
 		{
 			get
@@ -167,7 +167,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(12)]
-		[EbxFieldMeta((ushort)24886, 56u, null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 56u, null, false, 0)]
 		public float GravityCoefficient
 		{
 			get
@@ -180,7 +180,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24886, 60u, null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 60u, null, false, 0)]
 		[FieldIndex(13)]
 		public float ObjectHeight
 		{
@@ -194,7 +194,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24886, 64u, null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 64u, null, false, 0)]
 		[FieldIndex(14)]
 		public float TargetOffset
 		{
@@ -209,7 +209,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(15)]
-		[EbxFieldMeta((ushort)24886, 68u, null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 68u, null, false, 0)]
 		public float TargetOffsetVariance
 		{
 			get
@@ -223,7 +223,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(16)]
-		[EbxFieldMeta((ushort)24886, 72u, null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 72u, null, false, 0)]
 		public float TargetOffsetVarianceFrequency
 		{
 			get
@@ -236,7 +236,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)41, 76u, null, false, (ushort)0)]
+		[EbxFieldMeta(41, 76u, null, false, 0)]
 		[FieldIndex(17)]
 		public AntRef AntController
 		{

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Size 104: AntController at 84 plus twenty bytes reaches 104.
 	/// </summary>
-	[EbxClassMeta((ushort)53, (byte)4, (ushort)104, "MotionMachineShared")]
+	[EbxClassMeta(53, 4, 104, "MotionMachineShared")]
 	[Guid("ebee71cd-f672-d961-a51d-9e14dc97f53b")]
 	[ArrayGuid("51172859-c2b7-0785-a3f5-a7e7f56013b3")]
 	public class CharacterStateFollowGroundControllerData : CharacterStateBaseControllerData
@@ -66,7 +66,7 @@ namespace FrostySdk.Ebx
 		protected float _ClampDistanceToGroundMax;
 
 		[FieldIndex(4)]
-		[EbxFieldMeta((ushort)24886, 24u, null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 24u, null, false, 0)]
 		public float CharacterSpringScaleFirstFrame
 		{
 			get
@@ -80,7 +80,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(5)]
-		[EbxFieldMeta((ushort)24886, 28u, null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 28u, null, false, 0)]
 		public float CharacterSpringScaleMovingUnderTerrain
 		{
 			get
@@ -94,7 +94,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(6)]
-		[EbxFieldMeta((ushort)24886, 32u, null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 32u, null, false, 0)]
 		public float CharacterSpringScaleMovingOverTerrain
 		{
 			get
@@ -108,7 +108,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(7)]
-		[EbxFieldMeta((ushort)24886, 36u, null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 36u, null, false, 0)]
 		public float CharacterSpringScaleStill
 		{
 			get
@@ -121,7 +121,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24886, 40u, null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 40u, null, false, 0)]
 		[FieldIndex(8)]
 		public float FallWithGravityDistanceFromGround
 		{
@@ -136,7 +136,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(9)]
-		[EbxFieldMeta((ushort)24886, 44u, null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 44u, null, false, 0)]
 		public float GravityWhenFalling
 		{
 			get
@@ -150,7 +150,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(10)]
-		[EbxFieldMeta((ushort)24886, 48u, null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 48u, null, false, 0)]
 		public float TargetOffset
 		{
 			get
@@ -163,7 +163,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24886, 52u, null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 52u, null, false, 0)]
 		[FieldIndex(11)]
 		public float ClampDistanceToGroundMin
 		{
@@ -178,7 +178,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(12)]
-		[EbxFieldMeta((ushort)24886, 56u, null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 56u, null, false, 0)]
 		public float ClampDistanceToGroundMax
 		{
 			get
@@ -192,7 +192,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(13)]
-		[EbxFieldMeta((ushort)50, 60u, typeof(FloatChannelData), false, (ushort)0)]
+		[EbxFieldMeta(50, 60u, typeof(FloatChannelData), false, 0)]
 		public PointerRef DistanceFromGround
 		{
 			get
@@ -205,7 +205,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)72, 64u, typeof(BoolChannelData), true, (ushort)53)]
+		[EbxFieldMeta(72, 64u, typeof(BoolChannelData), true, 53)]
 		[FieldIndex(14)]
 		public List<PointerRef> EnabledChannels
 		{
@@ -219,7 +219,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)50, 68u, typeof(Vec3ChannelData), false, (ushort)0)]
+		[EbxFieldMeta(50, 68u, typeof(Vec3ChannelData), false, 0)]
 		[FieldIndex(15)]
 		public PointerRef Acceleration
 		{
@@ -233,7 +233,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)50, 72u, typeof(Vec3ChannelData), false, (ushort)0)]
+		[EbxFieldMeta(50, 72u, typeof(Vec3ChannelData), false, 0)]
 		[FieldIndex(16)]
 		public PointerRef Velocity
 		{
@@ -248,7 +248,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(17)]
-		[EbxFieldMeta((ushort)50, 76u, typeof(FloatChannelData), false, (ushort)0)]
+		[EbxFieldMeta(50, 76u, typeof(FloatChannelData), false, 0)]
 		public PointerRef ThrottleInput
 		{
 			get
@@ -262,7 +262,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(18)]
-		[EbxFieldMeta((ushort)50, 80u, typeof(FloatChannelData), false, (ushort)0)]
+		[EbxFieldMeta(50, 80u, typeof(FloatChannelData), false, 0)]
 		public PointerRef StrafeInput
 		{
 			get
@@ -276,7 +276,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(19)]
-		[EbxFieldMeta((ushort)41, 84u, null, false, (ushort)0)]
+		[EbxFieldMeta(41, 84u, null, false, 0)]
 		public AntRef AntController
 		{
 			get

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// The fourth attribute argument names the module this class belongs to. The third is the
 	/// record size in bytes, and 52 matches the last field (a bool at offset 48) plus padding.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)52, "CasablancaShared")]
+	[EbxClassMetaAttribute(53, 4, 52, "CasablancaShared")]
 	[GuidAttribute("4ae42ac4-ea4f-31fe-9f2e-3381779ffb36")]
 	[ArrayGuidAttribute("6a46069f-2c54-9a8d-8d8f-d103eb5288b6")]
 	public class ChargeEntityBaseData : EntityData
@@ -40,7 +40,7 @@ namespace FrostySdk.Ebx
 		/// the field indices. Adding or reordering a field means updating both.
 		/// </summary>
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)24714, 12u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24714, 12u, null, false, 0)]
 		public Realm Realm
 		{
 			get
@@ -54,7 +54,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((ushort)24886, 16u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 16u, null, false, 0)]
 		public float PrepareStateTime
 		{
 			get
@@ -68,7 +68,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute((ushort)24886, 20u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 20u, null, false, 0)]
 		public float ChargeStateTime
 		{
 			get
@@ -82,7 +82,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(4)]
-		[EbxFieldMetaAttribute((ushort)24886, 24u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 24u, null, false, 0)]
 		public float FailedStateTime
 		{
 			get
@@ -96,7 +96,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(5)]
-		[EbxFieldMetaAttribute((ushort)24886, 28u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 28u, null, false, 0)]
 		public float VelocityThreshold
 		{
 			get
@@ -110,7 +110,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(6)]
-		[EbxFieldMetaAttribute((ushort)24886, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 32u, null, false, 0)]
 		public float AttackDistance
 		{
 			get
@@ -124,7 +124,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(7)]
-		[EbxFieldMetaAttribute((ushort)24886, 36u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 36u, null, false, 0)]
 		public float AttackAngle
 		{
 			get
@@ -142,7 +142,7 @@ namespace FrostySdk.Ebx
 		/// limits what it may point at.
 		/// </summary>
 		[FieldIndexAttribute(8)]
-		[EbxFieldMetaAttribute((ushort)50, 40u, typeof(MeleeWeaponModifierData), false, (ushort)0)]
+		[EbxFieldMetaAttribute(50, 40u, typeof(MeleeWeaponModifierData), false, 0)]
 		public PointerRef Modifier
 		{
 			get
@@ -156,7 +156,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(9)]
-		[EbxFieldMetaAttribute((ushort)50, 44u, typeof(WeaponUnlockAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(50, 44u, typeof(WeaponUnlockAsset), false, 0)]
 		public PointerRef UnlockAsset
 		{
 			get
@@ -170,7 +170,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(10)]
-		[EbxFieldMetaAttribute((ushort)24742, 48u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24742, 48u, null, false, 0)]
 		public bool ChargeEnabled
 		{
 			get

@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// The size grows to 132 because the embedded ChargeBinding fills offsets 52 through 111.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)132, "CasablancaShared")]
+	[EbxClassMetaAttribute(53, 4, 132, "CasablancaShared")]
 	[GuidAttribute("7d6cc98d-455a-efe2-5b32-465c18ebb6ac")]
 	[ArrayGuidAttribute("2a800e3b-2d79-395e-f238-2b2b4004063d")]
 	public class ChargeEntityData : ChargeEntityBaseData
@@ -31,7 +31,7 @@ namespace FrostySdk.Ebx
 		/// next field starts at 112.
 		/// </summary>
 		[FieldIndexAttribute(11)]
-		[EbxFieldMetaAttribute((ushort)41, 52u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(41, 52u, null, false, 0)]
 		public ChargeBinding ChargeGameStateBinding
 		{
 			get
@@ -45,7 +45,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(12)]
-		[EbxFieldMetaAttribute((ushort)24886, 112u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 112u, null, false, 0)]
 		public float FallbackRange
 		{
 			get
@@ -59,7 +59,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(13)]
-		[EbxFieldMetaAttribute((ushort)24886, 116u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 116u, null, false, 0)]
 		public float FallbackDamage
 		{
 			get
@@ -73,7 +73,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(14)]
-		[EbxFieldMetaAttribute((ushort)24886, 120u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 120u, null, false, 0)]
 		public float HeightDifference
 		{
 			get
@@ -87,7 +87,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(15)]
-		[EbxFieldMetaAttribute((ushort)24886, 124u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 124u, null, false, 0)]
 		public float SuccessStateTime
 		{
 			get
@@ -104,7 +104,7 @@ namespace FrostySdk.Ebx
 		/// The bool at offset 128 ends the data at 129 bytes, and the record is padded up to 132.
 		/// </summary>
 		[FieldIndexAttribute(16)]
-		[EbxFieldMetaAttribute((ushort)24742, 128u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24742, 128u, null, false, 0)]
 		public bool ForceToStandOnCharge
 		{
 			get

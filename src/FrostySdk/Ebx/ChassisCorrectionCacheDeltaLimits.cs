@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// This is a value-type record with no base class, so offsets start at 0. Four floats give 16
 	/// bytes.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)32809, (byte)4, (ushort)16, "GameShared")]
+	[EbxClassMetaAttribute(32809, 4, 16, "GameShared")]
 	[GuidAttribute("c871e0b2-518f-d8e9-92d6-0876b0fe1be4")]
 	[ArrayGuidAttribute("9ac719f2-3543-8b14-a93c-d462b4c29ba1")]
 	public class ChassisCorrectionCacheDeltaLimits
@@ -20,7 +20,7 @@ namespace FrostySdk.Ebx
 		protected float _OrientationDeltaLimit;
 
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)24886, 0u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 0u, null, false, 0)]
 		public float PositionDeltaLimit
 		{
 			get
@@ -34,7 +34,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)24886, 4u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 4u, null, false, 0)]
 		public float SpeedDeltaLimit
 		{
 			get
@@ -48,7 +48,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((ushort)24886, 8u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 8u, null, false, 0)]
 		public float AngularSpeedDeltaLimit
 		{
 			get
@@ -62,7 +62,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute((ushort)24886, 12u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 12u, null, false, 0)]
 		public float OrientationDeltaLimit
 		{
 			get

@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// The record is 20 bytes: four floats, then a bool at offset 16 padded to 4-byte alignment.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)32809, (byte)4, (ushort)20, "MotionMachineShared")]
+	[EbxClassMetaAttribute(32809, 4, 20, "MotionMachineShared")]
 	[GuidAttribute("23ba46b1-6b8b-1416-c4a9-c7ded7d12291")]
 	[ArrayGuidAttribute("9a7ffbae-3d9e-4595-2396-ca0a7a7f26b7")]
 	public class CheckStartVaultHeightProperties
@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx
 		protected bool _VaultFailEnabled;
 
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)24886, 0u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 0u, null, false, 0)]
 		public float StartHeightMin
 		{
 			get
@@ -35,7 +35,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)24886, 4u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 4u, null, false, 0)]
 		public float StartHeightMax
 		{
 			get
@@ -49,7 +49,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((ushort)24886, 8u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 8u, null, false, 0)]
 		public float RaycastHeightMax
 		{
 			get
@@ -63,7 +63,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute((ushort)24886, 12u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 12u, null, false, 0)]
 		public float MaxForwardVelocity
 		{
 			get
@@ -77,7 +77,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(4)]
-		[EbxFieldMetaAttribute((ushort)24742, 16u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24742, 16u, null, false, 0)]
 		public bool VaultFailEnabled
 		{
 			get

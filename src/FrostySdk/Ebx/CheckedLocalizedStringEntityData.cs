@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// The record is 32 bytes. The first 20 bytes come from LocalizedStringEntityBaseData, which
 	/// owns field indices 0 to 2.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)32, "DiceCommonsShared")]
+	[EbxClassMetaAttribute(53, 4, 32, "DiceCommonsShared")]
 	[GuidAttribute("7f8406ab-1c16-4449-dea4-5d6c68619c3b")]
 	[ArrayGuidAttribute("14b2030d-5134-1aaa-20e2-1db75641b487")]
 	public class CheckedLocalizedStringEntityData : LocalizedStringEntityBaseData
@@ -25,7 +25,7 @@ namespace FrostySdk.Ebx
 		/// Indices continue from 3 because the base class uses 0 to 2.
 		/// </summary>
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute((ushort)50, 20u, typeof(LocalizedStringId), false, (ushort)0)]
+		[EbxFieldMetaAttribute(50, 20u, typeof(LocalizedStringId), false, 0)]
 		public PointerRef DynamicStringId
 		{
 			get
@@ -39,7 +39,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(4)]
-		[EbxFieldMetaAttribute((ushort)8310, 24u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 24u, null, false, 0)]
 		public CString DebugString
 		{
 			get
@@ -53,7 +53,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(5)]
-		[EbxFieldMetaAttribute((ushort)8310, 28u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 28u, null, false, 0)]
 		public CString Sid
 		{
 			get

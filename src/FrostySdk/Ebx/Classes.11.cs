@@ -7,10 +7,10 @@ namespace FrostySdk.Ebx
 	/// The derived fields start at 20 and 24, after the base provider data. The bool at 24 is
 	/// rounded up to the size of 28 under 4-byte alignment.
 	/// </summary>
-	[EbxClassMeta((ushort)50, (byte)4, (ushort)28, "RaceShared"), Guid("443e9561-0db8-23c9-43dd-677bbae26d72")]
+	[EbxClassMeta(50, 4, 28, "RaceShared"), Guid("443e9561-0db8-23c9-43dd-677bbae26d72")]
 	public class DerelictProgressionProviderEntityData : MenuPanelItemProviderEntityData
 	{
-		[FieldIndex(3), EbxFieldMeta((ushort)50, 20u, null, false, 0)]
+		[FieldIndex(3), EbxFieldMeta(50, 20u, null, false, 0)]
 		public PointerRef DerelictItemList
 		{
 			get
@@ -23,7 +23,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(4), EbxFieldMeta((ushort)24742, 24u, null, false, 0)]
+		[FieldIndex(4), EbxFieldMeta(24742, 24u, null, false, 0)]
 		public bool IncludeLockedDerelicts
 		{
 			get
@@ -45,14 +45,14 @@ namespace FrostySdk.Ebx
 	/// The size of 48 is twelve 4-byte floats at offsets 0 to 44. Adding or reordering a field
 	/// means changing the offsets and this size together.
 	/// </summary>
-	[EbxClassMeta((ushort)18468, (byte)4, (ushort)48, "RaceShared"), Guid("8c1f1ef4-1ab9-9b36-db59-8c29dd9d80d2")]
+	[EbxClassMeta(18468, 4, 48, "RaceShared"), Guid("8c1f1ef4-1ab9-9b36-db59-8c29dd9d80d2")]
 	public class OrbStats
 	{
 		/// <summary>
 		/// The fields come in Starting/Ending pairs. Each pair occupies two adjacent 4-byte slots,
 		/// with Starting at the lower offset.
 		/// </summary>
-		[FieldIndex(0), EbxFieldMeta((ushort)24886, 0u, null, false, 0)]
+		[FieldIndex(0), EbxFieldMeta(24886, 0u, null, false, 0)]
 		public float StartingNosCapacity
 		{
 			get
@@ -65,7 +65,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(1), EbxFieldMeta((ushort)24886, 4u, null, false, 0)]
+		[FieldIndex(1), EbxFieldMeta(24886, 4u, null, false, 0)]
 		public float EndingNosCapacity
 		{
 			get
@@ -78,7 +78,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(2), EbxFieldMeta((ushort)24886, 8u, null, false, 0)]
+		[FieldIndex(2), EbxFieldMeta(24886, 8u, null, false, 0)]
 		public float StartingNosPower
 		{
 			get
@@ -91,7 +91,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(3), EbxFieldMeta((ushort)24886, 12u, null, false, 0)]
+		[FieldIndex(3), EbxFieldMeta(24886, 12u, null, false, 0)]
 		public float EndingNosPower
 		{
 			get
@@ -104,7 +104,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(4), EbxFieldMeta((ushort)24886, 16u, null, false, 0)]
+		[FieldIndex(4), EbxFieldMeta(24886, 16u, null, false, 0)]
 		public float StartingAirtime
 		{
 			get
@@ -117,7 +117,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(5), EbxFieldMeta((ushort)24886, 20u, null, false, 0)]
+		[FieldIndex(5), EbxFieldMeta(24886, 20u, null, false, 0)]
 		public float EndingAirtime
 		{
 			get
@@ -130,7 +130,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(6), EbxFieldMeta((ushort)24886, 24u, null, false, 0)]
+		[FieldIndex(6), EbxFieldMeta(24886, 24u, null, false, 0)]
 		public float StartingLanding
 		{
 			get
@@ -143,7 +143,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(7), EbxFieldMeta((ushort)24886, 28u, null, false, 0)]
+		[FieldIndex(7), EbxFieldMeta(24886, 28u, null, false, 0)]
 		public float EndingLanding
 		{
 			get
@@ -156,7 +156,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(8), EbxFieldMeta((ushort)24886, 32u, null, false, 0)]
+		[FieldIndex(8), EbxFieldMeta(24886, 32u, null, false, 0)]
 		public float StartingStoppingDistance
 		{
 			get
@@ -169,7 +169,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(9), EbxFieldMeta((ushort)24886, 36u, null, false, 0)]
+		[FieldIndex(9), EbxFieldMeta(24886, 36u, null, false, 0)]
 		public float EndingStoppingDistance
 		{
 			get
@@ -182,7 +182,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(10), EbxFieldMeta((ushort)24886, 40u, null, false, 0)]
+		[FieldIndex(10), EbxFieldMeta(24886, 40u, null, false, 0)]
 		public float StartingBrakeResponse
 		{
 			get
@@ -195,7 +195,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(11), EbxFieldMeta((ushort)24886, 44u, null, false, 0)]
+		[FieldIndex(11), EbxFieldMeta(24886, 44u, null, false, 0)]
 		public float EndingBrakeResponse
 		{
 			get
@@ -320,7 +320,7 @@ namespace FrostySdk.Ebx
 	/// The size of 304 is where the last bool at 302 ends, rounded up to the 16-byte alignment
 	/// given here. DerelictRaceVehicleItemData begins its own fields at exactly this offset.
 	/// </summary>
-	[EbxClassMeta((ushort)50, (byte)16, (ushort)304, "RaceShared"), Guid("05a0ff5a-a9c1-e5eb-63af-b2eb5edba944")]
+	[EbxClassMeta(50, 16, 304, "RaceShared"), Guid("05a0ff5a-a9c1-e5eb-63af-b2eb5edba944")]
 	public class RaceVehicleItemData : RaceItemData
 	{
 		/// <summary>
@@ -328,7 +328,7 @@ namespace FrostySdk.Ebx
 		/// here are assigned by layout, so declaration order, index order and offset order all
 		/// differ.
 		/// </summary>
-		[FieldIndex(23), EbxFieldMeta((ushort)50, 128u, typeof(RaceVehicleReference), false, 0)]
+		[FieldIndex(23), EbxFieldMeta(50, 128u, typeof(RaceVehicleReference), false, 0)]
 		public PointerRef RaceVehicle
 		{
 			get
@@ -341,7 +341,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(34), EbxFieldMeta((ushort)50, 132u, typeof(InteractionPointDataAsset), false, 0)]
+		[FieldIndex(34), EbxFieldMeta(50, 132u, typeof(InteractionPointDataAsset), false, 0)]
 		public PointerRef InteractionPointsData
 		{
 			get
@@ -358,7 +358,7 @@ namespace FrostySdk.Ebx
 		/// The flag marks this as an array field. The array is stored through a 4-byte slot at 136,
 		/// so the next field can start at 140.
 		/// </summary>
-		[FieldIndex(47), EbxFieldMeta((ushort)72, 136u, typeof(CategoryItemsCount), true, (ushort)18468)]
+		[FieldIndex(47), EbxFieldMeta(72, 136u, typeof(CategoryItemsCount), true, 18468)]
 		public List<CategoryItemsCount> CategoryItemsCount
 		{
 			get
@@ -371,7 +371,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(55), EbxFieldMeta((ushort)50, 140u, typeof(RaceVehicleItemBonusSetInfoAssetData), false, 0)]
+		[FieldIndex(55), EbxFieldMeta(50, 140u, typeof(RaceVehicleItemBonusSetInfoAssetData), false, 0)]
 		public PointerRef BonusSetInfoAssetData
 		{
 			get
@@ -384,7 +384,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(56), EbxFieldMeta((ushort)50, 144u, typeof(MeshVariationResolveRules), false, 0)]
+		[FieldIndex(56), EbxFieldMeta(50, 144u, typeof(MeshVariationResolveRules), false, 0)]
 		public PointerRef MeshVariationResolveRules
 		{
 			get
@@ -397,7 +397,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(57), EbxFieldMeta((ushort)50, 148u, typeof(RaceVehicleBrandInfoData), false, 0)]
+		[FieldIndex(57), EbxFieldMeta(50, 148u, typeof(RaceVehicleBrandInfoData), false, 0)]
 		public PointerRef BrandData
 		{
 			get
@@ -410,7 +410,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(58), EbxFieldMeta((ushort)50, 152u, typeof(TextureAsset), false, 0)]
+		[FieldIndex(58), EbxFieldMeta(50, 152u, typeof(TextureAsset), false, 0)]
 		public PointerRef UnlockCelebrationTexture1
 		{
 			get
@@ -423,7 +423,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(59), EbxFieldMeta((ushort)50, 156u, typeof(TextureAsset), false, 0)]
+		[FieldIndex(59), EbxFieldMeta(50, 156u, typeof(TextureAsset), false, 0)]
 		public PointerRef UnlockCelebrationTexture2
 		{
 			get
@@ -436,7 +436,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(60), EbxFieldMeta((ushort)50, 160u, typeof(TextureAsset), false, 0)]
+		[FieldIndex(60), EbxFieldMeta(50, 160u, typeof(TextureAsset), false, 0)]
 		public PointerRef UnlockCelebrationTexture3
 		{
 			get
@@ -449,7 +449,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(61), EbxFieldMeta((ushort)50, 164u, typeof(TextureAsset), false, 0)]
+		[FieldIndex(61), EbxFieldMeta(50, 164u, typeof(TextureAsset), false, 0)]
 		public PointerRef UnlockCelebrationTexture4
 		{
 			get
@@ -466,7 +466,7 @@ namespace FrostySdk.Ebx
 		/// This is an embedded struct, not a pointer. It fills the 48 bytes from 168 to 215, which
 		/// is why LargeTextureName starts at 216.
 		/// </summary>
-		[FieldIndex(48), EbxFieldMeta((ushort)18468, 168u, null, false, 0)]
+		[FieldIndex(48), EbxFieldMeta(18468, 168u, null, false, 0)]
 		public OrbStats OrbStats
 		{
 			get
@@ -483,7 +483,7 @@ namespace FrostySdk.Ebx
 		/// Each CString takes a 4-byte slot in the layout. Its default value has no initialisation
 		/// beyond that of the struct.
 		/// </summary>
-		[FieldIndex(25), EbxFieldMeta((ushort)8310, 216u, null, false, 0)]
+		[FieldIndex(25), EbxFieldMeta(8310, 216u, null, false, 0)]
 		public CString LargeTextureName
 		{
 			get
@@ -496,7 +496,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(26), EbxFieldMeta((ushort)8310, 220u, null, false, 0)]
+		[FieldIndex(26), EbxFieldMeta(8310, 220u, null, false, 0)]
 		public CString MediumTextureName
 		{
 			get
@@ -513,7 +513,7 @@ namespace FrostySdk.Ebx
 		/// These sit beside the DefaultPaint Vec3 at 96 as separate fields, and the two are stored
 		/// independently, so an edit to one does not update the other.
 		/// </summary>
-		[FieldIndex(27), EbxFieldMeta((ushort)24886, 224u, null, false, 0)]
+		[FieldIndex(27), EbxFieldMeta(24886, 224u, null, false, 0)]
 		public float DefaultPaintRed
 		{
 			get
@@ -526,7 +526,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(28), EbxFieldMeta((ushort)24886, 228u, null, false, 0)]
+		[FieldIndex(28), EbxFieldMeta(24886, 228u, null, false, 0)]
 		public float DefaultPaintGreen
 		{
 			get
@@ -539,7 +539,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(29), EbxFieldMeta((ushort)24886, 232u, null, false, 0)]
+		[FieldIndex(29), EbxFieldMeta(24886, 232u, null, false, 0)]
 		public float DefaultPaintBlue
 		{
 			get
@@ -552,7 +552,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(32), EbxFieldMeta((ushort)24886, 236u, null, false, 0)]
+		[FieldIndex(32), EbxFieldMeta(24886, 236u, null, false, 0)]
 		public float WindowTint
 		{
 			get
@@ -565,7 +565,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(33), EbxFieldMeta((ushort)8310, 240u, null, false, 0)]
+		[FieldIndex(33), EbxFieldMeta(8310, 240u, null, false, 0)]
 		public CString DefaultLicensePlateText
 		{
 			get
@@ -578,7 +578,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(35), EbxFieldMeta((ushort)24822, 244u, null, false, 0)]
+		[FieldIndex(35), EbxFieldMeta(24822, 244u, null, false, 0)]
 		public int MaxHP
 		{
 			get
@@ -591,7 +591,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(36), EbxFieldMeta((ushort)24822, 248u, null, false, 0)]
+		[FieldIndex(36), EbxFieldMeta(24822, 248u, null, false, 0)]
 		public int MaxTorque
 		{
 			get
@@ -604,7 +604,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(37), EbxFieldMeta((ushort)24822, 252u, null, false, 0)]
+		[FieldIndex(37), EbxFieldMeta(24822, 252u, null, false, 0)]
 		public int TopSpeedMPH
 		{
 			get
@@ -617,7 +617,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(38), EbxFieldMeta((ushort)24886, 256u, null, false, 0)]
+		[FieldIndex(38), EbxFieldMeta(24886, 256u, null, false, 0)]
 		public float ZeroToSixty
 		{
 			get
@@ -630,7 +630,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(39), EbxFieldMeta((ushort)24886, 260u, null, false, 0)]
+		[FieldIndex(39), EbxFieldMeta(24886, 260u, null, false, 0)]
 		public float ZeroToOneHundred
 		{
 			get
@@ -643,7 +643,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(40), EbxFieldMeta((ushort)24822, 264u, null, false, 0)]
+		[FieldIndex(40), EbxFieldMeta(24822, 264u, null, false, 0)]
 		public int QuarterMileMPH
 		{
 			get
@@ -656,7 +656,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(41), EbxFieldMeta((ushort)24886, 268u, null, false, 0)]
+		[FieldIndex(41), EbxFieldMeta(24886, 268u, null, false, 0)]
 		public float QuarterMileTime
 		{
 			get
@@ -669,7 +669,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(42), EbxFieldMeta((ushort)24886, 272u, null, false, 0)]
+		[FieldIndex(42), EbxFieldMeta(24886, 272u, null, false, 0)]
 		public float PerformanceTier
 		{
 			get
@@ -682,7 +682,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(43), EbxFieldMeta((ushort)24886, 276u, null, false, 0)]
+		[FieldIndex(43), EbxFieldMeta(24886, 276u, null, false, 0)]
 		public float PerformanceTierLowerLimit
 		{
 			get
@@ -695,7 +695,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(44), EbxFieldMeta((ushort)24886, 280u, null, false, 0)]
+		[FieldIndex(44), EbxFieldMeta(24886, 280u, null, false, 0)]
 		public float PerformanceTierUpperLimit
 		{
 			get
@@ -708,7 +708,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(45), EbxFieldMeta((ushort)24822, 284u, null, false, 0)]
+		[FieldIndex(45), EbxFieldMeta(24822, 284u, null, false, 0)]
 		public int VehicleItemFlags
 		{
 			get
@@ -721,7 +721,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(62), EbxFieldMeta((ushort)24886, 288u, null, false, 0)]
+		[FieldIndex(62), EbxFieldMeta(24886, 288u, null, false, 0)]
 		public float MaxBodyYOffset
 		{
 			get
@@ -738,7 +738,7 @@ namespace FrostySdk.Ebx
 		/// This occupies only a 4-byte slot at 292, unlike OrbStats, which is laid out in full. The
 		/// next field is at 296.
 		/// </summary>
-		[FieldIndex(24), EbxFieldMeta((ushort)18468, 292u, null, false, 0)]
+		[FieldIndex(24), EbxFieldMeta(18468, 292u, null, false, 0)]
 		public CustomizationOptions CustomizationOptions
 		{
 			get
@@ -755,7 +755,7 @@ namespace FrostySdk.Ebx
 		/// These bools take one byte each at 296 through 302, with no padding between them. Adding
 		/// one more would reach 303 and still fit within the size of 304.
 		/// </summary>
-		[FieldIndex(46), EbxFieldMeta((ushort)24742, 296u, null, false, 0)]
+		[FieldIndex(46), EbxFieldMeta(24742, 296u, null, false, 0)]
 		public bool IsLoanerCar
 		{
 			get
@@ -768,7 +768,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(49), EbxFieldMeta((ushort)24742, 297u, null, false, 0)]
+		[FieldIndex(49), EbxFieldMeta(24742, 297u, null, false, 0)]
 		public bool SupportsDriftConversion
 		{
 			get
@@ -781,7 +781,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(50), EbxFieldMeta((ushort)24742, 298u, null, false, 0)]
+		[FieldIndex(50), EbxFieldMeta(24742, 298u, null, false, 0)]
 		public bool SupportsDragConversion
 		{
 			get
@@ -794,7 +794,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(51), EbxFieldMeta((ushort)24742, 299u, null, false, 0)]
+		[FieldIndex(51), EbxFieldMeta(24742, 299u, null, false, 0)]
 		public bool SupportsRaceConversion
 		{
 			get
@@ -807,7 +807,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(52), EbxFieldMeta((ushort)24742, 300u, null, false, 0)]
+		[FieldIndex(52), EbxFieldMeta(24742, 300u, null, false, 0)]
 		public bool SupportsSpeedXConversion
 		{
 			get
@@ -820,7 +820,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(53), EbxFieldMeta((ushort)24742, 301u, null, false, 0)]
+		[FieldIndex(53), EbxFieldMeta(24742, 301u, null, false, 0)]
 		public bool SupportsOffroadConversion
 		{
 			get
@@ -833,7 +833,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(54), EbxFieldMeta((ushort)24742, 302u, null, false, 0)]
+		[FieldIndex(54), EbxFieldMeta(24742, 302u, null, false, 0)]
 		public bool SupportsSleeperConversion
 		{
 			get
@@ -850,7 +850,7 @@ namespace FrostySdk.Ebx
 		/// This is declared last but sits at offset 96, ahead of the pointer fields at 128. The
 		/// 16-byte slot suits a Vec3 that is padded to 16 bytes.
 		/// </summary>
-		[FieldIndex(30), EbxFieldMeta((ushort)26660, 96u, null, false, 0)]
+		[FieldIndex(30), EbxFieldMeta(26660, 96u, null, false, 0)]
 		public Vec3 DefaultPaint
 		{
 			get
@@ -866,7 +866,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// This follows DefaultPaint at 112, and its 16 bytes end at 128, where RaceVehicle begins.
 		/// </summary>
-		[FieldIndex(31), EbxFieldMeta((ushort)26660, 112u, null, false, 0)]
+		[FieldIndex(31), EbxFieldMeta(26660, 112u, null, false, 0)]
 		public Vec3 Material
 		{
 			get
@@ -968,14 +968,14 @@ namespace FrostySdk.Ebx
 	/// The size grows from 304 to 320 to hold the one added array slot at 304, rounded up to
 	/// 16-byte alignment.
 	/// </summary>
-	[EbxClassMeta((ushort)50, (byte)16, (ushort)320, "RaceShared"), Guid("c92a7d25-bd38-a032-2bba-dc26f35b9da0")]
+	[EbxClassMeta(50, 16, 320, "RaceShared"), Guid("c92a7d25-bd38-a032-2bba-dc26f35b9da0")]
 	public class DerelictRaceVehicleItemData : RaceVehicleItemData
 	{
 		/// <summary>
 		/// The FieldIndex continues from 62, the highest index in the base class, so indices stay
 		/// unique across the inheritance chain.
 		/// </summary>
-		[FieldIndex(63), EbxFieldMeta((ushort)72, 304u, typeof(SuperArchetypeConversion), true, (ushort)36)]
+		[FieldIndex(63), EbxFieldMeta(72, 304u, typeof(SuperArchetypeConversion), true, 36)]
 		public List<SuperArchetypeConversion> AvailableSuperArchetypes
 		{
 			get
@@ -995,10 +995,10 @@ namespace FrostySdk.Ebx
 	/// The transform starts at 16, after the fields of the base asset. The size of 80 leaves 64
 	/// bytes for it.
 	/// </summary>
-	[EbxClassMeta((ushort)50, (byte)16, (ushort)80, "RaceShared"), Guid("8e29a711-7967-35fa-f080-d7d8b9a9f274")]
+	[EbxClassMeta(50, 16, 80, "RaceShared"), Guid("8e29a711-7967-35fa-f080-d7d8b9a9f274")]
 	public class DerelictSpawnLocationKey : DataContainerPolicyAsset
 	{
-		[FieldIndex(1), EbxFieldMeta((ushort)26660, 16u, null, false, 0)]
+		[FieldIndex(1), EbxFieldMeta(26660, 16u, null, false, 0)]
 		public LinearTransform WorldTransform
 		{
 			get
@@ -1017,14 +1017,14 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// This is a 4-byte struct whose only content is the array slot at offset 0.
 	/// </summary>
-	[EbxClassMeta((ushort)36, (byte)4, (ushort)4, "RaceShared"), Guid("0eeb8618-357a-e874-33b5-eda8aa254a2b")]
+	[EbxClassMeta(36, 4, 4, "RaceShared"), Guid("0eeb8618-357a-e874-33b5-eda8aa254a2b")]
 	public class DerelictSpawnZone
 	{
 		/// <summary>
 		/// The elements are pointers to DerelictSpawnLocationKey assets, not inline keys, hence
 		/// List&lt;PointerRef&gt;.
 		/// </summary>
-		[FieldIndex(0), EbxFieldMeta((ushort)72, 0u, typeof(DerelictSpawnLocationKey), true, (ushort)50)]
+		[FieldIndex(0), EbxFieldMeta(72, 0u, typeof(DerelictSpawnLocationKey), true, 50)]
 		public List<PointerRef> DerelictSpawnLocationKeys
 		{
 			get
@@ -1069,10 +1069,10 @@ namespace FrostySdk.Ebx
 	/// The bool at 12 is followed by padding up to 16, where the array slot starts. The pointer at
 	/// 20 ends at the size of 24.
 	/// </summary>
-	[EbxClassMeta((ushort)50, (byte)4, (ushort)24, "RaceShared"), Guid("3ebc839e-bf12-6074-aac9-cc8c48e0394b")]
+	[EbxClassMeta(50, 4, 24, "RaceShared"), Guid("3ebc839e-bf12-6074-aac9-cc8c48e0394b")]
 	public class DerelictStreamManagerEntityData : EntityData
 	{
-		[FieldIndex(3), EbxFieldMeta((ushort)24742, 12u, null, false, 0)]
+		[FieldIndex(3), EbxFieldMeta(24742, 12u, null, false, 0)]
 		public bool RandomizeSpawnLocations
 		{
 			get
@@ -1089,7 +1089,7 @@ namespace FrostySdk.Ebx
 		/// The zones are stored inline as 4-byte structs in the array, unlike the spawn keys, which
 		/// are referenced by pointer.
 		/// </summary>
-		[FieldIndex(1), EbxFieldMeta((ushort)72, 16u, typeof(DerelictSpawnZone), true, (ushort)36)]
+		[FieldIndex(1), EbxFieldMeta(72, 16u, typeof(DerelictSpawnZone), true, 36)]
 		public List<DerelictSpawnZone> DerelictSpawnZones
 		{
 			get
@@ -1102,7 +1102,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(2), EbxFieldMeta((ushort)50, 20u, typeof(BlueprintBundleIdCollectionAsset), false, 0)]
+		[FieldIndex(2), EbxFieldMeta(50, 20u, typeof(BlueprintBundleIdCollectionAsset), false, 0)]
 		public PointerRef BlueprintBundleCollection
 		{
 			get
@@ -1126,14 +1126,14 @@ namespace FrostySdk.Ebx
 	/// This comes from a different module than the other types here, but it shares the same 24-byte
 	/// layout as DerelictStreamManagerEntityData.
 	/// </summary>
-	[EbxClassMeta((ushort)50, (byte)4, (ushort)24, "RaceGameFrameworkCommon"), Guid("ed7bf7fa-f8d0-4925-8eb9-a0d728f7ea27")]
+	[EbxClassMeta(50, 4, 24, "RaceGameFrameworkCommon"), Guid("ed7bf7fa-f8d0-4925-8eb9-a0d728f7ea27")]
 	public class DetailsRefererEntityData : EntityData
 	{
 		/// <summary>
 		/// The layout offsets follow the order Details, Id, Categories, at 12, 16 and 20, while
 		/// FieldIndex puts Id first. Writers must go by the offset, not the index.
 		/// </summary>
-		[FieldIndex(3), EbxFieldMeta((ushort)8310, 12u, null, false, 0)]
+		[FieldIndex(3), EbxFieldMeta(8310, 12u, null, false, 0)]
 		public CString Details
 		{
 			get
@@ -1146,7 +1146,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(1), EbxFieldMeta((ushort)50, 16u, typeof(GameModeId), false, 0)]
+		[FieldIndex(1), EbxFieldMeta(50, 16u, typeof(GameModeId), false, 0)]
 		public PointerRef Id
 		{
 			get
@@ -1159,7 +1159,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(2), EbxFieldMeta((ushort)72, 20u, typeof(GameModeCategory), true, (ushort)50)]
+		[FieldIndex(2), EbxFieldMeta(72, 20u, typeof(GameModeCategory), true, 50)]
 		public List<PointerRef> Categories
 		{
 			get

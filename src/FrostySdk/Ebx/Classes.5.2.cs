@@ -3,14 +3,14 @@ using System.Reflection;
 using FrostySdk.Attributes;
 
 namespace FrostySdk.Ebx {
-	[EbxClassMetaAttribute((ushort)53, (byte)16, (ushort)48, "Cinebot")]
+	[EbxClassMetaAttribute(53, 16, 48, "Cinebot")]
 	public class LocatorTransposerData : CinebotTransposerData
 	{
 		/// <summary>
 		/// Offsets 24, 28 and 32 follow the CinebotTransposerData fields, and field indexes
 		/// continue from 4.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)16509, (uint)24, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16509, 24, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public CString CinebotLocatorName
 		{
@@ -27,7 +27,7 @@ namespace FrostySdk.Ebx {
 		/// <summary>
 		/// Pointer to a CinebotLocatorIdentifierAsset; it is a default PointerRef until assigned.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)53, (uint)28, typeof(CinebotLocatorIdentifierAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(53, 28, typeof(CinebotLocatorIdentifierAsset), false, 0)]
 		[FieldIndexAttribute(5)]
 		public PointerRef CinebotLocatorIdentifier
 		{
@@ -41,7 +41,7 @@ namespace FrostySdk.Ebx {
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)53289, (uint)32, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(53289, 32, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public Vec3 Offset
 		{
@@ -66,37 +66,37 @@ namespace FrostySdk.Ebx {
 	/// <summary>
 	/// Classes with no members exist only so their type can be named and shown.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)0, "Contact")]
+	[EbxClassMetaAttribute(53, 4, 0, "Contact")]
 	public class LogitechEntity : Entity
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)0, "Conversations")]
+	[EbxClassMetaAttribute(53, 4, 0, "Conversations")]
 	public class LongStartHiderAspect : ConversationAspect
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)0, "ContactCamera")]
+	[EbxClassMetaAttribute(53, 4, 0, "ContactCamera")]
 	public class LookAtAction : Action
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)0, "ContactCamera")]
+	[EbxClassMetaAttribute(53, 4, 0, "ContactCamera")]
 	public class LookAtActionData : ActionData
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)0, "ContactCamera")]
+	[EbxClassMetaAttribute(53, 4, 0, "ContactCamera")]
 	public class LookAtDirectionActionData : LookAtActionData
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)0, "ContactCamera")]
+	[EbxClassMetaAttribute(53, 4, 0, "ContactCamera")]
 	public class LookAtEntityActionData : LookAtActionData
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)0, "ContactCamera")]
+	[EbxClassMetaAttribute(53, 4, 0, "ContactCamera")]
 	public class LookAtlackboardElementVector3Data : LookAtActionData
 	{
 	}
@@ -104,19 +104,19 @@ namespace FrostySdk.Ebx {
 	/// <summary>
 	/// Message classes carry only class metadata and have no fields to edit.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)41, (byte)8, (ushort)0, "Contact")]
+	[EbxClassMetaAttribute(41, 8, 0, "Contact")]
 	public class LootCollectRequestMessage
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)53, (byte)16, (ushort)112, "Contact")]
+	[EbxClassMetaAttribute(53, 16, 112, "Contact")]
 	public class LootComponentData : GameComponentData
 	{
 		/// <summary>
 		/// Both pointers sit after the GameComponentData fields, at 96 and 100; LootPrefab targets
 		/// a SpatialPrefabBlueprint and Loot a LootDropObject.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)53, (uint)96, typeof(SpatialPrefabBlueprint), false, (ushort)0)]
+		[EbxFieldMetaAttribute(53, 96, typeof(SpatialPrefabBlueprint), false, 0)]
 		[FieldIndexAttribute(6)]
 		public PointerRef LootPrefab
 		{
@@ -130,7 +130,7 @@ namespace FrostySdk.Ebx {
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)53, (uint)100, typeof(LootDropObject), false, (ushort)0)]
+		[EbxFieldMetaAttribute(53, 100, typeof(LootDropObject), false, 0)]
 		[FieldIndexAttribute(7)]
 		public PointerRef Loot
 		{
@@ -148,39 +148,39 @@ namespace FrostySdk.Ebx {
 		protected PointerRef _Loot;
 	}
 
-	[EbxClassMetaAttribute((ushort)53, (byte)8, (ushort)16, "Contact")]
+	[EbxClassMetaAttribute(53, 8, 16, "Contact")]
 	public class LootControllerEntityData : EntityData
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)41, (byte)8, (ushort)0, "Contact")]
+	[EbxClassMetaAttribute(41, 8, 0, "Contact")]
 	public class LootDeconstructRequestMessage
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)32809, (byte)8, (ushort)0, "Contact")]
+	[EbxClassMetaAttribute(32809, 8, 0, "Contact")]
 	public class LootDisplayContainerMessage
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)41, (byte)8, (ushort)0, "Contact")]
+	[EbxClassMetaAttribute(41, 8, 0, "Contact")]
 	public class LootEquipRequestMessage
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)32809, (byte)8, (ushort)0, "Contact")]
+	[EbxClassMetaAttribute(32809, 8, 0, "Contact")]
 	public class LootEventItemLootedMessage
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)53, (byte)8, (ushort)80, "Contact")]
+	[EbxClassMetaAttribute(53, 8, 80, "Contact")]
 	public class LootItemUIData : BaseItemUIEntry
 	{
 		/// <summary>
 		/// Offsets start at 56, after the BaseItemUIEntry fields; the string, list and string take
 		/// 4 bytes each (56, 60, 64) before the bool block.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)16509, (uint)56, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16509, 56, null, false, 0)]
 		[FieldIndexAttribute(19)]
 		public CString DestroyedItemLootString
 		{
@@ -198,7 +198,7 @@ namespace FrostySdk.Ebx {
 		/// List of pointers to UILoadoutStatEntry, created empty so callers can add without a null
 		/// check.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)65, (uint)60, typeof(UILoadoutStatEntry), true, (ushort)53)]
+		[EbxFieldMetaAttribute(65, 60, typeof(UILoadoutStatEntry), true, 53)]
 		[FieldIndexAttribute(20)]
 		public List<PointerRef> Stats
 		{
@@ -212,7 +212,7 @@ namespace FrostySdk.Ebx {
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)16509, (uint)64, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16509, 64, null, false, 0)]
 		[FieldIndexAttribute(21)]
 		public CString Description
 		{
@@ -230,7 +230,7 @@ namespace FrostySdk.Ebx {
 		/// The bools occupy bytes 68 to 73 but carry field indexes 13 to 18, before the string and
 		/// list at indexes 19 to 21, so field order differs from byte order.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)49325, (uint)68, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(49325, 68, null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public bool IsTakeAllOption
 		{
@@ -244,7 +244,7 @@ namespace FrostySdk.Ebx {
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)49325, (uint)69, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(49325, 69, null, false, 0)]
 		[FieldIndexAttribute(14)]
 		public bool IsWeapon
 		{
@@ -258,7 +258,7 @@ namespace FrostySdk.Ebx {
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)49325, (uint)70, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(49325, 70, null, false, 0)]
 		[FieldIndexAttribute(15)]
 		public bool CanBeDestroyed
 		{
@@ -272,7 +272,7 @@ namespace FrostySdk.Ebx {
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)49325, (uint)71, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(49325, 71, null, false, 0)]
 		[FieldIndexAttribute(16)]
 		public bool CanBeEquipped
 		{
@@ -286,7 +286,7 @@ namespace FrostySdk.Ebx {
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)49325, (uint)72, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(49325, 72, null, false, 0)]
 		[FieldIndexAttribute(17)]
 		public bool IsConsumable
 		{
@@ -300,7 +300,7 @@ namespace FrostySdk.Ebx {
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)49325, (uint)73, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(49325, 73, null, false, 0)]
 		[FieldIndexAttribute(18)]
 		public bool DestroyedItemHasLoot
 		{
@@ -325,12 +325,12 @@ namespace FrostySdk.Ebx {
 		protected bool _DestroyedItemHasLoot;
 	}
 
-	[EbxClassMetaAttribute((ushort)32809, (byte)8, (ushort)0, "Contact")]
+	[EbxClassMetaAttribute(32809, 8, 0, "Contact")]
 	public class LootSetInteractionEnabledMessage
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)53, (byte)8, (ushort)16, "Contact")]
+	[EbxClassMetaAttribute(53, 8, 16, "Contact")]
 	public class LootTagging : DataContainer
 	{
 		/// <summary>
@@ -342,7 +342,7 @@ namespace FrostySdk.Ebx {
 		[FieldIndexAttribute(-2)]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute((ushort)8310, (uint)8, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 8, null, false, 0)]
 		public CString __Id
 		{
 			get
@@ -360,7 +360,7 @@ namespace FrostySdk.Ebx {
 		/// from there. The list holds LootTag values inline rather than pointers, unlike Entries
 		/// and Stats.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)65, (uint)8, typeof(LootTag), true, (ushort)32809)]
+		[EbxFieldMetaAttribute(65, 8, typeof(LootTag), true, 32809)]
 		[FieldIndexAttribute(0)]
 		public List<LootTag> Tags
 		{
@@ -398,16 +398,16 @@ namespace FrostySdk.Ebx {
 		protected List<LootTag> _Tags = new List<LootTag>();
 	}
 
-	[EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)0, "Contact")]
+	[EbxClassMetaAttribute(53, 4, 0, "Contact")]
 	public class MakoCustomizationDataProviderEntity : MeshSpawner
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)53, (byte)8, (ushort)16, "Contact")]
+	[EbxClassMetaAttribute(53, 8, 16, "Contact")]
 	public class MakoCustomizationUIEntries : DataContainer
 	{
 		[IsTransientAttribute]
-		[EbxFieldMetaAttribute((ushort)8310, (uint)8, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 8, null, false, 0)]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
 		[FieldIndexAttribute(-2)]
@@ -427,7 +427,7 @@ namespace FrostySdk.Ebx {
 		/// Each element is a PointerRef to a MakoCustomizationUIEntry; the list starts empty, never
 		/// null.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)65, (uint)8, typeof(MakoCustomizationUIEntry), true, (ushort)53)]
+		[EbxFieldMetaAttribute(65, 8, typeof(MakoCustomizationUIEntry), true, 53)]
 		[FieldIndexAttribute(0)]
 		public List<PointerRef> Entries
 		{
@@ -462,10 +462,10 @@ namespace FrostySdk.Ebx {
 		protected List<PointerRef> _Entries = new List<PointerRef>();
 	}
 
-	[EbxClassMetaAttribute((ushort)53, (byte)8, (ushort)72, "Contact")]
+	[EbxClassMetaAttribute(53, 8, 72, "Contact")]
 	public class MakoCustomizationUIEntry : BaseItemUIEntry
 	{
-		[EbxFieldMetaAttribute((ushort)16509, (uint)56, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16509, 56, null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public CString Description
 		{
@@ -483,7 +483,7 @@ namespace FrostySdk.Ebx {
 		/// Offset 60 sits before IsEquipped at 64, yet its field index 15 follows IsEquipped's 14;
 		/// field order and byte order differ here too.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)49289, (uint)60, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(49289, 60, null, false, 0)]
 		[FieldIndexAttribute(15)]
 		public MakoCustomizationItemType CustomizationType
 		{
@@ -497,7 +497,7 @@ namespace FrostySdk.Ebx {
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)49325, (uint)64, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(49325, 64, null, false, 0)]
 		[FieldIndexAttribute(14)]
 		public bool IsEquipped
 		{
@@ -516,7 +516,7 @@ namespace FrostySdk.Ebx {
 		protected bool _IsEquipped;
 	}
 
-	[EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)0, "Physics")]
+	[EbxClassMetaAttribute(53, 4, 0, "Physics")]
 	public class VehicleEngine
 	{
 		/// <summary>
@@ -529,7 +529,7 @@ namespace FrostySdk.Ebx {
 		[DisplayNameAttribute("Guid")]
 		[CategoryAttribute("Annotations")]
 		[EditorAttribute("Struct")]
-		[EbxFieldMetaAttribute((ushort)24918, (uint)1, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24918, 1, null, false, 0)]
 		public AssetClassGuid __InstanceGuid
 		{
 			get
@@ -551,88 +551,88 @@ namespace FrostySdk.Ebx {
 		protected AssetClassGuid __Guid;
 	}
 
-	[EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)0, "Contact")]
+	[EbxClassMetaAttribute(53, 4, 0, "Contact")]
 	public class MakoEngine : VehicleEngine
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)32809, (byte)8, (ushort)0, "Contact")]
+	[EbxClassMetaAttribute(32809, 8, 0, "Contact")]
 	public class MakoEquipmentEquipItemMessage
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)32809, (byte)8, (ushort)0, "Contact")]
+	[EbxClassMetaAttribute(32809, 8, 0, "Contact")]
 	public class MakoEquipmentEquipmentUpdatedMessage
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)41, (byte)8, (ushort)0, "Contact")]
+	[EbxClassMetaAttribute(41, 8, 0, "Contact")]
 	public class MakoEquipmentInternalUpdateEquipmentMessage
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)32809, (byte)8, (ushort)0, "Contact")]
+	[EbxClassMetaAttribute(32809, 8, 0, "Contact")]
 	public class MakoEquipmentManagerReadyMessage
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)32809, (byte)8, (ushort)0, "Contact")]
+	[EbxClassMetaAttribute(32809, 8, 0, "Contact")]
 	public class MakoEquipmentUnequipItemMessage
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)0, "Cinebot")]
+	[EbxClassMetaAttribute(53, 4, 0, "Cinebot")]
 	public class ManagedCinebotCamera : CinebotCamera
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)53, (byte)16, (ushort)112, "Cinebot")]
+	[EbxClassMetaAttribute(53, 16, 112, "Cinebot")]
 	public class ManagedCinebotCameraData : CinebotCameraData
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)32809, (byte)8, (ushort)0, "Contact")]
+	[EbxClassMetaAttribute(32809, 8, 0, "Contact")]
 	public class ManDownPlayerTimeoutMessage
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)41, (byte)8, (ushort)0, "Contact")]
+	[EbxClassMetaAttribute(41, 8, 0, "Contact")]
 	public class ManDownRevivedMessage
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)32809, (byte)8, (ushort)0, "Contact")]
+	[EbxClassMetaAttribute(32809, 8, 0, "Contact")]
 	public class ManDownStartMessage
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)41, (byte)8, (ushort)0, "Contact")]
+	[EbxClassMetaAttribute(41, 8, 0, "Contact")]
 	public class ManDownStartRevivingModeMessage
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)32809, (byte)8, (ushort)0, "Contact")]
+	[EbxClassMetaAttribute(32809, 8, 0, "Contact")]
 	public class ManDownStopMessage
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)32809, (byte)8, (ushort)0, "Contact")]
+	[EbxClassMetaAttribute(32809, 8, 0, "Contact")]
 	public class ManDownStopRevivingModeMessage
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)32809, (byte)8, (ushort)0, "Contact")]
+	[EbxClassMetaAttribute(32809, 8, 0, "Contact")]
 	public class ManDownTimeOutMessage
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)53, (byte)8, (ushort)32, "Contact")]
+	[EbxClassMetaAttribute(53, 8, 32, "Contact")]
 	public class ManDownUIData : DataContainer
 	{
 		[IsTransientAttribute]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute((ushort)8310, (uint)8, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 8, null, false, 0)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
@@ -651,7 +651,7 @@ namespace FrostySdk.Ebx {
 		/// each. Field indexes 6 to 9 place the floats after the bools in field order even though
 		/// they come first in the layout, so keep offset and index paired when editing.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)49469, (uint)8, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(49469, 8, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public float ManDownTimeLeft
 		{
@@ -665,7 +665,7 @@ namespace FrostySdk.Ebx {
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)49469, (uint)12, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(49469, 12, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public float NormalizedManDownTimeLeft
 		{
@@ -679,7 +679,7 @@ namespace FrostySdk.Ebx {
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)49469, (uint)16, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(49469, 16, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public float ReviveTimeLeft
 		{
@@ -693,7 +693,7 @@ namespace FrostySdk.Ebx {
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)49469, (uint)20, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(49469, 20, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public float NormalizedReviveTimeLeft
 		{
@@ -710,7 +710,7 @@ namespace FrostySdk.Ebx {
 		/// <summary>
 		/// Flags take field indexes 0 to 5, ahead of the timers.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)49325, (uint)24, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(49325, 24, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public bool IsDown
 		{
@@ -724,7 +724,7 @@ namespace FrostySdk.Ebx {
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)49325, (uint)25, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(49325, 25, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public bool IsBeingRevived
 		{
@@ -738,7 +738,7 @@ namespace FrostySdk.Ebx {
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)49325, (uint)26, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(49325, 26, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public bool IsReviving
 		{
@@ -752,7 +752,7 @@ namespace FrostySdk.Ebx {
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)49325, (uint)27, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(49325, 27, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public bool IsRevived
 		{
@@ -766,7 +766,7 @@ namespace FrostySdk.Ebx {
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)49325, (uint)28, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(49325, 28, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public bool IsTimeOut
 		{
@@ -780,7 +780,7 @@ namespace FrostySdk.Ebx {
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)49325, (uint)29, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(49325, 29, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public bool LocalPlayerInteract
 		{

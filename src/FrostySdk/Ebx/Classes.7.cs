@@ -10,13 +10,13 @@ namespace FrostySdk.Ebx
 	/// to its stored asset type.
 	/// </summary>
 	[GuidAttribute("69e807db-4b26-307f-5e2c-011d8b85989b")]
-	[EbxClassMetaAttribute((ushort)49, 4, 0, "Football")]
+	[EbxClassMetaAttribute(49, 4, 0, "Football")]
 	public class VideoBoardController : Entity
 	{
 	}
 
 	[GuidAttribute("a29b78d8-28b0-709e-a4f6-acba5423a256")]
-	[EbxClassMetaAttribute((ushort)49, 4, 0, "Football")]
+	[EbxClassMetaAttribute(49, 4, 0, "Football")]
 	public class VideoBoardDataFeeder : Entity
 	{
 	}
@@ -27,7 +27,7 @@ namespace FrostySdk.Ebx
 	/// ForegroundRightAsset sits at offset 0 but has index 4.
 	/// </summary>
 	[GuidAttribute("05bdf902-0bde-a343-0978-7a7e7e83195b")]
-	[EbxClassMetaAttribute((ushort)16418, 4, 20, "FootballShared")]
+	[EbxClassMetaAttribute(16418, 4, 20, "FootballShared")]
 	public class VideoBoardAssetData
 	{
 		/// <summary>
@@ -68,7 +68,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(4)]
 		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-293555765)]
-		[EbxFieldMetaAttribute((ushort)24709, 0u, null, false, 0)]
+		[EbxFieldMetaAttribute(24709, 0u, null, false, 0)]
 		public VideoBoardTransitionAsset ForegroundRightAsset
 		{
 			get
@@ -84,7 +84,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(3)]
 		[IsReadOnlyAttribute(false)]
 		[HashAttribute(785640289)]
-		[EbxFieldMetaAttribute((ushort)24709, 4u, null, false, 0)]
+		[EbxFieldMetaAttribute(24709, 4u, null, false, 0)]
 		public VideoBoardTransitionAsset ForegroundLeftAsset
 		{
 			get
@@ -100,7 +100,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(0)]
 		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-1157012035)]
-		[EbxFieldMetaAttribute((ushort)24709, 8u, null, false, 0)]
+		[EbxFieldMetaAttribute(24709, 8u, null, false, 0)]
 		public VideoBoardAsset BackgroundLeftAsset
 		{
 			get
@@ -116,7 +116,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(1)]
 		[IsReadOnlyAttribute(false)]
 		[HashAttribute(2136134420)]
-		[EbxFieldMetaAttribute((ushort)24709, 12u, null, false, 0)]
+		[EbxFieldMetaAttribute(24709, 12u, null, false, 0)]
 		public VideoBoardAsset BackgroundRightAsset
 		{
 			get
@@ -132,7 +132,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(2)]
 		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-1955738561)]
-		[EbxFieldMetaAttribute((ushort)24709, 16u, null, false, 0)]
+		[EbxFieldMetaAttribute(24709, 16u, null, false, 0)]
 		public VideoBoardAsset RibbonVideoAsset
 		{
 			get
@@ -157,7 +157,7 @@ namespace FrostySdk.Ebx
 	/// The layout uses 8-byte alignment.
 	/// </summary>
 	[GuidAttribute("c3733c3b-e74c-477c-508d-84ba6de885dc")]
-	[EbxClassMetaAttribute((ushort)34, 8, 24, "FootballShared")]
+	[EbxClassMetaAttribute(34, 8, 24, "FootballShared")]
 	public class VideoBoardImageData
 	{
 		protected CString _Image = default(CString);
@@ -195,7 +195,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(0)]
 		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-1194160807)]
-		[EbxFieldMetaAttribute((ushort)8307, 0u, null, false, 0)]
+		[EbxFieldMetaAttribute(8307, 0u, null, false, 0)]
 		public CString Image
 		{
 			get
@@ -211,7 +211,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(1)]
 		[IsReadOnlyAttribute(false)]
 		[HashAttribute(1687989751)]
-		[EbxFieldMetaAttribute((ushort)26658, 8u, null, false, 0)]
+		[EbxFieldMetaAttribute(26658, 8u, null, false, 0)]
 		public Vec2 Position
 		{
 			get
@@ -227,7 +227,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(2)]
 		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-340513776)]
-		[EbxFieldMetaAttribute((ushort)26658, 16u, null, false, 0)]
+		[EbxFieldMetaAttribute(26658, 16u, null, false, 0)]
 		public Vec2 Size
 		{
 			get
@@ -243,7 +243,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(3)]
 		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-1152824291)]
-		[EbxFieldMetaAttribute((ushort)24739, 24u, null, false, 0)]
+		[EbxFieldMetaAttribute(24739, 24u, null, false, 0)]
 		public bool FillVideoBoard
 		{
 			get
@@ -262,7 +262,7 @@ namespace FrostySdk.Ebx
 	/// and 21. That is 22 bytes, padded to the declared 24 with 4-byte alignment.
 	/// </summary>
 	[GuidAttribute("36ed0666-185d-19dc-2f6b-72a9dc0650a6")]
-	[EbxClassMetaAttribute((ushort)16418, 4, 24, "FootballShared")]
+	[EbxClassMetaAttribute(16418, 4, 24, "FootballShared")]
 	public class VideoBoardMovieData
 	{
 		protected Vec2 _Size = new Vec2();
@@ -301,7 +301,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(3)]
 		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-340513776)]
-		[EbxFieldMetaAttribute((ushort)26658, 0u, null, false, 0)]
+		[EbxFieldMetaAttribute(26658, 0u, null, false, 0)]
 		public Vec2 Size
 		{
 			get
@@ -317,7 +317,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(2)]
 		[IsReadOnlyAttribute(false)]
 		[HashAttribute(1687989751)]
-		[EbxFieldMetaAttribute((ushort)26658, 8u, null, false, 0)]
+		[EbxFieldMetaAttribute(26658, 8u, null, false, 0)]
 		public Vec2 Position
 		{
 			get
@@ -333,7 +333,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(0)]
 		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-397493245)]
-		[EbxFieldMetaAttribute((ushort)24819, 16u, null, false, 0)]
+		[EbxFieldMetaAttribute(24819, 16u, null, false, 0)]
 		public int Movie
 		{
 			get
@@ -349,7 +349,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(4)]
 		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-1152824291)]
-		[EbxFieldMetaAttribute((ushort)24739, 20u, null, false, 0)]
+		[EbxFieldMetaAttribute(24739, 20u, null, false, 0)]
 		public bool FillVideoBoard
 		{
 			get
@@ -365,7 +365,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(1)]
 		[IsReadOnlyAttribute(false)]
 		[HashAttribute(1396694178)]
-		[EbxFieldMetaAttribute((ushort)24739, 21u, null, false, 0)]
+		[EbxFieldMetaAttribute(24739, 21u, null, false, 0)]
 		public bool ShouldLoop
 		{
 			get
@@ -384,7 +384,7 @@ namespace FrostySdk.Ebx
 	/// are stored inline and are not referenced.
 	/// </summary>
 	[GuidAttribute("08b93297-3349-9f0a-1b10-f6acd6a5e3d8")]
-	[EbxClassMetaAttribute((ushort)34, 8, 56, "FootballShared")]
+	[EbxClassMetaAttribute(34, 8, 56, "FootballShared")]
 	public class VideoBoardLayerData
 	{
 		/// <summary>
@@ -421,7 +421,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(1)]
 		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-1680010696)]
-		[EbxFieldMetaAttribute((ushort)34, 0u, null, false, 0)]
+		[EbxFieldMetaAttribute(34, 0u, null, false, 0)]
 		public VideoBoardImageData ImageLayer
 		{
 			get
@@ -437,7 +437,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(0)]
 		[IsReadOnlyAttribute(false)]
 		[HashAttribute(169139993)]
-		[EbxFieldMetaAttribute((ushort)16418, 32u, null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 32u, null, false, 0)]
 		public VideoBoardMovieData MovieLayer
 		{
 			get
@@ -453,7 +453,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(2)]
 		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-1354166585)]
-		[EbxFieldMetaAttribute((ushort)24739, 56u, null, false, 0)]
+		[EbxFieldMetaAttribute(24739, 56u, null, false, 0)]
 		public bool IsLeftVideoBoard
 		{
 			get
@@ -471,7 +471,7 @@ namespace FrostySdk.Ebx
 	/// A container of slot-to-view pairs. Its Id is computed when no explicit id was set.
 	/// </summary>
 	[GuidAttribute("fca4f211-69e8-bc33-27d3-9894859b1b02")]
-	[EbxClassMetaAttribute((ushort)49, 8, 16, "ViewPresenterShared")]
+	[EbxClassMetaAttribute(49, 8, 16, "ViewPresenterShared")]
 	public class ViewDescriptionGroup : DataContainer
 	{
 
@@ -507,7 +507,7 @@ namespace FrostySdk.Ebx
 		[IsReadOnlyAttribute(true)]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute((ushort)8310, 8u, null, false, 0)]
+		[EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
 		public CString __Id
 		{
 			get
@@ -530,7 +530,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(0)]
 		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-371438712)]
-		[EbxFieldMetaAttribute((ushort)68, 24u, typeof(ViewDescriptionGroupItem), true, 34)]
+		[EbxFieldMetaAttribute(68, 24u, typeof(ViewDescriptionGroupItem), true, 34)]
 		public List<ViewDescriptionGroupItem> Views
 		{
 			get
@@ -551,7 +551,7 @@ namespace FrostySdk.Ebx
 	/// offsets 0 and 8, filling the declared 8-byte-aligned, 8-byte size.
 	/// </summary>
 	[GuidAttribute("1de2c2d1-de22-36fe-c403-22dbe0d5fa2b")]
-	[EbxClassMetaAttribute((ushort)34, 8, 8, "ViewPresenterShared")]
+	[EbxClassMetaAttribute(34, 8, 8, "ViewPresenterShared")]
 	public class ViewDescriptionGroupItem
 	{
 		public override bool Equals(object obj)
@@ -582,7 +582,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(0)]
 		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-1404727156)]
-		[EbxFieldMetaAttribute((ushort)49, 0u, typeof(ViewSlotAsset), false, 0)]
+		[EbxFieldMetaAttribute(49, 0u, typeof(ViewSlotAsset), false, 0)]
 		public PointerRef Slot
 		{
 			get
@@ -601,7 +601,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(1)]
 		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-1725884093)]
-		[EbxFieldMetaAttribute((ushort)49, 8u, typeof(ViewDescription), false, 0)]
+		[EbxFieldMetaAttribute(49, 8u, typeof(ViewDescription), false, 0)]
 		public PointerRef ViewDescription
 		{
 			get
@@ -623,31 +623,31 @@ namespace FrostySdk.Ebx
 	/// the meta attribute.
 	/// </summary>
 	[GuidAttribute("7b8775aa-b6d5-1fd7-4b44-39f8dfa5a9f1")]
-	[EbxClassMetaAttribute((ushort)49, 4, 0, "ViewPresenter")]
+	[EbxClassMetaAttribute(49, 4, 0, "ViewPresenter")]
 	public class ViewLoaderEntity : Entity
 	{
 	}
 
 	[GuidAttribute("f3b46d2c-c842-9631-bf5d-ac6134b40407")]
-	[EbxClassMetaAttribute((ushort)49, 4, 0, "ViewPresenter")]
+	[EbxClassMetaAttribute(49, 4, 0, "ViewPresenter")]
 	public class ViewSlotInputDispatcherEntity : InputHandlerEntity
 	{
 	}
 
 	[GuidAttribute("687b111b-4dbb-8f3c-c75c-4730c4fde59e")]
-	[EbxClassMetaAttribute((ushort)49, 4, 0, "ViewPresenter")]
+	[EbxClassMetaAttribute(49, 4, 0, "ViewPresenter")]
 	public class ViewSlotObserverEntity : Entity
 	{
 	}
 
 	[GuidAttribute("eca3a5d2-f56f-5160-b1e4-1ce99faa61fa")]
-	[EbxClassMetaAttribute((ushort)49, 4, 0, "ViewPresenter")]
+	[EbxClassMetaAttribute(49, 4, 0, "ViewPresenter")]
 	public class ViewUnloaderEntity : Entity
 	{
 	}
 
 	[GuidAttribute("40a05dc2-b19a-7823-3547-08d0c0e7b4c0")]
-	[EbxClassMetaAttribute((ushort)49, 4, 0, "WorldSim")]
+	[EbxClassMetaAttribute(49, 4, 0, "WorldSim")]
 	public class VignetteComponent : Component
 	{
 	}
@@ -658,7 +658,7 @@ namespace FrostySdk.Ebx
 	/// layout.
 	/// </summary>
 	[GuidAttribute("c0c2e59e-905e-df1f-8da1-3c7d92f144b6")]
-	[EbxClassMetaAttribute((ushort)16418, 16, 48, "RenderBase")]
+	[EbxClassMetaAttribute(16418, 16, 48, "RenderBase")]
 	public class VignetteComponentState
 	{
 		protected Vec3 _Color = new Vec3();
@@ -711,7 +711,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(4)]
 		[IsReadOnlyAttribute(false)]
 		[HashAttribute(569827558)]
-		[EbxFieldMetaAttribute((ushort)26658, 0u, null, false, 0)]
+		[EbxFieldMetaAttribute(26658, 0u, null, false, 0)]
 		public Vec3 Color
 		{
 			get
@@ -727,7 +727,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(1)]
 		[IsReadOnlyAttribute(false)]
 		[HashAttribute(150542872)]
-		[EbxFieldMetaAttribute((ushort)26658, 16u, null, false, 0)]
+		[EbxFieldMetaAttribute(26658, 16u, null, false, 0)]
 		public Vec2 Scale
 		{
 			get
@@ -743,7 +743,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(2)]
 		[IsReadOnlyAttribute(false)]
 		[HashAttribute(112885579)]
-		[EbxFieldMetaAttribute((ushort)26658, 24u, null, false, 0)]
+		[EbxFieldMetaAttribute(26658, 24u, null, false, 0)]
 		public Vec2 Offset
 		{
 			get
@@ -759,7 +759,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(5)]
 		[IsReadOnlyAttribute(false)]
 		[HashAttribute(589835755)]
-		[EbxFieldMetaAttribute((ushort)24883, 32u, null, false, 0)]
+		[EbxFieldMetaAttribute(24883, 32u, null, false, 0)]
 		public float Opacity
 		{
 			get
@@ -775,7 +775,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(3)]
 		[IsReadOnlyAttribute(false)]
 		[HashAttribute(638404859)]
-		[EbxFieldMetaAttribute((ushort)24883, 36u, null, false, 0)]
+		[EbxFieldMetaAttribute(24883, 36u, null, false, 0)]
 		public float Exponent
 		{
 			get
@@ -791,7 +791,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(6)]
 		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-1976579720)]
-		[EbxFieldMetaAttribute((ushort)24771, 40u, null, false, 0)]
+		[EbxFieldMetaAttribute(24771, 40u, null, false, 0)]
 		public byte FieldFlagOverride0
 		{
 			get
@@ -807,7 +807,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(0)]
 		[IsReadOnlyAttribute(false)]
 		[HashAttribute(1827160489)]
-		[EbxFieldMetaAttribute((ushort)24739, 41u, null, false, 0)]
+		[EbxFieldMetaAttribute(24739, 41u, null, false, 0)]
 		public bool Enable
 		{
 			get
@@ -823,7 +823,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(7)]
 		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-673607336)]
-		[EbxFieldMetaAttribute((ushort)24771, 42u, null, false, 0)]
+		[EbxFieldMetaAttribute(24771, 42u, null, false, 0)]
 		public byte FieldFlagChanged0
 		{
 			get
@@ -842,7 +842,7 @@ namespace FrostySdk.Ebx
 	/// 11 and 12 after the inherited fields.
 	/// </summary>
 	[GuidAttribute("db9119e3-9479-5047-f4de-1853fbde5b5f")]
-	[EbxClassMetaAttribute((ushort)49, 8, 80, "Reflection")]
+	[EbxClassMetaAttribute(49, 8, 80, "Reflection")]
 	public class VirtualFunctionTypeInfoAsset : FunctionTypeInfoAsset
 	{
 		protected ClassInfoRef _OwnerTypeRef = new ClassInfoRef();
@@ -851,7 +851,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(11)]
 		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-2105280091)]
-		[EbxFieldMetaAttribute((ushort)34, 88u, null, false, 0)]
+		[EbxFieldMetaAttribute(34, 88u, null, false, 0)]
 		public ClassInfoRef OwnerTypeRef
 		{
 			get
@@ -867,7 +867,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(12)]
 		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-417688073)]
-		[EbxFieldMetaAttribute((ushort)24819, 104u, null, false, 0)]
+		[EbxFieldMetaAttribute(24819, 104u, null, false, 0)]
 		public int MethodIndex
 		{
 			get
@@ -885,7 +885,7 @@ namespace FrostySdk.Ebx
 	/// Adds nothing to ByteRasterData. Only the GUID and meta attribute distinguish it.
 	/// </summary>
 	[GuidAttribute("8595973f-90e3-3f76-5f95-47bb4cd18d9d")]
-	[EbxClassMetaAttribute((ushort)49, 8, 16, "TerrainBase")]
+	[EbxClassMetaAttribute(49, 8, 16, "TerrainBase")]
 	public class VirtualRasterQuadtreeData : ByteRasterData
 	{
 
@@ -896,7 +896,7 @@ namespace FrostySdk.Ebx
 	/// flag at 44. No Equals override is present, so comparisons use the inherited behavior.
 	/// </summary>
 	[GuidAttribute("268375fe-32fc-8ae9-0e6e-f2753cfb0c3c")]
-	[EbxClassMetaAttribute((ushort)49, 8, 32, "FootballShared")]
+	[EbxClassMetaAttribute(49, 8, 32, "FootballShared")]
 	public class VirtualThumbStickData : Asset
 	{
 		protected float _MoveThreshold;
@@ -907,7 +907,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(4)]
 		[IsReadOnlyAttribute(false)]
 		[HashAttribute(1306780516)]
-		[EbxFieldMetaAttribute((ushort)24883, 32u, null, false, 0)]
+		[EbxFieldMetaAttribute(24883, 32u, null, false, 0)]
 		public float MoveThreshold
 		{
 			get
@@ -923,7 +923,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(2)]
 		[IsReadOnlyAttribute(false)]
 		[HashAttribute(1565031485)]
-		[EbxFieldMetaAttribute((ushort)24883, 36u, null, false, 0)]
+		[EbxFieldMetaAttribute(24883, 36u, null, false, 0)]
 		public float StickMagnitude
 		{
 			get
@@ -939,7 +939,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(3)]
 		[IsReadOnlyAttribute(false)]
 		[HashAttribute(703000569)]
-		[EbxFieldMetaAttribute((ushort)24883, 40u, null, false, 0)]
+		[EbxFieldMetaAttribute(24883, 40u, null, false, 0)]
 		public float StickDirection
 		{
 			get
@@ -955,7 +955,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(1)]
 		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-997037432)]
-		[EbxFieldMetaAttribute((ushort)24739, 44u, null, false, 0)]
+		[EbxFieldMetaAttribute(24739, 44u, null, false, 0)]
 		public bool Visible
 		{
 			get
@@ -970,7 +970,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("5eb27aa0-7912-b0e4-3de2-96019ace0356")]
-	[EbxClassMetaAttribute((ushort)49, 4, 0, "Football")]
+	[EbxClassMetaAttribute(49, 4, 0, "Football")]
 	public class VirtualThumbStickEntity : Entity
 	{
 	}
@@ -980,7 +980,7 @@ namespace FrostySdk.Ebx
 	/// padded to the declared 80 bytes with 16-byte alignment.
 	/// </summary>
 	[GuidAttribute("af8e9614-69a5-c03e-19a6-025c52b4cff8")]
-	[EbxClassMetaAttribute((ushort)16418, 16, 80, "WorldBase")]
+	[EbxClassMetaAttribute(16418, 16, 80, "WorldBase")]
 	public class VisibleAreaDynamicState
 	{
 		protected LinearTransform _Transform = new LinearTransform();
@@ -1010,7 +1010,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(0)]
 		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-1555678603)]
-		[EbxFieldMetaAttribute((ushort)26658, 0u, null, false, 0)]
+		[EbxFieldMetaAttribute(26658, 0u, null, false, 0)]
 		public LinearTransform Transform
 		{
 			get
@@ -1026,7 +1026,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(1)]
 		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-673607336)]
-		[EbxFieldMetaAttribute((ushort)24771, 64u, null, false, 0)]
+		[EbxFieldMetaAttribute(24771, 64u, null, false, 0)]
 		public byte FieldFlagChanged0
 		{
 			get
@@ -1045,7 +1045,7 @@ namespace FrostySdk.Ebx
 	/// indexes 2, 3 and 4 do not follow declaration order.
 	/// </summary>
 	[GuidAttribute("b725ddc1-de47-f209-6de4-b9ae8c6101e9")]
-	[EbxClassMetaAttribute((ushort)49, 16, 96, "WorldSim")]
+	[EbxClassMetaAttribute(49, 16, 96, "WorldSim")]
 	public class VisibleAreaEntityData : SpatialEntityData
 	{
 		protected float _VisualCullScreenArea;
@@ -1055,7 +1055,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(4)]
 		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-953455126)]
-		[EbxFieldMetaAttribute((ushort)24883, 96u, null, false, 0)]
+		[EbxFieldMetaAttribute(24883, 96u, null, false, 0)]
 		public float VisualCullScreenArea
 		{
 			get
@@ -1071,7 +1071,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(2)]
 		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-565938972)]
-		[EbxFieldMetaAttribute((ushort)24709, 100u, null, false, 0)]
+		[EbxFieldMetaAttribute(24709, 100u, null, false, 0)]
 		public Realm Realm
 		{
 			get
@@ -1091,7 +1091,7 @@ namespace FrostySdk.Ebx
 		[FieldIndexAttribute(3)]
 		[IsReadOnlyAttribute(false)]
 		[HashAttribute(1846763063)]
-		[EbxFieldMetaAttribute((ushort)24835, 104u, null, false, 0)]
+		[EbxFieldMetaAttribute(24835, 104u, null, false, 0)]
 		public uint HideTreshold
 		{
 			get
@@ -1106,7 +1106,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("9e76e850-6eb9-c049-1376-494fd27f195e")]
-	[EbxClassMetaAttribute((ushort)49, 4, 0, "WorldRender")]
+	[EbxClassMetaAttribute(49, 4, 0, "WorldRender")]
 	public class VisibleAreaObject : RenderObject
 	{
 	}

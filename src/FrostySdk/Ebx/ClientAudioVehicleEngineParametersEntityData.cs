@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// The two bools sit in adjacent single bytes at 12 and 13, and the record is padded to 16.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)16, "JalreToShared")]
+	[EbxClassMetaAttribute(53, 4, 16, "JalreToShared")]
 	[GuidAttribute("9ffb9cdf-9474-44bb-03bd-6e88fc3b0389")]
 	[ArrayGuidAttribute("a19800ef-cd76-0b8a-f83c-2d197f6d9692")]
 	public class ClientAudioVehicleEngineParametersEntityData : EntityData
@@ -15,7 +15,7 @@ namespace FrostySdk.Ebx
 		protected bool _Enabled;
 
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)24742, 12u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24742, 12u, null, false, 0)]
 		public bool UseFirstPersonSounds
 		{
 			get
@@ -33,7 +33,7 @@ namespace FrostySdk.Ebx
 		/// other.
 		/// </summary>
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((ushort)24742, 13u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24742, 13u, null, false, 0)]
 		public bool Enabled
 		{
 			get

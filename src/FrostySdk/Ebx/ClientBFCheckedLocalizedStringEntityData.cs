@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// This has the same layout as CheckedLocalizedStringEntityData: the same offsets and indices,
 	/// but a different module and GUID.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)32, "CasablancaShared")]
+	[EbxClassMetaAttribute(53, 4, 32, "CasablancaShared")]
 	[GuidAttribute("355d0a18-b062-20ca-6afd-f1b75d0dff1e")]
 	[ArrayGuidAttribute("ede99429-579d-ce72-ca70-17a8da2ae7c9")]
 	public class ClientBFCheckedLocalizedStringEntityData : LocalizedStringEntityBaseData
@@ -17,7 +17,7 @@ namespace FrostySdk.Ebx
 		/// The attribute order differs from the other properties, but the field index still decides
 		/// the serialization order.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)50, 20u, typeof(LocalizedStringId), false, (ushort)0)]
+		[EbxFieldMetaAttribute(50, 20u, typeof(LocalizedStringId), false, 0)]
 		[FieldIndexAttribute(3)]
 		public PointerRef DynamicStringId
 		{
@@ -32,7 +32,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(4)]
-		[EbxFieldMetaAttribute((ushort)8310, 24u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 24u, null, false, 0)]
 		public CString DebugString
 		{
 			get
@@ -46,7 +46,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(5)]
-		[EbxFieldMetaAttribute((ushort)8310, 28u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 28u, null, false, 0)]
 		public CString Sid
 		{
 			get

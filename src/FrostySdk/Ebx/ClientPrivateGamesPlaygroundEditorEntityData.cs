@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// Offsets of the fields below are byte positions inside the record and must match the game's
 	/// layout. The first field sits at 12, just after the data EntityData holds.
 	/// </summary>
-	[EbxClassMeta((ushort)53, 4u, (ushort)68, "CasablancaShared")]
+	[EbxClassMeta(53, 4u, 68, "CasablancaShared")]
 	[ArrayGuid("ad65f088-a855-741d-c309-e31a5381a31a")]
 	[Guid("1ea9262b-acd3-a941-40b5-fda7d6df71d1")]
 	public class ClientPrivateGamesPlaygroundEditorEntityData : EntityData

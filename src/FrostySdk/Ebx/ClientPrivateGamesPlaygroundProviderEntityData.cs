@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// Its single field is the same BlueprintType that the editor record holds, placed at offset
 	/// 12.
 	/// </summary>
-	[EbxClassMeta((ushort)53, 4u, (ushort)16, "CasablancaShared")]
+	[EbxClassMeta(53, 4u, 16, "CasablancaShared")]
 	[Guid("ccddb17c-211d-b317-c0a5-34ec3e1f6bb5")]
 	[ArrayGuid("a364170e-ebfd-d898-89ab-f9ceae5af5ae")]
 	public class ClientPrivateGamesPlaygroundProviderEntityData : EntityData

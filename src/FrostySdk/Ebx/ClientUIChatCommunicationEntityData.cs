@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
 	/// string first, count second.
 	/// </summary>
 	[Guid("25148bb2-5f08-c645-4727-bcc3556f2d3e")]
-	[EbxClassMeta((ushort)53, 4u, (ushort)20, "CasablancaShared")]
+	[EbxClassMeta(53, 4u, 20, "CasablancaShared")]
 	[ArrayGuid("3f18723c-1dc2-bd90-e628-242638a6f0aa")]
 	public class ClientUIChatCommunicationEntityData : EntityData
 	{

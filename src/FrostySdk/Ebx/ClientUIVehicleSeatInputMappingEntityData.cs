@@ -5,7 +5,7 @@ using FrostySdk.IO;
 namespace FrostySdk.Ebx
 {
 	[ArrayGuid("3375e138-5f84-6612-1ef7-1234630f0567")]
-	[EbxClassMeta((ushort)53, 4u, (ushort)20, "CasablancaShared")]
+	[EbxClassMeta(53, 4u, 20, "CasablancaShared")]
 	[Guid("33e29c23-99c9-dba1-e5f9-809d297b5d30")]
 	public class ClientUIVehicleSeatInputMappingEntityData : EntityData
 	{

@@ -5,7 +5,7 @@ using FrostySdk.IO;
 namespace FrostySdk.Ebx
 {
 	[ArrayGuid("c9f72158-fdd7-e566-6b67-5fca843dd08a")]
-	[EbxClassMeta((ushort)53, 4u, (ushort)20, "CasablancaShared")]
+	[EbxClassMeta(53, 4u, 20, "CasablancaShared")]
 	[Guid("6af3cbeb-b80b-6c80-eeca-09ee3640bc29")]
 	public class ClientUIVehicleSeatRotationEntityData : EntityData
 	{

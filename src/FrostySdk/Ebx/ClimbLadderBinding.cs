@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// A plain struct-like binding with no base class, so offsets start at 0. Each AntRef takes 20
 	/// bytes: 0, 20, 40, 60, 80.
 	/// </summary>
-	[EbxClassMeta((ushort)41, 4u, (ushort)100, "CasablancaShared")]
+	[EbxClassMeta(41, 4u, 100, "CasablancaShared")]
 	[Guid("dc6a52f8-3ccb-55f9-2e74-a9489ff5dff2")]
 	[ArrayGuid("de3c7c18-8027-ea0c-dfa9-0482da1c348e")]
 	public class ClimbLadderBinding

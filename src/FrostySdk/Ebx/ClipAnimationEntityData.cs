@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// Realm is listed first at offset 12. The two floats follow at 16 and 20, then the clip
 	/// pointer at 24.
 	/// </summary>
-	[EbxClassMeta((ushort)53, 4u, (ushort)32, "GameShared")]
+	[EbxClassMeta(53, 4u, 32, "GameShared")]
 	[Guid("e43c4d0f-3579-59e6-f4f0-13f6ccc8a82a")]
 	[ArrayGuid("470f5344-6a3a-c7b8-7c92-aa656560fea8")]
 	public class ClipAnimationEntityData : EntityData

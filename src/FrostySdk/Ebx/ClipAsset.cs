@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// This Asset-derived type has alignment 8. Its fields begin at 12.
 	/// </summary>
 	[ArrayGuid("b7fd7c0e-bab5-5361-9a57-6c67d0362829")]
-	[EbxClassMeta((ushort)53, 8u, (ushort)40, "Animation")]
+	[EbxClassMeta(53, 8u, 40, "Animation")]
 	[Guid("6cb0f8a4-a548-4efb-1f7f-efcbe0a89a8a")]
 	public class ClipAsset : Asset
 	{

@@ -7,7 +7,7 @@ using FrostySdk.IO;
 namespace FrostySdk.Ebx
 {
 	[ArrayGuid("0a024d95-245a-0c31-35c5-9a32ca9b468a")]
-	[EbxClassMeta((ushort)53, 4u, (ushort)12, "GameClient")]
+	[EbxClassMeta(53, 4u, 12, "GameClient")]
 	[Guid("38fc6d76-b240-ba4f-0325-9c1e53dea19c")]
 	public class ClipAssetEvaluatorData : DataContainer
 	{

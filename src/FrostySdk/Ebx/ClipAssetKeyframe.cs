@@ -5,7 +5,7 @@ using FrostySdk.IO;
 namespace FrostySdk.Ebx
 {
 	[ArrayGuid("6bba1256-d3e6-4fe1-83ba-33505ca697e0")]
-	[EbxClassMeta((ushort)53, 4u, (ushort)24, "GameClient")]
+	[EbxClassMeta(53, 4u, 24, "GameClient")]
 	[Guid("46bf3327-bb6c-d8d8-1cce-7ea4d28ae9a7")]
 	public class ClipAssetKeyframe : TimelineKeyframeData
 	{

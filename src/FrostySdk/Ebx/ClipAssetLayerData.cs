@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 {
 	[ArrayGuid("f180fa6f-32a8-3466-ebf5-392875543c6f")]
 	[Guid("c007cda4-52dc-ce63-2ea4-705c72603aa9")]
-	[EbxClassMeta((ushort)53, 4u, (ushort)28, "GameClient")]
+	[EbxClassMeta(53, 4u, 28, "GameClient")]
 	public class ClipAssetLayerData : TimelineTrackData
 	{
 		protected List<PointerRef> _Keyframes = new List<PointerRef>();

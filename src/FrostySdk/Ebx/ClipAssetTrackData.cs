@@ -5,7 +5,7 @@ using FrostySdk.IO;
 namespace FrostySdk.Ebx
 {
 	[ArrayGuid("d5c369d3-200b-420b-630a-62939340c0e1")]
-	[EbxClassMeta((ushort)53, 4u, (ushort)32, "GameClient")]
+	[EbxClassMeta(53, 4u, 32, "GameClient")]
 	[Guid("94a567cd-cd05-2b24-e0d1-0c087545cf00")]
 	public class ClipAssetTrackData : TimelineTrackData
 	{

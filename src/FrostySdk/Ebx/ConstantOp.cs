@@ -6,11 +6,11 @@ namespace FrostySdk.Ebx
     /// </summary>
     [FrostySdk.Attributes.GuidAttribute("7230956e-c4a7-ab19-aa28-7071601c6ebd")]
     [FrostySdk.Attributes.ArrayGuidAttribute("478368f6-49fe-f00d-fc6f-b0c0d1ff56c0")]
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)8, (ushort)16, "CasablancaShared")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(50, 8, 16, "CasablancaShared")]
     public class ConstantOp : WeatheringOp
     {
         [FrostySdk.Attributes.FieldIndexAttribute(0)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24886, 8u, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24886, 8u, null, false, 0)]
         public float Value
         {
             get

@@ -6,14 +6,14 @@ namespace FrostySdk.Ebx
     /// </summary>
     [FrostySdk.Attributes.GuidAttribute("4b8f6123-4cdf-20f1-3a43-b3f5a75017a2")]
     [FrostySdk.Attributes.ArrayGuidAttribute("d594e2f4-b7c8-8bbd-423b-eac600738a5c")]
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)16, (ushort)112, "CasablancaShared")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(50, 16, 112, "CasablancaShared")]
     public class ConsumableTriggerEntityData : TriggerEntityData
     {
         /// <summary>
         /// Pointer to a ConsumableUnlock object; left unset it holds the default reference.
         /// </summary>
         [FrostySdk.Attributes.FieldIndexAttribute(6)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)50, 96u, typeof(ConsumableUnlock), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(50, 96u, typeof(ConsumableUnlock), false, 0)]
         public PointerRef ConsumableUnlock
         {
             get
@@ -31,7 +31,7 @@ namespace FrostySdk.Ebx
         /// into bytes 104 to 106.
         /// </summary>
         [FrostySdk.Attributes.FieldIndexAttribute(9)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)8310, 100u, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(8310, 100u, null, false, 0)]
         public CString StatCode
         {
             get
@@ -45,7 +45,7 @@ namespace FrostySdk.Ebx
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(5)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24742, 104u, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24742, 104u, null, false, 0)]
         public bool Persistent
         {
             get
@@ -59,7 +59,7 @@ namespace FrostySdk.Ebx
         }
         
         [FrostySdk.Attributes.FieldIndexAttribute(7)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24742, 105u, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24742, 105u, null, false, 0)]
         public bool IncrementalConsumable
         {
             get
@@ -73,7 +73,7 @@ namespace FrostySdk.Ebx
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(8)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24742, 106u, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24742, 106u, null, false, 0)]
         public bool SendTelemetry
         {
             get

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [FrostySdk.Attributes.GuidAttribute("e2c41d95-2adc-ef31-5661-23b3f1c0609d")]
     [FrostySdk.Attributes.ArrayGuidAttribute("6d26ed51-116a-98d8-2d24-ff84de4e2102")]
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)8, (ushort)8, "Snitch")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(50, 8, 8, "Snitch")]
     public class ContactProviderData : DataContainer
     {
         /// <summary>
@@ -19,7 +19,7 @@ namespace FrostySdk.Ebx
         [FrostySdk.Attributes.FieldIndexAttribute(-2)]
         [FrostySdk.Attributes.IsTransientAttribute]
         [FrostySdk.Attributes.CategoryAttribute("Annotations")]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         public CString __Id
         {
             get

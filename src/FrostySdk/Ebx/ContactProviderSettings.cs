@@ -5,14 +5,14 @@ namespace FrostySdk.Ebx
     /// </summary>
     [FrostySdk.Attributes.GuidAttribute("88d13199-268c-4a16-8bba-28974d440410")]
     [FrostySdk.Attributes.ArrayGuidAttribute("6cc92660-2bf7-87ec-7f22-f520b00dc5db")]
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)36, (byte)8, (ushort)16, "Snitch")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(36, 8, 16, "Snitch")]
     public class ContactProviderSettings
     {
         /// <summary>
         /// Index 1 while placed first in memory; declaration order is not the saved field order.
         /// </summary>
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)8310, 0u, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(8310, 0u, null, false, 0)]
         public CString Url
         {
             get
@@ -26,7 +26,7 @@ namespace FrostySdk.Ebx
         }
         
         [FrostySdk.Attributes.FieldIndexAttribute(3)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24886, 4u, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24886, 4u, null, false, 0)]
         public float SnapshotRefreshFrequency
         {
             get
@@ -40,7 +40,7 @@ namespace FrostySdk.Ebx
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(0)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24742, 8u, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24742, 8u, null, false, 0)]
         public bool Enabled
         {
             get
@@ -57,7 +57,7 @@ namespace FrostySdk.Ebx
         /// The bools take single bytes at offsets 8, 9 and 10 after the 4-byte float at offset 4.
         /// </summary>
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24742, 9, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24742, 9, null, false, 0)]
         public bool SSL
         {
             get
@@ -71,7 +71,7 @@ namespace FrostySdk.Ebx
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(4)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24742, 10, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24742, 10, null, false, 0)]
         public bool GzipCompression
         {
             get

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [FrostySdk.Attributes.GuidAttribute("e3403b03-6d2f-07b0-a785-da6edaeb9ff6")]
     [FrostySdk.Attributes.ArrayGuidAttribute("c2122e80-1c4a-bcff-7815-83edd91c4803")]
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)8, (ushort)16, "CasablancaShared")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(50, 8, 16, "CasablancaShared")]
     public class ContainerLootItem : DataContainer
     {
         /// <summary>
@@ -19,7 +19,7 @@ namespace FrostySdk.Ebx
         [FrostySdk.Attributes.FieldIndexAttribute(-2)]
         [FrostySdk.Attributes.IsTransientAttribute]
         [FrostySdk.Attributes.CategoryAttribute("Annotations")]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         public CString __Id
         {
             get
@@ -34,7 +34,7 @@ namespace FrostySdk.Ebx
         /// Pointer to a DakarUILootItem at offset 8; the availability flag follows at offset 12.
         /// </summary>
         [FrostySdk.Attributes.FieldIndexAttribute(0)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)50, 8u, typeof(DakarUILootItem), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(50, 8u, typeof(DakarUILootItem), false, 0)]
         public PointerRef LootItem
         {
             get
@@ -48,7 +48,7 @@ namespace FrostySdk.Ebx
         }
         
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24742, 12u, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24742, 12u, null, false, 0)]
         public bool IsAvailable
         {
             get

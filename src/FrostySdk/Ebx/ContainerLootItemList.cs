@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [FrostySdk.Attributes.GuidAttribute("eef994c1-914f-0ff9-7f2e-a2e33c63a041")]
     [FrostySdk.Attributes.ArrayGuidAttribute("3a826a08-586d-792b-e184-48ebb6e5217d")]
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)8, (ushort)16, "CasablancaShared")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(50, 8, 16, "CasablancaShared")]
     public class ContainerLootItemList : DataContainer
     {
         /// <summary>
@@ -19,7 +19,7 @@ namespace FrostySdk.Ebx
         [FrostySdk.Attributes.FieldIndexAttribute(-2)]
         [FrostySdk.Attributes.IsTransientAttribute]
         [FrostySdk.Attributes.CategoryAttribute("Annotations")]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         public CString __Id
         {
             get
@@ -30,7 +30,7 @@ namespace FrostySdk.Ebx
         }
         
         [FrostySdk.Attributes.FieldIndexAttribute(0)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)50, 8u, typeof(LocalizedStringId), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(50, 8u, typeof(LocalizedStringId), false, 0)]
         public PointerRef NameStringId
         {
             get
@@ -48,7 +48,7 @@ namespace FrostySdk.Ebx
         /// object.
         /// </summary>
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)72, 12u, typeof(ContainerLootItem), true, (ushort)50)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(72, 12u, typeof(ContainerLootItem), true, 50)]
         public List<PointerRef> Items
         {
             get

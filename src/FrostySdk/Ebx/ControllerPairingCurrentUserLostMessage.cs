@@ -3,7 +3,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Message type with no fields; only the class GUID identifies it.
     /// </summary>
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)18468, (byte)8, (ushort)0, "Casablanca")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(18468, 8, 0, "Casablanca")]
     [FrostySdk.Attributes.GuidAttribute("edd43027-78f6-631a-98a6-9ff02aa5fe74")]
     public class ControllerPairingCurrentUserLostMessage
     {

@@ -3,7 +3,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Global asset listing every conversation type and the custom flag ids they share.
     /// </summary>
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)32, "Conversations")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 32, "Conversations")]
     public class ConversationTypesGlobalAsset : DataContainerPolicyAsset
     {
         protected PointerRef _Exertions;
@@ -15,7 +15,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// Each entry must point to a ConversationTypeSettings; order is as stored.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)65, 12u, typeof(ConversationTypeSettings), true, (ushort)53), FrostySdk.Attributes.FieldIndexAttribute(1)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(65, 12u, typeof(ConversationTypeSettings), true, 53), FrostySdk.Attributes.FieldIndexAttribute(1)]
         public System.Collections.Generic.List<PointerRef> Types
         {
             get
@@ -31,7 +31,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// Plain int array, empty by default.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)65, 16u, (System.Type)null, true, (ushort)49405), FrostySdk.Attributes.FieldIndexAttribute(2)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(65, 16u, (System.Type)null, true, 49405), FrostySdk.Attributes.FieldIndexAttribute(2)]
         public System.Collections.Generic.List<int> AllCustomFlagIds
         {
             get
@@ -47,7 +47,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// Pointer restricted to ExertionsAsset.
         /// </summary>
-        [FrostySdk.Attributes.FieldIndexAttribute(3), FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 20u, typeof(ExertionsAsset), false, (ushort)0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(3), FrostySdk.Attributes.EbxFieldMetaAttribute(53, 20u, typeof(ExertionsAsset), false, 0)]
         public PointerRef Exertions
         {
             get
@@ -63,7 +63,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// Both soundset pointers are restricted to SoundsetDataAsset.
         /// </summary>
-        [FrostySdk.Attributes.FieldIndexAttribute(4), FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 24u, typeof(SoundsetDataAsset), false, (ushort)0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(4), FrostySdk.Attributes.EbxFieldMetaAttribute(53, 24u, typeof(SoundsetDataAsset), false, 0)]
         public PointerRef CharacterSoundsetData
         {
             get
@@ -76,7 +76,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 28u, typeof(SoundsetDataAsset), false, (ushort)0), FrostySdk.Attributes.FieldIndexAttribute(5)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 28u, typeof(SoundsetDataAsset), false, 0), FrostySdk.Attributes.FieldIndexAttribute(5)]
         public PointerRef GlobalSoundsetData
         {
             get

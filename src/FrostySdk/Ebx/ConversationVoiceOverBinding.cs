@@ -3,7 +3,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Binds one language to one voice-over sound wave.
     /// </summary>
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)16, "Conversations")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 16, "Conversations")]
     public class ConversationVoiceOverBinding : DataContainer
     {
         protected LanguageFormat _Language;
@@ -12,7 +12,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// Transient editor id, never stored, listed first by index -2.
         /// </summary>
-        [FrostySdk.Attributes.DisplayNameAttribute("Id"), FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0), FrostySdk.Attributes.FieldIndexAttribute(-2), FrostySdk.Attributes.IsTransientAttribute, FrostySdk.Attributes.CategoryAttribute("Annotations")]
+        [FrostySdk.Attributes.DisplayNameAttribute("Id"), FrostySdk.Attributes.EbxFieldMetaAttribute(8310, 8u, (System.Type)null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(-2), FrostySdk.Attributes.IsTransientAttribute, FrostySdk.Attributes.CategoryAttribute("Annotations")]
         public CString __Id
         {
             get
@@ -25,7 +25,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49289, 8u, (System.Type)null, false, (ushort)0), FrostySdk.Attributes.FieldIndexAttribute(0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49289, 8u, (System.Type)null, false, 0), FrostySdk.Attributes.FieldIndexAttribute(0)]
         public LanguageFormat Language
         {
             get
@@ -41,7 +41,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// Pointer restricted to SoundWaveAsset; can be null.
         /// </summary>
-        [FrostySdk.Attributes.FieldIndexAttribute(1), FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 12u, typeof(SoundWaveAsset), false, (ushort)0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(1), FrostySdk.Attributes.EbxFieldMetaAttribute(53, 12u, typeof(SoundWaveAsset), false, 0)]
         public PointerRef VoiceOverAsset
         {
             get

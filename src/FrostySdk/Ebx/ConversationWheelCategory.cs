@@ -3,12 +3,12 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Adds only a wheel position to the base category; index 11 follows the base fields.
     /// </summary>
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)60, "Conversations")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 60, "Conversations")]
     public class ConversationWheelCategory : ConversationCategory
     {
         protected ConversationWheelPosition _Position;
 
-        [FrostySdk.Attributes.FieldIndexAttribute(11), FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49289, 56u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(11), FrostySdk.Attributes.EbxFieldMetaAttribute(49289, 56u, (System.Type)null, false, 0)]
         public ConversationWheelPosition Position
         {
             get

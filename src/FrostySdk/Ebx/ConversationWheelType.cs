@@ -3,7 +3,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Adds only automatic position lists to the base chooser type.
     /// </summary>
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)24, "Conversations")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 24, "Conversations")]
     public class ConversationWheelType : ConversationChooserType
     {
         protected System.Collections.Generic.List<PointerRef> _AutomaticPositions = new System.Collections.Generic.List<PointerRef>();
@@ -11,7 +11,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// Each entry must point to a ChooserAutomaticPositionList.
         /// </summary>
-        [FrostySdk.Attributes.FieldIndexAttribute(4), FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)65, 20u, typeof(ChooserAutomaticPositionList), true, (ushort)53)]
+        [FrostySdk.Attributes.FieldIndexAttribute(4), FrostySdk.Attributes.EbxFieldMetaAttribute(65, 20u, typeof(ChooserAutomaticPositionList), true, 53)]
         public System.Collections.Generic.List<PointerRef> AutomaticPositions
         {
             get

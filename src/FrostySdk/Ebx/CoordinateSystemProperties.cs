@@ -4,12 +4,12 @@ namespace FrostySdk.Ebx
     /// Adds one transform to ShapeProperties at offset 16.
     /// </summary>
     [FrostySdk.Attributes.ArrayGuidAttribute("c2c6baf5-f42d-31cf-90a8-ac26f73d5022")]
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)16, (ushort)80, "DiceCommons")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(50, 16, 80, "DiceCommons")]
     [FrostySdk.Attributes.GuidAttribute("03930a4e-a0e3-83d8-9b7c-2cd334515ef1")]
     public class CoordinateSystemProperties : ShapeProperties
     {
         [FrostySdk.Attributes.FieldIndexAttribute(0)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)26660, 16u, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(26660, 16u, null, false, 0)]
         public LinearTransform Transform
         {
             get

@@ -4,7 +4,7 @@ using FrostySdk.Attributes;
 namespace FrostySdk.Ebx
 {
 	[GuidAttribute("13a7ade8-9cb0-9775-cde5-c04ed5362e74")]
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "Core")]
+	[EbxClassMetaAttribute(34, 8, 24, "Core")]
 	public class HeapArenaSettings
 	{
 		/// <summary>
@@ -31,7 +31,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[HashAttribute(1357574122)]
 		[FieldIndexAttribute(6)]
-		[EbxFieldMetaAttribute((ushort)8307, 0u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8307, 0u, null, false, 0)]
 		public CString Id
 		{
 			get
@@ -50,7 +50,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FieldIndexAttribute(0)]
 		[HashAttribute(-1768877321)]
-		[EbxFieldMetaAttribute((ushort)24835, 8u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24835, 8u, null, false, 0)]
 		public uint InitialCommitSize
 		{
 			get
@@ -65,7 +65,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(5)]
 		[HashAttribute(-1592983580)]
-		[EbxFieldMetaAttribute((ushort)24709, 12u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 12u, null, false, 0)]
 		public HeapArenaHeapType OverrideHeapType
 		{
 			get
@@ -80,7 +80,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(1088231362)]
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute((ushort)24709, 16u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 16u, null, false, 0)]
 		public HeapArenaSmallBlockSetting SmallBlockSetting
 		{
 			get
@@ -95,7 +95,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(1)]
 		[HashAttribute(-1981677388)]
-		[EbxFieldMetaAttribute((ushort)24835, 20u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24835, 20u, null, false, 0)]
 		public uint InitialReservationSize
 		{
 			get
@@ -114,7 +114,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[HashAttribute(512973797)]
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((ushort)24739, 24u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24739, 24u, null, false, 0)]
 		public bool AllowGrow
 		{
 			get
@@ -129,7 +129,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(4)]
 		[HashAttribute(1600366742)]
-		[EbxFieldMetaAttribute((ushort)24739, 25u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24739, 25u, null, false, 0)]
 		public bool AssertOnLeaks
 		{
 			get
@@ -175,7 +175,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("7a65bb0d-4f73-931e-ebe0-44d3ae6d295c")]
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "Core")]
+	[EbxClassMetaAttribute(49, 8, 32, "Core")]
 	public class HeartbeatSettings : SystemSettings
 	{
 		protected float _Interval;
@@ -192,7 +192,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FieldIndexAttribute(2)]
 		[HashAttribute(748071712)]
-		[EbxFieldMetaAttribute((ushort)24883, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 32u, null, false, 0)]
 		public float Interval
 		{
 			get
@@ -207,7 +207,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(3)]
 		[HashAttribute(1611817511)]
-		[EbxFieldMetaAttribute((ushort)24883, 36u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 36u, null, false, 0)]
 		public float WarningInterval
 		{
 			get
@@ -222,7 +222,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(-1062790618)]
 		[FieldIndexAttribute(4)]
-		[EbxFieldMetaAttribute((ushort)24739, 40u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24739, 40u, null, false, 0)]
 		public bool EnableDebugging
 		{
 			get
@@ -237,7 +237,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(1)]
 		[HashAttribute(1120599098)]
-		[EbxFieldMetaAttribute((ushort)24739, 41u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24739, 41u, null, false, 0)]
 		public bool Enabled
 		{
 			get
@@ -252,7 +252,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("b150462b-085c-b9ae-dc8d-38142350a9b8")]
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TerrainBase")]
+	[EbxClassMetaAttribute(49, 4, 0, "TerrainBase")]
 	public class HeightfieldDecal
 	{
 		protected AssetClassGuid __Guid;
@@ -262,7 +262,7 @@ namespace FrostySdk.Ebx
 		/// SetInstanceGuid and is never written as a field of the record.
 		/// </summary>
 		[FieldIndexAttribute(-1)]
-		[EbxFieldMetaAttribute((ushort)24918, 1u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24918, 1u, null, false, 0)]
 		[IsTransientAttribute]
 		[DisplayNameAttribute("Guid")]
 		[IsReadOnlyAttribute]
@@ -287,7 +287,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("3f5ed1ed-0119-73d6-f7df-4218424b79ae")]
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "TerrainBase")]
+	[EbxClassMetaAttribute(49, 8, 32, "TerrainBase")]
 	public class HeightfieldDecalAsset : Asset
 	{
 		/// <summary>
@@ -300,7 +300,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(564325895)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)8563, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8563, 32u, null, false, 0)]
 		public ResourceRef Resource
 		{
 			get
@@ -315,7 +315,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(883573086)]
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((ushort)24739, 40u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24739, 40u, null, false, 0)]
 		public bool MidPoint128
 		{
 			get
@@ -330,25 +330,25 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("30eb7715-cd0a-a2db-1ec3-6127c1794ba9")]
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "TerrainBase")]
+	[EbxClassMetaAttribute(49, 8, 16, "TerrainBase")]
 	public class HeightfieldRasterData : RasterQuadtreeData
 	{
 	}
 
 	[GuidAttribute("e703fa46-403c-3615-a42c-7809e05b71ec")]
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "TerrainBase")]
+	[EbxClassMetaAttribute(49, 8, 16, "TerrainBase")]
 	public class HeightfieldTreeAsset : RasterTreeAsset
 	{
 	}
 
 	[GuidAttribute("a99d9bb1-e7a0-b9d6-0837-7ffa62607dd2")]
-	[EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)0, "EARain")]
+	[EbxClassMetaAttribute(34, 4, 0, "EARain")]
 	public class HeightMapGenHandle
 	{
 	}
 
 	[GuidAttribute("ab88cf13-714e-3eab-5290-37964614c67d")]
-	[EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)80, "EARain")]
+	[EbxClassMetaAttribute(34, 16, 80, "EARain")]
 	public class HeightMapGenMeshInstanceRef
 	{
 		/// <summary>
@@ -361,7 +361,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(-1555678603)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)26658, 0u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(26658, 0u, null, false, 0)]
 		public LinearTransform Transform
 		{
 			get
@@ -380,7 +380,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FieldIndexAttribute(0)]
 		[HashAttribute(1230419148)]
-		[EbxFieldMetaAttribute((ushort)49, 64u, typeof(MeshAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 64u, typeof(MeshAsset), false, 0)]
 		public PointerRef Mesh
 		{
 			get
@@ -419,13 +419,13 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("92ee6473-9f23-3e53-c8dd-0a2bb80d1325")]
-	[EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)0, "EARain")]
+	[EbxClassMetaAttribute(34, 4, 0, "EARain")]
 	public class HeightMapGenRenderHandle
 	{
 	}
 
 	[GuidAttribute("f4e929e3-bca4-ee59-4514-3ac5fbac1f63")]
-	[EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)24, "EARain")]
+	[EbxClassMetaAttribute(16418, 4, 24, "EARain")]
 	public class HeightMapGenStaticStateBase
 	{
 		protected float _HeightMapHeight;
@@ -448,7 +448,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(5)]
 		[HashAttribute(-1036099770)]
-		[EbxFieldMetaAttribute((ushort)24883, 0u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 0u, null, false, 0)]
 		public float HeightMapHeight
 		{
 			get
@@ -463,7 +463,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(-594007115)]
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute((ushort)24835, 4u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24835, 4u, null, false, 0)]
 		public uint TextureHeight
 		{
 			get
@@ -478,7 +478,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(1)]
 		[HashAttribute(-630728392)]
-		[EbxFieldMetaAttribute((ushort)24819, 8u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24819, 8u, null, false, 0)]
 		public int Handle
 		{
 			get
@@ -492,7 +492,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((ushort)24835, 12u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24835, 12u, null, false, 0)]
 		[HashAttribute(-396679755)]
 		public uint TextureWidth
 		{
@@ -508,7 +508,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(877569104)]
 		[FieldIndexAttribute(4)]
-		[EbxFieldMetaAttribute((ushort)24883, 16u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 16u, null, false, 0)]
 		public float HeightMapSize
 		{
 			get
@@ -522,7 +522,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)24803, 20u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24803, 20u, null, false, 0)]
 		[HashAttribute(1238151373)]
 		public ushort ObjectLayers
 		{
@@ -537,7 +537,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[HashAttribute(-673607336)]
-		[EbxFieldMetaAttribute((ushort)24771, 22u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24771, 22u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public byte FieldFlagChanged0
 		{
@@ -578,7 +578,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("bb3f246e-e7b8-5b73-62b9-148d6856da3a")]
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "EARain")]
+	[EbxClassMetaAttribute(34, 8, 8, "EARain")]
 	public class HeightMapStaticState
 	{
 		/// <summary>
@@ -597,7 +597,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[HashAttribute(883525075)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)68, 0u, typeof(HeightMapGenMeshInstanceRef), true, (ushort)34)]
+		[EbxFieldMetaAttribute(68, 0u, typeof(HeightMapGenMeshInstanceRef), true, 34)]
 		public List<HeightMapGenMeshInstanceRef> Meshes
 		{
 			get
@@ -612,7 +612,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(1238151373)]
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)24803, 8u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24803, 8u, null, false, 0)]
 		public ushort ObjectLayers
 		{
 			get
@@ -627,7 +627,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(-673607336)]
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((ushort)24771, 10u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24771, 10u, null, false, 0)]
 		public byte FieldFlagChanged0
 		{
 			get
@@ -665,7 +665,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("5f7d3a33-5d4f-d03c-a2e1-2a9cd8c638e8")]
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballRenderingShared")]
+	[EbxClassMetaAttribute(49, 8, 32, "FootballRenderingShared")]
 	public class HeroCrowdOutfitInitData : RenderInitData
 	{
 		/// <summary>
@@ -679,7 +679,7 @@ namespace FrostySdk.Ebx
 		protected List<PointerRef> _bottom = new List<PointerRef>();
 
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute((ushort)68, 32u, typeof(SimpleAppearanceItemData), true, (ushort)49)]
+		[EbxFieldMetaAttribute(68, 32u, typeof(SimpleAppearanceItemData), true, 49)]
 		[HashAttribute(801801040)]
 		public List<PointerRef> shoes
 		{
@@ -695,7 +695,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(1)]
 		[HashAttribute(-1973158882)]
-		[EbxFieldMetaAttribute((ushort)68, 40u, typeof(SimpleAppearanceItemData), true, (ushort)49)]
+		[EbxFieldMetaAttribute(68, 40u, typeof(SimpleAppearanceItemData), true, 49)]
 		public List<PointerRef> top
 		{
 			get
@@ -709,7 +709,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[HashAttribute(1443201980)]
-		[EbxFieldMetaAttribute((ushort)68, 48u, typeof(SimpleAppearanceItemData), true, (ushort)49)]
+		[EbxFieldMetaAttribute(68, 48u, typeof(SimpleAppearanceItemData), true, 49)]
 		[FieldIndexAttribute(2)]
 		public List<PointerRef> bottom
 		{
@@ -725,7 +725,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("a36a665c-d287-625a-7bd9-b23fc5be14e1")]
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Entity")]
+	[EbxClassMetaAttribute(49, 4, 0, "Entity")]
 	public class HighlightEntity : Entity
 	{
 	}

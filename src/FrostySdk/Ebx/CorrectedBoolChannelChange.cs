@@ -4,12 +4,12 @@ namespace FrostySdk.Ebx
     /// Three single-byte flags at offsets 0 to 2, matching the 3-byte size in the class metadata.
     /// </summary>
     [FrostySdk.Attributes.ArrayGuidAttribute("15ac7720-b141-b070-0069-cf20fb4bf120")]
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)18468, (byte)1, (ushort)3, "MotionMachineShared")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(18468, 1, 3, "MotionMachineShared")]
     [FrostySdk.Attributes.GuidAttribute("1d77c613-9240-6719-e6e9-22883d759a63")]
     public class CorrectedBoolChannelChange
     {
         [FrostySdk.Attributes.FieldIndexAttribute(0)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24742, 0, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24742, 0, null, false, 0)]
         public bool Value
         {
             get
@@ -23,7 +23,7 @@ namespace FrostySdk.Ebx
         }
         
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24742, 1, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24742, 1, null, false, 0)]
         public bool Reset
         {
             get
@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24742, 2, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24742, 2, null, false, 0)]
         public bool ResetValue
         {
             get

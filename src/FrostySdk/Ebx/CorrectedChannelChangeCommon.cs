@@ -4,11 +4,11 @@ namespace FrostySdk.Ebx
     /// Three 4-byte uints at offsets 0, 4 and 8, making the 12-byte size in the class metadata.
     /// </summary>
     [FrostySdk.Attributes.ArrayGuidAttribute("b3e570bf-f3b7-1287-7690-0e77df8d8fed")]
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)18468, (byte)4, (ushort)12, "MotionMachineShared")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(18468, 4, 12, "MotionMachineShared")]
     [FrostySdk.Attributes.GuidAttribute("77a43506-28ab-7092-929c-f1ef6a1429e9")]
     public class CorrectedChannelChangeCommon
     {
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24838, 0, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24838, 0, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(0)]
         public uint TickToApply
         {
@@ -22,7 +22,7 @@ namespace FrostySdk.Ebx
             }
         }
         
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24838, 4, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24838, 4, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
         public uint Length
         {
@@ -39,7 +39,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// Stored value compared like any other field; nothing here computes it.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24838, 8, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24838, 8, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
         public uint Hash
         {

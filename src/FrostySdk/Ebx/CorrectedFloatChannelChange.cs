@@ -5,11 +5,11 @@ namespace FrostySdk.Ebx
     /// size.
     /// </summary>
     [FrostySdk.Attributes.ArrayGuidAttribute("32d9e40b-f48f-e75a-10b2-a062cf22404e")]
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)18468, (byte)4, (ushort)12, "MotionMachineShared")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(18468, 4, 12, "MotionMachineShared")]
     [FrostySdk.Attributes.GuidAttribute("7e9b6ab8-991f-8e40-d5ac-ffb56f1d6374")]
     public class CorrectedFloatChannelChange
     {
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24886, 0, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24886, 0, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(0)]
         public float Value
         {
@@ -24,7 +24,7 @@ namespace FrostySdk.Ebx
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24886, 4, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24886, 4, null, false, 0)]
         public float ResetValue
         {
             get
@@ -38,7 +38,7 @@ namespace FrostySdk.Ebx
         }
         
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24742, 8, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(24742, 8, null, false, 0)]
         public bool Reset
         {
             get

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// stores five fields from offset 72 on.
 	/// </summary>
 	[GuidAttribute("d6831b98-a303-5d25-57b3-d1302d2ca048")]
-	[EbxClassMeta((EbxFieldType)49, (byte)8, (ushort)72, "FootballShared")]
+	[EbxClassMeta((EbxFieldType)49, 8, 72, "FootballShared")]
 	[TypeInfoGuid("5d25a303-b357-30d1-2d2c-a0484cafe7cf")]
 	public class CoverReceiverNodeData : FootballTaskNodeData
 	{

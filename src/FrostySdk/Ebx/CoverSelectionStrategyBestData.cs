@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// This class adds no fields, so it keeps the parent's 192-byte size.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)53, 4, 192, "Contact")]
+    [EbxClassMetaAttribute(53, 4, 192, "Contact")]
     public class CoverSelectionStrategyBestData : MECoverSelectionStrategyData
     {
     }

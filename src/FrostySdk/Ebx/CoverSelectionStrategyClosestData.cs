@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// A size of 40 equals the base data alone, since no fields are added.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)53, 4, 40, "BWCover")]
+    [EbxClassMetaAttribute(53, 4, 40, "BWCover")]
     public class CoverSelectionStrategyClosestData : CoverSelectionStrategyData
     {
     }

@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// The size is 52, not 49, because the one-byte bool at 48 is padded to a 4-byte boundary.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)52, "Contact")]
+    [EbxClassMetaAttribute(53, 4, 52, "Contact")]
     public class CoverSelectionStrategyCoverHeatmapData : CoverSelectionStrategyData
     {
         protected float _MinimumDistanceToCover;
@@ -17,7 +17,7 @@ namespace FrostySdk.Ebx
         /// stored as given.
         /// </summary>
         [FieldIndex(10)]
-        [EbxFieldMeta((ushort)49469, 40u, null, false, 0)]
+        [EbxFieldMeta(49469, 40u, null, false, 0)]
         public float MinimumDistanceToCover
         {
             get
@@ -31,7 +31,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(11)]
-        [EbxFieldMeta((ushort)49469, 44u, null, false, 0)]
+        [EbxFieldMeta(49469, 44u, null, false, 0)]
         public float MaximumDistanceToCover
         {
             get
@@ -45,7 +45,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(12)]
-        [EbxFieldMeta((ushort)49325, 48u, null, false, 0)]
+        [EbxFieldMeta(49325, 48u, null, false, 0)]
         public bool IgnoreHighNonCornerCover
         {
             get

@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// This type adds no fields. Its size of 40 is the base data alone.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)53, 4, 40, "BWCover")]
+    [EbxClassMetaAttribute(53, 4, 40, "BWCover")]
     public class CoverSelectionStrategyDummyData : CoverSelectionStrategyData
     {
     }

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// An alignment of 16 and a size of 128 leave the pointer at 112 as the last 8-aligned slot
     /// after the base data.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)53, (byte)16, (ushort)128, "Contact")]
+    [EbxClassMetaAttribute(53, 16, 128, "Contact")]
     public class CoverShapeEntityData : GameComponentEntityData
     {
         protected PointerRef _CoverShapeData;
@@ -14,7 +14,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// The pointer target is typed as BaseShapeData. It may be left unset.
         /// </summary>
-        [EbxFieldMeta((ushort)53, 112u, typeof(BaseShapeData), false, 0)]
+        [EbxFieldMeta(53, 112u, typeof(BaseShapeData), false, 0)]
         [FieldIndex(9)]
         public PointerRef CoverShapeData
         {

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// Describes the asset type for the "FootballShared" module; the third argument (56) matches
 	/// the instance size, since the two fields end at offset 84 plus four bytes of float.
 	/// </summary>
-	[EbxClassMeta((EbxFieldType)49, (byte)8, (ushort)56, "FootballShared")]
+	[EbxClassMeta((EbxFieldType)49, 8, 56, "FootballShared")]
 	[TypeInfoGuid("3f9eb465-6f47-5df9-e1da-b9f3a6a18e14")]
 	[GuidAttribute("c6a2d5d6-b465-3f9e-476f-f95de1dab9f3")]
 	public class CoverageBoundsMaxXNodeData : FootballAttributeNodeData

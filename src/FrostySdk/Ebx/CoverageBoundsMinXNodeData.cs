@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// Same layout as the max-X node, with the same field hashes, indices and offsets; only the
 	/// type guids differ.
 	/// </summary>
-	[EbxClassMeta((EbxFieldType)49, (byte)8, (ushort)56, "FootballShared")]
+	[EbxClassMeta((EbxFieldType)49, 8, 56, "FootballShared")]
 	[GuidAttribute("7ea7574b-58c4-bb98-0f86-fc1d7e70efde")]
 	[TypeInfoGuid("bb9858c4-860f-1dfc-7e70-efde058d1ead")]
 	public class CoverageBoundsMinXNodeData : FootballAttributeNodeData

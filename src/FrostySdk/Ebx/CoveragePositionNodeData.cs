@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// blackboard vector id rather than a float.
 	/// </summary>
 	[GuidAttribute("22ba85ca-fec8-3d93-4340-14e62b7542a6")]
-	[EbxClassMeta((EbxFieldType)49, (byte)8, (ushort)56, "FootballShared")]
+	[EbxClassMeta((EbxFieldType)49, 8, 56, "FootballShared")]
 	[TypeInfoGuid("3d93fec8-4043-e614-2b75-42a6d861b26c")]
 	public class CoveragePositionNodeData : FootballAttributeNodeData
 	{

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// Same two-field layout as the position node; InputValue holds a blackboard player id.
 	/// </summary>
 	[TypeInfoGuid("39cb9e0b-05da-b737-b11c-3a000ba55d4a")]
-	[EbxClassMeta((EbxFieldType)49, (byte)8, (ushort)56, "FootballShared")]
+	[EbxClassMeta((EbxFieldType)49, 8, 56, "FootballShared")]
 	[GuidAttribute("89c4dce4-9e0b-39cb-da05-37b7b11c3a00")]
 	public class CoverageReceiverNodeData : FootballAttributeNodeData
 	{

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// 4-byte values at 40, 44 and 48.
 	/// </summary>
 	[GuidAttribute("3a898806-2518-3b73-0fa7-555a41d57cc8")]
-	[EbxClassMeta((EbxFieldType)49, (byte)8, (ushort)40, "FootballShared")]
+	[EbxClassMeta((EbxFieldType)49, 8, 40, "FootballShared")]
 	[TypeInfoGuid("3b732518-a70f-5a55-41d5-7cc8867c958d")]
 	public class CreateACharacterControllerData : EntityData
 	{

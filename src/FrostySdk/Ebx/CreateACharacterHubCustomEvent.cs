@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// This is a value-type struct (field type 34), so equality and hashing are defined by its
 	/// contents, shown below.
 	/// </summary>
-	[EbxClassMeta((EbxFieldType)34, (byte)8, (ushort)8, "FootballMatchLifeShared")]
+	[EbxClassMeta((EbxFieldType)34, 8, 8, "FootballMatchLifeShared")]
 	[GuidAttribute("c14a0ede-6e2c-3bad-bb24-1e6000396ac5")]
 	[TypeInfoGuid("3bad6e2c-24bb-601e-0039-6ac506c881ae")]
 	public class CreateACharacterHubCustomEvent

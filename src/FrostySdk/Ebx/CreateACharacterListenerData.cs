@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// It carries only the character identifier, at offset 32 just after the base entity data.
 	/// </summary>
-	[EbxClassMeta((EbxFieldType)49, (byte)8, (ushort)24, "FootballShared")]
+	[EbxClassMeta((EbxFieldType)49, 8, 24, "FootballShared")]
 	[GuidAttribute("9f3d29e3-5398-383a-ea40-47bc452d4387")]
 	[TypeInfoGuid("383a5398-40ea-bc47-452d-4387805424f5")]
 	public class CreateACharacterListenerData : EntityData

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[GuidAttribute("d7b649de-3a93-7137-de07-3df681b676ea")]
 	[TypeInfoGuid("71373a93-07de-f63d-81b6-76ea83c90475")]
-	[EbxClassMeta((EbxFieldType)49, (byte)8, (ushort)72, "TimelineCustomTracksShared")]
+	[EbxClassMeta((EbxFieldType)49, 8, 72, "TimelineCustomTracksShared")]
 	public class CreateACharacterProxyTrackData : TemplatedProxyEntityTrackData
 	{
 		protected CreateACharacterTag _createacharacterTag;

@@ -6,13 +6,13 @@ namespace FrostySdk.Ebx
     /// This is a value-like struct of 8 bytes: the string reference at 0 and the texture pointer at
     /// 4.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)41, 4, 8, "Contact")]
+    [EbxClassMetaAttribute(41, 4, 8, "Contact")]
     public class CreditsInfo
     {
         protected LocalizedStringReference _CreditsName = new LocalizedStringReference();
         protected PointerRef _CreditsTexture;
 
-        [EbxFieldMeta((ushort)32809, 0u, null, false, 0)]
+        [EbxFieldMeta(32809, 0u, null, false, 0)]
         [FieldIndex(0)]
         public LocalizedStringReference CreditsName
         {
@@ -27,7 +27,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)53, 4u, typeof(TextureAsset), false, 0)]
+        [EbxFieldMeta(53, 4u, typeof(TextureAsset), false, 0)]
         public PointerRef CreditsTexture
         {
             get

@@ -3,7 +3,7 @@ using FrostySdk.Attributes;
 
 namespace FrostySdk.Ebx
 {
-    [EbxClassMetaAttribute((ushort)53, 4, 20, "UIWidgetsShared")]
+    [EbxClassMetaAttribute(53, 4, 20, "UIWidgetsShared")]
     public class CreditsRoll : DataContainerPolicyAsset
     {
         /// <summary>
@@ -15,7 +15,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// The list header sits at offset 12. Each element is a pointer to a CreditsRollSection.
         /// </summary>
-        [EbxFieldMeta((ushort)65, 12u, typeof(CreditsRollSection), true, 53)]
+        [EbxFieldMeta(65, 12u, typeof(CreditsRollSection), true, 53)]
         [FieldIndex(1)]
         public List<PointerRef> Sections
         {
@@ -32,7 +32,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// The combiner string reference follows the list at 16, giving a total size of 20.
         /// </summary>
-        [EbxFieldMeta((ushort)32809, 16u, null, false, 0)]
+        [EbxFieldMeta(32809, 16u, null, false, 0)]
         [FieldIndex(2)]
         public LocalizedStringReference ItemSuffixCombiner
         {

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
     /// The layout is 16 bytes: Title at 0, HeaderStyle at 4, ColumnCount at 8, and the Items list
     /// header at 12.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)41, 4, 16, "UIWidgetsShared")]
+    [EbxClassMetaAttribute(41, 4, 16, "UIWidgetsShared")]
     public class CreditsRollEntry
     {
         protected LocalizedStringReference _Title = new LocalizedStringReference();
@@ -20,7 +20,7 @@ namespace FrostySdk.Ebx
         protected List<CreditsRollItem> _Items = new List<CreditsRollItem>();
 
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)32809, 0u, null, false, 0)]
+        [EbxFieldMeta(32809, 0u, null, false, 0)]
         public LocalizedStringReference Title
         {
             get
@@ -34,7 +34,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)49405, 4u, null, false, 0)]
+        [EbxFieldMeta(49405, 4u, null, false, 0)]
         public int HeaderStyle
         {
             get
@@ -51,7 +51,7 @@ namespace FrostySdk.Ebx
         /// ColumnCount is a plain int. Zero and negative values are stored as given.
         /// </summary>
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)49405, 8u, null, false, 0)]
+        [EbxFieldMeta(49405, 8u, null, false, 0)]
         public int ColumnCount
         {
             get
@@ -65,7 +65,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(3)]
-        [EbxFieldMeta((ushort)65, 12u, typeof(CreditsRollItem), true, 41)]
+        [EbxFieldMeta(65, 12u, typeof(CreditsRollItem), true, 41)]
         public List<CreditsRollItem> Items
         {
             get

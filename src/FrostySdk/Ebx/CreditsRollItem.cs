@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// The layout is 24 bytes: three 4-byte string fields, two ints, and the enum at 20.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)41, 4, 24, "UIWidgetsShared")]
+    [EbxClassMetaAttribute(41, 4, 24, "UIWidgetsShared")]
     public class CreditsRollItem
     {
         /// <summary>
@@ -22,7 +22,7 @@ namespace FrostySdk.Ebx
         protected int _HeaderStyle;
         protected CreditsRollItemType _ItemType;
 
-        [EbxFieldMeta((ushort)16509, 0u, null, false, 0)]
+        [EbxFieldMeta(16509, 0u, null, false, 0)]
         [FieldIndex(0)]
         public CString Text
         {
@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)32809, 4u, null, false, 0)]
+        [EbxFieldMeta(32809, 4u, null, false, 0)]
         public LocalizedStringReference LocalizedText
         {
             get
@@ -50,7 +50,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)32809, 8u, null, false, 0)]
+        [EbxFieldMeta(32809, 8u, null, false, 0)]
         [FieldIndex(2)]
         public LocalizedStringReference TextSuffix
         {
@@ -65,7 +65,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(3)]
-        [EbxFieldMeta((ushort)49405, 12u, null, false, 0)]
+        [EbxFieldMeta(49405, 12u, null, false, 0)]
         public int Spacing
         {
             get
@@ -79,7 +79,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(4)]
-        [EbxFieldMeta((ushort)49405, 16u, null, false, 0)]
+        [EbxFieldMeta(49405, 16u, null, false, 0)]
         public int HeaderStyle
         {
             get
@@ -95,7 +95,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// The enum takes a 4-byte slot at 20, the last one before the 24-byte end.
         /// </summary>
-        [EbxFieldMeta((ushort)49289, 20u, null, false, 0)]
+        [EbxFieldMeta(49289, 20u, null, false, 0)]
         [FieldIndex(5)]
         public CreditsRollItemType ItemType
         {

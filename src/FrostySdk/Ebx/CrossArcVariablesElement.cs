@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// This is an eight-byte struct made of a name at offset 0 and an int at offset 8.
 	/// </summary>
-	[EbxClassMeta((EbxFieldType)34, (byte)8, (ushort)8, "ScenarioClientShared")]
+	[EbxClassMeta((EbxFieldType)34, 8, 8, "ScenarioClientShared")]
 	[GuidAttribute("c72ae2a4-c808-2b6c-7298-4f5f27bcfb99")]
 	[TypeInfoGuid("2b6cc808-9872-5f4f-27bc-fb99a99951b0")]
 	public class CrossArcVariablesElement

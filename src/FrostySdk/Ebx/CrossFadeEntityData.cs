@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// A single int at offset 32; no range is enforced here, and any int is written as given.
 	/// </summary>
 	[GuidAttribute("69f93362-539b-35cd-2add-33cfcc0011d4")]
-	[EbxClassMeta((EbxFieldType)49, (byte)8, (ushort)24, "RalreLinCommonShared")]
+	[EbxClassMeta((EbxFieldType)49, 8, 24, "RalreLinCommonShared")]
 	[TypeInfoGuid("35cd539b-dd2a-cf33-cc00-11d4b578bf67")]
 	public class CrossFadeEntityData : EntityData
 	{

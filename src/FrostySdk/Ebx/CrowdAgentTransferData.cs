@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// This is a four-byte-aligned struct of size 8: the count at offset 0 and the enabled flag at
 	/// offset 4, even though the indices run the other way.
 	/// </summary>
-	[EbxClassMeta((EbxFieldType)16418, (byte)4, (ushort)8, "Swarm")]
+	[EbxClassMeta((EbxFieldType)16418, 4, 8, "Swarm")]
 	[GuidAttribute("b8f654c6-cb06-f23f-c286-1fa0f391caf3")]
 	[TypeInfoGuid("f23fcb06-86c2-a01f-f391-caf31cfbcb90")]
 	public class CrowdAgentTransferData

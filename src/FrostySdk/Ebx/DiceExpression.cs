@@ -12,7 +12,7 @@ namespace FrostySdk.Ebx
     /// Expression asset holding a function type and three state lists: synced, persistent and
     /// temporary.
     /// </summary>
-    [EbxClassMeta(50, (byte)8, 208, "MotionMachineShared")]
+    [EbxClassMeta(50, 8, 208, "MotionMachineShared")]
     [ArrayGuid("22a06cad-e64b-19e1-d2f6-145c8c941a39")]
     [Guid("ae6ba8b8-2a4a-bcd9-bfb4-e79beda468c2")]
     public class DiceExpression : DataContainer

@@ -11,7 +11,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Binds a DiceExpression to entity input and output properties and controls when it runs.
     /// </summary>
-    [EbxClassMeta(50, (byte)8, 32, "JalreToShared")]
+    [EbxClassMeta(50, 8, 32, "JalreToShared")]
     [ArrayGuid("9fb6c70c-8834-ff8d-64f0-6fce042b1631")]
     [Guid("13074c8b-d384-acd3-d94d-fa3e562647de")]
     public class DiceExpressionWrapperEntityData : EntityData

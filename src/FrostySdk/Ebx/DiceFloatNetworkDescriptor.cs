@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Describes one networked float: where it lives and how it is quantized.
     /// </summary>
-    [EbxClassMeta(18468, (byte)4, 24, "MotionMachineShared")]
+    [EbxClassMeta(18468, 4, 24, "MotionMachineShared")]
     [ArrayGuid("2fa03765-9ca5-8114-195f-6173b7aa4c55")]
     [Guid("b2f0fa04-0a7e-68b8-0b0b-d370cd091771")]
     public class DiceFloatNetworkDescriptor

@@ -11,7 +11,7 @@ namespace FrostySdk.Ebx
     /// One named gameplay feature: a simulation expression, a presentation expression and a trigger
     /// channel.
     /// </summary>
-    [EbxClassMeta(36, (byte)8, 24, "MotionMachineShared")]
+    [EbxClassMeta(36, 8, 24, "MotionMachineShared")]
     [ArrayGuid("77a0069e-8c83-b235-3862-95834a1f7ace")]
     [Guid("fee8f4f9-2ab6-d18f-8eb6-fa4bf84f731d")]
     public class DiceGameplayFeature

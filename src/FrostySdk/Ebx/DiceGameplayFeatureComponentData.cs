@@ -12,7 +12,7 @@ namespace FrostySdk.Ebx
     /// Game component that points at one DiceGameplayFeatureList. Its declared alignment of 16
     /// comes from GameComponentData's layout.
     /// </summary>
-    [EbxClassMeta(50, (byte)16, 112, "MotionMachineShared")]
+    [EbxClassMeta(50, 16, 112, "MotionMachineShared")]
     [ArrayGuid("fd9a1c1b-45a8-77f4-bb7c-116f5b077e02")]
     [Guid("b049d719-2c09-b330-3660-87cfe2011b7c")]
     public class DiceGameplayFeatureComponentData : GameComponentData

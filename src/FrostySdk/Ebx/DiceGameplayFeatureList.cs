@@ -11,7 +11,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Asset holding the feature entries and an optional schedule expression.
     /// </summary>
-    [EbxClassMeta(50, (byte)8, 24, "MotionMachineShared")]
+    [EbxClassMeta(50, 8, 24, "MotionMachineShared")]
     [ArrayGuid("c07c9226-94e1-4a71-50f6-fe73136f2ae3")]
     [Guid("b454b744-fc5d-898a-4595-489f253d67c0")]
     public class DiceGameplayFeatureList : Asset

@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Describes one networked integer: where it lives and how it is quantized.
     /// </summary>
-    [EbxClassMeta(18468, (byte)4, 16, "MotionMachineShared")]
+    [EbxClassMeta(18468, 4, 16, "MotionMachineShared")]
     [ArrayGuid("1424a092-50e3-597e-b647-5e0855293eba")]
     [Guid("5e209cac-1622-bdeb-0a9e-42106aebdf58")]
     public class DiceIntNetworkDescriptor

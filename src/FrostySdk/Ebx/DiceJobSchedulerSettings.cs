@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// System settings naming a job scheduler configuration file.
     /// </summary>
-    [EbxClassMeta(50, (byte)8, 16, "DiceCommons")]
+    [EbxClassMeta(50, 8, 16, "DiceCommons")]
     [ArrayGuid("b98f8a22-0f9e-40ab-874f-3bced3b27f46")]
     [Guid("efee98aa-1ce8-c166-7d46-58ea88bed4c3")]
     public class DiceJobSchedulerSettings : SystemSettings

@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Online system settings for the log level and two behaviour switches.
     /// </summary>
-    [EbxClassMeta(50, (byte)8, 24, "DiceOnlineShared")]
+    [EbxClassMeta(50, 8, 24, "DiceOnlineShared")]
     [ArrayGuid("1522558b-4075-3e05-1116-2617e7336ffb")]
     [Guid("d90628c9-225a-4a8f-ae28-09bbd8c1b34e")]
     public class DiceOnlineSettings : SystemSettings

@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Describes one networked quaternion: where it lives and how it is quantized.
     /// </summary>
-    [EbxClassMeta(18468, (byte)4, 8, "MotionMachineShared")]
+    [EbxClassMeta(18468, 4, 8, "MotionMachineShared")]
     [ArrayGuid("c27c3f2a-38a9-67ba-3668-e7126b307223")]
     [Guid("6e994af6-747a-1ba5-cac4-0231a8aca3de")]
     public class DiceQuatNetworkDescriptor

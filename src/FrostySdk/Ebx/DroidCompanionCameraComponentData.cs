@@ -75,7 +75,7 @@ namespace FrostySdk.Ebx
         /// editor's field ordering comes from this attribute, not from source position.
         /// </summary>
         [FieldIndex(6)]
-        [EbxFieldMetaAttribute(0x48, 112, typeof(TargetCameraData), true, (ushort)0x32)]
+        [EbxFieldMetaAttribute(0x48, 112, typeof(TargetCameraData), true, 0x32)]
         public List<PointerRef> Cameras
         {
             get { return _Cameras; }

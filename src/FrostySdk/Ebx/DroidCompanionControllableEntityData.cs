@@ -33,7 +33,7 @@ namespace FrostySdk.Ebx
         /// layout rather than appended after it.
         /// </summary>
         [FieldIndex(0x13)]
-        [EbxFieldMetaAttribute(0x32, 0x90, typeof(EntityVoiceOverInfo), false, (ushort)0)]
+        [EbxFieldMetaAttribute(0x32, 0x90, typeof(EntityVoiceOverInfo), false, 0)]
         public PointerRef VoiceOverInfo
         {
             get { return _VoiceOverInfo; }

@@ -27,7 +27,7 @@ namespace FrostySdk.Ebx
         /// Array of embedded structs (element code 0x4824), not references, so each element carries
         /// its full value.
         /// </summary>
-        [EbxFieldMetaAttribute(0x48, 112, typeof(DroidShieldVariantParameters), true, (ushort)0x4824)]
+        [EbxFieldMetaAttribute(0x48, 112, typeof(DroidShieldVariantParameters), true, 0x4824)]
         [FieldIndex(7)]
         public List<DroidShieldVariantParameters> Parameters
         {

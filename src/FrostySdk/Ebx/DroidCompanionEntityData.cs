@@ -43,7 +43,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(0x13)]
-        [EbxFieldMetaAttribute(0x32, 0x90, typeof(EntityVoiceOverInfo), false, (ushort)0)]
+        [EbxFieldMetaAttribute(0x32, 0x90, typeof(EntityVoiceOverInfo), false, 0)]
         public PointerRef VoiceOverInfo
         {
             get { return _VoiceOverInfo; }

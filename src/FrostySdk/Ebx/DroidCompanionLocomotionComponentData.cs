@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// adding, removing or resizing a field means updating it as well.
 	/// </summary>
 	[GuidAttribute("7818a47f-7355-516a-3d96-b0f3561996f8")]
-	[EbxClassMetaAttribute((ushort)50, (byte)16, (ushort)352, "WSShared")]
+	[EbxClassMetaAttribute(50, 16, 352, "WSShared")]
 	public class DroidCompanionLocomotionComponentData : GameComponentData
 	{
 		/// <summary>
@@ -15,7 +15,7 @@ namespace FrostySdk.Ebx
 		/// offset 96, while indices 6 and 7 come much later at 188 and 192.
 		/// </summary>
 		[FieldIndexAttribute(8)]
-		[EbxFieldMetaAttribute((ushort)26660, 96u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(26660, 96u, null, false, 0)]
 		public Vec3 CapsuleOffset
 		{
 			get
@@ -33,7 +33,7 @@ namespace FrostySdk.Ebx
 		/// first curve reference at 144.
 		/// </summary>
 		[FieldIndexAttribute(42)]
-		[EbxFieldMetaAttribute((ushort)26660, 112u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(26660, 112u, null, false, 0)]
 		public Vec3 GoToPosition
 		{
 			get
@@ -51,7 +51,7 @@ namespace FrostySdk.Ebx
 		/// FieldIndex (57) groups it with the sneak capsule radius and height.
 		/// </summary>
 		[FieldIndexAttribute(57)]
-		[EbxFieldMetaAttribute((ushort)26660, 128u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(26660, 128u, null, false, 0)]
 		public Vec3 SneakCapsuleOffset
 		{
 			get
@@ -69,7 +69,7 @@ namespace FrostySdk.Ebx
 		/// would shift every later offset.
 		/// </summary>
 		[FieldIndexAttribute(13)]
-		[EbxFieldMetaAttribute((ushort)50, 144u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMetaAttribute(50, 144u, typeof(FloatCurve), false, 0)]
 		public PointerRef WallHitFactor
 		{
 			get
@@ -83,7 +83,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(19)]
-		[EbxFieldMetaAttribute((ushort)50, 148u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMetaAttribute(50, 148u, typeof(FloatCurve), false, 0)]
 		public PointerRef FloorAdjustSpeedUp
 		{
 			get
@@ -97,7 +97,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(20)]
-		[EbxFieldMetaAttribute((ushort)50, 152u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMetaAttribute(50, 152u, typeof(FloatCurve), false, 0)]
 		public PointerRef FloorAdjustSpeedDown
 		{
 			get
@@ -111,7 +111,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(27)]
-		[EbxFieldMetaAttribute((ushort)50, 156u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMetaAttribute(50, 156u, typeof(FloatCurve), false, 0)]
 		public PointerRef InputMagnitudeCurve
 		{
 			get
@@ -128,7 +128,7 @@ namespace FrostySdk.Ebx
 		/// The attribute order is swapped here compared with most properties. The attributes are
 		/// read the same either way.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)50, 160u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMetaAttribute(50, 160u, typeof(FloatCurve), false, 0)]
 		[FieldIndexAttribute(31)]
 		public PointerRef Speed
 		{
@@ -143,7 +143,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(35)]
-		[EbxFieldMetaAttribute((ushort)50, 164u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMetaAttribute(50, 164u, typeof(FloatCurve), false, 0)]
 		public PointerRef BoostSpeed
 		{
 			get
@@ -157,7 +157,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(37)]
-		[EbxFieldMetaAttribute((ushort)50, 168u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMetaAttribute(50, 168u, typeof(FloatCurve), false, 0)]
 		public PointerRef BoostSpeedRatio
 		{
 			get
@@ -171,7 +171,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(41)]
-		[EbxFieldMetaAttribute((ushort)50, 172u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMetaAttribute(50, 172u, typeof(FloatCurve), false, 0)]
 		public PointerRef FacingTurnRate
 		{
 			get
@@ -185,7 +185,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(53)]
-		[EbxFieldMetaAttribute((ushort)50, 176u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMetaAttribute(50, 176u, typeof(FloatCurve), false, 0)]
 		public PointerRef SneakSpeed
 		{
 			get
@@ -199,7 +199,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(54)]
-		[EbxFieldMetaAttribute((ushort)50, 180u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMetaAttribute(50, 180u, typeof(FloatCurve), false, 0)]
 		public PointerRef SneakBoostSpeed
 		{
 			get
@@ -213,7 +213,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(60)]
-		[EbxFieldMetaAttribute((ushort)50, 184u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMetaAttribute(50, 184u, typeof(FloatCurve), false, 0)]
 		public PointerRef AttachSpeed
 		{
 			get
@@ -231,7 +231,7 @@ namespace FrostySdk.Ebx
 		/// match the asset layout exactly.
 		/// </summary>
 		[FieldIndexAttribute(6)]
-		[EbxFieldMetaAttribute((ushort)24886, 188u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 188u, null, false, 0)]
 		public float CapsuleRadius
 		{
 			get
@@ -245,7 +245,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(7)]
-		[EbxFieldMetaAttribute((ushort)24886, 192u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 192u, null, false, 0)]
 		public float CapsuleHeight
 		{
 			get
@@ -259,7 +259,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(9)]
-		[EbxFieldMetaAttribute((ushort)24886, 196u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 196u, null, false, 0)]
 		public float AvoidanceLookAheadTime
 		{
 			get
@@ -273,7 +273,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(10)]
-		[EbxFieldMetaAttribute((ushort)24886, 200u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 200u, null, false, 0)]
 		public float TargetLoSDetectionHeightOffset
 		{
 			get
@@ -287,7 +287,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(11)]
-		[EbxFieldMetaAttribute((ushort)24886, 204u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 204u, null, false, 0)]
 		public float TargetDetectionSideOffset
 		{
 			get
@@ -301,7 +301,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(12)]
-		[EbxFieldMetaAttribute((ushort)24886, 208u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 208u, null, false, 0)]
 		public float TargetPositionOffset
 		{
 			get
@@ -315,7 +315,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(14)]
-		[EbxFieldMetaAttribute((ushort)24886, 212u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 212u, null, false, 0)]
 		public float StuckDetectionTimeout
 		{
 			get
@@ -329,7 +329,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(15)]
-		[EbxFieldMetaAttribute((ushort)24886, 216u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 216u, null, false, 0)]
 		public float StuckTeleportMinDistanceFromPlayer
 		{
 			get
@@ -343,7 +343,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(16)]
-		[EbxFieldMetaAttribute((ushort)24886, 220u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 220u, null, false, 0)]
 		public float StuckTeleportMaxAngleFromCamera
 		{
 			get
@@ -357,7 +357,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(17)]
-		[EbxFieldMetaAttribute((ushort)24886, 224u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 224u, null, false, 0)]
 		public float Mass
 		{
 			get
@@ -371,7 +371,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(18)]
-		[EbxFieldMetaAttribute((ushort)24886, 228u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 228u, null, false, 0)]
 		public float IdealFloorDistance
 		{
 			get
@@ -384,7 +384,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)24886, 232u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 232u, null, false, 0)]
 		[FieldIndexAttribute(21)]
 		public float FloorAdjustAcceleration
 		{
@@ -403,7 +403,7 @@ namespace FrostySdk.Ebx
 		/// attribute argument with the other enum fields, LerpType and BankingSmoothingType.
 		/// </summary>
 		[FieldIndexAttribute(22)]
-		[EbxFieldMetaAttribute((ushort)24714, 236u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24714, 236u, null, false, 0)]
 		public DroidLocomotion DefaultLocomotion
 		{
 			get
@@ -417,7 +417,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(23)]
-		[EbxFieldMetaAttribute((ushort)24886, 240u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 240u, null, false, 0)]
 		public float OwnerOffsetAngle
 		{
 			get
@@ -431,7 +431,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(24)]
-		[EbxFieldMetaAttribute((ushort)24886, 244u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 244u, null, false, 0)]
 		public float OwnerOffsetDistance
 		{
 			get
@@ -445,7 +445,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(25)]
-		[EbxFieldMetaAttribute((ushort)24886, 248u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 248u, null, false, 0)]
 		public float OwnerMaxDistance
 		{
 			get
@@ -459,7 +459,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(26)]
-		[EbxFieldMetaAttribute((ushort)24886, 252u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 252u, null, false, 0)]
 		public float OwnerIdleTimeout
 		{
 			get
@@ -472,7 +472,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)24886, 256u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 256u, null, false, 0)]
 		[FieldIndexAttribute(28)]
 		public float InputChangeDirectionSpeed
 		{
@@ -487,7 +487,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(29)]
-		[EbxFieldMetaAttribute((ushort)24886, 260u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 260u, null, false, 0)]
 		public float ShockAbilityMoveInputDamping
 		{
 			get
@@ -501,7 +501,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(30)]
-		[EbxFieldMetaAttribute((ushort)24886, 264u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 264u, null, false, 0)]
 		public float AttachMinimumSpeed
 		{
 			get
@@ -515,7 +515,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(32)]
-		[EbxFieldMetaAttribute((ushort)24886, 268u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 268u, null, false, 0)]
 		public float Acceleration
 		{
 			get
@@ -529,7 +529,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(33)]
-		[EbxFieldMetaAttribute((ushort)24886, 272u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 272u, null, false, 0)]
 		public float Deceleration
 		{
 			get
@@ -543,7 +543,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(34)]
-		[EbxFieldMetaAttribute((ushort)24886, 276u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 276u, null, false, 0)]
 		public float DirectionFixedTurnRate
 		{
 			get
@@ -557,7 +557,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(36)]
-		[EbxFieldMetaAttribute((ushort)24886, 280u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 280u, null, false, 0)]
 		public float BoostZoneForwardAngle
 		{
 			get
@@ -571,7 +571,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(38)]
-		[EbxFieldMetaAttribute((ushort)24886, 284u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 284u, null, false, 0)]
 		public float DistanceToLerp
 		{
 			get
@@ -585,7 +585,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(39)]
-		[EbxFieldMetaAttribute((ushort)24886, 288u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 288u, null, false, 0)]
 		public float DistanceToLerpWhenDocking
 		{
 			get
@@ -603,7 +603,7 @@ namespace FrostySdk.Ebx
 		/// fixed when editing neighbours.
 		/// </summary>
 		[FieldIndexAttribute(40)]
-		[EbxFieldMetaAttribute((ushort)24714, 292u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24714, 292u, null, false, 0)]
 		public DroidSmoothingType LerpType
 		{
 			get
@@ -617,7 +617,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(43)]
-		[EbxFieldMetaAttribute((ushort)24886, 296u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 296u, null, false, 0)]
 		public float ReturnToTargetIdleTimeout
 		{
 			get
@@ -631,7 +631,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(46)]
-		[EbxFieldMetaAttribute((ushort)24886, 300u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 300u, null, false, 0)]
 		public float BankingAngle
 		{
 			get
@@ -645,7 +645,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(47)]
-		[EbxFieldMetaAttribute((ushort)24886, 304u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 304u, null, false, 0)]
 		public float BankingTopSpeed
 		{
 			get
@@ -658,7 +658,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)24886, 308u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 308u, null, false, 0)]
 		[FieldIndexAttribute(48)]
 		public float BankingSmoothingSpeed
 		{
@@ -672,7 +672,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)24714, 312u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24714, 312u, null, false, 0)]
 		[FieldIndexAttribute(49)]
 		public DroidSmoothingType BankingSmoothingType
 		{
@@ -690,7 +690,7 @@ namespace FrostySdk.Ebx
 		/// The int fields share a first attribute argument (24822) that differs from the float one
 		/// (24886). A type change here must change that argument too.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)24822, 316u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24822, 316u, null, false, 0)]
 		[FieldIndexAttribute(52)]
 		public int SneakInput
 		{
@@ -704,7 +704,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)24886, 320u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 320u, null, false, 0)]
 		[FieldIndexAttribute(55)]
 		public float SneakCapsuleRadius
 		{
@@ -719,7 +719,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(56)]
-		[EbxFieldMetaAttribute((ushort)24886, 324u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 324u, null, false, 0)]
 		public float SneakCapsuleHeight
 		{
 			get
@@ -733,7 +733,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(58)]
-		[EbxFieldMetaAttribute((ushort)24822, 328u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24822, 328u, null, false, 0)]
 		public int RecallInput
 		{
 			get
@@ -747,7 +747,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(61)]
-		[EbxFieldMetaAttribute((ushort)24886, 332u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 332u, null, false, 0)]
 		public float AttachedIdealDistance
 		{
 			get
@@ -760,7 +760,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)24822, 336u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24822, 336u, null, false, 0)]
 		[FieldIndexAttribute(65)]
 		public int GoingUpInput
 		{
@@ -774,7 +774,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)24822, 340u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24822, 340u, null, false, 0)]
 		[FieldIndexAttribute(66)]
 		public int GoingDownInput
 		{
@@ -793,7 +793,7 @@ namespace FrostySdk.Ebx
 		/// class size of 352.
 		/// </summary>
 		[FieldIndexAttribute(44)]
-		[EbxFieldMetaAttribute((ushort)24742, 344u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24742, 344u, null, false, 0)]
 		public bool ForceFollowLOSPath
 		{
 			get
@@ -807,7 +807,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(45)]
-		[EbxFieldMetaAttribute((ushort)24742, 345u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24742, 345u, null, false, 0)]
 		public bool BankingEnabled
 		{
 			get
@@ -821,7 +821,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(50)]
-		[EbxFieldMetaAttribute((ushort)24742, 346u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24742, 346u, null, false, 0)]
 		public bool KeepFacingWhileIdle
 		{
 			get
@@ -835,7 +835,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(51)]
-		[EbxFieldMetaAttribute((ushort)24742, 347u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24742, 347u, null, false, 0)]
 		public bool Use2dNavigation
 		{
 			get
@@ -848,7 +848,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)24742, 348u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24742, 348u, null, false, 0)]
 		[FieldIndexAttribute(59)]
 		public bool RestrictNavigationOnEntity
 		{
@@ -863,7 +863,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(62)]
-		[EbxFieldMetaAttribute((ushort)24742, 349u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24742, 349u, null, false, 0)]
 		public bool UseEntityAsFloor
 		{
 			get
@@ -877,7 +877,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(63)]
-		[EbxFieldMetaAttribute((ushort)24742, 350u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24742, 350u, null, false, 0)]
 		public bool EnableAnimationControlled
 		{
 			get
@@ -890,7 +890,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)24742, 351u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24742, 351u, null, false, 0)]
 		[FieldIndexAttribute(64)]
 		public bool EnableAnimatedCamera
 		{

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// trailing padding.
 	/// </summary>
 	[GuidAttribute("4fe07b83-53cc-c977-c227-1450a2fbf0c3")]
-	[EbxClassMetaAttribute((ushort)50, (byte)16, (ushort)112, "WSShared")]
+	[EbxClassMetaAttribute(50, 16, 112, "WSShared")]
 	public class DroidCompanionScanComponentData : GameComponentData
 	{
 		/// <summary>
@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
 		/// argument is nonzero, while every scalar field here uses false and 0. It holds 4 bytes at
 		/// offset 96.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)72, 96u, typeof(DroidScanVariantParameters), true, (ushort)18468)]
+		[EbxFieldMetaAttribute(72, 96u, typeof(DroidScanVariantParameters), true, 18468)]
 		[FieldIndexAttribute(8)]
 		public List<DroidScanVariantParameters> ParamsPerLevel
 		{
@@ -30,7 +30,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)50, 100u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMetaAttribute(50, 100u, typeof(FloatCurve), false, 0)]
 		[FieldIndexAttribute(9)]
 		public PointerRef DroidCapOpening
 		{
@@ -44,7 +44,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)50, 104u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMetaAttribute(50, 104u, typeof(FloatCurve), false, 0)]
 		[FieldIndexAttribute(10)]
 		public PointerRef DroidCapClosing
 		{
@@ -59,7 +59,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(6)]
-		[EbxFieldMetaAttribute((ushort)24742, 108u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24742, 108u, null, false, 0)]
 		public bool Enable
 		{
 			get
@@ -73,7 +73,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(7)]
-		[EbxFieldMetaAttribute((ushort)24742, 109u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24742, 109u, null, false, 0)]
 		public bool AutoStart
 		{
 			get

@@ -8,91 +8,91 @@ namespace FrostySdk.Ebx
     /// and the two enums take 104 and 108. Adding, removing or resizing a field means moving every
     /// later offset and this size together.
     /// </summary>
-    [EbxClassMeta((ushort)53, (byte)4, (ushort)112, "Audio")]
+    [EbxClassMeta(53, 4, 112, "Audio")]
     public class WaveLfoNodeData : AudioGraphNodeData
     {
         /// <summary>
         /// FieldIndex runs 0 to 13 in the same order as the offsets here, so field order and byte
         /// order agree for this class.
         /// </summary>
-        [EbxFieldMeta((ushort)32809, 8u, null, false, (ushort)0)]
+        [EbxFieldMeta(32809, 8u, null, false, 0)]
         [FieldIndex(0)]
         public AudioGraphNodePort Start
         {
             get { return _Start; }
             set { _Start = value; }
         }
-        [EbxFieldMeta((ushort)32809, 16u, null, false, (ushort)0)]
+        [EbxFieldMeta(32809, 16u, null, false, 0)]
         [FieldIndex(1)]
         public AudioGraphNodePort Stop
         {
             get { return _Stop; }
             set { _Stop = value; }
         }
-        [EbxFieldMeta((ushort)32809, 24u, null, false, (ushort)0)]
+        [EbxFieldMeta(32809, 24u, null, false, 0)]
         [FieldIndex(2)]
         public AudioGraphNodePort Time
         {
             get { return _Time; }
             set { _Time = value; }
         }
-        [EbxFieldMeta((ushort)32809, 32u, null, false, (ushort)0)]
+        [EbxFieldMeta(32809, 32u, null, false, 0)]
         [FieldIndex(3)]
         public AudioGraphNodePort Amplitude
         {
             get { return _Amplitude; }
             set { _Amplitude = value; }
         }
-        [EbxFieldMeta((ushort)32809, 40u, null, false, (ushort)0)]
+        [EbxFieldMeta(32809, 40u, null, false, 0)]
         [FieldIndex(4)]
         public AudioGraphNodePort Phase
         {
             get { return _Phase; }
             set { _Phase = value; }
         }
-        [EbxFieldMeta((ushort)32809, 48u, null, false, (ushort)0)]
+        [EbxFieldMeta(32809, 48u, null, false, 0)]
         [FieldIndex(5)]
         public AudioGraphNodePort Min
         {
             get { return _Min; }
             set { _Min = value; }
         }
-        [EbxFieldMeta((ushort)32809, 56u, null, false, (ushort)0)]
+        [EbxFieldMeta(32809, 56u, null, false, 0)]
         [FieldIndex(6)]
         public AudioGraphNodePort Max
         {
             get { return _Max; }
             set { _Max = value; }
         }
-        [EbxFieldMeta((ushort)32809, 64u, null, false, (ushort)0)]
+        [EbxFieldMeta(32809, 64u, null, false, 0)]
         [FieldIndex(7)]
         public AudioGraphNodePort Skew
         {
             get { return _Skew; }
             set { _Skew = value; }
         }
-        [EbxFieldMeta((ushort)32809, 72u, null, false, (ushort)0)]
+        [EbxFieldMeta(32809, 72u, null, false, 0)]
         [FieldIndex(8)]
         public AudioGraphNodePort Tick
         {
             get { return _Tick; }
             set { _Tick = value; }
         }
-        [EbxFieldMeta((ushort)32809, 80u, null, false, (ushort)0)]
+        [EbxFieldMeta(32809, 80u, null, false, 0)]
         [FieldIndex(9)]
         public AudioGraphNodePort Out
         {
             get { return _Out; }
             set { _Out = value; }
         }
-        [EbxFieldMeta((ushort)32809, 88u, null, false, (ushort)0)]
+        [EbxFieldMeta(32809, 88u, null, false, 0)]
         [FieldIndex(10)]
         public AudioGraphNodePort PhaseOut
         {
             get { return _PhaseOut; }
             set { _PhaseOut = value; }
         }
-        [EbxFieldMeta((ushort)32809, 96u, null, false, (ushort)0)]
+        [EbxFieldMeta(32809, 96u, null, false, 0)]
         [FieldIndex(11)]
         public AudioGraphNodePort Delay
         {
@@ -104,14 +104,14 @@ namespace FrostySdk.Ebx
         /// The enums start at 104, right after the last 8-byte port slot at 96. They are 4 bytes
         /// apart, so TimeMode at 108 ends exactly at the 112-byte size.
         /// </summary>
-        [EbxFieldMeta((ushort)49289, 104u, null, false, (ushort)0)]
+        [EbxFieldMeta(49289, 104u, null, false, 0)]
         [FieldIndex(12)]
         public LfoWaveType WaveType
         {
             get { return _WaveType; }
             set { _WaveType = value; }
         }
-        [EbxFieldMeta((ushort)49289, 108u, null, false, (ushort)0)]
+        [EbxFieldMeta(49289, 108u, null, false, 0)]
         [FieldIndex(13)]
         public TimeMode TimeMode
         {
@@ -142,7 +142,7 @@ namespace FrostySdk.Ebx
     /// The layout reserves 112 bytes. Reference fields sit 4 bytes apart from 12 to 104, and the
     /// two bools take the last bytes at 108 and 109.
     /// </summary>
-    [EbxClassMeta((ushort)41, (byte)4, (ushort)112, "Contact")]
+    [EbxClassMeta(41, 4, 112, "Contact")]
     public class WeakPointData
     {
         /// <summary>
@@ -265,7 +265,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// Offset 0 holds the socket, and the two floats follow at 4 and 8.
         /// </summary>
-        [EbxFieldMeta((ushort)32809, 0u, null, false, (ushort)0)]
+        [EbxFieldMeta(32809, 0u, null, false, 0)]
         [FieldIndex(0)]
         public SocketId BoneSocket
         {
@@ -275,14 +275,14 @@ namespace FrostySdk.Ebx
             get { return _BoneSocket; }
             set { _BoneSocket = value; }
         }
-        [EbxFieldMeta((ushort)49469, 4u, null, false, (ushort)0)]
+        [EbxFieldMeta(49469, 4u, null, false, 0)]
         [FieldIndex(1)]
         public float CapsuleLength
         {
             get { return _CapsuleLength; }
             set { _CapsuleLength = value; }
         }
-        [EbxFieldMeta((ushort)49469, 8u, null, false, (ushort)0)]
+        [EbxFieldMeta(49469, 8u, null, false, 0)]
         [FieldIndex(2)]
         public float CapsuleRadius
         {
@@ -293,14 +293,14 @@ namespace FrostySdk.Ebx
         /// Each reference below takes 4 bytes, so the next field starts 4 bytes later: 12, 16, then
         /// 24 onward. The slot at 20 holds WeakPointMaterial.
         /// </summary>
-        [EbxFieldMeta((ushort)53, 12u, typeof(ObjectBlueprint), false, (ushort)0)]
+        [EbxFieldMeta(53, 12u, typeof(ObjectBlueprint), false, 0)]
         [FieldIndex(3)]
         public PointerRef WeakPointBlueprint
         {
             get { return _WeakPointBlueprint; }
             set { _WeakPointBlueprint = value; }
         }
-        [EbxFieldMeta((ushort)53, 16u, typeof(SimpleAppearanceItemData), false, (ushort)0)]
+        [EbxFieldMeta(53, 16u, typeof(SimpleAppearanceItemData), false, 0)]
         [FieldIndex(4)]
         public PointerRef WeakPointAppearanceItem
         {
@@ -312,7 +312,7 @@ namespace FrostySdk.Ebx
         /// to RequiresTargetedDamage, which sit at the end of the byte layout, so index order and
         /// offset order differ in this class.
         /// </summary>
-        [EbxFieldMeta((ushort)32809, 20u, null, false, (ushort)0)]
+        [EbxFieldMeta(32809, 20u, null, false, 0)]
         [FieldIndex(6)]
         public MaterialDecl WeakPointMaterial
         {
@@ -323,147 +323,147 @@ namespace FrostySdk.Ebx
         /// This reference resumes at index 8, after RequiresTargetedDamage (7). From here the
         /// indices run 8 to 28 while the offsets climb by 4 from 24 to 104.
         /// </summary>
-        [EbxFieldMeta((ushort)53, 24u, typeof(BoolProvider), false, (ushort)0)]
+        [EbxFieldMeta(53, 24u, typeof(BoolProvider), false, 0)]
         [FieldIndex(8)]
         public PointerRef IsActiveProvider
         {
             get { return _IsActiveProvider; }
             set { _IsActiveProvider = value; }
         }
-        [EbxFieldMeta((ushort)53, 28u, typeof(FloatProvider), false, (ushort)0)]
+        [EbxFieldMeta(53, 28u, typeof(FloatProvider), false, 0)]
         [FieldIndex(9)]
         public PointerRef WeakPointDamageMultiplierProvider
         {
             get { return _WeakPointDamageMultiplierProvider; }
             set { _WeakPointDamageMultiplierProvider = value; }
         }
-        [EbxFieldMeta((ushort)53, 32u, typeof(BoolProvider), false, (ushort)0)]
+        [EbxFieldMeta(53, 32u, typeof(BoolProvider), false, 0)]
         [FieldIndex(10)]
         public PointerRef OverrideDamageMultipliersProvider
         {
             get { return _OverrideDamageMultipliersProvider; }
             set { _OverrideDamageMultipliersProvider = value; }
         }
-        [EbxFieldMeta((ushort)53, 36u, typeof(EffectBlueprint), false, (ushort)0)]
+        [EbxFieldMeta(53, 36u, typeof(EffectBlueprint), false, 0)]
         [FieldIndex(11)]
         public PointerRef HitEffect
         {
             get { return _HitEffect; }
             set { _HitEffect = value; }
         }
-        [EbxFieldMeta((ushort)53, 40u, typeof(SoundAsset), false, (ushort)0)]
+        [EbxFieldMeta(53, 40u, typeof(SoundAsset), false, 0)]
         [FieldIndex(12)]
         public PointerRef HitSoundEffect
         {
             get { return _HitSoundEffect; }
             set { _HitSoundEffect = value; }
         }
-        [EbxFieldMeta((ushort)53, 44u, typeof(BoolProvider), false, (ushort)0)]
+        [EbxFieldMeta(53, 44u, typeof(BoolProvider), false, 0)]
         [FieldIndex(13)]
         public PointerRef CanBeDestroyedProvider
         {
             get { return _CanBeDestroyedProvider; }
             set { _CanBeDestroyedProvider = value; }
         }
-        [EbxFieldMeta((ushort)53, 48u, typeof(BoolProvider), false, (ushort)0)]
+        [EbxFieldMeta(53, 48u, typeof(BoolProvider), false, 0)]
         [FieldIndex(14)]
         public PointerRef CanBeDamagedWhenShieldsUpProvider
         {
             get { return _CanBeDamagedWhenShieldsUpProvider; }
             set { _CanBeDamagedWhenShieldsUpProvider = value; }
         }
-        [EbxFieldMeta((ushort)53, 52u, typeof(FloatProvider), false, (ushort)0)]
+        [EbxFieldMeta(53, 52u, typeof(FloatProvider), false, 0)]
         [FieldIndex(15)]
         public PointerRef HealthProvider
         {
             get { return _HealthProvider; }
             set { _HealthProvider = value; }
         }
-        [EbxFieldMeta((ushort)53, 56u, typeof(FloatProvider), false, (ushort)0)]
+        [EbxFieldMeta(53, 56u, typeof(FloatProvider), false, 0)]
         [FieldIndex(16)]
         public PointerRef DestructionBonusDamageProvider
         {
             get { return _DestructionBonusDamageProvider; }
             set { _DestructionBonusDamageProvider = value; }
         }
-        [EbxFieldMeta((ushort)53, 60u, typeof(MEImpactPackage), false, (ushort)0)]
+        [EbxFieldMeta(53, 60u, typeof(MEImpactPackage), false, 0)]
         [FieldIndex(17)]
         public PointerRef DestructionImpactPackage
         {
             get { return _DestructionImpactPackage; }
             set { _DestructionImpactPackage = value; }
         }
-        [EbxFieldMeta((ushort)53, 64u, typeof(EffectBlueprint), false, (ushort)0)]
+        [EbxFieldMeta(53, 64u, typeof(EffectBlueprint), false, 0)]
         [FieldIndex(18)]
         public PointerRef DestructionEffect
         {
             get { return _DestructionEffect; }
             set { _DestructionEffect = value; }
         }
-        [EbxFieldMeta((ushort)53, 68u, typeof(SoundAsset), false, (ushort)0)]
+        [EbxFieldMeta(53, 68u, typeof(SoundAsset), false, 0)]
         [FieldIndex(19)]
         public PointerRef DestructionSoundEffect
         {
             get { return _DestructionSoundEffect; }
             set { _DestructionSoundEffect = value; }
         }
-        [EbxFieldMeta((ushort)53, 72u, typeof(ObjectBlueprint), false, (ushort)0)]
+        [EbxFieldMeta(53, 72u, typeof(ObjectBlueprint), false, 0)]
         [FieldIndex(20)]
         public PointerRef DestroyedWeakPointBlueprint
         {
             get { return _DestroyedWeakPointBlueprint; }
             set { _DestroyedWeakPointBlueprint = value; }
         }
-        [EbxFieldMeta((ushort)53, 76u, typeof(SimpleAppearanceItemData), false, (ushort)0)]
+        [EbxFieldMeta(53, 76u, typeof(SimpleAppearanceItemData), false, 0)]
         [FieldIndex(21)]
         public PointerRef DestroyedWeakPointAppearanceItem
         {
             get { return _DestroyedWeakPointAppearanceItem; }
             set { _DestroyedWeakPointAppearanceItem = value; }
         }
-        [EbxFieldMeta((ushort)53, 80u, typeof(AppearanceSlot), false, (ushort)0)]
+        [EbxFieldMeta(53, 80u, typeof(AppearanceSlot), false, 0)]
         [FieldIndex(22)]
         public PointerRef DestroyedAppearanceSlot
         {
             get { return _DestroyedAppearanceSlot; }
             set { _DestroyedAppearanceSlot = value; }
         }
-        [EbxFieldMeta((ushort)53, 84u, typeof(BoolProvider), false, (ushort)0)]
+        [EbxFieldMeta(53, 84u, typeof(BoolProvider), false, 0)]
         [FieldIndex(23)]
         public PointerRef CanGibProvider
         {
             get { return _CanGibProvider; }
             set { _CanGibProvider = value; }
         }
-        [EbxFieldMeta((ushort)53, 88u, typeof(EffectBlueprint), false, (ushort)0)]
+        [EbxFieldMeta(53, 88u, typeof(EffectBlueprint), false, 0)]
         [FieldIndex(24)]
         public PointerRef GibEffect
         {
             get { return _GibEffect; }
             set { _GibEffect = value; }
         }
-        [EbxFieldMeta((ushort)53, 92u, typeof(SoundAsset), false, (ushort)0)]
+        [EbxFieldMeta(53, 92u, typeof(SoundAsset), false, 0)]
         [FieldIndex(25)]
         public PointerRef GibSoundEffect
         {
             get { return _GibSoundEffect; }
             set { _GibSoundEffect = value; }
         }
-        [EbxFieldMeta((ushort)53, 96u, typeof(AppearanceSlot), false, (ushort)0)]
+        [EbxFieldMeta(53, 96u, typeof(AppearanceSlot), false, 0)]
         [FieldIndex(26)]
         public PointerRef GibAppearanceSlot
         {
             get { return _GibAppearanceSlot; }
             set { _GibAppearanceSlot = value; }
         }
-        [EbxFieldMeta((ushort)53, 100u, typeof(SimpleAppearanceItemData), false, (ushort)0)]
+        [EbxFieldMeta(53, 100u, typeof(SimpleAppearanceItemData), false, 0)]
         [FieldIndex(27)]
         public PointerRef GibbedAppearanceItem
         {
             get { return _GibbedAppearanceItem; }
             set { _GibbedAppearanceItem = value; }
         }
-        [EbxFieldMeta((ushort)53, 104u, typeof(BoolProvider), false, (ushort)0)]
+        [EbxFieldMeta(53, 104u, typeof(BoolProvider), false, 0)]
         [FieldIndex(28)]
         public PointerRef DisableWeakpointOnDeath
         {
@@ -475,14 +475,14 @@ namespace FrostySdk.Ebx
         /// The two bools take single bytes at 108 and 109, after the last 4-byte reference at 104.
         /// Their FieldIndex values, 5 and 7, place them between earlier fields rather than last.
         /// </summary>
-        [EbxFieldMeta((ushort)49325, 108u, null, false, (ushort)0)]
+        [EbxFieldMeta(49325, 108u, null, false, 0)]
         [FieldIndex(5)]
         public bool UseAsCollisionCapsule
         {
             get { return _UseAsCollisionCapsule; }
             set { _UseAsCollisionCapsule = value; }
         }
-        [EbxFieldMeta((ushort)49325, 109u, null, false, (ushort)0)]
+        [EbxFieldMeta(49325, 109u, null, false, 0)]
         [FieldIndex(7)]
         public bool RequiresTargetedDamage
         {
@@ -528,14 +528,14 @@ namespace FrostySdk.Ebx
     /// The layout reserves 16 bytes, and the list reference sits at offset 12. FieldIndex starts at
     /// 1 because index 0 is not declared in this class.
     /// </summary>
-    [EbxClassMeta((ushort)53, (byte)4, (ushort)16, "Contact")]
+    [EbxClassMeta(53, 4, 16, "Contact")]
     public class WeakPoints : DataContainerPolicyAsset
     {
         /// <summary>
         /// The list is flagged as an array whose element type code, 41, matches the code on the
         /// WeakPointData class meta.
         /// </summary>
-        [EbxFieldMeta((ushort)65, 12u, typeof(WeakPointData), true, (ushort)41)]
+        [EbxFieldMeta(65, 12u, typeof(WeakPointData), true, 41)]
         [FieldIndex(1)]
         public List<WeakPointData> WeakPointData
         {
@@ -552,10 +552,10 @@ namespace FrostySdk.Ebx
     /// Offset 96 lies well inside this class's 112-byte layout. FieldIndex 6 places this reference
     /// after indices that are not declared in this class.
     /// </summary>
-    [EbxClassMeta((ushort)53, (byte)16, (ushort)112, "Contact")]
+    [EbxClassMeta(53, 16, 112, "Contact")]
     public class WeakPointsComponentData : GameComponentData
     {
-        [EbxFieldMeta((ushort)53, 96u, typeof(WeakPoints), false, (ushort)0)]
+        [EbxFieldMeta(53, 96u, typeof(WeakPoints), false, 0)]
         [FieldIndex(6)]
         public PointerRef WeakPointsList
         {
@@ -567,7 +567,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// The layout is 4 bytes, which is exactly the single float at offset 0.
     /// </summary>
-    [EbxClassMeta((ushort)41, (byte)4, (ushort)4, "Contact")]
+    [EbxClassMeta(41, 4, 4, "Contact")]
     public class WeaponAttributeValue
     {
         /// <summary>
@@ -594,7 +594,7 @@ namespace FrostySdk.Ebx
             return hash;
         }
 
-        [EbxFieldMeta((ushort)49469, 0u, null, false, (ushort)0)]
+        [EbxFieldMeta(49469, 0u, null, false, 0)]
         [FieldIndex(0)]
         public float Value
         {
@@ -606,13 +606,13 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Same 16-byte shape as WeakPoints, with one list at offset 12 and FieldIndex starting at 1.
     /// </summary>
-    [EbxClassMeta((ushort)53, (byte)4, (ushort)16, "Contact")]
+    [EbxClassMeta(53, 4, 16, "Contact")]
     public class WeaponCraftingAudioRules : DataContainerPolicyAsset
     {
         /// <summary>
         /// The element type code, 41, matches the class meta of WeaponCraftingRule.
         /// </summary>
-        [EbxFieldMeta((ushort)65, 12u, typeof(WeaponCraftingRule), true, (ushort)41)]
+        [EbxFieldMeta(65, 12u, typeof(WeaponCraftingRule), true, 41)]
         [FieldIndex(1)]
         public List<WeaponCraftingRule> SortedRules
         {
@@ -624,7 +624,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// The layout is 4 bytes, which is the single int at offset 0.
     /// </summary>
-    [EbxClassMeta((ushort)32809, (byte)4, (ushort)4, "Contact")]
+    [EbxClassMeta(32809, 4, 4, "Contact")]
     public class WeaponCraftingRequirement
     {
         /// <summary>
@@ -647,7 +647,7 @@ namespace FrostySdk.Ebx
             return hash;
         }
 
-        [EbxFieldMeta((ushort)49405, 0u, null, false, (ushort)0)]
+        [EbxFieldMeta(49405, 0u, null, false, 0)]
         [FieldIndex(0)]
         public int WeaponAugmentType
         {
@@ -659,7 +659,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// The layout is 8 bytes: a 4-byte sound reference at 0 and a 4-byte list reference at 4.
     /// </summary>
-    [EbxClassMeta((ushort)41, (byte)4, (ushort)8, "Contact")]
+    [EbxClassMeta(41, 4, 8, "Contact")]
     public class WeaponCraftingRule
     {
         /// <summary>
@@ -689,7 +689,7 @@ namespace FrostySdk.Ebx
             return hash;
         }
 
-        [EbxFieldMeta((ushort)53, 0u, typeof(SoundAsset), false, (ushort)0)]
+        [EbxFieldMeta(53, 0u, typeof(SoundAsset), false, 0)]
         [FieldIndex(0)]
         public PointerRef Sound
         {
@@ -699,7 +699,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// The element type code, 32809, matches the class meta code of WeaponCraftingRequirement.
         /// </summary>
-        [EbxFieldMeta((ushort)65, 4u, typeof(WeaponCraftingRequirement), true, (ushort)32809)]
+        [EbxFieldMeta(65, 4u, typeof(WeaponCraftingRequirement), true, 32809)]
         [FieldIndex(1)]
         public List<WeaponCraftingRequirement> Requirements
         {
@@ -716,7 +716,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// The layout is 4 bytes, which holds the single list reference at offset 0.
     /// </summary>
-    [EbxClassMeta((ushort)41, (byte)4, (ushort)4, "Contact")]
+    [EbxClassMeta(41, 4, 4, "Contact")]
     public class WeaponTable
     {
         /// <summary>
@@ -742,7 +742,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// The element type code, 41, matches the class meta of WeaponAttributeValue.
         /// </summary>
-        [EbxFieldMeta((ushort)65, 0u, typeof(WeaponAttributeValue), true, (ushort)41)]
+        [EbxFieldMeta(65, 0u, typeof(WeaponAttributeValue), true, 41)]
         [FieldIndex(0)]
         public List<WeaponAttributeValue> Values
         {
@@ -755,21 +755,21 @@ namespace FrostySdk.Ebx
     /// The layout reserves 24 bytes. This class's own fields start at offset 8, with two 4-byte
     /// references at 8 and 12 and two ints at 16 and 20.
     /// </summary>
-    [EbxClassMeta((ushort)53, (byte)4, (ushort)24, "Contact")]
+    [EbxClassMeta(53, 4, 24, "Contact")]
     public class WeaponTableProvider : FloatProvider
     {
         /// <summary>
         /// Table and Offset are references, stored as PointerRef, unlike the two plain ints that
         /// follow.
         /// </summary>
-        [EbxFieldMeta((ushort)53, 8u, typeof(DifficultyWeaponTableData), false, (ushort)0)]
+        [EbxFieldMeta(53, 8u, typeof(DifficultyWeaponTableData), false, 0)]
         [FieldIndex(0)]
         public PointerRef Table
         {
             get { return _Table; }
             set { _Table = value; }
         }
-        [EbxFieldMeta((ushort)53, 12u, typeof(IntegerProvider), false, (ushort)0)]
+        [EbxFieldMeta(53, 12u, typeof(IntegerProvider), false, 0)]
         [FieldIndex(1)]
         public PointerRef Offset
         {
@@ -780,7 +780,7 @@ namespace FrostySdk.Ebx
         /// WeaponIndex and FieldIndex are stored as raw ints with no range check in this class. Any
         /// bounds must be enforced wherever the table is read.
         /// </summary>
-        [EbxFieldMeta((ushort)49405, 16u, null, false, (ushort)0)]
+        [EbxFieldMeta(49405, 16u, null, false, 0)]
         [FieldIndex(2)]
         public int WeaponIndex
         {
@@ -792,7 +792,7 @@ namespace FrostySdk.Ebx
         /// name refers to the property, so attribute usages here rely on the attribute-name lookup
         /// to resolve.
         /// </summary>
-        [EbxFieldMeta((ushort)49405, 20u, null, false, (ushort)0)]
+        [EbxFieldMeta(49405, 20u, null, false, 0)]
         [FieldIndex(3)]
         public int FieldIndex
         {

@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
 	/// and changing one breaks the link to existing data of that type.
 	/// </summary>
 	[GuidAttribute("11754f35-04b0-7779-dcdd-bc4caacdb500")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0, "Physics")]
+	[EbxClassMetaAttribute(0x31, 4, 0, "Physics")]
 	public class ClientFakeCollisionInfo : FakeCollisionInfo
 	{
 		public ClientFakeCollisionInfo()
@@ -13,7 +13,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("058a9c0b-67a9-08e1-a3a4-ef3b47e57e25")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0, "GameplayClientServer")]
+	[EbxClassMetaAttribute(0x31, 4, 0, "GameplayClientServer")]
 	public class ClientMeshComponent : ClientGameComponentBase
 	{
 		public ClientMeshComponent()
@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("32335c95-3ca7-d265-1803-0ef88f049073")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0, "ExampleGameplayClient")]
+	[EbxClassMetaAttribute(0x31, 4, 0, "ExampleGameplayClient")]
 	public class ClientFakePhysicsMeshComponent : ClientMeshComponent
 	{
 		public ClientFakePhysicsMeshComponent()
@@ -29,7 +29,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("4eb7c188-bc8d-f839-5322-65f0ab371f20")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0, "GameplayAnimation")]
+	[EbxClassMetaAttribute(0x31, 4, 0, "GameplayAnimation")]
 	public class ClientFbProxyControllerEntity : Entity
 	{
 		public ClientFbProxyControllerEntity()
@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("c47e0dc9-3b63-fd0a-146b-bda78729c71d")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0, "ExampleGameplayClient")]
+	[EbxClassMetaAttribute(0x31, 4, 0, "ExampleGameplayClient")]
 	public class ClientGameEntryComponent : ClientEntryComponent
 	{
 		public ClientGameEntryComponent()
@@ -45,7 +45,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("a928b1c4-c622-967d-9811-ffe9eacdbd13")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0, "GameplayTimeline")]
+	[EbxClassMetaAttribute(0x31, 4, 0, "GameplayTimeline")]
 	public class ClientGameplayCameraTrack : CameraTrackBase
 	{
 		public ClientGameplayCameraTrack()
@@ -53,7 +53,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("49a2e84c-7f3b-9590-9751-bccb6d86ecbd")]
-	[EbxClassMetaAttribute((ushort)0x4022, (byte)8, (ushort)0, "ExampleGameplayClient")]
+	[EbxClassMetaAttribute(0x4022, 8, 0, "ExampleGameplayClient")]
 	public class ClientGameplayControllableLowHealthMessage
 	{
 		public ClientGameplayControllableLowHealthMessage()
@@ -61,7 +61,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("4d12dac4-de86-a18e-5f6b-54567cff920f")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0, "GameplayClientServer")]
+	[EbxClassMetaAttribute(0x31, 4, 0, "GameplayClientServer")]
 	public class ClientPlayerExtent
 	{
 		/// <summary>
@@ -75,7 +75,7 @@ namespace FrostySdk.Ebx
 		/// together with IsReadOnly marks it as display-only under "Annotations".
 		/// </summary>
 		[FieldIndexAttribute(-1)]
-		[EbxFieldMetaAttribute((ushort)0x6156, 1, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6156, 1, null, false, 0)]
 		[IsTransientAttribute]
 		[CategoryAttribute("Annotations")]
 		[IsReadOnlyAttribute]
@@ -113,7 +113,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("3ac0d596-7e64-15af-f56a-6da5ce7d50df")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0, "ExampleGameplayClient")]
+	[EbxClassMetaAttribute(0x31, 4, 0, "ExampleGameplayClient")]
 	public class ClientGamePlayerExtent : ClientPlayerExtent
 	{
 		public ClientGamePlayerExtent()
@@ -121,7 +121,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("ba68dec9-520d-f282-e06b-5e3122c2cf98")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0, "ExampleGameplayClient")]
+	[EbxClassMetaAttribute(0x31, 4, 0, "ExampleGameplayClient")]
 	public class ClientGamePlayerInternalExtent : ClientPlayerExtent
 	{
 		public ClientGamePlayerInternalExtent()
@@ -129,7 +129,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("02e2b8ac-a0bf-f0a4-5126-b1cff9ada659")]
-	[EbxClassMetaAttribute((ushort)0x4022, (byte)8, (ushort)0, "ExampleGameplayClient")]
+	[EbxClassMetaAttribute(0x4022, 8, 0, "ExampleGameplayClient")]
 	public class ClientGameplaySoldierHitMessage
 	{
 		public ClientGameplaySoldierHitMessage()
@@ -141,7 +141,7 @@ namespace FrostySdk.Ebx
 	/// also declares its own fields.
 	/// </summary>
 	[GuidAttribute("179d40af-9ad3-d1cf-6aa0-13518e11a8a9")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)0x8, (ushort)0x18, "ExampleGameplayShared")]
+	[EbxClassMetaAttribute(0x31, 0x8, 0x18, "ExampleGameplayShared")]
 	public class ClientGameSettings : SystemSettings
 	{
 
@@ -158,7 +158,7 @@ namespace FrostySdk.Ebx
 		/// 36). Changing one without the others can make two fields claim the same slot inside the
 		/// class's 0x18-sized layout.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)0x60a3, 32, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60a3, 32, null, false, 0)]
 		
 		[HashAttribute(-728447794)]
 		[FieldIndexAttribute(5)]
@@ -182,7 +182,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected bool _DebugTrackAllPlayersInSpawnScreen;
 
-		[EbxFieldMetaAttribute((ushort)0x60a3, 33, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60a3, 33, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		[HashAttribute(-897266273)]
 		public bool DebugTrackAllPlayersInSpawnScreen
@@ -203,7 +203,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected bool _OnDamageSpottingEnabled;
 
-		[EbxFieldMetaAttribute((ushort)0x60a3, 34, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60a3, 34, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		[HashAttribute(-1305099120)]
 		public bool OnDamageSpottingEnabled
@@ -227,7 +227,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(-1376162672)]
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((ushort)0x60a3, 35, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60a3, 35, null, false, 0)]
 		public bool IgnoreClientFireRateMultiplier
 		{
 			get
@@ -249,7 +249,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(3)]
 		[HashAttribute(-1435201689)]
-		[EbxFieldMetaAttribute((ushort)0x60a3, 36, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60a3, 36, null, false, 0)]
 		public bool AsyncClientBulletEntity
 		{
 			get
@@ -269,7 +269,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("2b76dbaf-8d3b-ff58-5db4-45bc84358a3c")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0, "GameplayClientServer")]
+	[EbxClassMetaAttribute(0x31, 4, 0, "GameplayClientServer")]
 	public class ClientGameSplineEntity : SpatialEntity
 	{
 		public ClientGameSplineEntity()
@@ -277,7 +277,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("940e06e7-948d-950b-32dc-c88dff759544")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0, "GameplaySim")]
+	[EbxClassMetaAttribute(0x31, 4, 0, "GameplaySim")]
 	public class SubView
 	{
 		/// <summary>
@@ -294,7 +294,7 @@ namespace FrostySdk.Ebx
 		[IsTransientAttribute]
 		[CategoryAttribute("Annotations")]
 		[DisplayNameAttribute("Guid")]
-		[EbxFieldMetaAttribute((ushort)0x6156, 1, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6156, 1, null, false, 0)]
 		[FieldIndexAttribute(-1)]
 		public AssetClassGuid __InstanceGuid
 		{
@@ -321,7 +321,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("21dd535a-749f-bbac-4d34-a1402fe77ce0")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0, "GameplayClientServer")]
+	[EbxClassMetaAttribute(0x31, 4, 0, "GameplayClientServer")]
 	public class ClientSubView : SubView
 	{
 		public ClientSubView()
@@ -329,7 +329,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("95e3c8da-568b-a028-0d4d-83525abcd87d")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0, "ExampleGameplayClient")]
+	[EbxClassMetaAttribute(0x31, 4, 0, "ExampleGameplayClient")]
 	public class ClientGameSubView : ClientSubView
 	{
 		public ClientGameSubView()
@@ -342,7 +342,7 @@ namespace FrostySdk.Ebx
 	/// variants. The variants differ only by GUID.
 	/// </summary>
 	[GuidAttribute("6e46609f-6af6-ea77-9977-88cce22d38be")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0, "RalreLinCommon")]
+	[EbxClassMetaAttribute(0x31, 4, 0, "RalreLinCommon")]
 	public class ClientGolfClientEventSyncedBoolEntity : Entity
 	{
 		public ClientGolfClientEventSyncedBoolEntity()
@@ -350,7 +350,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("6c430d47-6edf-91d9-c915-5297aa03560c")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0, "RalreLinCommon")]
+	[EbxClassMetaAttribute(0x31, 4, 0, "RalreLinCommon")]
 	public class ClientGolfClientEventSyncedFloatEntity : Entity
 	{
 		public ClientGolfClientEventSyncedFloatEntity()
@@ -358,7 +358,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("bbd4e585-6c9f-dc59-0373-6387b36dc36e")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0, "RalreLinCommon")]
+	[EbxClassMetaAttribute(0x31, 4, 0, "RalreLinCommon")]
 	public class ClientGolfClientEventSyncedIntEntity : Entity
 	{
 		public ClientGolfClientEventSyncedIntEntity()
@@ -366,7 +366,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("8858f864-116a-190a-ec32-2e14b28a42fa")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0, "RalreLinCommon")]
+	[EbxClassMetaAttribute(0x31, 4, 0, "RalreLinCommon")]
 	public class ClientGolfClientEventSyncedStringEntity : Entity
 	{
 		public ClientGolfClientEventSyncedStringEntity()
@@ -374,7 +374,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("83d2c222-1670-6fa6-9749-1f6444bcd43a")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0, "RalreLinCommon")]
+	[EbxClassMetaAttribute(0x31, 4, 0, "RalreLinCommon")]
 	public class ClientGolfClientEventSyncedTransformEntity : Entity
 	{
 		public ClientGolfClientEventSyncedTransformEntity()
@@ -382,7 +382,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("48450484-f0fe-5ca0-a882-f2af033f8505")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0, "RalreLinCommon")]
+	[EbxClassMetaAttribute(0x31, 4, 0, "RalreLinCommon")]
 	public class ClientGolfClientEventSyncedVec3Entity : Entity
 	{
 		public ClientGolfClientEventSyncedVec3Entity()
@@ -390,7 +390,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("f8c4d103-808b-1bbe-1bf6-3f6ac9e598a3")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0, "RalreLinCommon")]
+	[EbxClassMetaAttribute(0x31, 4, 0, "RalreLinCommon")]
 	public class ClientGolfClientEventSyncedVec4Entity : Entity
 	{
 		public ClientGolfClientEventSyncedVec4Entity()
@@ -398,7 +398,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("a63fdf60-e40c-87b7-3ad5-26aa8bb1c762")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0, "RalreLinCommon")]
+	[EbxClassMetaAttribute(0x31, 4, 0, "RalreLinCommon")]
 	public class ClientGolfEventSyncedBoolEntity : Entity
 	{
 		public ClientGolfEventSyncedBoolEntity()
@@ -406,7 +406,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("b2e9891b-4144-aec8-6664-b17a4b256a93")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0, "RalreLinCommon")]
+	[EbxClassMetaAttribute(0x31, 4, 0, "RalreLinCommon")]
 	public class ClientGolfEventSyncedFloatEntity : Entity
 	{
 		public ClientGolfEventSyncedFloatEntity()
@@ -414,7 +414,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("5379a603-d513-de87-a62a-421bf6af068d")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0, "RalreLinCommon")]
+	[EbxClassMetaAttribute(0x31, 4, 0, "RalreLinCommon")]
 	public class ClientGolfEventSyncedIntEntity : Entity
 	{
 		public ClientGolfEventSyncedIntEntity()
@@ -422,7 +422,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("662c6e00-c66d-f763-fabe-12b809b5af14")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0, "RalreLinCommon")]
+	[EbxClassMetaAttribute(0x31, 4, 0, "RalreLinCommon")]
 	public class ClientGolfEventSyncedStringEntity : Entity
 	{
 		public ClientGolfEventSyncedStringEntity()
@@ -430,7 +430,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("81080274-2890-3add-c551-48c3a382b7d4")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0, "RalreLinCommon")]
+	[EbxClassMetaAttribute(0x31, 4, 0, "RalreLinCommon")]
 	public class ClientGolfEventSyncedTransformEntity : Entity
 	{
 		public ClientGolfEventSyncedTransformEntity()
@@ -438,7 +438,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("255ca8dc-b104-036e-11be-ea57fa9b193b")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0, "RalreLinCommon")]
+	[EbxClassMetaAttribute(0x31, 4, 0, "RalreLinCommon")]
 	public class ClientGolfEventSyncedVec3Entity : Entity
 	{
 		public ClientGolfEventSyncedVec3Entity()
@@ -446,7 +446,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("9613b594-73e4-591f-e25e-bdaa4aedc679")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0, "RalreLinCommon")]
+	[EbxClassMetaAttribute(0x31, 4, 0, "RalreLinCommon")]
 	public class ClientGolfEventSyncedVec4Entity : Entity
 	{
 		public ClientGolfEventSyncedVec4Entity()
@@ -454,7 +454,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("5d9a7405-62e2-e78d-0f10-c32e5e77d1d3")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0, "ExampleGameplayClient")]
+	[EbxClassMetaAttribute(0x31, 4, 0, "ExampleGameplayClient")]
 	public class ClientGroupComponent : ClientGameComponentBase
 	{
 		public ClientGroupComponent()
@@ -462,7 +462,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("b22a9e19-5c07-8519-f672-89b396907d88")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0, "GameplayWorldSim")]
+	[EbxClassMetaAttribute(0x31, 4, 0, "GameplayWorldSim")]
 	public class ClientHealthStatePropagatorEntity : Entity
 	{
 		public ClientHealthStatePropagatorEntity()
@@ -470,7 +470,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("978c2e6b-f414-aee7-c04d-71c84cc103a2")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0, "EARain")]
+	[EbxClassMetaAttribute(0x31, 4, 0, "EARain")]
 	public class ClientHeightMapGenEntity : Entity
 	{
 		public ClientHeightMapGenEntity()
@@ -478,7 +478,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("f8cef13f-b21a-d11a-17c2-d042f812c17d")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0, "EARain")]
+	[EbxClassMetaAttribute(0x31, 4, 0, "EARain")]
 	public class ClientHeightMapInputDataEntity : Entity
 	{
 		public ClientHeightMapInputDataEntity()
@@ -486,7 +486,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("967b4f8c-4160-413b-5720-1530ff789185")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0, "DataProviders")]
+	[EbxClassMetaAttribute(0x31, 4, 0, "DataProviders")]
 	public class ClientHostGamestateAccessComponent : GameComponent
 	{
 		public ClientHostGamestateAccessComponent()
@@ -494,7 +494,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("08536c1c-a3ad-6877-d9d7-0d6c67d14b6f")]
-	[EbxClassMetaAttribute((ushort)0x4022, (byte)8, (ushort)0, "GameplayClientServer")]
+	[EbxClassMetaAttribute(0x4022, 8, 0, "GameplayClientServer")]
 	public class ClientHostMigrationMessage
 	{
 		public ClientHostMigrationMessage()
@@ -502,7 +502,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("63e0d5e9-f07d-9b8f-0e81-a2b3b885d2e3")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0, "ExampleGameplayClient")]
+	[EbxClassMetaAttribute(0x31, 4, 0, "ExampleGameplayClient")]
 	public class ClientIKComponent : ClientGameComponentBase
 	{
 		public ClientIKComponent()
@@ -510,7 +510,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("7702874b-6dae-9fd4-499d-77ebaa39084a")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0, "ExampleGameplayClient")]
+	[EbxClassMetaAttribute(0x31, 4, 0, "ExampleGameplayClient")]
 	public class ClientInputDrivenCharacterCameraComponent : ClientCharacterCameraComponent
 	{
 		public ClientInputDrivenCharacterCameraComponent()
@@ -518,7 +518,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("8b395a58-ec9d-e162-d708-0e5b572635b7")]
-	[EbxClassMetaAttribute((ushort)0x4022, (byte)8, (ushort)0, "InputShared")]
+	[EbxClassMetaAttribute(0x4022, 8, 0, "InputShared")]
 	public class ClientInputSettingsRefreshMessage
 	{
 		public ClientInputSettingsRefreshMessage()
@@ -526,7 +526,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("f77936c9-ee91-62a4-d9f9-33153b5ebea0")]
-	[EbxClassMetaAttribute((ushort)0x4022, (byte)8, (ushort)0, "InputShared")]
+	[EbxClassMetaAttribute(0x4022, 8, 0, "InputShared")]
 	public class ClientInputUnchangedInputMessage
 	{
 		public ClientInputUnchangedInputMessage()
@@ -538,7 +538,7 @@ namespace FrostySdk.Ebx
 	/// module from it.
 	/// </summary>
 	[GuidAttribute("ff5caefe-287b-3ec0-8a0c-ca1f5a8ff175")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0, "GstItemsCommon")]
+	[EbxClassMetaAttribute(0x31, 4, 0, "GstItemsCommon")]
 	public class ItemSystemEntity : Entity
 	{
 		public ItemSystemEntity()
@@ -546,7 +546,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("55321f8c-e157-bcae-19f3-68fb24419a7d")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0, "GstItemsClient")]
+	[EbxClassMetaAttribute(0x31, 4, 0, "GstItemsClient")]
 	public class ClientItemSystemEntity : ItemSystemEntity
 	{
 		public ClientItemSystemEntity()
@@ -554,7 +554,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("5f04ecad-22fc-663e-8bc9-19818fad1f3f")]
-	[EbxClassMetaAttribute((ushort)0x22, (byte)0xFF, (ushort)0, "GameplayClientServer")]
+	[EbxClassMetaAttribute(0x22, 0xFF, 0, "GameplayClientServer")]
 	public class ClientJoinMultiplayerMessageBase
 	{
 		public ClientJoinMultiplayerMessageBase()
@@ -562,7 +562,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("3bff1779-6b48-83e4-bc17-66f7be74097e")]
-	[EbxClassMetaAttribute((ushort)0x4022, (byte)8, (ushort)0, "GameplayClientServer")]
+	[EbxClassMetaAttribute(0x4022, 8, 0, "GameplayClientServer")]
 	public class ClientJoinServerJobMessage
 	{
 		public ClientJoinServerJobMessage()
@@ -570,7 +570,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("03baadf8-3614-f3a8-b8ec-c79ae044a5f9")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0, "ExampleGameplayClient")]
+	[EbxClassMetaAttribute(0x31, 4, 0, "ExampleGameplayClient")]
 	public class ClientJointValidationEntity : Entity
 	{
 		public ClientJointValidationEntity()
@@ -578,7 +578,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("2850f6f9-26bf-bf9c-bdbe-39b230465634")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0, "ExampleGameplayClient")]
+	[EbxClassMetaAttribute(0x31, 4, 0, "ExampleGameplayClient")]
 	public class ClientLadderComponent : ClientGameComponentBase
 	{
 		public ClientLadderComponent()
@@ -586,7 +586,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("72f8e71f-1679-a1c8-49ac-ce582b60d210")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0, "ContentManager")]
+	[EbxClassMetaAttribute(0x31, 4, 0, "ContentManager")]
 	public class ClientLayerQueryEntity : Entity
 	{
 		public ClientLayerQueryEntity()
@@ -594,7 +594,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("29a8d434-29fd-419a-451a-3b6471f526db")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0, "PatchBackend")]
+	[EbxClassMetaAttribute(0x31, 4, 0, "PatchBackend")]
 	public class ClientLCUEntity : Entity
 	{
 		public ClientLCUEntity()
@@ -602,7 +602,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("1d73b9ee-f0cb-1352-7449-5e47bd632ab4")]
-	[EbxClassMetaAttribute((ushort)0x4022, (byte)0xFF, (ushort)0, "GameplayClientServer")]
+	[EbxClassMetaAttribute(0x4022, 0xFF, 0, "GameplayClientServer")]
 	public class ClientLeftRemoteServerMessageBase
 	{
 		public ClientLeftRemoteServerMessageBase()
@@ -610,7 +610,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("95ab4088-15b0-e122-4165-c67afe9c667a")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0, "GameplayWorldSim")]
+	[EbxClassMetaAttribute(0x31, 4, 0, "GameplayWorldSim")]
 	public class ClientLensFlareComponent : ClientGameComponentBase
 	{
 		public ClientLensFlareComponent()
@@ -618,7 +618,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("bef2c430-a4c1-b3a5-fea8-6b8f50ed8010")]
-	[EbxClassMetaAttribute((ushort)0x4022, (byte)8, (ushort)0, "GameplayClientServer")]
+	[EbxClassMetaAttribute(0x4022, 8, 0, "GameplayClientServer")]
 	public class ClientLevelDescriptionLoadedMessage
 	{
 		public ClientLevelDescriptionLoadedMessage()
@@ -626,7 +626,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("679a8ffe-16fa-cfdf-60d0-4fa6b4e1a0b8")]
-	[EbxClassMetaAttribute((ushort)0x4022, (byte)8, (ushort)0, "GameplayClientServer")]
+	[EbxClassMetaAttribute(0x4022, 8, 0, "GameplayClientServer")]
 	public class ClientLevelFinalizedMessage
 	{
 		public ClientLevelFinalizedMessage()
@@ -634,7 +634,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("6e3e86bf-d4e1-1333-e6c6-a8710010f9f5")]
-	[EbxClassMetaAttribute((ushort)0x22, (byte)8, (ushort)0, "GameplayClientServer")]
+	[EbxClassMetaAttribute(0x22, 8, 0, "GameplayClientServer")]
 	public class ClientLevelLoadedMessage
 	{
 		public ClientLevelLoadedMessage()
@@ -642,7 +642,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("040d5070-4671-26e4-8738-8b4c582d4a5a")]
-	[EbxClassMetaAttribute((ushort)0x4022, (byte)8, (ushort)0, "GameplayClientServer")]
+	[EbxClassMetaAttribute(0x4022, 8, 0, "GameplayClientServer")]
 	public class ClientLevelLoadProgressMessage
 	{
 		public ClientLevelLoadProgressMessage()
@@ -650,7 +650,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("6d004927-c17d-bc87-5de5-06e14a85d7b2")]
-	[EbxClassMetaAttribute((ushort)0x4022, (byte)8, (ushort)0, "GameplayClientServer")]
+	[EbxClassMetaAttribute(0x4022, 8, 0, "GameplayClientServer")]
 	public class ClientLevelSpawnDebugEntitiesMessage
 	{
 		public ClientLevelSpawnDebugEntitiesMessage()
@@ -658,7 +658,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("f74ab06c-d141-b010-7931-8374d4b4de31")]
-	[EbxClassMetaAttribute((ushort)0x22, (byte)8, (ushort)0, "GameplayClientServer")]
+	[EbxClassMetaAttribute(0x22, 8, 0, "GameplayClientServer")]
 	public class ClientLevelUnloadedMessage
 	{
 		public ClientLevelUnloadedMessage()
@@ -666,7 +666,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("22dd3b0a-120b-6549-3dda-1c88810b7c9b")]
-	[EbxClassMetaAttribute((ushort)0x22, (byte)8, (ushort)0, "GameplayClientServer")]
+	[EbxClassMetaAttribute(0x22, 8, 0, "GameplayClientServer")]
 	public class ClientLevelUnloadStartedMessage
 	{
 		public ClientLevelUnloadStartedMessage()
@@ -674,7 +674,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("6e4c36d7-7913-8646-34ff-708c640ae681")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0, "GameplayWorldSim")]
+	[EbxClassMetaAttribute(0x31, 4, 0, "GameplayWorldSim")]
 	public class ClientLightComponent : ClientGameComponentBase
 	{
 		public ClientLightComponent()
@@ -682,7 +682,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("d6f177f0-394a-1e79-4406-2b7323bfdedf")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0, "GameplayWorldSim")]
+	[EbxClassMetaAttribute(0x31, 4, 0, "GameplayWorldSim")]
 	public class ClientLightDimmerEntity : Entity
 	{
 		public ClientLightDimmerEntity()
@@ -690,7 +690,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("ab0feac6-c59e-e2ea-993c-86fcfd271c30")]
-	[EbxClassMetaAttribute((ushort)0x22, (byte)8, (ushort)0, "GameplayClientServer")]
+	[EbxClassMetaAttribute(0x22, 8, 0, "GameplayClientServer")]
 	public class ClientLoadLevelMessage
 	{
 		public ClientLoadLevelMessage()
@@ -698,7 +698,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("e19f2980-74e2-3a3f-ce37-69e00e96e6e4")]
-	[EbxClassMetaAttribute((ushort)0x4022, (byte)8, (ushort)0, "GameplayClientServer")]
+	[EbxClassMetaAttribute(0x4022, 8, 0, "GameplayClientServer")]
 	public class ClientLoadLevelRequestedMessage
 	{
 		public ClientLoadLevelRequestedMessage()
@@ -706,7 +706,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("cae85e28-86b2-852a-2262-81944f9d6f9d")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0, "ExampleGameplayClient")]
+	[EbxClassMetaAttribute(0x31, 4, 0, "ExampleGameplayClient")]
 	public class ClientLocalPlayerEventEntity : Entity
 	{
 		public ClientLocalPlayerEventEntity()
@@ -714,7 +714,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("ca81ef66-54fd-ba60-3cfa-240b61e4e2a4")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0, "ExampleGameplayClient")]
+	[EbxClassMetaAttribute(0x31, 4, 0, "ExampleGameplayClient")]
 	public class ClientLocalPlayerFilterEntity : Entity
 	{
 		public ClientLocalPlayerFilterEntity()
@@ -722,7 +722,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("40d278c2-4e7f-08b0-dcfc-84666e788a12")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0, "ExampleGameplayClient")]
+	[EbxClassMetaAttribute(0x31, 4, 0, "ExampleGameplayClient")]
 	public class ClientLocalPlayerGateEntity : Entity
 	{
 		public ClientLocalPlayerGateEntity()
@@ -730,7 +730,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("547909e3-a733-f03f-8ef0-9f6b81e8663e")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0, "GameplayTimeline")]
+	[EbxClassMetaAttribute(0x31, 4, 0, "GameplayTimeline")]
 	public class ClientLocalPlayerProxyEntityTrack : TemplatedProxyEntityTrack
 	{
 		public ClientLocalPlayerProxyEntityTrack()
@@ -742,7 +742,7 @@ namespace FrostySdk.Ebx
 	/// which use 4 and 0.
 	/// </summary>
 	[GuidAttribute("e26dacca-c802-9930-4561-3765ac1bee7c")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)0x8, (ushort)0x40, "GameplayTimeline")]
+	[EbxClassMetaAttribute(0x31, 0x8, 0x40, "GameplayTimeline")]
 	public class ClientLocalPlayerProxyEntityTrackData : TemplatedProxyEntityTrackData
 	{
 		public ClientLocalPlayerProxyEntityTrackData()
@@ -750,7 +750,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("2c0903f1-a86c-9ff7-5494-90cfda39e7c7")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0, "GameplayTimeline")]
+	[EbxClassMetaAttribute(0x31, 4, 0, "GameplayTimeline")]
 	public class ClientLockedAspectRatioTrack : TimelineTrack
 	{
 		public ClientLockedAspectRatioTrack()
@@ -758,7 +758,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("86f9742a-2ca0-f105-611c-17ababda8773")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0, "GameplayClientServer")]
+	[EbxClassMetaAttribute(0x31, 4, 0, "GameplayClientServer")]
 	public class ClientLookAtCameraEntity : ClientCameraEntity
 	{
 		public ClientLookAtCameraEntity()
@@ -766,7 +766,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("f432a833-db07-e16f-b7b0-324cba1e0574")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0, "ExampleGameplayClient")]
+	[EbxClassMetaAttribute(0x31, 4, 0, "ExampleGameplayClient")]
 	public class ClientMapMarkerEntity : SpatialEntity
 	{
 		public ClientMapMarkerEntity()
@@ -774,7 +774,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("e87e209b-5294-750c-2170-33810d034946")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0, "RalreLinCommon")]
+	[EbxClassMetaAttribute(0x31, 4, 0, "RalreLinCommon")]
 	public class ClientMaterialFilteredShaderParameterEntity : Entity
 	{
 		public ClientMaterialFilteredShaderParameterEntity()
@@ -782,7 +782,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("760ec0af-0fec-ea53-64de-508d91de28dd")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0, "TerrainSim")]
+	[EbxClassMetaAttribute(0x31, 4, 0, "TerrainSim")]
 	public class ClientMeshScatteringRemoverEntity : SpatialEntity
 	{
 		public ClientMeshScatteringRemoverEntity()
@@ -790,7 +790,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("bc2dbc8b-ec91-6027-d98a-99f61f41c0e9")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0, "ExampleGameplayClient")]
+	[EbxClassMetaAttribute(0x31, 4, 0, "ExampleGameplayClient")]
 	public class ClientMessageEntity : Entity
 	{
 		public ClientMessageEntity()

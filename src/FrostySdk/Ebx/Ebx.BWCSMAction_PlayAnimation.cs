@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Instances are 56 bytes, and the own fields fill offsets 32 to 52. Field indices start at 8,
     /// after the fields of the BWCSMAction base.
     /// </summary>
-    [EbxClassMeta((ushort) 53, (byte) 8, (ushort) 56, "CSM")]
+    [EbxClassMeta(53, 8, 56, "CSM")]
     public class BWCSMAction_PlayAnimation : BWCSMAction
     {
         protected float _AnimOffset;

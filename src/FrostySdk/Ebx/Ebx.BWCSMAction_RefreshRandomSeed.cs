@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// This type adds no fields. Its 32-byte size is where the own fields of its sibling actions
     /// begin.
     /// </summary>
-    [EbxClassMeta((ushort) 53, (byte) 8, (ushort) 32, "CSM")]
+    [EbxClassMeta(53, 8, 32, "CSM")]
     public class BWCSMAction_RefreshRandomSeed : BWCSMAction
     {
     }

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// FieldIndex order differs from declaration order. Source and target each run entity,
     /// animatable, bool, then float, which matches their rising offsets.
     /// </summary>
-    [EbxClassMeta((ushort) 53, (byte) 8, (ushort) 152, "CSM")]
+    [EbxClassMeta(53, 8, 152, "CSM")]
     public class BWCSMAction_RelayGameState : BWCSMAction
     {
         protected RelayGameStateType _GameStateType;

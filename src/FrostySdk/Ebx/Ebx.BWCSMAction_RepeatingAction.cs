@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// The two references at offsets 32 and 36 end at 40, which is the class size.
     /// </summary>
-    [EbxClassMeta((ushort) 53, (byte) 8, (ushort) 40, "CSM")]
+    [EbxClassMeta(53, 8, 40, "CSM")]
     public class BWCSMAction_RepeatingAction : BWCSMAction
     {
         protected PointerRef _Action;

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// The two bools share one four-byte slot, at offsets 40 and 41. They are padded out to the
     /// 48-byte size.
     /// </summary>
-    [EbxClassMeta((ushort) 53, (byte) 8, (ushort) 48, "CSM")]
+    [EbxClassMeta(53, 8, 48, "CSM")]
     public class BWCSMAction_RestartTimelines : BWCSMAction
     {
         protected BWTimelineTagRef _Tag = new BWTimelineTagRef();

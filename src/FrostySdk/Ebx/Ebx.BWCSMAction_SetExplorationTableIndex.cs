@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// This derives from MECSMClientAction rather than BWCSMAction, but field indices still start
     /// at 8.
     /// </summary>
-    [EbxClassMeta((ushort) 53, (byte) 8, (ushort) 40, "Contact")]
+    [EbxClassMeta(53, 8, 40, "Contact")]
     public class BWCSMAction_SetExplorationTableIndex : MECSMClientAction
     {
         protected int _Index;

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// This inherits its whole layout and its 72-byte size unchanged from
     /// BWCSMAction_SetGameStateInt.
     /// </summary>
-    [EbxClassMeta((ushort) 53, (byte) 8, (ushort) 72, "CSM")]
+    [EbxClassMeta(53, 8, 72, "CSM")]
     public class BWCSMAction_SetGameAnimatableID : BWCSMAction_SetGameStateInt
     {
     }

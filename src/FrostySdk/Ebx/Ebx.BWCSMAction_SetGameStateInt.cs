@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// The 20-byte AntRef at offset 32 pushes the providers to offsets 52 through 60. The int at
     /// offset 64 then ends at 68, padded out to the 72-byte class size.
     /// </summary>
-    [EbxClassMeta((ushort) 53, (byte) 8, (ushort) 72, "CSM")]
+    [EbxClassMeta(53, 8, 72, "CSM")]
     public class BWCSMAction_SetGameStateInt : BWCSMAction
     {
         protected AntRef _GameStateInt = new AntRef();

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// This has the same 72-byte size as SetGameStateInt, but it adds a Mode enum at offset 52.
     /// That shifts the providers to offsets 56 through 64, and the index to offset 68.
     /// </summary>
-    [EbxClassMeta((ushort) 53, (byte) 8, (ushort) 72, "CSM")]
+    [EbxClassMeta(53, 8, 72, "CSM")]
     public class BWCSMAction_SetGameStateVector3 : BWCSMAction
     {
         protected AntRef _GameStateVector = new AntRef();

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Two AntRefs of 20 bytes each fill offsets 32 to 72. The entity and animatable fields follow
     /// at 72 and 76, ending at the 80-byte size.
     /// </summary>
-    [EbxClassMeta((ushort) 53, (byte) 8, (ushort) 80, "CSM")]
+    [EbxClassMeta(53, 8, 80, "CSM")]
     public class BWCSMAction_SetProxyBank : BWCSMAction
     {
         protected AntRef _BankPointer = new AntRef();

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// The provider at offset 32 and the two floats at 36 and 40 end at 44. This is padded out to
     /// 48.
     /// </summary>
-    [EbxClassMeta((ushort) 53, (byte) 8, (ushort) 48, "CSM")]
+    [EbxClassMeta(53, 8, 48, "CSM")]
     public class BWCSMAction_TuneDuration : BWCSMAction
     {
         protected PointerRef _TunedDuration;

@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Alignment here is 16, not 8, because Vec4 must sit on a 16-byte boundary at offset 32.
     /// </summary>
-    [EbxClassMeta((ushort) 53, (byte) 16, (ushort) 64, "CSM")]
+    [EbxClassMeta(53, 16, 64, "CSM")]
     public class BWCSMAction_WindForce : BWCSMAction
     {
         protected Vec4 _WindForceStrengthMultiplier = new Vec4();

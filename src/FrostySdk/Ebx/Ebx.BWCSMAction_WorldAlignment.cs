@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// The two bools at offsets 44 and 45 end the data at 46, padded out to the 48-byte size.
     /// </summary>
-    [EbxClassMeta((ushort) 53, (byte) 8, (ushort) 48, "CSM")]
+    [EbxClassMeta(53, 8, 48, "CSM")]
     public class BWCSMAction_WorldAlignment : BWCSMAction
     {
         protected SocketId _SourceBoneId = new SocketId();

@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// This message type has no fields and a size of 0.
     /// </summary>
-    [EbxClassMeta((ushort) 32809, (byte) 8, (ushort) 0, "CSM")]
+    [EbxClassMeta(32809, 8, 0, "CSM")]
     public class BWCSMOnClientAcquiredAuthorityMessage
     {
     }

@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Own fields start at offset 12 and FieldIndex 1, after the DataContainerPolicyAsset base.
     /// </summary>
-    [EbxClassMeta((ushort) 53, (byte) 8, (ushort) 24, "BWReaction")]
+    [EbxClassMeta(53, 8, 24, "BWReaction")]
     public class BWCSMReactionOverrideSet : DataContainerPolicyAsset
     {
         protected BWCSMReactionPriority _ReactionPriority;

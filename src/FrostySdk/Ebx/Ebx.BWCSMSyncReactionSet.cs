@@ -2,7 +2,7 @@ using FrostySdk.Attributes;
 
 namespace FrostySdk.Ebx
 {
-    [EbxClassMeta((ushort) 53, (byte) 8, (ushort) 16, "CSM")]
+    [EbxClassMeta(53, 8, 16, "CSM")]
     public class BWCSMSyncReactionSet : DataContainerPolicyAsset
     {
         protected PointerRef _BaseSyncReactionSet;

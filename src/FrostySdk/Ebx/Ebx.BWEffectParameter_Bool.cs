@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// This has a single bool provider reference at offset 12, inside the 16-byte size.
     /// </summary>
-    [EbxClassMeta((ushort) 53, (byte) 8, (ushort) 16, "CSM")]
+    [EbxClassMeta(53, 8, 16, "CSM")]
     public class BWEffectParameter_Bool : BWEffectParameterAssignment
     {
         protected PointerRef _BoolValue;

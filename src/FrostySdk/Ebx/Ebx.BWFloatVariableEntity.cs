@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// This entity type has no serialized fields.
     /// </summary>
-    [EbxClassMeta((ushort) 53, (byte) 4, (ushort) 0, "BWVariableEntities")]
+    [EbxClassMeta(53, 4, 0, "BWVariableEntities")]
     public class BWFloatVariableEntity : Entity
     {
     }

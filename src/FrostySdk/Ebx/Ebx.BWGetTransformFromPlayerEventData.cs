@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// This adds no fields, so its 16-byte size comes from EntityData alone.
     /// </summary>
-    [EbxClassMeta((ushort) 53, (byte) 8, (ushort) 16, "Contact")]
+    [EbxClassMeta(53, 8, 16, "Contact")]
     public class BWGetTransformFromPlayerEventData : EntityData
     {
     }

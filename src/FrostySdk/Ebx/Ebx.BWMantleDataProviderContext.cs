@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// This context type has no serialized fields.
     /// </summary>
-    [EbxClassMeta((ushort) 53, (byte) 4, (ushort) 0, "BWExoticTraversal")]
+    [EbxClassMeta(53, 4, 0, "BWExoticTraversal")]
     public class BWMantleDataProviderContext : DataProviderContext
     {
     }

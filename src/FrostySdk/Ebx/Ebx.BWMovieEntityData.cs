@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// The two bools are packed at offsets 16 and 17, after the reference at offset 12. They are
     /// padded out to 24 bytes.
     /// </summary>
-    [EbxClassMeta((ushort) 53, (byte) 8, (ushort) 24, "Contact")]
+    [EbxClassMeta(53, 8, 24, "Contact")]
     public class BWMovieEntityData : EntityData
     {
         protected PointerRef _Movie;

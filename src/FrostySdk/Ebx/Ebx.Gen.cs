@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
     /// reordering.
     /// </summary>
     [GuidAttribute("dfe981bb-9c10-0f58-5edc-c0cb75fe15f0")]
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "FootballCharacterExtensionShared")]
+    [EbxClassMetaAttribute(49, 8, 40, "FootballCharacterExtensionShared")]
     public class FootballCharacterSlotMetaData : Asset
     {
         /// <summary>
@@ -20,37 +20,37 @@ namespace FrostySdk.Ebx
         /// </summary>
         [HashAttribute(1942768153)]
         [FieldIndexAttribute(1)]
-        [EbxFieldMetaAttribute((ushort)8307, 32, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 32, null, false, 0)]
         public CString SlotName { get { return _SlotName; } set { _SlotName = value; } }
 
         [HashAttribute(1929216256)]
         [FieldIndexAttribute(3)]
-        [EbxFieldMetaAttribute((ushort)8307, 40, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 40, null, false, 0)]
         public CString AllowedItemType { get { return _AllowedItemType; } set { _AllowedItemType = value; } }
 
         [FieldIndexAttribute(7)]
         [HashAttribute(-1405402605)]
-        [EbxFieldMetaAttribute((ushort)24819, 48, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24819, 48, null, false, 0)]
         public int MaxInstances { get { return _MaxInstances; } set { _MaxInstances = value; } }
 
         [FieldIndexAttribute(2)]
         [HashAttribute(-1404727156)]
-        [EbxFieldMetaAttribute((ushort)24709, 52, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 52, null, false, 0)]
         public LoadoutSlot_DBE Slot { get { return _Slot; } set { _Slot = value; } }
 
         [HashAttribute(1277369247)]
-        [EbxFieldMetaAttribute((ushort)24739, 56, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 56, null, false, 0)]
         [FieldIndexAttribute(6)]
         public bool AllowsPalletization { get { return _AllowsPalletization; } set { _AllowsPalletization = value; } }
 
         [HashAttribute(-1752729906)]
         [FieldIndexAttribute(4)]
-        [EbxFieldMetaAttribute((ushort)24739, 57, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 57, null, false, 0)]
         public bool AllowsBlends { get { return _AllowsBlends; } set { _AllowsBlends = value; } }
 
         [HashAttribute(-1826346211)]
         [FieldIndexAttribute(5)]
-        [EbxFieldMetaAttribute((ushort)24739, 58, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 58, null, false, 0)]
         public bool AllowsTransforms { get { return _AllowsTransforms; } set { _AllowsTransforms = value; } }
 
         /// <summary>
@@ -71,52 +71,52 @@ namespace FrostySdk.Ebx
     /// property accessors.
     /// </summary>
     [GuidAttribute("456249f8-38a2-a621-ed4c-0f288d5815f4")]
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballCharacterExtensionShared")]
+    [EbxClassMetaAttribute(49, 8, 56, "FootballCharacterExtensionShared")]
     public class FootballCharacterVersionInfo : Asset
     {
         [FieldIndexAttribute(8)]
         [HashAttribute(588364407)]
-        [EbxFieldMetaAttribute((ushort)8307, 32, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 32, null, false, 0)]
         public CString TargetCharacterType { get { return _TargetCharacterType; } set { _TargetCharacterType = value; } }
 
         [HashAttribute(952909658)]
         [FieldIndexAttribute(4)]
-        [EbxFieldMetaAttribute((ushort)8307, 40, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 40, null, false, 0)]
         public CString TargetTitle { get { return _TargetTitle; } set { _TargetTitle = value; } }
 
         [FieldIndexAttribute(1)]
         [HashAttribute(-428283425)]
-        [EbxFieldMetaAttribute((ushort)8307, 48, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 48, null, false, 0)]
         public CString PackageName { get { return _PackageName; } set { _PackageName = value; } }
 
         [HashAttribute(1650265599)]
         [FieldIndexAttribute(7)]
-        [EbxFieldMetaAttribute((ushort)8307, 56, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 56, null, false, 0)]
         public CString PackageTag { get { return _PackageTag; } set { _PackageTag = value; } }
 
         [FieldIndexAttribute(2)]
         [HashAttribute(1582926851)]
-        [EbxFieldMetaAttribute((ushort)8307, 64, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 64, null, false, 0)]
         public CString PackageType { get { return _PackageType; } set { _PackageType = value; } }
 
         [HashAttribute(880137309)]
         [FieldIndexAttribute(3)]
-        [EbxFieldMetaAttribute((ushort)8307, 72, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 72, null, false, 0)]
         public CString DisplayName { get { return _DisplayName; } set { _DisplayName = value; } }
 
         [FieldIndexAttribute(5)]
         [HashAttribute(-1180441752)]
-        [EbxFieldMetaAttribute((ushort)24819, 80, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24819, 80, null, false, 0)]
         public int PackageMajorVersion { get { return _PackageMajorVersion; } set { _PackageMajorVersion = value; } }
 
         [HashAttribute(756788250)]
         [FieldIndexAttribute(6)]
-        [EbxFieldMetaAttribute((ushort)24819, 84, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24819, 84, null, false, 0)]
         public int PackageMinorVersion { get { return _PackageMinorVersion; } set { _PackageMinorVersion = value; } }
 
         [HashAttribute(-1682395548)]
         [FieldIndexAttribute(9)]
-        [EbxFieldMetaAttribute((ushort)24739, 88, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 88, null, false, 0)]
         public bool Portable { get { return _Portable; } set { _Portable = value; } }
 
         protected CString _TargetCharacterType = default;
@@ -135,87 +135,87 @@ namespace FrostySdk.Ebx
     /// any int is accepted.
     /// </summary>
     [GuidAttribute("0805e4b6-748e-9735-8379-bf6aa8b9d948")]
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)80, "FootballShared")]
+    [EbxClassMetaAttribute(49, 8, 80, "FootballShared")]
     public class FootballCoachConstData : Asset
     {
         [FieldIndexAttribute(2)]
         [HashAttribute(1914657403)]
-        [EbxFieldMetaAttribute((ushort)8307, 32, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 32, null, false, 0)]
         public CString FirstName { get { return _FirstName; } set { _FirstName = value; } }
 
         [HashAttribute(996315471)]
         [FieldIndexAttribute(14)]
-        [EbxFieldMetaAttribute((ushort)8307, 40, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 40, null, false, 0)]
         public CString BodyAssetName { get { return _BodyAssetName; } set { _BodyAssetName = value; } }
 
         [HashAttribute(975773265)]
         [FieldIndexAttribute(15)]
-        [EbxFieldMetaAttribute((ushort)8307, 48, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 48, null, false, 0)]
         public CString AssetName { get { return _AssetName; } set { _AssetName = value; } }
 
         [FieldIndexAttribute(3)]
         [HashAttribute(679509184)]
-        [EbxFieldMetaAttribute((ushort)8307, 56, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 56, null, false, 0)]
         public CString LastName { get { return _LastName; } set { _LastName = value; } }
 
         [HashAttribute(1490877806)]
         [FieldIndexAttribute(13)]
-        [EbxFieldMetaAttribute((ushort)8307, 64, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 64, null, false, 0)]
         public CString HeadAssetName { get { return _HeadAssetName; } set { _HeadAssetName = value; } }
 
         [FieldIndexAttribute(9)]
         [HashAttribute(-1661646605)]
-        [EbxFieldMetaAttribute((ushort)24819, 72, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24819, 72, null, false, 0)]
         public int Skin { get { return _Skin; } set { _Skin = value; } }
 
         [HashAttribute(1715916708)]
         [FieldIndexAttribute(1)]
-        [EbxFieldMetaAttribute((ushort)24819, 76, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24819, 76, null, false, 0)]
         public int DbId { get { return _DbId; } set { _DbId = value; } }
 
         [FieldIndexAttribute(16)]
         [HashAttribute(1324550855)]
-        [EbxFieldMetaAttribute((ushort)24709, 80, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 80, null, false, 0)]
         public CharacterGuid FootballCharacterGuid { get { return _FootballCharacterGuid; } set { _FootballCharacterGuid = value; } }
 
         [HashAttribute(-180015182)]
         [FieldIndexAttribute(8)]
-        [EbxFieldMetaAttribute((ushort)24819, 84, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24819, 84, null, false, 0)]
         public int Height { get { return _Height; } set { _Height = value; } }
 
         [HashAttribute(1284810379)]
         [FieldIndexAttribute(7)]
-        [EbxFieldMetaAttribute((ushort)24819, 88, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24819, 88, null, false, 0)]
         public int HatType { get { return _HatType; } set { _HatType = value; } }
 
         [FieldIndexAttribute(5)]
         [HashAttribute(1985260893)]
-        [EbxFieldMetaAttribute((ushort)24819, 92, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24819, 92, null, false, 0)]
         public int BodySize { get { return _BodySize; } set { _BodySize = value; } }
 
         [FieldIndexAttribute(4)]
         [HashAttribute(-420735977)]
-        [EbxFieldMetaAttribute((ushort)24819, 96, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24819, 96, null, false, 0)]
         public int Apparel { get { return _Apparel; } set { _Apparel = value; } }
 
         [HashAttribute(1838231594)]
-        [EbxFieldMetaAttribute((ushort)24819, 100, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24819, 100, null, false, 0)]
         [FieldIndexAttribute(6)]
         public int Glasses { get { return _Glasses; } set { _Glasses = value; } }
 
         [HashAttribute(-925695410)]
         [FieldIndexAttribute(10)]
-        [EbxFieldMetaAttribute((ushort)24819, 104, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24819, 104, null, false, 0)]
         public int HairColor { get { return _HairColor; } set { _HairColor = value; } }
 
         [HashAttribute(-1628975268)]
         [FieldIndexAttribute(11)]
-        [EbxFieldMetaAttribute((ushort)24739, 108, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 108, null, false, 0)]
         public bool HasCustomBody { get { return _HasCustomBody; } set { _HasCustomBody = value; } }
 
         [FieldIndexAttribute(12)]
         [HashAttribute(607026619)]
-        [EbxFieldMetaAttribute((ushort)24739, 109, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 109, null, false, 0)]
         public bool MultiPartBody { get { return _MultiPartBody; } set { _MultiPartBody = value; } }
 
         protected CString _FirstName = default;
@@ -241,25 +241,25 @@ namespace FrostySdk.Ebx
     /// module name.
     /// </summary>
     [GuidAttribute("f0004c31-e19a-499f-921d-0f3f63b235e0")]
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "FootballMatchLife")]
+    [EbxClassMetaAttribute(49, 4, 0, "FootballMatchLife")]
     public class FootballCoachDataSource : Entity
     {
     }
 
     [GuidAttribute("e00ad51e-72a3-fa61-5e1f-1614357153b7")]
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "FootballMatchLife")]
+    [EbxClassMetaAttribute(49, 4, 0, "FootballMatchLife")]
     public class FootballCoachHub : Entity
     {
     }
 
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "FootballDataProviders")]
+    [EbxClassMetaAttribute(49, 4, 0, "FootballDataProviders")]
     [GuidAttribute("3acd1481-b4fc-6357-16b9-cc1e7dfe127a")]
     public class FootballContextProviderEntity : ContextProvider
     {
     }
 
     [GuidAttribute("a48681d2-5398-dd23-0a76-d48f37e6fc3f")]
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "FootballMatchLife")]
+    [EbxClassMetaAttribute(49, 4, 0, "FootballMatchLife")]
     public class FootballCreateACharacterHub : Entity
     {
     }
@@ -269,7 +269,7 @@ namespace FrostySdk.Ebx
     /// members.
     /// </summary>
     [GuidAttribute("2289def7-a835-2251-3694-1bee0eb2ff48")]
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "FootballMatchLife")]
+    [EbxClassMetaAttribute(49, 4, 0, "FootballMatchLife")]
     public class FootballCreateACharacterHubUnloader
     {
         /// <summary>
@@ -280,7 +280,7 @@ namespace FrostySdk.Ebx
         [IsTransientAttribute]
         [IsReadOnlyAttribute]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)24918, 1, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24918, 1, null, false, 0)]
         [FieldIndexAttribute(-1)]
         public AssetClassGuid __InstanceGuid { get { return __Guid; } }
 
@@ -303,7 +303,7 @@ namespace FrostySdk.Ebx
         }
     }
 
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "FootballMatchLife")]
+    [EbxClassMetaAttribute(49, 4, 0, "FootballMatchLife")]
     [GuidAttribute("88f94461-07e9-40f5-e5e4-028cde8c13a6")]
     public class FootballCreateACoachHub : FootballCoachHub
     {
@@ -314,7 +314,7 @@ namespace FrostySdk.Ebx
     /// the base class's indices.
     /// </summary>
     [GuidAttribute("b02182a0-e019-5dc2-bc4f-6824d9f58032")]
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)112, "FootballMatchLifeShared")]
+    [EbxClassMetaAttribute(49, 16, 112, "FootballMatchLifeShared")]
     public class FootballCreateACoachHubData : FootballCoachHubData
     {
         /// <summary>
@@ -322,22 +322,22 @@ namespace FrostySdk.Ebx
         /// itself accepts any PointerRef.
         /// </summary>
         [HashAttribute(2091803098)]
-        [EbxFieldMetaAttribute((ushort)49, 40, typeof(FootballRenderCoachInitData), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 40, typeof(FootballRenderCoachInitData), false, 0)]
         [FieldIndexAttribute(4)]
         public PointerRef InitData { get { return _InitData; } set { _InitData = value; } }
 
         [HashAttribute(-1555678603)]
-        [EbxFieldMetaAttribute((ushort)26658, 48, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(26658, 48, null, false, 0)]
         [FieldIndexAttribute(5)]
         public LinearTransform Transform { get { return _Transform; } set { _Transform = value; } }
 
         [HashAttribute(305550976)]
-        [EbxFieldMetaAttribute((ushort)24709, 112, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 112, null, false, 0)]
         [FieldIndexAttribute(6)]
         public CreateACharacterIdentifier CoachIdentifier { get { return _CoachIdentifier; } set { _CoachIdentifier = value; } }
 
         [HashAttribute(-934572701)]
-        [EbxFieldMetaAttribute((ushort)24739, 116, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 116, null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool AutoUpdateTransform { get { return _AutoUpdateTransform; } set { _AutoUpdateTransform = value; } }
 
@@ -351,19 +351,19 @@ namespace FrostySdk.Ebx
     }
 
     [GuidAttribute("31eaa7a0-46f5-f665-ad15-c57cc9739d87")]
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "FootballMatchLife")]
+    [EbxClassMetaAttribute(49, 4, 0, "FootballMatchLife")]
     public class FootballCreateAPlayerBallHub : FootballBallHub
     {
     }
 
     [GuidAttribute("ea60dc68-d1cf-4f9b-ecc2-2fa340076337")]
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "FootballMatchLife")]
+    [EbxClassMetaAttribute(49, 4, 0, "FootballMatchLife")]
     public class FootballPlayerHub : Entity
     {
     }
 
     [GuidAttribute("2efae421-9fff-6477-5aa1-71eeacc6b491")]
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "FootballMatchLife")]
+    [EbxClassMetaAttribute(49, 4, 0, "FootballMatchLife")]
     public class FootballCreateAPlayerHub : FootballPlayerHub
     {
     }
@@ -372,7 +372,7 @@ namespace FrostySdk.Ebx
     /// Derives from FootballPlayerHubData, and its FieldIndex values start at 5.
     /// </summary>
     [GuidAttribute("2bff0aa3-0ec8-312a-3571-64c45103ce62")]
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)224, "FootballMatchLifeShared")]
+    [EbxClassMetaAttribute(49, 16, 224, "FootballMatchLifeShared")]
     public class FootballCreateAPlayerHubData : FootballPlayerHubData
     {
         /// <summary>
@@ -380,7 +380,7 @@ namespace FrostySdk.Ebx
         /// FootballRenderPlayerInitData.
         /// </summary>
         [HashAttribute(2091803098)]
-        [EbxFieldMetaAttribute((ushort)49, 56, typeof(FootballRenderPlayerInitData), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 56, typeof(FootballRenderPlayerInitData), false, 0)]
         [FieldIndexAttribute(8)]
         public PointerRef InitData { get { return _InitData; } set { _InitData = value; } }
 
@@ -389,32 +389,32 @@ namespace FrostySdk.Ebx
         /// initializer, so editing one does not change the other.
         /// </summary>
         [HashAttribute(-775488294)]
-        [EbxFieldMetaAttribute((ushort)26658, 64, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(26658, 64, null, false, 0)]
         [FieldIndexAttribute(10)]
         public LinearTransform StagingTransform { get { return _StagingTransform; } set { _StagingTransform = value; } }
 
         [HashAttribute(-1555678603)]
         [FieldIndexAttribute(9)]
-        [EbxFieldMetaAttribute((ushort)26658, 128, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(26658, 128, null, false, 0)]
         public LinearTransform Transform { get { return _Transform; } set { _Transform = value; } }
 
         [FieldIndexAttribute(13)]
         [HashAttribute(-592844289)]
-        [EbxFieldMetaAttribute((ushort)8307, 192, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 192, null, false, 0)]
         public CString HelmetOnEventName { get { return _HelmetOnEventName; } set { _HelmetOnEventName = value; } }
 
         [HashAttribute(-962956985)]
         [FieldIndexAttribute(12)]
-        [EbxFieldMetaAttribute((ushort)8307, 200, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 200, null, false, 0)]
         public CString HelmetOffEventName { get { return _HelmetOffEventName; } set { _HelmetOffEventName = value; } }
 
         [HashAttribute(-2067643701)]
-        [EbxFieldMetaAttribute((ushort)16418, 208, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 208, null, false, 0)]
         [FieldIndexAttribute(7)]
         public AntRef AnimatableSourceId { get { return _AnimatableSourceId; } set { _AnimatableSourceId = value; } }
 
         [HashAttribute(-1031136780)]
-        [EbxFieldMetaAttribute((ushort)24709, 224, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 224, null, false, 0)]
         [FieldIndexAttribute(11)]
         public CreateACharacterIdentifier PlayerIdentifier { get { return _PlayerIdentifier; } set { _PlayerIdentifier = value; } }
 
@@ -422,7 +422,7 @@ namespace FrostySdk.Ebx
         /// RosterIndex is stored unchecked, so negative values pass through.
         /// </summary>
         [HashAttribute(1401936010)]
-        [EbxFieldMetaAttribute((ushort)24819, 228, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24819, 228, null, false, 0)]
         [FieldIndexAttribute(6)]
         public int RosterIndex { get { return _RosterIndex; } set { _RosterIndex = value; } }
 
@@ -431,21 +431,21 @@ namespace FrostySdk.Ebx
         /// </summary>
         [HashAttribute(-585335254)]
         [FieldIndexAttribute(16)]
-        [EbxFieldMetaAttribute((ushort)24819, 232, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24819, 232, null, false, 0)]
         public int StagingFrameCount { get { return _StagingFrameCount; } set { _StagingFrameCount = value; } }
 
         [HashAttribute(-934572701)]
         [FieldIndexAttribute(5)]
-        [EbxFieldMetaAttribute((ushort)24739, 236, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 236, null, false, 0)]
         public bool AutoUpdateTransform { get { return _AutoUpdateTransform; } set { _AutoUpdateTransform = value; } }
 
         [HashAttribute(834614222)]
-        [EbxFieldMetaAttribute((ushort)24739, 237, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 237, null, false, 0)]
         [FieldIndexAttribute(15)]
         public bool AllowQuickShowFirst { get { return _AllowQuickShowFirst; } set { _AllowQuickShowFirst = value; } }
 
         [HashAttribute(1247853464)]
-        [EbxFieldMetaAttribute((ushort)24739, 238, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 238, null, false, 0)]
         [FieldIndexAttribute(14)]
         public bool AllowCurrentPlayerTransfers { get { return _AllowCurrentPlayerTransfers; } set { _AllowCurrentPlayerTransfers = value; } }
 
@@ -471,7 +471,7 @@ namespace FrostySdk.Ebx
     /// through the Equals and GetHashCode overrides below.
     /// </summary>
     [GuidAttribute("b8742fbc-05e1-5f1b-5cec-b10d3e9e7083")]
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "FootballSLCShared")]
+    [EbxClassMetaAttribute(34, 8, 16, "FootballSLCShared")]
     public class FootballCrowdAnimBucket
     {
         /// <summary>
@@ -480,7 +480,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         [HashAttribute(649837482)]
         [FieldIndexAttribute(0)]
-        [EbxFieldMetaAttribute((ushort)68, 0, null, true, (ushort)24819)]
+        [EbxFieldMetaAttribute(68, 0, null, true, 24819)]
         public List<int> AnimIndexList { get { return _AnimIndexList; } set { _AnimIndexList = value; } }
 
         /// <summary>
@@ -488,12 +488,12 @@ namespace FrostySdk.Ebx
         /// </summary>
         [FieldIndexAttribute(3)]
         [HashAttribute(-2122739504)]
-        [EbxFieldMetaAttribute((ushort)24835, 8, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 8, null, false, 0)]
         public uint TotalWeights { get { return _TotalWeights; } set { _TotalWeights = value; } }
 
         [HashAttribute(1299269802)]
         [FieldIndexAttribute(1)]
-        [EbxFieldMetaAttribute((ushort)24819, 12, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24819, 12, null, false, 0)]
         public int AnimType { get { return _AnimType; } set { _AnimType = value; } }
 
         /// <summary>
@@ -502,7 +502,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         [FieldIndexAttribute(2)]
         [HashAttribute(561379114)]
-        [EbxFieldMetaAttribute((ushort)24835, 16, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 16, null, false, 0)]
         public uint NumAnimIndices { get { return _NumAnimIndices; } set { _NumAnimIndices = value; } }
 
         protected List<int> _AnimIndexList = new List<int>();
@@ -548,12 +548,12 @@ namespace FrostySdk.Ebx
     }
 
     [GuidAttribute("018c393c-e59f-7002-efc9-80e4d85e10bd")]
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "SportsCrowd")]
+    [EbxClassMetaAttribute(49, 4, 0, "SportsCrowd")]
     public class SportsCrowdVariationComponent : CrowdVariationComponent
     {
     }
 
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "FootballSLC")]
+    [EbxClassMetaAttribute(49, 4, 0, "FootballSLC")]
     [GuidAttribute("d80c465e-5193-9824-fc18-5f11bb9cec5e")]
     public class FootballCrowdVariationComponent : SportsCrowdVariationComponent
     {

@@ -7,7 +7,7 @@ using FrostySdk.Ebx;
 
 namespace FrostySdk.Ebx
 {
-	[EbxClassMetaAttribute((ushort)0x35, 4, (ushort)0x24, "Contact")] //Contact
+	[EbxClassMetaAttribute(0x35, 4, 0x24, "Contact")] //Contact
 	public class SaveLoadCustomizationSetEntityData : EntityData
 	{
 		/// <summary>
@@ -70,12 +70,12 @@ namespace FrostySdk.Ebx
 		protected int _SkinToneId;
 	}
 
-	[EbxClassMetaAttribute((ushort)0x35, 4, (ushort)0x14, "Contact")] //Contact
+	[EbxClassMetaAttribute(0x35, 4, 0x14, "Contact")] //Contact
 	public class SavePlayerPresetEntityData : SaveLoadAppearanceEntityBaseData
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)0x35, 4, (ushort)0x8, "Contact")] //Contact
+	[EbxClassMetaAttribute(0x35, 4, 0x8, "Contact")] //Contact
 	public class ScannableShapeData : DataContainer
 	{
 
@@ -126,7 +126,7 @@ namespace FrostySdk.Ebx
 
 	}
 
-	[EbxClassMetaAttribute((ushort)0x35, 16, (ushort)0x20, "Contact")] //Contact
+	[EbxClassMetaAttribute(0x35, 16, 0x20, "Contact")] //Contact
 	public class ScannableBoxData : ScannableShapeData
 	{
 		/// <summary>
@@ -149,7 +149,7 @@ namespace FrostySdk.Ebx
 	/// index order does not follow offset order: IsEnabled is index 6 but lies after Shape, which
 	/// is index 13.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x35, 16, (ushort)0x80, "Contact")] //Contact
+	[EbxClassMetaAttribute(0x35, 16, 0x80, "Contact")] //Contact
 	public class ScannableComponentData : GameComponentData
 	{
 		[FieldIndexAttribute(8), EbxFieldMetaAttribute(0xC13D, 0x60, null, false, 0)]
@@ -227,7 +227,7 @@ namespace FrostySdk.Ebx
 	/// This has the same 0x80 size and 0x60 field start as ScannableComponentData. The bool at 0x74
 	/// ends the used data, and the remaining bytes are padding up to 0x80.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x35, 16, (ushort)0x80, "Contact")] //Contact
+	[EbxClassMetaAttribute(0x35, 16, 0x80, "Contact")] //Contact
 	public class ScannerComponentData : GameComponentData
 	{
 		[FieldIndexAttribute(6), EbxFieldMetaAttribute(0xC13D, 0x60, null, false, 0)]
@@ -284,7 +284,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// This has five consecutive 4-byte floats from 0xC to 0x1C, giving the 0x20 class size.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x35, 4, (ushort)0x20, "Contact")] //Contact
+	[EbxClassMetaAttribute(0x35, 4, 0x20, "Contact")] //Contact
 	public class ScanningProperties : DataContainerPolicyAsset
 	{
 		[FieldIndexAttribute(1), EbxFieldMetaAttribute(0xC13D, 0xC, null, false, 0)]
@@ -335,7 +335,7 @@ namespace FrostySdk.Ebx
     /// element is serialized inline as a 0x29-kind value of type BlueprintStreamingVolume, not as a
     /// pointer.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)0x35, 4, (ushort)0xC, "ScatterContent")] //ScatterContent
+    [EbxClassMetaAttribute(0x35, 4, 0xC, "ScatterContent")] //ScatterContent
 	public class ScatterContentBlueprintVolumesDataComponent : SubWorldDataComponent
 	{
 		[FieldIndexAttribute(0), EbxFieldMetaAttribute(0x41, 0x8, typeof(BlueprintStreamingVolume), true, 0x29)]
@@ -353,7 +353,7 @@ namespace FrostySdk.Ebx
 	/// QualityScalableInt takes 0x10 bytes: MaxSimultaneous is at 0x4, MaxVarietySimultaneous at
 	/// 0x14, and the next int at 0x24.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x29, 4, (ushort)0x58, "ScatterContent")] //ScatterContent
+	[EbxClassMetaAttribute(0x29, 4, 0x58, "ScatterContent")] //ScatterContent
 	public class ScatterContentCategoryInfo
 	{
 		[FieldIndexAttribute(0), EbxFieldMetaAttribute(0xC0FD, 0x0, null, false, 0)]
@@ -501,7 +501,7 @@ namespace FrostySdk.Ebx
 		protected QualityScalableInt _MaxObjectsToFullPersist = new QualityScalableInt();
 	}
 
-	[EbxClassMetaAttribute((ushort)0x35, 4, (ushort)0xC, "ScatterContent")] //ScatterContent
+	[EbxClassMetaAttribute(0x35, 4, 0xC, "ScatterContent")] //ScatterContent
 	public class ScatterContentManagerControllerEntityData : EntityData
 	{
 	}
@@ -510,7 +510,7 @@ namespace FrostySdk.Ebx
 	/// This is an inline struct of 0x34 bytes: three QualityScalableFloat values of 0x10 bytes each
 	/// at 0x0, 0x10 and 0x20, then a float at 0x30.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x8029, 4, (ushort)0x34, "ScatterContent")] //ScatterContent
+	[EbxClassMetaAttribute(0x8029, 4, 0x34, "ScatterContent")] //ScatterContent
 	public class ScatterContentTuning
 	{
 		[FieldIndexAttribute(0), EbxFieldMetaAttribute(0x8029, 0x0, null, false, 0)]
@@ -586,7 +586,7 @@ namespace FrostySdk.Ebx
 	/// Tuning is stored inline at 0x14 and is 0x34 bytes long, so DebugId lands at 0x14 + 0x34 =
 	/// 0x48. With the 4-byte int, that gives the 0x4C size.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x35, 4, (ushort)0x4C, "ScatterContent")] //ScatterContent
+	[EbxClassMetaAttribute(0x35, 4, 0x4C, "ScatterContent")] //ScatterContent
 	public class ScatterContentManagerEntityData : EntityData
 	{
 		[FieldIndexAttribute(1), EbxFieldMetaAttribute(0xC089, 0xC, null, false, 0)]
@@ -632,7 +632,7 @@ namespace FrostySdk.Ebx
 		protected int _DebugId;
 	}
 
-	[EbxClassMetaAttribute((ushort)0x35, 4, (ushort)0x10, "ScatterContent")] //ScatterContent
+	[EbxClassMetaAttribute(0x35, 4, 0x10, "ScatterContent")] //ScatterContent
 	public class ScatterContentMultiCategoryControllerEntityData : EntityData
 	{
 		[FieldIndexAttribute(1), EbxFieldMetaAttribute(0x41, 0xC, null, true, 0xC0FD)]
@@ -648,7 +648,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// This is a 0xC-byte inline struct: an int at 0x0, a tuning pointer at 0x4, and a bool at 0x8.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x29, 4, (ushort)0xC, "ScatterContent")] //ScatterContent
+	[EbxClassMetaAttribute(0x29, 4, 0xC, "ScatterContent")] //ScatterContent
 	public class ScatterContentSettings
 	{
 		[FieldIndexAttribute(0), EbxFieldMetaAttribute(0xC0FD, 0x0, null, false, 0)]
@@ -714,7 +714,7 @@ namespace FrostySdk.Ebx
 	/// The bools at 0x14 and 0x15 are single bytes after the category list pointer at 0x10. The
 	/// class size of 0x18 includes two padding bytes.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x35, 4, (ushort)0x18, "ScatterContent")] //ScatterContent
+	[EbxClassMetaAttribute(0x35, 4, 0x18, "ScatterContent")] //ScatterContent
 	public class ScatterContentSpawnBlockerAreaEntityData : EntityData
 	{
 		[FieldIndexAttribute(2), EbxFieldMetaAttribute(0xC13D, 0xC, null, false, 0)]
@@ -752,7 +752,7 @@ namespace FrostySdk.Ebx
 		protected bool _BlockAllCategoriesExceptListed;
 	}
 
-	[EbxClassMetaAttribute((ushort)0x35, 4, (ushort)0x10, "ScatterContent")] //ScatterContent
+	[EbxClassMetaAttribute(0x35, 4, 0x10, "ScatterContent")] //ScatterContent
 	public class ScatterContentSpawnBlockerEntityData : EntityData
 	{
 		[FieldIndexAttribute(1), EbxFieldMetaAttribute(0xC13D, 0xC, null, false, 0)]
@@ -769,7 +769,7 @@ namespace FrostySdk.Ebx
 	/// The settings struct is embedded inline at 0x8 and takes 0xC bytes, ending at 0x14, which is
 	/// the class size.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x35, 4, (ushort)0x14, "ScatterContent")] //ScatterContent
+	[EbxClassMetaAttribute(0x35, 4, 0x14, "ScatterContent")] //ScatterContent
 	public class ScatterContentSpawnData : ExtraSpawnData
 	{
 		[FieldIndexAttribute(0), EbxFieldMetaAttribute(0x29, 0x8, null, false, 0)]

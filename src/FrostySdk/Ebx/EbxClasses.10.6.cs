@@ -11,7 +11,7 @@ namespace FrostySdk.Ebx
 	/// stored assets to the wrong class or to none.
 	/// </summary>
 	[GuidAttribute("5fd3ee1e-186d-6ae0-66a9-12537a177087")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientGameModeDnfHandlerBaseEntity : Entity
 	{
 		/// <summary>
@@ -24,7 +24,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("b29f6221-9188-b737-77c1-3cc6540834f1")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientGameModeEndEntity : Entity
 	{
 		public ClientGameModeEndEntity()
@@ -38,7 +38,7 @@ namespace FrostySdk.Ebx
 	/// written.
 	/// </summary>
 	[GuidAttribute("768f1b87-c3b9-071d-f8e3-93e822630f5a")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceGameFrameworkClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceGameFrameworkClient")]
 	public class ClientGameModeEntity : ClientGameComponentEntity
 	{
 		public ClientGameModeEntity()
@@ -47,7 +47,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("5dea530c-7f4d-3b1f-37da-778e033c4790")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceGameFrameworkClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceGameFrameworkClient")]
 	public class ClientGameModeExcluderEntity : Entity
 	{
 		public ClientGameModeExcluderEntity()
@@ -56,7 +56,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("20471ea0-2e44-d099-6f50-6dd5aabdba37")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceGameFrameworkClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceGameFrameworkClient")]
 	public class ClientGameModeLauncherEntity : ClientBlueprintReferenceEntity
 	{
 		public ClientGameModeLauncherEntity()
@@ -65,7 +65,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("8c1a7264-93fe-78f3-9e20-fcc45333c520")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientGameModeManagerChannelEntity : ClientGameModeChannelEntity
 	{
 		public ClientGameModeManagerChannelEntity()
@@ -74,7 +74,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("ed24d857-8168-4736-da52-7d281e5f8bf0")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientGameModeManagerChannelReferenceEntity : ClientGameModeChannelReferenceEntity
 	{
 		public ClientGameModeManagerChannelReferenceEntity()
@@ -83,7 +83,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("dd9fcaa8-f42b-4852-9c84-52f32c913f54")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceGameFrameworkClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceGameFrameworkClient")]
 	public class ClientGameModeManagerEntity : Entity
 	{
 		public ClientGameModeManagerEntity()
@@ -92,7 +92,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("a35e3f5a-d2a7-ff5f-9005-d3eab80722db")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientGamepadPresetsEntity : Entity
 	{
 		public ClientGamepadPresetsEntity()
@@ -105,7 +105,7 @@ namespace FrostySdk.Ebx
 	/// Changing its base or category also changes what those two inherit.
 	/// </summary>
 	[GuidAttribute("103b392f-9bb1-b2fe-a1b3-247a9ff80c43")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientUpdateableEntity : Entity
 	{
 		public ClientUpdateableEntity()
@@ -114,7 +114,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("d6dab0f3-9430-8c64-6097-d6a72ef173bc")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientGameplayCoreDebugEntity : ClientUpdateableEntity
 	{
 		public ClientGameplayCoreDebugEntity()
@@ -123,7 +123,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("a1e54611-3a84-6b7c-be17-de30657b13de")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientGameplayEchoDebugEntity : ClientUpdateableEntity
 	{
 		public ClientGameplayEchoDebugEntity()
@@ -132,7 +132,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("f21d542d-9433-c6a5-1d5e-d1cfb533edb6")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientGameplayTagPresentationDataCollectorEntity : PresentationDataCollectorEntity
 	{
 		public ClientGameplayTagPresentationDataCollectorEntity()
@@ -141,7 +141,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("f82d17a7-f043-795c-8e4f-0cec9f0f93c6")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientGameplayTagPresentationDataProviderEntity : ClientPresentationDataProviderEntity
 	{
 		public ClientGameplayTagPresentationDataProviderEntity()
@@ -150,7 +150,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("8ef645d5-e997-ec81-fe74-3fad21bcfdaf")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientGamerCardEntity : Entity
 	{
 		public ClientGamerCardEntity()
@@ -159,7 +159,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("f5f518f2-f227-81f0-ab8b-678b6f14788e")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientGameStateSetterEntity : Entity
 	{
 		public ClientGameStateSetterEntity()
@@ -168,7 +168,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("9b0b9884-d1d5-20cf-5113-2d5824a05ee9")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceGameFrameworkClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceGameFrameworkClient")]
 	public class ClientGameTimeEntity : Entity
 	{
 		public ClientGameTimeEntity()
@@ -177,7 +177,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("31c0d2d8-79ef-73c2-e1ce-6ec3ffe8ff4a")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientGarageEntity : Entity
 	{
 		public ClientGarageEntity()
@@ -186,7 +186,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("f3c2c4b4-2aaf-e164-22bb-d756072c2233")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientGarageParticipantStateEntity : ClientSyncedParticipantStateEntity
 	{
 		public ClientGarageParticipantStateEntity()
@@ -195,7 +195,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("535c8069-7017-c68f-60e5-d5412a88bad9")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientGenesisActorContextConfigEntity : ClientActorContextConfigEntity
 	{
 		public ClientGenesisActorContextConfigEntity()
@@ -204,7 +204,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("640b5cd6-92c4-7353-6e87-701c8e46dc2d")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceCoreClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceCoreClient")]
 	public class ClientGeometryComponent : ClientGameComponent
 	{
 		public ClientGeometryComponent()
@@ -213,7 +213,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("628619d4-241a-da8d-fc7b-e9f388b8d180")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientGotoWaypointBehaviorExecutionUnitStateObject : ExecutionUnitStateObject
 	{
 		public ClientGotoWaypointBehaviorExecutionUnitStateObject()
@@ -222,7 +222,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("0077f7d1-eb46-7d6c-afc8-ce18731b072e")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceAIClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceAIClient")]
 	public class ClientGotoWaypointGoal : ClientCompletableGoal
 	{
 		public ClientGotoWaypointGoal()
@@ -231,7 +231,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("414712b8-28ba-61bb-d72a-95ab2e2bb649")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientGroupMenuItemProviderEntity : ClientMenuPanelItemProviderEntity
 	{
 		public ClientGroupMenuItemProviderEntity()
@@ -244,7 +244,7 @@ namespace FrostySdk.Ebx
 	/// that subclass.
 	/// </summary>
 	[GuidAttribute("8078b445-e1be-615e-ae92-c7f160a305fb")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ThreeActionButtonWidget : MenuItemWidget
 	{
 		public ThreeActionButtonWidget()
@@ -253,7 +253,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("437c6d14-f7e2-d9d5-8079-4f49b4b5eb4f")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientGroupMenuItemWidget : ThreeActionButtonWidget
 	{
 		public ClientGroupMenuItemWidget()
@@ -262,7 +262,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("bd389c76-22ae-7f4c-afab-7a088af36a08")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientHandlingCustomizationApiEntity : Entity
 	{
 		public ClientHandlingCustomizationApiEntity()
@@ -271,7 +271,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("d29e6609-b1b8-0cdc-131c-a585832b3d37")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientHandlingTuningEntity : ClientMenuPanelItemProviderEntity
 	{
 		public ClientHandlingTuningEntity()
@@ -280,7 +280,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("fb487147-f614-01d6-5f2f-bf49386f606f")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientHasLicenseEntity : Entity
 	{
 		public ClientHasLicenseEntity()
@@ -289,7 +289,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("0f208c57-5d16-781b-860e-b9b672f7ea9a")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientHelicopterEntity : SpatialEntity
 	{
 		public ClientHelicopterEntity()
@@ -298,7 +298,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("45161cdb-984f-7c1a-e654-d30da4739aaa")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientHudExclusiveInputEntity : Entity
 	{
 		public ClientHudExclusiveInputEntity()
@@ -307,7 +307,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("17e94db4-6594-de3c-cbae-c8980c3e9527")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientHumanParticipantHasConnectionConditionalTransitionEntity : ClientParticipantTransitionEntity
 	{
 		public ClientHumanParticipantHasConnectionConditionalTransitionEntity()
@@ -316,7 +316,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("3a7a01ff-ef1d-899c-df1b-53f95de00089")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientHumanPlayerVehicleTagEntity : ClientVehicleTagEntity
 	{
 		public ClientHumanPlayerVehicleTagEntity()
@@ -325,7 +325,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("54e2386a-8543-176b-f360-25de85a062d7")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientIdentifiedBoolAccessorEntity : Entity
 	{
 		public ClientIdentifiedBoolAccessorEntity()
@@ -339,7 +339,7 @@ namespace FrostySdk.Ebx
 	/// them.
 	/// </summary>
 	[GuidAttribute("3d73e9f6-4670-6e4b-346c-44fe515d743f")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientIdentifiedBoolCollectionEntity : Entity
 	{
 		public ClientIdentifiedBoolCollectionEntity()
@@ -348,7 +348,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("e46e72aa-2e29-8349-1258-304f31e505e7")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientIdentifiedBoolCollectionPredicateEntity : ClientIdentifiedBoolCollectionEntity
 	{
 		public ClientIdentifiedBoolCollectionPredicateEntity()
@@ -357,7 +357,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("5eb96c23-41fb-1bef-e15f-f596832c8902")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientPersistentIdentifiedBoolCollectionEntity : ClientIdentifiedBoolCollectionEntity
 	{
 		public ClientPersistentIdentifiedBoolCollectionEntity()
@@ -370,7 +370,7 @@ namespace FrostySdk.Ebx
 	/// ClientPersistentIdentifiedBoolCollectionEntity.
 	/// </summary>
 	[GuidAttribute("267ec20e-e1eb-0ae2-722a-c1e80b481fae")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientIdentifiedTeleportLocationCollectionEntity : ClientPersistentIdentifiedBoolCollectionEntity
 	{
 		public ClientIdentifiedTeleportLocationCollectionEntity()
@@ -379,7 +379,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("7cb93fb9-2de5-b09e-fd6f-cc7ce60c858c")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientInputBindingProviderEntity : ClientMenuPanelItemProviderEntity
 	{
 		public ClientInputBindingProviderEntity()
@@ -388,7 +388,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("19bc2e71-4c78-40b4-effd-868c5431feff")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientInputBindingsResetEntity : Entity
 	{
 		public ClientInputBindingsResetEntity()
@@ -397,7 +397,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("0c0bf445-0fa5-f6e0-0704-5bee94670c82")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientInputTriggerEntity : Entity
 	{
 		public ClientInputTriggerEntity()
@@ -406,7 +406,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("4611a0fa-d4a1-733f-a69a-d76f1022592f")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientInt64PresentationDataCollectorEntity : PresentationDataCollectorEntity
 	{
 		public ClientInt64PresentationDataCollectorEntity()
@@ -415,7 +415,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("8e8d2e4d-fc8d-9d4e-b7d8-9c53d4b14fbd")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientInt64PresentationDataProviderEntity : ClientPresentationDataProviderEntity
 	{
 		public ClientInt64PresentationDataProviderEntity()
@@ -424,7 +424,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("22819f55-d1d6-fb00-5062-f31ab3c6a8cb")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceTextClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceTextClient")]
 	public class ClientIntegerLocalizationEntity : ClientLocalizationEntity
 	{
 		public ClientIntegerLocalizationEntity()
@@ -433,7 +433,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("b26c211c-dd70-0720-68e9-ea5755859826")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientInteractionPointDataProviderEntity : ClientInteractionPointProviderEntity
 	{
 		public ClientInteractionPointDataProviderEntity()
@@ -442,7 +442,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("ed5e5515-1d34-790e-0776-21101d1eec16")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientInteractionPointEnumEntity : Entity
 	{
 		public ClientInteractionPointEnumEntity()
@@ -456,7 +456,7 @@ namespace FrostySdk.Ebx
 	/// a category.
 	/// </summary>
 	[GuidAttribute("bb4fd915-7f2d-9d0c-b875-2a4d7ad785e4")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceUIMenuClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceUIMenuClient")]
 	public class MenuWidget : UIWidgetEntity
 	{
 		public MenuWidget()
@@ -465,7 +465,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("5b4eac85-7c89-ee1f-f319-27e0909b7864")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientInteractionPointMenuWidget : MenuWidget
 	{
 		public ClientInteractionPointMenuWidget()
@@ -474,7 +474,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("509662fd-2ccf-257a-0781-760c994bff98")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientIntParticipantInfoPresentationDataCollectorEntity : PresentationDataCollectorEntity
 	{
 		public ClientIntParticipantInfoPresentationDataCollectorEntity()
@@ -483,7 +483,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("bffaeaef-add9-0bb9-1b35-db4b4188a00d")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientIntParticipantInfoPresentationDataProviderEntity : ClientPresentationDataProviderEntity
 	{
 		public ClientIntParticipantInfoPresentationDataProviderEntity()
@@ -492,7 +492,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("78b691f6-ed80-7b1e-7b23-6d067d99b825")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientIntParticipantInfoProviderAccessorEntity : Entity
 	{
 		public ClientIntParticipantInfoProviderAccessorEntity()
@@ -501,7 +501,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("7c1b7dc0-1a55-562f-7445-9872d8a24b32")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientIntParticipantInfoProviderEntity : Entity
 	{
 		public ClientIntParticipantInfoProviderEntity()
@@ -510,7 +510,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("901ab53f-17a1-2032-5fd2-744b462d19fe")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientIntParticipantPropertyClientNotificationEntity : Entity
 	{
 		public ClientIntParticipantPropertyClientNotificationEntity()
@@ -519,7 +519,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("df97b46c-a914-01dd-fc7c-2c4e15f5c860")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientIntParticipantPropertySorterQueryByIndexEntity : Entity
 	{
 		public ClientIntParticipantPropertySorterQueryByIndexEntity()
@@ -532,7 +532,7 @@ namespace FrostySdk.Ebx
 	/// tag on the other presentation collectors and providers in this file.
 	/// </summary>
 	[GuidAttribute("416449cd-fbcd-9c88-9e3d-8381b48695e5")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RacePresentationClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RacePresentationClient")]
 	public class ClientIntPresentationDataCollectorEntity : PresentationDataCollectorEntity
 	{
 		public ClientIntPresentationDataCollectorEntity()
@@ -541,7 +541,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("b60a1cb0-3855-b291-3c20-06d2d8408c93")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RacePresentationClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RacePresentationClient")]
 	public class ClientIntPresentationDataProviderEntity : ClientPresentationDataProviderEntity
 	{
 		public ClientIntPresentationDataProviderEntity()
@@ -550,7 +550,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("a56c94c7-65b1-075e-16c6-df1f8ed7a09b")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientInviteEntity : Entity
 	{
 		public ClientInviteEntity()
@@ -559,7 +559,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("9c0fd184-3560-b3f5-c3c1-fcdb4a3d52a4")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientInWorldUIControllerEntity : SpatialEntity
 	{
 		public ClientInWorldUIControllerEntity()
@@ -568,7 +568,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("3ed01d5b-c29f-ed6a-028f-48d55fc931f8")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientInWorldUIControllerManagerEntity : Entity
 	{
 		public ClientInWorldUIControllerManagerEntity()
@@ -577,7 +577,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("45c74484-ed98-d09d-2f08-5447def83f06")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceTextClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceTextClient")]
 	public class ClientIsSCEJScreenRequiredEntity : Entity
 	{
 		public ClientIsSCEJScreenRequiredEntity()
@@ -586,7 +586,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("63e40b10-0af3-e941-c86f-0e9413ee8cde")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientItemBuilderEntity : Entity
 	{
 		public ClientItemBuilderEntity()
@@ -599,7 +599,7 @@ namespace FrostySdk.Ebx
 	/// all derive from this class, so its base and category apply to each of them.
 	/// </summary>
 	[GuidAttribute("7be1ea44-eb2c-b758-b8be-5c01d2f07e46")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientItemDataProviderEntity : Entity
 	{
 		public ClientItemDataProviderEntity()
@@ -608,7 +608,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("9cf992cd-aa9f-049b-45e0-e11f1305920b")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientItemCatalogGameModeIdItemDataProviderEntity : ClientItemDataProviderEntity
 	{
 		public ClientItemCatalogGameModeIdItemDataProviderEntity()
@@ -617,7 +617,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("c58e5974-a7e1-73b4-6468-e86455ffd803")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientItemCatalogItemDataProviderEntity : ClientItemDataProviderEntity
 	{
 		public ClientItemCatalogItemDataProviderEntity()
@@ -626,7 +626,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("a8da9880-a4f3-9e5f-fbae-8af330a4e213")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientItemCatalogItemExposerEntity : Entity
 	{
 		public ClientItemCatalogItemExposerEntity()
@@ -635,7 +635,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("1d87746d-1ace-772e-00fb-79836e398d0c")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientItemComparatorEntity : Entity
 	{
 		public ClientItemComparatorEntity()
@@ -644,7 +644,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("c2b6f455-3e23-ea5b-de7f-2843158bca50")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientItemContainerEntity : ClientItemPropertyExposerEntity
 	{
 		public ClientItemContainerEntity()
@@ -653,7 +653,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("559ac5fd-0ede-c33e-2309-55c7a0cd2497")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientItemDataFilterEntity : ClientItemDataProviderEntity
 	{
 		public ClientItemDataFilterEntity()
@@ -662,7 +662,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("b74e412d-fa8c-4efe-3d99-6782e9fce6ab")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientItemDataFilterFunctionEntity : Entity
 	{
 		public ClientItemDataFilterFunctionEntity()
@@ -671,7 +671,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("22affc80-bf44-e9a1-f802-9270de3ac157")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientItemDataIteratorEntity : Entity
 	{
 		public ClientItemDataIteratorEntity()
@@ -680,7 +680,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("22de56e3-99f8-59c0-e949-1625ec5afc70")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientItemDebugMenuEntity : ClientDebugMenuEntity
 	{
 		public ClientItemDebugMenuEntity()
@@ -689,7 +689,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("f29a460b-bbf4-ce1e-ae87-2e3bbb844d05")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientItemEntitlementsManagerEntity : Entity
 	{
 		public ClientItemEntitlementsManagerEntity()
@@ -698,7 +698,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("a1797b3a-fba7-0451-8963-d84b976c0b75")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientItemEntityInfoAccessorEntity : Entity
 	{
 		public ClientItemEntityInfoAccessorEntity()
@@ -707,7 +707,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("c9517bc6-52b1-013a-4926-d925932d993c")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientItemEntityPersistenceEntity : Entity
 	{
 		public ClientItemEntityPersistenceEntity()
@@ -716,7 +716,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("62e60670-2e33-55f2-75b5-5d6f6c3181ff")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientItemEntityPersistenceKeyProviderEntity : Entity
 	{
 		public ClientItemEntityPersistenceKeyProviderEntity()
@@ -725,7 +725,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("71107fb7-9547-faef-84e0-57575cfe0e28")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientItemEntityPersistenceManagerEntity : Entity
 	{
 		public ClientItemEntityPersistenceManagerEntity()
@@ -734,7 +734,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("5039529a-2e8a-8ae4-496c-6edec1824545")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientItemEntityPersistenceQueryEntity : Entity
 	{
 		public ClientItemEntityPersistenceQueryEntity()
@@ -743,7 +743,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("ac7f8f5e-c995-e655-7684-91a1d5308dbf")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientItemFilterEntity : Entity
 	{
 		public ClientItemFilterEntity()
@@ -752,7 +752,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("4dc7203b-4474-0e60-2e0e-a1f1db8c9868")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientItemInventoryEntity : Entity
 	{
 		public ClientItemInventoryEntity()
@@ -761,7 +761,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("5e59b8c9-bd79-e0f1-3b42-0da1022f9aa5")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RaceClient")]
+	[EbxClassMetaAttribute(50, 4, 0, "RaceClient")]
 	public class ClientItemIteratorEntity : Entity
 	{
 		public ClientItemIteratorEntity()

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
     /// five floats fill 32-51. DitherType sits at 52 and the flag byte at 56, so the size is padded
     /// from 57 up to 64, the next multiple of 16.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)18468, (byte)16, (ushort)64, "WS")]
+    [EbxClassMetaAttribute(18468, 16, 64, "WS")]
     [GuidAttribute("5d8dcbfc-75bd-4366-3281-b682a03beec3")]
     public class UIDrawDitherDynamicState
     {
@@ -32,7 +32,7 @@ namespace FrostySdk.Ebx
         /// The offset must stay a multiple of 16 because the class declares 16-byte alignment and
         /// Vec4 takes 16 bytes.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)26660, (uint)0, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(26660, 0, null, false, 0)]
         [FieldIndexAttribute(6)]
         public Vec4 Rect
         {
@@ -45,7 +45,7 @@ namespace FrostySdk.Ebx
                 _Rect = value;
             }
         }
-        [EbxFieldMetaAttribute((ushort)26660, (uint)16, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(26660, 16, null, false, 0)]
         [FieldIndexAttribute(7)]
         public Vec4 Color
         {
@@ -58,7 +58,7 @@ namespace FrostySdk.Ebx
                 _Color = value;
             }
         }
-        [EbxFieldMetaAttribute((ushort)24886, (uint)32, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24886, 32, null, false, 0)]
         [FieldIndexAttribute(0)]
         public float DitherSize
         {
@@ -71,7 +71,7 @@ namespace FrostySdk.Ebx
                 _DitherSize = value;
             }
         }
-        [EbxFieldMetaAttribute((ushort)24886, (uint)36, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24886, 36, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float RotationDegrees
         {
@@ -84,7 +84,7 @@ namespace FrostySdk.Ebx
                 _RotationDegrees = value;
             }
         }
-        [EbxFieldMetaAttribute((ushort)24886, (uint)40, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24886, 40, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float Falloff
         {
@@ -97,7 +97,7 @@ namespace FrostySdk.Ebx
                 _Falloff = value;
             }
         }
-        [EbxFieldMetaAttribute((ushort)24886, (uint)44, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24886, 44, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float Intensity
         {
@@ -110,7 +110,7 @@ namespace FrostySdk.Ebx
                 _Intensity = value;
             }
         }
-        [EbxFieldMetaAttribute((ushort)24886, (uint)48, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24886, 48, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float Limit
         {
@@ -126,7 +126,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// DitherType follows Limit at 48 + 4 = 52, so the enum is laid out as a 4-byte value.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)24714, (uint)52, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24714, 52, null, false, 0)]
         [FieldIndexAttribute(5)]
         public DitherType DitherType
         {
@@ -143,7 +143,7 @@ namespace FrostySdk.Ebx
         /// The flag byte has the highest field index (8) and the highest offset (56). The bytes
         /// from 57 to 63 are only padding.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)24774, (uint)56, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24774, 56, null, false, 0)]
         [FieldIndexAttribute(8)]
         public byte FieldFlagChanged0
         {
@@ -211,7 +211,7 @@ namespace FrostySdk.Ebx
     /// at 8. The size is padded from 9 up to 12.
     /// </summary>
     [GuidAttribute("faefd841-9091-05f4-3c08-0d66b1d44fb2")]
-    [EbxClassMetaAttribute((ushort)36, (byte)4, (ushort)12, "WS")]
+    [EbxClassMetaAttribute(36, 4, 12, "WS")]
     public class UIDrawDitherStaticState
     {
         protected int _RenderTargetId;
@@ -220,7 +220,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         protected uint _Dummy;
         protected byte _FieldFlagChanged0;
-        [EbxFieldMetaAttribute((ushort)24822, (uint)0, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24822, 0, null, false, 0)]
         [FieldIndexAttribute(0)]
         public int RenderTargetId
         {
@@ -233,7 +233,7 @@ namespace FrostySdk.Ebx
                 _RenderTargetId = value;
             }
         }
-        [EbxFieldMetaAttribute((ushort)24838, (uint)4, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24838, 4, null, false, 0)]
         [FieldIndexAttribute(1)]
         public uint Dummy
         {
@@ -246,7 +246,7 @@ namespace FrostySdk.Ebx
                 _Dummy = value;
             }
         }
-        [EbxFieldMetaAttribute((ushort)24774, (uint)8, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24774, 8, null, false, 0)]
         [FieldIndexAttribute(2)]
         public byte FieldFlagChanged0
         {
@@ -289,7 +289,7 @@ namespace FrostySdk.Ebx
     /// Layout is 20 bytes with 4-byte alignment: two render target ids at 0 and 4, BlendMode at 8,
     /// Dummy at 12 and the flag at 16. The size is padded from 17 up to 20.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)36, (byte)4, (ushort)20, "WS")]
+    [EbxClassMetaAttribute(36, 4, 20, "WS")]
     [GuidAttribute("1e1b42c8-c59f-2e8a-eda4-2477af8dd314")]
     public class UIDrawDynamicTextureBlendingCommandStaticState
     {
@@ -301,7 +301,7 @@ namespace FrostySdk.Ebx
         protected UIDrawDynamicTextureBlendingMode _BlendMode;
         protected uint _Dummy;
         protected byte _FieldFlagChanged0;
-        [EbxFieldMetaAttribute((ushort)24822, (uint)0, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24822, 0, null, false, 0)]
         [FieldIndexAttribute(0)]
         public int FirstRenderTargetId
         {
@@ -314,7 +314,7 @@ namespace FrostySdk.Ebx
                 _FirstRenderTargetId = value;
             }
         }
-        [EbxFieldMetaAttribute((ushort)24822, (uint)4, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24822, 4, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int SecondRenderTargetId
         {
@@ -327,7 +327,7 @@ namespace FrostySdk.Ebx
                 _SecondRenderTargetId = value;
             }
         }
-        [EbxFieldMetaAttribute((ushort)24714, (uint)8, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24714, 8, null, false, 0)]
         [FieldIndexAttribute(2)]
         public UIDrawDynamicTextureBlendingMode BlendMode
         {
@@ -341,7 +341,7 @@ namespace FrostySdk.Ebx
             }
         }
         [FieldIndexAttribute(3)]
-        [EbxFieldMetaAttribute((ushort)24838, (uint)12, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24838, 12, null, false, 0)]
         public uint Dummy
         {
             get
@@ -353,7 +353,7 @@ namespace FrostySdk.Ebx
                 _Dummy = value;
             }
         }
-        [EbxFieldMetaAttribute((ushort)24774, (uint)16, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24774, 16, null, false, 0)]
         [FieldIndexAttribute(4)]
         public byte FieldFlagChanged0
         {
@@ -399,7 +399,7 @@ namespace FrostySdk.Ebx
     /// Layout is 12 bytes with 4-byte alignment. Vertical is a 1-byte bool at 8 and the flag byte
     /// follows at 9, so bytes 10-11 are padding.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)36, (byte)4, (ushort)12, "WS")]
+    [EbxClassMetaAttribute(36, 4, 12, "WS")]
     [GuidAttribute("ccd5a1dc-b5be-a51d-f608-5fd6f8c6689b")]
     public class UIDrawDynamicTextureBlurredCommandStaticState
     {
@@ -414,7 +414,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// RenderTargetId has field index 1 here, not 0, because Vertical takes index 0.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)24822, (uint)0, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24822, 0, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int RenderTargetId
         {
@@ -427,7 +427,7 @@ namespace FrostySdk.Ebx
                 _RenderTargetId = value;
             }
         }
-        [EbxFieldMetaAttribute((ushort)24838, (uint)4, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24838, 4, null, false, 0)]
         [FieldIndexAttribute(2)]
         public uint Dummy
         {
@@ -441,7 +441,7 @@ namespace FrostySdk.Ebx
             }
         }
         [FieldIndexAttribute(0)]
-        [EbxFieldMetaAttribute((ushort)24742, (uint)8, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24742, 8, null, false, 0)]
         public bool Vertical
         {
             get
@@ -457,7 +457,7 @@ namespace FrostySdk.Ebx
         /// The offset is 9 rather than 12 because the preceding bool occupies a single byte.
         /// </summary>
         [FieldIndexAttribute(3)]
-        [EbxFieldMetaAttribute((ushort)24774, (uint)9, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24774, 9, null, false, 0)]
         public byte FieldFlagChanged0
         {
             get
@@ -502,7 +502,7 @@ namespace FrostySdk.Ebx
     /// byte at 48. The size is padded from 49 up to 64.
     /// </summary>
     [GuidAttribute("0240dea6-9692-2058-988f-dac4be1a89e7")]
-    [EbxClassMetaAttribute((ushort)18468, (byte)16, (ushort)64, "WS")]
+    [EbxClassMetaAttribute(18468, 16, 64, "WS")]
     public class UIDrawDynamicTextureCopyCommandDynamicState
     {
         /// <summary>
@@ -513,7 +513,7 @@ namespace FrostySdk.Ebx
         protected Vec4 _Rect = new Vec4();
         protected Vec4 _Color = new Vec4();
         protected byte _FieldFlagChanged0;
-        [EbxFieldMetaAttribute((ushort)26660, (uint)0, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(26660, 0, null, false, 0)]
         [FieldIndexAttribute(0)]
         public Vec4 ClippingRect
         {
@@ -527,7 +527,7 @@ namespace FrostySdk.Ebx
             }
         }
         [FieldIndexAttribute(1)]
-        [EbxFieldMetaAttribute((ushort)26660, (uint)16, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(26660, 16, null, false, 0)]
         public Vec4 Rect
         {
             get
@@ -539,7 +539,7 @@ namespace FrostySdk.Ebx
                 _Rect = value;
             }
         }
-        [EbxFieldMetaAttribute((ushort)26660, (uint)32, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(26660, 32, null, false, 0)]
         [FieldIndexAttribute(2)]
         public Vec4 Color
         {
@@ -553,7 +553,7 @@ namespace FrostySdk.Ebx
             }
         }
         [FieldIndexAttribute(3)]
-        [EbxFieldMetaAttribute((ushort)24774, (uint)48, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24774, 48, null, false, 0)]
         public byte FieldFlagChanged0
         {
             get
@@ -596,13 +596,13 @@ namespace FrostySdk.Ebx
     /// Same 12-byte shape as the other single-target static states: id at 0, Dummy at 4, flag at 8.
     /// </summary>
     [GuidAttribute("578d5e67-1c2d-a3a3-e548-a50bbb064aa1")]
-    [EbxClassMetaAttribute((ushort)36, (byte)4, (ushort)12, "WS")]
+    [EbxClassMetaAttribute(36, 4, 12, "WS")]
     public class UIDrawDynamicTextureCopyCommandStaticState
     {
         protected int _RenderTargetId;
         protected uint _Dummy;
         protected byte _FieldFlagChanged0;
-        [EbxFieldMetaAttribute((ushort)24822, (uint)0, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24822, 0, null, false, 0)]
         [FieldIndexAttribute(0)]
         public int RenderTargetId
         {
@@ -615,7 +615,7 @@ namespace FrostySdk.Ebx
                 _RenderTargetId = value;
             }
         }
-        [EbxFieldMetaAttribute((ushort)24838, (uint)4, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24838, 4, null, false, 0)]
         [FieldIndexAttribute(1)]
         public uint Dummy
         {
@@ -628,7 +628,7 @@ namespace FrostySdk.Ebx
                 _Dummy = value;
             }
         }
-        [EbxFieldMetaAttribute((ushort)24774, (uint)8, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24774, 8, null, false, 0)]
         [FieldIndexAttribute(2)]
         public byte FieldFlagChanged0
         {
@@ -667,14 +667,14 @@ namespace FrostySdk.Ebx
     /// Same 12-byte shape as the copy and dither static states. The class identity comes only from
     /// its own Guid.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)36, (byte)4, (ushort)12, "WS")]
+    [EbxClassMetaAttribute(36, 4, 12, "WS")]
     [GuidAttribute("095ec419-f3a3-eabb-3b5d-88952fee8ca3")]
     public class UIDrawDynamicTextureHologramCommandStaticState
     {
         protected int _RenderTargetId;
         protected uint _Dummy;
         protected byte _FieldFlagChanged0;
-        [EbxFieldMetaAttribute((ushort)24822, (uint)0, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24822, 0, null, false, 0)]
         [FieldIndexAttribute(0)]
         public int RenderTargetId
         {
@@ -688,7 +688,7 @@ namespace FrostySdk.Ebx
             }
         }
         [FieldIndexAttribute(1)]
-        [EbxFieldMetaAttribute((ushort)24838, (uint)4, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24838, 4, null, false, 0)]
         public uint Dummy
         {
             get
@@ -700,7 +700,7 @@ namespace FrostySdk.Ebx
                 _Dummy = value;
             }
         }
-        [EbxFieldMetaAttribute((ushort)24774, (uint)8, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24774, 8, null, false, 0)]
         [FieldIndexAttribute(2)]
         public byte FieldFlagChanged0
         {
@@ -740,7 +740,7 @@ namespace FrostySdk.Ebx
     /// sits at 32 and the flag at 33, so the size is padded from 34 up to 48.
     /// </summary>
     [GuidAttribute("d1ff018f-0231-6bdd-d11a-cf11e86470aa")]
-    [EbxClassMetaAttribute((ushort)18468, (byte)16, (ushort)48, "WS")]
+    [EbxClassMetaAttribute(18468, 16, 48, "WS")]
     public class UIDrawDynamicTextureInWorldDepthTestedCommandDynamicState
     {
         protected Vec4 _Rect = new Vec4();
@@ -751,7 +751,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         protected bool _DepthTestingEnabled;
         protected byte _FieldFlagChanged0;
-        [EbxFieldMetaAttribute((ushort)26660, (uint)0, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(26660, 0, null, false, 0)]
         [FieldIndexAttribute(0)]
         public Vec4 Rect
         {
@@ -764,7 +764,7 @@ namespace FrostySdk.Ebx
                 _Rect = value;
             }
         }
-        [EbxFieldMetaAttribute((ushort)26660, (uint)16, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(26660, 16, null, false, 0)]
         [FieldIndexAttribute(1)]
         public Vec4 ReferencePosition
         {
@@ -778,7 +778,7 @@ namespace FrostySdk.Ebx
             }
         }
         [FieldIndexAttribute(2)]
-        [EbxFieldMetaAttribute((ushort)24742, (uint)32, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24742, 32, null, false, 0)]
         public bool DepthTestingEnabled
         {
             get
@@ -790,7 +790,7 @@ namespace FrostySdk.Ebx
                 _DepthTestingEnabled = value;
             }
         }
-        [EbxFieldMetaAttribute((ushort)24774, (uint)33, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24774, 33, null, false, 0)]
         [FieldIndexAttribute(3)]
         public byte FieldFlagChanged0
         {
@@ -836,7 +836,7 @@ namespace FrostySdk.Ebx
     /// Layout is 16 bytes with 4-byte alignment: id at 0, ObscuredAlpha at 4, Dummy at 8 and the
     /// flag at 12. The size is padded from 13 up to 16.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)36, (byte)4, (ushort)16, "WS")]
+    [EbxClassMetaAttribute(36, 4, 16, "WS")]
     [GuidAttribute("2a5666d8-a059-3374-10ee-4d0a899b70c8")]
     public class UIDrawDynamicTextureInWorldDepthTestedCommandStaticState
     {
@@ -848,7 +848,7 @@ namespace FrostySdk.Ebx
         protected float _ObscuredAlpha;
         protected uint _Dummy;
         protected byte _FieldFlagChanged0;
-        [EbxFieldMetaAttribute((ushort)24822, (uint)0, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24822, 0, null, false, 0)]
         [FieldIndexAttribute(0)]
         public int RenderTargetId
         {
@@ -861,7 +861,7 @@ namespace FrostySdk.Ebx
                 _RenderTargetId = value;
             }
         }
-        [EbxFieldMetaAttribute((ushort)24886, (uint)4, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24886, 4, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float ObscuredAlpha
         {
@@ -874,7 +874,7 @@ namespace FrostySdk.Ebx
                 _ObscuredAlpha = value;
             }
         }
-        [EbxFieldMetaAttribute((ushort)24838, (uint)8, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24838, 8, null, false, 0)]
         [FieldIndexAttribute(2)]
         public uint Dummy
         {
@@ -888,7 +888,7 @@ namespace FrostySdk.Ebx
             }
         }
         [FieldIndexAttribute(3)]
-        [EbxFieldMetaAttribute((ushort)24774, (uint)12, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24774, 12, null, false, 0)]
         public byte FieldFlagChanged0
         {
             get
@@ -933,14 +933,14 @@ namespace FrostySdk.Ebx
     /// Guid and the class name tell the two apart.
     /// </summary>
     [GuidAttribute("f6251b8e-baa9-ce19-bf72-3457895852c5")]
-    [EbxClassMetaAttribute((ushort)18468, (byte)16, (ushort)48, "WS")]
+    [EbxClassMetaAttribute(18468, 16, 48, "WS")]
     public class UIDrawDynamicTextureInWorldDepthTestedSelectCommandDynamicState
     {
         protected Vec4 _Rect = new Vec4();
         protected Vec4 _ReferencePosition = new Vec4();
         protected bool _DepthTestingEnabled;
         protected byte _FieldFlagChanged0;
-        [EbxFieldMetaAttribute((ushort)26660, (uint)0, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(26660, 0, null, false, 0)]
         [FieldIndexAttribute(0)]
         public Vec4 Rect
         {
@@ -953,7 +953,7 @@ namespace FrostySdk.Ebx
                 _Rect = value;
             }
         }
-        [EbxFieldMetaAttribute((ushort)26660, (uint)16, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(26660, 16, null, false, 0)]
         [FieldIndexAttribute(1)]
         public Vec4 ReferencePosition
         {
@@ -966,7 +966,7 @@ namespace FrostySdk.Ebx
                 _ReferencePosition = value;
             }
         }
-        [EbxFieldMetaAttribute((ushort)24742, (uint)32, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24742, 32, null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool DepthTestingEnabled
         {
@@ -980,7 +980,7 @@ namespace FrostySdk.Ebx
             }
         }
         [FieldIndexAttribute(3)]
-        [EbxFieldMetaAttribute((ushort)24774, (uint)33, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24774, 33, null, false, 0)]
         public byte FieldFlagChanged0
         {
             get

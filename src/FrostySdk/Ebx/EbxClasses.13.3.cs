@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
 	/// 100. 101 bytes rounded up to the 16-byte alignment gives the declared size of 112.
 	/// </summary>
 	[GuidAttribute("8778e609-c88e-969e-6c69-e6607b0bb2ff")]
-	[EbxClassMeta((ushort) 18468, 16, 112, "WS")]
+	[EbxClassMeta(18468, 16, 112, "WS")]
 	public class UIDrawRadarCombatAreaCommandDynamicState
 	{
 		/// <summary>
@@ -62,7 +62,7 @@ namespace FrostySdk.Ebx
 		/// ordering (LineWidth is index 1 but sits at offset 96), so neither one can be derived
 		/// from the other.
 		/// </summary>
-		[EbxFieldMeta((ushort) 26660, 0u, null, false, 0)]
+		[EbxFieldMeta(26660, 0u, null, false, 0)]
 		[FieldIndex(0)]
 		public LinearTransform PlayerTransform
 		{
@@ -76,7 +76,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort) 26660, 64u, null, false, 0)]
+		[EbxFieldMeta(26660, 64u, null, false, 0)]
 		[FieldIndex(2)]
 		public Vec4 Rect
 		{
@@ -90,7 +90,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort) 26660, 80u, null, false, 0)]
+		[EbxFieldMeta(26660, 80u, null, false, 0)]
 		[FieldIndex(3)]
 		public Vec4 Color
 		{
@@ -104,7 +104,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort) 24886, 96u, null, false, 0)]
+		[EbxFieldMeta(24886, 96u, null, false, 0)]
 		[FieldIndex(1)]
 		public float LineWidth
 		{
@@ -118,7 +118,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort) 24774, 100u, null, false, 0)]
+		[EbxFieldMeta(24774, 100u, null, false, 0)]
 		[FieldIndex(4)]
 		public byte FieldFlagChanged0
 		{
@@ -152,7 +152,7 @@ namespace FrostySdk.Ebx
 	/// the 8-byte alignment gives 24.
 	/// </summary>
 	[GuidAttribute("c4699569-f7c0-f195-4af4-1a67a7d4074c")]
-	[EbxClassMeta((ushort) 36, 8, 24, "WS")]
+	[EbxClassMeta(36, 8, 24, "WS")]
 	public class UIDrawRadarCombatAreaCommandStaticState
 	{
 		public override bool Equals(object obj)
@@ -196,7 +196,7 @@ namespace FrostySdk.Ebx
 		/// as the trailing code.
 		/// </summary>
 		[FieldIndex(2)]
-		[EbxFieldMeta((ushort) 72, 0u, typeof(Vec2), true, 26660)]
+		[EbxFieldMeta(72, 0u, typeof(Vec2), true, 26660)]
 		public List<Vec2> CombatAreaVertices
 		{
 			get
@@ -210,7 +210,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(3)]
-		[EbxFieldMeta((ushort) 72, 4u, null, true, 24822)]
+		[EbxFieldMeta(72, 4u, null, true, 24822)]
 		public List<int> CombatAreaIndices
 		{
 			get
@@ -224,7 +224,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(0)]
-		[EbxFieldMeta((ushort) 24714, 8u, null, false, 0)]
+		[EbxFieldMeta(24714, 8u, null, false, 0)]
 		public DiceUIVectorPathCornerType CornerType
 		{
 			get
@@ -237,7 +237,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort) 24886, 12u, null, false, 0)]
+		[EbxFieldMeta(24886, 12u, null, false, 0)]
 		[FieldIndex(1)]
 		public float WorldRadius
 		{
@@ -251,7 +251,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort) 24838, 16u, null, false, 0)]
+		[EbxFieldMeta(24838, 16u, null, false, 0)]
 		[FieldIndex(4)]
 		public uint Dummy
 		{
@@ -266,7 +266,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(5)]
-		[EbxFieldMeta((ushort) 24774, 20u, null, false, 0)]
+		[EbxFieldMeta(24774, 20u, null, false, 0)]
 		public byte FieldFlagChanged0
 		{
 			get
@@ -301,7 +301,7 @@ namespace FrostySdk.Ebx
 	/// parent layout.
 	/// </summary>
 	[GuidAttribute("b77e0c4d-a820-b3eb-9269-9a1d932348a0")]
-	[EbxClassMeta((ushort) 18468, 4, 16, "WSShared")]
+	[EbxClassMeta(18468, 4, 16, "WSShared")]
 	public class UIRadarGridDynamicParams
 	{
 		public override bool Equals(object obj)
@@ -335,7 +335,7 @@ namespace FrostySdk.Ebx
 			return (num * 16777619) ^ ((object)MaxRange).GetHashCode();
 		}
 
-		[EbxFieldMeta((ushort) 24886, 0u, null, false, 0)]
+		[EbxFieldMeta(24886, 0u, null, false, 0)]
 		[FieldIndex(0)]
 		public float LineWidth
 		{
@@ -350,7 +350,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort) 24886, 4u, null, false, 0)]
+		[EbxFieldMeta(24886, 4u, null, false, 0)]
 		public float LineFuzz
 		{
 			get
@@ -364,7 +364,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(2)]
-		[EbxFieldMeta((ushort) 24886, 8u, null, false, 0)]
+		[EbxFieldMeta(24886, 8u, null, false, 0)]
 		public float SquareSize
 		{
 			get
@@ -377,7 +377,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort) 24886, 12u, null, false, 0)]
+		[EbxFieldMeta(24886, 12u, null, false, 0)]
 		[FieldIndex(3)]
 		public float MaxRange
 		{
@@ -404,7 +404,7 @@ namespace FrostySdk.Ebx
 	/// putting the flag at 112. 113 bytes rounded up to 16 gives the declared 128.
 	/// </summary>
 	[GuidAttribute("b6e8efc1-6289-fdf9-4f29-8b8aaa9c7ae9")]
-	[EbxClassMeta((ushort) 18468, 16, 128, "WS")]
+	[EbxClassMeta(18468, 16, 128, "WS")]
 	public class UIDrawRadarGridCommandDynamicState
 	{
 		public override bool Equals(object obj)
@@ -440,7 +440,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(0)]
-		[EbxFieldMeta((ushort) 26660, 0u, null, false, 0)]
+		[EbxFieldMeta(26660, 0u, null, false, 0)]
 		public LinearTransform PlayerTransform
 		{
 			get
@@ -453,7 +453,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort) 26660, 64u, null, false, 0)]
+		[EbxFieldMeta(26660, 64u, null, false, 0)]
 		[FieldIndex(2)]
 		public Vec4 Rect
 		{
@@ -468,7 +468,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(3)]
-		[EbxFieldMeta((ushort) 26660, 80u, null, false, 0)]
+		[EbxFieldMeta(26660, 80u, null, false, 0)]
 		public Vec4 Color
 		{
 			get
@@ -486,7 +486,7 @@ namespace FrostySdk.Ebx
 		/// order.
 		/// </summary>
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort) 18468, 96u, null, false, 0)]
+		[EbxFieldMeta(18468, 96u, null, false, 0)]
 		public UIRadarGridDynamicParams RadarGridDynamicParams
 		{
 			get
@@ -499,7 +499,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort) 24774, 112u, null, false, 0)]
+		[EbxFieldMeta(24774, 112u, null, false, 0)]
 		[FieldIndex(4)]
 		public byte FieldFlagChanged0
 		{
@@ -531,7 +531,7 @@ namespace FrostySdk.Ebx
 	/// lands at 100. 101 bytes rounded up to the 16-byte alignment gives 112.
 	/// </summary>
 	[GuidAttribute("d7562b7e-125b-a61b-32bf-af870cd4afce")]
-	[EbxClassMeta((ushort) 36, 16, 112, "WS")]
+	[EbxClassMeta(36, 16, 112, "WS")]
 	public class UIDrawRadarIconCommandDynamicState
 	{
 		public override bool Equals(object obj)
@@ -566,7 +566,7 @@ namespace FrostySdk.Ebx
 			return (num * 16777619) ^ ((object)FieldFlagChanged0).GetHashCode();
 		}
 
-		[EbxFieldMeta((ushort) 26660, 0u, null, false, 0)]
+		[EbxFieldMeta(26660, 0u, null, false, 0)]
 		[FieldIndex(0)]
 		public LinearTransform PlayerTransform
 		{
@@ -580,7 +580,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort) 26660, 64u, null, false, 0)]
+		[EbxFieldMeta(26660, 64u, null, false, 0)]
 		[FieldIndex(2)]
 		public Vec4 Rect
 		{
@@ -594,7 +594,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort) 26660, 80u, null, false, 0)]
+		[EbxFieldMeta(26660, 80u, null, false, 0)]
 		[FieldIndex(3)]
 		public Vec4 Color
 		{
@@ -613,7 +613,7 @@ namespace FrostySdk.Ebx
 		/// given twice.
 		/// </summary>
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort) 72, 96u, typeof(UIRadarIcon), true, 36)]
+		[EbxFieldMeta(72, 96u, typeof(UIRadarIcon), true, 36)]
 		public List<UIRadarIcon> Icons
 		{
 			get
@@ -626,7 +626,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort) 24774, 100u, null, false, 0)]
+		[EbxFieldMeta(24774, 100u, null, false, 0)]
 		[FieldIndex(4)]
 		public byte FieldFlagChanged0
 		{
@@ -656,7 +656,7 @@ namespace FrostySdk.Ebx
 	/// gives 32.
 	/// </summary>
 	[GuidAttribute("21ddb4b3-ad5b-112c-35d2-75249495bfa5")]
-	[EbxClassMeta((ushort) 36, 8, 32, "WS")]
+	[EbxClassMeta(36, 8, 32, "WS")]
 	public class UIDrawRadarIconCommandStaticState
 	{
 		public override bool Equals(object obj)
@@ -696,7 +696,7 @@ namespace FrostySdk.Ebx
 		/// offset 0.
 		/// </summary>
 		[FieldIndex(0)]
-		[EbxFieldMeta((ushort) 50, 0u, typeof(DiceUIVectorShapeAsset), false, 0)]
+		[EbxFieldMeta(50, 0u, typeof(DiceUIVectorShapeAsset), false, 0)]
 		public PointerRef DirectionShapeAsset
 		{
 			get
@@ -709,7 +709,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort) 26660, 4u, null, false, 0)]
+		[EbxFieldMeta(26660, 4u, null, false, 0)]
 		[FieldIndex(1)]
 		public Vec2 DirectionShapeSize
 		{
@@ -723,7 +723,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort) 24886, 12u, null, false, 0)]
+		[EbxFieldMeta(24886, 12u, null, false, 0)]
 		[FieldIndex(2)]
 		public float WorldRadius
 		{
@@ -737,7 +737,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort) 24714, 16u, null, false, 0)]
+		[EbxFieldMeta(24714, 16u, null, false, 0)]
 		[FieldIndex(3)]
 		public RadarIconType IconType
 		{
@@ -752,7 +752,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(4)]
-		[EbxFieldMeta((ushort) 24838, 20u, null, false, 0)]
+		[EbxFieldMeta(24838, 20u, null, false, 0)]
 		public uint Dummy
 		{
 			get
@@ -766,7 +766,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(5)]
-		[EbxFieldMeta((ushort) 24774, 24u, null, false, 0)]
+		[EbxFieldMeta(24774, 24u, null, false, 0)]
 		public byte FieldFlagChanged0
 		{
 			get
@@ -796,7 +796,7 @@ namespace FrostySdk.Ebx
 	/// sit at 52..75 and a 2-byte flag at 76. 78 bytes rounded up to 16 gives the declared 80.
 	/// </summary>
 	[GuidAttribute("6b75b75a-cd71-ff4e-93dc-5e5978ef168b")]
-	[EbxClassMeta((ushort) 18468, 16, 80, "WS")]
+	[EbxClassMeta(18468, 16, 80, "WS")]
 	public class UIDrawRectangleCommandDynamicState
 	{
 		public override bool Equals(object obj)
@@ -841,7 +841,7 @@ namespace FrostySdk.Ebx
 		/// byte layout.
 		/// </summary>
 		[FieldIndex(7)]
-		[EbxFieldMeta((ushort) 26660, 0u, null, false, 0)]
+		[EbxFieldMeta(26660, 0u, null, false, 0)]
 		public Vec4 Rect
 		{
 			get
@@ -854,7 +854,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort) 26660, 16u, null, false, 0)]
+		[EbxFieldMeta(26660, 16u, null, false, 0)]
 		[FieldIndex(8)]
 		public Vec4 Color
 		{
@@ -868,7 +868,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort) 18468, 32u, null, false, 0)]
+		[EbxFieldMeta(18468, 32u, null, false, 0)]
 		[FieldIndex(0)]
 		public UIVectorPolygonDynamicParams VectorPolygonDynamicParams
 		{
@@ -883,7 +883,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort) 24886, 52u, null, false, 0)]
+		[EbxFieldMeta(24886, 52u, null, false, 0)]
 		public float CornerRoundness
 		{
 			get
@@ -897,7 +897,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(2)]
-		[EbxFieldMeta((ushort) 24886, 56u, null, false, 0)]
+		[EbxFieldMeta(24886, 56u, null, false, 0)]
 		public float TopLeftCornerRoundness
 		{
 			get
@@ -910,7 +910,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort) 24886, 60u, null, false, 0)]
+		[EbxFieldMeta(24886, 60u, null, false, 0)]
 		[FieldIndex(3)]
 		public float TopRightCornerRoundness
 		{
@@ -925,7 +925,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(4)]
-		[EbxFieldMeta((ushort) 24886, 64u, null, false, 0)]
+		[EbxFieldMeta(24886, 64u, null, false, 0)]
 		public float BottomLeftCornerRoundness
 		{
 			get
@@ -938,7 +938,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort) 24886, 68u, null, false, 0)]
+		[EbxFieldMeta(24886, 68u, null, false, 0)]
 		[FieldIndex(5)]
 		public float BottomRightCornerRoundness
 		{
@@ -952,7 +952,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort) 24886, 72u, null, false, 0)]
+		[EbxFieldMeta(24886, 72u, null, false, 0)]
 		[FieldIndex(6)]
 		public float GlowWidth
 		{
@@ -971,7 +971,7 @@ namespace FrostySdk.Ebx
 		/// swapped for the byte-typed flag pattern.
 		/// </summary>
 		[FieldIndex(9)]
-		[EbxFieldMeta((ushort) 24806, 76u, null, false, 0)]
+		[EbxFieldMeta(24806, 76u, null, false, 0)]
 		public ushort FieldFlagChanged0
 		{
 			get

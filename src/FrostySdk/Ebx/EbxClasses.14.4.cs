@@ -17,7 +17,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[EbxFieldMeta(0x60F3,0x20,null,false,0)]
 		[FieldIndex(4)]
-		[Hash(unchecked((int)0x70BFB53D))]
+		[Hash(0x70BFB53D)]
 		public int CounterValue
 		{
 			get
@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx
 		/// bool follows at 0x30.
 		/// </summary>
 		[EbxFieldMeta(0x60F3,0x24,null,false,0)]
-		[Hash(unchecked((int)0x2B1043B0))]
+		[Hash(0x2B1043B0)]
 		[FieldIndex(1)]
 		public int HomeTeamId
 		{
@@ -52,7 +52,7 @@ namespace FrostySdk.Ebx
 
 
 		[EbxFieldMeta(0x60F3,0x28,null,false,0)]
-		[Hash(unchecked((int)0x4ECF80EE))]
+		[Hash(0x4ECF80EE)]
 		[FieldIndex(2)]
 		public int AwayTeamId
 		{
@@ -69,7 +69,7 @@ namespace FrostySdk.Ebx
 
 		[EbxFieldMeta(0x60F3,0x2C,null,false,0)]
 		[FieldIndex(3)]
-		[Hash(unchecked((int)0x531D295E))]
+		[Hash(0x531D295E)]
 		public int ProgressStatus
 		{
 			get
@@ -88,7 +88,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[EbxFieldMeta(0x60A3,0x30,null,false,0)]
 		[FieldIndex(5)]
-		[Hash(unchecked((int)0x2CBCCD5E))]
+		[Hash(0x2CBCCD5E)]
 		public bool DoneLoading
 		{
 			get
@@ -121,7 +121,7 @@ namespace FrostySdk
 		/// as CameraModeAsset.
 		/// </summary>
 		[EbxClassMeta(0x31,8,0x10,"CamerasShared")]
-		[Hash(unchecked((int)0x21093D6C))]
+		[Hash(0x21093D6C)]
 		[Guid("7a822df7-ea98-f971-50e4-5d86d0d24f6d")]
 		public class SingleCameraDirectorData : CameraDirectorData
 		{
@@ -185,7 +185,7 @@ namespace FrostySdk.Ebx
 	public class PackOpeningBeam : DataContainer
 	{
 		[FieldIndex(0)]
-		[Hash(unchecked((int)0x6676C662))]
+		[Hash(0x6676C662)]
 		[EbxFieldMeta(0x60F3,0x18,null,false,0)]
 		public int BeamAnimationType
 		{
@@ -202,7 +202,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(2)]
 		[EbxFieldMeta(0x6822,0x20,null,false,0)]
-		[Hash(unchecked((int)0x07189FCD))]
+		[Hash(0x07189FCD)]
 		public Vec4 BeamColor2
 		{
 			get
@@ -330,7 +330,7 @@ namespace FrostySdk.Ebx
 				this._ConfettiIntensity = value;
 			}
 		}
-		[Hash(unchecked((int)0x2333036C))]
+		[Hash(0x2333036C)]
 		[FieldIndex(0)]
 		[EbxFieldMeta(0x60F3,0x1C,null,false,0)]
 		public int ConfettiType
@@ -346,7 +346,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[EbxFieldMeta(0x6822,0x20,null,false,0)]
-		[Hash(unchecked((int)0x0D46B95A))]
+		[Hash(0x0D46B95A)]
 		[FieldIndex(1)]
 		public Vec4 ConfettiColor1
 		{
@@ -580,7 +580,7 @@ namespace FrostySdk.Ebx
 	public class PackOpeningFUTInfo : DataContainer
 	{
 		[EbxFieldMeta(0x60F3,0x18,null,false,0)]
-		[Hash(unchecked((int)0x5EFEE44F))]
+		[Hash(0x5EFEE44F)]
 		[FieldIndex(3)]
 		public int FUTKitYear
 		{
@@ -593,7 +593,7 @@ namespace FrostySdk.Ebx
 				this._FUTKitYear = value;
 			}
 		}
-		[Hash(unchecked((int)0x70CCBB47))]
+		[Hash(0x70CCBB47)]
 		[FieldIndex(0)]
 		[EbxFieldMeta(0x60F3,0x1C,null,false,0)]
 		public int FUTTeamID
@@ -762,7 +762,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		[FieldIndex(2)]
-		[Hash(unchecked((int)0x025AD362))]
+		[Hash(0x025AD362)]
 		[EbxFieldMeta(0x6822,0x40,null,false,0)]
 		public Vec4 InTunnelCelebrationColor2
 		{
@@ -877,7 +877,7 @@ namespace FrostySdk.Ebx
 
 
 		[EbxFieldMeta(0x60F3,0x1C,null,false,0)]
-		[Hash(unchecked((int)0x273BB065))]
+		[Hash(0x273BB065)]
 		[FieldIndex(5)]
 		public int SeasonalId
 		{
@@ -1034,7 +1034,7 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[EbxClassMeta(0x31,0x10,0x30,"TormetroUltimateTeamShared")]
 	[Guid("787176da-c1df-fbed-a270-ea836225a844")]
-	[Hash(unchecked((int)0x558CD374))]
+	[Hash(0x558CD374)]
 	public class PackOpeningItemSpotLight : DataContainer
 	{
 		[EbxFieldMeta(0x60F3,0x18,null,false,0)]
@@ -1052,7 +1052,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[Hash(unchecked((int)0x677DA478))]
+		[Hash(0x677DA478)]
 		[FieldIndex(4)]
 		[EbxFieldMeta(0x60A3,0x1C,null,false,0)]
 		public bool IsDisplayTextOn
@@ -1068,7 +1068,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(1)]
-		[Hash(unchecked((int)0x3DE78C13))]
+		[Hash(0x3DE78C13)]
 		[EbxFieldMeta(0x60A3,0x1D,null,false,0)]
 		public bool IsColoredSpotlightOn
 		{
@@ -1082,7 +1082,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[Hash(unchecked((int)0x2FE0403C))]
+		[Hash(0x2FE0403C)]
 		[EbxFieldMeta(0x6822,0x20,null,false,0)]
 		[FieldIndex(3)]
 		public Vec4 SpotlightColor2

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// game's data. The last argument names the module the type belongs to. The metadata and the
 	/// base class must match the game's type, or the data will not round-trip correctly.
 	/// </summary>
-	[EbxClassMeta(53, 4, (ushort)0, "Cinebot")]
+	[EbxClassMeta(53, 4, 0, "Cinebot")]
 	public class ClientCinebotComposerTrack : ClientCinebotTrackableTrack
 	{
 		/// <summary>
@@ -23,7 +23,7 @@ namespace FrostySdk.Ebx
 	/// The module name is different from the Cinebot classes above, even though the names look
 	/// alike. Keep each class's module argument as written rather than grouping classes by name.
 	/// </summary>
-	[EbxClassMeta(53, 4, (ushort)0, "ContactCamera")]
+	[EbxClassMeta(53, 4, 0, "ContactCamera")]
 	public class ClientCinebotControllerActionComponent : ClientGameComponent
 	{
 		public ClientCinebotControllerActionComponent()
@@ -31,7 +31,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "ContactCamera")]
+	[EbxClassMeta(53, 4, 0, "ContactCamera")]
 	public class ClientCinebotControllerOverrideComponent : ClientGameComponent
 	{
 		public ClientCinebotControllerOverrideComponent()
@@ -39,7 +39,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Cinebot")]
+	[EbxClassMeta(53, 4, 0, "Cinebot")]
 	public class ClientCinebotControllerTrack : ClientCinebotTrackableTrack
 	{
 		public ClientCinebotControllerTrack()
@@ -47,7 +47,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Cinebot")]
+	[EbxClassMeta(53, 4, 0, "Cinebot")]
 	public class ClientCinebotEventEntity : ClientGameComponentEntity
 	{
 		public ClientCinebotEventEntity()
@@ -55,7 +55,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Cinebot")]
+	[EbxClassMeta(53, 4, 0, "Cinebot")]
 	public class ClientCinebotLocatorEntity : ClientGameComponentEntity
 	{
 		public ClientCinebotLocatorEntity()
@@ -63,7 +63,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Cinebot")]
+	[EbxClassMeta(53, 4, 0, "Cinebot")]
 	public class ClientCinebotModeMapEntity : ClientGameComponentEntity
 	{
 		public ClientCinebotModeMapEntity()
@@ -71,7 +71,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Cinebot")]
+	[EbxClassMeta(53, 4, 0, "Cinebot")]
 	public class ClientCinebotModeTrack : ClientCinebotCameraTrackBase
 	{
 		public ClientCinebotModeTrack()
@@ -79,7 +79,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Cinebot")]
+	[EbxClassMeta(53, 4, 0, "Cinebot")]
 	public class ClientCinebotRigTrack : TimelineTrack
 	{
 		public ClientCinebotRigTrack()
@@ -87,7 +87,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Cinebot")]
+	[EbxClassMeta(53, 4, 0, "Cinebot")]
 	public class ClientCinebotStateEntity : ClientGameComponentEntity
 	{
 		public ClientCinebotStateEntity()
@@ -95,7 +95,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Cinebot")]
+	[EbxClassMeta(53, 4, 0, "Cinebot")]
 	public class ClientCinebotTransposerTrack : ClientCinebotTrackableTrack
 	{
 		public ClientCinebotTransposerTrack()
@@ -103,7 +103,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientZoneEntity : Entity
 	{
 		public ClientZoneEntity()
@@ -111,7 +111,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientCombatZoneEntity : ClientZoneEntity
 	{
 		public ClientCombatZoneEntity()
@@ -119,7 +119,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientContactProjectileAudioComponent : ClientGameComponent
 	{
 		public ClientContactProjectileAudioComponent()
@@ -127,7 +127,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "ContactCamera")]
+	[EbxClassMeta(53, 4, 0, "ContactCamera")]
 	public class ClientControllerActionEntity : Entity
 	{
 		public ClientControllerActionEntity()
@@ -135,7 +135,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "ContactCamera")]
+	[EbxClassMeta(53, 4, 0, "ContactCamera")]
 	public class ClientControllerFOVOverrideEntity : ClientControllerActionEntity
 	{
 		public ClientControllerFOVOverrideEntity()
@@ -143,7 +143,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "ContactCamera")]
+	[EbxClassMeta(53, 4, 0, "ContactCamera")]
 	public class ClientControllerGenericActionEntity : ClientControllerActionEntity
 	{
 		public ClientControllerGenericActionEntity()
@@ -151,7 +151,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "ContactCamera")]
+	[EbxClassMeta(53, 4, 0, "ContactCamera")]
 	public class ClientControllerLookAtActionEntity : ClientControllerActionEntity
 	{
 		public ClientControllerLookAtActionEntity()
@@ -159,7 +159,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Conversations")]
+	[EbxClassMeta(53, 4, 0, "Conversations")]
 	public class ClientConversationCameraControlNotificationEntity : Entity
 	{
 		public ClientConversationCameraControlNotificationEntity()
@@ -167,7 +167,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Conversations")]
+	[EbxClassMeta(53, 4, 0, "Conversations")]
 	public class ClientConversationComponent : ClientGameComponent
 	{
 		public ClientConversationComponent()
@@ -175,7 +175,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Conversations")]
+	[EbxClassMeta(53, 4, 0, "Conversations")]
 	public class ClientConversationEntity : SpatialEntity
 	{
 		public ClientConversationEntity()
@@ -183,7 +183,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Conversations")]
+	[EbxClassMeta(53, 4, 0, "Conversations")]
 	public class ClientConversationMasterLinkEntity : Entity
 	{
 		public ClientConversationMasterLinkEntity()
@@ -191,7 +191,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientCoverDynamicExclusionEntity : Entity
 	{
 		public ClientCoverDynamicExclusionEntity()
@@ -203,7 +203,7 @@ namespace FrostySdk.Ebx
 	/// Unlike most classes here, this one has no base class, so it stores its own instance
 	/// identifier. ClientCSMTargetable inherits that storage rather than declaring its own.
 	/// </summary>
-	[EbxClassMeta(53, 4, (ushort)0, "CSM")]
+	[EbxClassMeta(53, 4, 0, "CSM")]
 	public class CSMTargetable
 	{
 		/// <summary>
@@ -220,7 +220,7 @@ namespace FrostySdk.Ebx
 		[FieldIndex(-1)]
 		[Category("Annotations")]
 		[Editor("Struct")]
-		[EbxFieldMeta(24918, 1u, null, false, (ushort)0)]
+		[EbxFieldMeta(24918, 1u, null, false, 0)]
 		[IsTransient]
 		[DisplayName("Guid")]
 		[IsReadOnly]
@@ -250,7 +250,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "CSM")]
+	[EbxClassMeta(53, 4, 0, "CSM")]
 	public class ClientCSMTargetable : CSMTargetable
 	{
 		public ClientCSMTargetable()
@@ -258,7 +258,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientDangerZoneEntity : ClientObstacleControllerEntity
 	{
 		public ClientDangerZoneEntity()
@@ -266,7 +266,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class DestinationDataInfoEntity : Entity
 	{
 		public DestinationDataInfoEntity()
@@ -274,7 +274,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientDestinationDataInfoEntity : DestinationDataInfoEntity
 	{
 		public ClientDestinationDataInfoEntity()
@@ -282,7 +282,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientDestinationDataWithinEntity : Entity
 	{
 		public ClientDestinationDataWithinEntity()
@@ -290,7 +290,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "DynamicMorphSim")]
+	[EbxClassMeta(53, 4, 0, "DynamicMorphSim")]
 	public class ClientDynamicMorphComponent : ClientGameComponent
 	{
 		public ClientDynamicMorphComponent()
@@ -298,7 +298,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientEarlyReflectionEntity : Entity
 	{
 		public ClientEarlyReflectionEntity()
@@ -306,7 +306,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Online")]
+	[EbxClassMeta(53, 4, 0, "Online")]
 	public class ClientEntitlementService : ClientPresenceService
 	{
 		public ClientEntitlementService()
@@ -314,7 +314,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientEquipmentInfoEntity : Entity
 	{
 		public ClientEquipmentInfoEntity()
@@ -322,7 +322,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "LogicEntities")]
+	[EbxClassMeta(53, 4, 0, "LogicEntities")]
 	public class EventAndGateExEntity : Entity
 	{
 		public EventAndGateExEntity()
@@ -330,7 +330,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "LogicEntities")]
+	[EbxClassMeta(53, 4, 0, "LogicEntities")]
 	public class ClientEventAndGateExEntity : EventAndGateExEntity
 	{
 		public ClientEventAndGateExEntity()
@@ -338,7 +338,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "LogicEntities")]
+	[EbxClassMeta(53, 4, 0, "LogicEntities")]
 	public class ClientEventQueueEntity : EventQueueEntity
 	{
 		public ClientEventQueueEntity()
@@ -346,7 +346,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Conversations")]
+	[EbxClassMeta(53, 4, 0, "Conversations")]
 	public class ClientExertionComponent : ClientGameComponent
 	{
 		public ClientExertionComponent()
@@ -354,7 +354,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Conversations")]
+	[EbxClassMeta(53, 4, 0, "Conversations")]
 	public class ClientExertionDirectorEntity : Entity
 	{
 		public ClientExertionDirectorEntity()
@@ -362,7 +362,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientExperienceComponent : ClientGameComponent
 	{
 		public ClientExperienceComponent()
@@ -370,7 +370,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientExploreComponent : ClientGameComponent
 	{
 		public ClientExploreComponent()
@@ -378,7 +378,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "PA2Client")]
+	[EbxClassMeta(53, 4, 0, "PA2Client")]
 	public class ClientExtendedPA2BehaviorEntity : ClientPA2BehaviorEntity
 	{
 		public ClientExtendedPA2BehaviorEntity()
@@ -386,7 +386,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "PA2Client")]
+	[EbxClassMeta(53, 4, 0, "PA2Client")]
 	public class ClientExtendedPA2TargetEntity : ClientPA2TargetEntity
 	{
 		public ClientExtendedPA2TargetEntity()
@@ -398,7 +398,7 @@ namespace FrostySdk.Ebx
 	/// The double underscore in this name joins an outer type name to a nested type name. Keep it
 	/// as written, since the name has to match the game's type name.
 	/// </summary>
-	[EbxClassMeta(53, 4, (ushort)0, "PA2Client")]
+	[EbxClassMeta(53, 4, 0, "PA2Client")]
 	public class ClientExtendedPA2TargetEntity__ExtendedTargetState : PA2TargetState
 	{
 		public ClientExtendedPA2TargetEntity__ExtendedTargetState()
@@ -406,7 +406,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "BWHeadSim")]
+	[EbxClassMeta(53, 4, 0, "BWHeadSim")]
 	public class ClientEyeControllerEntity : Entity
 	{
 		public ClientEyeControllerEntity()
@@ -414,7 +414,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "FaceFX")]
+	[EbxClassMeta(53, 4, 0, "FaceFX")]
 	public class ClientFaceFXComponent : ClientGameComponent
 	{
 		public ClientFaceFXComponent()
@@ -422,7 +422,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "FaceFX")]
+	[EbxClassMeta(53, 4, 0, "FaceFX")]
 	public class ClientFaceFXLineEntity : Entity
 	{
 		public ClientFaceFXLineEntity()
@@ -430,7 +430,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Conversations")]
+	[EbxClassMeta(53, 4, 0, "Conversations")]
 	public class FacialEmotionTrack : LinkTrack
 	{
 		public FacialEmotionTrack()
@@ -438,7 +438,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Conversations")]
+	[EbxClassMeta(53, 4, 0, "Conversations")]
 	public class ClientFacialEmotionTrack : FacialEmotionTrack
 	{
 		public ClientFacialEmotionTrack()
@@ -446,7 +446,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Telemetry")]
+	[EbxClassMeta(53, 4, 0, "Telemetry")]
 	public class ClientFixedStreamTelemetryHookEntity : Entity
 	{
 		public ClientFixedStreamTelemetryHookEntity()
@@ -454,7 +454,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "EACharacterPhysics")]
+	[EbxClassMeta(53, 4, 0, "EACharacterPhysics")]
 	public class ClientFrozenCharacterPoseComponent : ClientGameComponent
 	{
 		public ClientFrozenCharacterPoseComponent()
@@ -462,7 +462,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class GalaxyDataManager : Entity
 	{
 		public GalaxyDataManager()
@@ -470,7 +470,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientGalaxyDataManager : GalaxyDataManager
 	{
 		public ClientGalaxyDataManager()
@@ -478,7 +478,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientGalaxyDebugDataProvider : Entity
 	{
 		public ClientGalaxyDebugDataProvider()
@@ -486,7 +486,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class LocationMarkerEntity : SpatialEntity
 	{
 		public LocationMarkerEntity()
@@ -494,7 +494,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class PlotLocationMarkerEntity : LocationMarkerEntity
 	{
 		public PlotLocationMarkerEntity()
@@ -502,7 +502,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientGalaxyLocatorEntity : PlotLocationMarkerEntity
 	{
 		public ClientGalaxyLocatorEntity()
@@ -510,7 +510,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientGalaxyMapSystemLocatorEntity : ClientGalaxyLocatorEntity
 	{
 		public ClientGalaxyMapSystemLocatorEntity()
@@ -518,7 +518,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class GalaxyRequestDestinationEntity : Entity
 	{
 		public GalaxyRequestDestinationEntity()
@@ -526,7 +526,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientGalaxyRequestDestinationEntity : GalaxyRequestDestinationEntity
 	{
 		public ClientGalaxyRequestDestinationEntity()
@@ -534,7 +534,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientGameObjectEntity : ClientGameComponentEntity
 	{
 		public ClientGameObjectEntity()
@@ -542,7 +542,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "LogicEntities")]
+	[EbxClassMeta(53, 4, 0, "LogicEntities")]
 	public class GateEntity : Entity
 	{
 		public GateEntity()
@@ -550,7 +550,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "LogicEntities")]
+	[EbxClassMeta(53, 4, 0, "LogicEntities")]
 	public class ClientGateEntity : GateEntity
 	{
 		public ClientGateEntity()
@@ -558,7 +558,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientGenericInteractableEntity : ClientGameComponentEntity
 	{
 		public ClientGenericInteractableEntity()
@@ -566,7 +566,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientGenericScannableEntity : ClientGameComponentEntity
 	{
 		public ClientGenericScannableEntity()
@@ -574,7 +574,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientGetGalaxyObjectUIDataEntity : Entity
 	{
 		public ClientGetGalaxyObjectUIDataEntity()
@@ -582,7 +582,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientGetDestinationUIDataEntity : ClientGetGalaxyObjectUIDataEntity
 	{
 		public ClientGetDestinationUIDataEntity()
@@ -590,7 +590,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientGetEntityFromEventEntity : Entity
 	{
 		public ClientGetEntityFromEventEntity()
@@ -598,7 +598,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientGetResearchProjectDataEntity : Entity
 	{
 		public ClientGetResearchProjectDataEntity()
@@ -606,7 +606,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientGetStarSystemPathEntity : Entity
 	{
 		public ClientGetStarSystemPathEntity()
@@ -614,7 +614,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientGetSystemUIDataEntity : ClientGetGalaxyObjectUIDataEntity
 	{
 		public ClientGetSystemUIDataEntity()
@@ -622,7 +622,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "BWProjectile")]
+	[EbxClassMeta(53, 4, 0, "BWProjectile")]
 	public class ClientGhostBWProjectileEntity : ClientBaseBWProjectileEntity
 	{
 		public ClientGhostBWProjectileEntity()
@@ -630,7 +630,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "CSM")]
+	[EbxClassMeta(53, 4, 0, "CSM")]
 	public class ClientGhostedExecutingTimeline : BWExecutingTimeline
 	{
 		public ClientGhostedExecutingTimeline()
@@ -638,7 +638,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientGhostMEProjectileEntity : ClientGhostBWProjectileEntity
 	{
 		public ClientGhostMEProjectileEntity()
@@ -646,7 +646,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Conversations")]
+	[EbxClassMeta(53, 4, 0, "Conversations")]
 	public class ClientGlobalFallbackStageCameraEntity : Entity
 	{
 		public ClientGlobalFallbackStageCameraEntity()
@@ -654,7 +654,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientGlyphAction : Entity
 	{
 		public ClientGlyphAction()
@@ -662,7 +662,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientGlyphObjectComponent : ClientGameComponent
 	{
 		public ClientGlyphObjectComponent()
@@ -670,7 +670,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientGlyphTerminalComponent : ClientGameComponent
 	{
 		public ClientGlyphTerminalComponent()
@@ -678,7 +678,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientGrenadeFeedbackComponent : ClientGameComponent
 	{
 		public ClientGrenadeFeedbackComponent()
@@ -686,7 +686,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientGroupEventSwitchEntity : Entity
 	{
 		public ClientGroupEventSwitchEntity()
@@ -694,7 +694,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientHeadMorphItemEntity : Entity
 	{
 		public ClientHeadMorphItemEntity()
@@ -702,7 +702,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientHeadMorphAntStateEntity : ClientHeadMorphItemEntity
 	{
 		public ClientHeadMorphAntStateEntity()
@@ -710,7 +710,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientHeadMorphBlendEntity : ClientHeadMorphItemEntity
 	{
 		public ClientHeadMorphBlendEntity()
@@ -718,7 +718,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientHeadMorphBoneOffsetEntity : ClientHeadMorphItemEntity
 	{
 		public ClientHeadMorphBoneOffsetEntity()
@@ -726,7 +726,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientImportExportAppearanceDataEntity : Entity
 	{
 		public ClientImportExportAppearanceDataEntity()
@@ -734,7 +734,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "InputTree")]
+	[EbxClassMeta(53, 4, 0, "InputTree")]
 	public class ClientInputAnalyzerComponent : ClientGameComponent
 	{
 		public ClientInputAnalyzerComponent()
@@ -742,7 +742,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "InputTree")]
+	[EbxClassMeta(53, 4, 0, "InputTree")]
 	public class ClientInputTreeComponent : ClientGameComponent
 	{
 		public ClientInputTreeComponent()
@@ -750,7 +750,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "InputTree")]
+	[EbxClassMeta(53, 4, 0, "InputTree")]
 	public class ClientIntentsComponent : ClientGameComponent
 	{
 		public ClientIntentsComponent()
@@ -758,7 +758,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientInteractableComponent : ClientGameComponent
 	{
 		public ClientInteractableComponent()
@@ -766,7 +766,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class InteractionContextProviderEntity : ContextProvider
 	{
 		public InteractionContextProviderEntity()
@@ -774,7 +774,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientInteractionContextProviderEntity : InteractionContextProviderEntity
 	{
 		public ClientInteractionContextProviderEntity()
@@ -782,7 +782,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientInterfacingProxy : Entity
 	{
 		public ClientInterfacingProxy()
@@ -790,7 +790,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientInterfacingTerminal : ClientGameComponentEntity
 	{
 		public ClientInterfacingTerminal()
@@ -798,7 +798,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientIsLocalPlayerEventEntity : Entity
 	{
 		public ClientIsLocalPlayerEventEntity()
@@ -806,7 +806,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "GameClient")]
+	[EbxClassMeta(53, 4, 0, "GameClient")]
 	public class ClientJointOpsEntity : Entity
 	{
 		public ClientJointOpsEntity()
@@ -814,7 +814,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientLevelLoadedEventEntity : Entity
 	{
 		public ClientLevelLoadedEventEntity()
@@ -822,7 +822,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientLoadingScreenStateEntity : Entity
 	{
 		public ClientLoadingScreenStateEntity()
@@ -835,7 +835,7 @@ namespace FrostySdk.Ebx
 	/// the class has no base. Keep these values exactly as they are, because the toolkit reads and
 	/// writes the game's data with this metadata.
 	/// </summary>
-	[EbxClassMeta(32809, 8, (ushort)0, "GameClient")]
+	[EbxClassMeta(32809, 8, 0, "GameClient")]
 	public class ClientLoadLevelStartMessage
 	{
 		public ClientLoadLevelStartMessage()
@@ -843,7 +843,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientLocalPlayerDataEntity : Entity
 	{
 		public ClientLocalPlayerDataEntity()
@@ -851,7 +851,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientLocationMarkerComponent : ClientGameComponent
 	{
 		public ClientLocationMarkerComponent()
@@ -859,7 +859,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientLootContainerEntity : SpatialEntity
 	{
 		public ClientLootContainerEntity()
@@ -867,7 +867,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientLootManagerEntity : Entity
 	{
 		public ClientLootManagerEntity()
@@ -875,7 +875,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientMEEngineComponent : ClientEngineComponent
 	{
 		public ClientMEEngineComponent()
@@ -883,7 +883,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientMakoEngineComponent : ClientMEEngineComponent
 	{
 		public ClientMakoEngineComponent()
@@ -891,7 +891,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientMakoEquipmentComponent : ClientGameComponent
 	{
 		public ClientMakoEquipmentComponent()
@@ -899,7 +899,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class MakoEquipmentManagerBase : Entity
 	{
 		public MakoEquipmentManagerBase()
@@ -907,7 +907,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientMakoEquipmentManager : MakoEquipmentManagerBase
 	{
 		public ClientMakoEquipmentManager()
@@ -915,7 +915,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "BWSense")]
+	[EbxClassMeta(53, 4, 0, "BWSense")]
 	public class ClientSensibleComponent : ClientGameComponent
 	{
 		public ClientSensibleComponent()
@@ -923,7 +923,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientMakoSensibleComponent : ClientSensibleComponent
 	{
 		public ClientMakoSensibleComponent()
@@ -931,7 +931,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientManDownComponent : ClientGameComponent
 	{
 		public ClientManDownComponent()
@@ -939,7 +939,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientMapWaypointManagerEntity : Entity
 	{
 		public ClientMapWaypointManagerEntity()
@@ -947,7 +947,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientMasterItemListEntity : Entity
 	{
 		public ClientMasterItemListEntity()
@@ -955,7 +955,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "OnlineMatch")]
+	[EbxClassMeta(53, 4, 0, "OnlineMatch")]
 	public class ClientMatchStateProxy : Entity
 	{
 		public ClientMatchStateProxy()
@@ -968,7 +968,7 @@ namespace FrostySdk.Ebx
 	/// here, and it derives from EntityData rather than Entity. Copying the metadata from a
 	/// neighbouring class would misdescribe its layout.
 	/// </summary>
-	[EbxClassMeta(53, 8, (ushort)16, "OnlineMatch")]
+	[EbxClassMeta(53, 8, 16, "OnlineMatch")]
 	public class ClientMatchStateProxyData : EntityData
 	{
 		public ClientMatchStateProxyData()
@@ -976,7 +976,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "CSM")]
+	[EbxClassMeta(53, 4, 0, "CSM")]
 	public class ClientMaterialGridEffectsComponent : ClientGameComponent
 	{
 		public ClientMaterialGridEffectsComponent()
@@ -984,7 +984,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientMEAdsrEntity : Entity
 	{
 		public ClientMEAdsrEntity()
@@ -992,7 +992,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientMEAmbientAIComponent : ClientAmbientAIComponent
 	{
 		public ClientMEAmbientAIComponent()
@@ -1000,7 +1000,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientMEAppearanceComponent : ClientAppearanceComponent
 	{
 		public ClientMEAppearanceComponent()
@@ -1008,7 +1008,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientMEApplyStatusEffectEntity : Entity
 	{
 		public ClientMEApplyStatusEffectEntity()
@@ -1016,7 +1016,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientMEBangerEntity : ClientBangerEntity
 	{
 		public ClientMEBangerEntity()
@@ -1024,7 +1024,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientMEBreakableArmorComponent : ClientGameComponent
 	{
 		public ClientMEBreakableArmorComponent()
@@ -1032,7 +1032,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientMEBreakableArmorPartPhysicsComponent : ClientStaticModelPhysicsComponent
 	{
 		public ClientMEBreakableArmorPartPhysicsComponent()
@@ -1040,7 +1040,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta(53, 4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class ClientMECharacterPhysicsComponent : ClientEACharacterPhysicsComponent
 	{
 		public ClientMECharacterPhysicsComponent()

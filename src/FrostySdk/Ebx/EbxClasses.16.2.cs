@@ -33,14 +33,14 @@ namespace FrostySdk.Ebx
 		/// which stays in step with the offsets here.
 		/// </summary>
 		[EbxFieldMeta(41, 0, null, false, 0)]
-		[FieldIndex((ushort)0)]
+		[FieldIndex(0)]
 		public AntRef Enabled
 		{
 			get => _Enabled;
 			set => _Enabled = value;
 		}
 
-		[FieldIndex((ushort)1)]
+		[FieldIndex(1)]
 		[EbxFieldMeta(41, 20, null, false, 0)]
 		public AntRef SteerLeftRight
 		{
@@ -48,7 +48,7 @@ namespace FrostySdk.Ebx
 			set => _SteerLeftRight = value;
 		}
 	
-		[FieldIndex((ushort)2)]
+		[FieldIndex(2)]
 		[EbxFieldMeta(41, 40, null, false, 0)]
 		public AntRef AccelerateBrake
 		{
@@ -56,7 +56,7 @@ namespace FrostySdk.Ebx
 			set => _AccelerateBrake = value;
 		}
 
-		[FieldIndex((ushort)3)]
+		[FieldIndex(3)]
 		[EbxFieldMeta(41, 60, null, false, 0)]
 		public AntRef Pitch
 		{
@@ -64,7 +64,7 @@ namespace FrostySdk.Ebx
 			set => _Pitch = value;
 		}
 
-		[FieldIndex((ushort)4)]
+		[FieldIndex(4)]
 		[EbxFieldMeta(41, 80, null, false, 0)]
 		public AntRef Roll
 		{
@@ -73,7 +73,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[EbxFieldMeta(41, 100, null, false, 0)]
-		[FieldIndex((ushort)5)]
+		[FieldIndex(5)]
 		public AntRef RelativeForwardAngle
 		{
 			get => _RelativeForwardAngle;
@@ -81,7 +81,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[EbxFieldMeta(41, 120, null, false, 0)]
-		[FieldIndex((ushort)6)]
+		[FieldIndex(6)]
 		public AntRef DisableTimer
 		{
 			get => _DisableTimer;
@@ -147,7 +147,7 @@ namespace FrostySdk.Ebx
 		protected PointerRef _ProneMesh;
 		protected PointerRef _ParachuteMesh;
 
-		[FieldIndex((ushort)6)]
+		[FieldIndex(6)]
 		[EbxFieldMeta(50, 96, typeof(Sdk.Ebx.MeshAsset), false, 0)]
 		public PointerRef StandMesh
 		{
@@ -156,14 +156,14 @@ namespace FrostySdk.Ebx
 		}
 
 		[EbxFieldMeta(50, 100, typeof(Sdk.Ebx.MeshAsset), false, 0)]
-		[FieldIndex((ushort)7)]
+		[FieldIndex(7)]
 		public PointerRef CrouchMesh
 		{
 			get => _CrouchMesh;
 			set => _CrouchMesh = value;
 		}
 
-		[FieldIndex((ushort)8)]
+		[FieldIndex(8)]
 		[EbxFieldMeta(50, 104, typeof(Sdk.Ebx.MeshAsset), false, 0)]
 		public PointerRef ProneMesh
 		{
@@ -171,7 +171,7 @@ namespace FrostySdk.Ebx
 			set => _ProneMesh = value;
 		}
 
-		[FieldIndex((ushort)9)]
+		[FieldIndex(9)]
 		[EbxFieldMeta(50, 108, typeof(Sdk.Ebx.MeshAsset), false, 0)]
 		public PointerRef ParachuteMesh
 		{
@@ -208,7 +208,7 @@ namespace FrostySdk.Ebx
 		protected AntRef _PredictedReviveType = new AntRef();
 		protected AntRef _SkipReviveAnimation = new AntRef();
 
-		[FieldIndex((ushort)0)]
+		[FieldIndex(0)]
 		[EbxFieldMeta(41, 0, null, false, 0)]
 		public AntRef Active
 		{
@@ -217,14 +217,14 @@ namespace FrostySdk.Ebx
 		}
 
 		[EbxFieldMeta(41, 20, null, false, 0)]
-		[FieldIndex((ushort)1)]
+		[FieldIndex(1)]
 		public AntRef Aborted
 		{
 			get => _Aborted;
 			set => _Aborted = value;
 		}
 
-		[FieldIndex((ushort)2)]
+		[FieldIndex(2)]
 		[EbxFieldMeta(41, 40, null, false, 0)]
 		public AntRef IsRevivingActor
 		{
@@ -233,7 +233,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[EbxFieldMeta(41, 60, null, false, 0)]
-		[FieldIndex((ushort)3)]
+		[FieldIndex(3)]
 		public AntRef IsRevivableActor
 		{
 			get => _IsRevivableActor;
@@ -241,7 +241,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[EbxFieldMeta(41, 80, null, false, 0)]
-		[FieldIndex((ushort)4)]
+		[FieldIndex(4)]
 		public AntRef SequenceTime
 		{
 			get => _SequenceTime;
@@ -249,14 +249,14 @@ namespace FrostySdk.Ebx
 		}
 
 		[EbxFieldMeta(41, 100, null, false, 0)]
-		[FieldIndex((ushort)5)]
+		[FieldIndex(5)]
 		public AntRef IsRevivable
 		{
 			get => _IsRevivable;
 			set => _IsRevivable = value;
 		}
 
-		[FieldIndex((ushort)6)]
+		[FieldIndex(6)]
 		[EbxFieldMeta(41, 120, null, false, 0)]
 		public AntRef IsInjured
 		{
@@ -265,7 +265,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[EbxFieldMeta(41, 140, null, false, 0)]
-		[FieldIndex((ushort)7)]
+		[FieldIndex(7)]
 		public AntRef IsRagdollOnBack
 		{
 			get => _IsRagdollOnBack;
@@ -273,7 +273,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[EbxFieldMeta(41, 160, null, false, 0)]
-		[FieldIndex((ushort)8)]
+		[FieldIndex(8)]
 		public AntRef ReviverDistance
 		{
 			get => _ReviverDistance;
@@ -281,7 +281,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[EbxFieldMeta(41, 180, null, false, 0)]
-		[FieldIndex((ushort)9)]
+		[FieldIndex(9)]
 		public AntRef ReviverPosition
 		{
 			get => _ReviverPosition;
@@ -289,7 +289,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[EbxFieldMeta(41, 200, null, false, 0)]
-		[FieldIndex((ushort)10)]
+		[FieldIndex(10)]
 		public AntRef ReviveePosition
 		{
 			get => _ReviveePosition;
@@ -297,14 +297,14 @@ namespace FrostySdk.Ebx
 		}
 
 		[EbxFieldMeta(41, 220, null, false, 0)]
-		[FieldIndex((ushort)11)]
+		[FieldIndex(11)]
 		public AntRef ReviveAngle
 		{
 			get => _ReviveAngle;
 			set => _ReviveAngle = value;
 		}
 
-		[FieldIndex((ushort)12)]
+		[FieldIndex(12)]
 		[EbxFieldMeta(41, 240, null, false, 0)]
 		public AntRef ReviveeSlopePitch
 		{
@@ -313,7 +313,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[EbxFieldMeta(41, 260, null, false, 0)]
-		[FieldIndex((ushort)13)]
+		[FieldIndex(13)]
 		public AntRef ReviveeSlopeRoll
 		{
 			get => _ReviveeSlopeRoll;
@@ -321,7 +321,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[EbxFieldMeta(41, 280, null, false, 0)]
-		[FieldIndex((ushort)14)]
+		[FieldIndex(14)]
 		public AntRef ReviveType
 		{
 			get => _ReviveType;
@@ -329,7 +329,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[EbxFieldMeta(41, 300, null, false, 0)]
-		[FieldIndex((ushort)15)]
+		[FieldIndex(15)]
 		public AntRef PredictedRevive
 		{
 			get => _PredictedRevive;
@@ -337,14 +337,14 @@ namespace FrostySdk.Ebx
 		}
 
 		[EbxFieldMeta(41, 320, null, false, 0)]
-		[FieldIndex((ushort)16)]
+		[FieldIndex(16)]
 		public AntRef PredictedReviveType
 		{
 			get => _PredictedReviveType;
 			set => _PredictedReviveType = value;
 		}
 
-		[FieldIndex((ushort)17)]
+		[FieldIndex(17)]
 		[EbxFieldMeta(41, 340, null, false, 0)]
 		public AntRef SkipReviveAnimation
 		{
@@ -454,7 +454,7 @@ namespace FrostySdk.Ebx
 		/// index 4 and HasFollowedPlayer is index 12, although both are declared last to sit at the
 		/// end of the byte layout. Keep both numbers when moving members.
 		/// </summary>
-		[FieldIndex((ushort)1)]
+		[FieldIndex(1)]
 		[EbxFieldMeta(41, 12, null, false, 0)]
 		public SoldierReviveBinding Binding
 		{
@@ -462,7 +462,7 @@ namespace FrostySdk.Ebx
 			set => _Binding = value;
 		}
 
-		[FieldIndex((ushort)2)]
+		[FieldIndex(2)]
 		[EbxFieldMeta(24886, 372, null, false, 0)]
 		public float MaxDistance
 		{
@@ -471,14 +471,14 @@ namespace FrostySdk.Ebx
 		}
 
 		[EbxFieldMeta(24886, 376, null, false, 0)]
-		[FieldIndex((ushort)3)]
+		[FieldIndex(3)]
 		public float MaxVerticalDistance
 		{
 			get => _MaxVerticalDistance;
 			set => _MaxVerticalDistance = value;
 		}
 
-		[FieldIndex((ushort)5)]
+		[FieldIndex(5)]
 		[EbxFieldMeta(50, 380, typeof(Sdk.Ebx.UnlockAssetBase), false, 0)]
 		public PointerRef BuddyReviveUnlockAsset
 		{
@@ -487,7 +487,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[EbxFieldMeta(24886, 384, null, false, 0)]
-		[FieldIndex((ushort)6)]
+		[FieldIndex(6)]
 		public float SyringeReviveHpModifier
 		{
 			get => _SyringeReviveHpModifier;
@@ -495,14 +495,14 @@ namespace FrostySdk.Ebx
 		}
 
 		[EbxFieldMeta(24886, 388, null, false, 0)]
-		[FieldIndex((ushort)7)]
+		[FieldIndex(7)]
 		public float BuddyReviveHpModifier
 		{
 			get => _BuddyReviveHpModifier;
 			set => _BuddyReviveHpModifier = value;
 		}
 
-		[FieldIndex((ushort)8)]
+		[FieldIndex(8)]
 		[EbxFieldMeta(24886, 392, null, false, 0)]
 		public float SyringeReviveDuration
 		{
@@ -511,7 +511,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[EbxFieldMeta(24886, 396, null, false, 0)]
-		[FieldIndex((ushort)9)]
+		[FieldIndex(9)]
 		public float BuddyReviveDuration
 		{
 			get => _BuddyReviveDuration;
@@ -523,7 +523,7 @@ namespace FrostySdk.Ebx
 		/// the element array type. Each entry takes 4 bytes at offsets 400 and 404, so the lists
 		/// themselves are stored elsewhere.
 		/// </summary>
-		[FieldIndex((ushort)10)]
+		[FieldIndex(10)]
 		[EbxFieldMeta(72, 400, typeof(FrostySdk.Ebx.WeaponSlot), true, 49289)]
 		public List<WeaponSlot> ProhibedWeaponSlotsAfterRevive
 		{
@@ -532,7 +532,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[EbxFieldMeta(72, 404, null, true, 24918)]
-		[FieldIndex((ushort)11)]
+		[FieldIndex(11)]
 		public List<System.Guid> ProhibitedWeaponUnlockGuidsAfterRevive
 		{
 			get => _ProhibitedWeaponUnlockGuidsAfterRevive;
@@ -540,7 +540,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[EbxFieldMeta(50, 408, null, false, 0)]
-		[FieldIndex((ushort)13)]
+		[FieldIndex(13)]
 		public PointerRef FollowedPlayer
 		{
 			get => _FollowedPlayer;
@@ -548,14 +548,14 @@ namespace FrostySdk.Ebx
 		}
 
 		[EbxFieldMeta(24886, 412, null, false, 0)]
-		[FieldIndex((ushort)14)]
+		[FieldIndex(14)]
 		public float MaxReviveDuration
 		{
 			get => _MaxReviveDuration;
 			set => _MaxReviveDuration = value;
 		}
 
-		[FieldIndex((ushort)15)]
+		[FieldIndex(15)]
 		[EbxFieldMeta(24886, 416, null, false, 0)]
 		public float MinReviveDuration
 		{
@@ -564,14 +564,14 @@ namespace FrostySdk.Ebx
 		}
 
 		[EbxFieldMeta(50, 420, typeof(FrostySdk.Ebx.FloatChannelData), false, 0)]
-		[FieldIndex((ushort)16)]
+		[FieldIndex(16)]
 		public PointerRef DistanceToGroundChannel
 		{
 			get => _DistanceToGroundChannel;
 			set => _DistanceToGroundChannel = value;
 		}
 
-		[FieldIndex((ushort)17)]
+		[FieldIndex(17)]
 		[EbxFieldMeta(24886, 424, null, false, 0)]
 		public float MaxDistanceToGround
 		{
@@ -583,7 +583,7 @@ namespace FrostySdk.Ebx
 		/// The two bools take one byte each at 428 and 429, packed after the last float so they
 		/// share one trailing 4-byte slot.
 		/// </summary>
-		[FieldIndex((ushort)4)]
+		[FieldIndex(4)]
 		[EbxFieldMeta(24742, 428, null, false, 0)]
 		public bool RequireBuddyReviveUnlockAsset
 		{
@@ -592,7 +592,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[EbxFieldMeta(24742, 429, null, false, 0)]
-		[FieldIndex((ushort)12)]
+		[FieldIndex(12)]
 		public bool HasFollowedPlayer
 		{
 			get => _HasFollowedPlayer;

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// offsets 32..56.
 	/// </summary>
 	[HashAttribute(-560988950)]
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "CamerasShared")]
+	[EbxClassMetaAttribute(49, 8, 32, "CamerasShared")]
 	[GuidAttribute("558b07fe-61e5-0a82-fed9-5726a9377709")]
 	public class WriteYawPitchCameraControllerData : CameraControllerData
 	{
@@ -27,7 +27,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FieldIndexAttribute(3)]
 		[HashAttribute(680241811)]
-		[EbxFieldMetaAttribute((ushort)24709, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 32u, null, false, 0)]
 		public YawPitchUnit Unit
 		{
 			get
@@ -46,7 +46,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FieldIndexAttribute(1)]
 		[HashAttribute(-1924395794)]
-		[EbxFieldMetaAttribute((ushort)49, 40u, typeof(CameraFloatAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 40u, typeof(CameraFloatAsset), false, 0)]
 		public PointerRef OutputYaw
 		{
 			get
@@ -61,7 +61,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(2)]
 		[HashAttribute(-802215194)]
-		[EbxFieldMetaAttribute((ushort)49, 48u, typeof(CameraFloatAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 48u, typeof(CameraFloatAsset), false, 0)]
 		public PointerRef OutputPitch
 		{
 			get
@@ -76,7 +76,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(4)]
 		[HashAttribute(-420651362)]
-		[EbxFieldMetaAttribute((ushort)24739, 56u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24739, 56u, null, false, 0)]
 		public bool UseCurrentCameraPose
 		{
 			get
@@ -94,7 +94,7 @@ namespace FrostySdk.Ebx
 	/// by hash and GUID.
 	/// </summary>
 	[HashAttribute(-320645326)]
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Cameras")]
+	[EbxClassMetaAttribute(49, 4, 0, "Cameras")]
 	[GuidAttribute("9915c266-a062-975e-2da1-240b347058f4")]
 	public class YawPitchPreservationService : CameraEvaluationService
 	{
@@ -105,7 +105,7 @@ namespace FrostySdk.Ebx
 	/// field indices must stay in step with the game data.
 	/// </summary>
 	[HashAttribute(-1047868021)]
-	[EbxClassMetaAttribute((ushort)18466, (byte)16, (ushort)80, "TormetroBroadcastingShared")]
+	[EbxClassMetaAttribute(18466, 16, 80, "TormetroBroadcastingShared")]
 	[GuidAttribute("b419d09a-11e6-26c7-8594-3c5742f74c85")]
 	public class ZoneIndicator
 	{
@@ -131,7 +131,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FieldIndexAttribute(4)]
 		[HashAttribute(-870690800)]
-		[EbxFieldMetaAttribute((ushort)26658, 0u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(26658, 0u, null, false, 0)]
 		public Vec3 Pos4
 		{
 			get
@@ -146,7 +146,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(2)]
 		[HashAttribute(1353375420)]
-		[EbxFieldMetaAttribute((ushort)26658, 16u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(26658, 16u, null, false, 0)]
 		public Vec3 Pos2
 		{
 			get
@@ -161,7 +161,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(1)]
 		[HashAttribute(956836214)]
-		[EbxFieldMetaAttribute((ushort)26658, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(26658, 32u, null, false, 0)]
 		public Vec3 Pos
 		{
 			get
@@ -176,7 +176,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(3)]
 		[HashAttribute(-1243622584)]
-		[EbxFieldMetaAttribute((ushort)26658, 48u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(26658, 48u, null, false, 0)]
 		public Vec3 Pos3
 		{
 			get
@@ -194,7 +194,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FieldIndexAttribute(5)]
 		[HashAttribute(631174267)]
-		[EbxFieldMetaAttribute((ushort)24819, 64u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24819, 64u, null, false, 0)]
 		public int Material
 		{
 			get
@@ -209,7 +209,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(0)]
 		[HashAttribute(239662314)]
-		[EbxFieldMetaAttribute((ushort)24739, 68u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24739, 68u, null, false, 0)]
 		public bool InZone
 		{
 			get
@@ -258,7 +258,7 @@ namespace FrostySdk.Ebx
 			return (num * 16777619) ^ InZone.GetHashCode();
 		}
 	}
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "TORMETROGameplayTestbedShared")]
+	[EbxClassMetaAttribute(24709, 1, 4, "TORMETROGameplayTestbedShared")]
 	[GuidAttribute("16898ae4-759b-5910-f409-9785dc6d280d")]
 	[HashAttribute(-844526837)]
 	public enum AITBAssetTypeFlag
@@ -277,7 +277,7 @@ namespace FrostySdk.Ebx
 	}
 	[GuidAttribute("499cf0b4-83ee-a217-08f8-63049e66e597")]
 	[HashAttribute(-153122905)]
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "TORMETROGameplayTestbedShared")]
+	[EbxClassMetaAttribute(24709, 1, 4, "TORMETROGameplayTestbedShared")]
 	public enum AITBAttachDampingSetting
 	{
 		AttachDampingSetting_Default = 0,
@@ -285,7 +285,7 @@ namespace FrostySdk.Ebx
 		AttachDampingSetting_Immediate = 2
 	}
 	[HashAttribute(79767710)]
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "TORMETROGameplayTestbedShared")]
+	[EbxClassMetaAttribute(24709, 1, 4, "TORMETROGameplayTestbedShared")]
 	[GuidAttribute("9cfe85d3-61b8-405f-e1f3-3e25ce1dfb1e")]
 	public enum AITBAttachLookAtOption
 	{
@@ -293,7 +293,7 @@ namespace FrostySdk.Ebx
 		AttachLookAtOption_RotateWithBase = 1,
 		AttachLookAtOption_ObjectOrientation = 2
 	}
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "TORMETROGameplayTestbedShared")]
+	[EbxClassMetaAttribute(24709, 1, 4, "TORMETROGameplayTestbedShared")]
 	[GuidAttribute("cf9f506d-1665-a03a-8069-d5b3c4ec21c9")]
 	[HashAttribute(-1563054217)]
 	public enum AITBAttachOffsetOption
@@ -305,19 +305,19 @@ namespace FrostySdk.Ebx
 	}
 	[GuidAttribute("f5a6bca0-9b11-5c2a-5527-2cf13c230e66")]
 	[HashAttribute(-704332326)]
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "TORMETROGameplayTestbedShared")]
+	[EbxClassMetaAttribute(24709, 1, 4, "TORMETROGameplayTestbedShared")]
 	public enum AITBBallComponents
 	{
 		BallComponents_BallCenter = 0
 	}
 	[HashAttribute(-1097703297)]
 	[GuidAttribute("6fa2f011-afd7-f826-f52b-f3a9aaedb8b0")]
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "TORMETROGameplayTestbedShared")]
+	[EbxClassMetaAttribute(24709, 1, 4, "TORMETROGameplayTestbedShared")]
 	public enum AITBBallTargetBehaviors
 	{
 		BallTargetBehaviors_GetActiveBallId = 17
 	}
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "TORMETROGameplayTestbedShared")]
+	[EbxClassMetaAttribute(24709, 1, 4, "TORMETROGameplayTestbedShared")]
 	[HashAttribute(1445534203)]
 	[GuidAttribute("c023acbd-41e1-c91c-b199-6aa6db7ba69a")]
 	public enum AITBCameraEvaluationSetting
@@ -329,7 +329,7 @@ namespace FrostySdk.Ebx
 		CameraEvaluationSetting_CumalitiveRandom = 0,
 		CameraEvaluationSetting_HighestScore = 1
 	}
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "TORMETROGameplayTestbedShared")]
+	[EbxClassMetaAttribute(24709, 1, 4, "TORMETROGameplayTestbedShared")]
 	[HashAttribute(1915788853)]
 	[GuidAttribute("3d09e073-55c4-9313-093c-0ff85289557f")]
 	public enum AITBCameraType
@@ -344,7 +344,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		CameraType_Num = 5
 	}
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "TORMETROGameplayTestbedShared")]
+	[EbxClassMetaAttribute(24709, 1, 4, "TORMETROGameplayTestbedShared")]
 	[GuidAttribute("df221905-7f27-6ea7-687f-75f1a06b7a22")]
 	[HashAttribute(1168953667)]
 	public enum AITBCameraViewContext
@@ -360,20 +360,20 @@ namespace FrostySdk.Ebx
 	}
 	[GuidAttribute("f68c64bb-fe55-a66a-6b83-48fb24c018bd")]
 	[HashAttribute(-1762831526)]
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "TORMETROGameplayTestbedShared")]
+	[EbxClassMetaAttribute(24709, 1, 4, "TORMETROGameplayTestbedShared")]
 	public enum AITBCraneComponents
 	{
 		CraneComponents_CraneCameraEnd = 11
 	}
 	[HashAttribute(-1913252168)]
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "TORMETROGameplayTestbedShared")]
+	[EbxClassMetaAttribute(24709, 1, 4, "TORMETROGameplayTestbedShared")]
 	[GuidAttribute("49d4ac23-b298-8532-b145-acc61ae2cf53")]
 	public enum AITBCraneIds
 	{
 		CraneIds_PosX = 0,
 		CraneIds_NegX = 1
 	}
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "TORMETROGameplayTestbedShared")]
+	[EbxClassMetaAttribute(24709, 1, 4, "TORMETROGameplayTestbedShared")]
 	[HashAttribute(79924674)]
 	[GuidAttribute("f2cfe445-a340-bc51-c7ff-3e3d9a986abc")]
 	public enum AITBGameObjectTypes
@@ -394,12 +394,12 @@ namespace FrostySdk.Ebx
 
 	[HashAttribute(-868218543)]
 	[GuidAttribute("b53da1c6-6432-a890-5991-af21ee118fce")]
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "TORMETROGameplayTestbedShared")]
+	[EbxClassMetaAttribute(24709, 1, 4, "TORMETROGameplayTestbedShared")]
 	public enum AITBGoalNetComponents
 	{
 		GoalNetComponents_GoalNetTopLeft = 0
 	}
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "TORMETROGameplayTestbedShared")]
+	[EbxClassMetaAttribute(24709, 1, 4, "TORMETROGameplayTestbedShared")]
 	[HashAttribute(1181655548)]
 	[GuidAttribute("385d511d-f139-fab8-2513-cbcb3edface1")]
 	public enum AITBGoalPosition
@@ -413,7 +413,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("23eee654-5162-b8ed-5e9f-60dd4abc3e67")]
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "TORMETROGameplayTestbedShared")]
+	[EbxClassMetaAttribute(24709, 1, 4, "TORMETROGameplayTestbedShared")]
 	[HashAttribute(-341989835)]
 	public enum AITBGoalType
 	{
@@ -425,7 +425,7 @@ namespace FrostySdk.Ebx
 	}
 	[GuidAttribute("222dc6b5-b31c-7bd5-d1e9-3767935e6a3f")]
 	[HashAttribute(-289123194)]
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "TORMETROGameplayTestbedShared")]
+	[EbxClassMetaAttribute(24709, 1, 4, "TORMETROGameplayTestbedShared")]
 	public enum AITBMirrorMode
 	{
 		MirrorMode_Default = 0,
@@ -435,7 +435,7 @@ namespace FrostySdk.Ebx
 	}
 	[GuidAttribute("31efbe56-d6db-d894-f1d9-15a0be032260")]
 	[HashAttribute(-594260118)]
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "TORMETROGameplayTestbedShared")]
+	[EbxClassMetaAttribute(24709, 1, 4, "TORMETROGameplayTestbedShared")]
 	public enum AITBNumSlcs
 	{
 		/// <summary>
@@ -445,7 +445,7 @@ namespace FrostySdk.Ebx
 		NumSlcs_NumCraneCams = 2
 	}
 	[HashAttribute(-1862286783)]
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "TORMETROGameplayTestbedShared")]
+	[EbxClassMetaAttribute(24709, 1, 4, "TORMETROGameplayTestbedShared")]
 	[GuidAttribute("43924971-f717-9f7c-e646-198e6ae70a1a")]
 	public enum AITBObjectComponents
 	{
@@ -475,7 +475,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		ObjectComponents_Count = 21
 	}
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "TORMETROGameplayTestbedShared")]
+	[EbxClassMetaAttribute(24709, 1, 4, "TORMETROGameplayTestbedShared")]
 	[GuidAttribute("b0ba4c63-22d4-362c-b6a8-4c9cc280cf33")]
 	[HashAttribute(253518645)]
 	public enum AITBOfficialType
@@ -487,7 +487,7 @@ namespace FrostySdk.Ebx
 	}
 	[HashAttribute(80104597)]
 	[GuidAttribute("3195bff3-1e82-adfd-23fb-dfd716c9f977")]
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "TORMETROGameplayTestbedShared")]
+	[EbxClassMetaAttribute(24709, 1, 4, "TORMETROGameplayTestbedShared")]
 	public enum AITBOfficialsIds
 	{
 		OfficialsIds_Referee = 0,
@@ -498,7 +498,7 @@ namespace FrostySdk.Ebx
 
 	[GuidAttribute("72da87d5-eac3-0665-95bf-52da2e946be3")]
 	[HashAttribute(1670849223)]
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "TORMETROGameplayTestbedShared")]
+	[EbxClassMetaAttribute(24709, 1, 4, "TORMETROGameplayTestbedShared")]
 	public enum AITBPropType
 	{
 		/// <summary>
@@ -581,7 +581,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		AITBPropType_Invalid = 146
 	}
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "TORMETROGameplayTestbedShared")]
+	[EbxClassMetaAttribute(24709, 1, 4, "TORMETROGameplayTestbedShared")]
 	[GuidAttribute("ee50789a-4507-4104-5491-f908d4d2c0b5")]
 	[HashAttribute(207963890)]
 	public enum AITBRenderObjectMask
@@ -606,7 +606,7 @@ namespace FrostySdk.Ebx
 		RenderObjectMask_Tifo = 17
 	}
 	[HashAttribute(1758694058)]
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "TORMETROGameplayTestbedShared")]
+	[EbxClassMetaAttribute(24709, 1, 4, "TORMETROGameplayTestbedShared")]
 	[GuidAttribute("aac32fd9-a9ac-56ca-56cf-0b9c64122dd1")]
 	public enum AITBRenderableCollectionType
 	{
@@ -626,7 +626,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[HashAttribute(2025935156)]
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "TORMETROGameplayTestbedShared")]
+	[EbxClassMetaAttribute(24709, 1, 4, "TORMETROGameplayTestbedShared")]
 	[GuidAttribute("bd0d7b54-7add-931d-7bee-93383217c045")]
 	public enum AITBSideLineCharacterType
 	{
@@ -658,7 +658,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		AITBSideLineCharacterType_NumTypes = 23
 	}
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "TORMETROGameplayTestbedShared")]
+	[EbxClassMetaAttribute(24709, 1, 4, "TORMETROGameplayTestbedShared")]
 	[GuidAttribute("da1a950e-0ddd-9606-dc62-d3551318a1f2")]
 	[HashAttribute(-856783815)]
 	public enum AITBStadiumComponents
@@ -683,7 +683,7 @@ namespace FrostySdk.Ebx
 		StadiumComponents_Stadium_LigueLeagueProps = 17
 	}
 
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "TORMETROGameplayTestbedShared")]
+	[EbxClassMetaAttribute(24709, 1, 4, "TORMETROGameplayTestbedShared")]
 	[HashAttribute(451656545)]
 	[GuidAttribute("806d4814-b636-4ae8-49e5-4ee226c5b476")]
 	public enum AITBTimeType
@@ -696,7 +696,7 @@ namespace FrostySdk.Ebx
 	/// Unlike the other enums here, this one has a separate type-info GUID and a different second
 	/// class-meta value, which must be kept when writing.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)24709, (byte)4, (ushort)4, "ActionTreeShared")]
+	[EbxClassMetaAttribute(24709, 4, 4, "ActionTreeShared")]
 	[HashAttribute(724104939)]
 	[GuidAttribute("e7970f1e-a478-81a4-61ef-6009b1ddbc72")]
 	[TypeInfoGuidAttribute("319c8bb1-6d9e-b224-4daa-352f03f2a517")]
@@ -709,7 +709,7 @@ namespace FrostySdk.Ebx
 		Comparator_GreaterThanOrEqual = 4,
 		Comparator_GreaterThan = 5
 	}
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "ActionTreeShared")]
+	[EbxClassMetaAttribute(24709, 1, 4, "ActionTreeShared")]
 	[HashAttribute(-611605003)]
 	[GuidAttribute("6baeb1fb-0d7a-b462-4c9f-e652a5bbd1fa")]
 	public enum ATMathOp
@@ -723,7 +723,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[HashAttribute(1020962767)]
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "ActionTreeShared")]
+	[EbxClassMetaAttribute(24709, 1, 4, "ActionTreeShared")]
 	[GuidAttribute("fd06d7e6-46a7-c4c4-9050-feb1390a39e4")]
 	public enum ATMathSingleOp
 	{
@@ -737,7 +737,7 @@ namespace FrostySdk.Ebx
 		ATan = 7
 	}
 	[HashAttribute(-1135236388)]
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "ActionTreeShared")]
+	[EbxClassMetaAttribute(24709, 1, 4, "ActionTreeShared")]
 	[GuidAttribute("379edef3-33d1-1ca7-4259-6af21e7776bb")]
 	public enum ATQueuePriority
 	{
@@ -753,7 +753,7 @@ namespace FrostySdk.Ebx
 		Priority_Transition_High = 5,
 		Priority_Interrupt = 6
 	}
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "ActionTreeShared")]
+	[EbxClassMetaAttribute(24709, 1, 4, "ActionTreeShared")]
 	[HashAttribute(-1643232555)]
 	[GuidAttribute("c02e1bf9-9ca4-9470-23f2-857050436623")]
 	public enum ATTransformComponent

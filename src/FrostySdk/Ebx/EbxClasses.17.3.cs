@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	[Guid("c90355fa-a953-6a37-2283-aba4e641751e")]
 	[TypeInfoGuid("7996f6c1-1f12-dc50-855e-906d94b3b12f")]
 	[Hash(1416107499)]
-	[EbxClassMeta((ushort)24709, (byte)4, (ushort)4, "TormetroGPCommonShared")]
+	[EbxClassMeta(24709, 4, 4, "TormetroGPCommonShared")]
 	public enum ActorRoleFilter : int
 	{
 		Role_SpecificActor = 0,
@@ -38,7 +38,7 @@ namespace FrostySdk.Ebx
 	[Guid("ec067e02-0c37-4149-6feb-4293bae2c212")]
 	[TypeInfoGuid("a7b07be0-f89f-9143-4b86-82bd39976854")]
 	[Hash(-217561493)]
-	[EbxClassMeta((ushort)24709, (byte)4, (ushort)4, "TormetroGPCommonShared")]
+	[EbxClassMeta(24709, 4, 4, "TormetroGPCommonShared")]
 	public enum ActorTeamFilter : int
 	{
 		TeamFilter_None = 0,
@@ -50,7 +50,7 @@ namespace FrostySdk.Ebx
 	}
 	[Guid("70be1137-2fdc-911b-0a98-b86b878cc422")]
 	[Hash(-728532186)]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "CamerasShared")]
+	[EbxClassMeta(24709, 1, 4, "CamerasShared")]
 	public enum AimAtCameraActionLockOnPolicy : int
 	{
 		AimAtCameraActionLockOnPolicy_KeepLock = 0,
@@ -65,7 +65,7 @@ namespace FrostySdk.Ebx
 	[Guid("7b617aa0-9fa3-b0bd-3f33-3893bafccdd5")]
 	[TypeInfoGuid("248874e8-1792-ee83-8eed-a8ac92ce6a05")]
 	[Hash(1561314343)]
-	[EbxClassMeta((ushort)24709, (byte)4, (ushort)4, "TORMETROGameplayShared")]
+	[EbxClassMeta(24709, 4, 4, "TORMETROGameplayShared")]
 	public enum AnimType : int
 	{
 		/// <summary>
@@ -107,7 +107,7 @@ namespace FrostySdk.Ebx
 	[Guid("12fecc51-0e53-3fb6-2c86-1b826731b9d8")]
 	[TypeInfoGuid("b2f10b0d-3fbd-9792-05ee-4eaf4d8043cd")]
 	[Hash(381922681)]
-	[EbxClassMeta((ushort)24709, (byte)4, (ushort)4, "TormetroSystemIdsShared")]
+	[EbxClassMeta(24709, 4, 4, "TormetroSystemIdsShared")]
 	public enum AnimatableType : int
 	{
 		AnimatableType_Player = 0,
@@ -117,7 +117,7 @@ namespace FrostySdk.Ebx
 	}
 	[Guid("dd774d59-7852-dc45-76e1-b820ce0f793f")]
 	[Hash(-860573217)]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "TormetroBroadcastingShared")]
+	[EbxClassMeta(24709, 1, 4, "TormetroBroadcastingShared")]
 	public enum AttachOffsetOption : int
 	{
 		AttachOffsetOption_NotUsed = 0,
@@ -132,7 +132,7 @@ namespace FrostySdk.Ebx
 	[Guid("6341a8ac-9b03-a68a-b1e9-8baaa6f37950")]
 	[TypeInfoGuid("bf08d8cf-5c7f-86ce-cd75-7d4944f5572a")]
 	[Hash(-1918453319)]
-	[EbxClassMeta((ushort)24709, (byte)4, (ushort)4, "Swarm")]
+	[EbxClassMeta(24709, 4, 4, "Swarm")]
 	public enum AnimationPoolType : int
 	{
 		CrowdAnimationPoolType_SSF_Home = 1830187667,
@@ -225,7 +225,7 @@ namespace FrostySdk.Ebx
 	[Guid("d1930b6b-4332-a2c0-fe55-fa34d0d3c08f")]
 	[TypeInfoGuid("701da7a3-3552-83f6-1258-636f39c4705d")]
 	[Hash(521950696)]
-	[EbxClassMeta((ushort)24709, (byte)4, (ushort)4, "TormetroSystemIdsShared")]
+	[EbxClassMeta(24709, 4, 4, "TormetroSystemIdsShared")]
 	public enum AnimationStyle : int
 	{
 		AnimationStyle_Idle = -1,
@@ -242,7 +242,7 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[Guid("acff6ed5-4af5-290f-bc0d-d2418feac847")]
 	[Hash(-1263587054)]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "TormetroRenderingShared")]
+	[EbxClassMeta(24709, 1, 4, "TormetroRenderingShared")]
 	public enum AssetTypeFlag : int
 	{
 		/// <summary>
@@ -263,7 +263,7 @@ namespace FrostySdk.Ebx
 	}
 	[Guid("c173f7de-b76f-bde8-789c-8380643b80d2")]
 	[Hash(1956338695)]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "CamerasShared")]
+	[EbxClassMeta(24709, 1, 4, "CamerasShared")]
 	public enum AttenuationCurveType : int
 	{
 		AttenuationCurveType_Linear = 0,
@@ -272,7 +272,7 @@ namespace FrostySdk.Ebx
 	}
 	[Guid("8fec454c-123b-842d-8f42-a3ff863c6944")]
 	[Hash(1433436140)]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "TormetroJuegoShared")]
+	[EbxClassMeta(24709, 1, 4, "TormetroJuegoShared")]
 	public enum AutoScriptType : int
 	{
 		AutoScript_Off = 0,
@@ -284,14 +284,14 @@ namespace FrostySdk.Ebx
 	}
 	[Guid("d3b6b4e2-f961-42ad-be8c-bdeb797ea527")]
 	[Hash(-462795217)]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "TormetroBroadcastingShared")]
+	[EbxClassMeta(24709, 1, 4, "TormetroBroadcastingShared")]
 	public enum BallComponents : int
 	{
 		BallComponents_BallCenter = 0,
 	}
 	[Guid("cff51903-d9ce-93fb-9c6c-8c809d99f8ac")]
 	[Hash(1544239928)]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "TormetroBroadcastingShared")]
+	[EbxClassMeta(24709, 1, 4, "TormetroBroadcastingShared")]
 	public enum BallTargetBehaviors : int
 	{
 		/// <summary>

@@ -11,10 +11,10 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[GuidAttribute("6408dafb-0c8b-123d-91ab-d3aedbbf7d99")]
 	[ArrayGuidAttribute("a6871f64-c098-94af-3a58-316792db5383")]
-	[EbxClassMetaAttribute((ushort)36, (byte)8, (ushort)8, "Casablanca")]
+	[EbxClassMetaAttribute(36, 8, 8, "Casablanca")]
 	public class BFSpartaOutgoingGroupAttribute
 	{
-		[EbxFieldMetaAttribute((ushort)8310, 0u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 0u, (Type)null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public CString Name
 		{
@@ -28,7 +28,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)8310, 4u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 4u, (Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public CString Value
 		{
@@ -82,10 +82,10 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[GuidAttribute("76a0dd65-3b34-f89f-83b8-21c0b455d2d7")]
 	[ArrayGuidAttribute("5cc34ef5-4d41-5b39-07fc-fcb03eca7f36")]
-	[EbxClassMetaAttribute((ushort)50, (byte)8, (ushort)16, "Casablanca")]
+	[EbxClassMetaAttribute(50, 8, 16, "Casablanca")]
 	public class BFSpartaPartyChangeSettings : SpartaPayload
 	{
-		[EbxFieldMetaAttribute((ushort)72, 8u, typeof(ChangeSettings), true, (ushort)18468)]
+		[EbxFieldMetaAttribute(72, 8u, typeof(ChangeSettings), true, 18468)]
 		[FieldIndexAttribute(0)]
 		public List<ChangeSettings> Settings
 		{
@@ -113,7 +113,7 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[GuidAttribute("f8a72f5b-9362-af20-dab1-8ea198b5dc95")]
 	[ArrayGuidAttribute("f7d4dc8d-e9d8-8d4b-aa8e-a8839d6eedf7")]
-	[EbxClassMetaAttribute((ushort)50, (byte)8, (ushort)32, "Casablanca")]
+	[EbxClassMetaAttribute(50, 8, 32, "Casablanca")]
 	public class BFSpartaPartyCreate : SpartaPayload
 	{
 		protected long _MaxMembers;
@@ -122,7 +122,7 @@ namespace FrostySdk.Ebx
 
 		protected bool _EnableVoip;
 
-		[EbxFieldMetaAttribute((ushort)24870, 8u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24870, 8u, (Type)null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public long MaxMembers
 		{
@@ -136,7 +136,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)24714, 16u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24714, 16u, (Type)null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public BFSpartaPartyPresenceMode PresenceMode
 		{
@@ -150,7 +150,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)72, 20u, typeof(BFSpartaIncomingGroupAttribute), true, (ushort)36)]
+		[EbxFieldMetaAttribute(72, 20u, typeof(BFSpartaIncomingGroupAttribute), true, 36)]
 		[FieldIndexAttribute(3)]
 		public List<BFSpartaIncomingGroupAttribute> Attributes
 		{
@@ -165,7 +165,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(4)]
-		[EbxFieldMetaAttribute((ushort)8310, 24u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 24u, (Type)null, false, 0)]
 		public CString TemplateName
 		{
 			get
@@ -182,7 +182,7 @@ namespace FrostySdk.Ebx
 		/// Has FieldIndex 1 but the highest position (28), after the 4-byte TemplateName at 24.
 		/// Keep both numbers when editing.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)24742, 28u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24742, 28u, (Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public bool EnableVoip
 		{
@@ -205,7 +205,7 @@ namespace FrostySdk.Ebx
 	/// record.
 	/// </summary>
 	[ArrayGuidAttribute("9a27818d-2d1f-8722-9b5b-b36c31a0b780")]
-	[EbxClassMetaAttribute((ushort)50, (byte)8, (ushort)24, "Casablanca")]
+	[EbxClassMetaAttribute(50, 8, 24, "Casablanca")]
 	[GuidAttribute("238af62b-17f8-606a-fb9a-d91aa000aea8")]
 	public class BFSpartaPartyGameIdResp : SpartaPayload
 	{
@@ -214,7 +214,7 @@ namespace FrostySdk.Ebx
 		protected long _PartyId;
 
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)24870, 8u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24870, 8u, (Type)null, false, 0)]
 		public long GameId
 		{
 			get
@@ -228,7 +228,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)24870, 16u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24870, 16u, (Type)null, false, 0)]
 		public long PartyId
 		{
 			get
@@ -241,7 +241,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 	}
-	[EbxClassMetaAttribute((ushort)50, (byte)8, (ushort)16, "Casablanca")]
+	[EbxClassMetaAttribute(50, 8, 16, "Casablanca")]
 	[ArrayGuidAttribute("1672d915-5dd5-234b-416a-ff6cfd692807")]
 	[GuidAttribute("7d1108f2-cd18-f0fc-2c5d-d9ca94e16527")]
 	public class BFSpartaPartyGenericResp : SpartaPayload
@@ -249,7 +249,7 @@ namespace FrostySdk.Ebx
 		protected SpartaPartyResponseResult _Result;
 
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)24714, 8u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24714, 8u, (Type)null, false, 0)]
 		public SpartaPartyResponseResult Result
 		{
 			get
@@ -266,7 +266,7 @@ namespace FrostySdk.Ebx
 	/// ListIndex is a 4-byte value at 8 and the flag is at 12, inside a 16-byte record.
 	/// </summary>
 	[ArrayGuidAttribute("1e711951-1095-24b8-3a87-40e14175efaf")]
-	[EbxClassMetaAttribute((ushort)50, (byte)8, (ushort)16, "Casablanca")]
+	[EbxClassMetaAttribute(50, 8, 16, "Casablanca")]
 	[GuidAttribute("0589999a-9324-0f4f-b3b6-8a65c152614d")]
 	public class BFSpartaPartyGetFriendsParties : SpartaPayload
 	{
@@ -274,7 +274,7 @@ namespace FrostySdk.Ebx
 
 		protected bool _FilterOutInGames;
 
-		[EbxFieldMetaAttribute((ushort)24822, 8u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24822, 8u, (Type)null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public int ListIndex
 		{
@@ -288,7 +288,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)24742, 12u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24742, 12u, (Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public bool FilterOutInGames
 		{
@@ -307,14 +307,14 @@ namespace FrostySdk.Ebx
 	/// base class places before it.
 	/// </summary>
 	[GuidAttribute("d3e7ee2b-2305-7d5e-51d2-c19c3cb9c11b")]
-	[EbxClassMetaAttribute((ushort)50, (byte)8, (ushort)24, "Casablanca")]
+	[EbxClassMetaAttribute(50, 8, 24, "Casablanca")]
 	[ArrayGuidAttribute("b4da9ad9-a7c7-2db5-acae-1391d684d496")]
 	public class BFSpartaPartyGetFriendsPartiesResp : BFSpartaGameGroupsUpdate
 	{
 		protected int _ListIndex;
 
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)24822, 16u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24822, 16u, (Type)null, false, 0)]
 		public int ListIndex
 		{
 			get
@@ -330,31 +330,31 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Has no fields of its own. The whole 8-byte record belongs to the base payload.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)50, (byte)8, (ushort)8, "Casablanca")]
+	[EbxClassMetaAttribute(50, 8, 8, "Casablanca")]
 	[ArrayGuidAttribute("1df415e0-0ecb-8d99-3102-4b8b1b6b385e")]
 	[GuidAttribute("e40caa25-a68c-46cf-024b-0d8385b13c19")]
 	public class BFSpartaPartyGetPartyGameId : SpartaSimplePayload
 	{
 	}
 	[GuidAttribute("35d91be6-21bd-5641-25ee-5cdbf3fa14d8")]
-	[EbxClassMetaAttribute((ushort)50, (byte)8, (ushort)8, "Casablanca")]
+	[EbxClassMetaAttribute(50, 8, 8, "Casablanca")]
 	[ArrayGuidAttribute("ddfd95ca-f23b-fcd1-3ecd-30dc659ee50d")]
 	public class BFSpartaPartyGetPartyMembers : SpartaSimplePayload
 	{
 	}
 	[GuidAttribute("2598942e-2df3-802e-7d51-8551ac23618c")]
-	[EbxClassMetaAttribute((ushort)50, (byte)8, (ushort)16, "Casablanca")]
+	[EbxClassMetaAttribute(50, 8, 16, "Casablanca")]
 	[ArrayGuidAttribute("2ea6968c-50ee-432d-4de7-6d67a77ee980")]
 	public class BFSpartaPartyGetSubscribedPartiesResp : BFSpartaGameGroupsUpdate
 	{
 	}
-	[EbxClassMetaAttribute((ushort)50, (byte)8, (ushort)8, "Casablanca")]
+	[EbxClassMetaAttribute(50, 8, 8, "Casablanca")]
 	[ArrayGuidAttribute("af95aa3e-e4ef-7551-3253-a68cc23dca6c")]
 	[GuidAttribute("720198d6-638c-82a4-cdbc-2dac13cb77af")]
 	public class BFSpartaPartyGetUpdate : SpartaSimplePayload
 	{
 	}
-	[EbxClassMetaAttribute((ushort)50, (byte)8, (ushort)24, "Casablanca")]
+	[EbxClassMetaAttribute(50, 8, 24, "Casablanca")]
 	[ArrayGuidAttribute("28642382-4f91-d2a7-ff25-e64960d6d963")]
 	[GuidAttribute("e0c9378e-9e7f-8854-6717-45ad49dd5dba")]
 	public class BFSpartaPartyJoinGameSession : SpartaPayload
@@ -363,7 +363,7 @@ namespace FrostySdk.Ebx
 
 		protected bool _ClaimReservation;
 
-		[EbxFieldMetaAttribute((ushort)24870, 8u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24870, 8u, (Type)null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public long GameId
 		{
@@ -377,7 +377,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)24742, 16u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24742, 16u, (Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public bool ClaimReservation
 		{
@@ -394,7 +394,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Both flags are single bytes, at 16 and 17, following the 8-byte PartyId at 8.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)50, (byte)8, (ushort)24, "Casablanca")]
+	[EbxClassMetaAttribute(50, 8, 24, "Casablanca")]
 	[ArrayGuidAttribute("634162f8-9e6b-f247-0fa0-fd0103fdcd9e")]
 	[GuidAttribute("60a86449-4dd4-2bc2-4928-348c1004ef30")]
 	public class BFSpartaPartyJoinParty : SpartaPayload
@@ -406,7 +406,7 @@ namespace FrostySdk.Ebx
 		protected bool _JoinByBrowsing;
 
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)24870, 8u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24870, 8u, (Type)null, false, 0)]
 		public long PartyId
 		{
 			get
@@ -420,7 +420,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)24742, 16u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24742, 16u, (Type)null, false, 0)]
 		public bool ClaimReservation
 		{
 			get
@@ -434,7 +434,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((ushort)24742, 17u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24742, 17u, (Type)null, false, 0)]
 		public bool JoinByBrowsing
 		{
 			get
@@ -447,7 +447,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 	}
-	[EbxClassMetaAttribute((ushort)50, (byte)8, (ushort)24, "Casablanca")]
+	[EbxClassMetaAttribute(50, 8, 24, "Casablanca")]
 	[GuidAttribute("6b86b8e5-3181-a019-3ffe-146867bd969e")]
 	[ArrayGuidAttribute("22d528cc-c111-f33d-718e-b40766ce72e3")]
 	public class BFSpartaPartyJoinPartysGameResp : SpartaPayload
@@ -457,7 +457,7 @@ namespace FrostySdk.Ebx
 		protected SpartaPartyResponseResult _Result;
 
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)24870, 8u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24870, 8u, (Type)null, false, 0)]
 		public long GameId
 		{
 			get
@@ -470,7 +470,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)24714, 16u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24714, 16u, (Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public SpartaPartyResponseResult Result
 		{
@@ -485,7 +485,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[ArrayGuidAttribute("fcf5e1ca-b34b-d26f-b9b2-5bd37cca0a34")]
-	[EbxClassMetaAttribute((ushort)50, (byte)8, (ushort)24, "Casablanca")]
+	[EbxClassMetaAttribute(50, 8, 24, "Casablanca")]
 	[GuidAttribute("dd982886-4746-8226-1a1b-c3972c76c628")]
 	public class BFSpartaPartyJoinUserAndGroup : SpartaPayload
 	{
@@ -494,7 +494,7 @@ namespace FrostySdk.Ebx
 		protected long _PartyId;
 
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)24870, 8u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24870, 8u, (Type)null, false, 0)]
 		public long LeaderPersonaId
 		{
 			get
@@ -507,7 +507,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)24870, 16u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24870, 16u, (Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public long PartyId
 		{
@@ -526,7 +526,7 @@ namespace FrostySdk.Ebx
 	/// IsSuccess has FieldIndex 2 but comes after Result, which has FieldIndex 3.
 	/// </summary>
 	[ArrayGuidAttribute("219d55ed-f8c5-e1cb-3721-351684845bca")]
-	[EbxClassMetaAttribute((ushort)50, (byte)8, (ushort)32, "Casablanca")]
+	[EbxClassMetaAttribute(50, 8, 32, "Casablanca")]
 	[GuidAttribute("4bb9a828-d773-c6ab-0471-da85e71ddf71")]
 	public class BFSpartaPartyJoinUserAndGroupResp : SpartaPayload
 	{
@@ -539,7 +539,7 @@ namespace FrostySdk.Ebx
 		protected bool _IsSuccess;
 
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)24870, 8u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24870, 8u, (Type)null, false, 0)]
 		public long LeaderPersonaId
 		{
 			get
@@ -553,7 +553,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)24870, 16u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24870, 16u, (Type)null, false, 0)]
 		public long PartyId
 		{
 			get
@@ -567,7 +567,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute((ushort)24714, 24u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24714, 24u, (Type)null, false, 0)]
 		public SpartaPartyResponseResult Result
 		{
 			get
@@ -581,7 +581,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((ushort)24742, 28u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24742, 28u, (Type)null, false, 0)]
 		public bool IsSuccess
 		{
 			get
@@ -594,14 +594,14 @@ namespace FrostySdk.Ebx
 			}
 		}
 	}
-	[EbxClassMetaAttribute((ushort)50, (byte)8, (ushort)16, "Casablanca")]
+	[EbxClassMetaAttribute(50, 8, 16, "Casablanca")]
 	[GuidAttribute("d9735263-139d-5e52-db02-95c4f9e45479")]
 	[ArrayGuidAttribute("6e0c910b-5ea5-dc1f-00b7-5321f178d199")]
 	public class BFSpartaPartyKick : SpartaPayload
 	{
 		protected long _PlatformId;
 
-		[EbxFieldMetaAttribute((ushort)24870, 8u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24870, 8u, (Type)null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public long PlatformId
 		{
@@ -615,7 +615,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 	}
-	[EbxClassMetaAttribute((ushort)50, (byte)8, (ushort)16, "Casablanca")]
+	[EbxClassMetaAttribute(50, 8, 16, "Casablanca")]
 	[ArrayGuidAttribute("cd7dced6-5fe5-3329-abde-a39dafca807b")]
 	[GuidAttribute("56ba9a89-951d-4b5f-77de-b96fc95ae5b4")]
 	public class BFSpartaPartyLeaveGameSession : SpartaPayload
@@ -623,7 +623,7 @@ namespace FrostySdk.Ebx
 		protected long _GameId;
 
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)24870, 8u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24870, 8u, (Type)null, false, 0)]
 		public long GameId
 		{
 			get
@@ -637,12 +637,12 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("740f4ddd-bf19-8b1b-ddcb-d316777f6ee1")]
-	[EbxClassMetaAttribute((ushort)50, (byte)8, (ushort)8, "Casablanca")]
+	[EbxClassMetaAttribute(50, 8, 8, "Casablanca")]
 	[ArrayGuidAttribute("e4fed205-0ae0-f004-108d-d65697e0f5b9")]
 	public class BFSpartaPartyLeaveParty : SpartaSimplePayload
 	{
 	}
-	[EbxClassMetaAttribute((ushort)50, (byte)8, (ushort)8, "Casablanca")]
+	[EbxClassMetaAttribute(50, 8, 8, "Casablanca")]
 	[GuidAttribute("fece242c-1d5d-76b5-d603-fada2e3078cd")]
 	[ArrayGuidAttribute("7178408a-659d-3fb6-a87d-d9f71092aaed")]
 	public class BFSpartaPartyLeaveQueue : SpartaSimplePayload
@@ -655,7 +655,7 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[GuidAttribute("778d1690-3a30-6793-24ff-4bb63c89921f")]
 	[ArrayGuidAttribute("a1c22129-f9a9-f466-fe7f-ce1ee5e819d4")]
-	[EbxClassMetaAttribute((ushort)36, (byte)8, (ushort)32, "Casablanca")]
+	[EbxClassMetaAttribute(36, 8, 32, "Casablanca")]
 	public class BFSpartaUserId
 	{
 		protected long _XUid;
@@ -665,7 +665,7 @@ namespace FrostySdk.Ebx
 		protected long _PersonaId;
 
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)24870, 0u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24870, 0u, (Type)null, false, 0)]
 		public long XUid
 		{
 			get
@@ -679,7 +679,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((ushort)24870, 8u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24870, 8u, (Type)null, false, 0)]
 		public long NucleusId
 		{
 			get
@@ -693,7 +693,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(4)]
-		[EbxFieldMetaAttribute((ushort)24870, 16u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24870, 16u, (Type)null, false, 0)]
 		public long PersonaId
 		{
 			get
@@ -707,7 +707,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)8310, 24u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 24u, (Type)null, false, 0)]
 		public CString SceNpId
 		{
 			get
@@ -721,7 +721,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute((ushort)8310, 28u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 28u, (Type)null, false, 0)]
 		public CString PersonaName
 		{
 			get
@@ -773,7 +773,7 @@ namespace FrostySdk.Ebx
 	/// three strings at 72, 76 and 80, the attribute list at 84 and IsLeader at 88. FieldIndex runs
 	/// 0 to 11 in an order unrelated to these positions.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)36, (byte)8, (ushort)96, "Casablanca")]
+	[EbxClassMetaAttribute(36, 8, 96, "Casablanca")]
 	[ArrayGuidAttribute("a70de855-900e-8aeb-1cc7-54854eeff24d")]
 	[GuidAttribute("c0dae7e6-46db-ffe3-a388-00c318d19e39")]
 	public class BFSpartaPartyMember
@@ -810,7 +810,7 @@ namespace FrostySdk.Ebx
 		protected List<BFSpartaOutgoingGroupAttribute> _MemberAttributes = new List<BFSpartaOutgoingGroupAttribute>();
 
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)24870, 0u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24870, 0u, (Type)null, false, 0)]
 		public long GameGroupId
 		{
 			get
@@ -823,7 +823,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)24870, 8u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24870, 8u, (Type)null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public long PartyId
 		{
@@ -837,7 +837,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)24870, 16u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24870, 16u, (Type)null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public long PersonaId
 		{
@@ -855,7 +855,7 @@ namespace FrostySdk.Ebx
 		/// Stored inline as a 32-byte struct-like block (type 36), not as a reference. Its size
 		/// fixes where every later field begins.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)36, 24u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(36, 24u, (Type)null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public BFSpartaUserId SpartaUserId
 		{
@@ -870,7 +870,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(10)]
-		[EbxFieldMetaAttribute((ushort)24870, 56u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24870, 56u, (Type)null, false, 0)]
 		public long OriginalPartyId
 		{
 			get
@@ -883,7 +883,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)8310, 64u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 64u, (Type)null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public CString DisplayName
 		{
@@ -897,7 +897,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)24838, 68u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24838, 68u, (Type)null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public uint Rank
 		{
@@ -911,7 +911,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)8310, 72u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 72u, (Type)null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public CString ProfileImageUrl
 		{
@@ -925,7 +925,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)8310, 76u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 76u, (Type)null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public CString OnlineId
 		{
@@ -939,7 +939,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)8310, 80u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 80u, (Type)null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public CString JoinStatus
 		{
@@ -953,7 +953,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)72, 84u, typeof(BFSpartaOutgoingGroupAttribute), true, (ushort)36)]
+		[EbxFieldMetaAttribute(72, 84u, typeof(BFSpartaOutgoingGroupAttribute), true, 36)]
 		[FieldIndexAttribute(11)]
 		public List<BFSpartaOutgoingGroupAttribute> MemberAttributes
 		{
@@ -971,7 +971,7 @@ namespace FrostySdk.Ebx
 		/// IsLeader is the last field, at 88. The bytes after it, up to 96, are not used by any
 		/// field.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)24742, 88u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24742, 88u, (Type)null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public bool IsLeader
 		{

@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
 	/// from the other. Changing an offset or a type code changes how the asset bytes are read and
 	/// written.
 	/// </summary>
-	[EbxClassMeta((ushort)34, 8, 104, "Swarm")]
+	[EbxClassMeta(34, 8, 104, "Swarm")]
 	[Guid("4995467d-d5c0-c42a-376f-a4d6aa804e7c")]
 	public class CrowdStaticState
 	{
@@ -18,7 +18,7 @@ namespace FrostySdk.Ebx
 		/// reference.
 		/// </summary>
 		protected CString _PoolName = default(CString);
-		[EbxFieldMeta((ushort)8307, 0, null, false, 0)]
+		[EbxFieldMeta(8307, 0, null, false, 0)]
 		[Hash(1283923884)]
 		[FieldIndex(23)]
 		public CString PoolName
@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx
 		/// Vec2 occupies offsets 8 to 15, which is why MaxAgents starts at 16.
 		/// </summary>
 		protected Vec2 _PositionJitter = new Vec2();
-		[EbxFieldMeta((ushort)26658, 8, null, false, 0)]
+		[EbxFieldMeta(26658, 8, null, false, 0)]
 		[FieldIndex(9)]
 		[Hash(2114933783)]
 		public Vec2 PositionJitter
@@ -53,7 +53,7 @@ namespace FrostySdk.Ebx
 		}
 
 		protected uint _MaxAgents;
-		[EbxFieldMeta((ushort)24835, 16, null, false, 0)]
+		[EbxFieldMeta(24835, 16, null, false, 0)]
 		[Hash(-1573267447)]
 		[FieldIndex(5)]
 		public uint MaxAgents
@@ -74,7 +74,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected int _MinCascadeForBlobShadows;
 		[FieldIndex(6)]
-		[EbxFieldMeta((ushort)24819, 20, null, false, 0)]
+		[EbxFieldMeta(24819, 20, null, false, 0)]
 		[Hash(-1499747212)]
 		public int MinCascadeForBlobShadows
 		{
@@ -93,7 +93,7 @@ namespace FrostySdk.Ebx
 		/// with the next field at 28.
 		/// </summary>
 		protected SwarmCullingMode _CullingMode;
-		[EbxFieldMeta((ushort)24709, 24, null, false, 0)]
+		[EbxFieldMeta(24709, 24, null, false, 0)]
 		[FieldIndex(0)]
 		[Hash(-1738526149)]
 		public SwarmCullingMode CullingMode
@@ -110,7 +110,7 @@ namespace FrostySdk.Ebx
 
 		protected float _AgentVolumeExtendFactor;
 		[Hash(-1857967737)]
-		[EbxFieldMeta((ushort)24883, 28, null, false, 0)]
+		[EbxFieldMeta(24883, 28, null, false, 0)]
 		[FieldIndex(29)]
 		public float AgentVolumeExtendFactor
 		{
@@ -125,7 +125,7 @@ namespace FrostySdk.Ebx
 		}
 
 		protected int _PlanarShadowsValrono;
-		[EbxFieldMeta((ushort)24819, 32, null, false, 0)]
+		[EbxFieldMeta(24819, 32, null, false, 0)]
 		[Hash(1960613987)]
 		[FieldIndex(17)]
 		public int PlanarShadowsValrono
@@ -141,7 +141,7 @@ namespace FrostySdk.Ebx
 		}
 
 		protected uint _DrawOrder;
-		[EbxFieldMeta((ushort)24835, 36, null, false, 0)]
+		[EbxFieldMeta(24835, 36, null, false, 0)]
 		[Hash(1292832110)]
 		[FieldIndex(3)]
 		public uint DrawOrder
@@ -158,7 +158,7 @@ namespace FrostySdk.Ebx
 
 		protected SwarmSortMode _SortMode;
 		[Hash(2131876544)]
-		[EbxFieldMeta((ushort)24709, 40, null, false, 0)]
+		[EbxFieldMeta(24709, 40, null, false, 0)]
 		[FieldIndex(4)]
 		public SwarmSortMode SortMode
 		{
@@ -174,7 +174,7 @@ namespace FrostySdk.Ebx
 
 		protected SwarmGIProbeEncoding _GlobalIlluminationProbeEncoding;
 		[Hash(-714562341)]
-		[EbxFieldMeta((ushort)24709, 44, null, false, 0)]
+		[EbxFieldMeta(24709, 44, null, false, 0)]
 		[FieldIndex(2)]
 		public SwarmGIProbeEncoding GlobalIlluminationProbeEncoding
 		{
@@ -190,7 +190,7 @@ namespace FrostySdk.Ebx
 
 		protected float _BlobShadowWidth;
 		[Hash(1131554686)]
-		[EbxFieldMeta((ushort)24883, 48, null, false, 0)]
+		[EbxFieldMeta(24883, 48, null, false, 0)]
 		[FieldIndex(7)]
 		public float BlobShadowWidth
 		{
@@ -205,7 +205,7 @@ namespace FrostySdk.Ebx
 		}
 
 		protected SwarmGIMode _GlobalIlluminationMode;
-		[EbxFieldMeta((ushort)24709, 52, null, false, 0)]
+		[EbxFieldMeta(24709, 52, null, false, 0)]
 		[FieldIndex(1)]
 		[Hash(-2136762331)]
 		public SwarmGIMode GlobalIlluminationMode
@@ -222,7 +222,7 @@ namespace FrostySdk.Ebx
 
 		protected uint _MaxValronoLevelForOcclusionCulling;
 		[FieldIndex(27)]
-		[EbxFieldMeta((ushort)24835, 56, null, false, 0)]
+		[EbxFieldMeta(24835, 56, null, false, 0)]
 		[Hash(-394774477)]
 		public uint MaxValronoLevelForOcclusionCulling
 		{
@@ -237,7 +237,7 @@ namespace FrostySdk.Ebx
 		}
 
 		protected float _PlanarShadowsCullingVolumeSizeMultiplier;
-		[EbxFieldMeta((ushort)24883, 60, null, false, 0)]
+		[EbxFieldMeta(24883, 60, null, false, 0)]
 		[FieldIndex(16)]
 		[Hash(-1174005593)]
 		public float PlanarShadowsCullingVolumeSizeMultiplier
@@ -253,7 +253,7 @@ namespace FrostySdk.Ebx
 		}
 
 		protected uint _MaxValronoLevelForMotionVectors;
-		[EbxFieldMeta((ushort)24835, 64, null, false, 0)]
+		[EbxFieldMeta(24835, 64, null, false, 0)]
 		[Hash(1342369953)]
 		[FieldIndex(32)]
 		public uint MaxValronoLevelForMotionVectors
@@ -269,7 +269,7 @@ namespace FrostySdk.Ebx
 		}
 
 		protected float _VisibilityHeightOffset;
-		[EbxFieldMeta((ushort)24883, 68, null, false, 0)]
+		[EbxFieldMeta(24883, 68, null, false, 0)]
 		[FieldIndex(20)]
 		[Hash(2016280839)]
 		public float VisibilityHeightOffset
@@ -289,7 +289,7 @@ namespace FrostySdk.Ebx
 		/// member. Their values do not affect the other fields in this class.
 		/// </summary>
 		protected uint _FieldFlagChanged0;
-		[EbxFieldMeta((ushort)24835, 72, null, false, 0)]
+		[EbxFieldMeta(24835, 72, null, false, 0)]
 		[Hash(-673607336)]
 		[FieldIndex(36)]
 		public uint FieldFlagChanged0
@@ -306,7 +306,7 @@ namespace FrostySdk.Ebx
 
 		protected float _ValronoTransitionLineStaggerAmount;
 		[FieldIndex(33)]
-		[EbxFieldMeta((ushort)24883, 76, null, false, 0)]
+		[EbxFieldMeta(24883, 76, null, false, 0)]
 		[Hash(1798361460)]
 		public float ValronoTransitionLineStaggerAmount
 		{
@@ -323,7 +323,7 @@ namespace FrostySdk.Ebx
 		protected float _MaxAgentScale;
 		[FieldIndex(30)]
 		[Hash(-2111739146)]
-		[EbxFieldMeta((ushort)24883, 80, null, false, 0)]
+		[EbxFieldMeta(24883, 80, null, false, 0)]
 		public float MaxAgentScale
 		{
 			get
@@ -337,7 +337,7 @@ namespace FrostySdk.Ebx
 		}
 
 		protected float _BlobShadowHeight;
-		[EbxFieldMeta((ushort)24883, 84, null, false, 0)]
+		[EbxFieldMeta(24883, 84, null, false, 0)]
 		[FieldIndex(8)]
 		[Hash(278470088)]
 		public float BlobShadowHeight
@@ -358,7 +358,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected ushort _ObjectLayers;
 		[FieldIndex(35)]
-		[EbxFieldMeta((ushort)24803, 88, null, false, 0)]
+		[EbxFieldMeta(24803, 88, null, false, 0)]
 		[Hash(1238151373)]
 		public ushort ObjectLayers
 		{
@@ -379,7 +379,7 @@ namespace FrostySdk.Ebx
 		protected bool _UseCrowdBufferVisibility;
 		[FieldIndex(34)]
 		[Hash(1060605434)]
-		[EbxFieldMeta((ushort)24739, 90, null, false, 0)]
+		[EbxFieldMeta(24739, 90, null, false, 0)]
 		public bool UseCrowdBufferVisibility
 		{
 			get
@@ -394,7 +394,7 @@ namespace FrostySdk.Ebx
 
 		protected bool _UseVisibilityBuffer;
 		[Hash(-1976940460)]
-		[EbxFieldMeta((ushort)24739, 91, null, false, 0)]
+		[EbxFieldMeta(24739, 91, null, false, 0)]
 		[FieldIndex(19)]
 		public bool UseVisibilityBuffer
 		{
@@ -409,7 +409,7 @@ namespace FrostySdk.Ebx
 		}
 
 		protected bool _BakeBlobShadowsEnable;
-		[EbxFieldMeta((ushort)24739, 92, null, false, 0)]
+		[EbxFieldMeta(24739, 92, null, false, 0)]
 		[FieldIndex(18)]
 		[Hash(-1175408575)]
 		public bool BakeBlobShadowsEnable
@@ -426,7 +426,7 @@ namespace FrostySdk.Ebx
 
 		protected bool _MotionVectorsEnabled;
 		[FieldIndex(31)]
-		[EbxFieldMeta((ushort)24739, 93, null, false, 0)]
+		[EbxFieldMeta(24739, 93, null, false, 0)]
 		[Hash(-53680040)]
 		public bool MotionVectorsEnabled
 		{
@@ -443,7 +443,7 @@ namespace FrostySdk.Ebx
 		protected bool _PlanarShadowsUseBlobShadows;
 		[FieldIndex(15)]
 		[Hash(-1367956029)]
-		[EbxFieldMeta((ushort)24739, 94, null, false, 0)]
+		[EbxFieldMeta(24739, 94, null, false, 0)]
 		public bool PlanarShadowsUseBlobShadows
 		{
 			get
@@ -457,7 +457,7 @@ namespace FrostySdk.Ebx
 		}
 
 		protected bool _UseOcclusionCulling;
-		[EbxFieldMeta((ushort)24739, 95, null, false, 0)]
+		[EbxFieldMeta(24739, 95, null, false, 0)]
 		[Hash(257855377)]
 		[FieldIndex(26)]
 		public bool UseOcclusionCulling
@@ -473,7 +473,7 @@ namespace FrostySdk.Ebx
 		}
 
 		protected bool _CastEnvMapEnable;
-		[EbxFieldMeta((ushort)24739, 96, null, false, 0)]
+		[EbxFieldMeta(24739, 96, null, false, 0)]
 		[FieldIndex(12)]
 		[Hash(2037206085)]
 		public bool CastEnvMapEnable
@@ -491,7 +491,7 @@ namespace FrostySdk.Ebx
 		protected bool _CastReflectionsEnable;
 		[FieldIndex(11)]
 		[Hash(1059569200)]
-		[EbxFieldMeta((ushort)24739, 97, null, false, 0)]
+		[EbxFieldMeta(24739, 97, null, false, 0)]
 		public bool CastReflectionsEnable
 		{
 			get
@@ -505,7 +505,7 @@ namespace FrostySdk.Ebx
 		}
 
 		protected bool _AgentUserDataAllocateEnabled;
-		[EbxFieldMeta((ushort)24739, 98, null, false, 0)]
+		[EbxFieldMeta(24739, 98, null, false, 0)]
 		[FieldIndex(21)]
 		[Hash(1818822391)]
 		public bool AgentUserDataAllocateEnabled
@@ -523,7 +523,7 @@ namespace FrostySdk.Ebx
 		protected bool _UseGpuOffsetManager;
 		[Hash(637516904)]
 		[FieldIndex(25)]
-		[EbxFieldMeta((ushort)24739, 99, null, false, 0)]
+		[EbxFieldMeta(24739, 99, null, false, 0)]
 		public bool UseGpuOffsetManager
 		{
 			get
@@ -538,7 +538,7 @@ namespace FrostySdk.Ebx
 
 		protected bool _CastPlanarShadowEnable;
 		[FieldIndex(14)]
-		[EbxFieldMeta((ushort)24739, 100, null, false, 0)]
+		[EbxFieldMeta(24739, 100, null, false, 0)]
 		[Hash(1029871612)]
 		public bool CastPlanarShadowEnable
 		{
@@ -557,7 +557,7 @@ namespace FrostySdk.Ebx
 		/// stride, so UsePerAgentBoundingVolume lands at 102.
 		/// </summary>
 		protected byte _FieldFlagChanged1;
-		[EbxFieldMeta((ushort)24771, 101, null, false, 0)]
+		[EbxFieldMeta(24771, 101, null, false, 0)]
 		[FieldIndex(37)]
 		[Hash(-422085611)]
 		public byte FieldFlagChanged1
@@ -574,7 +574,7 @@ namespace FrostySdk.Ebx
 
 		protected bool _UsePerAgentBoundingVolume;
 		[Hash(-238348359)]
-		[EbxFieldMeta((ushort)24739, 102, null, false, 0)]
+		[EbxFieldMeta(24739, 102, null, false, 0)]
 		[FieldIndex(28)]
 		public bool UsePerAgentBoundingVolume
 		{
@@ -589,7 +589,7 @@ namespace FrostySdk.Ebx
 		}
 
 		protected bool _CastSunShadowEnable;
-		[EbxFieldMeta((ushort)24739, 103, null, false, 0)]
+		[EbxFieldMeta(24739, 103, null, false, 0)]
 		[Hash(-1345376864)]
 		[FieldIndex(10)]
 		public bool CastSunShadowEnable
@@ -607,7 +607,7 @@ namespace FrostySdk.Ebx
 		protected byte _InstanceId;
 		[FieldIndex(24)]
 		[Hash(-1074569671)]
-		[EbxFieldMeta((ushort)24771, 104, null, false, 0)]
+		[EbxFieldMeta(24771, 104, null, false, 0)]
 		public byte InstanceId
 		{
 			get
@@ -623,7 +623,7 @@ namespace FrostySdk.Ebx
 		protected bool _CastSpotLightShadowEnable;
 		[FieldIndex(13)]
 		[Hash(-961328678)]
-		[EbxFieldMeta((ushort)24739, 105, null, false, 0)]
+		[EbxFieldMeta(24739, 105, null, false, 0)]
 		public bool CastSpotLightShadowEnable
 		{
 			get
@@ -638,7 +638,7 @@ namespace FrostySdk.Ebx
 
 		protected bool _ApplyPositionJitter;
 		[FieldIndex(22)]
-		[EbxFieldMeta((ushort)24739, 106, null, false, 0)]
+		[EbxFieldMeta(24739, 106, null, false, 0)]
 		[Hash(-1932459523)]
 		public bool ApplyPositionJitter
 		{
@@ -732,7 +732,7 @@ namespace FrostySdk.Ebx
 	/// BaseCrowdEntity.
 	/// </summary>
 	[Guid("7d286732-0732-e6ac-dabe-32f816f35d83")]
-	[EbxClassMeta((ushort)49, 4, 0, "FootballAudioExtension")]
+	[EbxClassMeta(49, 4, 0, "FootballAudioExtension")]
 	public class CrowdSweetenersEntity : BaseCrowdEntity
 	{
 	}
@@ -741,7 +741,7 @@ namespace FrostySdk.Ebx
 	/// 48.
 	/// </summary>
 	[Guid("a4803576-d205-9470-0446-1d27a7fe0c2f")]
-	[EbxClassMeta((ushort)49, 8, 48, "FootballAudioExtensionShared")]
+	[EbxClassMeta(49, 8, 48, "FootballAudioExtensionShared")]
 	public class CrowdSweetenersEntityData : BaseCrowdEntityData
 	{
 		/// <summary>
@@ -750,7 +750,7 @@ namespace FrostySdk.Ebx
 		/// starts empty, not null, so callers can add to it without creating it first.
 		/// </summary>
 		protected List<EnumerationData> _TypeEnumerationData = new List<EnumerationData>();
-		[EbxFieldMeta((ushort)68, 48, typeof(EnumerationData), true, 34)]
+		[EbxFieldMeta(68, 48, typeof(EnumerationData), true, 34)]
 		[FieldIndex(3)]
 		[Hash(442220545)]
 		public List<EnumerationData> TypeEnumerationData
@@ -772,7 +772,7 @@ namespace FrostySdk.Ebx
 		protected List<EnumerationData> _PoolEnumerationData = new List<EnumerationData>();
 		[Hash(2086390520)]
 		[FieldIndex(4)]
-		[EbxFieldMeta((ushort)68, 56, typeof(EnumerationData), true, 34)]
+		[EbxFieldMeta(68, 56, typeof(EnumerationData), true, 34)]
 		public List<EnumerationData> PoolEnumerationData
 		{
 			get
@@ -788,7 +788,7 @@ namespace FrostySdk.Ebx
 		protected float _MaxActiveTime;
 		[Hash(-857963179)]
 		[FieldIndex(8)]
-		[EbxFieldMeta((ushort)24883, 64, null, false, 0)]
+		[EbxFieldMeta(24883, 64, null, false, 0)]
 		public float MaxActiveTime
 		{
 			get
@@ -806,7 +806,7 @@ namespace FrostySdk.Ebx
 		/// FieldIndex of 7 is higher than SwarmStrategy's 5.
 		/// </summary>
 		protected int _SwarmFixedValue;
-		[EbxFieldMeta((ushort)24819, 68, null, false, 0)]
+		[EbxFieldMeta(24819, 68, null, false, 0)]
 		[Hash(-1976367467)]
 		[FieldIndex(7)]
 		public int SwarmFixedValue
@@ -823,7 +823,7 @@ namespace FrostySdk.Ebx
 
 		protected SwarmDataStrategy _SwarmStrategy;
 		[FieldIndex(5)]
-		[EbxFieldMeta((ushort)24709, 72, null, false, 0)]
+		[EbxFieldMeta(24709, 72, null, false, 0)]
 		[Hash(-643892548)]
 		public SwarmDataStrategy SwarmStrategy
 		{
@@ -839,7 +839,7 @@ namespace FrostySdk.Ebx
 
 		protected float _SwarmPercentage;
 		[Hash(751957603)]
-		[EbxFieldMeta((ushort)24883, 76, null, false, 0)]
+		[EbxFieldMeta(24883, 76, null, false, 0)]
 		[FieldIndex(6)]
 		public float SwarmPercentage
 		{
@@ -858,7 +858,7 @@ namespace FrostySdk.Ebx
 	/// transforms fill offsets 0 to 127, and the indices follow at 128.
 	/// </summary>
 	[Guid("041a2ab3-aded-18eb-0ad9-78947389fb50")]
-	[EbxClassMeta((ushort)16418, 16, 144, "Swarm")]
+	[EbxClassMeta(16418, 16, 144, "Swarm")]
 	public class CrowdTargetTrackingData
 	{
 		/// <summary>
@@ -869,7 +869,7 @@ namespace FrostySdk.Ebx
 		protected LinearTransform _BindPose = new LinearTransform();
 		[FieldIndex(0)]
 		[Hash(-1316340420)]
-		[EbxFieldMeta((ushort)26658, 0, null, false, 0)]
+		[EbxFieldMeta(26658, 0, null, false, 0)]
 		public LinearTransform BindPose
 		{
 			get
@@ -884,7 +884,7 @@ namespace FrostySdk.Ebx
 
 		protected LinearTransform _InvBindPose = new LinearTransform();
 		[Hash(437063952)]
-		[EbxFieldMeta((ushort)26658, 64, null, false, 0)]
+		[EbxFieldMeta(26658, 64, null, false, 0)]
 		[FieldIndex(1)]
 		public LinearTransform InvBindPose
 		{
@@ -904,7 +904,7 @@ namespace FrostySdk.Ebx
 		/// in the file.
 		/// </summary>
 		protected uint _EndIndex;
-		[EbxFieldMeta((ushort)24835, 128, null, false, 0)]
+		[EbxFieldMeta(24835, 128, null, false, 0)]
 		[FieldIndex(3)]
 		[Hash(-1148522058)]
 		public uint EndIndex
@@ -921,7 +921,7 @@ namespace FrostySdk.Ebx
 
 		protected uint _StartIndex;
 		[FieldIndex(2)]
-		[EbxFieldMeta((ushort)24835, 132, null, false, 0)]
+		[EbxFieldMeta(24835, 132, null, false, 0)]
 		[Hash(883911248)]
 		public uint StartIndex
 		{

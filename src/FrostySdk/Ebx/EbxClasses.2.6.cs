@@ -3,7 +3,7 @@ namespace FrostySdk.Ebx {
     /// Fields are listed with offsets inside a 144-byte, 16-aligned record; the float and pointer
     /// slots run 112 to 128, then six one-byte bools pack at 132 to 137.
     /// </summary>
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)16, (ushort)144, "AmbientAI")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(53, 16, 144, "AmbientAI")]
     public class CaptureAmbientLocatorEntityData : AmbientLocationProxyBaseData {
         protected float _CaptureRadiusSqr;
         protected PointerRef _AmbientAction;
@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx {
         /// sits first in memory yet has index 9, after UseAutomaticCapture (7) and UseCaptureRadius
         /// (8).
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49469, 112u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 112u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(9)]
         public float CaptureRadiusSqr {
             get {
@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx {
         /// instances.
         /// </summary>
         [FrostySdk.Attributes.FieldIndexAttribute(11)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 116u, typeof(AmbientAction), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 116u, typeof(AmbientAction), false, 0)]
         public PointerRef AmbientAction {
             get {
                 return _AmbientAction;
@@ -47,7 +47,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 120u, typeof(BoolProvider), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 120u, typeof(BoolProvider), false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(12)]
         public PointerRef Condition {
             get {
@@ -58,7 +58,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49469, 124u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 124u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(14)]
         public float RandomCaptureRatio {
             get {
@@ -69,7 +69,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49469, 128u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 128u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(16)]
         public float Cooldown {
             get {
@@ -84,7 +84,7 @@ namespace FrostySdk.Ebx {
         /// Bools take one byte each at consecutive offsets; moving one changes the offsets of those
         /// after it.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49325, 132u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 132u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(7)]
         public bool UseAutomaticCapture {
             get {
@@ -95,7 +95,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49325, 133u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 133u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(8)]
         public bool UseCaptureRadius {
             get {
@@ -106,7 +106,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49325, 134u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 134u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(10)]
         public bool ExecuteActionInPlace {
             get {
@@ -117,7 +117,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49325, 135u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 135u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(13)]
         public bool InterruptWithCondition {
             get {
@@ -128,7 +128,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49325, 136u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 136u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(15)]
         public bool FireOnce {
             get {
@@ -139,7 +139,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49325, 137u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 137u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(17)]
         public bool Enabled {
             get {
@@ -155,12 +155,12 @@ namespace FrostySdk.Ebx {
     /// Record size 24 with 4-byte alignment: a uint at 12 and two 4-byte string slots at 16 and 20
     /// fill it after the 12-byte EntityData base.
     /// </summary>
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)24, "Contact")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 24, "Contact")]
     public class CasualClothingLoadoutDataProviderData : EntityData {
         protected uint _ItemHash;
         protected CString _EquippedTextureID = default(CString);
         protected CString _NewStringID = default(CString);
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49421, 12u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49421, 12u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
         public uint ItemHash {
             get {
@@ -172,7 +172,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)16509, 16u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(16509, 16u, (System.Type)null, false, 0)]
         public CString EquippedTextureID {
             get {
                 return _EquippedTextureID;
@@ -183,7 +183,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(3)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)16509, 20u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(16509, 20u, (System.Type)null, false, 0)]
         public CString NewStringID {
             get {
                 return _NewStringID;
@@ -197,13 +197,13 @@ namespace FrostySdk.Ebx {
     /// <summary>
     /// Base fields occupy the first 12 bytes, so the first own field starts at offset 12.
     /// </summary>
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)24, "BWCover")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 24, "BWCover")]
     public class CellGenerationData : DataContainerPolicyAsset {
         protected int _MaximumConcurrentRaycast;
         protected float _CellGenerationRaycastLength;
         protected PointerRef _CoverGeneration;
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49405, 12u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 12u, (System.Type)null, false, 0)]
         public int MaximumConcurrentRaycast {
             get {
                 return _MaximumConcurrentRaycast;
@@ -214,7 +214,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49469, 16u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 16u, (System.Type)null, false, 0)]
         public float CellGenerationRaycastLength {
             get {
                 return _CellGenerationRaycastLength;
@@ -225,7 +225,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(3)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 20u, typeof(CoverGenerationData), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 20u, typeof(CoverGenerationData), false, 0)]
         public PointerRef CoverGeneration {
             get {
                 return _CoverGeneration;
@@ -240,12 +240,12 @@ namespace FrostySdk.Ebx {
     /// A value-type record of 8 bytes, two 4-byte pointers at 0 and 4; Equals and GetHashCode are
     /// overridden so instances compare by content.
     /// </summary>
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)41, (byte)4, (ushort)8, "Contact")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(41, 4, 8, "Contact")]
     public class ChallengeAward {
         protected PointerRef _AwardStat;
         protected PointerRef _Challenge;
         [FrostySdk.Attributes.FieldIndexAttribute(0)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 0u, typeof(StatsCategoryBaseData), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 0u, typeof(StatsCategoryBaseData), false, 0)]
         public PointerRef AwardStat {
             get {
                 return _AwardStat;
@@ -255,7 +255,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 4u, typeof(MPChallengesUIIDFilter), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 4u, typeof(MPChallengesUIIDFilter), false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
         public PointerRef Challenge {
             get {
@@ -296,14 +296,14 @@ namespace FrostySdk.Ebx {
     /// A 16-byte value record of four ints; the parts are stored separately and not normalized, so
     /// Hours may exceed 23.
     /// </summary>
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)32809, (byte)4, (ushort)16, "Contact")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(32809, 4, 16, "Contact")]
     public class WarningTime {
         protected int _Days;
         protected int _Hours;
         protected int _Minutes;
         protected int _Seconds;
         [FrostySdk.Attributes.FieldIndexAttribute(0)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49405, 0u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 0u, (System.Type)null, false, 0)]
         public int Days {
             get {
                 return _Days;
@@ -314,7 +314,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49405, 4u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 4u, (System.Type)null, false, 0)]
         public int Hours {
             get {
                 return _Hours;
@@ -325,7 +325,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49405, 8u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 8u, (System.Type)null, false, 0)]
         public int Minutes {
             get {
                 return _Minutes;
@@ -336,7 +336,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(3)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49405, 12u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 12u, (System.Type)null, false, 0)]
         public int Seconds {
             get {
                 return _Seconds;
@@ -376,7 +376,7 @@ namespace FrostySdk.Ebx {
     /// Record spans 72 bytes: three 4-byte localized strings from 12, a string at 24, the 16-byte
     /// WarningTime from 28 to 44, six texture refs every 4 bytes from 44, and the pointer at 68.
     /// </summary>
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)72, "Contact")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 72, "Contact")]
     public class ChallengeData : EntityData {
         protected PointerRef _SelectedChallenge;
         protected LocalizedStringReference _ChallengePointsStr = new LocalizedStringReference();
@@ -395,7 +395,7 @@ namespace FrostySdk.Ebx {
         protected UITextureRef _MTXCurrencyIcon = new UITextureRef();
         protected UITextureRef _DotIcon = new UITextureRef();
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)32809, 12u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 12u, (System.Type)null, false, 0)]
         public LocalizedStringReference ChallengePointsStr {
             get {
                 return _ChallengePointsStr;
@@ -406,7 +406,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)32809, 16u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 16u, (System.Type)null, false, 0)]
         public LocalizedStringReference CurrentProgressStr {
             get {
                 return _CurrentProgressStr;
@@ -416,7 +416,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)32809, 20u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 20u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(3)]
         public LocalizedStringReference UnlockStr {
             get {
@@ -428,7 +428,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(4)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)16509, 24u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(16509, 24u, (System.Type)null, false, 0)]
         public CString JumpToChallengeID {
             get {
                 return _JumpToChallengeID;
@@ -443,7 +443,7 @@ namespace FrostySdk.Ebx {
         /// 44.
         /// </summary>
         [FrostySdk.Attributes.FieldIndexAttribute(5)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)32809, 28u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 28u, (System.Type)null, false, 0)]
         public WarningTime WarningTime {
             get {
                 return _WarningTime;
@@ -453,7 +453,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)41, 44u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(41, 44u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(6)]
         public UITextureRef ComingSoonRef {
             get {
@@ -465,7 +465,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(7)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)41, 48u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(41, 48u, (System.Type)null, false, 0)]
         public UITextureRef WarningRef {
             get {
                 return _WarningRef;
@@ -476,7 +476,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(8)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)41, 52u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(41, 52u, (System.Type)null, false, 0)]
         public UITextureRef CreditsIcon {
             get {
                 return _CreditsIcon;
@@ -487,7 +487,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(9)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)41, 56u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(41, 56u, (System.Type)null, false, 0)]
         public UITextureRef MissionCurrencyIcon {
             get {
                 return _MissionCurrencyIcon;
@@ -498,7 +498,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(10)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)41, 60u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(41, 60u, (System.Type)null, false, 0)]
         public UITextureRef MTXCurrencyIcon {
             get {
                 return _MTXCurrencyIcon;
@@ -508,7 +508,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)41, 64u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(41, 64u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(11)]
         public UITextureRef DotIcon {
             get {
@@ -524,7 +524,7 @@ namespace FrostySdk.Ebx {
         /// 12.
         /// </summary>
         [FrostySdk.Attributes.FieldIndexAttribute(12)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 68u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 68u, (System.Type)null, false, 0)]
         public PointerRef SelectedChallenge {
             get {
                 return _SelectedChallenge;
@@ -535,7 +535,7 @@ namespace FrostySdk.Ebx {
         }
     }
 
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)12, "Conversations")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 12, "Conversations")]
     public class SoundsetFilterData : DataContainer {
         protected CString __id = default(CString);
         protected uint _Priority;
@@ -544,7 +544,7 @@ namespace FrostySdk.Ebx {
         /// order, shown under "Annotations" as "Id".
         /// </summary>
         [FrostySdk.Attributes.IsTransientAttribute]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(8310, 8u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.DisplayNameAttribute("Id")]
         [FrostySdk.Attributes.FieldIndexAttribute(-2)]
         [FrostySdk.Attributes.CategoryAttribute("Annotations")]
@@ -560,7 +560,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(0)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49421, 8u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49421, 8u, (System.Type)null, false, 0)]
         public uint Priority {
             get {
                 return _Priority;
@@ -605,14 +605,14 @@ namespace FrostySdk.Ebx {
     /// <summary>
     /// Extends the 12-byte base with an int at 12 and a list slot at 16, for a 20-byte record.
     /// </summary>
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)20, "Conversations")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 20, "Conversations")]
     public class ChanceToFireSoundsetFilterData : SoundsetFilterData {
         protected int _ChanceToFire;
         /// <summary>
         /// Starts as an empty list, not null, so an unset field writes as an empty array.
         /// </summary>
         protected System.Collections.Generic.List<PointerRef> _LineOverrides = new System.Collections.Generic.List<PointerRef>();
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49405, 12u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 12u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
         public int ChanceToFire {
             get {
@@ -624,7 +624,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)65, 16u, typeof(LineChanceToFireOverride), true, (ushort)53)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(65, 16u, typeof(LineChanceToFireOverride), true, 53)]
         public System.Collections.Generic.List<PointerRef> LineOverrides {
             get {
                 return _LineOverrides;
@@ -639,7 +639,7 @@ namespace FrostySdk.Ebx {
     /// GroupIds is declared last but stored first at offset 12, before CombatDirective at 16 and
     /// Force at 20.
     /// </summary>
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)24, "Contact")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 24, "Contact")]
     public class ChangeCharacterCombatDirectiveEntityData : EntityData {
         protected ReadinessState _CombatDirective;
         protected bool _Force;
@@ -647,7 +647,7 @@ namespace FrostySdk.Ebx {
         /// <summary>
         /// Array of uint elements; the list itself occupies one 4-byte slot at offset 12.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)65, 12u, (System.Type)null, true, (ushort)49421)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(65, 12u, (System.Type)null, true, 49421)]
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
         public System.Collections.Generic.List<uint> GroupIds {
             get {
@@ -659,7 +659,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49289, 16u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49289, 16u, (System.Type)null, false, 0)]
         public ReadinessState CombatDirective {
             get {
                 return _CombatDirective;
@@ -670,7 +670,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(3)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49325, 20u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 20u, (System.Type)null, false, 0)]
         public bool Force {
             get {
                 return _Force;
@@ -681,12 +681,12 @@ namespace FrostySdk.Ebx {
         }
     }
 
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)24, "Contact")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 24, "Contact")]
     public class ChangeTeamCombatDirectiveEntityData : EntityData {
         protected TeamId _Team;
         protected ReadinessState _CombatDirective;
         protected bool _Force;
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49289, 12u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49289, 12u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
         public TeamId Team {
             get {
@@ -698,7 +698,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49289, 16u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49289, 16u, (System.Type)null, false, 0)]
         public ReadinessState CombatDirective {
             get {
                 return _CombatDirective;
@@ -709,7 +709,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(3)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49325, 20u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 20u, (System.Type)null, false, 0)]
         public bool Force {
             get {
                 return _Force;
@@ -724,12 +724,12 @@ namespace FrostySdk.Ebx {
     /// 48-byte record aligned to 16: each vector takes a 16-byte slot, so Translation, Scale and
     /// Rotation sit at 0, 16 and 32 even though Vec3 carries three floats.
     /// </summary>
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)32809, (byte)16, (ushort)48, "EACharacterPhysicsShared")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(32809, 16, 48, "EACharacterPhysicsShared")]
     public class CharacterBoneTransform {
         protected Vec3 _Translation = new Vec3();
         protected Vec3 _Scale = new Vec3();
         protected Vec4 _Rotation = new Vec4();
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53289, 0u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53289, 0u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(0)]
         public Vec3 Translation {
             get {
@@ -740,7 +740,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53289, 16u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53289, 16u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
         public Vec3 Scale {
             get {
@@ -752,7 +752,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53289, 32u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53289, 32u, (System.Type)null, false, 0)]
         public Vec4 Rotation {
             get {
                 return _Rotation;
@@ -786,12 +786,12 @@ namespace FrostySdk.Ebx {
         }
     }
 
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)20, "Contact")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 20, "Contact")]
     public class CharacterClassDataQueryEntityData : EntityData {
         protected int _KitID;
         protected PointerRef _Collection;
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49405, 12u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 12u, (System.Type)null, false, 0)]
         public int KitID {
             get {
                 return _KitID;
@@ -801,7 +801,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 16u, typeof(CharacterKitBundleCollection), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 16u, typeof(CharacterKitBundleCollection), false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
         public PointerRef Collection {
             get {
@@ -813,11 +813,11 @@ namespace FrostySdk.Ebx {
         }
     }
 
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)16, "BWAudio")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 16, "BWAudio")]
     public class CharacterDebugEntityData : EntityData {
         protected bool _Enabled;
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49325, 12u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 12u, (System.Type)null, false, 0)]
         public bool Enabled {
             get {
                 return _Enabled;
@@ -831,21 +831,21 @@ namespace FrostySdk.Ebx {
     /// <summary>
     /// Adds no fields; the 12-byte size is the EntityData base alone.
     /// </summary>
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)12, "Contact")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 12, "Contact")]
     public class CharacterEquipmentBroadcasterData : EntityData {
     }
 
     /// <summary>
     /// Adds no fields; size equals the 12-byte base.
     /// </summary>
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)12, "BWCommon")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 12, "BWCommon")]
     public class CharacterIsLocalPlayerEntityData : EntityData {
     }
 
     /// <summary>
     /// Base ends at 16 here, so KitID is at 16 and four string slots follow every 4 bytes up to 36.
     /// </summary>
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)36, "Contact")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 36, "Contact")]
     public class CharacterKitBundle : DataContainerAsset {
         protected int _KitID;
         protected CString _Race = default(CString);
@@ -853,7 +853,7 @@ namespace FrostySdk.Ebx {
         protected CString _ClassDescription = default(CString);
         protected CString _BannerTextureID = default(CString);
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49405, 16u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 16u, (System.Type)null, false, 0)]
         public int KitID {
             get {
                 return _KitID;
@@ -864,7 +864,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(3)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)16509, 20u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(16509, 20u, (System.Type)null, false, 0)]
         public CString Race {
             get {
                 return _Race;
@@ -875,7 +875,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(4)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)16509, 24u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(16509, 24u, (System.Type)null, false, 0)]
         public CString ClassName {
             get {
                 return _ClassName;
@@ -885,7 +885,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)16509, 28u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(16509, 28u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(5)]
         public CString ClassDescription {
             get {
@@ -896,7 +896,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)16509, 32u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(16509, 32u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(6)]
         public CString BannerTextureID {
             get {
@@ -908,14 +908,14 @@ namespace FrostySdk.Ebx {
         }
     }
 
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)20, "Contact")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 20, "Contact")]
     public class CharacterKitBundleCollection : DataContainerAsset {
         protected System.Collections.Generic.List<PointerRef> _Items = new System.Collections.Generic.List<PointerRef>();
         /// <summary>
         /// List of pointers restricted to CharacterKitBundle entries, stored in one slot at offset
         /// 16.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)65, 16u, typeof(CharacterKitBundle), true, (ushort)53)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(65, 16u, typeof(CharacterKitBundle), true, 53)]
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
         public System.Collections.Generic.List<PointerRef> Items {
             get {
@@ -931,14 +931,14 @@ namespace FrostySdk.Ebx {
     /// Field indexes follow offsets, but declaration order differs: NumColumns is declared before
     /// CharacterId yet sits after it at 28.
     /// </summary>
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)32, "Contact")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 32, "Contact")]
     public class CharacterManagerDataProviderData : EntityData {
         protected PointerRef _DefaultPortraitIcon;
         protected PointerRef _PrestigeStatsList;
         protected int _CharacterSelected;
         protected int _NumColumns;
         protected CString _CharacterId = default(CString);
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 12u, typeof(TextureAsset), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 12u, typeof(TextureAsset), false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
         public PointerRef DefaultPortraitIcon {
             get {
@@ -950,7 +950,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 16u, typeof(MPPrestigeStats), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 16u, typeof(MPPrestigeStats), false, 0)]
         public PointerRef PrestigeStatsList {
             get {
                 return _PrestigeStatsList;
@@ -961,7 +961,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(3)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49405, 20u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 20u, (System.Type)null, false, 0)]
         public int CharacterSelected {
             get {
                 return _CharacterSelected;
@@ -972,7 +972,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(4)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)16509, 24u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(16509, 24u, (System.Type)null, false, 0)]
         public CString CharacterId {
             get {
                 return _CharacterId;
@@ -983,7 +983,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(5)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49405, 28u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 28u, (System.Type)null, false, 0)]
         public int NumColumns {
             get {
                 return _NumColumns;
@@ -998,7 +998,7 @@ namespace FrostySdk.Ebx {
     /// 112-byte, 16-aligned record: the component base fills 96 bytes, the pointer sits at 96 and
     /// the bool at 100.
     /// </summary>
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)16, (ushort)112, "DynamicMorphBase")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(53, 16, 112, "DynamicMorphBase")]
     public class DynamicMorphComponentData : GameComponentData {
         protected PointerRef _MorphData;
         protected bool _BlendShapeGeometry;
@@ -1006,7 +1006,7 @@ namespace FrostySdk.Ebx {
         /// Memory order and field index are reversed here: MorphData is first in bytes but has
         /// index 7, after BlendShapeGeometry at 6.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 96u, typeof(DynamicMorphData), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 96u, typeof(DynamicMorphData), false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(7)]
         public PointerRef MorphData {
             get {
@@ -1018,7 +1018,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(6)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49325, 100u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 100u, (System.Type)null, false, 0)]
         public bool BlendShapeGeometry {
             get {
                 return _BlendShapeGeometry;

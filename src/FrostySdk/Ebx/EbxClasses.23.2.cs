@@ -11,7 +11,7 @@ namespace FrostySdk.Ebx
 	/// Meta gives an alignment of 16 and a size of 80; Transform sits at offset 16 with the 16-byte
 	/// alignment the meta requires.
 	/// </summary>
-	[EbxClassMeta((ushort)50, (byte)16, (ushort)80, "CasablancaShared")]
+	[EbxClassMeta(50, 16, 80, "CasablancaShared")]
 	[GuidAttribute("3cd6ecd9-7c6a-6b0b-6e8f-68c0078b5aa6")]
 	[ArrayGuid("4ec4a49d-c30b-97db-b35b-5d85e0a5b30e")]
 	public class EncounterObjectiveLocation : DataContainer
@@ -80,7 +80,7 @@ namespace FrostySdk.Ebx
 	/// FieldIndex is the logical/display order and EbxFieldMeta's offset is the binary position.
 	/// Both must stay in step with the game's layout when edited.
 	/// </summary>
-	[EbxClassMeta((ushort)50, (byte)16, (ushort)64, "CasablancaShared")]
+	[EbxClassMeta(50, 16, 64, "CasablancaShared")]
 	[GuidAttribute("ff097d03-c46f-2e1f-206d-796c285a7215")]
 	[ArrayGuid("3cb082b1-b586-37a3-e835-2f4cdd4ebab1")]
 	public class EncounterQueryInfo : DataContainer
@@ -317,7 +317,7 @@ namespace FrostySdk.Ebx
 	/// Size 16 with alignment 8: an 8-byte header followed by the single array reference at offset
 	/// 8.
 	/// </summary>
-	[EbxClassMeta((ushort)50, (byte)8, (ushort)16, "CasablancaShared")]
+	[EbxClassMeta(50, 8, 16, "CasablancaShared")]
 	[GuidAttribute("e72b7648-161c-59a4-b03d-2c222bde7061")]
 	[ArrayGuid("123447bf-a5e7-0b74-220e-78c4635f21b0")]
 	public class EncountersQueryInfo : DataContainer
@@ -373,7 +373,7 @@ namespace FrostySdk.Ebx
 			return __id;
 		}
 	}
-	[EbxClassMeta((ushort)50, (byte)4, (ushort)0, "Casablanca")]
+	[EbxClassMeta(50, 4, 0, "Casablanca")]
 	[ArrayGuid("08ae8bf7-be63-f3a1-4841-3db96172a015")]
 	[GuidAttribute("e16c83eb-9d46-6d17-13d5-1b8a85dd14e4")]
 	public class EncounterTypeCompareEntity : Entity
@@ -384,7 +384,7 @@ namespace FrostySdk.Ebx
 	/// two 4-byte enums at 0 and 4, then three bytes and four bools packed into offsets 8 through
 	/// 14.
 	/// </summary>
-	[EbxClassMeta((ushort)18468, (byte)4, (ushort)16, "BattleAIShared")]
+	[EbxClassMeta(18468, 4, 16, "BattleAIShared")]
 	[GuidAttribute("612ef1df-fd14-0ecd-0f0c-88271eebd788")]
 	[ArrayGuid("09297470-c3a8-cb00-a72a-cac0d1c7675c")]
 	public class EncounterZoneConfig
@@ -563,7 +563,7 @@ namespace FrostySdk.Ebx
 			return (num * 16777619) ^ PreferCover.GetHashCode();
 		}
 	}
-	[EbxClassMeta((ushort)50, (byte)4, (ushort)0, "WorldSim")]
+	[EbxClassMeta(50, 4, 0, "WorldSim")]
 	[ArrayGuid("05cd5678-36b9-7d7e-6751-c07e0bd6cb3f")]
 	[GuidAttribute("c761e8a0-0b7a-c466-f646-df204ff6f747")]
 	public class EnlightenComponent : Component
@@ -574,7 +574,7 @@ namespace FrostySdk.Ebx
 	/// flags follow from 96, and the two bools end at 145.
 	/// </summary>
 	[ArrayGuid("e0df130b-08a2-7cdf-04e1-5aab652113bc")]
-	[EbxClassMeta((ushort)18468, (byte)16, (ushort)160, "WorldSim")]
+	[EbxClassMeta(18468, 16, 160, "WorldSim")]
 	[GuidAttribute("6716bd9b-a63e-5027-f831-eb35c1895c8b")]
 	public class EnlightenComponentState
 	{
@@ -928,7 +928,7 @@ namespace FrostySdk.Ebx
 			return (num * 16777619) ^ SkyBoxCutBottom.GetHashCode();
 		}
 	}
-	[EbxClassMeta((ushort)50, (byte)8, (ushort)16, "DiceCommonsShared")]
+	[EbxClassMeta(50, 8, 16, "DiceCommonsShared")]
 	[ArrayGuid("51efa11a-db0c-3ed0-81cc-7cc10225aa45")]
 	[GuidAttribute("6ddf375a-9c25-b833-779e-9355d4375771")]
 	public class EntityCenterTransformLinkData : EntityTransformLinkData
@@ -939,7 +939,7 @@ namespace FrostySdk.Ebx
 	/// GameComponentData layout.
 	/// </summary>
 	[GuidAttribute("6c8e1079-7473-1642-9adf-8db586ca5c3b")]
-	[EbxClassMeta((ushort)50, (byte)16, (ushort)112, "SoldierShared")]
+	[EbxClassMeta(50, 16, 112, "SoldierShared")]
 	[ArrayGuid("a5db493a-92d2-3251-c98c-7042a0427928")]
 	public class EntryAimAssistTargetOptionsComponentData : GameComponentData
 	{
@@ -973,7 +973,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 	}
-	[EbxClassMeta((ushort)50, (byte)8, (ushort)32, "DiceCommonsShared")]
+	[EbxClassMeta(50, 8, 32, "DiceCommonsShared")]
 	[ArrayGuid("b49cb7f5-7aa6-f231-9a2e-e9f4365864e3")]
 	[GuidAttribute("676f0c47-b987-1fbf-155b-0ffbbc8b256e")]
 	public class EntryControllableAttachData : EntityAttachData

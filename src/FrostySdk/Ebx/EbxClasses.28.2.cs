@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
     /// bytes wide, longs 8, the embedded Score runs from 52 to 84, and the three bools pack into
     /// 84, 85 and 86.
     /// </summary>
-    [EbxClassMeta((ushort)50, (byte)8, (ushort)88, "SpartaShared")]
+    [EbxClassMeta(50, 8, 88, "SpartaShared")]
     [Guid("387a9187-ba55-dcbe-6e35-557e81133fee")]
     [ArrayGuid("b54bc196-89f4-d554-fde0-56d7f86721c5")]
     public class SpartaPlayerInfo : DataContainer
@@ -38,7 +38,7 @@ namespace FrostySdk.Ebx
         [FieldIndex(-2)]
         [Category("Annotations")]
         [DisplayName("Id")]
-        [EbxFieldMeta((ushort)8310, 8)]
+        [EbxFieldMeta(8310, 8)]
         public CString __Id
         {
             get
@@ -56,7 +56,7 @@ namespace FrostySdk.Ebx
         /// offset. PersonaId sits at offset 8 but is listed third.
         /// </summary>
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)24870, 8)]
+        [EbxFieldMeta(24870, 8)]
         public long PersonaId
         {
             get
@@ -73,7 +73,7 @@ namespace FrostySdk.Ebx
         /// UserId follows PersonaId directly at 16, since each long takes 8 bytes (8 + 8 = 16).
         /// </summary>
         [FieldIndex(12)]
-        [EbxFieldMeta((ushort)24870, 16)]
+        [EbxFieldMeta(24870, 16)]
         public long UserId
         {
             get
@@ -87,7 +87,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)8310, 24)]
+        [EbxFieldMeta(8310, 24)]
         public CString Name
         {
             get
@@ -129,7 +129,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)8310, 28)]
+        [EbxFieldMeta(8310, 28)]
         public CString PersonaName
         {
             get
@@ -143,7 +143,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(3)]
-        [EbxFieldMeta((ushort)8310, 32)]
+        [EbxFieldMeta(8310, 32)]
         public CString GroupId
         {
             get
@@ -157,7 +157,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(4)]
-        [EbxFieldMeta((ushort)24822, 36)]
+        [EbxFieldMeta(24822, 36)]
         public int TeamId
         {
             get
@@ -171,7 +171,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(7)]
-        [EbxFieldMeta((ushort)24822, 40)]
+        [EbxFieldMeta(24822, 40)]
         public int SquadId
         {
             get
@@ -185,7 +185,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(9)]
-        [EbxFieldMeta((ushort)8310, 44)]
+        [EbxFieldMeta(8310, 44)]
         public CString KitId
         {
             get
@@ -199,7 +199,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(10)]
-        [EbxFieldMeta((ushort)8310, 48)]
+        [EbxFieldMeta(8310, 48)]
         public CString RankIconUrl
         {
             get
@@ -217,7 +217,7 @@ namespace FrostySdk.Ebx
         /// where IsAIPlayer begins.
         /// </summary>
         [FieldIndex(11)]
-        [EbxFieldMeta((ushort)18468, 52)]
+        [EbxFieldMeta(18468, 52)]
         public SpartaPlayerScore Score
         {
             get
@@ -235,7 +235,7 @@ namespace FrostySdk.Ebx
         /// offsets 84, 85 and 86.
         /// </summary>
         [FieldIndex(5)]
-        [EbxFieldMeta((ushort)24742, 84)]
+        [EbxFieldMeta(24742, 84)]
         public bool IsAIPlayer
         {
             get
@@ -249,7 +249,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(6)]
-        [EbxFieldMeta((ushort)24742, 85)]
+        [EbxFieldMeta(24742, 85)]
         public bool IsSpectator
         {
             get
@@ -263,7 +263,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(8)]
-        [EbxFieldMeta((ushort)24742, 86)]
+        [EbxFieldMeta(24742, 86)]
         public bool IsSquadLeader
         {
             get
@@ -285,14 +285,14 @@ namespace FrostySdk.Ebx
     /// Size 16 covers the Players array reference at offset 8 after the base data.
     /// </summary>
     [ArrayGuid("2c967350-6ae7-dfe5-f723-9a7c0a6ef439")]
-    [EbxClassMeta((ushort)50, (byte)8, (ushort)16, "SpartaShared")]
+    [EbxClassMeta(50, 8, 16, "SpartaShared")]
     [Guid("bfa9db36-fa93-76a8-8ba4-c1d740c3d42d")]
     public class SpartaPlayersInfo : DataContainer
     {
         protected CString __id = (CString)null;
         protected List<PointerRef> _Players = new List<PointerRef>();
 
-        [EbxFieldMeta((ushort)8310, 8)]
+        [EbxFieldMeta(8310, 8)]
         [FieldIndex(-2)]
         [IsTransient]
         [Category("Annotations")]
@@ -314,7 +314,7 @@ namespace FrostySdk.Ebx
         /// also seen in SpartaPlayerInfo's class meta.
         /// </summary>
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)72, 8, typeof(SpartaPlayerInfo), true, (ushort)50)]
+        [EbxFieldMeta(72, 8, typeof(SpartaPlayerInfo), true, 50)]
         public List<PointerRef> Players
         {
             get
@@ -354,7 +354,7 @@ namespace FrostySdk.Ebx
     /// resolved when an asset refers to them.
     /// </summary>
     [Guid("39f1731a-4526-d0c2-454f-b2524123c0a9")]
-    [EbxClassMeta((ushort)36, (byte)8, (ushort)0, "SpartaShared")]
+    [EbxClassMeta(36, 8, 0, "SpartaShared")]
     public class SpartaPresenceUserTitleInfoMessage
     {
     }
@@ -364,7 +364,7 @@ namespace FrostySdk.Ebx
 namespace FrostySdk.Ebx
 {
     [Guid("475d7ef6-e4f8-2deb-6f1a-8945f310d10e")]
-    [EbxClassMeta((ushort)18468, (byte)8, (ushort)0, "SpartaShared")]
+    [EbxClassMeta(18468, 8, 0, "SpartaShared")]
     public class SpartaPressToStartMessage
     {
     }
@@ -374,7 +374,7 @@ namespace FrostySdk.Ebx
 namespace FrostySdk.Ebx
 {
     [Guid("985485b8-f558-f4cf-d1ec-13ae1183a70b")]
-    [EbxClassMeta((ushort)36, (byte)8, (ushort)0, "SpartaShared")]
+    [EbxClassMeta(36, 8, 0, "SpartaShared")]
     public class SpartaPushNotificationMessage
     {
     }
@@ -388,7 +388,7 @@ namespace FrostySdk.Ebx
     /// other empty payload classes here.
     /// </summary>
     [ArrayGuid("f4807e1c-8bee-0dbe-384d-aa3298e85c9d")]
-    [EbxClassMeta((ushort)50, (byte)8, (ushort)8, "SpartaShared")]
+    [EbxClassMeta(50, 8, 8, "SpartaShared")]
     [Guid("14dafceb-1f8e-a387-6219-3b896c404dee")]
     public class SpartaRaiseWindowPayload : SpartaPayload
     {
@@ -399,7 +399,7 @@ namespace FrostySdk.Ebx
 namespace FrostySdk.Ebx
 {
     [Guid("f342dab7-c14b-38cf-7001-c4128b136aaa")]
-    [EbxClassMeta((ushort)18468, (byte)8, (ushort)0, "SpartaShared")]
+    [EbxClassMeta(18468, 8, 0, "SpartaShared")]
     public class SpartaReadyMessage
     {
     }
@@ -408,7 +408,7 @@ namespace FrostySdk.Ebx
 
 namespace FrostySdk.Ebx
 {
-    [EbxClassMeta((ushort)50, (byte)8, (ushort)8, "SpartaShared")]
+    [EbxClassMeta(50, 8, 8, "SpartaShared")]
     [ArrayGuid("7a58e5d1-36bb-1250-7210-02978533be5a")]
     [Guid("fe3670cf-2aa0-56b6-da57-8340ccc40d74")]
     public class SpartaResumePayload : SpartaPayload
@@ -419,7 +419,7 @@ namespace FrostySdk.Ebx
 
 namespace FrostySdk.Ebx
 {
-    [EbxClassMeta((ushort)36, (byte)8, (ushort)0, "SpartaShared")]
+    [EbxClassMeta(36, 8, 0, "SpartaShared")]
     [Guid("c5ea184b-e4f3-a11e-dfdc-e9eccccfbebc")]
     public class SpartaSendGameEventMessage
     {
@@ -430,7 +430,7 @@ namespace FrostySdk.Ebx
 namespace FrostySdk.Ebx
 {
     [ArrayGuid("8ddda78b-cf7c-a193-f603-c8dce8439158")]
-    [EbxClassMeta((ushort)50, (byte)4, (ushort)0, "SpartaExtensionClient")]
+    [EbxClassMeta(50, 4, 0, "SpartaExtensionClient")]
     [Guid("b94fb0fb-1634-8cd3-5873-1ce47c971639")]
     public class SpartaSendMessageEntity : Entity
     {
@@ -441,7 +441,7 @@ namespace FrostySdk.Ebx
 namespace FrostySdk.Ebx
 {
     [Guid("5066a2e0-0cf1-cc7c-e536-4b73d216c4ea")]
-    [EbxClassMeta((ushort)18468, (byte)8, (ushort)0, "SpartaShared")]
+    [EbxClassMeta(18468, 8, 0, "SpartaShared")]
     public class SpartaServerInstanceTextRequestMessage
     {
     }
@@ -450,7 +450,7 @@ namespace FrostySdk.Ebx
 
 namespace FrostySdk.Ebx
 {
-    [EbxClassMeta((ushort)36, (byte)8, (ushort)0, "SpartaShared")]
+    [EbxClassMeta(36, 8, 0, "SpartaShared")]
     [Guid("74cbc09f-4483-8553-4465-816944b4ef77")]
     public class SpartaServerInstanceTextResponseMessage
     {
@@ -461,7 +461,7 @@ namespace FrostySdk.Ebx
 namespace FrostySdk.Ebx
 {
     [Guid("768aa052-cc5a-44ad-72f5-c9243915b5a3")]
-    [EbxClassMeta((ushort)36, (byte)8, (ushort)0, "SpartaShared")]
+    [EbxClassMeta(36, 8, 0, "SpartaShared")]
     public class SpartaSessionInfoMessage
     {
     }
@@ -476,7 +476,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [Guid("e69baeeb-d1f6-3db7-d6d5-3296ec54672d")]
     [ArrayGuid("fd3ea9e5-6846-5597-a193-ea2061c0af44")]
-    [EbxClassMeta((ushort)50, (byte)8, (ushort)24, "SpartaShared")]
+    [EbxClassMeta(50, 8, 24, "SpartaShared")]
     public class SpartaSetJsBuildInfoPayload : SpartaPayload
     {
         protected CString _Changelist = (CString)null;
@@ -484,7 +484,7 @@ namespace FrostySdk.Ebx
         protected CString _GatewayUrl = (CString)null;
 
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)8310, 8)]
+        [EbxFieldMeta(8310, 8)]
         public CString Changelist
         {
             get
@@ -498,7 +498,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)8310, 12)]
+        [EbxFieldMeta(8310, 12)]
         public CString Version
         {
             get
@@ -512,7 +512,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)8310, 16)]
+        [EbxFieldMeta(8310, 16)]
         public CString GatewayUrl
         {
             get
@@ -530,7 +530,7 @@ namespace FrostySdk.Ebx
 
 namespace FrostySdk.Ebx
 {
-    [EbxClassMeta((ushort)50, (byte)8, (ushort)8, "SpartaShared")]
+    [EbxClassMeta(50, 8, 8, "SpartaShared")]
     [Guid("32cb3904-8b4a-7745-63c0-2e47d102d8db")]
     [ArrayGuid("161a78e0-ef48-5fdb-bd99-26f28416c72b")]
     public class SpartaShowEndOfRoundPayload : SpartaPayload
@@ -541,7 +541,7 @@ namespace FrostySdk.Ebx
 
 namespace FrostySdk.Ebx
 {
-    [EbxClassMeta((ushort)18468, (byte)8, (ushort)0, "SpartaShared")]
+    [EbxClassMeta(18468, 8, 0, "SpartaShared")]
     [Guid("3ccdebd9-8c8d-e115-2837-2ece089b1d63")]
     public class SpartaShowFirstPartyUserProfileMessage
     {
@@ -551,7 +551,7 @@ namespace FrostySdk.Ebx
 
 namespace FrostySdk.Ebx
 {
-    [EbxClassMeta((ushort)50, (byte)8, (ushort)8, "SpartaShared")]
+    [EbxClassMeta(50, 8, 8, "SpartaShared")]
     [Guid("9e8b0567-9bd6-e6fc-4ce4-990c7402695b")]
     [ArrayGuid("44fbfe59-fa5f-452b-87dd-f69db75d7e91")]
     public class SpartaShowFrontendLevelPayload : SpartaPayload
@@ -562,7 +562,7 @@ namespace FrostySdk.Ebx
 
 namespace FrostySdk.Ebx
 {
-    [EbxClassMeta((ushort)50, (byte)8, (ushort)8, "SpartaShared")]
+    [EbxClassMeta(50, 8, 8, "SpartaShared")]
     [ArrayGuid("881a580d-8b96-9263-5923-037f2fe1f484")]
     [Guid("57974a79-8bb0-a7e6-e030-41933b2e4daa")]
     public class SpartaShowInGameMenuPayload : SpartaPayload
@@ -574,7 +574,7 @@ namespace FrostySdk.Ebx
 namespace FrostySdk.Ebx
 {
     [Guid("7256193e-35dd-1248-dd27-2b8cbd610116")]
-    [EbxClassMeta((ushort)36, (byte)8, (ushort)0, "SpartaShared")]
+    [EbxClassMeta(36, 8, 0, "SpartaShared")]
     public class SpartaShowToastNotificationMessage
     {
     }
@@ -587,7 +587,7 @@ namespace FrostySdk.Ebx
     /// Size 64: four 4-byte strings from 8, DurationMs at 24, the embedded SpartaUserId from 32,
     /// then the two bools at 56 and 57.
     /// </summary>
-    [EbxClassMeta((ushort)50, (byte)8, (ushort)64, "SpartaShared")]
+    [EbxClassMeta(50, 8, 64, "SpartaShared")]
     [ArrayGuid("317746a6-0526-ba08-ad77-98bfbd41ae44")]
     [Guid("9b16928e-4f46-da3c-65a2-d9583177d496")]
     public class SpartaShowToastNotificationPayload : SpartaPayload
@@ -602,7 +602,7 @@ namespace FrostySdk.Ebx
         protected bool _CanJoin;
 
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)8310, 8)]
+        [EbxFieldMeta(8310, 8)]
         public CString Title
         {
             get
@@ -616,7 +616,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)8310, 12)]
+        [EbxFieldMeta(8310, 12)]
         public CString Message
         {
             get
@@ -630,7 +630,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)8310, 16)]
+        [EbxFieldMeta(8310, 16)]
         public CString ImageRef
         {
             get
@@ -644,7 +644,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(3)]
-        [EbxFieldMeta((ushort)8310, 20)]
+        [EbxFieldMeta(8310, 20)]
         public CString Tag
         {
             get
@@ -662,7 +662,7 @@ namespace FrostySdk.Ebx
         /// unit as milliseconds.
         /// </summary>
         [FieldIndex(6)]
-        [EbxFieldMeta((ushort)24822, 24)]
+        [EbxFieldMeta(24822, 24)]
         public int DurationMs
         {
             get
@@ -680,7 +680,7 @@ namespace FrostySdk.Ebx
         /// spans 24 bytes.
         /// </summary>
         [FieldIndex(7)]
-        [EbxFieldMeta((ushort)36, 32)]
+        [EbxFieldMeta(36, 32)]
         public SpartaUserId User
         {
             get
@@ -698,7 +698,7 @@ namespace FrostySdk.Ebx
         /// and 57.
         /// </summary>
         [FieldIndex(4)]
-        [EbxFieldMeta((ushort)24742, 56)]
+        [EbxFieldMeta(24742, 56)]
         public bool CanRead
         {
             get
@@ -712,7 +712,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(5)]
-        [EbxFieldMeta((ushort)24742, 57)]
+        [EbxFieldMeta(24742, 57)]
         public bool CanJoin
         {
             get
@@ -730,7 +730,7 @@ namespace FrostySdk.Ebx
 
 namespace FrostySdk.Ebx
 {
-    [EbxClassMeta((ushort)36, (byte)8, (ushort)0, "SpartaShared")]
+    [EbxClassMeta(36, 8, 0, "SpartaShared")]
     [Guid("1265b98b-a515-73be-43ab-2a273cdf7d7f")]
     public class SpartaShowUserProfileMessage
     {
@@ -740,7 +740,7 @@ namespace FrostySdk.Ebx
 
 namespace FrostySdk.Ebx
 {
-    [EbxClassMeta((ushort)36, (byte)8, (ushort)0, "SpartaShared")]
+    [EbxClassMeta(36, 8, 0, "SpartaShared")]
     [Guid("538e9191-1345-a2d6-71bf-9b6e4143f89e")]
     public class SpartaSkyfallUuidResponseMessage
     {
@@ -750,7 +750,7 @@ namespace FrostySdk.Ebx
 
 namespace FrostySdk.Ebx
 {
-    [EbxClassMeta((ushort)50, (byte)8, (ushort)16, "SpartaShared")]
+    [EbxClassMeta(50, 8, 16, "SpartaShared")]
     [Guid("69523a70-d1fd-a089-b5e3-2ccead03fba6")]
     [ArrayGuid("67241385-40ff-5b4a-9f48-67f2770aa899")]
     public class SpartaSkyfallUuidResponsePayload : SpartaPayload
@@ -758,7 +758,7 @@ namespace FrostySdk.Ebx
         protected CString _Uuid = (CString)null;
 
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)8310, 8)]
+        [EbxFieldMeta(8310, 8)]
         public CString Uuid
         {
             get
@@ -780,7 +780,7 @@ namespace FrostySdk.Ebx
     /// Three strings at 8, 12 and 16, then two one-byte bools at 20 and 21, padded to the 24-byte
     /// size.
     /// </summary>
-    [EbxClassMeta((ushort)50, (byte)8, (ushort)24, "SpartaShared")]
+    [EbxClassMeta(50, 8, 24, "SpartaShared")]
     [Guid("2c44b6ce-ac65-a408-0dfd-8b511f42e6cc")]
     [ArrayGuid("31940e8a-ce4b-e3d3-da67-38448df153d3")]
     public class SpartaStartLoadingLevelPayload : SpartaPayload
@@ -792,7 +792,7 @@ namespace FrostySdk.Ebx
         protected bool _IsSpectator;
 
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)8310, 8)]
+        [EbxFieldMeta(8310, 8)]
         public CString LevelName
         {
             get
@@ -806,7 +806,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)8310, 12)]
+        [EbxFieldMeta(8310, 12)]
         public CString GameMode
         {
             get
@@ -820,7 +820,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)8310, 16)]
+        [EbxFieldMeta(8310, 16)]
         public CString OverallGameMode
         {
             get
@@ -834,7 +834,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(3)]
-        [EbxFieldMeta((ushort)24742, 20)]
+        [EbxFieldMeta(24742, 20)]
         public bool IsMultiplayer
         {
             get
@@ -848,7 +848,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(4)]
-        [EbxFieldMeta((ushort)24742, 21)]
+        [EbxFieldMeta(24742, 21)]
         public bool IsSpectator
         {
             get
@@ -867,7 +867,7 @@ namespace FrostySdk.Ebx
 namespace FrostySdk.Ebx
 {
     [Guid("9daded34-4498-2ea7-f232-b9f90670b19a")]
-    [EbxClassMeta((ushort)18468, (byte)8, (ushort)0, "SpartaShared")]
+    [EbxClassMeta(18468, 8, 0, "SpartaShared")]
     public class SpartaStartLoadingTransitionEffectMessage
     {
     }
@@ -877,7 +877,7 @@ namespace FrostySdk.Ebx
 namespace FrostySdk.Ebx
 {
     [Guid("e8d04b2f-a561-7b21-7eba-7395552e533c")]
-    [EbxClassMeta((ushort)18468, (byte)8, (ushort)0, "SpartaShared")]
+    [EbxClassMeta(18468, 8, 0, "SpartaShared")]
     public class SpartaStopLoadingTransitionEffectMessage
     {
     }
@@ -890,7 +890,7 @@ namespace FrostySdk.Ebx
     /// Has no DataContainer base, so its fields start at offset 0 and the whole value is 8 bytes:
     /// two 4-byte strings. Comparisons go by value through Equals and GetHashCode.
     /// </summary>
-    [EbxClassMeta((ushort)36, (byte)8, (ushort)8, "SpartaShared")]
+    [EbxClassMeta(36, 8, 8, "SpartaShared")]
     [ArrayGuid("e8556cc2-7118-41c9-e5cc-3329eccac8c4")]
     [Guid("89faede6-b164-b889-67ae-f72f5a569c99")]
     public class SpartaStreamingSubscriptionInfo
@@ -899,7 +899,7 @@ namespace FrostySdk.Ebx
         protected CString _PrettyName = (CString)null;
 
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)8310, 0)]
+        [EbxFieldMeta(8310, 0)]
         public CString InstallGroupName
         {
             get
@@ -913,7 +913,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)8310, 4)]
+        [EbxFieldMeta(8310, 4)]
         public CString PrettyName
         {
             get
@@ -960,7 +960,7 @@ namespace FrostySdk.Ebx
 namespace FrostySdk.Ebx
 {
     [Guid("49d53e56-5370-30c8-a0f4-a0c85dade1c2")]
-    [EbxClassMeta((ushort)50, (byte)4, (ushort)0, "SpartaExtensionClient")]
+    [EbxClassMeta(50, 4, 0, "SpartaExtensionClient")]
     [ArrayGuid("3fce90c1-c568-d7f1-d98d-9e7e8de6460c")]
     public class SpartaStringToEventEntity : Entity
     {
@@ -975,7 +975,7 @@ namespace FrostySdk.Ebx
     /// also starts at 1 for the same reason.
     /// </summary>
     [ArrayGuid("e0b995d0-820b-e060-2131-e2dd4472a848")]
-    [EbxClassMeta((ushort)50, (byte)8, (ushort)24, "SpartaShared")]
+    [EbxClassMeta(50, 8, 24, "SpartaShared")]
     [Guid("3f41b64e-a450-7aaf-0147-989ac7625dd0")]
     public class SpartaStringToEventEntityData : EntityData
     {
@@ -983,7 +983,7 @@ namespace FrostySdk.Ebx
         protected List<CString> _OutEvents = new List<CString>();
 
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)8310, 12)]
+        [EbxFieldMeta(8310, 12)]
         public CString EventType
         {
             get
@@ -1001,7 +1001,7 @@ namespace FrostySdk.Ebx
         /// code, the same one the single CString fields use.
         /// </summary>
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)72, 16, null, true, (ushort)8310)]
+        [EbxFieldMeta(72, 16, null, true, 8310)]
         public List<CString> OutEvents
         {
             get
@@ -1019,7 +1019,7 @@ namespace FrostySdk.Ebx
 
 namespace FrostySdk.Ebx
 {
-    [EbxClassMeta((ushort)50, (byte)8, (ushort)8, "SpartaShared")]
+    [EbxClassMeta(50, 8, 8, "SpartaShared")]
     [ArrayGuid("72c99564-0304-4599-4963-857f8654c08f")]
     [Guid("0f3e8b5a-280e-0c26-def2-ddbf502f7eae")]
     public class SpartaSuspendPayload : SpartaPayload
@@ -1031,14 +1031,14 @@ namespace FrostySdk.Ebx
 namespace FrostySdk.Ebx
 {
     [ArrayGuid("80030654-768f-6507-7fb1-e396b08f118b")]
-    [EbxClassMeta((ushort)50, (byte)8, (ushort)16, "SpartaShared")]
+    [EbxClassMeta(50, 8, 16, "SpartaShared")]
     [Guid("366517b6-edc5-e584-2b4e-932668a3a4fb")]
     public class SpartaSwitchToScreen : SpartaPayload
     {
         protected CString _ScreenName = (CString)null;
 
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)8310, 8)]
+        [EbxFieldMeta(8310, 8)]
         public CString ScreenName
         {
             get

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// metadata.
 	/// </summary>
 	[Guid("4e6180e7-a772-a3d6-ef07-897185708e02")]
-	[EbxClassMeta((ushort)34, (byte)8, (ushort)0, "Grass")]
+	[EbxClassMeta(34, 8, 0, "Grass")]
 	public class GrassCollidersRemoveCollidersMessage
 	{
 		public GrassCollidersRemoveCollidersMessage()
@@ -17,7 +17,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[Guid("11b7cf2c-abfd-9af3-94d1-3880a88266d8")]
-	[EbxClassMeta((ushort)34, (byte)8, (ushort)0, "Grass")]
+	[EbxClassMeta(34, 8, 0, "Grass")]
 	public class GrassCollidersUpdateEllipsoidColliderListMessage
 	{
 		public GrassCollidersUpdateEllipsoidColliderListMessage()
@@ -26,7 +26,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[Guid("0be53353-7085-7c62-c3b8-2fbae9dfa813")]
-	[EbxClassMeta((ushort)34, (byte)8, (ushort)0, "Grass")]
+	[EbxClassMeta(34, 8, 0, "Grass")]
 	public class GrassCollidersUpdatePointColliderListMessage
 	{
 		public GrassCollidersUpdatePointColliderListMessage()
@@ -35,7 +35,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[Guid("775e0cfd-1651-f658-7c65-0caea576b8cf")]
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Grass")]
+	[EbxClassMeta(49, 4, 0, "Grass")]
 	public class GrassCollisionComponent : ClientGameComponentBase
 	{
 		public GrassCollisionComponent()
@@ -44,7 +44,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[Guid("022ca480-6b87-87d4-2ced-8668a47a91a1")]
-	[EbxClassMeta((ushort)49, (byte)16, (ushort)128, "GrassShared")]
+	[EbxClassMeta(49, 16, 128, "GrassShared")]
 	public class GrassCollisionComponentData : GameComponentData
 	{
 		/// <summary>
@@ -52,7 +52,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FieldIndex(6)]
 		[Hash(391471548)]
-		[EbxFieldMeta((ushort)16418, 112, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 112, null, false, 0)]
 		public GrassColliderRenderParameters RenderParameters
 		{
 			get
@@ -75,12 +75,12 @@ namespace FrostySdk.Ebx
 	}
 
 	[Guid("828ceaeb-e517-c4ff-d428-a9624050ea40")]
-	[EbxClassMeta((ushort)34, (byte)8, (ushort)16, "Grass")]
+	[EbxClassMeta(34, 8, 16, "Grass")]
 	public class GrassCollisionDynamicState
 	{
 		[FieldIndex(0)]
 		[Hash(-1950966715)]
-		[EbxFieldMeta((ushort)68, 0, typeof(PointCollider), true, (ushort)16418)]
+		[EbxFieldMeta(68, 0, typeof(PointCollider), true, 16418)]
 		public List<PointCollider> PointColliders
 		{
 			get
@@ -95,7 +95,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(1)]
 		[Hash(122820927)]
-		[EbxFieldMeta((ushort)68, 8, typeof(EllipsoidCollider), true, (ushort)16418)]
+		[EbxFieldMeta(68, 8, typeof(EllipsoidCollider), true, 16418)]
 		public List<EllipsoidCollider> EllipsoidColliders
 		{
 			get
@@ -113,7 +113,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FieldIndex(2)]
 		[Hash(-673607336)]
-		[EbxFieldMeta((ushort)24771, 16, null, false, (ushort)0)]
+		[EbxFieldMeta(24771, 16, null, false, 0)]
 		public byte FieldFlagChanged0
 		{
 			get
@@ -167,7 +167,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[Guid("5ba22226-f79c-13ed-6520-742f4a76b584")]
-	[EbxClassMeta((ushort)34, (byte)4, (ushort)0, "Grass")]
+	[EbxClassMeta(34, 4, 0, "Grass")]
 	public class GrassCollisionHandle
 	{
 		public GrassCollisionHandle()
@@ -176,7 +176,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[Guid("0cbf8411-fd6b-f17c-e060-c31d13c9aafa")]
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "WorldSim")]
+	[EbxClassMeta(49, 4, 0, "WorldSim")]
 	public class GrassDrawControlComponent : Component
 	{
 		public GrassDrawControlComponent()
@@ -185,7 +185,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[Guid("96e28dc7-eb3e-ce17-f16a-4a2eea7a49f7")]
-	[EbxClassMeta((ushort)49, (byte)16, (ushort)128, "WorldSim")]
+	[EbxClassMeta(49, 16, 128, "WorldSim")]
 	public class GrassDrawControlComponentData : VisualEnvironmentComponentData
 	{
 		/// <summary>
@@ -195,7 +195,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FieldIndex(7)]
 		[Hash(1827160489)]
-		[EbxFieldMeta((ushort)24739, 129, null, false, (ushort)0)]
+		[EbxFieldMeta(24739, 129, null, false, 0)]
 		public bool Enable
 		{
 			get
@@ -210,7 +210,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(8)]
 		[Hash(-1355807316)]
-		[EbxFieldMeta((ushort)24739, 130, null, false, (ushort)0)]
+		[EbxFieldMeta(24739, 130, null, false, 0)]
 		public bool InfiniteGrassEnable
 		{
 			get
@@ -229,7 +229,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[Hash(-1976579720)]
 		[FieldIndex(9)]
-		[EbxFieldMeta((ushort)24771, 128, null, false, (ushort)0)]
+		[EbxFieldMeta(24771, 128, null, false, 0)]
 		public byte FieldFlagOverride0
 		{
 			get
@@ -250,7 +250,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[Guid("541ea5cf-a39d-150e-f643-84d37d1708df")]
-	[EbxClassMeta((ushort)16418, 1, 4, "WorldBase")]
+	[EbxClassMeta(16418, 1, 4, "WorldBase")]
 	public class GrassDrawControlComponentState
 	{
 		/// <summary>
@@ -259,7 +259,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[Hash(-673607336)]
 		[FieldIndex(3)]
-		[EbxFieldMeta((ushort)24771, 0, null, false, (ushort)0)]
+		[EbxFieldMeta(24771, 0, null, false, 0)]
 		public byte FieldFlagChanged0
 		{
 			get
@@ -274,7 +274,7 @@ namespace FrostySdk.Ebx
 
 		[Hash(1827160489)]
 		[FieldIndex(0)]
-		[EbxFieldMeta((ushort)24739, 1, null, false, (ushort)0)]
+		[EbxFieldMeta(24739, 1, null, false, 0)]
 		public bool Enable
 		{
 			get
@@ -289,7 +289,7 @@ namespace FrostySdk.Ebx
 
 		[Hash(-1355807316)]
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort)24739, 2, null, false, (ushort)0)]
+		[EbxFieldMeta(24739, 2, null, false, 0)]
 		public bool InfiniteGrassEnable
 		{
 			get
@@ -304,7 +304,7 @@ namespace FrostySdk.Ebx
 
 		[Hash(-1976579720)]
 		[FieldIndex(2)]
-		[EbxFieldMeta((ushort)24771, 3, null, false, (ushort)0)]
+		[EbxFieldMeta(24771, 3, null, false, 0)]
 		public byte FieldFlagOverride0
 		{
 			get
@@ -351,7 +351,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[Guid("ca914e25-e22a-4c51-a137-6458ce67ca0e")]
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Grass")]
+	[EbxClassMeta(49, 4, 0, "Grass")]
 	public class GrassEntity : ClientGameComponentEntityBase
 	{
 		public GrassEntity()
@@ -360,7 +360,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[Guid("60280afb-2f5c-bba8-9c43-5d76f245dc60")]
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Grass")]
+	[EbxClassMeta(49, 4, 0, "Grass")]
 	public class GrassGeneratedTexturesComponent : ClientGameComponentBase
 	{
 		public GrassGeneratedTexturesComponent()
@@ -369,7 +369,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[Guid("9f120cf9-53a2-1ffe-ccfd-424450fdb84c")]
-	[EbxClassMeta((ushort)34, (byte)4, (ushort)0, "Grass")]
+	[EbxClassMeta(34, 4, 0, "Grass")]
 	public class GrassGeneratedTexturesHandle
 	{
 		public GrassGeneratedTexturesHandle()
@@ -378,7 +378,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[Guid("1f1e0f69-017b-75c4-0541-a7471fb79d09")]
-	[EbxClassMeta((ushort)34, (byte)4, (ushort)0, "Grass")]
+	[EbxClassMeta(34, 4, 0, "Grass")]
 	public class GrassSurfaceHandle
 	{
 		public GrassSurfaceHandle()
@@ -387,12 +387,12 @@ namespace FrostySdk.Ebx
 	}
 
 	[Guid("4c840fbe-9878-8632-0a05-5ed70000ce99")]
-	[EbxClassMeta((ushort)34, (byte)4, (ushort)4, "Grass")]
+	[EbxClassMeta(34, 4, 4, "Grass")]
 	public class GrassGeneratedTexturesStaticState
 	{
 		[FieldIndex(0)]
 		[Hash(879855457)]
-		[EbxFieldMeta((ushort)34, 4, null, false, (ushort)0)]
+		[EbxFieldMeta(34, 4, null, false, 0)]
 		public GrassSurfaceHandle GrassHandle
 		{
 			get
@@ -407,7 +407,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(1)]
 		[Hash(-645645636)]
-		[EbxFieldMeta((ushort)34, 12, null, false, (ushort)0)]
+		[EbxFieldMeta(34, 12, null, false, 0)]
 		public ShaderParameterBlockHandle ShaderParameterBlockHandle
 		{
 			get
@@ -426,7 +426,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[Hash(-673607336)]
 		[FieldIndex(2)]
-		[EbxFieldMeta((ushort)24771, 0, null, false, (ushort)0)]
+		[EbxFieldMeta(24771, 0, null, false, 0)]
 		public byte FieldFlagChanged0
 		{
 			get

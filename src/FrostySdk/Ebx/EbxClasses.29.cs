@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx {
 	/// The third class-meta value, 96, matches the offset of the last port field; the enum after it
 	/// at 104 lies beyond that figure, so do not treat this number as the full record size.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)96, "Audio"), Guid("a377fd75-b39e-745c-e300-8fe500e6d5cc")]
+	[EbxClassMeta(49, 8, 96, "Audio"), Guid("a377fd75-b39e-745c-e300-8fe500e6d5cc")]
 	public class MatrixPannerNodeData : AudioGraphNodeData {
 		protected MatrixPannerOutputChannelCount _OutputChannelCount;
 
@@ -18,7 +18,7 @@ namespace FrostySdk.Ebx {
 		/// FarRearLeft, FarRearRight, Out, OutputChannelCount. Keep offsets and indices paired as
 		/// they are when editing.
 		/// </summary>
-		[EbxFieldMeta((ushort)16418, 24U, null, false, 0), Hash(74973569), FieldIndex(4)]
+		[EbxFieldMeta(16418, 24U, null, false, 0), Hash(74973569), FieldIndex(4)]
 		public AudioGraphNodePort RearLeft {
 			get {
 				return _RearLeft;
@@ -28,7 +28,7 @@ namespace FrostySdk.Ebx {
 			}
 		}
 
-		[EbxFieldMeta((ushort)16418, 32U, null, false, 0), Hash(-1251987194), FieldIndex(0)]
+		[EbxFieldMeta(16418, 32U, null, false, 0), Hash(-1251987194), FieldIndex(0)]
 		public AudioGraphNodePort In {
 			get {
 				return _In;
@@ -38,7 +38,7 @@ namespace FrostySdk.Ebx {
 			}
 		}
 
-		[EbxFieldMeta((ushort)16418, 40U, null, false, 0), Hash(1717230322), FieldIndex(9)]
+		[EbxFieldMeta(16418, 40U, null, false, 0), Hash(1717230322), FieldIndex(9)]
 		public AudioGraphNodePort Out {
 			get {
 				return _Out;
@@ -48,7 +48,7 @@ namespace FrostySdk.Ebx {
 			}
 		}
 
-		[EbxFieldMeta((ushort)16418, 48U, null, false, 0), Hash(-1108515339), FieldIndex(5)]
+		[EbxFieldMeta(16418, 48U, null, false, 0), Hash(-1108515339), FieldIndex(5)]
 		public AudioGraphNodePort Lfe {
 			get {
 				return _Lfe;
@@ -58,7 +58,7 @@ namespace FrostySdk.Ebx {
 			}
 		}
 
-		[EbxFieldMeta((ushort)16418, 56U, null, false, 0), Hash(1265604730), FieldIndex(1)]
+		[EbxFieldMeta(16418, 56U, null, false, 0), Hash(1265604730), FieldIndex(1)]
 		public AudioGraphNodePort FrontLeft {
 			get {
 				return _FrontLeft;
@@ -68,7 +68,7 @@ namespace FrostySdk.Ebx {
 			}
 		}
 
-		[EbxFieldMeta((ushort)16418, 64U, null, false, 0), Hash(2067888671), FieldIndex(8)]
+		[EbxFieldMeta(16418, 64U, null, false, 0), Hash(2067888671), FieldIndex(8)]
 		public AudioGraphNodePort FarRearRight {
 			get {
 				return _FarRearRight;
@@ -78,7 +78,7 @@ namespace FrostySdk.Ebx {
 			}
 		}
 
-		[EbxFieldMeta((ushort)16418, 72U, null, false, 0), Hash(-523178658), FieldIndex(7)]
+		[EbxFieldMeta(16418, 72U, null, false, 0), Hash(-523178658), FieldIndex(7)]
 		public AudioGraphNodePort FarRearLeft {
 			get {
 				return _FarRearLeft;
@@ -88,7 +88,7 @@ namespace FrostySdk.Ebx {
 			}
 		}
 
-		[EbxFieldMeta((ushort)16418, 80U, null, false, 0), Hash(1980965758), FieldIndex(2)]
+		[EbxFieldMeta(16418, 80U, null, false, 0), Hash(1980965758), FieldIndex(2)]
 		public AudioGraphNodePort Center {
 			get {
 				return _Center;
@@ -98,7 +98,7 @@ namespace FrostySdk.Ebx {
 			}
 		}
 
-		[EbxFieldMeta((ushort)16418, 88U, null, false, 0), Hash(564040849), FieldIndex(3)]
+		[EbxFieldMeta(16418, 88U, null, false, 0), Hash(564040849), FieldIndex(3)]
 		public AudioGraphNodePort FrontRight {
 			get {
 				return _FrontRight;
@@ -108,7 +108,7 @@ namespace FrostySdk.Ebx {
 			}
 		}
 
-		[EbxFieldMeta((ushort)16418, 96U, null, false, 0), Hash(-2121484684), FieldIndex(6)]
+		[EbxFieldMeta(16418, 96U, null, false, 0), Hash(-2121484684), FieldIndex(6)]
 		public AudioGraphNodePort RearRight {
 			get {
 				return _RearRight;
@@ -121,7 +121,7 @@ namespace FrostySdk.Ebx {
 		/// <summary>
 		/// Sits at offset 104, right after the last port at 96, the final 8-byte slot.
 		/// </summary>
-		[EbxFieldMeta((ushort)24709, 104U, null, false, 0), Hash(380547972), FieldIndex(10)]
+		[EbxFieldMeta(24709, 104U, null, false, 0), Hash(380547972), FieldIndex(10)]
 		public MatrixPannerOutputChannelCount OutputChannelCount {
 			get {
 				return _OutputChannelCount;
@@ -156,7 +156,7 @@ namespace FrostySdk.Ebx {
 		protected AudioGraphNodePort _RearRight = new AudioGraphNodePort();
 	}
 
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)16, "Audio"), Guid("68aa3e2c-91d3-83cd-4a59-e5bdaf76b846")]
+	[EbxClassMeta(49, 8, 16, "Audio"), Guid("68aa3e2c-91d3-83cd-4a59-e5bdaf76b846")]
 	public class MaxInstancesScopeStageData : SoundScopeStageData {
 		protected uint _Count;
 
@@ -166,7 +166,7 @@ namespace FrostySdk.Ebx {
 		/// Count is a 4-byte unsigned field at offset 24 and KeepOldest follows at 28, so the two
 		/// fields fill adjacent 4-byte slots.
 		/// </summary>
-		[EbxFieldMeta((ushort)24835, 24U, null, false, 0), Hash(-924125910), FieldIndex(0)]
+		[EbxFieldMeta(24835, 24U, null, false, 0), Hash(-924125910), FieldIndex(0)]
 		public uint Count {
 			get {
 				return _Count;
@@ -179,7 +179,7 @@ namespace FrostySdk.Ebx {
 		/// <summary>
 		/// A plain flag read alongside Count; the code here attaches no rule to it beyond storage.
 		/// </summary>
-		[EbxFieldMeta((ushort)24739, 28U, null, false, 0), Hash(1611841257), FieldIndex(1)]
+		[EbxFieldMeta(24739, 28U, null, false, 0), Hash(1611841257), FieldIndex(1)]
 		public bool KeepOldest {
 			get {
 				return _KeepOldest;
@@ -194,23 +194,23 @@ namespace FrostySdk.Ebx {
 	/// Types with a zero in the third class-meta value declare no fields of their own and exist so
 	/// the type and its Guid can be resolved when referenced.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Football"), Guid("171deb28-86ee-1a35-f452-217a54709b67")]
+	[EbxClassMeta(49, 4, 0, "Football"), Guid("171deb28-86ee-1a35-f452-217a54709b67")]
 	public class MediaTriggerSignalEntity : Entity {
 	}
 
-	[EbxClassMeta((ushort)34, (byte)8, (ushort)0, "FootballShared"), Guid("0a20fcd2-e0ea-22e1-86c8-9b8da6078dbf")]
+	[EbxClassMeta(34, 8, 0, "FootballShared"), Guid("0a20fcd2-e0ea-22e1-86c8-9b8da6078dbf")]
 	public class MediaTriggerSignalMessage {
 	}
 
-	[EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "FootballShared"), Guid("a1cda12a-c463-1223-c3f3-a2b25dbd9fe4")]
+	[EbxClassMeta(16418, 8, 0, "FootballShared"), Guid("a1cda12a-c463-1223-c3f3-a2b25dbd9fe4")]
 	public class MediaTriggerStopMessage {
 	}
 
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Football"), Guid("3adb19c0-a876-e9ad-cdbb-06eb7c617c9c")]
+	[EbxClassMeta(49, 4, 0, "Football"), Guid("3adb19c0-a876-e9ad-cdbb-06eb7c617c9c")]
 	public class MediaTriggerTrack : TimelineTrack {
 	}
 
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)48, "FootballShared"), Guid("b13da1dc-3344-9ab7-e945-5ddc0ba803a3")]
+	[EbxClassMeta(49, 8, 48, "FootballShared"), Guid("b13da1dc-3344-9ab7-e945-5ddc0ba803a3")]
 	public class MediaTriggerTrackData : TimelineTrackData {
 		/// <summary>
 		/// Starts as an empty list, never null, so readers can append without a null check;
@@ -222,7 +222,7 @@ namespace FrostySdk.Ebx {
 		/// Keyframes are stored as pointer references, not inline structs; the metadata names
 		/// MediaTriggerTrackKeyframe as the element type so each reference resolves to that class.
 		/// </summary>
-		[EbxFieldMeta((ushort)68, 64U, typeof(MediaTriggerTrackKeyframe), true, (ushort)49), Hash(-1564503592), FieldIndex(10)]
+		[EbxFieldMeta(68, 64U, typeof(MediaTriggerTrackKeyframe), true, 49), Hash(-1564503592), FieldIndex(10)]
 		public List<PointerRef> Keyframes {
 			get {
 				return _Keyframes;
@@ -237,7 +237,7 @@ namespace FrostySdk.Ebx {
 	/// Keyframe layout: three string pointers at 24, 32 and 40, then four 4-byte values at 48, 52,
 	/// 56 and 60 (Time, MediaType, Length, MediaId).
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)40, "FootballShared"), Guid("2284224c-0db6-69c7-713d-fcf632e1f9f3")]
+	[EbxClassMeta(49, 8, 40, "FootballShared"), Guid("2284224c-0db6-69c7-713d-fcf632e1f9f3")]
 	public class MediaTriggerTrackKeyframe : DataContainer {
 		protected float _Time;
 
@@ -252,7 +252,7 @@ namespace FrostySdk.Ebx {
 		/// not one of the serialized fields; the getter may return a computed name that the setter
 		/// never stored.
 		/// </summary>
-		[EbxFieldMeta((ushort)8310, 8U, null, false, 0), Category("Annotations"), IsTransient, FieldIndex(-2), DisplayName("Id")]
+		[EbxFieldMeta(8310, 8U, null, false, 0), Category("Annotations"), IsTransient, FieldIndex(-2), DisplayName("Id")]
 		public CString __Id {
 			get {
 				return GetId();
@@ -262,7 +262,7 @@ namespace FrostySdk.Ebx {
 			}
 		}
 
-		[EbxFieldMeta((ushort)8307, 24U, null, false, 0), Hash(1623462465), FieldIndex(6)]
+		[EbxFieldMeta(8307, 24U, null, false, 0), Hash(1623462465), FieldIndex(6)]
 		public CString MediaText {
 			get {
 				return _MediaText;
@@ -272,7 +272,7 @@ namespace FrostySdk.Ebx {
 			}
 		}
 
-		[EbxFieldMeta((ushort)8307, 32U, null, false, 0), Hash(-228910294), FieldIndex(5)]
+		[EbxFieldMeta(8307, 32U, null, false, 0), Hash(-228910294), FieldIndex(5)]
 		public CString ActorName {
 			get {
 				return _ActorName;
@@ -282,7 +282,7 @@ namespace FrostySdk.Ebx {
 			}
 		}
 
-		[EbxFieldMeta((ushort)8307, 40U, null, false, 0), Hash(-457593587), FieldIndex(2)]
+		[EbxFieldMeta(8307, 40U, null, false, 0), Hash(-457593587), FieldIndex(2)]
 		public CString SignalName {
 			get {
 				return _SignalName;
@@ -296,7 +296,7 @@ namespace FrostySdk.Ebx {
 		/// FieldIndex puts Time first and Length second even though MediaText, ActorName and
 		/// SignalName come earlier in memory; the index, not the offset, sets logical order.
 		/// </summary>
-		[EbxFieldMeta((ushort)24883, 48U, null, false, 0), Hash(-1963403704), FieldIndex(0)]
+		[EbxFieldMeta(24883, 48U, null, false, 0), Hash(-1963403704), FieldIndex(0)]
 		public float Time {
 			get {
 				return _Time;
@@ -306,7 +306,7 @@ namespace FrostySdk.Ebx {
 			}
 		}
 
-		[EbxFieldMeta((ushort)24709, 52U, null, false, 0), Hash(-110903935), FieldIndex(3)]
+		[EbxFieldMeta(24709, 52U, null, false, 0), Hash(-110903935), FieldIndex(3)]
 		public MediaTriggerType MediaType {
 			get {
 				return _MediaType;
@@ -316,7 +316,7 @@ namespace FrostySdk.Ebx {
 			}
 		}
 
-		[EbxFieldMeta((ushort)24883, 56U, null, false, 0), Hash(1611507616), FieldIndex(1)]
+		[EbxFieldMeta(24883, 56U, null, false, 0), Hash(1611507616), FieldIndex(1)]
 		public float Length {
 			get {
 				return _Length;
@@ -326,7 +326,7 @@ namespace FrostySdk.Ebx {
 			}
 		}
 
-		[EbxFieldMeta((ushort)24819, 60U, null, false, 0), Hash(-588178178), FieldIndex(4)]
+		[EbxFieldMeta(24819, 60U, null, false, 0), Hash(-588178178), FieldIndex(4)]
 		public int MediaId {
 			get {
 				return _MediaId;
@@ -377,138 +377,138 @@ namespace FrostySdk.Ebx {
 	/// The message base classes below carry only type identity and no fields; they differ solely by
 	/// namespace and Guid, so the Guid must stay unique per type.
 	/// </summary>
-	[EbxClassMeta((ushort)16418, (byte)255, (ushort)0, "MemCard"), Guid("1a964c6c-d7f8-684d-2bce-32e781ca96b7")]
+	[EbxClassMeta(16418, 255, 0, "MemCard"), Guid("1a964c6c-d7f8-684d-2bce-32e781ca96b7")]
 	public class MemoryCardBootCheckMessageBase {
 	}
 
-	[EbxClassMeta((ushort)16418, (byte)255, (ushort)0, "MemCard"), Guid("1a8eb5e7-002f-1d82-a3a1-03bf448ab527")]
+	[EbxClassMeta(16418, 255, 0, "MemCard"), Guid("1a8eb5e7-002f-1d82-a3a1-03bf448ab527")]
 	public class MemoryCardCreatedMessageBase {
 	}
 
-	[EbxClassMeta((ushort)16418, (byte)255, (ushort)0, "MemCard"), Guid("02a0da8b-256f-3d58-370e-309dddc01714")]
+	[EbxClassMeta(16418, 255, 0, "MemCard"), Guid("02a0da8b-256f-3d58-370e-309dddc01714")]
 	public class MemoryCardDeleteCorruptSavesDoneMessageBase {
 	}
 
-	[EbxClassMeta((ushort)16418, (byte)255, (ushort)0, "MemCard"), Guid("c92e8fb9-ef07-bbe2-9cfb-14beccb216fc")]
+	[EbxClassMeta(16418, 255, 0, "MemCard"), Guid("c92e8fb9-ef07-bbe2-9cfb-14beccb216fc")]
 	public class MemoryCardDeleteCorruptSavesMessageBase {
 	}
 
-	[EbxClassMeta((ushort)16418, (byte)255, (ushort)0, "MemCard"), Guid("ba79ccd5-5c8f-eeb0-e6df-f9774e1153e2")]
+	[EbxClassMeta(16418, 255, 0, "MemCard"), Guid("ba79ccd5-5c8f-eeb0-e6df-f9774e1153e2")]
 	public class MemoryCardDeleteDoneMessageBase {
 	}
 
-	[EbxClassMeta((ushort)16418, (byte)255, (ushort)0, "FootballShared"), Guid("319f75c4-ed24-9c81-24ca-2d571059c757")]
+	[EbxClassMeta(16418, 255, 0, "FootballShared"), Guid("319f75c4-ed24-9c81-24ca-2d571059c757")]
 	public class MemoryCardDeleteDoneNotifyMessageBase {
 	}
 
-	[EbxClassMeta((ushort)16418, (byte)255, (ushort)0, "MemCard"), Guid("57855d9a-ad79-6e43-72d4-0b683147bf76")]
+	[EbxClassMeta(16418, 255, 0, "MemCard"), Guid("57855d9a-ad79-6e43-72d4-0b683147bf76")]
 	public class MemoryCardDeleteMessageBase {
 	}
 
-	[EbxClassMeta((ushort)16418, (byte)255, (ushort)0, "MemCard"), Guid("c06b3ff7-4906-8cc6-e862-f718a1e97fb8")]
+	[EbxClassMeta(16418, 255, 0, "MemCard"), Guid("c06b3ff7-4906-8cc6-e862-f718a1e97fb8")]
 	public class MemoryCardDestroyedMessageBase {
 	}
 
-	[EbxClassMeta((ushort)16418, (byte)255, (ushort)0, "FootballShared"), Guid("5333c10c-3361-304f-50da-4b746634bb80")]
+	[EbxClassMeta(16418, 255, 0, "FootballShared"), Guid("5333c10c-3361-304f-50da-4b746634bb80")]
 	public class MemoryCardFindDoneNotifyMessageBase {
 	}
 
-	[EbxClassMeta((ushort)16418, (byte)255, (ushort)0, "MemCard"), Guid("82e4dc3d-f084-da80-3c66-40ca255d3297")]
+	[EbxClassMeta(16418, 255, 0, "MemCard"), Guid("82e4dc3d-f084-da80-3c66-40ca255d3297")]
 	public class MemoryCardFindEntriesDoneMessageBase {
 	}
 
-	[EbxClassMeta((ushort)16418, (byte)255, (ushort)0, "MemCard"), Guid("7b52b5b6-61b6-6e15-2f7b-c453a2f28efc")]
+	[EbxClassMeta(16418, 255, 0, "MemCard"), Guid("7b52b5b6-61b6-6e15-2f7b-c453a2f28efc")]
 	public class MemoryCardFindEntriesMessageBase {
 	}
 
-	[EbxClassMeta((ushort)16418, (byte)255, (ushort)0, "MemCard"), Guid("d5710751-9d7c-f09f-2f56-d7a8b046fbe5")]
+	[EbxClassMeta(16418, 255, 0, "MemCard"), Guid("d5710751-9d7c-f09f-2f56-d7a8b046fbe5")]
 	public class MemoryCardInitializedMessageBase {
 	}
 
-	[EbxClassMeta((ushort)16418, (byte)255, (ushort)0, "MemCard"), Guid("17999b98-71e6-4ee7-fa01-4af91e509bbc")]
+	[EbxClassMeta(16418, 255, 0, "MemCard"), Guid("17999b98-71e6-4ee7-fa01-4af91e509bbc")]
 	public class MemoryCardLoadDoneMessageBase {
 	}
 
-	[EbxClassMeta((ushort)16418, (byte)255, (ushort)0, "FootballShared"), Guid("4c998d07-9223-7d64-36a7-5decd517fe2c")]
+	[EbxClassMeta(16418, 255, 0, "FootballShared"), Guid("4c998d07-9223-7d64-36a7-5decd517fe2c")]
 	public class MemoryCardLoadDoneNotifyMessageBase {
 	}
 
-	[EbxClassMeta((ushort)16418, (byte)255, (ushort)0, "MemCard"), Guid("8590d008-1767-2101-735e-2e9de870efef")]
+	[EbxClassMeta(16418, 255, 0, "MemCard"), Guid("8590d008-1767-2101-735e-2e9de870efef")]
 	public class MemoryCardLoadMessageBase {
 	}
 
-	[EbxClassMeta((ushort)16418, (byte)255, (ushort)0, "FootballShared"), Guid("23e9a29b-e69c-e8aa-1243-da0bf684b160")]
+	[EbxClassMeta(16418, 255, 0, "FootballShared"), Guid("23e9a29b-e69c-e8aa-1243-da0bf684b160")]
 	public class MemoryCardMemCardMgrFileListRetrievedMessageBase {
 	}
 
-	[EbxClassMeta((ushort)16418, (byte)255, (ushort)0, "MemCard"), Guid("294acbc2-d413-91f8-0ec2-08f69ecd2028")]
+	[EbxClassMeta(16418, 255, 0, "MemCard"), Guid("294acbc2-d413-91f8-0ec2-08f69ecd2028")]
 	public class MemoryCardPopupHideMessageBase {
 	}
 
-	[EbxClassMeta((ushort)16418, (byte)255, (ushort)0, "MemCard"), Guid("c35d1fae-d6bc-ee0d-4a34-44924e44452e")]
+	[EbxClassMeta(16418, 255, 0, "MemCard"), Guid("c35d1fae-d6bc-ee0d-4a34-44924e44452e")]
 	public class MemoryCardPopupRequestMessageBase {
 	}
 
-	[EbxClassMeta((ushort)16418, (byte)255, (ushort)0, "MemCard"), Guid("852a985e-7b04-f9a9-9f71-adae7574f2f4")]
+	[EbxClassMeta(16418, 255, 0, "MemCard"), Guid("852a985e-7b04-f9a9-9f71-adae7574f2f4")]
 	public class MemoryCardPopupResponseMessageBase {
 	}
 
-	[EbxClassMeta((ushort)16418, (byte)255, (ushort)0, "MemCard"), Guid("8a3a23d0-9cfd-cd28-02f5-4c7f77e1de89")]
+	[EbxClassMeta(16418, 255, 0, "MemCard"), Guid("8a3a23d0-9cfd-cd28-02f5-4c7f77e1de89")]
 	public class MemoryCardSaveCheckDoneMessageBase {
 	}
 
-	[EbxClassMeta((ushort)16418, (byte)255, (ushort)0, "MemCard"), Guid("f6259863-03dc-8d38-bd21-e001fc500084")]
+	[EbxClassMeta(16418, 255, 0, "MemCard"), Guid("f6259863-03dc-8d38-bd21-e001fc500084")]
 	public class MemoryCardSaveDoneMessageBase {
 	}
 
-	[EbxClassMeta((ushort)16418, (byte)255, (ushort)0, "FootballShared"), Guid("ae3bc3b9-838f-5ea3-1f7a-6689580f0cec")]
+	[EbxClassMeta(16418, 255, 0, "FootballShared"), Guid("ae3bc3b9-838f-5ea3-1f7a-6689580f0cec")]
 	public class MemoryCardSaveDoneNotifyMessageBase {
 	}
 
-	[EbxClassMeta((ushort)16418, (byte)255, (ushort)0, "MemCard"), Guid("db039482-1f73-6067-ee13-c14cca46f888")]
+	[EbxClassMeta(16418, 255, 0, "MemCard"), Guid("db039482-1f73-6067-ee13-c14cca46f888")]
 	public class MemoryCardSaveMessageBase {
 	}
 
-	[EbxClassMeta((ushort)16418, (byte)255, (ushort)0, "FootballShared"), Guid("686d91c7-0e99-9185-c7fb-14434277b3c2")]
+	[EbxClassMeta(16418, 255, 0, "FootballShared"), Guid("686d91c7-0e99-9185-c7fb-14434277b3c2")]
 	public class MemoryCardTibMemcardFindDoneNotifyMessageBase {
 	}
 
-	[EbxClassMeta((ushort)16418, (byte)255, (ushort)0, "FootballShared"), Guid("a8d81c83-434f-821d-e965-7005a99de43b")]
+	[EbxClassMeta(16418, 255, 0, "FootballShared"), Guid("a8d81c83-434f-821d-e965-7005a99de43b")]
 	public class MemoryCardTibMemcardFoundEntryNotifyMessageBase {
 	}
 
-	[EbxClassMeta((ushort)16418, (byte)255, (ushort)0, "FootballShared"), Guid("8c518dca-4365-a9dc-818f-528112ba48f9")]
+	[EbxClassMeta(16418, 255, 0, "FootballShared"), Guid("8c518dca-4365-a9dc-818f-528112ba48f9")]
 	public class MemoryCardTibMemcardLoadDoneNotifyMessageBase {
 	}
 
-	[EbxClassMeta((ushort)16418, (byte)255, (ushort)0, "FootballShared"), Guid("48aab228-8d61-e533-0834-4ea1974034b0")]
+	[EbxClassMeta(16418, 255, 0, "FootballShared"), Guid("48aab228-8d61-e533-0834-4ea1974034b0")]
 	public class MemoryCardTibMemcardSaveCheckDoneNotifyMessageBase {
 	}
 
-	[EbxClassMeta((ushort)16418, (byte)255, (ushort)0, "FootballShared"), Guid("75629955-b9a3-caf7-ed0b-2c48622b07e3")]
+	[EbxClassMeta(16418, 255, 0, "FootballShared"), Guid("75629955-b9a3-caf7-ed0b-2c48622b07e3")]
 	public class MemoryCardTibMemcardSaveDoneNotifyMessageBase {
 	}
 
-	[EbxClassMeta((ushort)16418, (byte)255, (ushort)0, "FootballShared"), Guid("f1c7c921-002d-293f-7c9e-7208acbb6ba9")]
+	[EbxClassMeta(16418, 255, 0, "FootballShared"), Guid("f1c7c921-002d-293f-7c9e-7208acbb6ba9")]
 	public class MemoryCardTrcMessageBase {
 	}
 
-	[EbxClassMeta((ushort)16418, (byte)255, (ushort)0, "FootballShared"), Guid("9b6265ad-e0d7-3e0f-b97c-eed09bc8331e")]
+	[EbxClassMeta(16418, 255, 0, "FootballShared"), Guid("9b6265ad-e0d7-3e0f-b97c-eed09bc8331e")]
 	public class MemoryCardTrcProcessMessageBase {
 	}
 
-	[EbxClassMeta((ushort)16418, (byte)255, (ushort)0, "FootballShared"), Guid("c28070ee-8956-346f-2d0d-3fdc9b0ebf54")]
+	[EbxClassMeta(16418, 255, 0, "FootballShared"), Guid("c28070ee-8956-346f-2d0d-3fdc9b0ebf54")]
 	public class MemoryCardTrcResponseReceivedMessageBase {
 	}
 
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "GstItemsCommon"), Guid("cdcbb7b3-2c22-8a17-8948-b0f15e022162")]
+	[EbxClassMeta(49, 4, 0, "GstItemsCommon"), Guid("cdcbb7b3-2c22-8a17-8948-b0f15e022162")]
 	public class MemoryItemSystemBackendFactoryEntity : ItemSystemBackendFactoryEntity {
 	}
 
 	/// <summary>
 	/// Adds no fields to its base; its only own data is the class-meta figures and Guid.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)24, "GstItemsShared"), Guid("c3ce5f84-d3a1-d940-b2d3-a1729e932def")]
+	[EbxClassMeta(49, 8, 24, "GstItemsShared"), Guid("c3ce5f84-d3a1-d940-b2d3-a1729e932def")]
 	public class MemoryItemSystemBackendFactoryEntityData : ItemSystemBackendFactoryEntityData {
 	}
 }

@@ -6,7 +6,7 @@ using FrostySdk.Attributes;
 namespace FrostySdk.Ebx
 {
 	[GuidAttribute("8954751e-1df7-7d71-8930-22746a59979c")]
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "MetaMorphShared")]
+	[EbxClassMetaAttribute(49, 8, 56, "MetaMorphShared")]
 	public class MetaMorphOperationNodeData : MetaMorphNodeData
 	{
 		/// <summary>
@@ -20,7 +20,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FieldIndexAttribute(6)]
 		[HashAttribute(479950324)]
-		[EbxFieldMetaAttribute((ushort)68, 56u, null, true, (ushort)24883)]
+		[EbxFieldMetaAttribute(68, 56u, null, true, 24883)]
 		public List<float> Weights
 		{
 			get
@@ -35,7 +35,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(4)]
 		[HashAttribute(153169265)]
-		[EbxFieldMetaAttribute((ushort)49, 64u, typeof(MetaMorphMeshProvider), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 64u, typeof(MetaMorphMeshProvider), false, 0)]
 		public PointerRef Target
 		{
 			get
@@ -53,7 +53,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FieldIndexAttribute(5)]
 		[HashAttribute(-1480481407)]
-		[EbxFieldMetaAttribute((ushort)68, 72u, typeof(MetaMorphMeshProvider), true, (ushort)49)]
+		[EbxFieldMetaAttribute(68, 72u, typeof(MetaMorphMeshProvider), true, 49)]
 		public List<PointerRef> Targets
 		{
 			get
@@ -78,12 +78,12 @@ namespace FrostySdk.Ebx
 	/// Adds nothing to the operation node; the distinct class and guid are what set it apart.
 	/// </summary>
 	[GuidAttribute("098f45d1-84eb-e610-c515-e0c3d58c4b30")]
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "MetaMorphShared")]
+	[EbxClassMetaAttribute(49, 8, 56, "MetaMorphShared")]
 	public class MetaMorphAddNodeData : MetaMorphOperationNodeData
 	{
 	}
 	[GuidAttribute("8db7a635-abde-a73b-45d5-5fc15d8d806f")]
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "MetaMorphShared")]
+	[EbxClassMetaAttribute(49, 8, 16, "MetaMorphShared")]
 	public class MetaMorphBlendData : DataContainer
 	{
 		protected PointerRef _ReferenceMesh;
@@ -97,7 +97,7 @@ namespace FrostySdk.Ebx
 		[DisplayName("Id")]
 		[Category("Annotations")]
 		[FieldIndexAttribute(-2)]
-		[EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
 		public CString __Id
 		{
 			get
@@ -112,7 +112,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(0)]
 		[HashAttribute(-1930367103)]
-		[EbxFieldMetaAttribute((ushort)49, 24u, typeof(MeshAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 24u, typeof(MeshAsset), false, 0)]
 		public PointerRef ReferenceMesh
 		{
 			get
@@ -156,7 +156,7 @@ namespace FrostySdk.Ebx
 	/// Like the add node, this differs from the operation node only by its class identity.
 	/// </summary>
 	[GuidAttribute("1d96116b-99b9-58ac-8ebd-c4b3afef5adf")]
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "MetaMorphShared")]
+	[EbxClassMetaAttribute(49, 8, 56, "MetaMorphShared")]
 	public class MetaMorphBlendNodeData : MetaMorphOperationNodeData
 	{
 	}
@@ -165,7 +165,7 @@ namespace FrostySdk.Ebx
 	/// property view.
 	/// </summary>
 	[GuidAttribute("787c8dd7-e125-8aef-55c1-99c82bd0602b")]
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "MetaMorph")]
+	[EbxClassMetaAttribute(49, 4, 0, "MetaMorph")]
 	public class MetaMorphBlendObject
 	{
 		protected AssetClassGuid __Guid;
@@ -179,7 +179,7 @@ namespace FrostySdk.Ebx
 		[DisplayName("Guid")]
 		[Category("Annotations")]
 		[FieldIndexAttribute(-1)]
-		[EbxFieldMetaAttribute((ushort)24918, 1u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24918, 1u, null, false, 0)]
 		public AssetClassGuid __InstanceGuid => __Guid;
 
 		public AssetClassGuid GetInstanceGuid()
@@ -200,7 +200,7 @@ namespace FrostySdk.Ebx
 	/// it; the float variant below holds a plain float instead.
 	/// </summary>
 	[GuidAttribute("3ecf7a08-d587-2725-295a-d5a566b3e2fb")]
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "MetaMorph")]
+	[EbxClassMetaAttribute(34, 8, 24, "MetaMorph")]
 	public class MetaMorphDataContainerStateParameter
 	{
 		protected PointerRef _Value;
@@ -211,7 +211,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(2)]
 		[HashAttribute(154159519)]
-		[EbxFieldMetaAttribute((ushort)49, 0u, typeof(DataContainer), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 0u, typeof(DataContainer), false, 0)]
 		public PointerRef Value
 		{
 			get
@@ -230,7 +230,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FieldIndexAttribute(0)]
 		[HashAttribute(-873758785)]
-		[EbxFieldMetaAttribute((ushort)24915, 8u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24915, 8u, null, false, 0)]
 		public Guid NodeId
 		{
 			get
@@ -245,7 +245,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(1)]
 		[HashAttribute(947349653)]
-		[EbxFieldMetaAttribute((ushort)24835, 24u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24835, 24u, null, false, 0)]
 		public uint FieldId
 		{
 			get
@@ -293,14 +293,14 @@ namespace FrostySdk.Ebx
 	/// detail in MetaMorphValronoDeltaPositions.
 	/// </summary>
 	[GuidAttribute("2e2dbaba-c5bb-060b-7c51-4fc9b9d4194c")]
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "FootballMetaMorphShared")]
+	[EbxClassMetaAttribute(34, 8, 8, "FootballMetaMorphShared")]
 	public class MetaMorphDeltaPositionStream
 	{
 		protected List<Vec3> _Deltas = new List<Vec3>();
 
 		[FieldIndexAttribute(0)]
 		[HashAttribute(-1058590606)]
-		[EbxFieldMetaAttribute((ushort)68, 0u, typeof(Vec3), true, (ushort)26658)]
+		[EbxFieldMetaAttribute(68, 0u, typeof(Vec3), true, 26658)]
 		public List<Vec3> Deltas
 		{
 			get
@@ -333,7 +333,7 @@ namespace FrostySdk.Ebx
 	/// A list of float state parameters together with a single changed-flags byte.
 	/// </summary>
 	[GuidAttribute("c3302677-0320-6af1-b6c9-5f35080678f9")]
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "MetaMorph")]
+	[EbxClassMetaAttribute(34, 8, 8, "MetaMorph")]
 	public class MetaMorphDynamicState
 	{
 		protected byte _FieldFlagChanged0;
@@ -342,7 +342,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(0)]
 		[HashAttribute(-239466093)]
-		[EbxFieldMetaAttribute((ushort)68, 0u, typeof(MetaMorphFloatStateParameter), true, (ushort)16418)]
+		[EbxFieldMetaAttribute(68, 0u, typeof(MetaMorphFloatStateParameter), true, 16418)]
 		public List<MetaMorphFloatStateParameter> FloatParams
 		{
 			get
@@ -357,7 +357,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(1)]
 		[HashAttribute(-673607336)]
-		[EbxFieldMetaAttribute((ushort)24771, 8u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24771, 8u, null, false, 0)]
 		public byte FieldFlagChanged0
 		{
 			get
@@ -392,17 +392,17 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[GuidAttribute("b3791bb9-b5f9-e1cf-d11f-3fdd569620c0")]
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "MetaMorph")]
+	[EbxClassMetaAttribute(49, 4, 0, "MetaMorph")]
 	public class MetaMorphEntity : GameComponentEntity
 	{
 	}
 	[GuidAttribute("8c7673ee-9938-22bf-522b-80b20b2b0423")]
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "MetaMorphShared")]
+	[EbxClassMetaAttribute(49, 8, 64, "MetaMorphShared")]
 	public class MetaMorphEntityBlueprint : ObjectBlueprint
 	{
 	}
 	[GuidAttribute("3075fc51-d5db-c52a-ee28-6d00cc2ced59")]
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "MetaMorphShared")]
+	[EbxClassMetaAttribute(49, 8, 24, "MetaMorphShared")]
 	public class MetaMorphEntityBlueprintTemplate : ObjectBlueprintTemplate
 	{
 	}
@@ -411,7 +411,7 @@ namespace FrostySdk.Ebx
 	/// a deformer switch.
 	/// </summary>
 	[GuidAttribute("9d12c825-1a76-59e8-3dda-603be0a858ef")]
-	[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)128, "MetaMorphShared")]
+	[EbxClassMetaAttribute(49, 16, 128, "MetaMorphShared")]
 	public class MetaMorphEntityData : GameComponentEntityData
 	{
 		protected MeshType _MeshType;
@@ -420,7 +420,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(10)]
 		[HashAttribute(1096116720)]
-		[EbxFieldMetaAttribute((ushort)68, 144u, typeof(MetaMorphPreset), true, (ushort)49)]
+		[EbxFieldMetaAttribute(68, 144u, typeof(MetaMorphPreset), true, 49)]
 		public List<PointerRef> Presets
 		{
 			get
@@ -435,7 +435,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(11)]
 		[HashAttribute(1723260254)]
-		[EbxFieldMetaAttribute((ushort)68, 152u, typeof(MetaMorphFloatParameter), true, (ushort)49)]
+		[EbxFieldMetaAttribute(68, 152u, typeof(MetaMorphFloatParameter), true, 49)]
 		public List<PointerRef> FloatParameters
 		{
 			get
@@ -453,7 +453,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FieldIndexAttribute(13)]
 		[HashAttribute(1517306151)]
-		[EbxFieldMetaAttribute((ushort)24709, 160u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 160u, null, false, 0)]
 		public MeshType MeshType
 		{
 			get
@@ -468,7 +468,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(12)]
 		[HashAttribute(2100098497)]
-		[EbxFieldMetaAttribute((ushort)24739, 164u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24739, 164u, null, false, 0)]
 		public bool UseDynamicMeshDeformer
 		{
 			get
@@ -489,7 +489,7 @@ namespace FrostySdk.Ebx
 	/// A float setting keyed by node id plus field id.
 	/// </summary>
 	[GuidAttribute("0d6916d9-d5ed-e45c-10b5-278916d78861")]
-	[EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)24, "MetaMorph")]
+	[EbxClassMetaAttribute(16418, 4, 24, "MetaMorph")]
 	public class MetaMorphFloatStateParameter
 	{
 		protected Guid _NodeId;
@@ -500,7 +500,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(0)]
 		[HashAttribute(-873758785)]
-		[EbxFieldMetaAttribute((ushort)24915, 0u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24915, 0u, null, false, 0)]
 		public Guid NodeId
 		{
 			get
@@ -515,7 +515,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(2)]
 		[HashAttribute(154159519)]
-		[EbxFieldMetaAttribute((ushort)24883, 16u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 16u, null, false, 0)]
 		public float Value
 		{
 			get
@@ -530,7 +530,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(1)]
 		[HashAttribute(947349653)]
-		[EbxFieldMetaAttribute((ushort)24835, 20u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24835, 20u, null, false, 0)]
 		public uint FieldId
 		{
 			get
@@ -577,7 +577,7 @@ namespace FrostySdk.Ebx
 	/// containers.
 	/// </summary>
 	[GuidAttribute("d6f10770-70e6-b074-3ad8-10682b80bfc3")]
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "MetaMorphShared")]
+	[EbxClassMetaAttribute(49, 8, 16, "MetaMorphShared")]
 	public class MetaMorphGraphDataResult : DataContainer
 	{
 		protected PointerRef _GraphData;
@@ -586,7 +586,7 @@ namespace FrostySdk.Ebx
 		[DisplayName("Id")]
 		[Category("Annotations")]
 		[FieldIndexAttribute(-2)]
-		[EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
 		public CString __Id
 		{
 			get
@@ -601,7 +601,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(0)]
 		[HashAttribute(-46139158)]
-		[EbxFieldMetaAttribute((ushort)49, 24u, typeof(MetaMorphGraphData), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 24u, typeof(MetaMorphGraphData), false, 0)]
 		public PointerRef GraphData
 		{
 			get
@@ -634,7 +634,7 @@ namespace FrostySdk.Ebx
 		protected CString __id = default(CString);
 	}
 	[GuidAttribute("85838f63-416c-66c2-bb00-d02ab3bb8814")]
-	[EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)0, "MetaMorph")]
+	[EbxClassMetaAttribute(34, 4, 0, "MetaMorph")]
 	public class MetaMorphHandle
 	{
 	}
@@ -642,14 +642,14 @@ namespace FrostySdk.Ebx
 	/// Weights plus a single delta value; its indices continue from the base node class at 4.
 	/// </summary>
 	[GuidAttribute("f5a12925-2ab9-63d3-6cab-cc5e8b51a405")]
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "MetaMorphShared")]
+	[EbxClassMetaAttribute(49, 8, 48, "MetaMorphShared")]
 	public class MetaMorphInputBarycentricSliderWeightNodeData : MetaMorphNodeData
 	{
 		protected float _Delta;
 
 		[FieldIndexAttribute(4)]
 		[HashAttribute(479950324)]
-		[EbxFieldMetaAttribute((ushort)68, 56u, null, true, (ushort)24883)]
+		[EbxFieldMetaAttribute(68, 56u, null, true, 24883)]
 		public List<float> Weights
 		{
 			get
@@ -664,7 +664,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(5)]
 		[HashAttribute(339310711)]
-		[EbxFieldMetaAttribute((ushort)24883, 64u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 64u, null, false, 0)]
 		public float Delta
 		{
 			get
@@ -684,7 +684,7 @@ namespace FrostySdk.Ebx
 	/// and Max (6).
 	/// </summary>
 	[GuidAttribute("8c71932c-ee17-712a-5ba0-c2227ff09eb1")]
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "MetaMorphShared")]
+	[EbxClassMetaAttribute(49, 8, 56, "MetaMorphShared")]
 	public class MetaMorphInputLinearWeightsNodeData : MetaMorphNodeData
 	{
 		protected float _Delta;
@@ -695,7 +695,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(4)]
 		[HashAttribute(479950324)]
-		[EbxFieldMetaAttribute((ushort)68, 56u, null, true, (ushort)24883)]
+		[EbxFieldMetaAttribute(68, 56u, null, true, 24883)]
 		public List<float> Weights
 		{
 			get
@@ -710,7 +710,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(7)]
 		[HashAttribute(339310711)]
-		[EbxFieldMetaAttribute((ushort)24883, 64u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 64u, null, false, 0)]
 		public float Delta
 		{
 			get
@@ -725,7 +725,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(5)]
 		[HashAttribute(1475450435)]
-		[EbxFieldMetaAttribute((ushort)24883, 68u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 68u, null, false, 0)]
 		public float Min
 		{
 			get
@@ -740,7 +740,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(6)]
 		[HashAttribute(1934898208)]
-		[EbxFieldMetaAttribute((ushort)24883, 72u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 72u, null, false, 0)]
 		public float Max
 		{
 			get
@@ -759,14 +759,14 @@ namespace FrostySdk.Ebx
 	/// One delta stream per level of detail; ValronoDeltas is meant to be indexed by detail level.
 	/// </summary>
 	[GuidAttribute("a8c480e9-6cf0-2daa-fdcd-ad8c33f7a4a8")]
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "FootballMetaMorphShared")]
+	[EbxClassMetaAttribute(34, 8, 8, "FootballMetaMorphShared")]
 	public class MetaMorphValronoDeltaPositions
 	{
 		protected List<MetaMorphDeltaPositionStream> _ValronoDeltas = new List<MetaMorphDeltaPositionStream>();
 
 		[FieldIndexAttribute(0)]
 		[HashAttribute(1705743971)]
-		[EbxFieldMetaAttribute((ushort)68, 0u, typeof(MetaMorphDeltaPositionStream), true, (ushort)34)]
+		[EbxFieldMetaAttribute(68, 0u, typeof(MetaMorphDeltaPositionStream), true, 34)]
 		public List<MetaMorphDeltaPositionStream> ValronoDeltas
 		{
 			get
@@ -799,7 +799,7 @@ namespace FrostySdk.Ebx
 	/// Holds one weight set per level of detail.
 	/// </summary>
 	[GuidAttribute("bdf40cf3-2589-9457-e555-9ff0d1c90f61")]
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "MetaMorphShared")]
+	[EbxClassMetaAttribute(49, 8, 16, "MetaMorphShared")]
 	public class MetaMorphValronoSetWeights : DataContainer
 	{
 		protected List<MetaMorphWeights> _Valrono = new List<MetaMorphWeights>();
@@ -808,7 +808,7 @@ namespace FrostySdk.Ebx
 		[DisplayName("Id")]
 		[Category("Annotations")]
 		[FieldIndexAttribute(-2)]
-		[EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
 		public CString __Id
 		{
 			get
@@ -823,7 +823,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(0)]
 		[HashAttribute(130488532)]
-		[EbxFieldMetaAttribute((ushort)68, 24u, typeof(MetaMorphWeights), true, (ushort)34)]
+		[EbxFieldMetaAttribute(68, 24u, typeof(MetaMorphWeights), true, 34)]
 		public List<MetaMorphWeights> Valrono
 		{
 			get
@@ -856,7 +856,7 @@ namespace FrostySdk.Ebx
 		protected CString __id = default(CString);
 	}
 	[GuidAttribute("030ebb05-cd93-c56d-dcc6-86d749f8711e")]
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "MetaMorphAppearance")]
+	[EbxClassMetaAttribute(49, 4, 0, "MetaMorphAppearance")]
 	public class MetaMorphMeshAssetPartEvent : EntityEvent
 	{
 	}
@@ -865,7 +865,7 @@ namespace FrostySdk.Ebx
 	/// read record still has all four.
 	/// </summary>
 	[GuidAttribute("a26ee1bd-0c76-6491-f9ab-55b3fd10081a")]
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "FootballMetaMorphShared")]
+	[EbxClassMetaAttribute(49, 8, 40, "FootballMetaMorphShared")]
 	public class MetaMorphMeshDeltaPositions : DataContainer
 	{
 		protected MetaMorphValronoDeltaPositions _MuscularDeltas = new MetaMorphValronoDeltaPositions();
@@ -880,7 +880,7 @@ namespace FrostySdk.Ebx
 		[DisplayName("Id")]
 		[Category("Annotations")]
 		[FieldIndexAttribute(-2)]
-		[EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
 		public CString __Id
 		{
 			get
@@ -898,7 +898,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FieldIndexAttribute(3)]
 		[HashAttribute(-1692857581)]
-		[EbxFieldMetaAttribute((ushort)34, 24u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(34, 24u, null, false, 0)]
 		public MetaMorphValronoDeltaPositions MuscularDeltas
 		{
 			get
@@ -913,7 +913,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(0)]
 		[HashAttribute(-1596039856)]
-		[EbxFieldMetaAttribute((ushort)34, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(34, 32u, null, false, 0)]
 		public MetaMorphValronoDeltaPositions BaseDeltas
 		{
 			get
@@ -928,7 +928,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(1)]
 		[HashAttribute(2046523839)]
-		[EbxFieldMetaAttribute((ushort)34, 40u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(34, 40u, null, false, 0)]
 		public MetaMorphValronoDeltaPositions ThinDeltas
 		{
 			get
@@ -943,7 +943,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(2)]
 		[HashAttribute(-1565532416)]
-		[EbxFieldMetaAttribute((ushort)34, 48u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(34, 48u, null, false, 0)]
 		public MetaMorphValronoDeltaPositions HeavyDeltas
 		{
 			get

@@ -9,14 +9,14 @@ using System.Resources;
 namespace FrostySdk.Ebx
 {
 	// GUID: baff9068-7492-a8cb-07ef-a7e478856eb3
-	[EbxClassMeta((ushort)34, (byte)8, (ushort)16, "WorldBase"), Guid("baff9068-7492-a8cb-07ef-a7e478856eb3")]
+	[EbxClassMeta(34, 8, 16, "WorldBase"), Guid("baff9068-7492-a8cb-07ef-a7e478856eb3")]
 	public class ObjectOverlayStaticState
 	{
 		/// <summary>
 		/// A PointerRef field starts at its default value, unlike the list and handle fields below,
 		/// which are allocated up front so that they are never null on a fresh object.
 		/// </summary>
-		[FieldIndex(0), Hash(934931346), EbxFieldMeta((ushort)49, 0u, typeof(ObjectOverlayCategoryBaseAsset), false, (ushort)0)]
+		[FieldIndex(0), Hash(934931346), EbxFieldMeta(49, 0u, typeof(ObjectOverlayCategoryBaseAsset), false, 0)]
 		public PointerRef Category
 		{
 			get
@@ -29,7 +29,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(1), Hash(1545231809), EbxFieldMeta((ushort)68, 8u, typeof(ModelHandle), true, (ushort)34)]
+		[FieldIndex(1), Hash(1545231809), EbxFieldMeta(68, 8u, typeof(ModelHandle), true, 34)]
 		public List<ModelHandle> Models
 		{
 			get
@@ -42,7 +42,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(2), Hash(-1617939337), EbxFieldMeta((ushort)34, 20u, (Type)null, false, (ushort)0)]
+		[FieldIndex(2), Hash(-1617939337), EbxFieldMeta(34, 20u, (Type)null, false, 0)]
 		public CullIdHandle CullIdHandle
 		{
 			get
@@ -59,7 +59,7 @@ namespace FrostySdk.Ebx
 		/// The offset of 16 places this byte after the 8-byte models entry and before the cull-id
 		/// handle at 20, so the metadata offsets do not follow FieldIndex order.
 		/// </summary>
-		[FieldIndex(3), Hash(-673607336), EbxFieldMeta((ushort)24771, 16u, (Type)null, false, (ushort)0)]
+		[FieldIndex(3), Hash(-673607336), EbxFieldMeta(24771, 16u, (Type)null, false, 0)]
 		public byte FieldFlagChanged0
 		{
 			get
@@ -114,16 +114,16 @@ namespace FrostySdk.Ebx
 	}
 
 	// GUID: 050f3f1a-4e40-4576-9ffc-681b80e41106
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)24, "Entity"), Guid("050f3f1a-4e40-4576-9ffc-681b80e41106")]
+	[EbxClassMeta(49, 8, 24, "Entity"), Guid("050f3f1a-4e40-4576-9ffc-681b80e41106")]
 	public class ObjectReferenceObjectDataTemplate : SpatialReferenceObjectDataTemplate
 	{
 	}
 
 	// GUID: 9b6bdf19-bca8-b4de-ed30-35c92e3f0ff5
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)48, "Audio"), Guid("9b6bdf19-bca8-b4de-ed30-35c92e3f0ff5")]
+	[EbxClassMeta(49, 8, 48, "Audio"), Guid("9b6bdf19-bca8-b4de-ed30-35c92e3f0ff5")]
 	public class ObjectsNodeData : AudioGraphNodeData
 	{
-		[FieldIndex(0), Hash(1827160489), EbxFieldMeta((ushort)16418, 40u, (Type)null, false, (ushort)0)]
+		[FieldIndex(0), Hash(1827160489), EbxFieldMeta(16418, 40u, (Type)null, false, 0)]
 		public AudioGraphNodePort Enable
 		{
 			get
@@ -136,7 +136,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(1), Hash(-1957563301), EbxFieldMeta((ushort)16418, 48u, (Type)null, false, (ushort)0)]
+		[FieldIndex(1), Hash(-1957563301), EbxFieldMeta(16418, 48u, (Type)null, false, 0)]
 		public AudioGraphNodePort Amplitude
 		{
 			get
@@ -149,7 +149,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(2), Hash(-1271532827), EbxFieldMeta((ushort)16418, 32u, (Type)null, false, (ushort)0)]
+		[FieldIndex(2), Hash(-1271532827), EbxFieldMeta(16418, 32u, (Type)null, false, 0)]
 		public AudioGraphNodePort IsObjectAudioSupported
 		{
 			get
@@ -166,7 +166,7 @@ namespace FrostySdk.Ebx
 		/// Offsets go 32, 40 and 48 for the ports, then 56 for the float and 60 for the count. So
 		/// the stored order differs from the declared order of FieldIndex.
 		/// </summary>
-		[FieldIndex(3), Hash(-1709808034), EbxFieldMeta((ushort)24835, 60u, (Type)null, false, (ushort)0)]
+		[FieldIndex(3), Hash(-1709808034), EbxFieldMeta(24835, 60u, (Type)null, false, 0)]
 		public uint MaxObjectCount
 		{
 			get
@@ -179,7 +179,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(4), Hash(-488049354), EbxFieldMeta((ushort)24883, 56u, (Type)null, false, (ushort)0)]
+		[FieldIndex(4), Hash(-488049354), EbxFieldMeta(24883, 56u, (Type)null, false, 0)]
 		public float BedClampingDistance
 		{
 			get
@@ -192,7 +192,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(5), Hash(-1909122776), EbxFieldMeta((ushort)49, 24u, typeof(SoundBusPatchAsset), false, (ushort)0)]
+		[FieldIndex(5), Hash(-1909122776), EbxFieldMeta(49, 24u, typeof(SoundBusPatchAsset), false, 0)]
 		public PointerRef DefaultObjectPatch
 		{
 			get
@@ -219,22 +219,22 @@ namespace FrostySdk.Ebx
 	}
 
 	// GUID: 1f9728e3-d7ac-87ad-fc75-ba87bf4b660d
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Entity"), Guid("1f9728e3-d7ac-87ad-fc75-ba87bf4b660d")]
+	[EbxClassMeta(49, 4, 0, "Entity"), Guid("1f9728e3-d7ac-87ad-fc75-ba87bf4b660d")]
 	public class ObjectSplitterEntity : Entity
 	{
 	}
 
 	// GUID: 6c011246-7823-8cc8-4803-6235d049a4bc
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "WorldSim"), Guid("6c011246-7823-8cc8-4803-6235d049a4bc")]
+	[EbxClassMeta(49, 4, 0, "WorldSim"), Guid("6c011246-7823-8cc8-4803-6235d049a4bc")]
 	public class ObjectSubVariationSelectEntity : Entity
 	{
 	}
 
 	// GUID: f4510309-ce8a-a198-90c7-d9032de3f83c
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)16, "Entity"), Guid("f4510309-ce8a-a198-90c7-d9032de3f83c")]
+	[EbxClassMeta(49, 8, 16, "Entity"), Guid("f4510309-ce8a-a198-90c7-d9032de3f83c")]
 	public class ObjectVariationCollection : DataContainer
 	{
-		[FieldIndex(0), Hash(-1279643709), EbxFieldMeta((ushort)68, 24u, typeof(ObjectVariation), true, (ushort)49)]
+		[FieldIndex(0), Hash(-1279643709), EbxFieldMeta(68, 24u, typeof(ObjectVariation), true, 49)]
 		public List<PointerRef> Variations
 		{
 			get
@@ -251,7 +251,7 @@ namespace FrostySdk.Ebx
 		/// The negative FieldIndex, the IsTransient flag and the Annotations category mark this as
 		/// an editor-side annotation rather than a stored data field.
 		/// </summary>
-		[FieldIndex(-2), DisplayName("Id"), Category("Annotations"), IsTransient, EbxFieldMeta((ushort)8310, 8u, (Type)null, false, (ushort)0)]
+		[FieldIndex(-2), DisplayName("Id"), Category("Annotations"), IsTransient, EbxFieldMeta(8310, 8u, (Type)null, false, 0)]
 		public CString __Id
 		{
 			get
@@ -298,26 +298,26 @@ namespace FrostySdk.Ebx
 	}
 
 	// GUID: a3200a9d-66c1-7392-00bf-812992a3ae56
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Entity"), Guid("a3200a9d-66c1-7392-00bf-812992a3ae56")]
+	[EbxClassMeta(49, 4, 0, "Entity"), Guid("a3200a9d-66c1-7392-00bf-812992a3ae56")]
 	public class ObjectVariationMultiSwitchEntity : Entity
 	{
 	}
 
 	// GUID: badc0d72-430b-489f-6d1d-f088936cacb5
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Entity"), Guid("badc0d72-430b-489f-6d1d-f088936cacb5")]
+	[EbxClassMeta(49, 4, 0, "Entity"), Guid("badc0d72-430b-489f-6d1d-f088936cacb5")]
 	public class ObjectVariationSwitchEntity : Entity
 	{
 	}
 
 	// GUID: 4d803e5f-c605-b49b-57f3-21d8e037c589
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)24, "Entity"), Guid("4d803e5f-c605-b49b-57f3-21d8e037c589")]
+	[EbxClassMeta(49, 8, 24, "Entity"), Guid("4d803e5f-c605-b49b-57f3-21d8e037c589")]
 	public class ObjectVariationSwitchEntityData : EntityData
 	{
 		/// <summary>
 		/// The indexes start at 1 because index 0 belongs to the EntityData base. The two variation
 		/// references sit at offsets 32 and 40.
 		/// </summary>
-		[FieldIndex(1), Hash(-493025553), EbxFieldMeta((ushort)49, 32u, typeof(ObjectVariation), false, (ushort)0)]
+		[FieldIndex(1), Hash(-493025553), EbxFieldMeta(49, 32u, typeof(ObjectVariation), false, 0)]
 		public PointerRef Variation1
 		{
 			get
@@ -330,7 +330,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(2), Hash(1889838620), EbxFieldMeta((ushort)49, 40u, typeof(ObjectVariation), false, (ushort)0)]
+		[FieldIndex(2), Hash(1889838620), EbxFieldMeta(49, 40u, typeof(ObjectVariation), false, 0)]
 		public PointerRef Variation2
 		{
 			get
@@ -349,19 +349,19 @@ namespace FrostySdk.Ebx
 	}
 
 	// GUID: b6f0dd9e-55b6-2195-9977-a046f1af0208
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Entity"), Guid("b6f0dd9e-55b6-2195-9977-a046f1af0208")]
+	[EbxClassMeta(49, 4, 0, "Entity"), Guid("b6f0dd9e-55b6-2195-9977-a046f1af0208")]
 	public class ObjectVariationToIntEntity : Entity
 	{
 	}
 
 	// GUID: 41a79700-5468-ee70-8f9c-f287a3a6d363
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)24, "Entity"), Guid("41a79700-5468-ee70-8f9c-f287a3a6d363")]
+	[EbxClassMeta(49, 8, 24, "Entity"), Guid("41a79700-5468-ee70-8f9c-f287a3a6d363")]
 	public class ObjectVariationToIntEntityData : EntityData
 	{
 		/// <summary>
 		/// The index starts at 1 after the base EntityData field. Realm is stored at offset 32.
 		/// </summary>
-		[FieldIndex(1), Hash(-565938972), EbxFieldMeta((ushort)24709, 32u, (Type)null, false, (ushort)0)]
+		[FieldIndex(1), Hash(-565938972), EbxFieldMeta(24709, 32u, (Type)null, false, 0)]
 		public Realm Realm
 		{
 			get
@@ -412,13 +412,13 @@ namespace FrostySdk.Ebx.Reflection
 namespace FrostySdk.Ebx
 {
 	// GUID: a4c5f94f-e0e5-a339-e643-e7069003b4b6
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)72, "AudioClient"), Guid("a4c5f94f-e0e5-a339-e643-e7069003b4b6")]
+	[EbxClassMeta(49, 8, 72, "AudioClient"), Guid("a4c5f94f-e0e5-a339-e643-e7069003b4b6")]
 	public class ObstructionSoundComponentData : SoundComponentData
 	{
 		/// <summary>
 		/// The index is 7 because the SoundComponentData base uses the indexes before it.
 		/// </summary>
-		[FieldIndex(7), Hash(-1210260562), EbxFieldMeta((ushort)24883, 80u, (Type)null, false, (ushort)0)]
+		[FieldIndex(7), Hash(-1210260562), EbxFieldMeta(24883, 80u, (Type)null, false, 0)]
 		public float Radius
 		{
 			get
@@ -435,10 +435,10 @@ namespace FrostySdk.Ebx
 	}
 
 	// GUID: 0b9cdd5c-2268-e7b6-0b32-d8adecfa9817
-	[EbxClassMeta((ushort)16418, (byte)8, (ushort)16, "AudioClient"), Guid("0b9cdd5c-2268-e7b6-0b32-d8adecfa9817")]
+	[EbxClassMeta(16418, 8, 16, "AudioClient"), Guid("0b9cdd5c-2268-e7b6-0b32-d8adecfa9817")]
 	public class ObstructionSoundComponentState
 	{
-		[FieldIndex(0), Hash(-653335768), EbxFieldMeta((ushort)24883, 8u, (Type)null, false, (ushort)0)]
+		[FieldIndex(0), Hash(-653335768), EbxFieldMeta(24883, 8u, (Type)null, false, 0)]
 		public float OcclusionFactor
 		{
 			get
@@ -451,7 +451,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(1), Hash(-370897364), EbxFieldMeta((ushort)24883, 12u, (Type)null, false, (ushort)0)]
+		[FieldIndex(1), Hash(-370897364), EbxFieldMeta(24883, 12u, (Type)null, false, 0)]
 		public float ObstructionValue
 		{
 			get
@@ -464,7 +464,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(2), Hash(1031758066), EbxFieldMeta((ushort)24867, 0u, (Type)null, false, (ushort)0)]
+		[FieldIndex(2), Hash(1031758066), EbxFieldMeta(24867, 0u, (Type)null, false, 0)]
 		public long ObstructionObject
 		{
 			get
@@ -509,10 +509,10 @@ namespace FrostySdk.Ebx
 	}
 
 	// GUID: 6395d19b-9fa0-08b3-ea54-b09f2489f755
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)16, "Audio"), Guid("6395d19b-9fa0-08b3-ea54-b09f2489f755")]
+	[EbxClassMeta(49, 8, 16, "Audio"), Guid("6395d19b-9fa0-08b3-ea54-b09f2489f755")]
 	public class SpatialSoundContextBindingData : SoundContextBindingData
 	{
-		[FieldIndex(0), Hash(1726636137), EbxFieldMeta((ushort)24739, 24u, (Type)null, false, (ushort)0)]
+		[FieldIndex(0), Hash(1726636137), EbxFieldMeta(24739, 24u, (Type)null, false, 0)]
 		public bool MustEncapsulate
 		{
 			get
@@ -529,26 +529,26 @@ namespace FrostySdk.Ebx
 	}
 
 	// GUID: f9258db0-7449-a7a6-ef1e-7b00c55e4c65
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)16, "Audio"), Guid("f9258db0-7449-a7a6-ef1e-7b00c55e4c65")]
+	[EbxClassMeta(49, 8, 16, "Audio"), Guid("f9258db0-7449-a7a6-ef1e-7b00c55e4c65")]
 	public class ObstructionSoundContextBindingData : SpatialSoundContextBindingData
 	{
 	}
 
 	// GUID: c294c7f9-fdaa-aeac-d266-b5abf6e4e263
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)16, "AudioClient"), Guid("c294c7f9-fdaa-aeac-d266-b5abf6e4e263")]
+	[EbxClassMeta(49, 8, 16, "AudioClient"), Guid("c294c7f9-fdaa-aeac-d266-b5abf6e4e263")]
 	public class ObstructionSystem : AudioSystem
 	{
 	}
 
 	// GUID: 92df572d-a540-2f34-7a5d-90ce33426eb4
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "WorldRender"), Guid("92df572d-a540-2f34-7a5d-90ce33426eb4")]
+	[EbxClassMeta(49, 4, 0, "WorldRender"), Guid("92df572d-a540-2f34-7a5d-90ce33426eb4")]
 	public class OccluderMesh
 	{
 		/// <summary>
 		/// The negative FieldIndex and the read-only flag keep this as a display of the instance
 		/// guid. Changes go through SetInstanceGuid.
 		/// </summary>
-		[IsTransient, IsReadOnly, DisplayName("Guid"), Category("Annotations"), EbxFieldMeta((ushort)24918, 1u, (Type)null, false, (ushort)0), FieldIndex(-1)]
+		[IsTransient, IsReadOnly, DisplayName("Guid"), Category("Annotations"), EbxFieldMeta(24918, 1u, (Type)null, false, 0), FieldIndex(-1)]
 		public AssetClassGuid __InstanceGuid => __Guid;
 
 		protected AssetClassGuid __Guid;
@@ -565,10 +565,10 @@ namespace FrostySdk.Ebx
 	}
 
 	// GUID: 66f1f634-038d-ef3f-a219-faed976b5550
-	[EbxClassMeta((ushort)16418, (byte)16, (ushort)80, "WorldBase"), Guid("66f1f634-038d-ef3f-a219-faed976b5550")]
+	[EbxClassMeta(16418, 16, 80, "WorldBase"), Guid("66f1f634-038d-ef3f-a219-faed976b5550")]
 	public class OccluderMeshDynamicState
 	{
-		[FieldIndex(0), Hash(-1555678603), EbxFieldMeta((ushort)26658, 0u, (Type)null, false, (ushort)0)]
+		[FieldIndex(0), Hash(-1555678603), EbxFieldMeta(26658, 0u, (Type)null, false, 0)]
 		public LinearTransform Transform
 		{
 			get
@@ -581,7 +581,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(1), Hash(-997037432), EbxFieldMeta((ushort)24739, 65u, (Type)null, false, (ushort)0)]
+		[FieldIndex(1), Hash(-997037432), EbxFieldMeta(24739, 65u, (Type)null, false, 0)]
 		public bool Visible
 		{
 			get
@@ -598,7 +598,7 @@ namespace FrostySdk.Ebx
 		/// The flag byte sits at offset 64, straight after the transform. Visible follows at 65
 		/// inside the 80-byte, 16-aligned layout.
 		/// </summary>
-		[FieldIndex(2), Hash(-673607336), EbxFieldMeta((ushort)24771, 64u, (Type)null, false, (ushort)0)]
+		[FieldIndex(2), Hash(-673607336), EbxFieldMeta(24771, 64u, (Type)null, false, 0)]
 		public byte FieldFlagChanged0
 		{
 			get
@@ -642,20 +642,20 @@ namespace FrostySdk.Ebx
 	}
 
 	// GUID: 876ba9cb-d19f-5aee-5425-575529b7c668
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "WorldSim"), Guid("876ba9cb-d19f-5aee-5425-575529b7c668")]
+	[EbxClassMeta(49, 4, 0, "WorldSim"), Guid("876ba9cb-d19f-5aee-5425-575529b7c668")]
 	public class OccluderMeshEntity : Entity
 	{
 	}
 
 	// GUID: 64093ff9-3e7c-f39f-3b5b-721d0074953d
-	[EbxClassMeta((ushort)49, (byte)16, (ushort)96, "WorldSim"), Guid("64093ff9-3e7c-f39f-3b5b-721d0074953d")]
+	[EbxClassMeta(49, 16, 96, "WorldSim"), Guid("64093ff9-3e7c-f39f-3b5b-721d0074953d")]
 	public class OccluderMeshEntityData : SpatialEntityData
 	{
 		/// <summary>
 		/// Mesh starts at offset 96, which is where the SpatialEntityData base ends according to
 		/// this class's metadata size.
 		/// </summary>
-		[FieldIndex(2), Hash(1230419148), EbxFieldMeta((ushort)49, 96u, typeof(MeshBaseAsset), false, (ushort)0)]
+		[FieldIndex(2), Hash(1230419148), EbxFieldMeta(49, 96u, typeof(MeshBaseAsset), false, 0)]
 		public PointerRef Mesh
 		{
 			get
@@ -668,7 +668,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(3), Hash(-997037432), EbxFieldMeta((ushort)24739, 104u, (Type)null, false, (ushort)0)]
+		[FieldIndex(3), Hash(-997037432), EbxFieldMeta(24739, 104u, (Type)null, false, 0)]
 		public bool Visible
 		{
 			get
@@ -687,10 +687,10 @@ namespace FrostySdk.Ebx
 	}
 
 	// GUID: 1298304a-8393-fa2b-9b77-4e99faabf8da
-	[EbxClassMeta((ushort)34, (byte)8, (ushort)8, "WorldBase"), Guid("1298304a-8393-fa2b-9b77-4e99faabf8da")]
+	[EbxClassMeta(34, 8, 8, "WorldBase"), Guid("1298304a-8393-fa2b-9b77-4e99faabf8da")]
 	public class OccluderMeshStaticState
 	{
-		[FieldIndex(0), Hash(1230419148), EbxFieldMeta((ushort)49, 0u, typeof(MeshBaseAsset), false, (ushort)0)]
+		[FieldIndex(0), Hash(1230419148), EbxFieldMeta(49, 0u, typeof(MeshBaseAsset), false, 0)]
 		public PointerRef Mesh
 		{
 			get
@@ -703,7 +703,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(1), Hash(-673607336), EbxFieldMeta((ushort)24771, 8u, (Type)null, false, (ushort)0)]
+		[FieldIndex(1), Hash(-673607336), EbxFieldMeta(24771, 8u, (Type)null, false, 0)]
 		public byte FieldFlagChanged0
 		{
 			get
@@ -744,14 +744,14 @@ namespace FrostySdk.Ebx
 	}
 
 	// GUID: 155907b8-9491-09b6-9819-caccd53d8c9f
-	[EbxClassMeta((ushort)16418, (byte)16, (ushort)80, "WorldBase"), Guid("155907b8-9491-09b6-9819-caccd53d8c9f")]
+	[EbxClassMeta(16418, 16, 80, "WorldBase"), Guid("155907b8-9491-09b6-9819-caccd53d8c9f")]
 	public class OccluderPlaneDynamicState
 	{
 		/// <summary>
 		/// The layout matches OccluderMeshDynamicState: transform at 0, flag byte at 64, visibility
 		/// at 65, within an 80-byte size with 16-byte alignment.
 		/// </summary>
-		[FieldIndex(0), Hash(-1555678603), EbxFieldMeta((ushort)26658, 0u, (Type)null, false, (ushort)0)]
+		[FieldIndex(0), Hash(-1555678603), EbxFieldMeta(26658, 0u, (Type)null, false, 0)]
 		public LinearTransform Transform
 		{
 			get
@@ -764,7 +764,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(1), Hash(-997037432), EbxFieldMeta((ushort)24739, 65u, (Type)null, false, (ushort)0)]
+		[FieldIndex(1), Hash(-997037432), EbxFieldMeta(24739, 65u, (Type)null, false, 0)]
 		public bool Visible
 		{
 			get
@@ -777,7 +777,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(2), Hash(-673607336), EbxFieldMeta((ushort)24771, 64u, (Type)null, false, (ushort)0)]
+		[FieldIndex(2), Hash(-673607336), EbxFieldMeta(24771, 64u, (Type)null, false, 0)]
 		public byte FieldFlagChanged0
 		{
 			get
@@ -821,20 +821,20 @@ namespace FrostySdk.Ebx
 	}
 
 	// GUID: 2db09357-7b2e-bc36-147c-90d430ab3ca0
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "WorldSim"), Guid("2db09357-7b2e-bc36-147c-90d430ab3ca0")]
+	[EbxClassMeta(49, 4, 0, "WorldSim"), Guid("2db09357-7b2e-bc36-147c-90d430ab3ca0")]
 	public class OccluderPlaneEntity : Entity
 	{
 	}
 
 	// GUID: 9a8849a2-42d2-b638-115e-84abb295ab0c
-	[EbxClassMeta((ushort)49, (byte)16, (ushort)96, "WorldSim"), Guid("9a8849a2-42d2-b638-115e-84abb295ab0c")]
+	[EbxClassMeta(49, 16, 96, "WorldSim"), Guid("9a8849a2-42d2-b638-115e-84abb295ab0c")]
 	public class OccluderPlaneEntityData : SpatialEntityData
 	{
 		/// <summary>
 		/// CoverageValue sits at offset 96, the base class size given in the metadata. The four
 		/// bools pack into bytes 100 to 103 after it.
 		/// </summary>
-		[FieldIndex(5), Hash(-1165344940), EbxFieldMeta((ushort)24883, 96u, (Type)null, false, (ushort)0)]
+		[FieldIndex(5), Hash(-1165344940), EbxFieldMeta(24883, 96u, (Type)null, false, 0)]
 		public float CoverageValue
 		{
 			get
@@ -847,7 +847,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(6), Hash(-997037432), EbxFieldMeta((ushort)24739, 100u, (Type)null, false, (ushort)0)]
+		[FieldIndex(6), Hash(-997037432), EbxFieldMeta(24739, 100u, (Type)null, false, 0)]
 		public bool Visible
 		{
 			get
@@ -864,7 +864,7 @@ namespace FrostySdk.Ebx
 		/// FieldIndex values here, 2 through 6, follow neither declaration order nor offset order.
 		/// The two indexes below 2 are taken by the base SpatialEntityData.
 		/// </summary>
-		[FieldIndex(2), Hash(-1827140200), EbxFieldMeta((ushort)24739, 101u, (Type)null, false, (ushort)0)]
+		[FieldIndex(2), Hash(-1827140200), EbxFieldMeta(24739, 101u, (Type)null, false, 0)]
 		public bool OccluderHighPriority
 		{
 			get
@@ -877,7 +877,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(3), Hash(1667952226), EbxFieldMeta((ushort)24739, 102u, (Type)null, false, (ushort)0)]
+		[FieldIndex(3), Hash(1667952226), EbxFieldMeta(24739, 102u, (Type)null, false, 0)]
 		public bool OccluderIsConservative
 		{
 			get
@@ -890,7 +890,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(4), Hash(1255299840), EbxFieldMeta((ushort)24739, 103u, (Type)null, false, (ushort)0)]
+		[FieldIndex(4), Hash(1255299840), EbxFieldMeta(24739, 103u, (Type)null, false, 0)]
 		public bool DoubledSided
 		{
 			get

@@ -6,7 +6,7 @@ using FrostySdk.Ebx;
 namespace FrostySdk.Ebx
 {
 	[GuidAttribute("82dedbbd-fcbf-bc8a-e407-b425a24fb236")]
-	[EbxClassMetaAttribute((ushort)(49), (byte)(8), (ushort)(24), "PostPoseExtension")]
+	[EbxClassMetaAttribute(49, 8, 24, "PostPoseExtension")]
 	public class PostPoseSettings : DataContainer
 	{
 		
@@ -14,7 +14,7 @@ namespace FrostySdk.Ebx
 		/// Field index -2 sorts the id ahead of every serialized field. Because it is transient, it
 		/// is shown for annotation only and is not written as asset data.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)(8310), 8, null, false, 0)]
+		[EbxFieldMetaAttribute(8310, 8, null, false, 0)]
 		[DisplayNameAttribute("Id")]
 		[IsTransientAttribute]
 		[CategoryAttribute("Annotations")]
@@ -38,7 +38,7 @@ namespace FrostySdk.Ebx
 		/// layout, while FieldIndex sets the display order (include, exclude, then
 		/// runtime-mutable).
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)(8307), 24, null, false, 0)]
+		[EbxFieldMetaAttribute(8307, 24, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		[HashAttribute(2126202016)]
 		public CString DofCompressionRuntimeMutableDofs
@@ -53,7 +53,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMetaAttribute((ushort)(8307), 32, null, false, 0)]
+		[EbxFieldMetaAttribute(8307, 32, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		[HashAttribute(-1073494931)]
 		public CString DofCompressionIncludeRigs
@@ -68,7 +68,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMetaAttribute((ushort)(8307), 40, null, false, 0)]
+		[EbxFieldMetaAttribute(8307, 40, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		[HashAttribute(1668269254)]
 		public CString DofCompressionExcludeRigs
@@ -141,7 +141,7 @@ namespace FrostySdk.Ebx
 		/// The preset at 100 follows the 4-byte Radius at 96. MaxResults and Enabled follow at 104
 		/// and 108, packed in field index order 2 to 5.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)(24709), 100, null, false, 0)]
+		[EbxFieldMetaAttribute(24709, 100, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		[HashAttribute(-749831891)]
 		public PhysicsQueryPreset Preset
@@ -156,7 +156,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMetaAttribute((ushort)(24835), 104, null, false, 0)]
+		[EbxFieldMetaAttribute(24835, 104, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		[HashAttribute(-1952659957)]
 		public uint MaxResults
@@ -171,7 +171,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMetaAttribute((ushort)(24739), 108, null, false, 0)]
+		[EbxFieldMetaAttribute(24739, 108, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		[HashAttribute(1120599098)]
 		public bool Enabled
@@ -197,7 +197,7 @@ namespace FrostySdk.Ebx
 {
 	
 	[GuidAttribute("71f5e99e-a667-982a-fc9b-b3579ee19f83")]
-	[EbxClassMetaAttribute((ushort)(49), (byte)(8), (ushort)(56), "FootballShared")]
+	[EbxClassMetaAttribute(49, 8, 56, "FootballShared")]
 	public class PredictedReceiverPositionNodeData : FootballAttributeNodeData
 	{
 		
@@ -216,7 +216,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMetaAttribute((ushort)(24709), 84, null, false, 0)]
+		[EbxFieldMetaAttribute(24709, 84, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		[HashAttribute(-504691492)]
 		public BlackboardSimVecId InputValue
@@ -244,7 +244,7 @@ namespace FrostySdk.Ebx
 	/// fields. They exist only so the type and its GUID can be recognised.
 	/// </summary>
 	[GuidAttribute("6a091794-5575-7ef2-3fa9-33245bf9790e")]
-	[EbxClassMetaAttribute((ushort)(34), (byte)(255), (ushort)(0), "GameplayTimeline")]
+	[EbxClassMetaAttribute(34, 255, 0, "GameplayTimeline")]
 	public class PredictedTimelineRefreshServerTimeMessageBase
 	{
 	}
@@ -254,7 +254,7 @@ namespace FrostySdk.Ebx
 {
 	
 	[GuidAttribute("100b5b94-d2f7-630d-58e4-816b964ad955")]
-	[EbxClassMetaAttribute((ushort)(34), (byte)(255), (ushort)(0), "GameplayTimeline")]
+	[EbxClassMetaAttribute(34, 255, 0, "GameplayTimeline")]
 	public class PredictedTimelineStateChangeMessageBase
 	{
 	}
@@ -264,7 +264,7 @@ namespace FrostySdk.Ebx
 {
 	
 	[GuidAttribute("846337c0-1823-0c5e-bbcf-78d138026464")]
-	[EbxClassMetaAttribute((ushort)(49), (byte)(4), (ushort)(0), "WorldSim")]
+	[EbxClassMetaAttribute(49, 4, 0, "WorldSim")]
 	public class PreIntegratedSubSurfaceScatteringComponent : Component
 	{
 	}
@@ -274,7 +274,7 @@ namespace FrostySdk.Ebx
 {
 	
 	[GuidAttribute("fb515a9c-8fce-e000-a299-e23a1a3a8105")]
-	[EbxClassMetaAttribute((ushort)(16418), (byte)(4), (ushort)(676), "WorldBase")]
+	[EbxClassMetaAttribute(16418, 4, 676, "WorldBase")]
 	public class PreIntegratedSubSurfaceScatteringComponentState
 	{
 		
@@ -283,7 +283,7 @@ namespace FrostySdk.Ebx
 		/// numeric order. The names map to offsets through these attributes, not through their
 		/// position in the class.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)(16418), 0, null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 0, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		[HashAttribute(-1613012329)]
 		public PreIntegratedSubSurfaceProfile Profile3
@@ -298,7 +298,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMetaAttribute((ushort)(16418), 96, null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 96, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		[HashAttribute(-238533177)]
 		public PreIntegratedSubSurfaceProfile Profile0
@@ -313,7 +313,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMetaAttribute((ushort)(16418), 192, null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 192, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		[HashAttribute(-1613610594)]
 		public PreIntegratedSubSurfaceProfile Profile6
@@ -328,7 +328,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMetaAttribute((ushort)(16418), 288, null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 288, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		[HashAttribute(-1261803358)]
 		public PreIntegratedSubSurfaceProfile Profile4
@@ -343,7 +343,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMetaAttribute((ushort)(16418), 384, null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 384, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		[HashAttribute(897680163)]
 		public PreIntegratedSubSurfaceProfile Profile1
@@ -358,7 +358,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMetaAttribute((ushort)(16418), 480, null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 480, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		[HashAttribute(1660547459)]
 		public PreIntegratedSubSurfaceProfile Profile2
@@ -373,7 +373,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMetaAttribute((ushort)(16418), 576, null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 576, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		[HashAttribute(206724370)]
 		public PreIntegratedSubSurfaceProfile Profile5
@@ -392,7 +392,7 @@ namespace FrostySdk.Ebx
 		/// The two flag bytes sit at 672 and 673, just past the last 96-byte profile at 576.
 		/// Together with padding this gives the declared size of 676.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)(24771), 672, null, false, 0)]
+		[EbxFieldMetaAttribute(24771, 672, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		[HashAttribute(-1976579720)]
 		public byte FieldFlagOverride0
@@ -407,7 +407,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMetaAttribute((ushort)(24771), 673, null, false, 0)]
+		[EbxFieldMetaAttribute(24771, 673, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		[HashAttribute(-673607336)]
 		public byte FieldFlagChanged0
@@ -473,11 +473,11 @@ namespace FrostySdk.Ebx
 {
 	
 	[GuidAttribute("c331964e-ab28-c61d-9844-962ae8cb08d3")]
-	[EbxClassMetaAttribute((ushort)(34), (byte)(8), (ushort)(8), "FootballShared")]
+	[EbxClassMetaAttribute(34, 8, 8, "FootballShared")]
 	public class PreplayTip
 	{
 		
-		[EbxFieldMetaAttribute((ushort)(8307), 0, null, false, 0)]
+		[EbxFieldMetaAttribute(8307, 0, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		[HashAttribute(1835484523)]
 		public CString name
@@ -492,7 +492,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMetaAttribute((ushort)(24819), 8, null, false, 0)]
+		[EbxFieldMetaAttribute(24819, 8, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		[HashAttribute(164421192)]
 		public int priority
@@ -537,7 +537,7 @@ namespace FrostySdk.Ebx
 {
 	
 	[GuidAttribute("3ff36104-52ee-85e1-708c-fbfde9cb75a2")]
-	[EbxClassMetaAttribute((ushort)(16418), (byte)(8), (ushort)(0), "FootballShared")]
+	[EbxClassMetaAttribute(16418, 8, 0, "FootballShared")]
 	public class PreplayTipsCacheDataUpdatedMessage
 	{
 	}
@@ -547,7 +547,7 @@ namespace FrostySdk.Ebx
 {
 	
 	[GuidAttribute("c66bdc7d-e2c1-7c2d-7e3f-ebffa92345af")]
-	[EbxClassMetaAttribute((ushort)(49), (byte)(4), (ushort)(0), "Football")]
+	[EbxClassMetaAttribute(49, 4, 0, "Football")]
 	public class PreplayTipsDataEntity : Entity
 	{
 	}
@@ -557,7 +557,7 @@ namespace FrostySdk.Ebx
 {
 	
 	[GuidAttribute("098ae944-3e5b-ec32-e00b-a6207e08594d")]
-	[EbxClassMetaAttribute((ushort)(49), (byte)(8), (ushort)(24), "FootballShared")]
+	[EbxClassMetaAttribute(49, 8, 24, "FootballShared")]
 	public class PreplayTipsDataEntityData : EntityData
 	{
 		
@@ -566,7 +566,7 @@ namespace FrostySdk.Ebx
 		/// of a 24-byte class, so the offset counts from the start of the full layout, including
 		/// base data.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)(68), 32, null, true, 8307)]
+		[EbxFieldMetaAttribute(68, 32, null, true, 8307)]
 		[FieldIndexAttribute(1)]
 		[HashAttribute(-2010270231)]
 		public List<CString> preplayTipNames
@@ -581,7 +581,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMetaAttribute((ushort)(68), 40, null, true, 8307)]
+		[EbxFieldMetaAttribute(68, 40, null, true, 8307)]
 		[FieldIndexAttribute(2)]
 		[HashAttribute(-1633455080)]
 		public List<CString> preplayTipActionNames
@@ -609,7 +609,7 @@ namespace FrostySdk.Ebx
 {
 	
 	[GuidAttribute("b92f3607-e03e-5400-24ac-7ff06be331d5")]
-	[EbxClassMetaAttribute((ushort)(49), (byte)(4), (ushort)(0), "Football")]
+	[EbxClassMetaAttribute(49, 4, 0, "Football")]
 	public class PreplayTipsDataUpdaterEntity : Entity
 	{
 	}
@@ -619,7 +619,7 @@ namespace FrostySdk.Ebx
 {
 	
 	[GuidAttribute("cb3d3008-50a8-836c-6155-2ad3cb456e1c")]
-	[EbxClassMetaAttribute((ushort)(49), (byte)(8), (ushort)(24), "FootballShared")]
+	[EbxClassMetaAttribute(49, 8, 24, "FootballShared")]
 	public class PreplayTipsDataUpdaterEntityData : EntityData
 	{
 		
@@ -627,7 +627,7 @@ namespace FrostySdk.Ebx
 		/// This holds the same two lists as PreplayTipsDataEntityData with the same hashes, but at
 		/// swapped offsets. Hash and offset, not the name, tie each one to its slot.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)(68), 32, null, true, 8307)]
+		[EbxFieldMetaAttribute(68, 32, null, true, 8307)]
 		[FieldIndexAttribute(1)]
 		[HashAttribute(-1633455080)]
 		public List<CString> preplayTipActionNames
@@ -642,7 +642,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMetaAttribute((ushort)(68), 40, null, true, 8307)]
+		[EbxFieldMetaAttribute(68, 40, null, true, 8307)]
 		[FieldIndexAttribute(2)]
 		[HashAttribute(-2010270231)]
 		public List<CString> preplayTipNames
@@ -666,7 +666,7 @@ namespace FrostySdk.Ebx
 {
 	
 	[GuidAttribute("f92fc2c8-8868-1e49-37c7-0fae540d558f")]
-	[EbxClassMetaAttribute((ushort)(49), (byte)(4), (ushort)(0), "Football")]
+	[EbxClassMetaAttribute(49, 4, 0, "Football")]
 	public class PreplayTipsEntity : Entity
 	{
 	}
@@ -676,7 +676,7 @@ namespace FrostySdk.Ebx
 {
 	
 	[GuidAttribute("aa564296-2507-f1af-8d2b-31ef21ed8b14")]
-	[EbxClassMetaAttribute((ushort)(49), (byte)(8), (ushort)(16), "FootballShared")]
+	[EbxClassMetaAttribute(49, 8, 16, "FootballShared")]
 	public class PreplayTipsEntityData : EntityData
 	{
 	}
@@ -686,7 +686,7 @@ namespace FrostySdk.Ebx
 {
 	
 	[GuidAttribute("e2a450ee-d639-5986-2c35-d5602eed9c39")]
-	[EbxClassMetaAttribute((ushort)(49), (byte)(4), (ushort)(0), "Football")]
+	[EbxClassMetaAttribute(49, 4, 0, "Football")]
 	public class PreplayTipsSelectorEntity : Entity
 	{
 	}
@@ -696,7 +696,7 @@ namespace FrostySdk.Ebx
 {
 	
 	[GuidAttribute("983cf2ca-dda4-7867-d69e-c0a85bf42240")]
-	[EbxClassMetaAttribute((ushort)(49), (byte)(8), (ushort)(24), "FootballShared")]
+	[EbxClassMetaAttribute(49, 8, 24, "FootballShared")]
 	public class PreplayTipsSelectorEntityData : EntityData
 	{
 		
@@ -704,7 +704,7 @@ namespace FrostySdk.Ebx
 		/// The array's element type is PreplayTip, a value struct of category 34, so each element
 		/// is read inline as name followed by priority.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)(68), 32, typeof(PreplayTip), true, 34)]
+		[EbxFieldMetaAttribute(68, 32, typeof(PreplayTip), true, 34)]
 		[FieldIndexAttribute(2)]
 		[HashAttribute(1056601141)]
 		public List<PreplayTip> preplayTips
@@ -723,7 +723,7 @@ namespace FrostySdk.Ebx
 		/// InputCount is a separate serialized int. Nothing here ties it to the length of
 		/// preplayTips.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)(24819), 40, null, false, 0)]
+		[EbxFieldMetaAttribute(24819, 40, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		[HashAttribute(1173620114)]
 		public int InputCount
@@ -747,7 +747,7 @@ namespace FrostySdk.Ebx
 {
 	
 	[GuidAttribute("0fc6f7fb-34e9-f952-0795-a7a3aa2aa50e")]
-	[EbxClassMetaAttribute((ushort)(49), (byte)(4), (ushort)(0), "Football")]
+	[EbxClassMetaAttribute(49, 4, 0, "Football")]
 	public class PreplayTipUnifiedMessagingDataEntity : Entity
 	{
 	}
@@ -757,7 +757,7 @@ namespace FrostySdk.Ebx
 {
 	
 	[GuidAttribute("e96645ed-2876-062e-59c7-8540d25c012a")]
-	[EbxClassMetaAttribute((ushort)(49), (byte)(8), (ushort)(16), "FootballShared")]
+	[EbxClassMetaAttribute(49, 8, 16, "FootballShared")]
 	public class PreplayTipUnifiedMessagingDataEntityData : EntityData
 	{
 	}
@@ -767,7 +767,7 @@ namespace FrostySdk.Ebx
 {
 	
 	[GuidAttribute("b843188f-8334-f690-5657-99295c1c0af7")]
-	[EbxClassMetaAttribute((ushort)(49), (byte)(4), (ushort)(0), "Football")]
+	[EbxClassMetaAttribute(49, 4, 0, "Football")]
 	public class PreplayTipUnifiedMessagingDataSelector : Entity
 	{
 	}
@@ -777,7 +777,7 @@ namespace FrostySdk.Ebx
 {
 	
 	[GuidAttribute("223a674f-ff98-afe8-a01e-28cb43780a67")]
-	[EbxClassMetaAttribute((ushort)(49), (byte)(8), (ushort)(16), "FootballShared")]
+	[EbxClassMetaAttribute(49, 8, 16, "FootballShared")]
 	public class PreplayTipUnifiedMessagingDataSelectorData : EntityData
 	{
 	}
@@ -787,7 +787,7 @@ namespace FrostySdk.Ebx
 {
 	
 	[GuidAttribute("74045563-db00-a2fa-68bd-ce29f7cae0aa")]
-	[EbxClassMetaAttribute((ushort)(49), (byte)(4), (ushort)(0), "Football")]
+	[EbxClassMetaAttribute(49, 4, 0, "Football")]
 	public class PreRenderSwitchEntity : Entity
 	{
 	}
@@ -797,7 +797,7 @@ namespace FrostySdk.Ebx
 {
 	
 	[GuidAttribute("ae793ee2-5293-9457-8757-2c84d1d1c384")]
-	[EbxClassMetaAttribute((ushort)(49), (byte)(8), (ushort)(16), "FootballShared")]
+	[EbxClassMetaAttribute(49, 8, 16, "FootballShared")]
 	public class PreRenderSwitchEntityData : EntityData
 	{
 	}
@@ -807,7 +807,7 @@ namespace FrostySdk.Ebx
 {
 	
 	[GuidAttribute("f4669e3e-3fcd-2847-1d63-a025e1eb3abb")]
-	[EbxClassMetaAttribute((ushort)(49), (byte)(4), (ushort)(0), "Football")]
+	[EbxClassMetaAttribute(49, 4, 0, "Football")]
 	public class PresentationControlEventsEntity : Entity
 	{
 	}
@@ -817,7 +817,7 @@ namespace FrostySdk.Ebx
 {
 	
 	[GuidAttribute("6dd57960-8127-7433-9f5b-67f138c9c2a3")]
-	[EbxClassMetaAttribute((ushort)(49), (byte)(8), (ushort)(16), "FootballShared")]
+	[EbxClassMetaAttribute(49, 8, 16, "FootballShared")]
 	public class PresentationControlEventsEntityData : EntityData
 	{
 	}
@@ -827,7 +827,7 @@ namespace FrostySdk.Ebx
 {
 	
 	[GuidAttribute("c67c1eb8-736a-8505-05c2-39cd6997f000")]
-	[EbxClassMetaAttribute((ushort)(16418), (byte)(8), (ushort)(0), "FootballShared")]
+	[EbxClassMetaAttribute(16418, 8, 0, "FootballShared")]
 	public class PresentationEventsPresentationControl_AdvanceMessage
 	{
 	}
@@ -837,7 +837,7 @@ namespace FrostySdk.Ebx
 {
 	
 	[GuidAttribute("4beca276-dd7f-545c-5225-e39a8ed824d3")]
-	[EbxClassMetaAttribute((ushort)(16418), (byte)(8), (ushort)(0), "FootballShared")]
+	[EbxClassMetaAttribute(16418, 8, 0, "FootballShared")]
 	public class PresentationEventsPresentationControl_CancelMessage
 	{
 	}
@@ -847,7 +847,7 @@ namespace FrostySdk.Ebx
 {
 	
 	[GuidAttribute("d0cd0ae4-5c01-9a09-8854-0954482c45ca")]
-	[EbxClassMetaAttribute((ushort)(16418), (byte)(8), (ushort)(0), "FootballShared")]
+	[EbxClassMetaAttribute(16418, 8, 0, "FootballShared")]
 	public class PresentationEventsPresentationControl_PauseMessage
 	{
 	}
@@ -857,7 +857,7 @@ namespace FrostySdk.Ebx
 {
 	
 	[GuidAttribute("c6a7053c-dafe-cdb8-8a26-63541ddf9a1b")]
-	[EbxClassMetaAttribute((ushort)(16418), (byte)(8), (ushort)(0), "FootballShared")]
+	[EbxClassMetaAttribute(16418, 8, 0, "FootballShared")]
 	public class PresentationEventsPresentationControl_ResumeMessage
 	{
 	}
@@ -867,7 +867,7 @@ namespace FrostySdk.Ebx
 {
 	
 	[GuidAttribute("18aa9294-7f32-6343-6948-68a17180ace6")]
-	[EbxClassMetaAttribute((ushort)(16418), (byte)(8), (ushort)(0), "FootballShared")]
+	[EbxClassMetaAttribute(16418, 8, 0, "FootballShared")]
 	public class PresentationEventsPresentationShutdownMessage
 	{
 	}
@@ -877,7 +877,7 @@ namespace FrostySdk.Ebx
 {
 	
 	[GuidAttribute("6aee0ba7-8092-4e2c-dd4e-77a01d2b5fe7")]
-	[EbxClassMetaAttribute((ushort)(16418), (byte)(8), (ushort)(0), "FootballShared")]
+	[EbxClassMetaAttribute(16418, 8, 0, "FootballShared")]
 	public class PresentationEventsPresentationStartupMessage
 	{
 	}
@@ -887,7 +887,7 @@ namespace FrostySdk.Ebx
 {
 	
 	[GuidAttribute("3adb6c5b-177d-700e-8468-d219440f3033")]
-	[EbxClassMetaAttribute((ushort)(16418), (byte)(8), (ushort)(0), "FootballShared")]
+	[EbxClassMetaAttribute(16418, 8, 0, "FootballShared")]
 	public class PresentationEventsPresentationTrigger_ChallengeMessage
 	{
 	}
@@ -897,7 +897,7 @@ namespace FrostySdk.Ebx
 {
 	
 	[GuidAttribute("b0263abe-05c7-21a3-82ec-6a644a3dfdf7")]
-	[EbxClassMetaAttribute((ushort)(16418), (byte)(8), (ushort)(0), "FootballShared")]
+	[EbxClassMetaAttribute(16418, 8, 0, "FootballShared")]
 	public class PresentationEventsPresentationTrigger_InjuryMessage
 	{
 	}
@@ -907,7 +907,7 @@ namespace FrostySdk.Ebx
 {
 	
 	[GuidAttribute("bdfcf75c-f9d3-593b-6696-fe8bd5db3a9c")]
-	[EbxClassMetaAttribute((ushort)(16418), (byte)(8), (ushort)(0), "FootballShared")]
+	[EbxClassMetaAttribute(16418, 8, 0, "FootballShared")]
 	public class PresentationEventsPresentationTrigger_PenaltyMessage
 	{
 	}
@@ -917,7 +917,7 @@ namespace FrostySdk.Ebx
 {
 	
 	[GuidAttribute("355ee8e1-0f82-4a99-9252-291e838cdb9b")]
-	[EbxClassMetaAttribute((ushort)(16418), (byte)(8), (ushort)(0), "FootballShared")]
+	[EbxClassMetaAttribute(16418, 8, 0, "FootballShared")]
 	public class PresentationEventsPresentationTrigger_PlayCallMessage
 	{
 	}
@@ -927,7 +927,7 @@ namespace FrostySdk.Ebx
 {
 	
 	[GuidAttribute("0b5f6a3d-1c09-a6d0-2fa9-55d422e72c2f")]
-	[EbxClassMetaAttribute((ushort)(16418), (byte)(8), (ushort)(0), "FootballShared")]
+	[EbxClassMetaAttribute(16418, 8, 0, "FootballShared")]
 	public class PresentationEventsPresentationTrigger_PostGameMessage
 	{
 	}
@@ -937,7 +937,7 @@ namespace FrostySdk.Ebx
 {
 	
 	[GuidAttribute("da10e49e-2915-16ad-2df5-b4aa7f9dacfb")]
-	[EbxClassMetaAttribute((ushort)(16418), (byte)(8), (ushort)(0), "FootballShared")]
+	[EbxClassMetaAttribute(16418, 8, 0, "FootballShared")]
 	public class PresentationEventsPresentationTrigger_PostPlayMessage
 	{
 	}
@@ -947,7 +947,7 @@ namespace FrostySdk.Ebx
 {
 	
 	[GuidAttribute("25592801-2953-3201-d3fb-f4ec61ddb97f")]
-	[EbxClassMetaAttribute((ushort)(16418), (byte)(8), (ushort)(0), "FootballShared")]
+	[EbxClassMetaAttribute(16418, 8, 0, "FootballShared")]
 	public class PresentationEventsPresentationTrigger_PreGameMessage
 	{
 	}
@@ -957,7 +957,7 @@ namespace FrostySdk.Ebx
 {
 	
 	[GuidAttribute("77460034-48ab-3943-ece3-79d3323ea041")]
-	[EbxClassMetaAttribute((ushort)(16418), (byte)(8), (ushort)(0), "FootballShared")]
+	[EbxClassMetaAttribute(16418, 8, 0, "FootballShared")]
 	public class PresentationEventsPresentationTrigger_PrePlayMessage
 	{
 	}
@@ -967,7 +967,7 @@ namespace FrostySdk.Ebx
 {
 	
 	[GuidAttribute("8a00e3b9-755e-e5c3-958e-39ae306eadad")]
-	[EbxClassMetaAttribute((ushort)(16418), (byte)(8), (ushort)(0), "FootballShared")]
+	[EbxClassMetaAttribute(16418, 8, 0, "FootballShared")]
 	public class PresentationEventsPresentationTrigger_PrePostPlayMessage
 	{
 	}
@@ -977,7 +977,7 @@ namespace FrostySdk.Ebx
 {
 	
 	[GuidAttribute("36d49cc1-b2f1-1448-9b48-daa5e3dec481")]
-	[EbxClassMetaAttribute((ushort)(16418), (byte)(8), (ushort)(0), "FootballShared")]
+	[EbxClassMetaAttribute(16418, 8, 0, "FootballShared")]
 	public class PresentationEventsPresentationTrigger_QuarterEndMessage
 	{
 	}

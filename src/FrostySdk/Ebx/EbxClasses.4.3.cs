@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx {
 /// Changing the GUID breaks that mapping, so assets of this type would no longer bind to the class.
 /// </summary>
 [FrostySdk.Attributes.GuidAttribute("5053ca4a-11d6-302c-37e8-0eb2c6706acb")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)8, (ushort)24, "WSShared")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 8, 24, "WSShared")]
 public class ClientCharacterCraftingEntityData : EntityData
 {
 	/// <summary>
@@ -31,7 +31,7 @@ public class ClientCharacterCraftingEntityData : EntityData
 	/// that size would misalign reads.
 	/// </summary>
 	[FrostySdk.Attributes.FieldIndexAttribute(1)]
-	[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24714, 12u, (Type)null, false, (ushort)0)]
+	[FrostySdk.Attributes.EbxFieldMetaAttribute(24714, 12u, (Type)null, false, 0)]
 	public Realm Realm
 	{
 		get
@@ -50,7 +50,7 @@ public class ClientCharacterCraftingEntityData : EntityData
 	/// order are kept separately.
 	/// </summary>
 	[FrostySdk.Attributes.FieldIndexAttribute(3)]
-	[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)50, 16u, typeof(CharacterCraftingOffer), false, (ushort)0)]
+	[FrostySdk.Attributes.EbxFieldMetaAttribute(50, 16u, typeof(CharacterCraftingOffer), false, 0)]
 	public PointerRef CraftingOffer
 	{
 		get
@@ -67,7 +67,7 @@ public class ClientCharacterCraftingEntityData : EntityData
 	/// The attributes on this property are listed in the reverse order from its siblings. Attribute
 	/// order carries no meaning; only the values matter.
 	/// </summary>
-	[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24838, 20u, (Type)null, false, (ushort)0)]
+	[FrostySdk.Attributes.EbxFieldMetaAttribute(24838, 20u, (Type)null, false, 0)]
 	[FrostySdk.Attributes.FieldIndexAttribute(2)]
 	public uint CharacterId
 	{
@@ -89,7 +89,7 @@ namespace FrostySdk.Ebx {
 /// recognised and edited. All of their fields come from the base class.
 /// </summary>
 [FrostySdk.Attributes.GuidAttribute("b349ceab-57dd-a0f7-bc62-8f5541dfd2d6")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "DiceCommons")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "DiceCommons")]
 public class ClientCharacterDefinitionSpawnEntity : ClientCharacterSpawnEntity
 {
 }
@@ -97,7 +97,7 @@ public class ClientCharacterDefinitionSpawnEntity : ClientCharacterSpawnEntity
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("da4138b9-ce2a-cd66-2c37-3b136273a08a")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "WS")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "WS")]
 public class ClientCharacterInventoryStatusEntity : Entity
 {
 }
@@ -105,7 +105,7 @@ public class ClientCharacterInventoryStatusEntity : Entity
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("c45261bd-c0f1-b919-22d1-15419d2fc86a")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "GameClient")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "GameClient")]
 public class ClientCharacterPoseRecordTrack : LinkTrack
 {
 }
@@ -113,7 +113,7 @@ public class ClientCharacterPoseRecordTrack : LinkTrack
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("93dd29ee-9602-b8fa-8e14-b7fc6370d251")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "GameClient")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "GameClient")]
 public class ClientCharacterPoseValidateTrack : LinkTrack
 {
 }
@@ -121,7 +121,7 @@ public class ClientCharacterPoseValidateTrack : LinkTrack
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("c0ae1e1e-c9b3-a3f6-70bb-7534172b44b8")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "WS")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "WS")]
 public class ClientCharacterStatePlayerAbility : ClientBasicPlayerAbility
 {
 }
@@ -129,7 +129,7 @@ public class ClientCharacterStatePlayerAbility : ClientBasicPlayerAbility
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("3dcf89a0-42ac-78aa-a45c-7dd103ce9497")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "LMSCinematicDestruction")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "LMSCinematicDestruction")]
 public class ClientCinematicDestructionOutputPipeEntity : Entity
 {
 }
@@ -137,7 +137,7 @@ public class ClientCinematicDestructionOutputPipeEntity : Entity
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("4bbbfab1-63ae-8b53-5cd1-7e3ef79e60f0")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "LMSCinematicDestruction")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "LMSCinematicDestruction")]
 public class ClientCinematicDestructionMeshOutputPipeEntity : ClientCinematicDestructionOutputPipeEntity
 {
 }
@@ -145,7 +145,7 @@ public class ClientCinematicDestructionMeshOutputPipeEntity : ClientCinematicDes
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("faf05980-f340-1a24-e0a1-852fb8559d1d")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "LMSCinematicDestruction")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "LMSCinematicDestruction")]
 public class ClientCinematicDestructionAutoMeshOutputPipeEntity : ClientCinematicDestructionMeshOutputPipeEntity
 {
 }
@@ -153,7 +153,7 @@ public class ClientCinematicDestructionAutoMeshOutputPipeEntity : ClientCinemati
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("c9930ce5-96c1-160e-2d59-a3a7364a140a")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "LMSCinematicDestruction")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "LMSCinematicDestruction")]
 public class ClientCinematicDestructionControllerEntity : Entity
 {
 }
@@ -161,7 +161,7 @@ public class ClientCinematicDestructionControllerEntity : Entity
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("54060acc-e537-4706-3735-0c612fee340b")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "LMSCinematicDestruction")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "LMSCinematicDestruction")]
 public class ClientCinematicDestructionEmitterOutputPipeEntity : ClientCinematicDestructionOutputPipeEntity
 {
 }
@@ -169,7 +169,7 @@ public class ClientCinematicDestructionEmitterOutputPipeEntity : ClientCinematic
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("52a69ae9-90fd-b117-c2ee-67f30fa3cb76")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "LMSCinematicDestruction")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "LMSCinematicDestruction")]
 public class ClientCinematicDestructionManualMeshOutputPipeEntity : ClientCinematicDestructionMeshOutputPipeEntity
 {
 }
@@ -177,7 +177,7 @@ public class ClientCinematicDestructionManualMeshOutputPipeEntity : ClientCinema
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("f728472e-4e88-b085-e068-980bc4347792")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "LMSCinematicDestruction")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "LMSCinematicDestruction")]
 public class ClientCinematicDestructionPoolBufferEntity : Entity
 {
 }
@@ -185,7 +185,7 @@ public class ClientCinematicDestructionPoolBufferEntity : Entity
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("6ae5430c-de56-e9ab-45aa-e48452efec47")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "WS")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "WS")]
 public class ClientClassExperiencePercentageEntity : Entity
 {
 }
@@ -193,7 +193,7 @@ public class ClientClassExperiencePercentageEntity : Entity
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("56f01af6-857f-c0e3-afbc-3bbd9b4f4ccb")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "WS")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "WS")]
 public class ClientClassRankEntity : Entity
 {
 }
@@ -201,7 +201,7 @@ public class ClientClassRankEntity : Entity
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("fb4c16bf-7cff-ee58-27d9-011d8b593b9a")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "WS")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "WS")]
 public class ClientClearProfileValueEntity : Entity
 {
 }
@@ -209,7 +209,7 @@ public class ClientClearProfileValueEntity : Entity
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("1c9639e2-a302-57d5-2559-88d0f0b49cf8")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "WS")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "WS")]
 public class ClientClientIntToServerEntity : Entity
 {
 }
@@ -217,7 +217,7 @@ public class ClientClientIntToServerEntity : Entity
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("d1b46dec-a748-0328-c143-fd1d14e4374b")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "WS")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "WS")]
 public class ClientClientStringToServerEntity : Entity
 {
 }
@@ -225,7 +225,7 @@ public class ClientClientStringToServerEntity : Entity
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("5a2bcdf8-5657-3be5-ff41-67f4a34b7075")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "WS")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "WS")]
 public class ClientCombatAreaEntity : CombatAreaEntity
 {
 }
@@ -233,7 +233,7 @@ public class ClientCombatAreaEntity : CombatAreaEntity
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("ec1e58c2-7e09-178c-d9dc-22e53a0d152b")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "WS")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "WS")]
 public class ClientCombatAreaManagerEntity : Entity
 {
 }
@@ -241,7 +241,7 @@ public class ClientCombatAreaManagerEntity : Entity
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("abc15f44-bc64-3f37-661f-9bf2dd5a9a0b")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "WS")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "WS")]
 public class ClientConnectionEntity : Entity
 {
 }
@@ -249,7 +249,7 @@ public class ClientConnectionEntity : Entity
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("bd6b73be-45cb-357e-1dc8-373822bb3729")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "Online")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "Online")]
 public class ClientConnectionService : PresenceService
 {
 }
@@ -257,7 +257,7 @@ public class ClientConnectionService : PresenceService
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("2d7e08dc-c820-41d7-ee35-44a0baea1b84")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "WS")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "WS")]
 public class ClientConnectionStatusEntity : Entity
 {
 }
@@ -269,7 +269,7 @@ namespace FrostySdk.Ebx {
 /// inherit instead.
 /// </summary>
 [FrostySdk.Attributes.GuidAttribute("25c830d5-84c4-8df9-9eea-393830593289")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "GameplayClientServer")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "GameplayClientServer")]
 public class ClientControllableEntityCreatedEntityInfo
 {
 	/// <summary>
@@ -289,7 +289,7 @@ public class ClientControllableEntityCreatedEntityInfo
 	[FrostySdk.Attributes.FieldIndexAttribute(-1)]
 	[FrostySdk.Attributes.CategoryAttribute("Annotations")]
 	[FrostySdk.Attributes.EditorAttribute("Struct")]
-	[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24918, 1u, (Type)null, false, (ushort)0)]
+	[FrostySdk.Attributes.EbxFieldMetaAttribute(24918, 1u, (Type)null, false, 0)]
 	public AssetClassGuid __InstanceGuid
 	{
 		get
@@ -320,7 +320,7 @@ public class ClientControllableEntityCreatedEntityInfo
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("a6497a5f-83b5-0b2e-ee5f-309bef4ad29a")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "JalreTo")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "JalreTo")]
 public class ClientControllableInputFilterEntity : Entity
 {
 }
@@ -332,7 +332,7 @@ namespace FrostySdk.Ebx {
 /// and alignment 8 but a size of 0. It has no base class and no fields.
 /// </summary>
 [FrostySdk.Attributes.GuidAttribute("a9644020-9e89-3e48-2e48-2b529b2a9b38")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)18468, (byte)8, (ushort)0, "GameClient")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(18468, 8, 0, "GameClient")]
 public class ClientControllableLocalPlayerSetMessage
 {
 }
@@ -340,7 +340,7 @@ public class ClientControllableLocalPlayerSetMessage
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("d0af79fb-29eb-dfce-60e3-6072454e81fb")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "WS")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "WS")]
 public class ClientCrashSiteEntity : Entity
 {
 }
@@ -348,7 +348,7 @@ public class ClientCrashSiteEntity : Entity
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("b8996ba4-c4d2-1336-ae1c-1b0e363211dc")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "WS")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "WS")]
 public class ClientCreateGroupEntity : Entity
 {
 }
@@ -356,7 +356,7 @@ public class ClientCreateGroupEntity : Entity
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("1fb1d7c4-7d4b-a6ac-54c7-aeab484f85c4")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "CreatureLoco")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "CreatureLoco")]
 public class ClientCreatureCollisionGroupEntity : Entity
 {
 }
@@ -368,7 +368,7 @@ namespace FrostySdk.Ebx {
 /// types regardless of their order in the file.
 /// </summary>
 [FrostySdk.Attributes.GuidAttribute("dacbaa56-783e-49c3-1a6d-f34e8a60be31")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "CreatureLoco")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "CreatureLoco")]
 public class CreatureBaseWaypointProviderEntity : Entity
 {
 }
@@ -376,7 +376,7 @@ public class CreatureBaseWaypointProviderEntity : Entity
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("da50d903-acb3-47f9-5b41-698c5865d172")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "CreatureLoco")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "CreatureLoco")]
 public class ClientCreatureFollowWaypointProviderEntity : CreatureBaseWaypointProviderEntity
 {
 }
@@ -384,7 +384,7 @@ public class ClientCreatureFollowWaypointProviderEntity : CreatureBaseWaypointPr
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("3c594781-a279-4404-f03f-439535d14c35")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "CreatureLoco")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "CreatureLoco")]
 public class CreatureFollowBaseEntity : Entity
 {
 }
@@ -392,7 +392,7 @@ public class CreatureFollowBaseEntity : Entity
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("a420f2ff-d2a4-dbe5-41fd-1f7899b21c08")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "CreatureLoco")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "CreatureLoco")]
 public class ClientCreatureFollowWaypointSegmentEntity : CreatureFollowBaseEntity
 {
 }
@@ -400,7 +400,7 @@ public class ClientCreatureFollowWaypointSegmentEntity : CreatureFollowBaseEntit
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("f472d9fd-b0d4-455b-08cf-ce9392d471f7")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "CreatureLoco")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "CreatureLoco")]
 public class ClientCreatureFollowWaypointsEntity : ClientCreatureFollowWaypointSegmentEntity
 {
 }
@@ -408,7 +408,7 @@ public class ClientCreatureFollowWaypointsEntity : ClientCreatureFollowWaypointS
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("d1f198d9-8268-98ee-0044-11a2eb0fefba")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "AITools")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "AITools")]
 public class LocoEntity : Entity
 {
 }
@@ -416,7 +416,7 @@ public class LocoEntity : Entity
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("ac2cf562-73ee-d5e0-5137-96da1799a558")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "CreatureLoco")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "CreatureLoco")]
 public class CreatureLocoEntity : LocoEntity
 {
 }
@@ -424,7 +424,7 @@ public class CreatureLocoEntity : LocoEntity
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("85ce2dfe-c0c3-5727-a87b-df185f90e642")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "CreatureLoco")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "CreatureLoco")]
 public class ClientCreatureLocoMotorEntity : CreatureLocoEntity
 {
 }
@@ -432,7 +432,7 @@ public class ClientCreatureLocoMotorEntity : CreatureLocoEntity
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("8880479e-21d6-849e-1680-f1d81e8149c6")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "CreatureLoco")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "CreatureLoco")]
 public class ClientCreatureSpawnEntity : ClientBlueprintSpawnEntity
 {
 }
@@ -440,7 +440,7 @@ public class ClientCreatureSpawnEntity : ClientBlueprintSpawnEntity
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("44c93676-8921-13d0-4fb3-155c19243ba8")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "WS")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "WS")]
 public class ClientCurrencyConversionEntity : Entity
 {
 }
@@ -448,7 +448,7 @@ public class ClientCurrencyConversionEntity : Entity
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("7a6a4d1c-e3ce-e659-932f-81416536e9a5")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "WS")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "WS")]
 public class ClientDamageMultiplierAffector : ClientAffector
 {
 }
@@ -456,7 +456,7 @@ public class ClientDamageMultiplierAffector : ClientAffector
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("5e6c6521-737e-f28a-4695-654d31213059")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "WS")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "WS")]
 public class ClientDamageShieldAffector : ClientAffector
 {
 }
@@ -464,7 +464,7 @@ public class ClientDamageShieldAffector : ClientAffector
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("ca98e3fe-397f-1bf8-6df1-f116bbebf5e8")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "JalreTo")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "JalreTo")]
 public class ClientJalreToDeathExperienceEntity : Entity
 {
 }
@@ -472,7 +472,7 @@ public class ClientJalreToDeathExperienceEntity : Entity
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("aa2e7b41-181b-8b0d-58fe-c396813a4b27")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "DiceCommons")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "DiceCommons")]
 public class ClientDebrisClusterSoundsComponent : ClientGameComponent
 {
 }
@@ -480,7 +480,7 @@ public class ClientDebrisClusterSoundsComponent : ClientGameComponent
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("3e38142a-af27-c941-bfa9-85aa20e2fbf0")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "WS")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "WS")]
 public class ClientDebugDashboardTrack : TimelineTrack
 {
 }
@@ -488,7 +488,7 @@ public class ClientDebugDashboardTrack : TimelineTrack
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("5a546b46-d9b5-4538-32d0-6dbc28bb3b04")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "Deformation")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "Deformation")]
 public class ClientDeformationComponent : Component
 {
 }
@@ -496,7 +496,7 @@ public class ClientDeformationComponent : Component
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("a8b4fc4d-5433-a901-018b-3db93759049e")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "WS")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "WS")]
 public class ClientDemolitionChargePlayerAbility : ClientInactiveSoldierWeaponPlayerAbility
 {
 }
@@ -504,7 +504,7 @@ public class ClientDemolitionChargePlayerAbility : ClientInactiveSoldierWeaponPl
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("5669423e-3c49-66e2-d9b3-37bdc7219944")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "WS")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "WS")]
 public class ClientDistanceToLocalPlayerEntity : Entity
 {
 }
@@ -512,7 +512,7 @@ public class ClientDistanceToLocalPlayerEntity : Entity
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("a5282afe-9ac1-3213-4912-e1a7f2aa02dd")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "WS")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "WS")]
 public class ClientDroidAttachEntity : Entity
 {
 }
@@ -520,7 +520,7 @@ public class ClientDroidAttachEntity : Entity
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("6eeef0de-b18d-ba80-438b-488a131aeb6d")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "WS")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "WS")]
 public class ClientDroidCompanionAbilityEffectComponent : ClientGameComponent
 {
 }
@@ -528,7 +528,7 @@ public class ClientDroidCompanionAbilityEffectComponent : ClientGameComponent
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("60b9558e-3438-118f-7c44-2ce6d5e1bcc6")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "WS")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "WS")]
 public class ClientDroidCompanionCameraComponent : ClientGameComponent
 {
 }
@@ -536,7 +536,7 @@ public class ClientDroidCompanionCameraComponent : ClientGameComponent
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("bd5f17b7-e9fc-30fc-619b-13dafbb00ed7")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "WS")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "WS")]
 public class ClientDroidCompanionControllableEntity : ClientControllableEntity
 {
 }
@@ -544,7 +544,7 @@ public class ClientDroidCompanionControllableEntity : ClientControllableEntity
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("5357e851-9e81-ff6c-967b-1f41482176b4")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "WS")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "WS")]
 public class ClientDroidCompanionControllableSpawnEntity : ClientSpawnEntity
 {
 }
@@ -552,7 +552,7 @@ public class ClientDroidCompanionControllableSpawnEntity : ClientSpawnEntity
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("738acfee-08a3-ebc3-347c-3b8e4a30469f")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "WS")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "WS")]
 public class ClientDroidCompanionEnergyShieldComponent : ClientGameComponent
 {
 }
@@ -560,7 +560,7 @@ public class ClientDroidCompanionEnergyShieldComponent : ClientGameComponent
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("990bb539-ba05-e848-c2c2-d12e8295bf15")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "WS")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "WS")]
 public class ClientDroidCompanionEntity : ClientActorEntity
 {
 }
@@ -568,7 +568,7 @@ public class ClientDroidCompanionEntity : ClientActorEntity
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("2ec6e822-cf78-a49f-fb85-1fe238747ebf")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "WS")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "WS")]
 public class ClientDroidCompanionEntryComponent : ClientGameEntryComponent
 {
 }
@@ -576,7 +576,7 @@ public class ClientDroidCompanionEntryComponent : ClientGameEntryComponent
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("3822a914-1ba5-a8a3-5718-e38516a9f9ec")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "WS")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "WS")]
 public class ClientDroidCompanionHackableEntity : SpatialEntity
 {
 }
@@ -584,7 +584,7 @@ public class ClientDroidCompanionHackableEntity : SpatialEntity
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("4ced84b1-0b85-563f-fae8-7578518abc1e")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "WS")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "WS")]
 public class ClientDroidCompanionHackingComponent : ClientGameComponent
 {
 }
@@ -592,7 +592,7 @@ public class ClientDroidCompanionHackingComponent : ClientGameComponent
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("fcdf33cf-e3dd-31a5-7b56-3396d09b0351")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "WS")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "WS")]
 public class ClientDroidCompanionHealComponent : ClientGameComponent
 {
 }
@@ -600,7 +600,7 @@ public class ClientDroidCompanionHealComponent : ClientGameComponent
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("988f4138-78e8-ca43-ce1d-347ef0374edd")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "WS")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "WS")]
 public class ClientDroidCompanionHealthComponent : ClientControllableHealthComponent
 {
 }
@@ -608,7 +608,7 @@ public class ClientDroidCompanionHealthComponent : ClientControllableHealthCompo
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("f67b695f-3722-96f4-20d9-bde9bf9bd22f")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "WS")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "WS")]
 public class ClientDroidCompanionLinkComponent : ClientGameComponent
 {
 }
@@ -616,7 +616,7 @@ public class ClientDroidCompanionLinkComponent : ClientGameComponent
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("d7e3cbeb-8f13-cd5a-2b60-10c7a348026e")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "WS")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "WS")]
 public class ClientDroidCompanionLocomotionComponent : ClientGameComponent
 {
 }
@@ -624,7 +624,7 @@ public class ClientDroidCompanionLocomotionComponent : ClientGameComponent
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("eb438d32-faf1-681d-be05-55dc17c78c2e")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "WS")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "WS")]
 public class ClientDroidCompanionScanComponent : ClientGameComponent
 {
 }
@@ -632,7 +632,7 @@ public class ClientDroidCompanionScanComponent : ClientGameComponent
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("d503b6b9-ed3c-8af8-cefa-e971f17eefd5")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "WS")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "WS")]
 public class ClientDroidCompanionShockingComponent : ClientGameComponent
 {
 }
@@ -640,7 +640,7 @@ public class ClientDroidCompanionShockingComponent : ClientGameComponent
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("452a9f02-c6e5-dc69-b734-517fb18a809a")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "WS")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "WS")]
 public class ClientDroidCompanionThreatAlertComponent : ClientGameComponent
 {
 }
@@ -648,7 +648,7 @@ public class ClientDroidCompanionThreatAlertComponent : ClientGameComponent
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("3119ef7a-5cb3-d6ee-82c6-ad72e2bdadb4")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "WS")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "WS")]
 public class ClientDroidLookAtEntity : Entity
 {
 }
@@ -656,7 +656,7 @@ public class ClientDroidLookAtEntity : Entity
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("2ffec1ad-1a54-c9fe-b6de-960163bdb13b")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "WS")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "WS")]
 public class ClientPlayerAbilitySpatialPickupEntity : ClientGameComponentEntity
 {
 }
@@ -664,7 +664,7 @@ public class ClientPlayerAbilitySpatialPickupEntity : ClientGameComponentEntity
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("f4d618f5-a654-b1bf-edd0-95fc93c1a2b5")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "WS")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "WS")]
 public class ClientDynamicPlayerAbilitySpatialPickupEntity : ClientPlayerAbilitySpatialPickupEntity
 {
 }
@@ -672,7 +672,7 @@ public class ClientDynamicPlayerAbilitySpatialPickupEntity : ClientPlayerAbility
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("f988ee6b-4c66-071b-f7aa-6c34d67a810b")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "JalreTo")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "JalreTo")]
 public class ClientDynamicQueryFilterEntity : Entity
 {
 }
@@ -680,7 +680,7 @@ public class ClientDynamicQueryFilterEntity : Entity
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("442af9b8-5c55-f8c8-fca6-24fdfcd5faa3")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "DiceCommons")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "DiceCommons")]
 public class ClientEmitTraceBookmarkEntity : Entity
 {
 }
@@ -692,7 +692,7 @@ namespace FrostySdk.Ebx {
 /// so the fields after offset 12 have the same size as in ClientCharacterCraftingEntityData.
 /// </summary>
 [FrostySdk.Attributes.GuidAttribute("153b998b-4116-bd0b-03c0-510b2be657bf")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)8, (ushort)24, "DiceCommonsShared")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 8, 24, "DiceCommonsShared")]
 public class ClientEmitTraceBookmarkEntityData : EntityData
 {
 	/// <summary>
@@ -708,7 +708,7 @@ public class ClientEmitTraceBookmarkEntityData : EntityData
 	/// indices (1 and 2) tell them apart.
 	/// </summary>
 	[FrostySdk.Attributes.FieldIndexAttribute(1)]
-	[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)8310, 12u, (Type)null, false, (ushort)0)]
+	[FrostySdk.Attributes.EbxFieldMetaAttribute(8310, 12u, (Type)null, false, 0)]
 	public CString BookmarkName
 	{
 		get
@@ -722,7 +722,7 @@ public class ClientEmitTraceBookmarkEntityData : EntityData
 	}
 
 	[FrostySdk.Attributes.FieldIndexAttribute(2)]
-	[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)8310, 16u, (Type)null, false, (ushort)0)]
+	[FrostySdk.Attributes.EbxFieldMetaAttribute(8310, 16u, (Type)null, false, 0)]
 	public CString BookmarkDescription
 	{
 		get
@@ -739,7 +739,7 @@ public class ClientEmitTraceBookmarkEntityData : EntityData
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("9af86088-70bf-9870-5e77-f8bb79027f41")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "WS")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "WS")]
 public class ClientEmoteCharacterStatePlayerAbility : ClientCharacterStatePlayerAbility
 {
 }
@@ -747,7 +747,7 @@ public class ClientEmoteCharacterStatePlayerAbility : ClientCharacterStatePlayer
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("dc1df996-222f-30c8-072a-ceabe1c36281")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "WS")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "WS")]
 public class ClientEmoteCharacterStatePlayerAbilityEntity : Entity
 {
 }
@@ -755,7 +755,7 @@ public class ClientEmoteCharacterStatePlayerAbilityEntity : Entity
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("1e42a874-0e21-e450-5bd9-c48aa0f38a1b")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "WS")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "WS")]
 public class ClientEnemyHighlightEntity : Entity
 {
 }
@@ -763,7 +763,7 @@ public class ClientEnemyHighlightEntity : Entity
 
 namespace FrostySdk.Ebx {
 [FrostySdk.Attributes.GuidAttribute("4737c467-f778-6d4b-b864-ba44c409ca5c")]
-[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "Entitlements")]
+[FrostySdk.Attributes.EbxClassMetaAttribute(50, 4, 0, "Entitlements")]
 public class ClientEntitlementsBackend : PresenceBackend
 {
 }

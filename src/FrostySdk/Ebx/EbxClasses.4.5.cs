@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 {
 
     #region -- Control Presets --
-    [EbxClassMeta((ushort)53, (byte)4, (ushort)76, "Contact")]
+    [EbxClassMeta(53, 4, 76, "Contact")]
     public class ControllerPreset : DataContainer
     {
         /// <summary>
@@ -15,7 +15,7 @@ namespace FrostySdk.Ebx
         /// ahead of all real fields. The setter writes the backing field directly, so reading back
         /// gives the derived name until a non-empty value is stored.
         /// </summary>
-        [IsTransient, Category("Annotations"), DisplayName("Id"), FieldIndex(-2), EbxFieldMeta((ushort)8310, (ushort)8, (Type)null, false, (ushort)0)]
+        [IsTransient, Category("Annotations"), DisplayName("Id"), FieldIndex(-2), EbxFieldMeta(8310, 8, (Type)null, false, 0)]
         public CString __Id { get => this.GetId(); set => this.__id = value; }
         protected CString __id;
 
@@ -24,7 +24,7 @@ namespace FrostySdk.Ebx
         /// class size of 76. FieldIndex order matches offset order here, so inserting a field means
         /// shifting every later offset and the size.
         /// </summary>
-        [FieldIndex(0), EbxFieldMeta((ushort)32809, (ushort)8, (Type)null, false, (ushort)0)]
+        [FieldIndex(0), EbxFieldMeta(32809, 8, (Type)null, false, 0)]
         public LocalizedStringReference L2
         {
             get => this._L2;
@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         protected LocalizedStringReference _L2 = new LocalizedStringReference();
 
-        [FieldIndex(1), EbxFieldMeta((ushort)32809, (ushort)12, (Type)null, false, (ushort)0)]
+        [FieldIndex(1), EbxFieldMeta(32809, 12, (Type)null, false, 0)]
         public LocalizedStringReference L1
         {
             get => this._L1;
@@ -44,7 +44,7 @@ namespace FrostySdk.Ebx
         }
         protected LocalizedStringReference _L1 = new LocalizedStringReference();
 
-        [FieldIndex(2), EbxFieldMeta((ushort)32809, (ushort)16, (Type)null, false, (ushort)0)]
+        [FieldIndex(2), EbxFieldMeta(32809, 16, (Type)null, false, 0)]
         public LocalizedStringReference LeftStick
         {
             get => this._LeftStick;
@@ -52,7 +52,7 @@ namespace FrostySdk.Ebx
         }
         protected LocalizedStringReference _LeftStick = new LocalizedStringReference();
 
-        [FieldIndex(3), EbxFieldMeta((ushort)32809, (ushort)20, (Type)null, false, (ushort)0)]
+        [FieldIndex(3), EbxFieldMeta(32809, 20, (Type)null, false, 0)]
         public LocalizedStringReference DpadUP
         {
             get => this._DpadUP;
@@ -60,7 +60,7 @@ namespace FrostySdk.Ebx
         }
         protected LocalizedStringReference _DpadUP = new LocalizedStringReference();
 
-        [FieldIndex(4), EbxFieldMeta((ushort)32809, (ushort)24, (Type)null, false, (ushort)0)]
+        [FieldIndex(4), EbxFieldMeta(32809, 24, (Type)null, false, 0)]
         public LocalizedStringReference DpadLeft
         {
             get => this._DpadLeft;
@@ -68,7 +68,7 @@ namespace FrostySdk.Ebx
         }
         protected LocalizedStringReference _DpadLeft = new LocalizedStringReference();
 
-        [FieldIndex(5), EbxFieldMeta((ushort)32809, (ushort)28, (Type)null, false, (ushort)0)]
+        [FieldIndex(5), EbxFieldMeta(32809, 28, (Type)null, false, 0)]
         public LocalizedStringReference DpadDown
         {
             get => this._DpadDown;
@@ -76,7 +76,7 @@ namespace FrostySdk.Ebx
         }
         protected LocalizedStringReference _DpadDown = new LocalizedStringReference();
 
-        [FieldIndex(6), EbxFieldMeta((ushort)32809, (ushort)32, (Type)null, false, (ushort)0)]
+        [FieldIndex(6), EbxFieldMeta(32809, 32, (Type)null, false, 0)]
         public LocalizedStringReference DpadRight
         {
             get => this._DpadRight;
@@ -84,7 +84,7 @@ namespace FrostySdk.Ebx
         }
         protected LocalizedStringReference _DpadRight = new LocalizedStringReference();
 
-        [FieldIndex(7), EbxFieldMeta((ushort)32809, (ushort)36, (Type)null, false, (ushort)0)]
+        [FieldIndex(7), EbxFieldMeta(32809, 36, (Type)null, false, 0)]
         public LocalizedStringReference Back
         {
             get => this._Back;
@@ -92,7 +92,7 @@ namespace FrostySdk.Ebx
         }
         protected LocalizedStringReference _Back = new LocalizedStringReference();
 
-        [FieldIndex(8), EbxFieldMeta((ushort)32809, (ushort)40, (Type)null, false, (ushort)0)]
+        [FieldIndex(8), EbxFieldMeta(32809, 40, (Type)null, false, 0)]
         public LocalizedStringReference R2
         {
             get => this._R2;
@@ -100,7 +100,7 @@ namespace FrostySdk.Ebx
         }
         protected LocalizedStringReference _R2 = new LocalizedStringReference();
 
-        [FieldIndex(9), EbxFieldMeta((ushort)32809, (ushort)44, (Type)null, false, (ushort)0)]
+        [FieldIndex(9), EbxFieldMeta(32809, 44, (Type)null, false, 0)]
         public LocalizedStringReference R1
         {
             get => this._R1;
@@ -108,7 +108,7 @@ namespace FrostySdk.Ebx
         }
         protected LocalizedStringReference _R1 = new LocalizedStringReference();
 
-        [FieldIndex(10), EbxFieldMeta((ushort)32809, (ushort)48, (Type)null, false, (ushort)0)]
+        [FieldIndex(10), EbxFieldMeta(32809, 48, (Type)null, false, 0)]
         public LocalizedStringReference YButton
         {
             get => this._YButton;
@@ -116,7 +116,7 @@ namespace FrostySdk.Ebx
         }
         protected LocalizedStringReference _YButton = new LocalizedStringReference();
 
-        [FieldIndex(11), EbxFieldMeta((ushort)32809, (ushort)52, (Type)null, false, (ushort)0)]
+        [FieldIndex(11), EbxFieldMeta(32809, 52, (Type)null, false, 0)]
         public LocalizedStringReference BButton
         {
             get => this._BButton;
@@ -124,7 +124,7 @@ namespace FrostySdk.Ebx
         }
         protected LocalizedStringReference _BButton = new LocalizedStringReference();
 
-        [FieldIndex(12), EbxFieldMeta((ushort)32809, (ushort)56, (Type)null, false, (ushort)0)]
+        [FieldIndex(12), EbxFieldMeta(32809, 56, (Type)null, false, 0)]
         public LocalizedStringReference XButton
         {
             get => this._XButton;
@@ -132,7 +132,7 @@ namespace FrostySdk.Ebx
         }
         protected LocalizedStringReference _XButton = new LocalizedStringReference();
 
-        [FieldIndex(13), EbxFieldMeta((ushort)32809, (ushort)60, (Type)null, false, (ushort)0)]
+        [FieldIndex(13), EbxFieldMeta(32809, 60, (Type)null, false, 0)]
         public LocalizedStringReference AButton
         {
             get => this._AButton;
@@ -140,7 +140,7 @@ namespace FrostySdk.Ebx
         }
         protected LocalizedStringReference _AButton = new LocalizedStringReference();
 
-        [FieldIndex(14), EbxFieldMeta((ushort)32809, (ushort)64, (Type)null, false, (ushort)0)]
+        [FieldIndex(14), EbxFieldMeta(32809, 64, (Type)null, false, 0)]
         public LocalizedStringReference RightStick
         {
             get => this._RightStick;
@@ -148,7 +148,7 @@ namespace FrostySdk.Ebx
         }
         protected LocalizedStringReference _RightStick = new LocalizedStringReference();
 
-        [FieldIndex(15), EbxFieldMeta((ushort)32809, (ushort)68, (Type)null, false, (ushort)0)]
+        [FieldIndex(15), EbxFieldMeta(32809, 68, (Type)null, false, 0)]
         public LocalizedStringReference Start
         {
             get => this._Start;
@@ -156,7 +156,7 @@ namespace FrostySdk.Ebx
         }
         protected LocalizedStringReference _Start = new LocalizedStringReference();
 
-        [FieldIndex(16), EbxFieldMeta((ushort)32809, (ushort)72, (Type)null, false, (ushort)0)]
+        [FieldIndex(16), EbxFieldMeta(32809, 72, (Type)null, false, 0)]
         public LocalizedStringReference L1R1
         {
             get => this._L1R1;
@@ -194,11 +194,11 @@ namespace FrostySdk.Ebx
     /// This holds a single pointer at offset 12, within a 16-byte class. The EntityData base
     /// supplies the earlier bytes, so this field's FieldIndex is 1.
     /// </summary>
-    [EbxClassMeta((ushort)53, (byte)4, (ushort)16, "Contact")]
+    [EbxClassMeta(53, 4, 16, "Contact")]
     public class ControllerPresetsDataProviderData : EntityData
     {
         protected PointerRef _ControllerPresetsList;
-        [EbxFieldMeta((ushort)53, (ushort)12, typeof(ControllerPresetsList), false, (ushort)0), FieldIndex(1)]
+        [EbxFieldMeta(53, 12, typeof(ControllerPresetsList), false, 0), FieldIndex(1)]
         public PointerRef ControllerPresetsList
         {
             get => this._ControllerPresetsList;
@@ -206,7 +206,7 @@ namespace FrostySdk.Ebx
         }
     }
 
-    [EbxClassMeta((ushort)53, (byte)4, (ushort)16, "Contact")]
+    [EbxClassMeta(53, 4, 16, "Contact")]
     public class ControllerPresetsList : Asset
     {
         protected List<PointerRef> _Presets = new List<PointerRef>();
@@ -214,7 +214,7 @@ namespace FrostySdk.Ebx
         /// The element type is given as GameModeControllerPreset rather than ControllerPreset. The
         /// trailing 53 is the element type code, meaning the list holds pointers.
         /// </summary>
-        [EbxFieldMeta((ushort)65, (ushort)12, typeof(GameModeControllerPreset), true, (ushort)53), FieldIndex(1)]
+        [EbxFieldMeta(65, 12, typeof(GameModeControllerPreset), true, 53), FieldIndex(1)]
         public List<PointerRef> Presets
         {
             get => this._Presets;
@@ -224,7 +224,7 @@ namespace FrostySdk.Ebx
     #endregion
 
     #region -- Conversation --
-    [EbxClassMeta((ushort)53, (byte)4, (ushort)24, "BWCommon")]
+    [EbxClassMeta(53, 4, 24, "BWCommon")]
     public class ControllerState : DataContainer
     {
         protected uint _StateID;
@@ -232,7 +232,7 @@ namespace FrostySdk.Ebx
         protected uint _EventInSnapToEventID;
         protected uint _EventOutOnEnterEventID;
 
-        [IsTransient, Category("Annotations"), DisplayName("Id"), FieldIndex(-2), EbxFieldMeta((ushort)8310, (ushort)8, (Type)null, false, (ushort)0)]
+        [IsTransient, Category("Annotations"), DisplayName("Id"), FieldIndex(-2), EbxFieldMeta(8310, 8, (Type)null, false, 0)]
         public CString __Id { get => this.GetId(); set => this.__id = value; }
         protected CString __id;
 
@@ -240,28 +240,28 @@ namespace FrostySdk.Ebx
         /// The four event and state ids are unsigned 32-bit values at offsets 8 to 20, which gives
         /// the 24-byte class size.
         /// </summary>
-        [FieldIndex(0), EbxFieldMeta(49421, (ushort)8, (Type)null, false, (ushort)0)]
+        [FieldIndex(0), EbxFieldMeta(49421, 8, (Type)null, false, 0)]
         public uint StateID
         {
             get => this._StateID;
             set => this._StateID = value;
         }
 
-        [FieldIndex(1), EbxFieldMeta(49421, (ushort)12, (Type)null, false, (ushort)0)]
+        [FieldIndex(1), EbxFieldMeta(49421, 12, (Type)null, false, 0)]
         public uint EventInTransitionToEventID
         {
             get => this._EventInTransitionToEventID;
             set => this._EventInTransitionToEventID = value;
         }
 
-        [FieldIndex(2), EbxFieldMeta(49421, (ushort)16, (Type)null, false, (ushort)0)]
+        [FieldIndex(2), EbxFieldMeta(49421, 16, (Type)null, false, 0)]
         public uint EventInSnapToEventID
         {
             get => this._EventInSnapToEventID;
             set => this._EventInSnapToEventID = value;
         }
 
-        [FieldIndex(3), EbxFieldMeta(49421, (ushort)20, (Type)null, false, (ushort)0)]
+        [FieldIndex(3), EbxFieldMeta(49421, 20, (Type)null, false, 0)]
         public uint EventOutOnEnterEventID
         {
             get => this._EventOutOnEnterEventID;
@@ -288,7 +288,7 @@ namespace FrostySdk.Ebx
         }
     }
 
-    [EbxClassMeta((ushort)53, (byte)4, (ushort)44, "Conversations")]
+    [EbxClassMeta(53, 4, 44, "Conversations")]
     public class Conversation : TreeBase
     {
         protected List<PointerRef> _ChildNodes = new List<PointerRef>();
@@ -304,42 +304,42 @@ namespace FrostySdk.Ebx
         /// ChildNodes starts at offset 12, not 8, because the TreeBase base type occupies the
         /// earlier bytes. FieldIndex also starts at 1 for the same reason.
         /// </summary>
-        [FieldIndex(1), EbxFieldMeta((ushort)65, (ushort)12, typeof(ConversationTreeNode), true, (ushort)53)]
+        [FieldIndex(1), EbxFieldMeta(65, 12, typeof(ConversationTreeNode), true, 53)]
         public List<PointerRef> ChildNodes
         {
             get => this._ChildNodes;
             set => this._ChildNodes = value;
         }
 
-        [FieldIndex(2), EbxFieldMeta((ushort)53, (ushort)16, typeof(ConversationTypeSettings), false, (ushort)0)]
+        [FieldIndex(2), EbxFieldMeta(53, 16, typeof(ConversationTypeSettings), false, 0)]
         public PointerRef TypeSettings
         {
             get => this._TypeSettings;
             set => this._TypeSettings = value;
         }
 
-        [FieldIndex(3), EbxFieldMeta((ushort)53, (ushort)20, typeof(LocalizedCharacter), false, (ushort)0)]
+        [FieldIndex(3), EbxFieldMeta(53, 20, typeof(LocalizedCharacter), false, 0)]
         public PointerRef PrimarySpeaker
         {
             get => this._PrimarySpeaker;
             set => this._PrimarySpeaker = value;
         }
 
-        [FieldIndex(4), EbxFieldMeta(49289, (ushort)24, (Type)null, false, (ushort)0)]
+        [FieldIndex(4), EbxFieldMeta(49289, 24, (Type)null, false, 0)]
         public TypeSettingBoolOverride SynchronizeClientToServerOverride
         {
             get => this._SynchronizeClientToServerOverride;
             set => this._SynchronizeClientToServerOverride = value;
         }
 
-        [FieldIndex(5), EbxFieldMeta(49469, (ushort)28, (Type)null, false, (ushort)0)]
+        [FieldIndex(5), EbxFieldMeta(49469, 28, (Type)null, false, 0)]
         public float VOGain
         {
             get => this._VOGain;
             set => this._VOGain = value;
         }
 
-        [FieldIndex(6), EbxFieldMeta((ushort)53, (ushort)32, typeof(SoundAsset), false, (ushort)0)]
+        [FieldIndex(6), EbxFieldMeta(53, 32, typeof(SoundAsset), false, 0)]
         public PointerRef VOPlayback
         {
             get => this._VOPlayback;
@@ -350,7 +350,7 @@ namespace FrostySdk.Ebx
         /// This single bool at offset 40 ends the laid-out data. The class size of 44 includes
         /// padding after it.
         /// </summary>
-        [FieldIndex(7), EbxFieldMeta(49325, (ushort)40, (Type)null, false, (ushort)0)]
+        [FieldIndex(7), EbxFieldMeta(49325, 40, (Type)null, false, 0)]
         public bool LargeConversation
         {
             get => this._LargeConversation;
@@ -362,7 +362,7 @@ namespace FrostySdk.Ebx
         /// higher. Binary layout and display order are independent, so keep both values in step
         /// with the file format when editing.
         /// </summary>
-        [FieldIndex(8), EbxFieldMeta((ushort)65, (ushort)36, (Type)null, true, (ushort)49325)]
+        [FieldIndex(8), EbxFieldMeta(65, 36, (Type)null, true, 49325)]
         public List<bool> CustomFlagValues
         {
             get => this._CustomFlagValues;
@@ -370,10 +370,10 @@ namespace FrostySdk.Ebx
         }
     }
 
-    [EbxClassMeta((ushort)53, (byte)4, (ushort)16, "Conversations")]
+    [EbxClassMeta(53, 4, 16, "Conversations")]
     public class ConversationArchetype : Asset
     {
-        [EbxFieldMeta((ushort)65, 12, typeof(ConversationBehavior), true, (ushort)53), FieldIndex(1)]
+        [EbxFieldMeta(65, 12, typeof(ConversationBehavior), true, 53), FieldIndex(1)]
         public List<PointerRef> Behaviors
         {
             get => _Behaviors;
@@ -382,10 +382,10 @@ namespace FrostySdk.Ebx
         protected List<PointerRef> _Behaviors = new List<PointerRef>();
     }
 
-    [EbxClassMeta((ushort)53, (byte)4, (ushort)12, "Conversations")]
+    [EbxClassMeta(53, 4, 12, "Conversations")]
     public class ConversationArchetypeConfiguration : DataContainer
     {
-        [IsTransient, Category("Annotations"), DisplayName("Id"), FieldIndex(-2), EbxFieldMeta(8310, (ushort)8, (Type)null, false, (ushort)0)]
+        [IsTransient, Category("Annotations"), DisplayName("Id"), FieldIndex(-2), EbxFieldMeta(8310, 8, (Type)null, false, 0)]
         public CString __Id { get => this.GetId(); set => this.__id = value; }
         protected CString __id;
 
@@ -393,7 +393,7 @@ namespace FrostySdk.Ebx
         /// This list sits directly at offset 8, right after the Id slot. The class size of 12
         /// leaves room only for this list reference.
         /// </summary>
-        [FieldIndex(0), EbxFieldMeta((ushort)65, (ushort)8, typeof(ConversationArchetype), true, (ushort)53)]
+        [FieldIndex(0), EbxFieldMeta(65, 8, typeof(ConversationArchetype), true, 53)]
         public List<PointerRef> Archetypes
         {
             get => this._Archetypes;
@@ -417,32 +417,32 @@ namespace FrostySdk.Ebx
         }
     }
 
-    [EbxClassMeta((ushort)53, (byte)4, (ushort)20, "Conversations")]
+    [EbxClassMeta(53, 4, 20, "Conversations")]
     public class ConversationBehavior : DataContainer
     {
         protected PointerRef _Pose;
         protected PointerRef _MainSubBehavior;
         protected PointerRef _SpeakerSubBehavior;
 
-        [IsTransient, Category("Annotations"), DisplayName("Id"), FieldIndex(-2), EbxFieldMeta(8310, (ushort)8, (Type)null, false, (ushort)0)]
+        [IsTransient, Category("Annotations"), DisplayName("Id"), FieldIndex(-2), EbxFieldMeta(8310, 8, (Type)null, false, 0)]
         public CString __Id { get => this.GetId(); set => this.__id = value; }
         protected CString __id;
 
-        [FieldIndex(0), EbxFieldMeta((ushort)53, (ushort)8, typeof(PoseDefinition), false, (ushort)0)]
+        [FieldIndex(0), EbxFieldMeta(53, 8, typeof(PoseDefinition), false, 0)]
         public PointerRef Pose
         {
             get => this._Pose;
             set => this._Pose = value;
         }
 
-        [FieldIndex(1), EbxFieldMeta((ushort)53, (ushort)12, typeof(ConversationSubBehavior), false, (ushort)0)]
+        [FieldIndex(1), EbxFieldMeta(53, 12, typeof(ConversationSubBehavior), false, 0)]
         public PointerRef MainSubBehavior
         {
             get => this._MainSubBehavior;
             set => this._MainSubBehavior = value;
         }
 
-        [FieldIndex(2), EbxFieldMeta((ushort)53, (ushort)16, typeof(ConversationSubBehavior), false, (ushort)0)]
+        [FieldIndex(2), EbxFieldMeta(53, 16, typeof(ConversationSubBehavior), false, 0)]
         public PointerRef SpeakerSubBehavior
         {
             get => this._SpeakerSubBehavior;
@@ -471,25 +471,25 @@ namespace FrostySdk.Ebx
     /// These subclasses add no fields. They exist so the asset carries a Conversations-namespace
     /// type with the base provider's layout.
     /// </summary>
-    [EbxClassMeta((ushort)53, (byte)4, (ushort)12, "Conversations")]
+    [EbxClassMeta(53, 4, 12, "Conversations")]
     public class ConversationBoolProvider_And : BoolProvider_And
     {
 
     }
 
-    [EbxClassMeta((ushort)53, (byte)4, (ushort)12, "Conversations")]
+    [EbxClassMeta(53, 4, 12, "Conversations")]
     public class ConversationBoolProvider_Not : BoolProvider_Not
     {
 
     }
 
-    [EbxClassMeta((ushort)53, (byte)4, (ushort)12, "Conversations")]
+    [EbxClassMeta(53, 4, 12, "Conversations")]
     public class ConversationBoolProvider_Or : BoolProvider_Or
     {
 
     }
 
-    [EbxClassMeta((ushort)53, (byte)4, (ushort)40, "Conversations")]
+    [EbxClassMeta(53, 4, 40, "Conversations")]
     public class ConversationBoolProvider_Plot : BoolProvider
     {
         protected PlotConditionReference _PlotCondition = new PlotConditionReference();
@@ -497,7 +497,7 @@ namespace FrostySdk.Ebx
         /// This is an embedded reference value (code 41) starting at offset 8. It is created
         /// non-null so serialization never meets a missing value.
         /// </summary>
-        [EbxFieldMeta((ushort)41, (ushort)8, (Type)null, false, (ushort)0), FieldIndex(0)]
+        [EbxFieldMeta(41, 8, (Type)null, false, 0), FieldIndex(0)]
         public PlotConditionReference PlotCondition
         {
             get => this._PlotCondition;
@@ -512,28 +512,28 @@ namespace FrostySdk.Ebx
     /// rather than 8, because no annotation Id slot comes first. The offsets run 0, 4, 8 within a
     /// 24-byte layout.
     /// </summary>
-    [EbxClassMeta((ushort)41, (byte)4, (ushort)24, "Plot")]
+    [EbxClassMeta(41, 4, 24, "Plot")]
     public class PlotActionReference
     {
         protected PlotActionType _ActionType;
         protected PointerRef _ActionSchematic;
         protected PlotFlagReference _PlotFlagReference = new PlotFlagReference();
 
-        [EbxFieldMeta((ushort)49289, (ushort)0, (Type)null, false, (ushort)0), FieldIndex(0)]
+        [EbxFieldMeta(49289, 0, (Type)null, false, 0), FieldIndex(0)]
         public PlotActionType ActionType
         {
             get => this._ActionType;
             set => this._ActionType = value;
         }
 
-        [EbxFieldMeta((ushort)53, (ushort)4, typeof(ActionLogicPrefabBlueprint), false, (ushort)0), FieldIndex(1)]
+        [EbxFieldMeta(53, 4, typeof(ActionLogicPrefabBlueprint), false, 0), FieldIndex(1)]
         public PointerRef ActionSchematic
         {
             get => this._ActionSchematic;
             set => this._ActionSchematic = value;
         }
 
-        [EbxFieldMeta((ushort)32809, (ushort)8, (Type)null, false, (ushort)0), FieldIndex(2)]
+        [EbxFieldMeta(32809, 8, (Type)null, false, 0), FieldIndex(2)]
         public PlotFlagReference PlotFlagReference
         {
             get => this._PlotFlagReference;
@@ -573,7 +573,7 @@ namespace FrostySdk.Ebx
     #endregion
 
     #region -- Conversation Category --
-    [EbxClassMeta((ushort)53, (byte)4, (ushort)56, "Conversations")]
+    [EbxClassMeta(53, 4, 56, "Conversations")]
     public class ConversationCategory : DataContainer
     {
         protected int _CategoryUIType;
@@ -588,18 +588,18 @@ namespace FrostySdk.Ebx
         protected bool _InterruptDefault;
         protected bool _TrackingSeenBefore;
 
-        [IsTransient, Category("Annotations"), DisplayName("Id"), FieldIndex(-2), EbxFieldMeta((ushort)8310, (ushort)8, (Type)null, false, (ushort)0)]
+        [IsTransient, Category("Annotations"), DisplayName("Id"), FieldIndex(-2), EbxFieldMeta(8310, 8, (Type)null, false, 0)]
         public CString __Id { get => this.GetId(); set => this.__id = value; }
         protected CString __id;
 
-        [EbxFieldMeta(49405, (ushort)8, (Type)null, false, (ushort)0), FieldIndex(0)]
+        [EbxFieldMeta(49405, 8, (Type)null, false, 0), FieldIndex(0)]
         public int CategoryUIType
         {
             get => this._CategoryUIType;
             set => this._CategoryUIType = value;
         }
 
-        [EbxFieldMeta((ushort)53, (ushort)12, typeof(TextureAsset), false, (ushort)0), FieldIndex(1)]
+        [EbxFieldMeta(53, 12, typeof(TextureAsset), false, 0), FieldIndex(1)]
         public PointerRef IconAsset
         {
             get => this._IconAsset;
@@ -612,14 +612,14 @@ namespace FrostySdk.Ebx
         /// FieldIndex and binary position comes from the offset, so changing one does not move the
         /// other.
         /// </summary>
-        [EbxFieldMeta((ushort)53, (ushort)16, typeof(ConversationSubchooserType), false, (ushort)0), FieldIndex(3)]
+        [EbxFieldMeta(53, 16, typeof(ConversationSubchooserType), false, 0), FieldIndex(3)]
         public PointerRef SubChooserType
         {
             get => this._SubChooserType;
             set => this._SubChooserType = value;
         }
 
-        [EbxFieldMeta((ushort)65, (ushort)20, typeof(ChooserTypeWrapper), true, (ushort)53), FieldIndex(4)]
+        [EbxFieldMeta(65, 20, typeof(ChooserTypeWrapper), true, 53), FieldIndex(4)]
         public List<PointerRef> ValidChooserTypes
         {
             get => this._ValidChooserTypes;
@@ -630,7 +630,7 @@ namespace FrostySdk.Ebx
         /// This is an embedded struct-like value (type code 41), not a pointer. It starts at offset
         /// 24 and takes 24 bytes, which is why the following bools begin at 48.
         /// </summary>
-        [EbxFieldMeta((ushort)41, (ushort)24, (Type)null, false, (ushort)0), FieldIndex(5)]
+        [EbxFieldMeta(41, 24, (Type)null, false, 0), FieldIndex(5)]
         public PlotActionReference OnCategorySelectedAction
         {
             get => this._OnCategorySelectedAction;
@@ -642,42 +642,42 @@ namespace FrostySdk.Ebx
         /// 24-byte PlotActionReference at offset 24, which ends at 48. The class size of 56 covers
         /// the last bool plus padding.
         /// </summary>
-        [EbxFieldMeta(49325, (ushort)48, (Type)null, false, (ushort)0), FieldIndex(2)]
+        [EbxFieldMeta(49325, 48, (Type)null, false, 0), FieldIndex(2)]
         public bool AllowMultiples
         {
             get => this._AllowMultiples;
             set => this._AllowMultiples = value;
         }
 
-        [EbxFieldMeta(49325, (ushort)49, (Type)null, false, (ushort)0), FieldIndex(6)]
+        [EbxFieldMeta(49325, 49, (Type)null, false, 0), FieldIndex(6)]
         public bool ReRunCategorySelectedAction
         {
             get => this._ReRunCategorySelectedAction;
             set => this._ReRunCategorySelectedAction = value;
         }
 
-        [EbxFieldMeta(49325, (ushort)50, (Type)null, false, (ushort)0), FieldIndex(7)]
+        [EbxFieldMeta(49325, 50, (Type)null, false, 0), FieldIndex(7)]
         public bool IconFilterOption
         {
             get => this._IconFilterOption;
             set => this._IconFilterOption = value;
         }
 
-        [EbxFieldMeta(49325, (ushort)51, (Type)null, false, (ushort)0), FieldIndex(8)]
+        [EbxFieldMeta(49325, 51, (Type)null, false, 0), FieldIndex(8)]
         public bool Timeout
         {
             get => this._Timeout;
             set => this._Timeout = value;
         }
 
-        [EbxFieldMeta(49325, (ushort)52, (Type)null, false, (ushort)0), FieldIndex(9)]
+        [EbxFieldMeta(49325, 52, (Type)null, false, 0), FieldIndex(9)]
         public bool InterruptDefault
         {
             get => this._InterruptDefault;
             set => this._InterruptDefault = value;
         }
 
-        [EbxFieldMeta(49325, (ushort)53, (Type)null, false, (ushort)0), FieldIndex(10)]
+        [EbxFieldMeta(49325, 53, (Type)null, false, 0), FieldIndex(10)]
         public bool TrackingSeenBefore
         {
             get => this._TrackingSeenBefore;

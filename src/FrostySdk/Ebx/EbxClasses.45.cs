@@ -11,7 +11,7 @@ namespace FrostySdk.Ebx {
 	/// matching against data already written with the old one.
 	/// </summary>
 	[GuidAttribute("ac01c9c6-0284-cdc8-0515-7276cc32117a")]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "LegacyUIBase")]
+	[EbxClassMeta(24709, 1, 4, "LegacyUIBase")]
 	public enum UIImCommandType {
 		/// <summary>
 		/// Each member is matched by this value rather than by its place in the list.
@@ -46,7 +46,7 @@ namespace FrostySdk.Ebx {
 	}
 
 	[GuidAttribute("15cfde72-f1e3-75a1-afe0-2ed17b4db60f")]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "LegacyUIBase")]
+	[EbxClassMeta(24709, 1, 4, "LegacyUIBase")]
 	public enum UIImReverseDataType {
 		/// <summary>
 		/// Vec2, Vec3 and Vec4 differ only in their low bits (798988936, 798988937, 798988942), so
@@ -67,7 +67,7 @@ namespace FrostySdk.Ebx {
 	/// 1 used by most enums here. Keep these attributes together when editing.
 	/// </summary>
 	[TypeInfoGuidAttribute("6039fcc7-abc2-62ed-3dfc-b9c0db268c7a")]
-	[EbxClassMeta((ushort)24709, (byte)0, (ushort)4, "UI")]
+	[EbxClassMeta(24709, 0, 4, "UI")]
 	[GuidAttribute("1f061f9b-fcc7-6039-c2ab-ed623dfcb9c0")]
 	public enum UIInputAction {
 		UIInputAction_NavigateUp,
@@ -181,7 +181,7 @@ namespace FrostySdk.Ebx {
 	}
 
 	[GuidAttribute("6c6d3922-f9f9-731c-94e4-5c3e4ef89dc7")]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "UI")]
+	[EbxClassMeta(24709, 1, 4, "UI")]
 	public enum UIInputActionEventType {
 		/// <summary>
 		/// Pressed starts at 1, not 0. A zero-initialised field therefore holds no named member,
@@ -193,7 +193,7 @@ namespace FrostySdk.Ebx {
 	}
 
 	[GuidAttribute("2cef51e2-eda9-d814-1550-e97d2b44fa0a")]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "LegacyUIClient")]
+	[EbxClassMeta(24709, 1, 4, "LegacyUIClient")]
 	public enum UIInputCommandType {
 		UIInputCommandType_EnterLayer,
 		UIInputCommandType_LeaveLayer,
@@ -205,7 +205,7 @@ namespace FrostySdk.Ebx {
 	}
 
 	[GuidAttribute("04df9f24-353c-a5b6-90a7-ac48b66ebd15")]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "UI")]
+	[EbxClassMeta(24709, 1, 4, "UI")]
 	public enum UIKeyboardEventType {
 		UIKeyboardEventType_KeyDown,
 		UIKeyboardEventType_KeyUp,
@@ -213,14 +213,14 @@ namespace FrostySdk.Ebx {
 	}
 
 	[GuidAttribute("c223671c-abd5-0ed8-745f-579ddb55bb74")]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "LegacyUIShared")]
+	[EbxClassMeta(24709, 1, 4, "LegacyUIShared")]
 	public enum UILayoutMode {
 		UILayoutMode_AnchorOffset,
 		UILayoutMode_PositionExpansion
 	}
 
 	[GuidAttribute("fa02e98e-ad09-fac7-6801-845c0c6db399")]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+	[EbxClassMeta(24709, 1, 4, "FootballShared")]
 	public enum UILoadScreen {
 		UILoadScreen_Default,
 		UILoadScreen_Franchise,
@@ -232,7 +232,7 @@ namespace FrostySdk.Ebx {
 	}
 
 	[GuidAttribute("f8fed877-47db-ace8-48fd-3720a540b784")]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "LegacyUIShared")]
+	[EbxClassMeta(24709, 1, 4, "LegacyUIShared")]
 	public enum UIMessageType {
 		UIMessageType_Text,
 		UIMessageType_EnemyTank,
@@ -273,7 +273,7 @@ namespace FrostySdk.Ebx {
 	}
 
 	[GuidAttribute("4089d534-4034-ba7e-b140-1b257d7ba7bc")]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "UI")]
+	[EbxClassMeta(24709, 1, 4, "UI")]
 	public enum UIMouseButton {
 		UIMouseButton_Left,
 		UIMouseButton_Right,
@@ -288,7 +288,7 @@ namespace FrostySdk.Ebx {
 	}
 
 	[GuidAttribute("a7ddcb64-07de-fcd3-5691-aa395b71b6ef")]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "UI")]
+	[EbxClassMeta(24709, 1, 4, "UI")]
 	public enum UIMouseEventType {
 		UIMouseEventType_MouseMove = 0,
 		UIMouseEventType_MouseWheel,
@@ -297,7 +297,7 @@ namespace FrostySdk.Ebx {
 	}
 
 	[GuidAttribute("b5c28fda-423e-ddcf-828b-447de72478bf")]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "ExampleGameplayShared")]
+	[EbxClassMeta(24709, 1, 4, "ExampleGameplayShared")]
 	public enum UIPartIdentifier {
 		/// <summary>
 		/// These member names use the HCI_ prefix rather than the enum's own name. They are still
@@ -311,7 +311,7 @@ namespace FrostySdk.Ebx {
 	}
 
 	[TypeInfoGuidAttribute("2f8ea4c3-60e5-2a9c-6798-1e3cf8940f1a")]
-	[EbxClassMeta((ushort)24709, (byte)0, (ushort)4, "FootballShared")]
+	[EbxClassMeta(24709, 0, 4, "FootballShared")]
 	[GuidAttribute("aa7339be-a4c3-2f8e-e560-9c2a67981e3c")]
 	public enum UIPreloadMemoryCategory {
 		UIPreloadMemoryCategory_UI,
@@ -324,7 +324,7 @@ namespace FrostySdk.Ebx {
 	}
 
 	[GuidAttribute("fb578eaa-7351-5382-20c4-de8d674fa135")]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "LegacyUIBase")]
+	[EbxClassMeta(24709, 1, 4, "LegacyUIBase")]
 	public enum UIScreenProjectionMode {
 		UIScreenProjectionMode_Default = 0,
 		UIScreenProjectionMode_Billboard,
@@ -334,7 +334,7 @@ namespace FrostySdk.Ebx {
 	}
 
 	[GuidAttribute("e92206b0-ef5d-8943-594a-8cc9a4fb54b4")]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "LegacyUIShared")]
+	[EbxClassMeta(24709, 1, 4, "LegacyUIShared")]
 	public enum UIScreenRenderingPass {
 		UIScreenRenderingPass_RenderTarget,
 		UIScreenRenderingPass_AboveFlash,
@@ -348,7 +348,7 @@ namespace FrostySdk.Ebx {
 	}
 
 	[TypeInfoGuidAttribute("8c9e0513-b5ce-4def-59d9-55b9590ee5ac")]
-	[EbxClassMeta((ushort)24709, (byte)0, (ushort)4, "UI")]
+	[EbxClassMeta(24709, 0, 4, "UI")]
 	[GuidAttribute("7e7cf4dd-0513-8c9e-ceb5-ef4d59d955b9")]
 	public enum UISystemType {
 		UISystem_None,
@@ -356,14 +356,14 @@ namespace FrostySdk.Ebx {
 	}
 
 	[GuidAttribute("4dad9ed7-1f9b-2609-e0bf-5c9c18c64f69")]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "LegacyUIShared")]
+	[EbxClassMeta(24709, 1, 4, "LegacyUIShared")]
 	public enum UITextureMappingCompartment {
 		UITextureMappingCompartment_Default,
 		UITextureMappingCompartment_Static
 	}
 
 	[GuidAttribute("16f6001a-794d-3bbf-e369-6d62ac416403")]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "UI")]
+	[EbxClassMeta(24709, 1, 4, "UI")]
 	public enum UITouchEventType {
 		/// <summary>
 		/// Numbering starts at 1 for the same reason, so Start is 1, Move 2 and End 3, and 0
@@ -375,7 +375,7 @@ namespace FrostySdk.Ebx {
 	}
 
 	[GuidAttribute("21104eed-e659-1dd2-9171-d2cfe0865632")]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+	[EbxClassMeta(24709, 1, 4, "FootballShared")]
 	public enum US_State_DBE {
 		/// <summary>
 		/// Alabama and US_State_First are both 0, and every later member counts on from that.
@@ -450,7 +450,7 @@ namespace FrostySdk.Ebx {
 	}
 
 	[GuidAttribute("02b42606-d830-0d10-91d5-e821b95bbd4f")]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+	[EbxClassMeta(24709, 1, 4, "FootballShared")]
 	public enum Undershirt_DBE {
 		/// <summary>
 		/// None and Undershirt_First are both 0. White is 1, Black 2 and Team_Color 3, so Max comes
@@ -466,7 +466,7 @@ namespace FrostySdk.Ebx {
 	}
 
 	[GuidAttribute("a2981e15-13cf-428c-076b-e76e707417ad")]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+	[EbxClassMeta(24709, 1, 4, "FootballShared")]
 	public enum UniformShade_DBE {
 		/// <summary>
 		/// Dark and UniformShade_First are both 0, so Light is 1, Neutral 2 and Max 3. Invald is
@@ -482,7 +482,7 @@ namespace FrostySdk.Ebx {
 	}
 
 	[GuidAttribute("64d2ca1a-6dc0-144c-463f-9ab1eca2a108")]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+	[EbxClassMeta(24709, 1, 4, "FootballShared")]
 	public enum UniformTechnique_DBE {
 		/// <summary>
 		/// Default and UniformTechnique_First are both 0. Holo is 1, Cyber 2 and Max 3, which gives
@@ -497,7 +497,7 @@ namespace FrostySdk.Ebx {
 	}
 
 	[GuidAttribute("e8b51f1a-e8ce-0a78-2444-b7f7562bf039")]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+	[EbxClassMeta(24709, 1, 4, "FootballShared")]
 	public enum UniformType_DBE {
 		/// <summary>
 		/// Home and UniformType_First are both 0. Away is 1, Home_Alt 2, Away_Alt 3 and Max 4.
@@ -513,14 +513,14 @@ namespace FrostySdk.Ebx {
 	}
 
 	[GuidAttribute("05837943-62e4-44f4-dac6-927df6f5cab4")]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "Render")]
+	[EbxClassMeta(24709, 1, 4, "Render")]
 	public enum UnitType {
 		UnitType_Meter,
 		UnitType_Undefined
 	}
 
 	[GuidAttribute("1996b866-0809-71c2-6cbc-4ef51ef2b6f9")]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "ExampleGameplayShared")]
+	[EbxClassMeta(24709, 1, 4, "ExampleGameplayShared")]
 	public enum UnlockAvailability {
 		UnlockAvailability_All,
 		UnlockAvailability_HumanPlayerOnly,
@@ -528,7 +528,7 @@ namespace FrostySdk.Ebx {
 	}
 
 	[GuidAttribute("0ac1188a-b211-4f08-ea26-db552deb53fd")]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "ExampleGameplayShared")]
+	[EbxClassMeta(24709, 1, 4, "ExampleGameplayShared")]
 	public enum UnlockSpawnType {
 		/// <summary>
 		/// These members are named SpawnLock_ rather than after UnlockSpawnType. Their values run
@@ -540,7 +540,7 @@ namespace FrostySdk.Ebx {
 	}
 
 	[GuidAttribute("2d9a961e-ff8f-7a38-fc35-29450155a056")]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "UpdateLoop")]
+	[EbxClassMeta(24709, 1, 4, "UpdateLoop")]
 	public enum UpdatableJobType {
 		/// <summary>
 		/// As with the other hashed enums here, the explicit values are what get stored.
@@ -552,7 +552,7 @@ namespace FrostySdk.Ebx {
 	}
 
 	[TypeInfoGuidAttribute("cff3c2a2-c63e-f0b9-a42c-a113226cdad9")]
-	[EbxClassMeta((ushort)24709, (byte)0, (ushort)4, "Entity")]
+	[EbxClassMeta(24709, 0, 4, "Entity")]
 	[GuidAttribute("bbeac654-c2a2-cff3-3ec6-b9f0a42ca113")]
 	public enum UpdatePass {
 		UpdatePass_PreSim,
@@ -572,7 +572,7 @@ namespace FrostySdk.Ebx {
 
 	[GuidAttribute("8f86e8c4-0458-302f-2d17-2d0f94494b7c")]
 	[TypeInfoGuidAttribute("302f0458-172d-0f2d-9449-4b7cb4fab7cf")]
-	[EbxClassMeta((ushort)24709, (byte)0, (ushort)4, "FootballShared")]
+	[EbxClassMeta(24709, 0, 4, "FootballShared")]
 	public enum UserPersonalityType {
 		UserPersonalityType_Leader,
 		UserPersonalityType_Intense,
@@ -586,7 +586,7 @@ namespace FrostySdk.Ebx {
 		UserPersonalityType_Invalid = -1
 	}
 
-	[EbxClassMeta((ushort)24709, (byte)0, (ushort)4, "FootballRenderingShared")]
+	[EbxClassMeta(24709, 0, 4, "FootballRenderingShared")]
 	[TypeInfoGuidAttribute("472c4211-1595-482c-6194-07a91162a8b1")]
 	[GuidAttribute("d923b6df-4211-472c-9515-2c48619407a9")]
 	public enum ValueType {
@@ -626,7 +626,7 @@ namespace FrostySdk.Ebx {
 	}
 
 	[GuidAttribute("6f4681f0-483b-33a4-9010-4457bbfee8d3")]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "DataProviders")]
+	[EbxClassMeta(24709, 1, 4, "DataProviders")]
 	public enum VectorCompareEnum {
 		VectorCompareEnum_EqualTo,
 		VectorCompareEnum_NotEqualTo
@@ -634,7 +634,7 @@ namespace FrostySdk.Ebx {
 
 	[TypeInfoGuidAttribute("bd26c1fc-4836-94b1-7805-a9b53135a42e")]
 	[GuidAttribute("4f221f24-c1fc-bd26-3648-b1947805a9b5")]
-	[EbxClassMeta((ushort)24709, (byte)0, (ushort)4, "Entity")]
+	[EbxClassMeta(24709, 0, 4, "Entity")]
 	public enum VectorMathOp {
 		VectorMathOp_Add,
 		VectorMathOp_Subtract,
@@ -647,7 +647,7 @@ namespace FrostySdk.Ebx {
 	}
 
 	[GuidAttribute("df892ed8-5574-82c8-e9e9-5aee22bd1ae2")]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "ExampleGameplayShared")]
+	[EbxClassMeta(24709, 1, 4, "ExampleGameplayShared")]
 	public enum VehicleInputTweakType {
 		CombinedTimedSpeedTweakType,
 		CombinedSpeedTweakType,
@@ -656,7 +656,7 @@ namespace FrostySdk.Ebx {
 	}
 
 	[GuidAttribute("22b576ad-33b4-81e8-85dd-b78c00c75c02")]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "ExampleGameplayShared")]
+	[EbxClassMeta(24709, 1, 4, "ExampleGameplayShared")]
 	public enum VehicleMode {
 		/// <summary>
 		/// The values follow the order listed, with VmIdle at 0 and VmLeaving at 6. Inserting a
@@ -671,7 +671,7 @@ namespace FrostySdk.Ebx {
 		VmLeaving
 	}
 
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "RenderBase")]
+	[EbxClassMeta(24709, 1, 4, "RenderBase")]
 	[GuidAttribute("a83606e4-58b8-ffeb-5154-e12b5a609d61")]
 	public enum VertexElementClassification {
 		VertexElementClassification_PerVertex,

@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
     /// object that is applied to waves in that range.
     /// </summary>
     [ArrayGuidAttribute("de6d0999-b04a-b452-bcb9-abbe9e69935a")]
-    [EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)24, "CasablancaShared")]
+    [EbxClassMetaAttribute(53, 4, 24, "CasablancaShared")]
     [GuidAttribute("c565bd39-e5c4-5adf-ea3f-7ff79e684fd9")]
     public class EncounterAIWaveModifierSettings : DataContainer
     {
@@ -27,7 +27,7 @@ namespace FrostySdk.Ebx
         [FieldIndexAttribute(-2)]
         [CategoryAttribute("Annotations")]
         [DisplayNameAttribute("Id")]
-        [EbxFieldMetaAttribute((ushort)8310, (uint)8, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
         public CString __Id
         {
             get { return GetId(); }
@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// MinWaveIndex and MaxWaveIndex are unsigned, so a wave index can never be negative.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)24838, (uint)8, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24838, 8, null, false, 0)]
         [FieldIndexAttribute(0)]
         public uint MinWaveIndex
         {
@@ -45,7 +45,7 @@ namespace FrostySdk.Ebx
             set { _MinWaveIndex = value; }
         }
 
-        [EbxFieldMetaAttribute((ushort)24838, (uint)12, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24838, 12, null, false, 0)]
         [FieldIndexAttribute(1)]
         public uint MaxWaveIndex
         {
@@ -57,7 +57,7 @@ namespace FrostySdk.Ebx
         /// FieldIndex order differs from declaration order here: ApplyToAllInRange is index 2 and
         /// Modifier is index 3. Keep the indices as they are rather than renumbering by position.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)50, (uint)16, typeof(EncounterAISettings), false, (ushort)0)]
+        [EbxFieldMetaAttribute(50, 16, typeof(EncounterAISettings), false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef Modifier
         {
@@ -66,7 +66,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndexAttribute(2)]
-        [EbxFieldMetaAttribute((ushort)24742, (uint)20, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24742, 20, null, false, 0)]
         public bool ApplyToAllInRange
         {
             get { return _ApplyToAllInRange; }
@@ -110,7 +110,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [ArrayGuidAttribute("fdd3d51d-4e3d-1680-8a82-16d4aac42119")]
     [GuidAttribute("894b8af1-a3f7-8e31-2c0f-22cbbbe8e413")]
-    [EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)24, "CasablancaShared")]
+    [EbxClassMetaAttribute(53, 4, 24, "CasablancaShared")]
     public class EncounterAIWaveSettings : DataContainer
     {
         protected int _MinWaves;
@@ -129,7 +129,7 @@ namespace FrostySdk.Ebx
         [DisplayNameAttribute("Id")]
         [IsTransientAttribute]
         [FieldIndexAttribute(-2)]
-        [EbxFieldMetaAttribute((ushort)8310, (uint)8, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
         [CategoryAttribute("Annotations")]
         public CString __Id
         {
@@ -137,7 +137,7 @@ namespace FrostySdk.Ebx
             set { __id = value; }
         }
 
-        [EbxFieldMetaAttribute((ushort)24822, (uint)8, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24822, 8, null, false, 0)]
         [FieldIndexAttribute(0)]
         public int MinWaves
         {
@@ -146,7 +146,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndexAttribute(1)]
-        [EbxFieldMetaAttribute((ushort)24822, (uint)12, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24822, 12, null, false, 0)]
         public int MaxWaves
         {
             get { return _MaxWaves; }
@@ -154,7 +154,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndexAttribute(2)]
-        [EbxFieldMetaAttribute((ushort)41, (uint)16, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(41, 16, null, false, 0)]
         public IntensityProgression IntensityProgression
         {
             get { return _IntensityProgression; }
@@ -162,7 +162,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndexAttribute(3)]
-        [EbxFieldMetaAttribute((ushort)72, (uint)20, typeof(EncounterAIWaveModifierSettings), true, (ushort)53)]
+        [EbxFieldMetaAttribute(72, 20, typeof(EncounterAIWaveModifierSettings), true, 53)]
         public List<PointerRef> Modifiers
         {
             get { return _Modifiers; }
@@ -194,7 +194,7 @@ namespace FrostySdk.Ebx
     /// Policy asset that ties an encounter type and theme to its objective, enemy and wave
     /// settings, each held by pointer. Field indices start at 1 here.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)36, "CasablancaShared")]
+    [EbxClassMetaAttribute(53, 4, 36, "CasablancaShared")]
     [GuidAttribute("0a6c5680-85a1-eb00-2f17-10485bc1d3a1")]
     [ArrayGuidAttribute("0f508ef1-e9de-689d-1b32-0537b4a017a6")]
     public class EncounterConfigAsset : DataContainerPolicyAsset
@@ -206,7 +206,7 @@ namespace FrostySdk.Ebx
         protected PointerRef _Enemies;
         protected PointerRef _Waves;
 
-        [EbxFieldMetaAttribute((ushort)50, (uint)12, typeof(EncounterType), false, (ushort)0)]
+        [EbxFieldMetaAttribute(50, 12, typeof(EncounterType), false, 0)]
         [FieldIndexAttribute(1)]
         public PointerRef EncounterType
         {
@@ -219,7 +219,7 @@ namespace FrostySdk.Ebx
         /// keeps the two in step, so whoever edits one must update the other.
         /// </summary>
         [FieldIndexAttribute(2)]
-        [EbxFieldMetaAttribute((ushort)8310, (uint)16, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 16, null, false, 0)]
         public CString EncounterTheme
         {
             get { return _EncounterTheme; }
@@ -227,7 +227,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndexAttribute(3)]
-        [EbxFieldMetaAttribute((ushort)24838, (uint)20, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24838, 20, null, false, 0)]
         public uint EncounterThemeNameHash
         {
             get { return _EncounterThemeNameHash; }
@@ -235,14 +235,14 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndexAttribute(4)]
-        [EbxFieldMetaAttribute((ushort)50, (uint)24, typeof(EncounterObjectiveSettings), false, (ushort)0)]
+        [EbxFieldMetaAttribute(50, 24, typeof(EncounterObjectiveSettings), false, 0)]
         public PointerRef Objectives
         {
             get { return _Objectives; }
             set { _Objectives = value; }
         }
 
-        [EbxFieldMetaAttribute((ushort)50, (uint)28, typeof(EncounterAISettings), false, (ushort)0)]
+        [EbxFieldMetaAttribute(50, 28, typeof(EncounterAISettings), false, 0)]
         [FieldIndexAttribute(5)]
         public PointerRef Enemies
         {
@@ -251,7 +251,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndexAttribute(6)]
-        [EbxFieldMetaAttribute((ushort)50, (uint)32, typeof(EncounterAIWaveSettings), false, (ushort)0)]
+        [EbxFieldMetaAttribute(50, 32, typeof(EncounterAIWaveSettings), false, 0)]
         public PointerRef Waves
         {
             get { return _Waves; }
@@ -265,7 +265,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [GuidAttribute("3e1f3f02-0b64-ac8a-246c-7808b829ed2c")]
     [ArrayGuidAttribute("a1d9c243-f2ab-fdfc-2ab2-914188d86f61")]
-    [EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)24, "CasablancaShared")]
+    [EbxClassMetaAttribute(53, 4, 24, "CasablancaShared")]
     public class EncounterContainerActivator : DataContainer
     {
         /// <summary>
@@ -279,7 +279,7 @@ namespace FrostySdk.Ebx
         protected bool _RequireAllPlayers;
 
         [FieldIndexAttribute(-2)]
-        [EbxFieldMetaAttribute((ushort)8310, (uint)8, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
         [CategoryAttribute("Annotations")]
         [DisplayNameAttribute("Id")]
         [IsTransientAttribute]
@@ -289,7 +289,7 @@ namespace FrostySdk.Ebx
             set { __id = value; }
         }
 
-        [EbxFieldMetaAttribute((ushort)24886, (uint)8, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24886, 8, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float ActivationDistance
         {
@@ -298,14 +298,14 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndexAttribute(2)]
-        [EbxFieldMetaAttribute((ushort)24886, (uint)12, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24886, 12, null, false, 0)]
         public float DeactivationOverlapPadding
         {
             get { return _DeactivationOverlapPadding; }
             set { _DeactivationOverlapPadding = value; }
         }
 
-        [EbxFieldMetaAttribute((ushort)24886, (uint)16, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24886, 16, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float DeactivationDistance
         {
@@ -313,7 +313,7 @@ namespace FrostySdk.Ebx
             set { _DeactivationDistance = value; }
         }
 
-        [EbxFieldMetaAttribute((ushort)24742, (uint)20, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24742, 20, null, false, 0)]
         [FieldIndexAttribute(0)]
         public bool RequireAllPlayers
         {
@@ -347,7 +347,7 @@ namespace FrostySdk.Ebx
     /// is by value, so two instances with the same radii compare equal.
     /// </summary>
     [ArrayGuidAttribute("ce2e39fd-c542-f6b5-38b0-275469ba3caa")]
-    [EbxClassMetaAttribute((ushort)32809, (byte)4, (ushort)8, "CasablancaShared")]
+    [EbxClassMetaAttribute(32809, 4, 8, "CasablancaShared")]
     [GuidAttribute("c1fcc19a-db4e-804c-43c9-464447b13faa")]
     public class PlayerSpawnSearchSettings
     {
@@ -355,7 +355,7 @@ namespace FrostySdk.Ebx
         protected float _MaxRadius;
 
         [FieldIndexAttribute(0)]
-        [EbxFieldMetaAttribute((ushort)24886, (uint)0, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24886, 0, null, false, 0)]
         public float MinRadius
         {
             get { return _MinRadius; }
@@ -363,7 +363,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndexAttribute(1)]
-        [EbxFieldMetaAttribute((ushort)24886, (uint)4, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24886, 4, null, false, 0)]
         public float MaxRadius
         {
             get { return _MaxRadius; }
@@ -399,7 +399,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [GuidAttribute("90e66b59-b49f-5bf9-a807-47c068dcf801")]
     [ArrayGuidAttribute("6748eeaa-436b-76ee-1725-d4569b0b2b3f")]
-    [EbxClassMetaAttribute((ushort)41, (byte)4, (ushort)12, "CasablancaShared")]
+    [EbxClassMetaAttribute(41, 4, 12, "CasablancaShared")]
     public class PreferredPlayerSpawnSettings
     {
         /// <summary>
@@ -410,14 +410,14 @@ namespace FrostySdk.Ebx
         protected List<PlayerSpawnSearchModifier> _Modifiers = new List<PlayerSpawnSearchModifier>();
 
         [FieldIndexAttribute(0)]
-        [EbxFieldMetaAttribute((ushort)32809, (uint)0, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32809, 0, null, false, 0)]
         public PlayerSpawnSearchSettings Default
         {
             get { return _Default; }
             set { _Default = value; }
         }
 
-        [EbxFieldMetaAttribute((ushort)72, (uint)8, typeof(PlayerSpawnSearchModifier), true, (ushort)41)]
+        [EbxFieldMetaAttribute(72, 8, typeof(PlayerSpawnSearchModifier), true, 41)]
         [FieldIndexAttribute(1)]
         public List<PlayerSpawnSearchModifier> Modifiers
         {
@@ -451,7 +451,7 @@ namespace FrostySdk.Ebx
     /// sequences, spawn constraints, an activator and theme filters.
     /// </summary>
     [GuidAttribute("2d558911-3114-ebe2-3a91-e9da6c414487")]
-    [EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)60, "CasablancaShared")]
+    [EbxClassMetaAttribute(53, 4, 60, "CasablancaShared")]
     [ArrayGuidAttribute("0724a761-77ee-244f-4201-3389e698c9d3")]
     public class EncounterContainerEntityData : EntityData
     {
@@ -466,7 +466,7 @@ namespace FrostySdk.Ebx
         protected List<uint> _ExcludeThemeNameHashs = new List<uint>();
 
         [FieldIndexAttribute(1)]
-        [EbxFieldMetaAttribute((ushort)24714, (uint)12, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24714, 12, null, false, 0)]
         public Realm Realm
         {
             get { return _Realm; }
@@ -474,7 +474,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndexAttribute(2)]
-        [EbxFieldMetaAttribute((ushort)24838, (uint)16, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24838, 16, null, false, 0)]
         public uint EncounterSeed
         {
             get { return _EncounterSeed; }
@@ -485,7 +485,7 @@ namespace FrostySdk.Ebx
         /// Encounters and EncounterNameHashs are separate lists. Nothing here keeps their lengths
         /// or order aligned, so entries must be edited in pairs.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)72, (uint)20, typeof(EncounterSequenceAsset), true, (ushort)53)]
+        [EbxFieldMetaAttribute(72, 20, typeof(EncounterSequenceAsset), true, 53)]
         [FieldIndexAttribute(3)]
         public List<PointerRef> Encounters
         {
@@ -498,7 +498,7 @@ namespace FrostySdk.Ebx
         /// list's element type when copying values between them.
         /// </summary>
         [FieldIndexAttribute(4)]
-        [EbxFieldMetaAttribute((ushort)72, (uint)24, null, true, (ushort)24822)]
+        [EbxFieldMetaAttribute(72, 24, null, true, 24822)]
         public List<int> EncounterNameHashs
         {
             get { return _EncounterNameHashs; }
@@ -506,7 +506,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndexAttribute(5)]
-        [EbxFieldMetaAttribute((ushort)32809, (uint)28, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32809, 28, null, false, 0)]
         public EncounterAISpawnConstraints AISpawn
         {
             get { return _AISpawn; }
@@ -514,14 +514,14 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndexAttribute(6)]
-        [EbxFieldMetaAttribute((ushort)50, (uint)36, typeof(EncounterContainerActivator), false, (ushort)0)]
+        [EbxFieldMetaAttribute(50, 36, typeof(EncounterContainerActivator), false, 0)]
         public PointerRef Activator
         {
             get { return _Activator; }
             set { _Activator = value; }
         }
 
-        [EbxFieldMetaAttribute((ushort)41, (uint)40, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(41, 40, null, false, 0)]
         [FieldIndexAttribute(7)]
         public PreferredPlayerSpawnSettings PlayerSpawn
         {
@@ -534,7 +534,7 @@ namespace FrostySdk.Ebx
         /// EncounterConfigAsset.EncounterThemeNameHash. Their handling is not defined in this
         /// class.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)72, (uint)52, null, true, (ushort)24838)]
+        [EbxFieldMetaAttribute(72, 52, null, true, 24838)]
         [FieldIndexAttribute(8)]
         public List<uint> OverrideThemeNameHashs
         {
@@ -543,7 +543,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndexAttribute(9)]
-        [EbxFieldMetaAttribute((ushort)72, (uint)56, null, true, (ushort)24838)]
+        [EbxFieldMetaAttribute(72, 56, null, true, 24838)]
         public List<uint> ExcludeThemeNameHashs
         {
             get { return _ExcludeThemeNameHashs; }
@@ -557,7 +557,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [GuidAttribute("b12bdc3b-d475-550f-dc2c-21ce0f269efc")]
     [ArrayGuidAttribute("8f574285-dd64-4bc6-bfb7-d6ee1d62e196")]
-    [EbxClassMetaAttribute((ushort)32809, (byte)4, (ushort)16, "CasablancaShared")]
+    [EbxClassMetaAttribute(32809, 4, 16, "CasablancaShared")]
     public class SpawnClusterSetting
     {
         /// <summary>
@@ -569,7 +569,7 @@ namespace FrostySdk.Ebx
         protected float _MinClusterRadius;
         protected float _MaxClusterRadius;
 
-        [EbxFieldMetaAttribute((ushort)24822, (uint)0, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24822, 0, null, false, 0)]
         [FieldIndexAttribute(0)]
         public int MinClusterSize
         {
@@ -578,7 +578,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndexAttribute(1)]
-        [EbxFieldMetaAttribute((ushort)24822, (uint)4, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24822, 4, null, false, 0)]
         public int MaxClusterSize
         {
             get { return _MaxClusterSize; }
@@ -586,14 +586,14 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndexAttribute(2)]
-        [EbxFieldMetaAttribute((ushort)24886, (uint)8, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24886, 8, null, false, 0)]
         public float MinClusterRadius
         {
             get { return _MinClusterRadius; }
             set { _MinClusterRadius = value; }
         }
 
-        [EbxFieldMetaAttribute((ushort)24886, (uint)12, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24886, 12, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float MaxClusterRadius
         {
@@ -633,7 +633,7 @@ namespace FrostySdk.Ebx
     /// Per-category cluster settings for guard, locator, random-point and reinforcement spawns.
     /// Each category is held inline rather than by pointer.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)72, "CasablancaShared")]
+    [EbxClassMetaAttribute(53, 4, 72, "CasablancaShared")]
     [GuidAttribute("1a18b93f-e7da-fa29-5f54-3eb12e96b74a")]
     [ArrayGuidAttribute("28ff9153-e78a-9d78-1407-db9d1a858d07")]
     public class EncounterExtendedSpawnSettings : DataContainer
@@ -650,7 +650,7 @@ namespace FrostySdk.Ebx
         [DisplayNameAttribute("Id")]
         [IsTransientAttribute]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, (uint)8, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id
         {
@@ -659,14 +659,14 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndexAttribute(0)]
-        [EbxFieldMetaAttribute((ushort)32809, (uint)8, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32809, 8, null, false, 0)]
         public SpawnClusterSetting GuardClusterSettings
         {
             get { return _GuardClusterSettings; }
             set { _GuardClusterSettings = value; }
         }
 
-        [EbxFieldMetaAttribute((ushort)32809, (uint)24, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32809, 24, null, false, 0)]
         [FieldIndexAttribute(1)]
         public SpawnClusterSetting LocatorClusterSettings
         {
@@ -675,7 +675,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndexAttribute(2)]
-        [EbxFieldMetaAttribute((ushort)32809, (uint)40, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32809, 40, null, false, 0)]
         public SpawnClusterSetting RandomPointClusterSettings
         {
             get { return _RandomPointClusterSettings; }
@@ -683,7 +683,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndexAttribute(3)]
-        [EbxFieldMetaAttribute((ushort)32809, (uint)56, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32809, 56, null, false, 0)]
         public SpawnClusterSetting ReinforcementClusterSettings
         {
             get { return _ReinforcementClusterSettings; }
@@ -717,7 +717,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [ArrayGuidAttribute("f8030484-ffc0-9434-7c6e-7b8de0c926eb")]
     [GuidAttribute("1a7cac68-7403-44a4-4356-5f6a55129c08")]
-    [EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)20, "CasablancaShared")]
+    [EbxClassMetaAttribute(53, 4, 20, "CasablancaShared")]
     public class EncounterFlowConfigAsset : DataContainerPolicyAsset
     {
         protected PointerRef _EncounterFlowType;
@@ -728,14 +728,14 @@ namespace FrostySdk.Ebx
         protected List<EncounterFlowDifficultySettings> _FlowSettings = new List<EncounterFlowDifficultySettings>();
 
         [FieldIndexAttribute(1)]
-        [EbxFieldMetaAttribute((ushort)50, (uint)12, typeof(EncounterFlowType), false, (ushort)0)]
+        [EbxFieldMetaAttribute(50, 12, typeof(EncounterFlowType), false, 0)]
         public PointerRef EncounterFlowType
         {
             get { return _EncounterFlowType; }
             set { _EncounterFlowType = value; }
         }
 
-        [EbxFieldMetaAttribute((ushort)72, (uint)16, typeof(EncounterFlowDifficultySettings), true, (ushort)41)]
+        [EbxFieldMetaAttribute(72, 16, typeof(EncounterFlowDifficultySettings), true, 41)]
         [FieldIndexAttribute(2)]
         public List<EncounterFlowDifficultySettings> FlowSettings
         {

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// EbxFieldMeta offset decide where each value is read and written, so keep the attributes with
 	/// their property when moving code.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)16, (ushort)80, "TormetroBroadcastingShared")]
+	[EbxClassMeta(49, 16, 80, "TormetroBroadcastingShared")]
 	[TypeInfoGuid("9e9db4f6-d2ae-ee14-8ab3-004edadfc728")]
 	[GuidAttribute("8aa55145-60fc-5ce3-2a9b-2311e264cc5d")]
 	[HashAttribute(-522301199)]
@@ -33,7 +33,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FieldIndex(4)]
 		[HashAttribute(-1938955396)]
-		[EbxFieldMeta((ushort)24883, 12U, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 12U, null, false, 0)]
 		public float kitselect_home_player_facing_angle
 		{
 			get
@@ -48,7 +48,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(5)]
 		[HashAttribute(377298199)]
-		[EbxFieldMeta((ushort)26658, 16U, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 16U, null, false, 0)]
 		public Vec3 kitselect_home_player_pos
 		{
 			get
@@ -65,7 +65,7 @@ namespace FrostySdk.Ebx
 		/// FieldIndex here is 2 while the offset is 32; the index and the offset follow separate
 		/// orderings, so neither can be derived from the other.
 		/// </summary>
-		[EbxFieldMeta((ushort)26658, 32U, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 32U, null, false, 0)]
 		[FieldIndex(2)]
 		[HashAttribute(-2037158226)]
 		public Vec3 kitselect_away_player_pos
@@ -82,7 +82,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(3)]
 		[HashAttribute(-691667037)]
-		[EbxFieldMeta((ushort)26658, 48U, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 48U, null, false, 0)]
 		public Vec3 kitselect_camera_target_pos
 		{
 			get
@@ -99,7 +99,7 @@ namespace FrostySdk.Ebx
 		/// This float sits after the three vectors at offset 64 even though its backing field is
 		/// declared second.
 		/// </summary>
-		[EbxFieldMeta((ushort)24883, 64U, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 64U, null, false, 0)]
 		[FieldIndex(1)]
 		[HashAttribute(-1698041121)]
 		public float kitselect_away_player_facing_angle
@@ -116,7 +116,7 @@ namespace FrostySdk.Ebx
 	}
 	[TypeInfoGuidAttribute("9651ace7-1b49-cec0-30ff-214ca2a5f252")]
 	[GuidAttribute("bf9cfd4b-7282-c204-ef8e-45f935189197")]
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)40, "TORMETROGameShared")]
+	[EbxClassMeta(49, 8, 40, "TORMETROGameShared")]
 	[HashAttribute(-1359800573)]
 	public class MatchEndFail_ReferenceEvent : TelemetrySdk3Event
 	{
@@ -134,7 +134,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(6)]
 		[HashAttribute(1955785121)]
-		[EbxFieldMeta((ushort)24819, 20U, null, false, (ushort)0)]
+		[EbxFieldMeta(24819, 20U, null, false, 0)]
 		public int futside
 		{
 			get
@@ -151,7 +151,7 @@ namespace FrostySdk.Ebx
 		/// Field type id 24851 goes with this ulong, while the int fields use 24819; the id must
 		/// match the property type.
 		/// </summary>
-		[EbxFieldMeta((ushort)24851, 24U, null, false, (ushort)0)]
+		[EbxFieldMeta(24851, 24U, null, false, 0)]
 		[FieldIndex(3)]
 		[HashAttribute(1631361872)]
 		public ulong reportid
@@ -167,7 +167,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(4)]
-		[EbxFieldMeta((ushort)24819, 32U, null, false, (ushort)0)]
+		[EbxFieldMeta(24819, 32U, null, false, 0)]
 		[HashAttribute(526764240)]
 		public int issidevalid
 		{
@@ -183,7 +183,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(110051292)]
 		[FieldIndex(5)]
-		[EbxFieldMeta((ushort)24819, 36U, null, false, (ushort)0)]
+		[EbxFieldMeta(24819, 36U, null, false, 0)]
 		public int side
 		{
 			get
@@ -196,7 +196,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 	}
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)40, "TORMETROGameShared")]
+	[EbxClassMeta(49, 4, 40, "TORMETROGameShared")]
 	[GuidAttribute("7919f680-31e3-e076-2919-e5ab9362dde7")]
 	[TypeInfoGuidAttribute("b7162b5a-d4a1-e1f1-5d9d-6ccfb75f290d")]
 	[HashAttribute(-141000870)]
@@ -215,7 +215,7 @@ namespace FrostySdk.Ebx
 
 		protected int _team;
 
-		[EbxFieldMeta((ushort)24819, 20U, null, false, (ushort)0)]
+		[EbxFieldMeta(24819, 20U, null, false, 0)]
 		[FieldIndex(7)]
 		[HashAttribute(1150403589)]
 		public int gols
@@ -230,7 +230,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24819, 24U, null, false, (ushort)0)]
+		[EbxFieldMeta(24819, 24U, null, false, 0)]
 		[HashAttribute(450013838)]
 		[FieldIndex(6)]
 		public int rslt
@@ -246,7 +246,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(3)]
-		[EbxFieldMeta((ushort)24819, 28U, null, false, (ushort)0)]
+		[EbxFieldMeta(24819, 28U, null, false, 0)]
 		[HashAttribute(-742115394)]
 		public int mode
 		{
@@ -261,7 +261,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[HashAttribute(1772174650)]
-		[EbxFieldMeta((ushort)24819, 32U, null, false, (ushort)0)]
+		[EbxFieldMeta(24819, 32U, null, false, 0)]
 		[FieldIndex(4)]
 		public int diff
 		{
@@ -275,7 +275,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24819, 36U, null, false, (ushort)0)]
+		[EbxFieldMeta(24819, 36U, null, false, 0)]
 		[FieldIndex(5)]
 		[HashAttribute(396799313)]
 		public int team
@@ -290,7 +290,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 	}
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)16, "TORMETROGameModesShared")]
+	[EbxClassMeta(49, 4, 16, "TORMETROGameModesShared")]
 	[TypeInfoGuidAttribute("aa3ec3cc-5a7b-b34f-d862-3312d0e36538")]
 	[GuidAttribute("8ef9e938-58c6-2433-19d1-490c49ef0c3c")]
 	[HashAttribute(761223201)]
@@ -302,7 +302,7 @@ namespace FrostySdk.Ebx
 		protected CString _OverlayData = default(CString);
 
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort)8307, 12U, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 12U, null, false, 0)]
 		[HashAttribute(-809100692)]
 		public CString OverlayData
 		{
@@ -319,7 +319,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Declares no fields; its 12-byte size holds only what EntityData contributes.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)12, "TORMETROGameModesShared")]
+	[EbxClassMeta(49, 4, 12, "TORMETROGameModesShared")]
 	[TypeInfoGuidAttribute("11aee179-9c17-c4a7-6965-da457bcd1e1c")]
 	[HashAttribute(-111481635)]
 	[GuidAttribute("dbe480c4-7859-3666-9381-0e50934703ea")]

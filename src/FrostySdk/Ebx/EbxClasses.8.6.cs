@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
     /// of 40.
     /// </summary>
     [GuidAttribute("21aa131a-7f06-ad67-38b3-8c921ac83ec8")]
-    [EbxClassMetaAttribute((ushort)50U, (byte)4, (ushort)40, "RaceShared")]
+    [EbxClassMetaAttribute(50U, 4, 40, "RaceShared")]
     public class TelemetryRewardInfoParticipantAccessorEntityData : EntityData
     {
         /// <summary>
@@ -26,7 +26,7 @@ namespace FrostySdk.Ebx
         /// serialized record; both must agree with the game's own layout.
         /// </summary>
         [FieldIndex(1)]
-        [EbxFieldMetaAttribute((ushort)24714, 12u)]
+        [EbxFieldMetaAttribute(24714, 12u)]
         public Realm Realm
         {
             get
@@ -40,7 +40,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(2)]
-        [EbxFieldMetaAttribute((ushort)8310, 16u)]
+        [EbxFieldMetaAttribute(8310, 16u)]
         public CString RewardItemType
         {
             get
@@ -54,7 +54,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(3)]
-        [EbxFieldMetaAttribute((ushort)8310, 20u)]
+        [EbxFieldMetaAttribute(8310, 20u)]
         public CString RewardSubType
         {
             get
@@ -68,7 +68,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(4)]
-        [EbxFieldMetaAttribute((ushort)8310, 24u)]
+        [EbxFieldMetaAttribute(8310, 24u)]
         public CString RewardCategory
         {
             get
@@ -81,7 +81,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)8310, 28u)]
+        [EbxFieldMetaAttribute(8310, 28u)]
         [FieldIndex(5)]
         public CString RewardId
         {
@@ -96,7 +96,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(6)]
-        [EbxFieldMetaAttribute((ushort)8310, 32u)]
+        [EbxFieldMetaAttribute(8310, 32u)]
         public CString RewardName
         {
             get
@@ -109,7 +109,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)24822, 36u)]
+        [EbxFieldMetaAttribute(24822, 36u)]
         [FieldIndex(7)]
         public int RewardQuantity
         {
@@ -137,7 +137,7 @@ namespace FrostySdk.Ebx
     /// This class declares an alignment of 8 rather than 4 because it holds two long fields; the
     /// size of 152 ends exactly after ServerPlayerCount at offset 148 plus 4 bytes.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)50U, (byte)8, (ushort)152, "RaceShared")]
+    [EbxClassMetaAttribute(50U, 8, 152, "RaceShared")]
     [GuidAttribute("adbe82c1-943a-d21d-658a-7faff3f4cc95")]
     public class TelemetryRoundAttrJsonEntityData : EntityData
     {
@@ -189,7 +189,7 @@ namespace FrostySdk.Ebx
 
         protected uint _ServerPlayerCount;
 
-        [EbxFieldMetaAttribute((ushort)8310, 12u)]
+        [EbxFieldMetaAttribute(8310, 12u)]
         [FieldIndex(1)]
         public CString RoundType
         {
@@ -207,7 +207,7 @@ namespace FrostySdk.Ebx
         /// Score1 and Score2 carry field indices 17 and 18 yet occupy offsets 16 and 24, before
         /// ModeType at index 2; the two longs take 8 bytes each, so ModeType starts at 32.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)24870, 16u)]
+        [EbxFieldMetaAttribute(24870, 16u)]
         [FieldIndex(17)]
         public long Score1
         {
@@ -222,7 +222,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(18)]
-        [EbxFieldMetaAttribute((ushort)24870, 24u)]
+        [EbxFieldMetaAttribute(24870, 24u)]
         public long Score2
         {
             get
@@ -235,7 +235,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)8310, 32u)]
+        [EbxFieldMetaAttribute(8310, 32u)]
         [FieldIndex(2)]
         public CString ModeType
         {
@@ -250,7 +250,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(3)]
-        [EbxFieldMetaAttribute((ushort)24838, 36u)]
+        [EbxFieldMetaAttribute(24838, 36u)]
         public uint EventId
         {
             get
@@ -264,7 +264,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(4)]
-        [EbxFieldMetaAttribute((ushort)8310, 40u)]
+        [EbxFieldMetaAttribute(8310, 40u)]
         public CString EventName
         {
             get
@@ -277,7 +277,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)8310, 44u)]
+        [EbxFieldMetaAttribute(8310, 44u)]
         [FieldIndex(5)]
         public CString EventType
         {
@@ -292,7 +292,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(6)]
-        [EbxFieldMetaAttribute((ushort)24838, 48u)]
+        [EbxFieldMetaAttribute(24838, 48u)]
         public uint Tier
         {
             get
@@ -305,7 +305,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)24838, 52u)]
+        [EbxFieldMetaAttribute(24838, 52u)]
         [FieldIndex(7)]
         public uint Place
         {
@@ -319,7 +319,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)24838, 56u)]
+        [EbxFieldMetaAttribute(24838, 56u)]
         [FieldIndex(8)]
         public uint Narrative
         {
@@ -334,7 +334,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(9)]
-        [EbxFieldMetaAttribute((ushort)24838, 60u)]
+        [EbxFieldMetaAttribute(24838, 60u)]
         public uint Autolog
         {
             get
@@ -347,7 +347,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)24838, 64u)]
+        [EbxFieldMetaAttribute(24838, 64u)]
         [FieldIndex(10)]
         public uint Ghost
         {
@@ -362,7 +362,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(11)]
-        [EbxFieldMetaAttribute((ushort)24838, 68u)]
+        [EbxFieldMetaAttribute(24838, 68u)]
         public uint Sidebet
         {
             get
@@ -376,7 +376,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(12)]
-        [EbxFieldMetaAttribute((ushort)8310, 72u)]
+        [EbxFieldMetaAttribute(8310, 72u)]
         public CString SidebetId
         {
             get
@@ -390,7 +390,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(13)]
-        [EbxFieldMetaAttribute((ushort)24838, 76u)]
+        [EbxFieldMetaAttribute(24838, 76u)]
         public uint SidebetWager
         {
             get
@@ -404,7 +404,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(14)]
-        [EbxFieldMetaAttribute((ushort)24886, 80u)]
+        [EbxFieldMetaAttribute(24886, 80u)]
         public float SidebetOdds
         {
             get
@@ -418,7 +418,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(15)]
-        [EbxFieldMetaAttribute((ushort)24838, 84u)]
+        [EbxFieldMetaAttribute(24838, 84u)]
         public uint SidebetResult
         {
             get
@@ -431,7 +431,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)8310, 88u)]
+        [EbxFieldMetaAttribute(8310, 88u)]
         [FieldIndex(16)]
         public CString Outcome
         {
@@ -449,7 +449,7 @@ namespace FrostySdk.Ebx
         /// Field indices jump from 16 to 19 here because 17 and 18 are taken by Score1 and Score2
         /// earlier in the layout.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)24822, 92u)]
+        [EbxFieldMetaAttribute(24822, 92u)]
         [FieldIndex(19)]
         public int ScoreComparison
         {
@@ -464,7 +464,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(20)]
-        [EbxFieldMetaAttribute((ushort)24838, 96u)]
+        [EbxFieldMetaAttribute(24838, 96u)]
         public uint Duration
         {
             get
@@ -478,7 +478,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(21)]
-        [EbxFieldMetaAttribute((ushort)8310, 100u)]
+        [EbxFieldMetaAttribute(8310, 100u)]
         public CString Result
         {
             get
@@ -491,7 +491,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)24838, 104u)]
+        [EbxFieldMetaAttribute(24838, 104u)]
         [FieldIndex(22)]
         public uint StartingHeat
         {
@@ -505,7 +505,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)24838, 108u)]
+        [EbxFieldMetaAttribute(24838, 108u)]
         [FieldIndex(23)]
         public uint MaxHeat
         {
@@ -519,7 +519,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)24838, 112u)]
+        [EbxFieldMetaAttribute(24838, 112u)]
         [FieldIndex(24)]
         public uint Cooldown
         {
@@ -534,7 +534,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(25)]
-        [EbxFieldMetaAttribute((ushort)24838, 116u)]
+        [EbxFieldMetaAttribute(24838, 116u)]
         public uint Fine
         {
             get
@@ -547,7 +547,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)8310, 120u)]
+        [EbxFieldMetaAttribute(8310, 120u)]
         [FieldIndex(26)]
         public CString Section
         {
@@ -562,7 +562,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(27)]
-        [EbxFieldMetaAttribute((ushort)24838, 124u)]
+        [EbxFieldMetaAttribute(24838, 124u)]
         public uint PlayerCount
         {
             get
@@ -575,7 +575,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)24838, 128u)]
+        [EbxFieldMetaAttribute(24838, 128u)]
         [FieldIndex(28)]
         public uint Points
         {
@@ -589,7 +589,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)24838, 132u)]
+        [EbxFieldMetaAttribute(24838, 132u)]
         [FieldIndex(29)]
         public uint SpeedlistPlace
         {
@@ -603,7 +603,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)8310, 136u)]
+        [EbxFieldMetaAttribute(8310, 136u)]
         [FieldIndex(30)]
         public CString SpeedlistId
         {
@@ -618,7 +618,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(31)]
-        [EbxFieldMetaAttribute((ushort)24838, 140u)]
+        [EbxFieldMetaAttribute(24838, 140u)]
         public uint StartPlayerCount
         {
             get
@@ -632,7 +632,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(32)]
-        [EbxFieldMetaAttribute((ushort)24838, 144u)]
+        [EbxFieldMetaAttribute(24838, 144u)]
         public uint EndPlayerCount
         {
             get
@@ -645,7 +645,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)24838, 148u)]
+        [EbxFieldMetaAttribute(24838, 148u)]
         [FieldIndex(33)]
         public uint ServerPlayerCount
         {
@@ -680,12 +680,12 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Classes with size 12 add no fields of their own; 12 bytes is the base entity data alone.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)50U, (byte)4, (ushort)12, "RaceShared")]
+    [EbxClassMetaAttribute(50U, 4, 12, "RaceShared")]
     [GuidAttribute("19867524-c530-e5bb-93f3-14343cc469ed")]
     public class TelemetryRoundParticipantAccessorEntityData : EntityData
     {
     }
-    [EbxClassMetaAttribute((ushort)50U, (byte)4, (ushort)12, "RaceShared")]
+    [EbxClassMetaAttribute(50U, 4, 12, "RaceShared")]
     [GuidAttribute("5c2741fd-16c5-4d37-85e2-ba80ee7aa062")]
     public class TelemetryScoreEventEntityData : EntityData
     {
@@ -694,7 +694,7 @@ namespace FrostySdk.Ebx
     /// Offsets run 12 to 28 in 4-byte steps, so the size is 32.
     /// </summary>
     [GuidAttribute("d9835335-92ee-9d58-8eb9-905fc4e8a47d")]
-    [EbxClassMetaAttribute((ushort)50U, (byte)4, (ushort)32, "RaceShared")]
+    [EbxClassMetaAttribute(50U, 4, 32, "RaceShared")]
     public class TelemetrySidebetInfoParticipantAccessorEntityData : EntityData
     {
         protected uint _Accepted;
@@ -706,7 +706,7 @@ namespace FrostySdk.Ebx
         protected uint _Won;
 
         [FieldIndex(1)]
-        [EbxFieldMetaAttribute((ushort)24838, 12u)]
+        [EbxFieldMetaAttribute(24838, 12u)]
         public uint Accepted
         {
             get
@@ -719,7 +719,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)8310, 16u)]
+        [EbxFieldMetaAttribute(8310, 16u)]
         [FieldIndex(2)]
         public CString SidebetId
         {
@@ -734,7 +734,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(3)]
-        [EbxFieldMetaAttribute((ushort)24838, 20u)]
+        [EbxFieldMetaAttribute(24838, 20u)]
         public uint Wager
         {
             get
@@ -747,7 +747,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)24886, 24u)]
+        [EbxFieldMetaAttribute(24886, 24u)]
         [FieldIndex(4)]
         public float Odds
         {
@@ -761,7 +761,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)24838, 28u)]
+        [EbxFieldMetaAttribute(24838, 28u)]
         [FieldIndex(5)]
         public uint Won
         {
@@ -780,7 +780,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Size 20 covers the two 4-byte enum-like fields at 12 and 16.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)50U, (byte)4, (ushort)20, "RaceShared")]
+    [EbxClassMetaAttribute(50U, 4, 20, "RaceShared")]
     [GuidAttribute("00643d41-3954-3e07-1741-9f0b02f39de5")]
     public class TelemetryTransactionSenderEntityData : EntityData
     {
@@ -789,7 +789,7 @@ namespace FrostySdk.Ebx
         protected TelemetryTransactionTypeData _TransactionType;
 
         [FieldIndex(1)]
-        [EbxFieldMetaAttribute((ushort)24714, 12u)]
+        [EbxFieldMetaAttribute(24714, 12u)]
         public Realm Realm
         {
             get
@@ -806,7 +806,7 @@ namespace FrostySdk.Ebx
         /// TransactionType shares the type code used for Realm, so both are serialized the same way
         /// as 4-byte values.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)24714, 16u)]
+        [EbxFieldMetaAttribute(24714, 16u)]
         [FieldIndex(2)]
         public TelemetryTransactionTypeData TransactionType
         {
@@ -821,14 +821,14 @@ namespace FrostySdk.Ebx
         }
     }
     [GuidAttribute("7e98e542-76d5-5628-dfc5-3e8d83866a01")]
-    [EbxClassMetaAttribute((ushort)50U, (byte)4, (ushort)12, "RaceShared")]
+    [EbxClassMetaAttribute(50U, 4, 12, "RaceShared")]
     public class TelemetryUtilEntityData : EntityData
     {
     }
     /// <summary>
     /// Size 16 is the 12-byte base plus one 4-byte reference.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)50U, (byte)4, (ushort)16, "RaceShared")]
+    [EbxClassMetaAttribute(50U, 4, 16, "RaceShared")]
     [GuidAttribute("9792ce6f-cbf2-694a-f3f3-9e696bf975bd")]
     public class TelemetryVehicleEquipEventEntityData : EntityData
     {
@@ -838,7 +838,7 @@ namespace FrostySdk.Ebx
         /// The type code used here marks a reference to another object, not an inline value.
         /// </summary>
         [FieldIndex(1)]
-        [EbxFieldMetaAttribute((ushort)50, 12u)]
+        [EbxFieldMetaAttribute(50, 12u)]
         public PointerRef Item
         {
             get
@@ -851,19 +851,19 @@ namespace FrostySdk.Ebx
             }
         }
     }
-    [EbxClassMetaAttribute((ushort)50U, (byte)4, (ushort)12, "RaceShared")]
+    [EbxClassMetaAttribute(50U, 4, 12, "RaceShared")]
     [GuidAttribute("8ba3263f-9901-bf04-034b-434cbdcf8509")]
     public class TelemetryVehicleInfoCacheEntityData : EntityData
     {
     }
-    [EbxClassMetaAttribute((ushort)50U, (byte)4, (ushort)16, "RaceShared")]
+    [EbxClassMetaAttribute(50U, 4, 16, "RaceShared")]
     [GuidAttribute("a965286b-9e19-b1e7-45d6-bc386a7eeb7d")]
     public class TelemetryVehicleStateListEntityData : EntityData
     {
         protected Realm _Realm;
 
         [FieldIndex(1)]
-        [EbxFieldMetaAttribute((ushort)24714, 12u)]
+        [EbxFieldMetaAttribute(24714, 12u)]
         public Realm Realm
         {
             get
@@ -876,7 +876,7 @@ namespace FrostySdk.Ebx
             }
         }
     }
-    [EbxClassMetaAttribute((ushort)50U, (byte)4, (ushort)12, "RaceShared")]
+    [EbxClassMetaAttribute(50U, 4, 12, "RaceShared")]
     [GuidAttribute("171e6388-7e09-611e-478c-89fd8dc7b8f2")]
     public class TeleportDebugMenuEntityData : DebugMenuEntityData
     {
@@ -886,7 +886,7 @@ namespace FrostySdk.Ebx
     /// its own fields.
     /// </summary>
     [GuidAttribute("c91d6e5d-06e9-a96a-41b6-0135da87d624")]
-    [EbxClassMetaAttribute((ushort)50U, (byte)4, (ushort)20, "RaceShared")]
+    [EbxClassMetaAttribute(50U, 4, 20, "RaceShared")]
     public class TeleportingParticipantStateEntityData : SyncedParticipantStateEntityData
     {
     }
@@ -895,11 +895,11 @@ namespace FrostySdk.Ebx
     /// Size 16 is the base plus one 4-byte string reference at offset 12.
     /// </summary>
     [GuidAttribute("ca0aa7a6-da32-b25a-8e29-47454d4138e7")]
-    [EbxClassMetaAttribute((ushort)50U, (byte)4, (ushort)16, "RaceShared")]
+    [EbxClassMetaAttribute(50U, 4, 16, "RaceShared")]
     public class TeleportLocationEntityData : EntityData
     {
         [FieldIndex(1)]
-        [EbxFieldMetaAttribute((ushort)8310, 12u)]
+        [EbxFieldMetaAttribute(8310, 12u)]
         public CString DebugName
         {
             get
@@ -914,7 +914,7 @@ namespace FrostySdk.Ebx
 
         protected CString _DebugName = default(CString);
     }
-    [EbxClassMetaAttribute((ushort)50U, (byte)4, (ushort)12, "RaceShared")]
+    [EbxClassMetaAttribute(50U, 4, 12, "RaceShared")]
     [GuidAttribute("5cc18906-9d89-03e8-0edb-66e68862beae")]
     public class TeleportLocationQueryEntityData : EntityData
     {
@@ -922,7 +922,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Realm at 12 and the search name at 16 precede the two packed bools.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)50U, (byte)4, (ushort)24, "RaceShared")]
+    [EbxClassMetaAttribute(50U, 4, 24, "RaceShared")]
     [GuidAttribute("9aaca1e0-d36f-2fee-e05f-3e1eb92f6fa7")]
     public class TeleportLocationSelectorEntityData : EntityData
     {
@@ -932,7 +932,7 @@ namespace FrostySdk.Ebx
 
         protected bool _SearchOnPropertyChanged;
 
-        [EbxFieldMetaAttribute((ushort)24714, 12u)]
+        [EbxFieldMetaAttribute(24714, 12u)]
         [FieldIndex(1)]
         public Realm Realm
         {
@@ -946,7 +946,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)8310, 16u)]
+        [EbxFieldMetaAttribute(8310, 16u)]
         [FieldIndex(2)]
         public CString SearchedLocationName
         {
@@ -965,7 +965,7 @@ namespace FrostySdk.Ebx
         /// the remainder up to the 4-byte alignment.
         /// </summary>
         [FieldIndex(3)]
-        [EbxFieldMetaAttribute((ushort)24742, 20u)]
+        [EbxFieldMetaAttribute(24742, 20u)]
         public bool ShouldAssertIfNotFound
         {
             get
@@ -979,7 +979,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(4)]
-        [EbxFieldMetaAttribute((ushort)24742, 21u)]
+        [EbxFieldMetaAttribute(24742, 21u)]
         public bool SearchOnPropertyChanged
         {
             get
@@ -994,7 +994,7 @@ namespace FrostySdk.Ebx
 
         protected CString _SearchedLocationName = default(CString);
     }
-    [EbxClassMetaAttribute((ushort)50U, (byte)4, (ushort)12, "RaceShared")]
+    [EbxClassMetaAttribute(50U, 4, 12, "RaceShared")]
     [GuidAttribute("ec0bbdeb-ddc4-7bbe-3f32-87b506f4bb0c")]
     public class TeleportManagerEntityData : EntityData
     {
@@ -1003,7 +1003,7 @@ namespace FrostySdk.Ebx
     /// Size 28 ends after Balance at offset 24 plus 4 bytes.
     /// </summary>
     [GuidAttribute("06bee198-f779-315f-97e5-8ea2c0c66900")]
-    [EbxClassMetaAttribute((ushort)50U, (byte)4, (ushort)28, "RaceShared")]
+    [EbxClassMetaAttribute(50U, 4, 28, "RaceShared")]
     public class TemplateInfoItemProviderEntityData : MenuPanelItemProviderEntityData
     {
         protected List<CString> _ExcludedItemTypes = new List<CString>();
@@ -1016,7 +1016,7 @@ namespace FrostySdk.Ebx
         /// same code used for CString fields.
         /// </summary>
         [FieldIndex(3)]
-        [EbxFieldMetaAttribute((ushort)72, 20u, null, true, (ushort)8310)]
+        [EbxFieldMetaAttribute(72, 20u, null, true, 8310)]
         public List<CString> ExcludedItemTypes
         {
             get
@@ -1029,7 +1029,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)24838, 24u)]
+        [EbxFieldMetaAttribute(24838, 24u)]
         [FieldIndex(4)]
         public uint Balance
         {
@@ -1047,7 +1047,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Size 92 ends exactly after PropertyModifications at offset 88 plus a 4-byte array reference.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)50U, (byte)4, (ushort)92, "RaceShared")]
+    [EbxClassMetaAttribute(50U, 4, 92, "RaceShared")]
     [GuidAttribute("2d58e56a-bea6-bd15-96ae-2f908b794e82")]
     public class TemplateItemData : RaceItemData
     {
@@ -1060,7 +1060,7 @@ namespace FrostySdk.Ebx
         /// base shift these only if the base layout changes too.
         /// </summary>
         [FieldIndex(23)]
-        [EbxFieldMetaAttribute((ushort)72, 84u, typeof(TypeAndLocation), true, (ushort)36)]
+        [EbxFieldMetaAttribute(72, 84u, typeof(TypeAndLocation), true, 36)]
         public List<TypeAndLocation> TypesToRemove
         {
             get
@@ -1074,7 +1074,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(24)]
-        [EbxFieldMetaAttribute((ushort)72, 88u, typeof(ItemPropertyModification), true, (ushort)36)]
+        [EbxFieldMetaAttribute(72, 88u, typeof(ItemPropertyModification), true, 36)]
         public List<ItemPropertyModification> PropertyModifications
         {
             get
@@ -1093,7 +1093,7 @@ namespace FrostySdk.Ebx
     /// alignment of 16 instead of 4, so its offsets cannot be copied from the RaceShared layouts.
     /// </summary>
     [GuidAttribute("6988e1c8-0500-4068-663e-fcd9541ad23d")]
-    [EbxClassMetaAttribute((ushort)50U, (byte)16, (ushort)48, "Neutrino")]
+    [EbxClassMetaAttribute(50U, 16, 48, "Neutrino")]
     public class TerrainEmitterNode : EmitterNode
     {
         protected Vec4 _SamplePosition = new Vec4();
@@ -1107,7 +1107,7 @@ namespace FrostySdk.Ebx
         /// 16 in the class meta; the class size of 48 ends exactly after Normal (32 + 16).
         /// </summary>
         [FieldIndex(1)]
-        [EbxFieldMetaAttribute((ushort)26660, 16u)]
+        [EbxFieldMetaAttribute(26660, 16u)]
         public Vec4 SamplePosition
         {
             get
@@ -1121,7 +1121,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(2)]
-        [EbxFieldMetaAttribute((ushort)26660, 32u)]
+        [EbxFieldMetaAttribute(26660, 32u)]
         public Vec4 Normal
         {
             get
@@ -1140,7 +1140,7 @@ namespace FrostySdk.Ebx
         /// attribute.
         /// </summary>
         [FieldIndex(3)]
-        [EbxFieldMetaAttribute((ushort)24886, 12u)]
+        [EbxFieldMetaAttribute(24886, 12u)]
         public float Height
         {
             get

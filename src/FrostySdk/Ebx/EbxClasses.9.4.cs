@@ -4,7 +4,7 @@ using FrostySdk.Attributes;
 
 namespace FrostySdk.Ebx
 {
-	[EbxClassMeta((ushort)49, 8, 24, "TORMETROGameplayTestbedShared")]
+	[EbxClassMeta(49, 8, 24, "TORMETROGameplayTestbedShared")]
 	[Hash(-606375336)]
 	[Guid("40f7e928-4e47-707d-10c9-3411928d960b")]
 	public class AITBGoalData : DataContainer
@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
 		[FieldIndex(-2)]
 		[IsTransient]
 		[Category("Annotations")]
-		[EbxFieldMeta((ushort)8310, 8u, null, false, 0)]
+		[EbxFieldMeta(8310, 8u, null, false, 0)]
 		[DisplayName("Id")]
 		public new CString __Id
 		{
@@ -34,7 +34,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(2)]
 		[Hash(-509028628)]
-		[EbxFieldMeta((ushort)49, 24u, typeof(Blueprint), false, 0)]
+		[EbxFieldMeta(49, 24u, typeof(Blueprint), false, 0)]
 		public PointerRef GoalBlueprint
 		{
 			get
@@ -49,7 +49,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(0)]
 		[Hash(232185573)]
-		[EbxFieldMeta((ushort)24709, 32u, null, false, 0)]
+		[EbxFieldMeta(24709, 32u, null, false, 0)]
 		public AITBGoalType GoalType
 		{
 			get
@@ -64,7 +64,7 @@ namespace FrostySdk.Ebx
 
 		[Hash(-170160841)]
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort)24709, 36u, null, false, 0)]
+		[EbxFieldMeta(24709, 36u, null, false, 0)]
 		public AITBGoalPosition GoalPosition
 		{
 			get
@@ -108,14 +108,14 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta((ushort)49, 8, 24, "TORMETROGameplayTestbedShared")]
+	[EbxClassMeta(49, 8, 24, "TORMETROGameplayTestbedShared")]
 	[Hash(1835637357)]
 	[Guid("bd1b14a6-1594-6b92-9431-3f9e21389e55")]
 	public class AITBGoalManagerData : EntityData
 	{
 		[FieldIndex(3)]
 		[Hash(-170160841)]
-		[EbxFieldMeta((ushort)68, 40u, typeof(AITBGoalPosition), true, 24709)]
+		[EbxFieldMeta(68, 40u, typeof(AITBGoalPosition), true, 24709)]
 		public List<AITBGoalPosition> GoalPosition
 		{
 			get
@@ -128,7 +128,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24709, 32u, null, false, 0)]
+		[EbxFieldMeta(24709, 32u, null, false, 0)]
 		[Hash(232185573)]
 		[FieldIndex(2)]
 		public AITBGoalType GoalType
@@ -149,7 +149,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[Hash(-1898745999)]
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort)68, 48u, typeof(AITBGoalData), true, 49)]
+		[EbxFieldMeta(68, 48u, typeof(AITBGoalData), true, 49)]
 		public List<PointerRef> GoalTypeMap
 		{
 			get
@@ -173,14 +173,14 @@ namespace FrostySdk.Ebx
 	/// Component layout starts at 112 bytes, so the first own field here sits at offset 128 past
 	/// the base GameComponentData.
 	/// </summary>
-	[EbxClassMeta((ushort)49, 16, 112, "TORMETROGameplayTestbedShared")]
+	[EbxClassMeta(49, 16, 112, "TORMETROGameplayTestbedShared")]
 	[Hash(-1357344328)]
 	[Guid("7648eb8b-1a16-9e7e-b773-9253f08f9477")]
 	public class AITBGoalNetRopePositionComponentData : GameComponentData
 	{
 		[FieldIndex(9)]
 		[Hash(232185573)]
-		[EbxFieldMeta((ushort)24709, 128u, null, false, 0)]
+		[EbxFieldMeta(24709, 128u, null, false, 0)]
 		public AITBGoalType GoalType
 		{
 			get
@@ -197,7 +197,7 @@ namespace FrostySdk.Ebx
 		/// Offsets run 128, 132, 136, 140 in declaration order while FieldIndex runs 9, 6, 8, 7;
 		/// keep both when editing, since one drives layout and the other ordering.
 		/// </summary>
-		[EbxFieldMeta((ushort)24709, 132u, null, false, 0)]
+		[EbxFieldMeta(24709, 132u, null, false, 0)]
 		[Hash(1006414986)]
 		[FieldIndex(6)]
 		public Realm Realm
@@ -214,7 +214,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(8)]
 		[Hash(-170160841)]
-		[EbxFieldMeta((ushort)24709, 136u, null, false, 0)]
+		[EbxFieldMeta(24709, 136u, null, false, 0)]
 		public AITBGoalPosition GoalPosition
 		{
 			get
@@ -227,7 +227,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24739, 140u, null, false, 0)]
+		[EbxFieldMeta(24739, 140u, null, false, 0)]
 		[FieldIndex(7)]
 		[Hash(1282622676)]
 		public bool SetActive
@@ -251,7 +251,7 @@ namespace FrostySdk.Ebx
 		protected bool _SetActive = false;
 	}
 
-	[EbxClassMeta((ushort)49, 16, 128, "TORMETROGameplayTestbedShared")]
+	[EbxClassMeta(49, 16, 128, "TORMETROGameplayTestbedShared")]
 	[Hash(-2088556234)]
 	[Guid("ad6752bb-00aa-09aa-0362-8c42f9aac74c")]
 	public class AITBGoalPostPositionComponentData : GameComponentData
@@ -262,7 +262,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FieldIndex(10)]
 		[Hash(-1711330981)]
-		[EbxFieldMeta((ushort)49, 128u, typeof(SkeletonAsset), false, 0)]
+		[EbxFieldMeta(49, 128u, typeof(SkeletonAsset), false, 0)]
 		public PointerRef Skeleton
 		{
 			get
@@ -276,7 +276,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[Hash(232185573)]
-		[EbxFieldMeta((ushort)24709, 136u, null, false, 0)]
+		[EbxFieldMeta(24709, 136u, null, false, 0)]
 		[FieldIndex(9)]
 		public AITBGoalType GoalType
 		{
@@ -291,7 +291,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[Hash(1006414986)]
-		[EbxFieldMeta((ushort)24709, 140u, null, false, 0)]
+		[EbxFieldMeta(24709, 140u, null, false, 0)]
 		[FieldIndex(6)]
 		public Realm Realm
 		{
@@ -307,7 +307,7 @@ namespace FrostySdk.Ebx
 
 		[Hash(-170160841)]
 		[FieldIndex(8)]
-		[EbxFieldMeta((ushort)24709, 144u, null, false, 0)]
+		[EbxFieldMeta(24709, 144u, null, false, 0)]
 		public AITBGoalPosition GoalPosition
 		{
 			get
@@ -320,7 +320,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24739, 148u, null, false, 0)]
+		[EbxFieldMeta(24739, 148u, null, false, 0)]
 		[FieldIndex(7)]
 		[Hash(1282622676)]
 		public bool SetActive
@@ -346,14 +346,14 @@ namespace FrostySdk.Ebx
 		protected bool _SetActive = false;
 	}
 
-	[EbxClassMeta((ushort)49, 8, 24, "TORMETROGameplayTestbedShared")]
+	[EbxClassMeta(49, 8, 24, "TORMETROGameplayTestbedShared")]
 	[Hash(-1992500470)]
 	[Guid("b13863c2-f107-a100-2fe7-a7d96abe75e4")]
 	public class AITBManagerInitData : AITBAssetInitData
 	{
 		[FieldIndex(2)]
 		[Hash(892484179)]
-		[EbxFieldMeta((ushort)24819, 40u, null, false, 0)]
+		[EbxFieldMeta(24819, 40u, null, false, 0)]
 		public int TeamSide
 		{
 			get
@@ -366,7 +366,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24819, 44u, null, false, 0)]
+		[EbxFieldMeta(24819, 44u, null, false, 0)]
 		[FieldIndex(3)]
 		[Hash(1009982918)]
 		public int TeamId
@@ -386,14 +386,14 @@ namespace FrostySdk.Ebx
 		protected int _TeamId = 0;
 	}
 
-	[EbxClassMeta((ushort)49, 16, 128, "TORMETROGameplayTestbedShared")]
+	[EbxClassMeta(49, 16, 128, "TORMETROGameplayTestbedShared")]
 	[Hash(16643943)]
 	[Guid("93f7c24b-3559-8885-945e-789d39952dda")]
 	public class AITBNetEntityData : GameComponentEntityData
 	{
 		[FieldIndex(9)]
 		[Hash(-780250805)]
-		[EbxFieldMeta((ushort)24819, 144u, null, false, 0)]
+		[EbxFieldMeta(24819, 144u, null, false, 0)]
 		public int NumConnectionPoints
 		{
 			get
@@ -406,7 +406,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24819, 148u, null, false, 0)]
+		[EbxFieldMeta(24819, 148u, null, false, 0)]
 		[Hash(-2062629102)]
 		[FieldIndex(10)]
 		public int NetType
@@ -430,13 +430,13 @@ namespace FrostySdk.Ebx
 	/// Class size 32 with the first field at offset 32 means field offsets are absolute within the
 	/// instance, not relative to the stated size.
 	/// </summary>
-	[EbxClassMeta((ushort)49, 8, 32, "TORMETROGameplayTestbedShared")]
+	[EbxClassMeta(49, 8, 32, "TORMETROGameplayTestbedShared")]
 	[Hash(207728154)]
 	[Guid("cedd949d-51e1-3a9e-dbfa-c7d47fbcadae")]
 	public class AITBObjectManagerData : EntityData
 	{
 		[Hash(-2062206528)]
-		[EbxFieldMeta((ushort)24835, 32u, null, false, 0)]
+		[EbxFieldMeta(24835, 32u, null, false, 0)]
 		[FieldIndex(6)]
 		public uint SimFrame
 		{
@@ -450,7 +450,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24883, 36u, null, false, 0)]
+		[EbxFieldMeta(24883, 36u, null, false, 0)]
 		[Hash(-1565016302)]
 		[FieldIndex(5)]
 		public float SimTime
@@ -467,7 +467,7 @@ namespace FrostySdk.Ebx
 
 		[Hash(-2108077470)]
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort)24819, 40u, null, false, 0)]
+		[EbxFieldMeta(24819, 40u, null, false, 0)]
 		public int MinFramesSSDB
 		{
 			get
@@ -480,7 +480,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24883, 44u, null, false, 0)]
+		[EbxFieldMeta(24883, 44u, null, false, 0)]
 		[Hash(1533506365)]
 		[FieldIndex(4)]
 		public float ReplayTime
@@ -497,7 +497,7 @@ namespace FrostySdk.Ebx
 
 		[Hash(1021329555)]
 		[FieldIndex(3)]
-		[EbxFieldMeta((ushort)24739, 48u, null, false, 0)]
+		[EbxFieldMeta(24739, 48u, null, false, 0)]
 		public bool IsReplay
 		{
 			get
@@ -516,7 +516,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FieldIndex(2)]
 		[Hash(1893233157)]
-		[EbxFieldMeta((ushort)24739, 49u, null, false, 0)]
+		[EbxFieldMeta(24739, 49u, null, false, 0)]
 		public bool IsPaused
 		{
 			get
@@ -542,14 +542,14 @@ namespace FrostySdk.Ebx
 		protected bool _IsPaused = false;
 	}
 
-	[EbxClassMeta((ushort)49, 8, 24, "TORMETROGameplayTestbedShared")]
+	[EbxClassMeta(49, 8, 24, "TORMETROGameplayTestbedShared")]
 	[Hash(-459663823)]
 	[Guid("4a426f0f-558b-3848-01bb-5e9402b733a7")]
 	public class AITBPauseManagerEntityData : EntityData
 	{
 		[Hash(-470288413)]
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort)24835, 32u, null, false, 0)]
+		[EbxFieldMeta(24835, 32u, null, false, 0)]
 		public uint CurrentSimFrame
 		{
 			get
@@ -568,7 +568,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[Hash(-1134655309)]
 		[FieldIndex(2)]
-		[EbxFieldMeta((ushort)24819, 36u, null, false, 0)]
+		[EbxFieldMeta(24819, 36u, null, false, 0)]
 		public int PauseAtFrame
 		{
 			get
@@ -581,7 +581,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24739, 40u, null, false, 0)]
+		[EbxFieldMeta(24739, 40u, null, false, 0)]
 		[Hash(2019214292)]
 		[FieldIndex(3)]
 		public bool DisablePauseAtFrame
@@ -603,7 +603,7 @@ namespace FrostySdk.Ebx
 		protected bool _DisablePauseAtFrame = false;
 	}
 
-	[EbxClassMeta((ushort)49, 8, 40, "TORMETROGameplayTestbedShared")]
+	[EbxClassMeta(49, 8, 40, "TORMETROGameplayTestbedShared")]
 	[Hash(799931934)]
 	[Guid("714b81f3-5abd-6080-3ccb-dad5d617e1bf")]
 	public class AITBPlayerInitData : AITBAssetInitData
@@ -614,7 +614,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FieldIndex(6)]
 		[Hash(22661076)]
-		[EbxFieldMeta((ushort)24709, 40u, null, false, 0)]
+		[EbxFieldMeta(24709, 40u, null, false, 0)]
 		public AITBOfficialType OfficialType
 		{
 			get
@@ -627,7 +627,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24819, 44u, null, false, 0)]
+		[EbxFieldMeta(24819, 44u, null, false, 0)]
 		[FieldIndex(2)]
 		[Hash(892484179)]
 		public int TeamSide
@@ -642,7 +642,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24819, 48u, null, false, 0)]
+		[EbxFieldMeta(24819, 48u, null, false, 0)]
 		[FieldIndex(3)]
 		[Hash(1009982918)]
 		public int TeamId
@@ -657,7 +657,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24819, 52u, null, false, 0)]
+		[EbxFieldMeta(24819, 52u, null, false, 0)]
 		[Hash(1646638844)]
 		[FieldIndex(4)]
 		public int PlayerId
@@ -672,7 +672,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24739, 56u, null, false, 0)]
+		[EbxFieldMeta(24739, 56u, null, false, 0)]
 		[FieldIndex(5)]
 		[Hash(276166259)]
 		public bool IsGoalie
@@ -698,7 +698,7 @@ namespace FrostySdk.Ebx
 		protected bool _IsGoalie = false;
 	}
 
-	[EbxClassMeta((ushort)49, 16, 112, "TORMETROGameplayTestbedShared")]
+	[EbxClassMeta(49, 16, 112, "TORMETROGameplayTestbedShared")]
 	[Hash(-997879968)]
 	[Guid("f5fbfff9-1819-fae4-45ac-2e63c5efac8e")]
 	public class AITBPlayerParametersComponentData : GameComponentData
@@ -708,7 +708,7 @@ namespace FrostySdk.Ebx
 		/// manager init data alike.
 		/// </summary>
 		[FieldIndex(7)]
-		[EbxFieldMeta((ushort)49, 128u, typeof(AITBAssetInitData), false, 0)]
+		[EbxFieldMeta(49, 128u, typeof(AITBAssetInitData), false, 0)]
 		[Hash(-307892744)]
 		public PointerRef PlayerData
 		{
@@ -722,7 +722,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24709, 136u, null, false, 0)]
+		[EbxFieldMeta(24709, 136u, null, false, 0)]
 		[FieldIndex(6)]
 		[Hash(1006414986)]
 		public Realm Realm
@@ -742,7 +742,7 @@ namespace FrostySdk.Ebx
 		protected Realm _Realm = default(Realm);
 	}
 
-	[EbxClassMeta((ushort)49, 8, 16, "TORMETROGameplayTestbedShared")]
+	[EbxClassMeta(49, 8, 16, "TORMETROGameplayTestbedShared")]
 	[Hash(544273523)]
 	[Guid("bccbab3c-100e-06cb-0c2d-916be9b4909a")]
 	public class AITBPropData : DataContainer
@@ -750,7 +750,7 @@ namespace FrostySdk.Ebx
 		[FieldIndex(-2)]
 		[IsTransient]
 		[Category("Annotations")]
-		[EbxFieldMeta((ushort)8310, 8u, null, false, 0)]
+		[EbxFieldMeta(8310, 8u, null, false, 0)]
 		[DisplayName("Id")]
 		public new CString __Id
 		{
@@ -766,7 +766,7 @@ namespace FrostySdk.Ebx
 
 		[Hash(531874603)]
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort)49, 24u, typeof(ObjectBlueprint), false, 0)]
+		[EbxFieldMeta(49, 24u, typeof(ObjectBlueprint), false, 0)]
 		public PointerRef PropBlueprint
 		{
 			get
@@ -781,7 +781,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(0)]
 		[Hash(-125026801)]
-		[EbxFieldMeta((ushort)24709, 32u, null, false, 0)]
+		[EbxFieldMeta(24709, 32u, null, false, 0)]
 		public AITBPropType PropType
 		{
 			get
@@ -820,7 +820,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta((ushort)49, 8, 16, "TORMETROGameplayTestbedShared")]
+	[EbxClassMeta(49, 8, 16, "TORMETROGameplayTestbedShared")]
 	[Hash(1547588857)]
 	[Guid("56c5fbf7-955d-7128-af43-bf9b221da6a3")]
 	public class AITBPropManagerData : EntityData
@@ -830,7 +830,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FieldIndex(1)]
 		[Hash(-1377272059)]
-		[EbxFieldMeta((ushort)68, 32u, typeof(AITBPropData), true, 49)]
+		[EbxFieldMeta(68, 32u, typeof(AITBPropData), true, 49)]
 		public List<PointerRef> PropMap
 		{
 			get
@@ -846,14 +846,14 @@ namespace FrostySdk.Ebx
 		protected List<PointerRef> _PropMap = new List<PointerRef>();
 	}
 
-	[EbxClassMeta((ushort)49, 8, 16, "TORMETROGameplayTestbedShared")]
+	[EbxClassMeta(49, 8, 16, "TORMETROGameplayTestbedShared")]
 	[Hash(1741124754)]
 	[Guid("2add4717-bf0e-a9b4-05f7-93a33f0b2a68")]
 	public class AITBRenderableEntityData : EntityData
 	{
 		[FieldIndex(1)]
 		[Hash(-1657804980)]
-		[EbxFieldMeta((ushort)24739, 32u, null, false, 0)]
+		[EbxFieldMeta(24739, 32u, null, false, 0)]
 		public bool IsRigid
 		{
 			get

@@ -2,7 +2,7 @@ using FrostySdk.Attributes;
 
 namespace FrostySdk.Ebx
 {
-	[EbxClassMeta((ushort)49, 8, 24, "TORMETROGameplayTestbedShared")]
+	[EbxClassMeta(49, 8, 24, "TORMETROGameplayTestbedShared")]
 	[Hash(1708634605)]
 	[Guid("23348141-497f-3c10-1b64-b657c20b2bdf")]
 	public class AITBGameObjectTypeEntityData : EntityData
@@ -13,7 +13,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FieldIndex(7)]
 		[Hash(1645490032)]
-		[EbxFieldMeta((ushort)24739, 32u, null, false, 0)]
+		[EbxFieldMeta(24739, 32u, null, false, 0)]
 		public bool IsProp
 		{
 			get
@@ -28,7 +28,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(1)]
 		[Hash(-1095256384)]
-		[EbxFieldMeta((ushort)24739, 33u, null, false, 0)]
+		[EbxFieldMeta(24739, 33u, null, false, 0)]
 		public bool IsBall
 		{
 			get
@@ -43,7 +43,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(6)]
 		[Hash(927415948)]
-		[EbxFieldMeta((ushort)24739, 34u, null, false, 0)]
+		[EbxFieldMeta(24739, 34u, null, false, 0)]
 		public bool IsSLC
 		{
 			get
@@ -56,7 +56,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24739, 35u, null, false, 0)]
+		[EbxFieldMeta(24739, 35u, null, false, 0)]
 		[Hash(1988477313)]
 		[FieldIndex(4)]
 		public bool IsManager
@@ -72,7 +72,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[Hash(148854438)]
-		[EbxFieldMeta((ushort)24739, 36u, null, false, 0)]
+		[EbxFieldMeta(24739, 36u, null, false, 0)]
 		[FieldIndex(2)]
 		public bool IsPlayer
 		{
@@ -88,7 +88,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(3)]
 		[Hash(-1224458475)]
-		[EbxFieldMeta((ushort)24739, 37u, null, false, 0)]
+		[EbxFieldMeta(24739, 37u, null, false, 0)]
 		public bool IsRef
 		{
 			get
@@ -102,7 +102,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[Hash(1099730424)]
-		[EbxFieldMeta((ushort)24739, 38u, null, false, 0)]
+		[EbxFieldMeta(24739, 38u, null, false, 0)]
 		[FieldIndex(5)]
 		public bool IsHiResCrowd
 		{
@@ -131,7 +131,7 @@ namespace FrostySdk.Ebx
 		protected bool _IsHiResCrowd = false;
 	}
 
-	[EbxClassMeta((ushort)49, 8, 72, "TORMETROGameplayTestbedShared")]
+	[EbxClassMeta(49, 8, 72, "TORMETROGameplayTestbedShared")]
 	[Hash(-840865638)]
 	[Guid("0f61aac4-8e43-b82b-07ee-e5881920f5ad")]
 	public class AITBGameplayEntityData : EntityData
@@ -139,7 +139,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// AntRef fields occupy 20 bytes each: offsets 32, 52 and 72 advance by 20.
 		/// </summary>
-		[EbxFieldMeta((ushort)18466, 32u, null, false, 0)]
+		[EbxFieldMeta(18466, 32u, null, false, 0)]
 		[Hash(1299116407)]
 		[FieldIndex(3)]
 		public AntRef SecondarySceneOpMatrix
@@ -155,7 +155,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[Hash(846112790)]
-		[EbxFieldMeta((ushort)18466, 52u, null, false, 0)]
+		[EbxFieldMeta(18466, 52u, null, false, 0)]
 		[FieldIndex(1)]
 		public AntRef DataInterface
 		{
@@ -169,7 +169,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)18466, 72u, null, false, 0)]
+		[EbxFieldMeta(18466, 72u, null, false, 0)]
 		[Hash(600877235)]
 		[FieldIndex(2)]
 		public AntRef PrimarySceneOpMatrix

@@ -4,10 +4,10 @@ using FrostySdk.Attributes;
 
 namespace FrostySdk.Ebx
 {
-	[Guid("9b87502e-9e6e-9dae-5d9f-9cfd304022eb"), EbxClassMeta(53, 4, (ushort)16, "SoldierShared"), ArrayGuid("26e37d8c-e862-cb2f-e4d8-d8ac8dd1111d")]
+	[Guid("9b87502e-9e6e-9dae-5d9f-9cfd304022eb"), EbxClassMeta(53, 4, 16, "SoldierShared"), ArrayGuid("26e37d8c-e862-cb2f-e4d8-d8ac8dd1111d")]
 	public class UnlockGroup : DataContainerPolicyAsset
 	{
-		[FieldIndex(1), EbxFieldMeta(72, 12u, null, true, (ushort)24838)]
+		[FieldIndex(1), EbxFieldMeta(72, 12u, null, true, 24838)]
 		public List<uint> UnlockIdentifiers
 		{
 			get
@@ -27,7 +27,7 @@ namespace FrostySdk.Ebx
 		protected List<uint> _UnlockIdentifiers = new List<uint>();
 	}
 
-	[Guid("aa798baa-c4d4-e914-68b4-4863674230a4"), EbxClassMeta(53, 4, (ushort)28, "SoldierShared"), ArrayGuid("c6f8f294-8806-47b1-d224-d72993e8ae49")]
+	[Guid("aa798baa-c4d4-e914-68b4-4863674230a4"), EbxClassMeta(53, 4, 28, "SoldierShared"), ArrayGuid("c6f8f294-8806-47b1-d224-d72993e8ae49")]
 	public class UnlockGroupCompareEntityData : EntityData
 	{
 		[FieldIndex(1), EbxFieldMeta(24714, 12u, null, false, 0)]
@@ -47,7 +47,7 @@ namespace FrostySdk.Ebx
 		/// The element type is given both generically and in the metadata. Both must name
 		/// UnlockGroupCompareEntityGroup, or reading and writing will disagree.
 		/// </summary>
-		[FieldIndex(2), EbxFieldMeta(72, 16u, typeof(UnlockGroupCompareEntityGroup), true, (ushort)41)]
+		[FieldIndex(2), EbxFieldMeta(72, 16u, typeof(UnlockGroupCompareEntityGroup), true, 41)]
 		public List<UnlockGroupCompareEntityGroup> Groups
 		{
 			get
@@ -102,7 +102,7 @@ namespace FrostySdk.Ebx
 		protected int _UnlockId;
 	}
 
-	[ArrayGuid("1f86edc9-349a-2a55-9958-897dd005221c"), Guid("f96bbe39-e353-f14b-cc29-083e5812015b"), EbxClassMeta(41, 4, (ushort)8, "SoldierShared")]
+	[ArrayGuid("1f86edc9-349a-2a55-9958-897dd005221c"), Guid("f96bbe39-e353-f14b-cc29-083e5812015b"), EbxClassMeta(41, 4, 8, "SoldierShared")]
 	public class UnlockGroupCompareEntityGroup
 	{
 		[FieldIndex(0), EbxFieldMeta(24838, 0u, null, false, 0)]
@@ -171,10 +171,10 @@ namespace FrostySdk.Ebx
 		protected PointerRef _Group;
 	}
 
-	[Guid("3d86af10-09a9-5457-a5ef-18b7734be411"), ArrayGuid("0feb3cfd-2c30-1445-cfb0-dd75a8bb2c2c"), EbxClassMeta(41, 4, (ushort)20, "SoldierShared")]
+	[Guid("3d86af10-09a9-5457-a5ef-18b7734be411"), ArrayGuid("0feb3cfd-2c30-1445-cfb0-dd75a8bb2c2c"), EbxClassMeta(41, 4, 20, "SoldierShared")]
 	public class UnlocksToUnlock
 	{
-		[FieldIndex(0), EbxFieldMeta(72, 0u, null, true, (ushort)24918)]
+		[FieldIndex(0), EbxFieldMeta(72, 0u, null, true, 24918)]
 		public List<Guid> Unlocks
 		{
 			get
@@ -231,7 +231,7 @@ namespace FrostySdk.Ebx
 		protected Guid _Unlock;
 	}
 
-	[Guid("5d994378-fb43-4336-2c13-8305fb3d4a90"), ArrayGuid("90646170-9ff1-b7f7-2c62-7e41939b684a"), EbxClassMeta(53, 4, (ushort)16, "DicePersistenceShared")]
+	[Guid("5d994378-fb43-4336-2c13-8305fb3d4a90"), ArrayGuid("90646170-9ff1-b7f7-2c62-7e41939b684a"), EbxClassMeta(53, 4, 16, "DicePersistenceShared")]
 	public class UnlockSystemSettings : SystemSettings
 	{
 		[FieldIndex(1), EbxFieldMeta(24742, 12u, null, false, 0)]
@@ -254,17 +254,17 @@ namespace FrostySdk.Ebx
 	/// This class adds no fields of its own. It exists so the asset's type can be told apart from
 	/// other processors by its GUID and metadata.
 	/// </summary>
-	[Guid("9d7ba75a-6653-b669-f366-571d3837cb65"), ArrayGuid("bd96d22c-4c90-3b1d-6c36-a3d650228439"), EbxClassMeta(53, 4, (ushort)24, "Emitter")]
+	[Guid("9d7ba75a-6653-b669-f366-571d3837cb65"), ArrayGuid("bd96d22c-4c90-3b1d-6c36-a3d650228439"), EbxClassMeta(53, 4, 24, "Emitter")]
 	public class UpdateLinearVelocityData : ProcessorData
 	{
 	}
 
-	[ArrayGuid("48bb551c-b7b9-bc41-1a32-56a60d1a02f5"), Guid("ef7e661a-e25a-0576-cd62-e22dff00e39e"), EbxClassMeta(53, 4, (ushort)24, "Emitter")]
+	[ArrayGuid("48bb551c-b7b9-bc41-1a32-56a60d1a02f5"), Guid("ef7e661a-e25a-0576-cd62-e22dff00e39e"), EbxClassMeta(53, 4, 24, "Emitter")]
 	public class UpdateOrientationData : ProcessorData
 	{
 	}
 
-	[ArrayGuid("512c0d4b-bbf1-de48-1da0-0fbb1638ebe6"), Guid("1f58cec5-77b4-f47c-5f91-d7f975ba165e"), EbxClassMeta(53, 4, (ushort)28, "Emitter")]
+	[ArrayGuid("512c0d4b-bbf1-de48-1da0-0fbb1638ebe6"), Guid("1f58cec5-77b4-f47c-5f91-d7f975ba165e"), EbxClassMeta(53, 4, 28, "Emitter")]
 	public class UpdateTextureColorLerpData : ProcessorData
 	{
 		/// <summary>
@@ -291,7 +291,7 @@ namespace FrostySdk.Ebx
 	/// FieldIndex 24 continues the numbering of the fields inherited from UpdateCollisionData, so
 	/// this field is ordered after them.
 	/// </summary>
-	[ArrayGuid("abf5a073-c54c-2f48-fb16-0544f4079a3d"), Guid("97f176b1-7d1d-5340-9815-ee919de0d4e7"), EbxClassMeta(53, 4, (ushort)96, "Emitter")]
+	[ArrayGuid("abf5a073-c54c-2f48-fb16-0544f4079a3d"), Guid("97f176b1-7d1d-5340-9815-ee919de0d4e7"), EbxClassMeta(53, 4, 96, "Emitter")]
 	public class UpdateWallOfDeathData : UpdateCollisionData
 	{
 		[FieldIndex(24), EbxFieldMeta(24714, 92u, null, false, 0)]
@@ -310,7 +310,7 @@ namespace FrostySdk.Ebx
 		protected WallOfDeathOrientation _Orientation;
 	}
 
-	[Guid("79595c63-c77d-4e34-8b24-aed301c59c24"), ArrayGuid("5882c83d-206b-528c-090f-8d93b61c853f"), EbxClassMeta(53, 4, (ushort)40, "DiceCommonsShared")]
+	[Guid("79595c63-c77d-4e34-8b24-aed301c59c24"), ArrayGuid("5882c83d-206b-528c-090f-8d93b61c853f"), EbxClassMeta(53, 4, 40, "DiceCommonsShared")]
 	public class ValueCacheNodeData : AudioGraphNodeData
 	{
 		[FieldIndex(0), EbxFieldMeta(32809, 8u, null, false, 0)]
@@ -393,7 +393,7 @@ namespace FrostySdk.Ebx
 		protected bool _SetInitialValueAsDefault;
 	}
 
-	[Guid("eb2816e7-ba39-eccc-8c66-3ca6d4116315"), ArrayGuid("e9bfd174-067f-9ad2-1354-ceb05da69f8e"), EbxClassMeta(53, 16, (ushort)64, "DiceCommonsShared")]
+	[Guid("eb2816e7-ba39-eccc-8c66-3ca6d4116315"), ArrayGuid("e9bfd174-067f-9ad2-1354-ceb05da69f8e"), EbxClassMeta(53, 16, 64, "DiceCommonsShared")]
 	public class ValueMatchEntityData : EntityData
 	{
 		[FieldIndex(1), EbxFieldMeta(24714, 12u, null, false, 0)]
@@ -448,7 +448,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(6), EbxFieldMeta(72, 40u, null, true, (ushort)8310)]
+		[FieldIndex(6), EbxFieldMeta(72, 40u, null, true, 8310)]
 		public List<CString> InputValuesNames
 		{
 			get
@@ -464,7 +464,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// The element type in the metadata has to match the list's generic argument.
 		/// </summary>
-		[FieldIndex(7), EbxFieldMeta(72, 44u, typeof(MatchAndTriggerItem), true, (ushort)41)]
+		[FieldIndex(7), EbxFieldMeta(72, 44u, typeof(MatchAndTriggerItem), true, 41)]
 		public List<MatchAndTriggerItem> MatchAndTriggerArray
 		{
 			get
@@ -516,7 +516,7 @@ namespace FrostySdk.Ebx
 		protected bool _UseExternalTime;
 	}
 
-	[Guid("7ba30b53-ddeb-a2c0-5cbf-6a02741e2426"), EbxClassMeta(32809, 16, (ushort)80, "MotionMachineShared"), ArrayGuid("00b05b61-f6a8-b7ec-0b46-97d853e1a097")]
+	[Guid("7ba30b53-ddeb-a2c0-5cbf-6a02741e2426"), EbxClassMeta(32809, 16, 80, "MotionMachineShared"), ArrayGuid("00b05b61-f6a8-b7ec-0b46-97d853e1a097")]
 	public class VaultModifierBox
 	{
 		[FieldIndex(0), EbxFieldMeta(53289, 0u, null, false, 0)]

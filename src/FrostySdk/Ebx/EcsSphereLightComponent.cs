@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
   /// FieldIndex gives its declared order; offsets rise with the index, so adding, removing or
   /// reordering properties must keep both in step or reads and writes land on the wrong bytes.
   /// </summary>
-  [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)208, "EcsInterop")]
+  [FrostySdk.Attributes.EbxClassMetaAttribute(49, 16, 208, "EcsInterop")]
   [FrostySdk.Attributes.GuidAttribute("8099c8b7-ae59-1174-2c1f-28873b998450")]
   public class EcsSphereLightComponent : FrostySdk.Ebx.EcsComponent
   {
@@ -14,9 +14,9 @@ namespace FrostySdk.Ebx
     /// assumes this starting point.
     /// </summary>
     protected float _SphereRadius;
-    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, (uint)32, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 32, (System.Type)null, false, 0)]
     [FrostySdk.Attributes.HashAttribute(-1785685538)]
-    [FrostySdk.Attributes.FieldIndexAttribute((int)0)]
+    [FrostySdk.Attributes.FieldIndexAttribute(0)]
     public float SphereRadius
     {
       get
@@ -36,8 +36,8 @@ namespace FrostySdk.Ebx
     /// </summary>
     protected bool _OnlyHempishere;
     [FrostySdk.Attributes.HashAttribute(1508104414)]
-    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24739, (uint)36, (System.Type)null, false, (ushort)0)]
-    [FrostySdk.Attributes.FieldIndexAttribute((int)1)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 36, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.FieldIndexAttribute(1)]
     public bool OnlyHempishere
     {
       get
@@ -60,8 +60,8 @@ namespace FrostySdk.Ebx
     /// after the bool at 36.
     /// </summary>
     [FrostySdk.Attributes.HashAttribute(625904344)]
-    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, (uint)40, typeof(FrostySdk.Ebx.IesProfileAsset), false, (ushort)0)]
-    [FrostySdk.Attributes.FieldIndexAttribute((int)2)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(49, 40, typeof(FrostySdk.Ebx.IesProfileAsset), false, 0)]
+    [FrostySdk.Attributes.FieldIndexAttribute(2)]
     public PointerRef IESProfile
     {
       get
@@ -79,9 +79,9 @@ namespace FrostySdk.Ebx
     /// float four-byte aligned.
     /// </summary>
     protected bool _UseIESProfileAsMask;
-    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24739, (uint)48, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 48, (System.Type)null, false, 0)]
     [FrostySdk.Attributes.HashAttribute(1984755846)]
-    [FrostySdk.Attributes.FieldIndexAttribute((int)3)]
+    [FrostySdk.Attributes.FieldIndexAttribute(3)]
     public bool UseIESProfileAsMask
     {
       get
@@ -99,8 +99,8 @@ namespace FrostySdk.Ebx
     protected float _IESMultiplier;
     
     [FrostySdk.Attributes.HashAttribute(-1466130484)]
-    [FrostySdk.Attributes.FieldIndexAttribute((int)4)]
-    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, (uint)52, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.FieldIndexAttribute(4)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 52, (System.Type)null, false, 0)]
     public float IESMultiplier
     {
       get
@@ -118,8 +118,8 @@ namespace FrostySdk.Ebx
     /// Vec3 fields here take sixteen bytes each, 64 to 80, which is why Intensity sits at 80.
     /// </summary>
     protected Sdk.Ebx.Vec3 _Color = new Sdk.Ebx.Vec3();
-    [FrostySdk.Attributes.FieldIndexAttribute((int)5)]
-    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)26658, (uint)64, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.FieldIndexAttribute(5)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 64, (System.Type)null, false, 0)]
     [FrostySdk.Attributes.HashAttribute(569827558)]
     public Sdk.Ebx.Vec3 Color
     {
@@ -138,8 +138,8 @@ namespace FrostySdk.Ebx
     /// </summary>
     protected float _Intensity;
     [FrostySdk.Attributes.HashAttribute(2106392472)]
-    [FrostySdk.Attributes.FieldIndexAttribute((int)6)]
-    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, (uint)80, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.FieldIndexAttribute(6)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 80, (System.Type)null, false, 0)]
     public float Intensity
     {
       get
@@ -153,8 +153,8 @@ namespace FrostySdk.Ebx
     }
     
     protected float _AttenuationRadius;
-    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, (uint)84, (System.Type)null, false, (ushort)0)]
-    [FrostySdk.Attributes.FieldIndexAttribute((int)7)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 84, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.FieldIndexAttribute(7)]
     [FrostySdk.Attributes.HashAttribute(224414036)]
     public float AttenuationRadius
     {
@@ -172,8 +172,8 @@ namespace FrostySdk.Ebx
     /// A lone bool at 88 padded to 92 so AttenuationOffset stays aligned.
     /// </summary>
     protected bool _EmissiveShapeEnable;
-    [FrostySdk.Attributes.FieldIndexAttribute((int)8)]
-    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24739, (uint)88, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.FieldIndexAttribute(8)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 88, (System.Type)null, false, 0)]
     [FrostySdk.Attributes.HashAttribute(397910149)]
     public bool EmissiveShapeEnable
     {
@@ -188,9 +188,9 @@ namespace FrostySdk.Ebx
     }
     
     protected float _AttenuationOffset;
-    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, (uint)92, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 92, (System.Type)null, false, 0)]
     [FrostySdk.Attributes.HashAttribute(1061367705)]
-    [FrostySdk.Attributes.FieldIndexAttribute((int)9)]
+    [FrostySdk.Attributes.FieldIndexAttribute(9)]
     public float AttenuationOffset
     {
       get
@@ -207,9 +207,9 @@ namespace FrostySdk.Ebx
     /// Enum fields such as this one take four bytes in the record, here 96 to 100.
     /// </summary>
     protected FrostySdk.Ebx.LightUnitType _LightUnit;
-    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24709, (uint)96, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24709, 96, (System.Type)null, false, 0)]
     [FrostySdk.Attributes.HashAttribute(1434060103)]
-    [FrostySdk.Attributes.FieldIndexAttribute((int)10)]
+    [FrostySdk.Attributes.FieldIndexAttribute(10)]
     public FrostySdk.Ebx.LightUnitType LightUnit
     {
       get
@@ -227,9 +227,9 @@ namespace FrostySdk.Ebx
     /// 112 is padding for the next sixteen-byte-aligned Vec3.
     /// </summary>
     protected bool _AffectDiffuse;
-    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24739, (uint)100, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 100, (System.Type)null, false, 0)]
     [FrostySdk.Attributes.HashAttribute(2110623528)]
-    [FrostySdk.Attributes.FieldIndexAttribute((int)11)]
+    [FrostySdk.Attributes.FieldIndexAttribute(11)]
     public bool AffectDiffuse
     {
       get
@@ -243,8 +243,8 @@ namespace FrostySdk.Ebx
     }
     
     protected bool _AffectSpecular;
-    [FrostySdk.Attributes.FieldIndexAttribute((int)12)]
-    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24739, (uint)101, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.FieldIndexAttribute(12)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 101, (System.Type)null, false, 0)]
     [FrostySdk.Attributes.HashAttribute(41899055)]
     public bool AffectSpecular
     {
@@ -261,8 +261,8 @@ namespace FrostySdk.Ebx
     /// Initialized for the same reason as Color; spans 112 to 128.
     /// </summary>
     protected Sdk.Ebx.Vec3 _ParticleColorScale = new Sdk.Ebx.Vec3();
-    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)26658, (uint)112, (System.Type)null, false, (ushort)0)]
-    [FrostySdk.Attributes.FieldIndexAttribute((int)13)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 112, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.FieldIndexAttribute(13)]
     [FrostySdk.Attributes.HashAttribute(-1981249326)]
     public Sdk.Ebx.Vec3 ParticleColorScale
     {
@@ -282,8 +282,8 @@ namespace FrostySdk.Ebx
     protected FrostySdk.Ebx.QualityScalableEnabled _CastShadows;
     
     [FrostySdk.Attributes.HashAttribute(674166838)]
-    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24709, (uint)128, (System.Type)null, false, (ushort)0)]
-    [FrostySdk.Attributes.FieldIndexAttribute((int)14)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24709, 128, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.FieldIndexAttribute(14)]
     public FrostySdk.Ebx.QualityScalableEnabled CastShadows
     {
       get
@@ -297,8 +297,8 @@ namespace FrostySdk.Ebx
     }
     
     protected FrostySdk.Ebx.QualityScalableEnabled _CastVolumetric;
-    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24709, (uint)132, (System.Type)null, false, (ushort)0)]
-    [FrostySdk.Attributes.FieldIndexAttribute((int)15)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24709, 132, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.FieldIndexAttribute(15)]
     [FrostySdk.Attributes.HashAttribute(1922225877)]
     public FrostySdk.Ebx.QualityScalableEnabled CastVolumetric
     {
@@ -313,9 +313,9 @@ namespace FrostySdk.Ebx
     }
     
     protected float _VolumetricScatteringIntensity;
-    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, (uint)136, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 136, (System.Type)null, false, 0)]
     [FrostySdk.Attributes.HashAttribute(-1771919599)]
-    [FrostySdk.Attributes.FieldIndexAttribute((int)16)]
+    [FrostySdk.Attributes.FieldIndexAttribute(16)]
     public float VolumetricScatteringIntensity
     {
       get
@@ -334,8 +334,8 @@ namespace FrostySdk.Ebx
     /// </summary>
     protected FrostySdk.Ebx.QualityScalableEnabled _CastVolumetricShadows;
     [FrostySdk.Attributes.HashAttribute(1549733705)]
-    [FrostySdk.Attributes.FieldIndexAttribute((int)17)]
-    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24709, (uint)140, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.FieldIndexAttribute(17)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24709, 140, (System.Type)null, false, 0)]
     public FrostySdk.Ebx.QualityScalableEnabled CastVolumetricShadows
     {
       get
@@ -349,8 +349,8 @@ namespace FrostySdk.Ebx
     }
     
     protected FrostySdk.Ebx.QualityScalableEnabled _CastContactShadows;
-    [FrostySdk.Attributes.FieldIndexAttribute((int)18)]
-    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24709, (uint)144, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.FieldIndexAttribute(18)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24709, 144, (System.Type)null, false, 0)]
     [FrostySdk.Attributes.HashAttribute(1123035335)]
     public FrostySdk.Ebx.QualityScalableEnabled CastContactShadows
     {
@@ -365,9 +365,9 @@ namespace FrostySdk.Ebx
     }
     
     protected float _ContactShadowLength;
-    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, (uint)148, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 148, (System.Type)null, false, 0)]
     [FrostySdk.Attributes.HashAttribute(2097681938)]
-    [FrostySdk.Attributes.FieldIndexAttribute((int)19)]
+    [FrostySdk.Attributes.FieldIndexAttribute(19)]
     public float ContactShadowLength
     {
       get
@@ -384,8 +384,8 @@ namespace FrostySdk.Ebx
     /// Four-byte enum at 152; the shadow radii follow at 156 and 160.
     /// </summary>
     protected FrostySdk.Ebx.QualityLevel _ShadowResolution;
-    [FrostySdk.Attributes.FieldIndexAttribute((int)20)]
-    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24709, (uint)152, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.FieldIndexAttribute(20)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24709, 152, (System.Type)null, false, 0)]
     [FrostySdk.Attributes.HashAttribute(-1043751131)]
     public FrostySdk.Ebx.QualityLevel ShadowResolution
     {
@@ -403,8 +403,8 @@ namespace FrostySdk.Ebx
     /// Near and far radii are stored independently, so nothing here stops near from exceeding far.
     /// </summary>
     protected float _ShadowNearRadius;
-    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, (uint)156, (System.Type)null, false, (ushort)0)]
-    [FrostySdk.Attributes.FieldIndexAttribute((int)21)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 156, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.FieldIndexAttribute(21)]
     [FrostySdk.Attributes.HashAttribute(-967183544)]
     public float ShadowNearRadius
     {
@@ -419,8 +419,8 @@ namespace FrostySdk.Ebx
     }
     
     protected float _ShadowFarRadius;
-    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, (uint)160, (System.Type)null, false, (ushort)0)]
-    [FrostySdk.Attributes.FieldIndexAttribute((int)22)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 160, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.FieldIndexAttribute(22)]
     [FrostySdk.Attributes.HashAttribute(831984154)]
     public float ShadowFarRadius
     {
@@ -435,8 +435,8 @@ namespace FrostySdk.Ebx
     }
     
     protected float _ShadowDimmer;
-    [FrostySdk.Attributes.FieldIndexAttribute((int)23)]
-    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, (uint)164, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.FieldIndexAttribute(23)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 164, (System.Type)null, false, 0)]
     [FrostySdk.Attributes.HashAttribute(485220384)]
     public float ShadowDimmer
     {
@@ -455,9 +455,9 @@ namespace FrostySdk.Ebx
     /// 172.
     /// </summary>
     protected bool _CastShadowsEnable;
-    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24739, (uint)168, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 168, (System.Type)null, false, 0)]
     [FrostySdk.Attributes.HashAttribute(-715415671)]
-    [FrostySdk.Attributes.FieldIndexAttribute((int)24)]
+    [FrostySdk.Attributes.FieldIndexAttribute(24)]
     public bool CastShadowsEnable
     {
       get
@@ -471,9 +471,9 @@ namespace FrostySdk.Ebx
     }
     
     protected bool _CastVolumetricShadowsEnable;
-    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24739, (uint)169, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 169, (System.Type)null, false, 0)]
     [FrostySdk.Attributes.HashAttribute(-1910442981)]
-    [FrostySdk.Attributes.FieldIndexAttribute((int)25)]
+    [FrostySdk.Attributes.FieldIndexAttribute(25)]
     public bool CastVolumetricShadowsEnable
     {
       get
@@ -486,8 +486,8 @@ namespace FrostySdk.Ebx
       }
     }
     protected bool _CastContactShadowsEnable;
-    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24739, (uint)170, (System.Type)null, false, (ushort)0)]
-    [FrostySdk.Attributes.FieldIndexAttribute((int)26)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 170, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.FieldIndexAttribute(26)]
     [FrostySdk.Attributes.HashAttribute(-421357755)]
     public bool CastContactShadowsEnable
     {
@@ -501,9 +501,9 @@ namespace FrostySdk.Ebx
       }
     }
     protected bool _AffectRadiosity;
-    [FrostySdk.Attributes.FieldIndexAttribute((int)27)]
+    [FrostySdk.Attributes.FieldIndexAttribute(27)]
     [FrostySdk.Attributes.HashAttribute(-1874177483)]
-    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24739, (uint)171, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 171, (System.Type)null, false, 0)]
     public bool AffectRadiosity
     {
       get
@@ -518,8 +518,8 @@ namespace FrostySdk.Ebx
     
     protected bool _AffectDynamicEnlighten;
     [FrostySdk.Attributes.HashAttribute(-590541514)]
-    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24739, (uint)172, (System.Type)null, false, (ushort)0)]
-    [FrostySdk.Attributes.FieldIndexAttribute((int)28)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 172, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.FieldIndexAttribute(28)]
     public bool AffectDynamicEnlighten
     {
       get
@@ -536,8 +536,8 @@ namespace FrostySdk.Ebx
     /// never null.
     /// </summary>
     protected Sdk.Ebx.Vec3 _RadiosityColorScale = new Sdk.Ebx.Vec3();
-    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)26658, (uint)176, (System.Type)null, false, (ushort)0)]
-    [FrostySdk.Attributes.FieldIndexAttribute((int)29)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 176, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.FieldIndexAttribute(29)]
     [FrostySdk.Attributes.HashAttribute(1550527633)]
     public Sdk.Ebx.Vec3 RadiosityColorScale
     {
@@ -555,8 +555,8 @@ namespace FrostySdk.Ebx
     /// Stored separately from ShadowDimmer at 164; the two are different fields.
     /// </summary>
     protected float _Dimmer;
-    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, (uint)192, (System.Type)null, false, (ushort)0)]
-    [FrostySdk.Attributes.FieldIndexAttribute((int)30)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 192, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.FieldIndexAttribute(30)]
     [FrostySdk.Attributes.HashAttribute(-1526175126)]
     public float Dimmer
     {
@@ -576,8 +576,8 @@ namespace FrostySdk.Ebx
     /// </summary>
     protected float _CullScreenArea;
     [FrostySdk.Attributes.HashAttribute(712078869)]
-    [FrostySdk.Attributes.FieldIndexAttribute((int)31)]
-    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, (uint)196, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.FieldIndexAttribute(31)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 196, (System.Type)null, false, 0)]
     public float CullScreenArea
     {
       get
@@ -592,8 +592,8 @@ namespace FrostySdk.Ebx
     
     protected float _FadeScreenArea;
     [FrostySdk.Attributes.HashAttribute(-1718766099)]
-    [FrostySdk.Attributes.FieldIndexAttribute((int)32)]
-    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, (uint)200, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.FieldIndexAttribute(32)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 200, (System.Type)null, false, 0)]
     public float FadeScreenArea
     {
       get
@@ -607,8 +607,8 @@ namespace FrostySdk.Ebx
     }
     
     protected float _CullDistance;
-    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, (uint)204, (System.Type)null, false, (ushort)0)]
-    [FrostySdk.Attributes.FieldIndexAttribute((int)33)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 204, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.FieldIndexAttribute(33)]
     [FrostySdk.Attributes.HashAttribute(1532148356)]
     public float CullDistance
     {
@@ -624,8 +624,8 @@ namespace FrostySdk.Ebx
     
     protected float _FadeDistance;
     [FrostySdk.Attributes.HashAttribute(2075755144)]
-    [FrostySdk.Attributes.FieldIndexAttribute((int)34)]
-    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, (uint)208, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.FieldIndexAttribute(34)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 208, (System.Type)null, false, 0)]
     public float FadeDistance
     {
       get
@@ -643,8 +643,8 @@ namespace FrostySdk.Ebx
     /// independently of it.
     /// </summary>
     protected float _ShadowCullScreenArea;
-    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, (uint)212, (System.Type)null, false, (ushort)0)]
-    [FrostySdk.Attributes.FieldIndexAttribute((int)35)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 212, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.FieldIndexAttribute(35)]
     [FrostySdk.Attributes.HashAttribute(-791053897)]
     public float ShadowCullScreenArea
     {
@@ -659,9 +659,9 @@ namespace FrostySdk.Ebx
     }
     
     protected float _ShadowFadeScreenArea;
-    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, (uint)216, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 216, (System.Type)null, false, 0)]
     [FrostySdk.Attributes.HashAttribute(191210067)]
-    [FrostySdk.Attributes.FieldIndexAttribute((int)36)]
+    [FrostySdk.Attributes.FieldIndexAttribute(36)]
     public float ShadowFadeScreenArea
     {
       get
@@ -676,8 +676,8 @@ namespace FrostySdk.Ebx
     
     protected float _ShadowCullDistance;
     [FrostySdk.Attributes.HashAttribute(-1038315477)]
-    [FrostySdk.Attributes.FieldIndexAttribute((int)37)]
-    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, (uint)220, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.FieldIndexAttribute(37)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 220, (System.Type)null, false, 0)]
     public float ShadowCullDistance
     {
       get
@@ -692,8 +692,8 @@ namespace FrostySdk.Ebx
     
     protected float _ShadowFadeDistance;
     [FrostySdk.Attributes.HashAttribute(958139764)]
-    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, (uint)224, (System.Type)null, false, (ushort)0)]
-    [FrostySdk.Attributes.FieldIndexAttribute((int)38)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 224, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.FieldIndexAttribute(38)]
     public float ShadowFadeDistance
     {
       get
@@ -710,9 +710,9 @@ namespace FrostySdk.Ebx
     /// Two bools at 228 and 229, then padding to 232 for the uint.
     /// </summary>
     protected bool _DirectLightmapEnable;
-    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24739, (uint)228, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 228, (System.Type)null, false, 0)]
     [FrostySdk.Attributes.HashAttribute(1061374249)]
-    [FrostySdk.Attributes.FieldIndexAttribute((int)39)]
+    [FrostySdk.Attributes.FieldIndexAttribute(39)]
     public bool DirectLightmapEnable
     {
       get
@@ -727,8 +727,8 @@ namespace FrostySdk.Ebx
     
     protected bool _ShadowCacheEnable;
     [FrostySdk.Attributes.HashAttribute(-756242312)]
-    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24739, (uint)229, (System.Type)null, false, (ushort)0)]
-    [FrostySdk.Attributes.FieldIndexAttribute((int)40)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 229, (System.Type)null, false, 0)]
+    [FrostySdk.Attributes.FieldIndexAttribute(40)]
     public bool ShadowCacheEnable
     {
       get
@@ -746,9 +746,9 @@ namespace FrostySdk.Ebx
     /// bounds how large it grows.
     /// </summary>
     protected uint _ShadowCacheUpdateCounter;
-    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24835, (uint)232, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute(24835, 232, (System.Type)null, false, 0)]
     [FrostySdk.Attributes.HashAttribute(961514744)]
-    [FrostySdk.Attributes.FieldIndexAttribute((int)41)]
+    [FrostySdk.Attributes.FieldIndexAttribute(41)]
     public uint ShadowCacheUpdateCounter
     {
       get

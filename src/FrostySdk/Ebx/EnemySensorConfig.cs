@@ -10,14 +10,14 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[Guid("4a6b924e-2a57-6c16-2e4a-1e108c5e825f")]
 	[ArrayGuid("408a1db8-f25a-bf0d-28cc-1da99993c2ec")]
-	[EbxClassMeta((ushort)32809, 4, 8, "CasablancaShared")]
+	[EbxClassMeta(32809, 4, 8, "CasablancaShared")]
 	public class EnemySensorConfig
 	{
 		/// <summary>
 		/// The misspelled name is kept as it stands, since the field is matched by this name.
 		/// </summary>
 		[FieldIndex( 0)]
-		[EbxFieldMeta((ushort)24886, (uint)0, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 0, (Type)null, false, 0)]
 		public float WeigtedValue
 		{
 			get
@@ -30,7 +30,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24886, (uint)4, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 4, (Type)null, false, 0)]
 		[FieldIndex( 1)]
 		public float DistancePenalty
 		{

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Adds no fields; it only inserts a level into the track hierarchy.
     /// </summary>
     [GuidAttribute("ff304048-0114-3dd9-4f60-d9893738e382")]
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Timeline")]
+    [EbxClassMetaAttribute(49, 4, 0, "Timeline")]
     public class EntityTrackBase : TimelineScopedTrack
     {
     }

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// reassigned.
 	/// </summary>
 	[Guid("b28c0cce-2f51-9815-7698-739316e66a71")]
-	[EbxClassMeta((ushort)24714, (byte)1, (ushort)4, "RaceShared")]
+	[EbxClassMeta(24714, 1, 4, "RaceShared")]
 	public enum PaintArea
 	{
 		/// <summary>
@@ -22,7 +22,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[Guid("7cad836c-ee1d-a201-7e7b-b5067c955e6d")]
-	[EbxClassMeta((ushort)24714, (byte)1, (ushort)4, "RaceShared")]
+	[EbxClassMeta(24714, 1, 4, "RaceShared")]
 	public enum ParseFormatInputMode
 	{
 		ParseFormatInputMode_InputType = 0,
@@ -30,7 +30,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[Guid("e687ccdf-4a64-a68a-6824-d19568235d91")]
-	[EbxClassMeta((ushort)24714, (byte)1, (ushort)4, "RaceServer")]
+	[EbxClassMeta(24714, 1, 4, "RaceServer")]
 	public enum PerformanceOperator
 	{
 		/// <summary>
@@ -42,7 +42,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[Guid("9d10e58c-3afc-4867-6232-94e86f6a5b0f")]
-	[EbxClassMeta((ushort)24714, (byte)4, (ushort)4, "RaceShared")]
+	[EbxClassMeta(24714, 4, 4, "RaceShared")]
 	public enum PerformanceOrb
 	{
 		/// <summary>
@@ -57,7 +57,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[Guid("b12c011c-0ed5-fe57-a368-e38899fdb62a")]
-	[EbxClassMeta((ushort)24714, (byte)1, (ushort)4, "RaceServer")]
+	[EbxClassMeta(24714, 1, 4, "RaceServer")]
 	public enum PerformanceTag
 	{
 		/// <summary>
@@ -72,7 +72,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[Guid("822de563-d93c-118c-f482-a499e2519cbf")]
-	[EbxClassMeta((ushort)24714, (byte)4, (ushort)4, "RaceShared")]
+	[EbxClassMeta(24714, 4, 4, "RaceShared")]
 	public enum PersistedIdType
 	{
 		PersistedIdType_None = 0,
@@ -80,7 +80,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[Guid("379ebce0-eccd-396c-2bbb-10f16cc1e4e8")]
-	[EbxClassMeta((ushort)24714, (byte)4, (ushort)4, "RaceShared")]
+	[EbxClassMeta(24714, 4, 4, "RaceShared")]
 	public enum PhotoModePropertyType
 	{
 		PhotoModePropertyType_None = 0,
@@ -90,7 +90,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[Guid("23f732b0-6ca7-775f-116d-8549816d6658")]
-	[EbxClassMeta((ushort)24714, (byte)4, (ushort)4, "RaceShared")]
+	[EbxClassMeta(24714, 4, 4, "RaceShared")]
 	public enum PitchShiftMultiChannelMode
 	{
 		PitchShiftMultiChannelMode_IndependentChannels = 0,
@@ -98,7 +98,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[Guid("551e5522-d3bf-20ad-03c9-2e7411767af8")]
-	[EbxClassMeta((ushort)24714, (byte)4, (ushort)4, "RaceShared")]
+	[EbxClassMeta(24714, 4, 4, "RaceShared")]
 	public enum PitchShiftResampleQuality
 	{
 		PitchShiftResampleQuality_Standard = 0,
@@ -106,7 +106,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[Guid("9902950a-8f4e-96b6-dd75-9bcfa62dfccf")]
-	[EbxClassMeta((ushort)24714, (byte)4, (ushort)4, "RaceShared")]
+	[EbxClassMeta(24714, 4, 4, "RaceShared")]
 	public enum PitchShiftTrackingAccuracy
 	{
 		PitchShiftTrackingAccuracy_Low = 0,
@@ -116,7 +116,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[Guid("a7d09e08-c67b-0422-fb20-2575b5dc3bed")]
-	[EbxClassMeta((ushort)24714, (byte)4, (ushort)4, "RaceShared")]
+	[EbxClassMeta(24714, 4, 4, "RaceShared")]
 	public enum PitchShiftWindowSize
 	{
 		/// <summary>
@@ -129,7 +129,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[Guid("b66c536e-3902-0988-a00a-8309d7f030d9")]
-	[EbxClassMeta((ushort)24714, (byte)4, (ushort)4, "RaceShared")]
+	[EbxClassMeta(24714, 4, 4, "RaceShared")]
 	public enum PlayableCharactersEnum
 	{
 		PlayableCharactersEnum_Racer = 0,
@@ -138,7 +138,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[Guid("12efd31f-8301-f8f5-cbfb-cedd35dd9ac4")]
-	[EbxClassMeta((ushort)24714, (byte)4, (ushort)4, "RaceShared")]
+	[EbxClassMeta(24714, 4, 4, "RaceShared")]
 	public enum PlayerInclusionType
 	{
 		/// <summary>
@@ -151,7 +151,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[Guid("e71bb379-503d-4deb-b208-dabbd74d3557")]
-	[EbxClassMeta((ushort)24714, (byte)1, (ushort)4, "RaceShared")]
+	[EbxClassMeta(24714, 1, 4, "RaceShared")]
 	public enum PlayerRemovalReason
 	{
 		/// <summary>
@@ -165,7 +165,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[Guid("d836b6a7-454a-234a-e532-21e10d3bd3b5")]
-	[EbxClassMeta((ushort)24714, (byte)4, (ushort)4, "RaceCityLightsShared")]
+	[EbxClassMeta(24714, 4, 4, "RaceCityLightsShared")]
 	public enum PointCloudEffectSlot
 	{
 		EffectSlotSmall = 0,
@@ -174,7 +174,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[Guid("f1fa2643-ebaf-2432-162d-e4eada494931")]
-	[EbxClassMeta((ushort)24714, (byte)4, (ushort)4, "RaceShared")]
+	[EbxClassMeta(24714, 4, 4, "RaceShared")]
 	public enum PositionSlot
 	{
 		PositionSlot_Ahead = 0,
@@ -194,7 +194,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[Guid("fbac6b3e-1d51-9b94-73bc-449d881be8c0")]
-	[EbxClassMeta((ushort)24714, (byte)1, (ushort)4, "RaceAIClient")]
+	[EbxClassMeta(24714, 1, 4, "RaceAIClient")]
 	public enum PositionalCondition
 	{
 		/// <summary>
@@ -204,7 +204,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[Guid("67b186fe-bc36-d6a8-c03a-f945883a062b")]
-	[EbxClassMeta((ushort)24714, (byte)4, (ushort)4, "RaceShared")]
+	[EbxClassMeta(24714, 4, 4, "RaceShared")]
 	public enum PredicateOperation
 	{
 		/// <summary>
@@ -214,7 +214,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[Guid("68c04a32-4a08-be14-a942-bb00e62337d1")]
-	[EbxClassMeta((ushort)24714, (byte)1, (ushort)4, "RaceShared")]
+	[EbxClassMeta(24714, 1, 4, "RaceShared")]
 	public enum PrizeAction
 	{
 		PrizeAction_None = 0,
@@ -223,7 +223,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[Guid("034b1d53-81b7-6b3d-e810-3e72001fc769")]
-	[EbxClassMeta((ushort)24714, (byte)4, (ushort)4, "RaceShared")]
+	[EbxClassMeta(24714, 4, 4, "RaceShared")]
 	public enum ProgressContext
 	{
 		/// <summary>
@@ -259,7 +259,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[Guid("cf5c4b74-3cbe-be68-77f3-f35eb49255e4")]
-	[EbxClassMeta((ushort)24714, (byte)4, (ushort)4, "RaceShared")]
+	[EbxClassMeta(24714, 4, 4, "RaceShared")]
 	public enum PromotionMetaDataType
 	{
 		PromotionMetaDataType_Bool = 0,
@@ -269,7 +269,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[Guid("77774d43-fc52-1087-fdc7-42d41f54fc6c")]
-	[EbxClassMeta((ushort)24714, (byte)1, (ushort)4, "RaceShared")]
+	[EbxClassMeta(24714, 1, 4, "RaceShared")]
 	public enum ProviderTarget
 	{
 		/// <summary>
@@ -287,7 +287,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[Guid("73ad2541-b3a1-4c53-ceb2-7e21e2981873")]
-	[EbxClassMeta((ushort)24714, (byte)4, (ushort)4, "RaceClient")]
+	[EbxClassMeta(24714, 4, 4, "RaceClient")]
 	public enum ProximityCheckType
 	{
 		ProximityCheckType_LocalCamera = 0,
@@ -295,7 +295,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[Guid("7d6aacb0-111e-daa6-3a67-271d7958fd3e")]
-	[EbxClassMeta((ushort)24714, (byte)4, (ushort)4, "RaceClient")]
+	[EbxClassMeta(24714, 4, 4, "RaceClient")]
 	public enum ProximityTransformType
 	{
 		ProximityTransformType_Static = 0,
@@ -303,7 +303,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[Guid("5593a757-8571-71eb-6669-ced46d34ae07")]
-	[EbxClassMeta((ushort)24714, (byte)1, (ushort)4, "RaceCinematicsCommon")]
+	[EbxClassMeta(24714, 1, 4, "RaceCinematicsCommon")]
 	public enum RaceCaptureExtraTrackChannelBool
 	{
 		RaceCaptureExtraTrackChannelBool_IsDynamic = 0,
@@ -315,7 +315,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[Guid("d57b95bd-9ad5-deb8-86f1-de94a945c0a4")]
-	[EbxClassMeta((ushort)24714, (byte)1, (ushort)4, "RaceCinematicsCommon")]
+	[EbxClassMeta(24714, 1, 4, "RaceCinematicsCommon")]
 	public enum RaceCaptureExtraTrackChannelFloat
 	{
 		/// <summary>
@@ -325,7 +325,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[Guid("36525bd7-560f-1333-bc51-d6999774c3c4")]
-	[EbxClassMeta((ushort)24714, (byte)4, (ushort)4, "RaceCinematicsCommon")]
+	[EbxClassMeta(24714, 4, 4, "RaceCinematicsCommon")]
 	public enum RaceCaptureTrackRideHeightType
 	{
 		RaceCaptureTrackRideHeightType_Normal = 0,
@@ -335,7 +335,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[Guid("aff29843-f390-a3e8-d8f3-ec6f1f331054")]
-	[EbxClassMeta((ushort)24714, (byte)4, (ushort)4, "RaceCinematicsCommon")]
+	[EbxClassMeta(24714, 4, 4, "RaceCinematicsCommon")]
 	public enum RaceCharacterDriverHandedness
 	{
 		LeftHandDrive = 0,
@@ -343,7 +343,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[Guid("d7a1281e-9feb-3d76-5d1c-77ddf4c9ae37")]
-	[EbxClassMeta((ushort)24714, (byte)4, (ushort)4, "RaceCinematicsCommon")]
+	[EbxClassMeta(24714, 4, 4, "RaceCinematicsCommon")]
 	public enum RaceCharacterRig
 	{
 		/// <summary>
@@ -355,7 +355,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[Guid("cbd24bff-9701-fc75-16ef-16449ac24fee")]
-	[EbxClassMeta((ushort)24714, (byte)4, (ushort)4, "RaceCinematicsCommon")]
+	[EbxClassMeta(24714, 4, 4, "RaceCinematicsCommon")]
 	public enum RaceCharacterShiftType
 	{
 		StickShift = 0,
@@ -363,7 +363,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[Guid("dc1fec2c-503a-fd04-5d6c-118e2b39f74f")]
-	[EbxClassMeta((ushort)24714, (byte)4, (ushort)4, "RaceShared")]
+	[EbxClassMeta(24714, 4, 4, "RaceShared")]
 	public enum RaceCollisionFilterDestructible
 	{
 		RaceCollisionFilterDestructible_Any = 0,
@@ -372,7 +372,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[Guid("6d04e26e-d275-f529-0850-17819addffa1")]
-	[EbxClassMeta((ushort)24714, (byte)4, (ushort)4, "RaceShared")]
+	[EbxClassMeta(24714, 4, 4, "RaceShared")]
 	public enum RaceCrowdGender
 	{
 		/// <summary>
@@ -384,7 +384,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[Guid("0751f1b2-bf95-1a3a-9f40-bb2555174e47")]
-	[EbxClassMeta((ushort)24714, (byte)1, (ushort)4, "RaceCoreCommon")]
+	[EbxClassMeta(24714, 1, 4, "RaceCoreCommon")]
 	public enum RaceDebugMapIDs
 	{
 		/// <summary>
@@ -396,7 +396,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[Guid("3de795ba-d795-fbde-17c9-edd816024130")]
-	[EbxClassMeta((ushort)24714, (byte)1, (ushort)4, "RaceCoreCommon")]
+	[EbxClassMeta(24714, 1, 4, "RaceCoreCommon")]
 	public enum RaceDebugValueType
 	{
 		/// <summary>
@@ -408,7 +408,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[Guid("85e0b3b4-7bc0-dde9-f301-3493e0e2c5e1")]
-	[EbxClassMeta((ushort)24714, (byte)4, (ushort)4, "RaceShared")]
+	[EbxClassMeta(24714, 4, 4, "RaceShared")]
 	public enum RaceLogOuputMode
 	{
 		/// <summary>
@@ -421,7 +421,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[Guid("679b55eb-57cc-af07-299e-baffab2421bd")]
-	[EbxClassMeta((ushort)24714, (byte)1, (ushort)4, "RaceShared")]
+	[EbxClassMeta(24714, 1, 4, "RaceShared")]
 	public enum RaceLogTag
 	{
 		/// <summary>
@@ -448,7 +448,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[Guid("e6fc5c19-8b8f-48e6-aecf-e9e5d0779149")]
-	[EbxClassMeta((ushort)24714, (byte)4, (ushort)4, "RaceShared")]
+	[EbxClassMeta(24714, 4, 4, "RaceShared")]
 	public enum RaceLogTokenAutoResolveType
 	{
 		/// <summary>
@@ -465,7 +465,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[Guid("cd93bbd9-8cd6-5e0f-c1be-e4cdd94e84db")]
-	[EbxClassMeta((ushort)24714, (byte)4, (ushort)4, "RaceShared")]
+	[EbxClassMeta(24714, 4, 4, "RaceShared")]
 	public enum RaceLogTokenType
 	{
 		/// <summary>
@@ -485,7 +485,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[Guid("a61dc0d8-3be3-c624-41d0-bbf651f22499")]
-	[EbxClassMeta((ushort)24714, (byte)4, (ushort)4, "RaceStorageShared")]
+	[EbxClassMeta(24714, 4, 4, "RaceStorageShared")]
 	public enum RaceStorageKeyType
 	{
 		/// <summary>
@@ -497,7 +497,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[Guid("dfb8df81-75c3-0d34-44f7-400a4f680677")]
-	[EbxClassMeta((ushort)24714, (byte)4, (ushort)4, "RaceStorageShared")]
+	[EbxClassMeta(24714, 4, 4, "RaceStorageShared")]
 	public enum RaceStoragePropertyType
 	{
 		/// <summary>
@@ -513,7 +513,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[Guid("7da052c2-72db-157e-451d-18bdca4bf9c7")]
-	[EbxClassMeta((ushort)24714, (byte)1, (ushort)4, "RaceShared")]
+	[EbxClassMeta(24714, 1, 4, "RaceShared")]
 	public enum RaceUICriticaPopupType
 	{
 		/// <summary>
@@ -528,7 +528,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[Guid("ce3153df-9aa0-89b9-661e-189785f5b752")]
-	[EbxClassMeta((ushort)24714, (byte)1, (ushort)4, "RaceShared")]
+	[EbxClassMeta(24714, 1, 4, "RaceShared")]
 	public enum RaceUICriticalPopupButton
 	{
 		/// <summary>

@@ -3,7 +3,7 @@ using FrostySdk.Attributes;
 namespace FrostySdk.Ebx
 {
 	[GuidAttribute("2ef62c3f-1e99-c190-9f6b-6d52c638a5d0")/*Instance GUID*/]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "ExampleGameplayShared")]
+	[EbxClassMeta(24709, 1, 4, "ExampleGameplayShared")]
 	public enum MapMarkerColorType
 	{
 		/// <summary>
@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("e2163e15-2f98-63a6-4c3a-b231ff6a8f8b")/*Instance GUID*/]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "ExampleGameplayShared")]
+	[EbxClassMeta(24709, 1, 4, "ExampleGameplayShared")]
 	public enum MapMarkerType
 	{
 		/// <summary>
@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx
 
 	[TypeInfoGuidAttribute("2cefc714-9312-ec5d-5b0a-d494b891c867")/*Type GUID*/]
 	[GuidAttribute("73e7eb14-c714-2cef-1293-5dec5b0ad494")/*Instance GUID*/]
-	[EbxClassMeta((ushort)24709, (byte)0, (ushort)4, "FootballPlayerIndicatorsShared")]
+	[EbxClassMeta(24709, 0, 4, "FootballPlayerIndicatorsShared")]
 	public enum CalririoIndicatorTypeEnum
 	{
 		CalririoIndicatorGroundRing,
@@ -64,7 +64,7 @@ namespace FrostySdk.Ebx
 
 	[TypeInfoGuidAttribute("659de102-99be-4e57-aa18-e4f07a8dda91")/*Type GUID*/]
 	[GuidAttribute("d629f214-e102-659d-be99-574eaa18e4f0")/*Instance GUID*/]
-	[EbxClassMeta((ushort)24709, (byte)0, (ushort)4, "FootballPlayerIndicatorsShared")]
+	[EbxClassMeta(24709, 0, 4, "FootballPlayerIndicatorsShared")]
 	public enum CalririoOverheadIndicatorModeEnum
 	{
 		CalririoOverheadIndicatorMode_First,
@@ -81,7 +81,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("e525db9d-7838-adc2-dccd-bc4dac5d903d")/*Instance GUID*/]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballPlayerIndicatorsShared")]
+	[EbxClassMeta(24709, 1, 4, "FootballPlayerIndicatorsShared")]
 	public enum CalririoIndicatorXbox1IconEnum
 	{
 		Xbox1IconFirst,
@@ -130,7 +130,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("19370359-8e7a-843f-36c6-0cebc7b3f0cd")/*Instance GUID*/]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballPlayerIndicatorsShared")]
+	[EbxClassMeta(24709, 1, 4, "FootballPlayerIndicatorsShared")]
 	public enum CalririoManCoverageLineStyleEnum
 	{
 		/// <summary>
@@ -146,7 +146,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("677c9b55-f6cd-405c-6606-c218cbbdf058")/*Instance GUID*/]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballPlayerIndicatorsShared")]
+	[EbxClassMeta(24709, 1, 4, "FootballPlayerIndicatorsShared")]
 	public enum CalririoZoneCoverageNumberEnum
 	{
 		/// <summary>
@@ -189,7 +189,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("57d19172-9117-c799-a1ca-6ad77b0c454e")/*Instance GUID*/]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+	[EbxClassMeta(24709, 1, 4, "FootballShared")]
 	public enum MappedAnalogInput
 	{
 		/// <summary>
@@ -240,7 +240,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("fa2687ef-0175-ea8b-4183-9053f4f06fd3")/*Instance GUID*/]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+	[EbxClassMeta(24709, 1, 4, "FootballShared")]
 	public enum CalririoStaticStadiums_DBE
 	{
 		/// <summary>
@@ -368,7 +368,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[GuidAttribute("7b988b2e-8fde-8f89-c64a-768c1b433efd")/*Instance GUID*/]
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+	[EbxClassMeta(24709, 1, 4, "FootballShared")]
 	public enum CalririoStaticTeams_DBE
 	{
 		/// <summary>

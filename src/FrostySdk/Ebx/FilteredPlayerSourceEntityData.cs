@@ -30,7 +30,7 @@ namespace FrostySdk.Ebx
 		/// what existing assets mean.
 		/// </summary>
 		[EbxFieldMeta(24709, 12, null, false, 0)]
-		[FieldIndex((ushort)6)]
+		[FieldIndex(6)]
 		[Hash(-592694859)]
 		public RankedRandomizationType RandomizationType
 		{
@@ -45,7 +45,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[EbxFieldMeta(24709, 16, null, false, 0)]
-		[FieldIndex((ushort)5)]
+		[FieldIndex(5)]
 		[Hash(-765858882)]
 		public RankedSortingType SortType
 		{
@@ -60,7 +60,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[EbxFieldMeta(24819, 20, null, false, 0)]
-		[FieldIndex((ushort)3)]
+		[FieldIndex(3)]
 		[Hash(268488400)]
 		public int KitYear
 		{
@@ -79,7 +79,7 @@ namespace FrostySdk.Ebx
 		/// 20); keep each attribute tied to its own field.
 		/// </summary>
 		[EbxFieldMeta(24819, 24, null, false, 0)]
-		[FieldIndex((ushort)1)]
+		[FieldIndex(1)]
 		[Hash(1663940812)]
 		public int KitID
 		{
@@ -94,7 +94,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[EbxFieldMeta(24819, 28, null, false, 0)]
-		[FieldIndex((ushort)2)]
+		[FieldIndex(2)]
 		[Hash(362472656)]
 		public int KitType
 		{
@@ -109,7 +109,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[EbxFieldMeta(24739, 32, null, false, 0)]
-		[FieldIndex((ushort)4)]
+		[FieldIndex(4)]
 		[Hash(-1547347942)]
 		public bool RankPrimaryCharactersLast
 		{

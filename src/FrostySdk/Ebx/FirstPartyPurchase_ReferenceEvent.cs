@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected CString _strID_OSDK2 = new CString();
 
-		[FieldIndex((ushort)3)]
+		[FieldIndex(3)]
 		[Hash(-617292475)]
 		[EbxFieldMeta(8307, 20, null, false, 0)]
 		public CString strID_OSDK2

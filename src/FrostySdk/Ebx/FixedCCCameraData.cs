@@ -24,7 +24,7 @@ namespace FrostySdk.Ebx
 		/// not null.
 		/// </summary>
 		[EbxFieldMeta(49, 56, typeof(CCViewpointData), false, 0)]
-		[FieldIndex((ushort)14)]
+		[FieldIndex(14)]
 		[Hash(-941714119)]
 		public PointerRef Viewpoint
 		{
@@ -42,7 +42,7 @@ namespace FrostySdk.Ebx
 		/// FieldIndex 12 and 13 come before Viewpoint's 14 even though their offsets are later.
 		/// </summary>
 		[EbxFieldMeta(24739, 60, null, false, 0)]
-		[FieldIndex((ushort)12)]
+		[FieldIndex(12)]
 		[Hash(929829321)]
 		public bool FixedPosition
 		{
@@ -57,7 +57,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[EbxFieldMeta(24739, 61, null, false, 0)]
-		[FieldIndex((ushort)13)]
+		[FieldIndex(13)]
 		[Hash(882445152)]
 		public bool FixedFocus
 		{

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx {
     /// <summary>
     /// The getter returns false while _IsLevelVariation is still null.
     /// </summary>
-    [FieldIndexAttribute(1), HashAttribute(1381982281), EbxFieldMetaAttribute((ushort)1537, 20u, (System.Type)null, false, (ushort)0)] public bool IsLevelVariation {
+    [FieldIndexAttribute(1), HashAttribute(1381982281), EbxFieldMetaAttribute(1537, 20u, (System.Type)null, false, 0)] public bool IsLevelVariation {
       get {
         return _IsLevelVariation.GetValueOrDefault();
       }
@@ -18,7 +18,7 @@ namespace FrostySdk.Ebx {
     }
     public SubWorldReferenceObjectData() {
     }
-    [FieldIndexAttribute(0), HashAttribute(1303732148), EbxFieldMetaAttribute((ushort)49, 24u, typeof(SubWorldData), false, (ushort)0)] public PointerRef SubWorldData {
+    [FieldIndexAttribute(0), HashAttribute(1303732148), EbxFieldMetaAttribute(49, 24u, typeof(SubWorldData), false, 0)] public PointerRef SubWorldData {
       get {
         return _SubWorldData;
       }
@@ -35,7 +35,7 @@ namespace FrostySdk.Ebx {
   /// <summary>
   /// Adds no fields of its own.
   /// </summary>
-  [EbxClassMetaAttribute((ushort)0, (byte)0, (ushort)448, "FootballCoreGameLogicShared"), GuidAttribute("d3311b9e-7289-975d-a650-616b5cd87aad"), TypeInfoGuidAttribute("0019e824-ad01-7abe-4f66-7d932d4840c3")]
+  [EbxClassMetaAttribute((ushort)0, 0, 448, "FootballCoreGameLogicShared"), GuidAttribute("d3311b9e-7289-975d-a650-616b5cd87aad"), TypeInfoGuidAttribute("0019e824-ad01-7abe-4f66-7d932d4840c3")]
   public class FootballCoreGameLogicGraphAbstractNodeInstanceData : PartitionCommonNonSerializedData {
     public FootballCoreGameLogicGraphAbstractNodeInstanceData() {
     }

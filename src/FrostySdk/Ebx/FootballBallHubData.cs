@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
 	/// uses to match this class. Keep their values unchanged.
 	/// </summary>
 	[TypeInfoGuid("d2925f11-b179-a2fa-75b5-35ba9ee50d2f")]
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballMatchLifeShared")]
+	[EbxClassMetaAttribute(49, 8, 24, "FootballMatchLifeShared")]
 	[GuidAttribute("f2cf884f-5f11-d292-79b1-faa275b535ba")]
 	public class FootballBallHubData : EntityData
 	{
@@ -19,7 +19,7 @@ namespace FrostySdk.Ebx
         /// type.
         /// </summary>
         protected uint _BallCObjHandle;
-        [EbxFieldMetaAttribute((ushort)24835, 32u, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 32u, (Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         [HashAttribute(346481073)]
         public uint BallCObjHandle

@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
 	/// declaration order in this file.
 	/// </summary>
 	[TypeInfoGuid("6caa52e7-348e-bc0b-053d-3becbb04dd28")]
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballBannerDecalShared")]
+	[EbxClassMetaAttribute(49, 8, 32, "FootballBannerDecalShared")]
 	[GuidAttribute("33072814-52e7-6caa-8e34-0bbc053d3bec")]
 	public class FootballBannerDecalManagerData : EntityData
 	{
@@ -23,7 +23,7 @@ namespace FrostySdk.Ebx
         /// Field offset 32 sits before the two blueprint references at 40 and 48, even though its
         /// field index is the last of the three.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)68, 32u, typeof(BannerDecalStateTexture), true, (ushort)34)]
+        [EbxFieldMetaAttribute(68, 32u, typeof(BannerDecalStateTexture), true, 34)]
         [FieldIndexAttribute(3)]
         [HashAttribute(-1839262688)]
         public List<BannerDecalStateTexture> StaticTextureMap
@@ -39,7 +39,7 @@ namespace FrostySdk.Ebx
         }
 
         protected PointerRef _BannerDecalQuadBlueprint;
-        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(ObjectBlueprint), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 40u, typeof(ObjectBlueprint), false, 0)]
         [FieldIndexAttribute(1)]
         [HashAttribute(-1547838053)]
         public PointerRef BannerDecalQuadBlueprint
@@ -59,7 +59,7 @@ namespace FrostySdk.Ebx
         /// The hash matches BannerDecalArrowBlueprint in FootballBannerDecalModelManagerData, where
         /// the field has the same name. The offset differs: 48 here, 32 there.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(ObjectBlueprint), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 48u, typeof(ObjectBlueprint), false, 0)]
         [FieldIndexAttribute(2)]
         [HashAttribute(1972770760)]
         public PointerRef BannerDecalArrowBlueprint

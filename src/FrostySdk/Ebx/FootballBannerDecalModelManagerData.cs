@@ -11,11 +11,11 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[TypeInfoGuid("43976ba8-559c-3d2b-15d5-2675b8509e9c")]
 	[GuidAttribute("aa2ae8aa-6ba8-4397-9c55-2b3d15d52675")]
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballBannerDecalShared")]
+	[EbxClassMetaAttribute(49, 8, 24, "FootballBannerDecalShared")]
 	public class FootballBannerDecalModelManagerData : EntityData
 	{
         protected PointerRef _BannerDecalArrowBlueprint;
-        [EbxFieldMetaAttribute((ushort)49, 32u, typeof(ObjectBlueprint), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 32u, typeof(ObjectBlueprint), false, 0)]
         [FieldIndexAttribute(1)]
         [HashAttribute(1972770760)]
         public PointerRef BannerDecalArrowBlueprint
@@ -35,7 +35,7 @@ namespace FrostySdk.Ebx
         /// setter is still possible.
         /// </summary>
         protected List<BannerDecalModelMeshGroup> _MeshGroups = new List<BannerDecalModelMeshGroup>();
-        [EbxFieldMetaAttribute((ushort)68, 40u, typeof(BannerDecalModelMeshGroup), true, (ushort)34)]
+        [EbxFieldMetaAttribute(68, 40u, typeof(BannerDecalModelMeshGroup), true, 34)]
         [FieldIndexAttribute(2)]
         [HashAttribute(-1968962951)]
         public List<BannerDecalModelMeshGroup> MeshGroups

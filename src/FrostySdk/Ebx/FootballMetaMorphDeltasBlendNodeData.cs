@@ -18,7 +18,7 @@ namespace FrostySdk.Ebx
 		/// when reordering members; the listed order here follows the second argument only.
 		/// </summary>
 		[FieldIndex(21)]
-		[EbxFieldMeta(49, 56u, null, false, (ushort)0)]
+		[EbxFieldMeta(49, 56u, null, false, 0)]
 		[HashAttribute(-190933033)]
 		public PointerRef OutputResultData
 		{
@@ -38,7 +38,7 @@ namespace FrostySdk.Ebx
 		/// reuse them.
 		/// </summary>
 		[FieldIndex(5)]
-		[EbxFieldMeta(49, 64u, null, false, (ushort)0)]
+		[EbxFieldMeta(49, 64u, null, false, 0)]
 		[HashAttribute(-2140322606)]
 		public PointerRef Input01
 		{
@@ -53,7 +53,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(16)]
-		[EbxFieldMeta(49, 72u, null, false, (ushort)0)]
+		[EbxFieldMeta(49, 72u, null, false, 0)]
 		[HashAttribute(-270913435)]
 		public PointerRef Input12
 		{
@@ -72,7 +72,7 @@ namespace FrostySdk.Ebx
 		/// the sixteen inputs, although both properties appear among the inputs here.
 		/// </summary>
 		[FieldIndex(20)]
-		[EbxFieldMeta(49, 80u, null, false, (ushort)0)]
+		[EbxFieldMeta(49, 80u, null, false, 0)]
 		[HashAttribute(-406548659)]
 		public PointerRef InputResultData
 		{
@@ -87,7 +87,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(4)]
-		[EbxFieldMeta(49, 88u, null, false, (ushort)0)]
+		[EbxFieldMeta(49, 88u, null, false, 0)]
 		[HashAttribute(1383569274)]
 		public PointerRef Input00
 		{
@@ -102,7 +102,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(15)]
-		[EbxFieldMeta(49, 96u, null, false, (ushort)0)]
+		[EbxFieldMeta(49, 96u, null, false, 0)]
 		[HashAttribute(765133682)]
 		public PointerRef Input11
 		{
@@ -117,7 +117,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(6)]
-		[EbxFieldMeta(49, 104u, null, false, (ushort)0)]
+		[EbxFieldMeta(49, 104u, null, false, 0)]
 		[HashAttribute(-343948823)]
 		public PointerRef Input02
 		{
@@ -132,7 +132,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(13)]
-		[EbxFieldMeta(49, 112u, null, false, (ushort)0)]
+		[EbxFieldMeta(49, 112u, null, false, 0)]
 		[HashAttribute(987329520)]
 		public PointerRef Input09
 		{
@@ -147,7 +147,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(8)]
-		[EbxFieldMeta(49, 120u, null, false, (ushort)0)]
+		[EbxFieldMeta(49, 120u, null, false, 0)]
 		[HashAttribute(-750344546)]
 		public PointerRef Input04
 		{
@@ -162,7 +162,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(12)]
-		[EbxFieldMeta(49, 128u, null, false, (ushort)0)]
+		[EbxFieldMeta(49, 128u, null, false, 0)]
 		[HashAttribute(1100981814)]
 		public PointerRef Input08
 		{
@@ -177,7 +177,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(11)]
-		[EbxFieldMeta(49, 136u, null, false, (ushort)0)]
+		[EbxFieldMeta(49, 136u, null, false, 0)]
 		[HashAttribute(-1889438639)]
 		public PointerRef Input07
 		{
@@ -192,7 +192,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(19)]
-		[EbxFieldMeta(49, 144u, null, false, (ushort)0)]
+		[EbxFieldMeta(49, 144u, null, false, 0)]
 		[HashAttribute(1013018202)]
 		public PointerRef Input15
 		{
@@ -207,7 +207,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(9)]
-		[EbxFieldMeta(49, 152u, null, false, (ushort)0)]
+		[EbxFieldMeta(49, 152u, null, false, 0)]
 		[HashAttribute(-496128879)]
 		public PointerRef Input05
 		{
@@ -222,7 +222,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(18)]
-		[EbxFieldMeta(49, 160u, null, false, (ushort)0)]
+		[EbxFieldMeta(49, 160u, null, false, 0)]
 		[HashAttribute(680473573)]
 		public PointerRef Input14
 		{
@@ -237,7 +237,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(17)]
-		[EbxFieldMeta(49, 168u, null, false, (ushort)0)]
+		[EbxFieldMeta(49, 168u, null, false, 0)]
 		[HashAttribute(1174592905)]
 		public PointerRef Input13
 		{
@@ -252,7 +252,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(7)]
-		[EbxFieldMeta(49, 176u, null, false, (ushort)0)]
+		[EbxFieldMeta(49, 176u, null, false, 0)]
 		[HashAttribute(-696689919)]
 		public PointerRef Input03
 		{
@@ -267,7 +267,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(10)]
-		[EbxFieldMeta(49, 184u, null, false, (ushort)0)]
+		[EbxFieldMeta(49, 184u, null, false, 0)]
 		[HashAttribute(-731028069)]
 		public PointerRef Input06
 		{
@@ -282,7 +282,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(14)]
-		[EbxFieldMeta(49, 192u, null, false, (ushort)0)]
+		[EbxFieldMeta(49, 192u, null, false, 0)]
 		[HashAttribute(-616973218)]
 		public PointerRef Input10
 		{

@@ -18,7 +18,7 @@ namespace FrostySdk.Ebx
 		/// Archetype15 gets 19. BaseHead takes 4, so there is no Archetype00.
 		/// </summary>
 		[HashAttribute(1785123342)]
-		[EbxFieldMeta(49, 56u, typeof(MetaMorphMeshProvider), false, (ushort)0)]
+		[EbxFieldMeta(49, 56u, typeof(MetaMorphMeshProvider), false, 0)]
 		[FieldIndex(13)]
 		public PointerRef Archetype09
 		{
@@ -34,7 +34,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(15)]
 		[HashAttribute(700470002)]
-		[EbxFieldMeta(49, 64u, typeof(MetaMorphMeshProvider), false, (ushort)0)]
+		[EbxFieldMeta(49, 64u, typeof(MetaMorphMeshProvider), false, 0)]
 		public PointerRef Archetype11
 		{
 			get
@@ -49,7 +49,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(5)]
 		[HashAttribute(1781458043)]
-		[EbxFieldMeta(49, 72u, typeof(MetaMorphMeshProvider), false, (ushort)0)]
+		[EbxFieldMeta(49, 72u, typeof(MetaMorphMeshProvider), false, 0)]
 		public PointerRef Archetype01
 		{
 			get
@@ -68,7 +68,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[HashAttribute(-1688389118)]
 		[FieldIndex(4)]
-		[EbxFieldMeta(49, 80u, typeof(MetaMorphMeshProvider), false, (ushort)0)]
+		[EbxFieldMeta(49, 80u, typeof(MetaMorphMeshProvider), false, 0)]
 		public PointerRef BaseHead
 		{
 			get
@@ -83,7 +83,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(12)]
 		[HashAttribute(1195685340)]
-		[EbxFieldMeta(49, 88u, typeof(MetaMorphMeshProvider), false, (ushort)0)]
+		[EbxFieldMeta(49, 88u, typeof(MetaMorphMeshProvider), false, 0)]
 		public PointerRef Archetype08
 		{
 			get
@@ -102,7 +102,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[HashAttribute(133877589)]
 		[FieldIndex(20)]
-		[EbxFieldMeta(49, 96u, null, false, (ushort)0)]
+		[EbxFieldMeta(49, 96u, null, false, 0)]
 		public PointerRef TargetData
 		{
 			get
@@ -117,7 +117,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(8)]
 		[HashAttribute(-321866090)]
-		[EbxFieldMeta(49, 104u, typeof(MetaMorphMeshProvider), false, (ushort)0)]
+		[EbxFieldMeta(49, 104u, typeof(MetaMorphMeshProvider), false, 0)]
 		public PointerRef Archetype04
 		{
 			get
@@ -132,7 +132,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(-127429351)]
 		[FieldIndex(18)]
-		[EbxFieldMeta(49, 112u, typeof(MetaMorphMeshProvider), false, (ushort)0)]
+		[EbxFieldMeta(49, 112u, typeof(MetaMorphMeshProvider), false, 0)]
 		public PointerRef Archetype14
 		{
 			get
@@ -147,7 +147,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(11)]
 		[HashAttribute(607257272)]
-		[EbxFieldMeta(49, 120u, typeof(MetaMorphMeshProvider), false, (ushort)0)]
+		[EbxFieldMeta(49, 120u, typeof(MetaMorphMeshProvider), false, 0)]
 		public PointerRef Archetype07
 		{
 			get
@@ -162,7 +162,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(-1480912902)]
 		[FieldIndex(10)]
-		[EbxFieldMeta(49, 128u, typeof(MetaMorphMeshProvider), false, (ushort)0)]
+		[EbxFieldMeta(49, 128u, typeof(MetaMorphMeshProvider), false, 0)]
 		public PointerRef Archetype06
 		{
 			get
@@ -177,7 +177,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(-1273194481)]
 		[FieldIndex(6)]
-		[EbxFieldMeta(49, 136u, typeof(MetaMorphMeshProvider), false, (ushort)0)]
+		[EbxFieldMeta(49, 136u, typeof(MetaMorphMeshProvider), false, 0)]
 		public PointerRef Archetype02
 		{
 			get
@@ -192,7 +192,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(19)]
 		[HashAttribute(-1792502202)]
-		[EbxFieldMeta(49, 144u, typeof(MetaMorphMeshProvider), false, (ushort)0)]
+		[EbxFieldMeta(49, 144u, typeof(MetaMorphMeshProvider), false, 0)]
 		public PointerRef Archetype15
 		{
 			get
@@ -207,7 +207,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(-2128866185)]
 		[FieldIndex(17)]
-		[EbxFieldMeta(49, 152u, typeof(MetaMorphMeshProvider), false, (ushort)0)]
+		[EbxFieldMeta(49, 152u, typeof(MetaMorphMeshProvider), false, 0)]
 		public PointerRef Archetype13
 		{
 			get
@@ -222,7 +222,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(959393138)]
 		[FieldIndex(16)]
-		[EbxFieldMeta(49, 160u, typeof(MetaMorphMeshProvider), false, (ushort)0)]
+		[EbxFieldMeta(49, 160u, typeof(MetaMorphMeshProvider), false, 0)]
 		public PointerRef Archetype12
 		{
 			get
@@ -237,7 +237,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(7)]
 		[HashAttribute(-2016781037)]
-		[EbxFieldMeta(49, 168u, typeof(MetaMorphMeshProvider), false, (ushort)0)]
+		[EbxFieldMeta(49, 168u, typeof(MetaMorphMeshProvider), false, 0)]
 		public PointerRef Archetype03
 		{
 			get
@@ -252,7 +252,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(1373330712)]
 		[FieldIndex(9)]
-		[EbxFieldMeta(49, 176u, typeof(MetaMorphMeshProvider), false, (ushort)0)]
+		[EbxFieldMeta(49, 176u, typeof(MetaMorphMeshProvider), false, 0)]
 		public PointerRef Archetype05
 		{
 			get
@@ -267,7 +267,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(14)]
 		[HashAttribute(112219415)]
-		[EbxFieldMeta(49, 184u, typeof(MetaMorphMeshProvider), false, (ushort)0)]
+		[EbxFieldMeta(49, 184u, typeof(MetaMorphMeshProvider), false, 0)]
 		public PointerRef Archetype10
 		{
 			get

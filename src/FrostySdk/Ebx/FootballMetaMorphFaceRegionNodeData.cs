@@ -23,7 +23,7 @@ namespace FrostySdk.Ebx
 		/// The list's element metadata is 24883, the same value used on the float fields, matching
 		/// the List&lt;float&gt; type.
 		/// </summary>
-		[EbxFieldMeta(68, 56u, null, true, (ushort)24883)]
+		[EbxFieldMeta(68, 56u, null, true, 24883)]
 		[FieldIndex(7)]
 		[HashAttribute(-1951150598)]
 		public List<float> BarycentricWeights
@@ -40,7 +40,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(4)]
 		[HashAttribute(133877589)]
-		[EbxFieldMeta(49, 64u, null, false, (ushort)0)]
+		[EbxFieldMeta(49, 64u, null, false, 0)]
 		public PointerRef TargetData
 		{
 			get
@@ -57,7 +57,7 @@ namespace FrostySdk.Ebx
 		/// Barycentric and Base are floats whose second EbxFieldMeta argument steps by 4, from 72
 		/// to 76, not by 8 as the pointers do.
 		/// </summary>
-		[EbxFieldMeta(24883, 72u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 72u, null, false, 0)]
 		[HashAttribute(-1972184314)]
 		[FieldIndex(5)]
 		public float Barycentric
@@ -74,7 +74,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(6)]
 		[HashAttribute(-257841174)]
-		[EbxFieldMeta(24883, 76u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 76u, null, false, 0)]
 		public float Base
 		{
 			get

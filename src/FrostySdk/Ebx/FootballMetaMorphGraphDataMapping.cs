@@ -23,7 +23,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(48461610)]
 		[FieldIndex(2)]
-		[EbxFieldMeta(8307, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 0u, null, false, 0)]
 		public CString GraphFieldName
 		{
 			get
@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(8307, 8u, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 8u, null, false, 0)]
 		[FieldIndex(0)]
 		[HashAttribute(-497439580)]
 		public CString DataFieldName
@@ -52,7 +52,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(1)]
-		[EbxFieldMeta(8307, 16u, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 16u, null, false, 0)]
 		[HashAttribute(1305529283)]
 		public CString GraphNodeName
 		{
@@ -71,7 +71,7 @@ namespace FrostySdk.Ebx
 		/// FieldIndex puts MinValue (4) before MaxValue (5). Nothing here checks that MinValue is
 		/// not greater than MaxValue.
 		/// </summary>
-		[EbxFieldMeta(24883, 24u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 24u, null, false, 0)]
 		[FieldIndex(5)]
 		[HashAttribute(614698300)]
 		public float MaxValue
@@ -87,7 +87,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(4)]
-		[EbxFieldMeta(24883, 28u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 28u, null, false, 0)]
 		[HashAttribute(-1883503257)]
 		public float MinValue
 		{
@@ -103,7 +103,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(2092755227)]
 		[FieldIndex(3)]
-		[EbxFieldMeta(24883, 32u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 32u, null, false, 0)]
 		public float Multiplier
 		{
 			get

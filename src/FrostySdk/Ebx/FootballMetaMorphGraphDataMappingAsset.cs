@@ -22,7 +22,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(1)]
 		[HashAttribute(1500010570)]
-		[EbxFieldMeta(68, 32, typeof(FootballMetaMorphGraphDataMapping), true, (ushort)34)]
+		[EbxFieldMeta(68, 32, typeof(FootballMetaMorphGraphDataMapping), true, 34)]
 		public List<FootballMetaMorphGraphDataMapping> DataMapping
 		{
 			get
@@ -39,7 +39,7 @@ namespace FrostySdk.Ebx
 		/// Typed as BlendMappingAsset in the field metadata, so the pointer is expected to target
 		/// that asset type.
 		/// </summary>
-		[EbxFieldMeta(49, 40, typeof(BlendMappingAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 40, typeof(BlendMappingAsset), false, 0)]
 		[HashAttribute(1708598656)]
 		[FieldIndex(2)]
 		public PointerRef CharacterVisualMapping

@@ -22,7 +22,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FieldIndex(1)]
 		[HashAttribute(-1630921715)]
-		[EbxFieldMeta(49, 32, typeof(FootballRenderHeadInitData), false, (ushort)0)]
+		[EbxFieldMeta(49, 32, typeof(FootballRenderHeadInitData), false, 0)]
 		public PointerRef HeadInitDataInput
 		{
 			get
@@ -35,7 +35,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(49, 40, typeof(FootballRenderHeadInitData), false, (ushort)0)]
+		[EbxFieldMeta(49, 40, typeof(FootballRenderHeadInitData), false, 0)]
 		[HashAttribute(132847829)]
 		[FieldIndex(2)]
 		public PointerRef EditAsset

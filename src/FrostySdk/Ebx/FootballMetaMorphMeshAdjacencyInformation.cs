@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx
 		/// enforces that they have equal lengths or that offsets stay inside IndexData.
 		/// </summary>
 		[FieldIndex(7)]
-		[EbxFieldMeta(68, 32u, null, true, (ushort)24835)]
+		[EbxFieldMeta(68, 32u, null, true, 24835)]
 		[HashAttribute(2003218278)]
 		public List<uint> IndexSubsetCounts
 		{
@@ -54,7 +54,7 @@ namespace FrostySdk.Ebx
 		/// The only list of structured rows. Its element metadata is 34, the same value used for
 		/// the DataMapping row list, while the uint lists use 24835.
 		/// </summary>
-		[EbxFieldMeta(68, 40, typeof(FootballMetaMorphAdjacentFaceInfo), true, (ushort)34)]
+		[EbxFieldMeta(68, 40, typeof(FootballMetaMorphAdjacentFaceInfo), true, 34)]
 		[FieldIndex(1)]
 		[HashAttribute(280150607)]
 		public List<FootballMetaMorphAdjacentFaceInfo> VertexAdjacencyData
@@ -71,7 +71,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(6)]
 		[HashAttribute(-419884466)]
-		[EbxFieldMeta(68, 48u, null, true, (ushort)24835)]
+		[EbxFieldMeta(68, 48u, null, true, 24835)]
 		public List<uint> IndexSubsetOffsets
 		{
 			get
@@ -86,7 +86,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(1623512489)]
 		[FieldIndex(4)]
-		[EbxFieldMeta(68, 56u, null, true, (ushort)24835)]
+		[EbxFieldMeta(68, 56u, null, true, 24835)]
 		public List<uint> IndexData
 		{
 			get
@@ -103,7 +103,7 @@ namespace FrostySdk.Ebx
 		/// Vertex adjacency uses the same count and offset pairing as the index subsets, applied to
 		/// VertexAdjacencyData.
 		/// </summary>
-		[EbxFieldMeta(68, 64u, null, true, (ushort)24835)]
+		[EbxFieldMeta(68, 64u, null, true, 24835)]
 		[FieldIndex(2)]
 		[HashAttribute(-1900660616)]
 		public List<uint> VertexAdjacencySubsetCounts
@@ -119,7 +119,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(3)]
-		[EbxFieldMeta(68, 72u, null, true, (ushort)24835)]
+		[EbxFieldMeta(68, 72u, null, true, 24835)]
 		[HashAttribute(677517397)]
 		public List<uint> VertexAdjacencySubsetOffsets
 		{
@@ -135,7 +135,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(5)]
 		[HashAttribute(-1648491272)]
-		[EbxFieldMeta(68, 80u, null, true, (ushort)24835)]
+		[EbxFieldMeta(68, 80u, null, true, 24835)]
 		public List<uint> IndexValronoOffsets
 		{
 			get

@@ -3,14 +3,14 @@ using FrostySdk.Attributes;
 
 namespace FrostySdk.Ebx
 {
-	[EbxClassMeta((ushort)49, (byte)16, (ushort)64, "FootballRenderingShared")]
+	[EbxClassMeta(49, 16, 64, "FootballRenderingShared")]
 	[GuidAttribute("d866f3c9-de21-5c28-754f-594088d17ce4")]
 	[TypeInfoGuid("5c28de21-4f75-4059-88d1-7ce47cb8a840")]
 	public class FootballRenderPropInitData : RenderInitData
 	{
 		[FieldIndex(4)]
 		[Hash(-710845135)]
-		[EbxFieldMeta((ushort)34, 32u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(34, 32u, (Type)null, false, 0)]
 		public Vec4 SecondaryTeamColor
 		{
 			get
@@ -25,7 +25,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(3)]
 		[Hash(-1072395448)]
-		[EbxFieldMeta((ushort)34, 48u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(34, 48u, (Type)null, false, 0)]
 		public Vec4 PrimaryTeamColor
 		{
 			get
@@ -39,7 +39,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[Hash(1832431649)]
-		[EbxFieldMeta((ushort)8307, 64u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 64u, (Type)null, false, 0)]
 		[FieldIndex(1)]
 		public CString PropMesh
 		{
@@ -53,7 +53,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24819, 72u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24819, 72u, (Type)null, false, 0)]
 		[Hash(1288097063)]
 		[FieldIndex(2)]
 		public int PropType

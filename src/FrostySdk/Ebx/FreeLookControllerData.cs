@@ -6,14 +6,14 @@ namespace FrostySdk.Ebx
 	/// Derives from CinebotControllerData, so the fields below start at offset 20, after the base
 	/// layout. The total size is 240.
 	/// </summary>
-	[EbxClassMeta((ushort)53, (byte)8, (ushort)240, "Cinebot")]
+	[EbxClassMeta(53, 8, 240, "Cinebot")]
 	public class FreeLookControllerData : CinebotControllerData
 	{
 		/// <summary>
 		/// Embedded by value at offset 20, taking the 48 bytes up to 68, where the pointers begin.
 		/// </summary>
 		[FieldIndex(3)]
-		[EbxFieldMeta((ushort)32809, 20u, null, false, (ushort)0)]
+		[EbxFieldMeta(32809, 20u, null, false, 0)]
 		public CinebotSprungArmData CollisionArm
 		{
 			get
@@ -31,7 +31,7 @@ namespace FrostySdk.Ebx
 		/// target to the named data type.
 		/// </summary>
 		[FieldIndex(4)]
-		[EbxFieldMeta((ushort)53, 68u, typeof(CinebotTransposerData), false, (ushort)0)]
+		[EbxFieldMeta(53, 68u, typeof(CinebotTransposerData), false, 0)]
 		public PointerRef TopTransposer
 		{
 			get
@@ -44,7 +44,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)53, 72u, typeof(CinebotTransposerData), false, (ushort)0)]
+		[EbxFieldMeta(53, 72u, typeof(CinebotTransposerData), false, 0)]
 		[FieldIndex(5)]
 		public PointerRef CenterTransposer
 		{
@@ -58,7 +58,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)53, 76u, typeof(CinebotTransposerData), false, (ushort)0)]
+		[EbxFieldMeta(53, 76u, typeof(CinebotTransposerData), false, 0)]
 		[FieldIndex(6)]
 		public PointerRef BottomTransposer
 		{
@@ -73,7 +73,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(7)]
-		[EbxFieldMeta((ushort)53, 80u, typeof(CinebotComposerData), false, (ushort)0)]
+		[EbxFieldMeta(53, 80u, typeof(CinebotComposerData), false, 0)]
 		public PointerRef TopComposer
 		{
 			get
@@ -86,7 +86,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)53, 84u, typeof(CinebotComposerData), false, (ushort)0)]
+		[EbxFieldMeta(53, 84u, typeof(CinebotComposerData), false, 0)]
 		[FieldIndex(8)]
 		public PointerRef CenterComposer
 		{
@@ -101,7 +101,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(9)]
-		[EbxFieldMeta((ushort)53, 88u, typeof(CinebotComposerData), false, (ushort)0)]
+		[EbxFieldMeta(53, 88u, typeof(CinebotComposerData), false, 0)]
 		public PointerRef BottomComposer
 		{
 			get
@@ -114,7 +114,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)49469, 92u, null, false, (ushort)0)]
+		[EbxFieldMeta(49469, 92u, null, false, 0)]
 		[FieldIndex(10)]
 		public float SplineTension
 		{
@@ -132,7 +132,7 @@ namespace FrostySdk.Ebx
 		/// FreeLook fills 120 bytes, from 96 to 216, matching the size declared for FreeLookData.
 		/// </summary>
 		[FieldIndex(11)]
-		[EbxFieldMeta((ushort)41, 96u, null, false, (ushort)0)]
+		[EbxFieldMeta(41, 96u, null, false, 0)]
 		public FreeLookData FreeLook
 		{
 			get
@@ -146,7 +146,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(13)]
-		[EbxFieldMeta((ushort)53, 216u, typeof(CinebotCollisionData), false, (ushort)0)]
+		[EbxFieldMeta(53, 216u, typeof(CinebotCollisionData), false, 0)]
 		public PointerRef CollisionData
 		{
 			get
@@ -160,7 +160,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(14)]
-		[EbxFieldMeta((ushort)32809, 220u, null, false, (ushort)0)]
+		[EbxFieldMeta(32809, 220u, null, false, 0)]
 		public FreeLookCollisionData Collision
 		{
 			get
@@ -177,7 +177,7 @@ namespace FrostySdk.Ebx
 		/// Stored last, at offset 236, but listed with index 12, before CollisionData and
 		/// Collision.
 		/// </summary>
-		[EbxFieldMeta((ushort)49325, 236u, null, false, (ushort)0)]
+		[EbxFieldMeta(49325, 236u, null, false, 0)]
 		[FieldIndex(12)]
 		public bool EnableCollision
 		{

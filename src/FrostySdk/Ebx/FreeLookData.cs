@@ -6,10 +6,10 @@ namespace FrostySdk.Ebx
 	/// The stored size is 120 bytes. Heading and Lerp are nested values at offsets 8 and 64, and
 	/// Lerp's 48 bytes end at 112, where the bool is stored.
 	/// </summary>
-	[EbxClassMeta((ushort)41, (byte)8, (ushort)120, "Cinebot")]
+	[EbxClassMeta(41, 8, 120, "Cinebot")]
 	public class FreeLookData
 	{
-		[EbxFieldMeta((ushort)49469, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(49469, 0u, null, false, 0)]
 		[FieldIndex(1)]
 		public float FreeLookResetTime
 		{
@@ -24,7 +24,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(2)]
-		[EbxFieldMeta((ushort)49469, 4u, null, false, (ushort)0)]
+		[EbxFieldMeta(49469, 4u, null, false, 0)]
 		public float RecenterTime
 		{
 			get
@@ -38,7 +38,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(3)]
-		[EbxFieldMeta((ushort)41, 8u, null, false, (ushort)0)]
+		[EbxFieldMeta(41, 8u, null, false, 0)]
 		public FreeLookHeadingData Heading
 		{
 			get
@@ -52,7 +52,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(4)]
-		[EbxFieldMeta((ushort)41, 64u, null, false, (ushort)0)]
+		[EbxFieldMeta(41, 64u, null, false, 0)]
 		public FreeLookLerpData Lerp
 		{
 			get
@@ -69,7 +69,7 @@ namespace FrostySdk.Ebx
 		/// The bool is listed first although it is stored last, at offset 112.
 		/// </summary>
 		[FieldIndex(0)]
-		[EbxFieldMeta((ushort)49325, 112u, null, false, (ushort)0)]
+		[EbxFieldMeta(49325, 112u, null, false, 0)]
 		public bool EnableFreeLookControls
 		{
 			get

@@ -6,10 +6,10 @@ namespace FrostySdk.Ebx
 	/// Struct-like value with a 48-byte stored layout; the second argument of EbxFieldMeta is each
 	/// field's byte offset within it.
 	/// </summary>
-	[EbxClassMeta((ushort)41, (byte)8, (ushort)48, "Cinebot")]
+	[EbxClassMeta(41, 8, 48, "Cinebot")]
 	public class FreeLookLerpData
 	{
-		[EbxFieldMeta((ushort)49405, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(49405, 0u, null, false, 0)]
 		[FieldIndex(0)]
 		public int LerpControl
 		{
@@ -23,7 +23,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)53, 4u, typeof(InputActionsData), false, (ushort)0)]
+		[EbxFieldMeta(53, 4u, typeof(InputActionsData), false, 0)]
 		[FieldIndex(1)]
 		public PointerRef LerpControlRaw
 		{
@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)49469, 8u, null, false, (ushort)0)]
+		[EbxFieldMeta(49469, 8u, null, false, 0)]
 		[FieldIndex(2)]
 		public float LerpDeadZone
 		{
@@ -56,7 +56,7 @@ namespace FrostySdk.Ebx
 		/// order: OverrideCenterPosition sits at offset 44 but has index 5.
 		/// </summary>
 		[FieldIndex(3)]
-		[EbxFieldMeta((ushort)49469, 12u, null, false, (ushort)0)]
+		[EbxFieldMeta(49469, 12u, null, false, 0)]
 		public float LerpFallOff
 		{
 			get
@@ -69,7 +69,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)49469, 16u, null, false, (ushort)0)]
+		[EbxFieldMeta(49469, 16u, null, false, 0)]
 		[FieldIndex(4)]
 		public float LerpRecenterFallOff
 		{
@@ -83,7 +83,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)49469, 20u, null, false, (ushort)0)]
+		[EbxFieldMeta(49469, 20u, null, false, 0)]
 		[FieldIndex(6)]
 		public float LerpCenterPosition
 		{
@@ -97,7 +97,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)49469, 24u, null, false, (ushort)0)]
+		[EbxFieldMeta(49469, 24u, null, false, 0)]
 		[FieldIndex(7)]
 		public float FreeLookLerpAcceleration
 		{
@@ -112,7 +112,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(8)]
-		[EbxFieldMeta((ushort)49469, 28u, null, false, (ushort)0)]
+		[EbxFieldMeta(49469, 28u, null, false, 0)]
 		public float FreeLookLerpDeceleration
 		{
 			get
@@ -126,7 +126,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(9)]
-		[EbxFieldMeta((ushort)49469, 32u, null, false, (ushort)0)]
+		[EbxFieldMeta(49469, 32u, null, false, 0)]
 		public float FreeLookLerpMaxSpeed
 		{
 			get
@@ -139,7 +139,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)49469, 36u, null, false, (ushort)0)]
+		[EbxFieldMeta(49469, 36u, null, false, 0)]
 		[FieldIndex(10)]
 		public float FreeLookLerpResetAcceleration
 		{
@@ -154,7 +154,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(11)]
-		[EbxFieldMeta((ushort)49469, 40u, null, false, (ushort)0)]
+		[EbxFieldMeta(49469, 40u, null, false, 0)]
 		public float FreeLookLerpResetMaxSpeed
 		{
 			get
@@ -172,7 +172,7 @@ namespace FrostySdk.Ebx
 		/// LerpCenterPosition.
 		/// </summary>
 		[FieldIndex(5)]
-		[EbxFieldMeta((ushort)49325, 44u, null, false, (ushort)0)]
+		[EbxFieldMeta(49325, 44u, null, false, 0)]
 		public bool OverrideCenterPosition
 		{
 			get

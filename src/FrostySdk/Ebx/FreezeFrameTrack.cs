@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Adds no fields; the whole layout comes from TimelineTrack.
 	/// </summary>
-	[EbxClassMeta((ushort)53, (byte)4, (ushort)0, "Conversations")]
+	[EbxClassMeta(53, 4, 0, "Conversations")]
 	public class FreezeFrameTrack : TimelineTrack
 	{
 	}

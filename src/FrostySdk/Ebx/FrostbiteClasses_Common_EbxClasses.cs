@@ -3,7 +3,7 @@ namespace FrostySdk.Ebx {
     /// Layout metadata only: the serializer reads the fields through the attributes, so the
     /// declaration order of the members here does not matter.
     /// </summary>
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)34, 2, 2, "RimeElements")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(34, 2, 2, "RimeElements")]
     [FrostySdk.Attributes.Guid("b74c925e-85f1-4224-65cb-ac126fe0c89b")]
     public class RimeHitZoneElementDataStaticState {
         protected byte _FieldFlagChanged0;
@@ -14,7 +14,7 @@ namespace FrostySdk.Ebx {
         /// </summary>
         [FrostySdk.Attributes.FieldIndex(1)]
         [FrostySdk.Attributes.Hash(-673607336)]
-        [FrostySdk.Attributes.EbxFieldMeta((ushort)24771, 0, null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMeta(24771, 0, null, false, (0))]
         public byte FieldFlagChanged0 { get {
             return this._FieldFlagChanged0;
         } set {
@@ -22,7 +22,7 @@ namespace FrostySdk.Ebx {
         } }
         [FrostySdk.Attributes.FieldIndex(0)]
         [FrostySdk.Attributes.Hash(1480188009)]
-        [FrostySdk.Attributes.EbxFieldMeta((ushort)34, 2, null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMeta(34, 2, null, false, (0))]
         public RimeReverseHandle ContainsPointHandle { get {
             return this._ContainsPointHandle;
         } set {
@@ -53,15 +53,15 @@ namespace FrostySdk.Ebx {
             return res;
         }
     }
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)49, 4, 0, "RimeElements")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(49, 4, 0, "RimeElements")]
     [FrostySdk.Attributes.Guid("52e39cc6-97c5-e27c-50a3-6d96a28fbaef")]
     public class RimeLabelElement : FrostySdk.Ebx.RimeElement {
     }
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)16418, 8, 0, "RimeShared")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(16418, 8, 0, "RimeShared")]
     [FrostySdk.Attributes.Guid("94f83247-25c2-3349-c8b5-4716e4cc2cc1")]
     public class RimeLanguageChangedMessage {
     }
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)34, 8, 8, "Rime")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(34, 8, 8, "Rime")]
     [FrostySdk.Attributes.Guid("ac6db303-977f-1ad7-9073-1b459311a5c8")]
     public class RimeLayerDataDynamicState {
         protected byte _FieldFlagChanged0;
@@ -73,7 +73,7 @@ namespace FrostySdk.Ebx {
         protected System.Collections.Generic.List<FrostySdk.Ebx.RimeDataHandle> _Children = new System.Collections.Generic.List<FrostySdk.Ebx.RimeDataHandle>();
         [FrostySdk.Attributes.FieldIndex(0)]
         [FrostySdk.Attributes.Hash(570807597)]
-        [FrostySdk.Attributes.EbxFieldMeta((ushort)68, 0, typeof(RimeDataHandle), true, ((ushort)(34)))]
+        [FrostySdk.Attributes.EbxFieldMeta(68, 0, typeof(RimeDataHandle), true, (34))]
         public System.Collections.Generic.List<FrostySdk.Ebx.RimeDataHandle> Children { get {
             return this._Children;
         } set {
@@ -81,7 +81,7 @@ namespace FrostySdk.Ebx {
         } }
         [FrostySdk.Attributes.FieldIndex(2)]
         [FrostySdk.Attributes.Hash(-673607336)]
-        [FrostySdk.Attributes.EbxFieldMeta((ushort)24771, 8, null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMeta(24771, 8, null, false, (0))]
         public byte FieldFlagChanged0 { get {
             return this._FieldFlagChanged0;
         } set {
@@ -89,7 +89,7 @@ namespace FrostySdk.Ebx {
         } }
         [FrostySdk.Attributes.FieldIndex(1)]
         [FrostySdk.Attributes.Hash(-997037432)]
-        [FrostySdk.Attributes.EbxFieldMeta((ushort)24739, 9, null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMeta(24739, 9, null, false, (0))]
         public bool Visible { get {
             return this._Visible;
         } set {
@@ -120,15 +120,15 @@ namespace FrostySdk.Ebx {
             return res;
         }
     }
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)49, 4, 0, "Rime")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(49, 4, 0, "Rime")]
     [FrostySdk.Attributes.Guid("49ac5dfd-ffc5-82c2-9dc0-a0fdacec54ca")]
     public class RimeLayerEntity : Sdk.Ebx.Entity {
     }
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)49, 4, 0, "Rime")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(49, 4, 0, "Rime")]
     [FrostySdk.Attributes.Guid("dd387d2c-bd90-862b-188a-443b415a7026")]
     public class RimeLayoutTrack : Sdk.Ebx.IPropertyTrack {
     }
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)49, 4, 0, "RimeElements")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(49, 4, 0, "RimeElements")]
     [FrostySdk.Attributes.Guid("a4fe501c-bd33-fe29-0880-61ef8659397e")]
     public class RimeLineElement : FrostySdk.Ebx.RimeElement {
     }
@@ -137,7 +137,7 @@ namespace FrostySdk.Ebx {
     /// 192, four floats at 200 through 212, a two-byte flag word at 220, then single bytes at 222,
     /// 223 and 224.
     /// </summary>
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)34, 16, 224, "RimeElements")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(34, 16, 224, "RimeElements")]
     [FrostySdk.Attributes.Guid("3239c180-33fd-fbfa-9626-28afad9ab043")]
     public class RimeLineElementDataDynamicState {
         protected float _EndProgress;
@@ -161,7 +161,7 @@ namespace FrostySdk.Ebx {
         protected System.Collections.Generic.List<FrostySdk.Ebx.RimeLineElementPoint> _Points = new System.Collections.Generic.List<FrostySdk.Ebx.RimeLineElementPoint>();
         [FrostySdk.Attributes.FieldIndex(0)]
         [FrostySdk.Attributes.Hash(-27271206)]
-        [FrostySdk.Attributes.EbxFieldMeta((ushort)16418, 0, null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMeta(16418, 0, null, false, (0))]
         public FrostySdk.Ebx.RimeBaseLayoutData BaseLayoutData { get {
             return this._BaseLayoutData;
         } set {
@@ -173,7 +173,7 @@ namespace FrostySdk.Ebx {
         /// </summary>
         [FrostySdk.Attributes.FieldIndex(9)]
         [FrostySdk.Attributes.Hash(-886377345)]
-        [FrostySdk.Attributes.EbxFieldMeta((ushort)68, 192, typeof(RimeLineElementPoint), true, ((ushort)(16418)))]
+        [FrostySdk.Attributes.EbxFieldMeta(68, 192, typeof(RimeLineElementPoint), true, (16418))]
         public System.Collections.Generic.List<FrostySdk.Ebx.RimeLineElementPoint> Points { get {
             return this._Points;
         } set {
@@ -181,7 +181,7 @@ namespace FrostySdk.Ebx {
         } }
         [FrostySdk.Attributes.FieldIndex(4)]
         [FrostySdk.Attributes.Hash(1915973646)]
-        [FrostySdk.Attributes.EbxFieldMeta((ushort)24883, 200, null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMeta(24883, 200, null, false, (0))]
         public float EndProgress { get {
             return this._EndProgress;
         } set {
@@ -189,7 +189,7 @@ namespace FrostySdk.Ebx {
         } }
         [FrostySdk.Attributes.FieldIndex(1)]
         [FrostySdk.Attributes.Hash(991747164)]
-        [FrostySdk.Attributes.EbxFieldMeta((ushort)24883, 204, null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMeta(24883, 204, null, false, (0))]
         public float GlowSize { get {
             return this._GlowSize;
         } set {
@@ -197,7 +197,7 @@ namespace FrostySdk.Ebx {
         } }
         [FrostySdk.Attributes.FieldIndex(2)]
         [FrostySdk.Attributes.Hash(102613530)]
-        [FrostySdk.Attributes.EbxFieldMeta((ushort)24883, 208, null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMeta(24883, 208, null, false, (0))]
         public float LineWidth { get {
             return this._LineWidth;
         } set {
@@ -205,7 +205,7 @@ namespace FrostySdk.Ebx {
         } }
         [FrostySdk.Attributes.FieldIndex(3)]
         [FrostySdk.Attributes.Hash(1793354805)]
-        [FrostySdk.Attributes.EbxFieldMeta((ushort)24883, 212, null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMeta(24883, 212, null, false, (0))]
         public float StartProgress { get {
             return this._StartProgress;
         } set {
@@ -213,7 +213,7 @@ namespace FrostySdk.Ebx {
         } }
         [FrostySdk.Attributes.FieldIndex(6)]
         [FrostySdk.Attributes.Hash(396366518)]
-        [FrostySdk.Attributes.EbxFieldMeta((ushort)24709, 216, null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMeta(24709, 216, null, false, (0))]
         public FrostySdk.Ebx.LineElementCapType CapType { get {
             return this._CapType;
         } set {
@@ -221,7 +221,7 @@ namespace FrostySdk.Ebx {
         } }
         [FrostySdk.Attributes.FieldIndex(10)]
         [FrostySdk.Attributes.Hash(-673607336)]
-        [FrostySdk.Attributes.EbxFieldMeta((ushort)24803, 220, null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMeta(24803, 220, null, false, (0))]
         public System.UInt16 FieldFlagChanged0 { get {
             return this._FieldFlagChanged0;
         } set {
@@ -229,7 +229,7 @@ namespace FrostySdk.Ebx {
         } }
         [FrostySdk.Attributes.FieldIndex(5)]
         [FrostySdk.Attributes.Hash(1836842087)]
-        [FrostySdk.Attributes.EbxFieldMeta((ushort)24739, 222, null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMeta(24739, 222, null, false, (0))]
         public bool CloseLineShape { get {
             return this._CloseLineShape;
         } set {
@@ -237,7 +237,7 @@ namespace FrostySdk.Ebx {
         } }
         [FrostySdk.Attributes.FieldIndex(8)]
         [FrostySdk.Attributes.Hash(-1424836779)]
-        [FrostySdk.Attributes.EbxFieldMeta((ushort)24739, 223, null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMeta(24739, 223, null, false, (0))]
         public bool IsSinglePixel { get {
             return this._IsSinglePixel;
         } set {
@@ -245,7 +245,7 @@ namespace FrostySdk.Ebx {
         } }
         [FrostySdk.Attributes.FieldIndex(7)]
         [FrostySdk.Attributes.Hash(21733459)]
-        [FrostySdk.Attributes.EbxFieldMeta((ushort)24739, 224, null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMeta(24739, 224, null, false, (0))]
         public bool RelativeCoordinates { get {
             return this._RelativeCoordinates;
         } set {
@@ -288,7 +288,7 @@ namespace FrostySdk.Ebx {
     /// Stored by value inside the Points list of RimeLineElementDataDynamicState. Its metadata
     /// places Color at 0, Point at 16 and CornerType at 24.
     /// </summary>
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)16418, 16, 32, "RimeElements")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(16418, 16, 32, "RimeElements")]
     [FrostySdk.Attributes.Guid("1bccce10-d5e6-2284-d781-b1c9e2e09275")]
     public class RimeLineElementPoint {
         protected Sdk.Ebx.Vec4 _Color = new Sdk.Ebx.Vec4();
@@ -296,7 +296,7 @@ namespace FrostySdk.Ebx {
         protected FrostySdk.Ebx.LineElementCornerType _CornerType;
         [FrostySdk.Attributes.FieldIndex(1)]
         [FrostySdk.Attributes.Hash(569827558)]
-        [FrostySdk.Attributes.EbxFieldMeta((ushort)26658, 0, null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMeta(26658, 0, null, false, (0))]
         public Sdk.Ebx.Vec4 Color { get {
             return this._Color;
         } set {
@@ -304,7 +304,7 @@ namespace FrostySdk.Ebx {
         } }
         [FrostySdk.Attributes.FieldIndex(0)]
         [FrostySdk.Attributes.Hash(650034493)]
-        [FrostySdk.Attributes.EbxFieldMeta((ushort)26658, 16, null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMeta(26658, 16, null, false, (0))]
         public Sdk.Ebx.Vec2 Point { get {
             return this._Point;
         } set {
@@ -312,7 +312,7 @@ namespace FrostySdk.Ebx {
         } }
         [FrostySdk.Attributes.FieldIndex(2)]
         [FrostySdk.Attributes.Hash(710718675)]
-        [FrostySdk.Attributes.EbxFieldMeta((ushort)24709, 24, null, false, ((ushort)(0)))]
+        [FrostySdk.Attributes.EbxFieldMeta(24709, 24, null, false, (0))]
         public FrostySdk.Ebx.LineElementCornerType CornerType { get {
             return this._CornerType;
         } set {
@@ -341,7 +341,7 @@ namespace FrostySdk.Ebx {
             return res;
         }
     }
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)49, 4, 0, "RimeElements")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(49, 4, 0, "RimeElements")]
     [FrostySdk.Attributes.Guid("2a078861-844c-d3db-ed92-f1cdac6522d1")]
     public class RimeListElement : FrostySdk.Ebx.RimeElement {
     }
@@ -349,7 +349,7 @@ namespace FrostySdk.Ebx {
     /// The four channel lists sit at metadata offsets 32, 40, 48 and 56, each eight bytes apart.
     /// Each starts empty rather than null.
     /// </summary>
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)49, 8, 32, "RimeElementsShared")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(49, 8, 32, "RimeElementsShared")]
     [FrostySdk.Attributes.Guid("bf17bea2-b333-5dca-83cb-977d0de76ddd")]
     public class RimeListElementChannel : Sdk.Ebx.DataContainerPolicyAsset {
         /// <summary>
@@ -367,7 +367,7 @@ namespace FrostySdk.Ebx {
         /// </summary>
         [FrostySdk.Attributes.FieldIndex(4)]
         [FrostySdk.Attributes.Hash(1307160232)]
-        [FrostySdk.Attributes.EbxFieldMeta((ushort)68, 32, typeof(RimeListPropertyChannel), true, ((ushort)(16418)))]
+        [FrostySdk.Attributes.EbxFieldMeta(68, 32, typeof(RimeListPropertyChannel), true, (16418))]
         public System.Collections.Generic.List<FrostySdk.Ebx.RimeListPropertyChannel> ItemProperties { get {
             return this._ItemProperties;
         } set {
@@ -375,7 +375,7 @@ namespace FrostySdk.Ebx {
         } }
         [FrostySdk.Attributes.FieldIndex(1)]
         [FrostySdk.Attributes.Hash(-432972195)]
-        [FrostySdk.Attributes.EbxFieldMeta((ushort)68, 40, typeof(RimeListEventChannel), true, ((ushort)(16418)))]
+        [FrostySdk.Attributes.EbxFieldMeta(68, 40, typeof(RimeListEventChannel), true, (16418))]
         public System.Collections.Generic.List<FrostySdk.Ebx.RimeListEventChannel> ListEvents { get {
             return this._ListEvents;
         } set {
@@ -383,7 +383,7 @@ namespace FrostySdk.Ebx {
         } }
         [FrostySdk.Attributes.FieldIndex(2)]
         [FrostySdk.Attributes.Hash(2097316725)]
-        [FrostySdk.Attributes.EbxFieldMeta((ushort)68, 48, typeof(RimeListPropertyChannel), true, ((ushort)(16418)))]
+        [FrostySdk.Attributes.EbxFieldMeta(68, 48, typeof(RimeListPropertyChannel), true, (16418))]
         public System.Collections.Generic.List<FrostySdk.Ebx.RimeListPropertyChannel> ListProperties { get {
             return this._ListProperties;
         } set {
@@ -391,7 +391,7 @@ namespace FrostySdk.Ebx {
         } }
         [FrostySdk.Attributes.FieldIndex(3)]
         [FrostySdk.Attributes.Hash(663914406)]
-        [FrostySdk.Attributes.EbxFieldMeta((ushort)68, 56, typeof(RimeListEventChannel), true, ((ushort)(16418)))]
+        [FrostySdk.Attributes.EbxFieldMeta(68, 56, typeof(RimeListEventChannel), true, (16418))]
         public System.Collections.Generic.List<FrostySdk.Ebx.RimeListEventChannel> ItemEvents { get {
             return this._ItemEvents;
         } set {

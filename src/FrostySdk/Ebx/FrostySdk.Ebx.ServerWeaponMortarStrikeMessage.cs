@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx {
     /// both must stay unchanged for files to resolve to this class.
     /// </summary>
     [GuidAttribute("2b75bd7c-b1c4-d18e-b8df-ea616b1bfbe8")]
-    [EbxClassMetaAttribute((ushort)18468, (byte)16, (ushort)0, "Weapon")]
+    [EbxClassMetaAttribute(18468, 16, 0, "Weapon")]
     public class ServerWeaponMortarStrikeMessage {
         /// <summary>
         /// Parameterless constructor kept so the reader can create an instance before filling it

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx {
     /// so copy meta from the matching asset type, not from a neighbour.
     /// </summary>
     [GuidAttribute("a411c2d0-391b-945e-626e-371d3eaf792e")]
-    [EbxClassMetaAttribute((ushort)18468, (byte)8, (ushort)0, "Weapon")]
+    [EbxClassMetaAttribute(18468, 8, 0, "Weapon")]
     public class ServerWeaponOverrideAIDataMessage {
         /// <summary>
         /// Parameterless constructor required for instantiation by the reader.

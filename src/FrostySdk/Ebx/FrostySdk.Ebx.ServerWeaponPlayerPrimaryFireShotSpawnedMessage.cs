@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx {
     /// Attribute order differs from sibling files but has no effect; the GUID, not the order, ties
     /// this class to its type.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)18468, (byte)16, (ushort)0, "Weapon")]
+    [EbxClassMetaAttribute(18468, 16, 0, "Weapon")]
     [GuidAttribute("28ecabb3-1f2f-4cea-d172-a49ad2bf518b")]
     public class ServerWeaponPlayerPrimaryFireShotSpawnedMessage {
         /// <summary>

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx {
     /// here.
     /// </summary>
     [GuidAttribute("93adbda2-f237-6492-8a4a-0987e46b1f2b")]
-    [EbxClassMetaAttribute((ushort)18468, (byte)16, (ushort)0, "Weapon")]
+    [EbxClassMetaAttribute(18468, 16, 0, "Weapon")]
     public class ServerWeaponPlayerReloadMessage {
         /// <summary>
         /// Empty constructor so the reader can build an instance.

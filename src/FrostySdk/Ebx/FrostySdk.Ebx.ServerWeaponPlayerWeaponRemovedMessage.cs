@@ -4,7 +4,7 @@ namespace FrostySdk.Ebx {
     /// <summary>
     /// Field-less message; the attributes alone describe it.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)18468, (byte)8, (ushort)0, "Weapon")]
+    [EbxClassMetaAttribute(18468, 8, 0, "Weapon")]
     [GuidAttribute("3cabf794-1d3d-a03b-a8b3-7873671829c0")]
     public class ServerWeaponPlayerWeaponRemovedMessage {
         /// <summary>

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx {
     /// differs from the type GUID and both must be kept.
     /// </summary>
     [ArrayGuidAttribute("332d5d50-d62f-653c-6dc5-8c8bdc7bbce3")]
-    [EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "Weapon")]
+    [EbxClassMetaAttribute(50, 4, 0, "Weapon")]
     [GuidAttribute("0d158b3d-f1a1-f377-45b8-1e44007313fa")]
     public class ServerWeaponTransformProviderEntity : Entity {
         /// <summary>

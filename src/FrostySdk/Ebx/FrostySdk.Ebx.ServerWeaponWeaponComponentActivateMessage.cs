@@ -4,7 +4,7 @@ namespace FrostySdk.Ebx {
     /// <summary>
     /// Field-less message; identity rests on the GUID.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)18468, (byte)8, (ushort)0, "Weapon")]
+    [EbxClassMetaAttribute(18468, 8, 0, "Weapon")]
     [GuidAttribute("40ef9ad6-9e1c-7988-99d8-42fb827538ce")]
     public class ServerWeaponWeaponComponentActivateMessage {
         /// <summary>

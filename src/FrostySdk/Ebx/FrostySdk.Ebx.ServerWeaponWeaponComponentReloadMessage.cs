@@ -4,7 +4,7 @@ namespace FrostySdk.Ebx {
     /// <summary>
     /// Field-less message; changing the GUID breaks mapping of existing assets.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)18468, (byte)8, (ushort)0, "Weapon")]
+    [EbxClassMetaAttribute(18468, 8, 0, "Weapon")]
     [GuidAttribute("c076fa8a-1153-19b0-bc13-1ecdf916d46e")]
     public class ServerWeaponWeaponComponentReloadMessage {
         /// <summary>

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx {
     /// </summary>
     [GuidAttribute("86e9df36-05fb-c856-f7d9-8060bfee32dd")]
     [ArrayGuidAttribute("fff46877-eede-fa8d-86a1-1d0c9e726737")]
-    [EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "Soldier")]
+    [EbxClassMetaAttribute(50, 4, 0, "Soldier")]
     public class ServerWeaponZeroingComponent : ServerGameComponent {
         /// <summary>
         /// Empty constructor for reflection-based creation.

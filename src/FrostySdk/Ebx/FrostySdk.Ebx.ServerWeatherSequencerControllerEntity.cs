@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx {
     /// </summary>
     [GuidAttribute("4dc0d15f-388e-eb93-276b-579fe0b1b917")]
     [ArrayGuidAttribute("8b716a9e-a763-65de-4c29-6d943b93544c")]
-    [EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "Casablanca")]
+    [EbxClassMetaAttribute(50, 4, 0, "Casablanca")]
     public class ServerWeatherSequencerControllerEntity : Entity {
         /// <summary>
         /// Parameterless constructor needed by the reader.

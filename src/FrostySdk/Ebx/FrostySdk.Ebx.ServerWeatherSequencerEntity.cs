@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx {
     /// Adds nothing to Entity; only the identifiers distinguish it.
     /// </summary>
     [GuidAttribute("a6e4fd09-1f09-23d9-254e-78aedd3f96b0")]
-    [EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "Casablanca")]
+    [EbxClassMetaAttribute(50, 4, 0, "Casablanca")]
     [ArrayGuidAttribute("4dfc1c88-b802-f461-347c-a837da68e34b")]
     public class ServerWeatherSequencerEntity : Entity {
         /// <summary>

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx {
     /// </summary>
     [GuidAttribute("abce4fab-9d67-938d-8e0b-9838c17403d3")]
     [ArrayGuidAttribute("0ee60c98-1ca7-791d-06f2-6d1e95d80518")]
-    [EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "Casablanca")]
+    [EbxClassMetaAttribute(50, 4, 0, "Casablanca")]
     public class ServerZoneControlPlayerScoreEntity : Entity {
         /// <summary>
         /// Empty constructor so the toolkit can create the object.

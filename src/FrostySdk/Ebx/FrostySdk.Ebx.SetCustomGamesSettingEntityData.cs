@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx {
     /// </summary>
     [GuidAttribute("dc3cd451-7470-7709-72bb-f2aaff832431")]
     [ArrayGuidAttribute("8887cd39-b4c2-8526-f9db-25bbc00d91d9")]
-    [EbxClassMetaAttribute((ushort)50, (byte)8, (ushort)64, "CasablancaShared")]
+    [EbxClassMetaAttribute(50, 8, 64, "CasablancaShared")]
     public class SetCustomGamesSettingEntityData : EntityData {
         /// <summary>
         /// The three floats take the second EbxFieldMeta values 12, 16 and 20, four apart, and the
@@ -22,7 +22,7 @@ namespace FrostySdk.Ebx {
         /// first.
         /// </summary>
         [FieldIndex(30)]
-        [EbxFieldMeta((ushort)24886, 12u)]
+        [EbxFieldMeta(24886, 12u)]
         public float SetSoldierRespawnTimeScale {
             get {
                 return _SetSoldierRespawnTimeScale;
@@ -31,7 +31,7 @@ namespace FrostySdk.Ebx {
                 _SetSoldierRespawnTimeScale = value;
             }
         }
-        [EbxFieldMeta((ushort)24886, 16u)]
+        [EbxFieldMeta(24886, 16u)]
         [FieldIndex(31)]
         public float SetVehicleRespawnTimeScale {
             get {
@@ -41,7 +41,7 @@ namespace FrostySdk.Ebx {
                 _SetVehicleRespawnTimeScale = value;
             }
         }
-        [EbxFieldMeta((ushort)24886, 20u)]
+        [EbxFieldMeta(24886, 20u)]
         [FieldIndex(32)]
         public float SetBulletDamageScale {
             get {
@@ -65,7 +65,7 @@ namespace FrostySdk.Ebx {
         /// Index 1 starts the bool sequence; index 0 is not used in this class.
         /// </summary>
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)24742, 24u)]
+        [EbxFieldMeta(24742, 24u)]
         public bool EnableAssaultKit {
             get {
                 return _EnableAssaultKit;
@@ -74,7 +74,7 @@ namespace FrostySdk.Ebx {
                 _EnableAssaultKit = value;
             }
         }
-        [EbxFieldMeta((ushort)24742, 25u)]
+        [EbxFieldMeta(24742, 25u)]
         [FieldIndex(2)]
         public bool EnableMedicKit {
             get {
@@ -84,7 +84,7 @@ namespace FrostySdk.Ebx {
                 _EnableMedicKit = value;
             }
         }
-        [EbxFieldMeta((ushort)24742, 26u)]
+        [EbxFieldMeta(24742, 26u)]
         [FieldIndex(3)]
         public bool EnableSupportKit {
             get {
@@ -95,7 +95,7 @@ namespace FrostySdk.Ebx {
             }
         }
         [FieldIndex(4)]
-        [EbxFieldMeta((ushort)24742, 27u)]
+        [EbxFieldMeta(24742, 27u)]
         public bool EnableScoutKit {
             get {
                 return _EnableScoutKit;
@@ -104,7 +104,7 @@ namespace FrostySdk.Ebx {
                 _EnableScoutKit = value;
             }
         }
-        [EbxFieldMeta((ushort)24742, 28u)]
+        [EbxFieldMeta(24742, 28u)]
         [FieldIndex(5)]
         public bool EnableTankerKit {
             get {
@@ -114,7 +114,7 @@ namespace FrostySdk.Ebx {
                 _EnableTankerKit = value;
             }
         }
-        [EbxFieldMeta((ushort)24742, 29u)]
+        [EbxFieldMeta(24742, 29u)]
         [FieldIndex(6)]
         public bool EnablePilotKit {
             get {
@@ -141,7 +141,7 @@ namespace FrostySdk.Ebx {
         protected bool _EnableAssaultRifles;
         protected bool _EnableSelfLoadingRifles;
         [FieldIndex(7)]
-        [EbxFieldMeta((ushort)24742, 30u)]
+        [EbxFieldMeta(24742, 30u)]
         public bool EnableMeleeWeapons {
             get {
                 return _EnableMeleeWeapons;
@@ -151,7 +151,7 @@ namespace FrostySdk.Ebx {
             }
         }
         [FieldIndex(8)]
-        [EbxFieldMeta((ushort)24742, 31u)]
+        [EbxFieldMeta(24742, 31u)]
         public bool EnableShotguns {
             get {
                 return _EnableShotguns;
@@ -160,7 +160,7 @@ namespace FrostySdk.Ebx {
                 _EnableShotguns = value;
             }
         }
-        [EbxFieldMeta((ushort)24742, 32u)]
+        [EbxFieldMeta(24742, 32u)]
         [FieldIndex(9)]
         public bool EnableHandguns {
             get {
@@ -170,7 +170,7 @@ namespace FrostySdk.Ebx {
                 _EnableHandguns = value;
             }
         }
-        [EbxFieldMeta((ushort)24742, 33u)]
+        [EbxFieldMeta(24742, 33u)]
         [FieldIndex(10)]
         public bool EnableLightMachineGuns {
             get {
@@ -180,7 +180,7 @@ namespace FrostySdk.Ebx {
                 _EnableLightMachineGuns = value;
             }
         }
-        [EbxFieldMeta((ushort)24742, 34u)]
+        [EbxFieldMeta(24742, 34u)]
         [FieldIndex(11)]
         public bool EnableSubmachineGuns {
             get {
@@ -190,7 +190,7 @@ namespace FrostySdk.Ebx {
                 _EnableSubmachineGuns = value;
             }
         }
-        [EbxFieldMeta((ushort)24742, 35u)]
+        [EbxFieldMeta(24742, 35u)]
         [FieldIndex(12)]
         public bool EnableSemiAutoRifles {
             get {
@@ -200,7 +200,7 @@ namespace FrostySdk.Ebx {
                 _EnableSemiAutoRifles = value;
             }
         }
-        [EbxFieldMeta((ushort)24742, 36u)]
+        [EbxFieldMeta(24742, 36u)]
         [FieldIndex(13)]
         public bool EnableSingleActionRifles {
             get {
@@ -210,7 +210,7 @@ namespace FrostySdk.Ebx {
                 _EnableSingleActionRifles = value;
             }
         }
-        [EbxFieldMeta((ushort)24742, 37u)]
+        [EbxFieldMeta(24742, 37u)]
         [FieldIndex(14)]
         public bool EnableBoltActionCarbines {
             get {
@@ -221,7 +221,7 @@ namespace FrostySdk.Ebx {
             }
         }
         [FieldIndex(15)]
-        [EbxFieldMeta((ushort)24742, 38u)]
+        [EbxFieldMeta(24742, 38u)]
         public bool EnablePistolCarbines {
             get {
                 return _EnablePistolCarbines;
@@ -230,7 +230,7 @@ namespace FrostySdk.Ebx {
                 _EnablePistolCarbines = value;
             }
         }
-        [EbxFieldMeta((ushort)24742, 39u)]
+        [EbxFieldMeta(24742, 39u)]
         [FieldIndex(16)]
         public bool EnableMediumMachineGuns {
             get {
@@ -241,7 +241,7 @@ namespace FrostySdk.Ebx {
             }
         }
         [FieldIndex(17)]
-        [EbxFieldMeta((ushort)24742, 40u)]
+        [EbxFieldMeta(24742, 40u)]
         public bool EnableAntiMaterielRifles {
             get {
                 return _EnableAntiMaterielRifles;
@@ -250,7 +250,7 @@ namespace FrostySdk.Ebx {
                 _EnableAntiMaterielRifles = value;
             }
         }
-        [EbxFieldMeta((ushort)24742, 41u)]
+        [EbxFieldMeta(24742, 41u)]
         [FieldIndex(18)]
         public bool EnableAssaultRifles {
             get {
@@ -261,7 +261,7 @@ namespace FrostySdk.Ebx {
             }
         }
         [FieldIndex(19)]
-        [EbxFieldMeta((ushort)24742, 42u)]
+        [EbxFieldMeta(24742, 42u)]
         public bool EnableSelfLoadingRifles {
             get {
                 return _EnableSelfLoadingRifles;
@@ -285,7 +285,7 @@ namespace FrostySdk.Ebx {
         protected bool _EnableReinforcementGadget;
         protected bool _EnableExplosives;
         [FieldIndex(20)]
-        [EbxFieldMeta((ushort)24742, 43u)]
+        [EbxFieldMeta(24742, 43u)]
         public bool EnableGadgets {
             get {
                 return _EnableGadgets;
@@ -295,7 +295,7 @@ namespace FrostySdk.Ebx {
             }
         }
         [FieldIndex(21)]
-        [EbxFieldMeta((ushort)24742, 44u)]
+        [EbxFieldMeta(24742, 44u)]
         public bool EnableAntiVehicleLaunchers {
             get {
                 return _EnableAntiVehicleLaunchers;
@@ -305,7 +305,7 @@ namespace FrostySdk.Ebx {
             }
         }
         [FieldIndex(22)]
-        [EbxFieldMeta((ushort)24742, 45u)]
+        [EbxFieldMeta(24742, 45u)]
         public bool EnableAntiInfantryLaunchers {
             get {
                 return _EnableAntiInfantryLaunchers;
@@ -315,7 +315,7 @@ namespace FrostySdk.Ebx {
             }
         }
         [FieldIndex(23)]
-        [EbxFieldMeta((ushort)24742, 46u)]
+        [EbxFieldMeta(24742, 46u)]
         public bool EnableAmmoSupplyGadgets {
             get {
                 return _EnableAmmoSupplyGadgets;
@@ -324,7 +324,7 @@ namespace FrostySdk.Ebx {
                 _EnableAmmoSupplyGadgets = value;
             }
         }
-        [EbxFieldMeta((ushort)24742, 47u)]
+        [EbxFieldMeta(24742, 47u)]
         [FieldIndex(24)]
         public bool EnableHealingSupplyGadgets {
             get {
@@ -335,7 +335,7 @@ namespace FrostySdk.Ebx {
             }
         }
         [FieldIndex(25)]
-        [EbxFieldMeta((ushort)24742, 48u)]
+        [EbxFieldMeta(24742, 48u)]
         public bool EnableSelfHealGadgets {
             get {
                 return _EnableSelfHealGadgets;
@@ -344,7 +344,7 @@ namespace FrostySdk.Ebx {
                 _EnableSelfHealGadgets = value;
             }
         }
-        [EbxFieldMeta((ushort)24742, 49u)]
+        [EbxFieldMeta(24742, 49u)]
         [FieldIndex(26)]
         public bool EnableHandGrenades {
             get {
@@ -354,7 +354,7 @@ namespace FrostySdk.Ebx {
                 _EnableHandGrenades = value;
             }
         }
-        [EbxFieldMeta((ushort)24742, 50u)]
+        [EbxFieldMeta(24742, 50u)]
         [FieldIndex(27)]
         public bool EnableBuildTools {
             get {
@@ -365,7 +365,7 @@ namespace FrostySdk.Ebx {
             }
         }
         [FieldIndex(28)]
-        [EbxFieldMeta((ushort)24742, 51u)]
+        [EbxFieldMeta(24742, 51u)]
         public bool EnableReinforcementGadget {
             get {
                 return _EnableReinforcementGadget;
@@ -375,7 +375,7 @@ namespace FrostySdk.Ebx {
             }
         }
         [FieldIndex(29)]
-        [EbxFieldMeta((ushort)24742, 52u)]
+        [EbxFieldMeta(24742, 52u)]
         public bool EnableExplosives {
             get {
                 return _EnableExplosives;
@@ -396,7 +396,7 @@ namespace FrostySdk.Ebx {
         protected bool _EnableAimAssistSlowdown;
         protected bool _EnableForceReloadWholeMags;
         [FieldIndex(33)]
-        [EbxFieldMeta((ushort)24742, 53u)]
+        [EbxFieldMeta(24742, 53u)]
         public bool EnableOnlySquadLeaderSpawn {
             get {
                 return _EnableOnlySquadLeaderSpawn;
@@ -405,7 +405,7 @@ namespace FrostySdk.Ebx {
                 _EnableOnlySquadLeaderSpawn = value;
             }
         }
-        [EbxFieldMeta((ushort)24742, 54u)]
+        [EbxFieldMeta(24742, 54u)]
         [FieldIndex(34)]
         public bool EnableKillCam {
             get {
@@ -415,7 +415,7 @@ namespace FrostySdk.Ebx {
                 _EnableKillCam = value;
             }
         }
-        [EbxFieldMeta((ushort)24742, 55u)]
+        [EbxFieldMeta(24742, 55u)]
         [FieldIndex(35)]
         public bool EnableRegenerateHealth {
             get {
@@ -425,7 +425,7 @@ namespace FrostySdk.Ebx {
                 _EnableRegenerateHealth = value;
             }
         }
-        [EbxFieldMeta((ushort)24742, 56u)]
+        [EbxFieldMeta(24742, 56u)]
         [FieldIndex(36)]
         public bool Enable3pVehicleCamera {
             get {
@@ -436,7 +436,7 @@ namespace FrostySdk.Ebx {
             }
         }
         [FieldIndex(37)]
-        [EbxFieldMeta((ushort)24742, 57u)]
+        [EbxFieldMeta(24742, 57u)]
         public bool EnableAimAssistRotation {
             get {
                 return _EnableAimAssistRotation;
@@ -446,7 +446,7 @@ namespace FrostySdk.Ebx {
             }
         }
         [FieldIndex(38)]
-        [EbxFieldMeta((ushort)24742, 58u)]
+        [EbxFieldMeta(24742, 58u)]
         public bool EnableAimAssistSlowdown {
             get {
                 return _EnableAimAssistSlowdown;
@@ -458,7 +458,7 @@ namespace FrostySdk.Ebx {
         /// <summary>
         /// Last field, with index 39 and meta value 59; the class meta's third value is 64.
         /// </summary>
-        [EbxFieldMeta((ushort)24742, 59u)]
+        [EbxFieldMeta(24742, 59u)]
         [FieldIndex(39)]
         public bool EnableForceReloadWholeMags {
             get {

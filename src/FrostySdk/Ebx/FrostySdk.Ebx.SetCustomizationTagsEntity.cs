@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx {
     /// </summary>
     [GuidAttribute("396ddb6e-99e9-6e72-7a44-2ce96d209f0f")]
     [ArrayGuidAttribute("c6c70830-981a-ac74-5639-6b5af2bf5702")]
-    [EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "DiceCommons")]
+    [EbxClassMetaAttribute(50, 4, 0, "DiceCommons")]
     public class SetCustomizationTagsEntity : Entity {
         /// <summary>
         /// Parameterless constructor needed by the reader.

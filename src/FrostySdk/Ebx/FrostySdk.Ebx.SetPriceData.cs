@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx {
     /// Value-like data compared by content. Field meta values 0, 4 and 8 step by four.
     /// </summary>
     [GuidAttribute("9216738f-c311-b4b5-5588-6d74771f4bdb")]
-    [EbxClassMetaAttribute((ushort)18468, (byte)4, (ushort)12, "CasablancaShared")]
+    [EbxClassMetaAttribute(18468, 4, 12, "CasablancaShared")]
     [ArrayGuidAttribute("0ee901f8-f1cd-49a2-0eee-b5aa690990ff")]
     public class SetPriceData {
         /// <summary>
@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx {
         protected uint _PurchasePrice;
         protected CatalogRarityType _Rarity;
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)24838, 0u)]
+        [EbxFieldMeta(24838, 0u)]
         public uint ItemCount {
             get {
                 return _ItemCount;
@@ -25,7 +25,7 @@ namespace FrostySdk.Ebx {
                 _ItemCount = value;
             }
         }
-        [EbxFieldMeta((ushort)24838, 4u)]
+        [EbxFieldMeta(24838, 4u)]
         [FieldIndex(1)]
         public uint PurchasePrice {
             get {
@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx {
             }
         }
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)24714, 8u)]
+        [EbxFieldMeta(24714, 8u)]
         public CatalogRarityType Rarity {
             get {
                 return _Rarity;

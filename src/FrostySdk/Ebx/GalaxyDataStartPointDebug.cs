@@ -6,10 +6,10 @@ namespace FrostySdk.Ebx
 	/// Both strings follow the base layout at offsets 16 and 20. Its field indices continue after
 	/// the base's indices 0 through 2.
 	/// </summary>
-	[EbxClassMeta((ushort)53, (byte)8, (ushort)24, "Contact")]
+	[EbxClassMeta(53, 8, 24, "Contact")]
 	public class GalaxyDataStartPointDebug : UIBaseSelectorChildItem
 	{
-		[EbxFieldMeta((ushort)16509, 16u, null, false, (ushort)0)]
+		[EbxFieldMeta(16509, 16u, null, false, 0)]
 		[FieldIndex(3)]
 		public CString SystemGuid
 		{
@@ -23,7 +23,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)16509, 20u, null, false, (ushort)0)]
+		[EbxFieldMeta(16509, 20u, null, false, 0)]
 		[FieldIndex(4)]
 		public CString DestinationGuid
 		{

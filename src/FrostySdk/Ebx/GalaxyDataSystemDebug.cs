@@ -6,14 +6,14 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// The size is 24 bytes: the base layout plus one array slot at offset 16.
 	/// </summary>
-	[EbxClassMeta((ushort)53, (byte)8, (ushort)24, "Contact")]
+	[EbxClassMeta(53, 8, 24, "Contact")]
 	public class GalaxyDataSystemDebug : UIBaseSelectorChildItem
 	{
 		/// <summary>
 		/// An array of pointers whose targets are limited to GalaxyDataStartPointDebug. The list
 		/// starts empty, never null.
 		/// </summary>
-		[EbxFieldMeta((ushort)65, 16u, typeof(GalaxyDataStartPointDebug), true, (ushort)53)]
+		[EbxFieldMeta(65, 16u, typeof(GalaxyDataStartPointDebug), true, 53)]
 		[FieldIndex(3)]
 		public List<PointerRef> StartPoints
 		{

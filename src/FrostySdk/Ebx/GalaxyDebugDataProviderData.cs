@@ -5,10 +5,10 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Realm is stored at offset 12 and the two strings at 16 and 20, after EntityData's layout.
 	/// </summary>
-	[EbxClassMeta((ushort)53, (byte)8, (ushort)24, "Contact")]
+	[EbxClassMeta(53, 8, 24, "Contact")]
 	public class GalaxyDebugDataProviderData : EntityData
 	{
-		[EbxFieldMeta((ushort)49289, 12u, null, false, (ushort)0)]
+		[EbxFieldMeta(49289, 12u, null, false, 0)]
 		[FieldIndex(1)]
 		public Realm Realm
 		{
@@ -23,7 +23,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(2)]
-		[EbxFieldMeta((ushort)16509, 16u, null, false, (ushort)0)]
+		[EbxFieldMeta(16509, 16u, null, false, 0)]
 		public CString SystemGuid
 		{
 			get
@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)16509, 20u, null, false, (ushort)0)]
+		[EbxFieldMeta(16509, 20u, null, false, 0)]
 		[FieldIndex(3)]
 		public CString DestinationGuid
 		{

@@ -4,7 +4,7 @@ using FrostySdk.Attributes;
 
 namespace FrostySdk.Ebx
 {
-	[EbxClassMeta((ushort)53, (byte)8, (ushort)16, "Contact")]
+	[EbxClassMeta(53, 8, 16, "Contact")]
 	public class GalaxyDebugSystemList : DataContainer
 	{
 		/// <summary>
@@ -12,7 +12,7 @@ namespace FrostySdk.Ebx
 		/// field. The getter always goes through GetId, so an empty stored id is never shown.
 		/// </summary>
 		[FieldIndex(-2)]
-		[EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
+		[EbxFieldMeta(8310, 8u, null, false, 0)]
 		[IsTransient]
 		[DisplayName("Id")]
 		[Category("Annotations")]
@@ -28,7 +28,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)65, 8u, typeof(GalaxyDataSystemDebug), true, (ushort)53)]
+		[EbxFieldMeta(65, 8u, typeof(GalaxyDataSystemDebug), true, 53)]
 		[FieldIndex(0)]
 		public List<PointerRef> Systems
 		{

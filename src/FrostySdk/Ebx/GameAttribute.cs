@@ -5,10 +5,10 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Struct-like pair of two 4-byte strings, 8 bytes in all.
 	/// </summary>
-	[EbxClassMeta((ushort)41, (byte)8, (ushort)8, "Contact")]
+	[EbxClassMeta(41, 8, 8, "Contact")]
 	public class GameAttribute
 	{
-		[EbxFieldMeta((ushort)16509, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(16509, 0u, null, false, 0)]
 		[FieldIndex(0)]
 		public CString Name
 		{
@@ -23,7 +23,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort)16509, 4u, null, false, (ushort)0)]
+		[EbxFieldMeta(16509, 4u, null, false, 0)]
 		public CString Value
 		{
 			get

@@ -7,11 +7,11 @@ namespace FrostySdk.Ebx
 	/// AssetName shares offset 8 with the transient __Id annotation. Only AssetName is real stored
 	/// data.
 	/// </summary>
-	[EbxClassMeta((ushort)53, (byte)8, (ushort)16, "Contact")]
+	[EbxClassMeta(53, 8, 16, "Contact")]
 	public class GameObjectCreatorParams : DataContainer
 	{
 		[FieldIndex(-2)]
-		[EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
+		[EbxFieldMeta(8310, 8u, null, false, 0)]
 		[Category("Annotations")]
 		[DisplayName("Id")]
 		[IsTransient]
@@ -27,7 +27,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)16509, 8u, null, false, (ushort)0)]
+		[EbxFieldMeta(16509, 8u, null, false, 0)]
 		[FieldIndex(0)]
 		public CString AssetName
 		{

@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Values are implicit 0 to 3 by position; reordering changes how stored settings decode.
 	/// </summary>
-	[EbxClassMeta(0xC089, (byte)0x4, (ushort)0x4, "CasablancaShared")]
+	[EbxClassMeta(0xC089, 0x4, 0x4, "CasablancaShared")]
 	[Guid("b7887f10-1287-a193-9728-aae263f4aabc")]
 	[ArrayGuid("41b1b3c7-9988-08a4-a6fa-801674f9d26a")]
 	public enum GameSettingType

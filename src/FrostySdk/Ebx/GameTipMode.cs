@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
 	/// Members are numbered 0 to 16 by position, so a new mode must go at the end to keep stored
 	/// values valid.
 	/// </summary>
-	[EbxClassMeta(0xC089, (byte)0x4, (ushort)0x4, "CasablancaShared")]
+	[EbxClassMeta(0xC089, 0x4, 0x4, "CasablancaShared")]
 	[Guid("fc362858-580c-c979-679f-50441a8952e5")]
 	[ArrayGuid("9ad9da5f-bea3-c8ef-c902-151ff2507894")]
 	public enum GameTipMode

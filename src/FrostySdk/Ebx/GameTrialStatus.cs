@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
 	/// Values 0 to 2 follow declaration order; keep the member spelling as it stands, since names
 	/// are matched.
 	/// </summary>
-	[EbxClassMeta(0x608a, (byte)0x1, (ushort)0x4, "Online")]
+	[EbxClassMeta(0x608a, 0x1, 0x4, "Online")]
 	[Guid("90c4c80c-c063-6d8f-a798-6691a090938a")]
 	[ArrayGuid("92867123-e2a3-98ef-67c3-e77d433b76f0")]
 	public enum GameTrialStatus

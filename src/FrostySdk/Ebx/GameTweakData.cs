@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
     /// FieldIndex runs 0 to 8 in the same order as the offsets in EbxFieldMeta, so adding a field
     /// means keeping both sequences in step.
     /// </summary>
-    [EbxClassMeta((ushort)53, (byte)4, (ushort)44, "BattleAIShared")]
+    [EbxClassMeta(53, 4, 44, "BattleAIShared")]
     [GuidAttribute("eaeacea6-9ff5-cc1e-f97b-b22d389c4308")]
     [ArrayGuid("37c66d39-e734-8723-558f-7cb8a3951e20")]
     public class GameTweakData : GameAIDifficultyData
@@ -18,7 +18,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         protected PointerRef _Common;
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)50, 8u, typeof(GameTweakCommon), false, (ushort)0)]
+        [EbxFieldMeta(50, 8u, typeof(GameTweakCommon), false, 0)]
         public PointerRef Common
         {
             get
@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         protected PointerRef _AITargeting;
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)50, 12u, typeof(GameTweakAITargeting), false, (ushort)0)]
+        [EbxFieldMeta(50, 12u, typeof(GameTweakAITargeting), false, 0)]
         public PointerRef AITargeting
         {
             get
@@ -56,7 +56,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         protected PointerRef _BucketSystemAiVsHuman;
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)50, 16u, typeof(BucketSystemSettings), false, (ushort)0)]
+        [EbxFieldMeta(50, 16u, typeof(BucketSystemSettings), false, 0)]
         public PointerRef BucketSystemAiVsHuman
         {
             get
@@ -71,7 +71,7 @@ namespace FrostySdk.Ebx
 
         protected PointerRef _BucketSystemAiVsAi;
         [FieldIndex(3)]
-        [EbxFieldMeta((ushort)50, 20u, typeof(BucketSystemSettings), false, (ushort)0)]
+        [EbxFieldMeta(50, 20u, typeof(BucketSystemSettings), false, 0)]
         public PointerRef BucketSystemAiVsAi
         {
             get
@@ -89,7 +89,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         protected PointerRef _Panic;
         [FieldIndex(4)]
-        [EbxFieldMeta((ushort)50, 24u, typeof(GameTweakPanicBehavior), false, (ushort)0)]
+        [EbxFieldMeta(50, 24u, typeof(GameTweakPanicBehavior), false, 0)]
         public PointerRef Panic
         {
             get
@@ -107,7 +107,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         protected PointerRef _Evasion;
         [FieldIndex(5)]
-        [EbxFieldMeta((ushort)50, 28u, typeof(GameTweakEvadeBehavior), false, (ushort)0)]
+        [EbxFieldMeta(50, 28u, typeof(GameTweakEvadeBehavior), false, 0)]
         public PointerRef Evasion
         {
             get
@@ -122,7 +122,7 @@ namespace FrostySdk.Ebx
 
         protected PointerRef _Blinded;
         [FieldIndex(6)]
-        [EbxFieldMeta((ushort)50, 32u, typeof(GameTweakBlindedBehavior), false, (ushort)0)]
+        [EbxFieldMeta(50, 32u, typeof(GameTweakBlindedBehavior), false, 0)]
         public PointerRef Blinded
         {
             get
@@ -137,7 +137,7 @@ namespace FrostySdk.Ebx
 
         protected PointerRef _SideStep;
         [FieldIndex(7)]
-        [EbxFieldMeta((ushort)50, 36u, typeof(CoverSideStepData), false, (ushort)0)]
+        [EbxFieldMeta(50, 36u, typeof(CoverSideStepData), false, 0)]
         public PointerRef SideStep
         {
             get
@@ -156,7 +156,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         protected PointerRef _MoraleAffectors;
         [FieldIndex(8)]
-        [EbxFieldMeta((ushort)50, 40u, typeof(AIMoraleAffectorData), false, (ushort)0)]
+        [EbxFieldMeta(50, 40u, typeof(AIMoraleAffectorData), false, 0)]
         public PointerRef MoraleAffectors
         {
             get

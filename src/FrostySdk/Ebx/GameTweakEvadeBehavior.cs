@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Evasion tuning asset. Its FieldIndex values start at 1, because index 0 is left to whatever
     /// Asset declares.
     /// </summary>
-    [EbxClassMeta((ushort)53, (byte)4, (ushort)24, "BattleAIShared")]
+    [EbxClassMeta(53, 4, 24, "BattleAIShared")]
     [GuidAttribute("23eb1ae7-d718-c926-f3c3-efdad51c3a26")]
     [ArrayGuid("0c0119f6-5b20-a3da-acee-4d1553cfcd28")]
     public class GameTweakEvadeBehavior : Asset
@@ -17,7 +17,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         protected float _EvadeFromGrenadesBlastRadiusPercentage;
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)24886, 12u, null, false, (ushort)0)]
+        [EbxFieldMeta(24886, 12u, null, false, 0)]
         public float EvadeFromGrenadesBlastRadiusPercentage
         {
             get
@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         protected float _EvadeGrenadeVolumeTimeToLive;
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)24886, 16u, null, false, (ushort)0)]
+        [EbxFieldMeta(24886, 16u, null, false, 0)]
         public float EvadeGrenadeVolumeTimeToLive
         {
             get
@@ -55,7 +55,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         protected bool _FaceGrenadeAfterEvading;
         [FieldIndex(3)]
-        [EbxFieldMeta((ushort)24742, 20u, null, false, (ushort)0)]
+        [EbxFieldMeta(24742, 20u, null, false, 0)]
         public bool FaceGrenadeAfterEvading
         {
             get
@@ -70,7 +70,7 @@ namespace FrostySdk.Ebx
 
         protected bool _FaceVehicleAfterEvading;
         [FieldIndex(4)]
-        [EbxFieldMeta((ushort)24742, 21u, null, false, (ushort)0)]
+        [EbxFieldMeta(24742, 21u, null, false, 0)]
         public bool FaceVehicleAfterEvading
         {
             get

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
     /// declared after the floats. The attributes, not the position in the source, decide
     /// serialisation.
     /// </summary>
-    [EbxClassMeta((ushort)53, (byte)4, (ushort)28, "BattleAIShared")]
+    [EbxClassMeta(53, 4, 28, "BattleAIShared")]
     [GuidAttribute("db354396-be91-b5cc-640f-a83be026610b")]
     [ArrayGuid("2616d3ad-c779-70c9-db91-e5f1c8764886")]
     public class GameTweakPanicBehavior : Asset
@@ -19,7 +19,7 @@ namespace FrostySdk.Ebx
         protected float _PrePanicTime;
 
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)24886, 12u, null, false, (ushort)0)]
+        [EbxFieldMeta(24886, 12u, null, false, 0)]
         public float PrePanicTime
         {
             get
@@ -35,7 +35,7 @@ namespace FrostySdk.Ebx
         protected float _TotalPanicTime;
 
         [FieldIndex(3)]
-        [EbxFieldMeta((ushort)24886, 16u, null, false, (ushort)0)]
+        [EbxFieldMeta(24886, 16u, null, false, 0)]
         public float TotalPanicTime
         {
             get
@@ -55,7 +55,7 @@ namespace FrostySdk.Ebx
         protected float _PanicBlastRadiusPercentage;
 
         [FieldIndex(4)]
-        [EbxFieldMeta((ushort)24886, 20u, null, false, (ushort)0)]
+        [EbxFieldMeta(24886, 20u, null, false, 0)]
         public float PanicBlastRadiusPercentage
         {
             get
@@ -75,7 +75,7 @@ namespace FrostySdk.Ebx
         protected bool _UseMoralePanicBehavior;
 
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)24742, 24u, null, false, (ushort)0)]
+        [EbxFieldMeta(24742, 24u, null, false, 0)]
         public bool UseMoralePanicBehavior
         {
             get
@@ -95,7 +95,7 @@ namespace FrostySdk.Ebx
         protected bool _PanicOnGrenade;
 
         [FieldIndex(5)]
-        [EbxFieldMeta((ushort)24742, 25u, null, false, (ushort)0)]
+        [EbxFieldMeta(24742, 25u, null, false, 0)]
         public bool PanicOnGrenade
         {
             get
@@ -111,7 +111,7 @@ namespace FrostySdk.Ebx
         protected bool _PanicOnWeaponSuppression;
 
         [FieldIndex(6)]
-        [EbxFieldMeta((ushort)24742, 26u, null, false, (ushort)0)]
+        [EbxFieldMeta(24742, 26u, null, false, 0)]
         public bool PanicOnWeaponSuppression
         {
             get
@@ -127,7 +127,7 @@ namespace FrostySdk.Ebx
         protected bool _PanicOnVehicleSuppression;
 
         [FieldIndex(7)]
-        [EbxFieldMeta((ushort)24742, 27u, null, false, (ushort)0)]
+        [EbxFieldMeta(24742, 27u, null, false, 0)]
         public bool PanicOnVehicleSuppression
         {
             get

@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// GameType_Any is value 3; members are numbered by position, so order matters.
 	/// </summary>
-	[EbxClassMeta(0xC089, (byte)0x4, (ushort)0x4, "SoldierShared")]
+	[EbxClassMeta(0xC089, 0x4, 0x4, "SoldierShared")]
 	[Guid("c40bebb8-cbc1-5e31-ffd1-799614f3d12e")]
 	[ArrayGuid("11902c20-1ba4-4591-200c-23d23a2a866c")]
 	public enum GameType

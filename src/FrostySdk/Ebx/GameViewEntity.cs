@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Adds no fields; the whole layout comes from Entity.
 	/// </summary>
-	[EbxClassMeta((ushort)53, (byte)4, (ushort)0, "Contact")]
+	[EbxClassMeta(53, 4, 0, "Contact")]
 	public class GameViewEntity : Entity
 	{
 	}

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
     /// Entity that holds only a Realm value. Realm is given by the enum type in the field
     /// declaration.
     /// </summary>
-    [EbxClassMeta((ushort)53, (byte)4, (ushort)16, "Casablanca")]
+    [EbxClassMeta(53, 4, 16, "Casablanca")]
     [GuidAttribute("96947e4b-c600-39eb-2958-3d5ae8d01444")]
     [ArrayGuid("2453351d-66e0-ae75-dfc9-91619a67aa7a")]
     public class GameViewQueryEntityData : EntityData
@@ -19,7 +19,7 @@ namespace FrostySdk.Ebx
         protected Realm _Realm;
 
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)24714, 12u, null, false, (ushort)0)]
+        [EbxFieldMeta(24714, 12u, null, false, 0)]
         public Realm Realm
         {
             get

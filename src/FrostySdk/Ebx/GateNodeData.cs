@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Audio graph node with four ports and a flag for its starting state.
     /// </summary>
-    [EbxClassMeta((ushort)53, (byte)4, (ushort)44, "DiceCommonsShared")]
+    [EbxClassMeta(53, 4, 44, "DiceCommonsShared")]
     [GuidAttribute("729403c4-4d50-5666-7781-e4e923a7e849")]
     [ArrayGuid("6f1b7fb7-6942-0f4e-193e-77343abaeb47")]
     public class GateNodeData : AudioGraphNodeData
@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         protected AudioGraphNodePort _In = new AudioGraphNodePort();
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)32809, 8u, null, false, (ushort)0)]
+        [EbxFieldMeta(32809, 8u, null, false, 0)]
         public AudioGraphNodePort In
         {
             get
@@ -35,7 +35,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         protected AudioGraphNodePort _Open = new AudioGraphNodePort();
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)32809, 16u, null, false, (ushort)0)]
+        [EbxFieldMeta(32809, 16u, null, false, 0)]
         public AudioGraphNodePort Open
         {
             get
@@ -50,7 +50,7 @@ namespace FrostySdk.Ebx
 
         protected AudioGraphNodePort _Close = new AudioGraphNodePort();
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)32809, 24u, null, false, (ushort)0)]
+        [EbxFieldMeta(32809, 24u, null, false, 0)]
         public AudioGraphNodePort Close
         {
             get
@@ -69,7 +69,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         protected AudioGraphNodePort _Out = new AudioGraphNodePort();
         [FieldIndex(3)]
-        [EbxFieldMeta((ushort)32809, 32u, null, false, (ushort)0)]
+        [EbxFieldMeta(32809, 32u, null, false, 0)]
         public AudioGraphNodePort Out
         {
             get
@@ -88,7 +88,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         protected bool _StartOpened;
         [FieldIndex(4)]
-        [EbxFieldMeta((ushort)24742, 40u, null, false, (ushort)0)]
+        [EbxFieldMeta(24742, 40u, null, false, 0)]
         public bool StartOpened
         {
             get

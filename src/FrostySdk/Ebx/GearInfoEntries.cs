@@ -7,10 +7,10 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// The list targets only MEGearItemData and starts empty, never null.
 	/// </summary>
-	[EbxClassMeta((ushort)53, (byte)8, (ushort)16, "Contact")]
+	[EbxClassMeta(53, 8, 16, "Contact")]
 	public class GearInfoEntries : DataContainer
 	{
-		[EbxFieldMeta((ushort)65, 8u, typeof(MEGearItemData), true, (ushort)53)]
+		[EbxFieldMeta(65, 8u, typeof(MEGearItemData), true, 53)]
 		[FieldIndex(0)]
 		public List<PointerRef> GearItemEntries
 		{
@@ -29,7 +29,7 @@ namespace FrostySdk.Ebx
 		/// an empty value, because GetId supplies a fallback.
 		/// </summary>
 		[FieldIndex(-2)]
-		[EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
+		[EbxFieldMeta(8310, 8u, null, false, 0)]
 		[DisplayName("Id")]
 		[IsTransient]
 		[Category("Annotations")]

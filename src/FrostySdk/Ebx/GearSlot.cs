@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Members are implicit 0 to 13; GearSlot_GearSlotCount is 12, one past the last gadget slot.
 	/// </summary>
-	[EbxClassMeta(0xC089, (byte)0x4, (ushort)0x4, "WeaponShared")]
+	[EbxClassMeta(0xC089, 0x4, 0x4, "WeaponShared")]
 	[Guid("31cdc21e-a485-8cfc-85c9-c290a5c7a157")]
 	[ArrayGuid("1c7242ce-2267-58fc-410f-6fae79b38cce")]
 	public enum GearSlot

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Holds an array of pointers, each typed as CriteriaData by the metadata.
     /// </summary>
-    [EbxClassMeta((ushort)53, (byte)4, (ushort)16, "CasablancaShared")]
+    [EbxClassMeta(53, 4, 16, "CasablancaShared")]
     [GuidAttribute("4042f68c-1a75-622f-81b2-ba4abdf42fb6")]
     [ArrayGuid("8cf575fc-d560-287c-1afb-95db0271e06c")]
     public class GeneralCriteriaData : TreeBase
@@ -17,7 +17,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         protected List<PointerRef> _GeneralCounters = new List<PointerRef>();
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)72, 12u, typeof(CriteriaData), true, (ushort)53)]
+        [EbxFieldMeta(72, 12u, typeof(CriteriaData), true, 53)]
         public List<PointerRef> GeneralCounters
         {
             get

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
     /// The four lists are separate arrays. Nothing here keeps them the same length or checks that
     /// their indices match.
     /// </summary>
-    [EbxClassMeta((ushort)53, (byte)4, (ushort)28, "CasablancaShared")]
+    [EbxClassMeta(53, 4, 28, "CasablancaShared")]
     [GuidAttribute("3d0633c4-eb29-bae6-1052-222197088575")]
     [ArrayGuid("f317af8a-3f8c-37f1-17a6-c32537d850ac")]
     public class GeneralStatisticsData : TreeBase
@@ -17,7 +17,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         protected List<RuntimeCriteriaStatistics> _CriteriaStatistics = new List<RuntimeCriteriaStatistics>();
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)72, 12u, typeof(RuntimeCriteriaStatistics), true, (ushort)41)]
+        [EbxFieldMeta(72, 12u, typeof(RuntimeCriteriaStatistics), true, 41)]
         public List<RuntimeCriteriaStatistics> CriteriaStatistics
         {
             get
@@ -32,7 +32,7 @@ namespace FrostySdk.Ebx
 
         protected List<CString> _StatNames = new List<CString>();
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)72, 16u, null, true, (ushort)8310)]
+        [EbxFieldMeta(72, 16u, null, true, 8310)]
         public List<CString> StatNames
         {
             get
@@ -50,7 +50,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         protected List<short> _CategoryParents = new List<short>();
         [FieldIndex(3)]
-        [EbxFieldMeta((ushort)72, 20u, null, true, (ushort)24790)]
+        [EbxFieldMeta(72, 20u, null, true, 24790)]
         public List<short> CategoryParents
         {
             get
@@ -68,7 +68,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         protected List<uint> _CategoryAddresses = new List<uint>();
         [FieldIndex(4)]
-        [EbxFieldMeta((ushort)72, 24u, null, true, (ushort)24838)]
+        [EbxFieldMeta(72, 24u, null, true, 24838)]
         public List<uint> CategoryAddresses
         {
             get

@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
 	/// Type name differs from the member prefix, so lookups by member name use
 	/// GenerateMipmapsFilter_.
 	/// </summary>
-	[EbxClassMeta(0xC089, (byte)0x4, (ushort)0x4, "Render")]
+	[EbxClassMeta(0xC089, 0x4, 0x4, "Render")]
 	[Guid("a91f4524-a670-ce0f-8882-fddf61dbc4b2")]
 	[ArrayGuid("861bbe40-0056-5a97-9fd7-a0829da0e103")]
 	public enum GenerateMipmapsFilterType

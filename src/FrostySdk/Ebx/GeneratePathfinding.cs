@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Adds no fields; the size of 16 comes entirely from TransactionlessOperation.
 	/// </summary>
-	[EbxClassMeta((ushort)53, (byte)8, (ushort)16, "Contact")]
+	[EbxClassMeta(53, 8, 16, "Contact")]
 	public class GeneratePathfinding : TransactionlessOperation
 	{
 	}

@@ -7,10 +7,10 @@ namespace FrostySdk.Ebx
 	/// Three 4-byte string slots sit at offsets 16, 20 and 24, followed by an array slot at 28, for
 	/// 32 bytes in total.
 	/// </summary>
-	[EbxClassMeta((ushort)53, (byte)8, (ushort)32, "Contact")]
+	[EbxClassMeta(53, 8, 32, "Contact")]
 	public class GenerateWorldMachineTerrain : TransactionlessOperation
 	{
-		[EbxFieldMeta((ushort)16509, 16u, null, false, (ushort)0)]
+		[EbxFieldMeta(16509, 16u, null, false, 0)]
 		[FieldIndex(1)]
 		public CString SeedDeviceName
 		{
@@ -25,7 +25,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(2)]
-		[EbxFieldMeta((ushort)16509, 20u, null, false, (ushort)0)]
+		[EbxFieldMeta(16509, 20u, null, false, 0)]
 		public CString HeightmapDeviceName
 		{
 			get
@@ -38,7 +38,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)16509, 24u, null, false, (ushort)0)]
+		[EbxFieldMeta(16509, 24u, null, false, 0)]
 		[FieldIndex(3)]
 		public CString ColorMapDeviceName
 		{
@@ -57,7 +57,7 @@ namespace FrostySdk.Ebx
 		/// construction.
 		/// </summary>
 		[FieldIndex(4)]
-		[EbxFieldMeta((ushort)65, 28u, typeof(TerrainLayerWorldMachineDeviceMap), true, (ushort)53)]
+		[EbxFieldMeta(65, 28u, typeof(TerrainLayerWorldMachineDeviceMap), true, 53)]
 		public List<PointerRef> LayerDeviceMap
 		{
 			get

@@ -13,7 +13,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// --- Serialized Size: 24(0x18), Alignment: 4(0x4)
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x4824, 0x4, 0x18, "MotionMachineShared")]
+	[EbxClassMetaAttribute(0x4824, 0x4, 0x18, "MotionMachineShared")]
 	[GuidAttribute("aaea0172-7bac-acca-bb9e-f9861808bc54")]
 	[ArrayGuidAttribute("c73866fc-203b-004f-1153-7d27c2726785")]
 	public class CombustionEngineConfig
@@ -128,7 +128,7 @@ namespace FrostySdk.Ebx
 		/// These empty classes carry only attributes, describing a delegate signature by its
 		/// display name and guid. The hash is 0 for each of them.
 		/// </summary>
-		[HashAttribute((int)0x0)]
+		[HashAttribute(0x0)]
 		[DisplayNameAttribute("CombustionEngineLoad(Float32,Int32,Float32,Float32)")]
 		[GuidAttribute("138bc7d5-4a5e-e880-aa6b-84f6f977500b")]
 		public class Delegate_138bc7d5_4a5e_e880_aa6b_84f6f977500b
@@ -140,7 +140,7 @@ namespace FrostySdk.Ebx
 	#region -- CombustionEngineRpm --
 	namespace Reflection
 	{
-		[HashAttribute((int)0x0)]
+		[HashAttribute(0x0)]
 		[DisplayNameAttribute("CombustionEngineRpm(Float32,Float32,Float32,Int32,Float32,Float32,Int32,Vec3,CombustionEngineConfig,Float32)")]
 		[GuidAttribute("18aec5aa-6b09-2366-fb35-dfd6c8ff1f0e")]
 		public class Delegate_18aec5aa_6b09_2366_fb35_dfd6c8ff1f0e
@@ -152,7 +152,7 @@ namespace FrostySdk.Ebx
 	#region -- CombustionEngineRpmToTorque --
 	namespace Reflection
 	{
-		[HashAttribute((int)0x0)]
+		[HashAttribute(0x0)]
 		[DisplayNameAttribute("CombustionEngineRpmToTorque(Float32,Float32,Float32,TorqueCurve,Float32)")]
 		[GuidAttribute("6734a3b5-5e23-4024-f19c-a9ea76da5506")]
 		public class Delegate_6734a3b5_5e23_4024_f19c_a9ea76da5506
@@ -168,7 +168,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// --- Serialized Size: 16(0x10), Alignment: 8(0x8)
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x32, 0x8, 0x10, "Casablanca")]
+	[EbxClassMetaAttribute(0x32, 0x8, 0x10, "Casablanca")]
 	[GuidAttribute("450acccf-1ad7-7e87-b29e-a7b1f5b7f34d")]
 	[ArrayGuidAttribute("aad33d62-78d6-a112-d648-ac55c0158af1")]
 	public class CommanderActionMessageEntityInfo : MessageEntityInfo
@@ -194,7 +194,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// --- Serialized Size: 16(0x10), Alignment: 8(0x8)
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x32, 0x8, 0x10, "Casablanca")]
+	[EbxClassMetaAttribute(0x32, 0x8, 0x10, "Casablanca")]
 	[GuidAttribute("fe65232c-95d0-a5fe-9498-aca6c671ed13")]
 	[ArrayGuidAttribute("de5fa301-860f-56d7-ae3b-8eaf2f57a324")]
 	public class CommanderObjectiveEventMessageEntityInfo : MessageEntityInfo
@@ -226,7 +226,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// --- Serialized Size: 0(0x0), Alignment: 4(0x4)
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x32, 0x4, 0x0, "DicePersistence")]
+	[EbxClassMetaAttribute(0x32, 0x4, 0x0, "DicePersistence")]
 	[GuidAttribute("47afa34a-1c19-bf38-8c6c-79697abe1c9d")]
 	[ArrayGuidAttribute("d002120d-d91c-0a43-f77c-0e8e748b526e")]
 	public class CompareContextEntity : Entity
@@ -238,7 +238,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// --- Serialized Size: 0(0x0), Alignment: 4(0x4)
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x32, 0x4, 0x0, "Casablanca")]
+	[EbxClassMetaAttribute(0x32, 0x4, 0x0, "Casablanca")]
 	[GuidAttribute("cceaad5f-ce70-7959-70a1-d5ecaf97faeb")]
 	[ArrayGuidAttribute("21b79a5f-11c2-e96c-eb88-f2ff12c53bd8")]
 	public class CompareStringEventsEntity : Entity
@@ -250,7 +250,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// --- Serialized Size: 32(0x20), Alignment: 8(0x8)
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x32, 0x8, 0x20, "Casablanca")]
+	[EbxClassMetaAttribute(0x32, 0x8, 0x20, "Casablanca")]
 	[GuidAttribute("8836b998-da3b-2837-281a-4dcd9a434b30")]
 	[ArrayGuidAttribute("dbeb4821-c9e9-0d2b-1c5b-d6bd338a94d4")]
 	public class CompareStringEventsEntityData : EntityData
@@ -310,7 +310,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// --- Serialized Size: 64(0x40), Alignment: 16(0x10)
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x32, 0x10, 0x40, "CasablancaShared")]
+	[EbxClassMetaAttribute(0x32, 0x10, 0x40, "CasablancaShared")]
 	[GuidAttribute("5f8671fd-2cd9-1de6-87fd-2bbb174edd74")]
 	[ArrayGuidAttribute("e6201288-0c1a-32c2-ea04-041466b16986")]
 	public class CompassIconInfo : DataContainer
@@ -487,7 +487,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// --- Serialized Size: 16(0x10), Alignment: 8(0x8)
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x32, 0x8, 0x10, "CasablancaShared")]
+	[EbxClassMetaAttribute(0x32, 0x8, 0x10, "CasablancaShared")]
 	[GuidAttribute("0756dca0-6b3d-a23d-a652-8985f4a8b32f")]
 	[ArrayGuidAttribute("6378f04b-c492-cab6-fce0-5effcc8ddd64")]
 	public class CompassIconList : DataContainer
@@ -542,7 +542,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// --- Serialized Size: 8(0x8), Alignment: 4(0x4)
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x4824, 0x4, 0x8, "CasablancaShared")]
+	[EbxClassMetaAttribute(0x4824, 0x4, 0x8, "CasablancaShared")]
 	[GuidAttribute("d5feb41a-9430-8acf-8f3f-b657db1c07db")]
 	[ArrayGuidAttribute("7f28f9c9-ed3a-7542-46ee-bf43cdee4b71")]
 	public class CompassIconPriorityInfo
@@ -611,7 +611,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// --- Serialized Size: 16(0x10), Alignment: 8(0x8)
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x32, 0x8, 0x10, "CasablancaShared")]
+	[EbxClassMetaAttribute(0x32, 0x8, 0x10, "CasablancaShared")]
 	[GuidAttribute("38f847e5-9a01-37bd-31f7-3610be3bffb5")]
 	[ArrayGuidAttribute("96932f36-ee0f-354f-d8de-1c0929a85949")]
 	public class CompassIconPriorityList : DataContainerPolicyAsset
@@ -641,7 +641,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// --- Serialized Size: 0(0x0), Alignment: 4(0x4)
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x32, 0x4, 0x0, "LuaRunner")]
+	[EbxClassMetaAttribute(0x32, 0x4, 0x0, "LuaRunner")]
 	[GuidAttribute("9f046b7f-1e45-d9e1-85a5-e158de0a42c3")]
 	[ArrayGuidAttribute("12ff2ecd-8a4d-cea0-3edf-d55359ed48df")]
 	public class CompiledLuaResource
@@ -672,7 +672,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// --- Serialized Size: 0(0x0), Alignment: 4(0x4)
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x32, 0x4, 0x0, "WorldRender")]
+	[EbxClassMetaAttribute(0x32, 0x4, 0x0, "WorldRender")]
 	[GuidAttribute("a20d736a-018f-a5c4-4e1c-d324cfa4a1e5")]
 	[ArrayGuidAttribute("adae36c5-9e3f-5df0-2251-c0f1e403f332")]
 	public class MeshEntityBase
@@ -695,7 +695,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// --- Serialized Size: 0(0x0), Alignment: 4(0x4)
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x32, 0x4, 0x0, "WorldRender")]
+	[EbxClassMetaAttribute(0x32, 0x4, 0x0, "WorldRender")]
 	[GuidAttribute("91d96c5b-1933-1db8-bda2-47757c66a2de")]
 	[ArrayGuidAttribute("3e6ec221-1d5d-95c5-ef39-fd319b811299")]
 	public class CompositeMeshEntity : MeshEntityBase
@@ -707,7 +707,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// --- Serialized Size: 0(0x0), Alignment: 4(0x4)
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x32, 0x4, 0x0, "Animation")]
+	[EbxClassMetaAttribute(0x32, 0x4, 0x0, "Animation")]
 	[GuidAttribute("ce39d798-e2dc-2a14-43e4-562cf5e4e39c")]
 	[ArrayGuidAttribute("7ec767f8-0f46-0241-16ca-1ca0aa73166d")]
 	public class CompressedClipData
@@ -730,7 +730,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// --- Serialized Size: 0(0x0), Alignment: 4(0x4)
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x32, 0x4, 0x0, "DiceCommons")]
+	[EbxClassMetaAttribute(0x32, 0x4, 0x0, "DiceCommons")]
 	[GuidAttribute("8620fc97-e2a5-4107-8d04-391fbef91991")]
 	[ArrayGuidAttribute("3c4d7d06-f286-d6ab-ef76-7d9da99ba18f")]
 	public class ConditionalPropertyEntity : Entity
@@ -742,7 +742,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// --- Serialized Size: 48(0x30), Alignment: 16(0x10)
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x32, 0x10, 0x30, "DiceCommons")]
+	[EbxClassMetaAttribute(0x32, 0x10, 0x30, "DiceCommons")]
 	[GuidAttribute("4fb855fa-3370-c823-17c7-bdd521249abd")]
 	[ArrayGuidAttribute("2516d286-e364-9f87-b563-cc844517ef98")]
 	public class ConeProperties : ShapeProperties
@@ -788,7 +788,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// --- Serialized Size: 24(0x18), Alignment: 8(0x8)
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x32, 0x8, 0x18, "SpartaShared")]
+	[EbxClassMetaAttribute(0x32, 0x8, 0x18, "SpartaShared")]
 	[GuidAttribute("9483e13e-b1c5-7fef-c478-65f34ddbc11b")]
 	[ArrayGuidAttribute("4703acf7-62eb-74e6-32f8-f5667f83ad36")]
 	public class ConfigFromBlazePayload : SpartaPayload

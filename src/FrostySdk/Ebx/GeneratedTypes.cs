@@ -11,7 +11,7 @@ namespace FrostySdk.Ebx
 {
 	#region -- DicePersistenceShared --
 	#region ---- DicePersistenceDefinitionAssets ----
-	[EbxClassMeta((ushort)53, (byte)0x4, (ushort)0x10, "DicePersistenceShared"), Guid("cab19941-d842-2fd0-5bf6-5e400bf6ee46")]
+	[EbxClassMeta(53, 0x4, 0x10, "DicePersistenceShared"), Guid("cab19941-d842-2fd0-5bf6-5e400bf6ee46")]
 	[ArrayGuid("833de491-58fc-2f98-606d-928c21d0900f")]
 	public  class StatAggregationData : Asset
 	{
@@ -20,18 +20,18 @@ namespace FrostySdk.Ebx
 		/// asset.
 		/// </summary>
 		protected List<AssetReference> _RuntimeRootNodes = new List<AssetReference>();
-		[EbxFieldMeta((ushort)72, (uint)0xC, typeof(AssetReference), true, (ushort)0x8029)]
+		[EbxFieldMeta(72, 0xC, typeof(AssetReference), true, 0x8029)]
 		[FieldIndex(1)]
 		public List<AssetReference> RuntimeRootNodes { get => _RuntimeRootNodes; set => _RuntimeRootNodes = value; }
 	}
 
-	[EbxClassMeta((ushort)53, (byte)0x4, (ushort)0x8, "DicePersistenceShared"), Guid("191621e0-4bd6-bf65-58db-10a8c52a4a4b")]
+	[EbxClassMeta(53, 0x4, 0x8, "DicePersistenceShared"), Guid("191621e0-4bd6-bf65-58db-10a8c52a4a4b")]
 	[ArrayGuid("83f4c023-3fb9-7a76-6155-ca43ca13fb33")]
 	public  class StatAggregationFlowHeaderNodeData : AbstractStatAggregationFlowNodeData
 	{
 	}
 
-	[EbxClassMeta((ushort)53, (byte)0x4, (ushort)0x24, "DicePersistenceShared"), Guid("0959cb74-aea7-cca0-f029-dccd0321fc24")]
+	[EbxClassMeta(53, 0x4, 0x24, "DicePersistenceShared"), Guid("0959cb74-aea7-cca0-f029-dccd0321fc24")]
 	[ArrayGuid("dbbcf27a-8939-a1bf-c192-4a0b1f394f71")]
 	public  class StatAggregationFlowNodeData : AbstractStatAggregationFlowNodeData
 	{
@@ -47,19 +47,19 @@ namespace FrostySdk.Ebx
 		/// Child nodes are typed as StatAggregationFlowNodeData, so each node can own a subtree of
 		/// further flow nodes through this list.
 		/// </summary>
-		[EbxFieldMeta((ushort)72, (uint)0x8, typeof(StatAggregationFlowNodeData), true, (ushort)53)]
+		[EbxFieldMeta(72, 0x8, typeof(StatAggregationFlowNodeData), true, 53)]
 		[FieldIndex(0)]
 		public List<PointerRef> ChildNodes { get => _ChildNodes; set => _ChildNodes = value; }
-		[EbxFieldMeta((ushort)41, (uint)0xC, null, false, (ushort)0x0)]
+		[EbxFieldMeta(41, 0xC, null, false, 0x0)]
 		[FieldIndex(1)]
 		public StatAxiom Axiom { get => _Axiom; set => _Axiom = value; }
-		[EbxFieldMeta((ushort)24714, (uint)0x18, null, false, (ushort)0x0)]
+		[EbxFieldMeta(24714, 0x18, null, false, 0x0)]
 		[FieldIndex(2)]
 		public StatParameterOperator OutputValuesOperator { get => _OutputValuesOperator; set => _OutputValuesOperator = value; }
-		[EbxFieldMeta((ushort)24714, (uint)0x1C, null, false, (ushort)0x0)]
+		[EbxFieldMeta(24714, 0x1C, null, false, 0x0)]
 		[FieldIndex(3)]
 		public StatAggregationOperator StatValueOperator { get => _StatValueOperator; set => _StatValueOperator = value; }
-		[EbxFieldMeta((ushort)72, (uint)0x20, null, true, (ushort)0x2076)]
+		[EbxFieldMeta(72, 0x20, null, true, 0x2076)]
 		[FieldIndex(4)]
 		public List<CString> TargetStatKeys { get => _TargetStatKeys; set => _TargetStatKeys = value; }
 	}
@@ -68,20 +68,20 @@ namespace FrostySdk.Ebx
 	/// The size 0xC holds EventIndex plus two list references, each 4 bytes at offsets 0x0, 0x4 and
 	/// 0x8.
 	/// </summary>
-	[EbxClassMeta((ushort)0x29, (byte)0x4, (ushort)0xC, "DicePersistenceShared"), Guid("a1932e07-ff64-5fa7-0310-daace9be7ec0")]
+	[EbxClassMeta(0x29, 0x4, 0xC, "DicePersistenceShared"), Guid("a1932e07-ff64-5fa7-0310-daace9be7ec0")]
 	[ArrayGuid("6d89f5a6-e101-3e60-d0b1-babdf708a3e7")]
 	public  class StatAxiom
 	{
 		protected int _EventIndex;
 		protected List<StatAxiomFilterData> _Filters = new List<StatAxiomFilterData>();
 		protected List<StatAxiomParameterData> _OutputValues = new List<StatAxiomParameterData>();
-		[EbxFieldMeta((ushort)0x60F6, (uint)0x0, null, false, (ushort)0x0)]
+		[EbxFieldMeta(0x60F6, 0x0, null, false, 0x0)]
 		[FieldIndex(0)]
 		public int EventIndex { get => _EventIndex; set => _EventIndex = value; }
-		[EbxFieldMeta((ushort)72, (uint)0x4, typeof(StatAxiomFilterData), true, (ushort)0x29)]
+		[EbxFieldMeta(72, 0x4, typeof(StatAxiomFilterData), true, 0x29)]
 		[FieldIndex(1)]
 		public List<StatAxiomFilterData> Filters { get => _Filters; set => _Filters = value; }
-		[EbxFieldMeta((ushort)72, (uint)0x8, typeof(StatAxiomParameterData), true, (ushort)0x29)]
+		[EbxFieldMeta(72, 0x8, typeof(StatAxiomParameterData), true, 0x29)]
 		[FieldIndex(2)]
 		public List<StatAxiomParameterData> OutputValues { get => _OutputValues; set => _OutputValues = value; }
 
@@ -114,7 +114,7 @@ namespace FrostySdk.Ebx
 	/// The size 0x20 follows from ParameterType, ParameterIndex and KeyIndex at 0x0, 0x4 and 0x8,
 	/// with the 0x14-byte ImmediateValue at 0xC. That gives 0xC + 0x14 = 0x20.
 	/// </summary>
-	[EbxClassMeta((ushort)0x29, (byte)0x4, (ushort)0x20, "DicePersistenceShared"), Guid("5e316c67-485c-07ae-9a66-87b4b273da3f")]
+	[EbxClassMeta(0x29, 0x4, 0x20, "DicePersistenceShared"), Guid("5e316c67-485c-07ae-9a66-87b4b273da3f")]
 	[ArrayGuid("72bba411-9a29-6c58-4929-3c6e098a0a9a")]
 	public  class StatAxiomParameterData
 	{
@@ -122,16 +122,16 @@ namespace FrostySdk.Ebx
 		protected int _ParameterIndex;
 		protected int _KeyIndex;
 		protected StatDataValue _ImmediateValue = new StatDataValue();
-		[EbxFieldMeta((ushort)24714, (uint)0x0, null, false, (ushort)0x0)]
+		[EbxFieldMeta(24714, 0x0, null, false, 0x0)]
 		[FieldIndex(0)]
 		public StatParameterType ParameterType { get => _ParameterType; set => _ParameterType = value; }
-		[EbxFieldMeta((ushort)0x60F6, (uint)0x4, null, false, (ushort)0x0)]
+		[EbxFieldMeta(0x60F6, 0x4, null, false, 0x0)]
 		[FieldIndex(1)]
 		public int ParameterIndex { get => _ParameterIndex; set => _ParameterIndex = value; }
-		[EbxFieldMeta((ushort)0x60F6, (uint)0x8, null, false, (ushort)0x0)]
+		[EbxFieldMeta(0x60F6, 0x8, null, false, 0x0)]
 		[FieldIndex(2)]
 		public int KeyIndex { get => _KeyIndex; set => _KeyIndex = value; }
-		[EbxFieldMeta((ushort)0x29, (uint)0xC, null, false, (ushort)0x0)]
+		[EbxFieldMeta(0x29, 0xC, null, false, 0x0)]
 		[FieldIndex(3)]
 		public StatDataValue ImmediateValue { get => _ImmediateValue; set => _ImmediateValue = value; }
 
@@ -161,20 +161,20 @@ namespace FrostySdk.Ebx
 	/// The size 0x44 comes from the layout: LeftParameter takes 0x20 bytes at 0x0, Operation takes
 	/// 4 bytes at 0x20, and RightParameter takes 0x20 bytes at 0x24. That gives 0x24 + 0x20 = 0x44.
 	/// </summary>
-	[EbxClassMeta((ushort)0x29, (byte)0x4, (ushort)0x44, "DicePersistenceShared"), Guid("60ae98ec-9240-96c3-2ca0-2ddc4b4e8ee3")]
+	[EbxClassMeta(0x29, 0x4, 0x44, "DicePersistenceShared"), Guid("60ae98ec-9240-96c3-2ca0-2ddc4b4e8ee3")]
 	[ArrayGuid("ca1aae65-ec68-c875-ff1f-2e3883782d55")]
 	public  class StatAxiomFilterData
 	{
 		protected StatAxiomParameterData _LeftParameter = new StatAxiomParameterData();
 		protected StatAxiomFilterOperationType _Operation;
 		protected StatAxiomParameterData _RightParameter = new StatAxiomParameterData();
-		[EbxFieldMeta((ushort)0x29, (uint)0x0, null, false, (ushort)0x0)]
+		[EbxFieldMeta(0x29, 0x0, null, false, 0x0)]
 		[FieldIndex(0)]
 		public StatAxiomParameterData LeftParameter { get => _LeftParameter; set => _LeftParameter = value; }
-		[EbxFieldMeta((ushort)24714, (uint)0x20, null, false, (ushort)0x0)]
+		[EbxFieldMeta(24714, 0x20, null, false, 0x0)]
 		[FieldIndex(1)]
 		public StatAxiomFilterOperationType Operation { get => _Operation; set => _Operation = value; }
-		[EbxFieldMeta((ushort)0x29, (uint)0x24, null, false, (ushort)0x0)]
+		[EbxFieldMeta(0x29, 0x24, null, false, 0x0)]
 		[FieldIndex(2)]
 		public StatAxiomParameterData RightParameter { get => _RightParameter; set => _RightParameter = value; }
 
@@ -199,25 +199,25 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta((ushort)53, (byte)0x4, (ushort)0x14, "DicePersistenceShared"), Guid("77a106cb-b399-c6d2-ff3a-395b3f45741d")]
+	[EbxClassMeta(53, 0x4, 0x14, "DicePersistenceShared"), Guid("77a106cb-b399-c6d2-ff3a-395b3f45741d")]
 	[ArrayGuid("15f94185-a0b1-1da3-a79a-b74165e49f6c")]
 	public  class StatContextKeyCollection : Asset
 	{
 		protected List<StatContextTypeInfo> _ContextTypes = new List<StatContextTypeInfo>();
 		protected List<PointerRef> _Keys = new List<PointerRef>();
-		[EbxFieldMeta((ushort)72, (uint)0xC, typeof(StatContextTypeInfo), true, (ushort)0x29)]
+		[EbxFieldMeta(72, 0xC, typeof(StatContextTypeInfo), true, 0x29)]
 		[FieldIndex(1)]
 		public List<StatContextTypeInfo> ContextTypes { get => _ContextTypes; set => _ContextTypes = value; }
 		/// <summary>
 		/// Keys are pointer references to StatContextKeyData, while ContextTypes are held inline as
 		/// StatContextTypeInfo values.
 		/// </summary>
-		[EbxFieldMeta((ushort)72, (uint)0x10, typeof(StatContextKeyData), true, (ushort)53)]
+		[EbxFieldMeta(72, 0x10, typeof(StatContextKeyData), true, 53)]
 		[FieldIndex(2)]
 		public List<PointerRef> Keys { get => _Keys; set => _Keys = value; }
 	}
 
-	[EbxClassMeta((ushort)53, (byte)0x4, (ushort)0x28, "DicePersistenceShared"), Guid("9e2db84c-7b38-fd35-b63a-b955671efa68")]
+	[EbxClassMeta(53, 0x4, 0x28, "DicePersistenceShared"), Guid("9e2db84c-7b38-fd35-b63a-b955671efa68")]
 	[ArrayGuid("efde710a-49e8-47bc-f976-9bf96bf14a74")]
 	public  class StatContextKeyData : DataContainer
 	{
@@ -235,9 +235,9 @@ namespace FrostySdk.Ebx
 		/// reuses the Name offset 0x8, so it is an editor label derived from Name rather than a
 		/// separate stored value.
 		/// </summary>
-		[FieldIndex(-2), DisplayName("Id"), Category("Annotations"), IsTransient, EbxFieldMeta((ushort)0x2076, (uint)0x8, null, false, (ushort)0x0)]
+		[FieldIndex(-2), DisplayName("Id"), Category("Annotations"), IsTransient, EbxFieldMeta(0x2076, 0x8, null, false, 0x0)]
 		public CString __Id { get => GetId(); set => __id = value; }
-		[EbxFieldMeta((ushort)0x2076, 0x8, null, false, (ushort)0x0)]
+		[EbxFieldMeta(0x2076, 0x8, null, false, 0x0)]
 		[FieldIndex(0)]
 		public CString Name { get => _Name; set => _Name = value; }
 		/// <summary>
@@ -260,39 +260,39 @@ namespace FrostySdk.Ebx
 			}
 			return GetType().Name;
 		}
-		[EbxFieldMeta((ushort)0x6106, (uint)0xC, null, false, (ushort)0x0)]
+		[EbxFieldMeta(0x6106, 0xC, null, false, 0x0)]
 		[FieldIndex(1)]
 		public uint Index { get => _Index; set => _Index = value; }
-		[EbxFieldMeta((ushort)24714, (uint)0x10, null, false, (ushort)0x0)]
+		[EbxFieldMeta(24714, 0x10, null, false, 0x0)]
 		[FieldIndex(2)]
 		public StatContextType ContextType { get => _ContextType; set => _ContextType = value; }
-		[EbxFieldMeta((ushort)24714, (uint)0x14, null, false, (ushort)0x0)]
+		[EbxFieldMeta(24714, 0x14, null, false, 0x0)]
 		[FieldIndex(3)]
 		public StatParameterType KeyType { get => _KeyType; set => _KeyType = value; }
 		/// <summary>
 		/// FieldIndex jumps from 3 to 5 here because DefaultBool takes 4.
 		/// </summary>
-		[EbxFieldMeta((ushort)0x60F6, (uint)0x18, null, false, (ushort)0x0)]
+		[EbxFieldMeta(0x60F6, 0x18, null, false, 0x0)]
 		[FieldIndex(5)]
 		public int DefaultInteger { get => _DefaultInteger; set => _DefaultInteger = value; }
-		[EbxFieldMeta((ushort)0x6136, (uint)0x1C, null, false, (ushort)0x0)]
+		[EbxFieldMeta(0x6136, 0x1C, null, false, 0x0)]
 		[FieldIndex(6)]
 		public float DefaultFloat { get => _DefaultFloat; set => _DefaultFloat = value; }
-		[EbxFieldMeta((ushort)0x60F6, (uint)0x20, null, false, (ushort)0x0)]
+		[EbxFieldMeta(0x60F6, 0x20, null, false, 0x0)]
 		[FieldIndex(7)]
 		public int DefaultCategorizationIndex { get => _DefaultCategorizationIndex; set => _DefaultCategorizationIndex = value; }
 		/// <summary>
 		/// DefaultBool is stored last at 0x24 but has FieldIndex 4, so it is listed before
 		/// DefaultInteger. Changing FieldIndex reorders display only, not the stored layout.
 		/// </summary>
-		[EbxFieldMeta((ushort)24742, (uint)0x24, null, false, (ushort)0x0)]
+		[EbxFieldMeta(24742, 0x24, null, false, 0x0)]
 		[FieldIndex(4)]
 		public bool DefaultBool { get => _DefaultBool; set => _DefaultBool = value; }
 	}
 	#endregion
 
 	#region ---- AggregationDefinitionAssets ----
-	[EbxClassMeta((ushort)53, (byte)0x4, (ushort)0x14, "DicePersistenceShared"), Guid("707a61c9-b3b6-b927-0345-c79dff49444e")]
+	[EbxClassMeta(53, 0x4, 0x14, "DicePersistenceShared"), Guid("707a61c9-b3b6-b927-0345-c79dff49444e")]
 	[ArrayGuid("d2b5a98a-8b9d-6ecd-bdb6-aa68dc362902")]
 	public  class StatContextResetGroup : DataContainer
 	{
@@ -304,7 +304,7 @@ namespace FrostySdk.Ebx
 		/// Same transient id pattern as the key data: FieldIndex -2 sorts it first, and it carries
 		/// offset 0x8, which GroupId also uses.
 		/// </summary>
-		[FieldIndex(-2), DisplayName("Id"), Category("Annotations"), IsTransient, EbxFieldMeta((ushort)0x2076, (uint)0x8, null, false, (ushort)0x0)]
+		[FieldIndex(-2), DisplayName("Id"), Category("Annotations"), IsTransient, EbxFieldMeta(0x2076, 0x8, null, false, 0x0)]
 		public CString __Id { get => GetId(); set => __id = value; }
 		/// <summary>
 		/// Unlike key data, this type has no Name, so an empty id falls straight to the type name,
@@ -324,13 +324,13 @@ namespace FrostySdk.Ebx
 			}
 			return __id;
 		}
-		[EbxFieldMeta((ushort)0x60F6, (uint)0x8, null, false, (ushort)0x0)]
+		[EbxFieldMeta(0x60F6, 0x8, null, false, 0x0)]
 		[FieldIndex(0)]
 		public int GroupId { get => _GroupId; set => _GroupId = value; }
-		[EbxFieldMeta((ushort)24714, (uint)0xC, null, false, (ushort)0x0)]
+		[EbxFieldMeta(24714, 0xC, null, false, 0x0)]
 		[FieldIndex(1)]
 		public StatContextType ContextType { get => _ContextType; set => _ContextType = value; }
-		[EbxFieldMeta((ushort)72, (uint)0x10, typeof(StatContextResetGroupEntry), true, (ushort)0x29)]
+		[EbxFieldMeta(72, 0x10, typeof(StatContextResetGroupEntry), true, 0x29)]
 		[FieldIndex(2)]
 		public List<StatContextResetGroupEntry> Entries { get => _Entries; set => _Entries = value; }
 	}
@@ -339,7 +339,7 @@ namespace FrostySdk.Ebx
 	/// The size 0x14 is four 4-byte fields (0x0 to 0xC) plus BoolValue at 0x10, padded to 4-byte
 	/// alignment.
 	/// </summary>
-	[EbxClassMeta((ushort)41, (byte)0x4, (ushort)0x14, "DicePersistenceShared"), Guid("5fb4543c-639b-499e-c2ca-90e1667e3dc2")]
+	[EbxClassMeta(41, 0x4, 0x14, "DicePersistenceShared"), Guid("5fb4543c-639b-499e-c2ca-90e1667e3dc2")]
 	[ArrayGuid("1ff8ad57-0426-41bf-de9d-43dfe46b35ee")]
 	public  class StatDataValue
 	{
@@ -348,27 +348,27 @@ namespace FrostySdk.Ebx
 		protected float _FloatValue;
 		protected PointerRef _CategoryValue;
 		protected bool _BoolValue;
-		[EbxFieldMeta((ushort)24714, (uint)0x0, null, false, (ushort)0x0)]
+		[EbxFieldMeta(24714, 0x0, null, false, 0x0)]
 		[FieldIndex(0)]
 		public StatParameterType ValueType { get => _ValueType; set => _ValueType = value; }
 		/// <summary>
 		/// IntegerValue, FloatValue and CategoryValue follow BoolValue in FieldIndex order (2 to
 		/// 4), even though their offsets come first.
 		/// </summary>
-		[EbxFieldMeta((ushort)0x60F6, (uint)0x4, null, false, (ushort)0x0)]
+		[EbxFieldMeta(0x60F6, 0x4, null, false, 0x0)]
 		[FieldIndex(2)]
 		public int IntegerValue { get => _IntegerValue; set => _IntegerValue = value; }
-		[EbxFieldMeta((ushort)0x6136, (uint)0x8, null, false, (ushort)0x0)]
+		[EbxFieldMeta(0x6136, 0x8, null, false, 0x0)]
 		[FieldIndex(3)]
 		public float FloatValue { get => _FloatValue; set => _FloatValue = value; }
-		[EbxFieldMeta((ushort)0x32, (uint)0xC, typeof(StatCategoryData), false, (ushort)0x0)]
+		[EbxFieldMeta(0x32, 0xC, typeof(StatCategoryData), false, 0x0)]
 		[FieldIndex(4)]
 		public PointerRef CategoryValue { get => _CategoryValue; set => _CategoryValue = value; }
 		/// <summary>
 		/// BoolValue is stored last at 0x10 but has FieldIndex 1. Editors therefore list it right
 		/// after ValueType, while the offset alone fixes the binary position.
 		/// </summary>
-		[EbxFieldMeta((ushort)24742, (uint)0x10, null, false, (ushort)0x0)]
+		[EbxFieldMeta(24742, 0x10, null, false, 0x0)]
 		[FieldIndex(1)]
 		public bool BoolValue { get => _BoolValue; set => _BoolValue = value; }
 
@@ -396,7 +396,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[EbxClassMeta((ushort)53, (byte)0x4, (ushort)0x14, "DicePersistenceShared"), Guid("c96ecbb8-c331-81fb-986f-657e700db1f3")]
+	[EbxClassMeta(53, 0x4, 0x14, "DicePersistenceShared"), Guid("c96ecbb8-c331-81fb-986f-657e700db1f3")]
 	[ArrayGuid("cddfe60a-34da-cc8b-32ed-a6444c1e7417")]
 	public  class StatCategoryData : TreeNodeBase
 	{
@@ -406,22 +406,22 @@ namespace FrostySdk.Ebx
 		protected CString _Code = default(CString);
 		protected List<PointerRef> _Categories = new List<PointerRef>();
 		protected uint _Address;
-		[EbxFieldMeta((ushort)0x2076, (uint)0x8, null, false, (ushort)0x0)]
+		[EbxFieldMeta(0x2076, 0x8, null, false, 0x0)]
 		[FieldIndex(0)]
 		public CString Code { get => _Code; set => _Code = value; }
 		/// <summary>
 		/// Each category can nest further StatCategoryData through this list, forming a tree below
 		/// the roots held in StatCategoryTree.Categories.
 		/// </summary>
-		[EbxFieldMeta((ushort)72, (uint)0xC, typeof(StatCategoryData), true, (ushort)53)]
+		[EbxFieldMeta(72, 0xC, typeof(StatCategoryData), true, 53)]
 		[FieldIndex(1)]
 		public List<PointerRef> Categories { get => _Categories; set => _Categories = value; }
-		[EbxFieldMeta((ushort)0x6106, (uint)0x10, null, false, (ushort)0x0)]
+		[EbxFieldMeta(0x6106, 0x10, null, false, 0x0)]
 		[FieldIndex(2)]
 		public uint Address { get => _Address; set => _Address = value; }
 	}
 
-	[EbxClassMeta((ushort)53, (byte)0x4, (ushort)0x14, "DicePersistenceShared"), Guid("1d96720f-fa5c-11b3-9b0a-64bf418ab0c0")]
+	[EbxClassMeta(53, 0x4, 0x14, "DicePersistenceShared"), Guid("1d96720f-fa5c-11b3-9b0a-64bf418ab0c0")]
 	[ArrayGuid("afcd97ee-042c-9aeb-0a9f-3f2a2c17a89a")]
 	public  class StatCategoryTree : TreeBase
 	{
@@ -430,15 +430,15 @@ namespace FrostySdk.Ebx
 		/// Hash is a single byte at 0x10, which is the last field in the 0x14-byte layout.
 		/// </summary>
 		protected byte _Hash;
-		[EbxFieldMeta((ushort)72, (uint)0xC, typeof(StatCategoryData), true, (ushort)53)]
+		[EbxFieldMeta(72, 0xC, typeof(StatCategoryData), true, 53)]
 		[FieldIndex(1)]
 		public List<PointerRef> Categories { get => _Categories; set => _Categories = value; }
-		[EbxFieldMeta((ushort)24774, (uint)0x10, null, false, (ushort)0x0)]
+		[EbxFieldMeta(24774, 0x10, null, false, 0x0)]
 		[FieldIndex(2)]
 		public byte Hash { get => _Hash; set => _Hash = value; }
 	}
 
-	[EbxClassMeta((ushort)53, (byte)0x4, (ushort)0x14, "DicePersistenceShared"), Guid("3ae54d6e-2910-39be-dce5-86df96649091")]
+	[EbxClassMeta(53, 0x4, 0x14, "DicePersistenceShared"), Guid("3ae54d6e-2910-39be-dce5-86df96649091")]
 	[ArrayGuid("d2e2cfbb-3607-6869-1b62-a22d26f6fc9b")]
 	public  class StatCategoryTreeCollection : Asset
 	{
@@ -448,10 +448,10 @@ namespace FrostySdk.Ebx
 		/// The collection keeps the trees and a separate flat Categories list, both as pointer
 		/// references.
 		/// </summary>
-		[EbxFieldMeta((ushort)72, (uint)0xC, typeof(StatCategoryTree), true, (ushort)53)]
+		[EbxFieldMeta(72, 0xC, typeof(StatCategoryTree), true, 53)]
 		[FieldIndex(1)]
 		public List<PointerRef> CategoryTrees { get => _CategoryTrees; set => _CategoryTrees = value; }
-		[EbxFieldMeta((ushort)72, (uint)0x10, typeof(StatCategoryData), true, (ushort)53)]
+		[EbxFieldMeta(72, 0x10, typeof(StatCategoryData), true, 53)]
 		[FieldIndex(2)]
 		public List<PointerRef> Categories { get => _Categories; set => _Categories = value; }
 	}

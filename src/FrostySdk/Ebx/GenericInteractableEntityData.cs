@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// Two pointers follow the GameComponentEntityData layout, at offsets 112 and 116. The
 	/// alignment is 16.
 	/// </summary>
-	[EbxClassMeta((ushort)53, (byte)16, (ushort)128, "Contact")]
+	[EbxClassMeta(53, 16, 128, "Contact")]
 	public class GenericInteractableEntityData : GameComponentEntityData
 	{
 		/// <summary>
@@ -14,7 +14,7 @@ namespace FrostySdk.Ebx
 		/// continue from 9, after the base fields.
 		/// </summary>
 		[FieldIndex(9)]
-		[EbxFieldMeta((ushort)53, 112u, typeof(METargetableComponentData), false, (ushort)0)]
+		[EbxFieldMeta(53, 112u, typeof(METargetableComponentData), false, 0)]
 		public PointerRef TargetableComponentData
 		{
 			get
@@ -27,7 +27,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)53, 116u, typeof(InteractableComponentData), false, (ushort)0)]
+		[EbxFieldMeta(53, 116u, typeof(InteractableComponentData), false, 0)]
 		[FieldIndex(10)]
 		public PointerRef InteractableComponentData
 		{

@@ -6,11 +6,11 @@ namespace FrostySdk.Ebx
 	/// Shares the base layout and the offset 112 with the interactable variant, but its second slot
 	/// holds a float rather than a pointer.
 	/// </summary>
-	[EbxClassMeta((ushort)53, (byte)16, (ushort)128, "Contact")]
+	[EbxClassMeta(53, 16, 128, "Contact")]
 	public class GenericScannableEntityData : GameComponentEntityData
 	{
 		[FieldIndex(9)]
-		[EbxFieldMeta((ushort)53, 112u, typeof(ScannableComponentData), false, (ushort)0)]
+		[EbxFieldMeta(53, 112u, typeof(ScannableComponentData), false, 0)]
 		public PointerRef ScannableComponentData
 		{
 			get
@@ -27,7 +27,7 @@ namespace FrostySdk.Ebx
 		/// A 4-byte float stored at offset 116, directly after the pointer slot.
 		/// </summary>
 		[FieldIndex(10)]
-		[EbxFieldMeta((ushort)49469, 116u, null, false, (ushort)0)]
+		[EbxFieldMeta(49469, 116u, null, false, 0)]
 		public float DummyDynamicProp
 		{
 			get

@@ -6,14 +6,14 @@ namespace FrostySdk.Ebx
 	/// The first argument differs from the other struct-like classes (32809 rather than 41), and
 	/// the alignment is 4. The two ints take 8 bytes.
 	/// </summary>
-	[EbxClassMeta((ushort)32809, (byte)4, (ushort)8, "OrbitShared")]
+	[EbxClassMeta(32809, 4, 8, "OrbitShared")]
 	public class GetChallengeCategoriesQueryParameters
 	{
 		/// <summary>
 		/// An int, so its value may be negative. No range is enforced here.
 		/// </summary>
 		[FieldIndex(0)]
-		[EbxFieldMeta((ushort)49405, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(49405, 0u, null, false, 0)]
 		public int offset
 		{
 			get
@@ -30,7 +30,7 @@ namespace FrostySdk.Ebx
 		/// Also an unchecked int, so zero or negative values are stored as they are.
 		/// </summary>
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort)49405, 4u, null, false, (ushort)0)]
+		[EbxFieldMeta(49405, 4u, null, false, 0)]
 		public int count
 		{
 			get

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Request record whose only field is a nested query-parameters object, stored at offset 0 of
     /// the record.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)32809, (byte)4, (ushort)8, "OrbitShared")]
+    [EbxClassMetaAttribute(32809, 4, 8, "OrbitShared")]
     public class GetChallengeCategoriesRequestData
     {
         public override bool Equals(object obj)
@@ -33,7 +33,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)32809, 0u)]
+        [EbxFieldMeta(32809, 0u)]
         public GetChallengeCategoriesQueryParameters parameters { get => _parameters; set => _parameters = value; }
         /// <summary>
         /// Starts as a fresh instance so a new record always has a parameters object to edit.

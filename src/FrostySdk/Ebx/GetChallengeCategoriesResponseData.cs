@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
     /// Response record derived from DataContainer. It holds the index of the current category and
     /// the list of categories.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)53, (byte)8, (ushort)16, "Contact")]
+    [EbxClassMetaAttribute(53, 8, 16, "Contact")]
     public class GetChallengeCategoriesResponseData : DataContainer
     {
         /// <summary>
@@ -19,7 +19,7 @@ namespace FrostySdk.Ebx
         [DisplayName("Id")]
         [Category("Annotations")]
         [FieldIndex(-2)]
-        [EbxFieldMeta((ushort)8310, 8u)]
+        [EbxFieldMeta(8310, 8u)]
         public CString __Id { get => GetId(); set => __id = value; }
         /// <summary>
         /// An empty stored id falls back to the class name. When DisplayModuleInClassId is set and
@@ -43,7 +43,7 @@ namespace FrostySdk.Ebx
         protected CString __id = new CString();
 
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)49405, 8u)]
+        [EbxFieldMeta(49405, 8u)]
         public int CurrentCategoryIndex { get => _CurrentCategoryIndex; set => _CurrentCategoryIndex = value; }
         protected int _CurrentCategoryIndex;
 
@@ -52,7 +52,7 @@ namespace FrostySdk.Ebx
         /// at offset 12, after the 4-byte index at offset 8.
         /// </summary>
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)65, 12u, typeof(ChallengeCategoryDto), true, (ushort)41)]
+        [EbxFieldMeta(65, 12u, typeof(ChallengeCategoryDto), true, 41)]
         public List<ChallengeCategoryDto> Categories { get => _Categories; set => _Categories = value; }
         protected List<ChallengeCategoryDto> _Categories = new List<ChallengeCategoryDto>();
     }

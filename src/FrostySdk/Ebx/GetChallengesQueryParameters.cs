@@ -5,16 +5,16 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Paging parameters: offset is at byte 0 and count at byte 4, both 32-bit ints.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)32809, (byte)4, (ushort)8, "OrbitShared")]
+    [EbxClassMetaAttribute(32809, 4, 8, "OrbitShared")]
     public class GetChallengesQueryParameters
     {
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)49405, 0u)]
+        [EbxFieldMeta(49405, 0u)]
         public int offset { get => _offset; set => _offset = value; }
         protected int _offset;
 
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)49405, 4u)]
+        [EbxFieldMeta(49405, 4u)]
         public int count { get => _count; set => _count = value; }
         protected int _count;
 

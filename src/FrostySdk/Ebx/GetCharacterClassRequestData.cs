@@ -5,11 +5,11 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Request wrapper whose only field is the character-class paging parameters.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)32809, (byte)4, (ushort)8, "OrbitShared")]
+    [EbxClassMetaAttribute(32809, 4, 8, "OrbitShared")]
     public class GetCharacterClassRequestData
     {
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)32809, 0u)]
+        [EbxFieldMeta(32809, 0u)]
         public GetCharacterClassQueryParameters parameters { get => _parameters; set => _parameters = value; }
         protected GetCharacterClassQueryParameters _parameters = new GetCharacterClassQueryParameters();
 

@@ -5,11 +5,11 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Query keyed by a single character id string at offset 0.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)41, (byte)8, (ushort)8, "OrbitShared")]
+    [EbxClassMetaAttribute(41, 8, 8, "OrbitShared")]
     public class GetCharacterEquipmentCollectionQueryParameters
     {
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)16509, 0u)]
+        [EbxFieldMeta(16509, 0u)]
         public CString characterId { get => _characterId; set => _characterId = value; }
         protected CString _characterId = new CString();
 

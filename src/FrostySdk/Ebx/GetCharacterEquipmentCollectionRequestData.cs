@@ -5,11 +5,11 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Request wrapper for the equipment-collection query, with the parameters stored at offset 0.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)41, (byte)8, (ushort)8, "OrbitShared")]
+    [EbxClassMetaAttribute(41, 8, 8, "OrbitShared")]
     public class GetCharacterEquipmentCollectionRequestData
     {
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)41, 0u)]
+        [EbxFieldMeta(41, 0u)]
         public GetCharacterEquipmentCollectionQueryParameters parameters { get => _parameters; set => _parameters = value; }
         protected GetCharacterEquipmentCollectionQueryParameters _parameters = new GetCharacterEquipmentCollectionQueryParameters();
 

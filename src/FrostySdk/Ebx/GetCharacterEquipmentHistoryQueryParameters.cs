@@ -5,11 +5,11 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Query for equipment history, keyed by one character id string.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)41, (byte)8, (ushort)8, "OrbitShared")]
+    [EbxClassMetaAttribute(41, 8, 8, "OrbitShared")]
     public class GetCharacterEquipmentHistoryQueryParameters
     {
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)16509, 0u)]
+        [EbxFieldMeta(16509, 0u)]
         public CString characterId { get => _characterId; set => _characterId = value; }
         protected CString _characterId = new CString();
 

@@ -5,11 +5,11 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Request wrapper holding the equipment-history query parameters at offset 0.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)41, (byte)8, (ushort)8, "OrbitShared")]
+    [EbxClassMetaAttribute(41, 8, 8, "OrbitShared")]
     public class GetCharacterEquipmentHistoryRequestData
     {
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)41, 0u)]
+        [EbxFieldMeta(41, 0u)]
         public GetCharacterEquipmentHistoryQueryParameters parameters { get => _parameters; set => _parameters = value; }
         protected GetCharacterEquipmentHistoryQueryParameters _parameters = new GetCharacterEquipmentHistoryQueryParameters();
 

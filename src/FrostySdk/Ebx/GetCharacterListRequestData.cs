@@ -5,11 +5,11 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Request wrapper holding the character-list paging parameters.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)32809, (byte)4, (ushort)8, "OrbitShared")]
+    [EbxClassMetaAttribute(32809, 4, 8, "OrbitShared")]
     public class GetCharacterListRequestData
     {
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)32809, 0u)]
+        [EbxFieldMeta(32809, 0u)]
         public GetCharacterListQueryParameters parameters { get => _parameters; set => _parameters = value; }
         protected GetCharacterListQueryParameters _parameters = new GetCharacterListQueryParameters();
 

@@ -5,11 +5,11 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Request wrapper for the single-character query.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)41, (byte)8, (ushort)8, "OrbitShared")]
+    [EbxClassMetaAttribute(41, 8, 8, "OrbitShared")]
     public class GetCharacterRequestData
     {
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)41, 0u)]
+        [EbxFieldMeta(41, 0u)]
         public GetCharacterQueryParameters parameters { get => _parameters; set => _parameters = value; }
         protected GetCharacterQueryParameters _parameters = new GetCharacterQueryParameters();
 

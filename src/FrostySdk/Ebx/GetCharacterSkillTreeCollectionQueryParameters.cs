@@ -5,11 +5,11 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Skill-tree collection query keyed by a character id string.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)41, (byte)8, (ushort)8, "OrbitShared")]
+    [EbxClassMetaAttribute(41, 8, 8, "OrbitShared")]
     public class GetCharacterSkillTreeCollectionQueryParameters
     {
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)16509, 0u)]
+        [EbxFieldMeta(16509, 0u)]
         public CString characterId { get => _characterId; set => _characterId = value; }
         protected CString _characterId = new CString();
 

@@ -5,11 +5,11 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Native call carrying an HdrMode value at offset 8, after the base Id.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)53, (byte)8, (ushort)16, "Contact")]
+    [EbxClassMetaAttribute(53, 8, 16, "Contact")]
     public class GetCurrentHdrMode : NativeCallBase
     {
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)49289, 8u)]
+        [EbxFieldMeta(49289, 8u)]
         public HdrMode CurrentHdrMode { get => _CurrentHdrMode; set => _CurrentHdrMode = value; }
         protected HdrMode _CurrentHdrMode;
     }

@@ -5,11 +5,11 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Native call carrying a level texture id string at offset 8.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)53, (byte)8, (ushort)16, "Contact")]
+    [EbxClassMetaAttribute(53, 8, 16, "Contact")]
     public class GetCurrentLevelTexture : NativeCallBase
     {
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)16509, 8u)]
+        [EbxFieldMeta(16509, 8u)]
         public CString LevelTextureID { get => _LevelTextureID; set => _LevelTextureID = value; }
         protected CString _LevelTextureID = new CString();
     }

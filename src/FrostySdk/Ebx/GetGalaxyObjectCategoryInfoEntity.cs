@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Entity type with no fields of its own.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)0, "Contact")]
+    [EbxClassMetaAttribute(53, 4, 0, "Contact")]
     public class GetGalaxyObjectCategoryInfoEntity: Entity
     {
     }

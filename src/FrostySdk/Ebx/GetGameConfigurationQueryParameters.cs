@@ -5,11 +5,11 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Configuration query keyed by a settings path string at offset 0.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)41, (byte)8, (ushort)8, "OrbitShared")]
+    [EbxClassMetaAttribute(41, 8, 8, "OrbitShared")]
     public class GetGameConfigurationQueryParameters
     {
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)16509, 0u)]
+        [EbxFieldMeta(16509, 0u)]
         public CString settingsPath { get => _settingsPath; set => _settingsPath = value; }
         protected CString _settingsPath = new CString();
 

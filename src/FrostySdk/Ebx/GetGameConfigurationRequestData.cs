@@ -5,11 +5,11 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Request wrapper holding the configuration query parameters.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)41, (byte)8, (ushort)8, "OrbitShared")]
+    [EbxClassMetaAttribute(41, 8, 8, "OrbitShared")]
     public class GetGameConfigurationRequestData
     {
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)41, 0u)]
+        [EbxFieldMeta(41, 0u)]
         public GetGameConfigurationQueryParameters parameters { get => _parameters; set => _parameters = value; }
         protected GetGameConfigurationQueryParameters _parameters = new GetGameConfigurationQueryParameters();
 

@@ -5,21 +5,21 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Inventory query of 24 bytes: ints at 0 and 4, strings at 8 and 12, and a bool at 16.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)41, (byte)8, (ushort)24, "OrbitShared")]
+    [EbxClassMetaAttribute(41, 8, 24, "OrbitShared")]
     public class GetInventoryQueryParameters
     {
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)49405, 0u)]
+        [EbxFieldMeta(49405, 0u)]
         public int offset { get => _offset; set => _offset = value; }
         protected int _offset;
 
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)49405, 4u)]
+        [EbxFieldMeta(49405, 4u)]
         public int count { get => _count; set => _count = value; }
         protected int _count;
 
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)16509, 8u)]
+        [EbxFieldMeta(16509, 8u)]
         public CString categories { get => _categories; set => _categories = value; }
         protected CString _categories = new CString();
 
@@ -28,12 +28,12 @@ namespace FrostySdk.Ebx
         /// order and byte layout differ, so neither can be inferred from the other.
         /// </summary>
         [FieldIndex(4)]
-        [EbxFieldMeta((ushort)16509, 12u)]
+        [EbxFieldMeta(16509, 12u)]
         public CString Namespace { get => _Namespace; set => _Namespace = value; }
         protected CString _Namespace = new CString();
 
         [FieldIndex(3)]
-        [EbxFieldMeta((ushort)49325, 16u)]
+        [EbxFieldMeta(49325, 16u)]
         public bool includeDefinitions { get => _includeDefinitions; set => _includeDefinitions = value; }
         protected bool _includeDefinitions;
 

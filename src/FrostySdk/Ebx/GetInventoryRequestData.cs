@@ -6,11 +6,11 @@ namespace FrostySdk.Ebx
     /// Request wrapper for the inventory query, with the same declared size of 24 as its
     /// parameters.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)41, (byte)8, (ushort)24, "OrbitShared")]
+    [EbxClassMetaAttribute(41, 8, 24, "OrbitShared")]
     public class GetInventoryRequestData
     {
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)41, 0u)]
+        [EbxFieldMeta(41, 0u)]
         public GetInventoryQueryParameters parameters { get => _parameters; set => _parameters = value; }
         protected GetInventoryQueryParameters _parameters = new GetInventoryQueryParameters();
 

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// FieldIndex and offset order differ here. Index 1 sits at offset 12, while the two bools with
 	/// indices 2 and 3 come last, at offsets 28 and 29.
 	/// </summary>
-	[EbxClassMeta((ushort)53, (byte)4, (ushort)32, "CasablancaShared")]
+	[EbxClassMeta(53, 4, 32, "CasablancaShared")]
 	[GuidAttribute("c2813b00-cecf-0bdb-7481-a16174b3f473")]
 	[ArrayGuid("c4654e2e-6c4c-8657-ccdc-7642a6ed254f")]
 	public class GrantRequisitionPointsEntityData : EntityData
@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected int _Points;
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort)24822, 12u, null, false, (ushort)0)]
+		[EbxFieldMeta(24822, 12u, null, false, 0)]
 		public int Points
 		{
 			get
@@ -35,7 +35,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected SquadId _Squad;
 		[FieldIndex(4)]
-		[EbxFieldMeta((ushort)24714, 16u, null, false, (ushort)0)]
+		[EbxFieldMeta(24714, 16u, null, false, 0)]
 		public SquadId Squad
 		{
 			get
@@ -50,7 +50,7 @@ namespace FrostySdk.Ebx
 
 		protected TeamId _Team;
 		[FieldIndex(5)]
-		[EbxFieldMeta((ushort)24714, 20u, null, false, (ushort)0)]
+		[EbxFieldMeta(24714, 20u, null, false, 0)]
 		public TeamId Team
 		{
 			get
@@ -68,7 +68,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected CString _GrantTypeSid;
 		[FieldIndex(6)]
-		[EbxFieldMeta((ushort)8310, 24u, null, false, (ushort)0)]
+		[EbxFieldMeta(8310, 24u, null, false, 0)]
 		public CString GrantTypeSid
 		{
 			get
@@ -87,7 +87,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected bool _GrantPointsToAllSquads;
 		[FieldIndex(2)]
-		[EbxFieldMeta((ushort)24742, 28u, null, false, (ushort)0)]
+		[EbxFieldMeta(24742, 28u, null, false, 0)]
 		public bool GrantPointsToAllSquads
 		{
 			get
@@ -102,7 +102,7 @@ namespace FrostySdk.Ebx
 
 		protected bool _UseTeamAndSquadFromInputEvent;
 		[FieldIndex(3)]
-		[EbxFieldMeta((ushort)24742, 29u, null, false, (ushort)0)]
+		[EbxFieldMeta(24742, 29u, null, false, 0)]
 		public bool UseTeamAndSquadFromInputEvent
 		{
 			get

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// Element record stored inline in the SlicesVALRONO list. It is 32 bytes long, made of eight uint
 	/// fields at offsets 0 to 28 in steps of 4.
 	/// </summary>
-	[EbxClassMeta((ushort)16418, (byte)4, (ushort)32, "GrassShared")]
+	[EbxClassMeta(16418, 4, 32, "GrassShared")]
 	[TypeInfoGuid("a1d12a19-250c-b508-7f6b-6d2cfdd07a82")]
 	[Guid("4bacf3ca-2a19-a1d1-0c25-08b57f6b6d2c")]
 	public class GrassSurfaceSlicesVALRONOData
@@ -30,7 +30,7 @@ namespace FrostySdk.Ebx
 
 		[Hash(-511689605)]
 		[FieldIndex(6)]
-		[EbxFieldMeta((ushort)24835, (uint)0, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24835, 0, (Type)null, false, 0)]
 		public uint SlicesXZTextureHeight
 		{
 			get
@@ -45,7 +45,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(0)]
 		[Hash(-1689663829)]
-		[EbxFieldMeta((ushort)24835, (uint)4, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24835, 4, (Type)null, false, 0)]
 		public uint MaxSquareIndex
 		{
 			get
@@ -58,7 +58,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24835, (uint)8, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24835, 8, (Type)null, false, 0)]
 		[Hash(342114684)]
 		[FieldIndex(5)]
 		public uint SlicesXZTextureWidth
@@ -74,7 +74,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[Hash(1213704391)]
-		[EbxFieldMeta((ushort)24835, (uint)12, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24835, 12, (Type)null, false, 0)]
 		[FieldIndex(3)]
 		public uint SlicesYTextureWidthHeight
 		{
@@ -89,7 +89,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(7)]
-		[EbxFieldMeta((ushort)24835, (uint)16, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24835, 16, (Type)null, false, 0)]
 		[Hash(1151258934)]
 		public uint SlicesXZTextureMipmapCount
 		{
@@ -103,7 +103,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24835, (uint)20, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24835, 20, (Type)null, false, 0)]
 		[FieldIndex(1)]
 		[Hash(-1615850948)]
 		public uint SliceCountY
@@ -119,7 +119,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(2)]
-		[EbxFieldMeta((ushort)24835, (uint)24, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24835, 24, (Type)null, false, 0)]
 		[Hash(-1455337504)]
 		public uint SliceCountXZ
 		{
@@ -135,7 +135,7 @@ namespace FrostySdk.Ebx
 
 		[Hash(2007796992)]
 		[FieldIndex(4)]
-		[EbxFieldMeta((ushort)24835, (uint)28, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24835, 28, (Type)null, false, 0)]
 		public uint SlicesYTextureMipmapCount
 		{
 			get

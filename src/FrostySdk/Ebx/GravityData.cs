@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[TypeInfoGuid("8003001b-92d1-f1eb-081c-1de25415233a")]
 	[Guid("36984f22-001b-8003-d192-ebf1081c1de2")]
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)40, "Emitter")]
+	[EbxClassMeta(49, 8, 40, "Emitter")]
 	public class GravityData : ProcessorData
 	{
 		protected float _Gravity;
@@ -20,7 +20,7 @@ namespace FrostySdk.Ebx
 		/// Stored as a 4-byte float at offset 56. No sign or range is enforced here.
 		/// </summary>
 		[Hash(1245460300)]
-		[EbxFieldMeta((ushort)24883, (uint)56, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 56, (Type)null, false, 0)]
 		[FieldIndex(5)]
 		public float Gravity
 		{
@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(6)]
 		[Hash(408146862)]
-		[EbxFieldMeta((ushort)24883, (uint)60, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 60, (Type)null, false, 0)]
 		public float PerParticleRandomness
 		{
 			get

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// Adds Health and DisarmOnDestroyed after the base component's fields, starting at offset 96
 	/// with index 6.
 	/// </summary>
-	[EbxClassMeta((ushort)53, (byte)16, (ushort)112, "SoldierShared")]
+	[EbxClassMeta(53, 16, 112, "SoldierShared")]
 	[GuidAttribute("9c1af583-63c6-ecca-ae18-008a86d7afb1")]
 	[ArrayGuid("fd751fb5-4503-66a0-403c-e2a3854fdc0a")]
 	public class GrenadeHealthComponentData : GameHealthComponentData
@@ -19,7 +19,7 @@ namespace FrostySdk.Ebx
 		protected bool _DisarmOnDestroyed;
 
 		[FieldIndex(6)]
-		[EbxFieldMeta((ushort)24886, 96u, null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 96u, null, false, 0)]
 		public float Health
 		{
 			get
@@ -33,7 +33,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(7)]
-		[EbxFieldMeta((ushort)24742, 100u, null, false, (ushort)0)]
+		[EbxFieldMeta(24742, 100u, null, false, 0)]
 		public bool DisarmOnDestroyed
 		{
 			get

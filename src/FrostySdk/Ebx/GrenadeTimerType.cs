@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Grenade is 0 and Smoke is 1, numbered implicitly by position.
 	/// </summary>
-	[EbxClassMeta(0xC089, (byte)0x4, (ushort)0x4, "BattleAIShared")]
+	[EbxClassMeta(0xC089, 0x4, 0x4, "BattleAIShared")]
 	[Guid("be7f7a4f-5903-99a9-7d26-8a58dfa1caa4")]
 	[ArrayGuid("05b1e297-2936-87f2-bdd5-703f3e0e73ac")]
 	public enum GrenadeTimerType

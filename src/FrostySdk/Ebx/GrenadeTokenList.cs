@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Value-style record compared by its contents. Its offsets start at 0 because it has no base
     /// class fields ahead of them.
     /// </summary>
-    [EbxClassMeta((ushort)32809, (byte)4, (ushort)16, "BattleAIShared")]
+    [EbxClassMeta(32809, 4, 16, "BattleAIShared")]
     [GuidAttribute("d8976b3b-5457-7592-3f33-880ac5675342")]
     [ArrayGuid("e0e1bf62-f408-e201-79ac-84ae9b83fc44")]
     public class GrenadeTokenList
@@ -14,7 +14,7 @@ namespace FrostySdk.Ebx
         protected GrenadeTokenType _TokenType;
 
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)24714, 0u, null, false, (ushort)0)]
+        [EbxFieldMeta(24714, 0u, null, false, 0)]
         public GrenadeTokenType TokenType
         {
             get
@@ -33,7 +33,7 @@ namespace FrostySdk.Ebx
         protected float _GrenadeMinimumTime;
 
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)24886, 4u, null, false, (ushort)0)]
+        [EbxFieldMeta(24886, 4u, null, false, 0)]
         public float GrenadeMinimumTime
         {
             get
@@ -48,7 +48,7 @@ namespace FrostySdk.Ebx
 
         protected float _GrenadeMaximumTime;
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)24886, 8u, null, false, (ushort)0)]
+        [EbxFieldMeta(24886, 8u, null, false, 0)]
         public float GrenadeMaximumTime
         {
             get
@@ -67,7 +67,7 @@ namespace FrostySdk.Ebx
         protected int _MaxSimultaneousGrenades;
 
         [FieldIndex(3)]
-        [EbxFieldMeta((ushort)24822, 12u, null, false, (ushort)0)]
+        [EbxFieldMeta(24822, 12u, null, false, 0)]
         public int MaxSimultaneousGrenades
         {
             get

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 {
 #pragma warning disable 1591
 
-	[EbxClassMeta(0xC089, (byte)0x4, (ushort)0x4, "BattleAIShared")]
+	[EbxClassMeta(0xC089, 0x4, 0x4, "BattleAIShared")]
 	[Guid("f33a52fe-5f26-8e1b-61f7-ca56446f8c5c")]
 	[ArrayGuid("cf5482a3-1f48-5626-44c1-dd3fe98e835a")]
 	public enum GrenadeTokenType

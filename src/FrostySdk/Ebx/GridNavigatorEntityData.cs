@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Entity record with three int fields at offsets 32, 36 and 40.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)32, "FootballShared")]
+	[EbxClassMeta(49, 8, 32, "FootballShared")]
 	[Guid("20b52a30-9739-8ab5-1248-6269f36eafef")]
 	[TypeInfoGuid("8ab59739-4812-6962-f36e-afef12139f96")]
 	public class GridNavigatorEntityData : EntityData
@@ -22,7 +22,7 @@ namespace FrostySdk.Ebx
 		/// stored exactly as given.
 		/// </summary>
 		[Hash(448702829)]
-		[EbxFieldMeta((ushort)24819, (uint)32, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24819, 32, (Type)null, false, 0)]
 		[FieldIndex(3)]
 		public int IndexToFocusOn
 		{
@@ -42,7 +42,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FieldIndex(1)]
 		[Hash(1015751442)]
-		[EbxFieldMeta((ushort)24819, (uint)36, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24819, 36, (Type)null, false, 0)]
 		public int NumColumns
 		{
 			get
@@ -56,7 +56,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(2)]
-		[EbxFieldMeta((ushort)24819, (uint)40, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24819, 40, (Type)null, false, 0)]
 		[Hash(187566718)]
 		public int NumItems
 		{

@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Values 0 to 2 by position; reordering changes how stored assets decode.
 	/// </summary>
-	[EbxClassMeta(0x608a, (byte)0x1, (ushort)0x4, "JalreToShared")]
+	[EbxClassMeta(0x608a, 0x1, 0x4, "JalreToShared")]
 	[Guid("68d06342-c4c6-aaf9-cc85-921397cf6ed1")]
 	[ArrayGuid("195f3c58-d2c9-561b-ce4b-9554a9823493")]
 	public enum GroundFollowType

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 {
 #pragma warning disable 1591
 
-	[EbxClassMeta(0x608a, (byte)0x1, (ushort)0x4, "SoldierShared")]
+	[EbxClassMeta(0x608a, 0x1, 0x4, "SoldierShared")]
 	[Guid("078ba660-5351-f989-b8ca-05f4395f9f1d")]
 	[ArrayGuid("ce04b4ab-a921-ec2d-0347-d8ca66fb45fd")]
 	public enum GunSwayDispersionAction

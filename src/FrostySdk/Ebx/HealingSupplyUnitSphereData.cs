@@ -24,7 +24,7 @@ namespace FrostySdk.Ebx
         protected bool _DoNotApplyIfAlreadyHealingOverTime;
 
 
-        [EbxFieldMeta(24886, 0x28, null, false, (ushort)0x0000)]
+        [EbxFieldMeta(24886, 0x28, null, false, 0x0000)]
         [FieldIndex(0x9) ]
         public float DistributeHealingOverTime
         {
@@ -41,7 +41,7 @@ namespace FrostySdk.Ebx
         /// The field index 0xA follows 0x9, so this field is ordered after
         /// DistributeHealingOverTime.
         /// </summary>
-        [EbxFieldMeta(24742, 0x2C, null, false, (ushort)0x0000)]
+        [EbxFieldMeta(24742, 0x2C, null, false, 0x0000)]
         [FieldIndex(0xA) ]
         public bool DoNotApplyIfAlreadyHealingOverTime
         {

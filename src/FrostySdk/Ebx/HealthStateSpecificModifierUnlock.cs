@@ -26,7 +26,7 @@ namespace FrostySdk.Ebx
         /// The health state is at 0x18, then the floats at 0x1C and 0x20 and the bool at 0x24, all
         /// inside the 0x28 class size.
         /// </summary>
-        [EbxFieldMeta(24714, 0x18, null, false, (ushort)0x0000)]
+        [EbxFieldMeta(24714, 0x18, null, false, 0x0000)]
         [FieldIndex(0x1) ]
         public HealthStateType HealthState
         {
@@ -39,7 +39,7 @@ namespace FrostySdk.Ebx
                 _HealthState = value;
             }
         }
-        [EbxFieldMeta(24886, 0x1C, null, false, (ushort)0x0000)]
+        [EbxFieldMeta(24886, 0x1C, null, false, 0x0000)]
         [FieldIndex(0x3) ]
         public float MinHealth
         {
@@ -52,7 +52,7 @@ namespace FrostySdk.Ebx
                 _MinHealth = value;
             }
         }
-        [EbxFieldMeta(24886, 0x20, null, false, (ushort)0x0000)]
+        [EbxFieldMeta(24886, 0x20, null, false, 0x0000)]
         [FieldIndex(0x4) ]
         public float MaxHealth
         {
@@ -69,7 +69,7 @@ namespace FrostySdk.Ebx
         /// The field index is 0x2 although the offset 0x24 is the last one, so this is ordered
         /// before MinHealth and MaxHealth.
         /// </summary>
-        [EbxFieldMeta(24742, 0x24, null, false, (ushort)0x0000)]
+        [EbxFieldMeta(24742, 0x24, null, false, 0x0000)]
         [FieldIndex(0x2) ]
         public bool CheckHealth
         {

@@ -25,7 +25,7 @@ namespace FrostySdk.Ebx
         /// The floats sit at 0xD4 and 0xD8 and the bool at 0xDC, so all three fit below the 0xE0
         /// class size.
         /// </summary>
-        [EbxFieldMeta(24886, 0xD4, null, false, (ushort)0x0000)]
+        [EbxFieldMeta(24886, 0xD4, null, false, 0x0000)]
         [FieldIndex(0x17) ]
         public float MaxRollAngle
         {
@@ -38,7 +38,7 @@ namespace FrostySdk.Ebx
                 _MaxRollAngle = value;
             }
         }
-        [EbxFieldMeta(24886, 0xD8, null, false, (ushort)0x0000)]
+        [EbxFieldMeta(24886, 0xD8, null, false, 0x0000)]
         [FieldIndex(0x18) ]
         public float YawAngleDiffForMaxRollAngle
         {
@@ -54,7 +54,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// Adding a field after this one would need a larger class size than 0xE0.
         /// </summary>
-        [EbxFieldMeta(24742, 0xDC, null, false, (ushort)0x0000)]
+        [EbxFieldMeta(24742, 0xDC, null, false, 0x0000)]
         [FieldIndex(0x19) ]
         public bool SquaredRollAngleCurve
         {

@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Anechoic is 0 and Reverb is 1, numbered implicitly by position.
 	/// </summary>
-	[EbxClassMeta(0xC089, (byte)0x4, (ushort)0x4, "CriterionBinauralShared")]
+	[EbxClassMeta(0xC089, 0x4, 0x4, "CriterionBinauralShared")]
 	[Guid("073e4241-796f-2ef8-46cc-a707fdeb1994")]
 	[ArrayGuid("6f33322e-06fd-bc25-1ce4-121f29e49f61")]
 	public enum ImpulseResponseType

@@ -26,22 +26,22 @@ namespace FrostySdk.Ebx
 		/// reordering properties in source does not change how the asset is read or written.
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndexAttribute(5)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(53289, (ushort)0, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(53289, 0, null, false, 0)]
 		public Vec3 InAirAlignment { get => _InAirAlignment; set => _InAirAlignment = value; }
 
 
 		[FrostySdk.Attributes.FieldIndexAttribute(6)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(53289, (ushort)16, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(53289, 16, null, false, 0)]
 		public Vec3 InAirAngularDamping { get => _InAirAngularDamping; set => _InAirAngularDamping = value; }
 
 
 		[FrostySdk.Attributes.FieldIndexAttribute(8)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(53289, (ushort)32, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(53289, 32, null, false, 0)]
 		public Vec3 InAirYawAngularControl { get => _InAirYawAngularControl; set => _InAirYawAngularControl = value; }
 
 
 		[FrostySdk.Attributes.FieldIndexAttribute(9)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(53289, (ushort)48, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(53289, 48, null, false, 0)]
 		public Vec3 InAirYawLinearControl { get => _InAirYawLinearControl; set => _InAirYawLinearControl = value; }
 
 
@@ -50,42 +50,42 @@ namespace FrostySdk.Ebx
 		/// ending at the 96-byte class size.
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndexAttribute(0)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24886, (ushort)64, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24886, 64, null, false, 0)]
 		public float InAirAscendingGravityModifier { get => _InAirAscendingGravityModifier; set => _InAirAscendingGravityModifier = value; }
 
 
 		[FrostySdk.Attributes.FieldIndexAttribute(1)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24886, (ushort)68, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24886, 68, null, false, 0)]
 		public float InAirDescendingGravityModifier { get => _InAirDescendingGravityModifier; set => _InAirDescendingGravityModifier = value; }
 
 
 		[FrostySdk.Attributes.FieldIndexAttribute(3)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24886, (ushort)72, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24886, 72, null, false, 0)]
 		public float FadeInAirForcesThreshold { get => _FadeInAirForcesThreshold; set => _FadeInAirForcesThreshold = value; }
 
 
 		[FrostySdk.Attributes.FieldIndexAttribute(4)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24886, (ushort)76, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24886, 76, null, false, 0)]
 		public float InAirMaximumPitchLimit { get => _InAirMaximumPitchLimit; set => _InAirMaximumPitchLimit = value; }
 
 
 		[FrostySdk.Attributes.FieldIndexAttribute(7)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24886, (ushort)80, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24886, 80, null, false, 0)]
 		public float InAirScaleToMaxSpeed { get => _InAirScaleToMaxSpeed; set => _InAirScaleToMaxSpeed = value; }
 
 
 		[FrostySdk.Attributes.FieldIndexAttribute(10)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24886, (ushort)84, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24886, 84, null, false, 0)]
 		public float InAirUpwardLinearDamping { get => _InAirUpwardLinearDamping; set => _InAirUpwardLinearDamping = value; }
 
 
 		[FrostySdk.Attributes.FieldIndexAttribute(11)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24886, (ushort)88, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24886, 88, null, false, 0)]
 		public float InAirDownwardLinearDamping { get => _InAirDownwardLinearDamping; set => _InAirDownwardLinearDamping = value; }
 
 
 		[FrostySdk.Attributes.FieldIndexAttribute(2)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24742, (ushort)92, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24742, 92, null, false, 0)]
 		public bool UseInAirControl { get => _UseInAirControl; set => _UseInAirControl = value; }
 
 

@@ -11,7 +11,7 @@ namespace FrostySdk.Ebx
 		protected uint _DimensionSize;
 
 		[FrostySdk.Attributes.FieldIndexAttribute(0)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24838, (ushort)0, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24838, 0, null, false, 0)]
 		public uint DimensionSize { get => _DimensionSize; set => _DimensionSize = value; }
 
 

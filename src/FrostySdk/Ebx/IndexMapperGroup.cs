@@ -18,12 +18,12 @@ namespace FrostySdk.Ebx
 		protected AudioGraphNodePort _In = new AudioGraphNodePort();
 
 		[FrostySdk.Attributes.FieldIndexAttribute(0)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24918, (ushort)8, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24918, 8, null, false, 0)]
 		public System.Guid Guid { get => _Guid; set => _Guid = value; }
 
 
 		[FrostySdk.Attributes.FieldIndexAttribute(1)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24838, (ushort)24, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24838, 24, null, false, 0)]
 		public uint DimensionSize { get => _DimensionSize; set => _DimensionSize = value; }
 
 
@@ -31,7 +31,7 @@ namespace FrostySdk.Ebx
 		/// Embedded by value, not by reference, occupying the last 8 bytes up to the 36-byte size.
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndexAttribute(2)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(32809, (ushort)28, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 28, null, false, 0)]
 		public AudioGraphNodePort In { get => _In; set => _In = value; }
 	}
 }

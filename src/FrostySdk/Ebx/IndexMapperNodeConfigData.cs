@@ -15,7 +15,7 @@ namespace FrostySdk.Ebx
 		/// code, matching that class's own meta code.
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndexAttribute(2)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(72, (ushort)24, typeof(IndexMapperConfigGroup), true, (ushort)32809)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(72, 24, typeof(IndexMapperConfigGroup), true, 32809)]
 		public System.Collections.Generic.List<IndexMapperConfigGroup> DimensionGroups { get => _DimensionGroups; set => _DimensionGroups = value; }
 	}
 }

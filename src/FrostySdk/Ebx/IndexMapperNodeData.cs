@@ -16,12 +16,12 @@ namespace FrostySdk.Ebx
 		/// PointerRef with element code 53.
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndexAttribute(0)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(72, (ushort)8, typeof(IndexMapperGroup), true, (ushort)53)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(72, 8, typeof(IndexMapperGroup), true, 53)]
 		public System.Collections.Generic.List<PointerRef> DimensionGroups { get => _DimensionGroups; set => _DimensionGroups = value; }
 
 
 		[FrostySdk.Attributes.FieldIndexAttribute(1)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(32809, (ushort)12, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 12, null, false, 0)]
 		public AudioGraphNodePort Result { get => _Result; set => _Result = value; }
 	}
 }

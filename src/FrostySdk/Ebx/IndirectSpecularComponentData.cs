@@ -24,22 +24,22 @@ namespace FrostySdk.Ebx
 		/// Field indexes start at 7 here, so indexes below that are numbered by the base type.
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndexAttribute(8)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24886, (ushort)112, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24886, 112, null, false, 0)]
 		public float Intensity { get => _Intensity; set => _Intensity = value; }
 
 
 		[FrostySdk.Attributes.FieldIndexAttribute(9)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24886, (ushort)116, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24886, 116, null, false, 0)]
 		public float ReflectanceScale { get => _ReflectanceScale; set => _ReflectanceScale = value; }
 
 
 		[FrostySdk.Attributes.FieldIndexAttribute(10)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24886, (ushort)120, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24886, 120, null, false, 0)]
 		public float ProbesIntensity { get => _ProbesIntensity; set => _ProbesIntensity = value; }
 
 
 		[FrostySdk.Attributes.FieldIndexAttribute(11)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24886, (ushort)124, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24886, 124, null, false, 0)]
 		public float ProbesReflectanceScale { get => _ProbesReflectanceScale; set => _ProbesReflectanceScale = value; }
 
 
@@ -47,7 +47,7 @@ namespace FrostySdk.Ebx
 		/// Field index 7 precedes the floats in index order but is stored after them at offset 128.
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndexAttribute(7)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24742, (ushort)128, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24742, 128, null, false, 0)]
 		public bool Enabled { get => _Enabled; set => _Enabled = value; }
 
 
@@ -56,7 +56,7 @@ namespace FrostySdk.Ebx
 		/// index, 12, in this class.
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndexAttribute(12)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(24774, (ushort)129, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24774, 129, null, false, 0)]
 		public byte FieldFlagOverride0 { get => _FieldFlagOverride0; set => _FieldFlagOverride0 = value; }
 	}
 }

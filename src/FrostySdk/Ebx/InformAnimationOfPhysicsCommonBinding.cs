@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
 	/// removing or resizing a field changes that total, so the offsets and this size must be kept
 	/// consistent.
 	/// </summary>
-	[EbxClassMeta((System.UInt16)41, (System.Byte)4, (System.UInt16)900, "JalreToShared"), ArrayGuidAttribute("19e91a3e-1bf7-00f4-140e-0ece85359690"), GuidAttribute("c0c2b980-8620-1ca1-62f7-1c66e6a07e71")]
+	[EbxClassMeta(41, 4, 900, "JalreToShared"), ArrayGuidAttribute("19e91a3e-1bf7-00f4-140e-0ece85359690"), GuidAttribute("c0c2b980-8620-1ca1-62f7-1c66e6a07e71")]
 	public class InformAnimationOfPhysicsCommonBinding
 	{
 		/// <summary>
@@ -67,7 +67,7 @@ namespace FrostySdk.Ebx
 		/// Offset 0 and index 0. Every later property adds 20 to the offset and 1 to the index, so
 		/// index n sits at n * 20. For example, index 44 is at 880.
 		/// </summary>
-		[EbxFieldMeta((System.UInt16)41, 0u, null, false, (System.UInt16)0), FieldIndexAttribute(0)]
+		[EbxFieldMeta(41, 0u, null, false, 0), FieldIndexAttribute(0)]
 		public AntRef AimLeftRight
 		{
 			get
@@ -82,7 +82,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMeta((System.UInt16)41, 20u, null, false, (System.UInt16)0), FieldIndexAttribute(1)]
+		[EbxFieldMeta(41, 20u, null, false, 0), FieldIndexAttribute(1)]
 		public AntRef AimUpDown
 		{
 			get
@@ -95,7 +95,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMeta((System.UInt16)41, 40u, null, false, (System.UInt16)0), FieldIndexAttribute(2)]
+		[EbxFieldMeta(41, 40u, null, false, 0), FieldIndexAttribute(2)]
 		public AntRef Crouch
 		{
 			get
@@ -108,7 +108,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMeta((System.UInt16)41, 60u, null, false, (System.UInt16)0), FieldIndexAttribute(3)]
+		[EbxFieldMeta(41, 60u, null, false, 0), FieldIndexAttribute(3)]
 		public AntRef InAir
 		{
 			get
@@ -121,7 +121,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMeta((System.UInt16)41, 80u, null, false, (System.UInt16)0), FieldIndexAttribute(4)]
+		[EbxFieldMeta(41, 80u, null, false, 0), FieldIndexAttribute(4)]
 		public AntRef Skydive
 		{
 			get
@@ -134,7 +134,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMeta((System.UInt16)41, 100u, null, false, (System.UInt16)0), FieldIndexAttribute(5)]
+		[EbxFieldMeta(41, 100u, null, false, 0), FieldIndexAttribute(5)]
 		public AntRef Parachute
 		{
 			get
@@ -147,7 +147,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMeta((System.UInt16)41, 120u, null, false, (System.UInt16)0), FieldIndexAttribute(6)]
+		[EbxFieldMeta(41, 120u, null, false, 0), FieldIndexAttribute(6)]
 		public AntRef Swim
 		{
 			get
@@ -160,7 +160,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMeta((System.UInt16)41, 140u, null, false, (System.UInt16)0), FieldIndexAttribute(7)]
+		[EbxFieldMeta(41, 140u, null, false, 0), FieldIndexAttribute(7)]
 		public AntRef Sliding
 		{
 			get
@@ -173,7 +173,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMeta((System.UInt16)41, 160u, null, false, (System.UInt16)0), FieldIndexAttribute(8)]
+		[EbxFieldMeta(41, 160u, null, false, 0), FieldIndexAttribute(8)]
 		public AntRef PhysicsState
 		{
 			get
@@ -186,7 +186,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMeta((System.UInt16)41, 180u, null, false, (System.UInt16)0), FieldIndexAttribute(9)]
+		[EbxFieldMeta(41, 180u, null, false, 0), FieldIndexAttribute(9)]
 		public AntRef InputBackward
 		{
 			get
@@ -199,7 +199,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMeta((System.UInt16)41, 200u, null, false, (System.UInt16)0), FieldIndexAttribute(10)]
+		[EbxFieldMeta(41, 200u, null, false, 0), FieldIndexAttribute(10)]
 		public AntRef InputForward
 		{
 			get
@@ -212,7 +212,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMeta((System.UInt16)41, 220u, null, false, (System.UInt16)0), FieldIndexAttribute(11)]
+		[EbxFieldMeta(41, 220u, null, false, 0), FieldIndexAttribute(11)]
 		public AntRef InputLeft
 		{
 			get
@@ -225,7 +225,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMeta((System.UInt16)41, 240u, null, false, (System.UInt16)0), FieldIndexAttribute(12)]
+		[EbxFieldMeta(41, 240u, null, false, 0), FieldIndexAttribute(12)]
 		public AntRef InputRight
 		{
 			get
@@ -238,7 +238,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMeta((System.UInt16)41, 260u, null, false, (System.UInt16)0), FieldIndexAttribute(13)]
+		[EbxFieldMeta(41, 260u, null, false, 0), FieldIndexAttribute(13)]
 		public AntRef HasInput
 		{
 			get
@@ -251,7 +251,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMeta((System.UInt16)41, 280u, null, false, (System.UInt16)0), FieldIndexAttribute(14)]
+		[EbxFieldMeta(41, 280u, null, false, 0), FieldIndexAttribute(14)]
 		public AntRef InputExclusiveBackward
 		{
 			get
@@ -264,7 +264,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMeta((System.UInt16)41, 300u, null, false, (System.UInt16)0), FieldIndexAttribute(15)]
+		[EbxFieldMeta(41, 300u, null, false, 0), FieldIndexAttribute(15)]
 		public AntRef InputExclusiveForward
 		{
 			get
@@ -277,7 +277,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMeta((System.UInt16)41, 320u, null, false, (System.UInt16)0), FieldIndexAttribute(16)]
+		[EbxFieldMeta(41, 320u, null, false, 0), FieldIndexAttribute(16)]
 		public AntRef InputExclusiveLeft
 		{
 			get
@@ -290,7 +290,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMeta((System.UInt16)41, 340u, null, false, (System.UInt16)0), FieldIndexAttribute(17)]
+		[EbxFieldMeta(41, 340u, null, false, 0), FieldIndexAttribute(17)]
 		public AntRef InputExclusiveRight
 		{
 			get
@@ -303,7 +303,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMeta((System.UInt16)41, 360u, null, false, (System.UInt16)0), FieldIndexAttribute(18)]
+		[EbxFieldMeta(41, 360u, null, false, 0), FieldIndexAttribute(18)]
 		public AntRef IsEnemy
 		{
 			get
@@ -316,7 +316,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMeta((System.UInt16)41, 380u, null, false, (System.UInt16)0), FieldIndexAttribute(19)]
+		[EbxFieldMeta(41, 380u, null, false, 0), FieldIndexAttribute(19)]
 		public AntRef Jump
 		{
 			get
@@ -329,7 +329,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMeta((System.UInt16)41, 400u, null, false, (System.UInt16)0), FieldIndexAttribute(20)]
+		[EbxFieldMeta(41, 400u, null, false, 0), FieldIndexAttribute(20)]
 		public AntRef LeanLeftRight
 		{
 			get
@@ -342,7 +342,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMeta((System.UInt16)41, 420u, null, false, (System.UInt16)0), FieldIndexAttribute(21)]
+		[EbxFieldMeta(41, 420u, null, false, 0), FieldIndexAttribute(21)]
 		public AntRef Prone
 		{
 			get
@@ -355,7 +355,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMeta((System.UInt16)41, 440u, null, false, (System.UInt16)0), FieldIndexAttribute(22)]
+		[EbxFieldMeta(41, 440u, null, false, 0), FieldIndexAttribute(22)]
 		public AntRef Sprint
 		{
 			get
@@ -368,7 +368,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMeta((System.UInt16)41, 460u, null, false, (System.UInt16)0), FieldIndexAttribute(23)]
+		[EbxFieldMeta(41, 460u, null, false, 0), FieldIndexAttribute(23)]
 		public AntRef AllowSprintSlide
 		{
 			get
@@ -381,7 +381,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMeta((System.UInt16)41, 480u, null, false, (System.UInt16)0), FieldIndexAttribute(24)]
+		[EbxFieldMeta(41, 480u, null, false, 0), FieldIndexAttribute(24)]
 		public AntRef PoseTransitionTime
 		{
 			get
@@ -394,7 +394,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMeta((System.UInt16)41, 500u, null, false, (System.UInt16)0), FieldIndexAttribute(25)]
+		[EbxFieldMeta(41, 500u, null, false, 0), FieldIndexAttribute(25)]
 		public AntRef GroundSupported
 		{
 			get
@@ -407,7 +407,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMeta((System.UInt16)41, 520u, null, false, (System.UInt16)0), FieldIndexAttribute(26)]
+		[EbxFieldMeta(41, 520u, null, false, 0), FieldIndexAttribute(26)]
 		public AntRef GroundNormal
 		{
 			get
@@ -420,7 +420,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMeta((System.UInt16)41, 540u, null, false, (System.UInt16)0), FieldIndexAttribute(27)]
+		[EbxFieldMeta(41, 540u, null, false, 0), FieldIndexAttribute(27)]
 		public AntRef GroundDistance
 		{
 			get
@@ -433,7 +433,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMeta((System.UInt16)41, 560u, null, false, (System.UInt16)0), FieldIndexAttribute(28)]
+		[EbxFieldMeta(41, 560u, null, false, 0), FieldIndexAttribute(28)]
 		public AntRef GroundAngleZ
 		{
 			get
@@ -446,7 +446,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMeta((System.UInt16)41, 580u, null, false, (System.UInt16)0), FieldIndexAttribute(29)]
+		[EbxFieldMeta(41, 580u, null, false, 0), FieldIndexAttribute(29)]
 		public AntRef GroundAngleX
 		{
 			get
@@ -459,7 +459,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMeta((System.UInt16)41, 600u, null, false, (System.UInt16)0), FieldIndexAttribute(30)]
+		[EbxFieldMeta(41, 600u, null, false, 0), FieldIndexAttribute(30)]
 		public AntRef GroundAngleFromNormal
 		{
 			get
@@ -472,7 +472,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMeta((System.UInt16)41, 620u, null, false, (System.UInt16)0), FieldIndexAttribute(31)]
+		[EbxFieldMeta(41, 620u, null, false, 0), FieldIndexAttribute(31)]
 		public AntRef GroundLeftAngleFromNormal
 		{
 			get
@@ -485,7 +485,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMeta((System.UInt16)41, 640u, null, false, (System.UInt16)0), FieldIndexAttribute(32)]
+		[EbxFieldMeta(41, 640u, null, false, 0), FieldIndexAttribute(32)]
 		public AntRef TrajectoryAngleFromNormal
 		{
 			get
@@ -498,7 +498,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMeta((System.UInt16)41, 660u, null, false, (System.UInt16)0), FieldIndexAttribute(33)]
+		[EbxFieldMeta(41, 660u, null, false, 0), FieldIndexAttribute(33)]
 		public AntRef TrajectoryLeftAngleFromNormal
 		{
 			get
@@ -511,7 +511,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMeta((System.UInt16)41, 680u, null, false, (System.UInt16)0), FieldIndexAttribute(34)]
+		[EbxFieldMeta(41, 680u, null, false, 0), FieldIndexAttribute(34)]
 		public AntRef IsClientAnimatable
 		{
 			get
@@ -524,7 +524,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMeta((System.UInt16)41, 700u, null, false, (System.UInt16)0), FieldIndexAttribute(35)]
+		[EbxFieldMeta(41, 700u, null, false, 0), FieldIndexAttribute(35)]
 		public AntRef CustomizationScreen
 		{
 			get
@@ -537,7 +537,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMeta((System.UInt16)41, 720u, null, false, (System.UInt16)0), FieldIndexAttribute(36)]
+		[EbxFieldMeta(41, 720u, null, false, 0), FieldIndexAttribute(36)]
 		public AntRef Minimal3pServer
 		{
 			get
@@ -550,7 +550,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMeta((System.UInt16)41, 740u, null, false, (System.UInt16)0), FieldIndexAttribute(37)]
+		[EbxFieldMeta(41, 740u, null, false, 0), FieldIndexAttribute(37)]
 		public AntRef VerticalImpact
 		{
 			get
@@ -563,7 +563,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMeta((System.UInt16)41, 760u, null, false, (System.UInt16)0), FieldIndexAttribute(38)]
+		[EbxFieldMeta(41, 760u, null, false, 0), FieldIndexAttribute(38)]
 		public AntRef VerticalImpactSpeed
 		{
 			get
@@ -576,7 +576,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMeta((System.UInt16)41, 780u, null, false, (System.UInt16)0), FieldIndexAttribute(39)]
+		[EbxFieldMeta(41, 780u, null, false, 0), FieldIndexAttribute(39)]
 		public AntRef FalseSignal
 		{
 			get
@@ -589,7 +589,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMeta((System.UInt16)41, 800u, null, false, (System.UInt16)0), FieldIndexAttribute(40)]
+		[EbxFieldMeta(41, 800u, null, false, 0), FieldIndexAttribute(40)]
 		public AntRef WindDirection
 		{
 			get
@@ -602,7 +602,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMeta((System.UInt16)41, 820u, null, false, (System.UInt16)0), FieldIndexAttribute(41)]
+		[EbxFieldMeta(41, 820u, null, false, 0), FieldIndexAttribute(41)]
 		public AntRef WindStrength
 		{
 			get
@@ -615,7 +615,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMeta((System.UInt16)41, 840u, null, false, (System.UInt16)0), FieldIndexAttribute(42)]
+		[EbxFieldMeta(41, 840u, null, false, 0), FieldIndexAttribute(42)]
 		public AntRef WaterDepth
 		{
 			get
@@ -628,7 +628,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMeta((System.UInt16)41, 860u, null, false, (System.UInt16)0), FieldIndexAttribute(43)]
+		[EbxFieldMeta(41, 860u, null, false, 0), FieldIndexAttribute(43)]
 		public AntRef EyeWaterDepth
 		{
 			get
@@ -641,7 +641,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[EbxFieldMeta((System.UInt16)41, 880u, null, false, (System.UInt16)0), FieldIndexAttribute(44)]
+		[EbxFieldMeta(41, 880u, null, false, 0), FieldIndexAttribute(44)]
 		public AntRef DesiredRelativeMovementAngle
 		{
 			get

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Base for input filters; carries only the editor-side Id annotation at offset 8.
 	/// </summary>
-	[EbxClassMeta((ushort)50, (byte)4, (ushort)8, "JalreToShared")]
+	[EbxClassMeta(50, 4, 8, "JalreToShared")]
 	[Guid("a49bcaba-df6e-a85a-d21a-a8c581fa62c5")]
 	public class InputFilterBaseData : DataContainer
 	{
@@ -15,7 +15,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(-2)]
 		[Category("Annotations")]
-		[EbxFieldMeta((ushort)8310, 8u, null, false, 0)]
+		[EbxFieldMeta(8310, 8u, null, false, 0)]
 		[IsTransient]
 		[DisplayName("Id")]
 		public CString __Id

@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
 	/// With a size of 16, the pointer sits at 8 and the enum at 12, directly after the base
 	/// provider data.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)16, "Contact")]
+	[EbxClassMetaAttribute(53, 4, 16, "Contact")]
 	public class IntProvider_InventoryCheck : MEIntegerProvider
 	{
 		protected PointerRef _Who;
@@ -19,11 +19,11 @@ namespace FrostySdk.Ebx
 		/// The pointer is typed as an EntityProvider through the attribute, and it has index 0.
 		/// </summary>
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)53, 8u, typeof(EntityProvider), false, (ushort)0)]
+		[EbxFieldMetaAttribute(53, 8u, typeof(EntityProvider), false, 0)]
 		public PointerRef Who { get => _Who; set => _Who = value; }
 
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)49289, 12u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(49289, 12u, null, false, 0)]
 		public InventoryCheckType CheckType { get => _CheckType; set => _CheckType = value; }
 
 	}

@@ -8,12 +8,12 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// The size is 12, just enough for the single four-byte pointer at offset 8.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)12, "Contact")]
+	[EbxClassMetaAttribute(53, 4, 12, "Contact")]
 	public class IntProvider_PlayerId : MEIntegerProvider
 	{
 		protected PointerRef _Who;
 
-		[EbxFieldMetaAttribute((ushort)53, 8u, typeof(EntityProvider), false, (ushort)0)]
+		[EbxFieldMetaAttribute(53, 8u, typeof(EntityProvider), false, 0)]
 		[FieldIndexAttribute(0)]
 		public PointerRef Who { get => _Who; set => _Who = value; }
 

@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
 	/// With a size of 28, the bools sit at 24 through 26 and the remaining byte pads the record to
 	/// the 4-byte alignment.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)28, "Contact")]
+	[EbxClassMetaAttribute(53, 4, 28, "Contact")]
 	public class IntSwitchEventEntityData : EntityData
 	{
 		protected Realm _Realm;
@@ -23,11 +23,11 @@ namespace FrostySdk.Ebx
 		protected bool _TriggerOnStart;
 		protected bool _OnlyTriggerOneEvent;
 
-		[EbxFieldMetaAttribute((ushort)49289, 12u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(49289, 12u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public Realm Realm { get => _Realm; set => _Realm = value; }
 
-		[EbxFieldMetaAttribute((ushort)49405, 16u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(49405, 16u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public int Value { get => _Value; set => _Value = value; }
 
@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx
 		/// array, and 32809 as the element code for IntRange; the array occupies a four-byte slot
 		/// at 20.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)65, 20u, typeof(IntRange), true, (ushort)32809)]
+		[EbxFieldMetaAttribute(65, 20u, typeof(IntRange), true, 32809)]
 		[FieldIndexAttribute(6)]
 		public List<IntRange> ComparisonRanges { get => _ComparisonRanges; set => _ComparisonRanges = value; }
 
@@ -44,15 +44,15 @@ namespace FrostySdk.Ebx
 		/// The three trigger flags have indices 3 to 5 but come after the range array in the
 		/// layout.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)49325, 24u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(49325, 24u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public bool TriggerOnPropertyChange { get => _TriggerOnPropertyChange; set => _TriggerOnPropertyChange = value; }
 
 		[FieldIndexAttribute(4)]
-		[EbxFieldMetaAttribute((ushort)49325, 25u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(49325, 25u, null, false, 0)]
 		public bool TriggerOnStart { get => _TriggerOnStart; set => _TriggerOnStart = value; }
 
-		[EbxFieldMetaAttribute((ushort)49325, 26u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(49325, 26u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public bool OnlyTriggerOneEvent { get => _OnlyTriggerOneEvent; set => _OnlyTriggerOneEvent = value; }
 

@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
 	/// Fields start at offset 80, after the base spatial data, and the last one, a bool at 112,
 	/// fits inside the declared size of 128.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)53, (byte)16, (ushort)128, "Contact")]
+	[EbxClassMetaAttribute(53, 16, 128, "Contact")]
 	public class InterFloorMarkerEntityData : SpatialEntityData
 	{
 		/// <summary>
@@ -25,7 +25,7 @@ namespace FrostySdk.Ebx
 		protected int _Importance;
 		protected bool _Visible;
 
-		[EbxFieldMetaAttribute((ushort)49405, 80u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(49405, 80u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public int IconID { get => _IconID; set => _IconID = value; }
 
@@ -34,26 +34,26 @@ namespace FrostySdk.Ebx
 		/// order has no effect on meaning.
 		/// </summary>
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute((ushort)32809, 84u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(32809, 84u, null, false, 0)]
 		public LocalizedStringReference MarkerName { get => _MarkerName; set => _MarkerName = value; }
 
 		[FieldIndexAttribute(4)]
-		[EbxFieldMetaAttribute((ushort)32809, 88u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(32809, 88u, null, false, 0)]
 		public LocalizedStringReference MarkerDescription { get => _MarkerDescription; set => _MarkerDescription = value; }
 
-		[EbxFieldMetaAttribute((ushort)49405, 92u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(49405, 92u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public int StartingFloor { get => _StartingFloor; set => _StartingFloor = value; }
 
-		[EbxFieldMetaAttribute((ushort)49405, 96u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(49405, 96u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public int EndingFloor { get => _EndingFloor; set => _EndingFloor = value; }
 
-		[EbxFieldMetaAttribute((ushort)49405, 100u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(49405, 100u, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public int State { get => _State; set => _State = value; }
 
-		[EbxFieldMetaAttribute((ushort)49405, 104u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(49405, 104u, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public int ActiveState { get => _ActiveState; set => _ActiveState = value; }
 
@@ -61,11 +61,11 @@ namespace FrostySdk.Ebx
 		/// Importance has index 10 but comes before Visible, which has index 9, in the layout; the
 		/// offsets, 108 and then 112, set the stored order.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)49405, 108u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(49405, 108u, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public int Importance { get => _Importance; set => _Importance = value; }
 
-		[EbxFieldMetaAttribute((ushort)49325, 112u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(49325, 112u, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public bool Visible { get => _Visible; set => _Visible = value; }
 

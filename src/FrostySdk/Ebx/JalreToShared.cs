@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// Bone at offset 28 with index 5 comes after the fields inherited from EntityAttachData,
 	/// making the record 32 bytes.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)32, "JalreToShared")]
+	[EbxClassMetaAttribute(53, 4, 32, "JalreToShared")]
 	[GuidAttribute("5cdda4c3-9057-614f-3ed9-e635b23608fd")]
 	[ArrayGuidAttribute("7f3b8948-66b3-5931-d4f8-9564477f1c25")]
 	public class WeaponAttachData : EntityAttachData
@@ -15,7 +15,7 @@ namespace FrostySdk.Ebx
 		protected GameplayBones _Bone;
 
 		[FieldIndex(5)]
-		[EbxFieldMetaAttribute((ushort)24714, 28, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24714, 28, null, false, 0)]
 		public GameplayBones Bone
 		{
 			get
@@ -31,7 +31,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Adds no fields, so it keeps the parent's 32-byte size and differs only in its type identity.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)32, "JalreToShared")]
+	[EbxClassMetaAttribute(53, 4, 32, "JalreToShared")]
 	[GuidAttribute("443d0eb6-2012-9b8a-e9db-f2a021f30d82")]
 	[ArrayGuidAttribute("ec133de6-c731-61bb-8f1f-5fd603cbebd7")]
 	public class WeaponAttachWithFovScaleData : WeaponAttachData

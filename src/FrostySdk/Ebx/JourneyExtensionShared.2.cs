@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Zero is Unset, so a default-valued field reads as no group.
 	/// </summary>
-	[EbxClassMeta((ushort)24709, 1, 4, "JourneyExtensionShared")]
+	[EbxClassMeta(24709, 1, 4, "JourneyExtensionShared")]
 	[HashAttribute(1097341484)]
 	[GuidAttribute("f46990b0-5d70-a535-2709-204f570867a3")]
 	public enum eTimelinePartitionGroupType
@@ -28,7 +28,7 @@ namespace FrostySdk.Ebx
 	/// The track list has only Animation, Camera and Utility, so the Lighting, Audio and VFX groups
 	/// have no matching track value here.
 	/// </summary>
-	[EbxClassMeta((ushort)24709, 1, 4, "JourneyExtensionShared")]
+	[EbxClassMeta(24709, 1, 4, "JourneyExtensionShared")]
 	[HashAttribute(1997534408)]
 	[GuidAttribute("71c996d5-4a17-c229-184b-f4b94617b1d3")]
 	public enum eTimelinePartitionTrackType

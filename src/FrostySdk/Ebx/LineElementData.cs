@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
     /// Line element record of 272 bytes. Its own fields start at 208, after the fields of the base
     /// element.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)50u, 16, (ushort)272, "WSShared")]
+    [EbxClassMetaAttribute(50u, 16, 272, "WSShared")]
     [GuidAttribute("9b6015fa-4d12-27d7-d16e-e3994c4555a7")]
     public class LineElementData : WSUIElementEntityData
     {
@@ -44,7 +44,7 @@ namespace FrostySdk.Ebx
         protected bool _BlurredBackground;
 
         [FieldIndexAttribute(25)]
-        [EbxFieldMetaAttribute((ushort)50, 208u, typeof(UIBlurLightnessSettings), false, (ushort)0)]
+        [EbxFieldMetaAttribute(50, 208u, typeof(UIBlurLightnessSettings), false, 0)]
         public PointerRef BlurLightnessSettings
         {
             get
@@ -61,7 +61,7 @@ namespace FrostySdk.Ebx
         /// The list is stored as a single 4-byte slot at 212, which Progress follows at 216. The
         /// element count is not inline, so the list can grow without moving the other offsets.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)72, 212u, typeof(Vec2), true, (ushort)26660)]
+        [EbxFieldMetaAttribute(72, 212u, typeof(Vec2), true, 26660)]
         [FieldIndexAttribute(27)]
         public List<Vec2> StaticPoints
         {
@@ -76,7 +76,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndexAttribute(20)]
-        [EbxFieldMetaAttribute((ushort)24886, 216u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24886, 216u, null, false, 0)]
         public float Progress
         {
             get
@@ -90,7 +90,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndexAttribute(21)]
-        [EbxFieldMetaAttribute((ushort)24714, 220u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24714, 220u, null, false, 0)]
         public LineElementCornerType CornerType
         {
             get
@@ -104,7 +104,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndexAttribute(22)]
-        [EbxFieldMetaAttribute((ushort)24714, 224u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24714, 224u, null, false, 0)]
         public LineElementCapType CapType
         {
             get
@@ -121,7 +121,7 @@ namespace FrostySdk.Ebx
         /// Stored separately from StaticPoints. Nothing in this class keeps the two counts equal.
         /// </summary>
         [FieldIndexAttribute(26)]
-        [EbxFieldMetaAttribute((ushort)24822, 228u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24822, 228u, null, false, 0)]
         public int NrOfPoints
         {
             get
@@ -134,7 +134,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)24886, 232u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24886, 232u, null, false, 0)]
         [FieldIndexAttribute(28)]
         public float ExtraGeometry
         {
@@ -149,7 +149,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndexAttribute(29)]
-        [EbxFieldMetaAttribute((ushort)24886, 236u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24886, 236u, null, false, 0)]
         public float LineWidth
         {
             get
@@ -162,7 +162,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)24886, 240u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24886, 240u, null, false, 0)]
         [FieldIndexAttribute(30)]
         public float DashWidth
         {
@@ -176,7 +176,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)24886, 244u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24886, 244u, null, false, 0)]
         [FieldIndexAttribute(31)]
         public float DashGap
         {
@@ -190,7 +190,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)24886, 248u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24886, 248u, null, false, 0)]
         [FieldIndexAttribute(32)]
         public float DashOffset
         {
@@ -204,7 +204,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)24714, 252u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24714, 252u, null, false, 0)]
         [FieldIndexAttribute(33)]
         public DashedPathType DashType
         {
@@ -222,7 +222,7 @@ namespace FrostySdk.Ebx
         /// Two one-byte bools at 256 and 257. The class size of 272 leaves padding after them.
         /// </summary>
         [FieldIndexAttribute(23)]
-        [EbxFieldMetaAttribute((ushort)24742, 256u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24742, 256u, null, false, 0)]
         public bool RelativeCoordinates
         {
             get
@@ -235,7 +235,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)24742, 257u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24742, 257u, null, false, 0)]
         [FieldIndexAttribute(24)]
         public bool BlurredBackground
         {

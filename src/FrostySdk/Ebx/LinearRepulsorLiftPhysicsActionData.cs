@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
     /// in bytes, and the field offsets below must stay within it: the last bool sits at 174, inside
     /// 176.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)50u, 16, (ushort)176, "JalreToShared")]
+    [EbxClassMetaAttribute(50u, 16, 176, "JalreToShared")]
     [GuidAttribute("9e00b557-f176-bcc5-16b1-92fd6e4df23b")]
     public class LinearRepulsorLiftPhysicsActionData : PhysicsActionBaseData
     {
@@ -83,7 +83,7 @@ namespace FrostySdk.Ebx
         /// Vec3 is stored at offset 48 and occupies the bytes up to 64, where PitchControlCurve
         /// starts. Moving either offset makes the two fields overlap.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)26660, 48u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(26660, 48u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public Vec3 RayOriginLocal
         {
@@ -101,7 +101,7 @@ namespace FrostySdk.Ebx
         /// The curve runs from offset 64 to 72, where RayCount begins. The field index (34) is
         /// independent of the offset order.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)36, 64u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(36, 64u, null, false, 0)]
         [FieldIndexAttribute(34)]
         public AudioCurve PitchControlCurve
         {
@@ -121,7 +121,7 @@ namespace FrostySdk.Ebx
         /// position.
         /// </summary>
         [FieldIndexAttribute(8)]
-        [EbxFieldMetaAttribute((ushort)24838, 72u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24838, 72u, null, false, 0)]
         public uint RayCount
         {
             get
@@ -135,7 +135,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndexAttribute(9)]
-        [EbxFieldMetaAttribute((ushort)24886, 76u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24886, 76u, null, false, 0)]
         public float RayForwardReachMin
         {
             get
@@ -149,7 +149,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndexAttribute(10)]
-        [EbxFieldMetaAttribute((ushort)24886, 80u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24886, 80u, null, false, 0)]
         public float RayForwardReachMax
         {
             get
@@ -162,7 +162,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)24886, 84u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24886, 84u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public float RayForwardReachSpeedForMin
         {
@@ -176,7 +176,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)24886, 88u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24886, 88u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public float RayForwardReachSpeedForMax
         {
@@ -190,7 +190,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)24886, 92u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24886, 92u, null, false, 0)]
         [FieldIndexAttribute(13)]
         public float RayCastLength
         {
@@ -204,7 +204,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)24886, 96u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24886, 96u, null, false, 0)]
         [FieldIndexAttribute(14)]
         public float MinimumUprightnessForRaycastHit
         {
@@ -218,7 +218,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)24886, 100u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24886, 100u, null, false, 0)]
         [FieldIndexAttribute(15)]
         public float FarRaycastSlopeBiasFactor
         {
@@ -233,7 +233,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndexAttribute(16)]
-        [EbxFieldMetaAttribute((ushort)24886, 104u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24886, 104u, null, false, 0)]
         public float DynamicExtraHoverHeight
         {
             get
@@ -246,7 +246,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)24886, 108u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24886, 108u, null, false, 0)]
         [FieldIndexAttribute(17)]
         public float MaxRangeForFullDynamicHoverHeight
         {
@@ -261,7 +261,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndexAttribute(18)]
-        [EbxFieldMetaAttribute((ushort)24886, 112u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24886, 112u, null, false, 0)]
         public float MaxStrafeRaycastOffset
         {
             get
@@ -275,7 +275,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndexAttribute(19)]
-        [EbxFieldMetaAttribute((ushort)24886, 116u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24886, 116u, null, false, 0)]
         public float MaxStrafeSpeedForRaycastOffset
         {
             get
@@ -288,7 +288,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)24886, 120u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24886, 120u, null, false, 0)]
         [FieldIndexAttribute(21)]
         public float MaxHeightBias
         {
@@ -303,7 +303,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndexAttribute(23)]
-        [EbxFieldMetaAttribute((ushort)24886, 124u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24886, 124u, null, false, 0)]
         public float TargetHoverHeight
         {
             get
@@ -316,7 +316,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)24886, 128u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24886, 128u, null, false, 0)]
         [FieldIndexAttribute(24)]
         public float GroundSpringStrength
         {
@@ -331,7 +331,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndexAttribute(25)]
-        [EbxFieldMetaAttribute((ushort)24886, 132u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24886, 132u, null, false, 0)]
         public float GroundSpringDampingCoefficient
         {
             get
@@ -345,7 +345,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndexAttribute(26)]
-        [EbxFieldMetaAttribute((ushort)24886, 136u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24886, 136u, null, false, 0)]
         public float SlopeBasedPitchSpring
         {
             get
@@ -358,7 +358,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)24886, 140u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24886, 140u, null, false, 0)]
         [FieldIndexAttribute(27)]
         public float SlopeBasedPitchSpringDampingCoefficient
         {
@@ -373,7 +373,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndexAttribute(28)]
-        [EbxFieldMetaAttribute((ushort)24886, 144u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24886, 144u, null, false, 0)]
         public float GroundSlopeVsVelocitySlope
         {
             get
@@ -386,7 +386,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)24886, 148u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24886, 148u, null, false, 0)]
         [FieldIndexAttribute(29)]
         public float VelocitySlopeSpeed
         {
@@ -405,7 +405,7 @@ namespace FrostySdk.Ebx
         /// surrounding float fields.
         /// </summary>
         [FieldIndexAttribute(30)]
-        [EbxFieldMetaAttribute((ushort)24822, 152u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24822, 152u, null, false, 0)]
         public int PitchInput
         {
             get
@@ -419,7 +419,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndexAttribute(31)]
-        [EbxFieldMetaAttribute((ushort)24886, 156u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24886, 156u, null, false, 0)]
         public float RestingPitchAimAngle
         {
             get
@@ -432,7 +432,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)24886, 160u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24886, 160u, null, false, 0)]
         [FieldIndexAttribute(32)]
         public float MinPitchAimAngle
         {
@@ -447,7 +447,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndexAttribute(33)]
-        [EbxFieldMetaAttribute((ushort)24886, 164u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24886, 164u, null, false, 0)]
         public float MaxPitchAimAngle
         {
             get
@@ -460,7 +460,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)24886, 168u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24886, 168u, null, false, 0)]
         [FieldIndexAttribute(35)]
         public float ExtraGravityScale
         {
@@ -478,7 +478,7 @@ namespace FrostySdk.Ebx
         /// The three bools are packed one byte apart at 172, 173 and 174. The record then pads to
         /// its 176-byte size.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)24742, 172u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24742, 172u, null, false, 0)]
         [FieldIndexAttribute(20)]
         public bool AverageHeightSamples
         {
@@ -492,7 +492,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)24742, 173u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24742, 173u, null, false, 0)]
         [FieldIndexAttribute(22)]
         public bool UseBodyAlignedRaycasts
         {
@@ -506,7 +506,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)24742, 174u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24742, 174u, null, false, 0)]
         [FieldIndexAttribute(36)]
         public bool AlwaysApplyExtraGravity
         {

@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
     /// size.
     /// </summary>
     [GuidAttribute("163393bf-7506-d2d1-2d11-9004bcaf0383")]
-    [EbxClassMetaAttribute((ushort)50u, 4, (ushort)72, "WSShared")]
+    [EbxClassMetaAttribute(50u, 4, 72, "WSShared")]
     public class ListCellWidgetBaseData : WSUIWidgetEntityData
     {
         /// <summary>
@@ -30,7 +30,7 @@ namespace FrostySdk.Ebx
         /// An int array occupies only a 4-byte slot at 52. That is why Properties can follow
         /// directly at 56.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)72, 52u, (Type)null, true, (ushort)24822)]
+        [EbxFieldMetaAttribute(72, 52u, (Type)null, true, 24822)]
         [FieldIndexAttribute(13)]
         public List<int> EventIds
         {
@@ -44,7 +44,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)72, 56u, typeof(PropertyChannel), true, (ushort)36)]
+        [EbxFieldMetaAttribute(72, 56u, typeof(PropertyChannel), true, 36)]
         [FieldIndexAttribute(14)]
         public List<PropertyChannel> Properties
         {
@@ -62,7 +62,7 @@ namespace FrostySdk.Ebx
         /// Vec2 runs from 60 to 68, which puts the two bools at 68 and 69.
         /// </summary>
         [FieldIndexAttribute(12)]
-        [EbxFieldMetaAttribute((ushort)26660, 60u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(26660, 60u, null, false, 0)]
         public Vec2 DynamicSize
         {
             get
@@ -76,7 +76,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndexAttribute(10)]
-        [EbxFieldMetaAttribute((ushort)24742, 68u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24742, 68u, null, false, 0)]
         public bool Enabled
         {
             get
@@ -89,7 +89,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)24742, 69u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24742, 69u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public bool AutoTelemetryScopeEnabled
         {

@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// List element record of 224 bytes, with its fields placed after the base element's 208 bytes.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)50u, 16, (ushort)224, "WSShared")]
+    [EbxClassMetaAttribute(50u, 16, 224, "WSShared")]
     [GuidAttribute("edbbbf7b-b0ba-15ad-88ba-87d5724b2086")]
     public class ListElementData : WSUIElementEntityData
     {
@@ -18,7 +18,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// A reference to a widget blueprint, stored as a 4-byte pointer.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)50, 208u, typeof(UIWidgetBlueprint), false, (ushort)0)]
+        [EbxFieldMetaAttribute(50, 208u, typeof(UIWidgetBlueprint), false, 0)]
         [FieldIndexAttribute(20)]
         public PointerRef CellTemplate
         {
@@ -33,7 +33,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndexAttribute(21)]
-        [EbxFieldMetaAttribute((ushort)50, 212u, typeof(WSUISoundStyle), false, (ushort)0)]
+        [EbxFieldMetaAttribute(50, 212u, typeof(WSUISoundStyle), false, 0)]
         public PointerRef SoundStyle
         {
             get
@@ -46,7 +46,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)24742, 216u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24742, 216u, null, false, 0)]
         [FieldIndexAttribute(22)]
         public bool SilentMouseActivation
         {

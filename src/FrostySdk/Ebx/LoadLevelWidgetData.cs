@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Widget record of 96 bytes. The eight string fields follow one another in 4-byte steps from
     /// 52 to 80.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)50u, 4, (ushort)96, "WSShared")]
+    [EbxClassMetaAttribute(50u, 4, 96, "WSShared")]
     [GuidAttribute("73a42ff1-4a82-dc4b-01f7-9da3eafb2992")]
     public class LoadLevelWidgetData : WSUIWidgetEntityData
     {
@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx
 
         protected bool _UpdateOnLevelChanged;
 
-        [EbxFieldMetaAttribute((ushort)8310, 52u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 52u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public CString IntroVideoElementName
         {
@@ -51,7 +51,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndexAttribute(11)]
-        [EbxFieldMetaAttribute((ushort)8310, 56u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 56u, null, false, 0)]
         public CString VideoElementName
         {
             get
@@ -64,7 +64,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)8310, 60u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 60u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public CString TextElementNameLevelAurebesh
         {
@@ -79,7 +79,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndexAttribute(13)]
-        [EbxFieldMetaAttribute((ushort)8310, 64u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 64u, null, false, 0)]
         public CString TextElementNamePlanet
         {
             get
@@ -93,7 +93,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndexAttribute(14)]
-        [EbxFieldMetaAttribute((ushort)8310, 68u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 68u, null, false, 0)]
         public CString TextElementNameLevel
         {
             get
@@ -106,7 +106,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)8310, 72u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 72u, null, false, 0)]
         [FieldIndexAttribute(15)]
         public CString TextElementNameLevelDesc
         {
@@ -120,7 +120,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)8310, 76u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 76u, null, false, 0)]
         [FieldIndexAttribute(16)]
         public CString TextElementNameGameMode
         {
@@ -135,7 +135,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndexAttribute(17)]
-        [EbxFieldMetaAttribute((ushort)8310, 80u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 80u, null, false, 0)]
         public CString TextElementHintBody
         {
             get
@@ -152,7 +152,7 @@ namespace FrostySdk.Ebx
         /// The two floats at 84 and 88 come straight after the last string slot at 80.
         /// </summary>
         [FieldIndexAttribute(18)]
-        [EbxFieldMetaAttribute((ushort)24886, 84u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24886, 84u, null, false, 0)]
         public float SwapHintsTime
         {
             get
@@ -165,7 +165,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)24886, 88u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24886, 88u, null, false, 0)]
         [FieldIndexAttribute(19)]
         public float FadeHintsTime
         {
@@ -182,7 +182,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// The bool at 92 is the last stored field, and the record pads out to 96.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)24742, 92u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24742, 92u, null, false, 0)]
         [FieldIndexAttribute(20)]
         public bool UpdateOnLevelChanged
         {

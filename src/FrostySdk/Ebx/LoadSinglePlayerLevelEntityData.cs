@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Level load record of 32 bytes. Its fields run in 4-byte steps from 12, with the bool at 28.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)50u, 4, (ushort)32, "WSShared")]
+    [EbxClassMetaAttribute(50u, 4, 32, "WSShared")]
     [GuidAttribute("f1b8be7a-6787-ad03-24d2-604c2affa8c9")]
     public class LoadSinglePlayerLevelEntityData : EntityData
     {
@@ -19,7 +19,7 @@ namespace FrostySdk.Ebx
 
         protected bool _SplitScreen;
 
-        [EbxFieldMetaAttribute((ushort)8310, 12u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 12u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString LevelName
         {
@@ -38,7 +38,7 @@ namespace FrostySdk.Ebx
         /// last at offset 28.
         /// </summary>
         [FieldIndexAttribute(2)]
-        [EbxFieldMetaAttribute((ushort)8310, 16u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 16u, null, false, 0)]
         public CString StartPoint
         {
             get
@@ -51,7 +51,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)8310, 20u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 20u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public CString GameMode
         {
@@ -65,7 +65,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)24822, 24u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24822, 24u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public int DifficultyIndex
         {
@@ -80,7 +80,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndexAttribute(3)]
-        [EbxFieldMetaAttribute((ushort)24742, 28u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24742, 28u, null, false, 0)]
         public bool SplitScreen
         {
             get

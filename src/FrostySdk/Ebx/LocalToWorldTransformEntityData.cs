@@ -4,14 +4,14 @@ namespace FrostySdk.Ebx
 	/// The second meta value is the byte alignment and the third the class size, so with 16-byte
 	/// alignment this record takes 96 bytes, and field offsets must stay below that.
 	/// </summary>
-	[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)16, (ushort)96, "BWCommon")]
+	[FrostySdk.Attributes.EbxClassMetaAttribute(53, 16, 96, "BWCommon")]
 	public class LocalToWorldTransformEntityData : EntityData
 	{
 		protected Realm _Realm;
 		protected bool _AutoUpdate;
 		protected bool _ForceTransformation;
 		[FrostySdk.Attributes.FieldIndexAttribute(1)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49289, 12u, (System.Type)null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(49289, 12u, (System.Type)null, false, 0)]
 		public Realm Realm
 		{
 			get
@@ -24,7 +24,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		[FrostySdk.Attributes.FieldIndexAttribute(2)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53289, 16u, (System.Type)null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(53289, 16u, (System.Type)null, false, 0)]
 		public LinearTransform LocalTransform
 		{
 			get
@@ -40,7 +40,7 @@ namespace FrostySdk.Ebx
 		/// AutoUpdate and ForceTransformation sit in adjacent bytes at offsets 80 and 81, directly
 		/// after the 64-byte transform that begins at 16.
 		/// </summary>
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49325, 80u, (System.Type)null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 80u, (System.Type)null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(3)]
 		public bool AutoUpdate
 		{
@@ -53,7 +53,7 @@ namespace FrostySdk.Ebx
 				_AutoUpdate = value;
 			}
 		}
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49325, 81u, (System.Type)null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 81u, (System.Type)null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(4)]
 		public bool ForceTransformation
 		{

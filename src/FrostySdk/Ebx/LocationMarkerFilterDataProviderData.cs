@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// A 24-byte record with 4-byte alignment, the FilterData list at offset 12 and the ints and
 	/// flags after it.
 	/// </summary>
-	[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)24, "Contact")]
+	[FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 24, "Contact")]
 	public class LocationMarkerFilterDataProviderData : EntityData
 	{
 		protected int _IconID;
@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
 		/// pointer that has to resolve to that type.
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndexAttribute(1)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)65, 12u, typeof(MarkerFilterData), true, (ushort)53)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(65, 12u, typeof(MarkerFilterData), true, 53)]
 		public List<PointerRef> FilterData
 		{
 			get
@@ -28,7 +28,7 @@ namespace FrostySdk.Ebx
 				_FilterData = value;
 			}
 		}
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49405, 16u, (System.Type)null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 16u, (System.Type)null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(2)]
 		public int IconID
 		{
@@ -41,7 +41,7 @@ namespace FrostySdk.Ebx
 				_IconID = value;
 			}
 		}
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49325, 20u, (System.Type)null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 20u, (System.Type)null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(3)]
 		public bool FilterState
 		{

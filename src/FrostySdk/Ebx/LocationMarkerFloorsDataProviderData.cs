@@ -3,7 +3,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// No fields of its own; its 12-byte size equals the inherited part alone.
 	/// </summary>
-	[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)12, "Contact")]
+	[FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 12, "Contact")]
 	public class LocationMarkerFloorsDataProviderData : EntityData
 	{
 	}

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// Singleton entity record, 48 bytes long; IgnoreDistanceChecks is stored last at 44 even
 	/// though it is shown fifth.
 	/// </summary>
-	[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)48, "Contact")]
+	[FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 48, "Contact")]
 	public class LocationMarkerManagerEntityData : SingletonEntityData
 	{
 		protected PointerRef _MarkerPropertyMappings;
@@ -17,7 +17,7 @@ namespace FrostySdk.Ebx
 		/// does not match this field.
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndexAttribute(1)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 12u, typeof(LocationMarkerPropertyMappings), false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(53, 12u, typeof(LocationMarkerPropertyMappings), false, 0)]
 		public PointerRef MarkerPropertyMappings
 		{
 			get
@@ -34,7 +34,7 @@ namespace FrostySdk.Ebx
 		/// inside this record.
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndexAttribute(2)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)65, 16u, typeof(JournalStringFormat), true, (ushort)41)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(65, 16u, typeof(JournalStringFormat), true, 41)]
 		public List<JournalStringFormat> TaskStringFormatting
 		{
 			get
@@ -47,7 +47,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		[FrostySdk.Attributes.FieldIndexAttribute(3)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)32809, 20u, (System.Type)null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 20u, (System.Type)null, false, 0)]
 		public LocalizedStringReference ProgressiveTaskFormatting
 		{
 			get
@@ -60,7 +60,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		[FrostySdk.Attributes.FieldIndexAttribute(4)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49469, 24u, (System.Type)null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 24u, (System.Type)null, false, 0)]
 		public float RegionMessageDelay
 		{
 			get
@@ -77,7 +77,7 @@ namespace FrostySdk.Ebx
 		/// the size of one localized string reference.
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndexAttribute(6)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)32809, 28u, (System.Type)null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 28u, (System.Type)null, false, 0)]
 		public LocalizedStringReference NewRegionTitle
 		{
 			get
@@ -90,7 +90,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		[FrostySdk.Attributes.FieldIndexAttribute(7)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)32809, 32u, (System.Type)null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 32u, (System.Type)null, false, 0)]
 		public LocalizedStringReference NewRegionMessage
 		{
 			get
@@ -103,7 +103,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		[FrostySdk.Attributes.FieldIndexAttribute(8)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)32809, 36u, (System.Type)null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 36u, (System.Type)null, false, 0)]
 		public LocalizedStringReference ExistingRegionTitle
 		{
 			get
@@ -116,7 +116,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		[FrostySdk.Attributes.FieldIndexAttribute(9)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)32809, 40u, (System.Type)null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 40u, (System.Type)null, false, 0)]
 		public LocalizedStringReference ExistingRegionMessage
 		{
 			get
@@ -128,7 +128,7 @@ namespace FrostySdk.Ebx
 				_ExistingRegionMessage = value;
 			}
 		}
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49325, 44u, (System.Type)null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 44u, (System.Type)null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(5)]
 		public bool IgnoreDistanceChecks
 		{

@@ -6,11 +6,11 @@ namespace FrostySdk.Ebx
 	/// Policy asset that holds only the marker type to state mappings, stored as an inline struct
 	/// array at offset 12.
 	/// </summary>
-	[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)16, "Contact")]
+	[FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 16, "Contact")]
 	public class LocationMarkerPropertyMappings : DataContainerPolicyAsset
 	{
 		[FrostySdk.Attributes.FieldIndexAttribute(1)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)65, 12u, typeof(MarkerTypeToStateMappingsRef), true, (ushort)41)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(65, 12u, typeof(MarkerTypeToStateMappingsRef), true, 41)]
 		public List<MarkerTypeToStateMappingsRef> MarkerTypeToStateMappings
 		{
 			get

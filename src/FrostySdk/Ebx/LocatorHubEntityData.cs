@@ -4,7 +4,7 @@ namespace FrostySdk.Ebx
 	/// Sound locator record of 32 bytes; the FacePlayerEnabled flag is shown second but stored
 	/// last, at offset 28.
 	/// </summary>
-	[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)32, "BWAudio")]
+	[FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 32, "BWAudio")]
 	public class LocatorHubEntityData : EntityData
 	{
 		protected PointerRef _Sound;
@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
 		/// Must point at a SoundAsset, since the field meta restricts the pointer to that type.
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndexAttribute(1)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 12u, typeof(SoundAsset), false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(53, 12u, typeof(SoundAsset), false, 0)]
 		public PointerRef Sound
 		{
 			get
@@ -29,7 +29,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		[FrostySdk.Attributes.FieldIndexAttribute(3)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49469, 16u, (System.Type)null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 16u, (System.Type)null, false, 0)]
 		public float FadeWidth
 		{
 			get
@@ -42,7 +42,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		[FrostySdk.Attributes.FieldIndexAttribute(4)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49469, 20u, (System.Type)null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 20u, (System.Type)null, false, 0)]
 		public float ProximityMultiplier
 		{
 			get
@@ -58,7 +58,7 @@ namespace FrostySdk.Ebx
 		/// Enum stored as four bytes at offset 24, so new values have to fit the stored enum range.
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndexAttribute(5)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49289, 24u, (System.Type)null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(49289, 24u, (System.Type)null, false, 0)]
 		public FadeCurveType FadeCurve
 		{
 			get
@@ -70,7 +70,7 @@ namespace FrostySdk.Ebx
 				_FadeCurve = value;
 			}
 		}
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49325, 28u, (System.Type)null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 28u, (System.Type)null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(2)]
 		public bool FacePlayerEnabled
 		{

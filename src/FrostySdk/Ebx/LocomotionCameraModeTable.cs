@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// Camera mode table of 68 bytes that picks a CinebotModeData per cover state, with pointers
 	/// every four bytes from offset 8 to 64.
 	/// </summary>
-	[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)68, "Contact")]
+	[FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 68, "Contact")]
 	public class LocomotionCameraModeTable : DataContainer
 	{
 		protected PointerRef _DefaultMode;
@@ -28,7 +28,7 @@ namespace FrostySdk.Ebx
 		/// The transient Id has offset 8 and index -2 only for display and is never written, so it
 		/// shares offset 8 with DefaultMode without clashing.
 		/// </summary>
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(8310, 8u, (System.Type)null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(-2)]
 		[FrostySdk.Attributes.IsTransientAttribute]
 		[FrostySdk.Attributes.DisplayNameAttribute("Id")]
@@ -44,7 +44,7 @@ namespace FrostySdk.Ebx
 				__id = value;
 			}
 		}
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 8u, typeof(CinebotModeData), false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(53, 8u, typeof(CinebotModeData), false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(0)]
 		public PointerRef DefaultMode
 		{
@@ -57,7 +57,7 @@ namespace FrostySdk.Ebx
 				_DefaultMode = value;
 			}
 		}
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 12u, typeof(CinebotModeData), false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(53, 12u, typeof(CinebotModeData), false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(1)]
 		public PointerRef CoverLowMode
 		{
@@ -70,7 +70,7 @@ namespace FrostySdk.Ebx
 				_CoverLowMode = value;
 			}
 		}
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 16u, typeof(CinebotModeData), false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(53, 16u, typeof(CinebotModeData), false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(2)]
 		public PointerRef CoverMedMode
 		{
@@ -83,7 +83,7 @@ namespace FrostySdk.Ebx
 				_CoverMedMode = value;
 			}
 		}
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 20u, typeof(CinebotModeData), false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(53, 20u, typeof(CinebotModeData), false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(3)]
 		public PointerRef CoverHighMode
 		{
@@ -96,7 +96,7 @@ namespace FrostySdk.Ebx
 				_CoverHighMode = value;
 			}
 		}
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 24u, typeof(CinebotModeData), false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(53, 24u, typeof(CinebotModeData), false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(4)]
 		public PointerRef CoverLowRightEdgeMode
 		{
@@ -109,7 +109,7 @@ namespace FrostySdk.Ebx
 				_CoverLowRightEdgeMode = value;
 			}
 		}
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 28u, typeof(CinebotModeData), false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(53, 28u, typeof(CinebotModeData), false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(5)]
 		public PointerRef CoverLowLeftEdgeMode
 		{
@@ -122,7 +122,7 @@ namespace FrostySdk.Ebx
 				_CoverLowLeftEdgeMode = value;
 			}
 		}
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 32u, typeof(CinebotModeData), false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(53, 32u, typeof(CinebotModeData), false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(6)]
 		public PointerRef CoverMedRightEdgeMode
 		{
@@ -135,7 +135,7 @@ namespace FrostySdk.Ebx
 				_CoverMedRightEdgeMode = value;
 			}
 		}
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 36u, typeof(CinebotModeData), false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(53, 36u, typeof(CinebotModeData), false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(7)]
 		public PointerRef CoverMedLeftEdgeMode
 		{
@@ -148,7 +148,7 @@ namespace FrostySdk.Ebx
 				_CoverMedLeftEdgeMode = value;
 			}
 		}
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 40u, typeof(CinebotModeData), false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(53, 40u, typeof(CinebotModeData), false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(8)]
 		public PointerRef CoverHighRightEdgeMode
 		{
@@ -161,7 +161,7 @@ namespace FrostySdk.Ebx
 				_CoverHighRightEdgeMode = value;
 			}
 		}
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 44u, typeof(CinebotModeData), false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(53, 44u, typeof(CinebotModeData), false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(9)]
 		public PointerRef CoverHighLeftEdgeMode
 		{
@@ -175,7 +175,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		[FrostySdk.Attributes.FieldIndexAttribute(10)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 48u, typeof(CinebotModeData), false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(53, 48u, typeof(CinebotModeData), false, 0)]
 		public PointerRef CoverBackMode
 		{
 			get
@@ -192,7 +192,7 @@ namespace FrostySdk.Ebx
 		/// the CoverHighRightEdgeModes list it goes with.
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndexAttribute(11)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 52u, typeof(IntegerProvider), false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(53, 52u, typeof(IntegerProvider), false, 0)]
 		public PointerRef CoverHighRightEdgeModeIndex
 		{
 			get
@@ -208,7 +208,7 @@ namespace FrostySdk.Ebx
 		/// Pointer array of CinebotModeData; the index provider stored at 52 goes with it.
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndexAttribute(12)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)65, 56u, typeof(CinebotModeData), true, (ushort)53)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(65, 56u, typeof(CinebotModeData), true, 53)]
 		public List<PointerRef> CoverHighRightEdgeModes
 		{
 			get
@@ -221,7 +221,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		[FrostySdk.Attributes.FieldIndexAttribute(13)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 60u, typeof(IntegerProvider), false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(53, 60u, typeof(IntegerProvider), false, 0)]
 		public PointerRef CoverHighLeftEdgeModeIndex
 		{
 			get
@@ -234,7 +234,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		[FrostySdk.Attributes.FieldIndexAttribute(14)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)65, 64u, typeof(CinebotModeData), true, (ushort)53)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(65, 64u, typeof(CinebotModeData), true, 53)]
 		public List<PointerRef> CoverHighLeftEdgeModes
 		{
 			get

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Base for locomotion settings; its Id annotation lives at offset 8 of an 8-byte record.
 	/// </summary>
-	[EbxClassMeta((ushort)50, (byte)4, (ushort)8, "CreatureLocoShared")]
+	[EbxClassMeta(50, 4, 8, "CreatureLocoShared")]
 	[Guid("dbeb7e6d-db4a-9465-3797-fbf796d74160")]
 	public class LocomotionStateSettings : DataContainer
 	{
@@ -15,7 +15,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(-2)]
 		[Category("Annotations")]
-		[EbxFieldMeta((ushort)8310, 8u, null, false, 0)]
+		[EbxFieldMeta(8310, 8u, null, false, 0)]
 		[IsTransient]
 		[DisplayName("Id")]
 		public CString __Id

@@ -3,7 +3,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Marker record with no fields of its own; its 12 bytes are all inherited.
 	/// </summary>
-	[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)12, "Contact")]
+	[FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 12, "Contact")]
 	public class LogitechEntityData : EntityData
 	{
 	}

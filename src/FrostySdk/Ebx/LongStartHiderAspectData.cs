@@ -3,11 +3,11 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Conversation aspect with one unsigned frame count, so it cannot hold a negative value.
 	/// </summary>
-	[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)16, "Conversations")]
+	[FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 16, "Conversations")]
 	public class LongStartHiderAspectData : ConversationAspectData
 	{
 		protected uint _FramesToHideOnStart;
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49421, 12u, (System.Type)null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(49421, 12u, (System.Type)null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(1)]
 		public uint FramesToHideOnStart
 		{

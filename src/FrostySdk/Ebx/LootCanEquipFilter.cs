@@ -4,11 +4,11 @@ namespace FrostySdk.Ebx
 	/// Filter with a single flag stored at offset 8, right after the inherited header, in a 12-byte
 	/// record.
 	/// </summary>
-	[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)12, "Contact")]
+	[FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 12, "Contact")]
 	public class LootCanEquipFilter : DataFilterType
 	{
 		protected bool _CanEquip;
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49325, 8u, (System.Type)null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 8u, (System.Type)null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(0)]
 		public bool CanEquip
 		{

@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
     /// Declares no fields of its own, so the class meta size of 12 is just what the
     /// BaseUnlockCriteria part takes up.
     /// </summary>
-    [ EbxClassMeta((System.UInt16)50, 4, (System.UInt16)12, "WSShared"), GuidAttribute("699788f2-d521-e03e-9d60-cd87542746cc") ] 
+    [ EbxClassMeta(50, 4, 12, "WSShared"), GuidAttribute("699788f2-d521-e03e-9d60-cd87542746cc") ] 
     public class LootCrateUnlockCriteria : BaseUnlockCriteria
     {
         public LootCrateUnlockCriteria()

@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Adds no fields, so it keeps the parent's 32-byte layout unchanged.
     /// </summary>
-    [EbxClassMeta((ushort)53, 4, 32, "Contact")]
+    [EbxClassMeta(53, 4, 32, "Contact")]
     public class LootDropInlinedTable : LootDropTableRef
     {
 

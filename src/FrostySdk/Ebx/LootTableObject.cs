@@ -6,15 +6,15 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Mirrors LootDropObject: 20 bytes, hash at 12, entry list at 16.
     /// </summary>
-    [EbxClassMeta((ushort)53, 4, 20, "Contact")]
+    [EbxClassMeta(53, 4, 20, "Contact")]
     public class LootTableObject : DataContainerPolicyAsset
     {
-        [FieldIndex(1), EbxFieldMeta((ushort)49421, 12, null, false, 0)]
+        [FieldIndex(1), EbxFieldMeta(49421, 12, null, false, 0)]
         public uint AssetHash { get => _AssetHash; set => _AssetHash = value; }
         /// <summary>
         /// The entries may be item refs or nested table refs.
         /// </summary>
-        [FieldIndex(2), EbxFieldMeta((ushort)65, 16, typeof(BaseLootTableEntryRef), true, (ushort)53)]
+        [FieldIndex(2), EbxFieldMeta(65, 16, typeof(BaseLootTableEntryRef), true, 53)]
         public List<PointerRef> Entries { get => _Entries; set => _Entries = value; }
 
         protected uint _AssetHash;

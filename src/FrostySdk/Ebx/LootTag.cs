@@ -5,10 +5,10 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// A 4-byte value type wrapping one int, so it can sit inline in arrays.
     /// </summary>
-    [EbxClassMeta((ushort)32809, 4, 4, "Contact")]
+    [EbxClassMeta(32809, 4, 4, "Contact")]
     public class LootTag
     {
-        [FieldIndex(0), EbxFieldMeta((ushort)49405, 0, null, false, 0)]
+        [FieldIndex(0), EbxFieldMeta(49405, 0, null, false, 0)]
         public int Tag { get => _Tag; set => _Tag = value; }
 
         protected int _Tag;

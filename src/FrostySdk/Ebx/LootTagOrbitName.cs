@@ -5,12 +5,12 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// An 8-byte value: an int tag at 0 and a string reference at 4.
     /// </summary>
-    [EbxClassMeta((ushort)41, 4, 8, "Contact")]
+    [EbxClassMeta(41, 4, 8, "Contact")]
     public class LootTagOrbitName
     {
-        [FieldIndex(0), EbxFieldMeta((ushort)49405, 0, null, false, 0)]
+        [FieldIndex(0), EbxFieldMeta(49405, 0, null, false, 0)]
         public int Tag { get => _Tag; set => _Tag = value; }
-        [FieldIndex(1), EbxFieldMeta((ushort)16509, 4, null, false, 0)]
+        [FieldIndex(1), EbxFieldMeta(16509, 4, null, false, 0)]
         public CString OrbitName { get => _OrbitName; set => _OrbitName = value; }
 
         protected int _Tag;

@@ -10,12 +10,12 @@ namespace FrostySdk.Ebx
     /// A value type nested inside widget data, with a 4-byte slot that holds only the list of field
     /// mappings.
     /// </summary>
-    [ EbxClassMeta((System.UInt16)36, 4, (System.UInt16)4, "WSShared"), GuidAttribute("efcdc8e6-e805-5596-7e9c-6edeef212f39") ] 
+    [ EbxClassMeta(36, 4, 4, "WSShared"), GuidAttribute("efcdc8e6-e805-5596-7e9c-6edeef212f39") ] 
     public class LuaCellMapping
     {
         protected System.Collections.Generic.List<LuaKeyValuePair> _FieldMappings = new System.Collections.Generic.List<LuaKeyValuePair>();
 
-        [ EbxFieldMetaAttribute((System.UInt16)72, (System.UInt32)0, typeof(LuaKeyValuePair), true, (System.UInt16)36), FieldIndex(0) ] public System.Collections.Generic.List<LuaKeyValuePair> FieldMappings { get => _FieldMappings; set => _FieldMappings = value; }
+        [ EbxFieldMetaAttribute(72, 0, typeof(LuaKeyValuePair), true, 36), FieldIndex(0) ] public System.Collections.Generic.List<LuaKeyValuePair> FieldMappings { get => _FieldMappings; set => _FieldMappings = value; }
 
         public override bool Equals(object obj)
         {

@@ -10,12 +10,12 @@ namespace FrostySdk.Ebx
     /// Same layout as LuaCellMapping, except that its list holds LuaMappingPair entries keyed by an
     /// enum.
     /// </summary>
-    [ EbxClassMeta((System.UInt16)36, 4, (System.UInt16)4, "WSShared"), GuidAttribute("0246a4ee-8d67-4e48-12a6-004a3acf21f8") ] 
+    [ EbxClassMeta(36, 4, 4, "WSShared"), GuidAttribute("0246a4ee-8d67-4e48-12a6-004a3acf21f8") ] 
     public class LuaDecorationMapping
     {
         protected System.Collections.Generic.List<LuaMappingPair> _FieldMappings = new System.Collections.Generic.List<LuaMappingPair>();
 
-        [ EbxFieldMetaAttribute((System.UInt16)72, (System.UInt32)0, typeof(LuaMappingPair), true, (System.UInt16)36), FieldIndex(0) ] public System.Collections.Generic.List<LuaMappingPair> FieldMappings { get => _FieldMappings; set => _FieldMappings = value; }
+        [ EbxFieldMetaAttribute(72, 0, typeof(LuaMappingPair), true, 36), FieldIndex(0) ] public System.Collections.Generic.List<LuaMappingPair> FieldMappings { get => _FieldMappings; set => _FieldMappings = value; }
 
         public override bool Equals(object obj)
         {

@@ -9,16 +9,16 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Size 8: a 4-byte string reference at offset 0, followed by the int at offset 4.
     /// </summary>
-    [ EbxClassMeta((System.UInt16)36, 4, (System.UInt16)8, "WSShared"), GuidAttribute("cbc9175c-d0f8-1182-6d51-563fd03a06ab") ] 
+    [ EbxClassMeta(36, 4, 8, "WSShared"), GuidAttribute("cbc9175c-d0f8-1182-6d51-563fd03a06ab") ] 
     public class LuaIntStringPair
     {
         protected CString _Key;
 
         protected System.Int32 _Value;
 
-        [ EbxFieldMetaAttribute((System.UInt16)8310, (System.UInt32)0), FieldIndex(0) ] public CString Key { get => _Key; set => _Key = value; }
+        [ EbxFieldMetaAttribute(8310, 0), FieldIndex(0) ] public CString Key { get => _Key; set => _Key = value; }
 
-        [ EbxFieldMetaAttribute((System.UInt16)24822, (System.UInt32)4, (System.Type)null, false, (System.UInt16)0), FieldIndex(1) ] public System.Int32 Value { get => _Value; set => _Value = value; }
+        [ EbxFieldMetaAttribute(24822, 4, (System.Type)null, false, 0), FieldIndex(1) ] public System.Int32 Value { get => _Value; set => _Value = value; }
 
         public override bool Equals(object obj)
         {

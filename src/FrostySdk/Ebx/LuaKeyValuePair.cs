@@ -9,16 +9,16 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Two string references, at offsets 0 and 4, for a total size of 8.
     /// </summary>
-    [ EbxClassMeta((System.UInt16)36, 4, (System.UInt16)8, "WSShared"), GuidAttribute("8c3973a7-978b-5c8c-7e72-5a393d65d8ac") ] 
+    [ EbxClassMeta(36, 4, 8, "WSShared"), GuidAttribute("8c3973a7-978b-5c8c-7e72-5a393d65d8ac") ] 
     public class LuaKeyValuePair
     {
         protected CString _Key;
 
         protected CString _Value;
 
-        [ EbxFieldMetaAttribute((System.UInt16)8310, (System.UInt32)0), FieldIndex(0) ] public CString Key { get => _Key; set => _Key = value; }
+        [ EbxFieldMetaAttribute(8310, 0), FieldIndex(0) ] public CString Key { get => _Key; set => _Key = value; }
 
-        [ EbxFieldMetaAttribute((System.UInt16)8310, (System.UInt32)4), FieldIndex(1) ] public CString Value { get => _Value; set => _Value = value; }
+        [ EbxFieldMetaAttribute(8310, 4), FieldIndex(1) ] public CString Value { get => _Value; set => _Value = value; }
 
         public override bool Equals(object obj)
         {

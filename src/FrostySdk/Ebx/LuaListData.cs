@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
     /// Name is at offset 12, after the three lists, yet it has FieldIndex 0, so it is shown first
     /// even though it is stored last.
     /// </summary>
-    [ EbxClassMeta((System.UInt16)36, 4, (System.UInt16)16, "WSShared"), GuidAttribute("40760a15-3482-927a-ba4a-3eb2c166a21d") ] 
+    [ EbxClassMeta(36, 4, 16, "WSShared"), GuidAttribute("40760a15-3482-927a-ba4a-3eb2c166a21d") ] 
     public class LuaListData
     {
         protected CString _Name;
@@ -21,13 +21,13 @@ namespace FrostySdk.Ebx
 
         protected System.Collections.Generic.List<AwardDemoItem> _EORDataFieldMappings = new System.Collections.Generic.List<AwardDemoItem>();
 
-        [ EbxFieldMetaAttribute((System.UInt16)72, (System.UInt32)0, typeof(LuaIntStringPair), true, (System.UInt16)36), FieldIndex(1) ] public System.Collections.Generic.List<LuaIntStringPair> IntMappings { get => _IntMappings; set => _IntMappings = value; }
+        [ EbxFieldMetaAttribute(72, 0, typeof(LuaIntStringPair), true, 36), FieldIndex(1) ] public System.Collections.Generic.List<LuaIntStringPair> IntMappings { get => _IntMappings; set => _IntMappings = value; }
 
-        [ EbxFieldMetaAttribute((System.UInt16)72, (System.UInt32)4, typeof(LuaKeyValuePair), true, (System.UInt16)36), FieldIndex(2) ] public System.Collections.Generic.List<LuaKeyValuePair> StringMappings { get => _StringMappings; set => _StringMappings = value; }
+        [ EbxFieldMetaAttribute(72, 4, typeof(LuaKeyValuePair), true, 36), FieldIndex(2) ] public System.Collections.Generic.List<LuaKeyValuePair> StringMappings { get => _StringMappings; set => _StringMappings = value; }
 
-        [ EbxFieldMetaAttribute((System.UInt16)72, (System.UInt32)8, typeof(AwardDemoItem), true, (System.UInt16)36), FieldIndex(3) ] public System.Collections.Generic.List<AwardDemoItem> EORDataFieldMappings { get => _EORDataFieldMappings; set => _EORDataFieldMappings = value; }
+        [ EbxFieldMetaAttribute(72, 8, typeof(AwardDemoItem), true, 36), FieldIndex(3) ] public System.Collections.Generic.List<AwardDemoItem> EORDataFieldMappings { get => _EORDataFieldMappings; set => _EORDataFieldMappings = value; }
 
-        [ EbxFieldMetaAttribute((System.UInt16)8310, (System.UInt32)12), FieldIndex(0) ] public CString Name { get => _Name; set => _Name = value; }
+        [ EbxFieldMetaAttribute(8310, 12), FieldIndex(0) ] public CString Name { get => _Name; set => _Name = value; }
 
         public override bool Equals(object obj)
         {

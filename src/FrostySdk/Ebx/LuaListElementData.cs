@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
     /// Alignment 16 and size 288. Its own fields sit from 224 to 283, after the inherited
     /// ListElementData part.
     /// </summary>
-    [ EbxClassMeta((System.UInt16)50, 16, (System.UInt16)288, "WSShared"), GuidAttribute("a3b30720-9ea7-5d5f-3ed6-a659fb92f868") ] 
+    [ EbxClassMeta(50, 16, 288, "WSShared"), GuidAttribute("a3b30720-9ea7-5d5f-3ed6-a659fb92f868") ] 
     public class LuaListElementData : ListElementData
     {
         protected PointerRef _DataInput;
@@ -56,59 +56,59 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// The referenced data must be a DataContainer.
         /// </summary>
-        [ EbxFieldMetaAttribute((System.UInt16)50, (System.UInt32)224, typeof(DataContainer), false, (System.UInt16)0), FieldIndex(31) ] public PointerRef DataInput { get => _DataInput; set => _DataInput = value; }
+        [ EbxFieldMetaAttribute(50, 224, typeof(DataContainer), false, 0), FieldIndex(31) ] public PointerRef DataInput { get => _DataInput; set => _DataInput = value; }
 
         /// <summary>
         /// FieldIndex 41 places this list near the end of the shown order, although it sits at the
         /// second offset, 228.
         /// </summary>
-        [ EbxFieldMetaAttribute((System.UInt16)72, (System.UInt32)228, typeof(LuaListData), true, (System.UInt16)36), FieldIndex(41) ] public System.Collections.Generic.List<LuaListData> ListData { get => _ListData; set => _ListData = value; }
+        [ EbxFieldMetaAttribute(72, 228, typeof(LuaListData), true, 36), FieldIndex(41) ] public System.Collections.Generic.List<LuaListData> ListData { get => _ListData; set => _ListData = value; }
 
         /// <summary>
         /// UIElementSize takes 8 bytes, 232 to 239, so Spacing starts at 240.
         /// </summary>
-        [ EbxFieldMetaAttribute((System.UInt16)18468, (System.UInt32)232), FieldIndex(25) ] public UIElementSize CellSize { get => _CellSize; set => _CellSize = value; }
+        [ EbxFieldMetaAttribute(18468, 232), FieldIndex(25) ] public UIElementSize CellSize { get => _CellSize; set => _CellSize = value; }
 
-        [ EbxFieldMetaAttribute((System.UInt16)24886, (System.UInt32)240), FieldIndex(24) ] public System.Single Spacing { get => _Spacing; set => _Spacing = value; }
+        [ EbxFieldMetaAttribute(24886, 240), FieldIndex(24) ] public System.Single Spacing { get => _Spacing; set => _Spacing = value; }
 
-        [ EbxFieldMetaAttribute((System.UInt16)24886, (System.UInt32)244), FieldIndex(26) ] public System.Single SoftEdge { get => _SoftEdge; set => _SoftEdge = value; }
+        [ EbxFieldMetaAttribute(24886, 244), FieldIndex(26) ] public System.Single SoftEdge { get => _SoftEdge; set => _SoftEdge = value; }
 
-        [ EbxFieldMetaAttribute((System.UInt16)24822, (System.UInt32)248), FieldIndex(27) ] public System.Int32 MaxRows { get => _MaxRows; set => _MaxRows = value; }
+        [ EbxFieldMetaAttribute(24822, 248), FieldIndex(27) ] public System.Int32 MaxRows { get => _MaxRows; set => _MaxRows = value; }
 
-        [ EbxFieldMetaAttribute((System.UInt16)24822, (System.UInt32)252), FieldIndex(29) ] public System.Int32 DefaultSelectedIndex { get => _DefaultSelectedIndex; set => _DefaultSelectedIndex = value; }
+        [ EbxFieldMetaAttribute(24822, 252), FieldIndex(29) ] public System.Int32 DefaultSelectedIndex { get => _DefaultSelectedIndex; set => _DefaultSelectedIndex = value; }
 
-        [ EbxFieldMetaAttribute((System.UInt16)24822, (System.UInt32)256), FieldIndex(30) ] public System.Int32 DataSize { get => _DataSize; set => _DataSize = value; }
+        [ EbxFieldMetaAttribute(24822, 256), FieldIndex(30) ] public System.Int32 DataSize { get => _DataSize; set => _DataSize = value; }
 
-        [ EbxFieldMetaAttribute((System.UInt16)24822, (System.UInt32)260), FieldIndex(32) ] public System.Int32 SourceOffset { get => _SourceOffset; set => _SourceOffset = value; }
+        [ EbxFieldMetaAttribute(24822, 260), FieldIndex(32) ] public System.Int32 SourceOffset { get => _SourceOffset; set => _SourceOffset = value; }
 
         /// <summary>
         /// The three enum fields each take 4 bytes, 264 to 275.
         /// </summary>
-        [ EbxFieldMetaAttribute((System.UInt16)24714, (System.UInt32)264), FieldIndex(39) ] public LuaListSortingStrategy SortBy { get => _SortBy; set => _SortBy = value; }
+        [ EbxFieldMetaAttribute(24714, 264), FieldIndex(39) ] public LuaListSortingStrategy SortBy { get => _SortBy; set => _SortBy = value; }
 
-        [ EbxFieldMetaAttribute((System.UInt16)24714, (System.UInt32)268), FieldIndex(40) ] public LuaListClassRankupSortingStrategy SortClassRankup { get => _SortClassRankup; set => _SortClassRankup = value; }
+        [ EbxFieldMetaAttribute(24714, 268), FieldIndex(40) ] public LuaListClassRankupSortingStrategy SortClassRankup { get => _SortClassRankup; set => _SortClassRankup = value; }
 
-        [ EbxFieldMetaAttribute((System.UInt16)24714, (System.UInt32)272), FieldIndex(42) ] public LuaListDataType DataType { get => _DataType; set => _DataType = value; }
+        [ EbxFieldMetaAttribute(24714, 272), FieldIndex(42) ] public LuaListDataType DataType { get => _DataType; set => _DataType = value; }
 
         /// <summary>
         /// Eight booleans, one byte each from 276 to 283. 284 to 287 stays as padding up to the
         /// 288-byte size.
         /// </summary>
-        [ EbxFieldMetaAttribute((System.UInt16)24742, (System.UInt32)276), FieldIndex(23) ] public System.Boolean Horizontal { get => _Horizontal; set => _Horizontal = value; }
+        [ EbxFieldMetaAttribute(24742, 276), FieldIndex(23) ] public System.Boolean Horizontal { get => _Horizontal; set => _Horizontal = value; }
 
-        [ EbxFieldMetaAttribute((System.UInt16)24742, (System.UInt32)277), FieldIndex(28) ] public System.Boolean CellsUseDynamicSize { get => _CellsUseDynamicSize; set => _CellsUseDynamicSize = value; }
+        [ EbxFieldMetaAttribute(24742, 277), FieldIndex(28) ] public System.Boolean CellsUseDynamicSize { get => _CellsUseDynamicSize; set => _CellsUseDynamicSize = value; }
 
-        [ EbxFieldMetaAttribute((System.UInt16)24742, (System.UInt32)278), FieldIndex(33) ] public System.Boolean FilterZeros { get => _FilterZeros; set => _FilterZeros = value; }
+        [ EbxFieldMetaAttribute(24742, 278), FieldIndex(33) ] public System.Boolean FilterZeros { get => _FilterZeros; set => _FilterZeros = value; }
 
-        [ EbxFieldMetaAttribute((System.UInt16)24742, (System.UInt32)279), FieldIndex(34) ] public System.Boolean FilterAIPlayers { get => _FilterAIPlayers; set => _FilterAIPlayers = value; }
+        [ EbxFieldMetaAttribute(24742, 279), FieldIndex(34) ] public System.Boolean FilterAIPlayers { get => _FilterAIPlayers; set => _FilterAIPlayers = value; }
 
-        [ EbxFieldMetaAttribute((System.UInt16)24742, (System.UInt32)280), FieldIndex(35) ] public System.Boolean EnableFiltering { get => _EnableFiltering; set => _EnableFiltering = value; }
+        [ EbxFieldMetaAttribute(24742, 280), FieldIndex(35) ] public System.Boolean EnableFiltering { get => _EnableFiltering; set => _EnableFiltering = value; }
 
-        [ EbxFieldMetaAttribute((System.UInt16)24742, (System.UInt32)281), FieldIndex(36) ] public System.Boolean FilterMilestonesPerGameMode { get => _FilterMilestonesPerGameMode; set => _FilterMilestonesPerGameMode = value; }
+        [ EbxFieldMetaAttribute(24742, 281), FieldIndex(36) ] public System.Boolean FilterMilestonesPerGameMode { get => _FilterMilestonesPerGameMode; set => _FilterMilestonesPerGameMode = value; }
 
-        [ EbxFieldMetaAttribute((System.UInt16)24742, (System.UInt32)282), FieldIndex(37) ] public System.Boolean FilterUngroupedMilestones { get => _FilterUngroupedMilestones; set => _FilterUngroupedMilestones = value; }
+        [ EbxFieldMetaAttribute(24742, 282), FieldIndex(37) ] public System.Boolean FilterUngroupedMilestones { get => _FilterUngroupedMilestones; set => _FilterUngroupedMilestones = value; }
 
-        [ EbxFieldMetaAttribute((System.UInt16)24742, (System.UInt32)283), FieldIndex(38) ] public System.Boolean FilterFinishedPreviousRound { get => _FilterFinishedPreviousRound; set => _FilterFinishedPreviousRound = value; }
+        [ EbxFieldMetaAttribute(24742, 283), FieldIndex(38) ] public System.Boolean FilterFinishedPreviousRound { get => _FilterFinishedPreviousRound; set => _FilterFinishedPreviousRound = value; }
 
     } // LuaListElementData
 

@@ -9,16 +9,16 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// The key is a LuaCellDecoration enum in 4 bytes, followed by a 4-byte string reference.
     /// </summary>
-    [ EbxClassMeta((System.UInt16)36, 4, (System.UInt16)8, "WSShared"), GuidAttribute("d1df39bc-e7ec-5e61-a6cd-901409d88c82") ] 
+    [ EbxClassMeta(36, 4, 8, "WSShared"), GuidAttribute("d1df39bc-e7ec-5e61-a6cd-901409d88c82") ] 
     public class LuaMappingPair
     {
         protected LuaCellDecoration _Key;
 
         protected CString _Value;
 
-        [ EbxFieldMetaAttribute((System.UInt16)24714, (System.UInt32)0), FieldIndex(0) ] public LuaCellDecoration Key { get => _Key; set => _Key = value; }
+        [ EbxFieldMetaAttribute(24714, 0), FieldIndex(0) ] public LuaCellDecoration Key { get => _Key; set => _Key = value; }
 
-        [ EbxFieldMetaAttribute((System.UInt16)8310, (System.UInt32)4), FieldIndex(1) ] public CString Value { get => _Value; set => _Value = value; }
+        [ EbxFieldMetaAttribute(8310, 4), FieldIndex(1) ] public CString Value { get => _Value; set => _Value = value; }
 
         public override bool Equals(object obj)
         {

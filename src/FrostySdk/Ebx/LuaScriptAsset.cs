@@ -9,12 +9,12 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Adds a single string at offset 12 after the inherited Asset part, for 16 bytes in all.
     /// </summary>
-    [EbxClassMeta((System.UInt16)50, 4, (System.UInt16)16, "WSShared"), GuidAttribute("aadc73e0-4556-2809-8fce-5ab3fa2f1fba")]
+    [EbxClassMeta(50, 4, 16, "WSShared"), GuidAttribute("aadc73e0-4556-2809-8fce-5ab3fa2f1fba")]
     public class LuaScriptAsset : Asset
     {
         protected CString _Script;
 
-        [EbxFieldMetaAttribute((System.UInt16)8310, (System.UInt32)12, (System.Type)null, false, (System.UInt16)0), FieldIndex(1)] public CString Script { get => _Script; set => _Script = value; }
+        [EbxFieldMetaAttribute(8310, 12, (System.Type)null, false, 0), FieldIndex(1)] public CString Script { get => _Script; set => _Script = value; }
 
     } // LuaScriptAsset
 

@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
     /// Adds no fields, so it shares the 16-byte layout of LuaScriptAsset and differs only in its
     /// type and GUID.
     /// </summary>
-    [ EbxClassMeta((System.UInt16)50, 4, (System.UInt16)16, "WSShared"), GuidAttribute("ccc185aa-3087-1f14-dce7-5de60baaa1fa") ] 
+    [ EbxClassMeta(50, 4, 16, "WSShared"), GuidAttribute("ccc185aa-3087-1f14-dce7-5de60baaa1fa") ] 
     public class LuaScriptFileDataAsset : LuaScriptAsset
     {
         public LuaScriptFileDataAsset()

@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
     /// Holds a name plus a float, an int and a string value at 4-byte steps. All of them are
     /// stored, whichever one is in use.
     /// </summary>
-    [ EbxClassMeta((System.UInt16)36, 4, (System.UInt16)16, "WSShared"), GuidAttribute("80bf07b8-49b2-c2fa-9e4d-2620b9a0277b") ] 
+    [ EbxClassMeta(36, 4, 16, "WSShared"), GuidAttribute("80bf07b8-49b2-c2fa-9e4d-2620b9a0277b") ] 
     public class LuaScriptProperty
     {
         protected CString _Name;
@@ -21,13 +21,13 @@ namespace FrostySdk.Ebx
 
         protected CString _StringVal;
 
-        [ FieldIndex(0), EbxFieldMetaAttribute((System.UInt16)8310, (System.UInt32)0) ] public CString Name { get => _Name; set => _Name = value; }
+        [ FieldIndex(0), EbxFieldMetaAttribute(8310, 0) ] public CString Name { get => _Name; set => _Name = value; }
 
-        [ FieldIndex(1), EbxFieldMetaAttribute((System.UInt16)24886, (System.UInt32)4) ] public float FloatVal { get => _FloatVal; set => _FloatVal = value; }
+        [ FieldIndex(1), EbxFieldMetaAttribute(24886, 4) ] public float FloatVal { get => _FloatVal; set => _FloatVal = value; }
 
-        [ FieldIndex(2), EbxFieldMetaAttribute((System.UInt16)24822, (System.UInt32)8) ] public int IntVal { get => _IntVal; set => _IntVal = value; }
+        [ FieldIndex(2), EbxFieldMetaAttribute(24822, 8) ] public int IntVal { get => _IntVal; set => _IntVal = value; }
 
-        [ FieldIndex(3), EbxFieldMetaAttribute((System.UInt16)8310, (System.UInt32)12) ] public CString StringVal { get => _StringVal; set => _StringVal = value; }
+        [ FieldIndex(3), EbxFieldMetaAttribute(8310, 12) ] public CString StringVal { get => _StringVal; set => _StringVal = value; }
 
         public override bool Equals(object obj)
         {

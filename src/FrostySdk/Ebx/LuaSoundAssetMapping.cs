@@ -10,12 +10,12 @@ namespace FrostySdk.Ebx
     /// The list of entries is stored at offset 12, after the Asset part, and it starts empty rather
     /// than null.
     /// </summary>
-    [EbxClassMeta((System.UInt16)50, 4, (System.UInt16)16, "WSShared"), GuidAttribute("3477c358-d330-d19b-d464-32e03c6ed95f")]
+    [EbxClassMeta(50, 4, 16, "WSShared"), GuidAttribute("3477c358-d330-d19b-d464-32e03c6ed95f")]
     public class LuaSoundAssetMapping : Asset
     {
         protected System.Collections.Generic.List<SoundAssetMappingEntry> _Mappings = new System.Collections.Generic.List<SoundAssetMappingEntry>();
 
-        [EbxFieldMetaAttribute((System.UInt16)72, (System.UInt32)12, typeof(SoundAssetMappingEntry), true, (System.UInt16)36), FieldIndex(1)] public System.Collections.Generic.List<SoundAssetMappingEntry> Mappings { get => _Mappings; set => _Mappings = value; }
+        [EbxFieldMetaAttribute(72, 12, typeof(SoundAssetMappingEntry), true, 36), FieldIndex(1)] public System.Collections.Generic.List<SoundAssetMappingEntry> Mappings { get => _Mappings; set => _Mappings = value; }
 
     } // LuaSoundAssetMapping
 

@@ -17,7 +17,7 @@ namespace FrostySdk.Ebx
 		/// Each entry points to a ConsumableItemData; the list starts empty, so a file with no
 		/// entries leaves it empty rather than null.
 		/// </summary>
-		[FieldIndex((Int32)1), EbxFieldMetaAttribute((EbxFieldType)65, (UInt32)12, typeof(ConsumableItemData), true, 53)]
+		[FieldIndex(1), EbxFieldMetaAttribute((EbxFieldType)65, 12, typeof(ConsumableItemData), true, 53)]
 		public List<PointerRef> ConsumableList
 		{
 			get { return _ConsumableList; }
@@ -28,7 +28,7 @@ namespace FrostySdk.Ebx
 		/// Kept apart from ConsumableList so debug-only consumables can be told from the normal
 		/// ones.
 		/// </summary>
-		[FieldIndex((Int32)2), EbxFieldMetaAttribute((EbxFieldType)65, (UInt32)16, typeof(ConsumableItemData), true, 53)]
+		[FieldIndex(2), EbxFieldMetaAttribute((EbxFieldType)65, 16, typeof(ConsumableItemData), true, 53)]
 		public List<PointerRef> DebugConsumableList
 		{
 			get { return _DebugConsumableList; }
@@ -39,7 +39,7 @@ namespace FrostySdk.Ebx
 		/// Starts as a new PlotConditionReference, so this property is never null until a setter
 		/// assigns null.
 		/// </summary>
-		[FieldIndex((Int32)3), EbxFieldMetaAttribute((EbxFieldType)41, (UInt32)20, null)]
+		[FieldIndex(3), EbxFieldMetaAttribute((EbxFieldType)41, 20, null)]
 		public PlotConditionReference DebugCondition
 		{
 			get { return _DebugCondition; }

@@ -15,7 +15,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Field index 3 carries on after the three fields inherited from MEItemAttributeUIInfo.
 		/// </summary>
-		[FieldIndex((Int32)3), EbxFieldMetaAttribute((EbxFieldType)49289, (UInt32)20, null)]
+		[FieldIndex(3), EbxFieldMetaAttribute((EbxFieldType)49289, 20, null)]
 		public MEConsumableSlot ConsumableSlot
 		{
 			get { return _ConsumableSlot; }
@@ -25,7 +25,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Texture shown when the slot holds nothing.
 		/// </summary>
-		[FieldIndex((Int32)4), EbxFieldMetaAttribute((EbxFieldType)53, (UInt32)24, typeof(TextureAsset), false, 0)]
+		[FieldIndex(4), EbxFieldMetaAttribute((EbxFieldType)53, 24, typeof(TextureAsset), false, 0)]
 		public PointerRef EmptySlotTexture
 		{
 			get { return _EmptySlotTexture; }

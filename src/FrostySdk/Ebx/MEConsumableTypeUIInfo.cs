@@ -15,7 +15,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Field indices 3 and 4 follow the inherited display name, description and texture.
 		/// </summary>
-		[FieldIndex((Int32)3), EbxFieldMetaAttribute((EbxFieldType)49289, (UInt32)20, null)]
+		[FieldIndex(3), EbxFieldMetaAttribute((EbxFieldType)49289, 20, null)]
 		public MEConsumableType ConsumableType
 		{
 			get { return _ConsumableType; }
@@ -25,7 +25,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Single scale factor for the mesh shown in the UI; its default is zero.
 		/// </summary>
-		[FieldIndex((Int32)4), EbxFieldMetaAttribute((EbxFieldType)49469, (UInt32)24, null)]
+		[FieldIndex(4), EbxFieldMetaAttribute((EbxFieldType)49469, 24, null)]
 		public Single MeshUIScale
 		{
 			get { return _MeshUIScale; }

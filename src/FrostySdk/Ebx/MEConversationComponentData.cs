@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
 		/// Indices 11 and 12 follow the fields of ConversationComponentData, so they must not clash
 		/// with inherited ones.
 		/// </summary>
-		[FieldIndex((Int32)11), EbxFieldMetaAttribute((EbxFieldType)49405, (UInt32)128, null)]
+		[FieldIndex(11), EbxFieldMetaAttribute((EbxFieldType)49405, 128, null)]
 		public Int32 WeaponType
 		{
 			get { return _WeaponType; }
@@ -26,7 +26,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Tells whether the weapon is holstered during the conversation.
 		/// </summary>
-		[FieldIndex((Int32)12), EbxFieldMetaAttribute((EbxFieldType)49325, (UInt32)132, null)]
+		[FieldIndex(12), EbxFieldMetaAttribute((EbxFieldType)49325, 132, null)]
 		public Boolean WeaponHolstered
 		{
 			get { return _WeaponHolstered; }

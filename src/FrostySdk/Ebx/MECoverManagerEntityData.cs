@@ -15,7 +15,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Index 9 comes after the fields of CoverManagerEntityData.
 		/// </summary>
-		[FieldIndex((Int32)9), EbxFieldMetaAttribute((EbxFieldType)41, (UInt32)52, null)]
+		[FieldIndex(9), EbxFieldMetaAttribute((EbxFieldType)41, 52, null)]
 		public CoverHeatmap CoverHeatmap
 		{
 			get { return _CoverHeatmap; }

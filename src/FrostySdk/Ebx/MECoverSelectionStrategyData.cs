@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// The class size of 192 bytes ends exactly after the four bools at 188 to 191. Adding or
     /// moving a field means changing the size and the offsets together.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)192, "Contact")]
+    [EbxClassMetaAttribute(53, 4, 192, "Contact")]
     public class MECoverSelectionStrategyData : CoverSelectionStrategyData
     {
         /// <summary>
@@ -60,7 +60,7 @@ namespace FrostySdk.Ebx
         /// CoverSelectionStrategyClosestData, which has no fields of its own, has a size of 40.
         /// </summary>
         [FieldIndex(10)]
-        [EbxFieldMeta((ushort)49289, 40u, null, false, 0)]
+        [EbxFieldMeta(49289, 40u, null, false, 0)]
         public PickCoverType PickCoverType
         {
             get
@@ -74,7 +74,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(15)]
-        [EbxFieldMeta((ushort)49289, 44u, null, false, 0)]
+        [EbxFieldMeta(49289, 44u, null, false, 0)]
         public CoverLOSTestType CoverLOSTestType
         {
             get
@@ -91,7 +91,7 @@ namespace FrostySdk.Ebx
         /// The floats run in 4-byte steps from 48 to 184. Each offset must stay unique and
         /// 4-aligned to match the asset layout.
         /// </summary>
-        [EbxFieldMeta((ushort)49469, 48u, null, false, 0)]
+        [EbxFieldMeta(49469, 48u, null, false, 0)]
         [FieldIndex(16)]
         public float MinDistToTarget
         {
@@ -105,7 +105,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)49469, 52u, null, false, 0)]
+        [EbxFieldMeta(49469, 52u, null, false, 0)]
         [FieldIndex(17)]
         public float MinDistToPlayer
         {
@@ -119,7 +119,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)49469, 56u, null, false, 0)]
+        [EbxFieldMeta(49469, 56u, null, false, 0)]
         [FieldIndex(18)]
         public float MinDistFromEnemies
         {
@@ -133,7 +133,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)49469, 60u, null, false, 0)]
+        [EbxFieldMeta(49469, 60u, null, false, 0)]
         [FieldIndex(19)]
         public float ClosenessToAlliesWeight
         {
@@ -148,7 +148,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(20)]
-        [EbxFieldMeta((ushort)49469, 64u, null, false, 0)]
+        [EbxFieldMeta(49469, 64u, null, false, 0)]
         public float WeaponRangeWeight
         {
             get
@@ -162,7 +162,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(21)]
-        [EbxFieldMeta((ushort)49469, 68u, null, false, 0)]
+        [EbxFieldMeta(49469, 68u, null, false, 0)]
         public float PathLengthToCoverWeight
         {
             get
@@ -176,7 +176,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(22)]
-        [EbxFieldMeta((ushort)49469, 72u, null, false, 0)]
+        [EbxFieldMeta(49469, 72u, null, false, 0)]
         public float PathLengthTargetToCoverWeight
         {
             get
@@ -189,7 +189,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)49469, 76u, null, false, 0)]
+        [EbxFieldMeta(49469, 76u, null, false, 0)]
         [FieldIndex(23)]
         public float DistanceFromLeaderWeight
         {
@@ -203,7 +203,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)49469, 80u, null, false, 0)]
+        [EbxFieldMeta(49469, 80u, null, false, 0)]
         [FieldIndex(24)]
         public float ProtectionFromThreatWeight
         {
@@ -217,7 +217,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)49469, 84u, null, false, 0)]
+        [EbxFieldMeta(49469, 84u, null, false, 0)]
         [FieldIndex(25)]
         public float CurrentCoverBonusWeight
         {
@@ -231,7 +231,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)49469, 88u, null, false, 0)]
+        [EbxFieldMeta(49469, 88u, null, false, 0)]
         [FieldIndex(26)]
         public float CombatZoneWeight
         {
@@ -245,7 +245,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)49469, 92u, null, false, 0)]
+        [EbxFieldMeta(49469, 92u, null, false, 0)]
         [FieldIndex(27)]
         public float CoverProtectionAngleWeightHorizontal
         {
@@ -259,7 +259,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)49469, 96u, null, false, 0)]
+        [EbxFieldMeta(49469, 96u, null, false, 0)]
         [FieldIndex(28)]
         public float CoverProtectionAngleWeightVertical
         {
@@ -273,7 +273,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)49469, 100u, null, false, 0)]
+        [EbxFieldMeta(49469, 100u, null, false, 0)]
         [FieldIndex(29)]
         public float CoverTypeWeightMedium
         {
@@ -287,7 +287,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)49469, 104u, null, false, 0)]
+        [EbxFieldMeta(49469, 104u, null, false, 0)]
         [FieldIndex(30)]
         public float CoverTypeWeightHigh
         {
@@ -302,7 +302,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(31)]
-        [EbxFieldMeta((ushort)49469, 108u, null, false, 0)]
+        [EbxFieldMeta(49469, 108u, null, false, 0)]
         public float CoverFacingTargetWeight
         {
             get
@@ -315,7 +315,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)49469, 112u, null, false, 0)]
+        [EbxFieldMeta(49469, 112u, null, false, 0)]
         [FieldIndex(32)]
         public float CoverInFrontOfTargetsCover
         {
@@ -330,7 +330,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(33)]
-        [EbxFieldMeta((ushort)49469, 116u, null, false, 0)]
+        [EbxFieldMeta(49469, 116u, null, false, 0)]
         public float SmokeScreenBuffBonusWeight
         {
             get
@@ -343,7 +343,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)49469, 120u, null, false, 0)]
+        [EbxFieldMeta(49469, 120u, null, false, 0)]
         [FieldIndex(34)]
         public float OutOfDangerZoneBonusWeight
         {
@@ -357,7 +357,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)49469, 124u, null, false, 0)]
+        [EbxFieldMeta(49469, 124u, null, false, 0)]
         [FieldIndex(35)]
         public float CoverBehindPlayerFinalScoreMultiplier
         {
@@ -372,7 +372,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(36)]
-        [EbxFieldMeta((ushort)49469, 128u, null, false, 0)]
+        [EbxFieldMeta(49469, 128u, null, false, 0)]
         public float MaxPathToCoverDistance
         {
             get
@@ -385,7 +385,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)49469, 132u, null, false, 0)]
+        [EbxFieldMeta(49469, 132u, null, false, 0)]
         [FieldIndex(37)]
         public float MaxPathTargetToCoverDistance
         {
@@ -399,7 +399,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)49469, 136u, null, false, 0)]
+        [EbxFieldMeta(49469, 136u, null, false, 0)]
         [FieldIndex(38)]
         public float MinDistanceFromLeader
         {
@@ -413,7 +413,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)49469, 140u, null, false, 0)]
+        [EbxFieldMeta(49469, 140u, null, false, 0)]
         [FieldIndex(39)]
         public float IdealDistanceFromLeader
         {
@@ -428,7 +428,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(40)]
-        [EbxFieldMeta((ushort)49469, 144u, null, false, 0)]
+        [EbxFieldMeta(49469, 144u, null, false, 0)]
         public float MaxDistanceFromLeader
         {
             get
@@ -442,7 +442,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(41)]
-        [EbxFieldMeta((ushort)49469, 148u, null, false, 0)]
+        [EbxFieldMeta(49469, 148u, null, false, 0)]
         public float MinDistanceFromAllies
         {
             get
@@ -455,7 +455,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)49469, 152u, null, false, 0)]
+        [EbxFieldMeta(49469, 152u, null, false, 0)]
         [FieldIndex(42)]
         public float IdealDistanceFromAllies
         {
@@ -470,7 +470,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(43)]
-        [EbxFieldMeta((ushort)49469, 156u, null, false, 0)]
+        [EbxFieldMeta(49469, 156u, null, false, 0)]
         public float MaxDistanceFromAllies
         {
             get
@@ -488,7 +488,7 @@ namespace FrostySdk.Ebx
         /// would.
         /// </summary>
         [FieldIndex(44)]
-        [EbxFieldMeta((ushort)49405, 160u, null, false, 0)]
+        [EbxFieldMeta(49405, 160u, null, false, 0)]
         public int MaxNumberAlliesToUseForWeighting
         {
             get
@@ -502,7 +502,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(45)]
-        [EbxFieldMeta((ushort)49469, 164u, null, false, 0)]
+        [EbxFieldMeta(49469, 164u, null, false, 0)]
         public float CoverBehindPlayerAngle
         {
             get
@@ -520,7 +520,7 @@ namespace FrostySdk.Ebx
         /// not update this value, so an edit should keep the two consistent.
         /// </summary>
         [FieldIndex(46)]
-        [EbxFieldMeta((ushort)49469, 168u, null, false, 0)]
+        [EbxFieldMeta(49469, 168u, null, false, 0)]
         public float CoverBehindPlayerAngleCos
         {
             get
@@ -533,7 +533,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)49469, 172u, null, false, 0)]
+        [EbxFieldMeta(49469, 172u, null, false, 0)]
         [FieldIndex(47)]
         public float PlayerLOSMaxDistance
         {
@@ -548,7 +548,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(48)]
-        [EbxFieldMeta((ushort)49469, 176u, null, false, 0)]
+        [EbxFieldMeta(49469, 176u, null, false, 0)]
         public float PlayerLOSAngle
         {
             get
@@ -566,7 +566,7 @@ namespace FrostySdk.Ebx
         /// either one is set.
         /// </summary>
         [FieldIndex(49)]
-        [EbxFieldMeta((ushort)49469, 180u, null, false, 0)]
+        [EbxFieldMeta(49469, 180u, null, false, 0)]
         public float PlayerLOSAngleCos
         {
             get
@@ -580,7 +580,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(50)]
-        [EbxFieldMeta((ushort)49469, 184u, null, false, 0)]
+        [EbxFieldMeta(49469, 184u, null, false, 0)]
         public float PlayerLOSWeight
         {
             get
@@ -596,7 +596,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// The bools are packed one byte each at 188 to 191, with no padding between them.
         /// </summary>
-        [EbxFieldMeta((ushort)49325, 188u, null, false, 0)]
+        [EbxFieldMeta(49325, 188u, null, false, 0)]
         [FieldIndex(11)]
         public bool ExcludeCurrentCover
         {
@@ -611,7 +611,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(12)]
-        [EbxFieldMeta((ushort)49325, 189u, null, false, 0)]
+        [EbxFieldMeta(49325, 189u, null, false, 0)]
         public bool IgnoreCoverDangerSource
         {
             get
@@ -625,7 +625,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(13)]
-        [EbxFieldMeta((ushort)49325, 190u, null, false, 0)]
+        [EbxFieldMeta(49325, 190u, null, false, 0)]
         public bool RejectCoverInDangerZone
         {
             get
@@ -638,7 +638,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)49325, 191u, null, false, 0)]
+        [EbxFieldMeta(49325, 191u, null, false, 0)]
         [FieldIndex(14)]
         public bool UseWeaponRange
         {

@@ -13,7 +13,7 @@ namespace FrostySdk.Ebx
 	public partial class MECraftingAugmentationMaterialItemData : ItemData
 	{
 		#region -- Fields (Public) --
-		[FieldIndex((Int32)23), EbxFieldMetaAttribute((EbxFieldType)53, (UInt32)76, typeof(TextureAsset), false, 0)]
+		[FieldIndex(23), EbxFieldMetaAttribute((EbxFieldType)53, 76, typeof(TextureAsset), false, 0)]
 		public PointerRef UITexture
 		{
 			get { return _UITexture; }
@@ -24,7 +24,7 @@ namespace FrostySdk.Ebx
 		/// Field indices are not in offset order: index 25 sits at offset 80 and index 24 at offset
 		/// 88, so keep each index paired with its own offset.
 		/// </summary>
-		[FieldIndex((Int32)25), EbxFieldMetaAttribute((EbxFieldType)65, (UInt32)80, typeof(MEAugmentation), true, 53)]
+		[FieldIndex(25), EbxFieldMetaAttribute((EbxFieldType)65, 80, typeof(MEAugmentation), true, 53)]
 		public List<PointerRef> Augmentations
 		{
 			get { return _Augmentations; }
@@ -34,7 +34,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Plain integer; this code does not check its range.
 		/// </summary>
-		[FieldIndex((Int32)26), EbxFieldMetaAttribute((EbxFieldType)49405, (UInt32)84, null)]
+		[FieldIndex(26), EbxFieldMetaAttribute((EbxFieldType)49405, 84, null)]
 		public Int32 WeaponAugmentType
 		{
 			get { return _WeaponAugmentType; }
@@ -44,7 +44,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Index 24, though it is declared last.
 		/// </summary>
-		[FieldIndex((Int32)24), EbxFieldMetaAttribute((EbxFieldType)49325, (UInt32)88, null)]
+		[FieldIndex(24), EbxFieldMetaAttribute((EbxFieldType)49325, 88, null)]
 		public Boolean IsExclusive
 		{
 			get { return _IsExclusive; }

@@ -13,28 +13,28 @@ namespace FrostySdk.Ebx
 	public partial class MECraftingDataProviderData : MeshSpawnerData
 	{
 		#region -- Fields (Public) --
-		[FieldIndex((Int32)5), EbxFieldMetaAttribute((EbxFieldType)32809, (UInt32)28, null)]
+		[FieldIndex(5), EbxFieldMetaAttribute((EbxFieldType)32809, 28, null)]
 		public LocalizedStringReference CreditsName
 		{
 			get { return _CreditsName; }
 			set { _CreditsName = value;}
 		}
 
-		[FieldIndex((Int32)6), EbxFieldMetaAttribute((EbxFieldType)53, (UInt32)32, typeof(TextureAsset), false, 0)]
+		[FieldIndex(6), EbxFieldMetaAttribute((EbxFieldType)53, 32, typeof(TextureAsset), false, 0)]
 		public PointerRef CreditsTexture
 		{
 			get { return _CreditsTexture; }
 			set { _CreditsTexture = value;}
 		}
 
-		[FieldIndex((Int32)7), EbxFieldMetaAttribute((EbxFieldType)32809, (UInt32)36, null)]
+		[FieldIndex(7), EbxFieldMetaAttribute((EbxFieldType)32809, 36, null)]
 		public LocalizedStringReference ReadyToResearchTitle
 		{
 			get { return _ReadyToResearchTitle; }
 			set { _ReadyToResearchTitle = value;}
 		}
 
-		[FieldIndex((Int32)8), EbxFieldMetaAttribute((EbxFieldType)53, (UInt32)40, typeof(TextureAsset), false, 0)]
+		[FieldIndex(8), EbxFieldMetaAttribute((EbxFieldType)53, 40, typeof(TextureAsset), false, 0)]
 		public PointerRef ReadyToResearchIcon
 		{
 			get { return _ReadyToResearchIcon; }
@@ -44,7 +44,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Page index stored as an int; the value is not bounds-checked here.
 		/// </summary>
-		[FieldIndex((Int32)9), EbxFieldMetaAttribute((EbxFieldType)49405, (UInt32)44, null)]
+		[FieldIndex(9), EbxFieldMetaAttribute((EbxFieldType)49405, 44, null)]
 		public Int32 SelectedCraftingPageIndex
 		{
 			get { return _SelectedCraftingPageIndex; }
@@ -54,7 +54,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// The pointer carries no declared target type, unlike the texture pointers.
 		/// </summary>
-		[FieldIndex((Int32)10), EbxFieldMetaAttribute((EbxFieldType)53, (UInt32)48, null)]
+		[FieldIndex(10), EbxFieldMetaAttribute((EbxFieldType)53, 48, null)]
 		public PointerRef ResearchProject
 		{
 			get { return _ResearchProject; }
@@ -64,7 +64,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// A list of enum values, not pointers; it starts empty.
 		/// </summary>
-		[FieldIndex((Int32)11), EbxFieldMetaAttribute((EbxFieldType)65, (UInt32)52, typeof(ItemType), true, 49289)]
+		[FieldIndex(11), EbxFieldMetaAttribute((EbxFieldType)65, 52, typeof(ItemType), true, 49289)]
 		public List<ItemType> ValidCraftingTypes
 		{
 			get { return _ValidCraftingTypes; }
@@ -74,35 +74,35 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Localized format strings; the values put into them are supplied by other code.
 		/// </summary>
-		[FieldIndex((Int32)12), EbxFieldMetaAttribute((EbxFieldType)32809, (UInt32)56, null)]
+		[FieldIndex(12), EbxFieldMetaAttribute((EbxFieldType)32809, 56, null)]
 		public LocalizedStringReference RequiredMaterialTitleFormat
 		{
 			get { return _RequiredMaterialTitleFormat; }
 			set { _RequiredMaterialTitleFormat = value;}
 		}
 
-		[FieldIndex((Int32)13), EbxFieldMetaAttribute((EbxFieldType)32809, (UInt32)60, null)]
+		[FieldIndex(13), EbxFieldMetaAttribute((EbxFieldType)32809, 60, null)]
 		public LocalizedStringReference AugMaterialTitleFormat
 		{
 			get { return _AugMaterialTitleFormat; }
 			set { _AugMaterialTitleFormat = value;}
 		}
 
-		[FieldIndex((Int32)14), EbxFieldMetaAttribute((EbxFieldType)32809, (UInt32)64, null)]
+		[FieldIndex(14), EbxFieldMetaAttribute((EbxFieldType)32809, 64, null)]
 		public LocalizedStringReference SelectedAugSlotDescFormat
 		{
 			get { return _SelectedAugSlotDescFormat; }
 			set { _SelectedAugSlotDescFormat = value;}
 		}
 
-		[FieldIndex((Int32)15), EbxFieldMetaAttribute((EbxFieldType)32809, (UInt32)68, null)]
+		[FieldIndex(15), EbxFieldMetaAttribute((EbxFieldType)32809, 68, null)]
 		public LocalizedStringReference NoCompareWeaponText
 		{
 			get { return _NoCompareWeaponText; }
 			set { _NoCompareWeaponText = value;}
 		}
 
-		[FieldIndex((Int32)16), EbxFieldMetaAttribute((EbxFieldType)32809, (UInt32)72, null)]
+		[FieldIndex(16), EbxFieldMetaAttribute((EbxFieldType)32809, 72, null)]
 		public LocalizedStringReference RequirementsTitle
 		{
 			get { return _RequirementsTitle; }
@@ -113,14 +113,14 @@ namespace FrostySdk.Ebx
 		/// Positive and negative texts are a pair, shown depending on whether the requirements are
 		/// met.
 		/// </summary>
-		[FieldIndex((Int32)17), EbxFieldMetaAttribute((EbxFieldType)32809, (UInt32)76, null)]
+		[FieldIndex(17), EbxFieldMetaAttribute((EbxFieldType)32809, 76, null)]
 		public LocalizedStringReference PositiveMaterialRequirements
 		{
 			get { return _PositiveMaterialRequirements; }
 			set { _PositiveMaterialRequirements = value;}
 		}
 
-		[FieldIndex((Int32)18), EbxFieldMetaAttribute((EbxFieldType)32809, (UInt32)80, null)]
+		[FieldIndex(18), EbxFieldMetaAttribute((EbxFieldType)32809, 80, null)]
 		public LocalizedStringReference NegativeMaterialRequirements
 		{
 			get { return _NegativeMaterialRequirements; }
@@ -131,35 +131,35 @@ namespace FrostySdk.Ebx
 		/// The NoAugMaterialsAvailable fields, from index 19 to 23, together describe the entry
 		/// shown when no materials exist.
 		/// </summary>
-		[FieldIndex((Int32)19), EbxFieldMetaAttribute((EbxFieldType)32809, (UInt32)84, null)]
+		[FieldIndex(19), EbxFieldMetaAttribute((EbxFieldType)32809, 84, null)]
 		public LocalizedStringReference NoAugMaterialsAvailableText
 		{
 			get { return _NoAugMaterialsAvailableText; }
 			set { _NoAugMaterialsAvailableText = value;}
 		}
 
-		[FieldIndex((Int32)20), EbxFieldMetaAttribute((EbxFieldType)32809, (UInt32)88, null)]
+		[FieldIndex(20), EbxFieldMetaAttribute((EbxFieldType)32809, 88, null)]
 		public LocalizedStringReference NoAugMaterialsAvailableDescription
 		{
 			get { return _NoAugMaterialsAvailableDescription; }
 			set { _NoAugMaterialsAvailableDescription = value;}
 		}
 
-		[FieldIndex((Int32)21), EbxFieldMetaAttribute((EbxFieldType)53, (UInt32)92, typeof(TextureAsset), false, 0)]
+		[FieldIndex(21), EbxFieldMetaAttribute((EbxFieldType)53, 92, typeof(TextureAsset), false, 0)]
 		public PointerRef NoAugMaterialsAvailableTexture
 		{
 			get { return _NoAugMaterialsAvailableTexture; }
 			set { _NoAugMaterialsAvailableTexture = value;}
 		}
 
-		[FieldIndex((Int32)22), EbxFieldMetaAttribute((EbxFieldType)53, (UInt32)96, typeof(TextureAsset), false, 0)]
+		[FieldIndex(22), EbxFieldMetaAttribute((EbxFieldType)53, 96, typeof(TextureAsset), false, 0)]
 		public PointerRef NoAugMaterialsAvailableIcon
 		{
 			get { return _NoAugMaterialsAvailableIcon; }
 			set { _NoAugMaterialsAvailableIcon = value;}
 		}
 
-		[FieldIndex((Int32)23), EbxFieldMetaAttribute((EbxFieldType)49405, (UInt32)100, null)]
+		[FieldIndex(23), EbxFieldMetaAttribute((EbxFieldType)49405, 100, null)]
 		public Int32 NoAugMaterialsAvailableUIRarity
 		{
 			get { return _NoAugMaterialsAvailableUIRarity; }
@@ -169,7 +169,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Pointer with no declared target type.
 		/// </summary>
-		[FieldIndex((Int32)24), EbxFieldMetaAttribute((EbxFieldType)53, (UInt32)104, null)]
+		[FieldIndex(24), EbxFieldMetaAttribute((EbxFieldType)53, 104, null)]
 		public PointerRef SelectedAugMaterial
 		{
 			get { return _SelectedAugMaterial; }
@@ -179,7 +179,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Index of the slot; unchecked, like the page index.
 		/// </summary>
-		[FieldIndex((Int32)25), EbxFieldMetaAttribute((EbxFieldType)49405, (UInt32)108, null)]
+		[FieldIndex(25), EbxFieldMetaAttribute((EbxFieldType)49405, 108, null)]
 		public Int32 SelectedAugSlotIndex
 		{
 			get { return _SelectedAugSlotIndex; }
@@ -189,14 +189,14 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// CString fields start as default(CString).
 		/// </summary>
-		[FieldIndex((Int32)26), EbxFieldMetaAttribute((EbxFieldType)16509, (UInt32)112, null)]
+		[FieldIndex(26), EbxFieldMetaAttribute((EbxFieldType)16509, 112, null)]
 		public CString SelectedCustomName
 		{
 			get { return _SelectedCustomName; }
 			set { _SelectedCustomName = value;}
 		}
 
-		[FieldIndex((Int32)27), EbxFieldMetaAttribute((EbxFieldType)16509, (UInt32)116, null)]
+		[FieldIndex(27), EbxFieldMetaAttribute((EbxFieldType)16509, 116, null)]
 		public CString NewIconID
 		{
 			get { return _NewIconID; }
@@ -206,14 +206,14 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Rarity stored as an int, like NoAugMaterialsAvailableUIRarity.
 		/// </summary>
-		[FieldIndex((Int32)28), EbxFieldMetaAttribute((EbxFieldType)49405, (UInt32)120, null)]
+		[FieldIndex(28), EbxFieldMetaAttribute((EbxFieldType)49405, 120, null)]
 		public Int32 CraftingUIRarity
 		{
 			get { return _CraftingUIRarity; }
 			set { _CraftingUIRarity = value;}
 		}
 
-		[FieldIndex((Int32)29), EbxFieldMetaAttribute((EbxFieldType)53, (UInt32)124, typeof(TextureAsset), false, 0)]
+		[FieldIndex(29), EbxFieldMetaAttribute((EbxFieldType)53, 124, typeof(TextureAsset), false, 0)]
 		public PointerRef DefaultCraftedItemIcon
 		{
 			get { return _DefaultCraftedItemIcon; }

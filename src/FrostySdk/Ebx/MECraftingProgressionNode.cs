@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
 		/// Hash that identifies the node; two nodes with equal hashes cannot be told apart by this
 		/// field alone.
 		/// </summary>
-		[FieldIndex((Int32)1), EbxFieldMetaAttribute((EbxFieldType)49421, (UInt32)12, null)]
+		[FieldIndex(1), EbxFieldMetaAttribute((EbxFieldType)49421, 12, null)]
 		public UInt32 NodeHash
 		{
 			get { return _NodeHash; }
@@ -26,14 +26,14 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Localized references start as new instances, so they are never null on a new node.
 		/// </summary>
-		[FieldIndex((Int32)2), EbxFieldMetaAttribute((EbxFieldType)32809, (UInt32)16, null)]
+		[FieldIndex(2), EbxFieldMetaAttribute((EbxFieldType)32809, 16, null)]
 		public LocalizedStringReference DisplayName
 		{
 			get { return _DisplayName; }
 			set { _DisplayName = value;}
 		}
 
-		[FieldIndex((Int32)3), EbxFieldMetaAttribute((EbxFieldType)32809, (UInt32)20, null)]
+		[FieldIndex(3), EbxFieldMetaAttribute((EbxFieldType)32809, 20, null)]
 		public LocalizedStringReference DisplayDescription
 		{
 			get { return _DisplayDescription; }
@@ -43,7 +43,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Texture shown for this node in the research view.
 		/// </summary>
-		[FieldIndex((Int32)4), EbxFieldMetaAttribute((EbxFieldType)53, (UInt32)24, typeof(TextureAsset), false, 0)]
+		[FieldIndex(4), EbxFieldMetaAttribute((EbxFieldType)53, 24, typeof(TextureAsset), false, 0)]
 		public PointerRef ResearchDisplayTexture
 		{
 			get { return _ResearchDisplayTexture; }

@@ -15,7 +15,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Index 5 follows the four fields of MECraftingProgressionNode.
 		/// </summary>
-		[FieldIndex((Int32)5), EbxFieldMetaAttribute((EbxFieldType)49421, (UInt32)28, null)]
+		[FieldIndex(5), EbxFieldMetaAttribute((EbxFieldType)49421, 28, null)]
 		public UInt32 ResourceItemHash
 		{
 			get { return _ResourceItemHash; }
@@ -25,7 +25,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// The tree starts here; the node it points to links onward through UnlockableNodes.
 		/// </summary>
-		[FieldIndex((Int32)6), EbxFieldMetaAttribute((EbxFieldType)53, (UInt32)32, typeof(MECraftingProgressionTreeNode), false, 0)]
+		[FieldIndex(6), EbxFieldMetaAttribute((EbxFieldType)53, 32, typeof(MECraftingProgressionTreeNode), false, 0)]
 		public PointerRef EntryNode
 		{
 			get { return _EntryNode; }

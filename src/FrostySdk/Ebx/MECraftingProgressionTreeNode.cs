@@ -13,7 +13,7 @@ namespace FrostySdk.Ebx
 	public partial class MECraftingProgressionTreeNode : MECraftingProgressionNode
 	{
 		#region -- Fields (Public) --
-		[FieldIndex((Int32)5), EbxFieldMetaAttribute((EbxFieldType)49421, (UInt32)28, null)]
+		[FieldIndex(5), EbxFieldMetaAttribute((EbxFieldType)49421, 28, null)]
 		public UInt32 ItemRewardHash
 		{
 			get { return _ItemRewardHash; }
@@ -24,7 +24,7 @@ namespace FrostySdk.Ebx
 		/// The cost comes from an IntegerProvider rather than a fixed number, so it can be worked
 		/// out at run time.
 		/// </summary>
-		[FieldIndex((Int32)6), EbxFieldMetaAttribute((EbxFieldType)53, (UInt32)32, typeof(IntegerProvider), false, 0)]
+		[FieldIndex(6), EbxFieldMetaAttribute((EbxFieldType)53, 32, typeof(IntegerProvider), false, 0)]
 		public PointerRef UnlockCost
 		{
 			get { return _UnlockCost; }
@@ -34,7 +34,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Extra conditions from a BoolProvider, checked on top of the cost.
 		/// </summary>
-		[FieldIndex((Int32)7), EbxFieldMetaAttribute((EbxFieldType)53, (UInt32)36, typeof(BoolProvider), false, 0)]
+		[FieldIndex(7), EbxFieldMetaAttribute((EbxFieldType)53, 36, typeof(BoolProvider), false, 0)]
 		public PointerRef ExtraUnlockConditions
 		{
 			get { return _ExtraUnlockConditions; }
@@ -44,7 +44,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Text that explains the extra conditions to the player.
 		/// </summary>
-		[FieldIndex((Int32)8), EbxFieldMetaAttribute((EbxFieldType)32809, (UInt32)40, null)]
+		[FieldIndex(8), EbxFieldMetaAttribute((EbxFieldType)32809, 40, null)]
 		public LocalizedStringReference ExtraUnlockRequirementsText
 		{
 			get { return _ExtraUnlockRequirementsText; }
@@ -54,7 +54,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Visibility is also driven by a BoolProvider.
 		/// </summary>
-		[FieldIndex((Int32)9), EbxFieldMetaAttribute((EbxFieldType)53, (UInt32)44, typeof(BoolProvider), false, 0)]
+		[FieldIndex(9), EbxFieldMetaAttribute((EbxFieldType)53, 44, typeof(BoolProvider), false, 0)]
 		public PointerRef IsNodeVisible
 		{
 			get { return _IsNodeVisible; }
@@ -64,7 +64,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Child nodes form the tree; nothing here stops a cycle or the same child appearing twice.
 		/// </summary>
-		[FieldIndex((Int32)10), EbxFieldMetaAttribute((EbxFieldType)65, (UInt32)48, typeof(MECraftingProgressionTreeNode), true, 53)]
+		[FieldIndex(10), EbxFieldMetaAttribute((EbxFieldType)65, 48, typeof(MECraftingProgressionTreeNode), true, 53)]
 		public List<PointerRef> UnlockableNodes
 		{
 			get { return _UnlockableNodes; }

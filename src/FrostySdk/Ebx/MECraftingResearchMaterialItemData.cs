@@ -15,7 +15,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Index 23 follows the fields of ItemData.
 		/// </summary>
-		[FieldIndex((Int32)23), EbxFieldMetaAttribute((EbxFieldType)49289, (UInt32)76, null)]
+		[FieldIndex(23), EbxFieldMetaAttribute((EbxFieldType)49289, 76, null)]
 		public MEResearchMaterialType MaterialType
 		{
 			get { return _MaterialType; }
@@ -25,7 +25,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Icon for the research material.
 		/// </summary>
-		[FieldIndex((Int32)24), EbxFieldMetaAttribute((EbxFieldType)53, (UInt32)80, typeof(TextureAsset), false, 0)]
+		[FieldIndex(24), EbxFieldMetaAttribute((EbxFieldType)53, 80, typeof(TextureAsset), false, 0)]
 		public PointerRef UITexture
 		{
 			get { return _UITexture; }

@@ -13,21 +13,21 @@ namespace FrostySdk.Ebx
 	public partial class MEItemAttributeUIInfo : DataContainer
 	{
 		#region -- Fields (Public) --
-		[FieldIndex((Int32)0), EbxFieldMetaAttribute((EbxFieldType)32809, (UInt32)8, null)]
+		[FieldIndex(0), EbxFieldMetaAttribute((EbxFieldType)32809, 8, null)]
 		public LocalizedStringReference DisplayName
 		{
 			get { return _DisplayName; }
 			set { _DisplayName = value;}
 		}
 
-		[FieldIndex((Int32)1), EbxFieldMetaAttribute((EbxFieldType)32809, (UInt32)12, null)]
+		[FieldIndex(1), EbxFieldMetaAttribute((EbxFieldType)32809, 12, null)]
 		public LocalizedStringReference Description
 		{
 			get { return _Description; }
 			set { _Description = value;}
 		}
 
-		[FieldIndex((Int32)2), EbxFieldMetaAttribute((EbxFieldType)53, (UInt32)16, typeof(TextureAsset), false, 0)]
+		[FieldIndex(2), EbxFieldMetaAttribute((EbxFieldType)53, 16, typeof(TextureAsset), false, 0)]
 		public PointerRef UITexture
 		{
 			get { return _UITexture; }
@@ -46,7 +46,7 @@ namespace FrostySdk.Ebx
 		/// Transient, so it is used only for display and is not one of the stored fields.
 		/// </summary>
 		[IsTransient]
-		[Category("Annotations"), DisplayName("Id"), FieldIndex((Int32)(-2)), EbxFieldMetaAttribute((EbxFieldType)8310, (UInt32)8, null)]
+		[Category("Annotations"), DisplayName("Id"), FieldIndex(-2), EbxFieldMetaAttribute((EbxFieldType)8310, 8, null)]
 		public CString __Id
 		{
 			get { return GetId(); }

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// Field offsets on this class run from 208 to 300, and the bools end at byte 300 inside the
 	/// 304-byte size given here; any new field must fit that layout.
 	/// </summary>
-	[EbxClassMeta((ushort)53, (byte)8, (ushort)304, "Render")]
+	[EbxClassMeta(53, 8, 304, "Render")]
 	public class MantleDisplaySettings : BaseDisplaySettings
 	{
 		protected uint _MaxValidationLevel;
@@ -104,7 +104,7 @@ namespace FrostySdk.Ebx
 		/// order while the offset fixes where the value sits in the binary record.
 		/// </summary>
 		[FieldIndex(63)]
-		[EbxFieldMeta((ushort)49421, 208u, null, false, (ushort)0)]
+		[EbxFieldMeta(49421, 208u, null, false, 0)]
 		public uint MaxValidationLevel
 		{
 			get
@@ -121,7 +121,7 @@ namespace FrostySdk.Ebx
 		/// ValidationLevel directly follows MaxValidationLevel at 212, four bytes after it, since
 		/// both are 32-bit unsigned values.
 		/// </summary>
-		[EbxFieldMeta((ushort)49421, 212u, null, false, (ushort)0)]
+		[EbxFieldMeta(49421, 212u, null, false, 0)]
 		[FieldIndex(64)]
 		public uint ValidationLevel
 		{
@@ -139,7 +139,7 @@ namespace FrostySdk.Ebx
 		/// The float, int and uint fields share one tightly packed four-byte stride from 216 up to
 		/// 252.
 		/// </summary>
-		[EbxFieldMeta((ushort)49469, 216u, null, false, (ushort)0)]
+		[EbxFieldMeta(49469, 216u, null, false, 0)]
 		[FieldIndex(70)]
 		public float TimestampCalibrationFrequency
 		{
@@ -154,7 +154,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(71)]
-		[EbxFieldMeta((ushort)49405, 220u, null, false, (ushort)0)]
+		[EbxFieldMeta(49405, 220u, null, false, 0)]
 		public int GpuIndex
 		{
 			get
@@ -167,7 +167,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)49421, 224u, null, false, (ushort)0)]
+		[EbxFieldMeta(49421, 224u, null, false, 0)]
 		[FieldIndex(73)]
 		public uint MultiGpuMaxCount
 		{
@@ -181,7 +181,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)49405, 228u, null, false, (ushort)0)]
+		[EbxFieldMeta(49405, 228u, null, false, 0)]
 		[FieldIndex(74)]
 		public int CrossDisplayPresent
 		{
@@ -196,7 +196,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(75)]
-		[EbxFieldMeta((ushort)49421, 232u, null, false, (ushort)0)]
+		[EbxFieldMeta(49421, 232u, null, false, 0)]
 		public uint SimulateMultiGpuCount
 		{
 			get
@@ -209,7 +209,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)49421, 236u, null, false, (ushort)0)]
+		[EbxFieldMeta(49421, 236u, null, false, 0)]
 		[FieldIndex(83)]
 		public uint FramePacingMethod
 		{
@@ -223,7 +223,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)49469, 240u, null, false, (ushort)0)]
+		[EbxFieldMeta(49469, 240u, null, false, 0)]
 		[FieldIndex(84)]
 		public float FramePacingDampeningFactor
 		{
@@ -237,7 +237,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)49469, 244u, null, false, (ushort)0)]
+		[EbxFieldMeta(49469, 244u, null, false, 0)]
 		[FieldIndex(85)]
 		public float FramePacingSpikeFilterThreshold
 		{
@@ -251,7 +251,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)49421, 248u, null, false, (ushort)0)]
+		[EbxFieldMeta(49421, 248u, null, false, 0)]
 		[FieldIndex(86)]
 		public uint FramePacingHistorySize
 		{
@@ -265,7 +265,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)49421, 252u, null, false, (ushort)0)]
+		[EbxFieldMeta(49421, 252u, null, false, 0)]
 		[FieldIndex(102)]
 		public uint MaxFrameDescriptorSetSlotCount
 		{
@@ -284,7 +284,7 @@ namespace FrostySdk.Ebx
 		/// 260.
 		/// </summary>
 		[FieldIndex(103)]
-		[EbxFieldMeta((ushort)16509, 256u, null, false, (ushort)0)]
+		[EbxFieldMeta(16509, 256u, null, false, 0)]
 		public CString AppName
 		{
 			get
@@ -298,7 +298,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(104)]
-		[EbxFieldMeta((ushort)49421, 260u, null, false, (ushort)0)]
+		[EbxFieldMeta(49421, 260u, null, false, 0)]
 		public uint AppVersion
 		{
 			get
@@ -316,7 +316,7 @@ namespace FrostySdk.Ebx
 		/// AppVersion and before the bools.
 		/// </summary>
 		[FieldIndex(106)]
-		[EbxFieldMeta((ushort)16509, 264u, null, false, (ushort)0)]
+		[EbxFieldMeta(16509, 264u, null, false, 0)]
 		public CString AmdMinCatalystVersion
 		{
 			get
@@ -330,7 +330,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(107)]
-		[EbxFieldMeta((ushort)16509, 268u, null, false, (ushort)0)]
+		[EbxFieldMeta(16509, 268u, null, false, 0)]
 		public CString AmdMinDriverPackagingVersion
 		{
 			get
@@ -347,7 +347,7 @@ namespace FrostySdk.Ebx
 		/// Each bool takes one byte, packed from 272 to 300 with no padding, so the offsets must
 		/// stay consecutive.
 		/// </summary>
-		[EbxFieldMeta((ushort)49325, 272u, null, false, (ushort)0)]
+		[EbxFieldMeta(49325, 272u, null, false, 0)]
 		[FieldIndex(65)]
 		public bool BreakOnError
 		{
@@ -361,7 +361,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)49325, 273u, null, false, (ushort)0)]
+		[EbxFieldMeta(49325, 273u, null, false, 0)]
 		[FieldIndex(66)]
 		public bool BreakOnWarning
 		{
@@ -376,7 +376,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(67)]
-		[EbxFieldMeta((ushort)49325, 274u, null, false, (ushort)0)]
+		[EbxFieldMeta(49325, 274u, null, false, 0)]
 		public bool MemoryPoolingEnable
 		{
 			get
@@ -389,7 +389,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)49325, 275u, null, false, (ushort)0)]
+		[EbxFieldMeta(49325, 275u, null, false, 0)]
 		[FieldIndex(68)]
 		public bool GpuProfilerEnable
 		{
@@ -403,7 +403,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)49325, 276u, null, false, (ushort)0)]
+		[EbxFieldMeta(49325, 276u, null, false, 0)]
 		[FieldIndex(69)]
 		public bool TimestampCalibrationEnable
 		{
@@ -417,7 +417,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)49325, 277u, null, false, (ushort)0)]
+		[EbxFieldMeta(49325, 277u, null, false, 0)]
 		[FieldIndex(72)]
 		public bool MultiGpuEnable
 		{
@@ -432,7 +432,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(76)]
-		[EbxFieldMeta((ushort)49325, 278u, null, false, (ushort)0)]
+		[EbxFieldMeta(49325, 278u, null, false, 0)]
 		public bool CommandBuffersEnable
 		{
 			get
@@ -446,7 +446,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(77)]
-		[EbxFieldMeta((ushort)49325, 279u, null, false, (ushort)0)]
+		[EbxFieldMeta(49325, 279u, null, false, 0)]
 		public bool ComputeQueueEnable
 		{
 			get
@@ -459,7 +459,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)49325, 280u, null, false, (ushort)0)]
+		[EbxFieldMeta(49325, 280u, null, false, 0)]
 		[FieldIndex(78)]
 		public bool DmaQueueEnable
 		{
@@ -474,7 +474,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(79)]
-		[EbxFieldMeta((ushort)49325, 281u, null, false, (ushort)0)]
+		[EbxFieldMeta(49325, 281u, null, false, 0)]
 		public bool TimerQueueEnable
 		{
 			get
@@ -488,7 +488,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(80)]
-		[EbxFieldMeta((ushort)49325, 282u, null, false, (ushort)0)]
+		[EbxFieldMeta(49325, 282u, null, false, 0)]
 		public bool AdvancedMsaaEnable
 		{
 			get
@@ -501,7 +501,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)49325, 283u, null, false, (ushort)0)]
+		[EbxFieldMeta(49325, 283u, null, false, 0)]
 		[FieldIndex(81)]
 		public bool FmaskEnable
 		{
@@ -515,7 +515,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)49325, 284u, null, false, (ushort)0)]
+		[EbxFieldMeta(49325, 284u, null, false, 0)]
 		[FieldIndex(82)]
 		public bool OcclusionQueryCopyEnable
 		{
@@ -530,7 +530,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(87)]
-		[EbxFieldMeta((ushort)49325, 285u, null, false, (ushort)0)]
+		[EbxFieldMeta(49325, 285u, null, false, 0)]
 		public bool TimestampQueriesEnable
 		{
 			get
@@ -544,7 +544,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(88)]
-		[EbxFieldMeta((ushort)49325, 286u, null, false, (ushort)0)]
+		[EbxFieldMeta(49325, 286u, null, false, 0)]
 		public bool DepthBoundsEnable
 		{
 			get
@@ -557,7 +557,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)49325, 287u, null, false, (ushort)0)]
+		[EbxFieldMeta(49325, 287u, null, false, 0)]
 		[FieldIndex(89)]
 		public bool QuadListEnable
 		{
@@ -572,7 +572,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(90)]
-		[EbxFieldMeta((ushort)49325, 288u, null, false, (ushort)0)]
+		[EbxFieldMeta(49325, 288u, null, false, 0)]
 		public bool RectListEnable
 		{
 			get
@@ -586,7 +586,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(91)]
-		[EbxFieldMeta((ushort)49325, 289u, null, false, (ushort)0)]
+		[EbxFieldMeta(49325, 289u, null, false, 0)]
 		public bool CmdBufferOptimizePipelineSwitch
 		{
 			get
@@ -600,7 +600,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(92)]
-		[EbxFieldMeta((ushort)49325, 290u, null, false, (ushort)0)]
+		[EbxFieldMeta(49325, 290u, null, false, 0)]
 		public bool CmdBufferOptimizeDescriptorSetSwitch
 		{
 			get
@@ -614,7 +614,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(93)]
-		[EbxFieldMeta((ushort)49325, 291u, null, false, (ushort)0)]
+		[EbxFieldMeta(49325, 291u, null, false, 0)]
 		public bool CmdBufferOptimizeGpuSmallBatch
 		{
 			get
@@ -627,7 +627,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)49325, 292u, null, false, (ushort)0)]
+		[EbxFieldMeta(49325, 292u, null, false, 0)]
 		[FieldIndex(94)]
 		public bool CmdBufferOptimizeOneTimeEnable
 		{
@@ -642,7 +642,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(95)]
-		[EbxFieldMeta((ushort)49325, 293u, null, false, (ushort)0)]
+		[EbxFieldMeta(49325, 293u, null, false, 0)]
 		public bool RenderAccessOptimalEnable
 		{
 			get
@@ -656,7 +656,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(96)]
-		[EbxFieldMeta((ushort)49325, 294u, null, false, (ushort)0)]
+		[EbxFieldMeta(49325, 294u, null, false, 0)]
 		public bool UseReservedJobThreads
 		{
 			get
@@ -670,7 +670,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(97)]
-		[EbxFieldMeta((ushort)49325, 295u, null, false, (ushort)0)]
+		[EbxFieldMeta(49325, 295u, null, false, 0)]
 		public bool ForceDriverPreferredMemoryLocations
 		{
 			get
@@ -684,7 +684,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(98)]
-		[EbxFieldMeta((ushort)49325, 296u, null, false, (ushort)0)]
+		[EbxFieldMeta(49325, 296u, null, false, 0)]
 		public bool VideoSharedAsSystemSharedOnIntegrated
 		{
 			get
@@ -697,7 +697,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)49325, 297u, null, false, (ushort)0)]
+		[EbxFieldMeta(49325, 297u, null, false, 0)]
 		[FieldIndex(99)]
 		public bool SubmitJobEnable
 		{
@@ -712,7 +712,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(100)]
-		[EbxFieldMeta((ushort)49325, 298u, null, false, (ushort)0)]
+		[EbxFieldMeta(49325, 298u, null, false, 0)]
 		public bool DrawStats
 		{
 			get
@@ -726,7 +726,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(101)]
-		[EbxFieldMeta((ushort)49325, 299u, null, false, (ushort)0)]
+		[EbxFieldMeta(49325, 299u, null, false, 0)]
 		public bool AsyncResourceManagerEnable
 		{
 			get
@@ -743,7 +743,7 @@ namespace FrostySdk.Ebx
 		/// MinDriverRequired has index 105, between the driver version strings, but is stored last
 		/// at 300 with the other bools.
 		/// </summary>
-		[EbxFieldMeta((ushort)49325, 300u, null, false, (ushort)0)]
+		[EbxFieldMeta(49325, 300u, null, false, 0)]
 		[FieldIndex(105)]
 		public bool MinDriverRequired
 		{

@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Adds no fields; the 32-byte size covers what SphereData holds.
 	/// </summary>
-	[EbxClassMeta((ushort)53, (byte)16, (ushort)32, "Contact")]
+	[EbxClassMeta(53, 16, 32, "Contact")]
 	public class MantleSphereData : SphereData
 	{
 		public MantleSphereData()

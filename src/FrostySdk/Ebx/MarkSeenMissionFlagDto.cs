@@ -3,12 +3,12 @@ using System.Collections.Generic;
 
 namespace FrostySdk.Ebx
 {
-	[EbxClassMeta((ushort)41, (byte)8, (ushort)8, "OrbitShared")]
+	[EbxClassMeta(41, 8, 8, "OrbitShared")]
 	public class MarkSeenMissionFlagDto
 	{
 		protected List<CString> _missionNames = new List<CString>();
 
-		[EbxFieldMeta((ushort)65, 0u, null, true, (ushort)16509)]
+		[EbxFieldMeta(65, 0u, null, true, 16509)]
 		[FieldIndex(0)]
 		public List<CString> missionNames
 		{

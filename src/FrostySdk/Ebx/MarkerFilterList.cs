@@ -4,7 +4,7 @@ using System.Reflection;
 
 namespace FrostySdk.Ebx
 {
-	[EbxClassMeta((ushort)53, (byte)8, (ushort)16, "Contact")]
+	[EbxClassMeta(53, 8, 16, "Contact")]
 	public class MarkerFilterList : DataContainer
 	{
 		/// <summary>
@@ -20,7 +20,7 @@ namespace FrostySdk.Ebx
 		[DisplayName("Id")]
 		[Category("Annotations")]
 		[FieldIndex(-2)]
-		[EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
+		[EbxFieldMeta(8310, 8u, null, false, 0)]
 		[IsTransient]
 		public CString __Id
 		{
@@ -38,7 +38,7 @@ namespace FrostySdk.Ebx
 		/// Each entry points at a MarkerFilterUIData object.
 		/// </summary>
 		[FieldIndex(0)]
-		[EbxFieldMeta((ushort)65, 8u, typeof(MarkerFilterUIData), true, (ushort)53)]
+		[EbxFieldMeta(65, 8u, typeof(MarkerFilterUIData), true, 53)]
 		public List<PointerRef> FilterData
 		{
 			get

@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Its fields start at offset 16, above the bytes taken by UIBaseSelectorChildItem.
 	/// </summary>
-	[EbxClassMeta((ushort)53, (byte)8, (ushort)32, "Contact")]
+	[EbxClassMeta(53, 8, 32, "Contact")]
 	public class MarkerFilterUIData : UIBaseSelectorChildItem
 	{
 		protected CString _TextureID = default(CString);
@@ -15,7 +15,7 @@ namespace FrostySdk.Ebx
 		protected bool _CurrentState;
 
 		[FieldIndex(3)]
-		[EbxFieldMeta((ushort)16509, 16u, null, false, (ushort)0)]
+		[EbxFieldMeta(16509, 16u, null, false, 0)]
 		public CString TextureID
 		{
 			get
@@ -29,7 +29,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(5)]
-		[EbxFieldMeta((ushort)49405, 20u, null, false, (ushort)0)]
+		[EbxFieldMeta(49405, 20u, null, false, 0)]
 		public int IconID
 		{
 			get
@@ -45,7 +45,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// CurrentState has index 4, before IconID's 5, yet it is stored after IconID at offset 24.
 		/// </summary>
-		[EbxFieldMeta((ushort)49325, 24u, null, false, (ushort)0)]
+		[EbxFieldMeta(49325, 24u, null, false, 0)]
 		[FieldIndex(4)]
 		public bool CurrentState
 		{

@@ -4,7 +4,7 @@ using System.Reflection;
 
 namespace FrostySdk.Ebx
 {
-	[EbxClassMeta((ushort)53, (byte)8, (ushort)16, "Contact")]
+	[EbxClassMeta(53, 8, 16, "Contact")]
 	public class MarkerFloorList : DataContainer
 	{
 		/// <summary>
@@ -26,7 +26,7 @@ namespace FrostySdk.Ebx
 		[DisplayName("Id")]
 		[Category("Annotations")]
 		[IsTransient]
-		[EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
+		[EbxFieldMeta(8310, 8u, null, false, 0)]
 		[FieldIndex(-2)]
 		public CString __Id
 		{
@@ -40,7 +40,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)49405, 8u, null, false, (ushort)0)]
+		[EbxFieldMeta(49405, 8u, null, false, 0)]
 		[FieldIndex(0)]
 		public int DefaultSelection
 		{
@@ -57,7 +57,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Each entry points at a MarkerFloorUIData object.
 		/// </summary>
-		[EbxFieldMeta((ushort)65, 12u, typeof(MarkerFloorUIData), true, (ushort)53)]
+		[EbxFieldMeta(65, 12u, typeof(MarkerFloorUIData), true, 53)]
 		[FieldIndex(1)]
 		public List<PointerRef> FloorData
 		{

@@ -2,7 +2,7 @@ using FrostySdk.Attributes;
 
 namespace FrostySdk.Ebx
 {
-	[EbxClassMeta((ushort)53, (byte)8, (ushort)24, "Contact")]
+	[EbxClassMeta(53, 8, 24, "Contact")]
 	public class MarkerFloorUIData : UIBaseSelectorChildItem
 	{
 		protected int _FloorId;
@@ -15,7 +15,7 @@ namespace FrostySdk.Ebx
 		protected bool _HasActiveObjective;
 
 		[FieldIndex(3)]
-		[EbxFieldMeta((ushort)49405, 16u, null, false, (ushort)0)]
+		[EbxFieldMeta(49405, 16u, null, false, 0)]
 		public int FloorId
 		{
 			get
@@ -29,7 +29,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(4)]
-		[EbxFieldMeta((ushort)49325, 20u, null, false, (ushort)0)]
+		[EbxFieldMeta(49325, 20u, null, false, 0)]
 		public bool HasPlayer
 		{
 			get
@@ -43,7 +43,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(5)]
-		[EbxFieldMeta((ushort)49325, 21u, null, false, (ushort)0)]
+		[EbxFieldMeta(49325, 21u, null, false, 0)]
 		public bool HasActiveObjective
 		{
 			get

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// stored before the fields with indices 6 to 10.
 	/// </summary>
 	[GuidAttribute("ab215137-f90d-c4d7-e77e-200e2307d378")]
-	[EbxClassMetaAttribute((ushort)50, (byte)16, (ushort)192, "RaceMeshCustomizationCommon")]
+	[EbxClassMetaAttribute(50, 16, 192, "RaceMeshCustomizationCommon")]
 	public class MeshCustomizationComponentData : GameComponentData
 	{
 		/// <summary>
@@ -33,7 +33,7 @@ namespace FrostySdk.Ebx
 		protected uint _BitsRequiredForIndex;
 
 		[FieldIndex(11)]
-		[EbxFieldMeta((ushort)26660, 96, null, false, (ushort)0)]
+		[EbxFieldMeta(26660, 96, null, false, 0)]
 		public LinearTransform TransformOffset
 		{
 			get
@@ -46,7 +46,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)50, 160, typeof(MeshCustomizationTag), false, (ushort)0)]
+		[EbxFieldMeta(50, 160, typeof(MeshCustomizationTag), false, 0)]
 		[FieldIndex(6)]
 		public PointerRef Tag
 		{
@@ -61,7 +61,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(7)]
-		[EbxFieldMeta((ushort)72, 164, typeof(CustomizableMeshInfo), true, (ushort)50)]
+		[EbxFieldMeta(72, 164, typeof(CustomizableMeshInfo), true, 50)]
 		public List<PointerRef> CustomizableMeshInfos
 		{
 			get
@@ -75,7 +75,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(8)]
-		[EbxFieldMeta((ushort)50, 168, typeof(MeshCustomizationShaderOverrideAssetData), false, (ushort)0)]
+		[EbxFieldMeta(50, 168, typeof(MeshCustomizationShaderOverrideAssetData), false, 0)]
 		public PointerRef MeshCustomizationShaderOverrideAsset
 		{
 			get
@@ -89,7 +89,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(9)]
-		[EbxFieldMeta((ushort)24838, 172, null, false, (ushort)0)]
+		[EbxFieldMeta(24838, 172, null, false, 0)]
 		public uint BitsRequiredForShaderOverrideIndex
 		{
 			get
@@ -103,7 +103,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(10)]
-		[EbxFieldMeta((ushort)24838, 176, null, false, (ushort)0)]
+		[EbxFieldMeta(24838, 176, null, false, 0)]
 		public uint BitsRequiredForIndex
 		{
 			get

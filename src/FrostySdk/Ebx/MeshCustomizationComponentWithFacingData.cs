@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// Same 192-byte layout as its base; adds no fields.
 	/// </summary>
 	[GuidAttribute("e2df7f72-0462-cfd3-ed91-bab33dcdd072")]
-	[EbxClassMetaAttribute((ushort)50, (byte)16, (ushort)192, "RaceShared")]
+	[EbxClassMetaAttribute(50, 16, 192, "RaceShared")]
 	public class MeshCustomizationComponentWithFacingData : MeshCustomizationComponentData
 	{
 	}

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// class holds everything below 272. Moving or resizing any field means updating every offset
 	/// after it and this total.
 	/// </summary>
-	[EbxClassMeta((ushort)53, 16, 480, "WeaponShared")]
+	[EbxClassMeta(53, 16, 480, "WeaponShared")]
 	[Guid("8b74c1f1-ebe1-621e-8f9a-22062f4a4b56")]
 	[ArrayGuid("314f9351-e85d-b44b-4be3-cb1eb84321b4")]
 	public class MissileEntityData : GhostedProjectileEntityData
@@ -18,7 +18,7 @@ namespace FrostySdk.Ebx
 		/// stay unique and in order across the whole hierarchy.
 		/// </summary>
 		[FieldIndex(47)]
-		[EbxFieldMeta((ushort)50, 272, typeof(EffectBlueprint), false, 0)]
+		[EbxFieldMeta(50, 272, typeof(EffectBlueprint), false, 0)]
 		public PointerRef EngineEffect
 		{
 			get
@@ -32,7 +32,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(48)]
-		[EbxFieldMeta((ushort)50, 276, typeof(ExplosionEntityData), false, 0)]
+		[EbxFieldMeta(50, 276, typeof(ExplosionEntityData), false, 0)]
 		public PointerRef DudExplosion
 		{
 			get
@@ -46,7 +46,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(49)]
-		[EbxFieldMeta((ushort)50, 280, typeof(SoundAsset), false, 0)]
+		[EbxFieldMeta(50, 280, typeof(SoundAsset), false, 0)]
 		public PointerRef FlyBySound
 		{
 			get
@@ -60,7 +60,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(50)]
-		[EbxFieldMeta((ushort)24886, 284, null, false, 0)]
+		[EbxFieldMeta(24886, 284, null, false, 0)]
 		public float EngineStrength
 		{
 			get
@@ -74,7 +74,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(51)]
-		[EbxFieldMeta((ushort)24886, 288, null, false, 0)]
+		[EbxFieldMeta(24886, 288, null, false, 0)]
 		public float MaxSpeed
 		{
 			get
@@ -88,7 +88,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(52)]
-		[EbxFieldMeta((ushort)24886, 292, null, false, 0)]
+		[EbxFieldMeta(24886, 292, null, false, 0)]
 		public float EngineTimeToIgnition
 		{
 			get
@@ -101,7 +101,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24886, 296, null, false, 0)]
+		[EbxFieldMeta(24886, 296, null, false, 0)]
 		[FieldIndex(53)]
 		public float EngineTimeToLive
 		{
@@ -115,7 +115,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24886, 300, null, false, 0)]
+		[EbxFieldMeta(24886, 300, null, false, 0)]
 		[FieldIndex(54)]
 		public float TimeToActivateGuidingSystem
 		{
@@ -129,7 +129,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24886, 304, null, false, 0)]
+		[EbxFieldMeta(24886, 304, null, false, 0)]
 		[FieldIndex(55)]
 		public float TimeToArm
 		{
@@ -143,7 +143,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24886, 308, null, false, 0)]
+		[EbxFieldMeta(24886, 308, null, false, 0)]
 		[FieldIndex(56)]
 		public float MaxTurnAngle
 		{
@@ -157,7 +157,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24886, 312, null, false, 0)]
+		[EbxFieldMeta(24886, 312, null, false, 0)]
 		[FieldIndex(57)]
 		public float MinTurnAngle
 		{
@@ -172,7 +172,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(58)]
-		[EbxFieldMeta((ushort)24886, 316, null, false, 0)]
+		[EbxFieldMeta(24886, 316, null, false, 0)]
 		public float TurnAngleMultiplier
 		{
 			get
@@ -185,7 +185,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24886, 320, null, false, 0)]
+		[EbxFieldMeta(24886, 320, null, false, 0)]
 		[FieldIndex(59)]
 		public float Drag
 		{
@@ -200,7 +200,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(60)]
-		[EbxFieldMeta((ushort)24886, 324, null, false, 0)]
+		[EbxFieldMeta(24886, 324, null, false, 0)]
 		public float Gravity
 		{
 			get
@@ -218,7 +218,7 @@ namespace FrostySdk.Ebx
 		/// Their index still follows the declaration order, but their offset does not.
 		/// </summary>
 		[FieldIndex(61)]
-		[EbxFieldMeta((ushort)24742, 460, null, false, 0)]
+		[EbxFieldMeta(24742, 460, null, false, 0)]
 		public bool ApplyGravityWhenUnguided
 		{
 			get
@@ -231,7 +231,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24886, 328, null, false, 0)]
+		[EbxFieldMeta(24886, 328, null, false, 0)]
 		[FieldIndex(62)]
 		public float FlyBySoundRadius
 		{
@@ -246,7 +246,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(63)]
-		[EbxFieldMeta((ushort)24886, 332, null, false, 0)]
+		[EbxFieldMeta(24886, 332, null, false, 0)]
 		public float FlyBySoundSpeed
 		{
 			get
@@ -260,7 +260,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(64)]
-		[EbxFieldMeta((ushort)24886, 336, null, false, 0)]
+		[EbxFieldMeta(24886, 336, null, false, 0)]
 		public float ImpactImpulse
 		{
 			get
@@ -274,7 +274,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(65)]
-		[EbxFieldMeta((ushort)24886, 340, null, false, 0)]
+		[EbxFieldMeta(24886, 340, null, false, 0)]
 		public float Damage
 		{
 			get
@@ -288,7 +288,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(66)]
-		[EbxFieldMeta((ushort)24714, 344, null, false, 0)]
+		[EbxFieldMeta(24714, 344, null, false, 0)]
 		public TeamId DefaultTeam
 		{
 			get
@@ -302,7 +302,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(67)]
-		[EbxFieldMeta((ushort)24714, 348, null, false, 0)]
+		[EbxFieldMeta(24714, 348, null, false, 0)]
 		public WarnTarget WarnTarget
 		{
 			get
@@ -315,7 +315,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24742, 461, null, false, 0)]
+		[EbxFieldMeta(24742, 461, null, false, 0)]
 		[FieldIndex(68)]
 		public bool WarnOnPointingMissile
 		{
@@ -330,7 +330,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(69)]
-		[EbxFieldMeta((ushort)50, 352, typeof(LockingControllerData), false, 0)]
+		[EbxFieldMeta(50, 352, typeof(LockingControllerData), false, 0)]
 		public PointerRef LockingController
 		{
 			get
@@ -349,7 +349,7 @@ namespace FrostySdk.Ebx
 		/// change in any of these shifts every later offset.
 		/// </summary>
 		[FieldIndex(70)]
-		[EbxFieldMeta((ushort)32809, 356, null, false, 0)]
+		[EbxFieldMeta(32809, 356, null, false, 0)]
 		public MissileLockableInfoData LockableInfo
 		{
 			get
@@ -362,7 +362,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)32809, 364, null, false, 0)]
+		[EbxFieldMeta(32809, 364, null, false, 0)]
 		[FieldIndex(71)]
 		public MissileUnguidedData UnguidedData
 		{
@@ -377,7 +377,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(72)]
-		[EbxFieldMeta((ushort)32809, 384, null, false, 0)]
+		[EbxFieldMeta(32809, 384, null, false, 0)]
 		public NearTargetDetonationData NearTargetDetonation
 		{
 			get
@@ -391,7 +391,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(73)]
-		[EbxFieldMeta((ushort)24742, 462, null, false, 0)]
+		[EbxFieldMeta(24742, 462, null, false, 0)]
 		public bool EnableBanking
 		{
 			get
@@ -409,7 +409,7 @@ namespace FrostySdk.Ebx
 		/// block.
 		/// </summary>
 		[FieldIndex(74)]
-		[EbxFieldMeta((ushort)24886, 400, null, false, 0)]
+		[EbxFieldMeta(24886, 400, null, false, 0)]
 		public float MaxBankAngle
 		{
 			get
@@ -422,7 +422,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24886, 404, null, false, 0)]
+		[EbxFieldMeta(24886, 404, null, false, 0)]
 		[FieldIndex(75)]
 		public float BankingSpeed
 		{
@@ -440,7 +440,7 @@ namespace FrostySdk.Ebx
 		/// The three icon strings sit 4 bytes apart, at 408, 412 and 416, so each is stored as a
 		/// 4-byte reference in the record.
 		/// </summary>
-		[EbxFieldMeta((ushort)8310, 408, null, false, 0)]
+		[EbxFieldMeta(8310, 408, null, false, 0)]
 		[FieldIndex(76)]
 		public CString Icon
 		{
@@ -454,7 +454,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)8310, 412, null, false, 0)]
+		[EbxFieldMeta(8310, 412, null, false, 0)]
 		[FieldIndex(77)]
 		public CString TargetIcon
 		{
@@ -468,7 +468,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)8310, 416, null, false, 0)]
+		[EbxFieldMeta(8310, 416, null, false, 0)]
 		[FieldIndex(78)]
 		public CString TargetIconEnemy
 		{
@@ -483,7 +483,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(79)]
-		[EbxFieldMeta((ushort)24886, 420, null, false, 0)]
+		[EbxFieldMeta(24886, 420, null, false, 0)]
 		public float MinGhostFrequency
 		{
 			get
@@ -496,7 +496,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24742, 463, null, false, 0)]
+		[EbxFieldMeta(24742, 463, null, false, 0)]
 		[FieldIndex(80)]
 		public bool StartEffectsOnSpawn
 		{
@@ -511,7 +511,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(81)]
-		[EbxFieldMeta((ushort)24742, 464, null, false, 0)]
+		[EbxFieldMeta(24742, 464, null, false, 0)]
 		public bool OnlyIgniteEngineUnderWater
 		{
 			get
@@ -524,7 +524,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24742, 465, null, false, 0)]
+		[EbxFieldMeta(24742, 465, null, false, 0)]
 		[FieldIndex(82)]
 		public bool OnlyArmWhenUnderWater
 		{
@@ -538,7 +538,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24742, 466, null, false, 0)]
+		[EbxFieldMeta(24742, 466, null, false, 0)]
 		[FieldIndex(83)]
 		public bool RegulateDepthUnderWater
 		{
@@ -553,7 +553,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(84)]
-		[EbxFieldMeta((ushort)24886, 424, null, false, 0)]
+		[EbxFieldMeta(24886, 424, null, false, 0)]
 		public float DepthUnderWater
 		{
 			get
@@ -566,7 +566,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24886, 428, null, false, 0)]
+		[EbxFieldMeta(24886, 428, null, false, 0)]
 		[FieldIndex(85)]
 		public float MaxSpeedInWater
 		{
@@ -584,7 +584,7 @@ namespace FrostySdk.Ebx
 		/// This enum value uses 4 bytes at offset 432, between the water floats and the ricochet
 		/// floats.
 		/// </summary>
-		[EbxFieldMeta((ushort)24714, 432, null, false, 0)]
+		[EbxFieldMeta(24714, 432, null, false, 0)]
 		[FieldIndex(86)]
 		public MissileProcessRicochets ProcessRicochets
 		{
@@ -599,7 +599,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(87)]
-		[EbxFieldMeta((ushort)24886, 436, null, false, 0)]
+		[EbxFieldMeta(24886, 436, null, false, 0)]
 		public float RicochetMinSpeed
 		{
 			get
@@ -613,7 +613,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(88)]
-		[EbxFieldMeta((ushort)24886, 440, null, false, 0)]
+		[EbxFieldMeta(24886, 440, null, false, 0)]
 		public float RicochetSpeedMultiplier
 		{
 			get
@@ -627,7 +627,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(89)]
-		[EbxFieldMeta((ushort)24886, 444, null, false, 0)]
+		[EbxFieldMeta(24886, 444, null, false, 0)]
 		public float RicochetOutgoingSpeedThreshold
 		{
 			get
@@ -640,7 +640,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24886, 448, null, false, 0)]
+		[EbxFieldMeta(24886, 448, null, false, 0)]
 		[FieldIndex(90)]
 		public float RicochetMaterialHardnessThreshold
 		{
@@ -654,7 +654,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24886, 452, null, false, 0)]
+		[EbxFieldMeta(24886, 452, null, false, 0)]
 		[FieldIndex(91)]
 		public float RicochetAngleWeight
 		{
@@ -669,7 +669,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(92)]
-		[EbxFieldMeta((ushort)24742, 467, null, false, 0)]
+		[EbxFieldMeta(24742, 467, null, false, 0)]
 		public bool DetonateCloseToGround
 		{
 			get
@@ -687,7 +687,7 @@ namespace FrostySdk.Ebx
 		/// 460.
 		/// </summary>
 		[FieldIndex(93)]
-		[EbxFieldMeta((ushort)24886, 456, null, false, 0)]
+		[EbxFieldMeta(24886, 456, null, false, 0)]
 		public float CloseToGroundThreshold
 		{
 			get

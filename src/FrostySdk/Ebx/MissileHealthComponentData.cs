@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Record size is 112 bytes, and its only own field lies at offset 96.
 	/// </summary>
-	[EbxClassMeta((ushort)53, 16, 112, "SoldierShared")]
+	[EbxClassMeta(53, 16, 112, "SoldierShared")]
 	[Guid("3d77f9f8-daa5-2034-987b-baa07e17a588")]
 	[ArrayGuid("5a4430f1-e869-9bc6-539c-e72605dea999")]
 	public class MissileHealthComponentData : GameHealthComponentData
@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
 		/// the record.
 		/// </summary>
 		[FieldIndex(6)]
-		[EbxFieldMeta((ushort)24886, 96, null, false, 0)]
+		[EbxFieldMeta(24886, 96, null, false, 0)]
 		public float Health
 		{
 			get

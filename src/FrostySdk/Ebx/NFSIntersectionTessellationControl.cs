@@ -4,7 +4,7 @@ using FrostySdk.Attributes;
 namespace FrostySdk.Ebx
 {
 	[GuidAttribute("9bf6ae88-5662-01c7-e9b5-cc7b810f1427")]
-	[EbxClassMetaAttribute((ushort)50, (byte)8, (ushort)256, "RoadToolShared")]
+	[EbxClassMetaAttribute(50, 8, 256, "RoadToolShared")]
 	public class NFSIntersectionTessellationControl : NFSRoadTessellationControl
 	{
 		/// <summary>
@@ -19,14 +19,14 @@ namespace FrostySdk.Ebx
 		/// grow into this range.
 		/// </summary>
 		[FieldIndexAttribute(71)]
-		[EbxFieldMetaAttribute((ushort)0x6136, 248u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6136, 248u, null, false, 0)]
 		public float                                   RoadSeparationDistance
 		{ 
 			get => _RoadSeparationDistance;
 			set => _RoadSeparationDistance = value;
 		}
 
-		[EbxFieldMetaAttribute((ushort)0x60A6, 252u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60A6, 252u, null, false, 0)]
 		[FieldIndexAttribute(72)]
 		public bool                                    CullIntersectionTriangles
 		{

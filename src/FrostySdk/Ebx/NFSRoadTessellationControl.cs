@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
 	/// here must stay below 248, or it will overlap the subclass layout.
 	/// </summary>
 	[GuidAttribute("c125de6f-d695-85fe-717f-ebfaf48ba37b")]
-	[EbxClassMetaAttribute((ushort)50, (byte)8, (ushort)248, "RoadToolShared")]
+	[EbxClassMetaAttribute(50, 8, 248, "RoadToolShared")]
 	public class NFSRoadTessellationControl : GameObjectData
 	{
 		/// <summary>
@@ -101,7 +101,7 @@ namespace FrostySdk.Ebx
 		/// with a byte offset into the stored record. The two must stay consistent with the stored
 		/// class. Reordering the properties in source changes neither value.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)0x4824, 12u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4824, 12u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public NFSRoadTessellationValronoControl            ValronoHigh
 		{ 
@@ -110,14 +110,14 @@ namespace FrostySdk.Ebx
 		}
 	
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((ushort)0x4824, 24u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4824, 24u, null, false, 0)]
 		public NFSRoadTessellationValronoControl            ValronoMedium
 		{ 
 			get => _ValronoMedium;
 			set => _ValronoMedium = value;
 		}
 	
-		[EbxFieldMetaAttribute((ushort)0x4824, 36u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4824, 36u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public NFSRoadTessellationValronoControl            ValronoLow
 		{ 
@@ -129,7 +129,7 @@ namespace FrostySdk.Ebx
 		/// These three flags choose which of the ValronoHigh, ValronoMedium and ValronoLow blocks are included.
 		/// They sit far from those blocks in the layout, at offsets 220 to 222.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)0x60A6, 220u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60A6, 220u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public bool                                    IncludeValronoHigh
 		{ 
@@ -138,14 +138,14 @@ namespace FrostySdk.Ebx
 		}
 	
 		[FieldIndexAttribute(5)]
-		[EbxFieldMetaAttribute((ushort)0x60A6, 221u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60A6, 221u, null, false, 0)]
 		public bool                                    IncludeValronoMedium
 		{ 
 			get => _IncludeValronoMedium;
 			set => _IncludeValronoMedium = value;
 		}
 	
-		[EbxFieldMetaAttribute((ushort)0x60A6, 222u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60A6, 222u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public bool                                    IncludeValronoLow
 		{ 
@@ -153,7 +153,7 @@ namespace FrostySdk.Ebx
 			set => _IncludeValronoLow = value;
 		}
 	
-		[EbxFieldMetaAttribute((ushort)0x60A6, 223u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60A6, 223u, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public bool                                    StreamEnable
 		{ 
@@ -162,7 +162,7 @@ namespace FrostySdk.Ebx
 		}
 	
 		[FieldIndexAttribute(8)]
-		[EbxFieldMetaAttribute((ushort)0x60A6, 224u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60A6, 224u, null, false, 0)]
 		public bool                                    StreamSplitEnable
 		{ 
 			get => _StreamSplitEnable;
@@ -173,7 +173,7 @@ namespace FrostySdk.Ebx
 		/// Streaming split values occupy offsets 48 and 52, after the three 12-byte blocks that end
 		/// at 48.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)0x6136, 48u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6136, 48u, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public float                                   StreamSplitMinDistance
 		{ 
@@ -182,7 +182,7 @@ namespace FrostySdk.Ebx
 		}
 	
 		[FieldIndexAttribute(10)]
-		[EbxFieldMetaAttribute((ushort)0x6136, 52u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6136, 52u, null, false, 0)]
 		public float                                   StreamSplitPartMaxLength
 		{ 
 			get => _StreamSplitPartMaxLength;
@@ -194,7 +194,7 @@ namespace FrostySdk.Ebx
 		/// 60.
 		/// </summary>
 		[FieldIndexAttribute(11)]
-		[EbxFieldMetaAttribute((ushort)0x2076, 56u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x2076, 56u, null, false, 0)]
 		public CString                                   MeshOutputLayerName
 		{ 
 			get => _MeshOutputLayerName;
@@ -202,14 +202,14 @@ namespace FrostySdk.Ebx
 		}
 	
 		[FieldIndexAttribute(12)]
-		[EbxFieldMetaAttribute((ushort)0x60A6, 225u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60A6, 225u, null, false, 0)]
 		public bool                                    UseEaseInOut
 		{ 
 			get => _UseEaseInOut;
 			set => _UseEaseInOut = value;
 		}
 	
-		[EbxFieldMetaAttribute((ushort)0x60A6, 226u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60A6, 226u, null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public bool                                    Relax
 		{ 
@@ -222,14 +222,14 @@ namespace FrostySdk.Ebx
 		/// checks that the minimum stays at or below the maximum.
 		/// </summary>
 		[FieldIndexAttribute(14)]
-		[EbxFieldMetaAttribute((ushort)0x6136, 60u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6136, 60u, null, false, 0)]
 		public float                                   RelaxMinRatio
 		{ 
 			get => _RelaxMinRatio;
 			set => _RelaxMinRatio = value;
 		}
 	
-		[EbxFieldMetaAttribute((ushort)0x6136, 64u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6136, 64u, null, false, 0)]
 		[FieldIndexAttribute(15)]
 		public float                                   RelaxMaxRatio
 		{ 
@@ -238,7 +238,7 @@ namespace FrostySdk.Ebx
 		}
 	
 		[FieldIndexAttribute(16)]
-		[EbxFieldMetaAttribute((ushort)0x60A6, 227u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60A6, 227u, null, false, 0)]
 		public bool                                    WeldEnable
 		{ 
 			get => _WeldEnable;
@@ -246,7 +246,7 @@ namespace FrostySdk.Ebx
 		}
 	
 		[FieldIndexAttribute(17)]
-		[EbxFieldMetaAttribute((ushort)0x6136, 68u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6136, 68u, null, false, 0)]
 		public float                                   ModifierSnapMax
 		{ 
 			get => _ModifierSnapMax;
@@ -254,7 +254,7 @@ namespace FrostySdk.Ebx
 		}
 	
 		[FieldIndexAttribute(18)]
-		[EbxFieldMetaAttribute((ushort)0x6136, 72u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6136, 72u, null, false, 0)]
 		public float                                   ProfileSnapMax
 		{ 
 			get => _ProfileSnapMax;
@@ -262,14 +262,14 @@ namespace FrostySdk.Ebx
 		}
 	
 		[FieldIndexAttribute(19)]
-		[EbxFieldMetaAttribute((ushort)0x6136, 76u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6136, 76u, null, false, 0)]
 		public float                                   AIProfileSnapMax
 		{ 
 			get => _AIProfileSnapMax;
 			set => _AIProfileSnapMax = value;
 		}
 	
-		[EbxFieldMetaAttribute((ushort)0x6136, 80u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6136, 80u, null, false, 0)]
 		[FieldIndexAttribute(20)]
 		public float                                   SplineFitterSplitMin
 		{ 
@@ -282,7 +282,7 @@ namespace FrostySdk.Ebx
 		/// no range check in this class. Zero or negative values are stored as given.
 		/// </summary>
 		[FieldIndexAttribute(21)]
-		[EbxFieldMetaAttribute((ushort)0x60F6, 84u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60F6, 84u, null, false, 0)]
 		public int                                     SplineFitterPointCount
 		{ 
 			get => _SplineFitterPointCount;
@@ -290,7 +290,7 @@ namespace FrostySdk.Ebx
 		}
 	
 		[FieldIndexAttribute(22)]
-		[EbxFieldMetaAttribute((ushort)0x60F6, 88u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60F6, 88u, null, false, 0)]
 		public int                                     SplineFitterIterationsMax
 		{ 
 			get => _SplineFitterIterationsMax;
@@ -298,7 +298,7 @@ namespace FrostySdk.Ebx
 		}
 	
 		[FieldIndexAttribute(23)]
-		[EbxFieldMetaAttribute((ushort)0x6136, 92u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6136, 92u, null, false, 0)]
 		public float                                   SplineFitterTolerance
 		{ 
 			get => _SplineFitterTolerance;
@@ -309,7 +309,7 @@ namespace FrostySdk.Ebx
 		/// The field indices skip 24 here: this property is 25 and the next is 26. Index 24 belongs
 		/// to SplineFitterSubDivisionsMax, declared after them.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)0x60A6, 228u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60A6, 228u, null, false, 0)]
 		[FieldIndexAttribute(25)]
 		public bool                                    SplineFitterIgnoreNegativeOffsets
 		{ 
@@ -318,7 +318,7 @@ namespace FrostySdk.Ebx
 		}
 	
 		[FieldIndexAttribute(26)]
-		[EbxFieldMetaAttribute((ushort)0x60A6, 229u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60A6, 229u, null, false, 0)]
 		public bool                                    UseNewtonFitting
 		{ 
 			get => _UseNewtonFitting;
@@ -330,7 +330,7 @@ namespace FrostySdk.Ebx
 		/// tolerance (92) and UnitBezierMinProximity (100). The index, not the source order,
 		/// determines where this value belongs. Keep it at 24.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)0x60F6, 96u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60F6, 96u, null, false, 0)]
 		[FieldIndexAttribute(24)]
 		public int                                     SplineFitterSubDivisionsMax
 		{ 
@@ -339,7 +339,7 @@ namespace FrostySdk.Ebx
 		}
 	
 		[FieldIndexAttribute(27)]
-		[EbxFieldMetaAttribute((ushort)0x6136, 100u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6136, 100u, null, false, 0)]
 		public float                                   UnitBezierMinProximity
 		{ 
 			get => _UnitBezierMinProximity;
@@ -347,7 +347,7 @@ namespace FrostySdk.Ebx
 		}
 	
 		[FieldIndexAttribute(28)]
-		[EbxFieldMetaAttribute((ushort)0x60F6, 104u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60F6, 104u, null, false, 0)]
 		public int                                     UnitBezierMaxIters
 		{ 
 			get => _UnitBezierMaxIters;
@@ -355,7 +355,7 @@ namespace FrostySdk.Ebx
 		}
 	
 		[FieldIndexAttribute(29)]
-		[EbxFieldMetaAttribute((ushort)0x60A6, 230u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60A6, 230u, null, false, 0)]
 		public bool                                    SeparateTransitionDeform
 		{ 
 			get => _SeparateTransitionDeform;
@@ -368,7 +368,7 @@ namespace FrostySdk.Ebx
 		/// settings.
 		/// </summary>
 		[FieldIndexAttribute(30)]
-		[EbxFieldMetaAttribute((ushort)0x608A, 108u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x608A, 108u, null, false, 0)]
 		public ERoadTessellationValrono EnlightenTessellationValrono
 		{ 
 			get => _EnlightenTessellationValrono;
@@ -376,7 +376,7 @@ namespace FrostySdk.Ebx
 		}
 	
 		[FieldIndexAttribute(31)]
-		[EbxFieldMetaAttribute((ushort)0x60A6, 231u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60A6, 231u, null, false, 0)]
 		public bool                                    GenerateRenderData
 		{ 
 			get => _GenerateRenderData;
@@ -384,7 +384,7 @@ namespace FrostySdk.Ebx
 		}
 	
 		[FieldIndexAttribute(32)]
-		[EbxFieldMetaAttribute((ushort)0x60A6, 232u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60A6, 232u, null, false, 0)]
 		public bool                                    GenerateEnlightenData
 		{ 
 			get => _GenerateEnlightenData;
@@ -396,7 +396,7 @@ namespace FrostySdk.Ebx
 		/// 112 and 116, and may differ.
 		/// </summary>
 		[FieldIndexAttribute(33)]
-		[EbxFieldMetaAttribute((ushort)0x608A, 112u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x608A, 112u, null, false, 0)]
 		public ERoadTessellationValrono PhysicsTessellationValrono
 		{ 
 			get => _PhysicsTessellationValrono;
@@ -404,7 +404,7 @@ namespace FrostySdk.Ebx
 		}
 	
 		[FieldIndexAttribute(34)]
-		[EbxFieldMetaAttribute((ushort)0x608A, 116u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x608A, 116u, null, false, 0)]
 		public ERoadTessellationValrono PhysicsTessellationVerticalValrono
 		{ 
 			get => _PhysicsTessellationVerticalValrono;
@@ -412,7 +412,7 @@ namespace FrostySdk.Ebx
 		}
 	
 		[FieldIndexAttribute(35)]
-		[EbxFieldMetaAttribute((ushort)0x60A6, 233u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60A6, 233u, null, false, 0)]
 		public bool                                    PhysicsMergeEnable
 		{ 
 			get => _PhysicsMergeEnable;
@@ -420,7 +420,7 @@ namespace FrostySdk.Ebx
 		}
 	
 		[FieldIndexAttribute(36)]
-		[EbxFieldMetaAttribute((ushort)0x6136, 120u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6136, 120u, null, false, 0)]
 		public float                                   PhysicsMergeTolerance
 		{ 
 			get => _PhysicsMergeTolerance;
@@ -428,7 +428,7 @@ namespace FrostySdk.Ebx
 		}
 	
 		[FieldIndexAttribute(37)]
-		[EbxFieldMetaAttribute((ushort)0x6136, 124u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6136, 124u, null, false, 0)]
 		public float                                   PhysicsMergePlanarQuadTolerance
 		{ 
 			get => _PhysicsMergePlanarQuadTolerance;
@@ -440,14 +440,14 @@ namespace FrostySdk.Ebx
 		/// depth and an int depth limit, at offsets 128/132 and 140/144.
 		/// </summary>
 		[FieldIndexAttribute(38)]
-		[EbxFieldMetaAttribute((ushort)0x6136, 128u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6136, 128u, null, false, 0)]
 		public float                                   PhysicsRaycastPlanarQuadDepth
 		{ 
 			get => _PhysicsRaycastPlanarQuadDepth;
 			set => _PhysicsRaycastPlanarQuadDepth = value;
 		}
 	
-		[EbxFieldMetaAttribute((ushort)0x60F6, 132u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60F6, 132u, null, false, 0)]
 		[FieldIndexAttribute(39)]
 		public int                                     PhysicsRaycastPlanarQuadDepthLimit
 		{ 
@@ -455,7 +455,7 @@ namespace FrostySdk.Ebx
 			set => _PhysicsRaycastPlanarQuadDepthLimit = value;
 		}
 	
-		[EbxFieldMetaAttribute((ushort)0x6136, 136u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6136, 136u, null, false, 0)]
 		[FieldIndexAttribute(40)]
 		public float                                   PhysicsCollisionMergePlanarQuadTolerance
 		{ 
@@ -464,7 +464,7 @@ namespace FrostySdk.Ebx
 		}
 	
 		[FieldIndexAttribute(41)]
-		[EbxFieldMetaAttribute((ushort)0x6136, 140u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6136, 140u, null, false, 0)]
 		public float                                   PhysicsCollisionPlanarQuadDepth
 		{ 
 			get => _PhysicsCollisionPlanarQuadDepth;
@@ -472,7 +472,7 @@ namespace FrostySdk.Ebx
 		}
 	
 		[FieldIndexAttribute(42)]
-		[EbxFieldMetaAttribute((ushort)0x60F6, 144u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60F6, 144u, null, false, 0)]
 		public int                                     PhysicsCollisionPlanarQuadDepthLimit
 		{ 
 			get => _PhysicsCollisionPlanarQuadDepthLimit;
@@ -485,7 +485,7 @@ namespace FrostySdk.Ebx
 		/// the index attributes, not the declarations.
 		/// </summary>
 		[FieldIndexAttribute(43)]
-		[EbxFieldMetaAttribute((ushort)0x60A6, 234u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60A6, 234u, null, false, 0)]
 		public bool                                    UseOldTessellator
 		{ 
 			get => _UseOldTessellator;
@@ -493,7 +493,7 @@ namespace FrostySdk.Ebx
 		}
 	
 		[FieldIndexAttribute(44)]
-		[EbxFieldMetaAttribute((ushort)0x60A6, 235u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60A6, 235u, null, false, 0)]
 		public bool                                    GeneratePhysicsData
 		{ 
 			get => _GeneratePhysicsData;
@@ -504,7 +504,7 @@ namespace FrostySdk.Ebx
 		/// This is an enum rather than a bool, unlike GeneratePhysicsData, so raycast data
 		/// generation has more than an on/off choice. It has index 45 and offset 148.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)0x608A, 148u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x608A, 148u, null, false, 0)]
 		[FieldIndexAttribute(45)]
 		public ERoadTessellationRaycast GeneratePhysicsRaycastData
 		{ 
@@ -517,7 +517,7 @@ namespace FrostySdk.Ebx
 		/// take 4-byte enum slots, at offsets 152 and 160, instead of single bytes.
 		/// </summary>
 		[FieldIndexAttribute(46)]
-		[EbxFieldMetaAttribute((ushort)0x608A, 152u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x608A, 152u, null, false, 0)]
 		public QualityScalableEnabled                  CastDynamicEnvmapEnable
 		{ 
 			get => _CastDynamicEnvmapEnable;
@@ -525,7 +525,7 @@ namespace FrostySdk.Ebx
 		}
 	
 		[FieldIndexAttribute(47)]
-		[EbxFieldMetaAttribute((ushort)0x60A6, 236u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60A6, 236u, null, false, 0)]
 		public bool                                    TangentSpaceEnable
 		{ 
 			get => _TangentSpaceEnable;
@@ -533,14 +533,14 @@ namespace FrostySdk.Ebx
 		}
 	
 		[FieldIndexAttribute(48)]
-		[EbxFieldMetaAttribute((ushort)0x60A6, 237u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60A6, 237u, null, false, 0)]
 		public bool                                    BinormalEnable
 		{ 
 			get => _BinormalEnable;
 			set => _BinormalEnable = value;
 		}
 	
-		[EbxFieldMetaAttribute((ushort)0x60A6, 238u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60A6, 238u, null, false, 0)]
 		[FieldIndexAttribute(49)]
 		public bool                                    VertexColorEnable
 		{ 
@@ -549,14 +549,14 @@ namespace FrostySdk.Ebx
 		}
 	
 		[FieldIndexAttribute(50)]
-		[EbxFieldMetaAttribute((ushort)0x60A6, 239u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60A6, 239u, null, false, 0)]
 		public bool                                    UV1Enable
 		{ 
 			get => _UV1Enable;
 			set => _UV1Enable = value;
 		}
 	
-		[EbxFieldMetaAttribute((ushort)0x608A, 156u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x608A, 156u, null, false, 0)]
 		[FieldIndexAttribute(51)]
 		public ERoadBNT                                RoadBNTStyle
 		{ 
@@ -565,7 +565,7 @@ namespace FrostySdk.Ebx
 		}
 	
 		[FieldIndexAttribute(52)]
-		[EbxFieldMetaAttribute((ushort)0x608A, 160u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x608A, 160u, null, false, 0)]
 		public QualityScalableEnabled                  CastShadowEnable
 		{ 
 			get => _CastShadowEnable;
@@ -577,7 +577,7 @@ namespace FrostySdk.Ebx
 		/// range is enforced here.
 		/// </summary>
 		[FieldIndexAttribute(53)]
-		[EbxFieldMetaAttribute((ushort)0x6136, 164u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6136, 164u, null, false, 0)]
 		public float                                   SmoothNormalAngleTolerance
 		{ 
 			get => _SmoothNormalAngleTolerance;
@@ -585,14 +585,14 @@ namespace FrostySdk.Ebx
 		}
 	
 		[FieldIndexAttribute(54)]
-		[EbxFieldMetaAttribute((ushort)0x6136, 168u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6136, 168u, null, false, 0)]
 		public float                                   SmoothNormalPositionTolerance
 		{ 
 			get => _SmoothNormalPositionTolerance;
 			set => _SmoothNormalPositionTolerance = value;
 		}
 	
-		[EbxFieldMetaAttribute((ushort)0x60A6, 240u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60A6, 240u, null, false, 0)]
 		[FieldIndexAttribute(55)]
 		public bool                                    Ps3EdgeEnable
 		{ 
@@ -605,7 +605,7 @@ namespace FrostySdk.Ebx
 		/// offsets 176 to 216 contiguously, one every 4 bytes.
 		/// </summary>
 		[FieldIndexAttribute(56)]
-		[EbxFieldMetaAttribute((ushort)0x608A, 172u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x608A, 172u, null, false, 0)]
 		public ERoadTessellationOptimizer              OptimizerMode
 		{ 
 			get => _OptimizerMode;
@@ -613,7 +613,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(57)]
-		[EbxFieldMetaAttribute((ushort)0x6136, 176u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6136, 176u, null, false, 0)]
 		public float                                   OptimizerVerticalEdgeThreshold
 		{ 
 			get => _OptimizerVerticalEdgeThreshold;
@@ -621,14 +621,14 @@ namespace FrostySdk.Ebx
 		}
 	
 		[FieldIndexAttribute(58)]
-		[EbxFieldMetaAttribute((ushort)0x6136, 180u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6136, 180u, null, false, 0)]
 		public float                                   OptimizerVerticalFaceThreshold
 		{ 
 			get => _OptimizerVerticalFaceThreshold;
 			set => _OptimizerVerticalFaceThreshold = value;
 		}
 	
-		[EbxFieldMetaAttribute((ushort)0x6136, 184u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6136, 184u, null, false, 0)]
 		[FieldIndexAttribute(59)]
 		public float                                   OptimizerVerticalCrossingTolerance
 		{ 
@@ -637,7 +637,7 @@ namespace FrostySdk.Ebx
 		}
 	
 		[FieldIndexAttribute(60)]
-		[EbxFieldMetaAttribute((ushort)0x6136, 188u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6136, 188u, null, false, 0)]
 		public float                                   OptimizerVerticalPriorityThreshold
 		{ 
 			get => _OptimizerVerticalPriorityThreshold;
@@ -645,7 +645,7 @@ namespace FrostySdk.Ebx
 		}
 	
 		[FieldIndexAttribute(61)]
-		[EbxFieldMetaAttribute((ushort)0x6136, 192u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6136, 192u, null, false, 0)]
 		public float                                   OptimizerPossibleOverlapThreshold
 		{ 
 			get => _OptimizerPossibleOverlapThreshold;
@@ -653,7 +653,7 @@ namespace FrostySdk.Ebx
 		}
 	
 		[FieldIndexAttribute(62)]
-		[EbxFieldMetaAttribute((ushort)0x6136, 196u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6136, 196u, null, false, 0)]
 		public float                                   OptimizerSplitThreshold
 		{ 
 			get => _OptimizerSplitThreshold;
@@ -661,7 +661,7 @@ namespace FrostySdk.Ebx
 		}
 	
 		[FieldIndexAttribute(63)]
-		[EbxFieldMetaAttribute((ushort)0x6136, 200u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6136, 200u, null, false, 0)]
 		public float                                   OptimizerPlaneIntersectTolerance
 		{ 
 			get => _OptimizerPlaneIntersectTolerance;
@@ -669,7 +669,7 @@ namespace FrostySdk.Ebx
 		}
 	
 		[FieldIndexAttribute(64)]
-		[EbxFieldMetaAttribute((ushort)0x6136, 204u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6136, 204u, null, false, 0)]
 		public float                                   OptimizerClippingVerticalPriorityThreshold
 		{ 
 			get => _OptimizerClippingVerticalPriorityThreshold;
@@ -677,7 +677,7 @@ namespace FrostySdk.Ebx
 		}
 	
 		[FieldIndexAttribute(65)]
-		[EbxFieldMetaAttribute((ushort)0x6136, 208u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6136, 208u, null, false, 0)]
 		public float                                   OptimizerClippingVertexPrecision
 		{ 
 			get => _OptimizerClippingVertexPrecision;
@@ -685,7 +685,7 @@ namespace FrostySdk.Ebx
 		}
 	
 		[FieldIndexAttribute(66)]
-		[EbxFieldMetaAttribute((ushort)0x6136, 212u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6136, 212u, null, false, 0)]
 		public float                                   OptimizerClippingVerticalWeldThreshold
 		{ 
 			get => _OptimizerClippingVerticalWeldThreshold;
@@ -693,7 +693,7 @@ namespace FrostySdk.Ebx
 		}
 	
 		[FieldIndexAttribute(67)]
-		[EbxFieldMetaAttribute((ushort)0x6136, 216u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6136, 216u, null, false, 0)]
 		public float                                   OptimizerClippingIgnoreAngle
 		{ 
 			get => _OptimizerClippingIgnoreAngle;
@@ -706,7 +706,7 @@ namespace FrostySdk.Ebx
 		/// continues at 71.
 		/// </summary>
 		[FieldIndexAttribute(68)]
-		[EbxFieldMetaAttribute((ushort)0x60A6, 241u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60A6, 241u, null, false, 0)]
 		public bool                                    OptimizerClippingIncludeDeform
 		{ 
 			get => _OptimizerClippingIncludeDeform;
@@ -714,7 +714,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(69)]
-		[EbxFieldMetaAttribute((ushort)0x60A6, 242u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60A6, 242u, null, false, 0)]
 		public bool                                    OptimizerClippingForceSplitDisable
 		{ 
 			get => _OptimizerClippingForceSplitDisable;
@@ -722,7 +722,7 @@ namespace FrostySdk.Ebx
 		}
 	
 		[FieldIndexAttribute(70)]
-		[EbxFieldMetaAttribute((ushort)0x60A6, 243u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60A6, 243u, null, false, 0)]
 		public bool                                    OptimizerClippingUseCDT
 		{ 
 			get => _OptimizerClippingUseCDT;

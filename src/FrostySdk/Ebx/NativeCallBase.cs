@@ -7,14 +7,14 @@ namespace FrostySdk.Ebx
     /// Base for native-call records. Subclasses place their own fields from offset 8 onward, after
     /// the Id.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)53, (byte)8, (ushort)8, "Contact")]
+    [EbxClassMetaAttribute(53, 8, 8, "Contact")]
     public class NativeCallBase : DataContainer
     {
         [DisplayName("Id")]
         [IsTransient]
         [Category("Annotations")]
         [FieldIndex(-2)]
-        [EbxFieldMeta((ushort)8310, 8u)]
+        [EbxFieldMeta(8310, 8u)]
         public CString __Id { get => GetId(); set => __id = value; }
         /// <summary>
         /// An empty stored id yields the runtime type name, which is the subclass name. It is

@@ -11,7 +11,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Layout record with no identity of its own; a StateListDescriptor embeds two of these.
     /// </summary>
-    [EbxClassMeta(36, (byte)8, 24, "MotionMachineShared")]
+    [EbxClassMeta(36, 8, 24, "MotionMachineShared")]
     [ArrayGuid("d0a7be0a-3cba-8265-24d6-ace29361aee0")]
     [Guid("34d8168b-c9ef-b4c4-2a2d-17d99c620d0e")]
     public class NetworkDescriptor

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
     /// roll.
     /// </summary>
     [GuidAttribute("673147a0-3ec8-1a5d-9c3d-efa1b2cc622d")]
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)24, "ExampleGameplayShared")]
+    [EbxClassMetaAttribute(16418, 4, 24, "ExampleGameplayShared")]
     public class NormalizeSettings
     {
         /// <summary>
@@ -22,22 +22,22 @@ namespace FrostySdk.Ebx
         protected float _Lower;
         protected bool _Normalize;
 
-        [FieldIndex(5), Hash(1202961354), EbxFieldMetaAttribute((ushort)24883, 0u, (Type)null, false, (ushort)0)]
+        [FieldIndex(5), Hash(1202961354), EbxFieldMetaAttribute(24883, 0u, (Type)null, false, 0)]
         public float Velocity { get { return _Velocity; } set { _Velocity = value; } }
 
-        [FieldIndex(4), Hash(-1360490445), EbxFieldMetaAttribute((ushort)24883, 4u, (Type)null, false, (ushort)0)]
+        [FieldIndex(4), Hash(-1360490445), EbxFieldMetaAttribute(24883, 4u, (Type)null, false, 0)]
         public float Upper { get { return _Upper; } set { _Upper = value; } }
 
-        [FieldIndex(2), Hash(1235976665), EbxFieldMetaAttribute((ushort)24883, 8u, (Type)null, false, (ushort)0)]
+        [FieldIndex(2), Hash(1235976665), EbxFieldMetaAttribute(24883, 8u, (Type)null, false, 0)]
         public float Maximum { get { return _Maximum; } set { _Maximum = value; } }
 
-        [FieldIndex(1), Hash(1984495713), EbxFieldMetaAttribute((ushort)24883, 12u, (Type)null, false, (ushort)0)]
+        [FieldIndex(1), Hash(1984495713), EbxFieldMetaAttribute(24883, 12u, (Type)null, false, 0)]
         public float Minimum { get { return _Minimum; } set { _Minimum = value; } }
 
-        [FieldIndex(3), Hash(1734031722), EbxFieldMetaAttribute((ushort)24883, 16u, (Type)null, false, (ushort)0)]
+        [FieldIndex(3), Hash(1734031722), EbxFieldMetaAttribute(24883, 16u, (Type)null, false, 0)]
         public float Lower { get { return _Lower; } set { _Lower = value; } }
 
-        [FieldIndex(0), Hash(1737434784), EbxFieldMetaAttribute((ushort)24739, 20u, (Type)null, false, (ushort)0)]
+        [FieldIndex(0), Hash(1737434784), EbxFieldMetaAttribute(24739, 20u, (Type)null, false, 0)]
         public bool Normalize { get { return _Normalize; } set { _Normalize = value; } }
 
         /// <summary>

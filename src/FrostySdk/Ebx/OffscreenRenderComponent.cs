@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// of its own is read or written.
 	/// </summary>
 	[GuidAttribute("7c43a247-2f8e-1e2c-553f-c1b531918db2")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)0x4, (ushort)0x0, "WorldSim")]
+	[EbxClassMetaAttribute(0x31, 0x4, 0x0, "WorldSim")]
 	public class OffscreenRenderComponent : Component
 	{
 		public OffscreenRenderComponent()
@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx
 	/// field must not push the last offset past it.
 	/// </summary>
 	[GuidAttribute("aa50044c-644c-9bb9-8011-cf5cb679cefd")]
-	[EbxClassMetaAttribute((ushort)0x4022, (byte)0x4, (ushort)0xc, "WorldBase")]
+	[EbxClassMetaAttribute(0x4022, 0x4, 0xc, "WorldBase")]
 	public class OffscreenRenderComponentState
 	{
 		protected float _SceneExposureMultiplier;
@@ -33,7 +33,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(2)]
 		[HashAttribute(754043519)]
-		[EbxFieldMetaAttribute((ushort)0x6133, 0, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6133, 0, null, false, 0x0)]
 		public float SceneExposureMultiplier
 		{
 			get
@@ -51,7 +51,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FieldIndexAttribute(3)]
 		[HashAttribute(72415761)]
-		[EbxFieldMetaAttribute((ushort)0x6133, 4, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6133, 4, null, false, 0x0)]
 		public float HdrExposureMultiplier
 		{
 			get
@@ -70,7 +70,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FieldIndexAttribute(5)]
 		[HashAttribute(-673607336)]
-		[EbxFieldMetaAttribute((ushort)0x60c3, 8, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x60c3, 8, null, false, 0x0)]
 		public byte FieldFlagChanged0
 		{
 			get
@@ -85,7 +85,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(4)]
 		[HashAttribute(-1976579720)]
-		[EbxFieldMetaAttribute((ushort)0x60c3, 9, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x60c3, 9, null, false, 0x0)]
 		public byte FieldFlagOverride0
 		{
 			get
@@ -100,7 +100,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(0)]
 		[HashAttribute(-672092208)]
-		[EbxFieldMetaAttribute((ushort)0x60a3, 10, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x60a3, 10, null, false, 0x0)]
 		public bool CustomOffscreenView
 		{
 			get
@@ -115,7 +115,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(1)]
 		[HashAttribute(1481079984)]
-		[EbxFieldMetaAttribute((ushort)0x60a3, 11, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x60a3, 11, null, false, 0x0)]
 		public bool EnableFxaa
 		{
 			get

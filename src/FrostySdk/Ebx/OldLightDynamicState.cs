@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// size and the offsets must stay as given when editing.
 	/// </summary>
 	[GuidAttribute("c16fc46d-5158-113e-315f-34d9268315e5")]
-	[EbxClassMetaAttribute((ushort)0x22, (byte)0x10, (ushort)0x50, "WorldBase")]
+	[EbxClassMetaAttribute(0x22, 0x10, 0x50, "WorldBase")]
 	public class OldLightDynamicState
 	{
 		protected Vec3 _ParticleColorScale = new Vec3();
@@ -33,7 +33,7 @@ namespace FrostySdk.Ebx
 		/// The three Vec3 fields take offsets 0, 16 and 32, 16 bytes each, matching the 16-byte
 		/// class alignment.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)0x6822, 0, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6822, 0, null, false, 0x0)]
 		[HashAttribute(-1981249326)]
 		[FieldIndexAttribute(9)]
 		public Vec3 ParticleColorScale
@@ -50,7 +50,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(0)]
 		[HashAttribute(569827558)]
-		[EbxFieldMetaAttribute((ushort)0x6822, 16, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6822, 16, null, false, 0x0)]
 		public Vec3 Color
 		{
 			get
@@ -65,7 +65,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(8)]
 		[HashAttribute(-2083114389)]
-		[EbxFieldMetaAttribute((ushort)0x6822, 32, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6822, 32, null, false, 0x0)]
 		public Vec3 EnlightenColorScale
 		{
 			get
@@ -84,7 +84,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FieldIndexAttribute(1)]
 		[HashAttribute(-1210260562)]
-		[EbxFieldMetaAttribute((ushort)0x6133, 48, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6133, 48, null, false, 0x0)]
 		public float Radius
 		{
 			get
@@ -99,7 +99,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(14)]
 		[HashAttribute(961514744)]
-		[EbxFieldMetaAttribute((ushort)0x6103, 52, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6103, 52, null, false, 0x0)]
 		public uint ShadowCacheUpdateCounter
 		{
 			get
@@ -114,7 +114,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(6)]
 		[HashAttribute(935881565)]
-		[EbxFieldMetaAttribute((ushort)0x6085, 56, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6085, 56, null, false, 0x0)]
 		public EnlightenColorMode EnlightenColorMode
 		{
 			get
@@ -129,7 +129,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(2)]
 		[HashAttribute(2106392472)]
-		[EbxFieldMetaAttribute((ushort)0x6133, 60, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6133, 60, null, false, 0x0)]
 		public float Intensity
 		{
 			get
@@ -144,7 +144,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(12)]
 		[HashAttribute(160932265)]
-		[EbxFieldMetaAttribute((ushort)0x6133, 64, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6133, 64, null, false, 0x0)]
 		public float IntensityMultiplier
 		{
 			get
@@ -159,7 +159,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(3)]
 		[HashAttribute(1061367705)]
-		[EbxFieldMetaAttribute((ushort)0x6133, 68, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6133, 68, null, false, 0x0)]
 		public float AttenuationOffset
 		{
 			get
@@ -178,7 +178,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FieldIndexAttribute(11)]
 		[HashAttribute(-2069118336)]
-		[EbxFieldMetaAttribute((ushort)0x60a3, 72, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x60a3, 72, null, false, 0x0)]
 		public bool IsEnabled
 		{
 			get
@@ -193,7 +193,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(4)]
 		[HashAttribute(-964718707)]
-		[EbxFieldMetaAttribute((ushort)0x60a3, 73, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x60a3, 73, null, false, 0x0)]
 		public bool DirectLightEnable
 		{
 			get
@@ -207,7 +207,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[HashAttribute(491100177)]
-		[EbxFieldMetaAttribute((ushort)0x60a3, 74, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x60a3, 74, null, false, 0x0)]
 		[FieldIndexAttribute(7)]
 		public bool EnlightenEnable
 		{
@@ -223,7 +223,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(13)]
 		[HashAttribute(-756242312)]
-		[EbxFieldMetaAttribute((ushort)0x60a3, 75, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x60a3, 75, null, false, 0x0)]
 		public bool ShadowCacheEnable
 		{
 			get
@@ -237,7 +237,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[HashAttribute(1934925037)]
-		[EbxFieldMetaAttribute((ushort)0x60a3, 76, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x60a3, 76, null, false, 0x0)]
 		[FieldIndexAttribute(5)]
 		public bool SpecularEnable
 		{
@@ -251,7 +251,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)0x60a3, 77, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x60a3, 77, null, false, 0x0)]
 		[HashAttribute(1787472244)]
 		[FieldIndexAttribute(10)]
 		public bool IsFirstPerson
@@ -269,7 +269,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// The two handles sit 8 bytes apart at offsets 80 and 88.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)0x22, 80, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x22, 80, null, false, 0x0)]
 		[FieldIndexAttribute(16)]
 		[HashAttribute(1324182147)]
 		public CullIdHandle ExcludedCullId
@@ -286,7 +286,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(15)]
 		[HashAttribute(-1695101902)]
-		[EbxFieldMetaAttribute((ushort)0x22, 88, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x22, 88, null, false, 0x0)]
 		public CullIdHandle IncludedCullId
 		{
 			get

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// so these numbers must be kept together with the field offsets below.
 	/// </summary>
 	[GuidAttribute("247ce31a-bf0a-b7c0-6a26-cbd5ad8037ac")]
-	[EbxClassMetaAttribute((ushort)0x22, (byte)0x10, (ushort)0x70, "WorldBase")]
+	[EbxClassMetaAttribute(0x22, 0x10, 0x70, "WorldBase")]
 	public class OldPointLightDynamicState
 	{
 		/// <summary>
@@ -44,7 +44,7 @@ namespace FrostySdk.Ebx
 		/// Vec3 fields fill offsets 0, 16 and 32, each 16 bytes wide in line with the class
 		/// alignment.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)0x6822, 0, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6822, 0, null, false, 0x0)]
 		[HashAttribute(569827558)]
 		[FieldIndexAttribute(6)]
 		public Vec3 Color
@@ -61,7 +61,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(15)]
 		[HashAttribute(-1981249326)]
-		[EbxFieldMetaAttribute((ushort)0x6822, 16, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6822, 16, null, false, 0x0)]
 		public Vec3 ParticleColorScale
 		{
 			get
@@ -75,7 +75,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[HashAttribute(-2083114389)]
-		[EbxFieldMetaAttribute((ushort)0x6822, 32, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6822, 32, null, false, 0x0)]
 		[FieldIndexAttribute(14)]
 		public Vec3 EnlightenColorScale
 		{
@@ -95,7 +95,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FieldIndexAttribute(1)]
 		[HashAttribute(-303592600)]
-		[EbxFieldMetaAttribute((ushort)0x6133, 48, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6133, 48, null, false, 0x0)]
 		public float TranslucencyAmbient
 		{
 			get
@@ -108,7 +108,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)0x6133, 52, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6133, 52, null, false, 0x0)]
 		[HashAttribute(-1867313279)]
 		[FieldIndexAttribute(3)]
 		public float TranslucencyPower
@@ -123,7 +123,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)0x6133, 56, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6133, 56, null, false, 0x0)]
 		[FieldIndexAttribute(2)]
 		[HashAttribute(-2043400709)]
 		public float TranslucencyScale
@@ -140,7 +140,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(9)]
 		[HashAttribute(1061367705)]
-		[EbxFieldMetaAttribute((ushort)0x6133, 60, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6133, 60, null, false, 0x0)]
 		public float AttenuationOffset
 		{
 			get
@@ -155,7 +155,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(12)]
 		[HashAttribute(935881565)]
-		[EbxFieldMetaAttribute((ushort)0x6085, 64, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6085, 64, null, false, 0x0)]
 		public EnlightenColorMode EnlightenColorMode
 		{
 			get
@@ -169,7 +169,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[HashAttribute(-323082323)]
-		[EbxFieldMetaAttribute((ushort)0x6133, 68, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6133, 68, null, false, 0x0)]
 		[FieldIndexAttribute(0)]
 		public float Width
 		{
@@ -189,7 +189,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FieldIndexAttribute(23)]
 		[HashAttribute(-673607336)]
-		[EbxFieldMetaAttribute((ushort)0x6103, 72, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6103, 72, null, false, 0x0)]
 		public uint FieldFlagChanged0
 		{
 			get
@@ -202,7 +202,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)0x6103, 76, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6103, 76, null, false, 0x0)]
 		[HashAttribute(961514744)]
 		[FieldIndexAttribute(20)]
 		public uint ShadowCacheUpdateCounter
@@ -219,7 +219,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(4)]
 		[HashAttribute(217009168)]
-		[EbxFieldMetaAttribute((ushort)0x6133, 80, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6133, 80, null, false, 0x0)]
 		public float TranslucencyDistortion
 		{
 			get
@@ -233,7 +233,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[HashAttribute(-1210260562)]
-		[EbxFieldMetaAttribute((ushort)0x6133, 84, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6133, 84, null, false, 0x0)]
 		[FieldIndexAttribute(7)]
 		public float Radius
 		{
@@ -249,7 +249,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(18)]
 		[HashAttribute(160932265)]
-		[EbxFieldMetaAttribute((ushort)0x6133, 88, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6133, 88, null, false, 0x0)]
 		public float IntensityMultiplier
 		{
 			get
@@ -263,7 +263,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[HashAttribute(2106392472)]
-		[EbxFieldMetaAttribute((ushort)0x6133, 92, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6133, 92, null, false, 0x0)]
 		[FieldIndexAttribute(8)]
 		public float Intensity
 		{
@@ -281,7 +281,7 @@ namespace FrostySdk.Ebx
 		/// Seven bools pack one byte each at offsets 96 to 102; byte 103 is left before the handles
 		/// at 104.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)0x60a3, 96, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x60a3, 96, null, false, 0x0)]
 		[HashAttribute(1787472244)]
 		[FieldIndexAttribute(16)]
 		public bool IsFirstPerson
@@ -297,7 +297,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(17)]
-		[EbxFieldMetaAttribute((ushort)0x60a3, 97, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x60a3, 97, null, false, 0x0)]
 		[HashAttribute(-2069118336)]
 		public bool IsEnabled
 		{
@@ -313,7 +313,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(10)]
 		[HashAttribute(-964718707)]
-		[EbxFieldMetaAttribute((ushort)0x60a3, 98, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x60a3, 98, null, false, 0x0)]
 		public bool DirectLightEnable
 		{
 			get
@@ -327,7 +327,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[HashAttribute(491100177)]
-		[EbxFieldMetaAttribute((ushort)0x60a3, 99, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x60a3, 99, null, false, 0x0)]
 		[FieldIndexAttribute(13)]
 		public bool EnlightenEnable
 		{
@@ -341,7 +341,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)0x60a3, 100, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x60a3, 100, null, false, 0x0)]
 		[HashAttribute(1934925037)]
 		[FieldIndexAttribute(11)]
 		public bool SpecularEnable
@@ -358,7 +358,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(19)]
 		[HashAttribute(-756242312)]
-		[EbxFieldMetaAttribute((ushort)0x60a3, 101, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x60a3, 101, null, false, 0x0)]
 		public bool ShadowCacheEnable
 		{
 			get
@@ -373,7 +373,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(5)]
 		[HashAttribute(1061374249)]
-		[EbxFieldMetaAttribute((ushort)0x60a3, 102, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x60a3, 102, null, false, 0x0)]
 		public bool DirectLightmapEnable
 		{
 			get
@@ -391,7 +391,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[HashAttribute(-1695101902)]
 		[FieldIndexAttribute(21)]
-		[EbxFieldMetaAttribute((ushort)0x22, 104, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x22, 104, null, false, 0x0)]
 		public CullIdHandle IncludedCullId
 		{
 			get
@@ -405,7 +405,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(22)]
-		[EbxFieldMetaAttribute((ushort)0x22, 112, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x22, 112, null, false, 0x0)]
 		[HashAttribute(1324182147)]
 		public CullIdHandle ExcludedCullId
 		{

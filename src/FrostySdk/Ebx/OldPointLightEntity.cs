@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// Metadata-only type with zero size; all of its data comes from LocalLightEntity.
 	/// </summary>
 	[GuidAttribute("5b813988-ca5e-1b8a-4a24-c26ebf47c9e4")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)0x4, (ushort)0x0, "WorldSim")]
+	[EbxClassMetaAttribute(0x31, 0x4, 0x0, "WorldSim")]
 	public class OldPointLightEntity : LocalLightEntity
 	{
 		public OldPointLightEntity()

@@ -4,7 +4,7 @@ namespace FrostySdk.Ebx
     /// Record size is 0, so instances hold no serialized fields; only the instance GUID is kept.
     /// </summary>
     [FrostySdk.Attributes.GuidAttribute("aaf639e2-8c26-aa6b-e2d2-d04313aa2cd8")]
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "GameplayClientServer")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(49, 4, 0, "GameplayClientServer")]
     public class OnlineManager
     {
         protected AssetClassGuid __Guid;
@@ -18,7 +18,7 @@ namespace FrostySdk.Ebx
 		[FrostySdk.Attributes.CategoryAttribute("Annotations")]
 		[FrostySdk.Attributes.DisplayNameAttribute("Guid")]
 		[FrostySdk.Attributes.FieldIndexAttribute(-1)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24918, (ushort)1, (System.Type)null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24918, 1, (System.Type)null, false, 0)]
 		public AssetClassGuid __InstanceGuid
         {
             get

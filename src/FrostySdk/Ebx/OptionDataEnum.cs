@@ -4,7 +4,7 @@ namespace FrostySdk.Ebx
 	/// Typed record for an enum option. FieldIndex gives the field order, which differs from the
 	/// declared order and from the offset order.
 	/// </summary>
-	[FrostySdk.Attributes.EbxClassMeta((ushort)53, (byte)4, (ushort)60, "Contact")]
+	[FrostySdk.Attributes.EbxClassMeta(53, 4, 60, "Contact")]
 	public class OptionDataEnum : ProfileOptionDataEnum
 	{
 		/// <summary>
@@ -12,7 +12,7 @@ namespace FrostySdk.Ebx
 		/// list starts empty, never null.
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndex(5)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)65, 24u, typeof(OptionDataEnumItem), true, (ushort)41)]
+		[FrostySdk.Attributes.EbxFieldMeta(65, 24u, typeof(OptionDataEnumItem), true, 41)]
 		public System.Collections.Generic.List<OptionDataEnumItem> EnumItems
 		{
 			get
@@ -26,7 +26,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndex(6)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)32809, 28u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(32809, 28u, null, false, 0)]
 		public LocalizedStringReference OptionName
 		{
 			get
@@ -40,7 +40,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndex(7)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)32809, 32u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(32809, 32u, null, false, 0)]
 		public LocalizedStringReference OptionDescription
 		{
 			get
@@ -58,7 +58,7 @@ namespace FrostySdk.Ebx
 		/// any range on this value.
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndex(10)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)49405, 36u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(49405, 36u, null, false, 0)]
 		public int TimeoutValue
 		{
 			get
@@ -72,7 +72,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndex(11)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)32809, 40u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(32809, 40u, null, false, 0)]
 		public LocalizedStringReference DialogTitle
 		{
 			get
@@ -86,7 +86,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndex(12)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)32809, 44u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(32809, 44u, null, false, 0)]
 		public LocalizedStringReference DialogDescription
 		{
 			get
@@ -104,7 +104,7 @@ namespace FrostySdk.Ebx
 		/// value.
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndex(13)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)53, 48u, typeof(OptionDependency), false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(53, 48u, typeof(OptionDependency), false, 0)]
 		public PointerRef Dependency
 		{
 			get
@@ -118,7 +118,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndex(14)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)53, 52u, typeof(BoolProvider), false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(53, 52u, typeof(BoolProvider), false, 0)]
 		public PointerRef IsVisible
 		{
 			get
@@ -136,7 +136,7 @@ namespace FrostySdk.Ebx
 		/// moving a property in source changes neither.
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndex(4)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)49325, 56u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(49325, 56u, null, false, 0)]
 		public bool RuntimeEnumGeneration
 		{
 			get
@@ -150,7 +150,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndex(8)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)49325, 57u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(49325, 57u, null, false, 0)]
 		public bool HasDialog
 		{
 			get
@@ -164,7 +164,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndex(9)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)49325, 58u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(49325, 58u, null, false, 0)]
 		public bool UseTimeoutDialog
 		{
 			get
@@ -178,7 +178,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndex(15)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)49325, 59u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(49325, 59u, null, false, 0)]
 		public bool ShouldReset
 		{
 			get

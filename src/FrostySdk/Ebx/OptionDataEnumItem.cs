@@ -3,11 +3,11 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Value type held inline inside the EnumItems list.
 	/// </summary>
-	[FrostySdk.Attributes.EbxClassMeta((ushort)41, (byte)4, (ushort)8, "Contact")]
+	[FrostySdk.Attributes.EbxClassMeta(41, 4, 8, "Contact")]
 	public class OptionDataEnumItem
 	{
 		[FrostySdk.Attributes.FieldIndex(0)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)32809, 0u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(32809, 0u, null, false, 0)]
 		public LocalizedStringReference DisplayName
 		{
 			get
@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndex(1)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)49325, 4u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(49325, 4u, null, false, 0)]
 		public bool Default
 		{
 			get

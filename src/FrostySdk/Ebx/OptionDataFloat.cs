@@ -4,11 +4,11 @@ namespace FrostySdk.Ebx
 	/// Float slider option. It mirrors the dialog and dependency fields of OptionDataEnum, but at
 	/// different offsets and indices, so the two layouts cannot be shared.
 	/// </summary>
-	[FrostySdk.Attributes.EbxClassMeta((ushort)53, (byte)4, (ushort)76, "Contact")]
+	[FrostySdk.Attributes.EbxClassMeta(53, 4, 76, "Contact")]
 	public class OptionDataFloat : ProfileOptionDataFloat
 	{
 		[FrostySdk.Attributes.FieldIndex(7)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)49469, 36u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(49469, 36u, null, false, 0)]
 		public float RepeatTime
 		{
 			get
@@ -26,7 +26,7 @@ namespace FrostySdk.Ebx
 		/// will offer.
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndex(8)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)53, 40u, typeof(OptionDataBool), false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(53, 40u, typeof(OptionDataBool), false, 0)]
 		public PointerRef MuteOption
 		{
 			get
@@ -40,7 +40,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndex(9)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)32809, 44u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(32809, 44u, null, false, 0)]
 		public LocalizedStringReference OptionName
 		{
 			get
@@ -54,7 +54,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndex(10)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)32809, 48u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(32809, 48u, null, false, 0)]
 		public LocalizedStringReference OptionDescription
 		{
 			get
@@ -72,7 +72,7 @@ namespace FrostySdk.Ebx
 		/// values copied across types must go by name.
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndex(13)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)49405, 52u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(49405, 52u, null, false, 0)]
 		public int TimeoutValue
 		{
 			get
@@ -86,7 +86,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndex(14)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)32809, 56u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(32809, 56u, null, false, 0)]
 		public LocalizedStringReference DialogTitle
 		{
 			get
@@ -100,7 +100,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndex(15)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)32809, 60u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(32809, 60u, null, false, 0)]
 		public LocalizedStringReference DialogDescription
 		{
 			get
@@ -114,7 +114,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndex(16)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)53, 64u, typeof(OptionDependency), false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(53, 64u, typeof(OptionDependency), false, 0)]
 		public PointerRef Dependency
 		{
 			get
@@ -128,7 +128,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndex(17)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)53, 68u, typeof(BoolProvider), false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(53, 68u, typeof(BoolProvider), false, 0)]
 		public PointerRef IsVisible
 		{
 			get
@@ -146,7 +146,7 @@ namespace FrostySdk.Ebx
 		/// indices are 11, 12 and 18, which do not follow that order.
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndex(11)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)49325, 72u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(49325, 72u, null, false, 0)]
 		public bool HasDialog
 		{
 			get
@@ -160,7 +160,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndex(12)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)49325, 73u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(49325, 73u, null, false, 0)]
 		public bool UseTimeoutDialog
 		{
 			get
@@ -174,7 +174,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndex(18)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)49325, 74u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(49325, 74u, null, false, 0)]
 		public bool ShouldReset
 		{
 			get

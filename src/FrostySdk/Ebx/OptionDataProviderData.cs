@@ -4,7 +4,7 @@ namespace FrostySdk.Ebx
 	/// Entity that reads a single profile option. EnumValue, FloatValue and BoolValue hold one slot
 	/// for each value kind, and only the shown code ties none of them to the option's kind.
 	/// </summary>
-	[FrostySdk.Attributes.EbxClassMeta((ushort)53, (byte)4, (ushort)36, "Contact")]
+	[FrostySdk.Attributes.EbxClassMeta(53, 4, 36, "Contact")]
 	public class OptionDataProviderData : EntityData
 	{
 		/// <summary>
@@ -12,7 +12,7 @@ namespace FrostySdk.Ebx
 		/// 12 and 16.
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndex(1)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)53, 12u, typeof(ProfileOptionData), false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(53, 12u, typeof(ProfileOptionData), false, 0)]
 		public PointerRef OptionAsset
 		{
 			get
@@ -26,7 +26,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndex(2)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)53, 16u, typeof(ProfileOptionData), false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(53, 16u, typeof(ProfileOptionData), false, 0)]
 		public PointerRef Option
 		{
 			get
@@ -40,7 +40,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndex(7)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)49405, 20u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(49405, 20u, null, false, 0)]
 		public int EnumValue
 		{
 			get
@@ -54,7 +54,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndex(8)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)49469, 24u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(49469, 24u, null, false, 0)]
 		public float FloatValue
 		{
 			get
@@ -71,7 +71,7 @@ namespace FrostySdk.Ebx
 		/// The four bools at bytes 28 to 31 fill one four-byte word ahead of BoolValue at byte 32.
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndex(3)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)49325, 28u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(49325, 28u, null, false, 0)]
 		public bool ListenForChanges
 		{
 			get
@@ -85,7 +85,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndex(4)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)49325, 29u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(49325, 29u, null, false, 0)]
 		public bool ListenForPendingChanges
 		{
 			get
@@ -99,7 +99,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndex(5)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)49325, 30u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(49325, 30u, null, false, 0)]
 		public bool InitializeOnStartup
 		{
 			get
@@ -113,7 +113,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndex(6)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)49325, 31u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(49325, 31u, null, false, 0)]
 		public bool SaveOnApply
 		{
 			get
@@ -127,7 +127,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndex(9)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)49325, 32u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(49325, 32u, null, false, 0)]
 		public bool BoolValue
 		{
 			get

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// Condition that compares a referenced option's value against FloatValue, EnumValue or
 	/// BoolValue according to CompareType.
 	/// </summary>
-	[FrostySdk.Attributes.EbxClassMeta((ushort)53, (byte)4, (ushort)28, "Contact")]
+	[FrostySdk.Attributes.EbxClassMeta(53, 4, 28, "Contact")]
 	public class OptionDependency : DataContainer
 	{
 		/// <summary>
@@ -17,7 +17,7 @@ namespace FrostySdk.Ebx
 		[FrostySdk.Attributes.IsTransient]
 		[FrostySdk.Attributes.Category("Annotations")]
 		[FrostySdk.Attributes.FieldIndex(-2)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(8310, 8u, null, false, 0)]
 		public CString __Id
 		{
 			get
@@ -31,7 +31,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndex(0)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)53, 8u, typeof(ProfileOptionData), false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(53, 8u, typeof(ProfileOptionData), false, 0)]
 		public PointerRef Option
 		{
 			get
@@ -45,7 +45,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndex(1)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)49469, 12u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(49469, 12u, null, false, 0)]
 		public float FloatValue
 		{
 			get
@@ -59,7 +59,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndex(3)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)49405, 16u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(49405, 16u, null, false, 0)]
 		public int EnumValue
 		{
 			get
@@ -73,7 +73,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndex(4)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)49289, 20u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(49289, 20u, null, false, 0)]
 		public OptionDependencyCompareType CompareType
 		{
 			get
@@ -87,7 +87,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndex(2)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)49325, 24u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(49325, 24u, null, false, 0)]
 		public bool BoolValue
 		{
 			get

@@ -4,11 +4,11 @@ namespace FrostySdk.Ebx
 	/// Entity backing an options menu screen. It lists the options and the categories that a reset
 	/// touches.
 	/// </summary>
-	[FrostySdk.Attributes.EbxClassMeta((ushort)53, (byte)4, (ushort)40, "Contact")]
+	[FrostySdk.Attributes.EbxClassMeta(53, 4, 40, "Contact")]
 	public class OptionsDataProviderData : EntityData
 	{
 		[FrostySdk.Attributes.FieldIndex(4)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)53, 20u, typeof(OptionsMenu), false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(53, 20u, typeof(OptionsMenu), false, 0)]
 		public PointerRef OptionsMenu
 		{
 			get
@@ -22,7 +22,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndex(6)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)49421, 24u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(49421, 24u, null, false, 0)]
 		public uint CategoryId
 		{
 			get
@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndex(7)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)53, 28u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(53, 28u, null, false, 0)]
 		public PointerRef CurrentOption
 		{
 			get
@@ -53,7 +53,7 @@ namespace FrostySdk.Ebx
 		/// An empty CString is written when no name has been set.
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndex(8)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)16509, 32u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(16509, 32u, null, false, 0)]
 		public CString DefaultInputMappingName
 		{
 			get
@@ -70,7 +70,7 @@ namespace FrostySdk.Ebx
 		/// Stored as pointers to ProfileOptionData. The list starts empty, never null.
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndex(2)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)65, 12u, typeof(ProfileOptionData), true, (ushort)53)]
+		[FrostySdk.Attributes.EbxFieldMeta(65, 12u, typeof(ProfileOptionData), true, 53)]
 		public System.Collections.Generic.List<PointerRef> OtherOptionsToReset
 		{
 			get
@@ -87,7 +87,7 @@ namespace FrostySdk.Ebx
 		/// Holds inline OptionCategoryReset values rather than pointers, as the element type shows.
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndex(3)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)65, 16u, typeof(OptionCategoryReset), true, (ushort)41)]
+		[FrostySdk.Attributes.EbxFieldMeta(65, 16u, typeof(OptionCategoryReset), true, 41)]
 		public System.Collections.Generic.List<OptionCategoryReset> CategoryOptionsToReset
 		{
 			get
@@ -101,7 +101,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndex(1)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)49325, 36u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(49325, 36u, null, false, 0)]
 		public bool SaveOnApply
 		{
 			get
@@ -115,7 +115,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndex(5)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)49325, 37u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(49325, 37u, null, false, 0)]
 		public bool ResetKeybinds
 		{
 			get

@@ -5,14 +5,14 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Holds a flat list of option pointers and the same derived id as OptionDependency.
 	/// </summary>
-	[FrostySdk.Attributes.EbxClassMeta((ushort)53, (byte)4, (ushort)12, "Contact")]
+	[FrostySdk.Attributes.EbxClassMeta(53, 4, 12, "Contact")]
 	public class OptionsEntries : DataContainer
 	{
 		[FrostySdk.Attributes.DisplayName("Id")]
 		[FrostySdk.Attributes.IsTransient]
 		[FrostySdk.Attributes.Category("Annotations")]
 		[FrostySdk.Attributes.FieldIndex(-2)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(8310, 8u, null, false, 0)]
 		public CString __Id
 		{
 			get
@@ -26,7 +26,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndex(0)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)65, 8u, typeof(ProfileOptionData), true, (ushort)53)]
+		[FrostySdk.Attributes.EbxFieldMeta(65, 8u, typeof(ProfileOptionData), true, 53)]
 		public System.Collections.Generic.List<PointerRef> OptionsData
 		{
 			get

@@ -3,7 +3,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Adds no fields beyond EntityData. It exists so the type can be told apart.
 	/// </summary>
-	[FrostySdk.Attributes.EbxClassMeta((ushort)53, (byte)4, (ushort)12, "Contact")]
+	[FrostySdk.Attributes.EbxClassMeta(53, 4, 12, "Contact")]
 	public class OrbitCacheEntityData : EntityData
 	{
 	}

@@ -4,11 +4,11 @@ namespace FrostySdk.Ebx
 	/// Holds three typed pointers to level, difficulty and enemy-type list assets, stored at
 	/// consecutive four-byte offsets.
 	/// </summary>
-	[FrostySdk.Attributes.EbxClassMeta((ushort)53, (byte)4, (ushort)24, "Contact")]
+	[FrostySdk.Attributes.EbxClassMeta(53, 4, 24, "Contact")]
 	public class OrbitGameSettingsManagerEntityData : EntityData
 	{
 		[FrostySdk.Attributes.FieldIndex(1)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)53, 12u, typeof(MPLevelListAsset), false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(53, 12u, typeof(MPLevelListAsset), false, 0)]
 		public PointerRef LevelList
 		{
 			get
@@ -22,7 +22,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndex(2)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)53, 16u, typeof(MPDifficultyListAsset), false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(53, 16u, typeof(MPDifficultyListAsset), false, 0)]
 		public PointerRef DifficultyList
 		{
 			get
@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndex(3)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)53, 20u, typeof(MPEnemyTypeListAsset), false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(53, 20u, typeof(MPEnemyTypeListAsset), false, 0)]
 		public PointerRef EnemyTypeList
 		{
 			get

@@ -4,11 +4,11 @@ namespace FrostySdk.Ebx
 	/// Presence backend settings. The class meta names a module other than Contact, which matters
 	/// for the namespaced id.
 	/// </summary>
-	[FrostySdk.Attributes.EbxClassMeta((ushort)53, (byte)4, (ushort)32, "OrbitShared")]
+	[FrostySdk.Attributes.EbxClassMeta(53, 4, 32, "OrbitShared")]
 	public class OrbitPresenceBackendData : PresenceBackendData
 	{
 		[FrostySdk.Attributes.FieldIndex(1)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)16509, 12u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(16509, 12u, null, false, 0)]
 		public CString Title
 		{
 			get
@@ -26,7 +26,7 @@ namespace FrostySdk.Ebx
 		/// retries the entries permit.
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndex(2)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)65, 16u, null, true, (ushort)49469)]
+		[FrostySdk.Attributes.EbxFieldMeta(65, 16u, null, true, 49469)]
 		public System.Collections.Generic.List<float> RequestRetryTimeouts
 		{
 			get
@@ -40,7 +40,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndex(3)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)49289, 20u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(49289, 20u, null, false, 0)]
 		public OrbitLoginMethod LoginMode
 		{
 			get
@@ -54,7 +54,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndex(4)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)16509, 24u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(16509, 24u, null, false, 0)]
 		public CString NucleusClientId
 		{
 			get
@@ -68,7 +68,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndex(5)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)16509, 28u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(16509, 28u, null, false, 0)]
 		public CString NucleusSentinelUrl
 		{
 			get

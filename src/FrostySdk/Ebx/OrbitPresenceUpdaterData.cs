@@ -4,11 +4,11 @@ namespace FrostySdk.Ebx
 	/// Records only a presence string and an update frequency. The record sets no unit and no lower
 	/// bound for the frequency.
 	/// </summary>
-	[FrostySdk.Attributes.EbxClassMeta((ushort)53, (byte)4, (ushort)20, "Contact")]
+	[FrostySdk.Attributes.EbxClassMeta(53, 4, 20, "Contact")]
 	public class OrbitPresenceUpdaterData : EntityData
 	{
 		[FrostySdk.Attributes.FieldIndex(1)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)16509, 12u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(16509, 12u, null, false, 0)]
 		public CString PresenceString
 		{
 			get
@@ -22,7 +22,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndex(2)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)49469, 16u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(49469, 16u, null, false, 0)]
 		public float UpdateFrequency
 		{
 			get

@@ -3,11 +3,11 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Spatial point of interest. The record sets no unit or range for Radius.
 	/// </summary>
-	[FrostySdk.Attributes.EbxClassMeta((ushort)53, (byte)16, (ushort)96, "Contact")]
+	[FrostySdk.Attributes.EbxClassMeta(53, 16, 96, "Contact")]
 	public class OrbitalPOIEntityData : SpatialEntityData
 	{
 		[FrostySdk.Attributes.FieldIndex(2)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)49469, 80u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(49469, 80u, null, false, 0)]
 		public float Radius
 		{
 			get
@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndex(3)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)49325, 84u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(49325, 84u, null, false, 0)]
 		public bool POIEnabled
 		{
 			get

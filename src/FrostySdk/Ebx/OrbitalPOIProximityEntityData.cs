@@ -3,11 +3,11 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Carries a full LinearTransform, initialised so it is never null in a fresh record.
 	/// </summary>
-	[FrostySdk.Attributes.EbxClassMeta((ushort)53, (byte)16, (ushort)80, "Contact")]
+	[FrostySdk.Attributes.EbxClassMeta(53, 16, 80, "Contact")]
 	public class OrbitalPOIProximityEntityData : EntityData
 	{
 		[FrostySdk.Attributes.FieldIndex(1)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)49325, 12u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(49325, 12u, null, false, 0)]
 		public bool ProximityEnabled
 		{
 			get
@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndex(2)]
-		[FrostySdk.Attributes.EbxFieldMeta((ushort)53289, 16u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMeta(53289, 16u, null, false, 0)]
 		public LinearTransform CameraTransform
 		{
 			get

@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[IsTransient]
 		[FieldIndex(-2)]
-		[EbxFieldMetaAttribute((ushort)8310, (uint)8, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 8, null, false, 0)]
 		[DisplayName("Id")]
 		[Category("Annotations")]
 		public CString __Id
@@ -42,7 +42,7 @@ namespace FrostySdk.Ebx
 		/// declaration order are independent here.
 		/// </summary>
 		[FieldIndex(0)]
-		[EbxFieldMetaAttribute((ushort)24819, (uint)32, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24819, 32, null, false, 0)]
 		[HashAttribute(9392951)]
 		public int PackTypeID
 		{
@@ -58,7 +58,7 @@ namespace FrostySdk.Ebx
 
 		protected CString _PackForegroundImagePath = default(CString);
 		[FieldIndex(2)]
-		[EbxFieldMetaAttribute((ushort)8307, (uint)24, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8307, 24, null, false, 0)]
 		[HashAttribute(-2070543746)]
 		public CString PackForegroundImagePath
 		{
@@ -74,7 +74,7 @@ namespace FrostySdk.Ebx
 
 		protected int _PackForegroundImageID;
 		[FieldIndex(1)]
-		[EbxFieldMetaAttribute((ushort)24819, (uint)36, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24819, 36, null, false, 0)]
 		[HashAttribute(444399163)]
 		public int PackForegroundImageID
 		{

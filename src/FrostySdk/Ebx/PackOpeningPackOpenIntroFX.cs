@@ -17,7 +17,7 @@ namespace FrostySdk.Ebx
 		protected CString __id = default(CString);
 		[IsTransient]
 		[FieldIndex(-2)]
-		[EbxFieldMetaAttribute((ushort)8310, (uint)8, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 8, null, false, 0)]
 		[DisplayName("Id")]
 		[Category("Annotations")]
 		public CString __Id
@@ -38,7 +38,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected Vec4 _TunnelRevealProjectionColor = new Vec4();
 		[FieldIndex(4)]
-		[EbxFieldMetaAttribute((ushort)26658, (uint)32, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(26658, 32, null, false, 0)]
 		[HashAttribute(-1365297057)]
 		public Vec4 TunnelRevealProjectionColor
 		{
@@ -54,7 +54,7 @@ namespace FrostySdk.Ebx
 
 		protected Vec4 _FloorSparkColor = new Vec4();
 		[FieldIndex(3)]
-		[EbxFieldMetaAttribute((ushort)26658, (uint)48, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(26658, 48, null, false, 0)]
 		[HashAttribute(-1838546312)]
 		public Vec4 FloorSparkColor
 		{
@@ -74,7 +74,7 @@ namespace FrostySdk.Ebx
 		/// property when editing.
 		/// </summary>
 		[FieldIndex(0)]
-		[EbxFieldMetaAttribute((ushort)26658, (uint)64, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(26658, 64, null, false, 0)]
 		[HashAttribute(-291572458)]
 		public Vec4 ConcourseLightsColor
 		{
@@ -90,7 +90,7 @@ namespace FrostySdk.Ebx
 
 		protected Vec4 _TunnelArchLightsColor = new Vec4();
 		[FieldIndex(1)]
-		[EbxFieldMetaAttribute((ushort)26658, (uint)80, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(26658, 80, null, false, 0)]
 		[HashAttribute(218890607)]
 		public Vec4 TunnelArchLightsColor
 		{
@@ -106,7 +106,7 @@ namespace FrostySdk.Ebx
 
 		protected Vec4 _LightGateColor = new Vec4();
 		[FieldIndex(2)]
-		[EbxFieldMetaAttribute((ushort)26658, (uint)96, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(26658, 96, null, false, 0)]
 		[HashAttribute(1411263640)]
 		public Vec4 LightGateColor
 		{

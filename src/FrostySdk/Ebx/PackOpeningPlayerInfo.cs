@@ -17,7 +17,7 @@ namespace FrostySdk.Ebx
 		protected CString __id = default(CString);
 		[IsTransient]
 		[FieldIndex(-2)]
-		[EbxFieldMetaAttribute((ushort)8310, (uint)8, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 8, null, false, 0)]
 		[DisplayName("Id")]
 		[Category("Annotations")]
 		public CString __Id
@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx
 		/// FieldIndex 3 although declared first. PlayerID, declared second, is index 0.
 		/// </summary>
 		[FieldIndex(3)]
-		[EbxFieldMetaAttribute((ushort)24819, (uint)24, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24819, 24, null, false, 0)]
 		[HashAttribute(1889642181)]
 		public int PlayerShellType
 		{
@@ -53,7 +53,7 @@ namespace FrostySdk.Ebx
 
 		protected int _PlayerID;
 		[FieldIndex(0)]
-		[EbxFieldMetaAttribute((ushort)24819, (uint)28, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24819, 28, null, false, 0)]
 		[HashAttribute(1646638844)]
 		public int PlayerID
 		{
@@ -69,7 +69,7 @@ namespace FrostySdk.Ebx
 
 		protected int _PlayerWalkOutType;
 		[FieldIndex(6)]
-		[EbxFieldMetaAttribute((ushort)24819, (uint)32, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24819, 32, null, false, 0)]
 		[HashAttribute(-694316058)]
 		public int PlayerWalkOutType
 		{
@@ -85,7 +85,7 @@ namespace FrostySdk.Ebx
 
 		protected int _PlayerCardLevel;
 		[FieldIndex(4)]
-		[EbxFieldMetaAttribute((ushort)24819, (uint)36, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24819, 36, null, false, 0)]
 		[HashAttribute(-544079902)]
 		public int PlayerCardLevel
 		{
@@ -105,7 +105,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected CString _LoanPlayerOutlineImageName = default(CString);
 		[FieldIndex(8)]
-		[EbxFieldMetaAttribute((ushort)8307, (uint)40, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8307, 40, null, false, 0)]
 		[HashAttribute(579061451)]
 		public CString LoanPlayerOutlineImageName
 		{
@@ -121,7 +121,7 @@ namespace FrostySdk.Ebx
 
 		protected int _PlayerOverall;
 		[FieldIndex(1)]
-		[EbxFieldMetaAttribute((ushort)24819, (uint)48, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24819, 48, null, false, 0)]
 		[HashAttribute(1707624107)]
 		public int PlayerOverall
 		{
@@ -137,7 +137,7 @@ namespace FrostySdk.Ebx
 
 		protected int _PlayerRarity;
 		[FieldIndex(2)]
-		[EbxFieldMetaAttribute((ushort)24819, (uint)52, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24819, 52, null, false, 0)]
 		[HashAttribute(289793054)]
 		public int PlayerRarity
 		{
@@ -157,7 +157,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected bool _IsLoanPlayer = default(bool);
 		[FieldIndex(7)]
-		[EbxFieldMetaAttribute((ushort)24739, (uint)56, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24739, 56, null, false, 0)]
 		[HashAttribute(769114135)]
 		public bool IsLoanPlayer
 		{
@@ -177,7 +177,7 @@ namespace FrostySdk.Ebx
 		/// to each other despite being far apart in the declarations.
 		/// </summary>
 		[FieldIndex(5)]
-		[EbxFieldMetaAttribute((ushort)24739, (uint)57, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24739, 57, null, false, 0)]
 		[HashAttribute(1814261543)]
 		public bool PlayerDoWalkOut
 		{

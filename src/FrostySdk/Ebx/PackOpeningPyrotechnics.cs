@@ -17,7 +17,7 @@ namespace FrostySdk.Ebx
 		protected CString __id = default(CString);
 		[IsTransient]
 		[FieldIndex(-2)]
-		[EbxFieldMetaAttribute((ushort)8310, (uint)8, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 8, null, false, 0)]
 		[DisplayName("Id")]
 		[Category("Annotations")]
 		public CString __Id
@@ -34,7 +34,7 @@ namespace FrostySdk.Ebx
 
 		protected int _PyrotechnicsType;
 		[FieldIndex(0)]
-		[EbxFieldMetaAttribute((ushort)24819, (uint)24, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24819, 24, null, false, 0)]
 		[HashAttribute(721362157)]
 		public int PyrotechnicsType
 		{
@@ -54,7 +54,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected bool _IsGrandPyrotechnicsOn = default(bool);
 		[FieldIndex(6)]
-		[EbxFieldMetaAttribute((ushort)24739, (uint)28, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24739, 28, null, false, 0)]
 		[HashAttribute(985208265)]
 		public bool IsGrandPyrotechnicsOn
 		{
@@ -70,7 +70,7 @@ namespace FrostySdk.Ebx
 
 		protected bool _IsSmokeJetsColorOn = default(bool);
 		[FieldIndex(3)]
-		[EbxFieldMetaAttribute((ushort)24739, (uint)29, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24739, 29, null, false, 0)]
 		[HashAttribute(-875043937)]
 		public bool IsSmokeJetsColorOn
 		{
@@ -90,7 +90,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected Vec4 _SmokeJetsColor2 = new Vec4();
 		[FieldIndex(5)]
-		[EbxFieldMetaAttribute((ushort)26658, (uint)32, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(26658, 32, null, false, 0)]
 		[HashAttribute(196784925)]
 		public Vec4 SmokeJetsColor2
 		{
@@ -110,7 +110,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected Vec4 _PyrotechnicsColor1 = new Vec4();
 		[FieldIndex(1)]
-		[EbxFieldMetaAttribute((ushort)26658, (uint)48, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(26658, 48, null, false, 0)]
 		[HashAttribute(1614571765)]
 		public Vec4 PyrotechnicsColor1
 		{
@@ -126,7 +126,7 @@ namespace FrostySdk.Ebx
 
 		protected Vec4 _PyrotechnicsColor2 = new Vec4();
 		[FieldIndex(2)]
-		[EbxFieldMetaAttribute((ushort)26658, (uint)64, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(26658, 64, null, false, 0)]
 		[HashAttribute(-850605602)]
 		public Vec4 PyrotechnicsColor2
 		{
@@ -142,7 +142,7 @@ namespace FrostySdk.Ebx
 
 		protected Vec4 _SmokeJetsColor1 = new Vec4();
 		[FieldIndex(4)]
-		[EbxFieldMetaAttribute((ushort)26658, (uint)80, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(26658, 80, null, false, 0)]
 		[HashAttribute(-1296559704)]
 		public Vec4 SmokeJetsColor1
 		{

@@ -18,7 +18,7 @@ namespace FrostySdk.Ebx
 		protected CString __id = default(CString);
 		[IsTransient]
 		[FieldIndex(-2)]
-		[EbxFieldMetaAttribute((ushort)8310, (uint)8, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 8, null, false, 0)]
 		[DisplayName("Id")]
 		[Category("Annotations")]
 		public CString __Id
@@ -39,7 +39,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected float _RevealAttributesTiming;
 		[FieldIndex(8)]
-		[EbxFieldMetaAttribute((ushort)24883, (uint)24, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 24, null, false, 0)]
 		[HashAttribute(987186609)]
 		public float RevealAttributesTiming
 		{
@@ -55,7 +55,7 @@ namespace FrostySdk.Ebx
 
 		protected float _RevealTunnelNationTiming;
 		[FieldIndex(10)]
-		[EbxFieldMetaAttribute((ushort)24883, (uint)28, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 28, null, false, 0)]
 		[HashAttribute(-1709687233)]
 		public float RevealTunnelNationTiming
 		{
@@ -75,7 +75,7 @@ namespace FrostySdk.Ebx
 		/// spacing: offset 32 between floats at 28 and 36.
 		/// </summary>
 		[FieldIndex(0)]
-		[EbxFieldMetaAttribute((ushort)24819, (uint)32, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24819, 32, null, false, 0)]
 		[HashAttribute(-992810828)]
 		public int RevealStaggerId
 		{
@@ -95,7 +95,7 @@ namespace FrostySdk.Ebx
 		/// the last declared field is the last listed.
 		/// </summary>
 		[FieldIndex(15)]
-		[EbxFieldMetaAttribute((ushort)24883, (uint)36, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 36, null, false, 0)]
 		[HashAttribute(381050180)]
 		public float RevealTunnelCrestFadeTiming
 		{
@@ -115,7 +115,7 @@ namespace FrostySdk.Ebx
 		/// alter how the field is read, not just how it is displayed.
 		/// </summary>
 		[FieldIndex(1)]
-		[EbxFieldMetaAttribute((ushort)24819, (uint)40, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24819, 40, null, false, 0)]
 		[HashAttribute(-1064007290)]
 		public int RevealSpeedId
 		{
@@ -131,7 +131,7 @@ namespace FrostySdk.Ebx
 
 		protected float _RevealNameTiming;
 		[FieldIndex(7)]
-		[EbxFieldMetaAttribute((ushort)24883, (uint)44, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 44, null, false, 0)]
 		[HashAttribute(1745555691)]
 		public float RevealNameTiming
 		{
@@ -147,7 +147,7 @@ namespace FrostySdk.Ebx
 
 		protected float _RevealTunnelPositionFadeTiming;
 		[FieldIndex(13)]
-		[EbxFieldMetaAttribute((ushort)24883, (uint)48, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 48, null, false, 0)]
 		[HashAttribute(2055587021)]
 		public float RevealTunnelPositionFadeTiming
 		{
@@ -163,7 +163,7 @@ namespace FrostySdk.Ebx
 
 		protected float _RevealPhotoTiming;
 		[FieldIndex(6)]
-		[EbxFieldMetaAttribute((ushort)24883, (uint)52, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 52, null, false, 0)]
 		[HashAttribute(1795018464)]
 		public float RevealPhotoTiming
 		{
@@ -183,7 +183,7 @@ namespace FrostySdk.Ebx
 		/// position pair uses 12 and 13, and the tunnel nation pair uses 10 and 11.
 		/// </summary>
 		[FieldIndex(14)]
-		[EbxFieldMetaAttribute((ushort)24883, (uint)56, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 56, null, false, 0)]
 		[HashAttribute(517423456)]
 		public float RevealTunnelCrestTiming
 		{
@@ -203,7 +203,7 @@ namespace FrostySdk.Ebx
 		/// position, crest, nation, photo, name, attributes, description.
 		/// </summary>
 		[FieldIndex(2)]
-		[EbxFieldMetaAttribute((ushort)24883, (uint)60, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 60, null, false, 0)]
 		[HashAttribute(1591608966)]
 		public float RevealOverallTiming
 		{
@@ -219,7 +219,7 @@ namespace FrostySdk.Ebx
 
 		protected float _RevealCrestTiming;
 		[FieldIndex(4)]
-		[EbxFieldMetaAttribute((ushort)24883, (uint)64, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 64, null, false, 0)]
 		[HashAttribute(1565490657)]
 		public float RevealCrestTiming
 		{
@@ -235,7 +235,7 @@ namespace FrostySdk.Ebx
 
 		protected float _RevealTunnelPositionTiming;
 		[FieldIndex(12)]
-		[EbxFieldMetaAttribute((ushort)24883, (uint)68, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 68, null, false, 0)]
 		[HashAttribute(576201196)]
 		public float RevealTunnelPositionTiming
 		{
@@ -251,7 +251,7 @@ namespace FrostySdk.Ebx
 
 		protected float _RevealTunnelNationFadeTiming;
 		[FieldIndex(11)]
-		[EbxFieldMetaAttribute((ushort)24883, (uint)72, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 72, null, false, 0)]
 		[HashAttribute(1960443367)]
 		public float RevealTunnelNationFadeTiming
 		{
@@ -267,7 +267,7 @@ namespace FrostySdk.Ebx
 
 		protected float _RevealPositionTiming;
 		[FieldIndex(3)]
-		[EbxFieldMetaAttribute((ushort)24883, (uint)76, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 76, null, false, 0)]
 		[HashAttribute(-1212340466)]
 		public float RevealPositionTiming
 		{
@@ -287,7 +287,7 @@ namespace FrostySdk.Ebx
 		/// is index 10, so the two are not stored next to each other.
 		/// </summary>
 		[FieldIndex(5)]
-		[EbxFieldMetaAttribute((ushort)24883, (uint)80, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 80, null, false, 0)]
 		[HashAttribute(1530425956)]
 		public float RevealNationTiming
 		{
@@ -303,7 +303,7 @@ namespace FrostySdk.Ebx
 
 		protected float _RevealDescriptionTiming;
 		[FieldIndex(9)]
-		[EbxFieldMetaAttribute((ushort)24883, (uint)84, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 84, null, false, 0)]
 		[HashAttribute(1784493698)]
 		public float RevealDescriptionTiming
 		{

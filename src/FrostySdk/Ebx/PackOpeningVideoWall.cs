@@ -17,7 +17,7 @@ namespace FrostySdk.Ebx
 		protected CString __id = default(CString);
 		[IsTransient]
 		[FieldIndex(-2)]
-		[EbxFieldMetaAttribute((ushort)8310, (uint)8, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 8, null, false, 0)]
 		[DisplayName("Id")]
 		[Category("Annotations")]
 		public CString __Id
@@ -38,7 +38,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected Vec4 _VideoWallBGColor = new Vec4();
 		[FieldIndex(0)]
-		[EbxFieldMetaAttribute((ushort)26658, (uint)32, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(26658, 32, null, false, 0)]
 		[HashAttribute(-1004143889)]
 		public Vec4 VideoWallBGColor
 		{
@@ -54,7 +54,7 @@ namespace FrostySdk.Ebx
 
 		protected Vec4 _VideoWallBGColor2 = new Vec4();
 		[FieldIndex(1)]
-		[EbxFieldMetaAttribute((ushort)26658, (uint)48, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(26658, 48, null, false, 0)]
 		[HashAttribute(-521814458)]
 		public Vec4 VideoWallBGColor2
 		{

@@ -14,7 +14,7 @@ namespace FrostySdk.Ebx
 	{
 		protected Vec3 _Pos = new Vec3();
 		[FieldIndex(0)]
-		[EbxFieldMetaAttribute((ushort)26658, (uint)0, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(26658, 0, null, false, 0)]
 		[HashAttribute(956836214)]
 		public Vec3 Pos
 		{
@@ -30,7 +30,7 @@ namespace FrostySdk.Ebx
 
 		protected float _Angle;
 		[FieldIndex(1)]
-		[EbxFieldMetaAttribute((ushort)24883, (uint)16, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 16, null, false, 0)]
 		[HashAttribute(-606814548)]
 		public float Angle
 		{

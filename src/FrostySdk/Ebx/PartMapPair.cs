@@ -7,13 +7,13 @@ namespace FrostySdk.Ebx
     /// An 8-byte value record with a pointer reference at offset 0 and an int at offset 4.
     /// </summary>
     [GuidAttribute("9747b9e0-37ac-9774-96c5-ea0dd26000f0")]
-    [EbxClassMeta((ushort)0x24, (byte)4, (ushort)0x8, "RaceShared")]
+    [EbxClassMeta(0x24, 4, 0x8, "RaceShared")]
     public class PartMapPair
     {
         protected PointerRef _CollisionSoundMap;
         protected int _PartIndex;
         
-        [EbxFieldMeta((ushort)0x32, (uint)0, typeof(RaceCollisionSoundMap), false, (ushort)0)]
+        [EbxFieldMeta(0x32, 0, typeof(RaceCollisionSoundMap), false, 0)]
         [FieldIndex(1)]
         public PointerRef CollisionSoundMap
         {
@@ -26,7 +26,7 @@ namespace FrostySdk.Ebx
         /// 4. Serialization order comes from the index, not from the offset.
         /// </summary>
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)0x60f6, (uint)4, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(0x60f6, 4, (Type)null, false, 0)]
         public int PartIndex
         {
             get { return _PartIndex; }

@@ -7,12 +7,12 @@ namespace FrostySdk.Ebx
     /// A 4-byte record that wraps a single unsigned hash.
     /// </summary>
     [GuidAttribute("9aec05ae-79e3-2369-2ace-b427d46362b2")]
-    [EbxClassMeta((ushort)0x24, (byte)4, (ushort)0x4, "RaceShared")]
+    [EbxClassMeta(0x24, 4, 0x4, "RaceShared")]
     public class PartType
     {
         protected uint _ItemTypeHash;
         
-        [EbxFieldMeta((ushort)0x6106, (uint)0, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(0x6106, 0, (Type)null, false, 0)]
         [FieldIndex(0)]
         public uint ItemTypeHash
         {

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
     /// by the base scoring data, so it is kept only for its GUID and type identity.
     /// </summary>
     [GuidAttribute("47027d85-6871-5fab-5ba6-b77882c52878")]
-    [EbxClassMeta((ushort)0x32, (byte)4, (ushort)0xc, "RaceShared")]
+    [EbxClassMeta(0x32, 4, 0xc, "RaceShared")]
     public class ParticipantViewDistanceScoringEntityData : ParticipantViewScoringEntityData
     {
     }

@@ -8,13 +8,13 @@ namespace FrostySdk.Ebx
     /// which is the 0x10 class size.
     /// </summary>
     [GuidAttribute("1552a24f-8aeb-ad90-80f4-53febbabe3a5")]
-    [EbxClassMeta((ushort)0x32, (byte)4, (ushort)0x10, "RaceShared")]
+    [EbxClassMeta(0x32, 4, 0x10, "RaceShared")]
     public class ParticipantViewHumanPlayerScoringEntityData : ParticipantViewScoringEntityData
     {
         protected float _PlayerDistanceBias;
         
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)0x6136, (uint)12, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(0x6136, 12, (Type)null, false, 0)]
         public float PlayerDistanceBias
         {
             get { return _PlayerDistanceBias; }

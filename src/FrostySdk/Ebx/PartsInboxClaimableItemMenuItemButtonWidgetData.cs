@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
     /// while inheriting all button data.
     /// </summary>
     [GuidAttribute("fff82da4-91d1-0b99-bfd4-7c6564b80e24")]
-    [EbxClassMeta((ushort)0x32, (byte)4, (ushort)0x38, "RaceShared")]
+    [EbxClassMeta(0x32, 4, 0x38, "RaceShared")]
     public class PartsInboxClaimableItemMenuItemButtonWidgetData : ItemMenuItemButtonWidgetData
     {
     }

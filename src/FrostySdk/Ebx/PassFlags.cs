@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx {
 /// OR-ed together. The numbers are what the game's files store, so renumbering breaks existing
 /// data. 0 marks no valid flag.
 /// </summary>
-[HashAttribute(1595755192), GuidAttribute("8fde3d3f-7ce1-3a2e-8ec9-9bd779375482"), EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "TORMETROGameplayShared")] public enum PassFlags  {
+[HashAttribute(1595755192), GuidAttribute("8fde3d3f-7ce1-3a2e-8ec9-9bd779375482"), EbxClassMetaAttribute(24709, 1, 4, "TORMETROGameplayShared")] public enum PassFlags  {
 PassFlags_Invalid = 0,
 PassFlags_BackHeel = 1,
 PassFlags_BackToKeeper = 2,

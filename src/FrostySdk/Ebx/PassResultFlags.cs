@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx {
 /// in a field. The numbers are what gets stored, so new entries go at the end and existing ones
 /// keep their values.
 /// </summary>
-[HashAttribute(1023641817), GuidAttribute("346eb4b7-6d8c-3f45-7601-ac73043427da"), EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "TORMETROGameplayShared")] public enum PassResultFlags  {
+[HashAttribute(1023641817), GuidAttribute("346eb4b7-6d8c-3f45-7601-ac73043427da"), EbxClassMetaAttribute(24709, 1, 4, "TORMETROGameplayShared")] public enum PassResultFlags  {
 PassResultFlags_none = 0,
 PassResultFlags_pass_and_go_complete = 1,
 PassResultFlags_back_to_keeper = 2,

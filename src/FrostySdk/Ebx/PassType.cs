@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx {
 /// The stored number is the contract with the game data, so an inserted member shifts every later
 /// value and corrupts assets that use them.
 /// </summary>
-[HashAttribute(-437450102), GuidAttribute("09294130-30cc-6674-5d59-f79cf2492a2f"), EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "TORMETROGameplayShared")] public enum PassType  {
+[HashAttribute(-437450102), GuidAttribute("09294130-30cc-6674-5d59-f79cf2492a2f"), EbxClassMetaAttribute(24709, 1, 4, "TORMETROGameplayShared")] public enum PassType  {
 PassType_none = 0,
 PassType_ground = 1,
 PassType_lob = 2,

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
     /// offsets 20, 24 and 28, ending at 32 = 0x20.
     /// </summary>
     [GuidAttribute("797afaba-4c06-cb4a-f4b6-5f8524de1080")]
-    [EbxClassMeta((ushort)0x32, (byte)4, (ushort)0x20, "RaceShared")]
+    [EbxClassMeta(0x32, 4, 0x20, "RaceShared")]
     public class PatchInventoryParticipantStateEntityData : ParticipantStateEntityData
     {
         /// <summary>
@@ -23,7 +23,7 @@ namespace FrostySdk.Ebx
         /// This is an array of references to ItemData. The trailing 0x32 is the element type code
         /// for pointer references.
         /// </summary>
-        [EbxFieldMeta((ushort)0x48, (uint)20, typeof(ItemData), true, (ushort)0x32)]
+        [EbxFieldMeta(0x48, 20, typeof(ItemData), true, 0x32)]
         [FieldIndex(3)]
         public List<PointerRef> MissingDefaultItems
         {
@@ -35,7 +35,7 @@ namespace FrostySdk.Ebx
         /// This is an array of inline ItemToMissingDefaultSubItems structs, marked with element
         /// code 36 instead of a pointer code.
         /// </summary>
-        [EbxFieldMeta((ushort)0x48, (uint)24, typeof(ItemToMissingDefaultSubItems), true, (ushort)36)]
+        [EbxFieldMeta(0x48, 24, typeof(ItemToMissingDefaultSubItems), true, 36)]
         [FieldIndex(4)]
         public List<ItemToMissingDefaultSubItems> ItemsToMissingDefaultSubItems
         {
@@ -43,7 +43,7 @@ namespace FrostySdk.Ebx
             set { _ItemsToMissingDefaultSubItems = value; }
         }
 
-        [EbxFieldMeta((ushort)0x32, (uint)28, typeof(ItemEntitlementsTableAsset), false, (ushort)0)]
+        [EbxFieldMeta(0x32, 28, typeof(ItemEntitlementsTableAsset), false, 0)]
         [FieldIndex(5)]
         public PointerRef EntitlementsTable
         {

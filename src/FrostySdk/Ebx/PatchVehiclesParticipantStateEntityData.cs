@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
     /// therefore fills the last 16 bytes.
     /// </summary>
     [GuidAttribute("da6b77cf-4a58-0d69-c88c-fc0b1583c9fb")]
-    [EbxClassMeta((ushort)0x32, (byte)0x10, (ushort)0x30, "RaceShared")]
+    [EbxClassMeta(0x32, 0x10, 0x30, "RaceShared")]
     public class PatchVehiclesParticipantStateEntityData : SyncedParticipantStateEntityData
     {
         protected PointerRef _VehiclesToPatch;
@@ -19,14 +19,14 @@ namespace FrostySdk.Ebx
         protected Vec3 _SpawnPosition = new Vec3();
 
         [FieldIndex(3)]
-        [EbxFieldMeta((ushort)50, (uint)0x14, typeof(VehicleTableAsset), false, (ushort)0)]
+        [EbxFieldMeta(50, 0x14, typeof(VehicleTableAsset), false, 0)]
         public PointerRef VehiclesToPatch
         {
             get { return _VehiclesToPatch; }
             set { _VehiclesToPatch = value; }
         }
         
-        [EbxFieldMeta((ushort)0x6824, (uint)0x20, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(0x6824, 0x20, (Type)null, false, 0)]
         [FieldIndex(4)]
         public Vec3 SpawnPosition
         {

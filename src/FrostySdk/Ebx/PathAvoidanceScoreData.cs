@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// index 6 yet sits last at offset 48, so read and write go by the metadata, not declaration
 	/// order.
 	/// </summary>
-	[EbxClassMeta((ushort)50, (byte)8, (ushort)56, "BattleAI")]
+	[EbxClassMeta(50, 8, 56, "BattleAI")]
 	[Guid("b0df3a98-c205-9c86-302b-bbad9a599270")]
 	[ArrayGuid("d2a29c2a-b5a9-3cfa-75f8-6207c1d6f36a")]
 	public class PathAvoidanceScoreData : CoverScoreData
@@ -31,7 +31,7 @@ namespace FrostySdk.Ebx
 
 		protected List<float> _ScoresPerZone = new List<float>();
 
-		[EbxFieldMeta((ushort)72, 24u, typeof(CoverQueryPathEnemyAvoidanceByTypeData), true, (ushort)18468)]
+		[EbxFieldMeta(72, 24u, typeof(CoverQueryPathEnemyAvoidanceByTypeData), true, 18468)]
 		[FieldIndex(4)]
 		public List<CoverQueryPathEnemyAvoidanceByTypeData> AvoidByTypeData
 		{
@@ -46,7 +46,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(5)]
-		[EbxFieldMeta((ushort)24886, 28u, null)]
+		[EbxFieldMeta(24886, 28u, null)]
 		public float MaxSearchDistance
 		{
 			get
@@ -59,7 +59,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24886, 32u, null)]
+		[EbxFieldMeta(24886, 32u, null)]
 		[FieldIndex(7)]
 		public float InnerZoneScore
 		{
@@ -73,7 +73,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24886, 36u, null)]
+		[EbxFieldMeta(24886, 36u, null)]
 		[FieldIndex(8)]
 		public float OuterZoneScore
 		{
@@ -87,7 +87,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24886, 40u, null)]
+		[EbxFieldMeta(24886, 40u, null)]
 		[FieldIndex(9)]
 		public float NotPassingAvoidanceAreaScore
 		{
@@ -105,7 +105,7 @@ namespace FrostySdk.Ebx
 		/// ScoresPerZone is an array of floats at offset 44; the trailing flag and element type
 		/// code mark it as an array field.
 		/// </summary>
-		[EbxFieldMeta((ushort)72, 44u, null, true, (ushort)24886)]
+		[EbxFieldMeta(72, 44u, null, true, 24886)]
 		[FieldIndex(10)]
 		public List<float> ScoresPerZone
 		{
@@ -119,7 +119,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24742, 48u, null)]
+		[EbxFieldMeta(24742, 48u, null)]
 		[FieldIndex(6)]
 		public bool RejectCoverBeyondSearchDistance
 		{

@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Holds only one flag at offset 12, after the fields of Asset.
 	/// </summary>
-	[EbxClassMeta((ushort)50, (byte)8, (ushort)16, "Pathfinding")]
+	[EbxClassMeta(50, 8, 16, "Pathfinding")]
 	[ArrayGuid("106d60aa-9352-5996-c9ee-c49bbb2596be")]
 	[Guid("0b244b03-2c5f-c809-564e-0ca8265eb74d")]
 	public class PathCreationOptions : Asset
@@ -13,7 +13,7 @@ namespace FrostySdk.Ebx
 		protected bool _performInitialNavProbe;
 
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort)24742, 12u, null)]
+		[EbxFieldMeta(24742, 12u, null)]
 		public bool performInitialNavProbe
 		{
 			get

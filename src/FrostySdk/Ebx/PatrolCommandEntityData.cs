@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
     /// server module assignment are preserved.
     /// </summary>
     [GuidAttribute("56f6f88a-c6a5-9d92-68bc-270eeb84f51f")]
-    [EbxClassMeta((ushort)0x32, (byte)4, (ushort)0xc, "RaceServer")]
+    [EbxClassMeta(0x32, 4, 0xc, "RaceServer")]
     public class PatrolCommandEntityData : AiCommandEntityData
     {
     }

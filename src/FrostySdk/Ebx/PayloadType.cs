@@ -5,14 +5,14 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// A value type of 8 bytes whose only field, ClassName, sits at offset 0.
 	/// </summary>
-	[EbxClassMeta((ushort)36, (byte)8, (ushort)8, "SpartaShared")]
+	[EbxClassMeta(36, 8, 8, "SpartaShared")]
 	[ArrayGuid("2a2b50d5-c276-cc87-f172-787ccbaa28f9")]
 	[Guid("e0310384-db2b-970d-cc6f-9de8141b4f90")]
 	public class PayloadType
 	{
 		protected CString _ClassName;
 
-		[EbxFieldMeta((ushort)8310, 0u, null)]
+		[EbxFieldMeta(8310, 0u, null)]
 		[FieldIndex(0)]
 		public CString ClassName
 		{

@@ -11,7 +11,7 @@ namespace FrostySdk.Ebx
 	/// it. Changing field offsets or adding fields must keep within this size or the size must
 	/// change with them.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)16, (ushort)288, "WorldBase")]
+	[EbxClassMeta(49, 16, 288, "WorldBase")]
     [GuidAttribute("f9310135-b610-00d8-6a82-067a0e8e36f2")]
     [TypeInfoGuidAttribute("00d8b610-826a-7a06-0e8e-36f2475f1ff5")]
 	public class PbrRectangularLightEntityData : PbrAnalyticLightEntityData
@@ -88,7 +88,7 @@ namespace FrostySdk.Ebx
         /// source is harmless but editing an index or offset is not.
         /// </summary>
         [FieldIndex(12)]
-        [EbxFieldMeta((ushort)34, 112u, null, false, (ushort)0)]
+        [EbxFieldMeta(34, 112u, null, false, 0)]
         [Hash(569827558)]
         public Vec3 Color
         {
@@ -101,7 +101,7 @@ namespace FrostySdk.Ebx
         /// ParticleColorScale at 144. The Texture pointer follows at 160.
         /// </summary>
         [FieldIndex(36)]
-        [EbxFieldMeta((ushort)34, 128u, null, false, (ushort)0)]
+        [EbxFieldMeta(34, 128u, null, false, 0)]
         [Hash(1550527633)]
         public Vec3 RadiosityColorScale
         {
@@ -110,7 +110,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(20)]
-        [EbxFieldMeta((ushort)34, 144u, null, false, (ushort)0)]
+        [EbxFieldMeta(34, 144u, null, false, 0)]
         [Hash(-1981249326)]
         public Vec3 ParticleColorScale
         {
@@ -123,7 +123,7 @@ namespace FrostySdk.Ebx
         /// pointer takes 8 bytes, so the first float, Dimmer, starts at 168.
         /// </summary>
         [FieldIndex(9)]
-        [EbxFieldMeta((ushort)49, 160u, typeof(AtlasTextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 160u, typeof(AtlasTextureBaseAsset), false, 0)]
         [Hash(-1130374495)]
         public PointerRef Texture
         {
@@ -137,7 +137,7 @@ namespace FrostySdk.Ebx
         /// every later offset by 4.
         /// </summary>
         [FieldIndex(37)]
-        [EbxFieldMeta((ushort)24883, 168u, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 168u, null, false, 0)]
         [Hash(-1526175126)]
         public float Dimmer
         {
@@ -146,7 +146,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(11)]
-        [EbxFieldMeta((ushort)24883, 172u, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 172u, null, false, 0)]
         [Hash(-119417426)]
         public float ShadowFadeOutRange
         {
@@ -155,7 +155,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(4)]
-        [EbxFieldMeta((ushort)24883, 176u, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 176u, null, false, 0)]
         [Hash(-1769126135)]
         public float OuterAngle
         {
@@ -169,7 +169,7 @@ namespace FrostySdk.Ebx
         /// declared CLR type or the read and write will not agree.
         /// </summary>
         [FieldIndex(27)]
-        [EbxFieldMeta((ushort)24709, 180u, null, false, (ushort)0)]
+        [EbxFieldMeta(24709, 180u, null, false, 0)]
         [Hash(-1043751131)]
         public QualityLevel ShadowResolution
         {
@@ -178,7 +178,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(14)]
-        [EbxFieldMeta((ushort)24883, 184u, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 184u, null, false, 0)]
         [Hash(224414036)]
         public float AttenuationRadius
         {
@@ -187,7 +187,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(41)]
-        [EbxFieldMeta((ushort)24883, 188u, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 188u, null, false, 0)]
         [Hash(2075755144)]
         public float FadeDistance
         {
@@ -196,7 +196,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(3)]
-        [EbxFieldMeta((ushort)24709, 192u, null, false, (ushort)0)]
+        [EbxFieldMeta(24709, 192u, null, false, 0)]
         [Hash(-1781880427)]
         public RectangularLightShape Shape
         {
@@ -208,7 +208,7 @@ namespace FrostySdk.Ebx
         /// This is the only uint in the class, and it carries field index 48, the highest one here.
         /// </summary>
         [FieldIndex(48)]
-        [EbxFieldMeta((ushort)24835, 196u, null, false, (ushort)0)]
+        [EbxFieldMeta(24835, 196u, null, false, 0)]
         [Hash(961514744)]
         public uint ShadowCacheUpdateCounter
         {
@@ -217,7 +217,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(7)]
-        [EbxFieldMeta((ushort)24883, 200u, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 200u, null, false, 0)]
         [Hash(-180015182)]
         public float Height
         {
@@ -226,7 +226,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(29)]
-        [EbxFieldMeta((ushort)24883, 204u, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 204u, null, false, 0)]
         [Hash(831984154)]
         public float ShadowFarRadius
         {
@@ -235,7 +235,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(10)]
-        [EbxFieldMeta((ushort)24883, 208u, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 208u, null, false, 0)]
         [Hash(1767172795)]
         public float ShadowMaxAngle
         {
@@ -244,7 +244,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(22)]
-        [EbxFieldMeta((ushort)24709, 212u, null, false, (ushort)0)]
+        [EbxFieldMeta(24709, 212u, null, false, 0)]
         [Hash(1922225877)]
         public QualityScalableEnabled CastVolumetric
         {
@@ -253,7 +253,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(25)]
-        [EbxFieldMeta((ushort)24709, 216u, null, false, (ushort)0)]
+        [EbxFieldMeta(24709, 216u, null, false, 0)]
         [Hash(1123035335)]
         public QualityScalableEnabled CastContactShadows
         {
@@ -262,7 +262,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(39)]
-        [EbxFieldMeta((ushort)24883, 220u, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 220u, null, false, 0)]
         [Hash(-1718766099)]
         public float FadeScreenArea
         {
@@ -271,7 +271,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(17)]
-        [EbxFieldMeta((ushort)24709, 224u, null, false, (ushort)0)]
+        [EbxFieldMeta(24709, 224u, null, false, 0)]
         [Hash(1434060103)]
         public LightUnitType LightUnit
         {
@@ -280,7 +280,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(26)]
-        [EbxFieldMeta((ushort)24883, 228u, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 228u, null, false, 0)]
         [Hash(2097681938)]
         public float ContactShadowLength
         {
@@ -289,7 +289,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(6)]
-        [EbxFieldMeta((ushort)24883, 232u, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 232u, null, false, 0)]
         [Hash(-323082323)]
         public float Width
         {
@@ -298,7 +298,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(42)]
-        [EbxFieldMeta((ushort)24883, 236u, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 236u, null, false, 0)]
         [Hash(-791053897)]
         public float ShadowCullScreenArea
         {
@@ -307,7 +307,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(23)]
-        [EbxFieldMeta((ushort)24883, 240u, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 240u, null, false, 0)]
         [Hash(-1771919599)]
         public float VolumetricScatteringIntensity
         {
@@ -316,7 +316,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(45)]
-        [EbxFieldMeta((ushort)24883, 244u, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 244u, null, false, 0)]
         [Hash(958139764)]
         public float ShadowFadeDistance
         {
@@ -325,7 +325,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(21)]
-        [EbxFieldMeta((ushort)24709, 248u, null, false, (ushort)0)]
+        [EbxFieldMeta(24709, 248u, null, false, 0)]
         [Hash(674166838)]
         public QualityScalableEnabled CastShadows
         {
@@ -339,7 +339,7 @@ namespace FrostySdk.Ebx
         /// were.
         /// </summary>
         [FieldIndex(5)]
-        [EbxFieldMeta((ushort)24883, 252u, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 252u, null, false, 0)]
         [Hash(-339638630)]
         public float Aspect
         {
@@ -348,7 +348,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(38)]
-        [EbxFieldMeta((ushort)24883, 256u, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 256u, null, false, 0)]
         [Hash(712078869)]
         public float CullScreenArea
         {
@@ -357,7 +357,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(16)]
-        [EbxFieldMeta((ushort)24883, 260u, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 260u, null, false, 0)]
         [Hash(1061367705)]
         public float AttenuationOffset
         {
@@ -366,7 +366,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(24)]
-        [EbxFieldMeta((ushort)24709, 264u, null, false, (ushort)0)]
+        [EbxFieldMeta(24709, 264u, null, false, 0)]
         [Hash(1549733705)]
         public QualityScalableEnabled CastVolumetricShadows
         {
@@ -375,7 +375,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(43)]
-        [EbxFieldMeta((ushort)24883, 268u, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 268u, null, false, 0)]
         [Hash(191210067)]
         public float ShadowFadeScreenArea
         {
@@ -384,7 +384,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(28)]
-        [EbxFieldMeta((ushort)24883, 272u, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 272u, null, false, 0)]
         [Hash(-967183544)]
         public float ShadowNearRadius
         {
@@ -393,7 +393,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(44)]
-        [EbxFieldMeta((ushort)24883, 276u, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 276u, null, false, 0)]
         [Hash(-1038315477)]
         public float ShadowCullDistance
         {
@@ -402,7 +402,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(40)]
-        [EbxFieldMeta((ushort)24883, 280u, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 280u, null, false, 0)]
         [Hash(1532148356)]
         public float CullDistance
         {
@@ -411,7 +411,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(13)]
-        [EbxFieldMeta((ushort)24883, 284u, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 284u, null, false, 0)]
         [Hash(2106392472)]
         public float Intensity
         {
@@ -420,7 +420,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(30)]
-        [EbxFieldMeta((ushort)24883, 288u, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 288u, null, false, 0)]
         [Hash(485220384)]
         public float ShadowDimmer
         {
@@ -433,7 +433,7 @@ namespace FrostySdk.Ebx
         /// consecutive, so they cannot be widened without moving everything after them.
         /// </summary>
         [FieldIndex(18)]
-        [EbxFieldMeta((ushort)24739, 292u, null, false, (ushort)0)]
+        [EbxFieldMeta(24739, 292u, null, false, 0)]
         [Hash(2110623528)]
         public bool AffectDiffuse
         {
@@ -442,7 +442,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(15)]
-        [EbxFieldMeta((ushort)24739, 293u, null, false, (ushort)0)]
+        [EbxFieldMeta(24739, 293u, null, false, 0)]
         [Hash(397910149)]
         public bool EmissiveShapeEnable
         {
@@ -455,7 +455,7 @@ namespace FrostySdk.Ebx
         /// offset 248. Both values are written to the asset independently.
         /// </summary>
         [FieldIndex(31)]
-        [EbxFieldMeta((ushort)24739, 294u, null, false, (ushort)0)]
+        [EbxFieldMeta(24739, 294u, null, false, 0)]
         [Hash(-715415671)]
         public bool CastShadowsEnable
         {
@@ -468,7 +468,7 @@ namespace FrostySdk.Ebx
         /// 264.
         /// </summary>
         [FieldIndex(32)]
-        [EbxFieldMeta((ushort)24739, 295u, null, false, (ushort)0)]
+        [EbxFieldMeta(24739, 295u, null, false, 0)]
         [Hash(-1910442981)]
         public bool CastVolumetricShadowsEnable
         {
@@ -477,7 +477,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(35)]
-        [EbxFieldMeta((ushort)24739, 296u, null, false, (ushort)0)]
+        [EbxFieldMeta(24739, 296u, null, false, 0)]
         [Hash(-590541514)]
         public bool AffectDynamicEnlighten
         {
@@ -486,7 +486,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(47)]
-        [EbxFieldMeta((ushort)24739, 297u, null, false, (ushort)0)]
+        [EbxFieldMeta(24739, 297u, null, false, 0)]
         [Hash(-756242312)]
         public bool ShadowCacheEnable
         {
@@ -495,7 +495,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(34)]
-        [EbxFieldMeta((ushort)24739, 298u, null, false, (ushort)0)]
+        [EbxFieldMeta(24739, 298u, null, false, 0)]
         [Hash(-1874177483)]
         public bool AffectRadiosity
         {
@@ -504,7 +504,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(8)]
-        [EbxFieldMeta((ushort)24739, 299u, null, false, (ushort)0)]
+        [EbxFieldMeta(24739, 299u, null, false, 0)]
         [Hash(39431068)]
         public bool UseEmissiveMaterial
         {
@@ -517,7 +517,7 @@ namespace FrostySdk.Ebx
         /// 216.
         /// </summary>
         [FieldIndex(33)]
-        [EbxFieldMeta((ushort)24739, 300u, null, false, (ushort)0)]
+        [EbxFieldMeta(24739, 300u, null, false, 0)]
         [Hash(-421357755)]
         public bool CastContactShadowsEnable
         {
@@ -526,7 +526,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(46)]
-        [EbxFieldMeta((ushort)24739, 301u, null, false, (ushort)0)]
+        [EbxFieldMeta(24739, 301u, null, false, 0)]
         [Hash(1061374249)]
         public bool DirectLightmapEnable
         {
@@ -535,7 +535,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(19)]
-        [EbxFieldMeta((ushort)24739, 302u, null, false, (ushort)0)]
+        [EbxFieldMeta(24739, 302u, null, false, 0)]
         [Hash(41899055)]
         public bool AffectSpecular
         {

@@ -71,7 +71,7 @@ namespace FrostySdk.Ebx
 		/// the second EbxFieldMeta argument is the byte offset inside the instance; both must stay
 		/// as they are for existing data to round-trip.
 		/// </summary>
-		[FieldIndex(16), Hash(-1981249326), EbxFieldMeta((ushort)34, 112)]
+		[FieldIndex(16), Hash(-1981249326), EbxFieldMeta(34, 112)]
 		public Vec3 ParticleColorScale
 		{
 			get => _ParticleColorScale;
@@ -83,7 +83,7 @@ namespace FrostySdk.Ebx
 		/// Offsets run upward by each field's size: three Vec3 entries 16 bytes apart at 112, 128
 		/// and 144, then the pointer at 160 and four-byte scalars from 168.
 		/// </summary>
-		[FieldIndex(8), Hash(569827558), EbxFieldMeta((ushort)34, 128)]
+		[FieldIndex(8), Hash(569827558), EbxFieldMeta(34, 128)]
 		public Vec3 Color
 		{
 			get => _Color;
@@ -91,7 +91,7 @@ namespace FrostySdk.Ebx
 		}
 
 		
-		[FieldIndex(32), Hash(1550527633), EbxFieldMeta((ushort)34, 144)]
+		[FieldIndex(32), Hash(1550527633), EbxFieldMeta(34, 144)]
 		public Vec3 RadiosityColorScale
 		{
 			get => _RadiosityColorScale;
@@ -103,7 +103,7 @@ namespace FrostySdk.Ebx
 		/// The type argument limits which asset kind the pointer is expected to reference when
 		/// tools offer choices for it.
 		/// </summary>
-		[FieldIndex(5), Hash(625904344), EbxFieldMeta((ushort)49, 160, typeof(IesProfileAsset))]
+		[FieldIndex(5), Hash(625904344), EbxFieldMeta(49, 160, typeof(IesProfileAsset))]
 		public PointerRef IESProfile
 		{
 			get => _IESProfile;
@@ -115,7 +115,7 @@ namespace FrostySdk.Ebx
 		/// Hash is the identifier used to match this field by name in the data, so it must agree
 		/// with the game's own type information rather than with the C# property name.
 		/// </summary>
-		[FieldIndex(9), Hash(2106392472), EbxFieldMeta((ushort)24883, 168)]
+		[FieldIndex(9), Hash(2106392472), EbxFieldMeta(24883, 168)]
 		public float Intensity
 		{
 			get => _Intensity;
@@ -127,7 +127,7 @@ namespace FrostySdk.Ebx
 		/// Unsigned 32-bit counter stored at 172 between two floats; changing its C# type would
 		/// change its size and shift every later offset.
 		/// </summary>
-		[FieldIndex(44), Hash(961514744), EbxFieldMeta((ushort)24835, 172)]
+		[FieldIndex(44), Hash(961514744), EbxFieldMeta(24835, 172)]
 		public uint ShadowCacheUpdateCounter
 		{
 			get => _ShadowCacheUpdateCounter;
@@ -135,7 +135,7 @@ namespace FrostySdk.Ebx
 		}
 
 		
-		[FieldIndex(41), Hash(958139764), EbxFieldMeta((ushort)24883, 176)]
+		[FieldIndex(41), Hash(958139764), EbxFieldMeta(24883, 176)]
 		public float ShadowFadeDistance
 		{
 			get => _ShadowFadeDistance;
@@ -143,7 +143,7 @@ namespace FrostySdk.Ebx
 		}
 
 		
-		[FieldIndex(3), Hash(-1785685538), EbxFieldMeta((ushort)24883, 180)]
+		[FieldIndex(3), Hash(-1785685538), EbxFieldMeta(24883, 180)]
 		public float SphereRadius
 		{
 			get => _SphereRadius;
@@ -151,7 +151,7 @@ namespace FrostySdk.Ebx
 		}
 
 		
-		[FieldIndex(38), Hash(-791053897), EbxFieldMeta((ushort)24883, 184)]
+		[FieldIndex(38), Hash(-791053897), EbxFieldMeta(24883, 184)]
 		public float ShadowCullScreenArea
 		{
 			get => _ShadowCullScreenArea;
@@ -163,7 +163,7 @@ namespace FrostySdk.Ebx
 		/// Enum-backed fields share the 24709 metadata flags and take four bytes each, as the
 		/// following offset of 192 shows.
 		/// </summary>
-		[FieldIndex(13), Hash(1434060103), EbxFieldMeta((ushort)24709, 188)]
+		[FieldIndex(13), Hash(1434060103), EbxFieldMeta(24709, 188)]
 		public LightUnitType LightUnit
 		{
 			get => _LightUnit;
@@ -171,7 +171,7 @@ namespace FrostySdk.Ebx
 		}
 
 		
-		[FieldIndex(10), Hash(224414036), EbxFieldMeta((ushort)24883, 192)]
+		[FieldIndex(10), Hash(224414036), EbxFieldMeta(24883, 192)]
 		public float AttenuationRadius
 		{
 			get => _AttenuationRadius;
@@ -179,7 +179,7 @@ namespace FrostySdk.Ebx
 		}
 
 		
-		[FieldIndex(25), Hash(831984154), EbxFieldMeta((ushort)24883, 196)]
+		[FieldIndex(25), Hash(831984154), EbxFieldMeta(24883, 196)]
 		public float ShadowFarRadius
 		{
 			get => _ShadowFarRadius;
@@ -187,7 +187,7 @@ namespace FrostySdk.Ebx
 		}
 
 		
-		[FieldIndex(22), Hash(2097681938), EbxFieldMeta((ushort)24883, 200)]
+		[FieldIndex(22), Hash(2097681938), EbxFieldMeta(24883, 200)]
 		public float ContactShadowLength
 		{
 			get => _ContactShadowLength;
@@ -195,7 +195,7 @@ namespace FrostySdk.Ebx
 		}
 
 		
-		[FieldIndex(36), Hash(1532148356), EbxFieldMeta((ushort)24883, 204)]
+		[FieldIndex(36), Hash(1532148356), EbxFieldMeta(24883, 204)]
 		public float CullDistance
 		{
 			get => _CullDistance;
@@ -203,7 +203,7 @@ namespace FrostySdk.Ebx
 		}
 
 		
-		[FieldIndex(35), Hash(-1718766099), EbxFieldMeta((ushort)24883, 208)]
+		[FieldIndex(35), Hash(-1718766099), EbxFieldMeta(24883, 208)]
 		public float FadeScreenArea
 		{
 			get => _FadeScreenArea;
@@ -211,7 +211,7 @@ namespace FrostySdk.Ebx
 		}
 
 		
-		[FieldIndex(24), Hash(-967183544), EbxFieldMeta((ushort)24883, 212)]
+		[FieldIndex(24), Hash(-967183544), EbxFieldMeta(24883, 212)]
 		public float ShadowNearRadius
 		{
 			get => _ShadowNearRadius;
@@ -219,7 +219,7 @@ namespace FrostySdk.Ebx
 		}
 
 		
-		[FieldIndex(7), Hash(-1466130484), EbxFieldMeta((ushort)24883, 216)]
+		[FieldIndex(7), Hash(-1466130484), EbxFieldMeta(24883, 216)]
 		public float IESMultiplier
 		{
 			get => _IESMultiplier;
@@ -227,7 +227,7 @@ namespace FrostySdk.Ebx
 		}
 
 		
-		[FieldIndex(17), Hash(674166838), EbxFieldMeta((ushort)24709, 220)]
+		[FieldIndex(17), Hash(674166838), EbxFieldMeta(24709, 220)]
 		public QualityScalableEnabled CastShadows
 		{
 			get => _CastShadows;
@@ -235,7 +235,7 @@ namespace FrostySdk.Ebx
 		}
 
 		
-		[FieldIndex(33), Hash(-1526175126), EbxFieldMeta((ushort)24883, 224)]
+		[FieldIndex(33), Hash(-1526175126), EbxFieldMeta(24883, 224)]
 		public float Dimmer
 		{
 			get => _Dimmer;
@@ -243,7 +243,7 @@ namespace FrostySdk.Ebx
 		}
 
 		
-		[FieldIndex(23), Hash(-1043751131), EbxFieldMeta((ushort)24709, 228)]
+		[FieldIndex(23), Hash(-1043751131), EbxFieldMeta(24709, 228)]
 		public QualityLevel ShadowResolution
 		{
 			get => _ShadowResolution;
@@ -251,7 +251,7 @@ namespace FrostySdk.Ebx
 		}
 
 		
-		[FieldIndex(20), Hash(1549733705), EbxFieldMeta((ushort)24709, 232)]
+		[FieldIndex(20), Hash(1549733705), EbxFieldMeta(24709, 232)]
 		public QualityScalableEnabled CastVolumetricShadows
 		{
 			get => _CastVolumetricShadows;
@@ -259,7 +259,7 @@ namespace FrostySdk.Ebx
 		}
 
 		
-		[FieldIndex(19), Hash(-1771919599), EbxFieldMeta((ushort)24883, 236)]
+		[FieldIndex(19), Hash(-1771919599), EbxFieldMeta(24883, 236)]
 		public float VolumetricScatteringIntensity
 		{
 			get => _VolumetricScatteringIntensity;
@@ -267,7 +267,7 @@ namespace FrostySdk.Ebx
 		}
 
 		
-		[FieldIndex(34), Hash(712078869), EbxFieldMeta((ushort)24883, 240)]
+		[FieldIndex(34), Hash(712078869), EbxFieldMeta(24883, 240)]
 		public float CullScreenArea
 		{
 			get => _CullScreenArea;
@@ -275,7 +275,7 @@ namespace FrostySdk.Ebx
 		}
 
 		
-		[FieldIndex(21), Hash(1123035335), EbxFieldMeta((ushort)24709, 244)]
+		[FieldIndex(21), Hash(1123035335), EbxFieldMeta(24709, 244)]
 		public QualityScalableEnabled CastContactShadows
 		{
 			get => _CastContactShadows;
@@ -283,7 +283,7 @@ namespace FrostySdk.Ebx
 		}
 
 		
-		[FieldIndex(39), Hash(191210067), EbxFieldMeta((ushort)24883, 248)]
+		[FieldIndex(39), Hash(191210067), EbxFieldMeta(24883, 248)]
 		public float ShadowFadeScreenArea
 		{
 			get => _ShadowFadeScreenArea;
@@ -291,7 +291,7 @@ namespace FrostySdk.Ebx
 		}
 
 		
-		[FieldIndex(26), Hash(485220384), EbxFieldMeta((ushort)24883, 252)]
+		[FieldIndex(26), Hash(485220384), EbxFieldMeta(24883, 252)]
 		public float ShadowDimmer
 		{
 			get => _ShadowDimmer;
@@ -299,7 +299,7 @@ namespace FrostySdk.Ebx
 		}
 
 		
-		[FieldIndex(40), Hash(-1038315477), EbxFieldMeta((ushort)24883, 256)]
+		[FieldIndex(40), Hash(-1038315477), EbxFieldMeta(24883, 256)]
 		public float ShadowCullDistance
 		{
 			get => _ShadowCullDistance;
@@ -307,7 +307,7 @@ namespace FrostySdk.Ebx
 		}
 
 		
-		[FieldIndex(37), Hash(2075755144), EbxFieldMeta((ushort)24883, 260)]
+		[FieldIndex(37), Hash(2075755144), EbxFieldMeta(24883, 260)]
 		public float FadeDistance
 		{
 			get => _FadeDistance;
@@ -315,7 +315,7 @@ namespace FrostySdk.Ebx
 		}
 
 		
-		[FieldIndex(12), Hash(1061367705), EbxFieldMeta((ushort)24883, 264)]
+		[FieldIndex(12), Hash(1061367705), EbxFieldMeta(24883, 264)]
 		public float AttenuationOffset
 		{
 			get => _AttenuationOffset;
@@ -323,7 +323,7 @@ namespace FrostySdk.Ebx
 		}
 
 		
-		[FieldIndex(18), Hash(1922225877), EbxFieldMeta((ushort)24709, 268)]
+		[FieldIndex(18), Hash(1922225877), EbxFieldMeta(24709, 268)]
 		public QualityScalableEnabled CastVolumetric
 		{
 			get => _CastVolumetric;
@@ -335,7 +335,7 @@ namespace FrostySdk.Ebx
 		/// Booleans are packed one byte apart from 272 to 283, so twelve flags occupy twelve
 		/// consecutive bytes; inserting one would require moving every flag after it.
 		/// </summary>
-		[FieldIndex(14), Hash(2110623528), EbxFieldMeta((ushort)24739, 272)]
+		[FieldIndex(14), Hash(2110623528), EbxFieldMeta(24739, 272)]
 		public bool AffectDiffuse
 		{
 			get => _AffectDiffuse;
@@ -343,7 +343,7 @@ namespace FrostySdk.Ebx
 		}
 
 		
-		[FieldIndex(27), Hash(-715415671), EbxFieldMeta((ushort)24739, 273)]
+		[FieldIndex(27), Hash(-715415671), EbxFieldMeta(24739, 273)]
 		public bool CastShadowsEnable
 		{
 			get => _CastShadowsEnable;
@@ -351,7 +351,7 @@ namespace FrostySdk.Ebx
 		}
 
 		
-		[FieldIndex(31), Hash(-590541514), EbxFieldMeta((ushort)24739, 274)]
+		[FieldIndex(31), Hash(-590541514), EbxFieldMeta(24739, 274)]
 		public bool AffectDynamicEnlighten
 		{
 			get => _AffectDynamicEnlighten;
@@ -359,7 +359,7 @@ namespace FrostySdk.Ebx
 		}
 
 		
-		[FieldIndex(6), Hash(1984755846), EbxFieldMeta((ushort)24739, 275)]
+		[FieldIndex(6), Hash(1984755846), EbxFieldMeta(24739, 275)]
 		public bool UseIESProfileAsMask
 		{
 			get => _UseIESProfileAsMask;
@@ -367,7 +367,7 @@ namespace FrostySdk.Ebx
 		}
 
 		
-		[FieldIndex(11), Hash(397910149), EbxFieldMeta((ushort)24739, 276)]
+		[FieldIndex(11), Hash(397910149), EbxFieldMeta(24739, 276)]
 		public bool EmissiveShapeEnable
 		{
 			get => _EmissiveShapeEnable;
@@ -375,7 +375,7 @@ namespace FrostySdk.Ebx
 		}
 
 		
-		[FieldIndex(29), Hash(-421357755), EbxFieldMeta((ushort)24739, 277)]
+		[FieldIndex(29), Hash(-421357755), EbxFieldMeta(24739, 277)]
 		public bool CastContactShadowsEnable
 		{
 			get => _CastContactShadowsEnable;
@@ -387,7 +387,7 @@ namespace FrostySdk.Ebx
 		/// Name kept exactly as spelled, because tools resolve fields by this property name as well
 		/// as by the hash.
 		/// </summary>
-		[FieldIndex(4), Hash(1508104414), EbxFieldMeta((ushort)24739, 278)]
+		[FieldIndex(4), Hash(1508104414), EbxFieldMeta(24739, 278)]
 		public bool OnlyHempishere
 		{
 			get => _OnlyHempishere;
@@ -395,7 +395,7 @@ namespace FrostySdk.Ebx
 		}
 
 		
-		[FieldIndex(15), Hash(41899055), EbxFieldMeta((ushort)24739, 279)]
+		[FieldIndex(15), Hash(41899055), EbxFieldMeta(24739, 279)]
 		public bool AffectSpecular
 		{
 			get => _AffectSpecular;
@@ -403,7 +403,7 @@ namespace FrostySdk.Ebx
 		}
 
 		
-		[FieldIndex(30), Hash(-1874177483), EbxFieldMeta((ushort)24739, 280)]
+		[FieldIndex(30), Hash(-1874177483), EbxFieldMeta(24739, 280)]
 		public bool AffectRadiosity
 		{
 			get => _AffectRadiosity;
@@ -411,7 +411,7 @@ namespace FrostySdk.Ebx
 		}
 
 		
-		[FieldIndex(42), Hash(1061374249), EbxFieldMeta((ushort)24739, 281)]
+		[FieldIndex(42), Hash(1061374249), EbxFieldMeta(24739, 281)]
 		public bool DirectLightmapEnable
 		{
 			get => _DirectLightmapEnable;
@@ -419,7 +419,7 @@ namespace FrostySdk.Ebx
 		}
 
 		
-		[FieldIndex(43), Hash(-756242312), EbxFieldMeta((ushort)24739, 282)]
+		[FieldIndex(43), Hash(-756242312), EbxFieldMeta(24739, 282)]
 		public bool ShadowCacheEnable
 		{
 			get => _ShadowCacheEnable;
@@ -432,7 +432,7 @@ namespace FrostySdk.Ebx
 		/// declared in the class metadata only if that size counts from the object's data start;
 		/// keep both in step when adding fields.
 		/// </summary>
-		[FieldIndex(28), Hash(-1910442981), EbxFieldMeta((ushort)24739, 283)]
+		[FieldIndex(28), Hash(-1910442981), EbxFieldMeta(24739, 283)]
 		public bool CastVolumetricShadowsEnable
 		{
 			get => _CastVolumetricShadowsEnable;

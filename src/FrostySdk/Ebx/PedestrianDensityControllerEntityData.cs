@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
     /// bytes includes padding after the one-byte bool.
     /// </summary>
     [GuidAttribute("0405a319-709e-0e66-e14a-bf5d09ef57c0")]
-    [EbxClassMeta((ushort)0x32, (byte)4, (ushort)0x14, "RaceShared")]
+    [EbxClassMeta(0x32, 4, 0x14, "RaceShared")]
     public class PedestrianDensityControllerEntityData : EntityData
     {
         /// <summary>
@@ -18,7 +18,7 @@ namespace FrostySdk.Ebx
         protected bool _IsLookingAtCrowds;
         
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)0x6136, (uint)12, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(0x6136, 12, (Type)null, false, 0)]
         public float DensityMultiplier
         {
             get { return _DensityMultiplier; }
@@ -26,7 +26,7 @@ namespace FrostySdk.Ebx
         }
         
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)0x60a6, (uint)16, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(0x60a6, 16, (Type)null, false, 0)]
         public bool IsLookingAtCrowds
         {
             get { return _IsLookingAtCrowds; }

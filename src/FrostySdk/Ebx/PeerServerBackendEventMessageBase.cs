@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// Message type with no fields; only its metadata identifies it.
 	/// </summary>
 	[Guid("1235840c-bb29-0ace-c9c6-8d9671a3920b")]
-	[EbxClassMeta((ushort)18468, (byte)255, (ushort)0, "Casablanca")]
+	[EbxClassMeta(18468, 255, 0, "Casablanca")]
 	public class PeerServerBackendEventMessageBase
 	{
 	}

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// Message type with no fields; only its metadata identifies it.
 	/// </summary>
 	[Guid("906b9d05-c831-1920-a23c-93693e6f1585")]
-	[EbxClassMeta((ushort)18468, (byte)8, (ushort)0, "Online")]
+	[EbxClassMeta(18468, 8, 0, "Online")]
 	public class PeerServerBackendGameReportSubmittedMessage
 	{
 	}

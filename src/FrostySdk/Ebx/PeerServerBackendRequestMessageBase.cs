@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// Message type with no fields; only its metadata identifies it.
 	/// </summary>
 	[Guid("d1bd524c-0f3e-6a0b-264a-171ddc242009")]
-	[EbxClassMeta((ushort)18468, (byte)255, (ushort)0, "Online")]
+	[EbxClassMeta(18468, 255, 0, "Online")]
 	public class PeerServerBackendRequestMessageBase
 	{
 	}

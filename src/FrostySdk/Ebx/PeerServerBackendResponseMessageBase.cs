@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// Message type with no fields; only its metadata identifies it.
 	/// </summary>
 	[Guid("164bb1d0-805b-5b86-501c-f7596e26effd")]
-	[EbxClassMeta((ushort)18468, (byte)255, (ushort)0, "Online")]
+	[EbxClassMeta(18468, 255, 0, "Online")]
 	public class PeerServerBackendResponseMessageBase
 	{
 	}

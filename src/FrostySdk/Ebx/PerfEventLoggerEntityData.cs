@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
     /// A single CString at offset 12 ends at the class size of 16 bytes.
     /// </summary>
     [GuidAttribute("7b63141d-ab18-b52f-6182-542198275195")]
-    [EbxClassMeta((ushort)0x32, (byte)4, (ushort)0x10, "RaceShared")]
+    [EbxClassMeta(0x32, 4, 0x10, "RaceShared")]
     public class PerfEventLoggerEntityData : EntityData
     {
         /// <summary>
@@ -17,7 +17,7 @@ namespace FrostySdk.Ebx
         protected CString _EventName = new CString();
         
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)0x2076, (uint)12, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(0x2076, 12, (Type)null, false, 0)]
         public CString EventName
         {
             get { return _EventName; }

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// Eight string slots follow Realm, each 4 bytes apart, from offset 16 to 44.
 	/// </summary>
 	[ArrayGuid("e1ecc52c-37a3-ed1f-c94c-d8aa3cfea935")]
-	[EbxClassMeta((ushort)50, (byte)8, (ushort)48, "GameShared")]
+	[EbxClassMeta(50, 8, 48, "GameShared")]
 	[Guid("7a9703e4-ec7f-8821-0b7f-a6ffa6ed7967")]
 	public class PerfHudDisplayStringEntityData : EntityData
 	{
@@ -35,7 +35,7 @@ namespace FrostySdk.Ebx
 		/// FieldIndex runs 1 to 9 in step with offsets 12 to 44.
 		/// </summary>
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort)24714, 12u, null)]
+		[EbxFieldMeta(24714, 12u, null)]
 		public Realm Realm
 		{
 			get
@@ -51,7 +51,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// StringValue0 takes FieldIndex 2, so each slot's index is its number plus two.
 		/// </summary>
-		[EbxFieldMeta((ushort)8310, 16u, null)]
+		[EbxFieldMeta(8310, 16u, null)]
 		[FieldIndex(2)]
 		public CString StringValue0
 		{
@@ -65,7 +65,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)8310, 20u, null)]
+		[EbxFieldMeta(8310, 20u, null)]
 		[FieldIndex(3)]
 		public CString StringValue1
 		{
@@ -80,7 +80,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(4)]
-		[EbxFieldMeta((ushort)8310, 24u, null)]
+		[EbxFieldMeta(8310, 24u, null)]
 		public CString StringValue2
 		{
 			get
@@ -93,7 +93,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)8310, 28u, null)]
+		[EbxFieldMeta(8310, 28u, null)]
 		[FieldIndex(5)]
 		public CString StringValue3
 		{
@@ -107,7 +107,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)8310, 32u, null)]
+		[EbxFieldMeta(8310, 32u, null)]
 		[FieldIndex(6)]
 		public CString StringValue4
 		{
@@ -122,7 +122,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(7)]
-		[EbxFieldMeta((ushort)8310, 36u, null)]
+		[EbxFieldMeta(8310, 36u, null)]
 		public CString StringValue5
 		{
 			get
@@ -135,7 +135,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)8310, 40u, null)]
+		[EbxFieldMeta(8310, 40u, null)]
 		[FieldIndex(8)]
 		public CString StringValue6
 		{
@@ -152,7 +152,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Last slot at offset 44; with Realm this fills the class.
 		/// </summary>
-		[EbxFieldMeta((ushort)8310, 44u, null)]
+		[EbxFieldMeta(8310, 44u, null)]
 		[FieldIndex(9)]
 		public CString StringValue7
 		{

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
     /// menu item base.
     /// </summary>
     [GuidAttribute("b518fa60-f663-eb46-465d-2d04e1b43b4f")]
-    [EbxClassMeta((ushort)0x32, (byte)4, (ushort)0x34, "RaceShared")]
+    [EbxClassMeta(0x32, 4, 0x34, "RaceShared")]
     public class PerformanceCustomizationCategoryMenuItemWidgetData : MenuItemWidgetData
     {
     }

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
     /// bools share bytes 24 and 25, padded to the 0x1c = 28 class size.
     /// </summary>
     [GuidAttribute("deb6ccc5-85ee-1ee8-8bb5-06f6ce13299a")]
-    [EbxClassMeta((ushort)0x32, (byte)4, (ushort)0x1c, "RaceShared")]
+    [EbxClassMeta(0x32, 4, 0x1c, "RaceShared")]
     public class PerformanceCustomizationEntityData : MenuPanelItemProviderEntityData
     {
         /// <summary>
@@ -20,7 +20,7 @@ namespace FrostySdk.Ebx
         protected bool _IsNavigatingInventory;
         
         [FieldIndex(3)]
-        [EbxFieldMeta((ushort)0x60f6, (uint)20, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(0x60f6, 20, (Type)null, false, 0)]
         public int SelectedCategoryIndex
         {
             get { return _SelectedCategoryIndex; }
@@ -28,7 +28,7 @@ namespace FrostySdk.Ebx
         }
         
         [FieldIndex(4)]
-        [EbxFieldMeta((ushort)0x60a6, (uint)24, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(0x60a6, 24, (Type)null, false, 0)]
         public bool SetItemsFromInventory
         {
             get { return _SetItemsFromInventory; }
@@ -40,7 +40,7 @@ namespace FrostySdk.Ebx
         /// takes one byte.
         /// </summary>
         [FieldIndex(5)]
-        [EbxFieldMeta((ushort)0x60a6, (uint)25, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(0x60a6, 25, (Type)null, false, 0)]
         public bool IsNavigatingInventory
         {
             get { return _IsNavigatingInventory; }

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// Message type with no fields; only its metadata identifies it.
 	/// </summary>
 	[Guid("d9cf66f1-6301-9b0d-2cc2-8d02c83b806a")]
-	[EbxClassMeta((ushort)18468, (byte)8, (ushort)0, "RenderBase")]
+	[EbxClassMeta(18468, 8, 0, "RenderBase")]
 	public class PerformanceFlipInfoMessage
 	{
 	}

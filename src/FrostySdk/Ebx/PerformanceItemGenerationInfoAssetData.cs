@@ -11,7 +11,7 @@ namespace FrostySdk.Ebx
     /// 0x20.
     /// </summary>
     [GuidAttribute("725c9b8d-aab6-6f81-1f0c-28c464ac5a62")]
-    [EbxClassMeta((ushort)0x32, (byte)4, (ushort)0x20, "RaceShared")]
+    [EbxClassMeta(0x32, 4, 0x20, "RaceShared")]
     public class PerformanceItemGenerationInfoAssetData : DataContainerPolicyAsset
     {
         /// <summary>
@@ -25,7 +25,7 @@ namespace FrostySdk.Ebx
         protected List<PerformanceOrbWeight> _OrbWeights = new List<PerformanceOrbWeight>();
 
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)0x6106, (uint)12, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(0x6106, 12, (Type)null, false, 0)]
         public uint MaxItemLevel
         {
             get { return _MaxItemLevel; }
@@ -33,7 +33,7 @@ namespace FrostySdk.Ebx
         }
         
         
-        [EbxFieldMeta((ushort)0x48, (uint)16, typeof(TypeToPerformanceUpgradeBudget), true, (ushort)0x24)]
+        [EbxFieldMeta(0x48, 16, typeof(TypeToPerformanceUpgradeBudget), true, 0x24)]
         [FieldIndex(1)]
         public List<TypeToPerformanceUpgradeBudget> TypeToPerformanceUpgradeBudget
         {
@@ -46,7 +46,7 @@ namespace FrostySdk.Ebx
         /// The element code here is 0x4824, while the other struct lists use 0x24. Keep it as it
         /// is, since it describes how BrandWeight elements are encoded.
         /// </summary>
-        [EbxFieldMeta((ushort)0x48, (uint)20, typeof(BrandWeight), true, (ushort)0x4824)]
+        [EbxFieldMeta(0x48, 20, typeof(BrandWeight), true, 0x4824)]
         [FieldIndex(4)]
         public List<BrandWeight> BrandWeights
         {
@@ -55,14 +55,14 @@ namespace FrostySdk.Ebx
         }
         
         [FieldIndex(5)]
-        [EbxFieldMeta((ushort)0x48, (uint)24, typeof(PerformanceOrbWeight), true, (ushort)0x24)]
+        [EbxFieldMeta(0x48, 24, typeof(PerformanceOrbWeight), true, 0x24)]
         public List<PerformanceOrbWeight> OrbWeights
         {
             get { return _OrbWeights; }
             set { _OrbWeights = value; }
         }
         
-        [EbxFieldMeta((ushort)0x6106, (uint)28, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(0x6106, 28, (Type)null, false, 0)]
         [FieldIndex(3)]
         public uint MaxCarTier
         {

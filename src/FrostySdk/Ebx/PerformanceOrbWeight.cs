@@ -9,14 +9,14 @@ namespace FrostySdk.Ebx
     /// ending at 12 + 4 = 16 = 0x10.
     /// </summary>
     [GuidAttribute("096191a6-369b-5c4a-25c7-58dd1a459044")]
-    [EbxClassMeta((ushort)0x24, (byte)08, (ushort)0x10, "RaceShared")]
+    [EbxClassMeta(0x24, 08, 0x10, "RaceShared")]
     public class PerformanceOrbWeight
     {
         protected List<PerformanceOrb> _Orb = new List<PerformanceOrb>();
         protected double _Weight;
         protected float _UpgradePercent;
         
-        [EbxFieldMeta((ushort)0x48, (uint)0, typeof(PerformanceOrb), true, (ushort)0x608a)]
+        [EbxFieldMeta(0x48, 0, typeof(PerformanceOrb), true, 0x608a)]
         [FieldIndex(0)]
         public List<PerformanceOrb> Orb
         {
@@ -27,7 +27,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// A double takes 8 bytes, 4 to 12, which is why UpgradePercent begins at offset 12.
         /// </summary>
-        [EbxFieldMeta((ushort)0x6146, (uint)4, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(0x6146, 4, (Type)null, false, 0)]
         [FieldIndex(1)]
         public double Weight
         {
@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx
         }
         
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)0x6136, (uint)12, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(0x6136, 12, (Type)null, false, 0)]
         public float UpgradePercent
         {
             get { return _UpgradePercent; }

@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx {
 /// <summary>
 /// The numeric values are what the files store, so keep them when adding entries.
 /// </summary>
-[HashAttribute(200849007), GuidAttribute("a8de6480-5c97-9494-abe6-f41b9637dcc8"), EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "TormetroBroadcastingShared")] public enum PerformanceStorySubTypes  {
+[HashAttribute(200849007), GuidAttribute("a8de6480-5c97-9494-abe6-f41b9637dcc8"), EbxClassMetaAttribute(24709, 1, 4, "TormetroBroadcastingShared")] public enum PerformanceStorySubTypes  {
 PerformanceStorySubTypes_Default = 0,
 PerformanceStorySubTypes_PoorForm = 1,
 PerformanceStorySubTypes_Comeback = 2,

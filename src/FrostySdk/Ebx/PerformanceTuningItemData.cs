@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// and 1.
 	/// </summary>
 	[GuidAttribute("59383718-06a1-ebc7-2161-ee5651b6c504")]
-	[EbxClassMetaAttribute((ushort)36, (byte)4, (ushort)12, "RaceVehiclePhysicsCommon")]
+	[EbxClassMetaAttribute(36, 4, 12, "RaceVehiclePhysicsCommon")]
 	public class PerformanceTuningItemData
 	{
 		protected PointerRef _PerformanceTuningData;
@@ -19,7 +19,7 @@ namespace FrostySdk.Ebx
 
 		protected uint _SliderRangeMin;
 
-		[EbxFieldMeta((ushort)50, 0, typeof(RaceVehiclePerformanceTuningData), false, (ushort)0)]
+		[EbxFieldMeta(50, 0, typeof(RaceVehiclePerformanceTuningData), false, 0)]
 		[FieldIndex(2)]
 		public PointerRef PerformanceTuningData
 		{
@@ -33,7 +33,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24838, 4, null, false, (ushort)0)]
+		[EbxFieldMeta(24838, 4, null, false, 0)]
 		[FieldIndex(0)]
 		public uint SliderRangeMax
 		{
@@ -47,7 +47,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24838, 8, null, false, (ushort)0)]
+		[EbxFieldMeta(24838, 8, null, false, 0)]
 		[FieldIndex(1)]
 		public uint SliderRangeMin
 		{

@@ -3,7 +3,7 @@ using FrostySdk.Attributes;
 
 namespace FrostySdk.Ebx
 {
-	[EbxClassMeta((ushort)50, (byte)8, (ushort)16, "DicePersistenceShared")]
+	[EbxClassMeta(50, 8, 16, "DicePersistenceShared")]
 	[Guid("f5d6b8a6-9911-b207-521a-7e4637dca958")]
 	[ArrayGuid("937232ee-0637-b4fd-ef69-ae3f2f84d958")]
 	public class PersistenceCategorizationObject : DataContainer
@@ -20,7 +20,7 @@ namespace FrostySdk.Ebx
 		[IsTransient]
 		[Category("Annotations")]
 		[DisplayName("Id")]
-		[EbxFieldMeta((ushort)8310, 8u, null)]
+		[EbxFieldMeta(8310, 8u, null)]
 		public CString __Id
 		{
 			get
@@ -34,7 +34,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(0)]
-		[EbxFieldMeta((ushort)24822, 8u, null)]
+		[EbxFieldMeta(24822, 8u, null)]
 		public int CategorizationIndex
 		{
 			get

@@ -4,7 +4,7 @@ using FrostySdk.Attributes;
 namespace FrostySdk.Ebx
 {
 	[ArrayGuid("0a01f4c5-4b50-6f58-fdf2-0633e3032d1e")]
-	[EbxClassMeta((ushort)50, (byte)8, (ushort)16, "DicePersistenceShared")]
+	[EbxClassMeta(50, 8, 16, "DicePersistenceShared")]
 	[Guid("86205552-1fbe-0891-398d-ce07993b1f98")]
 	public class PersistenceContextObject : DataContainer
 	{
@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx
 		[IsTransient]
 		[FieldIndex(-2)]
 		[DisplayName("Id")]
-		[EbxFieldMeta((ushort)8310, 8u, null)]
+		[EbxFieldMeta(8310, 8u, null)]
 		public CString __Id
 		{
 			get
@@ -35,7 +35,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(0)]
-		[EbxFieldMeta((ushort)24822, 8u, null)]
+		[EbxFieldMeta(24822, 8u, null)]
 		public int ContextId
 		{
 			get
@@ -51,7 +51,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// ContextType sits at offset 12, right after the 4-byte ContextId at 8.
 		/// </summary>
-		[EbxFieldMeta((ushort)24714, 12u, null)]
+		[EbxFieldMeta(24714, 12u, null)]
 		[FieldIndex(1)]
 		public StatContextType ContextType
 		{

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 {
 	[ArrayGuid("7e8e8b6e-da27-da85-f5f3-2c9077d9f038")]
 	[Guid("6bba2bfd-5324-25a0-d9ca-4f3c858b7e2d")]
-	[EbxClassMeta((ushort)50, (byte)8, (ushort)16, "DicePersistenceShared")]
+	[EbxClassMeta(50, 8, 16, "DicePersistenceShared")]
 	public class PersistenceContextObjectCollection : DataContainer
 	{
 		protected CString __id;
@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected List<PointerRef> _Contexts = new List<PointerRef>();
 
-		[EbxFieldMeta((ushort)8310, 8u, null)]
+		[EbxFieldMeta(8310, 8u, null)]
 		[FieldIndex(-2)]
 		[IsTransient]
 		[Category("Annotations")]
@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx
 		/// Each entry is a pointer expected to refer to a PersistenceContextObject.
 		/// </summary>
 		[FieldIndex(0)]
-		[EbxFieldMeta((ushort)72, 8u, typeof(PersistenceContextObject), true, (ushort)50)]
+		[EbxFieldMeta(72, 8u, typeof(PersistenceContextObject), true, 50)]
 		public List<PointerRef> Contexts
 		{
 			get

@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
 {
 	[ArrayGuid("31425a37-7dda-af1c-afaa-2cec2a73a3e4")]
 	[Guid("755c5fd6-85d3-e4d2-bfd8-f29b0f02759e")]
-	[EbxClassMeta((ushort)50, (byte)8, (ushort)16, "CasablancaShared")]
+	[EbxClassMeta(50, 8, 16, "CasablancaShared")]
 	public class PersistenceGeneratedAwards : AwardDataTree
 	{
 		/// <summary>
@@ -17,7 +17,7 @@ namespace FrostySdk.Ebx
 		/// Offset 12 follows the fields of AwardDataTree; class size stays 16.
 		/// </summary>
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort)72, 12u, typeof(PersistenceWeaponConfigurations), true, (ushort)53)]
+		[EbxFieldMeta(72, 12u, typeof(PersistenceWeaponConfigurations), true, 53)]
 		public List<PointerRef> PersistenceWeaponConfigurations
 		{
 			get

@@ -4,7 +4,7 @@ using FrostySdk.Attributes;
 namespace FrostySdk.Ebx
 {
 	[ArrayGuid("fc2c503c-633e-33c2-773c-210fd4d1048c")]
-	[EbxClassMeta((ushort)50, (byte)8, (ushort)24, "CasablancaShared")]
+	[EbxClassMeta(50, 8, 24, "CasablancaShared")]
 	[Guid("e8a6814e-00c5-5dc1-c33d-af7841bc06c1")]
 	public class PersistenceGeneratedDogTags : DogTagsList
 	{
@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Offset 16 here, not 12, since DogTagsList lays out more before it.
 		/// </summary>
-		[EbxFieldMeta((ushort)72, 16u, typeof(PersistenceWeaponConfigurations), true, (ushort)53)]
+		[EbxFieldMeta(72, 16u, typeof(PersistenceWeaponConfigurations), true, 53)]
 		[FieldIndex(1)]
 		public List<PointerRef> PersistenceWeaponConfigurations
 		{

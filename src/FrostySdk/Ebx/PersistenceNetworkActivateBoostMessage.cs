@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// Message type with no fields; only its metadata identifies it.
 	/// </summary>
 	[Guid("fdea95ad-8441-0e98-8e97-f10049ff3620")]
-	[EbxClassMeta((ushort)18468, (byte)8, (ushort)0, "Casablanca")]
+	[EbxClassMeta(18468, 8, 0, "Casablanca")]
 	public class PersistenceNetworkActivateBoostMessage
 	{
 	}

@@ -30,7 +30,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         protected DynamicCameraBoolean _EnablePhysicalCamera = new DynamicCameraBoolean();//1/12
 
-        [FieldIndex((int)1)]
+        [FieldIndex(1)]
         [EbxFieldMeta(34, 0x0C, null, false, 0)]
         [HashAttribute(-1851137973)]
         public DynamicCameraBoolean EnablePhysicalCamera
@@ -39,7 +39,7 @@ namespace FrostySdk.Ebx
             set { _EnablePhysicalCamera = value; }
         }
 
-        [FieldIndex((int)3)]
+        [FieldIndex(3)]
         [EbxFieldMeta(49, 0x14, typeof(CameraLensPreset), false, 0)]
         [HashAttribute(-1851159984)]
         public PointerRef Lens
@@ -48,7 +48,7 @@ namespace FrostySdk.Ebx
             set { _Lens = value; }
         }
 
-        [FieldIndex((int)2)]
+        [FieldIndex(2)]
         [EbxFieldMeta(49, 0x18, typeof(CameraBodyPreset), false, 0)]
         [HashAttribute(-997382615)]
         public PointerRef Body

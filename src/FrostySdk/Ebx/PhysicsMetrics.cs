@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx;
 /// A 232-byte breakdown followed by two 100-byte world-size records (232 + 100 = 332, 332 + 100 =
 /// 432), which fills the declared size of 432.
 /// </summary>
-[EbxClassMeta((ushort)18466, 8, 432, "Physics")]
+[EbxClassMeta(18466, 8, 432, "Physics")]
 [Guid("f7e00200-d2bd-1ea3-82ab-3b7573120f82")]
 [Hash(1344508441)]
 public class PhysicsMetrics
@@ -15,7 +15,7 @@ public class PhysicsMetrics
     /// <summary>
     /// Breakdown is stored first at offset 0, but FieldIndex places it after Capacity and Usage.
     /// </summary>
-    [EbxFieldMeta((ushort)18466, 0u, null, false, 0)]
+    [EbxFieldMeta(18466, 0u, null, false, 0)]
     [Hash(683620112)]
     [FieldIndex(2)]
     public PhysicsWorldBreakdown Breakdown
@@ -30,7 +30,7 @@ public class PhysicsMetrics
         }
     }
 
-    [EbxFieldMeta((ushort)18466, 232u, null, false, 0)]
+    [EbxFieldMeta(18466, 232u, null, false, 0)]
     [FieldIndex(0)]
     [Hash(-1073387347)]
     public FBPhysicsWorldSize Capacity
@@ -48,7 +48,7 @@ public class PhysicsMetrics
     /// <summary>
     /// Usage has the same type as Capacity and sits directly after it.
     /// </summary>
-    [EbxFieldMeta((ushort)18466, 332u, null, false, 0)]
+    [EbxFieldMeta(18466, 332u, null, false, 0)]
     [Hash(861148904)]
     [FieldIndex(1)]
     public FBPhysicsWorldSize Usage

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx;
 /// <summary>
 /// Three uint counters at offsets 0, 4 and 8, which fills the 12-byte size with no padding.
 /// </summary>
-[EbxClassMeta((ushort)18466, 4, 12, "Physics")]
+[EbxClassMeta(18466, 4, 12, "Physics")]
 [Hash(-357681631)]
 [Guid("9ddfeec0-0386-2873-caa5-b877db213e9d")]
 public class PhysicsPartitionsByType
@@ -16,7 +16,7 @@ public class PhysicsPartitionsByType
     /// editing.
     /// </summary>
     [FieldIndex(2)]
-    [EbxFieldMeta((ushort)24835, 0u, null, false, 0)]
+    [EbxFieldMeta(24835, 0u, null, false, 0)]
     [Hash(1177361893)]
     public uint CompressedFixedPartitionCount
     {
@@ -31,7 +31,7 @@ public class PhysicsPartitionsByType
     }
 
     [FieldIndex(0)]
-    [EbxFieldMeta((ushort)24835, 4u, null, false, 0)]
+    [EbxFieldMeta(24835, 4u, null, false, 0)]
     [Hash(184182928)]
     public uint DynamicPartitionCount
     {
@@ -45,7 +45,7 @@ public class PhysicsPartitionsByType
         }
     }
 
-    [EbxFieldMeta((ushort)24835, 8u, null, false, 0)]
+    [EbxFieldMeta(24835, 8u, null, false, 0)]
     [Hash(819777027)]
     [FieldIndex(1)]
     public uint RawFixedPartitionCount

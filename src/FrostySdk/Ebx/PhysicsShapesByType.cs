@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx;
 /// the 28-byte size given here. The FieldIndex values set a different order from the storage
 /// offsets, so reordering the properties must leave both attribute sets untouched.
 /// </summary>
-[EbxClassMeta((ushort)18466, 4, 28, "Physics")]
+[EbxClassMeta(18466, 4, 28, "Physics")]
 [Hash(-989921766)]
 [Guid("6d5dd6ca-6b63-1981-8946-21ae2fff7081")]
 public class PhysicsShapesByType
@@ -18,7 +18,7 @@ public class PhysicsShapesByType
     /// independent and must not be swapped to match each other.
     /// </summary>
     [FieldIndexAttribute(6)]
-    [EbxFieldMeta((ushort)24835, 0u, null, false, 0)]
+    [EbxFieldMeta(24835, 0u, null, false, 0)]
     [Hash(-1196255791)]
     public uint CorrectableDynamicShapeCount
     {
@@ -32,7 +32,7 @@ public class PhysicsShapesByType
         }
     }
 
-    [EbxFieldMeta((ushort)24835, 4u, null, false, 0)]
+    [EbxFieldMeta(24835, 4u, null, false, 0)]
     [FieldIndex(0)]
     [Hash(2041268990)]
     public uint StaticShapeCount
@@ -47,7 +47,7 @@ public class PhysicsShapesByType
         }
     }
 
-    [EbxFieldMeta((ushort)24835, 8u, null, false, 0)]
+    [EbxFieldMeta(24835, 8u, null, false, 0)]
     [FieldIndex(5)]
     [Hash(-1671103850)]
     public uint CorrectableKeyframedShapeCount
@@ -63,7 +63,7 @@ public class PhysicsShapesByType
     }
 
     [FieldIndex(3)]
-    [EbxFieldMeta((ushort)24835, 12u, null, false, 0)]
+    [EbxFieldMeta(24835, 12u, null, false, 0)]
     [Hash(-871414182)]
     public uint SleepingShapeCount
     {
@@ -79,7 +79,7 @@ public class PhysicsShapesByType
 
     [FieldIndex(1)]
     [Hash(629262954)]
-    [EbxFieldMeta((ushort)24835, 16u, null, false, 0)]
+    [EbxFieldMeta(24835, 16u, null, false, 0)]
     public uint KeyframedShapeCount
     {
         get
@@ -93,7 +93,7 @@ public class PhysicsShapesByType
     }
 
     [Hash(-1100521444)]
-    [EbxFieldMeta((ushort)24835, 20u, null, false, 0)]
+    [EbxFieldMeta(24835, 20u, null, false, 0)]
     [FieldIndex(2)]
     public uint DynamicShapeCount
     {
@@ -107,7 +107,7 @@ public class PhysicsShapesByType
         }
     }
 
-    [EbxFieldMeta((ushort)24835, 24u, null, false, 0)]
+    [EbxFieldMeta(24835, 24u, null, false, 0)]
     [FieldIndex(4)]
     [Hash(1860022623)]
     public uint CorrectableStaticShapeCount

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx;
 /// which matches the class size, and the record is aligned to 8 bytes. Each nested field's offset
 /// marks where the previous nested record ends.
 /// </summary>
-[EbxClassMeta((ushort)18466, 8, 232, "Physics")]
+[EbxClassMeta(18466, 8, 232, "Physics")]
 [Hash(882832354)]
 [Guid("c21a1f32-8e30-3049-fd60-31b00c04d5eb")]
 public class PhysicsWorldBreakdown
@@ -18,7 +18,7 @@ public class PhysicsWorldBreakdown
     /// </summary>
     [FieldIndex(6)]
     [Hash(-1942984047)]
-    [EbxFieldMeta((ushort)18466, 0u, null, false, 0)]
+    [EbxFieldMeta(18466, 0u, null, false, 0)]
     public PhysicsCastQueryBenchmarks CastQueryBenchmarks
     {
         get
@@ -32,7 +32,7 @@ public class PhysicsWorldBreakdown
     }
 
     [FieldIndex(7)]
-    [EbxFieldMeta((ushort)18466, 72u, null, false, 0)]
+    [EbxFieldMeta(18466, 72u, null, false, 0)]
     [Hash(2048713211)]
     public PhysicsCollisionBenchmarks CollisionBenchmarks
     {
@@ -51,7 +51,7 @@ public class PhysicsWorldBreakdown
     /// declared separately.
     /// </summary>
     [FieldIndex(0)]
-    [EbxFieldMeta((ushort)18466, 104u, null, false, 0)]
+    [EbxFieldMeta(18466, 104u, null, false, 0)]
     [Hash(-799485314)]
     public PhysicsBodiesByType Bodies
     {
@@ -68,7 +68,7 @@ public class PhysicsWorldBreakdown
     /// <summary>
     /// Spans offsets 132 to 159, which matches the 28-byte size declared on PhysicsShapesByType.
     /// </summary>
-    [EbxFieldMeta((ushort)18466, 132u, null, false, 0)]
+    [EbxFieldMeta(18466, 132u, null, false, 0)]
     [FieldIndex(1)]
     [Hash(1064408744)]
     public PhysicsShapesByType Shapes
@@ -85,7 +85,7 @@ public class PhysicsWorldBreakdown
 
     [FieldIndex(2)]
     [Hash(300769714)]
-    [EbxFieldMeta((ushort)18466, 160u, null, false, 0)]
+    [EbxFieldMeta(18466, 160u, null, false, 0)]
     public PhysicsFixedShapesByType FixedShapes
     {
         get
@@ -100,7 +100,7 @@ public class PhysicsWorldBreakdown
 
     [Hash(-2097810927)]
     [FieldIndex(3)]
-    [EbxFieldMeta((ushort)18466, 184u, null, false, 0)]
+    [EbxFieldMeta(18466, 184u, null, false, 0)]
     public PhysicsDeferredQueriesByType DeferredQueries
     {
         get
@@ -115,7 +115,7 @@ public class PhysicsWorldBreakdown
 
     [FieldIndex(4)]
     [Hash(-117998297)]
-    [EbxFieldMeta((ushort)18466, 204u, null, false, 0)]
+    [EbxFieldMeta(18466, 204u, null, false, 0)]
     public PhysicsImmediateQueriesByType ImmediateQueries
     {
         get
@@ -133,7 +133,7 @@ public class PhysicsWorldBreakdown
     /// below can start at 228.
     /// </summary>
     [FieldIndex(5)]
-    [EbxFieldMeta((ushort)18466, 216u, null, false, 0)]
+    [EbxFieldMeta(18466, 216u, null, false, 0)]
     [Hash(-894858386)]
     public PhysicsPartitionsByType Partitions
     {
@@ -151,7 +151,7 @@ public class PhysicsWorldBreakdown
     /// FieldIndex 8 makes this last in field order, even though its backing field is declared first
     /// in this class.
     /// </summary>
-    [EbxFieldMeta((ushort)24835, 228u, null, false, 0)]
+    [EbxFieldMeta(24835, 228u, null, false, 0)]
     [Hash(984898257)]
     [FieldIndex(8)]
     public uint PopulatedCollisionReportCount

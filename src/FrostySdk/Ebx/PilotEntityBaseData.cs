@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// The field index 0x1 is the first index this class adds.
         /// </summary>
-        [EbxFieldMeta(24714, 0xC, null, false, (ushort)0x0000)]
+        [EbxFieldMeta(24714, 0xC, null, false, 0x0000)]
         [FieldIndex(0x1) ]
         public Realm Realm
         {

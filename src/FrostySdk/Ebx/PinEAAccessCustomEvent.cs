@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx;
 /// Field offsets begin at 256, above the bytes occupied by TelemetrySDKPinEvent. FieldIndex starts
 /// at 3 here, which leaves lower indices to the base event.
 /// </summary>
-[EbxClassMeta((ushort)49, 8, 168, "TelemetryShared")]
+[EbxClassMeta(49, 8, 168, "TelemetryShared")]
 [Guid("93dfb816-5f50-91be-4de7-34849bc8946a")]
 [Hash(746225480)]
 public class PinEAAccessCustomEvent : TelemetrySDKPinEvent
@@ -16,7 +16,7 @@ public class PinEAAccessCustomEvent : TelemetrySDKPinEvent
     /// Declared first but given FieldIndex 9. Field order comes from the indices, not from the
     /// declaration order.
     /// </summary>
-    [EbxFieldMeta((ushort)24835, 256u, null, false, 0)]
+    [EbxFieldMeta(24835, 256u, null, false, 0)]
     [Hash(-977451853)]
     [FieldIndex(9)]
     public uint changeCount
@@ -36,7 +36,7 @@ public class PinEAAccessCustomEvent : TelemetrySDKPinEvent
     /// </summary>
     [FieldIndex(3)]
     [Hash(889753733)]
-    [EbxFieldMeta((ushort)8307, 264u, null, false, 0)]
+    [EbxFieldMeta(8307, 264u, null, false, 0)]
     public CString type
     {
         get
@@ -51,7 +51,7 @@ public class PinEAAccessCustomEvent : TelemetrySDKPinEvent
 
     [FieldIndex(8)]
     [Hash(909099873)]
-    [EbxFieldMeta((ushort)24835, 272u, null, false, 0)]
+    [EbxFieldMeta(24835, 272u, null, false, 0)]
     public uint errorCount
     {
         get
@@ -66,7 +66,7 @@ public class PinEAAccessCustomEvent : TelemetrySDKPinEvent
 
     [FieldIndex(6)]
     [Hash(-130290612)]
-    [EbxFieldMeta((ushort)24835, 276u, null, false, 0)]
+    [EbxFieldMeta(24835, 276u, null, false, 0)]
     public uint runtime
     {
         get
@@ -84,7 +84,7 @@ public class PinEAAccessCustomEvent : TelemetrySDKPinEvent
     /// values are legal here.
     /// </summary>
     [FieldIndex(4)]
-    [EbxFieldMeta((ushort)24819, 280u, null, false, 0)]
+    [EbxFieldMeta(24819, 280u, null, false, 0)]
     [Hash(-373359707)]
     public int returnValue
     {
@@ -100,7 +100,7 @@ public class PinEAAccessCustomEvent : TelemetrySDKPinEvent
 
     [FieldIndex(5)]
     [Hash(538974291)]
-    [EbxFieldMeta((ushort)24819, 284u, null, false, 0)]
+    [EbxFieldMeta(24819, 284u, null, false, 0)]
     public int errorCode
     {
         get
@@ -113,7 +113,7 @@ public class PinEAAccessCustomEvent : TelemetrySDKPinEvent
         }
     }
 
-    [EbxFieldMeta((ushort)24835, 288u, null, false, 0)]
+    [EbxFieldMeta(24835, 288u, null, false, 0)]
     [Hash(-550910522)]
     [FieldIndex(7)]
     public uint callCount
@@ -134,7 +134,7 @@ public class PinEAAccessCustomEvent : TelemetrySDKPinEvent
     /// </summary>
     [Hash(20281195)]
     [FieldIndex(10)]
-    [EbxFieldMeta((ushort)24771, 292u, null, false, 0)]
+    [EbxFieldMeta(24771, 292u, null, false, 0)]
     public byte FieldFlagChanged0
     {
         get

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx;
 /// one-byte bools at 40 and 41.
 /// </summary>
 [Hash(695758071)]
-[EbxClassMeta((ushort)49, 8, 24, "TormetroGameplayTools")]
+[EbxClassMeta(49, 8, 24, "TormetroGameplayTools")]
 [Guid("4aac73ed-d0fd-d12e-034a-01589f6b924b")]
 public class PitchCoordinateSettings : SystemSettings
 {
@@ -16,7 +16,7 @@ public class PitchCoordinateSettings : SystemSettings
     /// AxisOffset is stored before AxisSize, while FieldIndex lists AxisSize first.
     /// </summary>
     [Hash(776074482)]
-    [EbxFieldMeta((ushort)24883, 32u, null, false, 0)]
+    [EbxFieldMeta(24883, 32u, null, false, 0)]
     [FieldIndex(4)]
     public float AxisOffset
     {
@@ -30,7 +30,7 @@ public class PitchCoordinateSettings : SystemSettings
         }
     }
 
-    [EbxFieldMeta((ushort)24883, 36u, null, false, 0)]
+    [EbxFieldMeta(24883, 36u, null, false, 0)]
     [FieldIndex(3)]
     [Hash(108735285)]
     public float AxisSize
@@ -50,7 +50,7 @@ public class PitchCoordinateSettings : SystemSettings
     /// that hash depends only on the field name.
     /// </summary>
     [Hash(1801454726)]
-    [EbxFieldMeta((ushort)24739, 40u, null, false, 0)]
+    [EbxFieldMeta(24739, 40u, null, false, 0)]
     [FieldIndex(1)]
     public bool Enable
     {
@@ -66,7 +66,7 @@ public class PitchCoordinateSettings : SystemSettings
 
     [FieldIndex(2)]
     [Hash(-1448030923)]
-    [EbxFieldMeta((ushort)24739, 41u, null, false, 0)]
+    [EbxFieldMeta(24739, 41u, null, false, 0)]
     public bool ShowAngles
     {
         get

@@ -8,11 +8,11 @@ namespace FrostySdk.Ebx;
 /// 16-byte alignment declared for the class.
 /// </summary>
 [Hash(-1888569428)]
-[EbxClassMeta((ushort)49, 16, 32, "TormetroGameplayTools")]
+[EbxClassMeta(49, 16, 32, "TormetroGameplayTools")]
 [Guid("67cb9ecf-d228-49c9-7017-658dd356f154")]
 public class PitchGridSettings : SystemSettings
 {
-    [EbxFieldMeta((ushort)24739, 32u, null, false, 0)]
+    [EbxFieldMeta(24739, 32u, null, false, 0)]
     [FieldIndex(1)]
     [Hash(1801454726)]
     public bool Enable
@@ -29,7 +29,7 @@ public class PitchGridSettings : SystemSettings
 
     [Hash(-274670312)]
     [FieldIndex(2)]
-    [EbxFieldMeta((ushort)26658, 48u, null, false, 0)]
+    [EbxFieldMeta(26658, 48u, null, false, 0)]
     public Vec4 Color
     {
         get

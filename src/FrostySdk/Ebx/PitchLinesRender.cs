@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx;
 /// them, and the float, int and seven one-byte bools fill offsets 96 to 110, inside the declared
 /// size of 80 plus the base fields.
 /// </summary>
-[EbxClassMeta((ushort)49, 16, 80, "TormetroGameplayTools")]
+[EbxClassMeta(49, 16, 80, "TormetroGameplayTools")]
 [Guid("f659a65f-5ab9-7769-4a3c-0118af3672e5")]
 [Hash(-703054588)]
 public class PitchLinesRender : SystemSettings
@@ -19,7 +19,7 @@ public class PitchLinesRender : SystemSettings
     /// </summary>
     [Hash(139466852)]
     [FieldIndex(12)]
-    [EbxFieldMeta((ushort)24819, 32u, null, false, 0)]
+    [EbxFieldMeta(24819, 32u, null, false, 0)]
     public int OverrideGoalNetSize
     {
         get
@@ -32,7 +32,7 @@ public class PitchLinesRender : SystemSettings
         }
     }
 
-    [EbxFieldMeta((ushort)26658, 48u, null, false, 0)]
+    [EbxFieldMeta(26658, 48u, null, false, 0)]
     [FieldIndex(6)]
     [Hash(-538624528)]
     public Vec4 LineColor
@@ -47,7 +47,7 @@ public class PitchLinesRender : SystemSettings
         }
     }
 
-    [EbxFieldMeta((ushort)26658, 64u, null, false, 0)]
+    [EbxFieldMeta(26658, 64u, null, false, 0)]
     [Hash(1150094363)]
     [FieldIndex(7)]
     public Vec4 RunoffColor
@@ -64,7 +64,7 @@ public class PitchLinesRender : SystemSettings
 
     [Hash(536592094)]
     [FieldIndex(13)]
-    [EbxFieldMeta((ushort)26658, 80u, null, false, 0)]
+    [EbxFieldMeta(26658, 80u, null, false, 0)]
     public Vec4 GoalNetColor
     {
         get
@@ -79,7 +79,7 @@ public class PitchLinesRender : SystemSettings
 
     [FieldIndex(4)]
     [Hash(-504694573)]
-    [EbxFieldMeta((ushort)24883, 96u, null, false, 0)]
+    [EbxFieldMeta(24883, 96u, null, false, 0)]
     public float DotRadius
     {
         get
@@ -97,7 +97,7 @@ public class PitchLinesRender : SystemSettings
     /// are read and written as they are, with no range check.
     /// </summary>
     [Hash(-1003615495)]
-    [EbxFieldMeta((ushort)24819, 100u, null, false, 0)]
+    [EbxFieldMeta(24819, 100u, null, false, 0)]
     [FieldIndex(10)]
     public int OverridePitchStyle
     {
@@ -115,7 +115,7 @@ public class PitchLinesRender : SystemSettings
     /// The seven bools are packed one byte each at offsets 104 to 110, with no padding between
     /// them.
     /// </summary>
-    [EbxFieldMeta((ushort)24739, 104u, null, false, 0)]
+    [EbxFieldMeta(24739, 104u, null, false, 0)]
     [Hash(-1029379312)]
     [FieldIndex(11)]
     public bool EnableGoalNets
@@ -132,7 +132,7 @@ public class PitchLinesRender : SystemSettings
 
     [FieldIndex(1)]
     [Hash(1801454726)]
-    [EbxFieldMeta((ushort)24739, 105u, null, false, 0)]
+    [EbxFieldMeta(24739, 105u, null, false, 0)]
     public bool Enable
     {
         get
@@ -145,7 +145,7 @@ public class PitchLinesRender : SystemSettings
         }
     }
 
-    [EbxFieldMeta((ushort)24739, 106u, null, false, 0)]
+    [EbxFieldMeta(24739, 106u, null, false, 0)]
     [Hash(1510521841)]
     [FieldIndex(2)]
     public bool EnableRunoff
@@ -162,7 +162,7 @@ public class PitchLinesRender : SystemSettings
 
     [Hash(-1634333189)]
     [FieldIndex(9)]
-    [EbxFieldMeta((ushort)24739, 107u, null, false, 0)]
+    [EbxFieldMeta(24739, 107u, null, false, 0)]
     public bool OverridePitchSize
     {
         get
@@ -176,7 +176,7 @@ public class PitchLinesRender : SystemSettings
     }
 
     [FieldIndex(3)]
-    [EbxFieldMeta((ushort)24739, 108u, null, false, 0)]
+    [EbxFieldMeta(24739, 108u, null, false, 0)]
     [Hash(-1499147177)]
     public bool SolidDots
     {
@@ -191,7 +191,7 @@ public class PitchLinesRender : SystemSettings
     }
 
     [Hash(-177536511)]
-    [EbxFieldMeta((ushort)24739, 109u, null, false, 0)]
+    [EbxFieldMeta(24739, 109u, null, false, 0)]
     [FieldIndex(5)]
     public bool EnableFutsalExtraPenaltySpots
     {
@@ -206,7 +206,7 @@ public class PitchLinesRender : SystemSettings
     }
 
     [Hash(336161061)]
-    [EbxFieldMeta((ushort)24739, 110u, null, false, 0)]
+    [EbxFieldMeta(24739, 110u, null, false, 0)]
     [FieldIndex(8)]
     public bool EnableText
     {

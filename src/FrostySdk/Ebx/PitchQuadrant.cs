@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx {
 /// 0 means the quadrant is not known. The other four are the real quadrants, and their numbers must
 /// stay as stored.
 /// </summary>
-[HashAttribute(-2110871059), GuidAttribute("435f82f4-286e-3392-0363-439caadf88e9"), EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "TormetroBroadcastingShared")] public enum PitchQuadrant  {
+[HashAttribute(-2110871059), GuidAttribute("435f82f4-286e-3392-0363-439caadf88e9"), EbxClassMetaAttribute(24709, 1, 4, "TormetroBroadcastingShared")] public enum PitchQuadrant  {
 PitchQuadrant_PITCH_QUADRANT_UNKNOWN = 0,
 PitchQuadrant_PITCH_QUADRANT_FARRIGHT = 1,
 PitchQuadrant_PITCH_QUADRANT_FARLEFT = 2,

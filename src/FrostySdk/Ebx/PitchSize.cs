@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx {
 /// <summary>
 /// Ordered from largest to smallest pitch.
 /// </summary>
-[HashAttribute(255991648), GuidAttribute("0dc0dae1-10ea-1ac8-7a9f-cadc351020c4"), EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "TORMETROGameplayGuiShared")] public enum PitchSize  {
+[HashAttribute(255991648), GuidAttribute("0dc0dae1-10ea-1ac8-7a9f-cadc351020c4"), EbxClassMetaAttribute(24709, 1, 4, "TORMETROGameplayGuiShared")] public enum PitchSize  {
 PitchSize_Full = 0,
 PitchSize_Large = 1,
 PitchSize_Med = 2,

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx {
     /// The offsets of the own fields start at 128 and run up to 179, so the inherited fields sit in
     /// the first 128 bytes.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)176, "WorldSim")]
+    [EbxClassMetaAttribute(49, 16, 176, "WorldSim")]
     [GuidAttribute("072588b4-2113-7d89-5e20-acf9014870b4")]
     public class PlanarReflectionComponentData : VisualEnvironmentComponentData {
         /// <summary>
@@ -14,7 +14,7 @@ namespace FrostySdk.Ebx {
         /// the position in the source decides field order.
         /// </summary>
         [HashAttribute(420737493)]
-        [EbxFieldMetaAttribute((ushort)26658, 128u, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(26658, 128u, (Type)null, false, 0)]
         [FieldIndexAttribute(12)]
         public Vec3 GroundColorReflection {
             get {
@@ -26,7 +26,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FieldIndexAttribute(10)]
-        [EbxFieldMetaAttribute((ushort)26658, 144u, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(26658, 144u, (Type)null, false, 0)]
         [HashAttribute(-150001980)]
         public Vec3 KeyColorReflection {
             get {
@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)26658, 160u, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(26658, 160u, (Type)null, false, 0)]
         [HashAttribute(-731208855)]
         [FieldIndexAttribute(11)]
         public Vec3 SkyColorReflection {
@@ -53,7 +53,7 @@ namespace FrostySdk.Ebx {
         /// This byte sits at offset 176, just after the three 16-byte Vec3 values at 128, 144 and
         /// 160.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)24771, 176u, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24771, 176u, (Type)null, false, 0)]
         [FieldIndexAttribute(13)]
         [HashAttribute(-1976579720)]
         public byte FieldFlagOverride0 {
@@ -70,7 +70,7 @@ namespace FrostySdk.Ebx {
         /// override byte.
         /// </summary>
         [HashAttribute(1329422151)]
-        [EbxFieldMetaAttribute((ushort)24739, 177u, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 177u, (Type)null, false, 0)]
         [FieldIndexAttribute(7)]
         public bool TerrainReflectionsEnable {
             get {
@@ -82,7 +82,7 @@ namespace FrostySdk.Ebx {
         }
 
         [HashAttribute(-1812851370)]
-        [EbxFieldMetaAttribute((ushort)24739, 178u, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 178u, (Type)null, false, 0)]
         [FieldIndexAttribute(8)]
         public bool SkyRenderEnable {
             get {
@@ -93,7 +93,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)24739, 179u, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 179u, (Type)null, false, 0)]
         [FieldIndexAttribute(9)]
         [HashAttribute(-696523634)]
         public bool OverideOutdoorLightColors {

@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx {
     /// <summary>
     /// Groups is the only field here; it starts at offset 32, after what SystemSettings occupies.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)24, "FootballGameplayShared")]
+    [EbxClassMeta(49, 8, 24, "FootballGameplayShared")]
     [TypeInfoGuid("a62a4a3d-8219-552f-6966-3f31dfd29e66")]
     [Guid("e5923858-4a3d-a62a-1982-2f5569663f31")]
     public class PlayCallAdjustmentConfiguration : SystemSettings {
@@ -15,7 +15,7 @@ namespace FrostySdk.Ebx {
         /// </summary>
         [FieldIndex(1)]
         [Hash(-404246866)]
-        [EbxFieldMeta((ushort)68, 32u, typeof(PlayCallAdjustmentGroup), true, (ushort)49)]
+        [EbxFieldMeta(68, 32u, typeof(PlayCallAdjustmentGroup), true, 49)]
         public List<PointerRef> Groups {
             get {
                 return this._Groups;

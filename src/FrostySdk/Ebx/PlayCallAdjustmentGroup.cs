@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx {
     /// <summary>
     /// Toggles is field 3 but takes offset 32, with Context at 40 and Side at 44.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)32, "FootballGameplayShared")]
+    [EbxClassMeta(49, 8, 32, "FootballGameplayShared")]
     [TypeInfoGuid("ea0f9503-0c0e-1daf-e813-afdee076c2bf")]
     [Guid("2ff1924b-9503-ea0f-0e0c-af1de813afde")]
     public class PlayCallAdjustmentGroup : Asset {
@@ -15,7 +15,7 @@ namespace FrostySdk.Ebx {
         /// </summary>
         [FieldIndex(3)]
         [Hash(1114908845)]
-        [EbxFieldMeta((ushort)68, 32u, typeof(PlayCallAdjustmentToggle), true, (ushort)34)]
+        [EbxFieldMeta(68, 32u, typeof(PlayCallAdjustmentToggle), true, 34)]
         public List<PlayCallAdjustmentToggle> Toggles {
             get {
                 return this._Toggles;
@@ -27,7 +27,7 @@ namespace FrostySdk.Ebx {
 
         [FieldIndex(1)]
         [Hash(1706538253)]
-        [EbxFieldMeta((ushort)24709, 40u, null, false, (ushort)0)]
+        [EbxFieldMeta(24709, 40u, null, false, 0)]
         public PlayCallAdjustmentContext Context {
             get {
                 return this._Context;
@@ -39,7 +39,7 @@ namespace FrostySdk.Ebx {
 
         [FieldIndex(2)]
         [Hash(-1085070396)]
-        [EbxFieldMeta((ushort)24709, 44u, null, false, (ushort)0)]
+        [EbxFieldMeta(24709, 44u, null, false, 0)]
         public PlayCallAdjustmentSide Side {
             get {
                 return this._Side;

@@ -6,13 +6,13 @@ namespace FrostySdk.Ebx {
     /// A value-style struct; the equality and hash methods below define when two toggles count as
     /// the same.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)24, "FootballGameplayShared")]
+    [EbxClassMeta(34, 8, 24, "FootballGameplayShared")]
     [TypeInfoGuid("30c34567-528e-f85d-2a54-9fc9ab0521af")]
     [Guid("b7cca56b-4567-30c3-8e52-5df82a549fc9")]
     public class PlayCallAdjustmentToggle {
         [FieldIndex(4)]
         [Hash(83296815)]
-        [EbxFieldMeta((ushort)68, 0u, typeof(PlayCallAdjustmentToggleOption), true, (ushort)34)]
+        [EbxFieldMeta(68, 0u, typeof(PlayCallAdjustmentToggleOption), true, 34)]
         public List<PlayCallAdjustmentToggleOption> Options {
             get {
                 return this._Options;
@@ -24,7 +24,7 @@ namespace FrostySdk.Ebx {
 
         [Hash(-1574581789)]
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)8307, 8u, null, false, (ushort)0)]
+        [EbxFieldMeta(8307, 8u, null, false, 0)]
         public CString Display {
             get {
                 return this._Display;
@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx {
 
         [FieldIndex(3)]
         [Hash(1424218900)]
-        [EbxFieldMeta((ushort)24819, 16u, null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 16u, null, false, 0)]
         public int Key {
             get {
                 return this._Key;
@@ -48,7 +48,7 @@ namespace FrostySdk.Ebx {
 
         [Hash(1164999213)]
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)24709, 20u, null, false, (ushort)0)]
+        [EbxFieldMeta(24709, 20u, null, false, 0)]
         public PlayCallAdjustmentBackend Backend {
             get {
                 return this._Backend;
@@ -60,7 +60,7 @@ namespace FrostySdk.Ebx {
 
         [FieldIndex(2)]
         [Hash(-1959356891)]
-        [EbxFieldMeta((ushort)24709, 24u, null, false, (ushort)0)]
+        [EbxFieldMeta(24709, 24u, null, false, 0)]
         public PlayCallAdjustmentDisplayType DisplayType {
             get {
                 return this._DisplayType;

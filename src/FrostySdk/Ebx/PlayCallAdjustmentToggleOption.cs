@@ -4,7 +4,7 @@ namespace FrostySdk.Ebx {
     /// <summary>
     /// Holds four strings and an int value; equality compares every field by content.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)24, "FootballGameplayShared")]
+    [EbxClassMeta(34, 8, 24, "FootballGameplayShared")]
     [TypeInfoGuid("e009f2aa-c36e-ecf7-055d-e969813f97a2")]
     [Guid("15e46cbd-f2aa-e009-6ec3-f7ec055de969")]
     public class PlayCallAdjustmentToggleOption {
@@ -13,7 +13,7 @@ namespace FrostySdk.Ebx {
         /// </summary>
         [Hash(994766289)]
         [FieldIndex(3)]
-        [EbxFieldMeta((ushort)8307, 0u, null, false, (ushort)0)]
+        [EbxFieldMeta(8307, 0u, null, false, 0)]
         public CString Con {
             get {
                 return this._Con;
@@ -25,7 +25,7 @@ namespace FrostySdk.Ebx {
 
         [FieldIndex(0)]
         [Hash(-1574581789)]
-        [EbxFieldMeta((ushort)8307, 8u, null, false, (ushort)0)]
+        [EbxFieldMeta(8307, 8u, null, false, 0)]
         public CString Display {
             get {
                 return this._Display;
@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx {
         }
 
         [Hash(1874231661)]
-        [EbxFieldMeta((ushort)8307, 16u, null, false, (ushort)0)]
+        [EbxFieldMeta(8307, 16u, null, false, 0)]
         [FieldIndex(1)]
         public CString Description {
             get {
@@ -49,7 +49,7 @@ namespace FrostySdk.Ebx {
 
         [FieldIndex(2)]
         [Hash(-899169297)]
-        [EbxFieldMeta((ushort)8307, 24u, null, false, (ushort)0)]
+        [EbxFieldMeta(8307, 24u, null, false, 0)]
         public CString Pro {
             get {
                 return this._Pro;
@@ -63,7 +63,7 @@ namespace FrostySdk.Ebx {
         /// Value follows the four strings: 4 × 8 = 32, so its offset is 32.
         /// </summary>
         [Hash(154159519)]
-        [EbxFieldMeta((ushort)24819, 32u, null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 32u, null, false, 0)]
         [FieldIndex(4)]
         public int Value {
             get {

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx {
 /// The numbers are stored in game data, so the listed order matters only through these explicit
 /// values.
 /// </summary>
-[HashAttribute(-209822704), GuidAttribute("2aeca5f2-da19-fbdb-6308-a9a01233df3e"), EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "TORMETROGameplayShared")] public enum PlayState  {
+[HashAttribute(-209822704), GuidAttribute("2aeca5f2-da19-fbdb-6308-a9a01233df3e"), EbxClassMetaAttribute(24709, 1, 4, "TORMETROGameplayShared")] public enum PlayState  {
 /// <summary>
 /// 0 is the default state of a field that was never set.
 /// </summary>

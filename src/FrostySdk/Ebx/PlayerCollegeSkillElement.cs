@@ -4,7 +4,7 @@ namespace FrostySdk.Ebx {
     /// <summary>
     /// Two strings at offsets 0 and 8 and an enum at 16; equality compares all three by content.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)16, "ScenarioClientShared")]
+    [EbxClassMeta(34, 8, 16, "ScenarioClientShared")]
     [TypeInfoGuid("366701ac-d162-442a-ab42-7c49ea192afd")]
     [Guid("f435d33c-01ac-3667-62d1-2a44ab427c49")]
     public class PlayerCollegeSkillElement {
@@ -13,7 +13,7 @@ namespace FrostySdk.Ebx {
         /// </summary>
         [FieldIndex(2)]
         [Hash(687793361)]
-        [EbxFieldMeta((ushort)8307, 0u, null, false, (ushort)0)]
+        [EbxFieldMeta(8307, 0u, null, false, 0)]
         public CString PlayerCollegeSkill {
             get {
                 return this._PlayerCollegeSkill;
@@ -25,7 +25,7 @@ namespace FrostySdk.Ebx {
 
         [FieldIndex(0)]
         [Hash(-228910294)]
-        [EbxFieldMeta((ushort)8307, 8u, null, false, (ushort)0)]
+        [EbxFieldMeta(8307, 8u, null, false, 0)]
         public CString ActorName {
             get {
                 return this._ActorName;
@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx {
 
         [Hash(-467528481)]
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)24709, 16u, null, false, (ushort)0)]
+        [EbxFieldMeta(24709, 16u, null, false, 0)]
         public PlayerCollegeSkillType PlayerCollegeSkillType {
             get {
                 return this._PlayerCollegeSkillType;

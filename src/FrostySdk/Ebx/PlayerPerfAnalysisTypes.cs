@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx {
 /// Ordered as attacking and midfield positive maps, then negative maps, then the late negative
 /// variants. Keep the values fixed.
 /// </summary>
-[HashAttribute(1001736601), GuidAttribute("03e11162-8881-5739-f041-96343915c05b"), EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "TormetroBroadcastingShared")] public enum PlayerPerfAnalysisTypes  {
+[HashAttribute(1001736601), GuidAttribute("03e11162-8881-5739-f041-96343915c05b"), EbxClassMetaAttribute(24709, 1, 4, "TormetroBroadcastingShared")] public enum PlayerPerfAnalysisTypes  {
 PlayerPerfAnalysisTypes_Atk_Pos_ShotMap = 0,
 PlayerPerfAnalysisTypes_Atk_Pos_TouchMap = 1,
 PlayerPerfAnalysisTypes_Mid_Pos_TouchMap = 2,

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx {
 /// Values 0 to 27 are pitch positions. Sub and the three reserve slots follow them. The values are
 /// stored, so inserting a position shifts every slot after it.
 /// </summary>
-[HashAttribute(1609839838), GuidAttribute("497d6c5a-701a-47af-39d1-d0355c094cdd"), EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "TORMETROGameplayShared")] public enum PlayerPosition  {
+[HashAttribute(1609839838), GuidAttribute("497d6c5a-701a-47af-39d1-d0355c094cdd"), EbxClassMetaAttribute(24709, 1, 4, "TORMETROGameplayShared")] public enum PlayerPosition  {
 PlayerPosition_GK = 0,
 PlayerPosition_SW = 1,
 PlayerPosition_RWB = 2,

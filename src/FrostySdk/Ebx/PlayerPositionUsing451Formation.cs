@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx {
 /// Eleven slots, 0 to 10, one for each player in a 4-5-1 layout. These numbers are separate from
 /// PlayerPosition and do not match its values.
 /// </summary>
-[HashAttribute(1617540898), GuidAttribute("92422946-286b-95fd-5539-9b0354e5db96"), EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "TORMETROGameplayShared")] public enum PlayerPositionUsing451Formation  {
+[HashAttribute(1617540898), GuidAttribute("92422946-286b-95fd-5539-9b0354e5db96"), EbxClassMetaAttribute(24709, 1, 4, "TORMETROGameplayShared")] public enum PlayerPositionUsing451Formation  {
 Formation451_GK = 0,
 Formation451_RB = 1,
 Formation451_RCB = 2,

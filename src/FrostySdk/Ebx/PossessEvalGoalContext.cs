@@ -2,7 +2,7 @@ using FrostySdk.Attributes;
 using FrostySdk;
 
 namespace FrostySdk.Ebx {
-[HashAttribute(304120335), GuidAttribute("eb4d3af9-da66-222e-ab3b-e6e41f746c92"), EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "TORMETROGameplayShared")] public enum PossessEvalGoalContext  {
+[HashAttribute(304120335), GuidAttribute("eb4d3af9-da66-222e-ab3b-e6e41f746c92"), EbxClassMetaAttribute(24709, 1, 4, "TORMETROGameplayShared")] public enum PossessEvalGoalContext  {
 /// <summary>
 /// -1 sits outside the 0-based range and marks no context. A zero-initialised field reads as
 /// Normal, not Invalid.

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx {
 /// -1 marks no replay type. A zero-initialised field reads as Regular, not Invalid. The numbered
 /// variants of the dribble and skill-move runs are separate stored codes.
 /// </summary>
-[HashAttribute(130036490), GuidAttribute("8f1a8d96-2e22-54f9-61d8-89c58f6dc585"), EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "TORMETROGameplayShared")] public enum PossessEvalReplayTypes  {
+[HashAttribute(130036490), GuidAttribute("8f1a8d96-2e22-54f9-61d8-89c58f6dc585"), EbxClassMetaAttribute(24709, 1, 4, "TORMETROGameplayShared")] public enum PossessEvalReplayTypes  {
 PossessEvalReplayTypes_Invalid = -1,
 PossessEvalReplayTypes_Regular = 0,
 PossessEvalReplayTypes_Through_Ball = 1,

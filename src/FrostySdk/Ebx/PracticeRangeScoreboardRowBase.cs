@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
     /// Base for every scoreboard row. It holds a localized name reference and a background flag at
     /// offsets 8 and 12, and subclasses place their own fields from offset 16.
     /// </summary>
-    [EbxClassMeta((ushort)50, (byte)8, (ushort)16, "CasablancaShared")]
+    [EbxClassMeta(50, 8, 16, "CasablancaShared")]
     [Guid("72e5defa-b159-48f7-159d-a96338ab8f27")]
     [ArrayGuid("10d15d4c-15f0-6512-025e-72ea231e358b")]
     public class PracticeRangeScoreboardRowBase : DataContainer
@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx
         /// before the real fields.
         /// </summary>
         [IsTransient]
-        [EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
+        [EbxFieldMeta(8310, 8u, null, false, 0)]
         [DisplayName("Id")]
         [Category("Annotations")]
         [FieldIndex(-2)]
@@ -54,12 +54,12 @@ namespace FrostySdk.Ebx
             return __id;
         }
 
-        [EbxFieldMeta((ushort)50, 8u, typeof(LocalizedStringId), false, (ushort)0)]
+        [EbxFieldMeta(50, 8u, typeof(LocalizedStringId), false, 0)]
         [FieldIndex(0)]
         public PointerRef RowNameSid { get => _RowNameSid; set => _RowNameSid = value; }
 
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)24742, 12u, null, false, (ushort)0)]
+        [EbxFieldMeta(24742, 12u, null, false, 0)]
         public bool ShowBackground { get => _ShowBackground; set => _ShowBackground = value; }
     }
 }

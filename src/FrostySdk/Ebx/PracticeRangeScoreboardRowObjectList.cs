@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
     /// Container listing scoreboard rows in the order they are shown. It repeats the Id logic of
     /// the row base, since it derives from DataContainer and not from that class.
     /// </summary>
-    [EbxClassMeta((ushort)50, (byte)8, (ushort)16, "CasablancaShared")]
+    [EbxClassMeta(50, 8, 16, "CasablancaShared")]
     [Guid("b7dc5aca-675b-432b-49dc-0fabbd21df1d")]
     [ArrayGuid("5b422b21-de80-1923-9649-eb3d010020c3")]
     public class PracticeRangeScoreboardRowObjectList : DataContainer
@@ -19,7 +19,7 @@ namespace FrostySdk.Ebx
         [DisplayName("Id")]
         [IsTransient]
         [FieldIndex(-2)]
-        [EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
+        [EbxFieldMeta(8310, 8u, null, false, 0)]
         [Category("Annotations")]
         public CString __Id
         {
@@ -52,7 +52,7 @@ namespace FrostySdk.Ebx
         /// PracticeRangeScoreboardRowBase or a subclass. The list starts empty, not null.
         /// </summary>
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)72, 8u, typeof(PracticeRangeScoreboardRowBase), true, (ushort)50)]
+        [EbxFieldMeta(72, 8u, typeof(PracticeRangeScoreboardRowBase), true, 50)]
         public List<PointerRef> Rows { get => _Rows; set => _Rows = value; }
     }
 }

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Request message base with no fields, only metadata for lookup.
     /// </summary>
-    [EbxClassMeta((ushort)18468, (byte)255, (ushort)0, "Online")]
+    [EbxClassMeta(18468, 255, 0, "Online")]
     [Guid("e134a98b-595b-62cd-f76e-4989d08d1553")]
     public class PresenceAchievementRequestMessageBase
     {

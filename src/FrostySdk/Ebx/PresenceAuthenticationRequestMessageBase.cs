@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Request message base with no fields, only metadata for lookup.
     /// </summary>
-    [EbxClassMeta((ushort)18468, (byte)255, (ushort)0, "Online")]
+    [EbxClassMeta(18468, 255, 0, "Online")]
     [Guid("e6909e6c-dcf3-6189-8ba9-8b9734abad94")]
     public class PresenceAuthenticationRequestMessageBase
     {

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Message with no fields, only metadata for lookup.
     /// </summary>
-    [EbxClassMeta((ushort)18468, (byte)8, (ushort)0, "Casablanca")]
+    [EbxClassMeta(18468, 8, 0, "Casablanca")]
     [Guid("1f38e551-586d-7b58-9365-27924ffd40cf")]
     public class PresenceBackendServerCurrentTimeMessage
     {

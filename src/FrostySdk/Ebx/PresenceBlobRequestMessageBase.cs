@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Request message base with no fields, only metadata for lookup.
     /// </summary>
-    [EbxClassMeta((ushort)18468, (byte)255, (ushort)0, "Online")]
+    [EbxClassMeta(18468, 255, 0, "Online")]
     [Guid("41c51eb8-0d1a-55ed-9025-2643d7315976")]
     public class PresenceBlobRequestMessageBase
     {

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Request message base with no fields, only metadata for lookup.
     /// </summary>
-    [EbxClassMeta((ushort)18468, (byte)255, (ushort)0, "Online")]
+    [EbxClassMeta(18468, 255, 0, "Online")]
     [Guid("038318a6-82e0-79d6-c6ba-dae585088b04")]
     public class PresenceBlockListRequestMessageBase
     {

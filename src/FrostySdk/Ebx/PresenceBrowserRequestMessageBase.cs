@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Request message base with no fields, only metadata for lookup.
     /// </summary>
-    [EbxClassMeta((ushort)18468, (byte)255, (ushort)0, "Online")]
+    [EbxClassMeta(18468, 255, 0, "Online")]
     [Guid("e8c01fab-19c5-6c88-794e-b36cc8959b24")]
     public class PresenceBrowserRequestMessageBase
     {

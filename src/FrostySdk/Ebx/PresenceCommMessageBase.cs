@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Message base with no fields, only metadata for lookup.
     /// </summary>
-    [EbxClassMeta((ushort)18468, (byte)255, (ushort)0, "Casablanca")]
+    [EbxClassMeta(18468, 255, 0, "Casablanca")]
     [Guid("9e739a72-ba31-014c-f933-e89550fe01ed")]
     public class PresenceCommMessageBase
     {

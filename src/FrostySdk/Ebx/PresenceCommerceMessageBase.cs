@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Message base with no fields, only metadata for lookup.
     /// </summary>
-    [EbxClassMeta((ushort)18468, (byte)255, (ushort)0, "Online")]
+    [EbxClassMeta(18468, 255, 0, "Online")]
     [Guid("19b91cc0-48e2-1d77-1caa-892404d4bebb")]
     public class PresenceCommerceMessageBase
     {

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// position are independent.
 	/// </summary>
 	[GuidAttribute("3ab3af9d-d70f-83c2-eac3-c6323aaaa659")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)20, "RacePresentationCommon")]
+	[EbxClassMetaAttribute(50, 4, 20, "RacePresentationCommon")]
 	public class PresentationDataCollectorEntityData : EntityData
 	{
 		protected PointerRef _Key;
@@ -18,7 +18,7 @@ namespace FrostySdk.Ebx
 		protected CString _KeyName = new CString();
 
 		[FieldIndex(2)]
-		[EbxFieldMeta((ushort)8310, 12, null, false, (ushort)0)]
+		[EbxFieldMeta(8310, 12, null, false, 0)]
 		public CString KeyName
 		{
 			get
@@ -31,7 +31,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)50, 16, typeof(PresentationDataKey), false, (ushort)0)]
+		[EbxFieldMeta(50, 16, typeof(PresentationDataKey), false, 0)]
 		[FieldIndex(1)]
 		public PointerRef Key
 		{

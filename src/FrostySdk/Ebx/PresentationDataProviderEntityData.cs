@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// from byte order.
 	/// </summary>
 	[GuidAttribute("d3643f76-4aa3-3141-c02d-afebac2d43ba")]
-	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)20, "RacePresentationCommon")]
+	[EbxClassMetaAttribute(50, 4, 20, "RacePresentationCommon")]
 	public class PresentationDataProviderEntityData : EntityData
 	{
 		protected PointerRef _Key;
@@ -18,7 +18,7 @@ namespace FrostySdk.Ebx
 		protected CString _KeyName = new CString();
 
 		[FieldIndex(2)]
-		[EbxFieldMeta((ushort)8310, 12, null, false, (ushort)0)]
+		[EbxFieldMeta(8310, 12, null, false, 0)]
 		public CString KeyName
 		{
 			get
@@ -32,7 +32,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort)50, 16, typeof(PresentationDataKey), false, (ushort)0)]
+		[EbxFieldMeta(50, 16, typeof(PresentationDataKey), false, 0)]
 		public PointerRef Key
 		{
 			get

@@ -11,7 +11,7 @@ namespace FrostySdk.Ebx
 	/// Damage scaling for projectiles. The multiplier bounds are kept as raw floats, so nothing
 	/// here checks that Min is less than or equal to Max.
 	/// </summary>
-	[EbxClassMeta((ushort)36, (byte)4, (ushort)16, "WSShared")]
+	[EbxClassMeta(36, 4, 16, "WSShared")]
 	[Guid("6282fd1f-9b9e-d40a-775b-3865aa000598")]
 	public class ProjectileParameters
     {
@@ -23,7 +23,7 @@ namespace FrostySdk.Ebx
 
 		protected bool _ApplyDamageMultiplier;
 
-		[EbxFieldMeta((ushort)72, 0u, typeof(ProjectileEffectParameter), true, (ushort)36)]
+		[EbxFieldMeta(72, 0u, typeof(ProjectileEffectParameter), true, 36)]
 		[FieldIndex(0)]
 		public List<ProjectileEffectParameter> EffectParameters
 		{
@@ -38,7 +38,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(2)]
-		[EbxFieldMeta((ushort)24886, 4u, null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 4u, null, false, 0)]
 		public float MinDamageMultiplier
 		{
 			get
@@ -52,7 +52,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(3)]
-		[EbxFieldMeta((ushort)24886, 8u, null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 8u, null, false, 0)]
 		public float MaxDamageMultiplier
 		{
 			get
@@ -69,7 +69,7 @@ namespace FrostySdk.Ebx
 		/// Field index 1 places this toggle before the two bounds in the editor, even though it is
 		/// stored last at offset 12.
 		/// </summary>
-		[EbxFieldMeta((ushort)24742, 12u, null, false, (ushort)0)]
+		[EbxFieldMeta(24742, 12u, null, false, 0)]
 		[FieldIndex(1)]
 		public bool ApplyDamageMultiplier
 		{

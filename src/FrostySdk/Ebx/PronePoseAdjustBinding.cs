@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Animation binding made of five AntRef fields spaced 20 bytes apart, at offsets 0, 20, 40, 60
     /// and 80.
     /// </summary>
-    [EbxClassMeta((ushort)41, (byte)4, (ushort)100, "CasablancaShared")]
+    [EbxClassMeta(41, 4, 100, "CasablancaShared")]
     [GuidAttribute("6c222f7c-4a3e-aa3c-38c4-fd7f787a6abd")]
     [ArrayGuid("23a56a32-83c5-9c7d-78b9-3813aa0052e8")]
     public class PronePoseAdjustBinding
@@ -18,7 +18,7 @@ namespace FrostySdk.Ebx
         protected AntRef _RaycastUpdated = new AntRef();
 
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)41, 0u, null, false, (ushort)0)]
+        [EbxFieldMeta(41, 0u, null, false, 0)]
         public AntRef RaycastUpdated
         {
             get { return _RaycastUpdated; }
@@ -28,7 +28,7 @@ namespace FrostySdk.Ebx
         protected AntRef _ProneLegDistanceFromGround = new AntRef();
 
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)41, 20u, null, false, (ushort)0)]
+        [EbxFieldMeta(41, 20u, null, false, 0)]
         public AntRef ProneLegDistanceFromGround
         {
             get { return _ProneLegDistanceFromGround; }
@@ -38,7 +38,7 @@ namespace FrostySdk.Ebx
         protected AntRef _ProneLegRaycastDirection = new AntRef();
 
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)41, 40u, null, false, (ushort)0)]
+        [EbxFieldMeta(41, 40u, null, false, 0)]
         public AntRef ProneLegRaycastDirection
         {
             get { return _ProneLegRaycastDirection; }
@@ -48,7 +48,7 @@ namespace FrostySdk.Ebx
         protected AntRef _ProneLegAngle = new AntRef();
 
         [FieldIndex(3)]
-        [EbxFieldMeta((ushort)41, 60u, null, false, (ushort)0)]
+        [EbxFieldMeta(41, 60u, null, false, 0)]
         public AntRef ProneLegAngle
         {
             get { return _ProneLegAngle; }
@@ -58,7 +58,7 @@ namespace FrostySdk.Ebx
         protected AntRef _ProneOnBack = new AntRef();
 
         [FieldIndex(4)]
-        [EbxFieldMeta((ushort)41, 80u, null, false, (ushort)0)]
+        [EbxFieldMeta(41, 80u, null, false, 0)]
         public AntRef ProneOnBack
         {
             get { return _ProneOnBack; }

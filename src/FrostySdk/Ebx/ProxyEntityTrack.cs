@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Adds no fields; it only inserts a level into the track hierarchy.
     /// </summary>
     [GuidAttribute("7da34edc-16fe-d021-bbea-e81ac12b074d")]
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Timeline")]
+    [EbxClassMetaAttribute(49, 4, 0, "Timeline")]
     public class ProxyEntityTrack : EntityTrackBase
     {
     }

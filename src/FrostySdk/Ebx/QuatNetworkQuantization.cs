@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// A single float scale used to quantize quaternions for the network.
     /// </summary>
-    [EbxClassMeta(18468, (byte)4, 4, "MotionMachineShared")]
+    [EbxClassMeta(18468, 4, 4, "MotionMachineShared")]
     [ArrayGuid("0cd68814-deb1-3237-f90d-524d5cd0fb2d")]
     [Guid("fdbfcf07-17a1-e2e3-5b32-46cd0649522c")]
     public class QuatNetworkQuantization

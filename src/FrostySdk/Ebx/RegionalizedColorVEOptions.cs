@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx {
 /// 0 is Unset, so a default field selects no option. Entries after Super_Cup are extra variants
 /// given later numbers. Values are stored, so new ones go at the end.
 /// </summary>
-[HashAttribute(-2132044868), GuidAttribute("450b0c03-0e05-89b5-a858-7c0a67b196da"), TypeInfoGuidAttribute("cbed3dde-3e2d-d1cf-745c-3fe76576cc39"), EbxClassMetaAttribute((ushort)24709, (byte)4, (ushort)4, "TormetroRenderingShared")] public enum RegionalizedColorVEOptions  {
+[HashAttribute(-2132044868), GuidAttribute("450b0c03-0e05-89b5-a858-7c0a67b196da"), TypeInfoGuidAttribute("cbed3dde-3e2d-d1cf-745c-3fe76576cc39"), EbxClassMetaAttribute(24709, 4, 4, "TormetroRenderingShared")] public enum RegionalizedColorVEOptions  {
 RegionalizedColorVEOptions_Unset = 0,
 RegionalizedColorVEOptions_Latin_America = 1,
 RegionalizedColorVEOptions_Asia = 2,

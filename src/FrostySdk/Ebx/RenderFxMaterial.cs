@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx {
 /// <summary>
 /// Count is 18, one past the last real material at 17. Invalid is -1, outside the range.
 /// </summary>
-[HashAttribute(-550254463), GuidAttribute("191661c1-3f08-555d-fe7e-0e3af3f3f702"), TypeInfoGuidAttribute("29e54f2c-afba-f482-b34e-7ad5168ba2a1"), EbxClassMetaAttribute((ushort)24709, (byte)4, (ushort)4, "TormetroRenderingShared")] public enum RenderFxMaterial  {
+[HashAttribute(-550254463), GuidAttribute("191661c1-3f08-555d-fe7e-0e3af3f3f702"), TypeInfoGuidAttribute("29e54f2c-afba-f482-b34e-7ad5168ba2a1"), EbxClassMetaAttribute(24709, 4, 4, "TormetroRenderingShared")] public enum RenderFxMaterial  {
 RenderFxMaterial_Default = 0,
 RenderFxMaterial_FrontEnd = 1,
 RenderFxMaterial_NIS = 2,

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx {
 /// Each member is a single bit, so members combine with OR. There is no zero member, so an empty
 /// mask has no name here.
 /// </summary>
-[HashAttribute(722564378), GuidAttribute("1ce611c1-66a8-0a5b-1fdd-6ae304847896"), EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "TormetroBroadcastingShared")] public enum RenderObjMask  {
+[HashAttribute(722564378), GuidAttribute("1ce611c1-66a8-0a5b-1fdd-6ae304847896"), EbxClassMetaAttribute(24709, 1, 4, "TormetroBroadcastingShared")] public enum RenderObjMask  {
 RenderObjMask_HideAllBalls = 1,
 RenderObjMask_HideAllPlayers = 2,
 RenderObjMask_GiantFlagsHome = 4,

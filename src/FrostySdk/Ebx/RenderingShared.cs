@@ -20,7 +20,7 @@ namespace FrostySdk.Ebx
     {		//Field Index/Offset
         protected float _FadeTime;//1/12
 
-        [FieldIndex((int)1)]
+        [FieldIndex(1)]
         [EbxFieldMeta(24883, 0x0C, null, false, 0)]
         [HashAttribute(-2137707140)]
         public float FadeTime
@@ -73,7 +73,7 @@ namespace FrostySdk.Ebx
         /// attribute values decide where each field is read and written.
         /// </summary>
         [HashAttribute(-1688835561)]
-        [FieldIndex((int)9)]
+        [FieldIndex(9)]
         [EbxFieldMeta(26658, 0x20, null, false, 0)]
         public Vec3 ShadowColor1
         {
@@ -82,7 +82,7 @@ namespace FrostySdk.Ebx
         }
 
         [HashAttribute(376604906)]
-        [FieldIndex((int)4)]
+        [FieldIndex(4)]
         [EbxFieldMeta(26658, 0x30, null, false, 0)]
         public Vec3 Color1
         {
@@ -90,7 +90,7 @@ namespace FrostySdk.Ebx
             set { _Color1 = value; }
         }
 
-        [FieldIndex((int)5)]
+        [FieldIndex(5)]
         [EbxFieldMeta(24883, 0x0C, null, false, 0)]
         [HashAttribute(1274772544)]
         public float Alpha1
@@ -99,7 +99,7 @@ namespace FrostySdk.Ebx
             set { _Alpha1 = value; }
         }
 
-        [FieldIndex((int)1)]
+        [FieldIndex(1)]
         [EbxFieldMeta(24883, 0x50, null, false, 0)]
         [HashAttribute(218186221)]
         public float Width
@@ -108,7 +108,7 @@ namespace FrostySdk.Ebx
             set { _Width = value; }
         }
 
-        [FieldIndex((int)2)]
+        [FieldIndex(2)]
         [EbxFieldMeta(26658, 0x10, null, false, 0)]
         [HashAttribute(-784254692)]
         public Vec3 Color0
@@ -117,7 +117,7 @@ namespace FrostySdk.Ebx
             set { _Color0 = value; }
         }
 
-        [FieldIndex((int)10)]
+        [FieldIndex(10)]
         [EbxFieldMeta(24883, 0x54, null, false, 0)]
         [HashAttribute(-719536558)]
         public float ShadowAlpha1
@@ -126,7 +126,7 @@ namespace FrostySdk.Ebx
             set { _ShadowAlpha1 = value; }
         }
 
-        [FieldIndex((int)3)]
+        [FieldIndex(3)]
         [EbxFieldMeta(24883, 0x60, null, false, 0)]
         [HashAttribute(1680164177)]
         public float Alpha0
@@ -135,7 +135,7 @@ namespace FrostySdk.Ebx
             set { _Alpha0 = value; }
         }
 
-        [FieldIndex((int)6)]
+        [FieldIndex(6)]
         [EbxFieldMeta(24883, 0x58, null, false, 0)]
         [HashAttribute(-44269517)]
         public float ShadowHeight
@@ -145,7 +145,7 @@ namespace FrostySdk.Ebx
         }
 
         [HashAttribute(247003918)]
-        [FieldIndex((int)7)]
+        [FieldIndex(7)]
         [EbxFieldMeta(26658, 0x40, null, false, 0)]
         public Vec3 ShadowColor0
         {
@@ -153,7 +153,7 @@ namespace FrostySdk.Ebx
             set { _ShadowColor0 = value; }
         }
 
-        [FieldIndex((int)8)]
+        [FieldIndex(8)]
         [EbxFieldMeta(24883, 0x5C, null, false, 0)]
         [HashAttribute(-1131220194)]
         public float ShadowAlpha0
@@ -162,7 +162,7 @@ namespace FrostySdk.Ebx
             set { _ShadowAlpha0 = value; }
         }
 
-        [FieldIndex((int)11)]
+        [FieldIndex(11)]
         [EbxFieldMeta(24739, 0x64, null, false, 0)]
         [HashAttribute(66782581)]
         public Boolean DrawArrow

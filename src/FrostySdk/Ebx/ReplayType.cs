@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx {
 /// Numbers have gaps (6, 20 to 22, 24 to 26), so the values are not contiguous and cannot be used
 /// as array indexes.
 /// </summary>
-[HashAttribute(1120780667), GuidAttribute("9d74f948-56aa-61a2-60c3-959f15f9c943"), EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "TormetroBroadcastingShared")] public enum ReplayType  {
+[HashAttribute(1120780667), GuidAttribute("9d74f948-56aa-61a2-60c3-959f15f9c943"), EbxClassMetaAttribute(24709, 1, 4, "TormetroBroadcastingShared")] public enum ReplayType  {
 ReplayType_Foul = 0,
 ReplayType_Offside = 1,
 ReplayType_MissedShot = 2,

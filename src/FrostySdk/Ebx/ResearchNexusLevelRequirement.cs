@@ -12,35 +12,35 @@ namespace FrostySdk.Ebx
 	public partial class ResearchNexusLevelRequirement
 	{
 		#region -- Fields (Public) --
-		[FieldIndex((Int32)0), EbxFieldMetaAttribute((EbxFieldType)32809, (UInt32)0, null)]
+		[FieldIndex(0), EbxFieldMetaAttribute((EbxFieldType)32809, 0, null)]
 		public PlotFlagReference NexusLevelPlotFlag
 		{
 			get { return _NexusLevelPlotFlag; }
 			set { _NexusLevelPlotFlag = value;}
 		}
 
-		[FieldIndex((Int32)1), EbxFieldMetaAttribute((EbxFieldType)49405, (UInt32)16, null)]
+		[FieldIndex(1), EbxFieldMetaAttribute((EbxFieldType)49405, 16, null)]
 		public Int32 Level
 		{
 			get { return _Level; }
 			set { _Level = value;}
 		}
 
-		[FieldIndex((Int32)2), EbxFieldMetaAttribute((EbxFieldType)32809, (UInt32)20, null)]
+		[FieldIndex(2), EbxFieldMetaAttribute((EbxFieldType)32809, 20, null)]
 		public LocalizedStringReference DisplayName
 		{
 			get { return _DisplayName; }
 			set { _DisplayName = value;}
 		}
 
-		[FieldIndex((Int32)3), EbxFieldMetaAttribute((EbxFieldType)32809, (UInt32)24, null)]
+		[FieldIndex(3), EbxFieldMetaAttribute((EbxFieldType)32809, 24, null)]
 		public LocalizedStringReference Description
 		{
 			get { return _Description; }
 			set { _Description = value;}
 		}
 
-		[FieldIndex((Int32)4), EbxFieldMetaAttribute((EbxFieldType)53, (UInt32)28, typeof(TextureAsset), false, 0)]
+		[FieldIndex(4), EbxFieldMetaAttribute((EbxFieldType)53, 28, typeof(TextureAsset), false, 0)]
 		public PointerRef NexusIcon
 		{
 			get { return _NexusIcon; }

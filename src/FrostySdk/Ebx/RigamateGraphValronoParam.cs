@@ -4,12 +4,12 @@ using FrostySdk.Attributes;
 namespace FrostySdk.Ebx
 {
 	[GuidAttribute("64a69f15-b015-21e7-2e3e-c4a0f6c93ade")]
-	[EbxClassMeta((ushort)16418, (byte)4, (ushort)16, "PostPoseExtensionShared")]
+	[EbxClassMeta(16418, 4, 16, "PostPoseExtensionShared")]
 	[TypeInfoGuid("21e7b015-3e2e-a0c4-f6c9-3adeaeb29552")]
 	public class RigamateGraphValronoParam
 	{
 		[FieldIndex(3)]
-		[EbxFieldMeta((ushort)24883, 0u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 0u, (Type)null, false, 0)]
 		[Hash(-95679136)]
 		public float BodyGraph3Threshold
 		{
@@ -23,7 +23,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24883, 4u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 4u, (Type)null, false, 0)]
 		[Hash(272402379)]
 		[FieldIndex(0)]
 		public float FaceGraphThreshold
@@ -38,7 +38,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24883, 8u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 8u, (Type)null, false, 0)]
 		[FieldIndex(1)]
 		[Hash(634000542)]
 		public float BodyGraph1Threshold
@@ -54,7 +54,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[Hash(1772964935)]
-		[EbxFieldMeta((ushort)24883, 12u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 12u, (Type)null, false, 0)]
 		[FieldIndex(2)]
 		public float BodyGraph2Threshold
 		{

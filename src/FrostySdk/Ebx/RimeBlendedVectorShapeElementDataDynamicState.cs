@@ -8,12 +8,12 @@ namespace FrostySdk.Ebx
 	/// 5) here.
 	/// </summary>
 	[FrostySdk.Attributes.GuidAttribute("29eac116-dabc-05c0-200e-b1c7faffeca2")]
-	[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)224, "RimeElements")]
+	[FrostySdk.Attributes.EbxClassMetaAttribute(34, 16, 224, "RimeElements")]
 	public class RimeBlendedVectorShapeElementDataDynamicState
 	{
 		[FrostySdk.Attributes.FieldIndexAttribute(0)]
 		[FrostySdk.Attributes.HashAttribute(-27271206)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
 		public FrostySdk.Ebx.RimeBaseLayoutData BaseLayoutData
 		{
 			get
@@ -32,7 +32,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndexAttribute(1)]
 		[FrostySdk.Attributes.HashAttribute(1109750549)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 192u, typeof(FrostySdk.Ebx.BlendedVectorShapeFrameData), true, (ushort)34)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(68, 192u, typeof(FrostySdk.Ebx.BlendedVectorShapeFrameData), true, 34)]
 		public System.Collections.Generic.List<FrostySdk.Ebx.BlendedVectorShapeFrameData> Frames
 		{
 			get
@@ -47,7 +47,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(6)]
 		[FrostySdk.Attributes.HashAttribute(-249990964)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 200u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 200u, null, false, 0)]
 		public System.Single BlendValue
 		{
 			get
@@ -62,7 +62,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(5)]
 		[FrostySdk.Attributes.HashAttribute(-1959379095)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24709, 204u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24709, 204u, null, false, 0)]
 		public FrostySdk.Ebx.RimeVectorShapeResizeMode ResizeMode
 		{
 			get
@@ -77,7 +77,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(2)]
 		[FrostySdk.Attributes.HashAttribute(104036571)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 208u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 208u, null, false, 0)]
 		public System.Single ExtraGeometry
 		{
 			get
@@ -92,7 +92,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(4)]
 		[FrostySdk.Attributes.HashAttribute(991747164)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 212u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 212u, null, false, 0)]
 		public System.Single GlowSize
 		{
 			get
@@ -107,7 +107,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(3)]
 		[FrostySdk.Attributes.HashAttribute(-40314864)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24739, 216u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 216u, null, false, 0)]
 		public System.Boolean ScaleLineWidths
 		{
 			get
@@ -126,7 +126,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndexAttribute(7)]
 		[FrostySdk.Attributes.HashAttribute(-673607336)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24771, 217u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24771, 217u, null, false, 0)]
 		public System.Byte FieldFlagChanged0
 		{
 			get

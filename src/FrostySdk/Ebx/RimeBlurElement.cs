@@ -4,7 +4,7 @@ namespace FrostySdk.Ebx
 	/// Runtime element type with no fields of its own.
 	/// </summary>
 	[FrostySdk.Attributes.GuidAttribute("4c1f2200-bf5f-fcf9-e2bc-9730bbeb6b3a")]
-	[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "RimeElements")]
+	[FrostySdk.Attributes.EbxClassMetaAttribute(49, 4, 0, "RimeElements")]
 	public class RimeBlurElement : FrostySdk.Ebx.RimeElement
 	{
 	}

@@ -6,12 +6,12 @@ namespace FrostySdk.Ebx
 	/// Runtime state holding only the base layout and one change flag, at offset 192.
 	/// </summary>
 	[FrostySdk.Attributes.GuidAttribute("4174bba5-bb1b-9e59-36d1-4960ae7a84f8")]
-	[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)208, "RimeElements")]
+	[FrostySdk.Attributes.EbxClassMetaAttribute(16418, 16, 208, "RimeElements")]
 	public class RimeBlurElementDataDynamicState
 	{
 		[FrostySdk.Attributes.FieldIndexAttribute(0)]
 		[FrostySdk.Attributes.HashAttribute(-27271206)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
 		public FrostySdk.Ebx.RimeBaseLayoutData BaseLayoutData
 		{
 			get
@@ -26,7 +26,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(1)]
 		[FrostySdk.Attributes.HashAttribute(-673607336)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24771, 192u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24771, 192u, null, false, 0)]
 		public System.Byte FieldFlagChanged0
 		{
 			get

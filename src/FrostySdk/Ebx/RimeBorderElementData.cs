@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// of the base data class.
 	/// </summary>
 	[FrostySdk.Attributes.GuidAttribute("83a055ad-dae1-bd63-e915-9fd990e056af")]
-	[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)384, "RimeElementsShared")]
+	[FrostySdk.Attributes.EbxClassMetaAttribute(49, 16, 384, "RimeElementsShared")]
 	public class RimeBorderElementData : Sdk.Ebx.RimeElementBaseData
 	{
 		/// <summary>
@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndexAttribute(17)]
 		[FrostySdk.Attributes.HashAttribute(1358749573)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)34, 272u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(34, 272u, null, false, 0)]
 		public Sdk.Ebx.ColorListValue StartColorValue
 		{
 			get
@@ -31,7 +31,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(20)]
 		[FrostySdk.Attributes.HashAttribute(-1718139974)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)34, 320u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(34, 320u, null, false, 0)]
 		public Sdk.Ebx.ColorListValue EndColorValue
 		{
 			get
@@ -50,7 +50,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndexAttribute(16)]
 		[FrostySdk.Attributes.HashAttribute(-1136755988)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)26658, 368u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 368u, null, false, 0)]
 		public Sdk.Ebx.Vec3 StartColor
 		{
 			get
@@ -65,7 +65,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(19)]
 		[FrostySdk.Attributes.HashAttribute(-1088929783)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)26658, 384u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 384u, null, false, 0)]
 		public Sdk.Ebx.Vec3 EndColor
 		{
 			get
@@ -80,7 +80,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(25)]
 		[FrostySdk.Attributes.HashAttribute(112885579)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)26658, 400u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 400u, null, false, 0)]
 		public Sdk.Ebx.Vec2 Offset
 		{
 			get
@@ -95,7 +95,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(22)]
 		[FrostySdk.Attributes.HashAttribute(1256254168)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24709, 408u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24709, 408u, null, false, 0)]
 		public FrostySdk.Ebx.RimeGradientDirection GradientDirection
 		{
 			get
@@ -114,7 +114,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndexAttribute(21)]
 		[FrostySdk.Attributes.HashAttribute(2112588770)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 412u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 412u, null, false, 0)]
 		public System.Single EndAlpha
 		{
 			get
@@ -129,7 +129,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(26)]
 		[FrostySdk.Attributes.HashAttribute(-1810222559)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 416u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 416u, null, false, 0)]
 		public System.Single Expand
 		{
 			get
@@ -144,7 +144,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(24)]
 		[FrostySdk.Attributes.HashAttribute(-1904843053)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24709, 420u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24709, 420u, null, false, 0)]
 		public FrostySdk.Ebx.RimeOutlineAlignment Alignment
 		{
 			get
@@ -159,7 +159,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(18)]
 		[FrostySdk.Attributes.HashAttribute(657762316)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 424u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 424u, null, false, 0)]
 		public System.Single StartAlpha
 		{
 			get
@@ -174,7 +174,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(23)]
 		[FrostySdk.Attributes.HashAttribute(283502468)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 428u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 428u, null, false, 0)]
 		public System.Single Thickness
 		{
 			get
@@ -189,7 +189,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(27)]
 		[FrostySdk.Attributes.HashAttribute(-179812347)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24739, 432u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 432u, null, false, 0)]
 		public System.Boolean SmoothEdges
 		{
 			get

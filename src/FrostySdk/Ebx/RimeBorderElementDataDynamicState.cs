@@ -7,12 +7,12 @@ namespace FrostySdk.Ebx
 	/// separate alphas.
 	/// </summary>
 	[FrostySdk.Attributes.GuidAttribute("36937059-9a7c-469a-aaae-ae5ef10652f0")]
-	[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)256, "RimeElements")]
+	[FrostySdk.Attributes.EbxClassMetaAttribute(16418, 16, 256, "RimeElements")]
 	public class RimeBorderElementDataDynamicState
 	{
 		[FrostySdk.Attributes.FieldIndexAttribute(0)]
 		[FrostySdk.Attributes.HashAttribute(-27271206)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
 		public FrostySdk.Ebx.RimeBaseLayoutData BaseLayoutData
 		{
 			get
@@ -27,7 +27,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(1)]
 		[FrostySdk.Attributes.HashAttribute(-1136755988)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)26658, 192u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 192u, null, false, 0)]
 		public Sdk.Ebx.Vec4 StartColor
 		{
 			get
@@ -42,7 +42,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(2)]
 		[FrostySdk.Attributes.HashAttribute(-1088929783)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)26658, 208u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 208u, null, false, 0)]
 		public Sdk.Ebx.Vec4 EndColor
 		{
 			get
@@ -57,7 +57,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(5)]
 		[FrostySdk.Attributes.HashAttribute(112885579)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)26658, 224u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(26658, 224u, null, false, 0)]
 		public Sdk.Ebx.Vec2 Offset
 		{
 			get
@@ -72,7 +72,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(4)]
 		[FrostySdk.Attributes.HashAttribute(283502468)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 232u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 232u, null, false, 0)]
 		public System.Single Thickness
 		{
 			get
@@ -87,7 +87,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(7)]
 		[FrostySdk.Attributes.HashAttribute(-1904843053)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24709, 236u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24709, 236u, null, false, 0)]
 		public FrostySdk.Ebx.RimeOutlineAlignment Alignment
 		{
 			get
@@ -102,7 +102,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(3)]
 		[FrostySdk.Attributes.HashAttribute(-1696418545)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24709, 240u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24709, 240u, null, false, 0)]
 		public FrostySdk.Ebx.RimeGradientDirection Direction
 		{
 			get
@@ -117,7 +117,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(6)]
 		[FrostySdk.Attributes.HashAttribute(-1810222559)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, 244u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24883, 244u, null, false, 0)]
 		public System.Single Expand
 		{
 			get
@@ -136,7 +136,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndexAttribute(10)]
 		[FrostySdk.Attributes.HashAttribute(-673607336)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24803, 248u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24803, 248u, null, false, 0)]
 		public System.UInt16 FieldFlagChanged0
 		{
 			get
@@ -154,7 +154,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndexAttribute(9)]
 		[FrostySdk.Attributes.HashAttribute(1609923610)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24771, 250u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24771, 250u, null, false, 0)]
 		public System.Byte FieldFlagTeleported0
 		{
 			get
@@ -169,7 +169,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(8)]
 		[FrostySdk.Attributes.HashAttribute(-638865641)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24739, 251u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24739, 251u, null, false, 0)]
 		public System.Boolean Smooth
 		{
 			get

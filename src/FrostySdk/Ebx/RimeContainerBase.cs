@@ -4,7 +4,7 @@ namespace FrostySdk.Ebx
 	/// Base type for container elements, with no fields of its own.
 	/// </summary>
 	[FrostySdk.Attributes.GuidAttribute("1aa1e39c-e407-c9be-e854-2d22101cb9c8")]
-	[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Rime")]
+	[FrostySdk.Attributes.EbxClassMetaAttribute(49, 4, 0, "Rime")]
 	public class RimeContainerBase : FrostySdk.Ebx.RimeElement
 	{
 	}

@@ -6,12 +6,12 @@ namespace FrostySdk.Ebx
 	/// Runtime state of a container: its layout, child handles, flow direction and a change flag.
 	/// </summary>
 	[FrostySdk.Attributes.GuidAttribute("ddc737dd-300a-4aab-5b91-458e1738bbba")]
-	[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)208, "RimeElements")]
+	[FrostySdk.Attributes.EbxClassMetaAttribute(34, 16, 208, "RimeElements")]
 	public class RimeContainerElementDataDynamicState
 	{
 		[FrostySdk.Attributes.FieldIndexAttribute(0)]
 		[FrostySdk.Attributes.HashAttribute(-27271206)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
 		public FrostySdk.Ebx.RimeBaseLayoutData BaseLayoutData
 		{
 			get
@@ -30,7 +30,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndexAttribute(1)]
 		[FrostySdk.Attributes.HashAttribute(570807597)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)68, 192u, typeof(FrostySdk.Ebx.RimeDataHandle), true, (ushort)34)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(68, 192u, typeof(FrostySdk.Ebx.RimeDataHandle), true, 34)]
 		public System.Collections.Generic.List<FrostySdk.Ebx.RimeDataHandle> Children
 		{
 			get
@@ -45,7 +45,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(2)]
 		[FrostySdk.Attributes.HashAttribute(1348232660)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24709, 200u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24709, 200u, null, false, 0)]
 		public FrostySdk.Ebx.RimeFlowDirection FlowDirection
 		{
 			get
@@ -60,7 +60,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(3)]
 		[FrostySdk.Attributes.HashAttribute(-673607336)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24771, 204u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24771, 204u, null, false, 0)]
 		public System.Byte FieldFlagChanged0
 		{
 			get

@@ -4,7 +4,7 @@ namespace FrostySdk.Ebx
 	/// Handle type with no fields shown.
 	/// </summary>
 	[FrostySdk.Attributes.GuidAttribute("aa1bfbc8-e953-d4d6-5e38-0f0090256c61")]
-	[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)0, "Rime")]
+	[FrostySdk.Attributes.EbxClassMetaAttribute(34, 4, 0, "Rime")]
 	public class RimeDataHandle
 	{
 	}

@@ -4,7 +4,7 @@ namespace FrostySdk.Ebx
 	/// Base runtime type for data-list elements.
 	/// </summary>
 	[FrostySdk.Attributes.GuidAttribute("c961f3a3-0920-93d0-f908-b22b6e149639")]
-	[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "RimeElements")]
+	[FrostySdk.Attributes.EbxClassMetaAttribute(49, 4, 0, "RimeElements")]
 	public class RimeDataListElementBase : FrostySdk.Ebx.RimeElement
 	{
 	}

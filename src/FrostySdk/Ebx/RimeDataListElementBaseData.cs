@@ -4,7 +4,7 @@ namespace FrostySdk.Ebx
 	/// Stored settings for a data list. Its fields begin at index 16, after the base data fields.
 	/// </summary>
 	[FrostySdk.Attributes.GuidAttribute("8ca9b55b-5eb9-ba66-5107-ca48cc5d3bc2")]
-	[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)272, "RimeElementsShared")]
+	[FrostySdk.Attributes.EbxClassMetaAttribute(49, 16, 272, "RimeElementsShared")]
 	public class RimeDataListElementBaseData : Sdk.Ebx.RimeElementBaseData
 	{
 		/// <summary>
@@ -13,7 +13,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndexAttribute(18)]
 		[FrostySdk.Attributes.HashAttribute(-1725377135)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, 272u, typeof(FrostySdk.Ebx.RimeListElementChannel), false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(49, 272u, typeof(FrostySdk.Ebx.RimeListElementChannel), false, 0)]
 		public PointerRef Channel
 		{
 			get
@@ -28,7 +28,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(16)]
 		[FrostySdk.Attributes.HashAttribute(112094312)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)8595, 280u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(8595, 280u, null, false, 0)]
 		public TypeRef DataType
 		{
 			get
@@ -43,7 +43,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(17)]
 		[FrostySdk.Attributes.HashAttribute(1609413056)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, 288u, typeof(FrostySdk.Ebx.RimeWidgetBlueprint), false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(49, 288u, typeof(FrostySdk.Ebx.RimeWidgetBlueprint), false, 0)]
 		public PointerRef ItemTemplate
 		{
 			get

@@ -4,7 +4,7 @@ namespace FrostySdk.Ebx
 	/// Runtime fill element with no fields of its own.
 	/// </summary>
 	[FrostySdk.Attributes.GuidAttribute("11873365-245a-ebc7-c9a7-3afb5bebd806")]
-	[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "RimeElements")]
+	[FrostySdk.Attributes.EbxClassMetaAttribute(49, 4, 0, "RimeElements")]
 	public class RimeFillElement : FrostySdk.Ebx.RimeElement
 	{
 	}

@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// assets mean.
     /// </summary>
     [TypeInfoGuidAttribute("0f1bfb4c-25fa-c3bb-cea0-e5c0d5990a6c")]
-    [EbxClassMetaAttribute((ushort)0x6085, 0, 4, "RimeShared")]
+    [EbxClassMetaAttribute(0x6085, 0, 4, "RimeShared")]
     [GuidAttribute("4a0f7bbb-fb4c-0f1b-fa25-bbc3cea0e5c0")]
     public enum RimeVectorPathCornerType
     {

@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// written to match stored data.
     /// </summary>
     [GuidAttribute("3a2b91cc-b59e-da7e-e287-a84385ecdff4")]
-    [EbxClassMetaAttribute((ushort)0x6085, 1, 4, "Rime")]
+    [EbxClassMetaAttribute(0x6085, 1, 4, "Rime")]
     public enum RimeVertexType
     {
         RimeVertexType_Solid = 1311924996,

@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// formatting 6 may yield either name.
     /// </summary>
     [TypeInfoGuidAttribute("f6c82752-d9a8-bc85-4bd4-e129504e77fd")]
-    [EbxClassMetaAttribute((ushort)0x6085, 0, 4, "RimeShared")]
+    [EbxClassMetaAttribute(0x6085, 0, 4, "RimeShared")]
     [GuidAttribute("e8e94139-2752-f6c8-a8d9-85bc4bd4e129")]
     public enum RimeVerticalTextAlignment
     {

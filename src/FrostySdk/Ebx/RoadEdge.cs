@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
 {
     #region -- Classes --
 
-    [EbxClassMeta((ushort)50, (byte)4, (ushort)64, "WorldSplinesRoadAIShared")]
+    [EbxClassMeta(50, 4, 64, "WorldSplinesRoadAIShared")]
 	[Guid("4bc715b7-4ff9-7ce1-d5c2-f14ee5884eb0")]
 	public class RoadEdge : DataContainer
 	{
@@ -40,39 +40,39 @@ namespace FrostySdk.Ebx
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0), FieldIndex(-2)]
+        [EbxFieldMeta(8310, 8u, null, false, 0), FieldIndex(-2)]
         public CString __Id { get { return GetId(); } set { __id = value; } }
         /// <summary>
         /// StartProfile runs from 8 to 20 and EndProfile from 20 to 32, so each RoadProfile takes
         /// 12 bytes. Changing either offset shifts everything up to the 64-byte class size.
         /// </summary>
-        [EbxFieldMeta((ushort)36, 8u, null, false, (ushort)0), FieldIndex(6)]
+        [EbxFieldMeta(36, 8u, null, false, 0), FieldIndex(6)]
         public RoadProfile StartProfile { get { return _StartProfile; } set { _StartProfile = value; } }
-        [EbxFieldMeta((ushort)36, 20u, null, false, (ushort)0), FieldIndex(7)]
+        [EbxFieldMeta(36, 20u, null, false, 0), FieldIndex(7)]
         public RoadProfile EndProfile { get { return _EndProfile; } set { _EndProfile = value; } }
         /// <summary>
         /// FieldIndex gives the display and serialization order, and it differs from the byte
         /// order. ID is index 0 but sits at offset 48, after the lists and pointers.
         /// </summary>
-        [EbxFieldMeta((ushort)72, 32u, typeof(RoadEdgeSegment), true, (ushort)50), FieldIndex(1)]
+        [EbxFieldMeta(72, 32u, typeof(RoadEdgeSegment), true, 50), FieldIndex(1)]
         public List<PointerRef> Segments { get { return _Segments; } set { _Segments = value; } }
         /// <summary>
         /// Start and End are 4-byte references to RoadNode2 at 36 and 40. Because RoadIntersection
         /// derives from RoadNode2, either one may point at an intersection.
         /// </summary>
-        [EbxFieldMeta((ushort)50, 36u, typeof(RoadNode2), false, (ushort)0), FieldIndex(2)]
+        [EbxFieldMeta(50, 36u, typeof(RoadNode2), false, 0), FieldIndex(2)]
         public PointerRef Start { get { return _Start; } set { _Start = value; } }
-        [EbxFieldMeta((ushort)50, 40u, typeof(RoadNode2), false, (ushort)0), FieldIndex(3)]
+        [EbxFieldMeta(50, 40u, typeof(RoadNode2), false, 0), FieldIndex(3)]
         public PointerRef End { get { return _End; } set { _End = value; } }
-        [EbxFieldMeta((ushort)36, 44u, null, false, (ushort)0), FieldIndex(8)]
+        [EbxFieldMeta(36, 44u, null, false, 0), FieldIndex(8)]
         public RoadProfileMapping ProfileMapping { get { return _ProfileMapping; } set { _ProfileMapping = value; } }
-        [EbxFieldMeta((ushort)24838, 48u, null, false, (ushort)0), FieldIndex(0)]
+        [EbxFieldMeta(24838, 48u, null, false, 0), FieldIndex(0)]
         public uint ID { get { return _ID; } set { _ID = value; } }
-        [EbxFieldMeta((ushort)24886, 52u, null, false, (ushort)0), FieldIndex(4)]
+        [EbxFieldMeta(24886, 52u, null, false, 0), FieldIndex(4)]
         public float Distance { get { return _Distance; } set { _Distance = value; } }
-        [EbxFieldMeta((ushort)24714, 56u, null, false, (ushort)0), FieldIndex(5)]
+        [EbxFieldMeta(24714, 56u, null, false, 0), FieldIndex(5)]
         public RoadLayer RoadLayer { get { return _RoadLayer; } set { _RoadLayer = value; } }
-        [EbxFieldMeta((ushort)24714, 60u, null, false, (ushort)0), FieldIndex(9)]
+        [EbxFieldMeta(24714, 60u, null, false, 0), FieldIndex(9)]
         public RoadSpeed Speed { get { return _Speed; } set { _Speed = value; } }
 
         #endregion
@@ -113,7 +113,7 @@ namespace FrostySdk.Ebx
     }
 
 
-    [EbxClassMeta((ushort)36, (byte)4, (ushort)8, "WorldSplinesRoadAICommon")]
+    [EbxClassMeta(36, 4, 8, "WorldSplinesRoadAICommon")]
 	[Guid("93963c17-80fb-5811-184b-bfda78db7f80")]
 	public class RoadEdgeRoadGameplayTags
 	{
@@ -129,9 +129,9 @@ namespace FrostySdk.Ebx
         /// The list sits at offset 0 and EdgeID at offset 4, within the 8-byte, 4-aligned struct
         /// size declared in the class meta.
         /// </summary>
-        [EbxFieldMeta((ushort)72, (uint)0, typeof(RoadGameplayTag), true, (ushort)50), FieldIndex(1)]
+        [EbxFieldMeta(72, 0, typeof(RoadGameplayTag), true, 50), FieldIndex(1)]
         public List<PointerRef> RoadGameplayTags { get { return _RoadGameplayTags; } set { _RoadGameplayTags = value; } }
-        [EbxFieldMeta((ushort)24838, (uint)4, null, false, (ushort)0), FieldIndex(0)]
+        [EbxFieldMeta(24838, 4, null, false, 0), FieldIndex(0)]
         public uint EdgeID { get { return _EdgeID; } set { _EdgeID = value; } }
 
 		#endregion
@@ -171,7 +171,7 @@ namespace FrostySdk.Ebx
     }
 
 
-    [EbxClassMeta((ushort)50, (byte)16, (ushort)288, "WorldSplinesRoadAIShared")]
+    [EbxClassMeta(50, 16, 288, "WorldSplinesRoadAIShared")]
 	[Guid("f78625ab-a4c2-bdf8-9fe8-e56e4742eb4e")]
 	public class RoadEdgeSegment : DataContainer
 	{
@@ -193,32 +193,32 @@ namespace FrostySdk.Ebx
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0), FieldIndex(-2)]
+        [EbxFieldMeta(8310, 8u, null, false, 0), FieldIndex(-2)]
         public CString __Id { get { return GetId(); } set { __id = value; } }
         /// <summary>
         /// The list handles hold 8 bytes at 8 and 4 bytes at 272 and 276. Between them, Spline
         /// occupies 16 to 144 and ReverseSpline occupies 144 to 272, so each
         /// RoadDistanceMappedCubicBezier is 128 bytes.
         /// </summary>
-        [EbxFieldMeta((ushort)72, 8u, typeof(RoadDistanceMappedCubicBezier), true, (ushort)18468), FieldIndex(2)]
+        [EbxFieldMeta(72, 8u, typeof(RoadDistanceMappedCubicBezier), true, 18468), FieldIndex(2)]
         public List<RoadDistanceMappedCubicBezier> LaneSplines { get { return _LaneSplines; } set { _LaneSplines = value; } }
-        [EbxFieldMeta((ushort)18468, 16u, null, false, (ushort)0), FieldIndex(1)]
+        [EbxFieldMeta(18468, 16u, null, false, 0), FieldIndex(1)]
         public RoadDistanceMappedCubicBezier Spline { get { return _Spline; } set { _Spline = value; } }
-        [EbxFieldMeta((ushort)18468, 144u, null, false, (ushort)0), FieldIndex(3)]
+        [EbxFieldMeta(18468, 144u, null, false, 0), FieldIndex(3)]
         public RoadDistanceMappedCubicBezier ReverseSpline { get { return _ReverseSpline; } set { _ReverseSpline = value; } }
-        [EbxFieldMeta((ushort)72, 272u, typeof(RoadDistanceMappedCubicBezier), true, (ushort)18468), FieldIndex(4)]
+        [EbxFieldMeta(72, 272u, typeof(RoadDistanceMappedCubicBezier), true, 18468), FieldIndex(4)]
         public List<RoadDistanceMappedCubicBezier> ReverseLaneSplines { get { return _ReverseLaneSplines; } set { _ReverseLaneSplines = value; } }
         /// <summary>
         /// Edge points back at the owning RoadEdge, while RoadEdge.Segments points forward. Both
         /// sides have to be kept in step when segments are added or moved.
         /// </summary>
-        [EbxFieldMeta((ushort)50, 276u, typeof(RoadEdge), false, (ushort)0), FieldIndex(5)]
+        [EbxFieldMeta(50, 276u, typeof(RoadEdge), false, 0), FieldIndex(5)]
         public PointerRef Edge { get { return _Edge; } set { _Edge = value; } }
         /// <summary>
         /// ID ends at 284, inside the 288-byte class size with 16-byte alignment from the class
         /// meta.
         /// </summary>
-        [EbxFieldMeta((ushort)24838, 280u, null, false, (ushort)0), FieldIndex(0)]
+        [EbxFieldMeta(24838, 280u, null, false, 0), FieldIndex(0)]
         public uint ID { get { return _ID; } set { _ID = value; } }
         
         #endregion
@@ -253,7 +253,7 @@ namespace FrostySdk.Ebx
     }
 
 
-    [EbxClassMeta((ushort)50, (byte)4, (ushort)16, "WorldSplinesRoadAIShared")]
+    [EbxClassMeta(50, 4, 16, "WorldSplinesRoadAIShared")]
 	[Guid("1721a823-67c8-4822-07ad-4724eaa380bb")]
 	public class RoadGameplayTag : DataContainerPolicyAsset
 	{
@@ -269,14 +269,14 @@ namespace FrostySdk.Ebx
         /// Offset 12 follows the fields of DataContainerPolicyAsset. The class is 16 bytes in
         /// total.
         /// </summary>
-        [EbxFieldMeta((ushort)24838, (uint)12, null, false, (ushort)0), FieldIndex(1)]
+        [EbxFieldMeta(24838, 12, null, false, 0), FieldIndex(1)]
         public uint CategoryHash { get { return _CategoryHash; } set { _CategoryHash = value; } }
 
         #endregion
     }
 
 
-    [EbxClassMeta((ushort)50, (byte)16, (ushort)96, "WorldSplinesRoadAIShared")]
+    [EbxClassMeta(50, 16, 96, "WorldSplinesRoadAIShared")]
 	[Guid("25f6e09d-01a7-43c7-1f0f-19e1a33ee49e")]
 	public class RoadNode2 : DataContainer
 	{
@@ -297,29 +297,29 @@ namespace FrostySdk.Ebx
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0), FieldIndex(-2)]
+        [EbxFieldMeta(8310, 8u, null, false, 0), FieldIndex(-2)]
         public CString __Id { get { return GetId(); } set { __id = value; } }
-        [EbxFieldMeta((ushort)72, 8u, typeof(RoadEdge), true, (ushort)50), FieldIndex(1)]
+        [EbxFieldMeta(72, 8u, typeof(RoadEdge), true, 50), FieldIndex(1)]
         public List<PointerRef> Edges { get { return _Edges; } set { _Edges = value; } }
         /// <summary>
         /// Transform spans 16 to 80, which is 64 bytes, and Intersection follows at 80. The 16-byte
         /// class alignment keeps the transform aligned.
         /// </summary>
-        [EbxFieldMeta((ushort)26660, 16u, null, false, (ushort)0), FieldIndex(3)]
+        [EbxFieldMeta(26660, 16u, null, false, 0), FieldIndex(3)]
         public LinearTransform Transform { get { return _Transform; } set { _Transform = value; } }
         /// <summary>
         /// Intersection is typed as RoadIntersection. Nodes on that intersection in turn list
         /// RoadNode2 references, giving a two-way link that editors have to keep consistent.
         /// </summary>
-        [EbxFieldMeta((ushort)50, 80u, typeof(RoadIntersection), false, (ushort)0), FieldIndex(2)]
+        [EbxFieldMeta(50, 80u, typeof(RoadIntersection), false, 0), FieldIndex(2)]
         public PointerRef Intersection { get { return _Intersection; } set { _Intersection = value; } }
-        [EbxFieldMeta((ushort)72, 84u, typeof(LaneConnectionData), true, (ushort)36), FieldIndex(4)]
+        [EbxFieldMeta(72, 84u, typeof(LaneConnectionData), true, 36), FieldIndex(4)]
         public List<LaneConnectionData> LaneConnections { get { return _LaneConnections; } set { _LaneConnections = value; } }
         /// <summary>
         /// ID at 88 ends at 92, and the class is padded to 96. RoadIntersection starts its own
         /// fields at exactly 96, so the base size cannot change without moving them.
         /// </summary>
-        [EbxFieldMeta((ushort)24838, 88u, null, false, (ushort)0), FieldIndex(0)]
+        [EbxFieldMeta(24838, 88u, null, false, 0), FieldIndex(0)]
         public uint ID { get { return _ID; } set { _ID = value; } }
 
         #endregion
@@ -354,7 +354,7 @@ namespace FrostySdk.Ebx
     }
 
 
-    [EbxClassMeta((ushort)50, (byte)16, (ushort)112, "WorldSplinesRoadAIShared")]
+    [EbxClassMeta(50, 16, 112, "WorldSplinesRoadAIShared")]
 	[Guid("95d94e25-acf1-cc87-d574-659a7ca16941")]
 	public class RoadIntersection : RoadNode2
 	{
@@ -373,22 +373,22 @@ namespace FrostySdk.Ebx
         /// The derived fields continue at index 5, after RoadNode2's indices 0 to 4, so that
         /// inherited and own fields keep one combined order.
         /// </summary>
-        [EbxFieldMeta((ushort)72, 96u, typeof(RoadNode2), true, (ushort)50), FieldIndex(5)]
+        [EbxFieldMeta(72, 96u, typeof(RoadNode2), true, 50), FieldIndex(5)]
         public List<PointerRef> Nodes { get { return _Nodes; } set { _Nodes = value; } }
         /// <summary>
         /// The two bools take single bytes at 100 and 101, and the class is padded to its declared
         /// 112-byte size.
         /// </summary>
-        [EbxFieldMeta((ushort)24742, (uint)100, null, false, (ushort)0), FieldIndex(6)]
+        [EbxFieldMeta(24742, 100, null, false, 0), FieldIndex(6)]
         public bool YieldToTheLeft { get { return _YieldToTheLeft; } set { _YieldToTheLeft = value; } }
-        [EbxFieldMeta((ushort)24742, (uint)101, null, false, (ushort)0), FieldIndex(7)]
+        [EbxFieldMeta(24742, 101, null, false, 0), FieldIndex(7)]
         public bool UseAllWayStopRule { get { return _UseAllWayStopRule; } set { _UseAllWayStopRule = value; } }
 
         #endregion
     }
 
 
-    [EbxClassMeta((ushort)18468, (byte)4, (ushort)8, "WorldSplinesRoadAIShared")]
+    [EbxClassMeta(18468, 4, 8, "WorldSplinesRoadAIShared")]
 	[Guid("9023cac5-d9ba-0537-4c56-7d1e2ac368fe")]
 	public class RoadLane
 	{
@@ -404,9 +404,9 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// Each enum takes 4 bytes, giving the 8-byte struct declared in the class meta.
         /// </summary>
-        [EbxFieldMeta((ushort)24714, (uint)0, null, false, (ushort)0), FieldIndex(0)]
+        [EbxFieldMeta(24714, 0, null, false, 0), FieldIndex(0)]
         public RoadLaneDirection Direction { get { return _Direction; } set { _Direction = value; } }
-        [EbxFieldMeta((ushort)24714, (uint)4, null, false, (ushort)0), FieldIndex(1)]
+        [EbxFieldMeta(24714, 4, null, false, 0), FieldIndex(1)]
         public RoadLaneType LaneType { get { return _LaneType; } set { _LaneType = value; } }
 
 		#endregion
@@ -445,7 +445,7 @@ namespace FrostySdk.Ebx
 	/// The struct is 2 bytes with 1-byte alignment, so an array of pairs packs them with no
 	/// padding.
 	/// </summary>
-	[EbxClassMeta((ushort)18468, (byte)1, (ushort)2, "WorldSplinesRoadAIShared")]
+	[EbxClassMeta(18468, 1, 2, "WorldSplinesRoadAIShared")]
 	[Guid("610bce61-4663-3b12-0e88-70b86a2d6981")]
 	public class RoadLaneMappingPair
 	{
@@ -462,9 +462,9 @@ namespace FrostySdk.Ebx
 		#endregion
         #region -- Properties --
 
-        [EbxFieldMeta((ushort)24774, (uint)0, null, false, (ushort)0), FieldIndex(0)]
+        [EbxFieldMeta(24774, 0, null, false, 0), FieldIndex(0)]
         public byte In { get { return _In; } set { _In = value; } }
-        [EbxFieldMeta((ushort)24774, (uint)1, null, false, (ushort)0), FieldIndex(1)]
+        [EbxFieldMeta(24774, 1, null, false, 0), FieldIndex(1)]
         public byte Out { get { return _Out; } set { _Out = value; } }
 
 		#endregion
@@ -502,7 +502,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// This class declares no fields of its own. Its 12-byte size comes entirely from EntityData.
     /// </summary>
-    [EbxClassMeta((ushort)50, (byte)4, (ushort)12, "RaceRoadNetworkCommon")]
+    [EbxClassMeta(50, 4, 12, "RaceRoadNetworkCommon")]
 	[Guid("308fe9da-8d61-e54b-481d-8dfac5d4f012")]
 	public class RoadNetworkContextProxyEntityData : EntityData
 	{
@@ -512,14 +512,14 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// No fields are added here. The 112-byte size comes from GameComponentEntityData.
     /// </summary>
-    [EbxClassMeta((ushort)50, (byte)16, (ushort)112, "RaceRoadNetworkCommon")]
+    [EbxClassMeta(50, 16, 112, "RaceRoadNetworkCommon")]
 	[Guid("3188c8f7-3195-694e-ffab-5872edde568d")]
 	public class RoadNetworkEntityData : GameComponentEntityData
 	{
     }
 
 
-    [EbxClassMeta((ushort)50, (byte)16, (ushort)128, "RaceRoadNetworkCommon")]
+    [EbxClassMeta(50, 16, 128, "RaceRoadNetworkCommon")]
 	[Guid("6a0bba00-f15d-8f5b-8fa4-33b899ca6ee5")]
 	public class RoadNetworkParkedCarLocatorEntityData : LocatorEntityData
 	{
@@ -541,29 +541,29 @@ namespace FrostySdk.Ebx
         /// The own fields begin at 96, right after the LocatorEntityData part, and end with two
         /// single-byte bools at 116 and 117 within the 128-byte size.
         /// </summary>
-        [EbxFieldMeta((ushort)50, (uint)96, typeof(VehicleTag), false, (ushort)0), FieldIndex(3)]
+        [EbxFieldMeta(50, 96, typeof(VehicleTag), false, 0), FieldIndex(3)]
         public PointerRef VehicleTag { get { return _VehicleTag; } set { _VehicleTag = value; } }
         /// <summary>
         /// ColorIndex is a signed 4-byte integer, so negative values can be stored.
         /// </summary>
-        [EbxFieldMeta((ushort)24822, (uint)100, null, false, (ushort)0), FieldIndex(4)]
+        [EbxFieldMeta(24822, 100, null, false, 0), FieldIndex(4)]
         public int ColorIndex { get { return _ColorIndex; } set { _ColorIndex = value; } }
-        [EbxFieldMeta((ushort)24886, (uint)104, null, false, (ushort)0), FieldIndex(5)]
+        [EbxFieldMeta(24886, 104, null, false, 0), FieldIndex(5)]
         public float DirtLevel { get { return _DirtLevel; } set { _DirtLevel = value; } }
-        [EbxFieldMeta((ushort)24886, (uint)108, null, false, (ushort)0), FieldIndex(6)]
+        [EbxFieldMeta(24886, 108, null, false, 0), FieldIndex(6)]
         public float WearLevel { get { return _WearLevel; } set { _WearLevel = value; } }
-        [EbxFieldMeta((ushort)24886, (uint)112, null, false, (ushort)0), FieldIndex(7)]
+        [EbxFieldMeta(24886, 112, null, false, 0), FieldIndex(7)]
         public float DustLevel { get { return _DustLevel; } set { _DustLevel = value; } }
-        [EbxFieldMeta((ushort)24742, (uint)116, null, false, (ushort)0), FieldIndex(8)]
+        [EbxFieldMeta(24742, 116, null, false, 0), FieldIndex(8)]
         public bool IsCrashed { get { return _IsCrashed; } set { _IsCrashed = value; } }
-        [EbxFieldMeta((ushort)24742, (uint)117, null, false, (ushort)0), FieldIndex(9)]
+        [EbxFieldMeta(24742, 117, null, false, 0), FieldIndex(9)]
         public bool AllowPhysics { get { return _AllowPhysics; } set { _AllowPhysics = value; } }
 
         #endregion
     }
 
 
-    [EbxClassMeta((ushort)50, (byte)4, (ushort)24, "RaceRoadNetworkCommon")]
+    [EbxClassMeta(50, 4, 24, "RaceRoadNetworkCommon")]
 	[Guid("b5b7665f-5971-a623-80a6-96db4521ab4b")]
 	public class RoadNetworkParkedCarsGroupEntityData : EntityData
 	{
@@ -585,29 +585,29 @@ namespace FrostySdk.Ebx
         /// DensityFactor at 12 is followed by the GroupTags list at 16 and four single-byte bools
         /// from 20 to 23, which fills the 24-byte class exactly.
         /// </summary>
-        [EbxFieldMeta((ushort)24886, (uint)12, null, false, (ushort)0), FieldIndex(1)]
+        [EbxFieldMeta(24886, 12, null, false, 0), FieldIndex(1)]
         public float DensityFactor { get { return _DensityFactor; } set { _DensityFactor = value; } }
         /// <summary>
         /// Here GroupTags has FieldIndex 3, after AllowHeadlights. In
         /// RoadNetworkRouteGroupEntityData the same field is index 1, so the field order is not
         /// shared between the two classes.
         /// </summary>
-        [EbxFieldMeta((ushort)72, 16u, typeof(RouteGroupTag), true, (ushort)50), FieldIndex(3)]
+        [EbxFieldMeta(72, 16u, typeof(RouteGroupTag), true, 50), FieldIndex(3)]
         public List<PointerRef> GroupTags { get { return _GroupTags; } set { _GroupTags = value; } }
-        [EbxFieldMeta((ushort)24742, (uint)20, null, false, (ushort)0), FieldIndex(2)]
+        [EbxFieldMeta(24742, 20, null, false, 0), FieldIndex(2)]
         public bool AllowHeadlights { get { return _AllowHeadlights; } set { _AllowHeadlights = value; } }
-        [EbxFieldMeta((ushort)24742, (uint)21, null, false, (ushort)0), FieldIndex(4)]
+        [EbxFieldMeta(24742, 21, null, false, 0), FieldIndex(4)]
         public bool EnableOnStart { get { return _EnableOnStart; } set { _EnableOnStart = value; } }
-        [EbxFieldMeta((ushort)24742, (uint)22, null, false, (ushort)0), FieldIndex(5)]
+        [EbxFieldMeta(24742, 22, null, false, 0), FieldIndex(5)]
         public bool IsPriorityGroup { get { return _IsPriorityGroup; } set { _IsPriorityGroup = value; } }
-        [EbxFieldMeta((ushort)24742, (uint)23, null, false, (ushort)0), FieldIndex(6)]
+        [EbxFieldMeta(24742, 23, null, false, 0), FieldIndex(6)]
         public bool ParkingLot { get { return _ParkingLot; } set { _ParkingLot = value; } }
 
         #endregion
     }
 
 
-    [EbxClassMeta((ushort)50, (byte)4, (ushort)36, "RaceRoadNetworkCommon")]
+    [EbxClassMeta(50, 4, 36, "RaceRoadNetworkCommon")]
 	[Guid("297d86c6-dcf8-6fd2-ff66-6d152dcba0c1")]
 	public class RoadNetworkRouteGroupDrivingRulesEntityData : EntityData
 	{
@@ -628,17 +628,17 @@ namespace FrostySdk.Ebx
         /// Five consecutive floats run from 12 to 32, and the enum at 32 ends at 36, matching the
         /// declared class size.
         /// </summary>
-        [EbxFieldMeta((ushort)24886, (uint)12, null, false, (ushort)0), FieldIndex(1)]
+        [EbxFieldMeta(24886, 12, null, false, 0), FieldIndex(1)]
         public float SpeedFactor { get { return _SpeedFactor; } set { _SpeedFactor = value; } }
-        [EbxFieldMeta((ushort)24886, (uint)16, null, false, (ushort)0), FieldIndex(2)]
+        [EbxFieldMeta(24886, 16, null, false, 0), FieldIndex(2)]
         public float IntervalTimeOn { get { return _IntervalTimeOn; } set { _IntervalTimeOn = value; } }
-        [EbxFieldMeta((ushort)24886, (uint)20, null, false, (ushort)0), FieldIndex(3)]
+        [EbxFieldMeta(24886, 20, null, false, 0), FieldIndex(3)]
         public float IntervalTimeOff { get { return _IntervalTimeOff; } set { _IntervalTimeOff = value; } }
-        [EbxFieldMeta((ushort)24886, (uint)24, null, false, (ushort)0), FieldIndex(4)]
+        [EbxFieldMeta(24886, 24, null, false, 0), FieldIndex(4)]
         public float IntervalOnDensity { get { return _IntervalOnDensity; } set { _IntervalOnDensity = value; } }
-        [EbxFieldMeta((ushort)24886, (uint)28, null, false, (ushort)0), FieldIndex(5)]
+        [EbxFieldMeta(24886, 28, null, false, 0), FieldIndex(5)]
         public float IntervalOffDensity { get { return _IntervalOffDensity; } set { _IntervalOffDensity = value; } }
-        [EbxFieldMeta((ushort)24714, (uint)32, null, false, (ushort)0), FieldIndex(6)]
+        [EbxFieldMeta(24714, 32, null, false, 0), FieldIndex(6)]
         public RoadNetworkRouteDrivingInstructions DrivingInstructions { get { return _DrivingInstructions; } set { _DrivingInstructions = value; } }
 
 
@@ -646,7 +646,7 @@ namespace FrostySdk.Ebx
     }
 
 
-    [EbxClassMeta((ushort)50, (byte)4, (ushort)24, "RaceRoadNetworkCommon")]
+    [EbxClassMeta(50, 4, 24, "RaceRoadNetworkCommon")]
 	[Guid("46a1e538-cb57-e067-0003-11b9eb39905e")]
 	public class RoadNetworkRouteGroupEntityData : EntityData
 	{
@@ -665,11 +665,11 @@ namespace FrostySdk.Ebx
         /// DensityFactor keeps offset 12 but takes FieldIndex 2, after GroupTags. The bool at 20
         /// leaves padding up to the 24-byte size.
         /// </summary>
-        [EbxFieldMeta((ushort)24886, (uint)12, null, false, (ushort)0), FieldIndex(2)]
+        [EbxFieldMeta(24886, 12, null, false, 0), FieldIndex(2)]
         public float DensityFactor { get { return _DensityFactor; } set { _DensityFactor = value; } }
-        [EbxFieldMeta((ushort)72, 16u, typeof(RouteGroupTag), true, (ushort)50), FieldIndex(1)]
+        [EbxFieldMeta(72, 16u, typeof(RouteGroupTag), true, 50), FieldIndex(1)]
         public List<PointerRef> GroupTags { get { return _GroupTags; } set { _GroupTags = value; } }
-        [EbxFieldMeta((ushort)24742, (uint)20, null, false, (ushort)0), FieldIndex(3)]
+        [EbxFieldMeta(24742, 20, null, false, 0), FieldIndex(3)]
         public bool EnableOnStart { get { return _EnableOnStart; } set { _EnableOnStart = value; } }
 
         #endregion

@@ -4,7 +4,7 @@ namespace FrostySdk.Ebx
     /// Files store the integer, not the name.
     /// </summary>
     [GuidAttribute("bf29b857-7458-725c-e1bc-2cf61b06035c")]
-    [EbxClassMetaAttribute((ushort)0x6085, 1, 4, "Audio")]
+    [EbxClassMetaAttribute(0x6085, 1, 4, "Audio")]
     public enum RouteChannel
     {
         RouteChannel_0 = 0,

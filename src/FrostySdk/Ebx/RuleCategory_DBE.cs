@@ -4,7 +4,7 @@ namespace FrostySdk.Ebx
     /// Assets store these categories as plain integers, so every number must stay as written.
     /// </summary>
     [GuidAttribute("68c1f57b-8260-2ae9-4a25-eb1972b6822c")]
-    [EbxClassMetaAttribute((ushort)0x6085, 1, 4, "FootballShared")]
+    [EbxClassMetaAttribute(0x6085, 1, 4, "FootballShared")]
     public enum RuleCategory_DBE
     {
         /// <summary>

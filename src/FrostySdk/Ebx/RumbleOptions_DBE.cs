@@ -4,7 +4,7 @@ namespace FrostySdk.Ebx
     /// Normal and Default share 0, so both names read back as the same value.
     /// </summary>
     [GuidAttribute("8614602c-8bf4-4ea5-f10a-ed80c3101072")]
-    [EbxClassMetaAttribute((ushort)0x6085, 1, 4, "FootballShared")]
+    [EbxClassMetaAttribute(0x6085, 1, 4, "FootballShared")]
     public enum RumbleOptions_DBE
     {
         RumbleOptions_Normal = 0,

@@ -4,7 +4,7 @@ namespace FrostySdk.Ebx
     /// Several names alias one value, so formatting a value may give any of its names.
     /// </summary>
     [GuidAttribute("8965c71f-f5a1-2953-e347-d0800a943b9e")]
-    [EbxClassMetaAttribute((ushort)0x6085, 1, 4, "FootballShared")]
+    [EbxClassMetaAttribute(0x6085, 1, 4, "FootballShared")]
     public enum RunningStyle_DBE
     {
         /// <summary>

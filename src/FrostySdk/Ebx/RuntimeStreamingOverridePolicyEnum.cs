@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [GuidAttribute("7a6877fe-5aee-a0ef-c532-0235699707e6")]
     [TypeInfoGuidAttribute("a0ef5aee-32c5-3502-6997-07e6b5415053")]
-    [EbxClassMetaAttribute((ushort)0x6085, 0, 4, "FootballRenderingShared")]
+    [EbxClassMetaAttribute(0x6085, 0, 4, "FootballRenderingShared")]
     public enum RuntimeStreamingOverridePolicyEnum
     {
         /// <summary>

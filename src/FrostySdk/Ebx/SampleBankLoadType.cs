@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [GuidAttribute("22bcb4c7-4638-e24d-808a-efcdcbb9cc20")]
     [TypeInfoGuidAttribute("e24d4638-8a80-cdef-cbb9-cc201aaeb514")]
-    [EbxClassMetaAttribute((ushort)0x6085, 0, 4, "SportsAudioUtilShared")]
+    [EbxClassMetaAttribute(0x6085, 0, 4, "SportsAudioUtilShared")]
     public enum SampleBankLoadType
     {
         SampleBankLoadType_All = 0,

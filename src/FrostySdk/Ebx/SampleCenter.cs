@@ -4,7 +4,7 @@ namespace FrostySdk.Ebx
     /// Only 0 and 1 are defined for the sampling origin.
     /// </summary>
     [GuidAttribute("115f5626-d66a-306d-74a1-f449ee8c8578")]
-    [EbxClassMetaAttribute((ushort)0x6085, 1, 4, "TerrainBase")]
+    [EbxClassMetaAttribute(0x6085, 1, 4, "TerrainBase")]
     public enum SampleCenter
     {
         SampleCenter_Center = 0,

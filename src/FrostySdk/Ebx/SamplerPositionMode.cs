@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [TypeInfoGuidAttribute("b3408360-eb2c-ab84-0f85-4ab037ef4209")]
     [GuidAttribute("06d3ac6b-8360-b340-2ceb-84ab0f854ab0")]
-    [EbxClassMetaAttribute((ushort)0x6085, 0, 4, "Audio")]
+    [EbxClassMetaAttribute(0x6085, 0, 4, "Audio")]
     public enum SamplerPositionMode
     {
         SamplerPositionMode_TimePlayed = 0,

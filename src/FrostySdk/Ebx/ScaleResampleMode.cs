@@ -4,7 +4,7 @@ namespace FrostySdk.Ebx
     /// Point is 0, the value a zeroed field reads as; keep each mode's number fixed.
     /// </summary>
     [GuidAttribute("15b03d5d-ace8-e36d-c3f2-3e9bb40ee42b")]
-    [EbxClassMetaAttribute((ushort)0x6085, 1, 4, "Render")]
+    [EbxClassMetaAttribute(0x6085, 1, 4, "Render")]
     public enum ScaleResampleMode
     {
         ScaleResampleMode_Point = 0,

@@ -6,7 +6,7 @@ using FrostySdk.Attributes;
 namespace FrostySdk.Ebx
 {
     [Guid("dbc7720a-1f82-d283-1124-2b52b03cf9a9")]
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)8, "FootballRenderingShared")]
+    [EbxClassMeta(34, 8, 8, "FootballRenderingShared")]
     public class AppearanceEventCompareData
     {
         /// <summary>
@@ -17,7 +17,7 @@ namespace FrostySdk.Ebx
 
         [FieldIndex(0)]
         [Hash(-1008653411)]
-        [EbxFieldMeta((ushort)68, 0u, typeof(AppearanceEventItemDescription), true, (ushort)34)]
+        [EbxFieldMeta(68, 0u, typeof(AppearanceEventItemDescription), true, 34)]
         public List<AppearanceEventItemDescription> Events
         {
             get
@@ -55,16 +55,16 @@ namespace FrostySdk.Ebx
         }
     }
     [Guid("ad5fcc7d-e496-a72b-af08-885b6f0da145")]
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)8, "FootballRenderingShared")]
+    [EbxClassMeta(34, 8, 8, "FootballRenderingShared")]
     public class AppearanceEventItemDescription
     {
         [FieldIndex(0)]
 		[Hash(-1404727156)]
-        [EbxFieldMeta((ushort)49, 0u, typeof(AppearanceSlot))]
+        [EbxFieldMeta(49, 0u, typeof(AppearanceSlot))]
 		public PointerRef Slot { get; set; }
 		[FieldIndex(1)]
 		[Hash(1882955172)]
-        [EbxFieldMeta((ushort)68, 8u, typeof(AppearanceItemExpectedData), true, (ushort)34)]
+        [EbxFieldMeta(68, 8u, typeof(AppearanceItemExpectedData), true, 34)]
 		public List<AppearanceItemExpectedData> ExpectedPartData { get; set; } = new List<AppearanceItemExpectedData>();
 
 
@@ -93,17 +93,17 @@ namespace FrostySdk.Ebx
             return num;
         }
     }
-	[EbxClassMeta((ushort)34, (byte)8, (ushort)24, "FootballRenderingShared")]
+	[EbxClassMeta(34, 8, 24, "FootballRenderingShared")]
 	[Guid("cc93c624-24d4-f941-d1dc-ba920403c937")]
 	public class AppearanceItemExpectedData
 	{
         [FieldIndex(0)]
 		[Hash(-1939245976)]
-        [EbxFieldMeta((ushort)34, 0u)]
+        [EbxFieldMeta(34, 0u)]
 		public TypeInfoRef ExpectedType { get; set; } = new TypeInfoRef();
 		[FieldIndex(1)]
 		[Hash(-1186162986)]
-        [EbxFieldMeta((ushort)8307, 16u)]
+        [EbxFieldMeta(8307, 16u)]
 		public CString ExpectedName { get; set; }
 
 

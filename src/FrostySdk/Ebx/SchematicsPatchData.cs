@@ -9,16 +9,16 @@ namespace FrostySdk.Ebx
     /// </summary>
     [GuidAttribute("349befc6-f685-373f-e8c8-7a9ab6e5aea2")]
     [TypeInfoGuidAttribute("373ff685-c8e8-9a7a-b6e5-aea26f77579c")]
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "Schematics")]
+    [EbxClassMetaAttribute(49, 8, 24, "Schematics")]
     public class SchematicsPatchData : SchematicsBasePatchData
     {
         /// <summary>
         /// Field index 3 places this list last in field order even though its offset, 24, is the
         /// lowest; serialization order follows the index, not the declaration.
         /// </summary>
-        [FieldIndexAttribute((int)3)]
-        [HashAttribute((int)-2056224648)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)24, typeof(SchematicsEventObserverPatch), true, (ushort)34)]
+        [FieldIndexAttribute(3)]
+        [HashAttribute(-2056224648)]
+        [EbxFieldMetaAttribute(68, 24, typeof(SchematicsEventObserverPatch), true, 34)]
         public List<SchematicsEventObserverPatch> EventObserverPatches
         {
             get
@@ -35,9 +35,9 @@ namespace FrostySdk.Ebx
         /// Offsets step by 8 (24, 32, 40, 48), one slot per list, so adding or reordering a field
         /// means shifting these numbers together.
         /// </summary>
-        [FieldIndexAttribute((int)0)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)32, typeof(SchematicsFieldPatch), true, (ushort)34)]
-        [HashAttribute((int)175898445)]
+        [FieldIndexAttribute(0)]
+        [EbxFieldMetaAttribute(68, 32, typeof(SchematicsFieldPatch), true, 34)]
+        [HashAttribute(175898445)]
         public List<SchematicsFieldPatch> FieldPatches
         {
             get
@@ -50,9 +50,9 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FieldIndexAttribute((int)1)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)40, typeof(SchematicsParameterPatch), true, (ushort)34)]
-        [HashAttribute((int)-1758109632)]
+        [FieldIndexAttribute(1)]
+        [EbxFieldMetaAttribute(68, 40, typeof(SchematicsParameterPatch), true, 34)]
+        [HashAttribute(-1758109632)]
         public List<SchematicsParameterPatch> ConstructorPatches
         {
             get
@@ -65,9 +65,9 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FieldIndexAttribute((int)2)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)48, typeof(SchematicsNestedPatch), true, (ushort)34)]
-        [HashAttribute((int)-1647836923)]
+        [FieldIndexAttribute(2)]
+        [EbxFieldMetaAttribute(68, 48, typeof(SchematicsNestedPatch), true, 34)]
+        [HashAttribute(-1647836923)]
         public List<SchematicsNestedPatch> NestedPatches
         {
             get

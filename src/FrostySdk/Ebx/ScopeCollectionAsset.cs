@@ -9,16 +9,16 @@ namespace FrostySdk.Ebx
     /// </summary>
     [GuidAttribute("812686e9-4aa0-f51f-ed90-0e1923c40353")]
     [TypeInfoGuidAttribute("f51f4aa0-90ed-190e-23c4-035397d3e729")]
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "Audio")]
+    [EbxClassMetaAttribute(49, 8, 32, "Audio")]
     public class ScopeCollectionAsset : Asset
     {
         /// <summary>
         /// Field index 4 puts setups after the other three lists, despite the lowest offset; keep
         /// index and offset changes in step.
         /// </summary>
-        [FieldIndexAttribute((int)4)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)32, typeof(SoundScopeSetupData), true, (ushort)49)]
-        [HashAttribute((int)809765216)]
+        [FieldIndexAttribute(4)]
+        [EbxFieldMetaAttribute(68, 32, typeof(SoundScopeSetupData), true, 49)]
+        [HashAttribute(809765216)]
         public List<PointerRef> ScopeSetups
         {
             get
@@ -35,9 +35,9 @@ namespace FrostySdk.Ebx
         /// The typeof argument records the expected target type of each pointer;
         /// List&lt;PointerRef&gt; itself does not enforce it.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)68, (uint)40, typeof(SoundScopeData), true, (ushort)49)]
-        [HashAttribute((int)-713782534)]
-        [FieldIndexAttribute((int)1)]
+        [EbxFieldMetaAttribute(68, 40, typeof(SoundScopeData), true, 49)]
+        [HashAttribute(-713782534)]
+        [FieldIndexAttribute(1)]
         public List<PointerRef> Scopes
         {
             get
@@ -50,9 +50,9 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)68, (uint)48, typeof(SoundScopeAggregateData), true, (ushort)49)]
-        [HashAttribute((int)-1904227259)]
-        [FieldIndexAttribute((int)2)]
+        [EbxFieldMetaAttribute(68, 48, typeof(SoundScopeAggregateData), true, 49)]
+        [HashAttribute(-1904227259)]
+        [FieldIndexAttribute(2)]
         public List<PointerRef> Aggregates
         {
             get
@@ -65,9 +65,9 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)68, (uint)56, typeof(SoundScopeStrategyData), true, (ushort)49)]
-        [HashAttribute((int)1480894565)]
-        [FieldIndexAttribute((int)3)]
+        [EbxFieldMetaAttribute(68, 56, typeof(SoundScopeStrategyData), true, 49)]
+        [HashAttribute(1480894565)]
+        [FieldIndexAttribute(3)]
         public List<PointerRef> ScopeStrategies
         {
             get

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
     /// Attribute node that reads a float value off the blackboard through Attribute and applies
     /// Scale and Clamp to it.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "FootballShared")]
+    [EbxClassMetaAttribute(49, 8, 64, "FootballShared")]
     [GuidAttribute("3fc0ef2b-578d-b377-15f4-5c3ffcb638a4")]
     [TypeInfoGuidAttribute("b377578d-f415-3f5c-fcb6-38a48decfa58")]
     public class ScoreAttributeNodeData : FootballAttributeNodeData
@@ -15,9 +15,9 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// Field indices start at 10 here, so indices below that belong to the base node type.
         /// </summary>
-        [FieldIndexAttribute((int)10)]
-        [EbxFieldMetaAttribute((ushort)24709, (uint)80, null, false, (ushort)0)]
-        [HashAttribute((int)-1973125538)]
+        [FieldIndexAttribute(10)]
+        [EbxFieldMetaAttribute(24709, 80, null, false, 0)]
+        [HashAttribute(-1973125538)]
         public BlackboardFloatId Attribute
         {
             get
@@ -34,9 +34,9 @@ namespace FrostySdk.Ebx
         /// A default of 0 leaves Scale at zero for a new node, so set it explicitly when building
         /// one from scratch.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)24883, (uint)84, null, false, (ushort)0)]
-        [HashAttribute((int)150542872)]
-        [FieldIndexAttribute((int)11)]
+        [EbxFieldMetaAttribute(24883, 84, null, false, 0)]
+        [HashAttribute(150542872)]
+        [FieldIndexAttribute(11)]
         public float Scale
         {
             get
@@ -53,9 +53,9 @@ namespace FrostySdk.Ebx
         /// Clamp shares its hash with the Clamp field on ScoreCombineNodeData, as the hash is
         /// derived from the field name.
         /// </summary>
-        [HashAttribute((int)-1157783648)]
-        [FieldIndexAttribute((int)12)]
-        [EbxFieldMetaAttribute((ushort)24739, (uint)88, null, false, (ushort)0)]
+        [HashAttribute(-1157783648)]
+        [FieldIndexAttribute(12)]
+        [EbxFieldMetaAttribute(24739, 88, null, false, 0)]
         public bool Clamp
         {
             get

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Attribute node combining scores according to Mode, optionally clamped.
     /// </summary>
     [TypeInfoGuidAttribute("dd8a5584-909a-3c6d-96fd-f14bef4542ca")]
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+    [EbxClassMetaAttribute(49, 8, 56, "FootballShared")]
     [GuidAttribute("98476e2e-5584-dd8a-9a90-6d3c96fdf14b")]
     public class ScoreCombineNodeData : FootballAttributeNodeData
     {
@@ -14,9 +14,9 @@ namespace FrostySdk.Ebx
         /// Mode uses the same type code as an enum-like 4-byte field at offset 80, with Clamp
         /// following at 84.
         /// </summary>
-        [HashAttribute((int)-801646657)]
-        [EbxFieldMetaAttribute((ushort)24709, (uint)80, null, false, (ushort)0)]
-        [FieldIndexAttribute((int)10)]
+        [HashAttribute(-801646657)]
+        [EbxFieldMetaAttribute(24709, 80, null, false, 0)]
+        [FieldIndexAttribute(10)]
         public ScoreCombination Mode
         {
             get
@@ -32,9 +32,9 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// Same hash as the Clamp field in ScoreAttributeNodeData, since both share the name.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)24739, (uint)84, null, false, (ushort)0)]
-        [HashAttribute((int)-1157783648)]
-        [FieldIndexAttribute((int)11)]
+        [EbxFieldMetaAttribute(24739, 84, null, false, 0)]
+        [HashAttribute(-1157783648)]
+        [FieldIndexAttribute(11)]
         public bool Clamp
         {
             get

@@ -7,16 +7,16 @@ namespace FrostySdk.Ebx
     /// </summary>
     [GuidAttribute("44306697-2d2a-3364-8655-2118b8d94844")]
     [TypeInfoGuidAttribute("33642d2a-5586-1821-b8d9-4844f6c2dfae")]
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+    [EbxClassMetaAttribute(49, 8, 56, "FootballShared")]
     public class ScoreNodeData : FootballAttributeNodeData
     {
         /// <summary>
         /// No check keeps ScoreDiffMin at or below ScoreDiffMax; both default to 0, so editors must
         /// keep the pair consistent themselves.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)24819, (uint)80, null, false, (ushort)0)]
-        [HashAttribute((int)-1076921535)]
-        [FieldIndexAttribute((int)10)]
+        [EbxFieldMetaAttribute(24819, 80, null, false, 0)]
+        [HashAttribute(-1076921535)]
+        [FieldIndexAttribute(10)]
         public int ScoreDiffMin
         {
             get
@@ -29,9 +29,9 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FieldIndexAttribute((int)11)]
-        [HashAttribute((int)-1309083623)]
-        [EbxFieldMetaAttribute((ushort)24819, (uint)84, null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
+        [HashAttribute(-1309083623)]
+        [EbxFieldMetaAttribute(24819, 84, null, false, 0)]
         public int ScoreDiffMax
         {
             get

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Entity carrying a pointer to message data and a flag about queued sending.
     /// </summary>
     [TypeInfoGuidAttribute("83985739-b5e0-33d7-7bc4-c5afd1f30ed6")]
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "FootballShared")]
     [GuidAttribute("c9157dfc-5739-8398-e0b5-d7337bc4c5af")]
     public class ScoreboardAlertMessageEntityData : EntityData
     {
@@ -14,9 +14,9 @@ namespace FrostySdk.Ebx
         /// Default is an empty PointerRef, meaning no message data is attached until one is
         /// assigned.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)49, (uint)32, null, false, (ushort)0)]
-        [FieldIndexAttribute((int)2)]
-        [HashAttribute((int)-122578038)]
+        [EbxFieldMetaAttribute(49, 32, null, false, 0)]
+        [FieldIndexAttribute(2)]
+        [HashAttribute(-122578038)]
         public PointerRef MessageDataIn
         {
             get
@@ -33,9 +33,9 @@ namespace FrostySdk.Ebx
         /// Index 1 comes before MessageDataIn at index 2, though its offset is higher; order by
         /// index.
         /// </summary>
-        [HashAttribute((int)-1615195286)]
-        [EbxFieldMetaAttribute((ushort)24739, (uint)40, null, false, (ushort)0)]
-        [FieldIndexAttribute((int)1)]
+        [HashAttribute(-1615195286)]
+        [EbxFieldMetaAttribute(24739, 40, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public bool CanSendQueuedMessage
         {
             get

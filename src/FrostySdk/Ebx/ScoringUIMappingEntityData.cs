@@ -1,6 +1,6 @@
 namespace FrostySdk.Ebx
 {
-	[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)28, "CasablancaShared")]
+	[FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 28, "CasablancaShared")]
 	[FrostySdk.Attributes.GuidAttribute("986ae53d-dd3e-6323-e6d3-2112502567c9")]
 	[FrostySdk.Attributes.ArrayGuidAttribute("96fc213b-b0e0-85dc-7f57-19f1ee6abc03")]
 	public class ScoringUIMappingElement : DataContainer
@@ -28,7 +28,7 @@ namespace FrostySdk.Ebx
 		[FrostySdk.Attributes.DisplayNameAttribute("Id")]
 		[FrostySdk.Attributes.IsTransientAttribute]
 		[FrostySdk.Attributes.CategoryAttribute("Annotations")]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)8310, (uint)8u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(-2)]
 		public CString __Id
 		{
@@ -44,7 +44,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24822, (uint)8u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24822, 8u, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(0)]
 		public int Index
 		{
@@ -58,7 +58,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)50, (uint)12u, typeof(FrostySdk.Ebx.ScoringTypeData), false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(50, 12u, typeof(FrostySdk.Ebx.ScoringTypeData), false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(1)]
 		public PointerRef ScoringType
 		{
@@ -72,7 +72,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)50, (uint)16u, typeof(FrostySdk.Ebx.StatEventParameterData), false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(50, 16u, typeof(FrostySdk.Ebx.StatEventParameterData), false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(2)]
 		public PointerRef Victim
 		{
@@ -87,7 +87,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndexAttribute(3)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)50, (uint)20u, typeof(FrostySdk.Ebx.StatEventParameterData), false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(50, 20u, typeof(FrostySdk.Ebx.StatEventParameterData), false, 0)]
 		public PointerRef Weapon
 		{
 			get
@@ -100,7 +100,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)50, (uint)24u, typeof(FrostySdk.Ebx.StatEventParameterData), false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(50, 24u, typeof(FrostySdk.Ebx.StatEventParameterData), false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(4)]
 		public PointerRef Vehicle
 		{
@@ -139,7 +139,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)24, "CasablancaShared")]
+	[FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 24, "CasablancaShared")]
 	[FrostySdk.Attributes.ArrayGuidAttribute("bce307b3-3bcc-402c-9ab5-0a2e8c536618")]
 	[FrostySdk.Attributes.GuidAttribute("fe186b5b-b45b-38c0-629a-d5724adcd7f5")]
 	public class ScoringUIMappingFilterEntityData : Sdk.Ebx.EntityData
@@ -151,7 +151,7 @@ namespace FrostySdk.Ebx
 		protected bool _TriggerOnPropertyChanged;
 
 		[FrostySdk.Attributes.FieldIndexAttribute(1)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24714, (uint)12u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24714, 12u, null, false, 0)]
 		public Realm Realm
 		{
 			get
@@ -164,7 +164,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)50, (uint)16u, typeof(FrostySdk.Ebx.ScoringUIMappingElement), false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(50, 16u, typeof(FrostySdk.Ebx.ScoringUIMappingElement), false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(3)]
 		public PointerRef ScoringUIMappingElement
 		{
@@ -179,7 +179,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndexAttribute(2)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24742, (uint)20u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24742, 20u, null, false, 0)]
 		public bool TriggerOnPropertyChanged
 		{
 			get
@@ -195,7 +195,7 @@ namespace FrostySdk.Ebx
 
 	[FrostySdk.Attributes.GuidAttribute("e9a9d5ea-b965-a3a6-2775-d1594af9b906")]
 	[FrostySdk.Attributes.ArrayGuidAttribute("7bc11a91-18af-6179-595b-edde13dc336e")]
-	[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)32809, (byte)4, (ushort)12, "WeaponShared")]
+	[FrostySdk.Attributes.EbxClassMetaAttribute(32809, 4, 12, "WeaponShared")]
 	public class SecondaryFireData
 	{
 		protected float _PendingFireWindow;
@@ -204,7 +204,7 @@ namespace FrostySdk.Ebx
 
 		protected bool _WaitOnTriggerRelease;
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24886, (uint)0u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24886, 0u, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(0)]
 		public float PendingFireWindow
 		{
@@ -223,7 +223,7 @@ namespace FrostySdk.Ebx
 		/// editor order and the layout order differ.
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndexAttribute(2)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24886, (uint)4u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24886, 4u, null, false, 0)]
 		public float FiringDelay
 		{
 			get
@@ -236,7 +236,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24742, (uint)8u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24742, 8u, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(1)]
 		public bool WaitOnTriggerRelease
 		{
@@ -281,14 +281,14 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)12, "CasablancaShared")]
+	[FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 12, "CasablancaShared")]
 	[FrostySdk.Attributes.GuidAttribute("31bb4949-12b7-d912-ed87-2157d7c524c2")]
 	[FrostySdk.Attributes.ArrayGuidAttribute("5424164a-ad9d-021f-5769-cdeaa86ce7e2")]
 	public class SecondaryStreamingViewEntityData : Sdk.Ebx.EntityData
 	{
 	}
 
-	[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)28, "CasablancaShared")]
+	[FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 28, "CasablancaShared")]
 	[FrostySdk.Attributes.ArrayGuidAttribute("3b21666b-8774-9e79-115b-fcedf0ce16bd")]
 	[FrostySdk.Attributes.GuidAttribute("0da5d634-bbe2-0b2a-4ed2-f127d15e5a36")]
 	public class SectorEntityData : Sdk.Ebx.EntityData
@@ -305,7 +305,7 @@ namespace FrostySdk.Ebx
 
 		protected bool _UseManualMode;
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24714, (uint)12u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24714, 12u, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(1)]
 		public TeamId InitialOwnerTeam
 		{
@@ -320,7 +320,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndexAttribute(3)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24714, (uint)16u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24714, 16u, null, false, 0)]
 		public TeamId OwnerTeam
 		{
 			get
@@ -333,7 +333,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24714, (uint)20u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24714, 20u, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(5)]
 		public TeamId ForcedTeam
 		{
@@ -351,7 +351,7 @@ namespace FrostySdk.Ebx
 		/// Index 2 places this flag between InitialOwnerTeam and OwnerTeam in the editor, although
 		/// it is stored after all three teams.
 		/// </summary>
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24742, (uint)24u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24742, 24u, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(2)]
 		public bool OverrideTeam
 		{
@@ -366,7 +366,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndexAttribute(4)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24742, (uint)25u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24742, 25u, null, false, 0)]
 		public bool UseForcedTeam
 		{
 			get
@@ -379,7 +379,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24742, (uint)26u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24742, 26u, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(6)]
 		public bool UseManualMode
 		{
@@ -394,7 +394,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)20, "CasablancaShared")]
+	[FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 20, "CasablancaShared")]
 	[FrostySdk.Attributes.ArrayGuidAttribute("920c469c-33dd-2152-9248-60717a252daa")]
 	[FrostySdk.Attributes.GuidAttribute("034037dc-a558-ad41-8056-9dc1284198da")]
 	public class SectorRetreatEntityData : Sdk.Ebx.EntityData
@@ -406,7 +406,7 @@ namespace FrostySdk.Ebx
 		protected bool _ExcludeAllowedInSurrounding;
 
 		[FrostySdk.Attributes.FieldIndexAttribute(1)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24714, (uint)12u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24714, 12u, null, false, 0)]
 		public TeamId Team
 		{
 			get
@@ -420,7 +420,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndexAttribute(2)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24742, (uint)16u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24742, 16u, null, false, 0)]
 		public bool AwardSuccessfulRetreat
 		{
 			get
@@ -434,7 +434,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndexAttribute(3)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24742, (uint)17u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24742, 17u, null, false, 0)]
 		public bool ExcludeAllowedInSurrounding
 		{
 			get
@@ -449,7 +449,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[FrostySdk.Attributes.ArrayGuidAttribute("edceccb8-e4cd-3232-7f31-b30570f391d3")]
-	[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)8, (ushort)40, "DiceCommonsShared")]
+	[FrostySdk.Attributes.EbxClassMetaAttribute(53, 8, 40, "DiceCommonsShared")]
 	[FrostySdk.Attributes.GuidAttribute("b91ad0c5-f260-9c9e-2160-2b60a5fb0b52")]
 	public class SelectableActionEntityData : Sdk.Ebx.EntityData
 	{
@@ -463,7 +463,7 @@ namespace FrostySdk.Ebx
 
 		protected bool _Enabled;
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24714, (uint)12u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24714, 12u, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(1)]
 		public Realm Realm
 		{
@@ -478,7 +478,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndexAttribute(3)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24902, (uint)16u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24902, 16u, null, false, 0)]
 		public double CooldownTime
 		{
 			get
@@ -494,7 +494,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Unsigned, so negative counts cannot be stored.
 		/// </summary>
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24838, (uint)24u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24838, 24u, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(4)]
 		public uint AllowedSelectCount
 		{
@@ -508,7 +508,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24838, (uint)28u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24838, 28u, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(5)]
 		public uint Priority
 		{
@@ -523,7 +523,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndexAttribute(2)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24742, (uint)32u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24742, 32u, null, false, 0)]
 		public bool Enabled
 		{
 			get
@@ -538,7 +538,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[FrostySdk.Attributes.ArrayGuidAttribute("adb9d6f4-b011-2e10-c931-470e1a183bd2")]
-	[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)41, (byte)4, (ushort)8, "CasablancaShared")]
+	[FrostySdk.Attributes.EbxClassMetaAttribute(41, 4, 8, "CasablancaShared")]
 	[FrostySdk.Attributes.GuidAttribute("34305f39-3546-133f-4006-e79af0c521fa")]
 	public class SelectionItemData
 	{
@@ -546,7 +546,7 @@ namespace FrostySdk.Ebx
 
 		protected CString _ItemId = default(CString);
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24822, (uint)0u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24822, 0u, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(0)]
 		public int MappedIndex
 		{
@@ -561,7 +561,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndexAttribute(1)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)8310, (uint)4u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(8310, 4u, null, false, 0)]
 		public CString ItemId
 		{
 			get
@@ -601,7 +601,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[FrostySdk.Attributes.ArrayGuidAttribute("b1fdf3ae-fc35-f5b4-bbd2-2a6e156d5c63")]
-	[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)41, (byte)4, (ushort)8, "CasablancaShared")]
+	[FrostySdk.Attributes.EbxClassMetaAttribute(41, 4, 8, "CasablancaShared")]
 	[FrostySdk.Attributes.GuidAttribute("3e8c2418-8746-1463-1274-28e64c997f31")]
 	public class SelectionItemGroup
 	{
@@ -614,7 +614,7 @@ namespace FrostySdk.Ebx
 		protected System.Collections.Generic.List<FrostySdk.Ebx.SelectionItemData> _Variations = new System.Collections.Generic.List<FrostySdk.Ebx.SelectionItemData>();
 
 		[FrostySdk.Attributes.FieldIndexAttribute(0)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)8310, (uint)0u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(8310, 0u, null, false, 0)]
 		public CString GroupName
 		{
 			get
@@ -627,7 +627,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)72, (uint)4u, typeof(FrostySdk.Ebx.SelectionItemData), true, (ushort)41)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(72, 4u, typeof(FrostySdk.Ebx.SelectionItemData), true, 41)]
 		[FrostySdk.Attributes.FieldIndexAttribute(1)]
 		public System.Collections.Generic.List<FrostySdk.Ebx.SelectionItemData> Variations
 		{
@@ -672,7 +672,7 @@ namespace FrostySdk.Ebx
 
 	[FrostySdk.Attributes.GuidAttribute("f01271d4-9c06-8d58-188a-e30b1fb29024")]
 	[FrostySdk.Attributes.ArrayGuidAttribute("126158a9-8dd6-4f2c-6471-efa292b00d85")]
-	[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)40, "CasablancaShared")]
+	[FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 40, "CasablancaShared")]
 	public class SelectionMappingEntityData : Sdk.Ebx.EntityData
 	{
 		protected Realm _Realm;
@@ -692,7 +692,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected System.Collections.Generic.List<FrostySdk.Ebx.SelectionItemGroup> _SelectionItemGroups = new System.Collections.Generic.List<FrostySdk.Ebx.SelectionItemGroup>();
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24714, (uint)12u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24714, 12u, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(1)]
 		public Realm Realm
 		{
@@ -707,7 +707,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndexAttribute(2)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24714, (uint)16u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24714, 16u, null, false, 0)]
 		public SelectionMappingSpawnType SpawnType
 		{
 			get
@@ -720,7 +720,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24822, (uint)20u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24822, 20u, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(3)]
 		public int TotalCountSimultaneouslyOfSpawnType
 		{
@@ -735,7 +735,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndexAttribute(4)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24822, (uint)24u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24822, 24u, null, false, 0)]
 		public int TotalCountSimultaneouslyOfSpawnTypeTeam1
 		{
 			get
@@ -749,7 +749,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndexAttribute(5)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24822, (uint)28u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24822, 28u, null, false, 0)]
 		public int TotalCountSimultaneouslyOfSpawnTypeTeam2
 		{
 			get
@@ -766,7 +766,7 @@ namespace FrostySdk.Ebx
 		/// The array flag is true and the element type is SelectionItemGroup; the trailing 41
 		/// matches the type code in that class's meta attribute.
 		/// </summary>
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)72, (uint)32u, typeof(FrostySdk.Ebx.SelectionItemGroup), true, (ushort)41)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(72, 32u, typeof(FrostySdk.Ebx.SelectionItemGroup), true, 41)]
 		[FrostySdk.Attributes.FieldIndexAttribute(6)]
 		public System.Collections.Generic.List<FrostySdk.Ebx.SelectionItemGroup> SelectionItemGroups
 		{
@@ -785,7 +785,7 @@ namespace FrostySdk.Ebx
 		/// the fields.
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndexAttribute(7)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24822, (uint)36u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24822, 36u, null, false, 0)]
 		public int Variation
 		{
 			get
@@ -800,7 +800,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[FrostySdk.Attributes.ArrayGuidAttribute("7972109b-0d83-9674-e945-732ce584e18d")]
-	[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)28, "CasablancaShared")]
+	[FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 28, "CasablancaShared")]
 	[FrostySdk.Attributes.GuidAttribute("11a6e732-6192-9d7b-5ec4-e055d3e678c2")]
 	public class SelectPlayerEntityData : Sdk.Ebx.EntityData
 	{
@@ -816,7 +816,7 @@ namespace FrostySdk.Ebx
 
 		protected bool _AllowSelectDownedPlayers;
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24714, (uint)12u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24714, 12u, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(1)]
 		public SelectPlayerMode SelectMode
 		{
@@ -830,7 +830,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24886, (uint)16u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24886, 16u, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(5)]
 		public float ChangePlayerDelay
 		{
@@ -848,7 +848,7 @@ namespace FrostySdk.Ebx
 		/// No target type is given in the metadata, unlike the typed references in
 		/// ScoringUIMappingElement.
 		/// </summary>
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)50, (uint)20u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(50, 20u, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(6)]
 		public PointerRef OwnPlayer
 		{
@@ -863,7 +863,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndexAttribute(2)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24742, (uint)24u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24742, 24u, null, false, 0)]
 		public bool ReselectOnInvalidControllable
 		{
 			get
@@ -877,7 +877,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndexAttribute(3)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24742, (uint)25u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24742, 25u, null, false, 0)]
 		public bool AllowSelectOwnPlayer
 		{
 			get
@@ -890,7 +890,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24742, (uint)26u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24742, 26u, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(4)]
 		public bool AllowSelectDownedPlayers
 		{
@@ -907,7 +907,7 @@ namespace FrostySdk.Ebx
 
 	[FrostySdk.Attributes.GuidAttribute("391a1068-16bd-3ae8-a8f1-2b71c74bab58")]
 	[FrostySdk.Attributes.ArrayGuidAttribute("5b869b14-04d6-2618-af51-f1a18e8c101e")]
-	[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)24, "CasablancaShared")]
+	[FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 24, "CasablancaShared")]
 	public class ServerAwardStartTrackingEntityData : Sdk.Ebx.EntityData
 	{
 		protected CString _AwardKey = default(CString);
@@ -921,7 +921,7 @@ namespace FrostySdk.Ebx
 		/// in the editor.
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndexAttribute(1)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)50, (uint)12u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(50, 12u, null, false, 0)]
 		public PointerRef TargetContext
 		{
 			get
@@ -934,7 +934,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)8310, (uint)16u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(8310, 16u, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(3)]
 		public CString AwardKey
 		{
@@ -948,7 +948,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24742, (uint)20u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24742, 20u, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(2)]
 		public bool ForceTrackingEnabled
 		{
@@ -964,7 +964,7 @@ namespace FrostySdk.Ebx
 	}
 
 	[FrostySdk.Attributes.ArrayGuidAttribute("d1a0e18f-af78-9527-871f-f8254cc2a561")]
-	[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)20, "CasablancaShared")]
+	[FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 20, "CasablancaShared")]
 	[FrostySdk.Attributes.GuidAttribute("95bb7f9e-6ecd-396f-920f-bd33430a0a18")]
 	public class ServerContextCacheEntityData : Sdk.Ebx.EntityData
 	{
@@ -972,7 +972,7 @@ namespace FrostySdk.Ebx
 
 		protected PointerRef _InValue;
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24714, (uint)12u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24714, 12u, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(1)]
 		public Realm Realm
 		{
@@ -990,7 +990,7 @@ namespace FrostySdk.Ebx
 		/// Untyped reference, like OwnPlayer and TargetContext; the metadata places no type limit
 		/// on what it points to.
 		/// </summary>
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)50, (uint)16u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(50, 16u, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(2)]
 		public PointerRef InValue
 		{
@@ -1005,14 +1005,14 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)16, "CasablancaShared")]
+	[FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 16, "CasablancaShared")]
 	[FrostySdk.Attributes.GuidAttribute("50ecef3d-1d44-8675-9f2a-c1b20314b998")]
 	[FrostySdk.Attributes.ArrayGuidAttribute("e17cda9f-9181-b162-cce8-354dd36451d1")]
 	public class ServerDakarObjectiveCompleteEntityData : Sdk.Ebx.EntityData
 	{
 		protected DakarObjectiveType _ObjectiveType;
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24714, (uint)12u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24714, 12u, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(1)]
 		public DakarObjectiveType ObjectiveType
 		{
@@ -1029,12 +1029,12 @@ namespace FrostySdk.Ebx
 
 	[FrostySdk.Attributes.GuidAttribute("b52c70fb-8058-2237-e458-fffcb68dd311")]
 	[FrostySdk.Attributes.ArrayGuidAttribute("aca1df41-d56c-d61b-326b-1e45f4aab97b")]
-	[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)16, "CasablancaShared")]
+	[FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 16, "CasablancaShared")]
 	public class ServerPersistenceBestSquadEntityData : Sdk.Ebx.EntityData
 	{
 		protected Realm _Realm;
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24714, (uint)12u, null, false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(24714, 12u, null, false, 0)]
 		[FrostySdk.Attributes.FieldIndexAttribute(1)]
 		public Realm Realm
 		{

@@ -8,12 +8,12 @@ namespace FrostySdk.Ebx
     /// </summary>
     [GuidAttribute("708fb33d-9ab5-23d1-c1a3-b9b9bc6e5f54")]
     [TypeInfoGuidAttribute("23d19ab5-a3c1-b9b9-bc6e-5f5487e1d7a9")]
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+    [EbxClassMetaAttribute(49, 8, 56, "FootballShared")]
     public class ScrambleTimerNodeData : FootballAttributeNodeData
     {
-        [EbxFieldMetaAttribute((ushort)24709, (uint)80, null, false, (ushort)0)]
-        [FieldIndexAttribute((int)10)]
-        [HashAttribute((int)2065448924)]
+        [EbxFieldMetaAttribute(24709, 80, null, false, 0)]
+        [FieldIndexAttribute(10)]
+        [HashAttribute(2065448924)]
         public BtReadWrite ReadWrite
         {
             get
@@ -29,9 +29,9 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// InputValue defaults to 0, so a new node holds zero until it is set.
         /// </summary>
-        [HashAttribute((int)-504691492)]
-        [EbxFieldMetaAttribute((ushort)24883, (uint)84, null, false, (ushort)0)]
-        [FieldIndexAttribute((int)11)]
+        [HashAttribute(-504691492)]
+        [EbxFieldMetaAttribute(24883, 84, null, false, 0)]
+        [FieldIndexAttribute(11)]
         public float InputValue
         {
             get

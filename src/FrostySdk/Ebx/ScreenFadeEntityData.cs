@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Entity that fades the screen by an integer amount, optionally freezing the frame.
     /// </summary>
     [TypeInfoGuidAttribute("1138263c-e522-329e-4f9f-3594a287cb13")]
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "RalreLinCommonShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "RalreLinCommonShared")]
     [GuidAttribute("251aa750-263c-1138-22e5-9e324f9f3594")]
     public class ScreenFadeEntityData : EntityData
     {
@@ -14,9 +14,9 @@ namespace FrostySdk.Ebx
         /// ScreenFadeAmount is a plain int with no range check here; any bound is up to the
         /// consumer.
         /// </summary>
-        [FieldIndexAttribute((int)1)]
-        [EbxFieldMetaAttribute((ushort)24819, (uint)32, null, false, (ushort)0)]
-        [HashAttribute((int)1337227048)]
+        [FieldIndexAttribute(1)]
+        [EbxFieldMetaAttribute(24819, 32, null, false, 0)]
+        [HashAttribute(1337227048)]
         public int ScreenFadeAmount
         {
             get
@@ -32,9 +32,9 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// Index 2 at offset 36 follows the int at 32; the bool takes its own slot right after it.
         /// </summary>
-        [HashAttribute((int)1659885087)]
-        [EbxFieldMetaAttribute((ushort)24739, (uint)36, null, false, (ushort)0)]
-        [FieldIndexAttribute((int)2)]
+        [HashAttribute(1659885087)]
+        [EbxFieldMetaAttribute(24739, 36, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public bool FreezeFrame
         {
             get

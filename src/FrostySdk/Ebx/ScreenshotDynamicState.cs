@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
     /// all five properties, so any field added here must also be added to both Equals and
     /// GetHashCode.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)4, (ushort)8, "RenderBase")]
+    [EbxClassMeta(16418, 4, 8, "RenderBase")]
     [Guid("3f90f477-b076-5997-4bd8-e3fc06af7c33")]
     public class ScreenshotDynamicState
     {
@@ -24,7 +24,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         [FieldIndex(2)]
         [Hash(1286773999)]
-        [EbxFieldMeta((ushort)24819, 0u, null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 0u, null, false, 0)]
         public int TriggerAutoRenderDelay
         {
             get
@@ -39,7 +39,7 @@ namespace FrostySdk.Ebx
 
         [FieldIndex(4)]
         [Hash(-673607336)]
-        [EbxFieldMeta((ushort)24771, 4u, null, false, (ushort)0)]
+        [EbxFieldMeta(24771, 4u, null, false, 0)]
         public byte FieldFlagChanged0
         {
             get
@@ -54,7 +54,7 @@ namespace FrostySdk.Ebx
 
         [FieldIndex(3)]
         [Hash(-770260909)]
-        [EbxFieldMeta((ushort)24739, 5u, null, false, (ushort)0)]
+        [EbxFieldMeta(24739, 5u, null, false, 0)]
         public bool IsFrozen
         {
             get
@@ -69,7 +69,7 @@ namespace FrostySdk.Ebx
 
         [FieldIndex(0)]
         [Hash(29705946)]
-        [EbxFieldMeta((ushort)24739, 6u, null, false, (ushort)0)]
+        [EbxFieldMeta(24739, 6u, null, false, 0)]
         public bool ForceAutoRender
         {
             get
@@ -84,7 +84,7 @@ namespace FrostySdk.Ebx
 
         [FieldIndex(1)]
         [Hash(1785984322)]
-        [EbxFieldMeta((ushort)24739, 7u, null, false, (ushort)0)]
+        [EbxFieldMeta(24739, 7u, null, false, 0)]
         public bool IsAutoRenderPaused
         {
             get

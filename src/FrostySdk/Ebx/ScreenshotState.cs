@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
     /// and Equals and GetHashCode each list every one of them. A property missed in either method
     /// makes equal objects disagree or hash differently.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)112, "RenderBase")]
+    [EbxClassMeta(34, 8, 112, "RenderBase")]
     [Guid("2da6b345-f25e-671c-e23f-ec4b95ab2470")]
     public class ScreenshotState
     {
@@ -56,7 +56,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         [FieldIndex(0)]
         [Hash(-183776587)]
-        [EbxFieldMeta((ushort)8307, 0u, null, false, (ushort)0)]
+        [EbxFieldMeta(8307, 0u, null, false, 0)]
         public CString ExplicitFileName
         {
             get
@@ -71,7 +71,7 @@ namespace FrostySdk.Ebx
 
         [FieldIndex(3)]
         [Hash(-1707930266)]
-        [EbxFieldMeta((ushort)8307, 8u, null, false, (ushort)0)]
+        [EbxFieldMeta(8307, 8u, null, false, 0)]
         public CString RenderLayers
         {
             get
@@ -86,7 +86,7 @@ namespace FrostySdk.Ebx
 
         [FieldIndex(13)]
         [Hash(1240032770)]
-        [EbxFieldMeta((ushort)8307, 16u, null, false, (ushort)0)]
+        [EbxFieldMeta(8307, 16u, null, false, 0)]
         public CString GpuCaptureName
         {
             get
@@ -101,7 +101,7 @@ namespace FrostySdk.Ebx
 
         [FieldIndex(16)]
         [Hash(-323082323)]
-        [EbxFieldMeta((ushort)24819, 24u, null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 24u, null, false, 0)]
         public int Width
         {
             get
@@ -120,7 +120,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         [FieldIndex(32)]
         [Hash(-673607336)]
-        [EbxFieldMeta((ushort)24835, 28u, null, false, (ushort)0)]
+        [EbxFieldMeta(24835, 28u, null, false, 0)]
         public uint FieldFlagChanged0
         {
             get
@@ -139,7 +139,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         [FieldIndex(4)]
         [Hash(1552149516)]
-        [EbxFieldMeta((ushort)24709, 32u, null, false, (ushort)0)]
+        [EbxFieldMeta(24709, 32u, null, false, 0)]
         public ScreenshotFrameNamingMode FrameNamingMode
         {
             get
@@ -154,7 +154,7 @@ namespace FrostySdk.Ebx
 
         [FieldIndex(15)]
         [Hash(798445545)]
-        [EbxFieldMeta((ushort)24819, 36u, null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 36u, null, false, 0)]
         public int StartingYPos
         {
             get
@@ -169,7 +169,7 @@ namespace FrostySdk.Ebx
 
         [FieldIndex(24)]
         [Hash(-1542629324)]
-        [EbxFieldMeta((ushort)24819, 40u, null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 40u, null, false, 0)]
         public int ScaleHeight
         {
             get
@@ -184,7 +184,7 @@ namespace FrostySdk.Ebx
 
         [FieldIndex(14)]
         [Hash(-892160293)]
-        [EbxFieldMeta((ushort)24819, 44u, null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 44u, null, false, 0)]
         public int StartingXPos
         {
             get
@@ -199,7 +199,7 @@ namespace FrostySdk.Ebx
 
         [FieldIndex(30)]
         [Hash(1821451382)]
-        [EbxFieldMeta((ushort)24819, 48u, null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 48u, null, false, 0)]
         public int SequenceLength
         {
             get
@@ -214,7 +214,7 @@ namespace FrostySdk.Ebx
 
         [FieldIndex(29)]
         [Hash(1460236670)]
-        [EbxFieldMeta((ushort)24819, 52u, null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 52u, null, false, 0)]
         public int SequenceIndex
         {
             get
@@ -229,7 +229,7 @@ namespace FrostySdk.Ebx
 
         [FieldIndex(18)]
         [Hash(-1330144536)]
-        [EbxFieldMeta((ushort)24819, 56u, null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 56u, null, false, 0)]
         public int RepeatFrames
         {
             get
@@ -244,7 +244,7 @@ namespace FrostySdk.Ebx
 
         [FieldIndex(2)]
         [Hash(1549566203)]
-        [EbxFieldMeta((ushort)24709, 60u, null, false, (ushort)0)]
+        [EbxFieldMeta(24709, 60u, null, false, 0)]
         public ScreenshotLayerMode LayerMode
         {
             get
@@ -259,7 +259,7 @@ namespace FrostySdk.Ebx
 
         [FieldIndex(5)]
         [Hash(1136952110)]
-        [EbxFieldMeta((ushort)24819, 64u, null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 64u, null, false, 0)]
         public int AntiAliasMultiplier
         {
             get
@@ -274,7 +274,7 @@ namespace FrostySdk.Ebx
 
         [FieldIndex(23)]
         [Hash(1283847274)]
-        [EbxFieldMeta((ushort)24819, 68u, null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 68u, null, false, 0)]
         public int ScaleWidth
         {
             get
@@ -289,7 +289,7 @@ namespace FrostySdk.Ebx
 
         [FieldIndex(25)]
         [Hash(-861411051)]
-        [EbxFieldMeta((ushort)24835, 72u, null, false, (ushort)0)]
+        [EbxFieldMeta(24835, 72u, null, false, 0)]
         public uint Quality
         {
             get
@@ -304,7 +304,7 @@ namespace FrostySdk.Ebx
 
         [FieldIndex(1)]
         [Hash(1197401159)]
-        [EbxFieldMeta((ushort)24709, 76u, null, false, (ushort)0)]
+        [EbxFieldMeta(24709, 76u, null, false, 0)]
         public ScreenshotFormat Format
         {
             get
@@ -319,7 +319,7 @@ namespace FrostySdk.Ebx
 
         [FieldIndex(27)]
         [Hash(378144587)]
-        [EbxFieldMeta((ushort)24835, 80u, null, false, (ushort)0)]
+        [EbxFieldMeta(24835, 80u, null, false, 0)]
         public uint ByFrame
         {
             get
@@ -334,7 +334,7 @@ namespace FrostySdk.Ebx
 
         [FieldIndex(17)]
         [Hash(-180015182)]
-        [EbxFieldMeta((ushort)24819, 84u, null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 84u, null, false, 0)]
         public int Height
         {
             get
@@ -349,7 +349,7 @@ namespace FrostySdk.Ebx
 
         [FieldIndex(6)]
         [Hash(1982562922)]
-        [EbxFieldMeta((ushort)24819, 88u, null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 88u, null, false, 0)]
         public int ResolutionMultiplier
         {
             get
@@ -364,7 +364,7 @@ namespace FrostySdk.Ebx
 
         [FieldIndex(31)]
         [Hash(93216592)]
-        [EbxFieldMeta((ushort)24819, 92u, null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 92u, null, false, 0)]
         public int CaptureEveryNFrames
         {
             get
@@ -379,7 +379,7 @@ namespace FrostySdk.Ebx
 
         [FieldIndex(26)]
         [Hash(566005943)]
-        [EbxFieldMeta((ushort)24835, 96u, null, false, (ushort)0)]
+        [EbxFieldMeta(24835, 96u, null, false, 0)]
         public uint FramePadding
         {
             get
@@ -394,7 +394,7 @@ namespace FrostySdk.Ebx
 
         [FieldIndex(7)]
         [Hash(-1180252013)]
-        [EbxFieldMeta((ushort)24819, 100u, null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 100u, null, false, 0)]
         public int PngCompressionLevel
         {
             get
@@ -409,7 +409,7 @@ namespace FrostySdk.Ebx
 
         [FieldIndex(19)]
         [Hash(-843819154)]
-        [EbxFieldMeta((ushort)24819, 104u, null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 104u, null, false, 0)]
         public int DelayFrames
         {
             get
@@ -424,7 +424,7 @@ namespace FrostySdk.Ebx
 
         [FieldIndex(21)]
         [Hash(-2044546581)]
-        [EbxFieldMeta((ushort)24739, 108u, null, false, (ushort)0)]
+        [EbxFieldMeta(24739, 108u, null, false, 0)]
         public bool Overwrite
         {
             get
@@ -439,7 +439,7 @@ namespace FrostySdk.Ebx
 
         [FieldIndex(9)]
         [Hash(-1248521432)]
-        [EbxFieldMeta((ushort)24739, 109u, null, false, (ushort)0)]
+        [EbxFieldMeta(24739, 109u, null, false, 0)]
         public bool SurroundCapture
         {
             get
@@ -454,7 +454,7 @@ namespace FrostySdk.Ebx
 
         [FieldIndex(12)]
         [Hash(80653071)]
-        [EbxFieldMeta((ushort)24739, 110u, null, false, (ushort)0)]
+        [EbxFieldMeta(24739, 110u, null, false, 0)]
         public bool DebugRenderingTextQueueEnable
         {
             get
@@ -469,7 +469,7 @@ namespace FrostySdk.Ebx
 
         [FieldIndex(10)]
         [Hash(1308898936)]
-        [EbxFieldMeta((ushort)24739, 111u, null, false, (ushort)0)]
+        [EbxFieldMeta(24739, 111u, null, false, 0)]
         public bool UseNativeFileSystem
         {
             get
@@ -484,7 +484,7 @@ namespace FrostySdk.Ebx
 
         [FieldIndex(22)]
         [Hash(-304626780)]
-        [EbxFieldMeta((ushort)24739, 112u, null, false, (ushort)0)]
+        [EbxFieldMeta(24739, 112u, null, false, 0)]
         public bool UniqueSessionNames
         {
             get
@@ -499,7 +499,7 @@ namespace FrostySdk.Ebx
 
         [FieldIndex(8)]
         [Hash(-234296858)]
-        [EbxFieldMeta((ushort)24739, 113u, null, false, (ushort)0)]
+        [EbxFieldMeta(24739, 113u, null, false, 0)]
         public bool AlphaEnable
         {
             get
@@ -514,7 +514,7 @@ namespace FrostySdk.Ebx
 
         [FieldIndex(20)]
         [Hash(1207205691)]
-        [EbxFieldMeta((ushort)24739, 114u, null, false, (ushort)0)]
+        [EbxFieldMeta(24739, 114u, null, false, 0)]
         public bool UploadToJuice
         {
             get
@@ -529,7 +529,7 @@ namespace FrostySdk.Ebx
 
         [FieldIndex(28)]
         [Hash(1497895786)]
-        [EbxFieldMeta((ushort)24739, 115u, null, false, (ushort)0)]
+        [EbxFieldMeta(24739, 115u, null, false, 0)]
         public bool ResetCounter
         {
             get
@@ -544,7 +544,7 @@ namespace FrostySdk.Ebx
 
         [FieldIndex(11)]
         [Hash(-1952438717)]
-        [EbxFieldMeta((ushort)24739, 116u, null, false, (ushort)0)]
+        [EbxFieldMeta(24739, 116u, null, false, 0)]
         public bool DebugRenderingEnable
         {
             get

@@ -14,7 +14,7 @@ namespace FrostySdk.Ebx
     // Referenced type : PointerRef
     using FrostySdk.Ebx;
     
-    [EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)20, (string)"AppearanceShared")]
+    [EbxClassMetaAttribute(53, 4, 20, (string)"AppearanceShared")]
     public partial class SequentialAppearancePresetItem : AppearancePresetItem
     {
         /// <summary>
@@ -22,7 +22,7 @@ namespace FrostySdk.Ebx
         /// record and is written in stored order, so reordering the list changes the sequence the
         /// data describes.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)65, 16u, typeof(AppearanceItemData), true, (ushort)53)]
+        [EbxFieldMetaAttribute(65, 16u, typeof(AppearanceItemData), true, 53)]
         [FieldIndex(2)]
         public List<PointerRef> SequentialItems { get { return this._SequentialItems; } set { this._SequentialItems = value; } }
 

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
     // Referenced type : FrostySdk.Ebx.ServerBackendAttribute
     using FrostySdk.Ebx;
     
-    [EbxClassMetaAttribute((ushort)41, (byte)4, (ushort)12, (string)"Online")]
+    [EbxClassMetaAttribute(41, 4, 12, (string)"Online")]
     public partial class ServerBackendAttributeMapping
     {
         /// <summary>
@@ -16,13 +16,13 @@ namespace FrostySdk.Ebx
         /// or offsets breaks reading and writing of existing records.
         /// </summary>
         [FieldIndex(0)]
-        [EbxFieldMetaAttribute((ushort)49289, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(49289, 0u, null, false, 0)]
         public ServerBackendAttribute Attribute { get { return this._Attribute; } set { this._Attribute = value; } }
         [FieldIndex(1)]
-        [EbxFieldMetaAttribute((ushort)16509, 4u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16509, 4u, null, false, 0)]
         public CString Setting { get { return this._Setting; } set { this._Setting = value; } }
         [FieldIndex(2)]
-        [EbxFieldMetaAttribute((ushort)16509, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16509, 8u, null, false, 0)]
         public CString DefaultValue { get { return this._DefaultValue; } set { this._DefaultValue = value; } }
 
         /// <summary>

@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     // Referenced type : FrostySdk.Attributes.EbxClassMetaAttribute
     using FrostySdk.Attributes;
     
-    [EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)24, (string)"Contact")]
+    [EbxClassMetaAttribute(53, 4, 24, (string)"Contact")]
     public partial class ServerMPCheckpointEntityData : EntityData
     {
         /// <summary>
@@ -13,17 +13,17 @@ namespace FrostySdk.Ebx
         /// ints with no range check here.
         /// </summary>
         [FieldIndex(1)]
-        [EbxFieldMetaAttribute((ushort)49405, 12u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(49405, 12u, null, false, 0)]
         public int WaveNumber { get { return this._WaveNumber; } set { this._WaveNumber = value; } }
         [FieldIndex(2)]
-        [EbxFieldMetaAttribute((ushort)49405, 16u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(49405, 16u, null, false, 0)]
         public int TotalWaves { get { return this._TotalWaves; } set { this._TotalWaves = value; } }
         /// <summary>
         /// The single bool at offset 20 is followed by padding up to the 24-byte size declared on
         /// the class.
         /// </summary>
         [FieldIndex(3)]
-        [EbxFieldMetaAttribute((ushort)49325, 20u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(49325, 20u, null, false, 0)]
         public bool HasMigrationOccured { get { return this._HasMigrationOccured; } set { this._HasMigrationOccured = value; } }
 
 

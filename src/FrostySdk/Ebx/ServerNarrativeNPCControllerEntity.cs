@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Declares no fields of its own; all editable data comes from Entity.
     /// </summary>
     [GuidAttribute("f4881c7e-4953-ff88-3c20-93cd4ba16bcb")]
-    [EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "WS")]
+    [EbxClassMetaAttribute(50, 4, 0, "WS")]
     public class ServerNarrativeNPCControllerEntity : Entity
     {
     }

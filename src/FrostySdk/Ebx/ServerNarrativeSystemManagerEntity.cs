@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Declares no fields of its own; all editable data comes from Entity.
     /// </summary>
     [GuidAttribute("63326bcd-816e-dcb4-8d6e-6cc1eb5ea328")]
-    [EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "WS")]
+    [EbxClassMetaAttribute(50, 4, 0, "WS")]
     public class ServerNarrativeSystemManagerEntity : Entity
     {
     }

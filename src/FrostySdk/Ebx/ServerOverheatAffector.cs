@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Adds no fields; its layout is exactly that of ServerAffector.
     /// </summary>
     [GuidAttribute("50bf7313-36a1-f15e-de22-2574a84badb1")]
-    [EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "WS")]
+    [EbxClassMetaAttribute(50, 4, 0, "WS")]
     public class ServerOverheatAffector : ServerAffector
     {
     }

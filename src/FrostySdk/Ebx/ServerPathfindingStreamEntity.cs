@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Belongs to the "BattleAI" module; declares no fields beyond those of Entity.
     /// </summary>
     [GuidAttribute("38e0ce9e-195a-379a-e8e5-ade3bbe3fd99")]
-    [EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "BattleAI")]
+    [EbxClassMetaAttribute(50, 4, 0, "BattleAI")]
     public class ServerPathfindingStreamEntity : Entity
     {
     }

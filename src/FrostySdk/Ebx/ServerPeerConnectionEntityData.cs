@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Registered under the "WSShared" module; adds nothing beyond the EntityData fields.
     /// </summary>
     [GuidAttribute("ea088255-1e2b-e83e-b0d2-6ff0e130e3f7")]
-    [EbxClassMetaAttribute((ushort)50, (byte)8, (ushort)16, "WSShared")]
+    [EbxClassMetaAttribute(50, 8, 16, "WSShared")]
     public class ServerPeerConnectionEntityData : EntityData
     {
     }

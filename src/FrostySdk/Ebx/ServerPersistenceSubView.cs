@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Adds no fields; its layout is exactly that of ServerSubView.
     /// </summary>
     [GuidAttribute("62b5f7a9-49c7-4cba-0efd-fab6fb4601aa")]
-    [EbxClassMetaAttribute((ushort)50, (byte)8, (ushort)0, "WS")]
+    [EbxClassMetaAttribute(50, 8, 0, "WS")]
     public class ServerPersistenceSubView : ServerSubView
     {
     }

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Has no base class, so it keeps its own instance identifier below.
     /// </summary>
     [GuidAttribute("4abedae9-4fb8-cbac-9f54-a1de146ee37a")]
-    [EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "JalreTo")]
+    [EbxClassMetaAttribute(50, 4, 0, "JalreTo")]
     public class ServerPhysicsFilterMetadataManager
     {
         /// <summary>
@@ -23,7 +23,7 @@ namespace FrostySdk.Ebx
         [IsTransientAttribute]
         [EditorAttribute("Struct")]
         [DisplayNameAttribute("Guid")]
-        [EbxFieldMetaAttribute((ushort)24918, 1u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24918, 1u, (System.Type)null, false, 0)]
         public AssetClassGuid __InstanceGuid { get { return __Guid; } }
         public AssetClassGuid GetInstanceGuid() { return __Guid; }
         /// <summary>

@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Has no base class, so it keeps its own instance identifier below.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "JalreTo")]
+    [EbxClassMetaAttribute(50, 4, 0, "JalreTo")]
     [GuidAttribute("133936aa-9a20-a35c-edb3-b3f6958f53cc")]
     public class ServerPhysicsLockHeightVolumeManager
     {
@@ -23,7 +23,7 @@ namespace FrostySdk.Ebx
         [IsTransientAttribute]
         [EditorAttribute("Struct")]
         [DisplayNameAttribute("Guid")]
-        [EbxFieldMetaAttribute((ushort)24918, 1u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24918, 1u, (System.Type)null, false, 0)]
         public AssetClassGuid __InstanceGuid { get { return __Guid; } }
         public AssetClassGuid GetInstanceGuid() { return __Guid; }
         /// <summary>

@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Adds no fields; its layout is exactly that of WSServerWeapon.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "WS")]
+    [EbxClassMetaAttribute(50, 4, 0, "WS")]
     [GuidAttribute("a6abe45c-1764-14ce-fa67-e37a950cbb1a")]
     public class ServerPrimedGrenadeWeapon : WSServerWeapon
     {

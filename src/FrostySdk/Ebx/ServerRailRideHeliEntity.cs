@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Registered under its own "RailRideHeli" module; declares no fields beyond Entity.
     /// </summary>
     [GuidAttribute("f910c87c-1e11-6cfb-31eb-20ac1878f019")]
-    [EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "RailRideHeli")]
+    [EbxClassMetaAttribute(50, 4, 0, "RailRideHeli")]
     public class ServerRailRideHeliEntity : Entity
     {
     }

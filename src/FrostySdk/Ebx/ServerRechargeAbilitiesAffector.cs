@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Adds no fields; its layout is exactly that of ServerAffector.
     /// </summary>
     [GuidAttribute("281e7fa2-f802-094a-00b9-70fbdb31d87f")]
-    [EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "WS")]
+    [EbxClassMetaAttribute(50, 4, 0, "WS")]
     public class ServerRechargeAbilitiesAffector : ServerAffector
     {
     }

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Adds no fields; its layout is exactly that of ServerAffector.
     /// </summary>
     [GuidAttribute("c7561220-6f4a-cf54-3024-71a31544acfc")]
-    [EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "WS")]
+    [EbxClassMetaAttribute(50, 4, 0, "WS")]
     public class ServerRemoteDamageGiverOverrideAffector : ServerAffector
     {
     }

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Adds no fields; its layout is exactly that of ServerPlayerAbilityReferenceEntity.
     /// </summary>
     [GuidAttribute("9982be91-687f-cdbd-e4f2-1872e9f4f2e8")]
-    [EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "WS")]
+    [EbxClassMetaAttribute(50, 4, 0, "WS")]
     public class ServerSPAIPlayerAbilityReferenceEntity : ServerPlayerAbilityReferenceEntity
     {
     }

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Derives from the WS component above, so that class must stay non-sealed.
     /// </summary>
     [GuidAttribute("fde318f5-077f-fcc2-b800-57cce6931a29")]
-    [EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "WS")]
+    [EbxClassMetaAttribute(50, 4, 0, "WS")]
     public class ServerSPAIPlayerAbilitySetComponent : WSServerNonCustomizablePlayerAbilitySetComponent
     {
     }

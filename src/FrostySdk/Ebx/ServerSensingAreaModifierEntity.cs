@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Adds no fields; its layout is exactly that of ServerAIParameterEntity.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "BattleAI")]
+    [EbxClassMetaAttribute(50, 4, 0, "BattleAI")]
     [GuidAttribute("fba93627-941b-ad99-ab86-5cbeaaa85bfd")]
     public class ServerSensingAreaModifierEntity : ServerAIParameterEntity
     {

@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Registered under "WSShared", although the matching entity uses the "WS" module.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)50, (byte)8, (ushort)16, "WSShared")]
+    [EbxClassMetaAttribute(50, 8, 16, "WSShared")]
     [GuidAttribute("05a796a9-e25c-6456-59b5-530e7a42a351")]
     public class ServerSetGameStateDebugEntityData : EntityData
     {
@@ -15,7 +15,7 @@ namespace FrostySdk.Ebx
         /// Field index 1 orders this field after the inherited EntityData fields.
         /// </summary>
         [FieldIndexAttribute(1)]
-        [EbxFieldMetaAttribute((ushort)24714, 12u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24714, 12u, (System.Type)null, false, 0)]
         public Realm Realm { get { return _Realm; } set { _Realm = value; } }
     }
 }

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Belongs to the "JalreTo" module; declares no fields beyond those of Entity.
     /// </summary>
     [GuidAttribute("4ed9a34f-0cf3-5559-eb7f-41ff7a1d243e")]
-    [EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "JalreTo")]
+    [EbxClassMetaAttribute(50, 4, 0, "JalreTo")]
     public class ServerSimpleStateReadEntity : Entity
     {
     }

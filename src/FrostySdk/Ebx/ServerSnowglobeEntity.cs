@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Registered under its own "Snowglobe" module; declares no fields beyond Entity.
     /// </summary>
     [GuidAttribute("7a2a508f-aa88-0418-ec00-26ee3dbaf490")]
-    [EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "Snowglobe")]
+    [EbxClassMetaAttribute(50, 4, 0, "Snowglobe")]
     public class ServerSnowglobeEntity : Entity
     {
     }

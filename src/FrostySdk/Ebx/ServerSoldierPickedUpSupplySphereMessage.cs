@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
 	/// array form.
 	/// </summary>
 	[GuidAttribute("f707cae7-ed55-329b-44e8-f62be2b2910b")]
-	[EbxClassMetaAttribute((ushort)36, 8, (ushort)0, "Soldier")]
+	[EbxClassMetaAttribute(36, 8, 0, "Soldier")]
 	public class ServerSoldierPickedUpSupplySphereMessage
 	{
 	}

@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
 	/// messages have 8.
 	/// </summary>
 	[GuidAttribute("2df10f19-94af-a677-dc1d-b8e3d62da2e1")]
-	[EbxClassMetaAttribute((ushort)18468, 16, (ushort)0, "Soldier")]
+	[EbxClassMetaAttribute(18468, 16, 0, "Soldier")]
 	public class ServerSoldierPickupMessage
 	{
 	}

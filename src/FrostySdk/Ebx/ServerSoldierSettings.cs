@@ -11,7 +11,7 @@ namespace FrostySdk.Ebx
 	/// the last field sitting at offset 16 with a 4-byte float.
 	/// </summary>
 	[GuidAttribute("6570862f-8503-c685-43ad-a8e53fdd9543")]
-	[EbxClassMetaAttribute((ushort)50, 8, (ushort)24, "SoldierShared")]
+	[EbxClassMetaAttribute(50, 8, 24, "SoldierShared")]
 	[ArrayGuidAttribute("e19ced6e-be1a-b48a-70d5-35e8544b3748")]
 	public class ServerSoldierSettings : SystemSettings
 	{
@@ -20,13 +20,13 @@ namespace FrostySdk.Ebx
 		/// match the binary layout or reads land on the wrong bytes.
 		/// </summary>
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)24886, 12u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 12u, (Type)null, false, 0)]
 		public float BulletDamageScale { get => _BulletDamageScale; set => _BulletDamageScale = value; }
 		/// <summary>
 		/// Field index 2 at offset 16, four bytes after the first float; the attribute order
 		/// differs from the field above but the index decides the order.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)24886, 16u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 16u, (Type)null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public float PlayerHealthScale { get => _PlayerHealthScale; set => _PlayerHealthScale = value; }
 

@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[ArrayGuidAttribute("4d680d3c-d336-3d7e-0beb-0efc822c9009")]
 	[GuidAttribute("88bc7916-042a-9707-f342-d13d12a58fa6")]
-	[EbxClassMetaAttribute((ushort)50, 4, (ushort)0, "Casablanca")]
+	[EbxClassMetaAttribute(50, 4, 0, "Casablanca")]
 	public class ServerSoldierSkiingComponent : ServerGameComponent
 	{
 	}

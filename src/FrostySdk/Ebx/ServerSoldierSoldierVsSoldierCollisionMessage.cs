@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Message type declared without an array GUID, like the other message classes.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)18468, 8, (ushort)0, "Soldier")]
+	[EbxClassMetaAttribute(18468, 8, 0, "Soldier")]
 	[GuidAttribute("55bca84a-7e31-c6e4-27fe-c3051c7a15b0")]
 	public class ServerSoldierSoldierVsSoldierCollisionMessage
 	{

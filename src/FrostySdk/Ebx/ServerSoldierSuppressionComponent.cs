@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Registered in the "JalreTo" module rather than "Soldier" or "Casablanca".
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)50, 4, (ushort)0, "JalreTo")]
+	[EbxClassMetaAttribute(50, 4, 0, "JalreTo")]
 	[GuidAttribute("ecbd0413-ddae-d742-a651-2df5b64b2b23")]
 	[ArrayGuidAttribute("db6f9f29-d441-81f4-ea71-621e7c777e95")]
 	public class ServerSoldierSuppressionComponent : ServerGameComponent

@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
 	/// "JalreTo" message type with no fields and no array GUID.
 	/// </summary>
 	[GuidAttribute("24683ec5-597b-fb18-b0b5-9049a0c188ac")]
-	[EbxClassMetaAttribute((ushort)18468, 8, (ushort)0, "JalreTo")]
+	[EbxClassMetaAttribute(18468, 8, 0, "JalreTo")]
 	public class ServerSoldierSuppressionSuppressMessage
 	{
 	}

@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[GuidAttribute("09313f1f-ea44-3e34-51d1-ef2cf7637e9e")]
 	[ArrayGuidAttribute("bb361c20-d34f-9365-10b3-463a7bc6cd8a")]
-	[EbxClassMetaAttribute((ushort)50, 4, (ushort)0, "JalreTo")]
+	[EbxClassMetaAttribute(50, 4, 0, "JalreTo")]
 	public class ServerSoldierWeaponPlayerAbility : ServerBasicPlayerAbility
 	{
 	}

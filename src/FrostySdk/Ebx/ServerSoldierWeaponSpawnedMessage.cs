@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// The only message here registered in "SoldierShared".
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)18468, 8, (ushort)0, "SoldierShared")]
+	[EbxClassMetaAttribute(18468, 8, 0, "SoldierShared")]
 	[GuidAttribute("1328a006-6b9c-cb97-2bd4-a2eedd4d2d32")]
 	public class ServerSoldierWeaponSpawnedMessage
 	{

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Registered under "SoldierShared"; has no base class and no fields.
     /// </summary>
     [GuidAttribute("86660a33-5397-dcee-24ff-60fba0086cb6")]
-    [EbxClassMetaAttribute((ushort)18468, (byte)8, (ushort)0, "SoldierShared")]
+    [EbxClassMetaAttribute(18468, 8, 0, "SoldierShared")]
     public class ServerSoldierWeaponWeaponModifierChangedMessage
     {
     }

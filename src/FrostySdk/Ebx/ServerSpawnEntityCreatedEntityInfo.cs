@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Registered under "GameServer"; has no base class, so it keeps its own identifier.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "GameServer")]
+    [EbxClassMetaAttribute(50, 4, 0, "GameServer")]
     [GuidAttribute("78545909-b70c-5f97-07dc-07c23b938da0")]
     public class ServerSpawnEntityCreatedEntityInfo
     {
@@ -20,7 +20,7 @@ namespace FrostySdk.Ebx
         [CategoryAttribute("Annotations")]
         [FieldIndexAttribute(-1)]
         [IsTransientAttribute]
-        [EbxFieldMetaAttribute((ushort)24918, 1u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24918, 1u, (System.Type)null, false, 0)]
         [EditorAttribute("Struct")]
         [IsReadOnlyAttribute]
         [DisplayNameAttribute("Guid")]

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Declares no fields of its own; all editable data comes from Entity.
     /// </summary>
     [GuidAttribute("5d979310-9409-3583-e030-500cfe2de5f8")]
-    [EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "WS")]
+    [EbxClassMetaAttribute(50, 4, 0, "WS")]
     public class ServerSpawnManagerEntity : Entity
     {
     }

@@ -11,7 +11,7 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[ArrayGuidAttribute("6f9b3270-acf1-b3d8-038a-c44ff9174085")]
 	[GuidAttribute("5e1829c6-e36a-9aaa-f3bc-cc86c7b9b38f")]
-	[EbxClassMetaAttribute((ushort)50, 8, (ushort)0, "Casablanca")]
+	[EbxClassMetaAttribute(50, 8, 0, "Casablanca")]
 	public class ServerSpawnSubView : ServerSubView
 	{
 	}

@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[ArrayGuidAttribute("0dbffcb3-4d09-26fb-538b-096d0482d761")]
 	[GuidAttribute("3dcaebd8-27a8-ab28-b9e6-d80f674af6de")]
-	[EbxClassMetaAttribute((ushort)50, 4, (ushort)0, "Casablanca")]
+	[EbxClassMetaAttribute(50, 4, 0, "Casablanca")]
 	public class ServerSpawnpointTestingEntity : Entity
 	{
 	}

@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[ArrayGuidAttribute("593ad040-5685-3d52-029c-aa0c32c16252")]
 	[GuidAttribute("9869e7fb-13ea-984d-0102-4d6b012e3932")]
-	[EbxClassMetaAttribute((ushort)50, 4, (ushort)0, "Casablanca")]
+	[EbxClassMetaAttribute(50, 4, 0, "Casablanca")]
 	public class ServerSpecialMovesComponent : ServerGameComponent
 	{
 	}

@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[GuidAttribute("d5cc3267-d2c5-bfd0-8e9a-a1ad84dfb84f")]
 	[ArrayGuidAttribute("b574f32c-bc36-c920-f0c5-25163997782b")]
-	[EbxClassMetaAttribute((ushort)50, 4, (ushort)0, "JalreTo")]
+	[EbxClassMetaAttribute(50, 4, 0, "JalreTo")]
 	public class ServerSphereQueryEntity : Entity
 	{
 	}

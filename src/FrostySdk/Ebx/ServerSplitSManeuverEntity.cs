@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// "BattleAI" maneuver with no fields beyond those of ServerDogFightManeuverEntityBase.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)50, 4, (ushort)0, "BattleAI")]
+	[EbxClassMetaAttribute(50, 4, 0, "BattleAI")]
 	[GuidAttribute("54674168-bf5f-8c91-1f58-372f919d90c6")]
 	[ArrayGuidAttribute("7f76d525-2fe9-16ee-9cbc-63a472c681fd")]
 	public class ServerSplitSManeuverEntity : ServerDogFightManeuverEntityBase

@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[GuidAttribute("9318a059-e9e7-8b4f-f3c4-05315509508c")]
 	[ArrayGuidAttribute("4de55c3f-dadc-d1d4-4dba-48b08f3b1ee4")]
-	[EbxClassMetaAttribute((ushort)50, 4, (ushort)0, "Casablanca")]
+	[EbxClassMetaAttribute(50, 4, 0, "Casablanca")]
 	public class ServerSpotterDurationModifierAffector : ServerAffector
 	{
 	}

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Adds no fields; its layout is exactly that of its WS base entity.
     /// </summary>
     [GuidAttribute("64edc9ce-2f2e-5159-7363-9179ab8445c9")]
-    [EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "WS")]
+    [EbxClassMetaAttribute(50, 4, 0, "WS")]
     public class ServerSquadDamageBonusModifierEntity : WSServerHealthComponentDamageModifierEntity
     {
     }

@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[GuidAttribute("90346273-daab-98ef-08a9-e70c5a495eb0")]
 	[ArrayGuidAttribute("8e8fa6db-ce1e-3f74-f5b2-4c392473037b")]
-	[EbxClassMetaAttribute((ushort)50, 4, (ushort)0, "Casablanca")]
+	[EbxClassMetaAttribute(50, 4, 0, "Casablanca")]
 	public class ServerSquadReinforcementReservedEntity : Entity
 	{
 	}

@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
 	/// Component marker with no fields of its own.
 	/// </summary>
 	[ArrayGuidAttribute("ef42515b-08cb-893f-bfe2-9baef56f9d5d")]
-	[EbxClassMetaAttribute((ushort)50, 4, (ushort)0, "Casablanca")]
+	[EbxClassMetaAttribute(50, 4, 0, "Casablanca")]
 	[GuidAttribute("a8b739b6-072c-ddc1-b788-bf03488a7dd8")]
 	public class ServerSquadSpawnComponent : ServerGameComponent
 	{

@@ -11,7 +11,7 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[GuidAttribute("35708157-4666-d2ca-d660-2e32b81d44a7")]
 	[ArrayGuidAttribute("37519697-887d-6030-7242-a4d30137055a")]
-	[EbxClassMetaAttribute((ushort)50, 4, (ushort)0, "Casablanca")]
+	[EbxClassMetaAttribute(50, 4, 0, "Casablanca")]
 	public class ServerStatMessageSenderEntity : Entity
 	{
 	}

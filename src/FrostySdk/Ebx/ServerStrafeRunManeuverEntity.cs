@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[GuidAttribute("420ec083-778a-0573-7716-b5aba79fdd0d")]
 	[ArrayGuidAttribute("3f9fd975-4573-5e4b-afb5-81f24fcabc35")]
-	[EbxClassMetaAttribute((ushort)50, 4, (ushort)0, "BattleAI")]
+	[EbxClassMetaAttribute(50, 4, 0, "BattleAI")]
 	public class ServerStrafeRunManeuverEntity : ServerDogFightManeuverEntityBase
 	{
 	}

@@ -11,7 +11,7 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[GuidAttribute("341edcb3-18bd-9ece-7a51-5c707abaca0a")]
 	[ArrayGuidAttribute("669ccc28-6bad-bfc3-3bc2-8eabe94088a5")]
-	[EbxClassMetaAttribute((ushort)50, 4, (ushort)0, "Casablanca")]
+	[EbxClassMetaAttribute(50, 4, 0, "Casablanca")]
 	public class ServerStrikeDesignatorWeapon : BFServerWeapon
 	{
 	}

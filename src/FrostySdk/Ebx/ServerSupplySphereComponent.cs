@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Component marker with no fields of its own.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)50, 4, (ushort)0, "Casablanca")]
+	[EbxClassMetaAttribute(50, 4, 0, "Casablanca")]
 	[ArrayGuidAttribute("6f5c4ab7-ff64-fd91-f210-922fb157ccde")]
 	[GuidAttribute("d26d2805-df5c-73a2-d226-9bc5f98d6f56")]
 	public class ServerSupplySphereComponent : ServerGameComponent

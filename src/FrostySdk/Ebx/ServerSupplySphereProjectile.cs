@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[GuidAttribute("3f3254da-8976-8636-0747-f0a87197149a")]
 	[ArrayGuidAttribute("85649b80-6b28-ad22-baf9-6904dd538083")]
-	[EbxClassMetaAttribute((ushort)50, 4, (ushort)0, "Casablanca")]
+	[EbxClassMetaAttribute(50, 4, 0, "Casablanca")]
 	public class ServerSupplySphereProjectile : ServerExplosionPackEntity
 	{
 	}

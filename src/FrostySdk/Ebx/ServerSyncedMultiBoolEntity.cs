@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[ArrayGuidAttribute("6810d1f2-07dd-97c7-3f17-a6c2af076a76")]
 	[GuidAttribute("92b214d4-8693-a13c-6cb7-0ade829d998c")]
-	[EbxClassMetaAttribute((ushort)50, 4, (ushort)0, "Network")]
+	[EbxClassMetaAttribute(50, 4, 0, "Network")]
 	public class ServerSyncedMultiBoolEntity : Entity
 	{
 	}

@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     // Referenced type : FrostySdk.Attributes.EbxClassMetaAttribute
     using FrostySdk.Attributes;
     
-    [EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)24, (string)"Contact")]
+    [EbxClassMetaAttribute(53, 4, 24, (string)"Contact")]
     public partial class SetActiveVisibilityGroupsEntityData : EntityData
     {
         /// <summary>
@@ -13,38 +13,38 @@ namespace FrostySdk.Ebx
         /// size of 24 covers them plus padding.
         /// </summary>
         [FieldIndex(1)]
-        [EbxFieldMetaAttribute((ushort)49325, 12u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(49325, 12u, null, false, 0)]
         public bool AutoSetOnInit { get { return this._AutoSetOnInit; } set { this._AutoSetOnInit = value; } }
         /// <summary>
         /// Group0 to Group7 map to field indices 2 to 9 and offsets 13 to 20; inserting a group
         /// would shift every later offset.
         /// </summary>
         [FieldIndex(2)]
-        [EbxFieldMetaAttribute((ushort)49325, 13u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(49325, 13u, null, false, 0)]
         public bool Group0 { get { return this._Group0; } set { this._Group0 = value; } }
         [FieldIndex(3)]
-        [EbxFieldMetaAttribute((ushort)49325, 14u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(49325, 14u, null, false, 0)]
         public bool Group1 { get { return this._Group1; } set { this._Group1 = value; } }
         /// <summary>
         /// Attribute order on the property does not matter; FieldIndex and offset still decide
         /// placement.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)49325, 15u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(49325, 15u, null, false, 0)]
         [FieldIndex(4)]
         public bool Group2 { get { return this._Group2; } set { this._Group2 = value; } }
         [FieldIndex(5)]
-        [EbxFieldMetaAttribute((ushort)49325, 16u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(49325, 16u, null, false, 0)]
         public bool Group3 { get { return this._Group3; } set { this._Group3 = value; } }
-        [EbxFieldMetaAttribute((ushort)49325, 17u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(49325, 17u, null, false, 0)]
         [FieldIndex(6)]
         public bool Group4 { get { return this._Group4; } set { this._Group4 = value; } }
         [FieldIndex(7)]
-        [EbxFieldMetaAttribute((ushort)49325, 18u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(49325, 18u, null, false, 0)]
         public bool Group5 { get { return this._Group5; } set { this._Group5 = value; } }
-        [EbxFieldMetaAttribute((ushort)49325, 19u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(49325, 19u, null, false, 0)]
         [FieldIndex(8)]
         public bool Group6 { get { return this._Group6; } set { this._Group6 = value; } }
-        [EbxFieldMetaAttribute((ushort)49325, 20u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(49325, 20u, null, false, 0)]
         [FieldIndex(9)]
         public bool Group7 { get { return this._Group7; } set { this._Group7 = value; } }
 

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
     // Referenced type : FrostySdk.Attributes.EbxClassMetaAttribute
     using FrostySdk.Attributes;
     
-    [EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)16, (string)"BTree")]
+    [EbxClassMetaAttribute(53, 4, 16, (string)"BTree")]
     public partial class SetBehaviorTreeEntityData : EntityData
     {
         /// <summary>
@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
         /// no target.
         /// </summary>
         [FieldIndex(1)]
-        [EbxFieldMetaAttribute((ushort)53, 12u, typeof(BehaviorTreeData), false, (ushort)0)]
+        [EbxFieldMetaAttribute(53, 12u, typeof(BehaviorTreeData), false, 0)]
         public PointerRef BehaviorTree { get { return this._BehaviorTree; } set { this._BehaviorTree = value; } }
 
         

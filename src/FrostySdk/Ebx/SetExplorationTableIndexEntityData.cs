@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
     // Referenced type : FrostySdk.Ebx.Realm
     using FrostySdk.Ebx;
     
-    [EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)20, (string)"Contact")]
+    [EbxClassMetaAttribute(53, 4, 20, (string)"Contact")]
     public partial class SetExplorationTableIndexEntityData : EntityData
     {
         /// <summary>
@@ -16,9 +16,9 @@ namespace FrostySdk.Ebx
         /// the class.
         /// </summary>
         [FieldIndex(1)]
-        [EbxFieldMetaAttribute((ushort)49289, 12u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(49289, 12u, null, false, 0)]
         public Realm Realm { get { return this._Realm; } set { this._Realm = value; } }
-        [EbxFieldMetaAttribute((ushort)49405, 16u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(49405, 16u, null, false, 0)]
         [FieldIndex(2)]
         public int Index { get { return this._Index; } set { this._Index = value; } }
 

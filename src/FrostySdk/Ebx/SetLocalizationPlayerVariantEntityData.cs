@@ -8,14 +8,14 @@ namespace FrostySdk.Ebx
     // Referenced type : FrostySdk.Attributes.EbxClassMetaAttribute
     using FrostySdk.Attributes;
     
-    [EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)16, (string)"LocalizedStrings")]
+    [EbxClassMetaAttribute(53, 4, 16, (string)"LocalizedStrings")]
     public partial class SetLocalizationPlayerVariantEntityData : EntityData
     {
         /// <summary>
         /// Single enum field at offset 12; the record size of 16 leaves no room for further fields.
         /// </summary>
         [FieldIndex(1)]
-        [EbxFieldMetaAttribute((ushort)49289, 12u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(49289, 12u, null, false, 0)]
         public LocalizedStringVariant Variant { get { return this._Variant; } set { this._Variant = value; } }
 
 

@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     // Referenced type : FrostySdk.Attributes.EbxClassMetaAttribute
     using FrostySdk.Attributes;
     
-    [EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)20, (string)"Contact")]
+    [EbxClassMetaAttribute(53, 4, 20, (string)"Contact")]
     public partial class SetOwnerVisibilityGroupEntityData : EntityData
     {
         /// <summary>
@@ -13,18 +13,18 @@ namespace FrostySdk.Ebx
         /// the index numbering.
         /// </summary>
         [FieldIndex(4)]
-        [EbxFieldMetaAttribute((ushort)49405, 12u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(49405, 12u, null, false, 0)]
         public int VisibilityGroup { get { return this._VisibilityGroup; } set { this._VisibilityGroup = value; } }
         /// <summary>
         /// The three bools are packed into bytes 16 to 18 right after the int.
         /// </summary>
         [FieldIndex(1)]
-        [EbxFieldMetaAttribute((ushort)49325, 16u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(49325, 16u, null, false, 0)]
         public bool AutoSetOnInit { get { return this._AutoSetOnInit; } set { this._AutoSetOnInit = value; } }
         [FieldIndex(2)]
-        [EbxFieldMetaAttribute((ushort)49325, 17u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(49325, 17u, null, false, 0)]
         public bool ApplyToAllEntities { get { return this._ApplyToAllEntities; } set { this._ApplyToAllEntities = value; } }
-        [EbxFieldMetaAttribute((ushort)49325, 18u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(49325, 18u, null, false, 0)]
         [FieldIndex(3)]
         public bool DisableOnGameView { get { return this._DisableOnGameView; } set { this._DisableOnGameView = value; } }
 

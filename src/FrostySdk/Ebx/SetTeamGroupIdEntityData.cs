@@ -5,14 +5,14 @@ namespace FrostySdk.Ebx
     // Referenced type : FrostySdk.Attributes.EbxClassMetaAttribute
     using FrostySdk.Attributes;
     
-    [EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)16, (string)"Contact")]
+    [EbxClassMetaAttribute(53, 4, 16, (string)"Contact")]
     public partial class SetTeamGroupIdEntityData : EntityData
     {
         /// <summary>
         /// Only field after the EntityData base, at offset 12 of a 16-byte record.
         /// </summary>
         [FieldIndex(1)]
-        [EbxFieldMetaAttribute((ushort)49405, 12u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(49405, 12u, null, false, 0)]
         public int TeamGroupId { get { return this._TeamGroupId; } set { this._TeamGroupId = value; } }
 
 

@@ -8,17 +8,17 @@ namespace FrostySdk.Ebx
     // Referenced type : FrostySdk.Attributes.EbxClassMetaAttribute
     using FrostySdk.Attributes;
     
-    [EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)20, (string)"ContactCamera")]
+    [EbxClassMetaAttribute(53, 4, 20, (string)"ContactCamera")]
     public partial class ShakeActionDataContainer : ActionDataContainer
     {
         /// <summary>
         /// Duration float at offset 12 and a ShakeData pointer at 16 fill the 20-byte record.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)49469, 12u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(49469, 12u, null, false, 0)]
         [FieldIndex(1)]
         public float Duration { get { return this._Duration; } set { this._Duration = value; } }
         [FieldIndex(2)]
-        [EbxFieldMetaAttribute((ushort)53, 16u, typeof(ShakeData), false, (ushort)0)]
+        [EbxFieldMetaAttribute(53, 16u, typeof(ShakeData), false, 0)]
         public PointerRef Shake { get { return this._Shake; } set { this._Shake = value; } }
 
 

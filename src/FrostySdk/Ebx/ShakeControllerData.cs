@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
     // Referenced type : FrostySdk.Attributes.EbxClassMetaAttribute
     using FrostySdk.Attributes;
     
-    [EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)28, (string)"ContactCamera")]
+    [EbxClassMetaAttribute(53, 4, 28, (string)"ContactCamera")]
     public partial class ShakeControllerData : ModifierControllerData
     {
         /// <summary>
@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
         /// sits at offset 24 of 28.
         /// </summary>
         [FieldIndex(4)]
-        [EbxFieldMetaAttribute((ushort)53, 24u, typeof(ShakeData), false, (ushort)0)]
+        [EbxFieldMetaAttribute(53, 24u, typeof(ShakeData), false, 0)]
         public PointerRef Shake { get { return this._Shake; } set { this._Shake = value; } }
 
 

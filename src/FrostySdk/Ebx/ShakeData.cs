@@ -19,7 +19,7 @@ namespace FrostySdk.Ebx
     // Referenced type : FrostySdk.Sdk
     using FrostySdk;
     
-    [EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)56, (string)"ContactCamera")]
+    [EbxClassMetaAttribute(53, 4, 56, (string)"ContactCamera")]
     public partial class ShakeData : DataContainer
     {
         /// <summary>
@@ -30,47 +30,47 @@ namespace FrostySdk.Ebx
         [FieldIndex(-2)]
         [Category("Annotations")]
         [IsTransient]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         public CString __Id { get { return this.GetId(); } set { this.__id = value; } }
         /// <summary>
         /// Six axis pointers at offsets 8 to 28, one per rotation or translation axis, each to a
         /// ShakeElementBaseData record.
         /// </summary>
         [FieldIndex(0)]
-        [EbxFieldMetaAttribute((ushort)53, 8u, typeof(ShakeElementBaseData), false, (ushort)0)]
+        [EbxFieldMetaAttribute(53, 8u, typeof(ShakeElementBaseData), false, 0)]
         public PointerRef Yaw { get { return this._Yaw; } set { this._Yaw = value; } }
-        [EbxFieldMetaAttribute((ushort)53, 12u, typeof(ShakeElementBaseData), false, (ushort)0)]
+        [EbxFieldMetaAttribute(53, 12u, typeof(ShakeElementBaseData), false, 0)]
         [FieldIndex(1)]
         public PointerRef Pitch { get { return this._Pitch; } set { this._Pitch = value; } }
         [FieldIndex(2)]
-        [EbxFieldMetaAttribute((ushort)53, 16u, typeof(ShakeElementBaseData), false, (ushort)0)]
+        [EbxFieldMetaAttribute(53, 16u, typeof(ShakeElementBaseData), false, 0)]
         public PointerRef Roll { get { return this._Roll; } set { this._Roll = value; } }
         [FieldIndex(3)]
-        [EbxFieldMetaAttribute((ushort)53, 20u, typeof(ShakeElementBaseData), false, (ushort)0)]
+        [EbxFieldMetaAttribute(53, 20u, typeof(ShakeElementBaseData), false, 0)]
         public PointerRef Left { get { return this._Left; } set { this._Left = value; } }
-        [EbxFieldMetaAttribute((ushort)53, 24u, typeof(ShakeElementBaseData), false, (ushort)0)]
+        [EbxFieldMetaAttribute(53, 24u, typeof(ShakeElementBaseData), false, 0)]
         [FieldIndex(4)]
         public PointerRef Up { get { return this._Up; } set { this._Up = value; } }
         [FieldIndex(5)]
-        [EbxFieldMetaAttribute((ushort)53, 28u, typeof(ShakeElementBaseData), false, (ushort)0)]
+        [EbxFieldMetaAttribute(53, 28u, typeof(ShakeElementBaseData), false, 0)]
         public PointerRef Forward { get { return this._Forward; } set { this._Forward = value; } }
         /// <summary>
         /// Each ease block is an inline 8-byte struct, so EaseIn occupies 32 to 39 and EaseOut 40
         /// to 47.
         /// </summary>
         [FieldIndex(6)]
-        [EbxFieldMetaAttribute((ushort)32809, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32809, 32u, null, false, 0)]
         public ShakeEaseData EaseIn { get { return this._EaseIn; } set { this._EaseIn = value; } }
         [FieldIndex(7)]
-        [EbxFieldMetaAttribute((ushort)32809, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32809, 40u, null, false, 0)]
         public ShakeEaseData EaseOut { get { return this._EaseOut; } set { this._EaseOut = value; } }
         [FieldIndex(8)]
-        [EbxFieldMetaAttribute((ushort)49469, 48u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(49469, 48u, null, false, 0)]
         public float Duration { get { return this._Duration; } set { this._Duration = value; } }
         /// <summary>
         /// Loop at offset 52 is the last field; the class size of 56 includes trailing padding.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)49325, 52u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(49325, 52u, null, false, 0)]
         [FieldIndex(9)]
         public bool Loop { get { return this._Loop; } set { this._Loop = value; } }
 

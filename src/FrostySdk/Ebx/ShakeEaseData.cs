@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     // Referenced type : FrostySdk.Attributes.EbxClassMetaAttribute
     using FrostySdk.Attributes;
     
-    [EbxClassMetaAttribute((ushort)32809, (byte)4, (ushort)8, (string)"ContactCamera")]
+    [EbxClassMetaAttribute(32809, 4, 8, (string)"ContactCamera")]
     public partial class ShakeEaseData
     {
         /// <summary>
@@ -13,10 +13,10 @@ namespace FrostySdk.Ebx
         /// ShakeData.
         /// </summary>
         [FieldIndex(0)]
-        [EbxFieldMetaAttribute((ushort)49289, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(49289, 0u, null, false, 0)]
         public ShakeEaseType EaseType { get { return this._EaseType; } set { this._EaseType = value; } }
         [FieldIndex(1)]
-        [EbxFieldMetaAttribute((ushort)49469, 4u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(49469, 4u, null, false, 0)]
         public float Value { get { return this._Value; } set { this._Value = value; } }
 
         /// <summary>

@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
     // Referenced type : FrostySdk.Sdk
     using FrostySdk;
     
-    [EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)8, (string)"ContactCamera")]
+    [EbxClassMetaAttribute(53, 4, 8, (string)"ContactCamera")]
     public partial class ShakeElementBaseData : DataContainer
     {
         /// <summary>
@@ -24,7 +24,7 @@ namespace FrostySdk.Ebx
         /// record layout.
         /// </summary>
         [FieldIndex(-2)]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         [DisplayName("Id")]
         [Category("Annotations")]
         [IsTransient]

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
     // Referenced type : FrostySdk.Attributes.EbxClassMetaAttribute
     using FrostySdk.Attributes;
     
-    [EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)16, (string)"ContactCamera")]
+    [EbxClassMetaAttribute(53, 4, 16, (string)"ContactCamera")]
     public partial class ShakeElementRandomData : ShakeElementBaseData
     {
         /// <summary>
@@ -16,9 +16,9 @@ namespace FrostySdk.Ebx
         /// minimum and maximum is enforced here.
         /// </summary>
         [FieldIndex(0)]
-        [EbxFieldMetaAttribute((ushort)53, 8u, typeof(ShakeElementData), false, (ushort)0)]
+        [EbxFieldMetaAttribute(53, 8u, typeof(ShakeElementData), false, 0)]
         public PointerRef MinimumBoundData { get { return this._MinimumBoundData; } set { this._MinimumBoundData = value; } }
-        [EbxFieldMetaAttribute((ushort)53, 12u, typeof(ShakeElementData), false, (ushort)0)]
+        [EbxFieldMetaAttribute(53, 12u, typeof(ShakeElementData), false, 0)]
         [FieldIndex(1)]
         public PointerRef MaximumBoundData { get { return this._MaximumBoundData; } set { this._MaximumBoundData = value; } }
 

@@ -5,17 +5,17 @@ namespace FrostySdk.Ebx
     // Referenced type : FrostySdk.Attributes.EbxClassMetaAttribute
     using FrostySdk.Attributes;
     
-    [EbxClassMetaAttribute((ushort)41, (byte)4, (ushort)8, (string)"DynamicMorphBase")]
+    [EbxClassMetaAttribute(41, 4, 8, (string)"DynamicMorphBase")]
     public partial class ShapeLayoutInfo
     {
         /// <summary>
         /// Eight-byte struct: string reference at 0 and bool at 4.
         /// </summary>
         [FieldIndex(0)]
-        [EbxFieldMetaAttribute((ushort)16509, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16509, 0u, null, false, 0)]
         public CString Name { get { return this._Name; } set { this._Name = value; } }
         [FieldIndex(1)]
-        [EbxFieldMetaAttribute((ushort)49325, 4u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(49325, 4u, null, false, 0)]
         public bool Enabled { get { return this._Enabled; } set { this._Enabled = value; } }
 
         /// <summary>

@@ -5,14 +5,14 @@ namespace FrostySdk.Ebx
     // Referenced type : FrostySdk.Attributes.EbxClassMetaAttribute
     using FrostySdk.Attributes;
     
-    [EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)16, (string)"ContactNotifications")]
+    [EbxClassMetaAttribute(53, 4, 16, (string)"ContactNotifications")]
     public partial class ShelfNotificationConfigData : NotificationConfigData
     {
         /// <summary>
         /// Only added field; its offset of 12 follows NotificationConfigData.
         /// </summary>
         [FieldIndex(1)]
-        [EbxFieldMetaAttribute((ushort)16509, 12u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16509, 12u, null, false, 0)]
         public CString IconTextureID { get { return this._IconTextureID; } set { this._IconTextureID = value; } }
 
 

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
     // Referenced type : FrostySdk.Ebx.Realm
     using FrostySdk.Ebx;
     
-    [EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)32, (string)"ContactNotifications")]
+    [EbxClassMetaAttribute(53, 4, 32, (string)"ContactNotifications")]
     public partial class ShelfNotificationEntityData : NotificationEntityBaseData
     {
         /// <summary>
@@ -16,10 +16,10 @@ namespace FrostySdk.Ebx
         /// record.
         /// </summary>
         [FieldIndex(4)]
-        [EbxFieldMetaAttribute((ushort)49289, 24u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(49289, 24u, null, false, 0)]
         public Realm Realm { get { return this._Realm; } set { this._Realm = value; } }
         [FieldIndex(5)]
-        [EbxFieldMetaAttribute((ushort)16509, 28u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16509, 28u, null, false, 0)]
         public CString ShelfDataID { get { return this._ShelfDataID; } set { this._ShelfDataID = value; } }
 
 

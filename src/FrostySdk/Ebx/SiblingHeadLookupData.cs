@@ -11,17 +11,17 @@ namespace FrostySdk.Ebx
     // Referenced type : System.Collections.Generic.List<T>
     using System.Collections.Generic;
     
-    [EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)20, (string)"Contact")]
+    [EbxClassMetaAttribute(53, 4, 20, (string)"Contact")]
     public partial class SiblingHeadLookupData : EntityData
     {
         /// <summary>
         /// Inline array of SiblingItem structs at offset 12, followed by a uint head id at 16.
         /// </summary>
         [FieldIndex(1)]
-        [EbxFieldMetaAttribute((ushort)65, 12u, typeof(SiblingItem), true, (ushort)41)]
+        [EbxFieldMetaAttribute(65, 12u, typeof(SiblingItem), true, 41)]
         public List<SiblingItem> SiblingList { get { return this._SiblingList; } set { this._SiblingList = value; } }
         [FieldIndex(2)]
-        [EbxFieldMetaAttribute((ushort)49421, 16u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(49421, 16u, null, false, 0)]
         public uint HeadId { get { return this._HeadId; } set { this._HeadId = value; } }
 
 

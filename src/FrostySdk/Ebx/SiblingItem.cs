@@ -5,16 +5,16 @@ namespace FrostySdk.Ebx
     // Referenced type : FrostySdk.Attributes.EbxClassMetaAttribute
     using FrostySdk.Attributes;
     
-    [EbxClassMetaAttribute((ushort)41, (byte)4, (ushort)8, (string)"Contact")]
+    [EbxClassMetaAttribute(41, 4, 8, (string)"Contact")]
     public partial class SiblingItem
     {
         /// <summary>
         /// Two uints at offsets 0 and 4 make this an 8-byte inline struct.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)49421, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(49421, 0u, null, false, 0)]
         [FieldIndex(0)]
         public uint MaleId { get { return this._MaleId; } set { this._MaleId = value; } }
-        [EbxFieldMetaAttribute((ushort)49421, 4u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(49421, 4u, null, false, 0)]
         [FieldIndex(1)]
         public uint FemaleId { get { return this._FemaleId; } set { this._FemaleId = value; } }
 

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
     // Referenced type : FrostySdk.Attributes.EbxClassMetaAttribute
     using FrostySdk.Attributes;
     
-    [EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)104, (string)"BWAudio")]
+    [EbxClassMetaAttribute(53, 4, 104, (string)"BWAudio")]
     public partial class SignalClampNodeData : RmsSignalNodeData
     {
         /// <summary>
@@ -16,15 +16,15 @@ namespace FrostySdk.Ebx
         /// last at offset 100.
         /// </summary>
         [FieldIndex(13)]
-        [EbxFieldMetaAttribute((ushort)49469, 92u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(49469, 92u, null, false, 0)]
         public float SignalThreshold { get { return this._SignalThreshold; } set { this._SignalThreshold = value; } }
         [FieldIndex(14)]
-        [EbxFieldMetaAttribute((ushort)16509, 96u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16509, 96u, null, false, 0)]
         public CString NodeDebugName { get { return this._NodeDebugName; } set { this._NodeDebugName = value; } }
         /// <summary>
         /// Inline struct value, so a fresh instance is created by default rather than left null.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)32809, 100u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32809, 100u, null, false, 0)]
         [FieldIndex(12)]
         public SoundGraphPluginRef Gain { get { return this._Gain; } set { this._Gain = value; } }
 

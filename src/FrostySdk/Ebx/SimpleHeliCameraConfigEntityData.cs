@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
   /// below. Keep a new or moved property's offset consistent with its neighbours.
   /// </summary>
   [ArrayGuid("5dd37ba4-b4b7-4a3e-844a-ded88b7f1485")]
-  [EbxClassMeta((ushort) 53, 16, 160, "JalreToShared")]
+  [EbxClassMeta(53, 16, 160, "JalreToShared")]
   [Guid("70560e5f-46e0-dea7-e35c-eab5178d1788")]
   public class SimpleHeliCameraConfigEntityData : EntityData
   {
@@ -55,7 +55,7 @@ namespace FrostySdk.Ebx
     /// indices 1 and 2 are vectors placed after it.
     /// </summary>
     [FieldIndex(3)]
-    [EbxFieldMeta((ushort) 24886, 12, null, false, (ushort) 0)]
+    [EbxFieldMeta(24886, 12, null, false, 0)]
     public float LookAheadOffsetZ
     {
       get
@@ -72,7 +72,7 @@ namespace FrostySdk.Ebx
     /// All four Vec3 properties share one type code and sit 16 bytes apart: 16, 32, 48 and 64.
     /// Inserting a vector means moving every later offset.
     /// </summary>
-    [EbxFieldMeta((ushort) 53289, 16, null, false, (ushort) 0)]
+    [EbxFieldMeta(53289, 16, null, false, 0)]
     [FieldIndex(1)]
     public Vec3 CameraOffset
     {
@@ -87,7 +87,7 @@ namespace FrostySdk.Ebx
     }
 
     [FieldIndex(2)]
-    [EbxFieldMeta((ushort) 53289, 32, null, false, (ushort) 0)]
+    [EbxFieldMeta(53289, 32, null, false, 0)]
     public Vec3 CollisionSafePosition
     {
       get
@@ -100,7 +100,7 @@ namespace FrostySdk.Ebx
       }
     }
 
-    [EbxFieldMeta((ushort) 53289, 48, null, false, (ushort) 0)]
+    [EbxFieldMeta(53289, 48, null, false, 0)]
     [FieldIndex(12)]
     public Vec3 LerpAxisFactor
     {
@@ -115,7 +115,7 @@ namespace FrostySdk.Ebx
     }
 
     [FieldIndex(19)]
-    [EbxFieldMeta((ushort) 53289, 64, null, false, (ushort) 0)]
+    [EbxFieldMeta(53289, 64, null, false, 0)]
     public Vec3 FollowOffsetDeadZone
     {
       get
@@ -133,7 +133,7 @@ namespace FrostySdk.Ebx
     /// Float properties share one type code.
     /// </summary>
     [FieldIndex(4)]
-    [EbxFieldMeta((ushort) 24886, 80, null, false, (ushort) 0)]
+    [EbxFieldMeta(24886, 80, null, false, 0)]
     public float LookTargetExtrapolation
     {
       get
@@ -146,7 +146,7 @@ namespace FrostySdk.Ebx
       }
     }
 
-    [EbxFieldMeta((ushort) 24886, 84, null, false, (ushort) 0)]
+    [EbxFieldMeta(24886, 84, null, false, 0)]
     [FieldIndex(6)]
     public float LookMaxLateralSteerOffset
     {
@@ -161,7 +161,7 @@ namespace FrostySdk.Ebx
     }
 
     [FieldIndex(7)]
-    [EbxFieldMeta((ushort) 24886, 88, null, false, (ushort) 0)]
+    [EbxFieldMeta(24886, 88, null, false, 0)]
     public float LookMaxSteerAngle
     {
       get
@@ -174,7 +174,7 @@ namespace FrostySdk.Ebx
       }
     }
 
-    [EbxFieldMeta((ushort) 24886, 92, null, false, (ushort) 0)]
+    [EbxFieldMeta(24886, 92, null, false, 0)]
     [FieldIndex(8)]
     public float CollisionLerpRate
     {
@@ -189,7 +189,7 @@ namespace FrostySdk.Ebx
     }
 
     [FieldIndex(9)]
-    [EbxFieldMeta((ushort) 24886, 96, null, false, (ushort) 0)]
+    [EbxFieldMeta(24886, 96, null, false, 0)]
     public float CollisionRadius
     {
       get
@@ -203,7 +203,7 @@ namespace FrostySdk.Ebx
     }
 
     [FieldIndex(10)]
-    [EbxFieldMeta((ushort) 24886, 100, null, false, (ushort) 0)]
+    [EbxFieldMeta(24886, 100, null, false, 0)]
     public float BoundingSphereScale
     {
       get
@@ -216,7 +216,7 @@ namespace FrostySdk.Ebx
       }
     }
 
-    [EbxFieldMeta((ushort) 24886, 104, null, false, (ushort) 0)]
+    [EbxFieldMeta(24886, 104, null, false, 0)]
     [FieldIndex(11)]
     public float FollowOffsetZ
     {
@@ -231,7 +231,7 @@ namespace FrostySdk.Ebx
     }
 
     [FieldIndex(13)]
-    [EbxFieldMeta((ushort) 24886, 108, null, false, (ushort) 0)]
+    [EbxFieldMeta(24886, 108, null, false, 0)]
     public float TargetUprightLerp
     {
       get
@@ -245,7 +245,7 @@ namespace FrostySdk.Ebx
     }
 
     [FieldIndex(14)]
-    [EbxFieldMeta((ushort) 24886, 112, null, false, (ushort) 0)]
+    [EbxFieldMeta(24886, 112, null, false, 0)]
     public float TargetUprightLerpSmoothing
     {
       get
@@ -259,7 +259,7 @@ namespace FrostySdk.Ebx
     }
 
     [FieldIndex(15)]
-    [EbxFieldMeta((ushort) 24886, 116, null, false, (ushort) 0)]
+    [EbxFieldMeta(24886, 116, null, false, 0)]
     public float LookDirectionLerp
     {
       get
@@ -272,7 +272,7 @@ namespace FrostySdk.Ebx
       }
     }
 
-    [EbxFieldMeta((ushort) 24886, 120, null, false, (ushort) 0)]
+    [EbxFieldMeta(24886, 120, null, false, 0)]
     [FieldIndex(16)]
     public float Pitch
     {
@@ -287,7 +287,7 @@ namespace FrostySdk.Ebx
     }
 
     [FieldIndex(17)]
-    [EbxFieldMeta((ushort) 24886, 124, null, false, (ushort) 0)]
+    [EbxFieldMeta(24886, 124, null, false, 0)]
     public float MaxAllowedRollAngleCameraToTarget
     {
       get
@@ -301,7 +301,7 @@ namespace FrostySdk.Ebx
     }
 
     [FieldIndex(18)]
-    [EbxFieldMeta((ushort) 24886, 128, null, false, (ushort) 0)]
+    [EbxFieldMeta(24886, 128, null, false, 0)]
     public float CameraToTargetRollAngleSmoothing
     {
       get
@@ -318,7 +318,7 @@ namespace FrostySdk.Ebx
     /// FieldIndex 19 is used by FollowOffsetDeadZone. That is why this run resumes at 20 after
     /// CameraToTargetRollAngleSmoothing at 18.
     /// </summary>
-    [EbxFieldMeta((ushort) 24886, 132, null, false, (ushort) 0)]
+    [EbxFieldMeta(24886, 132, null, false, 0)]
     [FieldIndex(20)]
     public float MaxLagOffsetUp
     {
@@ -333,7 +333,7 @@ namespace FrostySdk.Ebx
     }
 
     [FieldIndex(21)]
-    [EbxFieldMeta((ushort) 24886, 136, null, false, (ushort) 0)]
+    [EbxFieldMeta(24886, 136, null, false, 0)]
     public float MaxLagOffsetDown
     {
       get
@@ -346,7 +346,7 @@ namespace FrostySdk.Ebx
       }
     }
 
-    [EbxFieldMeta((ushort) 24886, 140, null, false, (ushort) 0)]
+    [EbxFieldMeta(24886, 140, null, false, 0)]
     [FieldIndex(22)]
     public float LagOffsetLerpRate
     {
@@ -366,7 +366,7 @@ namespace FrostySdk.Ebx
     /// here.
     /// </summary>
     [FieldIndex(23)]
-    [EbxFieldMeta((ushort) 50, 144, typeof (FloatCurve), false, (ushort) 0)]
+    [EbxFieldMeta(50, 144, typeof (FloatCurve), false, 0)]
     public PointerRef CameraToTargetRollResponseCurve
     {
       get
@@ -380,7 +380,7 @@ namespace FrostySdk.Ebx
     }
 
     [FieldIndex(24)]
-    [EbxFieldMeta((ushort) 50, 148, typeof (FloatCurve), false, (ushort) 0)]
+    [EbxFieldMeta(50, 148, typeof (FloatCurve), false, 0)]
     public PointerRef CameraToTargetVelAgainstRollVelocityCurve
     {
       get
@@ -393,7 +393,7 @@ namespace FrostySdk.Ebx
       }
     }
 
-    [EbxFieldMeta((ushort) 50, 152, typeof (FloatCurve), false, (ushort) 0)]
+    [EbxFieldMeta(50, 152, typeof (FloatCurve), false, 0)]
     [FieldIndex(25)]
     public PointerRef CameraToTargetVelAgainstPitchYawVelocityCurve
     {
@@ -412,7 +412,7 @@ namespace FrostySdk.Ebx
     /// between LookTargetExtrapolation and LookMaxLateralSteerOffset.
     /// </summary>
     [FieldIndex(5)]
-    [EbxFieldMeta((ushort) 24742, 156, null, false, (ushort) 0)]
+    [EbxFieldMeta(24742, 156, null, false, 0)]
     public bool LookTargetExtrapolateYawOnly
     {
       get

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
   /// Adds one field to those inherited from CameraTransformerEntityData.
   /// </summary>
   [ArrayGuid("1d0414c9-0351-ea2a-5634-d9db9478eb1f")]
-  [EbxClassMeta((ushort) 53, (byte) 16, (ushort) 96, "JalreToShared")]
+  [EbxClassMeta(53, 16, 96, "JalreToShared")]
   [Guid("2d1eebca-6e6f-78f1-f2b3-eeb69bebd2b0")]
   public class SimpleHeliCameraTransformerEntityData : CameraTransformerEntityData
   {
@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx
     /// Offset 32 and FieldIndex 4 must not collide with inherited fields.
     /// </summary>
     [FieldIndex(4)]
-    [EbxFieldMeta((ushort) 53289, 32, null, false, (ushort) 0)]
+    [EbxFieldMeta(53289, 32, null, false, 0)]
     public LinearTransform MoveFrame
     {
       get

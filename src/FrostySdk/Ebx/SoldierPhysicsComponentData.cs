@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Soldier physics settings that extend the character master physics data with two fields.
     /// </summary>
-    [EbxClassMeta((ushort)53, (byte)16, (ushort)160, "SoldierShared")]
+    [EbxClassMeta(53, 16, 160, "SoldierShared")]
     [Guid("3a971e53-3ddd-d3d8-50b5-982c4aeaa065")]
     [ArrayGuid("7a929a6e-63aa-6756-9fc1-072ae879cc29")]
     public class SoldierPhysicsComponentData : CharacterMasterPhysicsComponentData
@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
         protected Single _RadiusToPredictCollisionOnCharacters;
         protected PointerRef _ProximityTrackerData;
 
-        [EbxFieldMeta((ushort)24886, 144U, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(24886, 144U, (Type)null, false, 0)]
         [FieldIndex(13)]
         public Single RadiusToPredictCollisionOnCharacters
         {
@@ -35,7 +35,7 @@ namespace FrostySdk.Ebx
         /// PointerRef's default until set. Its metadata names ProximityTrackerData as the expected
         /// target type.
         /// </summary>
-        [EbxFieldMeta((ushort)50, 148U, typeof(ProximityTrackerData), false, (ushort)0)]
+        [EbxFieldMeta(50, 148U, typeof(ProximityTrackerData), false, 0)]
         [FieldIndex(14)]
         public PointerRef ProximityTrackerData
         {

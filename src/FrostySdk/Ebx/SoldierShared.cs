@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 {
 	[GuidAttribute("5540ede9-79f9-e9d7-4bfd-55485c509f55")]
 	[ArrayGuidAttribute("336de8dc-6d4a-b2db-eab0-25774595126f")]
-	[EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)20, "SoldierShared")]
+	[EbxClassMetaAttribute(53, 4, 20, "SoldierShared")]
 	public class WeaponAIDataModifier : WeaponModifierBase
 	{
 		protected PointerRef _AIData;
@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
 		/// argument names the class the reference must point to.
 		/// </summary>
 		[FieldIndex(2)]
-		[EbxFieldMetaAttribute((ushort)50, 16, typeof(GameAIWeaponData), false, (ushort)0)]
+		[EbxFieldMetaAttribute(50, 16, typeof(GameAIWeaponData), false, 0)]
 		public PointerRef AIData
 		{
 			get
@@ -29,7 +29,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 	}
-	[EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)20, "SoldierShared")]
+	[EbxClassMetaAttribute(53, 4, 20, "SoldierShared")]
 	[GuidAttribute("1ae11145-c839-f76c-0f82-253e75edb716")]
 	[ArrayGuidAttribute("6afd7b3f-91fb-b6e1-c7f4-5789262570c6")]
 	public class WeaponAimingSimulationModifier : WeaponModifierDynamicBase
@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx
 		protected PointerRef _AimingController;
 
 		[FieldIndex(2)]
-		[EbxFieldMetaAttribute((ushort)50, 16, typeof(SoldierAimingSimulationData), false, (ushort)0)]
+		[EbxFieldMetaAttribute(50, 16, typeof(SoldierAimingSimulationData), false, 0)]
 		public PointerRef AimingController
 		{
 			get
@@ -54,7 +54,7 @@ namespace FrostySdk.Ebx
 	/// Unlike the other types this one has no base class and a different type code in its class
 	/// meta; its eighteen four-byte floats fill offsets 0 to 68, giving a size of 72.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)32809, (byte)4, (ushort)72, "SoldierShared")]
+	[EbxClassMetaAttribute(32809, 4, 72, "SoldierShared")]
 	[ArrayGuidAttribute("636c231c-6075-ee80-572e-2e7b81bb4de5")]
 	[GuidAttribute("f0b7a60c-8712-105e-7546-f90aa38b6dc4")]
 	public class WeaponAnimationSettingsData
@@ -100,7 +100,7 @@ namespace FrostySdk.Ebx
 		/// requires shifting every later offset and index.
 		/// </summary>
 		[FieldIndex(0)]
-		[EbxFieldMetaAttribute((ushort)24886, 0, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 0, null, false, 0)]
 		public float KickbackFactor
 		{
 			get
@@ -114,7 +114,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(1)]
-		[EbxFieldMetaAttribute((ushort)24886, 4, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 4, null, false, 0)]
 		public float PushbackFactor
 		{
 			get
@@ -128,7 +128,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(2)]
-		[EbxFieldMetaAttribute((ushort)24886, 8, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 8, null, false, 0)]
 		public float WeaponOffsetX
 		{
 			get
@@ -142,7 +142,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(3)]
-		[EbxFieldMetaAttribute((ushort)24886, 12, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 12, null, false, 0)]
 		public float WeaponOffsetY
 		{
 			get
@@ -156,7 +156,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(4)]
-		[EbxFieldMetaAttribute((ushort)24886, 16, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 16, null, false, 0)]
 		public float WeaponOffsetZ
 		{
 			get
@@ -170,7 +170,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(5)]
-		[EbxFieldMetaAttribute((ushort)24886, 20, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 20, null, false, 0)]
 		public float WeaponLagPivotOffsetX
 		{
 			get
@@ -184,7 +184,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(6)]
-		[EbxFieldMetaAttribute((ushort)24886, 24, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 24, null, false, 0)]
 		public float WeaponLagPivotOffsetY
 		{
 			get
@@ -198,7 +198,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(7)]
-		[EbxFieldMetaAttribute((ushort)24886, 28, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 28, null, false, 0)]
 		public float WeaponLagPivotOffsetZ
 		{
 			get
@@ -212,7 +212,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(8)]
-		[EbxFieldMetaAttribute((ushort)24886, 32, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 32, null, false, 0)]
 		public float WeaponYaw
 		{
 			get
@@ -226,7 +226,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(9)]
-		[EbxFieldMetaAttribute((ushort)24886, 36, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 36, null, false, 0)]
 		public float WeaponPitch
 		{
 			get
@@ -240,7 +240,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(10)]
-		[EbxFieldMetaAttribute((ushort)24886, 40, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 40, null, false, 0)]
 		public float ZoomOutSpeed
 		{
 			get
@@ -254,7 +254,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(11)]
-		[EbxFieldMetaAttribute((ushort)24886, 44, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 44, null, false, 0)]
 		public float ZoomInSpeed
 		{
 			get
@@ -268,7 +268,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(12)]
-		[EbxFieldMetaAttribute((ushort)24886, 48, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 48, null, false, 0)]
 		public float ShakeAmount
 		{
 			get
@@ -282,7 +282,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(13)]
-		[EbxFieldMetaAttribute((ushort)24886, 52, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 52, null, false, 0)]
 		public float CenterofShaking
 		{
 			get
@@ -296,7 +296,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(14)]
-		[EbxFieldMetaAttribute((ushort)24886, 56, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 56, null, false, 0)]
 		public float ZoomGunswayPositionX
 		{
 			get
@@ -310,7 +310,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(15)]
-		[EbxFieldMetaAttribute((ushort)24886, 60, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 60, null, false, 0)]
 		public float ZoomGunswayPositionY
 		{
 			get
@@ -324,7 +324,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(16)]
-		[EbxFieldMetaAttribute((ushort)24886, 64, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 64, null, false, 0)]
 		public float SupportedHipPosition
 		{
 			get
@@ -338,7 +338,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(17)]
-		[EbxFieldMetaAttribute((ushort)24886, 68, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 68, null, false, 0)]
 		public float SupportedZoomPosition
 		{
 			get
@@ -399,7 +399,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Three enum fields at offsets 16, 20 and 24 bring the record to 28 bytes.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)28, "SoldierShared")]
+	[EbxClassMetaAttribute(53, 4, 28, "SoldierShared")]
 	[ArrayGuidAttribute("b818fe8d-1f21-39a9-5fca-8682cf66e1ce")]
 	[GuidAttribute("a835b4d5-7f91-e4b1-fede-3823cd4cfb50")]
 	public class WeaponAnimTypeModifier : WeaponModifierBase
@@ -411,7 +411,7 @@ namespace FrostySdk.Ebx
 		protected WeaponGripType_RH _WeaponGripType_RH;
 
 		[FieldIndex(2)]
-		[EbxFieldMetaAttribute((ushort)24714, 16, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24714, 16, null, false, 0)]
 		public WeaponAnimType WeaponAnimType
 		{
 			get
@@ -425,7 +425,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(3)]
-		[EbxFieldMetaAttribute((ushort)24714, 20, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24714, 20, null, false, 0)]
 		public WeaponGripType_LH WeaponGripType_LH
 		{
 			get
@@ -439,7 +439,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(4)]
-		[EbxFieldMetaAttribute((ushort)24714, 24, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24714, 24, null, false, 0)]
 		public WeaponGripType_RH WeaponGripType_RH
 		{
 			get
@@ -453,7 +453,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[ArrayGuidAttribute("a7430f12-b954-bc54-bc32-0e93bb049240")]
-	[EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)20, "CasablancaShared")]
+	[EbxClassMetaAttribute(53, 4, 20, "CasablancaShared")]
 	[GuidAttribute("a52f0918-8474-3557-5b27-62ee9c6fa0eb")]
 	public class WeaponCategorizationEntityData : EntityData
 	{
@@ -462,7 +462,7 @@ namespace FrostySdk.Ebx
 		protected int _WeaponIndex;
 
 		[FieldIndex(1)]
-		[EbxFieldMetaAttribute((ushort)24714, 12, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24714, 12, null, false, 0)]
 		public Realm Realm
 		{
 			get
@@ -476,7 +476,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(2)]
-		[EbxFieldMetaAttribute((ushort)24822, 16, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24822, 16, null, false, 0)]
 		public int WeaponIndex
 		{
 			get
@@ -494,7 +494,7 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[ArrayGuidAttribute("0e5b7d01-2422-561a-04d1-48c4ab334103")]
 	[GuidAttribute("cda70edb-f289-a9ba-f27c-9907ea24d063")]
-	[EbxClassMetaAttribute((ushort)53, (byte)16, (ushort)48, "SoldierShared")]
+	[EbxClassMetaAttribute(53, 16, 48, "SoldierShared")]
 	public class WeaponCharmModifier : WeaponModifierBase
 	{
 		protected Vec3 _CharmPosition = new Vec3();
@@ -507,7 +507,7 @@ namespace FrostySdk.Ebx
 		/// The Vec3 at offset 16 takes sixteen bytes, so the next field starts at 32.
 		/// </summary>
 		[FieldIndex(2)]
-		[EbxFieldMetaAttribute((ushort)53289, 16, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(53289, 16, null, false, 0)]
 		public Vec3 CharmPosition
 		{
 			get
@@ -521,7 +521,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(3)]
-		[EbxFieldMetaAttribute((ushort)24886, 32, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 32, null, false, 0)]
 		public float CharmCollisionPlanePositionX
 		{
 			get
@@ -538,7 +538,7 @@ namespace FrostySdk.Ebx
 		/// Offset 36 follows the four-byte float at 32; the record is padded out to 48 bytes.
 		/// </summary>
 		[FieldIndex(4)]
-		[EbxFieldMetaAttribute((ushort)50, 36, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(50, 36, null, false, 0)]
 		public PointerRef CharmSpecificSettingsAsset
 		{
 			get
@@ -556,11 +556,11 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[ArrayGuidAttribute("11753f94-c558-727c-e0d0-c02859cadb7b")]
 	[GuidAttribute("4d5442b3-ad1d-9c1c-79b2-2e59ae09133c")]
-	[EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)12, "CasablancaShared")]
+	[EbxClassMetaAttribute(53, 4, 12, "CasablancaShared")]
 	public class WeaponClassAsset : DataContainerPolicyAsset
 	{
 	}
-	[EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)20, "SoldierShared")]
+	[EbxClassMetaAttribute(53, 4, 20, "SoldierShared")]
 	[ArrayGuidAttribute("0eca2595-5883-8249-93f9-78e9f56ae6ae")]
 	[GuidAttribute("10a8797f-e614-0c58-07fb-b2356b555968")]
 	public class WeaponClassModifier : WeaponModifierBase
@@ -568,7 +568,7 @@ namespace FrostySdk.Ebx
 		protected WeaponClassEnum _WeaponClass;
 
 		[FieldIndex(2)]
-		[EbxFieldMetaAttribute((ushort)24714, 16, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24714, 16, null, false, 0)]
 		public WeaponClassEnum WeaponClass
 		{
 			get
@@ -581,7 +581,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 	}
-	[EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)16, "SoldierShared")]
+	[EbxClassMetaAttribute(53, 4, 16, "SoldierShared")]
 	[GuidAttribute("352e1399-8f86-ea6f-6afc-6b1a32de2d6d")]
 	[ArrayGuidAttribute("235ca91d-4d2c-13d0-89bc-cdd9039abb45")]
 	public class WeaponClassSupplyLimit : DataContainer
@@ -598,7 +598,7 @@ namespace FrostySdk.Ebx
 		[CategoryAttribute("Annotations")]
 		[DisplayNameAttribute("Id")]
 		[FieldIndex(-2)]
-		[EbxFieldMetaAttribute((ushort)8310, 8, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 8, null, false, 0)]
 		public CString __Id
 		{
 			get
@@ -613,7 +613,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(0)]
-		[EbxFieldMetaAttribute((ushort)24714, 8, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24714, 8, null, false, 0)]
 		public WeaponClassEnum WeaponClass
 		{
 			get
@@ -627,7 +627,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(1)]
-		[EbxFieldMetaAttribute((ushort)24886, 12, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 12, null, false, 0)]
 		public float SupplyLimit
 		{
 			get
@@ -671,7 +671,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 	[ArrayGuidAttribute("6e00d729-205e-4451-20ba-d057175ed150")]
-	[EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)16, "WeaponShared")]
+	[EbxClassMetaAttribute(53, 4, 16, "WeaponShared")]
 	[GuidAttribute("30510684-2553-a941-75fd-aee14fe5d419")]
 	public class WeaponModifierDynamicBase : WeaponModifierBase
 	{

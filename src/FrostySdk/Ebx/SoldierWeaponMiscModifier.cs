@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
     /// at offset 17.
     /// </summary>
     [GuidAttribute("4b92a305-06f6-f1e2-43d0-87e7b0f0a6ec"), ArrayGuidAttribute("c7d2840c-b4df-219a-2586-85e7ec1e00b4")]
-    [EbxClassMeta((ushort)53, (byte)4, (ushort)20, "SoldierShared")]
+    [EbxClassMeta(53, 4, 20, "SoldierShared")]
     public class SoldierWeaponMiscModifier : WeaponModifierBase
     {
         protected bool _EnableBreathControl;
@@ -20,12 +20,12 @@ namespace FrostySdk.Ebx
         /// FieldIndex begins at 2 and the offset at 16 because the WeaponModifierBase fields come
         /// first.
         /// </summary>
-        [FieldIndex(2), EbxFieldMeta((ushort)24742, (uint)16u)]
+        [FieldIndex(2), EbxFieldMeta(24742, 16u)]
         public bool EnableBreathControl { get => _EnableBreathControl; set => _EnableBreathControl = value; }
         /// <summary>
         /// As a one-byte bool, this field directly follows EnableBreathControl at 16.
         /// </summary>
-        [FieldIndex(3), EbxFieldMeta((ushort)24742, (uint)17u)]
+        [FieldIndex(3), EbxFieldMeta(24742, 17u)]
         public bool CanBeInSupportedShooting { get => _CanBeInSupportedShooting; set => _CanBeInSupportedShooting = value; }
     }
 

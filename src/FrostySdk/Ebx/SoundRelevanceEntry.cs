@@ -9,21 +9,21 @@ namespace FrostySdk.Ebx
     /// </summary>
     [Guid("08b8c51d-15c1-2122-7577-4681e30df504")]
     [ArrayGuid("704d4d90-99a6-4c63-f3c1-adf10c2bf0c8")]
-    [EbxClassMeta((ushort)32809, (byte)4, (ushort)12, "BattleAIShared")]
+    [EbxClassMeta(32809, 4, 12, "BattleAIShared")]
     public class SoundRelevanceEntry
     {
         protected float _Priority;
         protected float _Duration;
         protected bool _IgnoreFriendlySoundSources;
-        [EbxFieldMeta((ushort)24886, 0, null, false, (ushort)0)]
+        [EbxFieldMeta(24886, 0, null, false, 0)]
         [FieldIndex(0)]
         public float Priority { get { return _Priority; } set { _Priority = value; } }
 
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)24886, 4, null, false, (ushort)0)]
+        [EbxFieldMeta(24886, 4, null, false, 0)]
         public float Duration { get { return _Duration; } set { _Duration = value; } }
 
-        [EbxFieldMeta((ushort)24742, 8, null, false, (ushort)0)]
+        [EbxFieldMeta(24742, 8, null, false, 0)]
         [FieldIndex(2)]
         public bool IgnoreFriendlySoundSources { get { return _IgnoreFriendlySoundSources; } set { _IgnoreFriendlySoundSources = value; } }
 

@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [Guid("2a309517-f242-f357-4fbb-d2d6e56e42e8")]
     [ArrayGuid("d7253aca-5dca-5b50-3a9a-e1e9dec7e6da")]
-    [EbxClassMeta((ushort)53, (byte)4, (ushort)20, "BattleAIShared")]
+    [EbxClassMeta(53, 4, 20, "BattleAIShared")]
     public class SoundTargetingData : DataContainerPolicyAsset
     {
         protected System.Collections.Generic.List<SoundTargetingEntry> _Relevances = new System.Collections.Generic.List<SoundTargetingEntry>();
@@ -19,11 +19,11 @@ namespace FrostySdk.Ebx
         /// SoundRelevanceEntry, marking them as inline value types.
         /// </summary>
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)72, 12, typeof(SoundTargetingEntry), true, (ushort)32809)]
+        [EbxFieldMeta(72, 12, typeof(SoundTargetingEntry), true, 32809)]
         public System.Collections.Generic.List<SoundTargetingEntry> Relevances { get { return _Relevances; } set { _Relevances = value; } }
 
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)72, 16, typeof(SoundRelevanceEntry), true, (ushort)32809)]
+        [EbxFieldMeta(72, 16, typeof(SoundRelevanceEntry), true, 32809)]
         public System.Collections.Generic.List<SoundRelevanceEntry> RelevanceArray { get { return _RelevanceArray; } set { _RelevanceArray = value; } }
 
     }

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [Guid("bc89d2f5-343e-661c-3811-d0ad800e8df2")]
     [ArrayGuid("7efd0174-080d-dd5a-94e3-024cc2087960")]
-    [EbxClassMeta((ushort)32809, (byte)4, (ushort)16, "BattleAIShared")]
+    [EbxClassMeta(32809, 4, 16, "BattleAIShared")]
     public class SoundTargetingEntry
     {
         protected AISoundType _SoundType;
@@ -16,19 +16,19 @@ namespace FrostySdk.Ebx
         protected float _DurationOverride;
         protected bool _IgnoreFriendlySoundSources;
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)24714, 0, null, false, (ushort)0)]
+        [EbxFieldMeta(24714, 0, null, false, 0)]
         public AISoundType SoundType { get { return _SoundType; } set { _SoundType = value; } }
 
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)24886, 4, null, false, (ushort)0)]
+        [EbxFieldMeta(24886, 4, null, false, 0)]
         public float Relevance { get { return _Relevance; } set { _Relevance = value; } }
 
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)24886, 8, null, false, (ushort)0)]
+        [EbxFieldMeta(24886, 8, null, false, 0)]
         public float DurationOverride { get { return _DurationOverride; } set { _DurationOverride = value; } }
 
         [FieldIndex(3)]
-        [EbxFieldMeta((ushort)24742, 12, null, false, (ushort)0)]
+        [EbxFieldMeta(24742, 12, null, false, 0)]
         public bool IgnoreFriendlySoundSources { get { return _IgnoreFriendlySoundSources; } set { _IgnoreFriendlySoundSources = value; } }
 
         /// <summary>

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Declared size 0; only the transient instance guid below is carried.
 	/// </summary>
-	[EbxClassMeta(53, (byte)4, (ushort)0, "Conversations")]
+	[EbxClassMeta(53, 4, 0, "Conversations")]
 	public class SoundsetFilter
 	{
 		protected AssetClassGuid __Guid;
@@ -19,7 +19,7 @@ namespace FrostySdk.Ebx
 		[Category("Annotations")]
 		[IsTransient]
 		[DisplayName("Guid")]
-		[EbxFieldMeta((ushort)24918, 1u)]
+		[EbxFieldMeta(24918, 1u)]
 		[IsReadOnly]
 		[Editor("Struct")]
 		public AssetClassGuid __InstanceGuid => __Guid;

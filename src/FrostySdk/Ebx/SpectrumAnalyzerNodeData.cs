@@ -3,7 +3,7 @@ using System;
 
 namespace FrostySdk.Ebx
 {
-    [EbxClassMeta((ushort)50, (byte)8, (ushort)48, "AudioCoreVoiceMonitorShared")]
+    [EbxClassMeta(50, 8, 48, "AudioCoreVoiceMonitorShared")]
 	[ArrayGuid("efc320d8-7ac8-de32-7db4-b3ad5d1762f3")]
 	[Guid("8fff4086-5f04-58dc-f8a5-89833293c4b9")]
     public class SpectrumAnalyzerNodeData : AudioGraphNodeData

@@ -4,7 +4,7 @@ using FrostySdk.Attributes;
 namespace FrostySdk.Ebx
 {
 	[TypeInfoGuid("7a26abbf-acd1-5fc6-4de3-ebf890376afa")]
-	[EbxClassMeta((ushort)34, (byte)8, (ushort)24, "PostPoseExtension")]
+	[EbxClassMeta(34, 8, 24, "PostPoseExtension")]
 	[GuidAttribute("52ec125a-abbf-7a26-d1ac-c65f4de3ebf8")]
 	public class SportsTSSettings
 	{
@@ -13,7 +13,7 @@ namespace FrostySdk.Ebx
 		/// offset 0, and the inline RigamateGraphValronoParam follows at 8.
 		/// </summary>
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort)49, 0u, typeof(MeshValronoGroup), false, (ushort)0)]
+		[EbxFieldMeta(49, 0u, typeof(MeshValronoGroup), false, 0)]
 		[Hash(1922360896)]
 		public PointerRef ValronoGroupOverride
 		{
@@ -29,7 +29,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(2)]
 		[Hash(1526097402)]
-		[EbxFieldMeta((ushort)34, 8u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(34, 8u, (Type)null, false, 0)]
 		public RigamateGraphValronoParam RigamateValronoGroup
 		{
 			get
@@ -43,7 +43,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[Hash(-909531754)]
-		[EbxFieldMeta((ushort)24739, 24u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(24739, 24u, (Type)null, false, 0)]
 		[FieldIndex(0)]
 		public bool UseCustomValronoDetermination
 		{

@@ -83,7 +83,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FrostySdk.Attributes.HashAttribute(-1130374495)]
 		[FrostySdk.Attributes.FieldIndexAttribute(11)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49,160,typeof(AtlasTextureBaseAsset))]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(49,160,typeof(AtlasTextureBaseAsset))]
 		public PointerRef Texture
 		{
 			get => _Texture;

@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Plain value record with a key and a float value; equality and hashing go by both fields.
 	/// </summary>
-	[EbxClassMeta((ushort)36, (byte)8, (ushort)8, "Casablanca")]
+	[EbxClassMeta(36, 8, 8, "Casablanca")]
 	[ArrayGuid("23a5d152-512f-ae22-a2eb-1c7e012c94c3")]
 	[Guid("f39814db-ab31-469e-e4c0-021aa5afd70d")]
 	public class StatPair
@@ -13,7 +13,7 @@ namespace FrostySdk.Ebx
 		protected CString _Key = default(CString);
 		protected float _Value;
 
-		[EbxFieldMeta((ushort)8310, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(8310, 0u, null, false, 0)]
 		[FieldIndex(0)]
 		public CString Key
 		{
@@ -27,7 +27,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24886, 4u, null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 4u, null, false, 0)]
 		[FieldIndex(1)]
 		public float Value
 		{

@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Entity data naming one stat by key for a given realm.
 	/// </summary>
-	[EbxClassMeta((ushort)50, (byte)8, (ushort)24, "DicePersistenceShared")]
+	[EbxClassMeta(50, 8, 24, "DicePersistenceShared")]
 	[ArrayGuid("3ba4c6e9-9764-d496-61f4-15d7e49929a6")]
 	[Guid("d9aad9cf-3061-eba3-b598-c1047d28b90f")]
 	public class StatReferenceEntityData : EntityData
@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Realm sits at offset 12 and StatKey at 16, after the base entity data fields.
 		/// </summary>
-		[EbxFieldMeta((ushort)24714, 12u, null, false, (ushort)0)]
+		[EbxFieldMeta(24714, 12u, null, false, 0)]
 		[FieldIndex(1)]
 		public Realm Realm
 		{
@@ -30,7 +30,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)8310, 16u, null, false, (ushort)0)]
+		[EbxFieldMeta(8310, 16u, null, false, 0)]
 		[FieldIndex(2)]
 		public CString StatKey
 		{

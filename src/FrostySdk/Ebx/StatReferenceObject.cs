@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Data container holding only a stat key; other records point at it to pick a stat.
 	/// </summary>
-	[EbxClassMeta((ushort)50, (byte)8, (ushort)16, "DicePersistenceShared")]
+	[EbxClassMeta(50, 8, 16, "DicePersistenceShared")]
 	[ArrayGuid("f7c69a6b-546c-0e5e-3eaf-f601615a6eb9")]
 	[Guid("c9ae50f1-02a1-9523-2bc2-02b83141051f")]
 	public class StatReferenceObject : DataContainer
@@ -18,7 +18,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Transient display id, shown under Annotations but not saved as data.
 		/// </summary>
-		[EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
+		[EbxFieldMeta(8310, 8u, null, false, 0)]
 		[FieldIndex(-2)]
 		[DisplayName("Id")]
 		[Category("Annotations")]
@@ -35,7 +35,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
+		[EbxFieldMeta(8310, 8u, null, false, 0)]
 		[FieldIndex(0)]
 		public CString StatKey
 		{

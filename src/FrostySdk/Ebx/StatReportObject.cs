@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// One player's stat report; Stats holds pointers to StatReportObjectEntry records.
 	/// </summary>
-	[EbxClassMeta((ushort)50, (byte)8, (ushort)16, "CasablancaShared")]
+	[EbxClassMeta(50, 8, 16, "CasablancaShared")]
 	[ArrayGuid("cd90ba45-42fc-2cf5-ab8a-1ab0f44c6827")]
 	[Guid("613bf281-419a-9fcc-1501-c61572be02a8")]
 	public class StatReportObject : DataContainer
@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Transient display id; reads come from GetId, so an unset id shows a type-based name.
 		/// </summary>
-		[EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
+		[EbxFieldMeta(8310, 8u, null, false, 0)]
 		[FieldIndex(-2)]
 		[DisplayName("Id")]
 		[Category("Annotations")]
@@ -38,7 +38,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24822, 8u, null, false, (ushort)0)]
+		[EbxFieldMeta(24822, 8u, null, false, 0)]
 		[FieldIndex(0)]
 		public int PlayerId
 		{
@@ -56,7 +56,7 @@ namespace FrostySdk.Ebx
 		/// Array of pointers at offset 12; the editor expects each element to be a
 		/// StatReportObjectEntry.
 		/// </summary>
-		[EbxFieldMeta((ushort)72, 12u, typeof(StatReportObjectEntry), true, (ushort)50)]
+		[EbxFieldMeta(72, 12u, typeof(StatReportObjectEntry), true, 50)]
 		[FieldIndex(1)]
 		public List<PointerRef> Stats
 		{

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// Single key and integer value inside a stat report; unlike StatPair, the value here is an
 	/// int.
 	/// </summary>
-	[EbxClassMeta((ushort)50, (byte)8, (ushort)16, "CasablancaShared")]
+	[EbxClassMeta(50, 8, 16, "CasablancaShared")]
 	[ArrayGuid("4621fb27-7958-a090-ffc5-ea65f712f3d5")]
 	[Guid("43eba3c5-b51e-9fca-20c8-9dd8c38bf134")]
 	public class StatReportObjectEntry : DataContainer
@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Transient display id; setting it replaces the derived name returned by GetId.
 		/// </summary>
-		[EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
+		[EbxFieldMeta(8310, 8u, null, false, 0)]
 		[FieldIndex(-2)]
 		[DisplayName("Id")]
 		[Category("Annotations")]
@@ -38,7 +38,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
+		[EbxFieldMeta(8310, 8u, null, false, 0)]
 		[FieldIndex(0)]
 		public CString Key
 		{
@@ -55,7 +55,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Value is stored at offset 12, right after the key at 8.
 		/// </summary>
-		[EbxFieldMeta((ushort)24822, 12u, null, false, (ushort)0)]
+		[EbxFieldMeta(24822, 12u, null, false, 0)]
 		[FieldIndex(1)]
 		public int Value
 		{

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// Top-level list of stat reports; each pointer in Stats is expected to reference a
 	/// StatReportObject.
 	/// </summary>
-	[EbxClassMeta((ushort)50, (byte)8, (ushort)16, "CasablancaShared")]
+	[EbxClassMeta(50, 8, 16, "CasablancaShared")]
 	[ArrayGuid("d9726b6f-1320-22d3-555e-0f7adec8b11a")]
 	[Guid("e483ede0-cda9-8c59-de85-e5de36c3ef24")]
 	public class StatReportObjects : DataContainer
@@ -17,7 +17,7 @@ namespace FrostySdk.Ebx
 
 		protected List<PointerRef> _Stats = new List<PointerRef>();
 
-		[EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
+		[EbxFieldMeta(8310, 8u, null, false, 0)]
 		[FieldIndex(-2)]
 		[DisplayName("Id")]
 		[Category("Annotations")]
@@ -38,7 +38,7 @@ namespace FrostySdk.Ebx
 		/// Unlike StatReportObject.Stats, this array sits at offset 8 because there is no player id
 		/// before it.
 		/// </summary>
-		[EbxFieldMeta((ushort)72, 8u, typeof(StatReportObject), true, (ushort)50)]
+		[EbxFieldMeta(72, 8u, typeof(StatReportObject), true, 50)]
 		[FieldIndex(0)]
 		public List<PointerRef> Stats
 		{

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// Entity data that links a stat to profile options, either through a fixed key or through a
 	/// stat reference object.
 	/// </summary>
-	[EbxClassMeta((ushort)50, (byte)8, (ushort)32, "CasablancaShared")]
+	[EbxClassMeta(50, 8, 32, "CasablancaShared")]
 	[ArrayGuid("a7470d19-2a4d-9ac8-51dc-be9864066afd")]
 	[Guid("caef2c0d-a6a3-9c40-5863-6b8c0f5a9c29")]
 	public class StatToProfileOptionsEntityData : EntityData
@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx
 
 		protected bool _UsesDynamicInput;
 
-		[EbxFieldMeta((ushort)24714, 12u, null, false, (ushort)0)]
+		[EbxFieldMeta(24714, 12u, null, false, 0)]
 		[FieldIndex(1)]
 		public Realm Realm
 		{
@@ -39,7 +39,7 @@ namespace FrostySdk.Ebx
 		/// Pointer to a StatReferenceObject supplying the key at run time; UsesDynamicInput selects
 		/// between this and StatKey.
 		/// </summary>
-		[EbxFieldMeta((ushort)50, 16u, typeof(StatReferenceObject), false, (ushort)0)]
+		[EbxFieldMeta(50, 16u, typeof(StatReferenceObject), false, 0)]
 		[FieldIndex(2)]
 		public PointerRef DynamicStatReference
 		{
@@ -56,7 +56,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Pointer to the persistence context the stat is applied to.
 		/// </summary>
-		[EbxFieldMeta((ushort)50, 20u, typeof(PersistenceContextObject), false, (ushort)0)]
+		[EbxFieldMeta(50, 20u, typeof(PersistenceContextObject), false, 0)]
 		[FieldIndex(3)]
 		public PointerRef TargetContext
 		{
@@ -70,7 +70,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)8310, 24u, null, false, (ushort)0)]
+		[EbxFieldMeta(8310, 24u, null, false, 0)]
 		[FieldIndex(4)]
 		public CString StatKey
 		{
@@ -87,7 +87,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Bool at offset 28, the last field in the 32-byte layout.
 		/// </summary>
-		[EbxFieldMeta((ushort)24742, 28u, null, false, (ushort)0)]
+		[EbxFieldMeta(24742, 28u, null, false, 0)]
 		[FieldIndex(5)]
 		public bool UsesDynamicInput
 		{

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Three four-byte floats at offsets 0, 4 and 8 make up the declared 12 bytes.
 	/// </summary>
-	[EbxClassMeta(32809, (byte)4, (ushort)12, "Contact")]
+	[EbxClassMeta(32809, 4, 12, "Contact")]
 	public class StatValue
 	{
 		protected float _CurrentValue;
@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
 
 		protected float _OriginalValue;
 
-		[EbxFieldMeta((ushort)49469, 0u)]
+		[EbxFieldMeta(49469, 0u)]
 		[FieldIndex(0)]
 		public float CurrentValue
 		{
@@ -31,7 +31,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort)49469, 4u)]
+		[EbxFieldMeta(49469, 4u)]
 		public float ReferenceValue
 		{
 			get
@@ -44,7 +44,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)49469, 8u)]
+		[EbxFieldMeta(49469, 8u)]
 		[FieldIndex(2)]
 		public float OriginalValue
 		{

@@ -12,7 +12,7 @@ namespace FrostySdk.Ebx
     /// One state list: the state entries, the default bools, and separate replication and
     /// correction sync descriptors.
     /// </summary>
-    [EbxClassMeta(36, (byte)8, 64, "MotionMachineShared")]
+    [EbxClassMeta(36, 8, 64, "MotionMachineShared")]
     [ArrayGuid("480bfac2-92f0-4a73-b208-669a1ed5e3fd")]
     [Guid("b0f448ba-7844-d37b-da33-5b036ea5fb58")]
     public class StateListDescriptor

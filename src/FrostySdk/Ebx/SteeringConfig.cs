@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Value record for steering; equality is defined over its two fields.
 	/// </summary>
-	[EbxClassMeta((ushort)36, (byte)8, (ushort)8, "MotionMachineShared")]
+	[EbxClassMeta(36, 8, 8, "MotionMachineShared")]
 	[ArrayGuid("37e8138c-b677-1255-f6c3-34dcad7ae781")]
 	[Guid("33faa3fc-e2a5-58eb-bce8-cb4bd2f51394")]
 	public class SteeringConfig
@@ -18,7 +18,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Sensitivity curve given as entries per velocity.
 		/// </summary>
-		[EbxFieldMeta((ushort)72, 0u, typeof(SensitivityAtVelocity), true, (ushort)32809)]
+		[EbxFieldMeta(72, 0u, typeof(SensitivityAtVelocity), true, 32809)]
 		[FieldIndex(0)]
 		public List<SensitivityAtVelocity> SteeringSensitivity
 		{
@@ -32,7 +32,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24742, 4u, null, false, (ushort)0)]
+		[EbxFieldMeta(24742, 4u, null, false, 0)]
 		[FieldIndex(1)]
 		public bool HasSteeringInverted
 		{

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// Audio graph node settings for a step sampler, with fields at offsets 24 to 44 after the base
 	/// node data.
 	/// </summary>
-	[EbxClassMeta((ushort)50, (byte)8, (ushort)48, "DiceCommonsShared")]
+	[EbxClassMeta(50, 8, 48, "DiceCommonsShared")]
 	[ArrayGuid("89a4324e-ca8a-a97a-5d83-306be791a072")]
 	[Guid("913bbbad-9a82-84ed-1b17-f038488113ec")]
 	public class StepLogicSamplerNodeConfigData : AudioGraphNodeConfigData
@@ -23,7 +23,7 @@ namespace FrostySdk.Ebx
 
 		protected GainFaderFadeType _FadeType;
 
-		[EbxFieldMeta((ushort)24886, 24u, null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 24u, null, false, 0)]
 		[FieldIndex(2)]
 		public float Amplitude
 		{
@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24886, 28u, null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 28u, null, false, 0)]
 		[FieldIndex(3)]
 		public float Pitch
 		{
@@ -55,7 +55,7 @@ namespace FrostySdk.Ebx
 		/// RateOfFire and MaximumRateOfFire are stored separately; nothing here limits one by the
 		/// other.
 		/// </summary>
-		[EbxFieldMeta((ushort)24886, 32u, null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 32u, null, false, 0)]
 		[FieldIndex(4)]
 		public float RateOfFire
 		{
@@ -72,7 +72,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Pointer to the sound wave asset being sampled.
 		/// </summary>
-		[EbxFieldMeta((ushort)50, 36u, typeof(SoundWaveAssetBase), false, (ushort)0)]
+		[EbxFieldMeta(50, 36u, typeof(SoundWaveAssetBase), false, 0)]
 		[FieldIndex(5)]
 		public PointerRef Wave
 		{
@@ -86,7 +86,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24886, 40u, null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 40u, null, false, 0)]
 		[FieldIndex(6)]
 		public float MaximumRateOfFire
 		{
@@ -103,7 +103,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Fade type enum at offset 44, the last field in the 48-byte layout.
 		/// </summary>
-		[EbxFieldMeta((ushort)24714, 44u, null, false, (ushort)0)]
+		[EbxFieldMeta(24714, 44u, null, false, 0)]
 		[FieldIndex(7)]
 		public GainFaderFadeType FadeType
 		{

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Debug display settings for the step sampler, with 16-byte alignment and 96 bytes in all.
 	/// </summary>
-	[EbxClassMeta((ushort)50, (byte)16, (ushort)96, "DiceCommonsShared")]
+	[EbxClassMeta(50, 16, 96, "DiceCommonsShared")]
 	[ArrayGuid("b408c1c3-f530-2c1c-5c6f-c7016fa2b60e")]
 	[Guid("ce499244-0ef3-6ded-4815-a0c8067574b5")]
 	public class StepLogicSamplerNodeDebugData : DataContainer
@@ -34,7 +34,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Transient display id, not written as asset data.
 		/// </summary>
-		[EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
+		[EbxFieldMeta(8310, 8u, null, false, 0)]
 		[FieldIndex(-2)]
 		[DisplayName("Id")]
 		[Category("Annotations")]
@@ -54,7 +54,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Text position values are plain ints with no range check here.
 		/// </summary>
-		[EbxFieldMeta((ushort)24822, 8u, null, false, (ushort)0)]
+		[EbxFieldMeta(24822, 8u, null, false, 0)]
 		[FieldIndex(1)]
 		public int DebugTextXPos
 		{
@@ -68,7 +68,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24822, 12u, null, false, (ushort)0)]
+		[EbxFieldMeta(24822, 12u, null, false, 0)]
 		[FieldIndex(2)]
 		public int DebugTextYPos
 		{
@@ -85,7 +85,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Each colour is a Vec3 taking 16 bytes, so they sit at 16, 32, 48 and 64.
 		/// </summary>
-		[EbxFieldMeta((ushort)26660, 16u, null, false, (ushort)0)]
+		[EbxFieldMeta(26660, 16u, null, false, 0)]
 		[FieldIndex(4)]
 		public Vec3 SamplerDebugInfoColor
 		{
@@ -99,7 +99,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)26660, 32u, null, false, (ushort)0)]
+		[EbxFieldMeta(26660, 32u, null, false, 0)]
 		[FieldIndex(5)]
 		public Vec3 PropertiesDebugInfoColor
 		{
@@ -113,7 +113,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)26660, 48u, null, false, (ushort)0)]
+		[EbxFieldMeta(26660, 48u, null, false, 0)]
 		[FieldIndex(6)]
 		public Vec3 EventsDebugInfoColor
 		{
@@ -127,7 +127,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)26660, 64u, null, false, (ushort)0)]
+		[EbxFieldMeta(26660, 64u, null, false, 0)]
 		[FieldIndex(7)]
 		public Vec3 ExternalWaveDebugInfoColor
 		{
@@ -145,7 +145,7 @@ namespace FrostySdk.Ebx
 		/// FieldIndex order differs from offset order; the editor lists fields by FieldIndex,
 		/// starting with EnableDebug at 0.
 		/// </summary>
-		[EbxFieldMeta((ushort)24886, 80u, null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 80u, null, false, 0)]
 		[FieldIndex(3)]
 		public float EventDisplayTime
 		{
@@ -162,7 +162,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// EnableDebug and MuteSampler are one-byte bools packed at 84 and 85.
 		/// </summary>
-		[EbxFieldMeta((ushort)24742, 84u, null, false, (ushort)0)]
+		[EbxFieldMeta(24742, 84u, null, false, 0)]
 		[FieldIndex(0)]
 		public bool EnableDebug
 		{
@@ -176,7 +176,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24742, 85u, null, false, (ushort)0)]
+		[EbxFieldMeta(24742, 85u, null, false, 0)]
 		[FieldIndex(8)]
 		public bool MuteSampler
 		{

@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Message type with no fields.
 	/// </summary>
-	[EbxClassMeta((ushort)18468, (byte)8, (ushort)0, "Entity")]
+	[EbxClassMeta(18468, 8, 0, "Entity")]
 	[Guid("c2de4265-0cc1-74b3-f03c-67125e410262")]
 	public class SubLevelDestroyedMessage
 	{

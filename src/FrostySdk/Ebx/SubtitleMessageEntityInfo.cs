@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Subtitle message info: a string id and how long it is shown.
 	/// </summary>
-	[EbxClassMeta((ushort)50, (byte)8, (ushort)16, "Casablanca")]
+	[EbxClassMeta(50, 8, 16, "Casablanca")]
 	[ArrayGuid("18071604-8029-980e-bb54-245ca9619fab")]
 	[Guid("a3362aea-cc63-84ba-0b55-0983fee22a96")]
 	public class SubtitleMessageEntityInfo : MessageEntityInfo
@@ -14,7 +14,7 @@ namespace FrostySdk.Ebx
 
 		protected float _DisplayTime;
 
-		[EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
+		[EbxFieldMeta(8310, 8u, null, false, 0)]
 		[FieldIndex(0)]
 		public CString MessageSid
 		{
@@ -31,7 +31,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// DisplayTime is a float at offset 12, right after the string id at 8.
 		/// </summary>
-		[EbxFieldMeta((ushort)24886, 12u, null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 12u, null, false, 0)]
 		[FieldIndex(1)]
 		public float DisplayTime
 		{

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx {
     /// GUID or a member value breaks matching against existing files.
     /// </summary>
     [GuidAttribute("e01b9ed2-be34-728c-cd9c-3f8c2feade09")]
-    [EbxClassMetaAttribute(24709, (byte)1, 4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
     public enum DefensiveZoneNum : int {
         /// <summary>
         /// NONE is -1, below the first real zone at 0. Real zones run 0 through 30 and MAX (31) is
@@ -52,13 +52,13 @@ namespace FrostySdk.Ebx {
     /// </summary>
     [TypeInfoGuidAttribute("e03a87e6-ac66-c904-24de-bacf7d1df567")]
     [GuidAttribute("9150b442-87e6-e03a-66ac-04c924debacf")]
-    [EbxClassMetaAttribute(24709, (byte)0, 4, "RalreLinCommonShared")]
+    [EbxClassMetaAttribute(24709, 0, 4, "RalreLinCommonShared")]
     public enum DeferredRenderingMode : int {
         DeferredRenderingMode_DeferredMinimum = 0,
         DeferredRenderingMode_DeferredMaximum = 1,
     }
     [GuidAttribute("ace52692-3080-dbe5-7897-046e85312dda")]
-    [EbxClassMetaAttribute(24709, (byte)1, 4, "Entity")]
+    [EbxClassMetaAttribute(24709, 1, 4, "Entity")]
     public enum DeltaViewerColumnValueType : int {
         DeltaViewerColumnValueType_Bool = 0,
         DeltaViewerColumnValueType_Float = 1,
@@ -70,13 +70,13 @@ namespace FrostySdk.Ebx {
         DeltaViewerColumnValueType_Count = 4,
     }
     [GuidAttribute("bf5dccb7-06ec-c6c7-ec29-16ecc038ca9c")]
-    [EbxClassMetaAttribute(24709, (byte)1, 4, "Entity")]
+    [EbxClassMetaAttribute(24709, 1, 4, "Entity")]
     public enum DeltaViewerMode : int {
         DeltaViewerMode_Log = 0,
         DeltaViewerMode_Timer = 1,
     }
     [GuidAttribute("efafa73d-6d07-9441-71dd-3490870616ba")]
-    [EbxClassMetaAttribute(24709, (byte)1, 4, "TerrainBase")]
+    [EbxClassMetaAttribute(24709, 1, 4, "TerrainBase")]
     public enum DensityMap_FilterType : int {
         DensityMapFilter_SecondOrderDifference = 0,
         DensityMapFilter_GaussianCurvature = 1,
@@ -85,7 +85,7 @@ namespace FrostySdk.Ebx {
         DensityMapFilter_LaplaceBeltramiNoVoronoi = 4,
     }
     [GuidAttribute("2760e933-0363-a6ec-040b-b5fa8aa2cca7")]
-    [EbxClassMetaAttribute(24709, (byte)1, 4, "TerrainBase")]
+    [EbxClassMetaAttribute(24709, 1, 4, "TerrainBase")]
     public enum DepthBuffer : int {
         /// <summary>
         /// Disabled is 0, so a zero-initialised field turns the depth buffer off.
@@ -95,7 +95,7 @@ namespace FrostySdk.Ebx {
         DepthBuffer_Decreasing = 2,
     }
     [GuidAttribute("8d7b9f73-9e33-e63f-e72e-04af47e31a37")]
-    [EbxClassMetaAttribute(24709, (byte)1, 4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
     public enum DepthChartSwapString_DBE : int {
         /// <summary>
         /// Starters and First are aliases for 0. Max (6) counts the six real strings 0 through 5,
@@ -112,7 +112,7 @@ namespace FrostySdk.Ebx {
         DepthChartSwapString_Invalid = 7,
     }
     [GuidAttribute("895f3e3d-0632-5c85-a091-4cf8fa24b74e")]
-    [EbxClassMetaAttribute(24709, (byte)1, 4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
     public enum DepthChartSwapWeek_DBE : int {
         /// <summary>
         /// First aliases the first preseason week at 0. Max is 4, but Invalid is 7 rather than 5,
@@ -127,7 +127,7 @@ namespace FrostySdk.Ebx {
         DepthChartSwapWeek_Invalid = 7,
     }
     [GuidAttribute("ccf20652-d804-d15d-faaf-c061de6601ca")]
-    [EbxClassMetaAttribute(24709, (byte)1, 4, "RenderBase")]
+    [EbxClassMetaAttribute(24709, 1, 4, "RenderBase")]
     public enum DepthStencilCompareFunc : int {
         /// <summary>
         /// The eight compare functions use values 0 through 7. Never is 0, so a zero-initialised
@@ -143,7 +143,7 @@ namespace FrostySdk.Ebx {
         DepthStencilCompareFunc_Always = 7,
     }
     [GuidAttribute("db687ebd-8505-a355-b349-6172bb5d05e1")]
-    [EbxClassMetaAttribute(24709, (byte)1, 4, "Core")]
+    [EbxClassMetaAttribute(24709, 1, 4, "Core")]
     public enum DesignerEnumerationSortType : int {
         /// <summary>
         /// None is 0, so sorting stays off unless a value is set.
@@ -153,7 +153,7 @@ namespace FrostySdk.Ebx {
         DesignerEnumSort_ById = 2,
     }
     [GuidAttribute("da5268f1-bddc-81e3-a64c-7a2af96c85f9")]
-    [EbxClassMetaAttribute(24709, (byte)1, 4, "Destruction")]
+    [EbxClassMetaAttribute(24709, 1, 4, "Destruction")]
     public enum DestructionTransitionTriggerType : int {
         DestructionTransitionTriggerType_Local = 0,
         DestructionTransitionTriggerType_Networked = 1,
@@ -161,7 +161,7 @@ namespace FrostySdk.Ebx {
     }
     [TypeInfoGuidAttribute("ad29e0ee-dff8-ced2-c1c2-06fd72be24c8")]
     [GuidAttribute("958424b6-e0ee-ad29-f8df-d2cec1c206fd")]
-    [EbxClassMetaAttribute(24709, (byte)0, 4, "ExampleGameplayShared")]
+    [EbxClassMetaAttribute(24709, 0, 4, "ExampleGameplayShared")]
     public enum Difficulty : int {
         Difficulty_Easy = 0,
         Difficulty_Medium = 1,
@@ -173,7 +173,7 @@ namespace FrostySdk.Ebx {
         Difficulty_None = 4,
     }
     [GuidAttribute("9efc18b7-85f6-c4e6-c1d0-fb512dc00405")]
-    [EbxClassMetaAttribute(24709, (byte)1, 4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
     public enum DifficultyCategory_DBE : int {
         /// <summary>
         /// First aliases Passing at 0 and Max (4) counts the four categories. Invalid is 255, well
@@ -188,7 +188,7 @@ namespace FrostySdk.Ebx {
         DifficultyCategory_Invalid = 255,
     }
     [GuidAttribute("cafaf68a-2b7e-3c38-11dc-ec40445a89de")]
-    [EbxClassMetaAttribute(24709, (byte)1, 4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
     public enum DifficultySubCategory_DBE : int {
         /// <summary>
         /// Several names share one value here: 0 is both QB_Accuracy and the First markers, 4 is
@@ -227,7 +227,7 @@ namespace FrostySdk.Ebx {
         DifficultySubCategory_Invalid = 255,
     }
     [GuidAttribute("56c9e46a-d6cf-5f13-e264-41c03b463384")]
-    [EbxClassMetaAttribute(24709, (byte)1, 4, "Entity")]
+    [EbxClassMetaAttribute(24709, 1, 4, "Entity")]
     public enum DilationPriority : int {
         /// <summary>
         /// Lower numbers mean higher priority: Highest is 0 and Lowest is 4.
@@ -239,7 +239,7 @@ namespace FrostySdk.Ebx {
         DilationPriority_Lowest = 4,
     }
     [GuidAttribute("b051a7e8-87f5-c337-8bb3-c4679b1ea8e8")]
-    [EbxClassMetaAttribute(24709, (byte)1, 4, "DirectorWrapperShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "DirectorWrapperShared")]
     public enum DirectorCameraAnimationTangetType : int {
         /// <summary>
         /// TAN_CUSTOM is 0, so a zero-initialised tangent reads as custom.
@@ -252,7 +252,7 @@ namespace FrostySdk.Ebx {
         TAN_CLAMPED = 5,
     }
     [GuidAttribute("d550ed7e-6fb0-3bb7-b97f-5dba4562d2ce")]
-    [EbxClassMetaAttribute(24709, (byte)1, 4, "DirectorWrapperShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "DirectorWrapperShared")]
     public enum DirectorCameraAnimationType : int {
         /// <summary>
         /// ANIM_INVALID is -1 so that 0 stays the first real type, LINEAR.
@@ -266,13 +266,13 @@ namespace FrostySdk.Ebx {
         MAYA = 5,
     }
     [GuidAttribute("a95b78bb-3cb4-1019-ede9-22ff50ea52b0")]
-    [EbxClassMetaAttribute(24709, (byte)1, 4, "DirectorWrapperShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "DirectorWrapperShared")]
     public enum DirectorCameraFocalDistanceType : int {
         FOCUS_POSITION = 0,
         CAMERA_POSITION = 1,
     }
     [GuidAttribute("12346bd5-f427-6d1a-6dfe-876735d7da6f")]
-    [EbxClassMetaAttribute(24709, (byte)1, 4, "DirectorWrapperShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "DirectorWrapperShared")]
     public enum DirectorOpcode : int {
         /// <summary>
         /// OPCODE_INVALID is -1. Real opcodes run from 0 to 23, and the stored value is the number,
@@ -305,7 +305,7 @@ namespace FrostySdk.Ebx {
         OPCODE_NOOP = 23,
     }
     [GuidAttribute("30974248-9f29-37c3-830f-4d5e913afb08")]
-    [EbxClassMetaAttribute(24709, (byte)1, 4, "DirectorWrapperShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "DirectorWrapperShared")]
     public enum DirectorProtocol : int {
         PROTOCOL_TCP = 0,
         PROTOCOL_UDP = 1,
@@ -313,7 +313,7 @@ namespace FrostySdk.Ebx {
     }
     [TypeInfoGuidAttribute("062742dd-f81c-6246-955d-f1e4273c151d")]
     [GuidAttribute("0d3273f1-42dd-0627-1cf8-4662955df1e4")]
-    [EbxClassMetaAttribute(24709, (byte)0, 4, "BTree")]
+    [EbxClassMetaAttribute(24709, 0, 4, "BTree")]
     public enum DisabledNodeStatus : int {
         /// <summary>
         /// Success is 0 here, while ENodeState uses 0 for Failed. The two types cannot be cast into
@@ -323,7 +323,7 @@ namespace FrostySdk.Ebx {
         DisabledNodeStatus_Failed = 1,
     }
     [GuidAttribute("e113f4f6-96c3-6017-8161-913ec879f979")]
-    [EbxClassMetaAttribute(24709, (byte)1, 4, "Render")]
+    [EbxClassMetaAttribute(24709, 1, 4, "Render")]
     public enum DispatchBlendMode : int {
         DispatchBlendMode_NoBlend = 0,
         DispatchBlendMode_ZOnly = 1,
@@ -363,7 +363,7 @@ namespace FrostySdk.Ebx {
         DispatchBlendModeCount = 31,
     }
     [GuidAttribute("03ae0d9e-59e8-4862-ca7e-e66ea90f31b4")]
-    [EbxClassMetaAttribute(24709, (byte)1, 4, "RenderBase")]
+    [EbxClassMetaAttribute(24709, 1, 4, "RenderBase")]
     public enum DisplayDynamicRange : int {
         /// <summary>
         /// SDR is 0 and Auto is last at 6. Auto is not the default for a zero-initialised field.
@@ -377,14 +377,14 @@ namespace FrostySdk.Ebx {
         DisplayDynamicRange_Auto = 6,
     }
     [GuidAttribute("0c94906a-ce94-b734-0ac3-4bae228963c9")]
-    [EbxClassMetaAttribute(24709, (byte)1, 4, "Render")]
+    [EbxClassMetaAttribute(24709, 1, 4, "Render")]
     public enum DisplayMappingShoulderType : int {
         DisplayMappingShoulderType_None = 0,
         DisplayMappingShoulderType_Neutral = 1,
     }
     [TypeInfoGuidAttribute("e4a6f454-4531-500a-a51e-fd0d439f1fad")]
     [GuidAttribute("71f32628-f454-e4a6-3145-0a50a51efd0d")]
-    [EbxClassMetaAttribute(24709, (byte)0, 4, "RenderBase")]
+    [EbxClassMetaAttribute(24709, 0, 4, "RenderBase")]
     public enum DistantIBLLocationType : int {
         DistantIBLLocationType_Outdoor = 0,
         DistantIBLLocationType_Indoor = 1,
@@ -394,14 +394,14 @@ namespace FrostySdk.Ebx {
         DistantIBLLocationTypeCount = 2,
     }
     [GuidAttribute("05e6c3b1-c256-d0c2-5bfb-b37cab90027f")]
-    [EbxClassMetaAttribute(24709, (byte)1, 4, "Render")]
+    [EbxClassMetaAttribute(24709, 1, 4, "Render")]
     public enum DistortionSpaceType : int {
         DistortionSpaceType_CameraSpace = 0,
         DistortionSpaceType_ScreenSpace = 1,
     }
     [TypeInfoGuidAttribute("20135b75-9ee6-51af-871c-55b028a3471c")]
     [GuidAttribute("67c1aa15-5b75-2013-e69e-af51871c55b0")]
-    [EbxClassMetaAttribute(24709, (byte)0, 4, "Swarm")]
+    [EbxClassMetaAttribute(24709, 0, 4, "Swarm")]
     public enum DistributionAlgorithm : int {
         /// <summary>
         /// These two members carry large, non-sequential values, so they must match the stored
@@ -412,7 +412,7 @@ namespace FrostySdk.Ebx {
     }
     [TypeInfoGuidAttribute("1ef4869c-42ca-b644-4779-6a87c7cf0668")]
     [GuidAttribute("711ffd5c-869c-1ef4-ca42-44b647796a87")]
-    [EbxClassMetaAttribute(24709, (byte)0, 4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 0, 4, "FootballShared")]
     public enum Division_DBE : int {
         /// <summary>
         /// First aliases AFC_North at 0. The eight divisions fill 0 through 7, Max is their count
@@ -431,7 +431,7 @@ namespace FrostySdk.Ebx {
         Division_Invalid = 9,
     }
     [GuidAttribute("14191b30-171d-b99e-9364-a62d03fd83b4")]
-    [EbxClassMetaAttribute(24709, (byte)1, 4, "Render")]
+    [EbxClassMetaAttribute(24709, 1, 4, "Render")]
     public enum DofMethod : int {
         DofMethod_None = 0,
         DofMethod_Gaussian = 1,
@@ -440,7 +440,7 @@ namespace FrostySdk.Ebx {
     }
     [GuidAttribute("4b030624-b715-ad2e-ee9d-5461a664e83b")]
     [TypeInfoGuidAttribute("ad2eb715-9dee-6154-a664-e83bf767a5de")]
-    [EbxClassMetaAttribute(24709, (byte)0, 4, "RalreLinCommonShared")]
+    [EbxClassMetaAttribute(24709, 0, 4, "RalreLinCommonShared")]
     public enum DofMode : int {
         /// <summary>
         /// Default is -1, separate from Off (0). An unset value of 0 therefore means Off, not
@@ -451,14 +451,14 @@ namespace FrostySdk.Ebx {
         DofMode_On = 1,
     }
     [GuidAttribute("1869632c-100d-f205-51fa-a88e77129cc9")]
-    [EbxClassMetaAttribute(24709, (byte)1, 4, "Render")]
+    [EbxClassMetaAttribute(24709, 1, 4, "Render")]
     public enum DoubleSidedLightingMode : int {
         DoubleSidedLightingMode_None = 0,
         DoubleSidedLightingMode_Flip = 1,
         DoubleSidedLightingMode_Mirror = 2,
     }
     [GuidAttribute("b2517b17-c43b-aa58-5564-3bd1ffa90b0a")]
-    [EbxClassMetaAttribute(24709, (byte)1, 4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
     public enum Down : int {
         /// <summary>
         /// Values are not in declaration order. Kickoff is 0, PAT is -1 and Invalid is -2, while
@@ -482,7 +482,7 @@ namespace FrostySdk.Ebx {
         Down_Invalid = -2,
     }
     [GuidAttribute("f2324622-b3de-bba8-1a46-ee3f5a823ae6")]
-    [EbxClassMetaAttribute(24709, (byte)1, 4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
     public enum DraftGradeLetter_DBE : int {
         /// <summary>
         /// First aliases A_Plus at 0, so grades run from best (0) to F (12). A lower number is the
@@ -506,7 +506,7 @@ namespace FrostySdk.Ebx {
         DraftGradeLetter_Invalid = 14,
     }
     [GuidAttribute("e1a8db44-5773-a5a4-7de0-0ee6532c5146")]
-    [EbxClassMetaAttribute(24709, (byte)1, 4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
     public enum DraftPos_DBE : int {
         /// <summary>
         /// First aliases QB at 0. The 17 positions fill 0 through 16 and Max is 17. Invalid is 31,
@@ -534,32 +534,32 @@ namespace FrostySdk.Ebx {
         DraftPos_Invalid = 31,
     }
     [GuidAttribute("90c41af0-4669-5d25-5daf-caf572d33f02")]
-    [EbxClassMetaAttribute(24709, (byte)1, 4, "PathfindingShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "PathfindingShared")]
     public enum DrakePathfindingAreaType : int {
         DAT_NavMesh = 0,
         DAT_ExclusionArea = 1,
     }
     [GuidAttribute("f4b8b7e3-77cd-ab95-8cde-48defabd67dd")]
-    [EbxClassMetaAttribute(24709, (byte)1, 4, "AudioCore")]
+    [EbxClassMetaAttribute(24709, 1, 4, "AudioCore")]
     public enum DrcChannelMode : int {
         DrcChannelMode_Independent = 0,
         DrcChannelMode_Grouped = 1,
     }
     [GuidAttribute("ae4c294f-8067-010a-9d38-3bf45c8c9d6a")]
-    [EbxClassMetaAttribute(24709, (byte)1, 4, "AudioCore")]
+    [EbxClassMetaAttribute(24709, 1, 4, "AudioCore")]
     public enum DrcLookAheadMode : int {
         DrcLookAheadMode_Auto = 0,
         DrcLookAheadMode_Manual = 1,
     }
     [GuidAttribute("d61a6b14-d5ad-77c9-4e28-736ae12bc29e")]
-    [EbxClassMetaAttribute(24709, (byte)1, 4, "Render")]
+    [EbxClassMetaAttribute(24709, 1, 4, "Render")]
     public enum DynamicAOMethod : int {
         DynamicAOMethod_SSAO = 0,
         DynamicAOMethod_HBAO = 1,
         DynamicAOMethod_AdvancedAO = 2,
     }
     [GuidAttribute("cedd34fb-24de-95ba-201c-8ba58f997160")]
-    [EbxClassMetaAttribute(24709, (byte)1, 4, "ExampleGameplayShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "ExampleGameplayShared")]
     public enum DynamicAvoidanceMode : int {
         DynamicAvoidanceMode_Never = 0,
         DynamicAvoidanceMode_WhenScripted = 1,
@@ -567,7 +567,7 @@ namespace FrostySdk.Ebx {
         DynamicAvoidanceMode_Always = 3,
     }
     [GuidAttribute("5fa5b4b3-4440-6ba3-80a4-284fa6164bfb")]
-    [EbxClassMetaAttribute(24709, (byte)1, 4, "BTree")]
+    [EbxClassMetaAttribute(24709, 1, 4, "BTree")]
     public enum ENodeState : int {
         /// <summary>
         /// Failed is 0, so a default-initialised state reads as Failed, not NotStarted.
@@ -579,7 +579,7 @@ namespace FrostySdk.Ebx {
     }
     [TypeInfoGuidAttribute("31ed3395-f4e0-951c-e6b4-cb51c4b8add5")]
     [GuidAttribute("3f8eb232-3395-31ed-e0f4-1c95e6b4cb51")]
-    [EbxClassMetaAttribute(24709, (byte)0, 4, "BTree")]
+    [EbxClassMetaAttribute(24709, 0, 4, "BTree")]
     public enum ENodeType : int {
         /// <summary>
         /// The stored value is the number, not the name, so inserting a node type shifts every
@@ -619,7 +619,7 @@ namespace FrostySdk.Ebx {
         ENodeType_ML = 28,
     }
     [GuidAttribute("df297ede-8f85-0b94-21df-c767260f2f24")]
-    [EbxClassMetaAttribute(24709, (byte)1, 4, "BTree")]
+    [EbxClassMetaAttribute(24709, 1, 4, "BTree")]
     public enum EReturnValue : int {
         /// <summary>
         /// False is 0 and True is 1, the same as a bool converted to int.
@@ -628,7 +628,7 @@ namespace FrostySdk.Ebx {
         EReturn_True = 1,
     }
     [GuidAttribute("3cbeb1ce-e9cc-515f-d836-af39523c5bae")]
-    [EbxClassMetaAttribute(24709, (byte)1, 4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
     public enum EarsType : int {
         /// <summary>
         /// Values are sparse: 1, 2 and 5 have no name. Only 0, 3, 4 and 6 match a member.
@@ -639,7 +639,7 @@ namespace FrostySdk.Ebx {
         Base_Ears_Type = 6,
     }
     [GuidAttribute("55bfb043-c190-2f46-457e-d58f005b36eb")]
-    [EbxClassMetaAttribute(24709, (byte)1, 4, "Ecs")]
+    [EbxClassMetaAttribute(24709, 1, 4, "Ecs")]
     public enum EcsComponentId : int {
         /// <summary>
         /// The only named member is a large sentinel value rather than 0. A default-initialised
@@ -653,7 +653,7 @@ namespace FrostySdk.Ebx {
     /// the stored record.
     /// </summary>
     [GuidAttribute("ea7e0395-58f5-c7a3-2467-4d5b1ca3bcf0")]
-    [EbxClassMetaAttribute(28805, (byte)1, 4, "Ecs")]
+    [EbxClassMetaAttribute(28805, 1, 4, "Ecs")]
     public enum EcsDestroyComponentFlags : int {
         /// <summary>
         /// Named values are 0, 1 and 2, so a combined value of 3 (both Immediate and
@@ -664,7 +664,7 @@ namespace FrostySdk.Ebx {
         EcsDestroyComponentFlags_DestroyDependents = 2,
     }
     [GuidAttribute("8dbd8eca-7a11-2f4b-e598-ed1412e9f9e7")]
-    [EbxClassMetaAttribute(28805, (byte)1, 4, "Ecs")]
+    [EbxClassMetaAttribute(28805, 1, 4, "Ecs")]
     public enum EcsDestroyEntityFlags : int {
         EcsDestroyEntityFlags_None = 0,
         EcsDestroyEntityFlags_Immediate = 1,

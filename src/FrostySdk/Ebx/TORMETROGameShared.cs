@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// The metadata attributes tie this enum to its stored asset type, so values must stay as
 	/// listed; renumbering a member changes what existing data files mean.
 	/// </summary>
-	[EbxClassMeta((ushort)24709, 1, 4, "TORMETROGameShared")]
+	[EbxClassMeta(24709, 1, 4, "TORMETROGameShared")]
 	[HashAttribute(-1579570185)]
 	[GuidAttribute("e5d766ac-a11d-62f3-0ea4-1438efa29dff")]
 	public enum UITestAAPathRendererCapType
@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx
 		UITestAAPathRendererCapType_Rounded = 2,
 	}
 
-	[EbxClassMeta((ushort)24709, 1, 4, "TORMETROGameShared")]
+	[EbxClassMeta(24709, 1, 4, "TORMETROGameShared")]
 	[HashAttribute(-1834847794)]
 	[GuidAttribute("094c482f-3088-b8bb-f507-c64ccf55d163")]
 	public enum UITestAAPathRendererCloseType
@@ -35,7 +35,7 @@ namespace FrostySdk.Ebx
 		UITestAAPathRendererCloseType_DrawRightSide = 3,
 	}
 
-	[EbxClassMeta((ushort)24709, 1, 4, "TORMETROGameShared")]
+	[EbxClassMeta(24709, 1, 4, "TORMETROGameShared")]
 	[HashAttribute(-1809955276)]
 	[GuidAttribute("253e7f1d-826b-bedf-da9f-1204decc48fe")]
 	public enum UITestAAPathRendererCornerType

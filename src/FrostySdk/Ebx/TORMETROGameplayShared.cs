@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Members are counts rather than ids: NumUserIds is 22 and MemberCounter is 26.
 	/// </summary>
-	[EbxClassMeta((ushort)24709, 1, 4, "TORMETROGameplayShared")]
+	[EbxClassMeta(24709, 1, 4, "TORMETROGameplayShared")]
 	[HashAttribute(-1063837996)]
 	[GuidAttribute("0f904057-76f9-77f0-2282-4f1f8d5164d6")]
 	public enum UserId
@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
 		UserId_MemberCounter = 26,
 	}
 
-	[EbxClassMeta((ushort)24709, 1, 4, "TORMETROGameplayShared")]
+	[EbxClassMeta(24709, 1, 4, "TORMETROGameplayShared")]
 	[HashAttribute(-441162681)]
 	[GuidAttribute("794a8925-a563-13be-0897-c4d023a851b3")]
 	public enum UserType

@@ -8,8 +8,8 @@ namespace FrostySdk.Ebx
 	/// The record is 0x30 bytes: two 16-byte Vec3 values at 0x0 and 0x10, then three 4-byte fields
 	/// at 0x20, 0x24 and 0x28, which leaves 4 bytes of tail padding.
 	/// </summary>
-	[EbxClassMeta((ushort)18466, (byte)16, (ushort)0x30, "TormetroRenderingShared")]
-	[Hash((int)-25104948)]
+	[EbxClassMeta(18466, 16, 0x30, "TormetroRenderingShared")]
+	[Hash(-25104948)]
 	[TypeInfoGuid("564af1fb-89bc-a3a2-9654-a867b93d9c96")]
 	[Guid("aa165547-42d1-aea1-af6f-98ca7be4bfd1")]
 	public class TargetTrackingInfo {
@@ -53,9 +53,9 @@ namespace FrostySdk.Ebx
 		/// sits at offset 0 but has index 4, so keep each index paired with its own offset and hash
 		/// when moving members.
 		/// </summary>
-		[FieldIndex((int)4)]
-		[EbxFieldMeta((ushort)0x6822, (uint)0x0, null, (bool)false, (ushort)0x0)]
-		[Hash((int)-239541428)]
+		[FieldIndex(4)]
+		[EbxFieldMeta(0x6822, 0x0, null, (bool)false, 0x0)]
+		[Hash(-239541428)]
 		public Vec3 MinTrackedPos {
 			get {
 				return _MinTrackedPos;
@@ -68,9 +68,9 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Starts 0x10 after MinTrackedPos because a Vec3 takes 16 bytes here.
 		/// </summary>
-		[FieldIndex((int)3)]
-		[EbxFieldMeta((ushort)0x6822, (uint)0x10, null, (bool)false, (ushort)0x0)]
-		[Hash((int)955226848)]
+		[FieldIndex(3)]
+		[EbxFieldMeta(0x6822, 0x10, null, (bool)false, 0x0)]
+		[Hash(955226848)]
 		public Vec3 MaxTrackedPos {
 			get {
 				return _MaxTrackedPos;
@@ -84,9 +84,9 @@ namespace FrostySdk.Ebx
 		/// Offset 0x20 follows the two Vec3 blocks; changing a Vec3 size would shift this and every
 		/// later offset.
 		/// </summary>
-		[FieldIndex((int)0)]
-		[EbxFieldMeta((ushort)0x6085, (uint)0x20, null, (bool)false, (ushort)0x0)]
-		[Hash((int)1933889503)]
+		[FieldIndex(0)]
+		[EbxFieldMeta(0x6085, 0x20, null, (bool)false, 0x0)]
+		[Hash(1933889503)]
 		public TormetroSlcTypeList SlcType {
 			get {
 				return _SlcType;
@@ -96,9 +96,9 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[FieldIndex((int)1)]
-		[EbxFieldMeta((ushort)0x6133, (uint)0x24, null, (bool)false, (ushort)0x0)]
-		[Hash((int)-286175715)]
+		[FieldIndex(1)]
+		[EbxFieldMeta(0x6133, 0x24, null, (bool)false, 0x0)]
+		[Hash(-286175715)]
 		public float DeadZone {
 			get {
 				return _DeadZone;
@@ -108,9 +108,9 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[FieldIndex((int)2)]
-		[EbxFieldMeta((ushort)0x6133, (uint)0x28, null, (bool)false, (ushort)0x0)]
-		[Hash((int)697326651)]
+		[FieldIndex(2)]
+		[EbxFieldMeta(0x6133, 0x28, null, (bool)false, 0x0)]
+		[Hash(697326651)]
 		public float MaxAngularVelocity {
 			get {
 				return _MaxAngularVelocity;

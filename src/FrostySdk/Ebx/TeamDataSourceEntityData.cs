@@ -9,8 +9,8 @@ namespace FrostySdk.Ebx
 	/// EntityData.
 	/// </summary>
 	[TypeInfoGuid("330f2985-9ac2-a122-3f0b-44067a2ad173")]
-	[EbxClassMeta((ushort)0x31, (byte)4, (ushort)20, "TORMETROGameModesShared")]
-	[Hash((int)-792938742)]
+	[EbxClassMeta(0x31, 4, 20, "TORMETROGameModesShared")]
+	[Hash(-792938742)]
 	[Guid("36434776-2e57-bffb-5f13-a32591b3bb43")]
 	public class TeamDataSourceEntityData : EntityData {
 		protected int _TeamID;
@@ -19,9 +19,9 @@ namespace FrostySdk.Ebx
 		/// This hash equals the one on TeamStats.TeamId, so fields are matched by hashed name
 		/// regardless of the member's casing.
 		/// </summary>
-		[FieldIndex((int)1)]
-		[EbxFieldMeta((ushort)0x60f3, (uint)0xc, null, (bool)false, (ushort)0x0)]
-		[Hash((int)1009982918)]
+		[FieldIndex(1)]
+		[EbxFieldMeta(0x60f3, 0xc, null, (bool)false, 0x0)]
+		[Hash(1009982918)]
 		public int TeamID {
 			get {
 				return _TeamID;
@@ -34,9 +34,9 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Stored in the 4 bytes at 0x10, ending at 0x14, the declared size of 20.
 		/// </summary>
-		[FieldIndex((int)2)]
-		[EbxFieldMeta((ushort)0x6085, (uint)0x10, null, (bool)false, (ushort)0x0)]
-		[Hash((int)-37101656)]
+		[FieldIndex(2)]
+		[EbxFieldMeta(0x6085, 0x10, null, (bool)false, 0x0)]
+		[Hash(-37101656)]
 		public KitRetrievalType RetrievalType {
 			get {
 				return _RetrievalType;

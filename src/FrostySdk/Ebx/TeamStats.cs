@@ -11,8 +11,8 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[Guid("3f8c5d88-7c51-02e5-190b-d1f537dc12b2")]
 	[TypeInfoGuid("7129f27d-6508-b456-746d-9e02fa20e638")]
-	[Hash((int)1378014603)]
-	[EbxClassMeta((ushort)18466, (byte)4, (ushort)40, "TORMETROGameModesShared")]
+	[Hash(1378014603)]
+	[EbxClassMeta(18466, 4, 40, "TORMETROGameModesShared")]
 	public class TeamStats {
 		protected int _Position;
 		protected int _Draws;
@@ -64,9 +64,9 @@ namespace FrostySdk.Ebx
 		/// to 0x24, so an added field changes the 40-byte class size in the class attribute as
 		/// well.
 		/// </summary>
-		[FieldIndex((int)0)]
-		[EbxFieldMeta((ushort)0x60f3, (uint)0x0, null, (bool)false, (ushort)0x0)]
-		[Hash((int)-612271407)]
+		[FieldIndex(0)]
+		[EbxFieldMeta(0x60f3, 0x0, null, (bool)false, 0x0)]
+		[Hash(-612271407)]
 		public int Position {
 			get {
 				return _Position;
@@ -76,9 +76,9 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[FieldIndex((int)4)]
-		[EbxFieldMeta((ushort)0x60f3, (uint)0x4, null, (bool)false, (ushort)0x0)]
-		[Hash((int)-1933287783)]
+		[FieldIndex(4)]
+		[EbxFieldMeta(0x60f3, 0x4, null, (bool)false, 0x0)]
+		[Hash(-1933287783)]
 		public int Draws {
 			get {
 				return _Draws;
@@ -88,9 +88,9 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[FieldIndex((int)8)]
-		[EbxFieldMeta((ushort)0x60f3, (uint)0x8, null, (bool)false, (ushort)0x0)]
-		[Hash((int)583492549)]
+		[FieldIndex(8)]
+		[EbxFieldMeta(0x60f3, 0x8, null, (bool)false, 0x0)]
+		[Hash(583492549)]
 		public int GoalsFor {
 			get {
 				return _GoalsFor;
@@ -100,9 +100,9 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[FieldIndex((int)7)]
-		[EbxFieldMeta((ushort)0x60f3, (uint)0xc, null, (bool)false, (ushort)0x0)]
-		[Hash((int)419652755)]
+		[FieldIndex(7)]
+		[EbxFieldMeta(0x60f3, 0xc, null, (bool)false, 0x0)]
+		[Hash(419652755)]
 		public int Points {
 			get {
 				return _Points;
@@ -112,9 +112,9 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[FieldIndex((int)2)]
-		[EbxFieldMeta((ushort)0x60f3, (uint)0x10, null, (bool)false, (ushort)0x0)]
-		[Hash((int)1932743254)]
+		[FieldIndex(2)]
+		[EbxFieldMeta(0x60f3, 0x10, null, (bool)false, 0x0)]
+		[Hash(1932743254)]
 		public int GamesPlayed {
 			get {
 				return _GamesPlayed;
@@ -124,9 +124,9 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[FieldIndex((int)9)]
-		[EbxFieldMeta((ushort)0x60f3, (uint)0x14, null, (bool)false, (ushort)0x0)]
-		[Hash((int)1682816859)]
+		[FieldIndex(9)]
+		[EbxFieldMeta(0x60f3, 0x14, null, (bool)false, 0x0)]
+		[Hash(1682816859)]
 		public int GoalsAgainst {
 			get {
 				return _GoalsAgainst;
@@ -139,9 +139,9 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Stored independently at 0x18, so editing GoalsFor or GoalsAgainst does not update it.
 		/// </summary>
-		[FieldIndex((int)6)]
-		[EbxFieldMeta((ushort)0x60f3, (uint)0x18, null, (bool)false, (ushort)0x0)]
-		[Hash((int)2093860104)]
+		[FieldIndex(6)]
+		[EbxFieldMeta(0x60f3, 0x18, null, (bool)false, 0x0)]
+		[Hash(2093860104)]
 		public int GoalDiff {
 			get {
 				return _GoalDiff;
@@ -151,9 +151,9 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[FieldIndex((int)1)]
-		[EbxFieldMeta((ushort)0x60f3, (uint)0x1c, null, (bool)false, (ushort)0x0)]
-		[Hash((int)1009982918)]
+		[FieldIndex(1)]
+		[EbxFieldMeta(0x60f3, 0x1c, null, (bool)false, 0x0)]
+		[Hash(1009982918)]
 		public int TeamId {
 			get {
 				return _TeamId;
@@ -163,9 +163,9 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[FieldIndex((int)3)]
-		[EbxFieldMeta((ushort)0x60f3, (uint)0x20, null, (bool)false, (ushort)0x0)]
-		[Hash((int)269193176)]
+		[FieldIndex(3)]
+		[EbxFieldMeta(0x60f3, 0x20, null, (bool)false, 0x0)]
+		[Hash(269193176)]
 		public int Wins {
 			get {
 				return _Wins;
@@ -175,9 +175,9 @@ namespace FrostySdk.Ebx
 			}
 		}
 		
-		[FieldIndex((int)5)]
-		[EbxFieldMeta((ushort)0x60f3, (uint)0x24, null, (bool)false, (ushort)0x0)]
-		[Hash((int)-1140761026)]
+		[FieldIndex(5)]
+		[EbxFieldMeta(0x60f3, 0x24, null, (bool)false, 0x0)]
+		[Hash(-1140761026)]
 		public int Losses {
 			get {
 				return _Losses;

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// This type adds no fields, so it has only what it inherits from TelemetryTransport.
 	/// </summary>
 	[Guid("2a9ef200-9878-9633-105d-a5d09476dc15")]
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Telemetry")]
+	[EbxClassMeta(49, 4, 0, "Telemetry")]
 	public class TelemetrySDKPinTransport : TelemetryTransport
 	{
 	}

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// Offsets run upward in declaration order: 16 bytes per Vec3 (256, 272), 8 per CString (288 to
 	/// 304) and 4 per uint (312, 316). Inserting or resizing a field shifts every later offset.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)16, (ushort)208, "TelemetryShared")]
+	[EbxClassMeta(49, 16, 208, "TelemetryShared")]
 	[Guid("a2576bf1-60b7-1c2c-b070-68e71200c04e")]
 	public class TelemetrySdkPinTagEvent : TelemetrySDKPinEvent
 	{
@@ -24,7 +24,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[Hash(2071382680)]
 		[FieldIndex(8)]
-		[EbxFieldMeta((ushort)26658, (uint)256, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 256, null, false, 0)]
 		public Vec3 p_loc
 		{
 			get
@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)26658, (uint)272, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 272, null, false, 0)]
 		[FieldIndex(7)]
 		[Hash(-178151910)]
 		public Vec3 tag_loc
@@ -53,7 +53,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(9)]
-		[EbxFieldMeta((ushort)8307, (uint)288, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 288, null, false, 0)]
 		[Hash(517651047)]
 		public CString tag_method
 		{
@@ -69,7 +69,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(6)]
 		[Hash(-1863570693)]
-		[EbxFieldMeta((ushort)8307, (uint)296, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 296, null, false, 0)]
 		public CString tag_id
 		{
 			get
@@ -84,7 +84,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(5)]
 		[Hash(1404236132)]
-		[EbxFieldMeta((ushort)8307, (uint)304, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 304, null, false, 0)]
 		public CString tag_type
 		{
 			get
@@ -99,7 +99,7 @@ namespace FrostySdk.Ebx
 
 		[Hash(-1837188683)]
 		[FieldIndex(3)]
-		[EbxFieldMeta((ushort)24835, (uint)312, null, false, (ushort)0)]
+		[EbxFieldMeta(24835, 312, null, false, 0)]
 		public uint gdur
 		{
 			get
@@ -114,7 +114,7 @@ namespace FrostySdk.Ebx
 
 		[Hash(1810048578)]
 		[FieldIndex(4)]
-		[EbxFieldMeta((ushort)24835, (uint)316, null, false, (ushort)0)]
+		[EbxFieldMeta(24835, 316, null, false, 0)]
 		public uint rdur
 		{
 			get
@@ -132,7 +132,7 @@ namespace FrostySdk.Ebx
 		/// right after rdur (316 + 4 = 320).
 		/// </summary>
 		[FieldIndex(10)]
-		[EbxFieldMeta((ushort)24771, (uint)320, null, false, (ushort)0)]
+		[EbxFieldMeta(24771, 320, null, false, 0)]
 		[Hash(-673607336)]
 		public byte FieldFlagChanged0
 		{

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// first at offset 256 and is followed by 8-byte CStrings.
 	/// </summary>
 	[Guid("f18d1a00-00b7-3d2d-9dc9-4d1093ea0f7d")]
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)160, "TelemetryShared")]
+	[EbxClassMeta(49, 8, 160, "TelemetryShared")]
 	public class TelemetrySdkPinTimerEvent : TelemetrySDKPinEvent
 	{
 		protected RawJsonString __meta = new RawJsonString();
@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[Hash(-320451995)]
 		[FieldIndex(6)]
-		[EbxFieldMeta((ushort)34, (uint)256, null, false, (ushort)0)]
+		[EbxFieldMeta(34, 256, null, false, 0)]
 		public RawJsonString _meta
 		{
 			get
@@ -34,7 +34,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)8307, (uint)264, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 264, null, false, 0)]
 		[FieldIndex(3)]
 		[Hash(934931346)]
 		public CString category
@@ -50,7 +50,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(4)]
-		[EbxFieldMeta((ushort)8307, (uint)272, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 272, null, false, 0)]
 		[Hash(-2002658425)]
 		public CString measure
 		{
@@ -66,7 +66,7 @@ namespace FrostySdk.Ebx
 
 		[Hash(2032477224)]
 		[FieldIndex(5)]
-		[EbxFieldMeta((ushort)24835, (uint)280, null, false, (ushort)0)]
+		[EbxFieldMeta(24835, 280, null, false, 0)]
 		public uint dur
 		{
 			get
@@ -84,7 +84,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[Hash(-673607336)]
 		[FieldIndex(7)]
-		[EbxFieldMeta((ushort)24771, (uint)284, null, false, (ushort)0)]
+		[EbxFieldMeta(24771, 284, null, false, 0)]
 		public byte FieldFlagChanged0
 		{
 			get

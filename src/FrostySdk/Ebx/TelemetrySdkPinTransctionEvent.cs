@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// ushort for the flag where the smaller event classes use byte.
 	/// </summary>
 	[Guid("8652b974-e31c-f431-2d44-e9ab7a6f6a74")]
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)240, "TelemetryShared")]
+	[EbxClassMeta(49, 8, 240, "TelemetryShared")]
 	public class TelemetrySdkPinTransctionEvent : TelemetrySDKPinEvent
 	{
 		protected RawJsonString _asset_out = new RawJsonString();
@@ -32,7 +32,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[Hash(-1694012907)]
 		[FieldIndex(11)]
-		[EbxFieldMeta((ushort)34, (uint)256, null, false, (ushort)0)]
+		[EbxFieldMeta(34, 256, null, false, 0)]
 		public RawJsonString asset_out
 		{
 			get
@@ -47,7 +47,7 @@ namespace FrostySdk.Ebx
 
 		[Hash(1573266491)]
 		[FieldIndex(13)]
-		[EbxFieldMeta((ushort)34, (uint)264, null, false, (ushort)0)]
+		[EbxFieldMeta(34, 264, null, false, 0)]
 		public RawJsonString bal1
 		{
 			get
@@ -60,7 +60,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)8307, (uint)272, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 272, null, false, 0)]
 		[Hash(1554589476)]
 		[FieldIndex(3)]
 		public CString code
@@ -80,7 +80,7 @@ namespace FrostySdk.Ebx
 		/// hashes across classes.
 		/// </summary>
 		[FieldIndex(4)]
-		[EbxFieldMeta((ushort)8307, (uint)280, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 280, null, false, 0)]
 		[Hash(1944922930)]
 		public CString type
 		{
@@ -96,7 +96,7 @@ namespace FrostySdk.Ebx
 
 		[Hash(-825446287)]
 		[FieldIndex(10)]
-		[EbxFieldMeta((ushort)34, (uint)288, null, false, (ushort)0)]
+		[EbxFieldMeta(34, 288, null, false, 0)]
 		public RawJsonString party2id
 		{
 			get
@@ -110,7 +110,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(16)]
-		[EbxFieldMeta((ushort)8307, (uint)296, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 296, null, false, 0)]
 		[Hash(-792298609)]
 		public CString txid
 		{
@@ -125,7 +125,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[Hash(-656294329)]
-		[EbxFieldMeta((ushort)34, (uint)304, null, false, (ushort)0)]
+		[EbxFieldMeta(34, 304, null, false, 0)]
 		[FieldIndex(9)]
 		public RawJsonString party1id
 		{
@@ -140,7 +140,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(17)]
-		[EbxFieldMeta((ushort)8307, (uint)312, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 312, null, false, 0)]
 		[Hash(-2119873644)]
 		public CString sub_type
 		{
@@ -156,7 +156,7 @@ namespace FrostySdk.Ebx
 
 		[Hash(-1775104270)]
 		[FieldIndex(5)]
-		[EbxFieldMeta((ushort)8307, (uint)320, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 320, null, false, 0)]
 		public CString source
 		{
 			get
@@ -171,7 +171,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(7)]
 		[Hash(1872958880)]
-		[EbxFieldMeta((ushort)8307, (uint)328, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 328, null, false, 0)]
 		public CString status
 		{
 			get
@@ -189,7 +189,7 @@ namespace FrostySdk.Ebx
 		/// instead of 256. Offsets are per class.
 		/// </summary>
 		[FieldIndex(15)]
-		[EbxFieldMeta((ushort)34, (uint)336, null, false, (ushort)0)]
+		[EbxFieldMeta(34, 336, null, false, 0)]
 		[Hash(-320451995)]
 		public RawJsonString _meta
 		{
@@ -204,7 +204,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(14)]
-		[EbxFieldMeta((ushort)34, (uint)344, null, false, (ushort)0)]
+		[EbxFieldMeta(34, 344, null, false, 0)]
 		[Hash(1995051432)]
 		public RawJsonString bal2
 		{
@@ -219,7 +219,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(6)]
-		[EbxFieldMeta((ushort)8307, (uint)352, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 352, null, false, 0)]
 		[Hash(-571073645)]
 		public CString revenue_model
 		{
@@ -235,7 +235,7 @@ namespace FrostySdk.Ebx
 
 		[Hash(-526318163)]
 		[FieldIndex(8)]
-		[EbxFieldMeta((ushort)8307, (uint)360, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 360, null, false, 0)]
 		public CString status_code
 		{
 			get
@@ -249,7 +249,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[Hash(1881618087)]
-		[EbxFieldMeta((ushort)34, (uint)368, null, false, (ushort)0)]
+		[EbxFieldMeta(34, 368, null, false, 0)]
 		[FieldIndex(12)]
 		public RawJsonString asset_in
 		{
@@ -270,7 +270,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FieldIndex(18)]
 		[Hash(-673607336)]
-		[EbxFieldMeta((ushort)24803, (uint)376, null, false, (ushort)0)]
+		[EbxFieldMeta(24803, 376, null, false, 0)]
 		public ushort FieldFlagChanged0
 		{
 			get

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// The class size matches TelemetrySdkPinTimerEvent (160). The four CStrings run from 256 to
 	/// 280, and then travel_dur sits at 288.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)160, "TelemetryShared")]
+	[EbxClassMeta(49, 8, 160, "TelemetryShared")]
 	[Guid("0d47c8ad-3e5a-9423-13a5-1be3480b470e")]
 	public class TelemetrySdkPinTravelEvent : TelemetrySDKPinEvent
 	{
@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx
 		/// when reordering.
 		/// </summary>
 		[Hash(1944922930)]
-		[EbxFieldMeta((ushort)8307, (uint)256, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 256, null, false, 0)]
 		[FieldIndex(7)]
 		public CString type
 		{
@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(3)]
 		[Hash(1371171650)]
-		[EbxFieldMeta((ushort)8307, (uint)264, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 264, null, false, 0)]
 		public CString start_loc
 		{
 			get
@@ -51,7 +51,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[Hash(-35130475)]
-		[EbxFieldMeta((ushort)8307, (uint)272, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 272, null, false, 0)]
 		[FieldIndex(4)]
 		public CString end_loc
 		{
@@ -70,7 +70,7 @@ namespace FrostySdk.Ebx
 		/// offset 328.
 		/// </summary>
 		[FieldIndex(6)]
-		[EbxFieldMeta((ushort)8307, (uint)280, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 280, null, false, 0)]
 		[Hash(1872958880)]
 		public CString status
 		{
@@ -86,7 +86,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(5)]
 		[Hash(-35193088)]
-		[EbxFieldMeta((ushort)24835, (uint)288, null, false, (ushort)0)]
+		[EbxFieldMeta(24835, 288, null, false, 0)]
 		public uint travel_dur
 		{
 			get
@@ -103,7 +103,7 @@ namespace FrostySdk.Ebx
 		/// This follows travel_dur: 288 + 4 = 292.
 		/// </summary>
 		[Hash(-673607336)]
-		[EbxFieldMeta((ushort)24771, (uint)292, null, false, (ushort)0)]
+		[EbxFieldMeta(24771, 292, null, false, 0)]
 		[FieldIndex(8)]
 		public byte FieldFlagChanged0
 		{

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// the byte flag ends the list at 304.
 	/// </summary>
 	[Guid("55ce9b13-7e33-3594-975d-5dfc1ef3645a")]
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)176, "TelemetryShared")]
+	[EbxClassMeta(49, 8, 176, "TelemetryShared")]
 	public class TelemetrySdkPinUiInteractionEvent : TelemetrySDKPinEvent
 	{
 		protected CString _action = default(CString);
@@ -20,7 +20,7 @@ namespace FrostySdk.Ebx
 		protected byte _FieldFlagChanged0;
 		[Hash(510310971)]
 		[FieldIndex(3)]
-		[EbxFieldMeta((ushort)8307, (uint)256, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 256, null, false, 0)]
 		public CString action
 		{
 			get
@@ -39,7 +39,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FieldIndex(6)]
 		[Hash(1195123350)]
-		[EbxFieldMeta((ushort)34, (uint)264, null, false, (ushort)0)]
+		[EbxFieldMeta(34, 264, null, false, 0)]
 		public RawJsonString custom
 		{
 			get
@@ -53,7 +53,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[Hash(731923408)]
-		[EbxFieldMeta((ushort)8307, (uint)272, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 272, null, false, 0)]
 		[FieldIndex(4)]
 		public CString object_id
 		{
@@ -68,7 +68,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[Hash(-1347606160)]
-		[EbxFieldMeta((ushort)8307, (uint)280, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 280, null, false, 0)]
 		[FieldIndex(5)]
 		public CString object_type
 		{
@@ -83,7 +83,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(7)]
-		[EbxFieldMeta((ushort)8307, (uint)288, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 288, null, false, 0)]
 		[Hash(-1322249641)]
 		public CString pgid
 		{
@@ -101,7 +101,7 @@ namespace FrostySdk.Ebx
 		/// mdur carries FieldIndex 9 and sdur carries 8, while their offsets run the other way
 		/// (296, then 300).
 		/// </summary>
-		[EbxFieldMeta((ushort)24835, (uint)296, null, false, (ushort)0)]
+		[EbxFieldMeta(24835, 296, null, false, 0)]
 		[FieldIndex(9)]
 		[Hash(-1860142013)]
 		public uint mdur
@@ -118,7 +118,7 @@ namespace FrostySdk.Ebx
 
 		[Hash(1175775215)]
 		[FieldIndex(8)]
-		[EbxFieldMeta((ushort)24835, (uint)300, null, false, (ushort)0)]
+		[EbxFieldMeta(24835, 300, null, false, 0)]
 		public uint sdur
 		{
 			get
@@ -134,7 +134,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// The flag comes after sdur: 300 + 4 = 304. FieldIndex 10 is the highest in the class.
 		/// </summary>
-		[EbxFieldMeta((ushort)24771, (uint)304, null, false, (ushort)0)]
+		[EbxFieldMeta(24771, 304, null, false, 0)]
 		[Hash(-673607336)]
 		[FieldIndex(10)]
 		public byte FieldFlagChanged0

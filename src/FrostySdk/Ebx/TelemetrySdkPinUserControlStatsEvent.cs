@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// This class has fifteen 8-byte fields, two CStrings and thirteen RawJsonStrings, from 256 to
 	/// 368. A ushort flag follows at 376, the same layout as TelemetrySdkPinTransctionEvent.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)256, "TelemetryShared")]
+	[EbxClassMeta(49, 8, 256, "TelemetryShared")]
 	[Guid("2c8072bc-bbf9-31d7-9bf8-48a49dc57be9")]
 	public class TelemetrySdkPinUserControlStatsEvent : TelemetrySDKPinEvent
 	{
@@ -32,7 +32,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FieldIndex(11)]
 		[Hash(1312901319)]
-		[EbxFieldMeta((ushort)34, (uint)256, null, false, (ushort)0)]
+		[EbxFieldMeta(34, 256, null, false, 0)]
 		public RawJsonString tackle_stats
 		{
 			get
@@ -45,7 +45,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)34, (uint)264, null, false, (ushort)0)]
+		[EbxFieldMeta(34, 264, null, false, 0)]
 		[Hash(191062699)]
 		[FieldIndex(13)]
 		public RawJsonString skillmove_stats
@@ -65,7 +65,7 @@ namespace FrostySdk.Ebx
 		/// declared third and fourth.
 		/// </summary>
 		[Hash(44402898)]
-		[EbxFieldMeta((ushort)8307, (uint)272, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 272, null, false, 0)]
 		[FieldIndex(3)]
 		public CString mid
 		{
@@ -81,7 +81,7 @@ namespace FrostySdk.Ebx
 
 		[Hash(1158359418)]
 		[FieldIndex(4)]
-		[EbxFieldMeta((ushort)8307, (uint)280, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 280, null, false, 0)]
 		public CString alt_mode_type
 		{
 			get
@@ -94,7 +94,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)34, (uint)288, null, false, (ushort)0)]
+		[EbxFieldMeta(34, 288, null, false, 0)]
 		[FieldIndex(10)]
 		[Hash(134348763)]
 		public RawJsonString offball_def_stats
@@ -111,7 +111,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(16)]
 		[Hash(424040837)]
-		[EbxFieldMeta((ushort)34, (uint)296, null, false, (ushort)0)]
+		[EbxFieldMeta(34, 296, null, false, 0)]
 		public RawJsonString shot_failure_stats
 		{
 			get
@@ -125,7 +125,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[Hash(22204911)]
-		[EbxFieldMeta((ushort)34, (uint)304, null, false, (ushort)0)]
+		[EbxFieldMeta(34, 304, null, false, 0)]
 		[FieldIndex(9)]
 		public RawJsonString offball_att_stats
 		{
@@ -139,7 +139,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)34, (uint)312, null, false, (ushort)0)]
+		[EbxFieldMeta(34, 312, null, false, 0)]
 		[FieldIndex(17)]
 		[Hash(2142014953)]
 		public RawJsonString tackle_failure_stats
@@ -158,7 +158,7 @@ namespace FrostySdk.Ebx
 		/// user_type is a RawJsonString, not a CString like the other identifying fields. It has
 		/// the same 8-byte slot at 320.
 		/// </summary>
-		[EbxFieldMeta((ushort)34, (uint)320, null, false, (ushort)0)]
+		[EbxFieldMeta(34, 320, null, false, 0)]
 		[FieldIndex(5)]
 		[Hash(-842494272)]
 		public RawJsonString user_type
@@ -173,7 +173,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)34, (uint)328, null, false, (ushort)0)]
+		[EbxFieldMeta(34, 328, null, false, 0)]
 		[Hash(835367582)]
 		[FieldIndex(7)]
 		public RawJsonString pass_stats
@@ -190,7 +190,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(15)]
 		[Hash(1181943393)]
-		[EbxFieldMeta((ushort)34, (uint)336, null, false, (ushort)0)]
+		[EbxFieldMeta(34, 336, null, false, 0)]
 		public RawJsonString pass_failure_stats
 		{
 			get
@@ -205,7 +205,7 @@ namespace FrostySdk.Ebx
 
 		[Hash(720524647)]
 		[FieldIndex(14)]
-		[EbxFieldMeta((ushort)34, (uint)344, null, false, (ushort)0)]
+		[EbxFieldMeta(34, 344, null, false, 0)]
 		public RawJsonString dribble_failure_stats
 		{
 			get
@@ -218,7 +218,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)34, (uint)352, null, false, (ushort)0)]
+		[EbxFieldMeta(34, 352, null, false, 0)]
 		[FieldIndex(6)]
 		[Hash(656878068)]
 		public RawJsonString dribble_stats
@@ -234,7 +234,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[Hash(-1591464354)]
-		[EbxFieldMeta((ushort)34, (uint)360, null, false, (ushort)0)]
+		[EbxFieldMeta(34, 360, null, false, 0)]
 		[FieldIndex(8)]
 		public RawJsonString shot_stats
 		{
@@ -249,7 +249,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[Hash(1029526720)]
-		[EbxFieldMeta((ushort)34, (uint)368, null, false, (ushort)0)]
+		[EbxFieldMeta(34, 368, null, false, 0)]
 		[FieldIndex(12)]
 		public RawJsonString action_stats
 		{
@@ -268,7 +268,7 @@ namespace FrostySdk.Ebx
 		/// like the other fifteen-field class.
 		/// </summary>
 		[Hash(-673607336)]
-		[EbxFieldMeta((ushort)24803, (uint)376, null, false, (ushort)0)]
+		[EbxFieldMeta(24803, 376, null, false, 0)]
 		[FieldIndex(18)]
 		public ushort FieldFlagChanged0
 		{

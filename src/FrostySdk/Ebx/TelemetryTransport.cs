@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// property has no setter.
 	/// </summary>
 	[Guid("38f298e3-eb7d-ad1a-88e4-3a307ccfb46e")]
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Telemetry")]
+	[EbxClassMeta(49, 4, 0, "Telemetry")]
 	public class TelemetryTransport
 	{
 		protected AssetClassGuid __Guid;
@@ -15,7 +15,7 @@ namespace FrostySdk.Ebx
 		/// FieldIndex -1 and IsTransient keep this out of the numbered fields. It is shown
 		/// read-only under Annotations.
 		/// </summary>
-		[EbxFieldMeta((ushort)24918, (uint)1, null, false, (ushort)0)]
+		[EbxFieldMeta(24918, 1, null, false, 0)]
 		[FieldIndex(-1)]
 		[IsReadOnly]
 		[DisplayName("Guid")]

@@ -7,16 +7,16 @@ namespace FrostySdk.Ebx
     /// Small struct: a string at offset 0 and an index at offset 8.
     /// </summary>
     [GuidAttribute("94496040-bd46-7f64-dcf2-7bcc4f3e54bc")]
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "FootballShared")]
+    [EbxClassMetaAttribute(34, 8, 8, "FootballShared")]
     public class TierGroupDefinition
     {
         protected CString _TierGroupName;
         protected uint _TierGroupIndex;
 
-        [FieldIndex(0), Hash(-706932076), EbxFieldMetaAttribute((ushort)8307, 0u, (Type)null, false, (ushort)0)]
+        [FieldIndex(0), Hash(-706932076), EbxFieldMetaAttribute(8307, 0u, (Type)null, false, 0)]
         public CString TierGroupName { get { return _TierGroupName; } set { _TierGroupName = value; } }
 
-        [FieldIndex(1), Hash(324875807), EbxFieldMetaAttribute((ushort)24835, 8u, (Type)null, false, (ushort)0)]
+        [FieldIndex(1), Hash(324875807), EbxFieldMetaAttribute(24835, 8u, (Type)null, false, 0)]
         public uint TierGroupIndex { get { return _TierGroupIndex; } set { _TierGroupIndex = value; } }
 
         /// <summary>

@@ -13,7 +13,7 @@ namespace FrostySdk.Ebx {
         /// despite source order.
         /// </summary>
         [FieldIndex(2)]
-        [Hash(unchecked((int)0x4EF8F4AC))]
+        [Hash(0x4EF8F4AC)]
         [EbxFieldMeta(0x6822, 0x00, null, false, 0x0)]
         public Vec4 TrackColour {
             get {
@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [Hash(unchecked((int)0xD8689B))]
+        [Hash(0xD8689B)]
         [EbxFieldMeta(0x2073, 0x18, null, false, 0x0)]
         [FieldIndex(1)]
         public CString TrackName {

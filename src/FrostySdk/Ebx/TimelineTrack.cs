@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
     /// track object.
     /// </summary>
     [GuidAttribute("f0086cfe-9a1a-362b-b2a3-6d997244fc73")]
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Timeline")]
+    [EbxClassMetaAttribute(49, 4, 0, "Timeline")]
     public class TimelineTrack
     {
         protected AssetClassGuid __Guid;
@@ -19,7 +19,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         [FieldIndex(-1), IsReadOnly, IsTransient]
         [Category("Annotations"), DisplayName("Guid")]
-        [EbxFieldMetaAttribute((ushort)24918, 1u, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24918, 1u, (Type)null, false, 0)]
         public AssetClassGuid __InstanceGuid { get { return __Guid; } }
 
         public AssetClassGuid GetInstanceGuid()

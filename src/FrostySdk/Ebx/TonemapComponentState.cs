@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// Class metadata used when reading and writing the asset. The GuidAttribute and these numbers
 	/// identify the type in the stored data and must match it.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)336, "RenderBase")]
+	[EbxClassMetaAttribute(34, 16, 336, "RenderBase")]
 	[GuidAttribute("92eb3ae9-37ff-175c-6115-c6c520e48ef8")]
 	public class TonemapComponentState
 	{
@@ -20,7 +20,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[HashAttribute(-590961772)]
 		[FieldIndexAttribute(27)]
-		[EbxFieldMetaAttribute((ushort)0x00006822, (ushort)0)]
+		[EbxFieldMetaAttribute(0x00006822, 0)]
 		public Vec3 CamAABBmax
 		{
 			get { return _CamAABBmax; }
@@ -30,7 +30,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(-1143215322)]
 		[FieldIndexAttribute(44)]
-		[EbxFieldMetaAttribute((ushort)0x00006822, (ushort)16)]
+		[EbxFieldMetaAttribute(0x00006822, 16)]
 		public Vec3 Gaussian3Color
 		{
 			get { return _Gaussian3Color; }
@@ -40,7 +40,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(-1004103901)]
 		[FieldIndexAttribute(40)]
-		[EbxFieldMetaAttribute((ushort)0x00006822, (ushort)32)]
+		[EbxFieldMetaAttribute(0x00006822, 32)]
 		public Vec3 Gaussian1Color
 		{
 			get { return _Gaussian1Color; }
@@ -50,7 +50,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(-12442555)]
 		[FieldIndexAttribute(46)]
-		[EbxFieldMetaAttribute((ushort)0x00006822, (ushort)48)]
+		[EbxFieldMetaAttribute(0x00006822, 48)]
 		public Vec3 Gaussian4Color
 		{
 			get { return _Gaussian4Color; }
@@ -60,7 +60,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(628877900)]
 		[FieldIndexAttribute(42)]
-		[EbxFieldMetaAttribute((ushort)0x00006822, (ushort)64)]
+		[EbxFieldMetaAttribute(0x00006822, 64)]
 		public Vec3 Gaussian2Color
 		{
 			get { return _Gaussian2Color; }
@@ -70,7 +70,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(-89225556)]
 		[FieldIndexAttribute(48)]
-		[EbxFieldMetaAttribute((ushort)0x00006822, (ushort)80)]
+		[EbxFieldMetaAttribute(0x00006822, 80)]
 		public Vec3 Gaussian5Color
 		{
 			get { return _Gaussian5Color; }
@@ -80,7 +80,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(1013127600)]
 		[FieldIndexAttribute(28)]
-		[EbxFieldMetaAttribute((ushort)0x00006822, (ushort)96)]
+		[EbxFieldMetaAttribute(0x00006822, 96)]
 		public Vec3 CamAABBmin
 		{
 			get { return _CamAABBmin; }
@@ -90,7 +90,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(-512752355)]
 		[FieldIndexAttribute(26)]
-		[EbxFieldMetaAttribute((ushort)0x00006822, (ushort)112)]
+		[EbxFieldMetaAttribute(0x00006822, 112)]
 		public Vec3 CamTarget
 		{
 			get { return _CamTarget; }
@@ -100,7 +100,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(-637815776)]
 		[FieldIndexAttribute(37)]
-		[EbxFieldMetaAttribute((ushort)0x00006822, (ushort)128)]
+		[EbxFieldMetaAttribute(0x00006822, 128)]
 		public Vec3 BloomScale
 		{
 			get { return _BloomScale; }
@@ -114,7 +114,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[HashAttribute(-1791000323)]
 		[FieldIndexAttribute(56)]
-		[EbxFieldMetaAttribute((ushort)0x0031, (ushort)144, typeof(TextureBaseAsset))]
+		[EbxFieldMetaAttribute(0x0031, 144, typeof(TextureBaseAsset))]
 		public PointerRef FFTKernelTexture
 		{
 			get { return _FFTKernelTexture; }
@@ -128,7 +128,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(398754649)]
 		[FieldIndexAttribute(12)]
-		[EbxFieldMetaAttribute((ushort)0x00006133, (ushort)152)]
+		[EbxFieldMetaAttribute(0x00006133, 152)]
 		public float AutoExposureHigherThreshold
 		{
 			get { return _AutoExposureHigherThreshold; }
@@ -138,7 +138,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(2026509501)]
 		[FieldIndexAttribute(4)]
-		[EbxFieldMetaAttribute((ushort)0x00006133, (ushort)156)]
+		[EbxFieldMetaAttribute(0x00006133, 156)]
 		public float DarkAdaptationTime
 		{
 			get { return _DarkAdaptationTime; }
@@ -148,7 +148,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(-491613821)]
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)0x00006133, (ushort)160)]
+		[EbxFieldMetaAttribute(0x00006133, 160)]
 		public float EV
 		{
 			get { return _EV; }
@@ -162,7 +162,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[HashAttribute(583859621)]
 		[FieldIndexAttribute(11)]
-		[EbxFieldMetaAttribute((ushort)0x00006085, (ushort)164)]
+		[EbxFieldMetaAttribute(0x00006085, 164)]
 		public AutoExposureMethod AutoExposureMethod
 		{
 			get { return _AutoExposureMethod; }
@@ -177,7 +177,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[HashAttribute(-673607336)]
 		[FieldIndexAttribute(62)]
-		[EbxFieldMetaAttribute((ushort)0x00006103, (ushort)168)]
+		[EbxFieldMetaAttribute(0x00006103, 168)]
 		public uint FieldFlagChanged0
 		{
 			get { return _FieldFlagChanged0; }
@@ -187,7 +187,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(-2071042901)]
 		[FieldIndexAttribute(17)]
-		[EbxFieldMetaAttribute((ushort)0x00006133, (ushort)172)]
+		[EbxFieldMetaAttribute(0x00006133, 172)]
 		public float MaxEV
 		{
 			get { return _MaxEV; }
@@ -201,7 +201,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[HashAttribute(1927079741)]
 		[FieldIndexAttribute(13)]
-		[EbxFieldMetaAttribute((ushort)0x00006133, (ushort)176)]
+		[EbxFieldMetaAttribute(0x00006133, 176)]
 		public float AutoExposureLowerThreshold
 		{
 			get { return _AutoExposureLowerThreshold; }
@@ -211,7 +211,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(-457627237)]
 		[FieldIndexAttribute(49)]
-		[EbxFieldMetaAttribute((ushort)0x00006133, (ushort)180)]
+		[EbxFieldMetaAttribute(0x00006133, 180)]
 		public float Gaussian5Weight
 		{
 			get { return _Gaussian5Weight; }
@@ -221,7 +221,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(2098197933)]
 		[FieldIndexAttribute(41)]
-		[EbxFieldMetaAttribute((ushort)0x00006133, (ushort)184)]
+		[EbxFieldMetaAttribute(0x00006133, 184)]
 		public float Gaussian1Weight
 		{
 			get { return _Gaussian1Weight; }
@@ -231,7 +231,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(-19821529)]
 		[FieldIndexAttribute(35)]
-		[EbxFieldMetaAttribute((ushort)0x00006133, (ushort)188)]
+		[EbxFieldMetaAttribute(0x00006133, 188)]
 		public float SpotMeterOffsetX
 		{
 			get { return _SpotMeterOffsetX; }
@@ -241,7 +241,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(-1930710353)]
 		[FieldIndexAttribute(50)]
-		[EbxFieldMetaAttribute((ushort)0x00006133, (ushort)192)]
+		[EbxFieldMetaAttribute(0x00006133, 192)]
 		public float FFTThreshold
 		{
 			get { return _FFTThreshold; }
@@ -251,7 +251,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(1037771539)]
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((ushort)0x00006133, (ushort)196)]
+		[EbxFieldMetaAttribute(0x00006133, 196)]
 		public float AutoExposureDarkestExclude
 		{
 			get { return _AutoExposureDarkestExclude; }
@@ -261,7 +261,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(296759790)]
 		[FieldIndexAttribute(29)]
-		[EbxFieldMetaAttribute((ushort)0x00006133, (ushort)200)]
+		[EbxFieldMetaAttribute(0x00006133, 200)]
 		public float SubLerpScaleBegin
 		{
 			get { return _SubLerpScaleBegin; }
@@ -271,7 +271,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(-474977474)]
 		[FieldIndexAttribute(19)]
-		[EbxFieldMetaAttribute((ushort)0x00006133, (ushort)204)]
+		[EbxFieldMetaAttribute(0x00006133, 204)]
 		public float ExplicitFallbackEV
 		{
 			get { return _ExplicitFallbackEV; }
@@ -281,7 +281,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(-480805237)]
 		[FieldIndexAttribute(52)]
-		[EbxFieldMetaAttribute((ushort)0x00006133, (ushort)208)]
+		[EbxFieldMetaAttribute(0x00006133, 208)]
 		public float FFTKernelScale
 		{
 			get { return _FFTKernelScale; }
@@ -291,7 +291,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(1051423157)]
 		[FieldIndexAttribute(31)]
-		[EbxFieldMetaAttribute((ushort)0x00006133, (ushort)212)]
+		[EbxFieldMetaAttribute(0x00006133, 212)]
 		public float SubSpotMeterOffsetX
 		{
 			get { return _SubSpotMeterOffsetX; }
@@ -301,7 +301,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(1116610263)]
 		[FieldIndexAttribute(7)]
-		[EbxFieldMetaAttribute((ushort)0x00006133, (ushort)216)]
+		[EbxFieldMetaAttribute(0x00006133, 216)]
 		public float AutoExposureWeightedLumMaxPixelLum
 		{
 			get { return _AutoExposureWeightedLumMaxPixelLum; }
@@ -311,7 +311,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(-1768333704)]
 		[FieldIndexAttribute(25)]
-		[EbxFieldMetaAttribute((ushort)0x00006133, (ushort)220)]
+		[EbxFieldMetaAttribute(0x00006133, 220)]
 		public float ScaleModifier
 		{
 			get { return _ScaleModifier; }
@@ -321,7 +321,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(-422085611)]
 		[FieldIndexAttribute(63)]
-		[EbxFieldMetaAttribute((ushort)0x00006103, (ushort)224)]
+		[EbxFieldMetaAttribute(0x00006103, 224)]
 		public uint FieldFlagChanged1
 		{
 			get { return _FieldFlagChanged1; }
@@ -331,7 +331,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(-210915155)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)0x00006133, (ushort)228)]
+		[EbxFieldMetaAttribute(0x00006133, 228)]
 		public float ExposureCompensation
 		{
 			get { return _ExposureCompensation; }
@@ -341,7 +341,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(277714839)]
 		[FieldIndexAttribute(8)]
-		[EbxFieldMetaAttribute((ushort)0x00006133, (ushort)232)]
+		[EbxFieldMetaAttribute(0x00006133, 232)]
 		public float AutoExposureWeightedLumMinPixelLum
 		{
 			get { return _AutoExposureWeightedLumMinPixelLum; }
@@ -351,7 +351,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(-1589210434)]
 		[FieldIndexAttribute(55)]
-		[EbxFieldMetaAttribute((ushort)0x00006133, (ushort)236)]
+		[EbxFieldMetaAttribute(0x00006133, 236)]
 		public float FFTSpikeScaleLimit
 		{
 			get { return _FFTSpikeScaleLimit; }
@@ -361,7 +361,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(-1512975654)]
 		[FieldIndexAttribute(58)]
-		[EbxFieldMetaAttribute((ushort)0x00006133, (ushort)240)]
+		[EbxFieldMetaAttribute(0x00006133, 240)]
 		public float ChromostereopsisScale
 		{
 			get { return _ChromostereopsisScale; }
@@ -371,7 +371,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(1658928317)]
 		[FieldIndexAttribute(34)]
-		[EbxFieldMetaAttribute((ushort)0x00006133, (ushort)244)]
+		[EbxFieldMetaAttribute(0x00006133, 244)]
 		public float SpotMeterScale
 		{
 			get { return _SpotMeterScale; }
@@ -381,7 +381,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(1747244196)]
 		[FieldIndexAttribute(5)]
-		[EbxFieldMetaAttribute((ushort)0x00006133, (ushort)248)]
+		[EbxFieldMetaAttribute(0x00006133, 248)]
 		public float LightAdaptationTime
 		{
 			get { return _LightAdaptationTime; }
@@ -391,7 +391,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(344188281)]
 		[FieldIndexAttribute(43)]
-		[EbxFieldMetaAttribute((ushort)0x00006133, (ushort)252)]
+		[EbxFieldMetaAttribute(0x00006133, 252)]
 		public float Gaussian2Weight
 		{
 			get { return _Gaussian2Weight; }
@@ -401,7 +401,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(-797107103)]
 		[FieldIndexAttribute(33)]
-		[EbxFieldMetaAttribute((ushort)0x00006133, (ushort)256)]
+		[EbxFieldMetaAttribute(0x00006133, 256)]
 		public float SubSpotMeterScale
 		{
 			get { return _SubSpotMeterScale; }
@@ -411,7 +411,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(1657080376)]
 		[FieldIndexAttribute(30)]
-		[EbxFieldMetaAttribute((ushort)0x00006133, (ushort)260)]
+		[EbxFieldMetaAttribute(0x00006133, 260)]
 		public float SubLerpScaleEnd
 		{
 			get { return _SubLerpScaleEnd; }
@@ -421,7 +421,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(776578048)]
 		[FieldIndexAttribute(36)]
-		[EbxFieldMetaAttribute((ushort)0x00006133, (ushort)264)]
+		[EbxFieldMetaAttribute(0x00006133, 264)]
 		public float SpotMeterOffsetY
 		{
 			get { return _SpotMeterOffsetY; }
@@ -431,7 +431,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(-2053880899)]
 		[FieldIndexAttribute(39)]
-		[EbxFieldMetaAttribute((ushort)0x00006133, (ushort)268)]
+		[EbxFieldMetaAttribute(0x00006133, 268)]
 		public float GaussianSharpness
 		{
 			get { return _GaussianSharpness; }
@@ -441,7 +441,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(1115297051)]
 		[FieldIndexAttribute(6)]
-		[EbxFieldMetaAttribute((ushort)0x00006133, (ushort)272)]
+		[EbxFieldMetaAttribute(0x00006133, 272)]
 		public float AutoExposureLumMaskPassWeight
 		{
 			get { return _AutoExposureLumMaskPassWeight; }
@@ -455,7 +455,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[HashAttribute(401063750)]
 		[FieldIndexAttribute(16)]
-		[EbxFieldMetaAttribute((ushort)0x00006133, (ushort)276)]
+		[EbxFieldMetaAttribute(0x00006133, 276)]
 		public float MinEV
 		{
 			get { return _MinEV; }
@@ -465,7 +465,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(-669082007)]
 		[FieldIndexAttribute(51)]
-		[EbxFieldMetaAttribute((ushort)0x00006133, (ushort)280)]
+		[EbxFieldMetaAttribute(0x00006133, 280)]
 		public float FFTCutoff
 		{
 			get { return _FFTCutoff; }
@@ -475,7 +475,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(2000706839)]
 		[FieldIndexAttribute(47)]
-		[EbxFieldMetaAttribute((ushort)0x00006133, (ushort)284)]
+		[EbxFieldMetaAttribute(0x00006133, 284)]
 		public float Gaussian4Weight
 		{
 			get { return _Gaussian4Weight; }
@@ -485,7 +485,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(729377115)]
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute((ushort)0x00006133, (ushort)288)]
+		[EbxFieldMetaAttribute(0x00006133, 288)]
 		public float AutoExposureBrightestExclude
 		{
 			get { return _AutoExposureBrightestExclude; }
@@ -495,7 +495,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(-1976579720)]
 		[FieldIndexAttribute(60)]
-		[EbxFieldMetaAttribute((ushort)0x00006103, (ushort)292)]
+		[EbxFieldMetaAttribute(0x00006103, 292)]
 		public uint FieldFlagOverride0
 		{
 			get { return _FieldFlagOverride0; }
@@ -505,7 +505,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(511010214)]
 		[FieldIndexAttribute(32)]
-		[EbxFieldMetaAttribute((ushort)0x00006133, (ushort)296)]
+		[EbxFieldMetaAttribute(0x00006133, 296)]
 		public float SubSpotMeterOffsetY
 		{
 			get { return _SubSpotMeterOffsetY; }
@@ -515,7 +515,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(-13133050)]
 		[FieldIndexAttribute(45)]
-		[EbxFieldMetaAttribute((ushort)0x00006133, (ushort)300)]
+		[EbxFieldMetaAttribute(0x00006133, 300)]
 		public float Gaussian3Weight
 		{
 			get { return _Gaussian3Weight; }
@@ -525,7 +525,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(1997907402)]
 		[FieldIndexAttribute(61)]
-		[EbxFieldMetaAttribute((ushort)0x00006103, (ushort)304)]
+		[EbxFieldMetaAttribute(0x00006103, 304)]
 		public uint FieldFlagOverride1
 		{
 			get { return _FieldFlagOverride1; }
@@ -539,7 +539,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[HashAttribute(-2103948954)]
 		[FieldIndexAttribute(24)]
-		[EbxFieldMetaAttribute((ushort)0x00006133, (ushort)308)]
+		[EbxFieldMetaAttribute(0x00006133, 308)]
 		public float minScale
 		{
 			get { return _minScale; }
@@ -549,7 +549,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(2018280537)]
 		[FieldIndexAttribute(59)]
-		[EbxFieldMetaAttribute((ushort)0x00006133, (ushort)312)]
+		[EbxFieldMetaAttribute(0x00006133, 312)]
 		public float ChromostereopsisOffset
 		{
 			get { return _ChromostereopsisOffset; }
@@ -559,7 +559,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(1080988042)]
 		[FieldIndexAttribute(53)]
-		[EbxFieldMetaAttribute((ushort)0x00006133, (ushort)316)]
+		[EbxFieldMetaAttribute(0x00006133, 316)]
 		public float FFTKernelRotation
 		{
 			get { return _FFTKernelRotation; }
@@ -569,7 +569,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(-1651223591)]
 		[FieldIndexAttribute(23)]
-		[EbxFieldMetaAttribute((ushort)0x00006133, (ushort)320)]
+		[EbxFieldMetaAttribute(0x00006133, 320)]
 		public float AabbWorldSpaceScale
 		{
 			get { return _AabbWorldSpaceScale; }
@@ -579,7 +579,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(1989872591)]
 		[FieldIndexAttribute(38)]
-		[EbxFieldMetaAttribute((ushort)0x00006085, (ushort)324)]
+		[EbxFieldMetaAttribute(0x00006085, 324)]
 		public BloomMethod BloomMethod
 		{
 			get { return _BloomMethod; }
@@ -593,7 +593,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[HashAttribute(1333124721)]
 		[FieldIndexAttribute(57)]
-		[EbxFieldMetaAttribute((ushort)0x000060A3, (ushort)328)]
+		[EbxFieldMetaAttribute(0x000060A3, 328)]
 		public bool ChromostereopsisEnable
 		{
 			get { return _ChromostereopsisEnable; }
@@ -603,7 +603,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(48155235)]
 		[FieldIndexAttribute(22)]
-		[EbxFieldMetaAttribute((ushort)0x000060A3, (ushort)329)]
+		[EbxFieldMetaAttribute(0x000060A3, 329)]
 		public bool UseSubScaleWhenFullScreen
 		{
 			get { return _UseSubScaleWhenFullScreen; }
@@ -613,7 +613,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(-1117124173)]
 		[FieldIndexAttribute(20)]
-		[EbxFieldMetaAttribute((ushort)0x000060A3, (ushort)330)]
+		[EbxFieldMetaAttribute(0x000060A3, 330)]
 		public bool IgnorePhysicalCamera
 		{
 			get { return _IgnorePhysicalCamera; }
@@ -623,7 +623,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(1799323154)]
 		[FieldIndexAttribute(18)]
-		[EbxFieldMetaAttribute((ushort)0x000060A3, (ushort)331)]
+		[EbxFieldMetaAttribute(0x000060A3, 331)]
 		public bool ExplicitFallbackEVEnable
 		{
 			get { return _ExplicitFallbackEVEnable; }
@@ -633,7 +633,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(-2020566791)]
 		[FieldIndexAttribute(15)]
-		[EbxFieldMetaAttribute((ushort)0x000060A3, (ushort)332)]
+		[EbxFieldMetaAttribute(0x000060A3, 332)]
 		public bool ClampEV
 		{
 			get { return _ClampEV; }
@@ -643,7 +643,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(74472994)]
 		[FieldIndexAttribute(9)]
-		[EbxFieldMetaAttribute((ushort)0x000060A3, (ushort)333)]
+		[EbxFieldMetaAttribute(0x000060A3, 333)]
 		public bool AutomaticExposure
 		{
 			get { return _AutomaticExposure; }
@@ -653,7 +653,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(913867104)]
 		[FieldIndexAttribute(54)]
-		[EbxFieldMetaAttribute((ushort)0x000060A3, (ushort)334)]
+		[EbxFieldMetaAttribute(0x000060A3, 334)]
 		public bool FFTSpikeScaleLimitEnable
 		{
 			get { return _FFTSpikeScaleLimitEnable; }
@@ -663,7 +663,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(885860878)]
 		[FieldIndexAttribute(10)]
-		[EbxFieldMetaAttribute((ushort)0x000060A3, (ushort)335)]
+		[EbxFieldMetaAttribute(0x000060A3, 335)]
 		public bool SmoothAdaptationOnCameraCut
 		{
 			get { return _SmoothAdaptationOnCameraCut; }
@@ -673,7 +673,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(-781294655)]
 		[FieldIndexAttribute(21)]
-		[EbxFieldMetaAttribute((ushort)0x000060A3, (ushort)336)]
+		[EbxFieldMetaAttribute(0x000060A3, 336)]
 		public bool UseVisualStateForAutoExposure
 		{
 			get { return _UseVisualStateForAutoExposure; }
@@ -683,7 +683,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(-808209792)]
 		[FieldIndexAttribute(14)]
-		[EbxFieldMetaAttribute((ushort)0x000060A3, (ushort)337)]
+		[EbxFieldMetaAttribute(0x000060A3, 337)]
 		public bool PostExposure
 		{
 			get { return _PostExposure; }

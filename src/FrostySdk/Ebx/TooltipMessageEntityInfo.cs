@@ -13,7 +13,7 @@ namespace FrostySdk.Ebx
     public class TooltipMessageEntityInfo : MessageEntityInfo
     {
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)8310, 8, null, false, 0)]
+        [EbxFieldMeta(8310, 8, null, false, 0)]
         public CString MessageSid {
             get => _MessageSid;
             set
@@ -23,7 +23,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)24886, 12, null, false, 0)]
+        [EbxFieldMeta(24886, 12, null, false, 0)]
         public float DisplayTime {
             get => _DisplayTime;
             set
@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx
         /// extra lines still has a non-null collection to add to.
         /// </summary>
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)72, 16, typeof(MessageLineData), true, 41)]
+        [EbxFieldMeta(72, 16, typeof(MessageLineData), true, 41)]
         public List<MessageLineData> AdditionalMessages {
             get => _AdditionalMessages;
             set
@@ -47,7 +47,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(3)]
-        [EbxFieldMeta((ushort)24822, 20, null, false, 0)]
+        [EbxFieldMeta(24822, 20, null, false, 0)]
         public int EntryInputAction {
             get => _EntryInputAction;
             set

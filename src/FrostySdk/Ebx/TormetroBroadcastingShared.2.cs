@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// Each member is a distinct power of two, so values combine with bitwise OR; for example,
 	/// LetterBox plus CameraFlash_High is 1 | 8 = 9.
 	/// </summary>
-	[EbxClassMeta((ushort)24709, 1, 4, "TormetroBroadcastingShared")]
+	[EbxClassMeta(24709, 1, 4, "TormetroBroadcastingShared")]
 	[HashAttribute(-164771130)]
 	[GuidAttribute("776ac5ad-aa2f-88ef-2c4f-402cbf45c3ce")]
 	public enum VFXTriggerMask
@@ -49,7 +49,7 @@ namespace FrostySdk.Ebx
 		VFXTriggerMask_Counter = 26,
 	}
 
-	[EbxClassMeta((ushort)24709, 1, 4, "TormetroBroadcastingShared")]
+	[EbxClassMeta(24709, 1, 4, "TormetroBroadcastingShared")]
 	[HashAttribute(511338613)]
 	[GuidAttribute("8c863ebd-ed26-1e1c-fd90-d081dac9d120")]
 	public enum WipeVersionID
@@ -69,7 +69,7 @@ namespace FrostySdk.Ebx
 		WipeVersionID_FUT_CHAMPION = 9,
 	}
 
-	[EbxClassMeta((ushort)24709, 1, 4, "TormetroBroadcastingShared")]
+	[EbxClassMeta(24709, 1, 4, "TormetroBroadcastingShared")]
 	[HashAttribute(1175611711)]
 	[GuidAttribute("528e1685-44f1-f689-2e8f-8c7bfc348abe")]
 	public enum WeatherSettings

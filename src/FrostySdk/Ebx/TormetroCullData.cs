@@ -12,7 +12,7 @@ namespace FrostySdk.Ebx
 	/// offset 32.
 	/// </summary>
 	[Hash(-304749395)]
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)56, "TormetroRenderingShared")]
+	[EbxClassMeta(49, 8, 56, "TormetroRenderingShared")]
 	[GuidAttribute("8588a6a4-b898-f7a0-8ee7-7aec191a8489")]
 	public class TormetroCullData : DataContainerPolicyAsset
 	{
@@ -23,7 +23,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FieldIndex(1)]
 		[Hash(1023188246)]
-		[EbxFieldMeta((ushort)68, 40u, typeof(CullTag), true, (ushort)18466)]
+		[EbxFieldMeta(68, 40u, typeof(CullTag), true, 18466)]
 		public List<CullTag> StadiumCullTags
 		{
 			get
@@ -42,7 +42,7 @@ namespace FrostySdk.Ebx
 		protected List<int> _HideReferees = new List<int>();
 		[FieldIndex(5)]
 		[Hash(2109702303)]
-		[EbxFieldMeta((ushort)68, 48u, null, true, (ushort)24819)]
+		[EbxFieldMeta(68, 48u, null, true, 24819)]
 		public List<int> HideReferees
 		{
 			get
@@ -57,7 +57,7 @@ namespace FrostySdk.Ebx
 		protected List<int> _HideScriptedSLCsOfType = new List<int>();
 		[Hash(-380173890)]
 		[FieldIndex(8)]
-		[EbxFieldMeta((ushort)68, 56u, null, true, (ushort)24819)]
+		[EbxFieldMeta(68, 56u, null, true, 24819)]
 		public List<int> HideScriptedSLCsOfType
 		{
 			get
@@ -72,7 +72,7 @@ namespace FrostySdk.Ebx
 		protected List<CustomizableObjCullId> _HidePlayers = new List<CustomizableObjCullId>();
 		[FieldIndex(3)]
 		[Hash(-650201186)]
-		[EbxFieldMeta((ushort)68, 64u, typeof(CustomizableObjCullId), true, (ushort)18466)]
+		[EbxFieldMeta(68, 64u, typeof(CustomizableObjCullId), true, 18466)]
 		public List<CustomizableObjCullId> HidePlayers
 		{
 			get
@@ -90,7 +90,7 @@ namespace FrostySdk.Ebx
 		protected List<uint> _HideSLCs = new List<uint>();
 		[Hash(1098083757)]
 		[FieldIndex(7)]
-		[EbxFieldMeta((ushort)68, 72u, null, true, (ushort)24835)]
+		[EbxFieldMeta(68, 72u, null, true, 24835)]
 		public List<uint> HideSLCs
 		{
 			get
@@ -105,7 +105,7 @@ namespace FrostySdk.Ebx
 		protected List<int> _HideBalls = new List<int>();
 		[Hash(667927466)]
 		[FieldIndex(2)]
-		[EbxFieldMeta((ushort)68, 80u, null, true, (ushort)24819)]
+		[EbxFieldMeta(68, 80u, null, true, 24819)]
 		public List<int> HideBalls
 		{
 			get
@@ -120,7 +120,7 @@ namespace FrostySdk.Ebx
 		protected List<CustomizableObjCullId> _HideManagers = new List<CustomizableObjCullId>();
 		[FieldIndex(4)]
 		[Hash(1288860038)]
-		[EbxFieldMeta((ushort)68, 88u, typeof(CustomizableObjCullId), true, (ushort)18466)]
+		[EbxFieldMeta(68, 88u, typeof(CustomizableObjCullId), true, 18466)]
 		public List<CustomizableObjCullId> HideManagers
 		{
 			get
@@ -135,7 +135,7 @@ namespace FrostySdk.Ebx
 		protected List<int> _HideCraneCams = new List<int>();
 		[Hash(-1361951843)]
 		[FieldIndex(6)]
-		[EbxFieldMeta((ushort)68, 96u, null, true, (ushort)24819)]
+		[EbxFieldMeta(68, 96u, null, true, 24819)]
 		public List<int> HideCraneCams
 		{
 			get
@@ -154,7 +154,7 @@ namespace FrostySdk.Ebx
 		protected float _CrowdAttendance;
 		[FieldIndex(10)]
 		[Hash(-435633817)]
-		[EbxFieldMeta((ushort)24883, 32u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 32u, null, false, 0)]
 		public float CrowdAttendance
 		{
 			get
@@ -172,7 +172,7 @@ namespace FrostySdk.Ebx
 		protected bool _HideAllSLCs;
 		[FieldIndex(9)]
 		[Hash(343780162)]
-		[EbxFieldMeta((ushort)24739, 104u, null, false, (ushort)0)]
+		[EbxFieldMeta(24739, 104u, null, false, 0)]
 		public bool HideAllSLCs
 		{
 			get

@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
 	/// GUID attributes.
 	/// </summary>
 	[Hash(-146676024)]
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "TormetroBroadcasting")]
+	[EbxClassMeta(49, 4, 0, "TormetroBroadcasting")]
 	[GuidAttribute("a0736e78-d682-042b-3bc3-ec81af8ff6de")]
 	public class TormetroCullDataProvider : Entity
 	{

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// Carries no fields of its own. The attributes alone identify this entity type.
 	/// </summary>
 	[Hash(-1241154641)]
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "TormetroRendering")]
+	[EbxClassMeta(49, 4, 0, "TormetroRendering")]
 	[GuidAttribute("e9b7f604-b792-8056-ccb5-b5ad74057600")]
     public class TormetroCullingEntity : Entity
 	{

@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
 	/// its bases.
 	/// </summary>
 	[Hash(-639910124)]
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)24, "TormetroRenderingShared")]
+	[EbxClassMeta(49, 8, 24, "TormetroRenderingShared")]
 	[GuidAttribute("190555d6-16c4-c0a4-6d03-e5e5d9b2a3a8")]
 	public class TormetroCustomizablePlayerSpawnerDataTemplate : TormetroPlayerSpawnerDataTemplate
 	{

@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
 	/// it.
 	/// </summary>
 	[Hash(-708206290)]
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "TormetroRendering")]
+	[EbxClassMeta(49, 4, 0, "TormetroRendering")]
 	[GuidAttribute("63872a50-e15a-37ce-625c-c593abc7f546")]
 	public class TormetroDebugCrowdVariationComponent : CrowdVariationComponent
 	{

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// A runtime entity type with no fields. Its settings live in TormetroDebugFreeCamEntityData.
 	/// </summary>
 	[Hash(257241163)]
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "TormetroCameraSystem")]
+	[EbxClassMeta(49, 4, 0, "TormetroCameraSystem")]
 	[GuidAttribute("4adca82f-950e-8d8a-2286-90f9e35f7790")]
 	public class TormetroDebugFreeCamEntity : Entity
 	{

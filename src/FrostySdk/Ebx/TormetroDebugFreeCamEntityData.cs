@@ -10,14 +10,14 @@ namespace FrostySdk.Ebx
 	/// EntityData.
 	/// </summary>
 	[Hash(-305819445)]
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)24, "TormetroCameraSystemShared")]
+	[EbxClassMeta(49, 8, 24, "TormetroCameraSystemShared")]
 	[GuidAttribute("180864d0-c4ff-c3c2-eeaf-3e6531f4a6c8")]
 	public class TormetroDebugFreeCamEntityData : EntityData
 	{
 		protected int _StreamId;
 		[Hash(1054467332)]
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort)24819, 32u, null, false, (ushort)0)]
+		[EbxFieldMeta(24819, 32u, null, false, 0)]
 		public int StreamId
 		{
 			get
@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx
 		protected PointerRef _OverrideFreeCamParams;
 		[FieldIndex(2)]
 		[Hash(926579477)]
-		[EbxFieldMeta((ushort)49, 40u, typeof(TormetroCameraParameters), false, (ushort)0)]
+		[EbxFieldMeta(49, 40u, typeof(TormetroCameraParameters), false, 0)]
 		public PointerRef OverrideFreeCamParams
 		{
 			get

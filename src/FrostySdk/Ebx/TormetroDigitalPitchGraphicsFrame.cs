@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
 	/// different order. Keep both the offsets and the indices intact when editing.
 	/// </summary>
 	[Hash(1130108864)]
-	[EbxClassMeta((ushort)49, (byte)16, (ushort)464, "TormetroIndicatorSystemShared")]
+	[EbxClassMeta(49, 16, 464, "TormetroIndicatorSystemShared")]
 	[GuidAttribute("7d1ba61d-b769-06b4-361a-fda9d7aca07f")]
 	public class TormetroDigitalPitchGraphicsFrame : DataContainer
 	{
@@ -20,7 +20,7 @@ namespace FrostySdk.Ebx
 		/// packs into the base layout.
 		/// </summary>
 		[Hash(1287767170)]
-		[EbxFieldMeta((ushort)24883, 24u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 24u, null, false, 0)]
 		[FieldIndex(6)]
 		public float AwayTeamPitchSide
 		{
@@ -35,7 +35,7 @@ namespace FrostySdk.Ebx
 		}
 		protected int _HomeTeamId;
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort)24819, 28u, null, false, (ushort)0)]
+		[EbxFieldMeta(24819, 28u, null, false, 0)]
 		[Hash(722486192)]
 		public int HomeTeamId
 		{
@@ -54,7 +54,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected LinearTransform _PosTeamScoreTransform = new LinearTransform();
 		[Hash(-1674733533)]
-		[EbxFieldMeta((ushort)26658, 32u, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 32u, null, false, 0)]
 		[FieldIndex(10)]
 		public LinearTransform PosTeamScoreTransform
 		{
@@ -69,7 +69,7 @@ namespace FrostySdk.Ebx
 		}
 		protected LinearTransform _NegTeamScoreTransform = new LinearTransform();
 		[Hash(205155702)]
-		[EbxFieldMeta((ushort)26658, 96u, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 96u, null, false, 0)]
 		[FieldIndex(9)]
 		public LinearTransform NegTeamScoreTransform
 		{
@@ -84,7 +84,7 @@ namespace FrostySdk.Ebx
 		}
 		protected LinearTransform _FUTNegTransform = new LinearTransform();
 		[Hash(-182907372)]
-		[EbxFieldMeta((ushort)26658, 160u, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 160u, null, false, 0)]
 		[FieldIndex(13)]
 		public LinearTransform FUTNegTransform
 		{
@@ -98,7 +98,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		protected LinearTransform _NegTeamCrestTransform = new LinearTransform();
-		[EbxFieldMeta((ushort)26658, 224u, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 224u, null, false, 0)]
 		[Hash(-132891526)]
 		[FieldIndex(7)]
 		public LinearTransform NegTeamCrestTransform
@@ -113,7 +113,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		protected LinearTransform _PosTeamCrestTransform = new LinearTransform();
-		[EbxFieldMeta((ushort)26658, 288u, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 288u, null, false, 0)]
 		[Hash(-190052833)]
 		[FieldIndex(8)]
 		public LinearTransform PosTeamCrestTransform
@@ -129,7 +129,7 @@ namespace FrostySdk.Ebx
 		}
 		protected LinearTransform _FUTPosTransform = new LinearTransform();
 		[Hash(990970072)]
-		[EbxFieldMeta((ushort)26658, 352u, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 352u, null, false, 0)]
 		[FieldIndex(14)]
 		public LinearTransform FUTPosTransform
 		{
@@ -145,7 +145,7 @@ namespace FrostySdk.Ebx
 		protected int _HomeTeamScore;
 		[FieldIndex(3)]
 		[Hash(1254478105)]
-		[EbxFieldMeta((ushort)24819, 416u, null, false, (ushort)0)]
+		[EbxFieldMeta(24819, 416u, null, false, 0)]
 		public int HomeTeamScore
 		{
 			get
@@ -159,7 +159,7 @@ namespace FrostySdk.Ebx
 		}
 		protected int _AwayTeamId;
 		[Hash(1322221806)]
-		[EbxFieldMeta((ushort)24819, 420u, null, false, (ushort)0)]
+		[EbxFieldMeta(24819, 420u, null, false, 0)]
 		[FieldIndex(2)]
 		public int AwayTeamId
 		{
@@ -175,7 +175,7 @@ namespace FrostySdk.Ebx
 		protected float _ScoreScale;
 		[Hash(626495594)]
 		[FieldIndex(12)]
-		[EbxFieldMeta((ushort)24883, 424u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 424u, null, false, 0)]
 		public float ScoreScale
 		{
 			get
@@ -193,7 +193,7 @@ namespace FrostySdk.Ebx
 		protected CString _CameraName = default(CString);
 		[Hash(-1549620563)]
 		[FieldIndex(23)]
-		[EbxFieldMeta((ushort)8307, 432u, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 432u, null, false, 0)]
 		public CString CameraName
 		{
 			get
@@ -208,7 +208,7 @@ namespace FrostySdk.Ebx
 		protected int _LastGoalModifier;
 		[FieldIndex(22)]
 		[Hash(7734128)]
-		[EbxFieldMeta((ushort)24819, 440u, null, false, (ushort)0)]
+		[EbxFieldMeta(24819, 440u, null, false, 0)]
 		public int LastGoalModifier
 		{
 			get
@@ -223,7 +223,7 @@ namespace FrostySdk.Ebx
 		protected int _LastGoalMinute;
 		[Hash(-859103499)]
 		[FieldIndex(20)]
-		[EbxFieldMeta((ushort)24819, 444u, null, false, (ushort)0)]
+		[EbxFieldMeta(24819, 444u, null, false, 0)]
 		public int LastGoalMinute
 		{
 			get
@@ -238,7 +238,7 @@ namespace FrostySdk.Ebx
 		protected float _CrestScale;
 		[FieldIndex(11)]
 		[Hash(-152724798)]
-		[EbxFieldMeta((ushort)24883, 448u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 448u, null, false, 0)]
 		public float CrestScale
 		{
 			get
@@ -253,7 +253,7 @@ namespace FrostySdk.Ebx
 		protected int _AwayTeamScore;
 		[Hash(-2056023991)]
 		[FieldIndex(4)]
-		[EbxFieldMeta((ushort)24819, 452u, null, false, (ushort)0)]
+		[EbxFieldMeta(24819, 452u, null, false, 0)]
 		public int AwayTeamScore
 		{
 			get
@@ -268,7 +268,7 @@ namespace FrostySdk.Ebx
 		protected int _LastGoalTeamSide;
 		[Hash(-1771765067)]
 		[FieldIndex(19)]
-		[EbxFieldMeta((ushort)24819, 456u, null, false, (ushort)0)]
+		[EbxFieldMeta(24819, 456u, null, false, 0)]
 		public int LastGoalTeamSide
 		{
 			get
@@ -283,7 +283,7 @@ namespace FrostySdk.Ebx
 		protected int _LastGoalPlayerId;
 		[FieldIndex(18)]
 		[Hash(-737426767)]
-		[EbxFieldMeta((ushort)24819, 460u, null, false, (ushort)0)]
+		[EbxFieldMeta(24819, 460u, null, false, 0)]
 		public int LastGoalPlayerId
 		{
 			get
@@ -298,7 +298,7 @@ namespace FrostySdk.Ebx
 		protected float _HomeTeamPitchSide;
 		[Hash(1777216518)]
 		[FieldIndex(5)]
-		[EbxFieldMeta((ushort)24883, 464u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 464u, null, false, 0)]
 		public float HomeTeamPitchSide
 		{
 			get
@@ -316,7 +316,7 @@ namespace FrostySdk.Ebx
 		protected bool _IsPlayerItemEnabled;
 		[FieldIndex(16)]
 		[Hash(-1999420742)]
-		[EbxFieldMeta((ushort)24739, 468u, null, false, (ushort)0)]
+		[EbxFieldMeta(24739, 468u, null, false, 0)]
 		public bool IsPlayerItemEnabled
 		{
 			get
@@ -331,7 +331,7 @@ namespace FrostySdk.Ebx
 		protected bool _IsRecordedInputsGameType;
 		[FieldIndex(17)]
 		[Hash(-1394514589)]
-		[EbxFieldMeta((ushort)24739, 469u, null, false, (ushort)0)]
+		[EbxFieldMeta(24739, 469u, null, false, 0)]
 		public bool IsRecordedInputsGameType
 		{
 			get
@@ -346,7 +346,7 @@ namespace FrostySdk.Ebx
 		protected bool _IsGameModeWithPlayerItems;
 		[FieldIndex(15)]
 		[Hash(961391830)]
-		[EbxFieldMeta((ushort)24739, 470u, null, false, (ushort)0)]
+		[EbxFieldMeta(24739, 470u, null, false, 0)]
 		public bool IsGameModeWithPlayerItems
 		{
 			get
@@ -361,7 +361,7 @@ namespace FrostySdk.Ebx
 		protected bool _Enabled;
 		[Hash(-1377775483)]
 		[FieldIndex(0)]
-		[EbxFieldMeta((ushort)24739, 471u, null, false, (ushort)0)]
+		[EbxFieldMeta(24739, 471u, null, false, 0)]
 		public bool Enabled
 		{
 			get
@@ -376,7 +376,7 @@ namespace FrostySdk.Ebx
 		protected bool _LastGoalValid;
 		[FieldIndex(21)]
 		[Hash(-3611803)]
-		[EbxFieldMeta((ushort)24739, 472u, null, false, (ushort)0)]
+		[EbxFieldMeta(24739, 472u, null, false, 0)]
 		public bool LastGoalValid
 		{
 			get
@@ -396,7 +396,7 @@ namespace FrostySdk.Ebx
 		[DisplayName("Id")]
 		[IsTransient]
 		[Category("Annotations")]
-		[EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
+		[EbxFieldMeta(8310, 8u, null, false, 0)]
 		[FieldIndex(-2)]
 		public CString __Id
 		{

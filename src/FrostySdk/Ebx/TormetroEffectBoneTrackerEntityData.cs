@@ -10,14 +10,14 @@ namespace FrostySdk.Ebx
 	/// 32 is followed by VelocityScale at 48.
 	/// </summary>
 	[Hash(-1407876125)]
-	[EbxClassMeta((ushort)49, (byte)16, (ushort)64, "TormetroRenderingShared")]
+	[EbxClassMeta(49, 16, 64, "TormetroRenderingShared")]
 	[GuidAttribute("3f573e33-70e4-082b-f470-8df006ccb1e6")]
 	public class TormetroEffectBoneTrackerEntityData : EntityData
 	{
 		protected CString _BoneName = default(CString);
 		[Hash(-392755781)]
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort)8307, 32u, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 32u, null, false, 0)]
 		public CString BoneName
 		{
 			get
@@ -32,7 +32,7 @@ namespace FrostySdk.Ebx
 		protected Vec3 _VelocityScale = new Vec3();
 		[FieldIndex(2)]
 		[Hash(350607052)]
-		[EbxFieldMeta((ushort)26658, 48u, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 48u, null, false, 0)]
 		public Vec3 VelocityScale
 		{
 			get
@@ -51,7 +51,7 @@ namespace FrostySdk.Ebx
 		protected List<PointerRef> _EffectParameters = new List<PointerRef>();
 		[Hash(516290411)]
 		[FieldIndex(7)]
-		[EbxFieldMeta((ushort)68, 64u, typeof(EffectParameter), true, (ushort)49)]
+		[EbxFieldMeta(68, 64u, typeof(EffectParameter), true, 49)]
 		public List<PointerRef> EffectParameters
 		{
 			get
@@ -69,7 +69,7 @@ namespace FrostySdk.Ebx
 		protected PointerRef _Effect;
 		[Hash(1810458489)]
 		[FieldIndex(5)]
-		[EbxFieldMeta((ushort)49, 72u, typeof(EffectBlueprint), false, (ushort)0)]
+		[EbxFieldMeta(49, 72u, typeof(EffectBlueprint), false, 0)]
 		public PointerRef Effect
 		{
 			get
@@ -84,7 +84,7 @@ namespace FrostySdk.Ebx
 		protected float _Lifetime;
 		[FieldIndex(4)]
 		[Hash(1921749666)]
-		[EbxFieldMeta((ushort)24883, 80u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 80u, null, false, 0)]
 		public float Lifetime
 		{
 			get
@@ -99,7 +99,7 @@ namespace FrostySdk.Ebx
 		protected float _SplashThreshold;
 		[FieldIndex(3)]
 		[Hash(1396666952)]
-		[EbxFieldMeta((ushort)24883, 84u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 84u, null, false, 0)]
 		public float SplashThreshold
 		{
 			get
@@ -112,7 +112,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		protected bool _Tracking;
-		[EbxFieldMeta((ushort)24739, 88u, null, false, (ushort)0)]
+		[EbxFieldMeta(24739, 88u, null, false, 0)]
 		[Hash(1434973664)]
 		[FieldIndex(6)]
 		public bool Tracking

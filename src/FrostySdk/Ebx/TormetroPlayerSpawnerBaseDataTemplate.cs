@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
 	/// base.
 	/// </summary>
 	[Hash(-776931209)]
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)24, "TormetroRenderingShared")]
+	[EbxClassMeta(49, 8, 24, "TormetroRenderingShared")]
 	[GuidAttribute("1a1a3a62-b441-672b-5da0-24ebd022daba")]
 	public class TormetroPlayerSpawnerBaseDataTemplate : TormetroPlayerBaseSpawnerBaseDataTemplate
 	{

@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
 	/// base.
 	/// </summary>
 	[Hash(2052172623)]
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "TormetroRendering")]
+	[EbxClassMeta(49, 4, 0, "TormetroRendering")]
 	[GuidAttribute("d860bbfb-a580-471e-e21c-64382739e862")]
 	public class TormetroPlayerSpawnerEntityBase : TormetroPlayerBaseSpawnerBaseEntity
 	{

@@ -42,7 +42,7 @@ namespace FrostySdk.Ebx
         /// The index and the offset in EbxFieldMeta must both match the trailing comment on the
         /// backing field.
         /// </summary>
-        [FieldIndex((int)2)]
+        [FieldIndex(2)]
         [EbxFieldMeta(24851, 0x08, null, false, 0)]
         [HashAttribute(1777353047)]
         public ulong cdur
@@ -51,7 +51,7 @@ namespace FrostySdk.Ebx
             set { _cdur = value; }
         }
 
-        [FieldIndex((int)6)]
+        [FieldIndex(6)]
         [EbxFieldMeta(8307, 0x10, null, false, 0)]
         [HashAttribute(1626739776)]
         public CString response_index
@@ -60,7 +60,7 @@ namespace FrostySdk.Ebx
             set { _response_index = value; }
         }
 
-        [FieldIndex((int)0)]
+        [FieldIndex(0)]
         [EbxFieldMeta(8307, 0x14, null, false, 0)]
         [HashAttribute(-1296731778)]
         public CString player_decision
@@ -69,7 +69,7 @@ namespace FrostySdk.Ebx
             set { _player_decision = value; }
         }
 
-        [FieldIndex((int)5)]
+        [FieldIndex(5)]
         [EbxFieldMeta(8307, 0x18, null, false, 0)]
         [HashAttribute(-1565130403)]
         public CString response_id
@@ -78,7 +78,7 @@ namespace FrostySdk.Ebx
             set { _response_id = value; }
         }
 
-        [FieldIndex((int)3)]
+        [FieldIndex(3)]
         [EbxFieldMeta(8307, 0x1C, null, false, 0)]
         [HashAttribute(-1962272876)]
         public CString cinematic_id
@@ -90,7 +90,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// The instance_id hash is repeated unchanged wherever the field name appears.
         /// </summary>
-        [FieldIndex((int)1)]
+        [FieldIndex(1)]
         [EbxFieldMeta(8307, 0x20, null, false, 0)]
         [HashAttribute(-877979160)]
         public CString instance_id
@@ -99,7 +99,7 @@ namespace FrostySdk.Ebx
             set { _instance_id = value; }
         }
 
-        [FieldIndex((int)4)]
+        [FieldIndex(4)]
         [EbxFieldMeta(8307, 0x24, null, false, 0)]
         [HashAttribute(1795570994)]
         public CString choice_id
@@ -135,7 +135,7 @@ namespace FrostySdk.Ebx
         protected CString _type;//1/28
         protected CString _instance_id;//3/32
 
-        [FieldIndex((int)5)]
+        [FieldIndex(5)]
         [EbxFieldMeta(24851, 0x08, null, false, 0)]
         [HashAttribute(1777353047)]
         public ulong cdur
@@ -144,7 +144,7 @@ namespace FrostySdk.Ebx
             set { _cdur = value; }
         }
 
-        [FieldIndex((int)4)]
+        [FieldIndex(4)]
         [EbxFieldMeta(8307, 0x10, null, false, 0)]
         [HashAttribute(-394543860)]
         public CString level
@@ -153,7 +153,7 @@ namespace FrostySdk.Ebx
             set { _level = value; }
         }
 
-        [FieldIndex((int)2)]
+        [FieldIndex(2)]
         [EbxFieldMeta(8307, 0x14, null, false, 0)]
         [HashAttribute(-742115394)]
         public CString mode
@@ -162,7 +162,7 @@ namespace FrostySdk.Ebx
             set { _mode = value; }
         }
 
-        [FieldIndex((int)0)]
+        [FieldIndex(0)]
         [EbxFieldMeta(8307, 0x18, null, false, 0)]
         [HashAttribute(-939735076)]
         public CString player_level
@@ -171,7 +171,7 @@ namespace FrostySdk.Ebx
             set { _player_level = value; }
         }
 
-        [FieldIndex((int)1)]
+        [FieldIndex(1)]
         [EbxFieldMeta(8307, 0x1C, null, false, 0)]
         [HashAttribute(889753733)]
         public CString type
@@ -180,7 +180,7 @@ namespace FrostySdk.Ebx
             set { _type = value; }
         }
 
-        [FieldIndex((int)3)]
+        [FieldIndex(3)]
         [EbxFieldMeta(8307, 0x20, null, false, 0)]
         [HashAttribute(-877979160)]
         public CString instance_id
@@ -214,7 +214,7 @@ namespace FrostySdk.Ebx
         protected CString _instance_id;//1/32
         protected CString _seq_id;//3/36
 
-        [FieldIndex((int)4)]
+        [FieldIndex(4)]
         [EbxFieldMeta(24851, 0x08, null, false, 0)]
         [HashAttribute(-553196137)]
         public ulong seq_dur
@@ -223,7 +223,7 @@ namespace FrostySdk.Ebx
             set { _seq_dur = value; }
         }
 
-        [FieldIndex((int)2)]
+        [FieldIndex(2)]
         [EbxFieldMeta(24851, 0x10, null, false, 0)]
         [HashAttribute(1777353047)]
         public ulong cdur
@@ -232,7 +232,7 @@ namespace FrostySdk.Ebx
             set { _cdur = value; }
         }
 
-        [FieldIndex((int)5)]
+        [FieldIndex(5)]
         [EbxFieldMeta(8307, 0x18, null, false, 0)]
         [HashAttribute(1569446041)]
         public CString status
@@ -241,7 +241,7 @@ namespace FrostySdk.Ebx
             set { _status = value; }
         }
 
-        [FieldIndex((int)0)]
+        [FieldIndex(0)]
         [EbxFieldMeta(8307, 0x1C, null, false, 0)]
         [HashAttribute(269670621)]
         public CString sequence
@@ -250,7 +250,7 @@ namespace FrostySdk.Ebx
             set { _sequence = value; }
         }
 
-        [FieldIndex((int)1)]
+        [FieldIndex(1)]
         [EbxFieldMeta(8307, 0x20, null, false, 0)]
         [HashAttribute(-877979160)]
         public CString instance_id
@@ -259,7 +259,7 @@ namespace FrostySdk.Ebx
             set { _instance_id = value; }
         }
 
-        [FieldIndex((int)3)]
+        [FieldIndex(3)]
         [EbxFieldMeta(8307, 0x24, null, false, 0)]
         [HashAttribute(-1765012014)]
         public CString seq_id
@@ -297,7 +297,7 @@ namespace FrostySdk.Ebx
         protected CString _gid;//3/56
         protected CString _mstid;//5/60
 
-        [FieldIndex((int)8)]
+        [FieldIndex(8)]
         [EbxFieldMeta(24851, 0x08, null, false, 0)]
         [HashAttribute(789956609)]
         public ulong sdur
@@ -306,7 +306,7 @@ namespace FrostySdk.Ebx
             set { _sdur = value; }
         }
 
-        [FieldIndex((int)7)]
+        [FieldIndex(7)]
         [EbxFieldMeta(24851, 0x10, null, false, 0)]
         [HashAttribute(1250589424)]
         public ulong gdur
@@ -315,7 +315,7 @@ namespace FrostySdk.Ebx
             set { _gdur = value; }
         }
 
-        [FieldIndex((int)9)]
+        [FieldIndex(9)]
         [EbxFieldMeta(24851, 0x18, null, false, 0)]
         [HashAttribute(1777353047)]
         public ulong cdur
@@ -324,7 +324,7 @@ namespace FrostySdk.Ebx
             set { _cdur = value; }
         }
 
-        [FieldIndex((int)6)]
+        [FieldIndex(6)]
         [EbxFieldMeta(24851, 0x20, null, false, 0)]
         [HashAttribute(-247927094)]
         public ulong tdur
@@ -333,7 +333,7 @@ namespace FrostySdk.Ebx
             set { _tdur = value; }
         }
 
-        [FieldIndex((int)0)]
+        [FieldIndex(0)]
         [EbxFieldMeta(8307, 0x28, null, false, 0)]
         [HashAttribute(2026044532)]
         public CString milestone
@@ -342,7 +342,7 @@ namespace FrostySdk.Ebx
             set { _milestone = value; }
         }
 
-        [FieldIndex((int)4)]
+        [FieldIndex(4)]
         [EbxFieldMeta(8307, 0x2C, null, false, 0)]
         [HashAttribute(-742115394)]
         public CString mode
@@ -351,7 +351,7 @@ namespace FrostySdk.Ebx
             set { _mode = value; }
         }
 
-        [FieldIndex((int)2)]
+        [FieldIndex(2)]
         [EbxFieldMeta(8307, 0x30, null, false, 0)]
         [HashAttribute(797110620)]
         public CString moment
@@ -360,7 +360,7 @@ namespace FrostySdk.Ebx
             set { _moment = value; }
         }
 
-        [FieldIndex((int)1)]
+        [FieldIndex(1)]
         [EbxFieldMeta(8307, 0x34, null, false, 0)]
         [HashAttribute(889753733)]
         public CString type
@@ -369,7 +369,7 @@ namespace FrostySdk.Ebx
             set { _type = value; }
         }
 
-        [FieldIndex((int)3)]
+        [FieldIndex(3)]
         [EbxFieldMeta(8307, 0x38, null, false, 0)]
         [HashAttribute(-1089710826)]
         public CString gid
@@ -378,7 +378,7 @@ namespace FrostySdk.Ebx
             set { _gid = value; }
         }
 
-        [FieldIndex((int)5)]
+        [FieldIndex(5)]
         [EbxFieldMeta(8307, 0x3C, null, false, 0)]
         [HashAttribute(1427657042)]
         public CString mstid
@@ -408,7 +408,7 @@ namespace FrostySdk.Ebx
         protected CString _player_equip;//0/24
         protected CString _instance_id;//1/28
 
-        [FieldIndex((int)2)]
+        [FieldIndex(2)]
         [EbxFieldMeta(24851, 0x08, null, false, 0)]
         [HashAttribute(1777353047)]
         public ulong cdur
@@ -417,7 +417,7 @@ namespace FrostySdk.Ebx
             set { _cdur = value; }
         }
 
-        [FieldIndex((int)4)]
+        [FieldIndex(4)]
         [EbxFieldMeta(8307, 0x10, null, false, 0)]
         [HashAttribute(570546288)]
         public CString game_mode
@@ -426,7 +426,7 @@ namespace FrostySdk.Ebx
             set { _game_mode = value; }
         }
 
-        [FieldIndex((int)3)]
+        [FieldIndex(3)]
         [EbxFieldMeta(8307, 0x14, null, false, 0)]
         [HashAttribute(1066451855)]
         public CString game_type
@@ -435,7 +435,7 @@ namespace FrostySdk.Ebx
             set { _game_type = value; }
         }
 
-        [FieldIndex((int)0)]
+        [FieldIndex(0)]
         [EbxFieldMeta(8307, 0x18, null, false, 0)]
         [HashAttribute(-429851771)]
         public CString player_equip
@@ -444,7 +444,7 @@ namespace FrostySdk.Ebx
             set { _player_equip = value; }
         }
 
-        [FieldIndex((int)1)]
+        [FieldIndex(1)]
         [EbxFieldMeta(8307, 0x1C, null, false, 0)]
         [HashAttribute(-877979160)]
         public CString instance_id
@@ -479,7 +479,7 @@ namespace FrostySdk.Ebx
         protected CString _instance_id;//1/28
         protected CString _objectivecategoryid;//3/32
 
-        [FieldIndex((int)2)]
+        [FieldIndex(2)]
         [EbxFieldMeta(24851, 0x08, null, false, 0)]
         [HashAttribute(1777353047)]
         public ulong cdur
@@ -488,7 +488,7 @@ namespace FrostySdk.Ebx
             set { _cdur = value; }
         }
 
-        [FieldIndex((int)5)]
+        [FieldIndex(5)]
         [EbxFieldMeta(24819, 0x10, null, false, 0)]
         [HashAttribute(1646410789)]
         public int success
@@ -497,7 +497,7 @@ namespace FrostySdk.Ebx
             set { _success = value; }
         }
 
-        [FieldIndex((int)4)]
+        [FieldIndex(4)]
         [EbxFieldMeta(8307, 0x14, null, false, 0)]
         [HashAttribute(1177850739)]
         public CString objectiveid
@@ -506,7 +506,7 @@ namespace FrostySdk.Ebx
             set { _objectiveid = value; }
         }
 
-        [FieldIndex((int)0)]
+        [FieldIndex(0)]
         [EbxFieldMeta(8307, 0x18, null, false, 0)]
         [HashAttribute(-467416513)]
         public CString objective
@@ -515,7 +515,7 @@ namespace FrostySdk.Ebx
             set { _objective = value; }
         }
 
-        [FieldIndex((int)1)]
+        [FieldIndex(1)]
         [EbxFieldMeta(8307, 0x1C, null, false, 0)]
         [HashAttribute(-877979160)]
         public CString instance_id
@@ -524,7 +524,7 @@ namespace FrostySdk.Ebx
             set { _instance_id = value; }
         }
 
-        [FieldIndex((int)3)]
+        [FieldIndex(3)]
         [EbxFieldMeta(8307, 0x20, null, false, 0)]
         [HashAttribute(1950856760)]
         public CString objectivecategoryid
@@ -562,7 +562,7 @@ namespace FrostySdk.Ebx
         /// attributes has no effect.
         /// </summary>
         [HashAttribute(1948232367)]
-        [FieldIndex((int)3)]
+        [FieldIndex(3)]
         [EbxFieldMeta(8307, 0x08, null, false, 0)]
         public CString errid
         {
@@ -570,7 +570,7 @@ namespace FrostySdk.Ebx
             set { _errid = value; }
         }
 
-        [FieldIndex((int)0)]
+        [FieldIndex(0)]
         [EbxFieldMeta(8307, 0x0C, null, false, 0)]
         [HashAttribute(-131509342)]
         public CString error
@@ -580,7 +580,7 @@ namespace FrostySdk.Ebx
         }
 
         [HashAttribute(409957235)]
-        [FieldIndex((int)1)]
+        [FieldIndex(1)]
         [EbxFieldMeta(8307, 0x10, null, false, 0)]
         public CString sid
         {
@@ -589,7 +589,7 @@ namespace FrostySdk.Ebx
         }
 
         [HashAttribute(889753733)]
-        [FieldIndex((int)2)]
+        [FieldIndex(2)]
         [EbxFieldMeta(8307, 0x14, null, false, 0)]
         public CString type
         {

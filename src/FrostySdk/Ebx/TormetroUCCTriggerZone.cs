@@ -28,7 +28,7 @@ namespace FrostySdk.Ebx
 		/// changes nothing on disk.
 		/// </summary>
 		[EbxFieldMeta(24739, 96, null, false, 0)]
-		[FieldIndex((ushort)7)]
+		[FieldIndex(7)]
 		[Hash(729251895)]
 		public bool EnableJumpOverAdboardLargeSpace
 		{
@@ -43,7 +43,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[EbxFieldMeta(24739, 97, null, false, 0)]
-		[FieldIndex((ushort)6)]
+		[FieldIndex(6)]
 		[Hash(-2072509371)]
 		public bool EnableJumpOverAdboardMediumSpace
 		{
@@ -58,7 +58,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[EbxFieldMeta(24739, 98, null, false, 0)]
-		[FieldIndex((ushort)3)]
+		[FieldIndex(3)]
 		[Hash(-254120813)]
 		public bool EnableCrowdGC
 		{
@@ -73,7 +73,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[EbxFieldMeta(24739, 99, null, false, 0)]
-		[FieldIndex((ushort)4)]
+		[FieldIndex(4)]
 		[Hash(282696081)]
 		public bool EnableAdboardGC
 		{
@@ -88,7 +88,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[EbxFieldMeta(24739, 100, null, false, 0)]
-		[FieldIndex((ushort)5)]
+		[FieldIndex(5)]
 		[Hash(1375817054)]
 		public bool EnableJumpOverAdboardSmallSpace
 		{

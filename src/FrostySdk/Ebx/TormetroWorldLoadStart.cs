@@ -58,7 +58,7 @@ namespace FrostySdk.Ebx
 		protected bool _DebugOffsetInitialTransforms;
 
 		[EbxFieldMeta(24819, 12, null, false, 0)]
-		[FieldIndex((ushort)13)]
+		[FieldIndex(13)]
 		[Hash(-1010931300)]
 		public int TimeOfDay
 		{
@@ -77,7 +77,7 @@ namespace FrostySdk.Ebx
 		/// shifts every following field.
 		/// </summary>
 		[EbxFieldMeta(26658, 16, null, false, 0)]
-		[FieldIndex((ushort)3)]
+		[FieldIndex(3)]
 		[Hash(-1649769928)]
 		public Vec3 PrimaryColor
 		{
@@ -92,7 +92,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[EbxFieldMeta(26658, 32, null, false, 0)]
-		[FieldIndex((ushort)5)]
+		[FieldIndex(5)]
 		[Hash(2096412832)]
 		public Vec3 TertiaryColor
 		{
@@ -107,7 +107,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[EbxFieldMeta(26658, 48, null, false, 0)]
-		[FieldIndex((ushort)6)]
+		[FieldIndex(6)]
 		[Hash(-603491695)]
 		public Vec3 FontColor
 		{
@@ -122,7 +122,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[EbxFieldMeta(26658, 64, null, false, 0)]
-		[FieldIndex((ushort)4)]
+		[FieldIndex(4)]
 		[Hash(-16120410)]
 		public Vec3 SecondaryColor
 		{
@@ -141,7 +141,7 @@ namespace FrostySdk.Ebx
 		/// setter accepts null, so callers replacing the list must not assume it stays non-null.
 		/// </summary>
 		[EbxFieldMeta(68, 80, typeof(WorldLoadStartPlayer), true, 18466)]
-		[FieldIndex((ushort)2)]
+		[FieldIndex(2)]
 		[Hash(402030487)]
 		[Guid("3c5bf9af-556d-994c-a19a-1a8565be6b00")]
 		public List<WorldLoadStartPlayer> Players
@@ -161,7 +161,7 @@ namespace FrostySdk.Ebx
 		/// so edits to one must be mirrored in the other.
 		/// </summary>
 		[EbxFieldMeta(24819, 84, null, false, 0)]
-		[FieldIndex((ushort)1)]
+		[FieldIndex(1)]
 		[Hash(-2095001186)]
 		public int NumPlayers
 		{
@@ -176,7 +176,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[EbxFieldMeta(24819, 88, null, false, 0)]
-		[FieldIndex((ushort)12)]
+		[FieldIndex(12)]
 		[Hash(-196190400)]
 		public int StadiumWeather
 		{
@@ -195,7 +195,7 @@ namespace FrostySdk.Ebx
 		/// neither is derived from the other here.
 		/// </summary>
 		[EbxFieldMeta(24819, 92, null, false, 0)]
-		[FieldIndex((ushort)10)]
+		[FieldIndex(10)]
 		[Hash(-1534305533)]
 		public int CustomKitFontColour
 		{
@@ -210,7 +210,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[EbxFieldMeta(24819, 96, null, false, 0)]
-		[FieldIndex((ushort)9)]
+		[FieldIndex(9)]
 		[Hash(-996586317)]
 		public int CustomKitTertiaryColour
 		{
@@ -225,7 +225,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[EbxFieldMeta(24819, 100, null, false, 0)]
-		[FieldIndex((ushort)8)]
+		[FieldIndex(8)]
 		[Hash(745323534)]
 		public int CustomKitSecondaryColour
 		{
@@ -240,7 +240,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[EbxFieldMeta(24819, 104, null, false, 0)]
-		[FieldIndex((ushort)15)]
+		[FieldIndex(15)]
 		[Hash(-712189124)]
 		public int GameType
 		{
@@ -255,7 +255,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[EbxFieldMeta(24819, 108, null, false, 0)]
-		[FieldIndex((ushort)14)]
+		[FieldIndex(14)]
 		[Hash(-1438238708)]
 		public int TeamCrestId
 		{
@@ -270,7 +270,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[EbxFieldMeta(24819, 112, null, false, 0)]
-		[FieldIndex((ushort)7)]
+		[FieldIndex(7)]
 		[Hash(-1340116468)]
 		public int CustomKitPrimaryColour
 		{
@@ -285,7 +285,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[EbxFieldMeta(24819, 116, null, false, 0)]
-		[FieldIndex((ushort)11)]
+		[FieldIndex(11)]
 		[Hash(544744097)]
 		public int StadiumId
 		{
@@ -300,7 +300,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[EbxFieldMeta(24739, 120, null, false, 0)]
-		[FieldIndex((ushort)18)]
+		[FieldIndex(18)]
 		[Hash(35656917)]
 		public bool IsCustomKit
 		{
@@ -315,7 +315,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[EbxFieldMeta(24739, 121, null, false, 0)]
-		[FieldIndex((ushort)17)]
+		[FieldIndex(17)]
 		[Hash(-1965884392)]
 		public bool IsSkillGame
 		{
@@ -330,7 +330,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[EbxFieldMeta(24739, 122, null, false, 0)]
-		[FieldIndex((ushort)16)]
+		[FieldIndex(16)]
 		[Hash(24038324)]
 		public bool DebugOffsetInitialTransforms
 		{

@@ -18,7 +18,7 @@ namespace FrostySdk.Ebx
 		/// Shares its name hash with GameType on the world load start message.
 		/// </summary>
 		[EbxFieldMeta(24819, 12, null, false, 0)]
-		[FieldIndex((ushort)1)]
+		[FieldIndex(1)]
 		[Hash(-712189124)]
 		public int GameType
 		{

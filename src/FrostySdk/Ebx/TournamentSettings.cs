@@ -15,7 +15,7 @@ namespace FrostySdk.Ebx
         /// copy.
         /// </summary>
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)50, 12, typeof(TournamentStatsReport), false, 0)]
+        [EbxFieldMeta(50, 12, typeof(TournamentStatsReport), false, 0)]
         public PointerRef EndOfGameReport {
             get => _EndOfGameReport;
             set
@@ -25,7 +25,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)24822, 16, null, false, 0)]
+        [EbxFieldMeta(24822, 16, null, false, 0)]
         public int NumberOfRounds {
             get => _NumberOfRounds;
             set
@@ -39,7 +39,7 @@ namespace FrostySdk.Ebx
         /// count.
         /// </summary>
         [FieldIndex(3)]
-        [EbxFieldMeta((ushort)24822, 20, null, false, 0)]
+        [EbxFieldMeta(24822, 20, null, false, 0)]
         public int RoundsRequiredForWinning {
             get => _RoundsRequiredForWinning;
             set

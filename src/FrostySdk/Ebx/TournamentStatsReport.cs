@@ -11,7 +11,7 @@ namespace FrostySdk.Ebx
     public class TournamentStatsReport : Asset
     {
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)8310, 12, null, false, 0)]
+        [EbxFieldMeta(8310, 12, null, false, 0)]
         public CString KillStatCode {
             get => _KillStatCode;
             set
@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)8310, 16, null, false, 0)]
+        [EbxFieldMeta(8310, 16, null, false, 0)]
         public CString DeathStatCode {
             get => _DeathStatCode;
             set

@@ -12,7 +12,7 @@ namespace FrostySdk.Ebx
     public class TowCouplerComponentData : GameComponentData
     {
         [FieldIndex(6)]
-        [EbxFieldMeta((ushort)24886, 128, null, false, 0)]
+        [EbxFieldMeta(24886, 128, null, false, 0)]
         public float ConnectionStrength {
             get => _ConnectionStrength;
             set
@@ -22,7 +22,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(7)]
-        [EbxFieldMeta((ushort)24886, 132, null, false, 0)]
+        [EbxFieldMeta(24886, 132, null, false, 0)]
         public float OwnVelocityContribution {
             get => _OwnVelocityContribution;
             set
@@ -31,7 +31,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)24886, 136, null, false, 0)]
+        [EbxFieldMeta(24886, 136, null, false, 0)]
         [FieldIndex(8)]
         public float ConnectionVolumeRadius {
             get => _ConnectionVolumeRadius;
@@ -42,7 +42,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(9)]
-        [EbxFieldMeta((ushort)24886, 140, null, false, 0)]
+        [EbxFieldMeta(24886, 140, null, false, 0)]
         public float ConnectionVolumeHeight {
             get => _ConnectionVolumeHeight;
             set
@@ -55,7 +55,7 @@ namespace FrostySdk.Ebx
         /// Vec3 at offset 96, ahead of the scalar fields, with the second Vec3 at 112.
         /// </summary>
         [FieldIndex(10)]
-        [EbxFieldMeta((ushort)53289, 96, null, false, 0)]
+        [EbxFieldMeta(53289, 96, null, false, 0)]
         public Vec3 ConnectionVolumeOffset {
             get => _ConnectionVolumeOffset;
             set
@@ -68,7 +68,7 @@ namespace FrostySdk.Ebx
         /// Realm and Enabled follow the floats at 144 and 148, filling the 160-byte layout.
         /// </summary>
         [FieldIndex(11)]
-        [EbxFieldMeta((ushort)24714, 144, null, false, 0)]
+        [EbxFieldMeta(24714, 144, null, false, 0)]
         public Realm Realm {
             get => _Realm;
             set
@@ -78,7 +78,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(12)]
-        [EbxFieldMeta((ushort)24742, 148, null, false, 0)]
+        [EbxFieldMeta(24742, 148, null, false, 0)]
         public bool Enabled {
             get => _Enabled;
             set
@@ -88,7 +88,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(13)]
-        [EbxFieldMeta((ushort)53289, 112, null, false, 0)]
+        [EbxFieldMeta(53289, 112, null, false, 0)]
         public Vec3 VisualConnectionPointIn {
             get => _VisualConnectionPointIn;
             set

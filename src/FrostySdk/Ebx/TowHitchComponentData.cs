@@ -12,7 +12,7 @@ namespace FrostySdk.Ebx
     public class TowHitchComponentData : GameComponentData
     {
         [FieldIndex(6)]
-        [EbxFieldMeta((ushort)24714, 128, null, false, 0)]
+        [EbxFieldMeta(24714, 128, null, false, 0)]
         public Realm Realm {
             get => _Realm;
             set
@@ -25,7 +25,7 @@ namespace FrostySdk.Ebx
         /// Stored as a plain int; its meaning is not defined in this class.
         /// </summary>
         [FieldIndex(7)]
-        [EbxFieldMeta((ushort)24822, 132, null, false, 0)]
+        [EbxFieldMeta(24822, 132, null, false, 0)]
         public int Action {
             get => _Action;
             set
@@ -35,7 +35,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(8)]
-        [EbxFieldMeta((ushort)24886, 136, null, false, 0)]
+        [EbxFieldMeta(24886, 136, null, false, 0)]
         public float ConnectionStrength {
             get => _ConnectionStrength;
             set
@@ -45,7 +45,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(9)]
-        [EbxFieldMeta((ushort)24886, 140, null, false, 0)]
+        [EbxFieldMeta(24886, 140, null, false, 0)]
         public float OwnVelocityContribution {
             get => _OwnVelocityContribution;
             set
@@ -58,7 +58,7 @@ namespace FrostySdk.Ebx
         /// Vec3 at offset 96, placed before the scalar fields like the coupler's volume offset.
         /// </summary>
         [FieldIndex(10)]
-        [EbxFieldMeta((ushort)53289, 96, null, false, 0)]
+        [EbxFieldMeta(53289, 96, null, false, 0)]
         public Vec3 ConnectingOffset {
             get => _ConnectingOffset;
             set
@@ -72,7 +72,7 @@ namespace FrostySdk.Ebx
         /// reader by offset.
         /// </summary>
         [FieldIndex(11)]
-        [EbxFieldMeta((ushort)24886, 144, null, false, 0)]
+        [EbxFieldMeta(24886, 144, null, false, 0)]
         public float InterpolationDuration {
             get => _InterpolationDuration;
             set
@@ -82,7 +82,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(12)]
-        [EbxFieldMeta((ushort)24742, 148, null, false, 0)]
+        [EbxFieldMeta(24742, 148, null, false, 0)]
         public bool Enabled {
             get => _Enabled;
             set
@@ -92,7 +92,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(13)]
-        [EbxFieldMeta((ushort)53289, 112, null, false, 0)]
+        [EbxFieldMeta(53289, 112, null, false, 0)]
         public Vec3 VisualConnectionPointIn {
             get => _VisualConnectionPointIn;
             set

@@ -15,7 +15,7 @@ namespace FrostySdk.Ebx
         /// is inside or outside the preferred range.
         /// </summary>
         [FieldIndex(4)]
-        [EbxFieldMeta((ushort)50, 24, typeof(FloatCurve), false, 0)]
+        [EbxFieldMeta(50, 24, typeof(FloatCurve), false, 0)]
         public PointerRef OutsidePreferredRangeScoreCurve {
             get => _OutsidePreferredRangeScoreCurve;
             set
@@ -25,7 +25,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(5)]
-        [EbxFieldMeta((ushort)50, 28, typeof(FloatCurve), false, 0)]
+        [EbxFieldMeta(50, 28, typeof(FloatCurve), false, 0)]
         public PointerRef InsidePreferredRangeScoreCurve {
             get => _InsidePreferredRangeScoreCurve;
             set

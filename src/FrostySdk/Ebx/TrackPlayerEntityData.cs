@@ -15,7 +15,7 @@ namespace FrostySdk.Ebx
         /// FieldIndex begins at 2 because SpatialEntityData supplies indices 0 and 1.
         /// </summary>
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)24742, 124, null, false, 0)]
+        [EbxFieldMeta(24742, 124, null, false, 0)]
         public bool RandomizeTracker {
             get => _RandomizeTracker;
             set
@@ -25,7 +25,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(3)]
-        [EbxFieldMeta((ushort)24742, 125, null, false, 0)]
+        [EbxFieldMeta(24742, 125, null, false, 0)]
         public bool Enabled {
             get => _Enabled;
             set
@@ -35,7 +35,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(4)]
-        [EbxFieldMeta((ushort)24742, 126, null, false, 0)]
+        [EbxFieldMeta(24742, 126, null, false, 0)]
         public bool SnapHeightOnKilledDestroyed {
             get => _SnapHeightOnKilledDestroyed;
             set
@@ -49,7 +49,7 @@ namespace FrostySdk.Ebx
         /// in FieldIndex order but before them in layout.
         /// </summary>
         [FieldIndex(5)]
-        [EbxFieldMeta((ushort)24886, 80, null, false, 0)]
+        [EbxFieldMeta(24886, 80, null, false, 0)]
         public float SnapHeightOffsetY {
             get => _SnapHeightOffsetY;
             set
@@ -58,7 +58,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)24742, 127, null, false, 0)]
+        [EbxFieldMeta(24742, 127, null, false, 0)]
         [FieldIndex(6)]
         public bool SnapToExitPointOnVehicleDeath {
             get => _SnapToExitPointOnVehicleDeath;
@@ -69,7 +69,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(7)]
-        [EbxFieldMeta((ushort)24742, 128, null, false, 0)]
+        [EbxFieldMeta(24742, 128, null, false, 0)]
         public bool CheckPlayerAlive {
             get => _CheckPlayerAlive;
             set
@@ -79,7 +79,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(8)]
-        [EbxFieldMeta((ushort)24742, 129, null, false, 0)]
+        [EbxFieldMeta(24742, 129, null, false, 0)]
         public bool UntrackOnDeath {
             get => _UntrackOnDeath;
             set
@@ -89,7 +89,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(9)]
-        [EbxFieldMeta((ushort)24742, 130, null, false, 0)]
+        [EbxFieldMeta(24742, 130, null, false, 0)]
         public bool EnforceSharedCombatArea {
             get => _EnforceSharedCombatArea;
             set
@@ -99,7 +99,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(10)]
-        [EbxFieldMeta((ushort)24742, 131, null, false, 0)]
+        [EbxFieldMeta(24742, 131, null, false, 0)]
         public bool UpdateFlagComponent {
             get => _UpdateFlagComponent;
             set
@@ -112,7 +112,7 @@ namespace FrostySdk.Ebx
         /// Enum stored in 4 bytes at offset 84.
         /// </summary>
         [FieldIndex(11)]
-        [EbxFieldMeta((ushort)24714, 84, null, false, 0)]
+        [EbxFieldMeta(24714, 84, null, false, 0)]
         public TrackPlayerEntityType TrackPlayerType {
             get => _TrackPlayerType;
             set
@@ -122,7 +122,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(12)]
-        [EbxFieldMeta((ushort)24742, 132, null, false, 0)]
+        [EbxFieldMeta(24742, 132, null, false, 0)]
         public bool TrackMultiplePlayers {
             get => _TrackMultiplePlayers;
             set
@@ -132,7 +132,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(13)]
-        [EbxFieldMeta((ushort)24742, 133, null, false, 0)]
+        [EbxFieldMeta(24742, 133, null, false, 0)]
         public bool Reset {
             get => _Reset;
             set
@@ -145,7 +145,7 @@ namespace FrostySdk.Ebx
         /// Stored as an unsigned 32-bit hash, not as the identifier text.
         /// </summary>
         [FieldIndex(14)]
-        [EbxFieldMeta((ushort)24838, 88, null, false, 0)]
+        [EbxFieldMeta(24838, 88, null, false, 0)]
         public uint UniqueIdHash {
             get => _UniqueIdHash;
             set
@@ -157,7 +157,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// Reference to a UIWorldIconBehavior asset at offset 92.
         /// </summary>
-        [EbxFieldMeta((ushort)50, 92, typeof(UIWorldIconBehavior), false, 0)]
+        [EbxFieldMeta(50, 92, typeof(UIWorldIconBehavior), false, 0)]
         [FieldIndex(15)]
         public PointerRef IconBehavior {
             get => _IconBehavior;
@@ -167,7 +167,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)8310, 96, null, false, 0)]
+        [EbxFieldMeta(8310, 96, null, false, 0)]
         [FieldIndex(16)]
         public CString IconName {
             get => _IconName;
@@ -178,7 +178,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(17)]
-        [EbxFieldMeta((ushort)24742, 134, null, false, 0)]
+        [EbxFieldMeta(24742, 134, null, false, 0)]
         public bool AlwaysShowToEnemies {
             get => _AlwaysShowToEnemies;
             set
@@ -188,7 +188,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(18)]
-        [EbxFieldMeta((ushort)24886, 100, null, false, 0)]
+        [EbxFieldMeta(24886, 100, null, false, 0)]
         public float ShowTimeOnPickup {
             get => _ShowTimeOnPickup;
             set
@@ -197,7 +197,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)24886, 104, null, false, 0)]
+        [EbxFieldMeta(24886, 104, null, false, 0)]
         [FieldIndex(19)]
         public float MaxDistanceToShowByLineOfSight {
             get => _MaxDistanceToShowByLineOfSight;
@@ -208,7 +208,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(20)]
-        [EbxFieldMeta((ushort)24886, 108, null, false, 0)]
+        [EbxFieldMeta(24886, 108, null, false, 0)]
         public float FadeInTime {
             get => _FadeInTime;
             set
@@ -217,7 +217,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)24886, 112, null, false, 0)]
+        [EbxFieldMeta(24886, 112, null, false, 0)]
         [FieldIndex(21)]
         public float FadeOutTime {
             get => _FadeOutTime;
@@ -228,7 +228,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(22)]
-        [EbxFieldMeta((ushort)24742, 135, null, false, 0)]
+        [EbxFieldMeta(24742, 135, null, false, 0)]
         public bool IconVisible {
             get => _IconVisible;
             set
@@ -241,7 +241,7 @@ namespace FrostySdk.Ebx
         /// TeamId enum at offset 116; its default is the enum's zero value.
         /// </summary>
         [FieldIndex(23)]
-        [EbxFieldMeta((ushort)24714, 116, null, false, 0)]
+        [EbxFieldMeta(24714, 116, null, false, 0)]
         public TeamId OwnerTeam {
             get => _OwnerTeam;
             set
@@ -253,7 +253,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// Float at offset 120, the last 4-byte field before the boolean block that begins at 124.
         /// </summary>
-        [EbxFieldMeta((ushort)24886, 120, null, false, 0)]
+        [EbxFieldMeta(24886, 120, null, false, 0)]
         [FieldIndex(24)]
         public float Progress {
             get => _Progress;

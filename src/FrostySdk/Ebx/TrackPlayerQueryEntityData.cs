@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
     public class TrackPlayerQueryEntityData : EntityData
     {
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)24714, 12, null, false, 0)]
+        [EbxFieldMeta(24714, 12, null, false, 0)]
         public Realm Realm {
             get => _Realm;
             set
@@ -22,7 +22,7 @@ namespace FrostySdk.Ebx
         /// entity.
         /// </summary>
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)24838, 16, null, false, 0)]
+        [EbxFieldMeta(24838, 16, null, false, 0)]
         public uint TrackOnlyIdHash {
             get => _TrackOnlyIdHash;
             set

@@ -12,7 +12,7 @@ namespace FrostySdk.Ebx
     public class TrackedSteeringAtVelocity
     {
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)50, 0, typeof(FloatCurve), false, 0)]
+        [EbxFieldMeta(50, 0, typeof(FloatCurve), false, 0)]
         public PointerRef AddedThrottleCurve {
             get => _AddedThrottleCurve;
             set
@@ -22,7 +22,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)50, 4, typeof(FloatCurve), false, 0)]
+        [EbxFieldMeta(50, 4, typeof(FloatCurve), false, 0)]
         public PointerRef BrakingCurve {
             get => _BrakingCurve;
             set
@@ -32,7 +32,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)50, 8, typeof(FloatCurve), false, 0)]
+        [EbxFieldMeta(50, 8, typeof(FloatCurve), false, 0)]
         public PointerRef ScaleBrakeByThrottleCurve {
             get => _ScaleBrakeByThrottleCurve;
             set
@@ -42,7 +42,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(3)]
-        [EbxFieldMeta((ushort)50, 12, typeof(FloatCurve), false, 0)]
+        [EbxFieldMeta(50, 12, typeof(FloatCurve), false, 0)]
         public PointerRef BrakingAtFullThrottleCurve {
             get => _BrakingAtFullThrottleCurve;
             set
@@ -52,7 +52,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(4)]
-        [EbxFieldMeta((ushort)50, 16, typeof(FloatCurve), false, 0)]
+        [EbxFieldMeta(50, 16, typeof(FloatCurve), false, 0)]
         public PointerRef BrakingAtNoThrottleCurve {
             get => _BrakingAtNoThrottleCurve;
             set

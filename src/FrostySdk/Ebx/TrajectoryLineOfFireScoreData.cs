@@ -15,7 +15,7 @@ namespace FrostySdk.Ebx
         /// Units of the angle are not defined here; the value is stored as given.
         /// </summary>
         [FieldIndex(7)]
-        [EbxFieldMeta((ushort)24886, 36, null, false, 0)]
+        [EbxFieldMeta(24886, 36, null, false, 0)]
         public float Angle {
             get => _Angle;
             set
@@ -25,7 +25,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(8)]
-        [EbxFieldMeta((ushort)24886, 40, null, false, 0)]
+        [EbxFieldMeta(24886, 40, null, false, 0)]
         public float Distance {
             get => _Distance;
             set

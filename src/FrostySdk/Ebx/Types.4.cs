@@ -12,13 +12,13 @@ namespace FrostySdk.Ebx
     /// The FieldIndex values, not the order of declarations, give the order of fields; here they
     /// run Sliders, EnableOnInit, EnableEntity, SourceId, HeadMorphParamId, HeadMorphPresets.
     /// </summary>
-    [EbxClassMeta((ushort)53, 4, 32, "Contact")]
+    [EbxClassMeta(53, 4, 32, "Contact")]
     public class HeadMorphDataProviderData : EntityData
     {
     protected PointerRef _Sliders;
 
 
-        [EbxFieldMeta((ushort)53, 12, typeof(MorphUISliderMap), false, 0)]
+        [EbxFieldMeta(53, 12, typeof(MorphUISliderMap), false, 0)]
     [FieldIndex(1)]
             public PointerRef Sliders
     {
@@ -32,7 +32,7 @@ namespace FrostySdk.Ebx
         }
     }
 
-        [EbxFieldMeta((ushort)49289, 16, null, false, 0)]
+        [EbxFieldMeta(49289, 16, null, false, 0)]
     [FieldIndex(4)]
             public FrostySdk.Ebx.CustomizedCharacterId SourceId
     {
@@ -46,7 +46,7 @@ namespace FrostySdk.Ebx
         }
     }
 
-        [EbxFieldMeta((ushort)49421, 20, null, false, 0)]
+        [EbxFieldMeta(49421, 20, null, false, 0)]
     [FieldIndex(5)]
             public uint HeadMorphParamId
     {
@@ -65,7 +65,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// Declared as an array of embedded preset records, not of references to other assets.
         /// </summary>
-        [EbxFieldMeta((ushort)65, 24, typeof(HeadMorphPresetInterface), true, 41)]
+        [EbxFieldMeta(65, 24, typeof(HeadMorphPresetInterface), true, 41)]
     [FieldIndex(6)]
             public List<FrostySdk.Ebx.HeadMorphPresetInterface> HeadMorphPresets
     {
@@ -88,7 +88,7 @@ namespace FrostySdk.Ebx
         /// The two flags sit at adjacent offsets 28 and 29, one byte each, after the 4-byte list
         /// reference at 24.
         /// </summary>
-        [EbxFieldMeta((ushort)49325, 28, null, false, 0)]
+        [EbxFieldMeta(49325, 28, null, false, 0)]
     [FieldIndex(2)]
             public bool EnableOnInit
     {
@@ -104,7 +104,7 @@ namespace FrostySdk.Ebx
     protected uint _HeadMorphParamId;
     protected bool _EnableOnInit;
 
-        [EbxFieldMeta((ushort)49325, 29, null, false, 0)]
+        [EbxFieldMeta(49325, 29, null, false, 0)]
     [FieldIndex(3)]
             public bool EnableEntity
     {
@@ -124,13 +124,13 @@ namespace FrostySdk.Ebx
     /// Adds one field after those of the base item, continuing the base's field numbering at index
     /// 12.
     /// </summary>
-    [EbxClassMeta((ushort)53, 4, 60, "Contact")]
+    [EbxClassMeta(53, 4, 60, "Contact")]
     public class HeadMorphItemData : CommonAppearanceItemData
     {
     protected PointerRef _HeadMeshData;
 
 
-        [EbxFieldMeta((ushort)53, 56, typeof(HeadMeshData), false, 0)]
+        [EbxFieldMeta(53, 56, typeof(HeadMeshData), false, 0)]
     [FieldIndex(12)]
             public PointerRef HeadMeshData
     {
@@ -148,12 +148,12 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Adds no fields, so its layout values match those of its base exactly.
     /// </summary>
-    [EbxClassMeta((ushort)53, 4, 60, "Contact")]
+    [EbxClassMeta(53, 4, 60, "Contact")]
     public class HeadMorphGeneratorItemData : HeadMorphItemData
     {
     }
 
-    [EbxClassMeta((ushort)53, 4, 32, "Contact")]
+    [EbxClassMeta(53, 4, 32, "Contact")]
     public class HeadMorphGeneratorMeshData : HeadMeshData
     {
     protected PointerRef _Targets;
@@ -162,7 +162,7 @@ namespace FrostySdk.Ebx
     protected List<FrostySdk.Ebx.StoredHeadTexture> _HeadTextures = new List<FrostySdk.Ebx.StoredHeadTexture>();
 
 
-        [EbxFieldMeta((ushort)53, 16, typeof(MorphTargets), false, 0)]
+        [EbxFieldMeta(53, 16, typeof(MorphTargets), false, 0)]
     [FieldIndex(2)]
             public PointerRef Targets
     {
@@ -180,7 +180,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// An array of plain unsigned values rather than of records.
         /// </summary>
-        [EbxFieldMeta((ushort)65, 20, null, true, 49421)]
+        [EbxFieldMeta(65, 20, null, true, 49421)]
     [FieldIndex(3)]
             public List<uint> VariationHashes
     {
@@ -199,7 +199,7 @@ namespace FrostySdk.Ebx
         /// Unlike the texture list below, this holds references to separate head data objects, not
         /// embedded records.
         /// </summary>
-        [EbxFieldMeta((ushort)65, 24, typeof(DynamicMorphHeadData), true, 53)]
+        [EbxFieldMeta(65, 24, typeof(DynamicMorphHeadData), true, 53)]
     [FieldIndex(4)]
             public List<PointerRef> DynamicMorphs
     {
@@ -214,7 +214,7 @@ namespace FrostySdk.Ebx
     }
 
 
-        [EbxFieldMeta((ushort)65, 28, typeof(StoredHeadTexture), true, 41)]
+        [EbxFieldMeta(65, 28, typeof(StoredHeadTexture), true, 41)]
     [FieldIndex(5)]
             public List<FrostySdk.Ebx.StoredHeadTexture> HeadTextures
     {
@@ -229,7 +229,7 @@ namespace FrostySdk.Ebx
     }
     }
 
-    [EbxClassMeta((ushort)53, 4, 32, "Contact")]
+    [EbxClassMeta(53, 4, 32, "Contact")]
     public class HeadMorphInterface : DataContainer
     {
     protected CString __id = default(CString);
@@ -245,7 +245,7 @@ namespace FrostySdk.Ebx
         [FieldIndex(-2)]
         [Category("Annotations")]
         [DisplayName("Id")]
-        [EbxFieldMeta((ushort)8310, 8, null, false, 0)]
+        [EbxFieldMeta(8310, 8, null, false, 0)]
         public CString __Id
         {
             get
@@ -265,7 +265,7 @@ namespace FrostySdk.Ebx
         /// since the id is not part of the stored data.
         /// </summary>
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)49501, 8, null, false, 0)]
+        [EbxFieldMeta(49501, 8, null, false, 0)]
             public System.Guid TargetsId
     {
         get
@@ -279,7 +279,7 @@ namespace FrostySdk.Ebx
     }
 
 
-        [EbxFieldMeta((ushort)65, 24, typeof(HeadMorphPresetInterface), true, 41)]
+        [EbxFieldMeta(65, 24, typeof(HeadMorphPresetInterface), true, 41)]
     [FieldIndex(1)]
             public List<FrostySdk.Ebx.HeadMorphPresetInterface> Presets
     {
@@ -295,7 +295,7 @@ namespace FrostySdk.Ebx
 
 
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)65, 28, typeof(HeadMorphBlendInterface), true, 41)]
+        [EbxFieldMeta(65, 28, typeof(HeadMorphBlendInterface), true, 41)]
             public List<FrostySdk.Ebx.HeadMorphBlendInterface> Blends
     {
         get
@@ -338,7 +338,7 @@ namespace FrostySdk.Ebx
     }
     }
 
-    [EbxClassMeta((ushort)41, 4, 20, "Contact")]
+    [EbxClassMeta(41, 4, 20, "Contact")]
     public class HeadMorphPresetInterface
     {
         /// <summary>
@@ -378,7 +378,7 @@ namespace FrostySdk.Ebx
     protected System.Guid _Id;
 
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)49421, 0, null, false, 0)]
+        [EbxFieldMeta(49421, 0, null, false, 0)]
             public uint NameHash
     {
         get
@@ -392,7 +392,7 @@ namespace FrostySdk.Ebx
     }
 
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)49501, 4, null, false, 0)]
+        [EbxFieldMeta(49501, 4, null, false, 0)]
             public System.Guid Id
     {
         get
@@ -409,13 +409,13 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Holds embedded head texture records, each pairing an id with a reference to head data.
     /// </summary>
-    [EbxClassMeta((ushort)53, 4, 16, "Contact")]
+    [EbxClassMeta(53, 4, 16, "Contact")]
     public class HeadTextureCollection : DataContainerPolicyAsset
     {
     protected List<FrostySdk.Ebx.HeadTextureData> _HeadTextures = new List<FrostySdk.Ebx.HeadTextureData>();
 
 
-        [EbxFieldMeta((ushort)65, 12, typeof(HeadTextureData), true, 41)]
+        [EbxFieldMeta(65, 12, typeof(HeadTextureData), true, 41)]
     [FieldIndex(1)]
             public List<FrostySdk.Ebx.HeadTextureData> HeadTextures
     {
@@ -430,7 +430,7 @@ namespace FrostySdk.Ebx
     }
     }
 
-    [EbxClassMeta((ushort)41, 4, 8, "Contact")]
+    [EbxClassMeta(41, 4, 8, "Contact")]
     public class HeadTextureData
     {
         /// <summary>
@@ -464,7 +464,7 @@ namespace FrostySdk.Ebx
     protected int _HeadTextureID;
     protected PointerRef _HeadData;
 
-        [EbxFieldMeta((ushort)49405, 0, null, false, 0)]
+        [EbxFieldMeta(49405, 0, null, false, 0)]
         [FieldIndex(0)]
             public int HeadTextureID
     {
@@ -480,7 +480,7 @@ namespace FrostySdk.Ebx
 
 
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)53, 4, typeof(DynamicMorphHeadData), false, 0)]
+        [EbxFieldMeta(53, 4, typeof(DynamicMorphHeadData), false, 0)]
             public PointerRef HeadData
     {
         get
@@ -498,7 +498,7 @@ namespace FrostySdk.Ebx
     /// The general list is kept next to two console-specific lists; each is a separate field and
     /// none is merged into another here.
     /// </summary>
-    [EbxClassMeta((ushort)53, 4, 32, "Core")]
+    [EbxClassMeta(53, 4, 32, "Core")]
     public class HeapBudgetConfigurationSettings : SystemSettings
     {
     protected List<FrostySdk.Ebx.HeapBudgetInfo> _HeapBudgetInfos = new List<FrostySdk.Ebx.HeapBudgetInfo>();
@@ -507,7 +507,7 @@ namespace FrostySdk.Ebx
     protected List<CString> _IgnoreHeapsContaining = new List<CString>();
 
 
-        [EbxFieldMeta((ushort)65, 16, typeof(HeapBudgetInfo), true, 41)]
+        [EbxFieldMeta(65, 16, typeof(HeapBudgetInfo), true, 41)]
     [FieldIndex(2)]
             public List<FrostySdk.Ebx.HeapBudgetInfo> HeapBudgetInfos
     {
@@ -522,7 +522,7 @@ namespace FrostySdk.Ebx
     }
 
 
-        [EbxFieldMeta((ushort)65, 20, typeof(HeapBudgetInfo), true, 41)]
+        [EbxFieldMeta(65, 20, typeof(HeapBudgetInfo), true, 41)]
     [FieldIndex(3)]
             public List<FrostySdk.Ebx.HeapBudgetInfo> HeapBudgetInfosXboxOne
     {
@@ -537,7 +537,7 @@ namespace FrostySdk.Ebx
     }
 
 
-        [EbxFieldMeta((ushort)65, 24, typeof(HeapBudgetInfo), true, 41)]
+        [EbxFieldMeta(65, 24, typeof(HeapBudgetInfo), true, 41)]
     [FieldIndex(4)]
             public List<FrostySdk.Ebx.HeapBudgetInfo> HeapBudgetInfosPS4
     {
@@ -556,7 +556,7 @@ namespace FrostySdk.Ebx
         /// A list of plain strings, not of budget records.
         /// </summary>
         [FieldIndex(5)]
-        [EbxFieldMeta((ushort)65, 28, null, true, 16509)]
+        [EbxFieldMeta(65, 28, null, true, 16509)]
             public List<CString> IgnoreHeapsContaining
     {
         get
@@ -573,7 +573,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// HeapName is index 0 but sits at offset 8, after the 8-byte size at offset 0.
     /// </summary>
-    [EbxClassMeta((ushort)41, 8, 24, "Core")]
+    [EbxClassMeta(41, 8, 24, "Core")]
     public class HeapBudgetInfo
     {
         /// <summary>
@@ -609,7 +609,7 @@ namespace FrostySdk.Ebx
         /// A signed 64-bit size, so the field takes 8 bytes and a negative value can be stored.
         /// </summary>
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)49453, 0, null, false, 0)]
+        [EbxFieldMeta(49453, 0, null, false, 0)]
             public long HeapMaxSize
     {
         get
@@ -626,7 +626,7 @@ namespace FrostySdk.Ebx
     protected FrostySdk.Ebx.HeapBudgetSizeType _SizeType;
     protected FrostySdk.Ebx.HeapAssertType _AssertType;
 
-        [EbxFieldMeta((ushort)16509, 8, null, false, 0)]
+        [EbxFieldMeta(16509, 8, null, false, 0)]
         [FieldIndex(0)]
             public CString HeapName
     {
@@ -641,7 +641,7 @@ namespace FrostySdk.Ebx
     }
 
 
-        [EbxFieldMeta((ushort)49289, 12, null, false, 0)]
+        [EbxFieldMeta(49289, 12, null, false, 0)]
         [FieldIndex(2)]
             public FrostySdk.Ebx.HeapBudgetSizeType SizeType
     {
@@ -656,7 +656,7 @@ namespace FrostySdk.Ebx
     }
 
 
-        [EbxFieldMeta((ushort)49289, 16, null, false, 0)]
+        [EbxFieldMeta(49289, 16, null, false, 0)]
         [FieldIndex(3)]
             public FrostySdk.Ebx.HeapAssertType AssertType
     {
@@ -675,7 +675,7 @@ namespace FrostySdk.Ebx
     /// FieldIndex order differs from the offset order: the list of pause types is index 6 at offset
     /// 20, while the three wait flags are indices 3 to 5 at offsets 36 to 38.
     /// </summary>
-    [EbxClassMeta((ushort)53, 4, 40, "Conversations")]
+    [EbxClassMeta(53, 4, 40, "Conversations")]
     public class HideLevelStreamingAspectData : ConversationAspectData
     {
     protected float _MovementThreshold;
@@ -691,7 +691,7 @@ namespace FrostySdk.Ebx
     protected bool _WaitForAllTextures;
     protected List<FrostySdk.Ebx.TimeDeltaType> _TypesToPause = new List<FrostySdk.Ebx.TimeDeltaType>();
 
-        [EbxFieldMeta((ushort)49469, 12, null, false, 0)]
+        [EbxFieldMeta(49469, 12, null, false, 0)]
         [FieldIndex(1)]
             public float MovementThreshold
     {
@@ -707,7 +707,7 @@ namespace FrostySdk.Ebx
 
 
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)49469, 16, null, false, 0)]
+        [EbxFieldMeta(49469, 16, null, false, 0)]
             public float SkipWindow
     {
         get
@@ -724,7 +724,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// An array of enumeration values stored inline.
         /// </summary>
-        [EbxFieldMeta((ushort)65, 20, typeof(TimeDeltaType), true, 49289)]
+        [EbxFieldMeta(65, 20, typeof(TimeDeltaType), true, 49289)]
     [FieldIndex(6)]
             public List<FrostySdk.Ebx.TimeDeltaType> TypesToPause
     {
@@ -740,7 +740,7 @@ namespace FrostySdk.Ebx
 
 
         [FieldIndex(7)]
-        [EbxFieldMeta((ushort)49469, 24, null, false, 0)]
+        [EbxFieldMeta(49469, 24, null, false, 0)]
             public float SlowFadeInThreshold
     {
         get
@@ -754,7 +754,7 @@ namespace FrostySdk.Ebx
     }
 
 
-        [EbxFieldMeta((ushort)49469, 28, null, false, 0)]
+        [EbxFieldMeta(49469, 28, null, false, 0)]
         [FieldIndex(8)]
             public float SlowFadeInTime
     {
@@ -769,7 +769,7 @@ namespace FrostySdk.Ebx
     }
 
 
-        [EbxFieldMeta((ushort)49421, 32, null, false, 0)]
+        [EbxFieldMeta(49421, 32, null, false, 0)]
         [FieldIndex(9)]
             public uint ExtraFramesToHide
     {
@@ -784,7 +784,7 @@ namespace FrostySdk.Ebx
     }
 
 
-        [EbxFieldMeta((ushort)49325, 36, null, false, 0)]
+        [EbxFieldMeta(49325, 36, null, false, 0)]
         [FieldIndex(3)]
             public bool WaitForTerrainStreaming
     {
@@ -800,7 +800,7 @@ namespace FrostySdk.Ebx
 
 
         [FieldIndex(4)]
-        [EbxFieldMeta((ushort)49325, 37, null, false, 0)]
+        [EbxFieldMeta(49325, 37, null, false, 0)]
             public bool WaitForAllMeshes
     {
         get
@@ -814,7 +814,7 @@ namespace FrostySdk.Ebx
     }
 
 
-        [EbxFieldMeta((ushort)49325, 38, null, false, 0)]
+        [EbxFieldMeta(49325, 38, null, false, 0)]
         [FieldIndex(5)]
             public bool WaitForAllTextures
     {
@@ -832,7 +832,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Four one-byte flags packed at offsets 12 to 15.
     /// </summary>
-    [EbxClassMeta((ushort)53, 4, 16, "Conversations")]
+    [EbxClassMeta(53, 4, 16, "Conversations")]
     public class HidePerformanceUntilStartData : ConversationAspectData
     {
     protected bool _HideMeshes;
@@ -840,7 +840,7 @@ namespace FrostySdk.Ebx
     protected bool _HideVFXs;
     protected bool _HideCharacters;
 
-        [EbxFieldMeta((ushort)49325, 12, null, false, 0)]
+        [EbxFieldMeta(49325, 12, null, false, 0)]
         [FieldIndex(1)]
             public bool HideMeshes
     {
@@ -856,7 +856,7 @@ namespace FrostySdk.Ebx
 
 
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)49325, 13, null, false, 0)]
+        [EbxFieldMeta(49325, 13, null, false, 0)]
             public bool HideLights
     {
         get
@@ -870,7 +870,7 @@ namespace FrostySdk.Ebx
     }
 
 
-        [EbxFieldMeta((ushort)49325, 14, null, false, 0)]
+        [EbxFieldMeta(49325, 14, null, false, 0)]
         [FieldIndex(3)]
             public bool HideVFXs
     {
@@ -885,7 +885,7 @@ namespace FrostySdk.Ebx
     }
 
 
-        [EbxFieldMeta((ushort)49325, 15, null, false, 0)]
+        [EbxFieldMeta(49325, 15, null, false, 0)]
         [FieldIndex(4)]
             public bool HideCharacters
     {
@@ -903,7 +903,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Wraps a single list of mappings, making the whole record one 4-byte list reference.
     /// </summary>
-    [EbxClassMeta((ushort)41, 4, 4, "Contact")]
+    [EbxClassMeta(41, 4, 4, "Contact")]
     public class HolsterBoneIdList
     {
         public override bool Equals(System.Object obj)
@@ -931,7 +931,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// The element type is the embedded mapping record declared below, not a reference.
         /// </summary>
-        [EbxFieldMeta((ushort)65, 0, typeof(HolsterBoneIdToAntSlotMapping), true, 32809)]
+        [EbxFieldMeta(65, 0, typeof(HolsterBoneIdToAntSlotMapping), true, 32809)]
     [FieldIndex(0)]
             public List<FrostySdk.Ebx.HolsterBoneIdToAntSlotMapping> BoneIdList
     {
@@ -949,7 +949,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Four 4-byte signed integers at offsets 0, 4, 8 and 12, making up the 16-byte record.
     /// </summary>
-    [EbxClassMeta((ushort)32809, 4, 16, "Contact")]
+    [EbxClassMeta(32809, 4, 16, "Contact")]
     public class HolsterBoneIdToAntSlotMapping
     {
         /// <summary>
@@ -981,7 +981,7 @@ namespace FrostySdk.Ebx
             return hash;
         }
 
-        [EbxFieldMeta((ushort)49405, 0, null, false, 0)]
+        [EbxFieldMeta(49405, 0, null, false, 0)]
         [FieldIndex(0)]
             public int SocketNameHash
     {
@@ -999,7 +999,7 @@ namespace FrostySdk.Ebx
     protected int _AntHolsterType;
     protected int _GameHolsterSlot;
 
-        [EbxFieldMeta((ushort)49405, 4, null, false, 0)]
+        [EbxFieldMeta(49405, 4, null, false, 0)]
         [FieldIndex(1)]
             public int AntHolsterSlot
     {
@@ -1014,7 +1014,7 @@ namespace FrostySdk.Ebx
     }
 
 
-        [EbxFieldMeta((ushort)49405, 8, null, false, 0)]
+        [EbxFieldMeta(49405, 8, null, false, 0)]
         [FieldIndex(2)]
             public int AntHolsterType
     {
@@ -1029,7 +1029,7 @@ namespace FrostySdk.Ebx
     }
 
 
-        [EbxFieldMeta((ushort)49405, 12, null, false, 0)]
+        [EbxFieldMeta(49405, 12, null, false, 0)]
         [FieldIndex(3)]
             public int GameHolsterSlot
     {
@@ -1048,7 +1048,7 @@ namespace FrostySdk.Ebx
     /// Describes one directed pair of Source and Target with its hostility kind; the table holds
     /// these by reference.
     /// </summary>
-    [EbxClassMeta((ushort)53, 4, 20, "HostilityShared")]
+    [EbxClassMeta(53, 4, 20, "HostilityShared")]
     public class HostilityDefinition : DataContainer
     {
     protected CString __id = default(CString);
@@ -1064,7 +1064,7 @@ namespace FrostySdk.Ebx
         [IsTransient]
         [Category("Annotations")]
         [DisplayName("Id")]
-        [EbxFieldMeta((ushort)8310, 8, null, false, 0)]
+        [EbxFieldMeta(8310, 8, null, false, 0)]
         public CString __Id
         {
             get
@@ -1079,7 +1079,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)49405, 8, null, false, 0)]
+        [EbxFieldMeta(49405, 8, null, false, 0)]
             public int Source
     {
         get
@@ -1094,7 +1094,7 @@ namespace FrostySdk.Ebx
 
 
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)49405, 12, null, false, 0)]
+        [EbxFieldMeta(49405, 12, null, false, 0)]
             public int Target
     {
         get
@@ -1108,7 +1108,7 @@ namespace FrostySdk.Ebx
     }
 
 
-        [EbxFieldMeta((ushort)49289, 16, null, false, 0)]
+        [EbxFieldMeta(49289, 16, null, false, 0)]
         [FieldIndex(2)]
             public FrostySdk.Ebx.HostilityType Hostility
     {
@@ -1148,13 +1148,13 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Links one team id to one signed group value.
     /// </summary>
-    [EbxClassMeta((ushort)53, 4, 20, "Contact")]
+    [EbxClassMeta(53, 4, 20, "Contact")]
     public class HostilityGroupToTeamIdLink : DataContainerPolicyAsset
     {
     protected FrostySdk.Ebx.TeamId _TeamId;
     protected int _HostilityGroupValue;
 
-        [EbxFieldMeta((ushort)49289, 12, null, false, 0)]
+        [EbxFieldMeta(49289, 12, null, false, 0)]
         [FieldIndex(1)]
             public FrostySdk.Ebx.TeamId TeamId
     {
@@ -1170,7 +1170,7 @@ namespace FrostySdk.Ebx
 
 
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)49405, 16, null, false, 0)]
+        [EbxFieldMeta(49405, 16, null, false, 0)]
             public int HostilityGroupValue
     {
         get
@@ -1187,14 +1187,14 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// The manager holds only a reference to its table, not the table data.
     /// </summary>
-    [EbxClassMeta((ushort)53, 4, 16, "HostilityShared")]
+    [EbxClassMeta(53, 4, 16, "HostilityShared")]
     public class HostilityManagerData : EntityData
     {
     protected PointerRef _HostilityTable;
 
 
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)53, 12, typeof(HostilityTable), false, 0)]
+        [EbxFieldMeta(53, 12, typeof(HostilityTable), false, 0)]
             public PointerRef HostilityTable
     {
         get
@@ -1212,14 +1212,14 @@ namespace FrostySdk.Ebx
     /// DefaultHostility presumably covers pairs with no definition; the Definitions list holds
     /// references, not embedded records.
     /// </summary>
-    [EbxClassMeta((ushort)53, 4, 20, "HostilityShared")]
+    [EbxClassMeta(53, 4, 20, "HostilityShared")]
     public class HostilityTable : DataContainerPolicyAsset
     {
     protected FrostySdk.Ebx.HostilityType _DefaultHostility;
     protected List<PointerRef> _Definitions = new List<PointerRef>();
 
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)49289, 12, null, false, 0)]
+        [EbxFieldMeta(49289, 12, null, false, 0)]
             public FrostySdk.Ebx.HostilityType DefaultHostility
     {
         get
@@ -1238,7 +1238,7 @@ namespace FrostySdk.Ebx
         /// referenced more than once.
         /// </summary>
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)65, 16, typeof(HostilityDefinition), true, 53)]
+        [EbxFieldMeta(65, 16, typeof(HostilityDefinition), true, 53)]
             public List<PointerRef> Definitions
     {
         get

@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Size 20 is the string at offset 16 plus 4 bytes.
     /// </summary>
-    [EbxClassMeta((ushort)53, (byte)4, (ushort)20, "CasablancaShared"), Guid("78b3d621-a792-6ef1-5bdd-42547b41df93"), ArrayGuid("3065d5ae-2409-1e4a-b582-c6e8af21613e")]
+    [EbxClassMeta(53, 4, 20, "CasablancaShared"), Guid("78b3d621-a792-6ef1-5bdd-42547b41df93"), ArrayGuid("3065d5ae-2409-1e4a-b582-c6e8af21613e")]
     public class UIDebugEntityData : EntityData
     {
         protected Realm _Realm;
@@ -14,9 +14,9 @@ namespace FrostySdk.Ebx
         /// </summary>
         protected CString _UniqueName = new CString();
 
-        [EbxFieldMeta((ushort)24714, (uint)12, null, false, (ushort)0), FieldIndex(1)]
+        [EbxFieldMeta(24714, 12, null, false, 0), FieldIndex(1)]
         public Realm Realm { get => _Realm; set => _Realm = value; }
-        [EbxFieldMeta((ushort)8310, (uint)16, null, false, (ushort)0), FieldIndex(2)]
+        [EbxFieldMeta(8310, 16, null, false, 0), FieldIndex(2)]
         public CString UniqueName { get => _UniqueName; set => _UniqueName = value; }
     }
 }

@@ -8,13 +8,13 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[GuidAttribute("494934a8-524a-4041-b045-4f6f2964ddab")]
 	[ArrayGuidAttribute("17100345-f032-3a95-c723-68c12245e79b")]
-	[EbxClassMetaAttribute((ushort)32809, (byte)4, (ushort)4, "CasablancaShared")]
+	[EbxClassMetaAttribute(32809, 4, 4, "CasablancaShared")]
 	public class UIDeployConfiguration
 	{
 		protected float _NonimportanceAlpha;
 
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)24886, 0u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 0u, null, false, 0)]
 		public float NonimportanceAlpha
 		{
 			get

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Size 144 is the last bool at 132 padded up to a multiple of 16, the alignment this record
     /// declares.
     /// </summary>
-    [EbxClassMeta((ushort)53, (byte)16, (ushort)144, "CasablancaShared"), Guid("fee02bbe-d934-f9e7-a986-21bb5269f108"), ArrayGuid("5841c81c-5119-06bf-1fce-6a5f4548cb06")]
+    [EbxClassMeta(53, 16, 144, "CasablancaShared"), Guid("fee02bbe-d934-f9e7-a986-21bb5269f108"), ArrayGuid("5841c81c-5119-06bf-1fce-6a5f4548cb06")]
     public class UIDeploySectorsWidgetData : UIShapeBaseData
     {
         /// <summary>
@@ -24,27 +24,27 @@ namespace FrostySdk.Ebx
         /// The vector takes 16 bytes from offset 96 to 112, which is why the projection type starts
         /// at 112.
         /// </summary>
-        [EbxFieldMeta((ushort)53289, (uint)96, null, false, (ushort)0), FieldIndex(19)]
+        [EbxFieldMeta(53289, 96, null, false, 0), FieldIndex(19)]
         public Vec3 ContestedColor { get => _ContestedColor; set => _ContestedColor = value; }
-        [EbxFieldMeta((ushort)24714, (uint)112, null, false, (ushort)0), FieldIndex(17)]
+        [EbxFieldMeta(24714, 112, null, false, 0), FieldIndex(17)]
         public UIVisualWidgetType ProjectionType { get => _ProjectionType; set => _ProjectionType = value; }
         /// <summary>
         /// The pointer is typed to world view assets, which limits what the editor offers as a
         /// target.
         /// </summary>
-        [EbxFieldMeta((ushort)50, (uint)116, typeof(BFUIMinimapWorldViewAsset), false, (ushort)0), FieldIndex(18)]
+        [EbxFieldMeta(50, 116, typeof(BFUIMinimapWorldViewAsset), false, 0), FieldIndex(18)]
         public PointerRef TargetWorldViewAsset { get => _TargetWorldViewAsset; set => _TargetWorldViewAsset = value; }
-        [EbxFieldMeta((ushort)24886, (uint)120, null, false, (ushort)0), FieldIndex(20)]
+        [EbxFieldMeta(24886, 120, null, false, 0), FieldIndex(20)]
         public float ContestedSectorAlpha { get => _ContestedSectorAlpha; set => _ContestedSectorAlpha = value; }
-        [EbxFieldMeta((ushort)24886, (uint)124, null, false, (ushort)0), FieldIndex(21)]
+        [EbxFieldMeta(24886, 124, null, false, 0), FieldIndex(21)]
         public float FriendlySectorAlpha { get => _FriendlySectorAlpha; set => _FriendlySectorAlpha = value; }
-        [EbxFieldMeta((ushort)24886, (uint)128, null, false, (ushort)0), FieldIndex(22)]
+        [EbxFieldMeta(24886, 128, null, false, 0), FieldIndex(22)]
         public float EnemySectorAlpha { get => _EnemySectorAlpha; set => _EnemySectorAlpha = value; }
         /// <summary>
         /// Index 16 is the lowest of this class, but the single byte at 132 is stored last, after
         /// the floats.
         /// </summary>
-        [EbxFieldMeta((ushort)24742, (uint)132, null, false, (ushort)0), FieldIndex(16)]
+        [EbxFieldMeta(24742, 132, null, false, 0), FieldIndex(16)]
         public bool UseDecalProjection { get => _UseDecalProjection; set => _UseDecalProjection = value; }
     }
 }

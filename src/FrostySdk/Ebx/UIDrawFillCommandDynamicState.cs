@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
 	/// to 16, the two flag bytes at 16 and 17). The 32 in the class metadata is 18 rounded up to a
 	/// multiple of 16, the second value.
 	/// </summary>
-	[EbxClassMeta((ushort)18468, (byte)16, (ushort)32, "RaceUICoreCommon")]
+	[EbxClassMeta(18468, 16, 32, "RaceUICoreCommon")]
 	[Guid("0fba9f51-d987-2392-5275-e5737fe21fa2")]
 	public class UIDrawFillCommandDynamicState
 	{
@@ -18,7 +18,7 @@ namespace FrostySdk.Ebx
 		protected byte _FieldFlagChanged0;
 
 		[FieldIndex(0)]
-		[EbxFieldMeta((ushort)26660, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(26660, 0u, null, false, 0)]
 		public Vec4 Rect
 		{
 			get
@@ -35,7 +35,7 @@ namespace FrostySdk.Ebx
 		/// The second EbxFieldMeta value puts this flag right after the 16-byte Rect. Moving it
 		/// means updating the offset and the class size together.
 		/// </summary>
-		[EbxFieldMeta((ushort)24774, 16u, null, false, (ushort)0)]
+		[EbxFieldMeta(24774, 16u, null, false, 0)]
 		[FieldIndex(1)]
 		public byte FieldFlagTeleported0
 		{
@@ -50,7 +50,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(2)]
-		[EbxFieldMeta((ushort)24774, 17u, null, false, (ushort)0)]
+		[EbxFieldMeta(24774, 17u, null, false, 0)]
 		public byte FieldFlagChanged0
 		{
 			get

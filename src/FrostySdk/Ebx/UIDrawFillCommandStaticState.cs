@@ -10,14 +10,14 @@ namespace FrostySdk.Ebx
 	/// sits at 4, so 5 bytes round up to the 8 in the metadata.
 	/// </summary>
 	[Guid("ebcde8fd-5f12-2377-019e-101d621976d7")]
-	[EbxClassMeta((ushort)18468, (byte)4, (ushort)8, "RaceUICoreCommon")]
+	[EbxClassMeta(18468, 4, 8, "RaceUICoreCommon")]
 	public class UIDrawFillCommandStaticState
 	{
 		protected UIBlendMode _BlendMode;
 		protected byte _FieldFlagChanged0;
 
 		[FieldIndex(0)]
-		[EbxFieldMeta((ushort)24714, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(24714, 0u, null, false, 0)]
 		public UIBlendMode BlendMode
 		{
 			get
@@ -31,7 +31,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort)24774, 4u, null, false, (ushort)0)]
+		[EbxFieldMeta(24774, 4u, null, false, 0)]
 		public byte FieldFlagChanged0
 		{
 			get

@@ -11,7 +11,7 @@ namespace FrostySdk.Ebx
 	/// in step when editing.
 	/// </summary>
 	[Guid("7ed2ac82-da19-b6c6-0dfb-58313d693be1")]
-	[EbxClassMeta((ushort)36, (byte)16, (ushort)112, "RaceUICoreCommon")]
+	[EbxClassMeta(36, 16, 112, "RaceUICoreCommon")]
 	public class UIDrawInputTextfieldCommandDynamicState
 	{
 		protected Vec4 _Rect = new Vec4();
@@ -42,7 +42,7 @@ namespace FrostySdk.Ebx
 		/// The vectors are laid out every 16 bytes (0, 16, 32, 48, 64), so the fifth ends at 80,
 		/// where Text begins.
 		/// </summary>
-		[EbxFieldMeta((ushort)26660, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(26660, 0u, null, false, 0)]
 		[FieldIndex(1)]
 		public Vec4 Rect
 		{
@@ -56,7 +56,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)26660, 16u, null, false, (ushort)0)]
+		[EbxFieldMeta(26660, 16u, null, false, 0)]
 		[FieldIndex(2)]
 		public Vec4 BackgroundColor
 		{
@@ -70,7 +70,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)26660, 32u, null, false, (ushort)0)]
+		[EbxFieldMeta(26660, 32u, null, false, 0)]
 		[FieldIndex(3)]
 		public Vec4 SelectionColor
 		{
@@ -84,7 +84,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)26660, 48u, null, false, (ushort)0)]
+		[EbxFieldMeta(26660, 48u, null, false, 0)]
 		[FieldIndex(4)]
 		public Vec4 TextColor
 		{
@@ -99,7 +99,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(5)]
-		[EbxFieldMeta((ushort)26660, 64u, null, false, (ushort)0)]
+		[EbxFieldMeta(26660, 64u, null, false, 0)]
 		public Vec4 CursorColor
 		{
 			get
@@ -115,7 +115,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Text takes 4 bytes at offset 80, so SelectionStart starts at 84.
 		/// </summary>
-		[EbxFieldMeta((ushort)8310, 80u, null, false, (ushort)0)]
+		[EbxFieldMeta(8310, 80u, null, false, 0)]
 		[FieldIndex(0)]
 		public CString Text
 		{
@@ -133,7 +133,7 @@ namespace FrostySdk.Ebx
 		/// SelectionStart and SelectionEnd are plain ints with no ordering enforced here. Equals
 		/// treats start/end swapped as a different state.
 		/// </summary>
-		[EbxFieldMeta((ushort)24822, 84u, null, false, (ushort)0)]
+		[EbxFieldMeta(24822, 84u, null, false, 0)]
 		[FieldIndex(6)]
 		public int SelectionStart
 		{
@@ -147,7 +147,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24822, 88u, null, false, (ushort)0)]
+		[EbxFieldMeta(24822, 88u, null, false, 0)]
 		[FieldIndex(7)]
 		public int SelectionEnd
 		{
@@ -162,7 +162,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(8)]
-		[EbxFieldMeta((ushort)24886, 92u, null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 92u, null, false, 0)]
 		public float CursorThickness
 		{
 			get
@@ -179,7 +179,7 @@ namespace FrostySdk.Ebx
 		/// This flag is a ushort, unlike the byte flags in the sibling types. It fills offsets 96
 		/// and 97, which is why CursorVisible begins at 98 and the last flag at 99.
 		/// </summary>
-		[EbxFieldMeta((ushort)24806, 96u, null, false, (ushort)0)]
+		[EbxFieldMeta(24806, 96u, null, false, 0)]
 		[FieldIndex(11)]
 		public ushort FieldFlagChanged0
 		{
@@ -197,7 +197,7 @@ namespace FrostySdk.Ebx
 		/// FieldIndex 9 sits between the flag fields 11 and 10. Serialization order follows
 		/// FieldIndex, not declaration order.
 		/// </summary>
-		[EbxFieldMeta((ushort)24742, 98u, null, false, (ushort)0)]
+		[EbxFieldMeta(24742, 98u, null, false, 0)]
 		[FieldIndex(9)]
 		public bool CursorVisible
 		{
@@ -212,7 +212,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(10)]
-		[EbxFieldMeta((ushort)24774, 99u, null, false, (ushort)0)]
+		[EbxFieldMeta(24774, 99u, null, false, 0)]
 		public byte FieldFlagTeleported0
 		{
 			get

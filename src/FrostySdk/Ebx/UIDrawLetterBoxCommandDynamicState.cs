@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
 	/// and 21 end at byte 22, rounded up to the 32 in the metadata.
 	/// </summary>
 	[Guid("d998de45-36f3-b526-ce09-fde41c8a9f2f")]
-	[EbxClassMeta((ushort)18468, (byte)16, (ushort)32, "RaceUICoreCommon")]
+	[EbxClassMeta(18468, 16, 32, "RaceUICoreCommon")]
 	public class UIDrawLetterBoxCommandDynamicState
 	{
 		protected Vec4 _Rect = new Vec4();
@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx
 
 		protected byte _FieldFlagChanged0;
 
-		[EbxFieldMeta((ushort)26660, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(26660, 0u, null, false, 0)]
 		[FieldIndex(0)]
 		public Vec4 Rect
 		{
@@ -39,7 +39,7 @@ namespace FrostySdk.Ebx
 		/// Stored as a raw float with no range clamp applied in this class.
 		/// </summary>
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort)24886, 16u, null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 16u, null, false, 0)]
 		public float PortionToDraw
 		{
 			get
@@ -53,7 +53,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(2)]
-		[EbxFieldMeta((ushort)24774, 20u, null, false, (ushort)0)]
+		[EbxFieldMeta(24774, 20u, null, false, 0)]
 		public byte FieldFlagTeleported0
 		{
 			get
@@ -67,7 +67,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(3)]
-		[EbxFieldMeta((ushort)24774, 21u, null, false, (ushort)0)]
+		[EbxFieldMeta(24774, 21u, null, false, 0)]
 		public byte FieldFlagChanged0
 		{
 			get

@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
 	/// Static letterbox state: two 4-byte enum fields at 0 and 4 and a flag at 8, so 9 bytes round
 	/// up to the 12 in the metadata.
 	/// </summary>
-	[EbxClassMeta((ushort)18468, (byte)4, (ushort)12, "RaceUICoreCommon")]
+	[EbxClassMeta(18468, 4, 12, "RaceUICoreCommon")]
 	[Guid("a8c5cd79-0ebc-054e-4b95-b2a7718e7d7f")]
 	public class UIDrawLetterBoxCommandStaticState
 	{
@@ -19,7 +19,7 @@ namespace FrostySdk.Ebx
 
 		protected byte _FieldFlagChanged0;
 
-		[EbxFieldMeta((ushort)24714, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(24714, 0u, null, false, 0)]
 		[FieldIndex(0)]
 		public UIBlendMode BlendMode
 		{
@@ -38,7 +38,7 @@ namespace FrostySdk.Ebx
 		/// is 4 bytes wide.
 		/// </summary>
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort)24714, 4u, null, false, (ushort)0)]
+		[EbxFieldMeta(24714, 4u, null, false, 0)]
 		public LetterboxArea Area
 		{
 			get
@@ -51,7 +51,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24774, 8u, null, false, (ushort)0)]
+		[EbxFieldMeta(24774, 8u, null, false, 0)]
 		[FieldIndex(2)]
 		public byte FieldFlagChanged0
 		{

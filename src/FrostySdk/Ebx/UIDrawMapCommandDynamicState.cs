@@ -11,7 +11,7 @@ namespace FrostySdk.Ebx
 	/// metadata.
 	/// </summary>
 	[Guid("5e4bfd33-25d2-cf73-5fac-f0b3df2e2d9b")]
-	[EbxClassMeta((ushort)36, (byte)16, (ushort)112, "RaceShared")]
+	[EbxClassMeta(36, 16, 112, "RaceShared")]
 	public class UIDrawMapCommandDynamicState
 	{
 		/// <summary>
@@ -26,7 +26,7 @@ namespace FrostySdk.Ebx
 
 		protected byte _FieldFlagChanged0;
 
-		[EbxFieldMeta((ushort)18468, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(18468, 0u, null, false, 0)]
 		[FieldIndex(1)]
 		public UIMapDrawInfo MapDrawInfo
 		{
@@ -41,7 +41,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(2)]
-		[EbxFieldMeta((ushort)26660, 64u, null, false, (ushort)0)]
+		[EbxFieldMeta(26660, 64u, null, false, 0)]
 		public Vec4 ShaderParameters
 		{
 			get
@@ -54,7 +54,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)36, 80u, null, false, (ushort)0)]
+		[EbxFieldMeta(36, 80u, null, false, 0)]
 		[FieldIndex(0)]
 		public UIMapUpdateInfo MapUpdateInfo
 		{
@@ -68,7 +68,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24774, 104u, null, false, (ushort)0)]
+		[EbxFieldMeta(24774, 104u, null, false, 0)]
 		[FieldIndex(3)]
 		public byte FieldFlagChanged0
 		{

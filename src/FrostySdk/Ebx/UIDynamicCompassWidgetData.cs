@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Size 96 is the bool at 92 padded up to the 16-byte alignment.
     /// </summary>
-    [EbxClassMeta((ushort)53, (byte)16, (ushort)96, "CasablancaShared"), Guid("879c4f6b-ee67-0db9-1dc8-ef173a812b7c"), ArrayGuid("faa8f717-419e-b06a-b83f-c510afb6ed51")]
+    [EbxClassMeta(53, 16, 96, "CasablancaShared"), Guid("879c4f6b-ee67-0db9-1dc8-ef173a812b7c"), ArrayGuid("faa8f717-419e-b06a-b83f-c510afb6ed51")]
     public class UIDynamicCompassWidgetData : BFUIWidgetEntityData
     {
         protected float _Angle;
@@ -16,19 +16,19 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// Offset 80 is where the base widget data ends.
         /// </summary>
-        [EbxFieldMeta((ushort)24886, (uint)80, null, false, (ushort)0), FieldIndex(12)]
+        [EbxFieldMeta(24886, 80, null, false, 0), FieldIndex(12)]
         public float Angle { get => _Angle; set => _Angle = value; }
         /// <summary>
         /// Must point to a float curve asset; the type is enforced through the field's metadata.
         /// </summary>
-        [EbxFieldMeta((ushort)50, (uint)84, typeof(FloatCurveAsset), false, (ushort)0), FieldIndex(14)]
+        [EbxFieldMeta(50, 84, typeof(FloatCurveAsset), false, 0), FieldIndex(14)]
         public PointerRef FadeCurve { get => _FadeCurve; set => _FadeCurve = value; }
-        [EbxFieldMeta((ushort)24714, (uint)88, null, false, (ushort)0), FieldIndex(15)]
+        [EbxFieldMeta(24714, 88, null, false, 0), FieldIndex(15)]
         public UICompassProjectionMode ProjectionMode { get => _ProjectionMode; set => _ProjectionMode = value; }
         /// <summary>
         /// Index 13 sits between the angle and the curve, but the byte is stored last at offset 92.
         /// </summary>
-        [EbxFieldMeta((ushort)24742, (uint)92, null, false, (ushort)0), FieldIndex(13)]
+        [EbxFieldMeta(24742, 92, null, false, 0), FieldIndex(13)]
         public bool UseFadeCurve { get => _UseFadeCurve; set => _UseFadeCurve = value; }
     }
 }

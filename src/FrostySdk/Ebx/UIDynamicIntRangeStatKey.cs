@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Size 32 is three ints laid out from offset 20 to 31.
     /// </summary>
-    [EbxClassMeta((ushort)53, (byte)4, (ushort)32, "CasablancaShared"), Guid("78f2ee89-50ec-f470-c4b8-c70226f1cc60"), ArrayGuid("f6f576d6-099a-2bad-f781-0a4c83b2adc2")]
+    [EbxClassMeta(53, 4, 32, "CasablancaShared"), Guid("78f2ee89-50ec-f470-c4b8-c70226f1cc60"), ArrayGuid("f6f576d6-099a-2bad-f781-0a4c83b2adc2")]
     public class UIDynamicIntRangeStatKey : UIDynamicStatKey
     {
         protected int _Min;
@@ -15,11 +15,11 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// The code enforces no order among Min, Max and Value.
         /// </summary>
-        [EbxFieldMeta((ushort)24822, (uint)20, null, false, (ushort)0), FieldIndex(3)]
+        [EbxFieldMeta(24822, 20, null, false, 0), FieldIndex(3)]
         public int Min { get => _Min; set => _Min = value; }
-        [EbxFieldMeta((ushort)24822, (uint)24, null, false, (ushort)0), FieldIndex(4)]
+        [EbxFieldMeta(24822, 24, null, false, 0), FieldIndex(4)]
         public int Max { get => _Max; set => _Max = value; }
-        [EbxFieldMeta((ushort)24822, (uint)28, null, false, (ushort)0), FieldIndex(5)]
+        [EbxFieldMeta(24822, 28, null, false, 0), FieldIndex(5)]
         public int Value { get => _Value; set => _Value = value; }
     }
 }

@@ -11,7 +11,7 @@ namespace FrostySdk.Ebx
 	/// 64 in the metadata.
 	/// </summary>
 	[Guid("427488b1-82e6-3b80-aa07-e5636cbce9e5")]
-	[EbxClassMeta((ushort)18468, (byte)16, (ushort)64, "RaceShared")]
+	[EbxClassMeta(18468, 16, 64, "RaceShared")]
 	public class UIMapDrawInfo
 	{
 		protected Vec4 _Rect = new Vec4();
@@ -26,7 +26,7 @@ namespace FrostySdk.Ebx
 
 		protected byte _FieldFlagTeleported0;
 
-		[EbxFieldMeta((ushort)26660, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(26660, 0u, null, false, 0)]
 		[FieldIndex(0)]
 		public Vec4 Rect
 		{
@@ -41,7 +41,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort)26660, 16u, null, false, (ushort)0)]
+		[EbxFieldMeta(26660, 16u, null, false, 0)]
 		public Vec4 Color
 		{
 			get
@@ -59,7 +59,7 @@ namespace FrostySdk.Ebx
 		/// reverse of their byte offsets (32 and 48).
 		/// </summary>
 		[FieldIndex(3)]
-		[EbxFieldMeta((ushort)26660, 32u, null, false, (ushort)0)]
+		[EbxFieldMeta(26660, 32u, null, false, 0)]
 		public Quat Rotation
 		{
 			get
@@ -72,7 +72,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)26660, 48u, null, false, (ushort)0)]
+		[EbxFieldMeta(26660, 48u, null, false, 0)]
 		[FieldIndex(2)]
 		public Vec2 RotationPivot
 		{
@@ -89,7 +89,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Its offset of 56 follows from RotationPivot taking 8 bytes starting at 48.
 		/// </summary>
-		[EbxFieldMeta((ushort)24886, 56u, null, false, (ushort)0)]
+		[EbxFieldMeta(24886, 56u, null, false, 0)]
 		[FieldIndex(4)]
 		public float PixelsPerMeter
 		{
@@ -104,7 +104,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(5)]
-		[EbxFieldMeta((ushort)24774, 60u, null, false, (ushort)0)]
+		[EbxFieldMeta(24774, 60u, null, false, 0)]
 		public byte FieldFlagTeleported0
 		{
 			get

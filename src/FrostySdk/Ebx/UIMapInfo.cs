@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
 	/// at 48 and 49 end at byte 50, rounded up to the 64 in the metadata.
 	/// </summary>
 	[Guid("9ce9e559-4581-b52e-eeab-b099b3a03695")]
-	[EbxClassMeta((ushort)18468, (byte)16, (ushort)64, "RaceShared")]
+	[EbxClassMeta(18468, 16, 64, "RaceShared")]
 	public class UIMapInfo
 	{
 		protected Vec4 _ClampIndentations = new Vec4();
@@ -26,7 +26,7 @@ namespace FrostySdk.Ebx
 
 		protected bool _UseCameraTransform;
 
-		[EbxFieldMeta((ushort)26660, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(26660, 0u, null, false, 0)]
 		[FieldIndex(0)]
 		public Vec4 ClampIndentations
 		{
@@ -41,7 +41,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort)26660, 16u, null, false, (ushort)0)]
+		[EbxFieldMeta(26660, 16u, null, false, 0)]
 		public Vec3 WorldCenter
 		{
 			get
@@ -54,7 +54,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)26660, 32u, null, false, (ushort)0)]
+		[EbxFieldMeta(26660, 32u, null, false, 0)]
 		[FieldIndex(2)]
 		public Vec3 WorldHalfExtents
 		{
@@ -72,7 +72,7 @@ namespace FrostySdk.Ebx
 		/// The two bools occupy one byte each, consecutive at 48 and 49.
 		/// </summary>
 		[FieldIndex(3)]
-		[EbxFieldMeta((ushort)24742, 48u, null, false, (ushort)0)]
+		[EbxFieldMeta(24742, 48u, null, false, 0)]
 		public bool UseRadius
 		{
 			get
@@ -86,7 +86,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(4)]
-		[EbxFieldMeta((ushort)24742, 49u, null, false, (ushort)0)]
+		[EbxFieldMeta(24742, 49u, null, false, 0)]
 		public bool UseCameraTransform
 		{
 			get

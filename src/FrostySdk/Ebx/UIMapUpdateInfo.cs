@@ -11,7 +11,7 @@ namespace FrostySdk.Ebx
 	/// The two Vec2 fields are at offsets 4 and 12 and the flag at 20.
 	/// </summary>
 	[Guid("6e895880-cfd8-d974-5346-7df072054aa1")]
-	[EbxClassMeta((ushort)36, (byte)8, (ushort)24, "RaceShared")]
+	[EbxClassMeta(36, 8, 24, "RaceShared")]
 	public class UIMapUpdateInfo
 	{
 		/// <summary>
@@ -27,7 +27,7 @@ namespace FrostySdk.Ebx
 		protected byte _FieldFlagTeleported0;
 
 		[FieldIndex(2)]
-		[EbxFieldMeta((ushort)72, 0u, typeof(RouteInfo), true, (ushort)36)]
+		[EbxFieldMeta(72, 0u, typeof(RouteInfo), true, 36)]
 		public List<RouteInfo> Routes
 		{
 			get
@@ -41,7 +41,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(0)]
-		[EbxFieldMeta((ushort)26660, 4u, null, false, (ushort)0)]
+		[EbxFieldMeta(26660, 4u, null, false, 0)]
 		public Vec2 CenterWorldSpace
 		{
 			get
@@ -54,7 +54,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)26660, 12u, null, false, (ushort)0)]
+		[EbxFieldMeta(26660, 12u, null, false, 0)]
 		[FieldIndex(1)]
 		public Vec2 Size
 		{
@@ -69,7 +69,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(3)]
-		[EbxFieldMeta((ushort)24774, 20u, null, false, (ushort)0)]
+		[EbxFieldMeta(24774, 20u, null, false, 0)]
 		public byte FieldFlagTeleported0
 		{
 			get

@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Size 20 is the int at offset 16 plus 4 bytes.
     /// </summary>
-    [EbxClassMeta((ushort)53, (byte)4, (ushort)20, "CasablancaShared"), Guid("f7e44759-de29-b96d-d671-b11725bb4404"), ArrayGuid("64fdda1d-f56d-0251-9ee3-b3acf6d7b754")]
+    [EbxClassMeta(53, 4, 20, "CasablancaShared"), Guid("f7e44759-de29-b96d-d671-b11725bb4404"), ArrayGuid("64fdda1d-f56d-0251-9ee3-b3acf6d7b754")]
     public class UIStatKey : DataContainer
     {
         protected CString __id = new CString();
@@ -17,13 +17,13 @@ namespace FrostySdk.Ebx
         /// The Id is not saved with the data, and index -2 keeps it ahead of the saved fields; its
         /// offset is 8, the same as NameSid's.
         /// </summary>
-        [IsTransient, FieldIndex(-2), DisplayName("Id"), Category("Annotations"), EbxFieldMeta((ushort)8310, (uint)8, null, false, (ushort)0)]
+        [IsTransient, FieldIndex(-2), DisplayName("Id"), Category("Annotations"), EbxFieldMeta(8310, 8, null, false, 0)]
         public CString __Id { get => GetId(); set => __id = value; }
-        [EbxFieldMeta((ushort)50, (uint)8, typeof(LocalizedStringId), false, (ushort)0), FieldIndex(0)]
+        [EbxFieldMeta(50, 8, typeof(LocalizedStringId), false, 0), FieldIndex(0)]
         public PointerRef NameSid { get => _NameSid; set => _NameSid = value; }
-        [EbxFieldMeta((ushort)8310, (uint)12, null, false, (ushort)0), FieldIndex(1)]
+        [EbxFieldMeta(8310, 12, null, false, 0), FieldIndex(1)]
         public CString StatName { get => _StatName; set => _StatName = value; }
-        [EbxFieldMeta((ushort)24822, (uint)16, null, false, (ushort)0), FieldIndex(2)]
+        [EbxFieldMeta(24822, 16, null, false, 0), FieldIndex(2)]
         public int StatId { get => _StatId; set => _StatId = value; }
 
         /// <summary>

@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[GuidAttribute("214b052d-1a42-6ef2-7acf-231cafede248")]
 	[ArrayGuidAttribute("6868c6bd-cfb9-c080-82e0-8d340d3c753a")]
-	[EbxClassMetaAttribute((ushort)41, (byte)16, (ushort)1584, "CasablancaShared")]
+	[EbxClassMetaAttribute(41, 16, 1584, "CasablancaShared")]
 	public class UIWorldIconConfiguration
 	{
 		/// <summary>
@@ -122,7 +122,7 @@ namespace FrostySdk.Ebx
 		/// occupies the first 112 bytes.
 		/// </summary>
 		[FieldIndexAttribute(9)]
-		[EbxFieldMetaAttribute((ushort)41, 0u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(41, 0u, null, false, 0)]
 		public UILockingConfiguration LockingCfg
 		{
 			get
@@ -136,7 +136,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(11)]
-		[EbxFieldMetaAttribute((ushort)32809, 112u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(32809, 112u, null, false, 0)]
 		public UIColorConfiguration StdColors
 		{
 			get
@@ -150,7 +150,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(19)]
-		[EbxFieldMetaAttribute((ushort)41, 1072u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(41, 1072u, null, false, 0)]
 		public UIInteractionDistanceIcon InteractionDistanceIcon
 		{
 			get
@@ -164,7 +164,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(20)]
-		[EbxFieldMetaAttribute((ushort)41, 1104u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(41, 1104u, null, false, 0)]
 		public UIInteractionDistanceIcon DakarInteractionDistanceIcon
 		{
 			get
@@ -182,7 +182,7 @@ namespace FrostySdk.Ebx
 		/// memory layout are independent.
 		/// </summary>
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)24886, 1136u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 1136u, null, false, 0)]
 		public float ClipCornerRadius
 		{
 			get
@@ -196,7 +196,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)32809, 1140u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(32809, 1140u, null, false, 0)]
 		public UIWorldIconClipMargins ClipMarginsCfg
 		{
 			get
@@ -210,7 +210,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((ushort)32809, 1156u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(32809, 1156u, null, false, 0)]
 		public UIWorldIconClipMargins Deploy3DClipMarginsCfg
 		{
 			get
@@ -224,7 +224,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute((ushort)32809, 1172u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(32809, 1172u, null, false, 0)]
 		public UIWorldIconClipMargins SpectatorOverviewClipMarginsCfg
 		{
 			get
@@ -238,7 +238,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(4)]
-		[EbxFieldMetaAttribute((ushort)32809, 1188u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(32809, 1188u, null, false, 0)]
 		public UIWorldIconClipMargins SpectatorOverviewNoBordersClipMarginsCfg
 		{
 			get
@@ -256,7 +256,7 @@ namespace FrostySdk.Ebx
 		/// only the reference, not a copy of that object.
 		/// </summary>
 		[FieldIndexAttribute(5)]
-		[EbxFieldMetaAttribute((ushort)50, 1204u, typeof(UINametagConfiguration), false, (ushort)0)]
+		[EbxFieldMetaAttribute(50, 1204u, typeof(UINametagConfiguration), false, 0)]
 		public PointerRef DefaultNametagCfg
 		{
 			get
@@ -270,7 +270,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(6)]
-		[EbxFieldMetaAttribute((ushort)50, 1208u, typeof(UINametagConfiguration), false, (ushort)0)]
+		[EbxFieldMetaAttribute(50, 1208u, typeof(UINametagConfiguration), false, 0)]
 		public PointerRef HardcoreNametagCfg
 		{
 			get
@@ -284,7 +284,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(7)]
-		[EbxFieldMetaAttribute((ushort)50, 1212u, typeof(UINametagConfiguration), false, (ushort)0)]
+		[EbxFieldMetaAttribute(50, 1212u, typeof(UINametagConfiguration), false, 0)]
 		public PointerRef CoopNametagCfg
 		{
 			get
@@ -297,7 +297,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)50, 1216u, typeof(UINametagConfiguration), false, (ushort)0)]
+		[EbxFieldMetaAttribute(50, 1216u, typeof(UINametagConfiguration), false, 0)]
 		[FieldIndexAttribute(8)]
 		public PointerRef DakarNametagCfg
 		{
@@ -312,7 +312,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(10)]
-		[EbxFieldMetaAttribute((ushort)41, 1220u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(41, 1220u, null, false, 0)]
 		public UIShieldIconConfiguration ShieldIconCfg
 		{
 			get
@@ -330,7 +330,7 @@ namespace FrostySdk.Ebx
 		/// marking this as an array of inline UIColorConfiguration values.
 		/// </summary>
 		[FieldIndexAttribute(12)]
-		[EbxFieldMetaAttribute((ushort)72, 1236u, typeof(UIColorConfiguration), true, (ushort)32809)]
+		[EbxFieldMetaAttribute(72, 1236u, typeof(UIColorConfiguration), true, 32809)]
 		public List<UIColorConfiguration> ColorBlindModes
 		{
 			get
@@ -343,7 +343,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)32809, 1240u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(32809, 1240u, null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public UIWorldZoneDistanceConfiguration ZoneDistanceCfg
 		{
@@ -358,7 +358,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(14)]
-		[EbxFieldMetaAttribute((ushort)41, 1248u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(41, 1248u, null, false, 0)]
 		public UIVehicleInteract VehicleRepairDamage
 		{
 			get
@@ -371,7 +371,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)41, 1268u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(41, 1268u, null, false, 0)]
 		[FieldIndexAttribute(15)]
 		public UIVehicleInteract VehicleResupplyAmmo
 		{
@@ -386,7 +386,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(16)]
-		[EbxFieldMetaAttribute((ushort)32809, 1288u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(32809, 1288u, null, false, 0)]
 		public UISoldierInteract SoldierResupply
 		{
 			get
@@ -400,7 +400,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(17)]
-		[EbxFieldMetaAttribute((ushort)41, 1316u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(41, 1316u, null, false, 0)]
 		public UIFortification Fortification
 		{
 			get
@@ -413,7 +413,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)41, 1344u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(41, 1344u, null, false, 0)]
 		[FieldIndexAttribute(18)]
 		public UIFortificationDensity FortificationDensity
 		{
@@ -427,7 +427,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)24886, 1372u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 1372u, null, false, 0)]
 		[FieldIndexAttribute(21)]
 		public float RequestIconBlinkRate
 		{
@@ -442,7 +442,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(22)]
-		[EbxFieldMetaAttribute((ushort)24886, 1376u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 1376u, null, false, 0)]
 		public float KitIconVisibilityTime
 		{
 			get
@@ -455,7 +455,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)24886, 1380u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 1380u, null, false, 0)]
 		[FieldIndexAttribute(24)]
 		public float OcclusionNametagAlpha
 		{
@@ -470,7 +470,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(25)]
-		[EbxFieldMetaAttribute((ushort)24886, 1384u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 1384u, null, false, 0)]
 		public float OcclusionResupplyAlpha
 		{
 			get
@@ -483,7 +483,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)24886, 1388u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 1388u, null, false, 0)]
 		[FieldIndexAttribute(26)]
 		public float OcclusionVehicleAlpha
 		{
@@ -497,7 +497,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)24886, 1392u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 1392u, null, false, 0)]
 		[FieldIndexAttribute(27)]
 		public float OcclusionCapturePointAlpha
 		{
@@ -511,7 +511,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)24886, 1396u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 1396u, null, false, 0)]
 		[FieldIndexAttribute(28)]
 		public float OcclusionFortificationAlpha
 		{
@@ -525,7 +525,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)24886, 1400u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 1400u, null, false, 0)]
 		[FieldIndexAttribute(29)]
 		public float OcclusionHQAlpha
 		{
@@ -539,7 +539,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)24886, 1404u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 1404u, null, false, 0)]
 		[FieldIndexAttribute(30)]
 		public float OcclusionProjectileAlpha
 		{
@@ -554,7 +554,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(31)]
-		[EbxFieldMetaAttribute((ushort)24886, 1408u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 1408u, null, false, 0)]
 		public float OcclusionBombAlpha
 		{
 			get
@@ -567,7 +567,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)24886, 1412u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 1412u, null, false, 0)]
 		[FieldIndexAttribute(32)]
 		public float OcclusionAlphaFadeSpeeed
 		{
@@ -581,7 +581,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)32809, 1416u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(32809, 1416u, null, false, 0)]
 		[FieldIndexAttribute(33)]
 		public UIGrenadeConfiguration GrenadeCfg
 		{
@@ -596,7 +596,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(34)]
-		[EbxFieldMetaAttribute((ushort)32809, 1468u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(32809, 1468u, null, false, 0)]
 		public UIObjectiveIconConfig ObjectiveIconCfg
 		{
 			get
@@ -613,7 +613,7 @@ namespace FrostySdk.Ebx
 		/// ObjectiveIconCfg runs from 1468 to here at 1556, 88 bytes, the largest inline block
 		/// after the color config.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)50, 1556u, typeof(UIPingMarkerConfiguration), false, (ushort)0)]
+		[EbxFieldMetaAttribute(50, 1556u, typeof(UIPingMarkerConfiguration), false, 0)]
 		[FieldIndexAttribute(35)]
 		public PointerRef DefaultPingMarkerCfg
 		{
@@ -628,7 +628,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(36)]
-		[EbxFieldMetaAttribute((ushort)50, 1560u, typeof(UIPingMarkerConfiguration), false, (ushort)0)]
+		[EbxFieldMetaAttribute(50, 1560u, typeof(UIPingMarkerConfiguration), false, 0)]
 		public PointerRef DakarPingMarkerCfg
 		{
 			get
@@ -642,7 +642,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(37)]
-		[EbxFieldMetaAttribute((ushort)50, 1564u, typeof(UIElementFontStyle), false, (ushort)0)]
+		[EbxFieldMetaAttribute(50, 1564u, typeof(UIElementFontStyle), false, 0)]
 		public PointerRef MapFont
 		{
 			get
@@ -655,7 +655,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)50, 1568u, typeof(UIElementFontEffect), false, (ushort)0)]
+		[EbxFieldMetaAttribute(50, 1568u, typeof(UIElementFontEffect), false, 0)]
 		[FieldIndexAttribute(38)]
 		public PointerRef MapEffect
 		{
@@ -669,7 +669,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)50, 1572u, typeof(UIElementFontStyle), false, (ushort)0)]
+		[EbxFieldMetaAttribute(50, 1572u, typeof(UIElementFontStyle), false, 0)]
 		[FieldIndexAttribute(39)]
 		public PointerRef HudFont
 		{
@@ -684,7 +684,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(40)]
-		[EbxFieldMetaAttribute((ushort)50, 1576u, typeof(UIElementFontEffect), false, (ushort)0)]
+		[EbxFieldMetaAttribute(50, 1576u, typeof(UIElementFontEffect), false, 0)]
 		public PointerRef HudEffect
 		{
 			get
@@ -701,7 +701,7 @@ namespace FrostySdk.Ebx
 		/// FieldIndex 23 falls between KitIconVisibilityTime and OcclusionNametagAlpha in the field
 		/// list even though it is stored after all pointers.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)24742, 1580u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24742, 1580u, null, false, 0)]
 		[FieldIndexAttribute(23)]
 		public bool OcclusionFadeEnabled
 		{
@@ -716,7 +716,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(41)]
-		[EbxFieldMetaAttribute((ushort)24742, 1581u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24742, 1581u, null, false, 0)]
 		public bool AllowAIWorldPlayerIcons
 		{
 			get

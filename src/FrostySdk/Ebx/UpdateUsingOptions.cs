@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Zero is the default, so unset fields update on game time.
 	/// </summary>
-	[EbxClassMeta((ushort)24709, 1, 4, "TormetroCameraSystemShared")]
+	[EbxClassMeta(24709, 1, 4, "TormetroCameraSystemShared")]
 	[HashAttribute(-636558914)]
 	[GuidAttribute("a53ffcac-e42f-0ce1-b95e-d84edc53e4a0")]
 	public enum UpdateUsingOptions

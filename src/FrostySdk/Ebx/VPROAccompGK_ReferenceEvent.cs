@@ -27,7 +27,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FieldIndexAttribute(5)]
 		[HashAttribute(2079013325)]
-		[EbxFieldMetaAttribute(0x60F3, 0x14, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60F3, 0x14, null, false, 0)]
 		public int vpro_accomp_gk_id
 		{
 			get
@@ -46,7 +46,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FieldIndexAttribute(3)]
 		[HashAttribute(716493502)]
-		[EbxFieldMetaAttribute(0x60F3, 0x18, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60F3, 0x18, null, false, 0)]
 		public int vpro_accomplishment_id
 		{
 			get
@@ -61,7 +61,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(4)]
 		[HashAttribute(564560069)]
-		[EbxFieldMetaAttribute(0x60F3, 0x1C, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60F3, 0x1C, null, false, 0)]
 		public int vpro_category
 		{
 			get

@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FieldIndexAttribute(3)]
 		[HashAttribute(-1625503778)]
-		[EbxFieldMetaAttribute(0x60F3, 0x14, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60F3, 0x14, null, false, 0)]
 		public int vpro_accomplishment_progress
 		{
 			get

@@ -27,7 +27,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FieldIndexAttribute(5)]
 		[HashAttribute(2145707609)]
-		[EbxFieldMetaAttribute(0x60F3, 0x14, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60F3, 0x14, null, false, 0)]
 		public int vpro_accomp_shooting_id
 		{
 			get
@@ -44,7 +44,7 @@ namespace FrostySdk.Ebx
 		/// Same name, hash 716493502, index and offset as in the other VPROAccomp events with three
 		/// ints.
 		/// </summary>
-		[EbxFieldMetaAttribute(0x60F3, 0x18, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60F3, 0x18, null, false, 0)]
 		[HashAttribute(716493502)]
 		[FieldIndexAttribute(3)]
 		public int vpro_accomplishment_id
@@ -59,7 +59,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(0x60F3, 0x1C, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60F3, 0x1C, null, false, 0)]
 		[HashAttribute(564560069)]
 		[FieldIndexAttribute(4)]
 		public int vpro_category

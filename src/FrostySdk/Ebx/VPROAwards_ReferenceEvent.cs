@@ -19,7 +19,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FieldIndexAttribute(3)]
 		[HashAttribute(1405959892)]
-		[EbxFieldMetaAttribute(0x60F3, 0x14, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60F3, 0x14, null, false, 0)]
 		public int vpro_award_type
 		{
 			get

@@ -20,7 +20,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndexAttribute(3)]
 		[HashAttribute(2059248951)]
-		[EbxFieldMetaAttribute(0x2073, 0x14, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x2073, 0x14, null, false, 0)]
 		public CString vpro_player_name
 		{
 			get

@@ -19,7 +19,7 @@ namespace FrostySdk.Ebx
 		protected CString _vpro_player_name = new CString();
 
 		[HashAttribute(2059248951)]
-		[EbxFieldMetaAttribute(0x2073, 0x14, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x2073, 0x14, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public CString vpro_player_name
 		{

@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
 	/// sits at 104.
 	/// </summary>
 	[ArrayGuidAttribute("ada3dbc0-346b-1816-b857-cd218a45db3b")]
-	[EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)108, "CasablancaShared")]
+	[EbxClassMetaAttribute(53, 4, 108, "CasablancaShared")]
 	[GuidAttribute("29210fec-6ff9-47b0-effe-de4cfe529b29")]
 	public class VeniceSoldierCustomizationAsset : SoldierCustomizationAsset
 	{
@@ -52,7 +52,7 @@ namespace FrostySdk.Ebx
 		/// The typed pointer fields name their target type in the attribute (SoldierArchetypeAsset
 		/// here). AffectorList below passes null there instead, so it has no declared target type.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)50, 48u, typeof(SoldierArchetypeAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(50, 48u, typeof(SoldierArchetypeAsset), false, 0)]
 		[FieldIndexAttribute(10)]
 		public PointerRef Archetype
 		{
@@ -70,7 +70,7 @@ namespace FrostySdk.Ebx
 		/// Category is declared after the strings but stored at 52, ahead of them. Its field index
 		/// 11 follows that storage order, not the declaration order.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)24714, 52u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24714, 52u, (Type)null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public PlayerKitCategory Category
 		{
@@ -84,7 +84,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)8310, 56u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 56u, (Type)null, false, 0)]
 		[FieldIndexAttribute(12)]
 		public CString KitId
 		{
@@ -98,7 +98,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)8310, 60u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 60u, (Type)null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public CString UIKitIconId
 		{
@@ -112,7 +112,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)8310, 64u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 64u, (Type)null, false, 0)]
 		[FieldIndexAttribute(14)]
 		public CString ShortName
 		{
@@ -126,7 +126,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)8310, 68u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 68u, (Type)null, false, 0)]
 		[FieldIndexAttribute(15)]
 		public CString LongName
 		{
@@ -140,7 +140,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)8310, 72u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 72u, (Type)null, false, 0)]
 		[FieldIndexAttribute(16)]
 		public CString PrimaryRole
 		{
@@ -154,7 +154,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)8310, 76u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 76u, (Type)null, false, 0)]
 		[FieldIndexAttribute(17)]
 		public CString SecondaryRole
 		{
@@ -168,7 +168,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)50, 80u, typeof(CustomizationTable), false, (ushort)0)]
+		[EbxFieldMetaAttribute(50, 80u, typeof(CustomizationTable), false, 0)]
 		[FieldIndexAttribute(18)]
 		public PointerRef ClassSpecializationTable
 		{
@@ -187,7 +187,7 @@ namespace FrostySdk.Ebx
 		/// EntitlementConfig in VeniceOnlineSettings. The pointer lists below use 53 instead. Each
 		/// list takes a single 4-byte slot in the layout.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)72, 84u, typeof(SoldierAffectorCustomization), true, (ushort)41)]
+		[EbxFieldMetaAttribute(72, 84u, typeof(SoldierAffectorCustomization), true, 41)]
 		[FieldIndexAttribute(19)]
 		public List<SoldierAffectorCustomization> Affectors
 		{
@@ -201,7 +201,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)50, 88u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(50, 88u, (Type)null, false, 0)]
 		[FieldIndexAttribute(20)]
 		public PointerRef AffectorList
 		{
@@ -219,7 +219,7 @@ namespace FrostySdk.Ebx
 		/// Unsigned, so it can never be negative. Nothing in this class checks it against the
 		/// length of CharacterList.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)24838, 92u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24838, 92u, (Type)null, false, 0)]
 		[FieldIndexAttribute(21)]
 		public uint DefaultCharacterIndex
 		{
@@ -233,7 +233,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)50, 96u, typeof(SoldierCustomizationCharacterListAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(50, 96u, typeof(SoldierCustomizationCharacterListAsset), false, 0)]
 		[FieldIndexAttribute(22)]
 		public PointerRef CharacterList
 		{
@@ -251,7 +251,7 @@ namespace FrostySdk.Ebx
 		/// AdditionalWeaponUnlocks and PVEUnlocks share the same element type and code, and differ
 		/// only in offset and index.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)72, 100u, typeof(UnlockAssetBase), true, (ushort)53)]
+		[EbxFieldMetaAttribute(72, 100u, typeof(UnlockAssetBase), true, 53)]
 		[FieldIndexAttribute(23)]
 		public List<PointerRef> AdditionalWeaponUnlocks
 		{
@@ -265,7 +265,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)72, 104u, typeof(UnlockAssetBase), true, (ushort)53)]
+		[EbxFieldMetaAttribute(72, 104u, typeof(UnlockAssetBase), true, 53)]
 		[FieldIndexAttribute(24)]
 		public List<PointerRef> PVEUnlocks
 		{

@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
 	/// indices 2 to 7 rise together here, unlike the field declaration order.
 	/// </summary>
 	[ArrayGuidAttribute("f8daa0e9-a046-b729-90ea-aec321def6b6")]
-	[EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)40, "CasablancaShared")]
+	[EbxClassMetaAttribute(53, 4, 40, "CasablancaShared")]
 	[GuidAttribute("3fb2bab2-2fca-ab5c-9244-a78f7d53908d")]
 	public class VeniceSoldierWeaponCustomizationAsset : SoldierWeaponCustomizationAsset
 	{
@@ -28,7 +28,7 @@ namespace FrostySdk.Ebx
 
 		protected List<PointerRef> _VisualSets = new List<PointerRef>();
 
-		[EbxFieldMetaAttribute((ushort)50, 16u, typeof(WeaponClassAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(50, 16u, typeof(WeaponClassAsset), false, 0)]
 		[FieldIndexAttribute(2)]
 		public PointerRef Class
 		{
@@ -42,7 +42,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)50, 20u, typeof(SpecializationTreeAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(50, 20u, typeof(SpecializationTreeAsset), false, 0)]
 		[FieldIndexAttribute(3)]
 		public PointerRef SpecializationTree
 		{
@@ -61,7 +61,7 @@ namespace FrostySdk.Ebx
 		/// BFCustomizationUnlockParts, BFCustomizationUnlockSets), so entries are meant for that
 		/// type only.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)72, 24u, typeof(UnlockAssetBase), true, (ushort)53)]
+		[EbxFieldMetaAttribute(72, 24u, typeof(UnlockAssetBase), true, 53)]
 		[FieldIndexAttribute(4)]
 		public List<PointerRef> SpecializationTreeUnlocks
 		{
@@ -75,7 +75,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)72, 28u, typeof(BFCustomizationUnlockParts), true, (ushort)53)]
+		[EbxFieldMetaAttribute(72, 28u, typeof(BFCustomizationUnlockParts), true, 53)]
 		[FieldIndexAttribute(5)]
 		public List<PointerRef> VisualParts
 		{
@@ -89,7 +89,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)72, 32u, typeof(BFCustomizationUnlockSets), true, (ushort)53)]
+		[EbxFieldMetaAttribute(72, 32u, typeof(BFCustomizationUnlockSets), true, 53)]
 		[FieldIndexAttribute(6)]
 		public List<PointerRef> VisualSets
 		{
@@ -103,7 +103,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)24838, 36u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24838, 36u, (Type)null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public uint GroupingHash
 		{

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	/// This type adds no fields of its own; everything comes from Asset.
 	/// </summary>
 	[ArrayGuidAttribute("0cc97820-39b5-9470-b010-71a6b542e1b6")]
-	[EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)12, "CasablancaShared")]
+	[EbxClassMetaAttribute(53, 4, 12, "CasablancaShared")]
 	[GuidAttribute("f79b96b8-fd64-78cc-4fea-beb4f1ad7ce7")]
 	public class VeniceUIConfiguration : Asset
 	{

@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[GuidAttribute("3184523b-20e0-c1f6-98e5-9fda39fd0138")]
 	[TypeInfoGuidAttribute("c1f620e0-e598-da9f-39fd-013817b95363")]
-	[EbxClassMetaAttribute((ushort)24709, (byte)0, (ushort)4, "RenderBase")]
+	[EbxClassMetaAttribute(24709, 0, 4, "RenderBase")]
 	public enum VertexElementFormat
 	{
 		VertexElementFormat_None,

@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
 	/// later member of that block.
 	/// </summary>
 	[GuidAttribute("0e4ff0b5-d9da-7e94-5dfb-e0af841f6545")]
-	[EbxClassMetaAttribute((ushort)24709, (byte)0, (ushort)4, "RenderBase")]
+	[EbxClassMetaAttribute(24709, 0, 4, "RenderBase")]
 	[TypeInfoGuidAttribute("7e94d9da-fb5d-afe0-841f-6545655d88af")]
 	public enum VertexElementUsage
 	{

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// The trailing Count member equals the number of inputs, 2, and is not an input itself.
 	/// </summary>
 	[GuidAttribute("9a7e0eaf-a004-314c-f336-161e661d342d")]
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "Render")]
+	[EbxClassMetaAttribute(24709, 1, 4, "Render")]
 	public enum VertexNormalMeshComputeInput
 	{
 		VertexNormalMeshComputeInput_FaceNormals,

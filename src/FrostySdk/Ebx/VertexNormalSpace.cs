@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// Values run 0 to 2 in declaration order: object, then instance, then world.
 	/// </summary>
 	[GuidAttribute("8a30ff2f-6dc1-43d3-cf11-f6b51173a39e")]
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "Render")]
+	[EbxClassMetaAttribute(24709, 1, 4, "Render")]
 	public enum VertexNormalSpace
 	{
 		VnsObject,

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// Disabled is 0, the default for a zeroed field. Max is 5, one past the last real board.
 	/// </summary>
 	[GuidAttribute("c9823dc6-819c-73c6-c6d5-bf1355a8e072")]
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+	[EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
 	public enum VideoBoardAsset
 	{
 		VideoBoardAsset_Disabled,

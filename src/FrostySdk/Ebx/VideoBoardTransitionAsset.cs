@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// Max is 3, the count of the entries before it including Disabled.
 	/// </summary>
 	[GuidAttribute("d2d413be-18dc-75d6-cce6-f43f4dcce043")]
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+	[EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
 	public enum VideoBoardTransitionAsset
 	{
 		TransitionAsset_Disabled,

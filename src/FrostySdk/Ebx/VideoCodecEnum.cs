@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[GuidAttribute("dfa7c7c2-9010-8787-5903-f88e422cd554")]
 	[TypeInfoGuidAttribute("87879010-0359-8ef8-422c-d5540e390509")]
-	[EbxClassMetaAttribute((ushort)24709, (byte)0, (ushort)4, "GameplayTimeline")]
+	[EbxClassMetaAttribute(24709, 0, 4, "GameplayTimeline")]
 	public enum VideoCodecEnum
 	{
 		libx264,

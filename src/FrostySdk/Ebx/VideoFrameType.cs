@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// None is 0. Frame types run 1 to 3.
 	/// </summary>
 	[GuidAttribute("ac97224a-24c7-cd64-c0c2-0f52011b67e0")]
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "MovieBase")]
+	[EbxClassMetaAttribute(24709, 1, 4, "MovieBase")]
 	public enum VideoFrameType
 	{
 		VideoFrameType_None,

@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
 	/// one shifts every movie after it.
 	/// </summary>
 	[GuidAttribute("151cce3d-1d42-e60d-8fb1-b7ca4a322b00")]
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+	[EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
 	public enum VideoPlayerMovieAsset
 	{
 		Movie_None,

@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[GuidAttribute("2aaf6abc-c55a-0710-bad3-4a222d410e79")]
 	[TypeInfoGuidAttribute("0710c55a-d3ba-224a-2d41-0e792fede82f")]
-	[EbxClassMetaAttribute((ushort)24709, (byte)0, (ushort)4, "MovieBase")]
+	[EbxClassMetaAttribute(24709, 0, 4, "MovieBase")]
 	public enum VideoStreamType
 	{
 		VideoStreamType_MainVideo,

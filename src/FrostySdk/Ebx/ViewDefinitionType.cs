@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[GuidAttribute("9be353ce-9abf-5ff9-7f48-f046c1682bca")]
 	[TypeInfoGuidAttribute("5ff99abf-487f-46f0-c168-2bca4fbdd674")]
-	[EbxClassMetaAttribute((ushort)24709, (byte)0, (ushort)4, "RenderBase")]
+	[EbxClassMetaAttribute(24709, 0, 4, "RenderBase")]
 	public enum ViewDefinitionType
 	{
 		ViewType_FullScreen,

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// Only Off (0) and CameraToTexel (1) exist.
 	/// </summary>
 	[GuidAttribute("93dc91c2-4495-c511-1398-23734915875b")]
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "WorldRender")]
+	[EbxClassMetaAttribute(24709, 1, 4, "WorldRender")]
 	public enum ViewPrioritizationMode
 	{
 		ViewPrioritizationMode_Off,

@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[GuidAttribute("564fef18-7b85-dbe6-d76b-e14901bdc173")]
 	[TypeInfoGuidAttribute("dbe67b85-6bd7-49e1-01bd-c173a4a2ee57")]
-	[EbxClassMetaAttribute((ushort)24709, (byte)0, (ushort)4, "ViewPresenterShared")]
+	[EbxClassMetaAttribute(24709, 0, 4, "ViewPresenterShared")]
 	public enum ViewPropertyType
 	{
 		ViewPropertyType_String,

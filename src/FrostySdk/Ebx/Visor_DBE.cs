@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
 	/// one of the names, not a fixed one.
 	/// </summary>
 	[GuidAttribute("a92dc88d-fda1-f949-e77b-7b5dc41bf4ec")]
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+	[EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
 	public enum Visor_DBE
 	{
 		Visor_None,

@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[GuidAttribute("f2d990c6-645e-040c-b7d7-4e9b6f6911d1")]
 	[TypeInfoGuidAttribute("040c645e-d7b7-9b4e-6f69-11d1efb58569")]
-	[EbxClassMetaAttribute((ushort)24709, (byte)0, (ushort)4, "WorldSim")]
+	[EbxClassMetaAttribute(24709, 0, 4, "WorldSim")]
 	public enum VisualEnvironmentBlendMode
 	{
 		VisualEnvironmentBlendMode_Lerp,

@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
 	/// outranks Timeline (5,000).
 	/// </summary>
 	[GuidAttribute("c63ff471-cbc0-eb9e-5a8a-5f0b1cd977b5")]
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "WorldSim")]
+	[EbxClassMetaAttribute(24709, 1, 4, "WorldSim")]
 	public enum VisualEnvironmentPriorityOffset
 	{
 		VisualEnvironmentPriorityOffset_Timeline = 5000,

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// Count is 4, one past Loopback, and is not a channel.
 	/// </summary>
 	[GuidAttribute("69885280-ad1a-fd5a-7835-4d93d5e9ca1f")]
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "ExampleGameplayShared")]
+	[EbxClassMetaAttribute(24709, 1, 4, "ExampleGameplayShared")]
 	public enum VoiceChannel
 	{
 		VoiceChannel_Off,

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// None is 0, so a zeroed field means no volume mask.
 	/// </summary>
 	[GuidAttribute("774a4c8b-f5cb-c713-9daa-d042afbb7a5d")]
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "Emitter")]
+	[EbxClassMetaAttribute(24709, 1, 4, "Emitter")]
 	public enum VolumeMaskType
 	{
 		VolumeMaskType_None,

@@ -25,7 +25,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FieldIndexAttribute(3)]
 		[HashAttribute(-617292475)]
-		[EbxFieldMetaAttribute(0x2073, 0x14, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x2073, 0x14, null, false, 0)]
 		public CString strID_OSDK2
 		{
 			get

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// Values 0 to 2 in order, Rms first.
 	/// </summary>
 	[GuidAttribute("4ca3764d-492c-8746-544b-cc6f7fb7b145")]
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "Audio")]
+	[EbxClassMetaAttribute(24709, 1, 4, "Audio")]
 	public enum VuMeterMode
 	{
 		VuMeterMode_Rms,

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx {
     /// The alignment of 16 follows from the Vec3 fields at offsets 80 and 96. The size is 144,
     /// which is 141 rounded up to a multiple of 16.
     /// </summary>
-    [EbxClassMeta((ushort)50, (byte)16, (ushort)144, "WSShared")]
+    [EbxClassMeta(50, 16, 144, "WSShared")]
     [Guid("4e967270-92f5-10a4-d8ee-9aa6a16e5889")]
     public class WSBeamWeaponData : BlasterWeaponData
     {
@@ -14,7 +14,7 @@ namespace FrostySdk.Ebx {
         /// The declaration order, the index order and the offset order all differ here. Editor
         /// order follows the index, so this field appears last but two.
         /// </summary>
-        [EbxFieldMeta((ushort)50, 64, typeof(SoundAsset), false, (ushort)0)]
+        [EbxFieldMeta(50, 64, typeof(SoundAsset), false, 0)]
         [FieldIndex(25)]
         public PointerRef FlyBySound { get => _FlyBySound; set => _FlyBySound = value; }
         /// <summary>
@@ -22,39 +22,39 @@ namespace FrostySdk.Ebx {
         /// reference at 64 and offset 80.
         /// </summary>
         [FieldIndex(22)]
-        [EbxFieldMeta((ushort)26660, 80, null, false, 0)]
+        [EbxFieldMeta(26660, 80, null, false, 0)]
         public Vec3 EffectOffset { get => _EffectOffset; set => _EffectOffset = value; }
         [FieldIndex(23)]
-        [EbxFieldMeta((ushort)26660, 96, null, false, 0)]
+        [EbxFieldMeta(26660, 96, null, false, 0)]
         public Vec3 EffectRotation { get => _EffectRotation; set => _EffectRotation = value; }
         /// <summary>
         /// The material sits at offset 112, right after the second vector.
         /// </summary>
         [FieldIndex(16)]
-        [EbxFieldMeta((ushort)36, 112, null, false, 0)]
+        [EbxFieldMeta(36, 112, null, false, 0)]
         public MaterialDecl BeamMaterial { get => _BeamMaterial; set => _BeamMaterial = value; }
-        [EbxFieldMeta((ushort)24886, 116, null, false, 0)]
+        [EbxFieldMeta(24886, 116, null, false, 0)]
         [FieldIndex(17)]
         public float MaxRange { get => _MaxRange; set => _MaxRange = value; }
         [FieldIndex(19)]
-        [EbxFieldMeta((ushort)24886, 120, null, false, 0)]
+        [EbxFieldMeta(24886, 120, null, false, 0)]
         public float DamageInterval { get => _DamageInterval; set => _DamageInterval = value; }
         [FieldIndex(20)]
-        [EbxFieldMeta((ushort)24886, 124, null, false, 0)]
+        [EbxFieldMeta(24886, 124, null, false, 0)]
         public float DamagePerSecond { get => _DamagePerSecond; set => _DamagePerSecond = value; }
-        [EbxFieldMeta((ushort)24886, 128, null, false, 0)]
+        [EbxFieldMeta(24886, 128, null, false, 0)]
         [FieldIndex(21)]
         public float InitialDamage { get => _InitialDamage; set => _InitialDamage = value; }
         [FieldIndex(26)]
-        [EbxFieldMeta((ushort)24886, 132, null, false, 0)]
+        [EbxFieldMeta(24886, 132, null, false, 0)]
         public float FlyBySoundRadius { get => _FlyBySoundRadius; set => _FlyBySoundRadius = value; }
-        [EbxFieldMeta((ushort)24886, 136, null, false, 0)]
+        [EbxFieldMeta(24886, 136, null, false, 0)]
         [FieldIndex(27)]
         public float TimeUntilFlyBySoundStop { get => _TimeUntilFlyBySoundStop; set => _TimeUntilFlyBySoundStop = value; }
         [FieldIndex(18)]
-        [EbxFieldMeta((ushort)24742, 140, null, false, 0)]
+        [EbxFieldMeta(24742, 140, null, false, 0)]
         public bool PassThroughControllables { get => _PassThroughControllables; set => _PassThroughControllables = value; }
-        [EbxFieldMeta((ushort)24742, 141, null, false, 0)]
+        [EbxFieldMeta(24742, 141, null, false, 0)]
         [FieldIndex(24)]
         public bool FadeOutFlyBySound { get => _FadeOutFlyBySound; set => _FadeOutFlyBySound = value; }
         protected PointerRef _FlyBySound;

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx;
 /// 56-byte layout with 8-byte alignment, and every field offset below must stay within it.
 /// </summary>
 [GuidAttribute("6a0a1742-9250-3a01-1a81-bb5a3fb576d2")]
-[EbxClassMetaAttribute((ushort)36, (byte)8, (ushort)56, "WSShared")]
+[EbxClassMetaAttribute(36, 8, 56, "WSShared")]
 public class WSPersistenceCatalogBundleData
 {
     /// <summary>
@@ -49,7 +49,7 @@ public class WSPersistenceCatalogBundleData
     /// the binary layout instead.
     /// </summary>
     [FieldIndex(5)]
-    [EbxFieldMetaAttribute((ushort)72, 0u, typeof(WSPersistenceCatalogCraftingMaterialInfo), true, (ushort)18468)]
+    [EbxFieldMetaAttribute(72, 0u, typeof(WSPersistenceCatalogCraftingMaterialInfo), true, 18468)]
     public List<WSPersistenceCatalogCraftingMaterialInfo> MaterialsToBuy
     {
         get
@@ -63,7 +63,7 @@ public class WSPersistenceCatalogBundleData
     }
 
     [FieldIndex(6)]
-    [EbxFieldMetaAttribute((ushort)72, 4u, typeof(WSPersistenceCatalogBundleAbilityItem), true, (ushort)36)]
+    [EbxFieldMetaAttribute(72, 4u, typeof(WSPersistenceCatalogBundleAbilityItem), true, 36)]
     public List<WSPersistenceCatalogBundleAbilityItem> AbilityItems
     {
         get
@@ -77,7 +77,7 @@ public class WSPersistenceCatalogBundleData
     }
 
     [FieldIndex(7)]
-    [EbxFieldMetaAttribute((ushort)72, 8u, typeof(WSPersistenceCatalogBundleModifierItem), true, (ushort)36)]
+    [EbxFieldMetaAttribute(72, 8u, typeof(WSPersistenceCatalogBundleModifierItem), true, 36)]
     public List<WSPersistenceCatalogBundleModifierItem> ModifierItems
     {
         get
@@ -91,7 +91,7 @@ public class WSPersistenceCatalogBundleData
     }
 
     [FieldIndex(8)]
-    [EbxFieldMetaAttribute((ushort)72, 12u, typeof(WSPersistenceCatalogBundleSkinItem), true, (ushort)36)]
+    [EbxFieldMetaAttribute(72, 12u, typeof(WSPersistenceCatalogBundleSkinItem), true, 36)]
     public List<WSPersistenceCatalogBundleSkinItem> SkinItems
     {
         get
@@ -105,7 +105,7 @@ public class WSPersistenceCatalogBundleData
     }
 
     [FieldIndex(9)]
-    [EbxFieldMetaAttribute((ushort)72, 16u, typeof(WSPersistenceCatalogBundleTrooperSkinItem), true, (ushort)36)]
+    [EbxFieldMetaAttribute(72, 16u, typeof(WSPersistenceCatalogBundleTrooperSkinItem), true, 36)]
     public List<WSPersistenceCatalogBundleTrooperSkinItem> TrooperSkinItems
     {
         get
@@ -119,7 +119,7 @@ public class WSPersistenceCatalogBundleData
     }
 
     [FieldIndex(10)]
-    [EbxFieldMetaAttribute((ushort)72, 20u, typeof(WSPersistenceCatalogBundleCharacterItem), true, (ushort)36)]
+    [EbxFieldMetaAttribute(72, 20u, typeof(WSPersistenceCatalogBundleCharacterItem), true, 36)]
     public List<WSPersistenceCatalogBundleCharacterItem> CharacterItems
     {
         get
@@ -133,7 +133,7 @@ public class WSPersistenceCatalogBundleData
     }
 
     [FieldIndex(11)]
-    [EbxFieldMetaAttribute((ushort)72, 24u, typeof(WSPersistenceCatalogBundleEmoteItem), true, (ushort)36)]
+    [EbxFieldMetaAttribute(72, 24u, typeof(WSPersistenceCatalogBundleEmoteItem), true, 36)]
     public List<WSPersistenceCatalogBundleEmoteItem> EmoteItems
     {
         get
@@ -147,7 +147,7 @@ public class WSPersistenceCatalogBundleData
     }
 
     [FieldIndex(12)]
-    [EbxFieldMetaAttribute((ushort)72, 28u, typeof(WSPersistenceCatalogBundleVoiceLineItem), true, (ushort)36)]
+    [EbxFieldMetaAttribute(72, 28u, typeof(WSPersistenceCatalogBundleVoiceLineItem), true, 36)]
     public List<WSPersistenceCatalogBundleVoiceLineItem> VoiceLineItems
     {
         get
@@ -165,7 +165,7 @@ public class WSPersistenceCatalogBundleData
     /// the eight 4-byte list slots at 0 through 28.
     /// </summary>
     [FieldIndex(0)]
-    [EbxFieldMeta((ushort)8310, 32u)]
+    [EbxFieldMeta(8310, 32u)]
     public CString Name
     {
         get
@@ -179,7 +179,7 @@ public class WSPersistenceCatalogBundleData
     }
 
     [FieldIndex(1)]
-    [EbxFieldMeta((ushort)8310, 36u)]
+    [EbxFieldMeta(8310, 36u)]
     public CString Description
     {
         get
@@ -193,7 +193,7 @@ public class WSPersistenceCatalogBundleData
     }
 
     [FieldIndex(2)]
-    [EbxFieldMeta((ushort)24714, 40u)]
+    [EbxFieldMeta(24714, 40u)]
     public RarityType RarityType
     {
         get
@@ -207,7 +207,7 @@ public class WSPersistenceCatalogBundleData
     }
 
     [FieldIndex(3)]
-    [EbxFieldMeta((ushort)24822, 44u)]
+    [EbxFieldMeta(24822, 44u)]
     public int VisualType
     {
         get
@@ -221,7 +221,7 @@ public class WSPersistenceCatalogBundleData
     }
 
     [FieldIndex(4)]
-    [EbxFieldMeta((ushort)8310, 48u)]
+    [EbxFieldMeta(8310, 48u)]
     public CString CatalogTags
     {
         get
@@ -238,7 +238,7 @@ public class WSPersistenceCatalogBundleData
     /// Enabled is the last logical field (index 13), at byte 52. That leaves the 56-byte size with
     /// padding at the end.
     /// </summary>
-    [EbxFieldMeta((ushort)24742, 52u)]
+    [EbxFieldMeta(24742, 52u)]
     [FieldIndex(13)]
     public bool Enabled
     {

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx;
 /// 4. The skin, trooper skin, modifier and voice line items share this exact layout.
 /// </summary>
 [GuidAttribute("137160df-9b7a-7c38-663d-c273d71e6936")]
-[EbxClassMetaAttribute((ushort)36, (byte)8, (ushort)8, "WSShared")]
+[EbxClassMetaAttribute(36, 8, 8, "WSShared")]
 public class WSPersistenceCatalogBundleEmoteItem
 {
     protected CString _Item = default(CString);
@@ -15,7 +15,7 @@ public class WSPersistenceCatalogBundleEmoteItem
     protected int _ScrapValue;
 
     [FieldIndex(0)]
-    [EbxFieldMeta((ushort)8310, 0u)]
+    [EbxFieldMeta(8310, 0u)]
     public CString Item
     {
         get
@@ -28,7 +28,7 @@ public class WSPersistenceCatalogBundleEmoteItem
         }
     }
 
-    [EbxFieldMeta((ushort)24822, 4u)]
+    [EbxFieldMeta(24822, 4u)]
     [FieldIndex(1)]
     public int ScrapValue
     {

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx;
 /// offset 0 and the int scrap value at 4.
 /// </summary>
 [GuidAttribute("0ec267cc-1ce6-ac6b-31dd-6e5d5335ed12")]
-[EbxClassMetaAttribute((ushort)36, (byte)8, (ushort)8, "WSShared")]
+[EbxClassMetaAttribute(36, 8, 8, "WSShared")]
 public class WSPersistenceCatalogBundleModifierItem
 {
     protected CString _Item = default(CString);
@@ -15,7 +15,7 @@ public class WSPersistenceCatalogBundleModifierItem
     protected int _ScrapValue;
 
     [FieldIndex(0)]
-    [EbxFieldMeta((ushort)8310, 0u)]
+    [EbxFieldMeta(8310, 0u)]
     public CString Item
     {
         get
@@ -29,7 +29,7 @@ public class WSPersistenceCatalogBundleModifierItem
     }
 
     [FieldIndex(1)]
-    [EbxFieldMeta((ushort)24822, 4u)]
+    [EbxFieldMeta(24822, 4u)]
     public int ScrapValue
     {
         get

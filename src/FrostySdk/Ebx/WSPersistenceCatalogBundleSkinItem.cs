@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx;
 /// scrap value at 4.
 /// </summary>
 [GuidAttribute("c81f283d-8ffb-1e31-2ed5-f574e8c93b96")]
-[EbxClassMetaAttribute((ushort)36, (byte)8, (ushort)8, "WSShared")]
+[EbxClassMetaAttribute(36, 8, 8, "WSShared")]
 public class WSPersistenceCatalogBundleSkinItem
 {
     protected CString _Item = default(CString);
@@ -15,7 +15,7 @@ public class WSPersistenceCatalogBundleSkinItem
     protected int _ScrapValue;
 
     [FieldIndex(0)]
-    [EbxFieldMeta((ushort)8310, 0u)]
+    [EbxFieldMeta(8310, 0u)]
     public CString Item
     {
         get
@@ -29,7 +29,7 @@ public class WSPersistenceCatalogBundleSkinItem
     }
 
     [FieldIndex(1)]
-    [EbxFieldMeta((ushort)24822, 4u)]
+    [EbxFieldMeta(24822, 4u)]
     public int ScrapValue
     {
         get

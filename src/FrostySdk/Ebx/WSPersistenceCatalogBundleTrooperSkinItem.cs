@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx;
 /// so each lands in its own list.
 /// </summary>
 [GuidAttribute("6dbe7b0f-3c34-2083-06ef-5bbdfb5c58c5")]
-[EbxClassMetaAttribute((ushort)36, (byte)8, (ushort)8, "WSShared")]
+[EbxClassMetaAttribute(36, 8, 8, "WSShared")]
 public class WSPersistenceCatalogBundleTrooperSkinItem
 {
     protected CString _Item = default(CString);
@@ -15,7 +15,7 @@ public class WSPersistenceCatalogBundleTrooperSkinItem
     protected int _ScrapValue;
 
     [FieldIndex(0)]
-    [EbxFieldMeta((ushort)8310, 0u)]
+    [EbxFieldMeta(8310, 0u)]
     public CString Item
     {
         get
@@ -28,7 +28,7 @@ public class WSPersistenceCatalogBundleTrooperSkinItem
         }
     }
 
-    [EbxFieldMeta((ushort)24822, 4u)]
+    [EbxFieldMeta(24822, 4u)]
     [FieldIndex(1)]
     public int ScrapValue
     {

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx;
 /// int scrap value at offset 4.
 /// </summary>
 [GuidAttribute("f321877a-d1bd-6b2c-7b02-f8aac7357805")]
-[EbxClassMetaAttribute((ushort)36, (byte)8, (ushort)8, "WSShared")]
+[EbxClassMetaAttribute(36, 8, 8, "WSShared")]
 public class WSPersistenceCatalogBundleVoiceLineItem
 {
     protected CString _Item = default(CString);
@@ -15,7 +15,7 @@ public class WSPersistenceCatalogBundleVoiceLineItem
     protected int _ScrapValue;
 
     [FieldIndex(0)]
-    [EbxFieldMeta((ushort)8310, 0u)]
+    [EbxFieldMeta(8310, 0u)]
     public CString Item
     {
         get
@@ -29,7 +29,7 @@ public class WSPersistenceCatalogBundleVoiceLineItem
     }
 
     [FieldIndex(1)]
-    [EbxFieldMeta((ushort)24822, 4u)]
+    [EbxFieldMeta(24822, 4u)]
     public int ScrapValue
     {
         get

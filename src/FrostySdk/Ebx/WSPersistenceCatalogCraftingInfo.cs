@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx;
 /// last in the binary layout at byte 8, after the two list slots at 0 and 4.
 /// </summary>
 [GuidAttribute("1e2f4ed8-1057-5cde-520d-de02066b544f")]
-[EbxClassMetaAttribute((ushort)36, (byte)8, (ushort)16, "WSShared")]
+[EbxClassMetaAttribute(36, 8, 16, "WSShared")]
 public class WSPersistenceCatalogCraftingInfo
 {
     /// <summary>
@@ -21,7 +21,7 @@ public class WSPersistenceCatalogCraftingInfo
 
     protected RarityType _Rarity;
 
-    [EbxFieldMeta((ushort)72, 0u, typeof(WSPersistenceCatalogCraftingMaterialInfo), true, (ushort)18468)]
+    [EbxFieldMeta(72, 0u, typeof(WSPersistenceCatalogCraftingMaterialInfo), true, 18468)]
     [FieldIndex(1)]
     public List<WSPersistenceCatalogCraftingMaterialInfo> MaterialsToCraft
     {
@@ -35,7 +35,7 @@ public class WSPersistenceCatalogCraftingInfo
         }
     }
 
-    [EbxFieldMeta((ushort)72, 4u, typeof(WSPersistenceCatalogCraftingMaterialInfo), true, (ushort)18468)]
+    [EbxFieldMeta(72, 4u, typeof(WSPersistenceCatalogCraftingMaterialInfo), true, 18468)]
     [FieldIndex(2)]
     public List<WSPersistenceCatalogCraftingMaterialInfo> MaterialsFromScrap
     {
@@ -49,7 +49,7 @@ public class WSPersistenceCatalogCraftingInfo
         }
     }
 
-    [EbxFieldMeta((ushort)24714, 8u)]
+    [EbxFieldMeta(24714, 8u)]
     [FieldIndex(0)]
     public RarityType Rarity
     {

@@ -8,14 +8,14 @@ namespace FrostySdk.Ebx;
 /// It defines no Equals override.
 /// </summary>
 [GuidAttribute("c3b15108-6527-c968-5b0f-71b0deba0fab")]
-[EbxClassMetaAttribute((ushort)50, (byte)8, (ushort)24, "WSShared")]
+[EbxClassMetaAttribute(50, 8, 24, "WSShared")]
 public class WSPersistenceCatalogCraftingInfoPack : Asset
 {
     protected CString _Suffix = default(CString);
 
     protected List<WSPersistenceCatalogCraftingInfo> _Info = new List<WSPersistenceCatalogCraftingInfo>();
 
-    [EbxFieldMeta((ushort)8310, 12u)]
+    [EbxFieldMeta(8310, 12u)]
     [FieldIndex(1)]
     public CString Suffix
     {
@@ -33,7 +33,7 @@ public class WSPersistenceCatalogCraftingInfoPack : Asset
     /// Recipe entries are held in order, and nothing here prevents two entries sharing one rarity.
     /// </summary>
     [FieldIndex(2)]
-    [EbxFieldMeta((ushort)72, 16u, typeof(WSPersistenceCatalogCraftingInfo), true, (ushort)36)]
+    [EbxFieldMeta(72, 16u, typeof(WSPersistenceCatalogCraftingInfo), true, 36)]
     public List<WSPersistenceCatalogCraftingInfo> Info
     {
         get

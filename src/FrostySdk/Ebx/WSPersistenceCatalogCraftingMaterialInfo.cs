@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx;
 /// used both as a cost and as a scrap yield.
 /// </summary>
 [GuidAttribute("875e15f3-76a3-1569-3cdc-aee5e717dc25")]
-[EbxClassMetaAttribute((ushort)18468, (byte)4, (ushort)8, "WSShared")]
+[EbxClassMetaAttribute(18468, 4, 8, "WSShared")]
 public class WSPersistenceCatalogCraftingMaterialInfo
 {
     /// <summary>
@@ -17,7 +17,7 @@ public class WSPersistenceCatalogCraftingMaterialInfo
 
     protected OnlineItemType _MaterialType;
 
-    [EbxFieldMeta((ushort)24822, 0u)]
+    [EbxFieldMeta(24822, 0u)]
     [FieldIndex(0)]
     public int Amount
     {
@@ -32,7 +32,7 @@ public class WSPersistenceCatalogCraftingMaterialInfo
     }
 
     [FieldIndex(1)]
-    [EbxFieldMeta((ushort)24714, 4u)]
+    [EbxFieldMeta(24714, 4u)]
     public OnlineItemType MaterialType
     {
         get

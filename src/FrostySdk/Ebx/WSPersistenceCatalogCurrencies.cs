@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx;
 /// An asset whose single list of currency definitions starts at byte 12, after the base Asset data.
 /// </summary>
 [GuidAttribute("8e2b50bc-a235-d050-178a-d5c3ca1cf409")]
-[EbxClassMetaAttribute((ushort)50, (byte)8, (ushort)16, "WSShared")]
+[EbxClassMetaAttribute(50, 8, 16, "WSShared")]
 public class WSPersistenceCatalogCurrencies : Asset
 {
     /// <summary>
@@ -15,7 +15,7 @@ public class WSPersistenceCatalogCurrencies : Asset
     /// </summary>
     protected List<WSPersistenceCatalogCurrency> _Currencies = new List<WSPersistenceCatalogCurrency>();
 
-    [EbxFieldMeta((ushort)72, 12u, typeof(WSPersistenceCatalogCurrency), true, (ushort)36)]
+    [EbxFieldMeta(72, 12u, typeof(WSPersistenceCatalogCurrency), true, 36)]
     [FieldIndex(1)]
     public List<WSPersistenceCatalogCurrency> Currencies
     {

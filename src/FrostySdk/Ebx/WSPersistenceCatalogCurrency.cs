@@ -22,12 +22,12 @@ namespace FrostySdk.Ebx
     /// A struct-like value record with no base class. Equals and GetHashCode are overridden so two
     /// records with the same field values compare equal.
     /// </summary>
-    [EbxClassMeta((ushort)36, (byte)8, (ushort)40, "WSShared")]
+    [EbxClassMeta(36, 8, 40, "WSShared")]
     [Guid("bf733d61-b334-6241-4b41-2e0bf2ff44a6")]
     public class WSPersistenceCatalogCurrency
     {
         [FieldIndex(4)]
-        [EbxFieldMeta((ushort)18468, 0u, null, false, (ushort)0)]
+        [EbxFieldMeta(18468, 0u, null, false, 0)]
         public WSPersistenceCatalogCurrencyBalance Balance
         {
             get
@@ -41,7 +41,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(5)]
-        [EbxFieldMeta((ushort)18468, 12u, null, false, (ushort)0)]
+        [EbxFieldMeta(18468, 12u, null, false, 0)]
         public WSPersistenceCatalogCurrencySupport Support
         {
             get
@@ -62,7 +62,7 @@ namespace FrostySdk.Ebx
 
         protected WSPersistenceCatalogCurrencySupport _Support = new WSPersistenceCatalogCurrencySupport();
 
-        [EbxFieldMeta((ushort)24714, 24u, null, false, (ushort)0)]
+        [EbxFieldMeta(24714, 24u, null, false, 0)]
         [FieldIndex(0)]
         public VirtualCurrency Currency
         {
@@ -77,7 +77,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)8310, 28u, null, false, (ushort)0)]
+        [EbxFieldMeta(8310, 28u, null, false, 0)]
         public CString Name
         {
             get
@@ -90,7 +90,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)8310, 32u, null, false, (ushort)0)]
+        [EbxFieldMeta(8310, 32u, null, false, 0)]
         [FieldIndex(3)]
         public CString Description
         {
@@ -111,7 +111,7 @@ namespace FrostySdk.Ebx
 
         protected CString _Description = default(CString);
 
-        [EbxFieldMeta((ushort)24742, 36u, null, false, (ushort)0)]
+        [EbxFieldMeta(24742, 36u, null, false, 0)]
         [FieldIndex(1)]
         public bool Premium
         {

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx;
 /// can be negative.
 /// </summary>
 [GuidAttribute("1c8e0eaa-879f-d13f-af03-91660e669922")]
-[EbxClassMetaAttribute((ushort)18468, (byte)4, (ushort)12, "WSShared")]
+[EbxClassMetaAttribute(18468, 4, 12, "WSShared")]
 public class WSPersistenceCatalogCurrencyBalance
 {
     protected uint _Initial;
@@ -16,7 +16,7 @@ public class WSPersistenceCatalogCurrencyBalance
 
     protected uint _Maximum;
 
-    [EbxFieldMeta((ushort)24838, 0u)]
+    [EbxFieldMeta(24838, 0u)]
     [FieldIndex(0)]
     public uint Initial
     {
@@ -30,7 +30,7 @@ public class WSPersistenceCatalogCurrencyBalance
         }
     }
 
-    [EbxFieldMeta((ushort)24838, 4u)]
+    [EbxFieldMeta(24838, 4u)]
     [FieldIndex(1)]
     public uint Minimum
     {
@@ -44,7 +44,7 @@ public class WSPersistenceCatalogCurrencyBalance
         }
     }
 
-    [EbxFieldMeta((ushort)24838, 8u)]
+    [EbxFieldMeta(24838, 8u)]
     [FieldIndex(2)]
     public uint Maximum
     {

@@ -22,7 +22,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// An asset that holds a list of conversion entries.
     /// </summary>
-    [EbxClassMeta((ushort)50, (byte)8, (ushort)16, "WSShared")]
+    [EbxClassMeta(50, 8, 16, "WSShared")]
     [Guid("d1dda687-00fd-0ec3-ec25-ce65181da59d")]
     public class WSPersistenceCatalogCurrencyConversionCategory : Asset
     {
@@ -31,7 +31,7 @@ namespace FrostySdk.Ebx
         /// WSPersistenceCatalogCurrencyConvertingInfo. The list starts empty, not null.
         /// </summary>
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)72, 12u, typeof(WSPersistenceCatalogCurrencyConvertingInfo), true, (ushort)50)]
+        [EbxFieldMeta(72, 12u, typeof(WSPersistenceCatalogCurrencyConvertingInfo), true, 50)]
         public List<PointerRef> CurrencyConversion
         {
             get

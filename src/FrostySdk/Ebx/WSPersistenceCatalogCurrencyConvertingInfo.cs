@@ -24,7 +24,7 @@ namespace FrostySdk.Ebx
     /// One conversion rule. It converts ConvertFromAmount of ConvertFrom into ConvertToAmount of
     /// ConvertTo. The two WSClass lists sit alongside the rule.
     /// </summary>
-    [EbxClassMeta((ushort)50, (byte)8, (ushort)32, "WSShared")]
+    [EbxClassMeta(50, 8, 32, "WSShared")]
     [Guid("d8c6ab7a-2379-e5b7-9da3-613139e1f8cb")]
     public class WSPersistenceCatalogCurrencyConvertingInfo : DataContainer
     {
@@ -35,7 +35,7 @@ namespace FrostySdk.Ebx
         [IsTransient]
         [DisplayName("Id")]
         [FieldIndex(-2)]
-        [EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
+        [EbxFieldMeta(8310, 8u, null, false, 0)]
         public CString __Id
         {
             get
@@ -58,7 +58,7 @@ namespace FrostySdk.Ebx
         protected List<WSClass> _ConvertToSkillpoint = new List<WSClass>();
 
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)72, 8u, typeof(WSClass), true, (ushort)24714)]
+        [EbxFieldMeta(72, 8u, typeof(WSClass), true, 24714)]
         public List<WSClass> ConvertFromSkillpoint
         {
             get
@@ -72,7 +72,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(5)]
-        [EbxFieldMeta((ushort)72, 12u, typeof(WSClass), true, (ushort)24714)]
+        [EbxFieldMeta(72, 12u, typeof(WSClass), true, 24714)]
         public List<WSClass> ConvertToSkillpoint
         {
             get
@@ -87,7 +87,7 @@ namespace FrostySdk.Ebx
 
 
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)24714, 16u, null, false, (ushort)0)]
+        [EbxFieldMeta(24714, 16u, null, false, 0)]
         public OnlineItemType ConvertFrom
         {
             get
@@ -104,7 +104,7 @@ namespace FrostySdk.Ebx
         /// A plain int with no range check. Zero or negative amounts are stored as given.
         /// </summary>
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)24822, 20u, null, false, (ushort)0)]
+        [EbxFieldMeta(24822, 20u, null, false, 0)]
         public int ConvertFromAmount
         {
             get
@@ -117,7 +117,7 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)24714, 24u, null, false, (ushort)0)]
+        [EbxFieldMeta(24714, 24u, null, false, 0)]
         [FieldIndex(3)]
         public OnlineItemType ConvertTo
         {
@@ -132,7 +132,7 @@ namespace FrostySdk.Ebx
         }
 
         [FieldIndex(4)]
-        [EbxFieldMeta((ushort)24822, 28u, null, false, (ushort)0)]
+        [EbxFieldMeta(24822, 28u, null, false, 0)]
         public int ConvertToAmount
         {
             get

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx;
 /// 8 and 9, padded to 12.
 /// </summary>
 [GuidAttribute("9911338c-cbd4-17da-666a-5af6a2bfab0e")]
-[EbxClassMetaAttribute((ushort)18468, (byte)4, (ushort)12, "WSShared")]
+[EbxClassMetaAttribute(18468, 4, 12, "WSShared")]
 public class WSPersistenceCatalogCurrencySupport
 {
     protected uint _MaximumCreditable;
@@ -23,7 +23,7 @@ public class WSPersistenceCatalogCurrencySupport
     /// Being unsigned, the limit cannot be negative. It is kept even when Creditable is false.
     /// </summary>
     [FieldIndex(1)]
-    [EbxFieldMeta((ushort)24838, 0u)]
+    [EbxFieldMeta(24838, 0u)]
     public uint MaximumCreditable
     {
         get
@@ -36,7 +36,7 @@ public class WSPersistenceCatalogCurrencySupport
         }
     }
 
-    [EbxFieldMeta((ushort)24838, 4u)]
+    [EbxFieldMeta(24838, 4u)]
     [FieldIndex(3)]
     public uint MaximumDebitable
     {
@@ -51,7 +51,7 @@ public class WSPersistenceCatalogCurrencySupport
     }
 
     [FieldIndex(0)]
-    [EbxFieldMeta((ushort)24742, 8u)]
+    [EbxFieldMeta(24742, 8u)]
     public bool Creditable
     {
         get
@@ -67,7 +67,7 @@ public class WSPersistenceCatalogCurrencySupport
     /// <summary>
     /// A one-byte bool placed directly after Creditable at byte 9. Bytes 10 and 11 are padding.
     /// </summary>
-    [EbxFieldMeta((ushort)24742, 9u)]
+    [EbxFieldMeta(24742, 9u)]
     [FieldIndex(2)]
     public bool Debitable
     {

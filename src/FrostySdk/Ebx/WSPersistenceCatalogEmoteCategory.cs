@@ -22,11 +22,11 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// An emote category. Emotes holds the entries, and Prefix is a string field at FieldIndex 3.
     /// </summary>
-    [EbxClassMeta((ushort)50, (byte)8, (ushort)24, "WSShared")]
+    [EbxClassMeta(50, 8, 24, "WSShared")]
     [Guid("bae6710f-4289-4e3e-80a4-0e5fb08b76fe")]
     public class WSPersistenceCatalogEmoteCategory : WSPersistenceCatalogAbilityCategoryBase
     {
-        [EbxFieldMeta((ushort)72, 16u, typeof(WSPersistenceEmoteData), true, (ushort)36)]
+        [EbxFieldMeta(72, 16u, typeof(WSPersistenceEmoteData), true, 36)]
         [FieldIndex(4)]
         public List<WSPersistenceEmoteData> Emotes
         {
@@ -46,7 +46,7 @@ namespace FrostySdk.Ebx
         protected List<WSPersistenceEmoteData> _Emotes = new List<WSPersistenceEmoteData>();
 
 
-        [EbxFieldMeta((ushort)8310, 20u, null, false, (ushort)0)]
+        [EbxFieldMeta(8310, 20u, null, false, 0)]
         [FieldIndex(3)]
         public CString Prefix
         {

@@ -23,11 +23,11 @@ namespace FrostySdk.Ebx
     /// A gate category for one CharacterClass. Each GateUnlockInfo entry pairs a gate with its
     /// unlocks.
     /// </summary>
-    [EbxClassMeta((ushort)50, (byte)8, (ushort)24, "WSShared")]
+    [EbxClassMeta(50, 8, 24, "WSShared")]
     [Guid("903214f2-da15-3895-0f1a-6534e93f4b44")]
     public class WSPersistenceCatalogGateCategory : WSPersistenceCatalogAbilityCategoryBase
     {
-        [EbxFieldMeta((ushort)72, 16u, typeof(WSPersistenceCatalogGateUnlockInfo), true, (ushort)36)]
+        [EbxFieldMeta(72, 16u, typeof(WSPersistenceCatalogGateUnlockInfo), true, 36)]
         [FieldIndex(4)]
         public List<WSPersistenceCatalogGateUnlockInfo> GateUnlockInfo
         {
@@ -49,7 +49,7 @@ namespace FrostySdk.Ebx
         protected WSClass _CharacterClass;
 
 
-        [EbxFieldMeta((ushort)24714, 20u, null, false, (ushort)0)]
+        [EbxFieldMeta(24714, 20u, null, false, 0)]
         [FieldIndex(3)]
         public WSClass CharacterClass
         {

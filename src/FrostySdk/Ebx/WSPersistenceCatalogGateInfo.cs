@@ -22,11 +22,11 @@ namespace FrostySdk.Ebx
     /// A gate asset holding a class rank and a rarity. ClassRank is a plain int with no bounds
     /// check.
     /// </summary>
-    [EbxClassMeta((ushort)50, (byte)8, (ushort)24, "WSShared")]
+    [EbxClassMeta(50, 8, 24, "WSShared")]
     [Guid("fe9c1c2a-5945-d5c1-6536-8ecbd8da56b9")]
     public class WSPersistenceCatalogGateInfo : Asset
     {
-        [EbxFieldMeta((ushort)24822, 12u, null, false, (ushort)0)]
+        [EbxFieldMeta(24822, 12u, null, false, 0)]
         [FieldIndex(1)]
         public int ClassRank
         {
@@ -46,7 +46,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         protected int _ClassRank;
 
-        [EbxFieldMeta((ushort)24714, 16u, null, false, (ushort)0)]
+        [EbxFieldMeta(24714, 16u, null, false, 0)]
         [FieldIndex(2)]
         public RarityType Rarity
         {

@@ -22,12 +22,12 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// A value record that ties one gate PointerRef to a list of unlock PointerRefs.
     /// </summary>
-    [EbxClassMeta((ushort)36, (byte)8, (ushort)8, "WSShared")]
+    [EbxClassMeta(36, 8, 8, "WSShared")]
     [Guid("10347e52-f8b7-275e-0c5d-f5ab19e55538")]
     public class WSPersistenceCatalogGateUnlockInfo
     {
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)50, 0u, typeof(WSPersistenceCatalogGateInfo), false, (ushort)0)]
+        [EbxFieldMeta(50, 0u, typeof(WSPersistenceCatalogGateInfo), false, 0)]
         public PointerRef GateInfo
         {
             get
@@ -48,7 +48,7 @@ namespace FrostySdk.Ebx
         protected List<PointerRef> _Unlocks = new List<PointerRef>();
 
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)72, 4u, typeof(UnlockAssetBase), true, (ushort)50)]
+        [EbxFieldMeta(72, 4u, typeof(UnlockAssetBase), true, 50)]
         public List<PointerRef> Unlocks
         {
             get

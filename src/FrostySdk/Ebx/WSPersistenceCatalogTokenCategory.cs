@@ -22,11 +22,11 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// A token category. Unlocks holds value records, each with its own crafting info.
     /// </summary>
-    [EbxClassMeta((ushort)50, (byte)8, (ushort)24, "WSShared")]
+    [EbxClassMeta(50, 8, 24, "WSShared")]
     [Guid("b33f2a45-32fc-6f00-d58d-ddbb8ba49c21")]
     public class WSPersistenceCatalogTokenCategory : WSPersistenceCatalogAbilityCategoryBase
     {
-        [EbxFieldMeta((ushort)72, 16u, typeof(WSPersistenceTokenUnlockData), true, (ushort)36)]
+        [EbxFieldMeta(72, 16u, typeof(WSPersistenceTokenUnlockData), true, 36)]
         [FieldIndex(4)]
         public List<WSPersistenceTokenUnlockData> Unlocks
         {
@@ -46,7 +46,7 @@ namespace FrostySdk.Ebx
         protected List<WSPersistenceTokenUnlockData> _Unlocks = new List<WSPersistenceTokenUnlockData>();
 
 
-        [EbxFieldMeta((ushort)8310, 20u, null, false, (ushort)0)]
+        [EbxFieldMeta(8310, 20u, null, false, 0)]
         [FieldIndex(3)]
         public CString Prefix
         {

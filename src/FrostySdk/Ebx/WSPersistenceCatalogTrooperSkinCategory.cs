@@ -23,11 +23,11 @@ namespace FrostySdk.Ebx
     /// A trooper-skin category. Its entries carry class and catalog tags alongside the skin
     /// reference.
     /// </summary>
-    [EbxClassMeta((ushort)50, (byte)8, (ushort)24, "WSShared")]
+    [EbxClassMeta(50, 8, 24, "WSShared")]
     [Guid("a7eab825-dbbf-51ba-8817-e9fef79e18f9")]
     public class WSPersistenceCatalogTrooperSkinCategory : WSPersistenceCatalogAbilityCategoryBase
     {
-        [EbxFieldMeta((ushort)72, 16u, typeof(WSPersistenceTrooperSkinUnlockData), true, (ushort)36)]
+        [EbxFieldMeta(72, 16u, typeof(WSPersistenceTrooperSkinUnlockData), true, 36)]
         [FieldIndex(4)]
         public List<WSPersistenceTrooperSkinUnlockData> Unlocks
         {
@@ -47,7 +47,7 @@ namespace FrostySdk.Ebx
         protected List<WSPersistenceTrooperSkinUnlockData> _Unlocks = new List<WSPersistenceTrooperSkinUnlockData>();
 
 
-        [EbxFieldMeta((ushort)8310, 20u, null, false, (ushort)0)]
+        [EbxFieldMeta(8310, 20u, null, false, 0)]
         [FieldIndex(3)]
         public CString Prefix
         {

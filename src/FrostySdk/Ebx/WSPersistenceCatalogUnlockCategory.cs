@@ -22,11 +22,11 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// A generic unlock category holding WSPersistenceUnlockData entries and a string Prefix.
     /// </summary>
-    [EbxClassMeta((ushort)50, (byte)8, (ushort)24, "WSShared")]
+    [EbxClassMeta(50, 8, 24, "WSShared")]
     [Guid("eb2c3c79-24fd-f58a-508f-c7ae87964f50")]
     public class WSPersistenceCatalogUnlockCategory : WSPersistenceCatalogAbilityCategoryBase
     {
-        [EbxFieldMeta((ushort)72, 16u, typeof(WSPersistenceUnlockData), true, (ushort)36)]
+        [EbxFieldMeta(72, 16u, typeof(WSPersistenceUnlockData), true, 36)]
         [FieldIndex(4)]
         public List<WSPersistenceUnlockData> Unlocks
         {
@@ -46,7 +46,7 @@ namespace FrostySdk.Ebx
         protected List<WSPersistenceUnlockData> _Unlocks = new List<WSPersistenceUnlockData>();
 
 
-        [EbxFieldMeta((ushort)8310, 20u, null, false, (ushort)0)]
+        [EbxFieldMeta(8310, 20u, null, false, 0)]
         [FieldIndex(3)]
         public CString Prefix
         {

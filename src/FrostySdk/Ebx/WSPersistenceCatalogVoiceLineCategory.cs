@@ -22,11 +22,11 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// A voice-line category. VoiceLines holds the entries, with a string Prefix.
     /// </summary>
-    [EbxClassMeta((ushort)50, (byte)8, (ushort)24, "WSShared")]
+    [EbxClassMeta(50, 8, 24, "WSShared")]
     [Guid("e2d2fc37-ef4e-b938-ba4a-e6e870916928")]
     public class WSPersistenceCatalogVoiceLineCategory : WSPersistenceCatalogAbilityCategoryBase
     {
-        [EbxFieldMeta((ushort)72, 16u, typeof(WSPersistenceVoiceLineData), true, (ushort)36)]
+        [EbxFieldMeta(72, 16u, typeof(WSPersistenceVoiceLineData), true, 36)]
         [FieldIndex(4)]
         public List<WSPersistenceVoiceLineData> VoiceLines
         {
@@ -46,7 +46,7 @@ namespace FrostySdk.Ebx
         protected List<WSPersistenceVoiceLineData> _VoiceLines = new List<WSPersistenceVoiceLineData>();
 
 
-        [EbxFieldMeta((ushort)8310, 20u, null, false, (ushort)0)]
+        [EbxFieldMeta(8310, 20u, null, false, 0)]
         [FieldIndex(3)]
         public CString Prefix
         {

@@ -23,12 +23,12 @@ namespace FrostySdk.Ebx
     /// A value record for one emote entry. It holds a name, an emote reference, a class and
     /// crafting-pack references.
     /// </summary>
-    [EbxClassMeta((ushort)36, (byte)8, (ushort)16, "WSShared")]
+    [EbxClassMeta(36, 8, 16, "WSShared")]
     [Guid("1b0455f7-1294-1af9-a816-3b1d494b53ac")]
     public class WSPersistenceEmoteData
     {
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)50, 0u, typeof(EmoteAsset), false, (ushort)0)]
+        [EbxFieldMeta(50, 0u, typeof(EmoteAsset), false, 0)]
         public PointerRef Emote
         {
             get
@@ -50,7 +50,7 @@ namespace FrostySdk.Ebx
         protected List<PointerRef> _CraftingInfo = new List<PointerRef>();
 
         [FieldIndex(3)]
-        [EbxFieldMeta((ushort)72, 4u, typeof(WSPersistenceCatalogCraftingInfoPack), true, (ushort)50)]
+        [EbxFieldMeta(72, 4u, typeof(WSPersistenceCatalogCraftingInfoPack), true, 50)]
         public List<PointerRef> CraftingInfo
         {
             get
@@ -64,7 +64,7 @@ namespace FrostySdk.Ebx
         }
 
 
-        [EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
+        [EbxFieldMeta(8310, 8u, null, false, 0)]
         [FieldIndex(0)]
         public CString Name
         {
@@ -83,7 +83,7 @@ namespace FrostySdk.Ebx
         protected WSClass _CharacterClass;
 
 
-        [EbxFieldMeta((ushort)24714, 12u, null, false, (ushort)0)]
+        [EbxFieldMeta(24714, 12u, null, false, 0)]
         [FieldIndex(2)]
         public WSClass CharacterClass
         {

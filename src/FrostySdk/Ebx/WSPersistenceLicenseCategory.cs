@@ -22,11 +22,11 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// A licence asset. The License string names it, and Unlocks lists UnlockAssetBase references.
     /// </summary>
-    [EbxClassMeta((ushort)50, (byte)8, (ushort)24, "WSShared")]
+    [EbxClassMeta(50, 8, 24, "WSShared")]
     [Guid("42494d90-f31e-8206-a167-72a32e2c2e49")]
     public class WSPersistenceLicenseCategory : Asset
     {
-        [EbxFieldMeta((ushort)8310, 12u, null, false, (ushort)0)]
+        [EbxFieldMeta(8310, 12u, null, false, 0)]
         [FieldIndex(1)]
         public CString License
         {
@@ -47,7 +47,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         protected List<PointerRef> _Unlocks = new List<PointerRef>();
 
-        [EbxFieldMeta((ushort)72, 16u, typeof(UnlockAssetBase), true, (ushort)50)]
+        [EbxFieldMeta(72, 16u, typeof(UnlockAssetBase), true, 50)]
         [FieldIndex(2)]
         public List<PointerRef> Unlocks
         {

@@ -22,12 +22,12 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// A value record for one token: a name, an unlock reference and crafting-pack references.
     /// </summary>
-    [EbxClassMeta((ushort)36, (byte)8, (ushort)16, "WSShared")]
+    [EbxClassMeta(36, 8, 16, "WSShared")]
     [Guid("be1903ac-931b-6397-5753-7f1e2493f173")]
     public class WSPersistenceTokenUnlockData
     {
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)50, 0u, typeof(UnlockAssetBase), false, (ushort)0)]
+        [EbxFieldMeta(50, 0u, typeof(UnlockAssetBase), false, 0)]
         public PointerRef Unlock
         {
             get
@@ -48,7 +48,7 @@ namespace FrostySdk.Ebx
         protected List<PointerRef> _CraftingInfo = new List<PointerRef>();
 
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)72, 4u, typeof(WSPersistenceCatalogCraftingInfoPack), true, (ushort)50)]
+        [EbxFieldMeta(72, 4u, typeof(WSPersistenceCatalogCraftingInfoPack), true, 50)]
         public List<PointerRef> CraftingInfo
         {
             get
@@ -62,7 +62,7 @@ namespace FrostySdk.Ebx
         }
 
 
-        [EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
+        [EbxFieldMeta(8310, 8u, null, false, 0)]
         [FieldIndex(0)]
         public CString Name
         {

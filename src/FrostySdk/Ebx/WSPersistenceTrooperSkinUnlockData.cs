@@ -23,11 +23,11 @@ namespace FrostySdk.Ebx
     /// A value record for one skin entry. It holds a name, a skin reference, crafting packs, a
     /// class and a CatalogTags string.
     /// </summary>
-    [EbxClassMeta((ushort)36, (byte)8, (ushort)24, "WSShared")]
+    [EbxClassMeta(36, 8, 24, "WSShared")]
     [Guid("ab837b6c-f89a-8677-f21b-5b4a5942fd8d")]
     public class WSPersistenceTrooperSkinUnlockData
     {
-        [EbxFieldMeta((ushort)50, 0u, typeof(VisualUnlockSkinAsset), false, (ushort)0)]
+        [EbxFieldMeta(50, 0u, typeof(VisualUnlockSkinAsset), false, 0)]
         [FieldIndex(1)]
         public PointerRef TrooperSkin
         {
@@ -49,7 +49,7 @@ namespace FrostySdk.Ebx
         protected List<PointerRef> _CraftingInfo = new List<PointerRef>();
 
         [FieldIndex(3)]
-        [EbxFieldMeta((ushort)72, 4u, typeof(WSPersistenceCatalogCraftingInfoPack), true, (ushort)50)]
+        [EbxFieldMeta(72, 4u, typeof(WSPersistenceCatalogCraftingInfoPack), true, 50)]
         public List<PointerRef> CraftingInfo
         {
             get
@@ -63,7 +63,7 @@ namespace FrostySdk.Ebx
         }
 
 
-        [EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
+        [EbxFieldMeta(8310, 8u, null, false, 0)]
         [FieldIndex(0)]
         public CString Name
         {
@@ -83,7 +83,7 @@ namespace FrostySdk.Ebx
 
 
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)24714, 12u, null, false, (ushort)0)]
+        [EbxFieldMeta(24714, 12u, null, false, 0)]
         public WSClass CharacterClass
         {
             get
@@ -102,7 +102,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         protected CString _CatalogTags = default(CString);
 
-        [EbxFieldMeta((ushort)8310, 16u, null, false, (ushort)0)]
+        [EbxFieldMeta(8310, 16u, null, false, 0)]
         [FieldIndex(4)]
         public CString CatalogTags
         {

@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Used as a base by ServerSquadDamageBonusModifierEntity, so it must stay non-sealed.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "WS")]
+    [EbxClassMetaAttribute(50, 4, 0, "WS")]
     [GuidAttribute("d7261f89-f3bb-efa9-d28a-9c1ac4e3c0ed")]
     public class WSServerHealthComponentDamageModifierEntity : Entity
     {

@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Widget record of 52 bytes; its fields sit at 36 to 48 after the base widget data.
 	/// </summary>
-	[EbxClassMeta((ushort)50, (byte)4, (ushort)52, "WSShared")]
+	[EbxClassMeta(50, 4, 52, "WSShared")]
 	[Guid("affbf39a-1c38-c860-180e-44619b256a71")]
 	public class WSUIWidgetEntityData : UIWidgetEntityData
 	{
@@ -17,7 +17,7 @@ namespace FrostySdk.Ebx
 
 		protected bool _DisableInterpolationOneTickConnected;
 
-		[EbxFieldMeta((ushort)24714, 36u, null, false, 0)]
+		[EbxFieldMeta(24714, 36u, null, false, 0)]
 		[FieldIndex(6)]
 		public WSUIRenderOnTopBehavior RenderOnTopBehavior
 		{
@@ -32,7 +32,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(7)]
-		[EbxFieldMeta((ushort)24822, 40u, null, false, 0)]
+		[EbxFieldMeta(24822, 40u, null, false, 0)]
 		public int RenderOnTopOffset
 		{
 			get
@@ -48,7 +48,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// At offset 44 but index 9, so it is shown after the bool stored later at 48.
 		/// </summary>
-		[EbxFieldMeta((ushort)24822, 44u, null, false, 0)]
+		[EbxFieldMeta(24822, 44u, null, false, 0)]
 		[FieldIndex(9)]
 		public int BlueprintHash
 		{
@@ -62,7 +62,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)24742, 48u, null, false, 0)]
+		[EbxFieldMeta(24742, 48u, null, false, 0)]
 		[FieldIndex(8)]
 		public bool DisableInterpolationOneTickConnected
 		{

@@ -4,7 +4,7 @@ namespace FrostySdk.Ebx
 {
 	#region -- Enumerations --
 
-	[EbxClassMeta((ushort)24709, 1, 4, "TORMETROGameplayGuiShared")]
+	[EbxClassMeta(24709, 1, 4, "TORMETROGameplayGuiShared")]
 	[HashAttribute(-434957502)]
 	[GuidAttribute("bef5fcc2-3beb-242d-6aa0-b6fd31b01f4e")]
 	public enum WallOptions

@@ -18,7 +18,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Index 0 at offset 0x8; the 4-byte int ends at 0xC, the value given in the class meta.
 		/// </summary>
-		[EbxFieldMetaAttribute(0x60F3, 0x8, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60F3, 0x8, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		[HashAttribute(829431166)]
 		public int nis_count

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// Both members are 20, so converting 20 back to a name gives either one.
 	/// </summary>
 	[GuidAttribute("b646dc41-73d1-ec7d-c3c9-3923e04a6ec3")]
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "Audio")]
+	[EbxClassMetaAttribute(24709, 1, 4, "Audio")]
 	public enum WaveQueryConstEnum
 	{
 		WaveQueryMaxNumSelectionParams = 20,

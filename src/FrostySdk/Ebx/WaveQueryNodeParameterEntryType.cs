@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// Values 0 to 2 in the order int, float, bool.
 	/// </summary>
 	[GuidAttribute("e70c5dba-81bb-23cc-d531-13ba53327315")]
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "Audio")]
+	[EbxClassMetaAttribute(24709, 1, 4, "Audio")]
 	public enum WaveQueryNodeParameterEntryType
 	{
 		WaveQueryNodeParameterEntryType_Int,

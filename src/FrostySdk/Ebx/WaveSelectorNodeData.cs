@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[GuidAttribute("f13e1849-540b-6d91-220f-b3d2c620e451")]
 	[ArrayGuidAttribute("4ccc7e37-837f-50b2-1b81-fc3637827648")]
-	[EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)32, "DiceCommonsShared")]
+	[EbxClassMetaAttribute(53, 4, 32, "DiceCommonsShared")]
 	public class WaveSelectorNodeData : AudioGraphNodeData
 	{
 		protected AudioGraphNodePort _OutputWave = new AudioGraphNodePort();
@@ -29,7 +29,7 @@ namespace FrostySdk.Ebx
 		/// 16 are eight bytes apart, so each port occupies eight bytes.
 		/// </summary>
 		[FieldIndex(0)]
-		[EbxFieldMetaAttribute((ushort)32809, 8, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(32809, 8, null, false, 0)]
 		public AudioGraphNodePort OutputWave
 		{
 			get
@@ -43,7 +43,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(1)]
-		[EbxFieldMetaAttribute((ushort)32809, 16, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(32809, 16, null, false, 0)]
 		public AudioGraphNodePort Value
 		{
 			get
@@ -57,7 +57,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(2)]
-		[EbxFieldMetaAttribute((ushort)24838, 24, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24838, 24, null, false, 0)]
 		public uint DefaultCaseValue
 		{
 			get
@@ -75,7 +75,7 @@ namespace FrostySdk.Ebx
 		/// the InputWavesGroup type.
 		/// </summary>
 		[FieldIndex(3)]
-		[EbxFieldMetaAttribute((ushort)72, 28, typeof(InputWavesGroup), true, (ushort)53)]
+		[EbxFieldMetaAttribute(72, 28, typeof(InputWavesGroup), true, 53)]
 		public List<PointerRef> InputWaves
 		{
 			get

@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
 {
 	[GuidAttribute("a2784ef3-7a45-a040-e21a-50ceab4ea146")]
 	[ArrayGuidAttribute("7eaf8412-8e4e-3ad5-855d-34e5f3a8b3e5")]
-	[EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)16, "GameShared")]
+	[EbxClassMetaAttribute(53, 4, 16, "GameShared")]
 	public class WaypointTriggerEntityData : EntityData
 	{
 		protected Realm _Realm;
@@ -15,7 +15,7 @@ namespace FrostySdk.Ebx
 		/// the other entity types in this set.
 		/// </summary>
 		[FieldIndex(1)]
-		[EbxFieldMetaAttribute((ushort)24714, 12, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24714, 12, null, false, 0)]
 		public Realm Realm
 		{
 			get

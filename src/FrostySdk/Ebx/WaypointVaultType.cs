@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// Count is 7, the number of vault types before it. It must stay last.
 	/// </summary>
 	[GuidAttribute("3255937d-878a-62a6-5677-8860259fbe1d")]
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "Ant")]
+	[EbxClassMetaAttribute(24709, 1, 4, "Ant")]
 	public enum WaypointVaultType
 	{
 		WaypointVaultType_VaultOverHigh,

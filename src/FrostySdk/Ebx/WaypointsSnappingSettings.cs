@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// UseShapeSettings is 0, so it is what a zeroed field selects.
 	/// </summary>
 	[GuidAttribute("21ca8f20-7444-9c4a-5008-676833900513")]
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "PathfindingShared")]
+	[EbxClassMetaAttribute(24709, 1, 4, "PathfindingShared")]
 	public enum WaypointsSnappingSettings
 	{
 		UseShapeSettings,

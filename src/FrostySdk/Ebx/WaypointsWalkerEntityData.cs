@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
 {
 	[GuidAttribute("621f84ba-225e-dcf7-475e-c5cdc9a1d9be")]
 	[ArrayGuidAttribute("21be2851-e006-43c9-e542-c53483261eaa")]
-	[EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)24, "BattleAIShared")]
+	[EbxClassMetaAttribute(53, 4, 24, "BattleAIShared")]
 	public class WaypointsWalkerEntityData : EntityData
 	{
 		protected Realm _Realm;
@@ -19,7 +19,7 @@ namespace FrostySdk.Ebx
 		/// follows the index, not the declaration order.
 		/// </summary>
 		[FieldIndex(1)]
-		[EbxFieldMetaAttribute((ushort)24714, 12, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24714, 12, null, false, 0)]
 		public Realm Realm
 		{
 			get
@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx
 		/// attributes in step if either moves.
 		/// </summary>
 		[FieldIndex(3)]
-		[EbxFieldMetaAttribute((ushort)24886, 16, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24886, 16, null, false, 0)]
 		public float Speed
 		{
 			get
@@ -51,7 +51,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(2)]
-		[EbxFieldMetaAttribute((ushort)24742, 20, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24742, 20, null, false, 0)]
 		public bool Circular
 		{
 			get

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Numeric values are what asset data stores, so members must keep these exact numbers;
     /// renaming is harmless but renumbering breaks existing files.
     /// </summary>
-    [EbxClassMeta((ushort)49289, (byte)4, (ushort)4, "SoldierShared")]
+    [EbxClassMeta(49289, 4, 4, "SoldierShared")]
     [Guid("d654e3ec-c45a-f725-1ceb-3b48a8baae5d")]
     [ArrayGuid("f4c8c1cd-9ace-08ff-1fab-e9376e9b5eb7")]
     public enum WeaponAnimType

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Values are stored by number in assets, so new categories must not shift existing ones or
     /// saved data reads back as a different category.
     /// </summary>
-    [EbxClassMeta((ushort)49289, (byte)4, (ushort)4, "CasablancaShared")]
+    [EbxClassMeta(49289, 4, 4, "CasablancaShared")]
     [Guid("7a46c740-55d3-573f-0027-08d5bf2ccbdc")]
     [ArrayGuid("29582d6d-75ad-46d0-5c46-6e36e6580707")]
     public enum WeaponCategorySetting

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Stored numerically; caliber members come first and role members after, so inserting anywhere
     /// shifts every later stored value.
     /// </summary>
-    [EbxClassMeta((ushort)49289, (byte)4, (ushort)4, "SoldierShared")]
+    [EbxClassMeta(49289, 4, 4, "SoldierShared")]
     [Guid("cd40c65f-6424-3a6b-fb18-0f625e16179b")]
     [ArrayGuid("7591e6aa-4b26-9c56-edd8-47bc79a04866")]
     public enum WeaponClassEnum

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Values are persisted by number; insert new events only at the end so existing assets keep
     /// their meaning.
     /// </summary>
-    [EbxClassMeta((ushort)24714, (byte)1, (ushort)4, "WeaponShared")]
+    [EbxClassMeta(24714, 1, 4, "WeaponShared")]
     [Guid("efb1f11d-445e-e200-d594-7b7ba59df6ae")]
     [ArrayGuid("4f3e015b-c8a5-d0dd-9c9e-048694aa828e")]
     public enum WeaponFiringEvent

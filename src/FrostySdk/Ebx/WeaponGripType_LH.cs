@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Left-hand grip numbering differs from WeaponAnimType (no Bipod here), so the two enums
     /// cannot be cast into each other directly.
     /// </summary>
-    [EbxClassMeta((ushort)49289, (byte)4, (ushort)4, "SoldierShared")]
+    [EbxClassMeta(49289, 4, 4, "SoldierShared")]
     [Guid("308d112a-df25-0822-0b24-8e069411e8fe")]
     [ArrayGuid("a5cb863b-a4e5-ffed-2e63-fada1c5ce177")]
     public enum WeaponGripType_LH

@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Right-hand grips have their own numbering; 0 means no addon, like the left-hand enum.
     /// </summary>
-    [EbxClassMeta((ushort)49289, (byte)4, (ushort)4, "SoldierShared")]
+    [EbxClassMeta(49289, 4, 4, "SoldierShared")]
     [Guid("502c4738-44b2-2e17-9323-0050f702fb76")]
     [ArrayGuid("09293eff-4367-bcb6-520e-99982ff97373")]
     public enum WeaponGripType_RH

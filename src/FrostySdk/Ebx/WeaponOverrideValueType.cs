@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Each member selects which bullet field an override targets; stored numerically, so the order
     /// must stay fixed.
     /// </summary>
-    [EbxClassMeta((ushort)24714, (byte)1, (ushort)4, "SoldierShared")]
+    [EbxClassMeta(24714, 1, 4, "SoldierShared")]
     [Guid("d8333713-19c6-45d9-d2ec-61cbe9b7c64e")]
     [ArrayGuid("a5658976-32cc-ff27-a750-5703c5a76889")]
     public enum WeaponOverrideValueType

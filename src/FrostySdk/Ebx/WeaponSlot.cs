@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Slots 0 to 12 are real; NumSlots (13) is the count and NotDefined (14) lies outside the
     /// valid range.
     /// </summary>
-    [EbxClassMeta((ushort)49289, (byte)4, (ushort)4, "WeaponShared")]
+    [EbxClassMeta(49289, 4, 4, "WeaponShared")]
     [Guid("0e763aeb-6a82-d6f8-4868-e921a515a8bb")]
     [ArrayGuid("6088fb04-b4ac-cc88-532a-cca41bd82097")]
     public enum WeaponSlot

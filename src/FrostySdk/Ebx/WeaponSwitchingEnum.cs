@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// wsMeleeWeapon reuses value 7, the same as wsSlot7; in C# a value-to-name lookup may return
     /// either name.
     /// </summary>
-    [EbxClassMeta((ushort)49289, (byte)4, (ushort)4, "SoldierShared")]
+    [EbxClassMeta(49289, 4, 4, "SoldierShared")]
     [Guid("a20f271a-ceda-80ab-70e4-7a0e115c0ad8")]
     [ArrayGuid("1c449eeb-2ab1-4f6d-d221-3b59905e4ed3")]
     public enum WeaponSwitchingEnum

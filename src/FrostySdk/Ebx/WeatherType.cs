@@ -4,7 +4,7 @@ namespace FrostySdk.Ebx
 {
 	#region -- Enumerations --
 
-	[EbxClassMeta((ushort)24709, 1, 4, "TORMETROGameModesShared")]
+	[EbxClassMeta(24709, 1, 4, "TORMETROGameModesShared")]
 	[HashAttribute(2087335717)]
 	[GuidAttribute("96930be1-39cd-aa59-e3f8-ea272ee322d0")]
 	public enum WeatherType

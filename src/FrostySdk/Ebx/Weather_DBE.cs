@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// The range markers are aliases. Bad weather runs 3 to 9, rain 4 to 6 and snow 7 to 9.
 	/// </summary>
 	[GuidAttribute("39951ea5-4159-9e75-fc32-8fac615940ce")]
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+	[EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
 	public enum Weather_DBE
 	{
 		Weather_Sunny,

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Any (4) is a wildcard; Invalid (5) and Count (6) come after the real environments, so
     /// environments added later go before them.
     /// </summary>
-    [EbxClassMeta((ushort)49289, (byte)4, (ushort)4, "WebUtils")]
+    [EbxClassMeta(49289, 4, 4, "WebUtils")]
     [Guid("14a2afcb-95bc-d33a-44e2-f02b76c3cc41")]
     [ArrayGuid("f5eb5cc5-5b36-af7f-741e-53bbc06f65c6")]
     public enum WebUtilsEnvironment

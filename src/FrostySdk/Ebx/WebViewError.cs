@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// Values 0 to 4. Unknown is last at 4 and covers errors not otherwise listed.
 	/// </summary>
 	[GuidAttribute("c17fc01e-595c-04cd-29ef-a827afb344f5")]
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "WebBrowserShared")]
+	[EbxClassMetaAttribute(24709, 1, 4, "WebBrowserShared")]
 	public enum WebViewError
 	{
 		WEBVIEW_ERR_TIMEOUT,

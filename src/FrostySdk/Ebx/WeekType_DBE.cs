@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
 	/// mark the ranges: playoffs run 50 to 125 and special weeks are 150.
 	/// </summary>
 	[GuidAttribute("ab5da25d-2832-876a-3347-4e4838f7f9db")]
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+	[EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
 	public enum WeekType_DBE
 	{
 		WeekType_Pre_Season,

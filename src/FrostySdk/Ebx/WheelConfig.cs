@@ -9,18 +9,18 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[GuidAttribute("070a95ef-7aaf-6ff0-46aa-76ba341b354b")]
 	[ArrayGuidAttribute("b40454e2-1bc4-451f-c3ea-d4ae1d1dd849")]
-	[EbxClassMetaAttribute((ushort)0x4024, (byte)0x10, (ushort)0x70, "MotionMachineShared")]
+	[EbxClassMetaAttribute(0x4024, 0x10, 0x70, "MotionMachineShared")]
 	public  class WheelConfig
 	{
 		/// <summary>
 		/// FieldIndex order differs from offset order: InitialPosition lies first in memory at 0x00
 		/// but is index 5, so the two numberings are independent and both must be kept.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)0x6824, (uint)0x00, (Type)(null), (bool)false, (ushort)0x0000)]
+		[EbxFieldMetaAttribute(0x6824, 0x00, (Type)(null), (bool)false, 0x0000)]
 		[FieldIndex(5)]
 		public Vec3 InitialPosition { get { return _InitialPosition; } set { _InitialPosition = value; } }
 		protected Vec3 _InitialPosition = new Vec3();
-		[EbxFieldMetaAttribute((ushort)0x4824, (uint)0x10, (Type)(null), (bool)false, (ushort)0x0000)]
+		[EbxFieldMetaAttribute(0x4824, 0x10, (Type)(null), (bool)false, 0x0000)]
 		[FieldIndex(0)]
 		public WheelFrictionConfig FrictionConfig { get { return _FrictionConfig; } set { _FrictionConfig = value; } }
 		/// <summary>
@@ -28,19 +28,19 @@ namespace FrostySdk.Ebx
 		/// the following floats start right after it.
 		/// </summary>
 		protected WheelFrictionConfig _FrictionConfig = new WheelFrictionConfig();
-		[EbxFieldMetaAttribute((ushort)0x4024, (uint)0x58, (Type)(null), (bool)false, (ushort)0x0000)]
+		[EbxFieldMetaAttribute(0x4024, 0x58, (Type)(null), (bool)false, 0x0000)]
 		[FieldIndex(1)]
 		public MaterialDecl CollisionMaterialPair { get { return _CollisionMaterialPair; } set { _CollisionMaterialPair = value; } }
 		protected MaterialDecl _CollisionMaterialPair = new MaterialDecl();
-		[EbxFieldMetaAttribute((ushort)0x6136, (uint)0x5C, (Type)(null), (bool)false, (ushort)0x0000)]
+		[EbxFieldMetaAttribute(0x6136, 0x5C, (Type)(null), (bool)false, 0x0000)]
 		[FieldIndex(2)]
 		public float Radius { get { return _Radius; } set { _Radius = value; } }
 		protected float _Radius;
-		[EbxFieldMetaAttribute((ushort)0x6136, (uint)0x60, (Type)(null), (bool)false, (ushort)0x0000)]
+		[EbxFieldMetaAttribute(0x6136, 0x60, (Type)(null), (bool)false, 0x0000)]
 		[FieldIndex(3)]
 		public float Inertia { get { return _Inertia; } set { _Inertia = value; } }
 		protected float _Inertia;
-		[EbxFieldMetaAttribute((ushort)0x6136, (uint)0x64, (Type)(null), (bool)false, (ushort)0x0000)]
+		[EbxFieldMetaAttribute(0x6136, 0x64, (Type)(null), (bool)false, 0x0000)]
 		[FieldIndex(4)]
 		public float Resistance { get { return _Resistance; } set { _Resistance = value; } }
 		protected float _Resistance;

@@ -9,10 +9,10 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[GuidAttribute("446a4025-7631-cdcd-fb9e-f80c1a1ac463")]
 	[ArrayGuidAttribute("779af1ba-8da0-cba6-d964-0f11009841ac")]
-	[EbxClassMetaAttribute((ushort)0x0024, (byte)0x08, (ushort)0x08, "MotionMachineShared")]
+	[EbxClassMetaAttribute(0x0024, 0x08, 0x08, "MotionMachineShared")]
 	public  class WheelContacts
 	{
-		[EbxFieldMetaAttribute((ushort)0x0048, (uint)0x00, typeof(WheelContact), (bool)true, (ushort)0x4024)]
+		[EbxFieldMetaAttribute(0x0048, 0x00, typeof(WheelContact), (bool)true, 0x4024)]
 		[FieldIndex(0)]
 		public List<WheelContact> Contacts { get { return _Contacts; } set { _Contacts = value; } }
 		protected List<WheelContact> _Contacts = new List<WheelContact>();

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// Values 0 to 2, Normal first.
 	/// </summary>
 	[GuidAttribute("5f0b2539-d0df-dbdf-ce15-140ba1846ad4")]
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "GameplaySim")]
+	[EbxClassMetaAttribute(24709, 1, 4, "GameplaySim")]
 	public enum WheelPhysicsType
 	{
 		wptNormal,

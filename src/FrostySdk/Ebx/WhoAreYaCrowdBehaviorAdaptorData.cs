@@ -19,7 +19,7 @@ namespace FrostySdk.Ebx
 		/// Offset 0xC follows the EntityData fields and ends at the 0x10 given in the class meta;
 		/// index 1 comes after the base field indices.
 		/// </summary>
-		[EbxFieldMetaAttribute(0x6085, 0xC, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6085, 0xC, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		[HashAttribute(1006414986)]
 		public Realm Realm

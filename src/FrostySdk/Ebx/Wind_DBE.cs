@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// Calm is 0 and Max is 4, the same as Count. Invalid follows at 5.
 	/// </summary>
 	[GuidAttribute("9a4ae10b-c2b8-2a64-6b88-a881a913ac1b")]
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+	[EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
 	public enum Wind_DBE
 	{
 		Wind_Calm,

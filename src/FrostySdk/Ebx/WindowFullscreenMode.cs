@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// Values 0 to 2 in order, Windowed as the zero default.
 	/// </summary>
 	[GuidAttribute("1e5c4f08-c018-8fa7-1eb4-2f3258f47f36")]
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "App")]
+	[EbxClassMetaAttribute(24709, 1, 4, "App")]
 	public enum WindowFullscreenMode
 	{
 		WindowFullscreenMode_Windowed,

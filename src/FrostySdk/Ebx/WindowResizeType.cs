@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// "Maxmized" is spelled as it is stored. Keep the name when referring to it.
 	/// </summary>
 	[GuidAttribute("355be094-fb88-8f42-bd04-cca441bb50b8")]
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "App")]
+	[EbxClassMetaAttribute(24709, 1, 4, "App")]
 	public enum WindowResizeType
 	{
 		WindowResizeType_Minimized,

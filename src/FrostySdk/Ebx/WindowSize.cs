@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Each member's number is the window length itself, so the value can be used directly as a
     /// sample count, e.g. WindowSize_2048 is 2048.
     /// </summary>
-    [EbxClassMeta((ushort)24714, (byte)1, (ushort)4, "AudioCoreVoiceMonitorShared")]
+    [EbxClassMeta(24714, 1, 4, "AudioCoreVoiceMonitorShared")]
     [Guid("a3730608-0892-c0ea-4827-f46b90dc9523")]
     [ArrayGuid("7b6ba2ec-3aa0-6fb4-cca6-8f94e1746551")]
     public enum WindowSize

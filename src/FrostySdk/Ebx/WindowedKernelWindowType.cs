@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// Count is 5, the number of window types. It must remain the last member.
 	/// </summary>
 	[GuidAttribute("c1a6f360-d802-e7e2-333c-1607ac34ef37")]
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "AudioCore")]
+	[EbxClassMetaAttribute(24709, 1, 4, "AudioCore")]
 	public enum WindowedKernelWindowType
 	{
 		WindowedKernelWindowType_Rectangular,

@@ -9,17 +9,17 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[GuidAttribute("750ee058-e0ff-bf71-390c-b6927507f528")]
 	[ArrayGuidAttribute("b5bbf219-7beb-ed14-166d-085f5ad9ff07")]
-	[EbxClassMetaAttribute((ushort)0x0024, (byte)0x10, (ushort)0x70, "MotionMachineShared")]
+	[EbxClassMetaAttribute(0x0024, 0x10, 0x70, "MotionMachineShared")]
 	public  class WingConfig
 	{
 		/// <summary>
 		/// LocalTransform is first in memory but has FieldIndex 11, last in index order.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)0x6824, (uint)0x00, (Type)(null), (bool)false, (ushort)0x0000)]
+		[EbxFieldMetaAttribute(0x6824, 0x00, (Type)(null), (bool)false, 0x0000)]
 		[FieldIndex(11)]
 		public LinearTransform LocalTransform { get { return _LocalTransform; } set { _LocalTransform = value; } }
 		protected LinearTransform _LocalTransform = new LinearTransform();
-		[EbxFieldMetaAttribute((ushort)0x6136, (uint)0x40, (Type)(null), (bool)false, (ushort)0x0000)]
+		[EbxFieldMetaAttribute(0x6136, 0x40, (Type)(null), (bool)false, 0x0000)]
 		[FieldIndex(0)]
 		public float Lift { get { return _Lift; } set { _Lift = value; } }
 		protected float _Lift;
@@ -27,43 +27,43 @@ namespace FrostySdk.Ebx
 		/// The curve fields are PointerRef values typed as Curve2D, each occupying one 4-byte slot
 		/// between the float fields.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)0x0032, (uint)0x44, typeof(Curve2D), (bool)false, (ushort)0x0000)]
+		[EbxFieldMetaAttribute(0x0032, 0x44, typeof(Curve2D), (bool)false, 0x0000)]
 		[FieldIndex(1)]
 		public PointerRef LiftCoefficient { get { return _LiftCoefficient; } set { _LiftCoefficient = value; } }
 		protected PointerRef _LiftCoefficient;
-		[EbxFieldMetaAttribute((ushort)0x6136, (uint)0x48, (Type)(null), (bool)false, (ushort)0x0000)]
+		[EbxFieldMetaAttribute(0x6136, 0x48, (Type)(null), (bool)false, 0x0000)]
 		[FieldIndex(2)]
 		public float BaseAngleOfAttack { get { return _BaseAngleOfAttack; } set { _BaseAngleOfAttack = value; } }
 		protected float _BaseAngleOfAttack;
-		[EbxFieldMetaAttribute((ushort)0x6136, (uint)0x4C, (Type)(null), (bool)false, (ushort)0x0000)]
+		[EbxFieldMetaAttribute(0x6136, 0x4C, (Type)(null), (bool)false, 0x0000)]
 		[FieldIndex(3)]
 		public float AngularVelocityLiftModifier { get { return _AngularVelocityLiftModifier; } set { _AngularVelocityLiftModifier = value; } }
 		protected float _AngularVelocityLiftModifier;
-		[EbxFieldMetaAttribute((ushort)0x6136, (uint)0x50, (Type)(null), (bool)false, (ushort)0x0000)]
+		[EbxFieldMetaAttribute(0x6136, 0x50, (Type)(null), (bool)false, 0x0000)]
 		[FieldIndex(4)]
 		public float Drag { get { return _Drag; } set { _Drag = value; } }
 		protected float _Drag;
-		[EbxFieldMetaAttribute((ushort)0x0032, (uint)0x54, typeof(Curve2D), (bool)false, (ushort)0x0000)]
+		[EbxFieldMetaAttribute(0x0032, 0x54, typeof(Curve2D), (bool)false, 0x0000)]
 		[FieldIndex(5)]
 		public PointerRef DragCoefficient { get { return _DragCoefficient; } set { _DragCoefficient = value; } }
 		protected PointerRef _DragCoefficient;
-		[EbxFieldMetaAttribute((ushort)0x6136, (uint)0x58, (Type)(null), (bool)false, (ushort)0x0000)]
+		[EbxFieldMetaAttribute(0x6136, 0x58, (Type)(null), (bool)false, 0x0000)]
 		[FieldIndex(6)]
 		public float FlapLift { get { return _FlapLift; } set { _FlapLift = value; } }
 		protected float _FlapLift;
-		[EbxFieldMetaAttribute((ushort)0x6136, (uint)0x5C, (Type)(null), (bool)false, (ushort)0x0000)]
+		[EbxFieldMetaAttribute(0x6136, 0x5C, (Type)(null), (bool)false, 0x0000)]
 		[FieldIndex(7)]
 		public float FlapDrag { get { return _FlapDrag; } set { _FlapDrag = value; } }
 		protected float _FlapDrag;
-		[EbxFieldMetaAttribute((ushort)0x6136, (uint)0x60, (Type)(null), (bool)false, (ushort)0x0000)]
+		[EbxFieldMetaAttribute(0x6136, 0x60, (Type)(null), (bool)false, 0x0000)]
 		[FieldIndex(8)]
 		public float FlapTurnSpeed { get { return _FlapTurnSpeed; } set { _FlapTurnSpeed = value; } }
 		protected float _FlapTurnSpeed;
-		[EbxFieldMetaAttribute((ushort)0x0032, (uint)0x64, typeof(Curve2D), (bool)false, (ushort)0x0000)]
+		[EbxFieldMetaAttribute(0x0032, 0x64, typeof(Curve2D), (bool)false, 0x0000)]
 		[FieldIndex(9)]
 		public PointerRef MaxFlapAngleScaleFactor { get { return _MaxFlapAngleScaleFactor; } set { _MaxFlapAngleScaleFactor = value; } }
 		protected PointerRef _MaxFlapAngleScaleFactor;
-		[EbxFieldMetaAttribute((ushort)0x6136, (uint)0x68, (Type)(null), (bool)false, (ushort)0x0000)]
+		[EbxFieldMetaAttribute(0x6136, 0x68, (Type)(null), (bool)false, 0x0000)]
 		[FieldIndex(10)]
 		public float RotationModifier { get { return _RotationModifier; } set { _RotationModifier = value; } }
 		protected float _RotationModifier;

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// Messages run 0 to 3 in order: load, play, stop, unload. Count is 4.
 	/// </summary>
 	[GuidAttribute("9266fb61-f23a-5f26-68dc-44252f9bbe11")]
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballBroadcastShared")]
+	[EbxClassMetaAttribute(24709, 1, 4, "FootballBroadcastShared")]
 	public enum Wipe3DMsgId
 	{
 		Wipe3DMsg_Load,

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// None is 0, so a zeroed field turns wireframe off.
 	/// </summary>
 	[GuidAttribute("ea859ae1-9bb4-4714-c88e-4913c5a0d079")]
-	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "RenderBase")]
+	[EbxClassMetaAttribute(24709, 1, 4, "RenderBase")]
 	public enum WireframeMode
 	{
 		WireframeMode_None,

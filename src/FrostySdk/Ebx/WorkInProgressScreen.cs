@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx {
     /// <summary>
     /// This class adds no fields. It exists only so assets of this type resolve to a typed class.
     /// </summary>
-    [EbxClassMeta((ushort)50, (byte)4, (ushort)12, "WSShared")]
+    [EbxClassMeta(50, 4, 12, "WSShared")]
     [Guid("44034820-055e-ceb7-2911-9c796b61d9e1")]
     public class WorkInProgressScreen : UIScreenType
     {

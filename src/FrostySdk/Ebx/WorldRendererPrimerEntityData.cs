@@ -2,7 +2,7 @@ using System;
 using FrostySdk.Attributes;
 
 namespace FrostySdk.Ebx {
-    [EbxClassMeta((ushort)50, (byte)4, (ushort)12, "WSShared")]
+    [EbxClassMeta(50, 4, 12, "WSShared")]
     [Guid("69bb475e-c6e2-18a2-fe71-f8a5012326d7")]
     public class WorldRendererPrimerEntityData : EntityData
     {

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Type metadata for the data half of the boolean writer. The Guid and Hash attributes identify
     /// the class in asset files, so they must stay exactly as they are.
     /// </summary>
-    [EbxClassMeta((ushort) 0x31, (byte) 8, (ushort) 0x18, "CamerasShared"), GuidAttribute("265346ba-dc76-6915-4019-1df987188cef"), HashAttribute(-1536731026)]
+    [EbxClassMeta(0x31, 8, 0x18, "CamerasShared"), GuidAttribute("265346ba-dc76-6915-4019-1df987188cef"), HashAttribute(-1536731026)]
     public class WriteBooleanCameraControllerData : CameraControllerData
     {
         protected bool _Value;
@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
         /// Field index 2 follows Value at index 1. The pointer may only target a
         /// CameraBooleanAsset.
         /// </summary>
-        [HashAttribute(-558582989), EbxFieldMeta((ushort) 0x31, 40, typeof(CameraBooleanAsset), false, 0), FieldIndex(2)]
+        [HashAttribute(-558582989), EbxFieldMeta(0x31, 40, typeof(CameraBooleanAsset), false, 0), FieldIndex(2)]
         public PointerRef OutputBool
         {
             get => 

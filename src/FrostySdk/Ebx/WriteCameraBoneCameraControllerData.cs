@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Data for the bone writer. Its layout numbers match the boolean writer's.
     /// </summary>
-    [EbxClassMeta((ushort) 0x31, (byte) 8, (ushort) 0x18, "CamerasShared"), HashAttribute(1681854114), GuidAttribute("76b3f2c7-2b27-8d6e-5908-723596ee4880")]
+    [EbxClassMeta(0x31, 8, 0x18, "CamerasShared"), HashAttribute(1681854114), GuidAttribute("76b3f2c7-2b27-8d6e-5908-723596ee4880")]
     public class WriteCameraBoneCameraControllerData : CameraControllerData
     {
         protected CameraBoneName _BoneName;
@@ -15,7 +15,7 @@ namespace FrostySdk.Ebx
         /// The pointer may only target a CameraVec3Asset. Its hash matches OutputPosition in the
         /// animatable bone data.
         /// </summary>
-        [HashAttribute(723534880), FieldIndex(2), EbxFieldMeta((ushort) 0x31, 40, typeof(CameraVec3Asset), false, 0)]
+        [HashAttribute(723534880), FieldIndex(2), EbxFieldMeta(0x31, 40, typeof(CameraVec3Asset), false, 0)]
         public PointerRef OutputPosition
         {
             get => 

@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Runtime counterpart with no fields, paired with its Data class.
     /// </summary>
-    [EbxClassMeta((ushort) 0x31, (byte) 4, (ushort) 0, "Cameras"), HashAttribute(-139151757), GuidAttribute("5a7968b7-8fc9-6ce1-c9fe-4df2a828c2cd")]
+    [EbxClassMeta(0x31, 4, 0, "Cameras"), HashAttribute(-139151757), GuidAttribute("5a7968b7-8fc9-6ce1-c9fe-4df2a828c2cd")]
     public class WriteFloatCameraController : CameraController
     {
     }

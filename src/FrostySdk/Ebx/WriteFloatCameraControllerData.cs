@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Data for the float writer. The float Value comes first, then its target asset.
     /// </summary>
-    [EbxClassMeta((ushort) 0x31, (byte) 8, (ushort) 0x18, "CamerasShared"), HashAttribute(-1772598109), GuidAttribute("2e79af29-1143-3635-63c4-d307ea084d83")]
+    [EbxClassMeta(0x31, 8, 0x18, "CamerasShared"), HashAttribute(-1772598109), GuidAttribute("2e79af29-1143-3635-63c4-d307ea084d83")]
     public class WriteFloatCameraControllerData : CameraControllerData
     {
         protected float _Value;
@@ -14,7 +14,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// The pointer may only target a CameraFloatAsset, and it is written after Value.
         /// </summary>
-        [EbxFieldMeta((ushort) 0x31, 40, typeof(CameraFloatAsset), false, 0), HashAttribute(148895876), FieldIndex(2)]
+        [EbxFieldMeta(0x31, 40, typeof(CameraFloatAsset), false, 0), HashAttribute(148895876), FieldIndex(2)]
         public PointerRef OutputFloat
         {
             get => 

@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Holds a curve reference and the float variable it is written to, both as pointers.
     /// </summary>
-    [EbxClassMeta((ushort) 0x31, (byte) 8, (ushort) 0x18, "CamerasShared"), HashAttribute(-1141801835), GuidAttribute("42ffce71-da9f-ecff-24a1-30aafbe54caf")]
+    [EbxClassMeta(0x31, 8, 0x18, "CamerasShared"), HashAttribute(-1141801835), GuidAttribute("42ffce71-da9f-ecff-24a1-30aafbe54caf")]
     public class WriteFloatCurveCameraControllerData : CameraControllerData
     {
         protected PointerRef _Curve;
@@ -14,7 +14,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// The pointer may only target a FloatCurve.
         /// </summary>
-        [FieldIndex(1), EbxFieldMeta((ushort) 0x31, 0x20, typeof(FloatCurve), false, 0), HashAttribute(-964337067)]
+        [FieldIndex(1), EbxFieldMeta(0x31, 0x20, typeof(FloatCurve), false, 0), HashAttribute(-964337067)]
         public PointerRef Curve
         {
             get => 
@@ -26,7 +26,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// The Variable hash 1364393732 is shared with the schematic writers.
         /// </summary>
-        [HashAttribute(1364393732), EbxFieldMeta((ushort) 0x31, 40, typeof(CameraFloatAsset), false, 0), FieldIndex(2)]
+        [HashAttribute(1364393732), EbxFieldMeta(0x31, 40, typeof(CameraFloatAsset), false, 0), FieldIndex(2)]
         public PointerRef Variable
         {
             get => 

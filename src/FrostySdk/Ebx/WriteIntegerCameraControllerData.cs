@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Data for the integer writer. Its layout follows the float and boolean writers.
     /// </summary>
-    [GuidAttribute("f8634957-8105-0a91-a6db-ebbf77a80193"), EbxClassMeta((ushort) 0x31, (byte) 8, (ushort) 0x18, "CamerasShared"), HashAttribute(-1481846616)]
+    [GuidAttribute("f8634957-8105-0a91-a6db-ebbf77a80193"), EbxClassMeta(0x31, 8, 0x18, "CamerasShared"), HashAttribute(-1481846616)]
     public class WriteIntegerCameraControllerData : CameraControllerData
     {
         protected int _Value;
@@ -14,7 +14,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// The pointer may only target a CameraIntegerAsset.
         /// </summary>
-        [FieldIndex(2), EbxFieldMeta((ushort) 0x31, 40, typeof(CameraIntegerAsset), false, 0), HashAttribute(-260811815)]
+        [FieldIndex(2), EbxFieldMeta(0x31, 40, typeof(CameraIntegerAsset), false, 0), HashAttribute(-260811815)]
         public PointerRef OutputInteger
         {
             get => 

@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Runtime counterpart with no fields, paired with its Data class.
     /// </summary>
-    [EbxClassMeta((ushort) 0x31, (byte) 4, (ushort) 0, "Cameras"), HashAttribute(403464855), GuidAttribute("60aff74c-b37e-270b-01f1-5916dc07e3eb")]
+    [EbxClassMeta(0x31, 4, 0, "Cameras"), HashAttribute(403464855), GuidAttribute("60aff74c-b37e-270b-01f1-5916dc07e3eb")]
     public class WriteLinearTransformCameraController : CameraController
     {
     }

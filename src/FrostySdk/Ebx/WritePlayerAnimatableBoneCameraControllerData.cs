@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Identifies the bone by name string rather than CameraBoneName.
     /// </summary>
-    [HashAttribute(2069688546), EbxClassMeta((ushort) 0x31, (byte) 8, (ushort) 0x18, "CamerasShared"), GuidAttribute("f94bafa3-c284-5ff2-910d-9b48969bca60")]
+    [HashAttribute(2069688546), EbxClassMeta(0x31, 8, 0x18, "CamerasShared"), GuidAttribute("f94bafa3-c284-5ff2-910d-9b48969bca60")]
     public class WritePlayerAnimatableBoneCameraControllerData : CameraControllerData
     {
         /// <summary>
@@ -15,7 +15,7 @@ namespace FrostySdk.Ebx
         protected PointerRef _OutputPosition;
         protected bool _ReverseTransform;
 
-        [HashAttribute(-392755781), EbxFieldMeta((ushort) 0x2073, 0x20, null, false, 0), FieldIndex(1)]
+        [HashAttribute(-392755781), EbxFieldMeta(0x2073, 0x20, null, false, 0), FieldIndex(1)]
         public CString BoneName
         {
             get => 
@@ -27,7 +27,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// Despite the name, the pointer targets a CameraLinearTransformAsset, not a vector asset.
         /// </summary>
-        [FieldIndex(2), EbxFieldMeta((ushort) 0x31, 40, typeof(CameraLinearTransformAsset), false, 0), HashAttribute(723534880)]
+        [FieldIndex(2), EbxFieldMeta(0x31, 40, typeof(CameraLinearTransformAsset), false, 0), HashAttribute(723534880)]
         public PointerRef OutputPosition
         {
             get => 

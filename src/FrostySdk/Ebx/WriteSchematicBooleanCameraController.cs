@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Runtime counterpart with no fields, paired with its Data class.
     /// </summary>
-    [EbxClassMeta((ushort) 0x31, (byte) 4, (ushort) 0, "Cameras"), HashAttribute(485868866), GuidAttribute("c05e5d24-a284-c7af-6584-ff13d83c6fd7")]
+    [EbxClassMeta(0x31, 4, 0, "Cameras"), HashAttribute(485868866), GuidAttribute("c05e5d24-a284-c7af-6584-ff13d83c6fd7")]
     public class WriteSchematicBooleanCameraController : CameraController
     {
     }

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// The schematic writers all share this three-field shape: PropertyName, Variable and
     /// OnlyIfHasConnectionValue. Only the asset type of Variable differs.
     /// </summary>
-    [HashAttribute(1922508553), EbxClassMeta((ushort) 0x31, (byte) 8, (ushort) 0x18, "CamerasShared"), GuidAttribute("974d2c42-e328-714f-20b9-8f43d6bb2f92")]
+    [HashAttribute(1922508553), EbxClassMeta(0x31, 8, 0x18, "CamerasShared"), GuidAttribute("974d2c42-e328-714f-20b9-8f43d6bb2f92")]
     public class WriteSchematicBooleanCameraControllerData : CameraControllerData
     {
         /// <summary>
@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
         protected PointerRef _Variable;
         protected bool _OnlyIfHasConnectionValue;
 
-        [FieldIndex(1), EbxFieldMeta((ushort) 0x2073, 0x20, null, false, 0), HashAttribute(1910481304)]
+        [FieldIndex(1), EbxFieldMeta(0x2073, 0x20, null, false, 0), HashAttribute(1910481304)]
         public CString PropertyName
         {
             get => 
@@ -28,7 +28,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// The pointer may only target a CameraBooleanAsset.
         /// </summary>
-        [FieldIndex(2), EbxFieldMeta((ushort) 0x31, 40, typeof(CameraBooleanAsset), false, 0), HashAttribute(1364393732)]
+        [FieldIndex(2), EbxFieldMeta(0x31, 40, typeof(CameraBooleanAsset), false, 0), HashAttribute(1364393732)]
         public PointerRef Variable
         {
             get => 
@@ -40,7 +40,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// The hash 35072960 is shared by every schematic writer, so keep it when copying.
         /// </summary>
-        [HashAttribute(35072960), EbxFieldMeta((ushort) 0x60a3, 0x30, null, false, 0), FieldIndex(3)]
+        [HashAttribute(35072960), EbxFieldMeta(0x60a3, 0x30, null, false, 0), FieldIndex(3)]
         public bool OnlyIfHasConnectionValue
         {
             get => 

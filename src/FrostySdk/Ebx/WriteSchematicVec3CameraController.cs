@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Runtime counterpart with no fields, paired with its Data class.
     /// </summary>
-    [EbxClassMeta((ushort) 0x31, (byte) 4, (ushort) 0, "Cameras"), HashAttribute(-686651165), GuidAttribute("e200997b-7fff-58ab-760c-2d894b7d87d7")]
+    [EbxClassMeta(0x31, 4, 0, "Cameras"), HashAttribute(-686651165), GuidAttribute("e200997b-7fff-58ab-760c-2d894b7d87d7")]
     public class WriteSchematicVec3CameraController : CameraController
     {
     }

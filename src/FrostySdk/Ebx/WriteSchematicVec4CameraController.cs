@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Runtime counterpart with no fields, paired with its Data class.
     /// </summary>
-    [EbxClassMeta((ushort) 0x31, (byte) 4, (ushort) 0, "Cameras"), HashAttribute(-1159786351), GuidAttribute("282c44a6-4673-797d-e783-44ec0f7d6c55")]
+    [EbxClassMeta(0x31, 4, 0, "Cameras"), HashAttribute(-1159786351), GuidAttribute("282c44a6-4673-797d-e783-44ec0f7d6c55")]
     public class WriteSchematicVec4CameraController : CameraController
     {
     }

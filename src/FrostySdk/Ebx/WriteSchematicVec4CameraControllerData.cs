@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// This class has the shared schematic shape, with a Vec4 target.
     /// </summary>
-    [GuidAttribute("46d66dc0-d885-2746-1961-ba02b0dfe439"), EbxClassMeta((ushort) 0x31, (byte) 8, (ushort) 0x18, "CamerasShared"), HashAttribute(184736630)]
+    [GuidAttribute("46d66dc0-d885-2746-1961-ba02b0dfe439"), EbxClassMeta(0x31, 8, 0x18, "CamerasShared"), HashAttribute(184736630)]
     public class WriteSchematicVec4CameraControllerData : CameraControllerData
     {
         /// <summary>
@@ -15,7 +15,7 @@ namespace FrostySdk.Ebx
         protected PointerRef _Variable;
         protected bool _OnlyIfHasConnectionValue;
 
-        [FieldIndex(1), EbxFieldMeta((ushort) 0x2073, 0x20, null, false, 0), HashAttribute(1910481304)]
+        [FieldIndex(1), EbxFieldMeta(0x2073, 0x20, null, false, 0), HashAttribute(1910481304)]
         public CString PropertyName
         {
             get => 
@@ -27,7 +27,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// The pointer may only target a CameraVec4Asset.
         /// </summary>
-        [EbxFieldMeta((ushort) 0x31, 40, typeof(CameraVec4Asset), false, 0), HashAttribute(1364393732), FieldIndex(2)]
+        [EbxFieldMeta(0x31, 40, typeof(CameraVec4Asset), false, 0), HashAttribute(1364393732), FieldIndex(2)]
         public PointerRef Variable
         {
             get => 
@@ -39,7 +39,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// The hash, index and type code all match the other schematic writers.
         /// </summary>
-        [FieldIndex(3), EbxFieldMeta((ushort) 0x60a3, 0x30, null, false, 0), HashAttribute(35072960)]
+        [FieldIndex(3), EbxFieldMeta(0x60a3, 0x30, null, false, 0), HashAttribute(35072960)]
         public bool OnlyIfHasConnectionValue
         {
             get => 

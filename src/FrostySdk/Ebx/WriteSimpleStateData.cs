@@ -7,21 +7,21 @@ namespace FrostySdk.Ebx {
     /// This is the base of the write-state types. The subclass grows the size from 12 to 16 to hold
     /// its value.
     /// </summary>
-    [EbxClassMeta((ushort)50, (byte)4, (ushort)12, "JalreToShared")]
+    [EbxClassMeta(50, 4, 12, "JalreToShared")]
     [Guid("637104ce-df6b-bdbd-fe94-43a42cfba833")]
     public class WriteSimpleStateData : DataContainer
     {
         /// <summary>
         /// Offset 8 is directly after the base container data. The subclass's bool begins at 12.
         /// </summary>
-        [EbxFieldMeta((ushort)50, 8, typeof(SimpleStateData), false, 0)]
+        [EbxFieldMeta(50, 8, typeof(SimpleStateData), false, 0)]
         [FieldIndex(0)]
         public PointerRef TargetSimpleStateData { get => _TargetSimpleStateData; set => _TargetSimpleStateData = value; }
         [IsTransient]
         [FieldIndex(-2)]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta((ushort)8310, 8, null, false, 0)]
+        [EbxFieldMeta(8310, 8, null, false, 0)]
         public CString __Id { get => GetId(); set => __id = value; }
         protected PointerRef _TargetSimpleStateData;
 

@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Runtime counterpart with no fields, paired with its Data class.
     /// </summary>
-    [EbxClassMeta((ushort) 0x31, (byte) 4, (ushort) 0, "Cameras"), GuidAttribute("d14bd85f-f8d4-f263-82ad-2878901fa1cf"), HashAttribute(-620413771)]
+    [EbxClassMeta(0x31, 4, 0, "Cameras"), GuidAttribute("d14bd85f-f8d4-f263-82ad-2878901fa1cf"), HashAttribute(-620413771)]
     public class WriteVec3CameraController : CameraController
     {
     }

@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Runtime counterpart with no fields, paired with its Data class.
     /// </summary>
-    [EbxClassMeta((ushort) 0x31, (byte) 4, (ushort) 0, "Cameras"), HashAttribute(957828396), GuidAttribute("59824909-e857-c498-bb31-6066d75955bd")]
+    [EbxClassMeta(0x31, 4, 0, "Cameras"), HashAttribute(957828396), GuidAttribute("59824909-e857-c498-bb31-6066d75955bd")]
     public class WriteVec4CameraController : CameraController
     {
     }

@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Runtime class with no fields. No Data class for it appears alongside it.
     /// </summary>
-    [EbxClassMeta((ushort) 0x31, (byte) 4, (ushort) 0, "Cameras"), GuidAttribute("c416e4ae-c12e-af9d-fc06-bd6d609c1792"), HashAttribute(-1844017921)]
+    [EbxClassMeta(0x31, 4, 0, "Cameras"), GuidAttribute("c416e4ae-c12e-af9d-fc06-bd6d609c1792"), HashAttribute(-1844017921)]
     public class WriteYawPitchCameraController : CameraController
     {
     }

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Count (5) equals the number of phrases and is a bound, not a phrase; add new phrases before
     /// it.
     /// </summary>
-    [EbxClassMeta((ushort)24714, (byte)1, (ushort)4, "CasablancaShared")]
+    [EbxClassMeta(24714, 1, 4, "CasablancaShared")]
     [Guid("0bd3772e-18c6-c607-a463-2c24f81807f5")]
     [ArrayGuid("0ffb7cde-5ef5-ebc2-2fb5-2ebeabc709d2")]
     public enum XBoneSystemPhrase

@@ -4,7 +4,7 @@ namespace FrostySdk.Ebx
 {
 	#region -- Enumerations --
 
-	[EbxClassMeta((ushort)24709, 1, 4, "CamerasShared")]
+	[EbxClassMeta(24709, 1, 4, "CamerasShared")]
 	[HashAttribute(1774194621)]
 	[GuidAttribute("b8eac71d-f0b5-94cc-a6fb-2a269020b224")]
 	public enum YawPitchUnit

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
     /// Stored numerically; AllFociAndStreaming (3) covers both AllStreaming (1) and AllFoci (2),
     /// but it is its own value, not a flag combination.
     /// </summary>
-    [EbxClassMeta((ushort)49289, (byte)4, (ushort)4, "ZoneStreamer")]
+    [EbxClassMeta(49289, 4, 4, "ZoneStreamer")]
     [Guid("9d6bda2a-10c7-8a8b-049d-81d7e53797f0")]
     [ArrayGuid("c8a54a84-5798-bdf4-d4b4-5eba6bb70e80")]
     public enum ZoneStreamerQueryEntityMode

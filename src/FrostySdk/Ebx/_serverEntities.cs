@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
     /// entity declares no fields of its own here.
     /// </summary>
     [GuidAttribute("8d2a4d4f-260e-8749-2fb3-13cbee012ada")]
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "EntityNetwork")]
+    [EbxClassMeta(49, 4, 0, "EntityNetwork")]
     public class ServerSyncedTransformEntity : Entity
     {
         /// <summary>
@@ -26,7 +26,7 @@ namespace FrostySdk.Ebx
     /// GUID alone tells the two types apart.
     /// </summary>
     [GuidAttribute("c5f4f96f-8805-65e8-d93d-b12bb4d1ddc3")]
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "EntityNetwork")]
+    [EbxClassMeta(49, 4, 0, "EntityNetwork")]
     public class ServerSyncedUIntEntity : Entity
     {
         public ServerSyncedUIntEntity()
@@ -39,7 +39,7 @@ namespace FrostySdk.Ebx
     /// belong to different modules, as this one does compared with the two above.
     /// </summary>
     [GuidAttribute("4255a54c-c744-cf62-8886-e0230e699bc6")]
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMeta(49, 4, 0, "ExampleGameplayServer")]
     public class ServerTacticalObjectiveEntity : Entity
     {
         public ServerTacticalObjectiveEntity()
@@ -48,7 +48,7 @@ namespace FrostySdk.Ebx
     }
 
     [GuidAttribute("db11e1d7-2b9d-30c8-60e9-83e412af515e")]
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMeta(49, 4, 0, "ExampleGameplayServer")]
     public class ServerTeamEntity : Entity
     {
         public ServerTeamEntity()
@@ -57,7 +57,7 @@ namespace FrostySdk.Ebx
     }
 
     [GuidAttribute("99154a26-2b1e-fcc0-84a7-dc0107dd4bb4")]
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMeta(49, 4, 0, "ExampleGameplayServer")]
     public class ServerTeamFilterEntity : Entity
     {
         public ServerTeamFilterEntity()
@@ -66,7 +66,7 @@ namespace FrostySdk.Ebx
     }
 
     [GuidAttribute("38046710-7bf4-5988-76ea-5fae12ee754d")]
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMeta(49, 4, 0, "ExampleGameplayServer")]
     public class ServerTeleportEntity : Entity
     {
         public ServerTeleportEntity()
@@ -75,7 +75,7 @@ namespace FrostySdk.Ebx
     }
 
     [GuidAttribute("89366514-fed0-3bc9-fe85-e035abd9437c")]
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMeta(49, 4, 0, "ExampleGameplayServer")]
     public class ServerTerrainDynamicDecalEntity : Entity
     {
         public ServerTerrainDynamicDecalEntity()
@@ -88,7 +88,7 @@ namespace FrostySdk.Ebx
     /// base are inherited, so the base class must stay in step with the data layout.
     /// </summary>
     [GuidAttribute("58beaa0d-c33d-8a41-31fe-e53738bdf0b5")]
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "GameplayClientServer")]
+    [EbxClassMeta(49, 4, 0, "GameplayClientServer")]
     public class ServerTerrainEntity : ServerPhysicsEntityBase
     {
         public ServerTerrainEntity()
@@ -102,7 +102,7 @@ namespace FrostySdk.Ebx
     /// adding new types.
     /// </summary>
     [GuidAttribute("a075d508-b214-babe-9aec-590943ca22f7")]
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "GameplaySim")]
+    [EbxClassMeta(16418, 8, 0, "GameplaySim")]
     public class ServerTerrainHealthCollisionMessage
     {
         public ServerTerrainHealthCollisionMessage()
@@ -114,7 +114,7 @@ namespace FrostySdk.Ebx
     /// This adds no fields to ServerGameHealthComponent. Its layout is the base layout.
     /// </summary>
     [GuidAttribute("525d1bd4-1a1d-16f5-570c-9a491ef7ecd0")]
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "GameplayClientServer")]
+    [EbxClassMeta(49, 4, 0, "GameplayClientServer")]
     public class ServerTerrainHealthComponent : ServerGameHealthComponent
     {
         public ServerTerrainHealthComponent()
@@ -123,7 +123,7 @@ namespace FrostySdk.Ebx
     }
 
     [GuidAttribute("9394988d-c0fe-2de9-4f9c-2ceef1c95c27")]
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "GameplayClientServer")]
+    [EbxClassMeta(49, 4, 0, "GameplayClientServer")]
     public class ServerTerrainPhysicsComponent : PhysicsComponent
     {
         public ServerTerrainPhysicsComponent()
@@ -132,7 +132,7 @@ namespace FrostySdk.Ebx
     }
 
     [GuidAttribute("348ce340-b95d-8a4f-036e-b328e5ce0db9")]
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMeta(49, 4, 0, "ExampleGameplayServer")]
     public class ServerTrackComponent : ServerMeshComponent
     {
         public ServerTrackComponent()
@@ -141,7 +141,7 @@ namespace FrostySdk.Ebx
     }
 
     [GuidAttribute("73ab3cc0-9e51-a43f-9344-305bf96bda63")]
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMeta(49, 4, 0, "ExampleGameplayServer")]
     public class ServerWheelComponent : ServerGameComponentBase
     {
         public ServerWheelComponent()
@@ -154,7 +154,7 @@ namespace FrostySdk.Ebx
     /// changes this one's inheritance chain.
     /// </summary>
     [GuidAttribute("ff211cfd-90f1-6e38-964d-c98fd87490ce")]
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMeta(49, 4, 0, "ExampleGameplayServer")]
     public class ServerTrackWheelComponent : ServerWheelComponent
     {
         public ServerTrackWheelComponent()
@@ -163,7 +163,7 @@ namespace FrostySdk.Ebx
     }
 
     [GuidAttribute("ed7dde78-355b-eb87-58a3-edb8c66b46e6")]
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMeta(49, 4, 0, "ExampleGameplayServer")]
     public class ServerUnderFireTriggerEntity : ServerTriggerEntity
     {
         public ServerUnderFireTriggerEntity()
@@ -176,7 +176,7 @@ namespace FrostySdk.Ebx
     /// ServerTerrainHealthCollisionMessage.
     /// </summary>
     [GuidAttribute("2b58d4c5-50e0-c1a7-755e-6b39a380f2da")]
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "GameplayClientServer")]
+    [EbxClassMeta(16418, 8, 0, "GameplayClientServer")]
     public class ServerUnloadLevelMessage
     {
         public ServerUnloadLevelMessage()
@@ -185,7 +185,7 @@ namespace FrostySdk.Ebx
     }
 
     [GuidAttribute("ac14259a-5a57-d4c1-7532-9dd334a11c30")]
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMeta(49, 4, 0, "ExampleGameplayServer")]
     public class ServerUnlockComponent : ServerGameComponentBase
     {
         public ServerUnlockComponent()

@@ -1,9 +1,9 @@
 namespace FrostySdk.Ebx {
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)16, "BWAudio")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 16, "BWAudio")]
     public class BWAudioAction : DataContainer {
         [FrostySdk.Attributes.DisplayNameAttribute("Id")]
         [FrostySdk.Attributes.IsTransientAttribute]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(8310, 8u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.CategoryAttribute("Annotations")]
         [FrostySdk.Attributes.FieldIndexAttribute(-2)]
         public CString __Id {
@@ -19,7 +19,7 @@ namespace FrostySdk.Ebx {
         /// Offset 8 directly follows the DataContainer header. SlotId at 12 then closes the 16-byte
         /// class size declared in the class metadata.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49421, 8u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49421, 8u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(0)]
         public uint NameHash {
             get {
@@ -30,7 +30,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49405, 12u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 12u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
         public int SlotId {
             get {
@@ -68,14 +68,14 @@ namespace FrostySdk.Ebx {
         }
     }
 
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)12, "BWAudio")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 12, "BWAudio")]
     public class BWAudioActionData : DataContainerPolicyAsset {
     }
 
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)24, "BWAudio")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 24, "BWAudio")]
     public class BWAudioActionList : Asset {
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 12u, typeof(BWAudioActionMasterList), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 12u, typeof(BWAudioActionMasterList), false, 0)]
         public PointerRef Actions {
             get {
                 return _Actions;
@@ -86,7 +86,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 16u, typeof(SoundPatchConfigurationAsset), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 16u, typeof(SoundPatchConfigurationAsset), false, 0)]
         public PointerRef ConfigurationAsset {
             get {
                 return _ConfigurationAsset;
@@ -100,7 +100,7 @@ namespace FrostySdk.Ebx {
         /// This is an array of pointers whose element type is BWAudioActionListParameterOverride.
         /// The array header is at offset 20, inside the 24-byte class size.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)65, 20u, typeof(BWAudioActionListParameterOverride), true, (ushort)53)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(65, 20u, typeof(BWAudioActionListParameterOverride), true, 53)]
         [FrostySdk.Attributes.FieldIndexAttribute(3)]
         public System.Collections.Generic.List<PointerRef> Parameters {
             get {
@@ -115,10 +115,10 @@ namespace FrostySdk.Ebx {
         protected System.Collections.Generic.List<PointerRef> _Parameters = new System.Collections.Generic.List<PointerRef>();
     }
 
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)20, "BWAudio")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 20, "BWAudio")]
     public class BWAudioActionListParameterOverride : DataContainer {
         [FrostySdk.Attributes.CategoryAttribute("Annotations")]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(8310, 8u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(-2)]
         [FrostySdk.Attributes.DisplayNameAttribute("Id")]
         [FrostySdk.Attributes.IsTransientAttribute]
@@ -132,7 +132,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(0)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 8u, typeof(BWAudioParameterAction), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 8u, typeof(BWAudioParameterAction), false, 0)]
         public PointerRef Action {
             get {
                 return _Action;
@@ -143,7 +143,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49469, 12u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 12u, (System.Type)null, false, 0)]
         public float OverrideValue {
             get {
                 return _OverrideValue;
@@ -157,7 +157,7 @@ namespace FrostySdk.Ebx {
         /// Relative is a one-byte bool at offset 16. The 20-byte class size leaves padding after
         /// it.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49325, 16u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 16u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
         public bool Relative {
             get {
@@ -190,9 +190,9 @@ namespace FrostySdk.Ebx {
         }
     }
 
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)24, "BWAudio")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 24, "BWAudio")]
     public class BWAudioActionMasterList : Asset {
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 12u, typeof(SoundPatchAsset), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 12u, typeof(SoundPatchAsset), false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
         public PointerRef MasterPatchAsset {
             get {
@@ -204,7 +204,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)16509, 16u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(16509, 16u, (System.Type)null, false, 0)]
         public CString SlotsName {
             get {
                 return _SlotsName;
@@ -219,7 +219,7 @@ namespace FrostySdk.Ebx {
         /// can appear here, and BWAudioActionListParameterOverride.Action can target them.
         /// </summary>
         [FrostySdk.Attributes.FieldIndexAttribute(3)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)65, 20u, typeof(BWAudioAction), true, (ushort)53)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(65, 20u, typeof(BWAudioAction), true, 53)]
         public System.Collections.Generic.List<PointerRef> Actions {
             get {
                 return _Actions;
@@ -238,13 +238,13 @@ namespace FrostySdk.Ebx {
     /// at offset 96, after the AudioOwnerComponentData base, and use field indexes 6 to 12,
     /// continuing the base class's numbering.
     /// </summary>
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)16, (ushort)128, "BWAudio")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(53, 16, 128, "BWAudio")]
     public class BWAudioComponentData : AudioOwnerComponentData {
         /// <summary>
         /// IsPlayer is stored as a float, not a bool, at offset 96. Changing its type would move
         /// FilterId and every later offset.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49469, 96u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 96u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(6)]
         public float IsPlayer {
             get {
@@ -256,7 +256,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(7)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49405, 100u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 100u, (System.Type)null, false, 0)]
         public int FilterId {
             get {
                 return _FilterId;
@@ -270,7 +270,7 @@ namespace FrostySdk.Ebx {
         /// This is an array of strings, with element type code 16509 matching CString fields like
         /// SlotsName. Each element is a CString, not a pointer.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)65, 104u, (System.Type)null, true, (ushort)16509)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(65, 104u, (System.Type)null, true, 16509)]
         [FrostySdk.Attributes.FieldIndexAttribute(8)]
         public System.Collections.Generic.List<CString> InputParameters {
             get {
@@ -281,7 +281,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 108u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 108u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(9)]
         public PointerRef SoundData {
             get {
@@ -293,7 +293,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(10)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 112u, typeof(BWAudioActionData), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 112u, typeof(BWAudioActionData), false, 0)]
         public PointerRef SoundActionData {
             get {
                 return _SoundActionData;
@@ -304,7 +304,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(11)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 116u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 116u, (System.Type)null, false, 0)]
         public PointerRef MovementData {
             get {
                 return _MovementData;
@@ -314,7 +314,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 120u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 120u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(12)]
         public PointerRef CombatData {
             get {
@@ -338,10 +338,10 @@ namespace FrostySdk.Ebx {
     /// field indexes interleave value and flag: IsPlayer 1, HasIsPlayer 2, FilterId 3, HasFilterId
     /// 4. The byte offsets group all values at 12 to 36 and all flags at 40 to 47 instead.
     /// </summary>
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)48, "BWAudio")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 48, "BWAudio")]
     public class BWAudioComponentDataTemplate : Template {
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49469, 12u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 12u, (System.Type)null, false, 0)]
         public float IsPlayer {
             get {
                 return _IsPlayer;
@@ -351,7 +351,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49405, 16u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 16u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(3)]
         public int FilterId {
             get {
@@ -363,7 +363,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(5)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)65, 20u, (System.Type)null, true, (ushort)16509)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(65, 20u, (System.Type)null, true, 16509)]
         public System.Collections.Generic.List<CString> InputParameters {
             get {
                 return _InputParameters;
@@ -374,7 +374,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(8)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 24u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 24u, (System.Type)null, false, 0)]
         public PointerRef SoundData {
             get {
                 return _SoundData;
@@ -384,7 +384,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 28u, typeof(BWAudioActionData), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 28u, typeof(BWAudioActionData), false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(10)]
         public PointerRef SoundActionData {
             get {
@@ -395,7 +395,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 32u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 32u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(12)]
         public PointerRef MovementData {
             get {
@@ -407,7 +407,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(14)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 36u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 36u, (System.Type)null, false, 0)]
         public PointerRef CombatData {
             get {
                 return _CombatData;
@@ -422,7 +422,7 @@ namespace FrostySdk.Ebx {
         /// size. Adding a field here means changing that size.
         /// </summary>
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49325, 40u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 40u, (System.Type)null, false, 0)]
         public bool HasIsPlayer {
             get {
                 return _HasIsPlayer;
@@ -432,7 +432,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49325, 41u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 41u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(4)]
         public bool HasFilterId {
             get {
@@ -447,7 +447,7 @@ namespace FrostySdk.Ebx {
         /// AppendInputParameters sits between HasFilterId and HasInputParameters in both index and
         /// offset, so the flags are not ordered the same way as the value fields.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49325, 42u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 42u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(6)]
         public bool AppendInputParameters {
             get {
@@ -458,7 +458,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49325, 43u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 43u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(7)]
         public bool HasInputParameters {
             get {
@@ -469,7 +469,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49325, 44u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 44u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(9)]
         public bool HasSoundData {
             get {
@@ -481,7 +481,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(11)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49325, 45u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 45u, (System.Type)null, false, 0)]
         public bool HasSoundActionData {
             get {
                 return _HasSoundActionData;
@@ -491,7 +491,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49325, 46u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 46u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(13)]
         public bool HasMovementData {
             get {
@@ -503,7 +503,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(15)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49325, 47u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 47u, (System.Type)null, false, 0)]
         public bool HasCombatData {
             get {
                 return _HasCombatData;
@@ -529,9 +529,9 @@ namespace FrostySdk.Ebx {
         protected bool _HasCombatData;
     }
 
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)20, "BWAudio")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 20, "BWAudio")]
     public class BWAudioCSMSoundActionData : BWAudioActionData {
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49405, 12u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49405, 12u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
         public int FilterId {
             get {
@@ -547,7 +547,7 @@ namespace FrostySdk.Ebx {
         /// types its target as the BWAudioActionData base, so this subclass can fill it.
         /// </summary>
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)65, 16u, typeof(BWAudioActionList), true, (ushort)53)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(65, 16u, typeof(BWAudioActionList), true, 53)]
         public System.Collections.Generic.List<PointerRef> ActionLists {
             get {
                 return _ActionLists;
@@ -565,10 +565,10 @@ namespace FrostySdk.Ebx {
     /// containing only the array header at offset 0. It is embedded inline at offset 12 in
     /// BWAudioEnvelopeAsset and at offset 40 in BWAudioEnvelopeNodeData.
     /// </summary>
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)41, (byte)4, (ushort)4, "Entity")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(41, 4, 4, "Entity")]
     public class BWAudioEnvelope {
         [FrostySdk.Attributes.FieldIndexAttribute(0)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)65, 0u, typeof(BWAudioEnvelopePoint), true, (ushort)32809)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(65, 0u, typeof(BWAudioEnvelopePoint), true, 32809)]
         public System.Collections.Generic.List<BWAudioEnvelopePoint> Points {
             get {
                 return _Points;
@@ -604,10 +604,10 @@ namespace FrostySdk.Ebx {
         protected System.Collections.Generic.List<BWAudioEnvelopePoint> _Points = new System.Collections.Generic.List<BWAudioEnvelopePoint>();
     }
 
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)16, "Audio")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 16, "Audio")]
     public class BWAudioEnvelopeAsset : Asset {
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)41, 12u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(41, 12u, (System.Type)null, false, 0)]
         public BWAudioEnvelope Envelope {
             get {
                 return _Envelope;
@@ -619,14 +619,14 @@ namespace FrostySdk.Ebx {
         protected BWAudioEnvelope _Envelope = new BWAudioEnvelope();
     }
 
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)48, "BWAudio")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 48, "BWAudio")]
     public class BWAudioEnvelopeNodeData : AudioGraphNodeData {
         /// <summary>
         /// Each port occupies 8 bytes starting at offset 8, so X, EnvelopeIn, Y and Region take up
         /// offsets 8 to 39 before the envelope.
         /// </summary>
         [FrostySdk.Attributes.FieldIndexAttribute(0)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)32809, 8u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 8u, (System.Type)null, false, 0)]
         public AudioGraphNodePort X {
             get {
                 return _X;
@@ -636,7 +636,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)32809, 16u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 16u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
         public AudioGraphNodePort EnvelopeIn {
             get {
@@ -648,7 +648,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)32809, 24u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 24u, (System.Type)null, false, 0)]
         public AudioGraphNodePort Y {
             get {
                 return _Y;
@@ -658,7 +658,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)32809, 32u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 32u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(3)]
         public AudioGraphNodePort Region {
             get {
@@ -674,7 +674,7 @@ namespace FrostySdk.Ebx {
         /// decides which one applies when both are set.
         /// </summary>
         [FrostySdk.Attributes.FieldIndexAttribute(4)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)41, 40u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(41, 40u, (System.Type)null, false, 0)]
         public BWAudioEnvelope Envelope {
             get {
                 return _Envelope;
@@ -685,7 +685,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(5)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 44u, typeof(BWAudioEnvelopeAsset), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 44u, typeof(BWAudioEnvelopeAsset), false, 0)]
         public PointerRef EnvelopeAsset {
             get {
                 return _EnvelopeAsset;
@@ -706,10 +706,10 @@ namespace FrostySdk.Ebx {
     /// Each point takes 20 bytes: a Vec2 at 0, an enum line type at 8, a float curve scale at 12,
     /// and a bool at 16 padded to 20.
     /// </summary>
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)32809, (byte)4, (ushort)20, "Entity")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(32809, 4, 20, "Entity")]
     public class BWAudioEnvelopePoint {
         [FrostySdk.Attributes.FieldIndexAttribute(0)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53289, 0u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53289, 0u, (System.Type)null, false, 0)]
         public Vec2 Point {
             get {
                 return _Point;
@@ -720,7 +720,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49289, 8u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49289, 8u, (System.Type)null, false, 0)]
         public BWAudioEnvelopeLineType LineType {
             get {
                 return _LineType;
@@ -731,7 +731,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49469, 12u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 12u, (System.Type)null, false, 0)]
         public float CurveScale {
             get {
                 return _CurveScale;
@@ -741,7 +741,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49325, 16u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 16u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(3)]
         public bool IsRegionBoundary {
             get {
@@ -779,13 +779,13 @@ namespace FrostySdk.Ebx {
         }
     }
 
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)20, "BWAudio")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 20, "BWAudio")]
     public class BWAudioParameterAction : BWAudioAction {
         /// <summary>
         /// Value at offset 16 follows the inherited NameHash at 8 and SlotId at 12. It keeps field
         /// index 2 after the base's 0 and 1, for a 20-byte class size.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49469, 16u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 16u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
         public float Value {
             get {
@@ -798,10 +798,10 @@ namespace FrostySdk.Ebx {
         protected float _Value;
     }
 
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)68, "BWAudio")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 68, "BWAudio")]
     public class BWAudioRetriggerNodeData : AudioGraphNodeData {
         [FrostySdk.Attributes.FieldIndexAttribute(0)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)32809, 8u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 8u, (System.Type)null, false, 0)]
         public AudioGraphNodePort TriggerIn {
             get {
                 return _TriggerIn;
@@ -812,7 +812,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)32809, 16u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 16u, (System.Type)null, false, 0)]
         public AudioGraphNodePort Stop {
             get {
                 return _Stop;
@@ -823,7 +823,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)32809, 24u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 24u, (System.Type)null, false, 0)]
         public AudioGraphNodePort Interval {
             get {
                 return _Interval;
@@ -834,7 +834,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(3)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)32809, 32u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 32u, (System.Type)null, false, 0)]
         public AudioGraphNodePort IntervalVariation {
             get {
                 return _IntervalVariation;
@@ -844,7 +844,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)32809, 40u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 40u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(4)]
         public AudioGraphNodePort Repeat {
             get {
@@ -855,7 +855,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)32809, 48u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 48u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(5)]
         public AudioGraphNodePort RepeatVariation {
             get {
@@ -871,7 +871,7 @@ namespace FrostySdk.Ebx {
         /// Playback enum at 60 and the bool at 64, padded to 68.
         /// </summary>
         [FrostySdk.Attributes.FieldIndexAttribute(6)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)65, 56u, typeof(RetriggerGroup), true, (ushort)53)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(65, 56u, typeof(RetriggerGroup), true, 53)]
         public System.Collections.Generic.List<PointerRef> RetriggerGroups {
             get {
                 return _RetriggerGroups;
@@ -881,7 +881,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49289, 60u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49289, 60u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(7)]
         public RetriggerPlayback Playback {
             get {
@@ -892,7 +892,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49325, 64u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 64u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(8)]
         public bool ImmediateStart {
             get {
@@ -913,9 +913,9 @@ namespace FrostySdk.Ebx {
         protected bool _ImmediateStart;
     }
 
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)20, "BWAudio")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 20, "BWAudio")]
     public class BWAudioTriggeredConditionNodeData : AudioGraphNodeData {
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)32809, 8u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 8u, (System.Type)null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(0)]
         public AudioGraphNodePort Evaluate {
             get {
@@ -930,7 +930,7 @@ namespace FrostySdk.Ebx {
         /// The condition groups are pointers. The 20-byte class size is 8-byte Evaluate port plus a
         /// 4-byte array header at 16.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)65, 16u, typeof(ConditionGroup), true, (ushort)53)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(65, 16u, typeof(ConditionGroup), true, 53)]
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
         public System.Collections.Generic.List<PointerRef> Conditions {
             get {
@@ -944,10 +944,10 @@ namespace FrostySdk.Ebx {
         protected System.Collections.Generic.List<PointerRef> _Conditions = new System.Collections.Generic.List<PointerRef>();
     }
 
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)28, "BWStats")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 28, "BWStats")]
     public class BWBaseStat : DataContainerPolicyAsset {
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)32809, 12u, (System.Type)null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 12u, (System.Type)null, false, 0)]
         public BWStatsUIData UIData {
             get {
                 return _UIData;

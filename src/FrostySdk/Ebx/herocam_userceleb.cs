@@ -11,7 +11,7 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[TypeInfoGuidAttribute("53bf8d33-ac2b-ff08-22c3-f058e9caf00d")]
 	[HashAttribute(1963097724)]
-	[EbxClassMetaAttribute((ushort)0x31, 0x4, 380, "TormetroBroadcastingShared")]
+	[EbxClassMetaAttribute(0x31, 0x4, 380, "TormetroBroadcastingShared")]
 	[GuidAttribute("697943d8-c684-cb9d-dd9c-fc26b863d947")]
 	public class herocam_userceleb : AttribsysDataAsset
 	{

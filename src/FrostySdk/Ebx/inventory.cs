@@ -11,7 +11,7 @@ namespace FrostySdk.Ebx
 	/// Fields 0 to 4 belong to MeshSpawnerData. This class's own fields begin at index 5, with
 	/// SelectedItem at offset 28.
 	/// </summary>
-	[EbxClassMeta((ushort)53, (byte)4, 100, "Contact")]
+	[EbxClassMeta(53, 4, 100, "Contact")]
 	public class InventoryDataProviderData : MeshSpawnerData
 	{
 		/// <summary>
@@ -38,7 +38,7 @@ namespace FrostySdk.Ebx
 		protected PointerRef _SelectedItem;
 
 		[FieldIndex(5)]
-		[EbxFieldMeta((ushort)53, (uint)28)]
+		[EbxFieldMeta(53, 28)]
 		public PointerRef SelectedItem
 		{
 			get => _SelectedItem;
@@ -46,7 +46,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(6)]
-		[EbxFieldMeta((ushort)16509, (uint)32)]
+		[EbxFieldMeta(16509, 32)]
 		public CString EquippedIconTexture
 		{
 			get => _EquippedIconTexture;
@@ -54,7 +54,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(7)]
-		[EbxFieldMeta((ushort)16509, (uint)36)]
+		[EbxFieldMeta(16509, 36)]
 		public CString NewIconTexture
 		{
 			get => _NewIconTexture;
@@ -62,7 +62,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(8)]
-		[EbxFieldMeta((ushort)32809, (uint)40)]
+		[EbxFieldMeta(32809, 40)]
 		public LocalizedStringReference ItemModDescriptionHeader
 		{
 			get => _ItemModDescriptionHeader;
@@ -70,7 +70,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(9)]
-		[EbxFieldMeta((ushort)32809, (uint)44)]
+		[EbxFieldMeta(32809, 44)]
 		public LocalizedStringReference ModNameWrapper
 		{
 			get => _ModNameWrapper;
@@ -78,7 +78,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(10)]
-		[EbxFieldMeta((ushort)32809, (uint)48)]
+		[EbxFieldMeta(32809, 48)]
 		public LocalizedStringReference QuantityFormat
 		{
 			get => _QuantityFormat;
@@ -86,7 +86,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(11)]
-		[EbxFieldMeta((ushort)32809, (uint)52)]
+		[EbxFieldMeta(32809, 52)]
 		public LocalizedStringReference QuantityItemFormat
 		{
 			get => _QuantityItemFormat;
@@ -94,7 +94,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(12)]
-		[EbxFieldMeta((ushort)32809, (uint)56)]
+		[EbxFieldMeta(32809, 56)]
 		public LocalizedStringReference ModsFormat
 		{
 			get => _ModsFormat;
@@ -102,7 +102,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(13)]
-		[EbxFieldMeta((ushort)32809, (uint)60)]
+		[EbxFieldMeta(32809, 60)]
 		public LocalizedStringReference NoCompareWeaponText
 		{
 			get => _NoCompareWeaponText;
@@ -110,7 +110,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(14)]
-		[EbxFieldMeta((ushort)32809, (uint)64)]
+		[EbxFieldMeta(32809, 64)]
 		public LocalizedStringReference ResearchRequirementsText
 		{
 			get => _ResearchRequirementsText;
@@ -118,7 +118,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(15)]
-		[EbxFieldMeta((ushort)32809, (uint)68)]
+		[EbxFieldMeta(32809, 68)]
 		public LocalizedStringReference PositiveMaterialText
 		{
 			get => _PositiveMaterialText;
@@ -126,7 +126,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(16)]
-		[EbxFieldMeta((ushort)32809, (uint)72)]
+		[EbxFieldMeta(32809, 72)]
 		public LocalizedStringReference NegativeMaterialText
 		{
 			get => _NegativeMaterialText;
@@ -134,7 +134,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(17)]
-		[EbxFieldMeta((ushort)32809, (uint)76)]
+		[EbxFieldMeta(32809, 76)]
 		public LocalizedStringReference CreditsName
 		{
 			get => _CreditsName;
@@ -142,7 +142,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(18)]
-		[EbxFieldMeta((ushort)32809, (uint)80)]
+		[EbxFieldMeta(32809, 80)]
 		public LocalizedStringReference NoItemsAvailableText
 		{
 			get => _NoItemsAvailableText;
@@ -150,7 +150,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(19)]
-		[EbxFieldMeta((ushort)32809, (uint)84)]
+		[EbxFieldMeta(32809, 84)]
 		public LocalizedStringReference EmptyModItemText
 		{
 			get => _EmptyModItemText;
@@ -158,7 +158,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(20)]
-		[EbxFieldMeta((ushort)53, (uint)88, typeof(TextureAsset))]
+		[EbxFieldMeta(53, 88, typeof(TextureAsset))]
 		public PointerRef NoItemsAvailableTexture
 		{
 			get => _NoItemsAvailableTexture;
@@ -166,7 +166,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(21)]
-		[EbxFieldMeta((ushort)53, (uint)92, typeof(TextureAsset))]
+		[EbxFieldMeta(53, 92, typeof(TextureAsset))]
 		public PointerRef NoItemsAvailableIcon
 		{
 			get => _NoItemsAvailableIcon;
@@ -178,7 +178,7 @@ namespace FrostySdk.Ebx
 		/// unchanged.
 		/// </summary>
 		[FieldIndex(22)]
-		[EbxFieldMeta((ushort)49405, (uint)96)]
+		[EbxFieldMeta(49405, 96)]
 		public int NoItemsAvailableUIRarity
 		{
 			get => _NoItemsAvailableUIRarity;
@@ -191,7 +191,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Fields 0 and up continue from the DataFilterType base, starting at offset 8.
 	/// </summary>
-	[EbxClassMeta((ushort)53, (byte)4, 12, "Contact")]
+	[EbxClassMeta(53, 4, 12, "Contact")]
 	public class InventoryTabFilter : DataFilterType
 	{
 		/// <summary>
@@ -201,7 +201,7 @@ namespace FrostySdk.Ebx
 		protected InventoryTab _SelectedTabIndex;
 
 		[FieldIndex(0)]
-		[EbxFieldMeta((ushort)49289, (uint)8)]
+		[EbxFieldMeta(49289, 8)]
 		public InventoryTab SelectedTabIndex
 		{
 			get => _SelectedTabIndex;
@@ -211,7 +211,7 @@ namespace FrostySdk.Ebx
 	#endregion
 	#region -- InventoryWheelDataProviderData --
 
-	[EbxClassMeta((ushort)53, (byte)4, 72, "Contact")]
+	[EbxClassMeta(53, 4, 72, "Contact")]
 	public class InventoryWheelDataProviderData : EntityData
 	{
 		protected LocalizedStringReference _EmptyLineString = new LocalizedStringReference();
@@ -238,7 +238,7 @@ namespace FrostySdk.Ebx
 		/// Only an MEItemUIInfos asset may be referenced here.
 		/// </summary>
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort)53, (uint)12, typeof(MEItemUIInfos))]
+		[EbxFieldMeta(53, 12, typeof(MEItemUIInfos))]
 		public PointerRef ItemUIInfos
 		{
 			get => _ItemUIInfos;
@@ -250,7 +250,7 @@ namespace FrostySdk.Ebx
 		/// kept as they are.
 		/// </summary>
 		[FieldIndex(2)]
-		[EbxFieldMeta((ushort)49405, (uint)16)]
+		[EbxFieldMeta(49405, 16)]
 		public int SelectedIndex
 		{
 			get => _SelectedIndex;
@@ -258,7 +258,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(3)]
-		[EbxFieldMeta((ushort)53, (uint)20)]
+		[EbxFieldMeta(53, 20)]
 		public PointerRef PresetUIEntries
 		{
 			get => _PresetUIEntries;
@@ -266,7 +266,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(5)]
-		[EbxFieldMeta((ushort)49405, (uint)24)]
+		[EbxFieldMeta(49405, 24)]
 		public int SelectedProfileIndex
 		{
 			get => _SelectedProfileIndex;
@@ -274,7 +274,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(6)]
-		[EbxFieldMeta((ushort)32809, (uint)28)]
+		[EbxFieldMeta(32809, 28)]
 		public LocalizedStringReference EmptyLineString
 		{
 			get => _EmptyLineString;
@@ -282,7 +282,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(7)]
-		[EbxFieldMeta((ushort)32809, (uint)32)]
+		[EbxFieldMeta(32809, 32)]
 		public LocalizedStringReference SetupTitleString
 		{
 			get => _SetupTitleString;
@@ -290,7 +290,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(8)]
-		[EbxFieldMeta((ushort)32809, (uint)36)]
+		[EbxFieldMeta(32809, 36)]
 		public LocalizedStringReference SetupWeaponDescriptionString
 		{
 			get => _SetupWeaponDescriptionString;
@@ -298,7 +298,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(9)]
-		[EbxFieldMeta((ushort)32809, (uint)40)]
+		[EbxFieldMeta(32809, 40)]
 		public LocalizedStringReference SetupConsumableDescriptionString
 		{
 			get => _SetupConsumableDescriptionString;
@@ -306,7 +306,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(10)]
-		[EbxFieldMeta((ushort)32809, (uint)44)]
+		[EbxFieldMeta(32809, 44)]
 		public LocalizedStringReference SetupPresetDescriptionString
 		{
 			get => _SetupPresetDescriptionString;
@@ -314,7 +314,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(11)]
-		[EbxFieldMeta((ushort)32809, (uint)48)]
+		[EbxFieldMeta(32809, 48)]
 		public LocalizedStringReference LockedTitleString
 		{
 			get => _LockedTitleString;
@@ -322,7 +322,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(12)]
-		[EbxFieldMeta((ushort)32809, (uint)52)]
+		[EbxFieldMeta(32809, 52)]
 		public LocalizedStringReference LockedDescriptionString
 		{
 			get => _LockedDescriptionString;
@@ -330,7 +330,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(13)]
-		[EbxFieldMeta((ushort)53, (uint)56, typeof(TextureAsset))]
+		[EbxFieldMeta(53, 56, typeof(TextureAsset))]
 		public PointerRef EmptyIcon
 		{
 			get => _EmptyIcon;
@@ -338,7 +338,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(14)]
-		[EbxFieldMeta((ushort)65, (uint)60, typeof(LocalizedStringReference), true, (ushort)41)]
+		[EbxFieldMeta(65, 60, typeof(LocalizedStringReference), true, 41)]
 		public List<LocalizedStringReference> WeaponSlotLockedMessages
 		{
 			get => _WeaponSlotLockedMessages;
@@ -346,7 +346,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(15)]
-		[EbxFieldMeta((ushort)65, (uint)64, typeof(LocalizedStringReference), true, (ushort)41)]
+		[EbxFieldMeta(65, 64, typeof(LocalizedStringReference), true, 41)]
 		public List<LocalizedStringReference> ConsumableSlotLockedMessages
 		{
 			get => _ConsumableSlotLockedMessages;
@@ -359,7 +359,7 @@ namespace FrostySdk.Ebx
 		/// match the other.
 		/// </summary>
 		[FieldIndex(4)]
-		[EbxFieldMeta((ushort)49325, (uint)68)]
+		[EbxFieldMeta(49325, 68)]
 		public bool WeaponConsumablesDisabled
 		{
 			get => _WeaponConsumablesDisabled;
@@ -369,7 +369,7 @@ namespace FrostySdk.Ebx
 	#endregion
 	#region -- IPlotLogicRule --
 
-	[EbxClassMeta((ushort)53, (byte)4, 8, "Plot")]
+	[EbxClassMeta(53, 4, 8, "Plot")]
 	public class IPlotLogicRule : DataContainer
 	{
 		protected CString __id = default(CString);
@@ -381,7 +381,7 @@ namespace FrostySdk.Ebx
 		[DisplayName("Id")]
 		[IsTransient]
 		[FieldIndex(-2)]
-		[EbxFieldMeta((ushort)8310, (uint)8)]
+		[EbxFieldMeta(8310, 8)]
 		[Category("Annotations")]
 		public CString __Id
 		{
@@ -418,13 +418,13 @@ namespace FrostySdk.Ebx
 	#endregion
 	#region -- IsCoverFlankedCondition --
 
-	[EbxClassMeta((ushort)53, (byte)4, 12, "Contact")]
+	[EbxClassMeta(53, 4, 12, "Contact")]
 	public class IsCoverFlankedCondition : MEBoolProvider
 	{
 		protected PointerRef _Entity;
 
 		[FieldIndex(0)]
-		[EbxFieldMeta((ushort)53, (uint)8, typeof(EntityProvider))]
+		[EbxFieldMeta(53, 8, typeof(EntityProvider))]
 		public PointerRef Entity
 		{
 			get => _Entity;
@@ -434,13 +434,13 @@ namespace FrostySdk.Ebx
 	#endregion
 	#region -- IsDemoGateData --
 
-	[EbxClassMeta((ushort)53, (byte)4, 16, "Contact")]
+	[EbxClassMeta(53, 4, 16, "Contact")]
 	public class IsDemoGateData : EntityData
 	{
 		protected Realm _Realm;
 
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort)49289, (uint)12)]
+		[EbxFieldMeta(49289, 12)]
 		public Realm Realm
 		{
 			get => _Realm;
@@ -450,7 +450,7 @@ namespace FrostySdk.Ebx
 	#endregion
 	#region -- IsEnemyOfType --
 
-	[EbxClassMeta((ushort)53, (byte)4, 16, "Contact")]
+	[EbxClassMeta(53, 4, 16, "Contact")]
 	public class IsEnemyOfType : MEBoolProvider
 	{
 		protected int _EnemyTypeID;
@@ -461,7 +461,7 @@ namespace FrostySdk.Ebx
 		/// entered.
 		/// </summary>
 		[FieldIndex(0)]
-		[EbxFieldMeta((ushort)49405, (uint)8)]
+		[EbxFieldMeta(49405, 8)]
 		public int EnemyTypeID
 		{
 			get => _EnemyTypeID;
@@ -469,7 +469,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort)53, (uint)12, typeof(EntityProvider))]
+		[EbxFieldMeta(53, 12, typeof(EntityProvider))]
 		public PointerRef SourceEntity
 		{
 			get => _SourceEntity;
@@ -479,13 +479,13 @@ namespace FrostySdk.Ebx
 	#endregion
 	#region -- IsInCombatZoneCondition --
 
-	[EbxClassMeta((ushort)53, (byte)4, 12, "Contact")]
+	[EbxClassMeta(53, 4, 12, "Contact")]
 	public class IsInCombatZoneCondition : MEBoolProvider
 	{
 		protected PointerRef _Entity;
 
 		[FieldIndex(0)]
-		[EbxFieldMeta((ushort)53, (uint)8, typeof(EntityProvider))]
+		[EbxFieldMeta(53, 8, typeof(EntityProvider))]
 		public PointerRef Entity
 		{
 			get => _Entity;
@@ -495,13 +495,13 @@ namespace FrostySdk.Ebx
 	#endregion
 	#region -- IsInPlayPenCondition --
 
-	[EbxClassMeta((ushort)53, (byte)4, 12, "Contact")]
+	[EbxClassMeta(53, 4, 12, "Contact")]
 	public class IsInPlayPenCondition : MEBoolProvider
 	{
 		protected PointerRef _Entity;
 
 		[FieldIndex(0)]
-		[EbxFieldMeta((ushort)53, (uint)8, typeof(EntityProvider))]
+		[EbxFieldMeta(53, 8, typeof(EntityProvider))]
 		public PointerRef Entity
 		{
 			get => _Entity;
@@ -511,13 +511,13 @@ namespace FrostySdk.Ebx
 	#endregion
 	#region -- IsLocalPlayerEventEntityData --
 
-	[EbxClassMeta((ushort)53, (byte)4, 16, "Contact")]
+	[EbxClassMeta(53, 4, 16, "Contact")]
 	public class IsLocalPlayerEventEntityData : EntityData
 	{
 		protected Realm _Realm;
 
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort)49289, (uint)12)]
+		[EbxFieldMeta(49289, 12)]
 		public Realm Realm
 		{
 			get => _Realm;
@@ -531,7 +531,7 @@ namespace FrostySdk.Ebx
 	/// This record declares a larger alignment than its siblings, presumably because it holds the
 	/// LinearTransform at offset 16. Its declared size of 96 covers the list at offset 80.
 	/// </summary>
-	[EbxClassMeta((ushort)53, (byte)16, 96, "Contact")]
+	[EbxClassMeta(53, 16, 96, "Contact")]
 	public class IsNavMeshUnderEntityData : EntityData
 	{
 		protected LinearTransform _TestTransform = new LinearTransform();
@@ -539,7 +539,7 @@ namespace FrostySdk.Ebx
 		protected Realm _Realm;
 
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort)49289, (uint)12)]
+		[EbxFieldMeta(49289, 12)]
 		public Realm Realm
 		{
 			get => _Realm;
@@ -551,7 +551,7 @@ namespace FrostySdk.Ebx
 		/// when reordering fields for display.
 		/// </summary>
 		[FieldIndex(3)]
-		[EbxFieldMeta((ushort)53289, (uint)16)]
+		[EbxFieldMeta(53289, 16)]
 		public LinearTransform TestTransform
 		{
 			get => _TestTransform;
@@ -562,7 +562,7 @@ namespace FrostySdk.Ebx
 		/// default value.
 		/// </summary>
 		[FieldIndex(2)]
-		[EbxFieldMeta((ushort)65, (uint)80, typeof(PathfindingTypeAsset), true, (ushort)53)]
+		[EbxFieldMeta(65, 80, typeof(PathfindingTypeAsset), true, 53)]
 		public List<PointerRef> TestLayers
 		{
 			get => _TestLayers;
@@ -572,7 +572,7 @@ namespace FrostySdk.Ebx
 	#endregion
 	#region -- IsPositionInPlayPenCondition --
 
-	[EbxClassMeta((ushort)53, (byte)4, 16, "Contact")]
+	[EbxClassMeta(53, 4, 16, "Contact")]
 	public class IsPositionInPlayPenCondition : MEBoolProvider
 	{
 		protected PointerRef _PlaypenOwner;
@@ -583,7 +583,7 @@ namespace FrostySdk.Ebx
 		/// for a Vector3 position. Either may be left unset.
 		/// </summary>
 		[FieldIndex(0)]
-		[EbxFieldMeta((ushort)53, (uint)8, typeof(EntityProvider))]
+		[EbxFieldMeta(53, 8, typeof(EntityProvider))]
 		public PointerRef PlaypenOwner
 		{
 			get => _PlaypenOwner;
@@ -591,7 +591,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort)53, (uint)12, typeof(Vector3Provider))]
+		[EbxFieldMeta(53, 12, typeof(Vector3Provider))]
 		public PointerRef Position
 		{
 			get => _Position;
@@ -604,7 +604,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Adds no fields. Its 8 bytes are only the base MEBoolProvider data.
 	/// </summary>
-	[EbxClassMeta((ushort)53, (byte)4, 8, "Contact")]
+	[EbxClassMeta(53, 4, 8, "Contact")]
 	public class IsSquadmate : MEBoolProvider
 	{
 	}
@@ -615,7 +615,7 @@ namespace FrostySdk.Ebx
 	/// A plain struct-like record with no base class. The empty offsets start at 0 because it is
 	/// embedded in ItemCountTrackerAsset's list rather than stored as its own container.
 	/// </summary>
-	[EbxClassMeta((ushort)41, (byte)4, 20, "Contact")]
+	[EbxClassMeta(41, 4, 20, "Contact")]
 	public class ItemCountTracker
 	{
 		/// <summary>
@@ -628,7 +628,7 @@ namespace FrostySdk.Ebx
 		/// The pointer is restricted to ItemData assets.
 		/// </summary>
 		[FieldIndex(0)]
-		[EbxFieldMeta((ushort)53, (uint)0, typeof(ItemData))]
+		[EbxFieldMeta(53, 0, typeof(ItemData))]
 		public PointerRef Item
 		{
 			get => _Item;
@@ -636,7 +636,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort)32809, (uint)4)]
+		[EbxFieldMeta(32809, 4)]
 		public PlotFlagReference ItemCountFlag
 		{
 			get => _ItemCountFlag;
@@ -682,7 +682,7 @@ namespace FrostySdk.Ebx
 	#endregion
 	#region -- ItemCountTrackerAsset --
 
-	[EbxClassMeta((ushort)53, (byte)4, 16, "Contact")]
+	[EbxClassMeta(53, 4, 16, "Contact")]
 	public class ItemCountTrackerAsset : DataContainerPolicyAsset
 	{
 		/// <summary>
@@ -693,7 +693,7 @@ namespace FrostySdk.Ebx
 		protected List<ItemCountTracker> _ItemCountTracker = new List<ItemCountTracker>();
 
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort)65, (uint)12, typeof(ItemCountTracker), true, (ushort)41)]
+		[EbxFieldMeta(65, 12, typeof(ItemCountTracker), true, 41)]
 		public List<ItemCountTracker> ItemCountTracker
 		{
 			get => _ItemCountTracker;
@@ -707,14 +707,14 @@ namespace FrostySdk.Ebx
 	/// Eight bytes in total: two unsigned hashes at offsets 0 and 4. It has no base class and is
 	/// used as an inline struct.
 	/// </summary>
-	[EbxClassMeta((ushort)41, (byte)4, 8, "Contact")]
+	[EbxClassMeta(41, 4, 8, "Contact")]
 	public class ItemExtraDataMapping
 	{
 		protected uint _MainItemHash;
 		protected uint _ExtraItemHash;
 
 		[FieldIndex(0)]
-		[EbxFieldMeta((ushort)49421, (uint)0)]
+		[EbxFieldMeta(49421, 0)]
 		public uint MainItemHash
 		{
 			get => _MainItemHash;
@@ -722,7 +722,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort)49421, (uint)4)]
+		[EbxFieldMeta(49421, 4)]
 		public uint ExtraItemHash
 		{
 			get => _ExtraItemHash;
@@ -764,7 +764,7 @@ namespace FrostySdk.Ebx
 	#endregion
 	#region -- ItemList --
 
-	[EbxClassMeta((ushort)53, (byte)4, 16, "Contact")]
+	[EbxClassMeta(53, 4, 16, "Contact")]
 	public class ItemList : DataContainerPolicyAsset
 	{
 		/// <summary>
@@ -773,7 +773,7 @@ namespace FrostySdk.Ebx
 		protected List<ItemQuantityInfo> _Items = new List<ItemQuantityInfo>();
 
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort)65, (uint)12, typeof(ItemQuantityInfo), true, (ushort)41)]
+		[EbxFieldMeta(65, 12, typeof(ItemQuantityInfo), true, 41)]
 		public List<ItemQuantityInfo> Items
 		{
 			get => _Items;
@@ -786,13 +786,13 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Its only stored member is the list, at offset 0, within a declared size of 4.
 	/// </summary>
-	[EbxClassMeta((ushort)41, (byte)4, 4, "Contact")]
+	[EbxClassMeta(41, 4, 4, "Contact")]
 	public class UIEquipmentTierNames
 	{
 		protected List<LocalizedStringReference> _TierNames = new List<LocalizedStringReference>();
 
 		[FieldIndex(0)]
-		[EbxFieldMeta((ushort)65, (uint)0, typeof(LocalizedStringReference), true, (ushort)41)]
+		[EbxFieldMeta(65, 0, typeof(LocalizedStringReference), true, 41)]
 		public List<LocalizedStringReference> TierNames
 		{
 			get => _TierNames;

@@ -3,7 +3,7 @@ namespace FrostySdk.Ebx {
     /// The third class meta value matches the record size in bytes: the last field, DisableGravity,
     /// sits at offset 226, so the layout fits inside 240.
     /// </summary>
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)16, (ushort)240, "Contact")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(53, 16, 240, "Contact")]
     public class MECSMAction_MassEffectField : MECSMAction {
         protected PointerRef _AttractionLocation;
         protected PointerRef _AttractionOrientation;
@@ -32,7 +32,7 @@ namespace FrostySdk.Ebx {
         /// editing.
         /// </summary>
         [FrostySdk.Attributes.FieldIndexAttribute(12)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53289, 32u, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53289, 32u, null, false, 0)]
         public Vec3 AttractionOffset {
             get { return _AttractionOffset; }
             set { _AttractionOffset = value; }
@@ -41,14 +41,14 @@ namespace FrostySdk.Ebx {
         /// <summary>
         /// Pointer fields take four bytes each, so 48, 52 and later 76, 80 follow one another.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 48u, typeof(TransformProvider), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 48u, typeof(TransformProvider), false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(9)]
         public PointerRef AttractionLocation {
             get { return _AttractionLocation; }
             set { _AttractionLocation = value; }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 52u, typeof(TransformProvider), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 52u, typeof(TransformProvider), false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(11)]
         public PointerRef AttractionOrientation {
             get { return _AttractionOrientation; }
@@ -59,7 +59,7 @@ namespace FrostySdk.Ebx {
         /// ScaledFloat is inline and twelve bytes wide in this layout: 56 to 68, then the lists
         /// start at 68.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)41, 56u, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(41, 56u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(13)]
         public ScaledFloat MaxTargets {
             get { return _MaxTargets; }
@@ -71,34 +71,34 @@ namespace FrostySdk.Ebx {
         /// reference at offset 68, four bytes wide.
         /// </summary>
         [FrostySdk.Attributes.FieldIndexAttribute(14)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)65, 68u, typeof(Vec2), true, (ushort)53289)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(65, 68u, typeof(Vec2), true, 53289)]
         public System.Collections.Generic.List<Vec2> MultipleTargetOffsets {
             get { return _MultipleTargetOffsets; }
             set { _MultipleTargetOffsets = value; }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)65, 72u, typeof(Vec2), true, (ushort)53289)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(65, 72u, typeof(Vec2), true, 53289)]
         [FrostySdk.Attributes.FieldIndexAttribute(15)]
         public System.Collections.Generic.List<Vec2> MultipleTargetOffsetsRad {
             get { return _MultipleTargetOffsetsRad; }
             set { _MultipleTargetOffsetsRad = value; }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 76u, typeof(FloatProvider), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 76u, typeof(FloatProvider), false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(17)]
         public PointerRef MaxDistToTarget {
             get { return _MaxDistToTarget; }
             set { _MaxDistToTarget = value; }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 80u, typeof(FloatProvider), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 80u, typeof(FloatProvider), false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(18)]
         public PointerRef MinDistToTarget {
             get { return _MinDistToTarget; }
             set { _MinDistToTarget = value; }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49469, 84u, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 84u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(21)]
         public float SpiralRatio {
             get { return _SpiralRatio; }
@@ -108,7 +108,7 @@ namespace FrostySdk.Ebx {
         /// <summary>
         /// The ScaledFloat group steps by twelve: 88, 100, 112, 124, then pointers resume at 136.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)41, 88u, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(41, 88u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(22)]
         public ScaledFloat NearDistance {
             get { return _NearDistance; }
@@ -116,27 +116,27 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(23)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)41, 100u, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(41, 100u, null, false, 0)]
         public ScaledFloat NearSpeed {
             get { return _NearSpeed; }
             set { _NearSpeed = value; }
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(24)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)41, 112u, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(41, 112u, null, false, 0)]
         public ScaledFloat FarDistance {
             get { return _FarDistance; }
             set { _FarDistance = value; }
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(25)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)41, 124u, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(41, 124u, null, false, 0)]
         public ScaledFloat FarSpeed {
             get { return _FarSpeed; }
             set { _FarSpeed = value; }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 136u, typeof(FloatProvider), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 136u, typeof(FloatProvider), false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(26)]
         public PointerRef MaxAttractSpeed {
             get { return _MaxAttractSpeed; }
@@ -144,20 +144,20 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(27)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 140u, typeof(FloatProvider), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 140u, typeof(FloatProvider), false, 0)]
         public PointerRef NearLateralSpeed {
             get { return _NearLateralSpeed; }
             set { _NearLateralSpeed = value; }
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(28)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 144u, typeof(FloatProvider), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 144u, typeof(FloatProvider), false, 0)]
         public PointerRef FarLateralSpeed {
             get { return _FarLateralSpeed; }
             set { _FarLateralSpeed = value; }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)41, 148u, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(41, 148u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(30)]
         public ScaledFloat AngularDamping {
             get { return _AngularDamping; }
@@ -165,27 +165,27 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(31)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)41, 160u, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(41, 160u, null, false, 0)]
         public ScaledFloat LinearDamping {
             get { return _LinearDamping; }
             set { _LinearDamping = value; }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 172u, typeof(FloatProvider), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 172u, typeof(FloatProvider), false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(32)]
         public PointerRef MaxLinearSpeed {
             get { return _MaxLinearSpeed; }
             set { _MaxLinearSpeed = value; }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 176u, typeof(FloatProvider), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 176u, typeof(FloatProvider), false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(33)]
         public PointerRef MaxAngularSpeed {
             get { return _MaxAngularSpeed; }
             set { _MaxAngularSpeed = value; }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)41, 180u, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(41, 180u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(35)]
         public ScaledFloat GravityLerpTime {
             get { return _GravityLerpTime; }
@@ -193,34 +193,34 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(36)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)41, 192u, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(41, 192u, null, false, 0)]
         public ScaledFloat OverrideMass {
             get { return _OverrideMass; }
             set { _OverrideMass = value; }
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(37)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 204u, typeof(Vector3Provider), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 204u, typeof(Vector3Provider), false, 0)]
         public PointerRef LinearVelocity {
             get { return _LinearVelocity; }
             set { _LinearVelocity = value; }
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(38)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49469, 208u, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 208u, null, false, 0)]
         public float LinearVelocityDuration {
             get { return _LinearVelocityDuration; }
             set { _LinearVelocityDuration = value; }
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(39)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 212u, typeof(Vector3Provider), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 212u, typeof(Vector3Provider), false, 0)]
         public PointerRef AngularVelocity {
             get { return _AngularVelocity; }
             set { _AngularVelocity = value; }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49469, 216u, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 216u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(40)]
         public float AngularVelocityDuration {
             get { return _AngularVelocityDuration; }
@@ -231,7 +231,7 @@ namespace FrostySdk.Ebx {
         /// The seven bool flags pack one byte each from 220 to 226, although their field indices
         /// are spread between 8 and 34.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49325, 220u, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 220u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(8)]
         public bool UseAttraction {
             get { return _UseAttraction; }
@@ -239,13 +239,13 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(10)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49325, 221u, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 221u, null, false, 0)]
         public bool AttractToCasterTarget {
             get { return _AttractToCasterTarget; }
             set { _AttractToCasterTarget = value; }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49325, 222u, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 222u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(16)]
         public bool ZeroVelocityOnExit {
             get { return _ZeroVelocityOnExit; }
@@ -253,13 +253,13 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(19)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49325, 223u, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 223u, null, false, 0)]
         public bool CancelAttractionAtMinDist {
             get { return _CancelAttractionAtMinDist; }
             set { _CancelAttractionAtMinDist = value; }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49325, 224u, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 224u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(20)]
         public bool SuperSeek {
             get { return _SuperSeek; }
@@ -267,14 +267,14 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(29)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49325, 225u, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 225u, null, false, 0)]
         public bool AdditiveVelocity {
             get { return _AdditiveVelocity; }
             set { _AdditiveVelocity = value; }
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(34)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49325, 226u, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 226u, null, false, 0)]
         public bool DisableGravity {
             get { return _DisableGravity; }
             set { _DisableGravity = value; }
@@ -306,7 +306,7 @@ namespace FrostySdk.Ebx {
     /// A four-byte inline struct of one-byte flags at offsets 0 to 3, stored by value inside its
     /// owner rather than through a pointer.
     /// </summary>
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)32809, (byte)1, (ushort)4, "Contact")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(32809, 1, 4, "Contact")]
     public class MeleeTargetMask {
         protected bool _StaticGeometry;
         protected bool _EnemySoldiers;
@@ -314,27 +314,27 @@ namespace FrostySdk.Ebx {
         protected bool _Bangers;
 
         [FrostySdk.Attributes.FieldIndexAttribute(0)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49325, 0u, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 0u, null, false, 0)]
         public bool StaticGeometry {
             get { return _StaticGeometry; }
             set { _StaticGeometry = value; }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49325, 1u, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 1u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(1)]
         public bool EnemySoldiers {
             get { return _EnemySoldiers; }
             set { _EnemySoldiers = value; }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49325, 2u, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 2u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(2)]
         public bool FriendlySoldiers {
             get { return _FriendlySoldiers; }
             set { _FriendlySoldiers = value; }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49325, 3u, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 3u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(3)]
         public bool Bangers {
             get { return _Bangers; }
@@ -379,7 +379,7 @@ namespace FrostySdk.Ebx {
     /// Offsets after the base class's fields start at 32, as in the other actions here; the record
     /// is 72 bytes in total.
     /// </summary>
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)72, "Contact")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 72, "Contact")]
     public class MECSMAction_Melee : BWCSMAction {
         protected float _MaxHitDistance;
         protected PointerRef _ImpactPackage;
@@ -391,14 +391,14 @@ namespace FrostySdk.Ebx {
         /// <summary>
         /// SocketId is an inline value of four bytes here, since MaxHitDistance follows at 36.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)32809, 32u, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 32u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(8)]
         public SocketId AttachToSocketId {
             get { return _AttachToSocketId; }
             set { _AttachToSocketId = value; }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49469, 36u, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 36u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(9)]
         public float MaxHitDistance {
             get { return _MaxHitDistance; }
@@ -406,14 +406,14 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(10)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 40u, typeof(MEImpactPackage), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 40u, typeof(MEImpactPackage), false, 0)]
         public PointerRef ImpactPackage {
             get { return _ImpactPackage; }
             set { _ImpactPackage = value; }
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(11)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 44u, typeof(SocketProvider), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 44u, typeof(SocketProvider), false, 0)]
         public PointerRef TargetSocket {
             get { return _TargetSocket; }
             set { _TargetSocket = value; }
@@ -423,28 +423,28 @@ namespace FrostySdk.Ebx {
         /// An inline reference struct of eight bytes from 48, so RadiusCollisionShape starts at 56.
         /// </summary>
         [FrostySdk.Attributes.FieldIndexAttribute(12)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)41, 48u, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(41, 48u, null, false, 0)]
         public MECSMReactionTypeRef HitEffectiveReaction {
             get { return _HitEffectiveReaction; }
             set { _HitEffectiveReaction = value; }
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(13)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49469, 56u, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49469, 56u, null, false, 0)]
         public float RadiusCollisionShape {
             get { return _RadiusCollisionShape; }
             set { _RadiusCollisionShape = value; }
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(14)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 60u, typeof(BoolProvider), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 60u, typeof(BoolProvider), false, 0)]
         public PointerRef ImpactActive {
             get { return _ImpactActive; }
             set { _ImpactActive = value; }
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(15)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49325, 64u, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 64u, null, false, 0)]
         public bool UseCurrentContextItem {
             get { return _UseCurrentContextItem; }
             set { _UseCurrentContextItem = value; }
@@ -454,7 +454,7 @@ namespace FrostySdk.Ebx {
         /// Stored inline at offset 65, right after UseCurrentContextItem at 64, filling bytes 65 to
         /// 68 of the 72-byte record.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)32809, 65u, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(32809, 65u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(16)]
         public MeleeTargetMask TargetMask {
             get { return _TargetMask; }
@@ -477,7 +477,7 @@ namespace FrostySdk.Ebx {
     /// Fields from 32 to 47 in four-byte steps: entity pointer, two enums, then the amount pointer;
     /// the record size is 48.
     /// </summary>
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)48, "Contact")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 48, "Contact")]
     public class MECSMAction_ModifyHealth : MECSMServerAction {
         protected PointerRef _Entity;
         protected ModificationAction _Action;
@@ -485,7 +485,7 @@ namespace FrostySdk.Ebx {
         protected PointerRef _Amount;
 
         [FrostySdk.Attributes.FieldIndexAttribute(8)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 32u, typeof(EntityProvider), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 32u, typeof(EntityProvider), false, 0)]
         public PointerRef Entity {
             get { return _Entity; }
             set { _Entity = value; }
@@ -494,7 +494,7 @@ namespace FrostySdk.Ebx {
         /// <summary>
         /// Enums are stored as four-byte values at 36 and 40.
         /// </summary>
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49289, 36u, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49289, 36u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(9)]
         public ModificationAction Action {
             get { return _Action; }
@@ -502,14 +502,14 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(10)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49289, 40u, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49289, 40u, null, false, 0)]
         public ModificationUnits Unit {
             get { return _Unit; }
             set { _Unit = value; }
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(11)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 44u, typeof(FloatProvider), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 44u, typeof(FloatProvider), false, 0)]
         public PointerRef Amount {
             get { return _Amount; }
             set { _Amount = value; }
@@ -520,7 +520,7 @@ namespace FrostySdk.Ebx {
     /// Same layout as MECSMAction_ModifyHealth plus one bool provider pointer at 48, which raises
     /// the record size from 48 to 52.
     /// </summary>
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)52, "Contact")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 52, "Contact")]
     public class MECSMAction_ModifyHealthRegenTimer : MECSMServerAction {
         protected PointerRef _Entity;
         protected ModificationAction _Action;
@@ -528,7 +528,7 @@ namespace FrostySdk.Ebx {
         protected PointerRef _Amount;
         protected PointerRef _ResetTimerWhenModified;
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 32u, typeof(EntityProvider), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 32u, typeof(EntityProvider), false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(8)]
         public PointerRef Entity {
             get { return _Entity; }
@@ -536,27 +536,27 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(9)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49289, 36u, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49289, 36u, null, false, 0)]
         public ModificationAction Action {
             get { return _Action; }
             set { _Action = value; }
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(10)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49289, 40u, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49289, 40u, null, false, 0)]
         public ModificationUnits Unit {
             get { return _Unit; }
             set { _Unit = value; }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 44u, typeof(FloatProvider), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 44u, typeof(FloatProvider), false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(11)]
         public PointerRef Amount {
             get { return _Amount; }
             set { _Amount = value; }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 48u, typeof(BoolProvider), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 48u, typeof(BoolProvider), false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(12)]
         public PointerRef ResetTimerWhenModified {
             get { return _ResetTimerWhenModified; }
@@ -568,7 +568,7 @@ namespace FrostySdk.Ebx {
     /// Same offsets as the health action, but it derives from MECSMAction rather than
     /// MECSMServerAction and uses its own cooldown enums.
     /// </summary>
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)48, "Contact")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 48, "Contact")]
     public class MECSMAction_ModifyPowerCooldown : MECSMAction {
         protected PointerRef _Power;
         protected ModifyPowerCooldownAction _Action;
@@ -576,27 +576,27 @@ namespace FrostySdk.Ebx {
         protected PointerRef _Amount;
 
         [FrostySdk.Attributes.FieldIndexAttribute(8)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 32u, typeof(MEPowerTag), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 32u, typeof(MEPowerTag), false, 0)]
         public PointerRef Power {
             get { return _Power; }
             set { _Power = value; }
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(9)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49289, 36u, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49289, 36u, null, false, 0)]
         public ModifyPowerCooldownAction Action {
             get { return _Action; }
             set { _Action = value; }
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(10)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49289, 40u, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49289, 40u, null, false, 0)]
         public ModifyPowerCooldownUnits Unit {
             get { return _Unit; }
             set { _Unit = value; }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 44u, typeof(FloatProvider), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 44u, typeof(FloatProvider), false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(11)]
         public PointerRef Amount {
             get { return _Amount; }
@@ -608,7 +608,7 @@ namespace FrostySdk.Ebx {
     /// Six fields from 32 to 52; the last is a one-byte bool at 52, and the record size is padded
     /// to 56.
     /// </summary>
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)56, "Contact")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 56, "Contact")]
     public class MECSMAction_ModifyPowerResources : MECSMServerAction {
         protected PointerRef _Power;
         protected PointerRef _IgnorePowersWithTag;
@@ -617,7 +617,7 @@ namespace FrostySdk.Ebx {
         protected PointerRef _Resources;
         protected bool _DeductAtEnd;
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 32u, typeof(MEPowerTag), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 32u, typeof(MEPowerTag), false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(8)]
         public PointerRef Power {
             get { return _Power; }
@@ -628,34 +628,34 @@ namespace FrostySdk.Ebx {
         /// Uses the same tag type as Power, stored as its own pointer at 36.
         /// </summary>
         [FrostySdk.Attributes.FieldIndexAttribute(9)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 36u, typeof(MEPowerTag), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 36u, typeof(MEPowerTag), false, 0)]
         public PointerRef IgnorePowersWithTag {
             get { return _IgnorePowersWithTag; }
             set { _IgnorePowersWithTag = value; }
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(10)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 40u, typeof(EntityProvider), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 40u, typeof(EntityProvider), false, 0)]
         public PointerRef Target {
             get { return _Target; }
             set { _Target = value; }
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(11)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49289, 44u, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49289, 44u, null, false, 0)]
         public ModifyPowerResourcesType ModificationType {
             get { return _ModificationType; }
             set { _ModificationType = value; }
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(12)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 48u, typeof(FloatProvider), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 48u, typeof(FloatProvider), false, 0)]
         public PointerRef Resources {
             get { return _Resources; }
             set { _Resources = value; }
         }
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49325, 52u, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49325, 52u, null, false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(13)]
         public bool DeductAtEnd {
             get { return _DeductAtEnd; }
@@ -667,7 +667,7 @@ namespace FrostySdk.Ebx {
     /// Layout is identical to MECSMAction_ModifyHealthRegenTimer, field for field and offset for
     /// offset, so a change to one should be checked against the other.
     /// </summary>
-    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)52, "Contact")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute(53, 4, 52, "Contact")]
     public class MECSMAction_ModifyShieldRegenTimer : MECSMServerAction {
         protected PointerRef _Entity;
         protected ModificationAction _Action;
@@ -675,7 +675,7 @@ namespace FrostySdk.Ebx {
         protected PointerRef _Amount;
         protected PointerRef _ResetTimerWhenModified;
 
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 32u, typeof(EntityProvider), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 32u, typeof(EntityProvider), false, 0)]
         [FrostySdk.Attributes.FieldIndexAttribute(8)]
         public PointerRef Entity {
             get { return _Entity; }
@@ -683,28 +683,28 @@ namespace FrostySdk.Ebx {
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(9)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49289, 36u, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49289, 36u, null, false, 0)]
         public ModificationAction Action {
             get { return _Action; }
             set { _Action = value; }
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(10)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49289, 40u, null, false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(49289, 40u, null, false, 0)]
         public ModificationUnits Unit {
             get { return _Unit; }
             set { _Unit = value; }
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(11)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 44u, typeof(FloatProvider), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 44u, typeof(FloatProvider), false, 0)]
         public PointerRef Amount {
             get { return _Amount; }
             set { _Amount = value; }
         }
 
         [FrostySdk.Attributes.FieldIndexAttribute(12)]
-        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 48u, typeof(BoolProvider), false, (ushort)0)]
+        [FrostySdk.Attributes.EbxFieldMetaAttribute(53, 48u, typeof(BoolProvider), false, 0)]
         public PointerRef ResetTimerWhenModified {
             get { return _ResetTimerWhenModified; }
             set { _ResetTimerWhenModified = value; }

@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx {
     /// Four fields, read and written by the offsets in EbxFieldMeta rather than by their order in
     /// this file.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)32, "FootballAttribsysShared")]
+    [EbxClassMeta(49, 8, 32, "FootballAttribsysShared")]
     [TypeInfoGuid("fcfc6c16-ef0f-a63c-9c31-af02681eb391")]
     [Guid("6a6454c7-6c16-fcfc-0fef-3ca69c31af02")]
     public class playball : AttribsysDataAsset {
@@ -15,7 +15,7 @@ namespace FrostySdk.Ebx {
         /// </summary>
         [FieldIndex(4)]
         [Hash(-210143014)]
-        [EbxFieldMeta((ushort)24883, 32u, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 32u, null, false, 0)]
         public float BallHawk_catch_chance_penalty_when_held_too_long {
             get {
                 return this._BallHawk_catch_chance_penalty_when_held_too_long;
@@ -30,7 +30,7 @@ namespace FrostySdk.Ebx {
         /// </summary>
         [FieldIndex(1)]
         [Hash(1651369143)]
-        [EbxFieldMeta((ushort)24883, 36u, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 36u, null, false, 0)]
         public float under_time_to_ball_mod {
             get {
                 return this._under_time_to_ball_mod;
@@ -42,7 +42,7 @@ namespace FrostySdk.Ebx {
 
         [FieldIndex(3)]
         [Hash(-647026199)]
-        [EbxFieldMeta((ushort)24883, 40u, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 40u, null, false, 0)]
         public float BallHawk_max_time_to_hold_button_before_pass {
             get {
                 return this._BallHawk_max_time_to_hold_button_before_pass;
@@ -58,7 +58,7 @@ namespace FrostySdk.Ebx {
         /// </summary>
         [FieldIndex(2)]
         [Hash(1653051702)]
-        [EbxFieldMeta((ushort)24739, 44u, null, false, (ushort)0)]
+        [EbxFieldMeta(24739, 44u, null, false, 0)]
         public bool BallHawk_enable_pre_pass_timer {
             get {
                 return this._BallHawk_enable_pre_pass_timer;

@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx {
     /// Offsets run from 32 up to 160, with the lists packed first, then the scalars. Each list
     /// takes eight bytes in the layout.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)104, "FootballAttribsysShared")]
+    [EbxClassMeta(49, 8, 104, "FootballAttribsysShared")]
     [TypeInfoGuid("196b22b7-029a-bc58-25ee-8e7e1c8f9400")]
     [Guid("c111f3a9-22b7-196b-9a02-58bc25ee8e7e")]
     public class player_traits : AttribsysDataAsset {
@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx {
         /// </summary>
         [Hash(802916000)]
         [FieldIndex(21)]
-        [EbxFieldMeta((ushort)68, 32u, null, true, (ushort)24883)]
+        [EbxFieldMeta(68, 32u, null, true, 24883)]
         public List<float> Tuck_and_run_scramble_chance {
             get {
                 return this._Tuck_and_run_scramble_chance;
@@ -31,7 +31,7 @@ namespace FrostySdk.Ebx {
         /// TightSpiral_OFF_wobble_curve.
         /// </summary>
         [FieldIndex(20)]
-        [EbxFieldMeta((ushort)68, 40u, null, true, (ushort)24883)]
+        [EbxFieldMeta(68, 40u, null, true, 24883)]
         [Hash(1072641962)]
         public List<float> Tuck_and_run_dist_from_los {
             get {
@@ -44,7 +44,7 @@ namespace FrostySdk.Ebx {
 
         [Hash(-1318882948)]
         [FieldIndex(9)]
-        [EbxFieldMeta((ushort)68, 48u, null, true, (ushort)24883)]
+        [EbxFieldMeta(68, 48u, null, true, 24883)]
         public List<float> Play_ball_reach_ball_overestimate {
             get {
                 return this._Play_ball_reach_ball_overestimate;
@@ -55,7 +55,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FieldIndex(19)]
-        [EbxFieldMeta((ushort)68, 56u, null, true, (ushort)24883)]
+        [EbxFieldMeta(68, 56u, null, true, 24883)]
         [Hash(1675641326)]
         public List<float> Tuck_and_run_dist_adjust {
             get {
@@ -68,7 +68,7 @@ namespace FrostySdk.Ebx {
 
         [Hash(-757798201)]
         [FieldIndex(12)]
-        [EbxFieldMeta((ushort)68, 64u, null, true, (ushort)24883)]
+        [EbxFieldMeta(68, 64u, null, true, 24883)]
         public List<float> Sense_pressure_pocket_radius_mod {
             get {
                 return this._Sense_pressure_pocket_radius_mod;
@@ -84,7 +84,7 @@ namespace FrostySdk.Ebx {
         /// </summary>
         [FieldIndex(18)]
         [Hash(-1176541726)]
-        [EbxFieldMeta((ushort)68, 80u, null, true, (ushort)24883)]
+        [EbxFieldMeta(68, 80u, null, true, 24883)]
         public List<float> Tuck_and_run_adjust_angle {
             get {
                 return this._Tuck_and_run_adjust_angle;
@@ -96,7 +96,7 @@ namespace FrostySdk.Ebx {
 
         [Hash(1564776854)]
         [FieldIndex(11)]
-        [EbxFieldMeta((ushort)68, 88u, null, true, (ushort)24883)]
+        [EbxFieldMeta(68, 88u, null, true, 24883)]
         public List<float> Sense_pressure_blocked_in_pocket_threat_mod {
             get {
                 return this._Sense_pressure_blocked_in_pocket_threat_mod;
@@ -108,7 +108,7 @@ namespace FrostySdk.Ebx {
 
         [FieldIndex(10)]
         [Hash(-1691015159)]
-        [EbxFieldMeta((ushort)68, 96u, null, true, (ushort)24883)]
+        [EbxFieldMeta(68, 96u, null, true, 24883)]
         public List<float> Sense_pressure_almost_blocked_in_pocket_threat_mult {
             get {
                 return this._Sense_pressure_almost_blocked_in_pocket_threat_mult;
@@ -119,7 +119,7 @@ namespace FrostySdk.Ebx {
         }
 
         [Hash(-1746979563)]
-        [EbxFieldMeta((ushort)68, 112u, null, true, (ushort)24883)]
+        [EbxFieldMeta(68, 112u, null, true, 24883)]
         [FieldIndex(8)]
         public List<float> Play_ball_beat_rec_overestimate {
             get {
@@ -130,7 +130,7 @@ namespace FrostySdk.Ebx {
             }
         }
 
-        [EbxFieldMeta((ushort)68, 120u, null, true, (ushort)24883)]
+        [EbxFieldMeta(68, 120u, null, true, 24883)]
         [FieldIndex(13)]
         [Hash(172304811)]
         public List<float> Sense_pressure_unblocked_in_pocket_threat_mult {
@@ -148,7 +148,7 @@ namespace FrostySdk.Ebx {
         /// </summary>
         [FieldIndex(3)]
         [Hash(1133489911)]
-        [EbxFieldMeta((ushort)24883, 128u, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 128u, null, false, 0)]
         public float Drop_open_passes_chance {
             get {
                 return this._Drop_open_passes_chance;
@@ -163,7 +163,7 @@ namespace FrostySdk.Ebx {
         /// </summary>
         [FieldIndex(2)]
         [Hash(1177841356)]
-        [EbxFieldMeta((ushort)24819, 132u, null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 132u, null, false, 0)]
         public int CoversBall_MedHitter_HitRating {
             get {
                 return this._CoversBall_MedHitter_HitRating;
@@ -175,7 +175,7 @@ namespace FrostySdk.Ebx {
 
         [FieldIndex(14)]
         [Hash(724957993)]
-        [EbxFieldMeta((ushort)24883, 136u, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 136u, null, false, 0)]
         public float TightSpiral_OFF_max_wobble {
             get {
                 return this._TightSpiral_OFF_max_wobble;
@@ -186,7 +186,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)24819, 140u, null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 140u, null, false, 0)]
         [Hash(378607961)]
         public int CoversBall_BigHitter_HitRating {
             get {
@@ -198,7 +198,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FieldIndex(6)]
-        [EbxFieldMeta((ushort)24883, 144u, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 144u, null, false, 0)]
         [Hash(1301951679)]
         public float Force_passes_min_yards_to_go {
             get {
@@ -211,7 +211,7 @@ namespace FrostySdk.Ebx {
 
         [FieldIndex(4)]
         [Hash(-105830073)]
-        [EbxFieldMeta((ushort)24883, 148u, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 148u, null, false, 0)]
         public float Force_passes_max_score_diff {
             get {
                 return this._Force_passes_max_score_diff;
@@ -222,7 +222,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FieldIndex(7)]
-        [EbxFieldMeta((ushort)24883, 152u, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 152u, null, false, 0)]
         [Hash(195616579)]
         public float Makes_sideline_catches_difficulty_mod {
             get {
@@ -234,7 +234,7 @@ namespace FrostySdk.Ebx {
         }
 
         [FieldIndex(16)]
-        [EbxFieldMeta((ushort)24883, 156u, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 156u, null, false, 0)]
         [Hash(-1851604064)]
         public float TightSpiral_ON_max_wobble {
             get {
@@ -249,7 +249,7 @@ namespace FrostySdk.Ebx {
         /// The last scalar, at 160; the class size is 104 by its metadata, so the offsets go beyond
         /// that value.
         /// </summary>
-        [EbxFieldMeta((ushort)24819, 160u, null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 160u, null, false, 0)]
         [FieldIndex(5)]
         [Hash(-671458947)]
         public int Force_passes_min_down_enable_trait {
@@ -264,7 +264,7 @@ namespace FrostySdk.Ebx {
         /// <summary>
         /// Points to a FloatCurve object rather than holding its values inline.
         /// </summary>
-        [EbxFieldMeta((ushort)49, 72u, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMeta(49, 72u, typeof(FloatCurve), false, 0)]
         [FieldIndex(15)]
         [Hash(1912552795)]
         public PointerRef TightSpiral_OFF_wobble_curve {
@@ -279,7 +279,7 @@ namespace FrostySdk.Ebx {
         /// <summary>
         /// Sits at offset 104, between the list fields at 96 and 112.
         /// </summary>
-        [EbxFieldMeta((ushort)49, 104u, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMeta(49, 104u, typeof(FloatCurve), false, 0)]
         [Hash(1561968531)]
         [FieldIndex(17)]
         public PointerRef TightSpiral_ON_wobble_curve {

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
     /// field-location values.
     /// </summary>
     [TypeInfoGuidAttribute("a3e9b7d5-cc35-55d8-1367-895d6ae8b529")]
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "FootballAttribsysShared")]
+    [EbxClassMetaAttribute(49, 8, 64, "FootballAttribsysShared")]
     [GuidAttribute("f72d1278-b7d5-a3e9-35cc-d8551367895d")]
     public class scouting_report : AttribsysDataAsset
     {
@@ -15,9 +15,9 @@ namespace FrostySdk.Ebx
         /// Offsets are packed 4 bytes apart from 32 to 72, mixing ints and floats, so each value
         /// occupies exactly one 4-byte slot.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)24819, (uint)32, null, false, (ushort)0)]
-        [HashAttribute((int)44688051)]
-        [FieldIndexAttribute((int)5)]
+        [EbxFieldMetaAttribute(24819, 32, null, false, 0)]
+        [HashAttribute(44688051)]
+        [FieldIndexAttribute(5)]
         public int runattempttendencytree_weight
         {
             get
@@ -34,9 +34,9 @@ namespace FrostySdk.Ebx
         /// Field index and offset orders differ: passattempt weight is index 1 at offset 36, while
         /// the run weight is index 5 at offset 32; never reorder by declaration.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)24819, (uint)36, null, false, (ushort)0)]
-        [FieldIndexAttribute((int)1)]
-        [HashAttribute((int)1835600306)]
+        [EbxFieldMetaAttribute(24819, 36, null, false, 0)]
+        [FieldIndexAttribute(1)]
+        [HashAttribute(1835600306)]
         public int passattempttendencytree_weight
         {
             get
@@ -53,9 +53,9 @@ namespace FrostySdk.Ebx
         /// The three field-location values are floats, while the distance fields are ints; the type
         /// codes 24883 and 24819 mark that difference.
         /// </summary>
-        [HashAttribute((int)-1383957237)]
-        [FieldIndexAttribute((int)10)]
-        [EbxFieldMetaAttribute((ushort)24883, (uint)40, null, false, (ushort)0)]
+        [HashAttribute(-1383957237)]
+        [FieldIndexAttribute(10)]
+        [EbxFieldMetaAttribute(24883, 40, null, false, 0)]
         public float tendencyfieldlocation_goalline_los
         {
             get
@@ -72,9 +72,9 @@ namespace FrostySdk.Ebx
         /// Each *_weight field has a *_weight_max partner; nothing here enforces weight not
         /// exceeding max, and all default to 0.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)24819, (uint)44, null, false, (ushort)0)]
-        [HashAttribute((int)-1174657873)]
-        [FieldIndexAttribute((int)6)]
+        [EbxFieldMetaAttribute(24819, 44, null, false, 0)]
+        [HashAttribute(-1174657873)]
+        [FieldIndexAttribute(6)]
         public int runattempttendencytree_weight_max
         {
             get
@@ -87,9 +87,9 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FieldIndexAttribute((int)2)]
-        [EbxFieldMetaAttribute((ushort)24819, (uint)48, null, false, (ushort)0)]
-        [HashAttribute((int)-24970355)]
+        [FieldIndexAttribute(2)]
+        [EbxFieldMetaAttribute(24819, 48, null, false, 0)]
+        [HashAttribute(-24970355)]
         public int passattempttendencytree_weight_max
         {
             get
@@ -102,9 +102,9 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [HashAttribute((int)1830746505)]
-        [FieldIndexAttribute((int)9)]
-        [EbxFieldMetaAttribute((ushort)24883, (uint)52, null, false, (ushort)0)]
+        [HashAttribute(1830746505)]
+        [FieldIndexAttribute(9)]
+        [EbxFieldMetaAttribute(24883, 52, null, false, 0)]
         public float tendencyfieldlocation_backfield_los
         {
             get
@@ -117,9 +117,9 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)24883, (uint)56, null, false, (ushort)0)]
-        [FieldIndexAttribute((int)11)]
-        [HashAttribute((int)2039364091)]
+        [EbxFieldMetaAttribute(24883, 56, null, false, 0)]
+        [FieldIndexAttribute(11)]
+        [HashAttribute(2039364091)]
         public float tendencyfieldlocation_redzone_los
         {
             get
@@ -136,9 +136,9 @@ namespace FrostySdk.Ebx
         /// Distance thresholds use indices 7 and 8, with long before medium by index though medium
         /// sits at the lower offset.
         /// </summary>
-        [HashAttribute((int)1868403179)]
-        [EbxFieldMetaAttribute((ushort)24819, (uint)60, null, false, (ushort)0)]
-        [FieldIndexAttribute((int)8)]
+        [HashAttribute(1868403179)]
+        [EbxFieldMetaAttribute(24819, 60, null, false, 0)]
+        [FieldIndexAttribute(8)]
         public int tendencydistance_medium
         {
             get
@@ -155,9 +155,9 @@ namespace FrostySdk.Ebx
         /// The playcall pair occupies indices 3 and 4 at offsets 64 and 68, between the pass and
         /// run pairs by index.
         /// </summary>
-        [FieldIndexAttribute((int)3)]
-        [HashAttribute((int)-684516376)]
-        [EbxFieldMetaAttribute((ushort)24819, (uint)64, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
+        [HashAttribute(-684516376)]
+        [EbxFieldMetaAttribute(24819, 64, null, false, 0)]
         public int playcalltendencytree_weight
         {
             get
@@ -170,9 +170,9 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FieldIndexAttribute((int)4)]
-        [HashAttribute((int)1056135726)]
-        [EbxFieldMetaAttribute((ushort)24819, (uint)68, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
+        [HashAttribute(1056135726)]
+        [EbxFieldMetaAttribute(24819, 68, null, false, 0)]
         public int playcalltendencytree_weight_max
         {
             get
@@ -185,9 +185,9 @@ namespace FrostySdk.Ebx
             }
         }
 
-        [FieldIndexAttribute((int)7)]
-        [EbxFieldMetaAttribute((ushort)24819, (uint)72, null, false, (ushort)0)]
-        [HashAttribute((int)796501737)]
+        [FieldIndexAttribute(7)]
+        [EbxFieldMetaAttribute(24819, 72, null, false, 0)]
+        [HashAttribute(796501737)]
         public int tendencydistance_long
         {
             get

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Carries no fields of its own; its identity for reading and writing rests on the class
     /// metadata, GUID and hash attributes.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TormetroCameraSystem")]
+    [EbxClassMetaAttribute(49, 4, 0, "TormetroCameraSystem")]
     [GuidAttribute("7ea61893-6c8d-9de7-d131-b156db1b2f20")]
     [HashAttribute(436775924)]
     public class AICameraOperatorEntity : Entity {

@@ -6,13 +6,13 @@ namespace Sdk.Ebx
     /// Base init data asset. It declares only Brightness at offset 32, and subclasses place their
     /// own fields after it.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)24, "TORMETROGameplayTestbedShared")]
+    [EbxClassMeta(49, 8, 24, "TORMETROGameplayTestbedShared")]
     [Guid("322c4213-db1e-2214-6721-c815cbf8e340")]
     [Hash(-1488148114)]
     public class AITBAssetInitData : Asset
     {
         [Hash(1327463181)]
-        [EbxFieldMeta((ushort)16691, 32u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 32u, null, false, 0)]
         [FieldIndex(1)]
         public float Brightness
         {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// First and Player both equal zero, which lets loops run from First up to Count, which is 5.
     /// </summary>
-    [EbxClassMetaAttribute(0x4085, (byte)0x04u, (ushort)0x04, "TORMETROGameplayTestbedShared")]
+    [EbxClassMetaAttribute(0x4085, 0x04u, 0x04, "TORMETROGameplayTestbedShared")]
     [GuidAttribute("16898ae4-759b-5910-f409-9785dc6d280d")]
     [HashAttribute(-0x32560ef5)]
     public enum AITBAssetTypeFlag : int

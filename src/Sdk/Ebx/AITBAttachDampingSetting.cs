@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Values are stored as int in asset data, so renumbering a member changes what existing assets
     /// mean.
     /// </summary>
-    [EbxClassMetaAttribute(0x4085, (byte)0x04u, (ushort)0x04, "TORMETROGameplayTestbedShared")]
+    [EbxClassMetaAttribute(0x4085, 0x04u, 0x04, "TORMETROGameplayTestbedShared")]
     [GuidAttribute("499cf0b4-83ee-a217-08f8-63049e66e597")]
     [HashAttribute(-0x09207859)]
     public enum AITBAttachDampingSetting : int

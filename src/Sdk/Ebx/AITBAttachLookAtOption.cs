@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// The numeric values are what assets store, so keep each member's number fixed when editing.
     /// </summary>
-    [EbxClassMetaAttribute(0x4085, (byte)0x04u, (ushort)0x04, "TORMETROGameplayTestbedShared")]
+    [EbxClassMetaAttribute(0x4085, 0x04u, 0x04, "TORMETROGameplayTestbedShared")]
     [GuidAttribute("9cfe85d3-61b8-405f-e1f3-3e25ce1dfb1e")]
     [HashAttribute(0x04c1289e)]
     public enum AITBAttachLookAtOption : int

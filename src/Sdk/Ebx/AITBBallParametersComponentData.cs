@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Component data that links a ball to its init data. The class metadata uses alignment 16
     /// rather than the 8 used by the assets.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)16, (ushort)112, "TORMETROGameplayTestbedShared")]
+    [EbxClassMeta(49, 16, 112, "TORMETROGameplayTestbedShared")]
     [Guid("0452eacc-4fee-5a40-08a1-fe643b0796c0")]
     [Hash(-2102832809)]
     public class AITBBallParametersComponentData : GameComponentData
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         /// type or at any subclass of it, such as AITBBallInitData.
         /// </summary>
         [Hash(1774329032)]
-        [EbxFieldMeta((ushort)49, 112u, typeof(AITBAssetInitData), false, (ushort)0)]
+        [EbxFieldMeta(49, 112u, typeof(AITBAssetInitData), false, 0)]
         [FieldIndex(7)]
         public PointerRef BallData
         {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(1006414986)]
-        [EbxFieldMeta((ushort)16517, 120u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 120u, null, false, 0)]
         [FieldIndex(6)]
         public Realm Realm
         {

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Value type with alignment 8 and size 8, unlike the Asset classes. It has custom equality so
     /// it can be compared as a value.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)8, "TORMETROGameplayTestbedShared")]
+    [EbxClassMeta(34, 8, 8, "TORMETROGameplayTestbedShared")]
     [Guid("227f2c2d-fb68-b20a-3e6c-69384778fa3a")]
     [Hash(517275459)]
     public class AITBCameraDataConfig
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         /// list starts empty and never null, but the setter accepts null.
         /// </summary>
         [Hash(1462570133)]
-        [EbxFieldMeta((ushort)68, 0u, typeof(CCCameraCollectionData), true, (ushort)48)]
+        [EbxFieldMeta(68, 0u, typeof(CCCameraCollectionData), true, 48)]
         [FieldIndex(1)]
         public List<PointerRef> GameplayCameras
         {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(215033210)]
-        [EbxFieldMeta((ushort)16547, 8u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 8u, null, false, 0)]
         [FieldIndex(0)]
         public bool IsValid
         {

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Records one camera state as transform, projection and lens values. It derives from
     /// DataContainer and so carries an editable Id under Annotations.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)16, (ushort)176, "TORMETROGameplayTestbedShared")]
+    [EbxClassMeta(49, 16, 176, "TORMETROGameplayTestbedShared")]
     [Guid("ed12645f-cb63-06cf-822e-5bfa1f5bd817")]
     [Hash(-1289854837)]
     public class AITBCameraOutput : DataContainer
@@ -19,7 +19,7 @@ namespace Sdk.Ebx
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
+        [EbxFieldMeta(8310, 8u, null, false, 0)]
         [FieldIndex(-2)]
         public CString __Id
         {
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(-1549620563)]
-        [EbxFieldMeta((ushort)115, 24u, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 24u, null, false, 0)]
         [FieldIndex(7)]
         public CString CameraName
         {
@@ -55,7 +55,7 @@ namespace Sdk.Ebx
         /// 160 to 176, and IsValid follows at 180.
         /// </summary>
         [Hash(-1247641959)]
-        [EbxFieldMeta((ushort)16418, 32u, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 32u, null, false, 0)]
         [FieldIndex(0)]
         public LinearTransform CameraTransform
         {
@@ -69,7 +69,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(2001235448)]
-        [EbxFieldMeta((ushort)16418, 96u, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 96u, null, false, 0)]
         [FieldIndex(1)]
         public Mat4 ProjMatrix
         {
@@ -83,7 +83,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(1164348854)]
-        [EbxFieldMeta((ushort)16691, 160u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 160u, null, false, 0)]
         [FieldIndex(3)]
         public float FocusDistance
         {
@@ -97,7 +97,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(-1787975707)]
-        [EbxFieldMeta((ushort)16691, 164u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 164u, null, false, 0)]
         [FieldIndex(6)]
         public float FarPlane
         {
@@ -111,7 +111,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(-1656588111)]
-        [EbxFieldMeta((ushort)16691, 168u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 168u, null, false, 0)]
         [FieldIndex(4)]
         public float Aperture
         {
@@ -125,7 +125,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(-1721447172)]
-        [EbxFieldMeta((ushort)16691, 172u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 172u, null, false, 0)]
         [FieldIndex(2)]
         public float FocalLength
         {
@@ -139,7 +139,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(1058400553)]
-        [EbxFieldMeta((ushort)16691, 176u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 176u, null, false, 0)]
         [FieldIndex(5)]
         public float NearPlane
         {
@@ -157,7 +157,7 @@ namespace Sdk.Ebx
         /// field name and not on the owning class.
         /// </summary>
         [Hash(215033210)]
-        [EbxFieldMeta((ushort)16547, 180u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 180u, null, false, 0)]
         [FieldIndex(8)]
         public bool IsValid
         {

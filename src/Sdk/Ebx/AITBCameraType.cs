@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Values 0 to 59 are contiguous, so Num equals 60, the count of camera types.
     /// </summary>
-    [EbxClassMetaAttribute(0x4085, (byte)0x04u, (ushort)0x04, "TORMETROGameplayTestbedShared")]
+    [EbxClassMetaAttribute(0x4085, 0x04u, 0x04, "TORMETROGameplayTestbedShared")]
     [GuidAttribute("3d09e073-55c4-9313-093c-0ff85289557f")]
     [HashAttribute(0x72309e35)]
     public enum AITBCameraType : int

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// None is zero, so a context that was never set does not point at any specific kick or
     /// set-piece.
     /// </summary>
-    [EbxClassMetaAttribute(0x4085, (byte)0x04u, (ushort)0x04, "TORMETROGameplayTestbedShared")]
+    [EbxClassMetaAttribute(0x4085, 0x04u, 0x04, "TORMETROGameplayTestbedShared")]
     [GuidAttribute("df221905-7f27-6ea7-687f-75f1a06b7a22")]
     [HashAttribute(0x45acd143)]
     public enum AITBCameraViewContext : int

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Default is zero and is its own value, separate from Off, which is 1.
     /// </summary>
-    [EbxClassMetaAttribute(0x4085, (byte)0x04u, (ushort)0x04, "TORMETROGameplayTestbedShared")]
+    [EbxClassMetaAttribute(0x4085, 0x04u, 0x04, "TORMETROGameplayTestbedShared")]
     [GuidAttribute("222dc6b5-b31c-7bd5-d1e9-3767935e6a3f")]
     [HashAttribute(-0x113bab7a)]
     public enum AITBMirrorMode : int

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// These two members are counts, not ids, and their values are 4 and 2.
     /// </summary>
-    [EbxClassMetaAttribute(0x4085, (byte)0x04u, (ushort)0x04, "TORMETROGameplayTestbedShared")]
+    [EbxClassMetaAttribute(0x4085, 0x04u, 0x04, "TORMETROGameplayTestbedShared")]
     [GuidAttribute("31efbe56-d6db-d894-f1d9-15a0be032260")]
     [HashAttribute(-0x236bb096)]
     public enum AITBNumSlcs : int

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Values 0 to 20 are contiguous, and Count is 21; adding a part means placing it before Count
     /// and moving Count up by one.
     /// </summary>
-    [EbxClassMetaAttribute(0x4085, (byte)0x04u, (ushort)0x04, "TORMETROGameplayTestbedShared")]
+    [EbxClassMetaAttribute(0x4085, 0x04u, 0x04, "TORMETROGameplayTestbedShared")]
     [GuidAttribute("43924971-f717-9f7c-e646-198e6ae70a1a")]
     [HashAttribute(-0x6f003dbf)]
     public enum AITBObjectComponents : int

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Zero means no official, so the real roles are numbered from 1.
     /// </summary>
-    [EbxClassMetaAttribute(0x4085, (byte)0x04u, (ushort)0x04, "TORMETROGameplayTestbedShared")]
+    [EbxClassMetaAttribute(0x4085, 0x04u, 0x04, "TORMETROGameplayTestbedShared")]
     [GuidAttribute("b0ba4c63-22d4-362c-b6a8-4c9cc280cf33")]
     [HashAttribute(0x0f1c6335)]
     public enum AITBOfficialType : int

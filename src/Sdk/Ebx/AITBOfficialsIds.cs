@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// These are slot ids starting at zero, numbered differently from AITBOfficialType, where
     /// Referee is 1.
     /// </summary>
-    [EbxClassMetaAttribute(0x4085, (byte)0x04u, (ushort)0x04, "TORMETROGameplayTestbedShared")]
+    [EbxClassMetaAttribute(0x4085, 0x04u, 0x04, "TORMETROGameplayTestbedShared")]
     [GuidAttribute("3195bff3-1e82-adfd-23fb-dfd716c9f977")]
     [HashAttribute(0x04c64c95)]
     public enum AITBOfficialsIds : int

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Values are not contiguous, so Invalid (1008) cannot be used as a count and gaps such as 14
     /// to 16 have no name.
     /// </summary>
-    [EbxClassMetaAttribute(0x4085, (byte)0x04u, (ushort)0x04, "TORMETROGameplayTestbedShared")]
+    [EbxClassMetaAttribute(0x4085, 0x04u, 0x04, "TORMETROGameplayTestbedShared")]
     [GuidAttribute("72da87d5-eac3-0665-95bf-52da2e946be3")]
     [HashAttribute(0x639722c7)]
     public enum AITBPropType : int

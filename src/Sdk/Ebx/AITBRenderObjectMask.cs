@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// These are plain indices and not bit masks, numbered 0 to 17.
     /// </summary>
-    [EbxClassMetaAttribute(0x4085, (byte)0x04u, (ushort)0x04, "TORMETROGameplayTestbedShared")]
+    [EbxClassMetaAttribute(0x4085, 0x04u, 0x04, "TORMETROGameplayTestbedShared")]
     [GuidAttribute("ee50789a-4507-4104-5491-f908d4d2c0b5")]
     [HashAttribute(0x0c6546f2)]
     public enum AITBRenderObjectMask : int

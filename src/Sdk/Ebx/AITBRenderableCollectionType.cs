@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-    [EbxClassMetaAttribute(0x4085, (byte)0x04u, (ushort)0x04, "TORMETROGameplayTestbedShared")]
+    [EbxClassMetaAttribute(0x4085, 0x04u, 0x04, "TORMETROGameplayTestbedShared")]
     [GuidAttribute("aac32fd9-a9ac-56ca-56cf-0b9c64122dd1")]
     [HashAttribute(0x68d38aaa)]
     public enum AITBRenderableCollectionType : int

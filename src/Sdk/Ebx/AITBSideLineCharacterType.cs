@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Values 0 to 22 are contiguous, and NumTypes is 23.
     /// </summary>
-    [EbxClassMetaAttribute(0x4085, (byte)0x04u, (ushort)0x04, "TORMETROGameplayTestbedShared")]
+    [EbxClassMetaAttribute(0x4085, 0x04u, 0x04, "TORMETROGameplayTestbedShared")]
     [GuidAttribute("bd0d7b54-7add-931d-7bee-93383217c045")]
     [HashAttribute(0x78c15134)]
     public enum AITBSideLineCharacterType : int

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Values 0 to 17 are contiguous, with no count member at the end.
     /// </summary>
-    [EbxClassMetaAttribute(0x4085, (byte)0x04u, (ushort)0x04, "TORMETROGameplayTestbedShared")]
+    [EbxClassMetaAttribute(0x4085, 0x04u, 0x04, "TORMETROGameplayTestbedShared")]
     [GuidAttribute("da1a950e-0ddd-9606-dc62-d3551318a1f2")]
     [HashAttribute(-0x33117bc7)]
     public enum AITBStadiumComponents : int

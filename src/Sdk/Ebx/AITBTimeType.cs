@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Zero selects game time, so an unset field reads as game time rather than seconds.
     /// </summary>
-    [EbxClassMetaAttribute(0x4085, (byte)0x04u, (ushort)0x04, "TORMETROGameplayTestbedShared")]
+    [EbxClassMetaAttribute(0x4085, 0x04u, 0x04, "TORMETROGameplayTestbedShared")]
     [GuidAttribute("806d4814-b636-4ae8-49e5-4ee226c5b476")]
     [HashAttribute(0x1aebbb61)]
     public enum AITBTimeType : int

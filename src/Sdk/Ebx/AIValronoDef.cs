@@ -3,12 +3,12 @@ namespace Sdk.Ebx {
     /// The list field is flagged as an array whose element type code matches the float fields
     /// elsewhere.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "Swarm")]
+    [EbxClassMetaAttribute(34, 8, 8, "Swarm")]
     [GuidAttribute("1a403f44-deb5-6731-cc47-f7958aef9325")]
     [HashAttribute(-1177382137)]
     public class AIValronoDef {
         [HashAttribute(-1217269919)]
-        [EbxFieldMetaAttribute((ushort)68, 0u, (System.Type)null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 0u, (System.Type)null, true, 16691)]
         [FieldIndexAttribute(0)]
         public System.Collections.Generic.List<float> ValronoDistances {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Fields begin at offset 40, after the base asset's data; offsets advance in 8-byte steps for
     /// each reference.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "AnimationFrostbite")]
+    [EbxClassMetaAttribute(49, 8, 40, "AnimationFrostbite")]
     [GuidAttribute("4458208a-dd50-415b-3490-07c28e780d5f")]
     [HashAttribute(-333165848)]
     public class AIValronoFeatureAsset : AnimatableFeatureAsset {
@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
         /// BoolAsset.
         /// </summary>
         [HashAttribute(-259625403)]
-        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(BoolAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 40u, typeof(BoolAsset), false, 0)]
         [FieldIndexAttribute(1)]
         public PointerRef ToggleLocomotionOnly {
             get {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1752936478)]
-        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(PointerAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 48u, typeof(PointerAsset), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef LocoCommandHandle {
             get {
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1965508066)]
-        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(PointerAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 56u, typeof(PointerAsset), false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef CommandQueue {
             get {
@@ -53,7 +53,7 @@ namespace Sdk.Ebx {
         /// Both rig op lists reference AntAsset; the two differ only in offset and index.
         /// </summary>
         [HashAttribute(-1193213472)]
-        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 64u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(4)]
         public PointerRef FullRigOpList {
             get {
@@ -64,7 +64,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1197284685)]
-        [EbxFieldMetaAttribute((ushort)49, 72u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 72u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(5)]
         public PointerRef DeltaTrajectoryRigOpList {
             get {

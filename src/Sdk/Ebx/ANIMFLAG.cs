@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Bit flags that may be combined, for example MIRRORED plus FREEZE_ROOT_END gives 1 | 4 = 5.
     /// </summary>
-    [EbxClassMetaAttribute(0x4085, (byte)0x04u, (ushort)0x04, "AnimationSbu")]
+    [EbxClassMetaAttribute(0x4085, 0x04u, 0x04, "AnimationSbu")]
     [GuidAttribute("df550fdb-b050-f760-e44a-5fdd4a94fc1e")]
     [HashAttribute(-0x32a65a90)]
     public enum ANIMFLAG : int

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Invalid is the highest value, 7; any rule added before it would shift the sentinel and
     /// change stored data.
     /// </summary>
-    [EbxClassMetaAttribute(0x6080, (byte)0x08u, (ushort)0x04, "GameplayTimeline")]
+    [EbxClassMetaAttribute(0x6080, 0x08u, 0x04, "GameplayTimeline")]
     [GuidAttribute("3335695a-07d5-b8c4-9273-7be8de779192")]
     [TypeInfoGuidAttribute("b8c407d5-7392-e87b-de77-91926bfbb90c")]
     [HashAttribute(-0x3a49b796)]

@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
     /// Declared size is 80, yet SceneOpMatrixGuid is placed at offset 80, so the size value and the
     /// field offsets do not add up in the usual way.
     /// </summary>
-    [EbxClassMetaAttribute(((ushort)(49)), ((byte)(8)), ((ushort)(80)), "GameplayTimeline")]
+    [EbxClassMetaAttribute((49), (8), (80), "GameplayTimeline")]
     [GuidAttribute("1037c215-1df8-42c5-a749-20954b357fa0")]
     [HashAttribute(1789620986)]
     public class ANTEvaluatorSerializableData : ANTEvaluatorData {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
         ///Keeps track of the guids each parameter uses
         ///</summary>
         [HashAttribute(2039177423)]
-        [EbxFieldMetaAttribute(((ushort)(68)), ((uint)(56)), null, true, ((ushort)(16723)))]
+        [EbxFieldMetaAttribute((68), (56), null, true, (16723))]
         [FieldIndexAttribute(6)]
         public List<Guid> CachedGuids {
             get {
@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
         ///Actor guid - if the data has been serialized from the actor guid may be valid
         ///</summary>
         [HashAttribute(1338207862)]
-        [EbxFieldMetaAttribute(((ushort)(16723)), ((uint)(64)), null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16723), (64), null, false, (0))]
         [FieldIndexAttribute(4)]
         public Guid ActorGuid {
             get {
@@ -58,7 +58,7 @@ namespace Sdk.Ebx {
         ///SceneOpMatrixLocator guid - if the data has been serialized from the actor guid may be valid
         ///</summary>
         [HashAttribute(1264952103)]
-        [EbxFieldMetaAttribute(((ushort)(16723)), ((uint)(80)), null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16723), (80), null, false, (0))]
         [FieldIndexAttribute(5)]
         public Guid SceneOpMatrixGuid {
             get {

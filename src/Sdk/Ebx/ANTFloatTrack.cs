@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
     ///Usage:
     ///Useful whenever you'd like to author a variety of curves that reflect a property value over a timeline.
     ///</summary>
-    [EbxClassMetaAttribute(((ushort)(49)), ((byte)(4)), 0, "GameplayTimeline")]
+    [EbxClassMetaAttribute((49), (4), 0, "GameplayTimeline")]
     [GuidAttribute("39f7ecc9-ae13-eb4e-9d26-69298dc6b510")]
     [HashAttribute(-860087450)]
     public class ANTFloatTrack : FloatTrack {

@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
     /// Usage:
     /// Useful whenever you would like a discrete value exposed over the timeline
     /// </summary>
-    [EbxClassMetaAttribute(((ushort)(49)), ((byte)(4)), 0, "GameplayTimeline")]
+    [EbxClassMetaAttribute((49), (4), 0, "GameplayTimeline")]
     [GuidAttribute("beac138e-6f24-a1a8-a2ad-5c01241df447")]
     [HashAttribute(1739555612)]
     public class ANTIntTrack : IntTrack {

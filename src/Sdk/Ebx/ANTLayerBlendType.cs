@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Override is zero, so a default-initialised field gets override blending unless it is set
     /// otherwise.
     /// </summary>
-    [EbxClassMetaAttribute(0x6080, (byte)0x08u, (ushort)0x04, "GameplayTimeline")]
+    [EbxClassMetaAttribute(0x6080, 0x08u, 0x04, "GameplayTimeline")]
     [GuidAttribute("eba9af7c-b4d2-ba49-aeb4-5afb1ee5e76e")]
     [TypeInfoGuidAttribute("ba49b4d2-b4ae-fb5a-1ee5-e76e26d97ec6")]
     [HashAttribute(0x70438a82)]

@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TORMETROGameModesShared")]
+	[EbxClassMetaAttribute(48, 8, 24, "TORMETROGameModesShared")]
 	[GuidAttribute("84d24748-9f5b-e826-457f-940cae92570f")]
 	[TypeInfoGuidAttribute("e8269f5b-7f45-0c94-ae92-570fb01fb7d2")]
 	[HashAttribute(557370338)]
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
 		protected CString _OverlayId;
 
 		[HashAttribute(-226535714)]
-		[EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 32u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public CString OverlayId
 		{
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
 		protected CString _OverlayLayer;
 
 		[HashAttribute(-1692864572)]
-		[EbxFieldMetaAttribute((ushort)115, 40u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 40u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public CString OverlayLayer
 		{

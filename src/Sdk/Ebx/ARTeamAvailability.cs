@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// None is -1, which keeps Home at zero and Away at one.
     /// </summary>
-    [EbxClassMetaAttribute(0x4085, (byte)0x04u, (ushort)0x04, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(0x4085, 0x04u, 0x04, "TormetroBroadcastingShared")]
     [GuidAttribute("6fdd1767-802c-3402-834d-b3f93dd02816")]
     [HashAttribute(0x18954498)]
     public enum ARTeamAvailability : int

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Values are stored as int in asset data, so renumbering a member changes the meaning of every
     /// saved comparator.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "ActionTreeShared")]
+    [EbxClassMetaAttribute(24704, 8, 4, "ActionTreeShared")]
     [GuidAttribute("e7970f1e-a478-81a4-61ef-6009b1ddbc72")]
     [TypeInfoGuidAttribute("81a4a478-ef61-0960-b1dd-bc72bb566bba")]
     [HashAttribute(724104939)]

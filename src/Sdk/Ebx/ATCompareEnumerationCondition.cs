@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Layout metadata for this node; the third value (40) is taken here as the record size, and
     /// each field's offset below must fall inside it.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "ActionTreeShared")]
+    [EbxClassMetaAttribute(49, 8, 40, "ActionTreeShared")]
     [GuidAttribute("d521adf1-386f-7006-e927-098f10f1c95e")]
     [HashAttribute(-1413030559)]
     public class ATCompareEnumerationCondition : ATConditionNode {
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         protected PointerRef _Value;
         protected ATComparator _Comparator;
         [HashAttribute(-358308747)]
-        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(ATEnumerationInput), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 40u, typeof(ATEnumerationInput), false, 0)]
         [FieldIndexAttribute(5)]
         public PointerRef TestValue {
             get {
@@ -26,7 +26,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(883009459)]
-        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(ATEnumerationInput), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 48u, typeof(ATEnumerationInput), false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef Value {
             get {
@@ -41,7 +41,7 @@ namespace Sdk.Ebx {
         /// two pointer fields.
         /// </summary>
         [HashAttribute(2119026586)]
-        [EbxFieldMetaAttribute((ushort)16517, 56u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 56u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(4)]
         public ATComparator Comparator {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Same layout as the enumeration compare: the field hashes, offsets and indices match, and
     /// only the input type is float.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "ActionTreeShared")]
+    [EbxClassMetaAttribute(49, 8, 40, "ActionTreeShared")]
     [GuidAttribute("e1787a73-301e-0757-d46d-eb53841542da")]
     [HashAttribute(1410408780)]
     public class ATCompareFloatCondition : ATConditionNode {
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         /// name rather than this class.
         /// </summary>
         [HashAttribute(-358308747)]
-        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(ATFloatInput), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 40u, typeof(ATFloatInput), false, 0)]
         [FieldIndexAttribute(5)]
         public PointerRef TestValue {
             get {
@@ -26,7 +26,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(883009459)]
-        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(ATFloatInput), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 48u, typeof(ATFloatInput), false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef Value {
             get {
@@ -40,7 +40,7 @@ namespace Sdk.Ebx {
         /// This is an inline enum at offset 56; changing its type changes the stored size.
         /// </summary>
         [HashAttribute(2119026586)]
-        [EbxFieldMetaAttribute((ushort)16517, 56u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 56u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(4)]
         public ATComparator Comparator {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Record size 48 fits three pointers at offsets 40, 48 and 56 and two enums at 64 and 68 (64 +
     /// 4 + 4 = 72 bytes with the base).
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "ActionTreeShared")]
+    [EbxClassMetaAttribute(49, 8, 48, "ActionTreeShared")]
     [GuidAttribute("ab76e85a-c1b6-a715-18bd-367cf205f7f7")]
     [HashAttribute(498754115)]
     public class ATCompareFloatRangeCondition : ATConditionNode {
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         /// MaxValue comes first in storage (offset 40) but has the highest field index (7).
         /// </summary>
         [HashAttribute(-327206549)]
-        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(ATFloatInput), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 40u, typeof(ATFloatInput), false, 0)]
         [FieldIndexAttribute(7)]
         public PointerRef MaxValue {
             get {
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(883009459)]
-        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(ATFloatInput), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 48u, typeof(ATFloatInput), false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef Value {
             get {
@@ -38,7 +38,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-566907732)]
-        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(ATFloatInput), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 56u, typeof(ATFloatInput), false, 0)]
         [FieldIndexAttribute(5)]
         public PointerRef MinValue {
             get {
@@ -53,7 +53,7 @@ namespace Sdk.Ebx {
         /// each.
         /// </summary>
         [HashAttribute(1890925132)]
-        [EbxFieldMetaAttribute((ushort)16517, 64u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 64u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(6)]
         public ATComparator MaxComparator {
             get {
@@ -68,7 +68,7 @@ namespace Sdk.Ebx {
         /// bounds and comparators by index.
         /// </summary>
         [HashAttribute(313495376)]
-        [EbxFieldMetaAttribute((ushort)16517, 68u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 68u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(4)]
         public ATComparator MinComparator {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Mirrors the float range condition field for field; only the input type differs, so keep both
     /// in step when either layout changes.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "ActionTreeShared")]
+    [EbxClassMetaAttribute(49, 8, 48, "ActionTreeShared")]
     [GuidAttribute("3bb935c8-4c98-b7e2-eee8-dec856b793b6")]
     [HashAttribute(247325812)]
     public class ATCompareIntegerRangeCondition : ATConditionNode {
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         /// The hash matches the float range MaxValue, because hashes follow field names.
         /// </summary>
         [HashAttribute(-327206549)]
-        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(ATIntegerInput), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 40u, typeof(ATIntegerInput), false, 0)]
         [FieldIndexAttribute(7)]
         public PointerRef MaxValue {
             get {
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(883009459)]
-        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(ATIntegerInput), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 48u, typeof(ATIntegerInput), false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef Value {
             get {
@@ -38,7 +38,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-566907732)]
-        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(ATIntegerInput), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 56u, typeof(ATIntegerInput), false, 0)]
         [FieldIndexAttribute(5)]
         public PointerRef MinValue {
             get {
@@ -52,7 +52,7 @@ namespace Sdk.Ebx {
         /// Inline enum at 64; MinComparator follows at 68, a 4-byte step.
         /// </summary>
         [HashAttribute(1890925132)]
-        [EbxFieldMetaAttribute((ushort)16517, 64u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 64u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(6)]
         public ATComparator MaxComparator {
             get {
@@ -63,7 +63,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(313495376)]
-        [EbxFieldMetaAttribute((ushort)16517, 68u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 68u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(4)]
         public ATComparator MinComparator {
             get {

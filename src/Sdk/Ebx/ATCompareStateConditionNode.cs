@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Declared in a different module from most nodes here, yet it still derives from the shared
     /// condition node.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "CharacterPhysicsActionTree")]
+    [EbxClassMetaAttribute(49, 8, 32, "CharacterPhysicsActionTree")]
     [GuidAttribute("4e191184-c58d-0a23-2649-5fe54cdb656d")]
     [HashAttribute(-866586197)]
     public class ATCompareStateConditionNode : ATConditionNode {
@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         /// offset 40, not a pointer.
         /// </summary>
         [HashAttribute(-358308747)]
-        [EbxFieldMetaAttribute((ushort)16517, 40u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 40u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public FBCharacterStateType TestValue {
             get {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Size 40 with Curve at offset 48 implies inherited action-node fields come before it.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "ActionTreeShared")]
+    [EbxClassMetaAttribute(49, 8, 40, "ActionTreeShared")]
     [GuidAttribute("41e11643-254b-010b-fc0a-2e53e951e65e")]
     [HashAttribute(609601496)]
     public class ATCurveAction : ATActionNode {
@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
         /// from another node.
         /// </summary>
         [HashAttribute(-964337067)]
-        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 48u, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(6)]
         public PointerRef Curve {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Alignment 16 is likely due to the Vec3 fields at offsets 48 and 64, which are 16 bytes
     /// apart.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)112, "ActionTreeShared")]
+    [EbxClassMetaAttribute(49, 16, 112, "ActionTreeShared")]
     [GuidAttribute("813e795d-f608-9221-2414-81f94d73bfe9")]
     [HashAttribute(1566071318)]
     public class ATDebugDrawAction : ATActionNode {
@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
         /// then 80 onwards).
         /// </summary>
         [HashAttribute(-1276547421)]
-        [EbxFieldMetaAttribute((ushort)16418, 48u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 48u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(10)]
         public Vec3 Colour {
             get {
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
         /// Index 9 comes before Colour's 10, although its offset (64) comes after Colour's 48.
         /// </summary>
         [HashAttribute(-1195491678)]
-        [EbxFieldMetaAttribute((ushort)16418, 64u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 64u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(9)]
         public Vec3 BoxExtents {
             get {
@@ -53,7 +53,7 @@ namespace Sdk.Ebx {
         /// This offset input is a vector, but UpVector and ForwardVector use the direction subtype.
         /// </summary>
         [HashAttribute(-1081845765)]
-        [EbxFieldMetaAttribute((ushort)49, 80u, typeof(ATVectorInput), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 80u, typeof(ATVectorInput), false, 0)]
         [FieldIndexAttribute(15)]
         public PointerRef Offset {
             get {
@@ -64,7 +64,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(137374905)]
-        [EbxFieldMetaAttribute((ushort)49, 88u, typeof(ATDirectionInput), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 88u, typeof(ATDirectionInput), false, 0)]
         [FieldIndexAttribute(14)]
         public PointerRef UpVector {
             get {
@@ -78,7 +78,7 @@ namespace Sdk.Ebx {
         /// The only scalar input wired by pointer; Radius and Height below are fixed floats.
         /// </summary>
         [HashAttribute(1206998001)]
-        [EbxFieldMetaAttribute((ushort)49, 96u, typeof(ATFloatInput), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 96u, typeof(ATFloatInput), false, 0)]
         [FieldIndexAttribute(16)]
         public PointerRef Length {
             get {
@@ -89,7 +89,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1620129770)]
-        [EbxFieldMetaAttribute((ushort)49, 104u, typeof(ATDirectionInput), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 104u, typeof(ATDirectionInput), false, 0)]
         [FieldIndexAttribute(13)]
         public PointerRef ForwardVector {
             get {
@@ -100,7 +100,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-182894657)]
-        [EbxFieldMetaAttribute((ushort)49, 112u, typeof(ATVectorInput), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 112u, typeof(ATVectorInput), false, 0)]
         [FieldIndexAttribute(12)]
         public PointerRef WorldPosition {
             get {
@@ -115,7 +115,7 @@ namespace Sdk.Ebx {
         /// steps.
         /// </summary>
         [HashAttribute(370432442)]
-        [EbxFieldMetaAttribute((ushort)16517, 120u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 120u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(6)]
         public DebugDrawShape Shape {
             get {
@@ -129,7 +129,7 @@ namespace Sdk.Ebx {
         /// Alpha is a plain float, not an input, so it cannot be driven by another node.
         /// </summary>
         [HashAttribute(-1778745337)]
-        [EbxFieldMetaAttribute((ushort)16691, 124u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 124u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(11)]
         public float Alpha {
             get {
@@ -140,7 +140,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1234192038)]
-        [EbxFieldMetaAttribute((ushort)16691, 128u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 128u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(7)]
         public float Radius {
             get {
@@ -151,7 +151,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(62218918)]
-        [EbxFieldMetaAttribute((ushort)16691, 132u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 132u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(8)]
         public float Height {
             get {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Similar to ATDebugDrawAction, but the shape is a string at offset 64 rather than an enum.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)96, "ActionTreeShared")]
+    [EbxClassMetaAttribute(49, 16, 96, "ActionTreeShared")]
     [GuidAttribute("5e38b550-7324-c7be-ac13-b687955398dd")]
     [HashAttribute(-2039906656)]
     public class ATDebugDrawShapeAction : ATActionNode {
@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
         /// are distinct stored fields.
         /// </summary>
         [HashAttribute(-274670312)]
-        [EbxFieldMetaAttribute((ushort)16418, 48u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 48u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(9)]
         public Vec3 Color {
             get {
@@ -40,7 +40,7 @@ namespace Sdk.Ebx {
         /// enum.
         /// </summary>
         [HashAttribute(370432442)]
-        [EbxFieldMetaAttribute((ushort)115, 64u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 64u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(6)]
         public CString Shape {
             get {
@@ -55,7 +55,7 @@ namespace Sdk.Ebx {
         /// offset order.
         /// </summary>
         [HashAttribute(791866113)]
-        [EbxFieldMetaAttribute((ushort)49, 72u, typeof(ATVectorInput), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 72u, typeof(ATVectorInput), false, 0)]
         [FieldIndexAttribute(15)]
         public PointerRef DataPoint0 {
             get {
@@ -66,7 +66,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-182894657)]
-        [EbxFieldMetaAttribute((ushort)49, 80u, typeof(ATVectorInput), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 80u, typeof(ATVectorInput), false, 0)]
         [FieldIndexAttribute(11)]
         public PointerRef WorldPosition {
             get {
@@ -77,7 +77,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1081845765)]
-        [EbxFieldMetaAttribute((ushort)49, 88u, typeof(ATVectorInput), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 88u, typeof(ATVectorInput), false, 0)]
         [FieldIndexAttribute(14)]
         public PointerRef Offset {
             get {
@@ -88,7 +88,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1448989083)]
-        [EbxFieldMetaAttribute((ushort)49, 96u, typeof(ATVectorInput), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 96u, typeof(ATVectorInput), false, 0)]
         [FieldIndexAttribute(16)]
         public PointerRef DataPoint1 {
             get {
@@ -102,7 +102,7 @@ namespace Sdk.Ebx {
         /// Direction subtype, as in ATDebugDrawAction; ForwardVector follows at 112.
         /// </summary>
         [HashAttribute(137374905)]
-        [EbxFieldMetaAttribute((ushort)49, 104u, typeof(ATDirectionInput), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 104u, typeof(ATDirectionInput), false, 0)]
         [FieldIndexAttribute(13)]
         public PointerRef UpVector {
             get {
@@ -113,7 +113,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1620129770)]
-        [EbxFieldMetaAttribute((ushort)49, 112u, typeof(ATDirectionInput), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 112u, typeof(ATDirectionInput), false, 0)]
         [FieldIndexAttribute(12)]
         public PointerRef ForwardVector {
             get {
@@ -128,7 +128,7 @@ namespace Sdk.Ebx {
         /// type.
         /// </summary>
         [HashAttribute(-1778745337)]
-        [EbxFieldMetaAttribute((ushort)16691, 120u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 120u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(10)]
         public float Alpha {
             get {
@@ -139,7 +139,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1235997583)]
-        [EbxFieldMetaAttribute((ushort)16691, 124u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 124u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(7)]
         public float Scale {
             get {
@@ -153,7 +153,7 @@ namespace Sdk.Ebx {
         /// Depth is stored as a bool at offset 128, after the two 4-byte floats.
         /// </summary>
         [HashAttribute(1109609635)]
-        [EbxFieldMetaAttribute((ushort)16547, 128u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 128u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(8)]
         public bool Depth {
             get {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Size 64 with alignment 16 suits the Vec3 Colour at offset 48.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)64, "ActionTreeShared")]
+    [EbxClassMetaAttribute(49, 16, 64, "ActionTreeShared")]
     [GuidAttribute("27d35910-6323-94ee-b02e-019b0566df72")]
     [HashAttribute(-1310006329)]
     public class ATDebugDrawTrailAction : ATActionNode {
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         /// The same Colour hash as ATDebugDrawAction, so the field name is shared.
         /// </summary>
         [HashAttribute(-1276547421)]
-        [EbxFieldMetaAttribute((ushort)16418, 48u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 48u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(9)]
         public Vec3 Colour {
             get {
@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-182894657)]
-        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(ATVectorInput), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 64u, typeof(ATVectorInput), false, 0)]
         [FieldIndexAttribute(10)]
         public PointerRef WorldPosition {
             get {
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
         /// Lifetime is an input wired by pointer, while Radius is a fixed float.
         /// </summary>
         [HashAttribute(1921749666)]
-        [EbxFieldMetaAttribute((ushort)49, 72u, typeof(ATFloatInput), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 72u, typeof(ATFloatInput), false, 0)]
         [FieldIndexAttribute(8)]
         public PointerRef Lifetime {
             get {
@@ -50,7 +50,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1234192038)]
-        [EbxFieldMetaAttribute((ushort)16691, 80u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 80u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(7)]
         public float Radius {
             get {
@@ -64,7 +64,7 @@ namespace Sdk.Ebx {
         /// Bool at 84, right after Radius at 80.
         /// </summary>
         [HashAttribute(-588044879)]
-        [EbxFieldMetaAttribute((ushort)16547, 84u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 84u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(6)]
         public bool UseSpheres {
             get {

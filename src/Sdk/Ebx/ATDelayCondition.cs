@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Declared in the cameras module, not the shared action-tree one.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "CamerasShared")]
+    [EbxClassMetaAttribute(49, 8, 32, "CamerasShared")]
     [GuidAttribute("dc48a174-af6e-1fbe-75a9-88f41dc29f5e")]
     [HashAttribute(-1082437681)]
     public class ATDelayCondition : ATConditionNode {
@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
         /// Takes an array input of conditions, not a single condition input.
         /// </summary>
         [HashAttribute(-769096592)]
-        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(ATConditionArrayInput), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 40u, typeof(ATConditionArrayInput), false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef Conditions {
             get {
@@ -26,7 +26,7 @@ namespace Sdk.Ebx {
         /// Delay is a fixed float at 48, not a wired input, so it is the same for every evaluation.
         /// </summary>
         [HashAttribute(1227787253)]
-        [EbxFieldMetaAttribute((ushort)16691, 48u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 48u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(4)]
         public float Delay {
             get {

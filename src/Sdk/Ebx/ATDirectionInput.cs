@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Alignment 16 is inherited through the vector input type.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)32, "ActionTreeShared")]
+    [EbxClassMetaAttribute(49, 16, 32, "ActionTreeShared")]
     [GuidAttribute("f2326045-5d9f-27a5-a978-33eff8ee65e8")]
     [HashAttribute(2120305743)]
     public class ATDirectionInput : ATVectorInput {

@@ -2,13 +2,13 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Command variant; its base leaves Entity at offset 32.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "ActionTreeShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "ActionTreeShared")]
     [GuidAttribute("4008e4a4-fc03-9f60-9670-4e7de2888a4f")]
     [HashAttribute(1930995555)]
     public class ATEntityCommandNode : ATCommandNode {
         protected PointerRef _Entity;
         [HashAttribute(-95375946)]
-        [EbxFieldMetaAttribute((ushort)49, 32u, typeof(ATEntityInput), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 32u, typeof(ATEntityInput), false, 0)]
         [FieldIndexAttribute(1)]
         public PointerRef Entity {
             get {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Size 24 holds the base input plus a 4-byte default at offset 32.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "ActionTreeShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "ActionTreeShared")]
     [GuidAttribute("5a2c9d44-e87a-0cb7-2e35-052fa365064a")]
     [HashAttribute(1718666818)]
     public class ATEnumerationInput : ATInputProperty {
@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
         /// The default is stored as a plain int, so no enum type is checked here.
         /// </summary>
         [HashAttribute(-1191034173)]
-        [EbxFieldMetaAttribute((ushort)16627, 32u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 32u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public int DefaultValue {
             get {

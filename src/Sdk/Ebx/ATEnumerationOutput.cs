@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Adds no fields; it marks an enumeration output.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "ActionTreeShared")]
+    [EbxClassMetaAttribute(49, 8, 8, "ActionTreeShared")]
     [GuidAttribute("c885b680-87b6-55a0-75a6-fa4deb725cb6")]
     [HashAttribute(-216094280)]
     public class ATEnumerationOutput : ATOutputProperty {

@@ -2,14 +2,14 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Branch is at 48 and If at 56; both are pointers to their typed targets.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "ActionTreeShared")]
+    [EbxClassMetaAttribute(49, 8, 40, "ActionTreeShared")]
     [GuidAttribute("e3a5a256-8b2f-080f-8feb-bc8853cf7762")]
     [HashAttribute(1586072921)]
     public class ATExecuteAction : ATActionNode {
         protected PointerRef _Branch;
         protected PointerRef _If;
         [HashAttribute(-1983558637)]
-        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(ATBranchReference), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 48u, typeof(ATBranchReference), false, 0)]
         [FieldIndexAttribute(6)]
         public PointerRef Branch {
             get {
@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
         /// legal because it is capitalised.
         /// </summary>
         [HashAttribute(484609332)]
-        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(ATConditionInput), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 56u, typeof(ATConditionInput), false, 0)]
         [FieldIndexAttribute(7)]
         public PointerRef If {
             get {

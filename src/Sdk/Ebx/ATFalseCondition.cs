@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Adds no fields; its behaviour comes from its type alone.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "ActionTreeShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "ActionTreeShared")]
     [GuidAttribute("26238cd8-f277-25d3-e96f-4b79d82988ca")]
     [HashAttribute(299645490)]
     public class ATFalseCondition : ATConditionNode {

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationSbu")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationSbu")]
     [GuidAttribute("ff321079-c8a5-f33a-2f08-1d4d1dcf39a2")]
     [HashAttribute(496116782)]
     public enum ATFootplantRequestDisableSettings : int {

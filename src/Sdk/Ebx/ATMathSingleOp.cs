@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Stored as int in asset data; reordering members would change saved operations.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "ActionTreeShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "ActionTreeShared")]
     [GuidAttribute("fd06d7e6-46a7-c4c4-9050-feb1390a39e4")]
     [HashAttribute(1020962767)]
     public enum ATMathSingleOp : int {

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "ActionTreeShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "ActionTreeShared")]
     [GuidAttribute("379edef3-33d1-1ca7-4259-6af21e7776bb")]
     [HashAttribute(-1135236388)]
     public enum ATQueuePriority : int {

@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
 		/// fields; its offset of 48 lies past the 32-byte size given in the class header.
 		/// </summary>
 		[Hash(883009459)]
-		[EbxFieldMeta(49, 48, typeof(ATVectorInput), false, (ushort)0)]
+		[EbxFieldMeta(49, 48, typeof(ATVectorInput), false, 0)]
 		[FieldIndex(3)]
 		public PointerRef Value
 		{

@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
 		/// place in field order, which need not match offset order.
 		/// </summary>
 		[Hash(1990131731)]
-		[EbxFieldMeta(49, 32, typeof(ATFloatInput), false, (ushort)0)]
+		[EbxFieldMeta(49, 32, typeof(ATFloatInput), false, 0)]
 		[FieldIndex(1)]
 		public PointerRef Input
 		{

@@ -20,7 +20,7 @@ namespace Sdk.Ebx {
 		/// elsewhere.
 		/// </summary>
 		[Hash(-151421396)]
-		[EbxFieldMeta(16547, 144, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 144, null, false, 0)]
 		[FieldIndex(6)]
 		public bool ControlsLifetime
 		{

@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
 		/// (3), after Axis (1) and Angle (2); offset and index must change together.
 		/// </summary>
 		[Hash(-2113819449)]
-		[EbxFieldMeta(49, 32, typeof(ATVectorInput), false, (ushort)0)]
+		[EbxFieldMeta(49, 32, typeof(ATVectorInput), false, 0)]
 		[FieldIndex(3)]
 		public PointerRef Translation
 		{
@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
 		protected PointerRef _Translation;
 
 		[Hash(2030548212)]
-		[EbxFieldMeta(49, 40, typeof(ATVectorInput), false, (ushort)0)]
+		[EbxFieldMeta(49, 40, typeof(ATVectorInput), false, 0)]
 		[FieldIndex(1)]
 		public PointerRef Axis
 		{
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
 		protected PointerRef _Axis;
 
 		[Hash(-606814548)]
-		[EbxFieldMeta(49, 48, typeof(ATFloatInput), false, (ushort)0)]
+		[EbxFieldMeta(49, 48, typeof(ATFloatInput), false, 0)]
 		[FieldIndex(2)]
 		public PointerRef Angle
 		{

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "ActionTreeShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "ActionTreeShared")]
     [GuidAttribute("c02e1bf9-9ca4-9470-23f2-857050436623")]
     [HashAttribute(-1643232555)]
     public enum ATTransformComponent : int {

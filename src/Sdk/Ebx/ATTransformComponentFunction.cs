@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
 		/// 40, with FieldIndex 1 and 2 following the inherited field.
 		/// </summary>
 		[Hash(-34316162)]
-		[EbxFieldMeta(49, 32, typeof(ATTransformInput), false, (ushort)0)]
+		[EbxFieldMeta(49, 32, typeof(ATTransformInput), false, 0)]
 		[FieldIndex(1)]
 		public PointerRef Transform
 		{
@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
 		protected PointerRef _Transform;
 
 		[Hash(1614875411)]
-		[EbxFieldMeta(16517, 40, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 40, null, false, 0)]
 		[FieldIndex(2)]
 		public ATTransformComponent Component
 		{

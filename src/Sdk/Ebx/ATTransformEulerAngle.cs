@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
 		/// FieldIndex 1, then an enum at 40 selecting the angle type with FieldIndex 2.
 		/// </summary>
 		[Hash(-34316162)]
-		[EbxFieldMeta(49, 32, typeof(ATTransformInput), false, (ushort)0)]
+		[EbxFieldMeta(49, 32, typeof(ATTransformInput), false, 0)]
 		[FieldIndex(1)]
 		public PointerRef Transform
 		{
@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
 		protected PointerRef _Transform;
 
 		[Hash(346884900)]
-		[EbxFieldMeta(16517, 40, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 40, null, false, 0)]
 		[FieldIndex(2)]
 		public ATTransformEulerAngles AngleType
 		{

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "ActionTreeShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "ActionTreeShared")]
     [GuidAttribute("3aed31bd-1dfc-2bf8-8dce-435e6378e1a8")]
     [HashAttribute(813440698)]
     public enum ATTransformEulerAngles : int {

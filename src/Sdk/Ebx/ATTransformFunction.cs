@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
 		/// follow at 40, 48 and 56 with indices 1 to 3.
 		/// </summary>
 		[Hash(-2113819449)]
-		[EbxFieldMeta(49, 32, typeof(ATVectorInput), false, (ushort)0)]
+		[EbxFieldMeta(49, 32, typeof(ATVectorInput), false, 0)]
 		[FieldIndex(4)]
 		public PointerRef Translation
 		{
@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
 		protected PointerRef _Translation;
 
 		[Hash(1728903584)]
-		[EbxFieldMeta(49, 40, typeof(ATVectorInput), false, (ushort)0)]
+		[EbxFieldMeta(49, 40, typeof(ATVectorInput), false, 0)]
 		[FieldIndex(1)]
 		public PointerRef Left
 		{
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
 		protected PointerRef _Left;
 
 		[Hash(1625099261)]
-		[EbxFieldMeta(49, 48, typeof(ATVectorInput), false, (ushort)0)]
+		[EbxFieldMeta(49, 48, typeof(ATVectorInput), false, 0)]
 		[FieldIndex(2)]
 		public PointerRef Up
 		{
@@ -49,7 +49,7 @@ namespace Sdk.Ebx {
 		protected PointerRef _Up;
 
 		[Hash(974695790)]
-		[EbxFieldMeta(49, 56, typeof(ATVectorInput), false, (ushort)0)]
+		[EbxFieldMeta(49, 56, typeof(ATVectorInput), false, 0)]
 		[FieldIndex(3)]
 		public PointerRef Forward
 		{

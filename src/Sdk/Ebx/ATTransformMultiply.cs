@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
 		/// FieldIndex 1 and 2 giving A before B.
 		/// </summary>
 		[Hash(-1465441504)]
-		[EbxFieldMeta(49, 32, typeof(ATTransformInput), false, (ushort)0)]
+		[EbxFieldMeta(49, 32, typeof(ATTransformInput), false, 0)]
 		[FieldIndex(1)]
 		public PointerRef TransformA
 		{
@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
 		protected PointerRef _TransformA;
 
 		[Hash(-1929212815)]
-		[EbxFieldMeta(49, 40, typeof(ATTransformInput), false, (ushort)0)]
+		[EbxFieldMeta(49, 40, typeof(ATTransformInput), false, 0)]
 		[FieldIndex(2)]
 		public PointerRef TransformB
 		{

@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
 		/// FieldIndex order is 6 TransitionTime, 7 Branch, 8 Priority, 9 If.
 		/// </summary>
 		[Hash(484609332)]
-		[EbxFieldMeta(49, 48, typeof(ATConditionInput), false, (ushort)0)]
+		[EbxFieldMeta(49, 48, typeof(ATConditionInput), false, 0)]
 		[FieldIndex(9)]
 		public PointerRef If
 		{
@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
 		protected PointerRef _If;
 
 		[Hash(-1983558637)]
-		[EbxFieldMeta(49, 56, typeof(ATBranchReference), false, (ushort)0)]
+		[EbxFieldMeta(49, 56, typeof(ATBranchReference), false, 0)]
 		[FieldIndex(7)]
 		public PointerRef Branch
 		{
@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
 		/// field list.
 		/// </summary>
 		[Hash(1831805382)]
-		[EbxFieldMeta(16691, 64, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 64, null, false, 0)]
 		[FieldIndex(6)]
 		public float TransitionTime
 		{
@@ -53,7 +53,7 @@ namespace Sdk.Ebx {
 		protected float _TransitionTime;
 
 		[Hash(1036170159)]
-		[EbxFieldMeta(16517, 68, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 68, null, false, 0)]
 		[FieldIndex(8)]
 		public ATQueuePriority Priority
 		{

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "ActionTreeShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "ActionTreeShared")]
     [GuidAttribute("1fd45769-348f-f302-43d7-ba348de6a75d")]
     [HashAttribute(695174931)]
     public enum ATVectorComponent : int {

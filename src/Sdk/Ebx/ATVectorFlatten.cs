@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "ActionTreeShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "ActionTreeShared")]
     [GuidAttribute("ebb1ceae-f7af-6f5f-70b2-bf49f69221f3")]
     [HashAttribute(128388310)]
     public enum ATVectorFlatten : int {

@@ -5,9 +5,9 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Stored palette selections map to these integers, so members must keep their explicit values.
 /// </summary>
-[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+[EbxClassMeta(24709, 1, 4, "FootballShared")]
 [Guid("1750b25a-565c-2fec-e417-f5ab267c3a95")]
-[Hash((int)491854620)]
+[Hash(491854620)]
 public enum AV_PaletteType_DBE {
     AV_PaletteType_Custom = 0,
     AV_PaletteType_TeamPrimary = 1,

@@ -6,10 +6,10 @@ namespace Sdk.Ebx;
 /// Part type values are stored identifiers, so their numbers, not their order, are what must be
 /// preserved.
 /// </summary>
-[EbxClassMeta((ushort)24709, (byte)8, (ushort)4, "FootballShared")]
+[EbxClassMeta(24709, 8, 4, "FootballShared")]
 [Guid("45bc8ebb-76a6-d87f-6f5c-255dda80d465")]
 [TypeInfoGuid("d87f76a6-5c6f-5d25-da80-d46529aae7c5")]
-[Hash((int)972276467)]
+[Hash(972276467)]
 public enum AV_PartType_DBE {
     AV_PartType_BodyBlend = 0,
     AV_PartType_FaceBlend = 1,

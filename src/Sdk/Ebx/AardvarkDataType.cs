@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroJuegoShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TormetroJuegoShared")]
     [GuidAttribute("d13a7b67-756d-427e-56c9-c36a841ff3b8")]
     [HashAttribute(-1285238309)]
     public enum AardvarkDataType : int {

@@ -8,7 +8,7 @@
 			/// Ability item data with 176 bytes of fields; each field's file offset and index come
 			/// from its attribute, not from the order it is declared in.
 			/// </summary>
-			[EbxClassMeta((ushort)49, (byte)8, (ushort)176, "FootballShared" )]
+			[EbxClassMeta(49, 8, 176, "FootballShared" )]
 			[GuidAttribute("e48dcff3-6ce1-4b19-2f18-3de806acd53e")]
 			[HashAttribute(1475512262)]
 			public class Ability: MarketplaceItemData
@@ -19,7 +19,7 @@
 				/// property when editing.
 				/// </summary>
 				[Hash(-1454090697)]
-					[EbxFieldMetaAttribute((ushort)68, 160, typeof(Rating), true, (ushort)34)]
+					[EbxFieldMetaAttribute(68, 160, typeof(Rating), true, 34)]
 					[FieldIndex(36)]
 					public List<Rating> RatingOverrides
 					{
@@ -36,7 +36,7 @@
 
 
 				[Hash(-1641039397)]
-					[EbxFieldMetaAttribute((ushort)8307, 168, null, false, (ushort)0)]
+					[EbxFieldMetaAttribute(8307, 168, null, false, 0)]
 					[FieldIndex(20)]
 					public CString AbilityName
 					{
@@ -53,7 +53,7 @@
 
 
 				[Hash(1278156003)]
-					[EbxFieldMetaAttribute((ushort)68, 184, typeof(Rating), true, (ushort)34)]
+					[EbxFieldMetaAttribute(68, 184, typeof(Rating), true, 34)]
 					[FieldIndex(35)]
 					public List<Rating> RatingModifiers
 					{
@@ -70,7 +70,7 @@
 
 
 				[Hash(-1350795951)]
-					[EbxFieldMetaAttribute((ushort)8307, 192, null, false, (ushort)0)]
+					[EbxFieldMetaAttribute(8307, 192, null, false, 0)]
 					[FieldIndex(19)]
 					public CString AbilityDescription
 					{
@@ -87,7 +87,7 @@
 
 
 				[Hash(-1194160807)]
-					[EbxFieldMetaAttribute((ushort)49, 200, typeof(CalririoItemSwappableImage), false, (ushort)0)]
+					[EbxFieldMetaAttribute(49, 200, typeof(CalririoItemSwappableImage), false, 0)]
 					[FieldIndex(30)]
 					public PointerRef Image
 					{
@@ -104,7 +104,7 @@
 
 
 				[Hash(1496216181)]
-					[EbxFieldMetaAttribute((ushort)8307, 208, null, false, (ushort)0)]
+					[EbxFieldMetaAttribute(8307, 208, null, false, 0)]
 					[FieldIndex(21)]
 					public CString AbilityShortDescription
 					{
@@ -121,7 +121,7 @@
 
 
 				[Hash(546515648)]
-					[EbxFieldMetaAttribute((ushort)8307, 216, null, false, (ushort)0)]
+					[EbxFieldMetaAttribute(8307, 216, null, false, 0)]
 					[FieldIndex(28)]
 					public CString YardUnlockRequirement
 					{
@@ -138,7 +138,7 @@
 
 
 				[Hash(931890187)]
-					[EbxFieldMetaAttribute((ushort)8307, 224, null, false, (ushort)0)]
+					[EbxFieldMetaAttribute(8307, 224, null, false, 0)]
 					[FieldIndex(27)]
 					public CString DeactivationCondition
 					{
@@ -155,7 +155,7 @@
 
 
 				[Hash(-2143281679)]
-					[EbxFieldMetaAttribute((ushort)8307, 232, null, false, (ushort)0)]
+					[EbxFieldMetaAttribute(8307, 232, null, false, 0)]
 					[FieldIndex(26)]
 					public CString ActivationCondition
 					{
@@ -176,7 +176,7 @@
 				/// 68 with element type 24709; an empty list stores no entries.
 				/// </summary>
 				[Hash(-2120366924)]
-					[EbxFieldMetaAttribute((ushort)68, 240, typeof(AbilityModeType), true, (ushort)24709)]
+					[EbxFieldMetaAttribute(68, 240, typeof(AbilityModeType), true, 24709)]
 					[FieldIndex(24)]
 					public List<AbilityModeType> AllowableModes
 					{
@@ -193,7 +193,7 @@
 
 
 				[Hash(443820034)]
-					[EbxFieldMetaAttribute((ushort)68, 248, typeof(AvatarBodyType), true, (ushort)24709)]
+					[EbxFieldMetaAttribute(68, 248, typeof(AvatarBodyType), true, 24709)]
 					[FieldIndex(33)]
 					public List<AvatarBodyType> AllowedBodyTypes
 					{
@@ -210,7 +210,7 @@
 
 
 				[Hash(611942309)]
-					[EbxFieldMetaAttribute((ushort)68, 256, typeof(PlayerPositions), true, (ushort)24709)]
+					[EbxFieldMetaAttribute(68, 256, typeof(PlayerPositions), true, 24709)]
 					[FieldIndex(32)]
 					public List<PlayerPositions> AllowedPlayerPositions
 					{
@@ -227,7 +227,7 @@
 
 
 				[Hash(265856320)]
-					[EbxFieldMetaAttribute((ushort)8307, 264, null, false, (ushort)0)]
+					[EbxFieldMetaAttribute(8307, 264, null, false, 0)]
 					[FieldIndex(25)]
 					public CString AbilityGUID
 					{
@@ -248,7 +248,7 @@
 				/// so declaration order does not match layout order.
 				/// </summary>
 				[Hash(-1217113151)]
-					[EbxFieldMetaAttribute((ushort)8307, 176, null, false, (ushort)0)]
+					[EbxFieldMetaAttribute(8307, 176, null, false, 0)]
 					[FieldIndex(31)]
 					public CString LogoId
 					{
@@ -265,7 +265,7 @@
 
 
 				[Hash(1038958693)]
-					[EbxFieldMetaAttribute((ushort)8307, 272, null, false, (ushort)0)]
+					[EbxFieldMetaAttribute(8307, 272, null, false, 0)]
 					[FieldIndex(29)]
 					public CString FotFUnlockRequirement
 					{
@@ -282,7 +282,7 @@
 
 
 				[Hash(906123882)]
-					[EbxFieldMetaAttribute((ushort)24709, 280, null, false, (ushort)0)]
+					[EbxFieldMetaAttribute(24709, 280, null, false, 0)]
 					[FieldIndex(23)]
 					public AbilityActivationStyleType ActivationStyle
 					{
@@ -303,7 +303,7 @@
 				/// can be stored; it defaults to 0.
 				/// </summary>
 				[Hash(68452001)]
-					[EbxFieldMetaAttribute((ushort)24835, 284, null, false, (ushort)0)]
+					[EbxFieldMetaAttribute(24835, 284, null, false, 0)]
 					[FieldIndex(34)]
 					public uint UnlockingMode
 					{
@@ -320,7 +320,7 @@
 
 
 				[Hash(-856137771)]
-					[EbxFieldMetaAttribute((ushort)24709, 288, null, false, (ushort)0)]
+					[EbxFieldMetaAttribute(24709, 288, null, false, 0)]
 					[FieldIndex(22)]
 					public AbilityPositionType AllowablePosition
 					{

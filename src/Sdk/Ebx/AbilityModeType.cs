@@ -5,9 +5,9 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Like the activation style enum, this starts at 1 and leaves 0 unnamed.
 /// </summary>
-[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+[EbxClassMeta(24709, 1, 4, "FootballShared")]
 [Guid("dc3a7fa4-739a-064e-88a2-7b162948850d")]
-[Hash((int)-2018466929)]
+[Hash(-2018466929)]
 public enum AbilityModeType {
     /// <summary>
     /// The name is used as it stands; its meaning is not given here.

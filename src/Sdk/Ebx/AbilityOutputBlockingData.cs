@@ -6,9 +6,9 @@ namespace Sdk.Ebx;
 /// Each member is a stored blocking effect id. The values run 0 to 49 with no gaps, so new entries
 /// belong at 50 and beyond.
 /// </summary>
-[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+[EbxClassMeta(24709, 1, 4, "FootballShared")]
 [Guid("c1c03710-0612-4e47-1282-459f5c054831")]
-[Hash((int)25546725)]
+[Hash(25546725)]
 public enum AbilityOutputBlockingData {
     /// <summary>
     /// Existing numbers must not shift, or saved abilities would point at different effects.

@@ -6,9 +6,9 @@ namespace Sdk.Ebx;
 /// This is the defensive counterpart of the blocking set, with its own numbering from 0. Equal
 /// numbers in the two enums are unrelated effects.
 /// </summary>
-[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+[EbxClassMeta(24709, 1, 4, "FootballShared")]
 [Guid("2c456522-ca39-c411-37ca-860fc5309112")]
-[Hash((int)1564295208)]
+[Hash(1564295208)]
 public enum AbilityOutputBlockingDefData {
     /// <summary>
     /// The values are contiguous from 0 to 49, and each integer is the stored identity of an

@@ -5,9 +5,9 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Catching effect ids run contiguously from 0 to 41; append new ones rather than inserting them.
 /// </summary>
-[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+[EbxClassMeta(24709, 1, 4, "FootballShared")]
 [Guid("13728458-6727-f384-4aa4-d4be831a0146")]
-[Hash((int)33831408)]
+[Hash(33831408)]
 public enum AbilityOutputCatchingData {
     Catching_DisableCatchMechanicPenalty = 0,
     Catching_BlockCatchTackleOutcome_Knockout = 1,

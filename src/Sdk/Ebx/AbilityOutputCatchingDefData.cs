@@ -6,9 +6,9 @@ namespace Sdk.Ebx;
 /// This is the defensive catching set, numbered independently from 0 to 36. It mirrors some of the
 /// offensive outcomes but with different numbers.
 /// </summary>
-[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+[EbxClassMeta(24709, 1, 4, "FootballShared")]
 [Guid("3c81fae7-2424-cea8-e741-92c68b197b39")]
-[Hash((int)504266272)]
+[Hash(504266272)]
 public enum AbilityOutputCatchingDefData {
     CatchingDef_BlockCatchTackleOutcome_Broken = 0,
     CatchingDef_BlockCatchTackleOutcome_Catch = 1,

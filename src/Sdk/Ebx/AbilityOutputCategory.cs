@@ -6,10 +6,10 @@ namespace Sdk.Ebx;
 /// Each category name matches the prefix of one data enum here, for example Passing and the
 /// Passing_ members. That includes General, whose data enum is AbilityOutputGeneralData.
 /// </summary>
-[EbxClassMeta((ushort)24709, (byte)8, (ushort)4, "FootballShared")]
+[EbxClassMeta(24709, 8, 4, "FootballShared")]
 [Guid("5f40607a-0638-e3e0-25d0-5d426eb724bf")]
 [TypeInfoGuid("e3e00638-d025-425d-6eb7-24bf33203669")]
-[Hash((int)438594904)]
+[Hash(438594904)]
 public enum AbilityOutputCategory {
     /// <summary>
     /// The category values 0 to 9 are stored, so reordering these names would relabel every

@@ -5,9 +5,9 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Defense effect ids run 0 to 14 with no gaps.
 /// </summary>
-[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+[EbxClassMeta(24709, 1, 4, "FootballShared")]
 [Guid("43cfbf8a-6d06-f496-33e8-0ae2e03c849d")]
-[Hash((int)-659489225)]
+[Hash(-659489225)]
 public enum AbilityOutputDefenseData {
     /// <summary>
     /// Some members name limits or modifiers rather than on/off effects. This enum gives only their

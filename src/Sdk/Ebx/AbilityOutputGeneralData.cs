@@ -5,9 +5,9 @@ namespace Sdk.Ebx;
 /// <summary>
 /// General effect ids run 0 to 9.
 /// </summary>
-[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+[EbxClassMeta(24709, 1, 4, "FootballShared")]
 [Guid("50265ee9-8639-5d86-fbbc-123186220272")]
-[Hash((int)1279523883)]
+[Hash(1279523883)]
 public enum AbilityOutputGeneralData {
     /// <summary>
     /// Buff and Debuff, and Increase and Reduce, come as paired opposites with adjacent numbers.

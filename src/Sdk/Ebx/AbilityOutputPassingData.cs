@@ -6,9 +6,9 @@ namespace Sdk.Ebx;
 /// Passing effect ids run contiguously from 0 to 33. The integer is what is stored, so the names
 /// are labels only.
 /// </summary>
-[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+[EbxClassMeta(24709, 1, 4, "FootballShared")]
 [Guid("b0968c64-827c-b70e-00b1-4638f7dbb892")]
-[Hash((int)1240460980)]
+[Hash(1240460980)]
 public enum AbilityOutputPassingData {
     Passing_AdjustPassAwayFromDefenders = 0,
     Passing_AiPreferHighThrow = 1,

@@ -5,9 +5,9 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Pre-play effect ids run 0 to 17 without gaps.
 /// </summary>
-[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+[EbxClassMeta(24709, 1, 4, "FootballShared")]
 [Guid("c01ba2e3-3cb2-c223-4e68-59a7b7f4ff1b")]
-[Hash((int)289149650)]
+[Hash(289149650)]
 public enum AbilityOutputPreplayData {
     Preplay_ChanceFactor_FakeSnapVsUndisc = 0,
     /// <summary>

@@ -5,9 +5,9 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Running effect ids run contiguously from 0 to 42; new effects should start at 43.
 /// </summary>
-[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+[EbxClassMeta(24709, 1, 4, "FootballShared")]
 [Guid("5569d038-737d-5b9a-2002-6fecd49fe7e4")]
-[Hash((int)-1874323301)]
+[Hash(-1874323301)]
 public enum AbilityOutputRunningData {
     Running_GiftRunBlockWinChance = 0,
     Running_EliteStiffArmBrokenTackleAnims = 1,

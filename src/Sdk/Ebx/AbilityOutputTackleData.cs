@@ -6,9 +6,9 @@ namespace Sdk.Ebx;
 /// Tackle effect ids run 0 to 22. Several mirror the running ones with the opposite result, but the
 /// numbers do not line up.
 /// </summary>
-[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+[EbxClassMeta(24709, 1, 4, "FootballShared")]
 [Guid("75512a0d-5725-b9f6-0f30-fa824d1596f4")]
-[Hash((int)-1727170789)]
+[Hash(-1727170789)]
 public enum AbilityOutputTackleData {
     /// <summary>
     /// The NotBroken outcomes here are the counterparts of the Broken outcomes in the running set.

@@ -6,7 +6,7 @@
 			/// Value-like slot of 8 bytes; equality and hashing use both fields, so two slots are
 			/// equal only when both the ability reference and the swappable flag match.
 			/// </summary>
-			[EbxClassMeta((ushort)34, (byte)8, (ushort)8, "FootballShared" )]
+			[EbxClassMeta(34, 8, 8, "FootballShared" )]
 			[GuidAttribute("8525282c-1f02-80f4-92aa-aca1754d91c0")]
 			[HashAttribute(-1019959436)]
 			public class AbilitySlot
@@ -15,7 +15,7 @@
 				/// Points at an Ability object; the hash is the same as Ability's class hash.
 				/// </summary>
 				[Hash(1475512262)]
-					[EbxFieldMetaAttribute((ushort)49, 0, typeof(Ability), false, (ushort)0)]
+					[EbxFieldMetaAttribute(49, 0, typeof(Ability), false, 0)]
 					[FieldIndex(1)]
 					public PointerRef Ability
 					{
@@ -32,7 +32,7 @@
 
 
 				[Hash(729078694)]
-					[EbxFieldMetaAttribute((ushort)24739, 8, null, false, (ushort)0)]
+					[EbxFieldMetaAttribute(24739, 8, null, false, 0)]
 					[FieldIndex(0)]
 					public bool AbilitySwappable
 					{

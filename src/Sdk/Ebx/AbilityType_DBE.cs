@@ -5,7 +5,7 @@ namespace Sdk.Ebx
   using FrostySdk.Ebx;
   using FrostySdk.IO;
 
-  [EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+  [EbxClassMeta(24709, 1, 4, "FootballShared")]
   [Guid("d3217ac6-ee48-df89-0ad0-b56b7bbb5101")]
   [Hash(-699164764)]
   public enum AbilityType_DBE : int

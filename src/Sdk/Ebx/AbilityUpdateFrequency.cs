@@ -5,7 +5,7 @@ namespace Sdk.Ebx
   using FrostySdk.Ebx;
   using FrostySdk.IO;
 
-  [EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+  [EbxClassMeta(24709, 1, 4, "FootballShared")]
   [Guid("626bec90-66f0-66bd-91f9-0692ee29a9b6")]
   [Hash(-259188364)]
   public enum AbilityUpdateFrequency : int

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCommon")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationCommon")]
     [GuidAttribute("a7c7b2f2-c52a-c6fb-6bb4-49a15ef993c6")]
     [HashAttribute(985422658)]
     public enum AccelerationMagnitudeMatchType : int {

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCommon")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationCommon")]
     [GuidAttribute("fb9d8b44-8d53-ddd3-cd46-4f959d9b37f1")]
     [HashAttribute(1432967818)]
     public enum AccelerationMagnitudeOutputValue : int {

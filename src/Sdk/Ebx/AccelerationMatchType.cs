@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCommon")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationCommon")]
     [GuidAttribute("de0a32df-28fe-33cd-0d03-e1abc7c40d80")]
     [HashAttribute(-1137176566)]
     public enum AccelerationMatchType : int {

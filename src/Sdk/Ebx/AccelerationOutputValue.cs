@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCommon")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationCommon")]
     [GuidAttribute("67a56613-03d3-0761-4967-54136e1de8e9")]
     [HashAttribute(536251605)]
     public enum AccelerationOutputValue : int {

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCommon")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationCommon")]
     [GuidAttribute("08863a5c-c532-68ae-f4ce-493db124189b")]
     [HashAttribute(1333933997)]
     public enum AccelerationTiltMatchType : int {

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCommon")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationCommon")]
     [GuidAttribute("195815e4-5a40-790d-934a-dd24528ce852")]
     [HashAttribute(-700776715)]
     public enum AccelerationTiltOutputValue : int {

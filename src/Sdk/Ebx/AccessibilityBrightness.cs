@@ -5,7 +5,7 @@ namespace Sdk.Ebx
   using FrostySdk.Ebx;
   using FrostySdk.IO;
 
-  [EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballRenderingShared")]
+  [EbxClassMeta(24709, 1, 4, "FootballRenderingShared")]
   [Guid("dc2af7b7-910a-202b-f99b-1f7e054501c9")]
   [Hash(1136562183)]
   public enum AccessibilityBrightness : int

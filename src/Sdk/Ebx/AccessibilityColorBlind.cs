@@ -5,7 +5,7 @@ namespace Sdk.Ebx
   using FrostySdk.Ebx;
   using FrostySdk.IO;
 
-  [EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballRenderingShared")]
+  [EbxClassMeta(24709, 1, 4, "FootballRenderingShared")]
   [Guid("1263ef85-53bc-a70a-a76b-849f461fba63")]
   [Hash(-339442149)]
   public enum AccessibilityColorBlind : int

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
   using FrostySdk.Ebx;
   using FrostySdk.IO;
 
-  [EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballRenderingShared")]
+  [EbxClassMeta(24709, 1, 4, "FootballRenderingShared")]
   [Guid("ec931abc-feb3-b0ae-3254-47dc5cc237d6")]
   [Hash(-1090163392)]
   public enum AccessibilityContrast : int

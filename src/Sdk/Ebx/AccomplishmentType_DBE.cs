@@ -5,7 +5,7 @@ namespace Sdk.Ebx
   using FrostySdk.Ebx;
   using FrostySdk.IO;
 
-  [EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+  [EbxClassMeta(24709, 1, 4, "FootballShared")]
   [Guid("3efe9b2d-05c8-4c59-8b7c-6c76590900ba")]
   [Hash(467179581)]
   public enum AccomplishmentType_DBE : int

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
   using FrostySdk.Ebx;
   using FrostySdk.IO;
 
-  [EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+  [EbxClassMeta(24709, 1, 4, "FootballShared")]
   [Guid("6e7cfd50-5f5e-90da-5f43-7ba10cbb3e18")]
   [Hash(1369455768)]
   public enum AchievementAward : int

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "ExpressionStateMachine")]
+    [EbxClassMetaAttribute(16517, 4, 4, "ExpressionStateMachine")]
     [GuidAttribute("4f8a3485-ee67-6eeb-0826-5a051c4a3a27")]
     [HashAttribute(-2083220871)]
     public enum ActionEventPass : int {

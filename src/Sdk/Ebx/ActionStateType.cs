@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationTORMETROPhysicsBase")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationTORMETROPhysicsBase")]
     [GuidAttribute("8e11103d-ad0a-d964-5c41-6586f9a57a3d")]
     [HashAttribute(988261307)]
     public enum ActionStateType : int {

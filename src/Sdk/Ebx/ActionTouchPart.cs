@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationTORMETROPhysicsBase")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationTORMETROPhysicsBase")]
     [GuidAttribute("0d7feb4b-f905-20dc-47d8-f821b749a493")]
     [HashAttribute(-909306507)]
     public enum ActionTouchPart : int {

@@ -6,14 +6,14 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Root points to a single ATBranch. Subtrees holds references to other ActionTreeData assets.
 	/// </summary>
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)24, "ActionTreeShared")]
+	[EbxClassMeta(48, 8, 24, "ActionTreeShared")]
 	[Guid("2624c14f-7579-2387-c699-c06b69aee28f")]
 	[TypeInfoGuid("23877579-99c6-6bc0-69ae-e28f8bcf45da")]
 	[Hash(-341876420)]
 	public class ActionTreeData : DataContainerPolicyAsset
 	{
 		[Hash(-1280638394)]
-		[EbxFieldMeta((ushort)49, 32u, typeof(ATBranch), false, (ushort)0)]
+		[EbxFieldMeta(49, 32u, typeof(ATBranch), false, 0)]
 		[FieldIndex(1)]
 		public PointerRef Root { get { return _Root; } set { _Root = value; }}
 		protected PointerRef _Root;
@@ -22,7 +22,7 @@ namespace Sdk.Ebx
 		/// reference to another tree, not an inline copy.
 		/// </summary>
 		[Hash(-471715602)]
-		[EbxFieldMeta((ushort)68, 40u, typeof(ActionTreeData), true, (ushort)0x30)]
+		[EbxFieldMeta(68, 40u, typeof(ActionTreeData), true, 0x30)]
 		[FieldIndex(2)]
 		public List<PointerRef> Subtrees { get { return _Subtrees; } set { _Subtrees = value; }}
 		/// <summary>

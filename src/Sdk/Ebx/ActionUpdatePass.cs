@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "ExpressionStateMachine")]
+    [EbxClassMetaAttribute(16517, 4, 4, "ExpressionStateMachine")]
     [GuidAttribute("9fa1fd64-feca-4c3c-9c20-080536452b0e")]
     [HashAttribute(1984792003)]
     public enum ActionUpdatePass : int {

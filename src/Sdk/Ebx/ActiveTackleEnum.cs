@@ -5,7 +5,7 @@ namespace Sdk.Ebx
   using FrostySdk.Ebx;
   using FrostySdk.IO;
 
-  [EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+  [EbxClassMeta(24709, 1, 4, "FootballShared")]
   [Guid("987d8297-6ad0-e888-5011-1f5bf97becc5")]
   [Hash(-1753794180)]
   public enum ActiveTackleEnum : int

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Plain value type with no base class, compared field by field through Equals and GetHashCode.
 	/// </summary>
-	[EbxClassMeta((ushort)32, (byte)8, (ushort)24, "SportsCrowdShared")]
+	[EbxClassMeta(32, 8, 24, "SportsCrowdShared")]
 	[Guid("c9ea9be4-fdba-ab1d-bfce-c74e99d0c363")]
 	[TypeInfoGuid("ab1dfdba-cebf-4ec7-99d0-c3631c13ddee")]
 	[Hash(2084475430)]
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
 		/// attributes attached to it.
 		/// </summary>
 		[Hash(833223906)]
-		[EbxFieldMeta((ushort)68, 0u, typeof(WeightedController), true, (ushort)0x20)]
+		[EbxFieldMeta(68, 0u, typeof(WeightedController), true, 0x20)]
 		[FieldIndex(0)]
 		public List<WeightedController> Animations { get { return _Animations; } set { _Animations = value; }}
 		protected List<WeightedController> _Animations = new List<WeightedController>();
@@ -25,27 +25,27 @@ namespace Sdk.Ebx
 		/// Weight is compared with float ==, so NaN never equals itself and 0.0 equals -0.0.
 		/// </summary>
 		[Hash(151438394)]
-		[EbxFieldMeta((ushort)16691, 8u, default(System.Type), false, (ushort)0)]
+		[EbxFieldMeta(16691, 8u, default(System.Type), false, 0)]
 		[FieldIndex(5)]
 		public float Weight { get { return _Weight; } set { _Weight = value; }}
 		protected float _Weight;
 		[Hash(-521937289)]
-		[EbxFieldMeta((ushort)16643, 12u, default(System.Type), false, (ushort)0)]
+		[EbxFieldMeta(16643, 12u, default(System.Type), false, 0)]
 		[FieldIndex(4)]
 		public uint MaxLoop { get { return _MaxLoop; } set { _MaxLoop = value; }}
 		protected uint _MaxLoop;
 		[Hash(975372995)]
-		[EbxFieldMeta((ushort)16643, 16u, default(System.Type), false, (ushort)0)]
+		[EbxFieldMeta(16643, 16u, default(System.Type), false, 0)]
 		[FieldIndex(2)]
 		public uint MaxAnimationTick { get { return _MaxAnimationTick; } set { _MaxAnimationTick = value; }}
 		protected uint _MaxAnimationTick;
 		[Hash(-1105620357)]
-		[EbxFieldMeta((ushort)16643, 20u, default(System.Type), false, (ushort)0)]
+		[EbxFieldMeta(16643, 20u, default(System.Type), false, 0)]
 		[FieldIndex(1)]
 		public uint MinAnimationTick { get { return _MinAnimationTick; } set { _MinAnimationTick = value; }}
 		protected uint _MinAnimationTick;
 		[Hash(354323334)]
-		[EbxFieldMeta((ushort)16643, 24u, default(System.Type), false, (ushort)0)]
+		[EbxFieldMeta(16643, 24u, default(System.Type), false, 0)]
 		[FieldIndex(3)]
 		public uint MinLoop { get { return _MinLoop; } set { _MinLoop = value; }}
 		protected uint _MinLoop;

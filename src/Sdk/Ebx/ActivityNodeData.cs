@@ -6,14 +6,14 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Value type that pairs a list of activities with a list of transforms and an enable flag.
 	/// </summary>
-	[EbxClassMeta((ushort)32, (byte)8, (ushort)16, "SportsCrowdShared")]
+	[EbxClassMeta(32, 8, 16, "SportsCrowdShared")]
 	[Guid("f7372572-531b-8bd2-5b04-e6746f626927")]
 	[TypeInfoGuid("8bd2531b-045b-74e6-6f62-6927e6cd561c")]
 	[Hash(772228687)]
 	public class ActivityNodeData
 	{
 		[Hash(-750134390)]
-		[EbxFieldMeta((ushort)68, 0u, typeof(Activity), true, (ushort)0x20)]
+		[EbxFieldMeta(68, 0u, typeof(Activity), true, 0x20)]
 		[FieldIndex(0)]
 		public List<Activity> Activities { get { return _Activities; } set { _Activities = value; }}
 		protected List<Activity> _Activities = new List<Activity>();
@@ -22,12 +22,12 @@ namespace Sdk.Ebx
 		/// in step.
 		/// </summary>
 		[Hash(1943979055)]
-		[EbxFieldMeta((ushort)68, 8u, typeof(LinearTransform), true, (ushort)0x6820)]
+		[EbxFieldMeta(68, 8u, typeof(LinearTransform), true, 0x6820)]
 		[FieldIndex(1)]
 		public List<LinearTransform> ActivitiesTransforms { get { return _ActivitiesTransforms; } set { _ActivitiesTransforms = value; }}
 		protected List<LinearTransform> _ActivitiesTransforms = new List<LinearTransform>();
 		[Hash(54534999)]
-		[EbxFieldMeta((ushort)16547, 16u, default(System.Type), false, (ushort)0)]
+		[EbxFieldMeta(16547, 16u, default(System.Type), false, 0)]
 		[FieldIndex(2)]
 		public bool IsEnabledByCondition { get { return _IsEnabledByCondition; } set { _IsEnabledByCondition = value; }}
 		protected bool _IsEnabledByCondition;

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationSbu")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationSbu")]
     [GuidAttribute("5fb6eaf8-f409-0d13-12bb-80b20f8c1937")]
     [HashAttribute(618888677)]
     public enum ActorContentFlags : int {

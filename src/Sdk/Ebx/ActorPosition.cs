@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationTORMETROPhysicsBase")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationTORMETROPhysicsBase")]
     [GuidAttribute("82c20f1d-1b4f-8974-2cfd-cfccd1556dc1")]
     [HashAttribute(-2057932774)]
     public enum ActorPosition : int {

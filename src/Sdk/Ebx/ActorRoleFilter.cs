@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "TormetroGPCommonShared")]
+    [EbxClassMetaAttribute(24704, 8, 4, "TormetroGPCommonShared")]
     [GuidAttribute("c90355fa-a953-6a37-2283-aba4e641751e")]
     [TypeInfoGuidAttribute("6a37a953-8322-a4ab-e641-751e285e4ec3")]
     [HashAttribute(1416107499)]

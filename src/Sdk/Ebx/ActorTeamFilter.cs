@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "TormetroGPCommonShared")]
+    [EbxClassMetaAttribute(24704, 8, 4, "TormetroGPCommonShared")]
     [GuidAttribute("ec067e02-0c37-4149-6feb-4293bae2c212")]
     [TypeInfoGuidAttribute("41490c37-eb6f-9342-bae2-c212d34e11ab")]
     [HashAttribute(-217561493)]

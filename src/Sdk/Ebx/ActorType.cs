@@ -5,7 +5,7 @@ namespace Sdk.Ebx
   using FrostySdk.Ebx;
   using FrostySdk.IO;
 
-  [EbxClassMeta((ushort)24709, (byte)8, (ushort)4, "FootballShared")]
+  [EbxClassMeta(24709, 8, 4, "FootballShared")]
   [Guid("21bf0183-f126-7f76-f7d7-86caaa548c37")]
   [TypeInfoGuid("7f76f126-d7f7-ca86-aa54-8c377f18ae3a")]
   [Hash(1228201197)]

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
   using FrostySdk.Ebx;
   using FrostySdk.IO;
 
-  [EbxClassMeta((ushort)24709, (byte)8, (ushort)4, "FraptShared")]
+  [EbxClassMeta(24709, 8, 4, "FraptShared")]
   [Guid("5592288a-a8b6-2836-9517-530d176447b7")]
   [TypeInfoGuid("2836a8b6-1795-0d53-1764-47b77c0312af")]
   [Hash(-1431667281)]

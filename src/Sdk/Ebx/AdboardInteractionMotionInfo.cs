@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationTORMETRODataCodeGen")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationTORMETRODataCodeGen")]
     [GuidAttribute("b4295389-d670-aec0-91bb-729d73993016")]
     [HashAttribute(1782305378)]
     public enum AdboardInteractionMotionInfo : int {

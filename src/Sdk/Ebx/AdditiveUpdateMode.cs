@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "AnimationMotionSynthesis")]
+    [EbxClassMetaAttribute(24704, 8, 4, "AnimationMotionSynthesis")]
     [GuidAttribute("df308e51-d4e3-69a6-0669-894f16f1f50d")]
     [TypeInfoGuidAttribute("69a6d4e3-6906-4f89-16f1-f50dba466947")]
     [HashAttribute(-1806931683)]

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "GameplaySim")]
+    [EbxClassMetaAttribute(16517, 4, 4, "GameplaySim")]
     [GuidAttribute("cf8d6c3f-f495-fb67-47e6-71cc2978fec1")]
     [HashAttribute(1350383110)]
     public enum AdministrationEventType : int {

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "GameplaySim")]
+    [EbxClassMetaAttribute(16517, 4, 4, "GameplaySim")]
     [GuidAttribute("5da98b03-5913-9a52-f866-b34fe1028f6d")]
     [HashAttribute(-1526117071)]
     public enum AdministrationRestrictionLevel : int {

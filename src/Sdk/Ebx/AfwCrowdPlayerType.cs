@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "SportsAudioUtilShared")]
+    [EbxClassMetaAttribute(24704, 8, 4, "SportsAudioUtilShared")]
     [GuidAttribute("cd95056e-f4d0-800c-7a8e-123040d0931e")]
     [TypeInfoGuidAttribute("800cf4d0-8e7a-3012-40d0-931e81eb958e")]
     [HashAttribute(1782599059)]

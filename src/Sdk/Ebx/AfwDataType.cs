@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "SportsAudioUtilShared")]
+    [EbxClassMetaAttribute(24704, 8, 4, "SportsAudioUtilShared")]
     [GuidAttribute("408d13d8-4cf8-ba2f-0432-2dcea58f775b")]
     [TypeInfoGuidAttribute("ba2f4cf8-3204-ce2d-a58f-775b4daa91df")]
     [HashAttribute(-226992596)]

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "SportsAudioUtilShared")]
+    [EbxClassMetaAttribute(24704, 8, 4, "SportsAudioUtilShared")]
     [GuidAttribute("a54c46b7-d097-b284-1ffe-a5f890506873")]
     [TypeInfoGuidAttribute("b284d097-fe1f-f8a5-9050-6873866d86c2")]
     [HashAttribute(-637851676)]

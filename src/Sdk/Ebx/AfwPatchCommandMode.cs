@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "SportsAudioUtilShared")]
+    [EbxClassMetaAttribute(24704, 8, 4, "SportsAudioUtilShared")]
     [GuidAttribute("d35cc295-c83d-2345-3301-cd0e94ebe25d")]
     [TypeInfoGuidAttribute("2345c83d-0133-0ecd-94eb-e25d70d9721d")]
     [HashAttribute(-1874210875)]

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AudioCore")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AudioCore")]
     [GuidAttribute("9604e2b6-635d-2151-aed8-188204fb8ef0")]
     [HashAttribute(64745736)]
     public enum AhdsrEnvelopeKernelEasingFunction : int {

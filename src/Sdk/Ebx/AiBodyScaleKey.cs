@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Value type for lookups: two keys are equal when body type and sex match, and the hash
     /// follows the same two fields, so it suits dictionary keys.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "TormetroGPCommonShared")]
+    [EbxClassMetaAttribute(16418, 4, 8, "TormetroGPCommonShared")]
     [GuidAttribute("66dd4ae7-16da-1831-c714-b8e1340bb530")]
     [HashAttribute(-902699028)]
     public class AiBodyScaleKey {
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         /// and IsFemale at 4.
         /// </summary>
         [HashAttribute(-379896518)]
-        [EbxFieldMetaAttribute((ushort)16627, 0u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 0u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public int BodyType {
             get {
@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1682978180)]
-        [EbxFieldMetaAttribute((ushort)16547, 4u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 4u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool IsFemale {
             get {

@@ -2,12 +2,12 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Holds separate offense and defense settings, stored at offsets 0 and 8 of a 16-byte record.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)16, "TormetroGPBaseShared")]
+    [EbxClassMetaAttribute(16418, 4, 16, "TormetroGPBaseShared")]
     [GuidAttribute("8cb16f3d-251d-3d34-4e44-fd15c95bcefb")]
     [HashAttribute(-1982441658)]
     public class AiDifficultyData {
         [HashAttribute(-1527958063)]
-        [EbxFieldMetaAttribute((ushort)16418, 0u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 0u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public AiDifficultySettingsData Offense {
             get {
@@ -18,7 +18,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1475166157)]
-        [EbxFieldMetaAttribute((ushort)16418, 8u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 8u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public AiDifficultySettingsData Defense {
             get {

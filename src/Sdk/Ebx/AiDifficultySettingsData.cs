@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Field index and byte offset differ here: CompetitorMode is index 1 at offset 5,
     /// PlayerBasedDifficulty index 2 at offset 4. Keep both attributes when reordering.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "TormetroGPBaseShared")]
+    [EbxClassMetaAttribute(16418, 4, 8, "TormetroGPBaseShared")]
     [GuidAttribute("43ff361e-f236-8093-2681-a5991ac62862")]
     [HashAttribute(-1887904948)]
     public class AiDifficultySettingsData {
@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
         protected bool _PlayerBasedDifficulty;
         protected bool _CompetitorMode;
         [HashAttribute(1671882651)]
-        [EbxFieldMetaAttribute((ushort)16517, 0u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 0u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public GameDifficulty Difficulty {
             get {
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1413170028)]
-        [EbxFieldMetaAttribute((ushort)16547, 4u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 4u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool PlayerBasedDifficulty {
             get {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1304565131)]
-        [EbxFieldMetaAttribute((ushort)16547, 5u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 5u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool CompetitorMode {
             get {

@@ -3,13 +3,13 @@ namespace Sdk.Ebx {
     /// Single float in feet. Equals has no reference shortcut, but the field compare gives the same
     /// result for the same object unless Feet is NaN.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)4, "TormetroGPBaseShared")]
+    [EbxClassMetaAttribute(16418, 4, 4, "TormetroGPBaseShared")]
     [GuidAttribute("06cdc93c-219e-989b-05c6-4c8e8c9ee410")]
     [HashAttribute(-1468448683)]
     public class AiDistanceData {
         protected float _Feet;
         [HashAttribute(822750511)]
-        [EbxFieldMetaAttribute((ushort)16691, 0u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 0u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public float Feet {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Index order is Start, Mid, End, but byte order is End at 0, Start at 4, Mid at 8; the reader
     /// relies on both attributes, not on declaration order.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)12, "ExampleGameplayShared")]
+    [EbxClassMetaAttribute(16418, 4, 12, "ExampleGameplayShared")]
     [GuidAttribute("dc7e4e8d-6f3a-ab6c-1813-66de1c854644")]
     [HashAttribute(1446942954)]
     public class AimAssistCollisionBonePrioritiesData {
@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
         protected int _StartPriority;
         protected int _MidPriority;
         [HashAttribute(842816981)]
-        [EbxFieldMetaAttribute((ushort)16627, 0u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 0u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public int EndPriority {
             get {
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(371451813)]
-        [EbxFieldMetaAttribute((ushort)16627, 4u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 4u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public int StartPriority {
             get {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1497315384)]
-        [EbxFieldMetaAttribute((ushort)16627, 8u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 8u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public int MidPriority {
             get {

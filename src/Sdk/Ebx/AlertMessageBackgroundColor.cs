@@ -5,7 +5,7 @@ namespace Sdk.Ebx
   using FrostySdk.Ebx;
   using FrostySdk.IO;
 
-  [EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+  [EbxClassMeta(24709, 1, 4, "FootballShared")]
   [Guid("5f3baf25-6fea-f8fc-312a-e55fe119c49a")]
   [Hash(768845909)]
   public enum AlertMessageBackgroundColor : int

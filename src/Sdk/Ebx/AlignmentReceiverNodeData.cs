@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Attribute-node data that adds two four-byte fields at offsets 80 and 84 after the base node
     /// fields; field indices continue at 10 and 11.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+    [EbxClassMetaAttribute(49, 8, 56, "FootballShared")]
     [GuidAttribute("93bd30c0-5347-4268-df0c-adb8ed00ce7f")]
     [HashAttribute(-412831096)]
     public class AlignmentReceiverNodeData : global::Sdk.Ebx.FootballAttributeNodeData {
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         /// is computed from the field name.
         /// </summary>
         [HashAttribute(2065448924)]
-        [EbxFieldMetaAttribute((ushort)24709, 80u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 80u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(10)]
         public global::Sdk.Ebx.BtReadWrite ReadWrite {
             get {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
         /// Stored right after ReadWrite at offset 84, which means both values take four bytes.
         /// </summary>
         [HashAttribute(808853198)]
-        [EbxFieldMetaAttribute((ushort)24709, 84u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 84u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(11)]
         public global::Sdk.Ebx.BlackboardPlayerId AlignmentReceiver {
             get {

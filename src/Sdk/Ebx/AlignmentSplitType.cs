@@ -5,7 +5,7 @@ namespace Sdk.Ebx
   using FrostySdk.Ebx;
   using FrostySdk.IO;
 
-  [EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballAttribsysShared")]
+  [EbxClassMeta(24709, 1, 4, "FootballAttribsysShared")]
   [Guid("ebdb424c-8912-5ac0-8503-99adefec7b60")]
   [Hash(1459979786)]
   public enum AlignmentSplitType : int

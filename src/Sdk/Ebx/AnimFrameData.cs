@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Five 4-byte fields at offsets 0 to 16; keep offsets and FieldIndex in step when changing the
     /// layout.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)32, "Swarm")]
+    [EbxClassMetaAttribute(16418, 16, 32, "Swarm")]
     [GuidAttribute("2d9a29bf-9035-f95a-00c3-e697214fec45")]
     [HashAttribute(-327428510)]
     public class AnimFrameData
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         /// Frame and data fields come in current/target pairs, with blendFactor last at offset 16.
         /// </summary>
         [HashAttribute(871132313)]
-        [EbxFieldMetaAttribute((ushort)16627, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public int currentFrameIndex {
             get {
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(557745632)]
-        [EbxFieldMetaAttribute((ushort)16627, 4u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 4u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int targetFrameIndex {
             get {
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-524391467)]
-        [EbxFieldMetaAttribute((ushort)16627, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 8u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int currentDataOffset {
             get {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(2070857020)]
-        [EbxFieldMetaAttribute((ushort)16627, 12u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 12u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public int targetDataOffset {
             get {
@@ -61,7 +61,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1832356919)]
-        [EbxFieldMetaAttribute((ushort)16691, 16u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 16u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float blendFactor {
             get {

@@ -4,13 +4,13 @@ namespace Sdk.Ebx
     /// The metadata lists fields out of offset order: InstanceName has index 2 at offset 32, Index
     /// has index 1 at offset 40.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TORMETROGameplayShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "TORMETROGameplayShared")]
     [GuidAttribute("9579d18d-6ba3-7206-7c8f-e874530586f6")]
     [HashAttribute(-1755356542)]
     public class BaseLookBookSettingData : EntityData
     {
         [HashAttribute(1836170883)]
-        [EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 32u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public CString InstanceName {
             get {
@@ -22,7 +22,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-403637590)]
-        [EbxFieldMetaAttribute((ushort)16643, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 40u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public uint Index {
             get {
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
     /// Adds no fields; it keeps its own GUID and hash so it is saved as a type separate from its
     /// base.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TORMETROGameplayShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "TORMETROGameplayShared")]
     [GuidAttribute("02636647-ca33-bcc0-03d3-905b3e9d8948")]
     [HashAttribute(348540267)]
     public class AnimLookBookSettingData : BaseLookBookSettingData
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Empty entity type that exists only to carry its class metadata.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TORMETROGameplay")]
+    [EbxClassMetaAttribute(49, 4, 0, "TORMETROGameplay")]
     [GuidAttribute("cf59701f-d31b-a728-51e8-7ea970db56c1")]
     [HashAttribute(1403624240)]
     public class AnimLookBookSettingEntity : Entity

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Offsets start at 40, after the base Tag fields; the count sits at 40, then four floats at
     /// 44, 48, 52 and 56.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "AnimationSbu")]
+    [EbxClassMetaAttribute(49, 8, 40, "AnimationSbu")]
     [GuidAttribute("4be08084-6e3e-2461-26ad-d508edd8499b")]
     [HashAttribute(-610149683)]
     public class AnimParamsND : Tag
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
         /// the slot count or keeps it in range.
         /// </summary>
         [HashAttribute(223128746)]
-        [EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 40u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int NumItems {
             get {
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1341313117)]
-        [EbxFieldMetaAttribute((ushort)16691, 44u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 44u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float Item0 {
             get {
@@ -38,7 +38,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1609281198)]
-        [EbxFieldMetaAttribute((ushort)16691, 48u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 48u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float Item1 {
             get {
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1208346838)]
-        [EbxFieldMetaAttribute((ushort)16691, 52u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 52u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float Item2 {
             get {
@@ -62,7 +62,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(186533597)]
-        [EbxFieldMetaAttribute((ushort)16691, 56u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 56u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public float Item3 {
             get {

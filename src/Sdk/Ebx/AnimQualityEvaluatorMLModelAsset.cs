@@ -3,13 +3,13 @@ namespace Sdk.Ebx
     /// <summary>
     /// Pointer fields take 8 bytes each at 40, 48 and 56; the two uints follow at 64 and 68.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "AnimationMotionSynthesis")]
+    [EbxClassMetaAttribute(49, 8, 40, "AnimationMotionSynthesis")]
     [GuidAttribute("2bb3011e-be0f-3c38-0084-2dd251fa8bd3")]
     [HashAttribute(-238355620)]
     public class AnimQualityEvaluatorMLModelAsset : AntAsset
     {
         [HashAttribute(977258718)]
-        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(MLModelAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 40u, typeof(MLModelAsset), false, 0)]
         [FieldIndexAttribute(1)]
         public PointerRef MLModel {
             get {
@@ -21,7 +21,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1338414082)]
-        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(JointMapTemplateIDAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 48u, typeof(JointMapTemplateIDAsset), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef RootJoint {
             get {
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
         /// here.
         /// </summary>
         [HashAttribute(25965436)]
-        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 56u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef ModelScore {
             get {
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
         /// The uint fields cannot hold negative values; no range check is made against other data.
         /// </summary>
         [HashAttribute(-796964388)]
-        [EbxFieldMetaAttribute((ushort)16643, 64u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 64u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public uint SampleLength {
             get {
@@ -64,7 +64,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(2064091136)]
-        [EbxFieldMetaAttribute((ushort)16643, 68u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 68u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public uint ZeroIndex {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Offsets begin at 48 after the SceneOpAsset base; the layout runs through byte 104.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)72, "AnimationMotionSynthesis")]
+    [EbxClassMetaAttribute(49, 8, 72, "AnimationMotionSynthesis")]
     [GuidAttribute("56a5558e-f812-240b-aa73-9e5e8ac2f87e")]
     [HashAttribute(-25384312)]
     public class AnimQualityEvaluatorSceneOpAsset : SceneOpAsset
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         /// pointer id used by single pointer fields.
         /// </summary>
         [HashAttribute(1702797565)]
-        [EbxFieldMetaAttribute((ushort)68, 48u, typeof(AnimQualityEvaluatorMLModelAsset), true, (ushort)49)]
+        [EbxFieldMetaAttribute(68, 48u, typeof(AnimQualityEvaluatorMLModelAsset), true, 49)]
         [FieldIndexAttribute(2)]
         public System.Collections.Generic.List<PointerRef> EvaluatorModels {
             get {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
         /// Same pointer array shape as EvaluatorModels, but its element id is 48 rather than 49.
         /// </summary>
         [HashAttribute(-2108997321)]
-        [EbxFieldMetaAttribute((ushort)68, 56u, typeof(JointMapTemplateIDAsset), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 56u, typeof(JointMapTemplateIDAsset), true, 48)]
         [FieldIndexAttribute(3)]
         public System.Collections.Generic.List<PointerRef> InputJoints {
             get {
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-82268436)]
-        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(IntegerAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 64u, typeof(IntegerAsset), false, 0)]
         [FieldIndexAttribute(4)]
         public PointerRef ActorId {
             get {
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-176126482)]
-        [EbxFieldMetaAttribute((ushort)49, 72u, typeof(PointerAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 72u, typeof(PointerAsset), false, 0)]
         [FieldIndexAttribute(5)]
         public PointerRef ActorProperties {
             get {
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
         /// EvaluatorModels.
         /// </summary>
         [HashAttribute(2111656262)]
-        [EbxFieldMetaAttribute((ushort)16643, 80u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 80u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public uint RefModelInd {
             get {
@@ -80,7 +80,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1591669100)]
-        [EbxFieldMetaAttribute((ushort)16643, 84u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 84u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public uint TestModelInd {
             get {
@@ -92,7 +92,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1691568308)]
-        [EbxFieldMetaAttribute((ushort)16643, 88u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 88u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public uint NumFeaturesPerJoint {
             get {
@@ -108,7 +108,7 @@ namespace Sdk.Ebx
         /// as given.
         /// </summary>
         [HashAttribute(495436450)]
-        [EbxFieldMetaAttribute((ushort)16691, 92u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 92u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public float SampleRate {
             get {
@@ -120,7 +120,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1718841678)]
-        [EbxFieldMetaAttribute((ushort)16691, 96u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 96u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public float EWMAAlpha {
             get {
@@ -135,7 +135,7 @@ namespace Sdk.Ebx
         /// Enum field at offset 100; enums here use type id 16517.
         /// </summary>
         [HashAttribute(-598465532)]
-        [EbxFieldMetaAttribute((ushort)16517, 100u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 100u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public AnimEvaluatorUnit AnimationUnit {
             get {
@@ -150,7 +150,7 @@ namespace Sdk.Ebx
         /// Bool at offset 104, the last field in the layout.
         /// </summary>
         [HashAttribute(123551270)]
-        [EbxFieldMetaAttribute((ushort)16547, 104u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 104u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public bool DisplayTestModelOutput {
             get {

@@ -4,13 +4,13 @@ namespace Sdk.Ebx
     /// Fields start at offset 48 after SceneOpAsset, with arrays and pointers 8 bytes apart up to
     /// the enum at 96.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "AnimationCore")]
+    [EbxClassMetaAttribute(49, 8, 56, "AnimationCore")]
     [GuidAttribute("3ae59a65-e4f5-d31b-b81d-e7bbb52ff8ae")]
     [HashAttribute(1998695374)]
     public class AnimStreamSceneOpAsset : SceneOpAsset
     {
         [HashAttribute(1152388596)]
-        [EbxFieldMetaAttribute((ushort)68, 48u, typeof(StreamInfoAsset), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 48u, typeof(StreamInfoAsset), true, 48)]
         [FieldIndexAttribute(2)]
         public System.Collections.Generic.List<PointerRef> OutgoingStreamInfos {
             get {
@@ -22,7 +22,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1877110617)]
-        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(DofSetListAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 56u, typeof(DofSetListAsset), false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef DofSetList {
             get {
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
         /// String array: element id 115 matches the id used for single CString fields.
         /// </summary>
         [HashAttribute(265397792)]
-        [EbxFieldMetaAttribute((ushort)68, 64u, null, true, (ushort)115)]
+        [EbxFieldMetaAttribute(68, 64u, null, true, 115)]
         [FieldIndexAttribute(4)]
         public System.Collections.Generic.List<CString> DofBindings {
             get {
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
         /// Elements are typed as the base AntAsset, so any derived asset fits.
         /// </summary>
         [HashAttribute(2011530514)]
-        [EbxFieldMetaAttribute((ushort)68, 72u, typeof(AntAsset), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 72u, typeof(AntAsset), true, 48)]
         [FieldIndexAttribute(5)]
         public System.Collections.Generic.List<PointerRef> JointMappingTemplates {
             get {
@@ -67,7 +67,7 @@ namespace Sdk.Ebx
         /// Struct array whose elements carry id 32 rather than a pointer id.
         /// </summary>
         [HashAttribute(-749101264)]
-        [EbxFieldMetaAttribute((ushort)68, 80u, typeof(AnimStreamJointTemplateInfo), true, (ushort)32)]
+        [EbxFieldMetaAttribute(68, 80u, typeof(AnimStreamJointTemplateInfo), true, 32)]
         [FieldIndexAttribute(6)]
         public System.Collections.Generic.List<AnimStreamJointTemplateInfo> JointInfos {
             get {
@@ -79,7 +79,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-912295848)]
-        [EbxFieldMetaAttribute((ushort)49, 88u, typeof(AnimStreamConnectionAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 88u, typeof(AnimStreamConnectionAsset), false, 0)]
         [FieldIndexAttribute(7)]
         public PointerRef RemoteConnection {
             get {
@@ -91,7 +91,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1305924152)]
-        [EbxFieldMetaAttribute((ushort)16517, 96u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 96u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public AnimStreamGameUnits GameUnits {
             get {

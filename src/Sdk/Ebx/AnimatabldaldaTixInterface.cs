@@ -7,7 +7,7 @@ namespace Sdk.Ebx
 	/// record-relative the way the size suggests, and any new field must keep the attribute values
 	/// consistent with the reader.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)(48), (byte)(8), (ushort)(184), "AnimationTORMETRODataCodeGen"), GuidAttribute("44f22766-6610-34bb-4f36-48b132debdcd"), TypeInfoGuidAttribute("34bb6610-364f-b148-32de-bdcd705cd27b"), HashAttribute(1478483595)]
+	[EbxClassMetaAttribute(48, 8, 184, "AnimationTORMETRODataCodeGen"), GuidAttribute("44f22766-6610-34bb-4f36-48b132debdcd"), TypeInfoGuidAttribute("34bb6610-364f-b148-32de-bdcd705cd27b"), HashAttribute(1478483595)]
 	public class AnimatabldaldaTixInterface : AntAsset
 	{
 		#region Fields
@@ -107,7 +107,7 @@ namespace Sdk.Ebx
 		/// The second attribute argument is the stored byte offset; pointer fields are 8 bytes
 		/// apart, starting at 40 and ending at 368 across 42 fields.
 		/// </summary>
-		[HashAttribute(374396820), EbxFieldMetaAttribute((ushort)(49), 40u, typeof(Sdk.Ebx.AnimatableAsset), false, (ushort)(0)), FieldIndexAttribute(1)]
+		[HashAttribute(374396820), EbxFieldMetaAttribute(49, 40u, typeof(Sdk.Ebx.AnimatableAsset), false, 0), FieldIndexAttribute(1)]
 		public PointerRef BallAnimatable
 		{
 			get
@@ -123,7 +123,7 @@ namespace Sdk.Ebx
 		/// Field indexes run 1 to 42 without gaps; reordering or inserting one means renumbering
 		/// every later index and offset.
 		/// </summary>
-		[HashAttribute(1602041956), EbxFieldMetaAttribute((ushort)(49), 48u, typeof(Sdk.Ebx.ActorAsset), false, (ushort)(0)), FieldIndexAttribute(2)]
+		[HashAttribute(1602041956), EbxFieldMetaAttribute(49, 48u, typeof(Sdk.Ebx.ActorAsset), false, 0), FieldIndexAttribute(2)]
 		public PointerRef BallActorAsset
 		{
 			get
@@ -135,7 +135,7 @@ namespace Sdk.Ebx
 				_BallActorAsset = value;
 			}
 		}
-		[HashAttribute(1881953939), EbxFieldMetaAttribute((ushort)(49), 56u, typeof(Sdk.Ebx.RigOpListAsset), false, (ushort)(0)), FieldIndexAttribute(3)]
+		[HashAttribute(1881953939), EbxFieldMetaAttribute(49, 56u, typeof(Sdk.Ebx.RigOpListAsset), false, 0), FieldIndexAttribute(3)]
 		public PointerRef BallRigOpList
 		{
 			get
@@ -151,7 +151,7 @@ namespace Sdk.Ebx
 		/// A group ID is held as a reference to a layout value asset rather than an inline number,
 		/// so it can be shared between records.
 		/// </summary>
-		[HashAttribute(644582874), EbxFieldMetaAttribute((ushort)(49), 64u, typeof(Sdk.Ebx.LayoutValueAsset), false, (ushort)(0)), FieldIndexAttribute(4)]
+		[HashAttribute(644582874), EbxFieldMetaAttribute(49, 64u, typeof(Sdk.Ebx.LayoutValueAsset), false, 0), FieldIndexAttribute(4)]
 		public PointerRef AnimatableGroupID
 		{
 			get
@@ -163,7 +163,7 @@ namespace Sdk.Ebx
 				_AnimatableGroupID = value;
 			}
 		}
-		[HashAttribute(1684862264), EbxFieldMetaAttribute((ushort)(49), 72u, typeof(Sdk.Ebx.AnimatableAsset), false, (ushort)(0)), FieldIndexAttribute(5)]
+		[HashAttribute(1684862264), EbxFieldMetaAttribute(49, 72u, typeof(Sdk.Ebx.AnimatableAsset), false, 0), FieldIndexAttribute(5)]
 		public PointerRef PlayerAnimatable
 		{
 			get
@@ -175,7 +175,7 @@ namespace Sdk.Ebx
 				_PlayerAnimatable = value;
 			}
 		}
-		[HashAttribute(-861300433), EbxFieldMetaAttribute((ushort)(49), 80u, typeof(Sdk.Ebx.ActorAsset), false, (ushort)(0)), FieldIndexAttribute(6)]
+		[HashAttribute(-861300433), EbxFieldMetaAttribute(49, 80u, typeof(Sdk.Ebx.ActorAsset), false, 0), FieldIndexAttribute(6)]
 		public PointerRef PlayerActorAsset
 		{
 			get
@@ -187,7 +187,7 @@ namespace Sdk.Ebx
 				_PlayerActorAsset = value;
 			}
 		}
-		[HashAttribute(199121792), EbxFieldMetaAttribute((ushort)(49), 88u, typeof(Sdk.Ebx.AnimatableAsset), false, (ushort)(0)), FieldIndexAttribute(7)]
+		[HashAttribute(199121792), EbxFieldMetaAttribute(49, 88u, typeof(Sdk.Ebx.AnimatableAsset), false, 0), FieldIndexAttribute(7)]
 		public PointerRef NISPlayerAnimatable
 		{
 			get
@@ -199,7 +199,7 @@ namespace Sdk.Ebx
 				_NISPlayerAnimatable = value;
 			}
 		}
-		[HashAttribute(-1942315693), EbxFieldMetaAttribute((ushort)(49), 96u, typeof(Sdk.Ebx.RigOpListAsset), false, (ushort)(0)), FieldIndexAttribute(8)]
+		[HashAttribute(-1942315693), EbxFieldMetaAttribute(49, 96u, typeof(Sdk.Ebx.RigOpListAsset), false, 0), FieldIndexAttribute(8)]
 		public PointerRef PlayerRigOpList
 		{
 			get
@@ -215,7 +215,7 @@ namespace Sdk.Ebx
 		/// Player degree-of-freedom set list; the facial wrinkles field below points to the same
 		/// asset type at offset 120.
 		/// </summary>
-		[HashAttribute(877138838), EbxFieldMetaAttribute((ushort)(49), 104u, typeof(Sdk.Ebx.DofSetListAsset), false, (ushort)(0)), FieldIndexAttribute(9)]
+		[HashAttribute(877138838), EbxFieldMetaAttribute(49, 104u, typeof(Sdk.Ebx.DofSetListAsset), false, 0), FieldIndexAttribute(9)]
 		public PointerRef PlayerDofSetList
 		{
 			get
@@ -227,7 +227,7 @@ namespace Sdk.Ebx
 				_PlayerDofSetList = value;
 			}
 		}
-		[HashAttribute(-1984535034), EbxFieldMetaAttribute((ushort)(49), 112u, typeof(Sdk.Ebx.RigAsset), false, (ushort)(0)), FieldIndexAttribute(10)]
+		[HashAttribute(-1984535034), EbxFieldMetaAttribute(49, 112u, typeof(Sdk.Ebx.RigAsset), false, 0), FieldIndexAttribute(10)]
 		public PointerRef PlayerRigAsset
 		{
 			get
@@ -239,7 +239,7 @@ namespace Sdk.Ebx
 				_PlayerRigAsset = value;
 			}
 		}
-		[HashAttribute(-287341674), EbxFieldMetaAttribute((ushort)(49), 120u, typeof(Sdk.Ebx.DofSetListAsset), false, (ushort)(0)), FieldIndexAttribute(11)]
+		[HashAttribute(-287341674), EbxFieldMetaAttribute(49, 120u, typeof(Sdk.Ebx.DofSetListAsset), false, 0), FieldIndexAttribute(11)]
 		public PointerRef PlayerFacialWrinkles
 		{
 			get
@@ -251,7 +251,7 @@ namespace Sdk.Ebx
 				_PlayerFacialWrinkles = value;
 			}
 		}
-		[HashAttribute(1400261189), EbxFieldMetaAttribute((ushort)(49), 128u, typeof(Sdk.Ebx.RigAsset), false, (ushort)(0)), FieldIndexAttribute(12)]
+		[HashAttribute(1400261189), EbxFieldMetaAttribute(49, 128u, typeof(Sdk.Ebx.RigAsset), false, 0), FieldIndexAttribute(12)]
 		public PointerRef CraneRigAsset
 		{
 			get
@@ -263,7 +263,7 @@ namespace Sdk.Ebx
 				_CraneRigAsset = value;
 			}
 		}
-		[HashAttribute(-610076874), EbxFieldMetaAttribute((ushort)(49), 136u, typeof(Sdk.Ebx.RigOpListAsset), false, (ushort)(0)), FieldIndexAttribute(13)]
+		[HashAttribute(-610076874), EbxFieldMetaAttribute(49, 136u, typeof(Sdk.Ebx.RigOpListAsset), false, 0), FieldIndexAttribute(13)]
 		public PointerRef ScriptedSLCRigOpList
 		{
 			get
@@ -275,7 +275,7 @@ namespace Sdk.Ebx
 				_ScriptedSLCRigOpList = value;
 			}
 		}
-		[HashAttribute(504139282), EbxFieldMetaAttribute((ushort)(49), 144u, typeof(Sdk.Ebx.RigOpListAsset), false, (ushort)(0)), FieldIndexAttribute(14)]
+		[HashAttribute(504139282), EbxFieldMetaAttribute(49, 144u, typeof(Sdk.Ebx.RigOpListAsset), false, 0), FieldIndexAttribute(14)]
 		public PointerRef AnimCameraRigOpList
 		{
 			get
@@ -287,7 +287,7 @@ namespace Sdk.Ebx
 				_AnimCameraRigOpList = value;
 			}
 		}
-		[HashAttribute(-66929850), EbxFieldMetaAttribute((ushort)(49), 152u, typeof(Sdk.Ebx.ActorAsset), false, (ushort)(0)), FieldIndexAttribute(15)]
+		[HashAttribute(-66929850), EbxFieldMetaAttribute(49, 152u, typeof(Sdk.Ebx.ActorAsset), false, 0), FieldIndexAttribute(15)]
 		public PointerRef AnimCameraActorAsset
 		{
 			get
@@ -299,7 +299,7 @@ namespace Sdk.Ebx
 				_AnimCameraActorAsset = value;
 			}
 		}
-		[HashAttribute(-19572931), EbxFieldMetaAttribute((ushort)(49), 160u, typeof(Sdk.Ebx.ActorAsset), false, (ushort)(0)), FieldIndexAttribute(16)]
+		[HashAttribute(-19572931), EbxFieldMetaAttribute(49, 160u, typeof(Sdk.Ebx.ActorAsset), false, 0), FieldIndexAttribute(16)]
 		public PointerRef PropActorAsset
 		{
 			get
@@ -311,7 +311,7 @@ namespace Sdk.Ebx
 				_PropActorAsset = value;
 			}
 		}
-		[HashAttribute(-1980377151), EbxFieldMetaAttribute((ushort)(49), 168u, typeof(Sdk.Ebx.RigOpListAsset), false, (ushort)(0)), FieldIndexAttribute(17)]
+		[HashAttribute(-1980377151), EbxFieldMetaAttribute(49, 168u, typeof(Sdk.Ebx.RigOpListAsset), false, 0), FieldIndexAttribute(17)]
 		public PointerRef PropRigOpList
 		{
 			get
@@ -323,7 +323,7 @@ namespace Sdk.Ebx
 				_PropRigOpList = value;
 			}
 		}
-		[HashAttribute(-606553357), EbxFieldMetaAttribute((ushort)(49), 176u, typeof(Sdk.Ebx.ActorAsset), false, (ushort)(0)), FieldIndexAttribute(18)]
+		[HashAttribute(-606553357), EbxFieldMetaAttribute(49, 176u, typeof(Sdk.Ebx.ActorAsset), false, 0), FieldIndexAttribute(18)]
 		public PointerRef NISPlayerActor
 		{
 			get
@@ -338,7 +338,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Typed as a plain pointer asset, so the target type is not checked more narrowly here.
 		/// </summary>
-		[HashAttribute(1846701047), EbxFieldMetaAttribute((ushort)(49), 184u, typeof(Sdk.Ebx.PointerAsset), false, (ushort)(0)), FieldIndexAttribute(19)]
+		[HashAttribute(1846701047), EbxFieldMetaAttribute(49, 184u, typeof(Sdk.Ebx.PointerAsset), false, 0), FieldIndexAttribute(19)]
 		public PointerRef PlayerScaleRegionPtr
 		{
 			get
@@ -350,7 +350,7 @@ namespace Sdk.Ebx
 				_PlayerScaleRegionPtr = value;
 			}
 		}
-		[HashAttribute(1287874511), EbxFieldMetaAttribute((ushort)(49), 192u, typeof(Sdk.Ebx.AssetListAsset), false, (ushort)(0)), FieldIndexAttribute(20)]
+		[HashAttribute(1287874511), EbxFieldMetaAttribute(49, 192u, typeof(Sdk.Ebx.AssetListAsset), false, 0), FieldIndexAttribute(20)]
 		public PointerRef GameStateSyncPointResetList
 		{
 			get
@@ -362,7 +362,7 @@ namespace Sdk.Ebx
 				_GameStateSyncPointResetList = value;
 			}
 		}
-		[HashAttribute(1548518909), EbxFieldMetaAttribute((ushort)(49), 200u, typeof(Sdk.Ebx.AssetListAsset), false, (ushort)(0)), FieldIndexAttribute(21)]
+		[HashAttribute(1548518909), EbxFieldMetaAttribute(49, 200u, typeof(Sdk.Ebx.AssetListAsset), false, 0), FieldIndexAttribute(21)]
 		public PointerRef GameStateMonitoredTagResetList
 		{
 			get
@@ -374,7 +374,7 @@ namespace Sdk.Ebx
 				_GameStateMonitoredTagResetList = value;
 			}
 		}
-		[HashAttribute(2124291102), EbxFieldMetaAttribute((ushort)(49), 208u, typeof(Sdk.Ebx.AssetListAsset), false, (ushort)(0)), FieldIndexAttribute(22)]
+		[HashAttribute(2124291102), EbxFieldMetaAttribute(49, 208u, typeof(Sdk.Ebx.AssetListAsset), false, 0), FieldIndexAttribute(22)]
 		public PointerRef ShufflePlaylistChooserAssetList
 		{
 			get
@@ -386,7 +386,7 @@ namespace Sdk.Ebx
 				_ShufflePlaylistChooserAssetList = value;
 			}
 		}
-		[HashAttribute(1957603439), EbxFieldMetaAttribute((ushort)(49), 216u, typeof(Sdk.Ebx.ActorAsset), false, (ushort)(0)), FieldIndexAttribute(23)]
+		[HashAttribute(1957603439), EbxFieldMetaAttribute(49, 216u, typeof(Sdk.Ebx.ActorAsset), false, 0), FieldIndexAttribute(23)]
 		public PointerRef DCameraActorAsset
 		{
 			get
@@ -398,7 +398,7 @@ namespace Sdk.Ebx
 				_DCameraActorAsset = value;
 			}
 		}
-		[HashAttribute(425959451), EbxFieldMetaAttribute((ushort)(49), 224u, typeof(Sdk.Ebx.RigOpListAsset), false, (ushort)(0)), FieldIndexAttribute(24)]
+		[HashAttribute(425959451), EbxFieldMetaAttribute(49, 224u, typeof(Sdk.Ebx.RigOpListAsset), false, 0), FieldIndexAttribute(24)]
 		public PointerRef DCameraRigOpList
 		{
 			get
@@ -414,7 +414,7 @@ namespace Sdk.Ebx
 		/// Tick count is referenced through a layout value asset, not stored as an integer in this
 		/// record.
 		/// </summary>
-		[HashAttribute(890597883), EbxFieldMetaAttribute((ushort)(49), 232u, typeof(Sdk.Ebx.LayoutValueAsset), false, (ushort)(0)), FieldIndexAttribute(25)]
+		[HashAttribute(890597883), EbxFieldMetaAttribute(49, 232u, typeof(Sdk.Ebx.LayoutValueAsset), false, 0), FieldIndexAttribute(25)]
 		public PointerRef SubframeUpdateTicks
 		{
 			get
@@ -426,7 +426,7 @@ namespace Sdk.Ebx
 				_SubframeUpdateTicks = value;
 			}
 		}
-		[HashAttribute(670230115), EbxFieldMetaAttribute((ushort)(49), 240u, typeof(Sdk.Ebx.RigAsset), false, (ushort)(0)), FieldIndexAttribute(26)]
+		[HashAttribute(670230115), EbxFieldMetaAttribute(49, 240u, typeof(Sdk.Ebx.RigAsset), false, 0), FieldIndexAttribute(26)]
 		public PointerRef HighResCrowdPropRigAsset
 		{
 			get
@@ -438,7 +438,7 @@ namespace Sdk.Ebx
 				_HighResCrowdPropRigAsset = value;
 			}
 		}
-		[HashAttribute(-2009416880), EbxFieldMetaAttribute((ushort)(49), 248u, typeof(Sdk.Ebx.DofSetListAsset), false, (ushort)(0)), FieldIndexAttribute(27)]
+		[HashAttribute(-2009416880), EbxFieldMetaAttribute(49, 248u, typeof(Sdk.Ebx.DofSetListAsset), false, 0), FieldIndexAttribute(27)]
 		public PointerRef CrowdAnimRigDSL
 		{
 			get
@@ -454,7 +454,7 @@ namespace Sdk.Ebx
 		/// The hash here is a small negative number; it is an identifier for the field name, not a
 		/// size or offset.
 		/// </summary>
-		[HashAttribute(-726754), EbxFieldMetaAttribute((ushort)(49), 256u, typeof(Sdk.Ebx.DofSetListAsset), false, (ushort)(0)), FieldIndexAttribute(28)]
+		[HashAttribute(-726754), EbxFieldMetaAttribute(49, 256u, typeof(Sdk.Ebx.DofSetListAsset), false, 0), FieldIndexAttribute(28)]
 		public PointerRef HighResCrowdPropAnimRigDSL
 		{
 			get
@@ -466,7 +466,7 @@ namespace Sdk.Ebx
 				_HighResCrowdPropAnimRigDSL = value;
 			}
 		}
-		[HashAttribute(-1649352013), EbxFieldMetaAttribute((ushort)(49), 264u, typeof(Sdk.Ebx.BaseJointMapTemplateAsset), false, (ushort)(0)), FieldIndexAttribute(29)]
+		[HashAttribute(-1649352013), EbxFieldMetaAttribute(49, 264u, typeof(Sdk.Ebx.BaseJointMapTemplateAsset), false, 0), FieldIndexAttribute(29)]
 		public PointerRef HumanoidJointMapTemplate
 		{
 			get
@@ -478,7 +478,7 @@ namespace Sdk.Ebx
 				_HumanoidJointMapTemplate = value;
 			}
 		}
-		[HashAttribute(1970810751), EbxFieldMetaAttribute((ushort)(49), 272u, typeof(Sdk.Ebx.ActorAsset), false, (ushort)(0)), FieldIndexAttribute(30)]
+		[HashAttribute(1970810751), EbxFieldMetaAttribute(49, 272u, typeof(Sdk.Ebx.ActorAsset), false, 0), FieldIndexAttribute(30)]
 		public PointerRef CrowdActorAsset
 		{
 			get
@@ -490,7 +490,7 @@ namespace Sdk.Ebx
 				_CrowdActorAsset = value;
 			}
 		}
-		[HashAttribute(252170761), EbxFieldMetaAttribute((ushort)(49), 280u, typeof(Sdk.Ebx.RandomValueAsset), false, (ushort)(0)), FieldIndexAttribute(31)]
+		[HashAttribute(252170761), EbxFieldMetaAttribute(49, 280u, typeof(Sdk.Ebx.RandomValueAsset), false, 0), FieldIndexAttribute(31)]
 		public PointerRef RandomValueGS
 		{
 			get
@@ -502,7 +502,7 @@ namespace Sdk.Ebx
 				_RandomValueGS = value;
 			}
 		}
-		[HashAttribute(613987845), EbxFieldMetaAttribute((ushort)(49), 288u, typeof(Sdk.Ebx.RigOpListAsset), false, (ushort)(0)), FieldIndexAttribute(32)]
+		[HashAttribute(613987845), EbxFieldMetaAttribute(49, 288u, typeof(Sdk.Ebx.RigOpListAsset), false, 0), FieldIndexAttribute(32)]
 		public PointerRef HighResCrowdRigOpList
 		{
 			get
@@ -517,7 +517,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Despite the name, this points to a generic asset list rather than a rig op list asset.
 		/// </summary>
-		[HashAttribute(-1544165892), EbxFieldMetaAttribute((ushort)(49), 296u, typeof(Sdk.Ebx.AssetListAsset), false, (ushort)(0)), FieldIndexAttribute(33)]
+		[HashAttribute(-1544165892), EbxFieldMetaAttribute(49, 296u, typeof(Sdk.Ebx.AssetListAsset), false, 0), FieldIndexAttribute(33)]
 		public PointerRef SyncLogRigOps
 		{
 			get
@@ -529,7 +529,7 @@ namespace Sdk.Ebx
 				_SyncLogRigOps = value;
 			}
 		}
-		[HashAttribute(-1360576883), EbxFieldMetaAttribute((ushort)(49), 304u, typeof(Sdk.Ebx.TranslationScaleRigOpAsset), false, (ushort)(0)), FieldIndexAttribute(34)]
+		[HashAttribute(-1360576883), EbxFieldMetaAttribute(49, 304u, typeof(Sdk.Ebx.TranslationScaleRigOpAsset), false, 0), FieldIndexAttribute(34)]
 		public PointerRef TranslationScaleRigOp
 		{
 			get
@@ -541,7 +541,7 @@ namespace Sdk.Ebx
 				_TranslationScaleRigOp = value;
 			}
 		}
-		[HashAttribute(-1548902620), EbxFieldMetaAttribute((ushort)(49), 312u, typeof(Sdk.Ebx.HeadTrackRigOpAsset), false, (ushort)(0)), FieldIndexAttribute(35)]
+		[HashAttribute(-1548902620), EbxFieldMetaAttribute(49, 312u, typeof(Sdk.Ebx.HeadTrackRigOpAsset), false, 0), FieldIndexAttribute(35)]
 		public PointerRef HeadTrackRigOp
 		{
 			get
@@ -553,7 +553,7 @@ namespace Sdk.Ebx
 				_HeadTrackRigOp = value;
 			}
 		}
-		[HashAttribute(759556468), EbxFieldMetaAttribute((ushort)(49), 320u, typeof(Sdk.Ebx.ATFPlantRigOpAsset), false, (ushort)(0)), FieldIndexAttribute(36)]
+		[HashAttribute(759556468), EbxFieldMetaAttribute(49, 320u, typeof(Sdk.Ebx.ATFPlantRigOpAsset), false, 0), FieldIndexAttribute(36)]
 		public PointerRef ATFPlantRigOp
 		{
 			get
@@ -565,7 +565,7 @@ namespace Sdk.Ebx
 				_ATFPlantRigOp = value;
 			}
 		}
-		[HashAttribute(-847104190), EbxFieldMetaAttribute((ushort)(49), 328u, typeof(Sdk.Ebx.FootPlantPreRigOpAsset), false, (ushort)(0)), FieldIndexAttribute(37)]
+		[HashAttribute(-847104190), EbxFieldMetaAttribute(49, 328u, typeof(Sdk.Ebx.FootPlantPreRigOpAsset), false, 0), FieldIndexAttribute(37)]
 		public PointerRef FootPlantPreRigOp
 		{
 			get
@@ -577,7 +577,7 @@ namespace Sdk.Ebx
 				_FootPlantPreRigOp = value;
 			}
 		}
-		[HashAttribute(1318596360), EbxFieldMetaAttribute((ushort)(49), 336u, typeof(Sdk.Ebx.ModEffectorsByHead_RigOpAsset), false, (ushort)(0)), FieldIndexAttribute(38)]
+		[HashAttribute(1318596360), EbxFieldMetaAttribute(49, 336u, typeof(Sdk.Ebx.ModEffectorsByHead_RigOpAsset), false, 0), FieldIndexAttribute(38)]
 		public PointerRef ModEffectorsByHeadRigOp
 		{
 			get
@@ -589,7 +589,7 @@ namespace Sdk.Ebx
 				_ModEffectorsByHeadRigOp = value;
 			}
 		}
-		[HashAttribute(-1437114051), EbxFieldMetaAttribute((ushort)(49), 344u, typeof(Sdk.Ebx.LayoutValueAsset), false, (ushort)(0)), FieldIndexAttribute(39)]
+		[HashAttribute(-1437114051), EbxFieldMetaAttribute(49, 344u, typeof(Sdk.Ebx.LayoutValueAsset), false, 0), FieldIndexAttribute(39)]
 		public PointerRef RigOpMusculatureEnable
 		{
 			get
@@ -601,7 +601,7 @@ namespace Sdk.Ebx
 				_RigOpMusculatureEnable = value;
 			}
 		}
-		[HashAttribute(-1024154736), EbxFieldMetaAttribute((ushort)(49), 352u, typeof(Sdk.Ebx.DeltaTrajectoryRigOpAsset), false, (ushort)(0)), FieldIndexAttribute(40)]
+		[HashAttribute(-1024154736), EbxFieldMetaAttribute(49, 352u, typeof(Sdk.Ebx.DeltaTrajectoryRigOpAsset), false, 0), FieldIndexAttribute(40)]
 		public PointerRef DeltaTrajectoryRigOp
 		{
 			get
@@ -613,7 +613,7 @@ namespace Sdk.Ebx
 				_DeltaTrajectoryRigOp = value;
 			}
 		}
-		[HashAttribute(-546327367), EbxFieldMetaAttribute((ushort)(49), 360u, typeof(Sdk.Ebx.PointerAsset), false, (ushort)(0)), FieldIndexAttribute(41)]
+		[HashAttribute(-546327367), EbxFieldMetaAttribute(49, 360u, typeof(Sdk.Ebx.PointerAsset), false, 0), FieldIndexAttribute(41)]
 		public PointerRef AntDesyncCallstackLoggerPtrGS
 		{
 			get
@@ -628,7 +628,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Last field at offset 368, plus 8 bytes, gives 376.
 		/// </summary>
-		[HashAttribute(-165325328), EbxFieldMetaAttribute((ushort)(49), 368u, typeof(Sdk.Ebx.AnimatabldaldaTixInterfaceGameStatesAsset), false, (ushort)(0)), FieldIndexAttribute(42)]
+		[HashAttribute(-165325328), EbxFieldMetaAttribute(49, 368u, typeof(Sdk.Ebx.AnimatabldaldaTixInterfaceGameStatesAsset), false, 0), FieldIndexAttribute(42)]
 		public PointerRef DIGameStatesAsset
 		{
 			get

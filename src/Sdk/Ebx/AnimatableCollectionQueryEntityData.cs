@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Same group string as the debug query, plus the animatable type filter.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)(48), (byte)(8), (ushort)(24), "TormetroGPCommonShared"), GuidAttribute("fa9c3953-3e7b-27a1-82b4-17f59a686c6b"), TypeInfoGuidAttribute("27a13e7b-b482-f517-9a68-6c6b04a3e396"), HashAttribute(-234565769)]
+	[EbxClassMetaAttribute(48, 8, 24, "TormetroGPCommonShared"), GuidAttribute("fa9c3953-3e7b-27a1-82b4-17f59a686c6b"), TypeInfoGuidAttribute("27a13e7b-b482-f517-9a68-6c6b04a3e396"), HashAttribute(-234565769)]
 	public class AnimatableCollectionQueryEntityData : EntityData
 	{
 		#region Fields
@@ -21,7 +21,7 @@ namespace Sdk.Ebx
 		/// Shares the field hash of the debug query's string field, because the field name is the
 		/// same.
 		/// </summary>
-		[HashAttribute(604441858), EbxFieldMetaAttribute((ushort)(115), 32u, null, false, (ushort)(0)), FieldIndexAttribute(1)]
+		[HashAttribute(604441858), EbxFieldMetaAttribute(115, 32u, null, false, 0), FieldIndexAttribute(1)]
 		public CString GroupStringToQuery
 		{
 			get
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Enum field 8 bytes after the string, at offset 40.
 		/// </summary>
-		[HashAttribute(598897618), EbxFieldMetaAttribute((ushort)(16517), 40u, null, false, (ushort)(0)), FieldIndexAttribute(2)]
+		[HashAttribute(598897618), EbxFieldMetaAttribute(16517, 40u, null, false, 0), FieldIndexAttribute(2)]
 		public Sdk.Ebx.TormetroAnimatableType AnimatableTypeToQuery
 		{
 			get

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
 	/// Alignment is 16 here, unlike the 8 of the other records, matching the vector and quaternion
 	/// fields.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)(48), (byte)(16), (ushort)(80), "AnimationCore"), GuidAttribute("71add6a5-b36f-02a6-1ff2-14e9ae2f095b"), TypeInfoGuidAttribute("02a6b36f-f21f-e914-ae2f-095b6c5bd730"), HashAttribute(-954781226)]
+	[EbxClassMetaAttribute(48, 16, 80, "AnimationCore"), GuidAttribute("71add6a5-b36f-02a6-1ff2-14e9ae2f095b"), TypeInfoGuidAttribute("02a6b36f-f21f-e914-ae2f-095b6c5bd730"), HashAttribute(-954781226)]
 	public class AnimatableConfigAsset : AntAsset
 	{
 		#region Fields
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
 		/// Properties are listed in stored order, not declaration order: the transform comes first
 		/// at offset 48, then pointers from 80.
 		/// </summary>
-		[HashAttribute(1392107150), EbxFieldMetaAttribute((ushort)(32), 48u, null, false, (ushort)(0)), FieldIndexAttribute(1)]
+		[HashAttribute(1392107150), EbxFieldMetaAttribute(32, 48u, null, false, 0), FieldIndexAttribute(1)]
 		public Vec3 StartPosition
 		{
 			get
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Quaternion at 64, 16 bytes after the 16-byte vector slot.
 		/// </summary>
-		[HashAttribute(1652018446), EbxFieldMetaAttribute((ushort)(32), 64u, null, false, (ushort)(0)), FieldIndexAttribute(2)]
+		[HashAttribute(1652018446), EbxFieldMetaAttribute(32, 64u, null, false, 0), FieldIndexAttribute(2)]
 		public Quat StartRotation
 		{
 			get
@@ -67,7 +67,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Points to another config asset of the same type, so configs can form a chain.
 		/// </summary>
-		[HashAttribute(765291087), EbxFieldMetaAttribute((ushort)(49), 80u, typeof(Sdk.Ebx.AnimatableConfigAsset), false, (ushort)(0)), FieldIndexAttribute(3)]
+		[HashAttribute(765291087), EbxFieldMetaAttribute(49, 80u, typeof(Sdk.Ebx.AnimatableConfigAsset), false, 0), FieldIndexAttribute(3)]
 		public PointerRef Parent
 		{
 			get
@@ -79,7 +79,7 @@ namespace Sdk.Ebx
 				_Parent = value;
 			}
 		}
-		[HashAttribute(1079653157), EbxFieldMetaAttribute((ushort)(49), 88u, typeof(Sdk.Ebx.DefaultPoseAsset), false, (ushort)(0)), FieldIndexAttribute(4)]
+		[HashAttribute(1079653157), EbxFieldMetaAttribute(49, 88u, typeof(Sdk.Ebx.DefaultPoseAsset), false, 0), FieldIndexAttribute(4)]
 		public PointerRef DefaultPose
 		{
 			get
@@ -91,7 +91,7 @@ namespace Sdk.Ebx
 				_DefaultPose = value;
 			}
 		}
-		[HashAttribute(-1090991889), EbxFieldMetaAttribute((ushort)(49), 96u, typeof(Sdk.Ebx.FeatureCollectionAsset), false, (ushort)(0)), FieldIndexAttribute(5)]
+		[HashAttribute(-1090991889), EbxFieldMetaAttribute(49, 96u, typeof(Sdk.Ebx.FeatureCollectionAsset), false, 0), FieldIndexAttribute(5)]
 		public PointerRef FeatureCollection
 		{
 			get
@@ -103,7 +103,7 @@ namespace Sdk.Ebx
 				_FeatureCollection = value;
 			}
 		}
-		[HashAttribute(641686634), EbxFieldMetaAttribute((ushort)(49), 104u, typeof(Sdk.Ebx.OverrideGameStatesCollectionAsset), false, (ushort)(0)), FieldIndexAttribute(6)]
+		[HashAttribute(641686634), EbxFieldMetaAttribute(49, 104u, typeof(Sdk.Ebx.OverrideGameStatesCollectionAsset), false, 0), FieldIndexAttribute(6)]
 		public PointerRef OverrideGameStatesCollection
 		{
 			get
@@ -118,7 +118,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Four-byte float at 112 directly after the last pointer at 104.
 		/// </summary>
-		[HashAttribute(-1332722280), EbxFieldMetaAttribute((ushort)(16691), 112u, null, false, (ushort)(0)), FieldIndexAttribute(7)]
+		[HashAttribute(-1332722280), EbxFieldMetaAttribute(16691, 112u, null, false, 0), FieldIndexAttribute(7)]
 		public float PlayerScale
 		{
 			get
@@ -134,7 +134,7 @@ namespace Sdk.Ebx
 		/// Flag at 116 follows the float; it controls whether the start position and rotation are
 		/// applied.
 		/// </summary>
-		[HashAttribute(461263303), EbxFieldMetaAttribute((ushort)(16547), 116u, null, false, (ushort)(0)), FieldIndexAttribute(8)]
+		[HashAttribute(461263303), EbxFieldMetaAttribute(16547, 116u, null, false, 0), FieldIndexAttribute(8)]
 		public bool ApplyStartTransform
 		{
 			get

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Names this type by its class's own name, or by "Module.ClassName" when module display is
     /// turned on. Subclasses such as AnimationEntityHandleData inherit that rule.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "Ant")]
+    [EbxClassMetaAttribute(49, 8, 8, "Ant")]
     [GuidAttribute("a6e58c01-9b2f-7cf4-8e9c-febb085f37dc")]
     [HashAttribute(-1287469473)]
     public class AnimatableOwnerHandleData : DataContainer
@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id
         {

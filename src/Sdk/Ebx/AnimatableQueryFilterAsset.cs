@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Narrows a command query filter to one animatable ID asset.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "AnimationInteractionToolKit")]
+    [EbxClassMetaAttribute(49, 8, 48, "AnimationInteractionToolKit")]
     [GuidAttribute("c6ade0a6-b7eb-555d-2121-1b50c3d8c14d")]
     [HashAttribute(322862525)]
     public class AnimatableQueryFilterAsset : CommandQueryFilterAsset
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         /// asset type.
         /// </summary>
         [HashAttribute(1708550057)]
-        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(AnimatableIdAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 64u, typeof(AnimatableIdAsset), false, 0)]
         [FieldIndexAttribute(6)]
         public PointerRef AnimatableIdAsset
         {

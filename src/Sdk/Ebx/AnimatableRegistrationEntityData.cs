@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// The field indexes run in reverse order to the offsets: RegisterAnimtable is 1 at offset 40,
     /// TormetroAnimatableType is 2 at 36, and Id is 3 at 32.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "TormetroGPCommonShared")]
+    [EbxClassMetaAttribute(49, 8, 32, "TormetroGPCommonShared")]
     [GuidAttribute("a64fccd1-13c1-0646-6d2d-a58762db44fe")]
     [HashAttribute(1180864727)]
     public class AnimatableRegistrationEntityData : EntityData
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         protected bool _RegisterAnimtable;
 
         [HashAttribute(1663446398)]
-        [EbxFieldMetaAttribute((ushort)16627, 32u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 32u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public int Id
         {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
         /// The enum is stored in four bytes at offset 36, right after the int Id.
         /// </summary>
         [HashAttribute(441477379)]
-        [EbxFieldMetaAttribute((ushort)16517, 36u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 36u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.TormetroAnimatableType TormetroAnimatableType
         {
@@ -51,7 +51,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(606056813)]
-        [EbxFieldMetaAttribute((ushort)16547, 40u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 40u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool RegisterAnimtable
         {

@@ -3,14 +3,14 @@ namespace Sdk.Ebx {
     /// Value-type-style struct (meta flag 34) that is compared field by field; the field indices do
     /// not follow declaration order, since Level is 0 and the description is 3.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "FootballShared")]
+    [EbxClassMetaAttribute(34, 8, 16, "FootballShared")]
     [GuidAttribute("ed02ed22-244c-fd99-d99d-6410f7b6d778")]
     [HashAttribute(270223502)]
     public class AnimationUnlockCriteria {
         protected CString _UnlockMethodDescription;
         protected uint _Level;
         [HashAttribute(-1473941265)]
-        [EbxFieldMetaAttribute((ushort)8307, 0u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 0u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public CString UnlockMethodDescription {
             get {
@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
         /// construction, so it is never null by default.
         /// </summary>
         [HashAttribute(-1281470380)]
-        [EbxFieldMetaAttribute((ushort)68, 8u, typeof(global::Sdk.Ebx.Rating), true, (ushort)34)]
+        [EbxFieldMetaAttribute(68, 8u, typeof(global::Sdk.Ebx.Rating), true, 34)]
         [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.Rating> Ratings {
             get {
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
         /// Holds pointer references whose element type is recorded in the metadata as Ability.
         /// </summary>
         [HashAttribute(-1407784459)]
-        [EbxFieldMetaAttribute((ushort)68, 16u, typeof(global::Sdk.Ebx.Ability), true, (ushort)49)]
+        [EbxFieldMetaAttribute(68, 16u, typeof(global::Sdk.Ebx.Ability), true, 49)]
         [FieldIndexAttribute(2)]
         public global::System.Collections.Generic.List<PointerRef> EquippedAbilities {
             get {
@@ -50,7 +50,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1883113265)]
-        [EbxFieldMetaAttribute((ushort)24835, 24u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 24u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public uint Level {
             get {
@@ -91,14 +91,14 @@ namespace Sdk.Ebx {
     /// Pairs a tier group name at offset 0 with its index at offset 8, which fits the declared
     /// size.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "FootballShared")]
+    [EbxClassMetaAttribute(34, 8, 8, "FootballShared")]
     [GuidAttribute("94496040-bd46-7f64-dcf2-7bcc4f3e54bc")]
     [HashAttribute(-1041404435)]
     public class TierGroupDefinition {
         protected CString _TierGroupName;
         protected uint _TierGroupIndex;
         [HashAttribute(-706932076)]
-        [EbxFieldMetaAttribute((ushort)8307, 0u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 0u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public CString TierGroupName {
             get {
@@ -109,7 +109,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(324875807)]
-        [EbxFieldMetaAttribute((ushort)24835, 8u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 8u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public uint TierGroupIndex {
             get {
@@ -137,13 +137,13 @@ namespace Sdk.Ebx {
     /// Four-byte struct that holds a single enum; its flags (16418) differ from the eight-byte
     /// structs.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(16418, 4, 4, "FootballShared")]
     [GuidAttribute("da94d7ca-5f51-4e6c-4776-2df291362ad2")]
     [HashAttribute(349531640)]
     public class AnimationGameplayModifiers {
         protected global::Sdk.Ebx.AnimationPassingStyle _PassingStyle;
         [HashAttribute(803162665)]
-        [EbxFieldMetaAttribute((ushort)24709, 0u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 0u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.AnimationPassingStyle PassingStyle {
             get {
@@ -169,7 +169,7 @@ namespace Sdk.Ebx {
     /// Marketplace item whose own fields begin at offset 160, after MarketplaceItemData; the
     /// declared 160 is the base size that these offsets build on.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)160, "FootballShared")]
+    [EbxClassMetaAttribute(49, 8, 160, "FootballShared")]
     [GuidAttribute("b3481263-406c-373d-c419-4c94750cd019")]
     [HashAttribute(927237292)]
     public class Animation : global::Sdk.Ebx.MarketplaceItemData {
@@ -187,7 +187,7 @@ namespace Sdk.Ebx {
         protected global::Sdk.Ebx.AnimationType _AnimationType;
         protected global::Sdk.Ebx.AnimationGameplayModifiers _GameplayModifiers = new global::Sdk.Ebx.AnimationGameplayModifiers();
         [HashAttribute(-752850979)]
-        [EbxFieldMetaAttribute((ushort)34, 160u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 160u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(25)]
         public global::Sdk.Ebx.AnimationUnlockCriteria UnlockCriteria {
             get {
@@ -202,7 +202,7 @@ namespace Sdk.Ebx {
         /// field and the type share a name.
         /// </summary>
         [HashAttribute(-1041404435)]
-        [EbxFieldMetaAttribute((ushort)34, 192u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 192u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(27)]
         public global::Sdk.Ebx.TierGroupDefinition TierGroupDefinition {
             get {
@@ -216,7 +216,7 @@ namespace Sdk.Ebx {
         /// Icon and Image both point to CalririoItemSwappableImage, at offsets 208 and 232.
         /// </summary>
         [HashAttribute(1164686261)]
-        [EbxFieldMetaAttribute((ushort)49, 208u, typeof(global::Sdk.Ebx.CalririoItemSwappableImage), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 208u, typeof(global::Sdk.Ebx.CalririoItemSwappableImage), false, 0)]
         [FieldIndexAttribute(22)]
         public PointerRef Icon {
             get {
@@ -227,7 +227,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(879497178)]
-        [EbxFieldMetaAttribute((ushort)8307, 216u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 216u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(19)]
         public CString AnimationName {
             get {
@@ -238,7 +238,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-915226481)]
-        [EbxFieldMetaAttribute((ushort)8307, 224u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 224u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(20)]
         public CString AnimationDescription {
             get {
@@ -249,7 +249,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1194160807)]
-        [EbxFieldMetaAttribute((ushort)49, 232u, typeof(global::Sdk.Ebx.CalririoItemSwappableImage), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 232u, typeof(global::Sdk.Ebx.CalririoItemSwappableImage), false, 0)]
         [FieldIndexAttribute(21)]
         public PointerRef Image {
             get {
@@ -260,7 +260,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(641158758)]
-        [EbxFieldMetaAttribute((ushort)24709, 240u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 240u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(26)]
         public global::Sdk.Ebx.PlatformGens ValidPlatforms {
             get {
@@ -271,7 +271,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(31134923)]
-        [EbxFieldMetaAttribute((ushort)24709, 244u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 244u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(23)]
         public global::Sdk.Ebx.AnimationType AnimationType {
             get {
@@ -285,7 +285,7 @@ namespace Sdk.Ebx {
         /// Embedded four-byte struct at offset 248, the last field of the layout.
         /// </summary>
         [HashAttribute(1619170993)]
-        [EbxFieldMetaAttribute((ushort)16418, 248u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 248u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(24)]
         public global::Sdk.Ebx.AnimationGameplayModifiers GameplayModifiers {
             get {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Carries only an instance GUID, read-only in the editor.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "AnimationCore")]
+    [EbxClassMetaAttribute(49, 4, 0, "AnimationCore")]
     [GuidAttribute("c3ab5de2-b7a2-01b5-559a-780fa25d52fb")]
     [HashAttribute(1103750219)]
     public class AnimationAssetRelocResource
@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         [DisplayNameAttribute("Guid")]
         [CategoryAttribute("Annotations")]
         [EditorAttribute("Struct")]
-        [EbxFieldMetaAttribute((ushort)24918, 1u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24918, 1u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(-1)]
         public AssetClassGuid __InstanceGuid
         {

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "FootballMatchLife")]
+    [EbxClassMetaAttribute(49, 4, 0, "FootballMatchLife")]
     [GuidAttribute("170f7f97-e6ab-e525-cd0d-bd58c93242ee")]
     [HashAttribute(-512324204)]
     public class AnimationBankEntity : global::Sdk.Ebx.Entity {
@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
     /// Data for the animation bank; it holds two AntRef structs of 16 bytes each at offsets 32 and
     /// 48.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "FootballMatchLifeShared")]
+    [EbxClassMetaAttribute(49, 8, 48, "FootballMatchLifeShared")]
     [GuidAttribute("1b24399e-d2fb-ba01-2af6-6e718ec47555")]
     [HashAttribute(145075208)]
     public class AnimationBankEntityData : global::Sdk.Ebx.EntityData {
@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
         protected global::Sdk.Ebx.AntRef _MasterAssetList = new global::Sdk.Ebx.AntRef();
         protected global::Sdk.Ebx.AntRef _ProxyPointerGameState = new global::Sdk.Ebx.AntRef();
         [HashAttribute(-368690003)]
-        [EbxFieldMetaAttribute((ushort)16418, 32u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 32u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.AntRef MasterAssetList {
             get {
@@ -32,7 +32,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-780983462)]
-        [EbxFieldMetaAttribute((ushort)16418, 48u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 48u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.AntRef ProxyPointerGameState {
             get {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Runtime resolver with no fields; its data class adds nothing beyond EntityData.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "FootballMatchLife")]
+    [EbxClassMetaAttribute(49, 4, 0, "FootballMatchLife")]
     [GuidAttribute("d12d886d-f957-3156-8b00-a3d192120c2c")]
     [HashAttribute(-1289826839)]
     public class AnimationBankPointerGameStateProxyResolver : global::Sdk.Ebx.Entity {
@@ -57,7 +57,7 @@ namespace Sdk.Ebx {
         }
     }
 
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "FootballMatchLifeShared")]
+    [EbxClassMetaAttribute(49, 8, 16, "FootballMatchLifeShared")]
     [GuidAttribute("c0b60d4d-5cbe-737e-369f-2b05014d1514")]
     [HashAttribute(-1671564392)]
     public class AnimationBankPointerGameStateProxyResolverData : global::Sdk.Ebx.EntityData {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// <code>EBX: [0x30, 0x08, 0x20] AnimationCommon</code>
     /// </summary>
-    [EbxClassMeta(/*manual*/(ushort)0x30, /*data*/(byte)0x08, /*size*/(ushort)0x20, "AnimationCommon")]
+    [EbxClassMeta(/*manual*/0x30, /*data*/0x08, /*size*/0x20, "AnimationCommon")]
     [Guid("e8f685d0-2ea7-0cef-5a56-3282d3714165")]
     [TypeInfoGuid("0cef2ea7-565a-8232-d371-41651bf1ed01")]
     [Hash(-646646284)]
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTunerAsset.</code>
         /// </summary>
         [Hash(-1556212090)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/40u, typeof(BranchTunerAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/40u, typeof(BranchTunerAsset))]
         [FieldIndex(1)]
         public PointerRef BranchTunerAsset
         {
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTunerAsset.</code>
         /// </summary>
         [Hash(768055425)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/48u, typeof(BranchTunerAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/48u, typeof(BranchTunerAsset))]
         [FieldIndex(2)]
         public PointerRef BufferTunerAsset
         {
@@ -60,7 +60,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x4103] uint32.</code>
         /// </summary>
         [Hash(708787420)]
-        [EbxFieldMeta(/*data*/(ushort)0x4103, /*offset*/56u)]
+        [EbxFieldMeta(/*data*/0x4103, /*offset*/56u)]
         [FieldIndex(3)]
         public uint ControllerFilterIdentifier
         {
@@ -74,7 +74,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x40a3] bool.</code>
         /// </summary>
         [Hash(-1518923714)]
-        [EbxFieldMeta(/*data*/(ushort)0x40a3, /*offset*/60u)]
+        [EbxFieldMeta(/*data*/0x40a3, /*offset*/60u)]
         [FieldIndex(4)]
         public bool ExposeToParent
         {
@@ -86,7 +86,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// <code>EBX: [0x30, 0x08, 0x100] AnimationTORMETRODataCodeGen</code>
     /// </summary>
-    [EbxClassMeta(/*manual*/(ushort)0x30, /*data*/(byte)0x08, /*size*/(ushort)0x100, "AnimationTORMETRODataCodeGen")]
+    [EbxClassMeta(/*manual*/0x30, /*data*/0x08, /*size*/0x100, "AnimationTORMETRODataCodeGen")]
     [Guid("c93b4fc6-3bb4-29f3-b41d-aad5d409b22b")]
     [TypeInfoGuid("29f33bb4-1db4-d5aa-d409-b22b2c35e3e8")]
     [TypeInfoGuid("29f33bb4-1db4-d5aa-d409-b22b3890e570")]
@@ -194,7 +194,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
         /// </summary>
         [Hash(349857841)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/40u, typeof(BranchTypeAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/40u, typeof(BranchTypeAsset))]
         [FieldIndex(1)]
         public PointerRef ContinuousTackle
         {
@@ -208,7 +208,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
         /// </summary>
         [Hash(-836754203)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/48u, typeof(BranchTypeAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/48u, typeof(BranchTypeAsset))]
         [FieldIndex(2)]
         public PointerRef EarlyExitFromSealOut
         {
@@ -220,7 +220,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
         /// </summary>
         [Hash(524042275)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/56u, typeof(BranchTypeAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/56u, typeof(BranchTypeAsset))]
         [FieldIndex(3)]
         public PointerRef DribbleDefault
         {
@@ -232,7 +232,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
         /// </summary>
         [Hash(161851431)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/64u, typeof(BranchTypeAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/64u, typeof(BranchTypeAsset))]
         [FieldIndex(4)]
         public PointerRef DribbleCombo
         {
@@ -244,7 +244,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
         /// </summary>
         [Hash(497559689)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/72u, typeof(BranchTypeAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/72u, typeof(BranchTypeAsset))]
         [FieldIndex(5)]
         public PointerRef DribbleEarlyExit
         {
@@ -256,7 +256,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
         /// </summary>
         [Hash(-1015211773)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/80u, typeof(BranchTypeAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/80u, typeof(BranchTypeAsset))]
         [FieldIndex(6)]
         public PointerRef DribbleSpecificComboExit1
         {
@@ -268,7 +268,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
         /// </summary>
         [Hash(-329506532)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/88u, typeof(BranchTypeAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/88u, typeof(BranchTypeAsset))]
         [FieldIndex(7)]
         public PointerRef DribbleSpecificComboExit2
         {
@@ -280,7 +280,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
         /// </summary>
         [Hash(-831793711)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/96u, typeof(BranchTypeAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/96u, typeof(BranchTypeAsset))]
         [FieldIndex(8)]
         public PointerRef DribbleSpecificComboExit3
         {
@@ -292,7 +292,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
         /// </summary>
         [Hash(-1786330753)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/104u, typeof(BranchTypeAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/104u, typeof(BranchTypeAsset))]
         [FieldIndex(9)]
         public PointerRef DribbleSameFootCombo
         {
@@ -304,7 +304,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
         /// </summary>
         [Hash(343087175)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/112u, typeof(BranchTypeAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/112u, typeof(BranchTypeAsset))]
         [FieldIndex(10)]
         public PointerRef DribbleLateExit
         {
@@ -316,7 +316,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
         /// </summary>
         [Hash(-736170683)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/120u, typeof(BranchTypeAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/120u, typeof(BranchTypeAsset))]
         [FieldIndex(11)]
         public PointerRef EarlyInterruptExit
         {
@@ -328,7 +328,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
         /// </summary>
         [Hash(691463445)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/128u, typeof(BranchTypeAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/128u, typeof(BranchTypeAsset))]
         [FieldIndex(12)]
         public PointerRef PreGameIdleBranchOut
         {
@@ -340,7 +340,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
         /// </summary>
         [Hash(2044628853)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/136u, typeof(BranchTypeAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/136u, typeof(BranchTypeAsset))]
         [FieldIndex(13)]
         public PointerRef ExitToKick
         {
@@ -352,7 +352,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] AssetListAsset.</code>
         /// </summary>
         [Hash(729509880)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/144u, typeof(AssetListAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/144u, typeof(AssetListAsset))]
         [FieldIndex(14)]
         public PointerRef BranchoutToGenericTypeList
         {
@@ -366,7 +366,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] AssetListAsset.</code>
         /// </summary>
         [Hash(-141095118)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/152u, typeof(AssetListAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/152u, typeof(AssetListAsset))]
         [FieldIndex(15)]
         public PointerRef BranchoutToMoveTypeList
         {
@@ -378,7 +378,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] AssetListAsset.</code>
         /// </summary>
         [Hash(607218769)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/160u, typeof(AssetListAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/160u, typeof(AssetListAsset))]
         [FieldIndex(16)]
         public PointerRef BranchoutToPassShotList
         {
@@ -390,7 +390,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] AssetListAsset.</code>
         /// </summary>
         [Hash(-1801163464)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/168u, typeof(AssetListAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/168u, typeof(AssetListAsset))]
         [FieldIndex(17)]
         public PointerRef BranchoutToAvoidanceTypeList
         {
@@ -402,7 +402,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
         /// </summary>
         [Hash(733240059)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/176u, typeof(BranchTypeAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/176u, typeof(BranchTypeAsset))]
         [FieldIndex(18)]
         public PointerRef EarlyExitFromAvoid
         {
@@ -414,7 +414,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
         /// </summary>
         [Hash(1105860067)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/184u, typeof(BranchTypeAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/184u, typeof(BranchTypeAsset))]
         [FieldIndex(19)]
         public PointerRef EarlyExitFromDragBack
         {
@@ -426,7 +426,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
         /// </summary>
         [Hash(1145888610)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/192u, typeof(BranchTypeAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/192u, typeof(BranchTypeAsset))]
         [FieldIndex(20)]
         public PointerRef EarlyExitFromSlide
         {
@@ -438,7 +438,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
         /// </summary>
         [Hash(849492552)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/200u, typeof(BranchTypeAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/200u, typeof(BranchTypeAsset))]
         [FieldIndex(21)]
         public PointerRef FeintEarlyExit
         {
@@ -450,7 +450,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
         /// </summary>
         [Hash(-932419299)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/208u, typeof(BranchTypeAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/208u, typeof(BranchTypeAsset))]
         [FieldIndex(22)]
         public PointerRef BranchoutFromChip
         {
@@ -462,7 +462,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
         /// </summary>
         [Hash(-141785889)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/216u, typeof(BranchTypeAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/216u, typeof(BranchTypeAsset))]
         [FieldIndex(23)]
         public PointerRef EarlyExitFromInteraction
         {
@@ -474,7 +474,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
         /// </summary>
         [Hash(3055477)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/224u, typeof(BranchTypeAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/224u, typeof(BranchTypeAsset))]
         [FieldIndex(24)]
         public PointerRef EarlyExitFromGetupToLoco
         {
@@ -486,7 +486,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
         /// </summary>
         [Hash(396025178)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/232u, typeof(BranchTypeAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/232u, typeof(BranchTypeAsset))]
         [FieldIndex(25)]
         public PointerRef OnlyCancelCatchBack
         {
@@ -498,7 +498,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
         /// </summary>
         [Hash(-67907913)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/240u, typeof(BranchTypeAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/240u, typeof(BranchTypeAsset))]
         [FieldIndex(26)]
         public PointerRef OnlyCancelCatchBothKnees
         {
@@ -510,7 +510,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
         /// </summary>
         [Hash(347068408)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/248u, typeof(BranchTypeAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/248u, typeof(BranchTypeAsset))]
         [FieldIndex(27)]
         public PointerRef OnlyCancelCatchChest
         {
@@ -522,7 +522,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
         /// </summary>
         [Hash(-1446409005)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/256u, typeof(BranchTypeAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/256u, typeof(BranchTypeAsset))]
         [FieldIndex(28)]
         public PointerRef OnlyCancelCatchLKnee
         {
@@ -534,7 +534,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
         /// </summary>
         [Hash(572422079)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/264u, typeof(BranchTypeAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/264u, typeof(BranchTypeAsset))]
         [FieldIndex(29)]
         public PointerRef OnlyCancelCatchLSide
         {
@@ -546,7 +546,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
         /// </summary>
         [Hash(32679707)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/272u, typeof(BranchTypeAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/272u, typeof(BranchTypeAsset))]
         [FieldIndex(30)]
         public PointerRef OnlyCancelCatchRKnee
         {
@@ -558,7 +558,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
         /// </summary>
         [Hash(749903930)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/280u, typeof(BranchTypeAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/280u, typeof(BranchTypeAsset))]
         [FieldIndex(31)]
         public PointerRef OnlyCancelCatchRSide
         {
@@ -570,7 +570,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
         /// </summary>
         [Hash(382595423)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/288u, typeof(BranchTypeAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/288u, typeof(BranchTypeAsset))]
         [FieldIndex(32)]
         public PointerRef ThrowInCancelExit
         {
@@ -582,7 +582,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
         /// </summary>
         [Hash(875388087)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/296u, typeof(BranchTypeAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/296u, typeof(BranchTypeAsset))]
         [FieldIndex(33)]
         public PointerRef ChoreoDefault
         {
@@ -594,7 +594,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
         /// </summary>
         [Hash(-931372901)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/304u, typeof(BranchTypeAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/304u, typeof(BranchTypeAsset))]
         [FieldIndex(34)]
         public PointerRef AvoidStumble
         {
@@ -606,7 +606,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
         /// </summary>
         [Hash(-1986912027)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/312u, typeof(BranchTypeAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/312u, typeof(BranchTypeAsset))]
         [FieldIndex(35)]
         public PointerRef ExitToInjuryIdleLoop
         {
@@ -618,7 +618,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
         /// </summary>
         [Hash(562147963)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/320u, typeof(BranchTypeAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/320u, typeof(BranchTypeAsset))]
         [FieldIndex(36)]
         public PointerRef EarlyExitFromGetupToSave
         {
@@ -630,7 +630,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
         /// </summary>
         [Hash(-837312067)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/328u, typeof(BranchTypeAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/328u, typeof(BranchTypeAsset))]
         [FieldIndex(37)]
         public PointerRef EarlyExitFromSlipTurn
         {
@@ -642,7 +642,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
         /// </summary>
         [Hash(-282426525)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/336u, typeof(BranchTypeAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/336u, typeof(BranchTypeAsset))]
         [FieldIndex(38)]
         public PointerRef SetplayBranchToStutter
         {
@@ -654,7 +654,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
         /// </summary>
         [Hash(-971811788)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/344u, typeof(BranchTypeAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/344u, typeof(BranchTypeAsset))]
         [FieldIndex(39)]
         public PointerRef SetplayBranchToKick
         {
@@ -666,7 +666,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
         /// </summary>
         [Hash(-25000007)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/352u, typeof(BranchTypeAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/352u, typeof(BranchTypeAsset))]
         [FieldIndex(40)]
         public PointerRef OnGroundPoseBack
         {
@@ -678,7 +678,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
         /// </summary>
         [Hash(749919040)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/360u, typeof(BranchTypeAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/360u, typeof(BranchTypeAsset))]
         [FieldIndex(41)]
         public PointerRef OnGroundPoseBothKnees
         {
@@ -690,7 +690,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
         /// </summary>
         [Hash(1095331911)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/368u, typeof(BranchTypeAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/368u, typeof(BranchTypeAsset))]
         [FieldIndex(42)]
         public PointerRef OnGroundPoseChest
         {
@@ -702,7 +702,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
         /// </summary>
         [Hash(1764193659)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/376u, typeof(BranchTypeAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/376u, typeof(BranchTypeAsset))]
         [FieldIndex(43)]
         public PointerRef OnGroundPoseLKnee
         {
@@ -714,7 +714,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
         /// </summary>
         [Hash(2031528913)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/384u, typeof(BranchTypeAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/384u, typeof(BranchTypeAsset))]
         [FieldIndex(44)]
         public PointerRef OnGroundPoseLSide
         {
@@ -726,7 +726,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
         /// </summary>
         [Hash(1554250579)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/392u, typeof(BranchTypeAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/392u, typeof(BranchTypeAsset))]
         [FieldIndex(45)]
         public PointerRef OnGroundPoseRKnee
         {
@@ -738,7 +738,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
         /// </summary>
         [Hash(-367764284)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/400u, typeof(BranchTypeAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/400u, typeof(BranchTypeAsset))]
         [FieldIndex(46)]
         public PointerRef OnGroundPoseRSide
         {
@@ -750,7 +750,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
         /// </summary>
         [Hash(-1491187936)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/408u, typeof(BranchTypeAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/408u, typeof(BranchTypeAsset))]
         [FieldIndex(47)]
         public PointerRef OnGroundPoseKneeStand
         {
@@ -762,7 +762,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
         /// </summary>
         [Hash(257069638)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/416u, typeof(BranchTypeAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/416u, typeof(BranchTypeAsset))]
         [FieldIndex(48)]
         public PointerRef WriggleRollToQuickGetup
         {
@@ -774,7 +774,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
         /// </summary>
         [Hash(-271591551)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/424u, typeof(BranchTypeAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/424u, typeof(BranchTypeAsset))]
         [FieldIndex(49)]
         public PointerRef QuickFreeKickHold
         {
@@ -786,7 +786,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
         /// </summary>
         [Hash(1884084508)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/432u, typeof(BranchTypeAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/432u, typeof(BranchTypeAsset))]
         [FieldIndex(50)]
         public PointerRef EarlyExitShoulderCharge
         {
@@ -798,7 +798,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
         /// </summary>
         [Hash(1068492637)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/440u, typeof(BranchTypeAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/440u, typeof(BranchTypeAsset))]
         [FieldIndex(51)]
         public PointerRef EarlyExitFromNPTMHeader
         {
@@ -810,7 +810,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
         /// </summary>
         [Hash(-435037082)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/448u, typeof(BranchTypeAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/448u, typeof(BranchTypeAsset))]
         [FieldIndex(52)]
         public PointerRef EarlyExitFromShieldNteract
         {
@@ -822,7 +822,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
         /// </summary>
         [Hash(861982563)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/456u, typeof(BranchTypeAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/456u, typeof(BranchTypeAsset))]
         [FieldIndex(53)]
         public PointerRef OnGroundPoseAcrobatic
         {
@@ -834,7 +834,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
         /// </summary>
         [Hash(1663026542)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/464u, typeof(BranchTypeAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/464u, typeof(BranchTypeAsset))]
         [FieldIndex(54)]
         public PointerRef EarlyExitFromKick
         {
@@ -846,7 +846,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
         /// </summary>
         [Hash(1429851180)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/472u, typeof(BranchTypeAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/472u, typeof(BranchTypeAsset))]
         [FieldIndex(55)]
         public PointerRef EarlyExitFromRunningShield
         {
@@ -858,7 +858,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
         /// </summary>
         [Hash(897285751)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/480u, typeof(BranchTypeAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/480u, typeof(BranchTypeAsset))]
         [FieldIndex(56)]
         public PointerRef EarlyExitBranch
         {
@@ -870,7 +870,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
         /// </summary>
         [Hash(837684981)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/488u, typeof(BranchTypeAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/488u, typeof(BranchTypeAsset))]
         [FieldIndex(57)]
         public PointerRef DefaultBranch
         {
@@ -882,7 +882,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
         /// </summary>
         [Hash(-892900082)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/496u, typeof(BranchTypeAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/496u, typeof(BranchTypeAsset))]
         [FieldIndex(58)]
         public PointerRef EarlyStumbleBranch
         {
@@ -894,7 +894,7 @@ namespace Sdk.Ebx
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
         /// </summary>
         [Hash(-1408914369)]
-        [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/504u, typeof(BranchTypeAsset))]
+        [EbxFieldMeta(/*data*/0x31, /*offset*/504u, typeof(BranchTypeAsset))]
         [FieldIndex(59)]
         public PointerRef SlipTurnInterruptExit
         {

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// </summary>
     [GuidAttribute("db84a36b-ef08-a3e6-0982-1d1f6f88d910")]
     [HashAttribute(-492129056)]
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "FootballShared")]
+    [EbxClassMetaAttribute(49, 8, 16, "FootballShared")]
     public class AnimationData : DataContainer
     {
         protected CString __id;
@@ -22,7 +22,7 @@ namespace Sdk.Ebx
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
         [FieldIndexAttribute(-2)]
-        [EbxFieldMetaAttribute((ushort)8310, 0x8, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 0x8, null, false, 0)]
         public CString __Id
         {
             get
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
         }
         [HashAttribute(-1382502097)]
         [FieldIndexAttribute(0)]
-        [EbxFieldMetaAttribute((ushort)24771, 0x18, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24771, 0x18, null, false, 0)]
         public byte AvatarMovementBodyType
         {
             get

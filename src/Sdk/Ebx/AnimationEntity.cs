@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Has no fields; everything it carries comes from Entity.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "GameplaySim")]
+    [EbxClassMetaAttribute(49, 4, 0, "GameplaySim")]
     [GuidAttribute("6409d7e7-a56b-8e01-92ab-dcb71c38852b")]
     [HashAttribute(1674635565)]
     public class AnimationEntity : Entity

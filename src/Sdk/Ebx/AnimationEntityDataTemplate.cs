@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Animatable holds 56 bytes from offset 24, followed by the HasAnimatable flag at 80.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)72, "GameplaySim")]
+    [EbxClassMetaAttribute(49, 8, 72, "GameplaySim")]
     [GuidAttribute("387b1724-3fdd-ee74-dbd2-a4b546617c0f")]
     [HashAttribute(1036784947)]
     public class AnimationEntityDataTemplate : Template
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         protected bool _HasAnimatable;
 
         [HashAttribute(1122212973)]
-        [EbxFieldMetaAttribute((ushort)34, 24u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 24u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.AntAnimatableData Animatable
         {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(416713441)]
-        [EbxFieldMetaAttribute((ushort)16547, 80u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 80u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool HasAnimatable
         {

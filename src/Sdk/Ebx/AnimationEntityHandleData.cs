@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Extends the owner handle with two 16-byte GUIDs at offsets 24 and 40.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "GameplaySim")]
+    [EbxClassMetaAttribute(49, 8, 40, "GameplaySim")]
     [GuidAttribute("5396ce87-2cb4-af9a-52da-cd014a994510")]
     [HashAttribute(-49483375)]
     public class AnimationEntityHandleData : AnimatableOwnerHandleData
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         protected global::System.Guid _InstanceGuid;
 
         [HashAttribute(1906814920)]
-        [EbxFieldMetaAttribute((ushort)16723, 24u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16723, 24u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public global::System.Guid PartitionGuid
         {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-447415041)]
-        [EbxFieldMetaAttribute((ushort)16723, 40u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16723, 40u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::System.Guid InstanceGuid
         {

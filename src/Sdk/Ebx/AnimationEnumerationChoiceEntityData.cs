@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Picks one enumeration Value, an int at offset 36, within a Realm.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "ExampleGameplayShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "ExampleGameplayShared")]
     [GuidAttribute("ae33d0f2-470f-c02b-ef3f-34f751196133")]
     [HashAttribute(882661209)]
     public class AnimationEnumerationChoiceEntityData : EntityData
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         /// field name.
         /// </summary>
         [HashAttribute(1006414986)]
-        [EbxFieldMetaAttribute((ushort)16517, 32u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 32u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.Realm Realm
         {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(883009459)]
-        [EbxFieldMetaAttribute((ushort)16627, 36u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 36u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public int Value
         {

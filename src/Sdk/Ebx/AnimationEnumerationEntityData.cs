@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Points to an AntEnumeration at offset 32 and is bounded to a Realm.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "ExampleGameplayShared")]
+    [EbxClassMetaAttribute(49, 8, 32, "ExampleGameplayShared")]
     [GuidAttribute("39e7e3b8-55e6-8ee6-c669-ce2dc4f265d2")]
     [HashAttribute(1710922909)]
     public class AnimationEnumerationEntityData : EntityData
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         protected bool _DetectChangesFromStart;
 
         [HashAttribute(-1331073740)]
-        [EbxFieldMetaAttribute((ushort)49, 32u, typeof(AntEnumeration), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 32u, typeof(AntEnumeration), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef AntEnum
         {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1006414986)]
-        [EbxFieldMetaAttribute((ushort)16517, 40u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 40u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.Realm Realm
         {
@@ -47,7 +47,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-2079708057)]
-        [EbxFieldMetaAttribute((ushort)16547, 44u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 44u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool DetectChangesFromStart
         {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Keeps its own copy of the Id fallback logic instead of inheriting it from
     /// AnimatableOwnerHandleData.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Swarm")]
+    [EbxClassMetaAttribute(49, 8, 16, "Swarm")]
     [GuidAttribute("d93d6aef-0cfd-2ea1-054f-12c97885492a")]
     [HashAttribute(-1462834120)]
     public class AnimationIndicesArray : DataContainer
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id
         {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
         /// Is marked as an array field whose element type is 16611, matching the ushort list.
         /// </summary>
         [HashAttribute(314870194)]
-        [EbxFieldMetaAttribute((ushort)68, 24u, (System.Type)null, true, (ushort)16611)]
+        [EbxFieldMetaAttribute(68, 24u, (System.Type)null, true, 16611)]
         [FieldIndexAttribute(0)]
         public global::System.Collections.Generic.List<ushort> AnimIndices
         {

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Layout metadata: the class occupies 48 bytes with 8-byte alignment, so the field offsets
     /// below must stay inside that size and not overlap.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)48, "AnimationMusculature")]
+    [EbxClassMeta(48, 8, 48, "AnimationMusculature")]
     [Guid("93a5d214-71b7-0898-ca1b-d10a4028c6a9")]
     [TypeInfoGuid("089871b7-1bca-0ad1-4028-c6a92a91316b")]
     [Hash(-88644611)]
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
         /// pointer reference takes 8 bytes here.
         /// </summary>
         [Hash(-1351532093)]
-        [EbxFieldMeta((ushort)49, 56u, typeof(JointMapTemplateIDAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 56u, typeof(JointMapTemplateIDAsset), false, 0)]
         [FieldIndex(3)]
         public PointerRef ParentJoint
         {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
         /// 68), so each enum value is stored in 4 bytes.
         /// </summary>
         [Hash(208930447)]
-        [EbxFieldMeta((ushort)16517, 64u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 64u, (Type)null, false, 0)]
         [FieldIndex(4)]
         public FlexReferenceAxis ReferenceAxis
         {
@@ -61,7 +61,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1284167713)]
-        [EbxFieldMeta((ushort)16517, 68u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 68u, (Type)null, false, 0)]
         [FieldIndex(5)]
         public FlexReferenceAxis SignReferenceAxis
         {
@@ -80,7 +80,7 @@ namespace Sdk.Ebx
         /// this class.
         /// </summary>
         [Hash(-486352656)]
-        [EbxFieldMeta((ushort)16517, 72u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 72u, (Type)null, false, 0)]
         [FieldIndex(6)]
         public FlexDofValueTransformation DofValueTransformMethod
         {
@@ -99,7 +99,7 @@ namespace Sdk.Ebx
         /// moving or adding fields must keep both numbers consistent.
         /// </summary>
         [Hash(181199109)]
-        [EbxFieldMeta((ushort)16691, 76u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 76u, (Type)null, false, 0)]
         [FieldIndex(7)]
         public float AbsDotProductUpperBoundValue
         {
@@ -118,7 +118,7 @@ namespace Sdk.Ebx
     /// Same base class as the flex asset but 16-byte alignment and size 64, because of the Vec3
     /// member.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)16, (ushort)64, "AnimationMusculature")]
+    [EbxClassMeta(48, 16, 64, "AnimationMusculature")]
     [Guid("269769c5-14ba-a6fa-e4ae-96710eb78dd1")]
     [TypeInfoGuid("a6fa14ba-aee4-7196-0eb7-8dd19d45085a")]
     [Hash(153083118)]
@@ -136,7 +136,7 @@ namespace Sdk.Ebx
         /// bytes, unlike the declaration order of the backing fields.
         /// </summary>
         [Hash(949919447)]
-        [EbxFieldMeta((ushort)32, 64u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(32, 64u, (Type)null, false, 0)]
         [FieldIndex(3)]
         public Vec3 ParentOffset
         {
@@ -151,7 +151,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1351532093)]
-        [EbxFieldMeta((ushort)49, 80u, typeof(JointMapTemplateIDAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 80u, typeof(JointMapTemplateIDAsset), false, 0)]
         [FieldIndex(4)]
         public PointerRef ParentJoint
         {
@@ -170,7 +170,7 @@ namespace Sdk.Ebx
         /// offsets and the size are not simply additive.
         /// </summary>
         [Hash(-959931890)]
-        [EbxFieldMeta((ushort)16627, 88u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 88u, (Type)null, false, 0)]
         [FieldIndex(5)]
         public int EMGSensorIndex
         {
@@ -189,7 +189,7 @@ namespace Sdk.Ebx
     /// Size 24 with the first own field at offset 40 means the offsets are measured from the start
     /// of the whole object, base class included.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)24, "AnimationMusculature")]
+    [EbxClassMeta(48, 8, 24, "AnimationMusculature")]
     [Guid("d75704f4-3e67-9a2f-a9b4-46b90b67039a")]
     [TypeInfoGuid("9a2f3e67-b4a9-b946-0b67-039a3dd4e1d6")]
     [Hash(-1854157211)]
@@ -202,7 +202,7 @@ namespace Sdk.Ebx
         /// FieldIndex starts at 1 here; the two pointer references are 8 bytes apart (40, 48).
         /// </summary>
         [Hash(867714864)]
-        [EbxFieldMeta((ushort)49, 40u, typeof(FloatAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 40u, typeof(FloatAsset), false, 0)]
         [FieldIndex(1)]
         public PointerRef DeltaTicksAsset
         {
@@ -217,7 +217,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(383248736)]
-        [EbxFieldMeta((ushort)49, 48u, typeof(PointerAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 48u, typeof(PointerAsset), false, 0)]
         [FieldIndex(2)]
         public PointerRef StatePtr
         {
@@ -236,7 +236,7 @@ namespace Sdk.Ebx
     /// Adds no fields; it exists so the type identity (guids and hash) can be told apart from
     /// TimelineGenericData when reading.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)8, "Timeline")]
+    [EbxClassMeta(48, 8, 8, "Timeline")]
     [Guid("7224ae2c-85cb-ef35-72d9-5110b2ec507c")]
     [TypeInfoGuid("ef3585cb-d972-1051-b2ec-507c838f94cf")]
     [Hash(-1602049310)]
@@ -249,7 +249,7 @@ namespace Sdk.Ebx
     /// Declared under a different module name from its parent, which affects the qualified id built
     /// from EbxClassMeta.Namespace.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)8, "TormetroGPCommonShared")]
+    [EbxClassMeta(48, 8, 8, "TormetroGPCommonShared")]
     [Guid("796b1250-11f4-0710-a74e-4d69196d8d65")]
     [TypeInfoGuid("071011f4-4ea7-694d-196d-8d65668d621c")]
     [Hash(-1107226346)]
@@ -262,7 +262,7 @@ namespace Sdk.Ebx
     /// Twist settings: a joint reference, a float threshold and a mirror flag packed into offsets
     /// 56, 64 and 68.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)40, "AnimationMusculature")]
+    [EbxClassMeta(48, 8, 40, "AnimationMusculature")]
     [Guid("5629365b-2597-3896-3cd5-e775215be92e")]
     [TypeInfoGuid("38962597-d53c-75e7-215b-e92e18c1fc1f")]
     [Hash(-1158463217)]
@@ -273,7 +273,7 @@ namespace Sdk.Ebx
         protected bool _MirrorTwistValue;
 
         [Hash(-1018202495)]
-        [EbxFieldMeta((ushort)49, 56u, typeof(JointMapTemplateIDAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 56u, typeof(JointMapTemplateIDAsset), false, 0)]
         [FieldIndex(3)]
         public PointerRef Joint1
         {
@@ -288,7 +288,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(933844158)]
-        [EbxFieldMeta((ushort)16691, 64u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 64u, (Type)null, false, 0)]
         [FieldIndex(4)]
         public float MaxTwistThreshold
         {
@@ -306,7 +306,7 @@ namespace Sdk.Ebx
         /// The bool sits at offset 68 directly after the 4-byte float at 64.
         /// </summary>
         [Hash(-254201349)]
-        [EbxFieldMeta((ushort)16547, 68u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 68u, (Type)null, false, 0)]
         [FieldIndex(5)]
         public bool MirrorTwistValue
         {

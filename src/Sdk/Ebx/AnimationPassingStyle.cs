@@ -5,7 +5,7 @@ namespace Sdk.Ebx
   using FrostySdk.Ebx;
   using FrostySdk.IO;
 
-  [EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+  [EbxClassMeta(24709, 1, 4, "FootballShared")]
   [Guid("727ec13e-9da4-fcb3-e8c6-507011c415fd")]
   [Hash(129001669)]
   public enum AnimationPassingStyle : int

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// The list starts empty; each element is an 8-byte AntRef, and the array sits at offset 32.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "AnimationEcs")]
+    [EbxClassMetaAttribute(49, 8, 24, "AnimationEcs")]
     [GuidAttribute("8ebf7a28-9a55-b0cd-f223-3050846daa07")]
     [HashAttribute(1018257658)]
     public class AnimationPreviewAssets : DataContainerPolicyAsset
@@ -10,7 +10,7 @@ namespace Sdk.Ebx {
         protected global::System.Collections.Generic.List<global::Sdk.Ebx.AntRef> _Assets = new global::System.Collections.Generic.List<global::Sdk.Ebx.AntRef>();
 
         [HashAttribute(2038316291)]
-        [EbxFieldMetaAttribute((ushort)68, 32u, typeof(AntRef), true, (ushort)32)]
+        [EbxFieldMetaAttribute(68, 32u, typeof(AntRef), true, 32)]
         [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.AntRef> Assets
         {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Holds two AntRef fields, at offsets 32 and 40, plus a Realm at 48.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "GameplayAnimation")]
+    [EbxClassMetaAttribute(49, 8, 40, "GameplayAnimation")]
     [GuidAttribute("1db65b2f-3bdf-02f9-78c8-f95ddbad3e43")]
     [HashAttribute(-319159782)]
     public class AnimationProxyBankData : EntityData
@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
         protected global::Sdk.Ebx.Realm _Realm;
 
         [HashAttribute(-520007195)]
-        [EbxFieldMetaAttribute((ushort)34, 32u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 32u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public global::Sdk.Ebx.AntRef ProxyBankPointer
         {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-476481621)]
-        [EbxFieldMetaAttribute((ushort)34, 40u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 40u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.AntRef ProxyBank
         {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1006414986)]
-        [EbxFieldMetaAttribute((ushort)16517, 48u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 48u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.Realm Realm
         {

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "GameplayAnimation")]
+    [EbxClassMetaAttribute(49, 8, 24, "GameplayAnimation")]
     [GuidAttribute("55720985-58e5-3f86-0845-6e1f56e4b9e7")]
     [HashAttribute(-911627784)]
     public class AnimationProxyBankDataTemplate : Template
@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
         protected bool _HasProxyBank;
 
         [HashAttribute(-476481621)]
-        [EbxFieldMetaAttribute((ushort)34, 24u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 24u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.AntRef ProxyBank
         {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1310770461)]
-        [EbxFieldMetaAttribute((ushort)16547, 32u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 32u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool HasProxyBank
         {

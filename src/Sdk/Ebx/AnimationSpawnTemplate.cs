@@ -2,7 +2,7 @@ using System.Reflection;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "ExampleGameplayShared")]
+    [EbxClassMetaAttribute(49, 8, 16, "ExampleGameplayShared")]
     [GuidAttribute("3ac3c3ff-26b6-6ec1-6266-92d74eab9a4e")]
     [HashAttribute(176208345)]
     public class AnimationSpawnTemplate : DataContainer
@@ -19,7 +19,7 @@ namespace Sdk.Ebx
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(399050827)]
-        [EbxFieldMetaAttribute((ushort)49, 24u, typeof(AntEnumeration), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 24u, typeof(AntEnumeration), false, 0)]
         [FieldIndexAttribute(0)]
         public PointerRef RunStyle {
             get {

@@ -4,13 +4,13 @@ namespace Sdk.Ebx
     /// The field offsets 0, 2, 8 and 16 below are byte positions in the serialized layout; they
     /// must stay in step with the field types.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "AnimationMotionSynthesis")]
+    [EbxClassMetaAttribute(34, 8, 16, "AnimationMotionSynthesis")]
     [GuidAttribute("83bf1f68-06d9-acab-9adc-75efebe6cf44")]
     [HashAttribute(-421996210)]
     public class AnimationStateAssetBase
     {
         [HashAttribute(-1532693446)]
-        [EbxFieldMetaAttribute((ushort)16611, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16611, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public ushort ControllerIndex {
             get {
@@ -22,7 +22,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(238076621)]
-        [EbxFieldMetaAttribute((ushort)16611, 2u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16611, 2u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public ushort Frame {
             get {
@@ -38,7 +38,7 @@ namespace Sdk.Ebx
         /// with.
         /// </summary>
         [HashAttribute(-1317084588)]
-        [EbxFieldMetaAttribute((ushort)68, 8u, typeof(AnimTransition), true, (ushort)16418)]
+        [EbxFieldMetaAttribute(68, 8u, typeof(AnimTransition), true, 16418)]
         [FieldIndexAttribute(2)]
         public System.Collections.Generic.List<AnimTransition> Transitions {
             get {
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-121482907)]
-        [EbxFieldMetaAttribute((ushort)16627, 16u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 16u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public int UtilityIndex {
             get {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
   using FrostySdk.Ebx;
   using FrostySdk.IO;
 
-  [EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+  [EbxClassMeta(24709, 1, 4, "FootballShared")]
   [Guid("2162ab88-c44d-1262-58dc-a2c65952175c")]
   [Hash(31134923)]
   public enum AnimationType : int

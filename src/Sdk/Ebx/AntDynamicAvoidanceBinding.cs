@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Binding holding four AntRef fields, each 8 bytes wide at offsets 0, 8, 16 and 24, which
     /// fills the 32-byte size declared here.
     /// </summary>
-    [EbxClassMetaAttribute(((ushort)(34)), ((byte)(8)), ((ushort)(32)), "ExampleGameplayShared")]
+    [EbxClassMetaAttribute((34), (8), (32), "ExampleGameplayShared")]
     [GuidAttribute("51da714d-7840-c768-c73a-b977f7cb3f18")]
     [HashAttribute(1407900597)]
     public class AntDynamicAvoidanceBinding {
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
         /// members.
         /// </summary>
         [HashAttribute(-1584036869)]
-        [EbxFieldMetaAttribute(((ushort)(34)), ((uint)(0)), null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((34), (0), null, false, (0))]
         [FieldIndexAttribute(3)]
         public AntRef Speed {
             get {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(474117439)]
-        [EbxFieldMetaAttribute(((ushort)(34)), ((uint)(8)), null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((34), (8), null, false, (0))]
         [FieldIndexAttribute(0)]
         public AntRef TimeUntilCollision {
             get {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1681486903)]
-        [EbxFieldMetaAttribute(((ushort)(34)), ((uint)(16)), null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((34), (16), null, false, (0))]
         [FieldIndexAttribute(1)]
         public AntRef DistanceUntilCollision {
             get {
@@ -58,7 +58,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-792935214)]
-        [EbxFieldMetaAttribute(((ushort)(34)), ((uint)(24)), null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((34), (24), null, false, (0))]
         [FieldIndexAttribute(2)]
         public AntRef NormalizedVelocity {
             get {

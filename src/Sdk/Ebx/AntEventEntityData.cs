@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     ///<summary>
     ///Data for entities sending a specified event when a set of entities enters or exits their area.
     ///</summary>
-    [EbxClassMetaAttribute(((ushort)(49)), ((byte)(8)), ((ushort)(32)), "GameplayAnimation")]
+    [EbxClassMetaAttribute((49), (8), (32), "GameplayAnimation")]
     [GuidAttribute("2903b0ac-5794-81ff-77bc-a4bdba2d3f8d")]
     [HashAttribute(1017854415)]
     public class AntEventEntityData : EntityData {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
         ///Events sent when any of the blueprints leave the entities area.
         ///</summary>
         [HashAttribute(-5064104)]
-        [EbxFieldMetaAttribute(((ushort)(68)), ((uint)(32)), typeof(AntEventData), true, ((ushort)(16418)))]
+        [EbxFieldMetaAttribute((68), (32), typeof(AntEventData), true, (16418))]
         [FieldIndexAttribute(5)]
         public List<AntEventData> OnLeaveEvents {
             get {
@@ -48,7 +48,7 @@ namespace Sdk.Ebx {
         ///Events sent when any of the objects specified in the AreaRelative list enter the entities Area.
         ///</summary>
         [HashAttribute(-595049312)]
-        [EbxFieldMetaAttribute(((ushort)(68)), ((uint)(40)), typeof(AntEventData), true, ((ushort)(16418)))]
+        [EbxFieldMetaAttribute((68), (40), typeof(AntEventData), true, (16418))]
         [FieldIndexAttribute(3)]
         public List<AntEventData> OnEnterEvents {
             get {
@@ -63,7 +63,7 @@ namespace Sdk.Ebx {
         ///Events Send Each tick the objects specified in the AreaRelative list are present inside the area.
         ///</summary>
         [HashAttribute(-605827366)]
-        [EbxFieldMetaAttribute(((ushort)(68)), ((uint)(48)), typeof(AntEventData), true, ((ushort)(16418)))]
+        [EbxFieldMetaAttribute((68), (48), typeof(AntEventData), true, (16418))]
         [FieldIndexAttribute(4)]
         public List<AntEventData> OnUpdateEvents {
             get {
@@ -78,7 +78,7 @@ namespace Sdk.Ebx {
         ///Determines if the entity should automatically activate once spawned.
         ///</summary>
         [HashAttribute(-1377713726)]
-        [EbxFieldMetaAttribute(((ushort)(16547)), ((uint)(56)), null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16547), (56), null, false, (0))]
         [FieldIndexAttribute(6)]
         public bool AutoActivate {
             get {
@@ -93,7 +93,7 @@ namespace Sdk.Ebx {
         ///If set to true this entity will not be activated unless theres an event link to it or Autoactivate is checked.
         ///</summary>
         [HashAttribute(-1654116481)]
-        [EbxFieldMetaAttribute(((ushort)(16547)), ((uint)(57)), null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16547), (57), null, false, (0))]
         [FieldIndexAttribute(1)]
         public bool RequireLink {
             get {
@@ -108,7 +108,7 @@ namespace Sdk.Ebx {
         ///Determines whether the emitted event is sent as a player event or standard game event.  Player event are sent over the network and must pass special filtering based on player and tri state conditions.
         ///</summary>
         [HashAttribute(-1009795317)]
-        [EbxFieldMetaAttribute(((ushort)(16547)), ((uint)(58)), null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16547), (58), null, false, (0))]
         [FieldIndexAttribute(2)]
         public bool SendAsPlayerEvent {
             get {

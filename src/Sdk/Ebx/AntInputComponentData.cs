@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute(((ushort)(49)), ((byte)(16)), ((ushort)(112)), "ExampleGameplayShared")]
+    [EbxClassMetaAttribute((49), (16), (112), "ExampleGameplayShared")]
     [GuidAttribute("2d733b2f-25f4-178f-d7ab-2ea776d798c5")]
     [HashAttribute(-1131727877)]
     public class AntInputComponentData : GameComponentData {
@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
         protected Realm _Realm;
         
         [HashAttribute(1006414986)]
-        [EbxFieldMetaAttribute(((ushort)(16517)), ((uint)(112)), null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16517), (112), null, false, (0))]
         [FieldIndexAttribute(6)]
         public Realm Realm {
             get {

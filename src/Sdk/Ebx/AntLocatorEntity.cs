@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Description:
     /// An entity containing an GameplayLocatorData object.
     /// </summary>
-    [EbxClassMetaAttribute(((ushort)(49)), ((byte)(4)), 0, "GameplaySim")]
+    [EbxClassMetaAttribute((49), (4), 0, "GameplaySim")]
     [GuidAttribute("4b2ef5d2-25fa-59cd-90a3-e57645e258db")]
     [HashAttribute(1579904976)]
     public class AntLocatorEntity : SpatialEntity {

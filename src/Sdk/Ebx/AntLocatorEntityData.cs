@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
     ///Access Data:
     ///Via entity
     ///</summary>
-    [EbxClassMetaAttribute(((ushort)(49)), ((byte)(16)), ((ushort)(96)), "GameplaySim")]
+    [EbxClassMetaAttribute((49), (16), (96), "GameplaySim")]
     [GuidAttribute("f1d0c03e-c2f2-38ad-7bc2-9ef461752af2")]
     [HashAttribute(1139505660)]
     public class AntLocatorEntityData : SpatialEntityData {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx {
         ///If specified, used to evaluate a script function when the entity is active
         ///</summary>
         [HashAttribute(1918955720)]
-        [EbxFieldMetaAttribute(((ushort)(68)), ((uint)(96)), typeof(AntRef), true, ((ushort)(32)))]
+        [EbxFieldMetaAttribute((68), (96), typeof(AntRef), true, (32))]
         [FieldIndexAttribute(4)]
         public List<AntRef> AntLocatorParams {
             get {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx {
         ///Which realm to run on (server or client)
         ///</summary>
         [HashAttribute(1006414986)]
-        [EbxFieldMetaAttribute(((ushort)(16517)), ((uint)(104)), null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16517), (104), null, false, (0))]
         [FieldIndexAttribute(2)]
         public Realm Realm {
             get {
@@ -64,7 +64,7 @@ namespace Sdk.Ebx {
         ///If enabled this locator will be used as an actual locator, otherwise it's considered to be just some data
         ///</summary>
         [HashAttribute(-1377775483)]
-        [EbxFieldMetaAttribute(((ushort)(16547)), ((uint)(108)), null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16547), (108), null, false, (0))]
         [FieldIndexAttribute(3)]
         public bool Enabled {
             // When false, the locator data is still kept but is not used as a locator.

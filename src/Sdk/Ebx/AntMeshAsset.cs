@@ -7,7 +7,7 @@ namespace Sdk.Ebx {
     /// Use this to hold the data stored in collision data assets.
     ///
     /// </summary>
-    [EbxClassMetaAttribute(((ushort)(49)), ((byte)(16)), ((ushort)(80)), "AnimationCollision")]
+    [EbxClassMetaAttribute((49), (16), (80), "AnimationCollision")]
     [GuidAttribute("002d5e0b-4592-fcfe-8677-a6ed32f608f7")]
     [HashAttribute(-1199750231)]
     public class AntMeshAsset : CollisionVolumeAsset {

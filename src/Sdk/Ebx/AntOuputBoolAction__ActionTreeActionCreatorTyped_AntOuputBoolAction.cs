@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
     ///
     /// 
     /// </summary>
-    [EbxClassMetaAttribute(((ushort)(49)), ((byte)(8)), 0, "ActionTreeCommonNodesAntRuntime")]
+    [EbxClassMetaAttribute((49), (8), 0, "ActionTreeCommonNodesAntRuntime")]
     [GuidAttribute("8e4ba5fd-fc78-2ce9-49b0-b1126b1acbff")]
     [HashAttribute(1527522326)]
     public class AntOuputBoolAction__ActionTreeActionCreatorTyped_AntOuputBoolAction : ActionTreeActionCreator {

@@ -9,7 +9,7 @@ namespace Sdk.Ebx {
     ///
     /// 
     /// </summary>
-    [EbxClassMetaAttribute(((ushort)(49)), ((byte)(8)), 0, "ActionTreeCommonNodesAntRuntime")]
+    [EbxClassMetaAttribute((49), (8), 0, "ActionTreeCommonNodesAntRuntime")]
     [GuidAttribute("6488092a-3675-04c5-63a1-b0852b22b61e")]
     [HashAttribute(-1381074296)]
     public class AntOuputBoolCommand__ActionTreeCommandExecutorTyped_AntOuputBoolCommand : ActionTreeCommandExecutor {

@@ -9,7 +9,7 @@ namespace Sdk.Ebx {
     ///
     /// 
     /// </summary>
-    [EbxClassMetaAttribute(((ushort)(49)), ((byte)(8)), 0, "ActionTreeCommonNodesAntRuntime")]
+    [EbxClassMetaAttribute((49), (8), 0, "ActionTreeCommonNodesAntRuntime")]
     [GuidAttribute("5cec7156-1bcd-7f56-eef1-4c0a654202a3")]
     [HashAttribute(-1427429048)]
     public class AntOutputFloatCommand__ActionTreeCommandExecutorTyped_AntOutputFloatCommand : ActionTreeCommandExecutor {

@@ -9,7 +9,7 @@ namespace Sdk.Ebx {
     ///
     /// 
     /// </summary>
-    [EbxClassMetaAttribute(((ushort)(49)), ((byte)(8)), 0, "ActionTreeCommonNodesAntRuntime")]
+    [EbxClassMetaAttribute((49), (8), 0, "ActionTreeCommonNodesAntRuntime")]
     [GuidAttribute("db157cb0-9121-cac4-7a54-18a11d125bdd")]
     [HashAttribute(1733341115)]
     public class AntOutputIntCommand__ActionTreeCommandExecutorTyped_AntOutputIntCommand : ActionTreeCommandExecutor {

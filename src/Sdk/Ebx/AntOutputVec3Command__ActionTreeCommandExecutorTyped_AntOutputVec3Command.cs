@@ -9,7 +9,7 @@ namespace Sdk.Ebx {
     ///
     /// 
     /// </summary>
-    [EbxClassMetaAttribute(((ushort)(49)), ((byte)(8)), 0, "ActionTreeCommonNodesAntRuntime")]
+    [EbxClassMetaAttribute((49), (8), 0, "ActionTreeCommonNodesAntRuntime")]
     [GuidAttribute("6550dcfd-3806-3198-4ab9-d351f8d03775")]
     [HashAttribute(1625468222)]
     public class AntOutputVec3Command__ActionTreeCommandExecutorTyped_AntOutputVec3Command : ActionTreeCommandExecutor {

@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
     /// The only member is the transient id, so this container's serialized size of 8 bytes holds no
     /// data of its own.
     /// </summary>
-    [EbxClassMetaAttribute(((ushort)(49)), ((byte)(8)), ((ushort)(8)), "Ant")]
+    [EbxClassMetaAttribute((49), (8), (8), "Ant")]
     [GuidAttribute("8499eab8-1aa3-a75e-102f-e2969fb83495")]
     [HashAttribute(-946145317)]
     public class AntPackageHelper : DataContainer {
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         [IsTransientAttribute()]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute(((ushort)(8310)), ((uint)(8)), null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((8310), (8), null, false, (0))]
         [FieldIndexAttribute(-2)]
         public CString __Id {
             get {

@@ -5,14 +5,14 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Value wrapper around a single asset reference.
 	/// </summary>
-	[EbxClassMeta((ushort)32, (byte)8, (ushort)8, "AnimationBase")]
+	[EbxClassMeta(32, 8, 8, "AnimationBase")]
 	[Guid("1aae4889-08c8-c96e-929a-9a5d356a6316")]
 	[TypeInfoGuid("c96e08c8-9a92-5d9a-356a-63164e682e43")]
 	[Hash(192136661)]
 	public class AntRef
 	{
 		[Hash(-2108425269)]
-		[EbxFieldMeta((ushort)49, 0u, typeof(Asset), false, (ushort)0)]
+		[EbxFieldMeta(49, 0u, typeof(Asset), false, 0)]
 		[FieldIndex(0)]
 		public PointerRef AssetRef { get { return _AssetRef; } set { _AssetRef = value; }}
 		protected PointerRef _AssetRef;

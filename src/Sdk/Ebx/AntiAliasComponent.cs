@@ -7,7 +7,7 @@ namespace Sdk.Ebx {
     /// Use this component to change parameters related to anti-aliasing.
     ///
     /// </summary>
-    [EbxClassMetaAttribute(((ushort)(49)), ((byte)(4)), 0, "WorldSim")]
+    [EbxClassMetaAttribute((49), (4), 0, "WorldSim")]
     [GuidAttribute("edc74263-3ebf-f28a-890d-3ba58dbdd840")]
     [HashAttribute(1211400545)]
     public class AntiAliasComponent : Component {

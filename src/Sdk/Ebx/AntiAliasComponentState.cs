@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Description:
     /// A comopnent state for AntiAlias.
     /// </summary>
-    [EbxClassMetaAttribute(((ushort)(16418)), ((byte)(4)), ((ushort)(20)), "WorldBase")]
+    [EbxClassMetaAttribute((16418), (4), (20), "WorldBase")]
     [GuidAttribute("e6f46fd2-a2fd-7007-dbbb-5850e81f33ef")]
     [HashAttribute(635781482)]
     public class AntiAliasComponentState {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx {
         protected byte _FieldFlagChanged0;
         
         [HashAttribute(1090667141)]
-        [EbxFieldMetaAttribute(((ushort)(16691)), ((uint)(0)), null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16691), (0), null, false, (0))]
         [FieldIndexAttribute(3)]
         public float AntiFlickerSensitivity {
             get {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1448981055)]
-        [EbxFieldMetaAttribute(((ushort)(16691)), ((uint)(4)), null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16691), (4), null, false, (0))]
         [FieldIndexAttribute(1)]
         public float DisocclusionRejectionFactor {
             get {
@@ -63,7 +63,7 @@ namespace Sdk.Ebx {
         /// in.
         /// </summary>
         [HashAttribute(-1890767667)]
-        [EbxFieldMetaAttribute(((ushort)(16691)), ((uint)(12)), null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16691), (12), null, false, (0))]
         [FieldIndexAttribute(4)]
         public float PostSharpeningAmount {
             get {
@@ -75,7 +75,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1398126951)]
-        [EbxFieldMetaAttribute(((ushort)(16691)), ((uint)(8)), null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16691), (8), null, false, (0))]
         [FieldIndexAttribute(2)]
         public float AntiFlickerStrength {
             get {
@@ -87,7 +87,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1801454726)]
-        [EbxFieldMetaAttribute(((ushort)(16547)), ((uint)(17)), null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16547), (17), null, false, (0))]
         [FieldIndexAttribute(0)]
         public bool Enable {
             get {
@@ -99,7 +99,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1645308314)]
-        [EbxFieldMetaAttribute(((ushort)(16547)), ((uint)(18)), null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16547), (18), null, false, (0))]
         [FieldIndexAttribute(5)]
         public bool IsFrameGenerationAllowed {
             get {
@@ -111,7 +111,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-479240043)]
-        [EbxFieldMetaAttribute(((ushort)(16579)), ((uint)(16)), null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16579), (16), null, false, (0))]
         [FieldIndexAttribute(6)]
         public byte FieldFlagOverride0 {
             get {
@@ -123,7 +123,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute(((ushort)(16579)), ((uint)(19)), null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16579), (19), null, false, (0))]
         [FieldIndexAttribute(7)]
         public byte FieldFlagChanged0 {
             get {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     using System.Reflection;
     
     
-    [EbxClassMetaAttribute(((ushort)(49)), ((byte)(8)), ((ushort)(16)), "ExampleGameplayShared")]
+    [EbxClassMetaAttribute((49), (8), (16), "ExampleGameplayShared")]
     [GuidAttribute("eb6fe75a-d140-f603-76ed-e4b57b3e280c")]
     [HashAttribute(1381352486)]
     public class AntiRollBar : DataContainer {
@@ -20,7 +20,7 @@ namespace Sdk.Ebx {
         [IsTransientAttribute()]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute(((ushort)(8310)), ((uint)(8)), null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((8310), (8), null, false, (0))]
         [FieldIndexAttribute(-2)]
         public CString __Id {
             // The getter computes a fallback whenever nothing has been set, so reading the
@@ -34,7 +34,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(910009295)]
-        [EbxFieldMetaAttribute(((ushort)(16691)), ((uint)(24)), null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16691), (24), null, false, (0))]
         [FieldIndexAttribute(0)]
         public float Stiffness {
             get {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1961756748)]
-        [EbxFieldMetaAttribute(((ushort)(16691)), ((uint)(28)), null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16691), (28), null, false, (0))]
         [FieldIndexAttribute(1)]
         public float TorqueActivationLimit {
             get {

@@ -2,13 +2,13 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Wraps the list of events that an appearance comparison checks.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "FootballRenderingShared")]
+    [EbxClassMetaAttribute(34, 8, 8, "FootballRenderingShared")]
     [GuidAttribute("dbc7720a-1f82-d283-1124-2b52b03cf9a9")]
     [HashAttribute(1257303656)]
     public class AppearanceEventCompareData {
         protected global::System.Collections.Generic.List<global::Sdk.Ebx.AppearanceEventItemDescription> _Events = new global::System.Collections.Generic.List<global::Sdk.Ebx.AppearanceEventItemDescription>();
         [HashAttribute(-1008653411)]
-        [EbxFieldMetaAttribute((ushort)68, 0u, typeof(global::Sdk.Ebx.AppearanceEventItemDescription), true, (ushort)34)]
+        [EbxFieldMetaAttribute(68, 0u, typeof(global::Sdk.Ebx.AppearanceEventItemDescription), true, 34)]
         [FieldIndexAttribute(0)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.AppearanceEventItemDescription> Events {
             get {
@@ -39,13 +39,13 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Entity data that embeds the comparison struct at offset 32.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballRenderingShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "FootballRenderingShared")]
     [GuidAttribute("4b1844cf-94d8-08d7-2708-f37f45d3da29")]
     [HashAttribute(1807995769)]
     public class AppearanceEventCompareEntityData : global::Sdk.Ebx.EntityData {
         protected global::Sdk.Ebx.AppearanceEventCompareData _EventComparisonData = new global::Sdk.Ebx.AppearanceEventCompareData();
         [HashAttribute(-1844767079)]
-        [EbxFieldMetaAttribute((ushort)34, 32u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 32u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.AppearanceEventCompareData EventComparisonData {
             get {
@@ -62,14 +62,14 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Describes one appearance slot and the part data expected for it.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "FootballRenderingShared")]
+    [EbxClassMetaAttribute(34, 8, 8, "FootballRenderingShared")]
     [GuidAttribute("ad5fcc7d-e496-a72b-af08-885b6f0da145")]
     [HashAttribute(-484138705)]
     public class AppearanceEventItemDescription {
         protected PointerRef _Slot;
         protected global::System.Collections.Generic.List<global::Sdk.Ebx.AppearanceItemExpectedData> _ExpectedPartData = new global::System.Collections.Generic.List<global::Sdk.Ebx.AppearanceItemExpectedData>();
         [HashAttribute(-1404727156)]
-        [EbxFieldMetaAttribute((ushort)49, 0u, typeof(global::Sdk.Ebx.AppearanceSlot), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 0u, typeof(global::Sdk.Ebx.AppearanceSlot), false, 0)]
         [FieldIndexAttribute(0)]
         public PointerRef Slot {
             get {
@@ -80,7 +80,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1882955172)]
-        [EbxFieldMetaAttribute((ushort)68, 8u, typeof(global::Sdk.Ebx.AppearanceItemExpectedData), true, (ushort)34)]
+        [EbxFieldMetaAttribute(68, 8u, typeof(global::Sdk.Ebx.AppearanceItemExpectedData), true, 34)]
         [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.AppearanceItemExpectedData> ExpectedPartData {
             get {
@@ -107,14 +107,14 @@ namespace Sdk.Ebx {
     /// An expected type paired with a name; the TypeInfoRef at offset 0 takes 16 bytes, so the name
     /// begins at 16.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "FootballRenderingShared")]
+    [EbxClassMetaAttribute(34, 8, 24, "FootballRenderingShared")]
     [GuidAttribute("cc93c624-24d4-f941-d1dc-ba920403c937")]
     [HashAttribute(-884855267)]
     public class AppearanceItemExpectedData {
         protected global::Sdk.Ebx.TypeInfoRef _ExpectedType = new global::Sdk.Ebx.TypeInfoRef();
         protected CString _ExpectedName;
         [HashAttribute(-1939245976)]
-        [EbxFieldMetaAttribute((ushort)34, 0u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 0u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.TypeInfoRef ExpectedType {
             get {
@@ -125,7 +125,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1186162986)]
-        [EbxFieldMetaAttribute((ushort)8307, 16u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 16u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString ExpectedName {
             get {

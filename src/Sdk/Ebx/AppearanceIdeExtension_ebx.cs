@@ -6,7 +6,7 @@ namespace Sdk.Ebx
 	/// Neither follows declaration order, so editing or reordering members must keep both values as
 	/// they are.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "Appearance")]
+	[EbxClassMetaAttribute(34, 8, 16, "Appearance")]
 	[GuidAttribute("09c3b034-0745-eba4-d666-974e5057a623")]
 	[HashAttribute(-356547836)]
 	public class MeshVariationDynamicState
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 		/// the other must still be placed so the two do not overlap.
 		/// </summary>
 		[HashAttribute(1147697825)]
-		[EbxFieldMetaAttribute((ushort)34, 0u, null, false, 0)]
+		[EbxFieldMetaAttribute(34, 0u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public MeshVariationMaterialData DynamicMaterials
 		{
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
 		/// and offset differ from class to class.
 		/// </summary>
 		[HashAttribute(20281195)]
-		[EbxFieldMetaAttribute((ushort)16579, 16u, null, false, 0)]
+		[EbxFieldMetaAttribute(16579, 16u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public byte FieldFlagChanged0
 		{
@@ -99,7 +99,7 @@ namespace Sdk.Ebx
 	/// Offsets run in 8-byte steps across the seven lists, from 0 to 48. The uint follows at 56 and
 	/// the handle at 60. FieldIndex runs 0 to 8 in a different order from declaration.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "Appearance")]
+	[EbxClassMetaAttribute(34, 8, 32, "Appearance")]
 	[GuidAttribute("7044e5c2-e9e1-26d0-ffd5-3c51152a6016")]
 	[HashAttribute(-1617872415)]
 	public class MeshVariationMaterial
@@ -109,7 +109,7 @@ namespace Sdk.Ebx
 		/// at offsets 0 and 48.
 		/// </summary>
 		[HashAttribute(405892725)]
-		[EbxFieldMetaAttribute((ushort)68, 0u, typeof(ShaderBlockGeneratedTexture), true, 16418)]
+		[EbxFieldMetaAttribute(68, 0u, typeof(ShaderBlockGeneratedTexture), true, 16418)]
 		[FieldIndexAttribute(7)]
 		public System.Collections.Generic.List<ShaderBlockGeneratedTexture> EsGeneratedTextures
 		{
@@ -130,7 +130,7 @@ namespace Sdk.Ebx
 		protected System.Collections.Generic.List<ShaderBlockGeneratedTexture> _EsGeneratedTextures = new System.Collections.Generic.List<ShaderBlockGeneratedTexture>();
 
 		[HashAttribute(-1940527993)]
-		[EbxFieldMetaAttribute((ushort)68, 8u, typeof(AppearanceShaderBlockConditional), true, 16418)]
+		[EbxFieldMetaAttribute(68, 8u, typeof(AppearanceShaderBlockConditional), true, 16418)]
 		[FieldIndexAttribute(3)]
 		public System.Collections.Generic.List<AppearanceShaderBlockConditional> Conditionals
 		{
@@ -147,7 +147,7 @@ namespace Sdk.Ebx
 		protected System.Collections.Generic.List<AppearanceShaderBlockConditional> _Conditionals = new System.Collections.Generic.List<AppearanceShaderBlockConditional>();
 
 		[HashAttribute(1316941956)]
-		[EbxFieldMetaAttribute((ushort)68, 16u, typeof(AppearanceShaderBlockTexture), true, 34)]
+		[EbxFieldMetaAttribute(68, 16u, typeof(AppearanceShaderBlockTexture), true, 34)]
 		[FieldIndexAttribute(4)]
 		public System.Collections.Generic.List<AppearanceShaderBlockTexture> Textures
 		{
@@ -168,7 +168,7 @@ namespace Sdk.Ebx
 		/// indices. Swapping them would swap their serialized slots.
 		/// </summary>
 		[HashAttribute(1812388799)]
-		[EbxFieldMetaAttribute((ushort)68, 24u, typeof(AppearanceShaderBlockVec), true, 34)]
+		[EbxFieldMetaAttribute(68, 24u, typeof(AppearanceShaderBlockVec), true, 34)]
 		[FieldIndexAttribute(8)]
 		public System.Collections.Generic.List<AppearanceShaderBlockVec> ExternalVecs
 		{
@@ -185,7 +185,7 @@ namespace Sdk.Ebx
 		protected System.Collections.Generic.List<AppearanceShaderBlockVec> _ExternalVecs = new System.Collections.Generic.List<AppearanceShaderBlockVec>();
 
 		[HashAttribute(1532009403)]
-		[EbxFieldMetaAttribute((ushort)68, 32u, typeof(AppearanceShaderBlockVec), true, 34)]
+		[EbxFieldMetaAttribute(68, 32u, typeof(AppearanceShaderBlockVec), true, 34)]
 		[FieldIndexAttribute(1)]
 		public System.Collections.Generic.List<AppearanceShaderBlockVec> Vecs
 		{
@@ -202,7 +202,7 @@ namespace Sdk.Ebx
 		protected System.Collections.Generic.List<AppearanceShaderBlockVec> _Vecs = new System.Collections.Generic.List<AppearanceShaderBlockVec>();
 
 		[HashAttribute(1672270138)]
-		[EbxFieldMetaAttribute((ushort)68, 40u, typeof(AppearanceShaderBlockBool), true, 16418)]
+		[EbxFieldMetaAttribute(68, 40u, typeof(AppearanceShaderBlockBool), true, 16418)]
 		[FieldIndexAttribute(2)]
 		public System.Collections.Generic.List<AppearanceShaderBlockBool> Bools
 		{
@@ -219,7 +219,7 @@ namespace Sdk.Ebx
 		protected System.Collections.Generic.List<AppearanceShaderBlockBool> _Bools = new System.Collections.Generic.List<AppearanceShaderBlockBool>();
 
 		[HashAttribute(1616112274)]
-		[EbxFieldMetaAttribute((ushort)68, 48u, typeof(ShaderBlockGeneratedTexture), true, 16418)]
+		[EbxFieldMetaAttribute(68, 48u, typeof(ShaderBlockGeneratedTexture), true, 16418)]
 		[FieldIndexAttribute(5)]
 		public System.Collections.Generic.List<ShaderBlockGeneratedTexture> GeneratedTextures
 		{
@@ -239,7 +239,7 @@ namespace Sdk.Ebx
 		/// This member has index 0 even though it is declared eighth.
 		/// </summary>
 		[HashAttribute(1746307637)]
-		[EbxFieldMetaAttribute((ushort)16643, 56u, null, false, 0)]
+		[EbxFieldMetaAttribute(16643, 56u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public uint MaterialHashName
 		{
@@ -256,7 +256,7 @@ namespace Sdk.Ebx
 		protected uint _MaterialHashName;
 
 		[HashAttribute(-1651538741)]
-		[EbxFieldMetaAttribute((ushort)34, 60u, null, false, 0)]
+		[EbxFieldMetaAttribute(34, 60u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public ParamDbBlockHandle EsBlock
 		{
@@ -320,13 +320,13 @@ namespace Sdk.Ebx
 	/// Field index 0 is Mesh, not the first declared member. Offsets climb through 0, 16, 24, 32,
 	/// 36, 44 and 52.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "Appearance")]
+	[EbxClassMetaAttribute(34, 8, 24, "Appearance")]
 	[GuidAttribute("c9dd8a31-09e7-33ae-ca41-629620776b18")]
 	[HashAttribute(-1781122519)]
 	public class MeshVariationStaticState
 	{
 		[HashAttribute(-802790979)]
-		[EbxFieldMetaAttribute((ushort)34, 0u, null, false, 0)]
+		[EbxFieldMetaAttribute(34, 0u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public MeshVariationMaterialData StaticMaterials
 		{
@@ -348,7 +348,7 @@ namespace Sdk.Ebx
 		/// PointerRef.
 		/// </summary>
 		[HashAttribute(-638242945)]
-		[EbxFieldMetaAttribute((ushort)49, 16u, typeof(MeshBaseAsset), false, 0)]
+		[EbxFieldMetaAttribute(49, 16u, typeof(MeshBaseAsset), false, 0)]
 		[FieldIndexAttribute(0)]
 		public PointerRef Mesh
 		{
@@ -369,7 +369,7 @@ namespace Sdk.Ebx
 		/// itself holds PointerRef entries.
 		/// </summary>
 		[HashAttribute(-56181126)]
-		[EbxFieldMetaAttribute((ushort)68, 24u, typeof(AppearanceRigamateChannelsAsset), true, 49)]
+		[EbxFieldMetaAttribute(68, 24u, typeof(AppearanceRigamateChannelsAsset), true, 49)]
 		[FieldIndexAttribute(5)]
 		public System.Collections.Generic.List<PointerRef> RigamateChannelData
 		{
@@ -389,7 +389,7 @@ namespace Sdk.Ebx
 		/// FieldFlagChanged0 is a byte at offset 32. The handle after it starts at 36.
 		/// </summary>
 		[HashAttribute(20281195)]
-		[EbxFieldMetaAttribute((ushort)16579, 32u, null, false, 0)]
+		[EbxFieldMetaAttribute(16579, 32u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public byte FieldFlagChanged0
 		{
@@ -406,7 +406,7 @@ namespace Sdk.Ebx
 		protected byte _FieldFlagChanged0;
 
 		[HashAttribute(-42334739)]
-		[EbxFieldMetaAttribute((ushort)34, 36u, null, false, 0)]
+		[EbxFieldMetaAttribute(34, 36u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public MeshHandle MeshHandle
 		{
@@ -423,7 +423,7 @@ namespace Sdk.Ebx
 		protected MeshHandle _MeshHandle = new MeshHandle();
 
 		[HashAttribute(-943001309)]
-		[EbxFieldMetaAttribute((ushort)34, 44u, null, false, 0)]
+		[EbxFieldMetaAttribute(34, 44u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public TransformSpaceHandle TransformSpaceHandle
 		{
@@ -440,7 +440,7 @@ namespace Sdk.Ebx
 		protected TransformSpaceHandle _TransformSpaceHandle = new TransformSpaceHandle();
 
 		[HashAttribute(-51880589)]
-		[EbxFieldMetaAttribute((ushort)34, 52u, null, false, 0)]
+		[EbxFieldMetaAttribute(34, 52u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public RigamateExpressionHandle RigamateHandle
 		{

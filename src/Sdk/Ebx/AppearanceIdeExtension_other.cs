@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// The class has no members of its own. Its metadata gives a size of 0, and all data comes from
 	/// Component.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "WindSim")]
+	[EbxClassMetaAttribute(49, 4, 0, "WindSim")]
 	[GuidAttribute("daf662ed-6f45-1f9a-eba2-abbfd33673b2")]
 	[HashAttribute(-1356734085)]
 	public class MeshWindComponent : Component
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 	/// under different indices. The two types are not interchangeable layouts, and renumbering one
 	/// does not carry over to the other.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)160, "WindSim")]
+	[EbxClassMetaAttribute(49, 16, 160, "WindSim")]
 	[GuidAttribute("630dda6a-b339-3907-7715-92ffce3e055e")]
 	[HashAttribute(-291547332)]
 	public class MeshWindComponentData : ComponentData
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
 		/// is 160. Keep the new fields clear of the inherited ones.
 		/// </summary>
 		[HashAttribute(-2088092162)]
-		[EbxFieldMetaAttribute((ushort)68, 112u, typeof(Vec4), true, 26656)]
+		[EbxFieldMetaAttribute(68, 112u, typeof(Vec4), true, 26656)]
 		[FieldIndexAttribute(6)]
 		public System.Collections.Generic.List<Vec4> BonePositions
 		{
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
 		/// A Guid takes 16 bytes, so it runs from 120 up to 136, where Area begins.
 		/// </summary>
 		[HashAttribute(-760323534)]
-		[EbxFieldMetaAttribute((ushort)16723, 120u, null, false, 0)]
+		[EbxFieldMetaAttribute(16723, 120u, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public System.Guid SkeletonID
 		{
@@ -67,7 +67,7 @@ namespace Sdk.Ebx
 		/// placed between them at 164.
 		/// </summary>
 		[HashAttribute(1663639465)]
-		[EbxFieldMetaAttribute((ushort)16691, 136u, null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 136u, null, false, 0)]
 		[FieldIndexAttribute(12)]
 		public float Area
 		{
@@ -84,7 +84,7 @@ namespace Sdk.Ebx
 		protected float _Area;
 
 		[HashAttribute(1583954514)]
-		[EbxFieldMetaAttribute((ushort)16691, 140u, null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 140u, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public float Damping
 		{
@@ -101,7 +101,7 @@ namespace Sdk.Ebx
 		protected float _Damping;
 
 		[HashAttribute(-1408430265)]
-		[EbxFieldMetaAttribute((ushort)16691, 144u, null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 144u, null, false, 0)]
 		[FieldIndexAttribute(16)]
 		public float SecondaryArea
 		{
@@ -118,7 +118,7 @@ namespace Sdk.Ebx
 		protected float _SecondaryArea;
 
 		[HashAttribute(-1711044118)]
-		[EbxFieldMetaAttribute((ushort)16691, 148u, null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 148u, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public float WindInfluenceExponent
 		{
@@ -135,7 +135,7 @@ namespace Sdk.Ebx
 		protected float _WindInfluenceExponent;
 
 		[HashAttribute(-1089460099)]
-		[EbxFieldMetaAttribute((ushort)16691, 152u, null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 152u, null, false, 0)]
 		[FieldIndexAttribute(15)]
 		public float SecondaryDamping
 		{
@@ -152,7 +152,7 @@ namespace Sdk.Ebx
 		protected float _SecondaryDamping;
 
 		[HashAttribute(-1009167526)]
-		[EbxFieldMetaAttribute((ushort)16691, 156u, null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 156u, null, false, 0)]
 		[FieldIndexAttribute(14)]
 		public float SecondaryStiffness
 		{
@@ -169,7 +169,7 @@ namespace Sdk.Ebx
 		protected float _SecondaryStiffness;
 
 		[HashAttribute(1968761574)]
-		[EbxFieldMetaAttribute((ushort)16691, 160u, null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 160u, null, false, 0)]
 		[FieldIndexAttribute(17)]
 		public float SecondaryMass
 		{
@@ -190,7 +190,7 @@ namespace Sdk.Ebx
 		/// would shift Stiffness and Mass.
 		/// </summary>
 		[HashAttribute(1895957880)]
-		[EbxFieldMetaAttribute((ushort)16643, 164u, null, false, 0)]
+		[EbxFieldMetaAttribute(16643, 164u, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public uint VectorFieldMask
 		{
@@ -207,7 +207,7 @@ namespace Sdk.Ebx
 		protected uint _VectorFieldMask;
 
 		[HashAttribute(910009295)]
-		[EbxFieldMetaAttribute((ushort)16691, 168u, null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 168u, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public float Stiffness
 		{
@@ -224,7 +224,7 @@ namespace Sdk.Ebx
 		protected float _Stiffness;
 
 		[HashAttribute(-2103000600)]
-		[EbxFieldMetaAttribute((ushort)16691, 172u, null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 172u, null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public float Mass
 		{
@@ -250,7 +250,7 @@ namespace Sdk.Ebx
 	/// places its next field at 56, and 16 + 40 = 56. Changing this size would collide with that
 	/// layout.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)40, "WindBase")]
+	[EbxClassMetaAttribute(16418, 4, 40, "WindBase")]
 	[GuidAttribute("15aa493c-9161-2f76-5bc6-42ad1f6fa72c")]
 	[HashAttribute(-1271027575)]
 	public class MeshWindData
@@ -260,7 +260,7 @@ namespace Sdk.Ebx
 		/// at 36, inside the 40-byte size.
 		/// </summary>
 		[HashAttribute(-1711044118)]
-		[EbxFieldMetaAttribute((ushort)16691, 0u, null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 0u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public float WindInfluenceExponent
 		{
@@ -277,7 +277,7 @@ namespace Sdk.Ebx
 		protected float _WindInfluenceExponent;
 
 		[HashAttribute(-2103000600)]
-		[EbxFieldMetaAttribute((ushort)16691, 4u, null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 4u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public float Mass
 		{
@@ -294,7 +294,7 @@ namespace Sdk.Ebx
 		protected float _Mass;
 
 		[HashAttribute(1968761574)]
-		[EbxFieldMetaAttribute((ushort)16691, 8u, null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 8u, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public float SecondaryMass
 		{
@@ -311,7 +311,7 @@ namespace Sdk.Ebx
 		protected float _SecondaryMass;
 
 		[HashAttribute(-1408430265)]
-		[EbxFieldMetaAttribute((ushort)16691, 12u, null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 12u, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public float SecondaryArea
 		{
@@ -328,7 +328,7 @@ namespace Sdk.Ebx
 		protected float _SecondaryArea;
 
 		[HashAttribute(1583954514)]
-		[EbxFieldMetaAttribute((ushort)16691, 16u, null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 16u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public float Damping
 		{
@@ -345,7 +345,7 @@ namespace Sdk.Ebx
 		protected float _Damping;
 
 		[HashAttribute(-1089460099)]
-		[EbxFieldMetaAttribute((ushort)16691, 20u, null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 20u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public float SecondaryDamping
 		{
@@ -362,7 +362,7 @@ namespace Sdk.Ebx
 		protected float _SecondaryDamping;
 
 		[HashAttribute(910009295)]
-		[EbxFieldMetaAttribute((ushort)16691, 24u, null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 24u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public float Stiffness
 		{
@@ -379,7 +379,7 @@ namespace Sdk.Ebx
 		protected float _Stiffness;
 
 		[HashAttribute(1663639465)]
-		[EbxFieldMetaAttribute((ushort)16691, 28u, null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 28u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public float Area
 		{
@@ -396,7 +396,7 @@ namespace Sdk.Ebx
 		protected float _Area;
 
 		[HashAttribute(-1009167526)]
-		[EbxFieldMetaAttribute((ushort)16691, 32u, null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 32u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public float SecondaryStiffness
 		{
@@ -417,7 +417,7 @@ namespace Sdk.Ebx
 		/// other types. Its field hash is the same.
 		/// </summary>
 		[HashAttribute(20281195)]
-		[EbxFieldMetaAttribute((ushort)16611, 36u, null, false, 0)]
+		[EbxFieldMetaAttribute(16611, 36u, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public ushort FieldFlagChanged0
 		{
@@ -484,7 +484,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// This type has no data, and its metadata size is 0.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)0, "GameplayClientServer")]
+	[EbxClassMetaAttribute(49, 8, 0, "GameplayClientServer")]
 	[GuidAttribute("9798fbc6-4661-5805-03a0-087c97f50e89")]
 	[HashAttribute(1805919906)]
 	public class MeshWindGroupComponent : IGroupComponent
@@ -494,14 +494,14 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// This handle type has no members. Its metadata gives a size of 0 and an alignment of 2.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "WindBase")]
+	[EbxClassMetaAttribute(34, 2, 0, "WindBase")]
 	[GuidAttribute("69866d54-ca37-f477-a15d-a4a9b1b86816")]
 	[HashAttribute(-549701594)]
 	public class MeshWindHandle
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "RenderBase")]
+	[EbxClassMetaAttribute(34, 2, 0, "RenderBase")]
 	[GuidAttribute("f1983a21-783e-ca4a-b3d0-dc76a5d94ba2")]
 	[HashAttribute(1252570294)]
 	public class RenderBufferHandle
@@ -513,13 +513,13 @@ namespace Sdk.Ebx
 	/// 60 and byte at 62 follow, with the handles at 64 and 68. FieldIndex runs 0 to 6, with Buffer
 	/// first.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)64, "WindBase")]
+	[EbxClassMetaAttribute(34, 16, 64, "WindBase")]
 	[GuidAttribute("ab6db8dd-4afc-049b-41d1-4cc588da9643")]
 	[HashAttribute(-1144752641)]
 	public class MeshWindStaticState
 	{
 		[HashAttribute(1132353439)]
-		[EbxFieldMetaAttribute((ushort)16418, 0u, null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public Vec3 LocalSamplePosition
 		{
@@ -540,7 +540,7 @@ namespace Sdk.Ebx
 		protected Vec3 _LocalSamplePosition = new Vec3();
 
 		[HashAttribute(1063978093)]
-		[EbxFieldMetaAttribute((ushort)16418, 16u, null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 16u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public MeshWindData ObjectData
 		{
@@ -561,7 +561,7 @@ namespace Sdk.Ebx
 		protected MeshWindData _ObjectData = new MeshWindData();
 
 		[HashAttribute(1895957880)]
-		[EbxFieldMetaAttribute((ushort)16643, 56u, null, false, 0)]
+		[EbxFieldMetaAttribute(16643, 56u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public uint VectorFieldMask
 		{
@@ -581,7 +581,7 @@ namespace Sdk.Ebx
 		/// Index is a ushort, so it holds values from 0 to 65535.
 		/// </summary>
 		[HashAttribute(-403637590)]
-		[EbxFieldMetaAttribute((ushort)16611, 60u, null, false, 0)]
+		[EbxFieldMetaAttribute(16611, 60u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public ushort Index
 		{
@@ -598,7 +598,7 @@ namespace Sdk.Ebx
 		protected ushort _Index;
 
 		[HashAttribute(20281195)]
-		[EbxFieldMetaAttribute((ushort)16579, 62u, null, false, 0)]
+		[EbxFieldMetaAttribute(16579, 62u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public byte FieldFlagChanged0
 		{
@@ -615,7 +615,7 @@ namespace Sdk.Ebx
 		protected byte _FieldFlagChanged0;
 
 		[HashAttribute(506521970)]
-		[EbxFieldMetaAttribute((ushort)34, 64u, null, false, 0)]
+		[EbxFieldMetaAttribute(34, 64u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public RenderBufferHandle Buffer
 		{
@@ -632,7 +632,7 @@ namespace Sdk.Ebx
 		protected RenderBufferHandle _Buffer = new RenderBufferHandle();
 
 		[HashAttribute(969480692)]
-		[EbxFieldMetaAttribute((ushort)34, 68u, null, false, 0)]
+		[EbxFieldMetaAttribute(34, 68u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public ModelHandle Model
 		{
@@ -687,14 +687,14 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "MeshWrap")]
+	[EbxClassMetaAttribute(49, 4, 0, "MeshWrap")]
 	[GuidAttribute("a5cc1771-c1d0-70cc-6e7a-06d4446cde5c")]
 	[HashAttribute(13876475)]
 	public class MeshWrapBindComponent : ClientGameComponentBase
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "GpuDeform")]
+	[EbxClassMetaAttribute(49, 4, 0, "GpuDeform")]
 	[GuidAttribute("2890bcbd-313f-777d-2408-888bf22bce17")]
 	[HashAttribute(-1294230389)]
 	public class MeshWrapComponent : ClientGameComponentBase
@@ -705,13 +705,13 @@ namespace Sdk.Ebx
 	/// Declaration order differs from layout. Name is at offset 8, EditorPropertyType is at 0, and
 	/// IsArray is at 16. FieldIndex gives Name 0, IsArray 1 and EditorPropertyType 2.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "MessageCenterShared")]
+	[EbxClassMetaAttribute(34, 8, 16, "MessageCenterShared")]
 	[GuidAttribute("f462d41a-6731-dff5-8f49-52d4852df719")]
 	[HashAttribute(-1462226771)]
 	public class MessageCenter_DataFieldDefinition
 	{
 		[HashAttribute(1311829619)]
-		[EbxFieldMetaAttribute((ushort)115, 8u, null, false, 0)]
+		[EbxFieldMetaAttribute(115, 8u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public CString Name
 		{
@@ -731,7 +731,7 @@ namespace Sdk.Ebx
 		protected CString _Name;
 
 		[HashAttribute(-1384857736)]
-		[EbxFieldMetaAttribute((ushort)115, 0u, null, false, 0)]
+		[EbxFieldMetaAttribute(115, 0u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public CString EditorPropertyType
 		{
@@ -748,7 +748,7 @@ namespace Sdk.Ebx
 		protected CString _EditorPropertyType;
 
 		[HashAttribute(1533724579)]
-		[EbxFieldMetaAttribute((ushort)16547, 16u, null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 16u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public bool IsArray
 		{

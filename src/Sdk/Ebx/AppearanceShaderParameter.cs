@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "AppearanceShared")]
+	[EbxClassMetaAttribute(48, 8, 24, "AppearanceShared")]
 	[GuidAttribute("cac4f2bf-a9d9-5bb3-1c22-8c917d521f3d")]
 	[TypeInfoGuidAttribute("5bb3a9d9-221c-918c-7d52-1f3df867bc23")]
 	[HashAttribute(1305911281)]
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 		[IsTransientAttribute]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
 		protected CString _PropertyName;
 
 		[HashAttribute(1910481304)]
-		[EbxFieldMetaAttribute((ushort)115, 24u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 24u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public CString PropertyName
 		{
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
 		protected CString _MaterialName;
 
 		[HashAttribute(1461108106)]
-		[EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 32u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public CString MaterialName
 		{
@@ -64,7 +64,7 @@ namespace Sdk.Ebx
 		protected CString _ParameterName;
 
 		[HashAttribute(-94586065)]
-		[EbxFieldMetaAttribute((ushort)115, 40u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 40u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public CString ParameterName
 		{
@@ -84,7 +84,7 @@ namespace Sdk.Ebx
 		protected int _ValueIndex;
 
 		[HashAttribute(-1485878505)]
-		[EbxFieldMetaAttribute((ushort)16627, 48u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 48u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public int ValueIndex
 		{

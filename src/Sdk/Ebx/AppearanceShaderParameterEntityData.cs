@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)56, "AppearanceShared")]
+	[EbxClassMetaAttribute(48, 8, 56, "AppearanceShared")]
 	[GuidAttribute("4bf799d6-b52e-0e6b-4493-3834404e953d")]
 	[TypeInfoGuidAttribute("0e6bb52e-9344-3438-404e-953d3e9fa975")]
 	[HashAttribute(2103776471)]
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 		protected global::System.Collections.Generic.List<uint> _ValueNameHashes = new global::System.Collections.Generic.List<uint>();
 
 		[HashAttribute(1660664924)]
-		[EbxFieldMetaAttribute((ushort)68, 32u, null, true, (ushort)16643)]
+		[EbxFieldMetaAttribute(68, 32u, null, true, 16643)]
 		[FieldIndexAttribute(8)]
 		public global::System.Collections.Generic.List<uint> ValueNameHashes
 		{
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
 		/// array, unlike the single ItemAsset and Slot references.
 		/// </summary>
 		[HashAttribute(471115663)]
-		[EbxFieldMetaAttribute((ushort)68, 40u, typeof(global::Sdk.Ebx.AppearanceShaderParameter), true, (ushort)48)]
+		[EbxFieldMetaAttribute(68, 40u, typeof(global::Sdk.Ebx.AppearanceShaderParameter), true, 48)]
 		[FieldIndexAttribute(4)]
 		public global::System.Collections.Generic.List<PointerRef> Parameters
 		{
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
 		protected PointerRef _ItemAsset;
 
 		[HashAttribute(-1944953774)]
-		[EbxFieldMetaAttribute((ushort)49, 48u, typeof(global::Sdk.Ebx.AppearanceItemData), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 48u, typeof(global::Sdk.Ebx.AppearanceItemData), false, 0)]
 		[FieldIndexAttribute(1)]
 		public PointerRef ItemAsset
 		{
@@ -66,7 +66,7 @@ namespace Sdk.Ebx
 		protected global::System.Collections.Generic.List<uint> _ParameterNameHashes = new global::System.Collections.Generic.List<uint>();
 
 		[HashAttribute(1099146404)]
-		[EbxFieldMetaAttribute((ushort)68, 56u, (System.Type)null, true, (ushort)16643)]
+		[EbxFieldMetaAttribute(68, 56u, (System.Type)null, true, 16643)]
 		[FieldIndexAttribute(7)]
 		public global::System.Collections.Generic.List<uint> ParameterNameHashes
 		{
@@ -82,7 +82,7 @@ namespace Sdk.Ebx
 		protected global::System.Collections.Generic.List<uint> _ValueIndexHashes = new global::System.Collections.Generic.List<uint>();
 
 		[HashAttribute(813167733)]
-		[EbxFieldMetaAttribute((ushort)68, 64u, (System.Type)null, true, (ushort)16643)]
+		[EbxFieldMetaAttribute(68, 64u, (System.Type)null, true, 16643)]
 		[FieldIndexAttribute(9)]
 		public global::System.Collections.Generic.List<uint> ValueIndexHashes
 		{
@@ -98,7 +98,7 @@ namespace Sdk.Ebx
 		protected CString _ItemName;
 
 		[HashAttribute(-930322669)]
-		[EbxFieldMetaAttribute((ushort)115, 72u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 72u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public CString ItemName
 		{
@@ -114,7 +114,7 @@ namespace Sdk.Ebx
 		protected PointerRef _Slot;
 
 		[HashAttribute(1203776178)]
-		[EbxFieldMetaAttribute((ushort)49, 80u, typeof(global::Sdk.Ebx.AppearanceSlot), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 80u, typeof(global::Sdk.Ebx.AppearanceSlot), false, 0)]
 		[FieldIndexAttribute(3)]
 		public PointerRef Slot
 		{
@@ -130,7 +130,7 @@ namespace Sdk.Ebx
 		protected global::System.Collections.Generic.List<uint> _MaterialNameHashes = new global::System.Collections.Generic.List<uint>();
 
 		[HashAttribute(-311780813)]
-		[EbxFieldMetaAttribute((ushort)68, 88u, (System.Type)null, true, (ushort)16643)]
+		[EbxFieldMetaAttribute(68, 88u, (System.Type)null, true, 16643)]
 		[FieldIndexAttribute(6)]
 		public global::System.Collections.Generic.List<uint> MaterialNameHashes
 		{
@@ -150,7 +150,7 @@ namespace Sdk.Ebx
 		protected bool _UseSecondaryLane;
 
 		[HashAttribute(1870459276)]
-		[EbxFieldMetaAttribute((ushort)16547, 96u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 96u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public bool UseSecondaryLane
 		{

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Unlike AppearanceShaderParameterEntityData, Slot here is a list of AppearanceSlot
 	/// references, with item data at offset 32 instead of 48.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "AppearanceShared")]
+	[EbxClassMetaAttribute(48, 8, 32, "AppearanceShared")]
 	[GuidAttribute("0a216e80-ced0-b599-6efb-9a14f3c71bfd")]
 	[TypeInfoGuidAttribute("b599ced0-fb6e-149a-f3c7-1bfd03d44b60")]
 	[HashAttribute(-1121967852)]
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 		protected PointerRef _ItemAsset;
 
 		[HashAttribute(-1944953774)]
-		[EbxFieldMetaAttribute((ushort)49, 32u, typeof(global::Sdk.Ebx.AppearanceItemData), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 32u, typeof(global::Sdk.Ebx.AppearanceItemData), false, 0)]
 		[FieldIndexAttribute(1)]
 		public PointerRef ItemAsset
 		{
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
 		protected CString _ItemName;
 
 		[HashAttribute(-930322669)]
-		[EbxFieldMetaAttribute((ushort)115, 40u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 40u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public CString ItemName
 		{
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
 		protected global::System.Collections.Generic.List<PointerRef> _Slot = new global::System.Collections.Generic.List<PointerRef>();
 
 		[HashAttribute(1203776178)]
-		[EbxFieldMetaAttribute((ushort)68, 48u, typeof(global::Sdk.Ebx.AppearanceSlot), true, (ushort)48)]
+		[EbxFieldMetaAttribute(68, 48u, typeof(global::Sdk.Ebx.AppearanceSlot), true, 48)]
 		[FieldIndexAttribute(3)]
 		public global::System.Collections.Generic.List<PointerRef> Slot
 		{
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
 		protected uint _ObjectSubVariation;
 
 		[HashAttribute(44349109)]
-		[EbxFieldMetaAttribute((ushort)16643, 56u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 56u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public uint ObjectSubVariation
 		{

@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "FraptShared")]
+	[EbxClassMetaAttribute(48, 8, 32, "FraptShared")]
 	[GuidAttribute("be5b43fd-f5e2-1691-b41c-a0b8d4d22f05")]
 	[TypeInfoGuidAttribute("1691f5e2-1cb4-b8a0-d4d2-2f05d9d7ab67")]
 	[HashAttribute(-1085372188)]
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 		protected CString _TextureId;
 
 		[HashAttribute(98448636)]
-		[EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 32u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public CString TextureId
 		{
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
 		protected PointerRef _Texture;
 
 		[HashAttribute(-1942493112)]
-		[EbxFieldMetaAttribute((ushort)49, 40u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 40u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, 0)]
 		[FieldIndexAttribute(2)]
 		public PointerRef Texture
 		{
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
 		protected bool _AutoActivate;
 
 		[HashAttribute(-1377713726)]
-		[EbxFieldMetaAttribute((ushort)16547, 48u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 48u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public bool AutoActivate
 		{

@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "FraptShared")]
+	[EbxClassMetaAttribute(48, 8, 48, "FraptShared")]
 	[GuidAttribute("97233ef4-dbfc-e16a-3c7b-4c80c47f7eaa")]
 	[TypeInfoGuidAttribute("e16adbfc-7b3c-804c-c47f-7eaa8c7fa009")]
 	[HashAttribute(141764554)]
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 		protected PointerRef _RenderTextureAsset;
 
 		[HashAttribute(-1531002848)]
-		[EbxFieldMetaAttribute((ushort)49, 32u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 32u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, 0)]
 		[FieldIndexAttribute(10)]
 		public PointerRef RenderTextureAsset
 		{
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
 		protected CString _RenderTargetName;
 
 		[HashAttribute(1226448498)]
-		[EbxFieldMetaAttribute((ushort)115, 40u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 40u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public CString RenderTargetName
 		{
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
 		protected int _MaxMips;
 
 		[HashAttribute(-1519220901)]
-		[EbxFieldMetaAttribute((ushort)16627, 48u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 48u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public int MaxMips
 		{
@@ -69,7 +69,7 @@ namespace Sdk.Ebx
 		protected int _RenderTargetWidth;
 
 		[HashAttribute(-1764539929)]
-		[EbxFieldMetaAttribute((ushort)16627, 52u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 52u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public int RenderTargetWidth
 		{
@@ -85,7 +85,7 @@ namespace Sdk.Ebx
 		protected int _RenderTargetHeight;
 
 		[HashAttribute(51133467)]
-		[EbxFieldMetaAttribute((ushort)16627, 56u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 56u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public int RenderTargetHeight
 		{
@@ -101,7 +101,7 @@ namespace Sdk.Ebx
 		protected int _AptLevel;
 
 		[HashAttribute(-2124070310)]
-		[EbxFieldMetaAttribute((ushort)16627, 60u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 60u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public int AptLevel
 		{
@@ -120,7 +120,7 @@ namespace Sdk.Ebx
 		protected bool _UseCustomRenderTarget;
 
 		[HashAttribute(-2134987418)]
-		[EbxFieldMetaAttribute((ushort)16547, 64u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 64u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public bool UseCustomRenderTarget
 		{
@@ -136,7 +136,7 @@ namespace Sdk.Ebx
 		protected bool _UseSecondaryLane;
 
 		[HashAttribute(1870459276)]
-		[EbxFieldMetaAttribute((ushort)16547, 65u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 65u, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public bool UseSecondaryLane
 		{
@@ -152,7 +152,7 @@ namespace Sdk.Ebx
 		protected bool _AutoActivate;
 
 		[HashAttribute(-1377713726)]
-		[EbxFieldMetaAttribute((ushort)16547, 66u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 66u, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public bool AutoActivate
 		{
@@ -168,7 +168,7 @@ namespace Sdk.Ebx
 		protected bool _EnableDepthBuffer;
 
 		[HashAttribute(-166727421)]
-		[EbxFieldMetaAttribute((ushort)16547, 67u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 67u, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public bool EnableDepthBuffer
 		{

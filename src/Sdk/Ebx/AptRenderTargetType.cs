@@ -5,7 +5,7 @@ namespace Sdk.Ebx
   using FrostySdk.Ebx;
   using FrostySdk.IO;
 
-  [EbxClassMeta((ushort)24709, (byte)8, (ushort)4, "FraptGameShared")]
+  [EbxClassMeta(24709, 8, 4, "FraptGameShared")]
   [Guid("a9f6445a-f0bc-1694-dd5d-150f2df4def1")]
   [TypeInfoGuid("1694f0bc-5ddd-0f15-2df4-def159117658")]
   [Hash(-424808525)]

@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "Entity")]
+	[EbxClassMetaAttribute(48, 8, 40, "Entity")]
 	[GuidAttribute("afc72613-5b39-0ca7-587e-64497ee98ae2")]
 	[TypeInfoGuidAttribute("0ca75b39-7e58-4964-7ee9-8ae2f675d0a2")]
 	[HashAttribute(1961853570)]
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
 		protected TypeRef _DataType = new TypeRef();
 
 		[HashAttribute(1671678851)]
-		[EbxFieldMetaAttribute((ushort)403, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(403, 32u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public TypeRef DataType
 		{
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
 		protected int _ElementIndex;
 
 		[HashAttribute(248462382)]
-		[EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 40u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public int ElementIndex
 		{
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
 		protected int _ElementCount;
 
 		[HashAttribute(-1126676725)]
-		[EbxFieldMetaAttribute((ushort)16627, 44u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 44u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public int ElementCount
 		{
@@ -65,7 +65,7 @@ namespace Sdk.Ebx
 		protected Realm _Realm;
 
 		[HashAttribute(1006414986)]
-		[EbxFieldMetaAttribute((ushort)16517, 48u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 48u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public Realm Realm
 		{
@@ -85,7 +85,7 @@ namespace Sdk.Ebx
 		protected bool _RefreshOnPropertyChanged;
 
 		[HashAttribute(839537443)]
-		[EbxFieldMetaAttribute((ushort)16547, 52u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 52u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public bool RefreshOnPropertyChanged
 		{
@@ -101,7 +101,7 @@ namespace Sdk.Ebx
 		protected bool _RefreshOnInit;
 
 		[HashAttribute(1293080139)]
-		[EbxFieldMetaAttribute((ushort)16547, 53u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 53u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public bool RefreshOnInit
 		{

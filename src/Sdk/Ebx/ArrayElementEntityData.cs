@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "Entity")]
+	[EbxClassMetaAttribute(48, 8, 40, "Entity")]
 	[GuidAttribute("64c6d47e-4a24-3218-6670-8f0e6dc6987b")]
 	[TypeInfoGuidAttribute("32184a24-7066-0e8f-6dc6-987bc79cf47a")]
 	[HashAttribute(-1293516675)]
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 		protected TypeRef _DataType = new TypeRef();
 
 		[HashAttribute(1671678851)]
-		[EbxFieldMetaAttribute((ushort)403, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(403, 32u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public TypeRef DataType
 		{
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
 		protected int _Index;
 
 		[HashAttribute(-403637590)]
-		[EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 40u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public int Index
 		{
@@ -54,7 +54,7 @@ namespace Sdk.Ebx
 		protected Realm _Realm;
 
 		[HashAttribute(1006414986)]
-		[EbxFieldMetaAttribute((ushort)16517, 44u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 44u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public Realm Realm
 		{
@@ -74,7 +74,7 @@ namespace Sdk.Ebx
 		protected bool _UseLegacyPropertyWrapperInput;
 
 		[HashAttribute(2036446462)]
-		[EbxFieldMetaAttribute((ushort)16547, 48u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 48u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public bool UseLegacyPropertyWrapperInput
 		{
@@ -90,7 +90,7 @@ namespace Sdk.Ebx
 		protected bool _RefreshOnInit;
 
 		[HashAttribute(1293080139)]
-		[EbxFieldMetaAttribute((ushort)16547, 49u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 49u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public bool RefreshOnInit
 		{
@@ -106,7 +106,7 @@ namespace Sdk.Ebx
 		protected bool _RefreshOnPropertyChanged;
 
 		[HashAttribute(839537443)]
-		[EbxFieldMetaAttribute((ushort)16547, 50u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 50u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public bool RefreshOnPropertyChanged
 		{

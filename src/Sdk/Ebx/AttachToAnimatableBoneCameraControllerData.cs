@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
 		/// field inherited from CameraControllerData, hence FieldIndex 1 and 2.
 		/// </summary>
 		[Hash(-2104900355)]
-		[EbxFieldMeta(115, 32, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 32, null, false, 0)]
 		[FieldIndex(1)]
 		public CString AttachToAnimatableLinkName
 		{
@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
 		protected CString _AttachToAnimatableLinkName;
 
 		[Hash(-976389469)]
-		[EbxFieldMeta(115, 40, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 40, null, false, 0)]
 		[FieldIndex(2)]
 		public CString AnimatableBoneName
 		{

@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
 		/// inherited field at index 0.
 		/// </summary>
 		[Hash(1252863742)]
-		[EbxFieldMeta(115, 32, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 32, null, false, 0)]
 		[FieldIndex(1)]
 		public CString LinkName
 		{

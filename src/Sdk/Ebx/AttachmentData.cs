@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
 	public class AttachmentData {
 
 		[Hash(-1045884772)]
-		[EbxFieldMeta(16418, 0, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 0, null, false, 0)]
 		[FieldIndex(0)]
 		public Vec3 JointPositionOffset
 		{
@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
 		protected Vec3 _JointPositionOffset = new Vec3();
 
 		[Hash(-1556779704)]
-		[EbxFieldMeta(115, 16, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 16, null, false, 0)]
 		[FieldIndex(1)]
 		public CString JointName
 		{

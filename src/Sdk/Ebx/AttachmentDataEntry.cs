@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
 		/// together when editing.
 		/// </summary>
 		[Hash(27108273)]
-		[EbxFieldMeta(68, 0, typeof(AttachmentData), true, (ushort)34)]
+		[EbxFieldMeta(68, 0, typeof(AttachmentData), true, 34)]
 		[FieldIndex(5)]
 		public List<AttachmentData> Valrono5
 		{
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
 		protected List<AttachmentData> _Valrono5 = new List<AttachmentData>();
 
 		[Hash(991403851)]
-		[EbxFieldMeta(68, 8, typeof(AttachmentData), true, (ushort)34)]
+		[EbxFieldMeta(68, 8, typeof(AttachmentData), true, 34)]
 		[FieldIndex(4)]
 		public List<AttachmentData> Valrono4
 		{
@@ -41,7 +41,7 @@ namespace Sdk.Ebx {
 		protected List<AttachmentData> _Valrono4 = new List<AttachmentData>();
 
 		[Hash(450817491)]
-		[EbxFieldMeta(68, 16, typeof(AttachmentData), true, (ushort)34)]
+		[EbxFieldMeta(68, 16, typeof(AttachmentData), true, 34)]
 		[FieldIndex(2)]
 		public List<AttachmentData> Valrono2
 		{
@@ -51,7 +51,7 @@ namespace Sdk.Ebx {
 		protected List<AttachmentData> _Valrono2 = new List<AttachmentData>();
 
 		[Hash(328255724)]
-		[EbxFieldMeta(68, 24, typeof(AttachmentData), true, (ushort)34)]
+		[EbxFieldMeta(68, 24, typeof(AttachmentData), true, 34)]
 		[FieldIndex(0)]
 		public List<AttachmentData> Valrono0
 		{
@@ -61,7 +61,7 @@ namespace Sdk.Ebx {
 		protected List<AttachmentData> _Valrono0 = new List<AttachmentData>();
 
 		[Hash(1885947350)]
-		[EbxFieldMeta(68, 32, typeof(AttachmentData), true, (ushort)34)]
+		[EbxFieldMeta(68, 32, typeof(AttachmentData), true, 34)]
 		[FieldIndex(1)]
 		public List<AttachmentData> Valrono1
 		{
@@ -71,7 +71,7 @@ namespace Sdk.Ebx {
 		protected List<AttachmentData> _Valrono1 = new List<AttachmentData>();
 
 		[Hash(1863855468)]
-		[EbxFieldMeta(68, 40, typeof(AttachmentData), true, (ushort)34)]
+		[EbxFieldMeta(68, 40, typeof(AttachmentData), true, 34)]
 		[FieldIndex(3)]
 		public List<AttachmentData> Valrono3
 		{

@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
 		/// class alignment of 16; each translation is paired with the rotation that follows it.
 		/// </summary>
 		[Hash(114008189)]
-		[EbxFieldMeta(16418, 64, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 64, null, false, 0)]
 		[FieldIndex(3)]
 		public Vec3 PropTranslationOffset
 		{
@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
 		protected Vec3 _PropTranslationOffset = new Vec3();
 
 		[Hash(448132924)]
-		[EbxFieldMeta(16418, 80, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 80, null, false, 0)]
 		[FieldIndex(4)]
 		public Quat PropRotationOffset
 		{
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
 		protected Quat _PropRotationOffset = new Quat();
 
 		[Hash(-1702416974)]
-		[EbxFieldMeta(16418, 96, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 96, null, false, 0)]
 		[FieldIndex(5)]
 		public Vec3 TranslationOffset1
 		{
@@ -49,7 +49,7 @@ namespace Sdk.Ebx {
 		protected Vec3 _TranslationOffset1 = new Vec3();
 
 		[Hash(1835897912)]
-		[EbxFieldMeta(16418, 112, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 112, null, false, 0)]
 		[FieldIndex(6)]
 		public Quat RotationOffset1
 		{
@@ -59,7 +59,7 @@ namespace Sdk.Ebx {
 		protected Quat _RotationOffset1 = new Quat();
 
 		[Hash(-1624331533)]
-		[EbxFieldMeta(16418, 128, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 128, null, false, 0)]
 		[FieldIndex(7)]
 		public Vec3 TranslationOffset2
 		{
@@ -69,7 +69,7 @@ namespace Sdk.Ebx {
 		protected Vec3 _TranslationOffset2 = new Vec3();
 
 		[Hash(-1018484069)]
-		[EbxFieldMeta(16418, 144, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 144, null, false, 0)]
 		[FieldIndex(8)]
 		public Quat RotationOffset2
 		{
@@ -83,7 +83,7 @@ namespace Sdk.Ebx {
 		/// continuing from 9 in offset order.
 		/// </summary>
 		[Hash(1235160064)]
-		[EbxFieldMeta(49, 160, typeof(AnimatableIdAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 160, typeof(AnimatableIdAsset), false, 0)]
 		[FieldIndex(9)]
 		public PointerRef TargetId
 		{
@@ -93,7 +93,7 @@ namespace Sdk.Ebx {
 		protected PointerRef _TargetId;
 
 		[Hash(280688242)]
-		[EbxFieldMeta(49, 168, typeof(JointMapTemplateIDAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 168, typeof(JointMapTemplateIDAsset), false, 0)]
 		[FieldIndex(10)]
 		public PointerRef AttachThisJointOnTarget1
 		{
@@ -103,7 +103,7 @@ namespace Sdk.Ebx {
 		protected PointerRef _AttachThisJointOnTarget1;
 
 		[Hash(-1686795143)]
-		[EbxFieldMeta(49, 176, typeof(JointMapTemplateIDAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 176, typeof(JointMapTemplateIDAsset), false, 0)]
 		[FieldIndex(11)]
 		public PointerRef AttachThisJointOnTarget2
 		{
@@ -113,7 +113,7 @@ namespace Sdk.Ebx {
 		protected PointerRef _AttachThisJointOnTarget2;
 
 		[Hash(-933263613)]
-		[EbxFieldMeta(49, 184, typeof(JointMapTemplateIDAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 184, typeof(JointMapTemplateIDAsset), false, 0)]
 		[FieldIndex(12)]
 		public PointerRef AttachTargetJointToThisJointOnMe1
 		{
@@ -123,7 +123,7 @@ namespace Sdk.Ebx {
 		protected PointerRef _AttachTargetJointToThisJointOnMe1;
 
 		[Hash(-727830607)]
-		[EbxFieldMeta(49, 192, typeof(JointMapTemplateIDAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 192, typeof(JointMapTemplateIDAsset), false, 0)]
 		[FieldIndex(13)]
 		public PointerRef AttachTargetJointToThisJointOnMe2
 		{
@@ -137,7 +137,7 @@ namespace Sdk.Ebx {
 		/// after the pointers.
 		/// </summary>
 		[Hash(-131819625)]
-		[EbxFieldMeta(16517, 200, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 200, null, false, 0)]
 		[FieldIndex(14)]
 		public EffectorID Effector1
 		{
@@ -147,7 +147,7 @@ namespace Sdk.Ebx {
 		protected EffectorID _Effector1;
 
 		[Hash(1568658454)]
-		[EbxFieldMeta(16517, 204, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 204, null, false, 0)]
 		[FieldIndex(15)]
 		public EffectorID Effector2
 		{

@@ -10,7 +10,7 @@ namespace Sdk.Ebx {
     /// offset 24 and the last at 920, since 24 + 112 * 8 = 920. A slot added or removed must keep
     /// that stride and keep every later offset in step.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)464, "TormetroGPAttribulatorShared"), Guid("8a4e4413-3d66-daf2-b728-426d4a43daa0"), TypeInfoGuid("daf23d66-28b7-6d42-4a43-daa0ad23dbf4"), Hash(-1229882377)]
+    [EbxClassMeta(48, 8, 464, "TormetroGPAttribulatorShared"), Guid("8a4e4413-3d66-daf2-b728-426d4a43daa0"), TypeInfoGuid("daf23d66-28b7-6d42-4a43-daa0ad23dbf4"), Hash(-1229882377)]
     public class AttribGroupRuntime_gp_emotionengine2 : AttribGroupRuntime {
         /// <summary>
         /// Backing fields are declared in the same order as their offsets in the EbxFieldMeta
@@ -140,99 +140,99 @@ namespace Sdk.Ebx {
         /// shifted to stay unique.
         /// </summary>
         [Hash(1493991188)]
-        [EbxFieldMeta((ushort)49, 24, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 24, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(88)]
         public PointerRef gp_emotionengine2_savegamesaver { get { return _gp_emotionengine2_savegamesaver; } set { _gp_emotionengine2_savegamesaver = value; } }
         [Hash(-1713312707)]
-        [EbxFieldMeta((ushort)49, 32, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 32, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(50)]
         public PointerRef gp_emotionengine2_injuryoffender { get { return _gp_emotionengine2_injuryoffender; } set { _gp_emotionengine2_injuryoffender = value; } }
         [Hash(1208356921)]
-        [EbxFieldMeta((ushort)49, 40, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 40, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(80)]
         public PointerRef gp_emotionengine2_reactionblamed { get { return _gp_emotionengine2_reactionblamed; } set { _gp_emotionengine2_reactionblamed = value; } }
         [Hash(692801515)]
-        [EbxFieldMeta((ushort)49, 48, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 48, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(105)]
         public PointerRef gp_emotionengine2_shotblockdefenseteam { get { return _gp_emotionengine2_shotblockdefenseteam; } set { _gp_emotionengine2_shotblockdefenseteam = value; } }
         [Hash(-308184764)]
-        [EbxFieldMeta((ushort)49, 56, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 56, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(99)]
         public PointerRef gp_emotionengine2_shotmissedignoredteammate { get { return _gp_emotionengine2_shotmissedignoredteammate; } set { _gp_emotionengine2_shotmissedignoredteammate = value; } }
         [Hash(-31759723)]
-        [EbxFieldMeta((ushort)49, 64, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 64, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(55)]
         public PointerRef gp_emotionengine2_niceclearteammate { get { return _gp_emotionengine2_niceclearteammate; } set { _gp_emotionengine2_niceclearteammate = value; } }
         [Hash(-1169043199)]
-        [EbxFieldMeta((ushort)49, 72, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 72, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(78)]
         public PointerRef gp_emotionengine2_pushpullopponent { get { return _gp_emotionengine2_pushpullopponent; } set { _gp_emotionengine2_pushpullopponent = value; } }
         [Hash(2036702799)]
-        [EbxFieldMeta((ushort)49, 80, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 80, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(58)]
         public PointerRef gp_emotionengine2_offsidelinesman { get { return _gp_emotionengine2_offsidelinesman; } set { _gp_emotionengine2_offsidelinesman = value; } }
         [Hash(-1093853960)]
-        [EbxFieldMeta((ushort)49, 88, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 88, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(107)]
         public PointerRef gp_emotionengine2_shotblockshottaker { get { return _gp_emotionengine2_shotblockshottaker; } set { _gp_emotionengine2_shotblockshottaker = value; } }
         [Hash(1549526683)]
-        [EbxFieldMeta((ushort)49, 96, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 96, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(18)]
         public PointerRef gp_emotionengine2_contentiousgoalshooter { get { return _gp_emotionengine2_contentiousgoalshooter; } set { _gp_emotionengine2_contentiousgoalshooter = value; } }
         [Hash(-2084006545)]
-        [EbxFieldMeta((ushort)49, 104, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 104, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(44)]
         public PointerRef gp_emotionengine2_goalconcededteam { get { return _gp_emotionengine2_goalconcededteam; } set { _gp_emotionengine2_goalconcededteam = value; } }
         [Hash(-1979032887)]
-        [EbxFieldMeta((ushort)49, 112, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 112, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(28)]
         public PointerRef gp_emotionengine2_foulfoulerself { get { return _gp_emotionengine2_foulfoulerself; } set { _gp_emotionengine2_foulfoulerself = value; } }
         [Hash(1305958352)]
-        [EbxFieldMeta((ushort)49, 120, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 120, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(79)]
         public PointerRef gp_emotionengine2_pushpullpossessor { get { return _gp_emotionengine2_pushpullpossessor; } set { _gp_emotionengine2_pushpullpossessor = value; } }
         [Hash(528286883)]
-        [EbxFieldMeta((ushort)49, 128, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 128, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(51)]
         public PointerRef gp_emotionengine2_injuryself { get { return _gp_emotionengine2_injuryself; } set { _gp_emotionengine2_injuryself = value; } }
         [Hash(-393044201)]
-        [EbxFieldMeta((ushort)49, 136, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 136, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(65)]
         public PointerRef gp_emotionengine2_owngoalconcededteam { get { return _gp_emotionengine2_owngoalconcededteam; } set { _gp_emotionengine2_owngoalconcededteam = value; } }
         [Hash(-1601832517)]
-        [EbxFieldMeta((ushort)49, 144, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 144, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(43)]
         public PointerRef gp_emotionengine2_goalcompetitionfirst { get { return _gp_emotionengine2_goalcompetitionfirst; } set { _gp_emotionengine2_goalcompetitionfirst = value; } }
         [Hash(-18136252)]
-        [EbxFieldMeta((ushort)49, 152, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 152, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(100)]
         public PointerRef gp_emotionengine2_shotmissedoffense { get { return _gp_emotionengine2_shotmissedoffense; } set { _gp_emotionengine2_shotmissedoffense = value; } }
         [Hash(1558779830)]
-        [EbxFieldMeta((ushort)49, 160, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 160, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(93)]
         public PointerRef gp_emotionengine2_shotfactdefense { get { return _gp_emotionengine2_shotfactdefense; } set { _gp_emotionengine2_shotfactdefense = value; } }
         [Hash(1757222249)]
-        [EbxFieldMeta((ushort)49, 168, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 168, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(101)]
         public PointerRef gp_emotionengine2_shotmissedoffensenicetry { get { return _gp_emotionengine2_shotmissedoffensenicetry; } set { _gp_emotionengine2_shotmissedoffensenicetry = value; } }
         [Hash(55730162)]
-        [EbxFieldMeta((ushort)49, 176, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 176, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(111)]
         public PointerRef gp_emotionengine2_tackletacklerteam { get { return _gp_emotionengine2_tackletacklerteam; } set { _gp_emotionengine2_tackletacklerteam = value; } }
         [Hash(981285604)]
-        [EbxFieldMeta((ushort)49, 184, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 184, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(37)]
         public PointerRef gp_emotionengine2_foulvictimfoulerhardfrombehind { get { return _gp_emotionengine2_foulvictimfoulerhardfrombehind; } set { _gp_emotionengine2_foulvictimfoulerhardfrombehind = value; } }
         [Hash(768818648)]
-        [EbxFieldMeta((ushort)49, 192, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 192, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(87)]
         public PointerRef gp_emotionengine2_savedefense { get { return _gp_emotionengine2_savedefense; } set { _gp_emotionengine2_savedefense = value; } }
         [Hash(-1334546188)]
-        [EbxFieldMeta((ushort)49, 200, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 200, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(54)]
         public PointerRef gp_emotionengine2_niceclearclearer { get { return _gp_emotionengine2_niceclearclearer; } set { _gp_emotionengine2_niceclearclearer = value; } }
         [Hash(-187366721)]
-        [EbxFieldMeta((ushort)49, 208, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 208, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(91)]
         public PointerRef gp_emotionengine2_saveoffense { get { return _gp_emotionengine2_saveoffense; } set { _gp_emotionengine2_saveoffense = value; } }
         /// <summary>
@@ -240,7 +240,7 @@ namespace Sdk.Ebx {
         /// even though its offset, 216, comes earlier in the run.
         /// </summary>
         [Hash(-1042555716)]
-        [EbxFieldMeta((ushort)49, 216, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 216, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(9)]
         public PointerRef gp_emotionengine2_badpassteammatenicetry { get { return _gp_emotionengine2_badpassteammatenicetry; } set { _gp_emotionengine2_badpassteammatenicetry = value; } }
         /// <summary>
@@ -249,11 +249,11 @@ namespace Sdk.Ebx {
         /// edited.
         /// </summary>
         [Hash(-547311172)]
-        [EbxFieldMeta((ushort)49, 224, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 224, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(5)]
         public PointerRef gp_emotionengine2_badpasspasser { get { return _gp_emotionengine2_badpasspasser; } set { _gp_emotionengine2_badpasspasser = value; } }
         [Hash(1007580994)]
-        [EbxFieldMeta((ushort)49, 232, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 232, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(83)]
         public PointerRef gp_emotionengine2_returnpasscompletereceiver { get { return _gp_emotionengine2_returnpasscompletereceiver; } set { _gp_emotionengine2_returnpasscompletereceiver = value; } }
         /// <summary>
@@ -262,59 +262,59 @@ namespace Sdk.Ebx {
         /// middle of the run.
         /// </summary>
         [Hash(1519015763)]
-        [EbxFieldMeta((ushort)49, 240, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_choreo), false, (ushort)0)]
+        [EbxFieldMeta(49, 240, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_choreo), false, 0)]
         [FieldIndex(0)]
         public PointerRef gp_emotionengine2_choreo { get { return _gp_emotionengine2_choreo; } set { _gp_emotionengine2_choreo = value; } }
         [Hash(1114294522)]
-        [EbxFieldMeta((ushort)49, 248, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 248, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(102)]
         public PointerRef gp_emotionengine2_shotmissedpersistentteammate { get { return _gp_emotionengine2_shotmissedpersistentteammate; } set { _gp_emotionengine2_shotmissedpersistentteammate = value; } }
         [Hash(295233181)]
-        [EbxFieldMeta((ushort)49, 256, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 256, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(52)]
         public PointerRef gp_emotionengine2_lostpossession { get { return _gp_emotionengine2_lostpossession; } set { _gp_emotionengine2_lostpossession = value; } }
         [Hash(61904963)]
-        [EbxFieldMeta((ushort)49, 264, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 264, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(10)]
         public PointerRef gp_emotionengine2_ballhitframedefense { get { return _gp_emotionengine2_ballhitframedefense; } set { _gp_emotionengine2_ballhitframedefense = value; } }
         [Hash(-1624896638)]
-        [EbxFieldMeta((ushort)49, 272, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 272, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(16)]
         public PointerRef gp_emotionengine2_contentiousgoaldefenseteam { get { return _gp_emotionengine2_contentiousgoaldefenseteam; } set { _gp_emotionengine2_contentiousgoaldefenseteam = value; } }
         [Hash(-1313254281)]
-        [EbxFieldMeta((ushort)49, 280, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 280, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(89)]
         public PointerRef gp_emotionengine2_savegk { get { return _gp_emotionengine2_savegk; } set { _gp_emotionengine2_savegk = value; } }
         [Hash(368735863)]
-        [EbxFieldMeta((ushort)49, 288, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 288, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(77)]
         public PointerRef gp_emotionengine2_pkmissedtaker { get { return _gp_emotionengine2_pkmissedtaker; } set { _gp_emotionengine2_pkmissedtaker = value; } }
         [Hash(164083778)]
-        [EbxFieldMeta((ushort)49, 296, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 296, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(12)]
         public PointerRef gp_emotionengine2_beatdefender { get { return _gp_emotionengine2_beatdefender; } set { _gp_emotionengine2_beatdefender = value; } }
         [Hash(248232710)]
-        [EbxFieldMeta((ushort)49, 304, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 304, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(31)]
         public PointerRef gp_emotionengine2_foulfoulerteammateref { get { return _gp_emotionengine2_foulfoulerteammateref; } set { _gp_emotionengine2_foulfoulerteammateref = value; } }
         [Hash(1580861070)]
-        [EbxFieldMeta((ushort)49, 312, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 312, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(66)]
         public PointerRef gp_emotionengine2_owngoalgainedteam { get { return _gp_emotionengine2_owngoalgainedteam; } set { _gp_emotionengine2_owngoalgainedteam = value; } }
         [Hash(-1433782151)]
-        [EbxFieldMeta((ushort)49, 320, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 320, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(72)]
         public PointerRef gp_emotionengine2_perframecollision { get { return _gp_emotionengine2_perframecollision; } set { _gp_emotionengine2_perframecollision = value; } }
         [Hash(787590626)]
-        [EbxFieldMeta((ushort)49, 328, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 328, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(84)]
         public PointerRef gp_emotionengine2_saveassist { get { return _gp_emotionengine2_saveassist; } set { _gp_emotionengine2_saveassist = value; } }
         [Hash(-322072560)]
-        [EbxFieldMeta((ushort)49, 336, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 336, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(73)]
         public PointerRef gp_emotionengine2_pkmisseddefense { get { return _gp_emotionengine2_pkmisseddefense; } set { _gp_emotionengine2_pkmisseddefense = value; } }
         [Hash(806961281)]
-        [EbxFieldMeta((ushort)49, 344, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 344, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(3)]
         public PointerRef gp_emotionengine2_areyouokopponent { get { return _gp_emotionengine2_areyouokopponent; } set { _gp_emotionengine2_areyouokopponent = value; } }
         /// <summary>
@@ -322,31 +322,31 @@ namespace Sdk.Ebx {
         /// FieldIndex 2, the last of the three indices placed ahead of the alphabetical run.
         /// </summary>
         [Hash(1357740936)]
-        [EbxFieldMeta((ushort)49, 352, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 352, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(2)]
         public PointerRef gp_emotionengine2_influence { get { return _gp_emotionengine2_influence; } set { _gp_emotionengine2_influence = value; } }
         [Hash(1154748115)]
-        [EbxFieldMeta((ushort)49, 360, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 360, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(60)]
         public PointerRef gp_emotionengine2_offsideoffsideplayerself { get { return _gp_emotionengine2_offsideoffsideplayerself; } set { _gp_emotionengine2_offsideoffsideplayerself = value; } }
         [Hash(1024863503)]
-        [EbxFieldMeta((ushort)49, 368, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 368, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(11)]
         public PointerRef gp_emotionengine2_ballhitframeoffense { get { return _gp_emotionengine2_ballhitframeoffense; } set { _gp_emotionengine2_ballhitframeoffense = value; } }
         [Hash(-461269845)]
-        [EbxFieldMeta((ushort)49, 376, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 376, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(103)]
         public PointerRef gp_emotionengine2_shotmissedtaker { get { return _gp_emotionengine2_shotmissedtaker; } set { _gp_emotionengine2_shotmissedtaker = value; } }
         [Hash(-1588569078)]
-        [EbxFieldMeta((ushort)49, 384, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 384, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(71)]
         public PointerRef gp_emotionengine2_passcompletereceiver { get { return _gp_emotionengine2_passcompletereceiver; } set { _gp_emotionengine2_passcompletereceiver = value; } }
         [Hash(-1234823754)]
-        [EbxFieldMeta((ushort)49, 392, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 392, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(29)]
         public PointerRef gp_emotionengine2_foulfoulerselfresultingpk { get { return _gp_emotionengine2_foulfoulerselfresultingpk; } set { _gp_emotionengine2_foulfoulerselfresultingpk = value; } }
         [Hash(-1340905515)]
-        [EbxFieldMeta((ushort)49, 400, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 400, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(98)]
         public PointerRef gp_emotionengine2_shotmissedgk { get { return _gp_emotionengine2_shotmissedgk; } set { _gp_emotionengine2_shotmissedgk = value; } }
         /// <summary>
@@ -355,39 +355,39 @@ namespace Sdk.Ebx {
         /// index order diverge here as well.
         /// </summary>
         [Hash(42775594)]
-        [EbxFieldMeta((ushort)49, 408, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_evaluation), false, (ushort)0)]
+        [EbxFieldMeta(49, 408, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_evaluation), false, 0)]
         [FieldIndex(1)]
         public PointerRef gp_emotionengine2_evaluation { get { return _gp_emotionengine2_evaluation; } set { _gp_emotionengine2_evaluation = value; } }
         [Hash(788822925)]
-        [EbxFieldMeta((ushort)49, 416, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 416, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(32)]
         public PointerRef gp_emotionengine2_foulpersistentvictim { get { return _gp_emotionengine2_foulpersistentvictim; } set { _gp_emotionengine2_foulpersistentvictim = value; } }
         [Hash(1480626720)]
-        [EbxFieldMeta((ushort)49, 424, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 424, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(38)]
         public PointerRef gp_emotionengine2_foulvictimfoulerresultingpk { get { return _gp_emotionengine2_foulvictimfoulerresultingpk; } set { _gp_emotionengine2_foulvictimfoulerresultingpk = value; } }
         [Hash(829175595)]
-        [EbxFieldMeta((ushort)49, 432, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 432, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(81)]
         public PointerRef gp_emotionengine2_reactioncheered { get { return _gp_emotionengine2_reactioncheered; } set { _gp_emotionengine2_reactioncheered = value; } }
         [Hash(134477663)]
-        [EbxFieldMeta((ushort)49, 440, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 440, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(22)]
         public PointerRef gp_emotionengine2_dribbleoutteammate { get { return _gp_emotionengine2_dribbleoutteammate; } set { _gp_emotionengine2_dribbleoutteammate = value; } }
         [Hash(-63948454)]
-        [EbxFieldMeta((ushort)49, 448, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 448, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(7)]
         public PointerRef gp_emotionengine2_badpassreceiver { get { return _gp_emotionengine2_badpassreceiver; } set { _gp_emotionengine2_badpassreceiver = value; } }
         [Hash(-1656288675)]
-        [EbxFieldMeta((ushort)49, 456, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 456, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(95)]
         public PointerRef gp_emotionengine2_shotfactoffense { get { return _gp_emotionengine2_shotfactoffense; } set { _gp_emotionengine2_shotfactoffense = value; } }
         [Hash(-413000235)]
-        [EbxFieldMeta((ushort)49, 464, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 464, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(68)]
         public PointerRef gp_emotionengine2_owngoalscorer { get { return _gp_emotionengine2_owngoalscorer; } set { _gp_emotionengine2_owngoalscorer = value; } }
         [Hash(959801650)]
-        [EbxFieldMeta((ushort)49, 472, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 472, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(109)]
         public PointerRef gp_emotionengine2_tacklelastditchteam { get { return _gp_emotionengine2_tacklelastditchteam; } set { _gp_emotionengine2_tacklelastditchteam = value; } }
         /// <summary>
@@ -396,71 +396,71 @@ namespace Sdk.Ebx {
         /// alphabetically.
         /// </summary>
         [Hash(843616711)]
-        [EbxFieldMeta((ushort)49, 480, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 480, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(20)]
         public PointerRef gp_emotionengine2_debugintensity { get { return _gp_emotionengine2_debugintensity; } set { _gp_emotionengine2_debugintensity = value; } }
         [Hash(-1949382365)]
-        [EbxFieldMeta((ushort)49, 488, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 488, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(48)]
         public PointerRef gp_emotionengine2_gotpossessionteammate { get { return _gp_emotionengine2_gotpossessionteammate; } set { _gp_emotionengine2_gotpossessionteammate = value; } }
         [Hash(197132290)]
-        [EbxFieldMeta((ushort)49, 496, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 496, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(33)]
         public PointerRef gp_emotionengine2_foulpersistentvictimteam { get { return _gp_emotionengine2_foulpersistentvictimteam; } set { _gp_emotionengine2_foulpersistentvictimteam = value; } }
         [Hash(422174505)]
-        [EbxFieldMeta((ushort)49, 504, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 504, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(39)]
         public PointerRef gp_emotionengine2_foulvictimteammatefouler { get { return _gp_emotionengine2_foulvictimteammatefouler; } set { _gp_emotionengine2_foulvictimteammatefouler = value; } }
         [Hash(-1322014530)]
-        [EbxFieldMeta((ushort)49, 512, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 512, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(70)]
         public PointerRef gp_emotionengine2_passcompletepasser { get { return _gp_emotionengine2_passcompletepasser; } set { _gp_emotionengine2_passcompletepasser = value; } }
         [Hash(-882190720)]
-        [EbxFieldMeta((ushort)49, 520, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 520, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(17)]
         public PointerRef gp_emotionengine2_contentiousgoaloffenseteam { get { return _gp_emotionengine2_contentiousgoaloffenseteam; } set { _gp_emotionengine2_contentiousgoaloffenseteam = value; } }
         [Hash(1209094465)]
-        [EbxFieldMeta((ushort)49, 528, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 528, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(8)]
         public PointerRef gp_emotionengine2_badpassteammate { get { return _gp_emotionengine2_badpassteammate; } set { _gp_emotionengine2_badpassteammate = value; } }
         [Hash(-1722778190)]
-        [EbxFieldMeta((ushort)49, 536, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 536, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(42)]
         public PointerRef gp_emotionengine2_goalassist { get { return _gp_emotionengine2_goalassist; } set { _gp_emotionengine2_goalassist = value; } }
         [Hash(444250054)]
-        [EbxFieldMeta((ushort)49, 544, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 544, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(30)]
         public PointerRef gp_emotionengine2_foulfoulerteammatecontentiousfoul { get { return _gp_emotionengine2_foulfoulerteammatecontentiousfoul; } set { _gp_emotionengine2_foulfoulerteammatecontentiousfoul = value; } }
         [Hash(1009296704)]
-        [EbxFieldMeta((ushort)49, 552, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 552, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(59)]
         public PointerRef gp_emotionengine2_offsideoffsideplayerpasser { get { return _gp_emotionengine2_offsideoffsideplayerpasser; } set { _gp_emotionengine2_offsideoffsideplayerpasser = value; } }
         [Hash(1465932476)]
-        [EbxFieldMeta((ushort)49, 560, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 560, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(35)]
         public PointerRef gp_emotionengine2_foulteammatefoulerresultingpk { get { return _gp_emotionengine2_foulteammatefoulerresultingpk; } set { _gp_emotionengine2_foulteammatefoulerresultingpk = value; } }
         [Hash(-825189496)]
-        [EbxFieldMeta((ushort)49, 568, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 568, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(106)]
         public PointerRef gp_emotionengine2_shotblockoffenseteam { get { return _gp_emotionengine2_shotblockoffenseteam; } set { _gp_emotionengine2_shotblockoffenseteam = value; } }
         [Hash(-1711328322)]
-        [EbxFieldMeta((ushort)49, 576, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 576, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(53)]
         public PointerRef gp_emotionengine2_lostpossessionteammate { get { return _gp_emotionengine2_lostpossessionteammate; } set { _gp_emotionengine2_lostpossessionteammate = value; } }
         [Hash(-1195500355)]
-        [EbxFieldMeta((ushort)49, 584, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 584, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(25)]
         public PointerRef gp_emotionengine2_fkmissedoffense { get { return _gp_emotionengine2_fkmissedoffense; } set { _gp_emotionengine2_fkmissedoffense = value; } }
         [Hash(1371896076)]
-        [EbxFieldMeta((ushort)49, 592, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 592, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(74)]
         public PointerRef gp_emotionengine2_pkmissedgk { get { return _gp_emotionengine2_pkmissedgk; } set { _gp_emotionengine2_pkmissedgk = value; } }
         [Hash(1058274758)]
-        [EbxFieldMeta((ushort)49, 600, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 600, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(90)]
         public PointerRef gp_emotionengine2_savegreatsave { get { return _gp_emotionengine2_savegreatsave; } set { _gp_emotionengine2_savegreatsave = value; } }
         [Hash(-2019879172)]
-        [EbxFieldMeta((ushort)49, 608, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 608, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(47)]
         public PointerRef gp_emotionengine2_gotpossession { get { return _gp_emotionengine2_gotpossession; } set { _gp_emotionengine2_gotpossession = value; } }
         /// <summary>
@@ -469,63 +469,63 @@ namespace Sdk.Ebx {
         /// index rule.
         /// </summary>
         [Hash(1683631390)]
-        [EbxFieldMeta((ushort)49, 616, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 616, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(19)]
         public PointerRef gp_emotionengine2_debughappiness { get { return _gp_emotionengine2_debughappiness; } set { _gp_emotionengine2_debughappiness = value; } }
         [Hash(-176876826)]
-        [EbxFieldMeta((ushort)49, 624, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 624, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(46)]
         public PointerRef gp_emotionengine2_goalscorer { get { return _gp_emotionengine2_goalscorer; } set { _gp_emotionengine2_goalscorer = value; } }
         [Hash(-1753960870)]
-        [EbxFieldMeta((ushort)49, 632, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 632, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(4)]
         public PointerRef gp_emotionengine2_areyouokteammate { get { return _gp_emotionengine2_areyouokteammate; } set { _gp_emotionengine2_areyouokteammate = value; } }
         [Hash(-1662732542)]
-        [EbxFieldMeta((ushort)49, 640, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 640, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(24)]
         public PointerRef gp_emotionengine2_fkmissedgk { get { return _gp_emotionengine2_fkmissedgk; } set { _gp_emotionengine2_fkmissedgk = value; } }
         [Hash(1249064433)]
-        [EbxFieldMeta((ushort)49, 648, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 648, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(110)]
         public PointerRef gp_emotionengine2_tackletackler { get { return _gp_emotionengine2_tackletackler; } set { _gp_emotionengine2_tackletackler = value; } }
         [Hash(1268539114)]
-        [EbxFieldMeta((ushort)49, 656, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 656, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(15)]
         public PointerRef gp_emotionengine2_beatotherdefender { get { return _gp_emotionengine2_beatotherdefender; } set { _gp_emotionengine2_beatotherdefender = value; } }
         [Hash(1773335920)]
-        [EbxFieldMeta((ushort)49, 664, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 664, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(62)]
         public PointerRef gp_emotionengine2_offsidepasserself { get { return _gp_emotionengine2_offsidepasserself; } set { _gp_emotionengine2_offsidepasserself = value; } }
         [Hash(-1881806887)]
-        [EbxFieldMeta((ushort)49, 672, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 672, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(97)]
         public PointerRef gp_emotionengine2_shotmisseddefense { get { return _gp_emotionengine2_shotmisseddefense; } set { _gp_emotionengine2_shotmisseddefense = value; } }
         [Hash(-1431459234)]
-        [EbxFieldMeta((ushort)49, 680, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 680, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(36)]
         public PointerRef gp_emotionengine2_foulvictimfouler { get { return _gp_emotionengine2_foulvictimfouler; } set { _gp_emotionengine2_foulvictimfouler = value; } }
         [Hash(816115836)]
-        [EbxFieldMeta((ushort)49, 688, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 688, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(14)]
         public PointerRef gp_emotionengine2_beatharassed { get { return _gp_emotionengine2_beatharassed; } set { _gp_emotionengine2_beatharassed = value; } }
         [Hash(-676699774)]
-        [EbxFieldMeta((ushort)49, 696, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 696, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(92)]
         public PointerRef gp_emotionengine2_saveshottaker { get { return _gp_emotionengine2_saveshottaker; } set { _gp_emotionengine2_saveshottaker = value; } }
         [Hash(-498492982)]
-        [EbxFieldMeta((ushort)49, 704, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 704, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(86)]
         public PointerRef gp_emotionengine2_savebailedoutteammate { get { return _gp_emotionengine2_savebailedoutteammate; } set { _gp_emotionengine2_savebailedoutteammate = value; } }
         [Hash(1524618584)]
-        [EbxFieldMeta((ushort)49, 712, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 712, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(104)]
         public PointerRef gp_emotionengine2_shotblockblocker { get { return _gp_emotionengine2_shotblockblocker; } set { _gp_emotionengine2_shotblockblocker = value; } }
         [Hash(425237316)]
-        [EbxFieldMeta((ushort)49, 720, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 720, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(75)]
         public PointerRef gp_emotionengine2_pkmissedoffense { get { return _gp_emotionengine2_pkmissedoffense; } set { _gp_emotionengine2_pkmissedoffense = value; } }
         [Hash(-1825717465)]
-        [EbxFieldMeta((ushort)49, 728, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 728, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(21)]
         public PointerRef gp_emotionengine2_dribbleoutself { get { return _gp_emotionengine2_dribbleoutself; } set { _gp_emotionengine2_dribbleoutself = value; } }
         /// <summary>
@@ -533,95 +533,95 @@ namespace Sdk.Ebx {
         /// slots with none repeated. Any new slot pushes the top index past 112.
         /// </summary>
         [Hash(-770213295)]
-        [EbxFieldMeta((ushort)49, 736, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 736, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(112)]
         public PointerRef gp_emotionengine2_tacklewastedteam { get { return _gp_emotionengine2_tacklewastedteam; } set { _gp_emotionengine2_tacklewastedteam = value; } }
         [Hash(-235197288)]
-        [EbxFieldMeta((ushort)49, 744, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 744, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(56)]
         public PointerRef gp_emotionengine2_nofoulcollision { get { return _gp_emotionengine2_nofoulcollision; } set { _gp_emotionengine2_nofoulcollision = value; } }
         [Hash(1738343833)]
-        [EbxFieldMeta((ushort)49, 752, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 752, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(23)]
         public PointerRef gp_emotionengine2_fkmisseddefense { get { return _gp_emotionengine2_fkmisseddefense; } set { _gp_emotionengine2_fkmisseddefense = value; } }
         [Hash(-1852672019)]
-        [EbxFieldMeta((ushort)49, 760, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 760, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(76)]
         public PointerRef gp_emotionengine2_pkmissedoffenseagain { get { return _gp_emotionengine2_pkmissedoffenseagain; } set { _gp_emotionengine2_pkmissedoffenseagain = value; } }
         [Hash(-932311409)]
-        [EbxFieldMeta((ushort)49, 768, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 768, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(82)]
         public PointerRef gp_emotionengine2_returnpasscompletepasser { get { return _gp_emotionengine2_returnpasscompletepasser; } set { _gp_emotionengine2_returnpasscompletepasser = value; } }
         [Hash(-1795275071)]
-        [EbxFieldMeta((ushort)49, 776, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 776, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(13)]
         public PointerRef gp_emotionengine2_beatdribbler { get { return _gp_emotionengine2_beatdribbler; } set { _gp_emotionengine2_beatdribbler = value; } }
         [Hash(9911244)]
-        [EbxFieldMeta((ushort)49, 784, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 784, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(34)]
         public PointerRef gp_emotionengine2_foulteammatefouler { get { return _gp_emotionengine2_foulteammatefouler; } set { _gp_emotionengine2_foulteammatefouler = value; } }
         [Hash(-1364862522)]
-        [EbxFieldMeta((ushort)49, 792, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 792, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(64)]
         public PointerRef gp_emotionengine2_offsideteammates { get { return _gp_emotionengine2_offsideteammates; } set { _gp_emotionengine2_offsideteammates = value; } }
         [Hash(1559903514)]
-        [EbxFieldMeta((ushort)49, 800, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 800, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(94)]
         public PointerRef gp_emotionengine2_shotfactgkdefuncontested { get { return _gp_emotionengine2_shotfactgkdefuncontested; } set { _gp_emotionengine2_shotfactgkdefuncontested = value; } }
         [Hash(620693386)]
-        [EbxFieldMeta((ushort)49, 808, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 808, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(57)]
         public PointerRef gp_emotionengine2_offsidegoal { get { return _gp_emotionengine2_offsidegoal; } set { _gp_emotionengine2_offsidegoal = value; } }
         [Hash(34040820)]
-        [EbxFieldMeta((ushort)49, 816, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 816, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(6)]
         public PointerRef gp_emotionengine2_badpasspasserreceiver { get { return _gp_emotionengine2_badpasspasserreceiver; } set { _gp_emotionengine2_badpasspasserreceiver = value; } }
         [Hash(-190856209)]
-        [EbxFieldMeta((ushort)49, 824, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 824, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(63)]
         public PointerRef gp_emotionengine2_offsidepersistentteammate { get { return _gp_emotionengine2_offsidepersistentteammate; } set { _gp_emotionengine2_offsidepersistentteammate = value; } }
         [Hash(-397010326)]
-        [EbxFieldMeta((ushort)49, 832, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 832, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(40)]
         public PointerRef gp_emotionengine2_foulvictimteammatefoulerresultingpk { get { return _gp_emotionengine2_foulvictimteammatefoulerresultingpk; } set { _gp_emotionengine2_foulvictimteammatefoulerresultingpk = value; } }
         [Hash(1086958538)]
-        [EbxFieldMeta((ushort)49, 840, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 840, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(61)]
         public PointerRef gp_emotionengine2_offsidepasserreceiver { get { return _gp_emotionengine2_offsidepasserreceiver; } set { _gp_emotionengine2_offsidepasserreceiver = value; } }
         [Hash(889080348)]
-        [EbxFieldMeta((ushort)49, 848, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 848, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(49)]
         public PointerRef gp_emotionengine2_injury { get { return _gp_emotionengine2_injury; } set { _gp_emotionengine2_injury = value; } }
         [Hash(-1585163422)]
-        [EbxFieldMeta((ushort)49, 856, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 856, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(85)]
         public PointerRef gp_emotionengine2_savebailedoutgk { get { return _gp_emotionengine2_savebailedoutgk; } set { _gp_emotionengine2_savebailedoutgk = value; } }
         [Hash(-1095546043)]
-        [EbxFieldMeta((ushort)49, 864, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 864, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(69)]
         public PointerRef gp_emotionengine2_passcompleteeasy { get { return _gp_emotionengine2_passcompleteeasy; } set { _gp_emotionengine2_passcompleteeasy = value; } }
         [Hash(223917494)]
-        [EbxFieldMeta((ushort)49, 872, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 872, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(27)]
         public PointerRef gp_emotionengine2_foulfoulerref { get { return _gp_emotionengine2_foulfoulerref; } set { _gp_emotionengine2_foulfoulerref = value; } }
         [Hash(-1940513235)]
-        [EbxFieldMeta((ushort)49, 880, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 880, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(45)]
         public PointerRef gp_emotionengine2_goalgainedteam { get { return _gp_emotionengine2_goalgainedteam; } set { _gp_emotionengine2_goalgainedteam = value; } }
         [Hash(-134176119)]
-        [EbxFieldMeta((ushort)49, 888, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 888, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(108)]
         public PointerRef gp_emotionengine2_tacklelastditchplayer { get { return _gp_emotionengine2_tacklelastditchplayer; } set { _gp_emotionengine2_tacklelastditchplayer = value; } }
         [Hash(1502046612)]
-        [EbxFieldMeta((ushort)49, 896, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 896, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(96)]
         public PointerRef gp_emotionengine2_shotmissedassister { get { return _gp_emotionengine2_shotmissedassister; } set { _gp_emotionengine2_shotmissedassister = value; } }
         [Hash(-63481016)]
-        [EbxFieldMeta((ushort)49, 904, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 904, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(26)]
         public PointerRef gp_emotionengine2_fkmissedtaker { get { return _gp_emotionengine2_fkmissedtaker; } set { _gp_emotionengine2_fkmissedtaker = value; } }
         [Hash(1359504574)]
-        [EbxFieldMeta((ushort)49, 912, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 912, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(41)]
         public PointerRef gp_emotionengine2_foulvictimteammateref { get { return _gp_emotionengine2_foulvictimteammateref; } set { _gp_emotionengine2_foulvictimteammateref = value; } }
         /// <summary>
@@ -629,7 +629,7 @@ namespace Sdk.Ebx {
         /// would start at 928.
         /// </summary>
         [Hash(1188365238)]
-        [EbxFieldMeta((ushort)49, 920, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, (ushort)0)]
+        [EbxFieldMeta(49, 920, typeof(Sdk.Ebx.AttribSchema_gp_emotionengine2_influence), false, 0)]
         [FieldIndex(67)]
         public PointerRef gp_emotionengine2_owngoalgk { get { return _gp_emotionengine2_owngoalgk; } set { _gp_emotionengine2_owngoalgk = value; } }
 

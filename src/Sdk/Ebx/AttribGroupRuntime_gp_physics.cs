@@ -19,7 +19,7 @@ namespace Sdk.Ebx
         /// </summary>
         [FieldIndexAttribute(30)]
         [HashAttribute(-1191444743)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x18, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x18, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
         public PointerRef gp_physics_soccernetmininetcurved
         {
             // The accessors only pass the value through. There is no null handling, validation or
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
         /// </summary>
         [FieldIndexAttribute(22)]
         [HashAttribute(596801890)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x20, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x20, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
         public PointerRef gp_physics_soccernetboxnormalg4loose
         {
             get { return  _gp_physics_soccernetboxnormalg4loose; }
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(21)]
         [HashAttribute(-927203399)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x28, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x28, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
         public PointerRef gp_physics_soccernetboxnormalg4
         {
             get { return  _gp_physics_soccernetboxnormalg4; }
@@ -55,7 +55,7 @@ namespace Sdk.Ebx
         /// </summary>
         [FieldIndexAttribute(74)]
         [HashAttribute(-1795654250)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x30, typeof(AttribSchema_gp_physics_touchcontacts_common), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x30, typeof(AttribSchema_gp_physics_touchcontacts_common), false, 0x0)]
         public PointerRef gp_physics_touchcontacts_common
         {
             get { return  _gp_physics_touchcontacts_common; }
@@ -63,7 +63,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(73)]
         [HashAttribute(-1109104009)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x38, typeof(AttribSchema_gp_physics_touchcontacts), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x38, typeof(AttribSchema_gp_physics_touchcontacts), false, 0x0)]
         public PointerRef gp_physics_touchcontactsshotinsidefootright_playstylelowdriven
         {
             get { return  _gp_physics_touchcontactsshotinsidefootright_playstylelowdriven; }
@@ -71,7 +71,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(68)]
         [HashAttribute(1199962993)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x40, typeof(AttribSchema_gp_physics_touchcontacts), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x40, typeof(AttribSchema_gp_physics_touchcontacts), false, 0x0)]
         public PointerRef gp_physics_touchcontactstrap
         {
             get { return  _gp_physics_touchcontactstrap; }
@@ -83,7 +83,7 @@ namespace Sdk.Ebx
         /// </summary>
         [FieldIndexAttribute(1)]
         [HashAttribute(-1063508269)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x48, typeof(AttribSchema_gp_physics_airflow), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x48, typeof(AttribSchema_gp_physics_airflow), false, 0x0)]
         public PointerRef gp_physics_airflow
         {
             get { return  _gp_physics_airflow; }
@@ -91,7 +91,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(5)]
         [HashAttribute(-453163533)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x50, typeof(AttribSchema_gp_physics_physics), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x50, typeof(AttribSchema_gp_physics_physics), false, 0x0)]
         public PointerRef gp_physics_physics
         {
             get { return  _gp_physics_physics; }
@@ -99,7 +99,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(41)]
         [HashAttribute(973161275)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x58, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x58, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
         public PointerRef gp_physics_soccernettrinormalg4loose
         {
             get { return  _gp_physics_soccernettrinormalg4loose; }
@@ -107,7 +107,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(19)]
         [HashAttribute(-1055684927)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x60, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x60, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
         public PointerRef gp_physics_soccernetboxnormaltense
         {
             get { return  _gp_physics_soccernetboxnormaltense; }
@@ -115,7 +115,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(4)]
         [HashAttribute(-15749703)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x68, typeof(AttribSchema_gp_physics_environment), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x68, typeof(AttribSchema_gp_physics_environment), false, 0x0)]
         public PointerRef gp_physics_environment
         {
             get { return  _gp_physics_environment; }
@@ -127,7 +127,7 @@ namespace Sdk.Ebx
         /// </summary>
         [FieldIndexAttribute(0)]
         [HashAttribute(1752128325)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x70, typeof(AttribSchema_gp_physics_adboard), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x70, typeof(AttribSchema_gp_physics_adboard), false, 0x0)]
         public PointerRef gp_physics_adboard
         {
             get { return  _gp_physics_adboard; }
@@ -135,7 +135,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(42)]
         [HashAttribute(-1942636456)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x78, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x78, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
         public PointerRef gp_physics_soccernettrinormalg4normal
         {
             get { return  _gp_physics_soccernettrinormalg4normal; }
@@ -143,7 +143,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(24)]
         [HashAttribute(758411657)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x80, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x80, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
         public PointerRef gp_physics_soccernetboxnormalg4tense
         {
             get { return  _gp_physics_soccernetboxnormalg4tense; }
@@ -151,7 +151,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(70)]
         [HashAttribute(386435659)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x88, typeof(AttribSchema_gp_physics_touchcontacts), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x88, typeof(AttribSchema_gp_physics_touchcontacts), false, 0x0)]
         public PointerRef gp_physics_touchcontactsshotinsidefootleft
         {
             get { return  _gp_physics_touchcontactsshotinsidefootleft; }
@@ -162,7 +162,7 @@ namespace Sdk.Ebx
         /// </summary>
         [FieldIndexAttribute(6)]
         [HashAttribute(-330902903)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x90, typeof(AttribSchema_gp_physics_soccerball), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x90, typeof(AttribSchema_gp_physics_soccerball), false, 0x0)]
         public PointerRef gp_physics_soccerball
         {
             get { return  _gp_physics_soccerball; }
@@ -170,7 +170,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(52)]
         [HashAttribute(600944405)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x98, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x98, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
         public PointerRef gp_physics_soccernetstreetnormal
         {
             get { return  _gp_physics_soccernetstreetnormal; }
@@ -182,7 +182,7 @@ namespace Sdk.Ebx
         /// </summary>
         [FieldIndexAttribute(11)]
         [HashAttribute(-1830663297)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0xA0, typeof(AttribSchema_gp_physics_soccerfield), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0xA0, typeof(AttribSchema_gp_physics_soccerfield), false, 0x0)]
         public PointerRef gp_physics_soccerfield_snow
         {
             get { return  _gp_physics_soccerfield_snow; }
@@ -190,7 +190,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(34)]
         [HashAttribute(1048284783)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0xA8, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0xA8, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
         public PointerRef gp_physics_soccernetadjustable
         {
             get { return  _gp_physics_soccernetadjustable; }
@@ -198,7 +198,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(36)]
         [HashAttribute(-1849231178)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0xB0, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0xB0, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
         public PointerRef gp_physics_soccernettrinormal
         {
             get { return  _gp_physics_soccernettrinormal; }
@@ -206,7 +206,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(32)]
         [HashAttribute(-1750770967)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0xB8, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0xB8, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
         public PointerRef gp_physics_soccernetmininetcurvedmedium
         {
             get { return  _gp_physics_soccernetmininetcurvedmedium; }
@@ -214,7 +214,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(61)]
         [HashAttribute(2128749648)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0xC0, typeof(AttribSchema_gp_physics_touchcontacts), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0xC0, typeof(AttribSchema_gp_physics_touchcontacts), false, 0x0)]
         public PointerRef gp_physics_touchcontactspass
         {
             get { return  _gp_physics_touchcontactspass; }
@@ -222,7 +222,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(66)]
         [HashAttribute(148426142)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0xC8, typeof(AttribSchema_gp_physics_touchcontacts), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0xC8, typeof(AttribSchema_gp_physics_touchcontacts), false, 0x0)]
         public PointerRef gp_physics_touchcontactsshotchest
         {
             get { return  _gp_physics_touchcontactsshotchest; }
@@ -230,7 +230,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(15)]
         [HashAttribute(1156895748)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0xD0, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0xD0, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
         public PointerRef gp_physics_soccernetboxnormalloose
         {
             get { return  _gp_physics_soccernetboxnormalloose; }
@@ -238,7 +238,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(37)]
         [HashAttribute(-1266017303)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0xD8, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0xD8, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
         public PointerRef gp_physics_soccernettrinormalloose
         {
             get { return  _gp_physics_soccernettrinormalloose; }
@@ -246,7 +246,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(44)]
         [HashAttribute(-991800265)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0xE0, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0xE0, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
         public PointerRef gp_physics_soccernettrinormalg4lowspec
         {
             get { return  _gp_physics_soccernettrinormalg4lowspec; }
@@ -254,7 +254,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(62)]
         [HashAttribute(756923756)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0xE8, typeof(AttribSchema_gp_physics_touchcontacts), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0xE8, typeof(AttribSchema_gp_physics_touchcontacts), false, 0x0)]
         public PointerRef gp_physics_touchcontactspasschest
         {
             get { return  _gp_physics_touchcontactspasschest; }
@@ -262,7 +262,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(69)]
         [HashAttribute(1957578045)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0xF0, typeof(AttribSchema_gp_physics_touchcontacts), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0xF0, typeof(AttribSchema_gp_physics_touchcontacts), false, 0x0)]
         public PointerRef gp_physics_touchcontactstrapchest
         {
             get { return  _gp_physics_touchcontactstrapchest; }
@@ -274,7 +274,7 @@ namespace Sdk.Ebx
         /// </summary>
         [FieldIndexAttribute(54)]
         [HashAttribute(2025940289)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0xF8, typeof(AttribSchema_gp_physics_soccerposts), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0xF8, typeof(AttribSchema_gp_physics_soccerposts), false, 0x0)]
         public PointerRef gp_physics_soccerposts
         {
             get { return  _gp_physics_soccerposts; }
@@ -286,7 +286,7 @@ namespace Sdk.Ebx
         /// </summary>
         [FieldIndexAttribute(26)]
         [HashAttribute(-2104299446)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x100, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x100, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
         public PointerRef gp_physics_soccernetboxnormalg4lowspecloose
         {
             get { return  _gp_physics_soccernetboxnormalg4lowspecloose; }
@@ -294,7 +294,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(16)]
         [HashAttribute(-2094908169)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x108, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x108, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
         public PointerRef gp_physics_soccernetboxnormalloose2supports
         {
             get { return  _gp_physics_soccernetboxnormalloose2supports; }
@@ -302,7 +302,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(47)]
         [HashAttribute(-1112133216)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x110, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x110, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
         public PointerRef gp_physics_soccernettrinormalg4lowspectense
         {
             get { return  _gp_physics_soccernettrinormalg4lowspectense; }
@@ -310,7 +310,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(72)]
         [HashAttribute(-272113472)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x118, typeof(AttribSchema_gp_physics_touchcontacts), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x118, typeof(AttribSchema_gp_physics_touchcontacts), false, 0x0)]
         public PointerRef gp_physics_touchcontactsshotinsidefootright
         {
             get { return  _gp_physics_touchcontactsshotinsidefootright; }
@@ -318,7 +318,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(60)]
         [HashAttribute(1097010036)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x120, typeof(AttribSchema_gp_physics_touchcontacts), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x120, typeof(AttribSchema_gp_physics_touchcontacts), false, 0x0)]
         public PointerRef gp_physics_touchcontactsdribble
         {
             get { return  _gp_physics_touchcontactsdribble; }
@@ -326,7 +326,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(9)]
         [HashAttribute(617633711)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x128, typeof(AttribSchema_gp_physics_soccerfield), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x128, typeof(AttribSchema_gp_physics_soccerfield), false, 0x0)]
         public PointerRef gp_physics_soccerfield_wet
         {
             get { return  _gp_physics_soccerfield_wet; }
@@ -334,7 +334,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(27)]
         [HashAttribute(1607500366)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x130, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x130, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
         public PointerRef gp_physics_soccernetboxnormalg4lowspecnormal
         {
             get { return  _gp_physics_soccernetboxnormalg4lowspecnormal; }
@@ -342,7 +342,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(38)]
         [HashAttribute(-1098625262)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x138, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x138, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
         public PointerRef gp_physics_soccernettrinormalnormal
         {
             get { return  _gp_physics_soccernettrinormalnormal; }
@@ -350,7 +350,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(10)]
         [HashAttribute(-1903352020)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x140, typeof(AttribSchema_gp_physics_soccerfield), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x140, typeof(AttribSchema_gp_physics_soccerfield), false, 0x0)]
         public PointerRef gp_physics_soccerfield_mud
         {
             get { return  _gp_physics_soccerfield_mud; }
@@ -358,7 +358,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(23)]
         [HashAttribute(-444632379)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x148, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x148, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
         public PointerRef gp_physics_soccernetboxnormalg4normal
         {
             get { return  _gp_physics_soccernetboxnormalg4normal; }
@@ -366,7 +366,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(2)]
         [HashAttribute(1836489239)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x150, typeof(AttribSchema_gp_physics_chainlink), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x150, typeof(AttribSchema_gp_physics_chainlink), false, 0x0)]
         public PointerRef gp_physics_chainlink
         {
             get { return  _gp_physics_chainlink; }
@@ -374,7 +374,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(51)]
         [HashAttribute(-1319019201)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x158, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x158, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
         public PointerRef gp_physics_soccernetstreet
         {
             get { return  _gp_physics_soccernetstreet; }
@@ -382,7 +382,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(14)]
         [HashAttribute(1446449637)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x160, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x160, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
         public PointerRef gp_physics_soccernetboxnormal
         {
             get { return  _gp_physics_soccernetboxnormal; }
@@ -390,7 +390,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(57)]
         [HashAttribute(1885374231)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x168, typeof(AttribSchema_gp_physics_touchcontacts), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x168, typeof(AttribSchema_gp_physics_touchcontacts), false, 0x0)]
         public PointerRef gp_physics_touchcontactsclearance
         {
             get { return  _gp_physics_touchcontactsclearance; }
@@ -398,7 +398,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(53)]
         [HashAttribute(1356856635)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x170, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x170, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
         public PointerRef gp_physics_soccernetstreetchain
         {
             get { return  _gp_physics_soccernetstreetchain; }
@@ -406,7 +406,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(67)]
         [HashAttribute(-1415169111)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x178, typeof(AttribSchema_gp_physics_touchcontacts), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x178, typeof(AttribSchema_gp_physics_touchcontacts), false, 0x0)]
         public PointerRef gp_physics_touchcontactsshotheaders
         {
             get { return  _gp_physics_touchcontactsshotheaders; }
@@ -414,7 +414,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(58)]
         [HashAttribute(-636634748)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x180, typeof(AttribSchema_gp_physics_touchcontacts), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x180, typeof(AttribSchema_gp_physics_touchcontacts), false, 0x0)]
         public PointerRef gp_physics_touchcontactsclearancechest
         {
             get { return  _gp_physics_touchcontactsclearancechest; }
@@ -422,7 +422,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(7)]
         [HashAttribute(2047216541)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x188, typeof(AttribSchema_gp_physics_soccerfield), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x188, typeof(AttribSchema_gp_physics_soccerfield), false, 0x0)]
         public PointerRef gp_physics_soccerfield
         {
             get { return  _gp_physics_soccerfield; }
@@ -430,7 +430,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(50)]
         [HashAttribute(-624317074)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x190, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x190, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
         public PointerRef gp_physics_soccernetfutsalchain
         {
             get { return  _gp_physics_soccernetfutsalchain; }
@@ -438,7 +438,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(48)]
         [HashAttribute(211078538)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x198, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x198, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
         public PointerRef gp_physics_soccernetfutsal
         {
             get { return  _gp_physics_soccernetfutsal; }
@@ -446,7 +446,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(56)]
         [HashAttribute(860009038)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x1A0, typeof(AttribSchema_gp_physics_touchcontacts), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x1A0, typeof(AttribSchema_gp_physics_touchcontacts), false, 0x0)]
         public PointerRef gp_physics_touchcontacts
         {
             get { return  _gp_physics_touchcontacts; }
@@ -454,7 +454,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(43)]
         [HashAttribute(1563724612)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x1A8, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x1A8, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
         public PointerRef gp_physics_soccernettrinormalg4tense
         {
             get { return  _gp_physics_soccernettrinormalg4tense; }
@@ -466,7 +466,7 @@ namespace Sdk.Ebx
         /// </summary>
         [FieldIndexAttribute(12)]
         [HashAttribute(1527308880)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x1B0, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x1B0, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
         public PointerRef gp_physics_soccernet
         {
             get { return  _gp_physics_soccernet; }
@@ -474,7 +474,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(65)]
         [HashAttribute(-692499469)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x1B8, typeof(AttribSchema_gp_physics_touchcontacts), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x1B8, typeof(AttribSchema_gp_physics_touchcontacts), false, 0x0)]
         public PointerRef gp_physics_touchcontactsshot_playstylelowdriven
         {
             get { return  _gp_physics_touchcontactsshot_playstylelowdriven; }
@@ -482,7 +482,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(33)]
         [HashAttribute(-820931736)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x1C0, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x1C0, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
         public PointerRef gp_physics_soccernetmininetcurvedsmall
         {
             get { return  _gp_physics_soccernetmininetcurvedsmall; }
@@ -490,7 +490,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(13)]
         [HashAttribute(993063665)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x1C8, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x1C8, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
         public PointerRef gp_physics_soccernetbox
         {
             get { return  _gp_physics_soccernetbox; }
@@ -498,7 +498,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(46)]
         [HashAttribute(-320558644)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x1D0, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x1D0, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
         public PointerRef gp_physics_soccernettrinormalg4lowspecnormal
         {
             get { return  _gp_physics_soccernettrinormalg4lowspecnormal; }
@@ -506,7 +506,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(49)]
         [HashAttribute(2047026991)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x1D8, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x1D8, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
         public PointerRef gp_physics_soccernetfutsalnormal
         {
             get { return  _gp_physics_soccernetfutsalnormal; }
@@ -514,7 +514,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(8)]
         [HashAttribute(859671836)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x1E0, typeof(AttribSchema_gp_physics_soccerfield), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x1E0, typeof(AttribSchema_gp_physics_soccerfield), false, 0x0)]
         public PointerRef gp_physics_soccerfield_dry
         {
             get { return  _gp_physics_soccerfield_dry; }
@@ -522,7 +522,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(20)]
         [HashAttribute(950896157)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x1E8, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x1E8, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
         public PointerRef gp_physics_soccernetboxnormaltense2supports
         {
             get { return  _gp_physics_soccernetboxnormaltense2supports; }
@@ -530,7 +530,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(63)]
         [HashAttribute(1828619420)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x1F0, typeof(AttribSchema_gp_physics_touchcontacts), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x1F0, typeof(AttribSchema_gp_physics_touchcontacts), false, 0x0)]
         public PointerRef gp_physics_touchcontactspassheaders
         {
             get { return  _gp_physics_touchcontactspassheaders; }
@@ -538,7 +538,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(59)]
         [HashAttribute(-2009949952)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x1F8, typeof(AttribSchema_gp_physics_touchcontacts), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x1F8, typeof(AttribSchema_gp_physics_touchcontacts), false, 0x0)]
         public PointerRef gp_physics_touchcontactsclearanceheaders
         {
             get { return  _gp_physics_touchcontactsclearanceheaders; }
@@ -546,7 +546,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(35)]
         [HashAttribute(207981107)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x200, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x200, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
         public PointerRef gp_physics_soccernettri
         {
             get { return  _gp_physics_soccernettri; }
@@ -554,7 +554,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(3)]
         [HashAttribute(475171920)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x208, typeof(AttribSchema_gp_physics_clipping), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x208, typeof(AttribSchema_gp_physics_clipping), false, 0x0)]
         public PointerRef gp_physics_clipping
         {
             get { return  _gp_physics_clipping; }
@@ -562,7 +562,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(40)]
         [HashAttribute(1710564407)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x210, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x210, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
         public PointerRef gp_physics_soccernettrinormalg4
         {
             get { return  _gp_physics_soccernettrinormalg4; }
@@ -570,7 +570,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(25)]
         [HashAttribute(781870281)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x218, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x218, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
         public PointerRef gp_physics_soccernetboxnormalg4lowspec
         {
             get { return  _gp_physics_soccernetboxnormalg4lowspec; }
@@ -578,7 +578,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(39)]
         [HashAttribute(1783183915)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x220, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x220, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
         public PointerRef gp_physics_soccernettrinormaltense
         {
             get { return  _gp_physics_soccernettrinormaltense; }
@@ -586,7 +586,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(31)]
         [HashAttribute(-1862860615)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x228, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x228, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
         public PointerRef gp_physics_soccernetmininetcurvedlarge
         {
             get { return  _gp_physics_soccernetmininetcurvedlarge; }
@@ -594,7 +594,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(55)]
         [HashAttribute(1182233125)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x230, typeof(AttribSchema_gp_physics_soccerposts), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x230, typeof(AttribSchema_gp_physics_soccerposts), false, 0x0)]
         public PointerRef gp_physics_soccerpostsg4lowspec
         {
             get { return  _gp_physics_soccerpostsg4lowspec; }
@@ -606,7 +606,7 @@ namespace Sdk.Ebx
         /// </summary>
         [FieldIndexAttribute(75)]
         [HashAttribute(1439592383)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x238, typeof(AttribSchema_gp_physics_ragdoll), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x238, typeof(AttribSchema_gp_physics_ragdoll), false, 0x0)]
         public PointerRef gp_physics_ragdoll
         {
             get { return  _gp_physics_ragdoll; }
@@ -614,7 +614,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(18)]
         [HashAttribute(1912539781)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x240, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x240, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
         public PointerRef gp_physics_soccernetboxnormalnormal2supports
         {
             get { return  _gp_physics_soccernetboxnormalnormal2supports; }
@@ -622,7 +622,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(29)]
         [HashAttribute(824232821)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x248, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x248, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
         public PointerRef gp_physics_soccernetmininet
         {
             get { return  _gp_physics_soccernetmininet; }
@@ -630,7 +630,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(71)]
         [HashAttribute(-2000037546)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x250, typeof(AttribSchema_gp_physics_touchcontacts), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x250, typeof(AttribSchema_gp_physics_touchcontacts), false, 0x0)]
         public PointerRef gp_physics_touchcontactsshotinsidefootleft_playstylelowdriven
         {
             get { return  _gp_physics_touchcontactsshotinsidefootleft_playstylelowdriven; }
@@ -638,7 +638,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(64)]
         [HashAttribute(-407511407)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x258, typeof(AttribSchema_gp_physics_touchcontacts), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x258, typeof(AttribSchema_gp_physics_touchcontacts), false, 0x0)]
         public PointerRef gp_physics_touchcontactsshot
         {
             get { return  _gp_physics_touchcontactsshot; }
@@ -646,7 +646,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(17)]
         [HashAttribute(-91646197)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x260, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x260, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
         public PointerRef gp_physics_soccernetboxnormalnormal
         {
             get { return  _gp_physics_soccernetboxnormalnormal; }
@@ -654,7 +654,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(28)]
         [HashAttribute(1032640908)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x268, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x268, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
         public PointerRef gp_physics_soccernetboxnormalg4lowspectense
         {
             get { return  _gp_physics_soccernetboxnormalg4lowspectense; }
@@ -666,7 +666,7 @@ namespace Sdk.Ebx
         /// </summary>
         [FieldIndexAttribute(45)]
         [HashAttribute(-1018263901)]
-        [EbxFieldMetaAttribute((byte)(0x31), 0x270, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0x270, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
         public PointerRef gp_physics_soccernettrinormalg4lowspecloose
         {
             get { return  _gp_physics_soccernettrinormalg4lowspecloose; }

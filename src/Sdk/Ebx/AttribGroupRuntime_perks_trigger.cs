@@ -21,8 +21,8 @@ namespace Sdk.Ebx
     /// at offset 24. Reordering properties does not change any index.
     /// </summary>
     [EbxFieldMeta(49, 24, typeof(AttribSchema_perks_trigger_timersettings), false, 0)]
-    [FieldIndex((int)4)]
-    [Hash((int)-1451291710)]
+    [FieldIndex(4)]
+    [Hash(-1451291710)]
     public PointerRef perks_trigger_enterboxfrommiddle
     {
       get
@@ -42,8 +42,8 @@ namespace Sdk.Ebx
     /// by their hash, index and offset.
     /// </summary>
     [EbxFieldMeta(49, 32, typeof(AttribSchema_perks_trigger_timersettings), false, 0)]
-    [FieldIndex((int)3)]
-    [Hash((int)1826185256)]
+    [FieldIndex(3)]
+    [Hash(1826185256)]
     public PointerRef perks_trigger_enterboxfromwing
     {
       get
@@ -62,8 +62,8 @@ namespace Sdk.Ebx
     /// Index 0 is at offset 40. Five references at 24, 32, 40, 48 and 56 end at 64.
     /// </summary>
     [EbxFieldMeta(49, 40, typeof(AttribSchema_perks_trigger_gkoneononedefending), false, 0)]
-    [FieldIndex((int)0)]
-    [Hash((int)-1399437159)]
+    [FieldIndex(0)]
+    [Hash(-1399437159)]
     public PointerRef perks_trigger_gkoneononedefending
     {
       get
@@ -79,8 +79,8 @@ namespace Sdk.Ebx
 
 
     [EbxFieldMeta(49, 48, typeof(AttribSchema_perks_trigger_oneononedefending), false, 0)]
-    [FieldIndex((int)1)]
-    [Hash((int)757216216)]
+    [FieldIndex(1)]
+    [Hash(757216216)]
     public PointerRef perks_trigger_oneononedefending
     {
       get
@@ -100,8 +100,8 @@ namespace Sdk.Ebx
     /// exactly once.
     /// </summary>
     [EbxFieldMeta(49, 56, typeof(AttribSchema_perks_trigger_oneonone), false, 0)]
-    [FieldIndex((int)2)]
-    [Hash((int)1071096779)]
+    [FieldIndex(2)]
+    [Hash(1071096779)]
     public PointerRef perks_trigger_oneonone
     {
       get

@@ -21,8 +21,8 @@ namespace Sdk.Ebx
     /// cover 0 to 13, each used once and in a different order from the declarations.
     /// </summary>
     [EbxFieldMeta(49, 24, typeof(AttribSchema_pm_attributeboosts_overrides), false, 0)]
-    [FieldIndex((int)0)]
-    [Hash((int)-1161854262)]
+    [FieldIndex(0)]
+    [Hash(-1161854262)]
     public PointerRef pm_attributeboosts_overrides
     {
       get
@@ -42,8 +42,8 @@ namespace Sdk.Ebx
     /// gives a storage position.
     /// </summary>
     [EbxFieldMeta(49, 32, typeof(AttribSchema_pm_attributeboosts_goalie), false, 0)]
-    [FieldIndex((int)13)]
-    [Hash((int)-1567660575)]
+    [FieldIndex(13)]
+    [Hash(-1567660575)]
     public PointerRef pm_attributeboosts_goalie
     {
       get
@@ -63,8 +63,8 @@ namespace Sdk.Ebx
     /// hash, index and offset tell them apart.
     /// </summary>
     [EbxFieldMeta(49, 40, typeof(AttribSchema_pm_attributeboosts_player), false, 0)]
-    [FieldIndex((int)1)]
-    [Hash((int)2004312845)]
+    [FieldIndex(1)]
+    [Hash(2004312845)]
     public PointerRef pm_attributeboosts_player
     {
       get
@@ -83,8 +83,8 @@ namespace Sdk.Ebx
     /// Offset 48 is 24 + 3×8, since this is the fourth declared reference. Its field index is 5.
     /// </summary>
     [EbxFieldMeta(49, 48, typeof(AttribSchema_pm_attributeboosts_player), false, 0)]
-    [FieldIndex((int)5)]
-    [Hash((int)-283656397)]
+    [FieldIndex(5)]
+    [Hash(-283656397)]
     public PointerRef pm_attributeboosts_midfielder
     {
       get
@@ -100,8 +100,8 @@ namespace Sdk.Ebx
 
 
     [EbxFieldMeta(49, 56, typeof(AttribSchema_pm_attributeboosts_player), false, 0)]
-    [FieldIndex((int)7)]
-    [Hash((int)828746822)]
+    [FieldIndex(7)]
+    [Hash(828746822)]
     public PointerRef pm_attributeboosts_defendingmidfielder
     {
       get
@@ -117,8 +117,8 @@ namespace Sdk.Ebx
 
 
     [EbxFieldMeta(49, 64, typeof(AttribSchema_pm_attributeboosts_player), false, 0)]
-    [FieldIndex((int)6)]
-    [Hash((int)121568987)]
+    [FieldIndex(6)]
+    [Hash(121568987)]
     public PointerRef pm_attributeboosts_centralmidfielder
     {
       get
@@ -137,8 +137,8 @@ namespace Sdk.Ebx
     /// Index 12 sits at offset 72. Index order and offset order are unrelated across this class.
     /// </summary>
     [EbxFieldMeta(49, 72, typeof(AttribSchema_pm_attributeboosts_player), false, 0)]
-    [FieldIndex((int)12)]
-    [Hash((int)1490907337)]
+    [FieldIndex(12)]
+    [Hash(1490907337)]
     public PointerRef pm_attributeboosts_fullback
     {
       get
@@ -154,8 +154,8 @@ namespace Sdk.Ebx
 
 
     [EbxFieldMeta(49, 80, typeof(AttribSchema_pm_attributeboosts_player), false, 0)]
-    [FieldIndex((int)11)]
-    [Hash((int)-2022431335)]
+    [FieldIndex(11)]
+    [Hash(-2022431335)]
     public PointerRef pm_attributeboosts_centerback
     {
       get
@@ -171,8 +171,8 @@ namespace Sdk.Ebx
 
 
     [EbxFieldMeta(49, 88, typeof(AttribSchema_pm_attributeboosts_player), false, 0)]
-    [FieldIndex((int)3)]
-    [Hash((int)-698452189)]
+    [FieldIndex(3)]
+    [Hash(-698452189)]
     public PointerRef pm_attributeboosts_forward
     {
       get
@@ -188,8 +188,8 @@ namespace Sdk.Ebx
 
 
     [EbxFieldMeta(49, 96, typeof(AttribSchema_pm_attributeboosts_player), false, 0)]
-    [FieldIndex((int)10)]
-    [Hash((int)-2065597322)]
+    [FieldIndex(10)]
+    [Hash(-2065597322)]
     public PointerRef pm_attributeboosts_defender
     {
       get
@@ -205,8 +205,8 @@ namespace Sdk.Ebx
 
 
     [EbxFieldMeta(49, 104, typeof(AttribSchema_pm_attributeboosts_player), false, 0)]
-    [FieldIndex((int)9)]
-    [Hash((int)-1105351596)]
+    [FieldIndex(9)]
+    [Hash(-1105351596)]
     public PointerRef pm_attributeboosts_sidemidfielder
     {
       get
@@ -222,8 +222,8 @@ namespace Sdk.Ebx
 
 
     [EbxFieldMeta(49, 112, typeof(AttribSchema_pm_attributeboosts_player), false, 0)]
-    [FieldIndex((int)2)]
-    [Hash((int)135740943)]
+    [FieldIndex(2)]
+    [Hash(135740943)]
     public PointerRef pm_attributeboosts_attacker
     {
       get
@@ -239,8 +239,8 @@ namespace Sdk.Ebx
 
 
     [EbxFieldMeta(49, 120, typeof(AttribSchema_pm_attributeboosts_player), false, 0)]
-    [FieldIndex((int)4)]
-    [Hash((int)-2069698721)]
+    [FieldIndex(4)]
+    [Hash(-2069698721)]
     public PointerRef pm_attributeboosts_winger
     {
       get
@@ -259,8 +259,8 @@ namespace Sdk.Ebx
     /// This is the last slot: offset 128 = 24 + 13×8, covering bytes 128 to 135.
     /// </summary>
     [EbxFieldMeta(49, 128, typeof(AttribSchema_pm_attributeboosts_player), false, 0)]
-    [FieldIndex((int)8)]
-    [Hash((int)632379205)]
+    [FieldIndex(8)]
+    [Hash(632379205)]
     public PointerRef pm_attributeboosts_attackingmidfielder
     {
       get

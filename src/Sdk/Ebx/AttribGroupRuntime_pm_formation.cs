@@ -21,8 +21,8 @@ namespace Sdk.Ebx
     /// match the stored layout.
     /// </summary>
     [EbxFieldMeta(49, 24, typeof(AttribSchema_pm_formation_normpos), false, 0)]
-    [FieldIndex((int)0)]
-    [Hash((int)777247818)]
+    [FieldIndex(0)]
+    [Hash(777247818)]
     public PointerRef pm_formation_normpos
     {
       get

@@ -21,8 +21,8 @@ namespace Sdk.Ebx
     /// match the stored layout on its own.
     /// </summary>
     [EbxFieldMeta(49, 24, typeof(AttribSchema_pm_killswitches_ucc), false, 0)]
-    [FieldIndex((int)0)]
-    [Hash((int)-1463042938)]
+    [FieldIndex(0)]
+    [Hash(-1463042938)]
     public PointerRef pm_killswitches_ucc
     {
       get
@@ -42,8 +42,8 @@ namespace Sdk.Ebx
     /// stays fixed even if the property is renamed.
     /// </summary>
     [EbxFieldMeta(49, 32, typeof(AttribSchema_pm_killswitches_mimic), false, 0)]
-    [FieldIndex((int)1)]
-    [Hash((int)850769790)]
+    [FieldIndex(1)]
+    [Hash(850769790)]
     public PointerRef pm_killswitches_mimic
     {
       get

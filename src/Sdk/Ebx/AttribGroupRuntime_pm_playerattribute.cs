@@ -21,8 +21,8 @@ namespace Sdk.Ebx
     /// at 32, so each pointer reference takes 8 bytes.
     /// </summary>
     [EbxFieldMeta(49, 24, typeof(AttribSchema_pm_playerattribute_attributes), false, 0)]
-    [FieldIndex((int)0)]
-    [Hash((int)-2113992709)]
+    [FieldIndex(0)]
+    [Hash(-2113992709)]
     public PointerRef pm_playerattribute_attributes
     {
       get
@@ -42,8 +42,8 @@ namespace Sdk.Ebx
     /// where this reference is read or written.
     /// </summary>
     [EbxFieldMeta(49, 32, typeof(AttribSchema_pm_playerattribute_accelcurvetype), false, 0)]
-    [FieldIndex((int)1)]
-    [Hash((int)-1191137953)]
+    [FieldIndex(1)]
+    [Hash(-1191137953)]
     public PointerRef pm_playerattribute_accelcurvetype
     {
       get

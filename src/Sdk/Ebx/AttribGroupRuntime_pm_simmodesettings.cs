@@ -21,8 +21,8 @@ namespace Sdk.Ebx
     /// groups.
     /// </summary>
     [EbxFieldMeta(49, 24, typeof(AttribSchema_pm_simmodesettings), false, 0)]
-    [FieldIndex((int)0)]
-    [Hash((int)-1439909253)]
+    [FieldIndex(0)]
+    [Hash(-1439909253)]
     public PointerRef simmodesettings
     {
       get

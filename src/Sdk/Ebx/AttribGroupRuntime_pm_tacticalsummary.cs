@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Group that holds one link to a tactical summary schema. The type code 49 on its field is
     /// also used by the team tactics group, so links are read and written the same way in both.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "TormetroGPAttribulatorShared")]
+    [EbxClassMetaAttribute(48, 8, 16, "TormetroGPAttribulatorShared")]
     [GuidAttribute("eab35330-367a-48ab-355e-06a22e9ba016")]
     [TypeInfoGuidAttribute("48ab367a-5e35-a206-2e9b-a016a07caec3")]
     [HashAttribute(1716974103)]
@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
         /// typeof argument limits what the link may point to.
         /// </summary>
         [HashAttribute(-451080147)]
-        [EbxFieldMetaAttribute((ushort)49, 24, typeof(AttribSchema_pm_tacticalsummary), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 24, typeof(AttribSchema_pm_tacticalsummary), false, 0)]
         [FieldIndexAttribute(0)]
         public PointerRef tacticalsummary {
             get {

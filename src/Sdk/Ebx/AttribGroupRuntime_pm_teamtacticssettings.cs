@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Same layout as the tactical summary group: one link field at offset 24 with index 0. Only
     /// the schema type it targets differs.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "TormetroGPAttribulatorShared")]
+    [EbxClassMetaAttribute(48, 8, 16, "TormetroGPAttribulatorShared")]
     [GuidAttribute("42479013-cee3-5940-02ec-ed4a888c52df")]
     [TypeInfoGuidAttribute("5940cee3-ec02-4aed-888c-52df038616f1")]
     [HashAttribute(-491659717)]
@@ -18,7 +18,7 @@ namespace Sdk.Ebx {
         /// identifies the field by name, separately from its index.
         /// </summary>
         [HashAttribute(-1378169143)]
-        [EbxFieldMetaAttribute((ushort)49, 24, typeof(AttribSchema_pm_teamtacticssettings), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 24, typeof(AttribSchema_pm_teamtacticssettings), false, 0)]
         [FieldIndexAttribute(0)]
         public PointerRef teamtacticssettings {
             get {

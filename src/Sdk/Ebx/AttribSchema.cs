@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Base of every attribute schema. Subclasses number their own fields from index 2 up, because
     /// this class takes index 1.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "AttribulatorShared")]
+    [EbxClassMetaAttribute(48, 8, 24, "AttribulatorShared")]
     [GuidAttribute("69fabe31-6f06-cfc2-f883-2cc73ce35b03")]
     [TypeInfoGuidAttribute("cfc26f06-83f8-c72c-3ce3-5b03fe8d1cad")]
     [HashAttribute(-1179341205)]
@@ -18,7 +18,7 @@ namespace Sdk.Ebx {
         /// subclass.
         /// </summary>
         [HashAttribute(-683290673)]
-        [EbxFieldMetaAttribute((ushort)16627, 32, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 32, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public int BaseField {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Facial animation thresholds. It holds seven floats at offsets 40 to 64, 4 bytes apart, with
     /// indices 2 to 8 in alphabetical order of name.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)56, "TormetroGPAttribulatorShared")]
+    [EbxClassMetaAttribute(48, 8, 56, "TormetroGPAttribulatorShared")]
     [GuidAttribute("e1517495-48dd-11c7-bf92-696944061e8c")]
     [TypeInfoGuidAttribute("11c748dd-92bf-6969-4406-1e8caa96674f")]
     [HashAttribute(2082094922)]
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
         /// are independent.
         /// </summary>
         [HashAttribute(-618433473)]
-        [EbxFieldMetaAttribute((ushort)16691, 40, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 40, (System.Type)null, false, 0)]
         [FieldIndexAttribute(8)]
         public float FACE_ShortTermFatigueThreshold {
             get {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
         /// Index 2, the lowest here, follows the base class's index 1.
         /// </summary>
         [HashAttribute(1973962996)]
-        [EbxFieldMetaAttribute((ushort)16691, 44, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 44, (System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public float FACE_AnticipationDistance {
             get {
@@ -62,7 +62,7 @@ namespace Sdk.Ebx {
         /// The names alone do not show which comes first.
         /// </summary>
         [HashAttribute(545657308)]
-        [EbxFieldMetaAttribute((ushort)16691, 48, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 48, (System.Type)null, false, 0)]
         [FieldIndexAttribute(7)]
         public float FACE_LongTermFatigueThreshold {
             get {
@@ -74,7 +74,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1383723351)]
-        [EbxFieldMetaAttribute((ushort)16691, 52, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 52, (System.Type)null, false, 0)]
         [FieldIndexAttribute(5)]
         public float FACE_GameFaceSpeedThreshold {
             get {
@@ -86,7 +86,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1220233130)]
-        [EbxFieldMetaAttribute((ushort)16691, 56, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 56, (System.Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public float FACE_EffortSpeedThreshold {
             get {
@@ -98,7 +98,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1435441056)]
-        [EbxFieldMetaAttribute((ushort)16691, 60, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 60, (System.Type)null, false, 0)]
         [FieldIndexAttribute(4)]
         public float FACE_FatiguedSpeedThreshold {
             get {
@@ -114,7 +114,7 @@ namespace Sdk.Ebx {
         /// FACE_LongTermFatigueThreshold at 7.
         /// </summary>
         [HashAttribute(856348697)]
-        [EbxFieldMetaAttribute((ushort)16691, 64, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 64, (System.Type)null, false, 0)]
         [FieldIndexAttribute(6)]
         public float FACE_JostlingEffortSpeedThreshold {
             get {

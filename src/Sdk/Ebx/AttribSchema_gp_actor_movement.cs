@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 	/// EbxFieldMeta and a FieldIndex. Keep all three in step with the property when renaming,
 	/// retyping or moving it.
 	/// </summary>
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)728, "TormetroGPAttribulatorShared")]
+	[EbxClassMeta(48, 8, 728, "TormetroGPAttribulatorShared")]
 	[Guid("d59d6535-e07a-efed-52cb-c9806b96dde2")]
 	[TypeInfoGuid("efede07a-cb52-80c9-6b96-dde29300ad50")]
 	[Hash(-56965984)]	public class AttribSchema_gp_actor_movement : AttribSchema

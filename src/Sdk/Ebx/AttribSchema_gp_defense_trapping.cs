@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 	/// carry the identity and layout used to read and write this type in the binary asset, so edit
 	/// them only together with the asset format.
 	/// </summary>
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)56, "TormetroGPAttribulatorShared")]
+	[EbxClassMeta(48, 8, 56, "TormetroGPAttribulatorShared")]
 	[Guid("a9b8ff3a-a7c8-bca1-bf40-5dc789bdfdc3")]
 	[TypeInfoGuid("bca1a7c8-40bf-c75d-89bd-fdc3523ffddc")]
 	[Hash(-782593394)]
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
 		/// from one float to the next, starting at 40.
 		/// </summary>
 		[Hash(-658301137)]
-		[EbxFieldMeta((ushort)16691, 40u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 40u, null, false, 0)]
 		[FieldIndex(8)]
 		public float Tackleback_PreferedSideDeltaMin
 		{
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(-1133432577)]
-		[EbxFieldMeta((ushort)16691, 44u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 44u, null, false, 0)]
 		[FieldIndex(2)]
 		public float Tackleback_OppToTouchDeltaMax
 		{
@@ -45,7 +45,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(-501575208)]
-		[EbxFieldMeta((ushort)16691, 48u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 48u, null, false, 0)]
 		[FieldIndex(7)]
 		public float Tackleback_OppApproachAngleDeltaMin
 		{
@@ -59,7 +59,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(671119379)]
-		[EbxFieldMeta((ushort)16691, 52u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 52u, null, false, 0)]
 		[FieldIndex(5)]
 		public float Tackleback_BalloutOnlineDeltaMax
 		{
@@ -73,7 +73,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(1687479900)]
-		[EbxFieldMeta((ushort)16691, 56u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 56u, null, false, 0)]
 		[FieldIndex(3)]
 		public float Tackleback_FacingAngleDeltaMin
 		{
@@ -87,7 +87,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(120669640)]
-		[EbxFieldMeta((ushort)16691, 60u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 60u, null, false, 0)]
 		[FieldIndex(4)]
 		public float Tackleback_ReachDeltaMax
 		{
@@ -101,7 +101,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(-289694728)]
-		[EbxFieldMeta((ushort)16691, 64u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 64u, null, false, 0)]
 		[FieldIndex(6)]
 		public float Tackleback_OppApproachSpeedMin
 		{

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Menu timing values, mostly counted in ticks as the names say. The setters store the values
 	/// as given, so zero or negative counts are not rejected here.
 	/// </summary>
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)72, "TormetroGPAttribulatorShared")]
+	[EbxClassMeta(48, 8, 72, "TormetroGPAttribulatorShared")]
 	[Guid("10ab33c2-4167-3994-bb93-5226ef6a07bf")]
 	[TypeInfoGuid("39944167-93bb-2652-ef6a-07bf8c7a1e58")]
 	[Hash(-1306638350)]
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
 		/// two bool fields that follow use 84 and 85, one apart.
 		/// </summary>
 		[Hash(1103587430)]
-		[EbxFieldMeta((ushort)16627, 40u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 40u, null, false, 0)]
 		[FieldIndex(12)]
 		public int Dpad_TicksToWaitForComms
 		{
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(-1401935577)]
-		[EbxFieldMeta((ushort)16627, 44u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 44u, null, false, 0)]
 		[FieldIndex(2)]
 		public int Dpad_TicksToStayInState
 		{
@@ -43,7 +43,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(-1855985297)]
-		[EbxFieldMeta((ushort)16627, 48u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 48u, null, false, 0)]
 		[FieldIndex(7)]
 		public int Dpad_TacticsExecutionDelay
 		{
@@ -61,7 +61,7 @@ namespace Sdk.Ebx
 		/// changing one does not affect the other.
 		/// </summary>
 		[Hash(-1026676683)]
-		[EbxFieldMeta((ushort)16627, 52u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 52u, null, false, 0)]
 		[FieldIndex(8)]
 		public int Dpad_TacticsExecutionDelayInSetplay
 		{
@@ -75,7 +75,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(-568655873)]
-		[EbxFieldMeta((ushort)16627, 56u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 56u, null, false, 0)]
 		[FieldIndex(3)]
 		public int Dpad_TicksToStayInStateAfterExecution
 		{
@@ -89,7 +89,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(-2026512580)]
-		[EbxFieldMeta((ushort)16627, 60u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 60u, null, false, 0)]
 		[FieldIndex(5)]
 		public int Dpad_MentalityExecutionDelay
 		{
@@ -103,7 +103,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(1810917613)]
-		[EbxFieldMeta((ushort)16627, 64u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 64u, null, false, 0)]
 		[FieldIndex(11)]
 		public int Dpad_TicksToWaitNotificationAfterKickOff
 		{
@@ -117,7 +117,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(2032676588)]
-		[EbxFieldMeta((ushort)16627, 68u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 68u, null, false, 0)]
 		[FieldIndex(10)]
 		public int Dpad_TicksToWaitDPadMenuAfterKickOff
 		{
@@ -131,7 +131,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(-1142250868)]
-		[EbxFieldMeta((ushort)16627, 72u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 72u, null, false, 0)]
 		[FieldIndex(4)]
 		public int Dpad_TicksToDebounceDPad
 		{
@@ -148,7 +148,7 @@ namespace Sdk.Ebx
 		/// Paired with Dpad_MentalityExecutionDelay; each is stored and edited independently.
 		/// </summary>
 		[Hash(539716687)]
-		[EbxFieldMeta((ushort)16627, 76u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 76u, null, false, 0)]
 		[FieldIndex(6)]
 		public int Dpad_MentalityExecutionDelayInSetplay
 		{
@@ -162,7 +162,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(1844694392)]
-		[EbxFieldMeta((ushort)16627, 80u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 80u, null, false, 0)]
 		[FieldIndex(9)]
 		public int Dpad_SuggestionNotificationDisplayLength
 		{
@@ -181,7 +181,7 @@ namespace Sdk.Ebx
 		/// field.
 		/// </summary>
 		[Hash(-1914680742)]
-		[EbxFieldMeta((ushort)16547, 84u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 84u, null, false, 0)]
 		[FieldIndex(13)]
 		public bool Dpad_CommsEnabled
 		{
@@ -195,7 +195,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(1540051128)]
-		[EbxFieldMeta((ushort)16547, 85u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 85u, null, false, 0)]
 		[FieldIndex(14)]
 		public bool Dpad_CommsReactionsEnabled
 		{

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Three red-card emotion values, all floats at layout numbers 40, 44 and 48.
 	/// </summary>
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)40, "TormetroGPAttribulatorShared")]
+	[EbxClassMeta(48, 8, 40, "TormetroGPAttribulatorShared")]
 	[Guid("692f6859-c728-a540-c5ed-825b87f8d4b3")]
 	[TypeInfoGuid("a540c728-edc5-5b82-87f8-d4b33b13d282")]
 	[Hash(1139888639)]
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 		/// attached to its own property.
 		/// </summary>
 		[Hash(-1241981790)]
-		[EbxFieldMeta((ushort)16691, 40u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 40u, null, false, 0)]
 		[FieldIndex(4)]
 		public float EE2_Choreo_EmotionScoreWeight_RedCard
 		{
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(1224057759)]
-		[EbxFieldMeta((ushort)16691, 44u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 44u, null, false, 0)]
 		[FieldIndex(2)]
 		public float EE2_Choreo_EmotionScoreThreshold_RedCardOpponent
 		{
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(822553132)]
-		[EbxFieldMeta((ushort)16691, 48u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 48u, null, false, 0)]
 		[FieldIndex(3)]
 		public float EE2_Choreo_EmotionScoreThreshold_RedCardTeam
 		{

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Emotion evaluation settings mixing two curve references, int counts and float weights. Each
 	/// property's FieldIndex (2 to 29) is unrelated to its declaration order.
 	/// </summary>
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)136, "TormetroGPAttribulatorShared")]
+	[EbxClassMeta(48, 8, 136, "TormetroGPAttribulatorShared")]
 	[Guid("88e969b2-d0da-0d71-8105-e632ccfe27b3")]
 	[TypeInfoGuid("0d71d0da-0581-32e6-ccfe-27b3a4d39844")]
 	[Hash(633940885)]
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 		/// field starts at 56.
 		/// </summary>
 		[Hash(-1073431308)]
-		[EbxFieldMeta((ushort)49, 40u, typeof(global::Sdk.Ebx.FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 40u, typeof(global::Sdk.Ebx.FloatCurve), false, 0)]
 		[FieldIndex(11)]
 		public PointerRef personalityEffectTable
 		{
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(-596185327)]
-		[EbxFieldMeta((ushort)49, 48u, typeof(global::Sdk.Ebx.FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 48u, typeof(global::Sdk.Ebx.FloatCurve), false, 0)]
 		[FieldIndex(12)]
 		public PointerRef xGtoScoringChanceTable
 		{
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
 		/// Changing a property's C# type requires the matching type code.
 		/// </summary>
 		[Hash(54662716)]
-		[EbxFieldMeta((ushort)16627, 56u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 56u, null, false, 0)]
 		[FieldIndex(6)]
 		public int numFoulsToBeConsideredPersistent
 		{
@@ -62,7 +62,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(-49724819)]
-		[EbxFieldMeta((ushort)16691, 60u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 60u, null, false, 0)]
 		[FieldIndex(13)]
 		public float teamCommonHappinessWeight
 		{
@@ -76,7 +76,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(-1576011516)]
-		[EbxFieldMeta((ushort)16691, 64u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 64u, null, false, 0)]
 		[FieldIndex(4)]
 		public float foulInfluenceFoulerEvalBreakawayDiscount
 		{
@@ -94,7 +94,7 @@ namespace Sdk.Ebx
 		/// separate fields. No ordering between them is checked here.
 		/// </summary>
 		[Hash(1257146605)]
-		[EbxFieldMeta((ushort)16691, 68u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 68u, null, false, 0)]
 		[FieldIndex(16)]
 		public float threatDistanceNear
 		{
@@ -108,7 +108,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(1812397834)]
-		[EbxFieldMeta((ushort)16691, 72u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 72u, null, false, 0)]
 		[FieldIndex(26)]
 		public float MaxMagnitudeOfAttitude
 		{
@@ -122,7 +122,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(-1252520348)]
-		[EbxFieldMeta((ushort)16691, 76u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 76u, null, false, 0)]
 		[FieldIndex(17)]
 		public float threatLevelMax
 		{
@@ -136,7 +136,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(-467918736)]
-		[EbxFieldMeta((ushort)16691, 80u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 80u, null, false, 0)]
 		[FieldIndex(20)]
 		public float thresholdHardChallengeFallSeverity
 		{
@@ -150,7 +150,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(826680569)]
-		[EbxFieldMeta((ushort)16691, 84u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 84u, null, false, 0)]
 		[FieldIndex(21)]
 		public float thresholdIgnoredMissedShot
 		{
@@ -164,7 +164,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(1581128377)]
-		[EbxFieldMeta((ushort)16627, 88u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 88u, null, false, 0)]
 		[FieldIndex(9)]
 		public int numPlayersToEvaluateIgnoredMissedShot
 		{
@@ -178,7 +178,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(2137760566)]
-		[EbxFieldMeta((ushort)16691, 92u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 92u, null, false, 0)]
 		[FieldIndex(3)]
 		public float badPassPasserReceiverPersonalityThreshold
 		{
@@ -192,7 +192,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(-1117155806)]
-		[EbxFieldMeta((ushort)16691, 96u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 96u, null, false, 0)]
 		[FieldIndex(5)]
 		public float foulInfluenceFoulerEvalWeightOnCardType
 		{
@@ -206,7 +206,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(1168481104)]
-		[EbxFieldMeta((ushort)16691, 100u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 100u, null, false, 0)]
 		[FieldIndex(22)]
 		public float generalTuningRatioForTimeLength
 		{
@@ -220,7 +220,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(-783635638)]
-		[EbxFieldMeta((ushort)16691, 104u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 104u, null, false, 0)]
 		[FieldIndex(14)]
 		public float teamCommonIntensityWeight
 		{
@@ -234,7 +234,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(712730223)]
-		[EbxFieldMeta((ushort)16691, 108u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 108u, null, false, 0)]
 		[FieldIndex(10)]
 		public float offsideInfluenceGoodOpportunityBonus
 		{
@@ -248,7 +248,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(1900339759)]
-		[EbxFieldMeta((ushort)16691, 112u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 112u, null, false, 0)]
 		[FieldIndex(2)]
 		public float badPassPasserReceiverHappinessThreshold
 		{
@@ -265,7 +265,7 @@ namespace Sdk.Ebx
 		/// Named as a threshold but stored as an int, unlike the float thresholds around it.
 		/// </summary>
 		[Hash(-263779594)]
-		[EbxFieldMeta((ushort)16627, 116u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 116u, null, false, 0)]
 		[FieldIndex(19)]
 		public int thresholdGreatSaveScore
 		{
@@ -279,7 +279,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(-966919607)]
-		[EbxFieldMeta((ushort)16691, 120u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 120u, null, false, 0)]
 		[FieldIndex(27)]
 		public float WeightForPersonalHappiness
 		{
@@ -293,7 +293,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(-1656497549)]
-		[EbxFieldMeta((ushort)16691, 124u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 124u, null, false, 0)]
 		[FieldIndex(28)]
 		public float WeightForPersonalIntensity
 		{
@@ -311,7 +311,7 @@ namespace Sdk.Ebx
 		/// independently; the setters do not enforce min ≤ max.
 		/// </summary>
 		[Hash(-1877806168)]
-		[EbxFieldMeta((ushort)16691, 128u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 128u, null, false, 0)]
 		[FieldIndex(24)]
 		public float MaxDistThresholdForAttitudeScale
 		{
@@ -325,7 +325,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(-2065009319)]
-		[EbxFieldMeta((ushort)16691, 132u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 132u, null, false, 0)]
 		[FieldIndex(29)]
 		public float WeightForRelationshipBias
 		{
@@ -339,7 +339,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(2088642888)]
-		[EbxFieldMeta((ushort)16691, 136u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 136u, null, false, 0)]
 		[FieldIndex(15)]
 		public float threatDistanceFar
 		{
@@ -353,7 +353,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(-151233668)]
-		[EbxFieldMeta((ushort)16627, 140u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 140u, null, false, 0)]
 		[FieldIndex(7)]
 		public int numMissedShotToBeConsideredPersistent
 		{
@@ -367,7 +367,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(-37935788)]
-		[EbxFieldMeta((ushort)16691, 144u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 144u, null, false, 0)]
 		[FieldIndex(25)]
 		public float ConversionRateOfEmotionalInfluenceToAttitudeBias
 		{
@@ -381,7 +381,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(-763720096)]
-		[EbxFieldMeta((ushort)16691, 148u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 148u, null, false, 0)]
 		[FieldIndex(23)]
 		public float MinDistThresholdForAttitudeScale
 		{
@@ -395,7 +395,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(398575554)]
-		[EbxFieldMeta((ushort)16627, 152u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 152u, null, false, 0)]
 		[FieldIndex(8)]
 		public int numOffsideToBeConsideredPersistent
 		{
@@ -409,7 +409,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(-825886193)]
-		[EbxFieldMeta((ushort)16691, 156u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 156u, null, false, 0)]
 		[FieldIndex(18)]
 		public float threatLevelMin
 		{

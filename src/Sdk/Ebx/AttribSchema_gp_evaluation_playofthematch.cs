@@ -9,7 +9,7 @@ namespace Sdk.Ebx
     /// ints. Offsets, hashes and FieldIndex values must stay exactly as declared, because fields
     /// are matched by this metadata and not by name.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)128, "TormetroGPAttribulatorShared")]
+    [EbxClassMeta(48, 8, 128, "TormetroGPAttribulatorShared")]
     [Guid("620778e3-1114-ec2c-c277-3952e0793827")]
     [TypeInfoGuid("ec2c1114-77c2-5239-e079-3827fefdaecb")]
     [Hash(429843576)]
@@ -21,7 +21,7 @@ namespace Sdk.Ebx
         /// would.
         /// </summary>
         [Hash(-668734499)]
-        [EbxFieldMeta((ushort)49, 40, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMeta(49, 40, typeof(FloatCurve), false, 0)]
         [FieldIndex(19)]
         public PointerRef POTM_SkillMovePlaybackQualityToFlair
         {
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1119770621)]
-        [EbxFieldMeta((ushort)49, 48, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMeta(49, 48, typeof(FloatCurve), false, 0)]
         [FieldIndex(20)]
         public PointerRef POTM_ScoreModifier_SkillMoveScore
         {
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-724196225)]
-        [EbxFieldMeta((ushort)49, 56, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMeta(49, 56, typeof(FloatCurve), false, 0)]
         [FieldIndex(15)]
         public PointerRef POTM_ScoreModifier_DefenseXG
         {
@@ -71,7 +71,7 @@ namespace Sdk.Ebx
         /// expects, which these types do not check.
         /// </summary>
         [Hash(-456388713)]
-        [EbxFieldMeta((ushort)68, 64, null, true, (ushort)16691)]
+        [EbxFieldMeta(68, 64, null, true, 16691)]
         [FieldIndex(4)]
         public List<float> POTM_ScoreWeight_ReplayType
         {
@@ -88,7 +88,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-102120623)]
-        [EbxFieldMeta((ushort)68, 72, null, true, (ushort)16691)]
+        [EbxFieldMeta(68, 72, null, true, 16691)]
         [FieldIndex(9)]
         public List<float> POTM_ScoreWeight_PlayStyleScore
         {
@@ -103,7 +103,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1553503188)]
-        [EbxFieldMeta((ushort)49, 80, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMeta(49, 80, typeof(FloatCurve), false, 0)]
         [FieldIndex(6)]
         public PointerRef POTM_ScoreWeight_SpeedOfPlay
         {
@@ -118,7 +118,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1116667700)]
-        [EbxFieldMeta((ushort)49, 88, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMeta(49, 88, typeof(FloatCurve), false, 0)]
         [FieldIndex(27)]
         public PointerRef POTM_ScoreModifier_NextGoalImportance
         {
@@ -133,7 +133,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-976671395)]
-        [EbxFieldMeta((ushort)68, 96, null, true, (ushort)16691)]
+        [EbxFieldMeta(68, 96, null, true, 16691)]
         [FieldIndex(3)]
         public List<float> POTM_ScoreWeight_ScoringContext
         {
@@ -148,7 +148,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-777443880)]
-        [EbxFieldMeta((ushort)49, 104, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMeta(49, 104, typeof(FloatCurve), false, 0)]
         [FieldIndex(5)]
         public PointerRef POTM_ScoreWeight_NumberOfPlayersInvolved
         {
@@ -167,7 +167,7 @@ namespace Sdk.Ebx
         /// down. The two are separate fields and are edited separately.
         /// </summary>
         [Hash(1663029234)]
-        [EbxFieldMeta((ushort)68, 112, null, true, (ushort)16691)]
+        [EbxFieldMeta(68, 112, null, true, 16691)]
         [FieldIndex(13)]
         public List<float> POTM_ScoreModifier_PassNumPlayersBeaten
         {
@@ -182,7 +182,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1776327313)]
-        [EbxFieldMeta((ushort)49, 120, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMeta(49, 120, typeof(FloatCurve), false, 0)]
         [FieldIndex(12)]
         public PointerRef POTM_ScoreModifier_PassGainedDistance
         {
@@ -197,7 +197,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(997609935)]
-        [EbxFieldMeta((ushort)49, 128, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMeta(49, 128, typeof(FloatCurve), false, 0)]
         [FieldIndex(8)]
         public PointerRef POTM_ScoreWeight_NumberOfShotsTaken
         {
@@ -212,7 +212,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(68116647)]
-        [EbxFieldMeta((ushort)68, 136, null, true, (ushort)16691)]
+        [EbxFieldMeta(68, 136, null, true, 16691)]
         [FieldIndex(2)]
         public List<float> POTM_ScoreWeight_SkillMoveDifficulty
         {
@@ -227,7 +227,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1493146378)]
-        [EbxFieldMeta((ushort)49, 144, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMeta(49, 144, typeof(FloatCurve), false, 0)]
         [FieldIndex(18)]
         public PointerRef POTM_SkillMoveContactQualityToFlair
         {
@@ -242,7 +242,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1721269660)]
-        [EbxFieldMeta((ushort)49, 152, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMeta(49, 152, typeof(FloatCurve), false, 0)]
         [FieldIndex(21)]
         public PointerRef POTM_ScoreModifier_DistanceGained
         {
@@ -257,7 +257,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1096973275)]
-        [EbxFieldMeta((ushort)49, 160, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMeta(49, 160, typeof(FloatCurve), false, 0)]
         [FieldIndex(16)]
         public PointerRef POTM_ScoreModifier_NumPlayersBeaten
         {
@@ -272,7 +272,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-108289836)]
-        [EbxFieldMeta((ushort)49, 168, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMeta(49, 168, typeof(FloatCurve), false, 0)]
         [FieldIndex(14)]
         public PointerRef POTM_ScoreModifier_ShotMaxXG
         {
@@ -287,7 +287,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(5454096)]
-        [EbxFieldMeta((ushort)49, 176, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMeta(49, 176, typeof(FloatCurve), false, 0)]
         [FieldIndex(10)]
         public PointerRef POTM_ScoreWeight_TimeElapsedFromLast
         {
@@ -306,7 +306,7 @@ namespace Sdk.Ebx
         /// ScoreWeight fields.
         /// </summary>
         [Hash(-377899157)]
-        [EbxFieldMeta((ushort)68, 184, null, true, (ushort)16691)]
+        [EbxFieldMeta(68, 184, null, true, 16691)]
         [FieldIndex(22)]
         public List<float> POTM_ScoreWeight_FinalScoringWeight
         {
@@ -321,7 +321,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-624884912)]
-        [EbxFieldMeta((ushort)49, 192, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMeta(49, 192, typeof(FloatCurve), false, 0)]
         [FieldIndex(7)]
         public PointerRef POTM_ScoreWeight_NumberOfSequences
         {
@@ -336,7 +336,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-928718167)]
-        [EbxFieldMeta((ushort)49, 200, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMeta(49, 200, typeof(FloatCurve), false, 0)]
         [FieldIndex(11)]
         public PointerRef POTM_ScoreModifier_PassReceiverXG
         {
@@ -351,7 +351,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1629138873)]
-        [EbxFieldMeta((ushort)49, 208, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMeta(49, 208, typeof(FloatCurve), false, 0)]
         [FieldIndex(17)]
         public PointerRef POTM_SkillMoveFancyScoreToFlairScore
         {
@@ -370,7 +370,7 @@ namespace Sdk.Ebx
         /// Changing one does not change the other.
         /// </summary>
         [Hash(2112444874)]
-        [EbxFieldMeta((ushort)16691, 216, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 216, null, false, 0)]
         [FieldIndex(26)]
         public float POTM_VoltaReplay_Qualifier_IndividualSequenceScoreThreshold
         {
@@ -389,7 +389,7 @@ namespace Sdk.Ebx
         /// is an int (16627). Fractional totals cannot be stored.
         /// </summary>
         [Hash(1555632640)]
-        [EbxFieldMeta((ushort)16691, 220, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 220, null, false, 0)]
         [FieldIndex(24)]
         public float POTM_Qualifier_IndividualSequenceScoreThreshold
         {
@@ -404,7 +404,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(219837305)]
-        [EbxFieldMeta((ushort)16627, 224, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 224, null, false, 0)]
         [FieldIndex(25)]
         public int POTM_VoltaReplay_Qualifier_TotalScoreThreshold
         {
@@ -422,7 +422,7 @@ namespace Sdk.Ebx
         /// Stored as an int at offset 228, directly after the Volta total threshold at 224.
         /// </summary>
         [Hash(1179865853)]
-        [EbxFieldMeta((ushort)16627, 228, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 228, null, false, 0)]
         [FieldIndex(23)]
         public int POTM_Qualifier_TotalScoreThreshold
         {

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// One contribution entry: a value, the kind of contribution, and whether the value acts as a
     /// modifier.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)40, "TormetroGPAttribulatorShared")]
+    [EbxClassMeta(48, 8, 40, "TormetroGPAttribulatorShared")]
     [Guid("d605a610-8a30-790d-d581-cf9479d60aee")]
     [TypeInfoGuid("790d8a30-81d5-94cf-79d6-0aeeee42ba50")]
     [Hash(1723119035)]
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         /// order of these properties.
         /// </summary>
         [Hash(-423618909)]
-        [EbxFieldMeta((ushort)16691, 40, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 40, null, false, 0)]
         [FieldIndex(4)]
         public float contributionValue
         {
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1611831262)]
-        [EbxFieldMeta((ushort)16517, 44, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 44, null, false, 0)]
         [FieldIndex(2)]
         public ContributionType contributionType
         {
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
         /// enforce anything about the value.
         /// </summary>
         [Hash(1834762746)]
-        [EbxFieldMeta((ushort)16547, 48, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 48, null, false, 0)]
         [FieldIndex(3)]
         public bool isModifier
         {

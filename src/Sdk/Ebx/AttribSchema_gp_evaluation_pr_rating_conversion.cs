@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Settings for converting a rating. Per-group lists sit beside single overall rates.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)40, "TormetroGPAttribulatorShared")]
+    [EbxClassMeta(48, 8, 40, "TormetroGPAttribulatorShared")]
     [Guid("77f8256a-27ea-376d-5ee8-af06362d74f2")]
     [TypeInfoGuid("376d27ea-e85e-06af-362d-74f22c55ccd6")]
     [Hash(-1113370207)]
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         /// class does not check that.
         /// </summary>
         [Hash(746892923)]
-        [EbxFieldMeta((ushort)68, 40, null, true, (ushort)16691)]
+        [EbxFieldMeta(68, 40, null, true, 16691)]
         [FieldIndex(5)]
         public List<float> deviationScaleRateGroups
         {
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1894767382)]
-        [EbxFieldMeta((ushort)68, 48, null, true, (ushort)16691)]
+        [EbxFieldMeta(68, 48, null, true, 16691)]
         [FieldIndex(4)]
         public List<float> offsetScaleRateGroups
         {
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
         /// 48.
         /// </summary>
         [Hash(-1223591338)]
-        [EbxFieldMeta((ushort)16691, 56, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 56, null, false, 0)]
         [FieldIndex(2)]
         public float ovrOffsetScaleRate
         {
@@ -66,7 +66,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1220888330)]
-        [EbxFieldMeta((ushort)16691, 60, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 60, null, false, 0)]
         [FieldIndex(3)]
         public float ovrDeviationScaleRate
         {

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Reference points for one statistic: minimum, 25th, 50th and 75th percentile values, maximum,
     /// plus a separate bonus cap.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)56, "TormetroGPAttribulatorShared")]
+    [EbxClassMeta(48, 8, 56, "TormetroGPAttribulatorShared")]
     [Guid("251e8e8c-43d2-0a53-39f3-915a5e562a58")]
     [TypeInfoGuid("0a5343d2-f339-5a91-5e56-2a582c2e32ef")]
     [Hash(-879039756)]
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         /// scale.
         /// </summary>
         [Hash(-1788136245)]
-        [EbxFieldMeta((ushort)16691, 40, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 40, null, false, 0)]
         [FieldIndex(8)]
         public float maxBonusRate
         {
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
         /// order, for example 0, 2, 4, 7, 12, when editing.
         /// </summary>
         [Hash(633208481)]
-        [EbxFieldMeta((ushort)16691, 44, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 44, null, false, 0)]
         [FieldIndex(2)]
         public float valMin
         {
@@ -55,7 +55,7 @@ namespace Sdk.Ebx
         /// relation between the two.
         /// </summary>
         [Hash(1110242373)]
-        [EbxFieldMeta((ushort)16691, 48, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 48, null, false, 0)]
         [FieldIndex(7)]
         public float valMaxForBonus
         {
@@ -74,7 +74,7 @@ namespace Sdk.Ebx
         /// memory layout does not follow percentile order.
         /// </summary>
         [Hash(-733630263)]
-        [EbxFieldMeta((ushort)16691, 52, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 52, null, false, 0)]
         [FieldIndex(5)]
         public float val75
         {
@@ -89,7 +89,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1696665295)]
-        [EbxFieldMeta((ushort)16691, 56, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 56, null, false, 0)]
         [FieldIndex(3)]
         public float val25
         {
@@ -104,7 +104,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1949729469)]
-        [EbxFieldMeta((ushort)16691, 60, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 60, null, false, 0)]
         [FieldIndex(4)]
         public float val50
         {
@@ -119,7 +119,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(535001558)]
-        [EbxFieldMeta((ushort)16691, 64, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 64, null, false, 0)]
         [FieldIndex(6)]
         public float valMax
         {

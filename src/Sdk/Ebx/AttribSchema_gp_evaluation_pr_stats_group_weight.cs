@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Per-group weighting: three parallel float lists and one fallback preset.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)40, "TormetroGPAttribulatorShared")]
+    [EbxClassMeta(48, 8, 40, "TormetroGPAttribulatorShared")]
     [Guid("d748619a-b318-65fe-89e4-d4cbedc5f8cf")]
     [TypeInfoGuid("65feb318-e489-cbd4-edc5-f8cf1bb7be74")]
     [Hash(-498017711)]
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         /// same group. An entry added to one list needs matching entries in the other two.
         /// </summary>
         [Hash(-1981896158)]
-        [EbxFieldMeta((ushort)68, 40, null, true, (ushort)16691)]
+        [EbxFieldMeta(68, 40, null, true, 16691)]
         [FieldIndex(2)]
         public List<float> statsGroupWeight
         {
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-686742082)]
-        [EbxFieldMeta((ushort)68, 48, null, true, (ushort)16691)]
+        [EbxFieldMeta(68, 48, null, true, 16691)]
         [FieldIndex(3)]
         public List<float> statsGroupRatingScale
         {
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(835501113)]
-        [EbxFieldMeta((ushort)68, 56, null, true, (ushort)16691)]
+        [EbxFieldMeta(68, 56, null, true, 16691)]
         [FieldIndex(4)]
         public List<float> statsGroupRatingOffset
         {
@@ -66,7 +66,7 @@ namespace Sdk.Ebx
         /// record.
         /// </summary>
         [Hash(1443713529)]
-        [EbxFieldMeta((ushort)16517, 64, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 64, null, false, 0)]
         [FieldIndex(5)]
         public TacticalRoleWeightPreset alternativeRoleWeightPreset
         {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// End-of-half delays, each in whole seconds as an int. Fractions cannot be stored.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)40, "TormetroGPAttribulatorShared")]
+    [EbxClassMeta(48, 8, 40, "TormetroGPAttribulatorShared")]
     [Guid("bed74adc-f8c1-b136-a583-50eaacfb2b76")]
     [TypeInfoGuid("b136f8c1-83a5-ea50-acfb-2b768fdf3fcf")]
     [Hash(1975923013)]
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         /// delay (3).
         /// </summary>
         [Hash(1017209104)]
-        [EbxFieldMeta((ushort)16627, 40, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 40, null, false, 0)]
         [FieldIndex(4)]
         public int EndHalfDelayPSOMissSeconds
         {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
         /// Nothing here checks the sign; a negative value is stored unchanged.
         /// </summary>
         [Hash(1629889654)]
-        [EbxFieldMeta((ushort)16627, 44, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 44, null, false, 0)]
         [FieldIndex(2)]
         public int EndHalfDelayStandardSeconds
         {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1378923128)]
-        [EbxFieldMeta((ushort)16627, 48, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 48, null, false, 0)]
         [FieldIndex(3)]
         public int EndHalfDelayOnGoalSeconds
         {

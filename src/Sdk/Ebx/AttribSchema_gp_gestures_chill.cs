@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         /// the field in the written asset.
         /// </summary>
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)16691, 40u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 40u, null, false, 0)]
         [Hash(2076830901)]
         public float MaxUrgency { get => _MaxUrgency; set => _MaxUrgency = value; }
         /// <summary>
@@ -26,39 +26,39 @@ namespace Sdk.Ebx
         /// on and off at the limit.
         /// </summary>
         [FieldIndex(6)]
-        [EbxFieldMeta((ushort)16691, 44u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 44u, null, false, 0)]
         [Hash(118539780)]
         public float MaxPassProbabilityIfAlreadyDoing { get => _MaxPassProbabilityIfAlreadyDoing; set => _MaxPassProbabilityIfAlreadyDoing = value; }
         [FieldIndex(10)]
-        [EbxFieldMeta((ushort)16691, 48u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 48u, null, false, 0)]
         [Hash(-2141703359)]
         public float MinDistancePossessorToClosestOpponentIfAlreadyDoing { get => _MinDistancePossessorToClosestOpponentIfAlreadyDoing; set => _MinDistancePossessorToClosestOpponentIfAlreadyDoing = value; }
         [FieldIndex(9)]
-        [EbxFieldMeta((ushort)16691, 52u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 52u, null, false, 0)]
         [Hash(-329007150)]
         public float MinDistanceToClosestOpponent { get => _MinDistanceToClosestOpponent; set => _MinDistanceToClosestOpponent = value; }
         [FieldIndex(4)]
-        [EbxFieldMeta((ushort)16691, 56u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 56u, null, false, 0)]
         [Hash(-1186841275)]
         public float MaxSpeed { get => _MaxSpeed; set => _MaxSpeed = value; }
         [FieldIndex(11)]
-        [EbxFieldMeta((ushort)16691, 60u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 60u, null, false, 0)]
         [Hash(385548894)]
         public float MinDistancePossessorToClosestOpponent { get => _MinDistancePossessorToClosestOpponent; set => _MinDistancePossessorToClosestOpponent = value; }
         [FieldIndex(8)]
-        [EbxFieldMeta((ushort)16691, 64u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 64u, null, false, 0)]
         [Hash(1973516602)]
         public float MinDistanceToClosestOpponentIfAlreadyDoing { get => _MinDistanceToClosestOpponentIfAlreadyDoing; set => _MinDistanceToClosestOpponentIfAlreadyDoing = value; }
         [FieldIndex(3)]
-        [EbxFieldMeta((ushort)16691, 68u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 68u, null, false, 0)]
         [Hash(351740222)]
         public float MinEstimatedPassTime { get => _MinEstimatedPassTime; set => _MinEstimatedPassTime = value; }
         [FieldIndex(5)]
-        [EbxFieldMeta((ushort)16691, 72u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 72u, null, false, 0)]
         [Hash(-889081969)]
         public float MinDistanceToGoalLine { get => _MinDistanceToGoalLine; set => _MinDistanceToGoalLine = value; }
         [FieldIndex(7)]
-        [EbxFieldMeta((ushort)16691, 76u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 76u, null, false, 0)]
         [Hash(867315956)]
         public float MaxPassProbability { get => _MaxPassProbability; set => _MaxPassProbability = value; }
         /// <summary>

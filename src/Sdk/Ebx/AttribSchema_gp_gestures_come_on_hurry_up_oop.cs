@@ -11,7 +11,7 @@ namespace Sdk.Ebx
     public class AttribSchema_gp_gestures_come_on_hurry_up_oop : AttribSchema
     {
         [FieldIndex(6)]
-        [EbxFieldMeta((ushort)16691, 40u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 40u, null, false, 0)]
         [Hash(1209611396)]
         public float MaxDistanceToRestartPosition { get => _MaxDistanceToRestartPosition; set => _MaxDistanceToRestartPosition = value; }
         /// <summary>
@@ -19,15 +19,15 @@ namespace Sdk.Ebx
         /// name share one hash, so it must stay identical across classes.
         /// </summary>
         [FieldIndex(5)]
-        [EbxFieldMeta((ushort)16691, 44u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 44u, null, false, 0)]
         [Hash(-1186841275)]
         public float MaxSpeed { get => _MaxSpeed; set => _MaxSpeed = value; }
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)16691, 48u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 48u, null, false, 0)]
         [Hash(-1114965463)]
         public float MaxDistanceBetweenPlayers { get => _MaxDistanceBetweenPlayers; set => _MaxDistanceBetweenPlayers = value; }
         [FieldIndex(3)]
-        [EbxFieldMeta((ushort)16691, 52u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 52u, null, false, 0)]
         [Hash(-450218395)]
         public float MinMatchIntensity { get => _MinMatchIntensity; set => _MinMatchIntensity = value; }
         /// <summary>
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
         /// The code here does not limit the range.
         /// </summary>
         [FieldIndex(4)]
-        [EbxFieldMeta((ushort)16691, 56u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 56u, null, false, 0)]
         [Hash(-1970139451)]
         public float SetPieceTimeOutMultiplier { get => _SetPieceTimeOutMultiplier; set => _SetPieceTimeOutMultiplier = value; }
         protected float _MaxDistanceToRestartPosition;

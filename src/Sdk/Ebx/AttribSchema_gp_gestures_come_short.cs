@@ -15,27 +15,27 @@ namespace Sdk.Ebx
         /// inline value. This is why these slots take 8 bytes instead of 4.
         /// </summary>
         [FieldIndex(16)]
-        [EbxFieldMeta((ushort)49, 40u, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMeta(49, 40u, typeof(FloatCurve), false, 0)]
         [Hash(-209591658)]
         public PointerRef ReceiverScoreFromSpeed { get => _ReceiverScoreFromSpeed; set => _ReceiverScoreFromSpeed = value; }
         [FieldIndex(17)]
-        [EbxFieldMeta((ushort)49, 48u, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMeta(49, 48u, typeof(FloatCurve), false, 0)]
         [Hash(-1497916233)]
         public PointerRef ReceiverScoreFromAngleDifferenceFromPossessorAndMove { get => _ReceiverScoreFromAngleDifferenceFromPossessorAndMove; set => _ReceiverScoreFromAngleDifferenceFromPossessorAndMove = value; }
         [FieldIndex(20)]
-        [EbxFieldMeta((ushort)49, 56u, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMeta(49, 56u, typeof(FloatCurve), false, 0)]
         [Hash(143722232)]
         public PointerRef ReceiverScoreFromAngleDifferenceFromSuggesterToPossessorAndToReceiver { get => _ReceiverScoreFromAngleDifferenceFromSuggesterToPossessorAndToReceiver; set => _ReceiverScoreFromAngleDifferenceFromSuggesterToPossessorAndToReceiver = value; }
         [FieldIndex(21)]
-        [EbxFieldMeta((ushort)49, 64u, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMeta(49, 64u, typeof(FloatCurve), false, 0)]
         [Hash(-735196874)]
         public PointerRef ReceiverScoreFromDistanceToPossessor { get => _ReceiverScoreFromDistanceToPossessor; set => _ReceiverScoreFromDistanceToPossessor = value; }
         [FieldIndex(19)]
-        [EbxFieldMeta((ushort)49, 72u, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMeta(49, 72u, typeof(FloatCurve), false, 0)]
         [Hash(-801303440)]
         public PointerRef ReceiverScoreFromAngleDifferenceFromSuggesterAndMove { get => _ReceiverScoreFromAngleDifferenceFromSuggesterAndMove; set => _ReceiverScoreFromAngleDifferenceFromSuggesterAndMove = value; }
         [FieldIndex(18)]
-        [EbxFieldMeta((ushort)49, 80u, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMeta(49, 80u, typeof(FloatCurve), false, 0)]
         [Hash(1721200288)]
         public PointerRef ReceiverScoreFromAngleDifferenceToPossessorAndMove { get => _ReceiverScoreFromAngleDifferenceToPossessorAndMove; set => _ReceiverScoreFromAngleDifferenceToPossessorAndMove = value; }
         /// <summary>
@@ -43,23 +43,23 @@ namespace Sdk.Ebx
         /// Inserting another curve would shift every offset below by 8.
         /// </summary>
         [FieldIndex(5)]
-        [EbxFieldMeta((ushort)16691, 88u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 88u, null, false, 0)]
         [Hash(-1837114049)]
         public float MinFreeForwardDistance { get => _MinFreeForwardDistance; set => _MinFreeForwardDistance = value; }
         [FieldIndex(7)]
-        [EbxFieldMeta((ushort)16691, 92u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 92u, null, false, 0)]
         [Hash(-997570453)]
         public float MinDistancePossessorToClosestTeammate { get => _MinDistancePossessorToClosestTeammate; set => _MinDistancePossessorToClosestTeammate = value; }
         [FieldIndex(4)]
-        [EbxFieldMeta((ushort)16691, 96u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 96u, null, false, 0)]
         [Hash(-1923789736)]
         public float MinFreeForwardDistanceIfAlreadyDoing { get => _MinFreeForwardDistanceIfAlreadyDoing; set => _MinFreeForwardDistanceIfAlreadyDoing = value; }
         [FieldIndex(10)]
-        [EbxFieldMeta((ushort)16691, 100u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 100u, null, false, 0)]
         [Hash(-1544640538)]
         public float MaxPossessorSpeedIfAlreadyDoing { get => _MaxPossessorSpeedIfAlreadyDoing; set => _MaxPossessorSpeedIfAlreadyDoing = value; }
         [FieldIndex(3)]
-        [EbxFieldMeta((ushort)16691, 104u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 104u, null, false, 0)]
         [Hash(1208620636)]
         public float MinElapsedTimeSincePossessionChange { get => _MinElapsedTimeSincePossessionChange; set => _MinElapsedTimeSincePossessionChange = value; }
         /// <summary>
@@ -68,11 +68,11 @@ namespace Sdk.Ebx
         /// that is compared with them.
         /// </summary>
         [FieldIndex(23)]
-        [EbxFieldMeta((ushort)16691, 108u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 108u, null, false, 0)]
         [Hash(-1197481526)]
         public float MinScore { get => _MinScore; set => _MinScore = value; }
         [FieldIndex(12)]
-        [EbxFieldMeta((ushort)16691, 112u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 112u, null, false, 0)]
         [Hash(-732455348)]
         public float MaxAbsAngleDifferenceToPossessorAndFaceIfAlreadyDoing { get => _MaxAbsAngleDifferenceToPossessorAndFaceIfAlreadyDoing; set => _MaxAbsAngleDifferenceToPossessorAndFaceIfAlreadyDoing = value; }
         /// <summary>
@@ -80,31 +80,31 @@ namespace Sdk.Ebx
         /// Serialization order and memory position are independent.
         /// </summary>
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)16691, 116u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 116u, null, false, 0)]
         [Hash(-243894441)]
         public float MaxTouchHeight { get => _MaxTouchHeight; set => _MaxTouchHeight = value; }
         [FieldIndex(14)]
-        [EbxFieldMeta((ushort)16691, 120u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 120u, null, false, 0)]
         [Hash(-794819702)]
         public float MinDistanceToOpponentGoalLine { get => _MinDistanceToOpponentGoalLine; set => _MinDistanceToOpponentGoalLine = value; }
         [FieldIndex(8)]
-        [EbxFieldMeta((ushort)16691, 124u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 124u, null, false, 0)]
         [Hash(343987066)]
         public float MaxSpeedIfAlreadyDoing { get => _MaxSpeedIfAlreadyDoing; set => _MaxSpeedIfAlreadyDoing = value; }
         [FieldIndex(13)]
-        [EbxFieldMeta((ushort)16691, 128u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 128u, null, false, 0)]
         [Hash(1554243101)]
         public float MaxAbsAngleDifferenceToPossessorAndFace { get => _MaxAbsAngleDifferenceToPossessorAndFace; set => _MaxAbsAngleDifferenceToPossessorAndFace = value; }
         [FieldIndex(11)]
-        [EbxFieldMeta((ushort)16691, 132u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 132u, null, false, 0)]
         [Hash(699633793)]
         public float MaxPossessorSpeed { get => _MaxPossessorSpeed; set => _MaxPossessorSpeed = value; }
         [FieldIndex(22)]
-        [EbxFieldMeta((ushort)16691, 136u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 136u, null, false, 0)]
         [Hash(408123030)]
         public float MinScoreIfAlreadyDoingOrBoost { get => _MinScoreIfAlreadyDoingOrBoost; set => _MinScoreIfAlreadyDoingOrBoost = value; }
         [FieldIndex(6)]
-        [EbxFieldMeta((ushort)16691, 140u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 140u, null, false, 0)]
         [Hash(1418891988)]
         public float MinDistancePossessorToClosestTeammateIfAlreadyDoing { get => _MinDistancePossessorToClosestTeammateIfAlreadyDoing; set => _MinDistancePossessorToClosestTeammateIfAlreadyDoing = value; }
         /// <summary>
@@ -112,11 +112,11 @@ namespace Sdk.Ebx
         /// and MaxPossessorSpeed use distinct hashes because they limit different players.
         /// </summary>
         [FieldIndex(9)]
-        [EbxFieldMeta((ushort)16691, 144u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 144u, null, false, 0)]
         [Hash(-1186841275)]
         public float MaxSpeed { get => _MaxSpeed; set => _MaxSpeed = value; }
         [FieldIndex(15)]
-        [EbxFieldMeta((ushort)16691, 148u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 148u, null, false, 0)]
         [Hash(-1302118246)]
         public float ReceiverMaxSpeed { get => _ReceiverMaxSpeed; set => _ReceiverMaxSpeed = value; }
         /// <summary>

@@ -15,19 +15,19 @@ namespace Sdk.Ebx
         /// complaint target, based on how near the referee was to the foul.
         /// </summary>
         [FieldIndex(6)]
-        [EbxFieldMeta((ushort)16691, 40u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 40u, null, false, 0)]
         [Hash(-445553981)]
         public float MaxDistanceFromRefereeToFoulToUseRefereeAsTarget { get => _MaxDistanceFromRefereeToFoulToUseRefereeAsTarget; set => _MaxDistanceFromRefereeToFoulToUseRefereeAsTarget = value; }
         [FieldIndex(10)]
-        [EbxFieldMeta((ushort)16691, 44u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 44u, null, false, 0)]
         [Hash(-1317510538)]
         public float MaxElapsedSecondsSinceCloseFoul { get => _MaxElapsedSecondsSinceCloseFoul; set => _MaxElapsedSecondsSinceCloseFoul = value; }
         [FieldIndex(9)]
-        [EbxFieldMeta((ushort)16691, 48u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 48u, null, false, 0)]
         [Hash(15050348)]
         public float MinCloseFoulIntensity { get => _MinCloseFoulIntensity; set => _MinCloseFoulIntensity = value; }
         [FieldIndex(4)]
-        [EbxFieldMeta((ushort)16691, 52u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 52u, null, false, 0)]
         [Hash(2076830901)]
         public float MaxUrgency { get => _MaxUrgency; set => _MaxUrgency = value; }
         /// <summary>
@@ -35,23 +35,23 @@ namespace Sdk.Ebx
         /// float.
         /// </summary>
         [FieldIndex(11)]
-        [EbxFieldMeta((ushort)16691, 56u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 56u, null, false, 0)]
         [Hash(-446938466)]
         public float Probability { get => _Probability; set => _Probability = value; }
         [FieldIndex(8)]
-        [EbxFieldMeta((ushort)16691, 60u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 60u, null, false, 0)]
         [Hash(540647454)]
         public float MaxAbsAngleToComplainTarget { get => _MaxAbsAngleToComplainTarget; set => _MaxAbsAngleToComplainTarget = value; }
         [FieldIndex(3)]
-        [EbxFieldMeta((ushort)16691, 64u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 64u, null, false, 0)]
         [Hash(-1186841275)]
         public float MaxSpeed { get => _MaxSpeed; set => _MaxSpeed = value; }
         [FieldIndex(5)]
-        [EbxFieldMeta((ushort)16691, 68u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 68u, null, false, 0)]
         [Hash(351740222)]
         public float MinEstimatedPassTime { get => _MinEstimatedPassTime; set => _MinEstimatedPassTime = value; }
         [FieldIndex(7)]
-        [EbxFieldMeta((ushort)16691, 72u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 72u, null, false, 0)]
         [Hash(-101449333)]
         public float MaxDistanceToComplainTarget { get => _MaxDistanceToComplainTarget; set => _MaxDistanceToComplainTarget = value; }
         /// <summary>
@@ -59,7 +59,7 @@ namespace Sdk.Ebx
         /// FieldIndex 2, the first data ordinal, yet it is stored last in the layout.
         /// </summary>
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)16547, 76u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 76u, null, false, 0)]
         [Hash(-1377775483)]
         public bool Enabled { get => _Enabled; set => _Enabled = value; }
         protected float _MaxDistanceFromRefereeToFoulToUseRefereeAsTarget;

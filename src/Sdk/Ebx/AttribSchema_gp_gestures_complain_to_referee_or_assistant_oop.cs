@@ -16,26 +16,26 @@ namespace Sdk.Ebx
         /// MaxElapsedSecondsSinceCloseFoul. Same-named fields share hashes across classes.
         /// </summary>
         [FieldIndex(9)]
-        [EbxFieldMeta((ushort)16691, 40u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 40u, null, false, 0)]
         [Hash(15050348)]
         public float MinCloseFoulIntensity { get => _MinCloseFoulIntensity; set => _MinCloseFoulIntensity = value; }
         [FieldIndex(5)]
-        [EbxFieldMeta((ushort)16691, 44u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 44u, null, false, 0)]
         [Hash(-1186841275)]
         public float MaxSpeed { get => _MaxSpeed; set => _MaxSpeed = value; }
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)16691, 48u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 48u, null, false, 0)]
         [Hash(-2058953837)]
         public float MinReactionIntensity { get => _MinReactionIntensity; set => _MinReactionIntensity = value; }
         [FieldIndex(8)]
-        [EbxFieldMeta((ushort)16691, 52u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 52u, null, false, 0)]
         [Hash(-1317510538)]
         public float MaxElapsedSecondsSinceCloseFoul { get => _MaxElapsedSecondsSinceCloseFoul; set => _MaxElapsedSecondsSinceCloseFoul = value; }
         /// <summary>
         /// The penalty box and corner limits restrict where on the pitch this complaint may happen.
         /// </summary>
         [FieldIndex(6)]
-        [EbxFieldMeta((ushort)16691, 56u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 56u, null, false, 0)]
         [Hash(1253166327)]
         public float MaxDistanceToPenaltyBox { get => _MaxDistanceToPenaltyBox; set => _MaxDistanceToPenaltyBox = value; }
         /// <summary>
@@ -43,19 +43,19 @@ namespace Sdk.Ebx
         /// the gesture rarer.
         /// </summary>
         [FieldIndex(10)]
-        [EbxFieldMeta((ushort)16691, 60u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 60u, null, false, 0)]
         [Hash(-1180106949)]
         public float MinDistanceToClosestPlayer { get => _MinDistanceToClosestPlayer; set => _MinDistanceToClosestPlayer = value; }
         [FieldIndex(3)]
-        [EbxFieldMeta((ushort)16691, 64u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 64u, null, false, 0)]
         [Hash(-420434176)]
         public float MaxDistanceToRefereeOrAssistant { get => _MaxDistanceToRefereeOrAssistant; set => _MaxDistanceToRefereeOrAssistant = value; }
         [FieldIndex(4)]
-        [EbxFieldMeta((ushort)16691, 68u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 68u, null, false, 0)]
         [Hash(-1918280158)]
         public float MaxAbsAngleToRefereeOrAssistant { get => _MaxAbsAngleToRefereeOrAssistant; set => _MaxAbsAngleToRefereeOrAssistant = value; }
         [FieldIndex(7)]
-        [EbxFieldMeta((ushort)16691, 72u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 72u, null, false, 0)]
         [Hash(-1695541758)]
         public float MaxDistanceToClosestCorner { get => _MaxDistanceToClosestCorner; set => _MaxDistanceToClosestCorner = value; }
         /// <summary>

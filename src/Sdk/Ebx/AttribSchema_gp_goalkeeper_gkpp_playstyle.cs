@@ -7,7 +7,7 @@ namespace Sdk.Ebx;
 /// per-field hashes, offsets and indices must match the stored data exactly; changing any of them
 /// breaks the mapping to existing files.
 /// </summary>
-[EbxClassMeta(48, 8, (ushort)120, "TormetroGPAttribulatorShared")]
+[EbxClassMeta(48, 8, 120, "TormetroGPAttribulatorShared")]
 [Guid("7cd14dad-20f0-5129-3fa4-14775c7f32d5")]
 [TypeInfoGuid("512920f0-a43f-7714-5c7f-32d5a8c73d83")]
 [Hash(825376941)]

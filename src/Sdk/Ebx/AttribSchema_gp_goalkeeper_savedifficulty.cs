@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// offset given as the second argument of EbxFieldMetaAttribute, not in FieldIndexAttribute
     /// order. A new member has to fit into both sequences without reusing an offset or an index.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)128, "TormetroGPAttribulatorShared")]
+    [EbxClassMetaAttribute(48, 8, 128, "TormetroGPAttribulatorShared")]
     [GuidAttribute("ad8b49f0-cd6f-807e-71f8-8716fb5248d7")]
     [TypeInfoGuidAttribute("807ecd6f-f871-1687-fb52-48d7e6fcf732")]
     [HashAttribute(896157565)]
@@ -20,7 +20,7 @@ namespace Sdk.Ebx
         /// where the value is read and written, not only how the member is listed.
         /// </summary>
         [HashAttribute(-510422)]
-        [EbxFieldMetaAttribute((ushort)0x31, 0x28, typeof(Sdk.Ebx.FloatCurve), false)]
+        [EbxFieldMetaAttribute(0x31, 0x28, typeof(Sdk.Ebx.FloatCurve), false)]
         [FieldIndexAttribute(17)]
         public PointerRef GK_Save_Difficulty_ScenarioContext_xGoT_ZDelta_Graph
         {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
         protected PointerRef _GK_Save_Difficulty_ScenarioContext_xGoT_ZDelta_Graph;
 
         [HashAttribute(586328192)]
-        [EbxFieldMetaAttribute((ushort)0x31, 0x30, typeof(Sdk.Ebx.FloatCurve), false)]
+        [EbxFieldMetaAttribute(0x31, 0x30, typeof(Sdk.Ebx.FloatCurve), false)]
         [FieldIndexAttribute(20)]
         public PointerRef GK_Save_Difficulty_BallContext_Spin_Graph
         {
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
         /// is one of the places where offset order and index order disagree.
         /// </summary>
         [HashAttribute(-2140924961)]
-        [EbxFieldMetaAttribute((ushort)0x31, 0x38, typeof(Sdk.Ebx.FloatCurve), false)]
+        [EbxFieldMetaAttribute(0x31, 0x38, typeof(Sdk.Ebx.FloatCurve), false)]
         [FieldIndexAttribute(18)]
         public PointerRef GK_Save_Difficulty_ScenarioContext_xGoT_YDelta_Graph
         {
@@ -58,7 +58,7 @@ namespace Sdk.Ebx
         protected PointerRef _GK_Save_Difficulty_ScenarioContext_xGoT_YDelta_Graph;
 
         [HashAttribute(1191870165)]
-        [EbxFieldMetaAttribute((ushort)0x31, 0x40, typeof(Sdk.Ebx.FloatCurve), false)]
+        [EbxFieldMetaAttribute(0x31, 0x40, typeof(Sdk.Ebx.FloatCurve), false)]
         [FieldIndexAttribute(19)]
         public PointerRef GK_Save_Difficulty_ScenarioContext_xGoT_GKDistanceToKickPlacement_Graph
         {
@@ -73,7 +73,7 @@ namespace Sdk.Ebx
         /// ZDelta/YDelta/GKDistance curves and the environment curves.
         /// </summary>
         [HashAttribute(-1279010003)]
-        [EbxFieldMetaAttribute((ushort)0x44, 0x48, typeof(Sdk.Ebx.FloatCurve), true, (ushort)0x30)]
+        [EbxFieldMetaAttribute(0x44, 0x48, typeof(Sdk.Ebx.FloatCurve), true, 0x30)]
         [FieldIndexAttribute(26)]
         public System.Collections.Generic.List<PointerRef> GK_Save_Difficulty_Level_Threshold
         {
@@ -90,7 +90,7 @@ namespace Sdk.Ebx
         protected System.Collections.Generic.List<PointerRef> _GK_Save_Difficulty_Level_Threshold = new System.Collections.Generic.List<PointerRef>();
 
         [HashAttribute(471005524)]
-        [EbxFieldMetaAttribute((ushort)0x31, 0x50, typeof(Sdk.Ebx.FloatCurve), false)]
+        [EbxFieldMetaAttribute(0x31, 0x50, typeof(Sdk.Ebx.FloatCurve), false)]
         [FieldIndexAttribute(24)]
         public PointerRef GK_Save_Difficulty_EnvironmentContext_Obstacle_Graph
         {
@@ -100,7 +100,7 @@ namespace Sdk.Ebx
         protected PointerRef _GK_Save_Difficulty_EnvironmentContext_Obstacle_Graph;
 
         [HashAttribute(-1600396753)]
-        [EbxFieldMetaAttribute((ushort)0x31, 0x58, typeof(Sdk.Ebx.FloatCurve), false)]
+        [EbxFieldMetaAttribute(0x31, 0x58, typeof(Sdk.Ebx.FloatCurve), false)]
         [FieldIndexAttribute(23)]
         public PointerRef GK_Save_Difficulty_EnvironmentContext_Pressure_Graph
         {
@@ -110,7 +110,7 @@ namespace Sdk.Ebx
         protected PointerRef _GK_Save_Difficulty_EnvironmentContext_Pressure_Graph;
 
         [HashAttribute(-346085569)]
-        [EbxFieldMetaAttribute((ushort)0x31, 0x60, typeof(Sdk.Ebx.FloatCurve), false)]
+        [EbxFieldMetaAttribute(0x31, 0x60, typeof(Sdk.Ebx.FloatCurve), false)]
         [FieldIndexAttribute(25)]
         public PointerRef GK_Save_Difficulty_EnvironmentContext_Wind_Graph
         {
@@ -120,7 +120,7 @@ namespace Sdk.Ebx
         protected PointerRef _GK_Save_Difficulty_EnvironmentContext_Wind_Graph;
 
         [HashAttribute(1482901904)]
-        [EbxFieldMetaAttribute((ushort)0x31, 0x68, typeof(Sdk.Ebx.FloatCurve), false)]
+        [EbxFieldMetaAttribute(0x31, 0x68, typeof(Sdk.Ebx.FloatCurve), false)]
         [FieldIndexAttribute(22)]
         public PointerRef GK_Save_Difficulty_BallContext_BallInAngle_Graph
         {
@@ -130,7 +130,7 @@ namespace Sdk.Ebx
         protected PointerRef _GK_Save_Difficulty_BallContext_BallInAngle_Graph;
 
         [HashAttribute(1275556966)]
-        [EbxFieldMetaAttribute((ushort)0x31, 0x70, typeof(Sdk.Ebx.FloatCurve), false)]
+        [EbxFieldMetaAttribute(0x31, 0x70, typeof(Sdk.Ebx.FloatCurve), false)]
         [FieldIndexAttribute(21)]
         public PointerRef GK_Save_Difficulty_BallContext_Speed_Graph
         {
@@ -145,7 +145,7 @@ namespace Sdk.Ebx
         /// a weight shifts every following offset by 4.
         /// </summary>
         [HashAttribute(-621300440)]
-        [EbxFieldMetaAttribute((ushort)0x4133, 0x78, null, false)]
+        [EbxFieldMetaAttribute(0x4133, 0x78, null, false)]
         [FieldIndexAttribute(14)]
         public System.Single GK_Save_Difficulty_EnvironmentContext_Obstacle_Weight
         {
@@ -161,7 +161,7 @@ namespace Sdk.Ebx
         /// offset.
         /// </summary>
         [HashAttribute(819890184)]
-        [EbxFieldMetaAttribute((ushort)0x4133, 0x7C, null, false)]
+        [EbxFieldMetaAttribute(0x4133, 0x7C, null, false)]
         [FieldIndexAttribute(5)]
         public System.Single GK_Save_Difficulty_ScenarioContext_xGoT_Weight
         {
@@ -175,7 +175,7 @@ namespace Sdk.Ebx
         /// BallInAngle and KickType.
         /// </summary>
         [HashAttribute(-690105234)]
-        [EbxFieldMetaAttribute((ushort)0x4133, 0x80, null, false)]
+        [EbxFieldMetaAttribute(0x4133, 0x80, null, false)]
         [FieldIndexAttribute(3)]
         public System.Single GK_Save_Difficulty_BallContext_Weight
         {
@@ -189,7 +189,7 @@ namespace Sdk.Ebx
         /// and Wind, indices 13 to 16. Weather has a weight but no matching curve in this class.
         /// </summary>
         [HashAttribute(510307169)]
-        [EbxFieldMetaAttribute((ushort)0x4133, 0x84, null, false)]
+        [EbxFieldMetaAttribute(0x4133, 0x84, null, false)]
         [FieldIndexAttribute(4)]
         public System.Single GK_Save_Difficulty_EnvironmentContext_Weight
         {
@@ -202,7 +202,7 @@ namespace Sdk.Ebx
         /// KickType, like Weather, has a weight but no curve member here.
         /// </summary>
         [HashAttribute(-1006791149)]
-        [EbxFieldMetaAttribute((ushort)0x4133, 0x88, null, false)]
+        [EbxFieldMetaAttribute(0x4133, 0x88, null, false)]
         [FieldIndexAttribute(12)]
         public System.Single GK_Save_Difficulty_BallContext_KickType_Weight
         {
@@ -212,7 +212,7 @@ namespace Sdk.Ebx
         protected System.Single _GK_Save_Difficulty_BallContext_KickType_Weight;
 
         [HashAttribute(-1727263070)]
-        [EbxFieldMetaAttribute((ushort)0x4133, 0x8C, null, false)]
+        [EbxFieldMetaAttribute(0x4133, 0x8C, null, false)]
         [FieldIndexAttribute(11)]
         public System.Single GK_Save_Difficulty_BallContext_BallInAngle_Weight
         {
@@ -222,7 +222,7 @@ namespace Sdk.Ebx
         protected System.Single _GK_Save_Difficulty_BallContext_BallInAngle_Weight;
 
         [HashAttribute(714607514)]
-        [EbxFieldMetaAttribute((ushort)0x4133, 0x90, null, false)]
+        [EbxFieldMetaAttribute(0x4133, 0x90, null, false)]
         [FieldIndexAttribute(8)]
         public System.Single GK_Save_Difficulty_ScenarioContext_xGoT_GKDistanceToKickPlacement_Weight
         {
@@ -236,7 +236,7 @@ namespace Sdk.Ebx
         /// weights run from 5 (xGoT) to 8 (GKDistanceToKickPlacement).
         /// </summary>
         [HashAttribute(-1065631424)]
-        [EbxFieldMetaAttribute((ushort)0x4133, 0x94, null, false)]
+        [EbxFieldMetaAttribute(0x4133, 0x94, null, false)]
         [FieldIndexAttribute(2)]
         public System.Single GK_Save_Difficulty_ScenarioContext_Weight
         {
@@ -246,7 +246,7 @@ namespace Sdk.Ebx
         protected System.Single _GK_Save_Difficulty_ScenarioContext_Weight;
 
         [HashAttribute(-1560937782)]
-        [EbxFieldMetaAttribute((ushort)0x4133, 0x98, null, false)]
+        [EbxFieldMetaAttribute(0x4133, 0x98, null, false)]
         [FieldIndexAttribute(9)]
         public System.Single GK_Save_Difficulty_BallContext_Spin_Weight
         {
@@ -256,7 +256,7 @@ namespace Sdk.Ebx
         protected System.Single _GK_Save_Difficulty_BallContext_Spin_Weight;
 
         [HashAttribute(1835904056)]
-        [EbxFieldMetaAttribute((ushort)0x4133, 0x9C, null, false)]
+        [EbxFieldMetaAttribute(0x4133, 0x9C, null, false)]
         [FieldIndexAttribute(15)]
         public System.Single GK_Save_Difficulty_EnvironmentContext_Weather_Weight
         {
@@ -266,7 +266,7 @@ namespace Sdk.Ebx
         protected System.Single _GK_Save_Difficulty_EnvironmentContext_Weather_Weight;
 
         [HashAttribute(220272338)]
-        [EbxFieldMetaAttribute((ushort)0x4133, 0xA0, null, false)]
+        [EbxFieldMetaAttribute(0x4133, 0xA0, null, false)]
         [FieldIndexAttribute(13)]
         public System.Single GK_Save_Difficulty_EnvironmentContext_Pressure_Weight
         {
@@ -280,7 +280,7 @@ namespace Sdk.Ebx
         /// and GKDistanceToKickPlacement have curves under xGoT.
         /// </summary>
         [HashAttribute(2103734107)]
-        [EbxFieldMetaAttribute((ushort)0x4133, 0xA4, null, false)]
+        [EbxFieldMetaAttribute(0x4133, 0xA4, null, false)]
         [FieldIndexAttribute(6)]
         public System.Single GK_Save_Difficulty_ScenarioContext_xG_Weight
         {
@@ -290,7 +290,7 @@ namespace Sdk.Ebx
         protected System.Single _GK_Save_Difficulty_ScenarioContext_xG_Weight;
 
         [HashAttribute(459511013)]
-        [EbxFieldMetaAttribute((ushort)0x4133, 0xA8, null, false)]
+        [EbxFieldMetaAttribute(0x4133, 0xA8, null, false)]
         [FieldIndexAttribute(7)]
         public System.Single GK_Save_Difficulty_ScenarioContext_xGoT_KickPlacement_Weight
         {
@@ -300,7 +300,7 @@ namespace Sdk.Ebx
         protected System.Single _GK_Save_Difficulty_ScenarioContext_xGoT_KickPlacement_Weight;
 
         [HashAttribute(-1359540564)]
-        [EbxFieldMetaAttribute((ushort)0x4133, 0xAC, null, false)]
+        [EbxFieldMetaAttribute(0x4133, 0xAC, null, false)]
         [FieldIndexAttribute(10)]
         public System.Single GK_Save_Difficulty_BallContext_Speed_Weight
         {
@@ -313,7 +313,7 @@ namespace Sdk.Ebx
         /// Last member by offset. It ends at 0xB4, so a field appended after it would start there.
         /// </summary>
         [HashAttribute(402254211)]
-        [EbxFieldMetaAttribute((ushort)0x4133, 0xB0, null, false)]
+        [EbxFieldMetaAttribute(0x4133, 0xB0, null, false)]
         [FieldIndexAttribute(16)]
         public System.Single GK_Save_Difficulty_EnvironmentContext_Wind_Weight
         {

@@ -9,7 +9,7 @@ namespace Sdk.Ebx
 	/// stored data, but changing a hash, offset or type breaks loading of existing assets.
 	/// </summary>
 	[Guid("7c8477c0-0652-e91f-c046-bd80e71822f1"), TypeInfoGuid("e91f0652-46c0-80bd-e718-22f1adc3b337"), Hash(-2013873881)]
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)144, "TormetroGPAttribulatorShared")]
+	[EbxClassMeta(48, 8, 144, "TormetroGPAttribulatorShared")]
 	public class AttribSchema_gp_kickerror_balltouch : AttribSchema
 	{
 		/// <summary>
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
 		/// offsets here run from 40 to 192 in steps of the field size, so the declaration order in
 		/// the file differs from both the offset order and the FieldIndex order.
 		/// </summary>
-		[Hash(1651618301), EbxFieldMeta((ushort)68, 40u, null, true, (ushort)16691), FieldIndex(5)]
+		[Hash(1651618301), EbxFieldMeta(68, 40u, null, true, 16691), FieldIndex(5)]
 		public List<float> ATTR_BallTouchDifficultyToMissRateMinForMinAttr
 		{
 			get
@@ -72,7 +72,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(46209262), EbxFieldMeta((ushort)68, 48u, null, true, (ushort)16691), FieldIndex(4)]
+		[Hash(46209262), EbxFieldMeta(68, 48u, null, true, 16691), FieldIndex(4)]
 		public List<float> ATTR_BallTouchDifficultyToMissRateMinForMaxAttr
 		{
 			get
@@ -90,7 +90,7 @@ namespace Sdk.Ebx
 		/// are spread across the file, and the serializer relies on them rather than on property
 		/// order.
 		/// </summary>
-		[Hash(259378592), EbxFieldMeta((ushort)49, 56u, typeof(FloatCurve), false, (ushort)0), FieldIndex(22)]
+		[Hash(259378592), EbxFieldMeta(49, 56u, typeof(FloatCurve), false, 0), FieldIndex(22)]
 		public PointerRef BallTouchDeflectShotMaxDistanceGraph
 		{
 			get
@@ -107,7 +107,7 @@ namespace Sdk.Ebx
 		/// The four DifficultyToMissRate lists pair Min and Max rates with the lowest and highest
 		/// attribute; the record does not check that they have the same length.
 		/// </summary>
-		[Hash(-2092073017), EbxFieldMeta((ushort)68, 64u, null, true, (ushort)16691), FieldIndex(3)]
+		[Hash(-2092073017), EbxFieldMeta(68, 64u, null, true, 16691), FieldIndex(3)]
 		public List<float> ATTR_BallTouchDifficultyToMissRateMaxForMinAttr
 		{
 			get
@@ -120,7 +120,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-203470695), EbxFieldMeta((ushort)49, 72u, typeof(FloatCurve), false, (ushort)0), FieldIndex(23)]
+		[Hash(-203470695), EbxFieldMeta(49, 72u, typeof(FloatCurve), false, 0), FieldIndex(23)]
 		public PointerRef BallTouchStretchShotBadAngleGraph
 		{
 			get
@@ -133,7 +133,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-1130117863), EbxFieldMeta((ushort)68, 80u, null, true, (ushort)16691), FieldIndex(2)]
+		[Hash(-1130117863), EbxFieldMeta(68, 80u, null, true, 16691), FieldIndex(2)]
 		public List<float> ATTR_BallTouchDifficultyToMissRateMaxForMaxAttr
 		{
 			get
@@ -146,7 +146,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-70566834), EbxFieldMeta((ushort)49, 88u, typeof(FloatCurve), false, (ushort)0), FieldIndex(30)]
+		[Hash(-70566834), EbxFieldMeta(49, 88u, typeof(FloatCurve), false, 0), FieldIndex(30)]
 		public PointerRef BallTouchGKMaxTouchTimeForCompeting
 		{
 			get
@@ -163,7 +163,7 @@ namespace Sdk.Ebx
 		/// The height miss-rate lists are independent fields; nothing here keeps the Max list
 		/// paired element by element with the Min list.
 		/// </summary>
-		[Hash(-593583535), EbxFieldMeta((ushort)68, 96u, null, true, (ushort)16691), FieldIndex(7)]
+		[Hash(-593583535), EbxFieldMeta(68, 96u, null, true, 16691), FieldIndex(7)]
 		public List<float> ATTR_BallTouchHeightToMissRateMax
 		{
 			get
@@ -176,7 +176,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-1982013390), EbxFieldMeta((ushort)49, 104u, typeof(FloatCurve), false, (ushort)0), FieldIndex(29)]
+		[Hash(-1982013390), EbxFieldMeta(49, 104u, typeof(FloatCurve), false, 0), FieldIndex(29)]
 		public PointerRef BallTouchTimeDeltaForCompetingWithGK
 		{
 			get
@@ -189,7 +189,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-183437616), EbxFieldMeta((ushort)68, 112u, null, true, (ushort)16691), FieldIndex(8)]
+		[Hash(-183437616), EbxFieldMeta(68, 112u, null, true, 16691), FieldIndex(8)]
 		public List<float> ATTR_BallTouchHeightToMissRateMin
 		{
 			get
@@ -206,7 +206,7 @@ namespace Sdk.Ebx
 		/// Float fields carry type code 16691 and sit at 4-byte steps from offset 120; the list
 		/// fields use code 68 with 16691 as their element type, marking them as arrays of floats.
 		/// </summary>
-		[Hash(1838451769), EbxFieldMeta((ushort)16691, 120u, null, false, (ushort)0), FieldIndex(17)]
+		[Hash(1838451769), EbxFieldMeta(16691, 120u, null, false, 0), FieldIndex(17)]
 		public float ATTR_MissStandTrapPerceptionModifyMin
 		{
 			get
@@ -219,7 +219,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(1608898649), EbxFieldMeta((ushort)16691, 124u, null, false, (ushort)0), FieldIndex(27)]
+		[Hash(1608898649), EbxFieldMeta(16691, 124u, null, false, 0), FieldIndex(27)]
 		public float BallTouchStretchShotMinDistToGoal
 		{
 			get
@@ -232,7 +232,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(2049146115), EbxFieldMeta((ushort)16691, 128u, null, false, (ushort)0), FieldIndex(21)]
+		[Hash(2049146115), EbxFieldMeta(16691, 128u, null, false, 0), FieldIndex(21)]
 		public float ATTR_MissStandTrapUnBalanceModifyMin
 		{
 			get
@@ -245,7 +245,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-137222389), EbxFieldMeta((ushort)16691, 132u, null, false, (ushort)0), FieldIndex(18)]
+		[Hash(-137222389), EbxFieldMeta(16691, 132u, null, false, 0), FieldIndex(18)]
 		public float ATTR_MissStandTrapPressureModifyMax
 		{
 			get
@@ -258,7 +258,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-2142381106), EbxFieldMeta((ushort)16691, 136u, null, false, (ushort)0), FieldIndex(28)]
+		[Hash(-2142381106), EbxFieldMeta(16691, 136u, null, false, 0), FieldIndex(28)]
 		public float BallTouchStretchShotOpponentDistanceFromTargetThreshold
 		{
 			get
@@ -271,7 +271,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(1721264825), EbxFieldMeta((ushort)16691, 140u, null, false, (ushort)0), FieldIndex(20)]
+		[Hash(1721264825), EbxFieldMeta(16691, 140u, null, false, 0), FieldIndex(20)]
 		public float ATTR_MissStandTrapUnBalanceModifyMax
 		{
 			get
@@ -288,7 +288,7 @@ namespace Sdk.Ebx
 		/// The four MissStandTrap speed values come as Min and Max speeds for the lowest and
 		/// highest attribute, giving two speed ranges.
 		/// </summary>
-		[Hash(716344382), EbxFieldMeta((ushort)16691, 144u, null, false, (ushort)0), FieldIndex(14)]
+		[Hash(716344382), EbxFieldMeta(16691, 144u, null, false, 0), FieldIndex(14)]
 		public float ATTR_MissStandTrapMinSpeedForMaxAttr
 		{
 			get
@@ -301,7 +301,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-456298506), EbxFieldMeta((ushort)16691, 148u, null, false, (ushort)0), FieldIndex(6)]
+		[Hash(-456298506), EbxFieldMeta(16691, 148u, null, false, 0), FieldIndex(6)]
 		public float ATTR_BallTouchHeadSpeedModifierForPowerHeader
 		{
 			get
@@ -314,7 +314,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(2040347359), EbxFieldMeta((ushort)16691, 152u, null, false, (ushort)0), FieldIndex(15)]
+		[Hash(2040347359), EbxFieldMeta(16691, 152u, null, false, 0), FieldIndex(15)]
 		public float ATTR_MissStandTrapMinSpeedForMinAttr
 		{
 			get
@@ -327,7 +327,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-2048473311), EbxFieldMeta((ushort)16691, 156u, null, false, (ushort)0), FieldIndex(10)]
+		[Hash(-2048473311), EbxFieldMeta(16691, 156u, null, false, 0), FieldIndex(10)]
 		public float ATTR_MissStandTrapBallBounceModifyMax
 		{
 			get
@@ -344,7 +344,7 @@ namespace Sdk.Ebx
 		/// The stretch-shot distance limits come in Min/Max pairs to goal and to the goalkeeper;
 		/// the record does not check that each Min is below its Max.
 		/// </summary>
-		[Hash(994280965), EbxFieldMeta((ushort)16691, 160u, null, false, (ushort)0), FieldIndex(25)]
+		[Hash(994280965), EbxFieldMeta(16691, 160u, null, false, 0), FieldIndex(25)]
 		public float BallTouchStretchShotMaxDistToGoal
 		{
 			get
@@ -360,7 +360,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// The coefficient is stored as a plain float with no range check here.
 		/// </summary>
-		[Hash(-150076017), EbxFieldMeta((ushort)16691, 164u, null, false, (ushort)0), FieldIndex(9)]
+		[Hash(-150076017), EbxFieldMeta(16691, 164u, null, false, 0), FieldIndex(9)]
 		public float ATTR_BallTouchMissRandomCoefficient
 		{
 			get
@@ -373,7 +373,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(83116405), EbxFieldMeta((ushort)16691, 168u, null, false, (ushort)0), FieldIndex(13)]
+		[Hash(83116405), EbxFieldMeta(16691, 168u, null, false, 0), FieldIndex(13)]
 		public float ATTR_MissStandTrapMaxSpeedForMinAttr
 		{
 			get
@@ -386,7 +386,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-48218193), EbxFieldMeta((ushort)16691, 172u, null, false, (ushort)0), FieldIndex(11)]
+		[Hash(-48218193), EbxFieldMeta(16691, 172u, null, false, 0), FieldIndex(11)]
 		public float ATTR_MissStandTrapBallBounceModifyMin
 		{
 			get
@@ -399,7 +399,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(453344669), EbxFieldMeta((ushort)16691, 176u, null, false, (ushort)0), FieldIndex(16)]
+		[Hash(453344669), EbxFieldMeta(16691, 176u, null, false, 0), FieldIndex(16)]
 		public float ATTR_MissStandTrapPerceptionModifyMax
 		{
 			get
@@ -412,7 +412,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-1922766976), EbxFieldMeta((ushort)16691, 180u, null, false, (ushort)0), FieldIndex(26)]
+		[Hash(-1922766976), EbxFieldMeta(16691, 180u, null, false, 0), FieldIndex(26)]
 		public float BallTouchStretchShotMinDistToGK
 		{
 			get
@@ -425,7 +425,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-774413800), EbxFieldMeta((ushort)16691, 184u, null, false, (ushort)0), FieldIndex(24)]
+		[Hash(-774413800), EbxFieldMeta(16691, 184u, null, false, 0), FieldIndex(24)]
 		public float BallTouchStretchShotMaxDistToGK
 		{
 			get
@@ -438,7 +438,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(1872596709), EbxFieldMeta((ushort)16691, 188u, null, false, (ushort)0), FieldIndex(12)]
+		[Hash(1872596709), EbxFieldMeta(16691, 188u, null, false, 0), FieldIndex(12)]
 		public float ATTR_MissStandTrapMaxSpeedForMaxAttr
 		{
 			get
@@ -451,7 +451,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-1582814609), EbxFieldMeta((ushort)16691, 192u, null, false, (ushort)0), FieldIndex(19)]
+		[Hash(-1582814609), EbxFieldMeta(16691, 192u, null, false, 0), FieldIndex(19)]
 		public float ATTR_MissStandTrapPressureModifyMin
 		{
 			get

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// The attribute values are layout metadata the editing tool uses to read and write this type,
     /// so changing them or adding fields breaks reading of existing data files.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)56, "TormetroGPAttribulatorShared")]
+    [EbxClassMetaAttribute(48, 8, 56, "TormetroGPAttribulatorShared")]
     [GuidAttribute("4ecc916f-2bc2-40f1-260e-a76882648765")]
     [TypeInfoGuidAttribute("40f12bc2-0e26-68a7-8264-876576bcded6")]
     [HashAttribute(179772660)]
@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         /// declaration order here does not set the layout.
         /// </summary>
         [HashAttribute(-1186600450)]
-        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 40u, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(8)]
         public PointerRef ERROR_SkillMove_Attribute_Range_Remap
         {
@@ -32,7 +32,7 @@ namespace Sdk.Ebx {
         /// the other schemas carry, so the list is written as a float array.
         /// </summary>
         [HashAttribute(1533191891)]
-        [EbxFieldMetaAttribute((ushort)68, 48u, (System.Type)null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 48u, (System.Type)null, true, 16691)]
         [FieldIndexAttribute(2)]
         public System.Collections.Generic.List<float> ERROR_MISS_SkillMove_ElevationRange
         {
@@ -47,7 +47,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1595569863)]
-        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 56u, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(7)]
         public PointerRef ERROR_SkillMove_Attribute_Random_Range
         {
@@ -62,7 +62,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-86242216)]
-        [EbxFieldMetaAttribute((ushort)68, 64u, (System.Type)null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 64u, (System.Type)null, true, 16691)]
         [FieldIndexAttribute(5)]
         public System.Collections.Generic.List<float> ERROR_MISS_SkillMove_SpeedRange
         {
@@ -77,7 +77,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(215765546)]
-        [EbxFieldMetaAttribute((ushort)68, 72u, (System.Type)null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 72u, (System.Type)null, true, 16691)]
         [FieldIndexAttribute(3)]
         public System.Collections.Generic.List<float> ERROR_MISS_SkillMove_PitchRotateRange
         {
@@ -92,7 +92,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(501663265)]
-        [EbxFieldMetaAttribute((ushort)68, 80u, (System.Type)null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 80u, (System.Type)null, true, 16691)]
         [FieldIndexAttribute(4)]
         public System.Collections.Generic.List<float> ERROR_MISS_SkillMove_RollRotateRange
         {
@@ -107,7 +107,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(651312939)]
-        [EbxFieldMetaAttribute((ushort)68, 88u, (System.Type)null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 88u, (System.Type)null, true, 16691)]
         [FieldIndexAttribute(6)]
         public System.Collections.Generic.List<float> ERROR_MISS_SkillMove_XZAngleRange
         {

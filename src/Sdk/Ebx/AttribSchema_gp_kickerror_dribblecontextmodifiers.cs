@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Same layout scheme as the other kick-error schemas; the 48 here differs from the 56 and 64
     /// of its siblings, so those values are not interchangeable between types.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "TormetroGPAttribulatorShared")]
+    [EbxClassMetaAttribute(48, 8, 48, "TormetroGPAttribulatorShared")]
     [GuidAttribute("188b9d86-8774-c43a-2579-1b3dd5878f42")]
     [TypeInfoGuidAttribute("c43a8774-7925-3d1b-d587-8f42c567dde6")]
     [HashAttribute(-1310137325)]
@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         /// of the scalar floats.
         /// </summary>
         [HashAttribute(187304424)]
-        [EbxFieldMetaAttribute((ushort)68, 40u, (System.Type)null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 40u, (System.Type)null, true, 16691)]
         [FieldIndexAttribute(4)]
         public System.Collections.Generic.List<float> DRIBBLE_ERROR_FarKick_MaxRandMissRate
         {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-2032343827)]
-        [EbxFieldMetaAttribute((ushort)68, 48u, (System.Type)null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 48u, (System.Type)null, true, 16691)]
         [FieldIndexAttribute(5)]
         public System.Collections.Generic.List<float> DRIBBLE_ERROR_LowPressure_MaxRandMissRate
         {
@@ -47,7 +47,7 @@ namespace Sdk.Ebx {
         /// between list and reference fields.
         /// </summary>
         [HashAttribute(-496653702)]
-        [EbxFieldMetaAttribute((ushort)16691, 56u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 56u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(7)]
         public float DRIBBLE_ERROR_LowPressure_Value_Threshold
         {
@@ -66,7 +66,7 @@ namespace Sdk.Ebx {
         /// so neither can be inferred from the other.
         /// </summary>
         [HashAttribute(370055338)]
-        [EbxFieldMetaAttribute((ushort)16691, 60u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 60u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(6)]
         public float DRIBBLE_ERROR_LowPressure_RelAngle_Threshold
         {
@@ -81,7 +81,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1581879745)]
-        [EbxFieldMetaAttribute((ushort)16691, 64u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 64u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public float DRIBBLE_ERROR_FarKick_Distance_Threshold
         {
@@ -96,7 +96,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(502114194)]
-        [EbxFieldMetaAttribute((ushort)16691, 68u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 68u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public float DRIBBLE_ERROR_FarKick_IgnorePressure_Threshold
         {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// All nine fields are single curve references, laid out eight bytes apart from offset 40 to
     /// 104.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)64, "TormetroGPAttribulatorShared")]
+    [EbxClassMetaAttribute(48, 8, 64, "TormetroGPAttribulatorShared")]
     [GuidAttribute("6443dee3-0a84-45e3-8c9e-c811e9b1c06c")]
     [TypeInfoGuidAttribute("45e30a84-9e8c-11c8-e9b1-c06c1c8d89a1")]
     [HashAttribute(-1401881774)]
@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         /// offsets, so keep each attribute tied to its own property when editing.
         /// </summary>
         [HashAttribute(296476904)]
-        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 40u, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(9)]
         public PointerRef DRIBBLE_ERROR_RollEffect
         {
@@ -32,7 +32,7 @@ namespace Sdk.Ebx {
         /// each corner is a separate curve reference.
         /// </summary>
         [HashAttribute(850588141)]
-        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 48u, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(5)]
         public PointerRef DRIBBLE_ERROR_LowAttributeLowDifficulty
         {
@@ -47,7 +47,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(534547050)]
-        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 56u, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef DRIBBLE_ERROR_DirectionEffect
         {
@@ -62,7 +62,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(712978456)]
-        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 64u, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(8)]
         public PointerRef DRIBBLE_ERROR_PitchEffect
         {
@@ -77,7 +77,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1913732608)]
-        [EbxFieldMetaAttribute((ushort)49, 72u, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 72u, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(6)]
         public PointerRef DRIBBLE_ERROR_PerfectAttributeHighDifficulty
         {
@@ -92,7 +92,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(2041117767)]
-        [EbxFieldMetaAttribute((ushort)49, 80u, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 80u, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(10)]
         public PointerRef DRIBBLE_ERROR_SpeedEffect
         {
@@ -107,7 +107,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1137508895)]
-        [EbxFieldMetaAttribute((ushort)49, 88u, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 88u, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef DRIBBLE_ERROR_ElevationEffect
         {
@@ -122,7 +122,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(334522636)]
-        [EbxFieldMetaAttribute((ushort)49, 96u, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 96u, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(4)]
         public PointerRef DRIBBLE_ERROR_LowAttributeHighDifficulty
         {
@@ -137,7 +137,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-427043798)]
-        [EbxFieldMetaAttribute((ushort)49, 104u, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 104u, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(7)]
         public PointerRef DRIBBLE_ERROR_PerfectAttributeLowDifficulty
         {

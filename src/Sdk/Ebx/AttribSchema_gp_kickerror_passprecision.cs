@@ -3,13 +3,13 @@ namespace Sdk.Ebx {
     /// Mixes single curve references, lists of curve references and one scalar float, each with its
     /// own type code in the field metadata.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)64, "TormetroGPAttribulatorShared")]
+    [EbxClassMetaAttribute(48, 8, 64, "TormetroGPAttribulatorShared")]
     [GuidAttribute("75ed3819-c487-48b5-2f8c-2181ac414fe9")]
     [TypeInfoGuidAttribute("48b5c487-8c2f-8121-ac41-4fe9628af271")]
     [HashAttribute(2102557658)]
     public class AttribSchema_gp_kickerror_passprecision : AttribSchema {
         [HashAttribute(848722454)]
-        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 40u, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef PASSPRECISION_LOB_DiffToErrorRadius
         {
@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1643324556)]
-        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 48u, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(6)]
         public PointerRef PASSPRECISION_LOB_AttributeToDiffMultiplier
         {
@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
         /// its offset steps eight bytes like the single references.
         /// </summary>
         [HashAttribute(1249618496)]
-        [EbxFieldMetaAttribute((ushort)68, 56u, typeof(FloatCurve), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 56u, typeof(FloatCurve), true, 48)]
         [FieldIndexAttribute(10)]
         public System.Collections.Generic.List<PointerRef> PASSPRECISION_LOB_ErrorRadiusToActualErrorSysDiff
         {
@@ -58,7 +58,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(54659404)]
-        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 64u, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(4)]
         public PointerRef PASSPRECISION_LOB_KickAngleToDiff
         {
@@ -77,7 +77,7 @@ namespace Sdk.Ebx {
         /// position and reordering them changes which curve is used for each slot.
         /// </summary>
         [HashAttribute(-1512646736)]
-        [EbxFieldMetaAttribute((ushort)68, 72u, typeof(FloatCurve), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 72u, typeof(FloatCurve), true, 48)]
         [FieldIndexAttribute(11)]
         public System.Collections.Generic.List<PointerRef> PASSPRECISION_LOB_DifficultyScalarVsDistance
         {
@@ -92,7 +92,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-430627777)]
-        [EbxFieldMetaAttribute((ushort)49, 80u, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 80u, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(8)]
         public PointerRef PASSPRECISION_LOB_DistanceToAttributeEffectOnDiff
         {
@@ -107,7 +107,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1783349941)]
-        [EbxFieldMetaAttribute((ushort)49, 88u, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 88u, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef PASSPRECISION_LOB_DistToErrorRadiusScalar
         {
@@ -122,7 +122,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1796696498)]
-        [EbxFieldMetaAttribute((ushort)49, 96u, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 96u, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(5)]
         public PointerRef PASSPRECISION_LOB_DistanceToDiff
         {
@@ -137,7 +137,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1890266349)]
-        [EbxFieldMetaAttribute((ushort)49, 104u, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 104u, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(7)]
         public PointerRef PASSPRECISION_LOB_KickAngleToAttributeEffectOnDiff
         {
@@ -156,7 +156,7 @@ namespace Sdk.Ebx {
         /// defaults to zero when not set.
         /// </summary>
         [HashAttribute(-488830547)]
-        [EbxFieldMetaAttribute((ushort)16691, 112u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 112u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(9)]
         public float PASSPRECISION_LOB_FirstTimeDiffBonus
         {

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
 	/// size stays 136, so that value is not the end of the fields and must be left as stated rather
 	/// than recomputed from them.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)136, "TormetroGPAttribulatorShared")]
+	[EbxClassMetaAttribute(48, 8, 136, "TormetroGPAttribulatorShared")]
 	[GuidAttribute("4cde5215-cd44-dec1-e71b-56be397e87e0")]
 	[TypeInfoGuidAttribute("dec1cd44-1be7-be56-397e-87e0d43096d9")]
 	[HashAttribute(746791481)]
@@ -24,7 +24,7 @@ namespace Sdk.Ebx
 		/// keeping this number breaks the match on read and write.
 		/// </summary>
 		[HashAttribute(116899433)]
-		[EbxFieldMeta((ushort)49, 40, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 40, typeof(FloatCurve), false, 0)]
 		[FieldIndexAttribute(6)]
 		public PointerRef TargetErrorPower { get { return _TargetErrorPower; } set { _TargetErrorPower = value; } }
 
@@ -34,19 +34,19 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected PointerRef _TrajectoryBlendLoopy;
 		[HashAttribute(268711990)]
-		[EbxFieldMeta((ushort)49, 48, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 48, typeof(FloatCurve), false, 0)]
 		[FieldIndexAttribute(20)]
 		public PointerRef TrajectoryBlendLoopy { get { return _TrajectoryBlendLoopy; } set { _TrajectoryBlendLoopy = value; } }
 
 		protected PointerRef _TrajectoryBlendNormal;
 		[HashAttribute(-1456203087)]
-		[EbxFieldMeta((ushort)49, 56, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 56, typeof(FloatCurve), false, 0)]
 		[FieldIndexAttribute(21)]
 		public PointerRef TrajectoryBlendNormal { get { return _TrajectoryBlendNormal; } set { _TrajectoryBlendNormal = value; } }
 
 		protected PointerRef _PitchSpin;
 		[HashAttribute(1287289486)]
-		[EbxFieldMeta((ushort)49, 64, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 64, typeof(FloatCurve), false, 0)]
 		[FieldIndexAttribute(16)]
 		public PointerRef PitchSpin { get { return _PitchSpin; } set { _PitchSpin = value; } }
 
@@ -56,31 +56,31 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected PointerRef _TravelTimeDriven;
 		[HashAttribute(-1020622380)]
-		[EbxFieldMeta((ushort)49, 72, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 72, typeof(FloatCurve), false, 0)]
 		[FieldIndexAttribute(19)]
 		public PointerRef TravelTimeDriven { get { return _TravelTimeDriven; } set { _TravelTimeDriven = value; } }
 
 		protected PointerRef _TrajectoryBlendDriven;
 		[HashAttribute(-2128360075)]
-		[EbxFieldMeta((ushort)49, 80, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 80, typeof(FloatCurve), false, 0)]
 		[FieldIndexAttribute(22)]
 		public PointerRef TrajectoryBlendDriven { get { return _TrajectoryBlendDriven; } set { _TrajectoryBlendDriven = value; } }
 
 		protected PointerRef _TravelTimeLoopy;
 		[HashAttribute(622162248)]
-		[EbxFieldMeta((ushort)49, 88, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 88, typeof(FloatCurve), false, 0)]
 		[FieldIndexAttribute(17)]
 		public PointerRef TravelTimeLoopy { get { return _TravelTimeLoopy; } set { _TravelTimeLoopy = value; } }
 
 		protected PointerRef _LobAimHeightByPower;
 		[HashAttribute(-649924963)]
-		[EbxFieldMeta((ushort)49, 96, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 96, typeof(FloatCurve), false, 0)]
 		[FieldIndexAttribute(27)]
 		public PointerRef LobAimHeightByPower { get { return _LobAimHeightByPower; } set { _LobAimHeightByPower = value; } }
 
 		protected PointerRef _TravelTimeNormal;
 		[HashAttribute(-546603084)]
-		[EbxFieldMeta((ushort)49, 104, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 104, typeof(FloatCurve), false, 0)]
 		[FieldIndexAttribute(18)]
 		public PointerRef TravelTimeNormal { get { return _TravelTimeNormal; } set { _TravelTimeNormal = value; } }
 
@@ -90,7 +90,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected float _MaxTargetErrorForPowerX;
 		[HashAttribute(-912381251)]
-		[EbxFieldMeta((ushort)16691, 112, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 112, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public float MaxTargetErrorForPowerX { get { return _MaxTargetErrorForPowerX; } set { _MaxTargetErrorForPowerX = value; } }
 
@@ -100,25 +100,25 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected float _MaxTargetErrorOffsetZ;
 		[HashAttribute(-172653368)]
-		[EbxFieldMeta((ushort)16691, 116, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 116, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public float MaxTargetErrorOffsetZ { get { return _MaxTargetErrorOffsetZ; } set { _MaxTargetErrorOffsetZ = value; } }
 
 		protected float _MaxTargetErrorForPowerZ;
 		[HashAttribute(1516804593)]
-		[EbxFieldMeta((ushort)16691, 120, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 120, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public float MaxTargetErrorForPowerZ { get { return _MaxTargetErrorForPowerZ; } set { _MaxTargetErrorForPowerZ = value; } }
 
 		protected float _CurveMaxError;
 		[HashAttribute(-1765854910)]
-		[EbxFieldMeta((ushort)16691, 124, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 124, null, false, 0)]
 		[FieldIndexAttribute(14)]
 		public float CurveMaxError { get { return _CurveMaxError; } set { _CurveMaxError = value; } }
 
 		protected float _CurveMinScale;
 		[HashAttribute(-57882508)]
-		[EbxFieldMeta((ushort)16691, 128, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 128, null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public float CurveMinScale { get { return _CurveMinScale; } set { _CurveMinScale = value; } }
 
@@ -128,13 +128,13 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected float _MinDistance;
 		[HashAttribute(1217207150)]
-		[EbxFieldMeta((ushort)16691, 132, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 132, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public float MinDistance { get { return _MinDistance; } set { _MinDistance = value; } }
 
 		protected float _MaxTargetErrorOffsetX;
 		[HashAttribute(-235955118)]
-		[EbxFieldMeta((ushort)16691, 136, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 136, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public float MaxTargetErrorOffsetX { get { return _MaxTargetErrorOffsetX; } set { _MaxTargetErrorOffsetX = value; } }
 
@@ -143,37 +143,37 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected float _MaxTravelTimeErrorUnderHit;
 		[HashAttribute(18596751)]
-		[EbxFieldMeta((ushort)16691, 140, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 140, null, false, 0)]
 		[FieldIndexAttribute(25)]
 		public float MaxTravelTimeErrorUnderHit { get { return _MaxTravelTimeErrorUnderHit; } set { _MaxTravelTimeErrorUnderHit = value; } }
 
 		protected float _RollSpinOutSwing;
 		[HashAttribute(-2107040567)]
-		[EbxFieldMeta((ushort)16691, 144, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 144, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public float RollSpinOutSwing { get { return _RollSpinOutSwing; } set { _RollSpinOutSwing = value; } }
 
 		protected float _MaxDistanceOffset;
 		[HashAttribute(-397280218)]
-		[EbxFieldMeta((ushort)16691, 148, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 148, null, false, 0)]
 		[FieldIndexAttribute(12)]
 		public float MaxDistanceOffset { get { return _MaxDistanceOffset; } set { _MaxDistanceOffset = value; } }
 
 		protected float _MaxDistance;
 		[HashAttribute(1353280228)]
-		[EbxFieldMeta((ushort)16691, 152, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 152, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public float MaxDistance { get { return _MaxDistance; } set { _MaxDistance = value; } }
 
 		protected float _PitchSpinMaxError;
 		[HashAttribute(171341881)]
-		[EbxFieldMeta((ushort)16691, 156, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 156, null, false, 0)]
 		[FieldIndexAttribute(15)]
 		public float PitchSpinMaxError { get { return _PitchSpinMaxError; } set { _PitchSpinMaxError = value; } }
 
 		protected float _MaxTravelTimeErrorOverHit;
 		[HashAttribute(260467305)]
-		[EbxFieldMeta((ushort)16691, 160, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 160, null, false, 0)]
 		[FieldIndexAttribute(26)]
 		public float MaxTravelTimeErrorOverHit { get { return _MaxTravelTimeErrorOverHit; } set { _MaxTravelTimeErrorOverHit = value; } }
 
@@ -183,25 +183,25 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected float _MinTravelTime;
 		[HashAttribute(877202918)]
-		[EbxFieldMeta((ushort)16691, 164, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 164, null, false, 0)]
 		[FieldIndexAttribute(24)]
 		public float MinTravelTime { get { return _MinTravelTime; } set { _MinTravelTime = value; } }
 
 		protected float _MaxTravelTime;
 		[HashAttribute(-1287740704)]
-		[EbxFieldMeta((ushort)16691, 168, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 168, null, false, 0)]
 		[FieldIndexAttribute(23)]
 		public float MaxTravelTime { get { return _MaxTravelTime; } set { _MaxTravelTime = value; } }
 
 		protected float _RollSpinInSwing;
 		[HashAttribute(790566936)]
-		[EbxFieldMeta((ushort)16691, 172, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 172, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public float RollSpinInSwing { get { return _RollSpinInSwing; } set { _RollSpinInSwing = value; } }
 
 		protected float _MinDistanceOffset;
 		[HashAttribute(-708867873)]
-		[EbxFieldMeta((ushort)16691, 176, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 176, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public float MinDistanceOffset { get { return _MinDistanceOffset; } set { _MinDistanceOffset = value; } }
 
@@ -211,7 +211,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected bool _DisableLobBoxKickErrors;
 		[HashAttribute(1445558389)]
-		[EbxFieldMeta((ushort)16547, 180, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 180, null, false, 0)]
 		[FieldIndexAttribute(28)]
 		public bool DisableLobBoxKickErrors { get { return _DisableLobBoxKickErrors; } set { _DisableLobBoxKickErrors = value; } }
 

@@ -226,7 +226,7 @@ namespace Sdk.Ebx
         /// down.
         /// </summary>
         [HashAttribute(691912325)]
-        [EbxFieldMetaAttribute(68, 152u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 152u, null, true, 16691)]
         [FieldIndexAttribute(104)]
         public global::System.Collections.Generic.List<float> PASS_MinMaxSearchDistanceLob
         {
@@ -288,7 +288,7 @@ namespace Sdk.Ebx
         /// not fixed by this class.
         /// </summary>
         [HashAttribute(2014098652)]
-        [EbxFieldMetaAttribute(68, 184u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 184u, null, true, 16691)]
         [FieldIndexAttribute(127)]
         public global::System.Collections.Generic.List<float> PASS_SpinLob
         {
@@ -302,7 +302,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1942457002)]
-        [EbxFieldMetaAttribute(68, 192u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 192u, null, true, 16691)]
         [FieldIndexAttribute(99)]
         public global::System.Collections.Generic.List<float> PASS_MinMaxDistanceLobPlaceKick
         {
@@ -400,7 +400,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-53665108)]
-        [EbxFieldMetaAttribute(68, 248u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 248u, null, true, 16691)]
         [FieldIndexAttribute(116)]
         public global::System.Collections.Generic.List<float> PASS_ReceiverSelectionScoreBasedOnDistanceDifference
         {
@@ -531,7 +531,7 @@ namespace Sdk.Ebx
         /// differs.
         /// </summary>
         [HashAttribute(-1517204095)]
-        [EbxFieldMetaAttribute(68, 320u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 320u, null, true, 16691)]
         [FieldIndexAttribute(177)]
         public global::System.Collections.Generic.List<float> PASS_TravelTimeThrowInLong
         {
@@ -573,7 +573,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-499274288)]
-        [EbxFieldMetaAttribute(68, 344u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 344u, null, true, 16691)]
         [FieldIndexAttribute(115)]
         public global::System.Collections.Generic.List<float> PASS_ReceiverSelectionRemappedLobPassPower
         {
@@ -615,7 +615,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1574951145)]
-        [EbxFieldMetaAttribute(68, 368u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 368u, null, true, 16691)]
         [FieldIndexAttribute(110)]
         public global::System.Collections.Generic.List<float> PASS_MinMaxSearchDistanceThrowinLong
         {
@@ -629,7 +629,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1266423418)]
-        [EbxFieldMetaAttribute(68, 376u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 376u, null, true, 16691)]
         [FieldIndexAttribute(131)]
         public global::System.Collections.Generic.List<float> PASS_ForceSwerve_SwerveAbilityPlayStyleBonusPassIntoSpace
         {
@@ -657,7 +657,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(943297736)]
-        [EbxFieldMetaAttribute(68, 392u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 392u, null, true, 16691)]
         [FieldIndexAttribute(106)]
         public global::System.Collections.Generic.List<float> PASS_MinMaxSearchDistanceLobPlaceKick
         {
@@ -783,7 +783,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-701446497)]
-        [EbxFieldMetaAttribute(68, 464u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 464u, null, true, 16691)]
         [FieldIndexAttribute(59)]
         public global::System.Collections.Generic.List<float> PASS_MaxHeightGKGroundLong
         {
@@ -867,7 +867,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-793158617)]
-        [EbxFieldMetaAttribute(68, 512u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 512u, null, true, 16691)]
         [FieldIndexAttribute(14)]
         public global::System.Collections.Generic.List<float> PASS_ElevationAngleGroundThroughLong
         {
@@ -895,7 +895,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1018175835)]
-        [EbxFieldMetaAttribute(68, 528u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 528u, null, true, 16691)]
         [FieldIndexAttribute(11)]
         public global::System.Collections.Generic.List<float> PASS_ElevationAngleGround
         {
@@ -965,7 +965,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1636405395)]
-        [EbxFieldMetaAttribute(68, 568u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 568u, null, true, 16691)]
         [FieldIndexAttribute(126)]
         public global::System.Collections.Generic.List<float> PASS_SpinGroundThrough
         {
@@ -979,7 +979,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(464479549)]
-        [EbxFieldMetaAttribute(68, 576u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 576u, null, true, 16691)]
         [FieldIndexAttribute(91)]
         public global::System.Collections.Generic.List<float> PASS_MinMaxDistanceClearance
         {
@@ -1007,7 +1007,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1251048215)]
-        [EbxFieldMetaAttribute(68, 592u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 592u, null, true, 16691)]
         [FieldIndexAttribute(107)]
         public global::System.Collections.Generic.List<float> PASS_MinMaxSearchDistanceThroughGround
         {
@@ -1021,7 +1021,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1140627121)]
-        [EbxFieldMetaAttribute(68, 600u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 600u, null, true, 16691)]
         [FieldIndexAttribute(119)]
         public global::System.Collections.Generic.List<float> PASS_SpinGKDrivenKick
         {
@@ -1039,7 +1039,7 @@ namespace Sdk.Ebx
         /// PASS_TravelTimeThrowInLong uses the same form.
         /// </summary>
         [HashAttribute(-1382340550)]
-        [EbxFieldMetaAttribute(68, 608u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 608u, null, true, 16691)]
         [FieldIndexAttribute(176)]
         public global::System.Collections.Generic.List<float> PASS_TravelTimeThrowIn
         {
@@ -1053,7 +1053,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(87260654)]
-        [EbxFieldMetaAttribute(68, 616u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 616u, null, true, 16691)]
         [FieldIndexAttribute(128)]
         public global::System.Collections.Generic.List<float> PASS_SpinLobThrough
         {
@@ -1067,7 +1067,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(296330942)]
-        [EbxFieldMetaAttribute(68, 624u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 624u, null, true, 16691)]
         [FieldIndexAttribute(101)]
         public global::System.Collections.Generic.List<float> PASS_MinMaxDistanceThrowinLong
         {
@@ -1081,7 +1081,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-92340069)]
-        [EbxFieldMetaAttribute(68, 632u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 632u, null, true, 16691)]
         [FieldIndexAttribute(179)]
         public global::System.Collections.Generic.List<float> PASS_MinMaxErrorXLobPlaceKick
         {
@@ -1109,7 +1109,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-76527354)]
-        [EbxFieldMetaAttribute(68, 648u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 648u, null, true, 16691)]
         [FieldIndexAttribute(185)]
         public global::System.Collections.Generic.List<float> PASS_MinMaxSearchRadiusLobGoalKick
         {
@@ -1137,7 +1137,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(976256913)]
-        [EbxFieldMetaAttribute(68, 664u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 664u, null, true, 16691)]
         [FieldIndexAttribute(95)]
         public global::System.Collections.Generic.List<float> PASS_MinMaxDistanceGKKick
         {
@@ -1151,7 +1151,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-784617112)]
-        [EbxFieldMetaAttribute(68, 672u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 672u, null, true, 16691)]
         [FieldIndexAttribute(96)]
         public global::System.Collections.Generic.List<float> PASS_MinMaxDistanceGKSideKick
         {
@@ -1193,7 +1193,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1189517596)]
-        [EbxFieldMetaAttribute(68, 696u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 696u, null, true, 16691)]
         [FieldIndexAttribute(121)]
         public global::System.Collections.Generic.List<float> PASS_SpinGKKick
         {
@@ -1249,7 +1249,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-532732466)]
-        [EbxFieldMetaAttribute(68, 728u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 728u, null, true, 16691)]
         [FieldIndexAttribute(125)]
         public global::System.Collections.Generic.List<float> PASS_SpinGroundLong
         {
@@ -1263,7 +1263,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1584761287)]
-        [EbxFieldMetaAttribute(68, 736u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 736u, null, true, 16691)]
         [FieldIndexAttribute(102)]
         public global::System.Collections.Generic.List<float> PASS_MinMaxSearchDistanceGround
         {
@@ -1291,7 +1291,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1347884847)]
-        [EbxFieldMetaAttribute(68, 752u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 752u, null, true, 16691)]
         [FieldIndexAttribute(135)]
         public global::System.Collections.Generic.List<float> PASS_SpinThrowIn
         {
@@ -1305,7 +1305,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1398981638)]
-        [EbxFieldMetaAttribute(68, 760u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 760u, null, true, 16691)]
         [FieldIndexAttribute(123)]
         public global::System.Collections.Generic.List<float> PASS_SpinGKThrow
         {
@@ -1347,7 +1347,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1052914911)]
-        [EbxFieldMetaAttribute(68, 784u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 784u, null, true, 16691)]
         [FieldIndexAttribute(13)]
         public global::System.Collections.Generic.List<float> PASS_ElevationAngleGroundThrough
         {
@@ -1361,7 +1361,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1216828367)]
-        [EbxFieldMetaAttribute(68, 792u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 792u, null, true, 16691)]
         [FieldIndexAttribute(58)]
         public global::System.Collections.Generic.List<float> PASS_MaxHeightGKGround
         {
@@ -1431,7 +1431,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-701628976)]
-        [EbxFieldMetaAttribute(68, 832u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 832u, null, true, 16691)]
         [FieldIndexAttribute(120)]
         public global::System.Collections.Generic.List<float> PASS_SpinGKDrivenThrow
         {
@@ -1449,7 +1449,7 @@ namespace Sdk.Ebx
         /// times.
         /// </summary>
         [HashAttribute(2030072811)]
-        [EbxFieldMetaAttribute(68, 840u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 840u, null, true, 16691)]
         [FieldIndexAttribute(143)]
         public global::System.Collections.Generic.List<float> PASS_TravelTimeClearance
         {
@@ -1547,7 +1547,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(293434291)]
-        [EbxFieldMetaAttribute(68, 896u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 896u, null, true, 16691)]
         [FieldIndexAttribute(98)]
         public global::System.Collections.Generic.List<float> PASS_MinMaxDistanceLobGoalKick
         {
@@ -1575,7 +1575,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1320311617)]
-        [EbxFieldMetaAttribute(68, 912u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 912u, null, true, 16691)]
         [FieldIndexAttribute(180)]
         public global::System.Collections.Generic.List<float> PASS_MinMaxErrorZLobPlaceKick
         {
@@ -1659,7 +1659,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1703552849)]
-        [EbxFieldMetaAttribute(68, 960u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 960u, null, true, 16691)]
         [FieldIndexAttribute(124)]
         public global::System.Collections.Generic.List<float> PASS_SpinGround
         {
@@ -1687,7 +1687,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-135718162)]
-        [EbxFieldMetaAttribute(68, 976u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 976u, null, true, 16691)]
         [FieldIndexAttribute(108)]
         public global::System.Collections.Generic.List<float> PASS_MinMaxSearchDistanceThroughLob
         {
@@ -1729,7 +1729,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(219702418)]
-        [EbxFieldMetaAttribute(68, 1000u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 1000u, null, true, 16691)]
         [FieldIndexAttribute(94)]
         public global::System.Collections.Generic.List<float> PASS_MinMaxDistanceGKDrivenKick
         {
@@ -1897,7 +1897,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1964934295)]
-        [EbxFieldMetaAttribute(68, 1096u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 1096u, null, true, 16691)]
         [FieldIndexAttribute(122)]
         public global::System.Collections.Generic.List<float> PASS_SpinGKSideKick
         {
@@ -1911,7 +1911,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1069517791)]
-        [EbxFieldMetaAttribute(68, 1104u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 1104u, null, true, 16691)]
         [FieldIndexAttribute(103)]
         public global::System.Collections.Generic.List<float> PASS_MinMaxSearchDistanceKickOff
         {
@@ -1967,7 +1967,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1674422600)]
-        [EbxFieldMetaAttribute(68, 1136u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 1136u, null, true, 16691)]
         [FieldIndexAttribute(114)]
         public global::System.Collections.Generic.List<float> PASS_ReceiverSelectionRemappedGroundPassPower
         {
@@ -1995,7 +1995,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1972706545)]
-        [EbxFieldMetaAttribute(68, 1152u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 1152u, null, true, 16691)]
         [FieldIndexAttribute(100)]
         public global::System.Collections.Generic.List<float> PASS_MinMaxDistanceThrowin
         {
@@ -2009,7 +2009,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-91525474)]
-        [EbxFieldMetaAttribute(68, 1160u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 1160u, null, true, 16691)]
         [FieldIndexAttribute(12)]
         public global::System.Collections.Generic.List<float> PASS_ElevationAngleGroundLong
         {
@@ -2023,7 +2023,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(821216973)]
-        [EbxFieldMetaAttribute(68, 1168u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 1168u, null, true, 16691)]
         [FieldIndexAttribute(109)]
         public global::System.Collections.Generic.List<float> PASS_MinMaxSearchDistanceThrowin
         {
@@ -2037,7 +2037,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1895924728)]
-        [EbxFieldMetaAttribute(68, 1176u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 1176u, null, true, 16691)]
         [FieldIndexAttribute(105)]
         public global::System.Collections.Generic.List<float> PASS_MinMaxSearchDistanceLobGoalKick
         {
@@ -2079,7 +2079,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(917487801)]
-        [EbxFieldMetaAttribute(68, 1200u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 1200u, null, true, 16691)]
         [FieldIndexAttribute(118)]
         public global::System.Collections.Generic.List<float> PASS_SpinClearance
         {
@@ -2121,7 +2121,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(37606911)]
-        [EbxFieldMetaAttribute(68, 1224u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 1224u, null, true, 16691)]
         [FieldIndexAttribute(181)]
         public global::System.Collections.Generic.List<float> PASS_MinMaxSearchRadiusLobPlaceKick
         {
@@ -2186,7 +2186,7 @@ namespace Sdk.Ebx
         /// 1264 are the first three floats.
         /// </summary>
         [HashAttribute(1990937791)]
-        [EbxFieldMetaAttribute(16691, 1256u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 1256u, null, false, 0)]
         [FieldIndexAttribute(29)]
         public float PASS_FancyPassRate
         {
@@ -2204,7 +2204,7 @@ namespace Sdk.Ebx
         /// derives one from the other.
         /// </summary>
         [HashAttribute(907573547)]
-        [EbxFieldMetaAttribute(16691, 1260u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 1260u, null, false, 0)]
         [FieldIndexAttribute(30)]
         public float PASS_FancyPassRateWithTrait
         {
@@ -2218,7 +2218,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-601196965)]
-        [EbxFieldMetaAttribute(16691, 1264u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 1264u, null, false, 0)]
         [FieldIndexAttribute(144)]
         public float PASS_TransitionErrorScalar
         {
@@ -2236,7 +2236,7 @@ namespace Sdk.Ebx
         /// PASS_Goalkeeper_ShortThrowMaxRange. Nothing here enforces any ordering between them.
         /// </summary>
         [HashAttribute(11342368)]
-        [EbxFieldMetaAttribute(16691, 1268u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 1268u, null, false, 0)]
         [FieldIndexAttribute(43)]
         public float PASS_Goalkeeper_SideArmThrowMaxRange
         {
@@ -2250,7 +2250,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-999155448)]
-        [EbxFieldMetaAttribute(16691, 1272u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 1272u, null, false, 0)]
         [FieldIndexAttribute(93)]
         public float PASS_InitialSpeedForDrivenClearance
         {
@@ -2268,7 +2268,7 @@ namespace Sdk.Ebx
         /// and HighThrowLow. Each is a separate float, and no relation between a pair is checked.
         /// </summary>
         [HashAttribute(-354794391)]
-        [EbxFieldMetaAttribute(16691, 1276u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 1276u, null, false, 0)]
         [FieldIndexAttribute(60)]
         public float PASS_MaxHeightGKHighThrow
         {
@@ -2282,7 +2282,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(482562019)]
-        [EbxFieldMetaAttribute(16691, 1280u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 1280u, null, false, 0)]
         [FieldIndexAttribute(117)]
         public float PASS_SpeedReduceRateByAttr
         {
@@ -2296,7 +2296,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1778533197)]
-        [EbxFieldMetaAttribute(16691, 1284u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 1284u, null, false, 0)]
         [FieldIndexAttribute(44)]
         public float PASS_GoalkeeperDrivenThrowBounceDistance
         {
@@ -2314,7 +2314,7 @@ namespace Sdk.Ebx
         /// 1356. The class does not require short &lt; medium &lt; long.
         /// </summary>
         [HashAttribute(-295141907)]
-        [EbxFieldMetaAttribute(16691, 1288u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 1288u, null, false, 0)]
         [FieldIndexAttribute(28)]
         public float PASS_EvalShortDistance
         {
@@ -2328,7 +2328,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1388354331)]
-        [EbxFieldMetaAttribute(16691, 1292u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 1292u, null, false, 0)]
         [FieldIndexAttribute(66)]
         public float PASS_MaxHeightGKStandingThrowLow
         {
@@ -2342,7 +2342,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(474794357)]
-        [EbxFieldMetaAttribute(16691, 1296u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 1296u, null, false, 0)]
         [FieldIndexAttribute(26)]
         public float PASS_EvalLongDistance
         {
@@ -2356,7 +2356,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-530342188)]
-        [EbxFieldMetaAttribute(16691, 1300u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 1300u, null, false, 0)]
         [FieldIndexAttribute(62)]
         public float PASS_MaxHeightGKShortThrow
         {
@@ -2370,7 +2370,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(120844947)]
-        [EbxFieldMetaAttribute(16691, 1304u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 1304u, null, false, 0)]
         [FieldIndexAttribute(63)]
         public float PASS_MaxHeightGKShortThrowLow
         {
@@ -2388,7 +2388,7 @@ namespace Sdk.Ebx
         /// at 1312. They are independent values.
         /// </summary>
         [HashAttribute(-1195907594)]
-        [EbxFieldMetaAttribute(16691, 1308u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 1308u, null, false, 0)]
         [FieldIndexAttribute(54)]
         public float PASS_MaxExpectedGroundPassDistForManual
         {
@@ -2402,7 +2402,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1119972104)]
-        [EbxFieldMetaAttribute(16691, 1312u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 1312u, null, false, 0)]
         [FieldIndexAttribute(53)]
         public float PASS_MaxExpectedGroundPassDist
         {
@@ -2416,7 +2416,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-123655087)]
-        [EbxFieldMetaAttribute(16691, 1316u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 1316u, null, false, 0)]
         [FieldIndexAttribute(175)]
         public float PASS_TravelTimeReduceRateByAttr
         {
@@ -2430,7 +2430,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1338615243)]
-        [EbxFieldMetaAttribute(16691, 1320u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 1320u, null, false, 0)]
         [FieldIndexAttribute(132)]
         public float PASS_ForceSwerve_CurveAttributeWeight
         {
@@ -2444,7 +2444,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1922422576)]
-        [EbxFieldMetaAttribute(16691, 1324u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 1324u, null, false, 0)]
         [FieldIndexAttribute(55)]
         public float PASS_MaxExpectedLobPassDist
         {
@@ -2458,7 +2458,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-36557982)]
-        [EbxFieldMetaAttribute(16691, 1328u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 1328u, null, false, 0)]
         [FieldIndexAttribute(64)]
         public float PASS_MaxHeightGKSideArmThrow
         {
@@ -2476,7 +2476,7 @@ namespace Sdk.Ebx
         /// here limits its range.
         /// </summary>
         [HashAttribute(-749633391)]
-        [EbxFieldMetaAttribute(16691, 1332u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 1332u, null, false, 0)]
         [FieldIndexAttribute(46)]
         public float PASS_GoalkeeperThrowTypeThreshold
         {
@@ -2490,7 +2490,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(2041810308)]
-        [EbxFieldMetaAttribute(16691, 1336u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 1336u, null, false, 0)]
         [FieldIndexAttribute(65)]
         public float PASS_MaxHeightGKStandingThrow
         {
@@ -2504,7 +2504,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1298281082)]
-        [EbxFieldMetaAttribute(16691, 1340u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 1340u, null, false, 0)]
         [FieldIndexAttribute(57)]
         public float PASS_MaxHeightGKDrivenThrow
         {
@@ -2523,7 +2523,7 @@ namespace Sdk.Ebx
         /// resolve.
         /// </summary>
         [HashAttribute(-1054150870)]
-        [EbxFieldMetaAttribute(16691, 1344u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 1344u, null, false, 0)]
         [FieldIndexAttribute(182)]
         public float SlippingLocomotionContextSelectionThreshold
         {
@@ -2542,7 +2542,7 @@ namespace Sdk.Ebx
         /// it as it stands to stay consistent with the stored schema.
         /// </summary>
         [HashAttribute(-1708518179)]
-        [EbxFieldMetaAttribute(16691, 1348u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 1348u, null, false, 0)]
         [FieldIndexAttribute(40)]
         public float PASS_GeneralPassRecieverSelectionLeadingTime
         {
@@ -2556,7 +2556,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1782286569)]
-        [EbxFieldMetaAttribute(16691, 1352u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 1352u, null, false, 0)]
         [FieldIndexAttribute(92)]
         public float PASS_InitialSpeedForRegularClearance
         {
@@ -2570,7 +2570,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1771390985)]
-        [EbxFieldMetaAttribute(16691, 1356u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 1356u, null, false, 0)]
         [FieldIndexAttribute(27)]
         public float PASS_EvalMediumDistance
         {
@@ -2584,7 +2584,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(2056736714)]
-        [EbxFieldMetaAttribute(16691, 1360u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 1360u, null, false, 0)]
         [FieldIndexAttribute(41)]
         public float PASS_Goalkeeper_DrivenThrowMaxRange
         {
@@ -2598,7 +2598,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1946909678)]
-        [EbxFieldMetaAttribute(16691, 1364u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 1364u, null, false, 0)]
         [FieldIndexAttribute(42)]
         public float PASS_Goalkeeper_ShortThrowMaxRange
         {
@@ -2612,7 +2612,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-689163289)]
-        [EbxFieldMetaAttribute(16691, 1368u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 1368u, null, false, 0)]
         [FieldIndexAttribute(61)]
         public float PASS_MaxHeightGKHighThrowLow
         {
@@ -2630,7 +2630,7 @@ namespace Sdk.Ebx
         /// PASS_MinMaxSearchDistanceLobGoalKick is enforced.
         /// </summary>
         [HashAttribute(-906488337)]
-        [EbxFieldMetaAttribute(16691, 1372u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 1372u, null, false, 0)]
         [FieldIndexAttribute(184)]
         public float PASS_MinDistanceToRequestLobGoalKick
         {
@@ -2644,7 +2644,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1147864072)]
-        [EbxFieldMetaAttribute(16691, 1376u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 1376u, null, false, 0)]
         [FieldIndexAttribute(45)]
         public float PASS_GoalkeeperSideArmThrowBounceDistance
         {
@@ -2662,7 +2662,7 @@ namespace Sdk.Ebx
         /// the last float at 1376, which is 1376 + 4.
         /// </summary>
         [HashAttribute(1784500885)]
-        [EbxFieldMetaAttribute(16547, 1380u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 1380u, null, false, 0)]
         [FieldIndexAttribute(183)]
         public bool PASS_DisableLobPassHeightBoostForGK
         {

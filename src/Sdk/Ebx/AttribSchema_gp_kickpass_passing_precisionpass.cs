@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "TormetroGPAttribulatorShared")]
+    [EbxClassMetaAttribute(48, 8, 48, "TormetroGPAttribulatorShared")]
     [GuidAttribute("32e77464-7139-5b50-1bbf-14696e09bbc7")]
     [TypeInfoGuidAttribute("5b507139-bf1b-6914-6e09-bbc72c91e13a")]
     [HashAttribute(637788291)]
@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
         /// declaration order, so keep both values as they are when reordering properties.
         /// </summary>
         [HashAttribute(668422759)]
-        [EbxFieldMetaAttribute((ushort)49, 40, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 40, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(6)]
         public PointerRef PASS_MaxHeightPrecisionLobGraph {
             get {
@@ -38,7 +38,7 @@ namespace Sdk.Ebx {
         /// the ground distance curve even though its field index is higher.
         /// </summary>
         [HashAttribute(-1474903291)]
-        [EbxFieldMetaAttribute((ushort)49, 48, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 48, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(5)]
         public PointerRef PASS_TravelTimePrecisionLob {
             get {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-2134089565)]
-        [EbxFieldMetaAttribute((ushort)49, 56, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 56, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef PASS_DistancePrecisionGroundGraph {
             get {
@@ -60,7 +60,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(522683046)]
-        [EbxFieldMetaAttribute((ushort)49, 64, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 64, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef PASS_DistancePrecisionLobGraph {
             get {
@@ -75,7 +75,7 @@ namespace Sdk.Ebx {
         /// base, matching the class size declared above.
         /// </summary>
         [HashAttribute(1221792015)]
-        [EbxFieldMetaAttribute((ushort)49, 72, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 72, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(4)]
         public PointerRef PASS_TravelTimePrecisionGround {
             get {

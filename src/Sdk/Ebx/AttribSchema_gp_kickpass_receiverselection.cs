@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// The class size of 80 here is smaller than the highest offset used (128). Do not derive one
     /// value from the other when editing this type.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)80, "TormetroGPAttribulatorShared")]
+    [EbxClassMetaAttribute(48, 8, 80, "TormetroGPAttribulatorShared")]
     [GuidAttribute("e067b007-ffe5-dde4-e5b7-5675d00e707b")]
     [TypeInfoGuidAttribute("dde4ffe5-b7e5-7556-d00e-707b3db464fc")]
     [HashAttribute(290660310)]
@@ -51,7 +51,7 @@ namespace Sdk.Ebx {
         /// to 10 are assigned independently of those offsets.
         /// </summary>
         [HashAttribute(1110387807)]
-        [EbxFieldMetaAttribute((ushort)49, 40, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 40, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef RecSel_PowerErrorScalarVsPower {
             get {
@@ -62,7 +62,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-577958347)]
-        [EbxFieldMetaAttribute((ushort)49, 48, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 48, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef RecSel_AngleErrorScalarVsPower {
             get {
@@ -73,7 +73,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(2048356769)]
-        [EbxFieldMetaAttribute((ushort)49, 56, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 56, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(10)]
         public PointerRef RecSel_UnderPowerScalarVsPower {
             get {
@@ -84,7 +84,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(890422195)]
-        [EbxFieldMetaAttribute((ushort)49, 64, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 64, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(6)]
         public PointerRef RecSel_ScoreVsFaceAngle {
             get {
@@ -95,7 +95,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1327262717)]
-        [EbxFieldMetaAttribute((ushort)49, 72, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 72, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(9)]
         public PointerRef RecSel_OverPowerScalarVsPower {
             get {
@@ -106,7 +106,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(991091575)]
-        [EbxFieldMetaAttribute((ushort)49, 80, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 80, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(8)]
         public PointerRef RecSel_ScoreVsPadPowerError {
             get {
@@ -117,7 +117,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(699262003)]
-        [EbxFieldMetaAttribute((ushort)49, 88, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 88, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(4)]
         public PointerRef RecSel_ScoreVsAngleError {
             get {
@@ -128,7 +128,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(393761127)]
-        [EbxFieldMetaAttribute((ushort)49, 96, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 96, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(5)]
         public PointerRef RecSel_ScoreVsDistBehindPasser {
             get {
@@ -139,7 +139,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1190900961)]
-        [EbxFieldMetaAttribute((ushort)49, 104, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 104, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(7)]
         public PointerRef RecSel_ScoreVsSpeedTowardIdealTarget {
             get {
@@ -154,7 +154,7 @@ namespace Sdk.Ebx {
         /// matching punish-blocked switch at offset 126 is set.
         /// </summary>
         [HashAttribute(117356008)]
-        [EbxFieldMetaAttribute((ushort)16691, 112, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 112, null, false, 0)]
         [FieldIndexAttribute(18)]
         public float Ground_RecSel_ScoringScalarForPunishBlockedReceiver {
             get {
@@ -169,7 +169,7 @@ namespace Sdk.Ebx {
         /// offset 120.
         /// </summary>
         [HashAttribute(1517833042)]
-        [EbxFieldMetaAttribute((ushort)16691, 116, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 116, null, false, 0)]
         [FieldIndexAttribute(16)]
         public float Ground_RecSel_BestAngleThresholdForLeadingScoringForReceiver {
             get {
@@ -180,7 +180,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(403128295)]
-        [EbxFieldMetaAttribute((ushort)16691, 120, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 120, null, false, 0)]
         [FieldIndexAttribute(15)]
         public float Ground_RecSel_MaxBestScoreForLeadingScoringForReceiver {
             get {
@@ -195,7 +195,7 @@ namespace Sdk.Ebx {
         /// would shift every offset after it.
         /// </summary>
         [HashAttribute(-1819317397)]
-        [EbxFieldMetaAttribute((ushort)16547, 124, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 124, null, false, 0)]
         [FieldIndexAttribute(11)]
         public bool RecSel_EnableExtraPosScoring {
             get {
@@ -206,7 +206,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-595940747)]
-        [EbxFieldMetaAttribute((ushort)16547, 125, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 125, null, false, 0)]
         [FieldIndexAttribute(13)]
         public bool RecSel_EnableBehindPasserAngleScalar {
             get {
@@ -217,7 +217,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-574177439)]
-        [EbxFieldMetaAttribute((ushort)16547, 126, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 126, null, false, 0)]
         [FieldIndexAttribute(17)]
         public bool Ground_RecSel_UsePunishBlockedReceiver {
             get {
@@ -228,7 +228,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1211378097)]
-        [EbxFieldMetaAttribute((ushort)16547, 127, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 127, null, false, 0)]
         [FieldIndexAttribute(14)]
         public bool Ground_RecSel_UseLeadingScoringForReceiver {
             get {
@@ -242,7 +242,7 @@ namespace Sdk.Ebx {
         /// Offset 128 is past the declared class size of 80. Keep this value exactly as read.
         /// </summary>
         [HashAttribute(-99428607)]
-        [EbxFieldMetaAttribute((ushort)16547, 128, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 128, null, false, 0)]
         [FieldIndexAttribute(12)]
         public bool RecSel_EnableVelocityAwayFromAimScalar {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Mixes curve pointers with float lists. Each list occupies one 8-byte slot from offset 40 to
     /// 144, so the list contents are stored outside this fixed layout.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)80, "TormetroGPAttribulatorShared")]
+    [EbxClassMetaAttribute(48, 8, 80, "TormetroGPAttribulatorShared")]
     [GuidAttribute("8a02590c-40b8-c9bc-87d4-605ed4eb12ca")]
     [TypeInfoGuidAttribute("c9bc40b8-d487-5e60-d4eb-12ca46a2e1ba")]
     [HashAttribute(-1481205246)]
@@ -45,7 +45,7 @@ namespace Sdk.Ebx {
         /// in the receiver-selection schema use. Elements are therefore 4-byte floats.
         /// </summary>
         [HashAttribute(1046558239)]
-        [EbxFieldMetaAttribute((ushort)68, 40, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 40, null, true, 16691)]
         [FieldIndexAttribute(2)]
         public System.Collections.Generic.List<float> SA_Lob_RatioTowardDrivenLobThroughTravelTime {
             get {
@@ -62,7 +62,7 @@ namespace Sdk.Ebx {
         /// 8-byte spacing.
         /// </summary>
         [HashAttribute(125625139)]
-        [EbxFieldMetaAttribute((ushort)49, 48, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 48, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(15)]
         public PointerRef SA_BulletPass_Icon_RateTowardDrivenPassTimeVsDistance {
             get {
@@ -73,7 +73,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1460109723)]
-        [EbxFieldMetaAttribute((ushort)68, 56, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 56, null, true, 16691)]
         [FieldIndexAttribute(3)]
         public System.Collections.Generic.List<float> SA_Lob_KickAngleDifficultyScalar {
             get {
@@ -84,7 +84,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(638486536)]
-        [EbxFieldMetaAttribute((ushort)68, 64, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 64, null, true, 16691)]
         [FieldIndexAttribute(7)]
         public System.Collections.Generic.List<float> SA_Cross_RatioTowardDrivenLoftedCrossTravelTime {
             get {
@@ -95,7 +95,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(886944159)]
-        [EbxFieldMetaAttribute((ushort)68, 72, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 72, null, true, 16691)]
         [FieldIndexAttribute(9)]
         public System.Collections.Generic.List<float> SA_IntoSpace_AttributeBoost {
             get {
@@ -106,7 +106,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(2080752439)]
-        [EbxFieldMetaAttribute((ushort)68, 80, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 80, null, true, 16691)]
         [FieldIndexAttribute(8)]
         public System.Collections.Generic.List<float> SA_GKFarThrow_RatioTowardGKDrivenThrowTravelTime {
             get {
@@ -121,7 +121,7 @@ namespace Sdk.Ebx {
         /// Their field indexes, 14 and 15, are adjacent, while their offsets are not.
         /// </summary>
         [HashAttribute(1486605113)]
-        [EbxFieldMetaAttribute((ushort)49, 88, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 88, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(14)]
         public PointerRef SA_BulletPass_Regular_RateTowardDrivenPassTimeVsDistance {
             get {
@@ -132,7 +132,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1060004937)]
-        [EbxFieldMetaAttribute((ushort)68, 96, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 96, null, true, 16691)]
         [FieldIndexAttribute(13)]
         public System.Collections.Generic.List<float> SA_Aerial_AttributeBoost {
             get {
@@ -143,7 +143,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1353336186)]
-        [EbxFieldMetaAttribute((ushort)68, 104, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 104, null, true, 16691)]
         [FieldIndexAttribute(5)]
         public System.Collections.Generic.List<float> SA_Cross_AttributeBoost {
             get {
@@ -154,7 +154,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1668976355)]
-        [EbxFieldMetaAttribute((ushort)68, 112, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 112, null, true, 16691)]
         [FieldIndexAttribute(12)]
         public System.Collections.Generic.List<float> SA_TikiTaka_MaxGroundPassHeightScalar {
             get {
@@ -165,7 +165,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(632194521)]
-        [EbxFieldMetaAttribute((ushort)68, 120, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 120, null, true, 16691)]
         [FieldIndexAttribute(11)]
         public System.Collections.Generic.List<float> SA_IntoSpace_MaxThroughAndPrecisionGroundPassHeightScalar {
             get {
@@ -176,7 +176,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-853600729)]
-        [EbxFieldMetaAttribute((ushort)68, 128, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 128, null, true, 16691)]
         [FieldIndexAttribute(4)]
         public System.Collections.Generic.List<float> SA_Lob_AttributeBoost {
             get {
@@ -187,7 +187,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-994319395)]
-        [EbxFieldMetaAttribute((ushort)68, 136, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 136, null, true, 16691)]
         [FieldIndexAttribute(6)]
         public System.Collections.Generic.List<float> SA_Cross_SpinScalar {
             get {
@@ -202,7 +202,7 @@ namespace Sdk.Ebx {
         /// with no gaps.
         /// </summary>
         [HashAttribute(536501810)]
-        [EbxFieldMetaAttribute((ushort)68, 144, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 144, null, true, 16691)]
         [FieldIndexAttribute(10)]
         public System.Collections.Generic.List<float> SA_IntoSpace_BackSpinScalar {
             get {

@@ -9,7 +9,7 @@ namespace Sdk.Ebx
     /// This class holds one list field whose element type code matches the float code used
     /// elsewhere.
     /// </summary>
-    [EbxClassMeta((ushort)48, 8, (ushort)32, "TormetroGPAttribulatorShared")]
+    [EbxClassMeta(48, 8, 32, "TormetroGPAttribulatorShared")]
     [Guid("c192b1c8-a0bb-6176-7a08-22916d519234")]
     [TypeInfoGuid("6176a0bb-087a-9122-6d51-9234c040daa4")]
     [Hash(-327205027)]
@@ -22,7 +22,7 @@ namespace Sdk.Ebx
 		protected List<float> _Environment_Material = new List<float>();
 		
 		[Hash(762159386)]
-		[EbxFieldMeta((ushort)68, 40, null, true, (ushort)16691)]
+		[EbxFieldMeta(68, 40, null, true, 16691)]
 		[FieldIndex(2)]
 		public List<float> Environment_Material { get { return _Environment_Material; } set { _Environment_Material = value; } }
     }

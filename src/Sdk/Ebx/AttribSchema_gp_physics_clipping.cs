@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// This class holds a single bool flag at offset 40, stored with the same type code as other
     /// bool fields.
     /// </summary>
-    [EbxClassMeta((ushort)48, 8, (ushort)32, "TormetroGPAttribulatorShared")]
+    [EbxClassMeta(48, 8, 32, "TormetroGPAttribulatorShared")]
     [Guid("a7353355-fc51-b483-497c-ee0e89fd624a")]
     [TypeInfoGuid("b483fc51-7c49-0eee-89fd-624a5ca1ed71")]
     [Hash(-1390189295)]
@@ -21,7 +21,7 @@ namespace Sdk.Ebx
 		protected bool _Clipping_BallAvoidance_Ball_To_AllBodyParts;
 		
 		[Hash(-488935990)]
-		[EbxFieldMeta((ushort)16547, 40, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 40, null, false, 0)]
 		[FieldIndex(2)]
 		public bool Clipping_BallAvoidance_Ball_To_AllBodyParts { get { return _Clipping_BallAvoidance_Ball_To_AllBodyParts; } set { _Clipping_BallAvoidance_Ball_To_AllBodyParts = value; } }
     }

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
 	/// takes 40 to 47, then the 4-byte floats run from 48 to 200, and the bool sits at 204. Adding,
 	/// removing or resizing a field means shifting every later offset to match.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)192, "TormetroGPAttribulatorShared")]
+	[EbxClassMetaAttribute(48, 8, 192, "TormetroGPAttribulatorShared")]
 	[GuidAttribute("323364d6-43c5-add4-8755-9f7dec4047d1")]
 	[TypeInfoGuidAttribute("add443c5-5587-7d9f-ec40-47d1efee9db8")]
 	[HashAttribute(687335919)]
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
 		/// and not 44.
 		/// </summary>
 		[HashAttribute(1411675134)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)40, typeof(global::Sdk.Ebx.FloatCurve), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 40, typeof(global::Sdk.Ebx.FloatCurve), false, 0)]
 		[FieldIndexAttribute(36)]
 		public PointerRef Stumble_WPAngleThreshold {
 			get {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
 		/// one at 48 is followed by the next at 52.
 		/// </summary>
 		[HashAttribute(-2094072525)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)48, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 48, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(39)]
 		public float Fall_MinForwardBalanceAngleSpeedFeetPerTick {
 			get {
@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(1383123875)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)52, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 52, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(23)]
 		public float Stumble_InAirDeltaLinearMomentumThreshold {
 			get {
@@ -60,7 +60,7 @@ namespace Sdk.Ebx {
 		/// and not by position.
 		/// </summary>
 		[HashAttribute(-861512441)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)56, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 56, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(12)]
 		public float Stumble_ContactForce_Opponent_ShoulderChallenge_MaxStrengthFactor {
 			get {
@@ -72,7 +72,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-627668540)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)60, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 60, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(25)]
 		public float Fall_InAirDeltaLinearMomentumThreshold {
 			get {
@@ -89,7 +89,7 @@ namespace Sdk.Ebx {
 		/// lower indices.
 		/// </summary>
 		[HashAttribute(-934371959)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)64, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 64, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public float Stumble_ContactForce_BaseMagnitude {
 			get {
@@ -101,7 +101,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-1018296652)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)68, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 68, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public float Stumble_ContactForce_ProtectBallOneOff_MinStrengthFactor {
 			get {
@@ -113,7 +113,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(1770660691)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)72, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 72, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(14)]
 		public float Stumble_ContactForce_Opponent_StepIn_MaxStrengthFactor {
 			get {
@@ -125,7 +125,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(117285609)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)76, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 76, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public float Stumble_ContactForce_StepIn_MaxStrengthFactor {
 			get {
@@ -137,7 +137,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-34559137)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)80, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 80, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(29)]
 		public float Muscle_BodyPartVelCompLevelMinStrength {
 			get {
@@ -149,7 +149,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-614388828)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)84, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 84, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public float Stumble_ContactForce_DefaultContext_MaxStrengthFactor {
 			get {
@@ -161,7 +161,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(258656807)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)88, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 88, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(30)]
 		public float Muscle_BodyPartVelCompLevelMaxStrength {
 			get {
@@ -173,7 +173,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-1432400191)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)92, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 92, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(34)]
 		public float Muscle_PlantedLegVelCompBlend {
 			get {
@@ -189,7 +189,7 @@ namespace Sdk.Ebx {
 		/// fractional tick counts are kept unchanged.
 		/// </summary>
 		[HashAttribute(1701029235)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)96, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 96, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(41)]
 		public float Fall_MaxTimeAfterStumbleWhereForwardnessIsConsideredTicks {
 			get {
@@ -201,7 +201,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-187169987)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)100, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 100, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(22)]
 		public float Stumble_ContactForce_Opponent_TrapDispossess_MaxStrengthFactor {
 			get {
@@ -213,7 +213,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(1848368453)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)104, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 104, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public float Stumble_ContactForce_ShoulderChallenge_MaxStrengthFactor {
 			get {
@@ -225,7 +225,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(2027355288)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)108, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 108, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(15)]
 		public float Stumble_ContactForce_Opponent_ProtectBallOneOff_MinStrengthFactor {
 			get {
@@ -237,7 +237,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(1714836843)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)112, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 112, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(31)]
 		public float Muscle_PlantedFootDriveTension {
 			get {
@@ -249,7 +249,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-779033872)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)116, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 116, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public float Stumble_ContactForce_StepIn_MinStrengthFactor {
 			get {
@@ -261,7 +261,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-85752159)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)120, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 120, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(19)]
 		public float Stumble_ContactForce_Opponent_TackleDispossess_MinStrengthFactor {
 			get {
@@ -273,7 +273,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(1479390581)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)124, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 124, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(21)]
 		public float Stumble_ContactForce_Opponent_TrapDispossess_MinStrengthFactor {
 			get {
@@ -285,7 +285,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-1800650127)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)128, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 128, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public float Stumble_ContactForce_ShoulderChallenge_MinStrengthFactor {
 			get {
@@ -297,7 +297,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-1752885666)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)132, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 132, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public float Stumble_ContactForce_ProtectBallOneOff_MaxStrengthFactor {
 			get {
@@ -309,7 +309,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(1176289024)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)136, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 136, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(18)]
 		public float Stumble_ContactForce_Opponent_StandTackle_MaxStrengthFactor {
 			get {
@@ -321,7 +321,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(1871539028)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)140, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 140, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(27)]
 		public float Muscle_BodyTrajectoryTensionMinStrength {
 			get {
@@ -333,7 +333,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(956765748)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)144, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 144, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(33)]
 		public float Muscle_PlantedFootVelCompLevel {
 			get {
@@ -345,7 +345,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-98555815)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)148, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 148, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public float Stumble_ContactForce_DefaultContext_MinStrengthFactor {
 			get {
@@ -357,7 +357,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(1424435419)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)152, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 152, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(32)]
 		public float Muscle_PlantedFootVelCompBlend {
 			get {
@@ -369,7 +369,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-1641610026)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)156, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 156, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public float Stumble_ContactForce_Opponent_StepIn_MinStrengthFactor {
 			get {
@@ -381,7 +381,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-1720634843)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)160, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 160, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(20)]
 		public float Stumble_ContactForce_Opponent_TackleDispossess_MaxStrengthFactor {
 			get {
@@ -397,7 +397,7 @@ namespace Sdk.Ebx {
 		/// its name, and no conversion happens in this class.
 		/// </summary>
 		[HashAttribute(932562892)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)164, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 164, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(37)]
 		public float Fall_MaxForwardBalanceAngleDegrees {
 			get {
@@ -409,7 +409,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(270730224)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)168, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 168, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(28)]
 		public float Muscle_BodyTrajectoryTensionMaxStrength {
 			get {
@@ -421,7 +421,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(352975538)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)172, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 172, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(24)]
 		public float Stumble_InAirDeltaAngularMomentumThreshold {
 			get {
@@ -433,7 +433,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(1098801301)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)176, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 176, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(40)]
 		public float Fall_MaxForwardBalanceAngleSpeedFeetPerTick {
 			get {
@@ -445,7 +445,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(913055177)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)180, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 180, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(17)]
 		public float Stumble_ContactForce_Opponent_StandTackle_MinStrengthFactor {
 			get {
@@ -457,7 +457,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-1537329232)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)184, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 184, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(38)]
 		public float Fall_MinForwardBalanceAngleDegrees {
 			get {
@@ -469,7 +469,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(409132249)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)188, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 188, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(35)]
 		public float Muscle_LegVelCompBlendWhileShielding {
 			get {
@@ -481,7 +481,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-750383208)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)192, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 192, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public float Stumble_ContactForce_Opponent_ShoulderChallenge_MinStrengthFactor {
 			get {
@@ -493,7 +493,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-282994849)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)196, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 196, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(16)]
 		public float Stumble_ContactForce_Opponent_ProtectBallOneOff_MaxStrengthFactor {
 			get {
@@ -505,7 +505,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(1517250121)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)200, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 200, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(26)]
 		public float Fall_InAirDeltaAngularMomentumThreshold {
 			get {
@@ -521,7 +521,7 @@ namespace Sdk.Ebx {
 		/// the last field, directly after the float at 200.
 		/// </summary>
 		[HashAttribute(-272896942)]
-		[EbxFieldMetaAttribute((ushort)16547, (uint)204, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 204, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(42)]
 		public bool Stumble_Fall_EnableAuthenticReactions {
 			get {

@@ -10,7 +10,7 @@ namespace Sdk.Ebx
     [Guid("a0318c77-4f6b-cbfe-8110-3c6c85fc4faf")]
     [TypeInfoGuid("cbfe4f6b-1081-6c3c-85fc-4faf538207fb")]
     [Hash(-348882791)]
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)248, "TormetroGPAttribulatorShared")]
+    [EbxClassMeta(48, 8, 248, "TormetroGPAttribulatorShared")]
     public class AttribSchema_gp_physics_soccernet : AttribSchema
     {
         /// <summary>
@@ -88,7 +88,7 @@ namespace Sdk.Ebx
         /// A type code of 68 with element code 16691 marks a list of the same element type the
         /// float properties use; list slots sit 8 bytes apart, starting at 40 (40, 48, 56, 64).
         /// </summary>
-        [EbxFieldMeta((ushort)68, 40u, null, true, (ushort)16691)]
+        [EbxFieldMeta(68, 40u, null, true, 16691)]
         [Hash(-1189660561)]
         [FieldIndex(54)]
         public List<float> Soccernet_Material
@@ -111,7 +111,7 @@ namespace Sdk.Ebx
         /// Layout offset 48 follows the 8-byte slot at 40; inserting or resizing a list slot shifts
         /// every later offset.
         /// </summary>
-        [EbxFieldMeta((ushort)68, 48u, null, true, (ushort)16691)]
+        [EbxFieldMeta(68, 48u, null, true, 16691)]
         [Hash(449066177)]
         [FieldIndex(58)]
         public List<float> Soccerpost_Material
@@ -130,7 +130,7 @@ namespace Sdk.Ebx
         /// FieldIndex values are not in offset order (54, 58, 60, 63 here), so the index and the
         /// offset must each be kept as given rather than derived from one another.
         /// </summary>
-        [EbxFieldMeta((ushort)68, 56u, null, true, (ushort)16691)]
+        [EbxFieldMeta(68, 56u, null, true, 16691)]
         [Hash(2133286084)]
         [FieldIndex(60)]
         public List<float> Soccerposts_Backposts_Material
@@ -145,7 +145,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)68, 64u, null, true, (ushort)16691)]
+        [EbxFieldMeta(68, 64u, null, true, 16691)]
         [Hash(-1791693873)]
         [FieldIndex(63)]
         public List<float> Soccerposts_Baseframe_Material
@@ -164,7 +164,7 @@ namespace Sdk.Ebx
         /// Float fields use type code 16691 and take 4 bytes each, so offsets run 72, 76 and so on
         /// with no gaps between consecutive 4-byte fields.
         /// </summary>
-        [EbxFieldMeta((ushort)16691, 72u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 72u, null, false, 0)]
         [Hash(333388194)]
         [FieldIndex(14)]
         public float EATech_Net_Drag
@@ -179,7 +179,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16691, 76u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 76u, null, false, 0)]
         [Hash(1965348514)]
         [FieldIndex(13)]
         public float EATech_Net_Depth_Top
@@ -198,7 +198,7 @@ namespace Sdk.Ebx
         /// Type code 16643 marks an unsigned 32-bit value; it still takes a 4-byte slot, so the
         /// float offsets before and after it stay 4 apart.
         /// </summary>
-        [EbxFieldMeta((ushort)16643, 80u, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 80u, null, false, 0)]
         [Hash(514229831)]
         [FieldIndex(23)]
         public uint EATech_Net_NumSegments_Depth
@@ -213,7 +213,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16691, 84u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 84u, null, false, 0)]
         [Hash(-1785744947)]
         [FieldIndex(19)]
         public float EATech_Ball_Ground_Dynamic_Friction
@@ -228,7 +228,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16691, 88u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 88u, null, false, 0)]
         [Hash(561783798)]
         [FieldIndex(42)]
         public float EATech_Solver_Net_Ball_Linear_Relaxation
@@ -243,7 +243,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16691, 92u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 92u, null, false, 0)]
         [Hash(-640995149)]
         [FieldIndex(4)]
         public float EATech_Net_Ball_Contact_Padding
@@ -258,7 +258,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16691, 96u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 96u, null, false, 0)]
         [Hash(-1314673932)]
         [FieldIndex(15)]
         public float EATech_Net_Ground_Plane_Height
@@ -273,7 +273,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16691, 100u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 100u, null, false, 0)]
         [Hash(629988777)]
         [FieldIndex(52)]
         public float EATech_Support_Tension
@@ -288,7 +288,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16691, 104u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 104u, null, false, 0)]
         [Hash(-1134843869)]
         [FieldIndex(41)]
         public float EATech_Solver_Net_Ball_Angular_Relaxation
@@ -303,7 +303,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16691, 108u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 108u, null, false, 0)]
         [Hash(1234953215)]
         [FieldIndex(6)]
         public float EATech_Ball_Return_Mass_Weighting
@@ -318,7 +318,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16691, 112u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 112u, null, false, 0)]
         [Hash(2140316028)]
         [FieldIndex(50)]
         public float EATech_Support_MassWeighting
@@ -333,7 +333,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16691, 116u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 116u, null, false, 0)]
         [Hash(1774398968)]
         [FieldIndex(49)]
         public float EATech_Support_Damping
@@ -353,7 +353,7 @@ namespace Sdk.Ebx
         /// a signed int with its own type code; the two must not be merged or retyped to match each
         /// other.
         /// </summary>
-        [EbxFieldMeta((ushort)16643, 120u, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 120u, null, false, 0)]
         [Hash(1116444700)]
         [FieldIndex(40)]
         public uint EATech_Solver_Iterations
@@ -368,7 +368,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16691, 124u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 124u, null, false, 0)]
         [Hash(-42837471)]
         [FieldIndex(20)]
         public float EATech_Ball_Ground_Static_Friction
@@ -383,7 +383,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16691, 128u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 128u, null, false, 0)]
         [Hash(-594696957)]
         [FieldIndex(21)]
         public float EATech_Net_Mass
@@ -398,7 +398,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16691, 132u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 132u, null, false, 0)]
         [Hash(1689107515)]
         [FieldIndex(62)]
         public float Soccerposts_Backposts_Pos_Offset_Z
@@ -413,7 +413,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16691, 136u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 136u, null, false, 0)]
         [Hash(-712643489)]
         [FieldIndex(9)]
         public float EATech_Net_Ball_Static_Friction
@@ -428,7 +428,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16691, 140u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 140u, null, false, 0)]
         [Hash(1235162438)]
         [FieldIndex(56)]
         public float Soccernet_Tightness
@@ -447,7 +447,7 @@ namespace Sdk.Ebx
         /// Type code 16627 marks a signed 32-bit value, so negative counts can be stored here,
         /// unlike the uint iteration fields.
         /// </summary>
-        [EbxFieldMeta((ushort)16627, 144u, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 144u, null, false, 0)]
         [Hash(932880356)]
         [FieldIndex(55)]
         public int Soccernet_SolverIterations
@@ -462,7 +462,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16691, 148u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 148u, null, false, 0)]
         [Hash(1619262944)]
         [FieldIndex(46)]
         public float EATech_Solver_Net_Side_Seam_Tension
@@ -477,7 +477,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16691, 152u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 152u, null, false, 0)]
         [Hash(-973470321)]
         [FieldIndex(3)]
         public float EATech_Baseframe_Mass
@@ -492,7 +492,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16691, 156u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 156u, null, false, 0)]
         [Hash(-1201988507)]
         [FieldIndex(10)]
         public float EATech_Net_BBox_Padding
@@ -507,7 +507,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16691, 160u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 160u, null, false, 0)]
         [Hash(343165111)]
         [FieldIndex(35)]
         public float EATech_Net_Tension_Critical_Regions
@@ -522,7 +522,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16691, 164u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 164u, null, false, 0)]
         [Hash(870498619)]
         [FieldIndex(7)]
         public float EATech_Ball_Drag
@@ -537,7 +537,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16643, 168u, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 168u, null, false, 0)]
         [Hash(2082728139)]
         [FieldIndex(48)]
         public uint EATech_Solver_Substeps
@@ -552,7 +552,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16691, 172u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 172u, null, false, 0)]
         [Hash(-1834943604)]
         [FieldIndex(43)]
         public float EATech_Solver_Net_Relaxation
@@ -567,7 +567,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16691, 176u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 176u, null, false, 0)]
         [Hash(1452569710)]
         [FieldIndex(37)]
         public float EATech_RestSim_FreezeWhenEnergyDipsBelow
@@ -582,7 +582,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16691, 180u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 180u, null, false, 0)]
         [Hash(709395138)]
         [FieldIndex(51)]
         public float EATech_Support_Spring
@@ -597,7 +597,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16691, 184u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 184u, null, false, 0)]
         [Hash(20302626)]
         [FieldIndex(11)]
         public float EATech_Net_Damping
@@ -612,7 +612,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16691, 188u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 188u, null, false, 0)]
         [Hash(1659182535)]
         [FieldIndex(26)]
         public float EATech_Net_Spring
@@ -627,7 +627,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16691, 192u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 192u, null, false, 0)]
         [Hash(710638397)]
         [FieldIndex(12)]
         public float EATech_Net_Depth_Bottom
@@ -646,7 +646,7 @@ namespace Sdk.Ebx
         /// RestSim minimum and maximum iteration counts are separate fields at offsets 196 and 260;
         /// nothing in this class keeps the minimum at or below the maximum.
         /// </summary>
-        [EbxFieldMeta((ushort)16643, 196u, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 196u, null, false, 0)]
         [Hash(-1495234768)]
         [FieldIndex(39)]
         public uint EATech_RestSim_MinIterations
@@ -661,7 +661,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16691, 200u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 200u, null, false, 0)]
         [Hash(-1324261094)]
         [FieldIndex(8)]
         public float EATech_Net_Ball_Dynamic_Friction
@@ -676,7 +676,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16691, 204u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 204u, null, false, 0)]
         [Hash(1369474579)]
         [FieldIndex(17)]
         public float EATech_Net_Ground_Static_Friction
@@ -691,7 +691,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16691, 208u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 208u, null, false, 0)]
         [Hash(64912663)]
         [FieldIndex(47)]
         public float EATech_Solver_Net_Top_Seam_Tension
@@ -706,7 +706,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16691, 212u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 212u, null, false, 0)]
         [Hash(-2064077323)]
         [FieldIndex(5)]
         public float EATech_Ball_Mass_Weighting
@@ -721,7 +721,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16691, 216u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 216u, null, false, 0)]
         [Hash(1130106446)]
         [FieldIndex(33)]
         public float EATech_Net_Tension_Rest_Sim
@@ -736,7 +736,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16691, 220u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 220u, null, false, 0)]
         [Hash(1227987805)]
         [FieldIndex(22)]
         public float EATech_Net_Minimum_Size_Scale
@@ -751,7 +751,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16691, 224u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 224u, null, false, 0)]
         [Hash(-657121022)]
         [FieldIndex(32)]
         public float EATech_Net_Tension
@@ -766,7 +766,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16691, 228u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 228u, null, false, 0)]
         [Hash(1464880230)]
         [FieldIndex(27)]
         public float EATech_Net_Spring_Exponent
@@ -781,7 +781,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16691, 232u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 232u, null, false, 0)]
         [Hash(1534739867)]
         [FieldIndex(45)]
         public float EATech_Solver_Net_Seam_Relaxation
@@ -796,7 +796,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16691, 236u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 236u, null, false, 0)]
         [Hash(-1651460)]
         [FieldIndex(61)]
         public float Soccerposts_Backposts_Pos_Offset_X
@@ -811,7 +811,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16643, 240u, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 240u, null, false, 0)]
         [Hash(322381698)]
         [FieldIndex(25)]
         public uint EATech_Net_NumSegments_Width
@@ -826,7 +826,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16691, 244u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 244u, null, false, 0)]
         [Hash(2107082624)]
         [FieldIndex(59)]
         public float Soccerposts_Backposts_Height_Offset
@@ -841,7 +841,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16691, 248u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 248u, null, false, 0)]
         [Hash(-313157291)]
         [FieldIndex(53)]
         public float Soccernet_Mass
@@ -856,7 +856,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16691, 252u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 252u, null, false, 0)]
         [Hash(-1797242178)]
         [FieldIndex(16)]
         public float EATech_Net_Ground_Dynamic_Friction
@@ -875,7 +875,7 @@ namespace Sdk.Ebx
         /// The three segment counts (depth at 80, width at 240, height at 256) are plain uints with
         /// no range check here, so zero is accepted.
         /// </summary>
-        [EbxFieldMeta((ushort)16643, 256u, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 256u, null, false, 0)]
         [Hash(-267758395)]
         [FieldIndex(24)]
         public uint EATech_Net_NumSegments_Height
@@ -890,7 +890,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16643, 260u, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 260u, null, false, 0)]
         [Hash(-2056448725)]
         [FieldIndex(38)]
         public uint EATech_RestSim_MaxIterations
@@ -909,7 +909,7 @@ namespace Sdk.Ebx
         /// Bool fields use type code 16547 and take one byte each, packed at 264 through 273 with
         /// no padding between them.
         /// </summary>
-        [EbxFieldMeta((ushort)16547, 264u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 264u, null, false, 0)]
         [Hash(-234046960)]
         [FieldIndex(2)]
         public bool EATech_Baseframe_Enable
@@ -928,7 +928,7 @@ namespace Sdk.Ebx
         /// Offsets 264 to 273 are consecutive single bytes; moving one flag changes the offset of
         /// every flag after it.
         /// </summary>
-        [EbxFieldMeta((ushort)16547, 265u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 265u, null, false, 0)]
         [Hash(-813090152)]
         [FieldIndex(28)]
         public bool EATech_Enable_Net_Spring_Denominator
@@ -943,7 +943,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16547, 266u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 266u, null, false, 0)]
         [Hash(992343126)]
         [FieldIndex(30)]
         public bool EATech_Enable_Tunneling_Prevention_Padding
@@ -958,7 +958,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16547, 267u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 267u, null, false, 0)]
         [Hash(-747407270)]
         [FieldIndex(18)]
         public bool EATech_Enable_Net_Solver_Ground_Plane
@@ -973,7 +973,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16547, 268u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 268u, null, false, 0)]
         [Hash(-468014801)]
         [FieldIndex(44)]
         public bool EATech_Solver_Net_Seam_Enable
@@ -988,7 +988,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16547, 269u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 269u, null, false, 0)]
         [Hash(-497451695)]
         [FieldIndex(34)]
         public bool EATech_Enable_Net_Tension_Rest_Sim
@@ -1003,7 +1003,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16547, 270u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 270u, null, false, 0)]
         [Hash(845235016)]
         [FieldIndex(57)]
         public bool Soccernet_Process_Player_Contacts
@@ -1018,7 +1018,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16547, 271u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 271u, null, false, 0)]
         [Hash(-311643705)]
         [FieldIndex(31)]
         public bool EATech_Enable_Tunneling_Prevention_Face_Check
@@ -1033,7 +1033,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16547, 272u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 272u, null, false, 0)]
         [Hash(347083680)]
         [FieldIndex(36)]
         public bool EATech_Enable_Net_Tension_Critical_Regions
@@ -1052,7 +1052,7 @@ namespace Sdk.Ebx
         /// Last packed flag at 273; its FieldIndex (29) is unrelated to its position as the final
         /// offset.
         /// </summary>
-        [EbxFieldMeta((ushort)16547, 273u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 273u, null, false, 0)]
         [Hash(60007016)]
         [FieldIndex(29)]
         public bool EATech_Enable_Net_Spring_Clamp

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
 	/// offset, so the declaration order here does not set the layout. Field indices run from 2 to
 	/// 21 and do not follow declaration order either.
 	/// </summary>
-	[EbxClassMetaAttribute((global::System.UInt16)48, (global::System.Byte)8, (global::System.UInt16)104, "TormetroGPAttribulatorShared")]
+	[EbxClassMetaAttribute(48, 8, 104, "TormetroGPAttribulatorShared")]
 	[GuidAttribute("c34cedee-8197-18ec-ccbb-3fdd165f414a")]
 	[TypeInfoGuidAttribute("18ec8197-bbcc-dd3f-165f-414a5e8105fc")]
 	[HashAttribute(1028091449)]
@@ -58,7 +58,7 @@ namespace Sdk.Ebx
 		/// it.
 		/// </summary>
 		[FieldIndexAttribute(20)]
-		[EbxFieldMetaAttribute((global::System.UInt16)68, 40U, null, true, (global::System.UInt16)0x4103)]
+		[EbxFieldMetaAttribute(68, 40U, null, true, 0x4103)]
 		[HashAttribute(152311101)]
 		public global::System.Collections.Generic.List<global::System.UInt32> Injury_SprintMinMaxTime
 		{
@@ -77,7 +77,7 @@ namespace Sdk.Ebx
 		}
 		
 		[FieldIndexAttribute(18)]
-		[EbxFieldMetaAttribute((global::System.UInt16)68, 48U, null, true, (global::System.UInt16)0x4133)]
+		[EbxFieldMetaAttribute(68, 48U, null, true, 0x4133)]
 		[HashAttribute(1152008177)]
 		public global::System.Collections.Generic.List<global::System.Single> Injury_probabilityTableForMiddle
 		{
@@ -96,7 +96,7 @@ namespace Sdk.Ebx
 		/// 160. A new list field needs a free 8-byte slot that overlaps none of these.
 		/// </summary>
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute((global::System.UInt16)68, 56U, null, true, (global::System.UInt16)0x4133)]
+		[EbxFieldMetaAttribute(68, 56U, null, true, 0x4133)]
 		[HashAttribute(-2086346597)]
 		public global::System.Collections.Generic.List<global::System.Single> ATTR_InjuryProbabilityModifierByFatigue
 		{
@@ -116,7 +116,7 @@ namespace Sdk.Ebx
 		/// instead.
 		/// </summary>
 		[FieldIndexAttribute(7)]
-		[EbxFieldMetaAttribute((global::System.UInt16)49, 112U, typeof(global::Sdk.Ebx.FloatCurve), false, (global::System.UInt16)0x0)]
+		[EbxFieldMetaAttribute(49, 112U, typeof(global::Sdk.Ebx.FloatCurve), false, 0x0)]
 		[HashAttribute(1796958637)]
 		public PointerRef Injury_AOGStretchInjuryProbabilityByFatigue
 		{
@@ -131,7 +131,7 @@ namespace Sdk.Ebx
 		}
 		
 		[FieldIndexAttribute(5)]
-		[EbxFieldMetaAttribute((global::System.UInt16)49, 136U, typeof(global::Sdk.Ebx.FloatCurve), false, (global::System.UInt16)0x0)]
+		[EbxFieldMetaAttribute(49, 136U, typeof(global::Sdk.Ebx.FloatCurve), false, 0x0)]
 		[HashAttribute(-512300220)]
 		public PointerRef Injury_AOGPowerKickInjuryProbabilityByFatigue
 		{
@@ -146,7 +146,7 @@ namespace Sdk.Ebx
 		}
 		
 		[FieldIndexAttribute(6)]
-		[EbxFieldMetaAttribute((global::System.UInt16)49, 160U, typeof(global::Sdk.Ebx.FloatCurve), false, (global::System.UInt16)0x0)]
+		[EbxFieldMetaAttribute(49, 160U, typeof(global::Sdk.Ebx.FloatCurve), false, 0x0)]
 		[HashAttribute(-1426086326)]
 		public PointerRef Injury_AOGSprintInjuryProbabilityByFatigue
 		{
@@ -165,7 +165,7 @@ namespace Sdk.Ebx
 		/// lists, and its flag argument is false where the lists have true.
 		/// </summary>
 		[FieldIndexAttribute(4)]
-		[EbxFieldMetaAttribute((global::System.UInt16)0x4133, 184U, null, false, (global::System.UInt16)0x0)]
+		[EbxFieldMetaAttribute(0x4133, 184U, null, false, 0x0)]
 		[HashAttribute(-498355847)]
 		public global::System.Single ATTR_InjuryProbabilityModifierByTraits
 		{
@@ -185,7 +185,7 @@ namespace Sdk.Ebx
 		/// are declared out of that order.
 		/// </summary>
 		[FieldIndexAttribute(19)]
-		[EbxFieldMetaAttribute((global::System.UInt16)68, 64U, null, true, (global::System.UInt16)0x4133)]
+		[EbxFieldMetaAttribute(68, 64U, null, true, 0x4133)]
 		[HashAttribute(1290601961)]
 		public global::System.Collections.Generic.List<global::System.Single> Injury_probabilityTableForSevere
 		{
@@ -204,7 +204,7 @@ namespace Sdk.Ebx
 		/// entry is below its max, or that the part and joint lists have matching lengths.
 		/// </summary>
 		[FieldIndexAttribute(14)]
-		[EbxFieldMetaAttribute((global::System.UInt16)68, 72U, null, true, (global::System.UInt16)0x4133)]
+		[EbxFieldMetaAttribute(68, 72U, null, true, 0x4133)]
 		[HashAttribute(1296973056)]
 		public global::System.Collections.Generic.List<global::System.Single> Injury_MinForceForBodyPart
 		{
@@ -219,7 +219,7 @@ namespace Sdk.Ebx
 		}
 		
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((global::System.UInt16)68, 80U, null, true, (global::System.UInt16)0x4133)]
+		[EbxFieldMetaAttribute(68, 80U, null, true, 0x4133)]
 		[HashAttribute(-362073445)]
 		public global::System.Collections.Generic.List<global::System.Single> ATTR_InjuryProbabilityModifierByAngle
 		{
@@ -234,7 +234,7 @@ namespace Sdk.Ebx
 		}
 		
 		[FieldIndexAttribute(21)]
-		[EbxFieldMetaAttribute((global::System.UInt16)68, 88U, null, true, (global::System.UInt16)0x4133)]
+		[EbxFieldMetaAttribute(68, 88U, null, true, 0x4133)]
 		[HashAttribute(-2038430210)]
 		public global::System.Collections.Generic.List<global::System.Single> Injury_ModifierRateInRedCardSituation
 		{
@@ -249,7 +249,7 @@ namespace Sdk.Ebx
 		}
 		
 		[FieldIndexAttribute(15)]
-		[EbxFieldMetaAttribute((global::System.UInt16)68, 96U, null, true, (global::System.UInt16)0x4133)]
+		[EbxFieldMetaAttribute(68, 96U, null, true, 0x4133)]
 		[HashAttribute(27917596)]
 		public global::System.Collections.Generic.List<global::System.Single> Injury_MinTorqueForBodyJoint
 		{
@@ -264,7 +264,7 @@ namespace Sdk.Ebx
 		}
 		
 		[FieldIndexAttribute(12)]
-		[EbxFieldMetaAttribute((global::System.UInt16)68, 104U, null, true, (global::System.UInt16)0x4133)]
+		[EbxFieldMetaAttribute(68, 104U, null, true, 0x4133)]
 		[HashAttribute(-1537926004)]
 		public global::System.Collections.Generic.List<global::System.Single> Injury_MaxTorqueForBodyJoint
 		{
@@ -284,7 +284,7 @@ namespace Sdk.Ebx
 		/// layout, so read offsets from the attributes rather than deriving them.
 		/// </summary>
 		[FieldIndexAttribute(11)]
-		[EbxFieldMetaAttribute((global::System.UInt16)68, 120U, null, true, (global::System.UInt16)0x4133)]
+		[EbxFieldMetaAttribute(68, 120U, null, true, 0x4133)]
 		[HashAttribute(1690047784)]
 		public global::System.Collections.Generic.List<global::System.Single> Injury_MaxForceForBodyPart
 		{
@@ -299,7 +299,7 @@ namespace Sdk.Ebx
 		}
 		
 		[FieldIndexAttribute(10)]
-		[EbxFieldMetaAttribute((global::System.UInt16)68, 128U, null, true, (global::System.UInt16)0x4133)]
+		[EbxFieldMetaAttribute(68, 128U, null, true, 0x4133)]
 		[HashAttribute(-1693823680)]
 		public global::System.Collections.Generic.List<global::System.Single> Injury_MaxForceForBodyJoint
 		{
@@ -314,7 +314,7 @@ namespace Sdk.Ebx
 		}
 		
 		[FieldIndexAttribute(8)]
-		[EbxFieldMetaAttribute((global::System.UInt16)68, 144U, null, true, (global::System.UInt16)0x4133)]
+		[EbxFieldMetaAttribute(68, 144U, null, true, 0x4133)]
 		[HashAttribute(-2056052031)]
 		public global::System.Collections.Generic.List<global::System.Single> Injury_LongTermFatigueInjuryProbability
 		{
@@ -329,7 +329,7 @@ namespace Sdk.Ebx
 		}
 		
 		[FieldIndexAttribute(17)]
-		[EbxFieldMetaAttribute((global::System.UInt16)68, 152U, null, true, (global::System.UInt16)0x4133)]
+		[EbxFieldMetaAttribute(68, 152U, null, true, 0x4133)]
 		[HashAttribute(1969573890)]
 		public global::System.Collections.Generic.List<global::System.Single> Injury_probabilityTableForLight
 		{
@@ -348,7 +348,7 @@ namespace Sdk.Ebx
 		/// Nothing in this class keeps their counts paired.
 		/// </summary>
 		[FieldIndexAttribute(9)]
-		[EbxFieldMetaAttribute((global::System.UInt16)68, 168U, null, true, (global::System.UInt16)0x4133)]
+		[EbxFieldMetaAttribute(68, 168U, null, true, 0x4133)]
 		[HashAttribute(1515705617)]
 		public global::System.Collections.Generic.List<global::System.Single> Injury_LongTermFatigueThresholds
 		{
@@ -363,7 +363,7 @@ namespace Sdk.Ebx
 		}
 		
 		[FieldIndexAttribute(13)]
-		[EbxFieldMetaAttribute((global::System.UInt16)68, 176U, null, true, (global::System.UInt16)0x4133)]
+		[EbxFieldMetaAttribute(68, 176U, null, true, 0x4133)]
 		[HashAttribute(1772925608)]
 		public global::System.Collections.Generic.List<global::System.Single> Injury_MinForceForBodyJoint
 		{
@@ -382,7 +382,7 @@ namespace Sdk.Ebx
 		/// on the value, so any float, including negative values or NaN, can be stored.
 		/// </summary>
 		[FieldIndexAttribute(16)]
-		[EbxFieldMetaAttribute((global::System.UInt16)0x4133, 188U, null, false, (global::System.UInt16)0x0)]
+		[EbxFieldMetaAttribute(0x4133, 188U, null, false, 0x0)]
 		[HashAttribute(-1209987892)]
 		public global::System.Single Injury_PlayerAttributesMaximumReductionRate
 		{

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// and a byte offset. Floats use code 16691 and the bool uses 16547. Floats sit 4 bytes apart
     /// starting at 40 (40, 44, … 72), so the bool lands at 76.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)64, "TormetroGPAttribulatorShared")]
+    [EbxClassMetaAttribute(48, 8, 64, "TormetroGPAttribulatorShared")]
     [GuidAttribute("f9a9b262-f8e9-1e2b-2d69-120edd869691")]
     [TypeInfoGuidAttribute("1e2bf8e9-692d-0e12-dd86-9691bb1655a5")]
     [HashAttribute(-1142795809)]

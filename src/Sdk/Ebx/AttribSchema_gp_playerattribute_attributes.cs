@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Fields fall into three groups by offset. Lists and curve references take 8 bytes each from
     /// 40 to 184. Floats take 4 bytes each from 192 to 228. The single bool sits at 232.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)144, "TormetroGPAttribulatorShared")]
+    [EbxClassMetaAttribute(48, 8, 144, "TormetroGPAttribulatorShared")]
     [GuidAttribute("75cc22d0-9f4a-4ce9-745b-5e9d18a23d53")]
     [TypeInfoGuidAttribute("4ce99f4a-5b74-9d5e-18a2-3d530a45cfd7")]
     [HashAttribute(1146602472)]

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// The two lists come first at offsets 40 and 48. Thirteen floats follow, 4 bytes apart, from
     /// 56 to 104.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)88, "TormetroGPAttribulatorShared")]
+    [EbxClassMetaAttribute(48, 8, 88, "TormetroGPAttribulatorShared")]
     [GuidAttribute("e1516f81-92b4-982e-7e5b-87c79350207f")]
     [TypeInfoGuidAttribute("982e92b4-5b7e-c787-9350-207f47096fe1")]
     [HashAttribute(2146343918)]

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// FieldIndex order. Editors match each field by its Hash, so a renamed property still has to
     /// keep its Hash and position.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)48, "TormetroGPAttribulatorShared")]
+    [EbxClassMeta(48, 8, 48, "TormetroGPAttribulatorShared")]
     [Guid("07f5d090-bccf-46b6-dad3-4bd583fb0138")]
     [TypeInfoGuid("46b6bccf-d3da-d54b-83fb-0138c6a67924")]
     [Hash(-58879185)]
@@ -18,7 +18,7 @@ namespace Sdk.Ebx
         /// 4-byte float.
         /// </summary>
         [Hash(2101832027)]
-        [EbxFieldMeta((ushort)16691, 40, null, false, 0)]
+        [EbxFieldMeta(16691, 40, null, false, 0)]
         [FieldIndex(7)]
         public float Relentless_Icon_ShortTermFatigueRecoveryBonus
         {
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1013753465)]
-        [EbxFieldMeta((ushort)16691, 44, null, false, 0)]
+        [EbxFieldMeta(16691, 44, null, false, 0)]
         [FieldIndex(6)]
         public float Relentless_ShortTermFatigueRecoveryBonus
         {
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
         /// sits at 52, so neither order can be derived from the other.
         /// </summary>
         [Hash(347057423)]
-        [EbxFieldMeta((ushort)16691, 48, null, false, 0)]
+        [EbxFieldMeta(16691, 48, null, false, 0)]
         [FieldIndex(4)]
         public float AerialMaster_Icon_ShieldDifficultyReduction
         {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-779654521)]
-        [EbxFieldMeta((ushort)16691, 52, null, false, 0)]
+        [EbxFieldMeta(16691, 52, null, false, 0)]
         [FieldIndex(2)]
         public float AerialMaster_Icon_HeightBoost
         {
@@ -58,7 +58,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1585903698)]
-        [EbxFieldMeta((ushort)16691, 56, null, false, 0)]
+        [EbxFieldMeta(16691, 56, null, false, 0)]
         [FieldIndex(3)]
         public float AerialMaster_HeightBoost
         {
@@ -67,7 +67,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1624553404)]
-        [EbxFieldMeta((ushort)16691, 60, null, false, 0)]
+        [EbxFieldMeta(16691, 60, null, false, 0)]
         [FieldIndex(5)]
         public float AerialMaster_ShieldDifficultyReduction
         {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// This is the smallest schema shown: a single float at position 40.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)32, "TormetroGPAttribulatorShared")]
+    [EbxClassMeta(48, 8, 32, "TormetroGPAttribulatorShared")]
     [Guid("dc572605-fe63-7e24-0575-f4c6d2189b4c")]
     [TypeInfoGuid("7e24fe63-7505-c6f4-d218-9b4ce30ad78f")]
     [Hash(17329834)]
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         /// Position 40 is where the first field of every class in this set begins.
         /// </summary>
         [Hash(686264492)]
-        [EbxFieldMeta((ushort)16691, 40, null, false, 0)]
+        [EbxFieldMeta(16691, 40, null, false, 0)]
         [FieldIndex(2)]
         public float maxAngleBetweenMoveDirAndIntendedDirectionForSwimOver
         {

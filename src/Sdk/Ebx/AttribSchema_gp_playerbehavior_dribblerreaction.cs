@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// The five curve references are placed first, 8 apart (40 to 72). The three floats follow at
     /// 80, 84 and 88, 4 apart.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)56, "TormetroGPAttribulatorShared")]
+    [EbxClassMeta(48, 8, 56, "TormetroGPAttribulatorShared")]
     [Guid("eee3219a-190a-bba9-b13d-e60025dfc588")]
     [TypeInfoGuid("bba9190a-3db1-00e6-25df-c588e2ec300e")]
     [Hash(2063695498)]
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         /// object, not the curve values themselves.
         /// </summary>
         [Hash(-353558546)]
-        [EbxFieldMeta((ushort)49, 40, typeof(FloatCurve), false, 0)]
+        [EbxFieldMeta(49, 40, typeof(FloatCurve), false, 0)]
         [FieldIndex(8)]
         public PointerRef dribblerReactionWeightBySpeed
         {
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1993685465)]
-        [EbxFieldMeta((ushort)49, 48, typeof(FloatCurve), false, 0)]
+        [EbxFieldMeta(49, 48, typeof(FloatCurve), false, 0)]
         [FieldIndex(7)]
         public PointerRef dribblerReactionWeightByAngle
         {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(106224502)]
-        [EbxFieldMeta((ushort)49, 56, typeof(FloatCurve), false, 0)]
+        [EbxFieldMeta(49, 56, typeof(FloatCurve), false, 0)]
         [FieldIndex(5)]
         public PointerRef dribblerReactionTimeSinceBallTouch
         {
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
         /// by index.
         /// </summary>
         [Hash(-1132982551)]
-        [EbxFieldMeta((ushort)49, 64, typeof(FloatCurve), false, 0)]
+        [EbxFieldMeta(49, 64, typeof(FloatCurve), false, 0)]
         [FieldIndex(9)]
         public PointerRef dribblerMaintainMomentumTimeWithoutPadForAttribute
         {
@@ -57,7 +57,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1128513819)]
-        [EbxFieldMeta((ushort)49, 72, typeof(FloatCurve), false, 0)]
+        [EbxFieldMeta(49, 72, typeof(FloatCurve), false, 0)]
         [FieldIndex(4)]
         public PointerRef dribblerReactionModiferByPlayerAttribute
         {
@@ -70,7 +70,7 @@ namespace Sdk.Ebx
         /// another reference would shift all three floats.
         /// </summary>
         [Hash(211784386)]
-        [EbxFieldMeta((ushort)16691, 80, null, false, 0)]
+        [EbxFieldMeta(16691, 80, null, false, 0)]
         [FieldIndex(2)]
         public float dribblerReactionEndCloesetTimeToBall
         {
@@ -79,7 +79,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(527713944)]
-        [EbxFieldMeta((ushort)16691, 84, null, false, 0)]
+        [EbxFieldMeta(16691, 84, null, false, 0)]
         [FieldIndex(3)]
         public float dribblerReactionEndDistToClosestBallPos
         {
@@ -88,7 +88,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(617095953)]
-        [EbxFieldMeta((ushort)16691, 88, null, false, 0)]
+        [EbxFieldMeta(16691, 88, null, false, 0)]
         [FieldIndex(6)]
         public float dribblerReactionTimeSinceBallTouchNotToUsePadAngle
         {

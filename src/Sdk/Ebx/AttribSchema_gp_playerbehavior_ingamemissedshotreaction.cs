@@ -6,14 +6,14 @@ namespace Sdk.Ebx
     /// Two curve references come first at 40 and 48. The floats then start at 56 and continue 4
     /// apart.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)48, "TormetroGPAttribulatorShared")]
+    [EbxClassMeta(48, 8, 48, "TormetroGPAttribulatorShared")]
     [Guid("b55e580a-8b28-311b-c9a8-c47057f2340c")]
     [TypeInfoGuid("311b8b28-a8c9-70c4-57f2-340c094d5a3c")]
     [Hash(496617296)]
     public class AttribSchema_gp_playerbehavior_ingamemissedshotreaction : AttribSchema
     {
         [Hash(2083302731)]
-        [EbxFieldMeta((ushort)49, 40, typeof(FloatCurve), false, 0)]
+        [EbxFieldMeta(49, 40, typeof(FloatCurve), false, 0)]
         [FieldIndex(6)]
         public PointerRef inGameMissedShotReactionTeammateLongReaction
         {
@@ -22,7 +22,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1193005279)]
-        [EbxFieldMeta((ushort)49, 48, typeof(FloatCurve), false, 0)]
+        [EbxFieldMeta(49, 48, typeof(FloatCurve), false, 0)]
         [FieldIndex(4)]
         public PointerRef inGameMissedShotReactionPlayerShortReaction
         {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
         /// The first float begins at 56, directly after the second 8-wide reference at 48.
         /// </summary>
         [Hash(-470740512)]
-        [EbxFieldMeta((ushort)16691, 56, null, false, 0)]
+        [EbxFieldMeta(16691, 56, null, false, 0)]
         [FieldIndex(5)]
         public float inGameMissedShotReactionShortExitFactor
         {
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
         /// backing field both go with this spelling.
         /// </summary>
         [Hash(1073068133)]
-        [EbxFieldMeta((ushort)16691, 60, null, false, 0)]
+        [EbxFieldMeta(16691, 60, null, false, 0)]
         [FieldIndex(2)]
         public float inGameMissedShorReactionPlayerLongThreshold
         {
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(732462507)]
-        [EbxFieldMeta((ushort)16691, 64, null, false, 0)]
+        [EbxFieldMeta(16691, 64, null, false, 0)]
         [FieldIndex(3)]
         public float inGameMissedShorReactionPlayerShortThreshold
         {

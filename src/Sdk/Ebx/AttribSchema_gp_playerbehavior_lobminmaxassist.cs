@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// This class has four floats at 40, 44, 48 and 52. They are indexed 5, 2, 3 and 4, so index
     /// order differs from layout order.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)40, "TormetroGPAttribulatorShared")]
+    [EbxClassMeta(48, 8, 40, "TormetroGPAttribulatorShared")]
     [Guid("384762a0-8b06-c9d2-6594-db7dc566eace")]
     [TypeInfoGuid("c9d28b06-9465-7ddb-c566-eace94c51396")]
     [Hash(97142721)]
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         /// Position 40 holds FieldIndex 5, not the lowest index.
         /// </summary>
         [Hash(-131531801)]
-        [EbxFieldMeta((ushort)16691, 40, null, false, 0)]
+        [EbxFieldMeta(16691, 40, null, false, 0)]
         [FieldIndex(5)]
         public float lobMinMaxAssistanceMinXDist
         {
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-488748097)]
-        [EbxFieldMeta((ushort)16691, 44, null, false, 0)]
+        [EbxFieldMeta(16691, 44, null, false, 0)]
         [FieldIndex(2)]
         public float lobMinMaxAssistanceMaxZDist
         {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-218527484)]
-        [EbxFieldMeta((ushort)16691, 48, null, false, 0)]
+        [EbxFieldMeta(16691, 48, null, false, 0)]
         [FieldIndex(3)]
         public float lobMinMaxAssistanceMinPeakHeight
         {
@@ -43,7 +43,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-2017976280)]
-        [EbxFieldMeta((ushort)16691, 52, null, false, 0)]
+        [EbxFieldMeta(16691, 52, null, false, 0)]
         [FieldIndex(4)]
         public float lobMinMaxAssistanceMinPlayerEarliness
         {

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// The eighteen curve references occupy 40 through 176, 8 apart. The one float comes last at
     /// 184.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)104, "TormetroGPAttribulatorShared")]
+    [EbxClassMeta(48, 8, 104, "TormetroGPAttribulatorShared")]
     [Guid("33168590-968e-a44e-b7db-992666007454")]
     [TypeInfoGuid("a44e968e-dbb7-2699-6600-7454ca7f259c")]
     [Hash(-167150051)]
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         /// first slot at 40 carries index 12.
         /// </summary>
         [Hash(1399044447)]
-        [EbxFieldMeta((ushort)49, 40, typeof(FloatCurve), false, 0)]
+        [EbxFieldMeta(49, 40, typeof(FloatCurve), false, 0)]
         [FieldIndex(12)]
         public PointerRef maxTimeNotToLookAtBallInGeneral
         {
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-480753222)]
-        [EbxFieldMeta((ushort)49, 48, typeof(FloatCurve), false, 0)]
+        [EbxFieldMeta(49, 48, typeof(FloatCurve), false, 0)]
         [FieldIndex(19)]
         public PointerRef perceptionTargetWhileMarkingCloseToBall
         {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(457212642)]
-        [EbxFieldMeta((ushort)49, 56, typeof(FloatCurve), false, 0)]
+        [EbxFieldMeta(49, 56, typeof(FloatCurve), false, 0)]
         [FieldIndex(20)]
         public PointerRef perceptionTargetWhileMarkingFarFromBall
         {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(515927609)]
-        [EbxFieldMeta((ushort)49, 64, typeof(FloatCurve), false, 0)]
+        [EbxFieldMeta(49, 64, typeof(FloatCurve), false, 0)]
         [FieldIndex(4)]
         public PointerRef lookAroundIntervalRelax
         {
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1283823057)]
-        [EbxFieldMeta((ushort)49, 72, typeof(FloatCurve), false, 0)]
+        [EbxFieldMeta(49, 72, typeof(FloatCurve), false, 0)]
         [FieldIndex(2)]
         public PointerRef lookAroundDirectionChangeInterval
         {
@@ -62,7 +62,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1978090937)]
-        [EbxFieldMeta((ushort)49, 80, typeof(FloatCurve), false, 0)]
+        [EbxFieldMeta(49, 80, typeof(FloatCurve), false, 0)]
         [FieldIndex(11)]
         public PointerRef maxTimeNotToLookAtBallForTouchTimeForDribbler
         {
@@ -71,7 +71,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1316050487)]
-        [EbxFieldMeta((ushort)49, 88, typeof(FloatCurve), false, 0)]
+        [EbxFieldMeta(49, 88, typeof(FloatCurve), false, 0)]
         [FieldIndex(14)]
         public PointerRef maxTimeNotToLookAtBallWithRespectToBallAngle
         {
@@ -84,7 +84,7 @@ namespace Sdk.Ebx
         /// 17 and 18. Related fields are not next to each other in the layout.
         /// </summary>
         [Hash(-726812503)]
-        [EbxFieldMeta((ushort)49, 96, typeof(FloatCurve), false, 0)]
+        [EbxFieldMeta(49, 96, typeof(FloatCurve), false, 0)]
         [FieldIndex(15)]
         public PointerRef targetChangeFrequencyOffense
         {
@@ -93,7 +93,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1351163729)]
-        [EbxFieldMeta((ushort)49, 104, typeof(FloatCurve), false, 0)]
+        [EbxFieldMeta(49, 104, typeof(FloatCurve), false, 0)]
         [FieldIndex(18)]
         public PointerRef targetChangeFrequencyDefenseOffsetMapping
         {
@@ -102,7 +102,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1497884943)]
-        [EbxFieldMeta((ushort)49, 112, typeof(FloatCurve), false, 0)]
+        [EbxFieldMeta(49, 112, typeof(FloatCurve), false, 0)]
         [FieldIndex(10)]
         public PointerRef maxTimeNotToLookAtBallForTouchTimeForBallReceiver
         {
@@ -111,7 +111,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1620009678)]
-        [EbxFieldMeta((ushort)49, 120, typeof(FloatCurve), false, 0)]
+        [EbxFieldMeta(49, 120, typeof(FloatCurve), false, 0)]
         [FieldIndex(9)]
         public PointerRef maxTimeNotToLookAtBallForTouchTime
         {
@@ -120,7 +120,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1569680414)]
-        [EbxFieldMeta((ushort)49, 128, typeof(FloatCurve), false, 0)]
+        [EbxFieldMeta(49, 128, typeof(FloatCurve), false, 0)]
         [FieldIndex(5)]
         public PointerRef lookAroundIntervalUrgent
         {
@@ -129,7 +129,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(501486229)]
-        [EbxFieldMeta((ushort)49, 136, typeof(FloatCurve), false, 0)]
+        [EbxFieldMeta(49, 136, typeof(FloatCurve), false, 0)]
         [FieldIndex(7)]
         public PointerRef maxTimeNotToLookAtBallForClosestTime
         {
@@ -138,7 +138,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-2040467830)]
-        [EbxFieldMeta((ushort)49, 144, typeof(FloatCurve), false, 0)]
+        [EbxFieldMeta(49, 144, typeof(FloatCurve), false, 0)]
         [FieldIndex(17)]
         public PointerRef targetChangeFrequencyDefenseFullOffset
         {
@@ -147,7 +147,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-237592608)]
-        [EbxFieldMeta((ushort)49, 152, typeof(FloatCurve), false, 0)]
+        [EbxFieldMeta(49, 152, typeof(FloatCurve), false, 0)]
         [FieldIndex(16)]
         public PointerRef targetChangeFrequencyDefense
         {
@@ -156,7 +156,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(2116128505)]
-        [EbxFieldMeta((ushort)49, 160, typeof(FloatCurve), false, 0)]
+        [EbxFieldMeta(49, 160, typeof(FloatCurve), false, 0)]
         [FieldIndex(6)]
         public PointerRef maxTimeNotToLookAtBallForClosestDist
         {
@@ -165,7 +165,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1107670932)]
-        [EbxFieldMeta((ushort)49, 168, typeof(FloatCurve), false, 0)]
+        [EbxFieldMeta(49, 168, typeof(FloatCurve), false, 0)]
         [FieldIndex(8)]
         public PointerRef maxTimeNotToLookAtBallForScheduledTouch
         {
@@ -174,7 +174,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(576644804)]
-        [EbxFieldMeta((ushort)49, 176, typeof(FloatCurve), false, 0)]
+        [EbxFieldMeta(49, 176, typeof(FloatCurve), false, 0)]
         [FieldIndex(13)]
         public PointerRef maxTimeNotToLookAtBallModifier
         {
@@ -186,7 +186,7 @@ namespace Sdk.Ebx
         /// The only float comes after all the references, at 184, which is 176 plus 8.
         /// </summary>
         [Hash(1748154362)]
-        [EbxFieldMeta((ushort)16691, 184, null, false, 0)]
+        [EbxFieldMeta(16691, 184, null, false, 0)]
         [FieldIndex(3)]
         public float lookAroundHeadAngle
         {

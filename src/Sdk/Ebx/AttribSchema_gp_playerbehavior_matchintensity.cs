@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// The list occupies the slot at 40, and the floats start at 48. The list therefore takes 8
     /// positions, the same as a curve reference.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)40, "TormetroGPAttribulatorShared")]
+    [EbxClassMeta(48, 8, 40, "TormetroGPAttribulatorShared")]
     [Guid("6c6a7806-ead8-03e9-ab16-59ee5d73ab05")]
     [TypeInfoGuid("03e9ead8-16ab-ee59-5d73-ab057a52f25c")]
     [Hash(-1018617634)]
@@ -24,7 +24,7 @@ namespace Sdk.Ebx
         /// tag used for the plain float fields.
         /// </summary>
         [Hash(1920526695)]
-        [EbxFieldMeta((ushort)68, 40, null, true, (ushort)16691)]
+        [EbxFieldMeta(68, 40, null, true, 16691)]
         [FieldIndex(4)]
         public List<float> matchIntensityScoreLineLookUp
         {
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
         /// The float fields continue at 48, 52 and 56, after the 8-wide list slot.
         /// </summary>
         [Hash(209972415)]
-        [EbxFieldMeta((ushort)16691, 48, null, false, 0)]
+        [EbxFieldMeta(16691, 48, null, false, 0)]
         [FieldIndex(5)]
         public float matchIntensityScoreLineWeight
         {
@@ -45,7 +45,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(860929919)]
-        [EbxFieldMeta((ushort)16691, 52, null, false, 0)]
+        [EbxFieldMeta(16691, 52, null, false, 0)]
         [FieldIndex(2)]
         public float matchIntensityImportanceWeight
         {
@@ -54,7 +54,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1295789248)]
-        [EbxFieldMeta((ushort)16691, 56, null, false, 0)]
+        [EbxFieldMeta(16691, 56, null, false, 0)]
         [FieldIndex(3)]
         public float matchIntensityLateInGameWeight
         {

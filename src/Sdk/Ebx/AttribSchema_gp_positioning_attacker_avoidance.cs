@@ -7,7 +7,7 @@ namespace Sdk.Ebx
 	/// stay consistent with each other. The class attributes must match the data files this type is
 	/// used to read and write.
 	/// </summary>
-	[EbxClassMeta((ushort)0x30, 0x08, 0x98, "TormetroGPAttribulatorShared")]
+	[EbxClassMeta(0x30, 0x08, 0x98, "TormetroGPAttribulatorShared")]
 	[Guid("8438ab1c-faf4-0367-d4ba-6f5aeb6e91d9")]
 	[TypeInfoGuid("0367faf4-bad4-5a6f-eb6e-91d91b24e388")]
 	[Hash(304781338)]
@@ -55,7 +55,7 @@ namespace Sdk.Ebx
 		/// to 164. Adding, removing or resizing a member means recomputing every offset after it.
 		/// </summary>
 		[Hash(1968067349)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 40u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4133, 40u, null, false, 0)]
 		[FieldIndex(31)]
 		public float AvoidanceStrength
 		{
@@ -77,8 +77,8 @@ namespace Sdk.Ebx
 		/// Min/Max pairs.
 		/// </summary>
 		[Hash(1493437890)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 44u, null, false, (ushort)0)]
-		[FieldIndex((int)17)]
+		[EbxFieldMetaAttribute(0x4133, 44u, null, false, 0)]
+		[FieldIndex(17)]
 		public float FastAvoidSpeedMinThreshold
 		{
 			get
@@ -92,8 +92,8 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(91018745)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 48u, null, false, (ushort)0)]
-		[FieldIndex((int)2)]
+		[EbxFieldMetaAttribute(0x4133, 48u, null, false, 0)]
+		[FieldIndex(2)]
 		public float FacingRateOppositeDirection
 		{
 			get
@@ -111,8 +111,8 @@ namespace Sdk.Ebx
 		/// enforced between them. Whatever ordering they need is up to the code that reads them.
 		/// </summary>
 		[Hash(-601595578)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 52u, null, false, (ushort)0)]
-		[FieldIndex((int)5)]
+		[EbxFieldMetaAttribute(0x4133, 52u, null, false, 0)]
+		[FieldIndex(5)]
 		public float DistReallyCloseToStart
 		{
 			get
@@ -126,8 +126,8 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(414302592)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 56u, null, false, (ushort)0)]
-		[FieldIndex((int)6)]
+		[EbxFieldMetaAttribute(0x4133, 56u, null, false, 0)]
+		[FieldIndex(6)]
 		public float DistReallyCloseToCancel
 		{
 			get
@@ -145,8 +145,8 @@ namespace Sdk.Ebx
 		/// independent floats. Setting one never adjusts another.
 		/// </summary>
 		[Hash(-793756128)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 60u, null, false, (ushort)0)]
-		[FieldIndex((int)22)]
+		[EbxFieldMetaAttribute(0x4133, 60u, null, false, 0)]
+		[FieldIndex(22)]
 		public float UrgencySpeedGapLowThreshold
 		{
 			get
@@ -165,8 +165,8 @@ namespace Sdk.Ebx
 		/// are contiguous when reading raw bytes.
 		/// </summary>
 		[Hash(-1897443616)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 64u, null, false, (ushort)0)]
-		[FieldIndex((int)16)]
+		[EbxFieldMetaAttribute(0x4133, 64u, null, false, 0)]
+		[FieldIndex(16)]
 		public float AvoidSpeedMaxThreshold
 		{
 			get
@@ -180,8 +180,8 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1749770208)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 68u, null, false, (ushort)0)]
-		[FieldIndex((int)23)]
+		[EbxFieldMetaAttribute(0x4133, 68u, null, false, 0)]
+		[FieldIndex(23)]
 		public float UrgencyMinBasedOnSpeedGap
 		{
 			get
@@ -195,8 +195,8 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1134459156)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 72u, null, false, (ushort)0)]
-		[FieldIndex((int)25)]
+		[EbxFieldMetaAttribute(0x4133, 72u, null, false, 0)]
+		[FieldIndex(25)]
 		public float PreCheckDistanceForPossessor
 		{
 			get
@@ -210,8 +210,8 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(717863238)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 76u, null, false, (ushort)0)]
-		[FieldIndex((int)30)]
+		[EbxFieldMetaAttribute(0x4133, 76u, null, false, 0)]
+		[FieldIndex(30)]
 		public float MinInfluenceAvoidWideForDefender
 		{
 			get
@@ -225,8 +225,8 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1101463527)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 80u, null, false, (ushort)0)]
-		[FieldIndex((int)4)]
+		[EbxFieldMetaAttribute(0x4133, 80u, null, false, 0)]
+		[FieldIndex(4)]
 		public float FacingRateSameDirection
 		{
 			get
@@ -240,8 +240,8 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(2058274850)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 84u, null, false, (ushort)0)]
-		[FieldIndex((int)11)]
+		[EbxFieldMetaAttribute(0x4133, 84u, null, false, 0)]
+		[FieldIndex(11)]
 		public float TargetInfluence
 		{
 			get
@@ -255,8 +255,8 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1916297662)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 88u, null, false, (ushort)0)]
-		[FieldIndex((int)28)]
+		[EbxFieldMetaAttribute(0x4133, 88u, null, false, 0)]
+		[FieldIndex(28)]
 		public float MinInfluenceForDefender
 		{
 			get
@@ -270,8 +270,8 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1828788671)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 92u, null, false, (ushort)0)]
-		[FieldIndex((int)20)]
+		[EbxFieldMetaAttribute(0x4133, 92u, null, false, 0)]
+		[FieldIndex(20)]
 		public float SlowAvoidSpeedMaxThreshold
 		{
 			get
@@ -285,8 +285,8 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-436848539)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 96u, null, false, (ushort)0)]
-		[FieldIndex((int)7)]
+		[EbxFieldMetaAttribute(0x4133, 96u, null, false, 0)]
+		[FieldIndex(7)]
 		public float InfluenceModifierWhenReallyClose
 		{
 			get
@@ -300,8 +300,8 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-359133559)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 100u, null, false, (ushort)0)]
-		[FieldIndex((int)19)]
+		[EbxFieldMetaAttribute(0x4133, 100u, null, false, 0)]
+		[FieldIndex(19)]
 		public float SlowAvoidSpeedMinThreshold
 		{
 			get
@@ -315,8 +315,8 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(268453084)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 104u, null, false, (ushort)0)]
-		[FieldIndex((int)26)]
+		[EbxFieldMetaAttribute(0x4133, 104u, null, false, 0)]
+		[FieldIndex(26)]
 		public float PreCheckDistanceForDefender
 		{
 			get
@@ -330,8 +330,8 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1279067956)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 108u, null, false, (ushort)0)]
-		[FieldIndex((int)24)]
+		[EbxFieldMetaAttribute(0x4133, 108u, null, false, 0)]
+		[FieldIndex(24)]
 		public float UrgencyMaxBasedOnSpeedGap
 		{
 			get
@@ -345,8 +345,8 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1671518225)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 112u, null, false, (ushort)0)]
-		[FieldIndex((int)3)]
+		[EbxFieldMetaAttribute(0x4133, 112u, null, false, 0)]
+		[FieldIndex(3)]
 		public float FacingRatePerpendicular
 		{
 			get
@@ -360,8 +360,8 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(257048616)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 116u, null, false, (ushort)0)]
-		[FieldIndex((int)14)]
+		[EbxFieldMetaAttribute(0x4133, 116u, null, false, 0)]
+		[FieldIndex(14)]
 		public float AvoidSpeedMinThreshold
 		{
 			get
@@ -375,8 +375,8 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1619615855)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 120u, null, false, (ushort)0)]
-		[FieldIndex((int)10)]
+		[EbxFieldMetaAttribute(0x4133, 120u, null, false, 0)]
+		[FieldIndex(10)]
 		public float ThresholdConsideredIntersect
 		{
 			get
@@ -390,8 +390,8 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-505609681)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 124u, null, false, (ushort)0)]
-		[FieldIndex((int)15)]
+		[EbxFieldMetaAttribute(0x4133, 124u, null, false, 0)]
+		[FieldIndex(15)]
 		public float AvoidSpeedMedThreshold
 		{
 			get
@@ -405,8 +405,8 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-549235933)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 128u, null, false, (ushort)0)]
-		[FieldIndex((int)12)]
+		[EbxFieldMetaAttribute(0x4133, 128u, null, false, 0)]
+		[FieldIndex(12)]
 		public float GKAvoidanceInfluence
 		{
 			get
@@ -424,8 +424,8 @@ namespace Sdk.Ebx
 		/// are 33 and 32, the highest in the class.
 		/// </summary>
 		[Hash(1008540631)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 132u, null, false, (ushort)0)]
-		[FieldIndex((int)33)]
+		[EbxFieldMetaAttribute(0x4133, 132u, null, false, 0)]
+		[FieldIndex(33)]
 		public float AvoidanceDistanceTail
 		{
 			get
@@ -439,8 +439,8 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1117090380)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 136u, null, false, (ushort)0)]
-		[FieldIndex((int)18)]
+		[EbxFieldMetaAttribute(0x4133, 136u, null, false, 0)]
+		[FieldIndex(18)]
 		public float FastAvoidSpeedMaxThreshold
 		{
 			get
@@ -454,8 +454,8 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-718929015)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 140u, null, false, (ushort)0)]
-		[FieldIndex((int)8)]
+		[EbxFieldMetaAttribute(0x4133, 140u, null, false, 0)]
+		[FieldIndex(8)]
 		public float AngleConsideredInSameDirection
 		{
 			get
@@ -469,8 +469,8 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-593333163)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 144u, null, false, (ushort)0)]
-		[FieldIndex((int)32)]
+		[EbxFieldMetaAttribute(0x4133, 144u, null, false, 0)]
+		[FieldIndex(32)]
 		public float AvoidanceDistanceHead
 		{
 			get
@@ -484,8 +484,8 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-741442601)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 148u, null, false, (ushort)0)]
-		[FieldIndex((int)29)]
+		[EbxFieldMetaAttribute(0x4133, 148u, null, false, 0)]
+		[FieldIndex(29)]
 		public float MinInfluenceAvoidWideForPossessor
 		{
 			get
@@ -499,8 +499,8 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1172510454)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 152u, null, false, (ushort)0)]
-		[FieldIndex((int)27)]
+		[EbxFieldMetaAttribute(0x4133, 152u, null, false, 0)]
+		[FieldIndex(27)]
 		public float MinInfluenceForPossessor
 		{
 			get
@@ -518,8 +518,8 @@ namespace Sdk.Ebx
 		/// this member, and the name appears here exactly as given.
 		/// </summary>
 		[Hash(-1520215048)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 156u, null, false, (ushort)0)]
-		[FieldIndex((int)9)]
+		[EbxFieldMetaAttribute(0x4133, 156u, null, false, 0)]
+		[FieldIndex(9)]
 		public float DistanceCocideredInSameDirection
 		{
 			get
@@ -533,8 +533,8 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-904895006)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 160u, null, false, (ushort)0)]
-		[FieldIndex((int)13)]
+		[EbxFieldMetaAttribute(0x4133, 160u, null, false, 0)]
+		[FieldIndex(13)]
 		public float DistToKeepFromPossessor
 		{
 			get
@@ -552,8 +552,8 @@ namespace Sdk.Ebx
 		/// appended after it would go at 168.
 		/// </summary>
 		[Hash(1022639504)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 164u, null, false, (ushort)0)]
-		[FieldIndex((int)21)]
+		[EbxFieldMetaAttribute(0x4133, 164u, null, false, 0)]
+		[FieldIndex(21)]
 		public float UrgencySpeedGapHighThreshold
 		{
 			get

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Fourteen 8-byte curve references fill offsets 40 to 144, followed by seven 4-byte floats
     /// from 152 to 176, so the record data ends at byte 180.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)112, "TormetroGPAttribulatorShared")]
+    [EbxClassMeta(48, 8, 112, "TormetroGPAttribulatorShared")]
     [TypeInfoGuid("491077c2-1920-5bc2-6454-167b38283ded")]
     [HashAttribute(697147346)]
     [Guid("a1590da6-77c2-4910-2019-c25b6454167b")]
@@ -42,23 +42,23 @@ namespace Sdk.Ebx
         /// offsets step by 8, for example 40, 48, 56, which gives each reference 8 bytes.
         /// </summary>
         [HashAttribute(1279525657)]
-        [EbxFieldMeta((ushort)49, 40u, typeof(FloatCurve))]
+        [EbxFieldMeta(49, 40u, typeof(FloatCurve))]
         [FieldIndex(4)]
         public PointerRef attackingReactionTimeFatigueMultiplier { get => _attackingReactionTimeFatigueMultiplier; set => _attackingReactionTimeFatigueMultiplier = value; }
         [HashAttribute(1834901284)]
-        [EbxFieldMeta((ushort)49, 48u, typeof(FloatCurve))]
+        [EbxFieldMeta(49, 48u, typeof(FloatCurve))]
         [FieldIndex(22)]
         public PointerRef OffsideAvoidAbilityGetInBehind { get => _OffsideAvoidAbilityGetInBehind; set => _OffsideAvoidAbilityGetInBehind = value; }
         [HashAttribute(-309326119)]
-        [EbxFieldMeta((ushort)49, 56u, typeof(FloatCurve))]
+        [EbxFieldMeta(49, 56u, typeof(FloatCurve))]
         [FieldIndex(21)]
         public PointerRef OffsideAvoidAbilityFastBuildUp { get => _OffsideAvoidAbilityFastBuildUp; set => _OffsideAvoidAbilityFastBuildUp = value; }
         [HashAttribute(708771310)]
-        [EbxFieldMeta((ushort)49, 64u, typeof(FloatCurve))]
+        [EbxFieldMeta(49, 64u, typeof(FloatCurve))]
         [FieldIndex(3)]
         public PointerRef attackingReactionTimeFullFatigueOffset { get => _attackingReactionTimeFullFatigueOffset; set => _attackingReactionTimeFullFatigueOffset = value; }
         [HashAttribute(-91801653)]
-        [EbxFieldMeta((ushort)49, 72u, typeof(FloatCurve))]
+        [EbxFieldMeta(49, 72u, typeof(FloatCurve))]
         [FieldIndex(15)]
         public PointerRef lessEffectiveMoveDurationDuringTransition { get => _lessEffectiveMoveDurationDuringTransition; set => _lessEffectiveMoveDurationDuringTransition = value; }
         /// <summary>
@@ -66,15 +66,15 @@ namespace Sdk.Ebx
         /// 80, 56 and 48; editing the indexes changes the logical order only.
         /// </summary>
         [HashAttribute(1281960036)]
-        [EbxFieldMeta((ushort)49, 80u, typeof(FloatCurve))]
+        [EbxFieldMeta(49, 80u, typeof(FloatCurve))]
         [FieldIndex(20)]
         public PointerRef OffsideAvoidAbility { get => _OffsideAvoidAbility; set => _OffsideAvoidAbility = value; }
         [HashAttribute(-1177421403)]
-        [EbxFieldMeta((ushort)49, 88u, typeof(FloatCurve))]
+        [EbxFieldMeta(49, 88u, typeof(FloatCurve))]
         [FieldIndex(2)]
         public PointerRef attackingReactionTimeNoFatigue { get => _attackingReactionTimeNoFatigue; set => _attackingReactionTimeNoFatigue = value; }
         [HashAttribute(-955354949)]
-        [EbxFieldMeta((ushort)49, 96u, typeof(FloatCurve))]
+        [EbxFieldMeta(49, 96u, typeof(FloatCurve))]
         [FieldIndex(13)]
         public PointerRef reactionTimeDuringTransition { get => _reactionTimeDuringTransition; set => _reactionTimeDuringTransition = value; }
         /// <summary>
@@ -82,27 +82,27 @@ namespace Sdk.Ebx
         /// non-difficulty curves (13, 14, 15); each member must be edited on its own.
         /// </summary>
         [HashAttribute(-1025898467)]
-        [EbxFieldMeta((ushort)49, 104u, typeof(FloatCurve))]
+        [EbxFieldMeta(49, 104u, typeof(FloatCurve))]
         [FieldIndex(16)]
         public PointerRef ReactionTimeDuringTransitionPerDifficulty { get => _ReactionTimeDuringTransitionPerDifficulty; set => _ReactionTimeDuringTransitionPerDifficulty = value; }
         [HashAttribute(1378192112)]
-        [EbxFieldMeta((ushort)49, 112u, typeof(FloatCurve))]
+        [EbxFieldMeta(49, 112u, typeof(FloatCurve))]
         [FieldIndex(7)]
         public PointerRef centerFWRange { get => _centerFWRange; set => _centerFWRange = value; }
         [HashAttribute(1864451008)]
-        [EbxFieldMeta((ushort)49, 120u, typeof(FloatCurve))]
+        [EbxFieldMeta(49, 120u, typeof(FloatCurve))]
         [FieldIndex(18)]
         public PointerRef LessEffectiveMoveDurationDuringTransitionPerDifficulty { get => _LessEffectiveMoveDurationDuringTransitionPerDifficulty; set => _LessEffectiveMoveDurationDuringTransitionPerDifficulty = value; }
         [HashAttribute(1084470243)]
-        [EbxFieldMeta((ushort)49, 128u, typeof(FloatCurve))]
+        [EbxFieldMeta(49, 128u, typeof(FloatCurve))]
         [FieldIndex(17)]
         public PointerRef LowUrgencyDurationDuringTransitionPerDifficulty { get => _LowUrgencyDurationDuringTransitionPerDifficulty; set => _LowUrgencyDurationDuringTransitionPerDifficulty = value; }
         [HashAttribute(2059856629)]
-        [EbxFieldMeta((ushort)49, 136u, typeof(FloatCurve))]
+        [EbxFieldMeta(49, 136u, typeof(FloatCurve))]
         [FieldIndex(6)]
         public PointerRef runTiming { get => _runTiming; set => _runTiming = value; }
         [HashAttribute(171941029)]
-        [EbxFieldMeta((ushort)49, 144u, typeof(FloatCurve))]
+        [EbxFieldMeta(49, 144u, typeof(FloatCurve))]
         [FieldIndex(14)]
         public PointerRef lowUrgencyDurationDuringTransition { get => _lowUrgencyDurationDuringTransition; set => _lowUrgencyDurationDuringTransition = value; }
         /// <summary>
@@ -110,19 +110,19 @@ namespace Sdk.Ebx
         /// reference before this point would shift every float offset that follows.
         /// </summary>
         [HashAttribute(-1529647772)]
-        [EbxFieldMeta((ushort)16691, 152u, null)]
+        [EbxFieldMeta(16691, 152u, null)]
         [FieldIndex(10)]
         public float fakeCrossRunThreshold { get => _fakeCrossRunThreshold; set => _fakeCrossRunThreshold = value; }
         [HashAttribute(236224366)]
-        [EbxFieldMeta((ushort)16691, 156u, null)]
+        [EbxFieldMeta(16691, 156u, null)]
         [FieldIndex(19)]
         public float DifficultyThresholdToConsiderDisabeTransitionPenalty { get => _DifficultyThresholdToConsiderDisabeTransitionPenalty; set => _DifficultyThresholdToConsiderDisabeTransitionPenalty = value; }
         [HashAttribute(-644591881)]
-        [EbxFieldMeta((ushort)16691, 160u, null)]
+        [EbxFieldMeta(16691, 160u, null)]
         [FieldIndex(12)]
         public float useTargetTimeDiffForRunThroughThreshold { get => _useTargetTimeDiffForRunThroughThreshold; set => _useTargetTimeDiffForRunThroughThreshold = value; }
         [HashAttribute(-1718220512)]
-        [EbxFieldMeta((ushort)16691, 164u, null)]
+        [EbxFieldMeta(16691, 164u, null)]
         [FieldIndex(11)]
         public float openUpToSpaceThreshold { get => _openUpToSpaceThreshold; set => _openUpToSpaceThreshold = value; }
         /// <summary>
@@ -130,15 +130,15 @@ namespace Sdk.Ebx
         /// hash together; correcting the spelling would make it a different field.
         /// </summary>
         [HashAttribute(1585818897)]
-        [EbxFieldMeta((ushort)16691, 168u, null)]
+        [EbxFieldMeta(16691, 168u, null)]
         [FieldIndex(5)]
         public float globalReactionTimeMultiflier { get => _globalReactionTimeMultiflier; set => _globalReactionTimeMultiflier = value; }
         [HashAttribute(-640393118)]
-        [EbxFieldMeta((ushort)16691, 172u, null)]
+        [EbxFieldMeta(16691, 172u, null)]
         [FieldIndex(8)]
         public float intellegentCFThreshold { get => _intellegentCFThreshold; set => _intellegentCFThreshold = value; }
         [HashAttribute(-177098541)]
-        [EbxFieldMeta((ushort)16691, 176u, null)]
+        [EbxFieldMeta(16691, 176u, null)]
         [FieldIndex(9)]
         public float dropToMfRoleThreshold { get => _dropToMfRoleThreshold; set => _dropToMfRoleThreshold = value; }
     }

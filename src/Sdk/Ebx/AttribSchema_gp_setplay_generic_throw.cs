@@ -9,7 +9,7 @@ namespace Sdk.Ebx
 	/// AttribSchema_gp_setplay_generic. The class attributes tie this type to its binary layout, so
 	/// they must stay as they are for assets to map.
 	/// </summary>
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)64, "TormetroGPAttribulatorShared")]
+	[EbxClassMeta(48, 8, 64, "TormetroGPAttribulatorShared")]
 	[Hash(495891381)]
 	[Guid("56275d38-a034-341a-5219-1165b7079945")]
 	[TypeInfoGuid("341aa034-1952-6511-b707-9945fefbed2c")]
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Each entry is a PointerRef whose target type is declared as FloatCurve.
 		/// </summary>
-		[EbxFieldMeta((ushort)68, 96U, typeof(FloatCurve), true, (ushort)48)]
+		[EbxFieldMeta(68, 96U, typeof(FloatCurve), true, 48)]
 		[FieldIndex(10)]
 		[Hash(-450386702)]
 		public List<PointerRef> SETPLAYGENERIC_LineOffsets
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Unlike the curve list above, the elements are plain floats with no reference type.
 		/// </summary>
-		[EbxFieldMeta((ushort)68, 104U, null, true, (ushort)16691)]
+		[EbxFieldMeta(68, 104U, null, true, 16691)]
 		[FieldIndex(11)]
 		[Hash(-1509921412)]
 		public List<float> SETPLAYGENERIC_ColumnOffsets

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
 	/// Five float tuning values for goal kicks. The attribute numbers must match the asset format,
 	/// so do not change them when editing.
 	/// </summary>
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)48, "TormetroGPAttribulatorShared")]
+	[EbxClassMeta(48, 8, 48, "TormetroGPAttribulatorShared")]
 	[Hash(613115)]
 	[Guid("5e0a7797-f093-2f39-12da-4307ebba27f0")]
 	[TypeInfoGuid("2f39f093-da12-0743-ebba-27f099bc4d4d")]
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
 		/// The second value rises by 4 from one float to the next. A field inserted here would need
 		/// every later value to move.
 		/// </summary>
-		[EbxFieldMeta((ushort)16691, 40U, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 40U, null, false, 0)]
 		[FieldIndex(6)]
 		[Hash(1150515020)]
 		public float MINIMUM_SPRINT_DISTANCE_GOALKICK
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)16691, 44U, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 44U, null, false, 0)]
 		[FieldIndex(5)]
 		[Hash(650892143)]
 		public float MAXIMUM_SPRINT_DISTANCE_GOALKICK
@@ -71,7 +71,7 @@ namespace Sdk.Ebx
 		/// Plain float with no range check. Any value, including negative or NaN, is stored
 		/// unchanged.
 		/// </summary>
-		[EbxFieldMeta((ushort)16691, 48U, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 48U, null, false, 0)]
 		[FieldIndex(2)]
 		[Hash(-520551914)]
 		public float ALPHA_DISTANCE_BETWEEN_FINAL_AND_CURPOSITION_GOALKICK
@@ -86,7 +86,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)16691, 52U, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 52U, null, false, 0)]
 		[FieldIndex(3)]
 		[Hash(-861410860)]
 		public float EMERGENCY_SPRINT_DISTANCE_GOALKICK
@@ -101,7 +101,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)16691, 56U, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 56U, null, false, 0)]
 		[FieldIndex(4)]
 		[Hash(-1417897499)]
 		public float EXTRA_TRANSITION_POSITION_GOALKICK

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
 	/// Holds a single boolean. Its FieldIndex starts at 2, as in the sibling schemas, so the lower
 	/// indices are not used by this type.
 	/// </summary>
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)32, "TormetroGPAttribulatorShared")]
+	[EbxClassMeta(48, 8, 32, "TormetroGPAttribulatorShared")]
 	[Hash(-1298632104)]
 	[Guid("e4f59af5-fecd-4639-ffcf-58a14785509b")]
 	[TypeInfoGuid("4639fecd-cfff-a158-4785-509b4b6da01c")]
@@ -24,7 +24,7 @@ namespace Sdk.Ebx
 
 		#region Properties
 
-		[EbxFieldMeta((ushort)16547, 40U, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 40U, null, false, 0)]
 		[FieldIndex(2)]
 		[Hash(-1709023273)]
 		public bool PreserveDefendingTeamFormation

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
 	/// Eleven float settings for lay-off plays. They are stored in the order of the second
 	/// EbxFieldMeta value, 40 through 80 in steps of 4, not in FieldIndex order.
 	/// </summary>
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)72, "TormetroGPAttribulatorShared")]
+	[EbxClassMeta(48, 8, 72, "TormetroGPAttribulatorShared")]
 	[Hash(1998209716)]
 	[Guid("89653c82-9a6b-d3ba-7488-c98d3ddd7442")]
 	[TypeInfoGuid("d3ba9a6b-8874-8dc9-3ddd-7442fe24a80d")]
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// This is the first setting, at 40, yet it has FieldIndex 6.
 		/// </summary>
-		[EbxFieldMeta((ushort)16691, 40U, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 40U, null, false, 0)]
 		[FieldIndex(6)]
 		[Hash(2085588961)]
 		public float LAYOFF_CHIP_SPIN
@@ -67,7 +67,7 @@ namespace Sdk.Ebx
 		/// FieldIndex 2 is the lowest index in this class, even though this is the second field in
 		/// the layout.
 		/// </summary>
-		[EbxFieldMeta((ushort)16691, 44U, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 44U, null, false, 0)]
 		[FieldIndex(2)]
 		[Hash(-1730115194)]
 		public float DEGREES_FOR_LAYOFFPLAYER_AIM
@@ -86,7 +86,7 @@ namespace Sdk.Ebx
 		/// The setters do no clamping. Values are kept exactly as assigned, whatever their names
 		/// suggest.
 		/// </summary>
-		[EbxFieldMeta((ushort)16691, 48U, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 48U, null, false, 0)]
 		[FieldIndex(11)]
 		[Hash(-573712375)]
 		public float THIRD_PLAYER_POSITION_ALPHA
@@ -101,7 +101,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)16691, 52U, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 52U, null, false, 0)]
 		[FieldIndex(7)]
 		[Hash(697136874)]
 		public float LAYOFF_CHIP_TARGET_HEIGHT
@@ -116,7 +116,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)16691, 56U, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 56U, null, false, 0)]
 		[FieldIndex(3)]
 		[Hash(1134545079)]
 		public float DISTANCE_FROM_BALL
@@ -131,7 +131,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)16691, 60U, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 60U, null, false, 0)]
 		[FieldIndex(10)]
 		[Hash(1412662536)]
 		public float TARGETPOSITION_ALPHA
@@ -150,7 +150,7 @@ namespace Sdk.Ebx
 		/// FieldIndex 12 is the highest index here. The Hash attribute identifies the field
 		/// independently of that index.
 		/// </summary>
-		[EbxFieldMeta((ushort)16691, 64U, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 64U, null, false, 0)]
 		[FieldIndex(12)]
 		[Hash(1517989566)]
 		public float YAW_SPIN_FOR_LAYOFFPLAYER
@@ -165,7 +165,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)16691, 68U, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 68U, null, false, 0)]
 		[FieldIndex(9)]
 		[Hash(1990505856)]
 		public float PASSING_TARGET_POSITION_OF_BALL_LAYOFF
@@ -180,7 +180,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)16691, 72U, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 72U, null, false, 0)]
 		[FieldIndex(4)]
 		[Hash(-1333147730)]
 		public float DISTANCE_FROM_WALLPLAYER_TO_PASSTARGET
@@ -195,7 +195,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)16691, 76U, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 76U, null, false, 0)]
 		[FieldIndex(5)]
 		[Hash(72624842)]
 		public float LAYOFF_CHIP_MAX_HEIGHT
@@ -213,7 +213,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Last field, at 80. Adding a field after it would follow the same step of 4.
 		/// </summary>
-		[EbxFieldMeta((ushort)16691, 80U, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 80U, null, false, 0)]
 		[FieldIndex(8)]
 		[Hash(-370091431)]
 		public float PASSING_DISTANCE_RANGE_BY_POWER_LAYOFF

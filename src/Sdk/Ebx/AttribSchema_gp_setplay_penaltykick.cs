@@ -7,7 +7,7 @@ namespace Sdk.Ebx
 	/// Thirteen FloatCurve references for penalty kicks. Each PointerRef takes 8 in the layout
 	/// values, 40 through 136, unlike the 4-step float schemas.
 	/// </summary>
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)80, "TormetroGPAttribulatorShared")]
+	[EbxClassMeta(48, 8, 80, "TormetroGPAttribulatorShared")]
 	[Hash(-1778333746)]
 	[Guid("59c153e2-b0b1-bf48-219e-2751baa319ae")]
 	[TypeInfoGuid("bf48b0b1-9e21-5127-baa3-19ae5431acf2")]
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
 		/// Reference fields use the first EbxFieldMeta value 49 rather than the 16691 used by the
 		/// float settings. The list in the throw schema uses 68.
 		/// </summary>
-		[EbxFieldMeta((ushort)49, 40U, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 40U, typeof(FloatCurve), false, 0)]
 		[FieldIndex(12)]
 		[Hash(255620710)]
 		public PointerRef SETPLAY_PK_RunUp_AngleScaleFromPower
@@ -73,7 +73,7 @@ namespace Sdk.Ebx
 		/// OutsideAssistRatio. Each family has FullAssist, SemiAssist and Manual variants. The
 		/// variants are spread through the layout, not grouped.
 		/// </summary>
-		[EbxFieldMeta((ushort)49, 48U, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 48U, typeof(FloatCurve), false, 0)]
 		[FieldIndex(2)]
 		[Hash(-93965018)]
 		public PointerRef PENALTYKICK_AssistRatio_FullAssist
@@ -88,7 +88,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)49, 56U, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 56U, typeof(FloatCurve), false, 0)]
 		[FieldIndex(7)]
 		[Hash(-1379315884)]
 		public PointerRef PENALTYKICK_NoAssistRatio_SemiAssist
@@ -103,7 +103,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)49, 64U, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 64U, typeof(FloatCurve), false, 0)]
 		[FieldIndex(8)]
 		[Hash(-1732942892)]
 		public PointerRef PENALTYKICK_OutsideAssistRatio_FullAssist
@@ -122,7 +122,7 @@ namespace Sdk.Ebx
 		/// FieldIndex runs from 2 to 14 without gaps but differs from layout order. Index 13 sits
 		/// at 72, between indices 8 and 14.
 		/// </summary>
-		[EbxFieldMeta((ushort)49, 72U, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 72U, typeof(FloatCurve), false, 0)]
 		[FieldIndex(13)]
 		[Hash(1247384616)]
 		public PointerRef SETPLAY_PK_RunUp_InsideAngleFromAttribute
@@ -137,7 +137,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)49, 80U, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 80U, typeof(FloatCurve), false, 0)]
 		[FieldIndex(14)]
 		[Hash(1309278494)]
 		public PointerRef SETPLAY_PK_RunUp_OutsideAngleFromAttribute
@@ -152,7 +152,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)49, 88U, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 88U, typeof(FloatCurve), false, 0)]
 		[FieldIndex(3)]
 		[Hash(-1694396945)]
 		public PointerRef PENALTYKICK_AssistRatio_Manual
@@ -167,7 +167,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)49, 96U, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 96U, typeof(FloatCurve), false, 0)]
 		[FieldIndex(5)]
 		[Hash(1561220831)]
 		public PointerRef PENALTYKICK_NoAssistRatio_FullAssist
@@ -186,7 +186,7 @@ namespace Sdk.Ebx
 		/// Index 11 at 104 belongs with the other run-up curves (indices 12, 13 and 14) by name,
 		/// but it sits apart from them in the layout.
 		/// </summary>
-		[EbxFieldMeta((ushort)49, 104U, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 104U, typeof(FloatCurve), false, 0)]
 		[FieldIndex(11)]
 		[Hash(-1899390634)]
 		public PointerRef SETPLAY_PK_RunUp_AngleScaleBonusFromAttribute
@@ -201,7 +201,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)49, 112U, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 112U, typeof(FloatCurve), false, 0)]
 		[FieldIndex(10)]
 		[Hash(1068253121)]
 		public PointerRef PENALTYKICK_OutsideAssistRatio_SemiAssist
@@ -216,7 +216,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)49, 120U, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 120U, typeof(FloatCurve), false, 0)]
 		[FieldIndex(4)]
 		[Hash(-655807669)]
 		public PointerRef PENALTYKICK_AssistRatio_SemiAssist
@@ -231,7 +231,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)49, 128U, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 128U, typeof(FloatCurve), false, 0)]
 		[FieldIndex(6)]
 		[Hash(265910284)]
 		public PointerRef PENALTYKICK_NoAssistRatio_Manual
@@ -249,7 +249,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Final reference, at 136. A further field would continue the step of 8.
 		/// </summary>
-		[EbxFieldMeta((ushort)49, 136U, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 136U, typeof(FloatCurve), false, 0)]
 		[FieldIndex(9)]
 		[Hash(-743190517)]
 		public PointerRef PENALTYKICK_OutsideAssistRatio_Manual

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// 1U-4U and 1D-4D by Start/Regular/End, each with EmotionalValue, Min and Max. The rest are
     /// per-event values, such as saves, misses, cards, corners and turnovers.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)664, "TormetroGPAttribulatorShared")]
+    [EbxClassMetaAttribute(48, 8, 664, "TormetroGPAttribulatorShared")]
     [GuidAttribute("f96d61dd-faa9-1151-0924-21e03e880c59")]
     [TypeInfoGuidAttribute("1151faa9-2409-e021-3e88-0c593a361069")]
     [HashAttribute(-311813485)]
@@ -203,7 +203,7 @@ namespace Sdk.Ebx
         /// the last property.
         /// </summary>
         [HashAttribute(-687712960)]
-        [EbxFieldMetaAttribute((ushort)16691, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 40u, null, false, 0)]
         [FieldIndexAttribute(24)]
         public global::System.Single EMOTIONAL_EVS_Regular_NeutralEnd
         {
@@ -223,7 +223,7 @@ namespace Sdk.Ebx
         /// each must be kept unique on its own.
         /// </summary>
         [HashAttribute(795972831)]
-        [EbxFieldMetaAttribute((ushort)16691, 44u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 44u, null, false, 0)]
         [FieldIndexAttribute(83)]
         public global::System.Single EMOTIONAL_GEM_3D_End_EmotionalValue
         {
@@ -238,7 +238,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-963325144)]
-        [EbxFieldMetaAttribute((ushort)16691, 48u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 48u, null, false, 0)]
         [FieldIndexAttribute(69)]
         public global::System.Single EMOTIONAL_GEM_2D_Regular_Max
         {
@@ -253,7 +253,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-151956812)]
-        [EbxFieldMetaAttribute((ushort)16691, 52u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 52u, null, false, 0)]
         [FieldIndexAttribute(111)]
         public global::System.Single EMOTIONAL_GEM_4U_End_Max
         {
@@ -272,7 +272,7 @@ namespace Sdk.Ebx
         /// Easy, Medium, Hard and ReallyHard. That makes ten values, at field indices 140-149.
         /// </summary>
         [HashAttribute(-1728291366)]
-        [EbxFieldMetaAttribute((ushort)16691, 56u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 56u, null, false, 0)]
         [FieldIndexAttribute(142)]
         public global::System.Single EMOTIONAL_SaveHardGoalie
         {
@@ -287,7 +287,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(157962665)]
-        [EbxFieldMetaAttribute((ushort)16691, 60u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 60u, null, false, 0)]
         [FieldIndexAttribute(62)]
         public global::System.Single EMOTIONAL_GEM_1U_Start_EmotionalValue
         {
@@ -302,7 +302,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(836813212)]
-        [EbxFieldMetaAttribute((ushort)16691, 64u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 64u, null, false, 0)]
         [FieldIndexAttribute(31)]
         public global::System.Single EMOTIONAL_EVS_Stronger_ShameEnd
         {
@@ -317,7 +317,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1401300452)]
-        [EbxFieldMetaAttribute((ushort)16691, 68u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 68u, null, false, 0)]
         [FieldIndexAttribute(117)]
         public global::System.Single EMOTIONAL_GEM_4U_Start_Max
         {
@@ -332,7 +332,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1017846567)]
-        [EbxFieldMetaAttribute((ushort)16691, 72u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 72u, null, false, 0)]
         [FieldIndexAttribute(158)]
         public global::System.Single EMOTIONAL_TurnoverDefendingThirdNonPossessor
         {
@@ -347,7 +347,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1130244884)]
-        [EbxFieldMetaAttribute((ushort)16691, 76u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 76u, null, false, 0)]
         [FieldIndexAttribute(144)]
         public global::System.Single EMOTIONAL_SaveMediumGoalie
         {
@@ -366,7 +366,7 @@ namespace Sdk.Ebx
         /// TooWide and ExtremelyWide, at field indices 125-134.
         /// </summary>
         [HashAttribute(727318645)]
-        [EbxFieldMetaAttribute((ushort)16691, 80u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 80u, null, false, 0)]
         [FieldIndexAttribute(128)]
         public global::System.Single EMOTIONAL_MissedShotExtremelyCloseShooter
         {
@@ -381,7 +381,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(210923637)]
-        [EbxFieldMetaAttribute((ushort)16691, 84u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 84u, null, false, 0)]
         [FieldIndexAttribute(150)]
         public global::System.Single EMOTIONAL_SuperSubOpposite
         {
@@ -396,7 +396,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1972982675)]
-        [EbxFieldMetaAttribute((ushort)16691, 88u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 88u, null, false, 0)]
         [FieldIndexAttribute(29)]
         public global::System.Single EMOTIONAL_EVS_Stronger_HopeEnd
         {
@@ -411,7 +411,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-739226948)]
-        [EbxFieldMetaAttribute((ushort)16691, 92u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 92u, null, false, 0)]
         [FieldIndexAttribute(110)]
         public global::System.Single EMOTIONAL_GEM_4U_End_EmotionalValue
         {
@@ -430,7 +430,7 @@ namespace Sdk.Ebx
         /// Regular. That makes eight values, at field indices 6-13.
         /// </summary>
         [HashAttribute(-129428955)]
-        [EbxFieldMetaAttribute((ushort)16691, 96u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 96u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public global::System.Single EMOTIONAL_EIV_Home_Derby
         {
@@ -445,7 +445,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-2013296200)]
-        [EbxFieldMetaAttribute((ushort)16691, 100u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 100u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public global::System.Single EMOTIONAL_BreakawayDefender
         {
@@ -460,7 +460,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-2082014989)]
-        [EbxFieldMetaAttribute((ushort)16691, 104u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 104u, null, false, 0)]
         [FieldIndexAttribute(143)]
         public global::System.Single EMOTIONAL_SaveHardShooter
         {
@@ -475,7 +475,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(835663755)]
-        [EbxFieldMetaAttribute((ushort)16691, 108u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 108u, null, false, 0)]
         [FieldIndexAttribute(48)]
         public global::System.Single EMOTIONAL_GEM_1D_End_Max
         {
@@ -490,7 +490,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(2106099640)]
-        [EbxFieldMetaAttribute((ushort)16691, 112u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 112u, null, false, 0)]
         [FieldIndexAttribute(21)]
         public global::System.Single EMOTIONAL_EVS_Regular_FearEnd
         {
@@ -505,7 +505,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(649150373)]
-        [EbxFieldMetaAttribute((ushort)16691, 116u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 116u, null, false, 0)]
         [FieldIndexAttribute(137)]
         public global::System.Single EMOTIONAL_PenaltyKickFouler
         {
@@ -520,7 +520,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(766052981)]
-        [EbxFieldMetaAttribute((ushort)16691, 120u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 120u, null, false, 0)]
         [FieldIndexAttribute(136)]
         public global::System.Single EMOTIONAL_PenaltyKickFoulee
         {
@@ -535,7 +535,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1633721582)]
-        [EbxFieldMetaAttribute((ushort)16691, 124u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 124u, null, false, 0)]
         [FieldIndexAttribute(157)]
         public global::System.Single EMOTIONAL_TurnoverAttackingThirdPossessor
         {
@@ -550,7 +550,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1700266627)]
-        [EbxFieldMetaAttribute((ushort)16691, 128u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 128u, null, false, 0)]
         [FieldIndexAttribute(20)]
         public global::System.Single EMOTIONAL_EVS_Regular_AchievementEnd
         {
@@ -565,7 +565,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-731911716)]
-        [EbxFieldMetaAttribute((ushort)16691, 132u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 132u, null, false, 0)]
         [FieldIndexAttribute(55)]
         public global::System.Single EMOTIONAL_GEM_1D_Start_Min
         {
@@ -585,7 +585,7 @@ namespace Sdk.Ebx
         /// FieldIndex values run from 38 to 118.
         /// </summary>
         [HashAttribute(-1385175233)]
-        [EbxFieldMetaAttribute((ushort)16691, 136u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 136u, null, false, 0)]
         [FieldIndexAttribute(50)]
         public global::System.Single EMOTIONAL_GEM_1D_Regular_EmotionalValue
         {
@@ -600,7 +600,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(780298062)]
-        [EbxFieldMetaAttribute((ushort)16691, 140u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 140u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public global::System.Single EMOTIONAL_EIV_Home_HomeWeaker
         {
@@ -615,7 +615,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-770974431)]
-        [EbxFieldMetaAttribute((ushort)16691, 144u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 144u, null, false, 0)]
         [FieldIndexAttribute(160)]
         public global::System.Single EMOTIONAL_YellowCardFoulee
         {
@@ -630,7 +630,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1340625474)]
-        [EbxFieldMetaAttribute((ushort)16691, 148u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 148u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public global::System.Single EMOTIONAL_EIV_Away_HomeStronger
         {
@@ -645,7 +645,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1389646148)]
-        [EbxFieldMetaAttribute((ushort)16691, 152u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 152u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public global::System.Single EMOTIONAL_BreakawayAttacker
         {
@@ -660,7 +660,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1125313948)]
-        [EbxFieldMetaAttribute((ushort)16691, 156u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 156u, null, false, 0)]
         [FieldIndexAttribute(19)]
         public global::System.Single EMOTIONAL_EVS_Derby_ShameEnd
         {
@@ -675,7 +675,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-202651311)]
-        [EbxFieldMetaAttribute((ushort)16691, 160u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 160u, null, false, 0)]
         [FieldIndexAttribute(86)]
         public global::System.Single EMOTIONAL_GEM_3D_Regular_EmotionalValue
         {
@@ -690,7 +690,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(283861326)]
-        [EbxFieldMetaAttribute((ushort)16691, 164u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 164u, null, false, 0)]
         [FieldIndexAttribute(63)]
         public global::System.Single EMOTIONAL_GEM_1U_Start_Max
         {
@@ -705,7 +705,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1951015536)]
-        [EbxFieldMetaAttribute((ushort)16691, 168u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 168u, null, false, 0)]
         [FieldIndexAttribute(38)]
         public global::System.Single EMOTIONAL_GEM_0_End_EmotionalValue
         {
@@ -720,7 +720,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(610215440)]
-        [EbxFieldMetaAttribute((ushort)16691, 172u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 172u, null, false, 0)]
         [FieldIndexAttribute(13)]
         public global::System.Single EMOTIONAL_EIV_Home_Regular
         {
@@ -735,7 +735,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(458287620)]
-        [EbxFieldMetaAttribute((ushort)16691, 176u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 176u, null, false, 0)]
         [FieldIndexAttribute(91)]
         public global::System.Single EMOTIONAL_GEM_3D_Start_Min
         {
@@ -750,7 +750,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-897363772)]
-        [EbxFieldMetaAttribute((ushort)16691, 180u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 180u, null, false, 0)]
         [FieldIndexAttribute(77)]
         public global::System.Single EMOTIONAL_GEM_2U_Regular_EmotionalValue
         {
@@ -765,7 +765,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1614714129)]
-        [EbxFieldMetaAttribute((ushort)16691, 184u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 184u, null, false, 0)]
         [FieldIndexAttribute(98)]
         public global::System.Single EMOTIONAL_GEM_3U_Start_EmotionalValue
         {
@@ -780,7 +780,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1522892611)]
-        [EbxFieldMetaAttribute((ushort)16691, 188u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 188u, null, false, 0)]
         [FieldIndexAttribute(107)]
         public global::System.Single EMOTIONAL_GEM_4D_Start_EmotionalValue
         {
@@ -795,7 +795,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1947608019)]
-        [EbxFieldMetaAttribute((ushort)16691, 192u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 192u, null, false, 0)]
         [FieldIndexAttribute(105)]
         public global::System.Single EMOTIONAL_GEM_4D_Regular_Max
         {
@@ -810,7 +810,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(472561785)]
-        [EbxFieldMetaAttribute((ushort)16691, 196u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 196u, null, false, 0)]
         [FieldIndexAttribute(49)]
         public global::System.Single EMOTIONAL_GEM_1D_End_Min
         {
@@ -830,7 +830,7 @@ namespace Sdk.Ebx
         /// size. The next offset is 204.
         /// </summary>
         [HashAttribute(-1575255488)]
-        [EbxFieldMetaAttribute((ushort)16627, 200u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 200u, null, false, 0)]
         [FieldIndexAttribute(122)]
         public global::System.Int32 EMOTIONAL_InternationalPrestigeTolerance
         {
@@ -845,7 +845,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-841554678)]
-        [EbxFieldMetaAttribute((ushort)16691, 204u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 204u, null, false, 0)]
         [FieldIndexAttribute(146)]
         public global::System.Single EMOTIONAL_SaveReallyEasyGoalie
         {
@@ -860,7 +860,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1893657510)]
-        [EbxFieldMetaAttribute((ushort)16691, 208u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 208u, null, false, 0)]
         [FieldIndexAttribute(134)]
         public global::System.Single EMOTIONAL_MissedShotWideShooter
         {
@@ -875,7 +875,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1270364282)]
-        [EbxFieldMetaAttribute((ushort)16691, 212u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 212u, null, false, 0)]
         [FieldIndexAttribute(104)]
         public global::System.Single EMOTIONAL_GEM_4D_Regular_EmotionalValue
         {
@@ -890,7 +890,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(649463862)]
-        [EbxFieldMetaAttribute((ushort)16691, 216u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 216u, null, false, 0)]
         [FieldIndexAttribute(113)]
         public global::System.Single EMOTIONAL_GEM_4U_Regular_EmotionalValue
         {
@@ -905,7 +905,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-147828574)]
-        [EbxFieldMetaAttribute((ushort)16691, 220u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 220u, null, false, 0)]
         [FieldIndexAttribute(118)]
         public global::System.Single EMOTIONAL_GEM_4U_Start_Min
         {
@@ -920,7 +920,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1844024021)]
-        [EbxFieldMetaAttribute((ushort)16691, 224u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 224u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public global::System.Single EMOTIONAL_EIV_Away_HomeWeaker
         {
@@ -935,7 +935,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(926187609)]
-        [EbxFieldMetaAttribute((ushort)16691, 228u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 228u, null, false, 0)]
         [FieldIndexAttribute(58)]
         public global::System.Single EMOTIONAL_GEM_1U_End_Min
         {
@@ -950,7 +950,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1196862384)]
-        [EbxFieldMetaAttribute((ushort)16691, 232u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 232u, null, false, 0)]
         [FieldIndexAttribute(57)]
         public global::System.Single EMOTIONAL_GEM_1U_End_Max
         {
@@ -965,7 +965,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1032645159)]
-        [EbxFieldMetaAttribute((ushort)16691, 236u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 236u, null, false, 0)]
         [FieldIndexAttribute(114)]
         public global::System.Single EMOTIONAL_GEM_4U_Regular_Max
         {
@@ -980,7 +980,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(876096280)]
-        [EbxFieldMetaAttribute((ushort)16691, 240u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 240u, null, false, 0)]
         [FieldIndexAttribute(25)]
         public global::System.Single EMOTIONAL_EVS_Regular_ShameEnd
         {
@@ -995,7 +995,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1042587749)]
-        [EbxFieldMetaAttribute((ushort)16691, 244u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 244u, null, false, 0)]
         [FieldIndexAttribute(84)]
         public global::System.Single EMOTIONAL_GEM_3D_End_Max
         {
@@ -1010,7 +1010,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1164874832)]
-        [EbxFieldMetaAttribute((ushort)16691, 248u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 248u, null, false, 0)]
         [FieldIndexAttribute(18)]
         public global::System.Single EMOTIONAL_EVS_Derby_NeutralEnd
         {
@@ -1025,7 +1025,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1133948650)]
-        [EbxFieldMetaAttribute((ushort)16691, 252u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 252u, null, false, 0)]
         [FieldIndexAttribute(56)]
         public global::System.Single EMOTIONAL_GEM_1U_End_EmotionalValue
         {
@@ -1046,7 +1046,7 @@ namespace Sdk.Ebx
         /// follow.
         /// </summary>
         [HashAttribute(1538621036)]
-        [EbxFieldMetaAttribute((ushort)16691, 256u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 256u, null, false, 0)]
         [FieldIndexAttribute(14)]
         public global::System.Single EMOTIONAL_EVS_Derby_AchievementEnd
         {
@@ -1061,7 +1061,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-12304520)]
-        [EbxFieldMetaAttribute((ushort)16691, 260u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 260u, null, false, 0)]
         [FieldIndexAttribute(129)]
         public global::System.Single EMOTIONAL_MissedShotExtremelyWideGoalie
         {
@@ -1076,7 +1076,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(748555857)]
-        [EbxFieldMetaAttribute((ushort)16691, 264u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 264u, null, false, 0)]
         [FieldIndexAttribute(100)]
         public global::System.Single EMOTIONAL_GEM_3U_Start_Min
         {
@@ -1091,7 +1091,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1931070987)]
-        [EbxFieldMetaAttribute((ushort)16691, 268u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 268u, null, false, 0)]
         [FieldIndexAttribute(72)]
         public global::System.Single EMOTIONAL_GEM_2D_Start_Max
         {
@@ -1106,7 +1106,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1358632190)]
-        [EbxFieldMetaAttribute((ushort)16691, 272u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 272u, null, false, 0)]
         [FieldIndexAttribute(54)]
         public global::System.Single EMOTIONAL_GEM_1D_Start_Max
         {
@@ -1121,7 +1121,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(537760673)]
-        [EbxFieldMetaAttribute((ushort)16691, 276u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 276u, null, false, 0)]
         [FieldIndexAttribute(81)]
         public global::System.Single EMOTIONAL_GEM_2U_Start_Max
         {
@@ -1136,7 +1136,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-529751635)]
-        [EbxFieldMetaAttribute((ushort)16691, 280u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 280u, null, false, 0)]
         [FieldIndexAttribute(109)]
         public global::System.Single EMOTIONAL_GEM_4D_Start_Min
         {
@@ -1151,7 +1151,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(893016011)]
-        [EbxFieldMetaAttribute((ushort)16691, 284u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 284u, null, false, 0)]
         [FieldIndexAttribute(138)]
         public global::System.Single EMOTIONAL_RedCardFoulee
         {
@@ -1166,7 +1166,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(15042436)]
-        [EbxFieldMetaAttribute((ushort)16691, 288u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 288u, null, false, 0)]
         [FieldIndexAttribute(65)]
         public global::System.Single EMOTIONAL_GEM_2D_End_EmotionalValue
         {
@@ -1181,7 +1181,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-290162638)]
-        [EbxFieldMetaAttribute((ushort)16691, 292u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 292u, null, false, 0)]
         [FieldIndexAttribute(119)]
         public global::System.Single EMOTIONAL_HitPostAttacker
         {
@@ -1196,7 +1196,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(44691186)]
-        [EbxFieldMetaAttribute((ushort)16691, 296u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 296u, null, false, 0)]
         [FieldIndexAttribute(15)]
         public global::System.Single EMOTIONAL_EVS_Derby_FearEnd
         {
@@ -1211,7 +1211,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1401189627)]
-        [EbxFieldMetaAttribute((ushort)16691, 300u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 300u, null, false, 0)]
         [FieldIndexAttribute(106)]
         public global::System.Single EMOTIONAL_GEM_4D_Regular_Min
         {
@@ -1226,7 +1226,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1891303471)]
-        [EbxFieldMetaAttribute((ushort)16691, 304u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 304u, null, false, 0)]
         [FieldIndexAttribute(92)]
         public global::System.Single EMOTIONAL_GEM_3U_End_EmotionalValue
         {
@@ -1241,7 +1241,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1584952512)]
-        [EbxFieldMetaAttribute((ushort)16691, 308u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 308u, null, false, 0)]
         [FieldIndexAttribute(108)]
         public global::System.Single EMOTIONAL_GEM_4D_Start_Max
         {
@@ -1256,7 +1256,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1785760794)]
-        [EbxFieldMetaAttribute((ushort)16691, 312u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 312u, null, false, 0)]
         [FieldIndexAttribute(112)]
         public global::System.Single EMOTIONAL_GEM_4U_End_Min
         {
@@ -1271,7 +1271,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1884925707)]
-        [EbxFieldMetaAttribute((ushort)16691, 316u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 316u, null, false, 0)]
         [FieldIndexAttribute(71)]
         public global::System.Single EMOTIONAL_GEM_2D_Start_EmotionalValue
         {
@@ -1286,7 +1286,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1949161597)]
-        [EbxFieldMetaAttribute((ushort)16691, 320u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 320u, null, false, 0)]
         [FieldIndexAttribute(80)]
         public global::System.Single EMOTIONAL_GEM_2U_Start_EmotionalValue
         {
@@ -1305,7 +1305,7 @@ namespace Sdk.Ebx
         /// Single at 328, so the 4-byte stride continues unbroken across the type change.
         /// </summary>
         [HashAttribute(-320974375)]
-        [EbxFieldMetaAttribute((ushort)16627, 324u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 324u, null, false, 0)]
         [FieldIndexAttribute(153)]
         public global::System.Int32 EMOTIONAL_TimeUpperBound
         {
@@ -1320,7 +1320,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-636296706)]
-        [EbxFieldMetaAttribute((ushort)16691, 328u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 328u, null, false, 0)]
         [FieldIndexAttribute(125)]
         public global::System.Single EMOTIONAL_MissedShotCloseGoalie
         {
@@ -1335,7 +1335,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-2105859128)]
-        [EbxFieldMetaAttribute((ushort)16691, 332u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 332u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public global::System.Single EMOTIONAL_CornerAttacker
         {
@@ -1350,7 +1350,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(142928330)]
-        [EbxFieldMetaAttribute((ushort)16691, 336u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 336u, null, false, 0)]
         [FieldIndexAttribute(68)]
         public global::System.Single EMOTIONAL_GEM_2D_Regular_EmotionalValue
         {
@@ -1365,7 +1365,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1661120928)]
-        [EbxFieldMetaAttribute((ushort)16691, 340u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 340u, null, false, 0)]
         [FieldIndexAttribute(130)]
         public global::System.Single EMOTIONAL_MissedShotExtremelyWideShooter
         {
@@ -1380,7 +1380,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-69822611)]
-        [EbxFieldMetaAttribute((ushort)16691, 344u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 344u, null, false, 0)]
         [FieldIndexAttribute(28)]
         public global::System.Single EMOTIONAL_EVS_Stronger_FrustrationEnd
         {
@@ -1399,7 +1399,7 @@ namespace Sdk.Ebx
         /// No check here keeps Min at or below Max, or keeps EmotionalValue between them.
         /// </summary>
         [HashAttribute(1168295211)]
-        [EbxFieldMetaAttribute((ushort)16691, 348u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 348u, null, false, 0)]
         [FieldIndexAttribute(42)]
         public global::System.Single EMOTIONAL_GEM_0_Regular_Max
         {
@@ -1414,7 +1414,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(965561503)]
-        [EbxFieldMetaAttribute((ushort)16691, 352u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 352u, null, false, 0)]
         [FieldIndexAttribute(121)]
         public global::System.Single EMOTIONAL_InjuryFoulee
         {
@@ -1429,7 +1429,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1897417858)]
-        [EbxFieldMetaAttribute((ushort)16691, 356u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 356u, null, false, 0)]
         [FieldIndexAttribute(148)]
         public global::System.Single EMOTIONAL_SaveReallyHardGoalie
         {
@@ -1444,7 +1444,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(175002573)]
-        [EbxFieldMetaAttribute((ushort)16691, 360u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 360u, null, false, 0)]
         [FieldIndexAttribute(30)]
         public global::System.Single EMOTIONAL_EVS_Stronger_NeutralEnd
         {
@@ -1459,7 +1459,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1743345375)]
-        [EbxFieldMetaAttribute((ushort)16691, 364u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 364u, null, false, 0)]
         [FieldIndexAttribute(151)]
         public global::System.Single EMOTIONAL_SuperSubSubbing
         {
@@ -1474,7 +1474,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-40550189)]
-        [EbxFieldMetaAttribute((ushort)16691, 368u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 368u, null, false, 0)]
         [FieldIndexAttribute(123)]
         public global::System.Single EMOTIONAL_MissedPenaltyKickGoalie
         {
@@ -1489,7 +1489,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(204964376)]
-        [EbxFieldMetaAttribute((ushort)16691, 372u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 372u, null, false, 0)]
         [FieldIndexAttribute(135)]
         public global::System.Single EMOTIONAL_OffsideFouler
         {
@@ -1504,7 +1504,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(243148678)]
-        [EbxFieldMetaAttribute((ushort)16691, 376u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 376u, null, false, 0)]
         [FieldIndexAttribute(147)]
         public global::System.Single EMOTIONAL_SaveReallyEasyShooter
         {
@@ -1519,7 +1519,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1216923476)]
-        [EbxFieldMetaAttribute((ushort)16691, 380u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 380u, null, false, 0)]
         [FieldIndexAttribute(45)]
         public global::System.Single EMOTIONAL_GEM_0_Start_Max
         {
@@ -1534,7 +1534,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(176796945)]
-        [EbxFieldMetaAttribute((ushort)16691, 384u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 384u, null, false, 0)]
         [FieldIndexAttribute(145)]
         public global::System.Single EMOTIONAL_SaveMediumShooter
         {
@@ -1549,7 +1549,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1972725942)]
-        [EbxFieldMetaAttribute((ushort)16691, 388u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 388u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public global::System.Single EMOTIONAL_EIV_Away_Derby
         {
@@ -1564,7 +1564,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1001046446)]
-        [EbxFieldMetaAttribute((ushort)16691, 392u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 392u, null, false, 0)]
         [FieldIndexAttribute(82)]
         public global::System.Single EMOTIONAL_GEM_2U_Start_Min
         {
@@ -1579,7 +1579,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1308912231)]
-        [EbxFieldMetaAttribute((ushort)16691, 396u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 396u, null, false, 0)]
         [FieldIndexAttribute(127)]
         public global::System.Single EMOTIONAL_MissedShotExtremelyCloseGoalie
         {
@@ -1594,7 +1594,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(768484485)]
-        [EbxFieldMetaAttribute((ushort)16691, 400u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 400u, null, false, 0)]
         [FieldIndexAttribute(67)]
         public global::System.Single EMOTIONAL_GEM_2D_End_Min
         {
@@ -1609,7 +1609,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1090084812)]
-        [EbxFieldMetaAttribute((ushort)16691, 404u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 404u, null, false, 0)]
         [FieldIndexAttribute(95)]
         public global::System.Single EMOTIONAL_GEM_3U_Regular_EmotionalValue
         {
@@ -1624,7 +1624,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-982329250)]
-        [EbxFieldMetaAttribute((ushort)16691, 408u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 408u, null, false, 0)]
         [FieldIndexAttribute(115)]
         public global::System.Single EMOTIONAL_GEM_4U_Regular_Min
         {
@@ -1639,7 +1639,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1017879476)]
-        [EbxFieldMetaAttribute((ushort)16691, 412u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 412u, null, false, 0)]
         [FieldIndexAttribute(154)]
         public global::System.Single EMOTIONAL_TrapNonPossessor
         {
@@ -1654,7 +1654,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(57437404)]
-        [EbxFieldMetaAttribute((ushort)16691, 416u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 416u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public global::System.Single EMOTIONAL_CornerDefender
         {
@@ -1669,7 +1669,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1694896914)]
-        [EbxFieldMetaAttribute((ushort)16691, 420u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 420u, null, false, 0)]
         [FieldIndexAttribute(64)]
         public global::System.Single EMOTIONAL_GEM_1U_Start_Min
         {
@@ -1684,7 +1684,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1777221906)]
-        [EbxFieldMetaAttribute((ushort)16691, 424u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 424u, null, false, 0)]
         [FieldIndexAttribute(75)]
         public global::System.Single EMOTIONAL_GEM_2U_End_Max
         {
@@ -1699,7 +1699,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-411315817)]
-        [EbxFieldMetaAttribute((ushort)16691, 428u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 428u, null, false, 0)]
         [FieldIndexAttribute(27)]
         public global::System.Single EMOTIONAL_EVS_Stronger_FearEnd
         {
@@ -1714,7 +1714,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1251813496)]
-        [EbxFieldMetaAttribute((ushort)16691, 432u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 432u, null, false, 0)]
         [FieldIndexAttribute(126)]
         public global::System.Single EMOTIONAL_MissedShotCloseShooter
         {
@@ -1729,7 +1729,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1958790774)]
-        [EbxFieldMetaAttribute((ushort)16691, 436u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 436u, null, false, 0)]
         [FieldIndexAttribute(16)]
         public global::System.Single EMOTIONAL_EVS_Derby_FrustrationEnd
         {
@@ -1744,7 +1744,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-10684164)]
-        [EbxFieldMetaAttribute((ushort)16691, 440u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 440u, null, false, 0)]
         [FieldIndexAttribute(155)]
         public global::System.Single EMOTIONAL_TrapPossessor
         {
@@ -1759,7 +1759,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(183876989)]
-        [EbxFieldMetaAttribute((ushort)16691, 444u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 444u, null, false, 0)]
         [FieldIndexAttribute(51)]
         public global::System.Single EMOTIONAL_GEM_1D_Regular_Max
         {
@@ -1774,7 +1774,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1700456255)]
-        [EbxFieldMetaAttribute((ushort)16691, 448u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 448u, null, false, 0)]
         [FieldIndexAttribute(79)]
         public global::System.Single EMOTIONAL_GEM_2U_Regular_Min
         {
@@ -1789,7 +1789,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1966032774)]
-        [EbxFieldMetaAttribute((ushort)16691, 452u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 452u, null, false, 0)]
         [FieldIndexAttribute(37)]
         public global::System.Single EMOTIONAL_EVS_Weaker_ShameEnd
         {
@@ -1804,7 +1804,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-437984697)]
-        [EbxFieldMetaAttribute((ushort)16691, 456u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 456u, null, false, 0)]
         [FieldIndexAttribute(88)]
         public global::System.Single EMOTIONAL_GEM_3D_Regular_Min
         {
@@ -1819,7 +1819,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1780742370)]
-        [EbxFieldMetaAttribute((ushort)16691, 460u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 460u, null, false, 0)]
         [FieldIndexAttribute(149)]
         public global::System.Single EMOTIONAL_SaveReallyHardShooter
         {
@@ -1834,7 +1834,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(156341974)]
-        [EbxFieldMetaAttribute((ushort)16691, 464u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 464u, null, false, 0)]
         [FieldIndexAttribute(70)]
         public global::System.Single EMOTIONAL_GEM_2D_Regular_Min
         {
@@ -1849,7 +1849,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-371867602)]
-        [EbxFieldMetaAttribute((ushort)16691, 468u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 468u, null, false, 0)]
         [FieldIndexAttribute(46)]
         public global::System.Single EMOTIONAL_GEM_0_Start_Min
         {
@@ -1864,7 +1864,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(50618117)]
-        [EbxFieldMetaAttribute((ushort)16691, 472u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 472u, null, false, 0)]
         [FieldIndexAttribute(32)]
         public global::System.Single EMOTIONAL_EVS_Weaker_AchievementEnd
         {
@@ -1879,7 +1879,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(171058241)]
-        [EbxFieldMetaAttribute((ushort)16691, 476u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 476u, null, false, 0)]
         [FieldIndexAttribute(17)]
         public global::System.Single EMOTIONAL_EVS_Derby_HopeEnd
         {
@@ -1894,7 +1894,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(44217767)]
-        [EbxFieldMetaAttribute((ushort)16691, 480u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 480u, null, false, 0)]
         [FieldIndexAttribute(74)]
         public global::System.Single EMOTIONAL_GEM_2U_End_EmotionalValue
         {
@@ -1909,7 +1909,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-253410455)]
-        [EbxFieldMetaAttribute((ushort)16691, 484u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 484u, null, false, 0)]
         [FieldIndexAttribute(53)]
         public global::System.Single EMOTIONAL_GEM_1D_Start_EmotionalValue
         {
@@ -1924,7 +1924,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-515649886)]
-        [EbxFieldMetaAttribute((ushort)16691, 488u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 488u, null, false, 0)]
         [FieldIndexAttribute(102)]
         public global::System.Single EMOTIONAL_GEM_4D_End_Max
         {
@@ -1939,7 +1939,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(759052425)]
-        [EbxFieldMetaAttribute((ushort)16691, 492u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 492u, null, false, 0)]
         [FieldIndexAttribute(60)]
         public global::System.Single EMOTIONAL_GEM_1U_Regular_Max
         {
@@ -1954,7 +1954,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(848733795)]
-        [EbxFieldMetaAttribute((ushort)16691, 496u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 496u, null, false, 0)]
         [FieldIndexAttribute(47)]
         public global::System.Single EMOTIONAL_GEM_1D_End_EmotionalValue
         {
@@ -1969,7 +1969,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-975871152)]
-        [EbxFieldMetaAttribute((ushort)16691, 500u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 500u, null, false, 0)]
         [FieldIndexAttribute(89)]
         public global::System.Single EMOTIONAL_GEM_3D_Start_EmotionalValue
         {
@@ -1984,7 +1984,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(905159989)]
-        [EbxFieldMetaAttribute((ushort)16691, 504u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 504u, null, false, 0)]
         [FieldIndexAttribute(43)]
         public global::System.Single EMOTIONAL_GEM_0_Regular_Min
         {
@@ -1999,7 +1999,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-368906525)]
-        [EbxFieldMetaAttribute((ushort)16691, 508u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 508u, null, false, 0)]
         [FieldIndexAttribute(34)]
         public global::System.Single EMOTIONAL_EVS_Weaker_FrustrationEnd
         {
@@ -2014,7 +2014,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(2078994820)]
-        [EbxFieldMetaAttribute((ushort)16691, 512u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 512u, null, false, 0)]
         [FieldIndexAttribute(93)]
         public global::System.Single EMOTIONAL_GEM_3U_End_Max
         {
@@ -2029,7 +2029,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-332702198)]
-        [EbxFieldMetaAttribute((ushort)16691, 516u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 516u, null, false, 0)]
         [FieldIndexAttribute(78)]
         public global::System.Single EMOTIONAL_GEM_2U_Regular_Max
         {
@@ -2044,7 +2044,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(162803828)]
-        [EbxFieldMetaAttribute((ushort)16691, 520u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 520u, null, false, 0)]
         [FieldIndexAttribute(33)]
         public global::System.Single EMOTIONAL_EVS_Weaker_FearEnd
         {
@@ -2059,7 +2059,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1049299379)]
-        [EbxFieldMetaAttribute((ushort)16691, 524u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 524u, null, false, 0)]
         [FieldIndexAttribute(76)]
         public global::System.Single EMOTIONAL_GEM_2U_End_Min
         {
@@ -2074,7 +2074,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1110733203)]
-        [EbxFieldMetaAttribute((ushort)16691, 528u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 528u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public global::System.Single EMOTIONAL_EIV_Away_Regular
         {
@@ -2089,7 +2089,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1380914875)]
-        [EbxFieldMetaAttribute((ushort)16691, 532u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 532u, null, false, 0)]
         [FieldIndexAttribute(40)]
         public global::System.Single EMOTIONAL_GEM_0_End_Min
         {
@@ -2104,7 +2104,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1138938284)]
-        [EbxFieldMetaAttribute((ushort)16691, 536u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 536u, null, false, 0)]
         [FieldIndexAttribute(44)]
         public global::System.Single EMOTIONAL_GEM_0_Start_EmotionalValue
         {
@@ -2119,7 +2119,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1760889068)]
-        [EbxFieldMetaAttribute((ushort)16691, 540u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 540u, null, false, 0)]
         [FieldIndexAttribute(26)]
         public global::System.Single EMOTIONAL_EVS_Stronger_AchievementEnd
         {
@@ -2134,7 +2134,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1995727006)]
-        [EbxFieldMetaAttribute((ushort)16691, 544u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 544u, null, false, 0)]
         [FieldIndexAttribute(99)]
         public global::System.Single EMOTIONAL_GEM_3U_Start_Max
         {
@@ -2149,7 +2149,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(281806787)]
-        [EbxFieldMetaAttribute((ushort)16691, 548u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 548u, null, false, 0)]
         [FieldIndexAttribute(131)]
         public global::System.Single EMOTIONAL_MissedShotTooWideGoalie
         {
@@ -2164,7 +2164,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-978406827)]
-        [EbxFieldMetaAttribute((ushort)16691, 552u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 552u, null, false, 0)]
         [FieldIndexAttribute(59)]
         public global::System.Single EMOTIONAL_GEM_1U_Regular_EmotionalValue
         {
@@ -2179,7 +2179,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(2108758544)]
-        [EbxFieldMetaAttribute((ushort)16691, 556u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 556u, null, false, 0)]
         [FieldIndexAttribute(23)]
         public global::System.Single EMOTIONAL_EVS_Regular_HopeEnd
         {
@@ -2194,7 +2194,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-752285045)]
-        [EbxFieldMetaAttribute((ushort)16691, 560u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 560u, null, false, 0)]
         [FieldIndexAttribute(120)]
         public global::System.Single EMOTIONAL_HitPostDefender
         {
@@ -2209,7 +2209,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1995172109)]
-        [EbxFieldMetaAttribute((ushort)16691, 564u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 564u, null, false, 0)]
         [FieldIndexAttribute(133)]
         public global::System.Single EMOTIONAL_MissedShotWideGoalie
         {
@@ -2224,7 +2224,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1980737433)]
-        [EbxFieldMetaAttribute((ushort)16691, 568u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 568u, null, false, 0)]
         [FieldIndexAttribute(132)]
         public global::System.Single EMOTIONAL_MissedShotTooWideShooter
         {
@@ -2239,7 +2239,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1645640263)]
-        [EbxFieldMetaAttribute((ushort)16691, 572u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 572u, null, false, 0)]
         [FieldIndexAttribute(140)]
         public global::System.Single EMOTIONAL_SaveEasyGoalie
         {
@@ -2254,7 +2254,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(412970077)]
-        [EbxFieldMetaAttribute((ushort)16691, 576u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 576u, null, false, 0)]
         [FieldIndexAttribute(35)]
         public global::System.Single EMOTIONAL_EVS_Weaker_HopeEnd
         {
@@ -2269,7 +2269,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-849017966)]
-        [EbxFieldMetaAttribute((ushort)16691, 580u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 580u, null, false, 0)]
         [FieldIndexAttribute(103)]
         public global::System.Single EMOTIONAL_GEM_4D_End_Min
         {
@@ -2284,7 +2284,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-648185624)]
-        [EbxFieldMetaAttribute((ushort)16691, 584u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 584u, null, false, 0)]
         [FieldIndexAttribute(87)]
         public global::System.Single EMOTIONAL_GEM_3D_Regular_Max
         {
@@ -2299,7 +2299,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-3073551)]
-        [EbxFieldMetaAttribute((ushort)16691, 588u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 588u, null, false, 0)]
         [FieldIndexAttribute(36)]
         public global::System.Single EMOTIONAL_EVS_Weaker_NeutralEnd
         {
@@ -2314,7 +2314,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-610913708)]
-        [EbxFieldMetaAttribute((ushort)16691, 592u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 592u, null, false, 0)]
         [FieldIndexAttribute(116)]
         public global::System.Single EMOTIONAL_GEM_4U_Start_EmotionalValue
         {
@@ -2333,7 +2333,7 @@ namespace Sdk.Ebx
         /// Int32 properties. Its FieldIndex of 152 sits directly before the upper bound's 153.
         /// </summary>
         [HashAttribute(1827875328)]
-        [EbxFieldMetaAttribute((ushort)16627, 596u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 596u, null, false, 0)]
         [FieldIndexAttribute(152)]
         public global::System.Int32 EMOTIONAL_TimeLowerBound
         {
@@ -2348,7 +2348,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(809511435)]
-        [EbxFieldMetaAttribute((ushort)16691, 600u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 600u, null, false, 0)]
         [FieldIndexAttribute(22)]
         public global::System.Single EMOTIONAL_EVS_Regular_FrustrationEnd
         {
@@ -2363,7 +2363,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1472253449)]
-        [EbxFieldMetaAttribute((ushort)16691, 604u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 604u, null, false, 0)]
         [FieldIndexAttribute(52)]
         public global::System.Single EMOTIONAL_GEM_1D_Regular_Min
         {
@@ -2378,7 +2378,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-231321180)]
-        [EbxFieldMetaAttribute((ushort)16691, 608u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 608u, null, false, 0)]
         [FieldIndexAttribute(97)]
         public global::System.Single EMOTIONAL_GEM_3U_Regular_Min
         {
@@ -2393,7 +2393,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-709579860)]
-        [EbxFieldMetaAttribute((ushort)16691, 612u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 612u, null, false, 0)]
         [FieldIndexAttribute(141)]
         public global::System.Single EMOTIONAL_SaveEasyShooter
         {
@@ -2408,7 +2408,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1570661891)]
-        [EbxFieldMetaAttribute((ushort)16691, 616u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 616u, null, false, 0)]
         [FieldIndexAttribute(85)]
         public global::System.Single EMOTIONAL_GEM_3D_End_Min
         {
@@ -2423,7 +2423,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-2121717633)]
-        [EbxFieldMetaAttribute((ushort)16691, 620u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 620u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public global::System.Single EMOTIONAL_EIV_Home_HomeStronger
         {
@@ -2438,7 +2438,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1905802808)]
-        [EbxFieldMetaAttribute((ushort)16691, 624u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 624u, null, false, 0)]
         [FieldIndexAttribute(94)]
         public global::System.Single EMOTIONAL_GEM_3U_End_Min
         {
@@ -2453,7 +2453,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1467933590)]
-        [EbxFieldMetaAttribute((ushort)16691, 628u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 628u, null, false, 0)]
         [FieldIndexAttribute(159)]
         public global::System.Single EMOTIONAL_TurnoverDefendingThirdPossessor
         {
@@ -2468,7 +2468,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1579233800)]
-        [EbxFieldMetaAttribute((ushort)16691, 632u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 632u, null, false, 0)]
         [FieldIndexAttribute(90)]
         public global::System.Single EMOTIONAL_GEM_3D_Start_Max
         {
@@ -2483,7 +2483,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1916183397)]
-        [EbxFieldMetaAttribute((ushort)16691, 636u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 636u, null, false, 0)]
         [FieldIndexAttribute(73)]
         public global::System.Single EMOTIONAL_GEM_2D_Start_Min
         {
@@ -2498,7 +2498,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1662410260)]
-        [EbxFieldMetaAttribute((ushort)16691, 640u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 640u, null, false, 0)]
         [FieldIndexAttribute(124)]
         public global::System.Single EMOTIONAL_MissedPenaltyKickShooter
         {
@@ -2513,7 +2513,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(634309067)]
-        [EbxFieldMetaAttribute((ushort)16691, 644u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 644u, null, false, 0)]
         [FieldIndexAttribute(101)]
         public global::System.Single EMOTIONAL_GEM_4D_End_EmotionalValue
         {
@@ -2528,7 +2528,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(2068223139)]
-        [EbxFieldMetaAttribute((ushort)16691, 648u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 648u, null, false, 0)]
         [FieldIndexAttribute(41)]
         public global::System.Single EMOTIONAL_GEM_0_Regular_EmotionalValue
         {
@@ -2543,7 +2543,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-177911007)]
-        [EbxFieldMetaAttribute((ushort)16691, 652u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 652u, null, false, 0)]
         [FieldIndexAttribute(66)]
         public global::System.Single EMOTIONAL_GEM_2D_End_Max
         {
@@ -2558,7 +2558,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-766886887)]
-        [EbxFieldMetaAttribute((ushort)16691, 656u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 656u, null, false, 0)]
         [FieldIndexAttribute(156)]
         public global::System.Single EMOTIONAL_TurnoverAttackingThirdNonPossessor
         {
@@ -2573,7 +2573,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(742196817)]
-        [EbxFieldMetaAttribute((ushort)16691, 660u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 660u, null, false, 0)]
         [FieldIndexAttribute(139)]
         public global::System.Single EMOTIONAL_RedCardFouler
         {
@@ -2592,7 +2592,7 @@ namespace Sdk.Ebx
         /// Changing either one without the other changes which property sits at that position.
         /// </summary>
         [HashAttribute(-670275808)]
-        [EbxFieldMetaAttribute((ushort)16691, 664u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 664u, null, false, 0)]
         [FieldIndexAttribute(39)]
         public global::System.Single EMOTIONAL_GEM_0_End_Max
         {
@@ -2607,7 +2607,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1861886972)]
-        [EbxFieldMetaAttribute((ushort)16691, 668u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 668u, null, false, 0)]
         [FieldIndexAttribute(61)]
         public global::System.Single EMOTIONAL_GEM_1U_Regular_Min
         {
@@ -2627,7 +2627,7 @@ namespace Sdk.Ebx
         /// used.
         /// </summary>
         [HashAttribute(407567792)]
-        [EbxFieldMetaAttribute((ushort)16691, 672u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 672u, null, false, 0)]
         [FieldIndexAttribute(96)]
         public global::System.Single EMOTIONAL_GEM_3U_Regular_Max
         {

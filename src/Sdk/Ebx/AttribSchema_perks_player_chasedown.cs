@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Each field's offset is fixed by its EbxFieldMeta, not by declaration order. Offsets start at
     /// 40 and step by 4 for each int, so 40, 44, … 60 for the six boosts here.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)48, "TormetroGPAttribulatorShared")]
+    [EbxClassMeta(49, 8, 48, "TormetroGPAttribulatorShared")]
     [Guid("a96fbb5f-15de-7fb0-89fd-b72fbe079617")]
     [TypeInfoGuid("7fb015de-fd89-2fb7-be07-96178f6116bc")]
     [Hash(918905857)]
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
         /// with its own property when reordering.
         /// </summary>
         [Hash(-408765133)]
-        [EbxFieldMeta((ushort)24819, 40u, null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 40u, null, false, 0)]
         [FieldIndex(7)]
         public int SprintSpeedBoost
         {
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
         /// name share one hash across schemas.
         /// </summary>
         [Hash(-1174099592)]
-        [EbxFieldMeta((ushort)24819, 44u, null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 44u, null, false, 0)]
         [FieldIndex(6)]
         public int ReactionsBoost
         {
@@ -62,7 +62,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(836802938)]
-        [EbxFieldMeta((ushort)24819, 48u, null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 48u, null, false, 0)]
         [FieldIndex(4)]
         public int BalanceBoost
         {
@@ -81,7 +81,7 @@ namespace Sdk.Ebx
         /// either is renamed.
         /// </summary>
         [Hash(1065229156)]
-        [EbxFieldMeta((ushort)24819, 52u, null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 52u, null, false, 0)]
         [FieldIndex(2)]
         public int ActivationTime
         {
@@ -96,7 +96,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(478894211)]
-        [EbxFieldMeta((ushort)24819, 56u, null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 56u, null, false, 0)]
         [FieldIndex(3)]
         public int AccelerationBoost
         {
@@ -111,7 +111,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-640232046)]
-        [EbxFieldMeta((ushort)24819, 60u, null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 60u, null, false, 0)]
         [FieldIndex(5)]
         public int DefensiveAwarenessBoost
         {

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// This layout mixes ints and bools. Six int boosts fill 40 to 60, then five one-byte bools
     /// follow at 64 to 68 with no padding between them.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)56, "TormetroGPAttribulatorShared")]
+    [EbxClassMeta(49, 8, 56, "TormetroGPAttribulatorShared")]
     [Guid("275df7ff-8873-8226-2e41-3b7ca24017f4")]
     [TypeInfoGuid("82268873-412e-7c3b-a240-17f4b839c549")]
     [Hash(2038757116)]
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
         /// all eleven fields. Finishing takes 11 even though it sits at the first offset.
         /// </summary>
         [Hash(227712573)]
-        [EbxFieldMeta((ushort)24819, 40u, null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 40u, null, false, 0)]
         [FieldIndex(11)]
         public int FinishingBoost
         {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(404688088)]
-        [EbxFieldMeta((ushort)24819, 44u, null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 44u, null, false, 0)]
         [FieldIndex(7)]
         public int ComposureBoost
         {
@@ -64,7 +64,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1856404734)]
-        [EbxFieldMeta((ushort)24819, 48u, null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 48u, null, false, 0)]
         [FieldIndex(10)]
         public int LongShotsBoost
         {
@@ -79,7 +79,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-399495162)]
-        [EbxFieldMeta((ushort)24819, 52u, null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 52u, null, false, 0)]
         [FieldIndex(12)]
         public int HeadingAccuracyBoost
         {
@@ -94,7 +94,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1482942558)]
-        [EbxFieldMeta((ushort)24819, 56u, null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 56u, null, false, 0)]
         [FieldIndex(9)]
         public int VolleysBoost
         {
@@ -109,7 +109,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(463575219)]
-        [EbxFieldMeta((ushort)24819, 60u, null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 60u, null, false, 0)]
         [FieldIndex(8)]
         public int ShotPowerBoost
         {
@@ -128,7 +128,7 @@ namespace Sdk.Ebx
         /// have to shift every bool offset.
         /// </summary>
         [Hash(113427522)]
-        [EbxFieldMeta((ushort)24739, 64u, null, false, (ushort)0)]
+        [EbxFieldMeta(24739, 64u, null, false, 0)]
         [FieldIndex(6)]
         public bool PowerHeaderTrait
         {
@@ -147,7 +147,7 @@ namespace Sdk.Ebx
         /// next byte.
         /// </summary>
         [Hash(1101872592)]
-        [EbxFieldMeta((ushort)24739, 65u, null, false, (ushort)0)]
+        [EbxFieldMeta(24739, 65u, null, false, 0)]
         [FieldIndex(2)]
         public bool BoostWeakFootAbility
         {
@@ -162,7 +162,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1894146386)]
-        [EbxFieldMeta((ushort)24739, 66u, null, false, (ushort)0)]
+        [EbxFieldMeta(24739, 66u, null, false, 0)]
         [FieldIndex(3)]
         public bool FinesseShotTrait
         {
@@ -177,7 +177,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-788653521)]
-        [EbxFieldMeta((ushort)24739, 67u, null, false, (ushort)0)]
+        [EbxFieldMeta(24739, 67u, null, false, 0)]
         [FieldIndex(4)]
         public bool FlairTrait
         {
@@ -192,7 +192,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(353775381)]
-        [EbxFieldMeta((ushort)24739, 68u, null, false, (ushort)0)]
+        [EbxFieldMeta(24739, 68u, null, false, 0)]
         [FieldIndex(5)]
         public bool OutsideFootShotTrait
         {

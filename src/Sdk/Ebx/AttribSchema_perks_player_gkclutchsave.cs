@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Goalkeeper schema with six int boosts at 40 to 60 and one bool at 64. Its FieldIndex values
     /// run 2 to 8.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)56, "TormetroGPAttribulatorShared")]
+    [EbxClassMeta(49, 8, 56, "TormetroGPAttribulatorShared")]
     [Guid("ea2b3eb3-e6ab-2955-b8ad-b4ae9dbd23f0")]
     [TypeInfoGuid("2955e6ab-adb8-aeb4-9dbd-23f089a221c2")]
     [Hash(490193945)]
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
         /// FieldIndex differs in each (8, 6, 4).
         /// </summary>
         [Hash(190885661)]
-        [EbxFieldMeta((ushort)24819, 40u, null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 40u, null, false, 0)]
         [FieldIndex(8)]
         public int GKPositioningBoost
         {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1065229156)]
-        [EbxFieldMeta((ushort)24819, 44u, null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 44u, null, false, 0)]
         [FieldIndex(2)]
         public int ActivationTime
         {
@@ -59,7 +59,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-304949906)]
-        [EbxFieldMeta((ushort)24819, 48u, null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 48u, null, false, 0)]
         [FieldIndex(7)]
         public int GKReflexesBoost
         {
@@ -74,7 +74,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1195661190)]
-        [EbxFieldMeta((ushort)24819, 52u, null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 52u, null, false, 0)]
         [FieldIndex(5)]
         public int GKDivingBoost
         {
@@ -89,7 +89,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1174099592)]
-        [EbxFieldMeta((ushort)24819, 56u, null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 56u, null, false, 0)]
         [FieldIndex(4)]
         public int ReactionsBoost
         {
@@ -104,7 +104,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1076041889)]
-        [EbxFieldMeta((ushort)24819, 60u, null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 60u, null, false, 0)]
         [FieldIndex(6)]
         public int GKHandlingBoost
         {
@@ -123,7 +123,7 @@ namespace Sdk.Ebx
         /// int code 24819.
         /// </summary>
         [Hash(-1690985973)]
-        [EbxFieldMeta((ushort)24739, 64u, null, false, (ushort)0)]
+        [EbxFieldMeta(24739, 64u, null, false, 0)]
         [FieldIndex(3)]
         public bool GKSaveWithFootTrait
         {

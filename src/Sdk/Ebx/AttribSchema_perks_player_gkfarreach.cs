@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Five int boosts packed at 40, 44, 48, 52 and 56. It has no ActivationTime or trait flags,
     /// unlike the clutch-save schema with the same goalkeeper boosts.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)48, "TormetroGPAttribulatorShared")]
+    [EbxClassMeta(49, 8, 48, "TormetroGPAttribulatorShared")]
     [Guid("9a390a9e-0f75-c933-9d9c-5d056f986171")]
     [TypeInfoGuid("c9330f75-9c9d-055d-6f98-61711918764c")]
     [Hash(150668071)]
@@ -19,7 +19,7 @@ namespace Sdk.Ebx
         protected int _GKHandlingBoost;
 
         [Hash(190885661)]
-        [EbxFieldMeta((ushort)24819, 40u, null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 40u, null, false, 0)]
         [FieldIndex(6)]
         public int GKPositioningBoost
         {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-304949906)]
-        [EbxFieldMeta((ushort)24819, 44u, null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 44u, null, false, 0)]
         [FieldIndex(5)]
         public int GKReflexesBoost
         {
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
         /// Index and offset are independent.
         /// </summary>
         [Hash(-1174099592)]
-        [EbxFieldMeta((ushort)24819, 48u, null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 48u, null, false, 0)]
         [FieldIndex(2)]
         public int ReactionsBoost
         {
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1195661190)]
-        [EbxFieldMeta((ushort)24819, 52u, null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 52u, null, false, 0)]
         [FieldIndex(3)]
         public int GKDivingBoost
         {
@@ -83,7 +83,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1076041889)]
-        [EbxFieldMeta((ushort)24819, 56u, null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 56u, null, false, 0)]
         [FieldIndex(4)]
         public int GKHandlingBoost
         {

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// The smallest schema shown, with three ints at 40, 44 and 48. The hashes for positioning,
     /// acceleration and sprint match the same-named fields in the other perk classes.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)40, "TormetroGPAttribulatorShared")]
+    [EbxClassMeta(49, 8, 40, "TormetroGPAttribulatorShared")]
     [Guid("93e7f7d6-461b-1627-d6a0-1bfc53344729")]
     [TypeInfoGuid("1627461b-a0d6-fc1b-5334-47295b8b40ff")]
     [Hash(1849789586)]
@@ -21,7 +21,7 @@ namespace Sdk.Ebx
         /// orders the other.
         /// </summary>
         [Hash(190885661)]
-        [EbxFieldMeta((ushort)24819, 40u, null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 40u, null, false, 0)]
         [FieldIndex(4)]
         public int GKPositioningBoost
         {
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(478894211)]
-        [EbxFieldMeta((ushort)24819, 44u, null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 44u, null, false, 0)]
         [FieldIndex(2)]
         public int AccelerationBoost
         {
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-408765133)]
-        [EbxFieldMeta((ushort)24819, 48u, null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 48u, null, false, 0)]
         [FieldIndex(3)]
         public int SprintSpeedBoost
         {

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// larger perks carry 56.
     /// </summary>
     [TypeInfoGuid("c9ebc78a-d584-b824-9171-8f3c7c019823")]
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)40, "TormetroGPAttribulatorShared")]
+    [EbxClassMeta(49, 8, 40, "TormetroGPAttribulatorShared")]
     [Guid("94b70499-c78a-c9eb-84d5-24b891718f3c")]
     [Hash(-2017426724)]
     public class AttribSchema_perks_player_gkquickreflex : AttribSchema
@@ -21,7 +21,7 @@ namespace Sdk.Ebx
         /// perk class. The Hash, not the offset, is shared across classes.
         /// </summary>
         [Hash(-304949906)]
-        [EbxFieldMeta((ushort)24819, 40u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 40u, (Type)null, false, 0)]
         [FieldIndex(4)]
         public int GKReflexesBoost
         {
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
         /// ReactionsBoost keeps hash -1174099592 in this class too, but its FieldIndex here is 3.
         /// </summary>
         [Hash(-1174099592)]
-        [EbxFieldMeta((ushort)24819, 44u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 44u, (Type)null, false, 0)]
         [FieldIndex(3)]
         public int ReactionsBoost
         {
@@ -59,7 +59,7 @@ namespace Sdk.Ebx
         /// The bool follows the two ints at 40 + 2 × 4 = 48.
         /// </summary>
         [Hash(-1690985973)]
-        [EbxFieldMeta((ushort)24739, 48u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(24739, 48u, (Type)null, false, 0)]
         [FieldIndex(2)]
         public bool GKSaveWithFootTrait
         {

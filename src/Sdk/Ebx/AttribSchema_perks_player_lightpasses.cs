@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Light-passes perk with an int activation time, five int boosts and one bool trait.
     /// </summary>
     [TypeInfoGuid("548bdea4-c0fc-5a7d-94b7-431c5c156b29")]
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)56, "TormetroGPAttribulatorShared")]
+    [EbxClassMeta(49, 8, 56, "TormetroGPAttribulatorShared")]
     [Guid("6627c25d-dea4-548b-fcc0-7d5a94b7431c")]
     [Hash(1405252)]
     public class AttribSchema_perks_player_lightpasses : AttribSchema
@@ -24,7 +24,7 @@ namespace Sdk.Ebx
         protected bool _FlairTrait;
 
         [Hash(-1174099592)]
-        [EbxFieldMeta((ushort)24819, 40u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 40u, (Type)null, false, 0)]
         [FieldIndex(8)]
         public int ReactionsBoost
         {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
         /// FieldIndex 2.
         /// </summary>
         [Hash(1065229156)]
-        [EbxFieldMeta((ushort)24819, 44u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 44u, (Type)null, false, 0)]
         [FieldIndex(2)]
         public int ActivationTime
         {
@@ -60,7 +60,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(404688088)]
-        [EbxFieldMeta((ushort)24819, 48u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 48u, (Type)null, false, 0)]
         [FieldIndex(7)]
         public int ComposureBoost
         {
@@ -76,7 +76,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(836802938)]
-        [EbxFieldMeta((ushort)24819, 52u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 52u, (Type)null, false, 0)]
         [FieldIndex(5)]
         public int BalanceBoost
         {
@@ -92,7 +92,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-436147583)]
-        [EbxFieldMeta((ushort)24819, 56u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 56u, (Type)null, false, 0)]
         [FieldIndex(4)]
         public int AgilityBoost
         {
@@ -108,7 +108,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1057142774)]
-        [EbxFieldMeta((ushort)24819, 60u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 60u, (Type)null, false, 0)]
         [FieldIndex(6)]
         public int BallControlBoost
         {
@@ -127,7 +127,7 @@ namespace Sdk.Ebx
         /// FlairTrait starts at 40 + 6 × 4 = 64. It is the only bool, so nothing follows it at 65.
         /// </summary>
         [Hash(-788653521)]
-        [EbxFieldMeta((ushort)24739, 64u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(24739, 64u, (Type)null, false, 0)]
         [FieldIndex(3)]
         public bool FlairTrait
         {

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Layout metadata for this perk. Its field offsets start at 0x28 and run to 0x37, with four
     /// 4-byte integers followed by four 1-byte flags.
     /// </summary>
-    [EbxClassMetaAttribute( (ushort)49, (byte)0x8, (ushort)0x28, "TormetroGPAttribulatorShared" )]
+    [EbxClassMetaAttribute( 49, 0x8, 0x28, "TormetroGPAttribulatorShared" )]
     [GuidAttribute( "c27880e3-5495-f0c0-532e-b552d4397eb7" )]
     [TypeInfoGuidAttribute( "f0c05495-2e53-52b5-d439-7eb7ea0f13cc" )]
     [HashAttribute( -1130090887 )]
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
         /// one should leave its hash unchanged.
         /// </summary>
         [HashAttribute( 1187133826 )]
-        [EbxFieldMetaAttribute( (ushort)0x60F3, (uint)0x28, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60F3, 0x28, null, false, 0x0 )]
         [FieldIndexAttribute( 8 )]
         public Int32 CurveBoost
         {
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute( -1956664784 )]
-        [EbxFieldMetaAttribute( (ushort)0x60F3, (uint)0x2C, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60F3, 0x2C, null, false, 0x0 )]
         [FieldIndexAttribute( 7 )]
         public Int32 CrossingBoost
         {
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute( 404688088 )]
-        [EbxFieldMetaAttribute( (ushort)0x60F3, (uint)0x30, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60F3, 0x30, null, false, 0x0 )]
         [FieldIndexAttribute( 6 )]
         public Int32 ComposureBoost
         {
@@ -74,7 +74,7 @@ namespace Sdk.Ebx
         /// after the last integer, at 0x30 + 4 = 0x34.
         /// </summary>
         [HashAttribute( 1101872592 )]
-        [EbxFieldMetaAttribute( (ushort)0x60A3, (uint)0x34, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60A3, 0x34, null, false, 0x0 )]
         [FieldIndexAttribute( 2 )]
         public Boolean BoostWeakFootAbility
         {
@@ -88,7 +88,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute( 1704430750 )]
-        [EbxFieldMetaAttribute( (ushort)0x60A3, (uint)0x35, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60A3, 0x35, null, false, 0x0 )]
         [FieldIndexAttribute( 5 )]
         public Boolean SwerveTrait
         {
@@ -102,7 +102,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute( -522698697 )]
-        [EbxFieldMetaAttribute( (ushort)0x60A3, (uint)0x36, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60A3, 0x36, null, false, 0x0 )]
         [FieldIndexAttribute( 3 )]
         public Boolean EarlyCrosserTrait
         {
@@ -116,7 +116,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute( -788653521 )]
-        [EbxFieldMetaAttribute( (ushort)0x60A3, (uint)0x37, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60A3, 0x37, null, false, 0x0 )]
         [FieldIndexAttribute( 4 )]
         public Boolean FlairTrait
         {

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Layout for this perk. Seven integers run from 0x28 to 0x40 and three flags run from 0x44 to
     /// 0x46.
     /// </summary>
-    [EbxClassMetaAttribute( (ushort)49, (byte)0x8, (ushort)0x38, "TormetroGPAttribulatorShared" )]
+    [EbxClassMetaAttribute( 49, 0x8, 0x38, "TormetroGPAttribulatorShared" )]
     [GuidAttribute( "6aa7dcdc-34bb-e7d8-a7a6-5a598b9a3240" )]
     [TypeInfoGuidAttribute( "e7d834bb-a6a7-595a-8b9a-324004a39e7d" )]
     [HashAttribute( -1931321146 )]
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
         /// index change from class to class.
         /// </summary>
         [HashAttribute( 404688088 )]
-        [EbxFieldMetaAttribute( (ushort)0x60F3, (uint)0x28, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60F3, 0x28, null, false, 0x0 )]
         [FieldIndexAttribute( 6 )]
         public Int32 ComposureBoost
         {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
         /// every later offset.
         /// </summary>
         [HashAttribute( 463575219 )]
-        [EbxFieldMetaAttribute( (ushort)0x60F3, (uint)0x2C, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60F3, 0x2C, null, false, 0x0 )]
         [FieldIndexAttribute( 10 )]
         public Int32 ShotPowerBoost
         {
@@ -63,7 +63,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute( -1174099592 )]
-        [EbxFieldMetaAttribute( (ushort)0x60F3, (uint)0x30, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60F3, 0x30, null, false, 0x0 )]
         [FieldIndexAttribute( 9 )]
         public Int32 ReactionsBoost
         {
@@ -81,7 +81,7 @@ namespace Sdk.Ebx
         /// but is listed as 11.
         /// </summary>
         [HashAttribute( 1482942558 )]
-        [EbxFieldMetaAttribute( (ushort)0x60F3, (uint)0x34, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60F3, 0x34, null, false, 0x0 )]
         [FieldIndexAttribute( 11 )]
         public Int32 VolleysBoost
         {
@@ -98,7 +98,7 @@ namespace Sdk.Ebx
         /// The HeadingAccuracyBoost hash -399495162 matches the one in the set-piece beacon class.
         /// </summary>
         [HashAttribute( -399495162 )]
-        [EbxFieldMetaAttribute( (ushort)0x60F3, (uint)0x38, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60F3, 0x38, null, false, 0x0 )]
         [FieldIndexAttribute( 8 )]
         public Int32 HeadingAccuracyBoost
         {
@@ -112,7 +112,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute( -436147583 )]
-        [EbxFieldMetaAttribute( (ushort)0x60F3, (uint)0x3C, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60F3, 0x3C, null, false, 0x0 )]
         [FieldIndexAttribute( 5 )]
         public Int32 AgilityBoost
         {
@@ -126,7 +126,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute( 227712573 )]
-        [EbxFieldMetaAttribute( (ushort)0x60F3, (uint)0x40, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60F3, 0x40, null, false, 0x0 )]
         [FieldIndexAttribute( 7 )]
         public Int32 FinishingBoost
         {
@@ -144,7 +144,7 @@ namespace Sdk.Ebx
         /// flag steps by a single byte.
         /// </summary>
         [HashAttribute( 1101872592 )]
-        [EbxFieldMetaAttribute( (ushort)0x60A3, (uint)0x44, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60A3, 0x44, null, false, 0x0 )]
         [FieldIndexAttribute( 2 )]
         public Boolean BoostWeakFootAbility
         {
@@ -158,7 +158,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute( 113427522 )]
-        [EbxFieldMetaAttribute( (ushort)0x60A3, (uint)0x45, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60A3, 0x45, null, false, 0x0 )]
         [FieldIndexAttribute( 4 )]
         public Boolean PowerHeaderTrait
         {
@@ -175,7 +175,7 @@ namespace Sdk.Ebx
         /// FlairTrait carries hash -788653521 in every class that has it.
         /// </summary>
         [HashAttribute( -788653521 )]
-        [EbxFieldMetaAttribute( (ushort)0x60A3, (uint)0x46, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60A3, 0x46, null, false, 0x0 )]
         [FieldIndexAttribute( 3 )]
         public Boolean FlairTrait
         {

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Layout for this perk. Four integers from 0x28 to 0x34 are followed by three flags from 0x38
     /// to 0x3A. The threaded-pass class uses the same field set, hashes, offsets and indexes.
     /// </summary>
-    [EbxClassMetaAttribute( (ushort)49, (byte)0x8, (ushort)0x30, "TormetroGPAttribulatorShared" )]
+    [EbxClassMetaAttribute( 49, 0x8, 0x30, "TormetroGPAttribulatorShared" )]
     [GuidAttribute( "cba3c638-42eb-37e6-a7b6-b2b62f551a3b" )]
     [TypeInfoGuidAttribute( "37e642eb-b6a7-b6b2-2f55-1a3b1f0dbc85" )]
     [HashAttribute( 2023975471 )]
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
         /// LongPassingBoost uses hash 267323500, which is the same in the threaded-pass class.
         /// </summary>
         [HashAttribute( 267323500 )]
-        [EbxFieldMetaAttribute( (ushort)0x60F3, (uint)0x28, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60F3, 0x28, null, false, 0x0 )]
         [FieldIndexAttribute( 8 )]
         public Int32 LongPassingBoost
         {
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute( 1289531250 )]
-        [EbxFieldMetaAttribute( (ushort)0x60F3, (uint)0x2C, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60F3, 0x2C, null, false, 0x0 )]
         [FieldIndexAttribute( 7 )]
         public Int32 ShortPassingBoost
         {
@@ -58,7 +58,7 @@ namespace Sdk.Ebx
         /// Indexes are set per class.
         /// </summary>
         [HashAttribute( 404688088 )]
-        [EbxFieldMetaAttribute( (ushort)0x60F3, (uint)0x30, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60F3, 0x30, null, false, 0x0 )]
         [FieldIndexAttribute( 5 )]
         public Int32 ComposureBoost
         {
@@ -72,7 +72,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute( 395994569 )]
-        [EbxFieldMetaAttribute( (ushort)0x60F3, (uint)0x34, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60F3, 0x34, null, false, 0x0 )]
         [FieldIndexAttribute( 6 )]
         public Int32 VisionBoost
         {
@@ -89,7 +89,7 @@ namespace Sdk.Ebx
         /// The first flag sits at 0x34 + 4 = 0x38. Booleans then advance one byte at a time.
         /// </summary>
         [HashAttribute( 1101872592 )]
-        [EbxFieldMetaAttribute( (ushort)0x60A3, (uint)0x38, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60A3, 0x38, null, false, 0x0 )]
         [FieldIndexAttribute( 2 )]
         public Boolean BoostWeakFootAbility
         {
@@ -103,7 +103,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute( -788653521 )]
-        [EbxFieldMetaAttribute( (ushort)0x60A3, (uint)0x39, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60A3, 0x39, null, false, 0x0 )]
         [FieldIndexAttribute( 3 )]
         public Boolean FlairTrait
         {
@@ -120,7 +120,7 @@ namespace Sdk.Ebx
         /// SwerveTrait keeps hash 1704430750 in every class that declares it.
         /// </summary>
         [HashAttribute( 1704430750 )]
-        [EbxFieldMetaAttribute( (ushort)0x60A3, (uint)0x3A, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60A3, 0x3A, null, false, 0x0 )]
         [FieldIndexAttribute( 4 )]
         public Boolean SwerveTrait
         {

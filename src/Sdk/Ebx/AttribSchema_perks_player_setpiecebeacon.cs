@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Layout for this perk. Six integers run from 0x28 to 0x3C, and a single flag sits at 0x40.
     /// </summary>
-    [EbxClassMetaAttribute( (ushort)49, (byte)0x8, (ushort)0x38, "TormetroGPAttribulatorShared" )]
+    [EbxClassMetaAttribute( 49, 0x8, 0x38, "TormetroGPAttribulatorShared" )]
     [GuidAttribute( "fafea9e1-0cf3-d988-c889-dd894ff7ca0b" )]
     [TypeInfoGuidAttribute( "d9880cf3-89c8-89dd-4ff7-ca0b07c0c443" )]
     [HashAttribute( -2047958128 )]
@@ -23,7 +23,7 @@ namespace Sdk.Ebx
         protected Int32 _HeadingAccuracyBoost;
         protected Boolean _PowerHeaderTrait;
         [HashAttribute( 921484375 )]
-        [EbxFieldMetaAttribute( (ushort)0x60F3, (uint)0x28, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60F3, 0x28, null, false, 0x0 )]
         [FieldIndexAttribute( 8 )]
         public Int32 StrengthBoost
         {
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
         /// flags take in other classes.
         /// </summary>
         [HashAttribute( 1065229156 )]
-        [EbxFieldMetaAttribute( (ushort)0x60F3, (uint)0x2C, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60F3, 0x2C, null, false, 0x0 )]
         [FieldIndexAttribute( 2 )]
         public Int32 ActivationTime
         {
@@ -55,7 +55,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute( 227712573 )]
-        [EbxFieldMetaAttribute( (ushort)0x60F3, (uint)0x30, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60F3, 0x30, null, false, 0x0 )]
         [FieldIndexAttribute( 7 )]
         public Int32 FinishingBoost
         {
@@ -69,7 +69,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute( 1840685236 )]
-        [EbxFieldMetaAttribute( (ushort)0x60F3, (uint)0x34, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60F3, 0x34, null, false, 0x0 )]
         [FieldIndexAttribute( 5 )]
         public Int32 JumpingBoost
         {
@@ -87,7 +87,7 @@ namespace Sdk.Ebx
         /// other perk classes.
         /// </summary>
         [HashAttribute( 404688088 )]
-        [EbxFieldMetaAttribute( (ushort)0x60F3, (uint)0x38, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60F3, 0x38, null, false, 0x0 )]
         [FieldIndexAttribute( 4 )]
         public Int32 ComposureBoost
         {
@@ -101,7 +101,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute( -399495162 )]
-        [EbxFieldMetaAttribute( (ushort)0x60F3, (uint)0x3C, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60F3, 0x3C, null, false, 0x0 )]
         [FieldIndexAttribute( 6 )]
         public Int32 HeadingAccuracyBoost
         {
@@ -118,7 +118,7 @@ namespace Sdk.Ebx
         /// The single flag follows HeadingAccuracyBoost at 0x3C + 4 = 0x40.
         /// </summary>
         [HashAttribute( 113427522 )]
-        [EbxFieldMetaAttribute( (ushort)0x60A3, (uint)0x40, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60A3, 0x40, null, false, 0x0 )]
         [FieldIndexAttribute( 3 )]
         public Boolean PowerHeaderTrait
         {

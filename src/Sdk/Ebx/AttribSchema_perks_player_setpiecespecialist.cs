@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Layout for this perk. Six integers run from 0x28 to 0x3C, followed by four flags from 0x40
     /// to 0x43.
     /// </summary>
-    [EbxClassMetaAttribute( (ushort)49, (byte)0x8, (ushort)0x38, "TormetroGPAttribulatorShared" )]
+    [EbxClassMetaAttribute( 49, 0x8, 0x38, "TormetroGPAttribulatorShared" )]
     [GuidAttribute( "6e69cdb0-af39-2411-decd-d12f8e733c74" )]
     [TypeInfoGuidAttribute( "2411af39-cdde-2fd1-8e73-3c74310cb0bb" )]
     [HashAttribute( 2022568354 )]
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
         /// offset.
         /// </summary>
         [HashAttribute( 404688088 )]
-        [EbxFieldMetaAttribute( (ushort)0x60F3, (uint)0x28, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60F3, 0x28, null, false, 0x0 )]
         [FieldIndexAttribute( 6 )]
         public Int32 ComposureBoost
         {
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
         /// 1187133826.
         /// </summary>
         [HashAttribute( 1187133826 )]
-        [EbxFieldMetaAttribute( (ushort)0x60F3, (uint)0x2C, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60F3, 0x2C, null, false, 0x0 )]
         [FieldIndexAttribute( 10 )]
         public Int32 CurveBoost
         {
@@ -62,7 +62,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute( -1956664784 )]
-        [EbxFieldMetaAttribute( (ushort)0x60F3, (uint)0x30, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60F3, 0x30, null, false, 0x0 )]
         [FieldIndexAttribute( 9 )]
         public Int32 CrossingBoost
         {
@@ -76,7 +76,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute( 463575219 )]
-        [EbxFieldMetaAttribute( (ushort)0x60F3, (uint)0x34, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60F3, 0x34, null, false, 0x0 )]
         [FieldIndexAttribute( 11 )]
         public Int32 ShotPowerBoost
         {
@@ -94,7 +94,7 @@ namespace Sdk.Ebx
         /// class.
         /// </summary>
         [HashAttribute( 11349314 )]
-        [EbxFieldMetaAttribute( (ushort)0x60F3, (uint)0x38, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60F3, 0x38, null, false, 0x0 )]
         [FieldIndexAttribute( 8 )]
         public Int32 PenaltiesBoost
         {
@@ -108,7 +108,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute( 1589240738 )]
-        [EbxFieldMetaAttribute( (ushort)0x60F3, (uint)0x3C, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60F3, 0x3C, null, false, 0x0 )]
         [FieldIndexAttribute( 7 )]
         public Int32 FreeKickAccuracyBoost
         {
@@ -126,7 +126,7 @@ namespace Sdk.Ebx
         /// byte up to 0x43.
         /// </summary>
         [HashAttribute( -125994857 )]
-        [EbxFieldMetaAttribute( (ushort)0x60A3, (uint)0x40, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60A3, 0x40, null, false, 0x0 )]
         [FieldIndexAttribute( 2 )]
         public Boolean GiantThrowInTrait
         {
@@ -144,7 +144,7 @@ namespace Sdk.Ebx
         /// free-kick flag (5). Indexes do not follow offsets.
         /// </summary>
         [HashAttribute( -1740982924 )]
-        [EbxFieldMetaAttribute( (ushort)0x60A3, (uint)0x41, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60A3, 0x41, null, false, 0x0 )]
         [FieldIndexAttribute( 4 )]
         public Boolean SetPlaySpecialistTrait
         {
@@ -158,7 +158,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute( 73900290 )]
-        [EbxFieldMetaAttribute( (ushort)0x60A3, (uint)0x42, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60A3, 0x42, null, false, 0x0 )]
         [FieldIndexAttribute( 3 )]
         public Boolean LongThrowInTrait
         {
@@ -172,7 +172,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute( 184951719 )]
-        [EbxFieldMetaAttribute( (ushort)0x60A3, (uint)0x43, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60A3, 0x43, null, false, 0x0 )]
         [FieldIndexAttribute( 5 )]
         public Boolean TakesPowerfulDrivenFreeKicksTrait
         {

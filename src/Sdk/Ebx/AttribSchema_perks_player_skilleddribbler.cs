@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Layout for this perk. Six integers run from 0x28 to 0x3C, and one flag sits at 0x40.
     /// </summary>
-    [EbxClassMetaAttribute( (ushort)49, (byte)0x8, (ushort)0x38, "TormetroGPAttribulatorShared" )]
+    [EbxClassMetaAttribute( 49, 0x8, 0x38, "TormetroGPAttribulatorShared" )]
     [GuidAttribute( "aa725805-9e90-8f65-8fa3-5f9c621ce523" )]
     [TypeInfoGuidAttribute( "8f659e90-a38f-9c5f-621c-e52373489ef4" )]
     [HashAttribute( -932694144 )]
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
         /// ReactionsBoost keeps hash -1174099592, the same as in the poacher class.
         /// </summary>
         [HashAttribute( -1174099592 )]
-        [EbxFieldMetaAttribute( (ushort)0x60F3, (uint)0x28, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60F3, 0x28, null, false, 0x0 )]
         [FieldIndexAttribute( 8 )]
         public Int32 ReactionsBoost
         {
@@ -39,7 +39,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute( 100351233 )]
-        [EbxFieldMetaAttribute( (ushort)0x60F3, (uint)0x2C, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60F3, 0x2C, null, false, 0x0 )]
         [FieldIndexAttribute( 7 )]
         public Int32 DribblingBoost
         {
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute( -1057142774 )]
-        [EbxFieldMetaAttribute( (ushort)0x60F3, (uint)0x30, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60F3, 0x30, null, false, 0x0 )]
         [FieldIndexAttribute( 5 )]
         public Int32 BallControlBoost
         {
@@ -71,7 +71,7 @@ namespace Sdk.Ebx
         /// the same in both.
         /// </summary>
         [HashAttribute( -436147583 )]
-        [EbxFieldMetaAttribute( (ushort)0x60F3, (uint)0x34, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60F3, 0x34, null, false, 0x0 )]
         [FieldIndexAttribute( 3 )]
         public Int32 AgilityBoost
         {
@@ -85,7 +85,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute( 836802938 )]
-        [EbxFieldMetaAttribute( (ushort)0x60F3, (uint)0x38, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60F3, 0x38, null, false, 0x0 )]
         [FieldIndexAttribute( 4 )]
         public Int32 BalanceBoost
         {
@@ -99,7 +99,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute( 404688088 )]
-        [EbxFieldMetaAttribute( (ushort)0x60F3, (uint)0x3C, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60F3, 0x3C, null, false, 0x0 )]
         [FieldIndexAttribute( 6 )]
         public Int32 ComposureBoost
         {
@@ -116,7 +116,7 @@ namespace Sdk.Ebx
         /// The only flag sits at 0x3C + 4 = 0x40. It takes index 2, the lowest index in this class.
         /// </summary>
         [HashAttribute( -788653521 )]
-        [EbxFieldMetaAttribute( (ushort)0x60A3, (uint)0x40, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60A3, 0x40, null, false, 0x0 )]
         [FieldIndexAttribute( 2 )]
         public Boolean FlairTrait
         {

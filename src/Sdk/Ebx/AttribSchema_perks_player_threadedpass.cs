@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Layout for this perk. It matches the precision-pass class field for field: four integers
     /// from 0x28 to 0x34, then three flags from 0x38 to 0x3A.
     /// </summary>
-    [EbxClassMetaAttribute( (ushort)49, (byte)0x8, (ushort)0x30, "TormetroGPAttribulatorShared" )]
+    [EbxClassMetaAttribute( 49, 0x8, 0x30, "TormetroGPAttribulatorShared" )]
     [GuidAttribute( "09282714-cdbd-5af0-5494-04b66ac597e5" )]
     [TypeInfoGuidAttribute( "5af0cdbd-9454-b604-6ac5-97e5a71f372d" )]
     [HashAttribute( -179894274 )]
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
         /// to one class does not carry over to the other.
         /// </summary>
         [HashAttribute( 267323500 )]
-        [EbxFieldMetaAttribute( (ushort)0x60F3, (uint)0x28, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60F3, 0x28, null, false, 0x0 )]
         [FieldIndexAttribute( 8 )]
         public Int32 LongPassingBoost
         {
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute( 1289531250 )]
-        [EbxFieldMetaAttribute( (ushort)0x60F3, (uint)0x2C, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60F3, 0x2C, null, false, 0x0 )]
         [FieldIndexAttribute( 7 )]
         public Int32 ShortPassingBoost
         {
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute( 404688088 )]
-        [EbxFieldMetaAttribute( (ushort)0x60F3, (uint)0x30, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60F3, 0x30, null, false, 0x0 )]
         [FieldIndexAttribute( 5 )]
         public Int32 ComposureBoost
         {
@@ -70,7 +70,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute( 395994569 )]
-        [EbxFieldMetaAttribute( (ushort)0x60F3, (uint)0x34, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60F3, 0x34, null, false, 0x0 )]
         [FieldIndexAttribute( 6 )]
         public Int32 VisionBoost
         {
@@ -87,7 +87,7 @@ namespace Sdk.Ebx
         /// Flags begin at 0x38, after VisionBoost at 0x34. They step one byte at a time.
         /// </summary>
         [HashAttribute( 1101872592 )]
-        [EbxFieldMetaAttribute( (ushort)0x60A3, (uint)0x38, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60A3, 0x38, null, false, 0x0 )]
         [FieldIndexAttribute( 2 )]
         public Boolean BoostWeakFootAbility
         {
@@ -101,7 +101,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute( -788653521 )]
-        [EbxFieldMetaAttribute( (ushort)0x60A3, (uint)0x39, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60A3, 0x39, null, false, 0x0 )]
         [FieldIndexAttribute( 3 )]
         public Boolean FlairTrait
         {
@@ -118,7 +118,7 @@ namespace Sdk.Ebx
         /// SwerveTrait is the last field, at offset 0x3A with index 4.
         /// </summary>
         [HashAttribute( 1704430750 )]
-        [EbxFieldMetaAttribute( (ushort)0x60A3, (uint)0x3A, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60A3, 0x3A, null, false, 0x0 )]
         [FieldIndexAttribute( 4 )]
         public Boolean SwerveTrait
         {

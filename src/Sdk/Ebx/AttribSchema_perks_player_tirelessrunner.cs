@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// The smallest perk layout shown here: one integer at 0x28 and one flag at 0x2C.
     /// </summary>
-    [EbxClassMetaAttribute( (ushort)49, (byte)0x8, (ushort)0x20, "TormetroGPAttribulatorShared" )]
+    [EbxClassMetaAttribute( 49, 0x8, 0x20, "TormetroGPAttribulatorShared" )]
     [GuidAttribute( "4885f2ff-0ca5-3aef-7343-abfc770289a4" )]
     [TypeInfoGuidAttribute( "3aef0ca5-4373-fcab-7702-89a4c952bc8f" )]
     [HashAttribute( -835291058 )]
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         /// SecondWindActivationTime is stored as a 4-byte integer (type 0x60F3) and takes index 2.
         /// </summary>
         [HashAttribute( 461916027 )]
-        [EbxFieldMetaAttribute( (ushort)0x60F3, (uint)0x28, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60F3, 0x28, null, false, 0x0 )]
         [FieldIndexAttribute( 2 )]
         public Int32 SecondWindActivationTime
         {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
         /// The flag follows the integer at 0x28 + 4 = 0x2C and takes index 3.
         /// </summary>
         [HashAttribute( 902393590 )]
-        [EbxFieldMetaAttribute( (ushort)0x60A3, (uint)0x2C, null, false, (ushort)0x0 )]
+        [EbxFieldMetaAttribute( 0x60A3, 0x2C, null, false, 0x0 )]
         [FieldIndexAttribute( 3 )]
         public Boolean SolidPlayerTrait
         {

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Instances are 168 bytes; the five goalkeeper boosts sit after the inherited player fields,
     /// at offsets 160 to 176 in 4-byte steps.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)168, "TormetroGPAttribulatorShared")]
+    [EbxClassMeta(48, 8, 168, "TormetroGPAttribulatorShared")]
     [Guid("3868e36f-78d5-479d-b19c-0aae45f09eb2")]
     [TypeInfoGuid("479d78d5-9cb1-ae0a-45f0-9eb2f726248a")]
     [Hash(1749300508)]
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
         /// keep each attribute with its own property when reordering.
         /// </summary>
         [Hash(190885661)]
-        [EbxFieldMeta((ushort)16627, (uint)160, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 160, null, false, 0)]
         [FieldIndex(35)]
         public Int32 GkPositioningBoost
         {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-304949906)]
-        [EbxFieldMeta((ushort)16627, (uint)164, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 164, null, false, 0)]
         [FieldIndex(34)]
         public Int32 GkReflexesBoost
         {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1195661190)]
-        [EbxFieldMeta((ushort)16627, (uint)168, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 168, null, false, 0)]
         [FieldIndex(31)]
         public Int32 GkDivingBoost
         {
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1076041889)]
-        [EbxFieldMeta((ushort)16627, (uint)172, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 172, null, false, 0)]
         [FieldIndex(32)]
         public Int32 GkHandlingBoost
         {
@@ -62,7 +62,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(833735984)]
-        [EbxFieldMeta((ushort)16627, (uint)176, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 176, null, false, 0)]
         [FieldIndex(33)]
         public Int32 GkKickingBoost
         {

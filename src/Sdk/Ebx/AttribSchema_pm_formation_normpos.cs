@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Six float lists at offsets 40 to 80 take 8 bytes each, then six 4-byte floats run from 88 to
     /// 108.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)72, "TormetroGPAttribulatorShared")]
+    [EbxClassMeta(48, 8, 72, "TormetroGPAttribulatorShared")]
     [Guid("57fd332a-cb8c-26af-a20e-2b68d6c895dd")]
     [TypeInfoGuid("26afcb8c-0ea2-682b-d6c8-95ddf739026f")]
     [Hash(-1201852090)]
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
         /// use, so each list holds Single values.
         /// </summary>
         [Hash(832753163)]
-        [EbxFieldMeta((ushort)68, (uint)40, null, true, (ushort)16691)]
+        [EbxFieldMeta(68, 40, null, true, 16691)]
         [FieldIndex(2)]
         public List<Single> LinePos
         {
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
         /// fields by index or hash, not position.
         /// </summary>
         [Hash(670109284)]
-        [EbxFieldMeta((ushort)68, (uint)48, null, true, (ushort)16691)]
+        [EbxFieldMeta(68, 48, null, true, 16691)]
         [FieldIndex(7)]
         public List<Single> ColumnPosForFWLine
         {
@@ -57,7 +57,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-295065820)]
-        [EbxFieldMeta((ushort)68, (uint)56, null, true, (ushort)16691)]
+        [EbxFieldMeta(68, 56, null, true, 16691)]
         [FieldIndex(5)]
         public List<Single> ColumnPosForMFLine
         {
@@ -66,7 +66,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1988232098)]
-        [EbxFieldMeta((ushort)68, (uint)64, null, true, (ushort)16691)]
+        [EbxFieldMeta(68, 64, null, true, 16691)]
         [FieldIndex(3)]
         public List<Single> ColumnPosForDFLine
         {
@@ -75,7 +75,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(189508573)]
-        [EbxFieldMeta((ushort)68, (uint)72, null, true, (ushort)16691)]
+        [EbxFieldMeta(68, 72, null, true, 16691)]
         [FieldIndex(4)]
         public List<Single> ColumnPosForDMFLine
         {
@@ -84,7 +84,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(902155435)]
-        [EbxFieldMeta((ushort)68, (uint)80, null, true, (ushort)16691)]
+        [EbxFieldMeta(68, 80, null, true, 16691)]
         [FieldIndex(6)]
         public List<Single> ColumnPosForAMFLine
         {
@@ -97,7 +97,7 @@ namespace Sdk.Ebx
         /// can be derived from the other.
         /// </summary>
         [Hash(-1799243100)]
-        [EbxFieldMeta((ushort)16691, (uint)88, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 88, null, false, 0)]
         [FieldIndex(8)]
         public Single OffsetShiftingFormNormPosForCMHolding
         {
@@ -106,7 +106,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(131695830)]
-        [EbxFieldMeta((ushort)16691, (uint)92, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 92, null, false, 0)]
         [FieldIndex(12)]
         public Single OffsetShiftingFormNormPosForSTAdvancedForwardAttack
         {
@@ -115,7 +115,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1310574871)]
-        [EbxFieldMeta((ushort)16691, (uint)96, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 96, null, false, 0)]
         [FieldIndex(11)]
         public Single OffsetShiftingFormNormPosForSTAdvancedForwardComplete
         {
@@ -124,7 +124,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-217048240)]
-        [EbxFieldMeta((ushort)16691, (uint)100, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 100, null, false, 0)]
         [FieldIndex(10)]
         public Single OffsetShiftingFormNormPosForAMHalfWinger
         {
@@ -133,7 +133,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-2020189908)]
-        [EbxFieldMeta((ushort)16691, (uint)104, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 104, null, false, 0)]
         [FieldIndex(13)]
         public Single OffsetShiftingFormNormPosForSTTargetForwardWide
         {
@@ -142,7 +142,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1919349746)]
-        [EbxFieldMeta((ushort)16691, (uint)108, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 108, null, false, 0)]
         [FieldIndex(9)]
         public Single OffsetShiftingFormNormPosForCMHalfWinger
         {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Instances are 32 bytes with one string field at offset 40; type code 115 marks a CString.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)32, "TormetroGPAttribulatorShared")]
+    [EbxClassMeta(48, 8, 32, "TormetroGPAttribulatorShared")]
     [Guid("b80b87eb-07c6-dead-4029-243a8c656506")]
     [TypeInfoGuid("dead07c6-2940-3a24-8c65-6506edabf9f3")]
     [Hash(753419704)]
@@ -18,7 +18,7 @@ namespace Sdk.Ebx
         protected CString _DisabledMimicPlayerDbIds;
 
         [Hash(894612735)]
-        [EbxFieldMeta((ushort)115, (uint)40, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 40, null, false, 0)]
         [FieldIndex(2)]
         public CString DisabledMimicPlayerDbIds
         {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Laid out like the mimic kill switch: one CString at offset 40, field index 2.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)32, "TormetroGPAttribulatorShared")]
+    [EbxClassMeta(48, 8, 32, "TormetroGPAttribulatorShared")]
     [Guid("205902ff-9f0a-ee15-e0b8-d3ef063dce10")]
     [TypeInfoGuid("ee159f0a-b8e0-efd3-063d-ce10bcc753d2")]
     [Hash(-455571407)]
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         protected CString _DisabledUCCIds;
 
         [Hash(-1339287584)]
-        [EbxFieldMeta((ushort)115, (uint)40, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 40, null, false, 0)]
         [FieldIndex(2)]
         public CString DisabledUCCIds
         {

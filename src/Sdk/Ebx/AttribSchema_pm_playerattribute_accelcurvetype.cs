@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Instances are 88 bytes, yet fields reach offset 100; offsets run 40 to 100 in 4-byte steps
     /// for sixteen floats.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)88, "TormetroGPAttribulatorShared")]
+    [EbxClassMeta(48, 8, 88, "TormetroGPAttribulatorShared")]
     [Guid("d02445ae-e4dc-e3db-cb70-f82b1bd6b109")]
     [TypeInfoGuid("e3dbe4dc-70cb-2bf8-1bd6-b10997d5aa84")]
     [Hash(-602449899)]
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
         /// counterpart is eight higher.
         /// </summary>
         [Hash(-1559614410)]
-        [EbxFieldMeta((ushort)16691, (uint)40, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 40, null, false, 0)]
         [FieldIndex(10)]
         public Single PureExplosive_MaxHeight_Female
         {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(147228223)]
-        [EbxFieldMeta((ushort)16691, (uint)44, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 44, null, false, 0)]
         [FieldIndex(12)]
         public Single PureExplosive_MinAcceleration_Female
         {
@@ -58,7 +58,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1307355054)]
-        [EbxFieldMeta((ushort)16691, (uint)48, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 48, null, false, 0)]
         [FieldIndex(2)]
         public Single PureExplosive_MaxHeight
         {
@@ -71,7 +71,7 @@ namespace Sdk.Ebx
         /// order in the name differs between the groups.
         /// </summary>
         [Hash(2011025980)]
-        [EbxFieldMeta((ushort)16691, (uint)52, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 52, null, false, 0)]
         [FieldIndex(17)]
         public Single PureLengthy_StrengthAgilityDiff_Female
         {
@@ -84,7 +84,7 @@ namespace Sdk.Ebx
         /// slot.
         /// </summary>
         [Hash(-1938786371)]
-        [EbxFieldMeta((ushort)16691, (uint)56, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 56, null, false, 0)]
         [FieldIndex(3)]
         public Single PureExplosive_MinAgility
         {
@@ -93,7 +93,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1028681905)]
-        [EbxFieldMeta((ushort)16691, (uint)60, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 60, null, false, 0)]
         [FieldIndex(9)]
         public Single PureLengthy_StrengthAgilityDiff
         {
@@ -102,7 +102,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1454200819)]
-        [EbxFieldMeta((ushort)16691, (uint)64, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 64, null, false, 0)]
         [FieldIndex(15)]
         public Single PureLengthy_MinStrength_Female
         {
@@ -111,7 +111,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1650112707)]
-        [EbxFieldMeta((ushort)16691, (uint)68, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 68, null, false, 0)]
         [FieldIndex(8)]
         public Single PureLengthy_MinAcceleration
         {
@@ -120,7 +120,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(495765649)]
-        [EbxFieldMeta((ushort)16691, (uint)72, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 72, null, false, 0)]
         [FieldIndex(16)]
         public Single PureLengthy_MinAcceleration_Female
         {
@@ -129,7 +129,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1509454376)]
-        [EbxFieldMeta((ushort)16691, (uint)76, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 76, null, false, 0)]
         [FieldIndex(4)]
         public Single PureExplosive_MinAcceleration
         {
@@ -138,7 +138,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(465608121)]
-        [EbxFieldMeta((ushort)16691, (uint)80, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 80, null, false, 0)]
         [FieldIndex(6)]
         public Single PureLengthy_MinHeight
         {
@@ -147,7 +147,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(645838002)]
-        [EbxFieldMeta((ushort)16691, (uint)84, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 84, null, false, 0)]
         [FieldIndex(14)]
         public Single PureLengthy_MinHeight_Female
         {
@@ -156,7 +156,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(504507010)]
-        [EbxFieldMeta((ushort)16691, (uint)88, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 88, null, false, 0)]
         [FieldIndex(13)]
         public Single PureExplosive_AgilityStrengthDiff_Female
         {
@@ -165,7 +165,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1349985089)]
-        [EbxFieldMeta((ushort)16691, (uint)92, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 92, null, false, 0)]
         [FieldIndex(5)]
         public Single PureExplosive_AgilityStrengthDiff
         {
@@ -174,7 +174,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1000343362)]
-        [EbxFieldMeta((ushort)16691, (uint)96, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 96, null, false, 0)]
         [FieldIndex(7)]
         public Single PureLengthy_MinStrength
         {
@@ -183,7 +183,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1664466769)]
-        [EbxFieldMeta((ushort)16691, (uint)100, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 100, null, false, 0)]
         [FieldIndex(11)]
         public Single PureExplosive_MinAgility_Female
         {

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// </summary>
     [GuidAttribute("481df958-0b64-1e8e-7f12-53c2464e5eb3")]
     [TypeInfoGuidAttribute("1e8e0b64-127f-c253-464e-5eb3d9e2d0cd")]
-    [EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)48, "TormetroGameplayToolsShared")]
+    [EbxClassMetaAttribute(48, 16, 48, "TormetroGameplayToolsShared")]
     [HashAttribute(-991229838)]
     public class AudioPlayerReaction : GamePlay_MessageBase
     {

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// </summary>
     [GuidAttribute("26a40b1b-7876-95af-e8c4-c71db55c8f71")]
     [TypeInfoGuidAttribute("95af7876-c4e8-1dc7-b55c-8f7116fff1dc")]
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "AnimationTORMETRO")]
+    [EbxClassMetaAttribute(48, 8, 40, "AnimationTORMETRO")]
     [HashAttribute(-1506804201)]
     public class AudioPlayerReactionTag : TimelineTag
     {

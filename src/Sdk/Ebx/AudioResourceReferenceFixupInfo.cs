@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// </summary>
     [GuidAttribute("f65481b9-43ac-13a6-582f-3b9a5eb1bc32")]
     [TypeInfoGuidAttribute("13a643ac-2f58-9a3b-5eb1-bc32b57115bb")]
-    [EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)8, "AudioBase")]
+    [EbxClassMetaAttribute(32, 8, 8, "AudioBase")]
     [HashAttribute(1375702394)]
     public class AudioResourceReferenceFixupInfo
     {

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// </summary>
     [GuidAttribute("64281f4c-dfef-567e-b08b-236476970617")]
     [TypeInfoGuidAttribute("567edfef-8bb0-6423-7697-0617f745fa2c")]
-    [EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)16, "AudioCore")]
+    [EbxClassMetaAttribute(32, 8, 16, "AudioCore")]
     [HashAttribute(1562277544)]
     public class AudioSnapshotCustomSlewFunction
     {

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// </summary>
     [GuidAttribute("bdb18884-9b8a-3ec5-132b-7b40a12affd3")]
     [TypeInfoGuidAttribute("3ec59b8a-2b13-407b-a12a-ffd34c445693")]
-    [EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)24, "AudioCore")]
+    [EbxClassMetaAttribute(32, 8, 24, "AudioCore")]
     [HashAttribute(-2006297777)]
     public class AudioSnapshotParameterValue
     {

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// </summary>
     [GuidAttribute("9da8905c-f67a-a8f8-53a1-453a219354b8")]
     [TypeInfoGuidAttribute("a8f8f67a-a153-3a45-2193-54b8c2e2e067")]
-    [EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)8, "AudioCore")]
+    [EbxClassMetaAttribute(32, 8, 8, "AudioCore")]
     [HashAttribute(1321958270)]
     public class AudioSnapshotSlewFunction
     {

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// </summary>
     [GuidAttribute("55a39a52-55e8-f2cb-ccd9-32276c1d2072")]
     [TypeInfoGuidAttribute("f2cb55e8-d9cc-2732-6c1d-2072a31a6b70")]
-    [EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)40, "MovieBase")]
+    [EbxClassMetaAttribute(32, 8, 40, "MovieBase")]
     [HashAttribute(2041066930)]
     public class AudioStream
     {

@@ -9,7 +9,7 @@ namespace Sdk.Ebx
     /// </summary>
     [GuidAttribute("33ecdc27-94a0-5f37-b531-24781fba7751")]
     [HashAttribute(-1688108867)]
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)232, "FootballShared")]
+    [EbxClassMetaAttribute(49, 8, 232, "FootballShared")]
     public class AvatarClassDefinitionMetaDef : MarketplaceItemData
     {
         /// <summary>
@@ -65,7 +65,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(-2062974658)]
         [FieldIndexAttribute(38)]
-        [EbxFieldMetaAttribute((ushort)68, 0xa0, typeof(AttributeWeights), true, (ushort)16418)]
+        [EbxFieldMetaAttribute(68, 0xa0, typeof(AttributeWeights), true, 16418)]
         public System.Collections.Generic.List<AttributeWeights> AttributeWeights
         {
             get
@@ -80,7 +80,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(-1281470380)]
         [FieldIndexAttribute(35)]
-        [EbxFieldMetaAttribute((ushort)68, 0xa8, typeof(Rating), true, (ushort)16418)]
+        [EbxFieldMetaAttribute(68, 0xa8, typeof(Rating), true, 16418)]
         public System.Collections.Generic.List<Rating> Ratings
         {
             get
@@ -95,7 +95,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(-899156324)]
         [FieldIndexAttribute(45)]
-        [EbxFieldMetaAttribute((ushort)68, 0xb0, typeof(AbilitySlot), true, (ushort)34)]
+        [EbxFieldMetaAttribute(68, 0xb0, typeof(AbilitySlot), true, 34)]
         public System.Collections.Generic.List<AbilitySlot> DefaultEquippedAbilities
         {
             get
@@ -110,7 +110,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(-1806799093)]
         [FieldIndexAttribute(37)]
-        [EbxFieldMetaAttribute((ushort)68, 0xb8, typeof(BodyTypeRatings), true, (ushort)34)]
+        [EbxFieldMetaAttribute(68, 0xb8, typeof(BodyTypeRatings), true, 34)]
         public System.Collections.Generic.List<BodyTypeRatings> BodyTypeRatings
         {
             get
@@ -125,7 +125,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(772055891)]
         [FieldIndexAttribute(21)]
-        [EbxFieldMetaAttribute((ushort)68, 0xc0, typeof(PlayerPositions), true, (ushort)24709)]
+        [EbxFieldMetaAttribute(68, 0xc0, typeof(PlayerPositions), true, 24709)]
         public System.Collections.Generic.List<PlayerPositions> AllowedPositions
         {
             get
@@ -140,7 +140,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(-678432701)]
         [FieldIndexAttribute(20)]
-        [EbxFieldMetaAttribute((ushort)8307, 0xc8, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 0xc8, null, false, 0)]
         public CString ClassName
         {
             get
@@ -155,7 +155,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(287696538)]
         [FieldIndexAttribute(23)]
-        [EbxFieldMetaAttribute((ushort)68, 0xd0, typeof(AbilityModeType), true, (ushort)24709)]
+        [EbxFieldMetaAttribute(68, 0xd0, typeof(AbilityModeType), true, 24709)]
         public System.Collections.Generic.List<AbilityModeType> AllowedModes
         {
             get
@@ -170,7 +170,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(1164686261)]
         [FieldIndexAttribute(40)]
-        [EbxFieldMetaAttribute((ushort)49, 0xd8, typeof(CalririoItemSwappableImage), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 0xd8, typeof(CalririoItemSwappableImage), false, 0)]
         public PointerRef Icon
         {
             get
@@ -185,7 +185,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(1497233408)]
         [FieldIndexAttribute(19)]
-        [EbxFieldMetaAttribute((ushort)8307, 0xe0, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 0xe0, null, false, 0)]
         public CString ClassDescription
         {
             get
@@ -200,7 +200,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(-1139268608)]
         [FieldIndexAttribute(42)]
-        [EbxFieldMetaAttribute((ushort)8307, 0xe8, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 0xe8, null, false, 0)]
         public CString UnlockRequirement
         {
             get
@@ -219,7 +219,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(1455891092)]
         [FieldIndexAttribute(28)]
-        [EbxFieldMetaAttribute((ushort)68, 0xf0, typeof(Ability), true, (ushort)49)]
+        [EbxFieldMetaAttribute(68, 0xf0, typeof(Ability), true, 49)]
         public System.Collections.Generic.List<PointerRef> DeniedAbilities
         {
             get
@@ -234,7 +234,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(-257561496)]
         [FieldIndexAttribute(24)]
-        [EbxFieldMetaAttribute((ushort)68, 0xf8, typeof(Skill), true, (ushort)34)]
+        [EbxFieldMetaAttribute(68, 0xf8, typeof(Skill), true, 34)]
         public System.Collections.Generic.List<Skill> Skills
         {
             get
@@ -249,7 +249,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(-280749802)]
         [FieldIndexAttribute(44)]
-        [EbxFieldMetaAttribute((ushort)24819, 0x12c, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24819, 0x12c, null, false, 0)]
         public int ProgressionDefinition
         {
             get
@@ -264,7 +264,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(-783200912)]
         [FieldIndexAttribute(46)]
-        [EbxFieldMetaAttribute((ushort)68, 0x100, typeof(AbilitySlot), true, (ushort)34)]
+        [EbxFieldMetaAttribute(68, 0x100, typeof(AbilitySlot), true, 34)]
         public System.Collections.Generic.List<AbilitySlot> DefaultEquippedXfactors
         {
             get
@@ -283,7 +283,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(-1926218657)]
         [FieldIndexAttribute(41)]
-        [EbxFieldMetaAttribute((ushort)68, 0x108, typeof(CalririoItemSwappableImage), true, (ushort)49)]
+        [EbxFieldMetaAttribute(68, 0x108, typeof(CalririoItemSwappableImage), true, 49)]
         public System.Collections.Generic.List<PointerRef> Images
         {
             get
@@ -302,7 +302,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(-1358522919)]
         [FieldIndexAttribute(22)]
-        [EbxFieldMetaAttribute((ushort)24709, 0x130, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 0x130, null, false, 0)]
         public AvatarClassArchetype Archetype
         {
             get
@@ -317,7 +317,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(-416339324)]
         [FieldIndexAttribute(29)]
-        [EbxFieldMetaAttribute((ushort)68, 0x110, typeof(Ability), true, (ushort)49)]
+        [EbxFieldMetaAttribute(68, 0x110, typeof(Ability), true, 49)]
         public System.Collections.Generic.List<PointerRef> DeniedXfactors
         {
             get
@@ -332,7 +332,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(1705598248)]
         [FieldIndexAttribute(36)]
-        [EbxFieldMetaAttribute((ushort)68, 0x118, typeof(LevelRatings), true, (ushort)34)]
+        [EbxFieldMetaAttribute(68, 0x118, typeof(LevelRatings), true, 34)]
         public System.Collections.Generic.List<LevelRatings> LevelRatings
         {
             get
@@ -351,7 +351,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(-326517989)]
         [FieldIndexAttribute(31)]
-        [EbxFieldMetaAttribute((ushort)24835, 0x134, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 0x134, null, false, 0)]
         public uint InitialUnlockedXfactorSlots
         {
             get
@@ -366,7 +366,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(-15298029)]
         [FieldIndexAttribute(32)]
-        [EbxFieldMetaAttribute((ushort)24835, 0x138, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 0x138, null, false, 0)]
         public uint DefaultUnlockedAbilitySlots
         {
             get
@@ -381,7 +381,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(1308255967)]
         [FieldIndexAttribute(39)]
-        [EbxFieldMetaAttribute((ushort)16418, 0x120, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 0x120, null, false, 0)]
         public OvrSettings OvrSettings
         {
             get
@@ -396,7 +396,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(-727062326)]
         [FieldIndexAttribute(27)]
-        [EbxFieldMetaAttribute((ushort)24835, 0x13c, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 0x13c, null, false, 0)]
         public uint XfactorSlots
         {
             get
@@ -411,7 +411,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(791722631)]
         [FieldIndexAttribute(26)]
-        [EbxFieldMetaAttribute((ushort)24835, 0x140, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 0x140, null, false, 0)]
         public uint AbilitySlots
         {
             get
@@ -426,7 +426,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(-546420482)]
         [FieldIndexAttribute(30)]
-        [EbxFieldMetaAttribute((ushort)24835, 0x144, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 0x144, null, false, 0)]
         public uint InitialUnlockedAbilitySlots
         {
             get
@@ -441,7 +441,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(1742286343)]
         [FieldIndexAttribute(47)]
-        [EbxFieldMetaAttribute((ushort)24835, 0x148, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 0x148, null, false, 0)]
         public uint DefaultSpendableSkillPoints
         {
             get
@@ -456,7 +456,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(7468541)]
         [FieldIndexAttribute(33)]
-        [EbxFieldMetaAttribute((ushort)24835, 0x14c, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 0x14c, null, false, 0)]
         public uint DefaultUnlockedXfactorSlots
         {
             get
@@ -471,7 +471,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(-401732986)]
         [FieldIndexAttribute(43)]
-        [EbxFieldMetaAttribute((ushort)24835, 0x150, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 0x150, null, false, 0)]
         public uint OrderingWeight
         {
             get
@@ -486,7 +486,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(-974195067)]
         [FieldIndexAttribute(25)]
-        [EbxFieldMetaAttribute((ushort)24709, 0x154, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 0x154, null, false, 0)]
         public AvatarBodyType PreferredBodyType
         {
             get
@@ -505,7 +505,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(709962402)]
         [FieldIndexAttribute(34)]
-        [EbxFieldMetaAttribute((ushort)24739, 0x158, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 0x158, null, false, 0)]
         public bool CanSwapXfactor
         {
             get

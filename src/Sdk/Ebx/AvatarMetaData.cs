@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// </summary>
     [GuidAttribute("65081495-9c99-3064-ee25-ee91fb4c5937")]
     [HashAttribute(1606678222)]
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "FootballShared")]
     public class AvatarMetaData : DataContainer
     {
         protected CString __id;
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
         [FieldIndexAttribute(-2)]
-        [EbxFieldMetaAttribute((ushort)8310, 0x8, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 0x8, null, false, 0)]
         public CString __Id
         {
             get
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
         }
         [HashAttribute(643167057)]
         [FieldIndexAttribute(0)]
-        [EbxFieldMetaAttribute((ushort)8307, 0x18, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 0x18, null, false, 0)]
         public CString homeTown
         {
             get
@@ -54,7 +54,7 @@ namespace Sdk.Ebx
         }
         [HashAttribute(558484797)]
         [FieldIndexAttribute(1)]
-        [EbxFieldMetaAttribute((ushort)8307, 0x20, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 0x20, null, false, 0)]
         public CString handedness
         {
             get
@@ -72,7 +72,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(-1474032995)]
         [FieldIndexAttribute(2)]
-        [EbxFieldMetaAttribute((ushort)8307, 0x28, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 0x28, null, false, 0)]
         public CString avatarGuid
         {
             get
@@ -86,7 +86,7 @@ namespace Sdk.Ebx
         }
         [HashAttribute(-1111504859)]
         [FieldIndexAttribute(3)]
-        [EbxFieldMetaAttribute((ushort)24803, 0x30, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24803, 0x30, null, false, 0)]
         public ushort headTemplate
         {
             get
@@ -103,7 +103,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(-731486637)]
         [FieldIndexAttribute(4)]
-        [EbxFieldMetaAttribute((ushort)24739, 0x32, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 0x32, null, false, 0)]
         public bool IsMorphHead
         {
             get

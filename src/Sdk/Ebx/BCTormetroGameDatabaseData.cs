@@ -7,7 +7,7 @@ namespace Sdk.Ebx;
 /// inferred from the other.
 /// </summary>
 [GuidAttribute("2539b25e-da55-e549-7502-59252ca14ba9")]
-[EbxClassMeta((ushort)48, 8, 208, "TormetroBroadcastingShared")]
+[EbxClassMeta(48, 8, 208, "TormetroBroadcastingShared")]
 [TypeInfoGuid("e549da55-0275-2559-2ca1-4ba9506f49d1")]
 [Hash(1941605907)]
 public class BCTormetroGameDatabaseData : BCGameDatabaseData
@@ -15,7 +15,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(1084538599)]
-	[EbxFieldMetaAttribute((ushort)49, 32, typeof(MatchSituation))]
+	[EbxFieldMetaAttribute(49, 32, typeof(MatchSituation))]
 	[FieldIndexAttribute(1)]
 	public PointerRef MatchSituation
 	{
@@ -29,7 +29,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(1287328761)]
-	[EbxFieldMetaAttribute((ushort)49, 40, typeof(ToggleSetplayAimIndicator))]
+	[EbxFieldMetaAttribute(49, 40, typeof(ToggleSetplayAimIndicator))]
 	[FieldIndexAttribute(28)]
 	public PointerRef ToggleSetplayAimIndicator
 	{
@@ -40,7 +40,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(-264533292)]
-	[EbxFieldMetaAttribute((ushort)49, 48, typeof(UserDummyEvent))]
+	[EbxFieldMetaAttribute(49, 48, typeof(UserDummyEvent))]
 	[FieldIndexAttribute(63)]
 	public PointerRef UserDummyEvent
 	{
@@ -51,7 +51,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(-466150155)]
-	[EbxFieldMetaAttribute((ushort)49, 56)]
+	[EbxFieldMetaAttribute(49, 56)]
 	[FieldIndexAttribute(3)]
 	public PointerRef CommsChatWheelArray
 	{
@@ -64,7 +64,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(-167783265)]
-	[EbxFieldMetaAttribute((ushort)49, 64, typeof(GameSettingsChanged))]
+	[EbxFieldMetaAttribute(49, 64, typeof(GameSettingsChanged))]
 	[FieldIndexAttribute(50)]
 	public PointerRef GameSettingsChanged
 	{
@@ -75,7 +75,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(-1320502189)]
-	[EbxFieldMetaAttribute((ushort)49, 72, typeof(FlowSetPieceInstructionOverlay))]
+	[EbxFieldMetaAttribute(49, 72, typeof(FlowSetPieceInstructionOverlay))]
 	[FieldIndexAttribute(27)]
 	public PointerRef FlowSetPieceInstructionOverlay
 	{
@@ -86,7 +86,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(980535579)]
-	[EbxFieldMetaAttribute((ushort)49, 80, typeof(ShotAttempt))]
+	[EbxFieldMetaAttribute(49, 80, typeof(ShotAttempt))]
 	[FieldIndexAttribute(58)]
 	public PointerRef ShotAttemptEvent
 	{
@@ -97,7 +97,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(1947259166)]
-	[EbxFieldMetaAttribute((ushort)49, 88, typeof(SkillGameCameraChange))]
+	[EbxFieldMetaAttribute(49, 88, typeof(SkillGameCameraChange))]
 	[FieldIndexAttribute(55)]
 	public PointerRef SkillGameCameraChangeEvent
 	{
@@ -108,7 +108,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(1101207311)]
-	[EbxFieldMetaAttribute((ushort)49, 96, typeof(PlayerStats))]
+	[EbxFieldMetaAttribute(49, 96, typeof(PlayerStats))]
 	[FieldIndexAttribute(2)]
 	public PointerRef PlayerStats
 	{
@@ -119,7 +119,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(351263840)]
-	[EbxFieldMetaAttribute((ushort)49, 104, typeof(TurnStopEvent))]
+	[EbxFieldMetaAttribute(49, 104, typeof(TurnStopEvent))]
 	[FieldIndexAttribute(62)]
 	public PointerRef TurnStopEvent
 	{
@@ -130,7 +130,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(-1159334873)]
-	[EbxFieldMetaAttribute((ushort)49, 112, typeof(VPSMeterChargeEventMessage))]
+	[EbxFieldMetaAttribute(49, 112, typeof(VPSMeterChargeEventMessage))]
 	[FieldIndexAttribute(57)]
 	public PointerRef VPSMeterChargeEvent
 	{
@@ -141,7 +141,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(415794658)]
-	[EbxFieldMetaAttribute((ushort)49, 120, typeof(IsTeamSwapped))]
+	[EbxFieldMetaAttribute(49, 120, typeof(IsTeamSwapped))]
 	[FieldIndexAttribute(6)]
 	public PointerRef IsTeamSwapped
 	{
@@ -152,7 +152,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(457294871)]
-	[EbxFieldMetaAttribute((ushort)49, 128, typeof(TogglePenaltyKickAimIndicator))]
+	[EbxFieldMetaAttribute(49, 128, typeof(TogglePenaltyKickAimIndicator))]
 	[FieldIndexAttribute(29)]
 	public PointerRef TogglePenaltyKickAimIndicator
 	{
@@ -163,7 +163,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(1037884004)]
-	[EbxFieldMetaAttribute((ushort)49, 136)]
+	[EbxFieldMetaAttribute(49, 136)]
 	[FieldIndexAttribute(4)]
 	public PointerRef CommsMessageArray
 	{
@@ -174,7 +174,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(1179961756)]
-	[EbxFieldMetaAttribute((ushort)49, 144, typeof(SkillMoveFact))]
+	[EbxFieldMetaAttribute(49, 144, typeof(SkillMoveFact))]
 	[FieldIndexAttribute(60)]
 	public PointerRef SkillMoveFactEvent
 	{
@@ -185,7 +185,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(821058534)]
-	[EbxFieldMetaAttribute((ushort)49, 152, typeof(PenaltyKickState))]
+	[EbxFieldMetaAttribute(49, 152, typeof(PenaltyKickState))]
 	[FieldIndexAttribute(26)]
 	public PointerRef PenaltyKickState
 	{
@@ -196,7 +196,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(788524209)]
-	[EbxFieldMetaAttribute((ushort)49, 160, typeof(SkillMoveEvaluation))]
+	[EbxFieldMetaAttribute(49, 160, typeof(SkillMoveEvaluation))]
 	[FieldIndexAttribute(61)]
 	public PointerRef SkillMoveEvaluationEvent
 	{
@@ -207,7 +207,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(-1159365942)]
-	[EbxFieldMetaAttribute((ushort)49, 168, typeof(GameStateChange))]
+	[EbxFieldMetaAttribute(49, 168, typeof(GameStateChange))]
 	[FieldIndexAttribute(25)]
 	public PointerRef GameStateChange
 	{
@@ -218,7 +218,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(1694545518)]
-	[EbxFieldMetaAttribute((ushort)49, 176, typeof(ShotFact))]
+	[EbxFieldMetaAttribute(49, 176, typeof(ShotFact))]
 	[FieldIndexAttribute(59)]
 	public PointerRef ShotFactEvent
 	{
@@ -229,7 +229,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(-1906493334)]
-	[EbxFieldMetaAttribute((ushort)16691, 184)]
+	[EbxFieldMetaAttribute(16691, 184)]
 	[FieldIndexAttribute(12)]
 	public float IntroWipeDuration
 	{
@@ -242,7 +242,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(1161718573)]
-	[EbxFieldMetaAttribute((ushort)16691, 188)]
+	[EbxFieldMetaAttribute(16691, 188)]
 	[FieldIndexAttribute(14)]
 	public float POVReplayWipePeakTime
 	{
@@ -253,7 +253,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(176826236)]
-	[EbxFieldMetaAttribute((ushort)16691, 192)]
+	[EbxFieldMetaAttribute(16691, 192)]
 	[FieldIndexAttribute(13)]
 	public float POVReplayWipeDuration
 	{
@@ -264,7 +264,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(2011377442)]
-	[EbxFieldMetaAttribute((ushort)16627, 196)]
+	[EbxFieldMetaAttribute(16627, 196)]
 	[FieldIndexAttribute(46)]
 	public int SecondaryBannerTeamSide
 	{
@@ -278,7 +278,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(544744097)]
-	[EbxFieldMetaAttribute((ushort)16627, 200)]
+	[EbxFieldMetaAttribute(16627, 200)]
 	[FieldIndexAttribute(5)]
 	public int StadiumId
 	{
@@ -289,7 +289,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(317035848)]
-	[EbxFieldMetaAttribute((ushort)16691, 204)]
+	[EbxFieldMetaAttribute(16691, 204)]
 	[FieldIndexAttribute(8)]
 	public float InitialWeatherIntensity
 	{
@@ -300,7 +300,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(-1659014480)]
-	[EbxFieldMetaAttribute((ushort)16691, 208)]
+	[EbxFieldMetaAttribute(16691, 208)]
 	[FieldIndexAttribute(16)]
 	public float ReplayWipePeakTime
 	{
@@ -313,7 +313,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(1558766189)]
-	[EbxFieldMetaAttribute((ushort)16691, 212)]
+	[EbxFieldMetaAttribute(16691, 212)]
 	[FieldIndexAttribute(9)]
 	public float CurrentWeatherIntensity
 	{
@@ -324,7 +324,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(1367417326)]
-	[EbxFieldMetaAttribute((ushort)16627, 216)]
+	[EbxFieldMetaAttribute(16627, 216)]
 	[FieldIndexAttribute(44)]
 	public int PrimaryBannerTeamSide
 	{
@@ -335,7 +335,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(-2114783741)]
-	[EbxFieldMetaAttribute((ushort)16691, 220)]
+	[EbxFieldMetaAttribute(16691, 220)]
 	[FieldIndexAttribute(35)]
 	public float DynamicTimeOfDay
 	{
@@ -348,7 +348,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(461503959)]
-	[EbxFieldMetaAttribute((ushort)16627, 224)]
+	[EbxFieldMetaAttribute(16627, 224)]
 	[FieldIndexAttribute(43)]
 	public int PrimaryBannerPlayerID
 	{
@@ -359,7 +359,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(1766538982)]
-	[EbxFieldMetaAttribute((ushort)16627, 228)]
+	[EbxFieldMetaAttribute(16627, 228)]
 	[FieldIndexAttribute(33)]
 	public int Inflatables
 	{
@@ -370,7 +370,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(816975399)]
-	[EbxFieldMetaAttribute((ushort)16691, 232)]
+	[EbxFieldMetaAttribute(16691, 232)]
 	[FieldIndexAttribute(10)]
 	public float ARReplayWipeDuration
 	{
@@ -381,7 +381,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(2126355507)]
-	[EbxFieldMetaAttribute((ushort)16627, 236)]
+	[EbxFieldMetaAttribute(16627, 236)]
 	[FieldIndexAttribute(30)]
 	public int CrowdMapType
 	{
@@ -392,7 +392,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(-482274885)]
-	[EbxFieldMetaAttribute((ushort)16627, 240)]
+	[EbxFieldMetaAttribute(16627, 240)]
 	[FieldIndexAttribute(54)]
 	public int SkillGameId
 	{
@@ -403,7 +403,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(1343740057)]
-	[EbxFieldMetaAttribute((ushort)16691, 244)]
+	[EbxFieldMetaAttribute(16691, 244)]
 	[FieldIndexAttribute(11)]
 	public float ARReplayWipePeakTime
 	{
@@ -414,7 +414,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(249570038)]
-	[EbxFieldMetaAttribute((ushort)16627, 248)]
+	[EbxFieldMetaAttribute(16627, 248)]
 	[FieldIndexAttribute(36)]
 	public int DynamicTodHr
 	{
@@ -425,7 +425,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(-1114025905)]
-	[EbxFieldMetaAttribute((ushort)16627, 252)]
+	[EbxFieldMetaAttribute(16627, 252)]
 	[FieldIndexAttribute(39)]
 	public int TifoType
 	{
@@ -436,7 +436,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(511338613)]
-	[EbxFieldMetaAttribute((ushort)16627, 256)]
+	[EbxFieldMetaAttribute(16627, 256)]
 	[FieldIndexAttribute(17)]
 	public int WipeVersionID
 	{
@@ -447,7 +447,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(-353947678)]
-	[EbxFieldMetaAttribute((ushort)16627, 260)]
+	[EbxFieldMetaAttribute(16627, 260)]
 	[FieldIndexAttribute(45)]
 	public int SecondaryBannerPlayerID
 	{
@@ -458,7 +458,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(-1375154741)]
-	[EbxFieldMetaAttribute((ushort)16627, 264)]
+	[EbxFieldMetaAttribute(16627, 264)]
 	[FieldIndexAttribute(37)]
 	public int DynamicTodMin
 	{
@@ -469,7 +469,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(-790243003)]
-	[EbxFieldMetaAttribute((ushort)16691, 268)]
+	[EbxFieldMetaAttribute(16691, 268)]
 	[FieldIndexAttribute(15)]
 	public float ReplayWipeDuration
 	{
@@ -480,7 +480,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(-1271046985)]
-	[EbxFieldMetaAttribute((ushort)16627, 272)]
+	[EbxFieldMetaAttribute(16627, 272)]
 	[FieldIndexAttribute(38)]
 	public int Season
 	{
@@ -491,7 +491,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(-1124032972)]
-	[EbxFieldMetaAttribute((ushort)16547, 276)]
+	[EbxFieldMetaAttribute(16547, 276)]
 	[FieldIndexAttribute(22)]
 	public bool AllowPitchFlags
 	{
@@ -504,7 +504,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(-1958140527)]
-	[EbxFieldMetaAttribute((ushort)16547, 277)]
+	[EbxFieldMetaAttribute(16547, 277)]
 	[FieldIndexAttribute(42)]
 	public bool AllowHideCornerFlags
 	{
@@ -515,7 +515,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(53985266)]
-	[EbxFieldMetaAttribute((ushort)16547, 278)]
+	[EbxFieldMetaAttribute(16547, 278)]
 	[FieldIndexAttribute(40)]
 	public bool AllowPitchBranding
 	{
@@ -526,7 +526,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(-134412288)]
-	[EbxFieldMetaAttribute((ushort)16547, 279)]
+	[EbxFieldMetaAttribute(16547, 279)]
 	[FieldIndexAttribute(23)]
 	public bool AllowBallPlinth
 	{
@@ -537,7 +537,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(1899942293)]
-	[EbxFieldMetaAttribute((ushort)16547, 280)]
+	[EbxFieldMetaAttribute(16547, 280)]
 	[FieldIndexAttribute(19)]
 	public bool AllowFlameThrowerChampion
 	{
@@ -548,7 +548,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(-25219069)]
-	[EbxFieldMetaAttribute((ushort)16547, 281)]
+	[EbxFieldMetaAttribute(16547, 281)]
 	[FieldIndexAttribute(20)]
 	public bool AllowArchway
 	{
@@ -559,7 +559,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(-1102748860)]
-	[EbxFieldMetaAttribute((ushort)16547, 282)]
+	[EbxFieldMetaAttribute(16547, 282)]
 	[FieldIndexAttribute(49)]
 	public bool IsCareerInteractiveSim
 	{
@@ -570,7 +570,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(776441671)]
-	[EbxFieldMetaAttribute((ushort)16547, 283)]
+	[EbxFieldMetaAttribute(16547, 283)]
 	[FieldIndexAttribute(52)]
 	public bool AllowColoredSmokeAway
 	{
@@ -581,7 +581,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(-238688866)]
-	[EbxFieldMetaAttribute((ushort)16547, 284)]
+	[EbxFieldMetaAttribute(16547, 284)]
 	[FieldIndexAttribute(31)]
 	public bool AllowIntroConfetti
 	{
@@ -592,7 +592,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(158895597)]
-	[EbxFieldMetaAttribute((ushort)16547, 285)]
+	[EbxFieldMetaAttribute(16547, 285)]
 	[FieldIndexAttribute(18)]
 	public bool AllowFlameThrowerIntro
 	{
@@ -603,7 +603,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(1617299040)]
-	[EbxFieldMetaAttribute((ushort)16547, 286)]
+	[EbxFieldMetaAttribute(16547, 286)]
 	[FieldIndexAttribute(41)]
 	public bool IsMexicanWaveActive
 	{
@@ -614,7 +614,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(251579301)]
-	[EbxFieldMetaAttribute((ushort)16547, 287)]
+	[EbxFieldMetaAttribute(16547, 287)]
 	[FieldIndexAttribute(34)]
 	public bool IsVideoToGameTransitionActive
 	{
@@ -625,7 +625,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(-1425136928)]
-	[EbxFieldMetaAttribute((ushort)16547, 288)]
+	[EbxFieldMetaAttribute(16547, 288)]
 	[FieldIndexAttribute(48)]
 	public bool AllowMediaRopes
 	{
@@ -636,7 +636,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(-1759355664)]
-	[EbxFieldMetaAttribute((ushort)16547, 289)]
+	[EbxFieldMetaAttribute(16547, 289)]
 	[FieldIndexAttribute(56)]
 	public bool IsIconicChant
 	{
@@ -647,7 +647,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(-2002557121)]
-	[EbxFieldMetaAttribute((ushort)16547, 290)]
+	[EbxFieldMetaAttribute(16547, 290)]
 	[FieldIndexAttribute(7)]
 	public bool SkinnyFlagsEnabled
 	{
@@ -658,7 +658,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(-1023298091)]
-	[EbxFieldMetaAttribute((ushort)16547, 291)]
+	[EbxFieldMetaAttribute(16547, 291)]
 	[FieldIndexAttribute(51)]
 	public bool AllowColoredSmokeHome
 	{
@@ -669,7 +669,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(-1978564319)]
-	[EbxFieldMetaAttribute((ushort)16547, 292)]
+	[EbxFieldMetaAttribute(16547, 292)]
 	[FieldIndexAttribute(47)]
 	public bool AllowCelebrationLights
 	{
@@ -680,7 +680,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(-517899650)]
-	[EbxFieldMetaAttribute((ushort)16547, 293)]
+	[EbxFieldMetaAttribute(16547, 293)]
 	[FieldIndexAttribute(21)]
 	public bool AllowCenterFlags
 	{
@@ -691,7 +691,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(1251257240)]
-	[EbxFieldMetaAttribute((ushort)16547, 294)]
+	[EbxFieldMetaAttribute(16547, 294)]
 	[FieldIndexAttribute(32)]
 	public bool AllowFlameThrowerStanchion
 	{
@@ -702,7 +702,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(476334289)]
-	[EbxFieldMetaAttribute((ushort)16547, 295)]
+	[EbxFieldMetaAttribute(16547, 295)]
 	[FieldIndexAttribute(53)]
 	public bool AllowBubble
 	{
@@ -713,7 +713,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 
 	// Field
 	[HashAttribute(784943961)]
-	[EbxFieldMetaAttribute((ushort)16547, 296)]
+	[EbxFieldMetaAttribute(16547, 296)]
 	[FieldIndexAttribute(24)]
 	public bool IsInbetweenEndPlayAndSetPlay
 	{

@@ -4,7 +4,7 @@ namespace Sdk.Ebx;
 /// Spawned element record holding one int at offset 32.
 /// </summary>
 [GuidAttribute("17d392aa-fb9b-344e-8d55-8d089901cbb0")]
-[EbxClassMeta((ushort)48, 8, 24, "TormetroBroadcastingShared")]
+[EbxClassMeta(48, 8, 24, "TormetroBroadcastingShared")]
 [TypeInfoGuid("344efb9b-558d-088d-9901-cbb04e2e0d10")]
 [Hash(1418124940)]
 public class BCTormetroSpawnedElementData : EntityData
@@ -12,7 +12,7 @@ public class BCTormetroSpawnedElementData : EntityData
 
 	// Field
 	[HashAttribute(811438015)]
-	[EbxFieldMetaAttribute((ushort)16627, 32)]
+	[EbxFieldMetaAttribute(16627, 32)]
 	[FieldIndexAttribute(1)]
 	public int OutTypeHash
 	{

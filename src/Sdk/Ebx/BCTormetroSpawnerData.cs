@@ -5,7 +5,7 @@ namespace Sdk.Ebx;
 /// 48.
 /// </summary>
 [GuidAttribute("3a6a25b3-33dc-1178-fe47-0b918c93cf40")]
-[EbxClassMeta((ushort)48, 8, 32, "TormetroBroadcastingShared")]
+[EbxClassMeta(48, 8, 32, "TormetroBroadcastingShared")]
 [TypeInfoGuid("117833dc-47fe-910b-8c93-cf40864b48e2")]
 [Hash(1447994144)]
 public class BCTormetroSpawnerData : EntityData
@@ -13,7 +13,7 @@ public class BCTormetroSpawnerData : EntityData
 
 	// Field
 	[HashAttribute(26801012)]
-	[EbxFieldMetaAttribute((ushort)49, 32, typeof(DataContainer))]
+	[EbxFieldMetaAttribute(49, 32, typeof(DataContainer))]
 	[FieldIndexAttribute(1)]
 	public PointerRef InArray
 	{
@@ -26,7 +26,7 @@ public class BCTormetroSpawnerData : EntityData
 
 	// Field
 	[HashAttribute(-983993619)]
-	[EbxFieldMetaAttribute((ushort)49, 40, typeof(PrefabBlueprint))]
+	[EbxFieldMetaAttribute(49, 40, typeof(PrefabBlueprint))]
 	[FieldIndexAttribute(2)]
 	public PointerRef Blueprint
 	{
@@ -37,7 +37,7 @@ public class BCTormetroSpawnerData : EntityData
 
 	// Field
 	[HashAttribute(254074916)]
-	[EbxFieldMetaAttribute((ushort)16547, 48)]
+	[EbxFieldMetaAttribute(16547, 48)]
 	[FieldIndexAttribute(3)]
 	public bool SpawnOnActivate
 	{

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Node of 1312 bytes with 16-byte alignment. Each value struct is 144 bytes apart, for example
     /// 80, 224 and 368, and each binding is 48 bytes apart, from 1088 to 1280.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)1312, "BTree")]
+    [EbxClassMetaAttribute(49, 16, 1312, "BTree")]
     [GuidAttribute("0f715282-135e-7fb8-42c6-dc4e4bc2f56c")]
     [HashAttribute(1205286642)]
     public class BTBindingsExampleNodeData : BTNodeDataWithChildren {
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(-100813378)]
         [FieldIndexAttribute(21)]
-        [EbxFieldMetaAttribute((ushort)34, 80u)]
+        [EbxFieldMetaAttribute(34, 80u)]
         public BTBlackboardValueData ValueInitEnum {
             get {
                 return _ValueInitEnum;
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(-644275584)]
         [FieldIndexAttribute(17)]
-        [EbxFieldMetaAttribute((ushort)34, 224u)]
+        [EbxFieldMetaAttribute(34, 224u)]
         public BTBlackboardValueData ValueNormal {
             get {
                 return _ValueNormal;
@@ -41,7 +41,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(-45225849)]
         [FieldIndexAttribute(22)]
-        [EbxFieldMetaAttribute((ushort)34, 368u)]
+        [EbxFieldMetaAttribute(34, 368u)]
         public BTBlackboardValueData ValueInitData {
             get {
                 return _ValueInitData;
@@ -54,7 +54,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(615063197)]
         [FieldIndexAttribute(12)]
-        [EbxFieldMetaAttribute((ushort)34, 512u)]
+        [EbxFieldMetaAttribute(34, 512u)]
         public BTBlackboardValueData ValueFilterBasedOnVarX {
             get {
                 return _ValueFilterBasedOnVarX;
@@ -67,7 +67,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(1481659478)]
         [FieldIndexAttribute(20)]
-        [EbxFieldMetaAttribute((ushort)34, 656u)]
+        [EbxFieldMetaAttribute(34, 656u)]
         public BTBlackboardValueData ValueOutput {
             get {
                 return _ValueOutput;
@@ -83,7 +83,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(-1839470547)]
         [FieldIndexAttribute(19)]
-        [EbxFieldMetaAttribute((ushort)34, 800u)]
+        [EbxFieldMetaAttribute(34, 800u)]
         public BTBlackboardValueData ValueDefault {
             get {
                 return _ValueDefault;
@@ -96,7 +96,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(705522762)]
         [FieldIndexAttribute(18)]
-        [EbxFieldMetaAttribute((ushort)34, 944u)]
+        [EbxFieldMetaAttribute(34, 944u)]
         public BTBlackboardValueData ValueFilter {
             get {
                 return _ValueFilter;
@@ -112,7 +112,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(2088484484)]
         [FieldIndexAttribute(11)]
-        [EbxFieldMetaAttribute((ushort)34, 1088u)]
+        [EbxFieldMetaAttribute(34, 1088u)]
         public BTBlackboardVarBindingData VarX {
             get {
                 return _VarX;
@@ -125,7 +125,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(403314315)]
         [FieldIndexAttribute(16)]
-        [EbxFieldMetaAttribute((ushort)34, 1136u)]
+        [EbxFieldMetaAttribute(34, 1136u)]
         public BTBlackboardVarBindingData VarInitData {
             get {
                 return _VarInitData;
@@ -138,7 +138,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(-1560043991)]
         [FieldIndexAttribute(14)]
-        [EbxFieldMetaAttribute((ushort)34, 1184u)]
+        [EbxFieldMetaAttribute(34, 1184u)]
         public BTBlackboardVarBindingData VarFilter {
             get {
                 return _VarFilter;
@@ -151,7 +151,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(1799873566)]
         [FieldIndexAttribute(13)]
-        [EbxFieldMetaAttribute((ushort)34, 1232u)]
+        [EbxFieldMetaAttribute(34, 1232u)]
         public BTBlackboardVarBindingData VarNormal {
             get {
                 return _VarNormal;
@@ -164,7 +164,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(-215037501)]
         [FieldIndexAttribute(15)]
-        [EbxFieldMetaAttribute((ushort)34, 1280u)]
+        [EbxFieldMetaAttribute(34, 1280u)]
         public BTBlackboardVarBindingData VarInitEnum {
             get {
                 return _VarInitEnum;
@@ -180,7 +180,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(-691867464)]
         [FieldIndexAttribute(23)]
-        [EbxFieldMetaAttribute((ushort)49, 1328u, typeof(BTNodeBindingsExampleClass), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 1328u, typeof(BTNodeBindingsExampleClass), false, 0)]
         public PointerRef TestOwnedInstance {
             get {
                 return _TestOwnedInstance;

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Embedded value type of 144 bytes with 16-byte alignment that wraps a single nested structure
     /// at offset 0.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)144, "BTree")]
+    [EbxClassMetaAttribute(34, 16, 144, "BTree")]
     [GuidAttribute("ae02f672-b322-e891-bd30-7015c41e6920")]
     [HashAttribute(300518597)]
     public class BTBlackboardValueData {
@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(-1739971822)]
         [FieldIndexAttribute(0)]
-        [EbxFieldMetaAttribute((ushort)34, 0u)]
+        [EbxFieldMetaAttribute(34, 0u)]
         public BlackboardValueData ValueData {
             get {
                 return _ValueData;

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Embedded value type of 48 bytes that wraps one binding structure at offset 0.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)48, "BTree")]
+    [EbxClassMetaAttribute(34, 8, 48, "BTree")]
     [GuidAttribute("f175d915-259d-9b0a-f113-509054e720cd")]
     [HashAttribute(-135385703)]
     public class BTBlackboardVarBindingData {
@@ -10,7 +10,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(1903798233)]
         [FieldIndexAttribute(0)]
-        [EbxFieldMetaAttribute((ushort)34, 0u)]
+        [EbxFieldMetaAttribute(34, 0u)]
         public BlackboardVariableBindingData VariableBindingData {
             get {
                 return _VariableBindingData;

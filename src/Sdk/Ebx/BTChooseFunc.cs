@@ -4,14 +4,14 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Base data object in the BTree module with no serialized fields, only the transient Id.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "BTree")]
+    [EbxClassMetaAttribute(49, 8, 8, "BTree")]
     [GuidAttribute("20b072ca-a8c7-52ce-fb0d-3d574e0dbbb1")]
     [HashAttribute(-1257531158)]
     public class BTChooseFunc : DataContainer {
     	protected CString __id;
 
         [FieldIndexAttribute(-2)]
-        [EbxFieldMetaAttribute((ushort)8310, 8u)]
+        [EbxFieldMetaAttribute(8310, 8u)]
         [DisplayNameAttribute("Id")]
         [IsTransientAttribute]
         [CategoryAttribute("Annotations")]

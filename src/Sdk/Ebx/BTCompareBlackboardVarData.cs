@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Extends the parent class, so Comparison begins at 272, just past the parent's 240 + 16...
     /// rather at 272, after Variable ends, and is followed by a bool at 276.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)256, "BTree")]
+    [EbxClassMetaAttribute(49, 16, 256, "BTree")]
     [GuidAttribute("c50086be-1e73-b114-90ed-e71b625f0c68")]
     [HashAttribute(-1956592797)]
     public class BTCompareBlackboardVarData : BTSetBlackboardVarData {
@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
     
         [HashAttribute(-894758143)]
         [FieldIndexAttribute(13)]
-        [EbxFieldMetaAttribute((ushort)16517, 272u)]
+        [EbxFieldMetaAttribute(16517, 272u)]
         public NumericComparison Comparison {
             get {
                 return _Comparison;
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
     
         [HashAttribute(1807733266)]
         [FieldIndexAttribute(14)]
-        [EbxFieldMetaAttribute((ushort)16547, 276u)]
+        [EbxFieldMetaAttribute(16547, 276u)]
         public bool CheckContinously {
             get {
                 return _CheckContinously;

@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
     /// and the index values are what order the fields, so they must stay unique across subclasses,
     /// which continue from index 9.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "BTree")]
+    [EbxClassMetaAttribute(49, 8, 40, "BTree")]
     [GuidAttribute("fadac178-bd10-4ebb-8128-e4064beba2a6")]
     [HashAttribute(1441411518)]
     public class BTNodeData : DataContainer {    
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         /// Transient display Id, kept apart from serialized data by its field index of -2.
         /// </summary>
         [FieldIndexAttribute(-2)]
-        [EbxFieldMetaAttribute((ushort)8310, 8u)]
+        [EbxFieldMetaAttribute(8310, 8u)]
         [DisplayNameAttribute("Id")]
         [IsTransientAttribute]
         [CategoryAttribute("Annotations")]
@@ -32,7 +32,7 @@ namespace Sdk.Ebx {
     
         [HashAttribute(-840889572)]
         [FieldIndexAttribute(0)]
-        [EbxFieldMetaAttribute((ushort)115, 24u)]
+        [EbxFieldMetaAttribute(115, 24u)]
         public CString Title {
             get {
                 return _Title;
@@ -48,7 +48,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(1245165111)]
         [FieldIndexAttribute(6)]
-        [EbxFieldMetaAttribute((ushort)68, 32u, null, true, (ushort)16627)]
+        [EbxFieldMetaAttribute(68, 32u, null, true, 16627)]
         public System.Collections.Generic.List<int> ChildIndices {
             get {
                 return _ChildIndices;
@@ -64,7 +64,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(-1145349779)]
         [FieldIndexAttribute(8)]
-        [EbxFieldMetaAttribute((ushort)68, 40u, typeof(BtreeNodeOutputEventEntry), true, (ushort)34)]
+        [EbxFieldMetaAttribute(68, 40u, typeof(BtreeNodeOutputEventEntry), true, 34)]
         public System.Collections.Generic.List<BtreeNodeOutputEventEntry> ExposedEvents {
             get {
                 return _ExposedEvents;
@@ -81,7 +81,7 @@ namespace Sdk.Ebx {
     
         [HashAttribute(-1450914996)]
         [FieldIndexAttribute(7)]
-        [EbxFieldMetaAttribute((ushort)16517, 48u)]
+        [EbxFieldMetaAttribute(16517, 48u)]
         public BreakOnRunType BreakOnNodeRun {
             get {
                 return _BreakOnNodeRun;
@@ -94,7 +94,7 @@ namespace Sdk.Ebx {
     
         [HashAttribute(757422600)]
         [FieldIndexAttribute(4)]
-        [EbxFieldMetaAttribute((ushort)16517, 52u)]
+        [EbxFieldMetaAttribute(16517, 52u)]
         public DisabledNodeStatus ReturnedStatusForDisabled {
             get {
                 return _ReturnedStatusForDisabled;
@@ -107,7 +107,7 @@ namespace Sdk.Ebx {
     
         [HashAttribute(-1027583693)]
         [FieldIndexAttribute(5)]
-        [EbxFieldMetaAttribute((ushort)16517, 56u)]
+        [EbxFieldMetaAttribute(16517, 56u)]
         public ENodeType NodeType {
             get {
                 return _NodeType;
@@ -124,7 +124,7 @@ namespace Sdk.Ebx {
     
         [HashAttribute(807165239)]
         [FieldIndexAttribute(3)]
-        [EbxFieldMetaAttribute((ushort)16547, 60u)]
+        [EbxFieldMetaAttribute(16547, 60u)]
         public bool LockRecursiveEnable {
             get {
                 return _LockRecursiveEnable;
@@ -137,7 +137,7 @@ namespace Sdk.Ebx {
     
         [HashAttribute(-1377775483)]
         [FieldIndexAttribute(1)]
-        [EbxFieldMetaAttribute((ushort)16547, 61u)]
+        [EbxFieldMetaAttribute(16547, 61u)]
         public bool Enabled {
             get {
                 return _Enabled;
@@ -150,7 +150,7 @@ namespace Sdk.Ebx {
     
         [HashAttribute(-547991132)]
         [FieldIndexAttribute(2)]
-        [EbxFieldMetaAttribute((ushort)16547, 62u)]
+        [EbxFieldMetaAttribute(16547, 62u)]
         public bool Injectable {
             get {
                 return _Injectable;

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Adds child node pointers and a single-child flag after the base node fields, continuing from
     /// index 9.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "BTree")]
+    [EbxClassMetaAttribute(49, 8, 48, "BTree")]
     [GuidAttribute("a2cd346d-2c72-16d8-83e8-f6e39583a04e")]
     [HashAttribute(1529735275)]
     public class BTNodeDataWithChildren : BTNodeData {
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(436363231)]
         [FieldIndexAttribute(9)]
-        [EbxFieldMetaAttribute((ushort)68, 64u, typeof(BTNodeData), true, (ushort)49)]
+        [EbxFieldMetaAttribute(68, 64u, typeof(BTNodeData), true, 49)]
         public System.Collections.Generic.List<PointerRef> Nodes {
             get {
                 return _Nodes;
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
     
         [HashAttribute(-1516214861)]
         [FieldIndexAttribute(10)]
-        [EbxFieldMetaAttribute((ushort)16547, 72u)]
+        [EbxFieldMetaAttribute(16547, 72u)]
         public bool SingleChild {
             get {
                 return _SingleChild;

@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "BTree")]
+	[EbxClassMetaAttribute(49, 8, 24, "BTree")]
 	[GuidAttribute("25227fe0-0e2f-e385-4cc2-b2764f2d73c2")]
 	[HashAttribute(-1884903633)]
 	public  partial class BTOverrideField_Float : BTOverrideField
@@ -10,7 +10,7 @@ namespace Sdk.Ebx
 		/// instead of 1. The float stays 0 until it is set.
 		/// </summary>
 		[HashAttribute(883009459)]
-		[EbxFieldMetaAttribute((ushort)16691, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 32u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public  float Value
 		{

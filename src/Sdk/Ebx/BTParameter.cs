@@ -2,7 +2,7 @@ using System.Reflection;
 
 namespace Sdk.Ebx
 {
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "BTree")]
+	[EbxClassMetaAttribute(49, 8, 16, "BTree")]
 	[GuidAttribute("32878723-4d6c-e11a-7fe1-f7eb76e8be6c")]
 	[HashAttribute(-1408330435)]
 	public partial class BTParameter : DataContainer
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
 		[IsTransientAttribute]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
 		[FieldIndexAttribute(-2)]
 		public  CString __Id
 		{
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
 		}
 		
 		[HashAttribute(1311829619)]
-		[EbxFieldMetaAttribute((ushort)16627, 24u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 24u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public  int Name
 		{

@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "BTree")]
+	[EbxClassMetaAttribute(49, 8, 24, "BTree")]
 	[GuidAttribute("17b81754-45b2-e99d-5302-85e2b7d4f5f5")]
 	[HashAttribute(247049095)]
 	public  partial class BTParameter_Float : BTParameter
@@ -10,7 +10,7 @@ namespace Sdk.Ebx
 		/// BTOverrideField_Float.Value.
 		/// </summary>
 		[HashAttribute(883009459)]
-		[EbxFieldMetaAttribute((ushort)16691, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 32u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public  float Value
 		{

@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "BTree")]
+	[EbxClassMetaAttribute(49, 8, 64, "BTree")]
 	[GuidAttribute("7099f8ba-6d43-eb29-7d63-9adb5a2c87a2")]
 	[HashAttribute(-626636358)]
 	public  partial class BTRandomNode : BTNodeDataWithChildren
@@ -10,7 +10,7 @@ namespace Sdk.Ebx
 		/// element code 16691 is the same code the float fields use.
 		/// </summary>
 		[HashAttribute(-199708691)]
-		[EbxFieldMetaAttribute((ushort)68, 80u, null, true, (ushort)16691)]
+		[EbxFieldMetaAttribute(68, 80u, null, true, 16691)]
 		[FieldIndexAttribute(11)]
 		public  global::System.Collections.Generic.List<float> Weights
 		{
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
 		}
 		
 		[HashAttribute(1681484215)]
-		[EbxFieldMetaAttribute((ushort)16691, 88u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 88u, null, false, 0)]
 		[FieldIndexAttribute(12)]
 		public  float InjectionValue
 		{
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
 		}
 		
 		[HashAttribute(-723008002)]
-		[EbxFieldMetaAttribute((ushort)16547, 92u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 92u, null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public  bool RandomizeUntilSuccess
 		{

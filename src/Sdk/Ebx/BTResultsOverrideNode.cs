@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "BTree")]
+	[EbxClassMetaAttribute(49, 8, 64, "BTree")]
 	[GuidAttribute("00adb770-df91-f5cd-0083-0390e7af5b27")]
 	[HashAttribute(-946555282)]
 	public  partial class BTResultsOverrideNode : BTNodeDataWithChildren
@@ -9,7 +9,7 @@ namespace Sdk.Ebx
 		/// Declared first but at field index 13. SuccessValue is 11 and RunningValue is 12.
 		/// </summary>
 		[HashAttribute(-326061763)]
-		[EbxFieldMetaAttribute((ushort)16517, 80u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 80u, null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public  global::Sdk.Ebx.ENodeState FailValue
 		{
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
 		}
 		
 		[HashAttribute(-822376074)]
-		[EbxFieldMetaAttribute((ushort)16517, 84u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 84u, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public  global::Sdk.Ebx.ENodeState SuccessValue
 		{
@@ -43,7 +43,7 @@ namespace Sdk.Ebx
 		}
 		
 		[HashAttribute(1188667529)]
-		[EbxFieldMetaAttribute((ushort)16517, 88u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 88u, null, false, 0)]
 		[FieldIndexAttribute(12)]
 		public  global::Sdk.Ebx.ENodeState RunningValue
 		{

@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-	[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)208, "BTree")]
+	[EbxClassMetaAttribute(49, 16, 208, "BTree")]
 	[GuidAttribute("bdbe0a21-7d7e-349a-1f8c-2bf0590c8745")]
 	[HashAttribute(2003437492)]
 	public  partial class BTRunUntil : BTNodeDataWithChildren
@@ -9,7 +9,7 @@ namespace Sdk.Ebx
 		/// Field index 11, followed by FailOnCyclesLimit at 12.
 		/// </summary>
 		[HashAttribute(755356672)]
-		[EbxFieldMetaAttribute((ushort)34, 80u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(34, 80u, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public  global::Sdk.Ebx.BTBlackboardValueData CyclesLimit
 		{
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
 		}
 		
 		[HashAttribute(153097755)]
-		[EbxFieldMetaAttribute((ushort)16547, 224u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 224u, null, false, 0)]
 		[FieldIndexAttribute(12)]
 		public  bool FailOnCyclesLimit
 		{

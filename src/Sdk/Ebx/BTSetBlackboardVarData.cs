@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Value at 80 (144 bytes) and Variable at 224 (48 bytes) end at 272. Their indices continue
     /// from 11.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "BTree")]
+    [EbxClassMetaAttribute(49, 16, 240, "BTree")]
     [GuidAttribute("8c7f1a4b-d444-4aa6-63e3-9267919acd86")]
     [HashAttribute(-1024644595)]
     public class BTSetBlackboardVarData : BTNodeDataWithChildren {
@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(883009459)]
         [FieldIndexAttribute(12)]
-        [EbxFieldMetaAttribute((ushort)34, 80u)]
+        [EbxFieldMetaAttribute(34, 80u)]
         public BTBlackboardValueData Value {
             get {
                 return _Value;
@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(1364393732)]
         [FieldIndexAttribute(11)]
-        [EbxFieldMetaAttribute((ushort)34, 224u)]
+        [EbxFieldMetaAttribute(34, 224u)]
         public BTBlackboardVarBindingData Variable {
             get {
                 return _Variable;

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <br/>Alignment: 8
     /// <br/>Flags: 49
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "BTree")]
+    [EbxClassMetaAttribute(49, 8, 40, "BTree")]
     [GuidAttribute("c9595119-fe58-4315-db3d-fcbbde310bff")]
     [HashAttribute(214141863)]
     public class BT_RunUntil : global::Sdk.Ebx.BTNodeDataWithChildren

@@ -1,12 +1,12 @@
 namespace Sdk.Ebx
 {
-	[EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "BTree")]
+	[EbxClassMetaAttribute(16418, 4, 8, "BTree")]
 	[GuidAttribute("3ce24727-c20a-bc9a-75db-9480454dfb93")]
 	[HashAttribute(181582362)]
 	public  partial class BTreeAgentHandle
 	{
 		[HashAttribute(-969773703)]
-		[EbxFieldMetaAttribute((ushort)16643, 0u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 0u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public  uint agentId
 		{
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
 		/// Declared second but holds field index 0, so declaration order is not index order here.
 		/// </summary>
 		[HashAttribute(-1466118836)]
-		[EbxFieldMetaAttribute((ushort)16611, 4u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16611, 4u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public  ushort behaviorTreeId
 		{

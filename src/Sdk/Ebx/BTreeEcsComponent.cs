@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "BTree")]
+	[EbxClassMetaAttribute(49, 8, 16, "BTree")]
 	[GuidAttribute("11828e63-af45-ec29-f63a-4ff4ed6b009a")]
 	[HashAttribute(1735817412)]
 	public  partial class BTreeEcsComponent : EcsComponent
@@ -10,7 +10,7 @@ namespace Sdk.Ebx
 		/// BTreeInjectionEcsComponent.BehaviorTreeAsset.
 		/// </summary>
 		[HashAttribute(71507535)]
-		[EbxFieldMetaAttribute((ushort)49, 24u, typeof(global::Sdk.Ebx.BehaviorTreeData), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 24u, typeof(global::Sdk.Ebx.BehaviorTreeData), false, 0)]
 		[FieldIndexAttribute(0)]
 		public  PointerRef BehaviorTreeAsset
 		{

@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "BTree")]
+	[EbxClassMetaAttribute(49, 8, 24, "BTree")]
 	[GuidAttribute("f1a9432a-e0ec-8f38-9108-c72fccff790f")]
 	[HashAttribute(998416485)]
 	public  partial class BTreeInjectionEcsComponent : EcsComponent
@@ -10,7 +10,7 @@ namespace Sdk.Ebx
 		/// BTreeEcsComponent.BehaviorTreeAsset.
 		/// </summary>
 		[HashAttribute(71507535)]
-		[EbxFieldMetaAttribute((ushort)49, 24u, typeof(global::Sdk.Ebx.BehaviorTreeData), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 24u, typeof(global::Sdk.Ebx.BehaviorTreeData), false, 0)]
 		[FieldIndexAttribute(0)]
 		public  PointerRef BehaviorTreeAsset
 		{
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
 		/// declaration order does not give index order.
 		/// </summary>
 		[HashAttribute(1776510219)]
-		[EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 32u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public  CString InjectableNode
 		{
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
 		/// Holds the enum's default zero value until set.
 		/// </summary>
 		[HashAttribute(654040065)]
-		[EbxFieldMetaAttribute((ushort)16517, 40u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 40u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public  EInjectionOptions InjectionOptions
 		{

@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "BTree")]
+	[EbxClassMetaAttribute(34, 8, 24, "BTree")]
 	[GuidAttribute("5c8a87e4-1b74-1fe2-c232-e3d61e1454c9")]
 	[HashAttribute(1475308534)]
 	public  partial class BTreeNodeTraceData
@@ -10,7 +10,7 @@ namespace Sdk.Ebx
 		/// NodeType 5, which is not the declaration order.
 		/// </summary>
 		[HashAttribute(527360657)]
-		[EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 0u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public  CString NodeTitle
 		{
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
 		/// the same code the ushort fields here use.
 		/// </summary>
 		[HashAttribute(-1466741419)]
-		[EbxFieldMetaAttribute((ushort)68, 8u, null, true, (ushort)16611)]
+		[EbxFieldMetaAttribute(68, 8u, null, true, 16611)]
 		[FieldIndexAttribute(2)]
 		public  global::System.Collections.Generic.List<ushort> ChildrenNodesIds
 		{
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
 		/// is a ushort.
 		/// </summary>
 		[HashAttribute(-1526156454)]
-		[EbxFieldMetaAttribute((ushort)16643, 16u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 16u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public  uint NodeId
 		{
@@ -69,7 +69,7 @@ namespace Sdk.Ebx
 		}
 		
 		[HashAttribute(1071916886)]
-		[EbxFieldMetaAttribute((ushort)16611, 20u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16611, 20u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public  ushort NodeTraceId
 		{
@@ -86,7 +86,7 @@ namespace Sdk.Ebx
 		}
 		
 		[HashAttribute(1949224953)]
-		[EbxFieldMetaAttribute((ushort)16611, 22u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16611, 22u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public  ushort NodeKey
 		{
@@ -103,7 +103,7 @@ namespace Sdk.Ebx
 		}
 		
 		[HashAttribute(-1027583693)]
-		[EbxFieldMetaAttribute((ushort)16579, 24u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16579, 24u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public  byte NodeType
 		{

@@ -4,7 +4,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Registry that pairs a blackboard with a list of behaviour-tree assignment mappings.
 /// </summary>
-[EbxClassMeta(49, (byte)8, (ushort)24, "FootballShared")]
+[EbxClassMeta(49, 8, 24, "FootballShared")]
 [Guid("68ae09ed-46fc-d4c6-7568-a0c5e8b6af3c")]
 [TypeInfoGuid("d4c646fc-6875-c5a0-e8b6-af3c49bc20a9")]
 [Hash(-2037426658)]

@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-	[EbxClassMetaAttribute((ushort)16418, (byte)2, (ushort)4, "BTree")]
+	[EbxClassMetaAttribute(16418, 2, 4, "BTree")]
 	[GuidAttribute("7b8d0fd1-ee43-8a37-f7d9-9592f971c9f9")]
 	[HashAttribute(553965697)]
 	public  partial class BTreeResultMapping
@@ -10,7 +10,7 @@ namespace Sdk.Ebx
 		/// than a uint.
 		/// </summary>
 		[HashAttribute(-1526156454)]
-		[EbxFieldMetaAttribute((ushort)16611, 0u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16611, 0u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public  ushort NodeId
 		{
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
 		}
 		
 		[HashAttribute(-2045679269)]
-		[EbxFieldMetaAttribute((ushort)16579, 2u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16579, 2u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public  byte Result
 		{

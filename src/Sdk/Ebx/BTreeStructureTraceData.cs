@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "BTree")]
+	[EbxClassMetaAttribute(34, 8, 16, "BTree")]
 	[GuidAttribute("1e0cc9ef-2df3-0d8f-5479-6e937056ef06")]
 	[HashAttribute(718188035)]
 	public  partial class BTreeStructureTraceData
@@ -10,7 +10,7 @@ namespace Sdk.Ebx
 		/// this record. Element code 34 is BTreeNodeTraceData's class code.
 		/// </summary>
 		[HashAttribute(436363231)]
-		[EbxFieldMetaAttribute((ushort)68, 0u, typeof(global::Sdk.Ebx.BTreeNodeTraceData), true, (ushort)34)]
+		[EbxFieldMetaAttribute(68, 0u, typeof(global::Sdk.Ebx.BTreeNodeTraceData), true, 34)]
 		[FieldIndexAttribute(2)]
 		public  global::System.Collections.Generic.List<BTreeNodeTraceData> Nodes
 		{
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
 		/// 1 instead of 0.
 		/// </summary>
 		[HashAttribute(-339996703)]
-		[EbxFieldMetaAttribute((ushort)16643, 8u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 8u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public  uint TreeEntryId
 		{
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
 		}
 		
 		[HashAttribute(907003070)]
-		[EbxFieldMetaAttribute((ushort)16611, 12u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16611, 12u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public  ushort TreeId
 		{

@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "BTree")]
+	[EbxClassMetaAttribute(34, 8, 8, "BTree")]
 	[GuidAttribute("4f557b11-ea43-9333-b004-f5b1ccdb9355")]
 	[HashAttribute(-255735217)]
 	public  partial class BTreeTraceData
@@ -10,7 +10,7 @@ namespace Sdk.Ebx
 		/// 16418 is BTreeResultMapping's class code.
 		/// </summary>
 		[HashAttribute(-1131802327)]
-		[EbxFieldMetaAttribute((ushort)68, 0u, typeof(global::Sdk.Ebx.BTreeResultMapping), true, (ushort)16418)]
+		[EbxFieldMetaAttribute(68, 0u, typeof(global::Sdk.Ebx.BTreeResultMapping), true, 16418)]
 		[FieldIndexAttribute(0)]
 		public  global::System.Collections.Generic.List<BTreeResultMapping> Results
 		{
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
 		/// Field index 1 here, while BTreeStructureTraceData keeps TreeEntryId at 0.
 		/// </summary>
 		[HashAttribute(-339996703)]
-		[EbxFieldMetaAttribute((ushort)16643, 8u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 8u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public  uint TreeEntryId
 		{

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// Stored record of 256 bytes. The record embeds a whole RimeBaseLayoutData at offset 0 rather
     /// than pointing to one.
     /// </summary>
-    [EbxClassMeta((ushort)0x22, 16, 256, "TORMETROGameModes")]
+    [EbxClassMeta(0x22, 16, 256, "TORMETROGameModes")]
     [Guid("b51083d8-cf8b-7155-fd55-bd9a5cc9d0de")]
     [Hash(1505668212)]
 	public class BackgroundWidgetUIDynamicState
@@ -45,22 +45,22 @@ namespace Sdk.Ebx
 		}
 		
 		[Hash(1595168748)]
-		[EbxFieldMeta((ushort)0x22, 0, null, false, 0)]
+		[EbxFieldMeta(0x22, 0, null, false, 0)]
 		[FieldIndex(0)]
 		public RimeBaseLayoutData BaseLayoutData { get { return _BaseLayoutData; } set { _BaseLayoutData = value; } }
 		[Hash(1293987244)]
-		[EbxFieldMeta((ushort)0x4022, 256, null, false, 0)]
+		[EbxFieldMeta(0x4022, 256, null, false, 0)]
 		[FieldIndex(3)]
 		public Vec2 resolution { get { return _resolution; } set { _resolution = value; } }
 		/// <summary>
 		/// textureId and stretchColor are 4-byte ints at offsets 264 and 268.
 		/// </summary>
 		[Hash(98448636)]
-		[EbxFieldMeta((ushort)0x40F3, 264, null, false, 0)]
+		[EbxFieldMeta(0x40F3, 264, null, false, 0)]
 		[FieldIndex(1)]
 		public int textureId { get { return _textureId; } set { _textureId = value; } }
 		[Hash(-499370045)]
-		[EbxFieldMeta((ushort)0x40F3, 268, null, false, 0)]
+		[EbxFieldMeta(0x40F3, 268, null, false, 0)]
 		[FieldIndex(2)]
 		public int stretchColor { get { return _stretchColor; } set { _stretchColor = value; } }
 		/// <summary>
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
 		/// of the same name. Here it is a single byte, there a uint.
 		/// </summary>
 		[Hash(20281195)]
-		[EbxFieldMeta((ushort)0x40C3, 272, null, false, 0)]
+		[EbxFieldMeta(0x40C3, 272, null, false, 0)]
 		[FieldIndex(4)]
 		public byte FieldFlagChanged0 { get { return _FieldFlagChanged0; } set { _FieldFlagChanged0 = value; } }
 		

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Adds nothing to RimeElement. It exists as a distinct stored type with its own Guid and Hash.
     /// </summary>
-    [EbxClassMeta((ushort)0x31, 4, 0, "TORMETROGameModes")]
+    [EbxClassMeta(0x31, 4, 0, "TORMETROGameModes")]
     [Guid("01cc2fea-565e-367e-f042-9449a16446f6")]
     [Hash(-938589263)]
 	public class BackgroundWidgetUIElementEntity : RimeElement

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// Stored record of 80 bytes, holding one texture reference per competition theme plus a
     /// change-flag field.
     /// </summary>
-    [EbxClassMeta((ushort)0x22, 8, 80, "TORMETROGameModes")]
+    [EbxClassMeta(0x22, 8, 80, "TORMETROGameModes")]
     [Guid("c657e16b-5f3e-9566-91cc-69bfc0e5f688")]
     [Hash(389008218)]
 	public class BackgroundWidgetUIStaticState
@@ -81,27 +81,27 @@ namespace Sdk.Ebx
 		/// members sit 8 bytes apart, from offset 0 to 144.
 		/// </summary>
 		[Hash(-1036938487)]
-		[EbxFieldMeta((ushort)0x31, 0, typeof(TextureBaseAsset), false, 0)]
+		[EbxFieldMeta(0x31, 0, typeof(TextureBaseAsset), false, 0)]
 		[FieldIndex(18)]
 		public PointerRef Theme_NWSL { get { return _Theme_NWSL; } set { _Theme_NWSL = value; } }
 		[Hash(-750264608)]
-		[EbxFieldMeta((ushort)0x31, 8, typeof(TextureBaseAsset), false, 0)]
+		[EbxFieldMeta(0x31, 8, typeof(TextureBaseAsset), false, 0)]
 		[FieldIndex(16)]
 		public PointerRef Theme_LigaFeminina { get { return _Theme_LigaFeminina; } set { _Theme_LigaFeminina = value; } }
 		[Hash(730698148)]
-		[EbxFieldMeta((ushort)0x31, 16, typeof(TextureBaseAsset), false, 0)]
+		[EbxFieldMeta(0x31, 16, typeof(TextureBaseAsset), false, 0)]
 		[FieldIndex(1)]
 		public PointerRef Theme_EuroLeague { get { return _Theme_EuroLeague; } set { _Theme_EuroLeague = value; } }
 		[Hash(-521943928)]
-		[EbxFieldMeta((ushort)0x31, 24, typeof(TextureBaseAsset), false, 0)]
+		[EbxFieldMeta(0x31, 24, typeof(TextureBaseAsset), false, 0)]
 		[FieldIndex(2)]
 		public PointerRef Theme_EPL { get { return _Theme_EPL; } set { _Theme_EPL = value; } }
 		[Hash(-118868869)]
-		[EbxFieldMeta((ushort)0x31, 32, typeof(TextureBaseAsset), false, 0)]
+		[EbxFieldMeta(0x31, 32, typeof(TextureBaseAsset), false, 0)]
 		[FieldIndex(17)]
 		public PointerRef Theme_FrauenBundesliga { get { return _Theme_FrauenBundesliga; } set { _Theme_FrauenBundesliga = value; } }
 		[Hash(1024864736)]
-		[EbxFieldMeta((ushort)0x31, 40, typeof(TextureBaseAsset), false, 0)]
+		[EbxFieldMeta(0x31, 40, typeof(TextureBaseAsset), false, 0)]
 		[FieldIndex(12)]
 		public PointerRef Theme_Stretch { get { return _Theme_Stretch; } set { _Theme_Stretch = value; } }
 		/// <summary>
@@ -109,55 +109,55 @@ namespace Sdk.Ebx
 		/// are independent of declaration order.
 		/// </summary>
 		[Hash(698290004)]
-		[EbxFieldMeta((ushort)0x31, 48, typeof(TextureBaseAsset), false, 0)]
+		[EbxFieldMeta(0x31, 48, typeof(TextureBaseAsset), false, 0)]
 		[FieldIndex(0)]
 		public PointerRef Theme_Default { get { return _Theme_Default; } set { _Theme_Default = value; } }
 		[Hash(-1229091440)]
-		[EbxFieldMeta((ushort)0x31, 56, typeof(TextureBaseAsset), false, 0)]
+		[EbxFieldMeta(0x31, 56, typeof(TextureBaseAsset), false, 0)]
 		[FieldIndex(13)]
 		public PointerRef Theme_WSL { get { return _Theme_WSL; } set { _Theme_WSL = value; } }
 		[Hash(-2017814365)]
-		[EbxFieldMeta((ushort)0x31, 64, typeof(TextureBaseAsset), false, 0)]
+		[EbxFieldMeta(0x31, 64, typeof(TextureBaseAsset), false, 0)]
 		[FieldIndex(10)]
 		public PointerRef Theme_UECL { get { return _Theme_UECL; } set { _Theme_UECL = value; } }
 		[Hash(-2127448673)]
-		[EbxFieldMeta((ushort)0x31, 72, typeof(TextureBaseAsset), false, 0)]
+		[EbxFieldMeta(0x31, 72, typeof(TextureBaseAsset), false, 0)]
 		[FieldIndex(5)]
 		public PointerRef Theme_LeagueOne { get { return _Theme_LeagueOne; } set { _Theme_LeagueOne = value; } }
 		[Hash(-644325111)]
-		[EbxFieldMeta((ushort)0x31, 80, typeof(TextureBaseAsset), false, 0)]
+		[EbxFieldMeta(0x31, 80, typeof(TextureBaseAsset), false, 0)]
 		[FieldIndex(9)]
 		public PointerRef Theme_Libertadores { get { return _Theme_Libertadores; } set { _Theme_Libertadores = value; } }
 		[Hash(528925331)]
-		[EbxFieldMeta((ushort)0x31, 88, typeof(TextureBaseAsset), false, 0)]
+		[EbxFieldMeta(0x31, 88, typeof(TextureBaseAsset), false, 0)]
 		[FieldIndex(8)]
 		public PointerRef Theme_Sudamericana { get { return _Theme_Sudamericana; } set { _Theme_Sudamericana = value; } }
 		[Hash(973567283)]
-		[EbxFieldMeta((ushort)0x31, 96, typeof(TextureBaseAsset), false, 0)]
+		[EbxFieldMeta(0x31, 96, typeof(TextureBaseAsset), false, 0)]
 		[FieldIndex(3)]
 		public PointerRef Theme_UCL { get { return _Theme_UCL; } set { _Theme_UCL = value; } }
 		[Hash(1125571819)]
-		[EbxFieldMeta((ushort)0x31, 104, typeof(TextureBaseAsset), false, 0)]
+		[EbxFieldMeta(0x31, 104, typeof(TextureBaseAsset), false, 0)]
 		[FieldIndex(6)]
 		public PointerRef Theme_Bundesliga { get { return _Theme_Bundesliga; } set { _Theme_Bundesliga = value; } }
 		[Hash(1380966522)]
-		[EbxFieldMeta((ushort)0x31, 112, typeof(TextureBaseAsset), false, 0)]
+		[EbxFieldMeta(0x31, 112, typeof(TextureBaseAsset), false, 0)]
 		[FieldIndex(15)]
 		public PointerRef Theme_UWCL { get { return _Theme_UWCL; } set { _Theme_UWCL = value; } }
 		[Hash(-1288284819)]
-		[EbxFieldMeta((ushort)0x31, 120, typeof(TextureBaseAsset), false, 0)]
+		[EbxFieldMeta(0x31, 120, typeof(TextureBaseAsset), false, 0)]
 		[FieldIndex(14)]
 		public PointerRef Theme_D1Feminine { get { return _Theme_D1Feminine; } set { _Theme_D1Feminine = value; } }
 		[Hash(1347526646)]
-		[EbxFieldMeta((ushort)0x31, 128, typeof(TextureBaseAsset), false, 0)]
+		[EbxFieldMeta(0x31, 128, typeof(TextureBaseAsset), false, 0)]
 		[FieldIndex(4)]
 		public PointerRef Theme_LaLiga { get { return _Theme_LaLiga; } set { _Theme_LaLiga = value; } }
 		[Hash(-1934638364)]
-		[EbxFieldMeta((ushort)0x31, 136, typeof(TextureBaseAsset), false, 0)]
+		[EbxFieldMeta(0x31, 136, typeof(TextureBaseAsset), false, 0)]
 		[FieldIndex(7)]
 		public PointerRef Theme_MLS { get { return _Theme_MLS; } set { _Theme_MLS = value; } }
 		[Hash(-1374137619)]
-		[EbxFieldMeta((ushort)0x31, 144, typeof(TextureBaseAsset), false, 0)]
+		[EbxFieldMeta(0x31, 144, typeof(TextureBaseAsset), false, 0)]
 		[FieldIndex(11)]
 		public PointerRef Theme_WorldCup { get { return _Theme_WorldCup; } set { _Theme_WorldCup = value; } }
 		/// <summary>
@@ -165,7 +165,7 @@ namespace Sdk.Ebx
 		/// Theme_WorldCup.
 		/// </summary>
 		[Hash(20281195)]
-		[EbxFieldMeta((ushort)0x4103, 152, null, false, 0)]
+		[EbxFieldMeta(0x4103, 152, null, false, 0)]
 		[FieldIndex(19)]
 		public uint FieldFlagChanged0 { get { return _FieldFlagChanged0; } set { _FieldFlagChanged0 = value; } }
 		

@@ -24,21 +24,21 @@ namespace Sdk.Ebx {
     /// </summary>
     [
     HashAttribute(1331759324),
-    EbxFieldMetaAttribute((ushort)16517,32,null,false,(ushort)0),
+    EbxFieldMetaAttribute(16517,32,null,false,0),
     FieldIndexAttribute(6)
     ]
     public TimeShape RecoveryShape { get {return _RecoveryShape;} set {_RecoveryShape = value;} }
 
     [
     HashAttribute(1722983968),
-    EbxFieldMetaAttribute((ushort)16517,36,null,false,(ushort)0),
+    EbxFieldMetaAttribute(16517,36,null,false,0),
     FieldIndexAttribute(5)
     ]
     public TimeShape DilationShape { get {return _DilationShape;} set {_DilationShape = value;} }
 
     [
     HashAttribute(389124772),
-    EbxFieldMetaAttribute((ushort)16691,40,null,false,(ushort)0),
+    EbxFieldMetaAttribute(16691,40,null,false,0),
     FieldIndexAttribute(3)
     ]
     public float RealTimeDuration { get {return _RealTimeDuration;} set {_RealTimeDuration = value;} }
@@ -48,21 +48,21 @@ namespace Sdk.Ebx {
     /// </summary>
     [
     HashAttribute(1006414986),
-    EbxFieldMetaAttribute((ushort)16517,44,null,false,(ushort)0),
+    EbxFieldMetaAttribute(16517,44,null,false,0),
     FieldIndexAttribute(1)
     ]
     public Realm Realm { get {return _Realm;} set {_Realm = value;} }
 
     [
     HashAttribute(-841200033),
-    EbxFieldMetaAttribute((ushort)16691,48,null,false,(ushort)0),
+    EbxFieldMetaAttribute(16691,48,null,false,0),
     FieldIndexAttribute(2)
     ]
     public float DilationValue { get {return _DilationValue;} set {_DilationValue = value;} }
 
     [
     HashAttribute(480485620),
-    EbxFieldMetaAttribute((ushort)16691,52,null,false,(ushort)0),
+    EbxFieldMetaAttribute(16691,52,null,false,0),
     FieldIndexAttribute(4)
     ]
     public float RecoveryTime { get {return _RecoveryTime;} set {_RecoveryTime = value;} }

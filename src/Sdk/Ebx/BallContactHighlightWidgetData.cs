@@ -16,14 +16,14 @@ namespace Sdk.Ebx {
 
     [
     HashAttribute(-76022792),
-    EbxFieldMetaAttribute((ushort)16418,0,null,false,(ushort)0),
+    EbxFieldMetaAttribute(16418,0,null,false,0),
     FieldIndexAttribute(1)
     ]
     public Vec3 BallPosition { get {return _BallPosition;} set {_BallPosition = value;} }
 
     [
     HashAttribute(-554451280),
-    EbxFieldMetaAttribute((ushort)16418,16,null,false,(ushort)0),
+    EbxFieldMetaAttribute(16418,16,null,false,0),
     FieldIndexAttribute(0)
     ]
     public CommonWidgetData CommonWidgetData { get {return _CommonWidgetData;} set {_CommonWidgetData = value;} }

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// 128-byte record: two 48-byte points at 0 and 48, then three curve enums and three float
     /// durations packed from 96 to 116.
     /// </summary>
-    [EbxClassMetaAttribute(16418, (byte)16, (ushort)128, "FootballBannerDecal")]
+    [EbxClassMetaAttribute(16418, 16, 128, "FootballBannerDecal")]
     [HashAttribute(-353701795)]
     [GuidAttribute("1449e2ca-0bf0-ac45-8a1b-d8cff019ef56")]
     public class BannerDecalCommonAnimation {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// Layout metadata for a 48-byte record: Position at offset 0, Rotation at 16, Scale at 32,
     /// PointType at 36, aligned to 16.
     /// </summary>
-    [EbxClassMetaAttribute(16418, (byte)16, (ushort)48, "FootballBannerDecal")]
+    [EbxClassMetaAttribute(16418, 16, 48, "FootballBannerDecal")]
     [HashAttribute(1672655850)]
     [GuidAttribute("75a85f4f-5ed4-5ec4-b66b-fef672299ab3")]
     public class BannerDecalCommonAnimationPoint {

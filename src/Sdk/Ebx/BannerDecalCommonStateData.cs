@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// 288-byte record: the 128-byte Animation first, then 16-byte vectors from 128 to 240, two
     /// Vec2s at 256 and 264, and scalars from 272 to 285.
     /// </summary>
-    [EbxClassMetaAttribute(16418, (byte)16, (ushort)288, "FootballBannerDecal")]
+    [EbxClassMetaAttribute(16418, 16, 288, "FootballBannerDecal")]
     [HashAttribute(1486440655)]
     [GuidAttribute("a9e33397-dbed-1959-c954-cb28e6d02286")]
     public class BannerDecalCommonStateData {

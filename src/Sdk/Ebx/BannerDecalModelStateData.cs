@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// 96-byte record: five 16-byte vectors at 0 to 64, then Scale at 80, MeshGroupID at 84 and
     /// MutBorderIntensity at 88.
     /// </summary>
-    [EbxClassMetaAttribute(16418, (byte)16, (ushort)96, "FootballBannerDecal")]
+    [EbxClassMetaAttribute(16418, 16, 96, "FootballBannerDecal")]
     [HashAttribute(-674269458)]
     [GuidAttribute("0a5be9e8-3552-8651-1cd0-6b1d69b2bc25")]
     public class BannerDecalModelStateData {

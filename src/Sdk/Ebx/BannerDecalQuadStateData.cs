@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// 80-byte record; four of these fill BannerDecalSpecificStateData at 80-byte strides.
     /// </summary>
-    [EbxClassMetaAttribute(16418, (byte)16, (ushort)80, "FootballBannerDecal")]
+    [EbxClassMetaAttribute(16418, 16, 80, "FootballBannerDecal")]
     [HashAttribute(-531693690)]
     [GuidAttribute("dea0ad5c-102f-ed40-6e0f-3529abbed017")]
     public class BannerDecalQuadStateData {

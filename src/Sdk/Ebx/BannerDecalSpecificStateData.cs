@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// 320 bytes, four 80-byte quads at 0, 80, 160 and 240.
     /// </summary>
-    [EbxClassMetaAttribute(16418, (byte)16, (ushort)320, "FootballBannerDecal")]
+    [EbxClassMetaAttribute(16418, 16, 320, "FootballBannerDecal")]
     [HashAttribute(1212111777)]
     [GuidAttribute("450009b5-5af0-1326-3015-cdbe89b83c1f")]
     public class BannerDecalSpecificStateData {

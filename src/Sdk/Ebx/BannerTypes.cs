@@ -5,9 +5,9 @@ namespace Sdk.Ebx
     /// members changes what existing data means. The whole enum is an int even though the highest
     /// sentinel is 255.
     /// </summary>
-    [EbxClassMeta(unchecked((global::System.UInt16)(24709)), (global::System.Byte)(1), unchecked((global::System.UInt16)(4)), "FootballBannerDefsShared")]
+    [EbxClassMeta(24709, 1, 4, "FootballBannerDefsShared")]
     [Guid("6a3b6cb9-f29a-afb8-94c3-41b97b7396ff")]
-    [HashAttribute(unchecked((int)(1392158382)))]
+    [HashAttribute(1392158382)]
     public enum BannerTypes : int
     {
         /// <summary>

@@ -4,9 +4,9 @@ namespace Sdk.Ebx
     /// Most values match BannerTypes one for one, but a few names differ at the same value (4, 5,
     /// 13, 15 and 17). Convert between the two enums by number, not by name.
     /// </summary>
-    [EbxClassMeta(unchecked((global::System.UInt16)(24709)), (global::System.Byte)(1), unchecked((global::System.UInt16)(4)), "FootballShared")]
+    [EbxClassMeta(24709, 1, 4, "FootballShared")]
     [Guid("c69e5575-aea0-01b4-280d-069e23c84c24")]
-    [HashAttribute(unchecked((int)(-927959596)))]
+    [HashAttribute(-927959596)]
     public enum BannerVisual_DBE : int
     {
         /// <summary>

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Declared size 24, while its own fields sit at offsets 32 and 40.
     /// </summary>
-    [EbxClassMetaAttribute(49, (byte)8, (ushort)24, "FootballAudioExtensionShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "FootballAudioExtensionShared")]
     [HashAttribute(1945867000)]
     [GuidAttribute("2fe11ffe-e50a-9990-e19d-14ec90b4cfe3")]
     public class BaseCrowdEntityData : EntityData {

@@ -172,7 +172,7 @@ namespace Sdk.Ebx
         /// each used exactly once, and do not follow declaration order: this property is listed
         /// first yet has 98.
         /// </summary>
-        [HashAttribute((int)1518030558)]
+        [HashAttribute(1518030558)]
         [EbxFieldMeta(68, 32, null, true, 16611)]
         [FieldIndex(98)]
         public System.Collections.Generic.List<ushort> Core2DisabledValidationErrors { get => _Core2DisabledValidationErrors; set => _Core2DisabledValidationErrors = value; }
@@ -196,7 +196,7 @@ namespace Sdk.Ebx
         [FieldIndex(74)]
         public CString CaptureOutputPath { get => _CaptureOutputPath; set => _CaptureOutputPath = value; }
 
-        [HashAttribute((int)1107144761)]
+        [HashAttribute(1107144761)]
         [EbxFieldMeta(16643, 56, null, false, 0)]
         [FieldIndex(32)]
         public uint FrameResourceSegmentTresholdReleaseSize { get => _FrameResourceSegmentTresholdReleaseSize; set => _FrameResourceSegmentTresholdReleaseSize = value; }
@@ -215,7 +215,7 @@ namespace Sdk.Ebx
         [FieldIndex(34)]
         public uint FrameResourceFreeFrameCount { get => _FrameResourceFreeFrameCount; set => _FrameResourceFreeFrameCount = value; }
 
-        [HashAttribute((int)1127560339)]
+        [HashAttribute(1127560339)]
         [EbxFieldMeta(16643, 68, null, false, 0)]
         [FieldIndex(49)]
         public uint TransientResourceAllocatorBlockGrowthSize { get => _TransientResourceAllocatorBlockGrowthSize; set => _TransientResourceAllocatorBlockGrowthSize = value; }
@@ -225,7 +225,7 @@ namespace Sdk.Ebx
         /// be represented. A negative int forced in with an unchecked cast wraps: -1 becomes
         /// 4294967295.
         /// </summary>
-        [HashAttribute((int)1953674295)]
+        [HashAttribute(1953674295)]
         [EbxFieldMeta(16643, 72, null, false, 0)]
         [FieldIndex(6)]
         public uint FullscreenHeight { get => _FullscreenHeight; set => _FullscreenHeight = value; }
@@ -245,12 +245,12 @@ namespace Sdk.Ebx
         [FieldIndex(35)]
         public float FrameResourceFreeFactor { get => _FrameResourceFreeFactor; set => _FrameResourceFreeFactor = value; }
 
-        [HashAttribute((int)1400686533)]
+        [HashAttribute(1400686533)]
         [EbxFieldMeta(16627, 84, null, false, 0)]
         [FieldIndex(21)]
         public int RenderAheadLimit { get => _RenderAheadLimit; set => _RenderAheadLimit = value; }
 
-        [HashAttribute((int)419356812)]
+        [HashAttribute(419356812)]
         [EbxFieldMeta(16643, 88, null, false, 0)]
         [FieldIndex(45)]
         public uint TransientResourceAllocatorTrimDelayFrames { get => _TransientResourceAllocatorTrimDelayFrames; set => _TransientResourceAllocatorTrimDelayFrames = value; }
@@ -260,7 +260,7 @@ namespace Sdk.Ebx
         [FieldIndex(16)]
         public float PresentImmediateThreshold { get => _PresentImmediateThreshold; set => _PresentImmediateThreshold = value; }
 
-        [HashAttribute((int)627053698)]
+        [HashAttribute(627053698)]
         [EbxFieldMeta(16627, 96, null, false, 0)]
         [FieldIndex(12)]
         public int PresentIntervalSettings { get => _PresentIntervalSettings; set => _PresentIntervalSettings = value; }
@@ -270,12 +270,12 @@ namespace Sdk.Ebx
         [FieldIndex(31)]
         public uint FrameResourceSegmentSize { get => _FrameResourceSegmentSize; set => _FrameResourceSegmentSize = value; }
 
-        [HashAttribute((int)333901166)]
+        [HashAttribute(333901166)]
         [EbxFieldMeta(16643, 104, null, false, 0)]
         [FieldIndex(76)]
         public uint Core2PersistentViewCountOverride { get => _Core2PersistentViewCountOverride; set => _Core2PersistentViewCountOverride = value; }
 
-        [HashAttribute((int)419126416)]
+        [HashAttribute(419126416)]
         [EbxFieldMeta(16691, 108, null, false, 0)]
         [FieldIndex(13)]
         public float DesktopRefreshRate { get => _DesktopRefreshRate; set => _DesktopRefreshRate = value; }
@@ -299,7 +299,7 @@ namespace Sdk.Ebx
         /// MaxFrameRate and TargetFrameRate are stored independently. Nothing here keeps
         /// TargetFrameRate at or below MaxFrameRate.
         /// </summary>
-        [HashAttribute((int)1781468730)]
+        [HashAttribute(1781468730)]
         [EbxFieldMeta(16691, 124, null, false, 0)]
         [FieldIndex(117)]
         public float MaxFrameRate { get => _MaxFrameRate; set => _MaxFrameRate = value; }
@@ -314,7 +314,7 @@ namespace Sdk.Ebx
         [FieldIndex(94)]
         public uint Core2GpuBreadcrumbPostEventCount { get => _Core2GpuBreadcrumbPostEventCount; set => _Core2GpuBreadcrumbPostEventCount = value; }
 
-        [HashAttribute((int)405169101)]
+        [HashAttribute(405169101)]
         [EbxFieldMeta(16643, 136, null, false, 0)]
         [FieldIndex(101)]
         public uint Core2ParallelEncodeWorkerCount { get => _Core2ParallelEncodeWorkerCount; set => _Core2ParallelEncodeWorkerCount = value; }
@@ -332,7 +332,7 @@ namespace Sdk.Ebx
         [FieldIndex(99)]
         public uint Core2ParallelEncode { get => _Core2ParallelEncode; set => _Core2ParallelEncode = value; }
 
-        [HashAttribute((int)1817292303)]
+        [HashAttribute(1817292303)]
         [EbxFieldMeta(16627, 148, null, false, 0)]
         [FieldIndex(111)]
         public int Core2PipelineCacheModificationCooldown { get => _Core2PipelineCacheModificationCooldown; set => _Core2PipelineCacheModificationCooldown = value; }
@@ -370,22 +370,22 @@ namespace Sdk.Ebx
         [FieldIndex(93)]
         public uint Core2GpuBreadcrumbPreEventCount { get => _Core2GpuBreadcrumbPreEventCount; set => _Core2GpuBreadcrumbPreEventCount = value; }
 
-        [HashAttribute((int)575026845)]
+        [HashAttribute(575026845)]
         [EbxFieldMeta(16643, 176, null, false, 0)]
         [FieldIndex(51)]
         public uint TransientResourceAllocatorCoreNodeSize { get => _TransientResourceAllocatorCoreNodeSize; set => _TransientResourceAllocatorCoreNodeSize = value; }
 
-        [HashAttribute((int)100453854)]
+        [HashAttribute(100453854)]
         [EbxFieldMeta(16643, 180, null, false, 0)]
         [FieldIndex(50)]
         public uint TransientResourceAllocatorMaxCommittedSize { get => _TransientResourceAllocatorMaxCommittedSize; set => _TransientResourceAllocatorMaxCommittedSize = value; }
 
-        [HashAttribute((int)1832090809)]
+        [HashAttribute(1832090809)]
         [EbxFieldMeta(16627, 184, null, false, 0)]
         [FieldIndex(26)]
         public int TransientTexturePoolResourceCacheTrimAgeThreshold { get => _TransientTexturePoolResourceCacheTrimAgeThreshold; set => _TransientTexturePoolResourceCacheTrimAgeThreshold = value; }
 
-        [HashAttribute((int)1750172288)]
+        [HashAttribute(1750172288)]
         [EbxFieldMeta(16627, 188, null, false, 0)]
         [FieldIndex(112)]
         public int Core2PipelineCacheAutoSaveThreshold { get => _Core2PipelineCacheAutoSaveThreshold; set => _Core2PipelineCacheAutoSaveThreshold = value; }
@@ -399,7 +399,7 @@ namespace Sdk.Ebx
         /// GpuTimeoutTime is a float and Core2DeviceTimeoutInMs is a separate uint; no conversion
         /// or consistency between them is applied here.
         /// </summary>
-        [HashAttribute((int)2037042703)]
+        [HashAttribute(2037042703)]
         [EbxFieldMeta(16691, 196, null, false, 0)]
         [FieldIndex(23)]
         public float GpuTimeoutTime { get => _GpuTimeoutTime; set => _GpuTimeoutTime = value; }
@@ -407,12 +407,12 @@ namespace Sdk.Ebx
         /// <summary>
         /// In milliseconds, a uint tops out at 4,294,967,295 ms, about 49.7 days.
         /// </summary>
-        [HashAttribute((int)1263239532)]
+        [HashAttribute(1263239532)]
         [EbxFieldMeta(16643, 200, null, false, 0)]
         [FieldIndex(72)]
         public uint Core2DeviceTimeoutInMs { get => _Core2DeviceTimeoutInMs; set => _Core2DeviceTimeoutInMs = value; }
 
-        [HashAttribute((int)926696251)]
+        [HashAttribute(926696251)]
         [EbxFieldMeta(16643, 204, null, false, 0)]
         [FieldIndex(36)]
         public uint FrameResourceNonSegmentSize { get => _FrameResourceNonSegmentSize; set => _FrameResourceNonSegmentSize = value; }
@@ -427,12 +427,12 @@ namespace Sdk.Ebx
         [FieldIndex(7)]
         public uint FullscreenWidth { get => _FullscreenWidth; set => _FullscreenWidth = value; }
 
-        [HashAttribute((int)1748857669)]
+        [HashAttribute(1748857669)]
         [EbxFieldMeta(16643, 216, null, false, 0)]
         [FieldIndex(52)]
         public uint TransientResourceAllocatorMinResourceAlign { get => _TransientResourceAllocatorMinResourceAlign; set => _TransientResourceAllocatorMinResourceAlign = value; }
 
-        [HashAttribute((int)890570732)]
+        [HashAttribute(890570732)]
         [EbxFieldMeta(16643, 220, null, false, 0)]
         [FieldIndex(48)]
         public uint TransientResourceAllocatorInitialCommittedSize { get => _TransientResourceAllocatorInitialCommittedSize; set => _TransientResourceAllocatorInitialCommittedSize = value; }
@@ -446,7 +446,7 @@ namespace Sdk.Ebx
         [FieldIndex(59)]
         public bool TransientResourceAllocatorAcceptUavTargets { get => _TransientResourceAllocatorAcceptUavTargets; set => _TransientResourceAllocatorAcceptUavTargets = value; }
 
-        [HashAttribute((int)1835512036)]
+        [HashAttribute(1835512036)]
         [EbxFieldMeta(16547, 225, null, false, 0)]
         [FieldIndex(42)]
         public bool TransientResourceAllocatorTrimEnable { get => _TransientResourceAllocatorTrimEnable; set => _TransientResourceAllocatorTrimEnable = value; }
@@ -456,17 +456,17 @@ namespace Sdk.Ebx
         [FieldIndex(115)]
         public bool OverrideNISResolution { get => _OverrideNISResolution; set => _OverrideNISResolution = value; }
 
-        [HashAttribute((int)1578956932)]
+        [HashAttribute(1578956932)]
         [EbxFieldMeta(16547, 227, null, false, 0)]
         [FieldIndex(1)]
         public bool GpuProfilerEnable { get => _GpuProfilerEnable; set => _GpuProfilerEnable = value; }
 
-        [HashAttribute((int)811257439)]
+        [HashAttribute(811257439)]
         [EbxFieldMeta(16547, 228, null, false, 0)]
         [FieldIndex(18)]
         public bool DisableVariableRefreshRate { get => _DisableVariableRefreshRate; set => _DisableVariableRefreshRate = value; }
 
-        [HashAttribute((int)1415814224)]
+        [HashAttribute(1415814224)]
         [EbxFieldMeta(16547, 229, null, false, 0)]
         [FieldIndex(41)]
         public bool TransientResourceAllocatorDisableFlush { get => _TransientResourceAllocatorDisableFlush; set => _TransientResourceAllocatorDisableFlush = value; }
@@ -476,7 +476,7 @@ namespace Sdk.Ebx
         [FieldIndex(56)]
         public bool TransientResourceAllocatorAcceptRenderTargets { get => _TransientResourceAllocatorAcceptRenderTargets; set => _TransientResourceAllocatorAcceptRenderTargets = value; }
 
-        [HashAttribute((int)2006907358)]
+        [HashAttribute(2006907358)]
         [EbxFieldMeta(16547, 231, null, false, 0)]
         [FieldIndex(109)]
         public bool Core2RuntimeBackendPipelineCaching { get => _Core2RuntimeBackendPipelineCaching; set => _Core2RuntimeBackendPipelineCaching = value; }
@@ -505,7 +505,7 @@ namespace Sdk.Ebx
         [FieldIndex(19)]
         public bool VSyncEnable { get => _VSyncEnable; set => _VSyncEnable = value; }
 
-        [HashAttribute((int)1402322530)]
+        [HashAttribute(1402322530)]
         [EbxFieldMeta(16547, 236, null, false, 0)]
         [FieldIndex(40)]
         public bool TransientResourceAllocatorEnable { get => _TransientResourceAllocatorEnable; set => _TransientResourceAllocatorEnable = value; }
@@ -525,12 +525,12 @@ namespace Sdk.Ebx
         [FieldIndex(4)]
         public bool FullscreenModeEnable { get => _FullscreenModeEnable; set => _FullscreenModeEnable = value; }
 
-        [HashAttribute((int)245623607)]
+        [HashAttribute(245623607)]
         [EbxFieldMeta(16547, 240, null, false, 0)]
         [FieldIndex(58)]
         public bool TransientResourceAllocatorAcceptCountedResources { get => _TransientResourceAllocatorAcceptCountedResources; set => _TransientResourceAllocatorAcceptCountedResources = value; }
 
-        [HashAttribute((int)1193130159)]
+        [HashAttribute(1193130159)]
         [EbxFieldMeta(16547, 241, null, false, 0)]
         [FieldIndex(86)]
         public bool Core2TableEntriesValidation { get => _Core2TableEntriesValidation; set => _Core2TableEntriesValidation = value; }
@@ -545,22 +545,22 @@ namespace Sdk.Ebx
         [FieldIndex(105)]
         public bool Core2PipelineCachingEnable { get => _Core2PipelineCachingEnable; set => _Core2PipelineCachingEnable = value; }
 
-        [HashAttribute((int)1646623348)]
+        [HashAttribute(1646623348)]
         [EbxFieldMeta(16547, 244, null, false, 0)]
         [FieldIndex(85)]
         public bool Core2PlacedResourceAliasingValidation { get => _Core2PlacedResourceAliasingValidation; set => _Core2PlacedResourceAliasingValidation = value; }
 
-        [HashAttribute((int)1792921377)]
+        [HashAttribute(1792921377)]
         [EbxFieldMeta(16547, 245, null, false, 0)]
         [FieldIndex(54)]
         public bool TransientResourceAllocatorDepthStencilTargetClearValueAware { get => _TransientResourceAllocatorDepthStencilTargetClearValueAware; set => _TransientResourceAllocatorDepthStencilTargetClearValueAware = value; }
 
-        [HashAttribute((int)649552452)]
+        [HashAttribute(649552452)]
         [EbxFieldMeta(16547, 246, null, false, 0)]
         [FieldIndex(68)]
         public bool Gen4kEnable { get => _Gen4kEnable; set => _Gen4kEnable = value; }
 
-        [HashAttribute((int)663638892)]
+        [HashAttribute(663638892)]
         [EbxFieldMeta(16547, 247, null, false, 0)]
         [FieldIndex(84)]
         public bool Core2InitialResourceStateValidation { get => _Core2InitialResourceStateValidation; set => _Core2InitialResourceStateValidation = value; }
@@ -570,12 +570,12 @@ namespace Sdk.Ebx
         [FieldIndex(55)]
         public bool TransientResourceAllocatorRenderTargetClearValueAware { get => _TransientResourceAllocatorRenderTargetClearValueAware; set => _TransientResourceAllocatorRenderTargetClearValueAware = value; }
 
-        [HashAttribute((int)478506883)]
+        [HashAttribute(478506883)]
         [EbxFieldMeta(16547, 249, null, false, 0)]
         [FieldIndex(73)]
         public bool PipelineBindingUsageInfoEnable { get => _PipelineBindingUsageInfoEnable; set => _PipelineBindingUsageInfoEnable = value; }
 
-        [HashAttribute((int)560432935)]
+        [HashAttribute(560432935)]
         [EbxFieldMeta(16547, 250, null, false, 0)]
         [FieldIndex(70)]
         public bool AllowDisplayTargetSingleHeap { get => _AllowDisplayTargetSingleHeap; set => _AllowDisplayTargetSingleHeap = value; }
@@ -585,12 +585,12 @@ namespace Sdk.Ebx
         [FieldIndex(95)]
         public bool Core2GpuBreadcrumbIndexable { get => _Core2GpuBreadcrumbIndexable; set => _Core2GpuBreadcrumbIndexable = value; }
 
-        [HashAttribute((int)1820082527)]
+        [HashAttribute(1820082527)]
         [EbxFieldMeta(16547, 252, null, false, 0)]
         [FieldIndex(3)]
         public bool CreateMinimalWindow { get => _CreateMinimalWindow; set => _CreateMinimalWindow = value; }
 
-        [HashAttribute((int)291476752)]
+        [HashAttribute(291476752)]
         [EbxFieldMeta(16547, 253, null, false, 0)]
         [FieldIndex(14)]
         public bool PresentEnable { get => _PresentEnable; set => _PresentEnable = value; }
@@ -600,7 +600,7 @@ namespace Sdk.Ebx
         [FieldIndex(108)]
         public bool RenderContextPipelineLibraryCache { get => _RenderContextPipelineLibraryCache; set => _RenderContextPipelineLibraryCache = value; }
 
-        [HashAttribute((int)532339929)]
+        [HashAttribute(532339929)]
         [EbxFieldMeta(16547, 255, null, false, 0)]
         [FieldIndex(63)]
         public bool DrawFrameMemoryStats { get => _DrawFrameMemoryStats; set => _DrawFrameMemoryStats = value; }
@@ -614,17 +614,17 @@ namespace Sdk.Ebx
         [FieldIndex(2)]
         public bool NullDriverEnable { get => _NullDriverEnable; set => _NullDriverEnable = value; }
 
-        [HashAttribute((int)1770333339)]
+        [HashAttribute(1770333339)]
         [EbxFieldMeta(16547, 257, null, false, 0)]
         [FieldIndex(83)]
         public bool Core2SubresourceStateValidation { get => _Core2SubresourceStateValidation; set => _Core2SubresourceStateValidation = value; }
 
-        [HashAttribute((int)919466463)]
+        [HashAttribute(919466463)]
         [EbxFieldMeta(16547, 258, null, false, 0)]
         [FieldIndex(88)]
         public bool Core2OverlapValidation { get => _Core2OverlapValidation; set => _Core2OverlapValidation = value; }
 
-        [HashAttribute((int)2000866546)]
+        [HashAttribute(2000866546)]
         [EbxFieldMeta(16547, 259, null, false, 0)]
         [FieldIndex(77)]
         public bool Core2FrameSubmitTcl { get => _Core2FrameSubmitTcl; set => _Core2FrameSubmitTcl = value; }
@@ -634,7 +634,7 @@ namespace Sdk.Ebx
         [FieldIndex(53)]
         public bool TransientResourceAllocatorAliasingEnable { get => _TransientResourceAllocatorAliasingEnable; set => _TransientResourceAllocatorAliasingEnable = value; }
 
-        [HashAttribute((int)615329982)]
+        [HashAttribute(615329982)]
         [EbxFieldMeta(16547, 261, null, false, 0)]
         [FieldIndex(107)]
         public bool Core2GlobalPipelineCache { get => _Core2GlobalPipelineCache; set => _Core2GlobalPipelineCache = value; }
@@ -649,17 +649,17 @@ namespace Sdk.Ebx
         [FieldIndex(20)]
         public bool TripleBufferingEnable { get => _TripleBufferingEnable; set => _TripleBufferingEnable = value; }
 
-        [HashAttribute((int)1829695064)]
+        [HashAttribute(1829695064)]
         [EbxFieldMeta(16547, 264, null, false, 0)]
         [FieldIndex(33)]
         public bool FrameResourceFreeEnable { get => _FrameResourceFreeEnable; set => _FrameResourceFreeEnable = value; }
 
-        [HashAttribute((int)1378922255)]
+        [HashAttribute(1378922255)]
         [EbxFieldMeta(16547, 265, null, false, 0)]
         [FieldIndex(64)]
         public bool DrawFrameMemoryAllocations { get => _DrawFrameMemoryAllocations; set => _DrawFrameMemoryAllocations = value; }
 
-        [HashAttribute((int)1782417004)]
+        [HashAttribute(1782417004)]
         [EbxFieldMeta(16547, 266, null, false, 0)]
         [FieldIndex(30)]
         public bool FrameResourceDebugTrackingEnable { get => _FrameResourceDebugTrackingEnable; set => _FrameResourceDebugTrackingEnable = value; }
@@ -678,7 +678,7 @@ namespace Sdk.Ebx
         /// The first byte property inside the bool run; both its first and second EbxFieldMeta
         /// arguments differ from its bool neighbours'.
         /// </summary>
-        [HashAttribute((int)255001379)]
+        [HashAttribute(255001379)]
         [EbxFieldMeta(16579, 269, null, false, 0)]
         [FieldIndex(104)]
         public byte Core2RtdsResourceCacheSizeMB { get => _Core2RtdsResourceCacheSizeMB; set => _Core2RtdsResourceCacheSizeMB = value; }
@@ -707,7 +707,7 @@ namespace Sdk.Ebx
         [FieldIndex(106)]
         public bool Core2PipelineCacheSaveLoadEnable { get => _Core2PipelineCacheSaveLoadEnable; set => _Core2PipelineCacheSaveLoadEnable = value; }
 
-        [HashAttribute((int)376600378)]
+        [HashAttribute(376600378)]
         [EbxFieldMeta(16547, 274, null, false, 0)]
         [FieldIndex(89)]
         public bool Core2GpuHangFullFrameValidate { get => _Core2GpuHangFullFrameValidate; set => _Core2GpuHangFullFrameValidate = value; }
@@ -722,7 +722,7 @@ namespace Sdk.Ebx
         [FieldIndex(82)]
         public bool Core2MidRenderPassTransitionValidation { get => _Core2MidRenderPassTransitionValidation; set => _Core2MidRenderPassTransitionValidation = value; }
 
-        [HashAttribute((int)1412786784)]
+        [HashAttribute(1412786784)]
         [EbxFieldMeta(16547, 277, null, false, 0)]
         [FieldIndex(92)]
         public bool Core2InlineValidation { get => _Core2InlineValidation; set => _Core2InlineValidation = value; }
@@ -732,12 +732,12 @@ namespace Sdk.Ebx
         [FieldIndex(91)]
         public bool Core2GpuHangEmitJsonPartial { get => _Core2GpuHangEmitJsonPartial; set => _Core2GpuHangEmitJsonPartial = value; }
 
-        [HashAttribute((int)76967433)]
+        [HashAttribute(76967433)]
         [EbxFieldMeta(16547, 279, null, false, 0)]
         [FieldIndex(80)]
         public bool Core2DepthStencilFastClearValidation { get => _Core2DepthStencilFastClearValidation; set => _Core2DepthStencilFastClearValidation = value; }
 
-        [HashAttribute((int)440136951)]
+        [HashAttribute(440136951)]
         [EbxFieldMeta(16547, 280, null, false, 0)]
         [FieldIndex(60)]
         public bool TransientResourceAllocatorJournalTraceEnable { get => _TransientResourceAllocatorJournalTraceEnable; set => _TransientResourceAllocatorJournalTraceEnable = value; }
@@ -747,17 +747,17 @@ namespace Sdk.Ebx
         [FieldIndex(25)]
         public bool ShaderDebugPrintf { get => _ShaderDebugPrintf; set => _ShaderDebugPrintf = value; }
 
-        [HashAttribute((int)1235449766)]
+        [HashAttribute(1235449766)]
         [EbxFieldMeta(16547, 282, null, false, 0)]
         [FieldIndex(81)]
         public bool Core2ResourceStateValidation { get => _Core2ResourceStateValidation; set => _Core2ResourceStateValidation = value; }
 
-        [HashAttribute((int)789335669)]
+        [HashAttribute(789335669)]
         [EbxFieldMeta(16547, 283, null, false, 0)]
         [FieldIndex(87)]
         public bool Core2FrameValidateEmitJson { get => _Core2FrameValidateEmitJson; set => _Core2FrameValidateEmitJson = value; }
 
-        [HashAttribute((int)60036494)]
+        [HashAttribute(60036494)]
         [EbxFieldMeta(16547, 284, null, false, 0)]
         [FieldIndex(15)]
         public bool ScreenRenderEnable { get => _ScreenRenderEnable; set => _ScreenRenderEnable = value; }
@@ -772,32 +772,32 @@ namespace Sdk.Ebx
         [FieldIndex(61)]
         public bool TransientResourceAllocatorImGuiDebugEnable { get => _TransientResourceAllocatorImGuiDebugEnable; set => _TransientResourceAllocatorImGuiDebugEnable = value; }
 
-        [HashAttribute((int)1257788599)]
+        [HashAttribute(1257788599)]
         [EbxFieldMeta(16547, 287, null, false, 0)]
         [FieldIndex(67)]
         public bool CpuHeapStompEnable { get => _CpuHeapStompEnable; set => _CpuHeapStompEnable = value; }
 
-        [HashAttribute((int)1995435812)]
+        [HashAttribute(1995435812)]
         [EbxFieldMeta(16547, 288, null, false, 0)]
         [FieldIndex(43)]
         public bool TransientResourceAllocatorCacheEnable { get => _TransientResourceAllocatorCacheEnable; set => _TransientResourceAllocatorCacheEnable = value; }
 
-        [HashAttribute((int)884288445)]
+        [HashAttribute(884288445)]
         [EbxFieldMeta(16547, 289, null, false, 0)]
         [FieldIndex(65)]
         public bool Framebuffer10BitEnable { get => _Framebuffer10BitEnable; set => _Framebuffer10BitEnable = value; }
 
-        [HashAttribute((int)329051094)]
+        [HashAttribute(329051094)]
         [EbxFieldMeta(16547, 290, null, false, 0)]
         [FieldIndex(90)]
         public bool Core2GpuHangEmitJson { get => _Core2GpuHangEmitJson; set => _Core2GpuHangEmitJson = value; }
 
-        [HashAttribute((int)679544854)]
+        [HashAttribute(679544854)]
         [EbxFieldMeta(16547, 291, null, false, 0)]
         [FieldIndex(29)]
         public bool AutomaticComputeSyncEnable { get => _AutomaticComputeSyncEnable; set => _AutomaticComputeSyncEnable = value; }
 
-        [HashAttribute((int)1371932458)]
+        [HashAttribute(1371932458)]
         [EbxFieldMeta(16547, 292, null, false, 0)]
         [FieldIndex(114)]
         public bool Core2PipelineCachingUsePlainFileNames { get => _Core2PipelineCachingUsePlainFileNames; set => _Core2PipelineCachingUsePlainFileNames = value; }
@@ -807,12 +807,12 @@ namespace Sdk.Ebx
         [FieldIndex(102)]
         public byte Core2BufferResourceCacheSizeMB { get => _Core2BufferResourceCacheSizeMB; set => _Core2BufferResourceCacheSizeMB = value; }
 
-        [HashAttribute((int)1478123191)]
+        [HashAttribute(1478123191)]
         [EbxFieldMeta(16547, 294, null, false, 0)]
         [FieldIndex(28)]
         public bool ZeroInitializeBuffersEnable { get => _ZeroInitializeBuffersEnable; set => _ZeroInitializeBuffersEnable = value; }
 
-        [HashAttribute((int)637086810)]
+        [HashAttribute(637086810)]
         [EbxFieldMeta(16547, 295, null, false, 0)]
         [FieldIndex(44)]
         public bool TransientResourceAllocatorSortBatchEnable { get => _TransientResourceAllocatorSortBatchEnable; set => _TransientResourceAllocatorSortBatchEnable = value; }

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// separate lists, so Values, Labels, Images and Colors are not forced to the same length by
     /// this class.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballShared")]
+    [EbxClassMetaAttribute(49, 8, 32, "FootballShared")]
     [GuidAttribute("7e4efa66-1b5c-ca60-2dc9-834e292a6b38")]
     [HashAttribute(-1626479832)]
     public class BaseListItemInfo : global::Sdk.Ebx.DataContainer
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
         [IsTransientAttribute()]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id
         {
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
         /// offset of 24 comes first.
         /// </summary>
         [HashAttribute(1922034604)]
-        [EbxFieldMetaAttribute((ushort)68, 24u, (global::System.Type)null, true, (ushort)24883)]
+        [EbxFieldMetaAttribute(68, 24u, (global::System.Type)null, true, 24883)]
         [FieldIndexAttribute(3)]
         public global::System.Collections.Generic.List<float> Values
         {
@@ -62,7 +62,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1876168313)]
-        [EbxFieldMetaAttribute((ushort)68, 32u, (global::System.Type)null, true, (ushort)8307)]
+        [EbxFieldMetaAttribute(68, 32u, (global::System.Type)null, true, 8307)]
         [FieldIndexAttribute(0)]
         public global::System.Collections.Generic.List<CString> Labels
         {
@@ -80,7 +80,7 @@ namespace Sdk.Ebx
         /// Each entry is a pointer reference whose target type is SwappableImageInfo.
         /// </summary>
         [HashAttribute(-1926218657)]
-        [EbxFieldMetaAttribute((ushort)68, 40u, typeof(SwappableImageInfo), true, (ushort)49)]
+        [EbxFieldMetaAttribute(68, 40u, typeof(SwappableImageInfo), true, 49)]
         [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<PointerRef> Images
         {
@@ -95,7 +95,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1873659173)]
-        [EbxFieldMetaAttribute((ushort)68, 48u, typeof(Vec3), true, (ushort)26658)]
+        [EbxFieldMetaAttribute(68, 48u, typeof(Vec3), true, 26658)]
         [FieldIndexAttribute(2)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.Vec3> Colors
         {
@@ -110,7 +110,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1767847886)]
-        [EbxFieldMetaAttribute((ushort)24739, 56u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 56u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(4)]
         public bool IsVisible
         {

@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
         /// FieldIndex values run 0 to 6 and the offsets step by 8 (0, 8 … 48); keep both in step
         /// when adding or reordering fields.
         /// </summary>
-        [Hash(-1108900032), EbxFieldMeta(68, 0, null, true, (ushort) 16627), FieldIndex(0)]
+        [Hash(-1108900032), EbxFieldMeta(68, 0, null, true, 16627), FieldIndex(0)]
         public List<int> LevelIndex {
             get { return _LevelIndex; }
             set { _LevelIndex = value; }
@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
 
         protected List<float> _ValueInc = new List<float>();
 
-        [Hash(-838459870), EbxFieldMeta(68, 8, null, true, (ushort) 16691), FieldIndex(1)]
+        [Hash(-838459870), EbxFieldMeta(68, 8, null, true, 16691), FieldIndex(1)]
         public List<float> ValueInc {
             get { return _ValueInc; }
             set { _ValueInc = value; }
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
 
         protected List<float> _ValueIncInv = new List<float>();
 
-        [Hash(-2023443679), EbxFieldMeta(68, 16, null, true, (ushort) 16691), FieldIndex(2)]
+        [Hash(-2023443679), EbxFieldMeta(68, 16, null, true, 16691), FieldIndex(2)]
         public List<float> ValueIncInv {
             get { return _ValueIncInv; }
             set { _ValueIncInv = value; }
@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
 
         protected List<float> _MinValue = new List<float>();
 
-        [Hash(-566907732), EbxFieldMeta(68, 24, null, true, (ushort) 16691), FieldIndex(3)]
+        [Hash(-566907732), EbxFieldMeta(68, 24, null, true, 16691), FieldIndex(3)]
         public List<float> MinValue {
             get { return _MinValue; }
             set { _MinValue = value; }
@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
 
         protected List<float> _MaxValue = new List<float>();
 
-        [Hash(-327206549), EbxFieldMeta(68, 32, null, true, (ushort) 16691), FieldIndex(4)]
+        [Hash(-327206549), EbxFieldMeta(68, 32, null, true, 16691), FieldIndex(4)]
         public List<float> MaxValue {
             get { return _MaxValue; }
             set { _MaxValue = value; }
@@ -51,7 +51,7 @@ namespace Sdk.Ebx {
 
         protected List<float> _MaxIndices = new List<float>();
 
-        [Hash(866224197), EbxFieldMeta(68, 40, null, true, (ushort) 16691), FieldIndex(5)]
+        [Hash(866224197), EbxFieldMeta(68, 40, null, true, 16691), FieldIndex(5)]
         public List<float> MaxIndices {
             get { return _MaxIndices; }
             set { _MaxIndices = value; }
@@ -59,7 +59,7 @@ namespace Sdk.Ebx {
 
         protected List<int> _NumSamples = new List<int>();
 
-        [Hash(-2060400860), EbxFieldMeta(68, 48, null, true, (ushort) 16627), FieldIndex(6)]
+        [Hash(-2060400860), EbxFieldMeta(68, 48, null, true, 16627), FieldIndex(6)]
         public List<int> NumSamples {
             get { return _NumSamples; }
             set { _NumSamples = value; }

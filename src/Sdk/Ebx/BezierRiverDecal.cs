@@ -6,9 +6,9 @@ using Sdk.Ebx;
 namespace Sdk.Ebx
 {
 	//  C# representation of the TypeInfo for Type BezierRiverDecal
-	[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)176, "TerrainBase")]
+	[EbxClassMetaAttribute(49, 16, 176, "TerrainBase")]
 	[GuidAttribute("8e638b4a-f9e4-d017-d9bb-564ed9d36b71")]
-	[HashAttribute((int)-634205278)]
+	[HashAttribute(-634205278)]
 	public class BezierRiverDecal : BezierSplineDecalBase
 	{
 		/// <summary>

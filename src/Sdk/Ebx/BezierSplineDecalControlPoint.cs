@@ -6,9 +6,9 @@ using Sdk.Ebx;
 namespace Sdk.Ebx
 {
 	//  C# representation of the TypeInfo for Type BezierSplineDecalControlPoint
-	[EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)64, "TerrainBase")]
+	[EbxClassMetaAttribute(16418, 16, 64, "TerrainBase")]
 	[GuidAttribute("630e5942-cf03-87c5-2c5d-fb88ecb0d884")]
-	[HashAttribute((int)-1269027702)]
+	[HashAttribute(-1269027702)]
 	public class BezierSplineDecalControlPoint
 	{
 		/// <summary>
@@ -16,8 +16,8 @@ namespace Sdk.Ebx
 		/// 16-byte vectors at 0, 16, 32 and 48 fill the 64-byte class size.
 		/// </summary>
 		protected Vec3 _UpVector = new Vec3();
-		[HashAttribute((int)137374905)]
-		[EbxFieldMetaAttribute((ushort)16418, (uint)0, null, false, (ushort)0)] //field offset: 0, type category: Primitive, flags: 0, alignment: 16
+		[HashAttribute(137374905)]
+		[EbxFieldMetaAttribute(16418, 0, null, false, 0)] //field offset: 0, type category: Primitive, flags: 0, alignment: 16
 		[FieldIndexAttribute(3)]
 		public Vec3 UpVector
 		{
@@ -26,8 +26,8 @@ namespace Sdk.Ebx
 		}
 
 		protected Vec3 _Position = new Vec3();
-		[HashAttribute((int)-612271407)]
-		[EbxFieldMetaAttribute((ushort)16418, (uint)16, null, false, (ushort)0)] //field offset: 16, type category: Primitive, flags: 0, alignment: 16
+		[HashAttribute(-612271407)]
+		[EbxFieldMetaAttribute(16418, 16, null, false, 0)] //field offset: 16, type category: Primitive, flags: 0, alignment: 16
 		[FieldIndexAttribute(0)]
 		public Vec3 Position
 		{
@@ -36,8 +36,8 @@ namespace Sdk.Ebx
 		}
 
 		protected Vec3 _InTangent = new Vec3();
-		[HashAttribute((int)81415547)]
-		[EbxFieldMetaAttribute((ushort)16418, (uint)32, null, false, (ushort)0)] //field offset: 32, type category: Primitive, flags: 0, alignment: 16
+		[HashAttribute(81415547)]
+		[EbxFieldMetaAttribute(16418, 32, null, false, 0)] //field offset: 32, type category: Primitive, flags: 0, alignment: 16
 		[FieldIndexAttribute(1)]
 		public Vec3 InTangent
 		{
@@ -46,8 +46,8 @@ namespace Sdk.Ebx
 		}
 
 		protected Vec3 _OutTangent = new Vec3();
-		[HashAttribute((int)-1153385736)]
-		[EbxFieldMetaAttribute((ushort)16418, (uint)48, null, false, (ushort)0)] //field offset: 48, type category: Primitive, flags: 0, alignment: 16
+		[HashAttribute(-1153385736)]
+		[EbxFieldMetaAttribute(16418, 48, null, false, 0)] //field offset: 48, type category: Primitive, flags: 0, alignment: 16
 		[FieldIndexAttribute(2)]
 		public Vec3 OutTangent
 		{

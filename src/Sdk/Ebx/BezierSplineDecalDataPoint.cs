@@ -6,9 +6,9 @@ using Sdk.Ebx;
 namespace Sdk.Ebx
 {
 	//  C# representation of the TypeInfo for Type BezierSplineDecalDataPoint
-	[EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)64, "TerrainBase")]
+	[EbxClassMetaAttribute(16418, 16, 64, "TerrainBase")]
 	[GuidAttribute("d0b15cf7-3114-a87a-e503-cdd459a50067")]
-	[HashAttribute((int)726057280)]
+	[HashAttribute(726057280)]
 	public class BezierSplineDecalDataPoint
 	{
 		/// <summary>
@@ -16,8 +16,8 @@ namespace Sdk.Ebx
 		/// The 4-byte scalars then pack from offset 32.
 		/// </summary>
 		protected Vec4 _UserMaskRight = new Vec4();
-		[HashAttribute((int)-1230092885)]
-		[EbxFieldMetaAttribute((ushort)16418, (uint)0, null, false, (ushort)0)] //field offset: 0, type category: Primitive, flags: 0, alignment: 16
+		[HashAttribute(-1230092885)]
+		[EbxFieldMetaAttribute(16418, 0, null, false, 0)] //field offset: 0, type category: Primitive, flags: 0, alignment: 16
 		[FieldIndexAttribute(6)]
 		public Vec4 UserMaskRight
 		{
@@ -26,8 +26,8 @@ namespace Sdk.Ebx
 		}
 
 		protected Vec4 _UserMaskLeft = new Vec4();
-		[HashAttribute((int)1225412109)]
-		[EbxFieldMetaAttribute((ushort)16418, (uint)16, null, false, (ushort)0)] //field offset: 16, type category: Primitive, flags: 0, alignment: 16
+		[HashAttribute(1225412109)]
+		[EbxFieldMetaAttribute(16418, 16, null, false, 0)] //field offset: 16, type category: Primitive, flags: 0, alignment: 16
 		[FieldIndexAttribute(5)]
 		public Vec4 UserMaskLeft
 		{
@@ -40,8 +40,8 @@ namespace Sdk.Ebx
 		/// by index must not assume index order matches offset order.
 		/// </summary>
 		protected float _Lambda;
-		[HashAttribute((int)1152767624)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)32, null, false, (ushort)0)] //field offset: 32, type category: Primitive, flags: 0, alignment: 0
+		[HashAttribute(1152767624)]
+		[EbxFieldMetaAttribute(16691, 32, null, false, 0)] //field offset: 32, type category: Primitive, flags: 0, alignment: 0
 		[FieldIndexAttribute(0)]
 		public float Lambda
 		{
@@ -50,8 +50,8 @@ namespace Sdk.Ebx
 		}
 
 		protected float _Right;
-		[HashAttribute((int)519993196)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)36, null, false, (ushort)0)] //field offset: 36, type category: Primitive, flags: 0, alignment: 0
+		[HashAttribute(519993196)]
+		[EbxFieldMetaAttribute(16691, 36, null, false, 0)] //field offset: 36, type category: Primitive, flags: 0, alignment: 0
 		[FieldIndexAttribute(3)]
 		public float Right
 		{
@@ -64,8 +64,8 @@ namespace Sdk.Ebx
 		/// Each member takes 4 bytes.
 		/// </summary>
 		protected SplineDecalDataPointCombineMode _WidthCombine;
-		[HashAttribute((int)1821383717)]
-		[EbxFieldMetaAttribute((ushort)16517, (uint)40, null, false, (ushort)0)] //field offset: 40, type category: Primitive, flags: 0, alignment: 0
+		[HashAttribute(1821383717)]
+		[EbxFieldMetaAttribute(16517, 40, null, false, 0)] //field offset: 40, type category: Primitive, flags: 0, alignment: 0
 		[FieldIndexAttribute(1)]
 		public SplineDecalDataPointCombineMode WidthCombine
 		{
@@ -74,8 +74,8 @@ namespace Sdk.Ebx
 		}
 
 		protected float _Left;
-		[HashAttribute((int)1728903584)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)44, null, false, (ushort)0)] //field offset: 44, type category: Primitive, flags: 0, alignment: 0
+		[HashAttribute(1728903584)]
+		[EbxFieldMetaAttribute(16691, 44, null, false, 0)] //field offset: 44, type category: Primitive, flags: 0, alignment: 0
 		[FieldIndexAttribute(2)]
 		public float Left
 		{
@@ -88,8 +88,8 @@ namespace Sdk.Ebx
 		/// 16-byte class alignment.
 		/// </summary>
 		protected SplineDecalDataPointCombineMode _UserMaskCombine;
-		[HashAttribute((int)793853033)]
-		[EbxFieldMetaAttribute((ushort)16517, (uint)48, null, false, (ushort)0)] //field offset: 48, type category: Primitive, flags: 0, alignment: 0
+		[HashAttribute(793853033)]
+		[EbxFieldMetaAttribute(16517, 48, null, false, 0)] //field offset: 48, type category: Primitive, flags: 0, alignment: 0
 		[FieldIndexAttribute(4)]
 		public SplineDecalDataPointCombineMode UserMaskCombine
 		{

@@ -6,9 +6,9 @@ using Sdk.Ebx;
 namespace Sdk.Ebx
 {
 	//  C# representation of the TypeInfo for Type BezierSplineDecalNormalPoint
-	[EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "TerrainBase")]
+	[EbxClassMetaAttribute(16418, 4, 8, "TerrainBase")]
 	[GuidAttribute("89e7eb50-86a1-92f6-2e05-c11ab00aa08b")]
-	[HashAttribute((int)-1839249046)]
+	[HashAttribute(-1839249046)]
 	public class BezierSplineDecalNormalPoint
 	{
 		/// <summary>
@@ -16,8 +16,8 @@ namespace Sdk.Ebx
 		/// vector members means no 16-byte alignment.
 		/// </summary>
 		protected float _Lambda;
-		[HashAttribute((int)1152767624)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)0, null, false, (ushort)0)] //field offset: 0, type category: Primitive, flags: 0, alignment: 0
+		[HashAttribute(1152767624)]
+		[EbxFieldMetaAttribute(16691, 0, null, false, 0)] //field offset: 0, type category: Primitive, flags: 0, alignment: 0
 		[FieldIndexAttribute(0)]
 		public float Lambda
 		{
@@ -26,8 +26,8 @@ namespace Sdk.Ebx
 		}
 
 		protected float _AngleOffset;
-		[HashAttribute((int)1059509956)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)4, null, false, (ushort)0)] //field offset: 4, type category: Primitive, flags: 0, alignment: 0
+		[HashAttribute(1059509956)]
+		[EbxFieldMetaAttribute(16691, 4, null, false, 0)] //field offset: 4, type category: Primitive, flags: 0, alignment: 0
 		[FieldIndexAttribute(1)]
 		public float AngleOffset
 		{

@@ -6,9 +6,9 @@ using Sdk.Ebx;
 namespace Sdk.Ebx
 {
 	//  C# representation of the TypeInfo for Type BillboardTransformEntity
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "ExampleGameplayCommon")]
+	[EbxClassMetaAttribute(49, 4, 0, "ExampleGameplayCommon")]
 	[GuidAttribute("e7111cb6-6eee-729c-408e-2a93ac83aec0")]
-	[HashAttribute((int)-1540169286)]
+	[HashAttribute(-1540169286)]
 	public class BillboardTransformEntity : SpatialEntity
 	{
 		/// <summary>

@@ -6,9 +6,9 @@ using Sdk.Ebx;
 namespace Sdk.Ebx
 {
 	//  C# representation of the TypeInfo for Type BillboardTransformEntityData
-	[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)160, "ExampleGameplayShared")]
+	[EbxClassMetaAttribute(49, 16, 160, "ExampleGameplayShared")]
 	[GuidAttribute("eda36bf3-ceee-f137-a879-5dfc705b1b03")]
-	[HashAttribute((int)626174230)]
+	[HashAttribute(626174230)]
 	public class BillboardTransformEntityData : SpatialEntityData
 	{
 		/// <summary>
@@ -16,8 +16,8 @@ namespace Sdk.Ebx
 		/// therefore start at 160, right after it.
 		/// </summary>
 		protected LinearTransform _In = new LinearTransform();
-		[HashAttribute((int)-936973949)]
-		[EbxFieldMetaAttribute((ushort)16418, (uint)96, null, false, (ushort)0)] //field offset: 96, type category: Primitive, flags: 0, alignment: 16
+		[HashAttribute(-936973949)]
+		[EbxFieldMetaAttribute(16418, 96, null, false, 0)] //field offset: 96, type category: Primitive, flags: 0, alignment: 16
 		[FieldIndexAttribute(5)]
 		public LinearTransform In
 		{
@@ -30,8 +30,8 @@ namespace Sdk.Ebx
 		/// FieldIndex 2 to 4, and In carries 5.
 		/// </summary>
 		protected Realm _Realm;
-		[HashAttribute((int)1006414986)]
-		[EbxFieldMetaAttribute((ushort)16517, (uint)160, null, false, (ushort)0)] //field offset: 160, type category: Primitive, flags: 0, alignment: 0
+		[HashAttribute(1006414986)]
+		[EbxFieldMetaAttribute(16517, 160, null, false, 0)] //field offset: 160, type category: Primitive, flags: 0, alignment: 0
 		[FieldIndexAttribute(2)]
 		public Realm Realm
 		{
@@ -40,8 +40,8 @@ namespace Sdk.Ebx
 		}
 
 		protected BillboardTransformRotationAxis _RotationAxis;
-		[HashAttribute((int)-1714892129)]
-		[EbxFieldMetaAttribute((ushort)16517, (uint)164, null, false, (ushort)0)] //field offset: 164, type category: Primitive, flags: 0, alignment: 0
+		[HashAttribute(-1714892129)]
+		[EbxFieldMetaAttribute(16517, 164, null, false, 0)] //field offset: 164, type category: Primitive, flags: 0, alignment: 0
 		[FieldIndexAttribute(3)]
 		public BillboardTransformRotationAxis RotationAxis
 		{
@@ -54,8 +54,8 @@ namespace Sdk.Ebx
 		/// through this member.
 		/// </summary>
 		protected bool _IgnoreTranslation;
-		[HashAttribute((int)1015486599)]
-		[EbxFieldMetaAttribute((ushort)16547, (uint)168, null, false, (ushort)0)] //field offset: 168, type category: Primitive, flags: 0, alignment: 0
+		[HashAttribute(1015486599)]
+		[EbxFieldMetaAttribute(16547, 168, null, false, 0)] //field offset: 168, type category: Primitive, flags: 0, alignment: 0
 		[FieldIndexAttribute(4)]
 		public bool IgnoreTranslation
 		{

@@ -6,9 +6,9 @@ using Sdk.Ebx;
 namespace Sdk.Ebx
 {
 	//  C# representation of the TypeInfo for Type BindingBaseEntity
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "BindingEngine")]
+	[EbxClassMetaAttribute(49, 4, 0, "BindingEngine")]
 	[GuidAttribute("778086ce-086f-5ecd-298e-1c3eea3aead9")]
-	[HashAttribute((int)215858204)]
+	[HashAttribute(215858204)]
 	public class BindingBaseEntity : Entity
 	{
 		/// <summary>

@@ -6,17 +6,17 @@ using Sdk.Ebx;
 namespace Sdk.Ebx
 {
 	//  C# representation of the TypeInfo for Type BindingBaseEntityData
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "BindingEngineShared")]
+	[EbxClassMetaAttribute(49, 8, 24, "BindingEngineShared")]
 	[GuidAttribute("c55680ba-5ffd-7545-8881-f221be49b36a")]
-	[HashAttribute((int)-80201454)]
+	[HashAttribute(-80201454)]
 	public class BindingBaseEntityData : EntityData
 	{
 		/// <summary>
 		/// Realm starts at offset 32, after the EntityData members. FieldIndex starts at 1 here.
 		/// </summary>
 		protected Realm _Realm;
-		[HashAttribute((int)1006414986)]
-		[EbxFieldMetaAttribute((ushort)16517, (uint)32, null, false, (ushort)0)] //field offset: 32, type category: Primitive, flags: 0, alignment: 0
+		[HashAttribute(1006414986)]
+		[EbxFieldMetaAttribute(16517, 32, null, false, 0)] //field offset: 32, type category: Primitive, flags: 0, alignment: 0
 		[FieldIndexAttribute(1)]
 		public Realm Realm
 		{
@@ -29,8 +29,8 @@ namespace Sdk.Ebx
 		/// FieldIndex 3, after BindOnInit at 2.
 		/// </summary>
 		protected bool _Logging;
-		[HashAttribute((int)156160)]
-		[EbxFieldMetaAttribute((ushort)16547, (uint)36, null, false, (ushort)0)] //field offset: 36, type category: Primitive, flags: 0, alignment: 0
+		[HashAttribute(156160)]
+		[EbxFieldMetaAttribute(16547, 36, null, false, 0)] //field offset: 36, type category: Primitive, flags: 0, alignment: 0
 		[FieldIndexAttribute(3)]
 		public bool Logging
 		{
@@ -39,8 +39,8 @@ namespace Sdk.Ebx
 		}
 
 		protected bool _BindOnInit;
-		[HashAttribute((int)197907477)]
-		[EbxFieldMetaAttribute((ushort)16547, (uint)37, null, false, (ushort)0)] //field offset: 37, type category: Primitive, flags: 0, alignment: 0
+		[HashAttribute(197907477)]
+		[EbxFieldMetaAttribute(16547, 37, null, false, 0)] //field offset: 37, type category: Primitive, flags: 0, alignment: 0
 		[FieldIndexAttribute(2)]
 		public bool BindOnInit
 		{

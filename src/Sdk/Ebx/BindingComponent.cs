@@ -7,9 +7,9 @@ using Sdk.Ebx;
 namespace Sdk.Ebx
 {
 	//  C# representation of the TypeInfo for Type BindingComponent
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "BindingEngineShared")]
+	[EbxClassMetaAttribute(49, 8, 24, "BindingEngineShared")]
 	[GuidAttribute("164b9e79-a2b3-e852-e4b9-57872ab50269")]
-	[HashAttribute((int)-214610206)]
+	[HashAttribute(-214610206)]
 	public class BindingComponent : EcsComponent
 	{
 		/// <summary>
@@ -17,8 +17,8 @@ namespace Sdk.Ebx
 		/// not FieldIndex order, which runs 3, 0, 1, 2.
 		/// </summary>
 		protected System.Collections.Generic.List<CommandBindingDescriptionRuntime> _CommandBindingsRuntime = new System.Collections.Generic.List<CommandBindingDescriptionRuntime>();
-		[HashAttribute((int)-171254888)]
-		[EbxFieldMetaAttribute((ushort)68, (uint)24, typeof(CommandBindingDescriptionRuntime), true, (ushort)32)] //field offset: 24, type category: Array, flags: 0, alignment: 0
+		[HashAttribute(-171254888)]
+		[EbxFieldMetaAttribute(68, 24, typeof(CommandBindingDescriptionRuntime), true, 32)] //field offset: 24, type category: Array, flags: 0, alignment: 0
 		[FieldIndexAttribute(3)]
 		public System.Collections.Generic.List<CommandBindingDescriptionRuntime> CommandBindingsRuntime
 		{
@@ -30,8 +30,8 @@ namespace Sdk.Ebx
 		/// Bindings has FieldIndex 0 but sits at offset 32, second in layout.
 		/// </summary>
 		protected System.Collections.Generic.List<BindingDescription> _Bindings = new System.Collections.Generic.List<BindingDescription>();
-		[HashAttribute((int)-1138259488)]
-		[EbxFieldMetaAttribute((ushort)68, (uint)32, typeof(BindingDescription), true, (ushort)32)] //field offset: 32, type category: Array, flags: 0, alignment: 0
+		[HashAttribute(-1138259488)]
+		[EbxFieldMetaAttribute(68, 32, typeof(BindingDescription), true, 32)] //field offset: 32, type category: Array, flags: 0, alignment: 0
 		[FieldIndexAttribute(0)]
 		public System.Collections.Generic.List<BindingDescription> Bindings
 		{
@@ -43,8 +43,8 @@ namespace Sdk.Ebx
 		/// Each list starts empty rather than null. A setter can still replace it with null.
 		/// </summary>
 		protected System.Collections.Generic.List<CommandBindingDescription> _CommandBindings = new System.Collections.Generic.List<CommandBindingDescription>();
-		[HashAttribute((int)1733969429)]
-		[EbxFieldMetaAttribute((ushort)68, (uint)40, typeof(CommandBindingDescription), true, (ushort)32)] //field offset: 40, type category: Array, flags: 0, alignment: 0
+		[HashAttribute(1733969429)]
+		[EbxFieldMetaAttribute(68, 40, typeof(CommandBindingDescription), true, 32)] //field offset: 40, type category: Array, flags: 0, alignment: 0
 		[FieldIndexAttribute(1)]
 		public System.Collections.Generic.List<CommandBindingDescription> CommandBindings
 		{
@@ -56,8 +56,8 @@ namespace Sdk.Ebx
 		/// BindingsRuntime is the last array at offset 48, ending at byte 56.
 		/// </summary>
 		protected System.Collections.Generic.List<BindingDescriptionRuntime> _BindingsRuntime = new System.Collections.Generic.List<BindingDescriptionRuntime>();
-		[HashAttribute((int)1579012493)]
-		[EbxFieldMetaAttribute((ushort)68, (uint)48, typeof(BindingDescriptionRuntime), true, (ushort)32)] //field offset: 48, type category: Array, flags: 0, alignment: 0
+		[HashAttribute(1579012493)]
+		[EbxFieldMetaAttribute(68, 48, typeof(BindingDescriptionRuntime), true, 32)] //field offset: 48, type category: Array, flags: 0, alignment: 0
 		[FieldIndexAttribute(2)]
 		public System.Collections.Generic.List<BindingDescriptionRuntime> BindingsRuntime
 		{

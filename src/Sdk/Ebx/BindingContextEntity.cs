@@ -6,9 +6,9 @@ using Sdk.Ebx;
 namespace Sdk.Ebx
 {
 	//  C# representation of the TypeInfo for Type BindingContextEntity
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "BindingEngine")]
+	[EbxClassMetaAttribute(49, 4, 0, "BindingEngine")]
 	[GuidAttribute("6127d29f-ca4d-c28b-72c7-8999c7687b32")]
-	[HashAttribute((int)1597585598)]
+	[HashAttribute(1597585598)]
 	public class BindingContextEntity : Entity
 	{
 		/// <summary>

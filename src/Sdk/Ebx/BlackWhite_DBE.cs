@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// A two-way colour choice that follows the First/Max/Invalid pattern of the other _DBE enums.
     /// </summary>
-    [EbxClassMeta(unchecked((global::System.UInt16)(24709)), (global::System.Byte)(1), unchecked((global::System.UInt16)(4)), "FootballShared")]
+    [EbxClassMeta(24709, 1, 4, "FootballShared")]
     [Guid("38d256ba-10bf-ff0a-6de7-bf34df146a30")]
-    [HashAttribute(unchecked((int)(-172418549)))]
+    [HashAttribute(-172418549)]
     public enum BlackWhite_DBE : int
     {
         BlackWhite_White = 0,

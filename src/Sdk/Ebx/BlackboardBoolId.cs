@@ -1,9 +1,9 @@
 namespace Sdk.Ebx
 {
-    [EbxClassMeta(unchecked((global::System.UInt16)(24709)), (global::System.Byte)(8), unchecked((global::System.UInt16)(4)), "FootballShared")]
+    [EbxClassMeta(24709, 8, 4, "FootballShared")]
     [Guid("609bbd9c-c0ea-3515-b6e4-d12c958670bc")]
     [TypeInfoGuidAttribute("3515c0ea-e4b6-2cd1-9586-70bc0c33c333")]
-    [HashAttribute(unchecked((int)(-791060534)))]
+    [HashAttribute(-791060534)]
     public enum BlackboardBoolId : int
     {
         /// <summary>

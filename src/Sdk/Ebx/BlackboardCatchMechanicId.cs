@@ -1,9 +1,9 @@
 namespace Sdk.Ebx
 {
-    [EbxClassMeta(unchecked((global::System.UInt16)(24709)), (global::System.Byte)(8), unchecked((global::System.UInt16)(4)), "FootballShared")]
+    [EbxClassMeta(24709, 8, 4, "FootballShared")]
     [Guid("1c916db5-b00b-9e9f-c7ee-c93640d10455")]
     [TypeInfoGuidAttribute("9e9fb00b-eec7-36c9-40d1-0455803666dd")]
-    [HashAttribute(unchecked((int)(1412844027)))]
+    [HashAttribute(1412844027)]
     public enum BlackboardCatchMechanicId : int
     {
         /// <summary>

@@ -1,9 +1,9 @@
 namespace Sdk.Ebx
 {
-    [EbxClassMeta(unchecked((global::System.UInt16)(24709)), (global::System.Byte)(8), unchecked((global::System.UInt16)(4)), "FootballShared")]
+    [EbxClassMeta(24709, 8, 4, "FootballShared")]
     [Guid("a5f39ba6-cc4e-7fca-2692-e177ecd764f9")]
     [TypeInfoGuidAttribute("7fcacc4e-9226-77e1-ecd7-64f9eb8d0440")]
-    [HashAttribute(unchecked((int)(-781835248)))]
+    [HashAttribute(-781835248)]
     public enum BlackboardCatchTypeId : int
     {
         /// <summary>

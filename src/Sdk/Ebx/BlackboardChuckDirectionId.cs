@@ -1,9 +1,9 @@
 namespace Sdk.Ebx
 {
-    [EbxClassMeta(unchecked((global::System.UInt16)(24709)), (global::System.Byte)(8), unchecked((global::System.UInt16)(4)), "FootballShared")]
+    [EbxClassMeta(24709, 8, 4, "FootballShared")]
     [Guid("3acad5ec-a6f1-e335-25c4-2405ce4a7791")]
     [TypeInfoGuidAttribute("e335a6f1-c425-0524-ce4a-77917a651281")]
-    [HashAttribute(unchecked((int)(-1821094151)))]
+    [HashAttribute(-1821094151)]
     public enum BlackboardChuckDirectionId : int
     {
         /// <summary>

@@ -1,9 +1,9 @@
 namespace Sdk.Ebx
 {
-    [EbxClassMeta(unchecked((global::System.UInt16)(24709)), (global::System.Byte)(8), unchecked((global::System.UInt16)(4)), "FootballShared")]
+    [EbxClassMeta(24709, 8, 4, "FootballShared")]
     [Guid("616e32f1-0681-0106-0236-093d44bc913e")]
     [TypeInfoGuidAttribute("01060681-3602-3d09-44bc-913e376e1e57")]
-    [HashAttribute(unchecked((int)(1358222053)))]
+    [HashAttribute(1358222053)]
     public enum BlackboardDropFacingId : int
     {
         /// <summary>

@@ -1,9 +1,9 @@
 namespace Sdk.Ebx
 {
-    [EbxClassMeta(unchecked((global::System.UInt16)(24709)), (global::System.Byte)(8), unchecked((global::System.UInt16)(4)), "FootballShared")]
+    [EbxClassMeta(24709, 8, 4, "FootballShared")]
     [Guid("64b5f246-85a5-5d2e-2f73-169288ddc633")]
     [TypeInfoGuidAttribute("5d2e85a5-732f-9216-88dd-c6337b809c8e")]
-    [HashAttribute(unchecked((int)(611691836)))]
+    [HashAttribute(611691836)]
     public enum BlackboardFloatId : int
     {
         /// <summary>

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Unlike its blackboard neighbours, this enum uses Byte argument 1 and has no TypeInfoGuid.
     /// </summary>
-    [EbxClassMeta(unchecked((global::System.UInt16)(24709)), (global::System.Byte)(1), unchecked((global::System.UInt16)(4)), "FootballShared")]
+    [EbxClassMeta(24709, 1, 4, "FootballShared")]
     [Guid("412e6423-02ff-8ed5-dc85-83a8b82994d9")]
-    [HashAttribute(unchecked((int)(-2015018202)))]
+    [HashAttribute(-2015018202)]
     public enum BlackboardHighlightCoverageDisplayId : int
     {
         /// <summary>

@@ -1,9 +1,9 @@
 namespace Sdk.Ebx
 {
-    [EbxClassMeta(unchecked((global::System.UInt16)(24709)), (global::System.Byte)(8), unchecked((global::System.UInt16)(4)), "FootballShared")]
+    [EbxClassMeta(24709, 8, 4, "FootballShared")]
     [Guid("fe3beeb2-d01b-4590-3067-b67f5e499cbc")]
     [TypeInfoGuidAttribute("4590d01b-6730-7fb6-5e49-9cbceac82699")]
-    [HashAttribute(unchecked((int)(1741080111)))]
+    [HashAttribute(1741080111)]
     public enum BlackboardLeverageId : int
     {
         /// <summary>

@@ -1,9 +1,9 @@
 namespace Sdk.Ebx
 {
-    [EbxClassMeta(unchecked((global::System.UInt16)(24709)), (global::System.Byte)(8), unchecked((global::System.UInt16)(4)), "FootballShared")]
+    [EbxClassMeta(24709, 8, 4, "FootballShared")]
     [Guid("7d783f8a-7172-cd43-b646-7d8c16982c39")]
     [TypeInfoGuidAttribute("cd437172-46b6-8c7d-1698-2c393ea2fa5a")]
-    [HashAttribute(unchecked((int)(717250444)))]
+    [HashAttribute(717250444)]
     public enum BlackboardManCoverageStateId : int
     {
         /// <summary>

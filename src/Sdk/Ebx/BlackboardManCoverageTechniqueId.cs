@@ -1,9 +1,9 @@
 namespace Sdk.Ebx
 {
-    [EbxClassMeta(unchecked((global::System.UInt16)(24709)), (global::System.Byte)(8), unchecked((global::System.UInt16)(4)), "FootballShared")]
+    [EbxClassMeta(24709, 8, 4, "FootballShared")]
     [Guid("d14077e8-64b8-d216-f951-65e7e27c1a55")]
     [TypeInfoGuidAttribute("d21664b8-51f9-e765-e27c-1a5540449ee3")]
-    [HashAttribute(unchecked((int)(1156826061)))]
+    [HashAttribute(1156826061)]
     public enum BlackboardManCoverageTechniqueId : int
     {
         /// <summary>

@@ -1,9 +1,9 @@
 namespace Sdk.Ebx
 {
-    [EbxClassMeta(unchecked((global::System.UInt16)(24709)), (global::System.Byte)(8), unchecked((global::System.UInt16)(4)), "FootballShared")]
+    [EbxClassMeta(24709, 8, 4, "FootballShared")]
     [Guid("8aae9172-7ed9-9121-56fc-7f075b68f079")]
     [TypeInfoGuidAttribute("91217ed9-fc56-077f-5b68-f07980138279")]
-    [HashAttribute(unchecked((int)(773219124)))]
+    [HashAttribute(773219124)]
     public enum BlackboardPlayerId : int
     {
         /// <summary>

@@ -1,9 +1,9 @@
 namespace Sdk.Ebx
 {
-    [EbxClassMeta(unchecked((global::System.UInt16)(24709)), (global::System.Byte)(8), unchecked((global::System.UInt16)(4)), "FootballShared")]
+    [EbxClassMeta(24709, 8, 4, "FootballShared")]
     [Guid("9b23741c-21eb-1720-a64f-070bd08039a3")]
     [TypeInfoGuidAttribute("172021eb-4fa6-0b07-d080-39a3e295d034")]
-    [HashAttribute(unchecked((int)(583064014)))]
+    [HashAttribute(583064014)]
     public enum BlackboardReceiverId : int
     {
         /// <summary>

@@ -1,9 +1,9 @@
 namespace Sdk.Ebx
 {
-    [EbxClassMeta(unchecked((global::System.UInt16)(24709)), (global::System.Byte)(8), unchecked((global::System.UInt16)(4)), "FootballShared")]
+    [EbxClassMeta(24709, 8, 4, "FootballShared")]
     [Guid("37b47301-8621-0fa1-5648-2fab669676aa")]
     [TypeInfoGuidAttribute("0fa18621-4856-ab2f-6696-76aa3043af10")]
-    [HashAttribute(unchecked((int)(753558201)))]
+    [HashAttribute(753558201)]
     public enum BlackboardReceiverSide : int
     {
         /// <summary>

@@ -1,9 +1,9 @@
 namespace Sdk.Ebx
 {
-    [EbxClassMeta(unchecked((global::System.UInt16)(24709)), (global::System.Byte)(8), unchecked((global::System.UInt16)(4)), "FootballShared")]
+    [EbxClassMeta(24709, 8, 4, "FootballShared")]
     [Guid("8f3c1270-4c7c-de60-fed4-ff5c62a672f3")]
     [TypeInfoGuidAttribute("de604c7c-d4fe-5cff-62a6-72f3bcf1dac6")]
-    [HashAttribute(unchecked((int)(551584172)))]
+    [HashAttribute(551584172)]
     public enum BlackboardSimFaceId : int
     {
         /// <summary>

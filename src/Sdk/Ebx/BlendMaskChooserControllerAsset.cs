@@ -5,7 +5,7 @@ namespace Sdk.Ebx;
 /// offset plus its width must fit inside 40: ChooseEveryUpdate at 72 plus the later bool at 74 only
 /// fits if those two figures and the field offsets agree.
 /// </summary>
-[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "AnimationStateflow")]
+[EbxClassMetaAttribute(49, 8, 40, "AnimationStateflow")]
 [GuidAttribute("ff6ac7fe-d00b-21fb-c8d5-d92743ba049b")]
 [HashAttribute(-1771897420)]
 public class BlendMaskChooserControllerAsset : BlendMaskControllerAsset
@@ -15,7 +15,7 @@ public class BlendMaskChooserControllerAsset : BlendMaskControllerAsset
     /// first 40 bytes; each pointer takes 8, the enum and float 4, each bool 1.
     /// </summary>
     [HashAttribute(378093109)]
-    [EbxFieldMetaAttribute((ushort)68, 40u, typeof(ChooserEntryAsset), true, (ushort)48)]
+    [EbxFieldMetaAttribute(68, 40u, typeof(ChooserEntryAsset), true, 48)]
     [FieldIndexAttribute(1)]
     public System.Collections.Generic.List<PointerRef> Entries
     {
@@ -31,7 +31,7 @@ public class BlendMaskChooserControllerAsset : BlendMaskControllerAsset
     }
 
     [HashAttribute(485547572)]
-    [EbxFieldMetaAttribute((ushort)49, 48u, typeof(ChooserPolicyAsset), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 48u, typeof(ChooserPolicyAsset), false, 0)]
     [FieldIndexAttribute(2)]
     public PointerRef PolicyRef
     {
@@ -47,7 +47,7 @@ public class BlendMaskChooserControllerAsset : BlendMaskControllerAsset
     }
 
     [HashAttribute(7653135)]
-    [EbxFieldMetaAttribute((ushort)49, 56u, typeof(AntAsset), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 56u, typeof(AntAsset), false, 0)]
     [FieldIndexAttribute(3)]
     public PointerRef CurrentChoice
     {
@@ -63,7 +63,7 @@ public class BlendMaskChooserControllerAsset : BlendMaskControllerAsset
     }
 
     [HashAttribute(986523748)]
-    [EbxFieldMetaAttribute((ushort)16517, 64u, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16517, 64u, null, false, 0)]
     [FieldIndexAttribute(4)]
     public SeqCurveType BlendCurveType
     {
@@ -79,7 +79,7 @@ public class BlendMaskChooserControllerAsset : BlendMaskControllerAsset
     }
 
     [HashAttribute(-626600897)]
-    [EbxFieldMetaAttribute((ushort)16691, 68u, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 68u, null, false, 0)]
     [FieldIndexAttribute(5)]
     public float BlendDuration
     {
@@ -95,7 +95,7 @@ public class BlendMaskChooserControllerAsset : BlendMaskControllerAsset
     }
 
     [HashAttribute(-785909011)]
-    [EbxFieldMetaAttribute((ushort)16547, 72u, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16547, 72u, null, false, 0)]
     [FieldIndexAttribute(6)]
     public bool ChooseOnReset
     {
@@ -111,7 +111,7 @@ public class BlendMaskChooserControllerAsset : BlendMaskControllerAsset
     }
 
     [HashAttribute(1393291495)]
-    [EbxFieldMetaAttribute((ushort)16547, 73u, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16547, 73u, null, false, 0)]
     [FieldIndexAttribute(7)]
     public bool ChooseEveryUpdate
     {
@@ -127,7 +127,7 @@ public class BlendMaskChooserControllerAsset : BlendMaskControllerAsset
     }
 
     [HashAttribute(421470396)]
-    [EbxFieldMetaAttribute((ushort)16547, 74u, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16547, 74u, null, false, 0)]
     [FieldIndexAttribute(8)]
     public bool FreezeChoiceOnBlendOut
     {

@@ -3,13 +3,13 @@ namespace Sdk.Ebx;
 /// <summary>
 /// A value type of 8 bytes with 4-byte alignment: the float at offset 0 and the bool at offset 4.
 /// </summary>
-[EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "AnimationCommon")]
+[EbxClassMetaAttribute(16418, 4, 8, "AnimationCommon")]
 [GuidAttribute("fa09ae21-03df-cf58-c024-b8df67de053f")]
 [HashAttribute(2125700428)]
 public class BlendMaskListData
 {
     [HashAttribute(883009459)]
-    [EbxFieldMetaAttribute((ushort)16691, 0u, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 0u, null, false, 0)]
     [FieldIndexAttribute(0)]
     public float Value
     {
@@ -25,7 +25,7 @@ public class BlendMaskListData
     }
 
     [HashAttribute(1949116700)]
-    [EbxFieldMetaAttribute((ushort)16547, 4u, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16547, 4u, null, false, 0)]
     [FieldIndexAttribute(1)]
     public bool HasOwnValue
     {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Value type holding a blend node's name, field and range. Equality and hashing compare all
     /// five fields.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "FootballCharacterExtensionShared")]
+    [EbxClassMetaAttribute(34, 8, 24, "FootballCharacterExtensionShared")]
     [GuidAttribute("1bb851f4-635e-f96e-58da-299b09563a2b")]
     [HashAttribute(423370430)]
     public class BlendNodeResult
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         protected float _Value;
 
         [HashAttribute(-1087510229)]
-        [EbxFieldMetaAttribute((ushort)8307, 0u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 0u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public CString NodeName
         {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1613398896)]
-        [EbxFieldMetaAttribute((ushort)8307, 8u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 8u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString FieldName
         {
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
         /// order 16, 20, 24.
         /// </summary>
         [HashAttribute(-1268108717)]
-        [EbxFieldMetaAttribute((ushort)24883, 16u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 16u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(4)]
         public float MaximumValue
         {
@@ -65,7 +65,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-191726940)]
-        [EbxFieldMetaAttribute((ushort)24883, 20u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 20u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public float MinimumValue
         {
@@ -80,7 +80,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(154159519)]
-        [EbxFieldMetaAttribute((ushort)24883, 24u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 24u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public float Value
         {

@@ -5,13 +5,13 @@ namespace Sdk.Ebx;
 /// offset 20, ScaleAccumulationMode index 3 at offset 16, so ordering by index and by offset
 /// differ.
 /// </summary>
-[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "Rigging")]
+[EbxClassMetaAttribute(34, 8, 16, "Rigging")]
 [GuidAttribute("c24581b7-ea3e-5df1-eb01-eb7220c00e7b")]
 [HashAttribute(-1338761059)]
 public class BlendPoseState
 {
     [HashAttribute(1550980065)]
-    [EbxFieldMetaAttribute((ushort)68, 0u, typeof(Sqt), true, (ushort)26656)]
+    [EbxFieldMetaAttribute(68, 0u, typeof(Sqt), true, 26656)]
     [FieldIndexAttribute(0)]
     public System.Collections.Generic.List<Sqt> Transforms
     {
@@ -27,7 +27,7 @@ public class BlendPoseState
     }
 
     [HashAttribute(81818534)]
-    [EbxFieldMetaAttribute((ushort)68, 8u, null, true, (ushort)16627)]
+    [EbxFieldMetaAttribute(68, 8u, null, true, 16627)]
     [FieldIndexAttribute(1)]
     public System.Collections.Generic.List<int> JointIndices
     {
@@ -43,7 +43,7 @@ public class BlendPoseState
     }
 
     [HashAttribute(124630949)]
-    [EbxFieldMetaAttribute((ushort)16517, 16u, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16517, 16u, null, false, 0)]
     [FieldIndexAttribute(3)]
     public RigamateScaleAccumulationMode ScaleAccumulationMode
     {
@@ -59,7 +59,7 @@ public class BlendPoseState
     }
 
     [HashAttribute(782661721)]
-    [EbxFieldMetaAttribute((ushort)16517, 20u, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16517, 20u, null, false, 0)]
     [FieldIndexAttribute(2)]
     public RigamateRotationalAccumulationMode RotationalAccumulationMode
     {

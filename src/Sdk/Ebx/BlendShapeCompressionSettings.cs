@@ -2,7 +2,7 @@ using System.Reflection;
 
 namespace Sdk.Ebx;
 
-[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "Render")]
+[EbxClassMetaAttribute(49, 8, 8, "Render")]
 [GuidAttribute("047c101e-a6d1-970b-b5d0-daefce447efe")]
 [HashAttribute(1289313705)]
 public class BlendShapeCompressionSettings : DataContainer
@@ -13,7 +13,7 @@ public class BlendShapeCompressionSettings : DataContainer
     [IsTransientAttribute]
     [DisplayNameAttribute("Id")]
     [CategoryAttribute("Annotations")]
-    [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
     [FieldIndexAttribute(-2)]
     public CString __Id
     {

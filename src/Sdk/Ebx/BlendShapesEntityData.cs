@@ -4,13 +4,13 @@ namespace Sdk.Ebx;
 /// Fields begin at offset 32, after the inherited entity data; field indices 1 to 3 run in a
 /// different order from the declaration order.
 /// </summary>
-[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "ExampleGameplayShared")]
+[EbxClassMetaAttribute(49, 8, 40, "ExampleGameplayShared")]
 [GuidAttribute("f29ae7bb-ef45-bdab-ba1d-0ecd724dcf9f")]
 [HashAttribute(-311634800)]
 public class BlendShapesEntityData : EntityData
 {
     [HashAttribute(409477190)]
-    [EbxFieldMetaAttribute((ushort)68, 32u, typeof(ChannelEntry), true, (ushort)34)]
+    [EbxFieldMetaAttribute(68, 32u, typeof(ChannelEntry), true, 34)]
     [FieldIndexAttribute(3)]
     public System.Collections.Generic.List<ChannelEntry> AdditiveChannels
     {
@@ -26,7 +26,7 @@ public class BlendShapesEntityData : EntityData
     }
 
     [HashAttribute(1149272923)]
-    [EbxFieldMetaAttribute((ushort)34, 40u, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(34, 40u, null, false, 0)]
     [FieldIndexAttribute(1)]
     public AntRef DofSet
     {
@@ -42,7 +42,7 @@ public class BlendShapesEntityData : EntityData
     }
 
     [HashAttribute(1948708008)]
-    [EbxFieldMetaAttribute((ushort)68, 48u, typeof(ChannelEntry), true, (ushort)34)]
+    [EbxFieldMetaAttribute(68, 48u, typeof(ChannelEntry), true, 34)]
     [FieldIndexAttribute(2)]
     public System.Collections.Generic.List<ChannelEntry> OverrideChannels
     {

@@ -4,13 +4,13 @@ namespace Sdk.Ebx;
 /// OnMatchingBlendState (index 3) and OnDifferentBlendState (index 4) point to other camera
 /// controller data, giving one branch per outcome.
 /// </summary>
-[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "CamerasShared")]
+[EbxClassMetaAttribute(49, 8, 32, "CamerasShared")]
 [GuidAttribute("69c3deea-7485-0c75-b665-054d9a553772")]
 [HashAttribute(-414371577)]
 public class BlendStateConditionalCameraControllerData : CameraControllerData
 {
     [HashAttribute(1375264508)]
-    [EbxFieldMetaAttribute((ushort)49, 32u, typeof(CameraControllerData), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 32u, typeof(CameraControllerData), false, 0)]
     [FieldIndexAttribute(4)]
     public PointerRef OnDifferentBlendState
     {
@@ -26,7 +26,7 @@ public class BlendStateConditionalCameraControllerData : CameraControllerData
     }
 
     [HashAttribute(-825507690)]
-    [EbxFieldMetaAttribute((ushort)49, 40u, typeof(CameraControllerData), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 40u, typeof(CameraControllerData), false, 0)]
     [FieldIndexAttribute(3)]
     public PointerRef OnMatchingBlendState
     {
@@ -45,7 +45,7 @@ public class BlendStateConditionalCameraControllerData : CameraControllerData
     /// The two bools sit in adjacent bytes 48 and 49 within the 32-byte-after-base layout.
     /// </summary>
     [HashAttribute(-270843321)]
-    [EbxFieldMetaAttribute((ushort)16547, 48u, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16547, 48u, null, false, 0)]
     [FieldIndexAttribute(1)]
     public bool IfBlendIsFull
     {
@@ -61,7 +61,7 @@ public class BlendStateConditionalCameraControllerData : CameraControllerData
     }
 
     [HashAttribute(721811735)]
-    [EbxFieldMetaAttribute((ushort)16547, 49u, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16547, 49u, null, false, 0)]
     [FieldIndexAttribute(2)]
     public bool IfBlendIsFinished
     {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx;
 /// Behaviour-tree node data with two fields. The offsets in the field metadata put ReadWrite at 80
 /// and InputValue at 84.
 /// </summary>
-[EbxClassMeta(49, (byte)8, (ushort)56, "FootballShared")]
+[EbxClassMeta(49, 8, 56, "FootballShared")]
 [Guid("f3f32c69-8ada-034f-ecf1-251487146a94")]
 [TypeInfoGuid("034f8ada-f1ec-1425-8714-6a948a90dff0")]
 [Hash(-1654823215)]

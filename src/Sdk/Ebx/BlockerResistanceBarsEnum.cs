@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// 9 `EnumValues`; 8 unique `EnumValues`, 1 `duplicates`</summary>
     [EbxClassMeta(0x6085, 1, 4, "FootballPlayerIndicatorsShared")]
     [Guid("ac4568f9-69ab-af9d-c02a-a9a0acc4e5e3")]
-    [Hash((int)0x520A5962)]
+    [Hash(0x520A5962)]
     public enum BlockerResistanceBarsEnum : int {
         BlockerResistanceInvalid = -1,
         /// <summary>

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// 49 `EnumValues`; 49 unique `EnumValues`</summary>
     [EbxClassMeta(0x6085, 1, 4, "FootballGameplayShared")]
     [Guid("a120d68f-4072-0fa9-d0c2-828e0250bb2f")]
-    [Hash((int)0x7C7B4C64)]
+    [Hash(0x7C7B4C64)]
     public enum BlockingScheme : int {
         /// <summary>
         /// No member is 0, so a default or zeroed field matches no name. The members are listed out

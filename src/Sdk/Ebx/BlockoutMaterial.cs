@@ -4,13 +4,13 @@ namespace Sdk.Ebx;
 /// 16-byte alignment comes from the Vec4 at offset 0; the string follows at 16 and the bool at 24,
 /// giving size 32.
 /// </summary>
-[EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)32, "EcsBlockout")]
+[EbxClassMetaAttribute(34, 16, 32, "EcsBlockout")]
 [GuidAttribute("f71246c7-2b5a-f535-6bc5-15365b4ea11c")]
 [HashAttribute(-462456892)]
 public class BlockoutMaterial
 {
     [HashAttribute(-274670312)]
-    [EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
     [FieldIndexAttribute(1)]
     public Vec4 Color
     {
@@ -26,7 +26,7 @@ public class BlockoutMaterial
     }
 
     [HashAttribute(1311829619)]
-    [EbxFieldMetaAttribute((ushort)115, 16u, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(115, 16u, null, false, 0)]
     [FieldIndexAttribute(0)]
     public CString Name
     {
@@ -42,7 +42,7 @@ public class BlockoutMaterial
     }
 
     [HashAttribute(1787194466)]
-    [EbxFieldMetaAttribute((ushort)16547, 24u, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16547, 24u, null, false, 0)]
     [FieldIndexAttribute(2)]
     public bool IsLocked
     {

@@ -4,13 +4,13 @@ namespace Sdk.Ebx;
 /// Both pointers refer to value type description assets, one for per-vertex data and one for
 /// per-face data.
 /// </summary>
-[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "EcsBlockout")]
+[EbxClassMetaAttribute(49, 8, 24, "EcsBlockout")]
 [GuidAttribute("30417998-60e8-6cf7-fd72-f7110456f0ad")]
 [HashAttribute(-583294643)]
 public class BlockoutProceduralDataDefinitionAsset : Asset
 {
     [HashAttribute(1887671687)]
-    [EbxFieldMetaAttribute((ushort)49, 32u, typeof(ValueTypeInfoAsset), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 32u, typeof(ValueTypeInfoAsset), false, 0)]
     [FieldIndexAttribute(1)]
     public PointerRef VertexData
     {
@@ -26,7 +26,7 @@ public class BlockoutProceduralDataDefinitionAsset : Asset
     }
 
     [HashAttribute(-937728844)]
-    [EbxFieldMetaAttribute((ushort)49, 40u, typeof(ValueTypeInfoAsset), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 40u, typeof(ValueTypeInfoAsset), false, 0)]
     [FieldIndexAttribute(2)]
     public PointerRef FaceData
     {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx;
 /// Offsets run 32 to 68 in declaration order but field indices run 7, 6, 5, 1, 4, 2, 3, so
 /// serialization order follows the index attribute, not the member order.
 /// </summary>
-[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "TormetroGPAiPositioningShared")]
+[EbxClassMetaAttribute(49, 8, 48, "TormetroGPAiPositioningShared")]
 [GuidAttribute("1e5465a4-b9c4-dded-c004-9abda4dbec07")]
 [HashAttribute(-267830535)]
 public class BlueLockShiftData : Asset
@@ -14,7 +14,7 @@ public class BlueLockShiftData : Asset
     /// argument.
     /// </summary>
     [HashAttribute(-1537938988)]
-    [EbxFieldMetaAttribute((ushort)68, 32u, typeof(BluEdgeData), true, (ushort)32)]
+    [EbxFieldMetaAttribute(68, 32u, typeof(BluEdgeData), true, 32)]
     [FieldIndexAttribute(7)]
     public System.Collections.Generic.List<BluEdgeData> OutsideEdges
     {
@@ -30,7 +30,7 @@ public class BlueLockShiftData : Asset
     }
 
     [HashAttribute(-1036592973)]
-    [EbxFieldMetaAttribute((ushort)68, 40u, typeof(BluTriangleData), true, (ushort)32)]
+    [EbxFieldMetaAttribute(68, 40u, typeof(BluTriangleData), true, 32)]
     [FieldIndexAttribute(6)]
     public System.Collections.Generic.List<BluTriangleData> Triangles
     {
@@ -46,7 +46,7 @@ public class BlueLockShiftData : Asset
     }
 
     [HashAttribute(-1057688033)]
-    [EbxFieldMetaAttribute((ushort)68, 48u, typeof(BlueShiftKeyData), true, (ushort)16418)]
+    [EbxFieldMetaAttribute(68, 48u, typeof(BlueShiftKeyData), true, 16418)]
     [FieldIndexAttribute(5)]
     public System.Collections.Generic.List<BlueShiftKeyData> Keyframes
     {
@@ -65,7 +65,7 @@ public class BlueLockShiftData : Asset
     /// Lateral and vertical shift each take their own reference target, at offsets 56 and 64.
     /// </summary>
     [HashAttribute(-327924080)]
-    [EbxFieldMetaAttribute((ushort)16517, 56u, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16517, 56u, null, false, 0)]
     [FieldIndexAttribute(1)]
     public BlueLockShiftTarget ShiftLaterallyRelativeTo
     {
@@ -81,7 +81,7 @@ public class BlueLockShiftData : Asset
     }
 
     [HashAttribute(-1293491908)]
-    [EbxFieldMetaAttribute((ushort)16691, 60u, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 60u, null, false, 0)]
     [FieldIndexAttribute(4)]
     public float Flexibility
     {
@@ -97,7 +97,7 @@ public class BlueLockShiftData : Asset
     }
 
     [HashAttribute(635652655)]
-    [EbxFieldMetaAttribute((ushort)16517, 64u, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16517, 64u, null, false, 0)]
     [FieldIndexAttribute(2)]
     public BlueLockShiftTarget ShiftVerticallyRelativeTo
     {
@@ -113,7 +113,7 @@ public class BlueLockShiftData : Asset
     }
 
     [HashAttribute(944886856)]
-    [EbxFieldMetaAttribute((ushort)16691, 68u, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 68u, null, false, 0)]
     [FieldIndexAttribute(3)]
     public float ShapeSeparationInfluence
     {

@@ -3,13 +3,13 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Tasks at 40 and the two min/max pairs at 48 and 56 follow the Shift pointer at 32.
 /// </summary>
-[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "TormetroGPAiPositioningShared")]
+[EbxClassMetaAttribute(49, 8, 40, "TormetroGPAiPositioningShared")]
 [GuidAttribute("21726d6a-8da1-7824-a767-9644e62f84ec")]
 [HashAttribute(2093697563)]
 public class BlueLockTacticalRoleData : Asset
 {
     [HashAttribute(-683908358)]
-    [EbxFieldMetaAttribute((ushort)49, 32u, typeof(BlueLockShiftData), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 32u, typeof(BlueLockShiftData), false, 0)]
     [FieldIndexAttribute(4)]
     public PointerRef Shift
     {
@@ -28,7 +28,7 @@ public class BlueLockTacticalRoleData : Asset
     /// Each entry is an inline BlueLockTaskScoringData value, not a pointer.
     /// </summary>
     [HashAttribute(-748430139)]
-    [EbxFieldMetaAttribute((ushort)68, 40u, typeof(BlueLockTaskScoringData), true, (ushort)16418)]
+    [EbxFieldMetaAttribute(68, 40u, typeof(BlueLockTaskScoringData), true, 16418)]
     [FieldIndexAttribute(3)]
     public System.Collections.Generic.List<BlueLockTaskScoringData> Tasks
     {
@@ -44,7 +44,7 @@ public class BlueLockTacticalRoleData : Asset
     }
 
     [HashAttribute(-1796562640)]
-    [EbxFieldMetaAttribute((ushort)16418, 48u, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16418, 48u, null, false, 0)]
     [FieldIndexAttribute(1)]
     public BlueLockMinMax OffensiveWorkRate
     {
@@ -60,7 +60,7 @@ public class BlueLockTacticalRoleData : Asset
     }
 
     [HashAttribute(1614448612)]
-    [EbxFieldMetaAttribute((ushort)16418, 56u, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16418, 56u, null, false, 0)]
     [FieldIndexAttribute(2)]
     public BlueLockMinMax DefensiveWorkRate
     {

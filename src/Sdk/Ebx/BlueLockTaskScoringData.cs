@@ -3,13 +3,13 @@ namespace Sdk.Ebx;
 /// <summary>
 /// A 12-byte value: float at 0, enum at 4, bool at 8, padded to 4-byte alignment.
 /// </summary>
-[EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)12, "TormetroGPAiPositioningShared")]
+[EbxClassMetaAttribute(16418, 4, 12, "TormetroGPAiPositioningShared")]
 [GuidAttribute("80e737df-48e4-0dfa-9966-f638b39f1791")]
 [HashAttribute(1345028934)]
 public class BlueLockTaskScoringData
 {
     [HashAttribute(-776080449)]
-    [EbxFieldMetaAttribute((ushort)16691, 0u, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 0u, null, false, 0)]
     [FieldIndexAttribute(2)]
     public float ScoreAdjustment
     {
@@ -25,7 +25,7 @@ public class BlueLockTaskScoringData
     }
 
     [HashAttribute(341666052)]
-    [EbxFieldMetaAttribute((ushort)16517, 4u, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16517, 4u, null, false, 0)]
     [FieldIndexAttribute(0)]
     public BlueLockTaskRuntimeEnum Task
     {
@@ -41,7 +41,7 @@ public class BlueLockTaskScoringData
     }
 
     [HashAttribute(-1377775483)]
-    [EbxFieldMetaAttribute((ushort)16547, 8u, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16547, 8u, null, false, 0)]
     [FieldIndexAttribute(1)]
     public bool Enabled
     {

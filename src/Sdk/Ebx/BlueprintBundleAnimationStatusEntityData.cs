@@ -3,13 +3,13 @@ namespace Sdk.Ebx;
 /// <summary>
 /// StreamRealm at offset 40 follows the bundle name string at 32.
 /// </summary>
-[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "ExampleGameplayShared")]
+[EbxClassMetaAttribute(49, 8, 24, "ExampleGameplayShared")]
 [GuidAttribute("0a46c358-0019-0a12-8cc8-4f89b8151a8c")]
 [HashAttribute(-1799302241)]
 public class BlueprintBundleAnimationStatusEntityData : EntityData
 {
     [HashAttribute(-755661148)]
-    [EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(115, 32u, null, false, 0)]
     [FieldIndexAttribute(2)]
     public CString BundleName
     {
@@ -25,7 +25,7 @@ public class BlueprintBundleAnimationStatusEntityData : EntityData
     }
 
     [HashAttribute(71424311)]
-    [EbxFieldMetaAttribute((ushort)16517, 40u, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16517, 40u, null, false, 0)]
     [FieldIndexAttribute(1)]
     public StreamRealm StreamRealm
     {

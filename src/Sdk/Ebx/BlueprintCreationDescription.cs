@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Asset that ties a creation blueprint, visual data and a character blueprint together by
     /// pointer reference.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "FootballCharacterExtensionShared")]
+    [EbxClassMetaAttribute(34, 8, 32, "FootballCharacterExtensionShared")]
     [GuidAttribute("2921a4be-7cfd-a69c-d4d1-069b50baf103")]
     [HashAttribute(1103143701)]
     public class BlueprintCreationDescription : global::Sdk.Ebx.Asset
@@ -18,7 +18,7 @@ namespace Sdk.Ebx
         /// VisualData to any Asset.
         /// </summary>
         [HashAttribute(-542080657)]
-        [EbxFieldMetaAttribute((ushort)49, 32u, typeof(Sdk.Ebx.CreationBlueprint), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 32u, typeof(Sdk.Ebx.CreationBlueprint), false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef CreationBlueprint
         {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1919573496)]
-        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(global::Sdk.Ebx.Asset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 40u, typeof(global::Sdk.Ebx.Asset), false, 0)]
         [FieldIndexAttribute(1)]
         public PointerRef VisualData
         {
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(466162369)]
-        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(Sdk.Ebx.ObjectBlueprint), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 48u, typeof(Sdk.Ebx.ObjectBlueprint), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef CharacterBlueprint
         {

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
 	/// The Hash and both Guids identify this type in stored data, so keep them unchanged when
 	/// editing members.
 	/// </summary>
-	[EbxClassMeta((ushort)24709, (byte)8, (ushort)4, "AnimationPhysics")]
+	[EbxClassMeta(24709, 8, 4, "AnimationPhysics")]
 	[Guid("51b00548-096b-49e8-ecda-bbb669daa4dc")]
 	[TypeInfoGuid("49e8096b-daec-b6bb-69da-a4dc104828cc")]
 	[Hash(573504060)]

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Pairs a body type with its list of attribute weights.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "FootballShared")]
+    [EbxClassMetaAttribute(34, 8, 8, "FootballShared")]
     [GuidAttribute("651ce181-2aa0-e642-7618-e97ac93c8a27")]
     [HashAttribute(-1264493786)]
     public class BodyTypeAttributeWeights
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
         protected Sdk.Ebx.AvatarBodyType _BodyType;
 
         [HashAttribute(-2062974658)]
-        [EbxFieldMetaAttribute((ushort)68, 0u, typeof(Sdk.Ebx.AttributeWeights), true, (ushort)16418)]
+        [EbxFieldMetaAttribute(68, 0u, typeof(Sdk.Ebx.AttributeWeights), true, 16418)]
         [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.AttributeWeights> AttributeWeights
         {
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-65796468)]
-        [EbxFieldMetaAttribute((ushort)24709, 8u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 8u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public Sdk.Ebx.AvatarBodyType BodyType
         {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Pairs a body type with its list of ratings.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "FootballShared")]
+    [EbxClassMetaAttribute(34, 8, 8, "FootballShared")]
     [GuidAttribute("d81c942b-cf06-92e5-a473-555317bd3412")]
     [HashAttribute(-1806799093)]
     public class BodyTypeRatings
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
         protected Sdk.Ebx.AvatarBodyType _BodyType;
 
         [HashAttribute(-1281470380)]
-        [EbxFieldMetaAttribute((ushort)68, 0u, typeof(Sdk.Ebx.Rating), true, (ushort)34)]
+        [EbxFieldMetaAttribute(68, 0u, typeof(Sdk.Ebx.Rating), true, 34)]
         [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.Rating> Ratings
         {
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-65796468)]
-        [EbxFieldMetaAttribute((ushort)24709, 8u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 8u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public Sdk.Ebx.AvatarBodyType BodyType
         {

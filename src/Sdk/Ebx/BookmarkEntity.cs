@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Runtime entity with no fields of its own; its configuration lives in BookmarkEntityData.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Football")]
+    [EbxClassMetaAttribute(49, 4, 0, "Football")]
     [GuidAttribute("def97c26-0ca8-adf5-5efb-9fff9829bc24")]
     [HashAttribute(528594443)]
     public class BookmarkEntity : global::Sdk.Ebx.Entity

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Settings for a bookmark entity. All four flags default to false.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "FootballShared")]
     [GuidAttribute("26c4ec5a-f559-95ee-2318-90ef4bb174f2")]
     [HashAttribute(1571256450)]
     public class BookmarkEntityData : global::Sdk.Ebx.EntityData
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         protected bool _FbBookmark = false;
 
         [HashAttribute(-1800873267)]
-        [EbxFieldMetaAttribute((ushort)8307, 32u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 32u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString BookmarkName
         {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
         /// them Memory, FbBookmark, DumpMeshes, DumpTextures.
         /// </summary>
         [HashAttribute(-1694096596)]
-        [EbxFieldMetaAttribute((ushort)24739, 40u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 40u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(5)]
         public bool DumpTextures
         {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1127037482)]
-        [EbxFieldMetaAttribute((ushort)24739, 41u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 41u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(4)]
         public bool DumpMeshes
         {
@@ -64,7 +64,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-808019265)]
-        [EbxFieldMetaAttribute((ushort)24739, 42u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 42u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool Memory
         {
@@ -79,7 +79,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(106044317)]
-        [EbxFieldMetaAttribute((ushort)24739, 43u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 43u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool FbBookmark
         {

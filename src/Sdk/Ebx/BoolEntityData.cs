@@ -18,7 +18,7 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Realm is an enum-kind field at 0x20, ahead of the two one-byte flags.
 		/// </summary>
-		[Hash(1006414986), EbxFieldMeta((ushort)0x4085+0, 0x20+0, null, false, 0x0), FieldIndex(1)]
+		[Hash(1006414986), EbxFieldMeta(0x4085+0, 0x20+0, null, false, 0x0), FieldIndex(1)]
 		public Realm Realm {
 			get { 
 				return _Realm;
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[Hash(-936973949), EbxFieldMeta((ushort)0x40A3+0, 0x24+0, null, false, 0x0), FieldIndex(3)]
+		[Hash(-936973949), EbxFieldMeta(0x40A3+0, 0x24+0, null, false, 0x0), FieldIndex(3)]
 		public Boolean In {
 			get { 
 				return _In;
@@ -38,7 +38,7 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[Hash(-1191034173), EbxFieldMeta((ushort)0x40A3+0, 0x25+0, null, false, 0x0), FieldIndex(2)]
+		[Hash(-1191034173), EbxFieldMeta(0x40A3+0, 0x25+0, null, false, 0x0), FieldIndex(2)]
 		public Boolean DefaultValue {
 			get { 
 				return _DefaultValue;

@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
 		protected PointerRef _BoolAsset;
 		protected Boolean _BoolValue;
 #region properties
-		[Hash(-556887524), EbxFieldMeta((ushort)0x31+0, 0x60+0, typeof(AntAsset), false, 0x0), FieldIndex(10)]
+		[Hash(-556887524), EbxFieldMeta(0x31+0, 0x60+0, typeof(AntAsset), false, 0x0), FieldIndex(10)]
 		public PointerRef BoolAsset {
 			get { 
 				return _BoolAsset;
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[Hash(-726742187), EbxFieldMeta((ushort)0x40A3+0, 0x68+0, null, false, 0x0), FieldIndex(11)]
+		[Hash(-726742187), EbxFieldMeta(0x40A3+0, 0x68+0, null, false, 0x0), FieldIndex(11)]
 		public Boolean BoolValue {
 			get { 
 				return _BoolValue;

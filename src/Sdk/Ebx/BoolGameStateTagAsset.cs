@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
 		protected BoolMode _Mode;
 		protected Boolean _Value;
 #region properties
-		[Hash(-742115394), EbxFieldMeta((ushort)0x4085+0, 0x50+0, null, false, 0x0), FieldIndex(8)]
+		[Hash(-742115394), EbxFieldMeta(0x4085+0, 0x50+0, null, false, 0x0), FieldIndex(8)]
 		public BoolMode Mode {
 			get { 
 				return _Mode;
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[Hash(883009459), EbxFieldMeta((ushort)0x40A3+0, 0x54+0, null, false, 0x0), FieldIndex(9)]
+		[Hash(883009459), EbxFieldMeta(0x40A3+0, 0x54+0, null, false, 0x0), FieldIndex(9)]
 		public Boolean Value {
 			get { 
 				return _Value;

@@ -20,7 +20,7 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Expected to reference an IntegerProvider, per the type in the metadata.
 		/// </summary>
-		[Hash(-2074112643), EbxFieldMeta((ushort)0x31+0, 0x18+0, typeof(IntegerProvider), false, 0x0), FieldIndex(5)]
+		[Hash(-2074112643), EbxFieldMeta(0x31+0, 0x18+0, typeof(IntegerProvider), false, 0x0), FieldIndex(5)]
 		public PointerRef IndexProvider {
 			get { 
 				return _IndexProvider;
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// CString field with its own type code, stored at 0x20 between the two references.
 		/// </summary>
-		[Hash(1611738118), EbxFieldMeta((ushort)0x73+0, 0x20+0, null, false, 0x0), FieldIndex(4)]
+		[Hash(1611738118), EbxFieldMeta(0x73+0, 0x20+0, null, false, 0x0), FieldIndex(4)]
 		public CString Property {
 			get { 
 				return _Property;
@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// No target type is given in the metadata, so the reference is untyped here.
 		/// </summary>
-		[Hash(1978955687), EbxFieldMeta((ushort)0x31+0, 0x28+0, null, false, 0x0), FieldIndex(3)]
+		[Hash(1978955687), EbxFieldMeta(0x31+0, 0x28+0, null, false, 0x0), FieldIndex(3)]
 		public PointerRef DataContainerProvider {
 			get { 
 				return _DataContainerProvider;
@@ -60,7 +60,7 @@ namespace Sdk.Ebx {
 		/// Three 32-bit hashes kept beside the Property name; if Property changes, these stay as
 		/// they were unless they are set again.
 		/// </summary>
-		[Hash(607372214), EbxFieldMeta((ushort)0x4103+0, 0x30+0, null, false, 0x0), FieldIndex(2)]
+		[Hash(607372214), EbxFieldMeta(0x4103+0, 0x30+0, null, false, 0x0), FieldIndex(2)]
 		public UInt32 DataContainerTypePropertyHash {
 			get { 
 				return _DataContainerTypePropertyHash;
@@ -70,7 +70,7 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[Hash(-1438562614), EbxFieldMeta((ushort)0x4103+0, 0x34+0, null, false, 0x0), FieldIndex(0)]
+		[Hash(-1438562614), EbxFieldMeta(0x4103+0, 0x34+0, null, false, 0x0), FieldIndex(0)]
 		public UInt32 PropertyReflectionHash {
 			get { 
 				return _PropertyReflectionHash;
@@ -80,7 +80,7 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[Hash(-1215943353), EbxFieldMeta((ushort)0x4103+0, 0x38+0, null, false, 0x0), FieldIndex(1)]
+		[Hash(-1215943353), EbxFieldMeta(0x4103+0, 0x38+0, null, false, 0x0), FieldIndex(1)]
 		public UInt32 DataContainerTypeReflectionHash {
 			get { 
 				return _DataContainerTypeReflectionHash;

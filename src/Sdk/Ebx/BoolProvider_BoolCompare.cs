@@ -3,7 +3,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Data provider that compares two bool providers using the chosen comparison type.
 /// </summary>
-[EbxClassMeta(49, (byte)8, (ushort)24, "DataProviders")]
+[EbxClassMeta(49, 8, 24, "DataProviders")]
 [Guid("70d0ca3b-45a8-d02c-cdd7-8502b14ba284")]
 [TypeInfoGuid("d02c45a8-d7cd-0285-b14b-a2846f052bde")]
 [Hash(984129226)]

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Bool provider configured by a character reference and the state to test.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "DataProviders")]
+    [EbxClassMetaAttribute(49, 8, 16, "DataProviders")]
     [GuidAttribute("f910108b-2de4-f3ed-a5b8-c1f6077bb352")]
     [HashAttribute(-985330464)]
     public class BoolProvider_CharacterPhysicsState : global::Sdk.Ebx.BoolProvider
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         /// the 8-byte reference.
         /// </summary>
         [HashAttribute(-793198201)]
-        [EbxFieldMetaAttribute((ushort)49, 24u, typeof(global::Sdk.Ebx.EntityProvider), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 24u, typeof(global::Sdk.Ebx.EntityProvider), false, 0)]
         [FieldIndexAttribute(0)]
         public PointerRef Character
         {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-703272824)]
-        [EbxFieldMetaAttribute((ushort)24709, 32u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 32u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public Sdk.Ebx.CharacterStateType State
         {

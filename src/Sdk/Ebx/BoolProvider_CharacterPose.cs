@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Bool provider configured by a character reference and the pose to test.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "DataProviders")]
+    [EbxClassMetaAttribute(49, 8, 16, "DataProviders")]
     [GuidAttribute("cdacf0b5-ec24-5a3f-7579-94f55b425eb5")]
     [HashAttribute(468390517)]
     public class BoolProvider_CharacterPose : global::Sdk.Ebx.BoolProvider
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         /// physics-state provider.
         /// </summary>
         [HashAttribute(-793198201)]
-        [EbxFieldMetaAttribute((ushort)49, 24u, typeof(global::Sdk.Ebx.EntityProvider), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 24u, typeof(global::Sdk.Ebx.EntityProvider), false, 0)]
         [FieldIndexAttribute(0)]
         public PointerRef Character
         {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(88425362)]
-        [EbxFieldMetaAttribute((ushort)24709, 32u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 32u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public Sdk.Ebx.CharacterPoseType Pose
         {

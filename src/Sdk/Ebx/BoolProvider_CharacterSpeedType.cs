@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 	/// existing data means.
 	/// </summary>
 	[GuidAttribute("fa60c255-2a1c-c685-e2aa-611e175fcc45")]
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "DataProviders")]
+	[EbxClassMetaAttribute(16517, 4, 4, "DataProviders")]
 	[HashAttribute(-1416876052)]
 	public enum BoolProvider_CharacterSpeedType : int
 	{

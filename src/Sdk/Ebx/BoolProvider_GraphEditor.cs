@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
 	public class BoolProvider_GraphEditor : BoolProvider {
 		protected PointerRef _Data;
 #region properties
-		[Hash(-648855821), EbxFieldMeta((ushort)0x31+0, 0x18+0, typeof(DataProviderGraphEditorData), false, 0x0), FieldIndex(0)]
+		[Hash(-648855821), EbxFieldMeta(0x31+0, 0x18+0, typeof(DataProviderGraphEditorData), false, 0x0), FieldIndex(0)]
 		public PointerRef Data {
 			get { 
 				return _Data;

@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Param1 and Param2 are references to IntegerProvider at 0x18 and 0x20.
 		/// </summary>
-		[Hash(-326108930), EbxFieldMeta((ushort)0x31+0, 0x18+0, typeof(IntegerProvider), false, 0x0), FieldIndex(0)]
+		[Hash(-326108930), EbxFieldMeta(0x31+0, 0x18+0, typeof(IntegerProvider), false, 0x0), FieldIndex(0)]
 		public PointerRef Param1 {
 			get { 
 				return _Param1;
@@ -26,7 +26,7 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[Hash(-1287336112), EbxFieldMeta((ushort)0x31+0, 0x20+0, typeof(IntegerProvider), false, 0x0), FieldIndex(1)]
+		[Hash(-1287336112), EbxFieldMeta(0x31+0, 0x20+0, typeof(IntegerProvider), false, 0x0), FieldIndex(1)]
 		public PointerRef Param2 {
 			get { 
 				return _Param2;
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Enum-kind field at 0x28 that selects the comparison.
 		/// </summary>
-		[Hash(2117821745), EbxFieldMeta((ushort)0x4085+0, 0x28+0, null, false, 0x0), FieldIndex(2)]
+		[Hash(2117821745), EbxFieldMeta(0x4085+0, 0x28+0, null, false, 0x0), FieldIndex(2)]
 		public IntegerCompareEnum ComparisonType {
 			get { 
 				return _ComparisonType;

@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
 	public class BoolProvider_Not : BoolProvider {
 		protected PointerRef _Param;
 #region properties
-		[Hash(1596751512), EbxFieldMeta((ushort)0x31+0, 0x18+0, typeof(BoolProvider), false, 0x0), FieldIndex(0)]
+		[Hash(1596751512), EbxFieldMeta(0x31+0, 0x18+0, typeof(BoolProvider), false, 0x0), FieldIndex(0)]
 		public PointerRef Param {
 			get { 
 				return _Param;

@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Array field of references; the count and order come from the list itself.
 		/// </summary>
-		[Hash(1213808624), EbxFieldMeta((ushort)0x44+0, 0x18+0, typeof(BoolProvider), true, 0x30), FieldIndex(0)]
+		[Hash(1213808624), EbxFieldMeta(0x44+0, 0x18+0, typeof(BoolProvider), true, 0x30), FieldIndex(0)]
 		public List<PointerRef> Params {
 			get { 
 				return _Params;

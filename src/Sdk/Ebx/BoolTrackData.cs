@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Timeline track that holds boolean keyframes plus the values used before the first keyframe
     /// and after the last one.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)64, "Timeline")]
+    [EbxClassMetaAttribute(48, 8, 64, "Timeline")]
     [GuidAttribute("ec6d55d5-7a1d-59bc-6fd2-40eec8a97a9f")]
     [TypeInfoGuidAttribute("59bc7a1d-d26f-ee40-c8a9-7a9f429a029e")]
     [HashAttribute(-553256277)]
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         /// is 15 at 97, and PostTimelineValue is 16 at 96.
         /// </summary>
         [HashAttribute(-1057688033)]
-        [EbxFieldMetaAttribute((ushort)68, 88u, typeof(global::Sdk.Ebx.BoolKeyframe), true, (ushort)16416)]
+        [EbxFieldMetaAttribute(68, 88u, typeof(global::Sdk.Ebx.BoolKeyframe), true, 16416)]
         [FieldIndexAttribute(14)]
         public System.Collections.Generic.List<global::Sdk.Ebx.BoolKeyframe> Keyframes
         {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
         /// Shares an 8-byte slot with DefaultValue: offset 96 here and 97 there, one byte per bool.
         /// </summary>
         [HashAttribute(1626644238)]
-        [EbxFieldMetaAttribute((ushort)16547, 96u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 96u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(16)]
         public bool PostTimelineValue
         {
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1191034173)]
-        [EbxFieldMetaAttribute((ushort)16547, 97u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 97u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(15)]
         public bool DefaultValue
         {

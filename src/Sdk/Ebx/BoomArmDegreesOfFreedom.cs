@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Stored as an int, so the number of each member has to stay fixed.
 	/// </summary>
 	[GuidAttribute("13482364-cbb4-1557-38b9-f56f8ef89396")]
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "CamerasShared")]
+	[EbxClassMetaAttribute(16517, 4, 4, "CamerasShared")]
 	[HashAttribute(1163384632)]
 	public enum BoomArmDegreesOfFreedom : int
 	{

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Stored as an int in the asset data.
 	/// </summary>
 	[GuidAttribute("39056491-49f8-94fe-c08d-2bc9986fb844")]
-	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "TormetroBroadcastingShared")]
+	[EbxClassMetaAttribute(24704, 8, 4, "TormetroBroadcastingShared")]
 	[HashAttribute(-1888502870)]
 	[TypeInfoGuidAttribute("94fe49f8-8dc0-c92b-986f-b844bd336778")]
 	public enum BootflowState : int

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Runtime entity that declares no data fields.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Football")]
+    [EbxClassMetaAttribute(49, 4, 0, "Football")]
     [GuidAttribute("08f073ff-d059-d92d-d38c-0f46b40faca5")]
     [HashAttribute(-894516571)]
     public class BotStateEntity : global::Sdk.Ebx.Entity

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Telemetry event that records a bought item by its integer id.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "TORMETROGameShared")]
+    [EbxClassMetaAttribute(48, 8, 16, "TORMETROGameShared")]
     [GuidAttribute("8e6a4d67-f520-15ff-d6f2-28dbd671dea5")]
     [TypeInfoGuidAttribute("15fff520-f2d6-db28-d671-dea59b210f67")]
     [HashAttribute(-1358626287)]
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         /// The only field; it sits at offset 24, after the base event data.
         /// </summary>
         [HashAttribute(594906902)]
-        [EbxFieldMetaAttribute((ushort)16627, 24u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 24u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public int item_id
         {

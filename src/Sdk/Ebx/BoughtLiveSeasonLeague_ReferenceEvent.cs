@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Telemetry event that records a bought live season league by its integer id.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "TORMETROGameShared")]
+    [EbxClassMetaAttribute(48, 8, 16, "TORMETROGameShared")]
     [GuidAttribute("4cfa7cd6-348f-1aa7-461c-488378faaef3")]
     [TypeInfoGuidAttribute("1aa7348f-1c46-8348-78fa-aef34fd54200")]
     [HashAttribute(640926929)]
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         /// Stored at offset 24, the same slot the other bought-item events use.
         /// </summary>
         [HashAttribute(-1597597721)]
-        [EbxFieldMetaAttribute((ushort)16627, 24u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 24u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public int league_id
         {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Telemetry event that records a season ticket purchase by its duration.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "TORMETROGameShared")]
+    [EbxClassMetaAttribute(48, 8, 16, "TORMETROGameShared")]
     [GuidAttribute("135d9237-9bd3-76a6-489b-63af188a93db")]
     [TypeInfoGuidAttribute("76a69bd3-9b48-af63-188a-93db3e3e3f61")]
     [HashAttribute(-750666505)]
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         /// A plain int at offset 24; the unit is not given by this type.
         /// </summary>
         [HashAttribute(255643120)]
-        [EbxFieldMetaAttribute((ushort)16627, 24u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 24u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public int duration
         {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Value type holding a list of float boundary values; it is embedded by BoundariesVector.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)8, "AnimationMotionSynthesis")]
+    [EbxClassMetaAttribute(32, 8, 8, "AnimationMotionSynthesis")]
     [GuidAttribute("a98aff6c-7e7d-ea0f-882e-2dfa318b08a3")]
     [TypeInfoGuidAttribute("ea0f7e7d-2e88-fa2d-318b-08a32a1b778a")]
     [HashAttribute(350839134)]
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         /// Offset 0, because the list is this struct's only member.
         /// </summary>
         [HashAttribute(-1993161060)]
-        [EbxFieldMetaAttribute((ushort)68, 0u, (global::System.Type)null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 0u, (global::System.Type)null, true, 16691)]
         [FieldIndexAttribute(0)]
         public System.Collections.Generic.List<float> Values
         {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Holds one Boundaries entry per element, each with its own list of floats.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)8, "AnimationMotionSynthesis")]
+    [EbxClassMetaAttribute(32, 8, 8, "AnimationMotionSynthesis")]
     [GuidAttribute("df87a71a-c750-5350-a929-ba569422dff3")]
     [TypeInfoGuidAttribute("5350c750-29a9-56ba-9422-dff3466fef1d")]
     [HashAttribute(-477280237)]
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         /// The element size of 32 matches the size given in the Boundaries class meta.
         /// </summary>
         [HashAttribute(350839134)]
-        [EbxFieldMetaAttribute((ushort)68, 0u, typeof(global::Sdk.Ebx.Boundaries), true, (ushort)32)]
+        [EbxFieldMetaAttribute(68, 0u, typeof(global::Sdk.Ebx.Boundaries), true, 32)]
         [FieldIndexAttribute(0)]
         public System.Collections.Generic.List<global::Sdk.Ebx.Boundaries> Boundaries
         {

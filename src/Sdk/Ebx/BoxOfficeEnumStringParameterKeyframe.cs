@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "IgniteAudioShared")]
+	[EbxClassMetaAttribute(34, 8, 8, "IgniteAudioShared")]
 	[GuidAttribute("5e216dd1-ba13-3982-2043-9183f42961a0")]
 	[HashAttribute(-330860245)]
 	public class BoxOfficeEnumStringParameterKeyframe
@@ -9,12 +9,12 @@ namespace Sdk.Ebx
 		protected float _Time;
 
 		[HashAttribute(883009459)]
-		[EbxFieldMetaAttribute((ushort)115, 0u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 0u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public CString Value { get => _Value; set => _Value = value; }
 
 		[HashAttribute(-147690574)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)8, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 8, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public float Time { get => _Time; set => _Time = value; }
 

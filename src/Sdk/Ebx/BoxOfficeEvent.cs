@@ -3,7 +3,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// This audio event record carries only an instance guid.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "IgniteAudio")]
+	[EbxClassMetaAttribute(49, 4, 0, "IgniteAudio")]
 	[GuidAttribute("ec5cf42f-2a8a-f0a9-aeb5-67f2961a8de2")]
 	[HashAttribute(-1666250100)]
 	public class BoxOfficeEvent
@@ -19,7 +19,7 @@ namespace Sdk.Ebx
 		[DisplayNameAttribute("Guid")]
 		[CategoryAttribute("Annotations")]
 		[EditorAttribute("Struct")]
-		[EbxFieldMetaAttribute((ushort)24918, (uint)1, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24918, 1, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(-1)]
 		public AssetClassGuid __InstanceGuid => __Guid;
 

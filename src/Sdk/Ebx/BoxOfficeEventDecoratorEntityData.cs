@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Entity that lists the event system descriptions it decorates.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "IgniteAudioShared")]
+    [EbxClassMetaAttribute(48, 8, 24, "IgniteAudioShared")]
     [GuidAttribute("66551487-f754-aac7-7988-e2723c5e4189")]
     [TypeInfoGuidAttribute("aac7f754-8879-72e2-3c5e-4189e87fdfb3")]
     [HashAttribute(116246871)]
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
         /// element type code.
         /// </summary>
         [HashAttribute(-849840929)]
-        [EbxFieldMetaAttribute((ushort)68, 32u, typeof(global::Sdk.Ebx.BoxOfficeEventSystemDescription), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 32u, typeof(global::Sdk.Ebx.BoxOfficeEventSystemDescription), true, 48)]
         [FieldIndexAttribute(1)]
         public System.Collections.Generic.List<PointerRef> BoxOfficeEventSystemSet
         {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Describes one event in an event system: its name, ids, parameters and global event type.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "IgniteAudioShared")]
+    [EbxClassMetaAttribute(48, 8, 48, "IgniteAudioShared")]
     [GuidAttribute("74d1867f-5663-1004-ab91-4e9fb33a87b2")]
     [TypeInfoGuidAttribute("10045663-91ab-9f4e-b33a-87b259bff33d")]
     [HashAttribute(-1018681325)]
@@ -18,7 +18,7 @@ namespace Sdk.Ebx
 		[IsTransientAttribute()]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute((ushort)8310, 8u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 8u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
         /// rather than null.
         /// </summary>
         [HashAttribute(-603670754)]
-        [EbxFieldMetaAttribute((ushort)32, 24u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 24u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public global::Sdk.Ebx.TypeInfoRef GlobalEventType
         {
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
         /// list in step with ParameterNames.
         /// </summary>
         [HashAttribute(2060392710)]
-        [EbxFieldMetaAttribute((ushort)68, 40u, typeof(global::Sdk.Ebx.BoxOfficeParameterDescription), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 40u, typeof(global::Sdk.Ebx.BoxOfficeParameterDescription), true, 48)]
         [FieldIndexAttribute(4)]
         public System.Collections.Generic.List<PointerRef> ParameterDescriptions
         {
@@ -75,7 +75,7 @@ namespace Sdk.Ebx
         /// ParameterDescriptions must be kept by callers.
         /// </summary>
         [HashAttribute(-1509693609)]
-        [EbxFieldMetaAttribute((ushort)68, 48u, (global::System.Type)null, true, (ushort)115)]
+        [EbxFieldMetaAttribute(68, 48u, (global::System.Type)null, true, 115)]
         [FieldIndexAttribute(2)]
         public System.Collections.Generic.List<CString> ParameterNames
         {
@@ -93,7 +93,7 @@ namespace Sdk.Ebx
         /// Field index 0, so this is the first field in index order, although its offset is 56.
         /// </summary>
         [HashAttribute(-224134868)]
-        [EbxFieldMetaAttribute((ushort)115, 56u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 56u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public CString EventName
         {
@@ -112,7 +112,7 @@ namespace Sdk.Ebx
         /// BoxOfficeEventSystemDescription.EventSystemId.
         /// </summary>
         [HashAttribute(1144925454)]
-        [EbxFieldMetaAttribute((ushort)16643, 64u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 64u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(5)]
         public uint EventSystemId
         {
@@ -130,7 +130,7 @@ namespace Sdk.Ebx
         /// Unsigned id at offset 68, right after the 4-byte EventSystemId at 64.
         /// </summary>
         [HashAttribute(-1457539313)]
-        [EbxFieldMetaAttribute((ushort)16643, 68u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 68u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public uint EventId
         {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Keyframe data container that holds only the time of a BoxOffice event.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "IgniteAudioShared")]
+    [EbxClassMetaAttribute(48, 8, 16, "IgniteAudioShared")]
     [GuidAttribute("72e6ba5d-d1e5-204c-84ae-080f2e4380a9")]
     [TypeInfoGuidAttribute("204cd1e5-ae84-0f08-2e43-80a90e6ac9ac")]
     [HashAttribute(-572035053)]
@@ -18,7 +18,7 @@ namespace Sdk.Ebx
 		[IsTransientAttribute()]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute((ushort)8310, 8u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 8u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
         /// Float time at offset 24, the first byte after the base container data.
         /// </summary>
         [HashAttribute(-147690574)]
-        [EbxFieldMetaAttribute((ushort)16691, 24u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 24u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public float Time
         {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Asset that groups event descriptions and parameter descriptions under one system name and
     /// id.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "IgniteAudioShared")]
+    [EbxClassMetaAttribute(48, 8, 40, "IgniteAudioShared")]
     [GuidAttribute("14f4f5b7-6b89-6c4d-df98-1441920b9ada")]
     [TypeInfoGuidAttribute("6c4d6b89-98df-4114-920b-9adac8f5a90f")]
     [HashAttribute(1234106296)]
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
         /// Pointers to BoxOfficeEventDescription; each of those also carries its own EventSystemId.
         /// </summary>
         [HashAttribute(1455078595)]
-        [EbxFieldMetaAttribute((ushort)68, 32u, typeof(global::Sdk.Ebx.BoxOfficeEventDescription), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 32u, typeof(global::Sdk.Ebx.BoxOfficeEventDescription), true, 48)]
         [FieldIndexAttribute(4)]
         public System.Collections.Generic.List<PointerRef> EventDescriptions
         {
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-828773199)]
-        [EbxFieldMetaAttribute((ushort)115, 40u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 40u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString EventSystemName
         {
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
         /// offset 48 here instead of 40.
         /// </summary>
         [HashAttribute(2060392710)]
-        [EbxFieldMetaAttribute((ushort)68, 48u, typeof(global::Sdk.Ebx.BoxOfficeParameterDescription), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 48u, typeof(global::Sdk.Ebx.BoxOfficeParameterDescription), true, 48)]
         [FieldIndexAttribute(3)]
         public System.Collections.Generic.List<PointerRef> ParameterDescriptions
         {
@@ -67,7 +67,7 @@ namespace Sdk.Ebx
         /// same id.
         /// </summary>
         [HashAttribute(1144925454)]
-        [EbxFieldMetaAttribute((ushort)16643, 56u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 56u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public uint EventSystemId
         {
@@ -85,7 +85,7 @@ namespace Sdk.Ebx
         /// One-byte bool at offset 60, directly after the 4-byte EventSystemId at 56.
         /// </summary>
         [HashAttribute(-1770267573)]
-        [EbxFieldMetaAttribute((ushort)16547, 60u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 60u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(5)]
         public bool CreateGlobalEventTypes
         {

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
 	/// These are the creation parameters for an audio event system description, identified by asset
 	/// name.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "IgniteAudioShared")]
+	[EbxClassMetaAttribute(49, 8, 16, "IgniteAudioShared")]
 	[GuidAttribute("64c17819-73fc-1e15-39ec-b30b6d760225")]
 	[HashAttribute(247591518)]
 	public class BoxOfficeEventSystemDescriptionCreateParameters : global::Sdk.Ebx.DataContainer
@@ -17,12 +17,12 @@ namespace Sdk.Ebx
 		[IsTransientAttribute()]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute((ushort)8310, (uint)8, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 8, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id { get => GetId(); set => __id = value; }
 
 		[HashAttribute(-109735893)]
-		[EbxFieldMetaAttribute((ushort)115, (uint)24, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 24, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public CString AssetName { get => _AssetName; set => _AssetName = value; }
 

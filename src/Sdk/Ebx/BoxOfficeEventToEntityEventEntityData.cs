@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Client entity that turns BoxOffice events into entity events through a mapping table.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "IgniteAudioShared")]
+    [EbxClassMetaAttribute(48, 8, 24, "IgniteAudioShared")]
     [GuidAttribute("50ea9a6c-0b22-276e-3a16-62c60063448c")]
     [TypeInfoGuidAttribute("276e0b22-163a-c662-0063-448c3a68d018")]
     [HashAttribute(-87413068)]
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         /// Pointer to the BoxOfficeEventToEntityEventTable asset that holds the mappings.
         /// </summary>
         [HashAttribute(-1713189961)]
-        [EbxFieldMetaAttribute((ushort)49, 32u, typeof(global::Sdk.Ebx.BoxOfficeEventToEntityEventTable), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 32u, typeof(global::Sdk.Ebx.BoxOfficeEventToEntityEventTable), false, 0)]
         [FieldIndexAttribute(1)]
         public PointerRef EventsToEntityTable
         {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
         /// Bool at offset 40, after the 8-byte pointer at 32.
         /// </summary>
         [HashAttribute(-1031649642)]
-        [EbxFieldMetaAttribute((ushort)16547, 40u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 40u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool placeholder
         {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Asset that holds the event mappings and the output value and event names they refer to.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "IgniteAudioShared")]
+    [EbxClassMetaAttribute(48, 8, 32, "IgniteAudioShared")]
     [GuidAttribute("cf918b21-7405-8cf4-c4d8-2302f424f61c")]
     [TypeInfoGuidAttribute("8cf47405-d8c4-0223-f424-f61c5603b2a0")]
     [HashAttribute(-806704232)]
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         /// Pointers to BoxOfficeEventMapping objects; each mapping names its outputs by string.
         /// </summary>
         [HashAttribute(1980099135)]
-        [EbxFieldMetaAttribute((ushort)68, 32u, typeof(global::Sdk.Ebx.BoxOfficeEventMapping), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 32u, typeof(global::Sdk.Ebx.BoxOfficeEventMapping), true, 48)]
         [FieldIndexAttribute(4)]
         public System.Collections.Generic.List<PointerRef> BoxOfficeEventMappings
         {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
         /// Both output name lists are CString lists with element type 115.
         /// </summary>
         [HashAttribute(-807285660)]
-        [EbxFieldMetaAttribute((ushort)68, 40u, (global::System.Type)null, true, (ushort)115)]
+        [EbxFieldMetaAttribute(68, 40u, (global::System.Type)null, true, 115)]
         [FieldIndexAttribute(1)]
         public System.Collections.Generic.List<CString> OutputValueNames
         {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1938685874)]
-        [EbxFieldMetaAttribute((ushort)68, 48u, (global::System.Type)null, true, (ushort)115)]
+        [EbxFieldMetaAttribute(68, 48u, (global::System.Type)null, true, 115)]
         [FieldIndexAttribute(2)]
         public System.Collections.Generic.List<CString> OutputEventNames
         {
@@ -65,7 +65,7 @@ namespace Sdk.Ebx
         /// OutputValueNames.
         /// </summary>
         [HashAttribute(-1595028290)]
-        [EbxFieldMetaAttribute((ushort)68, 56u, typeof(global::Sdk.Ebx.OutputValueSetting), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 56u, typeof(global::Sdk.Ebx.OutputValueSetting), true, 48)]
         [FieldIndexAttribute(3)]
         public System.Collections.Generic.List<PointerRef> OutputValueSettings
         {

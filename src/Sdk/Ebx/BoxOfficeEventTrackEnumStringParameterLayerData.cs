@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace Sdk.Ebx
 {
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "IgniteAudioShared")]
+	[EbxClassMetaAttribute(49, 8, 64, "IgniteAudioShared")]
 	[GuidAttribute("8da59d5d-0495-1c88-10ce-d238e35bb1a6")]
 	[HashAttribute(320030837)]
 	public class BoxOfficeEventTrackEnumStringParameterLayerData : global::Sdk.Ebx.BoxOfficeEventTrackParameterLayerData
@@ -18,7 +18,7 @@ namespace Sdk.Ebx
 		/// inline.
 		/// </summary>
 		[HashAttribute(-1057688033)]
-		[EbxFieldMetaAttribute((ushort)68, (uint)88, typeof(global::Sdk.Ebx.BoxOfficeEnumStringParameterKeyframe), true, (ushort)34)]
+		[EbxFieldMetaAttribute(68, 88, typeof(global::Sdk.Ebx.BoxOfficeEnumStringParameterKeyframe), true, 34)]
 		[FieldIndexAttribute(14)]
 		public List<global::Sdk.Ebx.BoxOfficeEnumStringParameterKeyframe> Keyframes { get => _Keyframes; set => _Keyframes = value; }
 	}

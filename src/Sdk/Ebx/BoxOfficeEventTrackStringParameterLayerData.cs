@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace Sdk.Ebx
 {
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "IgniteAudioShared")]
+	[EbxClassMetaAttribute(49, 8, 64, "IgniteAudioShared")]
 	[GuidAttribute("ec232964-043c-476d-eaa0-bc5af34e1fa0")]
 	[HashAttribute(-1773805177)]
 	public class BoxOfficeEventTrackStringParameterLayerData : global::Sdk.Ebx.BoxOfficeEventTrackParameterLayerData
@@ -18,7 +18,7 @@ namespace Sdk.Ebx
 		/// variant.
 		/// </summary>
 		[HashAttribute(-1057688033)]
-		[EbxFieldMetaAttribute((ushort)68, (uint)88, typeof(global::Sdk.Ebx.BoxOfficeStringParameterKeyframe), true, (ushort)34)]
+		[EbxFieldMetaAttribute(68, 88, typeof(global::Sdk.Ebx.BoxOfficeStringParameterKeyframe), true, 34)]
 		[FieldIndexAttribute(14)]
 		public List<global::Sdk.Ebx.BoxOfficeStringParameterKeyframe> Keyframes { get => _Keyframes; set => _Keyframes = value; }
 	}

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// This audio message record carries only an instance guid.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "IgniteAudio")]
+	[EbxClassMetaAttribute(49, 4, 0, "IgniteAudio")]
 	[GuidAttribute("e6ca6bff-a3c7-0fb5-b208-79ba7ba62897")]
 	[HashAttribute(1217735273)]
 	public class BoxOfficeMessage
@@ -19,7 +19,7 @@ namespace Sdk.Ebx
 		[DisplayNameAttribute("Guid")]
 		[CategoryAttribute("Annotations")]
 		[EditorAttribute("Struct")]
-		[EbxFieldMetaAttribute((ushort)24918, (uint)1, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24918, 1, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(-1)]
 		public AssetClassGuid __InstanceGuid => __Guid;
 

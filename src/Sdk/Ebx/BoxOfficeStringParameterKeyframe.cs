@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// This record has the same layout as the enum keyframe: the string at offset 0 and the time at
 	/// offset 8.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "IgniteAudioShared")]
+	[EbxClassMetaAttribute(34, 8, 8, "IgniteAudioShared")]
 	[GuidAttribute("e31f2f32-6ab3-a03a-95b6-6a195789ad48")]
 	[HashAttribute(900842879)]
 	public class BoxOfficeStringParameterKeyframe
@@ -13,12 +13,12 @@ namespace Sdk.Ebx
 		protected float _Time;
 
 		[HashAttribute(883009459)]
-		[EbxFieldMetaAttribute((ushort)115, 0u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 0u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public CString Value { get => _Value; set => _Value = value; }
 
 		[HashAttribute(-147690574)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)8, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 8, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public float Time { get => _Time; set => _Time = value; }
 

@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-	[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)112, "GameplayWorldSim")]
+	[EbxClassMetaAttribute(49, 16, 112, "GameplayWorldSim")]
 	[GuidAttribute("0d33d098-e70e-0672-49ee-269d4bb5a9d0")]
 	[HashAttribute(-1947117098)]
 	public class BoxReflectionVolumeComponentData : global::Sdk.Ebx.ReflectionVolumeComponentData
@@ -11,7 +11,7 @@ namespace Sdk.Ebx
 		protected PointerRef _ReflectionVolume;
 
 		[HashAttribute(-730710805)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)112, typeof(global::Sdk.Ebx.PbrBoxReflectionVolumeEntityData), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 112, typeof(global::Sdk.Ebx.PbrBoxReflectionVolumeEntityData), false, 0)]
 		[FieldIndexAttribute(6)]
 		public PointerRef ReflectionVolume { get => _ReflectionVolume; set => _ReflectionVolume = value; }
 	}

@@ -5,7 +5,7 @@ namespace Sdk.Ebx;
 /// Timeline track whose keyframes pick between named branches, driven by an optional bool control
 /// track.
 /// </summary>
-[EbxClassMeta(49, (byte)8, (ushort)56, "FootballShared")]
+[EbxClassMeta(49, 8, 56, "FootballShared")]
 [Guid("7453028d-f928-273a-be39-4beee3a5af67")]
 [TypeInfoGuid("273af928-39be-ee4b-e3a5-af67debe7782")]
 [Hash(442523129)]

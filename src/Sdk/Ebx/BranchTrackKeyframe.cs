@@ -5,7 +5,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// One keyframe on a branch track, spanning Length from Time and tagged with a signal name.
 /// </summary>
-[EbxClassMeta(49, (byte)8, (ushort)24, "FootballShared")]
+[EbxClassMeta(49, 8, 24, "FootballShared")]
 [Guid("3e5a9ef3-f138-6664-48b9-b16ac53886f5")]
 [TypeInfoGuid("6664f138-b948-6ab1-c538-86f525912078")]
 [Hash(-729597787)]

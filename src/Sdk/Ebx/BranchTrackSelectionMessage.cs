@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Message type with zero declared size and no fields.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
+    [EbxClassMetaAttribute(16418, 8, 0, "FootballShared")]
     [GuidAttribute("4cd3f5ea-2855-5ba2-dd38-7dc07bbc76ef")]
     [HashAttribute(-670248539)]
     public class BranchTrackSelectionMessage

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Message type with zero declared size and no fields.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
+    [EbxClassMetaAttribute(16418, 8, 0, "FootballShared")]
     [GuidAttribute("d7a510e6-b60b-fa56-12dc-515f84988bae")]
     [HashAttribute(596632817)]
     public class BranchTrackSignalChoiceQTEMessage

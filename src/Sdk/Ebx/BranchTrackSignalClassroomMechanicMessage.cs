@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Message type with zero declared size and no fields.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
+    [EbxClassMetaAttribute(16418, 8, 0, "FootballShared")]
     [GuidAttribute("d3867223-b749-e5fc-2c30-113b0d4a2303")]
     [HashAttribute(-53566036)]
     public class BranchTrackSignalClassroomMechanicMessage

@@ -3,7 +3,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Entity data naming the branch signal, stored as a CString at offset 32.
 /// </summary>
-[EbxClassMeta(49, (byte)8, (ushort)24, "FootballShared")]
+[EbxClassMeta(49, 8, 24, "FootballShared")]
 [Guid("f41abe18-3829-8435-0ce2-9cbb1d5a208b")]
 [TypeInfoGuid("84353829-e20c-bb9c-1d5a-208b5a44c5dc")]
 [Hash(-81105024)]

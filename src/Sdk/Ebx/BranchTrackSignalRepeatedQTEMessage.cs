@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Message type with zero declared size and no fields.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
+    [EbxClassMetaAttribute(16418, 8, 0, "FootballShared")]
     [GuidAttribute("14ee8d06-9677-91e6-0ad1-29ea059347e3")]
     [HashAttribute(-414883995)]
     public class BranchTrackSignalRepeatedQTEMessage

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Message type with zero declared size and no fields.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
+    [EbxClassMetaAttribute(16418, 8, 0, "FootballShared")]
     [GuidAttribute("97feb71c-d110-7cb1-0541-5aff623f93ac")]
     [HashAttribute(-44480330)]
     public class BranchTrackSignalSpinStickQTEMessage

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Message type with zero declared size and no fields.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
+    [EbxClassMetaAttribute(16418, 8, 0, "FootballShared")]
     [GuidAttribute("830d6fbf-c0a1-3b75-c1bb-9b7c6bd9461e")]
     [HashAttribute(1786357325)]
     public class BranchTrackSignalSteerTheBallMessage

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Message with no fields; its first meta value, 34, differs from the sibling messages, which
     /// use 16418.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)0, "FootballShared")]
+    [EbxClassMetaAttribute(34, 8, 0, "FootballShared")]
     [GuidAttribute("847cfaf9-4018-253b-6807-a80de7d91e7f")]
     [HashAttribute(-1843629957)]
     public class BranchTrackSignalTextMessageChoiceMessage

@@ -3,7 +3,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Task node whose only own field is a blackboard player id at offset 72.
 /// </summary>
-[EbxClassMeta(49, (byte)8, (ushort)56, "FootballShared")]
+[EbxClassMeta(49, 8, 56, "FootballShared")]
 [Guid("a267d790-c32a-2f68-3c9a-0ae4d6dc61a6")]
 [TypeInfoGuid("2f68c32a-9a3c-e40a-d6dc-61a6f61be523")]
 [Hash(-1475795394)]

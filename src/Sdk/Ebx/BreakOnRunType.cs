@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Stored as an int.
 	/// </summary>
 	[GuidAttribute("72279c6f-bcc4-4b66-8de1-bce938eb882b")]
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "BTree")]
+	[EbxClassMetaAttribute(16517, 4, 4, "BTree")]
 	[HashAttribute(1906550796)]
 	public enum BreakOnRunType : int
 	{

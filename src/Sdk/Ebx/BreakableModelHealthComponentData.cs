@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <br/>Alignment: 16
     /// <br/>Flags: 49
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)96, "GameShared")]
+    [EbxClassMetaAttribute(49, 16, 96, "GameShared")]
     [GuidAttribute("5aff60ac-a2ea-13d2-b1fa-79b629770bbb")]
     [HashAttribute(1269020885)]
     public class BreakableModelHealthComponentData : global::Sdk.Ebx.GameHealthComponentData

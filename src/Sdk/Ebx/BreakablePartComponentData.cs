@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <br/>Alignment: 16
     /// <br/>Flags: 49
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)128, "GameShared")]
+    [EbxClassMetaAttribute(49, 16, 128, "GameShared")]
     [GuidAttribute("12d6410d-9893-5da2-a1c8-06357ebc8e40")]
     [HashAttribute(426062881)]
     public class BreakablePartComponentData : global::Sdk.Ebx.DestructionPartComponentData
@@ -22,7 +22,7 @@ namespace Sdk.Ebx
         /// type limits the upper end.
         /// </summary>
         [HashAttribute(-419277266)]
-        [EbxFieldMetaAttribute((ushort)24835, 128, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 128, null, false, 0)]
         [FieldIndexAttribute(10)]
         public uint HealthPercentage { get { return _HealthPercentage; } set { _HealthPercentage = value; } }
 
@@ -31,12 +31,12 @@ namespace Sdk.Ebx
         /// DestroyNearbyStaticEntities is 12.
         /// </summary>
         [HashAttribute(834086206)]
-        [EbxFieldMetaAttribute((ushort)24739, 132, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 132, null, false, 0)]
         [FieldIndexAttribute(12)]
         public bool DestroyNearbyStaticEntities { get { return _DestroyNearbyStaticEntities; } set { _DestroyNearbyStaticEntities = value; } }
 
         [HashAttribute(-757180901)]
-        [EbxFieldMetaAttribute((ushort)24739, 133, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 133, null, false, 0)]
         [FieldIndexAttribute(11)]
         public bool Collapsable { get { return _Collapsable; } set { _Collapsable = value; } }
     }

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// This wrapper holds one pointer to a DataContainer. Its equality and hash depend only on that
 	/// pointer.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "Reflection")]
+	[EbxClassMetaAttribute(34, 8, 8, "Reflection")]
 	[GuidAttribute("b737bf66-24b2-0bb6-3118-34aece303898")]
 	[HashAttribute(1718101536)]
 	public class BreakableReference
@@ -12,7 +12,7 @@ namespace Sdk.Ebx
 		protected PointerRef _ResolvedReference;
 
 		[HashAttribute(1034747618)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)0, typeof(global::Sdk.Ebx.DataContainer), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 0, typeof(global::Sdk.Ebx.DataContainer), false, 0)]
 		[FieldIndexAttribute(0)]
 		public PointerRef ResolvedReference { get => _ResolvedReference; set => _ResolvedReference = value; }
 

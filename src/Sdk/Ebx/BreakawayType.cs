@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Numbers must stay fixed for stored data to read back correctly.
 	/// </summary>
 	[GuidAttribute("83972f0d-0c54-c726-5fd9-a8ad60e974b1")]
-	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "TormetroGameplayToolsShared")]
+	[EbxClassMetaAttribute(24704, 8, 4, "TormetroGameplayToolsShared")]
 	[HashAttribute(-410214372)]
 	[TypeInfoGuidAttribute("c7260c54-d95f-ada8-60e9-74b1e3f92674")]
 	public enum BreakawayType : int

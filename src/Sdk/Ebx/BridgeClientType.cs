@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Only one member is defined, so every stored value other than 0 has no name.
 	/// </summary>
 	[GuidAttribute("96ce497a-5915-faae-8a2f-5b19bb79dc8a")]
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "IgniteAudioShared")]
+	[EbxClassMetaAttribute(16517, 4, 4, "IgniteAudioShared")]
 	[HashAttribute(-2082940417)]
 	public enum BridgeClientType : int
 	{

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Embedded value type with two string fields at offsets 0 and 8, and an 8-byte alignment.
     /// Equality and hashing cover both fields, so two instances with the same text compare equal.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "IgniteAudioShared")]
+    [EbxClassMetaAttribute(34, 8, 8, "IgniteAudioShared")]
     [GuidAttribute("ec60f92a-58a9-6eb1-b991-e03a67124779")]
     [HashAttribute(-2048510330)]
     public class BridgeLink {
@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
     
         [HashAttribute(1311829619)]
         [FieldIndexAttribute(0)]
-        [EbxFieldMetaAttribute((ushort)115, 0u)]
+        [EbxFieldMetaAttribute(115, 0u)]
         public CString Name {
             get {
                 return _Name;
@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
     
         [HashAttribute(1948572828)]
         [FieldIndexAttribute(1)]
-        [EbxFieldMetaAttribute((ushort)115, 8u)]
+        [EbxFieldMetaAttribute(115, 8u)]
         public CString LinkType {
             get {
                 return _LinkType;

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// puts Name at 0, PropertyType at 1 and DefaultValue at 2, while the offsets follow
     /// declaration order.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "IgniteAudioShared")]
+    [EbxClassMetaAttribute(34, 8, 16, "IgniteAudioShared")]
     [GuidAttribute("66513635-c1b4-0e8f-31e3-64c9b31c8184")]
     [HashAttribute(-203792803)]
     public class BridgeOutputProperty {
@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
     
         [HashAttribute(-1191034173)]
         [FieldIndexAttribute(2)]
-        [EbxFieldMetaAttribute((ushort)115, 0u)]
+        [EbxFieldMetaAttribute(115, 0u)]
         public CString DefaultValue {
             get {
                 return _DefaultValue;
@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
     
         [HashAttribute(1311829619)]
         [FieldIndexAttribute(0)]
-        [EbxFieldMetaAttribute((ushort)115, 8u)]
+        [EbxFieldMetaAttribute(115, 8u)]
         public CString Name {
             get {
                 return _Name;
@@ -38,7 +38,7 @@ namespace Sdk.Ebx {
     
         [HashAttribute(-589142311)]
         [FieldIndexAttribute(1)]
-        [EbxFieldMetaAttribute((ushort)16517, 16u)]
+        [EbxFieldMetaAttribute(16517, 16u)]
         public BridgePropertyType PropertyType {
             get {
                 return _PropertyType;

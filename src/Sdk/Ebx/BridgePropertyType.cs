@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Stored as an int.
 	/// </summary>
 	[GuidAttribute("c85642ce-b909-6bb8-376e-e575a16ebe0f")]
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "IgniteAudioShared")]
+	[EbxClassMetaAttribute(16517, 4, 4, "IgniteAudioShared")]
 	[HashAttribute(-937997309)]
 	public enum BridgePropertyType : int
 	{

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Data object of 80 bytes with 16-byte alignment, which suits the Vec3 fields at 48 and 64.
     /// Field index 0 is taken by the base asset, so these fields start at 1.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)80, "AnimationGK")]
+    [EbxClassMetaAttribute(49, 16, 80, "AnimationGK")]
     [GuidAttribute("43056bab-9205-3c4f-25eb-9c45f3e02a80")]
     [HashAttribute(449917126)]
     public class BridgeSequenceBlendScaledMap : AntAsset {
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(-1256130461)]
         [FieldIndexAttribute(1)]
-        [EbxFieldMetaAttribute((ushort)16418, 48u)]
+        [EbxFieldMetaAttribute(16418, 48u)]
         public Vec3 MinPosition {
             get {
                 return _MinPosition;
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(1487215311)]
         [FieldIndexAttribute(2)]
-        [EbxFieldMetaAttribute((ushort)16418, 64u)]
+        [EbxFieldMetaAttribute(16418, 64u)]
         public Vec3 MaxPosition {
             get {
                 return _MaxPosition;
@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(1518975378)]
         [FieldIndexAttribute(3)]
-        [EbxFieldMetaAttribute((ushort)68, 80u, typeof(GKBridgeSequenceBlendMapDataBlend), true, (ushort)16418)]
+        [EbxFieldMetaAttribute(68, 80u, typeof(GKBridgeSequenceBlendMapDataBlend), true, 16418)]
         public System.Collections.Generic.List<GKBridgeSequenceBlendMapDataBlend> Blend {
             get {
                 return _Blend;
@@ -60,7 +60,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(137821635)]
         [FieldIndexAttribute(4)]
-        [EbxFieldMetaAttribute((ushort)68, 88u, typeof(GKBridgeSequenceBlendMapDataEvaluation), true, (ushort)16418)]
+        [EbxFieldMetaAttribute(68, 88u, typeof(GKBridgeSequenceBlendMapDataEvaluation), true, 16418)]
         public System.Collections.Generic.List<GKBridgeSequenceBlendMapDataEvaluation> Evaluation {
             get {
                 return _Evaluation;
@@ -73,7 +73,7 @@ namespace Sdk.Ebx {
     
         [HashAttribute(828370445)]
         [FieldIndexAttribute(5)]
-        [EbxFieldMetaAttribute((ushort)16517, 96u)]
+        [EbxFieldMetaAttribute(16517, 96u)]
         public GKBridgeSequenceBlendMapScaleType ScaleType {
             get {
                 return _ScaleType;
@@ -90,7 +90,7 @@ namespace Sdk.Ebx {
     
         [HashAttribute(-327957623)]
         [FieldIndexAttribute(6)]
-        [EbxFieldMetaAttribute((ushort)16691, 100u)]
+        [EbxFieldMetaAttribute(16691, 100u)]
         public float LegScale {
             get {
                 return _LegScale;
@@ -103,7 +103,7 @@ namespace Sdk.Ebx {
     
         [HashAttribute(-1015898889)]
         [FieldIndexAttribute(7)]
-        [EbxFieldMetaAttribute((ushort)16691, 104u)]
+        [EbxFieldMetaAttribute(16691, 104u)]
         public float ArmScale {
             get {
                 return _ArmScale;

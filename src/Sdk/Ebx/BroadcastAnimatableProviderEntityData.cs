@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Its fields continue after the base data, starting at field index 1 and offset 32.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TormetroCameraSystemShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "TormetroCameraSystemShared")]
     [GuidAttribute("e6a10615-734b-dea4-ce47-336f16056a03")]
     [HashAttribute(1854810442)]
     public class BroadcastAnimatableProviderEntityData : EntityData {
@@ -10,7 +10,7 @@ namespace Sdk.Ebx {
     
         [HashAttribute(381922681)]
         [FieldIndexAttribute(1)]
-        [EbxFieldMetaAttribute((ushort)16517, 32u)]
+        [EbxFieldMetaAttribute(16517, 32u)]
         public TormetroAnimatableType AnimatableType {
             get {
                 return _AnimatableType;
@@ -26,7 +26,7 @@ namespace Sdk.Ebx {
     
         [HashAttribute(950088359)]
         [FieldIndexAttribute(2)]
-        [EbxFieldMetaAttribute((ushort)16627, 36u)]
+        [EbxFieldMetaAttribute(16627, 36u)]
         public int AniamtableId {
             get {
                 return _AniamtableId;

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Data class that adds no fields to the base data.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "TORMETROGameplayShared")]
+    [EbxClassMetaAttribute(49, 8, 16, "TORMETROGameplayShared")]
     [GuidAttribute("0fe4472f-2d51-357f-cf3d-937476b4a5fb")]
     [HashAttribute(-1671985076)]
     public class BroadcastExternalCallbackEntityData : EntityData {}

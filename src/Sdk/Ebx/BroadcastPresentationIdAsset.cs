@@ -4,7 +4,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Asset that lists presentation identifiers.
 /// </summary>
-[EbxClassMeta(49, (byte)8, (ushort)24, "FootballBroadcastShared")]
+[EbxClassMeta(49, 8, 24, "FootballBroadcastShared")]
 [Guid("f066d6d6-8b9b-8ff2-1889-234fbbb5d63c")]
 [TypeInfoGuid("8ff28b9b-8918-4f23-bbb5-d63c05a71555")]
 [Hash(-1096363679)]

@@ -4,7 +4,7 @@ namespace Sdk.Ebx;
 /// Entity data for entering a broadcast presentation. It names the presentation by an id list asset
 /// and a string id.
 /// </summary>
-[EbxClassMeta(49, (byte)8, (ushort)32, "FootballBroadcastShared")]
+[EbxClassMeta(49, 8, 32, "FootballBroadcastShared")]
 [Guid("0081013d-dfda-e845-e22b-e48ec36ab9b7")]
 [TypeInfoGuid("e845dfda-2be2-8ee4-c36a-b9b7a50a2979")]
 [Hash(2112740490)]

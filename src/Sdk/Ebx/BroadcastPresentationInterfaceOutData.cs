@@ -4,7 +4,7 @@ namespace Sdk.Ebx;
 /// Entity data for leaving a broadcast presentation. It adds a time value and flags for suppressing
 /// sideline and chain-gang elements.
 /// </summary>
-[EbxClassMeta(49, (byte)8, (ushort)40, "FootballBroadcastShared")]
+[EbxClassMeta(49, 8, 40, "FootballBroadcastShared")]
 [Guid("d9b47ffb-97db-65de-3283-a78ac961edd6")]
 [TypeInfoGuid("65de97db-8332-8aa7-c961-edd6a4d83be9")]
 [Hash(-1372021666)]

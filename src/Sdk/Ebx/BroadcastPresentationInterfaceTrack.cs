@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Timeline track type with no fields of its own; its attributes identify it.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "TimelineCustomTracks")]
+    [EbxClassMeta(49, 4, 0, "TimelineCustomTracks")]
     [Guid("a9484a8b-68f7-97f1-36d2-87e172802a88")]
     [Hash(1884564669)]
     public class BroadcastPresentationInterfaceTrack : TimelineTrack {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx;
 /// Timeline track for broadcast presentation transitions, with flags to show and hide non-proxy
 /// entities.
 /// </summary>
-[EbxClassMeta(49, (byte)8, (ushort)48, "TimelineCustomTracksShared")]
+[EbxClassMeta(49, 8, 48, "TimelineCustomTracksShared")]
 [Guid("142c46e0-ad88-0f20-70fc-0dea03e7cb85")]
 [TypeInfoGuid("0f20ad88-fc70-ea0d-03e7-cb8588da8516")]
 [Hash(669097367)]

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Stored as an int; the members are numbered 0 to 16 with no gaps.
 	/// </summary>
 	[GuidAttribute("48c28963-edf6-eb02-0044-c9cc2f2df479")]
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
+	[EbxClassMetaAttribute(16517, 4, 4, "TormetroBroadcastingShared")]
 	[HashAttribute(-1148035790)]
 	public enum BroadcastStoryCategory : int
 	{

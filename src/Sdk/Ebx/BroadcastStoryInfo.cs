@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// Top-level data object. It carries a transient Id used for display, along with two 4-byte
     /// ints at offsets 24 and 28.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(49, 8, 16, "TormetroBroadcastingShared")]
     [GuidAttribute("c3111038-2240-95ed-d5ef-3b8daae02a4a")]
     [HashAttribute(1117940743)]
     public class BroadcastStoryInfo : DataContainer {    
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         /// fields.
         /// </summary>
         [FieldIndexAttribute(-2)]
-        [EbxFieldMetaAttribute((ushort)8310, 8u)]
+        [EbxFieldMetaAttribute(8310, 8u)]
         [DisplayNameAttribute("Id")]
         [IsTransientAttribute]
         [CategoryAttribute("Annotations")]
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
     
         [HashAttribute(522521153)]
         [FieldIndexAttribute(0)]
-        [EbxFieldMetaAttribute((ushort)16627, 24u)]
+        [EbxFieldMetaAttribute(16627, 24u)]
         public int StoryId {
             get {
                 return _StoryId;
@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
     
         [HashAttribute(-490383737)]
         [FieldIndexAttribute(1)]
-        [EbxFieldMetaAttribute((ushort)16627, 28u)]
+        [EbxFieldMetaAttribute(16627, 28u)]
         public int StoryHeat {
             get {
                 return _StoryHeat;

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     [EbxClassMeta(0x6085, 8, 4, "FootballShared")]
     [Guid("2a3c1a77-1641-3e1f-6434-2ce536dfa6cc")]
     [TypeInfoGuid("3e1f1641-3464-e52c-36df-a6cc9ae7b088")]
-    [Hash((int)0x3D6B6CA7)]
+    [Hash(0x3D6B6CA7)]
     public enum BtAllowedCutReactions : int {
         /// <summary>
         /// -1 marks no setting. Values 2 to 4 name specific man coverage windows beyond a plain yes

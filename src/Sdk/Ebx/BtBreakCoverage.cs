@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// 12 `EnumValues`; 12 unique `EnumValues`</summary>
     [EbxClassMeta(0x6085, 1, 4, "FootballShared")]
     [Guid("8a6e651b-6935-4d7a-abfe-a41c217b7edc")]
-    [Hash((int)0x3675E04F)]
+    [Hash(0x3675E04F)]
     public enum BtBreakCoverage : int {
         /// <summary>
         /// -1 is invalid and 0 is none. Values 1 to 10 are contiguous.

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     [EbxClassMeta(0x6085, 8, 4, "FootballShared")]
     [Guid("c835ebbd-9e12-d5c8-8e42-3d26611acf47")]
     [TypeInfoGuid("d5c89e12-428e-263d-611a-cf4783dc9aec")]
-    [Hash((int)0x3ED1E4D9)]
+    [Hash(0x3ED1E4D9)]
     public enum BtComparisonType : int {
         /// <summary>
         /// -1 is invalid. Values 1 to 4 cover greater and less, each with and without equality.

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     [EbxClassMeta(0x6085, 8, 4, "FootballShared")]
     [Guid("4b712691-2555-c4c8-76de-8cfc6600655d")]
     [TypeInfoGuid("c4c82555-de76-fc8c-6600-655d024ac444")]
-    [Hash((int)0x4A0609BE)]
+    [Hash(0x4A0609BE)]
     public enum BtCover4Type : int {
         /// <summary>
         /// -1 is invalid. ANY (0) matches any of the real types 1 to 3.

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     [EbxClassMeta(0x6085, 8, 4, "FootballShared")]
     [Guid("12c14f05-0d3c-a7ab-240d-db9c5e1fd066")]
     [TypeInfoGuid("a7ab0d3c-0d24-9cdb-5e1f-d0665fb99750")]
-    [Hash((int)0x3CC10F59)]
+    [Hash(0x3CC10F59)]
     public enum BtCoverageType : int {
         /// <summary>
         /// NONE is -1 here, not 0. A zero default therefore means man coverage.

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     [EbxClassMeta(0x6085, 8, 4, "FootballShared")]
     [Guid("08e404af-6052-2753-c411-d9f864154577")]
     [TypeInfoGuid("27536052-11c4-f8d9-6415-4577a08f1558")]
-    [Hash((int)0x6619251B)]
+    [Hash(0x6619251B)]
     public enum BtDebugMarkerType : int {
         /// <summary>
         /// -1 is invalid. Real marker types run from 0 to 2.

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     [EbxClassMeta(0x6085, 8, 4, "FootballShared")]
     [Guid("cb316496-b386-dc7b-f179-62cf0ca8947c")]
     [TypeInfoGuid("dc7bb386-79f1-cf62-0ca8-947cbb15f11a")]
-    [Hash((int)0x1FF35896)]
+    [Hash(0x1FF35896)]
     public enum BtDefenderZone : int {
         /// <summary>
         /// -1 is invalid. ANY (0) matches any of the zones 1 to 5.

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     [EbxClassMeta(0x6085, 8, 4, "FootballShared")]
     [Guid("d11eb41f-6704-12aa-3595-5980ed809bff")]
     [TypeInfoGuid("12aa6704-9535-8059-ed80-9bff47dffc49")]
-    [Hash((int)0x0429BDDD)]
+    [Hash(0x0429BDDD)]
     public enum BtDownNumber : int {
         /// <summary>
         /// Downs are zero-based: the first down is 0, so down number equals value plus 1.

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     [EbxClassMeta(0x6085, 8, 4, "FootballShared")]
     [Guid("2a663ac8-2c3f-a746-aea1-bef534ad812d")]
     [TypeInfoGuid("a7462c3f-a1ae-f5be-34ad-812dab9a9683")]
-    [Hash((int)0x77A283E1)]
+    [Hash(0x77A283E1)]
     public enum BtDropFacing : int {
         /// <summary>
         /// -1 is invalid and 0 is none. Real facings run from 1 to 5.

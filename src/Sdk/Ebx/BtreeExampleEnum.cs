@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Stored as an int.
 	/// </summary>
 	[GuidAttribute("8368d2da-ed64-7dd8-fcdf-83292eeb2342")]
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "BTree")]
+	[EbxClassMetaAttribute(16517, 4, 4, "BTree")]
 	[HashAttribute(-360960365)]
 	public enum BtreeExampleEnum : int
 	{

@@ -1,12 +1,12 @@
 namespace Sdk.Ebx
 {
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "BTree")]
+	[EbxClassMetaAttribute(34, 8, 8, "BTree")]
 	[GuidAttribute("956e6949-1a51-a6c2-2df0-9c5e91337bed")]
 	[HashAttribute(-451944384)]
 	public  partial class BtreeNodeOutputEventEntry
 	{
 		[HashAttribute(-224134868)]
-		[EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 0u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public  CString EventName
 		{
@@ -23,7 +23,7 @@ namespace Sdk.Ebx
 		}
 		
 		[HashAttribute(-1092791574)]
-		[EbxFieldMetaAttribute((ushort)16517, 8u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 8u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public  global::Sdk.Ebx.BTreeNodeOutputEventType EventType
 		{

@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "BTree")]
+	[EbxClassMetaAttribute(49, 8, 32, "BTree")]
 	[GuidAttribute("59cc2aef-4a6f-8d33-7fa0-f3eaa430ed65")]
 	[HashAttribute(428476919)]
 	public  partial class BtreeSettings : SystemSettings
@@ -11,7 +11,7 @@ namespace Sdk.Ebx
 		/// index 0.
 		/// </summary>
 		[HashAttribute(1006414986)]
-		[EbxFieldMetaAttribute((ushort)16517, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 32u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public  global::Sdk.Ebx.BTreeRealm Realm
 		{
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
 		/// A uint, so it ranges from 0 to 4294967295 and stays 0 until set.
 		/// </summary>
 		[HashAttribute(837983538)]
-		[EbxFieldMetaAttribute((ushort)16643, 36u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 36u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public  uint EstimatedDeferredActions
 		{
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
 		/// JobsPerThreadLimitEnabled.
 		/// </summary>
 		[HashAttribute(1288254098)]
-		[EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 40u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public  int JobsPerThreadLimitCount
 		{
@@ -72,7 +72,7 @@ namespace Sdk.Ebx
 		/// Both flags are false until set.
 		/// </summary>
 		[HashAttribute(-1863018544)]
-		[EbxFieldMetaAttribute((ushort)16547, 44u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 44u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public  bool RunAgentsOnJobs
 		{
@@ -89,7 +89,7 @@ namespace Sdk.Ebx
 		}
 		
 		[HashAttribute(-823832720)]
-		[EbxFieldMetaAttribute((ushort)16547, 45u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 45u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public  bool JobsPerThreadLimitEnabled
 		{

@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         /// with its own property when reordering.
         /// </summary>
         [HashAttribute(-1280527370)]
-        [EbxFieldMeta((ushort)24835, (uint)32, null, false)]
+        [EbxFieldMeta(24835, 32, null, false)]
         [FieldIndex(12)]
         public uint DuplicateAssertThresholdInSeconds
         {
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
         /// belongs to whoever reads it.
         /// </summary>
         [HashAttribute(539700373)]
-        [EbxFieldMeta((ushort)24819, (uint)36, null, false)]
+        [EbxFieldMeta(24819, 36, null, false)]
         [FieldIndex(1)]
         public int ScreenShotPercentage
         {
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
         /// are therefore representable.
         /// </summary>
         [HashAttribute(2053357199)]
-        [EbxFieldMeta((ushort)24819, (uint)40, null, false)]
+        [EbxFieldMeta(24819, 40, null, false)]
         [FieldIndex(23)]
         public int TerminatePendingEventsFlushingInSeconds
         {
@@ -54,7 +54,7 @@ namespace Sdk.Ebx
         /// Unsigned, so zero is the lowest value this can hold.
         /// </summary>
         [HashAttribute(1067631782)]
-        [EbxFieldMeta((ushort)24835, (uint)44, null, false)]
+        [EbxFieldMeta(24835, 44, null, false)]
         [FieldIndex(7)]
         public uint NumberTopAddressesForCategoryId
         {
@@ -67,7 +67,7 @@ namespace Sdk.Ebx
         /// shifts every later offset.
         /// </summary>
         [HashAttribute(-1377775483)]
-        [EbxFieldMeta((ushort)24739, (uint)48, null, false)]
+        [EbxFieldMeta(24739, 48, null, false)]
         [FieldIndex(2)]
         public bool Enabled
         {
@@ -76,7 +76,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(420448380)]
-        [EbxFieldMeta((ushort)24739, (uint)49, null, false)]
+        [EbxFieldMeta(24739, 49, null, false)]
         [FieldIndex(16)]
         public bool CrashReportingEnabledOverride
         {
@@ -85,7 +85,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1400623619)]
-        [EbxFieldMeta((ushort)24739, (uint)50, null, false)]
+        [EbxFieldMeta(24739, 50, null, false)]
         [FieldIndex(22)]
         public bool FlushAllEventsBeforeTerminating
         {
@@ -98,7 +98,7 @@ namespace Sdk.Ebx
         /// other reporting flags.
         /// </summary>
         [HashAttribute(1022863031)]
-        [EbxFieldMeta((ushort)24739, (uint)51, null, false)]
+        [EbxFieldMeta(24739, 51, null, false)]
         [FieldIndex(4)]
         public bool DisableBase64Encoding
         {
@@ -107,7 +107,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-589013307)]
-        [EbxFieldMeta((ushort)24739, (uint)52, null, false)]
+        [EbxFieldMeta(24739, 52, null, false)]
         [FieldIndex(10)]
         public bool IncludeContextDataForSession
         {
@@ -116,7 +116,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1547314686)]
-        [EbxFieldMeta((ushort)24739, (uint)53, null, false)]
+        [EbxFieldMeta(24739, 53, null, false)]
         [FieldIndex(3)]
         public bool DisableMemDump
         {
@@ -129,7 +129,7 @@ namespace Sdk.Ebx
         /// them.
         /// </summary>
         [HashAttribute(-578834248)]
-        [EbxFieldMeta((ushort)24739, (uint)54, null, false)]
+        [EbxFieldMeta(24739, 54, null, false)]
         [FieldIndex(15)]
         public bool AllReportingEnabledOverride
         {
@@ -138,7 +138,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(68427669)]
-        [EbxFieldMeta((ushort)24739, (uint)55, null, false)]
+        [EbxFieldMeta(24739, 55, null, false)]
         [FieldIndex(21)]
         public bool JsonOutputEnabled
         {
@@ -147,7 +147,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1499814104)]
-        [EbxFieldMeta((ushort)24739, (uint)56, null, false)]
+        [EbxFieldMeta(24739, 56, null, false)]
         [FieldIndex(17)]
         public bool DesyncReportingEnabledOverride
         {
@@ -156,7 +156,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-649180420)]
-        [EbxFieldMeta((ushort)24739, (uint)57, null, false)]
+        [EbxFieldMeta(24739, 57, null, false)]
         [FieldIndex(20)]
         public bool SessionReportingEnabledOverride
         {
@@ -165,7 +165,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-56578811)]
-        [EbxFieldMeta((ushort)24739, (uint)58, null, false)]
+        [EbxFieldMeta(24739, 58, null, false)]
         [FieldIndex(13)]
         public bool EnableAssertsScreenshots
         {
@@ -174,7 +174,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(211676043)]
-        [EbxFieldMeta((ushort)24739, (uint)59, null, false)]
+        [EbxFieldMeta(24739, 59, null, false)]
         [FieldIndex(11)]
         public bool IncludeAssertAndWarningEventsInContextData
         {
@@ -183,7 +183,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1205363580)]
-        [EbxFieldMeta((ushort)24739, (uint)60, null, false)]
+        [EbxFieldMeta(24739, 60, null, false)]
         [FieldIndex(5)]
         public bool DebugOptInState
         {
@@ -192,7 +192,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(646586570)]
-        [EbxFieldMeta((ushort)24739, (uint)61, null, false)]
+        [EbxFieldMeta(24739, 61, null, false)]
         [FieldIndex(8)]
         public bool IncludeContextDataForAssert
         {
@@ -201,7 +201,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1694098562)]
-        [EbxFieldMeta((ushort)24739, (uint)62, null, false)]
+        [EbxFieldMeta(24739, 62, null, false)]
         [FieldIndex(19)]
         public bool ServerReportingEnabledOverride
         {
@@ -210,7 +210,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(772611651)]
-        [EbxFieldMeta((ushort)24739, (uint)63, null, false)]
+        [EbxFieldMeta(24739, 63, null, false)]
         [FieldIndex(18)]
         public bool AssertReportingEnabledOverride
         {
@@ -223,7 +223,7 @@ namespace Sdk.Ebx
         /// value, not the FieldIndex.
         /// </summary>
         [HashAttribute(1783045738)]
-        [EbxFieldMeta((ushort)24739, (uint)64, null, false)]
+        [EbxFieldMeta(24739, 64, null, false)]
         [FieldIndex(6)]
         public bool DisableRetailCrashReportingForPlatformsWithExternalCRS
         {
@@ -232,7 +232,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-341902338)]
-        [EbxFieldMeta((ushort)24739, (uint)65, null, false)]
+        [EbxFieldMeta(24739, 65, null, false)]
         [FieldIndex(9)]
         public bool IncludeContextDataForCrash
         {
@@ -241,7 +241,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1164778003)]
-        [EbxFieldMeta((ushort)24739, (uint)66, null, false)]
+        [EbxFieldMeta(24739, 66, null, false)]
         [FieldIndex(14)]
         public bool EnableAssertsOverride
         {

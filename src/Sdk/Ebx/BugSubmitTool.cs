@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Stored as an int.
 	/// </summary>
 	[GuidAttribute("882dfa3f-ce9d-5c30-49ad-46cddb5128cf")]
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Core")]
+	[EbxClassMetaAttribute(16517, 4, 4, "Core")]
 	[HashAttribute(1058068229)]
 	public enum BugSubmitTool : int
 	{

@@ -3,7 +3,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Visual environment component with 16-byte alignment. Its own fields start at offset 128.
 /// </summary>
-[EbxClassMeta(49, (byte)16, (ushort)128, "WorldSim")]
+[EbxClassMeta(49, 16, 128, "WorldSim")]
 [Guid("d23f8d35-949e-dbb5-ae49-80a6916bcfbd")]
 [TypeInfoGuid("dbb5949e-49ae-a680-916b-cfbdee4ee309")]
 [Hash(-796556793)]

@@ -7,7 +7,7 @@ namespace Sdk.Ebx {
     /// fills bytes 0 to 3, and the three one-byte fields sit at offsets 4, 5 and 6. The FieldIndex
     /// values, not the declaration order, give the logical order.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)4, (ushort)8, "WorldBase")]
+    [EbxClassMeta(16418, 4, 8, "WorldBase")]
     [Guid("91988b43-4b83-cc73-630a-280cc04f789d")]
     [Hash(-1315342086)]
     public class BuildAlphaFromDepthComponentState {
@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The offset 0 float comes first in the byte layout, yet it is index 1 in field order.
         /// </summary>
-        [Hash(-477906926)][EbxFieldMeta((ushort)24883, 0, null, false)][FieldIndex(1)]
+        [Hash(-477906926)][EbxFieldMeta(24883, 0, null, false)][FieldIndex(1)]
         public float DepthThreshold {
             get {
                 return this._DepthThreshold;
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
                 this._DepthThreshold = value;
             }
         }
-        [Hash(-673607336)][EbxFieldMeta((ushort)24771, 4, null, false)][FieldIndex(3)]
+        [Hash(-673607336)][EbxFieldMeta(24771, 4, null, false)][FieldIndex(3)]
         public byte FieldFlagChanged0 {
             get {
                 return this._FieldFlagChanged0;
@@ -40,7 +40,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Index 0 in field order even though it sits at byte 5.
         /// </summary>
-        [Hash(1827160489)][EbxFieldMeta((ushort)24739, 5, null, false)][FieldIndex(0)]
+        [Hash(1827160489)][EbxFieldMeta(24739, 5, null, false)][FieldIndex(0)]
         public bool Enable {
             get {
                 return this._Enable;
@@ -49,7 +49,7 @@ namespace Sdk.Ebx {
                 this._Enable = value;
             }
         }
-        [Hash(-1976579720)][EbxFieldMeta((ushort)24771, 6, null, false)][FieldIndex(2)]
+        [Hash(-1976579720)][EbxFieldMeta(24771, 6, null, false)][FieldIndex(2)]
         public byte FieldFlagOverride0 {
             get {
                 return this._FieldFlagOverride0;

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Field offsets in this class start at 224, so the base type's layout occupies the bytes
     /// before them; FieldIndex order differs from declaration order.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)248, "RuntimeGeneratedTexturesShared")]
+    [EbxClassMetaAttribute(49, 8, 248, "RuntimeGeneratedTexturesShared")]
     [GuidAttribute("d6e1c609-6741-cf57-0c89-d3f3f096c2f3")]
     [HashAttribute(-1508170942)]
     public class BuildIndirectTextEntityData : GeneratedTextureEntityAbstractData {
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
         /// Offset 224 with an 8-byte slot before Text at 232, matching a pointer-sized reference.
         /// </summary>
         [HashAttribute(1398656630)]
-        [EbxFieldMetaAttribute((ushort)49, (uint)224, typeof(global::Sdk.Ebx.ArrayFontAsset))]
+        [EbxFieldMetaAttribute(49, 224, typeof(global::Sdk.Ebx.ArrayFontAsset))]
         [FieldIndexAttribute(14)]
         public PointerRef ArrayFont {
             get {
@@ -38,7 +38,7 @@ namespace Sdk.Ebx {
         /// ending with FieldWidth at 268.
         /// </summary>
         [HashAttribute(1105271190)]
-        [EbxFieldMetaAttribute((ushort)115, (uint)232)]
+        [EbxFieldMetaAttribute(115, 232)]
         [FieldIndexAttribute(11)]
         public CString Text {
             get {
@@ -54,7 +54,7 @@ namespace Sdk.Ebx {
         /// properties does not change serialized indices.
         /// </summary>
         [HashAttribute(-298806526)]
-        [EbxFieldMetaAttribute((ushort)16627, (uint)240)]
+        [EbxFieldMetaAttribute(16627, 240)]
         [FieldIndexAttribute(10)]
         public int TextId {
             get {
@@ -66,7 +66,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-462653179)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)244)]
+        [EbxFieldMetaAttribute(16691, 244)]
         [FieldIndexAttribute(18)]
         public float ScaleAtMin {
             get {
@@ -78,7 +78,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-965241329)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)248)]
+        [EbxFieldMetaAttribute(16691, 248)]
         [FieldIndexAttribute(17)]
         public float MinTextCoverage {
             get {
@@ -90,7 +90,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(98448636)]
-        [EbxFieldMetaAttribute((ushort)16627, (uint)252)]
+        [EbxFieldMetaAttribute(16627, 252)]
         [FieldIndexAttribute(12)]
         public int TextureId {
             get {
@@ -102,7 +102,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(194917294)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)256)]
+        [EbxFieldMetaAttribute(16691, 256)]
         [FieldIndexAttribute(19)]
         public float TargetScale {
             get {
@@ -114,7 +114,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-413712266)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)260)]
+        [EbxFieldMetaAttribute(16691, 260)]
         [FieldIndexAttribute(16)]
         public float MaxTextCoverage {
             get {
@@ -126,7 +126,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1936830069)]
-        [EbxFieldMetaAttribute((ushort)16627, (uint)264)]
+        [EbxFieldMetaAttribute(16627, 264)]
         [FieldIndexAttribute(13)]
         public int KerningGap {
             get {
@@ -138,7 +138,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1621537040)]
-        [EbxFieldMetaAttribute((ushort)16627, (uint)268)]
+        [EbxFieldMetaAttribute(16627, 268)]
         [FieldIndexAttribute(15)]
         public int FieldWidth {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// The class size is 24 while Indices sits at offset 0 and FieldFlagChanged0 at 24, so the
     /// declared size and field offsets must stay consistent with the engine layout.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "RuntimeGeneratedTextures")]
+    [EbxClassMetaAttribute(34, 8, 24, "RuntimeGeneratedTextures")]
     [GuidAttribute("6182eb0e-785b-121f-5628-7feb058a1b8c")]
     [HashAttribute(-407016860)]
     public class BuildIndirectTextEntry {
@@ -18,7 +18,7 @@ namespace Sdk.Ebx {
         /// Indices holds ints.
         /// </summary>
         [HashAttribute(81797143)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)0, (System.Type)null, true, (ushort)16627)]
+        [EbxFieldMetaAttribute(68, 0, (System.Type)null, true, 16627)]
         [FieldIndexAttribute(4)]
         public System.Collections.Generic.List<int> Indices {
             get {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1847424879)]
-        [EbxFieldMetaAttribute((ushort)16627, (uint)8)]
+        [EbxFieldMetaAttribute(16627, 8)]
         [FieldIndexAttribute(2)]
         public int Y {
             get {
@@ -42,7 +42,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1663446398)]
-        [EbxFieldMetaAttribute((ushort)16627, (uint)12)]
+        [EbxFieldMetaAttribute(16627, 12)]
         [FieldIndexAttribute(0)]
         public int Id {
             get {
@@ -54,7 +54,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1551432223)]
-        [EbxFieldMetaAttribute((ushort)16627, (uint)16)]
+        [EbxFieldMetaAttribute(16627, 16)]
         [FieldIndexAttribute(1)]
         public int X {
             get {
@@ -66,7 +66,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(436303289)]
-        [EbxFieldMetaAttribute((ushort)16627, (uint)20)]
+        [EbxFieldMetaAttribute(16627, 20)]
         [FieldIndexAttribute(3)]
         public int TextWidth {
             get {
@@ -78,7 +78,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)16579, (uint)24)]
+        [EbxFieldMetaAttribute(16579, 24)]
         [FieldIndexAttribute(5)]
         public byte FieldFlagChanged0 {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// ArrayFont is at offset 0 with an 8-byte slot, and TextArray follows at 8; GeneratedTexture
     /// sits at 36, past the declared size of 32.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "RuntimeGeneratedTextures")]
+    [EbxClassMetaAttribute(34, 8, 32, "RuntimeGeneratedTextures")]
     [GuidAttribute("ef01c7cb-b2e0-2a1e-26d4-fed4cd912822")]
     [HashAttribute(-789663246)]
     public class BuildIndirectTextStaticState {
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         protected byte _FieldFlagChanged0;
 
         [HashAttribute(1398656630)]
-        [EbxFieldMetaAttribute((ushort)49, (uint)0, typeof(global::Sdk.Ebx.ArrayFontAsset), false, 0)]
+        [EbxFieldMetaAttribute(49, 0, typeof(global::Sdk.Ebx.ArrayFontAsset), false, 0)]
         [FieldIndexAttribute(6)]
         public PointerRef ArrayFont {
             get {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
         /// Element type code 34 matches the class meta code of BuildIndirectTextEntry.
         /// </summary>
         [HashAttribute(1251455071)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)8, typeof(global::Sdk.Ebx.BuildIndirectTextEntry), true, (ushort)34)]
+        [EbxFieldMetaAttribute(68, 8, typeof(global::Sdk.Ebx.BuildIndirectTextEntry), true, 34)]
         [FieldIndexAttribute(1)]
         public System.Collections.Generic.List<Sdk.Ebx.BuildIndirectTextEntry> TextArray {
             get {
@@ -42,7 +42,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1936830069)]
-        [EbxFieldMetaAttribute((ushort)16627, (uint)16)]
+        [EbxFieldMetaAttribute(16627, 16)]
         [FieldIndexAttribute(5)]
         public int KerningGap {
             get {
@@ -54,7 +54,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(283593930)]
-        [EbxFieldMetaAttribute((ushort)16627, (uint)20)]
+        [EbxFieldMetaAttribute(16627, 20)]
         [FieldIndexAttribute(3)]
         public int PixelRatio {
             get {
@@ -66,7 +66,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1886157144)]
-        [EbxFieldMetaAttribute((ushort)16627, (uint)24)]
+        [EbxFieldMetaAttribute(16627, 24)]
         [FieldIndexAttribute(2)]
         public int FontWidth {
             get {
@@ -78,7 +78,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1621537040)]
-        [EbxFieldMetaAttribute((ushort)16627, (uint)28)]
+        [EbxFieldMetaAttribute(16627, 28)]
         [FieldIndexAttribute(4)]
         public int FieldWidth {
             get {
@@ -90,7 +90,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)16579, (uint)32)]
+        [EbxFieldMetaAttribute(16579, 32)]
         [FieldIndexAttribute(7)]
         public byte FieldFlagChanged0 {
             get {
@@ -106,7 +106,7 @@ namespace Sdk.Ebx {
         /// reference in Equals.
         /// </summary>
         [HashAttribute(-1061498619)]
-        [EbxFieldMetaAttribute((ushort)34, (uint)36)]
+        [EbxFieldMetaAttribute(34, 36)]
         [FieldIndexAttribute(0)]
         public Sdk.Ebx.GeneratedTextureHandle GeneratedTexture {
             get {

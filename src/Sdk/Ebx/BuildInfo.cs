@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// DataVersion is a 16-byte Guid at offset 0, so Platform starts at 16 and the ints follow at
     /// 4-byte steps up to 28.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)32, "SavedInputsShared")]
+    [EbxClassMetaAttribute(16418, 4, 32, "SavedInputsShared")]
     [GuidAttribute("6332270d-1d7f-419f-7d1e-784c2a39a849")]
     [HashAttribute(1533280507)]
     public class BuildInfo {
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         protected CompilerType _CompilerType;
 
         [HashAttribute(-892082228)]
-        [EbxFieldMetaAttribute((ushort)16723, (uint)0)]
+        [EbxFieldMetaAttribute(16723, 0)]
         [FieldIndexAttribute(4)]
         public System.Guid DataVersion {
             get {
@@ -26,7 +26,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(49369492)]
-        [EbxFieldMetaAttribute((ushort)16517, (uint)16)]
+        [EbxFieldMetaAttribute(16517, 16)]
         [FieldIndexAttribute(3)]
         public GamePlatform Platform {
             get {
@@ -38,7 +38,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1125090573)]
-        [EbxFieldMetaAttribute((ushort)16627, (uint)20)]
+        [EbxFieldMetaAttribute(16627, 20)]
         [FieldIndexAttribute(0)]
         public int Changelist {
             get {
@@ -50,7 +50,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1304220682)]
-        [EbxFieldMetaAttribute((ushort)16627, (uint)24)]
+        [EbxFieldMetaAttribute(16627, 24)]
         [FieldIndexAttribute(1)]
         public int CompilerVersion {
             get {
@@ -62,7 +62,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(896562986)]
-        [EbxFieldMetaAttribute((ushort)16517, (uint)28)]
+        [EbxFieldMetaAttribute(16517, 28)]
         [FieldIndexAttribute(2)]
         public CompilerType CompilerType {
             get {

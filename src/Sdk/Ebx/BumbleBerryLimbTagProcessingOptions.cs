@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Stored as an int.
 	/// </summary>
 	[GuidAttribute("b5af2bc9-ecac-f2be-aaaa-f3df65b8dcc7")]
-	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "AnimationSbu")]
+	[EbxClassMetaAttribute(24704, 8, 4, "AnimationSbu")]
 	[HashAttribute(1117860391)]
 	[TypeInfoGuidAttribute("f2beecac-aaaa-dff3-65b8-dcc74d4bb18a")]
 	public enum BumbleBerryLimbTagProcessingOptions : int

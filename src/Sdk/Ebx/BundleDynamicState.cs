@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Size 2: IsLoaded at offset 0 and FieldFlagChanged0 at offset 1, each one byte with byte
     /// alignment 1.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)2, "StateStream")]
+    [EbxClassMetaAttribute(16418, 1, 2, "StateStream")]
     [GuidAttribute("18358000-2cb3-dcbf-9d8c-f73624622e53")]
     [HashAttribute(2144606120)]
     public class BundleDynamicState {
@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
         protected byte _FieldFlagChanged0;
 
         [HashAttribute(398837234)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)0)]
+        [EbxFieldMetaAttribute(16547, 0)]
         [FieldIndexAttribute(0)]
         public bool IsLoaded {
             get {
@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)16579, (uint)1)]
+        [EbxFieldMetaAttribute(16579, 1)]
         [FieldIndexAttribute(1)]
         public byte FieldFlagChanged0 {
             get {

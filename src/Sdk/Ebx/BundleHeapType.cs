@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 	/// kept exactly as written.
 	/// </summary>
 	[GuidAttribute("0b59d16c-b071-9ffc-a1be-08b28a99811e")]
-	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Resource")]
+	[EbxClassMetaAttribute(24704, 8, 4, "Resource")]
 	[HashAttribute(-854219567)]
 	[TypeInfoGuidAttribute("9ffcb071-bea1-b208-8a99-811e3e0b26f6")]
 	public enum BundleHeapType : int

@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
     /// Bundle specialisation whose fields begin at 384, after the Offers list at 376. The
     /// FieldIndex values continue at 19 to 28 from the base classes.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)280, "FootballShared")]
+    [EbxClassMeta(49, 8, 280, "FootballShared")]
     [Guid("2f72c7e4-cabb-d6f8-fa33-2a41aadd91a0")]
     [Hash(-997630760)]
     public class BundleLoadoutOffer : BundleOffer {
@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
         /// Pointer to an image asset. The typeof argument gives the expected target type, and code
         /// 49 marks a reference.
         /// </summary>
-        [Hash(-965349646)][EbxFieldMeta((ushort)49, 384, typeof(CalririoItemSwappableImage), false, (ushort)0)][FieldIndex(27)]
+        [Hash(-965349646)][EbxFieldMeta(49, 384, typeof(CalririoItemSwappableImage), false, 0)][FieldIndex(27)]
         public PointerRef AlternateFeaturedImage {
             get {
                 return this._AlternateFeaturedImage;
@@ -34,7 +34,7 @@ namespace Sdk.Ebx {
                 this._AlternateFeaturedImage = value;
             }
         }
-        [Hash(-827068685)][EbxFieldMeta((ushort)8307, 392, null, false)][FieldIndex(21)]
+        [Hash(-827068685)][EbxFieldMeta(8307, 392, null, false)][FieldIndex(21)]
         public CString FeaturedDescription {
             get {
                 return this._FeaturedDescription;
@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
                 this._FeaturedDescription = value;
             }
         }
-        [Hash(184607061)][EbxFieldMeta((ushort)8307, 400, null, false)][FieldIndex(20)]
+        [Hash(184607061)][EbxFieldMeta(8307, 400, null, false)][FieldIndex(20)]
         public CString FeaturedName {
             get {
                 return this._FeaturedName;
@@ -55,7 +55,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The featured image sits at offset 408, while its alternate sits at 384.
         /// </summary>
-        [Hash(529558372)][EbxFieldMeta((ushort)49, 408, typeof(CalririoItemSwappableImage), false, (ushort)0)][FieldIndex(22)]
+        [Hash(529558372)][EbxFieldMeta(49, 408, typeof(CalririoItemSwappableImage), false, 0)][FieldIndex(22)]
         public PointerRef FeaturedImage {
             get {
                 return this._FeaturedImage;
@@ -67,7 +67,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The enum is stored in 4 bytes at 416. The two ints then follow at 420 and 424.
         /// </summary>
-        [Hash(-1056962743)][EbxFieldMeta((ushort)24709, 416, null, false)][FieldIndex(19)]
+        [Hash(-1056962743)][EbxFieldMeta(24709, 416, null, false)][FieldIndex(19)]
         public OfferType OfferType {
             get {
                 return this._OfferType;
@@ -80,7 +80,7 @@ namespace Sdk.Ebx {
         /// Declared here as "FeatureImage", without the "d" used by AlternateFeaturedImage. The
         /// name must stay as written, because the hash attribute identifies the field.
         /// </summary>
-        [Hash(-1870772753)][EbxFieldMeta((ushort)24819, 420, null, false)][FieldIndex(28)]
+        [Hash(-1870772753)][EbxFieldMeta(24819, 420, null, false)][FieldIndex(28)]
         public int AlternateFeatureImageOffset {
             get {
                 return this._AlternateFeatureImageOffset;
@@ -89,7 +89,7 @@ namespace Sdk.Ebx {
                 this._AlternateFeatureImageOffset = value;
             }
         }
-        [Hash(-1060856773)][EbxFieldMeta((ushort)24819, 424, null, false)][FieldIndex(25)]
+        [Hash(-1060856773)][EbxFieldMeta(24819, 424, null, false)][FieldIndex(25)]
         public int StorefrontPriority {
             get {
                 return this._StorefrontPriority;
@@ -101,7 +101,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Three one-byte bools are packed at offsets 428, 429 and 430.
         /// </summary>
-        [Hash(-1885538909)][EbxFieldMeta((ushort)24739, 428, null, false)][FieldIndex(23)]
+        [Hash(-1885538909)][EbxFieldMeta(24739, 428, null, false)][FieldIndex(23)]
         public bool IsPremium {
             get {
                 return this._IsPremium;
@@ -110,7 +110,7 @@ namespace Sdk.Ebx {
                 this._IsPremium = value;
             }
         }
-        [Hash(-1705724006)][EbxFieldMeta((ushort)24739, 429, null, false)][FieldIndex(26)]
+        [Hash(-1705724006)][EbxFieldMeta(24739, 429, null, false)][FieldIndex(26)]
         public bool IsEvent {
             get {
                 return this._IsEvent;
@@ -119,7 +119,7 @@ namespace Sdk.Ebx {
                 this._IsEvent = value;
             }
         }
-        [Hash(714066979)][EbxFieldMeta((ushort)24739, 430, null, false)][FieldIndex(24)]
+        [Hash(714066979)][EbxFieldMeta(24739, 430, null, false)][FieldIndex(24)]
         public bool Autopurchase {
             get {
                 return this._Autopurchase;

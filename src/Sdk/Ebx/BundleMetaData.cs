@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Value occupies 16 bytes from offset 0, so Key follows at 16; Key has FieldIndex 0 although
     /// declared second.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "Resource")]
+    [EbxClassMetaAttribute(34, 8, 24, "Resource")]
     [GuidAttribute("df174ee6-f70c-3ae9-23f1-2004c63362e9")]
     [HashAttribute(-1216208270)]
     public class BundleMetaData {
@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
         protected CString _Key;
 
         [HashAttribute(883009459)]
-        [EbxFieldMetaAttribute((ushort)419, (uint)0)]
+        [EbxFieldMetaAttribute(419, 0)]
         [FieldIndexAttribute(1)]
         public BoxedValueRef Value {
             get {
@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-632997922)]
-        [EbxFieldMetaAttribute((ushort)115, (uint)16)]
+        [EbxFieldMetaAttribute(115, 16)]
         [FieldIndexAttribute(0)]
         public CString Key {
             get {

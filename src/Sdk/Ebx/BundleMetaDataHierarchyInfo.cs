@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Value takes 16 bytes at 0, then the three names at 8-byte steps: 16, 24, 32.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "Resource")]
+    [EbxClassMetaAttribute(34, 8, 32, "Resource")]
     [GuidAttribute("6ef87188-8b08-f718-e966-a728a0983824")]
     [HashAttribute(-664100882)]
     public class BundleMetaDataHierarchyInfo {
@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
         protected CString _BundleName;
 
         [HashAttribute(883009459)]
-        [EbxFieldMetaAttribute((ushort)419, (uint)0)]
+        [EbxFieldMetaAttribute(419, 0)]
         [FieldIndexAttribute(3)]
         public BoxedValueRef Value {
             get {
@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1064782132)]
-        [EbxFieldMetaAttribute((ushort)115, (uint)16)]
+        [EbxFieldMetaAttribute(115, 16)]
         [FieldIndexAttribute(0)]
         public CString InstallChunkName {
             get {
@@ -36,7 +36,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1140055016)]
-        [EbxFieldMetaAttribute((ushort)115, (uint)24)]
+        [EbxFieldMetaAttribute(115, 24)]
         [FieldIndexAttribute(1)]
         public CString SuperBundleName {
             get {
@@ -48,7 +48,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-755661148)]
-        [EbxFieldMetaAttribute((ushort)115, (uint)32)]
+        [EbxFieldMetaAttribute(115, 32)]
         [FieldIndexAttribute(2)]
         public CString BundleName {
             get {

@@ -7,7 +7,7 @@ namespace Sdk.Ebx {
     /// Bundle of offers that extends OfferItemData. Its only field starts at offset 376, directly
     /// after the base layout.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)248, "GstItemsShared")]
+    [EbxClassMeta(49, 8, 248, "GstItemsShared")]
     [Guid("4c0ee930-a32a-172c-abac-4728369869f3")]
     [Hash(1539548443)]
     public class BundleOffer : OfferItemData {
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Holds references to other OfferItemData assets (code 49) rather than embedded copies.
         /// </summary>
-        [Hash(867547309)][EbxFieldMeta((ushort)68, 376, typeof(OfferItemData), true, (ushort)49)][FieldIndex(18)]
+        [Hash(867547309)][EbxFieldMeta(68, 376, typeof(OfferItemData), true, 49)][FieldIndex(18)]
         public List<PointerRef> Offers {
             get {
                 return this._Offers;

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Stored as an int.
 	/// </summary>
 	[GuidAttribute("9dfcd845-48a6-071b-28b9-a70170b9ee5b")]
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Resource")]
+	[EbxClassMetaAttribute(16517, 4, 4, "Resource")]
 	[HashAttribute(1887933385)]
 	public enum BundleType : int
 	{

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Extends DispatcherBuildInstructions, whose fields end at 48, so the two lists start at 48
     /// and 56.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "RubberDispatchersShared")]
+    [EbxClassMetaAttribute(49, 8, 40, "RubberDispatchersShared")]
     [GuidAttribute("f57f6242-0a3c-3415-4c05-380cc0eb0571")]
     [HashAttribute(1998683832)]
     public class BundledDispatcherData : global::Sdk.Ebx.DispatcherBuildInstructions {
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         /// dispatcher build setting, possibly a bundled one.
         /// </summary>
         [HashAttribute(-281277778)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)48, typeof(global::Sdk.Ebx.DispatcherBuildInstructions), true, (ushort)49)]
+        [EbxFieldMetaAttribute(68, 48, typeof(global::Sdk.Ebx.DispatcherBuildInstructions), true, 49)]
         [FieldIndexAttribute(4)]
         public global::System.Collections.Generic.List<PointerRef> Dispatchers {
             get {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
         /// References to RubberTypeId entries; the list starts empty rather than null.
         /// </summary>
         [HashAttribute(-435690910)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)56, typeof(global::Sdk.Ebx.RubberTypeId), true, (ushort)49)]
+        [EbxFieldMetaAttribute(68, 56, typeof(global::Sdk.Ebx.RubberTypeId), true, 49)]
         [FieldIndexAttribute(5)]
         public global::System.Collections.Generic.List<PointerRef> BypassMessageTypes {
             get {

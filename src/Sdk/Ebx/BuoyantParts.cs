@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Stored as an int.
 	/// </summary>
 	[GuidAttribute("73765270-6c63-a6c9-1df4-7bc7f4e921e3")]
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "ExampleGameplayShared")]
+	[EbxClassMetaAttribute(16517, 4, 4, "ExampleGameplayShared")]
 	[HashAttribute(1118798578)]
 	public enum BuoyantParts : int
 	{

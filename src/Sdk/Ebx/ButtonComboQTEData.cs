@@ -7,7 +7,7 @@ namespace Sdk.Ebx {
     /// offsets 0 and 8, then two 4-byte enums at 16 and 20. The FieldIndex pairs each button with
     /// its position: Button1 is 0, ButtonPosition1 is 1, Button2 is 2 and ButtonPosition2 is 3.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)4, (ushort)24, "FootballShared")]
+    [EbxClassMeta(16418, 4, 24, "FootballShared")]
     [Guid("b8cab413-0510-8edf-a4cb-fb4320423d94")]
     [Hash(1303402908)]
     public class ButtonComboQTEData {
@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// This field comes first in the byte layout but last in field order.
         /// </summary>
-        [Hash(-1182214095)][EbxFieldMeta((ushort)26658, 0, null, false)][FieldIndex(3)]
+        [Hash(-1182214095)][EbxFieldMeta(26658, 0, null, false)][FieldIndex(3)]
         public Vec2 ButtonPosition2 {
             get {
                 return this._ButtonPosition2;
@@ -32,7 +32,7 @@ namespace Sdk.Ebx {
                 this._ButtonPosition2 = value;
             }
         }
-        [Hash(1809371363)][EbxFieldMeta((ushort)26658, 8, null, false)][FieldIndex(1)]
+        [Hash(1809371363)][EbxFieldMeta(26658, 8, null, false)][FieldIndex(1)]
         public Vec2 ButtonPosition1 {
             get {
                 return this._ButtonPosition1;
@@ -41,7 +41,7 @@ namespace Sdk.Ebx {
                 this._ButtonPosition1 = value;
             }
         }
-        [Hash(1392658902)][EbxFieldMeta((ushort)24709, 16, null, false)][FieldIndex(0)]
+        [Hash(1392658902)][EbxFieldMeta(24709, 16, null, false)][FieldIndex(0)]
         public QTEButton Button1 {
             get {
                 return this._Button1;
@@ -50,7 +50,7 @@ namespace Sdk.Ebx {
                 this._Button1 = value;
             }
         }
-        [Hash(4095464)][EbxFieldMeta((ushort)24709, 20, null, false)][FieldIndex(2)]
+        [Hash(4095464)][EbxFieldMeta(24709, 20, null, false)][FieldIndex(2)]
         public QTEButton Button2 {
             get {
                 return this._Button2;

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Stored as an int.
 	/// </summary>
 	[GuidAttribute("eae053e7-ece3-8e0f-f0be-f435af3cbae1")]
-	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "AnimationCommon")]
+	[EbxClassMetaAttribute(24704, 8, 4, "AnimationCommon")]
 	[HashAttribute(239850308)]
 	[TypeInfoGuidAttribute("8e0fece3-bef0-35f4-af3c-bae1c66d8b79")]
 	public enum ButtonID : int

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Stored as an int.
 	/// </summary>
 	[GuidAttribute("068eeaca-cba2-d6c1-dad2-c4f4a8de725c")]
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
+	[EbxClassMetaAttribute(16517, 4, 4, "TormetroGPBaseShared")]
 	[HashAttribute(740649195)]
 	public enum ButtonMapConcept : int
 	{

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Stored as an int.
 	/// </summary>
 	[GuidAttribute("5c9beae4-6169-7126-ce09-22f787a6ed07")]
-	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "AnimationCommon")]
+	[EbxClassMetaAttribute(24704, 8, 4, "AnimationCommon")]
 	[HashAttribute(-32676699)]
 	[TypeInfoGuidAttribute("71266169-09ce-f722-87a6-ed07a2ae718f")]
 	public enum ButtonMatchType : int

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Stored as an int.
 	/// </summary>
 	[GuidAttribute("bd468992-8476-d5d9-3193-09a374afc8a8")]
-	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "AnimationCommon")]
+	[EbxClassMetaAttribute(24704, 8, 4, "AnimationCommon")]
 	[HashAttribute(-232763607)]
 	[TypeInfoGuidAttribute("d5d98476-9331-a309-74af-c8a88fb55243")]
 	public enum ButtonOutputValue : int

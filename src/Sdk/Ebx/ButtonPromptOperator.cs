@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Stored as an int.
 	/// </summary>
 	[GuidAttribute("a4908687-9bc0-ad8d-53e7-453c962b776e")]
-	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "InputShared")]
+	[EbxClassMetaAttribute(24704, 8, 4, "InputShared")]
 	[HashAttribute(212737701)]
 	[TypeInfoGuidAttribute("ad8d9bc0-e753-3c45-962b-776e02ce662e")]
 	public enum ButtonPromptOperator : int

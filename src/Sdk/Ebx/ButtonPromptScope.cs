@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Stored as an int.
 	/// </summary>
 	[GuidAttribute("f96eec44-6626-95f9-5326-71329f6aad10")]
-	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "EcsPromptSystemShared")]
+	[EbxClassMetaAttribute(24704, 8, 4, "EcsPromptSystemShared")]
 	[HashAttribute(753708200)]
 	[TypeInfoGuidAttribute("95f96626-2653-3271-9f6a-ad109257aedc")]
 	public enum ButtonPromptScope : int

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Sdk.Ebx.CCCameraData is an authored EBX type.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)64, "CamCreator3Shared")]
+    [EbxClassMetaAttribute(48, 8, 64, "CamCreator3Shared")]
     [GuidAttribute("401d8633-890f-b72a-2f83-4622c3c5dd87")]
     [TypeInfoGuidAttribute("b72a890f-832f-2246-c3c5-dd8712f38da7")]
     [HashAttribute(-469239055)]
@@ -23,7 +23,7 @@ namespace Sdk.Ebx
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id { get => GetId(); set => __id = value; }
 
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
         protected bool _Lock;
 
         [HashAttribute(-1549620563)]
-        [EbxFieldMetaAttribute((ushort)115, 24u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 24u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public CString CameraName
         {
@@ -63,7 +63,7 @@ namespace Sdk.Ebx
         /// type code on CCWorldOverloadData.
         /// </summary>
         [HashAttribute(776703655)]
-        [EbxFieldMetaAttribute((ushort)68, 32u, typeof(global::Sdk.Ebx.CCWorldOverloadData), true, (ushort)16416)]
+        [EbxFieldMetaAttribute(68, 32u, typeof(global::Sdk.Ebx.CCWorldOverloadData), true, 16416)]
         [FieldIndexAttribute(12)]
         public List<CCWorldOverloadData> WorldOverloads
         {
@@ -72,7 +72,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-572359165)]
-        [EbxFieldMetaAttribute((ushort)115, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 40u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public CString Metadata
         {
@@ -85,7 +85,7 @@ namespace Sdk.Ebx
         /// entry.
         /// </summary>
         [HashAttribute(-707544517)]
-        [EbxFieldMetaAttribute((ushort)68, 48u, null, true, (ushort)16643)]
+        [EbxFieldMetaAttribute(68, 48u, null, true, 16643)]
         [FieldIndexAttribute(10)]
         public List<uint> RegionFlags
         {
@@ -94,7 +94,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1821930261)]
-        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(global::Sdk.Ebx.CameraLensPreset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 56u, typeof(global::Sdk.Ebx.CameraLensPreset), false, 0)]
         [FieldIndexAttribute(9)]
         public PointerRef PhysicalCameraLens
         {
@@ -103,7 +103,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-393756654)]
-        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(global::Sdk.Ebx.CameraBodyPreset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 64u, typeof(global::Sdk.Ebx.CameraBodyPreset), false, 0)]
         [FieldIndexAttribute(8)]
         public PointerRef PhysicalCameraBody
         {
@@ -112,7 +112,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(117658933)]
-        [EbxFieldMetaAttribute((ushort)16517, 72u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 72u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public CCCameraType CameraType
         {
@@ -125,7 +125,7 @@ namespace Sdk.Ebx
         /// min is below max.
         /// </summary>
         [HashAttribute(2013784217)]
-        [EbxFieldMetaAttribute((ushort)16691, 76u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 76u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public float MaxLensAngle
         {
@@ -134,7 +134,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-2028301997)]
-        [EbxFieldMetaAttribute((ushort)16627, 80u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 80u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public int CameraVESelection
         {
@@ -146,7 +146,7 @@ namespace Sdk.Ebx
         /// Stored as int rather than bool, so any integer value is kept unchanged.
         /// </summary>
         [HashAttribute(2045182816)]
-        [EbxFieldMetaAttribute((ushort)16627, 84u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 84u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public int DisableHighCostRenderEffects
         {
@@ -155,7 +155,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1441521385)]
-        [EbxFieldMetaAttribute((ushort)16627, 88u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 88u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public int MoveSpeedValue
         {
@@ -164,7 +164,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(156537626)]
-        [EbxFieldMetaAttribute((ushort)16627, 92u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 92u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int ValronoValue
         {
@@ -173,7 +173,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(789879307)]
-        [EbxFieldMetaAttribute((ushort)16691, 96u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 96u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float MinLensAngle
         {
@@ -185,7 +185,7 @@ namespace Sdk.Ebx
         /// A bool occupies a single byte at offset 100.
         /// </summary>
         [HashAttribute(-592439357)]
-        [EbxFieldMetaAttribute((ushort)16547, 100u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 100u, null, false, 0)]
         [FieldIndexAttribute(13)]
         public bool Lock
         {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Stored as an int.
 	/// </summary>
 	[GuidAttribute("2cd4f857-a8a6-ce9d-1752-fce39e89ad9a")]
-	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "CamCreator3Shared")]
+	[EbxClassMetaAttribute(24704, 8, 4, "CamCreator3Shared")]
 	[HashAttribute(945937602)]
 	[TypeInfoGuidAttribute("ce9da8a6-5217-e3fc-9e89-ad9ab1b8af2e")]
 	public enum CCCameraType : int

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Sdk.Ebx.CCOffsetData is an authored EBX type.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16416, (byte)16, (ushort)64, "CamCreator3Shared")]
+    [EbxClassMetaAttribute(16416, 16, 64, "CamCreator3Shared")]
     [GuidAttribute("c2ed5201-ee7d-1864-19e0-838875fb51bb")]
     [TypeInfoGuidAttribute("1864ee7d-e019-8883-75fb-51bb0d1b34fc")]
     [HashAttribute(64264348)]
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
         protected bool _MirrorW;
 
         [HashAttribute(-108241198)]
-        [EbxFieldMetaAttribute((ushort)32, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public Vec3 PositionOffset
         {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(492763672)]
-        [EbxFieldMetaAttribute((ushort)32, 16u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 16u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public Vec3 FocusOffset
         {
@@ -43,7 +43,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1163653110)]
-        [EbxFieldMetaAttribute((ushort)16691, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 32u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public float FarClipOffset
         {
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-2002960809)]
-        [EbxFieldMetaAttribute((ushort)16691, 36u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 36u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float LensAngleOffset
         {
@@ -61,7 +61,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1664149144)]
-        [EbxFieldMetaAttribute((ushort)16691, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 40u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float TiltOffset
         {
@@ -70,7 +70,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1772542391)]
-        [EbxFieldMetaAttribute((ushort)16691, 44u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 44u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float NearClipOffset
         {
@@ -79,7 +79,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-69296992)]
-        [EbxFieldMetaAttribute((ushort)16547, 48u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 48u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public bool MirrorL
         {
@@ -88,7 +88,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1752449904)]
-        [EbxFieldMetaAttribute((ushort)16547, 49u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 49u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public bool MirrorW
         {

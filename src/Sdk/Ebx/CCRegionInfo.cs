@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// These members are constants, not choices; several share the value 32.
 	/// </summary>
 	[GuidAttribute("6a670348-5cbd-3608-600f-efb758238c81")]
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "CamCreator3Shared")]
+	[EbxClassMetaAttribute(16517, 4, 4, "CamCreator3Shared")]
 	[HashAttribute(-1412233388)]
 	public enum CCRegionInfo : int
 	{

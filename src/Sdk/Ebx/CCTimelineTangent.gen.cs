@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Sdk.Ebx.CCTimelineTangent is an authored EBX type.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)24, "CamCreator3Shared")]
+    [EbxClassMetaAttribute(16416, 4, 24, "CamCreator3Shared")]
     [GuidAttribute("d630cb65-1c89-e5ff-903e-d1baf943d1f5")]
     [TypeInfoGuidAttribute("e5ff1c89-3e90-bad1-f943-d1f5f3dd22a2")]
     [HashAttribute(203772262)]
@@ -24,7 +24,7 @@ namespace Sdk.Ebx
         protected float _InY;
 
         [HashAttribute(-1879714841)]
-        [EbxFieldMetaAttribute((ushort)16691, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 0u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public float OutY
         {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-173154526)]
-        [EbxFieldMetaAttribute((ushort)16691, 4u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 4u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float OutX
         {
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(2080292133)]
-        [EbxFieldMetaAttribute((ushort)16691, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 8u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float InX
         {
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(191134021)]
-        [EbxFieldMetaAttribute((ushort)16517, 12u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 12u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public CCTimelineTangentType InTangentType
         {
@@ -60,7 +60,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(378840988)]
-        [EbxFieldMetaAttribute((ushort)16517, 16u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 16u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public CCTimelineTangentType OutTangentType
         {
@@ -69,7 +69,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1252378375)]
-        [EbxFieldMetaAttribute((ushort)16691, 20u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 20u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float InY
         {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Stored as an int.
 	/// </summary>
 	[GuidAttribute("effcb9f1-5dce-3a9c-087d-346f8c6a6cae")]
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "CamCreator3Shared")]
+	[EbxClassMetaAttribute(16517, 4, 4, "CamCreator3Shared")]
 	[HashAttribute(1588778893)]
 	public enum CCTimelineTrackType : int
 	{

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Sdk.Ebx.CCViewpointData is an authored EBX type.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)64, "CamCreator3Shared")]
+    [EbxClassMetaAttribute(48, 16, 64, "CamCreator3Shared")]
     [GuidAttribute("3c8a60d6-86cd-accb-be45-2084b99b7849")]
     [TypeInfoGuidAttribute("accb86cd-45be-8420-b99b-78498cc37cdd")]
     [HashAttribute(58329838)]
@@ -22,7 +22,7 @@ namespace Sdk.Ebx
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id { get => GetId(); set => __id = value; }
 
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
         protected bool _EnableDOF;
 
         [HashAttribute(-1042493303)]
-        [EbxFieldMetaAttribute((ushort)16691, 24u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 24u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public float FarClip
         {
@@ -55,7 +55,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1597574892)]
-        [EbxFieldMetaAttribute((ushort)16691, 28u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 28u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float LensAngle
         {
@@ -64,7 +64,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-612271407)]
-        [EbxFieldMetaAttribute((ushort)32, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 32u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public Vec3 Position
         {
@@ -73,7 +73,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(643029815)]
-        [EbxFieldMetaAttribute((ushort)32, 48u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 48u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public Vec3 Focus
         {
@@ -82,7 +82,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-893861952)]
-        [EbxFieldMetaAttribute((ushort)16691, 64u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 64u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public float FstopMod
         {
@@ -91,7 +91,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1745699562)]
-        [EbxFieldMetaAttribute((ushort)16691, 68u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 68u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float Tilt
         {
@@ -100,7 +100,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(2020333281)]
-        [EbxFieldMetaAttribute((ushort)16691, 72u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 72u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float NearClip
         {
@@ -109,7 +109,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1873789677)]
-        [EbxFieldMetaAttribute((ushort)16547, 76u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 76u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public bool EnableDOF
         {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Sdk.Ebx.CCWorldOverloadData is an authored EBX type.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16416, (byte)16, (ushort)80, "CamCreator3Shared")]
+    [EbxClassMetaAttribute(16416, 16, 80, "CamCreator3Shared")]
     [GuidAttribute("ab8d49bf-fe50-94d1-3c87-b296d954c76f")]
     [TypeInfoGuidAttribute("94d1fe50-873c-96b2-d954-c76fa12662fd")]
     [HashAttribute(-2137371573)]
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         protected int _WorldId;
 
         [HashAttribute(1148814874)]
-        [EbxFieldMetaAttribute((ushort)32, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 0u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public CCOffsetData OffsetData
         {
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1875753575)]
-        [EbxFieldMetaAttribute((ushort)16627, 64u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 64u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public int WorldId
         {

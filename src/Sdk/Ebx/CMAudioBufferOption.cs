@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Stored as an int.
 	/// </summary>
 	[GuidAttribute("f50a05b6-c241-15e1-b3ce-20a5c3bdd5e6")]
-	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "CinematicManagerShared")]
+	[EbxClassMetaAttribute(24704, 8, 4, "CinematicManagerShared")]
 	[HashAttribute(471671951)]
 	[TypeInfoGuidAttribute("15e1c241-ceb3-a520-c3bd-d5e695b46a26")]
 	public enum CMAudioBufferOption : int

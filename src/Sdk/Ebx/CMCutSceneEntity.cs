@@ -6,7 +6,7 @@
 
 namespace Sdk.Ebx
 {
-	[EbxClassMeta((ushort)49, 4, 0, "TORMETROGameModes")]
+	[EbxClassMeta(49, 4, 0, "TORMETROGameModes")]
 	[System.Runtime.InteropServices.Guid("0ae9ed32-6c94-fe01-c6d1-f1d1cf4af539")]
 	[Hash(-1815523816)]
 	public partial class CMCutSceneEntity : Sdk.Ebx.Entity

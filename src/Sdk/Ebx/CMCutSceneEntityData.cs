@@ -6,7 +6,7 @@
 
 namespace Sdk.Ebx
 {
-	[EbxClassMeta((ushort)49, 8, 16, "TORMETROGameModesShared")]
+	[EbxClassMeta(49, 8, 16, "TORMETROGameModesShared")]
 	[System.Runtime.InteropServices.Guid("8582e546-8ffa-7d09-9133-c306fa3fd979")]
 	[Hash(-443199713)]
 	public partial class CMCutSceneEntityData : Sdk.Ebx.EntityData

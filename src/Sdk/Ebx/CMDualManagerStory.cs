@@ -8,7 +8,7 @@ using System.Reflection;
 
 namespace Sdk.Ebx
 {
-	[EbxClassMeta((ushort)49, 8, 40, "TormetroBroadcastingShared")]
+	[EbxClassMeta(49, 8, 40, "TormetroBroadcastingShared")]
 	[System.Runtime.InteropServices.Guid("0578ab76-f93a-4776-bc2c-bfe1c527bc82")]
 	[Hash(1524399676)]
 	public partial class CMDualManagerStory : Sdk.Ebx.DataContainer
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
 		[IsTransient]
 		[DisplayName("Id")]
 		[Category("Annotations")]
-		[EbxFieldMeta((ushort)8310, 8, null, false, (ushort)0)]
+		[EbxFieldMeta(8310, 8, null, false, 0)]
 		[FieldIndex(-2)]
 		public new CString __Id
 		{
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
 		/// a separate order. Both must stay consistent when fields are added or moved.
 		/// </summary>
 		[Hash(-1349062480)]
-		[EbxFieldMeta((ushort)16627, 24, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 24, null, false, 0)]
 		[FieldIndex(6)]
 		public int DualManagerStoryLastResult
 		{
@@ -62,7 +62,7 @@ namespace Sdk.Ebx
 		/// order.
 		/// </summary>
 		[Hash(1885911529)]
-		[EbxFieldMeta((ushort)16627, 28, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 28, null, false, 0)]
 		[FieldIndex(0)]
 		public int HomeManagerId
 		{
@@ -70,7 +70,7 @@ namespace Sdk.Ebx
 			set { _HomeManagerId = value; }
 		}
 		[Hash(-1717797041)]
-		[EbxFieldMeta((ushort)16627, 32, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 32, null, false, 0)]
 		[FieldIndex(5)]
 		public int DualManagerStoryType
 		{
@@ -78,7 +78,7 @@ namespace Sdk.Ebx
 			set { _DualManagerStoryType = value; }
 		}
 		[Hash(-216539105)]
-		[EbxFieldMeta((ushort)16627, 36, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 36, null, false, 0)]
 		[FieldIndex(3)]
 		public int HomeManagerDraws
 		{
@@ -86,7 +86,7 @@ namespace Sdk.Ebx
 			set { _HomeManagerDraws = value; }
 		}
 		[Hash(-412419015)]
-		[EbxFieldMeta((ushort)16627, 40, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 40, null, false, 0)]
 		[FieldIndex(7)]
 		public int UserTeam
 		{
@@ -94,7 +94,7 @@ namespace Sdk.Ebx
 			set { _UserTeam = value; }
 		}
 		[Hash(-1958140731)]
-		[EbxFieldMeta((ushort)16627, 44, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 44, null, false, 0)]
 		[FieldIndex(1)]
 		public int AwayManagerId
 		{
@@ -102,7 +102,7 @@ namespace Sdk.Ebx
 			set { _AwayManagerId = value; }
 		}
 		[Hash(-1773084756)]
-		[EbxFieldMeta((ushort)16627, 48, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 48, null, false, 0)]
 		[FieldIndex(2)]
 		public int HomeManagerWins
 		{
@@ -110,7 +110,7 @@ namespace Sdk.Ebx
 			set { _HomeManagerWins = value; }
 		}
 		[Hash(-1677811024)]
-		[EbxFieldMeta((ushort)16627, 52, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 52, null, false, 0)]
 		[FieldIndex(4)]
 		public int HomeManagerLosses
 		{

@@ -8,7 +8,7 @@ using System.Reflection;
 
 namespace Sdk.Ebx
 {
-	[EbxClassMeta((ushort)49, 8, 48, "TormetroBroadcastingShared")]
+	[EbxClassMeta(49, 8, 48, "TormetroBroadcastingShared")]
 	[System.Runtime.InteropServices.Guid("724c62a6-5321-e8c6-f7d9-92475a15aa24")]
 	[Hash(212310554)]
 	public partial class CMManagerStory : Sdk.Ebx.DataContainer
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
 		[IsTransient]
 		[DisplayName("Id")]
 		[Category("Annotations")]
-		[EbxFieldMeta((ushort)8310, 8, null, false, (ushort)0)]
+		[EbxFieldMeta(8310, 8, null, false, 0)]
 		[FieldIndex(-2)]
 		public new CString __Id
 		{
@@ -54,7 +54,7 @@ namespace Sdk.Ebx
 		/// although it sits at offset 28.
 		/// </summary>
 		[Hash(-1387606422)]
-		[EbxFieldMeta((ushort)16627, 24, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 24, null, false, 0)]
 		[FieldIndex(4)]
 		public int StartingObjective
 		{
@@ -62,7 +62,7 @@ namespace Sdk.Ebx
 			set { _StartingObjective = value; }
 		}
 		[Hash(1009982918)]
-		[EbxFieldMeta((ushort)16627, 28, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 28, null, false, 0)]
 		[FieldIndex(0)]
 		public int TeamId
 		{
@@ -70,7 +70,7 @@ namespace Sdk.Ebx
 			set { _TeamId = value; }
 		}
 		[Hash(-1177699751)]
-		[EbxFieldMeta((ushort)16627, 32, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 32, null, false, 0)]
 		[FieldIndex(9)]
 		public int CurrentObjectiveStatus
 		{
@@ -78,7 +78,7 @@ namespace Sdk.Ebx
 			set { _CurrentObjectiveStatus = value; }
 		}
 		[Hash(1452982675)]
-		[EbxFieldMeta((ushort)16627, 36, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 36, null, false, 0)]
 		[FieldIndex(5)]
 		public int TimeInSeason
 		{
@@ -86,7 +86,7 @@ namespace Sdk.Ebx
 			set { _TimeInSeason = value; }
 		}
 		[Hash(-2143952302)]
-		[EbxFieldMeta((ushort)16627, 40, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 40, null, false, 0)]
 		[FieldIndex(1)]
 		public int ManagerId
 		{
@@ -94,7 +94,7 @@ namespace Sdk.Ebx
 			set { _ManagerId = value; }
 		}
 		[Hash(1980895497)]
-		[EbxFieldMeta((ushort)16627, 44, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 44, null, false, 0)]
 		[FieldIndex(10)]
 		public int ManagerStoryType
 		{
@@ -102,7 +102,7 @@ namespace Sdk.Ebx
 			set { _ManagerStoryType = value; }
 		}
 		[Hash(599979990)]
-		[EbxFieldMeta((ushort)16627, 48, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 48, null, false, 0)]
 		[FieldIndex(2)]
 		public int MileStoneValue
 		{
@@ -110,7 +110,7 @@ namespace Sdk.Ebx
 			set { _MileStoneValue = value; }
 		}
 		[Hash(-1633421423)]
-		[EbxFieldMeta((ushort)16627, 52, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 52, null, false, 0)]
 		[FieldIndex(3)]
 		public int CurrentObjective
 		{
@@ -118,7 +118,7 @@ namespace Sdk.Ebx
 			set { _CurrentObjective = value; }
 		}
 		[Hash(733712900)]
-		[EbxFieldMeta((ushort)16627, 56, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 56, null, false, 0)]
 		[FieldIndex(6)]
 		public int LeaguePosition
 		{
@@ -130,7 +130,7 @@ namespace Sdk.Ebx
 		/// the size of either field shifts the other.
 		/// </summary>
 		[Hash(-1042657113)]
-		[EbxFieldMeta((ushort)16547, 60, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 60, null, false, 0)]
 		[FieldIndex(8)]
 		public bool ClinchedCurrentObjective
 		{
@@ -138,7 +138,7 @@ namespace Sdk.Ebx
 			set { _ClinchedCurrentObjective = value; }
 		}
 		[Hash(2044960878)]
-		[EbxFieldMeta((ushort)16547, 61, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 61, null, false, 0)]
 		[FieldIndex(7)]
 		public bool ClinchedObjective
 		{

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 	/// position in this list.
 	/// </summary>
 	[GuidAttribute("6fd6f37a-44c3-b231-a159-81405d1c4c96")]
-	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "TORMETROGameModesShared")]
+	[EbxClassMetaAttribute(24704, 8, 4, "TORMETROGameModesShared")]
 	[HashAttribute(-1383531213)]
 	[TypeInfoGuidAttribute("b23144c3-59a1-4081-5d1c-4c96b4407ece")]
 	public enum CMNewsCinematicSceneId : int

@@ -8,7 +8,7 @@ using System.Reflection;
 
 namespace Sdk.Ebx
 {
-	[EbxClassMeta((ushort)49, 16, 64, "TORMETROGameModesShared")]
+	[EbxClassMeta(49, 16, 64, "TORMETROGameModesShared")]
 	[System.Runtime.InteropServices.Guid("86aab8f9-41b7-eee9-ba3c-02a9911c90b0")]
 	[Hash(-822593804)]
 	public partial class CMNewsCompetitionData : Sdk.Ebx.DataContainer
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
 		[IsTransient]
 		[DisplayName("Id")]
 		[Category("Annotations")]
-		[EbxFieldMeta((ushort)8310, 8, null, false, (ushort)0)]
+		[EbxFieldMeta(8310, 8, null, false, 0)]
 		[FieldIndex(-2)]
 		public new CString __Id
 		{
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(-2046148414)]
-		[EbxFieldMeta((ushort)16627, 24, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 24, null, false, 0)]
 		[FieldIndex(0)]
 		public int CompetitionId
 		{
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
 			set { _CompetitionId = value; }
 		}
 		[Hash(-2095834940)]
-		[EbxFieldMeta((ushort)16627, 28, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 28, null, false, 0)]
 		[FieldIndex(1)]
 		public int CompetitionBallId
 		{
@@ -64,7 +64,7 @@ namespace Sdk.Ebx
 		/// 63. This matches the 16-byte alignment declared on the class.
 		/// </summary>
 		[Hash(1055797726)]
-		[EbxFieldMeta((ushort)16418, 32, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 32, null, false, 0)]
 		[FieldIndex(2)]
 		public Vec4 PrimaryColour
 		{
@@ -72,7 +72,7 @@ namespace Sdk.Ebx
 			set { _PrimaryColour = value; }
 		}
 		[Hash(-642952183)]
-		[EbxFieldMeta((ushort)16418, 48, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 48, null, false, 0)]
 		[FieldIndex(3)]
 		public Vec4 SecondaryColour
 		{
@@ -84,7 +84,7 @@ namespace Sdk.Ebx
 		/// swapped (neutral 5, dressing 4).
 		/// </summary>
 		[Hash(1740983530)]
-		[EbxFieldMeta((ushort)16547, 64, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 64, null, false, 0)]
 		[FieldIndex(5)]
 		public bool IsNeutralStadium
 		{
@@ -92,7 +92,7 @@ namespace Sdk.Ebx
 			set { _IsNeutralStadium = value; }
 		}
 		[Hash(-939264316)]
-		[EbxFieldMeta((ushort)16547, 65, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 65, null, false, 0)]
 		[FieldIndex(4)]
 		public bool IsGenericDressing
 		{

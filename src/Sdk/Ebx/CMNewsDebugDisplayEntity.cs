@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <br/>Alignment: 4
     /// <br/>Flags: 49
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TORMETROGameModes")]
+    [EbxClassMetaAttribute(49, 4, 0, "TORMETROGameModes")]
     [GuidAttribute("d0d37976-c55e-37b4-4279-b32e1d6f3f50")]
     [HashAttribute(1243732929)]
     public class CMNewsDebugDisplayEntity : global::Sdk.Ebx.Entity

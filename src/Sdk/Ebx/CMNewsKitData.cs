@@ -8,7 +8,7 @@ using System.Reflection;
 
 namespace Sdk.Ebx
 {
-	[EbxClassMeta((ushort)49, 8, 48, "TORMETROGameModesShared")]
+	[EbxClassMeta(49, 8, 48, "TORMETROGameModesShared")]
 	[System.Runtime.InteropServices.Guid("86866022-06a7-ae78-17cb-2fd9fe964f94")]
 	[Hash(-1397270349)]
 	public partial class CMNewsKitData : Sdk.Ebx.DataContainer
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
 		[IsTransient]
 		[DisplayName("Id")]
 		[Category("Annotations")]
-		[EbxFieldMeta((ushort)8310, 8, null, false, (ushort)0)]
+		[EbxFieldMeta(8310, 8, null, false, 0)]
 		[FieldIndex(-2)]
 		public new CString __Id
 		{
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
 		/// though it is stored third, at offset 32. Keep offsets and indices in step when editing.
 		/// </summary>
 		[Hash(312477447)]
-		[EbxFieldMeta((ushort)16627, 24, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 24, null, false, 0)]
 		[FieldIndex(7)]
 		public int KitArmbandType
 		{
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
 			set { _KitArmbandType = value; }
 		}
 		[Hash(1196369969)]
-		[EbxFieldMeta((ushort)16627, 28, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 28, null, false, 0)]
 		[FieldIndex(3)]
 		public int KitBadgeLeftSleeveId
 		{
@@ -64,7 +64,7 @@ namespace Sdk.Ebx
 			set { _KitBadgeLeftSleeveId = value; }
 		}
 		[Hash(1663940812)]
-		[EbxFieldMeta((ushort)16627, 32, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 32, null, false, 0)]
 		[FieldIndex(0)]
 		public int KitId
 		{
@@ -72,7 +72,7 @@ namespace Sdk.Ebx
 			set { _KitId = value; }
 		}
 		[Hash(1372019090)]
-		[EbxFieldMeta((ushort)16627, 36, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 36, null, false, 0)]
 		[FieldIndex(6)]
 		public int KitArmbandId
 		{
@@ -80,7 +80,7 @@ namespace Sdk.Ebx
 			set { _KitArmbandId = value; }
 		}
 		[Hash(755654909)]
-		[EbxFieldMeta((ushort)16627, 40, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 40, null, false, 0)]
 		[FieldIndex(4)]
 		public int KitBadgeRightSleeveId
 		{
@@ -91,7 +91,7 @@ namespace Sdk.Ebx
 		/// KitCompetitionId has the highest FieldIndex (8) but sits at offset 44, not last.
 		/// </summary>
 		[Hash(-640298862)]
-		[EbxFieldMeta((ushort)16627, 44, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 44, null, false, 0)]
 		[FieldIndex(8)]
 		public int KitCompetitionId
 		{
@@ -99,7 +99,7 @@ namespace Sdk.Ebx
 			set { _KitCompetitionId = value; }
 		}
 		[Hash(362472656)]
-		[EbxFieldMeta((ushort)16627, 48, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 48, null, false, 0)]
 		[FieldIndex(1)]
 		public int KitType
 		{
@@ -107,7 +107,7 @@ namespace Sdk.Ebx
 			set { _KitType = value; }
 		}
 		[Hash(268488400)]
-		[EbxFieldMeta((ushort)16627, 52, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 52, null, false, 0)]
 		[FieldIndex(2)]
 		public int KitYear
 		{
@@ -115,7 +115,7 @@ namespace Sdk.Ebx
 			set { _KitYear = value; }
 		}
 		[Hash(1184789424)]
-		[EbxFieldMeta((ushort)16627, 56, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 56, null, false, 0)]
 		[FieldIndex(5)]
 		public int KitBadgeChestId
 		{

@@ -8,7 +8,7 @@ using System.Reflection;
 
 namespace Sdk.Ebx
 {
-	[EbxClassMeta((ushort)49, 16, 48, "TORMETROGameModesShared")]
+	[EbxClassMeta(49, 16, 48, "TORMETROGameModesShared")]
 	[System.Runtime.InteropServices.Guid("8679cede-172c-7147-b3d7-f979f578677b")]
 	[Hash(1393435854)]
 	public partial class CMNewsLeagueData : Sdk.Ebx.DataContainer
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
 		[IsTransient]
 		[DisplayName("Id")]
 		[Category("Annotations")]
-		[EbxFieldMeta((ushort)8310, 8, null, false, (ushort)0)]
+		[EbxFieldMeta(8310, 8, null, false, 0)]
 		[FieldIndex(-2)]
 		public new CString __Id
 		{
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(1623583461)]
-		[EbxFieldMeta((ushort)16627, 24, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 24, null, false, 0)]
 		[FieldIndex(0)]
 		public int LeagueId
 		{
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
 			set { _LeagueId = value; }
 		}
 		[Hash(1977398956)]
-		[EbxFieldMeta((ushort)16627, 28, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 28, null, false, 0)]
 		[FieldIndex(1)]
 		public int BallId
 		{
@@ -61,7 +61,7 @@ namespace Sdk.Ebx
 		/// colour after TrophyId (3 against 2).
 		/// </summary>
 		[Hash(-1590178263)]
-		[EbxFieldMeta((ushort)16418, 32, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 32, null, false, 0)]
 		[FieldIndex(3)]
 		public Vec4 LeaguePrimaryColour
 		{
@@ -69,7 +69,7 @@ namespace Sdk.Ebx
 			set { _LeaguePrimaryColour = value; }
 		}
 		[Hash(-1200252067)]
-		[EbxFieldMeta((ushort)16627, 48, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 48, null, false, 0)]
 		[FieldIndex(2)]
 		public int TrophyId
 		{

@@ -8,7 +8,7 @@ using System.Reflection;
 
 namespace Sdk.Ebx
 {
-	[EbxClassMeta((ushort)49, 8, 40, "TORMETROGameModesShared")]
+	[EbxClassMeta(49, 8, 40, "TORMETROGameModesShared")]
 	[System.Runtime.InteropServices.Guid("278eec8d-3bf9-d2bc-4aac-eb9e3dff4e53")]
 	[Hash(-403843844)]
 	public partial class CMNewsManagerData : Sdk.Ebx.DataContainer
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
 		[IsTransient]
 		[DisplayName("Id")]
 		[Category("Annotations")]
-		[EbxFieldMeta((ushort)8310, 8, null, false, (ushort)0)]
+		[EbxFieldMeta(8310, 8, null, false, 0)]
 		[FieldIndex(-2)]
 		public new CString __Id
 		{
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
 		/// it uses type code 115.
 		/// </summary>
 		[Hash(1311829619)]
-		[EbxFieldMeta((ushort)115, 24, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 24, null, false, 0)]
 		[FieldIndex(7)]
 		public CString Name
 		{
@@ -80,7 +80,7 @@ namespace Sdk.Ebx
 			return GetType().Name;
 		}
 		[Hash(1130116860)]
-		[EbxFieldMeta((ushort)16627, 32, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 32, null, false, 0)]
 		[FieldIndex(6)]
 		public int Gender
 		{
@@ -91,7 +91,7 @@ namespace Sdk.Ebx
 		/// Shares the hash of CMManagerStory.ManagerId, since both fields carry the same name.
 		/// </summary>
 		[Hash(-2143952302)]
-		[EbxFieldMeta((ushort)16627, 36, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 36, null, false, 0)]
 		[FieldIndex(0)]
 		public int ManagerId
 		{
@@ -99,7 +99,7 @@ namespace Sdk.Ebx
 			set { _ManagerId = value; }
 		}
 		[Hash(1526064011)]
-		[EbxFieldMeta((ushort)16627, 40, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 40, null, false, 0)]
 		[FieldIndex(5)]
 		public int ManagerOutfitId
 		{
@@ -107,7 +107,7 @@ namespace Sdk.Ebx
 			set { _ManagerOutfitId = value; }
 		}
 		[Hash(-678867383)]
-		[EbxFieldMeta((ushort)16627, 44, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 44, null, false, 0)]
 		[FieldIndex(3)]
 		public int ManagerTeamId
 		{
@@ -115,7 +115,7 @@ namespace Sdk.Ebx
 			set { _ManagerTeamId = value; }
 		}
 		[Hash(1397918196)]
-		[EbxFieldMeta((ushort)16627, 48, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 48, null, false, 0)]
 		[FieldIndex(1)]
 		public int HeadId
 		{
@@ -123,7 +123,7 @@ namespace Sdk.Ebx
 			set { _HeadId = value; }
 		}
 		[Hash(273810457)]
-		[EbxFieldMeta((ushort)16627, 52, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 52, null, false, 0)]
 		[FieldIndex(2)]
 		public int BodyId
 		{
@@ -131,7 +131,7 @@ namespace Sdk.Ebx
 			set { _BodyId = value; }
 		}
 		[Hash(-96035368)]
-		[EbxFieldMeta((ushort)16627, 56, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 56, null, false, 0)]
 		[FieldIndex(4)]
 		public int ManagerTeamCrestAssetId
 		{

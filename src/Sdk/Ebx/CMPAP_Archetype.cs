@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Stored as an int.
 	/// </summary>
 	[GuidAttribute("fc0a3a62-7cbb-e780-f5da-f9a7362c1358")]
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TORMETROGameModesShared")]
+	[EbxClassMetaAttribute(16517, 4, 4, "TORMETROGameModesShared")]
 	[HashAttribute(-456232773)]
 	public enum CMPAP_Archetype : int
 	{

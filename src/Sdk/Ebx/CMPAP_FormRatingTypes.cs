@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Stored as an int.
 	/// </summary>
 	[GuidAttribute("eae507be-1479-0196-1ae3-ceedb55c44a2")]
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TORMETROGameModesShared")]
+	[EbxClassMetaAttribute(16517, 4, 4, "TORMETROGameModesShared")]
 	[HashAttribute(1800104843)]
 	public enum CMPAP_FormRatingTypes : int
 	{

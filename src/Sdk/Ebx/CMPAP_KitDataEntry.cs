@@ -8,7 +8,7 @@ namespace Sdk.Ebx
   /// Instances are laid out by the offsets in the field attributes; the last int field sits at
   /// offset 104, so reordering offsets changes how saved data lines up.
   /// </summary>
-  [EbxClassMeta((ushort)49, (byte)16, (ushort)96, "TORMETROGameModesShared")]
+  [EbxClassMeta(49, 16, 96, "TORMETROGameModesShared")]
   [Guid("47deffcf-cf79-a28c-4094-6366255870e3")]
   [Hash(-1325726748)]
   public class CMPAP_KitDataEntry : DataContainer
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
     [IsTransient]
     [DisplayName("Id")]
     [Category("Annotations")]
-    [EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
+    [EbxFieldMeta(8310, 8u, null, false, 0)]
     [FieldIndex(-2)]
     public CString __Id
     {
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
     /// first at index 0 but KitType, stored at 88, is index 1.
     /// </summary>
     [Hash(1663940812)]
-    [EbxFieldMeta((ushort)16627, 24u, null, false, (ushort)0)]
+    [EbxFieldMeta(16627, 24u, null, false, 0)]
     [FieldIndex(0)]
     public int KitId
     {
@@ -57,7 +57,7 @@ namespace Sdk.Ebx
     }
 
     [Hash(1372019090)]
-    [EbxFieldMeta((ushort)16627, 28u, null, false, (ushort)0)]
+    [EbxFieldMeta(16627, 28u, null, false, 0)]
     [FieldIndex(6)]
     public int KitArmbandId
     {
@@ -70,7 +70,7 @@ namespace Sdk.Ebx
     /// resume at 80.
     /// </summary>
     [Hash(-672158382)]
-    [EbxFieldMeta((ushort)16418, 32u, null, false, (ushort)0)]
+    [EbxFieldMeta(16418, 32u, null, false, 0)]
     [FieldIndex(10)]
     public Vec3 TeamKitSecondaryColor
     {
@@ -79,7 +79,7 @@ namespace Sdk.Ebx
     }
 
     [Hash(1686769869)]
-    [EbxFieldMeta((ushort)16418, 48u, null, false, (ushort)0)]
+    [EbxFieldMeta(16418, 48u, null, false, 0)]
     [FieldIndex(9)]
     public Vec3 TeamKitPrimaryColor
     {
@@ -88,7 +88,7 @@ namespace Sdk.Ebx
     }
 
     [Hash(-1891361881)]
-    [EbxFieldMeta((ushort)16418, 64u, null, false, (ushort)0)]
+    [EbxFieldMeta(16418, 64u, null, false, 0)]
     [FieldIndex(11)]
     public Vec3 TeamKitTertiaryColor
     {
@@ -97,7 +97,7 @@ namespace Sdk.Ebx
     }
 
     [Hash(1184789424)]
-    [EbxFieldMeta((ushort)16627, 80u, null, false, (ushort)0)]
+    [EbxFieldMeta(16627, 80u, null, false, 0)]
     [FieldIndex(5)]
     public int KitBadgeChestId
     {
@@ -106,7 +106,7 @@ namespace Sdk.Ebx
     }
 
     [Hash(1196369969)]
-    [EbxFieldMeta((ushort)16627, 84u, null, false, (ushort)0)]
+    [EbxFieldMeta(16627, 84u, null, false, 0)]
     [FieldIndex(3)]
     public int KitBadgeLeftSleeveId
     {
@@ -115,7 +115,7 @@ namespace Sdk.Ebx
     }
 
     [Hash(362472656)]
-    [EbxFieldMeta((ushort)16627, 88u, null, false, (ushort)0)]
+    [EbxFieldMeta(16627, 88u, null, false, 0)]
     [FieldIndex(1)]
     public int KitType
     {
@@ -124,7 +124,7 @@ namespace Sdk.Ebx
     }
 
     [Hash(-640298862)]
-    [EbxFieldMeta((ushort)16627, 92u, null, false, (ushort)0)]
+    [EbxFieldMeta(16627, 92u, null, false, 0)]
     [FieldIndex(8)]
     public int KitCompetitionId
     {
@@ -133,7 +133,7 @@ namespace Sdk.Ebx
     }
 
     [Hash(268488400)]
-    [EbxFieldMeta((ushort)16627, 96u, null, false, (ushort)0)]
+    [EbxFieldMeta(16627, 96u, null, false, 0)]
     [FieldIndex(2)]
     public int KitYear
     {
@@ -142,7 +142,7 @@ namespace Sdk.Ebx
     }
 
     [Hash(755654909)]
-    [EbxFieldMeta((ushort)16627, 100u, null, false, (ushort)0)]
+    [EbxFieldMeta(16627, 100u, null, false, 0)]
     [FieldIndex(4)]
     public int KitBadgeRightSleeveId
     {
@@ -151,7 +151,7 @@ namespace Sdk.Ebx
     }
 
     [Hash(312477447)]
-    [EbxFieldMeta((ushort)16627, 104u, null, false, (ushort)0)]
+    [EbxFieldMeta(16627, 104u, null, false, 0)]
     [FieldIndex(7)]
     public int KitArmbandType
     {

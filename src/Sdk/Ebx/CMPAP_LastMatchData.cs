@@ -8,7 +8,7 @@ namespace Sdk.Ebx
   /// References to kit entries are PointerRef values typed by the field attribute, not embedded kit
   /// data.
   /// </summary>
-  [EbxClassMeta((ushort)49, (byte)16, (ushort)80, "TORMETROGameModesShared")]
+  [EbxClassMeta(49, 16, 80, "TORMETROGameModesShared")]
   [Guid("90a27860-9912-b824-0f71-43812479fac7")]
   [Hash(829008431)]
   public class CMPAP_LastMatchData : DataContainer
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
     [IsTransient]
     [DisplayName("Id")]
     [Category("Annotations")]
-    [EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
+    [EbxFieldMeta(8310, 8u, null, false, 0)]
     [FieldIndex(-2)]
     public CString __Id
     {
@@ -43,7 +43,7 @@ namespace Sdk.Ebx
     /// pointer may resolve to.
     /// </summary>
     [Hash(-2009901887)]
-    [EbxFieldMeta((ushort)49, 24u, typeof (CMPAP_KitDataEntry), false, (ushort)0)]
+    [EbxFieldMeta(49, 24u, typeof (CMPAP_KitDataEntry), false, 0)]
     [FieldIndex(5)]
     public PointerRef LastMatchUserKit
     {
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
     /// 64.
     /// </summary>
     [Hash(-428508171)]
-    [EbxFieldMeta((ushort)16418, 32u, null, false, (ushort)0)]
+    [EbxFieldMeta(16418, 32u, null, false, 0)]
     [FieldIndex(4)]
     public Vec3 CompetitionSecondaryColor
     {
@@ -65,7 +65,7 @@ namespace Sdk.Ebx
     }
 
     [Hash(1458983947)]
-    [EbxFieldMeta((ushort)16418, 48u, null, false, (ushort)0)]
+    [EbxFieldMeta(16418, 48u, null, false, 0)]
     [FieldIndex(3)]
     public Vec3 CompetitionPrimaryColor
     {
@@ -74,7 +74,7 @@ namespace Sdk.Ebx
     }
 
     [Hash(1821921257)]
-    [EbxFieldMeta((ushort)49, 64u, typeof (CMPAP_KitDataEntry), false, (ushort)0)]
+    [EbxFieldMeta(49, 64u, typeof (CMPAP_KitDataEntry), false, 0)]
     [FieldIndex(6)]
     public PointerRef LastMatchOpponentKit
     {
@@ -86,7 +86,7 @@ namespace Sdk.Ebx
     /// Enum-typed field stored at 72, so the int fields that follow start at 76.
     /// </summary>
     [Hash(43913199)]
-    [EbxFieldMeta((ushort)16517, 72u, null, false, (ushort)0)]
+    [EbxFieldMeta(16517, 72u, null, false, 0)]
     [FieldIndex(0)]
     public CMPAP_GameResult GameResult
     {
@@ -95,7 +95,7 @@ namespace Sdk.Ebx
     }
 
     [Hash(544744097)]
-    [EbxFieldMeta((ushort)16627, 76u, null, false, (ushort)0)]
+    [EbxFieldMeta(16627, 76u, null, false, 0)]
     [FieldIndex(9)]
     public int StadiumId
     {
@@ -104,7 +104,7 @@ namespace Sdk.Ebx
     }
 
     [Hash(1977398956)]
-    [EbxFieldMeta((ushort)16627, 80u, null, false, (ushort)0)]
+    [EbxFieldMeta(16627, 80u, null, false, 0)]
     [FieldIndex(1)]
     public int BallId
     {
@@ -116,7 +116,7 @@ namespace Sdk.Ebx
     /// Float rating at offset 84; type code 16691 marks it apart from the int fields around it.
     /// </summary>
     [Hash(-1339217233)]
-    [EbxFieldMeta((ushort)16691, 84u, null, false, (ushort)0)]
+    [EbxFieldMeta(16691, 84u, null, false, 0)]
     [FieldIndex(7)]
     public float PlayerRating
     {
@@ -125,7 +125,7 @@ namespace Sdk.Ebx
     }
 
     [Hash(-2046148414)]
-    [EbxFieldMeta((ushort)16627, 88u, null, false, (ushort)0)]
+    [EbxFieldMeta(16627, 88u, null, false, 0)]
     [FieldIndex(2)]
     public int CompetitionId
     {
@@ -137,7 +137,7 @@ namespace Sdk.Ebx
     /// The two flags are one byte each at 92 and 93, packed back to back.
     /// </summary>
     [Hash(-337551081)]
-    [EbxFieldMeta((ushort)16547, 92u, null, false, (ushort)0)]
+    [EbxFieldMeta(16547, 92u, null, false, 0)]
     [FieldIndex(8)]
     public bool IsHomeStadium
     {
@@ -146,7 +146,7 @@ namespace Sdk.Ebx
     }
 
     [Hash(639467280)]
-    [EbxFieldMeta((ushort)16547, 93u, null, false, (ushort)0)]
+    [EbxFieldMeta(16547, 93u, null, false, 0)]
     [FieldIndex(10)]
     public bool StadiumHasModernLockerRoom
     {

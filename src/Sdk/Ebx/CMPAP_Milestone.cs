@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Stored as an int.
 	/// </summary>
 	[GuidAttribute("69094b57-6397-2c81-91a9-57c9d08d54ed")]
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TORMETROGameModesShared")]
+	[EbxClassMetaAttribute(16517, 4, 4, "TORMETROGameModesShared")]
 	[HashAttribute(1619791502)]
 	public enum CMPAP_Milestone : int
 	{

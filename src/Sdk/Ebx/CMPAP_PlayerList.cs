@@ -7,7 +7,7 @@ namespace Sdk.Ebx
   /// <summary>
   /// Plain value type, not a data container, so it has no id; its single list sits at offset 0.
   /// </summary>
-  [EbxClassMeta((ushort)34, (byte)8, (ushort)8, "TORMETROGameModesShared")]
+  [EbxClassMeta(34, 8, 8, "TORMETROGameModesShared")]
   [Guid("4105afed-646b-d7bb-9569-8ef77484fa7a")]
   [Hash(634883551)]
   public class CMPAP_PlayerList
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
     /// Array of pointers, each expected to resolve to a player entry.
     /// </summary>
     [Hash(1505406549)]
-    [EbxFieldMeta((ushort)68, 0u, typeof (CMPAP_TeamListPlayerDataEntry), true, (ushort)49)]
+    [EbxFieldMeta(68, 0u, typeof (CMPAP_TeamListPlayerDataEntry), true, 49)]
     [FieldIndex(0)]
     public List<PointerRef> PlayerEntries
     {

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
   /// <summary>
   /// Four ints and two colour vectors; the ints bracket the vectors at 24, 28 and at 64, 68.
   /// </summary>
-  [EbxClassMeta((ushort)49, (byte)16, (ushort)64, "TORMETROGameModesShared")]
+  [EbxClassMeta(49, 16, 64, "TORMETROGameModesShared")]
   [Guid("8c8b1964-99de-537c-3763-432c6b6af957")]
   [Hash(1486877865)]
   public class CMPAP_ShoeDataEntry : DataContainer
@@ -21,7 +21,7 @@ namespace Sdk.Ebx
     [IsTransient]
     [DisplayName("Id")]
     [Category("Annotations")]
-    [EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
+    [EbxFieldMeta(8310, 8u, null, false, 0)]
     [FieldIndex(-2)]
     public CString __Id
     {
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
     /// Lowercase names are kept as stored since they identify the fields together with the hashes.
     /// </summary>
     [Hash(-253698702)]
-    [EbxFieldMeta((ushort)16627, 24u, null, false, (ushort)0)]
+    [EbxFieldMeta(16627, 24u, null, false, 0)]
     [FieldIndex(5)]
     public int shoedesigncode
     {
@@ -45,7 +45,7 @@ namespace Sdk.Ebx
     }
 
     [Hash(-724099594)]
-    [EbxFieldMeta((ushort)16627, 28u, null, false, (ushort)0)]
+    [EbxFieldMeta(16627, 28u, null, false, 0)]
     [FieldIndex(4)]
     public int shoetypecode
     {
@@ -57,7 +57,7 @@ namespace Sdk.Ebx
     /// Primary colour comes first in field order though it sits after the design and type codes.
     /// </summary>
     [Hash(1904912210)]
-    [EbxFieldMeta((ushort)16418, 32u, null, false, (ushort)0)]
+    [EbxFieldMeta(16418, 32u, null, false, 0)]
     [FieldIndex(0)]
     public Vec3 shoecolorprim
     {
@@ -66,7 +66,7 @@ namespace Sdk.Ebx
     }
 
     [Hash(2063272632)]
-    [EbxFieldMeta((ushort)16418, 48u, null, false, (ushort)0)]
+    [EbxFieldMeta(16418, 48u, null, false, 0)]
     [FieldIndex(1)]
     public Vec3 shoecolorsec
     {
@@ -78,7 +78,7 @@ namespace Sdk.Ebx
     /// Colour codes are stored apart from the colour vectors; each pair has its own fields.
     /// </summary>
     [Hash(-1800131362)]
-    [EbxFieldMeta((ushort)16627, 64u, null, false, (ushort)0)]
+    [EbxFieldMeta(16627, 64u, null, false, 0)]
     [FieldIndex(2)]
     public int shoecolorcode1
     {
@@ -87,7 +87,7 @@ namespace Sdk.Ebx
     }
 
     [Hash(43448377)]
-    [EbxFieldMeta((ushort)16627, 68u, null, false, (ushort)0)]
+    [EbxFieldMeta(16627, 68u, null, false, 0)]
     [FieldIndex(3)]
     public int shoecolorcode2
     {

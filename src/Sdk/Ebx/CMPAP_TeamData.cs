@@ -8,7 +8,7 @@ namespace Sdk.Ebx
   /// Largest record here; the last field sits at 133, and fields out of offset order are normal, so
   /// match each by its offset.
   /// </summary>
-  [EbxClassMeta((ushort)49, (byte)16, (ushort)128, "TORMETROGameModesShared")]
+  [EbxClassMeta(49, 16, 128, "TORMETROGameModesShared")]
   [Guid("b6328038-d0e7-d7f3-8d06-f1709c736d50")]
   [Hash(-1516712500)]
   public class CMPAP_TeamData : DataContainer
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
     [IsTransient]
     [DisplayName("Id")]
     [Category("Annotations")]
-    [EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
+    [EbxFieldMeta(8310, 8u, null, false, 0)]
     [FieldIndex(-2)]
     public CString __Id
     {
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
     /// Pointer to the home kit entry, last in field order though stored first at 24.
     /// </summary>
     [Hash(-223006262)]
-    [EbxFieldMeta((ushort)49, 24u, typeof (CMPAP_KitDataEntry), false, (ushort)0)]
+    [EbxFieldMeta(49, 24u, typeof (CMPAP_KitDataEntry), false, 0)]
     [FieldIndex(17)]
     public PointerRef TeamHomeKitData
     {
@@ -61,7 +61,7 @@ namespace Sdk.Ebx
     /// index.
     /// </summary>
     [Hash(2123710423)]
-    [EbxFieldMeta((ushort)16418, 32u, null, false, (ushort)0)]
+    [EbxFieldMeta(16418, 32u, null, false, 0)]
     [FieldIndex(7)]
     public Vec3 TeamTertiaryColor
     {
@@ -70,7 +70,7 @@ namespace Sdk.Ebx
     }
 
     [Hash(1916240152)]
-    [EbxFieldMeta((ushort)16418, 48u, null, false, (ushort)0)]
+    [EbxFieldMeta(16418, 48u, null, false, 0)]
     [FieldIndex(5)]
     public Vec3 TeamPrimaryColor
     {
@@ -79,7 +79,7 @@ namespace Sdk.Ebx
     }
 
     [Hash(-2135952742)]
-    [EbxFieldMeta((ushort)16418, 64u, null, false, (ushort)0)]
+    [EbxFieldMeta(16418, 64u, null, false, 0)]
     [FieldIndex(6)]
     public Vec3 TeamSecondaryColor
     {
@@ -91,7 +91,7 @@ namespace Sdk.Ebx
     /// String field with its own type code, placed at 80 ahead of the int run.
     /// </summary>
     [Hash(1688765354)]
-    [EbxFieldMeta((ushort)115, 80u, null, false, (ushort)0)]
+    [EbxFieldMeta(115, 80u, null, false, 0)]
     [FieldIndex(2)]
     public CString TeamName
     {
@@ -100,7 +100,7 @@ namespace Sdk.Ebx
     }
 
     [Hash(-1438238708)]
-    [EbxFieldMeta((ushort)16627, 88u, null, false, (ushort)0)]
+    [EbxFieldMeta(16627, 88u, null, false, 0)]
     [FieldIndex(1)]
     public int TeamCrestId
     {
@@ -109,7 +109,7 @@ namespace Sdk.Ebx
     }
 
     [Hash(-302365415)]
-    [EbxFieldMeta((ushort)16627, 92u, null, false, (ushort)0)]
+    [EbxFieldMeta(16627, 92u, null, false, 0)]
     [FieldIndex(12)]
     public int AssistantManagerOutfitId
     {
@@ -118,7 +118,7 @@ namespace Sdk.Ebx
     }
 
     [Hash(718336026)]
-    [EbxFieldMeta((ushort)16627, 96u, null, false, (ushort)0)]
+    [EbxFieldMeta(16627, 96u, null, false, 0)]
     [FieldIndex(16)]
     public int HomeStadiumId
     {
@@ -130,7 +130,7 @@ namespace Sdk.Ebx
     /// TeamId is field index 0 though stored at 100.
     /// </summary>
     [Hash(1009982918)]
-    [EbxFieldMeta((ushort)16627, 100u, null, false, (ushort)0)]
+    [EbxFieldMeta(16627, 100u, null, false, 0)]
     [FieldIndex(0)]
     public int TeamId
     {
@@ -139,7 +139,7 @@ namespace Sdk.Ebx
     }
 
     [Hash(-1353799190)]
-    [EbxFieldMeta((ushort)16627, 104u, null, false, (ushort)0)]
+    [EbxFieldMeta(16627, 104u, null, false, 0)]
     [FieldIndex(11)]
     public int AssistantManagerId
     {
@@ -148,7 +148,7 @@ namespace Sdk.Ebx
     }
 
     [Hash(1526064011)]
-    [EbxFieldMeta((ushort)16627, 108u, null, false, (ushort)0)]
+    [EbxFieldMeta(16627, 108u, null, false, 0)]
     [FieldIndex(9)]
     public int ManagerOutfitId
     {
@@ -157,7 +157,7 @@ namespace Sdk.Ebx
     }
 
     [Hash(-1560679549)]
-    [EbxFieldMeta((ushort)16627, 112u, null, false, (ushort)0)]
+    [EbxFieldMeta(16627, 112u, null, false, 0)]
     [FieldIndex(4)]
     public int TeamCrowdRegionId
     {
@@ -166,7 +166,7 @@ namespace Sdk.Ebx
     }
 
     [Hash(-2143952302)]
-    [EbxFieldMeta((ushort)16627, 116u, null, false, (ushort)0)]
+    [EbxFieldMeta(16627, 116u, null, false, 0)]
     [FieldIndex(8)]
     public int ManagerId
     {
@@ -175,7 +175,7 @@ namespace Sdk.Ebx
     }
 
     [Hash(-37068073)]
-    [EbxFieldMeta((ushort)16627, 120u, null, false, (ushort)0)]
+    [EbxFieldMeta(16627, 120u, null, false, 0)]
     [FieldIndex(15)]
     public int LeagueBallId
     {
@@ -184,7 +184,7 @@ namespace Sdk.Ebx
     }
 
     [Hash(1623583461)]
-    [EbxFieldMeta((ushort)16627, 124u, null, false, (ushort)0)]
+    [EbxFieldMeta(16627, 124u, null, false, 0)]
     [FieldIndex(14)]
     public int LeagueId
     {
@@ -193,7 +193,7 @@ namespace Sdk.Ebx
     }
 
     [Hash(2107091559)]
-    [EbxFieldMeta((ushort)16627, 128u, null, false, (ushort)0)]
+    [EbxFieldMeta(16627, 128u, null, false, 0)]
     [FieldIndex(13)]
     public int AssistantManagerVoiceId
     {
@@ -205,7 +205,7 @@ namespace Sdk.Ebx
     /// The two flags are single bytes at 132 and 133.
     /// </summary>
     [Hash(930720954)]
-    [EbxFieldMeta((ushort)16547, 132u, null, false, (ushort)0)]
+    [EbxFieldMeta(16547, 132u, null, false, 0)]
     [FieldIndex(3)]
     public bool IsCustomTeam
     {
@@ -214,7 +214,7 @@ namespace Sdk.Ebx
     }
 
     [Hash(504094905)]
-    [EbxFieldMeta((ushort)16547, 133u, null, false, (ushort)0)]
+    [EbxFieldMeta(16547, 133u, null, false, 0)]
     [FieldIndex(10)]
     public bool HasHighFidelity
     {

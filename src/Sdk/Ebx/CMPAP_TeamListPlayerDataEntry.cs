@@ -7,7 +7,7 @@ namespace Sdk.Ebx
   /// <summary>
   /// One player in a list: shoe and kit pointers, a name, a number, an id and a goalie flag.
   /// </summary>
-  [EbxClassMeta((ushort)49, (byte)8, (ushort)32, "TORMETROGameModesShared")]
+  [EbxClassMeta(49, 8, 32, "TORMETROGameModesShared")]
   [Guid("09345477-5a8a-34f9-d5ca-659c54c1e6bf")]
   [Hash(136952231)]
   public class CMPAP_TeamListPlayerDataEntry : DataContainer
@@ -23,7 +23,7 @@ namespace Sdk.Ebx
     [IsTransient]
     [DisplayName("Id")]
     [Category("Annotations")]
-    [EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
+    [EbxFieldMeta(8310, 8u, null, false, 0)]
     [FieldIndex(-2)]
     public CString __Id
     {
@@ -38,7 +38,7 @@ namespace Sdk.Ebx
     /// Expected to resolve to a CMPAP_ShoeDataEntry.
     /// </summary>
     [Hash(1345151208)]
-    [EbxFieldMeta((ushort)49, 24u, typeof (CMPAP_ShoeDataEntry), false, (ushort)0)]
+    [EbxFieldMeta(49, 24u, typeof (CMPAP_ShoeDataEntry), false, 0)]
     [FieldIndex(5)]
     public PointerRef ShoeData
     {
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
     /// Expected to resolve to a CMPAP_KitDataEntry.
     /// </summary>
     [Hash(910101466)]
-    [EbxFieldMeta((ushort)49, 32u, typeof (CMPAP_KitDataEntry), false, (ushort)0)]
+    [EbxFieldMeta(49, 32u, typeof (CMPAP_KitDataEntry), false, 0)]
     [FieldIndex(4)]
     public PointerRef KitData
     {
@@ -62,7 +62,7 @@ namespace Sdk.Ebx
     /// Name string at 40 precedes the number and id ints at 48 and 52.
     /// </summary>
     [Hash(-1975680464)]
-    [EbxFieldMeta((ushort)115, 40u, null, false, (ushort)0)]
+    [EbxFieldMeta(115, 40u, null, false, 0)]
     [FieldIndex(1)]
     public CString PlayerKitName
     {
@@ -71,7 +71,7 @@ namespace Sdk.Ebx
     }
 
     [Hash(-1207643394)]
-    [EbxFieldMeta((ushort)16627, 48u, null, false, (ushort)0)]
+    [EbxFieldMeta(16627, 48u, null, false, 0)]
     [FieldIndex(2)]
     public int PlayerKitNumber
     {
@@ -80,7 +80,7 @@ namespace Sdk.Ebx
     }
 
     [Hash(1646638844)]
-    [EbxFieldMeta((ushort)16627, 52u, null, false, (ushort)0)]
+    [EbxFieldMeta(16627, 52u, null, false, 0)]
     [FieldIndex(0)]
     public int PlayerId
     {
@@ -92,7 +92,7 @@ namespace Sdk.Ebx
     /// One byte flag at 56, after both ints.
     /// </summary>
     [Hash(276166259)]
-    [EbxFieldMeta((ushort)16547, 56u, null, false, (ushort)0)]
+    [EbxFieldMeta(16547, 56u, null, false, 0)]
     [FieldIndex(3)]
     public bool IsGoalie
     {

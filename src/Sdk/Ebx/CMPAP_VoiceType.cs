@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Stored as an int.
 	/// </summary>
 	[GuidAttribute("80cd24ec-e995-3779-41d5-e6255555696e")]
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TORMETROGameModesShared")]
+	[EbxClassMetaAttribute(16517, 4, 4, "TORMETROGameModesShared")]
 	[HashAttribute(-841959695)]
 	public enum CMPAP_VoiceType : int
 	{

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Stored as an int.
 	/// </summary>
 	[GuidAttribute("78bf91e5-6aa3-a608-203d-74472bdf6d90")]
-	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "TORMETROGameModesShared")]
+	[EbxClassMetaAttribute(24704, 8, 4, "TORMETROGameModesShared")]
 	[HashAttribute(1330389192)]
 	[TypeInfoGuidAttribute("a6086aa3-3d20-4774-2bdf-6d90d197a154")]
 	public enum CMPressConfKeyAnswerMurmurType : int

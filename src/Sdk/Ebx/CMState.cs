@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Stored as an int.
 	/// </summary>
 	[GuidAttribute("5821e53f-98ac-eaa1-ecbf-7aa6254a5bd5")]
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "ContentManagerShared")]
+	[EbxClassMetaAttribute(16517, 4, 4, "ContentManagerShared")]
 	[HashAttribute(611842877)]
 	public enum CMState : int
 	{

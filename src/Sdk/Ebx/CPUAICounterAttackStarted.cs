@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
 /// <summary>
 /// The vector at 0x20 has FieldIndex 3. The int at 0x30 and the bool at 0x34 have indices 1 and 2.
 /// </summary>
-[EbxClassMetaAttribute((ushort)0x0030, (byte)0x10, (ushort)0x30, "TormetroGameplayToolsShared")]
+[EbxClassMetaAttribute(0x0030, 0x10, 0x30, "TormetroGameplayToolsShared")]
 [Guid("b60c5ab3-2e73-0916-f418-dd1b5fa93926")]
 [TypeInfoGuid("09162e73-18f4-1bdd-5fa9-39265130272b")]
 [Hash(620462148)]
@@ -19,7 +19,7 @@ public class CPUAICounterAttackStarted : GamePlay_MessageBase
     /// hash: 0xFB77FBF8
     /// </summary>
     [Hash(-76022792)]
-    [EbxFieldMeta((ushort)0x0020, 0x20, null, false, (ushort)(0x0))]
+    [EbxFieldMeta(0x0020, 0x20, null, false, 0x0)]
     [FieldIndex(3)]
     public Vec3 BallPosition
     {
@@ -31,7 +31,7 @@ public class CPUAICounterAttackStarted : GamePlay_MessageBase
     /// hash: 0x3C331DC6
     /// </summary>
     [Hash(1009982918)]
-    [EbxFieldMeta((ushort)0x40F3, 0x30, null, false, (ushort)(0x0))]
+    [EbxFieldMeta(0x40F3, 0x30, null, false, 0x0)]
     [FieldIndex(1)]
     public int TeamId
     {
@@ -43,7 +43,7 @@ public class CPUAICounterAttackStarted : GamePlay_MessageBase
     /// hash: 0xB53B35B5
     /// </summary>
     [Hash(-1254410827)]
-    [EbxFieldMeta((ushort)0x40A3, 0x34, null, false, (ushort)(0x0))]
+    [EbxFieldMeta(0x40A3, 0x34, null, false, 0x0)]
     [FieldIndex(2)]
     public bool IsReiterate
     {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// Field offsets below are byte positions in the record; Action is at 32, RetriggerMode at 40
     /// and Realm at 44, so the pointer takes 8 bytes and each enum 4.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "CamerasShared")]
+    [EbxClassMetaAttribute(49, 8, 32, "CamerasShared")]
     [GuidAttribute("c2b16017-7798-19e3-be28-1701c62ab6b8")]
     [HashAttribute(-2005169501)]
     public class CameraActionEntityData : EntityData {
@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
         /// is index 1 but sits last.
         /// </summary>
         [HashAttribute(654672423)]
-        [EbxFieldMetaAttribute((ushort)49, 32, typeof(CameraActionData), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 32, typeof(CameraActionData), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef Action {
             get {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(843249624)]
-        [EbxFieldMetaAttribute((ushort)16517, 40, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 40, null, false, 0)]
         [FieldIndexAttribute(3)]
         public CameraActionRetriggerMode RetriggerMode {
             get {
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1006414986)]
-        [EbxFieldMetaAttribute((ushort)16517, 44, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 44, null, false, 0)]
         [FieldIndexAttribute(1)]
         public Realm Realm {
             get {

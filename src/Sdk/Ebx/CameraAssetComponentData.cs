@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Own fields start at 112 after the inherited part; the pointer takes 8 bytes, the CString 8,
     /// each policy enum 4, and the two bools one byte each at 152 and 153.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)144, "CamerasShared")]
+    [EbxClassMetaAttribute(49, 16, 144, "CamerasShared")]
     [GuidAttribute("4c2e85e7-571d-c1c3-42e8-91e3a74ebeb1")]
     [HashAttribute(-1164735906)]
     public class CameraAssetComponentData : GameComponentData {
@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
         /// Camera may only point at a CameraAsset, as the type in its field meta says.
         /// </summary>
         [HashAttribute(1712321021)]
-        [EbxFieldMetaAttribute((ushort)49, 112, typeof(CameraAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 112, typeof(CameraAsset), false, 0)]
         [FieldIndexAttribute(15)]
         public PointerRef Camera {
             get {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
         /// Type code 115 marks a CString, which takes 8 bytes here: the next field starts at 128.
         /// </summary>
         [HashAttribute(1438222132)]
-        [EbxFieldMetaAttribute((ushort)115, 120, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 120, null, false, 0)]
         [FieldIndexAttribute(9)]
         public CString ParentAnimatableBoneName {
             get {
@@ -50,7 +50,7 @@ namespace Sdk.Ebx {
         /// hash, not by offset.
         /// </summary>
         [HashAttribute(1006414986)]
-        [EbxFieldMetaAttribute((ushort)16517, 128, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 128, null, false, 0)]
         [FieldIndexAttribute(6)]
         public Realm Realm {
             get {
@@ -61,7 +61,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-417863689)]
-        [EbxFieldMetaAttribute((ushort)16517, 132, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 132, null, false, 0)]
         [FieldIndexAttribute(14)]
         public CameraForceDisablePolicy ForceDisablePolicy {
             get {
@@ -72,7 +72,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1111415876)]
-        [EbxFieldMetaAttribute((ushort)16517, 136, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 136, null, false, 0)]
         [FieldIndexAttribute(13)]
         public CameraDeactivationPolicy DeactivationPolicy {
             get {
@@ -83,7 +83,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1131894501)]
-        [EbxFieldMetaAttribute((ushort)16517, 140, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 140, null, false, 0)]
         [FieldIndexAttribute(8)]
         public CameraAutoEnablePolicy AutoEnablePolicy {
             get {
@@ -94,7 +94,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(421239992)]
-        [EbxFieldMetaAttribute((ushort)16517, 144, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 144, null, false, 0)]
         [FieldIndexAttribute(12)]
         public CameraActivationPolicy ActivationPolicy {
             get {
@@ -105,7 +105,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1484085669)]
-        [EbxFieldMetaAttribute((ushort)16517, 148, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 148, null, false, 0)]
         [FieldIndexAttribute(11)]
         public CameraTeleportPolicy TeleportPolicy {
             get {
@@ -120,7 +120,7 @@ namespace Sdk.Ebx {
         /// no padding.
         /// </summary>
         [HashAttribute(273825024)]
-        [EbxFieldMetaAttribute((ushort)16547, 152, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 152, null, false, 0)]
         [FieldIndexAttribute(10)]
         public bool IsParentAnimatableFromParentCamera {
             get {
@@ -135,7 +135,7 @@ namespace Sdk.Ebx {
         /// must not be assumed to match.
         /// </summary>
         [HashAttribute(-1002688034)]
-        [EbxFieldMetaAttribute((ushort)16547, 153, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 153, null, false, 0)]
         [FieldIndexAttribute(7)]
         public bool AutoEnable {
             get {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// from 64 to 75. A flag's index does not follow its value's index: HasCamera is 19 and Camera
     /// is 18.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "CamerasShared")]
+    [EbxClassMetaAttribute(49, 8, 56, "CamerasShared")]
     [GuidAttribute("7564765a-fc22-9a98-8967-e25bfe574610")]
     [HashAttribute(-9896840)]
     public class CameraAssetComponentDataTemplate : Template {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
         /// then take 4 bytes each, from 40 to 60.
         /// </summary>
         [HashAttribute(1712321021)]
-        [EbxFieldMetaAttribute((ushort)49, 24, typeof(CameraAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 24, typeof(CameraAsset), false, 0)]
         [FieldIndexAttribute(18)]
         public PointerRef Camera {
             get {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1438222132)]
-        [EbxFieldMetaAttribute((ushort)115, 32, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 32, null, false, 0)]
         [FieldIndexAttribute(6)]
         public CString ParentAnimatableBoneName {
             get {
@@ -55,7 +55,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-417863689)]
-        [EbxFieldMetaAttribute((ushort)16517, 40, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 40, null, false, 0)]
         [FieldIndexAttribute(16)]
         public CameraForceDisablePolicy ForceDisablePolicy {
             get {
@@ -66,7 +66,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(421239992)]
-        [EbxFieldMetaAttribute((ushort)16517, 44, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 44, null, false, 0)]
         [FieldIndexAttribute(12)]
         public CameraActivationPolicy ActivationPolicy {
             get {
@@ -81,7 +81,7 @@ namespace Sdk.Ebx {
         /// even when the offsets are far apart.
         /// </summary>
         [HashAttribute(1006414986)]
-        [EbxFieldMetaAttribute((ushort)16517, 48, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 48, null, false, 0)]
         [FieldIndexAttribute(0)]
         public Realm Realm {
             get {
@@ -92,7 +92,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1484085669)]
-        [EbxFieldMetaAttribute((ushort)16517, 52, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 52, null, false, 0)]
         [FieldIndexAttribute(10)]
         public CameraTeleportPolicy TeleportPolicy {
             get {
@@ -103,7 +103,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1111415876)]
-        [EbxFieldMetaAttribute((ushort)16517, 56, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 56, null, false, 0)]
         [FieldIndexAttribute(14)]
         public CameraDeactivationPolicy DeactivationPolicy {
             get {
@@ -114,7 +114,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1131894501)]
-        [EbxFieldMetaAttribute((ushort)16517, 60, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 60, null, false, 0)]
         [FieldIndexAttribute(4)]
         public CameraAutoEnablePolicy AutoEnablePolicy {
             get {
@@ -129,7 +129,7 @@ namespace Sdk.Ebx {
         /// matching against stored data.
         /// </summary>
         [HashAttribute(-1972354778)]
-        [EbxFieldMetaAttribute((ushort)16547, 64, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 64, null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool HasRealm {
             get {
@@ -140,7 +140,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1002688034)]
-        [EbxFieldMetaAttribute((ushort)16547, 65, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 65, null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool AutoEnable {
             get {
@@ -151,7 +151,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1832920454)]
-        [EbxFieldMetaAttribute((ushort)16547, 66, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 66, null, false, 0)]
         [FieldIndexAttribute(17)]
         public bool HasForceDisablePolicy {
             get {
@@ -162,7 +162,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1718670823)]
-        [EbxFieldMetaAttribute((ushort)16547, 67, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 67, null, false, 0)]
         [FieldIndexAttribute(19)]
         public bool HasCamera {
             get {
@@ -173,7 +173,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1044907907)]
-        [EbxFieldMetaAttribute((ushort)16547, 68, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 68, null, false, 0)]
         [FieldIndexAttribute(13)]
         public bool HasActivationPolicy {
             get {
@@ -184,7 +184,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(493170750)]
-        [EbxFieldMetaAttribute((ushort)16547, 69, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 69, null, false, 0)]
         [FieldIndexAttribute(5)]
         public bool HasAutoEnablePolicy {
             get {
@@ -195,7 +195,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1455746987)]
-        [EbxFieldMetaAttribute((ushort)16547, 70, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 70, null, false, 0)]
         [FieldIndexAttribute(9)]
         public bool HasIsParentAnimatableFromParentCamera {
             get {
@@ -210,7 +210,7 @@ namespace Sdk.Ebx {
         /// at 70.
         /// </summary>
         [HashAttribute(273825024)]
-        [EbxFieldMetaAttribute((ushort)16547, 71, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 71, null, false, 0)]
         [FieldIndexAttribute(8)]
         public bool IsParentAnimatableFromParentCamera {
             get {
@@ -221,7 +221,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-229574477)]
-        [EbxFieldMetaAttribute((ushort)16547, 72, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 72, null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool HasAutoEnable {
             get {
@@ -232,7 +232,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1970621034)]
-        [EbxFieldMetaAttribute((ushort)16547, 73, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 73, null, false, 0)]
         [FieldIndexAttribute(15)]
         public bool HasDeactivationPolicy {
             get {
@@ -243,7 +243,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1317719474)]
-        [EbxFieldMetaAttribute((ushort)16547, 74, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 74, null, false, 0)]
         [FieldIndexAttribute(7)]
         public bool HasParentAnimatableBoneName {
             get {
@@ -254,7 +254,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1725429200)]
-        [EbxFieldMetaAttribute((ushort)16547, 75, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 75, null, false, 0)]
         [FieldIndexAttribute(11)]
         public bool HasTeleportPolicy {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Some fields here are policies as in the component data; the rest are ECS-only fields.
     /// Offsets run from 24 to 84, and the float ends the record at 88.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "CamerasShared")]
+    [EbxClassMetaAttribute(49, 8, 56, "CamerasShared")]
     [GuidAttribute("2496e283-11b2-2495-6367-1cb94a1264d2")]
     [HashAttribute(170385941)]
     public class CameraAssetEcsComponent : EcsComponent {
@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
         protected CameraAutoEnablePolicy _AutoEnablePolicy;
         protected float _FieldOfView;
         [HashAttribute(1712321021)]
-        [EbxFieldMetaAttribute((ushort)49, 24, typeof(CameraAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 24, typeof(CameraAsset), false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef Camera {
             get {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(421239992)]
-        [EbxFieldMetaAttribute((ushort)16517, 32, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 32, null, false, 0)]
         [FieldIndexAttribute(0)]
         public CameraActivationPolicy ActivationPolicy {
             get {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1111415876)]
-        [EbxFieldMetaAttribute((ushort)16517, 36, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 36, null, false, 0)]
         [FieldIndexAttribute(1)]
         public CameraDeactivationPolicy DeactivationPolicy {
             get {
@@ -57,7 +57,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-417863689)]
-        [EbxFieldMetaAttribute((ushort)16517, 40, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 40, null, false, 0)]
         [FieldIndexAttribute(2)]
         public CameraForceDisablePolicy ForceDisablePolicy {
             get {
@@ -72,7 +72,7 @@ namespace Sdk.Ebx {
         /// holds no field.
         /// </summary>
         [HashAttribute(1684185046)]
-        [EbxFieldMetaAttribute((ushort)16547, 44, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 44, null, false, 0)]
         [FieldIndexAttribute(6)]
         public bool UpdateEntityTransform {
             get {
@@ -83,7 +83,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1528503577)]
-        [EbxFieldMetaAttribute((ushort)16547, 45, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 45, null, false, 0)]
         [FieldIndexAttribute(5)]
         public bool AutoDisable {
             get {
@@ -94,7 +94,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1002688034)]
-        [EbxFieldMetaAttribute((ushort)16547, 46, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 46, null, false, 0)]
         [FieldIndexAttribute(4)]
         public bool AutoEnable {
             get {
@@ -105,7 +105,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-685037533)]
-        [EbxFieldMetaAttribute((ushort)34, 48, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 48, null, false, 0)]
         [FieldIndexAttribute(11)]
         public EcsPropertyBagEdit ExtendableStoragePrototype {
             get {
@@ -120,7 +120,7 @@ namespace Sdk.Ebx {
         /// comes before EnterTransition, index 9, in memory.
         /// </summary>
         [HashAttribute(454348563)]
-        [EbxFieldMetaAttribute((ushort)49, 64, typeof(CameraTransitionData), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 64, typeof(CameraTransitionData), false, 0)]
         [FieldIndexAttribute(10)]
         public PointerRef ExitTransition {
             get {
@@ -131,7 +131,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(765707831)]
-        [EbxFieldMetaAttribute((ushort)49, 72, typeof(CameraTransitionData), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 72, typeof(CameraTransitionData), false, 0)]
         [FieldIndexAttribute(9)]
         public PointerRef EnterTransition {
             get {
@@ -142,7 +142,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1131894501)]
-        [EbxFieldMetaAttribute((ushort)16517, 80, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 80, null, false, 0)]
         [FieldIndexAttribute(7)]
         public CameraAutoEnablePolicy AutoEnablePolicy {
             get {
@@ -157,7 +157,7 @@ namespace Sdk.Ebx {
         /// state.
         /// </summary>
         [HashAttribute(-1083073861)]
-        [EbxFieldMetaAttribute((ushort)16691, 84, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 84, null, false, 0)]
         [FieldIndexAttribute(8)]
         public float FieldOfView {
             get {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// 64-byte transforms at 0, 64, 128 and 192, then a ulong at 256, a pointer at 264, a float at
     /// 272, a ushort at 276 and three bools at 278, 279 and 280.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)288, "Cameras")]
+    [EbxClassMetaAttribute(34, 16, 288, "Cameras")]
     [GuidAttribute("1d9411bc-fa6b-65c9-c222-0b5c8ce6a305")]
     [HashAttribute(1044142733)]
     public class CameraBehaviourDynamicState {
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
         protected bool _IsBlendFull;
         protected bool _IsReady;
         [HashAttribute(1346671651)]
-        [EbxFieldMetaAttribute((ushort)16418, 0, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 0, null, false, 0)]
         [FieldIndexAttribute(0)]
         public LinearTransform ResultTransform {
             get {
@@ -38,7 +38,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-574353883)]
-        [EbxFieldMetaAttribute((ushort)16418, 64, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 64, null, false, 0)]
         [FieldIndexAttribute(8)]
         public LinearTransform Transform3 {
             get {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(2065437665)]
-        [EbxFieldMetaAttribute((ushort)16418, 128, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 128, null, false, 0)]
         [FieldIndexAttribute(7)]
         public LinearTransform Transform2 {
             get {
@@ -60,7 +60,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(822857561)]
-        [EbxFieldMetaAttribute((ushort)16418, 192, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 192, null, false, 0)]
         [FieldIndexAttribute(6)]
         public LinearTransform Transform1 {
             get {
@@ -71,7 +71,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1234187632)]
-        [EbxFieldMetaAttribute((ushort)16675, 256, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16675, 256, null, false, 0)]
         [FieldIndexAttribute(9)]
         public ulong SimStatesBufferPtr {
             get {
@@ -82,7 +82,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(722700879)]
-        [EbxFieldMetaAttribute((ushort)49, 264, typeof(CameraBehaviourAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 264, typeof(CameraBehaviourAsset), false, 0)]
         [FieldIndexAttribute(5)]
         public PointerRef BehaviourData {
             get {
@@ -93,7 +93,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1600265433)]
-        [EbxFieldMetaAttribute((ushort)16691, 272, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 272, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float SimpleBlendFactor {
             get {
@@ -104,7 +104,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)16611, 276, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16611, 276, null, false, 0)]
         [FieldIndexAttribute(10)]
         public ushort FieldFlagChanged0 {
             get {
@@ -115,7 +115,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-811747392)]
-        [EbxFieldMetaAttribute((ushort)16547, 278, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 278, null, false, 0)]
         [FieldIndexAttribute(4)]
         public bool IsFrozen {
             get {
@@ -126,7 +126,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(993209670)]
-        [EbxFieldMetaAttribute((ushort)16547, 279, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 279, null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool IsBlendFull {
             get {
@@ -137,7 +137,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1975248232)]
-        [EbxFieldMetaAttribute((ushort)16547, 280, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 280, null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool IsReady {
             get {

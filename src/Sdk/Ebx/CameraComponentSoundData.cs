@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Class: CameraComponentSoundData
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "ExampleGameplayShared")]
+	[EbxClassMetaAttribute(49, 8, 16, "ExampleGameplayShared")]
 	[GuidAttribute("cbe0bc94-4cd1-7e6f-c676-fb48566f9dd3")]
 	[HashAttribute(0x395e866e)]
 
@@ -20,7 +20,7 @@ namespace Sdk.Ebx
 
 		[IsTransientAttribute()]
 		[DisplayNameAttribute("Id"), CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute((ushort)8310, 0x8, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(8310, 0x8, null, false, 0x0)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id {
 			// The getter never shows an empty id because GetId fills in a derived name. The setter
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(0x35f5ea0d)]
-		[EbxFieldMetaAttribute((ushort)49, 0x18, typeof(LegacyBaseSoundAsset), false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(49, 0x18, typeof(LegacyBaseSoundAsset), false, 0x0)]
 		[FieldIndexAttribute(0)]
 		public PointerRef SwitchToAlternateViewSound
 		{
@@ -39,7 +39,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(0x0140e786)]
-		[EbxFieldMetaAttribute((ushort)49, 0x20, typeof(LegacyBaseSoundAsset), false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(49, 0x20, typeof(LegacyBaseSoundAsset), false, 0x0)]
 		[FieldIndexAttribute(1)]
 		public PointerRef SwitchToNormalViewSound
 		{

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Class: CameraContextOwner
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Cameras")]
+	[EbxClassMetaAttribute(49, 4, 0, "Cameras")]
 	[GuidAttribute("a9646c35-5c45-e6ef-17ad-ab417e0f703a")]
 	[HashAttribute(-853768290)]
 

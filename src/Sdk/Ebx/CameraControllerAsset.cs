@@ -3,7 +3,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Class: CameraControllerAsset
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)88, "AnimationSbu")]
+	[EbxClassMetaAttribute(49, 8, 88, "AnimationSbu")]
 	[GuidAttribute("fa20b103-d1d4-d8cc-460b-7b46653ca438")]
 	[HashAttribute(-874785778)]
 
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
 		/// class.
 		/// </summary>
 		[HashAttribute(-1387760025)]
-		[EbxFieldMetaAttribute((ushort)49, 0x80, typeof(ActorControllerAsset), false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(49, 0x80, typeof(ActorControllerAsset), false, 0x0)]
 		[FieldIndexAttribute(11)]
 		public PointerRef Target
 		{
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
 		/// 0xa0, so keep the offsets in step with the types.
 		/// </summary>
 		[HashAttribute(0x38788815)]
-		[EbxFieldMetaAttribute((ushort)16627, 0x88, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(16627, 0x88, null, false, 0x0)]
 		[FieldIndexAttribute(12)]
 		public int TargetBoneIndex
 		{
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
 		/// 0x90 and 0x94, not as one vector.
 		/// </summary>
 		[HashAttribute(0x6cb88bad)]
-		[EbxFieldMetaAttribute((ushort)16691, 0x8c, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(16691, 0x8c, null, false, 0x0)]
 		[FieldIndexAttribute(13)]
 		public float TargetStartX
 		{
@@ -62,7 +62,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(0x104b2e29)]
-		[EbxFieldMetaAttribute((ushort)16691, 0x90, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(16691, 0x90, null, false, 0x0)]
 		[FieldIndexAttribute(14)]
 		public float TargetStartY
 		{
@@ -71,7 +71,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-289607059)]
-		[EbxFieldMetaAttribute((ushort)16691, 0x94, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(16691, 0x94, null, false, 0x0)]
 		[FieldIndexAttribute(15)]
 		public float TargetStartZ
 		{
@@ -80,7 +80,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1253353171)]
-		[EbxFieldMetaAttribute((ushort)16691, 0x98, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(16691, 0x98, null, false, 0x0)]
 		[FieldIndexAttribute(16)]
 		public float FocalDistance
 		{
@@ -89,7 +89,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(0x00a13c2c)]
-		[EbxFieldMetaAttribute((ushort)16691, 0x9c, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(16691, 0x9c, null, false, 0x0)]
 		[FieldIndexAttribute(17)]
 		public float DepthOfField
 		{
@@ -98,7 +98,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1226153862)]
-		[EbxFieldMetaAttribute((ushort)16691, 0xa0, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(16691, 0xa0, null, false, 0x0)]
 		[FieldIndexAttribute(18)]
 		public float CircleOfConfusion
 		{

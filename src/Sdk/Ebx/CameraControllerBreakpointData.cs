@@ -3,7 +3,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Class: CameraControllerBreakpointData
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "CamerasShared")]
+	[EbxClassMetaAttribute(49, 8, 40, "CamerasShared")]
 	[GuidAttribute("5085e384-daba-2849-a3a4-5f4aa04e2365")]
 	[HashAttribute(0x03426397)]
 
@@ -20,7 +20,7 @@ namespace Sdk.Ebx
 		protected bool _ExactNameMatch;
 
 		[HashAttribute(-1807775386)]
-		[EbxFieldMetaAttribute((ushort)115, 0x28, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(115, 0x28, null, false, 0x0)]
 		[FieldIndexAttribute(3)]
 		public CString ControllerNameFilter
 		{
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(0x3cca1a59)]
-		[EbxFieldMetaAttribute((ushort)16517, 0x30, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(16517, 0x30, null, false, 0x0)]
 		[FieldIndexAttribute(6)]
 		public CameraControllerBreakpointConditionProperty ConditionProperty
 		{
@@ -38,7 +38,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(0x7e3b6531)]
-		[EbxFieldMetaAttribute((ushort)16517, 0x34, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(16517, 0x34, null, false, 0x0)]
 		[FieldIndexAttribute(5)]
 		public CameraControllerBreakpointComparisonType ComparisonType
 		{
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
 		/// This one-byte bool at 0x38 comes last in the layout even though its field index is 4.
 		/// </summary>
 		[HashAttribute(-482605506)]
-		[EbxFieldMetaAttribute((ushort)16547, 0x38, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(16547, 0x38, null, false, 0x0)]
 		[FieldIndexAttribute(4)]
 		public bool ExactNameMatch
 		{

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Class: CameraControllerCommunicationParameters
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "CamerasShared")]
+	[EbxClassMetaAttribute(16418, 4, 8, "CamerasShared")]
 	[GuidAttribute("fd41b499-3fa2-4780-5cb4-133fb1af4643")]
 	[HashAttribute(0x5962d0b4)]
 
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
 		protected uint _CommunicationKeyHash;
 
 		[HashAttribute(0x5b993b83)]
-		[EbxFieldMetaAttribute((ushort)16517, 0x0, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(16517, 0x0, null, false, 0x0)]
 		[FieldIndexAttribute(0)]
 		public CameraControllerCommunicationMode CommunicationMode
 		{
@@ -22,7 +22,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(0x7653e12c)]
-		[EbxFieldMetaAttribute((ushort)16643, 0x4, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(16643, 0x4, null, false, 0x0)]
 		[FieldIndexAttribute(1)]
 		public uint CommunicationKeyHash
 		{

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Class: CameraCullIdControlEntityData
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "ExampleGameplayShared")]
+	[EbxClassMetaAttribute(49, 8, 24, "ExampleGameplayShared")]
 	[GuidAttribute("b0362162-92b7-95bf-87f9-83265ceea1ff")]
 	[HashAttribute(0x4e550b1b)]
 
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 		protected CString _CullIdName;
 
 		[HashAttribute(0x5f7cd63c)]
-		[EbxFieldMetaAttribute((ushort)115, 0x20, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(115, 0x20, null, false, 0x0)]
 		[FieldIndexAttribute(1)]
 		public CString CullIdName
 		{

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Class: CameraCullingInfoFrameData
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)80, "TormetroBroadcastingShared")]
+	[EbxClassMetaAttribute(49, 8, 80, "TormetroBroadcastingShared")]
 	[GuidAttribute("91f64544-cca0-eb10-cd53-4c368403f109")]
 	[HashAttribute(-1033187701)]
 
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
 		/// and bool 0x40a3.
 		/// </summary>
 		[HashAttribute(0x27cfc3aa)]
-		[EbxFieldMetaAttribute((ushort)68, 0x20, null, true, (ushort)0x40f3)]
+		[EbxFieldMetaAttribute(68, 0x20, null, true, 0x40f3)]
 		[FieldIndexAttribute(1)]
 		public System.Collections.Generic.List<int> HideBalls
 		{
@@ -60,7 +60,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(0x7dbf809f)]
-		[EbxFieldMetaAttribute((ushort)68, 0x28, null, true, (ushort)0x40f3)]
+		[EbxFieldMetaAttribute(68, 0x28, null, true, 0x40f3)]
 		[FieldIndexAttribute(4)]
 		public System.Collections.Generic.List<int> HideReferees
 		{
@@ -73,7 +73,7 @@ namespace Sdk.Ebx
 		/// 0x4103.
 		/// </summary>
 		[HashAttribute(0x41736dad)]
-		[EbxFieldMetaAttribute((ushort)68, 0x30, null, true, (ushort)0x4103)]
+		[EbxFieldMetaAttribute(68, 0x30, null, true, 0x4103)]
 		[FieldIndexAttribute(6)]
 		public System.Collections.Generic.List<uint> HideSLCs
 		{
@@ -85,7 +85,7 @@ namespace Sdk.Ebx
 		/// HideManagers and HidePlayers hold CustomizableObjCullId entries rather than plain ints.
 		/// </summary>
 		[HashAttribute(0x4cd27186)]
-		[EbxFieldMetaAttribute((ushort)68, 0x38, typeof(CustomizableObjCullId), true, (ushort)0x4022)]
+		[EbxFieldMetaAttribute(68, 0x38, typeof(CustomizableObjCullId), true, 0x4022)]
 		[FieldIndexAttribute(3)]
 		public System.Collections.Generic.List<CustomizableObjCullId> HideManagers
 		{
@@ -94,7 +94,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1361951843)]
-		[EbxFieldMetaAttribute((ushort)68, 0x40, null, true, (ushort)0x40f3)]
+		[EbxFieldMetaAttribute(68, 0x40, null, true, 0x40f3)]
 		[FieldIndexAttribute(5)]
 		public System.Collections.Generic.List<int> HideCraneCams
 		{
@@ -103,7 +103,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-650201186)]
-		[EbxFieldMetaAttribute((ushort)68, 0x48, typeof(CustomizableObjCullId), true, (ushort)0x4022)]
+		[EbxFieldMetaAttribute(68, 0x48, typeof(CustomizableObjCullId), true, 0x4022)]
 		[FieldIndexAttribute(2)]
 		public System.Collections.Generic.List<CustomizableObjCullId> HidePlayers
 		{
@@ -112,7 +112,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-380173890)]
-		[EbxFieldMetaAttribute((ushort)68, 0x50, null, true, (ushort)0x40f3)]
+		[EbxFieldMetaAttribute(68, 0x50, null, true, 0x40f3)]
 		[FieldIndexAttribute(7)]
 		public System.Collections.Generic.List<int> HideScriptedSLCsOfType
 		{
@@ -125,7 +125,7 @@ namespace Sdk.Ebx
 		/// not next to the other lists.
 		/// </summary>
 		[HashAttribute(0x05309c63)]
-		[EbxFieldMetaAttribute((ushort)68, 0x58, null, true, (ushort)0x40a3)]
+		[EbxFieldMetaAttribute(68, 0x58, null, true, 0x40a3)]
 		[FieldIndexAttribute(19)]
 		public System.Collections.Generic.List<bool> HideInflatables
 		{
@@ -138,7 +138,7 @@ namespace Sdk.Ebx
 		/// 0x20 to 0x58.
 		/// </summary>
 		[HashAttribute(0x517b5f27)]
-		[EbxFieldMetaAttribute((ushort)16691, 0x60, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(16691, 0x60, null, false, 0x0)]
 		[FieldIndexAttribute(30)]
 		public float HomeAttendancePercent
 		{
@@ -147,7 +147,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-81220113)]
-		[EbxFieldMetaAttribute((ushort)16691, 0x64, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(16691, 0x64, null, false, 0x0)]
 		[FieldIndexAttribute(31)]
 		public float StairWalkerCrowdAttendancePercent
 		{
@@ -160,7 +160,7 @@ namespace Sdk.Ebx
 		/// gaps. Adding or reordering one shifts every offset after it.
 		/// </summary>
 		[HashAttribute(0x7cd6cf7b)]
-		[EbxFieldMetaAttribute((ushort)16547, 0x68, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(16547, 0x68, null, false, 0x0)]
 		[FieldIndexAttribute(28)]
 		public bool HidePitchMicrophones
 		{
@@ -169,7 +169,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-54017866)]
-		[EbxFieldMetaAttribute((ushort)16547, 0x69, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(16547, 0x69, null, false, 0x0)]
 		[FieldIndexAttribute(23)]
 		public bool HideMediaPenLeft
 		{
@@ -178,7 +178,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1944105527)]
-		[EbxFieldMetaAttribute((ushort)16547, 0x6a, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(16547, 0x6a, null, false, 0x0)]
 		[FieldIndexAttribute(14)]
 		public bool HideLowerRoof
 		{
@@ -187,7 +187,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1117143436)]
-		[EbxFieldMetaAttribute((ushort)16547, 0x6b, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(16547, 0x6b, null, false, 0x0)]
 		[FieldIndexAttribute(20)]
 		public bool HideSkinnyFlags
 		{
@@ -196,7 +196,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(0x31d6976f)]
-		[EbxFieldMetaAttribute((ushort)16547, 0x6c, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(16547, 0x6c, null, false, 0x0)]
 		[FieldIndexAttribute(21)]
 		public bool HideTifo
 		{
@@ -209,7 +209,7 @@ namespace Sdk.Ebx
 		/// The grid orders by index, while the layout follows offset.
 		/// </summary>
 		[HashAttribute(-647557291)]
-		[EbxFieldMetaAttribute((ushort)16547, 0x6d, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(16547, 0x6d, null, false, 0x0)]
 		[FieldIndexAttribute(9)]
 		public bool HideStadium_NorthZone
 		{
@@ -218,7 +218,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(0x6a780948)]
-		[EbxFieldMetaAttribute((ushort)16547, 0x6e, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(16547, 0x6e, null, false, 0x0)]
 		[FieldIndexAttribute(17)]
 		public bool HidePitchFlagHome
 		{
@@ -227,7 +227,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-895639526)]
-		[EbxFieldMetaAttribute((ushort)16547, 0x6f, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(16547, 0x6f, null, false, 0x0)]
 		[FieldIndexAttribute(15)]
 		public bool HideArchway
 		{
@@ -236,7 +236,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-145986218)]
-		[EbxFieldMetaAttribute((ushort)16547, 0x70, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(16547, 0x70, null, false, 0x0)]
 		[FieldIndexAttribute(18)]
 		public bool HidePitchFlagAway
 		{
@@ -245,7 +245,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-365766433)]
-		[EbxFieldMetaAttribute((ushort)16547, 0x71, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(16547, 0x71, null, false, 0x0)]
 		[FieldIndexAttribute(22)]
 		public bool HidePitchBranding
 		{
@@ -254,7 +254,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(0x41788afc)]
-		[EbxFieldMetaAttribute((ushort)16547, 0x72, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(16547, 0x72, null, false, 0x0)]
 		[FieldIndexAttribute(24)]
 		public bool HideMediaPenRight
 		{
@@ -263,7 +263,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1888885641)]
-		[EbxFieldMetaAttribute((ushort)16547, 0x73, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(16547, 0x73, null, false, 0x0)]
 		[FieldIndexAttribute(10)]
 		public bool HideStadium_SouthZone
 		{
@@ -276,7 +276,7 @@ namespace Sdk.Ebx
 		/// consistent with each other.
 		/// </summary>
 		[HashAttribute(0x147dab42)]
-		[EbxFieldMetaAttribute((ushort)16547, 0x74, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(16547, 0x74, null, false, 0x0)]
 		[FieldIndexAttribute(8)]
 		public bool HideAllSLCs
 		{
@@ -285,7 +285,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(0x0e8483f2)]
-		[EbxFieldMetaAttribute((ushort)16547, 0x75, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(16547, 0x75, null, false, 0x0)]
 		[FieldIndexAttribute(13)]
 		public bool HideRoof
 		{
@@ -294,7 +294,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(0x137f2535)]
-		[EbxFieldMetaAttribute((ushort)16547, 0x76, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(16547, 0x76, null, false, 0x0)]
 		[FieldIndexAttribute(26)]
 		public bool HideStadium_SidelinePos
 		{
@@ -303,7 +303,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(0x2bda0649)]
-		[EbxFieldMetaAttribute((ushort)16547, 0x77, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(16547, 0x77, null, false, 0x0)]
 		[FieldIndexAttribute(16)]
 		public bool HideCenterFlag
 		{
@@ -312,7 +312,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(0x13b0cf13)]
-		[EbxFieldMetaAttribute((ushort)16547, 0x78, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(16547, 0x78, null, false, 0x0)]
 		[FieldIndexAttribute(29)]
 		public bool HideTelstarOpenWorldObstructions
 		{
@@ -325,7 +325,7 @@ namespace Sdk.Ebx
 		/// index (11 and 12 against 0x79 and 0x7c).
 		/// </summary>
 		[HashAttribute(-977862934)]
-		[EbxFieldMetaAttribute((ushort)16547, 0x79, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(16547, 0x79, null, false, 0x0)]
 		[FieldIndexAttribute(11)]
 		public bool HideGoalNet_North
 		{
@@ -334,7 +334,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-943129994)]
-		[EbxFieldMetaAttribute((ushort)16547, 0x7a, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(16547, 0x7a, null, false, 0x0)]
 		[FieldIndexAttribute(27)]
 		public bool HideStadium_SidelineNeg
 		{
@@ -343,7 +343,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1532183769)]
-		[EbxFieldMetaAttribute((ushort)16547, 0x7b, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(16547, 0x7b, null, false, 0x0)]
 		[FieldIndexAttribute(25)]
 		public bool HideHandshakeBoard
 		{
@@ -352,7 +352,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1479584366)]
-		[EbxFieldMetaAttribute((ushort)16547, 0x7c, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(16547, 0x7c, null, false, 0x0)]
 		[FieldIndexAttribute(12)]
 		public bool HideGoalNet_South
 		{

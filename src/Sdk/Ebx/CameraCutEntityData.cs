@@ -3,7 +3,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Class: CameraCutEntityData
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "CamerasShared")]
+	[EbxClassMetaAttribute(49, 8, 24, "CamerasShared")]
 	[GuidAttribute("8c43da4f-6064-7107-f5e5-3b3a180c6679")]
 	[HashAttribute(0x5fccca4f)]
 
@@ -18,7 +18,7 @@ namespace Sdk.Ebx
 		/// This is field index 1, the first field after those of EntityData.
 		/// </summary>
 		[HashAttribute(0x3bfcac8a)]
-		[EbxFieldMetaAttribute((ushort)16517, 0x20, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(16517, 0x20, null, false, 0x0)]
 		[FieldIndexAttribute(1)]
 		public Realm Realm
 		{

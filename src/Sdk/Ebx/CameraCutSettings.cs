@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <br/>Alignment: 8
     /// <br/>Flags: 49
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "GameCommon")]
+    [EbxClassMetaAttribute(49, 8, 32, "GameCommon")]
     [GuidAttribute("0703e07e-35f0-cc7b-7886-b57fc2846451")]
     [HashAttribute(-1932693556)]
     public class CameraCutSettings : global::Sdk.Ebx.DataContainer
@@ -28,12 +28,12 @@ namespace Sdk.Ebx
         [IsTransientAttribute()]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id { get { return GetId(); } set { __id = value; } }
 
         [HashAttribute(1429861767)]
-        [EbxFieldMetaAttribute((ushort)24835, 24, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 24, null, false, 0)]
         [FieldIndexAttribute(4)]
         public uint ClothCameraTransitionBehavior { get { return _ClothCameraTransitionBehavior; } set { _ClothCameraTransitionBehavior = value; } }
 
@@ -42,27 +42,27 @@ namespace Sdk.Ebx
         /// field, at offset 24, is index 4.
         /// </summary>
         [HashAttribute(874420373)]
-        [EbxFieldMetaAttribute((ushort)24883, 28, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 28, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float ClothPresimTimeStep { get { return _ClothPresimTimeStep; } set { _ClothPresimTimeStep = value; } }
 
         [HashAttribute(1072041216)]
-        [EbxFieldMetaAttribute((ushort)24835, 32, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 32, null, false, 0)]
         [FieldIndexAttribute(0)]
         public uint ClothPresimTicks { get { return _ClothPresimTicks; } set { _ClothPresimTicks = value; } }
 
         [HashAttribute(1630815445)]
-        [EbxFieldMetaAttribute((ushort)24835, 36, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 36, null, false, 0)]
         [FieldIndexAttribute(1)]
         public uint ClothMaxPresimTicksAtCut { get { return _ClothMaxPresimTicksAtCut; } set { _ClothMaxPresimTicksAtCut = value; } }
 
         [HashAttribute(-179669341)]
-        [EbxFieldMetaAttribute((ushort)24835, 40, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 40, null, false, 0)]
         [FieldIndexAttribute(3)]
         public uint ClothCameraCutBehavior { get { return _ClothCameraCutBehavior; } set { _ClothCameraCutBehavior = value; } }
 
         [HashAttribute(-1619379498)]
-        [EbxFieldMetaAttribute((ushort)24739, 44, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 44, null, false, 0)]
         [FieldIndexAttribute(5)]
         public bool ClothSettledWhenStartWithCut { get { return _ClothSettledWhenStartWithCut; } set { _ClothSettledWhenStartWithCut = value; } }
         /// <summary>

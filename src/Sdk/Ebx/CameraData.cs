@@ -3,7 +3,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Class: CameraData
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)96, "GameplaySim")]
+	[EbxClassMetaAttribute(49, 16, 96, "GameplaySim")]
 	[GuidAttribute("42ce79d1-f73e-2138-951d-8410e11d2bb8")]
 	[HashAttribute(0x4418f37c)]
 	[IsAbstractAttribute()]
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
 		/// The Vec3 fields take 16 bytes each, at 0x20 and 0x30. The enum ViewId follows at 0x40.
 		/// </summary>
 		[HashAttribute(-1923809447)]
-		[EbxFieldMetaAttribute((ushort)16418, 0x20, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(16418, 0x20, null, false, 0x0)]
 		[FieldIndexAttribute(1)]
 		public Vec3 OcclusionRayOffset
 		{
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
 		/// though, is far from that bool's offset at 0x68.
 		/// </summary>
 		[HashAttribute(-1185600052)]
-		[EbxFieldMetaAttribute((ushort)16418, 0x30, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(16418, 0x30, null, false, 0x0)]
 		[FieldIndexAttribute(13)]
 		public Vec3 CameraShakeLimits
 		{
@@ -55,7 +55,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1814698439)]
-		[EbxFieldMetaAttribute((ushort)16517, 0x40, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(16517, 0x40, null, false, 0x0)]
 		[FieldIndexAttribute(14)]
 		public LocalPlayerViewId ViewId
 		{
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
 		/// follow offset order.
 		/// </summary>
 		[HashAttribute(0x62b76508)]
-		[EbxFieldMetaAttribute((ushort)16691, 0x44, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(16691, 0x44, null, false, 0x0)]
 		[FieldIndexAttribute(2)]
 		public float PreFadeTime
 		{
@@ -77,7 +77,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(0x3f15e929)]
-		[EbxFieldMetaAttribute((ushort)16691, 0x48, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(16691, 0x48, null, false, 0x0)]
 		[FieldIndexAttribute(6)]
 		public float NearPlane
 		{
@@ -86,7 +86,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(0x1344e896)]
-		[EbxFieldMetaAttribute((ushort)16691, 0x4c, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(16691, 0x4c, null, false, 0x0)]
 		[FieldIndexAttribute(8)]
 		public float SoundOcclusion
 		{
@@ -95,7 +95,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(0x51f70386)]
-		[EbxFieldMetaAttribute((ushort)16691, 0x50, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(16691, 0x50, null, false, 0x0)]
 		[FieldIndexAttribute(7)]
 		public float ShadowViewDistanceScale
 		{
@@ -104,7 +104,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1099719195)]
-		[EbxFieldMetaAttribute((ushort)16691, 0x54, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(16691, 0x54, null, false, 0x0)]
 		[FieldIndexAttribute(4)]
 		public float FadeWaitTime
 		{
@@ -113,7 +113,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1818659309)]
-		[EbxFieldMetaAttribute((ushort)16691, 0x58, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(16691, 0x58, null, false, 0x0)]
 		[FieldIndexAttribute(11)]
 		public float ShakeFactor
 		{
@@ -122,7 +122,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1339956727)]
-		[EbxFieldMetaAttribute((ushort)16691, 0x5c, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(16691, 0x5c, null, false, 0x0)]
 		[FieldIndexAttribute(10)]
 		public float SoundListenerFov
 		{
@@ -131,7 +131,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-2137707140)]
-		[EbxFieldMetaAttribute((ushort)16691, 0x60, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(16691, 0x60, null, false, 0x0)]
 		[FieldIndexAttribute(3)]
 		public float FadeTime
 		{
@@ -140,7 +140,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1142746613)]
-		[EbxFieldMetaAttribute((ushort)16691, 0x64, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(16691, 0x64, null, false, 0x0)]
 		[FieldIndexAttribute(9)]
 		public float SoundListenerRadius
 		{
@@ -152,7 +152,7 @@ namespace Sdk.Ebx
 		/// The two bools take one byte each, at 0x68 and 0x69, and close the layout.
 		/// </summary>
 		[HashAttribute(-1392336410)]
-		[EbxFieldMetaAttribute((ushort)16547, 0x68, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(16547, 0x68, null, false, 0x0)]
 		[FieldIndexAttribute(12)]
 		public bool EnableCameraShakeLimits
 		{
@@ -161,7 +161,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(0x1593b32e)]
-		[EbxFieldMetaAttribute((ushort)16547, 0x69, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(16547, 0x69, null, false, 0x0)]
 		[FieldIndexAttribute(5)]
 		public bool StayFadedWhileStreaming
 		{

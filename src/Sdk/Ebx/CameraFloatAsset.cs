@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Class metadata on a shared base; this asset stores one float at offset 48, after the fields
     /// inherited from AngularCameraVariableAsset.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "CamerasShared")]
+    [EbxClassMetaAttribute(48, 8, 40, "CamerasShared")]
     [GuidAttribute("650d38b8-da17-e340-b259-48935e22ec64")]
     [TypeInfoGuidAttribute("e340da17-59b2-9348-5e22-ec6435dd6adc")]
     [HashAttribute(621089158)]
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         /// type and offset differ.
         /// </summary>
         [HashAttribute(-1191034173)]
-        [EbxFieldMetaAttribute((ushort)16691, 48u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 48u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(5)]
         public float DefaultValue {
             get {

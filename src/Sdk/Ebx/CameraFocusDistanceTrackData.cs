@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Adds one pointer field to CameraFocusTrackBaseData, stored at offset 56.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "GameplayTimeline")]
+    [EbxClassMetaAttribute(48, 8, 40, "GameplayTimeline")]
     [GuidAttribute("51e3dbcb-33a5-508d-bed7-c7899fcd4da0")]
     [TypeInfoGuidAttribute("508d33a5-d7be-89c7-9fcd-4da015192e23")]
     [HashAttribute(-681681063)]
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         /// a transform track instead.
         /// </summary>
         [HashAttribute(1164348854)]
-        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(LayeredFloatTrackData), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 56u, typeof(LayeredFloatTrackData), false, 0)]
         [FieldIndexAttribute(9)]
         public PointerRef FocusDistance {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Holds a transform pointer at 56 and a float at 64, so the stored order differs from the
     /// field index order.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "GameplayTimeline")]
+    [EbxClassMetaAttribute(48, 8, 40, "GameplayTimeline")]
     [GuidAttribute("82e245cb-f605-e9e5-86c5-d66a9cfbc74e")]
     [TypeInfoGuidAttribute("e9e5f605-c586-6ad6-9cfb-c74e7eb7e90d")]
     [HashAttribute(-1177072864)]
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         /// offset comes first.
         /// </summary>
         [HashAttribute(595947866)]
-        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(LayeredTransformTrackData), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 56u, typeof(LayeredTransformTrackData), false, 0)]
         [FieldIndexAttribute(10)]
         public PointerRef FocusTransform {
             get {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
         /// Index 9 sorts before FocusTransform, yet it is stored 8 bytes later at offset 64.
         /// </summary>
         [HashAttribute(1532874451)]
-        [EbxFieldMetaAttribute((ushort)16691, 64u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 64u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(9)]
         public float DefaultFocusDistance {
             get {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Lens preset: a pointer at 32, two floats at 40 and 44, then a bool at 48.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "GameplaySim")]
+    [EbxClassMetaAttribute(48, 8, 32, "GameplaySim")]
     [GuidAttribute("8b503040-b80b-443c-dd0b-d7475456796c")]
     [TypeInfoGuidAttribute("443cb80b-0bdd-47d7-5456-796c39cf799b")]
     [HashAttribute(1879584562)]
@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
         /// the layout, indices do not.
         /// </summary>
         [HashAttribute(-1884923809)]
-        [EbxFieldMetaAttribute((ushort)49, 32u, typeof(VisualEnvironmentBlueprint), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 32u, typeof(VisualEnvironmentBlueprint), false, 0)]
         [FieldIndexAttribute(4)]
         public PointerRef VisualEnvironment {
             get {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
         /// A float at offset 40 follows the 8-byte pointer at 32.
         /// </summary>
         [HashAttribute(-444800749)]
-        [EbxFieldMetaAttribute((ushort)16691, 40u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 40u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public float DefaultFocalLength {
             get {
@@ -45,7 +45,7 @@ namespace Sdk.Ebx {
         /// Placed 4 bytes after DefaultFocalLength, so the two floats are packed back to back.
         /// </summary>
         [HashAttribute(-1598457919)]
-        [EbxFieldMetaAttribute((ushort)16691, 44u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 44u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public float DefaultAperture {
             get {
@@ -60,7 +60,7 @@ namespace Sdk.Ebx {
         /// FovInDegrees at 245.
         /// </summary>
         [HashAttribute(1773651596)]
-        [EbxFieldMetaAttribute((ushort)16547, 48u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 48u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool EnableLensBreathing {
             get {

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// value-compared state records.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("b8513e94-1048-0cc8-56cf-3225eba8f8b5")]
-    [EbxClassMetaAttribute(((ushort)(49)), 8, 32, "ExampleGameplayShared")]
+    [EbxClassMetaAttribute((49), 8, 32, "ExampleGameplayShared")]
     [HashAttribute(763379488)]
     public class CameraMovementActionData : global::Sdk.Ebx.SimpleMovementActionBaseData
     {
@@ -19,7 +19,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(1484038436)]
         [FieldIndexAttribute(2)]
-        [EbxFieldMetaAttribute(((ushort)(16517)), ((uint)(40)), null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16517), (40), null, false, (0))]
         public global::Sdk.Ebx.CameraMovementActionMode ActionMode
         {
             get

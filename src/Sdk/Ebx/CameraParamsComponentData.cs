@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Alignment is 16 here. Fields start at 128, past the fields inherited from
     /// VisualEnvironmentComponentData.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)128, "WorldSim")]
+    [EbxClassMetaAttribute(48, 16, 128, "WorldSim")]
     [GuidAttribute("075bd7a1-4082-0dfa-2db8-1f7175a641f0")]
     [TypeInfoGuidAttribute("0dfa4082-b82d-711f-75a6-41f09df45988")]
     [HashAttribute(-96560737)]
@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
         protected byte _FieldFlagOverride0;
 
         [HashAttribute(1140067921)]
-        [EbxFieldMetaAttribute((ushort)16691, 128u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 128u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(7)]
         public float ViewDistance {
             get {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1058400553)]
-        [EbxFieldMetaAttribute((ushort)16691, 132u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 132u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(8)]
         public float NearPlane {
             get {
@@ -42,7 +42,7 @@ namespace Sdk.Ebx {
         /// One byte placed right after the two floats; 128 + 4 + 4 = 136.
         /// </summary>
         [HashAttribute(-479240043)]
-        [EbxFieldMetaAttribute((ushort)16579, 136u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16579, 136u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(9)]
         public byte FieldFlagOverride0 {
             get {

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// keep both in step when fields change.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("32b623b6-8dce-8f4b-be35-d12e1b6a180b")]
-    [EbxClassMetaAttribute(((ushort)(34)), 8, 24, "CamerasShared")]
+    [EbxClassMetaAttribute((34), 8, 24, "CamerasShared")]
     [HashAttribute(1375431849)]
     public class CameraPerlinNoiseData
     {
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(289633748)]
         [FieldIndexAttribute(2)]
-        [EbxFieldMetaAttribute(((ushort)(34)), ((uint)(0)), null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((34), (0), null, false, (0))]
         public global::Sdk.Ebx.DynamicCameraFloat Frequency
         {
             get
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(-774008796)]
         [FieldIndexAttribute(1)]
-        [EbxFieldMetaAttribute(((ushort)(34)), ((uint)(16)), null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((34), (16), null, false, (0))]
         public global::Sdk.Ebx.DynamicCameraFloat Magnitude
         {
             get
@@ -57,7 +57,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(-1377775483)]
         [FieldIndexAttribute(0)]
-        [EbxFieldMetaAttribute(((ushort)(16547)), ((uint)(32)), null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16547), (32), null, false, (0))]
         public bool Enabled
         {
             get

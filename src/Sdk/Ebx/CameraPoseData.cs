@@ -8,7 +8,7 @@ namespace Sdk.Ebx
 	/// Instances are compared by value over every serialized field. Adding, removing or renaming a
 	/// field means updating Equals and GetHashCode alike.
 	/// </summary>
-	[EbxClassMeta((ushort)16418, (byte)16, (ushort)160, "CamerasShared")]
+	[EbxClassMeta(16418, 16, 160, "CamerasShared")]
 	[Guid("d741e110-c567-e357-d4d0-c890cd956e77")]
 	[Hash(770534117)]
 	public class CameraPoseData
@@ -80,7 +80,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[Hash(-1387760025)]
 		[FieldIndex(2)]
-		[EbxFieldMeta(16418, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 0u, null, false, 0)]
 		public Vec3 Target
 		{
 			get
@@ -95,7 +95,7 @@ namespace Sdk.Ebx
 
 		[Hash(-612271407)]
 		[FieldIndex(1)]
-		[EbxFieldMeta(16418, 16u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 16u, null, false, 0)]
 		public Vec3 Position
 		{
 			get
@@ -110,7 +110,7 @@ namespace Sdk.Ebx
 
 		[Hash(1625099261)]
 		[FieldIndex(3)]
-		[EbxFieldMeta(16418, 32u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 32u, null, false, 0)]
 		public Vec3 Up
 		{
 			get
@@ -125,7 +125,7 @@ namespace Sdk.Ebx
 
 		[Hash(1829461873)]
 		[FieldIndex(0)]
-		[EbxFieldMeta(16418, 48u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 48u, null, false, 0)]
 		public Vec3 Base
 		{
 			get
@@ -140,7 +140,7 @@ namespace Sdk.Ebx
 
 		[Hash(1992137106)]
 		[FieldIndex(19)]
-		[EbxFieldMeta(16418, 64u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 64u, null, false, 0)]
 		public Vec2 SpotMeterScale
 		{
 			get
@@ -155,7 +155,7 @@ namespace Sdk.Ebx
 
 		[Hash(194957662)]
 		[FieldIndex(20)]
-		[EbxFieldMeta(16418, 72u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 72u, null, false, 0)]
 		public Vec2 SpotMeterOffset
 		{
 			get
@@ -170,7 +170,7 @@ namespace Sdk.Ebx
 
 		[Hash(1777992650)]
 		[FieldIndex(17)]
-		[EbxFieldMeta(16691, 80u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 80u, null, false, 0)]
 		public float ISO
 		{
 			get
@@ -185,7 +185,7 @@ namespace Sdk.Ebx
 
 		[Hash(1106781079)]
 		[FieldIndex(18)]
-		[EbxFieldMeta(16691, 84u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 84u, null, false, 0)]
 		public float ExposureCompensation
 		{
 			get
@@ -200,7 +200,7 @@ namespace Sdk.Ebx
 
 		[Hash(1066153562)]
 		[FieldIndex(13)]
-		[EbxFieldMeta(16691, 88u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 88u, null, false, 0)]
 		public float ShutterSpeed
 		{
 			get
@@ -215,7 +215,7 @@ namespace Sdk.Ebx
 
 		[Hash(1096870102)]
 		[FieldIndex(7)]
-		[EbxFieldMeta(16691, 92u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 92u, null, false, 0)]
 		public float VerticalFovAsymmetry
 		{
 			get
@@ -230,7 +230,7 @@ namespace Sdk.Ebx
 
 		[Hash(1058400553)]
 		[FieldIndex(4)]
-		[EbxFieldMeta(16691, 96u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 96u, null, false, 0)]
 		public float NearPlane
 		{
 			get
@@ -249,7 +249,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[Hash(20281195)]
 		[FieldIndex(25)]
-		[EbxFieldMeta(16643, 100u, null, false, (ushort)0)]
+		[EbxFieldMeta(16643, 100u, null, false, 0)]
 		public uint FieldFlagChanged0
 		{
 			get
@@ -264,7 +264,7 @@ namespace Sdk.Ebx
 
 		[Hash(1164348854)]
 		[FieldIndex(11)]
-		[EbxFieldMeta(16691, 104u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 104u, null, false, 0)]
 		public float FocusDistance
 		{
 			get
@@ -279,7 +279,7 @@ namespace Sdk.Ebx
 
 		[Hash(-1721447172)]
 		[FieldIndex(10)]
-		[EbxFieldMeta(16691, 108u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 108u, null, false, 0)]
 		public float FocalLength
 		{
 			get
@@ -294,7 +294,7 @@ namespace Sdk.Ebx
 
 		[Hash(-69107217)]
 		[FieldIndex(6)]
-		[EbxFieldMeta(16691, 112u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 112u, null, false, 0)]
 		public float HorizontalFovAsymmetry
 		{
 			get
@@ -309,7 +309,7 @@ namespace Sdk.Ebx
 
 		[Hash(-261388627)]
 		[FieldIndex(16)]
-		[EbxFieldMeta(16691, 116u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 116u, null, false, 0)]
 		public float EV100
 		{
 			get
@@ -324,7 +324,7 @@ namespace Sdk.Ebx
 
 		[Hash(-2035496007)]
 		[FieldIndex(24)]
-		[EbxFieldMeta(16627, 120u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 120u, null, false, 0)]
 		public int ObjectLayersMask
 		{
 			get
@@ -339,7 +339,7 @@ namespace Sdk.Ebx
 
 		[Hash(-1136432253)]
 		[FieldIndex(22)]
-		[EbxFieldMeta(16691, 124u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 124u, null, false, 0)]
 		public float SensorWidth
 		{
 			get
@@ -354,7 +354,7 @@ namespace Sdk.Ebx
 
 		[Hash(-1656588111)]
 		[FieldIndex(12)]
-		[EbxFieldMeta(16691, 128u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 128u, null, false, 0)]
 		public float Aperture
 		{
 			get
@@ -369,7 +369,7 @@ namespace Sdk.Ebx
 
 		[Hash(-1083073861)]
 		[FieldIndex(8)]
-		[EbxFieldMeta(16691, 132u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 132u, null, false, 0)]
 		public float FieldOfView
 		{
 			get
@@ -384,7 +384,7 @@ namespace Sdk.Ebx
 
 		[Hash(371879847)]
 		[FieldIndex(21)]
-		[EbxFieldMeta(16691, 136u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 136u, null, false, 0)]
 		public float SensorHeight
 		{
 			get
@@ -399,7 +399,7 @@ namespace Sdk.Ebx
 
 		[Hash(-1787975707)]
 		[FieldIndex(5)]
-		[EbxFieldMeta(16691, 140u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 140u, null, false, 0)]
 		public float FarPlane
 		{
 			get
@@ -418,7 +418,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[Hash(1663671808)]
 		[FieldIndex(15)]
-		[EbxFieldMeta(16517, 144u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 144u, null, false, 0)]
 		public AutoExposureMethod AutoExposureMethod
 		{
 			get
@@ -433,7 +433,7 @@ namespace Sdk.Ebx
 
 		[Hash(1127898768)]
 		[FieldIndex(14)]
-		[EbxFieldMeta(16547, 148u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 148u, null, false, 0)]
 		public bool UseCameraExposure
 		{
 			get
@@ -448,7 +448,7 @@ namespace Sdk.Ebx
 
 		[Hash(2091872008)]
 		[FieldIndex(23)]
-		[EbxFieldMeta(16547, 149u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 149u, null, false, 0)]
 		public bool UseLensBreathing
 		{
 			get
@@ -467,7 +467,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[Hash(-1496643831)]
 		[FieldIndex(9)]
-		[EbxFieldMeta(16547, 150u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 150u, null, false, 0)]
 		public bool UsePhysicalCamera
 		{
 			get

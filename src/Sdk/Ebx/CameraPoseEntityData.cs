@@ -8,7 +8,7 @@ namespace Sdk.Ebx
 	/// Only the four fields below are declared here, and their offsets start at 32. Anything
 	/// inherited from EntityData is laid out ahead of them.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)32, "CamerasShared")]
+	[EbxClassMeta(49, 8, 32, "CamerasShared")]
 	[Guid("3d4cadea-8bee-7a80-f383-0b42a975a110")]
 	[Hash(1401035793)]
 	public class CameraPoseEntityData : EntityData
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[Hash(-898546654)]
 		[FieldIndex(4)]
-		[EbxFieldMeta(16517, 32u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 32u, null, false, 0)]
 		public UpdatePass UpdatePass
 		{
 			get
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
 
 		[Hash(1006414986)]
 		[FieldIndex(1)]
-		[EbxFieldMeta(16517, 36u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 36u, null, false, 0)]
 		public Realm Realm
 		{
 			get
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
 
 		[Hash(-1731519061)]
 		[FieldIndex(2)]
-		[EbxFieldMeta(16517, 40u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 40u, null, false, 0)]
 		public LocalPlayerId LocalPlayerId
 		{
 			get
@@ -71,7 +71,7 @@ namespace Sdk.Ebx
 
 		[Hash(1699336562)]
 		[FieldIndex(3)]
-		[EbxFieldMeta(16547, 44u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 44u, null, false, 0)]
 		public bool AutoStart
 		{
 			get

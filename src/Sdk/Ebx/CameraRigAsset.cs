@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Adds no fields to CameraBehaviourAsset.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)64, "CamerasShared")]
+    [EbxClassMetaAttribute(48, 8, 64, "CamerasShared")]
     [GuidAttribute("5673920a-0ca4-438c-98f0-f86b6fc54ccb")]
     [TypeInfoGuidAttribute("438c0ca4-f098-6bf8-6fc5-4ccb682678b4")]
     [HashAttribute(-797911901)]

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Alignment is 16 and fields start at 64. There are two Vec3s, twelve pointers, thirteen
     /// four-byte values, then two bools.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)176, "AnimationCommon")]
+    [EbxClassMetaAttribute(48, 16, 176, "AnimationCommon")]
     [GuidAttribute("fc6ef2fe-2b01-ea72-db03-a7d3dde1f379")]
     [TypeInfoGuidAttribute("ea722b01-03db-d3a7-dde1-f3793d4f39c4")]
     [HashAttribute(465288268)]
@@ -40,7 +40,7 @@ namespace Sdk.Ebx {
         /// Type code 32 marks an inline Vec3 at offset 64, with the next one 16 bytes later at 80.
         /// </summary>
         [HashAttribute(1865265127)]
-        [EbxFieldMetaAttribute((ushort)32, 64u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 64u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public global::Sdk.Ebx.Vec3 ForwardAxis {
             // The backing field is declared near the end of the class and starts as a new Vec3, so
@@ -56,7 +56,7 @@ namespace Sdk.Ebx {
         /// Stored 16 bytes after ForwardAxis, so each Vec3 takes 16 bytes including padding.
         /// </summary>
         [HashAttribute(1029088530)]
-        [EbxFieldMetaAttribute((ushort)32, 80u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 80u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(4)]
         public global::Sdk.Ebx.Vec3 UpAxis {
             get {
@@ -70,7 +70,7 @@ namespace Sdk.Ebx {
         /// This is the only pointer here that targets FloatAsset; the other eleven target AntAsset.
         /// </summary>
         [HashAttribute(-311406700)]
-        [EbxFieldMetaAttribute((ushort)49, 96u, typeof(FloatAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 96u, typeof(FloatAsset), false, 0)]
         [FieldIndexAttribute(5)]
         public PointerRef AspectRatioAsset {
             get {
@@ -84,7 +84,7 @@ namespace Sdk.Ebx {
         /// The pointers run in 8-byte steps from 96 to 184; 96 + 11 × 8 = 184.
         /// </summary>
         [HashAttribute(386303586)]
-        [EbxFieldMetaAttribute((ushort)49, 104u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 104u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(6)]
         public PointerRef FovAsset {
             get {
@@ -95,7 +95,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(2140360432)]
-        [EbxFieldMetaAttribute((ushort)49, 112u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 112u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(7)]
         public PointerRef NearClipPlaneAsset {
             get {
@@ -106,7 +106,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-164991275)]
-        [EbxFieldMetaAttribute((ushort)49, 120u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 120u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(8)]
         public PointerRef FarClipPlaneAsset {
             get {
@@ -117,7 +117,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-383454169)]
-        [EbxFieldMetaAttribute((ushort)49, 128u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 128u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(9)]
         public PointerRef ViewMatrixAsset {
             get {
@@ -128,7 +128,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1019429930)]
-        [EbxFieldMetaAttribute((ushort)49, 136u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 136u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(10)]
         public PointerRef ProjectionMatrixAsset {
             get {
@@ -139,7 +139,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1438848477)]
-        [EbxFieldMetaAttribute((ushort)49, 144u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 144u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(11)]
         public PointerRef NearBlurStartAsset {
             get {
@@ -150,7 +150,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1104743553)]
-        [EbxFieldMetaAttribute((ushort)49, 152u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 152u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(12)]
         public PointerRef NearBlurEndAsset {
             get {
@@ -161,7 +161,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1752976952)]
-        [EbxFieldMetaAttribute((ushort)49, 160u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 160u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(13)]
         public PointerRef NearBlurScaleAsset {
             get {
@@ -172,7 +172,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-896169610)]
-        [EbxFieldMetaAttribute((ushort)49, 168u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 168u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(14)]
         public PointerRef FarBlurStartAsset {
             get {
@@ -183,7 +183,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(50467397)]
-        [EbxFieldMetaAttribute((ushort)49, 176u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 176u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(15)]
         public PointerRef FarBlurEndAsset {
             get {
@@ -194,7 +194,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-2067312755)]
-        [EbxFieldMetaAttribute((ushort)49, 184u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 184u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(16)]
         public PointerRef FarBlurScaleAsset {
             get {
@@ -208,7 +208,7 @@ namespace Sdk.Ebx {
         /// Four-byte values start at 192, right after the last pointer at 184.
         /// </summary>
         [HashAttribute(-1708264576)]
-        [EbxFieldMetaAttribute((ushort)16627, 192u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 192u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(17)]
         public int CameraJointIndex {
             get {
@@ -222,7 +222,7 @@ namespace Sdk.Ebx {
         /// A float placed among the int indices at offset 196.
         /// </summary>
         [HashAttribute(72189285)]
-        [EbxFieldMetaAttribute((ushort)16691, 196u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 196u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(18)]
         public float ForcedAspectRatio {
             get {
@@ -236,7 +236,7 @@ namespace Sdk.Ebx {
         /// Each DofIndex follows the matching pointer's order, in 4-byte steps from 200 to 240.
         /// </summary>
         [HashAttribute(1290309529)]
-        [EbxFieldMetaAttribute((ushort)16627, 200u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 200u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(19)]
         public int FovDofIndex {
             get {
@@ -247,7 +247,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-180219483)]
-        [EbxFieldMetaAttribute((ushort)16627, 204u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 204u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(20)]
         public int NearClipPlaneDofIndex {
             get {
@@ -258,7 +258,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1735761651)]
-        [EbxFieldMetaAttribute((ushort)16627, 208u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 208u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(21)]
         public int FarClipPlaneDofIndex {
             get {
@@ -269,7 +269,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1007968471)]
-        [EbxFieldMetaAttribute((ushort)16627, 212u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 212u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(22)]
         public int ViewMatrixDofIndex {
             get {
@@ -280,7 +280,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-646449369)]
-        [EbxFieldMetaAttribute((ushort)16627, 216u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 216u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(23)]
         public int ProjectionMatrixDofIndex {
             get {
@@ -291,7 +291,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(991205161)]
-        [EbxFieldMetaAttribute((ushort)16627, 220u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 220u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(24)]
         public int NearBlurStartDofIndex {
             get {
@@ -302,7 +302,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1611721890)]
-        [EbxFieldMetaAttribute((ushort)16627, 224u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 224u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(25)]
         public int NearBlurEndDofIndex {
             get {
@@ -313,7 +313,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1730217850)]
-        [EbxFieldMetaAttribute((ushort)16627, 228u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 228u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(26)]
         public int NearBlurScaleDofIndex {
             get {
@@ -324,7 +324,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(2036543040)]
-        [EbxFieldMetaAttribute((ushort)16627, 232u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 232u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(27)]
         public int FarBlurStartDofIndex {
             get {
@@ -335,7 +335,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-515983515)]
-        [EbxFieldMetaAttribute((ushort)16627, 236u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 236u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(28)]
         public int FarBlurEndDofIndex {
             get {
@@ -346,7 +346,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1380100465)]
-        [EbxFieldMetaAttribute((ushort)16627, 240u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 240u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(29)]
         public int FarBlurScaleDofIndex {
             get {
@@ -360,7 +360,7 @@ namespace Sdk.Ebx {
         /// The bools sit at 244 and 245 after the last int at 240.
         /// </summary>
         [HashAttribute(-643579722)]
-        [EbxFieldMetaAttribute((ushort)16547, 244u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 244u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(30)]
         public bool FovIsHorizontal {
             get {
@@ -371,7 +371,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-2594841)]
-        [EbxFieldMetaAttribute((ushort)16547, 245u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 245u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(31)]
         public bool FovInDegrees {
             get {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     ///  <para>Class defining a sine curve in degrees. A sine curve wave is calculated by PhaseShift + Amplitude * sin(2.0f * Pi * Frequency * t).</para>
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)12, "ExampleGameplayShared"), GuidAttribute("c3fbf9ca-56a6-07f0-cf19-391779cf3d60"), HashAttribute(-584226637)]
+    [EbxClassMetaAttribute(16418, 4, 12, "ExampleGameplayShared"), GuidAttribute("c3fbf9ca-56a6-07f0-cf19-391779cf3d60"), HashAttribute(-584226637)]
     public class CameraSineCurveData {
         /// <summary>
         /// Fields are stored as PhaseShift, Frequency, Amplitude at offsets 0, 4 and 8, which
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Phase shift in degrees shifting the 0.0f of the curve from t = 0.0f to 0.0f + PhaseShift.
         /// </summary>
-        [HashAttribute(1695335641), EbxFieldMetaAttribute((ushort)16691, 0u, null, false, (ushort)0), FieldIndexAttribute(2)]
+        [HashAttribute(1695335641), EbxFieldMetaAttribute(16691, 0u, null, false, 0), FieldIndexAttribute(2)]
         public float PhaseShift {
             get {
                 return _PhaseShift;
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Frequency of the curve in Hertz (Hz).
         /// </summary>
-        [HashAttribute(289633748), EbxFieldMetaAttribute((ushort)16691, 4u, null, false, (ushort)0), FieldIndexAttribute(0)]
+        [HashAttribute(289633748), EbxFieldMetaAttribute(16691, 4u, null, false, 0), FieldIndexAttribute(0)]
         public float Frequency {
             get {
                 return _Frequency;
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The max amplitude of the curve in degrees.
         /// </summary>
-        [HashAttribute(1693704427), EbxFieldMetaAttribute((ushort)16691, 8u, null, false, (ushort)0), FieldIndexAttribute(1)]
+        [HashAttribute(1693704427), EbxFieldMetaAttribute(16691, 8u, null, false, 0), FieldIndexAttribute(1)]
         public float Amplitude {
             get {
                 return _Amplitude;

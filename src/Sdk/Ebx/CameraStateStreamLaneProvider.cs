@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// <summary>
     ///  <para>A base class for implementing camera state stream lane providers, as used by CameraStateStreamService.</para>
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "CamerasShared"), GuidAttribute("84ca219e-c993-d3a8-d7cf-1a6474c7ecc8"), HashAttribute(1007426586)]
+    [EbxClassMetaAttribute(49, 8, 8, "CamerasShared"), GuidAttribute("84ca219e-c993-d3a8-d7cf-1a6474c7ecc8"), HashAttribute(1007426586)]
     public class CameraStateStreamLaneProvider : DataContainer {
         /// <summary>
         /// An empty id is replaced by a name built from the type, so the getter may return a value
@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Id for the DataContainer.
         /// </summary>
-        [IsTransientAttribute, DisplayNameAttribute("Id"), CategoryAttribute("Annotations"), EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0), FieldIndexAttribute(-2)]
+        [IsTransientAttribute, DisplayNameAttribute("Id"), CategoryAttribute("Annotations"), EbxFieldMetaAttribute(8310, 8u, null, false, 0), FieldIndexAttribute(-2)]
         public CString __Id {
             get {
                 return GetId();

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// The values calculated for a given camera shot.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)80, "LiveStream"), GuidAttribute("5121e768-82c7-233e-f865-9c9a3875b1cd"), HashAttribute(1299424136)]
+    [EbxClassMetaAttribute(16418, 16, 80, "LiveStream"), GuidAttribute("5121e768-82c7-233e-f865-9c9a3875b1cd"), HashAttribute(1299424136)]
     public class CameraStreamData {
         /// <summary>
         /// Initialised up front so that Equals and GetHashCode do not dereference null on a new
@@ -20,7 +20,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The transform of camera shot.
         /// </summary>
-        [HashAttribute(-34316162), EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0), FieldIndexAttribute(0)]
+        [HashAttribute(-34316162), EbxFieldMetaAttribute(16418, 0u, null, false, 0), FieldIndexAttribute(0)]
         public LinearTransform Transform {
             get {
                 return _Transform;
@@ -32,7 +32,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The aperture in f-stops. Only applicable to cameras supporting depth of field.
         /// </summary>
-        [HashAttribute(-1656588111), EbxFieldMetaAttribute((ushort)16691, 64u, null, false, (ushort)0), FieldIndexAttribute(4)]
+        [HashAttribute(-1656588111), EbxFieldMetaAttribute(16691, 64u, null, false, 0), FieldIndexAttribute(4)]
         public float Aperture {
             get {
                 return _Aperture;
@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The focus distance in meters. Only applicable to cameras supporting depth of field.
         /// </summary>
-        [HashAttribute(1164348854), EbxFieldMetaAttribute((ushort)16691, 68u, null, false, (ushort)0), FieldIndexAttribute(3)]
+        [HashAttribute(1164348854), EbxFieldMetaAttribute(16691, 68u, null, false, 0), FieldIndexAttribute(3)]
         public float FocusDistance {
             get {
                 return _FocusDistance;
@@ -56,7 +56,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The rendering field of view in degrees. Only applicable to cameras supporting dynamic field of view.
         /// </summary>
-        [HashAttribute(-1083073861), EbxFieldMetaAttribute((ushort)16691, 72u, null, false, (ushort)0), FieldIndexAttribute(1)]
+        [HashAttribute(-1083073861), EbxFieldMetaAttribute(16691, 72u, null, false, 0), FieldIndexAttribute(1)]
         public float FieldOfView {
             get {
                 return _FieldOfView;
@@ -68,7 +68,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Focal Length. Only applicable to cameras supporting depth of field.
         /// </summary>
-        [HashAttribute(-1721447172), EbxFieldMetaAttribute((ushort)16691, 76u, null, false, (ushort)0), FieldIndexAttribute(2)]
+        [HashAttribute(-1721447172), EbxFieldMetaAttribute(16691, 76u, null, false, 0), FieldIndexAttribute(2)]
         public float FocalLength {
             get {
                 return _FocalLength;

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Extends PhysicalCameraTrackData with a pointer at 96 and a bool at 104, after the enums
     /// ending at 96.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)72, "GameplayTimeline")]
+    [EbxClassMetaAttribute(48, 8, 72, "GameplayTimeline")]
     [GuidAttribute("94877283-613a-422d-2984-8f673b1b6ab5")]
     [TypeInfoGuidAttribute("422d613a-8429-678f-3b1b-6ab5a3b9d68f")]
     [HashAttribute(1143155437)]
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         /// Index 16 sorts after IgnoreTranslationDeltaCuts, at 15, despite the lower offset.
         /// </summary>
         [HashAttribute(1639738704)]
-        [EbxFieldMetaAttribute((ushort)49, 96u, typeof(LayeredTransformTrackData), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 96u, typeof(LayeredTransformTrackData), false, 0)]
         [FieldIndexAttribute(16)]
         public PointerRef LayeredTransformTrack {
             get {
@@ -26,7 +26,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1881412623)]
-        [EbxFieldMetaAttribute((ushort)16547, 104u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 104u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(15)]
         public bool IgnoreTranslationDeltaCuts {
             get {

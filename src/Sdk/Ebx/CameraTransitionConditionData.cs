@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Fields start at offset 8, where __id sits as a transient annotation.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)8, "CamerasShared")]
+    [EbxClassMetaAttribute(48, 8, 8, "CamerasShared")]
     [GuidAttribute("d2ff1aac-268c-420c-997e-03206228d2f5")]
     [TypeInfoGuidAttribute("420c268c-7e99-2003-6228-d2f59916ec25")]
     [HashAttribute(-1216748012)]
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// <summary>
     ///  <para>A base class for defining how a value should interpolate over time and a fixed distance proportional to the value's target. The interpolator always operates on the same value type as its target, be it float, vec2 or vec3. The value it receives the fixed distance in is expected to be the shortest distance between the camera position and the camera target position, however this can be overridden.</para>
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "CamerasShared"), GuidAttribute("681151b5-422f-a284-58ce-6176c68f7a53"), HashAttribute(-1446554838)]
+    [EbxClassMetaAttribute(49, 8, 8, "CamerasShared"), GuidAttribute("681151b5-422f-a284-58ce-6176c68f7a53"), HashAttribute(-1446554838)]
     public class CameraValueInterpolatorData : DataContainer {
         /// <summary>
         /// Same id fallback as the other DataContainer types. An empty id resolves to the type
@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Id for the DataContainer.
         /// </summary>
-        [IsTransientAttribute, DisplayNameAttribute("Id"), CategoryAttribute("Annotations"), EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0), FieldIndexAttribute(-2)]
+        [IsTransientAttribute, DisplayNameAttribute("Id"), CategoryAttribute("Annotations"), EbxFieldMetaAttribute(8310, 8u, null, false, 0), FieldIndexAttribute(-2)]
         public CString __Id {
             get {
                 return GetId();

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// <summary>
     ///  <para>Abstract base class for CameraVariableBlendingRequest data containers.</para>
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "CamerasShared"), GuidAttribute("6e6f653e-b09b-7e4f-29f9-6638a3e8c22b"), HashAttribute(-1850252128)]
+    [EbxClassMetaAttribute(49, 8, 8, "CamerasShared"), GuidAttribute("6e6f653e-b09b-7e4f-29f9-6638a3e8c22b"), HashAttribute(-1850252128)]
     public class CameraVariableBlendingRequestBaseData : DataContainer {
         /// <summary>
         /// Shared base for blend request containers. The id is transient and is not part of the
@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Id for the DataContainer.
         /// </summary>
-        [IsTransientAttribute, DisplayNameAttribute("Id"), CategoryAttribute("Annotations"), EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0), FieldIndexAttribute(-2)]
+        [IsTransientAttribute, DisplayNameAttribute("Id"), CategoryAttribute("Annotations"), EbxFieldMetaAttribute(8310, 8u, null, false, 0), FieldIndexAttribute(-2)]
         public CString __Id {
             get {
                 return GetId();

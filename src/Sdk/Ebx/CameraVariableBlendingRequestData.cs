@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     ///  <para>The full set of properties necessary for requesting a blend between a single camera variable's current and a target value.</para>
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)80, "CamerasShared"), GuidAttribute("2ef8e0d2-60b2-5bd1-1420-3eb6911d88f2"), HashAttribute(569534486)]
+    [EbxClassMetaAttribute(49, 8, 80, "CamerasShared"), GuidAttribute("2ef8e0d2-60b2-5bd1-1420-3eb6911d88f2"), HashAttribute(569534486)]
     public class CameraVariableBlendingRequestData : CameraVariableBlendingRequestBaseData {
         /// <summary>
         /// The three boxed values occupy 24, 40 and 56. The pointers sit at 72 and 80, the int at
@@ -37,7 +37,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The boxed target value this blend request asks the service to blend towards.
         /// </summary>
-        [HashAttribute(1959664517), EbxFieldMetaAttribute((ushort)419, 24u, null, false, (ushort)0), FieldIndexAttribute(1)]
+        [HashAttribute(1959664517), EbxFieldMetaAttribute(419, 24u, null, false, 0), FieldIndexAttribute(1)]
         public BoxedValueRef TargetValue {
             get {
                 return _TargetValue;
@@ -49,7 +49,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The boxed new default value this blend request asks the service to set on the CameraVariable.
         /// </summary>
-        [HashAttribute(-1191034173), EbxFieldMetaAttribute((ushort)419, 40u, null, false, (ushort)0), FieldIndexAttribute(10)]
+        [HashAttribute(-1191034173), EbxFieldMetaAttribute(419, 40u, null, false, 0), FieldIndexAttribute(10)]
         public BoxedValueRef DefaultValue {
             get {
                 return _DefaultValue;
@@ -61,7 +61,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The starting value for an additive blend request. From the first update that this blend request is executing, the output value will be additively calculated as follows: 'OutputValue = Additive * (BlendValue - StartingValue) + StartingValue'. Where 'Additive' is a camera variable and 'BlendValue' is the current value of any blend session that's already live that is targeting this blend request's camera variable.
         /// </summary>
-        [HashAttribute(1571989726), EbxFieldMetaAttribute((ushort)419, 56u, null, false, (ushort)0), FieldIndexAttribute(6)]
+        [HashAttribute(1571989726), EbxFieldMetaAttribute(419, 56u, null, false, 0), FieldIndexAttribute(6)]
         public BoxedValueRef AdditiveStartingValue {
             get {
                 return _AdditiveStartingValue;
@@ -73,7 +73,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The user state variable to blend towards the target value.
         /// </summary>
-        [HashAttribute(-238219886), EbxFieldMetaAttribute((ushort)49, 72u, typeof(CameraVariableAsset), false, (ushort)0), FieldIndexAttribute(0)]
+        [HashAttribute(-238219886), EbxFieldMetaAttribute(49, 72u, typeof(CameraVariableAsset), false, 0), FieldIndexAttribute(0)]
         public PointerRef CameraVariable {
             get {
                 return _CameraVariable;
@@ -85,7 +85,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Optional blend parameters for the blend session on the CameraVariable being created. Can be null, in which case default blend parameters will be used.
         /// </summary>
-        [HashAttribute(1518975378), EbxFieldMetaAttribute((ushort)49, 80u, typeof(CameraBlendData), false, (ushort)0), FieldIndexAttribute(7)]
+        [HashAttribute(1518975378), EbxFieldMetaAttribute(49, 80u, typeof(CameraBlendData), false, 0), FieldIndexAttribute(7)]
         public PointerRef Blend {
             get {
                 return _Blend;
@@ -97,7 +97,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The priority of the blend session to blend towards the desired new state. The larger the number, the larger the priority.
         /// </summary>
-        [HashAttribute(1036170159), EbxFieldMetaAttribute((ushort)16627, 88u, null, false, (ushort)0), FieldIndexAttribute(2)]
+        [HashAttribute(1036170159), EbxFieldMetaAttribute(16627, 88u, null, false, 0), FieldIndexAttribute(2)]
         public int Priority {
             get {
                 return _Priority;
@@ -109,7 +109,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Whether to stop the blend session once it has completed. Either freeing the CameraVariable or setting it to the target value (for additive blends).
         /// </summary>
-        [HashAttribute(917754620), EbxFieldMetaAttribute((ushort)16547, 92u, null, false, (ushort)0), FieldIndexAttribute(4)]
+        [HashAttribute(917754620), EbxFieldMetaAttribute(16547, 92u, null, false, 0), FieldIndexAttribute(4)]
         public bool StopBlendIfFinished {
             get {
                 return _StopBlendIfFinished;
@@ -121,7 +121,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// If true, this blend request will take control of the CameraVariable and reset the default value on it.
         /// </summary>
-        [HashAttribute(-427127644), EbxFieldMetaAttribute((ushort)16547, 93u, null, false, (ushort)0), FieldIndexAttribute(9)]
+        [HashAttribute(-427127644), EbxFieldMetaAttribute(16547, 93u, null, false, 0), FieldIndexAttribute(9)]
         public bool OverrideDefaultValue {
             get {
                 return _OverrideDefaultValue;
@@ -133,7 +133,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Whether this camera variable state blend should be applied additively to the current variable value.
         /// </summary>
-        [HashAttribute(-615269648), EbxFieldMetaAttribute((ushort)16547, 94u, null, false, (ushort)0), FieldIndexAttribute(5)]
+        [HashAttribute(-615269648), EbxFieldMetaAttribute(16547, 94u, null, false, 0), FieldIndexAttribute(5)]
         public bool Additive {
             get {
                 return _Additive;
@@ -145,7 +145,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Whether to dynamically allocate a variable from the camera. The allocation is freed up once the blend finishes or is stopped.
         /// </summary>
-        [HashAttribute(176644057), EbxFieldMetaAttribute((ushort)16547, 95u, null, false, (ushort)0), FieldIndexAttribute(8)]
+        [HashAttribute(176644057), EbxFieldMetaAttribute(16547, 95u, null, false, 0), FieldIndexAttribute(8)]
         public bool DynamicallyAllocateCameraVariable {
             get {
                 return _DynamicallyAllocateCameraVariable;
@@ -157,7 +157,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Whether to represent a blend that wants to transition a camera variable to a target value that represents 1.0f after the Blend is applied to the value.
         /// </summary>
-        [HashAttribute(1085106385), EbxFieldMetaAttribute((ushort)16547, 96u, null, false, (ushort)0), FieldIndexAttribute(3)]
+        [HashAttribute(1085106385), EbxFieldMetaAttribute(16547, 96u, null, false, 0), FieldIndexAttribute(3)]
         public bool StopBlendIfFull {
             get {
                 return _StopBlendIfFull;

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Layout and field order here must match the engine's binary data; changing offsets, alignment
     /// or size breaks reading and writing of stored assets.
     /// </summary>
-    [EbxClassMetaAttribute((global::System.UInt16)16418, (global::System.Byte)16, (global::System.UInt16)144, "TormetroUpdateLoopShared")]
+    [EbxClassMetaAttribute(16418, 16, 144, "TormetroUpdateLoopShared")]
     [GuidAttribute("68578717-5d9d-80b7-34a5-f3b527713215")]
     [HashAttribute(1674716052)]
     public class CameraViewInfo
@@ -21,7 +21,7 @@ namespace Sdk.Ebx
         /// written first, ViewProjMatrix last.
         /// </summary>
         [HashAttribute(861688380)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16418, (global::System.UInt32)0, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16418, 0, null, false, 0)]
         [FieldIndexAttribute(2)]
         public global::FrostySdk.Ebx.Mat4 ViewProjMatrix
         {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-34316162)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16418, (global::System.UInt32)64, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16418, 64, null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.LinearTransform Transform
         {
@@ -39,7 +39,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-408712186)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16418, (global::System.UInt32)128, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16418, 128, null, false, 0)]
         [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.Vec2 Screen
         {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     ///  <para>Settings for Cameras.</para>
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "Cameras"), GuidAttribute("4accac21-7ad7-5bfd-dd1c-903ae2064201"), HashAttribute(-1801435681)]
+    [EbxClassMetaAttribute(49, 8, 64, "Cameras"), GuidAttribute("4accac21-7ad7-5bfd-dd1c-903ae2064201"), HashAttribute(-1801435681)]
     public class CamerasSettings : SystemSettings {
         /// <summary>
         /// Fields start at offset 32 after the SystemSettings base and run in 4-byte steps up to
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Specifies the min distance under which IKAim should be computed in the case where no target preservation is used (eg: Aim Assist).
         /// </summary>
-        [HashAttribute(562293372), EbxFieldMetaAttribute((ushort)16691, 32u, null, false, (ushort)0), FieldIndexAttribute(1)]
+        [HashAttribute(562293372), EbxFieldMetaAttribute(16691, 32u, null, false, 0), FieldIndexAttribute(1)]
         public float MinTargetPreservationDistance {
             get {
                 return _MinTargetPreservationDistance;
@@ -42,7 +42,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Specifies the maximum distance in meters between obstructing raycast hit point and 3rd person camera target position within which obstruction behaviour is triggered.
         /// </summary>
-        [HashAttribute(1112974791), EbxFieldMetaAttribute((ushort)16691, 36u, null, false, (ushort)0), FieldIndexAttribute(10)]
+        [HashAttribute(1112974791), EbxFieldMetaAttribute(16691, 36u, null, false, 0), FieldIndexAttribute(10)]
         public float TargetObstructionTargetDistanceThreshold {
             get {
                 return _TargetObstructionTargetDistanceThreshold;
@@ -54,7 +54,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Blend time in seconds between camera stacks when switching render mode. Tweek this value for rendering windows formed at runtime by splashscreens, videos, and in general with the appearance or disappearance of additional cameras independently of the remote driven RenderMode.
         /// </summary>
-        [HashAttribute(47101241), EbxFieldMetaAttribute((ushort)16691, 40u, null, false, (ushort)0), FieldIndexAttribute(6)]
+        [HashAttribute(47101241), EbxFieldMetaAttribute(16691, 40u, null, false, 0), FieldIndexAttribute(6)]
         public float RenderModeSwitchBlendTime {
             get {
                 return _RenderModeSwitchBlendTime;
@@ -66,7 +66,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Specifies the max number of ik aim iterations.
         /// </summary>
-        [HashAttribute(1531342900), EbxFieldMetaAttribute((ushort)16643, 44u, null, false, (ushort)0), FieldIndexAttribute(2)]
+        [HashAttribute(1531342900), EbxFieldMetaAttribute(16643, 44u, null, false, 0), FieldIndexAttribute(2)]
         public uint IKAimMaxIterations {
             get {
                 return _IKAimMaxIterations;
@@ -78,7 +78,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Specifies the min angle between rifle forward and target delta direction needed to trigger ik aim obstruction rollback behaviour.
         /// </summary>
-        [HashAttribute(563479514), EbxFieldMetaAttribute((ushort)16691, 48u, null, false, (ushort)0), FieldIndexAttribute(9)]
+        [HashAttribute(563479514), EbxFieldMetaAttribute(16691, 48u, null, false, 0), FieldIndexAttribute(9)]
         public float TargetObstructionAimAngleTolerance {
             get {
                 return _TargetObstructionAimAngleTolerance;
@@ -90,7 +90,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Specifies the min raycast obstruction duration triggering obstruction behaviour.
         /// </summary>
-        [HashAttribute(2113195661), EbxFieldMetaAttribute((ushort)16691, 52u, null, false, (ushort)0), FieldIndexAttribute(11)]
+        [HashAttribute(2113195661), EbxFieldMetaAttribute(16691, 52u, null, false, 0), FieldIndexAttribute(11)]
         public float TargetObstructionDurationThreshold {
             get {
                 return _TargetObstructionDurationThreshold;
@@ -102,7 +102,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Specifies the max distance allowed between new and previous 3rd person camera target position before triggering obstruction behaviour.
         /// </summary>
-        [HashAttribute(-1450857036), EbxFieldMetaAttribute((ushort)16691, 56u, null, false, (ushort)0), FieldIndexAttribute(8)]
+        [HashAttribute(-1450857036), EbxFieldMetaAttribute(16691, 56u, null, false, 0), FieldIndexAttribute(8)]
         public float TargetObstructionContextOffsetTolerance {
             get {
                 return _TargetObstructionContextOffsetTolerance;
@@ -114,7 +114,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Specifies the min angle between camera target direction and weapon aim direction to trigger ik aim.
         /// </summary>
-        [HashAttribute(-563382123), EbxFieldMetaAttribute((ushort)16691, 60u, null, false, (ushort)0), FieldIndexAttribute(3)]
+        [HashAttribute(-563382123), EbxFieldMetaAttribute(16691, 60u, null, false, 0), FieldIndexAttribute(3)]
         public float IKAimAngleTolerance {
             get {
                 return _IKAimAngleTolerance;
@@ -126,7 +126,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Specifies the max distance between the distance of the camera target from the camera position and the current weapon aim distance to trigger ik aim.
         /// </summary>
-        [HashAttribute(-840707900), EbxFieldMetaAttribute((ushort)16691, 64u, null, false, (ushort)0), FieldIndexAttribute(4)]
+        [HashAttribute(-840707900), EbxFieldMetaAttribute(16691, 64u, null, false, 0), FieldIndexAttribute(4)]
         public float IKAimDistanceTolerance {
             get {
                 return _IKAimDistanceTolerance;
@@ -138,7 +138,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Specifies the max optic error angle (delta between optic forward and camera forward = this error margin in degrees) threshold to which IKAim aim assist should be rolled back to the ground truth raycast.
         /// </summary>
-        [HashAttribute(62045532), EbxFieldMetaAttribute((ushort)16691, 68u, null, false, (ushort)0), FieldIndexAttribute(7)]
+        [HashAttribute(62045532), EbxFieldMetaAttribute(16691, 68u, null, false, 0), FieldIndexAttribute(7)]
         public float IKAimRollbackErrorAngleTolerance {
             get {
                 return _IKAimRollbackErrorAngleTolerance;
@@ -150,7 +150,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Whether changes in the active render mode due to messages coming from RenderAuthorityManager should immediatly affect the camera stack renderability status.
         /// </summary>
-        [HashAttribute(-1721967627), EbxFieldMetaAttribute((ushort)16547, 72u, null, false, (ushort)0), FieldIndexAttribute(5)]
+        [HashAttribute(-1721967627), EbxFieldMetaAttribute(16547, 72u, null, false, 0), FieldIndexAttribute(5)]
         public bool IsRenderAuthoritative {
             get {
                 return _IsRenderAuthoritative;

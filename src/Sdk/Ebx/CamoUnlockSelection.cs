@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Both fields fit in the declared 8 bytes only together with the pointer at offset 0 and the
     /// int at offset 8 as recorded.
     /// </summary>
-    [EbxClassMetaAttribute((global::System.UInt16)34, (global::System.Byte)8, (global::System.UInt16)8, "ExampleGameplayShared")]
+    [EbxClassMetaAttribute(34, 8, 8, "ExampleGameplayShared")]
     [GuidAttribute("cfa85ddf-4dae-f880-1562-2e1db33ba8b2")]
     [HashAttribute(1070333750)]
     public class CamoUnlockSelection
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         protected int _Category;
 
         [HashAttribute(1826907089)]
-        [EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)0, typeof(global::Sdk.Ebx.UnlockAssetBase), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(49, 0, typeof(global::Sdk.Ebx.UnlockAssetBase), false, 0)]
         [FieldIndexAttribute(1)]
         public PointerRef Asset
         {
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-501003359)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16627, (global::System.UInt32)8, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16627, 8, null, false, 0)]
         [FieldIndexAttribute(0)]
         public int Category
         {

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Message type with no fields of its own; its 16-byte size comes entirely from the base
     /// message.
     /// </summary>
-    [EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)16, "TORMETROGameModesShared")]
+    [EbxClassMetaAttribute(49, 8, 16, "TORMETROGameModesShared")]
     [GuidAttribute("3d092435-77b0-5bcb-8b00-616ae5da18c6")]
     [HashAttribute(1094681173)]
     public class CancelSCUFlow : global::Sdk.Ebx.MessageCenter_MessageBase

@@ -3,7 +3,7 @@ using Sdk.Ebx;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)56, "UpdateLoop")]
+    [EbxClassMetaAttribute(49, 8, 56, "UpdateLoop")]
     [GuidAttribute("7c6b8efd-4be1-f8d0-5a6d-c968c944197c")]
     [HashAttribute(-1133334500)]
     public class CapabilityUpdatePassSubGraph : global::Sdk.Ebx.UpdatePassSubGraph
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         protected global::System.Collections.Generic.List<global::Sdk.Ebx.Capability> _RequiredCapabilities = new global::System.Collections.Generic.List<global::Sdk.Ebx.Capability>();
 
         [HashAttribute(378390953)]
-        [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)88, typeof(global::Sdk.Ebx.Capability), true, (global::System.UInt16)24704)]
+        [EbxFieldMetaAttribute(68, 88, typeof(global::Sdk.Ebx.Capability), true, 24704)]
         [FieldIndexAttribute(8)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.Capability> RequiredCapabilities
         {

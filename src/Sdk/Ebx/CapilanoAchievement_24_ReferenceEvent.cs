@@ -19,7 +19,7 @@ namespace Sdk.Ebx
         /// only.
         /// </summary>
         [Hash(-1870920042)]
-        [EbxFieldMetaAttribute((ushort)16627, 24, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 24, null, false, 0)]
         [FieldIndex(0)]
         public int achievementId { get { return _achievementId; } set { _achievementId = value; } }
     }

@@ -18,12 +18,12 @@ namespace Sdk.Ebx
         /// Radius at 112 and HalfHeight at 116 follow SurfaceId at 104, leaving padding between.
         /// </summary>
         [Hash(1234192038)]
-        [EbxFieldMetaAttribute((ushort)16691, 112, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 112, null, false, 0)]
         [FieldIndex(6)]
         public float Radius { get { return _Radius; } set { _Radius = value; } }
 
         [Hash(942724800)]
-        [EbxFieldMetaAttribute((ushort)16691, 116, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 116, null, false, 0)]
         [FieldIndex(7)]
         public float HalfHeight { get { return _HalfHeight; } set { _HalfHeight = value; } }
     }

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// 16-byte alignment; the own fields begin at offset 128, after the base geometry data.
     /// </summary>
-    [EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)16, (global::System.UInt16)112, "ClothBase")]
+    [EbxClassMetaAttribute(49, 16, 112, "ClothBase")]
     [GuidAttribute("a061e5e6-062d-00c1-b5db-4ecf4671944b")]
     [HashAttribute(1354396521)]
     public class CapsuleClothCollision : global::Sdk.Ebx.ClothCollisionGeometry
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         protected float _HalfLength;
 
         [HashAttribute(1234192038)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)128, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 128, null, false, 0)]
         [FieldIndexAttribute(5)]
         public float Radius
         {
@@ -24,7 +24,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1555023043)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)132, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 132, null, false, 0)]
         [FieldIndexAttribute(6)]
         public float HalfLength
         {

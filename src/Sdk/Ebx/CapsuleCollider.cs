@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// 16-byte aligned value type of 96 bytes; the transform occupies the first 64 bytes.
     /// </summary>
-    [EbxClassMetaAttribute((global::System.UInt16)34, (global::System.Byte)16, (global::System.UInt16)96, "ClothAndHairCommon")]
+    [EbxClassMetaAttribute(34, 16, 96, "ClothAndHairCommon")]
     [GuidAttribute("1082b036-1aa4-9af9-0de2-05d9313ae983")]
     [HashAttribute(2139273077)]
     public class CapsuleCollider
@@ -23,7 +23,7 @@ namespace Sdk.Ebx
         protected float _HalfLength;
 
         [HashAttribute(-34316162)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16418, (global::System.UInt32)0, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16418, 0, null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.LinearTransform Transform
         {
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(856983778)]
-        [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)64, null, true, (global::System.UInt16)16691)]
+        [EbxFieldMetaAttribute(68, 64, null, true, 16691)]
         [FieldIndexAttribute(6)]
         public global::System.Collections.Generic.List<float> SkinningJointWeightsSecondEnd
         {
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1688043727)]
-        [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)72, null, true, (global::System.UInt16)16643)]
+        [EbxFieldMetaAttribute(68, 72, null, true, 16643)]
         [FieldIndexAttribute(5)]
         public global::System.Collections.Generic.List<uint> SkinningJointIdsSecondEnd
         {
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1525841093)]
-        [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)80, null, true, (global::System.UInt16)16643)]
+        [EbxFieldMetaAttribute(68, 80, null, true, 16643)]
         [FieldIndexAttribute(3)]
         public global::System.Collections.Generic.List<uint> SkinningJointIds
         {
@@ -59,7 +59,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-126474218)]
-        [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)88, null, true, (global::System.UInt16)16691)]
+        [EbxFieldMetaAttribute(68, 88, null, true, 16691)]
         [FieldIndexAttribute(4)]
         public global::System.Collections.Generic.List<float> SkinningJointWeights
         {
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1234192038)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)96, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 96, null, false, 0)]
         [FieldIndexAttribute(0)]
         public float Radius
         {
@@ -77,7 +77,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1555023043)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)100, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 100, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float HalfLength
         {

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Message with a raw 64-bit buffer value plus id and size after the base message data.
     /// </summary>
-    [EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)32, "TORMETROGameModesShared")]
+    [EbxClassMetaAttribute(49, 8, 32, "TORMETROGameModesShared")]
     [GuidAttribute("cdfdc7d5-8232-4a2f-7815-79af8142e9f4")]
     [HashAttribute(1416858067)]
     public class Capture2DRender : global::Sdk.Ebx.MessageCenter_MessageBase
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         protected uint _CaptureBufferSize;
 
         [HashAttribute(325387170)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16675, (global::System.UInt32)32, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16675, 32, null, false, 0)]
         [FieldIndexAttribute(1)]
         public ulong CaptureBuffer
         {
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1049922816)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)40, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16643, 40, null, false, 0)]
         [FieldIndexAttribute(3)]
         public uint CaptureId
         {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1888051358)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)44, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16643, 44, null, false, 0)]
         [FieldIndexAttribute(2)]
         public uint CaptureBufferSize
         {

@@ -40,7 +40,7 @@ namespace Sdk.Ebx
         [IsTransientAttribute]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
         [FieldIndex(-2)]
         public CString __Id { get { return GetId(); } set { __id = value; } }
 
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
         /// Points to a TormetroPlayerInitData object rather than holding it inline.
         /// </summary>
         [Hash(-1737484234)]
-        [EbxFieldMetaAttribute((ushort)49, 24, typeof(TormetroPlayerInitData), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 24, typeof(TormetroPlayerInitData), false, 0)]
         [FieldIndex(0)]
         public PointerRef PlayerInitData { get { return _PlayerInitData; } set { _PlayerInitData = value; } }
 
@@ -57,7 +57,7 @@ namespace Sdk.Ebx
         /// to 92.
         /// </summary>
         [Hash(941421332)]
-        [EbxFieldMetaAttribute((ushort)16627, 32, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 32, null, false, 0)]
         [FieldIndex(18)]
         public int CameraId { get { return _CameraId; } set { _CameraId = value; } }
 
@@ -66,37 +66,37 @@ namespace Sdk.Ebx
         /// members.
         /// </summary>
         [Hash(189023709)]
-        [EbxFieldMetaAttribute((ushort)16627, 36, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 36, null, false, 0)]
         [FieldIndex(16)]
         public int CustomCrestId { get { return _CustomCrestId; } set { _CustomCrestId = value; } }
 
         [Hash(1646638844)]
-        [EbxFieldMetaAttribute((ushort)16627, 40, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 40, null, false, 0)]
         [FieldIndex(1)]
         public int PlayerId { get { return _PlayerId; } set { _PlayerId = value; } }
 
         [Hash(-1226614156)]
-        [EbxFieldMetaAttribute((ushort)16627, 44, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 44, null, false, 0)]
         [FieldIndex(2)]
         public int OutfitId { get { return _OutfitId; } set { _OutfitId = value; } }
 
         [Hash(-1295098168)]
-        [EbxFieldMetaAttribute((ushort)16627, 48, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 48, null, false, 0)]
         [FieldIndex(17)]
         public int PoseIndex { get { return _PoseIndex; } set { _PoseIndex = value; } }
 
         [Hash(757081906)]
-        [EbxFieldMetaAttribute((ushort)16627, 52, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 52, null, false, 0)]
         [FieldIndex(12)]
         public int CustomKitPrimaryColor { get { return _CustomKitPrimaryColor; } set { _CustomKitPrimaryColor = value; } }
 
         [Hash(1977398956)]
-        [EbxFieldMetaAttribute((ushort)16627, 56, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 56, null, false, 0)]
         [FieldIndex(19)]
         public int BallId { get { return _BallId; } set { _BallId = value; } }
 
         [Hash(-39071110)]
-        [EbxFieldMetaAttribute((ushort)16627, 60, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 60, null, false, 0)]
         [FieldIndex(13)]
         public int CustomKitSecondaryColor { get { return _CustomKitSecondaryColor; } set { _CustomKitSecondaryColor = value; } }
 
@@ -105,42 +105,42 @@ namespace Sdk.Ebx
         /// round-trip.
         /// </summary>
         [Hash(-1642511780)]
-        [EbxFieldMetaAttribute((ushort)16627, 64, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 64, null, false, 0)]
         [FieldIndex(10)]
         public int JerseyTucked { get { return _JerseyTucked; } set { _JerseyTucked = value; } }
 
         [Hash(268488400)]
-        [EbxFieldMetaAttribute((ushort)16627, 68, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 68, null, false, 0)]
         [FieldIndex(5)]
         public int KitYear { get { return _KitYear; } set { _KitYear = value; } }
 
         [Hash(22265380)]
-        [EbxFieldMetaAttribute((ushort)16627, 72, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 72, null, false, 0)]
         [FieldIndex(9)]
         public int JerseyFit { get { return _JerseyFit; } set { _JerseyFit = value; } }
 
         [Hash(485342350)]
-        [EbxFieldMetaAttribute((ushort)16627, 76, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 76, null, false, 0)]
         [FieldIndex(8)]
         public int JerseySleeveLength { get { return _JerseySleeveLength; } set { _JerseySleeveLength = value; } }
 
         [Hash(1663940812)]
-        [EbxFieldMetaAttribute((ushort)16627, 80, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 80, null, false, 0)]
         [FieldIndex(3)]
         public int KitId { get { return _KitId; } set { _KitId = value; } }
 
         [Hash(1831971859)]
-        [EbxFieldMetaAttribute((ushort)16627, 84, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 84, null, false, 0)]
         [FieldIndex(15)]
         public int CustomKitFontColor { get { return _CustomKitFontColor; } set { _CustomKitFontColor = value; } }
 
         [Hash(496263153)]
-        [EbxFieldMetaAttribute((ushort)16627, 88, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 88, null, false, 0)]
         [FieldIndex(14)]
         public int CustomKitTertiaryColor { get { return _CustomKitTertiaryColor; } set { _CustomKitTertiaryColor = value; } }
 
         [Hash(362472656)]
-        [EbxFieldMetaAttribute((ushort)16627, 92, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 92, null, false, 0)]
         [FieldIndex(4)]
         public int KitType { get { return _KitType; } set { _KitType = value; } }
 
@@ -148,17 +148,17 @@ namespace Sdk.Ebx
         /// The three bools pack into bytes 96, 97 and 98 after the last int at 92.
         /// </summary>
         [Hash(276166259)]
-        [EbxFieldMetaAttribute((ushort)16547, 96, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 96, null, false, 0)]
         [FieldIndex(6)]
         public bool IsGoalie { get { return _IsGoalie; } set { _IsGoalie = value; } }
 
         [Hash(-571729966)]
-        [EbxFieldMetaAttribute((ushort)16547, 97, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 97, null, false, 0)]
         [FieldIndex(7)]
         public bool IsCaptain { get { return _IsCaptain; } set { _IsCaptain = value; } }
 
         [Hash(930720954)]
-        [EbxFieldMetaAttribute((ushort)16547, 98, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 98, null, false, 0)]
         [FieldIndex(11)]
         public bool IsCustomTeam { get { return _IsCustomTeam; } set { _IsCustomTeam = value; } }
 

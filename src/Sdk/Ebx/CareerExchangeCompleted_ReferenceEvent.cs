@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         /// Offset 40 follows the base event's own fields; index 3 continues after them.
         /// </summary>
         [Hash(396799313)]
-        [EbxFieldMetaAttribute((ushort)16627, 40, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 40, null, false, 0)]
         [FieldIndex(3)]
         public int team { get { return _team; } set { _team = value; } }
     }

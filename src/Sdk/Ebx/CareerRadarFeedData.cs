@@ -21,7 +21,7 @@ namespace Sdk.Ebx
         protected bool _PenaltySuccess;
 
         [Hash(-1074411216)]
-        [EbxFieldMetaAttribute((ushort)32, 32, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 32, null, false, 0)]
         [FieldIndex(3)]
         public Vec3 PenaltyBallPosOnGoalLine { get { return _PenaltyBallPosOnGoalLine; } set { _PenaltyBallPosOnGoalLine = value; } }
 
@@ -29,17 +29,17 @@ namespace Sdk.Ebx
         /// Ints at 48, 52 and 56 follow the 16-byte vector at 32.
         /// </summary>
         [Hash(-1246014166)]
-        [EbxFieldMetaAttribute((ushort)16627, 48, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 48, null, false, 0)]
         [FieldIndex(5)]
         public int PenaltyKickerTeamSide { get { return _PenaltyKickerTeamSide; } set { _PenaltyKickerTeamSide = value; } }
 
         [Hash(-283815171)]
-        [EbxFieldMetaAttribute((ushort)16627, 52, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 52, null, false, 0)]
         [FieldIndex(4)]
         public int PenaltyKickerId { get { return _PenaltyKickerId; } set { _PenaltyKickerId = value; } }
 
         [Hash(305132744)]
-        [EbxFieldMetaAttribute((ushort)16627, 56, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 56, null, false, 0)]
         [FieldIndex(1)]
         public int inUserSide { get { return _inUserSide; } set { _inUserSide = value; } }
 
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
         /// Bool at 60 ends the fields within the 0x30 size.
         /// </summary>
         [Hash(1091517841)]
-        [EbxFieldMetaAttribute((ushort)16547, 60, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 60, null, false, 0)]
         [FieldIndex(2)]
         public bool PenaltySuccess { get { return _PenaltySuccess; } set { _PenaltySuccess = value; } }
     }

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Sdk.Ebx.CareerSimUIElementEntityData is an authored EBX type.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)336, "TORMETROGameModesShared")]
+    [EbxClassMetaAttribute(48, 16, 336, "TORMETROGameModesShared")]
     [GuidAttribute("a5a3ad78-b6f0-6d5d-6485-6fdf4906ad91")]
     [TypeInfoGuidAttribute("6d5db6f0-8564-df6f-4906-ad91b85195e4")]
     [HashAttribute(1208054375)]
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
         /// base data.
         /// </summary>
         [HashAttribute(305673817)]
-        [EbxFieldMetaAttribute((ushort)49, 320u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 320u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, 0)]
         [FieldIndexAttribute(27)]
         public PointerRef OpponentOutline
         {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
         /// value does.
         /// </summary>
         [HashAttribute(-618301555)]
-        [EbxFieldMetaAttribute((ushort)49, 328u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 328u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, 0)]
         [FieldIndexAttribute(18)]
         public PointerRef Pitch_2DLandscape
         {
@@ -62,7 +62,7 @@ namespace Sdk.Ebx
         /// still continue past it up to 432.
         /// </summary>
         [HashAttribute(-726620491)]
-        [EbxFieldMetaAttribute((ushort)49, 336u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 336u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, 0)]
         [FieldIndexAttribute(30)]
         public PointerRef SquareIcon
         {
@@ -71,7 +71,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-914501702)]
-        [EbxFieldMetaAttribute((ushort)49, 344u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 344u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, 0)]
         [FieldIndexAttribute(19)]
         public PointerRef PitchGoal
         {
@@ -80,7 +80,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(349970811)]
-        [EbxFieldMetaAttribute((ushort)49, 352u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 352u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, 0)]
         [FieldIndexAttribute(24)]
         public PointerRef Primary
         {
@@ -93,7 +93,7 @@ namespace Sdk.Ebx
         /// TextureBaseAsset, not an array, no element type.
         /// </summary>
         [HashAttribute(1863600328)]
-        [EbxFieldMetaAttribute((ushort)49, 360u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 360u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, 0)]
         [FieldIndexAttribute(32)]
         public PointerRef SquareIconGlare
         {
@@ -102,7 +102,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-566702274)]
-        [EbxFieldMetaAttribute((ushort)49, 368u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 368u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, 0)]
         [FieldIndexAttribute(25)]
         public PointerRef PrimaryOutline
         {
@@ -111,7 +111,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(417932035)]
-        [EbxFieldMetaAttribute((ushort)49, 376u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 376u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, 0)]
         [FieldIndexAttribute(31)]
         public PointerRef SquareIconShadow
         {
@@ -120,7 +120,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(803251086)]
-        [EbxFieldMetaAttribute((ushort)49, 384u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 384u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, 0)]
         [FieldIndexAttribute(20)]
         public PointerRef PenaltyViewBg
         {
@@ -133,7 +133,7 @@ namespace Sdk.Ebx
         /// referenced asset type.
         /// </summary>
         [HashAttribute(1618020049)]
-        [EbxFieldMetaAttribute((ushort)49, 392u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 392u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, 0)]
         [FieldIndexAttribute(22)]
         public PointerRef Ball
         {
@@ -142,7 +142,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1190201573)]
-        [EbxFieldMetaAttribute((ushort)49, 400u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 400u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, 0)]
         [FieldIndexAttribute(29)]
         public PointerRef KitNumbers
         {
@@ -151,7 +151,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-620531247)]
-        [EbxFieldMetaAttribute((ushort)49, 408u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 408u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, 0)]
         [FieldIndexAttribute(28)]
         public PointerRef PitchBacking
         {
@@ -160,7 +160,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1000190965)]
-        [EbxFieldMetaAttribute((ushort)49, 416u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 416u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, 0)]
         [FieldIndexAttribute(21)]
         public PointerRef PenaltyViewGoal
         {
@@ -169,7 +169,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1546622840)]
-        [EbxFieldMetaAttribute((ushort)49, 424u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 424u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, 0)]
         [FieldIndexAttribute(23)]
         public PointerRef BallOutline
         {
@@ -181,7 +181,7 @@ namespace Sdk.Ebx
         /// Last slot at offset 432 plus 8 bytes ends the record at 440 bytes.
         /// </summary>
         [HashAttribute(-1539565633)]
-        [EbxFieldMetaAttribute((ushort)49, 432u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 432u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, 0)]
         [FieldIndexAttribute(26)]
         public PointerRef Opponent
         {

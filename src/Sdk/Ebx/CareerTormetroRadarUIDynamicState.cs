@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Declared size 272 with 16-byte alignment, yet fields run to offset 300; the offsets, not the
     /// size, place each field.
     /// </summary>
-    [EbxClassMetaAttribute((global::System.UInt16)34, (global::System.Byte)16, (global::System.UInt16)272, "TORMETROGameModes")]
+    [EbxClassMetaAttribute(34, 16, 272, "TORMETROGameModes")]
     [GuidAttribute("0fb417ed-27ec-ab62-6226-c4a31b9c5f23")]
     [HashAttribute(-62956533)]
     public class CareerTormetroRadarUIDynamicState
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
         protected global::Sdk.Ebx.RimeBaseLayoutData _BaseLayoutData = new global::Sdk.Ebx.RimeBaseLayoutData();
 
         [HashAttribute(1595168748)]
-        [EbxFieldMetaAttribute((global::System.UInt16)34, (global::System.UInt32)0, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(34, 0, null, false, 0)]
         [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.RimeBaseLayoutData BaseLayoutData
         {
@@ -38,7 +38,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(438373427)]
-        [EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)256, typeof(global::Sdk.Ebx.CareerRadarFrame), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(49, 256, typeof(global::Sdk.Ebx.CareerRadarFrame), false, 0)]
         [FieldIndexAttribute(9)]
         public PointerRef CareerRadarFrameData
         {
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(2092576992)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16627, (global::System.UInt32)264, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16627, 264, null, false, 0)]
         [FieldIndexAttribute(6)]
         public int PenaltyBallColorSuccess
         {
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1426217415)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16627, (global::System.UInt32)268, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16627, 268, null, false, 0)]
         [FieldIndexAttribute(5)]
         public int PenaltyViewColor
         {
@@ -65,7 +65,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(994999974)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16627, (global::System.UInt32)272, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16627, 272, null, false, 0)]
         [FieldIndexAttribute(10)]
         public int FrameDataCounter
         {
@@ -74,7 +74,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(36530653)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16627, (global::System.UInt32)276, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16627, 276, null, false, 0)]
         [FieldIndexAttribute(3)]
         public int PitchColor
         {
@@ -83,7 +83,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-262633596)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16627, (global::System.UInt32)280, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16627, 280, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int PrimaryUserSide
         {
@@ -92,7 +92,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-170968421)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16627, (global::System.UInt32)284, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16627, 284, null, false, 0)]
         [FieldIndexAttribute(8)]
         public int ThemeId
         {
@@ -101,7 +101,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1899405804)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16627, (global::System.UInt32)288, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16627, 288, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int BackingColor
         {
@@ -110,7 +110,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-2065032683)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16627, (global::System.UInt32)292, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16627, 292, null, false, 0)]
         [FieldIndexAttribute(4)]
         public int GoalColor
         {
@@ -119,7 +119,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(2096940015)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16627, (global::System.UInt32)296, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16627, 296, null, false, 0)]
         [FieldIndexAttribute(7)]
         public int PenaltyBallColorFail
         {
@@ -128,7 +128,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16611, (global::System.UInt32)300, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16611, 300, null, false, 0)]
         [FieldIndexAttribute(11)]
         public ushort FieldFlagChanged0
         {

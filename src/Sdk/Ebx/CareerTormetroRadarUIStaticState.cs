@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Fifteen texture pointers of 8 bytes each fill offsets 0 to 112, followed by the flag word at
     /// 120.
     /// </summary>
-    [EbxClassMetaAttribute((global::System.UInt16)34, (global::System.Byte)8, (global::System.UInt16)64, "TORMETROGameModes")]
+    [EbxClassMetaAttribute(34, 8, 64, "TORMETROGameModes")]
     [GuidAttribute("c1193ab9-e05b-a211-e253-3ec4e52ff168")]
     [HashAttribute(-1674870322)]
     public class CareerTormetroRadarUIStaticState
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
         protected ushort _FieldFlagChanged0;
 
         [HashAttribute(-1539565633)]
-        [EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)0, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(49, 0, typeof(global::Sdk.Ebx.TextureBaseAsset), false, 0)]
         [FieldIndexAttribute(8)]
         public PointerRef Opponent
         {
@@ -39,7 +39,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-620531247)]
-        [EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)8, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(49, 8, typeof(global::Sdk.Ebx.TextureBaseAsset), false, 0)]
         [FieldIndexAttribute(10)]
         public PointerRef PitchBacking
         {
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-618301555)]
-        [EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)16, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(49, 16, typeof(global::Sdk.Ebx.TextureBaseAsset), false, 0)]
         [FieldIndexAttribute(0)]
         public PointerRef Pitch_2DLandscape
         {
@@ -57,7 +57,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-914501702)]
-        [EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)24, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(49, 24, typeof(global::Sdk.Ebx.TextureBaseAsset), false, 0)]
         [FieldIndexAttribute(1)]
         public PointerRef PitchGoal
         {
@@ -66,7 +66,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-566702274)]
-        [EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)32, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(49, 32, typeof(global::Sdk.Ebx.TextureBaseAsset), false, 0)]
         [FieldIndexAttribute(7)]
         public PointerRef PrimaryOutline
         {
@@ -75,7 +75,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(417932035)]
-        [EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)40, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(49, 40, typeof(global::Sdk.Ebx.TextureBaseAsset), false, 0)]
         [FieldIndexAttribute(13)]
         public PointerRef SquareIconShadow
         {
@@ -84,7 +84,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(349970811)]
-        [EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)48, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(49, 48, typeof(global::Sdk.Ebx.TextureBaseAsset), false, 0)]
         [FieldIndexAttribute(6)]
         public PointerRef Primary
         {
@@ -93,7 +93,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1863600328)]
-        [EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)56, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(49, 56, typeof(global::Sdk.Ebx.TextureBaseAsset), false, 0)]
         [FieldIndexAttribute(14)]
         public PointerRef SquareIconGlare
         {
@@ -102,7 +102,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(803251086)]
-        [EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)64, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(49, 64, typeof(global::Sdk.Ebx.TextureBaseAsset), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef PenaltyViewBg
         {
@@ -111,7 +111,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1618020049)]
-        [EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)72, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(49, 72, typeof(global::Sdk.Ebx.TextureBaseAsset), false, 0)]
         [FieldIndexAttribute(4)]
         public PointerRef Ball
         {
@@ -120,7 +120,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-726620491)]
-        [EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)80, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(49, 80, typeof(global::Sdk.Ebx.TextureBaseAsset), false, 0)]
         [FieldIndexAttribute(12)]
         public PointerRef SquareIcon
         {
@@ -129,7 +129,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1190201573)]
-        [EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)88, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(49, 88, typeof(global::Sdk.Ebx.TextureBaseAsset), false, 0)]
         [FieldIndexAttribute(11)]
         public PointerRef KitNumbers
         {
@@ -138,7 +138,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1000190965)]
-        [EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)96, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(49, 96, typeof(global::Sdk.Ebx.TextureBaseAsset), false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef PenaltyViewGoal
         {
@@ -147,7 +147,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1546622840)]
-        [EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)104, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(49, 104, typeof(global::Sdk.Ebx.TextureBaseAsset), false, 0)]
         [FieldIndexAttribute(5)]
         public PointerRef BallOutline
         {
@@ -156,7 +156,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(305673817)]
-        [EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)112, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(49, 112, typeof(global::Sdk.Ebx.TextureBaseAsset), false, 0)]
         [FieldIndexAttribute(9)]
         public PointerRef OpponentOutline
         {
@@ -165,7 +165,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16611, (global::System.UInt32)120, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16611, 120, null, false, 0)]
         [FieldIndexAttribute(15)]
         public ushort FieldFlagChanged0
         {

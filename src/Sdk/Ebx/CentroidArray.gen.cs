@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Sdk.Ebx.CentroidArray is an authored EBX type.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)8, "RiggingShared")]
+    [EbxClassMetaAttribute(32, 8, 8, "RiggingShared")]
     [GuidAttribute("ddbbcb21-f2af-0854-c4a3-401c676a1f0c")]
     [TypeInfoGuidAttribute("0854f2af-a3c4-1c40-676a-1f0c617de91b")]
     [HashAttribute(-1903947225)]
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         protected List<float> _Centroids = new List<float>();
 
         [HashAttribute(-127571266)]
-        [EbxFieldMetaAttribute((ushort)68, 0u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 0u, null, true, 16691)]
         [FieldIndexAttribute(0)]
         public List<float> Centroids
         {

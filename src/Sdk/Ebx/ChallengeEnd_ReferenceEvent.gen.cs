@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Sdk.Ebx.ChallengeEnd_ReferenceEvent is an authored EBX type.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "TORMETROGameShared")]
+    [EbxClassMetaAttribute(48, 8, 48, "TORMETROGameShared")]
     [GuidAttribute("e2a02b61-1609-1667-1b8b-033cf1152c18")]
     [TypeInfoGuidAttribute("16671609-8b1b-3c03-f115-2c18bedcc1cf")]
     [HashAttribute(-412954189)]
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
         /// A 64-bit value occupying offsets 40 to 47, with the string following at 48.
         /// </summary>
         [HashAttribute(1443136298)]
-        [EbxFieldMetaAttribute((ushort)16659, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16659, 40u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public long user_id
         {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-383351003)]
-        [EbxFieldMetaAttribute((ushort)115, 48u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 48u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public CString squad_name
         {
@@ -43,7 +43,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(375294100)]
-        [EbxFieldMetaAttribute((ushort)16627, 56u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 56u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public int evnt
         {
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1569446041)]
-        [EbxFieldMetaAttribute((ushort)16627, 60u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 60u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public int status
         {
@@ -61,7 +61,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(2039547969)]
-        [EbxFieldMetaAttribute((ushort)16627, 64u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 64u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public int session
         {

@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         /// type code, 24883, the same code that the float fields carry elsewhere.
         /// </summary>
         [HashAttribute(-1194522341)]
-        [EbxFieldMeta((ushort)68, (uint)0, null, true, 24883)]
+        [EbxFieldMeta(68, 0, null, true, 24883)]
         [FieldIndex(0)]
         public List<float> FloatChannelValues
         {
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-91414164)]
-        [EbxFieldMeta((ushort)68, (uint)8, typeof(Quat), true, 26658)]
+        [EbxFieldMeta(68, 8, typeof(Quat), true, 26658)]
         [FieldIndex(1)]
         public List<Quat> QuatChannelValues
         {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(20281195)]
-        [EbxFieldMeta((ushort)24771, (uint)16, null, false)]
+        [EbxFieldMeta(24771, 16, null, false)]
         [FieldIndex(2)]
         public byte FieldFlagChanged0
         {

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// </summary>
     [GuidAttribute("13865394-804f-615b-85b5-9fa812762288")]
     [HashAttribute(-1064918973)]
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballShared")]
+    [EbxClassMetaAttribute(49, 8, 32, "FootballShared")]
     public class CharacterAppearanceContextData : DataContainer
     {
         protected CString __id;
@@ -22,7 +22,7 @@ namespace Sdk.Ebx
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
         [FieldIndexAttribute(-2)]
-        [EbxFieldMetaAttribute((ushort)8310, 0x8, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 0x8, null, false, 0)]
         public CString __Id
         {
             get
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(-492129056)]
         [FieldIndexAttribute(4)]
-        [EbxFieldMetaAttribute((ushort)49, 0x18, typeof(AnimationData), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 0x18, typeof(AnimationData), false, 0)]
         public PointerRef animationData
         {
             get
@@ -54,7 +54,7 @@ namespace Sdk.Ebx
         }
         [HashAttribute(1606678222)]
         [FieldIndexAttribute(3)]
-        [EbxFieldMetaAttribute((ushort)49, 0x20, typeof(AvatarMetaData), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 0x20, typeof(AvatarMetaData), false, 0)]
         public PointerRef avatarMetaData
         {
             get
@@ -72,7 +72,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(1269514175)]
         [FieldIndexAttribute(0)]
-        [EbxFieldMetaAttribute((ushort)49, 0x28, typeof(FootballCharacterAppearance), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 0x28, typeof(FootballCharacterAppearance), false, 0)]
         public PointerRef appearance
         {
             get
@@ -90,7 +90,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(1545169787)]
         [FieldIndexAttribute(2)]
-        [EbxFieldMetaAttribute((ushort)8307, 0x30, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 0x30, null, false, 0)]
         public CString avatarInstanceId
         {
             get
@@ -104,7 +104,7 @@ namespace Sdk.Ebx
         }
         [HashAttribute(-1146815370)]
         [FieldIndexAttribute(1)]
-        [EbxFieldMetaAttribute((ushort)24803, 0x38, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24803, 0x38, null, false, 0)]
         public ushort characterId
         {
             get

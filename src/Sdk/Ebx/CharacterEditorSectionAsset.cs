@@ -6,7 +6,7 @@ namespace Sdk.Ebx;
 /// A section groups other editor elements; nested sections are possible because the element type is
 /// the shared base.
 /// </summary>
-[EbxClassMeta((UInt16)49, (Byte)8, (UInt16)32, "SportsZALLENIXCraniumShared")]
+[EbxClassMeta(49, 8, 32, "SportsZALLENIXCraniumShared")]
 [GuidAttribute("f18c37f3-c071-4bf1-b332-5c44fecac8f4")]
 [HashAttribute(-2039614053)]
 public class CharacterEditorSectionAsset : CharacterEditorElementBaseAsset {
@@ -15,7 +15,7 @@ public class CharacterEditorSectionAsset : CharacterEditorElementBaseAsset {
   /// at offset 40.
   /// </summary>
   [HashAttribute(1700096081)]
-  [EbxFieldMeta((UInt16)68, 40u, typeof(CharacterEditorElementBaseAsset), true, (UInt16)49)]
+  [EbxFieldMeta(68, 40u, typeof(CharacterEditorElementBaseAsset), true, 49)]
   [FieldIndexAttribute(2)]
   public List<PointerRef> Elements {
     get {

@@ -5,14 +5,14 @@ namespace Sdk.Ebx;
 /// The slider control carries only a unique id string at offset 40, the same slot the toggle
 /// control uses.
 /// </summary>
-[EbxClassMeta((UInt16)49, (Byte)8, (UInt16)32, "SportsZALLENIXCraniumShared")]
+[EbxClassMeta(49, 8, 32, "SportsZALLENIXCraniumShared")]
 [GuidAttribute("269f72b4-84c6-7069-82db-ea192acedbd4")]
 [HashAttribute(-2079701547)]
 public class CharacterEditorSliderControlAsset : CharacterEditorElementBaseAsset {
   protected CString _UniqueId;
   
   [HashAttribute(-1400639963)]
-  [EbxFieldMeta((UInt16)115, 40u, null, false, (UInt16)0)]
+  [EbxFieldMeta(115, 40u, null, false, 0)]
   [FieldIndexAttribute(2)]
   public CString UniqueId {
     get {

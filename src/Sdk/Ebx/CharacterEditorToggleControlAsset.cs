@@ -5,14 +5,14 @@ namespace Sdk.Ebx;
 /// The toggle control shares its field hash, offset and index with the slider's UniqueId, so both
 /// read the same layout.
 /// </summary>
-[EbxClassMeta((UInt16)49, (Byte)8, (UInt16)32, "SportsZALLENIXCraniumShared")]
+[EbxClassMeta(49, 8, 32, "SportsZALLENIXCraniumShared")]
 [GuidAttribute("2dff6adb-14fc-05bf-1d0e-048f7f5ff851")]
 [HashAttribute(865821111)]
 public class CharacterEditorToggleControlAsset : CharacterEditorElementBaseAsset {
   protected CString _UniqueId;
   
   [HashAttribute(-1400639963)]
-  [EbxFieldMeta((UInt16)115, 40u, null, false, (UInt16)0)]
+  [EbxFieldMeta(115, 40u, null, false, 0)]
   [FieldIndexAttribute(2)]
   public CString UniqueId {
     get {

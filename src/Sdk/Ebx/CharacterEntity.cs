@@ -1,7 +1,7 @@
 using System;
 namespace Sdk.Ebx;
 
-[EbxClassMeta((UInt16)48, (Byte)8, (UInt16)0, "ExampleGameplayCommon")]
+[EbxClassMeta(48, 8, 0, "ExampleGameplayCommon")]
 [GuidAttribute("3cdc3026-7b09-f00f-eb23-9d6c3c8acad0")]
 [HashAttribute(-1358581745)]
 public class CharacterEntity {
@@ -20,7 +20,7 @@ public class CharacterEntity {
   [DisplayNameAttribute("Guid")]
   [CategoryAttribute("Annotations")]
   [Editor("Struct")]
-  [EbxFieldMeta((UInt16)24918, 1u, null, false, (UInt16)0)]
+  [EbxFieldMeta(24918, 1u, null, false, 0)]
   [FieldIndexAttribute(-1)]
   public AssetClassGuid __InstanceGuid {
     get {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx;
 /// Extends the controllable data; its own fields begin at offset 176, where the parent's 16-aligned
 /// size ends.
 /// </summary>
-[EbxClassMeta((UInt16)49, (Byte)16, (UInt16)176, "ExampleGameplayShared")]
+[EbxClassMeta(49, 16, 176, "ExampleGameplayShared")]
 [GuidAttribute("43b134f0-2a4f-fdd4-14f1-8fceb0348f89")]
 [HashAttribute(846864262)]
 public class CharacterEntityData : ControllableEntityData {
@@ -21,7 +21,7 @@ public class CharacterEntityData : ControllableEntityData {
   /// 192.
   /// </summary>
   [HashAttribute(-1114413893)]
-  [EbxFieldMeta((UInt16)49, 176u, typeof(CharacterSoundData), false, (UInt16)0)]
+  [EbxFieldMeta(49, 176u, typeof(CharacterSoundData), false, 0)]
   [FieldIndexAttribute(23)]
   public PointerRef Sound {
     get {
@@ -36,7 +36,7 @@ public class CharacterEntityData : ControllableEntityData {
   /// Typed only as DataContainer, so any container asset can be referenced here.
   /// </summary>
   [HashAttribute(1143410872)]
-  [EbxFieldMeta((UInt16)49, 184u, typeof(DataContainer), false, (UInt16)0)]
+  [EbxFieldMeta(49, 184u, typeof(DataContainer), false, 0)]
   [FieldIndexAttribute(22)]
   public PointerRef VoiceOverInfo {
     get {
@@ -48,7 +48,7 @@ public class CharacterEntityData : ControllableEntityData {
   }
   
   [HashAttribute(-1259476442)]
-  [EbxFieldMeta((UInt16)16517, 192u, null, false, (UInt16)0)]
+  [EbxFieldMeta(16517, 192u, null, false, 0)]
   [FieldIndexAttribute(20)]
   public PersonViewMode DefaultViewMode {
     get {
@@ -60,7 +60,7 @@ public class CharacterEntityData : ControllableEntityData {
   }
   
   [HashAttribute(2035770765)]
-  [EbxFieldMeta((UInt16)16691, 196u, null, false, (UInt16)0)]
+  [EbxFieldMeta(16691, 196u, null, false, 0)]
   [FieldIndexAttribute(19)]
   public float MaxHealth {
     get {
@@ -75,7 +75,7 @@ public class CharacterEntityData : ControllableEntityData {
   /// Shares its hash with the template's PlayerSpawnType field, so both name the same property.
   /// </summary>
   [HashAttribute(1318519239)]
-  [EbxFieldMeta((UInt16)16517, 200u, null, false, (UInt16)0)]
+  [EbxFieldMeta(16517, 200u, null, false, 0)]
   [FieldIndexAttribute(21)]
   public PlayerSpawnType PlayerSpawnType {
     get {
@@ -87,7 +87,7 @@ public class CharacterEntityData : ControllableEntityData {
   }
   
   [HashAttribute(-1713774123)]
-  [EbxFieldMeta((UInt16)16547, 204u, null, false, (UInt16)0)]
+  [EbxFieldMeta(16547, 204u, null, false, 0)]
   [FieldIndexAttribute(18)]
   public Boolean IsAllowedInOrigin {
     get {

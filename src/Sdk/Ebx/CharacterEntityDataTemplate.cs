@@ -5,7 +5,7 @@ namespace Sdk.Ebx;
 /// The template stores a spawn type plus a flag; HasPlayerSpawnType tells whether the spawn type
 /// value applies.
 /// </summary>
-[EbxClassMeta((UInt16)49, (Byte)8, (UInt16)16, "ExampleGameplayShared")]
+[EbxClassMeta(49, 8, 16, "ExampleGameplayShared")]
 [GuidAttribute("2ba5fd1f-6a8a-6542-4d2e-a72f7fa378f8")]
 [HashAttribute(1161035256)]
 public class CharacterEntityDataTemplate : Template {
@@ -13,7 +13,7 @@ public class CharacterEntityDataTemplate : Template {
   protected Boolean _HasPlayerSpawnType;
   
   [HashAttribute(1318519239)]
-  [EbxFieldMeta((UInt16)16517, 24u, null, false, (UInt16)0)]
+  [EbxFieldMeta(16517, 24u, null, false, 0)]
   [FieldIndexAttribute(0)]
   public PlayerSpawnType PlayerSpawnType {
     get {
@@ -28,7 +28,7 @@ public class CharacterEntityDataTemplate : Template {
   /// Sits at offset 28, directly after the four-byte spawn type at 24.
   /// </summary>
   [HashAttribute(45371813)]
-  [EbxFieldMeta((UInt16)16547, 28u, null, false, (UInt16)0)]
+  [EbxFieldMeta(16547, 28u, null, false, 0)]
   [FieldIndexAttribute(1)]
   public Boolean HasPlayerSpawnType {
     get {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx;
 /// Declares no fields (size 0); the class exists so the data can reference the animation velocity
 /// evaluator type.
 /// </summary>
-[EbxClassMetaAttribute((UInt16)49, (Byte)8, (UInt16)0, "CharacterPhysicsActionTree")]
+[EbxClassMetaAttribute(49, 8, 0, "CharacterPhysicsActionTree")]
 [GuidAttribute("06c56763-3741-4c35-1d97-f3e383428680")]
 [HashAttribute(1356863054)]
 public class CharacterGetAnimationVelocityValue__ActionTreeOutputEvaluatorTyped_CharacterGetAnimationVelocityValue : ActionTreeOutputEvaluator {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Declares no fields; it only identifies the input velocity evaluator type.
 /// </summary>
-[EbxClassMeta((UInt16)49, (Byte)8, (UInt16)0, "CharacterPhysicsActionTree")]
+[EbxClassMeta(49, 8, 0, "CharacterPhysicsActionTree")]
 [GuidAttribute("41c8a426-41b0-ed10-fa9d-59ca4be72d65")]
 [HashAttribute(-752518143)]
 public class CharacterGetInputVelocityValue__ActionTreeOutputEvaluatorTyped_CharacterGetInputVelocityValue : ActionTreeOutputEvaluator {

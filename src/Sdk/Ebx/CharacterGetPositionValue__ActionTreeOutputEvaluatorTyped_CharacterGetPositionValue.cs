@@ -4,7 +4,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Declares no fields; it only identifies the position evaluator type.
 /// </summary>
-[EbxClassMeta((UInt16)49, (Byte)8, (UInt16)0, "CharacterPhysicsActionTree")]
+[EbxClassMeta(49, 8, 0, "CharacterPhysicsActionTree")]
 [GuidAttribute("ef8c12eb-a72d-c90b-0a36-9089553eb695")]
 [HashAttribute(-1462076813)]
 public class CharacterGetPositionValue__ActionTreeOutputEvaluatorTyped_CharacterGetPositionValue : ActionTreeOutputEvaluator {

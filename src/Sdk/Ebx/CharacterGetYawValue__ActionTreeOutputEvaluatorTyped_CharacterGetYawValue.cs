@@ -4,7 +4,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Declares no fields; it only identifies the yaw evaluator type.
 /// </summary>
-[EbxClassMeta((UInt16)49, (Byte)8, (UInt16)0, "CharacterPhysicsActionTree")]
+[EbxClassMeta(49, 8, 0, "CharacterPhysicsActionTree")]
 [GuidAttribute("32e9c82b-340a-ea26-fcfc-549bbb1b3db5")]
 [HashAttribute(-665474599)]
 public class CharacterGetYawValue__ActionTreeOutputEvaluatorTyped_CharacterGetYawValue : ActionTreeOutputEvaluator {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// No TypeInfoGuid is declared here; only the Guid and Hash identify this type.
 	/// </summary>
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "WorldBase")]
+	[EbxClassMeta(24709, 1, 4, "WorldBase")]
 	[Guid("f365055d-8261-10a3-4dc8-e430b74cb34f")]
 	[Hash(873425904)]
 	public enum CharacterLightingMode : int

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// Asset that holds extra data about a defined character
     /// or combination of character parts.
     /// </description>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballShared")]
+    [EbxClassMetaAttribute(49, 8, 32, "FootballShared")]
     [GuidAttribute("f5ac80ef-976b-b5a7-b005-50056104cbc2")]
     [TypeInfoGuidAttribute("b5a7976b-05b0-0550-6104-cbc27bcc5734")]
     [HashAttribute(-837982119)]
@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
         /// type 49 in the metadata mark it as an array of references.
         /// </summary>
         [HashAttribute(-169121385)]
-        [EbxFieldMetaAttribute((ushort)68, 32, typeof(global::Sdk.Ebx.CharacterPartInstanceConstData), true, (ushort)49)]
+        [EbxFieldMetaAttribute(68, 32, typeof(global::Sdk.Ebx.CharacterPartInstanceConstData), true, 49)]
         [FieldIndexAttribute(4)]
         public List<PointerRef> PartInstances {
             get {
@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-191116125)]
-        [EbxFieldMetaAttribute((ushort)8307, 40, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 40, null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString LoadoutTag {
             get {
@@ -41,7 +41,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1978359960)]
-        [EbxFieldMetaAttribute((ushort)8307, 48, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 48, null, false, 0)]
         [FieldIndexAttribute(3)]
         public CString LoadoutName {
             get {
@@ -56,7 +56,7 @@ namespace Sdk.Ebx {
         /// Stored as one byte at offset 56, so values are limited to 0 through 255.
         /// </summary>
         [HashAttribute(-1603574989)]
-        [EbxFieldMetaAttribute((ushort)24771, 56, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24771, 56, null, false, 0)]
         [FieldIndexAttribute(2)]
         public byte LoadoutType {
             get {

@@ -47,7 +47,7 @@ namespace Sdk.Ebx
         /// </summary>
         [FieldIndex(54)]
         [HashAttribute(-672562625)]
-        [EbxFieldMeta((ushort)0x4103, 0x1e8, null, false, 0)]
+        [EbxFieldMeta(0x4103, 0x1e8, null, false, 0)]
         public uint VehicleEntryIndex
         {
             get
@@ -62,7 +62,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(58)]
         [HashAttribute(-1857807903)]
-        [EbxFieldMeta((ushort)0x4133, 0x1ec, null, false, 0)]
+        [EbxFieldMeta(0x4133, 0x1ec, null, false, 0)]
         public float HumanTargetPreference
         {
             get
@@ -80,7 +80,7 @@ namespace Sdk.Ebx
         /// </summary>
         [FieldIndex(63)]
         [HashAttribute(1153744215)]
-        [EbxFieldMeta((ushort)0x40F3, 0x1f0, null, false, 0)]
+        [EbxFieldMeta(0x40F3, 0x1f0, null, false, 0)]
         public int MenuShowOrder
         {
             get
@@ -98,7 +98,7 @@ namespace Sdk.Ebx
         /// </summary>
         [FieldIndex(62)]
         [HashAttribute(-785063590)]
-        [EbxFieldMeta((ushort)0x40A3, 0x1f4, null, false, 0)]
+        [EbxFieldMeta(0x40A3, 0x1f4, null, false, 0)]
         public bool ShowInMenu
         {
             get
@@ -113,7 +113,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(61)]
         [HashAttribute(1534540318)]
-        [EbxFieldMeta((ushort)0x40A3, 0x1f5, null, false, 0)]
+        [EbxFieldMeta(0x40A3, 0x1f5, null, false, 0)]
         public bool ShowAsLabelOnly
         {
             get
@@ -128,7 +128,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(60)]
         [HashAttribute(-459391087)]
-        [EbxFieldMeta((ushort)0x40A3, 0x1f6, null, false, 0)]
+        [EbxFieldMeta(0x40A3, 0x1f6, null, false, 0)]
         public bool AffectMinimapPosition
         {
             get
@@ -147,7 +147,7 @@ namespace Sdk.Ebx
         /// </summary>
         [FieldIndex(55)]
         [HashAttribute(-969599046)]
-        [EbxFieldMeta((ushort)0x40A3, 0x1f7, null, false, 0)]
+        [EbxFieldMeta(0x40A3, 0x1f7, null, false, 0)]
         public bool AllowFallbackOnNextAvailabeVehicleEntry
         {
             get
@@ -162,7 +162,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(57)]
         [HashAttribute(-1846427753)]
-        [EbxFieldMeta((ushort)0x40A3, 0x1f8, null, false, 0)]
+        [EbxFieldMeta(0x40A3, 0x1f8, null, false, 0)]
         public bool SpawnVisible
         {
             get
@@ -177,7 +177,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(59)]
         [HashAttribute(1922032378)]
-        [EbxFieldMeta((ushort)0x40A3, 0x1f9, null, false, 0)]
+        [EbxFieldMeta(0x40A3, 0x1f9, null, false, 0)]
         public bool IsTarget
         {
             get

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// <description>
     /// Asset that holds cosmetic/vanity data about a defined character.
     /// </description>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)72, "FootballShared")]
+    [EbxClassMetaAttribute(49, 8, 72, "FootballShared")]
     [GuidAttribute("91451f5b-cd2f-4c2e-ecb1-8d7b0467b6c1")]
     [TypeInfoGuidAttribute("4c2ecd2f-b1ec-7b8d-0467-b6c1883f8b91")]
     [HashAttribute(-356133305)]
@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
         
         #region -- Properties --
         [HashAttribute(1545169787)]
-        [EbxFieldMetaAttribute((ushort)8307, 32, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 32, null, false, 0)]
         [FieldIndexAttribute(18)]
         public CString AvatarInstanceId {
             get {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
         /// combined look.
         /// </summary>
         [HashAttribute(1427963995)]
-        [EbxFieldMetaAttribute((ushort)49, 88, typeof(global::Sdk.Ebx.CharacterLoadoutConstData), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 88, typeof(global::Sdk.Ebx.CharacterLoadoutConstData), false, 0)]
         [FieldIndexAttribute(16)]
         public PointerRef CombinedLoadout {
             get {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
         /// independent.
         /// </summary>
         [HashAttribute(-62991437)]
-        [EbxFieldMetaAttribute((ushort)24835, 104, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 104, null, false, 0)]
         [FieldIndexAttribute(1)]
         public uint ContainerId {
             get {
@@ -60,7 +60,7 @@ namespace Sdk.Ebx {
         /// same type code used by the single CString fields.
         /// </summary>
         [HashAttribute(-1549309454)]
-        [EbxFieldMetaAttribute((ushort)68, 40, null, true, (ushort)8307)]
+        [EbxFieldMetaAttribute(68, 40, null, true, 8307)]
         [FieldIndexAttribute(19)]
         public List<CString> CulledRegions {
             get {
@@ -72,7 +72,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(975773265)]
-        [EbxFieldMetaAttribute((ushort)8307, 96, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 96, null, false, 0)]
         [FieldIndexAttribute(7)]
         public CString AssetName {
             get {
@@ -88,7 +88,7 @@ namespace Sdk.Ebx {
         /// free offset that does not overlap the ushorts at 108 and 110.
         /// </summary>
         [HashAttribute(-540914842)]
-        [EbxFieldMetaAttribute((ushort)24771, 117, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24771, 117, null, false, 0)]
         [FieldIndexAttribute(5)]
         public byte SkinTone {
             get {
@@ -100,7 +100,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1337071999)]
-        [EbxFieldMetaAttribute((ushort)24803, 110, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24803, 110, null, false, 0)]
         [FieldIndexAttribute(4)]
         public ushort TeamId {
             get {
@@ -112,7 +112,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(428983313)]
-        [EbxFieldMetaAttribute((ushort)8307, 48, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 48, null, false, 0)]
         [FieldIndexAttribute(3)]
         public CString TeamAssetName {
             get {
@@ -124,7 +124,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-65796468)]
-        [EbxFieldMetaAttribute((ushort)24771, 114, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24771, 114, null, false, 0)]
         [FieldIndexAttribute(17)]
         public byte BodyType {
             get {
@@ -136,7 +136,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1622403242)]
-        [EbxFieldMetaAttribute((ushort)24771, 112, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24771, 112, null, false, 0)]
         [FieldIndexAttribute(2)]
         public byte CharacterType {
             get {
@@ -148,7 +148,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1914657403)]
-        [EbxFieldMetaAttribute((ushort)8307, 56, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 56, null, false, 0)]
         [FieldIndexAttribute(10)]
         public CString FirstName {
             get {
@@ -160,7 +160,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1640637847)]
-        [EbxFieldMetaAttribute((ushort)24771, 116, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24771, 116, null, false, 0)]
         [FieldIndexAttribute(15)]
         public byte AvatarType {
             get {
@@ -172,7 +172,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1850163203)]
-        [EbxFieldMetaAttribute((ushort)24771, 115, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24771, 115, null, false, 0)]
         [FieldIndexAttribute(6)]
         public byte GenericHead {
             get {
@@ -184,7 +184,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(670798938)]
-        [EbxFieldMetaAttribute((ushort)8307, 80, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 80, null, false, 0)]
         [FieldIndexAttribute(8)]
         public CString GenericHeadAssetName {
             get {
@@ -199,7 +199,7 @@ namespace Sdk.Ebx {
         /// Stored in one byte, so heights above 255 inches cannot be represented.
         /// </summary>
         [HashAttribute(730058166)]
-        [EbxFieldMetaAttribute((ushort)24771, 118, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24771, 118, null, false, 0)]
         [FieldIndexAttribute(12)]
         public byte HeightInches {
             get {
@@ -214,7 +214,7 @@ namespace Sdk.Ebx {
         /// One byte, so numbers range 0 through 255 with no check against a smaller jersey range.
         /// </summary>
         [HashAttribute(957709758)]
-        [EbxFieldMetaAttribute((ushort)24771, 113, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24771, 113, null, false, 0)]
         [FieldIndexAttribute(11)]
         public byte JerseyNumber {
             get {
@@ -226,7 +226,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(679509184)]
-        [EbxFieldMetaAttribute((ushort)8307, 72, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 72, null, false, 0)]
         [FieldIndexAttribute(9)]
         public CString LastName {
             get {
@@ -238,7 +238,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(662117975)]
-        [EbxFieldMetaAttribute((ushort)8307, 64, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 64, null, false, 0)]
         [FieldIndexAttribute(14)]
         public CString VanityTag {
             get {
@@ -253,7 +253,7 @@ namespace Sdk.Ebx {
         /// Two bytes, so weights range 0 through 65535 pounds.
         /// </summary>
         [HashAttribute(1859552729)]
-        [EbxFieldMetaAttribute((ushort)24803, 108, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24803, 108, null, false, 0)]
         [FieldIndexAttribute(13)]
         public ushort WeightPounds {
             get {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// instance size in bytes, which fits the last field offset of 40 plus four bytes in a 48-wide
     /// layout; keep it in step with the field offsets below.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TORMETROGameModesShared")]
+    [EbxClassMetaAttribute(48, 8, 32, "TORMETROGameModesShared")]
     [GuidAttribute("7142cb42-61d8-a047-f673-4e61d12720be")]
     [TypeInfoGuidAttribute("a04761d8-73f6-614e-d127-20be1a998be7")]
     [HashAttribute(-1603025616)]
@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
         /// does not matter, so edit the attributes and not the member order.
         /// </summary>
         [HashAttribute(-2066693637)]
-        [EbxFieldMetaAttribute((ushort)16517, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 32u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public CustomAvatarLayoutParameter CustomLayoutParameter {
             get {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
         /// that follow.
         /// </summary>
         [HashAttribute(-918165319)]
-        [EbxFieldMetaAttribute((ushort)16517, 36u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 36u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public AnimatableType CharacterAnimatableType {
             get {
@@ -47,7 +47,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1901192863)]
-        [EbxFieldMetaAttribute((ushort)16517, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 40u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public CharacterLayoutId LayoutId {
             get {

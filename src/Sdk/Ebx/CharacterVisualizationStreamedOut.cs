@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// A message that carries no fields of its own, so everything it has comes from the base
     /// message type.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "TORMETROGameModesShared")]
+    [EbxClassMetaAttribute(48, 8, 16, "TORMETROGameModesShared")]
     [GuidAttribute("8be125a9-0cc3-70fe-c0b9-18b1f58986e4")]
     [TypeInfoGuidAttribute("70fe0cc3-b9c0-b118-f589-86e4ee00859c")]
     [HashAttribute(607196542)]

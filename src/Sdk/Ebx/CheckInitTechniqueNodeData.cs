@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// technique (into a block or release) due to a rushed defender at the
     /// line of scrimmage and ball is not in the air yet.
     /// </description>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "FootballShared")]
+    [EbxClassMetaAttribute(49, 8, 64, "FootballShared")]
     [GuidAttribute("ead39d72-ec76-ae3a-061c-940a4241ae5d")]
     [TypeInfoGuidAttribute("ae3aec76-1c06-0a94-4241-ae5da283b049")]
     [HashAttribute(611032032)]
@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
         /// them and holds no state of its own.
         /// </summary>
         [HashAttribute(-988364551)]
-        [EbxFieldMetaAttribute((ushort)24709, 72, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 72, null, false, 0)]
         [FieldIndexAttribute(12)]
         public global::Sdk.Ebx.BlackboardManCoverageStateId CoverageState {
             get {
@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(808469398)]
-        [EbxFieldMetaAttribute((ushort)24709, 84, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 84, null, false, 0)]
         [FieldIndexAttribute(11)]
         public global::Sdk.Ebx.BlackboardBoolId IsInInitTechnique {
             // Bool blackboard entry that receives the result of the check.
@@ -42,7 +42,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1084251153)]
-        [EbxFieldMetaAttribute((ushort)24709, 80, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 80, null, false, 0)]
         [FieldIndexAttribute(10)]
         public global::Sdk.Ebx.BlackboardManCoverageTechniqueId InitTechnique {
             get {
@@ -58,7 +58,7 @@ namespace Sdk.Ebx {
         /// to the base node type.
         /// </summary>
         [HashAttribute(-1372607298)]
-        [EbxFieldMetaAttribute((ushort)24709, 76, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 76, null, false, 0)]
         [FieldIndexAttribute(9)]
         public global::Sdk.Ebx.BlackboardPlayerId Receiver {
             get {

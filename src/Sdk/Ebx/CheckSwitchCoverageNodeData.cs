@@ -1,6 +1,6 @@
 namespace Sdk.Ebx {
     /// <ebx name="FootballShared/CheckSwitchCoverageNodeData" guid="8b53425f-762b-03af-fb2a-e9a6296fa07d" type="Class">
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+    [EbxClassMetaAttribute(49, 8, 56, "FootballShared")]
     [GuidAttribute("356c6f37-425f-8b53-2b76-af03fb2ae9a6")]
     [TypeInfoGuidAttribute("8b53425f-762b-03af-fb2a-e9a6296fa07d")]
     [HashAttribute(-593441881)]
@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
         /// nothing else in this class.
         /// </summary>
         [HashAttribute(47741419)]
-        [EbxFieldMetaAttribute((ushort)24709, 76, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 76, null, false, 0)]
         [FieldIndexAttribute(10)]
         public global::Sdk.Ebx.BlackboardBoolId IsBlockNReleaseRush {
             get {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
         /// the field name, not the owning class.
         /// </summary>
         [HashAttribute(-1372607298)]
-        [EbxFieldMetaAttribute((ushort)24709, 72, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 72, null, false, 0)]
         [FieldIndexAttribute(9)]
         public global::Sdk.Ebx.BlackboardPlayerId Receiver {
             get {

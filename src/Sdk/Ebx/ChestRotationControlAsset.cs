@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// A plain value record of three floats packed at offsets 0, 4 and 8, which fills the 12-byte
     /// size given here.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)12, "AnimationDNNIK")]
+    [EbxClassMetaAttribute(16416, 4, 12, "AnimationDNNIK")]
     [GuidAttribute("55f0f472-192d-5a25-f9c5-d1564385fd22")]
     [TypeInfoGuidAttribute("5a25192d-c5f9-56d1-4385-fd22725fb4c2")]
     [HashAttribute(-1527817632)]
@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         protected float _WaistRotationWeight;
 
         [HashAttribute(2031511987)]
-        [EbxFieldMetaAttribute((ushort)16691, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public float Spine2RotationWeight {
             get {
@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(964478286)]
-        [EbxFieldMetaAttribute((ushort)16691, 4u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 4u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float Spine1RotationWeight {
             get {
@@ -37,7 +37,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-735054419)]
-        [EbxFieldMetaAttribute((ushort)16691, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 8u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float WaistRotationWeight {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// An effect spawned as a child of a spatial entity. The field offsets run from 96 to 152, so
     /// the binary layout begins after the data of the base entity.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)144, "Entity")]
+    [EbxClassMetaAttribute(48, 16, 144, "Entity")]
     [GuidAttribute("bfad5da7-73a5-84a6-aa5b-f14b2da478d9")]
     [TypeInfoGuidAttribute("84a673a5-5baa-4bf1-2da4-78d9e74347f0")]
     [HashAttribute(1216347170)]
@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
         /// 4 (146 to 150).
         /// </summary>
         [HashAttribute(151153706)]
-        [EbxFieldMetaAttribute((ushort)32, 96u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 96u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public global::Sdk.Ebx.QualityScalableFloat SpawnProbability {
             get {
@@ -41,7 +41,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1905802583)]
-        [EbxFieldMetaAttribute((ushort)32, 112u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 112u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public global::Sdk.Ebx.QualityScalableFloat SpawnProbabilityRangeMin {
             get {
@@ -53,7 +53,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-732475497)]
-        [EbxFieldMetaAttribute((ushort)16691, 128u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 128u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float StartDelay {
             get {
@@ -65,7 +65,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(458069362)]
-        [EbxFieldMetaAttribute((ushort)16691, 132u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 132u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public float DrawCameraOffset {
             get {
@@ -77,7 +77,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1889784597)]
-        [EbxFieldMetaAttribute((ushort)16517, 136u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 136u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public SpawnProbabilityRandomType SpawnProbabilityRandomType {
             get {
@@ -89,7 +89,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1593646158)]
-        [EbxFieldMetaAttribute((ushort)16517, 140u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 140u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public EmitterSpawnMask SpawnMask {
             get {
@@ -105,7 +105,7 @@ namespace Sdk.Ebx {
         /// between them.
         /// </summary>
         [HashAttribute(560067893)]
-        [EbxFieldMetaAttribute((ushort)16611, 144u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16611, 144u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public ushort EffectVisibilityMask {
             get {
@@ -117,7 +117,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1801454726)]
-        [EbxFieldMetaAttribute((ushort)32, 146u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 146u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public global::Sdk.Ebx.QualityScalableBool Enable {
             get {
@@ -133,7 +133,7 @@ namespace Sdk.Ebx {
         /// their widths would shift the others.
         /// </summary>
         [HashAttribute(819055913)]
-        [EbxFieldMetaAttribute((ushort)16547, 150u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 150u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public bool OverrideDrawOrder {
             get {
@@ -145,7 +145,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-451406028)]
-        [EbxFieldMetaAttribute((ushort)16547, 151u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 151u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public bool KeepAlive {
             get {
@@ -157,7 +157,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-2079591766)]
-        [EbxFieldMetaAttribute((ushort)16547, 152u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 152u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public bool AlwaysSpawnInReplayIfExists {
             get {

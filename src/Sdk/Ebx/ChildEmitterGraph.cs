@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// A value record holding a reference to an emitter graph and a child cap. The 8 bytes of the
     /// reference plus the uint at 8 fit the class metadata.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)8, "Emitter")]
+    [EbxClassMetaAttribute(32, 8, 8, "Emitter")]
     [GuidAttribute("e0951659-ef35-09ec-d042-d9a728a7361a")]
     [TypeInfoGuidAttribute("09ecef35-42d0-a7d9-28a7-361a8378131f")]
     [HashAttribute(-2000761502)]
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-646545078)]
-        [EbxFieldMetaAttribute((ushort)16643, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 8u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public uint MaxChildren {
             get {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// each value at its metadata offset, so reordering these declarations changes nothing on disk
     /// but editing an offset does.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)48, "FootballShared")]
+    [EbxClassMetaAttribute(34, 8, 48, "FootballShared")]
     [GuidAttribute("3da5c696-fc7e-c56e-1e16-13d635a12e73")]
     [HashAttribute(895893045)]
     public class ChoiceQTEData {
@@ -18,63 +18,63 @@ namespace Sdk.Ebx {
         protected QTEButton _Button2;
         protected bool _WaitForever;
         [HashAttribute(-1741761247)]
-        [EbxFieldMetaAttribute((ushort)8307, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 0u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public CString ButtonText2 {
             get { return _ButtonText2; }
             set { _ButtonText2 = value; }
         }
         [HashAttribute(-969263556)]
-        [EbxFieldMetaAttribute((ushort)8307, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 8u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public CString ButtonText1 {
             get { return _ButtonText1; }
             set { _ButtonText1 = value; }
         }
         [HashAttribute(-1356752130)]
-        [EbxFieldMetaAttribute((ushort)8307, 16u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 16u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public CString PreLabelText2 {
             get { return _PreLabelText2; }
             set { _PreLabelText2 = value; }
         }
         [HashAttribute(-1663168993)]
-        [EbxFieldMetaAttribute((ushort)8307, 24u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 24u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public CString PreLabelText1 {
             get { return _PreLabelText1; }
             set { _PreLabelText1 = value; }
         }
         [HashAttribute(1809371363)]
-        [EbxFieldMetaAttribute((ushort)26658, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(26658, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public Vec2 ButtonPosition1 {
             get { return _ButtonPosition1; }
             set { _ButtonPosition1 = value; }
         }
         [HashAttribute(-1182214095)]
-        [EbxFieldMetaAttribute((ushort)26658, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(26658, 40u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public Vec2 ButtonPosition2 {
             get { return _ButtonPosition2; }
             set { _ButtonPosition2 = value; }
         }
         [HashAttribute(1392658902)]
-        [EbxFieldMetaAttribute((ushort)24709, 48u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 48u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public QTEButton Button1 {
             get { return _Button1; }
             set { _Button1 = value; }
         }
         [HashAttribute(4095464)]
-        [EbxFieldMetaAttribute((ushort)24709, 52u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 52u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public QTEButton Button2 {
             get { return _Button2; }
             set { _Button2 = value; }
         }
         [HashAttribute(-1971178128)]
-        [EbxFieldMetaAttribute((ushort)24739, 56u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 56u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public bool WaitForever {
             get { return _WaitForever; }

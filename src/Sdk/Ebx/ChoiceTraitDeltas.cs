@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "FootballShared")]
+    [EbxClassMetaAttribute(34, 8, 8, "FootballShared")]
     [GuidAttribute("2626f4a2-44b3-c1db-8b70-2742fdbb53a0")]
     [HashAttribute(2090252753)]
     public class ChoiceTraitDeltas {
@@ -9,7 +9,7 @@ namespace Sdk.Ebx {
         /// </summary>
         protected System.Collections.Generic.List<int> _TraitDeltas = new System.Collections.Generic.List<int>();
         [HashAttribute(467312166)]
-        [EbxFieldMetaAttribute((ushort)68, 0u, null, true, (ushort)24819)]
+        [EbxFieldMetaAttribute(68, 0u, null, true, 24819)]
         [FieldIndexAttribute(0)]
         public System.Collections.Generic.List<int> TraitDeltas {
             get { return _TraitDeltas; }

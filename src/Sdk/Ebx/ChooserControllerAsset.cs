@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// A controller that picks one of its entries, with flags that control when a new choice is
     /// made.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "AnimationStateflow")]
+    [EbxClassMetaAttribute(48, 8, 48, "AnimationStateflow")]
     [GuidAttribute("89acb7c0-1ead-f10a-4b34-c2b2400f0691")]
     [TypeInfoGuidAttribute("f10a1ead-344b-b2c2-400f-0691dfb16bb9")]
     [HashAttribute(-1456217902)]
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
         protected bool _AllowRechooseOnBlendOut;
 
         [HashAttribute(28494240)]
-        [EbxFieldMetaAttribute((ushort)49, 72u, typeof(ChooserPolicyAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 72u, typeof(ChooserPolicyAsset), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef PolicyAsset {
             get {
@@ -59,7 +59,7 @@ namespace Sdk.Ebx {
         /// The reference is typed as AntAsset, so any AntAsset subtype can be stored here.
         /// </summary>
         [HashAttribute(7653135)]
-        [EbxFieldMetaAttribute((ushort)49, 88u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 88u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(4)]
         public PointerRef CurrentChoice {
             get {
@@ -71,7 +71,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1282426784)]
-        [EbxFieldMetaAttribute((ushort)49, 96u, typeof(BlendAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 96u, typeof(BlendAsset), false, 0)]
         [FieldIndexAttribute(5)]
         public PointerRef BlendAsset {
             get {
@@ -87,7 +87,7 @@ namespace Sdk.Ebx {
         /// exactly up to the class size.
         /// </summary>
         [HashAttribute(-785909011)]
-        [EbxFieldMetaAttribute((ushort)16547, 104u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 104u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public bool ChooseOnReset {
             get {
@@ -99,7 +99,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1393291495)]
-        [EbxFieldMetaAttribute((ushort)16547, 105u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 105u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public bool ChooseEveryUpdate {
             get {
@@ -111,7 +111,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1059855389)]
-        [EbxFieldMetaAttribute((ushort)16547, 106u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 106u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public bool ChooseFirstUpdate {
             get {
@@ -123,7 +123,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-2142408810)]
-        [EbxFieldMetaAttribute((ushort)16547, 107u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 107u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public bool Looping {
             get {
@@ -135,7 +135,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(529506301)]
-        [EbxFieldMetaAttribute((ushort)16547, 108u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 108u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public bool ChooseOnLoop {
             get {
@@ -147,7 +147,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1166346712)]
-        [EbxFieldMetaAttribute((ushort)16547, 109u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 109u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public bool PhaseMatchPrevious {
             get {
@@ -159,7 +159,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1610965041)]
-        [EbxFieldMetaAttribute((ushort)16547, 110u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 110u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public bool LoopPreviousController {
             get {
@@ -171,7 +171,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-407578905)]
-        [EbxFieldMetaAttribute((ushort)16547, 111u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 111u, null, false, 0)]
         [FieldIndexAttribute(13)]
         public bool AllowRechooseOnBlendOut {
             get {

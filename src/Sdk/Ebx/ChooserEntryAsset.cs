@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// One choosable entry, which wraps the controller that is used when this entry is picked.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "AnimationStateflow")]
+    [EbxClassMetaAttribute(48, 8, 24, "AnimationStateflow")]
     [GuidAttribute("cdcc843e-6a72-d2ce-eba2-aa4e918e940b")]
     [TypeInfoGuidAttribute("d2ce6a72-a2eb-4eaa-918e-940b82a2c369")]
     [HashAttribute(-892222820)]
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         /// types do not share the same field layout.
         /// </summary>
         [HashAttribute(226562986)]
-        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 40u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(1)]
         public PointerRef ControllerAsset {
             get {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// This pairs a gate node type with a chooser controller reference.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "AnimationStateflow")]
+    [EbxClassMetaAttribute(48, 8, 24, "AnimationStateflow")]
     [GuidAttribute("5117bf17-f023-337a-8339-94e154bc75e0")]
     [TypeInfoGuidAttribute("337af023-3983-e194-54bc-75e0c4a55f7c")]
     [HashAttribute(-1832867049)]
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         /// here.
         /// </summary>
         [HashAttribute(1850447061)]
-        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(GateNodeTypeAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 48u, typeof(GateNodeTypeAsset), false, 0)]
         [FieldIndexAttribute(1)]
         public PointerRef GateNodeType {
             get {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
         /// This is typed as a general AntAsset rather than as ChooserControllerAsset.
         /// </summary>
         [HashAttribute(-2036162463)]
-        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 56u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef ControllerChooser {
             get {

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
 	/// last field ends at 208; keep attribute offsets, field indexes and this metadata in step when
 	/// adding or moving a field.
 	/// </summary>
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)104, "AnimationTORMETRODataCodeGen")]
+	[EbxClassMeta(48, 8, 104, "AnimationTORMETRODataCodeGen")]
 	[Guid("4a0f7f9a-90c2-fcbf-e0a9-47474b94df4e")]
 	[TypeInfoGuid("fcbf90c2-a9e0-4747-4b94-df4efbdd9cf3")]
 	[Hash(-686765486)]
@@ -66,7 +66,7 @@ namespace Sdk.Ebx
 		/// × n, so index 21 lands at 200.
 		/// </summary>
 		[Hash(1350233304)]
-		[EbxFieldMeta((ushort)49, 40u, typeof(PointerAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 40u, typeof(PointerAsset), false, 0)]
 		[FieldIndex(1)]
 		public PointerRef BallPhysicsInfoPointer
 		{
@@ -85,7 +85,7 @@ namespace Sdk.Ebx
 		/// property itself still holds a plain PointerRef, so nothing here checks what is assigned.
 		/// </summary>
 		[Hash(-1387760025)]
-		[EbxFieldMeta((ushort)49, 48u, typeof(LayoutValueAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 48u, typeof(LayoutValueAsset), false, 0)]
 		[FieldIndex(2)]
 		public PointerRef Target
 		{
@@ -100,7 +100,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1333885735)]
-		[EbxFieldMeta((ushort)49, 56u, typeof(LayoutValueAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 56u, typeof(LayoutValueAsset), false, 0)]
 		[FieldIndex(3)]
 		public PointerRef TeleportTarget
 		{
@@ -115,7 +115,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1700495558)]
-		[EbxFieldMeta((ushort)49, 64u, typeof(LayoutValueAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 64u, typeof(LayoutValueAsset), false, 0)]
 		[FieldIndex(4)]
 		public PointerRef TargetTime
 		{
@@ -130,7 +130,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1387161827)]
-		[EbxFieldMeta((ushort)49, 72u, typeof(LayoutValueAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 72u, typeof(LayoutValueAsset), false, 0)]
 		[FieldIndex(5)]
 		public PointerRef MaxHeight
 		{
@@ -145,7 +145,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1698196507)]
-		[EbxFieldMeta((ushort)49, 80u, typeof(LayoutValueAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 80u, typeof(LayoutValueAsset), false, 0)]
 		[FieldIndex(6)]
 		public PointerRef EnumLaunchType
 		{
@@ -160,7 +160,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1606237492)]
-		[EbxFieldMeta((ushort)49, 88u, typeof(LayoutValueAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 88u, typeof(LayoutValueAsset), false, 0)]
 		[FieldIndex(7)]
 		public PointerRef InitiateLaunch
 		{
@@ -175,7 +175,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(144870828)]
-		[EbxFieldMeta((ushort)49, 96u, typeof(LayoutValueAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 96u, typeof(LayoutValueAsset), false, 0)]
 		[FieldIndex(8)]
 		public PointerRef XZSpin
 		{
@@ -190,7 +190,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1892582953)]
-		[EbxFieldMeta((ushort)49, 104u, typeof(LayoutValueAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 104u, typeof(LayoutValueAsset), false, 0)]
 		[FieldIndex(9)]
 		public PointerRef TeleportRequest
 		{
@@ -205,7 +205,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(848655715)]
-		[EbxFieldMeta((ushort)49, 112u, typeof(LayoutValueAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 112u, typeof(LayoutValueAsset), false, 0)]
 		[FieldIndex(10)]
 		public PointerRef SwitchingRequest
 		{
@@ -220,7 +220,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-136804708)]
-		[EbxFieldMeta((ushort)49, 120u, typeof(LayoutValueAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 120u, typeof(LayoutValueAsset), false, 0)]
 		[FieldIndex(11)]
 		public PointerRef InvisibleRequest
 		{
@@ -235,7 +235,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1977398956)]
-		[EbxFieldMeta((ushort)49, 128u, typeof(LayoutValueAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 128u, typeof(LayoutValueAsset), false, 0)]
 		[FieldIndex(12)]
 		public PointerRef BallID
 		{
@@ -250,7 +250,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1408914506)]
-		[EbxFieldMeta((ushort)49, 136u, typeof(LayoutValueAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 136u, typeof(LayoutValueAsset), false, 0)]
 		[FieldIndex(13)]
 		public PointerRef AttachedToProp
 		{
@@ -265,7 +265,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-448430533)]
-		[EbxFieldMeta((ushort)49, 144u, typeof(LayoutValueAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 144u, typeof(LayoutValueAsset), false, 0)]
 		[FieldIndex(14)]
 		public PointerRef LastTouchActorId
 		{
@@ -280,7 +280,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(763771839)]
-		[EbxFieldMeta((ushort)49, 152u, typeof(LayoutValueAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 152u, typeof(LayoutValueAsset), false, 0)]
 		[FieldIndex(15)]
 		public PointerRef LastTouchSLCType
 		{
@@ -295,7 +295,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-908008440)]
-		[EbxFieldMeta((ushort)49, 160u, typeof(LayoutValueAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 160u, typeof(LayoutValueAsset), false, 0)]
 		[FieldIndex(16)]
 		public PointerRef ChoreoBallCurrentPos
 		{
@@ -310,7 +310,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-705516314)]
-		[EbxFieldMeta((ushort)49, 168u, typeof(LayoutValueAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 168u, typeof(LayoutValueAsset), false, 0)]
 		[FieldIndex(17)]
 		public PointerRef BallComePickup
 		{
@@ -329,7 +329,7 @@ namespace Sdk.Ebx
 		/// LayoutValueAsset links around it.
 		/// </summary>
 		[Hash(-2031170828)]
-		[EbxFieldMeta((ushort)49, 176u, typeof(PointerAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 176u, typeof(PointerAsset), false, 0)]
 		[FieldIndex(18)]
 		public PointerRef DeadBallPhysicsInfoPointer
 		{
@@ -344,7 +344,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1361941992)]
-		[EbxFieldMeta((ushort)49, 184u, typeof(LayoutValueAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 184u, typeof(LayoutValueAsset), false, 0)]
 		[FieldIndex(19)]
 		public PointerRef BallboyNeedsOffset
 		{
@@ -359,7 +359,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1443300204)]
-		[EbxFieldMeta((ushort)49, 192u, typeof(LayoutValueAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 192u, typeof(LayoutValueAsset), false, 0)]
 		[FieldIndex(20)]
 		public PointerRef BallBoyOffset
 		{
@@ -379,7 +379,7 @@ namespace Sdk.Ebx
 		/// hash alone does not identify which class a field belongs to.
 		/// </summary>
 		[Hash(-165325328)]
-		[EbxFieldMeta((ushort)49, 200u, typeof(ChoreoBallAssetsInterfaceGameStatesAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 200u, typeof(ChoreoBallAssetsInterfaceGameStatesAsset), false, 0)]
 		[FieldIndex(21)]
 		public PointerRef DIGameStatesAsset
 		{
@@ -397,7 +397,7 @@ namespace Sdk.Ebx
 	/// A table type with no fields of its own; it exists so DIGameStatesAsset in
 	/// ChoreoBallAssetsInterface can name a distinct target type.
 	/// </summary>
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)24, "AnimationTORMETRODataCodeGen")]
+	[EbxClassMeta(48, 8, 24, "AnimationTORMETRODataCodeGen")]
 	[Guid("61a8ba19-be60-cbd5-bab6-284472f37098")]
 	[TypeInfoGuid("cbd5be60-b6ba-4428-72f3-70984c6e085d")]
 	[Hash(-780194727)]

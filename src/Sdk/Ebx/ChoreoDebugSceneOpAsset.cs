@@ -7,7 +7,7 @@ namespace Sdk.Ebx
 	/// Field indexes here start at 2 and offsets at 48, following whatever the SceneOpAsset base
 	/// occupies; renumbering from 1 or 40 would collide with it.
 	/// </summary>
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)40, "AnimationTORMETRO")]
+	[EbxClassMeta(48, 8, 40, "AnimationTORMETRO")]
 	[Guid("38568b6c-2e0e-e42d-d62a-8d01817143da")]
 	[TypeInfoGuid("e42d2e0e-2ad6-018d-8171-43da1ae8c05e")]
 	[Hash(-1727401311)]
@@ -24,7 +24,7 @@ namespace Sdk.Ebx
 		/// 3 and 4.
 		/// </summary>
 		[Hash(-1287130063)]
-		[EbxFieldMeta((ushort)49, 48u, typeof(ValueAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 48u, typeof(ValueAsset), false, 0)]
 		[FieldIndex(2)]
 		public PointerRef WaypointID
 		{
@@ -39,7 +39,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1161206983)]
-		[EbxFieldMeta((ushort)49, 56u, typeof(ValueAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 56u, typeof(ValueAsset), false, 0)]
 		[FieldIndex(3)]
 		public PointerRef NextWaypointID
 		{
@@ -54,7 +54,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1961379919)]
-		[EbxFieldMeta((ushort)49, 64u, typeof(ValueAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 64u, typeof(ValueAsset), false, 0)]
 		[FieldIndex(4)]
 		public PointerRef ChoreoType
 		{

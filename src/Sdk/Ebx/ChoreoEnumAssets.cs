@@ -7,7 +7,7 @@ namespace Sdk.Ebx
 	/// Forty-two PointerRef fields at offsets 40 to 368 in steps of 8; the metadata records the
 	/// same 8-byte slot per field, so any added field shifts every later offset and index.
 	/// </summary>
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)184, "AnimationTORMETRODataCodeGen")]
+	[EbxClassMeta(48, 8, 184, "AnimationTORMETRODataCodeGen")]
 	[Guid("eb97d1d3-1a33-d7d2-b7df-a53e9a5d1223")]
 	[TypeInfoGuid("d7d21a33-dfb7-3ea5-9a5d-12231e3c17c5")]
 	[Hash(1229366806)]
@@ -105,7 +105,7 @@ namespace Sdk.Ebx
 		/// Offset follows index as 32 + 8 × n: index 1 is at 40, index 23 at 216, index 42 at 368.
 		/// </summary>
 		[Hash(-1092791574)]
-		[EbxFieldMeta((ushort)49, 40u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 40u, typeof(AntAsset), false, 0)]
 		[FieldIndex(1)]
 		public PointerRef EventType
 		{
@@ -120,7 +120,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1393206457)]
-		[EbxFieldMeta((ushort)49, 48u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 48u, typeof(AntAsset), false, 0)]
 		[FieldIndex(2)]
 		public PointerRef Role
 		{
@@ -135,7 +135,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1367781801)]
-		[EbxFieldMeta((ushort)49, 56u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 56u, typeof(AntAsset), false, 0)]
 		[FieldIndex(3)]
 		public PointerRef BallBoyThrowType
 		{
@@ -150,7 +150,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-390528697)]
-		[EbxFieldMeta((ushort)49, 64u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 64u, typeof(AntAsset), false, 0)]
 		[FieldIndex(4)]
 		public PointerRef SetPieceType
 		{
@@ -165,7 +165,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(2087335717)]
-		[EbxFieldMeta((ushort)49, 72u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 72u, typeof(AntAsset), false, 0)]
 		[FieldIndex(5)]
 		public PointerRef WeatherType
 		{
@@ -180,7 +180,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1933889503)]
-		[EbxFieldMeta((ushort)49, 80u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 80u, typeof(AntAsset), false, 0)]
 		[FieldIndex(6)]
 		public PointerRef SLCType
 		{
@@ -195,7 +195,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-481146087)]
-		[EbxFieldMeta((ushort)49, 88u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 88u, typeof(AntAsset), false, 0)]
 		[FieldIndex(7)]
 		public PointerRef ActorType
 		{
@@ -210,7 +210,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(834311035)]
-		[EbxFieldMeta((ushort)49, 96u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 96u, typeof(AntAsset), false, 0)]
 		[FieldIndex(8)]
 		public PointerRef SeasonalImportance
 		{
@@ -225,7 +225,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1968662603)]
-		[EbxFieldMeta((ushort)49, 104u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 104u, typeof(AntAsset), false, 0)]
 		[FieldIndex(9)]
 		public PointerRef Emotion
 		{
@@ -240,7 +240,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(381922681)]
-		[EbxFieldMeta((ushort)49, 112u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 112u, typeof(AntAsset), false, 0)]
 		[FieldIndex(10)]
 		public PointerRef AnimatableType
 		{
@@ -255,7 +255,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-612815968)]
-		[EbxFieldMeta((ushort)49, 120u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 120u, typeof(AntAsset), false, 0)]
 		[FieldIndex(11)]
 		public PointerRef SubstitutionType
 		{
@@ -270,7 +270,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-776463882)]
-		[EbxFieldMeta((ushort)49, 128u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 128u, typeof(AntAsset), false, 0)]
 		[FieldIndex(12)]
 		public PointerRef SubReactionType
 		{
@@ -285,7 +285,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1614277899)]
-		[EbxFieldMeta((ushort)49, 136u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 136u, typeof(AntAsset), false, 0)]
 		[FieldIndex(13)]
 		public PointerRef PlayerHoldingBall
 		{
@@ -300,7 +300,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1613080911)]
-		[EbxFieldMeta((ushort)49, 144u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 144u, typeof(AntAsset), false, 0)]
 		[FieldIndex(14)]
 		public PointerRef SyncPointStateflowType
 		{
@@ -315,7 +315,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(461614748)]
-		[EbxFieldMeta((ushort)49, 152u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 152u, typeof(AntAsset), false, 0)]
 		[FieldIndex(15)]
 		public PointerRef SyncPointEventType
 		{
@@ -330,7 +330,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-788027622)]
-		[EbxFieldMeta((ushort)49, 160u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 160u, typeof(AntAsset), false, 0)]
 		[FieldIndex(16)]
 		public PointerRef ChoreoGestureType
 		{
@@ -345,7 +345,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-582821843)]
-		[EbxFieldMeta((ushort)49, 168u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 168u, typeof(AntAsset), false, 0)]
 		[FieldIndex(17)]
 		public PointerRef FieldPositionType
 		{
@@ -360,7 +360,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-605100560)]
-		[EbxFieldMeta((ushort)49, 176u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 176u, typeof(AntAsset), false, 0)]
 		[FieldIndex(18)]
 		public PointerRef PlayerRelationshipType
 		{
@@ -375,7 +375,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1162427694)]
-		[EbxFieldMeta((ushort)49, 184u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 184u, typeof(AntAsset), false, 0)]
 		[FieldIndex(19)]
 		public PointerRef AnimatablePropType
 		{
@@ -390,7 +390,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1127516001)]
-		[EbxFieldMeta((ushort)49, 192u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 192u, typeof(AntAsset), false, 0)]
 		[FieldIndex(20)]
 		public PointerRef MatchResultType
 		{
@@ -405,7 +405,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-485252305)]
-		[EbxFieldMeta((ushort)49, 200u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 200u, typeof(AntAsset), false, 0)]
 		[FieldIndex(21)]
 		public PointerRef CruiseSpeedType
 		{
@@ -420,7 +420,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1364660930)]
-		[EbxFieldMeta((ushort)49, 208u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 208u, typeof(AntAsset), false, 0)]
 		[FieldIndex(22)]
 		public PointerRef ChoreoLocoStyle
 		{
@@ -439,7 +439,7 @@ namespace Sdk.Ebx
 		/// AntEnumerationAsset or the game-states table.
 		/// </summary>
 		[Hash(-646828001)]
-		[EbxFieldMeta((ushort)49, 216u, typeof(LayoutValueAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 216u, typeof(LayoutValueAsset), false, 0)]
 		[FieldIndex(23)]
 		public PointerRef ChoreoWarmUpStaet
 		{
@@ -454,7 +454,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1650285248)]
-		[EbxFieldMeta((ushort)49, 224u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 224u, typeof(AntAsset), false, 0)]
 		[FieldIndex(24)]
 		public PointerRef ChoreoIntroTrackSelect
 		{
@@ -469,7 +469,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1691928061)]
-		[EbxFieldMeta((ushort)49, 232u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 232u, typeof(AntAsset), false, 0)]
 		[FieldIndex(25)]
 		public PointerRef LowUrgencyLocoSpeed
 		{
@@ -484,7 +484,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-152538175)]
-		[EbxFieldMeta((ushort)49, 240u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 240u, typeof(AntAsset), false, 0)]
 		[FieldIndex(26)]
 		public PointerRef StadiumEntranceType
 		{
@@ -499,7 +499,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-438116240)]
-		[EbxFieldMeta((ushort)49, 248u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 248u, typeof(AntAsset), false, 0)]
 		[FieldIndex(27)]
 		public PointerRef ContentiousFoulSeqType
 		{
@@ -514,7 +514,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1698067837)]
-		[EbxFieldMeta((ushort)49, 256u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 256u, typeof(AntAsset), false, 0)]
 		[FieldIndex(28)]
 		public PointerRef ContentiousFoulType
 		{
@@ -529,7 +529,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(2116780703)]
-		[EbxFieldMeta((ushort)49, 264u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 264u, typeof(AntAsset), false, 0)]
 		[FieldIndex(29)]
 		public PointerRef ChoreoInjuryType
 		{
@@ -544,7 +544,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(2066680147)]
-		[EbxFieldMeta((ushort)49, 272u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 272u, typeof(AntAsset), false, 0)]
 		[FieldIndex(30)]
 		public PointerRef WalkToTunnelType
 		{
@@ -559,7 +559,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(340650893)]
-		[EbxFieldMeta((ushort)49, 280u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 280u, typeof(AntAsset), false, 0)]
 		[FieldIndex(31)]
 		public PointerRef WalkToTunnelSeqType
 		{
@@ -574,7 +574,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-213399708)]
-		[EbxFieldMeta((ushort)49, 288u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 288u, typeof(AntAsset), false, 0)]
 		[FieldIndex(32)]
 		public PointerRef SubsInteractionSeqType
 		{
@@ -589,7 +589,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-903147685)]
-		[EbxFieldMeta((ushort)49, 296u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 296u, typeof(AntAsset), false, 0)]
 		[FieldIndex(33)]
 		public PointerRef FKSetupSeqType
 		{
@@ -604,7 +604,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(489764652)]
-		[EbxFieldMeta((ushort)49, 304u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 304u, typeof(AntAsset), false, 0)]
 		[FieldIndex(34)]
 		public PointerRef FKSetupKickerType
 		{
@@ -619,7 +619,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(343024188)]
-		[EbxFieldMeta((ushort)49, 312u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 312u, typeof(AntAsset), false, 0)]
 		[FieldIndex(35)]
 		public PointerRef FKSetupNetPosition
 		{
@@ -634,7 +634,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(701776748)]
-		[EbxFieldMeta((ushort)49, 320u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 320u, typeof(AntAsset), false, 0)]
 		[FieldIndex(36)]
 		public PointerRef PlayerDBID
 		{
@@ -649,7 +649,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(758368875)]
-		[EbxFieldMeta((ushort)49, 328u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 328u, typeof(AntAsset), false, 0)]
 		[FieldIndex(37)]
 		public PointerRef StoryModeOOPInstructionType
 		{
@@ -664,7 +664,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1866850484)]
-		[EbxFieldMeta((ushort)49, 336u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 336u, typeof(AntAsset), false, 0)]
 		[FieldIndex(38)]
 		public PointerRef StoryModeInGameEventType
 		{
@@ -679,7 +679,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1641772140)]
-		[EbxFieldMeta((ushort)49, 344u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 344u, typeof(AntAsset), false, 0)]
 		[FieldIndex(39)]
 		public PointerRef ManagerEOGSeqType
 		{
@@ -698,7 +698,7 @@ namespace Sdk.Ebx
 		/// the AntAsset used by the earlier fields.
 		/// </summary>
 		[Hash(2084258470)]
-		[EbxFieldMeta((ushort)49, 352u, typeof(AntEnumerationAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 352u, typeof(AntEnumerationAsset), false, 0)]
 		[FieldIndex(40)]
 		public PointerRef DCamID
 		{
@@ -713,7 +713,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-133002667)]
-		[EbxFieldMeta((ushort)49, 360u, typeof(AntEnumerationAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 360u, typeof(AntEnumerationAsset), false, 0)]
 		[FieldIndex(41)]
 		public PointerRef ChoreoPlayerTempramentType
 		{
@@ -732,7 +732,7 @@ namespace Sdk.Ebx
 		/// ChoreoEnumAssetsInterfaceGameStatesAsset and sits at offset 368.
 		/// </summary>
 		[Hash(-165325328)]
-		[EbxFieldMeta((ushort)49, 368u, typeof(ChoreoEnumAssetsInterfaceGameStatesAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 368u, typeof(ChoreoEnumAssetsInterfaceGameStatesAsset), false, 0)]
 		[FieldIndex(42)]
 		public PointerRef DIGameStatesAsset
 		{
@@ -750,7 +750,7 @@ namespace Sdk.Ebx
 	/// A field-less table type kept separate from the ball interface's one so each interface's
 	/// DIGameStatesAsset names its own target type.
 	/// </summary>
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)24, "AnimationTORMETRODataCodeGen")]
+	[EbxClassMeta(48, 8, 24, "AnimationTORMETRODataCodeGen")]
 	[Guid("e3362986-1d31-070c-1cd8-fb0f97cebbd6")]
 	[TypeInfoGuid("070c1d31-d81c-0ffb-97ce-bbd6a0eaa086")]
 	[Hash(1378671809)]

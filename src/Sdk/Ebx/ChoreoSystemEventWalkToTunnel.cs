@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
 	/// Fields follow in offset order, while FieldIndex gives a separate order, so moving a property
 	/// does not change its serialized position.
 	/// </summary>
-	[EbxClassMeta((ushort)48, (byte)16, (ushort)64, "TormetroGameplayToolsShared")]
+	[EbxClassMeta(48, 16, 64, "TormetroGameplayToolsShared")]
 	[Guid("0ce65a5b-bedf-0146-f144-125032c56788")]
 	[TypeInfoGuid("0146bedf-44f1-5012-32c5-6788aa75229b")]
 	[Hash(unchecked((int)0x85352FAD))]
@@ -26,8 +26,8 @@ namespace Sdk.Ebx {
 		/// this class.
 		/// </summary>
 		[Hash(unchecked((int)0xEB94BEA2))]
-		[EbxFieldMeta((ushort)32, 32u)]
-		[FieldIndex((ushort)7)]
+		[EbxFieldMeta(32, 32u)]
+		[FieldIndex(7)]
 		public Vec3 TunnelWaypoint {
 			get => _TunnelWaypoint;
 			set => _TunnelWaypoint = value;
@@ -38,48 +38,48 @@ namespace Sdk.Ebx {
 		/// shifting the others to avoid overlap.
 		/// </summary>
 		[Hash(unchecked((int)0x9696C00D))]
-		[EbxFieldMeta((ushort)16627, 48u)]
-		[FieldIndex((ushort)1)]
+		[EbxFieldMeta(16627, 48u)]
+		[FieldIndex(1)]
 		public int ChoreoActorId {
 			get => _ChoreoActorId;
 			set => _ChoreoActorId = value;
 		}
 
-		[Hash((int)0x2F8F5723)]
-		[EbxFieldMeta((ushort)16627, 52u)]
-		[FieldIndex((ushort)6)]
+		[Hash(0x2F8F5723)]
+		[EbxFieldMeta(16627, 52u)]
+		[FieldIndex(6)]
 		public int PAPActorId {
 			get => _PAPActorId;
 			set => _PAPActorId = value;
 		}
 
-		[Hash((int)0x18E620AE)]
-		[EbxFieldMeta((ushort)16627, 56u)]
-		[FieldIndex((ushort)4)]
+		[Hash(0x18E620AE)]
+		[EbxFieldMeta(16627, 56u)]
+		[FieldIndex(4)]
 		public int ManagerEOGReactionSeqType {
 			get => _ManagerEOGReactionSeqType;
 			set => _ManagerEOGReactionSeqType = value;
 		}
 
-		[Hash((int)0x336E3ABC)]
-		[EbxFieldMeta((ushort)16627, 60u)]
-		[FieldIndex((ushort)2)]
+		[Hash(0x336E3ABC)]
+		[EbxFieldMeta(16627, 60u)]
+		[FieldIndex(2)]
 		public int ChoreoOtherActorId {
 			get => _ChoreoOtherActorId;
 			set => _ChoreoOtherActorId = value;
 		}
 
 		[Hash(unchecked((int)0xC67517D3))]
-		[EbxFieldMeta((ushort)16627, 64u)]
-		[FieldIndex((ushort)3)]
+		[EbxFieldMeta(16627, 64u)]
+		[FieldIndex(3)]
 		public int ChoreoWalkToTunnelSeqType {
 			get => _ChoreoWalkToTunnelSeqType;
 			set => _ChoreoWalkToTunnelSeqType = value;
 		}
 
-		[Hash((int)0x2A81C128)]
-		[EbxFieldMeta((ushort)16627, 68u)]
-		[FieldIndex((ushort)5)]
+		[Hash(0x2A81C128)]
+		[EbxFieldMeta(16627, 68u)]
+		[FieldIndex(5)]
 		public int HighestRatedUserPlayerId {
 			get => _HighestRatedUserPlayerId;
 			set => _HighestRatedUserPlayerId = value;

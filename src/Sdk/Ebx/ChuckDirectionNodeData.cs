@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
     /// <ebx name="FootballShared/ChuckDirectionNodeData" guid="000eaa3e-1c5e-08c4-1f5b-3d9214283fd9" type="Class">
     /// <description>Node data class for Chuck direction read/write.</description>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+    [EbxClassMetaAttribute(49, 8, 56, "FootballShared")]
     [GuidAttribute("1b27b448-aa3e-000e-5e1c-c4081f5b3d92")]
     [TypeInfoGuidAttribute("000eaa3e-1c5e-08c4-1f5b-3d9214283fd9")]
     [HashAttribute(1038935649)]
@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         /// together.
         /// </summary>
         [HashAttribute(-504691492)]
-        [EbxFieldMetaAttribute((ushort)24709, 84, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 84, null, false, 0)]
         [FieldIndexAttribute(11)]
         public global::Sdk.Ebx.BtChuckDirection InputValue {
             get {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
         /// Offset 80 comes before InputValue at 84 even though it is declared second.
         /// </summary>
         [HashAttribute(2065448924)]
-        [EbxFieldMetaAttribute((ushort)24709, 80, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 80, null, false, 0)]
         [FieldIndexAttribute(10)]
         public global::Sdk.Ebx.BtReadWrite ReadWrite {
             get {

@@ -4,10 +4,10 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Unlike the asset classes, this has no base class and defines value equality itself.
 	/// </summary>
-	[EbxClassMeta((ushort)16416, (byte)4, (ushort)24, "ChunkFileShared")]
+	[EbxClassMeta(16416, 4, 24, "ChunkFileShared")]
 	[Guid("4b59fdee-e22c-998b-6f18-3b834e395637")]
 	[TypeInfoGuid("998be22c-186f-833b-4e39-5637f1b902b9")]
-	[Hash((int)0x1C20891A)]
+	[Hash(0x1C20891A)]
 	public class ChunkFileManifestDetails {
 		/// <summary>
 		/// The Guid fills offsets 0 to 15, so the two sizes follow at 16 and 20.
@@ -17,8 +17,8 @@ namespace Sdk.Ebx {
 		protected uint _DataSize;
 
 		[Hash(unchecked((int)0xEFA07934))]
-		[EbxFieldMeta((ushort)16723, 0u)]
-		[FieldIndex((ushort)0)]
+		[EbxFieldMeta(16723, 0u)]
+		[FieldIndex(0)]
 		public Guid ChunkId {
 			get => _ChunkId;
 			set => _ChunkId = value;
@@ -27,17 +27,17 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// FixupSize comes first in layout but is FieldIndex 2, after DataSize.
 		/// </summary>
-		[Hash((int)0x5AB23C1B)]
-		[EbxFieldMeta((ushort)16643, 16u)]
-		[FieldIndex((ushort)2)]
+		[Hash(0x5AB23C1B)]
+		[EbxFieldMeta(16643, 16u)]
+		[FieldIndex(2)]
 		public uint FixupSize {
 			get => _FixupSize;
 			set => _FixupSize = value;
 		}
 
-		[Hash((int)0x537988D2)]
-		[EbxFieldMeta((ushort)16643, 20u)]
-		[FieldIndex((ushort)1)]
+		[Hash(0x537988D2)]
+		[EbxFieldMeta(16643, 20u)]
+		[FieldIndex(1)]
 		public uint DataSize {
 			get => _DataSize;
 			set => _DataSize = value;

@@ -4,10 +4,10 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// DebugRoleString at 32 is followed by 4-byte slots from 40 up to the bool at 80.
 	/// </summary>
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)64, "TORMETROGameModesShared")]
+	[EbxClassMeta(48, 8, 64, "TORMETROGameModesShared")]
 	[Guid("94bcd056-61e6-46f9-c9c0-d3af5f6a5ae6")]
 	[TypeInfoGuid("46f961e6-c0c9-afd3-5f6a-5ae6754ab6a0")]
-	[Hash((int)0x3800FEE7)]
+	[Hash(0x3800FEE7)]
 	public class CinematicCharacterResolveEntityData : EntityData {
 		/// <summary>
 		/// FieldIndex 12 is the highest here, even though this field has the lowest offset.
@@ -29,8 +29,8 @@ namespace Sdk.Ebx {
 		protected bool _IsGoalKeeper;
 
 		[Hash(unchecked((int)0xDC7014F9))]
-		[EbxFieldMeta((ushort)115, 32u)]
-		[FieldIndex((ushort)12)]
+		[EbxFieldMeta(115, 32u)]
+		[FieldIndex(12)]
 		public CString DebugRoleString {
 			get => _DebugRoleString;
 			set => _DebugRoleString = value;
@@ -39,81 +39,81 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// PlayerId holds FieldIndex 1. The others are numbered independently of their offsets.
 		/// </summary>
-		[Hash((int)0x6225B6FC)]
-		[EbxFieldMeta((ushort)16627, 40u)]
-		[FieldIndex((ushort)1)]
+		[Hash(0x6225B6FC)]
+		[EbxFieldMeta(16627, 40u)]
+		[FieldIndex(1)]
 		public int PlayerId {
 			get => _PlayerId;
 			set => _PlayerId = value;
 		}
 
-		[Hash((int)0x632DB8CC)]
-		[EbxFieldMeta((ushort)16627, 44u)]
-		[FieldIndex((ushort)7)]
+		[Hash(0x632DB8CC)]
+		[EbxFieldMeta(16627, 44u)]
+		[FieldIndex(7)]
 		public int KitID {
 			get => _KitID;
 			set => _KitID = value;
 		}
 
 		[Hash(unchecked((int)0xB6E35A74))]
-		[EbxFieldMeta((ushort)16627, 48u)]
-		[FieldIndex((ushort)6)]
+		[EbxFieldMeta(16627, 48u)]
+		[FieldIndex(6)]
 		public int OutfitID {
 			get => _OutfitID;
 			set => _OutfitID = value;
 		}
 
-		[Hash((int)0x68B761C2)]
-		[EbxFieldMeta((ushort)16627, 52u)]
-		[FieldIndex((ushort)4)]
+		[Hash(0x68B761C2)]
+		[EbxFieldMeta(16627, 52u)]
+		[FieldIndex(4)]
 		public int DynamicPlayerIndex {
 			get => _DynamicPlayerIndex;
 			set => _DynamicPlayerIndex = value;
 		}
 
-		[Hash((int)0x073DADA0)]
-		[EbxFieldMeta((ushort)16517, 56u)]
-		[FieldIndex((ushort)2)]
+		[Hash(0x073DADA0)]
+		[EbxFieldMeta(16517, 56u)]
+		[FieldIndex(2)]
 		public CinematicCharacterType CinematicCharacterTypeToSpawn {
 			get => _CinematicCharacterTypeToSpawn;
 			set => _CinematicCharacterTypeToSpawn = value;
 		}
 
-		[Hash((int)0x1DC8941C)]
-		[EbxFieldMeta((ushort)16627, 60u)]
-		[FieldIndex((ushort)10)]
+		[Hash(0x1DC8941C)]
+		[EbxFieldMeta(16627, 60u)]
+		[FieldIndex(10)]
 		public int KitRightBadgeId {
 			get => _KitRightBadgeId;
 			set => _KitRightBadgeId = value;
 		}
 
 		[Hash(unchecked((int)0xF5CE0089))]
-		[EbxFieldMeta((ushort)16627, 64u)]
-		[FieldIndex((ushort)9)]
+		[EbxFieldMeta(16627, 64u)]
+		[FieldIndex(9)]
 		public int KitLeftBadgeId {
 			get => _KitLeftBadgeId;
 			set => _KitLeftBadgeId = value;
 		}
 
 		[Hash(unchecked((int)0xC74503AD))]
-		[EbxFieldMeta((ushort)16517, 68u)]
-		[FieldIndex((ushort)3)]
+		[EbxFieldMeta(16517, 68u)]
+		[FieldIndex(3)]
 		public CinematicCharacterOutfitType CinematicCharacterOutfitType {
 			get => _CinematicCharacterOutfitType;
 			set => _CinematicCharacterOutfitType = value;
 		}
 
 		[Hash(unchecked((int)0xE88386DD))]
-		[EbxFieldMeta((ushort)16627, 72u)]
-		[FieldIndex((ushort)5)]
+		[EbxFieldMeta(16627, 72u)]
+		[FieldIndex(5)]
 		public int HeadVariationId {
 			get => _HeadVariationId;
 			set => _HeadVariationId = value;
 		}
 
-		[Hash((int)0x159AE4D0)]
-		[EbxFieldMeta((ushort)16627, 76u)]
-		[FieldIndex((ushort)8)]
+		[Hash(0x159AE4D0)]
+		[EbxFieldMeta(16627, 76u)]
+		[FieldIndex(8)]
 		public int KitType {
 			get => _KitType;
 			set => _KitType = value;
@@ -122,9 +122,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// The only bool, placed last at offset 80.
 		/// </summary>
-		[Hash((int)0x1AEE6F47)]
-		[EbxFieldMeta((ushort)16547, 80u)]
-		[FieldIndex((ushort)11)]
+		[Hash(0x1AEE6F47)]
+		[EbxFieldMeta(16547, 80u)]
+		[FieldIndex(11)]
 		public bool IsGoalKeeper {
 			get => _IsGoalKeeper;
 			set => _IsGoalKeeper = value;

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Base for messages that carry a cinematic name, stored at offset 32.
 	/// </summary>
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)24, "TORMETROGameModesShared")]
+	[EbxClassMeta(48, 8, 24, "TORMETROGameModesShared")]
 	[Guid("1efd1a58-0db6-9baa-970b-be20d4637ef7")]
 	[TypeInfoGuid("9baa0db6-0b97-20be-d463-7ef7608124b7")]
 	[Hash(unchecked((int)0xD4792784))]
@@ -12,8 +12,8 @@ namespace Sdk.Ebx {
 		protected CString _CinematicName;
 
 		[Hash(unchecked((int)0x877E4595))]
-		[EbxFieldMeta((ushort)115, 32u)]
-		[FieldIndex((ushort)1)]
+		[EbxFieldMeta(115, 32u)]
+		[FieldIndex(1)]
 		public CString CinematicName {
 			get => _CinematicName;
 			set => _CinematicName = value;

@@ -5,16 +5,16 @@ namespace Sdk.Ebx {
 	/// Same layout and field hash as CinematicDynamicSetOutEntityData. Only the class identity
 	/// tells them apart.
 	/// </summary>
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)24, "TORMETROCinematicsShared")]
+	[EbxClassMeta(48, 8, 24, "TORMETROCinematicsShared")]
 	[Guid("e5a668bb-f32e-118d-4e47-7eb60534c933")]
 	[TypeInfoGuid("118df32e-474e-b67e-0534-c933bdc21715")]
-	[Hash((int)0x2842FA9D)]
+	[Hash(0x2842FA9D)]
 	public class CinematicDynamicSetInEntityData : EntityData {
 		protected CinematicDynamicSets _DynamicSet;
 
-		[Hash((int)0x351B9E96)]
-		[EbxFieldMeta((ushort)16517, 32u)]
-		[FieldIndex((ushort)1)]
+		[Hash(0x351B9E96)]
+		[EbxFieldMeta(16517, 32u)]
+		[FieldIndex(1)]
 		public CinematicDynamicSets DynamicSet {
 			get => _DynamicSet;
 			set => _DynamicSet = value;

@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 	{
 		// [OFFSET: 32] [FieldIndex: 8]
 		[HashAttribute(186401230)]
-		[EbxFieldMetaAttribute((ushort)68, 32, typeof(global::Sdk.Ebx.DetachedSubWorldData), true, 48)]
+		[EbxFieldMetaAttribute(68, 32, typeof(global::Sdk.Ebx.DetachedSubWorldData), true, 48)]
 		[FieldIndexAttribute(8)]
 		public List<PointerRef> SequencePeristentList
 		{
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 40] [FieldIndex: 7]
 		[HashAttribute(176295765)]
-		[EbxFieldMetaAttribute((ushort)68, 40, typeof(global::Sdk.Ebx.CinematicStreamItem), true, 32)]
+		[EbxFieldMetaAttribute(68, 40, typeof(global::Sdk.Ebx.CinematicStreamItem), true, 32)]
 		[FieldIndexAttribute(7)]
 		public List<global::Sdk.Ebx.CinematicStreamItem> SequenceStreamItemList
 		{
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 48] [FieldIndex: 9]
 		[HashAttribute(1091197948)]
-		[EbxFieldMetaAttribute((ushort)68, 48, typeof(global::Sdk.Ebx.SubWorldReferenceObjectData), true, 48)]
+		[EbxFieldMetaAttribute(68, 48, typeof(global::Sdk.Ebx.SubWorldReferenceObjectData), true, 48)]
 		[FieldIndexAttribute(9)]
 		public List<PointerRef> PersistentSubLevelRefs
 		{
@@ -76,7 +76,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 56] [FieldIndex: 4]
 		[HashAttribute(-614476044)]
-		[EbxFieldMetaAttribute((ushort)16643, 56, null, false, 0)]
+		[EbxFieldMetaAttribute(16643, 56, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public UInt32 SequenceTimelinePlaybackCount
 		{
@@ -96,7 +96,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 60] [FieldIndex: 5]
 		[HashAttribute(-684925905)]
-		[EbxFieldMetaAttribute((ushort)16643, 60, null, false, 0)]
+		[EbxFieldMetaAttribute(16643, 60, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public UInt32 StreamAheadCount
 		{
@@ -112,7 +112,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 64] [FieldIndex: 3]
 		[HashAttribute(-197757273)]
-		[EbxFieldMetaAttribute((ushort)16643, 64, null, false, 0)]
+		[EbxFieldMetaAttribute(16643, 64, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public UInt32 SequenceTimelinePlaybackIndex
 		{
@@ -128,7 +128,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 68] [FieldIndex: 6]
 		[HashAttribute(-1566111378)]
-		[EbxFieldMetaAttribute((ushort)16611, 68, null, false, 0)]
+		[EbxFieldMetaAttribute(16611, 68, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public UInt16 ObjectLayers
 		{
@@ -147,7 +147,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 70] [FieldIndex: 1]
 		[HashAttribute(-1377775483)]
-		[EbxFieldMetaAttribute((ushort)16547, 70, null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 70, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public bool Enabled
 		{
@@ -163,7 +163,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 71] [FieldIndex: 2]
 		[HashAttribute(-1066315608)]
-		[EbxFieldMetaAttribute((ushort)16547, 71, null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 71, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public bool DebugDraw
 		{

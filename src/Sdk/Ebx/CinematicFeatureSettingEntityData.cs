@@ -13,7 +13,7 @@ namespace Sdk.Ebx
 	{
 		// [OFFSET: 32] [FieldIndex: 1]
 		[HashAttribute(-68647441)]
-		[EbxFieldMetaAttribute((ushort)16547, 32, null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 32, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public bool IsCutAwayCinematicEnabled
 		{

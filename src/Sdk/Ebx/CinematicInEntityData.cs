@@ -15,7 +15,7 @@ namespace Sdk.Ebx
 	{
 		// [OFFSET: 48] [FieldIndex: 3]
 		[HashAttribute(1836170883)]
-		[EbxFieldMetaAttribute((ushort)115, 48, null, false, 0)]
+		[EbxFieldMetaAttribute(115, 48, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public CString InstanceName
 		{
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 56] [FieldIndex: 6]
 		[HashAttribute(1244563341)]
-		[EbxFieldMetaAttribute((ushort)16691, 56, null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 56, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public Single SkipRequestTimerOverride
 		{
@@ -54,7 +54,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 60] [FieldIndex: 4]
 		[HashAttribute(330728944)]
-		[EbxFieldMetaAttribute((ushort)16547, 60, null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 60, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public bool InstantFadeIfCinematicNotLoaded
 		{
@@ -70,7 +70,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 61] [FieldIndex: 5]
 		[HashAttribute(-79480959)]
-		[EbxFieldMetaAttribute((ushort)16547, 61, null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 61, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public bool IsDeferredRenderModeOverride
 		{

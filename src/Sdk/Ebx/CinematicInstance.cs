@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 	{
 		// [OFFSET: 32] [FieldIndex: 31]
 		[HashAttribute(343583646)]
-		[EbxFieldMetaAttribute((ushort)68, 32, typeof(global::Sdk.Ebx.DofVisualQuality), true, 24704)]
+		[EbxFieldMetaAttribute(68, 32, typeof(global::Sdk.Ebx.DofVisualQuality), true, 24704)]
 		[FieldIndexAttribute(31)]
 		public List<global::Sdk.Ebx.DofVisualQuality> DofQualityRuntime
 		{
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 40] [FieldIndex: 18]
 		[HashAttribute(1736793314)]
-		[EbxFieldMetaAttribute((ushort)68, 40, null, true, 115)]
+		[EbxFieldMetaAttribute(68, 40, null, true, 115)]
 		[FieldIndexAttribute(18)]
 		public List<CString> EventNames
 		{
@@ -55,7 +55,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 48] [FieldIndex: 4]
 		[HashAttribute(-1590246803)]
-		[EbxFieldMetaAttribute((ushort)68, 48, typeof(global::Sdk.Ebx.CMSoundAsset), true, 32)]
+		[EbxFieldMetaAttribute(68, 48, typeof(global::Sdk.Ebx.CMSoundAsset), true, 32)]
 		[FieldIndexAttribute(4)]
 		public List<global::Sdk.Ebx.CMSoundAsset> SoundAssets
 		{
@@ -71,7 +71,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 56] [FieldIndex: 2]
 		[HashAttribute(1006203450)]
-		[EbxFieldMetaAttribute((ushort)49, 56, typeof(global::Sdk.Ebx.CinematicSettings), false, 0)]
+		[EbxFieldMetaAttribute(49, 56, typeof(global::Sdk.Ebx.CinematicSettings), false, 0)]
 		[FieldIndexAttribute(2)]
 		public PointerRef Settings
 		{
@@ -90,7 +90,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 64] [FieldIndex: 29]
 		[HashAttribute(172334262)]
-		[EbxFieldMetaAttribute((ushort)68, 64, typeof(global::Sdk.Ebx.DeferredRenderModeSetting), true, 16416)]
+		[EbxFieldMetaAttribute(68, 64, typeof(global::Sdk.Ebx.DeferredRenderModeSetting), true, 16416)]
 		[FieldIndexAttribute(29)]
 		public List<global::Sdk.Ebx.DeferredRenderModeSetting> OverrideDeferredRenderModeByPlatformMappings
 		{
@@ -110,7 +110,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 72] [FieldIndex: 41]
 		[HashAttribute(803618748)]
-		[EbxFieldMetaAttribute((ushort)49, 72, typeof(global::Sdk.Ebx.CinematicProductionState), false, 0)]
+		[EbxFieldMetaAttribute(49, 72, typeof(global::Sdk.Ebx.CinematicProductionState), false, 0)]
 		[FieldIndexAttribute(41)]
 		public PointerRef ProductionStateData
 		{
@@ -130,7 +130,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 80] [FieldIndex: 42]
 		[HashAttribute(154921591)]
-		[EbxFieldMetaAttribute((ushort)68, 80, typeof(global::Sdk.Ebx.TimelineDebugMobu), true, 32)]
+		[EbxFieldMetaAttribute(68, 80, typeof(global::Sdk.Ebx.TimelineDebugMobu), true, 32)]
 		[FieldIndexAttribute(42)]
 		public List<global::Sdk.Ebx.TimelineDebugMobu> TimelineDebugMobu
 		{
@@ -146,7 +146,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 88] [FieldIndex: 39]
 		[HashAttribute(-436724870)]
-		[EbxFieldMetaAttribute((ushort)115, 88, null, false, 0)]
+		[EbxFieldMetaAttribute(115, 88, null, false, 0)]
 		[FieldIndexAttribute(39)]
 		public CString SceneLoadContext
 		{
@@ -162,7 +162,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 96] [FieldIndex: 36]
 		[HashAttribute(1836170883)]
-		[EbxFieldMetaAttribute((ushort)115, 96, null, false, 0)]
+		[EbxFieldMetaAttribute(115, 96, null, false, 0)]
 		[FieldIndexAttribute(36)]
 		public CString InstanceName
 		{
@@ -181,7 +181,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 104] [FieldIndex: 7]
 		[HashAttribute(-1958900192)]
-		[EbxFieldMetaAttribute((ushort)16691, 104, null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 104, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public Single FadeTimeOnRequestStart
 		{
@@ -200,7 +200,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 108] [FieldIndex: 32]
 		[HashAttribute(982973847)]
-		[EbxFieldMetaAttribute((ushort)16643, 108, null, false, 0)]
+		[EbxFieldMetaAttribute(16643, 108, null, false, 0)]
 		[FieldIndexAttribute(32)]
 		public UInt32 TeleportRampDownFrameCount
 		{
@@ -219,7 +219,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 112] [FieldIndex: 8]
 		[HashAttribute(-2116376180)]
-		[EbxFieldMetaAttribute((ushort)16691, 112, null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 112, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public Single OnFadeOutTime
 		{
@@ -235,7 +235,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 116] [FieldIndex: 1]
 		[HashAttribute(71424311)]
-		[EbxFieldMetaAttribute((ushort)16517, 116, null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 116, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public StreamRealm StreamRealm
 		{
@@ -254,7 +254,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 120] [FieldIndex: 40]
 		[HashAttribute(25638783)]
-		[EbxFieldMetaAttribute((ushort)16517, 120, null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 120, null, false, 0)]
 		[FieldIndexAttribute(40)]
 		public ProductionStatus PerformanceProductionStatusOverride
 		{
@@ -270,7 +270,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 124] [FieldIndex: 3]
 		[HashAttribute(1386762524)]
-		[EbxFieldMetaAttribute((ushort)16517, 124, null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 124, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public CMAudioBufferOption BufferOption
 		{
@@ -286,7 +286,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 128] [FieldIndex: 35]
 		[HashAttribute(-1482101048)]
-		[EbxFieldMetaAttribute((ushort)16643, 128, null, false, 0)]
+		[EbxFieldMetaAttribute(16643, 128, null, false, 0)]
 		[FieldIndexAttribute(35)]
 		public UInt32 InstanceHash
 		{
@@ -306,7 +306,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 132] [FieldIndex: 5]
 		[HashAttribute(1765352675)]
-		[EbxFieldMetaAttribute((ushort)16691, 132, null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 132, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public Single RequestSkipHoldDownTime
 		{
@@ -322,7 +322,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 136] [FieldIndex: 6]
 		[HashAttribute(-1620773598)]
-		[EbxFieldMetaAttribute((ushort)16691, 136, null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 136, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public Single PrepFadeTime
 		{
@@ -338,7 +338,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 140] [FieldIndex: 27]
 		[HashAttribute(-443562414)]
-		[EbxFieldMetaAttribute((ushort)16517, 140, null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 140, null, false, 0)]
 		[FieldIndexAttribute(27)]
 		public CinematicPillarboxType PillarboxType
 		{
@@ -354,7 +354,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 144] [FieldIndex: 28]
 		[HashAttribute(-1898354736)]
-		[EbxFieldMetaAttribute((ushort)16517, 144, null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 144, null, false, 0)]
 		[FieldIndexAttribute(28)]
 		public CinematicWarpClothQualityType WarpClothQualityType
 		{
@@ -370,7 +370,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 148] [FieldIndex: 34]
 		[HashAttribute(1429861767)]
-		[EbxFieldMetaAttribute((ushort)16643, 148, null, false, 0)]
+		[EbxFieldMetaAttribute(16643, 148, null, false, 0)]
 		[FieldIndexAttribute(34)]
 		public UInt32 ClothCameraTransitionBehavior
 		{
@@ -389,7 +389,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 152] [FieldIndex: 33]
 		[HashAttribute(-170293649)]
-		[EbxFieldMetaAttribute((ushort)16643, 152, null, false, 0)]
+		[EbxFieldMetaAttribute(16643, 152, null, false, 0)]
 		[FieldIndexAttribute(33)]
 		public UInt32 PostPreSimClothSimTicks
 		{
@@ -405,7 +405,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 156] [FieldIndex: 17]
 		[HashAttribute(-1632237925)]
-		[EbxFieldMetaAttribute((ushort)16627, 156, null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 156, null, false, 0)]
 		[FieldIndexAttribute(17)]
 		public Int32 ExtraVisualObjectLayerMask
 		{
@@ -424,7 +424,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 160] [FieldIndex: 26]
 		[HashAttribute(1218927144)]
-		[EbxFieldMetaAttribute((ushort)16517, 160, null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 160, null, false, 0)]
 		[FieldIndexAttribute(26)]
 		public CinematicLetterboxType LetterboxType
 		{
@@ -440,7 +440,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 164] [FieldIndex: 23]
 		[HashAttribute(230017943)]
-		[EbxFieldMetaAttribute((ushort)16547, 164, null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 164, null, false, 0)]
 		[FieldIndexAttribute(23)]
 		public bool IsConstrainedPauseEnabled
 		{
@@ -460,7 +460,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 165] [FieldIndex: 43]
 		[HashAttribute(-555184583)]
-		[EbxFieldMetaAttribute((ushort)16547, 165, null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 165, null, false, 0)]
 		[FieldIndexAttribute(43)]
 		public bool EnableTelemetry
 		{
@@ -476,7 +476,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 166] [FieldIndex: 11]
 		[HashAttribute(218944275)]
-		[EbxFieldMetaAttribute((ushort)16547, 166, null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 166, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public bool AutomaticPrepSchematics
 		{
@@ -492,7 +492,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 167] [FieldIndex: 12]
 		[HashAttribute(853571030)]
-		[EbxFieldMetaAttribute((ushort)16547, 167, null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 167, null, false, 0)]
 		[FieldIndexAttribute(12)]
 		public bool SkipLRVPrepStep
 		{
@@ -508,7 +508,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 168] [FieldIndex: 25]
 		[HashAttribute(-111064778)]
-		[EbxFieldMetaAttribute((ushort)16547, 168, null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 168, null, false, 0)]
 		[FieldIndexAttribute(25)]
 		public bool AlwaysFireOnStartedCallback
 		{
@@ -524,7 +524,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 169] [FieldIndex: 30]
 		[HashAttribute(118525021)]
-		[EbxFieldMetaAttribute((ushort)16547, 169, null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 169, null, false, 0)]
 		[FieldIndexAttribute(30)]
 		public bool IsDeferredRenderMode
 		{
@@ -540,7 +540,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 170] [FieldIndex: 9]
 		[HashAttribute(-1197085186)]
-		[EbxFieldMetaAttribute((ushort)16547, 170, null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 170, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public bool SkipUseAutoFades
 		{
@@ -556,7 +556,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 171] [FieldIndex: 21]
 		[HashAttribute(-1995815997)]
-		[EbxFieldMetaAttribute((ushort)16547, 171, null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 171, null, false, 0)]
 		[FieldIndexAttribute(21)]
 		public bool IsPausingEnabled
 		{
@@ -572,7 +572,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 172] [FieldIndex: 38]
 		[HashAttribute(2091103018)]
-		[EbxFieldMetaAttribute((ushort)16547, 172, null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 172, null, false, 0)]
 		[FieldIndexAttribute(38)]
 		public bool DisableRTVCapture
 		{
@@ -588,7 +588,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 173] [FieldIndex: 15]
 		[HashAttribute(640482592)]
-		[EbxFieldMetaAttribute((ushort)16547, 173, null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 173, null, false, 0)]
 		[FieldIndexAttribute(15)]
 		public bool DefaultTimelineStartOnLightingPrep
 		{
@@ -604,7 +604,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 174] [FieldIndex: 14]
 		[HashAttribute(-577149184)]
-		[EbxFieldMetaAttribute((ushort)16547, 174, null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 174, null, false, 0)]
 		[FieldIndexAttribute(14)]
 		public bool PauseOnLightingPrep
 		{
@@ -620,7 +620,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 175] [FieldIndex: 22]
 		[HashAttribute(-963396697)]
-		[EbxFieldMetaAttribute((ushort)16547, 175, null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 175, null, false, 0)]
 		[FieldIndexAttribute(22)]
 		public bool IsSkippingEnabled
 		{
@@ -636,7 +636,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 176] [FieldIndex: 37]
 		[HashAttribute(1291934017)]
-		[EbxFieldMetaAttribute((ushort)16547, 176, null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 176, null, false, 0)]
 		[FieldIndexAttribute(37)]
 		public bool IgnorePrepTimeout
 		{
@@ -652,7 +652,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 177] [FieldIndex: 19]
 		[HashAttribute(-156899515)]
-		[EbxFieldMetaAttribute((ushort)16547, 177, null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 177, null, false, 0)]
 		[FieldIndexAttribute(19)]
 		public bool IsSceneInGameNIS
 		{
@@ -668,7 +668,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 178] [FieldIndex: 13]
 		[HashAttribute(-41574530)]
-		[EbxFieldMetaAttribute((ushort)16547, 178, null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 178, null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public bool SkipEnlightenPrepStep
 		{
@@ -684,7 +684,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 179] [FieldIndex: 20]
 		[HashAttribute(-1619060517)]
-		[EbxFieldMetaAttribute((ushort)16547, 179, null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 179, null, false, 0)]
 		[FieldIndexAttribute(20)]
 		public bool IsOffScreenRenderScene
 		{
@@ -700,7 +700,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 180] [FieldIndex: 24]
 		[HashAttribute(-148629032)]
-		[EbxFieldMetaAttribute((ushort)16547, 180, null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 180, null, false, 0)]
 		[FieldIndexAttribute(24)]
 		public bool ResetSkipStateOnEnd
 		{
@@ -716,7 +716,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 181] [FieldIndex: 10]
 		[HashAttribute(-2087440974)]
-		[EbxFieldMetaAttribute((ushort)16547, 181, null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 181, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public bool FadeDownOnStartIfNotLoaded
 		{
@@ -732,7 +732,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 182] [FieldIndex: 16]
 		[HashAttribute(-1232700515)]
-		[EbxFieldMetaAttribute((ushort)16547, 182, null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 182, null, false, 0)]
 		[FieldIndexAttribute(16)]
 		public bool UseOffscreenObjectLayersForLighting
 		{

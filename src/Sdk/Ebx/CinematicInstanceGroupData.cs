@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 	{
 		// [OFFSET: 32] [FieldIndex: 3]
 		[HashAttribute(-788585522)]
-		[EbxFieldMetaAttribute((ushort)115, 32, null, false, 0)]
+		[EbxFieldMetaAttribute(115, 32, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public CString DebugSceneName
 		{
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 40] [FieldIndex: 2]
 		[HashAttribute(-1512467897)]
-		[EbxFieldMetaAttribute((ushort)68, 40, typeof(global::Sdk.Ebx.CinematicInstanceList), true, 48)]
+		[EbxFieldMetaAttribute(68, 40, typeof(global::Sdk.Ebx.CinematicInstanceList), true, 48)]
 		[FieldIndexAttribute(2)]
 		public List<PointerRef> CinematicsLists
 		{
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 48] [FieldIndex: 1]
 		[HashAttribute(71424311)]
-		[EbxFieldMetaAttribute((ushort)16517, 48, null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 48, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public StreamRealm StreamRealm
 		{

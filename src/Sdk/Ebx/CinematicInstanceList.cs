@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 	{
 		// [OFFSET: 32] [FieldIndex: 1]
 		[HashAttribute(-197905671)]
-		[EbxFieldMetaAttribute((ushort)68, 32, typeof(global::Sdk.Ebx.CinematicInstance), true, 48)]
+		[EbxFieldMetaAttribute(68, 32, typeof(global::Sdk.Ebx.CinematicInstance), true, 48)]
 		[FieldIndexAttribute(1)]
 		public List<PointerRef> CinematicsList
 		{

@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 	{
 		// [OFFSET: 32] [FieldIndex: 1]
 		[HashAttribute(-1030475817)]
-		[EbxFieldMetaAttribute((ushort)49, 32, typeof(global::Sdk.Ebx.CinematicInstance), false, 0)]
+		[EbxFieldMetaAttribute(49, 32, typeof(global::Sdk.Ebx.CinematicInstance), false, 0)]
 		[FieldIndexAttribute(1)]
 		public PointerRef Instance
 		{
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
 
 		// [OFFSET: 40] [FieldIndex: 2]
 		[HashAttribute(-1482101048)]
-		[EbxFieldMetaAttribute((ushort)16643, 40, null, false, 0)]
+		[EbxFieldMetaAttribute(16643, 40, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public UInt32 InstanceHash
 		{

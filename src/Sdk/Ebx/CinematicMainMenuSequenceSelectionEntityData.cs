@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Entity data that picks the main-menu cinematic. Its fields sit from offset 32 onward, after
     /// the base EntityData part.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TORMETROGameModesShared")]
+    [EbxClassMetaAttribute(48, 8, 24, "TORMETROGameModesShared")]
     [GuidAttribute("993085cb-c3b0-140c-fb03-e90efca9c63d")]
     [TypeInfoGuidAttribute("140cc3b0-03fb-0ee9-fca9-c63d7f4cbee2")]
     [HashAttribute(-1157809769)]
@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
         /// A four-byte int at offset 32, so the two bools below begin at 36.
         /// </summary>
         [HashAttribute(544744097)]
-        [EbxFieldMetaAttribute(((ushort)(16627)), 32U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16627), 32U, null, false, (0))]
         [FieldIndexAttribute(1)]
         public int StadiumId {
             get {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
         /// so change neither to match the other.
         /// </summary>
         [HashAttribute(397089659)]
-        [EbxFieldMetaAttribute(((ushort)(16547)), 36U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16547), 36U, null, false, (0))]
         [FieldIndexAttribute(3)]
         public bool UseStillFrames {
             get {
@@ -51,7 +51,7 @@ namespace Sdk.Ebx {
         /// would shift this offset.
         /// </summary>
         [HashAttribute(1657724199)]
-        [EbxFieldMetaAttribute(((ushort)(16547)), 37U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16547), 37U, null, false, (0))]
         [FieldIndexAttribute(2)]
         public bool UseFirstBoot {
             get {

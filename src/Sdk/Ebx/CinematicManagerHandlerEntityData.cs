@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Names a cinematic for the manager handler. The string reference is at 32 and the uint at 40.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "CinematicManagerShared")]
+    [EbxClassMetaAttribute(48, 8, 24, "CinematicManagerShared")]
     [GuidAttribute("8b4a7a9e-4e31-389f-0844-c74af118dcb3")]
     [TypeInfoGuidAttribute("389f4e31-4408-4ac7-f118-dcb38919bcd2")]
     [HashAttribute(-595303834)]
@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
         /// 40.
         /// </summary>
         [HashAttribute(-2021767787)]
-        [EbxFieldMetaAttribute(((ushort)(115)), 32U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((115), 32U, null, false, (0))]
         [FieldIndexAttribute(2)]
         public CString CinematicName {
             get {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
         /// follow the storage order.
         /// </summary>
         [HashAttribute(-1432245175)]
-        [EbxFieldMetaAttribute(((ushort)(16643)), 40U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16643), 40U, null, false, (0))]
         [FieldIndexAttribute(1)]
         public uint OverrideClothCameraTransitionBehavior {
             get {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Selects the match-hub cinematic from the match type and the next half.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TORMETROGameModesShared")]
+    [EbxClassMetaAttribute(48, 8, 24, "TORMETROGameModesShared")]
     [GuidAttribute("52bb0908-d3a0-65a6-2ecf-06177962e703")]
     [TypeInfoGuidAttribute("65a6d3a0-cf2e-1706-7962-e7034302a1a3")]
     [HashAttribute(-159002507)]
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         /// A four-byte int at 32; NextHalfType follows at 36.
         /// </summary>
         [HashAttribute(2115299913)]
-        [EbxFieldMetaAttribute(((ushort)(16627)), 32U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16627), 32U, null, false, (0))]
         [FieldIndexAttribute(1)]
         public int MatchType {
             get {
@@ -32,7 +32,7 @@ namespace Sdk.Ebx {
         /// stored in four bytes at offset 36.
         /// </summary>
         [HashAttribute(-1202950603)]
-        [EbxFieldMetaAttribute(((ushort)(16517)), 36U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16517), 36U, null, false, (0))]
         [FieldIndexAttribute(2)]
         public MatchDataFrameDataPopulatorData_HalfType NextHalfType {
             get {

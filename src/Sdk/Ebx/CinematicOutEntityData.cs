@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Derives from CinematicCommonEntityData, so its own fields start later, at offset 48 instead
     /// of 32.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "CinematicManagerShared")]
+    [EbxClassMetaAttribute(48, 8, 32, "CinematicManagerShared")]
     [GuidAttribute("836d02d0-2aa3-102e-67f4-9fad35eeca4c")]
     [TypeInfoGuidAttribute("102e2aa3-f467-ad9f-35ee-ca4c6f3bf3b6")]
     [HashAttribute(538709942)]
@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
         /// Two adjacent one-byte bools at 48 and 49; keep them in this order.
         /// </summary>
         [HashAttribute(-504131297)]
-        [EbxFieldMetaAttribute(((ushort)(16547)), 48U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16547), 48U, null, false, (0))]
         [FieldIndexAttribute(3)]
         public bool HandleDoStart {
             get {
@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1875914384)]
-        [EbxFieldMetaAttribute(((ushort)(16547)), 49U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16547), 49U, null, false, (0))]
         [FieldIndexAttribute(4)]
         public bool HandleDefaultTimelineStart {
             get {

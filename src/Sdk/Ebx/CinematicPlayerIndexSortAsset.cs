@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// A policy asset that lists per-role sort data for player indices under a named sort list.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TORMETROCinematicsShared")]
+    [EbxClassMetaAttribute(48, 8, 32, "TORMETROCinematicsShared")]
     [GuidAttribute("264b2b51-49da-8d0b-e760-cf847f0af1cf")]
     [TypeInfoGuidAttribute("8d0b49da-60e7-84cf-7f0a-f1cfa23c7479")]
     [HashAttribute(662392406)]
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
         /// first in the class.
         /// </summary>
         [HashAttribute(-1737585462)]
-        [EbxFieldMetaAttribute(((ushort)(115)), 32U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((115), 32U, null, false, (0))]
         [FieldIndexAttribute(1)]
         public CString SortAssetListName {
             get {
@@ -38,7 +38,7 @@ namespace Sdk.Ebx {
         /// bytes wide in this layout, so SortListPriority starts at 48.
         /// </summary>
         [HashAttribute(-1190136095)]
-        [EbxFieldMetaAttribute(((ushort)(68)), 40U, typeof(PlayerIndexIndividualSortData), true, ((ushort)(16416)))]
+        [EbxFieldMetaAttribute((68), 40U, typeof(PlayerIndexIndividualSortData), true, (16416))]
         [FieldIndexAttribute(2)]
         public global::System.Collections.Generic.List<PlayerIndexIndividualSortData> IndividualRoles {
             get {
@@ -50,7 +50,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1312717318)]
-        [EbxFieldMetaAttribute(((ushort)(16517)), 48U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16517), 48U, null, false, (0))]
         [FieldIndexAttribute(3)]
         public SortListPositionPriority SortListPriority {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Same shape as the 5v5 selection plus a stadium id. The extra int at 32 pushes SceneEnumId to
     /// 36.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TORMETROGameModesShared")]
+    [EbxClassMetaAttribute(48, 8, 24, "TORMETROGameModesShared")]
     [GuidAttribute("efe94a08-5a1f-1214-6290-544e18057029")]
     [TypeInfoGuidAttribute("12145a1f-9062-4e54-1805-70294b1715be")]
     [HashAttribute(1745351064)]
@@ -18,7 +18,7 @@ namespace Sdk.Ebx {
         /// field name.
         /// </summary>
         [HashAttribute(544744097)]
-        [EbxFieldMetaAttribute(((ushort)(16627)), 32U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16627), 32U, null, false, (0))]
         [FieldIndexAttribute(1)]
         public int StadiumId {
             get {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-2063883455)]
-        [EbxFieldMetaAttribute(((ushort)(16517)), 36U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16517), 36U, null, false, (0))]
         [FieldIndexAttribute(2)]
         public SceneEnum SceneEnumId {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// A value-type entry that pairs one cinematic instance with the team selections that trigger
     /// it. Offsets start at 0 because it has no base class.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)8, "TORMETROGameModesShared")]
+    [EbxClassMetaAttribute(32, 8, 8, "TORMETROGameModesShared")]
     [GuidAttribute("990de783-dfa8-df2c-c21e-ae192a80d1d5")]
     [TypeInfoGuidAttribute("df2cdfa8-1ec2-19ae-2a80-d1d534247669")]
     [HashAttribute(716919236)]
@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
         /// A pointer reference at offset 0, eight bytes wide, so the list starts at 8.
         /// </summary>
         [HashAttribute(-398407643)]
-        [EbxFieldMetaAttribute(((ushort)(49)), 0U, typeof(CinematicInstance), false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((49), 0U, typeof(CinematicInstance), false, (0))]
         [FieldIndexAttribute(0)]
         public PointerRef CinematicInstanceEntry {
             get {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(623803338)]
-        [EbxFieldMetaAttribute(((ushort)(68)), 8U, typeof(CinematicPrematchSizzleTeamSelectionEntry), true, ((ushort)(16416)))]
+        [EbxFieldMetaAttribute((68), 8U, typeof(CinematicPrematchSizzleTeamSelectionEntry), true, (16416))]
         [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<CinematicPrematchSizzleTeamSelectionEntry> CinematicTeamSelectEntry {
             get {

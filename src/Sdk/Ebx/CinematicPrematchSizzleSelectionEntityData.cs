@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Pre-match sizzle selection, keyed by competition and by home and away story triggers.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TORMETROGameModesShared")]
+    [EbxClassMetaAttribute(48, 8, 32, "TORMETROGameModesShared")]
     [GuidAttribute("d014f42a-f9db-becb-ba24-71656ee2b4db")]
     [TypeInfoGuidAttribute("becbf9db-24ba-6571-6ee2-b4db6ce31279")]
     [HashAttribute(423578000)]
@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
         /// Storage order and index order differ on purpose and must both stay.
         /// </summary>
         [HashAttribute(-2046148414)]
-        [EbxFieldMetaAttribute(((ushort)(16627)), 32U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16627), 32U, null, false, (0))]
         [FieldIndexAttribute(3)]
         public int CompetitionId {
             get {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-2092904542)]
-        [EbxFieldMetaAttribute(((ushort)(16627)), 36U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16627), 36U, null, false, (0))]
         [FieldIndexAttribute(1)]
         public int HomeStoryTriggerId {
             get {
@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(487761490)]
-        [EbxFieldMetaAttribute(((ushort)(16627)), 40U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16627), 40U, null, false, (0))]
         [FieldIndexAttribute(2)]
         public int AwayStoryTriggerId {
             get {

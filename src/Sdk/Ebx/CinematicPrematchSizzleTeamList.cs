@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// A policy asset that holds the list of sizzle cinematic entries.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TORMETROGameModesShared")]
+    [EbxClassMetaAttribute(48, 8, 24, "TORMETROGameModesShared")]
     [GuidAttribute("6f0e9897-f816-ce3f-4158-910cbc0c85ed")]
     [TypeInfoGuidAttribute("ce3ff816-5841-0c91-bc0c-85ed575c66e9")]
     [HashAttribute(592730710)]
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         /// CinematicPrematchSizzleCinematicEntry declares as its own class type code.
         /// </summary>
         [HashAttribute(-659933623)]
-        [EbxFieldMetaAttribute(((ushort)(68)), 32U, typeof(CinematicPrematchSizzleCinematicEntry), true, ((ushort)(32)))]
+        [EbxFieldMetaAttribute((68), 32U, typeof(CinematicPrematchSizzleCinematicEntry), true, (32))]
         [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<CinematicPrematchSizzleCinematicEntry> CinematicTeamSelectionEntries {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Chooses a sizzle sequence for a focus team. It references the team list and a cinematic
     /// instance.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "TORMETROGameModesShared")]
+    [EbxClassMetaAttribute(48, 8, 40, "TORMETROGameModesShared")]
     [GuidAttribute("832bd3de-acee-0ae5-2650-bcaa3c2ff8f4")]
     [TypeInfoGuidAttribute("0ae5acee-5026-aabc-3c2f-f8f43cf5de0a")]
     [HashAttribute(1936921526)]
@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
         /// though it is stored first.
         /// </summary>
         [HashAttribute(-1505144631)]
-        [EbxFieldMetaAttribute(((ushort)(49)), 32U, typeof(CinematicPrematchSizzleTeamList), false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((49), 32U, typeof(CinematicPrematchSizzleTeamList), false, (0))]
         [FieldIndexAttribute(5)]
         public PointerRef TeamSelectList {
             get {
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
         /// The second eight-byte pointer, at offset 40, so the enum lands at 48.
         /// </summary>
         [HashAttribute(84705294)]
-        [EbxFieldMetaAttribute(((ushort)(49)), 40U, typeof(CinematicInstance), false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((49), 40U, typeof(CinematicInstance), false, (0))]
         [FieldIndexAttribute(1)]
         public PointerRef CinematicInstance {
             get {
@@ -51,7 +51,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(506696770)]
-        [EbxFieldMetaAttribute(((ushort)(16517)), 48U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16517), 48U, null, false, (0))]
         [FieldIndexAttribute(2)]
         public SizzleSequenceTypes SelectedSequenceType {
             get {
@@ -66,7 +66,7 @@ namespace Sdk.Ebx {
         /// A four-byte int at 52, right after the four-byte enum at 48.
         /// </summary>
         [HashAttribute(-196415394)]
-        [EbxFieldMetaAttribute(((ushort)(16627)), 52U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16627), 52U, null, false, (0))]
         [FieldIndexAttribute(3)]
         public int FocusTeam {
             get {
@@ -81,7 +81,7 @@ namespace Sdk.Ebx {
         /// Same hash as IsWomensMatch on the team selection entry, so both map to one field name.
         /// </summary>
         [HashAttribute(71640573)]
-        [EbxFieldMetaAttribute(((ushort)(16547)), 56U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16547), 56U, null, false, (0))]
         [FieldIndexAttribute(4)]
         public bool IsWomensMatch {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// A small 12-byte value entry aligned to four: two four-byte enums at 0 and 4, and a bool at
     /// 8.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)12, "TORMETROGameModesShared")]
+    [EbxClassMetaAttribute(16416, 4, 12, "TORMETROGameModesShared")]
     [GuidAttribute("f98ea3c0-9758-c5ca-919d-a4ea81987d9f")]
     [TypeInfoGuidAttribute("c5ca9758-9d91-eaa4-8198-7d9f91632e8a")]
     [HashAttribute(1171645604)]
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         protected bool _IsWomensMatch;
 
         [HashAttribute(-994246091)]
-        [EbxFieldMetaAttribute(((ushort)(16517)), 0U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16517), 0U, null, false, (0))]
         [FieldIndexAttribute(0)]
         public SizzleSequenceTypes SequenceType {
             get {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-723279482)]
-        [EbxFieldMetaAttribute(((ushort)(16517)), 4U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16517), 4U, null, false, (0))]
         [FieldIndexAttribute(1)]
         public CinematicSizzle_TeamSide TeamA {
             get {
@@ -40,7 +40,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(71640573)]
-        [EbxFieldMetaAttribute(((ushort)(16547)), 8U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16547), 8U, null, false, (0))]
         [FieldIndexAttribute(2)]
         public bool IsWomensMatch {
             get {

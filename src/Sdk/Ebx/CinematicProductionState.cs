@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Production state of a cinematic, with a list of per-timeline statuses.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "CinematicManagerShared")]
+    [EbxClassMetaAttribute(48, 8, 32, "CinematicManagerShared")]
     [GuidAttribute("a9cb4075-c310-eff1-a097-747b578d4fa0")]
     [TypeInfoGuidAttribute("eff1c310-97a0-7b74-578d-4fa0f5da62b4")]
     [HashAttribute(-1022046085)]
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
         /// FieldIndex 3 but stored first, at offset 32; the enum and the int follow at 40 and 44.
         /// </summary>
         [HashAttribute(690884306)]
-        [EbxFieldMetaAttribute(((ushort)(68)), 32U, typeof(TimelineProductionStatus), true, ((ushort)(48)))]
+        [EbxFieldMetaAttribute((68), 32U, typeof(TimelineProductionStatus), true, (48))]
         [FieldIndexAttribute(3)]
         public global::System.Collections.Generic.List<PointerRef> TimelineProductionStatusList {
             get {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1510840022)]
-        [EbxFieldMetaAttribute(((ushort)(16517)), 40U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16517), 40U, null, false, (0))]
         [FieldIndexAttribute(1)]
         public ProductionStatus ProductionStatus {
             get {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1422644816)]
-        [EbxFieldMetaAttribute(((ushort)(16627)), 44U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16627), 44U, null, false, (0))]
         [FieldIndexAttribute(2)]
         public int ProductionGroup {
             get {

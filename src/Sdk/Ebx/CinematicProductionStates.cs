@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// A top-level asset that collects references to CinematicProductionState objects.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "CinematicManagerShared")]
+    [EbxClassMetaAttribute(48, 8, 24, "CinematicManagerShared")]
     [GuidAttribute("9067dd47-848f-526a-80a1-92aaa9d345d9")]
     [TypeInfoGuidAttribute("526a848f-a180-aa92-a9d3-45d959d7e4e5")]
     [HashAttribute(385463967)]
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         protected global::System.Collections.Generic.List<PointerRef> _ProductionStates = new global::System.Collections.Generic.List<PointerRef>();
 
         [HashAttribute(317023457)]
-        [EbxFieldMetaAttribute(((ushort)(68)), 32U, typeof(CinematicProductionState), true, ((ushort)(48)))]
+        [EbxFieldMetaAttribute((68), 32U, typeof(CinematicProductionState), true, (48))]
         [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<PointerRef> ProductionStates {
             get {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// A query entity that filters cinematics by name.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "CinematicManagerShared")]
+    [EbxClassMetaAttribute(48, 8, 24, "CinematicManagerShared")]
     [GuidAttribute("18241172-5c78-2159-8007-f97fd597b3ae")]
     [TypeInfoGuidAttribute("21595c78-0780-7ff9-d597-b3ae80375e93")]
     [HashAttribute(906836212)]
@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
         protected CString _CinematicNameFilter;
 
         [HashAttribute(1621013233)]
-        [EbxFieldMetaAttribute(((ushort)(115)), 32U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((115), 32U, null, false, (0))]
         [FieldIndexAttribute(1)]
         public CString CinematicNameFilter {
             get {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Overrides the scene character index, with a player list and a default index.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TORMETROGameModesShared")]
+    [EbxClassMetaAttribute(48, 8, 24, "TORMETROGameModesShared")]
     [GuidAttribute("00d0ab62-1201-433e-ec88-d3db239f2044")]
     [TypeInfoGuidAttribute("433e1201-88ec-dbd3-239f-2044b6719cff")]
     [HashAttribute(205519871)]
@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
         /// these files.
         /// </summary>
         [HashAttribute(169217093)]
-        [EbxFieldMetaAttribute(((ushort)(49)), 32U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((49), 32U, null, false, (0))]
         [FieldIndexAttribute(2)]
         public PointerRef PlayerList {
             get {
@@ -32,7 +32,7 @@ namespace Sdk.Ebx {
         /// FieldIndex 1 at offset 40, after the eight-byte pointer at 32.
         /// </summary>
         [HashAttribute(899386838)]
-        [EbxFieldMetaAttribute(((ushort)(16627)), 40U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16627), 40U, null, false, (0))]
         [FieldIndexAttribute(1)]
         public int DefaultPlayerIndex {
             get {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// A named sequence and its ordered list of shots.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TORMETROGameModesShared")]
+    [EbxClassMetaAttribute(48, 8, 24, "TORMETROGameModesShared")]
     [GuidAttribute("8a1aecf3-304f-fbe7-ffc2-1067868abe5b")]
     [TypeInfoGuidAttribute("fbe7304f-c2ff-6710-868a-be5b579cc435")]
     [HashAttribute(1968657582)]
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         protected CString _SequenceName;
 
         [HashAttribute(695225964)]
-        [EbxFieldMetaAttribute(((ushort)(115)), 32U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((115), 32U, null, false, (0))]
         [FieldIndexAttribute(1)]
         public CString SequenceName {
             get {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
         /// Inline shot data of element type code 32. It sits at 40, after the name reference at 32.
         /// </summary>
         [HashAttribute(-1645591653)]
-        [EbxFieldMetaAttribute(((ushort)(68)), 40U, typeof(CinematicSequenceShotData), true, ((ushort)(32)))]
+        [EbxFieldMetaAttribute((68), 40U, typeof(CinematicSequenceShotData), true, (32))]
         [FieldIndexAttribute(2)]
         public global::System.Collections.Generic.List<CinematicSequenceShotData> CinematicSequenceShots {
             get {

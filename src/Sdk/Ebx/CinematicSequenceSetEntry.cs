@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 namespace Sdk.Ebx
 {
-	[EbxClassMetaAttribute((ushort)(34), (byte)(8), (ushort)(8), "TORMETROCinematicsShared")]
+	[EbxClassMetaAttribute(34, 8, 8, "TORMETROCinematicsShared")]
 	[GuidAttribute("dc3bc013-9657-4733-50cd-9236c2b15681")]
 	[HashAttribute(355457822)]
 	public class CinematicSequenceSetEntry {
@@ -10,7 +10,7 @@ namespace Sdk.Ebx
 		/// Specifies the sets to load, if this entry is used for the properties of the sets.
 		/// </summary>
 		[HashAttribute(1865648676)]
-		[EbxFieldMetaAttribute((ushort)(68), (uint)(0), typeof(CinematicIntroSets), true, (ushort)(16517))]
+		[EbxFieldMetaAttribute(68, 0, typeof(CinematicIntroSets), true, 16517)]
 		[FieldIndexAttribute(1)]
 		public List<CinematicIntroSets> SetsToLoad {
 			get {
@@ -24,7 +24,7 @@ namespace Sdk.Ebx
 		/// Sets this entry is intended for
 		/// </summary>
 		[HashAttribute(452288029)]
-		[EbxFieldMetaAttribute((ushort)(16517), (uint)(8), null, false, (ushort)(0))]
+		[EbxFieldMetaAttribute(16517, 8, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public IntroSequenceTypes IntroType {
 			get {

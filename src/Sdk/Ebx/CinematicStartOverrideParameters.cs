@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-	[EbxClassMetaAttribute((ushort)(49), (byte)(8), (ushort)(24), "CinematicManagerShared")]
+	[EbxClassMetaAttribute(49, 8, 24, "CinematicManagerShared")]
 	[GuidAttribute("d40084d7-792c-d537-5512-98f1ad55a13a")]
 	[HashAttribute(-1150515677)]
 	public class CinematicStartOverrideParameters : DataContainer {
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 		[IsTransientAttribute]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute((ushort)(8310), (uint)(8), null, false, (ushort)(0))]
+		[EbxFieldMetaAttribute(8310, 8, null, false, 0)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id {
 			get {
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
 		/// Alternate start timeline name
 		/// </summary>
 		[HashAttribute(927550477)]
-		[EbxFieldMetaAttribute((ushort)(115), (uint)(24), null, false, (ushort)(0))]
+		[EbxFieldMetaAttribute(115, 24, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public CString OverrideStartTimelineName {
 			get {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
 		/// Alternate setting for DoStarPlayed::m_HandleDoStart
 		/// </summary>
 		[HashAttribute(1645729891)]
-		[EbxFieldMetaAttribute((ushort)(16517), (uint)(32), null, false, (ushort)(0))]
+		[EbxFieldMetaAttribute(16517, 32, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public OverrideSetting OverrideHandleDoStart {
 			get {
@@ -60,7 +60,7 @@ namespace Sdk.Ebx
 		/// Start Time to override the CinematicDirector::StartParams::m_StartTime
 		/// </summary>
 		[HashAttribute(1603893033)]
-		[EbxFieldMetaAttribute((ushort)(16691), (uint)(36), null, false, (ushort)(0))]
+		[EbxFieldMetaAttribute(16691, 36, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public float OverrideStartTime {
 			get {
@@ -74,7 +74,7 @@ namespace Sdk.Ebx
 		/// End Time to override the CinematicDirector::StartParams::m_EndTime
 		/// </summary>
 		[HashAttribute(-1075396621)]
-		[EbxFieldMetaAttribute((ushort)(16691), (uint)(40), null, false, (ushort)(0))]
+		[EbxFieldMetaAttribute(16691, 40, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public float OverrideEndTime {
 			get {

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "FootballShared")]
+    [EbxClassMetaAttribute(34, 8, 16, "FootballShared")]
     [GuidAttribute("6f3360ee-603e-9731-3796-a04f8be5b946")]
     [HashAttribute(1129725419)]
     public class ClassAbilitySlotDefinition {
@@ -11,21 +11,21 @@ namespace Sdk.Ebx {
         /// </summary>
         protected uint _Index;
         [HashAttribute(1874231661)]
-        [EbxFieldMetaAttribute((ushort)8307, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 0u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public CString Description {
             get { return _Description; }
             set { _Description = value; }
         }
         [HashAttribute(1835484523)]
-        [EbxFieldMetaAttribute((ushort)8307, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 8u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString Name {
             get { return _Name; }
             set { _Name = value; }
         }
         [HashAttribute(891801661)]
-        [EbxFieldMetaAttribute((ushort)24835, 16u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 16u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public uint Index {
             get { return _Index; }

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "FootballShared")]
+    [EbxClassMetaAttribute(34, 8, 16, "FootballShared")]
     [GuidAttribute("cda78440-9b8a-1692-5308-adb4a8c5fbdf")]
     [HashAttribute(-1917729999)]
     public class ClassBodyTypeDefinition {
@@ -15,28 +15,28 @@ namespace Sdk.Ebx {
         protected System.Collections.Generic.List<PointerRef> _UniqueAnimations = new System.Collections.Generic.List<PointerRef>();
         protected AvatarBodyType _BodyType;
         [HashAttribute(-1331303754)]
-        [EbxFieldMetaAttribute((ushort)68, 0u, typeof(global::Sdk.Ebx.AttributeWeights), true, (ushort)16418)]
+        [EbxFieldMetaAttribute(68, 0u, typeof(global::Sdk.Ebx.AttributeWeights), true, 16418)]
         [FieldIndexAttribute(3)]
         public System.Collections.Generic.List<AttributeWeights> KeyRatings {
             get { return _KeyRatings; }
             set { _KeyRatings = value; }
         }
         [HashAttribute(-1281470380)]
-        [EbxFieldMetaAttribute((ushort)68, 8u, typeof(global::Sdk.Ebx.Rating), true, (ushort)34)]
+        [EbxFieldMetaAttribute(68, 8u, typeof(global::Sdk.Ebx.Rating), true, 34)]
         [FieldIndexAttribute(1)]
         public System.Collections.Generic.List<Rating> Ratings {
             get { return _Ratings; }
             set { _Ratings = value; }
         }
         [HashAttribute(1605284740)]
-        [EbxFieldMetaAttribute((ushort)68, 16u, typeof(global::Sdk.Ebx.Animation), true, (ushort)49)]
+        [EbxFieldMetaAttribute(68, 16u, typeof(global::Sdk.Ebx.Animation), true, 49)]
         [FieldIndexAttribute(2)]
         public System.Collections.Generic.List<PointerRef> UniqueAnimations {
             get { return _UniqueAnimations; }
             set { _UniqueAnimations = value; }
         }
         [HashAttribute(-65796468)]
-        [EbxFieldMetaAttribute((ushort)24709, 24u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 24u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public AvatarBodyType BodyType {
             get { return _BodyType; }

@@ -9,7 +9,7 @@ namespace Sdk.Ebx
     [GuidAttribute("dab4d1fa-e906-550f-7f1d-291cbe5461d0")]
 	[HashAttribute(1158063309)]
 	[TypeInfoGuidAttribute("550fe906-1d7f-1c29-be54-61d0adae12e6")]
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)8, "EmitterBase")]
+	[EbxClassMetaAttribute(48, 8, 8, "EmitterBase")]
 	public class SpawnRateModifier : DataContainer
     {
 		/// <summary>
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
 		[IsTransientAttribute]
-		[EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
@@ -66,7 +66,7 @@ namespace Sdk.Ebx
     [GuidAttribute("ec158ef3-f8e9-ab62-962e-1a70246fcdfa")]
 	[HashAttribute(64510821)]
 	[TypeInfoGuidAttribute("ab62f8e9-2e96-701a-246f-cdfaa7bdd829")]
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "EmitterBase")]
+	[EbxClassMetaAttribute(48, 8, 16, "EmitterBase")]
 	public class EffectParameterSpawnRateModifier : SpawnRateModifier
 	{
 		/// <summary>
@@ -78,7 +78,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(1280520278)]
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)49, 24u, typeof(EffectParameter), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 24u, typeof(EffectParameter), false, 0)]
 		public PointerRef EffectParameter
 		{
 			get
@@ -93,7 +93,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-964337067)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)49, 32u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 32u, typeof(FloatCurve), false, 0)]
 		public PointerRef Curve
 		{
 			get

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Only Assisted and Semi are real choices; the other two members are markers.
 	/// </summary>
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "TormetroGPBaseShared")]
+	[EbxClassMeta(24709, 1, 4, "TormetroGPBaseShared")]
 	[Guid("8b2f746f-4bf8-b119-644a-c9e54b4fdc30")]
 	[Hash(2022062074)]
 	public enum ClearanceAssistedType : int

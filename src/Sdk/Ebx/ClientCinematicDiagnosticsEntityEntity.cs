@@ -203,7 +203,7 @@ namespace Sdk.Ebx {
         [CategoryAttribute("Annotations")]
         [EditorAttribute("Struct")]
         [EbxFieldMetaAttribute(0x6156, 1, null, false, 0)]
-        [FieldIndexAttribute((short)-1)]
+        [FieldIndexAttribute(-1)]
         public AssetClassGuid __InstanceGuid {
             get {
                 return __Guid;
@@ -457,7 +457,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(1006414986)]
         [EbxFieldMetaAttribute(0x4085, 32, null, false, 0)]
-        [FieldIndexAttribute((short)1)]
+        [FieldIndexAttribute(1)]
         public Realm Realm {
             // Returns the stored value with no conversion.
             get {
@@ -499,7 +499,7 @@ namespace Sdk.Ebx {
         [CategoryAttribute("Annotations")]
         [EditorAttribute("Struct")]
         [EbxFieldMetaAttribute(0x6156, 1, null, false, 0)]
-        [FieldIndexAttribute((short)-1)]
+        [FieldIndexAttribute(-1)]
         public AssetClassGuid __InstanceGuid {
             get {
                 return __Guid;
@@ -643,7 +643,7 @@ namespace Sdk.Ebx {
         [CategoryAttribute("Annotations")]
         [EditorAttribute("Struct")]
         [EbxFieldMetaAttribute(0x6156, 1, null, false, 0)]
-        [FieldIndexAttribute((short)-1)]
+        [FieldIndexAttribute(-1)]
         public AssetClassGuid __InstanceGuid {
             get {
                 return __Guid;

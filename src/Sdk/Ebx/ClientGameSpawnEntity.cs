@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <br/>Alignment: 4
     /// <br/>Flags: 49
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "GameClient")]
+    [EbxClassMetaAttribute(49, 4, 0, "GameClient")]
     [GuidAttribute("26a492be-ef2d-626b-e631-96f904921637")]
     [HashAttribute(-1092744139)]
     public class ClientGameSpawnEntity : global::Sdk.Ebx.ClientSpawnEntity

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <br/>Alignment: 4
     /// <br/>Flags: 49
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "GameClient")]
+    [EbxClassMetaAttribute(49, 4, 0, "GameClient")]
     [GuidAttribute("52112ee9-c3d2-5d0d-be6e-31ccff5965b8")]
     [HashAttribute(1637356701)]
     public class ClientLadderEntity : global::Sdk.Ebx.ClientStaticModelEntity

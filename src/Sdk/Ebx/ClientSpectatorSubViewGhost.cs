@@ -9,7 +9,7 @@ namespace Sdk.Ebx
     /// Subclass of ClientSubViewGhost; the meta, GUID and hash identify this type when asset data
     /// is read.
     /// </summary>
-    [EbxClassMetaAttribute((System.UInt16)0x0031, (System.Byte)0x04, (System.UInt16)0x0000, "ExampleGameplayClient")]
+    [EbxClassMetaAttribute(0x0031, 0x04, 0x0000, "ExampleGameplayClient")]
     [GuidAttribute("4abbca70-d0ec-bcad-acbc-b27b81d13de5")]
     [HashAttribute(461213152)]
     public class ClientSpectatorSubViewGhost : ClientSubViewGhost

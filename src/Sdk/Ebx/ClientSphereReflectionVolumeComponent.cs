@@ -9,7 +9,7 @@ namespace Sdk.Ebx
     /// Reflection volume component in module GameplayWorldSim; it declares no fields beyond its
     /// base type.
     /// </summary>
-    [EbxClassMetaAttribute((System.UInt16)0x0031, (System.Byte)0x04, (System.UInt16)0x0000, "GameplayWorldSim")]
+    [EbxClassMetaAttribute(0x0031, 0x04, 0x0000, "GameplayWorldSim")]
     [GuidAttribute("a507fa25-598b-377e-485d-9e3bdb486cf5")]
     [HashAttribute(-1948907740)]
     public class ClientSphereReflectionVolumeComponent : ClientReflectionVolumeComponent

@@ -9,7 +9,7 @@ namespace Sdk.Ebx
     /// Writer counterpart to the reader entity, also in TORMETROGameModes, with a distinct GUID and
     /// hash.
     /// </summary>
-    [EbxClassMetaAttribute((System.UInt16)0x0031, (System.Byte)0x04, (System.UInt16)0x0000, "TORMETROGameModes")]
+    [EbxClassMetaAttribute(0x0031, 0x04, 0x0000, "TORMETROGameModes")]
     [GuidAttribute("dd6415dc-e7ae-4337-5cb1-8bc39e6cc236")]
     [HashAttribute(1832761371)]
     public class ClientStadiumDataWriterEntity : Entity

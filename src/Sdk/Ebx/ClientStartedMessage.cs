@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Message type with no fields; only its GUID and hash distinguish it.
     /// </summary>
-    [EbxClassMetaAttribute((System.UInt16)0x4022, (System.Byte)0x08, (System.UInt16)0x0000, "GameplayClientServer")]
+    [EbxClassMetaAttribute(0x4022, 0x08, 0x0000, "GameplayClientServer")]
     [GuidAttribute("0313ab54-c08c-89df-65de-e1fccd372c60")]
     [HashAttribute(-658233242)]
     public class @ClientStartedMessage

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Entity registered under module StateStreamRecorder; it declares no fields of its own.
     /// </summary>
-    [EbxClassMetaAttribute((System.UInt16)0x0031, (System.Byte)0x04, (System.UInt16)0x0000, "StateStreamRecorder")]
+    [EbxClassMetaAttribute(0x0031, 0x04, 0x0000, "StateStreamRecorder")]
     [GuidAttribute("a2ed4edd-3ecd-0101-5bf8-5f20717f74a7")]
     [HashAttribute(566605552)]
     public class ClientStateStreamRecorderEntity : Entity

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Derives from ClientPhysicsEntityBase in GameplayWorldSim; it adds no fields to that base.
     /// </summary>
-    [EbxClassMetaAttribute((System.UInt16)0x0031, (System.Byte)0x04, (System.UInt16)0x0000, "GameplayWorldSim")]
+    [EbxClassMetaAttribute(0x0031, 0x04, 0x0000, "GameplayWorldSim")]
     [GuidAttribute("48a0ba26-419f-1dc1-75b9-ba227a7ba4ee")]
     [HashAttribute(-4048172)]
     public class ClientStaticModelEntity : ClientPhysicsEntityBase

@@ -9,7 +9,7 @@ namespace Sdk.Ebx
     /// Health component for model groups, built on ClientGameHealthComponent and adding no fields
     /// of its own.
     /// </summary>
-    [EbxClassMetaAttribute((System.UInt16)0x0031, (System.Byte)0x04, (System.UInt16)0x0000, "GameplayClientServer")]
+    [EbxClassMetaAttribute(0x0031, 0x04, 0x0000, "GameplayClientServer")]
     [GuidAttribute("95ba1048-d478-f3cd-65c6-c80600c54dcb")]
     [HashAttribute(-1721341917)]
     public class ClientStaticModelGroupHealthComponent : ClientGameHealthComponent

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Entity type in ExampleGameplayClient; the attributes carry its full description.
     /// </summary>
-    [EbxClassMetaAttribute((System.UInt16)0x0031, (System.Byte)0x04, (System.UInt16)0x0000, "ExampleGameplayClient")]
+    [EbxClassMetaAttribute(0x0031, 0x04, 0x0000, "ExampleGameplayClient")]
     [GuidAttribute("b213d024-279b-75d3-60b3-d22639548869")]
     [HashAttribute(533075345)]
     public class ClientStreamingGateEntity : Entity

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Filter entity in ExampleGameplayClient; its attributes alone identify it.
     /// </summary>
-    [EbxClassMetaAttribute((System.UInt16)0x0031, (System.Byte)0x04, (System.UInt16)0x0000, "ExampleGameplayClient")]
+    [EbxClassMetaAttribute(0x0031, 0x04, 0x0000, "ExampleGameplayClient")]
     [GuidAttribute("d1ccf520-97ec-4134-7422-f7bb4b9b518a")]
     [HashAttribute(-1995532184)]
     public class ClientTeamFilterEntity : Entity

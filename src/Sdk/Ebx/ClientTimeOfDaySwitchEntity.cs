@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Switch entity in module TimeOfDay; it declares no fields.
     /// </summary>
-    [EbxClassMetaAttribute((System.UInt16)0x0031, (System.Byte)0x04, (System.UInt16)0x0000, "TimeOfDay")]
+    [EbxClassMetaAttribute(0x0031, 0x04, 0x0000, "TimeOfDay")]
     [GuidAttribute("daf747ea-ff20-ef68-48f4-a486cbf69772")]
     [HashAttribute(-1572114481)]
     public class ClientTimeOfDaySwitchEntity : Entity

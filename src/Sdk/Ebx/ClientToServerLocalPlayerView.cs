@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// Four fields, each on a 16-byte slot: offsets 0x00, 0x10, 0x20 and 0x30. The alignment byte
     /// 0x10 matches that stride.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)0x4022, (byte)0x10, (ushort)0x0040, "GameplaySim")]
+    [EbxClassMetaAttribute(0x4022, 0x10, 0x0040, "GameplaySim")]
     [GuidAttribute("2a0a04c2-bd08-d9ed-e69a-bc08b53fa382")]
     [HashAttribute(1145999316)]
     public class ClientToServerLocalPlayerView
@@ -23,7 +23,7 @@ namespace Sdk.Ebx
         /// data it maps to.
         /// </summary>
         [HashAttribute(1161954830)]
-        [EbxFieldMetaAttribute((ushort)0x40A3, (uint)0x00000000, null, false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x40A3, 0x00000000, null, false, 0x0000)]
         [FieldIndexAttribute(0)]
         public System.Boolean IsActive
         {
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected Vec3 _CameraPos = new Vec3();
         [HashAttribute(-1138362708)]
-        [EbxFieldMetaAttribute((ushort)0x4022, (uint)0x00000010, null, false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x4022, 0x00000010, null, false, 0x0000)]
         [FieldIndexAttribute(1)]
         public Vec3 CameraPos
         {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected Vec3 _CameraForward = new Vec3();
         [HashAttribute(-1962108833)]
-        [EbxFieldMetaAttribute((ushort)0x4022, (uint)0x00000020, null, false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x4022, 0x00000020, null, false, 0x0000)]
         [FieldIndexAttribute(2)]
         public Vec3 CameraForward
         {
@@ -62,7 +62,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected System.UInt32 _CameraFov;
         [HashAttribute(-1600954794)]
-        [EbxFieldMetaAttribute((ushort)0x4103, (uint)0x00000030, null, false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x4103, 0x00000030, null, false, 0x0000)]
         [FieldIndexAttribute(3)]
         public System.UInt32 CameraFov
         {

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Reader entity in TORMETROGameModes; it declares no fields beyond Entity.
     /// </summary>
-    [EbxClassMetaAttribute((System.UInt16)0x0031, (System.Byte)0x04, (System.UInt16)0x0000, "TORMETROGameModes")]
+    [EbxClassMetaAttribute(0x0031, 0x04, 0x0000, "TORMETROGameModes")]
     [GuidAttribute("23170700-6929-ce93-7cfa-0b5605f32511")]
     [HashAttribute(839562176)]
     public class ClientTournamentDataReaderEntity : Entity

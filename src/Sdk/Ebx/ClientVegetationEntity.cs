@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Client form of VegetationEntity, which derives from ComponentEntity rather than Entity.
     /// </summary>
-    [EbxClassMetaAttribute((System.UInt16)0x0031, (System.Byte)0x04, (System.UInt16)0x0000, "VegetationSim")]
+    [EbxClassMetaAttribute(0x0031, 0x04, 0x0000, "VegetationSim")]
     [GuidAttribute("89986ca9-451a-1846-6b9e-65503869a663")]
     [HashAttribute(1297314947)]
     public class ClientVegetationEntity : VegetationEntity

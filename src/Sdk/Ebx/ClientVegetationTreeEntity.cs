@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Client form of VegetationTreeEntity; it adds nothing beyond the GUID and hash.
     /// </summary>
-    [EbxClassMetaAttribute((System.UInt16)0x0031, (System.Byte)0x04, (System.UInt16)0x0000, "VegetationSim")]
+    [EbxClassMetaAttribute(0x0031, 0x04, 0x0000, "VegetationSim")]
     [GuidAttribute("e2907abb-eb40-0707-e9fa-8713b668a956")]
     [HashAttribute(1969627740)]
     public class ClientVegetationTreeEntity : VegetationTreeEntity

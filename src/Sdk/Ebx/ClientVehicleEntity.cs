@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Vehicle entity on ClientControllableEntity; it declares no fields of its own.
     /// </summary>
-    [EbxClassMetaAttribute((System.UInt16)0x0031, (System.Byte)0x04, (System.UInt16)0x0000, "ExampleGameplayClient")]
+    [EbxClassMetaAttribute(0x0031, 0x04, 0x0000, "ExampleGameplayClient")]
     [GuidAttribute("b8e0f3d9-63d0-02ab-e1d2-ac74f959dbcf")]
     [HashAttribute(-764594539)]
     public class ClientVehicleEntity : ClientControllableEntity

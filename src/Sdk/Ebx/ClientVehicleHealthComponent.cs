@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Health component on ClientControllableHealthComponent, with no extra fields of its own.
     /// </summary>
-    [EbxClassMetaAttribute((System.UInt16)0x0031, (System.Byte)0x04, (System.UInt16)0x0000, "ExampleGameplayClient")]
+    [EbxClassMetaAttribute(0x0031, 0x04, 0x0000, "ExampleGameplayClient")]
     [GuidAttribute("d0729921-9ef0-959a-9260-c252d63da25d")]
     [HashAttribute(248971171)]
     public class ClientVehicleHealthComponent : ClientControllableHealthComponent

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Field order is set by the field index values; the layout comes from each field's meta
     /// offset.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "ClothBase")]
+    [EbxClassMetaAttribute(34, 8, 16, "ClothBase")]
     [GuidAttribute("ef7e5e2c-d380-a22c-aab6-a8602dd9f352")]
     [HashAttribute(859922551)]
     public class ClothColliderSet
@@ -16,13 +16,13 @@ namespace Sdk.Ebx
         
         [HashAttribute(973219601)]
         [EbxFieldMetaAttribute(
-            (ushort)(ushort)68,
-            (uint)0,
+            68,
+            0,
             typeof(Sdk.Ebx.ClothCollisionGeometryDesc),
             (bool)true,
-            (ushort)(ushort)34
+            34
         )]
-        [FieldIndexAttribute((int)0)]
+        [FieldIndexAttribute(0)]
         public System.Collections.Generic.List<Sdk.Ebx.ClothCollisionGeometryDesc> Colliders { get { return _Colliders; } set { _Colliders = value; } }
         
         /// <summary>
@@ -30,24 +30,24 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(789859797)]
         [EbxFieldMetaAttribute(
-            (ushort)(ushort)68,
-            (uint)8,
+            68,
+            8,
             null,
             (bool)true,
-            (ushort)16611
+            16611
         )]
-        [FieldIndexAttribute((int)1)]
+        [FieldIndexAttribute(1)]
         public System.Collections.Generic.List<ushort> ColliderRequiredTransformIds { get { return _ColliderRequiredTransformIds; } set { _ColliderRequiredTransformIds = value; } }
         
         [HashAttribute(-1639977722)]
         [EbxFieldMetaAttribute(
-            (ushort)16643,
-            (uint)16,
+            16643,
+            16,
             null,
             (bool)false,
-            (ushort)0
+            0
         )]
-        [FieldIndexAttribute((int)2)]
+        [FieldIndexAttribute(2)]
         public uint CollisionLayerHash { get { return _CollisionLayerHash; } set { _CollisionLayerHash = value; } }
         
         public ClothColliderSet() : base()

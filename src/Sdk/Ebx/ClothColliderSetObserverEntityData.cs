@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Entity data that observes a collider set asset through one reference field.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "ClothSim")]
+    [EbxClassMetaAttribute(49, 8, 24, "ClothSim")]
     [GuidAttribute("050b5b93-b40c-fc53-a3a6-12cc6bacfd1c")]
     [HashAttribute(-472182282)]
     public class ClothColliderSetObserverEntityData : Sdk.Ebx.EntityData
@@ -18,13 +18,13 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(517669877)]
         [EbxFieldMetaAttribute(
-            (ushort)49,
-            (uint)32,
+            49,
+            32,
             typeof(Sdk.Ebx.ClothColliderSetAsset),
             (bool)false,
-            (ushort)0
+            0
         )]
-        [FieldIndexAttribute((int)1)]
+        [FieldIndexAttribute(1)]
         public PointerRef ColliderSetAssetIn { get { return _ColliderSetAssetIn; } set { _ColliderSetAssetIn = value; } }
         
         public ClothColliderSetObserverEntityData() : base()

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// One collision shape for cloth: its type, placement, joint bindings for two ends, and size
     /// values.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)112, "ClothBase")]
+    [EbxClassMetaAttribute(34, 16, 112, "ClothBase")]
     [GuidAttribute("e4443465-a6a6-664a-3b56-234f08152772")]
     [HashAttribute(-374143479)]
     public class ClothCollisionGeometryDesc
@@ -25,13 +25,13 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(-34316162)]
         [EbxFieldMetaAttribute(
-            (ushort)16418,
-            (uint)0,
+            16418,
+            0,
             null,
             (bool)false,
-            (ushort)0
+            0
         )]
-        [FieldIndexAttribute((int)5)]
+        [FieldIndexAttribute(5)]
         public Sdk.Ebx.LinearTransform Transform { get { return _Transform; } set { _Transform = value; } }
         
         /// <summary>
@@ -40,13 +40,13 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(1342318797)]
         [EbxFieldMetaAttribute(
-            (ushort)68,
-            (uint)64,
+            68,
+            64,
             null,
             (bool)true,
-            (ushort)16691
+            16691
         )]
-        [FieldIndexAttribute((int)4)]
+        [FieldIndexAttribute(4)]
         public System.Collections.Generic.List<float> JointWeightsSecondEnd { get { return _JointWeightsSecondEnd; } set { _JointWeightsSecondEnd = value; } }
         
         /// <summary>
@@ -54,13 +54,13 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(-1683055155)]
         [EbxFieldMetaAttribute(
-            (ushort)68,
-            (uint)72,
+            68,
+            72,
             null,
             (bool)true,
-            (ushort)16643
+            16643
         )]
-        [FieldIndexAttribute((int)1)]
+        [FieldIndexAttribute(1)]
         public System.Collections.Generic.List<uint> JointIds { get { return _JointIds; } set { _JointIds = value; } }
         
         /// <summary>
@@ -68,13 +68,13 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(-2067080175)]
         [EbxFieldMetaAttribute(
-            (ushort)68,
-            (uint)80,
+            68,
+            80,
             null,
             (bool)true,
-            (ushort)16691
+            16691
         )]
-        [FieldIndexAttribute((int)2)]
+        [FieldIndexAttribute(2)]
         public System.Collections.Generic.List<float> JointWeights { get { return _JointWeights; } set { _JointWeights = value; } }
         
         /// <summary>
@@ -82,13 +82,13 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(-71561017)]
         [EbxFieldMetaAttribute(
-            (ushort)68,
-            (uint)88,
+            68,
+            88,
             null,
             (bool)true,
-            (ushort)16643
+            16643
         )]
-        [FieldIndexAttribute((int)3)]
+        [FieldIndexAttribute(3)]
         public System.Collections.Generic.List<uint> JointIdsSecondEnd { get { return _JointIdsSecondEnd; } set { _JointIdsSecondEnd = value; } }
         
         /// <summary>
@@ -96,13 +96,13 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(-1499394027)]
         [EbxFieldMetaAttribute(
-            (ushort)16517,
-            (uint)96,
+            16517,
+            96,
             null,
             (bool)false,
-            (ushort)0
+            0
         )]
-        [FieldIndexAttribute((int)0)]
+        [FieldIndexAttribute(0)]
         public FrostySdk.Ebx.ClothCollisionGeometryType ColliderType { get { return _ColliderType; } set { _ColliderType = value; } }
         
         /// <summary>
@@ -110,35 +110,35 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(-710612012)]
         [EbxFieldMetaAttribute(
-            (ushort)16691,
-            (uint)100,
+            16691,
+            100,
             null,
             (bool)false,
-            (ushort)0
+            0
         )]
-        [FieldIndexAttribute((int)9)]
+        [FieldIndexAttribute(9)]
         public float HalfLengthB { get { return _HalfLengthB; } set { _HalfLengthB = value; } }
         
         [HashAttribute(1477120820)]
         [EbxFieldMetaAttribute(
-            (ushort)16691,
-            (uint)104,
+            16691,
+            104,
             null,
             (bool)false,
-            (ushort)0
+            0
         )]
-        [FieldIndexAttribute((int)8)]
+        [FieldIndexAttribute(8)]
         public float HalfLengthA { get { return _HalfLengthA; } set { _HalfLengthA = value; } }
         
         [HashAttribute(-1336877302)]
         [EbxFieldMetaAttribute(
-            (ushort)16691,
-            (uint)108,
+            16691,
+            108,
             null,
             (bool)false,
-            (ushort)0
+            0
         )]
-        [FieldIndexAttribute((int)10)]
+        [FieldIndexAttribute(10)]
         public float HalfLengthC { get { return _HalfLengthC; } set { _HalfLengthC = value; } }
         
         /// <summary>
@@ -146,24 +146,24 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(116157656)]
         [EbxFieldMetaAttribute(
-            (ushort)16691,
-            (uint)112,
+            16691,
+            112,
             null,
             (bool)false,
-            (ushort)0
+            0
         )]
-        [FieldIndexAttribute((int)7)]
+        [FieldIndexAttribute(7)]
         public float RadiusB { get { return _RadiusB; } set { _RadiusB = value; } }
         
         [HashAttribute(1453583633)]
         [EbxFieldMetaAttribute(
-            (ushort)16691,
-            (uint)116,
+            16691,
+            116,
             null,
             (bool)false,
-            (ushort)0
+            0
         )]
-        [FieldIndexAttribute((int)6)]
+        [FieldIndexAttribute(6)]
         public float RadiusA { get { return _RadiusA; } set { _RadiusA = value; } }
         
         public ClothCollisionGeometryDesc() : base()

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Broker class holding only an instance guid for editing tools.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "ClothGameplay")]
+    [EbxClassMetaAttribute(49, 4, 0, "ClothGameplay")]
     [GuidAttribute("d9b27553-039d-af8b-d591-c70efb4b73dd")]
     [HashAttribute(-1319467452)]
     public class ClothComponentBroker
@@ -25,13 +25,13 @@ namespace Sdk.Ebx
         [CategoryAttribute("Annotations")]
         [EditorAttribute("Struct")]
         [EbxFieldMetaAttribute(
-            (ushort)24918,
-            (uint)1,
+            24918,
+            1,
             null,
             (bool)false,
-            (ushort)0
+            0
         )]
-        [FieldIndexAttribute((int)-1)]
+        [FieldIndexAttribute(-1)]
         public AssetClassGuid __InstanceGuid { get { return __Guid; } }
         
         public ClothComponentBroker() : base()

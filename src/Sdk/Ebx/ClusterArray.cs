@@ -9,7 +9,7 @@ using System.Reflection;
 
 namespace Sdk.Ebx
 {
-	[EbxClassMeta((ushort)49, 8, 16, "SportsCrowdShared")]
+	[EbxClassMeta(49, 8, 16, "SportsCrowdShared")]
 	[System.Runtime.InteropServices.Guid("9645283d-c4d1-ba40-1f87-727e55b616e1")]
 	[Hash(276292102)]
 	public partial class ClusterArray : Sdk.Ebx.DataContainer
@@ -22,7 +22,7 @@ namespace Sdk.Ebx
 		[IsTransient]
 		[DisplayName("Id")]
 		[Category("Annotations")]
-		[EbxFieldMeta((ushort)8310, 8, null, false, (ushort)0)]
+		[EbxFieldMeta(8310, 8, null, false, 0)]
 		[FieldIndex(-2)]
 		public new CString __Id
 		{
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(-237271571)]
-		[EbxFieldMeta((ushort)68, 24, typeof(Sdk.Ebx.Cluster), true, (ushort)16418)]
+		[EbxFieldMeta(68, 24, typeof(Sdk.Ebx.Cluster), true, 16418)]
 		[FieldIndex(0)]
 		public List<Cluster> clusters
 		{

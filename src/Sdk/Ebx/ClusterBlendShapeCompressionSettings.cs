@@ -6,7 +6,7 @@
 
 namespace Sdk.Ebx
 {
-	[EbxClassMeta((ushort)49, 8, 32, "Render")]
+	[EbxClassMeta(49, 8, 32, "Render")]
 	[System.Runtime.InteropServices.Guid("e0297a24-da76-7ab7-3a58-a049f5ad2136")]
 	[Hash(-1652394448)]
 	public partial class ClusterBlendShapeCompressionSettings : Sdk.Ebx.BlendShapeCompressionSettings
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 		/// from the byte offsets 24 to 40, so neither can be inferred from the other.
 		/// </summary>
 		[Hash(-339722454)]
-		[EbxFieldMeta((ushort)16517, 24, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 24, null, false, 0)]
 		[FieldIndex(4)]
 		public BlendShapePositionFormat PositionFormat
 		{
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
 		}
 		protected BlendShapePositionFormat _PositionFormat;
 		[Hash(-1706591580)]
-		[EbxFieldMeta((ushort)16643, 28, null, false, (ushort)0)]
+		[EbxFieldMeta(16643, 28, null, false, 0)]
 		[FieldIndex(3)]
 		public uint VertexClusterSize
 		{
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
 		}
 		protected uint _VertexClusterSize;
 		[Hash(-342244686)]
-		[EbxFieldMeta((ushort)16517, 32, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 32, null, false, 0)]
 		[FieldIndex(0)]
 		public BlendShapeDecodeType DecodeType
 		{
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
 		/// Float stored at offset 36, between the two enum fields and the bool at 40.
 		/// </summary>
 		[Hash(1908318605)]
-		[EbxFieldMeta((ushort)16691, 36, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 36, null, false, 0)]
 		[FieldIndex(2)]
 		public float ZeroEpsilon
 		{
@@ -58,7 +58,7 @@ namespace Sdk.Ebx
 		/// One-byte bool at offset 40, the last field in this class's 32-byte-aligned layout.
 		/// </summary>
 		[Hash(585889279)]
-		[EbxFieldMeta((ushort)16547, 40, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 40, null, false, 0)]
 		[FieldIndex(1)]
 		public bool NormalizeDeltas
 		{

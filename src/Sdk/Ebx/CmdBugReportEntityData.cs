@@ -6,7 +6,7 @@
 
 namespace Sdk.Ebx
 {
-	[EbxClassMeta((ushort)49, 8, 16, "TORMETROGameplayGuiShared")]
+	[EbxClassMeta(49, 8, 16, "TORMETROGameplayGuiShared")]
 	[System.Runtime.InteropServices.Guid("263c6c3d-34bb-1e49-adb5-1ef918a454ce")]
 	[Hash(-1784522468)]
 	public partial class CmdBugReportEntityData : Sdk.Ebx.EntityData

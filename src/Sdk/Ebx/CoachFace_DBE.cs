@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// comparing against these aliases depends on each member sitting between its bounds, so a new
     /// face must go inside the right range and the alias moved if it extends it.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, 1, 4, "FootballShared"), HashAttribute(1070326971), GuidAttribute("6959d8dc-32a6-d793-6933-037a6320150a")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared"), HashAttribute(1070326971), GuidAttribute("6959d8dc-32a6-d793-6933-037a6320150a")]
     public enum CoachFace_DBE : int
     {
         /// <summary>

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// First, so iterating from First includes it. Invalid is 255 here, unlike the -1 used by the
     /// name and render types.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, 8, 4, "FootballShared"), HashAttribute(899767438), GuidAttribute("4a25fe72-1681-c1e9-feb1-30cac774cde0"), TypeInfoGuidAttribute("c1e91681-b1fe-ca30-c774-cde06e594feb")]
+    [EbxClassMetaAttribute(24709, 8, 4, "FootballShared"), HashAttribute(899767438), GuidAttribute("4a25fe72-1681-c1e9-feb1-30cac774cde0"), TypeInfoGuidAttribute("c1e91681-b1fe-ca30-c774-cde06e594feb")]
     public enum CoachPosition_DBE : int
     {
         CoachPosition_Head_Coach = 0,

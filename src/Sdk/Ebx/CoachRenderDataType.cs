@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Entries 0–10 are dense, so Count of 11 can size one slot per render attribute, e.g. an array
     /// where index 4 holds the face; Invalid is -1 and must be rejected before indexing.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, 8, 4, "FootballShared"), HashAttribute(-1313991521), GuidAttribute("11e40d2d-d181-8549-9fbf-2d57c0a56cba"), TypeInfoGuidAttribute("8549d181-bf9f-572d-c0a5-6cbaf49b3d88")]
+    [EbxClassMetaAttribute(24709, 8, 4, "FootballShared"), HashAttribute(-1313991521), GuidAttribute("11e40d2d-d181-8549-9fbf-2d57c0a56cba"), TypeInfoGuidAttribute("8549d181-bf9f-572d-c0a5-6cbaf49b3d88")]
     public enum CoachRenderDataType : int
     {
         CoachRenderDataType_HatType = 0,

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// means giving it 164 and raising Max, since inserting or renumbering shifts every stored id
     /// after it.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, 8, 4, "FootballShared"), HashAttribute(-544336876), GuidAttribute("5f363fcf-3766-4add-0540-115c9089fa89"), TypeInfoGuidAttribute("4add3766-4005-5c11-9089-fa89fbb12a98"), TypeInfoGuidAttribute("4add3766-4005-5c11-9089-fa8959546636")]
+    [EbxClassMetaAttribute(24709, 8, 4, "FootballShared"), HashAttribute(-544336876), GuidAttribute("5f363fcf-3766-4add-0540-115c9089fa89"), TypeInfoGuidAttribute("4add3766-4005-5c11-9089-fa89fbb12a98"), TypeInfoGuidAttribute("4add3766-4005-5c11-9089-fa8959546636")]
     public enum CoachTipId : int
     {
         /// <summary>

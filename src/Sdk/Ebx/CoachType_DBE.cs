@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Max of 3 is one past Created and bounds the valid kinds; Existing shares 0 with First, and
     /// Invalid at 255 lies outside that bound.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, 1, 4, "FootballShared"), HashAttribute(250047494), GuidAttribute("b2e2bdf1-74c5-7335-a4ec-f26f65e223de")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared"), HashAttribute(250047494), GuidAttribute("b2e2bdf1-74c5-7335-a4ec-f26f65e223de")]
     public enum CoachType_DBE : int
     {
         CoachType_Existing = 0,

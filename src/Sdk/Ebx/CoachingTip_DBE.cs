@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// Enum for coaching tips. Values are stored as integers in game data, so renumbering or
     /// reordering members changes what existing assets mean.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
     [GuidAttribute("2d70bb5f-df6b-e816-a080-0d140cbbb090")]
     [HashAttribute(210829042)]
     public enum CoachingTip_DBE: int

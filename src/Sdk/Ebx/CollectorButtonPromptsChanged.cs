@@ -5,18 +5,18 @@ namespace Sdk.Ebx {
   /// <summary>
   /// Value type of 24 bytes: a list at 0, an entity handle at 8 and a player id at 16.
   /// </summary>
-  [EbxClassMeta((ushort)34, (byte)8, (ushort)24, "EcsPromptSystemRuntime")]
+  [EbxClassMeta(34, 8, 24, "EcsPromptSystemRuntime")]
   [Guid("5c568644-bcff-2908-f3dd-1e082054a53b"), Hash(1364887381)]
   public class CollectorButtonPromptsChanged {
     protected List<ButtonPromptSystemData> _PromptData = new List<ButtonPromptSystemData>();
     protected EcsEntityHandle _Entity = new EcsEntityHandle();
     protected LocalPlayerId _PlayerId;
 
-    [Hash(1588361095), FieldIndex(2), EbxFieldMeta((ushort)68, 0u, typeof(ButtonPromptSystemData), true, (ushort)34)]
+    [Hash(1588361095), FieldIndex(2), EbxFieldMeta(68, 0u, typeof(ButtonPromptSystemData), true, 34)]
     public List<ButtonPromptSystemData> PromptData { get { return _PromptData; } set { _PromptData = value; } }
-    [Hash(-95375946), FieldIndex(0), EbxFieldMeta((ushort)16418, 8u, null, false, (ushort)0)]
+    [Hash(-95375946), FieldIndex(0), EbxFieldMeta(16418, 8u, null, false, 0)]
     public EcsEntityHandle Entity { get { return _Entity; } set { _Entity = value; } }
-    [Hash(1646638844), FieldIndex(1), EbxFieldMeta((ushort)16517, 16u, null, false, (ushort)0)]
+    [Hash(1646638844), FieldIndex(1), EbxFieldMeta(16517, 16u, null, false, 0)]
     public LocalPlayerId PlayerId { get { return _PlayerId; } set { _PlayerId = value; } }
 
     /// <summary>

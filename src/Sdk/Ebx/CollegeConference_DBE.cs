@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Enum for college conferences. West shares 0 with First, so iteration starts with West.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
     [GuidAttribute("5ff19a3f-481b-7d56-7e20-58f2ee021310")]
     [HashAttribute(255069063)]
     public enum CollegeConference_DBE: int

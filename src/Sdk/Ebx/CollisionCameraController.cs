@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
   /// <summary>
   /// No fields of its own.
   /// </summary>
-  [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Cameras")]
+  [EbxClassMeta(49, 4, 0, "Cameras")]
   [Guid("c7243af7-f095-c8ec-2e47-43919aae2f91"), Hash(-1692087502)]
   public class CollisionCameraController : CameraController {
   }

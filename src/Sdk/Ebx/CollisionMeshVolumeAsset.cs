@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
   /// <summary>
   /// No fields of its own.
   /// </summary>
-  [EbxClassMeta((ushort)49, (byte)16, (ushort)80, "AnimationInteractionToolKit")]
+  [EbxClassMeta(49, 16, 80, "AnimationInteractionToolKit")]
   [Guid("7805411b-686b-c31d-fed7-89a516ab0c21"), Hash(1427302778)]
   public class CollisionMeshVolumeAsset : AntMeshAsset {
   }

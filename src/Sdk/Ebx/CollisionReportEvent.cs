@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
   /// <summary>
   /// No fields of its own.
   /// </summary>
-  [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Physics")]
+  [EbxClassMeta(49, 4, 0, "Physics")]
   [Guid("7757ff31-e8e7-bdd6-be06-37149b7cf46b"), Hash(360708701)]
   public class CollisionReportEvent : EntityEvent {
   }

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
   /// <summary>
   /// No fields of its own.
   /// </summary>
-  [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Cameras")]
+  [EbxClassMeta(49, 4, 0, "Cameras")]
   [Guid("fc9af375-8ed0-804a-5e71-eee9cd0ee159"), Hash(1370587729)]
   public class CollisionService : CameraEvaluationService {
   }

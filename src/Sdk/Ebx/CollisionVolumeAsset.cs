@@ -22,17 +22,17 @@ namespace Sdk.Ebx
         /// Transform fields are 16 bytes apart: Scale at 48, Quaternion at 64, Translation at 80.
         /// </summary>
         [Hash(1235997583)]
-        [EbxFieldMetaAttribute((ushort)32, 48, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 48, null, false, 0)]
         [FieldIndex(1)]
         public Vec3 Scale { get { return _Scale; } set { _Scale = value; } }
 
         [Hash(1373143434)]
-        [EbxFieldMetaAttribute((ushort)32, 64, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 64, null, false, 0)]
         [FieldIndex(2)]
         public Quat Quaternion { get { return _Quaternion; } set { _Quaternion = value; } }
 
         [Hash(-2113819449)]
-        [EbxFieldMetaAttribute((ushort)32, 80, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 80, null, false, 0)]
         [FieldIndex(3)]
         public Vec3 Translation { get { return _Translation; } set { _Translation = value; } }
 
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
         /// Starts at 96, right after Translation's 16 bytes end.
         /// </summary>
         [Hash(443386263)]
-        [EbxFieldMetaAttribute((ushort)16659, 96, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16659, 96, null, false, 0)]
         [FieldIndex(4)]
         public long RuntimeKeyValue { get { return _RuntimeKeyValue; } set { _RuntimeKeyValue = value; } }
 
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
         /// Sits at 104 after the 8-byte long at 96.
         /// </summary>
         [Hash(-887902589)]
-        [EbxFieldMetaAttribute((ushort)16611, 104, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16611, 104, null, false, 0)]
         [FieldIndex(5)]
         public ushort SurfaceId { get { return _SurfaceId; } set { _SurfaceId = value; } }
     }

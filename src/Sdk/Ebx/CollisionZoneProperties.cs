@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
   /// Sixteen bytes of four floats at 0, 4, 8, 12. FieldIndex puts SideDegree last though it is
   /// stored first.
   /// </summary>
-  [EbxClassMeta((ushort)16418, (byte)4, (ushort)16, "Swarm")]
+  [EbxClassMeta(16418, 4, 16, "Swarm")]
   [Guid("20afec1a-4e45-b73d-312d-10c7a74b3516"), Hash(-1693408459)]
   public class CollisionZoneProperties {
     protected float _SideDegree;
@@ -13,13 +13,13 @@ namespace Sdk.Ebx {
     protected float _DodgingReactTime;
     protected float _DispersionReactTime;
 
-    [Hash(-1995056234), FieldIndex(3), EbxFieldMeta((ushort)16691, 0u, null, false, (ushort)0)]
+    [Hash(-1995056234), FieldIndex(3), EbxFieldMeta(16691, 0u, null, false, 0)]
     public float SideDegree { get { return _SideDegree; } set { _SideDegree = value; } }
-    [Hash(-1123763054), FieldIndex(0), EbxFieldMeta((ushort)16691, 4u, null, false, (ushort)0)]
+    [Hash(-1123763054), FieldIndex(0), EbxFieldMeta(16691, 4u, null, false, 0)]
     public float StartingSpeed { get { return _StartingSpeed; } set { _StartingSpeed = value; } }
-    [Hash(1766978811), FieldIndex(1), EbxFieldMeta((ushort)16691, 8u, null, false, (ushort)0)]
+    [Hash(1766978811), FieldIndex(1), EbxFieldMeta(16691, 8u, null, false, 0)]
     public float DodgingReactTime { get { return _DodgingReactTime; } set { _DodgingReactTime = value; } }
-    [Hash(-1567422880), FieldIndex(2), EbxFieldMeta((ushort)16691, 12u, null, false, (ushort)0)]
+    [Hash(-1567422880), FieldIndex(2), EbxFieldMeta(16691, 12u, null, false, 0)]
     public float DispersionReactTime { get { return _DispersionReactTime; } set { _DispersionReactTime = value; } }
 
     /// <summary>

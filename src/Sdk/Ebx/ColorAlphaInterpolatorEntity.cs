@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
   /// <summary>
   /// No fields of its own.
   /// </summary>
-  [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "GameplaySim")]
+  [EbxClassMeta(49, 4, 0, "GameplaySim")]
   [Guid("13764ae9-61ec-2700-0c8e-afc7aefced8e"), Hash(1983639887)]
   public class ColorAlphaInterpolatorEntity : Entity {
   }

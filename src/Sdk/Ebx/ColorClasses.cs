@@ -11,9 +11,9 @@ namespace Sdk.Ebx
 	/// to the 80 (0x50) stated here.
 	/// </summary>
 	[EbxClassMeta(
-    (ushort)0x22, //__Flags
-    (byte)0x10, //__Alignment
-    (ushort)80, //__DataOffset
+    0x22, //__Flags
+    0x10, //__Alignment
+    80, //__DataOffset
 	"RenderBase")]
 	[Guid("b3b183ef-819a-28c8-4170-d355521fe1de")]
 	[Hash(-375124791)]
@@ -25,11 +25,11 @@ namespace Sdk.Ebx
 		/// </summary>
 		[Hash(-1801585646)]
 		[EbxFieldMeta(
-		(ushort)0x4022, //__Flags
-		(uint)0x0, //__DataOffset
+		0x4022, //__Flags
+		0x0, //__DataOffset
 		null, //_Type (Uninitialized)
 		false, //_ObjectIsType
-		(ushort)0x0 //_DisplayAttributes
+		0x0 //_DisplayAttributes
 		)]
 		[FieldIndex(2)]
 		public Vec3 Contrast
@@ -42,11 +42,11 @@ namespace Sdk.Ebx
 
 		[Hash(1327463181)]
 		[EbxFieldMeta(
-		(ushort)0x4022, //__Flags
-		(uint)0x10, //__DataOffset
+		0x4022, //__Flags
+		0x10, //__DataOffset
 		null, //_Type (Uninitialized)
 		false, //_ObjectIsType
-		(ushort)0x0 //_DisplayAttributes
+		0x0 //_DisplayAttributes
 		)]
 		[FieldIndex(1)]
 		public Vec3 Brightness
@@ -59,11 +59,11 @@ namespace Sdk.Ebx
 
 		[Hash(378035999)]
 		[EbxFieldMeta(
-		(ushort)0x4022, //__Flags
-		(uint)0x20, //__DataOffset
+		0x4022, //__Flags
+		0x20, //__DataOffset
 		null, //_Type (Uninitialized)
 		false, //_ObjectIsType
-		(ushort)0x0 //_DisplayAttributes
+		0x0 //_DisplayAttributes
 		)]
 		[FieldIndex(3)]
 		public Vec3 Saturation
@@ -80,11 +80,11 @@ namespace Sdk.Ebx
 		/// </summary>
 		[Hash(-746391077)]
 		[EbxFieldMeta(
-		(ushort)0x44, //__Flags
-		(uint)0x30, //__DataOffset
+		0x44, //__Flags
+		0x30, //__DataOffset
 		typeof(ColorGrading), //_Type
 		true, //_ObjectIsType
-		(ushort)0x22 //_DisplayAttributes
+		0x22 //_DisplayAttributes
 		)]
 		[FieldIndex(7)]
 		public List<ColorGrading> ColorGradingStack
@@ -101,11 +101,11 @@ namespace Sdk.Ebx
 
 		[Hash(1731609480)]
 		[EbxFieldMeta(
-		(ushort)0x31, //__Flags
-		(uint)0x38, //__DataOffset
+		0x31, //__Flags
+		0x38, //__DataOffset
 		typeof(TextureBaseAsset), //_Type
 		false, //_ObjectIsType
-		(ushort)0x0 //_DisplayAttributes
+		0x0 //_DisplayAttributes
 		)]
 		[FieldIndex(6)]
 		public PointerRef HdrColorGradingLut
@@ -121,11 +121,11 @@ namespace Sdk.Ebx
 
 		[Hash(-1919883276)]
 		[EbxFieldMeta(
-		(ushort)0x4133, //__Flags
-		(uint)0x40, //__DataOffset
+		0x4133, //__Flags
+		0x40, //__DataOffset
 		null, //_Type (Uninitialized)
 		false, //_ObjectIsType
-		(ushort)0x0 //_DisplayAttributes
+		0x0 //_DisplayAttributes
 		)]
 		[FieldIndex(4)]
 		public float Hue
@@ -142,11 +142,11 @@ namespace Sdk.Ebx
 		/// </summary>
 		[Hash(20281195)]
 		[EbxFieldMeta(
-		(ushort)0x40E3, //__Flags
-		(uint)0x44, //__DataOffset
+		0x40E3, //__Flags
+		0x44, //__DataOffset
 		null, //_Type (Uninitialized)
 		false, //_ObjectIsType
-		(ushort)0x0 //_DisplayAttributes
+		0x0 //_DisplayAttributes
 		)]
 		[FieldIndex(9)]
 		public UInt16 FieldFlagChanged0
@@ -159,11 +159,11 @@ namespace Sdk.Ebx
 
 		[Hash(1801454726)]
 		[EbxFieldMeta(
-		(ushort)0x40A3, //__Flags
-		(uint)0x46, //__DataOffset
+		0x40A3, //__Flags
+		0x46, //__DataOffset
 		null, //_Type (Uninitialized)
 		false, //_ObjectIsType
-		(ushort)0x0 //_DisplayAttributes
+		0x0 //_DisplayAttributes
 		)]
 		[FieldIndex(0)]
 		public Boolean Enable
@@ -176,11 +176,11 @@ namespace Sdk.Ebx
 
 		[Hash(-479240043)]
 		[EbxFieldMeta(
-		(ushort)0x40C3, //__Flags
-		(uint)0x47, //__DataOffset
+		0x40C3, //__Flags
+		0x47, //__DataOffset
 		null, //_Type (Uninitialized)
 		false, //_ObjectIsType
-		(ushort)0x0 //_DisplayAttributes
+		0x0 //_DisplayAttributes
 		)]
 		[FieldIndex(8)]
 		public Byte FieldFlagOverride0
@@ -193,11 +193,11 @@ namespace Sdk.Ebx
 
 		[Hash(1705556880)]
 		[EbxFieldMeta(
-		(ushort)0x40A3, //__Flags
-		(uint)0x48, //__DataOffset
+		0x40A3, //__Flags
+		0x48, //__DataOffset
 		null, //_Type (Uninitialized)
 		false, //_ObjectIsType
-		(ushort)0x0 //_DisplayAttributes
+		0x0 //_DisplayAttributes
 		)]
 		[FieldIndex(5)]
 		public Boolean ColorGradingEnable
@@ -241,9 +241,9 @@ namespace Sdk.Ebx
 	/// the Guid and Hash attributes.
 	/// </summary>
 	[EbxClassMeta(
-    (ushort)0x31, //__Flags
-    (byte)0x04, //__Alignment
-    (ushort)0x00, //__DataOffset
+    0x31, //__Flags
+    0x04, //__Alignment
+    0x00, //__DataOffset
 	"GameplayClientServer")]
 	[Guid("6927a40d-a8cd-d7d7-25aa-61d8fcfd1eeb")]
 	[Hash(535426158)]
@@ -256,9 +256,9 @@ namespace Sdk.Ebx
 	/// at 0xD, which rounds to the stated 0x10 with 8-byte alignment.
 	/// </summary>
 	[EbxClassMeta(
-    (ushort)0x22, //__Flags
-    (byte)0x08, //__Alignment
-    (ushort)0x10, //__DataOffset
+    0x22, //__Flags
+    0x08, //__Alignment
+    0x10, //__DataOffset
 	"RenderBase")]
 	[Guid("df85f626-1603-1ee9-9459-79ef84727e06")]
 	[Hash(-1632471272)]
@@ -266,11 +266,11 @@ namespace Sdk.Ebx
 	{
 		[Hash(-1942493112)]
 		[EbxFieldMeta(
-		(ushort)0x31, //__Flags
-		(uint)0x0, //__DataOffset
+		0x31, //__Flags
+		0x0, //__DataOffset
 		typeof(TextureBaseAsset), //_Type
 		false, //_ObjectIsType
-		(ushort)0x0 //_DisplayAttributes
+		0x0 //_DisplayAttributes
 		)]
 		[FieldIndex(2)]
 		public PointerRef Texture
@@ -287,11 +287,11 @@ namespace Sdk.Ebx
 
 		[Hash(621624632)]
 		[EbxFieldMeta(
-		(ushort)0x4133, //__Flags
-		(uint)0x8, //__DataOffset
+		0x4133, //__Flags
+		0x8, //__DataOffset
 		null, //_Type (Uninitialized)
 		false, //_ObjectIsType
-		(ushort)0x0 //_DisplayAttributes
+		0x0 //_DisplayAttributes
 		)]
 		[FieldIndex(0)]
 		public float Visibility
@@ -304,11 +304,11 @@ namespace Sdk.Ebx
 
 		[Hash(220585033)]
 		[EbxFieldMeta(
-		(ushort)0x40A3, //__Flags
-		(uint)0xC, //__DataOffset
+		0x40A3, //__Flags
+		0xC, //__DataOffset
 		null, //_Type (Uninitialized)
 		false, //_ObjectIsType
-		(ushort)0x0 //_DisplayAttributes
+		0x0 //_DisplayAttributes
 		)]
 		[FieldIndex(1)]
 		public Boolean LegacyGradingLut
@@ -339,9 +339,9 @@ namespace Sdk.Ebx
 	}
 
 	[EbxClassMeta(
-    (ushort)0x31, //__Flags
-    (byte)0x04, //__Alignment
-    (ushort)0x00, //__DataOffset
+    0x31, //__Flags
+    0x04, //__Alignment
+    0x00, //__DataOffset
 	"GameplaySim")]
 	[Guid("73409c78-ea53-80e9-b9af-78bdfbfbd50c")]
 	[Hash(-43156822)]
@@ -350,9 +350,9 @@ namespace Sdk.Ebx
 	}
 
 	[EbxClassMeta(
-    (ushort)0x31, //__Flags
-    (byte)0x10, //__Alignment
-    (ushort)0x50, //__DataOffset
+    0x31, //__Flags
+    0x10, //__Alignment
+    0x50, //__DataOffset
 	"OpticksUIShared")]
 	[Guid("e7b4b392-e520-2d45-f42a-dc5d7b421524")]
 	[Hash(315283265)]
@@ -363,11 +363,11 @@ namespace Sdk.Ebx
 		/// </summary>
 		[Hash(-905810521)]
 		[EbxFieldMeta(
-		(ushort)0x4022, //__Flags
-		(uint)0x60, //__DataOffset
+		0x4022, //__Flags
+		0x60, //__DataOffset
 		null, //_Type (Uninitialized)
 		false, //_ObjectIsType
-		(ushort)0x0 //_DisplayAttributes
+		0x0 //_DisplayAttributes
 		)]
 		[FieldIndex(10)]
 		public Vec3 ItemColor
@@ -379,9 +379,9 @@ namespace Sdk.Ebx
 	}
 
 	[EbxClassMeta(
-    (ushort)0x31, //__Flags
-    (byte)0x04, //__Alignment
-    (ushort)0x00, //__DataOffset
+    0x31, //__Flags
+    0x04, //__Alignment
+    0x00, //__DataOffset
 	"GameplayClientServer")]
 	[Guid("104eac16-84d6-9f58-8b47-1ea97572fb86")]
 	[Hash(-449042405)]
@@ -390,9 +390,9 @@ namespace Sdk.Ebx
 	}
 
 	[EbxClassMeta(
-    (ushort)0x31, //__Flags
-    (byte)0x08, //__Alignment
-    (ushort)0x18, //__DataOffset
+    0x31, //__Flags
+    0x08, //__Alignment
+    0x18, //__DataOffset
 	"ExampleGameplayShared")]
 	[Guid("02cf6876-6b65-b19d-3df6-1362352c20c2")]
 	[Hash(98663546)]
@@ -404,11 +404,11 @@ namespace Sdk.Ebx
 		/// </summary>
 		[Hash(-114241439)]
 		[EbxFieldMeta(
-		(ushort)0x73, //__Flags
-		(uint)0x20, //__DataOffset
+		0x73, //__Flags
+		0x20, //__DataOffset
 		null, //_Type (Uninitialized)
 		false, //_ObjectIsType
-		(ushort)0x0 //_DisplayAttributes
+		0x0 //_DisplayAttributes
 		)]
 		[FieldIndex(1)]
 		public CString SourcePath
@@ -425,11 +425,11 @@ namespace Sdk.Ebx
 		/// </summary>
 		[Hash(378093109)]
 		[EbxFieldMeta(
-		(ushort)0x44, //__Flags
-		(uint)0x28, //__DataOffset
+		0x44, //__Flags
+		0x28, //__DataOffset
 		typeof(Vec3), //_Type
 		true, //_ObjectIsType
-		(ushort)0x6820 //_DisplayAttributes
+		0x6820 //_DisplayAttributes
 		)]
 		[FieldIndex(2)]
 		public List<Vec3> Entries
@@ -441,9 +441,9 @@ namespace Sdk.Ebx
 	}
 
 	[EbxClassMeta(
-    (ushort)0x31, //__Flags
-    (byte)0x10, //__Alignment
-    (ushort)0x20, //__DataOffset
+    0x31, //__Flags
+    0x10, //__Alignment
+    0x20, //__DataOffset
 	"ExampleGameplayShared")]
 	[Guid("460b855b-506b-fef5-ee56-62a6da482062")]
 	[Hash(150989144)]
@@ -455,11 +455,11 @@ namespace Sdk.Ebx
 		/// </summary>
 		[Hash(-274670312)]
 		[EbxFieldMeta(
-		(ushort)0x4022, //__Flags
-		(uint)0x20, //__DataOffset
+		0x4022, //__Flags
+		0x20, //__DataOffset
 		null, //_Type (Uninitialized)
 		false, //_ObjectIsType
-		(ushort)0x0 //_DisplayAttributes
+		0x0 //_DisplayAttributes
 		)]
 		[FieldIndex(1)]
 		public Vec4 Color
@@ -471,9 +471,9 @@ namespace Sdk.Ebx
 	}
 
 	[EbxClassMeta(
-    (ushort)0x31, //__Flags
-    (byte)0x04, //__Alignment
-    (ushort)0x00, //__DataOffset
+    0x31, //__Flags
+    0x04, //__Alignment
+    0x00, //__DataOffset
 	"GameplaySim")]
 	[Guid("899a7dd7-9c9b-b6d4-bef6-01be48a1e65b")]
 	[Hash(-1086810717)]
@@ -482,9 +482,9 @@ namespace Sdk.Ebx
 	}
 
 	[EbxClassMeta(
-    (ushort)0x31, //__Flags
-    (byte)0x04, //__Alignment
-    (ushort)0x00, //__DataOffset
+    0x31, //__Flags
+    0x04, //__Alignment
+    0x00, //__DataOffset
 	"Timeline")]
 	[Guid("f00f875e-94a4-7954-3ebd-dd5a3d265b56")]
 	[Hash(-590860307)]
@@ -493,9 +493,9 @@ namespace Sdk.Ebx
 	}
 
 	[EbxClassMeta(
-    (ushort)0x31, //__Flags
-    (byte)0x08, //__Alignment
-    (ushort)0x10, //__DataOffset
+    0x31, //__Flags
+    0x08, //__Alignment
+    0x10, //__DataOffset
 	"ExampleGameplayShared")]
 	[Guid("c1c6b464-ae51-68d8-396f-23ea48305aa6")]
 	[Hash(1434623708)]
@@ -507,11 +507,11 @@ namespace Sdk.Ebx
 		/// </summary>
 		[DisplayName("Id"), Category("Annotations")]
 		[EbxFieldMeta(
-		(ushort)0x2076, //__Flags
-		(uint)0x8, //__DataOffset
+		0x2076, //__Flags
+		0x8, //__DataOffset
 		null, //_Type (Uninitialized)
 		false, //_ObjectIsType
-		(ushort)0x0 //_DisplayAttributes
+		0x0 //_DisplayAttributes
 		)]
 		[FieldIndex(-2)]
 		[IsTransient()]
@@ -530,11 +530,11 @@ namespace Sdk.Ebx
 		/// </summary>
 		[Hash(150989144)]
 		[EbxFieldMeta(
-		(ushort)0x31, //__Flags
-		(uint)0x18, //__DataOffset
+		0x31, //__Flags
+		0x18, //__DataOffset
 		typeof(ColorReference), //_Type
 		false, //_ObjectIsType
-		(ushort)0x0 //_DisplayAttributes
+		0x0 //_DisplayAttributes
 		)]
 		[FieldIndex(0)]
 		public PointerRef ColorReference
@@ -570,9 +570,9 @@ namespace Sdk.Ebx
 	}
 
 	[EbxClassMeta(
-    (ushort)0x4022, //__Flags
-    (byte)0x04, //__Alignment
-    (ushort)0x10, //__DataOffset
+    0x4022, //__Flags
+    0x04, //__Alignment
+    0x10, //__DataOffset
 	"TormetroBroadcastingShared")]
 	[Guid("ef4c4085-295a-022d-f82e-0c0e3ec9d10d")]
 	[Hash(1552747155)]
@@ -584,11 +584,11 @@ namespace Sdk.Ebx
 		/// </summary>
 		[Hash(935743562)]
 		[EbxFieldMeta(
-		(ushort)0x40F3, //__Flags
-		(uint)0x0, //__DataOffset
+		0x40F3, //__Flags
+		0x0, //__DataOffset
 		null, //_Type (Uninitialized)
 		false, //_ObjectIsType
-		(ushort)0x0 //_DisplayAttributes
+		0x0 //_DisplayAttributes
 		)]
 		[FieldIndex(3)]
 		public Int32 HEX
@@ -601,11 +601,11 @@ namespace Sdk.Ebx
 
 		[Hash(896310116)]
 		[EbxFieldMeta(
-		(ushort)0x40F3, //__Flags
-		(uint)0x4, //__DataOffset
+		0x40F3, //__Flags
+		0x4, //__DataOffset
 		null, //_Type (Uninitialized)
 		false, //_ObjectIsType
-		(ushort)0x0 //_DisplayAttributes
+		0x0 //_DisplayAttributes
 		)]
 		[FieldIndex(0)]
 		public Int32 R
@@ -618,11 +618,11 @@ namespace Sdk.Ebx
 
 		[Hash(585224386)]
 		[EbxFieldMeta(
-		(ushort)0x40F3, //__Flags
-		(uint)0x8, //__DataOffset
+		0x40F3, //__Flags
+		0x8, //__DataOffset
 		null, //_Type (Uninitialized)
 		false, //_ObjectIsType
-		(ushort)0x0 //_DisplayAttributes
+		0x0 //_DisplayAttributes
 		)]
 		[FieldIndex(1)]
 		public Int32 G
@@ -635,11 +635,11 @@ namespace Sdk.Ebx
 
 		[Hash(1143981540)]
 		[EbxFieldMeta(
-		(ushort)0x40F3, //__Flags
-		(uint)0xC, //__DataOffset
+		0x40F3, //__Flags
+		0xC, //__DataOffset
 		null, //_Type (Uninitialized)
 		false, //_ObjectIsType
-		(ushort)0x0 //_DisplayAttributes
+		0x0 //_DisplayAttributes
 		)]
 		[FieldIndex(2)]
 		public Int32 B

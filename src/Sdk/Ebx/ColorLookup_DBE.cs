@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// Enum for colour lookup sources. Zero means no lookup, so a zero-filled field defaults to no
     /// override.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
     [GuidAttribute("a77cee83-14d4-7999-2c41-8b251ca71b80")]
     [HashAttribute(1112969786)]
     public enum ColorLookup_DBE: int

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// Enum for gear pieces that can take a colour override. Left and right pieces are separate
     /// values.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
     [GuidAttribute("67aae9ef-3cd1-a174-4dcd-203e051c4541")]
     [HashAttribute(-965402522)]
     public enum ColorOverrideProperties_DBE: int

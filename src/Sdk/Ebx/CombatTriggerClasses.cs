@@ -8,9 +8,9 @@ namespace Sdk.Ebx
 	/// TriggerEntityData base.
 	/// </summary>
 	[EbxClassMeta(
-    (ushort)0x31, //__Flags
-    (byte)0x10, //__Alignment
-    (ushort)0x70, //__DataOffset
+    0x31, //__Flags
+    0x10, //__Alignment
+    0x70, //__DataOffset
 	"ExampleGameplayShared")]
 	[Guid("05b8d7c1-6d94-73d1-e264-c5e227d9f8ff")]
 	[Hash(-592134938)]
@@ -18,11 +18,11 @@ namespace Sdk.Ebx
 	{
 		[Hash(2101822384)]
 		[EbxFieldMeta(
-		(ushort)0x4133, //__Flags
-		(uint)0x70, //__DataOffset
+		0x4133, //__Flags
+		0x70, //__DataOffset
 		null, //_Type (Uninitialized)
 		false, //_ObjectIsType
-		(ushort)0x0 //_DisplayAttributes
+		0x0 //_DisplayAttributes
 		)]
 		[FieldIndex(5)]
 		public float TimeToTriggerOnNoAction
@@ -41,9 +41,9 @@ namespace Sdk.Ebx
 	/// 0x69 and 0x6A.
 	/// </summary>
 	[EbxClassMeta(
-    (ushort)0x31, //__Flags
-    (byte)0x10, //__Alignment
-    (ushort)0x60, //__DataOffset
+    0x31, //__Flags
+    0x10, //__Alignment
+    0x60, //__DataOffset
 	"ExampleGameplayShared")]
 	[Guid("81a2a59c-9859-685c-d809-2c3825f18b3e")]
 	[Hash(-846344121)]
@@ -51,11 +51,11 @@ namespace Sdk.Ebx
 	{
 		[Hash(-127304243)]
 		[EbxFieldMeta(
-		(ushort)0x4103, //__Flags
-		(uint)0x60, //__DataOffset
+		0x4103, //__Flags
+		0x60, //__DataOffset
 		null, //_Type (Uninitialized)
 		false, //_ObjectIsType
-		(ushort)0x0 //_DisplayAttributes
+		0x0 //_DisplayAttributes
 		)]
 		[FieldIndex(2)]
 		public UInt32 TimeToReturn
@@ -71,11 +71,11 @@ namespace Sdk.Ebx
 
 		[Hash(396799313)]
 		[EbxFieldMeta(
-		(ushort)0x4085, //__Flags
-		(uint)0x64, //__DataOffset
+		0x4085, //__Flags
+		0x64, //__DataOffset
 		null, //_Type (Uninitialized)
 		false, //_ObjectIsType
-		(ushort)0x0 //_DisplayAttributes
+		0x0 //_DisplayAttributes
 		)]
 		[FieldIndex(4)]
 		public TeamId Team
@@ -89,11 +89,11 @@ namespace Sdk.Ebx
 
 		[Hash(-1377775483)]
 		[EbxFieldMeta(
-		(ushort)0x40A3, //__Flags
-		(uint)0x68, //__DataOffset
+		0x40A3, //__Flags
+		0x68, //__DataOffset
 		null, //_Type (Uninitialized)
 		false, //_ObjectIsType
-		(ushort)0x0 //_DisplayAttributes
+		0x0 //_DisplayAttributes
 		)]
 		[FieldIndex(6)]
 		public Boolean Enabled
@@ -110,11 +110,11 @@ namespace Sdk.Ebx
 
 		[Hash(961246400)]
 		[EbxFieldMeta(
-		(ushort)0x40A3, //__Flags
-		(uint)0x69, //__DataOffset
+		0x40A3, //__Flags
+		0x69, //__DataOffset
 		null, //_Type (Uninitialized)
 		false, //_ObjectIsType
-		(ushort)0x0 //_DisplayAttributes
+		0x0 //_DisplayAttributes
 		)]
 		[FieldIndex(5)]
 		public Boolean IsTeamSpecific
@@ -129,11 +129,11 @@ namespace Sdk.Ebx
 
 		[Hash(-1295409242)]
 		[EbxFieldMeta(
-		(ushort)0x40A3, //__Flags
-		(uint)0x6A, //__DataOffset
+		0x40A3, //__Flags
+		0x6A, //__DataOffset
 		null, //_Type (Uninitialized)
 		false, //_ObjectIsType
-		(ushort)0x0 //_DisplayAttributes
+		0x0 //_DisplayAttributes
 		)]
 		[FieldIndex(3)]
 		public Boolean IsAiAllowedOutside

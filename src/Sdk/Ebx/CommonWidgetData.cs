@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// offset; properties are declared in offset order, while FieldIndex gives a separate ordering,
     /// so neither may be reordered without the other.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)24, "TormetroIndicatorSystemShared")]
+    [EbxClassMetaAttribute(16416, 4, 24, "TormetroIndicatorSystemShared")]
     [GuidAttribute("06ba7ce2-5e05-c6f9-6bac-9933ae27e566")]
     [TypeInfoGuidAttribute("c6f95e05-ac6b-3399-ae27-e5662c97dd66")]
     [HashAttribute(-554451280)]
@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
         protected float _ShotPosZ;
         protected bool _IsEnabled;
         [HashAttribute(1646638844)]
-        [EbxFieldMetaAttribute((ushort)16627, 0, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 0, null, false, 0)]
         [FieldIndexAttribute(5)]
         public int PlayerId
         {
@@ -32,7 +32,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(784993967)]
-        [EbxFieldMetaAttribute((ushort)16627, 4, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 4, null, false, 0)]
         [FieldIndexAttribute(4)]
         public int ShotFromFoot
         {
@@ -47,7 +47,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(2084006820)]
-        [EbxFieldMetaAttribute((ushort)16691, 8, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 8, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float ShotPosX
         {
@@ -62,7 +62,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1120780667)]
-        [EbxFieldMetaAttribute((ushort)16517, 12, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 12, null, false, 0)]
         [FieldIndexAttribute(1)]
         public IndicatorNodeReplayType ReplayType
         {
@@ -77,7 +77,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1104029685)]
-        [EbxFieldMetaAttribute((ushort)16691, 16, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 16, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float ShotPosZ
         {
@@ -92,7 +92,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1006933623)]
-        [EbxFieldMetaAttribute((ushort)16547, 20, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 20, null, false, 0)]
         [FieldIndexAttribute(0)]
         public bool IsEnabled
         {

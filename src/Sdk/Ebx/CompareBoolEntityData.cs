@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "Entity")]
+    [EbxClassMetaAttribute(48, 8, 32, "Entity")]
     [GuidAttribute("ac5c2cc6-a99e-ef31-bc82-82d273eac9e3")]
     [TypeInfoGuidAttribute("ef31a99e-82bc-d282-73ea-c9e3b1ff91bd")]
     [HashAttribute(-225434401)]
@@ -10,7 +10,7 @@ namespace Sdk.Ebx {
         /// </summary>
         protected bool _Bool;
         [HashAttribute(-320418469)]
-        [EbxFieldMetaAttribute((ushort)16547, 40, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 40, null, false, 0)]
         [FieldIndexAttribute(5)]
         public bool Bool
         {

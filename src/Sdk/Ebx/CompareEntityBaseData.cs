@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Shared settings for the typed compare nodes; subclasses place their operands from offset 40,
     /// after these fields.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "Entity")]
+    [EbxClassMetaAttribute(48, 8, 24, "Entity")]
     [GuidAttribute("a59fc55c-e5e9-814d-5598-21d4d7a3e118")]
     [TypeInfoGuidAttribute("814de5e9-9855-d421-d7a3-e118cfa9f201")]
     [HashAttribute(-112612464)]
@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
         /// Realm is stored as an enum at offset 32, before the flags.
         /// </summary>
         [HashAttribute(1006414986)]
-        [EbxFieldMetaAttribute((ushort)16517, 32, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 32, null, false, 0)]
         [FieldIndexAttribute(1)]
         public Realm Realm
         {
@@ -36,7 +36,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(357530855)]
-        [EbxFieldMetaAttribute((ushort)16547, 36, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 36, null, false, 0)]
         [FieldIndexAttribute(4)]
         public bool AlwaysSend
         {
@@ -51,7 +51,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1788633062)]
-        [EbxFieldMetaAttribute((ushort)16547, 37, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 37, null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool TriggerOnPropertyChange
         {
@@ -66,7 +66,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1676153197)]
-        [EbxFieldMetaAttribute((ushort)16547, 38, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 38, null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool TriggerOnStart
         {

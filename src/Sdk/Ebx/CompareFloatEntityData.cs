@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "Entity")]
+    [EbxClassMetaAttribute(48, 8, 32, "Entity")]
     [GuidAttribute("e8252d49-9b2b-88d3-053e-181777f46128")]
     [TypeInfoGuidAttribute("88d39b2b-3e05-1718-77f4-6128f1f1b11b")]
     [HashAttribute(-589855293)]
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         /// operands across numeric types.
         /// </summary>
         [HashAttribute(-1010228625)]
-        [EbxFieldMetaAttribute((ushort)16691, 40, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 40, null, false, 0)]
         [FieldIndexAttribute(5)]
         public float A
         {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1143981540)]
-        [EbxFieldMetaAttribute((ushort)16691, 44, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 44, null, false, 0)]
         [FieldIndexAttribute(6)]
         public float B
         {

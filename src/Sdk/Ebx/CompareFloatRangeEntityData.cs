@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "Entity")]
+    [EbxClassMetaAttribute(48, 8, 40, "Entity")]
     [GuidAttribute("e308721d-e01d-904b-4de1-6b751f0a0e56")]
     [TypeInfoGuidAttribute("904be01d-e14d-756b-1f0a-0e56feb850c0")]
     [HashAttribute(-1335120266)]
@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         /// exceeding Max.
         /// </summary>
         [HashAttribute(-215036120)]
-        [EbxFieldMetaAttribute((ushort)16691, 40, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 40, null, false, 0)]
         [FieldIndexAttribute(7)]
         public float Max
         {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
         /// Value is the quantity tested against Min and Max, shown first by FieldIndex 5.
         /// </summary>
         [HashAttribute(883009459)]
-        [EbxFieldMetaAttribute((ushort)16691, 44, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 44, null, false, 0)]
         [FieldIndexAttribute(5)]
         public float Value
         {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1318782178)]
-        [EbxFieldMetaAttribute((ushort)16691, 48, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 48, null, false, 0)]
         [FieldIndexAttribute(6)]
         public float Min
         {

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "Entity")]
+    [EbxClassMetaAttribute(48, 8, 32, "Entity")]
     [GuidAttribute("eaa7e6f7-88e6-1d68-9fbb-d6dfb47fc103")]
     [TypeInfoGuidAttribute("1d6888e6-bb9f-dfd6-b47f-c103c0bec2ff")]
     [HashAttribute(-570374465)]
@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
         protected int _A;
         protected int _B;
         [HashAttribute(-1010228625)]
-        [EbxFieldMetaAttribute((ushort)16627, 40, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 40, null, false, 0)]
         [FieldIndexAttribute(5)]
         public int A
         {
@@ -26,7 +26,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1143981540)]
-        [EbxFieldMetaAttribute((ushort)16627, 44, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 44, null, false, 0)]
         [FieldIndexAttribute(6)]
         public int B
         {

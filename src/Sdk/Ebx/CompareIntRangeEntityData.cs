@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "Entity")]
+    [EbxClassMetaAttribute(48, 8, 40, "Entity")]
     [GuidAttribute("9d343c19-6404-8c58-d0f0-52a4cc71fdb5")]
     [TypeInfoGuidAttribute("8c586404-f0d0-a452-cc71-fdb53dc319d0")]
     [HashAttribute(-838413012)]
@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         /// than Max is not rejected.
         /// </summary>
         [HashAttribute(-215036120)]
-        [EbxFieldMetaAttribute((ushort)16627, 40, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 40, null, false, 0)]
         [FieldIndexAttribute(7)]
         public int Max
         {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
         /// Value is shown first, then Min, then Max, regardless of storage order.
         /// </summary>
         [HashAttribute(883009459)]
-        [EbxFieldMetaAttribute((ushort)16627, 44, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 44, null, false, 0)]
         [FieldIndexAttribute(5)]
         public int Value
         {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1318782178)]
-        [EbxFieldMetaAttribute((ushort)16627, 48, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 48, null, false, 0)]
         [FieldIndexAttribute(6)]
         public int Min
         {

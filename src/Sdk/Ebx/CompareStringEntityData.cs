@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "Entity")]
+    [EbxClassMetaAttribute(48, 8, 32, "Entity")]
     [GuidAttribute("7227a117-9ce2-1af2-7027-5339047943d5")]
     [TypeInfoGuidAttribute("1af29ce2-2770-3953-0479-43d5d1637ba8")]
     [HashAttribute(-762579261)]
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         /// Strings take eight bytes each, so B starts at offset 48 rather than 44.
         /// </summary>
         [HashAttribute(-1010228625)]
-        [EbxFieldMetaAttribute((ushort)115, 40, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 40, null, false, 0)]
         [FieldIndexAttribute(5)]
         public CString A
         {
@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1143981540)]
-        [EbxFieldMetaAttribute((ushort)115, 48, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 48, null, false, 0)]
         [FieldIndexAttribute(6)]
         public CString B
         {

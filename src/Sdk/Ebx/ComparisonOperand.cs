@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// LessThanOrEqual comes before LessThan, so a mapping must not assume the order mirrors the
     /// GreaterThan pair.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)8, (ushort)4, "FootballAttribsysShared")]
+    [EbxClassMetaAttribute(24709, 8, 4, "FootballAttribsysShared")]
     [GuidAttribute("63769d0b-702a-f838-3af4-f9cdcdcc1bfc")]
     [TypeInfoGuidAttribute("f838702a-f43a-cdf9-cdcc-1bfc6564a734")]
     [HashAttribute(-2039384034)]

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// sixteen-point names. The numbers do not follow angle order, so heading cannot be computed
     /// from value × 22.5.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
     [GuidAttribute("36f82359-d571-47e0-b474-47ca0d97a39e")]
     [HashAttribute(642786556)]
     public enum CompassPoint_DBE: int

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
 /// Sixteen-byte alignment with a 112-byte size; the five Vec4 fields fill bytes 0 to 79 and the six
 /// four-byte scalars fill 80 to 103.
 /// </summary>
-[EbxClassMeta((ushort)16416, (byte)16, (ushort)112, "TormetroRenderingShared"), Guid("c65cc301-5396-95fb-1c64-bb0593063d4b"), TypeInfoGuid("95fb5396-641c-05bb-9306-3d4bfe5d6c42"), Hash(1874763631)]
+[EbxClassMeta(16416, 16, 112, "TormetroRenderingShared"), Guid("c65cc301-5396-95fb-1c64-bb0593063d4b"), TypeInfoGuid("95fb5396-641c-05bb-9306-3d4bfe5d6c42"), Hash(1874763631)]
 public class CompetitionHotspots
 {
     protected Vec4 _Center = new Vec4();
@@ -25,31 +25,31 @@ public class CompetitionHotspots
     /// Declaration order here follows byte offset, while FieldIndex gives a different order; keep
     /// both attribute values when moving members.
     /// </summary>
-    [EbxFieldMeta((ushort)32, 0U, null, false, (ushort)0), Hash(-371528454), FieldIndex(9)]
+    [EbxFieldMeta(32, 0U, null, false, 0), Hash(-371528454), FieldIndex(9)]
     public Vec4 Center 
     { 
         get => _Center;
         set => _Center = value;
     }
-    [EbxFieldMeta((ushort)32, 16U, null, false, (ushort)0), Hash(2102783608), FieldIndex(5)]
+    [EbxFieldMeta(32, 16U, null, false, 0), Hash(2102783608), FieldIndex(5)]
     public Vec4 LeftSleeveShort 
     { 
         get => _LeftSleeveShort;
         set => _LeftSleeveShort = value;
     }
-    [EbxFieldMeta((ushort)32, 32U, null, false, (ushort)0), Hash(1261310524), FieldIndex(1)]
+    [EbxFieldMeta(32, 32U, null, false, 0), Hash(1261310524), FieldIndex(1)]
     public Vec4 RightSleeveShort 
     { 
         get => _RightSleeveShort;
         set => _RightSleeveShort = value;
     }
-    [EbxFieldMeta((ushort)32, 48U, null, false, (ushort)0), Hash(-1714360633), FieldIndex(7)]
+    [EbxFieldMeta(32, 48U, null, false, 0), Hash(-1714360633), FieldIndex(7)]
     public Vec4 LeftSleeveLong 
     { 
         get => _LeftSleeveLong;
         set => _LeftSleeveLong = value;
     }
-    [EbxFieldMeta((ushort)32, 64U, null, false, (ushort)0), Hash(-1961164216), FieldIndex(3)]
+    [EbxFieldMeta(32, 64U, null, false, 0), Hash(-1961164216), FieldIndex(3)]
     public Vec4 RightSleeveLong 
     { 
         get => _RightSleeveLong;
@@ -59,37 +59,37 @@ public class CompetitionHotspots
     /// Offset 80 follows the last Vec4 at 64 plus its 16 bytes; each scalar after it steps by 4,
     /// ending at 100.
     /// </summary>
-    [EbxFieldMeta((ushort)16691, 80U, null, false, (ushort)0), Hash(1644101029), FieldIndex(4)]
+    [EbxFieldMeta(16691, 80U, null, false, 0), Hash(1644101029), FieldIndex(4)]
     public float RightSleeveLongRotation 
     { 
         get => _RightSleeveLongRotation;
         set => _RightSleeveLongRotation = value;
     }
-    [EbxFieldMeta((ushort)16627, 84U, null, false, (ushort)0), Hash(-2046148414), FieldIndex(0)]
+    [EbxFieldMeta(16627, 84U, null, false, 0), Hash(-2046148414), FieldIndex(0)]
     public int CompetitionID 
     { 
         get => _CompetitionID;
         set => _CompetitionID = value;
     }
-    [EbxFieldMeta((ushort)16691, 88U, null, false, (ushort)0), Hash(1554514299), FieldIndex(8)]
+    [EbxFieldMeta(16691, 88U, null, false, 0), Hash(1554514299), FieldIndex(8)]
     public float LeftSleeveLongRotation 
     { 
         get => _LeftSleeveLongRotation;
         set => _LeftSleeveLongRotation = value;
     }
-    [EbxFieldMeta((ushort)16691, 92U, null, false, (ushort)0), Hash(225517518), FieldIndex(10)]
+    [EbxFieldMeta(16691, 92U, null, false, 0), Hash(225517518), FieldIndex(10)]
     public float CenterRotation 
     { 
         get => _CenterRotation;
         set => _CenterRotation = value;
     }
-    [EbxFieldMeta((ushort)16691, 96U, null, false, (ushort)0), Hash(644527307), FieldIndex(2)]
+    [EbxFieldMeta(16691, 96U, null, false, 0), Hash(644527307), FieldIndex(2)]
     public float RightSleeveShortRotation 
     { 
         get => _RightSleeveShortRotation;
         set => _RightSleeveShortRotation = value;
     }
-    [EbxFieldMeta((ushort)16691, 100U, null, false, (ushort)0), Hash(1222227228), FieldIndex(6)]
+    [EbxFieldMeta(16691, 100U, null, false, 0), Hash(1222227228), FieldIndex(6)]
     public float LeftSleeveShortRotation 
     { 
         get => _LeftSleeveShortRotation;

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
 /// <summary>
 /// Eight-byte alignment, 32-byte size; fields start at offset 40, after the AntAsset base data.
 /// </summary>
-[EbxClassMeta((ushort)48, (byte)8, (ushort)32, "AnimationDNN"), Guid("b937d876-2e03-0659-4e71-914f596faf07"), TypeInfoGuid("06592e03-714e-4f91-596f-af07f8386dbf"), Hash(-1758532031)]
+[EbxClassMeta(48, 8, 32, "AnimationDNN"), Guid("b937d876-2e03-0659-4e71-914f596faf07"), TypeInfoGuid("06592e03-714e-4f91-596f-af07f8386dbf"), Hash(-1758532031)]
 public class CompiledModelAsset : AntAsset
 {
     protected uint _FilenameHash;
@@ -17,13 +17,13 @@ public class CompiledModelAsset : AntAsset
     /// An array of bytes stored in place; its element type code differs from the uint and bool
     /// fields that follow.
     /// </summary>
-    [EbxFieldMeta((ushort)68, 40U, null, true, (ushort)16579), Hash(1626540416), FieldIndex(1)]
+    [EbxFieldMeta(68, 40U, null, true, 16579), Hash(1626540416), FieldIndex(1)]
     public List<byte> ModelByteStream 
     { 
         get => _ModelByteStream;
         set => _ModelByteStream = value;
     }
-    [EbxFieldMeta((ushort)16643, 48U, null, false, (ushort)0), Hash(507270719), FieldIndex(2)]
+    [EbxFieldMeta(16643, 48U, null, false, 0), Hash(507270719), FieldIndex(2)]
     public uint FilenameHash 
     { 
         get => _FilenameHash;
@@ -32,7 +32,7 @@ public class CompiledModelAsset : AntAsset
     /// <summary>
     /// The bool takes one byte at offset 52, right after the four-byte hash at 48.
     /// </summary>
-    [EbxFieldMeta((ushort)16547, 52U, null, false, (ushort)0), Hash(1980856037), FieldIndex(3)]
+    [EbxFieldMeta(16547, 52U, null, false, 0), Hash(1980856037), FieldIndex(3)]
     public bool AddToModelStore 
     { 
         get => _AddToModelStore;

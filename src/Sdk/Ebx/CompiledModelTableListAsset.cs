@@ -7,14 +7,14 @@ namespace Sdk.Ebx
 /// <summary>
 /// Holds only a list of table references, starting at offset 40 like the other AntAsset types.
 /// </summary>
-[EbxClassMeta((ushort)48, (byte)8, (ushort)24, "AnimationDNN"), Guid("1498ad75-42e4-9bfe-5254-ba381334a22f"), TypeInfoGuid("9bfe42e4-5452-38ba-1334-a22fde8c7cac"), Hash(-494834334)]
+[EbxClassMeta(48, 8, 24, "AnimationDNN"), Guid("1498ad75-42e4-9bfe-5254-ba381334a22f"), TypeInfoGuid("9bfe42e4-5452-38ba-1334-a22fde8c7cac"), Hash(-494834334)]
 public class CompiledModelTableListAsset : AntAsset
 {
     protected List<PointerRef> _ModelTables = new List<PointerRef>();
     /// <summary>
     /// Elements are typed as CompiledModelTableAsset references.
     /// </summary>
-    [EbxFieldMeta((ushort)68, 40U, typeof(CompiledModelTableAsset), true, (ushort)48), Hash(-1170753973), FieldIndex(1)]
+    [EbxFieldMeta(68, 40U, typeof(CompiledModelTableAsset), true, 48), Hash(-1170753973), FieldIndex(1)]
     public List<PointerRef> ModelTables 
     { 
         get => _ModelTables;

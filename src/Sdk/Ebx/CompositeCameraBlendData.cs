@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
         /// rather than null so callers can add without a check.
         /// </summary>
         [EbxFieldMetaAttribute( 68 , 40 , typeof(CameraBlendData), true, 48)]
-        [HashAttribute((int)146510206)]
+        [HashAttribute(146510206)]
         [FieldIndexAttribute(2)]
         public List<PointerRef> Blends { get => _Blends; set => _Blends = value; }
         protected List<PointerRef> _Blends = new List<PointerRef>();

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// type.
     /// </summary>
     [GuidAttribute("7cc91d22-a952-2c70-5ca3-7d0dbf7233f9")]
-    [HashAttribute((int)26290312)]
+    [HashAttribute(26290312)]
     [EbxClassMetaAttribute( 49, 4, 0, "AnimationCore" )]
     public class CompositeControlPoseSolver : BaseControlPoseSolver {
 

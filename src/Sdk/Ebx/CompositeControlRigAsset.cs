@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace Sdk.Ebx {
     [GuidAttribute("02a76eba-dab6-d115-0475-93363ce97657")]
-    [HashAttribute((int)281427305)]
+    [HashAttribute(281427305)]
     [EbxClassMetaAttribute( 49, 8, 48, "AnimationCore" )]
     public class CompositeControlRigAsset : BaseControlRigAsset {
 
@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
         /// at 80 and 88.
         /// </summary>
         [EbxFieldMetaAttribute( 68 , 72 , typeof(AntAsset), true, 48)]
-        [HashAttribute((int)227362766)]
+        [HashAttribute(227362766)]
         [FieldIndexAttribute(4)]
         public List<PointerRef> RigSolvers { get => _RigSolvers; set => _RigSolvers = value; }
         protected List<PointerRef> _RigSolvers = new List<PointerRef>();
@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
         /// them against RigSolvers.
         /// </summary>
         [EbxFieldMetaAttribute( 68 , 80 , null, true, 16643)]
-        [HashAttribute((int)674443285)]
+        [HashAttribute(674443285)]
         [FieldIndexAttribute(5)]
         public List<uint> SolveOpEvalOrder { get => _SolveOpEvalOrder; set => _SolveOpEvalOrder = value; }
         protected List<uint> _SolveOpEvalOrder = new List<uint>();
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
         /// their lengths equal.
         /// </summary>
         [EbxFieldMetaAttribute( 68 , 88 , null, true, 16643)]
-        [HashAttribute((int)62603662)]
+        [HashAttribute(62603662)]
         [FieldIndexAttribute(6)]
         public List<uint> ReverseSolveOpEvalOrder { get => _ReverseSolveOpEvalOrder; set => _ReverseSolveOpEvalOrder = value; }
         protected List<uint> _ReverseSolveOpEvalOrder = new List<uint>();

@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         /// Array of short values at offset 32; an empty list is written as an empty array.
         /// </summary>
         [EbxFieldMetaAttribute( 68 , 32 , null, true, 16595)]
-        [HashAttribute((int)44779648)]
+        [HashAttribute(44779648)]
         [FieldIndexAttribute(2)]
         public List<short> ChildOrder { get => _ChildOrder; set => _ChildOrder = value; }
         protected List<short> _ChildOrder = new List<short>();

@@ -30,13 +30,13 @@ namespace Sdk.Ebx {
         protected float _AttackTimeMaximum;
 
         [EbxFieldMetaAttribute( 16691 , 16 , null, false, 0)]
-        [HashAttribute((int)38379160)]
+        [HashAttribute(38379160)]
         [FieldIndexAttribute(0)]
         public float Ratio { get => _Ratio; set => _Ratio = value; }
         protected float _Ratio;
 
         [EbxFieldMetaAttribute( 16691 , 20 , null, false, 0)]
-        [HashAttribute((int)1856849704)]
+        [HashAttribute(1856849704)]
         [FieldIndexAttribute(8)]
         public float AttackTime { get => _AttackTime; set => _AttackTime = value; }
         protected float _AttackTime;
@@ -60,13 +60,13 @@ namespace Sdk.Ebx {
         protected float _Threshold;
 
         [EbxFieldMetaAttribute( 16643 , 36 , null, false, 0)]
-        [HashAttribute((int)1091602630)]
+        [HashAttribute(1091602630)]
         [FieldIndexAttribute(6)]
         public uint RemainingDecaySampleCount { get => _RemainingDecaySampleCount; set => _RemainingDecaySampleCount = value; }
         protected uint _RemainingDecaySampleCount;
 
         [EbxFieldMetaAttribute( 16627 , 40 , null, false, 0)]
-        [HashAttribute((int)334088927)]
+        [HashAttribute(334088927)]
         [FieldIndexAttribute(13)]
         public int LookAheadDelaySamples { get => _LookAheadDelaySamples; set => _LookAheadDelaySamples = value; }
         protected int _LookAheadDelaySamples;
@@ -78,13 +78,13 @@ namespace Sdk.Ebx {
         protected DrcLookAheadMode _LookAheadMode;
 
         [EbxFieldMetaAttribute( 16517 , 48 , null, false, 0)]
-        [HashAttribute((int)644500752)]
+        [HashAttribute(644500752)]
         [FieldIndexAttribute(3)]
         public AudioSignalFormat SignalFormat { get => _SignalFormat; set => _SignalFormat = value; }
         protected AudioSignalFormat _SignalFormat;
 
         [EbxFieldMetaAttribute( 16691 , 52 , null, false, 0)]
-        [HashAttribute((int)1927882209)]
+        [HashAttribute(1927882209)]
         [FieldIndexAttribute(10)]
         public float MakeupGain { get => _MakeupGain; set => _MakeupGain = value; }
         protected float _MakeupGain;

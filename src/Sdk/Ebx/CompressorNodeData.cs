@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// 100.
     /// </summary>
     [GuidAttribute("51dc8f2e-f4da-3f17-5c07-2b271711d085")]
-    [HashAttribute((int)1875456639)]
+    [HashAttribute(1875456639)]
     [EbxClassMetaAttribute( 49, 8, 88, "AudioLegacy" )]
     public class CompressorNodeData : AudioGraphNodeData {
         /// <summary>
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
         protected CompressorChannelMode _ChannelMode;
 
         [EbxFieldMetaAttribute( 16418 , 24 , null, false, 0)]
-        [HashAttribute((int)1856849704)]
+        [HashAttribute(1856849704)]
         [FieldIndexAttribute(4)]
         public AudioGraphNodePort AttackTime { get => _AttackTime; set => _AttackTime = value; }
 
@@ -47,7 +47,7 @@ namespace Sdk.Ebx {
         public AudioGraphNodePort Sidechain { get => _Sidechain; set => _Sidechain = value; }
 
         [EbxFieldMetaAttribute( 16418 , 56 , null, false, 0)]
-        [HashAttribute((int)819489031)]
+        [HashAttribute(819489031)]
         [FieldIndexAttribute(8)]
         public AudioGraphNodePort Out { get => _Out; set => _Out = value; }
 
@@ -62,7 +62,7 @@ namespace Sdk.Ebx {
         public AudioGraphNodePort Threshold { get => _Threshold; set => _Threshold = value; }
 
         [EbxFieldMetaAttribute( 16418 , 80 , null, false, 0)]
-        [HashAttribute((int)38379160)]
+        [HashAttribute(38379160)]
         [FieldIndexAttribute(3)]
         public AudioGraphNodePort Ratio { get => _Ratio; set => _Ratio = value; }
 
@@ -76,12 +76,12 @@ namespace Sdk.Ebx {
         /// the ports and Plugin.
         /// </summary>
         [EbxFieldMetaAttribute( 16517 , 96 , null, false, 0)]
-        [HashAttribute((int)1351659320)]
+        [HashAttribute(1351659320)]
         [FieldIndexAttribute(9)]
         public CompressorChannelMode ChannelMode { get => _ChannelMode; set => _ChannelMode = value; }
 
         [EbxFieldMetaAttribute( 16418 , 100 , null, false, 0)]
-        [HashAttribute((int)1504452611)]
+        [HashAttribute(1504452611)]
         [FieldIndexAttribute(10)]
         public SoundGraphPluginRef Plugin { get => _Plugin; set => _Plugin = value; }
 

@@ -38,7 +38,7 @@ namespace Sdk.Ebx {
         public float Release { get => _Release; set => _Release = value; }
 
         [EbxFieldMetaAttribute( 16691 , 28 , null, false, 0)]
-        [HashAttribute((int)38379160)]
+        [HashAttribute(38379160)]
         [FieldIndexAttribute(0)]
         public float Ratio { get => _Ratio; set => _Ratio = value; }
 
@@ -48,7 +48,7 @@ namespace Sdk.Ebx {
         public float Threshold { get => _Threshold; set => _Threshold = value; }
 
         [EbxFieldMetaAttribute( 16691 , 36 , null, false, 0)]
-        [HashAttribute((int)1393430462)]
+        [HashAttribute(1393430462)]
         [FieldIndexAttribute(2)]
         public float Attack { get => _Attack; set => _Attack = value; }
 

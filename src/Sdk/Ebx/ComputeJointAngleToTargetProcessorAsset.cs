@@ -17,12 +17,12 @@ namespace Sdk.Ebx {
         public PointerRef FacingJointATemplateId { get => _FacingJointATemplateId; set => _FacingJointATemplateId = value; }
 
         [EbxFieldMetaAttribute( 49 , 128 , typeof(JointMapTemplateIDAsset), false, 0)]
-        [HashAttribute((int)927802507)]
+        [HashAttribute(927802507)]
         [FieldIndexAttribute(14)]
         public PointerRef FacingJointBTemplateId { get => _FacingJointBTemplateId; set => _FacingJointBTemplateId = value; }
 
         [EbxFieldMetaAttribute( 49 , 136 , typeof(JointMapTemplateIDAsset), false, 0)]
-        [HashAttribute((int)1308738798)]
+        [HashAttribute(1308738798)]
         [FieldIndexAttribute(15)]
         public PointerRef FacingJointCTemplateId { get => _FacingJointCTemplateId; set => _FacingJointCTemplateId = value; }
 

@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
         public List<byte> RwResourceMap { get => _RwResourceMap; set => _RwResourceMap = value; }
 
         [EbxFieldMetaAttribute( 68 , 8 , null, true, 16579)]
-        [HashAttribute((int)1759871261)]
+        [HashAttribute(1759871261)]
         [FieldIndexAttribute(4)]
         public List<byte> BufferMap { get => _BufferMap; set => _BufferMap = value; }
 
@@ -34,17 +34,17 @@ namespace Sdk.Ebx {
         public List<byte> ConstantMap { get => _ConstantMap; set => _ConstantMap = value; }
 
         [EbxFieldMetaAttribute( 68 , 24 , null, true, 16579)]
-        [HashAttribute((int)613686349)]
+        [HashAttribute(613686349)]
         [FieldIndexAttribute(1)]
         public List<byte> TextureMap { get => _TextureMap; set => _TextureMap = value; }
 
         [EbxFieldMetaAttribute( 68 , 32 , null, true, 16579)]
-        [HashAttribute((int)1465649)]
+        [HashAttribute(1465649)]
         [FieldIndexAttribute(3)]
         public List<byte> SamplerMap { get => _SamplerMap; set => _SamplerMap = value; }
 
         [EbxFieldMetaAttribute( 16643 , 40 , null, false, 0)]
-        [HashAttribute((int)1435094921)]
+        [HashAttribute(1435094921)]
         [FieldIndexAttribute(0)]
         public uint ConstantBufferSize { get => _ConstantBufferSize; set => _ConstantBufferSize = value; }
 

@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         /// capsule.
         /// </summary>
         [HashAttribute(1234192038)]
-        [EbxFieldMeta((ushort)24883, (uint)144, null, false)]
+        [EbxFieldMeta(24883, 144, null, false)]
         [FieldIndex(8)]
         public float Radius
         {
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1555023043)]
-        [EbxFieldMeta((ushort)24883, (uint)148, null, false)]
+        [EbxFieldMeta(24883, 148, null, false)]
         [FieldIndex(9)]
         public float HalfLength
         {

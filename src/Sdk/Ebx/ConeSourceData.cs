@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         /// collide with these.
         /// </summary>
         [HashAttribute(1234192038)]
-        [EbxFieldMeta((ushort)24883, (uint)176, null, false)]
+        [EbxFieldMeta(24883, 176, null, false)]
         [FieldIndex(13)]
         public float Radius
         {
@@ -24,7 +24,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1555023043)]
-        [EbxFieldMeta((ushort)24883, (uint)180, null, false)]
+        [EbxFieldMeta(24883, 180, null, false)]
         [FieldIndex(14)]
         public float HalfLength
         {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Structure-like record whose fields are laid out by byte offset, not by declaration or field
     /// index; offsets run 0 to 76 inside a declared size of 80 with 16-byte alignment.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)80, "WindBase")]
+    [EbxClassMetaAttribute(16418, 16, 80, "WindBase")]
     [GuidAttribute("e3e6ea9c-5bed-c870-a1c2-1ef8351d336c")]
     [HashAttribute(804901614)]
     public class ConeWindForceBase
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         /// Offset 0 and field index 0; the two Vec3 values fill the first 32 bytes, 16 bytes each.
         /// </summary>
         [HashAttribute(-612271407)]
-        [EbxFieldMetaAttribute((ushort)16418, (uint)0, null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 0, null, false, 0)]
         [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.Vec3 Position
         {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
         protected global::Sdk.Ebx.Vec3 _Position = new global::Sdk.Ebx.Vec3();
 
         [HashAttribute(-1008534258)]
-        [EbxFieldMetaAttribute((ushort)16418, (uint)16, null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 16, null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.Vec3 Direction
         {
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
         /// orders, so neither can be derived from the other.
         /// </summary>
         [HashAttribute(1122654419)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)32, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 32, null, false, 0)]
         [FieldIndexAttribute(5)]
         public float CosOuterAngle
         {
@@ -76,7 +76,7 @@ namespace Sdk.Ebx
         /// 6) are swapped relative to their offsets.
         /// </summary>
         [HashAttribute(450087344)]
-        [EbxFieldMetaAttribute((ushort)16643, (uint)36, null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 36, null, false, 0)]
         [FieldIndexAttribute(7)]
         public uint Groups
         {
@@ -92,7 +92,7 @@ namespace Sdk.Ebx
         protected uint _Groups;
 
         [HashAttribute(1663446398)]
-        [EbxFieldMetaAttribute((ushort)16643, (uint)40, null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 40, null, false, 0)]
         [FieldIndexAttribute(6)]
         public uint Id
         {
@@ -108,7 +108,7 @@ namespace Sdk.Ebx
         protected uint _Id;
 
         [HashAttribute(369267909)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)44, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 44, null, false, 0)]
         [FieldIndexAttribute(12)]
         public float Hardness
         {
@@ -124,7 +124,7 @@ namespace Sdk.Ebx
         protected float _Hardness;
 
         [HashAttribute(535519903)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)48, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 48, null, false, 0)]
         [FieldIndexAttribute(11)]
         public float MicroVariation
         {
@@ -140,7 +140,7 @@ namespace Sdk.Ebx
         protected float _MicroVariation;
 
         [HashAttribute(338230514)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)52, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 52, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float OuterRadius
         {
@@ -156,7 +156,7 @@ namespace Sdk.Ebx
         protected float _OuterRadius;
 
         [HashAttribute(166348277)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)56, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 56, null, false, 0)]
         [FieldIndexAttribute(10)]
         public float VariationRate
         {
@@ -172,7 +172,7 @@ namespace Sdk.Ebx
         protected float _VariationRate;
 
         [HashAttribute(-23559038)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)60, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 60, null, false, 0)]
         [FieldIndexAttribute(9)]
         public float Variation
         {
@@ -188,7 +188,7 @@ namespace Sdk.Ebx
         protected float _Variation;
 
         [HashAttribute(-1301997768)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)64, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 64, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float InnerRadius
         {
@@ -204,7 +204,7 @@ namespace Sdk.Ebx
         protected float _InnerRadius;
 
         [HashAttribute(566018528)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)68, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 68, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float CosInnerAngle
         {
@@ -220,7 +220,7 @@ namespace Sdk.Ebx
         protected float _CosInnerAngle;
 
         [HashAttribute(-1752483411)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)72, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 72, null, false, 0)]
         [FieldIndexAttribute(8)]
         public float Strength
         {
@@ -240,7 +240,7 @@ namespace Sdk.Ebx
         /// record to its declared size of 80.
         /// </summary>
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)16611, (uint)76, null, false, 0)]
+        [EbxFieldMetaAttribute(16611, 76, null, false, 0)]
         [FieldIndexAttribute(13)]
         public ushort FieldFlagChanged0
         {

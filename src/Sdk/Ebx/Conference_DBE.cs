@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Enum for pro conferences. Invalid is 3 here, not 255, which is Max + 1.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
     [GuidAttribute("50ec4f4a-603c-54d4-bed2-84ea4ff5dae3")]
     [HashAttribute(619053123)]
     public enum Conference_DBE: int

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Adds three fields after the base data, starting at offset 32.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "GameplaySim")]
+    [EbxClassMetaAttribute(49, 8, 32, "GameplaySim")]
     [GuidAttribute("818c2463-0b17-624d-377d-8139aaec7a36")]
     [HashAttribute(475343769)]
     public class ConfigEntityData : global::Sdk.Ebx.EntityData
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         /// rather than in the property type.
         /// </summary>
         [HashAttribute(342251069)]
-        [EbxFieldMetaAttribute((ushort)49, (uint)32, typeof(global::Sdk.Ebx.ConfigEntityAssetData), false, 0)]
+        [EbxFieldMetaAttribute(49, 32, typeof(global::Sdk.Ebx.ConfigEntityAssetData), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef AssetToOutput
         {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
         /// alone would not match it.
         /// </summary>
         [HashAttribute(-449108876)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)40, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 40, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float neededToCreateOuputs
         {
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
         /// Offset 44 directly after the float at 40.
         /// </summary>
         [HashAttribute(1006414986)]
-        [EbxFieldMetaAttribute((ushort)16517, (uint)44, null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 44, null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.Realm Realm
         {

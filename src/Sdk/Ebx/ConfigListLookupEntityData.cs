@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Fields start at offset 32 and the declared size is 48 bytes beyond the base.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "GameplaySim")]
+    [EbxClassMetaAttribute(49, 8, 48, "GameplaySim")]
     [GuidAttribute("1433c9a8-932f-4449-271b-a1c961de10fa")]
     [HashAttribute(-1355840283)]
     public class ConfigListLookupEntityData : global::Sdk.Ebx.EntityData
@@ -12,7 +12,7 @@ namespace Sdk.Ebx
         /// Key text at offset 32; field index 4 even though it comes first by offset.
         /// </summary>
         [HashAttribute(-75106850)]
-        [EbxFieldMetaAttribute((ushort)115, (uint)32, null, false, 0)]
+        [EbxFieldMetaAttribute(115, 32, null, false, 0)]
         [FieldIndexAttribute(4)]
         public CString LookupKey
         {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
         /// Initialised so a fresh record carries a TypeRef instead of null.
         /// </summary>
         [HashAttribute(1671678851)]
-        [EbxFieldMetaAttribute((ushort)403, (uint)40, null, false, 0)]
+        [EbxFieldMetaAttribute(403, 40, null, false, 0)]
         [FieldIndexAttribute(2)]
         public TypeRef DataType
         {
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
         /// Reference target is typed ConfigListAsset through the field metadata only.
         /// </summary>
         [HashAttribute(-527552577)]
-        [EbxFieldMetaAttribute((ushort)49, (uint)48, typeof(global::Sdk.Ebx.ConfigListAsset), false, 0)]
+        [EbxFieldMetaAttribute(49, 48, typeof(global::Sdk.Ebx.ConfigListAsset), false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef ConfigListForLookup
         {
@@ -70,7 +70,7 @@ namespace Sdk.Ebx
         /// different classes.
         /// </summary>
         [HashAttribute(-449108876)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)56, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 56, null, false, 0)]
         [FieldIndexAttribute(5)]
         public float neededToCreateOuputs
         {
@@ -89,7 +89,7 @@ namespace Sdk.Ebx
         /// Realm has field index 1 but the last offset, 60.
         /// </summary>
         [HashAttribute(1006414986)]
-        [EbxFieldMetaAttribute((ushort)16517, (uint)60, null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 60, null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.Realm Realm
         {

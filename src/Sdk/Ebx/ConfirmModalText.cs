@@ -3,13 +3,13 @@ namespace Sdk.Ebx
     /// <summary>
     /// Single-string record; the declared size of 8 bytes is exactly one string field at offset 0.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "SportsZALLENIXCraniumShared")]
+    [EbxClassMetaAttribute(34, 8, 8, "SportsZALLENIXCraniumShared")]
     [GuidAttribute("63ea19eb-bbeb-f7c1-4eed-7e3ffb841970")]
     [HashAttribute(-1347759617)]
     public class ConfirmModalText
     {
         [HashAttribute(1716484043)]
-        [EbxFieldMetaAttribute((ushort)115, (uint)0, null, false, 0)]
+        [EbxFieldMetaAttribute(115, 0, null, false, 0)]
         [FieldIndexAttribute(0)]
         public CString LocStringId
         {

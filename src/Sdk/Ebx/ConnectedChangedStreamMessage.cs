@@ -3,13 +3,13 @@ namespace Sdk.Ebx
     /// <summary>
     /// One-byte record: a single bool at offset 0 fills the declared size of 1.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)1, "LiveStream")]
+    [EbxClassMetaAttribute(16418, 1, 1, "LiveStream")]
     [GuidAttribute("b667372a-d126-ebff-21ba-83b8ff731b3e")]
     [HashAttribute(1458061112)]
     public class ConnectedChangedStreamMessage
     {
         [HashAttribute(1217512183)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)0, null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 0, null, false, 0)]
         [FieldIndexAttribute(0)]
         public bool IsConnected
         {

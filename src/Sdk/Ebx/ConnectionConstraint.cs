@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Base for constraint records; it carries an editor-only id instead of stored fields.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "Destruction")]
+    [EbxClassMetaAttribute(49, 8, 8, "Destruction")]
     [GuidAttribute("b72348c4-c254-7a15-1ef7-e7535498c4b1")]
     [HashAttribute(1874017201)]
     public class SupportConstraint : global::Sdk.Ebx.DataContainer
@@ -20,7 +20,7 @@ namespace Sdk.Ebx
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, (uint)8, null, false, 0)]
+        [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id
         {
@@ -61,13 +61,13 @@ namespace Sdk.Ebx
     /// <summary>
     /// Fields run from offset 24 up to 88; the interface struct takes the 48 bytes from 32 to 80.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)80, "Destruction")]
+    [EbxClassMetaAttribute(49, 16, 80, "Destruction")]
     [GuidAttribute("ba727c6d-bc40-1e75-413a-16300be53ab3")]
     [HashAttribute(362949747)]
     public class ConnectionConstraint : global::Sdk.Ebx.SupportConstraint
     {
         [HashAttribute(-1250413706)]
-        [EbxFieldMetaAttribute((ushort)49, (uint)24, typeof(global::Sdk.Ebx.PartData), false, 0)]
+        [EbxFieldMetaAttribute(49, 24, typeof(global::Sdk.Ebx.PartData), false, 0)]
         [FieldIndexAttribute(0)]
         public PointerRef ConnectedPart1
         {
@@ -86,7 +86,7 @@ namespace Sdk.Ebx
         /// Field index 3 but placed between the two part references by offset.
         /// </summary>
         [HashAttribute(-1668141806)]
-        [EbxFieldMetaAttribute((ushort)16418, (uint)32, null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 32, null, false, 0)]
         [FieldIndexAttribute(3)]
         public global::Sdk.Ebx.DestructionConnectionInterface Interface
         {
@@ -105,7 +105,7 @@ namespace Sdk.Ebx
         protected global::Sdk.Ebx.DestructionConnectionInterface _Interface = new global::Sdk.Ebx.DestructionConnectionInterface();
 
         [HashAttribute(-1286947251)]
-        [EbxFieldMetaAttribute((ushort)49, (uint)80, typeof(global::Sdk.Ebx.PartData), false, 0)]
+        [EbxFieldMetaAttribute(49, 80, typeof(global::Sdk.Ebx.PartData), false, 0)]
         [FieldIndexAttribute(1)]
         public PointerRef ConnectedPart2
         {
@@ -121,7 +121,7 @@ namespace Sdk.Ebx
         protected PointerRef _ConnectedPart2;
 
         [HashAttribute(1227787253)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)88, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 88, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float Delay
         {

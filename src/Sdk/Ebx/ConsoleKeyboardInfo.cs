@@ -3,13 +3,13 @@ namespace Sdk.Ebx
     /// <summary>
     /// Two strings at offsets 0 and 8 and an enum at 16 within a declared size of 16.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "RimeElements")]
+    [EbxClassMetaAttribute(34, 8, 16, "RimeElements")]
     [GuidAttribute("2b9bf037-44a5-2cf4-6efd-114e243888f0")]
     [HashAttribute(242177775)]
     public class ConsoleKeyboardInfo
     {
         [HashAttribute(1627128261)]
-        [EbxFieldMetaAttribute((ushort)115, (uint)0, null, false, 0)]
+        [EbxFieldMetaAttribute(115, 0, null, false, 0)]
         [FieldIndexAttribute(0)]
         public CString KeyboardTitle
         {
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
         protected CString _KeyboardTitle;
 
         [HashAttribute(-435709270)]
-        [EbxFieldMetaAttribute((ushort)115, (uint)8, null, false, 0)]
+        [EbxFieldMetaAttribute(115, 8, null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString KeyboardDescription
         {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
         /// The enum sits at offset 16, equal to the declared size.
         /// </summary>
         [HashAttribute(1435661796)]
-        [EbxFieldMetaAttribute((ushort)16517, (uint)16, null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 16, null, false, 0)]
         [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.RimeTextInputKeyboardType KeyboardType
         {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Holds a list of group structures that are stored inline, not as references.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "AudioLegacy")]
+    [EbxClassMetaAttribute(49, 8, 32, "AudioLegacy")]
     [GuidAttribute("afa82530-dabc-066b-4e8c-c73074fccfd2")]
     [HashAttribute(1333003007)]
     public class ConstantAssetNodeConfigData : global::Sdk.Ebx.AudioGraphNodeConfigData
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         /// is 34.
         /// </summary>
         [HashAttribute(252547408)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)40, typeof(global::Sdk.Ebx.ConstantAssetConfigGroup), true, 34)]
+        [EbxFieldMetaAttribute(68, 40, typeof(global::Sdk.Ebx.ConstantAssetConfigGroup), true, 34)]
         [FieldIndexAttribute(2)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.ConstantAssetConfigGroup> ConstantAssetGroups
         {

@@ -5,16 +5,16 @@ namespace Sdk.Ebx {
 	///    Size: 32
 	///    Partition: AudioLegacy (49)
 	///</summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "AudioLegacy")]
+	[EbxClassMetaAttribute(49, 8, 32, "AudioLegacy")]
 	[GuidAttribute("d93ad5d3-d0d7-cda5-248b-21dc82c071c9")]
-	[HashAttribute((int)1626457055)]
+	[HashAttribute(1626457055)]
 	public class ConstantEnumNodeConfigData : AudioGraphNodeConfigData {
 		/// <summary>
 		/// Each group is stored inline as a value of ConstantEnumConfigGroup, not as a pointer. The
 		/// list starts empty, so a new config has no groups until some are added.
 		/// </summary>
-		[HashAttribute((int)-2011175736)]
-		[EbxFieldMetaAttribute((ushort)68, 40U, typeof(global::Sdk.Ebx.ConstantEnumConfigGroup), true, (ushort)16418)]
+		[HashAttribute(-2011175736)]
+		[EbxFieldMetaAttribute(68, 40U, typeof(global::Sdk.Ebx.ConstantEnumConfigGroup), true, 16418)]
 		[FieldIndexAttribute(2)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.ConstantEnumConfigGroup> ConstantEnumGroups {
 			get => _ConstantEnumGroups;

@@ -5,17 +5,17 @@ namespace Sdk.Ebx {
 	///    Size: 16
 	///    Partition: AudioLegacy (49)
 	///</summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "AudioLegacy")]
+	[EbxClassMetaAttribute(49, 8, 16, "AudioLegacy")]
 	[GuidAttribute("a59a757e-b5c4-bffb-61af-753f76cae589")]
-	[HashAttribute((int)1384541032)]
+	[HashAttribute(1384541032)]
 	public class ConstantEnumNodeData : AudioGraphNodeData {
 		/// <summary>
 		/// Each entry is a PointerRef that should point to a ConstantEnumGroup, unlike the config
 		/// class, which stores its groups inline. The field hash matches
 		/// ConstantEnumNodeConfigData.ConstantEnumGroups.
 		/// </summary>
-		[HashAttribute((int)-2011175736)]
-		[EbxFieldMetaAttribute((ushort)68, 24U, typeof(global::Sdk.Ebx.ConstantEnumGroup), true, (ushort)49)]
+		[HashAttribute(-2011175736)]
+		[EbxFieldMetaAttribute(68, 24U, typeof(global::Sdk.Ebx.ConstantEnumGroup), true, 49)]
 		[FieldIndexAttribute(0)]
 		public global::System.Collections.Generic.List<PointerRef> ConstantEnumGroups {
 			get => _ConstantEnumGroups;

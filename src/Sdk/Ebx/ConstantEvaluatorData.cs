@@ -5,16 +5,16 @@ namespace Sdk.Ebx {
 	///    Size: 24
 	///    Partition: Emitter (49)
 	///</summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "Emitter")]
+	[EbxClassMetaAttribute(49, 8, 24, "Emitter")]
 	[GuidAttribute("3bd152c5-f304-a0cb-a96b-10739cfa6f30")]
-	[HashAttribute((int)1851033937)]
+	[HashAttribute(1851033937)]
 	public class ConstantEvaluatorData : EvaluatorData {
 		/// <summary>
 		/// Offset 40 is past this class's declared size of 24, so the offset cannot be relative to
 		/// this class alone. It likely counts from the start of the inherited layout.
 		/// </summary>
-		[HashAttribute((int)1235997583)]
-		[EbxFieldMetaAttribute((ushort)16691, 40U, null, false, (ushort)0)]
+		[HashAttribute(1235997583)]
+		[EbxFieldMetaAttribute(16691, 40U, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public float Scale {
 			get => _Scale;

@@ -5,16 +5,16 @@ namespace Sdk.Ebx {
 	///    Size: 32
 	///    Partition: AudioLegacy (49)
 	///</summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "AudioLegacy")]
+	[EbxClassMetaAttribute(49, 8, 32, "AudioLegacy")]
 	[GuidAttribute("36065b3d-b45d-7f23-8639-c9c34baef773")]
-	[HashAttribute((int)615365999)]
+	[HashAttribute(615365999)]
 	public class ConstantFloatNodeConfigData : AudioGraphNodeConfigData {
 		/// <summary>
 		/// Groups are held inline as ConstantFloatConfigGroup values. The hash matches
 		/// ConstantFloatNodeData.ConstantFloatGroups, which stores pointers instead.
 		/// </summary>
-		[HashAttribute((int)966921745)]
-		[EbxFieldMetaAttribute((ushort)68, 40U, typeof(global::Sdk.Ebx.ConstantFloatConfigGroup), true, (ushort)16418)]
+		[HashAttribute(966921745)]
+		[EbxFieldMetaAttribute(68, 40U, typeof(global::Sdk.Ebx.ConstantFloatConfigGroup), true, 16418)]
 		[FieldIndexAttribute(2)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.ConstantFloatConfigGroup> ConstantFloatGroups {
 			get => _ConstantFloatGroups;

@@ -5,17 +5,17 @@ namespace Sdk.Ebx {
 	///    Size: 32
 	///    Partition: ExampleGameplayShared (16418)
 	///</summary>
-	[EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)32, "ExampleGameplayShared")]
+	[EbxClassMetaAttribute(16418, 16, 32, "ExampleGameplayShared")]
 	[GuidAttribute("a09b47fa-b8c6-72e4-12d3-1ac7bc3b937c")]
-	[HashAttribute((int)315258754)]
+	[HashAttribute(315258754)]
 	public class ConstantForceData {
 		/// <summary>
 		/// The Vec3 fills offsets 0 to 15, so Space starts at 16. FieldIndex order (Condition 0,
 		/// TypeOfForce 1, Value 2, Space 3) differs from offset order, so the two must not be
 		/// swapped when editing.
 		/// </summary>
-		[HashAttribute((int)883009459)]
-		[EbxFieldMetaAttribute((ushort)16418, 0U, null, false, (ushort)0)]
+		[HashAttribute(883009459)]
+		[EbxFieldMetaAttribute(16418, 0U, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public global::Sdk.Ebx.Vec3 Value {
 			get => _Value;
@@ -27,8 +27,8 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected global::Sdk.Ebx.Vec3 _Value = new global::Sdk.Ebx.Vec3();
 
-		[HashAttribute((int)-1899338523)]
-		[EbxFieldMetaAttribute((ushort)16517, 16U, null, false, (ushort)0)]
+		[HashAttribute(-1899338523)]
+		[EbxFieldMetaAttribute(16517, 16U, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public global::Sdk.Ebx.SpaceType Space {
 			get => _Space;
@@ -37,8 +37,8 @@ namespace Sdk.Ebx {
 
 		protected global::Sdk.Ebx.SpaceType _Space = default(global::Sdk.Ebx.SpaceType);
 
-		[HashAttribute((int)1287583259)]
-		[EbxFieldMetaAttribute((ushort)16517, 20U, null, false, (ushort)0)]
+		[HashAttribute(1287583259)]
+		[EbxFieldMetaAttribute(16517, 20U, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public global::Sdk.Ebx.ForceCondition Condition {
 			get => _Condition;
@@ -47,8 +47,8 @@ namespace Sdk.Ebx {
 
 		protected global::Sdk.Ebx.ForceCondition _Condition = default(global::Sdk.Ebx.ForceCondition);
 
-		[HashAttribute((int)1253187858)]
-		[EbxFieldMetaAttribute((ushort)16517, 24U, null, false, (ushort)0)]
+		[HashAttribute(1253187858)]
+		[EbxFieldMetaAttribute(16517, 24U, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public global::Sdk.Ebx.ForceType TypeOfForce {
 			get => _TypeOfForce;

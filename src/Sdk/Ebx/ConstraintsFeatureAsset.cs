@@ -5,16 +5,16 @@ namespace Sdk.Ebx {
 	///    Size: 56
 	///    Partition: AnimationParticleIK (49)
 	///</summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "AnimationParticleIK")]
+	[EbxClassMetaAttribute(49, 8, 56, "AnimationParticleIK")]
 	[GuidAttribute("6c51e010-ca95-cbbf-2596-16ecb43d02f0")]
-	[HashAttribute((int)-85011059)]
+	[HashAttribute(-85011059)]
 	public class ConstraintsFeatureAsset : global::Sdk.Ebx.RigFeatureAsset {
 		/// <summary>
 		/// Offsets go from 48 up to 104 in steps of 8, one list per body region. FieldIndex runs
 		/// from 2 to 9 in the same order.
 		/// </summary>
-		[HashAttribute((int)-1341868808)]
-		[EbxFieldMetaAttribute((ushort)68, 48U, typeof(global::Sdk.Ebx.SphereAvoiderData), true, (ushort)16418)]
+		[HashAttribute(-1341868808)]
+		[EbxFieldMetaAttribute(68, 48U, typeof(global::Sdk.Ebx.SphereAvoiderData), true, 16418)]
 		[FieldIndexAttribute(2)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.SphereAvoiderData> Avoiders {
 			get => _Avoiders;
@@ -33,8 +33,8 @@ namespace Sdk.Ebx {
 		/// EllipsoidVolumeData values of the same type. They differ only by hash, offset and
 		/// FieldIndex.
 		/// </summary>
-		[HashAttribute((int)2025304751)]
-		[EbxFieldMetaAttribute((ushort)68, 56U, typeof(global::Sdk.Ebx.EllipsoidVolumeData), true, (ushort)16418)]
+		[HashAttribute(2025304751)]
+		[EbxFieldMetaAttribute(68, 56U, typeof(global::Sdk.Ebx.EllipsoidVolumeData), true, 16418)]
 		[FieldIndexAttribute(3)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.EllipsoidVolumeData> HeadVolume {
 			get => _HeadVolume;
@@ -47,8 +47,8 @@ namespace Sdk.Ebx {
 		protected global::System.Collections.Generic.List<global::Sdk.Ebx.EllipsoidVolumeData> _HeadVolume = new global::System.Collections.Generic.List<global::Sdk.Ebx.EllipsoidVolumeData> {
 		};
 
-		[HashAttribute((int)1064535007)]
-		[EbxFieldMetaAttribute((ushort)68, 64U, typeof(global::Sdk.Ebx.EllipsoidVolumeData), true, (ushort)16418)]
+		[HashAttribute(1064535007)]
+		[EbxFieldMetaAttribute(68, 64U, typeof(global::Sdk.Ebx.EllipsoidVolumeData), true, 16418)]
 		[FieldIndexAttribute(4)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.EllipsoidVolumeData> ShoulderVolume {
 			get => _ShoulderVolume;
@@ -58,8 +58,8 @@ namespace Sdk.Ebx {
 		protected global::System.Collections.Generic.List<global::Sdk.Ebx.EllipsoidVolumeData> _ShoulderVolume = new global::System.Collections.Generic.List<global::Sdk.Ebx.EllipsoidVolumeData> {
 		};
 
-		[HashAttribute((int)-1019764916)]
-		[EbxFieldMetaAttribute((ushort)68, 72U, typeof(global::Sdk.Ebx.EllipsoidVolumeData), true, (ushort)16418)]
+		[HashAttribute(-1019764916)]
+		[EbxFieldMetaAttribute(68, 72U, typeof(global::Sdk.Ebx.EllipsoidVolumeData), true, 16418)]
 		[FieldIndexAttribute(5)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.EllipsoidVolumeData> HipsVolume {
 			get => _HipsVolume;
@@ -69,8 +69,8 @@ namespace Sdk.Ebx {
 		protected global::System.Collections.Generic.List<global::Sdk.Ebx.EllipsoidVolumeData> _HipsVolume = new global::System.Collections.Generic.List<global::Sdk.Ebx.EllipsoidVolumeData> {
 		};
 
-		[HashAttribute((int)-1972528029)]
-		[EbxFieldMetaAttribute((ushort)68, 80U, typeof(global::Sdk.Ebx.EllipsoidVolumeData), true, (ushort)16418)]
+		[HashAttribute(-1972528029)]
+		[EbxFieldMetaAttribute(68, 80U, typeof(global::Sdk.Ebx.EllipsoidVolumeData), true, 16418)]
 		[FieldIndexAttribute(6)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.EllipsoidVolumeData> HandVolume {
 			get => _HandVolume;
@@ -80,8 +80,8 @@ namespace Sdk.Ebx {
 		protected global::System.Collections.Generic.List<global::Sdk.Ebx.EllipsoidVolumeData> _HandVolume = new global::System.Collections.Generic.List<global::Sdk.Ebx.EllipsoidVolumeData> {
 		};
 
-		[HashAttribute((int)1958534772)]
-		[EbxFieldMetaAttribute((ushort)68, 88U, typeof(global::Sdk.Ebx.EllipsoidVolumeData), true, (ushort)16418)]
+		[HashAttribute(1958534772)]
+		[EbxFieldMetaAttribute(68, 88U, typeof(global::Sdk.Ebx.EllipsoidVolumeData), true, 16418)]
 		[FieldIndexAttribute(7)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.EllipsoidVolumeData> FootVolume {
 			get => _FootVolume;
@@ -91,8 +91,8 @@ namespace Sdk.Ebx {
 		protected global::System.Collections.Generic.List<global::Sdk.Ebx.EllipsoidVolumeData> _FootVolume = new global::System.Collections.Generic.List<global::Sdk.Ebx.EllipsoidVolumeData> {
 		};
 
-		[HashAttribute((int)2121948955)]
-		[EbxFieldMetaAttribute((ushort)68, 96U, typeof(global::Sdk.Ebx.EllipsoidVolumeData), true, (ushort)16418)]
+		[HashAttribute(2121948955)]
+		[EbxFieldMetaAttribute(68, 96U, typeof(global::Sdk.Ebx.EllipsoidVolumeData), true, 16418)]
 		[FieldIndexAttribute(8)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.EllipsoidVolumeData> ElbowVolume {
 			get => _ElbowVolume;
@@ -102,8 +102,8 @@ namespace Sdk.Ebx {
 		protected global::System.Collections.Generic.List<global::Sdk.Ebx.EllipsoidVolumeData> _ElbowVolume = new global::System.Collections.Generic.List<global::Sdk.Ebx.EllipsoidVolumeData> {
 		};
 
-		[HashAttribute((int)1624127025)]
-		[EbxFieldMetaAttribute((ushort)68, 104U, typeof(global::Sdk.Ebx.EllipsoidVolumeData), true, (ushort)16418)]
+		[HashAttribute(1624127025)]
+		[EbxFieldMetaAttribute(68, 104U, typeof(global::Sdk.Ebx.EllipsoidVolumeData), true, 16418)]
 		[FieldIndexAttribute(9)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.EllipsoidVolumeData> KneeVolume {
 			get => _KneeVolume;

@@ -5,9 +5,9 @@ namespace Sdk.Ebx {
 	///    Size: 0
 	///    Partition: Destruction (48)
 	///</summary>
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)0, "Destruction")]
+	[EbxClassMetaAttribute(48, 8, 0, "Destruction")]
 	[GuidAttribute("4a9635f9-f760-d40e-b50e-d08bc9298d60")]
-	[HashAttribute((int)1759733578)]
+	[HashAttribute(1759733578)]
 	public class ContactFilterOwner {
 		/// <summary>
 		/// The instance GUID is kept outside the field layout; its FieldIndex is -1. It is marked
@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
 		[DisplayNameAttribute("Guid")]
 		[CategoryAttribute("Annotations")]
 		[EditorAttribute("Struct")]
-		[EbxFieldMetaAttribute((ushort)24918, 1U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24918, 1U, null, false, 0)]
 		[FieldIndexAttribute(-1)]
 		public AssetClassGuid __InstanceGuid {
 			// There is no setter, so the property grid cannot change the GUID.

@@ -5,17 +5,17 @@ namespace Sdk.Ebx {
 	///    Size: 72
 	///    Partition: AnimationInteractionToolKit (49)
 	///</summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)72, "AnimationInteractionToolKit")]
+	[EbxClassMetaAttribute(49, 8, 72, "AnimationInteractionToolKit")]
 	[GuidAttribute("9d847004-70ca-78aa-1dae-ec62a916f223")]
-	[HashAttribute((int)8145362)]
+	[HashAttribute(8145362)]
 	public class ContactPointProcessorAsset : global::Sdk.Ebx.QueryProcessorAsset {
 		/// <summary>
 		/// Every GS field is a PointerRef to an AntAsset, spaced 8 bytes apart from offset 56 to
 		/// 104, followed by the two bus pointers at 112 and 120.
 		/// </summary>
 		protected PointerRef _Dist3DGS;
-		[HashAttribute((int)-574970213)]
-		[EbxFieldMetaAttribute((ushort)49, 56U, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
+		[HashAttribute(-574970213)]
+		[EbxFieldMetaAttribute(49, 56U, typeof(global::Sdk.Ebx.AntAsset), false, 0)]
 		[FieldIndexAttribute(3)]
 		public PointerRef Dist3DGS {
 			get => _Dist3DGS;
@@ -24,8 +24,8 @@ namespace Sdk.Ebx {
 
 
 		protected PointerRef _DistNormalGS;
-		[HashAttribute((int)-2075298546)]
-		[EbxFieldMetaAttribute((ushort)49, 64U, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
+		[HashAttribute(-2075298546)]
+		[EbxFieldMetaAttribute(49, 64U, typeof(global::Sdk.Ebx.AntAsset), false, 0)]
 		[FieldIndexAttribute(4)]
 		public PointerRef DistNormalGS {
 			get => _DistNormalGS;
@@ -34,8 +34,8 @@ namespace Sdk.Ebx {
 
 
 		protected PointerRef _DistTangentGS;
-		[HashAttribute((int)132071926)]
-		[EbxFieldMetaAttribute((ushort)49, 72U, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
+		[HashAttribute(132071926)]
+		[EbxFieldMetaAttribute(49, 72U, typeof(global::Sdk.Ebx.AntAsset), false, 0)]
 		[FieldIndexAttribute(5)]
 		public PointerRef DistTangentGS {
 			get => _DistTangentGS;
@@ -44,8 +44,8 @@ namespace Sdk.Ebx {
 
 
 		protected PointerRef _AngleDegGS;
-		[HashAttribute((int)-925690281)]
-		[EbxFieldMetaAttribute((ushort)49, 80U, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
+		[HashAttribute(-925690281)]
+		[EbxFieldMetaAttribute(49, 80U, typeof(global::Sdk.Ebx.AntAsset), false, 0)]
 		[FieldIndexAttribute(6)]
 		public PointerRef AngleDegGS {
 			get => _AngleDegGS;
@@ -54,8 +54,8 @@ namespace Sdk.Ebx {
 
 
 		protected PointerRef _AngleRadGS;
-		[HashAttribute((int)2090739797)]
-		[EbxFieldMetaAttribute((ushort)49, 88U, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
+		[HashAttribute(2090739797)]
+		[EbxFieldMetaAttribute(49, 88U, typeof(global::Sdk.Ebx.AntAsset), false, 0)]
 		[FieldIndexAttribute(7)]
 		public PointerRef AngleRadGS {
 			get => _AngleRadGS;
@@ -64,8 +64,8 @@ namespace Sdk.Ebx {
 
 
 		protected PointerRef _PositionGS;
-		[HashAttribute((int)1195562931)]
-		[EbxFieldMetaAttribute((ushort)49, 96U, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
+		[HashAttribute(1195562931)]
+		[EbxFieldMetaAttribute(49, 96U, typeof(global::Sdk.Ebx.AntAsset), false, 0)]
 		[FieldIndexAttribute(8)]
 		public PointerRef PositionGS {
 			get => _PositionGS;
@@ -74,8 +74,8 @@ namespace Sdk.Ebx {
 
 
 		protected PointerRef _NormalGS;
-		[HashAttribute((int)-827898089)]
-		[EbxFieldMetaAttribute((ushort)49, 104U, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
+		[HashAttribute(-827898089)]
+		[EbxFieldMetaAttribute(49, 104U, typeof(global::Sdk.Ebx.AntAsset), false, 0)]
 		[FieldIndexAttribute(9)]
 		public PointerRef NormalGS {
 			get => _NormalGS;
@@ -88,8 +88,8 @@ namespace Sdk.Ebx {
 		/// CollisionResultBusAsset. The two pointer targets are not interchangeable.
 		/// </summary>
 		protected PointerRef _RayCastBus;
-		[HashAttribute((int)-768630943)]
-		[EbxFieldMetaAttribute((ushort)49, 112U, typeof(global::Sdk.Ebx.RayCastResultBusAsset), false, (ushort)0)]
+		[HashAttribute(-768630943)]
+		[EbxFieldMetaAttribute(49, 112U, typeof(global::Sdk.Ebx.RayCastResultBusAsset), false, 0)]
 		[FieldIndexAttribute(10)]
 		public PointerRef RayCastBus {
 			get => _RayCastBus;
@@ -98,8 +98,8 @@ namespace Sdk.Ebx {
 
 
 		protected PointerRef _CollisionBus;
-		[HashAttribute((int)374044348)]
-		[EbxFieldMetaAttribute((ushort)49, 120U, typeof(global::Sdk.Ebx.CollisionResultBusAsset), false, (ushort)0)]
+		[HashAttribute(374044348)]
+		[EbxFieldMetaAttribute(49, 120U, typeof(global::Sdk.Ebx.CollisionResultBusAsset), false, 0)]
 		[FieldIndexAttribute(11)]
 		public PointerRef CollisionBus {
 			get => _CollisionBus;
@@ -112,8 +112,8 @@ namespace Sdk.Ebx {
 		/// the 8-byte pointers.
 		/// </summary>
 		protected global::Sdk.Ebx.Axes _DistDim;
-		[HashAttribute((int)433555778)]
-		[EbxFieldMetaAttribute((ushort)16517, 128U, null, false, (ushort)0)]
+		[HashAttribute(433555778)]
+		[EbxFieldMetaAttribute(16517, 128U, null, false, 0)]
 		[FieldIndexAttribute(12)]
 		public global::Sdk.Ebx.Axes DistDim {
 			get => _DistDim;
@@ -122,8 +122,8 @@ namespace Sdk.Ebx {
 
 
 		protected global::Sdk.Ebx.Axes _AngleDim;
-		[HashAttribute((int)-1172556053)]
-		[EbxFieldMetaAttribute((ushort)16517, 132U, null, false, (ushort)0)]
+		[HashAttribute(-1172556053)]
+		[EbxFieldMetaAttribute(16517, 132U, null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public global::Sdk.Ebx.Axes AngleDim {
 			get => _AngleDim;

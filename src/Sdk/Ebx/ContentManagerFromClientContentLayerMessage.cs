@@ -5,9 +5,9 @@ namespace Sdk.Ebx {
 	///    Size: 0
 	///    Partition: ContentManagerShared (34)
 	///</summary>
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)0, "ContentManagerShared")]
+	[EbxClassMetaAttribute(34, 8, 0, "ContentManagerShared")]
 	[GuidAttribute("8cd44caa-9a42-6092-1b6d-376b2ef1b82f")]
-	[HashAttribute((int)1676924608)]
+	[HashAttribute(1676924608)]
 	public class ContentManagerFromClientContentLayerMessage {
 	}
 }

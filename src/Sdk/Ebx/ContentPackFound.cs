@@ -5,16 +5,16 @@ namespace Sdk.Ebx {
 	///    Size: 8
 	///    Partition: PatchBackend (34)
 	///</summary>
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "PatchBackend")]
+	[EbxClassMetaAttribute(34, 8, 8, "PatchBackend")]
 	[GuidAttribute("1f5e1307-dfd9-2acb-287d-04da7eeb7d32")]
-	[HashAttribute((int)-1768303003)]
+	[HashAttribute(-1768303003)]
 	public class ContentPackFound {
 		/// <summary>
 		/// The CString at offset 0 fills the whole 8-byte size of the class.
 		/// </summary>
 		protected CString _ContentPack;
-		[HashAttribute((int)-718014466)]
-		[EbxFieldMetaAttribute((ushort)115, 0U, null, false, (ushort)0)]
+		[HashAttribute(-718014466)]
+		[EbxFieldMetaAttribute(115, 0U, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public CString ContentPack {
 			get => _ContentPack;

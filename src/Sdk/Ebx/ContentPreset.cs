@@ -6,17 +6,17 @@ namespace Sdk.Ebx {
 	///    Size: 32
 	///    Partition: Core (49)
 	///</summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "Core")]
+	[EbxClassMetaAttribute(49, 8, 32, "Core")]
 	[GuidAttribute("b936c0e7-71a0-f91d-54cc-dbb02e238251")]
-	[HashAttribute((int)-97807419)]
+	[HashAttribute(-97807419)]
 	public class ContentPreset : global::Sdk.Ebx.Asset {
 		/// <summary>
 		/// Should point to any DataContainer. Offset 32 sits right after the inherited Asset data
 		/// given by the 32-byte size.
 		/// </summary>
 		protected PointerRef _ContentParameters;
-		[HashAttribute((int)-417569685)]
-		[EbxFieldMetaAttribute((ushort)49, 32U, typeof(global::Sdk.Ebx.DataContainer), false, (ushort)0)]
+		[HashAttribute(-417569685)]
+		[EbxFieldMetaAttribute(49, 32U, typeof(global::Sdk.Ebx.DataContainer), false, 0)]
 		[FieldIndexAttribute(3)]
 		public PointerRef ContentParameters {
 			get => _ContentParameters;
@@ -29,8 +29,8 @@ namespace Sdk.Ebx {
 		/// despite having the lowest offset.
 		/// </summary>
 		protected CString _ContentName;
-		[HashAttribute((int)7635741)]
-		[EbxFieldMetaAttribute((ushort)115, 40U, null, false, (ushort)0)]
+		[HashAttribute(7635741)]
+		[EbxFieldMetaAttribute(115, 40U, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public CString ContentName {
 			get => _ContentName;
@@ -43,8 +43,8 @@ namespace Sdk.Ebx {
 		/// store that class.
 		/// </summary>
 		protected CString _ContentType;
-		[HashAttribute((int)-491549335)]
-		[EbxFieldMetaAttribute((ushort)115, 48U, null, false, (ushort)0)]
+		[HashAttribute(-491549335)]
+		[EbxFieldMetaAttribute(115, 48U, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public CString ContentType {
 			get => _ContentType;

@@ -5,16 +5,16 @@ namespace Sdk.Ebx {
 	///    Size: 2
 	///    Partition: SavedInputsShared (16418)
 	///</summary>
-	[EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)2, "SavedInputsShared")]
+	[EbxClassMetaAttribute(16418, 1, 2, "SavedInputsShared")]
 	[GuidAttribute("35bc94dc-03f7-fd9a-f22e-c8618424e9b2")]
-	[HashAttribute((int)-491549335)]
+	[HashAttribute(-491549335)]
 	public class ContentType {
 		/// <summary>
 		/// Two one-byte flags at offsets 0 and 1 make up the declared 2-byte size with alignment 1.
 		/// </summary>
 		protected bool _Inputs;
-		[HashAttribute((int)916924876)]
-		[EbxFieldMetaAttribute((ushort)16547, 0U, null, false, (ushort)0)]
+		[HashAttribute(916924876)]
+		[EbxFieldMetaAttribute(16547, 0U, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public bool Inputs {
 			get => _Inputs;
@@ -23,8 +23,8 @@ namespace Sdk.Ebx {
 
 
 		protected bool _SetplayData;
-		[HashAttribute((int)348078929)]
-		[EbxFieldMetaAttribute((ushort)16547, 1U, null, false, (ushort)0)]
+		[HashAttribute(348078929)]
+		[EbxFieldMetaAttribute(16547, 1U, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public bool SetplayData {
 			get => _SetplayData;

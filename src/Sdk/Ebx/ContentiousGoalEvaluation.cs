@@ -6,9 +6,9 @@ namespace Sdk.Ebx {
 	///    Size: 56
 	///    Partition: TormetroGameplayToolsShared (49)
 	///</summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "TormetroGameplayToolsShared")]
+	[EbxClassMetaAttribute(49, 8, 56, "TormetroGameplayToolsShared")]
 	[GuidAttribute("554b90dc-267d-084e-b9fe-692638f5f761")]
-	[HashAttribute((int)-449384270)]
+	[HashAttribute(-449384270)]
 	public class ContentiousGoalEvaluation : global::Sdk.Ebx.GamePlay_MessageBase {
 		/// <summary>
 		/// Fields are declared in offset order (32 to 64), but FieldIndex order differs;
@@ -16,8 +16,8 @@ namespace Sdk.Ebx {
 		/// reordering.
 		/// </summary>
 		protected int _EventClockTimeMin;
-		[HashAttribute((int)827558099)]
-		[EbxFieldMetaAttribute((ushort)16627, 32U, null, false, (ushort)0)]
+		[HashAttribute(827558099)]
+		[EbxFieldMetaAttribute(16627, 32U, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public int EventClockTimeMin {
 			get => _EventClockTimeMin;
@@ -29,8 +29,8 @@ namespace Sdk.Ebx {
 		/// The name says ticks, but the value is stored as a float, not an int.
 		/// </summary>
 		protected float _ContentiousBallHitTicksFloat;
-		[HashAttribute((int)-836738173)]
-		[EbxFieldMetaAttribute((ushort)16691, 36U, null, false, (ushort)0)]
+		[HashAttribute(-836738173)]
+		[EbxFieldMetaAttribute(16691, 36U, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public float ContentiousBallHitTicksFloat {
 			get => _ContentiousBallHitTicksFloat;
@@ -39,8 +39,8 @@ namespace Sdk.Ebx {
 
 
 		protected int _ContentiousDefender;
-		[HashAttribute((int)1853605371)]
-		[EbxFieldMetaAttribute((ushort)16627, 40U, null, false, (ushort)0)]
+		[HashAttribute(1853605371)]
+		[EbxFieldMetaAttribute(16627, 40U, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public int ContentiousDefender {
 			get => _ContentiousDefender;
@@ -49,8 +49,8 @@ namespace Sdk.Ebx {
 
 
 		protected int _ContentiousGoalType;
-		[HashAttribute((int)-1203394332)]
-		[EbxFieldMetaAttribute((ushort)16627, 44U, null, false, (ushort)0)]
+		[HashAttribute(-1203394332)]
+		[EbxFieldMetaAttribute(16627, 44U, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public int ContentiousGoalType {
 			get => _ContentiousGoalType;
@@ -63,8 +63,8 @@ namespace Sdk.Ebx {
 		/// each other in this class.
 		/// </summary>
 		protected int _EventClockTimeMin_SSF;
-		[HashAttribute((int)-2116865313)]
-		[EbxFieldMetaAttribute((ushort)16627, 48U, null, false, (ushort)0)]
+		[HashAttribute(-2116865313)]
+		[EbxFieldMetaAttribute(16627, 48U, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public int EventClockTimeMin_SSF {
 			get => _EventClockTimeMin_SSF;
@@ -73,8 +73,8 @@ namespace Sdk.Ebx {
 
 
 		protected float _ContentiousTime;
-		[HashAttribute((int)-1331695484)]
-		[EbxFieldMetaAttribute((ushort)16691, 52U, null, false, (ushort)0)]
+		[HashAttribute(-1331695484)]
+		[EbxFieldMetaAttribute(16691, 52U, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public float ContentiousTime {
 			get => _ContentiousTime;
@@ -83,8 +83,8 @@ namespace Sdk.Ebx {
 
 
 		protected float _ContentiousDistToGoalLine;
-		[HashAttribute((int)192850425)]
-		[EbxFieldMetaAttribute((ushort)16691, 56U, null, false, (ushort)0)]
+		[HashAttribute(192850425)]
+		[EbxFieldMetaAttribute(16691, 56U, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public float ContentiousDistToGoalLine {
 			get => _ContentiousDistToGoalLine;
@@ -96,8 +96,8 @@ namespace Sdk.Ebx {
 		/// The shooter and the defender are stored as plain ints.
 		/// </summary>
 		protected int _ContentiousShooter;
-		[HashAttribute((int)1904291889)]
-		[EbxFieldMetaAttribute((ushort)16627, 60U, null, false, (ushort)0)]
+		[HashAttribute(1904291889)]
+		[EbxFieldMetaAttribute(16627, 60U, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public int ContentiousShooter {
 			get => _ContentiousShooter;
@@ -110,8 +110,8 @@ namespace Sdk.Ebx {
 		/// declared size of 56.
 		/// </summary>
 		protected bool _ContentiousEvalIsGoal;
-		[HashAttribute((int)1594773033)]
-		[EbxFieldMetaAttribute((ushort)16547, 64U, null, false, (ushort)0)]
+		[HashAttribute(1594773033)]
+		[EbxFieldMetaAttribute(16547, 64U, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public bool ContentiousEvalIsGoal {
 			get => _ContentiousEvalIsGoal;

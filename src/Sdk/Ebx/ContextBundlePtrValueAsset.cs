@@ -5,9 +5,9 @@ namespace Sdk.Ebx {
 	///    Size: 24
 	///    Partition: AnimationInteractionToolKit (49)
 	///</summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "AnimationInteractionToolKit")]
+	[EbxClassMetaAttribute(49, 8, 24, "AnimationInteractionToolKit")]
 	[GuidAttribute("60b38374-250d-edbc-d3c4-ab9230638804")]
-	[HashAttribute((int)-780426588)]
+	[HashAttribute(-780426588)]
 	public class ContextBundlePtrValueAsset : global::Sdk.Ebx.TableValueAsset {
 	}
 }

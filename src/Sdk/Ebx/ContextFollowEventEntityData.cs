@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         /// no reference has been set.
         /// </summary>
         [HashAttribute(-776220812)]
-        [EbxFieldMeta((ushort)49, (uint)32, typeof(ContextSystem), false)]
+        [EbxFieldMeta(49, 32, typeof(ContextSystem), false)]
         [FieldIndex(1)]
         public PointerRef ContextSystem
         {
@@ -24,7 +24,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(832382612)]
-        [EbxFieldMeta((ushort)49, (uint)40, typeof(ContextData), false)]
+        [EbxFieldMeta(49, 40, typeof(ContextData), false)]
         [FieldIndex(2)]
         public PointerRef ContextData
         {
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
         /// appears in the data.
         /// </summary>
         [HashAttribute(-1031649642)]
-        [EbxFieldMeta((ushort)24739, (uint)48, null, false)]
+        [EbxFieldMeta(24739, 48, null, false)]
         [FieldIndex(3)]
         public bool placeholder
         {

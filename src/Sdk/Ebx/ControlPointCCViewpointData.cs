@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
 /// 0x7DDF109E is 2111770782. The reader and writer match fields by these attributes, so a value
 /// changed here changes which field is read or written.
 /// </summary>
-[EbxClassMetaAttribute((ushort)0x0030, (byte)0x10, (ushort)0x50, "CamCreator3Shared")]
+[EbxClassMetaAttribute(0x0030, 0x10, 0x50, "CamCreator3Shared")]
 [Guid("1ef570b1-75b2-c962-0994-e2dbaae33943")]
 [TypeInfoGuid("c96275b2-9409-dbe2-aae3-394306b9e790")]
 [Hash(271395448)]
@@ -22,7 +22,7 @@ public class ControlPointCCViewpointData : CCViewpointData
     /// hash: 0x7DDF109E
     /// </summary>
     [Hash(2111770782)]
-    [EbxFieldMeta((ushort)0x4133, 0x50, null, false, (ushort)(0x0))]
+    [EbxFieldMeta(0x4133, 0x50, null, false, 0x0)]
     [FieldIndex(8)]
     public float CamMoveSpeed
     {

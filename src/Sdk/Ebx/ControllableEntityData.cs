@@ -5,7 +5,7 @@ namespace Sdk.Ebx;
 /// Abstract, so only subclasses such as CharacterEntityData are instantiated; fields start at
 /// offset 152, after the physics entity base.
 /// </summary>
-[EbxClassMeta((UInt16)49, (Byte)16, (UInt16)144, "Controllable")]
+[EbxClassMeta(49, 16, 144, "Controllable")]
 [GuidAttribute("0f6c056c-1675-092e-4b14-fbaae011a5cc")]
 [HashAttribute(-434449408)]
 [IsAbstractAttribute]
@@ -27,7 +27,7 @@ public class ControllableEntityData : GamePhysicsEntityData {
   /// ordering, so the two must not be swapped when editing.
   /// </summary>
   [HashAttribute(-2066124701)]
-  [EbxFieldMeta((UInt16)16418, 152u, null, false, (UInt16)0)]
+  [EbxFieldMeta(16418, 152u, null, false, 0)]
   [FieldIndexAttribute(16)]
   public MaterialDecl MaterialPair {
     get {
@@ -39,7 +39,7 @@ public class ControllableEntityData : GamePhysicsEntityData {
   }
   
   [HashAttribute(2034575721)]
-  [EbxFieldMeta((UInt16)16691, 156u, null, false, (UInt16)0)]
+  [EbxFieldMeta(16691, 156u, null, false, 0)]
   [FieldIndexAttribute(15)]
   public float LowHealthThreshold {
     get {
@@ -51,7 +51,7 @@ public class ControllableEntityData : GamePhysicsEntityData {
   }
   
   [HashAttribute(-403170941)]
-  [EbxFieldMeta((UInt16)16517, 160u, null, false, (UInt16)0)]
+  [EbxFieldMeta(16517, 160u, null, false, 0)]
   [FieldIndexAttribute(11)]
   public TeamId DefaultTeam {
     get {
@@ -67,7 +67,7 @@ public class ControllableEntityData : GamePhysicsEntityData {
   /// later offset.
   /// </summary>
   [HashAttribute(-130527692)]
-  [EbxFieldMeta((UInt16)16547, 164u, null, false, (UInt16)0)]
+  [EbxFieldMeta(16547, 164u, null, false, 0)]
   [FieldIndexAttribute(10)]
   public Boolean UsePrediction {
     get {
@@ -79,7 +79,7 @@ public class ControllableEntityData : GamePhysicsEntityData {
   }
   
   [HashAttribute(-58003360)]
-  [EbxFieldMeta((UInt16)16547, 165u, null, false, (UInt16)0)]
+  [EbxFieldMeta(16547, 165u, null, false, 0)]
   [FieldIndexAttribute(13)]
   public Boolean Immortal {
     get {
@@ -91,7 +91,7 @@ public class ControllableEntityData : GamePhysicsEntityData {
   }
   
   [HashAttribute(-1833737834)]
-  [EbxFieldMeta((UInt16)16547, 166u, null, false, (UInt16)0)]
+  [EbxFieldMeta(16547, 166u, null, false, 0)]
   [FieldIndexAttribute(17)]
   public Boolean ForceForegroundRendering {
     get {
@@ -103,7 +103,7 @@ public class ControllableEntityData : GamePhysicsEntityData {
   }
   
   [HashAttribute(-2017673590)]
-  [EbxFieldMeta((UInt16)16547, 167u, null, false, (UInt16)0)]
+  [EbxFieldMeta(16547, 167u, null, false, 0)]
   [FieldIndexAttribute(12)]
   public Boolean ResetTeamOnLastPlayerExits {
     get {
@@ -115,7 +115,7 @@ public class ControllableEntityData : GamePhysicsEntityData {
   }
   
   [HashAttribute(-586710514)]
-  [EbxFieldMeta((UInt16)16547, 168u, null, false, (UInt16)0)]
+  [EbxFieldMeta(16547, 168u, null, false, 0)]
   [FieldIndexAttribute(14)]
   public Boolean FakeImmortal {
     get {

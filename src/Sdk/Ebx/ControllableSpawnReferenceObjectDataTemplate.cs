@@ -23,7 +23,7 @@ namespace Sdk.Ebx
         /// </summary>
         [FieldIndex(6)]
         [HashAttribute(-1251971746)]
-        [EbxFieldMeta((ushort)0x40F3, 0x30, null, false, 0)]
+        [EbxFieldMeta(0x40F3, 0x30, null, false, 0)]
         public int MaxCount
         {
             get
@@ -38,7 +38,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(7)]
         [HashAttribute(1772273919)]
-        [EbxFieldMeta((ushort)0x40A3, 0x34, null, false, 0)]
+        [EbxFieldMeta(0x40A3, 0x34, null, false, 0)]
         public bool HasMaxCount
         {
             get
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(4)]
         [HashAttribute(-1377775483)]
-        [EbxFieldMeta((ushort)0x40A3, 0x35, null, false, 0)]
+        [EbxFieldMeta(0x40A3, 0x35, null, false, 0)]
         public bool Enabled
         {
             get
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(5)]
         [HashAttribute(-397727882)]
-        [EbxFieldMeta((ushort)0x40A3, 0x36, null, false, 0)]
+        [EbxFieldMeta(0x40A3, 0x36, null, false, 0)]
         public bool HasEnabled
         {
             get

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// Controller families. None at 0 and Unknown at 1 are distinct: one means no device, the other
     /// an unrecognised one.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)8, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 8, 4, "FootballShared")]
     [GuidAttribute("e16058b5-91b0-9c59-b007-bffccfd537cd")]
     [TypeInfoGuidAttribute("9c5991b0-07b0-fcbf-cfd5-37cdfa08fbb2")]
     [HashAttribute(1364809008)]

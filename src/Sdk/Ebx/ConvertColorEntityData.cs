@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 /// Offsets follow property order, not FieldIndex: Vec4In has index 4 but sits first at 0x20, and
 /// Realm has index 1 but sits at 0x40.
 /// </summary>
-[EbxClassMetaAttribute((ushort)0x0030, (byte)0x10, (ushort)0x40, "Entity")]
+[EbxClassMetaAttribute(0x0030, 0x10, 0x40, "Entity")]
 [Guid("2d959613-245a-ffdd-d12c-02e63acda111")]
 [TypeInfoGuid("ffdd245a-2cd1-e602-3acd-a11129fbaf67")]
 [Hash(-459449161)]
@@ -25,7 +25,7 @@ public class ConvertColorEntityData : EntityData
     /// hash: 0x74E0D78A
     /// </summary>
     [Hash(1960892298)]
-    [EbxFieldMeta((ushort)0x0020, 0x20, null, false, (ushort)(0x0))]
+    [EbxFieldMeta(0x0020, 0x20, null, false, 0x0)]
     [FieldIndex(4)]
     public Vec4 Vec4In
     {
@@ -38,7 +38,7 @@ public class ConvertColorEntityData : EntityData
     /// hash: 0x4A50000F
     /// </summary>
     [Hash(1246756879)]
-    [EbxFieldMeta((ushort)0x0020, 0x30, null, false, (ushort)(0x0))]
+    [EbxFieldMeta(0x0020, 0x30, null, false, 0x0)]
     [FieldIndex(3)]
     public Vec3 Vec3In
     {
@@ -50,7 +50,7 @@ public class ConvertColorEntityData : EntityData
     /// hash: 0x3BFCAC8A
     /// </summary>
     [Hash(1006414986)]
-    [EbxFieldMeta((ushort)0x4085, 0x40, null, false, (ushort)(0x0))]
+    [EbxFieldMeta(0x4085, 0x40, null, false, 0x0)]
     [FieldIndex(1)]
     public Realm Realm
     {
@@ -63,7 +63,7 @@ public class ConvertColorEntityData : EntityData
     /// hash: 0x045AED9B
     /// </summary>
     [Hash(73067931)]
-    [EbxFieldMeta((ushort)0x4085, 0x44, null, false, (ushort)(0x0))]
+    [EbxFieldMeta(0x4085, 0x44, null, false, 0x0)]
     [FieldIndex(2)]
     public ColorConversionType Conversion
     {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
 /// <summary>
 /// Field names keep their snake_case spelling because each hash is taken from the name as written.
 /// </summary>
-[EbxClassMetaAttribute((ushort)0x0030, (byte)0x08, (ushort)0x18, "TORMETROGameShared")]
+[EbxClassMetaAttribute(0x0030, 0x08, 0x18, "TORMETROGameShared")]
 [Guid("283bbb9f-d574-ab87-27e0-65f0b978f2bf")]
 [TypeInfoGuid("ab87d574-e027-f065-b978-f2bf08246677")]
 [Hash(649897311)]
@@ -22,7 +22,7 @@ public class CoopSeasonResult_ReferenceEvent : TelemetryLogEvent
     /// hash: 0xC57AC16A
     /// </summary>
     [Hash(-981810838)]
-    [EbxFieldMeta((ushort)0x0031, 0x18, typeof(PowContent), false, (ushort)(0x0))]
+    [EbxFieldMeta(0x0031, 0x18, typeof(PowContent), false, 0x0)]
     [FieldIndex(2)]
     public PointerRef pow_content
     {
@@ -34,7 +34,7 @@ public class CoopSeasonResult_ReferenceEvent : TelemetryLogEvent
     /// hash: 0xCA048F2B
     /// </summary>
     [Hash(-905670869)]
-    [EbxFieldMeta((ushort)0x40F3, 0x20, null, false, (ushort)(0x0))]
+    [EbxFieldMeta(0x40F3, 0x20, null, false, 0x0)]
     [FieldIndex(0)]
     public int new_coop_division
     {
@@ -48,7 +48,7 @@ public class CoopSeasonResult_ReferenceEvent : TelemetryLogEvent
     /// hash: 0xE059DAC7
     /// </summary>
     [Hash(-530982201)]
-    [EbxFieldMeta((ushort)0x40F3, 0x24, null, false, (ushort)(0x0))]
+    [EbxFieldMeta(0x40F3, 0x24, null, false, 0x0)]
     [FieldIndex(1)]
     public int pow_contentType
     {

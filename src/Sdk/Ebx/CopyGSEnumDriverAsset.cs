@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
 /// <summary>
 /// The single-list form of the value driver: one key list, one asset list, one group.
 /// </summary>
-[EbxClassMetaAttribute((ushort)0x0030, (byte)0x08, (ushort)0x28, "AnimationInteractionToolKit")]
+[EbxClassMetaAttribute(0x0030, 0x08, 0x28, "AnimationInteractionToolKit")]
 [Guid("49cff8a1-8493-2012-175f-4ff93d311e34")]
 [TypeInfoGuid("20128493-5f17-f94f-3d31-1e3442022d34")]
 [Hash(-747229888)]
@@ -25,7 +25,7 @@ public class CopyGSEnumDriverAsset : DriverAsset
     /// hash: 0x65EE1543
     /// </summary>
     [Hash(1710101827)]
-    [EbxFieldMeta((ushort)0x0044, 0x30, null, true, (ushort)0x40F3)]
+    [EbxFieldMeta(0x0044, 0x30, null, true, 0x40F3)]
     [FieldIndex(2)]
     public List<int> ElementKeys
     {
@@ -37,7 +37,7 @@ public class CopyGSEnumDriverAsset : DriverAsset
     /// hash: 0xB2DAEC8B
     /// </summary>
     [Hash(-1294275445)]
-    [EbxFieldMeta((ushort)0x0044, 0x38, typeof(AntAsset), true, (ushort)0x0030)]
+    [EbxFieldMeta(0x0044, 0x38, typeof(AntAsset), true, 0x0030)]
     [FieldIndex(3)]
     public List<PointerRef> GSEnumAssets
     {
@@ -49,7 +49,7 @@ public class CopyGSEnumDriverAsset : DriverAsset
     /// hash: 0x11F2406A
     /// </summary>
     [Hash(301088874)]
-    [EbxFieldMeta((ushort)0x4085, 0x40, null, false, (ushort)(0x0))]
+    [EbxFieldMeta(0x4085, 0x40, null, false, 0x0)]
     [FieldIndex(4)]
     public GroupId EnumsGroupId
     {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
 /// Three key lists, each paired by name with an asset list: integer, float and boolean. Nothing
 /// here keeps a key list and its asset list the same length.
 /// </summary>
-[EbxClassMetaAttribute((ushort)0x0030, (byte)0x08, (ushort)0x40, "AnimationInteractionToolKit")]
+[EbxClassMetaAttribute(0x0030, 0x08, 0x40, "AnimationInteractionToolKit")]
 [Guid("a317ef26-3c4d-01b6-3ff5-6615145532f1")]
 [TypeInfoGuid("01b63c4d-f53f-1566-1455-32f17e288a5c")]
 [Hash(1915883978)]
@@ -32,7 +32,7 @@ public class CopyGameStateValueDriverAsset : DriverAsset
     /// hash: 0xC84BEBDB
     /// </summary>
     [Hash(-934548517)]
-    [EbxFieldMeta((ushort)0x0044, 0x30, null, true, (ushort)0x40F3)]
+    [EbxFieldMeta(0x0044, 0x30, null, true, 0x40F3)]
     [FieldIndex(2)]
     public List<int> IntegerElementKeys
     {
@@ -44,7 +44,7 @@ public class CopyGameStateValueDriverAsset : DriverAsset
     /// hash: 0x97CADEDA
     /// </summary>
     [Hash(-1748312358)]
-    [EbxFieldMeta((ushort)0x0044, 0x38, typeof(AntAsset), true, (ushort)0x0030)]
+    [EbxFieldMeta(0x0044, 0x38, typeof(AntAsset), true, 0x0030)]
     [FieldIndex(3)]
     public List<PointerRef> GSIntegerAssets
     {
@@ -56,7 +56,7 @@ public class CopyGameStateValueDriverAsset : DriverAsset
     /// hash: 0xCF654BC6
     /// </summary>
     [Hash(-815445050)]
-    [EbxFieldMeta((ushort)0x0044, 0x40, null, true, (ushort)0x40F3)]
+    [EbxFieldMeta(0x0044, 0x40, null, true, 0x40F3)]
     [FieldIndex(4)]
     public List<int> FloatElementKeys
     {
@@ -68,7 +68,7 @@ public class CopyGameStateValueDriverAsset : DriverAsset
     /// hash: 0x266A40BA
     /// </summary>
     [Hash(644497594)]
-    [EbxFieldMeta((ushort)0x0044, 0x48, typeof(AntAsset), true, (ushort)0x0030)]
+    [EbxFieldMeta(0x0044, 0x48, typeof(AntAsset), true, 0x0030)]
     [FieldIndex(5)]
     public List<PointerRef> GSFloatAssets
     {
@@ -80,7 +80,7 @@ public class CopyGameStateValueDriverAsset : DriverAsset
     /// hash: 0x3D0461B4
     /// </summary>
     [Hash(1023697332)]
-    [EbxFieldMeta((ushort)0x0044, 0x50, null, true, (ushort)0x40F3)]
+    [EbxFieldMeta(0x0044, 0x50, null, true, 0x40F3)]
     [FieldIndex(6)]
     public List<int> BooleanElementKeys
     {
@@ -92,7 +92,7 @@ public class CopyGameStateValueDriverAsset : DriverAsset
     /// hash: 0x606E6409
     /// </summary>
     [Hash(1617847305)]
-    [EbxFieldMeta((ushort)0x0044, 0x58, typeof(AntAsset), true, (ushort)0x0030)]
+    [EbxFieldMeta(0x0044, 0x58, typeof(AntAsset), true, 0x0030)]
     [FieldIndex(7)]
     public List<PointerRef> GSBooleanAssets
     {
@@ -104,7 +104,7 @@ public class CopyGameStateValueDriverAsset : DriverAsset
     /// hash: 0x8DC7D3E4
     /// </summary>
     [Hash(-1916283932)]
-    [EbxFieldMeta((ushort)0x4085, 0x60, null, false, (ushort)(0x0))]
+    [EbxFieldMeta(0x4085, 0x60, null, false, 0x0)]
     [FieldIndex(8)]
     public GroupId IntegerGroupId
     {
@@ -116,7 +116,7 @@ public class CopyGameStateValueDriverAsset : DriverAsset
     /// hash: 0x991A0C88
     /// </summary>
     [Hash(-1726346104)]
-    [EbxFieldMeta((ushort)0x4085, 0x64, null, false, (ushort)(0x0))]
+    [EbxFieldMeta(0x4085, 0x64, null, false, 0x0)]
     [FieldIndex(9)]
     public GroupId FloatGroupId
     {
@@ -128,7 +128,7 @@ public class CopyGameStateValueDriverAsset : DriverAsset
     /// hash: 0x8945C3B4
     /// </summary>
     [Hash(-1991916620)]
-    [EbxFieldMeta((ushort)0x4085, 0x68, null, false, (ushort)(0x0))]
+    [EbxFieldMeta(0x4085, 0x68, null, false, 0x0)]
     [FieldIndex(10)]
     public GroupId BooleanGroupId
     {

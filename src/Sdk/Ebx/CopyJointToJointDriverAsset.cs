@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 /// Builds on SceneDriverAsset, so DriverTag's pointers come first. The value fields start at 0x70
 /// with FieldIndex 10, ahead of the pointers at 0x90 and up.
 /// </summary>
-[EbxClassMetaAttribute((ushort)0x0030, (byte)0x10, (ushort)0x90, "AnimationInteractionToolKit")]
+[EbxClassMetaAttribute(0x0030, 0x10, 0x90, "AnimationInteractionToolKit")]
 [Guid("27a42273-57f5-04b9-1bb8-d01f41b290b6")]
 [TypeInfoGuid("04b957f5-b81b-1fd0-41b2-90b6943254b8")]
 [Hash(214972347)]
@@ -32,7 +32,7 @@ public class CopyJointToJointDriverAsset : SceneDriverAsset
     /// hash: 0x8201ACC7
     /// </summary>
     [Hash(-2113819449)]
-    [EbxFieldMeta((ushort)0x0020, 0x70, null, false, (ushort)(0x0))]
+    [EbxFieldMeta(0x0020, 0x70, null, false, 0x0)]
     [FieldIndex(10)]
     public Vec3 Translation
     {
@@ -44,7 +44,7 @@ public class CopyJointToJointDriverAsset : SceneDriverAsset
     /// hash: 0x8CDC42AD
     /// </summary>
     [Hash(-1931722067)]
-    [EbxFieldMeta((ushort)0x0020, 0x80, null, false, (ushort)(0x0))]
+    [EbxFieldMeta(0x0020, 0x80, null, false, 0x0)]
     [FieldIndex(11)]
     public Quat Rotation
     {
@@ -56,7 +56,7 @@ public class CopyJointToJointDriverAsset : SceneDriverAsset
     /// hash: 0xF7DF0F9C
     /// </summary>
     [Hash(-136376420)]
-    [EbxFieldMeta((ushort)0x0031, 0x90, typeof(AntAsset), false, (ushort)(0x0))]
+    [EbxFieldMeta(0x0031, 0x90, typeof(AntAsset), false, 0x0)]
     [FieldIndex(12)]
     public PointerRef TranslationGS
     {
@@ -68,7 +68,7 @@ public class CopyJointToJointDriverAsset : SceneDriverAsset
     /// hash: 0x8F76242D
     /// </summary>
     [Hash(-1888082899)]
-    [EbxFieldMeta((ushort)0x0031, 0x98, typeof(AntAsset), false, (ushort)(0x0))]
+    [EbxFieldMeta(0x0031, 0x98, typeof(AntAsset), false, 0x0)]
     [FieldIndex(13)]
     public PointerRef RotationGS
     {
@@ -80,7 +80,7 @@ public class CopyJointToJointDriverAsset : SceneDriverAsset
     /// hash: 0x9132BA8F
     /// </summary>
     [Hash(-1858946417)]
-    [EbxFieldMeta((ushort)0x0031, 0xa0, typeof(AntAsset), false, (ushort)(0x0))]
+    [EbxFieldMeta(0x0031, 0xa0, typeof(AntAsset), false, 0x0)]
     [FieldIndex(14)]
     public PointerRef OtherAnimatableIdAsset
     {
@@ -92,7 +92,7 @@ public class CopyJointToJointDriverAsset : SceneDriverAsset
     /// hash: 0xCD6D4D70
     /// </summary>
     [Hash(-848474768)]
-    [EbxFieldMeta((ushort)0x0031, 0xa8, typeof(JointMapTemplateIDAsset), false, (ushort)(0x0))]
+    [EbxFieldMeta(0x0031, 0xa8, typeof(JointMapTemplateIDAsset), false, 0x0)]
     [FieldIndex(15)]
     public PointerRef FromTemplateId
     {
@@ -104,7 +104,7 @@ public class CopyJointToJointDriverAsset : SceneDriverAsset
     /// hash: 0x584B9245
     /// </summary>
     [Hash(1481347653)]
-    [EbxFieldMeta((ushort)0x0031, 0xb0, typeof(JointMapTemplateIDAsset), false, (ushort)(0x0))]
+    [EbxFieldMeta(0x0031, 0xb0, typeof(JointMapTemplateIDAsset), false, 0x0)]
     [FieldIndex(16)]
     public PointerRef ToTemplateId
     {
@@ -116,7 +116,7 @@ public class CopyJointToJointDriverAsset : SceneDriverAsset
     /// hash: 0xD3C437BE
     /// </summary>
     [Hash(-742115394)]
-    [EbxFieldMeta((ushort)0x4085, 0xb8, null, false, (ushort)(0x0))]
+    [EbxFieldMeta(0x4085, 0xb8, null, false, 0x0)]
     [FieldIndex(17)]
     public JointToJointCopyMode Mode
     {
@@ -128,7 +128,7 @@ public class CopyJointToJointDriverAsset : SceneDriverAsset
     /// hash: 0x7EC3438D
     /// </summary>
     [Hash(2126726029)]
-    [EbxFieldMeta((ushort)0x4085, 0xbc, null, false, (ushort)(0x0))]
+    [EbxFieldMeta(0x4085, 0xbc, null, false, 0x0)]
     [FieldIndex(18)]
     public Axes AlignTransXYZ
     {
@@ -140,7 +140,7 @@ public class CopyJointToJointDriverAsset : SceneDriverAsset
     /// hash: 0x6C7B5D4D
     /// </summary>
     [Hash(1820024141)]
-    [EbxFieldMeta((ushort)0x4085, 0xc0, null, false, (ushort)(0x0))]
+    [EbxFieldMeta(0x4085, 0xc0, null, false, 0x0)]
     [FieldIndex(19)]
     public WarpAxes AlignRotationXYZ
     {
@@ -153,7 +153,7 @@ public class CopyJointToJointDriverAsset : SceneDriverAsset
     /// hash: 0x507A4C33
     /// </summary>
     [Hash(1350192179)]
-    [EbxFieldMeta((ushort)0x4133, 0xc4, null, false, (ushort)(0x0))]
+    [EbxFieldMeta(0x4133, 0xc4, null, false, 0x0)]
     [FieldIndex(20)]
     public float MaxRotPerTick
     {

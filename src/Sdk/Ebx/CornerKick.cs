@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
 /// <summary>
 /// A gameplay message with two ints at 0x20 and 0x24. Nothing here limits TeamSide to any range.
 /// </summary>
-[EbxClassMetaAttribute((ushort)0x0030, (byte)0x08, (ushort)0x18, "TormetroGameplayToolsShared")]
+[EbxClassMetaAttribute(0x0030, 0x08, 0x18, "TormetroGameplayToolsShared")]
 [Guid("97008ca7-87a5-d961-cdf7-fd4a7d9f8a5a")]
 [TypeInfoGuid("d96187a5-f7cd-4afd-7d9f-8a5aa907c8a3")]
 [Hash(1367302239)]
@@ -18,7 +18,7 @@ public class CornerKick : GamePlay_MessageBase
     /// hash: 0x6225B6FC
     /// </summary>
     [Hash(1646638844)]
-    [EbxFieldMeta((ushort)0x40F3, 0x20, null, false, (ushort)(0x0))]
+    [EbxFieldMeta(0x40F3, 0x20, null, false, 0x0)]
     [FieldIndex(1)]
     public int PlayerId
     {
@@ -30,7 +30,7 @@ public class CornerKick : GamePlay_MessageBase
     /// hash: 0x35323A53
     /// </summary>
     [Hash(892484179)]
-    [EbxFieldMeta((ushort)0x40F3, 0x24, null, false, (ushort)(0x0))]
+    [EbxFieldMeta(0x40F3, 0x24, null, false, 0x0)]
     [FieldIndex(2)]
     public int TeamSide
     {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
 /// <summary>
 /// Position sits at 0x20, ahead of Team at 0x30, though Team's field is declared first.
 /// </summary>
-[EbxClassMetaAttribute((ushort)0x0030, (byte)0x10, (ushort)0x30, "TormetroGameplayToolsShared")]
+[EbxClassMetaAttribute(0x0030, 0x10, 0x30, "TormetroGameplayToolsShared")]
 [Guid("246eb027-b27f-989b-67bb-852e698e05c1")]
 [TypeInfoGuid("989bb27f-bb67-2e85-698e-05c1dfd830d6")]
 [Hash(-576030453)]
@@ -18,7 +18,7 @@ public class CornerKickRequest : GamePlay_MessageBase
     /// hash: 0xDB817AD1
     /// </summary>
     [Hash(-612271407)]
-    [EbxFieldMeta((ushort)0x0020, 0x20, null, false, (ushort)(0x0))]
+    [EbxFieldMeta(0x0020, 0x20, null, false, 0x0)]
     [FieldIndex(1)]
     public Vec3 Position
     {
@@ -30,7 +30,7 @@ public class CornerKickRequest : GamePlay_MessageBase
     /// hash: 0x17A6AD51
     /// </summary>
     [Hash(396799313)]
-    [EbxFieldMeta((ushort)0x40F3, 0x30, null, false, (ushort)(0x0))]
+    [EbxFieldMeta(0x40F3, 0x30, null, false, 0x0)]
     [FieldIndex(2)]
     public int Team
     {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// This enum starts at 1, not 0. A zero-filled field is not a valid level.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
     [GuidAttribute("85948cef-4a1a-cf32-7408-deedfaa844b4")]
     [HashAttribute(-439378531)]
     public enum CoverBallLevel_DBE: int

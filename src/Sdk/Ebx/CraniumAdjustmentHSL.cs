@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 /// The only value type in this set: its type code differs (0x4020), it has no base class, and it
 /// defines value equality. Offsets start at 0, one float every 4 bytes.
 /// </summary>
-[EbxClassMetaAttribute((ushort)0x4020, (byte)0x04, (ushort)0x0C, "SportsZALLENIXCoreShared")]
+[EbxClassMetaAttribute(0x4020, 0x04, 0x0C, "SportsZALLENIXCoreShared")]
 [Guid("d790287e-7018-6d18-2513-8235daae9e4b")]
 [TypeInfoGuid("6d187018-1325-3582-daae-9e4ba62fa804")]
 [Hash(1226716280)]
@@ -20,7 +20,7 @@ public class CraniumAdjustmentHSL
     /// hash: 0xCD16077A
     /// </summary>
     [Hash(-854194310)]
-    [EbxFieldMeta((ushort)0x4133, 0x0, null, false, (ushort)(0x0))]
+    [EbxFieldMeta(0x4133, 0x0, null, false, 0x0)]
     [FieldIndex(2)]
     public float Lightness
     {
@@ -32,7 +32,7 @@ public class CraniumAdjustmentHSL
     /// hash: 0x8D90E7F4
     /// </summary>
     [Hash(-1919883276)]
-    [EbxFieldMeta((ushort)0x4133, 0x4, null, false, (ushort)(0x0))]
+    [EbxFieldMeta(0x4133, 0x4, null, false, 0x0)]
     [FieldIndex(0)]
     public float Hue
     {
@@ -44,7 +44,7 @@ public class CraniumAdjustmentHSL
     /// hash: 0x16885F1F
     /// </summary>
     [Hash(378035999)]
-    [EbxFieldMeta((ushort)0x4133, 0x8, null, false, (ushort)(0x0))]
+    [EbxFieldMeta(0x4133, 0x8, null, false, 0x0)]
     [FieldIndex(1)]
     public float Saturation
     {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 	/// data, and that offset does not follow the declaration order, so it must not be reordered to
 	/// match.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)20, "SportsZALLENIXCoreShared")]
+	[EbxClassMetaAttribute(16416, 4, 20, "SportsZALLENIXCoreShared")]
 	[GuidAttribute("3a14e1d2-96fe-6ee1-258c-70309aa8aaea")]
 	[TypeInfoGuidAttribute("6ee196fe-8c25-3070-9aa8-aaea05d13792")]
 	[HashAttribute(725112190)]
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 		/// its FieldIndex is 4.
 		/// </summary>
 		[HashAttribute(-1763461935)]
-		[EbxFieldMetaAttribute((ushort)16691, 0x00000000, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 0x00000000, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public float OutWhitePoint {
 			get => _OutWhitePoint;
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
 		}
 		protected float _OutBlackPoint;
 		[HashAttribute(572944011)]
-		[EbxFieldMetaAttribute((ushort)16691, 0x00000004, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 0x00000004, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public float OutBlackPoint {
 			get => _OutBlackPoint;
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
 		}
 		protected float _InBlackPoint;
 		[HashAttribute(-828595912)]
-		[EbxFieldMetaAttribute((ushort)16691, 0x00000008, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 0x00000008, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public float InBlackPoint {
 			get => _InBlackPoint;
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
 		}
 		protected float _InWhitePoint;
 		[HashAttribute(192159137)]
-		[EbxFieldMetaAttribute((ushort)16691, 0x0000000c, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 0x0000000c, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public float InWhitePoint {
 			get => _InWhitePoint;
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
 		}
 		protected float _InMidTone;
 		[HashAttribute(1339519975)]
-		[EbxFieldMetaAttribute((ushort)16691, 0x00000010, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 0x00000010, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public float InMidTone {
 			get => _InMidTone;

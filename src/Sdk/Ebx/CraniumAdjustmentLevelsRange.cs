@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Groups the five range blocks, each 8 bytes at offsets 0x00, 0x08, 0x10, 0x18 and 0x20, for a
 	/// 40-byte total.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)40, "SportsZALLENIXCoreShared")]
+	[EbxClassMetaAttribute(16416, 4, 40, "SportsZALLENIXCoreShared")]
 	[GuidAttribute("686c71b3-0113-4af2-4e7d-145623d91953")]
 	[TypeInfoGuidAttribute("4af20113-7d4e-5614-23d9-1953d5e80403")]
 	[HashAttribute(1674595917)]
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected CraniumOutWhitePointRange _OutWhitePoint = new CraniumOutWhitePointRange();
 		[HashAttribute(-1763461935)]
-		[EbxFieldMetaAttribute((ushort)32, 0x00000000, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(32, 0x00000000, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public CraniumOutWhitePointRange OutWhitePoint {
 			get => _OutWhitePoint;
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
 		}
 		protected CraniumOutBlackPointRange _OutBlackPoint = new CraniumOutBlackPointRange();
 		[HashAttribute(572944011)]
-		[EbxFieldMetaAttribute((ushort)32, 0x00000008, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(32, 0x00000008, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public CraniumOutBlackPointRange OutBlackPoint {
 			get => _OutBlackPoint;
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
 		}
 		protected CraniumInBlackPointRange _InBlackPoint = new CraniumInBlackPointRange();
 		[HashAttribute(-828595912)]
-		[EbxFieldMetaAttribute((ushort)32, 0x00000010, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(32, 0x00000010, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public CraniumInBlackPointRange InBlackPoint {
 			get => _InBlackPoint;
@@ -45,7 +45,7 @@ namespace Sdk.Ebx
 		}
 		protected CraniumInWhitePointRange _InWhitePoint = new CraniumInWhitePointRange();
 		[HashAttribute(192159137)]
-		[EbxFieldMetaAttribute((ushort)32, 0x00000018, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(32, 0x00000018, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public CraniumInWhitePointRange InWhitePoint {
 			get => _InWhitePoint;
@@ -55,7 +55,7 @@ namespace Sdk.Ebx
 		}
 		protected CraniumInMidToneRange _InMidTone = new CraniumInMidToneRange();
 		[HashAttribute(1339519975)]
-		[EbxFieldMetaAttribute((ushort)32, 0x00000020, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(32, 0x00000020, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public CraniumInMidToneRange InMidTone {
 			get => _InMidTone;

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// The presets are numbered 0 to 3 with no gaps, and Count follows them.
 	/// </summary>
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "CraniumShared")]
+	[EbxClassMeta(24709, 1, 4, "CraniumShared")]
 	[Guid("8c94a580-4004-6a0c-45ee-084248a90cbd")]
 	[Hash(353377026)]
 	public enum CraniumAnimPresetEnum : int

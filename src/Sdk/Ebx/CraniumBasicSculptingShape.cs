@@ -4,14 +4,14 @@ namespace Sdk.Ebx
 	/// Names one sculpting control. ControllerName sits at offset 0, even though its FieldIndex is
 	/// 3.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)16, "SportsZALLENIXCraniumShared")]
+	[EbxClassMetaAttribute(32, 8, 16, "SportsZALLENIXCraniumShared")]
 	[GuidAttribute("2e87c702-dce5-7b4a-9adb-4eb6bdce1b64")]
 	[TypeInfoGuidAttribute("7b4adce5-db9a-b64e-bdce-1b641265ac79")]
 	[HashAttribute(382703666)]
 	public class CraniumBasicSculptingShape {
 		protected CString _DisplayName;
 		[HashAttribute(-1407044512)]
-		[EbxFieldMetaAttribute((ushort)115, 0x00000008, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 0x00000008, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public CString DisplayName {
 			get => _DisplayName;
@@ -21,7 +21,7 @@ namespace Sdk.Ebx
 		}
 		protected CString _UniqueId;
 		[HashAttribute(-1400639963)]
-		[EbxFieldMetaAttribute((ushort)115, 0x00000010, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 0x00000010, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public CString UniqueId {
 			get => _UniqueId;
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
 		}
 		protected CString _PresetSlotTag;
 		[HashAttribute(-2019216588)]
-		[EbxFieldMetaAttribute((ushort)115, 0x00000018, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 0x00000018, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public CString PresetSlotTag {
 			get => _PresetSlotTag;
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
 		}
 		protected CString _ControllerName;
 		[HashAttribute(-1870673617)]
-		[EbxFieldMetaAttribute((ushort)115, 0x00000000, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 0x00000000, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public CString ControllerName {
 			get => _ControllerName;

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Blend settings for each map layer in a 72-byte block. The nested blend desc takes offsets 0
 	/// to 0x17, and the plain fields start at 0x18.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)72, "SportsZALLENIXCoreShared")]
+	[EbxClassMetaAttribute(16416, 4, 72, "SportsZALLENIXCoreShared")]
 	[GuidAttribute("9ca7d545-bb20-643d-a885-7da36ccec2a4")]
 	[TypeInfoGuidAttribute("643dbb20-85a8-a37d-6cce-c2a4aa43d15d")]
 	[HashAttribute(-600085839)]
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected CraniumCustomBlendDesc _ColorMapCustomBlendDesc = new CraniumCustomBlendDesc();
 		[HashAttribute(-1412702404)]
-		[EbxFieldMetaAttribute((ushort)32, 0x00000000, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(32, 0x00000000, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public CraniumCustomBlendDesc ColorMapCustomBlendDesc {
 			get => _ColorMapCustomBlendDesc;
@@ -24,7 +24,7 @@ namespace Sdk.Ebx
 		}
 		protected CraniumRecolorMode _ColorMapRecolorMode;
 		[HashAttribute(214320771)]
-		[EbxFieldMetaAttribute((ushort)16517, 0x00000018, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 0x00000018, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public CraniumRecolorMode ColorMapRecolorMode {
 			get => _ColorMapRecolorMode;
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
 		}
 		protected CraniumBlendMode _ColorMapBlendMode;
 		[HashAttribute(-1334574148)]
-		[EbxFieldMetaAttribute((ushort)16517, 0x0000001c, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 0x0000001c, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public CraniumBlendMode ColorMapBlendMode {
 			get => _ColorMapBlendMode;
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
 		}
 		protected float _ColorOpacity;
 		[HashAttribute(2141330525)]
-		[EbxFieldMetaAttribute((ushort)16691, 0x00000020, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 0x00000020, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public float ColorOpacity {
 			get => _ColorOpacity;
@@ -54,7 +54,7 @@ namespace Sdk.Ebx
 		}
 		protected float _NormalOpacity;
 		[HashAttribute(1411659328)]
-		[EbxFieldMetaAttribute((ushort)16691, 0x00000024, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 0x00000024, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public float NormalOpacity {
 			get => _NormalOpacity;
@@ -64,7 +64,7 @@ namespace Sdk.Ebx
 		}
 		protected float _HeightUvOffset;
 		[HashAttribute(-1258062937)]
-		[EbxFieldMetaAttribute((ushort)16691, 0x00000028, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 0x00000028, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public float HeightUvOffset {
 			get => _HeightUvOffset;
@@ -74,7 +74,7 @@ namespace Sdk.Ebx
 		}
 		protected float _HeightExtrusion;
 		[HashAttribute(-996725573)]
-		[EbxFieldMetaAttribute((ushort)16691, 0x0000002c, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 0x0000002c, null, false, 0)]
 		[FieldIndexAttribute(12)]
 		public float HeightExtrusion {
 			get => _HeightExtrusion;
@@ -84,7 +84,7 @@ namespace Sdk.Ebx
 		}
 		protected CraniumBlendMode _NormalMapBlendMode;
 		[HashAttribute(908932026)]
-		[EbxFieldMetaAttribute((ushort)16517, 0x00000030, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 0x00000030, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public CraniumBlendMode NormalMapBlendMode {
 			get => _NormalMapBlendMode;
@@ -94,7 +94,7 @@ namespace Sdk.Ebx
 		}
 		protected float _Opacity;
 		[HashAttribute(1275067034)]
-		[EbxFieldMetaAttribute((ushort)16691, 0x00000034, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 0x00000034, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public float Opacity {
 			get => _Opacity;
@@ -104,7 +104,7 @@ namespace Sdk.Ebx
 		}
 		protected float _CoeffOpacity;
 		[HashAttribute(2018629042)]
-		[EbxFieldMetaAttribute((ushort)16691, 0x00000038, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 0x00000038, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public float CoeffOpacity {
 			get => _CoeffOpacity;
@@ -114,7 +114,7 @@ namespace Sdk.Ebx
 		}
 		protected CraniumBlendMode _CoeffMapBlendMode;
 		[HashAttribute(1797454516)]
-		[EbxFieldMetaAttribute((ushort)16517, 0x0000003c, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 0x0000003c, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public CraniumBlendMode CoeffMapBlendMode {
 			get => _CoeffMapBlendMode;
@@ -124,7 +124,7 @@ namespace Sdk.Ebx
 		}
 		protected CraniumBlendMode _HeightMapBlendMode;
 		[HashAttribute(1884691275)]
-		[EbxFieldMetaAttribute((ushort)16517, 0x00000040, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 0x00000040, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public CraniumBlendMode HeightMapBlendMode {
 			get => _HeightMapBlendMode;
@@ -134,7 +134,7 @@ namespace Sdk.Ebx
 		}
 		protected float _HeightOpacity;
 		[HashAttribute(306018666)]
-		[EbxFieldMetaAttribute((ushort)16691, 0x00000044, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 0x00000044, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public float HeightOpacity {
 			get => _HeightOpacity;

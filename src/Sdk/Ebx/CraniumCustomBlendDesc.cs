@@ -4,14 +4,14 @@ namespace Sdk.Ebx
 	/// Colour and alpha blend settings, each stored at its own offset. The alpha blend op is at
 	/// offset 0 and the colour blend op at offset 8.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)24, "SportsZALLENIXCoreShared")]
+	[EbxClassMetaAttribute(16416, 4, 24, "SportsZALLENIXCoreShared")]
 	[GuidAttribute("a60ba1b8-d262-af1f-37a9-2f468858c1be")]
 	[TypeInfoGuidAttribute("af1fd262-a937-462f-8858-c1bea8252c3f")]
 	[HashAttribute(1013354649)]
 	public class CraniumCustomBlendDesc {
 		protected RenderBlendMode _SrcBlend;
 		[HashAttribute(-1983603633)]
-		[EbxFieldMetaAttribute((ushort)16517, 0x0000000c, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 0x0000000c, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public RenderBlendMode SrcBlend {
 			get => _SrcBlend;
@@ -21,7 +21,7 @@ namespace Sdk.Ebx
 		}
 		protected RenderBlendMode _DestBlend;
 		[HashAttribute(-2002762032)]
-		[EbxFieldMetaAttribute((ushort)16517, 0x00000010, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 0x00000010, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public RenderBlendMode DestBlend {
 			get => _DestBlend;
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
 		}
 		protected RenderBlendOp _BlendOp;
 		[HashAttribute(89284334)]
-		[EbxFieldMetaAttribute((ushort)16517, 0x00000008, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 0x00000008, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public RenderBlendOp BlendOp {
 			get => _BlendOp;
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
 		}
 		protected RenderBlendMode _SrcBlendAlpha;
 		[HashAttribute(101532132)]
-		[EbxFieldMetaAttribute((ushort)16517, 0x00000014, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 0x00000014, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public RenderBlendMode SrcBlendAlpha {
 			get => _SrcBlendAlpha;
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
 		}
 		protected RenderBlendMode _DestBlendAlpha;
 		[HashAttribute(-1046564367)]
-		[EbxFieldMetaAttribute((ushort)16517, 0x00000004, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 0x00000004, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public RenderBlendMode DestBlendAlpha {
 			get => _DestBlendAlpha;
@@ -61,7 +61,7 @@ namespace Sdk.Ebx
 		}
 		protected RenderBlendOp _BlendOpAlpha;
 		[HashAttribute(-485175529)]
-		[EbxFieldMetaAttribute((ushort)16517, 0x00000000, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 0x00000000, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public RenderBlendOp BlendOpAlpha {
 			get => _BlendOpAlpha;

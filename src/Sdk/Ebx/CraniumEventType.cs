@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// This type belongs to the CraniumShared module.
 	/// </summary>
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "CraniumShared")]
+	[EbxClassMeta(24709, 1, 4, "CraniumShared")]
 	[Guid("819f453e-6eb9-58d7-c069-df00b0275f92")]
 	[Hash(1284824558)]
 	public enum CraniumEventType : int

@@ -4,14 +4,14 @@ namespace Sdk.Ebx
 	/// Min and max bounds for the input black point, stored as two floats at offsets 0 and 4. No
 	/// rule here keeps min at or below max.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)8, "SportsZALLENIXCoreShared")]
+	[EbxClassMetaAttribute(16416, 4, 8, "SportsZALLENIXCoreShared")]
 	[GuidAttribute("e69a58fa-480e-a1fe-2bf4-f41667dbb3b9")]
 	[TypeInfoGuidAttribute("a1fe480e-f42b-16f4-67db-b3b92ec643ed")]
 	[HashAttribute(-197264467)]
 	public class CraniumInBlackPointRange {
 		protected float _InBlackPointMin;
 		[HashAttribute(808165260)]
-		[EbxFieldMetaAttribute((ushort)16691, 0x00000000, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 0x00000000, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public float InBlackPointMin {
 			get => _InBlackPointMin;
@@ -21,7 +21,7 @@ namespace Sdk.Ebx
 		}
 		protected float _InBlackPointMax;
 		[HashAttribute(320019600)]
-		[EbxFieldMetaAttribute((ushort)16691, 0x00000004, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 0x00000004, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public float InBlackPointMax {
 			get => _InBlackPointMax;

@@ -4,14 +4,14 @@ namespace Sdk.Ebx
 	/// Min and max bounds for the input mid tone, stored as two floats at offsets 0 and 4. No rule
 	/// here keeps min at or below max.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)8, "SportsZALLENIXCoreShared")]
+	[EbxClassMetaAttribute(16416, 4, 8, "SportsZALLENIXCoreShared")]
 	[GuidAttribute("a2843d16-86dd-40cd-cd90-faf2f4a47ac5")]
 	[TypeInfoGuidAttribute("40cd86dd-90cd-f2fa-f4a4-7ac5a404317f")]
 	[HashAttribute(1320244296)]
 	public class CraniumInMidToneRange {
 		protected float _InMidToneMin;
 		[HashAttribute(1000370651)]
-		[EbxFieldMetaAttribute((ushort)16691, 0x00000000, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 0x00000000, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public float InMidToneMin {
 			get => _InMidToneMin;
@@ -21,7 +21,7 @@ namespace Sdk.Ebx
 		}
 		protected float _InMidToneMax;
 		[HashAttribute(-1490340848)]
-		[EbxFieldMetaAttribute((ushort)16691, 0x00000004, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 0x00000004, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public float InMidToneMax {
 			get => _InMidToneMax;

@@ -4,14 +4,14 @@ namespace Sdk.Ebx
 	/// Min and max bounds for the input white point, stored as two floats at offsets 0 and 4. No
 	/// rule here keeps min at or below max.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)8, "SportsZALLENIXCoreShared")]
+	[EbxClassMetaAttribute(16416, 4, 8, "SportsZALLENIXCoreShared")]
 	[GuidAttribute("426a3127-5e76-dcfe-dc3a-05454e74946b")]
 	[TypeInfoGuidAttribute("dcfe5e76-3adc-4505-4e74-946bac54ae4d")]
 	[HashAttribute(1028853656)]
 	public class CraniumInWhitePointRange {
 		protected float _InWhitePointMin;
 		[HashAttribute(895043806)]
-		[EbxFieldMetaAttribute((ushort)16691, 0x00000000, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 0x00000000, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public float InWhitePointMin {
 			get => _InWhitePointMin;
@@ -21,7 +21,7 @@ namespace Sdk.Ebx
 		}
 		protected float _InWhitePointMax;
 		[HashAttribute(-463689720)]
-		[EbxFieldMetaAttribute((ushort)16691, 0x00000004, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 0x00000004, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public float InWhitePointMax {
 			get => _InWhitePointMax;

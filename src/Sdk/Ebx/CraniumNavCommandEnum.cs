@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Commands are numbered from 0 to 15 with no gaps, and None is the zero value.
 	/// </summary>
-	[EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "CraniumShared")]
+	[EbxClassMeta(24709, 1, 4, "CraniumShared")]
 	[Guid("5ef64773-460e-4fe9-a5ee-755980f09256")]
 	[Hash(650610667)]
 	public enum CraniumNavCommandEnum : int

@@ -4,14 +4,14 @@ namespace Sdk.Ebx
 	/// Min and max bounds for the output black point, stored as two floats at offsets 0 and 4. No
 	/// rule here keeps min at or below max.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)8, "SportsZALLENIXCoreShared")]
+	[EbxClassMetaAttribute(16416, 4, 8, "SportsZALLENIXCoreShared")]
 	[GuidAttribute("cdd3927f-dc86-7342-3541-a7e99a60c82b")]
 	[TypeInfoGuidAttribute("7342dc86-4135-e9a7-9a60-c82bcae174c7")]
 	[HashAttribute(2042656586)]
 	public class CraniumOutBlackPointRange {
 		protected float _OutBlackPointMin;
 		[HashAttribute(557261602)]
-		[EbxFieldMetaAttribute((ushort)16691, 0x00000000, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 0x00000000, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public float OutBlackPointMin {
 			get => _OutBlackPointMin;
@@ -21,7 +21,7 @@ namespace Sdk.Ebx
 		}
 		protected float _OutBlackPointMax;
 		[HashAttribute(-278879780)]
-		[EbxFieldMetaAttribute((ushort)16691, 0x00000004, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 0x00000004, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public float OutBlackPointMax {
 			get => _OutBlackPointMax;

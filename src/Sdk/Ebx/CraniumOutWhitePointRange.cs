@@ -4,14 +4,14 @@ namespace Sdk.Ebx
 	/// Min and max bounds for the output white point, stored as two floats at offsets 0 and 4
 	/// within an 8-byte block. Nothing here keeps min at or below max.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)8, "SportsZALLENIXCoreShared")]
+	[EbxClassMetaAttribute(16416, 4, 8, "SportsZALLENIXCoreShared")]
 	[GuidAttribute("5e16da21-b34e-0c50-2c74-e01b4f3af0c3")]
 	[TypeInfoGuidAttribute("0c50b34e-742c-1be0-4f3a-f0c378306d85")]
 	[HashAttribute(207550364)]
 	public class CraniumOutWhitePointRange {
 		protected float _OutWhitePointMin;
 		[HashAttribute(658593300)]
-		[EbxFieldMetaAttribute((ushort)16691, 0x00000000, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 0x00000000, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public float OutWhitePointMin {
 			get => _OutWhitePointMin;
@@ -21,7 +21,7 @@ namespace Sdk.Ebx
 		}
 		protected float _OutWhitePointMax;
 		[HashAttribute(270728466)]
-		[EbxFieldMetaAttribute((ushort)16691, 0x00000004, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 0x00000004, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public float OutWhitePointMax {
 			get => _OutWhitePointMax;

@@ -7,7 +7,7 @@ namespace Sdk.Ebx {
     /// The class attribute records the type's binary layout: flags, alignment, size in bytes (128
     /// here) and the module it belongs to. Field offsets below must stay inside that size.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)128, "SportsZALLENIXCraniumShared")]
+    [EbxClassMeta(48, 8, 128, "SportsZALLENIXCraniumShared")]
     [Guid("33256cb2-24d1-8fd5-db23-36c2d24a7eee")]
     [TypeInfoGuid("8fd524d1-23db-c236-d24a-7eee530e159b")]
     [HashAttribute(-1130559012)]
@@ -18,69 +18,69 @@ namespace Sdk.Ebx {
         /// logical position, while the second EbxFieldMeta argument is the byte offset in the
         /// instance.
         /// </summary>
-        [HashAttribute(306190954)] [EbxFieldMeta((ushort)68, (uint)32, (Type)null, true, (ushort)115)] [FieldIndexAttribute(5)]
+        [HashAttribute(306190954)] [EbxFieldMeta(68, 32, (Type)null, true, 115)] [FieldIndexAttribute(5)]
         public List<CString> Tags { get { return _Tags; } set { _Tags = value ; } }
 
         /// <summary>
         /// Pointer fields take 8 bytes each, so consecutive references step by 8, as in 40, 48, 56
         /// and on.
         /// </summary>
-        [HashAttribute(801270362)] [EbxFieldMeta((ushort)49, (uint)40, typeof(CraniumHairDecalColorPreset), false, (ushort)0)] [FieldIndexAttribute(19)]
+        [HashAttribute(801270362)] [EbxFieldMeta(49, 40, typeof(CraniumHairDecalColorPreset), false, 0)] [FieldIndexAttribute(19)]
         public PointerRef BrowHairDecalColor { get { return _BrowHairDecalColor; } set { _BrowHairDecalColor = value ; } }
 
-        [HashAttribute(-1566242507)] [EbxFieldMeta((ushort)49, (uint)48, typeof(CraniumHairGeoColorPreset), false, (ushort)0)] [FieldIndexAttribute(20)]
+        [HashAttribute(-1566242507)] [EbxFieldMeta(49, 48, typeof(CraniumHairGeoColorPreset), false, 0)] [FieldIndexAttribute(20)]
         public PointerRef HairColor { get { return _HairColor; } set { _HairColor = value ; } }
 
-        [HashAttribute(-109735893)] [EbxFieldMeta((ushort)115, (uint)56, (Type)null, false, (ushort)0)] [FieldIndexAttribute(3)]
+        [HashAttribute(-109735893)] [EbxFieldMeta(115, 56, (Type)null, false, 0)] [FieldIndexAttribute(3)]
         public CString AssetName { get { return _AssetName; } set { _AssetName = value ; } }
 
-        [HashAttribute(1457310206)] [EbxFieldMeta((ushort)49, (uint)64, typeof(CraniumSkinTonePreset), false, (ushort)0)] [FieldIndexAttribute(15)]
+        [HashAttribute(1457310206)] [EbxFieldMeta(49, 64, typeof(CraniumSkinTonePreset), false, 0)] [FieldIndexAttribute(15)]
         public PointerRef SkinTone { get { return _SkinTone; } set { _SkinTone = value ; } }
 
-        [HashAttribute(-1528065655)] [EbxFieldMeta((ushort)49, (uint)72, typeof(CraniumHairGeoColorPreset), false, (ushort)0)] [FieldIndexAttribute(18)]
+        [HashAttribute(-1528065655)] [EbxFieldMeta(49, 72, typeof(CraniumHairGeoColorPreset), false, 0)] [FieldIndexAttribute(18)]
         public PointerRef BrowHairColor { get { return _BrowHairColor; } set { _BrowHairColor = value ; } }
 
-        [HashAttribute(-1736071570)] [EbxFieldMeta((ushort)49, (uint)80, typeof(CraniumHairDecalColorPreset), false, (ushort)0)] [FieldIndexAttribute(21)]
+        [HashAttribute(-1736071570)] [EbxFieldMeta(49, 80, typeof(CraniumHairDecalColorPreset), false, 0)] [FieldIndexAttribute(21)]
         public PointerRef HairDecalColor { get { return _HairDecalColor; } set { _HairDecalColor = value ; } }
 
-        [HashAttribute(-1407044512)] [EbxFieldMeta((ushort)115, (uint)88, (Type)null, false, (ushort)0)] [FieldIndexAttribute(2)]
+        [HashAttribute(-1407044512)] [EbxFieldMeta(115, 88, (Type)null, false, 0)] [FieldIndexAttribute(2)]
         public CString DisplayName { get { return _DisplayName; } set { _DisplayName = value ; } }
 
-        [HashAttribute(819936084)] [EbxFieldMeta((ushort)68, (uint)96, typeof(CraniumAccessory), true, (ushort)49)] [FieldIndexAttribute(13)]
+        [HashAttribute(819936084)] [EbxFieldMeta(68, 96, typeof(CraniumAccessory), true, 49)] [FieldIndexAttribute(13)]
         public List<PointerRef> Accessories { get { return _Accessories; } set { _Accessories = value ; } }
 
-        [HashAttribute(-1961173191)] [EbxFieldMeta((ushort)49, (uint)104, typeof(CraniumHair), false, (ushort)0)] [FieldIndexAttribute(12)]
+        [HashAttribute(-1961173191)] [EbxFieldMeta(49, 104, typeof(CraniumHair), false, 0)] [FieldIndexAttribute(12)]
         public PointerRef BrowHair { get { return _BrowHair; } set { _BrowHair = value ; } }
 
         /// <summary>
         /// The list's element type flag 16416 matches the inline struct layout declared on
         /// CraniumShapeBlendPair, so the entries are stored by value, not as references.
         /// </summary>
-        [HashAttribute(146510206)] [EbxFieldMeta((ushort)68, (uint)112, typeof(CraniumShapeBlendPair), true, (ushort)16416)] [FieldIndexAttribute(8)]
+        [HashAttribute(146510206)] [EbxFieldMeta(68, 112, typeof(CraniumShapeBlendPair), true, 16416)] [FieldIndexAttribute(8)]
         public List<CraniumShapeBlendPair> Blends { get { return _Blends; } set { _Blends = value ; } }
 
-        [HashAttribute(1962451091)] [EbxFieldMeta((ushort)49, (uint)120, typeof(CraniumRecipeId), false, (ushort)0)] [FieldIndexAttribute(1)]
+        [HashAttribute(1962451091)] [EbxFieldMeta(49, 120, typeof(CraniumRecipeId), false, 0)] [FieldIndexAttribute(1)]
         public PointerRef RecipeId { get { return _RecipeId; } set { _RecipeId = value ; } }
 
-        [HashAttribute(-874931528)] [EbxFieldMeta((ushort)68, (uint)128, typeof(CraniumConstructionHistory), true, (ushort)32)] [FieldIndexAttribute(24)]
+        [HashAttribute(-874931528)] [EbxFieldMeta(68, 128, typeof(CraniumConstructionHistory), true, 32)] [FieldIndexAttribute(24)]
         public List<CraniumConstructionHistory> PresetConstructionHistory { get { return _PresetConstructionHistory; } set { _PresetConstructionHistory = value ; } }
 
-        [HashAttribute(1450248668)] [EbxFieldMeta((ushort)49, (uint)136, typeof(CraniumHair), false, (ushort)0)] [FieldIndexAttribute(11)]
+        [HashAttribute(1450248668)] [EbxFieldMeta(49, 136, typeof(CraniumHair), false, 0)] [FieldIndexAttribute(11)]
         public PointerRef FacialHair { get { return _FacialHair; } set { _FacialHair = value ; } }
 
-        [HashAttribute(-1006553352)] [EbxFieldMeta((ushort)49, (uint)144, typeof(CraniumMaterialCollection), false, (ushort)0)] [FieldIndexAttribute(9)]
+        [HashAttribute(-1006553352)] [EbxFieldMeta(49, 144, typeof(CraniumMaterialCollection), false, 0)] [FieldIndexAttribute(9)]
         public PointerRef MaterialCollection { get { return _MaterialCollection; } set { _MaterialCollection = value ; } }
 
-        [HashAttribute(1608652249)] [EbxFieldMeta((ushort)49, (uint)152, typeof(CraniumHairGeoColorPreset), false, (ushort)0)] [FieldIndexAttribute(16)]
+        [HashAttribute(1608652249)] [EbxFieldMeta(49, 152, typeof(CraniumHairGeoColorPreset), false, 0)] [FieldIndexAttribute(16)]
         public PointerRef FacialHairColor { get { return _FacialHairColor; } set { _FacialHairColor = value ; } }
 
-        [HashAttribute(-814978450)] [EbxFieldMeta((ushort)49, (uint)160, typeof(CraniumEyeColorPreset), false, (ushort)0)] [FieldIndexAttribute(14)]
+        [HashAttribute(-814978450)] [EbxFieldMeta(49, 160, typeof(CraniumEyeColorPreset), false, 0)] [FieldIndexAttribute(14)]
         public PointerRef EyeColor { get { return _EyeColor; } set { _EyeColor = value ; } }
 
-        [HashAttribute(1554601183)] [EbxFieldMeta((ushort)68, (uint)168, typeof(CraniumConstructionHistory), true, (ushort)32)] [FieldIndexAttribute(25)]
+        [HashAttribute(1554601183)] [EbxFieldMeta(68, 168, typeof(CraniumConstructionHistory), true, 32)] [FieldIndexAttribute(25)]
         public List<CraniumConstructionHistory> DecalPresetConstructionHistory { get { return _DecalPresetConstructionHistory; } set { _DecalPresetConstructionHistory = value ; } }
 
-        [HashAttribute(-2137245816)] [EbxFieldMeta((ushort)68, (uint)176, typeof(CraniumConstructionHistory), true, (ushort)32)] [FieldIndexAttribute(26)]
+        [HashAttribute(-2137245816)] [EbxFieldMeta(68, 176, typeof(CraniumConstructionHistory), true, 32)] [FieldIndexAttribute(26)]
         public List<CraniumConstructionHistory> ColorPresetConstructionHistory { get { return _ColorPresetConstructionHistory; } set { _ColorPresetConstructionHistory = value ; } }
 
         /// <summary>
@@ -88,36 +88,36 @@ namespace Sdk.Ebx {
         /// 8-byte slot at 192 is filled by the list declared below, so the offsets are not in
         /// source order here.
         /// </summary>
-        [HashAttribute(1244647673)] [EbxFieldMeta((ushort)68, (uint)184, typeof(CraniumSecondaryFormIntensity), true, (ushort)16416)] [FieldIndexAttribute(23)]
+        [HashAttribute(1244647673)] [EbxFieldMeta(68, 184, typeof(CraniumSecondaryFormIntensity), true, 16416)] [FieldIndexAttribute(23)]
         public List<CraniumSecondaryFormIntensity> SecondaryForms { get { return _SecondaryForms; } set { _SecondaryForms = value ; } }
 
-        [HashAttribute(-77393180)] [EbxFieldMeta((ushort)49, (uint)200, (Type)null, false, (ushort)0)] [FieldIndexAttribute(6)]
+        [HashAttribute(-77393180)] [EbxFieldMeta(49, 200, (Type)null, false, 0)] [FieldIndexAttribute(6)]
         public PointerRef VersionInfo { get { return _VersionInfo; } set { _VersionInfo = value ; } }
 
-        [HashAttribute(-399349731)] [EbxFieldMeta((ushort)49, (uint)208, typeof(CraniumHair), false, (ushort)0)] [FieldIndexAttribute(10)]
+        [HashAttribute(-399349731)] [EbxFieldMeta(49, 208, typeof(CraniumHair), false, 0)] [FieldIndexAttribute(10)]
         public PointerRef Hair { get { return _Hair; } set { _Hair = value ; } }
 
-        [HashAttribute(717584155)] [EbxFieldMeta((ushort)49, (uint)216, typeof(CraniumHairDecalColorPreset), false, (ushort)0)] [FieldIndexAttribute(17)]
+        [HashAttribute(717584155)] [EbxFieldMeta(49, 216, typeof(CraniumHairDecalColorPreset), false, 0)] [FieldIndexAttribute(17)]
         public PointerRef FacialHairDecalColor { get { return _FacialHairDecalColor; } set { _FacialHairDecalColor = value ; } }
 
         /// <summary>
         /// The entries are raw uint identifiers rather than pointers. They are presumably matched
         /// against CraniumSurfacePack.SurfaceID.
         /// </summary>
-        [HashAttribute(188038525)] [EbxFieldMeta((ushort)68, (uint)192, (Type)null, true, (ushort)16643)] [FieldIndexAttribute(22)]
+        [HashAttribute(188038525)] [EbxFieldMeta(68, 192, (Type)null, true, 16643)] [FieldIndexAttribute(22)]
         public List<uint> SurfacePacks { get { return _SurfacePacks; } set { _SurfacePacks = value ; } }
 
         /// <summary>
         /// The 4-byte scalars pack from 224: a uint at 224, an int at 228 and an enum at 232. That
         /// ends within the declared size of 128 counted from the base.
         /// </summary>
-        [HashAttribute(-506376458)] [EbxFieldMeta((ushort)16643, (uint)224, (Type)null, false, (ushort)0)] [FieldIndexAttribute(27)]
+        [HashAttribute(-506376458)] [EbxFieldMeta(16643, 224, (Type)null, false, 0)] [FieldIndexAttribute(27)]
         public uint OriginalBaselineIDHash { get { return _OriginalBaselineIDHash; } set { _OriginalBaselineIDHash = value ; } }
 
-        [HashAttribute(-866672801)] [EbxFieldMeta((ushort)16627, (uint)228, (Type)null, false, (ushort)0)] [FieldIndexAttribute(4)]
+        [HashAttribute(-866672801)] [EbxFieldMeta(16627, 228, (Type)null, false, 0)] [FieldIndexAttribute(4)]
         public int AuxillaryID { get { return _AuxillaryID; } set { _AuxillaryID = value ; } }
 
-        [HashAttribute(976174431)] [EbxFieldMeta((ushort)16517, (uint)232, (Type)null, false, (ushort)0)] [FieldIndexAttribute(7)]
+        [HashAttribute(976174431)] [EbxFieldMeta(16517, 232, (Type)null, false, 0)] [FieldIndexAttribute(7)]
         public CraniumBlendShapeType BlendShapeType { get { return _BlendShapeType; } set { _BlendShapeType = value ; } }
 
         protected PointerRef _BrowHairDecalColor;

@@ -7,7 +7,7 @@ namespace Sdk.Ebx {
     /// This is a value-type struct of 8 bytes that is embedded inline. Equality and hashing are
     /// overridden so instances compare by content.
     /// </summary>
-    [EbxClassMeta((ushort)32, (byte)8, (ushort)8, "SportsZALLENIXCraniumShared")]
+    [EbxClassMeta(32, 8, 8, "SportsZALLENIXCraniumShared")]
     [Guid("a2dee778-fc83-640b-e033-241a051c07d2")]
     [TypeInfoGuid("640bfc83-33e0-1a24-051c-07d2b3e8b9ad")]
     [HashAttribute(-2102578763)]
@@ -17,10 +17,10 @@ namespace Sdk.Ebx {
         /// The list sits at offset 0 and Mode at 8, while the size declared above is 8. Change
         /// offsets and the declared size together.
         /// </summary>
-        [HashAttribute(1509187631)] [EbxFieldMeta((ushort)68, (uint)0, typeof(SculptSelectorType), true, (ushort)24704)] [FieldIndexAttribute(1)]
+        [HashAttribute(1509187631)] [EbxFieldMeta(68, 0, typeof(SculptSelectorType), true, 24704)] [FieldIndexAttribute(1)]
         public List<SculptSelectorType> Controllers { get { return _Controllers; } set { _Controllers = value ; } }
 
-        [HashAttribute(-742115394)] [EbxFieldMeta((ushort)16517, (uint)8, (Type)null, false, (ushort)0)] [FieldIndexAttribute(0)]
+        [HashAttribute(-742115394)] [EbxFieldMeta(16517, 8, (Type)null, false, 0)] [FieldIndexAttribute(0)]
         public CraniumSculptScreenMode Mode { get { return _Mode; } set { _Mode = value ; } }
 
         protected CraniumSculptScreenMode _Mode;

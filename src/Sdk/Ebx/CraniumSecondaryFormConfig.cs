@@ -5,16 +5,16 @@ namespace Sdk.Ebx {
     /// <summary>
     /// This inline struct pairs a display label with a region enum.
     /// </summary>
-    [EbxClassMeta((ushort)32, (byte)8, (ushort)8, "SportsZALLENIXCraniumShared")]
+    [EbxClassMeta(32, 8, 8, "SportsZALLENIXCraniumShared")]
     [Guid("c1425ab9-62f0-408e-97f0-c3bfa29157aa")]
     [TypeInfoGuid("408e62f0-f097-bfc3-a291-57aae8c1504e")]
     [HashAttribute(1596508517)]
     public class CraniumSecondaryFormConfig
     {
-        [HashAttribute(-1407044512)] [EbxFieldMeta((ushort)115, (uint)0, (Type)null, false, (ushort)0)] [FieldIndexAttribute(1)]
+        [HashAttribute(-1407044512)] [EbxFieldMeta(115, 0, (Type)null, false, 0)] [FieldIndexAttribute(1)]
         public CString DisplayName { get { return _DisplayName; } set { _DisplayName = value ; } }
 
-        [HashAttribute(1897799003)] [EbxFieldMeta((ushort)16517, (uint)8, (Type)null, false, (ushort)0)] [FieldIndexAttribute(0)]
+        [HashAttribute(1897799003)] [EbxFieldMeta(16517, 8, (Type)null, false, 0)] [FieldIndexAttribute(0)]
         public CraniumSecondaryFormRegion Region { get { return _Region; } set { _Region = value ; } }
 
         protected CString _DisplayName;

@@ -5,16 +5,16 @@ namespace Sdk.Ebx {
     /// <summary>
     /// This is an inline 8-byte struct with 4-byte alignment: a uint ID at 0 and a float at 4.
     /// </summary>
-    [EbxClassMeta((ushort)16416, (byte)4, (ushort)8, "SportsZALLENIXCraniumShared")]
+    [EbxClassMeta(16416, 4, 8, "SportsZALLENIXCraniumShared")]
     [Guid("c7bb37eb-c24e-2e26-c9f7-eb5e1ce125c0")]
     [TypeInfoGuid("2e26c24e-f7c9-5eeb-1ce1-25c09bda7968")]
     [HashAttribute(1332825576)]
     public class CraniumSecondaryFormIntensity
     {
-        [HashAttribute(312215851)] [EbxFieldMeta((ushort)16643, (uint)0, (Type)null, false, (ushort)0)] [FieldIndexAttribute(0)]
+        [HashAttribute(312215851)] [EbxFieldMeta(16643, 0, (Type)null, false, 0)] [FieldIndexAttribute(0)]
         public uint SecondaryFormID { get { return _SecondaryFormID; } set { _SecondaryFormID = value ; } }
 
-        [HashAttribute(-1482574217)] [EbxFieldMeta((ushort)16691, (uint)4, (Type)null, false, (ushort)0)] [FieldIndexAttribute(1)]
+        [HashAttribute(-1482574217)] [EbxFieldMeta(16691, 4, (Type)null, false, 0)] [FieldIndexAttribute(1)]
         public float Intensity { get { return _Intensity; } set { _Intensity = value ; } }
 
         protected uint _SecondaryFormID;

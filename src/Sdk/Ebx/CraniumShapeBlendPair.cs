@@ -6,16 +6,16 @@ namespace Sdk.Ebx {
     /// It has the same 8-byte layout as CraniumSecondaryFormIntensity: a uint hash followed by a
     /// float weight.
     /// </summary>
-    [EbxClassMeta((ushort)16416, (byte)4, (ushort)8, "SportsZALLENIXCoreShared")]
+    [EbxClassMeta(16416, 4, 8, "SportsZALLENIXCoreShared")]
     [Guid("5f81f1ee-3646-064d-6b0a-53b94f1ba819")]
     [TypeInfoGuid("064d3646-0a6b-b953-4f1b-a8192926f032")]
     [HashAttribute(506031006)]
     public class CraniumShapeBlendPair
     {
-        [HashAttribute(-892970938)] [EbxFieldMeta((ushort)16643, (uint)0, (Type)null, false, (ushort)0)] [FieldIndexAttribute(0)]
+        [HashAttribute(-892970938)] [EbxFieldMeta(16643, 0, (Type)null, false, 0)] [FieldIndexAttribute(0)]
         public uint ShapeNameHash { get { return _ShapeNameHash; } set { _ShapeNameHash = value ; } }
 
-        [HashAttribute(648689399)] [EbxFieldMeta((ushort)16691, (uint)4, (Type)null, false, (ushort)0)] [FieldIndexAttribute(1)]
+        [HashAttribute(648689399)] [EbxFieldMeta(16691, 4, (Type)null, false, 0)] [FieldIndexAttribute(1)]
         public float WeightValue { get { return _WeightValue; } set { _WeightValue = value ; } }
 
         protected uint _ShapeNameHash;

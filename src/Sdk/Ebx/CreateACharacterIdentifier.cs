@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// Identifies which created character a value refers to. Count is 3 and bounds the valid
     /// values.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)8, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 8, 4, "FootballShared")]
     [GuidAttribute("c9b364cb-7245-65da-76a5-e7d1a622780c")]
     [TypeInfoGuidAttribute("65da7245-a576-d1e7-a622-780ce58442c0")]
     [HashAttribute(971850313)]

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Camera shot framings for the character creator. Count is 11 and bounds indexing.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)8, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 8, 4, "FootballShared")]
     [GuidAttribute("1c644dd3-e2a3-246a-ab5a-3c8534810038")]
     [TypeInfoGuidAttribute("246ae2a3-5aab-853c-3481-003869c30410")]
     [HashAttribute(1851773077)]

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// The tag used in timeline tracks. None is -1, so the value is signed and a zero-filled field
     /// means PlayerA, not None.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)8, (ushort)4, "TimelineCustomTracksShared")]
+    [EbxClassMetaAttribute(24709, 8, 4, "TimelineCustomTracksShared")]
     [GuidAttribute("644aa906-91a0-a031-7b66-391b05a0c24f")]
     [TypeInfoGuidAttribute("a03191a0-667b-1b39-05a0-c24f190aff03")]
     [HashAttribute(1997287195)]

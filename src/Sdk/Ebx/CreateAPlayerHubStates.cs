@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// Hub display states. Invalid is 0, so a zero-filled field reads as Invalid rather than as a
     /// live state.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballMatchLifeShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballMatchLifeShared")]
     [GuidAttribute("d5c92c81-1f18-a97b-439a-ec1e61b62d81")]
     [HashAttribute(320141862)]
     public enum CreateAPlayerHubStates: int

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Runtime state of one crowd animation. Equals and GetHashCode below compare the lists and
     /// OffsetManagement by instance, not by contents.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)56, "Swarm")]
+    [EbxClassMetaAttribute(34, 8, 56, "Swarm")]
     [GuidAttribute("277f3462-dfcc-595e-3ddd-ec284a62b7bd")]
     [HashAttribute(-71086514)]
     public class CrowdAnimDynamicState
@@ -14,68 +14,68 @@ namespace Sdk.Ebx
         #region -Properties-
 
         [HashAttribute(-404025949)]
-        [EbxFieldMetaAttribute((ushort)68, 0, typeof(CrowdAnimationOffsetDataShadow), true, (ushort)16418)]
-        [FieldIndexAttribute((byte)10)]
+        [EbxFieldMetaAttribute(68, 0, typeof(CrowdAnimationOffsetDataShadow), true, 16418)]
+        [FieldIndexAttribute(10)]
         public List<CrowdAnimationOffsetDataShadow> AnimationOffsetData { get { return _AnimationOffsetData; } set { _AnimationOffsetData = value; } }
 
         [HashAttribute(-1418898144)]
-        [EbxFieldMetaAttribute((ushort)68, 8, typeof(Vec3), true, (ushort)26656)]
-        [FieldIndexAttribute((byte)0)]
+        [EbxFieldMetaAttribute(68, 8, typeof(Vec3), true, 26656)]
+        [FieldIndexAttribute(0)]
         public List<Vec3> TargetTrackingFocalPoint { get { return _TargetTrackingFocalPoint; } set { _TargetTrackingFocalPoint = value; } }
 
         [HashAttribute(-2039622817)]
-        [EbxFieldMetaAttribute((ushort)68, 16, typeof(CrowdMorphWeightData), true, (ushort)34)]
-        [FieldIndexAttribute((byte)11)]
+        [EbxFieldMetaAttribute(68, 16, typeof(CrowdMorphWeightData), true, 34)]
+        [FieldIndexAttribute(11)]
         public List<CrowdMorphWeightData> MorphWeightStreams { get { return _MorphWeightStreams; } set { _MorphWeightStreams = value; } }
 
         [HashAttribute(1572130205)]
-        [EbxFieldMetaAttribute((ushort)68, 24, typeof(CrowdAnimationStreamData), true, (ushort)34)]
-        [FieldIndexAttribute((byte)9)]
+        [EbxFieldMetaAttribute(68, 24, typeof(CrowdAnimationStreamData), true, 34)]
+        [FieldIndexAttribute(9)]
         public List<CrowdAnimationStreamData> AnimationStreams { get { return _AnimationStreams; } set { _AnimationStreams = value; } }
 
         [HashAttribute(-1004473095)]
-        [EbxFieldMetaAttribute((ushort)16418, 32, null, false, (ushort)0)]
-        [FieldIndexAttribute((byte)4)]
+        [EbxFieldMetaAttribute(16418, 32, null, false, 0)]
+        [FieldIndexAttribute(4)]
         public OffsetManagementData OffsetManagement { get { return _OffsetManagement; } set { _OffsetManagement = value; } }
 
         [HashAttribute(-661640696)]
-        [EbxFieldMetaAttribute((ushort)16691, 44, null, false, (ushort)0)]
-        [FieldIndexAttribute((byte)5)]
+        [EbxFieldMetaAttribute(16691, 44, null, false, 0)]
+        [FieldIndexAttribute(5)]
         public float GlobalAnimationTime { get { return _GlobalAnimationTime; } set { _GlobalAnimationTime = value; } }
 
         [HashAttribute(-238242523)]
-        [EbxFieldMetaAttribute((ushort)16691, 48, null, false, (ushort)0)]
-        [FieldIndexAttribute((byte)6)]
+        [EbxFieldMetaAttribute(16691, 48, null, false, 0)]
+        [FieldIndexAttribute(6)]
         public float TickUpdateScale { get { return _TickUpdateScale; } set { _TickUpdateScale = value; } }
 
         [HashAttribute(-1415717316)]
-        [EbxFieldMetaAttribute((ushort)16643, 52, null, false, (ushort)0)]
-        [FieldIndexAttribute((byte)1)]
+        [EbxFieldMetaAttribute(16643, 52, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public uint ResetAnimationOffsetTimeCount { get { return _ResetAnimationOffsetTimeCount; } set { _ResetAnimationOffsetTimeCount = value; } }
 
         [HashAttribute(-785574061)]
-        [EbxFieldMetaAttribute((ushort)16691, 56, null, false, (ushort)0)]
-        [FieldIndexAttribute((byte)8)]
+        [EbxFieldMetaAttribute(16691, 56, null, false, 0)]
+        [FieldIndexAttribute(8)]
         public float InterpolationFactor { get { return _InterpolationFactor; } set { _InterpolationFactor = value; } }
 
         [HashAttribute(1104607529)]
-        [EbxFieldMetaAttribute((ushort)16691, 60, null, false, (ushort)0)]
-        [FieldIndexAttribute((byte)7)]
+        [EbxFieldMetaAttribute(16691, 60, null, false, 0)]
+        [FieldIndexAttribute(7)]
         public float DebugSimCounter { get { return _DebugSimCounter; } set { _DebugSimCounter = value; } }
 
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)16611, 64, null, false, (ushort)0)]
-        [FieldIndexAttribute((byte)12)]
+        [EbxFieldMetaAttribute(16611, 64, null, false, 0)]
+        [FieldIndexAttribute(12)]
         public ushort FieldFlagChanged0 { get { return _FieldFlagChanged0; } set { _FieldFlagChanged0 = value; } }
 
         [HashAttribute(-925064637)]
-        [EbxFieldMetaAttribute((ushort)16611, 66, null, false, (ushort)0)]
-        [FieldIndexAttribute((byte)3)]
+        [EbxFieldMetaAttribute(16611, 66, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public ushort TransitionAnimationStreamCount { get { return _TransitionAnimationStreamCount; } set { _TransitionAnimationStreamCount = value; } }
 
         [HashAttribute(1827407997)]
-        [EbxFieldMetaAttribute((ushort)16611, 68, null, false, (ushort)0)]
-        [FieldIndexAttribute((byte)2)]
+        [EbxFieldMetaAttribute(16611, 68, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public ushort PooledAnimationStreamCount { get { return _PooledAnimationStreamCount; } set { _PooledAnimationStreamCount = value; } }
 
         #endregion

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// depends on these attributes, so changing them changes the data the tool expects.
     /// </summary>
     [TypeInfoGuidAttribute("805f36a5-6fcd-44c6-ff95-59a8ee4ad800")]
-    [EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)288, "Swarm")]
+    [EbxClassMetaAttribute(48, 16, 288, "Swarm")]
     [GuidAttribute("1e923379-36a5-805f-cd6f-c644ff9559a8")]
     [HashAttribute(1908818163)]
     public class CrowdAnimationComponentData : BaseSwarmComponentData
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
         /// moved, every following value has to be updated to match.
         /// </summary>
         [HashAttribute(-1046671653)]
-        [EbxFieldMetaAttribute((ushort)32, 112u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 112u, null, false, 0)]
         [FieldIndexAttribute(39)]
         public Vec3 TranslationOffset
         {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
         protected System.Collections.Generic.List<TargetTrackingBones> _TargetTrackingBones = new System.Collections.Generic.List<TargetTrackingBones>();
         
         [HashAttribute(368748307)]
-        [EbxFieldMetaAttribute((ushort)68, 128u, typeof(TargetTrackingBones), true, (ushort)32)]
+        [EbxFieldMetaAttribute(68, 128u, typeof(TargetTrackingBones), true, 32)]
         [FieldIndexAttribute(26)]
         public System.Collections.Generic.List<TargetTrackingBones> TargetTrackingBones
         {
@@ -67,7 +67,7 @@ namespace Sdk.Ebx
         protected AntRef _AnimRuntimeTypeGameState = new AntRef();
         
         [HashAttribute(-1840784363)]
-        [EbxFieldMetaAttribute((ushort)32, 136u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 136u, null, false, 0)]
         [FieldIndexAttribute(41)]
         public AntRef AnimRuntimeTypeGameState
         {
@@ -84,7 +84,7 @@ namespace Sdk.Ebx
         protected AntRef _TemplateGamestateDef = new AntRef();
         
         [HashAttribute(886712367)]
-        [EbxFieldMetaAttribute((ushort)32, 144u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 144u, null, false, 0)]
         [FieldIndexAttribute(36)]
         public AntRef TemplateGamestateDef
         {
@@ -105,7 +105,7 @@ namespace Sdk.Ebx
         protected CString _MorphWeightChannelName;
         
         [HashAttribute(1411545865)]
-        [EbxFieldMetaAttribute((ushort)115, 152u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 152u, null, false, 0)]
         [FieldIndexAttribute(15)]
         public CString MorphWeightChannelName
         {
@@ -122,7 +122,7 @@ namespace Sdk.Ebx
         protected System.Collections.Generic.List<TargetTrackingPoint> _TargetTrackingPoints = new System.Collections.Generic.List<TargetTrackingPoint>();
         
         [HashAttribute(1807104161)]
-        [EbxFieldMetaAttribute((ushort)68, 160u, typeof(TargetTrackingPoint), true, (ushort)16416)]
+        [EbxFieldMetaAttribute(68, 160u, typeof(TargetTrackingPoint), true, 16416)]
         [FieldIndexAttribute(19)]
         public System.Collections.Generic.List<TargetTrackingPoint> TargetTrackingPoints
         {
@@ -143,7 +143,7 @@ namespace Sdk.Ebx
         protected PlatformScalableInt _AnimationRecordFramerate = new PlatformScalableInt();
         
         [HashAttribute(-482373456)]
-        [EbxFieldMetaAttribute((ushort)32, 168u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 168u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public PlatformScalableInt AnimationRecordFramerate
         {
@@ -163,7 +163,7 @@ namespace Sdk.Ebx
         protected float _RotationOffset;
         
         [HashAttribute(-1855837460)]
-        [EbxFieldMetaAttribute((ushort)16691, 212u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 212u, null, false, 0)]
         [FieldIndexAttribute(38)]
         public float RotationOffset
         {
@@ -184,7 +184,7 @@ namespace Sdk.Ebx
         protected float _UpdateTicksPerFrameFactor;
         
         [HashAttribute(-152530657)]
-        [EbxFieldMetaAttribute((ushort)16691, 216u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 216u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public float UpdateTicksPerFrameFactor
         {
@@ -201,7 +201,7 @@ namespace Sdk.Ebx
         protected float _TargetTrackingIndexChangedSpeed;
         
         [HashAttribute(1392795561)]
-        [EbxFieldMetaAttribute((ushort)16691, 220u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 220u, null, false, 0)]
         [FieldIndexAttribute(25)]
         public float TargetTrackingIndexChangedSpeed
         {
@@ -222,7 +222,7 @@ namespace Sdk.Ebx
         protected uint _AnimationRenderRecordFramerate;
         
         [HashAttribute(234276983)]
-        [EbxFieldMetaAttribute((ushort)16643, 224u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 224u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public uint AnimationRenderRecordFramerate
         {
@@ -244,7 +244,7 @@ namespace Sdk.Ebx
         protected uint _MaxStaticAnimationCount;
         
         [HashAttribute(1406082875)]
-        [EbxFieldMetaAttribute((ushort)16643, 228u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 228u, null, false, 0)]
         [FieldIndexAttribute(30)]
         public uint MaxStaticAnimationCount
         {
@@ -261,7 +261,7 @@ namespace Sdk.Ebx
         protected float _TargetTrackingPosChangedSpeed;
         
         [HashAttribute(572752455)]
-        [EbxFieldMetaAttribute((ushort)16691, 232u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 232u, null, false, 0)]
         [FieldIndexAttribute(24)]
         public float TargetTrackingPosChangedSpeed
         {
@@ -281,7 +281,7 @@ namespace Sdk.Ebx
         protected float _TimeToDesyncAgentsOnReplay;
         
         [HashAttribute(2036597913)]
-        [EbxFieldMetaAttribute((ushort)16691, 236u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 236u, null, false, 0)]
         [FieldIndexAttribute(33)]
         public float TimeToDesyncAgentsOnReplay
         {
@@ -298,7 +298,7 @@ namespace Sdk.Ebx
         protected float _BlendTimeForTransition;
         
         [HashAttribute(582564293)]
-        [EbxFieldMetaAttribute((ushort)16691, 240u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 240u, null, false, 0)]
         [FieldIndexAttribute(16)]
         public float BlendTimeForTransition
         {
@@ -315,7 +315,7 @@ namespace Sdk.Ebx
         protected float _MaxAnimationOffset;
         
         [HashAttribute(187697671)]
-        [EbxFieldMetaAttribute((ushort)16691, 244u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 244u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public float MaxAnimationOffset
         {
@@ -332,7 +332,7 @@ namespace Sdk.Ebx
         protected uint _MaxPooledAnimationCount;
         
         [HashAttribute(-1816116181)]
-        [EbxFieldMetaAttribute((ushort)16643, 248u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 248u, null, false, 0)]
         [FieldIndexAttribute(28)]
         public uint MaxPooledAnimationCount
         {
@@ -353,7 +353,7 @@ namespace Sdk.Ebx
         protected int _NumAnimatablesPerJob;
         
         [HashAttribute(-1968832815)]
-        [EbxFieldMetaAttribute((ushort)16627, 252u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 252u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public int NumAnimatablesPerJob
         {
@@ -373,7 +373,7 @@ namespace Sdk.Ebx
         protected uint _PreferRunningStreamsPercent;
         
         [HashAttribute(-145444324)]
-        [EbxFieldMetaAttribute((ushort)16643, 256u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 256u, null, false, 0)]
         [FieldIndexAttribute(35)]
         public uint PreferRunningStreamsPercent
         {
@@ -393,7 +393,7 @@ namespace Sdk.Ebx
         protected float _TargetTrackingMaxRotationAngle;
         
         [HashAttribute(-1409134657)]
-        [EbxFieldMetaAttribute((ushort)16691, 260u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 260u, null, false, 0)]
         [FieldIndexAttribute(22)]
         public float TargetTrackingMaxRotationAngle
         {
@@ -410,7 +410,7 @@ namespace Sdk.Ebx
         protected float _BlendFrom0ToMaxOffsetTimeFactor;
         
         [HashAttribute(618731067)]
-        [EbxFieldMetaAttribute((ushort)16691, 264u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 264u, null, false, 0)]
         [FieldIndexAttribute(17)]
         public float BlendFrom0ToMaxOffsetTimeFactor
         {
@@ -427,7 +427,7 @@ namespace Sdk.Ebx
         protected uint _MaxPartTypesWithIndividualAnim;
         
         [HashAttribute(1608405301)]
-        [EbxFieldMetaAttribute((ushort)16643, 268u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 268u, null, false, 0)]
         [FieldIndexAttribute(31)]
         public uint MaxPartTypesWithIndividualAnim
         {
@@ -444,7 +444,7 @@ namespace Sdk.Ebx
         protected int _MaxStaticAnimFrames;
         
         [HashAttribute(-136433393)]
-        [EbxFieldMetaAttribute((ushort)16627, 272u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 272u, null, false, 0)]
         [FieldIndexAttribute(43)]
         public int MaxStaticAnimFrames
         {
@@ -461,7 +461,7 @@ namespace Sdk.Ebx
         protected float _JointTranslationScale;
         
         [HashAttribute(1409091706)]
-        [EbxFieldMetaAttribute((ushort)16691, 276u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 276u, null, false, 0)]
         [FieldIndexAttribute(40)]
         public float JointTranslationScale
         {
@@ -478,7 +478,7 @@ namespace Sdk.Ebx
         protected float _TargetTrackingMaxDistance;
         
         [HashAttribute(-734141100)]
-        [EbxFieldMetaAttribute((ushort)16691, 280u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 280u, null, false, 0)]
         [FieldIndexAttribute(20)]
         public float TargetTrackingMaxDistance
         {
@@ -495,7 +495,7 @@ namespace Sdk.Ebx
         protected uint _MaxTransitionStreamsCount;
         
         [HashAttribute(747097920)]
-        [EbxFieldMetaAttribute((ushort)16643, 284u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 284u, null, false, 0)]
         [FieldIndexAttribute(29)]
         public uint MaxTransitionStreamsCount
         {
@@ -516,7 +516,7 @@ namespace Sdk.Ebx
         protected bool _IsAllCharactersGameplayDriven;
         
         [HashAttribute(-910745276)]
-        [EbxFieldMetaAttribute((ushort)16547, 288u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 288u, null, false, 0)]
         [FieldIndexAttribute(32)]
         public bool IsAllCharactersGameplayDriven
         {
@@ -533,7 +533,7 @@ namespace Sdk.Ebx
         protected bool _AutoReturnFromStaticAnims;
         
         [HashAttribute(-1859020968)]
-        [EbxFieldMetaAttribute((ushort)16547, 289u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 289u, null, false, 0)]
         [FieldIndexAttribute(18)]
         public bool AutoReturnFromStaticAnims
         {
@@ -550,7 +550,7 @@ namespace Sdk.Ebx
         protected bool _IsBlendingStreamOnGPU;
         
         [HashAttribute(344813)]
-        [EbxFieldMetaAttribute((ushort)16547, 290u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 290u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public bool IsBlendingStreamOnGPU
         {
@@ -567,7 +567,7 @@ namespace Sdk.Ebx
         protected bool _UseGPUForOffsetManager;
         
         [HashAttribute(-1153581803)]
-        [EbxFieldMetaAttribute((ushort)16547, 291u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 291u, null, false, 0)]
         [FieldIndexAttribute(34)]
         public bool UseGPUForOffsetManager
         {
@@ -588,7 +588,7 @@ namespace Sdk.Ebx
         protected bool _SwitchAnimInstantlyIfNoTransitionSlotFree;
         
         [HashAttribute(76105396)]
-        [EbxFieldMetaAttribute((ushort)16547, 292u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 292u, null, false, 0)]
         [FieldIndexAttribute(13)]
         public bool SwitchAnimInstantlyIfNoTransitionSlotFree
         {
@@ -605,7 +605,7 @@ namespace Sdk.Ebx
         protected bool _TargetTrackingEnabled;
         
         [HashAttribute(-1629216827)]
-        [EbxFieldMetaAttribute((ushort)16547, 293u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 293u, null, false, 0)]
         [FieldIndexAttribute(21)]
         public bool TargetTrackingEnabled
         {
@@ -622,7 +622,7 @@ namespace Sdk.Ebx
         protected bool _EnablePoseHook;
         
         [HashAttribute(-102586098)]
-        [EbxFieldMetaAttribute((ushort)16547, 294u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 294u, null, false, 0)]
         [FieldIndexAttribute(44)]
         public bool EnablePoseHook
         {
@@ -639,7 +639,7 @@ namespace Sdk.Ebx
         protected bool _UpdateInParallelWithGameplay;
         
         [HashAttribute(340921626)]
-        [EbxFieldMetaAttribute((ushort)16547, 295u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 295u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public bool UpdateInParallelWithGameplay
         {
@@ -656,7 +656,7 @@ namespace Sdk.Ebx
         protected bool _TargetTrackingInterpolationEnabled;
         
         [HashAttribute(1838415311)]
-        [EbxFieldMetaAttribute((ushort)16547, 296u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 296u, null, false, 0)]
         [FieldIndexAttribute(23)]
         public bool TargetTrackingInterpolationEnabled
         {
@@ -673,7 +673,7 @@ namespace Sdk.Ebx
         protected bool _DistributeByDefault;
         
         [HashAttribute(-822845248)]
-        [EbxFieldMetaAttribute((ushort)16547, 297u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 297u, null, false, 0)]
         [FieldIndexAttribute(27)]
         public bool DistributeByDefault
         {
@@ -690,7 +690,7 @@ namespace Sdk.Ebx
         protected bool _EnableDynamicAnimationLoading;
         
         [HashAttribute(1761347628)]
-        [EbxFieldMetaAttribute((ushort)16547, 298u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 298u, null, false, 0)]
         [FieldIndexAttribute(42)]
         public bool EnableDynamicAnimationLoading
         {
@@ -707,7 +707,7 @@ namespace Sdk.Ebx
         protected bool _ApplyTransformCorrection;
         
         [HashAttribute(518824360)]
-        [EbxFieldMetaAttribute((ushort)16547, 299u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 299u, null, false, 0)]
         [FieldIndexAttribute(37)]
         public bool ApplyTransformCorrection
         {
@@ -724,7 +724,7 @@ namespace Sdk.Ebx
         protected bool _RenderSideAnimExec;
         
         [HashAttribute(811631886)]
-        [EbxFieldMetaAttribute((ushort)16547, 300u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 300u, null, false, 0)]
         [FieldIndexAttribute(14)]
         public bool RenderSideAnimExec
         {

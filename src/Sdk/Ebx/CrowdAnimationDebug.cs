@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// it can serve as a dictionary key.
     /// </summary>
     [TypeInfoGuidAttribute("fc3c74ad-90aa-221a-032b-d7955b4ced3c")]
-    [EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)12, "TORMETROGameplayShared")]
+    [EbxClassMetaAttribute(16416, 4, 12, "TORMETROGameplayShared")]
     [GuidAttribute("be359baf-74ad-fc3c-aa90-1a22032bd795")]
     [HashAttribute(293735531)]
     public class CrowdAnimationDebug
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         protected float _Temperature;
         
         [HashAttribute(231502799)]
-        [EbxFieldMetaAttribute((ushort)16691, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 0u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float Temperature
         {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
         protected SideType _Side;
         
         [HashAttribute(110051292)]
-        [EbxFieldMetaAttribute((ushort)16517, 4u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 4u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public SideType Side
         {
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
         protected AnimType _AnimType;
         
         [HashAttribute(1561314343)]
-        [EbxFieldMetaAttribute((ushort)16517, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 8u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public AnimType AnimType
         {

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// fans, plus the realm.
     /// </summary>
     [TypeInfoGuidAttribute("a2fd7a2b-77e4-b99c-7c92-1209dcdb3dcc")]
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)56, "TORMETROGameShared")]
+    [EbxClassMetaAttribute(48, 8, 56, "TORMETROGameShared")]
     [GuidAttribute("ceb27205-7a2b-a2fd-e477-9cb97c921209")]
     [HashAttribute(1739657263)]
     public class CrowdAnimationEntityData : EntityData
@@ -18,7 +18,7 @@ namespace Sdk.Ebx
         protected Realm _Realm;
         
         [HashAttribute(1006414986)]
-        [EbxFieldMetaAttribute((ushort)16517, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public Realm Realm
         {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
         protected CrowdSide _AwaySide;
         
         [HashAttribute(2017389979)]
-        [EbxFieldMetaAttribute((ushort)16517, 36u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 36u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public CrowdSide AwaySide
         {
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
         protected CrowdAnimationType _NeutralAnim;
         
         [HashAttribute(-1765403565)]
-        [EbxFieldMetaAttribute((ushort)16517, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 40u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public CrowdAnimationType NeutralAnim
         {
@@ -69,7 +69,7 @@ namespace Sdk.Ebx
         protected CrowdSide _NeutralSide;
         
         [HashAttribute(-1915364907)]
-        [EbxFieldMetaAttribute((ushort)16517, 44u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 44u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public CrowdSide NeutralSide
         {
@@ -86,7 +86,7 @@ namespace Sdk.Ebx
         protected CrowdAnimationType _HomeAnim;
         
         [HashAttribute(-153538219)]
-        [EbxFieldMetaAttribute((ushort)16517, 48u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 48u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public CrowdAnimationType HomeAnim
         {
@@ -107,7 +107,7 @@ namespace Sdk.Ebx
         protected int _NeutralPercentage;
         
         [HashAttribute(1208663355)]
-        [EbxFieldMetaAttribute((ushort)16627, 52u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 52u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public int NeutralPercentage
         {
@@ -128,7 +128,7 @@ namespace Sdk.Ebx
         protected int _AwayPercentage;
         
         [HashAttribute(63268513)]
-        [EbxFieldMetaAttribute((ushort)16627, 56u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 56u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public int AwayPercentage
         {
@@ -145,7 +145,7 @@ namespace Sdk.Ebx
         protected CrowdSide _HomeSide;
         
         [HashAttribute(-2129773)]
-        [EbxFieldMetaAttribute((ushort)16517, 60u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 60u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public CrowdSide HomeSide
         {
@@ -162,7 +162,7 @@ namespace Sdk.Ebx
         protected int _HomePercentage;
         
         [HashAttribute(-278518465)]
-        [EbxFieldMetaAttribute((ushort)16627, 64u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 64u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public int HomePercentage
         {
@@ -179,7 +179,7 @@ namespace Sdk.Ebx
         protected CrowdAnimationType _AwayAnim;
         
         [HashAttribute(-1382400004)]
-        [EbxFieldMetaAttribute((ushort)16517, 68u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 68u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public CrowdAnimationType AwayAnim
         {

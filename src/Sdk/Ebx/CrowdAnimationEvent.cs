@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// side. Consumers should confirm the lists have equal length before indexing them together.
     /// </summary>
     [TypeInfoGuidAttribute("a6d0f866-89cc-dd42-a3a5-c4f0f3825444")]
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)64, "TormetroAudioBridgeShared")]
+    [EbxClassMetaAttribute(48, 8, 64, "TormetroAudioBridgeShared")]
     [GuidAttribute("a1b57c00-f866-a6d0-cc89-42dda3a5c4f0")]
     [HashAttribute(385462085)]
     public class CrowdAnimationEvent : MessageCenter_MessageBase
@@ -18,7 +18,7 @@ namespace Sdk.Ebx
         protected System.Collections.Generic.List<ulong> _CrowdLevel = new System.Collections.Generic.List<ulong>();
         
         [HashAttribute(-193979070)]
-        [EbxFieldMetaAttribute((ushort)68, 32u, null, true, (ushort)16675)]
+        [EbxFieldMetaAttribute(68, 32u, null, true, 16675)]
         [FieldIndexAttribute(1)]
         public System.Collections.Generic.List<ulong> CrowdLevel
         {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
         protected System.Collections.Generic.List<ulong> _AnimateAll = new System.Collections.Generic.List<ulong>();
         
         [HashAttribute(-1555991961)]
-        [EbxFieldMetaAttribute((ushort)68, 40u, null, true, (ushort)16675)]
+        [EbxFieldMetaAttribute(68, 40u, null, true, 16675)]
         [FieldIndexAttribute(2)]
         public System.Collections.Generic.List<ulong> AnimateAll
         {
@@ -55,7 +55,7 @@ namespace Sdk.Ebx
         protected System.Collections.Generic.List<int> _StoryModeOverrideCharacterPercentage = new System.Collections.Generic.List<int>();
         
         [HashAttribute(-97169362)]
-        [EbxFieldMetaAttribute((ushort)68, 48u, null, true, (ushort)16627)]
+        [EbxFieldMetaAttribute(68, 48u, null, true, 16627)]
         [FieldIndexAttribute(9)]
         public System.Collections.Generic.List<int> StoryModeOverrideCharacterPercentage
         {
@@ -72,7 +72,7 @@ namespace Sdk.Ebx
         protected System.Collections.Generic.List<bool> _CrowdStanding = new System.Collections.Generic.List<bool>();
         
         [HashAttribute(768414685)]
-        [EbxFieldMetaAttribute((ushort)68, 56u, null, true, (ushort)16547)]
+        [EbxFieldMetaAttribute(68, 56u, null, true, 16547)]
         [FieldIndexAttribute(11)]
         public System.Collections.Generic.List<bool> CrowdStanding
         {
@@ -89,7 +89,7 @@ namespace Sdk.Ebx
         protected System.Collections.Generic.List<int> _ActiveReactionCount = new System.Collections.Generic.List<int>();
         
         [HashAttribute(-1159105559)]
-        [EbxFieldMetaAttribute((ushort)68, 64u, null, true, (ushort)16627)]
+        [EbxFieldMetaAttribute(68, 64u, null, true, 16627)]
         [FieldIndexAttribute(3)]
         public System.Collections.Generic.List<int> ActiveReactionCount
         {
@@ -110,7 +110,7 @@ namespace Sdk.Ebx
         protected System.Collections.Generic.List<float> _Temperature = new System.Collections.Generic.List<float>();
         
         [HashAttribute(231502799)]
-        [EbxFieldMetaAttribute((ushort)68, 72u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 72u, null, true, 16691)]
         [FieldIndexAttribute(4)]
         public System.Collections.Generic.List<float> Temperature
         {
@@ -127,7 +127,7 @@ namespace Sdk.Ebx
         protected System.Collections.Generic.List<int> _StoryModeOverrideAnimation = new System.Collections.Generic.List<int>();
         
         [HashAttribute(-1366052295)]
-        [EbxFieldMetaAttribute((ushort)68, 80u, null, true, (ushort)16627)]
+        [EbxFieldMetaAttribute(68, 80u, null, true, 16627)]
         [FieldIndexAttribute(7)]
         public System.Collections.Generic.List<int> StoryModeOverrideAnimation
         {
@@ -148,7 +148,7 @@ namespace Sdk.Ebx
         protected int _WinningSide;
         
         [HashAttribute(-745574704)]
-        [EbxFieldMetaAttribute((ushort)16627, 88u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 88u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public int WinningSide
         {
@@ -169,7 +169,7 @@ namespace Sdk.Ebx
         protected int _NeutralStoryOverrideCharacterPercentage;
         
         [HashAttribute(-870381279)]
-        [EbxFieldMetaAttribute((ushort)16627, 92u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 92u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public int NeutralStoryOverrideCharacterPercentage
         {
@@ -186,7 +186,7 @@ namespace Sdk.Ebx
         protected int _NeutralStoryOverrideAnimation;
         
         [HashAttribute(-1289452023)]
-        [EbxFieldMetaAttribute((ushort)16627, 96u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 96u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public int NeutralStoryOverrideAnimation
         {
@@ -207,7 +207,7 @@ namespace Sdk.Ebx
         protected bool _UseStoryModeOverride;
         
         [HashAttribute(-1704588005)]
-        [EbxFieldMetaAttribute((ushort)16547, 100u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 100u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public bool UseStoryModeOverride
         {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// until a player touch, and whether the attacker is past the defender.
     /// </summary>
     [TypeInfoGuidAttribute("2931ceb4-f94d-d95e-a1a5-b8036368ec61")]
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TormetroGameplayToolsShared")]
+    [EbxClassMetaAttribute(48, 8, 32, "TormetroGameplayToolsShared")]
     [GuidAttribute("910266d2-ceb4-2931-4df9-5ed9a1a5b803")]
     [HashAttribute(-1573187253)]
     public class CrowdAnticipateGoal : GamePlay_MessageBase
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         protected int _GoalTicks;
         
         [HashAttribute(-1748824757)]
-        [EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int GoalTicks
         {
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
         protected int _TeamThatScored;
         
         [HashAttribute(-436905198)]
-        [EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 36u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int TeamThatScored
         {
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
         protected float _TimeToPlayerTouch;
         
         [HashAttribute(-2035649037)]
-        [EbxFieldMetaAttribute((ushort)16691, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 40u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float TimeToPlayerTouch
         {
@@ -73,7 +73,7 @@ namespace Sdk.Ebx
         protected bool _IsPastDefender;
         
         [HashAttribute(-610168896)]
-        [EbxFieldMetaAttribute((ushort)16547, 44u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 44u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public bool IsPastDefender
         {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Per-frame agent data of a crowd data store. The FieldIndex order (count first, then user
     /// data, visibility, flags) differs from declaration order and from the byte offsets.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "Swarm")]
+    [EbxClassMetaAttribute(34, 8, 16, "Swarm")]
     [GuidAttribute("7d5ec738-f3b0-50b5-1945-142b5f592425")]
     [HashAttribute(1622990264)]
     public class CrowdDataStoreDynamicState {
@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-623419761)]
-        [EbxFieldMetaAttribute((ushort)68, 0u, typeof(CrowdUserDataShadow), true, (ushort)16418)]
+        [EbxFieldMetaAttribute(68, 0u, typeof(CrowdUserDataShadow), true, 16418)]
         [FieldIndexAttribute(1)]
         public System.Collections.Generic.List<CrowdUserDataShadow> AgentUserData {
             get {
@@ -36,7 +36,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(384199146)]
-        [EbxFieldMetaAttribute((ushort)68, 8u, typeof(CrowdAgentVisibilityDataShadow), true, (ushort)16418)]
+        [EbxFieldMetaAttribute(68, 8u, typeof(CrowdAgentVisibilityDataShadow), true, 16418)]
         [FieldIndexAttribute(2)]
         public System.Collections.Generic.List<CrowdAgentVisibilityDataShadow> AgentVisibilityData {
             get {
@@ -52,7 +52,7 @@ namespace Sdk.Ebx {
         /// Offset 16 sits after the two 8-byte list slots at 0 and 8.
         /// </summary>
         [HashAttribute(-932306091)]
-        [EbxFieldMetaAttribute((ushort)16643, 16u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 16u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public uint AgentCount {
             get {
@@ -68,7 +68,7 @@ namespace Sdk.Ebx {
         /// The flag byte follows the 4-byte count, at 16 + 4 = 20.
         /// </summary>
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)16579, 20u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16579, 20u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public byte FieldFlagChanged0 {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Static counterpart of the dynamic state. It holds a CrowdHandle in place of an agent count,
     /// so the flag byte moves to offset 16.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "Swarm")]
+    [EbxClassMetaAttribute(34, 8, 16, "Swarm")]
     [GuidAttribute("ba160d5b-600b-21c7-15cb-0a29dd14ca1a")]
     [HashAttribute(1355893259)]
     public class CrowdDataStoreStaticState {
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-623419761)]
-        [EbxFieldMetaAttribute((ushort)68, 0u, typeof(CrowdUserDataShadow), true, (ushort)16418)]
+        [EbxFieldMetaAttribute(68, 0u, typeof(CrowdUserDataShadow), true, 16418)]
         [FieldIndexAttribute(1)]
         public System.Collections.Generic.List<CrowdUserDataShadow> AgentUserData {
             get {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(384199146)]
-        [EbxFieldMetaAttribute((ushort)68, 8u, typeof(CrowdAgentVisibilityDataShadow), true, (ushort)16418)]
+        [EbxFieldMetaAttribute(68, 8u, typeof(CrowdAgentVisibilityDataShadow), true, 16418)]
         [FieldIndexAttribute(2)]
         public System.Collections.Generic.List<CrowdAgentVisibilityDataShadow> AgentVisibilityData {
             get {
@@ -48,7 +48,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)16579, 16u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16579, 16u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public byte FieldFlagChanged0 {
             get {
@@ -64,7 +64,7 @@ namespace Sdk.Ebx {
         /// Offset 18, right after the flag byte at 16 and padding.
         /// </summary>
         [HashAttribute(-1953283272)]
-        [EbxFieldMetaAttribute((ushort)34, 18u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 18u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public CrowdHandle CrowdHandle {
             get {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Asset container holding crowd placement entries.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "SportsCrowdShared")]
+    [EbxClassMetaAttribute(49, 8, 16, "SportsCrowdShared")]
     [GuidAttribute("0b9609b6-1fce-0c25-deb4-6a741e684753")]
     [HashAttribute(1164492867)]
     public class CrowdDataWrapper : global::Sdk.Ebx.DataContainer {
@@ -20,7 +20,7 @@ namespace Sdk.Ebx {
         [IsTransientAttribute()]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(666103125)]
-        [EbxFieldMetaAttribute((ushort)68, 24u, typeof(CrowdPlacementInfo), true, (ushort)16418)]
+        [EbxFieldMetaAttribute(68, 24u, typeof(CrowdPlacementInfo), true, 16418)]
         [FieldIndexAttribute(0)]
         public System.Collections.Generic.List<CrowdPlacementInfo> PlacementInfo {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Debug query settings: a box query (min/max), a sphere query (pos/radius), a result cap and
     /// optional forced animation. Offsets start at 112, after the base class data.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)176, "Swarm")]
+    [EbxClassMetaAttribute(49, 16, 176, "Swarm")]
     [GuidAttribute("38d8f191-eff3-3680-b9d9-e7c33181450c")]
     [HashAttribute(-916183209)]
     public class CrowdDebugQueryComponentData : global::Sdk.Ebx.BaseSwarmComponentData {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
         /// Vec3 fields take 16-byte slots: 112, 128, 144.
         /// </summary>
         [HashAttribute(144226340)]
-        [EbxFieldMetaAttribute((ushort)16418, 112u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 112u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public global::Sdk.Ebx.Vec3 AABBQueryMax {
             get {
@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1464269546)]
-        [EbxFieldMetaAttribute((ushort)16418, 128u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 128u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public global::Sdk.Ebx.Vec3 AABBQueryMin {
             get {
@@ -56,7 +56,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1827368652)]
-        [EbxFieldMetaAttribute((ushort)16418, 144u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 144u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public global::Sdk.Ebx.Vec3 SphereQueryPos {
             get {
@@ -72,7 +72,7 @@ namespace Sdk.Ebx {
         /// Reference to a SwarmAnimationPool, 8 bytes at 160, before the 4-byte scalars.
         /// </summary>
         [HashAttribute(-1077183595)]
-        [EbxFieldMetaAttribute((ushort)49, 160u, typeof(SwarmAnimationPool), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 160u, typeof(SwarmAnimationPool), false, 0)]
         [FieldIndexAttribute(13)]
         public PointerRef QueryAnimationPool {
             get {
@@ -85,7 +85,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1756073533)]
-        [EbxFieldMetaAttribute((ushort)16643, 168u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 168u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public uint MaxResults {
             get {
@@ -101,7 +101,7 @@ namespace Sdk.Ebx {
         /// Index presumably into QueryAnimationPool; no range check is done here.
         /// </summary>
         [HashAttribute(398591227)]
-        [EbxFieldMetaAttribute((ushort)16643, 172u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 172u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public uint AnimationIndexToForce {
             get {
@@ -114,7 +114,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1414023107)]
-        [EbxFieldMetaAttribute((ushort)16691, 176u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 176u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public float SphereQueryRadius {
             get {
@@ -131,7 +131,7 @@ namespace Sdk.Ebx {
         /// measured differently, so keep offsets in sync with the metadata.
         /// </summary>
         [HashAttribute(402262023)]
-        [EbxFieldMetaAttribute((ushort)16547, 180u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 180u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public bool ForceAnimationOnQueryResult {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Full per-crowd runtime state: kit configuration, subregions, visibility and counters. The
     /// class is 8-aligned with a size of 40.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)40, "Swarm")]
+    [EbxClassMetaAttribute(34, 8, 40, "Swarm")]
     [GuidAttribute("5798978a-f6c5-59b7-6033-e8e934c8f468")]
     [HashAttribute(365481990)]
     public class CrowdDynamicState {
@@ -41,7 +41,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-131010406)]
-        [EbxFieldMetaAttribute((ushort)34, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public CrowdKitConfig KitConfig {
             get {
@@ -57,7 +57,7 @@ namespace Sdk.Ebx {
         /// The three list slots sit at 16, 24 and 32, each 8 bytes, after KitConfig at 0.
         /// </summary>
         [HashAttribute(-161277266)]
-        [EbxFieldMetaAttribute((ushort)68, 16u, typeof(SubregionBoundsState), true, (ushort)16418)]
+        [EbxFieldMetaAttribute(68, 16u, typeof(SubregionBoundsState), true, 16418)]
         [FieldIndexAttribute(3)]
         public System.Collections.Generic.List<SubregionBoundsState> SubregionBounds {
             get {
@@ -74,7 +74,7 @@ namespace Sdk.Ebx {
         /// lists.
         /// </summary>
         [HashAttribute(1307424241)]
-        [EbxFieldMetaAttribute((ushort)68, 24u, null, true, (ushort)16579)]
+        [EbxFieldMetaAttribute(68, 24u, null, true, 16579)]
         [FieldIndexAttribute(9)]
         public System.Collections.Generic.List<byte> VisibilityMasks {
             get {
@@ -87,7 +87,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1974683258)]
-        [EbxFieldMetaAttribute((ushort)68, 32u, typeof(SubregionState), true, (ushort)16418)]
+        [EbxFieldMetaAttribute(68, 32u, typeof(SubregionState), true, 16418)]
         [FieldIndexAttribute(2)]
         public System.Collections.Generic.List<SubregionState> Subregions {
             get {
@@ -104,7 +104,7 @@ namespace Sdk.Ebx {
         /// at 54, 55 and 56.
         /// </summary>
         [HashAttribute(1999240452)]
-        [EbxFieldMetaAttribute((ushort)16643, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 40u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public uint UpdateLightingCount {
             get {
@@ -117,7 +117,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-80130063)]
-        [EbxFieldMetaAttribute((ushort)16643, 44u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 44u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public uint KitConfigVersionID {
             get {
@@ -130,7 +130,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(683454694)]
-        [EbxFieldMetaAttribute((ushort)16643, 48u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 48u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public uint SpawnCount {
             get {
@@ -143,7 +143,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)16611, 52u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16611, 52u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public ushort FieldFlagChanged0 {
             get {
@@ -156,7 +156,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1708185385)]
-        [EbxFieldMetaAttribute((ushort)16547, 54u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 54u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public bool DrawThisFrame {
             get {
@@ -173,7 +173,7 @@ namespace Sdk.Ebx {
         /// stored independently.
         /// </summary>
         [HashAttribute(-576366821)]
-        [EbxFieldMetaAttribute((ushort)16579, 55u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16579, 55u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public byte VisibilityMask {
             get {
@@ -186,7 +186,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1893233157)]
-        [EbxFieldMetaAttribute((ushort)16547, 56u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 56u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public bool IsPaused {
             get {
@@ -202,7 +202,7 @@ namespace Sdk.Ebx {
         /// Placed at 60 after padding from the bool at 56.
         /// </summary>
         [HashAttribute(-409999550)]
-        [EbxFieldMetaAttribute((ushort)34, 60u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 60u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public SimSignalHandle DynamicTexturesReleasedCallback {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Named Vec4 parameter with a ParamDb key. It is 16-aligned, so the Vec4 comes first at offset
     /// 0.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)32, "Swarm")]
+    [EbxClassMetaAttribute(34, 16, 32, "Swarm")]
     [GuidAttribute("1857ef5b-7b8c-985e-7eb2-781a0566b5c3")]
     [HashAttribute(-2074980317)]
     public class CrowdDynamicVec4Param {
@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-73862708)]
-        [EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.Vec4 ParamValue {
             get {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
         /// The name follows the 16-byte vector, at offset 16.
         /// </summary>
         [HashAttribute(-908200103)]
-        [EbxFieldMetaAttribute((ushort)115, 16u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 16u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public CString ParamName {
             get {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1706766707)]
-        [EbxFieldMetaAttribute((ushort)16418, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.ParamDbKeyData EsParamKey {
             get {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Entity type with no fields in the broadcasting module.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TormetroBroadcasting")]
+    [EbxClassMetaAttribute(49, 4, 0, "TormetroBroadcasting")]
     [GuidAttribute("320bbf33-de03-6b7e-c7e4-b251f84cf72a")]
     [HashAttribute(-1882688532)]
     public class CrowdFlagsToggleEntity : global::Sdk.Ebx.Entity {

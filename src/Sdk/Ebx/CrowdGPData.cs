@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Gameplay data holding the two goal positions. The Vec3 values start at 32 and 48 in 16-byte
     /// slots.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)48, "TORMETROGameplayShared")]
+    [EbxClassMetaAttribute(49, 16, 48, "TORMETROGameplayShared")]
     [GuidAttribute("0a9a6fe0-0249-8224-3e7a-298d2eed1a0b")]
     [HashAttribute(-1626366331)]
     public class CrowdGPData : global::Sdk.Ebx.DataContainer {
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
         [IsTransientAttribute()]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1385042300)]
-        [EbxFieldMetaAttribute((ushort)16418, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 32u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.Vec3 HomeGoalPos {
             get {
@@ -48,7 +48,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(312906496)]
-        [EbxFieldMetaAttribute((ushort)16418, 48u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 48u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.Vec3 AwayGoalPos {
             get {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// One group's part list.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "Swarm")]
+    [EbxClassMetaAttribute(34, 8, 8, "Swarm")]
     [GuidAttribute("b2ac06c2-fe09-f131-d4ea-a8bda85ca87d")]
     [HashAttribute(-1023835787)]
     public class CrowdGroupConfig {
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(94519048)]
-        [EbxFieldMetaAttribute((ushort)68, 0u, null, true, (ushort)16579)]
+        [EbxFieldMetaAttribute(68, 0u, null, true, 16579)]
         [FieldIndexAttribute(0)]
         public System.Collections.Generic.List<byte> PartsInGroup {
             get {

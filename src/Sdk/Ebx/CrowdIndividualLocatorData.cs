@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Locator data extended with per-individual overrides. The base class fills offsets below 112.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)112, "Swarm")]
+    [EbxClassMetaAttribute(49, 16, 112, "Swarm")]
     [GuidAttribute("134749af-0e94-3b68-ac80-2404d809bddf")]
     [HashAttribute(-42725451)]
     public class CrowdIndividualLocatorData : global::Sdk.Ebx.LocatorEntityData {
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         /// Element type code 34 with a class, unlike the 16418 used for the struct lists elsewhere.
         /// </summary>
         [HashAttribute(916309193)]
-        [EbxFieldMetaAttribute((ushort)68, 112u, typeof(IndividualOverrides), true, (ushort)34)]
+        [EbxFieldMetaAttribute(68, 112u, typeof(IndividualOverrides), true, 34)]
         [FieldIndexAttribute(3)]
         public System.Collections.Generic.List<IndividualOverrides> OverridesVector {
             get {

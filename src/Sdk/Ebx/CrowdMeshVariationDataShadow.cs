@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// A single-byte shadow record. Equality and hash depend on SwapPartIndex alone.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)1, "Swarm")]
+    [EbxClassMetaAttribute(16418, 1, 1, "Swarm")]
     [GuidAttribute("d205b559-11ef-9085-c963-7d44884189d4")]
     [HashAttribute(702404929)]
     public class CrowdMeshVariationDataShadow
@@ -11,7 +11,7 @@ namespace Sdk.Ebx
         protected byte _SwapPartIndex;
 
         [HashAttribute(1419941264)]
-        [EbxFieldMetaAttribute((ushort)16579, (uint)0, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16579, 0, (System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public byte SwapPartIndex
         {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Two bytes whose offsets are 0 and 1, packed with no padding between them. Both bytes take
     /// part in equality and hashing.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)2, "Swarm")]
+    [EbxClassMetaAttribute(16418, 1, 2, "Swarm")]
     [GuidAttribute("2746fc1c-4864-65d3-f624-afea482d5ef1")]
     [HashAttribute(-23104300)]
     public class CrowdMeshVariationTypeDataShadow
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         protected byte _HideFlags;
 
         [HashAttribute(1850495012)]
-        [EbxFieldMetaAttribute((ushort)16579, (uint)0, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16579, 0, (System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public byte MeshType
         {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-753817444)]
-        [EbxFieldMetaAttribute((ushort)16579, (uint)1, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16579, 1, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public byte HideFlags
         {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// This type does not override Equals or GetHashCode, so instances compare by reference, unlike
     /// the small value records around it.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)88, "AnimationMotionSynthesis")]
+    [EbxClassMetaAttribute(49, 8, 88, "AnimationMotionSynthesis")]
     [GuidAttribute("713410b7-2e09-9d51-179b-fd59e56ebadf")]
     [HashAttribute(-839448655)]
     public class CrowdModelAsset : global::Sdk.Ebx.AntAsset
@@ -55,7 +55,7 @@ namespace Sdk.Ebx
         /// to 148. Inserting a field means shifting every later offset.
         /// </summary>
         [HashAttribute(634990923)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)40, (System.Type)null, true, (ushort)16643)]
+        [EbxFieldMetaAttribute(68, 40, (System.Type)null, true, 16643)]
         [FieldIndexAttribute(1)]
         public System.Collections.Generic.List<uint> AnimCatMap
         {
@@ -70,7 +70,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(589641154)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)48, (System.Type)null, true, (ushort)16643)]
+        [EbxFieldMetaAttribute(68, 48, (System.Type)null, true, 16643)]
         [FieldIndexAttribute(2)]
         public System.Collections.Generic.List<uint> ReactionMap
         {
@@ -85,7 +85,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1595489492)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)56, (System.Type)null, true, (ushort)16579)]
+        [EbxFieldMetaAttribute(68, 56, (System.Type)null, true, 16579)]
         [FieldIndexAttribute(3)]
         public System.Collections.Generic.List<byte> qTableData
         {
@@ -100,7 +100,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1981958248)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)64, (System.Type)null, true, (ushort)16643)]
+        [EbxFieldMetaAttribute(68, 64, (System.Type)null, true, 16643)]
         [FieldIndexAttribute(4)]
         public System.Collections.Generic.List<uint> FrameIdtoChunkId
         {
@@ -115,7 +115,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-409131719)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)72, (System.Type)null, true, (ushort)16643)]
+        [EbxFieldMetaAttribute(68, 72, (System.Type)null, true, 16643)]
         [FieldIndexAttribute(5)]
         public System.Collections.Generic.List<uint> ChunkIdtoFrame0
         {
@@ -130,7 +130,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1382209201)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)80, (System.Type)null, true, (ushort)16627)]
+        [EbxFieldMetaAttribute(68, 80, (System.Type)null, true, 16627)]
         [FieldIndexAttribute(6)]
         public System.Collections.Generic.List<int> NeighbourListData
         {
@@ -145,7 +145,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-259333817)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)88, (System.Type)null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 88, (System.Type)null, true, 16691)]
         [FieldIndexAttribute(7)]
         public System.Collections.Generic.List<float> NeighbourDistData
         {
@@ -160,7 +160,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-769509550)]
-        [EbxFieldMetaAttribute((ushort)49, (uint)96, typeof(global::Sdk.Ebx.AssetListAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 96, typeof(global::Sdk.Ebx.AssetListAsset), false, 0)]
         [FieldIndexAttribute(8)]
         public PointerRef ClipList
         {
@@ -175,7 +175,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(387170556)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)104, (System.Type)null, true, (ushort)16627)]
+        [EbxFieldMetaAttribute(68, 104, (System.Type)null, true, 16627)]
         [FieldIndexAttribute(9)]
         public System.Collections.Generic.List<int> ControllerStartTick
         {
@@ -190,7 +190,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(153828291)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)112, (System.Type)null, true, (ushort)16627)]
+        [EbxFieldMetaAttribute(68, 112, (System.Type)null, true, 16627)]
         [FieldIndexAttribute(10)]
         public System.Collections.Generic.List<int> ControllerEndTick
         {
@@ -209,7 +209,7 @@ namespace Sdk.Ebx
         /// cannot be stored. Nothing here checks them against the list lengths.
         /// </summary>
         [HashAttribute(296479684)]
-        [EbxFieldMetaAttribute((ushort)16643, (uint)120, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 120, (System.Type)null, false, 0)]
         [FieldIndexAttribute(11)]
         public uint ChunkSize
         {
@@ -224,7 +224,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1801297669)]
-        [EbxFieldMetaAttribute((ushort)16643, (uint)124, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 124, (System.Type)null, false, 0)]
         [FieldIndexAttribute(12)]
         public uint NumberOfNeighbours
         {
@@ -239,7 +239,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-235203499)]
-        [EbxFieldMetaAttribute((ushort)16643, (uint)128, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 128, (System.Type)null, false, 0)]
         [FieldIndexAttribute(13)]
         public uint NumberOfModelReactionTypes
         {
@@ -254,7 +254,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(455388134)]
-        [EbxFieldMetaAttribute((ushort)16643, (uint)132, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 132, (System.Type)null, false, 0)]
         [FieldIndexAttribute(14)]
         public uint NumberOfGameReactionTypes
         {
@@ -269,7 +269,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1940998347)]
-        [EbxFieldMetaAttribute((ushort)16643, (uint)136, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 136, (System.Type)null, false, 0)]
         [FieldIndexAttribute(15)]
         public uint NumberOfGameReactionProfiles
         {
@@ -287,7 +287,7 @@ namespace Sdk.Ebx
         /// The float parameters are stored as plain values, with no range enforced on set.
         /// </summary>
         [HashAttribute(-1601598520)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)140, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 140, (System.Type)null, false, 0)]
         [FieldIndexAttribute(16)]
         public float RandomQActionProbability
         {
@@ -302,7 +302,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(231502799)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)144, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 144, (System.Type)null, false, 0)]
         [FieldIndexAttribute(17)]
         public float Temperature
         {
@@ -317,7 +317,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-708816921)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)148, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 148, (System.Type)null, false, 0)]
         [FieldIndexAttribute(18)]
         public float ActionWeight
         {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// A wrapper around a single float list.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "Swarm")]
+    [EbxClassMetaAttribute(34, 8, 8, "Swarm")]
     [GuidAttribute("f953c31c-f186-5ed7-b83a-7d57917d5317")]
     [HashAttribute(-1785585369)]
     public class CrowdMorphWeightData
@@ -11,7 +11,7 @@ namespace Sdk.Ebx
         protected global::System.Collections.Generic.List<float> _Weights =  new global::System.Collections.Generic.List<float>();
 
         [HashAttribute(-199708691)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)0, (System.Type)null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 0, (System.Type)null, true, 16691)]
         [FieldIndexAttribute(0)]
         public System.Collections.Generic.List<float> Weights
         {

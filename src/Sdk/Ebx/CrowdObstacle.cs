@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// The transform occupies offsets 0 to 63, and Radius follows at 64.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)80, "Swarm")]
+    [EbxClassMetaAttribute(16418, 16, 80, "Swarm")]
     [GuidAttribute("517f52d0-bdf6-b548-07e1-f60f73b33081")]
     [HashAttribute(-1898451081)]
     public class CrowdObstacle
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         /// follows FieldIndex, not source order.
         /// </summary>
         [HashAttribute(-34316162)]
-        [EbxFieldMetaAttribute((ushort)16418, (uint)0, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 0, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public LinearTransform Transform
         {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1234192038)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)64, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 64, (System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public float Radius
         {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Layout record for one crowd part. Field offsets in the metadata run from 0 to 159, so list
     /// fields take 8 bytes each and the scalar flags pack into single bytes at the end.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)96, "Swarm")]
+    [EbxClassMetaAttribute(34, 16, 96, "Swarm")]
     [GuidAttribute("ab7fb4a8-9b7e-454b-a449-6b33b64726dd")]
     [HashAttribute(-1793649630)]
     public class CrowdPartConfig
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
         /// Keep it unchanged when reordering properties.
         /// </summary>
         [HashAttribute(-579761406)]
-        [EbxFieldMetaAttribute((ushort)34, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 0u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public global::Sdk.Ebx.CrowdTextureArray StaticTextureArray
 		{
@@ -40,7 +40,7 @@ namespace Sdk.Ebx {
         /// The offsets step by 8 from 64 to 144.
         /// </summary>
         [HashAttribute(-1555500891)]
-        [EbxFieldMetaAttribute((ushort)68, 64u, typeof(global::Sdk.Ebx.FBMorphBlendsAsset), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 64u, typeof(global::Sdk.Ebx.FBMorphBlendsAsset), true, 48)]
         [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<PointerRef> MorphTargets
 		{
@@ -54,7 +54,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-186806788)]
-        [EbxFieldMetaAttribute((ushort)68, 72u, typeof(FrostySdk.Ebx.BoolOverride), true, (ushort)24704)]
+        [EbxFieldMetaAttribute(68, 72u, typeof(FrostySdk.Ebx.BoolOverride), true, 24704)]
         [FieldIndexAttribute(2)]
         public global::System.Collections.Generic.List<FrostySdk.Ebx.BoolOverride> ClampMaximumValrono
 		{
@@ -71,7 +71,7 @@ namespace Sdk.Ebx {
         /// Field index 0 is the first logical field, even though it is declared fourth.
         /// </summary>
         [HashAttribute(-638242945)]
-        [EbxFieldMetaAttribute((ushort)68, 80u, typeof(global::Sdk.Ebx.MeshBaseAsset), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 80u, typeof(global::Sdk.Ebx.MeshBaseAsset), true, 48)]
         [FieldIndexAttribute(0)]
         public global::System.Collections.Generic.List<PointerRef> Mesh
 		{
@@ -85,7 +85,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(757427813)]
-        [EbxFieldMetaAttribute((ushort)68, 88u, typeof(global::Sdk.Ebx.CrowdVertexAnimationType), true, (ushort)16517)]
+        [EbxFieldMetaAttribute(68, 88u, typeof(global::Sdk.Ebx.CrowdVertexAnimationType), true, 16517)]
         [FieldIndexAttribute(13)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.CrowdVertexAnimationType> VertexAnimationType
 		{
@@ -99,7 +99,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1036170159)]
-        [EbxFieldMetaAttribute((ushort)68, 96u, null, true, (ushort)16579)]
+        [EbxFieldMetaAttribute(68, 96u, null, true, 16579)]
         [FieldIndexAttribute(10)]
         public global::System.Collections.Generic.List<byte> Priority
 		{
@@ -113,7 +113,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-674220763)]
-        [EbxFieldMetaAttribute((ushort)68, 104u, typeof(global::Sdk.Ebx.CrowdDynamicVec4Param), true, (ushort)34)]
+        [EbxFieldMetaAttribute(68, 104u, typeof(global::Sdk.Ebx.CrowdDynamicVec4Param), true, 34)]
         [FieldIndexAttribute(5)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.CrowdDynamicVec4Param> DynamicVec4Params
 		{
@@ -127,7 +127,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-827949705)]
-        [EbxFieldMetaAttribute((ushort)68, 112u, typeof(global::Sdk.Ebx.CrowdPropData), true, (ushort)34)]
+        [EbxFieldMetaAttribute(68, 112u, typeof(global::Sdk.Ebx.CrowdPropData), true, 34)]
         [FieldIndexAttribute(9)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.CrowdPropData> PropDataArray
 		{
@@ -145,7 +145,7 @@ namespace Sdk.Ebx {
         /// Equals compares it without a reference cast.
         /// </summary>
         [HashAttribute(58325620)]
-        [EbxFieldMetaAttribute((ushort)49, 120u, typeof(global::Sdk.Ebx.SkeletonAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 120u, typeof(global::Sdk.Ebx.SkeletonAsset), false, 0)]
         [FieldIndexAttribute(8)]
         public PointerRef PropSkeleton
 		{
@@ -159,7 +159,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1629216827)]
-        [EbxFieldMetaAttribute((ushort)68, 128u, null, true, (ushort)16547)]
+        [EbxFieldMetaAttribute(68, 128u, null, true, 16547)]
         [FieldIndexAttribute(6)]
         public global::System.Collections.Generic.List<bool> TargetTrackingEnabled
 		{
@@ -173,7 +173,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1232232501)]
-        [EbxFieldMetaAttribute((ushort)68, 136u, null, true, (ushort)16643)]
+        [EbxFieldMetaAttribute(68, 136u, null, true, 16643)]
         [FieldIndexAttribute(14)]
         public global::System.Collections.Generic.List<uint> VariationHash
 		{
@@ -187,7 +187,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1739990771)]
-        [EbxFieldMetaAttribute((ushort)68, 144u, typeof(global::Sdk.Ebx.CrowdTextureArray), true, (ushort)34)]
+        [EbxFieldMetaAttribute(68, 144u, typeof(global::Sdk.Ebx.CrowdTextureArray), true, 34)]
         [FieldIndexAttribute(4)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.CrowdTextureArray> DynamicTextureArrays
 		{
@@ -205,7 +205,7 @@ namespace Sdk.Ebx {
         /// shift every later offset.
         /// </summary>
         [HashAttribute(-286103536)]
-        [EbxFieldMetaAttribute((ushort)16547, 152u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 152u, null, false, 0)]
         [FieldIndexAttribute(18)]
         public bool IsInitialized
 		{
@@ -219,7 +219,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1563644688)]
-        [EbxFieldMetaAttribute((ushort)16579, 153u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16579, 153u, null, false, 0)]
         [FieldIndexAttribute(16)]
         public byte NormalizedPartTypeId
 		{
@@ -233,7 +233,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-62842622)]
-        [EbxFieldMetaAttribute((ushort)16579, 154u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16579, 154u, null, false, 0)]
         [FieldIndexAttribute(17)]
         public byte StencilBits
 		{
@@ -247,7 +247,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(823073564)]
-        [EbxFieldMetaAttribute((ushort)16547, 155u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 155u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public bool RenderInLrv
 		{
@@ -261,7 +261,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(968870641)]
-        [EbxFieldMetaAttribute((ushort)16579, 156u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16579, 156u, null, false, 0)]
         [FieldIndexAttribute(19)]
         public byte SharedShadowPartIndex
 		{
@@ -275,7 +275,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(105749026)]
-        [EbxFieldMetaAttribute((ushort)16579, 157u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16579, 157u, null, false, 0)]
         [FieldIndexAttribute(15)]
         public byte MinShadowValrono
 		{
@@ -289,7 +289,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1043776303)]
-        [EbxFieldMetaAttribute((ushort)16547, 158u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 158u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public bool PropSkinningEnabled
 		{
@@ -303,7 +303,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-757252236)]
-        [EbxFieldMetaAttribute((ushort)16547, 159u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 159u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public bool ApplyScaleAndJitter
 		{

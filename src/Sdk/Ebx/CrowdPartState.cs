@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Size 8 with alignment 4. CrowdPart sits at offset 0 and Show at offset 4.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "Swarm")]
+    [EbxClassMetaAttribute(16418, 4, 8, "Swarm")]
     [GuidAttribute("e1c6ff13-9ba1-61ca-60d8-26dd5e29f1e5")]
     [HashAttribute(-1034015007)]
     public class CrowdPartState
@@ -10,7 +10,7 @@ namespace Sdk.Ebx {
         protected global::Sdk.Ebx.CrowdPartType _CrowdPart;
         protected bool _Show;
         [HashAttribute(478282657)]
-        [EbxFieldMetaAttribute((ushort)16517, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 0u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.CrowdPartType CrowdPart
 		{
@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1467170728)]
-        [EbxFieldMetaAttribute((ushort)16547, 4u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 4u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public bool Show
 		{

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// This is a data container, so it carries an editor-only Id that is not stored with the
     /// record's own fields.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "SportsCrowdShared")]
+    [EbxClassMetaAttribute(49, 8, 16, "SportsCrowdShared")]
     [GuidAttribute("8c75dcbd-ca58-1a6a-70d7-1f2e62f7d3d6")]
     [HashAttribute(1662480955)]
     public class CrowdPartTypeAndRadiusArray : global::Sdk.Ebx.DataContainer
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         [IsTransientAttribute()]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id
 		{
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(156941969)]
-        [EbxFieldMetaAttribute((ushort)68, 24u, typeof(global::Sdk.Ebx.CrowdPartTypeAndRadius), true, (ushort)16416)]
+        [EbxFieldMetaAttribute(68, 24u, typeof(global::Sdk.Ebx.CrowdPartTypeAndRadius), true, 16416)]
         [FieldIndexAttribute(0)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.CrowdPartTypeAndRadius> CrowdPartTypes
 		{

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Size 32 with alignment 8. The three list fields sit at offsets 0, 8 and 16, followed by four
     /// uint counters and one flag byte.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "Swarm")]
+    [EbxClassMetaAttribute(34, 8, 32, "Swarm")]
     [GuidAttribute("e7649c4d-80a4-a346-ec75-3fa5bf725285")]
     [HashAttribute(-1024810012)]
     public class CrowdPlacementDataDynamicState
@@ -18,7 +18,7 @@ namespace Sdk.Ebx {
         /// hash and offset with the same field in the static state.
         /// </summary>
         [HashAttribute(1757351879)]
-        [EbxFieldMetaAttribute((ushort)68, 0u, typeof(global::Sdk.Ebx.CrowdPlacementFlagsDataShadow), true, (ushort)16418)]
+        [EbxFieldMetaAttribute(68, 0u, typeof(global::Sdk.Ebx.CrowdPlacementFlagsDataShadow), true, 16418)]
         [FieldIndexAttribute(3)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.CrowdPlacementFlagsDataShadow> PlacementFlagsData
 		{
@@ -32,7 +32,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1865033645)]
-        [EbxFieldMetaAttribute((ushort)68, 8u, typeof(global::Sdk.Ebx.CrowdPlacementDataShadow), true, (ushort)16418)]
+        [EbxFieldMetaAttribute(68, 8u, typeof(global::Sdk.Ebx.CrowdPlacementDataShadow), true, 16418)]
         [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.CrowdPlacementDataShadow> PlacementData
 		{
@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-2135882972)]
-        [EbxFieldMetaAttribute((ushort)68, 16u, typeof(global::Sdk.Ebx.CrowdQuatDataShadow), true, (ushort)16418)]
+        [EbxFieldMetaAttribute(68, 16u, typeof(global::Sdk.Ebx.CrowdQuatDataShadow), true, 16418)]
         [FieldIndexAttribute(2)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.CrowdQuatDataShadow> QuatData
 		{
@@ -64,7 +64,7 @@ namespace Sdk.Ebx {
         /// last, after them.
         /// </summary>
         [HashAttribute(-1047864721)]
-        [EbxFieldMetaAttribute((ushort)16643, 24u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 24u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public uint PlacementDataDirtyFromDynamicCount
 		{
@@ -78,7 +78,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-932306091)]
-        [EbxFieldMetaAttribute((ushort)16643, 28u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 28u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public uint AgentCount
 		{
@@ -92,7 +92,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1981610094)]
-        [EbxFieldMetaAttribute((ushort)16643, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 32u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public uint PlacementDataDirtyFromStaticCount
 		{
@@ -106,7 +106,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(211671104)]
-        [EbxFieldMetaAttribute((ushort)16643, 36u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 36u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public uint BuildSqpCount
 		{
@@ -120,7 +120,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)16579, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16579, 40u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public byte FieldFlagChanged0
 		{

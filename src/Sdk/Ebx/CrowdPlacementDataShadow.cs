@@ -2,14 +2,14 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Size 16 with alignment 16, holding one Vec4 at offset 0.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)16, "Swarm")]
+    [EbxClassMetaAttribute(16418, 16, 16, "Swarm")]
     [GuidAttribute("d8244c80-594b-66e5-add5-0ba7efdd656e")]
     [HashAttribute(-1143202027)]
     public class CrowdPlacementDataShadow
     {
         protected global::Sdk.Ebx.Vec4 _PosRotationHalfScaleHalf = new global::Sdk.Ebx.Vec4();
         [HashAttribute(-1383782208)]
-        [EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.Vec4 PosRotationHalfScaleHalf
 		{

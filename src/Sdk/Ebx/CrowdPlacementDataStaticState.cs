@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Size 16 with alignment 8. The lists are at offsets 0, 8 and 16, the flag byte at 24, and the
     /// handle at 26.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "Swarm")]
+    [EbxClassMetaAttribute(34, 8, 16, "Swarm")]
     [GuidAttribute("16ba435f-a52d-fe3b-ccb2-e15ea5149166")]
     [HashAttribute(1547828542)]
     public class CrowdPlacementDataStaticState
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         /// </summary>
         protected global::Sdk.Ebx.CrowdHandle _CrowdHandle = new global::Sdk.Ebx.CrowdHandle();
         [HashAttribute(1757351879)]
-        [EbxFieldMetaAttribute((ushort)68, 0u, typeof(global::Sdk.Ebx.CrowdPlacementFlagsDataShadow), true, (ushort)16418)]
+        [EbxFieldMetaAttribute(68, 0u, typeof(global::Sdk.Ebx.CrowdPlacementFlagsDataShadow), true, 16418)]
         [FieldIndexAttribute(3)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.CrowdPlacementFlagsDataShadow> PlacementFlagsData
 		{
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1865033645)]
-        [EbxFieldMetaAttribute((ushort)68, 8u, typeof(global::Sdk.Ebx.CrowdPlacementDataShadow), true, (ushort)16418)]
+        [EbxFieldMetaAttribute(68, 8u, typeof(global::Sdk.Ebx.CrowdPlacementDataShadow), true, 16418)]
         [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.CrowdPlacementDataShadow> PlacementData
 		{
@@ -42,7 +42,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-2135882972)]
-        [EbxFieldMetaAttribute((ushort)68, 16u, typeof(global::Sdk.Ebx.CrowdQuatDataShadow), true, (ushort)16418)]
+        [EbxFieldMetaAttribute(68, 16u, typeof(global::Sdk.Ebx.CrowdQuatDataShadow), true, 16418)]
         [FieldIndexAttribute(2)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.CrowdQuatDataShadow> QuatData
 		{
@@ -56,7 +56,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)16579, 24u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16579, 24u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public byte FieldFlagChanged0
 		{
@@ -73,7 +73,7 @@ namespace Sdk.Ebx {
         /// CrowdHandle has field index 0 but the highest offset, 26.
         /// </summary>
         [HashAttribute(-1953283272)]
-        [EbxFieldMetaAttribute((ushort)34, 26u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 26u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.CrowdHandle CrowdHandle
 		{

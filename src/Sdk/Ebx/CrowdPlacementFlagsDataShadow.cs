@@ -2,14 +2,14 @@ namespace Sdk.Ebx {
     /// <summary>
     /// This one-byte record holds a single flags byte.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)1, "Swarm")]
+    [EbxClassMetaAttribute(16418, 1, 1, "Swarm")]
     [GuidAttribute("a4eeb807-ab3b-c58e-85a7-5d8b6bc6db34")]
     [HashAttribute(1485084038)]
     public class CrowdPlacementFlagsDataShadow
     {
         protected byte _PlacementFlags;
         [HashAttribute(1343536864)]
-        [EbxFieldMetaAttribute((ushort)16579, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16579, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public byte PlacementFlags
 		{

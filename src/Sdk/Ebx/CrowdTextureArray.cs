@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Equals compares the lists by reference, so copies with identical contents are unequal.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)32, "Swarm")]
+    [EbxClassMetaAttribute(34, 16, 32, "Swarm")]
     [GuidAttribute("234a8957-9e26-3258-bcd4-7e0c2a6085dc")]
     [HashAttribute(-548779355)]
     public class CrowdTextureArray
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
         protected global::Sdk.Ebx.ParamDbKeyData _EsParamKey =  new global::Sdk.Ebx.ParamDbKeyData();
 
         [HashAttribute(-820653964)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)0, (System.Type)null, true, (ushort)16627)]
+        [EbxFieldMetaAttribute(68, 0, (System.Type)null, true, 16627)]
         [FieldIndexAttribute(6)]
         public System.Collections.Generic.List<int> SliceIndices
         {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-908200103)]
-        [EbxFieldMetaAttribute((ushort)115, (uint)8, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 8, (System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public CString ParamName
         {
@@ -59,7 +59,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1316941956)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)16, typeof(global::Sdk.Ebx.CrowdTextureEntry), true, (ushort)34)]
+        [EbxFieldMetaAttribute(68, 16, typeof(global::Sdk.Ebx.CrowdTextureEntry), true, 34)]
         [FieldIndexAttribute(5)]
         public System.Collections.Generic.List<CrowdTextureEntry> Textures
         {
@@ -78,7 +78,7 @@ namespace Sdk.Ebx
         /// indices are 3, 2 and 4.
         /// </summary>
         [HashAttribute(1007053962)]
-        [EbxFieldMetaAttribute((ushort)16627, (uint)24, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 24, (System.Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public int MaxWidth
         {
@@ -93,7 +93,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(537544809)]
-        [EbxFieldMetaAttribute((ushort)16627, (uint)28, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 28, (System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public int ArrayIndex
         {
@@ -108,7 +108,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1387161827)]
-        [EbxFieldMetaAttribute((ushort)16627, (uint)32, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 32, (System.Type)null, false, 0)]
         [FieldIndexAttribute(4)]
         public int MaxHeight
         {
@@ -126,7 +126,7 @@ namespace Sdk.Ebx
         /// At offset 48 the struct-like key leaves a gap after MaxHeight, which ends at 36.
         /// </summary>
         [HashAttribute(-1706766707)]
-        [EbxFieldMetaAttribute((ushort)16418, (uint)48, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 48, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public ParamDbKeyData EsParamKey
         {

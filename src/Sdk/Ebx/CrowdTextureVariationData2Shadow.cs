@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Record holding two packed uint tints. Equality and hashing use both fields, in declaration
     /// order.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "Swarm")]
+    [EbxClassMetaAttribute(16418, 4, 8, "Swarm")]
     [GuidAttribute("e373e735-19ef-4c68-5a98-a6d63f36cc04")]
     [HashAttribute(269978835)]
     public class CrowdTextureVariationData2Shadow
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
         /// declaration order.
         /// </summary>
         [HashAttribute(-1650490230)]
-        [EbxFieldMetaAttribute((ushort)16643, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public uint TintColor2
         {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1757116222)]
-        [EbxFieldMetaAttribute((ushort)16643, 4u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 4u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public uint TintColor3
         {

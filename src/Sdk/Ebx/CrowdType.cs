@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Crowd audio types. Invalid is -1, so a zero-filled field selects the indoor crowd.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballAudioExtensionShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballAudioExtensionShared")]
     [GuidAttribute("35257ed8-caa2-2f11-5ff0-805696c11490")]
     [HashAttribute(883353460)]
     public enum CrowdType: int

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// Entity data for a crowd behaviour. It adds lists and tuning values on top of EntityData.
     /// Field indexes start at 1 here, not 0.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "Swarm")]
+    [EbxClassMetaAttribute(49, 8, 40, "Swarm")]
     [GuidAttribute("41b43d73-ad4a-9e56-20cc-2b0dc614feee")]
     [HashAttribute(654285464)]
     public class CrowdUniqueBehaviorEntityData : EntityData
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         /// rely on declaration order to match the index order.
         /// </summary>
         [HashAttribute(-230159992)]
-        [EbxFieldMetaAttribute((ushort)68, 32u, typeof(BehaviorAnimPoolPerAgentClass), true, (ushort)32)]
+        [EbxFieldMetaAttribute(68, 32u, typeof(BehaviorAnimPoolPerAgentClass), true, 32)]
         [FieldIndexAttribute(6)]
         public List<BehaviorAnimPoolPerAgentClass> AgentClassesAndAnimPools
         {
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
         /// Starts as an empty list, not null, so readers can add to it without checking first.
         /// </summary>
         [HashAttribute(-10051031)]
-        [EbxFieldMetaAttribute((ushort)68, 40u, typeof(AntRef), true, (ushort)32)]
+        [EbxFieldMetaAttribute(68, 40u, typeof(AntRef), true, 32)]
         [FieldIndexAttribute(3)]
         public List<AntRef> UniqueControllers
         {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
         /// No range is enforced here. Any int, including negative values, is stored as given.
         /// </summary>
         [HashAttribute(1036170159)]
-        [EbxFieldMetaAttribute((ushort)16627, 48u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 48u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public int Priority
         {
@@ -66,7 +66,7 @@ namespace Sdk.Ebx
         /// Stored as given. Nothing here rejects negative values or NaN.
         /// </summary>
         [HashAttribute(-903489809)]
-        [EbxFieldMetaAttribute((ushort)16691, 52u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 52u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float SphereRadius
         {
@@ -80,7 +80,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(129710320)]
-        [EbxFieldMetaAttribute((ushort)16691, 56u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 56u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float SphereSpeed
         {
@@ -97,7 +97,7 @@ namespace Sdk.Ebx
         /// Defaults to false, so a fresh instance starts disabled until it is set.
         /// </summary>
         [HashAttribute(-1377775483)]
-        [EbxFieldMetaAttribute((ushort)16547, 60u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 60u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public bool Enabled
         {

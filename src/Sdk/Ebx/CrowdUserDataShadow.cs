@@ -3,13 +3,13 @@ namespace Sdk.Ebx
     /// <summary>
     /// Wraps a single uint. Equality and hash depend only on that value.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)4, "Swarm")]
+    [EbxClassMetaAttribute(16418, 4, 4, "Swarm")]
     [GuidAttribute("f91e4386-25dc-adfe-136d-b1cd2b863c0b")]
     [HashAttribute(-269617448)]
     public class CrowdUserDataShadow
     {
         [HashAttribute(-1679679814)]
-        [EbxFieldMetaAttribute((ushort)16643, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public uint value32
         {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Holds the per-instance level-of-detail (VALRONO) choice: two mesh VALRONO group references and a
     /// scale. Equals and GetHashCode use all four fields, so a new field must be added to both.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "Swarm")]
+    [EbxClassMetaAttribute(34, 8, 16, "Swarm")]
     [GuidAttribute("98ec0315-d5d6-0b13-6e65-b79bae82e502")]
     [HashAttribute(-436098956)]
     public class CrowdValronoDynamicState
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         protected byte _FieldFlagChanged0;
 
         [HashAttribute(-222342772)]
-        [EbxFieldMetaAttribute((ushort)49, (uint)0, typeof(global::Sdk.Ebx.MeshValronoGroup), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 0, typeof(global::Sdk.Ebx.MeshValronoGroup), false, 0)]
         [FieldIndexAttribute(0)]
         public PointerRef ValronoGroup
         {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(29706992)]
-        [EbxFieldMetaAttribute((ushort)49, (uint)8, typeof(global::Sdk.Ebx.MeshValronoGroup), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 8, typeof(global::Sdk.Ebx.MeshValronoGroup), false, 0)]
         [FieldIndexAttribute(1)]
         public PointerRef PlanarShadowValronoGroup
         {
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
         /// unequal even to itself.
         /// </summary>
         [HashAttribute(1076054121)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)16, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 16, (System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public float ValronoScale
         {
@@ -66,7 +66,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)16579, (uint)20, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16579, 20, (System.Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public byte FieldFlagChanged0
         {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// FieldIndex order differs from declaration order: CrowdHandle is index 0 though it is
     /// declared last. Keep the attribute values when moving members.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)12, "Swarm")]
+    [EbxClassMetaAttribute(34, 4, 12, "Swarm")]
     [GuidAttribute("27742f7d-6e8f-59cd-1580-19dfb0e7f7b3")]
     [HashAttribute(-92283304)]
     public class CrowdValronoStaticState
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         protected bool _ClampMaxValrono;
 
         [HashAttribute(-1309862414)]
-        [EbxFieldMetaAttribute((ushort)16643, (uint)0, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 0, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public uint MinimumValrono
         {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1088646663)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)4, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 4, (System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public float GlobalValronoScale
         {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
         /// lower (8 against 9).
         /// </summary>
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)16579, (uint)8, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16579, 8, (System.Type)null, false, 0)]
         [FieldIndexAttribute(4)]
         public byte FieldFlagChanged0
         {
@@ -64,7 +64,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1093177133)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)9, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 9, (System.Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool ClampMaxValrono
         {
@@ -83,7 +83,7 @@ namespace Sdk.Ebx
         /// defines an operator.
         /// </summary>
         [HashAttribute(-1953283272)]
-        [EbxFieldMetaAttribute((ushort)34, (uint)10, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 10, (System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public CrowdHandle CrowdHandle
         {

@@ -38,7 +38,7 @@ namespace Sdk.Ebx
 		/// it unchanged.
 		/// </summary>
 		[Hash(497817164)]
-		[EbxFieldMeta((ushort)EbxFieldType.Array, 0x90, typeof(CrowdPartType), true, (ushort)0x6080)]
+		[EbxFieldMeta((ushort)EbxFieldType.Array, 0x90, typeof(CrowdPartType), true, 0x6080)]
 		[FieldIndex(16)]
 		public List<CrowdPartType> LrvHideParts { get { return _LrvHideParts; } set { _LrvHideParts = value;} }
 		[Hash(-1201753458)]

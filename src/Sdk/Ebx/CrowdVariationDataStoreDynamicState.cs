@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// and flags. It has the same list layout as CrowdVariationDataStoreStaticState, which lets
     /// code treat the two alike.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "Swarm")]
+    [EbxClassMetaAttribute(34, 8, 32, "Swarm")]
     [GuidAttribute("5f088ef0-3738-2584-af4a-adfe628d2f15")]
     [HashAttribute(-2086784262)]
     public class CrowdVariationDataStoreDynamicState
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         /// 5 tex2) differs from the declaration order.
         /// </summary>
         [HashAttribute(-1944112031)]
-        [EbxFieldMetaAttribute((ushort)68, 0u, typeof(CrowdTextureVariationData2Shadow), true, (ushort)16418)]
+        [EbxFieldMetaAttribute(68, 0u, typeof(CrowdTextureVariationData2Shadow), true, 16418)]
         [FieldIndexAttribute(5)]
         public List<CrowdTextureVariationData2Shadow> TexVariationData2
         {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(28445413)]
-        [EbxFieldMetaAttribute((ushort)68, 8u, typeof(CrowdMeshVariationTypeDataShadow), true, (ushort)16418)]
+        [EbxFieldMetaAttribute(68, 8u, typeof(CrowdMeshVariationTypeDataShadow), true, 16418)]
         [FieldIndexAttribute(3)]
         public List<CrowdMeshVariationTypeDataShadow> MeshVariationTypeData
         {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(602736257)]
-        [EbxFieldMetaAttribute((ushort)68, 16u, typeof(CrowdAgentVariationDataShadow), true, (ushort)16418)]
+        [EbxFieldMetaAttribute(68, 16u, typeof(CrowdAgentVariationDataShadow), true, 16418)]
         [FieldIndexAttribute(1)]
         public List<CrowdAgentVariationDataShadow> AgentVariationData
         {
@@ -58,7 +58,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1286768875)]
-        [EbxFieldMetaAttribute((ushort)68, 24u, typeof(CrowdMeshVariationDataShadow), true, (ushort)16418)]
+        [EbxFieldMetaAttribute(68, 24u, typeof(CrowdMeshVariationDataShadow), true, 16418)]
         [FieldIndexAttribute(2)]
         public List<CrowdMeshVariationDataShadow> MeshVariationData
         {
@@ -72,7 +72,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1499509077)]
-        [EbxFieldMetaAttribute((ushort)68, 32u, typeof(CrowdTextureVariationData1Shadow), true, (ushort)16418)]
+        [EbxFieldMetaAttribute(68, 32u, typeof(CrowdTextureVariationData1Shadow), true, 16418)]
         [FieldIndexAttribute(4)]
         public List<CrowdTextureVariationData1Shadow> TexVariationData1
         {
@@ -90,7 +90,7 @@ namespace Sdk.Ebx
         /// AgentVariationData.
         /// </summary>
         [HashAttribute(-932306091)]
-        [EbxFieldMetaAttribute((ushort)16643, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 40u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public uint AgentCount
         {
@@ -107,7 +107,7 @@ namespace Sdk.Ebx
         /// Field index 6 puts this after all five lists in the index order.
         /// </summary>
         [HashAttribute(-1536024721)]
-        [EbxFieldMetaAttribute((ushort)16547, 44u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 44u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public bool MeshesLoaded
         {
@@ -125,7 +125,7 @@ namespace Sdk.Ebx
         /// meaning enforced by this class.
         /// </summary>
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)16579, 45u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16579, 45u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public byte FieldFlagChanged0
         {

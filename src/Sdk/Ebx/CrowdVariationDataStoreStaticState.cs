@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// Static-side counterpart of the dynamic store. It has the same five lists, followed by a flag
     /// byte and a crowd handle. Unlike the dynamic store, it has no AgentCount and no MeshesLoaded.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "Swarm")]
+    [EbxClassMetaAttribute(34, 8, 24, "Swarm")]
     [GuidAttribute("b9f43579-9c2c-54a1-2655-4f4e93008f7e")]
     [HashAttribute(211943708)]
     public class CrowdVariationDataStoreStaticState
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         /// both map to the same named field.
         /// </summary>
         [HashAttribute(-1944112031)]
-        [EbxFieldMetaAttribute((ushort)68, 0u, typeof(CrowdTextureVariationData2Shadow), true, (ushort)16418)]
+        [EbxFieldMetaAttribute(68, 0u, typeof(CrowdTextureVariationData2Shadow), true, 16418)]
         [FieldIndexAttribute(5)]
         public List<CrowdTextureVariationData2Shadow> TexVariationData2
         {
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(28445413)]
-        [EbxFieldMetaAttribute((ushort)68, 8u, typeof(CrowdMeshVariationTypeDataShadow), true, (ushort)16418)]
+        [EbxFieldMetaAttribute(68, 8u, typeof(CrowdMeshVariationTypeDataShadow), true, 16418)]
         [FieldIndexAttribute(3)]
         public List<CrowdMeshVariationTypeDataShadow> MeshVariationTypeData
         {
@@ -43,7 +43,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(602736257)]
-        [EbxFieldMetaAttribute((ushort)68, 16u, typeof(CrowdAgentVariationDataShadow), true, (ushort)16418)]
+        [EbxFieldMetaAttribute(68, 16u, typeof(CrowdAgentVariationDataShadow), true, 16418)]
         [FieldIndexAttribute(1)]
         public List<CrowdAgentVariationDataShadow> AgentVariationData
         {
@@ -57,7 +57,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1286768875)]
-        [EbxFieldMetaAttribute((ushort)68, 24u, typeof(CrowdMeshVariationDataShadow), true, (ushort)16418)]
+        [EbxFieldMetaAttribute(68, 24u, typeof(CrowdMeshVariationDataShadow), true, 16418)]
         [FieldIndexAttribute(2)]
         public List<CrowdMeshVariationDataShadow> MeshVariationData
         {
@@ -71,7 +71,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1499509077)]
-        [EbxFieldMetaAttribute((ushort)68, 32u, typeof(CrowdTextureVariationData1Shadow), true, (ushort)16418)]
+        [EbxFieldMetaAttribute(68, 32u, typeof(CrowdTextureVariationData1Shadow), true, 16418)]
         [FieldIndexAttribute(4)]
         public List<CrowdTextureVariationData1Shadow> TexVariationData1
         {
@@ -85,7 +85,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)16579, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16579, 40u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public byte FieldFlagChanged0
         {
@@ -102,7 +102,7 @@ namespace Sdk.Ebx
         /// Field index 0, declared last. It is the first field in the index order.
         /// </summary>
         [HashAttribute(-1953283272)]
-        [EbxFieldMetaAttribute((ushort)34, 42u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 42u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public CrowdHandle CrowdHandle
         {

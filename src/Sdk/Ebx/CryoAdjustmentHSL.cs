@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Three float HSL adjustments. The index order is Hue 0, Saturation 1, Lightness 2, which is
     /// not the declaration order.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)12, "RuntimeGeneratedTexturesShared")]
+    [EbxClassMetaAttribute(16418, 4, 12, "RuntimeGeneratedTexturesShared")]
     [GuidAttribute("3976a1fa-02cc-72fc-3d39-f6d176c14c1f")]
     [HashAttribute(1719657052)]
     public class CryoAdjustmentHSL
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         /// Lightness is declared first but has field index 2.
         /// </summary>
         [HashAttribute(-854194310)]
-        [EbxFieldMetaAttribute((ushort)16691, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 0u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float Lightness
         {
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1919883276)]
-        [EbxFieldMetaAttribute((ushort)16691, 4u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 4u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public float Hue
         {
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(378035999)]
-        [EbxFieldMetaAttribute((ushort)16691, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 8u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float Saturation
         {

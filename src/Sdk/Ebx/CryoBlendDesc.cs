@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Blend settings for a runtime texture pass. They cover two swizzle masks, the colour and
     /// alpha blend factors and ops, and per-channel write enables.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)64, "RuntimeGeneratedTexturesShared")]
+    [EbxClassMetaAttribute(16418, 4, 64, "RuntimeGeneratedTexturesShared")]
     [GuidAttribute("d2e40fae-47a7-ab78-6c2e-18f5710de906")]
     [HashAttribute(-1221022365)]
     public class CryoBlendDesc
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         /// Field index 8, after all the blend enums. It is declared first.
         /// </summary>
         [HashAttribute(1040478652)]
-        [EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public CryoTextureSwizzleMask BackbufferSwizzleMask
         {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
         /// Field index 7, just before BackbufferSwizzleMask in the index order.
         /// </summary>
         [HashAttribute(1148385641)]
-        [EbxFieldMetaAttribute((ushort)16418, 16u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 16u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public CryoTextureSwizzleMask TextureSwizzleMask
         {
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
         /// Field index 0 makes BlendMode first in the index order.
         /// </summary>
         [HashAttribute(-529133940)]
-        [EbxFieldMetaAttribute((ushort)16517, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 32u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public CryoBlendMode BlendMode
         {
@@ -65,7 +65,7 @@ namespace Sdk.Ebx
         /// to 3.
         /// </summary>
         [HashAttribute(-1046564367)]
-        [EbxFieldMetaAttribute((ushort)16517, 36u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 36u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public RenderBlendMode DestBlendAlpha
         {
@@ -79,7 +79,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-485175529)]
-        [EbxFieldMetaAttribute((ushort)16517, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 40u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public RenderBlendOp BlendOpAlpha
         {
@@ -93,7 +93,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1983603633)]
-        [EbxFieldMetaAttribute((ushort)16517, 44u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 44u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public RenderBlendMode SrcBlend
         {
@@ -107,7 +107,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(89284334)]
-        [EbxFieldMetaAttribute((ushort)16517, 48u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 48u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public RenderBlendOp BlendOp
         {
@@ -121,7 +121,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-2002762032)]
-        [EbxFieldMetaAttribute((ushort)16517, 52u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 52u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public RenderBlendMode DestBlend
         {
@@ -135,7 +135,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(101532132)]
-        [EbxFieldMetaAttribute((ushort)16517, 56u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 56u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public RenderBlendMode SrcBlendAlpha
         {
@@ -153,7 +153,7 @@ namespace Sdk.Ebx
         /// is G, B, A, R.
         /// </summary>
         [HashAttribute(-1188276947)]
-        [EbxFieldMetaAttribute((ushort)16547, 60u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 60u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public bool ColorWriteGreenEnable
         {
@@ -167,7 +167,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(435580303)]
-        [EbxFieldMetaAttribute((ushort)16547, 61u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 61u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public bool ColorWriteBlueEnable
         {
@@ -181,7 +181,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-885586413)]
-        [EbxFieldMetaAttribute((ushort)16547, 62u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 62u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public bool ColorWriteAlphaEnable
         {
@@ -198,7 +198,7 @@ namespace Sdk.Ebx
         /// Red is declared last but has the lowest write-enable index, 9.
         /// </summary>
         [HashAttribute(742711981)]
-        [EbxFieldMetaAttribute((ushort)16547, 63u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 63u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public bool ColorWriteRedEnable
         {

@@ -8,18 +8,18 @@ namespace Sdk.Ebx
 	/// A composite layer that adds a projection transform and a fade angle to the base layer's
 	/// fields.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)400, "RuntimeGeneratedTexturesShared")]
+	[EbxClassMetaAttribute(49, 16, 400, "RuntimeGeneratedTexturesShared")]
 	[GuidAttribute("e1701182-d57f-508d-3973-b3b830ed22c7")]
 	[HashAttribute(1393483967)]
 	public class CryoProjectedLayer : global::Sdk.Ebx.CryoTextureCompositeLayer
 	{
 		protected float _FadingDegrees;
 		[HashAttribute(-34316162)]
-		[EbxFieldMetaAttribute((ushort)16418, (System.UInt32)352, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 352, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(32)]
 		public global::Sdk.Ebx.CryoProjectionTransform Transform { get { return _Transform; } set { _Transform = value; } }
 		[HashAttribute(-1417313921)]
-		[EbxFieldMetaAttribute((ushort)16691, (System.UInt32)416, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 416, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(33)]
 		public float FadingDegrees { get { return _FadingDegrees; } set { _FadingDegrees = value; } }
 		/// <summary>

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
 	/// Field data for a projection. The properties are listed in rising second-argument order of
 	/// their field metadata (0, 16, 32, 48, 56, 60), not in FieldIndex order.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)64, "RuntimeGeneratedTexturesShared")]
+	[EbxClassMetaAttribute(16418, 16, 64, "RuntimeGeneratedTexturesShared")]
 	[GuidAttribute("77b10c86-d8a1-0904-fc7b-efe79195f9f7")]
 	[HashAttribute(-1867756912)]
 	public class CryoProjectionTransform
@@ -20,27 +20,27 @@ namespace Sdk.Ebx
 		protected float _Rotation;
 		protected float _DistanceScale;
 		[HashAttribute(1672851936)]
-		[EbxFieldMetaAttribute((ushort)16418, (System.UInt32)0u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 0u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public global::Sdk.Ebx.Vec3 Upward { get { return _Upward; } set { _Upward = value; } }
 		[HashAttribute(-2113819449)]
-		[EbxFieldMetaAttribute((ushort)16418, (System.UInt32)16, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 16, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public global::Sdk.Ebx.Vec3 Translation { get { return _Translation; } set { _Translation = value; } }
 		[HashAttribute(974695790)]
-		[EbxFieldMetaAttribute((ushort)16418, (System.UInt32)32, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 32, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public global::Sdk.Ebx.Vec3 Forward { get { return _Forward; } set { _Forward = value; } }
 		[HashAttribute(1235997583)]
-		[EbxFieldMetaAttribute((ushort)16418, (System.UInt32)48, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 48, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public global::Sdk.Ebx.Vec2 Scale { get { return _Scale; } set { _Scale = value; } }
 		[HashAttribute(-1931722067)]
-		[EbxFieldMetaAttribute((ushort)16691, (System.UInt32)56, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 56, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public float Rotation { get { return _Rotation; } set { _Rotation = value; } }
 		[HashAttribute(-527481119)]
-		[EbxFieldMetaAttribute((ushort)16691, (System.UInt32)60, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 60, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public float DistanceScale { get { return _DistanceScale; } set { _DistanceScale = value; } }
 

@@ -8,13 +8,13 @@ namespace Sdk.Ebx
 	/// A composite layer with a quad transform. It uses the same FieldIndex 32 and hash attribute
 	/// as the projected layer's Transform.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)368, "RuntimeGeneratedTexturesShared")]
+	[EbxClassMetaAttribute(49, 16, 368, "RuntimeGeneratedTexturesShared")]
 	[GuidAttribute("7dd296e5-ade5-2e62-923e-7afb72bed4cd")]
 	[HashAttribute(-1108461772)]
 	public class CryoQuadLayer : global::Sdk.Ebx.CryoTextureCompositeLayer
 	{
 		[HashAttribute(-34316162)]
-		[EbxFieldMetaAttribute((ushort)16418, (System.UInt32)352, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 352, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(32)]
 		public global::Sdk.Ebx.CryoQuadTransform Transform { get { return _Transform; } set { _Transform = value; } }
 		/// <summary>

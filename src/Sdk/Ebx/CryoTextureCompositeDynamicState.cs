@@ -8,7 +8,7 @@ namespace Sdk.Ebx
 	/// Runtime state of a texture composite. The two PointerRef fields name their target types in
 	/// the field metadata, not in their C# type.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "RuntimeGeneratedTextures")]
+	[EbxClassMetaAttribute(34, 8, 24, "RuntimeGeneratedTextures")]
 	[GuidAttribute("6cfc975d-95a5-af5e-bc58-5cf3aaaf2380")]
 	[HashAttribute(1901939039)]
 	public class CryoTextureCompositeDynamicState
@@ -22,23 +22,23 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected byte _FieldFlagChanged0;
 		[HashAttribute(1675448587)]
-		[EbxFieldMetaAttribute((ushort)49, (System.UInt32)0, typeof(global::Sdk.Ebx.CryoTextureResourceMap), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 0, typeof(global::Sdk.Ebx.CryoTextureResourceMap), false, 0)]
 		[FieldIndexAttribute(0)]
 		public PointerRef TextureResourceMap { get { return _TextureResourceMap; } set { _TextureResourceMap = value; } }
 		[HashAttribute(592564108)]
-		[EbxFieldMetaAttribute((ushort)49, (System.UInt32)8, typeof(global::Sdk.Ebx.CryoCompositeRecipeData), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 8, typeof(global::Sdk.Ebx.CryoCompositeRecipeData), false, 0)]
 		[FieldIndexAttribute(1)]
 		public PointerRef RecipeData { get { return _RecipeData; } set { _RecipeData = value; } }
 		[HashAttribute(-351179651)]
-		[EbxFieldMetaAttribute((ushort)16643, (System.UInt32)16, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 16, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public uint Hash { get { return _Hash; } set { _Hash = value; } }
 		[HashAttribute(710498234)]
-		[EbxFieldMetaAttribute((ushort)16517, (System.UInt32)20, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 20, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public global::Sdk.Ebx.RenderFormat UncompressedFormat { get { return _UncompressedFormat; } set { _UncompressedFormat = value; } }
 		[HashAttribute(20281195)]
-		[EbxFieldMetaAttribute((ushort)16579, (System.UInt32)24, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16579, 24, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public byte FieldFlagChanged0 { get { return _FieldFlagChanged0; } set { _FieldFlagChanged0 = value; } }
 		/// <summary>
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected global::Sdk.Ebx.MeshHandle _ProjectionMeshHandle = new global::Sdk.Ebx.MeshHandle();
 		[HashAttribute(724011979)]
-		[EbxFieldMetaAttribute((ushort)34, (System.UInt32)28, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(34, 28, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public global::Sdk.Ebx.MeshHandle ProjectionMeshHandle { get { return _ProjectionMeshHandle; } set { _ProjectionMeshHandle = value; } }
 

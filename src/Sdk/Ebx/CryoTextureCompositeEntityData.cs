@@ -8,7 +8,7 @@ namespace Sdk.Ebx
 	/// Adds texture identity, encoding and format to the base entity data. Its first field metadata
 	/// value, 224, equals the size the class attribute declares.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)224, "RuntimeGeneratedTexturesShared")]
+	[EbxClassMetaAttribute(49, 8, 224, "RuntimeGeneratedTexturesShared")]
 	[GuidAttribute("4e312d4d-7733-a5c4-862e-ad8d798e707c")]
 	[HashAttribute(1743914301)]
 	public class CryoTextureCompositeEntityData : global::Sdk.Ebx.GeneratedTextureEntityAbstractData
@@ -22,15 +22,15 @@ namespace Sdk.Ebx
 		protected int _TextureId;
 		protected global::Sdk.Ebx.RenderFormat _UncompressedFormat;
 		[HashAttribute(885409761)]
-		[EbxFieldMetaAttribute((ushort)115, (System.UInt32)224, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 224, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public CString TextureStringId { get { return _TextureStringId; } set { _TextureStringId = value; } }
 		[HashAttribute(-978101441)]
-		[EbxFieldMetaAttribute((ushort)16517, (System.UInt32)232, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 232, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public global::Sdk.Ebx.CryoColorEncoding ColorEncoding { get { return _ColorEncoding; } set { _ColorEncoding = value; } }
 		[HashAttribute(98448636)]
-		[EbxFieldMetaAttribute((ushort)16627, (System.UInt32)236, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 236, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public int TextureId { get { return _TextureId; } set { _TextureId = value; } }
 		/// <summary>
@@ -38,7 +38,7 @@ namespace Sdk.Ebx
 		/// the same field name.
 		/// </summary>
 		[HashAttribute(710498234)]
-		[EbxFieldMetaAttribute((ushort)16517, (System.UInt32)240, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 240, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(12)]
 		public global::Sdk.Ebx.RenderFormat UncompressedFormat { get { return _UncompressedFormat; } set { _UncompressedFormat = value; } }
 	}

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// An asset holding a global ID and a list of recipe wrappers.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "RuntimeGeneratedTexturesShared")]
+	[EbxClassMetaAttribute(49, 8, 24, "RuntimeGeneratedTexturesShared")]
 	[GuidAttribute("83652095-acbe-9dea-2435-da87163fa874")]
 	[HashAttribute(-169760352)]
 	public class CryoTextureRecipeCache : global::Sdk.Ebx.Asset
@@ -19,7 +19,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected List<global::Sdk.Ebx.CryoTextureRecipeWrapper> _RecipeList = new List<global::Sdk.Ebx.CryoTextureRecipeWrapper>();
 		[HashAttribute(731273446)]
-		[EbxFieldMetaAttribute((ushort)115, (System.UInt32)32, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 32, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public CString GlobalID { get { return _GlobalID; } set { _GlobalID = value; } }
 		/// <summary>
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
 		/// CryoTextureRecipeWrapper.
 		/// </summary>
 		[HashAttribute(-962397309)]
-		[EbxFieldMetaAttribute((ushort)68, (System.UInt32)40, typeof(global::Sdk.Ebx.CryoTextureRecipeWrapper), true, (ushort)34)]
+		[EbxFieldMetaAttribute(68, 40, typeof(global::Sdk.Ebx.CryoTextureRecipeWrapper), true, 34)]
 		[FieldIndexAttribute(2)]
 		public List<global::Sdk.Ebx.CryoTextureRecipeWrapper> RecipeList {
 			get {

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Groups resource maps, presets and cached recipes as lists of references.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "RuntimeGeneratedTexturesShared")]
+	[EbxClassMetaAttribute(49, 8, 32, "RuntimeGeneratedTexturesShared")]
 	[GuidAttribute("8ccddbf2-b2d0-c350-a1b1-43968611d18e")]
 	[HashAttribute(-1479711520)]
 	public class CryoTextureRecipeDatabase : global::Sdk.Ebx.Asset
@@ -24,7 +24,7 @@ namespace Sdk.Ebx
 		/// the field metadata.
 		/// </summary>
 		[HashAttribute(-1300527093)]
-		[EbxFieldMetaAttribute((ushort)68, (System.UInt32)32, typeof(global::Sdk.Ebx.CryoTextureResourceMap), true, (ushort)49)]
+		[EbxFieldMetaAttribute(68, 32, typeof(global::Sdk.Ebx.CryoTextureResourceMap), true, 49)]
 		[FieldIndexAttribute(3)]
 		public List<PointerRef> TextureResourceMaps {
 			get {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1199521787)]
-		[EbxFieldMetaAttribute((ushort)68, (System.UInt32)40, typeof(global::Sdk.Ebx.CryoCompositeRecipePreset), true, (ushort)49)]
+		[EbxFieldMetaAttribute(68, 40, typeof(global::Sdk.Ebx.CryoCompositeRecipePreset), true, 49)]
 		[FieldIndexAttribute(1)]
 		public List<PointerRef> Presets {
 			get {
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
 		/// CryoTextureRecipeCache.
 		/// </summary>
 		[HashAttribute(-145852692)]
-		[EbxFieldMetaAttribute((ushort)68, (System.UInt32)48, typeof(global::Sdk.Ebx.CryoTextureRecipeCache), true, (ushort)49)]
+		[EbxFieldMetaAttribute(68, 48, typeof(global::Sdk.Ebx.CryoTextureRecipeCache), true, 49)]
 		[FieldIndexAttribute(2)]
 		public List<PointerRef> HeadRecipesCached {
 			get {

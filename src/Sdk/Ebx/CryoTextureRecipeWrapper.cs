@@ -8,7 +8,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Ties a tag list and a recipe reference to an integer handle.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "RuntimeGeneratedTexturesShared")]
+	[EbxClassMetaAttribute(34, 8, 16, "RuntimeGeneratedTexturesShared")]
 	[GuidAttribute("c97af76e-bfa0-4dfd-03e2-e9b1df3c0f22")]
 	[HashAttribute(1640447769)]
 	public class CryoTextureRecipeWrapper
@@ -18,12 +18,12 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected List<CString> _Tags = new List<CString>();
 		[HashAttribute(306190954)]
-		[EbxFieldMetaAttribute((ushort)68, (System.UInt32)0, (System.Type)null, true, (ushort)115)]
+		[EbxFieldMetaAttribute(68, 0, (System.Type)null, true, 115)]
 		[FieldIndexAttribute(0)]
 		public List<CString> Tags { get { return _Tags; } set { _Tags = value; } }
 		protected PointerRef _TextureRecipe;
 		[HashAttribute(-412129879)]
-		[EbxFieldMetaAttribute((ushort)49, (System.UInt32)8, typeof(global::Sdk.Ebx.CryoCompositeRecipeData), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 8, typeof(global::Sdk.Ebx.CryoCompositeRecipeData), false, 0)]
 		[FieldIndexAttribute(1)]
 		public PointerRef TextureRecipe { get { return _TextureRecipe; } set { _TextureRecipe = value; } }
 		/// <summary>
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected int _TextureHandle;
 		[HashAttribute(-1016756030)]
-		[EbxFieldMetaAttribute((ushort)16627, (System.UInt32)16, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 16, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public int TextureHandle { get { return _TextureHandle; } set { _TextureHandle = value; } }
 

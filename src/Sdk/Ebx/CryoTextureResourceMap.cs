@@ -8,7 +8,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// A policy asset holding keyed texture entries.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "RuntimeGeneratedTexturesShared")]
+	[EbxClassMetaAttribute(49, 8, 24, "RuntimeGeneratedTexturesShared")]
 	[GuidAttribute("f6dc6f64-252d-380c-840b-f67d3cc6fba2")]
 	[HashAttribute(1039795127)]
 	public class CryoTextureResourceMap : global::Sdk.Ebx.DataContainerPolicyAsset
@@ -18,7 +18,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected List<global::Sdk.Ebx.CryoTextureResourceMapItem> _TextureResourceMapItems = new List<global::Sdk.Ebx.CryoTextureResourceMapItem>();
 		[HashAttribute(1238599790)]
-		[EbxFieldMetaAttribute((ushort)68, (System.UInt32)32, typeof(global::Sdk.Ebx.CryoTextureResourceMapItem), true, (ushort)34)]
+		[EbxFieldMetaAttribute(68, 32, typeof(global::Sdk.Ebx.CryoTextureResourceMapItem), true, 34)]
 		[FieldIndexAttribute(1)]
 		public List<global::Sdk.Ebx.CryoTextureResourceMapItem> TextureResourceMapItems {
 			get {

@@ -7,19 +7,19 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// One key/texture pair. The texture reference targets TextureBaseAsset.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "RuntimeGeneratedTexturesShared")]
+	[EbxClassMetaAttribute(34, 8, 8, "RuntimeGeneratedTexturesShared")]
 	[GuidAttribute("cf696ea4-bd62-ad6d-e185-a6743909a4bb")]
 	[HashAttribute(-325742281)]
 	public class CryoTextureResourceMapItem
 	{
 		protected CString _Key;
 		[HashAttribute(-632997922)]
-		[EbxFieldMetaAttribute((ushort)115, (System.UInt32)0, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 0, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public CString Key { get { return _Key; } set { _Key = value; } }
 		protected PointerRef _Texture;
 		[HashAttribute(-1942493112)]
-		[EbxFieldMetaAttribute((ushort)49, (System.UInt32)8, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 8, typeof(global::Sdk.Ebx.TextureBaseAsset), false, 0)]
 		[FieldIndexAttribute(1)]
 		public PointerRef Texture { get { return _Texture; } set { _Texture = value; } }
 

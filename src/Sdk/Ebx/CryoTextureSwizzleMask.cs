@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Maps each output channel to a source colour channel. The index order is R 0, G 1, B 2, A 3,
     /// while the declaration order puts A first.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)16, "RuntimeGeneratedTexturesShared")]
+    [EbxClassMetaAttribute(16418, 4, 16, "RuntimeGeneratedTexturesShared")]
     [GuidAttribute("6a64a462-0862-6446-32fc-6eb9c628d238")]
     [HashAttribute(-1492030361)]
     public class CryoTextureSwizzleMask
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         /// SwizzleA is declared first but has the last index, 3.
         /// </summary>
         [HashAttribute(-946158502)]
-        [EbxFieldMetaAttribute((ushort)16517, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 0u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public CryoTextureColorChannel SwizzleA
         {
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(551963558)]
-        [EbxFieldMetaAttribute((ushort)16517, 4u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 4u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public CryoTextureColorChannel SwizzleR
         {
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-2019371491)]
-        [EbxFieldMetaAttribute((ushort)16517, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 8u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public CryoTextureColorChannel SwizzleG
         {
@@ -55,7 +55,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1843209303)]
-        [EbxFieldMetaAttribute((ushort)16517, 12u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 12u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public CryoTextureColorChannel SwizzleB
         {

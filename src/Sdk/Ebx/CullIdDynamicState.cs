@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Carries no fields and declares no size.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)0, "RenderBase")]
+	[EbxClassMetaAttribute(16418, 1, 0, "RenderBase")]
 	[GuidAttribute("1f736f6a-b0ae-615a-9cf5-136b3dd009ef")]
 	[HashAttribute(593029471)]
 	public class CullIdDynamicState

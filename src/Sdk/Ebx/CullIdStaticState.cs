@@ -7,14 +7,14 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Holds a single byte field at position 0, matching the declared size of 1.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)34, (byte)1, (ushort)1, "RenderBase")]
+	[EbxClassMetaAttribute(34, 1, 1, "RenderBase")]
 	[GuidAttribute("0223f8ab-e535-370f-06cd-6ab77f30563c")]
 	[HashAttribute(486503193)]
 	public class CullIdStaticState
 	{
 		protected byte _FieldFlagChanged0;
 		[HashAttribute(20281195)]
-		[EbxFieldMetaAttribute((ushort)16579, (System.UInt32)0, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16579, 0, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public byte FieldFlagChanged0 { get { return _FieldFlagChanged0; } set { _FieldFlagChanged0 = value; } }
 

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Declares no fields of its own.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Appearance")]
+	[EbxClassMetaAttribute(49, 4, 0, "Appearance")]
 	[GuidAttribute("20b3bfef-b487-6207-33c1-6acc73dc3a34")]
 	[HashAttribute(643126885)]
 	public class CullTagItemEvent : global::Sdk.Ebx.BaseItemEvent

@@ -17,7 +17,7 @@ namespace Sdk.Ebx
 		/// Element type is given as a raw flag value; the list starts empty rather than null.
 		/// </summary>
 		[Hash(-648855821)]
-		[EbxFieldMeta((ushort)EbxFieldType.Array, 0x28, typeof(IntVec), true, (ushort)0x6820)]
+		[EbxFieldMeta((ushort)EbxFieldType.Array, 0x28, typeof(IntVec), true, 0x6820)]
 		[FieldIndex(1)]
 		public List<IntVec> Data { get { return _Data; } set { _Data = value;} }
 

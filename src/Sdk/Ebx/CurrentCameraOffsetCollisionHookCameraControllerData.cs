@@ -7,7 +7,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Adds only an offset to the base collision-hook controller data.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)64, "CamerasShared")]
+	[EbxClassMetaAttribute(49, 16, 64, "CamerasShared")]
 	[GuidAttribute("4e59cfd5-a4b7-0513-60f4-5241b99cc779")]
 	[HashAttribute(-127432912)]
 	public class CurrentCameraOffsetCollisionHookCameraControllerData : global::Sdk.Ebx.CollisionHookCameraControllerData
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected global::Sdk.Ebx.DynamicCameraVec3 _Offset = new global::Sdk.Ebx.DynamicCameraVec3();
 		[HashAttribute(-1081845765)]
-		[EbxFieldMetaAttribute((ushort)34, (System.UInt32)48, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(34, 48, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public global::Sdk.Ebx.DynamicCameraVec3 Offset { get { return _Offset; } set { _Offset = value; } }
 	}

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Declares no fields of its own.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Interact")]
+	[EbxClassMetaAttribute(49, 4, 0, "Interact")]
 	[GuidAttribute("0e91b820-ebb0-cb94-2b14-13ba3c400695")]
 	[HashAttribute(-780058973)]
 	public class CursorModeEntity : global::Sdk.Ebx.Entity

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Player, cursor style and an auto-enable flag, with field metadata values 32, 36 and 40.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "InteractShared")]
+	[EbxClassMetaAttribute(49, 8, 32, "InteractShared")]
 	[GuidAttribute("a4be130d-3f85-7a02-933d-f3b4b4352935")]
 	[HashAttribute(1906044110)]
 	public class CursorModeEntityData : global::Sdk.Ebx.EntityData
@@ -19,15 +19,15 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected bool _AutoEnabled;
 		[HashAttribute(1646638844)]
-		[EbxFieldMetaAttribute((ushort)16517, (System.UInt32)32, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 32, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public global::Sdk.Ebx.LocalPlayerId PlayerId { get { return _PlayerId; } set { _PlayerId = value; } }
 		[HashAttribute(-789195848)]
-		[EbxFieldMetaAttribute((ushort)16517, (System.UInt32)36, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 36, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public global::Sdk.Ebx.CursorStyle CursorStyle { get { return _CursorStyle; } set { _CursorStyle = value; } }
 		[HashAttribute(-1049239733)]
-		[EbxFieldMetaAttribute((ushort)16547, (System.UInt32)40, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 40, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public bool AutoEnabled { get { return _AutoEnabled; } set { _AutoEnabled = value; } }
 	}

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
 	/// Same PlayerId and CursorStyle fields as CursorModeEntityData, but without AutoEnabled, and
 	/// it declares a size of 24 instead of 32.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "InteractShared")]
+	[EbxClassMetaAttribute(49, 8, 24, "InteractShared")]
 	[GuidAttribute("ead799fb-3af0-8fbc-7e4b-21578225847e")]
 	[HashAttribute(1337005383)]
 	public class CursorStyleEntityData : global::Sdk.Ebx.EntityData
@@ -16,11 +16,11 @@ namespace Sdk.Ebx
 		protected global::Sdk.Ebx.LocalPlayerId _PlayerId;
 		protected global::Sdk.Ebx.CursorStyle _CursorStyle;
 		[HashAttribute(1646638844)]
-		[EbxFieldMetaAttribute((ushort)16517, (System.UInt32)32, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 32, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public global::Sdk.Ebx.LocalPlayerId PlayerId { get { return _PlayerId; } set { _PlayerId = value; } }
 		[HashAttribute(-789195848)]
-		[EbxFieldMetaAttribute((ushort)16517, (System.UInt32)36, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 36, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public global::Sdk.Ebx.CursorStyle CursorStyle { get { return _CursorStyle; } set { _CursorStyle = value; } }
 	}

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Fields sit in memory in offset order (0, 8, 12, 16) but FieldIndex orders them 0, 3, 1, 2,
     /// so offset and index are separate rules.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "AudioLegacy")]
+    [EbxClassMetaAttribute(34, 8, 16, "AudioLegacy")]
     [GuidAttribute("e4bde4ec-3014-6a40-3d58-cae80db64ce7")]
     [HashAttribute(553224358)]
     public class CurveExtentProperties
@@ -19,7 +19,7 @@ namespace Sdk.Ebx
         protected float _CurveMax;
         
         [HashAttribute(-94586065)]
-		[EbxFieldMetaAttribute((ushort)115, (uint)0, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 0, null, false, 0)]
         [FieldIndexAttribute(0)]
         public CString ParameterName
         {
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
         /// Offset 8 directly follows the 8-byte string slot at 0; floats then step by 4.
         /// </summary>
         [HashAttribute(1406180076)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)8, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 8, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float CurveDefault
         {
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1900030173)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)12, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 12, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float CurveMin
         {
@@ -67,7 +67,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1944979645)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)16, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 16, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float CurveMax
         {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Vector fields are 16 bytes apart (0, 16, 32) and the enum follows at 48.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)64, "AnimationCommon")]
+    [EbxClassMetaAttribute(16418, 16, 64, "AnimationCommon")]
     [GuidAttribute("a96a188e-df17-6b36-2467-1ae0289b463a")]
     [HashAttribute(1446116056)]
     public class CurvePoint
@@ -18,7 +18,7 @@ namespace Sdk.Ebx
         protected CurveInterpolationType _InterpolationType;
         
         [HashAttribute(-612271407)]
-		[EbxFieldMetaAttribute((ushort)16418, (uint)0, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 0, null, false, 0)]
         [FieldIndexAttribute(0)]
         public Vec2Simd Position
         {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(81415547)]
-		[EbxFieldMetaAttribute((ushort)16418, (uint)16, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 16, null, false, 0)]
         [FieldIndexAttribute(1)]
         public Vec2Simd InTangent
         {
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1153385736)]
-		[EbxFieldMetaAttribute((ushort)16418, (uint)32, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 32, null, false, 0)]
         [FieldIndexAttribute(2)]
         public Vec2Simd OutTangent
         {
@@ -63,7 +63,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-479526339)]
-		[EbxFieldMetaAttribute((ushort)16517, (uint)48, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 48, null, false, 0)]
         [FieldIndexAttribute(3)]
         public CurveInterpolationType InterpolationType
         {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Values are fixed integers; stored data refers to members by number, so renumbering or
     /// reordering changes how existing assets read.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Core")]
+    [EbxClassMetaAttribute(24704, 8, 4, "Core")]
     [GuidAttribute("5cefd7bc-5062-7e4a-750f-366df2416ca3")]
     [TypeInfoGuidAttribute("7e4a5062-0f75-6d36-f241-6ca3ac7670ac")]
     [HashAttribute(-427653801)]

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Members map to integer values held in asset data, so keep each number unchanged when
     /// editing.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCommon")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationCommon")]
     [GuidAttribute("1e77b59d-f749-8589-a5dd-0562744ab7fc")]
     [HashAttribute(525887001)]
     public enum CurvesDofType : int

@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "TormetroSystemIdsShared")]
+    [EbxClassMetaAttribute(24704, 8, 4, "TormetroSystemIdsShared")]
     [GuidAttribute("5647d0eb-db30-219f-1f94-fb7d78f8f3df")]
     [TypeInfoGuidAttribute("219fdb30-941f-7dfb-78f8-f3df4753a4e1")]
     [HashAttribute(-1551359433)]

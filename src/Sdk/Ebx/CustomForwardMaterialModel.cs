@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Numbers are persisted; None at zero means a zeroed field selects no custom model.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Render")]
+    [EbxClassMetaAttribute(16517, 4, 4, "Render")]
     [GuidAttribute("ead87c5e-8254-2cd0-c582-b6755326d47f")]
     [HashAttribute(-1608830999)]
     public enum CustomForwardMaterialModel : int

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Memory layout and FieldIndex order differ widely here; for example, SampleCount sits at
     /// offset 28 but has index 14, the last one.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)64, "Render")]
+    [EbxClassMetaAttribute(34, 8, 64, "Render")]
     [GuidAttribute("5aa624cd-3c32-f0e9-924f-79371be1a8e9")]
     [HashAttribute(1620794126)]
     public class CustomForwardShaderSamplerParameter
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
         protected bool _HwPcfFilterEnable;
         
         [HashAttribute(585677261)]
-		[EbxFieldMetaAttribute((ushort)115, (uint)0, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 0, null, false, 0)]
         [FieldIndexAttribute(0)]
         public CString Description
         {
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
         /// offset.
         /// </summary>
         [HashAttribute(1311829619)]
-		[EbxFieldMetaAttribute((ushort)115, (uint)8, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 8, null, false, 0)]
         [FieldIndexAttribute(2)]
         public CString Name
         {
@@ -71,7 +71,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1706783609)]
-		[EbxFieldMetaAttribute((ushort)16517, (uint)16, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 16, null, false, 0)]
         [FieldIndexAttribute(9)]
         public QualityScalableEnabled AnisotropicQuality
         {
@@ -86,7 +86,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1168441446)]
-		[EbxFieldMetaAttribute((ushort)16517, (uint)20, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 20, null, false, 0)]
         [FieldIndexAttribute(1)]
         public TextureType TextureType
         {
@@ -101,7 +101,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1699033660)]
-		[EbxFieldMetaAttribute((ushort)16517, (uint)24, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 24, null, false, 0)]
         [FieldIndexAttribute(6)]
         public TextureAddress AddressU
         {
@@ -119,7 +119,7 @@ namespace Sdk.Ebx
         /// Highest field index (14) despite a middle offset.
         /// </summary>
         [HashAttribute(-455609551)]
-		[EbxFieldMetaAttribute((ushort)16643, (uint)28, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 28, null, false, 0)]
         [FieldIndexAttribute(14)]
         public uint SampleCount
         {
@@ -134,7 +134,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1946724967)]
-		[EbxFieldMetaAttribute((ushort)16517, (uint)32, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 32, null, false, 0)]
         [FieldIndexAttribute(7)]
         public TextureAddress AddressV
         {
@@ -149,7 +149,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1532521405)]
-		[EbxFieldMetaAttribute((ushort)16517, (uint)36, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 36, null, false, 0)]
         [FieldIndexAttribute(13)]
         public ShaderValueType ValueType
         {
@@ -164,7 +164,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1910843043)]
-		[EbxFieldMetaAttribute((ushort)16517, (uint)40, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 40, null, false, 0)]
         [FieldIndexAttribute(4)]
         public TextureFilter MagFilter
         {
@@ -179,7 +179,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1848161854)]
-		[EbxFieldMetaAttribute((ushort)16517, (uint)44, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 44, null, false, 0)]
         [FieldIndexAttribute(11)]
         public RenderFormat TextureFormat
         {
@@ -194,7 +194,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1021211873)]
-		[EbxFieldMetaAttribute((ushort)16517, (uint)48, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 48, null, false, 0)]
         [FieldIndexAttribute(10)]
         public RenderBorderColor BorderColor
         {
@@ -209,7 +209,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(852670204)]
-		[EbxFieldMetaAttribute((ushort)16517, (uint)52, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 52, null, false, 0)]
         [FieldIndexAttribute(3)]
         public TextureFilter MinFilter
         {
@@ -224,7 +224,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-842140990)]
-		[EbxFieldMetaAttribute((ushort)16517, (uint)56, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 56, null, false, 0)]
         [FieldIndexAttribute(5)]
         public TextureFilter MipFilter
         {
@@ -239,7 +239,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1259342490)]
-		[EbxFieldMetaAttribute((ushort)16517, (uint)60, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 60, null, false, 0)]
         [FieldIndexAttribute(8)]
         public TextureAddress AddressW
         {
@@ -257,7 +257,7 @@ namespace Sdk.Ebx
         /// Offset 64 is the last slot; the field index is 12.
         /// </summary>
         [HashAttribute(-1839694772)]
-		[EbxFieldMetaAttribute((ushort)16547, (uint)64, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 64, null, false, 0)]
         [FieldIndexAttribute(12)]
         public bool HwPcfFilterEnable
         {

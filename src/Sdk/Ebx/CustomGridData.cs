@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// The list slot is at offset 0 and the two ints follow at 8 and 12; the list has field index
     /// 2.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "TORMETROGameModesShared")]
+    [EbxClassMetaAttribute(34, 8, 16, "TORMETROGameModesShared")]
     [GuidAttribute("be442581-e6cb-4ce7-831d-a7ec0f4efad4")]
     [HashAttribute(1147598627)]
     public class CustomGridData
@@ -22,7 +22,7 @@ namespace Sdk.Ebx
         /// and its code.
         /// </summary>
         [HashAttribute(2048085640)]
-		[EbxFieldMetaAttribute((ushort)68, (uint)0, typeof(EcsVectorShapeData), true, (ushort)16418)]
+		[EbxFieldMetaAttribute(68, 0, typeof(EcsVectorShapeData), true, 16418)]
         [FieldIndexAttribute(2)]
         public List<EcsVectorShapeData> VectorShapeData
         {
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-212983684)]
-		[EbxFieldMetaAttribute((ushort)16627, (uint)8, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 8, null, false, 0)]
         [FieldIndexAttribute(0)]
         public int RowsCount
         {
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-220027393)]
-		[EbxFieldMetaAttribute((ushort)16627, (uint)12, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 12, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int ColumnsCount
         {

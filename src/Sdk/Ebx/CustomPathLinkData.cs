@@ -3,7 +3,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// __Id falls back to a name built from the type when no id is stored.
 	/// </summary>
-	[EbxClassMetaAttribute((global::System.UInt16)0x0031, (byte)0x08, (ushort)0x0008, "PathfindingShared")]
+	[EbxClassMetaAttribute(0x0031, 0x08, 0x0008, "PathfindingShared")]
 	[GuidAttribute("155714f7-7dc3-dd80-abf3-23a234972d85")]
 	[HashAttribute(-2017567776)]
 	public class CustomPathLinkData : global::Sdk.Ebx.DataContainer
@@ -12,7 +12,7 @@ namespace Sdk.Ebx
 		[IsTransientAttribute]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute((global::System.UInt16)0x2076, 8, null, false, (ushort)0x0000)]
+		[EbxFieldMetaAttribute(0x2076, 8, null, false, 0x0000)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{

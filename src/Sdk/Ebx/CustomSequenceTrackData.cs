@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Every map holds references, not inline values; the lists start empty and only TrackName is a
 	/// plain string.
 	/// </summary>
-	[EbxClassMetaAttribute((global::System.UInt16)0x0031, (byte)0x08, (ushort)0x0030, "Entity")]
+	[EbxClassMetaAttribute(0x0031, 0x08, 0x0030, "Entity")]
 	[GuidAttribute("7fee1ef1-b777-c3d0-abb7-a4e12e7c321f")]
 	[HashAttribute(447675408)]
 	public class CustomSequenceTrackData : global::Sdk.Ebx.EntityData
@@ -23,7 +23,7 @@ namespace Sdk.Ebx
 		/// Uses the same mapping type as TargetPropertyMap and SourcePropertyMap.
 		/// </summary>
 		[HashAttribute(1818485174)]
-		[EbxFieldMetaAttribute((global::System.UInt16)0x0044, 32, typeof(global::Sdk.Ebx.CustomSequenceTrackPropertyMapping), true, (ushort)0x0031)]
+		[EbxFieldMetaAttribute(0x0044, 32, typeof(global::Sdk.Ebx.CustomSequenceTrackPropertyMapping), true, 0x0031)]
 		[FieldIndexAttribute(7)]
 		public global::System.Collections.Generic.List<PointerRef> SourceAndTargetPropertyMap
 		{
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
 		/// Field index 1 although stored second; index and offset orders differ.
 		/// </summary>
 		[HashAttribute(14182555)]
-		[EbxFieldMetaAttribute((global::System.UInt16)0x0073, 40, null, false, (ushort)0x0000)]
+		[EbxFieldMetaAttribute(0x0073, 40, null, false, 0x0000)]
 		[FieldIndexAttribute(1)]
 		public CString TrackName
 		{
@@ -54,7 +54,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1236138532)]
-		[EbxFieldMetaAttribute((global::System.UInt16)0x0044, 48, typeof(global::Sdk.Ebx.CustomSequenceTrackPropertyMapping), true, (ushort)0x0031)]
+		[EbxFieldMetaAttribute(0x0044, 48, typeof(global::Sdk.Ebx.CustomSequenceTrackPropertyMapping), true, 0x0031)]
 		[FieldIndexAttribute(6)]
 		public global::System.Collections.Generic.List<PointerRef> TargetPropertyMap
 		{
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(593880928)]
-		[EbxFieldMetaAttribute((global::System.UInt16)0x0044, 56, typeof(global::Sdk.Ebx.CustomSequenceTrackEventMapping), true, (ushort)0x0031)]
+		[EbxFieldMetaAttribute(0x0044, 56, typeof(global::Sdk.Ebx.CustomSequenceTrackEventMapping), true, 0x0031)]
 		[FieldIndexAttribute(4)]
 		public global::System.Collections.Generic.List<PointerRef> EventMap
 		{
@@ -86,7 +86,7 @@ namespace Sdk.Ebx
 		/// them apart.
 		/// </summary>
 		[HashAttribute(997907407)]
-		[EbxFieldMetaAttribute((global::System.UInt16)0x0044, 64, typeof(global::Sdk.Ebx.CustomSequenceTrackLinkMapping), true, (ushort)0x0031)]
+		[EbxFieldMetaAttribute(0x0044, 64, typeof(global::Sdk.Ebx.CustomSequenceTrackLinkMapping), true, 0x0031)]
 		[FieldIndexAttribute(2)]
 		public global::System.Collections.Generic.List<PointerRef> InputLinkMap
 		{
@@ -100,7 +100,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-347826393)]
-		[EbxFieldMetaAttribute((global::System.UInt16)0x0044, 72, typeof(global::Sdk.Ebx.CustomSequenceTrackLinkMapping), true, (ushort)0x0031)]
+		[EbxFieldMetaAttribute(0x0044, 72, typeof(global::Sdk.Ebx.CustomSequenceTrackLinkMapping), true, 0x0031)]
 		[FieldIndexAttribute(3)]
 		public global::System.Collections.Generic.List<PointerRef> OutputLinkMap
 		{
@@ -114,7 +114,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-937907231)]
-		[EbxFieldMetaAttribute((global::System.UInt16)0x0044, 80, typeof(global::Sdk.Ebx.CustomSequenceTrackPropertyMapping), true, (ushort)0x0031)]
+		[EbxFieldMetaAttribute(0x0044, 80, typeof(global::Sdk.Ebx.CustomSequenceTrackPropertyMapping), true, 0x0031)]
 		[FieldIndexAttribute(5)]
 		public global::System.Collections.Generic.List<PointerRef> SourcePropertyMap
 		{

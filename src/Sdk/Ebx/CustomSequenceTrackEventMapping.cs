@@ -3,7 +3,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Pairs a track event ID with a sequence event ID, as two ints at offsets 24 and 28.
 	/// </summary>
-	[EbxClassMetaAttribute((global::System.UInt16)0x0031, (byte)0x08, (ushort)0x0010, "Entity")]
+	[EbxClassMetaAttribute(0x0031, 0x08, 0x0010, "Entity")]
 	[GuidAttribute("653bee78-c113-231e-5884-5683e5904f06")]
 	[HashAttribute(833451910)]
 	public class CustomSequenceTrackEventMapping : global::Sdk.Ebx.DataContainer
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
 		[IsTransientAttribute]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute((global::System.UInt16)0x2076, 8, null, false, (ushort)0x0000)]
+		[EbxFieldMetaAttribute(0x2076, 8, null, false, 0x0000)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1953479034)]
-		[EbxFieldMetaAttribute((global::System.UInt16)0x40F3, 24, null, false, (ushort)0x0000)]
+		[EbxFieldMetaAttribute(0x40F3, 24, null, false, 0x0000)]
 		[FieldIndexAttribute(0)]
 		public int TrackEventID
 		{
@@ -45,7 +45,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(234473416)]
-		[EbxFieldMetaAttribute((global::System.UInt16)0x40F3, 28, null, false, (ushort)0x0000)]
+		[EbxFieldMetaAttribute(0x40F3, 28, null, false, 0x0000)]
 		[FieldIndexAttribute(1)]
 		public int SequenceEventID
 		{

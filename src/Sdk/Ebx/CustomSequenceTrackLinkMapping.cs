@@ -3,7 +3,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Pairs a track link ID with a sequence link ID, as two ints at offsets 24 and 28.
 	/// </summary>
-	[EbxClassMetaAttribute((global::System.UInt16)0x0031, (byte)0x08, (ushort)0x0010, "Entity")]
+	[EbxClassMetaAttribute(0x0031, 0x08, 0x0010, "Entity")]
 	[GuidAttribute("b03a573b-d281-7065-6b87-09f2d0ed7b91")]
 	[HashAttribute(-1972202908)]
 	public class CustomSequenceTrackLinkMapping : global::Sdk.Ebx.DataContainer
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
 		[IsTransientAttribute]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute((global::System.UInt16)0x2076, 8, null, false, (ushort)0x0000)]
+		[EbxFieldMetaAttribute(0x2076, 8, null, false, 0x0000)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-525307985)]
-		[EbxFieldMetaAttribute((global::System.UInt16)0x40F3, 24, null, false, (ushort)0x0000)]
+		[EbxFieldMetaAttribute(0x40F3, 24, null, false, 0x0000)]
 		[FieldIndexAttribute(0)]
 		public int TrackLinkID
 		{
@@ -45,7 +45,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1679825286)]
-		[EbxFieldMetaAttribute((global::System.UInt16)0x40F3, 28, null, false, (ushort)0x0000)]
+		[EbxFieldMetaAttribute(0x40F3, 28, null, false, 0x0000)]
 		[FieldIndexAttribute(1)]
 		public int SequenceLinkID
 		{

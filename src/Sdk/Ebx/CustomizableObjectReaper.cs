@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Runtime entity type with no fields; its data lives in CustomizableObjectReaperData.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "CustomizableObject")]
+    [EbxClassMetaAttribute(49, 4, 0, "CustomizableObject")]
     [GuidAttribute("71d32667-aa28-63e6-96b8-a0595c0872d7")]
     [HashAttribute(1218609400)]
     public class CustomizableObjectReaper : Entity

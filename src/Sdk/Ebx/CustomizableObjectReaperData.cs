@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// The only own field starts at offset 32, past the fields of EntityData.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "CustomizableObjectShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "CustomizableObjectShared")]
     [GuidAttribute("2f20856b-2dfa-8df4-f9da-8b1b5c8e40e8")]
     [HashAttribute(1426525147)]
     public class CustomizableObjectReaperData : EntityData
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         protected uint _CObjHandle;
         
         [HashAttribute(-234634698)]
-		[EbxFieldMetaAttribute((ushort)16643, (uint)32, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 32, null, false, 0)]
         [FieldIndexAttribute(1)]
         public uint CObjHandle
         {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Runtime entity type with no fields; its data lives in CustomizableObjectSpawnerData.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "CustomizableObject")]
+    [EbxClassMetaAttribute(49, 4, 0, "CustomizableObject")]
     [GuidAttribute("cd496345-51c6-1b64-02fe-840be91d7df3")]
     [HashAttribute(-539558458)]
     public class CustomizableObjectSpawner : Entity

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Own fields start at offset 32, after EntityData; the highest index, 7, belongs to InitData
     /// even though it is first in memory.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "CustomizableObjectShared")]
+    [EbxClassMetaAttribute(49, 8, 48, "CustomizableObjectShared")]
     [GuidAttribute("23d4eaac-0191-5e96-458b-79cb91907b2e")]
     [HashAttribute(-985977322)]
     public class CustomizableObjectSpawnerData : EntityData
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
         /// pointer.
         /// </summary>
         [HashAttribute(1781840567)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)32, typeof(DataContainer), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 32, typeof(DataContainer), false, 0)]
         [FieldIndexAttribute(7)]
         public PointerRef InitData
         {
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(386942500)]
-		[EbxFieldMetaAttribute((ushort)115, (uint)40, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 40, null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString CObjType
         {
@@ -59,7 +59,7 @@ namespace Sdk.Ebx
         /// The pointer is typed to RenderableBlueprint instead of the general DataContainer.
         /// </summary>
         [HashAttribute(-983993619)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)48, typeof(RenderableBlueprint), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 48, typeof(RenderableBlueprint), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef Blueprint
         {
@@ -77,7 +77,7 @@ namespace Sdk.Ebx
         /// Ints step by 4 from 56; TeamSide has index 4 but GameType, one slot later, has index 3.
         /// </summary>
         [HashAttribute(892484179)]
-		[EbxFieldMetaAttribute((ushort)16627, (uint)56, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 56, null, false, 0)]
         [FieldIndexAttribute(4)]
         public int TeamSide
         {
@@ -92,7 +92,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-712189124)]
-		[EbxFieldMetaAttribute((ushort)16627, (uint)60, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 60, null, false, 0)]
         [FieldIndexAttribute(3)]
         public int GameType
         {
@@ -107,7 +107,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1663446398)]
-		[EbxFieldMetaAttribute((ushort)16627, (uint)64, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 64, null, false, 0)]
         [FieldIndexAttribute(5)]
         public int Id
         {
@@ -125,7 +125,7 @@ namespace Sdk.Ebx
         /// The bool at offset 68 is the last field.
         /// </summary>
         [HashAttribute(1870459276)]
-		[EbxFieldMetaAttribute((ushort)16547, (uint)68, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 68, null, false, 0)]
         [FieldIndexAttribute(6)]
         public bool UseSecondaryLane
         {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// The transform needs 16-byte alignment (the class meta byte is 16), and it fills offsets 32
     /// to 95, so the scalars start at 96.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)96, "CustomizableObjectShared")]
+    [EbxClassMetaAttribute(49, 16, 96, "CustomizableObjectShared")]
     [GuidAttribute("a12fc0db-a7ee-6e5a-1256-016fbb28ebac")]
     [HashAttribute(-1355818233)]
     public class CustomizableObjectViewerData : EntityData
@@ -20,7 +20,7 @@ namespace Sdk.Ebx
         protected bool _UseDynamicSpawnLocation;
         
         [HashAttribute(-34316162)]
-		[EbxFieldMetaAttribute((ushort)16418, (uint)32, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 32, null, false, 0)]
         [FieldIndexAttribute(5)]
         public LinearTransform Transform
         {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1530040155)]
-		[EbxFieldMetaAttribute((ushort)16643, (uint)96, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 96, null, false, 0)]
         [FieldIndexAttribute(6)]
         public uint Handle
         {
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-187048851)]
-		[EbxFieldMetaAttribute((ushort)16627, (uint)100, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 100, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int RowLength
         {
@@ -65,7 +65,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-348591245)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)104, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 104, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float DynamicSpawnWidth
         {
@@ -83,7 +83,7 @@ namespace Sdk.Ebx
         /// The two bools share adjacent bytes, 108 and 109, with no padding between them.
         /// </summary>
         [HashAttribute(1537649048)]
-		[EbxFieldMetaAttribute((ushort)16547, (uint)108, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 108, null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool SpawnInGrid
         {
@@ -101,7 +101,7 @@ namespace Sdk.Ebx
         /// Index 1 although this is the last field in memory.
         /// </summary>
         [HashAttribute(561724397)]
-		[EbxFieldMetaAttribute((ushort)16547, (uint)109, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 109, null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool UseDynamicSpawnLocation
         {

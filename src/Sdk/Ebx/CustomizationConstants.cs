@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "ExampleGameplayShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "ExampleGameplayShared")]
     [GuidAttribute("bee3ec5f-c5d3-77fa-4965-bbf58a1ab390")]
     [HashAttribute(-1841458242)]
     public enum CustomizationConstants : int

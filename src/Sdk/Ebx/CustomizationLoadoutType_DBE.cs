@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Loadout types. Default is an alias of PlayerOnField at 1, so Base at 0 is not the default.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
     [GuidAttribute("7110250c-c6b6-7bac-dbb2-423c3734830f")]
     [HashAttribute(-225996315)]
     public enum CustomizationLoadoutType_DBE: int

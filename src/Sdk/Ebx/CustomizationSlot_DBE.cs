@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// Customisation slots stored by number. Slots were appended rather than grouped, so left and
     /// right pairs are not adjacent. For example, RightWristGear is 53 while LeftWristGear is 21.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)8, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 8, 4, "FootballShared")]
     [GuidAttribute("a300cb73-02db-82e1-4958-fba299326463")]
     [TypeInfoGuidAttribute("82e102db-5849-a2fb-9932-6463553b63a2")]
     [HashAttribute(-2105730951)]

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Abstract base; only subclasses such as CustomizeCharacterEntityData are instantiated.
 	/// </summary>
-	[EbxClassMetaAttribute((global::System.UInt16)0x0031, (byte)0x08, (ushort)0x0018, "ExampleGameplayShared")]
+	[EbxClassMetaAttribute(0x0031, 0x08, 0x0018, "ExampleGameplayShared")]
 	[GuidAttribute("390a7683-066d-70e7-cdb4-a8e46ad2070b")]
 	[HashAttribute(592422995)]
 	[IsAbstractAttribute]
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 		/// Realm is stored at offset 32, ahead of fields that subclasses add.
 		/// </summary>
 		[HashAttribute(1006414986)]
-		[EbxFieldMetaAttribute((global::System.UInt16)0x4085, 32, null, false, (ushort)0x0000)]
+		[EbxFieldMetaAttribute(0x4085, 32, null, false, 0x0000)]
 		[FieldIndexAttribute(1)]
 		public global::Sdk.Ebx.Realm Realm
 		{

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Field index order differs from offset order; keep both values in step when adding or moving
 	/// a field.
 	/// </summary>
-	[EbxClassMetaAttribute((global::System.UInt16)0x0031, (byte)0x08, (ushort)0x0028, "ExampleGameplayShared")]
+	[EbxClassMetaAttribute(0x0031, 0x08, 0x0028, "ExampleGameplayShared")]
 	[GuidAttribute("85249717-6e9b-3986-61cb-20ef46ea93f6")]
 	[HashAttribute(2053566986)]
 	public class CustomizeCharacterData : global::Sdk.Ebx.Asset
@@ -24,7 +24,7 @@ namespace Sdk.Ebx
 		/// Holds references whose target type is UnlockAssetBase, not inline objects.
 		/// </summary>
 		[HashAttribute(-420413811)]
-		[EbxFieldMetaAttribute((global::System.UInt16)0x0044, 32, typeof(global::Sdk.Ebx.UnlockAssetBase), true, (ushort)0x0031)]
+		[EbxFieldMetaAttribute(0x0044, 32, typeof(global::Sdk.Ebx.UnlockAssetBase), true, 0x0031)]
 		[FieldIndexAttribute(4)]
 		public global::System.Collections.Generic.List<PointerRef> Unlocks
 		{
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
 		/// Holds inline CustomizeVisual values, unlike Unlocks, which holds references.
 		/// </summary>
 		[HashAttribute(836017640)]
-		[EbxFieldMetaAttribute((global::System.UInt16)0x0044, 40, typeof(global::Sdk.Ebx.CustomizeVisual), true, (ushort)0x0022)]
+		[EbxFieldMetaAttribute(0x0044, 40, typeof(global::Sdk.Ebx.CustomizeVisual), true, 0x0022)]
 		[FieldIndexAttribute(3)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.CustomizeVisual> VisualGroups
 		{
@@ -58,7 +58,7 @@ namespace Sdk.Ebx
 		/// The three floats sit at offsets 48, 52 and 56, four bytes apart.
 		/// </summary>
 		[HashAttribute(-2074021264)]
-		[EbxFieldMetaAttribute((global::System.UInt16)0x4133, 48, null, false, (ushort)0x0000)]
+		[EbxFieldMetaAttribute(0x4133, 48, null, false, 0x0000)]
 		[FieldIndexAttribute(7)]
 		public float OverrideCriticalHealthThreshold
 		{
@@ -72,7 +72,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(253827991)]
-		[EbxFieldMetaAttribute((global::System.UInt16)0x4133, 52, null, false, (ushort)0x0000)]
+		[EbxFieldMetaAttribute(0x4133, 52, null, false, 0x0000)]
 		[FieldIndexAttribute(6)]
 		public float OverrideTimeForCorpse
 		{
@@ -86,7 +86,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1435111228)]
-		[EbxFieldMetaAttribute((global::System.UInt16)0x4133, 56, null, false, (ushort)0x0000)]
+		[EbxFieldMetaAttribute(0x4133, 56, null, false, 0x0000)]
 		[FieldIndexAttribute(5)]
 		public float OverrideMaxHealth
 		{
@@ -103,7 +103,7 @@ namespace Sdk.Ebx
 		/// The two bools are one byte each, at offsets 60 and 61.
 		/// </summary>
 		[HashAttribute(202836470)]
-		[EbxFieldMetaAttribute((global::System.UInt16)0x40A3, 60, null, false, (ushort)0x0000)]
+		[EbxFieldMetaAttribute(0x40A3, 60, null, false, 0x0000)]
 		[FieldIndexAttribute(1)]
 		public bool RestoreToOriginalVisualState
 		{
@@ -117,7 +117,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1712750488)]
-		[EbxFieldMetaAttribute((global::System.UInt16)0x40A3, 61, null, false, (ushort)0x0000)]
+		[EbxFieldMetaAttribute(0x40A3, 61, null, false, 0x0000)]
 		[FieldIndexAttribute(2)]
 		public bool ClearVisualState
 		{

@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "GameplayTimeline")]
+    [EbxClassMetaAttribute(16517, 4, 4, "GameplayTimeline")]
     [GuidAttribute("ce7975d3-f975-0753-0644-bd0fd5c7834f")]
     [HashAttribute(-1471426088)]
     public enum CutsceneActorType : int

@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "GameplayTimeline")]
+    [EbxClassMetaAttribute(16517, 4, 4, "GameplayTimeline")]
     [GuidAttribute("0c09506d-ba02-a1ca-97cf-1d22ab483f08")]
     [HashAttribute(-748392118)]
     public enum CutsceneExporterOutput : int

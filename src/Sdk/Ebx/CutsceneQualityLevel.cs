@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "GameplayTimeline")]
+    [EbxClassMetaAttribute(16517, 4, 4, "GameplayTimeline")]
     [GuidAttribute("ed852fe8-a927-4500-ca04-1db6425be7f2")]
     [HashAttribute(-204334935)]
     public enum CutsceneQualityLevel : int

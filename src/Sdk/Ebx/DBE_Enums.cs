@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// presumably matches stored data to these tags, so changing them can stop existing game files
     /// from resolving to the right type.
     /// </summary>
-    [EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMeta(24709, 1, 4, "FootballShared")]
     [Guid("4685a4ee-35fa-5330-987f-cb6999973fdc")]
     [Hash(462564752)]
     public enum JerseyFontStyle_DBE
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
     /// Same layout as the font style list, with First as an alias for 0, Max as the exclusive upper
     /// bound and Invalid at 255.
     /// </summary>
-    [EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMeta(24709, 1, 4, "FootballShared")]
     [Guid("942f0051-eee8-b269-d226-14a281fde155")]
     [Hash(692704877)]
     public enum JerseyNumberStyle_DBE
@@ -54,7 +54,7 @@ namespace Sdk.Ebx
         JerseyNumberStyle_Invalid = 255,
     }
 
-    [EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMeta(24709, 1, 4, "FootballShared")]
     [Guid("ef6fde49-b8a0-f21e-6d95-b8bd8b4cc8fb")]
     [Hash(-422992570)]
     public enum JerseySleeveDesign_DBE
@@ -74,7 +74,7 @@ namespace Sdk.Ebx
         JerseySleeveDesign_Invalid = 255,
     }
 
-    [EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMeta(24709, 1, 4, "FootballShared")]
     [Guid("2de068a0-aa28-dd8c-d4f8-40c72e0d2f95")]
     [Hash(166916366)]
     public enum JerseySleeve_DBE
@@ -91,7 +91,7 @@ namespace Sdk.Ebx
         JerseySleeve_Invalid = 255,
     }
 
-    [EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMeta(24709, 1, 4, "FootballShared")]
     [Guid("7788f78d-91b8-5aaa-b4c6-fb3996481a23")]
     [Hash(1880460727)]
     public enum JerseyState_DBE
@@ -108,7 +108,7 @@ namespace Sdk.Ebx
         JerseyState_Invalid = 255,
     }
 
-    [EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMeta(24709, 1, 4, "FootballShared")]
     [Guid("9433bea0-7871-e0df-bffb-187f831799b9")]
     [Hash(-1594500251)]
     public enum JerseyStyle_DBE
@@ -127,7 +127,7 @@ namespace Sdk.Ebx
         JerseyStyle_Invalid = 255,
     }
 
-    [EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMeta(24709, 1, 4, "FootballShared")]
     [Guid("15db693e-a4f0-de22-e5ce-2facad2c3502")]
     [Hash(204298193)]
     public enum KneeGear_DBE
@@ -144,7 +144,7 @@ namespace Sdk.Ebx
         KneeGear_Invalid = 7,
     }
 
-    [EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMeta(24709, 1, 4, "FootballShared")]
     [Guid("32af709d-b7d7-831b-7e8d-e95b29808321")]
     [Hash(1810711515)]
     public enum LBStyleLevel_DBE
@@ -160,7 +160,7 @@ namespace Sdk.Ebx
         LBStyleLevel_Invalid = 3,
     }
 
-    [EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "LightmapGen")]
+    [EbxClassMeta(24709, 1, 4, "LightmapGen")]
     [Guid("37705fae-72aa-8037-fcfa-0db8d7cb5bbd")]
     [Hash(-452578322)]
     public enum LMGMessage
@@ -173,7 +173,7 @@ namespace Sdk.Ebx
         LMGMessage_BakeLightMap = 1,
     }
 
-    [EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMeta(24709, 1, 4, "FootballShared")]
     [Guid("292fc1d8-4c0d-991c-86bc-832d00c814a8")]
     [Hash(273872462)]
     public enum LS_FlowState
@@ -191,7 +191,7 @@ namespace Sdk.Ebx
         Preloaded = 7,
     }
 
-    [EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMeta(24709, 1, 4, "FootballShared")]
     [Guid("cfe5f670-808c-04c9-c4ee-e8e6b6e43bdb")]
     [Hash(1902588530)]
     public enum LegacyVanitySkinTone_DBE
@@ -230,7 +230,7 @@ namespace Sdk.Ebx
         LegacyVanitySkinTone_Max = 25,
     }
 
-    [EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMeta(24709, 1, 4, "FootballShared")]
     [Guid("f94a63c8-0421-e67c-ffae-65358fb8dedb")]
     [Hash(164891817)]
     public enum LightDarkLimitation
@@ -243,7 +243,7 @@ namespace Sdk.Ebx
         NoLimitation = 2,
     }
 
-    [EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMeta(24709, 1, 4, "FootballShared")]
     [Guid("66abb9c4-b693-224c-5676-c99e50b8a29b")]
     [Hash(516028808)]
     public enum LimitedAccessType
@@ -262,7 +262,7 @@ namespace Sdk.Ebx
     /// registered differently from the plain ones, so keep both tags together if you copy the
     /// attributes.
     /// </summary>
-    [EbxClassMeta((ushort)24709, (byte)8, (ushort)4, "FootballShared")]
+    [EbxClassMeta(24709, 8, 4, "FootballShared")]
     [Guid("7dce7b08-483a-174f-bad4-af13554aa8f3")]
     [TypeInfoGuid("174f483a-d4ba-13af-554a-a8f3fbe234da")]
     [Hash(943731784)]
@@ -285,7 +285,7 @@ namespace Sdk.Ebx
         LivingHub_Count = 11,
     }
 
-    [EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMeta(24709, 1, 4, "FootballShared")]
     [Guid("9cc5a5a6-b278-a93b-097e-d502d166eaaf")]
     [Hash(1579478869)]
     public enum LivingHubScenes
@@ -302,7 +302,7 @@ namespace Sdk.Ebx
         LIVINGHUBSCENES_COUNT = 7,
     }
 
-    [EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMeta(24709, 1, 4, "FootballShared")]
     [Guid("1e14babb-dce1-d5e0-fa4f-1677673c0ac1")]
     [Hash(-1413102051)]
     public enum LoadoutAuthenticity_DBE
@@ -317,7 +317,7 @@ namespace Sdk.Ebx
         LoadoutAuthenticity_All = 3,
     }
 
-    [EbxClassMeta((ushort)24709, (byte)8, (ushort)4, "FootballShared")]
+    [EbxClassMeta(24709, 8, 4, "FootballShared")]
     [Guid("41848754-e04c-a127-922b-9631cc197a63")]
     [TypeInfoGuid("a127e04c-2b92-3196-cc19-7a634e760bb6")]
     [Hash(870658399)]
@@ -338,7 +338,7 @@ namespace Sdk.Ebx
         LoadoutCategory_Invalid = 8,
     }
 
-    [EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMeta(24709, 1, 4, "FootballShared")]
     [Guid("259f2f25-81e2-20c4-67d9-00d27fe8faca")]
     [Hash(449700761)]
     public enum LoadoutShade_DBE
@@ -352,7 +352,7 @@ namespace Sdk.Ebx
         LoadoutShade_All = 3,
     }
 
-    [EbxClassMeta((ushort)24709, (byte)8, (ushort)4, "FootballShared")]
+    [EbxClassMeta(24709, 8, 4, "FootballShared")]
     [Guid("07af45b6-e982-3054-e009-d58d2d977129")]
     [TypeInfoGuid("3054e982-09e0-8dd5-2d97-712907f694f9")]
     [Hash(823885537)]
@@ -446,7 +446,7 @@ namespace Sdk.Ebx
         LoadoutSlot_Invalid = 254,
     }
 
-    [EbxClassMeta((ushort)24709, (byte)8, (ushort)4, "FootballShared")]
+    [EbxClassMeta(24709, 8, 4, "FootballShared")]
     [Guid("acf75d1e-c90a-029d-7cfd-8d132ad28e7f")]
     [TypeInfoGuid("029dc90a-fd7c-138d-2ad2-8e7fb51f246b")]
     [Hash(-1045858136)]
@@ -476,7 +476,7 @@ namespace Sdk.Ebx
         LoadoutType_Invalid = 254,
     }
 
-    [EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "TimelineCustomTracksShared")]
+    [EbxClassMeta(24709, 1, 4, "TimelineCustomTracksShared")]
     [Guid("663f6ef8-7ef4-1a44-96cc-987b95b7d25f")]
     [Hash(-648561996)]
     public enum LocationOffsetType
@@ -491,7 +491,7 @@ namespace Sdk.Ebx
         LocationOffsetTypeCount = 2,
     }
 
-    [EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballServerSettings")]
+    [EbxClassMeta(24709, 1, 4, "FootballServerSettings")]
     [Guid("6afc188b-52d0-c21a-9e6b-5bb4f8b8fef1")]
     [Hash(1656202532)]
     public enum LoginEnvironmentNames
@@ -506,7 +506,7 @@ namespace Sdk.Ebx
         INVALID = 4,
     }
 
-    [EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMeta(24709, 1, 4, "FootballShared")]
     [Guid("61c6d2de-28c9-1074-c1eb-ac3263d3a6bb")]
     [Hash(-586261292)]
     public enum Logo_DBE
@@ -562,7 +562,7 @@ namespace Sdk.Ebx
         Logo_Invalid = 255,
     }
 
-    [EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMeta(24709, 1, 4, "FootballShared")]
     [Guid("6a3e61a2-714e-b9fa-9137-7e4da1782aa6")]
     [Hash(-676987078)]
     public enum LongshotQBStyle
@@ -575,7 +575,7 @@ namespace Sdk.Ebx
         LongshotQBStyle_Roethlisberger = 2,
     }
 
-    [EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMeta(24709, 1, 4, "FootballShared")]
     [Guid("d69dbf76-5440-867a-3db5-e24a8f452e22")]
     [Hash(-2126800190)]
     public enum CalririoIGEvent_DBE
@@ -616,7 +616,7 @@ namespace Sdk.Ebx
     }
 
 
-    [EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballPlayerIndicatorsShared")]
+    [EbxClassMeta(24709, 1, 4, "FootballPlayerIndicatorsShared")]
     [Guid("c61f4db1-1947-852f-9b17-ff33401cd78d")]
     [Hash(-287417464)]
     public enum CalririoIndicatorAbilityMeterEffectEnum
@@ -629,7 +629,7 @@ namespace Sdk.Ebx
         MeterEffectInvalid = 1,
     }
 
-    [EbxClassMeta((ushort)24709, (byte)8, (ushort)4, "FootballPlayerIndicatorsShared")]
+    [EbxClassMeta(24709, 8, 4, "FootballPlayerIndicatorsShared")]
     [Guid("cb1a99cc-1324-0aa4-cad7-fd4c11af4006")]
     [TypeInfoGuid("0aa41324-d7ca-4cfd-11af-40066486b346")]
     [Hash(1241806820)]
@@ -646,7 +646,7 @@ namespace Sdk.Ebx
         CalririoIndicatorAnchor_All = 4,
     }
 
-    [EbxClassMeta((ushort)24709, (byte)8, (ushort)4, "FootballPlayerIndicatorsShared")]
+    [EbxClassMeta(24709, 8, 4, "FootballPlayerIndicatorsShared")]
     [Guid("0a5988c7-eedf-af80-5d14-88cbc24ef0a7")]
     [TypeInfoGuid("af80eedf-145d-cb88-c24e-f0a75aca1a5b")]
     [Hash(-1463178929)]
@@ -662,7 +662,7 @@ namespace Sdk.Ebx
         FeedbackTypeInvalid = 3,
     }
 
-    [EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballPlayerIndicatorsShared")]
+    [EbxClassMeta(24709, 1, 4, "FootballPlayerIndicatorsShared")]
     [Guid("59f1b2fc-37d3-64b7-f874-e4e037673256")]
     [Hash(1036092424)]
     public enum CalririoIndicatorGroundArrowEnum
@@ -678,7 +678,7 @@ namespace Sdk.Ebx
         GroundArrowInvalid = 0,
     }
 
-    [EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballPlayerIndicatorsShared")]
+    [EbxClassMeta(24709, 1, 4, "FootballPlayerIndicatorsShared")]
     [Guid("e2977426-e165-f9c0-9116-be187d401047")]
     [Hash(-812565814)]
     public enum CalririoIndicatorGroundFeedbackEffectEnum
@@ -696,7 +696,7 @@ namespace Sdk.Ebx
         GroundFeedbackEffectInvalid = 6,
     }
 
-    [EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballPlayerIndicatorsShared")]
+    [EbxClassMeta(24709, 1, 4, "FootballPlayerIndicatorsShared")]
     [Guid("4e11e4c9-2839-d5a3-98fe-d01e3c2b94f4")]
     [Hash(541893131)]
     public enum CalririoIndicatorGroundHeightOffsetEnum
@@ -713,7 +713,7 @@ namespace Sdk.Ebx
         GroundHeightOffset_Invalid = 4,
     }
 
-    [EbxClassMeta((ushort)24709, (byte)8, (ushort)4, "FootballPlayerIndicatorsShared")]
+    [EbxClassMeta(24709, 8, 4, "FootballPlayerIndicatorsShared")]
     [Guid("35982119-91c6-0d20-d30b-916129865f88")]
     [TypeInfoGuid("0d2091c6-0bd3-6191-2986-5f88d0d68733")]
     [Hash(-1188536767)]
@@ -735,7 +735,7 @@ namespace Sdk.Ebx
         GroundRingFatigueColor_Invalid = 9,
     }
 
-    [EbxClassMeta((ushort)24709, (byte)8, (ushort)4, "FootballPlayerIndicatorsShared")]
+    [EbxClassMeta(24709, 8, 4, "FootballPlayerIndicatorsShared")]
     [Guid("2041ee51-9947-e369-4a16-cc0ed6944c39")]
     [TypeInfoGuid("e3699947-164a-0ecc-d694-4c39dd6e6bd4")]
     [Hash(-1714814277)]
@@ -752,7 +752,7 @@ namespace Sdk.Ebx
         GroundRingMatchupColor_Invalid = 5,
     }
 
-    [EbxClassMeta((ushort)24709, (byte)8, (ushort)4, "FootballPlayerIndicatorsShared")]
+    [EbxClassMeta(24709, 8, 4, "FootballPlayerIndicatorsShared")]
     [Guid("c782f590-8b76-059e-5a27-4a5f2da5f527")]
     [TypeInfoGuid("059e8b76-275a-5f4a-2da5-f5270ddf2a8c")]
     [Hash(-318316151)]
@@ -767,7 +767,7 @@ namespace Sdk.Ebx
         GroundRingStyleInvalid = 3,
     }
 
-    [EbxClassMeta((ushort)24709, (byte)8, (ushort)4, "FootballPlayerIndicatorsShared")]
+    [EbxClassMeta(24709, 8, 4, "FootballPlayerIndicatorsShared")]
     [Guid("e0d7ccda-dff5-8c5d-7579-ce504cf1742f")]
     [TypeInfoGuid("8c5ddff5-7975-50ce-4cf1-742f9ac958af")]
     [Hash(-1572795637)]
@@ -788,7 +788,7 @@ namespace Sdk.Ebx
         IconArraySelectorInvalid = 8,
     }
 
-    [EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballPlayerIndicatorsShared")]
+    [EbxClassMeta(24709, 1, 4, "FootballPlayerIndicatorsShared")]
     [Guid("96580af4-3192-18f2-0f7a-7ce96ab858be")]
     [Hash(1632803050)]
     public enum CalririoIndicatorIconModifier
@@ -807,7 +807,7 @@ namespace Sdk.Ebx
         IconModifierInvalid = 7,
     }
 
-    [EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballPlayerIndicatorsShared")]
+    [EbxClassMeta(24709, 1, 4, "FootballPlayerIndicatorsShared")]
     [Guid("c505de3f-3ebf-f084-5d13-50685e03f545")]
     [Hash(737182107)]
     public enum CalririoIndicatorIconScaleEnum
@@ -823,7 +823,7 @@ namespace Sdk.Ebx
         IconScale_Invalid = 4,
     }
 
-    [EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballPlayerIndicatorsShared")]
+    [EbxClassMeta(24709, 1, 4, "FootballPlayerIndicatorsShared")]
     [Guid("058d8814-a065-0318-ddcd-898a57ee1975")]
     [Hash(331330418)]
     public enum CalririoIndicatorIndicatorColorSelectorEnum
@@ -839,7 +839,7 @@ namespace Sdk.Ebx
         IndicatorColorSelector_Invalid = 4,
     }
 
-    [EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballPlayerIndicatorsShared")]
+    [EbxClassMeta(24709, 1, 4, "FootballPlayerIndicatorsShared")]
     [Guid("5782c014-9ca6-15ec-220e-51b80a8417cc")]
     [Hash(1217939247)]
     public enum CalririoIndicatorIndicatorEffectEnum

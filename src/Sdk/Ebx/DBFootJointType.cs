@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationMotionSynthesis")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationMotionSynthesis")]
     [GuidAttribute("49bff5c6-85e7-8dcc-a0d2-e19e6957cc38")]
     [HashAttribute(-1428139157)]
     public enum DBFootJointType : int

@@ -4,7 +4,7 @@ using Sdk;
 namespace Sdk.Ebx
 {
     // Sdk.Ebx.DLCUsage_ReferenceEvent
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)32, "TORMETROGameShared")]
+    [EbxClassMeta(48, 8, 32, "TORMETROGameShared")]
     [Guid("2c2714bc-1d87-a0b7-73a3-d76868b57291")]
     [TypeInfoGuid("a0b71d87-a373-68d7-68b5-7291f2323643")]
     [Hash(-149417481)]
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         /// must stay as written, because its hash is stored with it.
         /// </summary>
         [Hash(-617292475)]
-        [EbxFieldMeta((ushort)115, (UInt32)40u, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 40u, null, false, 0)]
         [FieldIndex(3)]
         public CString strID_OSDK2
         {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Award scene whose class metadata lists module TORMETROGameModesShared. It adds two fields to
     /// those it inherits from DM_AwardSceneData.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)48, "TORMETROGameModesShared")]
+    [EbxClassMeta(49, 8, 48, "TORMETROGameModesShared")]
     [Guid("6c316f5c-722e-d802-6197-0983f1de714f")]
     [Hash(259292491)]
     public class DM_GenericAwardData : DM_AwardSceneData
@@ -22,7 +22,7 @@ namespace Sdk.Ebx
         /// FieldIndex: 8
         /// </summary>
         [Hash(-674534883)]
-        [EbxFieldMeta((ushort)49, 72u, typeof(CompetitionData), false, (ushort)0)]
+        [EbxFieldMeta(49, 72u, typeof(CompetitionData), false, 0)]
         [FieldIndex(8)]
         public PointerRef CompetitionData
         {
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
         /// FieldIndex: 7
         /// </summary>
         [Hash(-906296894)]
-        [EbxFieldMeta((ushort)16547, 80u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 80u, (System.Type)null, false, 0)]
         [FieldIndex(7)]
         public bool IsManagerAward
         {

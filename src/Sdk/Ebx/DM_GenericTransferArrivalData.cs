@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Transfer-arrival scene data. PlayerId sits at offset 24 and IsGoalie at offset 28, right
     /// after the four-byte Int32.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)16, "TORMETROGameModesShared")]
+    [EbxClassMeta(49, 8, 16, "TORMETROGameModesShared")]
     [Guid("563402d1-1970-a5e4-ed3b-ced05f9bce6b")]
     [Hash(1027889082)]
     public class DM_GenericTransferArrivalData : DataContainer
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(8310, 8u, (System.Type)null, false, 0)]
         [FieldIndex(-2)]
         public CString __Id
         {
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
         /// FieldIndex: 0
         /// </summary>
         [Hash(1646638844)]
-        [EbxFieldMeta((ushort)16627, 24u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 24u, (System.Type)null, false, 0)]
         [FieldIndex(0)]
         public Int32 PlayerId
         {
@@ -73,7 +73,7 @@ namespace Sdk.Ebx
         /// FieldIndex: 1
         /// </summary>
         [Hash(276166259)]
-        [EbxFieldMeta((ushort)16547, 28u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 28u, (System.Type)null, false, 0)]
         [FieldIndex(1)]
         public bool IsGoalie
         {

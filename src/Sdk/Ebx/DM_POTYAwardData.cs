@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Award scene that adds a list of nominated-player references at offset 72 to the
     /// DM_AwardSceneData fields.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)48, "TORMETROGameModesShared")]
+    [EbxClassMeta(49, 8, 48, "TORMETROGameModesShared")]
     [Guid("0d481663-4e01-7ba1-8128-4c44cea043c7")]
     [Hash(-472748519)]
     public class DM_POTYAwardData : DM_AwardSceneData
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         /// FieldIndex: 7
         /// </summary>
         [Hash(-65588100)]
-        [EbxFieldMeta((ushort)68, 72u, typeof(NominatedPlayersData), true, (ushort)49)]
+        [EbxFieldMeta(68, 72u, typeof(NominatedPlayersData), true, 49)]
         [FieldIndex(7)]
         public List<PointerRef> NominatedPlayer
         {

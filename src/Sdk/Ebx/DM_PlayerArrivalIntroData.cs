@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Player-arrival intro scene with a single PlayerId at offset 24, after the id pseudo field at
     /// offset 8.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)16, "TORMETROGameModesShared")]
+    [EbxClassMeta(49, 8, 16, "TORMETROGameModesShared")]
     [Guid("b16b6302-542d-9834-816d-2ec6a52c8398")]
     [Hash(-1797524085)]
     public class DM_PlayerArrivalIntroData : DataContainer
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(8310, 8u, (System.Type)null, false, 0)]
         [FieldIndex(-2)]
         public CString __Id
         {
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
         /// FieldIndex: 0
         /// </summary>
         [Hash(1646638844)]
-        [EbxFieldMeta((ushort)16627, 24u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 24u, (System.Type)null, false, 0)]
         [FieldIndex(0)]
         public Int32 PlayerId
         {

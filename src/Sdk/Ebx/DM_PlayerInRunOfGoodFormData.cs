@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Good-form scene data with one PlayerId at offset 24. Its class metadata matches the other
     /// single-player scenes.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)16, "TORMETROGameModesShared")]
+    [EbxClassMeta(49, 8, 16, "TORMETROGameModesShared")]
     [Guid("60423a60-5846-142c-71e8-a63d5eee683f")]
     [Hash(-1100821759)]
     public class DM_PlayerInRunOfGoodFormData : DataContainer
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(8310, 8u, (System.Type)null, false, 0)]
         [FieldIndex(-2)]
         public CString __Id
         {
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
         /// FieldIndex: 0
         /// </summary>
         [Hash(1646638844)]
-        [EbxFieldMeta((ushort)16627, 24u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 24u, (System.Type)null, false, 0)]
         [FieldIndex(0)]
         public Int32 PlayerId
         {

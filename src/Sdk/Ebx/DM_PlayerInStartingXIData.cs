@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Starting-XI scene. The pointer to DM_NextMatchData sits at offset 24, with two Int32 ids at
     /// 32 and 36.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)24, "TORMETROGameModesShared")]
+    [EbxClassMeta(49, 8, 24, "TORMETROGameModesShared")]
     [Guid("1ffdb425-1854-e56c-7399-f14e66122910")]
     [Hash(117961585)]
     public class DM_PlayerInStartingXIData : DataContainer
@@ -38,7 +38,7 @@ namespace Sdk.Ebx
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(8310, 8u, (System.Type)null, false, 0)]
         [FieldIndex(-2)]
         public CString __Id
         {
@@ -59,7 +59,7 @@ namespace Sdk.Ebx
         /// FieldIndex: 2
         /// </summary>
         [Hash(1567757293)]
-        [EbxFieldMeta((ushort)49, 24u, typeof(DM_NextMatchData), false, (ushort)0)]
+        [EbxFieldMeta(49, 24u, typeof(DM_NextMatchData), false, 0)]
         [FieldIndex(2)]
         public PointerRef NextMatchInfo
         {
@@ -79,7 +79,7 @@ namespace Sdk.Ebx
         /// FieldIndex: 0
         /// </summary>
         [Hash(1722461060)]
-        [EbxFieldMeta((ushort)16627, 32u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 32u, (System.Type)null, false, 0)]
         [FieldIndex(0)]
         public Int32 NewPlayerId
         {
@@ -99,7 +99,7 @@ namespace Sdk.Ebx
         /// FieldIndex: 1
         /// </summary>
         [Hash(168041124)]
-        [EbxFieldMeta((ushort)16627, 36u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 36u, (System.Type)null, false, 0)]
         [FieldIndex(1)]
         public Int32 SubPlayerId
         {

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Short player-sale scene with the same layout as DM_PlayerSaleData: one PlayerId at offset
     /// 24.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)16, "TORMETROGameModesShared")]
+    [EbxClassMeta(49, 8, 16, "TORMETROGameModesShared")]
     [Guid("fb683693-bffc-46d0-ee52-25e32bf20712")]
     [Hash(1821440858)]
     public class DM_ShortPlayerSaleData : DataContainer
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(8310, 8u, (System.Type)null, false, 0)]
         [FieldIndex(-2)]
         public CString __Id
         {
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
         /// FieldIndex: 0
         /// </summary>
         [Hash(1646638844)]
-        [EbxFieldMeta((ushort)16627, 24u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 24u, (System.Type)null, false, 0)]
         [FieldIndex(0)]
         public Int32 PlayerId
         {

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Highlights-reel scene data. PlayerId is at offset 24 and IsGoalie at offset 28.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)16, "TORMETROGameModesShared")]
+    [EbxClassMeta(49, 8, 16, "TORMETROGameModesShared")]
     [Guid("7502a288-eb6a-7c6f-698b-8477095e50d2")]
     [Hash(976230076)]
     public class DM_SuperstarArrivalHighlightsReelData : DataContainer
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(8310, 8u, (System.Type)null, false, 0)]
         [FieldIndex(-2)]
         public CString __Id
         {
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
         /// FieldIndex: 0
         /// </summary>
         [Hash(1646638844)]
-        [EbxFieldMeta((ushort)16627, 24u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 24u, (System.Type)null, false, 0)]
         [FieldIndex(0)]
         public Int32 PlayerId
         {
@@ -71,7 +71,7 @@ namespace Sdk.Ebx
         /// FieldIndex: 1
         /// </summary>
         [Hash(276166259)]
-        [EbxFieldMeta((ushort)16547, 28u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 28u, (System.Type)null, false, 0)]
         [FieldIndex(1)]
         public bool IsGoalie
         {

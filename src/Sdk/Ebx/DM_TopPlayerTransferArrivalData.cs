@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Top-player transfer arrival. Same field layout as DM_GenericTransferArrivalData: PlayerId at
     /// 24, IsGoalie at 28.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)16, "TORMETROGameModesShared")]
+    [EbxClassMeta(49, 8, 16, "TORMETROGameModesShared")]
     [Guid("0da0d1ca-9f27-79ea-9468-a6a9c64936b1")]
     [Hash(-1508743992)]
     public class DM_TopPlayerTransferArrivalData : DataContainer
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(8310, 8u, (System.Type)null, false, 0)]
         [FieldIndex(-2)]
         public CString __Id
         {
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
         /// FieldIndex: 0
         /// </summary>
         [Hash(1646638844)]
-        [EbxFieldMeta((ushort)16627, 24u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 24u, (System.Type)null, false, 0)]
         [FieldIndex(0)]
         public Int32 PlayerId
         {
@@ -72,7 +72,7 @@ namespace Sdk.Ebx
         /// FieldIndex: 1
         /// </summary>
         [Hash(276166259)]
-        [EbxFieldMeta((ushort)16547, 28u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 28u, (System.Type)null, false, 0)]
         [FieldIndex(1)]
         public bool IsGoalie
         {

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 namespace Sdk.Ebx
 {
     // Sdk.Ebx.DNNAsset
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)88, "AnimationDNN")]
+    [EbxClassMeta(48, 8, 88, "AnimationDNN")]
     [Guid("e26d7266-0c61-1dc3-69c7-ecc13fcc614c")]
     [TypeInfoGuid("1dc30c61-c769-c1ec-3fcc-614ced6127d3")]
     [Hash(-1261074728)]
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         /// element type, which is float (16691) for the statistics lists.
         /// </summary>
         [Hash(-1194335312)]
-        [EbxFieldMeta((ushort)68, (UInt32)40u, null, true, (ushort)16691)]
+        [EbxFieldMeta(68, 40u, null, true, 16691)]
         [FieldIndex(1)]
         public List<float> InputMins
         {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
         /// match NumInputs or NumOutputs.
         /// </summary>
         [Hash(-1951693133)]
-        [EbxFieldMeta((ushort)68, (UInt32)48u, null, true, (ushort)16691)]
+        [EbxFieldMeta(68, 48u, null, true, 16691)]
         [FieldIndex(2)]
         public List<float> InputMaxs
         {
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(300395750)]
-        [EbxFieldMeta((ushort)68, (UInt32)56u, null, true, (ushort)16691)]
+        [EbxFieldMeta(68, 56u, null, true, 16691)]
         [FieldIndex(3)]
         public List<float> InputMeans
         {
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
         /// The scale lists are separate from EnableScale; the flag does not empty or fill them.
         /// </summary>
         [Hash(1649413041)]
-        [EbxFieldMeta((ushort)68, (UInt32)64u, null, true, (ushort)16691)]
+        [EbxFieldMeta(68, 64u, null, true, 16691)]
         [FieldIndex(4)]
         public List<float> InputScales
         {
@@ -83,7 +83,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-801913883)]
-        [EbxFieldMeta((ushort)68, (UInt32)72u, null, true, (ushort)16691)]
+        [EbxFieldMeta(68, 72u, null, true, 16691)]
         [FieldIndex(5)]
         public List<float> OutputMins
         {
@@ -98,7 +98,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1409442714)]
-        [EbxFieldMeta((ushort)68, (UInt32)80u, null, true, (ushort)16691)]
+        [EbxFieldMeta(68, 80u, null, true, 16691)]
         [FieldIndex(6)]
         public List<float> OutputMaxs
         {
@@ -113,7 +113,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1411022540)]
-        [EbxFieldMeta((ushort)68, (UInt32)88u, null, true, (ushort)16691)]
+        [EbxFieldMeta(68, 88u, null, true, 16691)]
         [FieldIndex(7)]
         public List<float> OutputMeans
         {
@@ -128,7 +128,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1669189806)]
-        [EbxFieldMeta((ushort)68, (UInt32)96u, null, true, (ushort)16691)]
+        [EbxFieldMeta(68, 96u, null, true, 16691)]
         [FieldIndex(8)]
         public List<float> OutputScales
         {
@@ -147,7 +147,7 @@ namespace Sdk.Ebx
         /// used by the DNNDataSet lists in DNNGroup.
         /// </summary>
         [Hash(-1695756230)]
-        [EbxFieldMeta((ushort)68, (UInt32)104u, typeof(DNNLayer), true, (ushort)48)]
+        [EbxFieldMeta(68, 104u, typeof(DNNLayer), true, 48)]
         [FieldIndex(9)]
         public List<PointerRef> Layers
         {
@@ -166,7 +166,7 @@ namespace Sdk.Ebx
         /// single ModelName field.
         /// </summary>
         [Hash(-708663318)]
-        [EbxFieldMeta((ushort)68, (UInt32)112u, null, true, (ushort)115)]
+        [EbxFieldMeta(68, 112u, null, true, 115)]
         [FieldIndex(10)]
         public List<CString> InputNames
         {
@@ -181,7 +181,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1623681958)]
-        [EbxFieldMeta((ushort)68, (UInt32)120u, null, true, (ushort)115)]
+        [EbxFieldMeta(68, 120u, null, true, 115)]
         [FieldIndex(11)]
         public List<CString> OutputNames
         {
@@ -196,7 +196,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-525735932)]
-        [EbxFieldMeta((ushort)115, (UInt32)128u, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 128u, null, false, 0)]
         [FieldIndex(12)]
         public CString ModelName
         {
@@ -214,7 +214,7 @@ namespace Sdk.Ebx
         /// AssetGUID is stored as a 64-bit long, not as a Guid struct, at offset 136.
         /// </summary>
         [Hash(-1475007164)]
-        [EbxFieldMeta((ushort)16659, (UInt32)136u, null, false, (ushort)0)]
+        [EbxFieldMeta(16659, 136u, null, false, 0)]
         [FieldIndex(13)]
         public long AssetGUID
         {
@@ -233,7 +233,7 @@ namespace Sdk.Ebx
         /// lists. For example, adding to Layers leaves NumLayers unchanged until it is set by hand.
         /// </summary>
         [Hash(744387826)]
-        [EbxFieldMeta((ushort)16627, (UInt32)144u, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 144u, null, false, 0)]
         [FieldIndex(14)]
         public int NumInputs
         {
@@ -248,7 +248,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1574638508)]
-        [EbxFieldMeta((ushort)16627, (UInt32)148u, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 148u, null, false, 0)]
         [FieldIndex(15)]
         public int NumOutputs
         {
@@ -263,7 +263,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1583393119)]
-        [EbxFieldMeta((ushort)16627, (UInt32)152u, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 152u, null, false, 0)]
         [FieldIndex(16)]
         public int NumLayers
         {
@@ -281,7 +281,7 @@ namespace Sdk.Ebx
         /// EnableNormalize and EnableScale are single bytes at 156 and 157.
         /// </summary>
         [Hash(-820580881)]
-        [EbxFieldMeta((ushort)16547, (UInt32)156u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 156u, null, false, 0)]
         [FieldIndex(17)]
         public bool EnableNormalize
         {
@@ -296,7 +296,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1403678270)]
-        [EbxFieldMeta((ushort)16547, (UInt32)157u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 157u, null, false, 0)]
         [FieldIndex(18)]
         public bool EnableScale
         {

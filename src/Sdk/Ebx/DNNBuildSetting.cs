@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Asset type with no fields of its own beyond AntAsset. Its class metadata lists module
     /// AnimationDNNIK.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)16, "AnimationDNNIK")]
+    [EbxClassMeta(49, 8, 16, "AnimationDNNIK")]
     [Guid("6bd65462-3a45-a499-83f4-cfeef0fbf53e")]
     [Hash(-1482724333)]
     public class DNNBuildSetting : AntAsset

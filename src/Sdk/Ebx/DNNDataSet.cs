@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Dataset asset. The Single lists Inputs and Outputs take eight bytes each at offsets 40 and
     /// 48. Three Int32 counts follow at 56, 60 and 64.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)40, "AnimationDNN")]
+    [EbxClassMeta(49, 8, 40, "AnimationDNN")]
     [Guid("3d997a0b-4c69-22d0-ebb4-5056a91276d8")]
     [Hash(60996436)]
     public class DNNDataSet : AntAsset
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
         /// FieldIndex: 1
         /// </summary>
         [Hash(916924876)]
-        [EbxFieldMeta((ushort)68, 40u, (System.Type)null, true, (ushort)16691)]
+        [EbxFieldMeta(68, 40u, (System.Type)null, true, 16691)]
         [FieldIndex(1)]
         public List<Single> Inputs
         {
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
         /// FieldIndex: 2
         /// </summary>
         [Hash(-1130929468)]
-        [EbxFieldMeta((ushort)68, 48u, (System.Type)null, true, (ushort)16691)]
+        [EbxFieldMeta(68, 48u, (System.Type)null, true, 16691)]
         [FieldIndex(2)]
         public List<Single> Outputs
         {
@@ -67,7 +67,7 @@ namespace Sdk.Ebx
         /// FieldIndex: 3
         /// </summary>
         [Hash(744387826)]
-        [EbxFieldMeta((ushort)16627, 56u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 56u, (System.Type)null, false, 0)]
         [FieldIndex(3)]
         public Int32 NumInputs
         {
@@ -87,7 +87,7 @@ namespace Sdk.Ebx
         /// FieldIndex: 4
         /// </summary>
         [Hash(-1574638508)]
-        [EbxFieldMeta((ushort)16627, 60u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 60u, (System.Type)null, false, 0)]
         [FieldIndex(4)]
         public Int32 NumOutputs
         {
@@ -107,7 +107,7 @@ namespace Sdk.Ebx
         /// FieldIndex: 5
         /// </summary>
         [Hash(-1868144428)]
-        [EbxFieldMeta((ushort)16627, 64u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 64u, (System.Type)null, false, 0)]
         [FieldIndex(5)]
         public Int32 NumDataPoints
         {

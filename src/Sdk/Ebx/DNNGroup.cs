@@ -5,7 +5,7 @@ using System.Collections.Generic;
 namespace Sdk.Ebx
 {
     // Sdk.Ebx.DNNGroup
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)32, "AnimationDNN")]
+    [EbxClassMeta(48, 8, 32, "AnimationDNN")]
     [Guid("b53d7ca6-470b-ffc7-0a1f-ffd40e513099")]
     [TypeInfoGuid("ffc7470b-1f0a-d4ff-0e51-3099749db67e")]
     [Hash(1334537613)]
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         /// all three store PointerRef.
         /// </summary>
         [Hash(1740425908)]
-        [EbxFieldMeta((ushort)68, (UInt32)40u, typeof(DNNAsset), true, (ushort)48)]
+        [EbxFieldMeta(68, 40u, typeof(DNNAsset), true, 48)]
         [FieldIndex(1)]
         public List<PointerRef> DNN
         {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1192811456)]
-        [EbxFieldMeta((ushort)68, (UInt32)48u, typeof(DNNDataSet), true, (ushort)49)]
+        [EbxFieldMeta(68, 48u, typeof(DNNDataSet), true, 49)]
         [FieldIndex(2)]
         public List<PointerRef> DNNTrainingDataSet
         {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-2040778338)]
-        [EbxFieldMeta((ushort)68, (UInt32)56u, typeof(DNNDataSet), true, (ushort)49)]
+        [EbxFieldMeta(68, 56u, typeof(DNNDataSet), true, 49)]
         [FieldIndex(3)]
         public List<PointerRef> DNNTestingDataSet
         {
@@ -65,7 +65,7 @@ namespace Sdk.Ebx
         /// caller.
         /// </summary>
         [Hash(-1658438902)]
-        [EbxFieldMeta((ushort)16627, (UInt32)64u, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 64u, null, false, 0)]
         [FieldIndex(4)]
         public int NumDNNs
         {

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Controller asset from module AnimationDNNIKTest. It holds four pointer fields at offsets 56,
     /// 72, 80 and 88, a CString at 64 and a Single at 96.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)48, "AnimationDNNIKTest")]
+    [EbxClassMeta(49, 8, 48, "AnimationDNNIKTest")]
     [Guid("a9648a7a-9c9b-c9be-3d66-09d921281646")]
     [Hash(1441834384)]
     public class DNNIKControllerAsset : ControllerAsset
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
         /// FieldIndex: 2
         /// </summary>
         [Hash(114113249)]
-        [EbxFieldMeta((ushort)49, 56u, typeof(SDNNAssetList), false, (ushort)0)]
+        [EbxFieldMeta(49, 56u, typeof(SDNNAssetList), false, 0)]
         [FieldIndex(2)]
         public PointerRef SDNN
         {
@@ -62,7 +62,7 @@ namespace Sdk.Ebx
         /// FieldIndex: 3
         /// </summary>
         [Hash(1574938480)]
-        [EbxFieldMeta((ushort)115, 64u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(115, 64u, (System.Type)null, false, 0)]
         [FieldIndex(3)]
         public CString ControlString
         {
@@ -82,7 +82,7 @@ namespace Sdk.Ebx
         /// FieldIndex: 4
         /// </summary>
         [Hash(-710721954)]
-        [EbxFieldMeta((ushort)49, 72u, typeof(ControllerAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 72u, typeof(ControllerAsset), false, 0)]
         [FieldIndex(4)]
         public PointerRef SubjectControllerAsset
         {
@@ -102,7 +102,7 @@ namespace Sdk.Ebx
         /// FieldIndex: 5
         /// </summary>
         [Hash(-1593971382)]
-        [EbxFieldMeta((ushort)49, 80u, typeof(PointerAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 80u, typeof(PointerAsset), false, 0)]
         [FieldIndex(5)]
         public PointerRef DNNIKSceneopImpl
         {
@@ -122,7 +122,7 @@ namespace Sdk.Ebx
         /// FieldIndex: 6
         /// </summary>
         [Hash(-503907579)]
-        [EbxFieldMeta((ushort)49, 88u, typeof(PointerAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 88u, typeof(PointerAsset), false, 0)]
         [FieldIndex(6)]
         public PointerRef DNNIKNodeImpl
         {
@@ -142,7 +142,7 @@ namespace Sdk.Ebx
         /// FieldIndex: 7
         /// </summary>
         [Hash(893829259)]
-        [EbxFieldMeta((ushort)16691, 96u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 96u, (System.Type)null, false, 0)]
         [FieldIndex(7)]
         public Single TotalTicks
         {

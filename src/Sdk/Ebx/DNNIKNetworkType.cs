@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// after OptionalNetwork (8) were added at 9 to 19 and did not go into a gap, so the earlier
     /// values stay fixed.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "AnimationDNNIK")]
+    [EbxClassMetaAttribute(24704, 8, 4, "AnimationDNNIK")]
     [GuidAttribute("aa7700de-35a0-3cfd-0500-c38ff0b8c7b1")]
     [TypeInfoGuidAttribute("3cfd35a0-0005-8fc3-f0b8-c7b1039fc675")]
     [HashAttribute(1277385652)]

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// The asset files store these numbers, so keep each value as it is. Off is 0, so a zero field
     /// selects no test mode.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationDNNIK")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationDNNIK")]
     [GuidAttribute("7f97b38d-3b56-42e6-73f4-4dcfa395919b")]
     [HashAttribute(-41635473)]
     public enum DNNIKTestMode : int {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// The values are the stored layer kinds, so keep the numbering. Invalid (6) and Undefined (7)
     /// come after the real layer kinds.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "AnimationDNN")]
+    [EbxClassMetaAttribute(24704, 8, 4, "AnimationDNN")]
     [GuidAttribute("ef02b322-f839-9cd4-81fc-fbec64c2a521")]
     [TypeInfoGuidAttribute("9cd4f839-fc81-ecfb-64c2-a521281eeb3f")]
     [HashAttribute(-832243040)]

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Carries only an instance GUID, held outside the serialized field list.
 	/// </summary>
-	[EbxClassMetaAttribute((global::System.UInt16)0x0031, (byte)0x04, (ushort)0x0000, "Destruction")]
+	[EbxClassMetaAttribute(0x0031, 0x04, 0x0000, "Destruction")]
 	[GuidAttribute("f51b7a6d-e6f3-2dc1-bbf4-eeccb4a8df82")]
 	[HashAttribute(-1600730591)]
 	public class DamageApplicator
@@ -18,7 +18,7 @@ namespace Sdk.Ebx
 		[DisplayNameAttribute("Guid")]
 		[CategoryAttribute("Annotations")]
 		[EditorAttribute("Struct")]
-		[EbxFieldMetaAttribute((global::System.UInt16)0x6156, 1, null, false, (ushort)0x0000)]
+		[EbxFieldMetaAttribute(0x6156, 1, null, false, 0x0000)]
 		[FieldIndexAttribute(-1)]
 		public AssetClassGuid __InstanceGuid
 		{

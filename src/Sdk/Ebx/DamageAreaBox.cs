@@ -4,13 +4,13 @@ namespace Sdk.Ebx
 	/// Struct-like type whose Equals and hash combine both fields; changing either field changes
 	/// equality and the hash.
 	/// </summary>
-	[EbxClassMetaAttribute((global::System.UInt16)0x4000 | (global::System.UInt16)0x0022, (byte)0x10, (ushort)0x0050, "ExampleGameplayShared")]
+	[EbxClassMetaAttribute(0x4000 | 0x0022, 0x10, 0x0050, "ExampleGameplayShared")]
 	[GuidAttribute("ce2e5991-36cb-100b-bbc1-376846fffede")]
 	[HashAttribute(926516396)]
 	public class DamageAreaBox
 	{
 		[HashAttribute(-34316162)]
-		[EbxFieldMetaAttribute((global::System.UInt16)0x4000 | (global::System.UInt16)0x0022, (uint)0, null, false, (ushort)0x0000)]
+		[EbxFieldMetaAttribute(0x4000 | 0x0022, 0, null, false, 0x0000)]
 		[FieldIndexAttribute(1)]
 		public global::Sdk.Ebx.LinearTransform Transform
 		{
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
 		/// from layout order.
 		/// </summary>
 		[HashAttribute(-1435137634)]
-		[EbxFieldMetaAttribute((global::System.UInt16)0x4000 | (global::System.UInt16)0x0022, (uint)64, null, false, (ushort)0x0000)]
+		[EbxFieldMetaAttribute(0x4000 | 0x0022, 64, null, false, 0x0000)]
 		[FieldIndexAttribute(0)]
 		public global::Sdk.Ebx.Vec3 HalfExtent
 		{

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// The asset files store these numbers, so keep them. Local is 0 and so is what a zeroed field
     /// reads as.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "CamerasShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "CamerasShared")]
     [GuidAttribute("2bbc86cb-6e7a-3748-cbe8-c42e55498dc0")]
     [HashAttribute(1972569170)]
     public enum DampingSpace : int {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// NumDataDOFs (7) holds the count of the entries before it, so it goes last. Any new entry
     /// must come before it and raise it.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationRelativeIK")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationRelativeIK")]
     [GuidAttribute("1f1754cc-3fdd-4f1f-00f4-0a78374ec036")]
     [HashAttribute(-1255324478)]
     public enum DataDOF : int {

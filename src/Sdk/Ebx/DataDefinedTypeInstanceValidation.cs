@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// FieldTypeNull (8) and FieldValueNull (9), are the last entries, so their numbers must stay
     /// fixed when entries are added.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Reflection")]
+    [EbxClassMetaAttribute(16517, 4, 4, "Reflection")]
     [GuidAttribute("a9a85b1e-d001-c098-a835-24f19661a437")]
     [HashAttribute(1958970593)]
     public enum DataDefinedTypeInstanceValidation : int {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Every member name repeats the ValueMode_ prefix as it stands. UnSpecified is 0, so a zeroed
     /// field reads as unspecified.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCommon")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationCommon")]
     [GuidAttribute("fd1dfccd-3a1b-1498-5de4-be731d66eab0")]
     [HashAttribute(547737086)]
     public enum DataInterfaceValueMode : int {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// Vector4 is 4, Vector3 is 5 and Vector2 is 6. Keep these stored numbers even though they do
     /// not match the component counts.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCommon")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationCommon")]
     [GuidAttribute("13c81b56-732c-9039-74c2-e060a8b7f355")]
     [HashAttribute(143316184)]
     public enum DataInterfaceValueType : int {

@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
 		/// Transient: the id is for display only and is not written with the asset.
 		/// </summary>
 		[IsTransient()]
-		[DisplayName("Id"), Category("Annotations"), EbxFieldMeta((ushort)0x2076+0, 0x8+0, null, false, 0x0), FieldIndex(-2)]
+		[DisplayName("Id"), Category("Annotations"), EbxFieldMeta(0x2076+0, 0x8+0, null, false, 0x0), FieldIndex(-2)]
 		public new CString __Id {
 			get { return GetId();}
 			set { __id = value;}

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// The order here differs from DataInterfaceValueType. Bool is 0 here but 1 there, so values
     /// must not be copied from one enum to the other.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "DataProviders")]
+    [EbxClassMetaAttribute(16517, 4, 4, "DataProviders")]
     [GuidAttribute("d159051f-21b6-3212-2a5b-c0b421050a11")]
     [HashAttribute(917451691)]
     public enum DataProviderDBType : int {

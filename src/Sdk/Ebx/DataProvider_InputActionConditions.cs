@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// The member names have no enum prefix, unlike most types here. The stored values run from 0
     /// to 6.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "DataProviders")]
+    [EbxClassMetaAttribute(16517, 4, 4, "DataProviders")]
     [GuidAttribute("a5648a2d-664d-eea3-2495-ea6cf8bc5424")]
     [HashAttribute(-863427311)]
     public enum DataProvider_InputActionConditions : int {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// DebugData is 0, so a zeroed field reads as DebugData, not RetailData.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "GameplayTimeline")]
+    [EbxClassMetaAttribute(16517, 4, 4, "GameplayTimeline")]
     [GuidAttribute("71552fe8-9bdd-011c-dafb-f0b71e5bcb06")]
     [HashAttribute(1483877285)]
     public enum DataTypeEnum : int {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// Kinds of records a datasource can supply, stored by number. Keep existing values when adding
     /// kinds.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
     [GuidAttribute("255437d5-a12c-98a0-6928-878fc8f26d91")]
     [HashAttribute(808720767)]
     public enum DatasourceId: int

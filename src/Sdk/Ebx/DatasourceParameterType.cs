@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Value type of a datasource parameter. It decides how the stored value is interpreted.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
     [GuidAttribute("8c600031-95b1-1907-16ce-e460fe164062")]
     [HashAttribute(381089731)]
     public enum DatasourceParameterType: int

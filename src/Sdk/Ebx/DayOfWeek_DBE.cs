@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// Days start at Thursday, not Sunday or Monday. Thursday is 0 and Wednesday is 6, so this
     /// order differs from System.DayOfWeek and a cast between the two gives the wrong day.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
     [GuidAttribute("560cf637-4dd1-288a-a776-6f410f3ed20b")]
     [HashAttribute(198312645)]
     public enum DayOfWeek_DBE: int

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Disabled is 0, so a zeroed field turns the delay off.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Debris")]
+    [EbxClassMetaAttribute(16517, 4, 4, "Debris")]
     [GuidAttribute("8059f2dc-e69d-cd5a-e4e1-8060d1fdad58")]
     [HashAttribute(-2057511725)]
     public enum DebrisDelayMode : int {

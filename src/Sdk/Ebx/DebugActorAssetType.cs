@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// The member names carry no enum prefix. The stored values run from 0 to 3.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TORMETROGameModesShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TORMETROGameModesShared")]
     [GuidAttribute("bb37f489-04a3-feaa-3e95-bbd5e4c8888a")]
     [HashAttribute(-870273980)]
     public enum DebugActorAssetType : int {

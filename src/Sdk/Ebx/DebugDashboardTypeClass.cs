@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Uint64 (5) comes before Uint32 (6), and Int (9) sits apart from them. The stored numbers do
     /// not follow the type widths, so do not reorder them to match.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "GameplaySim")]
+    [EbxClassMetaAttribute(16517, 4, 4, "GameplaySim")]
     [GuidAttribute("29bd2f42-b14f-0c9c-6691-ac6652730c9e")]
     [HashAttribute(-1128931935)]
     public enum DebugDashboardTypeClass : int {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// The stored values run from 0 to 6, and LineArrow (6) is a separate shape from Arrow (5).
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "ActionTreeShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "ActionTreeShared")]
     [GuidAttribute("0b0c2c11-b1a8-36b5-db26-cf932699cf8a")]
     [HashAttribute(586199279)]
     public enum DebugDrawShape : int {

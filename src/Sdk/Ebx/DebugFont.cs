@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Default is 0, so a zeroed field picks the default font. Keep the other numbers as they are
     /// stored.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Core")]
+    [EbxClassMetaAttribute(16517, 4, 4, "Core")]
     [GuidAttribute("581411e8-e4a0-bebb-1feb-07481139dea1")]
     [HashAttribute(-567682088)]
     public enum DebugFont : int {

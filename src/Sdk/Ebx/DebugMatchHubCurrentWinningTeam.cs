@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// DefaultLogic is 0, so a zeroed field leaves the result to the normal logic. The other values
     /// force a result.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TORMETROCinematicsShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TORMETROCinematicsShared")]
     [GuidAttribute("4a68925c-1a67-ee18-c3bd-a7b615f4ded8")]
     [HashAttribute(-297058601)]
     public enum DebugMatchHubCurrentWinningTeam : int {

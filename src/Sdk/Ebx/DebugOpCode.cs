@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// order, not grouped by shape. Each one must stay exactly as it is stored, because none of
     /// them can be derived from a position in the list.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Core")]
+    [EbxClassMetaAttribute(16517, 4, 4, "Core")]
     [GuidAttribute("e167c364-1294-8604-e119-8813dd5fbbcd")]
     [HashAttribute(-1714584924)]
     public enum DebugOpCode : int {

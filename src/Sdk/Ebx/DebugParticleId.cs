@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// right-side part is the matching left-side value plus 3, for example RightWrist 3 = LeftWrist
     /// 0 + 3.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "AnimationPlayerAttachment")]
+    [EbxClassMetaAttribute(24704, 8, 4, "AnimationPlayerAttachment")]
     [GuidAttribute("6ad79b94-c688-fb8d-7e23-84b4c3a91587")]
     [TypeInfoGuidAttribute("fb8dc688-237e-b484-c3a9-1587de2e8fd5")]
     [HashAttribute(-967039016)]

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 	/// 13 blocks end at 448 while the class size reads 432. FieldIndex order differs from
 	/// declaration order; keep both metadata values when moving a property.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)16, (ushort)432, "BroadcastingShared")]
+	[EbxClassMeta(49, 16, 432, "BroadcastingShared")]
 	[Guid("82dc7627-754e-50d1-f332-8a774eb2e03a")]
 	[Hash(-1073824351)]
 	public class DebugTextSettings : SystemSettings

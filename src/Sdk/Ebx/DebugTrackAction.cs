@@ -6,7 +6,7 @@ namespace Sdk.Ebx
 	/// The class metadata gives a size of 8 and the namespace "Timeline", which GetId can prefix
 	/// onto the type name.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)8, "Timeline")]
+	[EbxClassMeta(49, 8, 8, "Timeline")]
 	[Guid("b61cfc33-7f54-f500-8e86-cd6ce9f07e25")]
 	[Hash(-1425928100)]
 	public class DebugTrackAction : DataContainer

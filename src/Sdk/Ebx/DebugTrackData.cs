@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Keyframes sits at offset 56, past the fields inherited from TimelineTrackData.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)40, "Timeline")]
+	[EbxClassMeta(49, 8, 40, "Timeline")]
 	[Guid("7ea5da74-0006-6897-5a1f-a0e749f3a575")]
 	[Hash(-908750526)]
 	public class DebugTrackData : TimelineTrackData
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 		/// Type: DebugKeyframe
 		/// </summary>
 		[Hash(-1057688033)]
-		[FieldIndex(9), EbxFieldMeta(68, 56u, typeof(DebugKeyframe), true, (ushort)49)]
+		[FieldIndex(9), EbxFieldMeta(68, 56u, typeof(DebugKeyframe), true, 49)]
 		public List<PointerRef> Keyframes
 		{
 			get => _Keyframes;

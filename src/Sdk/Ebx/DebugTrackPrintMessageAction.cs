@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// The size of 16 covers the inherited id plus the Message field at offset 24 as laid out by
 	/// the metadata.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)16, "Timeline")]
+	[EbxClassMeta(49, 8, 16, "Timeline")]
 	[Guid("aae3343d-3937-d680-d8fe-798ad876fdb6")]
 	[Hash(-2002658831)]
 	public class DebugTrackPrintMessageAction : DebugTrackAction

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// This two-byte value type holds a flag at byte 0 and a change mask at byte 1.
 	/// </summary>
-	[EbxClassMeta((ushort)16418, (byte)1, (ushort)2, "Decal")]
+	[EbxClassMeta(16418, 1, 2, "Decal")]
 	[Guid("c2ab4ed8-2bee-1bdc-d687-d5bce5c18fdb")]
 	[Hash(1241324748)]
 	public class DecalDynamicState

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Offsets run from 96 to 189, after the fields inherited from SpatialEntityData; FieldIndex
 	/// order (2 to 8) differs from offset order.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)16, (ushort)160, "Decal")]
+	[EbxClassMeta(49, 16, 160, "Decal")]
 	[Guid("709210b3-add5-72c4-fed5-0bc2048ef510")]
 	[Hash(1084991309)]
 	public class DecalEntityData : SpatialEntityData

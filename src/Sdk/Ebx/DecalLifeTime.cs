@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Both modes use a ring buffer. Only the Recreate variant is value 1.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Decal")]
+    [EbxClassMetaAttribute(16517, 4, 4, "Decal")]
     [GuidAttribute("bbd5eb1b-ee0f-f12d-25e4-241b037ec346")]
     [HashAttribute(1218900658)]
     public enum DecalLifeTime : int {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// The ten 4-byte numbers fill offsets 32 to 76, then the ten bools pack one byte each from 80
 	/// to 89.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)80, "Decal")]
+	[EbxClassMeta(49, 8, 80, "Decal")]
 	[Guid("ab66bb98-51ed-6963-885c-f3017a4cd6f4")]
 	[Hash(-1300701366)]
 	public class DecalSettings : SystemSettings

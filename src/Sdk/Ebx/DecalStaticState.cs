@@ -7,7 +7,7 @@ namespace Sdk.Ebx
 	/// Offsets run from 0 to 92 with Transform first; ExclusiveModel at 92 is last although its
 	/// FieldIndex is 4.
 	/// </summary>
-	[EbxClassMeta((ushort)34, (byte)16, (ushort)96, "Decal")]
+	[EbxClassMeta(34, 16, 96, "Decal")]
 	[Guid("fe0cb87d-178a-b122-8e3c-446025540429")]
 	[Hash(514910502)]
 	public class DecalStaticState
@@ -43,7 +43,7 @@ namespace Sdk.Ebx
 		/// Type: ModelHandle
 		/// </summary>
 		[Hash(1141060439)]
-		[FieldIndex(6), EbxFieldMeta(68, 64u, typeof(ModelHandle), true, (ushort)34)]
+		[FieldIndex(6), EbxFieldMeta(68, 64u, typeof(ModelHandle), true, 34)]
 		public List<ModelHandle> IgnoredModels
 		{
 			get => _IgnoredModels;
@@ -54,7 +54,7 @@ namespace Sdk.Ebx
 		/// Type: DecalTemplateBaseAsset
 		/// </summary>
 		[Hash(1826907089)]
-		[FieldIndex(1), EbxFieldMeta(49, 72u, typeof(DecalTemplateBaseAsset), false, (ushort)0)]
+		[FieldIndex(1), EbxFieldMeta(49, 72u, typeof(DecalTemplateBaseAsset), false, 0)]
 		public PointerRef Asset
 		{
 			get => _Asset;

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Field offsets below start at 32, past the inherited EntityData layout; the byte and ushort
     /// values in this attribute are kept as the engine metadata gives them.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "SportsZALLENIXCoreShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "SportsZALLENIXCoreShared")]
     [GuidAttribute("6cdf6348-3f89-9a23-8fed-cc9b73df7cd5")]
     [HashAttribute(709168871)]
     public class DecalToRecipeEntityData : EntityData
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         /// Offset 32 and DecalBrt at 40 sit eight bytes apart, one pointer reference each.
         /// </summary>
         [HashAttribute(-78204411)]
-        [EbxFieldMetaAttribute((ushort)49, 32u, typeof(CraniumMaterialDecalLibrary), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 32u, typeof(CraniumMaterialDecalLibrary), false, 0)]
         [FieldIndexAttribute(1)]
         public PointerRef DecalLibrary
         {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(669374269)]
-        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(BundleRefTable), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 40u, typeof(BundleRefTable), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef DecalBrt
         {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// The values map X, Y and Z in order to 0, 1 and 2.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "DecalVolumeBase")]
+    [EbxClassMetaAttribute(16517, 4, 4, "DecalVolumeBase")]
     [GuidAttribute("cef54d27-f3e9-4cc6-92c4-9cd818ba7c71")]
     [HashAttribute(2058472773)]
     public enum DecalVolumeAxis : int {

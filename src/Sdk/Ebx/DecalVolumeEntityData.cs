@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// All layout comes from RenderVolumeEntityData; this type only carries its own GUID and hash.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)144, "Decal")]
+    [EbxClassMetaAttribute(49, 16, 144, "Decal")]
     [GuidAttribute("ebdf6b33-4c19-c60c-3789-b8ca21059e55")]
     [HashAttribute(1203403159)]
     public class DecalVolumeEntityData : RenderVolumeEntityData

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Field indexes start at 2 because lower indexes belong to TableValueAsset.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)96, "AnimationStateflow")]
+    [EbxClassMetaAttribute(49, 8, 96, "AnimationStateflow")]
     [GuidAttribute("752bd991-5fe4-61ec-b08b-d652873c4f29")]
     [HashAttribute(-953279996)]
     public class DecaySignalAsset : TableValueAsset
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         /// non-null instance.
         /// </summary>
         [HashAttribute(502923214)]
-        [EbxFieldMetaAttribute((ushort)16418, 112u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 112u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public DecaySignal Default
         {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
         /// The three references sit eight bytes apart at 136, 144 and 152.
         /// </summary>
         [HashAttribute(1794365891)]
-        [EbxFieldMetaAttribute((ushort)49, 136u, typeof(ValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 136u, typeof(ValueAsset), false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef SignalModifierAsset
         {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-111300198)]
-        [EbxFieldMetaAttribute((ushort)49, 144u, typeof(ValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 144u, typeof(ValueAsset), false, 0)]
         [FieldIndexAttribute(4)]
         public PointerRef ModifierAmountGameStateRef
         {
@@ -61,7 +61,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1311359829)]
-        [EbxFieldMetaAttribute((ushort)49, 152u, typeof(ValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 152u, typeof(ValueAsset), false, 0)]
         [FieldIndexAttribute(5)]
         public PointerRef GrowthTimeGameStateRef
         {
@@ -80,7 +80,7 @@ namespace Sdk.Ebx
         /// type, the same code the float fields use.
         /// </summary>
         [HashAttribute(-311525007)]
-        [EbxFieldMetaAttribute((ushort)68, 160u, (System.Type)null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 160u, (System.Type)null, true, 16691)]
         [FieldIndexAttribute(6)]
         public System.Collections.Generic.List<float> ControlPoints
         {
@@ -98,7 +98,7 @@ namespace Sdk.Ebx
         /// Enum read as four bytes at 168, so the floats that follow start at 172.
         /// </summary>
         [HashAttribute(-60346887)]
-        [EbxFieldMetaAttribute((ushort)16517, 168u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 168u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(7)]
         public DecayThresholdEnableRule EnableRule
         {
@@ -116,7 +116,7 @@ namespace Sdk.Ebx
         /// Six floats from 172 to 192 step by four, then four bools at 196 through 199.
         /// </summary>
         [HashAttribute(1314325487)]
-        [EbxFieldMetaAttribute((ushort)16691, 172u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 172u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(8)]
         public float ThresholdMax
         {
@@ -131,7 +131,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(298658144)]
-        [EbxFieldMetaAttribute((ushort)16691, 176u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 176u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(9)]
         public float ThresholdMin
         {
@@ -146,7 +146,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1539494768)]
-        [EbxFieldMetaAttribute((ushort)16691, 180u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 180u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(10)]
         public float MaxGrowth
         {
@@ -161,7 +161,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-120917932)]
-        [EbxFieldMetaAttribute((ushort)16691, 184u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 184u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(11)]
         public float MaxModifier
         {
@@ -176,7 +176,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1237576415)]
-        [EbxFieldMetaAttribute((ushort)16691, 188u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 188u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(12)]
         public float GrowthTime
         {
@@ -191,7 +191,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1629191335)]
-        [EbxFieldMetaAttribute((ushort)16691, 192u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 192u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(13)]
         public float ModifierTime
         {
@@ -206,7 +206,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(730026059)]
-        [EbxFieldMetaAttribute((ushort)16547, 196u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 196u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(14)]
         public bool DeactivateAfterUpdate
         {
@@ -221,7 +221,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1223925934)]
-        [EbxFieldMetaAttribute((ushort)16547, 197u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 197u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(15)]
         public bool DeactivateAfterTransition
         {
@@ -236,7 +236,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-252695120)]
-        [EbxFieldMetaAttribute((ushort)16547, 198u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 198u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(16)]
         public bool Buffered
         {
@@ -251,7 +251,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1324075877)]
-        [EbxFieldMetaAttribute((ushort)16547, 199u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 199u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(17)]
         public bool UsePercent
         {

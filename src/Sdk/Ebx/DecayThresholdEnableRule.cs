@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// DoNotAutoEnable is 0, so a zeroed field never enables automatically. The remaining values
     /// choose which threshold region enables it.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationStateflow")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationStateflow")]
     [GuidAttribute("e2a51157-730b-481c-1c88-de95aae49300")]
     [HashAttribute(1140085863)]
     public enum DecayThresholdEnableRule : int {

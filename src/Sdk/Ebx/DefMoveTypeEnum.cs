@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// Defensive move types. NONEVALUE and INVALID share 0, so "no move" and "invalid" cannot be
     /// told apart by value.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
     [GuidAttribute("47349439-86b7-44f7-8281-77f1a16ea9a3")]
     [HashAttribute(1429175135)]
     public enum DefMoveTypeEnum: int

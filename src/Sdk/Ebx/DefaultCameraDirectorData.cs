@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// _Guid: ab29d110-2616-6698-f9a4-0fe3bd4387b5
     /// _Type: class
     ///</summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "CamerasShared")]
+    [EbxClassMetaAttribute(48, 8, 24, "CamerasShared")]
     [GuidAttribute("ab29d110-2616-6698-f9a4-0fe3bd4387b5")]
     [TypeInfoGuidAttribute("66982616-a4f9-e30f-bd43-87b5f0944a97")]
     [HashAttribute(1371149759)]
@@ -20,7 +20,7 @@ namespace Sdk.Ebx {
         /// property order in this file follows neither offset nor field index.
         /// </summary>
         [HashAttribute(1708007936)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)24, typeof(global::Sdk.Ebx.DefaultCameraDirectorProxyData), true, (ushort)49)]
+        [EbxFieldMetaAttribute(68, 24, typeof(global::Sdk.Ebx.DefaultCameraDirectorProxyData), true, 49)]
         [FieldIndexAttribute(2)]
         public System.Collections.Generic.List<PointerRef> ProxyInfos  {
             get {
@@ -36,7 +36,7 @@ namespace Sdk.Ebx {
         /// treated as 8-byte slots in this layout.
         /// </summary>
         [HashAttribute(-1642771307)]
-        [EbxFieldMetaAttribute((ushort)49, (uint)32, typeof(global::Sdk.Ebx.CameraDirectorTreeData), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 32, typeof(global::Sdk.Ebx.CameraDirectorTreeData), false, 0)]
         [FieldIndexAttribute(0)]
         public PointerRef BehaviourTree  {
             get {
@@ -48,7 +48,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-575060877)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)40, typeof(global::Sdk.Ebx.CameraModeAsset), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 40, typeof(global::Sdk.Ebx.CameraModeAsset), true, 48)]
         [FieldIndexAttribute(1)]
         public System.Collections.Generic.List<PointerRef> CameraModes  {
             get {

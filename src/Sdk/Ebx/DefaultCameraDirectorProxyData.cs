@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Field indexes do not follow offset order: Category is index 3 at offset 24 while
     /// ParentBranch is index 0 at 32.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "CamerasShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "CamerasShared")]
     [GuidAttribute("e2d2b782-0924-3a89-1b40-9b206fd70b99")]
     [HashAttribute(269542123)]
     public class DefaultCameraDirectorProxyData : DataContainer
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id
         {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-501003359)]
-        [EbxFieldMetaAttribute((ushort)49, 24u, typeof(CameraCategoryAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 24u, typeof(CameraCategoryAsset), false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef Category
         {
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1545832342)]
-        [EbxFieldMetaAttribute((ushort)49, 32u, typeof(ATBranch), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 32u, typeof(ATBranch), false, 0)]
         [FieldIndexAttribute(0)]
         public PointerRef ParentBranch
         {
@@ -63,7 +63,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1473408173)]
-        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(ATIsCameraProxyConnectedCondition), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 40u, typeof(ATIsCameraProxyConnectedCondition), false, 0)]
         [FieldIndexAttribute(1)]
         public PointerRef ProxyCondition
         {
@@ -78,7 +78,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-2133310891)]
-        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(ATCameraProxyAction), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 48u, typeof(ATCameraProxyAction), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef ProxyAction
         {

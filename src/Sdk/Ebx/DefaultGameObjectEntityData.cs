@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// _Guid: 20021771-ee2f-4ef7-a7c0-51b9a3819245
     /// _Type: class
     ///</summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "SceneSetupShared")]
+    [EbxClassMetaAttribute(48, 8, 48, "SceneSetupShared")]
     [GuidAttribute("20021771-ee2f-4ef7-a7c0-51b9a3819245")]
     [TypeInfoGuidAttribute("4ef7ee2f-c0a7-b951-a381-92455e0ae5b7")]
     [HashAttribute(-1117300607)]
@@ -41,7 +41,7 @@ namespace Sdk.Ebx {
         /// PointerRef, unlike the camera lists above.
         /// </summary>
         [HashAttribute(864243550)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)32, typeof(global::Sdk.Ebx.DefaultBlueprintOverride), true, (ushort)32)]
+        [EbxFieldMetaAttribute(68, 32, typeof(global::Sdk.Ebx.DefaultBlueprintOverride), true, 32)]
         [FieldIndexAttribute(4)]
         public System.Collections.Generic.List<global::Sdk.Ebx.DefaultBlueprintOverride> DefaultBlueprintOverrides  {
             get {
@@ -53,7 +53,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1321422592)]
-        [EbxFieldMetaAttribute((ushort)49, (uint)40, typeof(global::Sdk.Ebx.Blueprint), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 40, typeof(global::Sdk.Ebx.Blueprint), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef DefaultBlueprint  {
             get {
@@ -69,7 +69,7 @@ namespace Sdk.Ebx {
         /// while the override list is index 4 at offset 32.
         /// </summary>
         [HashAttribute(1006414986)]
-        [EbxFieldMetaAttribute((ushort)16517, (uint)48, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 48, null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.Realm Realm  {
             get {
@@ -81,7 +81,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1121522416)]
-        [EbxFieldMetaAttribute((ushort)16627, (uint)52, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 52, null, false, 0)]
         [FieldIndexAttribute(7)]
         public int ScalingBodyTypeOverride  {
             get {
@@ -93,7 +93,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1377713726)]
-        [EbxFieldMetaAttribute((ushort)16517, (uint)56, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 56, null, false, 0)]
         [FieldIndexAttribute(3)]
         public global::Sdk.Ebx.AutoActivateState AutoActivate  {
             get {
@@ -105,7 +105,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-53296235)]
-        [EbxFieldMetaAttribute((ushort)16627, (uint)60, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 60, null, false, 0)]
         [FieldIndexAttribute(5)]
         public int TormetroCharacterSubVariationOverride  {
             get {
@@ -117,7 +117,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1502629300)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)64, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 64, null, false, 0)]
         [FieldIndexAttribute(6)]
         public bool OverrideSetForceDisableScale  {
             get {
@@ -133,7 +133,7 @@ namespace Sdk.Ebx {
         /// offset and index attributes, not by the order of the properties.
         /// </summary>
         [HashAttribute(1898922729)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)65, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 65, null, false, 0)]
         [FieldIndexAttribute(11)]
         public bool DisallowDefaultSpawn  {
             get {
@@ -145,7 +145,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1956066599)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)66, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 66, null, false, 0)]
         [FieldIndexAttribute(10)]
         public bool DefaultVisibility  {
             get {
@@ -157,7 +157,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1395192050)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)67, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 67, null, false, 0)]
         [FieldIndexAttribute(9)]
         public bool EnableScalingSceneOp  {
             get {
@@ -169,7 +169,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1893946874)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)68, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 68, null, false, 0)]
         [FieldIndexAttribute(12)]
         public bool DefaultSLCHandAccessoryVisibility  {
             get {
@@ -181,7 +181,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-396513354)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)69, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 69, null, false, 0)]
         [FieldIndexAttribute(8)]
         public bool ScalingAdjustHipHeight  {
             get {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// _Guid: c48a5717-ce39-6dd7-7da2-c18beea247b9
     /// _Type: class
     ///</summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "Skeleton")]
+    [EbxClassMetaAttribute(48, 8, 48, "Skeleton")]
     [GuidAttribute("c48a5717-ce39-6dd7-7da2-c18beea247b9")]
     [TypeInfoGuidAttribute("6dd7ce39-a27d-8bc1-eea2-47b99517be18")]
     [HashAttribute(1734679845)]
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         /// length so the nth value maps to the nth id.
         /// </summary>
         [HashAttribute(-1179286389)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)40, null, true, (ushort)16627)]
+        [EbxFieldMetaAttribute(68, 40, null, true, 16627)]
         [FieldIndexAttribute(1)]
         public System.Collections.Generic.List<System.Int32> IntValues  {
             get {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
         /// type.
         /// </summary>
         [HashAttribute(611277580)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)48, null, true, (ushort)16643)]
+        [EbxFieldMetaAttribute(68, 48, null, true, 16643)]
         [FieldIndexAttribute(2)]
         public System.Collections.Generic.List<System.UInt32> IntDofIds  {
             get {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
         /// Int32 and 16691 for Single, while the type argument stays null.
         /// </summary>
         [HashAttribute(774281457)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)56, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 56, null, true, 16691)]
         [FieldIndexAttribute(3)]
         public System.Collections.Generic.List<System.Single> FloatValues  {
             get {
@@ -58,7 +58,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-2109847914)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)64, null, true, (ushort)16643)]
+        [EbxFieldMetaAttribute(68, 64, null, true, 16643)]
         [FieldIndexAttribute(4)]
         public System.Collections.Generic.List<System.UInt32> FloatDofIds  {
             get {
@@ -74,7 +74,7 @@ namespace Sdk.Ebx {
         /// are structured values.
         /// </summary>
         [HashAttribute(-994474416)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)72, typeof(global::Sdk.Ebx.Vec3), true, (ushort)26656)]
+        [EbxFieldMetaAttribute(68, 72, typeof(global::Sdk.Ebx.Vec3), true, 26656)]
         [FieldIndexAttribute(5)]
         public System.Collections.Generic.List<global::Sdk.Ebx.Vec3> Vector3Values  {
             get {
@@ -86,7 +86,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1212567858)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)80, null, true, (ushort)16643)]
+        [EbxFieldMetaAttribute(68, 80, null, true, 16643)]
         [FieldIndexAttribute(6)]
         public System.Collections.Generic.List<System.UInt32> Vector3DofIds  {
             get {
@@ -98,7 +98,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(692663135)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)88, typeof(global::Sdk.Ebx.Vec4), true, (ushort)26656)]
+        [EbxFieldMetaAttribute(68, 88, typeof(global::Sdk.Ebx.Vec4), true, 26656)]
         [FieldIndexAttribute(7)]
         public System.Collections.Generic.List<global::Sdk.Ebx.Vec4> Vector4Values  {
             get {
@@ -110,7 +110,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(468306992)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)96, null, true, (ushort)16643)]
+        [EbxFieldMetaAttribute(68, 96, null, true, 16643)]
         [FieldIndexAttribute(8)]
         public System.Collections.Generic.List<System.UInt32> Vector4DofIds  {
             get {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// _Guid: 08cb2a96-7999-c008-b696-86b50a259cf7
     /// _Type: class
     ///</summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "AnimationTORMETRO")]
+    [EbxClassMetaAttribute(48, 8, 32, "AnimationTORMETRO")]
     [GuidAttribute("08cb2a96-7999-c008-b696-86b50a259cf7")]
     [TypeInfoGuidAttribute("c0087999-96b6-b586-0a25-9cf77f7dc660")]
     [HashAttribute(368175348)]
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         protected PointerRef _DefaultPoseAsset;
 
         [HashAttribute(1734679845)]
-        [EbxFieldMetaAttribute((ushort)49, (uint)48, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 48, typeof(global::Sdk.Ebx.AntAsset), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef DefaultPoseAsset  {
             get {

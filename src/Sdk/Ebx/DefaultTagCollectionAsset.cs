@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// _Guid: 8bc46fdf-b473-2274-ace9-93233216ae79
     /// _Type: class
     ///</summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "AnimationCore")]
+    [EbxClassMetaAttribute(48, 8, 32, "AnimationCore")]
     [GuidAttribute("8bc46fdf-b473-2274-ace9-93233216ae79")]
     [TypeInfoGuidAttribute("2274b473-e9ac-2393-3216-ae79351bd7a3")]
     [HashAttribute(268114841)]
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         protected bool _HasExitTags;
 
         [HashAttribute(784761207)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)48, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 48, null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool HasExitTags  {
             get {

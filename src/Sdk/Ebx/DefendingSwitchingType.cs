@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Num_DefendingSwitchingTypes (3) counts the valid values 0 to 2. Invalid is -1 and sits
     /// outside that range.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TormetroGPBaseShared")]
     [GuidAttribute("7a917356-55c3-9c0a-827e-41d60dbd7765")]
     [HashAttribute(-1334821852)]
     public enum DefendingSwitchingType : int {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// Defensive AI groups. DontCare is -1 and matches any group, so the field is signed and 0 is
     /// Norm.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballGameplayShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballGameplayShared")]
     [GuidAttribute("04d1abb7-aa15-429a-1c7f-26fdc8e8ebc7")]
     [HashAttribute(-1305275485)]
     public enum DefenseAIGroup: int

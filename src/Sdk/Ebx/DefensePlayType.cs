@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// Defensive play types. The values are sparse ids rather than indices, with gaps such as 37 to
     /// 41 and 193. Do not size an array by value or iterate assuming contiguity.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballGameplayShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballGameplayShared")]
     [GuidAttribute("9ca1aef6-9ace-82eb-0f7e-b191e5b6001e")]
     [HashAttribute(-434383993)]
     public enum DefensePlayType: int

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// DefensiveStyle_Num (5) counts the styles 0 to 4 and must stay last.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroDatabaseShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TormetroDatabaseShared")]
     [GuidAttribute("d466c8d2-c992-b4c1-47e4-4bb26565ca0d")]
     [HashAttribute(-1392864611)]
     public enum DefensiveStyle : int {

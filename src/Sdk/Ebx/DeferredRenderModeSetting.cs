@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// _Guid: 1e02bcd6-edec-e1c3-c896-8adc1f655a9a
     /// _Type: class
     ///</summary>
-    [EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)8, "CinematicManagerShared")]
+    [EbxClassMetaAttribute(16416, 4, 8, "CinematicManagerShared")]
     [GuidAttribute("1e02bcd6-edec-e1c3-c896-8adc1f655a9a")]
     [TypeInfoGuidAttribute("e1c3edec-96c8-dc8a-1f65-5a9a03e5a1fe")]
     [HashAttribute(-1774466697)]
@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
         protected bool _DeferredRenderMode;
 
         [HashAttribute(49369492)]
-        [EbxFieldMetaAttribute((ushort)16517, (uint)0, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 0, null, false, 0)]
         [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.GamePlatform Platform  {
             get {
@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1697001778)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)4, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 4, null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool DeferredRenderMode  {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// The names repeat the DeflectType_ prefix as they stand. NUM (4) counts the four kinds and
     /// goes last.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "AnimationGK")]
+    [EbxClassMetaAttribute(24704, 8, 4, "AnimationGK")]
     [GuidAttribute("6d7fdfb5-f9da-65ca-5f84-e6804867e732")]
     [TypeInfoGuidAttribute("65caf9da-845f-80e6-4867-e7326e823e56")]
     [HashAttribute(1722868442)]

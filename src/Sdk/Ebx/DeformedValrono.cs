@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// _Guid: efaa544b-162f-896f-8e0f-7331f64e73b8
     /// _Type: class
     ///</summary>
-    [EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)24, "GpuDeformShared")]
+    [EbxClassMetaAttribute(32, 8, 24, "GpuDeformShared")]
     [GuidAttribute("efaa544b-162f-896f-8e0f-7331f64e73b8")]
     [TypeInfoGuidAttribute("896f162f-0f8e-3173-f64e-73b8ef0baa0d")]
     [HashAttribute(-1275059469)]
@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
         protected int _BaseSubsetId;
 
         [HashAttribute(-823528548)]
-        [EbxFieldMetaAttribute((ushort)49, (uint)0, typeof(global::Sdk.Ebx.GpuDeformBaseMeshAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 0, typeof(global::Sdk.Ebx.GpuDeformBaseMeshAsset), false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef BaseMesh  {
             get {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1512910321)]
-        [EbxFieldMetaAttribute((ushort)371, (uint)8, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(371, 8, null, false, 0)]
         [FieldIndexAttribute(0)]
         public ResourceRef WrapResource  {
             get {
@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1482025030)]
-        [EbxFieldMetaAttribute((ushort)16627, (uint)16, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 16, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int SubsetId  {
             get {
@@ -55,7 +55,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-2117613456)]
-        [EbxFieldMetaAttribute((ushort)16627, (uint)20, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 20, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int BaseSubsetId  {
             get {

@@ -3,7 +3,7 @@ using System.Reflection;
 namespace Sdk.Ebx
 {
     /// <type name="DelaunayGeometryData" guid="b4445604-5a74-9e76-dcd8-e2158a7c7f90"/>
-    [EbxClassMeta((ushort)49, 8, 24, "Entity"), Guid("b4445604-5a74-9e76-dcd8-e2158a7c7f90"), Hash(-154396654)]
+    [EbxClassMeta(49, 8, 24, "Entity"), Guid("b4445604-5a74-9e76-dcd8-e2158a7c7f90"), Hash(-154396654)]
     public class DelaunayGeometryData : global::Sdk.Ebx.DataContainer
     {
         protected CString __id;
@@ -18,22 +18,22 @@ namespace Sdk.Ebx
         /// The last argument differs between lists (26656 for Vec3, 16691 for float), so it tells
         /// what kind of element the list holds.
         /// </summary>
-        [Hash(-680450193), EbxFieldMeta((ushort)68, 32, typeof(Vec3), true, (ushort)26656), FieldIndex(0)]
+        [Hash(-680450193), EbxFieldMeta(68, 32, typeof(Vec3), true, 26656), FieldIndex(0)]
         public System.Collections.Generic.List<Vec3> Triangulation
         {
             get { return _Triangulation; }
             set { _Triangulation = value; }
         }
-        [Hash(-1620553103), EbxFieldMeta((ushort)68, 40, null, true, (ushort)16691), FieldIndex(1)]
+        [Hash(-1620553103), EbxFieldMeta(68, 40, null, true, 16691), FieldIndex(1)]
         public System.Collections.Generic.List<float> AreaWeights
         {
             get { return _AreaWeights; }
             set { _AreaWeights = value; }
         }
-        [Hash(1665835689), EbxFieldMeta((ushort)49, 24, typeof(global::Sdk.Ebx.OBBData), false, (ushort)0), FieldIndex(2)]
+        [Hash(1665835689), EbxFieldMeta(49, 24, typeof(global::Sdk.Ebx.OBBData), false, 0), FieldIndex(2)]
         public PointerRef OBB { get { return _OBB; } set { _OBB = value; } }
 
-        [IsTransient, DisplayName("Id"), Category("Annotations"), EbxFieldMeta((ushort)8310, 8, null, false, (ushort)0), FieldIndex(-2)]
+        [IsTransient, DisplayName("Id"), Category("Annotations"), EbxFieldMeta(8310, 8, null, false, 0), FieldIndex(-2)]
         public CString __Id
         {
             get { return GetId(); }

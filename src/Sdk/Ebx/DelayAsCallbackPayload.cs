@@ -1,11 +1,11 @@
 namespace Sdk.Ebx
 {
     /// <type name="DelayAsCallbackPayload" guid="32ca1ebf-6df0-eaba-5f75-9d9c40c561c7"/>
-    [EbxClassMeta((ushort)16418, 4, 4, "Schematics"), Guid("32ca1ebf-6df0-eaba-5f75-9d9c40c561c7"), Hash(-555281562)]
+    [EbxClassMeta(16418, 4, 4, "Schematics"), Guid("32ca1ebf-6df0-eaba-5f75-9d9c40c561c7"), Hash(-555281562)]
     public class DelayAsCallbackPayload
     {
         protected int _CallbackValue;
-        [Hash(-1205483349), EbxFieldMeta((ushort)16627, 0, null, false, (ushort)0), FieldIndex(0)]
+        [Hash(-1205483349), EbxFieldMeta(16627, 0, null, false, 0), FieldIndex(0)]
         public int CallbackValue { get { return _CallbackValue; } set { _CallbackValue = value; } }
         /// <summary>
         /// Equality compares only CallbackValue, so two payloads holding the same value are equal

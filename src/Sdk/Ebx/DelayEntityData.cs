@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// _Guid: 525c59e7-70e9-85ed-c5b3-b2dad4a1702c
     /// _Type: class
     ///</summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "Entity")]
+    [EbxClassMetaAttribute(48, 8, 32, "Entity")]
     [GuidAttribute("525c59e7-70e9-85ed-c5b3-b2dad4a1702c")]
     [TypeInfoGuidAttribute("85ed70e9-b3c5-dab2-d4a1-702c2d91a097")]
     [HashAttribute(1658143305)]
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
         protected bool _RunOnce;
 
         [HashAttribute(-643546515)]
-        [EbxFieldMetaAttribute((ushort)16517, (uint)32, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 32, null, false, 0)]
         [FieldIndexAttribute(6)]
         public global::Sdk.Ebx.TimeDeltaType TimeDeltaType  {
             get {
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1227787253)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)36, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 36, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float Delay  {
             get {
@@ -55,7 +55,7 @@ namespace Sdk.Ebx {
         /// field names share a hash across classes.
         /// </summary>
         [HashAttribute(1006414986)]
-        [EbxFieldMetaAttribute((ushort)16517, (uint)40, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 40, null, false, 0)]
         [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.Realm Realm  {
             get {
@@ -67,7 +67,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1484919863)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)44, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 44, null, false, 0)]
         [FieldIndexAttribute(5)]
         public bool RemoveDuplicateEvents  {
             get {
@@ -79,7 +79,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1699336562)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)45, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 45, null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool AutoStart  {
             get {
@@ -91,7 +91,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1863558261)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)46, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 46, null, false, 0)]
         [FieldIndexAttribute(4)]
         public bool RunOnce  {
             get {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// _Guid: c7fa15c5-9e31-126d-e4c9-39ff03e0d0b6
     /// _Type: class
     ///</summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "AudioLegacy")]
+    [EbxClassMetaAttribute(48, 8, 48, "AudioLegacy")]
     [GuidAttribute("c7fa15c5-9e31-126d-e4c9-39ff03e0d0b6")]
     [TypeInfoGuidAttribute("126d9e31-c9e4-ff39-03e0-d0b6e404c1b1")]
     [HashAttribute(-1785255197)]
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
         /// 48.
         /// </summary>
         [HashAttribute(1085955394)]
-        [EbxFieldMetaAttribute((ushort)32, (uint)24, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 24, null, false, 0)]
         [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.AudioGraphNodePort Feedback  {
             get {
@@ -40,7 +40,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-936973949)]
-        [EbxFieldMetaAttribute((ushort)32, (uint)32, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 32, null, false, 0)]
         [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.AudioGraphNodePort In  {
             get {
@@ -52,7 +52,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1103172410)]
-        [EbxFieldMetaAttribute((ushort)32, (uint)40, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 40, null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.AudioGraphNodePort DelayTime  {
             get {
@@ -64,7 +64,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(819489031)]
-        [EbxFieldMetaAttribute((ushort)32, (uint)48, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 48, null, false, 0)]
         [FieldIndexAttribute(3)]
         public global::Sdk.Ebx.AudioGraphNodePort Out  {
             get {
@@ -79,7 +79,7 @@ namespace Sdk.Ebx {
         /// MaxDelayTime is the float at offset 56.
         /// </summary>
         [HashAttribute(-1815653551)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)56, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 56, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float MaxDelayTime  {
             get {
@@ -95,7 +95,7 @@ namespace Sdk.Ebx {
         /// of 8 like the ports.
         /// </summary>
         [HashAttribute(1504452611)]
-        [EbxFieldMetaAttribute((ushort)32, (uint)60, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 60, null, false, 0)]
         [FieldIndexAttribute(5)]
         public global::Sdk.Ebx.SoundGraphPluginRef Plugin  {
             get {

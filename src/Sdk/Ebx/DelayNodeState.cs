@@ -1,7 +1,7 @@
 namespace Sdk.Ebx
 {
     /// <type name="DelayNodeState" guid="91e6aa5f-d6fc-f5a3-9e6c-82cd5d08ed1c"/>
-    [EbxClassMeta((ushort)16418, 8, 32, "AudioCore"), Guid("91e6aa5f-d6fc-f5a3-9e6c-82cd5d08ed1c"), Hash(1289575217)]
+    [EbxClassMeta(16418, 8, 32, "AudioCore"), Guid("91e6aa5f-d6fc-f5a3-9e6c-82cd5d08ed1c"), Hash(1289575217)]
     public class DelayNodeState
     {
         /// <summary>
@@ -15,17 +15,17 @@ namespace Sdk.Ebx
         protected float _Feedback;
         protected float _DelayMax;
         protected uint _RemainingDecaySampleCount;
-        [Hash(-1479788064), EbxFieldMeta((ushort)16675, 0, null, false, (ushort)0), FieldIndex(0)]
+        [Hash(-1479788064), EbxFieldMeta(16675, 0, null, false, 0), FieldIndex(0)]
         public ulong DelayLineKernel { get { return _DelayLineKernel; } set { _DelayLineKernel = value; } }
-        [Hash(644500752), EbxFieldMeta((ushort)16517, 20, null, false, (ushort)0), FieldIndex(1)]
+        [Hash(644500752), EbxFieldMeta(16517, 20, null, false, 0), FieldIndex(1)]
         public global::Sdk.Ebx.AudioSignalFormat SignalFormat { get { return _SignalFormat; } set { _SignalFormat = value; } }
-        [Hash(1227787253), EbxFieldMeta((ushort)16691, 16, null, false, (ushort)0), FieldIndex(2)]
+        [Hash(1227787253), EbxFieldMeta(16691, 16, null, false, 0), FieldIndex(2)]
         public float Delay { get { return _Delay; } set { _Delay = value; } }
-        [Hash(1085955394), EbxFieldMeta((ushort)16691, 24, null, false, (ushort)0), FieldIndex(3)]
+        [Hash(1085955394), EbxFieldMeta(16691, 24, null, false, 0), FieldIndex(3)]
         public float Feedback { get { return _Feedback; } set { _Feedback = value; } }
-        [Hash(729932666), EbxFieldMeta((ushort)16691, 12, null, false, (ushort)0), FieldIndex(4)]
+        [Hash(729932666), EbxFieldMeta(16691, 12, null, false, 0), FieldIndex(4)]
         public float DelayMax { get { return _DelayMax; } set { _DelayMax = value; } }
-        [Hash(1091602630), EbxFieldMeta((ushort)16643, 8, null, false, (ushort)0), FieldIndex(5)]
+        [Hash(1091602630), EbxFieldMeta(16643, 8, null, false, 0), FieldIndex(5)]
         public uint RemainingDecaySampleCount { get { return _RemainingDecaySampleCount; } set { _RemainingDecaySampleCount = value; } }
         public override bool Equals(object obj)
         {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// _Guid: e5dad8e3-4aa1-feef-64b3-ff8e2b102c2c
     /// _Type: class
     ///</summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TormetroGPCommonShared")]
+    [EbxClassMetaAttribute(48, 8, 32, "TormetroGPCommonShared")]
     [GuidAttribute("e5dad8e3-4aa1-feef-64b3-ff8e2b102c2c")]
     [TypeInfoGuidAttribute("feef4aa1-b364-8eff-2b10-2c2c46704be5")]
     [HashAttribute(1393118887)]
@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
         protected bool _RunOnce;
 
         [HashAttribute(-643546515)]
-        [EbxFieldMetaAttribute((ushort)16517, (uint)32, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 32, null, false, 0)]
         [FieldIndexAttribute(4)]
         public global::Sdk.Ebx.TimeDeltaType TimeDeltaType  {
             get {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
         /// the two cannot be read as each other.
         /// </summary>
         [HashAttribute(1227787253)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)36, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 36, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float Delay  {
             get {
@@ -47,7 +47,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1699336562)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)40, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 40, null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool AutoStart  {
             get {
@@ -59,7 +59,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1863558261)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)41, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 41, null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool RunOnce  {
             get {

@@ -1,7 +1,7 @@
 namespace Sdk.Ebx
 {
     /// <type name="DeltaCompressionSettings" guid="2f4115bd-917e-75aa-cec9-780678c4f573"/>
-    [EbxClassMeta((ushort)16418, 4, 8, "Network"), Guid("2f4115bd-917e-75aa-cec9-780678c4f573"), Hash(-1623630150)]
+    [EbxClassMeta(16418, 4, 8, "Network"), Guid("2f4115bd-917e-75aa-cec9-780678c4f573"), Hash(-1623630150)]
     public class DeltaCompressionSettings
     {
         /// <summary>
@@ -16,13 +16,13 @@ namespace Sdk.Ebx
         /// FieldIndex puts this count last (3), even though it comes first in the layout, so index
         /// order and offset order are independent.
         /// </summary>
-        [Hash(1947241508), EbxFieldMeta((ushort)16643, 0, null, false, (ushort)0), FieldIndex(3)]
+        [Hash(1947241508), EbxFieldMeta(16643, 0, null, false, 0), FieldIndex(3)]
         public uint BaselineReuseCount { get { return _BaselineReuseCount; } set { _BaselineReuseCount = value; } }
-        [Hash(1006933623), EbxFieldMeta((ushort)16547, 4, null, false, (ushort)0), FieldIndex(0)]
+        [Hash(1006933623), EbxFieldMeta(16547, 4, null, false, 0), FieldIndex(0)]
         public bool IsEnabled { get { return _IsEnabled; } set { _IsEnabled = value; } }
-        [Hash(105413840), EbxFieldMeta((ushort)16547, 5, null, false, (ushort)0), FieldIndex(1)]
+        [Hash(105413840), EbxFieldMeta(16547, 5, null, false, 0), FieldIndex(1)]
         public bool ShareBaselinesAcrossConnections { get { return _ShareBaselinesAcrossConnections; } set { _ShareBaselinesAcrossConnections = value; } }
-        [Hash(-785118447), EbxFieldMeta((ushort)16547, 6, null, false, (ushort)0), FieldIndex(2)]
+        [Hash(-785118447), EbxFieldMeta(16547, 6, null, false, 0), FieldIndex(2)]
         public bool AllowParallelStateSerialization { get { return _AllowParallelStateSerialization; } set { _AllowParallelStateSerialization = value; } }
         /// <summary>
         /// Two settings are equal only when the count and all three flags match. A null or a

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// _Guid: bd06a754-e920-46a2-e70d-518c1faec27d
     /// _Type: class
     ///</summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "AnimationCommon")]
+    [EbxClassMetaAttribute(48, 8, 32, "AnimationCommon")]
     [GuidAttribute("bd06a754-e920-46a2-e70d-518c1faec27d")]
     [TypeInfoGuidAttribute("46a2e920-0de7-8c51-1fae-c27dea059b30")]
     [HashAttribute(-47473241)]
@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
         protected bool _ScaleDeltaTraj;
 
         [HashAttribute(2061008891)]
-        [EbxFieldMetaAttribute((ushort)49, (uint)40, typeof(global::Sdk.Ebx.FloatAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 40, typeof(global::Sdk.Ebx.FloatAsset), false, 0)]
         [FieldIndexAttribute(1)]
         public PointerRef DeltaTicks  {
             get {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1800786113)]
-        [EbxFieldMetaAttribute((ushort)16517, (uint)48, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 48, null, false, 0)]
         [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.DeltaTrajectoryVelocityMode VelocityMode  {
             get {
@@ -45,7 +45,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1533363828)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)52, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 52, null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool ScaleDeltaTraj  {
             get {

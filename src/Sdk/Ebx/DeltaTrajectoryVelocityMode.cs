@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// VelocityFromDeltaTrajectory is 0, so a zeroed field reads as that mode.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "AnimationCommon")]
+    [EbxClassMetaAttribute(24704, 8, 4, "AnimationCommon")]
     [GuidAttribute("f97bc046-0aa5-6106-000e-d7d3f69fdf31")]
     [TypeInfoGuidAttribute("61060aa5-0e00-d3d7-f69f-df317e865a62")]
     [HashAttribute(-1147164822)]

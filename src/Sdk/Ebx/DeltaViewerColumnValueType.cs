@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Count (4) is the number of column types, so new types go before it.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Entity")]
+    [EbxClassMetaAttribute(16517, 4, 4, "Entity")]
     [GuidAttribute("ace52692-3080-dbe5-7897-046e85312dda")]
     [HashAttribute(1026851365)]
     public enum DeltaViewerColumnValueType : int {

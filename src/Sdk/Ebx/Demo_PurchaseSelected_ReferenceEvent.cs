@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// _Guid: 2c70f8ad-8264-fd11-ed95-83eafb943fc6
     /// _Type: class
     ///</summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TORMETROGameShared")]
+    [EbxClassMetaAttribute(48, 8, 32, "TORMETROGameShared")]
     [GuidAttribute("2c70f8ad-8264-fd11-ed95-83eafb943fc6")]
     [TypeInfoGuidAttribute("fd118264-95ed-ea83-fb94-3fc6cc7872fa")]
     [HashAttribute(-230022967)]
@@ -20,7 +20,7 @@ namespace Sdk.Ebx {
         /// alignment 24.
         /// </summary>
         [HashAttribute(515606896)]
-        [EbxFieldMetaAttribute((ushort)16627, (uint)40, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 40, null, false, 0)]
         [FieldIndexAttribute(3)]
         public int menu  {
             get {

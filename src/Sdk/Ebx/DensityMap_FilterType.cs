@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// These members use the DensityMapFilter_ prefix, not the type name. The values are stored
     /// from 0 to 4.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TerrainBase")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TerrainBase")]
     [GuidAttribute("efafa73d-6d07-9441-71dd-3490870616ba")]
     [HashAttribute(1396886284)]
     public enum DensityMap_FilterType : int {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Count (3) counts Disabled, Increasing and Decreasing. A zeroed field reads as Disabled.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TerrainBase")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TerrainBase")]
     [GuidAttribute("2760e933-0363-a6ec-040b-b5fa8aa2cca7")]
     [HashAttribute(-1275855755)]
     public enum DepthBuffer : int {

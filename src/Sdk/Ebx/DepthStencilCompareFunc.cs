@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// NotEqual, GreaterEqual, Always. Any mapping to a graphics API must go by name, not by
     /// assuming the same numbers.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "RenderBase")]
+    [EbxClassMetaAttribute(16517, 4, 4, "RenderBase")]
     [GuidAttribute("ccf20652-d804-d15d-faaf-c061de6601ca")]
     [HashAttribute(-2003383112)]
     public enum DepthStencilCompareFunc : int {

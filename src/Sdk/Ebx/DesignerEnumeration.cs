@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// _Guid: 7fc08fd1-63e5-eaae-32f3-edb93ae8781b
     /// _Type: class
     ///</summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "Core")]
+    [EbxClassMetaAttribute(48, 8, 24, "Core")]
     [GuidAttribute("7fc08fd1-63e5-eaae-32f3-edb93ae8781b")]
     [TypeInfoGuidAttribute("eaae63e5-f332-b9ed-3ae8-781bc27381b9")]
     [HashAttribute(1808098564)]
@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
         /// are copied with the asset.
         /// </summary>
         [HashAttribute(378093109)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)32, typeof(global::Sdk.Ebx.DesignerEnumerationEntry), true, (ushort)32)]
+        [EbxFieldMetaAttribute(68, 32, typeof(global::Sdk.Ebx.DesignerEnumerationEntry), true, 32)]
         [FieldIndexAttribute(2)]
         public System.Collections.Generic.List<global::Sdk.Ebx.DesignerEnumerationEntry> Entries  {
             get {
@@ -37,7 +37,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1938220943)]
-        [EbxFieldMetaAttribute((ushort)16517, (uint)40, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 40, null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.DesignerEnumerationSortType SortDisplay  {
             get {

@@ -3,13 +3,13 @@ namespace Sdk.Ebx
     /// <summary>
     /// 48-byte record: two Vec3 values at 0 and 16, then Area at 32.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)48, "Destruction")]
+    [EbxClassMetaAttribute(16418, 16, 48, "Destruction")]
     [GuidAttribute("a95eb9bc-a4b1-9350-98e2-b87cf4dd1337")]
     [HashAttribute(989235981)]
     public class DestructionConnectionInterface
     {
         [HashAttribute(-612271407)]
-        [EbxFieldMetaAttribute((ushort)16418, (uint)0, null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 0, null, false, 0)]
         [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.Vec3 Position
         {
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
         protected global::Sdk.Ebx.Vec3 _Position = new global::Sdk.Ebx.Vec3();
 
         [HashAttribute(-1565515348)]
-        [EbxFieldMetaAttribute((ushort)16418, (uint)16, null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 16, null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.Vec3 Normal
         {
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
         protected global::Sdk.Ebx.Vec3 _Normal = new global::Sdk.Ebx.Vec3();
 
         [HashAttribute(1663639465)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)32, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 32, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float Area
         {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <br/>Alignment: 16
     /// <br/>Flags: 49
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)112, "Physics")]
+    [EbxClassMetaAttribute(49, 16, 112, "Physics")]
     [GuidAttribute("f3f8d853-e6e0-0bb3-49c1-4011698a9dfb")]
     [HashAttribute(-213270829)]
     public class DestructionPartComponentData : global::Sdk.Ebx.GameComponentData
@@ -23,7 +23,7 @@ namespace Sdk.Ebx
         /// index 8 and Fragile 9, so match fields by hash or index, not by position.
         /// </summary>
         [HashAttribute(-1990215812)]
-        [EbxFieldMetaAttribute((ushort)68, 112, typeof(global::Sdk.Ebx.GameObjectData), true, (ushort)49)]
+        [EbxFieldMetaAttribute(68, 112, typeof(global::Sdk.Ebx.GameObjectData), true, 49)]
         [FieldIndexAttribute(6)]
         public global::System.Collections.Generic.List<PointerRef> Objects { get { return _Objects; } set { _Objects = value; } }
 
@@ -32,17 +32,17 @@ namespace Sdk.Ebx
         /// then take one byte each at 124 and 125.
         /// </summary>
         [HashAttribute(1891434379)]
-        [EbxFieldMetaAttribute((ushort)24835, 120, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 120, null, false, 0)]
         [FieldIndexAttribute(7)]
         public uint PartIndex { get { return _PartIndex; } set { _PartIndex = value; } }
 
         [HashAttribute(-1059679566)]
-        [EbxFieldMetaAttribute((ushort)24739, 124, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 124, null, false, 0)]
         [FieldIndexAttribute(9)]
         public bool Fragile { get { return _Fragile; } set { _Fragile = value; } }
 
         [HashAttribute(654469188)]
-        [EbxFieldMetaAttribute((ushort)24739, 125, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 125, null, false, 0)]
         [FieldIndexAttribute(8)]
         public bool Fixed { get { return _Fixed; } set { _Fixed = value; } }
     }

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// converting the value 0 to a name can give either name. Count (7) counts the distinct values
     /// 0 to 6.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Destruction")]
+    [EbxClassMetaAttribute(16517, 4, 4, "Destruction")]
     [GuidAttribute("da5268f1-bddc-81e3-a64c-7a2af96c85f9")]
     [HashAttribute(-332704704)]
     public enum DestructionTransitionTriggerType : int {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Default is 0 and is separate from On and Off. Off is 2, not 0.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "DebugStream")]
+    [EbxClassMetaAttribute(16517, 4, 4, "DebugStream")]
     [GuidAttribute("cf8a7965-8ff3-3804-0740-d4e2a30a79c0")]
     [HashAttribute(1618147968)]
     public enum DesyncLogEnable : int {

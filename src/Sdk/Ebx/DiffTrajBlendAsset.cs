@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 	/// the base class's fields, so adding, removing or reordering fields here requires matching
 	/// changes to the offsets and the size in this attribute.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)56, "AnimationLocomotion")]
+	[EbxClassMetaAttribute(48, 8, 56, "AnimationLocomotion")]
 	[GuidAttribute("e55ad247-af59-7584-6a4d-ffb54324b134")]
 	[TypeInfoGuidAttribute("7584af59-4d6a-b5ff-4324-b1342898838b")]
 	[HashAttribute(1617316072)]
@@ -22,7 +22,7 @@ namespace Sdk.Ebx
         protected global::Sdk.Ebx.DiffTrajBlendMode _BlendMode;
         protected bool _UseSlaveInsteadOfPose;
 		[HashAttribute(2015990334)]
-		[EbxFieldMetaAttribute((ushort)49, 48u, typeof(JointMapTemplateIDAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 48u, typeof(JointMapTemplateIDAsset), false, 0)]
 		[FieldIndexAttribute(3)]
 		public PointerRef HipsJoint
 		{
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1306658689)]
-		[EbxFieldMetaAttribute((ushort)49, 56u, typeof(JointMapTemplateIDAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 56u, typeof(JointMapTemplateIDAsset), false, 0)]
 		[FieldIndexAttribute(4)]
 		public PointerRef LeftAuxJoint
 		{
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(607952703)]
-		[EbxFieldMetaAttribute((ushort)49, 64u, typeof(JointMapTemplateIDAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 64u, typeof(JointMapTemplateIDAsset), false, 0)]
 		[FieldIndexAttribute(5)]
 		public PointerRef RightAuxJoint
 		{
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
 		/// metadata, not to JointMapTemplateIDAsset.
 		/// </summary>
 		[HashAttribute(-1002273265)]
-		[EbxFieldMetaAttribute((ushort)49, 72u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 72u, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(6)]
 		public PointerRef DofWeightCurvesRef
 		{
@@ -86,7 +86,7 @@ namespace Sdk.Ebx
 		/// value.
 		/// </summary>
 		[HashAttribute(-964337067)]
-		[EbxFieldMetaAttribute((ushort)16517, 80u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 80u, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public global::Sdk.Ebx.DiffTrajBlendCurveType Curve
 		{
@@ -100,7 +100,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-529133940)]
-		[EbxFieldMetaAttribute((ushort)16517, 84u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 84u, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public global::Sdk.Ebx.DiffTrajBlendMode BlendMode
 		{
@@ -117,7 +117,7 @@ namespace Sdk.Ebx
 		/// The bool sits at offset 88, after the two 4-byte enums.
 		/// </summary>
 		[HashAttribute(1366413579)]
-		[EbxFieldMetaAttribute((ushort)16547, 88u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 88u, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public bool UseSlaveInsteadOfPose
 		{

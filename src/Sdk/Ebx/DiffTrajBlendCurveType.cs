@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// The stored order is EaseOut, EaseInOut, EaseIn, Linear. EaseOut is 0, so a zeroed field
     /// reads as EaseOut.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "AnimationLocomotion")]
+    [EbxClassMetaAttribute(24704, 8, 4, "AnimationLocomotion")]
     [GuidAttribute("332a216c-78c6-5c54-d289-0b4a0203cb9d")]
     [TypeInfoGuidAttribute("5c5478c6-89d2-4a0b-0203-cb9d15cb2d89")]
     [HashAttribute(781172425)]

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// None is 4, after the real levels, so a zeroed field reads as Easy and not as None.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "ExampleGameplayShared")]
+    [EbxClassMetaAttribute(24704, 8, 4, "ExampleGameplayShared")]
     [GuidAttribute("958424b6-e0ee-ad29-f8df-d2cec1c206fd")]
     [TypeInfoGuidAttribute("ad29e0ee-dff8-ced2-c1c2-06fd72be24c8")]
     [HashAttribute(1671882651)]

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 	/// DilationValue is at offset 36 but has field index 6, and FadeInTime is at offset 48 but has
 	/// index 2. Keep both sets of numbers as they are when editing.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "Entity")]
+	[EbxClassMetaAttribute(48, 8, 48, "Entity")]
 	[GuidAttribute("b347d9f9-30f6-6b62-b9f2-41cc59b2c632")]
 	[TypeInfoGuidAttribute("6b6230f6-f2b9-cc41-59b2-c63273867002")]
 	[HashAttribute(827211619)]
@@ -24,7 +24,7 @@ namespace Sdk.Ebx
         protected global::Sdk.Ebx.DilationPriority _Priority;
         protected bool _ContinuouslyUpdateDilationValue;
 		[HashAttribute(1006414986)]
-		[EbxFieldMetaAttribute((ushort)16517, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 32u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public global::Sdk.Ebx.Realm Realm
 		{
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
 		/// cannot be worked out from declaration position.
 		/// </summary>
 		[HashAttribute(-841200033)]
-		[EbxFieldMetaAttribute((ushort)16691, 36u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 36u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public float DilationValue
 		{
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(389124772)]
-		[EbxFieldMetaAttribute((ushort)16691, 40u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 40u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public float RealTimeDuration
 		{
@@ -70,7 +70,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-643546515)]
-		[EbxFieldMetaAttribute((ushort)16517, 44u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 44u, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public global::Sdk.Ebx.TimeDeltaType TimeDeltaType
 		{
@@ -84,7 +84,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-2079530383)]
-		[EbxFieldMetaAttribute((ushort)16691, 48u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 48u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public float FadeInTime
 		{
@@ -98,7 +98,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(579052361)]
-		[EbxFieldMetaAttribute((ushort)16691, 52u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 52u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public float FadeOutTime
 		{
@@ -112,7 +112,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1036170159)]
-		[EbxFieldMetaAttribute((ushort)16517, 56u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 56u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public global::Sdk.Ebx.DilationPriority Priority
 		{
@@ -126,7 +126,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1672004219)]
-		[EbxFieldMetaAttribute((ushort)16547, 60u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 60u, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public bool ContinuouslyUpdateDilationValue
 		{

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Lower numbers mean higher priority. Highest is 0 and Lowest is 4, so a zeroed field reads as
     /// Highest.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Core")]
+    [EbxClassMetaAttribute(24704, 8, 4, "Core")]
     [GuidAttribute("82addc57-9fd5-831b-9c2e-8076ac18de94")]
     [TypeInfoGuidAttribute("831b9fd5-2e9c-7680-ac18-de94223b4be8")]
     [HashAttribute(-1571633833)]

@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
     /// and size used for serialization. Size 64 has to cover the last field, FieldFlagChanged0, at
     /// offset 56, so a field added past it would need a larger size.
     /// </summary>
-    [EbxClassMetaAttribute(16418,(byte)16,(ushort)64,"WindBase")]
+    [EbxClassMetaAttribute(16418,16,64,"WindBase")]
     [GuidAttribute("086e0393-9ad6-92ab-fe82-63fc5006d2ea")]
     [HashAttribute(575567117)]
     public class DirectionWindForceBase {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
         /// record space. The next field must start at or after 16, or it will overlap the vector.
         /// </summary>
         [HashAttribute(-1008534258)]
-        [EbxFieldMetaAttribute(16418,0u,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16418,0u,null,false,0)]
         [FieldIndexAttribute(0)]
         public Vec3 Direction {
             get { return _Direction; }
@@ -45,14 +45,14 @@ namespace Sdk.Ebx {
         /// and leave an existing one unchanged when moving a field.
         /// </summary>
         [HashAttribute(-524695067)]
-        [EbxFieldMetaAttribute(16691,16u,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16691,16u,null,false,0)]
         [FieldIndexAttribute(6)]
         public float TurbulenceMultiplier {
             get { return _TurbulenceMultiplier; }
             set { _TurbulenceMultiplier = value; }
         }
         [HashAttribute(535519903)]
-        [EbxFieldMetaAttribute(16691,20u,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16691,20u,null,false,0)]
         [FieldIndexAttribute(5)]
         public float MicroVariation {
             get { return _MicroVariation; }
@@ -63,56 +63,56 @@ namespace Sdk.Ebx {
         /// every other field, it is part of the value compared in Equals.
         /// </summary>
         [HashAttribute(1663446398)]
-        [EbxFieldMetaAttribute(16643,24u,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16643,24u,null,false,0)]
         [FieldIndexAttribute(10)]
         public uint Id {
             get { return _Id; }
             set { _Id = value; }
         }
         [HashAttribute(-23559038)]
-        [EbxFieldMetaAttribute(16691,28u,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16691,28u,null,false,0)]
         [FieldIndexAttribute(3)]
         public float Variation {
             get { return _Variation; }
             set { _Variation = value; }
         }
         [HashAttribute(188103855)]
-        [EbxFieldMetaAttribute(16691,32u,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16691,32u,null,false,0)]
         [FieldIndexAttribute(1)]
         public float DirectionVariationMultiplier {
             get { return _DirectionVariationMultiplier; }
             set { _DirectionVariationMultiplier = value; }
         }
         [HashAttribute(190340180)]
-        [EbxFieldMetaAttribute(16691,36u,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16691,36u,null,false,0)]
         [FieldIndexAttribute(9)]
         public float OscillationFrequency {
             get { return _OscillationFrequency; }
             set { _OscillationFrequency = value; }
         }
         [HashAttribute(-716876360)]
-        [EbxFieldMetaAttribute(16691,40u,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16691,40u,null,false,0)]
         [FieldIndexAttribute(8)]
         public float OscillationAmplitude {
             get { return _OscillationAmplitude; }
             set { _OscillationAmplitude = value; }
         }
         [HashAttribute(-1752483411)]
-        [EbxFieldMetaAttribute(16691,44u,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16691,44u,null,false,0)]
         [FieldIndexAttribute(2)]
         public float Strength {
             get { return _Strength; }
             set { _Strength = value; }
         }
         [HashAttribute(166348277)]
-        [EbxFieldMetaAttribute(16691,48u,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16691,48u,null,false,0)]
         [FieldIndexAttribute(4)]
         public float VariationRate {
             get { return _VariationRate; }
             set { _VariationRate = value; }
         }
         [HashAttribute(-1758323257)]
-        [EbxFieldMetaAttribute(16691,52u,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16691,52u,null,false,0)]
         [FieldIndexAttribute(7)]
         public float TurbulenceScale {
             get { return _TurbulenceScale; }
@@ -123,7 +123,7 @@ namespace Sdk.Ebx {
         /// values but different change flags are therefore unequal.
         /// </summary>
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute(16611,56u,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16611,56u,null,false,0)]
         [FieldIndexAttribute(11)]
         public ushort FieldFlagChanged0 {
             get { return _FieldFlagChanged0; }
@@ -170,7 +170,7 @@ namespace Sdk.Ebx {
     /// A marker record with size 0 and no fields; its only content is the type identity carried by
     /// its attributes.
     /// </summary>
-    [EbxClassMetaAttribute(16418,(byte)1,(ushort)0,"CamerasShared")]
+    [EbxClassMetaAttribute(16418,1,0,"CamerasShared")]
     [GuidAttribute("ca20648f-1826-1298-84c6-b2aa460e06ec")]
     [HashAttribute(-1571049999)]
     public class DisableCamera {
@@ -180,14 +180,14 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Size 1 with alignment 1 gives exactly the single bool at offset 0.
     /// </summary>
-    [EbxClassMetaAttribute(16418,(byte)1,(ushort)1,"SportsZALLENIXCraniumShared")]
+    [EbxClassMetaAttribute(16418,1,1,"SportsZALLENIXCraniumShared")]
     [GuidAttribute("a9f0c52a-1de8-4a26-9bc3-b2520ee965ce")]
     [HashAttribute(-96009891)]
     public class DisableCraniumInput {
         protected bool _Enable;
 
         [HashAttribute(1801454726)]
-        [EbxFieldMetaAttribute(16547,0u,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16547,0u,null,false,0)]
         [FieldIndexAttribute(0)]
         public bool Enable {
             get { return _Enable; }
@@ -216,7 +216,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Asset-derived record holding a list of references to DispatcherBuildInstructions.
     /// </summary>
-    [EbxClassMetaAttribute(49,(byte)8,(ushort)24,"RubberDispatchersShared")]
+    [EbxClassMetaAttribute(49,8,24,"RubberDispatchersShared")]
     [GuidAttribute("d0250ca4-492d-761b-9166-f2f531d462ff")]
     [HashAttribute(343523814)]
     public class DispatchersAsset:Asset {
@@ -227,7 +227,7 @@ namespace Sdk.Ebx {
         protected List<PointerRef> _Dispatchers=new List<PointerRef>();
 
         [HashAttribute(-281277778)]
-        [EbxFieldMetaAttribute(68,32u,typeof(DispatcherBuildInstructions),true,(ushort)49)]
+        [EbxFieldMetaAttribute(68,32u,typeof(DispatcherBuildInstructions),true,49)]
         [FieldIndexAttribute(1)]
         public List<PointerRef> Dispatchers {
             get { return _Dispatchers; }
@@ -240,7 +240,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Holds no data fields; it only carries an instance identity.
     /// </summary>
-    [EbxClassMetaAttribute(49,(byte)4,(ushort)0,"TerrainRender")]
+    [EbxClassMetaAttribute(49,4,0,"TerrainRender")]
     [GuidAttribute("af9e2c97-f0cd-67a5-545d-af47a340835f")]
     [HashAttribute(1480933809)]
     public class DisplacementTextureTree {
@@ -255,7 +255,7 @@ namespace Sdk.Ebx {
         [DisplayNameAttribute("Guid")]
         [CategoryAttribute("Annotations")]
         [EditorAttribute("Struct")]
-        [EbxFieldMetaAttribute(24918,1u,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(24918,1u,null,false,0)]
         [FieldIndexAttribute(-1)]
         public AssetClassGuid __InstanceGuid {
             get { return __Guid; }
@@ -270,21 +270,21 @@ namespace Sdk.Ebx {
         public DisplacementTextureTree() {
         }
     }
-    [EbxClassMetaAttribute(49,(byte)16,(ushort)96,"AnimationMotionSynthesis")]
+    [EbxClassMetaAttribute(49,16,96,"AnimationMotionSynthesis")]
     [GuidAttribute("dd63998f-b4ec-b482-c0ba-cd610cfd5c3b")]
     [HashAttribute(1427631882)]
     public class DistanceAngleFeatureSchemaAsset:BaseFeatureSchemaAsset {
         public DistanceAngleFeatureSchemaAsset() {
         }
     }
-    [EbxClassMetaAttribute(49,(byte)4,(ushort)0,"Cameras")]
+    [EbxClassMetaAttribute(49,4,0,"Cameras")]
     [GuidAttribute("69cdb59d-3996-26cd-5fa6-231f6aa992f0")]
     [HashAttribute(378719538)]
     public class DistanceAttenuationCameraShakePattern:CameraShakePattern {
         public DistanceAttenuationCameraShakePattern() {
         }
     }
-    [EbxClassMetaAttribute(49,(byte)8,(ushort)32,"CamerasShared")]
+    [EbxClassMetaAttribute(49,8,32,"CamerasShared")]
     [GuidAttribute("4551904d-60a9-4579-3202-4ac5fd3ecb7b")]
     [HashAttribute(2046851554)]
     public class DistanceAttenuationCameraShakePatternData:CameraShakePatternData {
@@ -297,7 +297,7 @@ namespace Sdk.Ebx {
         protected AttenuationCurveType _CurveType;
 
         [HashAttribute(-1299128774)]
-        [EbxFieldMetaAttribute(34,32u,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(34,32u,null,false,0)]
         [FieldIndexAttribute(3)]
         public DynamicCameraFloat Distance {
             get { return _Distance; }
@@ -308,14 +308,14 @@ namespace Sdk.Ebx {
         /// at offset 48 just before CurveType at 56.
         /// </summary>
         [HashAttribute(-645801444)]
-        [EbxFieldMetaAttribute(49,48u,typeof(CameraShakePatternData),false,(ushort)0)]
+        [EbxFieldMetaAttribute(49,48u,typeof(CameraShakePatternData),false,0)]
         [FieldIndexAttribute(1)]
         public PointerRef Pattern {
             get { return _Pattern; }
             set { _Pattern = value; }
         }
         [HashAttribute(-427653801)]
-        [EbxFieldMetaAttribute(16517,56u,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16517,56u,null,false,0)]
         [FieldIndexAttribute(2)]
         public AttenuationCurveType CurveType {
             get { return _CurveType; }
@@ -325,7 +325,7 @@ namespace Sdk.Ebx {
         public DistanceAttenuationCameraShakePatternData() {
         }
     }
-    [EbxClassMetaAttribute(49,(byte)16,(ushort)96,"CamerasShared")]
+    [EbxClassMetaAttribute(49,16,96,"CamerasShared")]
     [GuidAttribute("7b8cd3c3-0aad-ce9c-d60a-843cb5fc4856")]
     [HashAttribute(-931359019)]
     public class DistanceFactorEntityData:SpatialEntityData {
@@ -338,21 +338,21 @@ namespace Sdk.Ebx {
         protected float _HotZoneRadius;
 
         [HashAttribute(1457525671)]
-        [EbxFieldMetaAttribute(16691,96u,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16691,96u,null,false,0)]
         [FieldIndexAttribute(4)]
         public float WarmZoneRadius {
             get { return _WarmZoneRadius; }
             set { _WarmZoneRadius = value; }
         }
         [HashAttribute(-1731519061)]
-        [EbxFieldMetaAttribute(16517,100u,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16517,100u,null,false,0)]
         [FieldIndexAttribute(2)]
         public LocalPlayerId LocalPlayerId {
             get { return _LocalPlayerId; }
             set { _LocalPlayerId = value; }
         }
         [HashAttribute(-874630464)]
-        [EbxFieldMetaAttribute(16691,104u,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16691,104u,null,false,0)]
         [FieldIndexAttribute(3)]
         public float HotZoneRadius {
             get { return _HotZoneRadius; }
@@ -368,7 +368,7 @@ namespace Sdk.Ebx {
     /// size of 104 only when measured from the base layout. Keep these offsets together when adding
     /// a field.
     /// </summary>
-    [EbxClassMetaAttribute(49,(byte)8,(ushort)104,"AnimationMotionSynthesis")]
+    [EbxClassMetaAttribute(49,8,104,"AnimationMotionSynthesis")]
     [GuidAttribute("60fa484a-883c-6d61-052f-7433bd58dce3")]
     [HashAttribute(2013631899)]
     public class DistanceMatchControllerAsset:ControllerAsset {
@@ -401,126 +401,126 @@ namespace Sdk.Ebx {
         protected bool _SetDeltaRotation;
 
         [HashAttribute(-2139244805)]
-        [EbxFieldMetaAttribute(49,56u,typeof(ControllerAsset),false,(ushort)0)]
+        [EbxFieldMetaAttribute(49,56u,typeof(ControllerAsset),false,0)]
         [FieldIndexAttribute(2)]
         public PointerRef SubjectControllerRef {
             get { return _SubjectControllerRef; }
             set { _SubjectControllerRef = value; }
         }
         [HashAttribute(583144544)]
-        [EbxFieldMetaAttribute(49,64u,typeof(AntAsset),false,(ushort)0)]
+        [EbxFieldMetaAttribute(49,64u,typeof(AntAsset),false,0)]
         [FieldIndexAttribute(3)]
         public PointerRef SubjectTicksOutputGS {
             get { return _SubjectTicksOutputGS; }
             set { _SubjectTicksOutputGS = value; }
         }
         [HashAttribute(1801454726)]
-        [EbxFieldMetaAttribute(49,72u,typeof(AntAsset),false,(ushort)0)]
+        [EbxFieldMetaAttribute(49,72u,typeof(AntAsset),false,0)]
         [FieldIndexAttribute(4)]
         public PointerRef Enable {
             get { return _Enable; }
             set { _Enable = value; }
         }
         [HashAttribute(-634592077)]
-        [EbxFieldMetaAttribute(49,80u,typeof(AntAsset),false,(ushort)0)]
+        [EbxFieldMetaAttribute(49,80u,typeof(AntAsset),false,0)]
         [FieldIndexAttribute(5)]
         public PointerRef TargetPosition {
             get { return _TargetPosition; }
             set { _TargetPosition = value; }
         }
         [HashAttribute(1881573206)]
-        [EbxFieldMetaAttribute(49,88u,typeof(AntAsset),false,(ushort)0)]
+        [EbxFieldMetaAttribute(49,88u,typeof(AntAsset),false,0)]
         [FieldIndexAttribute(6)]
         public PointerRef RootMotionWeightOverride {
             get { return _RootMotionWeightOverride; }
             set { _RootMotionWeightOverride = value; }
         }
         [HashAttribute(-465755242)]
-        [EbxFieldMetaAttribute(49,96u,typeof(AntAsset),false,(ushort)0)]
+        [EbxFieldMetaAttribute(49,96u,typeof(AntAsset),false,0)]
         [FieldIndexAttribute(7)]
         public PointerRef MinTimeScaleOverride {
             get { return _MinTimeScaleOverride; }
             set { _MinTimeScaleOverride = value; }
         }
         [HashAttribute(-1789900283)]
-        [EbxFieldMetaAttribute(49,104u,typeof(AntAsset),false,(ushort)0)]
+        [EbxFieldMetaAttribute(49,104u,typeof(AntAsset),false,0)]
         [FieldIndexAttribute(8)]
         public PointerRef MaxTimeScaleOverride {
             get { return _MaxTimeScaleOverride; }
             set { _MaxTimeScaleOverride = value; }
         }
         [HashAttribute(-1635218344)]
-        [EbxFieldMetaAttribute(49,112u,typeof(AntAsset),false,(ushort)0)]
+        [EbxFieldMetaAttribute(49,112u,typeof(AntAsset),false,0)]
         [FieldIndexAttribute(9)]
         public PointerRef EnableTargetTrackingOverride {
             get { return _EnableTargetTrackingOverride; }
             set { _EnableTargetTrackingOverride = value; }
         }
         [HashAttribute(-932125323)]
-        [EbxFieldMetaAttribute(49,120u,typeof(AntAsset),false,(ushort)0)]
+        [EbxFieldMetaAttribute(49,120u,typeof(AntAsset),false,0)]
         [FieldIndexAttribute(10)]
         public PointerRef GeneratePathAsset {
             get { return _GeneratePathAsset; }
             set { _GeneratePathAsset = value; }
         }
         [HashAttribute(2000512968)]
-        [EbxFieldMetaAttribute(49,128u,typeof(AntAsset),false,(ushort)0)]
+        [EbxFieldMetaAttribute(49,128u,typeof(AntAsset),false,0)]
         [FieldIndexAttribute(11)]
         public PointerRef SetDeltaTranslationOverride {
             get { return _SetDeltaTranslationOverride; }
             set { _SetDeltaTranslationOverride = value; }
         }
         [HashAttribute(1926200576)]
-        [EbxFieldMetaAttribute(49,136u,typeof(AntAsset),false,(ushort)0)]
+        [EbxFieldMetaAttribute(49,136u,typeof(AntAsset),false,0)]
         [FieldIndexAttribute(12)]
         public PointerRef SetDeltaRotationOverride {
             get { return _SetDeltaRotationOverride; }
             set { _SetDeltaRotationOverride = value; }
         }
         [HashAttribute(1834158628)]
-        [EbxFieldMetaAttribute(16517,144u,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16517,144u,null,false,0)]
         [FieldIndexAttribute(13)]
         public TargetTypeEnum TargetType {
             get { return _TargetType; }
             set { _TargetType = value; }
         }
         [HashAttribute(65592960)]
-        [EbxFieldMetaAttribute(16517,148u,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16517,148u,null,false,0)]
         [FieldIndexAttribute(14)]
         public DistanceAxisEnum DistanceAxis {
             get { return _DistanceAxis; }
             set { _DistanceAxis = value; }
         }
         [HashAttribute(522827148)]
-        [EbxFieldMetaAttribute(16691,152u,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16691,152u,null,false,0)]
         [FieldIndexAttribute(15)]
         public float AtTargetPositionThreshold {
             get { return _AtTargetPositionThreshold; }
             set { _AtTargetPositionThreshold = value; }
         }
         [HashAttribute(-1156422458)]
-        [EbxFieldMetaAttribute(16691,156u,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16691,156u,null,false,0)]
         [FieldIndexAttribute(16)]
         public float RootMotionWeight {
             get { return _RootMotionWeight; }
             set { _RootMotionWeight = value; }
         }
         [HashAttribute(1853838871)]
-        [EbxFieldMetaAttribute(16691,160u,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16691,160u,null,false,0)]
         [FieldIndexAttribute(17)]
         public float MinTimeScale {
             get { return _MinTimeScale; }
             set { _MinTimeScale = value; }
         }
         [HashAttribute(422666833)]
-        [EbxFieldMetaAttribute(16691,164u,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16691,164u,null,false,0)]
         [FieldIndexAttribute(18)]
         public float MaxTimeScale {
             get { return _MaxTimeScale; }
             set { _MaxTimeScale = value; }
         }
         [HashAttribute(680241811)]
-        [EbxFieldMetaAttribute(16517,168u,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16517,168u,null,false,0)]
         [FieldIndexAttribute(19)]
         public PTMUnits Unit {
             get { return _Unit; }
@@ -531,28 +531,28 @@ namespace Sdk.Ebx {
         /// between them.
         /// </summary>
         [HashAttribute(652041204)]
-        [EbxFieldMetaAttribute(16547,172u,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16547,172u,null,false,0)]
         [FieldIndexAttribute(20)]
         public bool DynamicEntry {
             get { return _DynamicEntry; }
             set { _DynamicEntry = value; }
         }
         [HashAttribute(1943148401)]
-        [EbxFieldMetaAttribute(16547,173u,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16547,173u,null,false,0)]
         [FieldIndexAttribute(21)]
         public bool EnableTargetTracking {
             get { return _EnableTargetTracking; }
             set { _EnableTargetTracking = value; }
         }
         [HashAttribute(-33924866)]
-        [EbxFieldMetaAttribute(16547,174u,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16547,174u,null,false,0)]
         [FieldIndexAttribute(22)]
         public bool SetDeltaTranslation {
             get { return _SetDeltaTranslation; }
             set { _SetDeltaTranslation = value; }
         }
         [HashAttribute(414548878)]
-        [EbxFieldMetaAttribute(16547,175u,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16547,175u,null,false,0)]
         [FieldIndexAttribute(23)]
         public bool SetDeltaRotation {
             get { return _SetDeltaRotation; }
@@ -562,7 +562,7 @@ namespace Sdk.Ebx {
         public DistanceMatchControllerAsset() {
         }
     }
-    [EbxClassMetaAttribute(49,(byte)8,(ushort)40,"AnimationMotionSynthesis")]
+    [EbxClassMetaAttribute(49,8,40,"AnimationMotionSynthesis")]
     [GuidAttribute("b2cb83aa-2da6-c312-7cb9-749e1453cb29")]
     [HashAttribute(391061887)]
     public class DistanceMatchTag:TimelineTag {
@@ -572,7 +572,7 @@ namespace Sdk.Ebx {
         protected float _Placeholder;
 
         [HashAttribute(-1031649642)]
-        [EbxFieldMetaAttribute(16691,56u,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16691,56u,null,false,0)]
         [FieldIndexAttribute(5)]
         public float Placeholder {
             get { return _Placeholder; }
@@ -582,7 +582,7 @@ namespace Sdk.Ebx {
         public DistanceMatchTag() {
         }
     }
-    [EbxClassMetaAttribute(16418,(byte)4,(ushort)28,"TormetroIndicatorSystemShared")]
+    [EbxClassMetaAttribute(16418,4,28,"TormetroIndicatorSystemShared")]
     [GuidAttribute("7b6fd6cf-e23e-b38e-779d-6a81be921bf7")]
     [HashAttribute(491811221)]
     public class DistanceToGoalWidgetData {
@@ -598,14 +598,14 @@ namespace Sdk.Ebx {
         /// giving a total size of 28.
         /// </summary>
         [HashAttribute(-554451280)]
-        [EbxFieldMetaAttribute(16418,0u,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16418,0u,null,false,0)]
         [FieldIndexAttribute(0)]
         public CommonWidgetData CommonWidgetData {
             get { return _CommonWidgetData; }
             set { _CommonWidgetData = value; }
         }
         [HashAttribute(1194979837)]
-        [EbxFieldMetaAttribute(16691,24u,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16691,24u,null,false,0)]
         [FieldIndexAttribute(1)]
         public float DistanceToGoal {
             get { return _DistanceToGoal; }

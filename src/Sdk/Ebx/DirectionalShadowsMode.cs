@@ -10,7 +10,7 @@ namespace Sdk.Ebx;
 /// Implicit values run 0 to 3. DirectionalShadowsMode_Count equals the number of real modes, so new
 /// modes must go before it.
 /// </summary>
-[EbxClassMeta((ushort)16517, 4, 4, "RalreLinCommonShared")]
+[EbxClassMeta(16517, 4, 4, "RalreLinCommonShared")]
 [GuidAttribute("a6d6fbac-4772-d7b6-1563-9a25db060f7a")]
 [Hash(-113736437)]
 public enum DirectionalShadowsMode: int {

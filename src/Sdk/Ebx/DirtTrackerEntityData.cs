@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Three CString fields each take 8 bytes (offsets 32, 40, 48). The two floats follow at 56 and
 	/// 60.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "TormetroRenderingShared")]
+	[EbxClassMetaAttribute(48, 8, 40, "TormetroRenderingShared")]
 	[GuidAttribute("53ffcb44-203f-8783-f5d3-fb427352732e")]
 	[TypeInfoGuidAttribute("8783203f-d3f5-42fb-7352-732ef771ecfa")]
 	[HashAttribute(-1069303343)]
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         protected float _ContactRate;
         protected float _AccumulationRate;
 		[HashAttribute(-712066688)]
-		[EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 32u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public CString HipBone
 		{
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(714904119)]
-		[EbxFieldMetaAttribute((ushort)115, 40u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 40u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public CString RightThigh
 		{
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(570546143)]
-		[EbxFieldMetaAttribute((ushort)115, 48u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 48u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public CString LeftThigh
 		{
@@ -62,7 +62,7 @@ namespace Sdk.Ebx
 		/// decides the byte position, not the index.
 		/// </summary>
 		[HashAttribute(258276392)]
-		[EbxFieldMetaAttribute((ushort)16691, 56u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 56u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public float ContactRate
 		{
@@ -76,7 +76,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1578726083)]
-		[EbxFieldMetaAttribute((ushort)16691, 60u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 60u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public float AccumulationRate
 		{

@@ -10,7 +10,7 @@ namespace Sdk.Ebx;
 /// Values 0 to 3 in order. BOTH is 3, which equals LEFT (1) plus RIGHT (2), but the type is a plain
 /// enum and not marked as flags.
 /// </summary>
-[EbxClassMeta((ushort)16517, 4, 4, "AnimationSbu")]
+[EbxClassMeta(16517, 4, 4, "AnimationSbu")]
 [GuidAttribute("90bcd391-34c3-eefa-0341-c6627c4c2f5a")]
 [Hash(-1543374737)]
 public enum DisableIkRigToHikRigSettings: int {

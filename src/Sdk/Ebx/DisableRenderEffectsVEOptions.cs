@@ -10,7 +10,7 @@ namespace Sdk.Ebx;
 /// Values are implicit from 0 (Unset) to 9 (Dof_GrassFading). The combined options are separate
 /// values, not bit flags, so inserting or reordering members changes what stored integers mean.
 /// </summary>
-[EbxClassMeta((ushort)24704, 8, 4, "TormetroRenderingShared")]
+[EbxClassMeta(24704, 8, 4, "TormetroRenderingShared")]
 [GuidAttribute("388b5af0-82c8-fd6c-68b7-43442d16ec0f")]
 [TypeInfoGuid("fd6c82c8-b768-4443-2d16-ec0f4d81fd3d")]
 [Hash(-1923470926)]

@@ -10,7 +10,7 @@ namespace Sdk.Ebx;
 /// Values 0 to 3. Num_DisabledGoalType is 4, the count of goal types, and must stay the last
 /// member.
 /// </summary>
-[EbxClassMeta((ushort)16517, 4, 4, "TormetroGPBaseShared")]
+[EbxClassMeta(16517, 4, 4, "TormetroGPBaseShared")]
 [GuidAttribute("b2529b37-e325-5c34-96b4-890fd7de326b")]
 [Hash(1947270100)]
 public enum DisabledGoalType: int {

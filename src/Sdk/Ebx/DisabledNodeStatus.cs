@@ -9,7 +9,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Success is 0 and Failed is 1, so a zero-initialised field reads as Success.
 /// </summary>
-[EbxClassMeta((ushort)16517, 4, 4, "BTree")]
+[EbxClassMeta(16517, 4, 4, "BTree")]
 [GuidAttribute("0d3273f1-42dd-0627-1cf8-4662955df1e4")]
 [Hash(1330956098)]
 public enum DisabledNodeStatus: int {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Nine 4-byte ints run from offset 40 to 72, so the last one ends at byte 76. Their field
 	/// indices (3 through 11) are not in offset order.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)64, "TORMETROGameShared")]
+	[EbxClassMetaAttribute(48, 8, 64, "TORMETROGameShared")]
 	[GuidAttribute("ee722bef-b344-98da-1b39-17aee3f0d98d")]
 	[TypeInfoGuidAttribute("98dab344-391b-ae17-e3f0-d98d84199f90")]
 	[HashAttribute(120892855)]
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
 		/// belongs to gmod at offset 48.
 		/// </summary>
 		[HashAttribute(-2011409885)]
-		[EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 40u, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public int gcpt
 		{
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1747962082)]
-		[EbxFieldMetaAttribute((ushort)16627, 44u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 44u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public int igdb
 		{
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(2093397497)]
-		[EbxFieldMetaAttribute((ushort)16627, 48u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 48u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public int gmod
 		{
@@ -70,7 +70,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1308844218)]
-		[EbxFieldMetaAttribute((ushort)16627, 52u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 52u, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public int kick
 		{
@@ -84,7 +84,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1934029596)]
-		[EbxFieldMetaAttribute((ushort)16627, 56u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 56u, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public int rend
 		{
@@ -102,7 +102,7 @@ namespace Sdk.Ebx
 		/// offset 60.
 		/// </summary>
 		[HashAttribute(-1055237048)]
-		[EbxFieldMetaAttribute((ushort)16627, 60u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 60u, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public int paus
 		{
@@ -116,7 +116,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1809731337)]
-		[EbxFieldMetaAttribute((ushort)16627, 64u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 64u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public int disc
 		{
@@ -130,7 +130,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(179541088)]
-		[EbxFieldMetaAttribute((ushort)16627, 68u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 68u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public int subs
 		{
@@ -144,7 +144,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1577333485)]
-		[EbxFieldMetaAttribute((ushort)16627, 72u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 72u, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public int dsyn
 		{

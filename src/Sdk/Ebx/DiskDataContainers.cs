@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace Sdk.Ebx
 {
 	[GuidAttribute("b4123751-93ce-5d26-b989-f2d3f292fb6d")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)8, (ushort)0x10, "Network")]
+	[EbxClassMetaAttribute(0x31, 8, 0x10, "Network")]
 	[HashAttribute(1683197998)]
 	public class Int8PackerData: NetPackerData
 	{
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected UInt32 _BitCount;
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)0x4103, 24, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x4103, 24, null, false, 0x0)]
 		[HashAttribute(1439025164)]
 		public UInt32 BitCount { get { return _BitCount; } set { _BitCount = value; } }
 	}
@@ -22,19 +22,19 @@ namespace Sdk.Ebx
 	/// read.
 	/// </summary>
 	[GuidAttribute("688c5a17-2abc-222e-3f65-996b71adac69")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0x0, "Entity")]
+	[EbxClassMetaAttribute(0x31, 4, 0x0, "Entity")]
 	[HashAttribute(1095496380)]
 	public class IntChangedEntity: Entity
 	{
 	}
 	[GuidAttribute("4e4a3e9b-476f-de62-927f-962c429bed00")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0x0, "SportsCrowd")]
+	[EbxClassMetaAttribute(0x31, 4, 0x0, "SportsCrowd")]
 	[HashAttribute(-1764930937)]
 	public class IntDataHub: Entity
 	{
 	}
 	[GuidAttribute("32276e0b-1ba9-c2c7-bcff-231e0be73aa2")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)8, (ushort)0x20, "AnimationCommon")]
+	[EbxClassMetaAttribute(0x31, 8, 0x20, "AnimationCommon")]
 	[HashAttribute(-519670203)]
 	public class IntegerComparisonGameStateAsset: ValueAsset
 	{
@@ -42,12 +42,12 @@ namespace Sdk.Ebx
 		/// Indices start at 1 here, so index 0 is taken by a field of ValueAsset.
 		/// </summary>
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)0x31, 48, typeof(AntAsset), false, 0x0)]
+		[EbxFieldMetaAttribute(0x31, 48, typeof(AntAsset), false, 0x0)]
 		[HashAttribute(-994003583)]
 		public PointerRef SourceValue { get { return _SourceValue; } set { _SourceValue = value; } }
 		protected PointerRef _SourceValue;
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((ushort)0x31, 56, typeof(AntAsset), false, 0x0)]
+		[EbxFieldMetaAttribute(0x31, 56, typeof(AntAsset), false, 0x0)]
 		[HashAttribute(-1683821157)]
 		public PointerRef TargetValueOverride { get { return _TargetValueOverride; } set { _TargetValueOverride = value; } }
 		protected PointerRef _TargetValueOverride;
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
 		/// 68, 4 bytes later.
 		/// </summary>
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute((ushort)0x4085, 64, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x4085, 64, null, false, 0x0)]
 		[HashAttribute(-197660608)]
 		public GameStateCompareOp CompareOp { get { return _CompareOp; } set { _CompareOp = value; } }
 		protected GameStateCompareOp _CompareOp;
@@ -65,7 +65,7 @@ namespace Sdk.Ebx
 		/// be stored at once.
 		/// </summary>
 		[FieldIndexAttribute(4)]
-		[EbxFieldMetaAttribute((ushort)0x40F3, 68, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x40F3, 68, null, false, 0x0)]
 		[HashAttribute(1959664517)]
 		public Int32 TargetValue { get { return _TargetValue; } set { _TargetValue = value; } }
 		protected Int32 _TargetValue;
@@ -74,7 +74,7 @@ namespace Sdk.Ebx
 	/// Adds no fields to GameStateExpressionAsset; the 0x48 size comes wholly from its bases.
 	/// </summary>
 	[GuidAttribute("107d96ca-c1e6-4515-fb48-619a54ef203c")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)8, (ushort)0x48, "AnimationExpressions")]
+	[EbxClassMetaAttribute(0x31, 8, 0x48, "AnimationExpressions")]
 	[HashAttribute(-852265143)]
 	public class IntegerExpressionAsset: GameStateExpressionAsset
 	{
@@ -83,13 +83,13 @@ namespace Sdk.Ebx
 	/// Adds no fields; the 0x18 size comes from GameStateChooserAsset.
 	/// </summary>
 	[GuidAttribute("1c7c5837-b612-f9b4-e262-a9b637a3480e")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)8, (ushort)0x18, "AnimationStateflow")]
+	[EbxClassMetaAttribute(0x31, 8, 0x18, "AnimationStateflow")]
 	[HashAttribute(-2143867691)]
 	public class IntegerGameStateChooserAsset: GameStateChooserAsset
 	{
 	}
 	[GuidAttribute("795090de-9e03-d9b3-4ae5-c1af833d3936")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)8, (ushort)0x10, "DataProviders")]
+	[EbxClassMetaAttribute(0x31, 8, 0x10, "DataProviders")]
 	[HashAttribute(-2024130267)]
 	public class IntegerProvider_Add: IntegerProvider
 	{
@@ -99,29 +99,29 @@ namespace Sdk.Ebx
 		/// false and 0x0. Each entry points to an IntegerProvider, so providers can nest.
 		/// </summary>
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)0x44, 24, typeof(IntegerProvider), true, 0x30)]
+		[EbxFieldMetaAttribute(0x44, 24, typeof(IntegerProvider), true, 0x30)]
 		[HashAttribute(-1993161060)]
 		public List<PointerRef> Values { get { return _Values; } set { _Values = value; } }
 	}
 	[GuidAttribute("d0017b49-fd56-3bca-ade3-5cafd123f177")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)8, (ushort)0x10, "DataProviders")]
+	[EbxClassMetaAttribute(0x31, 8, 0x10, "DataProviders")]
 	[HashAttribute(-1574075972)]
 	public class IntegerProvider_EntityListCount: IntegerProvider
 	{
 		protected PointerRef _EntityList;
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)0x31, 24, typeof(EntityListProvider), false, 0x0)]
+		[EbxFieldMetaAttribute(0x31, 24, typeof(EntityListProvider), false, 0x0)]
 		[HashAttribute(-456020644)]
 		public PointerRef EntityList { get { return _EntityList; } set { _EntityList = value; } }
 	}
 	[GuidAttribute("39513515-97ce-e58a-5b6f-5a90e9e85c21")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)8, (ushort)0x10, "DataProviders")]
+	[EbxClassMetaAttribute(0x31, 8, 0x10, "DataProviders")]
 	[HashAttribute(1241357216)]
 	public class IntegerProvider_FromAsset: IntegerProvider
 	{
 		protected PointerRef _Asset;
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)0x31, 24, typeof(DataProviderAsset), false, 0x0)]
+		[EbxFieldMetaAttribute(0x31, 24, typeof(DataProviderAsset), false, 0x0)]
 		[HashAttribute(1826907089)]
 		public PointerRef Asset { get { return _Asset; } set { _Asset = value; } }
 	}
@@ -129,24 +129,24 @@ namespace Sdk.Ebx
 	/// No fields of its own; the class size 0x8 is smaller than the 0x10 of one-field providers.
 	/// </summary>
 	[GuidAttribute("658ea245-ecb9-5da7-386a-5627ed0ef88b")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)8, (ushort)0x8, "DataProviders")]
+	[EbxClassMetaAttribute(0x31, 8, 0x8, "DataProviders")]
 	[HashAttribute(876410599)]
 	public class IntegerProvider_FromDelegate: IntegerProvider
 	{
 	}
 	[GuidAttribute("d0c6731c-e4d7-ccd1-da15-41f59a005862")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)8, (ushort)0x10, "DataProviders")]
+	[EbxClassMetaAttribute(0x31, 8, 0x10, "DataProviders")]
 	[HashAttribute(175758576)]
 	public class IntegerProvider_FromFloat: IntegerProvider
 	{
 		protected PointerRef _Value;
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)0x31, 24, typeof(FloatProvider), false, 0x0)]
+		[EbxFieldMetaAttribute(0x31, 24, typeof(FloatProvider), false, 0x0)]
 		[HashAttribute(883009459)]
 		public PointerRef Value { get { return _Value; } set { _Value = value; } }
 	}
 	[GuidAttribute("21256237-569a-87db-d50a-7bcb7b61b597")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)8, (ushort)0x10, "DataProviders")]
+	[EbxClassMetaAttribute(0x31, 8, 0x10, "DataProviders")]
 	[HashAttribute(-1475446823)]
 	public class IntegerProvider_GetGameStateInteger: IntegerProvider
 	{
@@ -156,23 +156,23 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected AntRef _GameStateInteger = new AntRef();
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)0x22, 24, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x22, 24, null, false, 0x0)]
 		[HashAttribute(-1562680242)]
 		public AntRef GameStateInteger { get { return _GameStateInteger; } set { _GameStateInteger = value; } }
 	}
 	[GuidAttribute("c975e834-cecf-4142-186a-6d82fbc0e8fa")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)8, (ushort)0x10, "DataProviders")]
+	[EbxClassMetaAttribute(0x31, 8, 0x10, "DataProviders")]
 	[HashAttribute(1656379469)]
 	public class IntegerProvider_GraphEditor: IntegerProvider
 	{
 		protected PointerRef _Data;
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)0x31, 24, typeof(DataProviderGraphEditorData), false, 0x0)]
+		[EbxFieldMetaAttribute(0x31, 24, typeof(DataProviderGraphEditorData), false, 0x0)]
 		[HashAttribute(-648855821)]
 		public PointerRef Data { get { return _Data; } set { _Data = value; } }
 	}
 	[GuidAttribute("3b1c0a60-19a4-339d-a2a3-bb20ddea3258")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)8, (ushort)0x10, "DataProviders")]
+	[EbxClassMetaAttribute(0x31, 8, 0x10, "DataProviders")]
 	[HashAttribute(-1664232961)]
 	public class IntegerProvider_Multiply: IntegerProvider
 	{
@@ -182,12 +182,12 @@ namespace Sdk.Ebx
 		/// not the owning class.
 		/// </summary>
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)0x44, 24, typeof(IntegerProvider), true, 0x30)]
+		[EbxFieldMetaAttribute(0x44, 24, typeof(IntegerProvider), true, 0x30)]
 		[HashAttribute(-1993161060)]
 		public List<PointerRef> Values { get { return _Values; } set { _Values = value; } }
 	}
 	[GuidAttribute("c7bde868-10aa-b088-a2ae-e6528fcf68b0")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)8, (ushort)0x18, "DataProviders")]
+	[EbxClassMetaAttribute(0x31, 8, 0x18, "DataProviders")]
 	[HashAttribute(1348029282)]
 	public class IntegerProvider_ProfileOption: IntegerProvider
 	{
@@ -199,20 +199,20 @@ namespace Sdk.Ebx
 		protected Int32 _NullValue;
 		protected Boolean _ReturnDefaultValue;
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)0x31, 24, typeof(ProfileOptionData), false, 0x0)]
+		[EbxFieldMetaAttribute(0x31, 24, typeof(ProfileOptionData), false, 0x0)]
 		[HashAttribute(1579541046)]
 		public PointerRef ProfileOption { get { return _ProfileOption; } set { _ProfileOption = value; } }
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)0x40F3, 32, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x40F3, 32, null, false, 0x0)]
 		[HashAttribute(-478461058)]
 		public Int32 NullValue { get { return _NullValue; } set { _NullValue = value; } }
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((ushort)0x40A3, 36, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x40A3, 36, null, false, 0x0)]
 		[HashAttribute(295764977)]
 		public Boolean ReturnDefaultValue { get { return _ReturnDefaultValue; } set { _ReturnDefaultValue = value; } }
 	}
 	[GuidAttribute("0603eb47-af46-4ef5-9571-e1ad25fe3bf8")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)8, (ushort)0x10, "DataProviders")]
+	[EbxClassMetaAttribute(0x31, 8, 0x10, "DataProviders")]
 	[HashAttribute(-783147800)]
 	public class IntegerProvider_Random: IntegerProvider
 	{
@@ -223,16 +223,16 @@ namespace Sdk.Ebx
 		/// values; no ordering between them is enforced here.
 		/// </summary>
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)0x31, 24, typeof(IntegerProvider), false, 0x0)]
+		[EbxFieldMetaAttribute(0x31, 24, typeof(IntegerProvider), false, 0x0)]
 		[HashAttribute(1318782178)]
 		public PointerRef Min { get { return _Min; } set { _Min = value; } }
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)0x31, 32, typeof(IntegerProvider), false, 0x0)]
+		[EbxFieldMetaAttribute(0x31, 32, typeof(IntegerProvider), false, 0x0)]
 		[HashAttribute(-215036120)]
 		public PointerRef Max { get { return _Max; } set { _Max = value; } }
 	}
 	[GuidAttribute("e99e1de9-deee-dd38-dd6f-097a711f535d")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)8, (ushort)0x10, "DataProviders")]
+	[EbxClassMetaAttribute(0x31, 8, 0x10, "DataProviders")]
 	[HashAttribute(-1888218628)]
 	public class IntegerProvider_RandomSeedFromInstanceGuid: IntegerProvider
 	{
@@ -242,7 +242,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected Int32 _RandomSeed;
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)0x40F3, 24, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x40F3, 24, null, false, 0x0)]
 		[HashAttribute(1883485964)]
 		public Int32 RandomSeed { get { return _RandomSeed; } set { _RandomSeed = value; } }
 	}
@@ -250,24 +250,24 @@ namespace Sdk.Ebx
 	/// No fields; size 0x8 as with FromDelegate.
 	/// </summary>
 	[GuidAttribute("9fac8b19-092d-4302-cb3b-e6a3fd8bcaa0")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)8, (ushort)0x8, "DataProviders")]
+	[EbxClassMetaAttribute(0x31, 8, 0x8, "DataProviders")]
 	[HashAttribute(450909049)]
 	public class IntegerProvider_RandomSeedFromSystemTime: IntegerProvider
 	{
 	}
 	[GuidAttribute("a305a3b5-f065-9885-9ef5-50ffceb78343")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)8, (ushort)0x10, "DataProviders")]
+	[EbxClassMetaAttribute(0x31, 8, 0x10, "DataProviders")]
 	[HashAttribute(-335200844)]
 	public class IntegerProvider_Sign: IntegerProvider
 	{
 		protected PointerRef _Value;
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)0x31, 24, typeof(FloatProvider), false, 0x0)]
+		[EbxFieldMetaAttribute(0x31, 24, typeof(FloatProvider), false, 0x0)]
 		[HashAttribute(883009459)]
 		public PointerRef Value { get { return _Value; } set { _Value = value; } }
 	}
 	[GuidAttribute("54402a24-0cc2-30e7-cf8f-5a1b18bc5d17")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)8, (ushort)0x10, "DataProviders")]
+	[EbxClassMetaAttribute(0x31, 8, 0x10, "DataProviders")]
 	[HashAttribute(-876890025)]
 	public class IntegerProvider_Variable: IntegerProvider
 	{
@@ -278,19 +278,19 @@ namespace Sdk.Ebx
 		protected CString _Variable;
 		protected UInt32 _VariableHash;
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)0x73, 24, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x73, 24, null, false, 0x0)]
 		[HashAttribute(1364393732)]
 		public CString Variable { get { return _Variable; } set { _Variable = value; } }
 		/// <summary>
 		/// Same field hash as IntegerVariableSetter.VariableHash, since both fields share a name.
 		/// </summary>
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)0x4103, 32, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x4103, 32, null, false, 0x0)]
 		[HashAttribute(1605672908)]
 		public UInt32 VariableHash { get { return _VariableHash; } set { _VariableHash = value; } }
 	}
 	[GuidAttribute("ff2d09c8-4500-ba2e-84cc-dc00716d0cf2")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)8, (ushort)0x18, "DataProviders")]
+	[EbxClassMetaAttribute(0x31, 8, 0x18, "DataProviders")]
 	[HashAttribute(1858674900)]
 	public class IntegerProvider_VariableTable: IntegerProvider
 	{
@@ -304,24 +304,24 @@ namespace Sdk.Ebx
 		/// each attribute's values as they are when reordering members.
 		/// </summary>
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute((ushort)0x31, 24, typeof(VariableRef), false, 0x0)]
+		[EbxFieldMetaAttribute(0x31, 24, typeof(VariableRef), false, 0x0)]
 		[HashAttribute(1203743063)]
 		public PointerRef VariableRef { get { return _VariableRef; } set { _VariableRef = value; } }
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)0x31, 32, typeof(EntityProvider), false, 0x0)]
+		[EbxFieldMetaAttribute(0x31, 32, typeof(EntityProvider), false, 0x0)]
 		[HashAttribute(-95375946)]
 		public PointerRef Entity { get { return _Entity; } set { _Entity = value; } }
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)0x73, 40, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x73, 40, null, false, 0x0)]
 		[HashAttribute(-886720145)]
 		public CString VariableName { get { return _VariableName; } set { _VariableName = value; } }
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((ushort)0x4103, 48, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x4103, 48, null, false, 0x0)]
 		[HashAttribute(1826856405)]
 		public UInt32 VariableNameReflectionHash { get { return _VariableNameReflectionHash; } set { _VariableNameReflectionHash = value; } }
 	}
 	[GuidAttribute("fc6520d6-bdcf-f371-4cb5-c0f398458990")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0x0, "DataProviders")]
+	[EbxClassMetaAttribute(0x31, 4, 0x0, "DataProviders")]
 	[HashAttribute(-1384931417)]
 	public class IntegerProviderEntity: ProviderEntity
 	{
@@ -331,7 +331,7 @@ namespace Sdk.Ebx
 	/// class.
 	/// </summary>
 	[GuidAttribute("3ad1bcd8-3d83-2a76-01f9-422840a121f6")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)8, (ushort)0x30, "DataProviders")]
+	[EbxClassMetaAttribute(0x31, 8, 0x30, "DataProviders")]
 	[HashAttribute(-145896305)]
 	public class IntegerProviderEntityData: ProviderEntityData
 	{
@@ -341,12 +341,12 @@ namespace Sdk.Ebx
 		/// indices continue across the inheritance chain.
 		/// </summary>
 		[FieldIndexAttribute(6)]
-		[EbxFieldMetaAttribute((ushort)0x31, 56, typeof(IntegerProvider), false, 0x0)]
+		[EbxFieldMetaAttribute(0x31, 56, typeof(IntegerProvider), false, 0x0)]
 		[HashAttribute(-1923688775)]
 		public PointerRef Provider { get { return _Provider; } set { _Provider = value; } }
 	}
 	[GuidAttribute("b2078505-3f81-04b8-e5f0-3931a25388c8")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)8, (ushort)0x10, "DataProviders")]
+	[EbxClassMetaAttribute(0x31, 8, 0x10, "DataProviders")]
 	[HashAttribute(-779476560)]
 	public class IntegerSetter: DataSetterBase
 	{
@@ -356,18 +356,18 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected PointerRef _IntegerValue;
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)0x31, 24, typeof(IntegerProvider), false, 0x0)]
+		[EbxFieldMetaAttribute(0x31, 24, typeof(IntegerProvider), false, 0x0)]
 		[HashAttribute(236345936)]
 		public PointerRef IntegerValue { get { return _IntegerValue; } set { _IntegerValue = value; } }
 	}
 	[GuidAttribute("4931170c-e6e5-5bc4-d04d-8c5692c1cd20")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0x0, "Entity")]
+	[EbxClassMetaAttribute(0x31, 4, 0x0, "Entity")]
 	[HashAttribute(-931140581)]
 	public class IntegerSwitchCaseEntity: Entity
 	{
 	}
 	[GuidAttribute("7d109cfe-604c-af1d-2a40-bee6666beea8")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)8, (ushort)0x18, "DataProviders")]
+	[EbxClassMetaAttribute(0x31, 8, 0x18, "DataProviders")]
 	[HashAttribute(2070380300)]
 	public class IntegerVariableSetter: IntegerSetter
 	{
@@ -378,18 +378,18 @@ namespace Sdk.Ebx
 		/// step above its base's 0x10.
 		/// </summary>
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)0x4103, 32, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x4103, 32, null, false, 0x0)]
 		[HashAttribute(1605672908)]
 		public UInt32 VariableHash { get { return _VariableHash; } set { _VariableHash = value; } }
 	}
 	[GuidAttribute("eaa9359a-7a2f-4a1d-519a-bb54db09e4c3")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0x0, "Entity")]
+	[EbxClassMetaAttribute(0x31, 4, 0x0, "Entity")]
 	[HashAttribute(501069730)]
 	public class IntegratorOrDifferentiatorEntity: Entity
 	{
 	}
 	[GuidAttribute("515eb8c6-67d7-d566-2512-b199b67dd1d2")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)8, (ushort)0x28, "Entity")]
+	[EbxClassMetaAttribute(0x31, 8, 0x28, "Entity")]
 	[HashAttribute(1787965011)]
 	public class IntegratorOrDifferentiatorEntityData: EntityData
 	{
@@ -404,15 +404,15 @@ namespace Sdk.Ebx
 		/// steps of 4, so neither ordering can be inferred from the other or from member order.
 		/// </summary>
 		[FieldIndexAttribute(6)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 32, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x4133, 32, null, false, 0x0)]
 		[HashAttribute(-566907732)]
 		public Single MinValue { get { return _MinValue; } set { _MinValue = value; } }
 		[FieldIndexAttribute(5)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 36, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x4133, 36, null, false, 0x0)]
 		[HashAttribute(-327206549)]
 		public Single MaxValue { get { return _MaxValue; } set { _MaxValue = value; } }
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 40, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x4133, 40, null, false, 0x0)]
 		[HashAttribute(1990131731)]
 		public Single Input { get { return _Input; } set { _Input = value; } }
 		/// <summary>
@@ -420,23 +420,23 @@ namespace Sdk.Ebx
 		/// between 40 and 48).
 		/// </summary>
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)0x4085, 44, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x4085, 44, null, false, 0x0)]
 		[HashAttribute(1006414986)]
 		public Realm Realm { get { return _Realm; } set { _Realm = value; } }
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 48, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x4133, 48, null, false, 0x0)]
 		[HashAttribute(-850969595)]
 		public Single StartValue { get { return _StartValue; } set { _StartValue = value; } }
 		/// <summary>
 		/// The Boolean comes last, at 52, after all 4-byte fields.
 		/// </summary>
 		[FieldIndexAttribute(4)]
-		[EbxFieldMetaAttribute((ushort)0x40A3, 52, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x40A3, 52, null, false, 0x0)]
 		[HashAttribute(-1027790010)]
 		public Boolean Bounded { get { return _Bounded; } set { _Bounded = value; } }
 	}
 	[GuidAttribute("0eb44fe2-8e20-f0fc-7ee5-726db4a7c375")]
-	[EbxClassMetaAttribute((ushort)0x31, (byte)4, (ushort)0x0, "Entity")]
+	[EbxClassMetaAttribute(0x31, 4, 0x0, "Entity")]
 	[HashAttribute(404491935)]
 	public class IntEntity: Entity
 	{

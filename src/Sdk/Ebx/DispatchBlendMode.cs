@@ -11,7 +11,7 @@ namespace Sdk.Ebx;
 /// DecalLerpEverything is 31. DispatchBlendModeCount is 32, the number of modes, and must stay
 /// last. Adding or reordering members shifts every value after that point in stored data.
 /// </summary>
-[EbxClassMeta((ushort)16517, 4, 4, "Render")]
+[EbxClassMeta(16517, 4, 4, "Render")]
 [GuidAttribute("e113f4f6-96c3-6017-8161-913ec879f979")]
 [Hash(-397621286)]
 public enum DispatchBlendMode: int {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Fields begin at offset 32, after the base asset's data; Options and DispatcherId are 4-byte
     /// enum slots at 40 and 44.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "RubberDispatchersShared")]
+    [EbxClassMetaAttribute(49, 8, 32, "RubberDispatchersShared")]
     [GuidAttribute("6600378a-01cf-196d-6711-fd87de5ddebf")]
     [HashAttribute(-1433791937)]
     public class DispatcherBuildInstructions : DataContainerPolicyAsset {
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         /// Type code 115 is the same code used for other CString fields here.
         /// </summary>
         [HashAttribute(-314827435)]
-        [EbxFieldMetaAttribute((ushort)115, (uint)32)]
+        [EbxFieldMetaAttribute(115, 32)]
         [FieldIndexAttribute(1)]
         public CString RubberDispatcherName {
             get {
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1732351982)]
-        [EbxFieldMetaAttribute((ushort)16517, (uint)40)]
+        [EbxFieldMetaAttribute(16517, 40)]
         [FieldIndexAttribute(3)]
         public RubberOptions Options {
             get {
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1153598583)]
-        [EbxFieldMetaAttribute((ushort)16517, (uint)44)]
+        [EbxFieldMetaAttribute(16517, 44)]
         [FieldIndexAttribute(2)]
         public RubberDispatcherId DispatcherId {
             get {

@@ -10,7 +10,7 @@ namespace Sdk.Ebx;
 /// SDR is 0 and the default. Auto is 5, after all the explicit modes, so the stored numbers of the
 /// other modes do not depend on it.
 /// </summary>
-[EbxClassMeta((ushort)16517, 4, 4, "RenderBase")]
+[EbxClassMeta(16517, 4, 4, "RenderBase")]
 [GuidAttribute("03ae0d9e-59e8-4862-ca7e-e66ea90f31b4")]
 [Hash(-402068029)]
 public enum DisplayDynamicRange: int {

@@ -10,7 +10,7 @@ namespace Sdk.Ebx;
 /// Values are positional, from FrostbiteHuePreserving_V1 at 0 to AgX_ACESnext_Mutant at 5.
 /// DisplayMappingVersion_Count is 6 and must remain last.
 /// </summary>
-[EbxClassMeta((ushort)16517, 4, 4, "Render")]
+[EbxClassMeta(16517, 4, 4, "Render")]
 [GuidAttribute("1b00e9d0-f43c-584f-c533-55757b42c053")]
 [Hash(1878999820)]
 public enum DisplayMappingVersion: int {

@@ -9,7 +9,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// XYZ is 0 and the default. XZ is 1 and Y is 2, both by position.
 /// </summary>
-[EbxClassMeta((ushort)16517, 4, 4, "AnimationMotionSynthesis")]
+[EbxClassMeta(16517, 4, 4, "AnimationMotionSynthesis")]
 [GuidAttribute("ad69a82d-0c18-a12a-9070-eeff57089428")]
 [Hash(-1623137107)]
 public enum DistanceAxisEnum: int {

@@ -4,7 +4,7 @@ using Sdk;
 namespace Sdk.Ebx
 {
     // Sdk.Ebx.DistanceCheckDistillAsset
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)72, "AnimationTORMETRO")]
+    [EbxClassMeta(48, 8, 72, "AnimationTORMETRO")]
     [Guid("c74e8a28-e6bc-cbf3-afaa-26a6b13ab09c")]
     [TypeInfoGuid("cbf3e6bc-aaaf-a626-b13a-b09cab9b6df1")]
     [Hash(-885473189)]
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         /// slot and its index in agreement.
         /// </summary>
         [Hash(-979611220)]
-        [EbxFieldMeta((ushort)49, (UInt32)48u, typeof(ContextDatabaseChooserWrapperAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 48u, typeof(ContextDatabaseChooserWrapperAsset), false, 0)]
         [FieldIndex(1)]
         public PointerRef ContextDB
         {
@@ -39,7 +39,7 @@ namespace Sdk.Ebx
         /// AntAsset. The type in the metadata is the only record of which kind each slot expects.
         /// </summary>
         [Hash(249161394)]
-        [EbxFieldMeta((ushort)49, (UInt32)56u, typeof(PointerAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 56u, typeof(PointerAsset), false, 0)]
         [FieldIndex(2)]
         public PointerRef SelectedAsset
         {
@@ -54,7 +54,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-482871686)]
-        [EbxFieldMeta((ushort)49, (UInt32)64u, typeof(PointerAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 64u, typeof(PointerAsset), false, 0)]
         [FieldIndex(3)]
         public PointerRef WaypointInterfacePointer
         {
@@ -73,7 +73,7 @@ namespace Sdk.Ebx
         /// to another asset.
         /// </summary>
         [Hash(-1287130063)]
-        [EbxFieldMeta((ushort)49, (UInt32)72u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 72u, typeof(AntAsset), false, 0)]
         [FieldIndex(4)]
         public PointerRef WaypointID
         {
@@ -88,7 +88,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1398931777)]
-        [EbxFieldMeta((ushort)49, (UInt32)80u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 80u, typeof(AntAsset), false, 0)]
         [FieldIndex(5)]
         public PointerRef ScriptID
         {
@@ -103,7 +103,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1317045961)]
-        [EbxFieldMeta((ushort)49, (UInt32)88u, typeof(PointerAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 88u, typeof(PointerAsset), false, 0)]
         [FieldIndex(6)]
         public PointerRef PlayerScaleRegion
         {
@@ -122,7 +122,7 @@ namespace Sdk.Ebx
         /// changes which asset is linked, not a number inside this record.
         /// </summary>
         [Hash(-1323695454)]
-        [EbxFieldMeta((ushort)49, (UInt32)96u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 96u, typeof(AntAsset), false, 0)]
         [FieldIndex(7)]
         public PointerRef PlayerPos
         {
@@ -137,7 +137,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1837362107)]
-        [EbxFieldMeta((ushort)49, (UInt32)104u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 104u, typeof(AntAsset), false, 0)]
         [FieldIndex(8)]
         public PointerRef FaceAngle
         {
@@ -156,7 +156,7 @@ namespace Sdk.Ebx
         /// them in code without changing their metadata leaves the binary layout unchanged.
         /// </summary>
         [Hash(-745019718)]
-        [EbxFieldMeta((ushort)49, (UInt32)112u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 112u, typeof(AntAsset), false, 0)]
         [FieldIndex(9)]
         public PointerRef SmoothBlipDuration
         {
@@ -171,7 +171,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-688573348)]
-        [EbxFieldMeta((ushort)49, (UInt32)120u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 120u, typeof(AntAsset), false, 0)]
         [FieldIndex(10)]
         public PointerRef SmoothBlipVector
         {
@@ -186,7 +186,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-2042329844)]
-        [EbxFieldMeta((ushort)49, (UInt32)128u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 128u, typeof(AntAsset), false, 0)]
         [FieldIndex(11)]
         public PointerRef SmoothBlipNoLimit
         {
@@ -201,7 +201,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1942353577)]
-        [EbxFieldMeta((ushort)49, (UInt32)136u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 136u, typeof(AntAsset), false, 0)]
         [FieldIndex(12)]
         public PointerRef ShouldMirror
         {
@@ -216,7 +216,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(358719976)]
-        [EbxFieldMeta((ushort)49, (UInt32)144u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 144u, typeof(AntAsset), false, 0)]
         [FieldIndex(13)]
         public PointerRef PlayerPhase
         {

@@ -9,7 +9,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Implicit values from 0 to 2. L2 is 0 and the default when a field is unset.
 /// </summary>
-[EbxClassMeta((ushort)24704, 8, 4, "AnimationMotionSynthesis")]
+[EbxClassMeta(24704, 8, 4, "AnimationMotionSynthesis")]
 [GuidAttribute("3011da9a-620d-c3d9-bd2f-cdcbe859082e")]
 [TypeInfoGuid("c3d9620d-2fbd-cbcd-e859-082e7e3a5cec")]
 [Hash(-59608580)]

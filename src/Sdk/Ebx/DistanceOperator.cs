@@ -10,7 +10,7 @@ namespace Sdk.Ebx;
 /// ALL is 0 and the default. N_CLOSEST (3) and N_FARTHEST (4) keep their numbers only as long as
 /// the members before them stay in place.
 /// </summary>
-[EbxClassMeta((ushort)24704, 8, 4, "AnimationInteractionToolKit")]
+[EbxClassMeta(24704, 8, 4, "AnimationInteractionToolKit")]
 [GuidAttribute("fb09f416-59c6-e550-1de9-2969234b638a")]
 [TypeInfoGuid("e55059c6-e91d-6929-234b-638aa6638511")]
 [Hash(339768061)]

@@ -4,7 +4,7 @@ using Sdk;
 namespace Sdk.Ebx
 {
     // Sdk.Ebx.DistanceQueryFilterAsset
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)72, "AnimationInteractionToolKit")]
+    [EbxClassMeta(48, 8, 72, "AnimationInteractionToolKit")]
     [Guid("5bb73cb7-6cb1-90ab-fd65-69eb24550c95")]
     [TypeInfoGuid("90ab6cb1-65fd-eb69-2455-0c95e2fba0d2")]
     [Hash(-1557433992)]
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         /// lower offsets to CommandQueryFilterAsset.
         /// </summary>
         [Hash(-1134307761)]
-        [EbxFieldMeta((ushort)49, (UInt32)64u, typeof(FilterInputAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 64u, typeof(FilterInputAsset), false, 0)]
         [FieldIndex(6)]
         public PointerRef FromInput
         {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-553738228)]
-        [EbxFieldMeta((ushort)49, (UInt32)72u, typeof(FilterInputAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 72u, typeof(FilterInputAsset), false, 0)]
         [FieldIndex(7)]
         public PointerRef ToInput
         {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
         /// Distance. Which one takes effect is not decided in this class.
         /// </summary>
         [Hash(-34722535)]
-        [EbxFieldMeta((ushort)49, (UInt32)80u, typeof(FloatAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 80u, typeof(FloatAsset), false, 0)]
         [FieldIndex(8)]
         public PointerRef DistanceGameState
         {
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
         /// Entries that carry this code are float-typed throughout.
         /// </summary>
         [Hash(-1299128774)]
-        [EbxFieldMeta((ushort)16691, (UInt32)88u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 88u, null, false, 0)]
         [FieldIndex(9)]
         public float Distance
         {
@@ -86,7 +86,7 @@ namespace Sdk.Ebx
         /// Comparison, Axes and DistanceMode are enums, each given a 4-byte slot at 92, 96 and 100.
         /// </summary>
         [Hash(-894758143)]
-        [EbxFieldMeta((ushort)16517, (UInt32)92u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 92u, null, false, 0)]
         [FieldIndex(10)]
         public ComparisonOperator Comparison
         {
@@ -101,7 +101,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-647012967)]
-        [EbxFieldMeta((ushort)16517, (UInt32)96u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 96u, null, false, 0)]
         [FieldIndex(11)]
         public ComparisonAxes Axes
         {
@@ -116,7 +116,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-206964597)]
-        [EbxFieldMeta((ushort)16517, (UInt32)100u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 100u, null, false, 0)]
         [FieldIndex(12)]
         public DistanceOperator DistanceMode
         {
@@ -134,7 +134,7 @@ namespace Sdk.Ebx
         /// Count is a signed int, so the setter accepts zero or negative values without any check.
         /// </summary>
         [Hash(707760948)]
-        [EbxFieldMeta((ushort)16627, (UInt32)104u, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 104u, null, false, 0)]
         [FieldIndex(13)]
         public int Count
         {

@@ -10,7 +10,7 @@ namespace Sdk.Ebx;
 /// The order is not by size. Meters is 0, Yards is 3 and Feet is 6, so the numbers cannot be used
 /// as a scale.
 /// </summary>
-[EbxClassMeta((ushort)16517, 4, 4, "LocalizationShared")]
+[EbxClassMeta(16517, 4, 4, "LocalizationShared")]
 [GuidAttribute("77f6c87d-0ab6-72fa-77cb-b0437a8cb205")]
 [Hash(-1437631980)]
 public enum DistanceUnit: int {

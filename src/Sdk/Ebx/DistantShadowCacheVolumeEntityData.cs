@@ -4,7 +4,7 @@ using Sdk;
 namespace Sdk.Ebx
 {
     // Sdk.Ebx.DistantShadowCacheVolumeEntityData
-    [EbxClassMeta((ushort)48, (byte)16, (ushort)112, "WorldSim")]
+    [EbxClassMeta(48, 16, 112, "WorldSim")]
     [Guid("6dba05bc-ed74-7a4f-810b-1c670dce02e9")]
     [TypeInfoGuid("7a4fed74-0b81-671c-0dce-02e95fa92e07")]
     [Hash(104752023)]
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         /// declarations.
         /// </summary>
         [Hash(1529941012)]
-        [EbxFieldMeta((ushort)49, (UInt32)96u, typeof(TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 96u, typeof(TextureBaseAsset), false, 0)]
         [FieldIndex(10)]
         public PointerRef BakedTexture
         {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
         /// attribute value is the one that is stored.
         /// </summary>
         [Hash(-742115394)]
-        [EbxFieldMeta((ushort)16517, (UInt32)104u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 104u, null, false, 0)]
         [FieldIndex(2)]
         public ShadowCacheMode Mode
         {
@@ -54,7 +54,7 @@ namespace Sdk.Ebx
         /// value of zero still passes, because there is no check.
         /// </summary>
         [Hash(-1246068441)]
-        [EbxFieldMeta((ushort)16643, (UInt32)108u, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 108u, null, false, 0)]
         [FieldIndex(8)]
         public uint TilesPerSide
         {
@@ -69,7 +69,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1293987244)]
-        [EbxFieldMeta((ushort)16643, (UInt32)112u, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 112u, null, false, 0)]
         [FieldIndex(3)]
         public uint Resolution
         {
@@ -87,7 +87,7 @@ namespace Sdk.Ebx
         /// DepthBias is an enum, not a float, so it picks a mode rather than giving a numeric bias.
         /// </summary>
         [Hash(-2040189996)]
-        [EbxFieldMeta((ushort)16517, (UInt32)116u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 116u, null, false, 0)]
         [FieldIndex(7)]
         public ShadowCacheDepthBias DepthBias
         {
@@ -106,7 +106,7 @@ namespace Sdk.Ebx
         /// them would shift every later offset.
         /// </summary>
         [Hash(-219511397)]
-        [EbxFieldMeta((ushort)16547, (UInt32)120u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 120u, null, false, 0)]
         [FieldIndex(6)]
         public bool TransparentShadowEnabled
         {
@@ -125,7 +125,7 @@ namespace Sdk.Ebx
         /// the texture reference.
         /// </summary>
         [Hash(1408327002)]
-        [EbxFieldMeta((ushort)16547, (UInt32)121u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 121u, null, false, 0)]
         [FieldIndex(9)]
         public bool DoNotUpdateBakedTexture
         {
@@ -144,7 +144,7 @@ namespace Sdk.Ebx
         /// despite the offset.
         /// </summary>
         [Hash(465259671)]
-        [EbxFieldMeta((ushort)16547, (UInt32)122u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 122u, null, false, 0)]
         [FieldIndex(4)]
         public bool IsRightHanded
         {
@@ -159,7 +159,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1377775483)]
-        [EbxFieldMeta((ushort)16547, (UInt32)123u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 123u, null, false, 0)]
         [FieldIndex(11)]
         public bool Enabled
         {
@@ -174,7 +174,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(455841156)]
-        [EbxFieldMeta((ushort)16547, (UInt32)124u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 124u, null, false, 0)]
         [FieldIndex(5)]
         public bool Doublebuffer
         {

@@ -9,7 +9,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Default is 0. PremultipliedColor is 5, and values come from member order.
 /// </summary>
-[EbxClassMeta((ushort)16517, 4, 4, "Render")]
+[EbxClassMeta(16517, 4, 4, "Render")]
 [GuidAttribute("ced57ce6-4f33-798d-e9b3-dc45c088a94b")]
 [Hash(-1796494010)]
 public enum DistortionBlendMode: int {

@@ -11,7 +11,7 @@ namespace Sdk.Ebx;
 /// TapeSaturationHQ is 2. HardClip is 14, and DistortionKernelDistortionTypeCount is 15, which must
 /// stay last.
 /// </summary>
-[EbxClassMeta((ushort)16517, 4, 4, "AudioCore")]
+[EbxClassMeta(16517, 4, 4, "AudioCore")]
 [GuidAttribute("e2df7c34-6129-526f-703d-b1ed0046b1af")]
 [Hash(-1229612259)]
 public enum DistortionKernelDistortionType: int {

@@ -9,7 +9,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Disabled is 0, so a zeroed field means distortion is off.
 /// </summary>
-[EbxClassMeta((ushort)16517, 4, 4, "Render")]
+[EbxClassMeta(16517, 4, 4, "Render")]
 [GuidAttribute("396d5b33-d602-578c-ffc6-6dcf4fedafbb")]
 [Hash(2043713478)]
 public enum DistortionMode: int {

@@ -10,7 +10,7 @@ namespace Sdk.Ebx;
 /// CameraSpace is 0 and ScreenSpace is 1. These numbers match DistortionSpaceType member for
 /// member.
 /// </summary>
-[EbxClassMeta((ushort)16517, 4, 4, "Render")]
+[EbxClassMeta(16517, 4, 4, "Render")]
 [GuidAttribute("5568d23a-a286-267e-b639-63ae83d2fe65")]
 [Hash(-455851552)]
 public enum DistortionSpaceTranslation: int {

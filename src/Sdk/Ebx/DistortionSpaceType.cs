@@ -9,7 +9,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// CameraSpace is 0 and ScreenSpace is 1.
 /// </summary>
-[EbxClassMeta((ushort)16517, 4, 4, "Render")]
+[EbxClassMeta(16517, 4, 4, "Render")]
 [GuidAttribute("05e6c3b1-c256-d0c2-5bfb-b37cab90027f")]
 [Hash(-239896411)]
 public enum DistortionSpaceType: int {

@@ -10,7 +10,7 @@ namespace Sdk.Ebx;
 /// The values are explicit and not sequential, so they cannot be used as array indices or counted.
 /// Each number must be kept exactly as it is.
 /// </summary>
-[EbxClassMeta((ushort)24704, 8, 4, "Swarm")]
+[EbxClassMeta(24704, 8, 4, "Swarm")]
 [GuidAttribute("67c1aa15-5b75-2013-e69e-af51871c55b0")]
 [TypeInfoGuid("20135b75-9ee6-51af-871c-55b03c926030")]
 [Hash(603795973)]

@@ -4,7 +4,7 @@ using Sdk;
 namespace Sdk.Ebx
 {
     // Sdk.Ebx.DiveInTag
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)56, "AnimationTORMETROTouch")]
+    [EbxClassMeta(48, 8, 56, "AnimationTORMETROTouch")]
     [Guid("8877c17b-4c47-230f-f69e-db952e1e4c90")]
     [TypeInfoGuid("230f4c47-9ef6-95db-2e1e-4c905318a390")]
     [Hash(-2100451833)]
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
         /// The offsets begin at 56 with FieldIndex 5, so indices 1 to 4 belong to TimelineTag.
         /// </summary>
         [Hash(-207110119)]
-        [EbxFieldMeta((ushort)16691, (UInt32)56u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 56u, null, false, 0)]
         [FieldIndex(5)]
         public float HipsY
         {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
         /// the max or keeps HipsY between them.
         /// </summary>
         [Hash(826758196)]
-        [EbxFieldMeta((ushort)16691, (UInt32)60u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 60u, null, false, 0)]
         [FieldIndex(6)]
         public float MaxHipsY
         {
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
         /// that order.
         /// </summary>
         [Hash(1963389451)]
-        [EbxFieldMeta((ushort)16691, (UInt32)64u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 64u, null, false, 0)]
         [FieldIndex(7)]
         public float MinHipsY
         {
@@ -70,7 +70,7 @@ namespace Sdk.Ebx
         /// MaxCenterY and MinCenterY follow at offsets 68 and 72, 4 bytes per float.
         /// </summary>
         [Hash(1844690988)]
-        [EbxFieldMeta((ushort)16691, (UInt32)68u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 68u, null, false, 0)]
         [FieldIndex(8)]
         public float MaxCenterY
         {
@@ -85,7 +85,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1083256083)]
-        [EbxFieldMeta((ushort)16691, (UInt32)72u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 72u, null, false, 0)]
         [FieldIndex(9)]
         public float MinCenterY
         {

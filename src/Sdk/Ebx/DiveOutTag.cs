@@ -4,7 +4,7 @@ using Sdk;
 namespace Sdk.Ebx
 {
     // Sdk.Ebx.DiveOutTag
-    [EbxClassMeta((ushort)48, (byte)16, (ushort)64, "AnimationTORMETROTouch")]
+    [EbxClassMeta(48, 16, 64, "AnimationTORMETROTouch")]
     [Guid("1d4bc249-589c-36d3-0e42-141ebf03e96a")]
     [TypeInfoGuid("36d3589c-420e-1e14-bf03-e96a895ee3a7")]
     [Hash(-2092946805)]
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         /// 16-byte slot. The class alignment is 16 here, compared with 8 in DiveInTag.
         /// </summary>
         [Hash(1651076183)]
-        [EbxFieldMeta((ushort)32, (UInt32)64u, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 64u, null, false, 0)]
         [FieldIndex(5)]
         public Vec2Simd JumpPosition
         {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
         /// not the class.
         /// </summary>
         [Hash(-207110119)]
-        [EbxFieldMeta((ushort)16691, (UInt32)80u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 80u, null, false, 0)]
         [FieldIndex(6)]
         public float HipsY
         {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1232358647)]
-        [EbxFieldMeta((ushort)16691, (UInt32)84u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 84u, null, false, 0)]
         [FieldIndex(7)]
         public float JumpFaceAngle
         {
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
         /// given.
         /// </summary>
         [Hash(639753184)]
-        [EbxFieldMeta((ushort)16691, (UInt32)88u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 88u, null, false, 0)]
         [FieldIndex(8)]
         public float BlendTime
         {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Ebx type for a gameplay query that carries one integer output. The class attribute holds the
     /// type metadata, and the field attribute below holds where the field sits.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "TormetroBroadcastingShared")]
     [GuidAttribute("73b418b5-d45b-7dd4-3845-53e25bc5e83e")]
     [HashAttribute(1745605194)]
     public class DoesValidHumanUserExist : BCGameQuery {
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         protected int _out_output;
         
         [HashAttribute(1012004814)]
-        [EbxFieldMetaAttribute((ushort)16627, 32u, null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int out_output {
             get {

@@ -10,7 +10,7 @@ namespace Sdk.Ebx;
 /// None is 0, Read is 1, Write is 2. The type is not flags, so there is no combined value for both
 /// reading and writing.
 /// </summary>
-[EbxClassMeta((ushort)16517, 4, 4, "AnimationExpressions")]
+[EbxClassMeta(16517, 4, 4, "AnimationExpressions")]
 [GuidAttribute("39ab0a1b-dafa-c7a7-da4d-7d2cb7f74a08")]
 [Hash(-494494076)]
 public enum DofAccess: int {

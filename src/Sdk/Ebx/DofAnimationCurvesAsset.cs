@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
     /// the field attributes below run 40, 48, 56, 64, 68 and 72, so each list takes an 8-byte slot
     /// in the binary layout.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "AnimationCommon")]
+    [EbxClassMetaAttribute(49, 8, 40, "AnimationCommon")]
     [GuidAttribute("1c53852f-6f00-5b73-ffbd-35d706305e83")]
     [HashAttribute(1027696350)]
     public class DofAnimationCurvesAsset : AntAsset {
@@ -32,7 +32,7 @@ namespace Sdk.Ebx {
         /// The element type code 16418 is the same code DofIndex declares for itself.
         /// </summary>
         [HashAttribute(-1546647642)]
-        [EbxFieldMetaAttribute((ushort)68, 40u, typeof(global::Sdk.Ebx.CurvePoint), true, 16418)]
+        [EbxFieldMetaAttribute(68, 40u, typeof(global::Sdk.Ebx.CurvePoint), true, 16418)]
         [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.CurvePoint> XPoints {
             get {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1499698988)]
-        [EbxFieldMetaAttribute((ushort)68, 48u, typeof(global::Sdk.Ebx.CurvePoint), true, 16418)]
+        [EbxFieldMetaAttribute(68, 48u, typeof(global::Sdk.Ebx.CurvePoint), true, 16418)]
         [FieldIndexAttribute(2)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.CurvePoint> YPoints {
             get {
@@ -56,7 +56,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1385661667)]
-        [EbxFieldMetaAttribute((ushort)68, 56u, typeof(global::Sdk.Ebx.CurvePoint), true, 16418)]
+        [EbxFieldMetaAttribute(68, 56u, typeof(global::Sdk.Ebx.CurvePoint), true, 16418)]
         [FieldIndexAttribute(3)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.CurvePoint> ZPoints {
             get {
@@ -72,7 +72,7 @@ namespace Sdk.Ebx {
         /// in DofComponentState.
         /// </summary>
         [HashAttribute(1888139927)]
-        [EbxFieldMetaAttribute((ushort)16517, 64u, null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 64u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public global::Sdk.Ebx.CurvesDofType TypeOfDof {
             get {
@@ -88,7 +88,7 @@ namespace Sdk.Ebx {
         /// 72.
         /// </summary>
         [HashAttribute(1201215799)]
-        [EbxFieldMetaAttribute((ushort)16643, 68u, null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 68u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public uint DofID {
             get {
@@ -100,7 +100,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1391400046)]
-        [EbxFieldMetaAttribute((ushort)16547, 72u, null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 72u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public bool IsPartOfTrajectory {
             get {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// while FieldIndexAttribute gives a separate logical order. A change to either ordering must
     /// keep both attributes consistent.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)120, "RenderBase")]
+    [EbxClassMetaAttribute(34, 8, 120, "RenderBase")]
     [GuidAttribute("5714a369-0d0a-b28c-8e29-7ebe337cebb0")]
     [HashAttribute(-2085301775)]
     public class DofComponentState {
@@ -97,7 +97,7 @@ namespace Sdk.Ebx {
         /// Offset 0 with 8 bytes reserved before the uint at offset 8.
         /// </summary>
         [HashAttribute(875258717)]
-        [EbxFieldMetaAttribute((ushort)49, 0u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, 0)]
+        [EbxFieldMetaAttribute(49, 0u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, 0)]
         [FieldIndexAttribute(28)]
         public PointerRef SpriteDofBokehTexture {
             get {
@@ -109,7 +109,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-479240043)]
-        [EbxFieldMetaAttribute((ushort)16643, 8u, null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 8u, null, false, 0)]
         [FieldIndexAttribute(34)]
         public uint FieldFlagOverride0 {
             get {
@@ -125,7 +125,7 @@ namespace Sdk.Ebx {
         /// shift every offset after it.
         /// </summary>
         [HashAttribute(1426433196)]
-        [EbxFieldMetaAttribute((ushort)16691, 12u, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 12u, null, false, 0)]
         [FieldIndexAttribute(19)]
         public float IronsightsDofEndFadeOut {
             get {
@@ -137,7 +137,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-299327218)]
-        [EbxFieldMetaAttribute((ushort)16691, 16u, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 16u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public float BlurFactor {
             get {
@@ -149,7 +149,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1739600174)]
-        [EbxFieldMetaAttribute((ushort)16691, 20u, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 20u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public float BlurAdd {
             get {
@@ -161,7 +161,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(530901925)]
-        [EbxFieldMetaAttribute((ushort)16691, 24u, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 24u, null, false, 0)]
         [FieldIndexAttribute(18)]
         public float IronsightsDofStartFadeOut {
             get {
@@ -173,7 +173,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(664778927)]
-        [EbxFieldMetaAttribute((ushort)16691, 28u, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 28u, null, false, 0)]
         [FieldIndexAttribute(31)]
         public float OpticalVignetting {
             get {
@@ -185,7 +185,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1086000596)]
-        [EbxFieldMetaAttribute((ushort)16691, 32u, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 32u, null, false, 0)]
         [FieldIndexAttribute(23)]
         public float SpriteDofNearStart {
             get {
@@ -197,7 +197,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1549653308)]
-        [EbxFieldMetaAttribute((ushort)16691, 36u, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 36u, null, false, 0)]
         [FieldIndexAttribute(15)]
         public float HipToIronsightsFade {
             get {
@@ -209,7 +209,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-2123920232)]
-        [EbxFieldMetaAttribute((ushort)16691, 40u, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 40u, null, false, 0)]
         [FieldIndexAttribute(26)]
         public float SpriteDofFarEnd {
             get {
@@ -221,7 +221,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(261695559)]
-        [EbxFieldMetaAttribute((ushort)16691, 44u, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 44u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public float SimpleDofFarStart {
             get {
@@ -233,7 +233,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1876425209)]
-        [EbxFieldMetaAttribute((ushort)16691, 48u, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 48u, null, false, 0)]
         [FieldIndexAttribute(17)]
         public float IronsightsFocalDistance {
             get {
@@ -245,7 +245,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-748566522)]
-        [EbxFieldMetaAttribute((ushort)16691, 52u, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 52u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public float SimpleDofNearEnd {
             get {
@@ -257,7 +257,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(284517345)]
-        [EbxFieldMetaAttribute((ushort)16691, 56u, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 56u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public float SimpleDofPhysicalCameraApertureOverride {
             get {
@@ -269,7 +269,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1164348854)]
-        [EbxFieldMetaAttribute((ushort)16691, 60u, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 60u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float FocusDistance {
             get {
@@ -281,7 +281,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1458988012)]
-        [EbxFieldMetaAttribute((ushort)16691, 64u, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 64u, null, false, 0)]
         [FieldIndexAttribute(21)]
         public float IronsightsDofCircleDistance {
             get {
@@ -293,7 +293,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1419883733)]
-        [EbxFieldMetaAttribute((ushort)16691, 68u, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 68u, null, false, 0)]
         [FieldIndexAttribute(25)]
         public float SpriteDofFarStart {
             get {
@@ -308,7 +308,7 @@ namespace Sdk.Ebx {
         /// This enum sits at offset 72, between floats, and uses the same 4-byte step.
         /// </summary>
         [HashAttribute(1061618454)]
-        [EbxFieldMetaAttribute((ushort)16517, 72u, null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 72u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public global::FrostySdk.Ebx.BlurFilter SimpleDofBlurFilter {
             get {
@@ -320,7 +320,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-416856655)]
-        [EbxFieldMetaAttribute((ushort)16691, 76u, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 76u, null, false, 0)]
         [FieldIndexAttribute(27)]
         public float SpriteDofMaxBlur {
             get {
@@ -332,7 +332,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-66934040)]
-        [EbxFieldMetaAttribute((ushort)16691, 80u, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 80u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public float SimpleDofNearStart {
             get {
@@ -344,7 +344,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-817024628)]
-        [EbxFieldMetaAttribute((ushort)16691, 84u, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 84u, null, false, 0)]
         [FieldIndexAttribute(16)]
         public float IronsightsDofStartFade {
             get {
@@ -356,7 +356,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-71840981)]
-        [EbxFieldMetaAttribute((ushort)16691, 88u, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 88u, null, false, 0)]
         [FieldIndexAttribute(24)]
         public float SpriteDofNearEnd {
             get {
@@ -371,7 +371,7 @@ namespace Sdk.Ebx {
         /// Although it is declared among the floats, this flag word has the high field index 36.
         /// </summary>
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)16643, 92u, null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 92u, null, false, 0)]
         [FieldIndexAttribute(36)]
         public uint FieldFlagChanged0 {
             get {
@@ -383,7 +383,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(2113408491)]
-        [EbxFieldMetaAttribute((ushort)16691, 96u, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 96u, null, false, 0)]
         [FieldIndexAttribute(30)]
         public float Anisotropy {
             get {
@@ -395,7 +395,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(903550632)]
-        [EbxFieldMetaAttribute((ushort)16691, 100u, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 100u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public float SimpleDofMaxBlur {
             get {
@@ -407,7 +407,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(396056310)]
-        [EbxFieldMetaAttribute((ushort)16691, 104u, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 104u, null, false, 0)]
         [FieldIndexAttribute(13)]
         public float SimpleDofFarEnd {
             get {
@@ -419,7 +419,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(847376003)]
-        [EbxFieldMetaAttribute((ushort)16691, 108u, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 108u, null, false, 0)]
         [FieldIndexAttribute(22)]
         public float IronsightsDofCircleFadeDistance {
             get {
@@ -434,7 +434,7 @@ namespace Sdk.Ebx {
         /// From offset 112, the bools and flag bytes take one byte each, up to offset 122.
         /// </summary>
         [HashAttribute(1801454726)]
-        [EbxFieldMetaAttribute((ushort)16547, 112u, null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 112u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public bool Enable {
             get {
@@ -446,7 +446,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(161906250)]
-        [EbxFieldMetaAttribute((ushort)16547, 113u, null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 113u, null, false, 0)]
         [FieldIndexAttribute(29)]
         public bool CompositeEnableNearBlur {
             get {
@@ -458,7 +458,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-253122548)]
-        [EbxFieldMetaAttribute((ushort)16547, 114u, null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 114u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool DebugDrawFocusPlane {
             get {
@@ -470,7 +470,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-456184701)]
-        [EbxFieldMetaAttribute((ushort)16547, 115u, null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 115u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool UseCameraSettings {
             get {
@@ -482,7 +482,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(165213690)]
-        [EbxFieldMetaAttribute((ushort)16547, 116u, null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 116u, null, false, 0)]
         [FieldIndexAttribute(14)]
         public bool IronsightsDofActive {
             get {
@@ -497,7 +497,7 @@ namespace Sdk.Ebx {
         /// A byte-sized flag at offset 117, placed between single-byte bools.
         /// </summary>
         [HashAttribute(-1942098821)]
-        [EbxFieldMetaAttribute((ushort)16579, 117u, null, false, 0)]
+        [EbxFieldMetaAttribute(16579, 117u, null, false, 0)]
         [FieldIndexAttribute(37)]
         public byte FieldFlagChanged1 {
             get {
@@ -509,7 +509,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1816735907)]
-        [EbxFieldMetaAttribute((ushort)16547, 118u, null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 118u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool TransparentEdgePostDoFEnable {
             get {
@@ -521,7 +521,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1234189668)]
-        [EbxFieldMetaAttribute((ushort)16547, 119u, null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 119u, null, false, 0)]
         [FieldIndexAttribute(32)]
         public bool ChromaticAbberationEnable {
             get {
@@ -533,7 +533,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1217276142)]
-        [EbxFieldMetaAttribute((ushort)16547, 120u, null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 120u, null, false, 0)]
         [FieldIndexAttribute(20)]
         public bool IronsightsDofCircleBlur {
             get {
@@ -545,7 +545,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1994821776)]
-        [EbxFieldMetaAttribute((ushort)16579, 121u, null, false, 0)]
+        [EbxFieldMetaAttribute(16579, 121u, null, false, 0)]
         [FieldIndexAttribute(35)]
         public byte FieldFlagOverride1 {
             get {
@@ -557,7 +557,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1033046896)]
-        [EbxFieldMetaAttribute((ushort)16547, 122u, null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 122u, null, false, 0)]
         [FieldIndexAttribute(33)]
         public bool OverBlurringUpsampleEnable {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Two-int index pair, with a size of 8 and fields at offsets 0 and 4. Other types use its type
     /// code, 16418, as an array element type.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "AnimationCommon")]
+    [EbxClassMetaAttribute(16418, 4, 8, "AnimationCommon")]
     [GuidAttribute("f2641b04-cdde-96a9-ea71-f84b5b276a65")]
     [HashAttribute(1451007074)]
     public class DofIndex {
@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         protected int _SlotIndex;
         
         [HashAttribute(-15604489)]
-        [EbxFieldMetaAttribute((ushort)16627, 0u, null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public int LayoutArrayIndex {
             get {
@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1353537147)]
-        [EbxFieldMetaAttribute((ushort)16627, 4u, null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 4u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int SlotIndex {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Mapping id asset that points at a template asset and an index. The field offsets start at
     /// 40, after the base-type data.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "Skeleton")]
+    [EbxClassMetaAttribute(49, 8, 24, "Skeleton")]
     [GuidAttribute("ce19575e-5d2f-c13c-8061-11c00dba1250")]
     [HashAttribute(794742824)]
     public class DofListIDAsset : MappingIDAsset {
@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
         /// 48, where TemplateIndex starts.
         /// </summary>
         [HashAttribute(1152199070)]
-        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(global::Sdk.Ebx.BaseDofListTemplateAsset), false, 0)]
+        [EbxFieldMetaAttribute(49, 40u, typeof(global::Sdk.Ebx.BaseDofListTemplateAsset), false, 0)]
         [FieldIndexAttribute(1)]
         public PointerRef TemplateAsset {
             get {
@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(967307423)]
-        [EbxFieldMetaAttribute((ushort)16627, 48u, null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 48u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int TemplateIndex {
             get {

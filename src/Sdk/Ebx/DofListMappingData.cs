@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// Pairs one template reference with a list of DofSetListAsset references. The size is 8, the
     /// same as one pointer slot.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "AnimationCore")]
+    [EbxClassMetaAttribute(34, 8, 8, "AnimationCore")]
     [GuidAttribute("316509c0-63bd-1acf-538e-fa0e2dbaf40b")]
     [HashAttribute(660961257)]
     public class DofListMappingData {
@@ -18,7 +18,7 @@ namespace Sdk.Ebx {
         protected global::System.Collections.Generic.List<PointerRef> _DofLists = new global::System.Collections.Generic.List<PointerRef>();
         
         [HashAttribute(-2085714345)]
-        [EbxFieldMetaAttribute((ushort)49, 0u, typeof(global::Sdk.Ebx.BaseDofListTemplateAsset), false, 0)]
+        [EbxFieldMetaAttribute(49, 0u, typeof(global::Sdk.Ebx.BaseDofListTemplateAsset), false, 0)]
         [FieldIndexAttribute(0)]
         public PointerRef DofListTemplate {
             get {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx {
         /// CurvePoint arrays.
         /// </summary>
         [HashAttribute(1977417384)]
-        [EbxFieldMetaAttribute((ushort)68, 8u, typeof(global::Sdk.Ebx.DofSetListAsset), true, 48)]
+        [EbxFieldMetaAttribute(68, 8u, typeof(global::Sdk.Ebx.DofSetListAsset), true, 48)]
         [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<PointerRef> DofLists {
             get {

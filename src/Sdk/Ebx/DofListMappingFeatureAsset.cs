@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Rig feature asset that holds a list of DofListMappingData entries.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "AnimationCore")]
+    [EbxClassMetaAttribute(49, 8, 32, "AnimationCore")]
     [GuidAttribute("5200be3c-d8a0-ef8f-203f-57a80285a2e7")]
     [HashAttribute(-299131687)]
     public class DofListMappingFeatureAsset : RigFeatureAsset {
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         /// field name and the type name are the same.
         /// </summary>
         [HashAttribute(660961257)]
-        [EbxFieldMetaAttribute((ushort)68, 48u, typeof(global::Sdk.Ebx.DofListMappingData), true, 34)]
+        [EbxFieldMetaAttribute(68, 48u, typeof(global::Sdk.Ebx.DofListMappingData), true, 34)]
         [FieldIndexAttribute(2)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.DofListMappingData> DofListMappingData {
             get {

@@ -10,7 +10,7 @@ namespace Sdk.Ebx;
 /// NotSet is explicitly -1, so High gets 0 and Medium gets 1. A zeroed field therefore means High,
 /// not unset.
 /// </summary>
-[EbxClassMeta((ushort)24704, 8, 4, "CinematicManagerShared")]
+[EbxClassMeta(24704, 8, 4, "CinematicManagerShared")]
 [GuidAttribute("eb3c591e-fd0d-d88d-e4ab-05a44267bcf3")]
 [TypeInfoGuid("d88dfd0d-abe4-a405-4267-bcf37473c19f")]
 [Hash(697062179)]

@@ -9,7 +9,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// None is 0. Flip is 1 and Mirror is 2, by position.
 /// </summary>
-[EbxClassMeta((ushort)16517, 4, 4, "Render")]
+[EbxClassMeta(16517, 4, 4, "Render")]
 [GuidAttribute("1869632c-100d-f205-51fa-a88e77129cc9")]
 [Hash(-821287695)]
 public enum DoubleSidedLightingMode: int {

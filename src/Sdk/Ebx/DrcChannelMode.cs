@@ -9,7 +9,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Independent is 0 and the default.
 /// </summary>
-[EbxClassMeta((ushort)16517, 4, 4, "AudioCore")]
+[EbxClassMeta(16517, 4, 4, "AudioCore")]
 [GuidAttribute("f4b8b7e3-77cd-ab95-8cde-48defabd67dd")]
 [Hash(287781186)]
 public enum DrcChannelMode: int {

@@ -10,7 +10,7 @@ namespace Sdk.Ebx;
 /// Each member name repeats the type name in its prefix. The values 0 to 5 match DriveFrameAnim_t
 /// member for member.
 /// </summary>
-[EbxClassMeta((ushort)24704, 8, 4, "AnimationDrivenRagdoll")]
+[EbxClassMeta(24704, 8, 4, "AnimationDrivenRagdoll")]
 [GuidAttribute("49f3c857-e6a2-f231-5110-aea49aa86bc4")]
 [TypeInfoGuid("f231e6a2-1051-a4ae-9aa8-6bc44bbab2b8")]
 [Hash(1041110111)]

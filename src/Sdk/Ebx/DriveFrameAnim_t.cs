@@ -9,7 +9,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// NoAnim is 0. The values run to AboutChildDrivePosZ at 5, in the same order as DriveFrameAnim.
 /// </summary>
-[EbxClassMeta((ushort)16517, 4, 4, "AnimationDrivenRagdoll")]
+[EbxClassMeta(16517, 4, 4, "AnimationDrivenRagdoll")]
 [GuidAttribute("c16ca0a5-b5a7-adca-dcfb-0a78bb9d916f")]
 [Hash(1697040103)]
 public enum DriveFrameAnim_t: int {

@@ -9,7 +9,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// PartSpace is 0 and the default. BodySpace is 1.
 /// </summary>
-[EbxClassMeta((ushort)16517, 4, 4, "AnimationDrivenRagdoll")]
+[EbxClassMeta(16517, 4, 4, "AnimationDrivenRagdoll")]
 [GuidAttribute("e7adfda9-adef-0cfd-1684-e0049b4dca26")]
 [Hash(-1147920519)]
 public enum DriveFrame_t: int {

@@ -9,7 +9,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// AbsoluteParentSpace is 0. DriveMode_Count is 2 and must stay last.
 /// </summary>
-[EbxClassMeta((ushort)24704, 8, 4, "AnimationPA2")]
+[EbxClassMeta(24704, 8, 4, "AnimationPA2")]
 [GuidAttribute("f531d5f0-8aec-23f0-20a0-de35deacc8ad")]
 [TypeInfoGuid("23f08aec-a020-35de-deac-c8aded11ccfd")]
 [Hash(1476511636)]

@@ -9,7 +9,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// NoAnim is 0 and FollowPrincipalForceDir is 1. These match DriveTwistAxisAnim_t value for value.
 /// </summary>
-[EbxClassMeta((ushort)24704, 8, 4, "AnimationDrivenRagdoll")]
+[EbxClassMeta(24704, 8, 4, "AnimationDrivenRagdoll")]
 [GuidAttribute("fce9397d-0c9a-2228-4490-eb6067f47e4c")]
 [TypeInfoGuid("22280c9a-9044-60eb-67f4-7e4cbeab5726")]
 [Hash(1532858394)]

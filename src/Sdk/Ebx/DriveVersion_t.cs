@@ -9,7 +9,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Values start at 1, so a zeroed field holds no named member.
 /// </summary>
-[EbxClassMeta((ushort)16517, 4, 4, "AnimationDrivenRagdoll")]
+[EbxClassMeta(16517, 4, 4, "AnimationDrivenRagdoll")]
 [GuidAttribute("3aae9137-3bd9-c7b4-bb90-589db699e89f")]
 [Hash(373424911)]
 public enum DriveVersion_t: int {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
 /// <summary>
 /// Base class of the driver assets; it adds one flag to AntAsset.
 /// </summary>
-[EbxClassMetaAttribute((ushort)0x0030, (byte)0x08, (ushort)0x18, "AnimationInteractionToolKit")]
+[EbxClassMetaAttribute(0x0030, 0x08, 0x18, "AnimationInteractionToolKit")]
 [Guid("6dd5a419-d2ae-af8c-b771-557357a00524")]
 [TypeInfoGuid("af8cd2ae-71b7-7355-57a0-0524da02c39d")]
 [Hash(-358865535)]
@@ -20,7 +20,7 @@ public class DriverAsset : AntAsset
     /// hash: 0x601E40DB
     /// </summary>
     [Hash(1612595419)]
-    [EbxFieldMeta((ushort)0x40A3, 0x28, null, false, (ushort)(0x0))]
+    [EbxFieldMeta(0x40A3, 0x28, null, false, 0x0)]
     [FieldIndex(1)]
     public bool HasPreUpdate
     {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 /// The DriverAsset property's hash, -358865535, equals the hash on the DriverAsset class. Field
 /// hashes come from names, and this field has the same name as that class.
 /// </summary>
-[EbxClassMetaAttribute((ushort)0x0030, (byte)0x08, (ushort)0x38, "AnimationInteractionToolKit")]
+[EbxClassMetaAttribute(0x0030, 0x08, 0x38, "AnimationInteractionToolKit")]
 [Guid("54fe2786-8348-ad1b-676b-8afeec9fbade")]
 [TypeInfoGuid("ad1b8348-6b67-fe8a-ec9f-bade571b8a93")]
 [Hash(-278002331)]
@@ -27,7 +27,7 @@ public class DriverTag : MonitoredTag
     /// hash: 0xEA9C2581
     /// </summary>
     [Hash(-358865535)]
-    [EbxFieldMeta((ushort)0x0031, 0x40, typeof(AntAsset), false, (ushort)(0x0))]
+    [EbxFieldMeta(0x0031, 0x40, typeof(AntAsset), false, 0x0)]
     [FieldIndex(6)]
     public PointerRef DriverAsset
     {
@@ -39,7 +39,7 @@ public class DriverTag : MonitoredTag
     /// hash: 0x3E93DE53
     /// </summary>
     [Hash(1049878099)]
-    [EbxFieldMeta((ushort)0x0031, 0x48, typeof(AntAsset), false, (ushort)(0x0))]
+    [EbxFieldMeta(0x0031, 0x48, typeof(AntAsset), false, 0x0)]
     [FieldIndex(7)]
     public PointerRef QueryTaskAsset
     {
@@ -51,7 +51,7 @@ public class DriverTag : MonitoredTag
     /// hash: 0xAAE373DF
     /// </summary>
     [Hash(-1427934241)]
-    [EbxFieldMeta((ushort)0x0031, 0x50, typeof(AntAsset), false, (ushort)(0x0))]
+    [EbxFieldMeta(0x0031, 0x50, typeof(AntAsset), false, 0x0)]
     [FieldIndex(8)]
     public PointerRef ContinuousQueryTaskAsset
     {
@@ -63,7 +63,7 @@ public class DriverTag : MonitoredTag
     /// hash: 0x6B600486
     /// </summary>
     [Hash(1801454726)]
-    [EbxFieldMeta((ushort)0x0031, 0x58, typeof(AntAsset), false, (ushort)(0x0))]
+    [EbxFieldMeta(0x0031, 0x58, typeof(AntAsset), false, 0x0)]
     [FieldIndex(9)]
     public PointerRef Enable
     {

@@ -9,7 +9,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// The members have no type-name prefix. Values run 0 to 2 by position.
 /// </summary>
-[EbxClassMeta((ushort)16517, 4, 4, "TORMETROGameModesShared")]
+[EbxClassMeta(16517, 4, 4, "TORMETROGameModesShared")]
 [GuidAttribute("0b7f1327-b72b-f327-3ee1-613ce04dd180")]
 [Hash(872123313)]
 public enum DsubType: int {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// These are 24-byte (0x18) message records with 8-byte alignment that carry a capture context
     /// and a command.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)0x30, 0x08, 0x18, "TORMETROGameModesShared")]
+    [EbxClassMetaAttribute(0x30, 0x08, 0x18, "TORMETROGameModesShared")]
     [GuidAttribute("1bb0705b-3003-ca8e-a774-f0e51a35474c")]
     [TypeInfoGuidAttribute("ca8e3003-74a7-e5f0-1a35-474ca6594a73")]
     [HashAttribute(-692900081)]
@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// CaptureContext takes bytes 32 to 35, and the RequestCommand enum follows directly at 36.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)0x4103, 32, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(0x4103, 32, null, false, 0)]
         [HashAttribute(-763887675)]
         [FieldIndexAttribute(1)]
         public uint CaptureContext {
@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
         }
 
         protected RequestCommand _Command;
-        [EbxFieldMetaAttribute((ushort)0x4085, 36, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(0x4085, 36, null, false, 0)]
         [HashAttribute(-923182090)]
         [FieldIndexAttribute(2)]
         public RequestCommand Command {

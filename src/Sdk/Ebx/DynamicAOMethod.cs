@@ -9,7 +9,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// SSAO is 0 and the default. CustomAO is 5.
 /// </summary>
-[EbxClassMeta((ushort)24704, 8, 4, "RenderBase")]
+[EbxClassMeta(24704, 8, 4, "RenderBase")]
 [GuidAttribute("d61a6b14-d5ad-77c9-4e28-736ae12bc29e")]
 [TypeInfoGuid("77c9d5ad-284e-6a73-e12b-c29e3e392b70")]
 [Hash(1479760986)]

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Serialized layout. Thirteen 4-byte fields fill offsets 0 to 51 (13 × 4 = 52), and the seven
     /// bools follow at one byte each, from 52 to 58.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)60, "Render")]
+    [EbxClassMetaAttribute(16418, 4, 60, "Render")]
     [GuidAttribute("f8009339-a891-9b03-567e-5cc6a6abca38")]
     [HashAttribute(-1050187916)]
     public class DynamicAoTemporalSettings {
@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         /// attribute values unchanged.
         /// </summary>
         [HashAttribute(-1071310999)]
-        [EbxFieldMetaAttribute((ushort)16643, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 0u, null, false, 0)]
         [FieldIndexAttribute(18)]
         public uint DrawDebugMode
         {
@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1051986300)]
-        [EbxFieldMetaAttribute((ushort)16643, 4u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 4u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public uint AaQuality
         {
@@ -37,7 +37,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-152650454)]
-        [EbxFieldMetaAttribute((ushort)16643, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 8u, null, false, 0)]
         [FieldIndexAttribute(17)]
         public uint DrawDebugAccumulationCount
         {
@@ -52,7 +52,7 @@ namespace Sdk.Ebx {
         /// Floats start at offset 12, right after the three uints at 0, 4 and 8.
         /// </summary>
         [HashAttribute(612244089)]
-        [EbxFieldMetaAttribute((ushort)16691, 12u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 12u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public float MotionSharpeningFactor
         {
@@ -64,7 +64,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1319645102)]
-        [EbxFieldMetaAttribute((ushort)16691, 16u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 16u, null, false, 0)]
         [FieldIndexAttribute(19)]
         public float DrawDebugMaxDistance
         {
@@ -76,7 +76,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(688769529)]
-        [EbxFieldMetaAttribute((ushort)16691, 20u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 20u, null, false, 0)]
         [FieldIndexAttribute(13)]
         public float Responsiveness
         {
@@ -88,7 +88,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1448981055)]
-        [EbxFieldMetaAttribute((ushort)16691, 24u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 24u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public float DisocclusionRejectionFactor
         {
@@ -100,7 +100,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(303164806)]
-        [EbxFieldMetaAttribute((ushort)16691, 28u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 28u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public float VarianceNeighborhoodMaxVelocity
         {
@@ -112,7 +112,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(681859504)]
-        [EbxFieldMetaAttribute((ushort)16691, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 32u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public float VarianceNeighborhoodStrength
         {
@@ -124,7 +124,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1398126951)]
-        [EbxFieldMetaAttribute((ushort)16691, 36u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 36u, null, false, 0)]
         [FieldIndexAttribute(15)]
         public float AntiflickerStrength
         {
@@ -136,7 +136,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(164222555)]
-        [EbxFieldMetaAttribute((ushort)16691, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 40u, null, false, 0)]
         [FieldIndexAttribute(14)]
         public float DepthRejectionThreshold
         {
@@ -148,7 +148,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-717138893)]
-        [EbxFieldMetaAttribute((ushort)16691, 44u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 44u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public float VarianceNeighborhoodMinSize
         {
@@ -160,7 +160,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1171278782)]
-        [EbxFieldMetaAttribute((ushort)16691, 48u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 48u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public float DisocclusionRejectionBinaryThreshold
         {
@@ -176,7 +176,7 @@ namespace Sdk.Ebx {
         /// them would shift every later offset.
         /// </summary>
         [HashAttribute(274996066)]
-        [EbxFieldMetaAttribute((ushort)16547, 52u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 52u, null, false, 0)]
         [FieldIndexAttribute(16)]
         public bool DrawDebugEnable
         {
@@ -188,7 +188,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1459464479)]
-        [EbxFieldMetaAttribute((ushort)16547, 53u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 53u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool HistorySharpening
         {
@@ -200,7 +200,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(210657818)]
-        [EbxFieldMetaAttribute((ushort)16547, 54u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 54u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public bool FilterEnable
         {
@@ -212,7 +212,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-735977927)]
-        [EbxFieldMetaAttribute((ushort)16547, 55u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 55u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public bool VarianceNeighborhoodEnable
         {
@@ -224,7 +224,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(866252295)]
-        [EbxFieldMetaAttribute((ushort)16547, 56u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 56u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public bool PreBlur
         {
@@ -236,7 +236,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1559562552)]
-        [EbxFieldMetaAttribute((ushort)16547, 57u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 57u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool DisocclusionRejectionStencilIdEnable
         {
@@ -248,7 +248,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1547069425)]
-        [EbxFieldMetaAttribute((ushort)16547, 58u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 58u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public bool DisocclusionRejectionDepthEnable
         {

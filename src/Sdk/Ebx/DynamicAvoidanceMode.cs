@@ -9,7 +9,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Never is 0 and Always is 3. The two scripted conditions sit between them at 1 and 2.
 /// </summary>
-[EbxClassMeta((ushort)16517, 4, 4, "ExampleGameplayShared")]
+[EbxClassMeta(16517, 4, 4, "ExampleGameplayShared")]
 [GuidAttribute("cedd34fb-24de-95ba-201c-8ba58f997160")]
 [Hash(-1639989560)]
 public enum DynamicAvoidanceMode: int {

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "Destruction")]
+    [EbxClassMetaAttribute(34, 8, 8, "Destruction")]
     [GuidAttribute("df311005-5147-bea2-44fc-4df9ba972fd9")]
     [HashAttribute(263055617)]
     public class DynamicBodyUpdateInfo {
@@ -8,7 +8,7 @@ namespace Sdk.Ebx {
         /// 8.
         /// </summary>
         [HashAttribute(1053318753)]
-        [EbxFieldMetaAttribute((ushort)68, 0u, typeof(Mat4), true, (ushort)16418)]
+        [EbxFieldMetaAttribute(68, 0u, typeof(Mat4), true, 16418)]
         [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<Mat4> PartStateMoments
         {
@@ -20,7 +20,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1270650113)]
-        [EbxFieldMetaAttribute((ushort)16627, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 8u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public int BodyIndex
         {

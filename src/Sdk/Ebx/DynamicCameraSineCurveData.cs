@@ -2,12 +2,12 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Three 16-byte members at offsets 0, 16 and 32.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "CamerasShared")]
+    [EbxClassMetaAttribute(34, 8, 24, "CamerasShared")]
     [GuidAttribute("898a1aa2-7214-2e95-4d6c-195fe853d85f")]
     [HashAttribute(1371788750)]
     public class DynamicCameraSineCurveData {
         [HashAttribute(1695335641)]
-        [EbxFieldMetaAttribute((ushort)34, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 0u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public DynamicCameraFloat PhaseShift
         {
@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(289633748)]
-        [EbxFieldMetaAttribute((ushort)34, 16u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 16u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public DynamicCameraFloat Frequency
         {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1693704427)]
-        [EbxFieldMetaAttribute((ushort)34, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public DynamicCameraFloat Amplitude
         {

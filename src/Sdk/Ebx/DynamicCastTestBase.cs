@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Identifier fallback: when no explicit id is set, the id is built from the class name,
     /// optionally prefixed with the module name.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Entity")]
+    [EbxClassMetaAttribute(49, 8, 16, "Entity")]
     [GuidAttribute("ef8b0000-7a66-918a-0aa6-9c327ac5c425")]
     [HashAttribute(-1930682441)]
     public class DynamicCastTestBase : DataContainer {
@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-214603958)]
-        [EbxFieldMetaAttribute((ushort)115, 24u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 24u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public CString Foo
         {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Adds Bar at offset 32, after the base Foo at 24, growing the size in the class meta from 16
     /// to 24.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "Entity")]
+    [EbxClassMetaAttribute(49, 8, 24, "Entity")]
     [GuidAttribute("63330c14-a0ec-00de-eb19-fe30a3cd174c")]
     [HashAttribute(862866286)]
     public class DynamicCastTestChild : DynamicCastTestBase {
@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
         /// </summary>
         protected CString _Bar;
         [HashAttribute(1827993321)]
-        [EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString Bar
         {

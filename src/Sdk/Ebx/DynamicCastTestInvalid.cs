@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Uses the same layout shape as DynamicCastTestBase, but with an int at offset 24 in place of
     /// a string.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Entity")]
+    [EbxClassMetaAttribute(49, 8, 16, "Entity")]
     [GuidAttribute("7be4c035-f488-2fbd-e95b-7a61a0b4ccb2")]
     [HashAttribute(852390431)]
     public class DynamicCastTestInvalid : DataContainer {
@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1557797887)]
-        [EbxFieldMetaAttribute((ushort)16627, 24u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 24u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public int Pak
         {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// A tag paired with a visibility flag. The tag sits at offset 24 and the bool at 28, which
     /// implies a 4-byte tag.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(49, 8, 16, "TormetroBroadcastingShared")]
     [GuidAttribute("d104c433-dd5c-a4ad-d5a5-e83c518a4e5b")]
     [HashAttribute(993868415)]
     public class DynamicCullTagEntry : DataContainer {
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-136437521)]
-        [EbxFieldMetaAttribute((ushort)16418, 24u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 24u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public CullTag Tag
         {
@@ -45,7 +45,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1532746847)]
-        [EbxFieldMetaAttribute((ushort)16547, 28u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 28u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool IsVisible
         {

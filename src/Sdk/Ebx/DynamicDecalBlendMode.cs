@@ -9,7 +9,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Skip is 0, so a zeroed field skips blending. Max is 4 and is a blend mode, not a count.
 /// </summary>
-[EbxClassMeta((ushort)16517, 4, 4, "TerrainRender")]
+[EbxClassMeta(16517, 4, 4, "TerrainRender")]
 [GuidAttribute("fd2c9727-8bc2-f448-8889-e5324558634d")]
 [Hash(15603520)]
 public enum DynamicDecalBlendMode: int {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Its fields start at offset 96, after the inherited SpatialEntityData members: the 32-byte
     /// box at 96, then Realm at 128, DepthScale at 132 and Enabled at 136.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)128, "GameplaySim")]
+    [EbxClassMetaAttribute(49, 16, 128, "GameplaySim")]
     [GuidAttribute("055fcad4-1812-98de-b098-7e8242f9bc66")]
     [HashAttribute(1451469465)]
     public class DynamicDestructionDepthEntityData : SpatialEntityData {
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
         /// renumbered in isolation.
         /// </summary>
         [HashAttribute(-1315463883)]
-        [EbxFieldMetaAttribute((ushort)16418, 96u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 96u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public AxisAlignedBox BoundingBox
         {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1006414986)]
-        [EbxFieldMetaAttribute((ushort)16517, 128u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 128u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public Realm Realm
         {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(289661475)]
-        [EbxFieldMetaAttribute((ushort)16691, 132u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 132u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float DepthScale
         {
@@ -58,7 +58,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1377775483)]
-        [EbxFieldMetaAttribute((ushort)16547, 136u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 136u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool Enabled
         {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// The field offsets are tightly packed: int at 0, byte at 4, bool at 5, then two handles at 6
     /// and 10, which are 4 bytes apart.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)8, "WorldBase")]
+    [EbxClassMetaAttribute(34, 4, 8, "WorldBase")]
     [GuidAttribute("2f686598-83a4-be56-e86f-1a1013a0477b")]
     [HashAttribute(1008872539)]
     public class DynamicEnlightenDynamicState {
@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
 
         protected bool _Enable;
         [HashAttribute(-2119896695)]
-        [EbxFieldMetaAttribute((ushort)16627, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 0u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int DatabaseVersion
         {
@@ -37,7 +37,7 @@ namespace Sdk.Ebx {
         /// padding in between.
         /// </summary>
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)16579, 4u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16579, 4u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public byte FieldFlagChanged0
         {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1801454726)]
-        [EbxFieldMetaAttribute((ushort)16547, 5u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 5u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public bool Enable
         {
@@ -61,7 +61,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-674072422)]
-        [EbxFieldMetaAttribute((ushort)34, 6u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 6u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public WasVisibleHandle RenderSyncCountdownVisibleEnd
         {
@@ -73,7 +73,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(681472485)]
-        [EbxFieldMetaAttribute((ushort)34, 10u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 10u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public WasVisibleHandle RenderVisibleBegin
         {

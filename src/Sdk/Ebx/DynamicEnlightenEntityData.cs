@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Instances serialize into a 0x20-byte block with 8-byte alignment, so declared field offsets
     /// must stay below that size.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)0x30, 0x08, 0x20, "WorldSim")]
+    [EbxClassMetaAttribute(0x30, 0x08, 0x20, "WorldSim")]
     [GuidAttribute("53533958-02e7-22ba-326f-a35df27bd82a")]
     [TypeInfoGuidAttribute("22ba02e7-6f32-5da3-f27b-d82a87d90fd3")]
     [HashAttribute(132805277)]
@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         /// Offset 32 falls right after the inherited data, and FieldIndex 2 rather than declaration
         /// order decides where this field appears in the field order.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)0x31, 32, typeof(EnlightenBaseAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(0x31, 32, typeof(EnlightenBaseAsset), false, 0)]
         [HashAttribute(-1342671765)]
         [FieldIndexAttribute(2)]
         public PointerRef EnlightenData {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
         /// The ints at 40 and 44 are 4 bytes each, so ObjectLayers starts at 48 and Enable sits at
         /// 50.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)0x40f3, 40, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(0x40f3, 40, null, false, 0)]
         [HashAttribute(-2119896695)]
         [FieldIndexAttribute(5)]
         public int DatabaseVersion {
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
         }
 
         protected int _Priority;
-        [EbxFieldMetaAttribute((ushort)0x40f3, 44, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(0x40f3, 44, null, false, 0)]
         [HashAttribute(1036170159)]
         [FieldIndexAttribute(1)]
         public int Priority {
@@ -50,7 +50,7 @@ namespace Sdk.Ebx {
         }
 
         protected ushort _ObjectLayers;
-        [EbxFieldMetaAttribute((ushort)0x40e3, 48, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(0x40e3, 48, null, false, 0)]
         [HashAttribute(-1566111378)]
         [FieldIndexAttribute(3)]
         public ushort ObjectLayers {
@@ -61,7 +61,7 @@ namespace Sdk.Ebx {
         }
 
         protected bool _Enable;
-        [EbxFieldMetaAttribute((ushort)0x40a3, 50, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(0x40a3, 50, null, false, 0)]
         [HashAttribute(1801454726)]
         [FieldIndexAttribute(4)]
         public bool Enable {

@@ -9,7 +9,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Update is 0 and Destroy is 1.
 /// </summary>
-[EbxClassMeta((ushort)16517, 4, 4, "TormetroIndicatorSystemShared")]
+[EbxClassMeta(16517, 4, 4, "TormetroIndicatorSystemShared")]
 [GuidAttribute("f20645b1-efd1-bdf2-5270-0abb3ada561f")]
 [Hash(2003560231)]
 public enum DynamicIndicatorCommandType: int {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Only the Commands pointer is added here, at offset 32 with no element type.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)0x30, 0x08, 0x18, "TormetroIndicatorSystemShared")]
+    [EbxClassMetaAttribute(0x30, 0x08, 0x18, "TormetroIndicatorSystemShared")]
     [GuidAttribute("63631316-6b07-b424-c5b7-01c812f96bda")]
     [TypeInfoGuidAttribute("b4246b07-b7c5-c801-12f9-6bda6819864b")]
     [HashAttribute(1661854314)]
@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Unlike EnlightenData, this pointer names no target type in its metadata.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)0x31, 32, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(0x31, 32, null, false, 0)]
         [HashAttribute(-966651382)]
         [FieldIndexAttribute(1)]
         public PointerRef Commands {

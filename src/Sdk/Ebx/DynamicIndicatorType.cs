@@ -9,7 +9,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// PaintRunArrow is 0 and Trainer is 1.
 /// </summary>
-[EbxClassMeta((ushort)16517, 4, 4, "TormetroIndicatorSystemShared")]
+[EbxClassMeta(16517, 4, 4, "TormetroIndicatorSystemShared")]
 [GuidAttribute("693a0850-7eb2-414f-ce36-c09b150a2b81")]
 [Hash(1042845776)]
 public enum DynamicIndicatorType: int {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// The block is 0x80 bytes with 16-byte alignment, yet the fields here start at 128, past that
     /// size.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)0x30, 0x10, 0x80, "WorldSim")]
+    [EbxClassMetaAttribute(0x30, 0x10, 0x80, "WorldSim")]
     [GuidAttribute("6380bbf2-2954-579e-3d4c-0c7ba42c0a39")]
     [TypeInfoGuidAttribute("579e2954-4c3d-7b0c-a42c-0a39020b5fdc")]
     [HashAttribute(394068041)]
@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         /// Field indices 7 to 10 continue after the inherited ones, and offsets 128 and 132 hold
         /// 4-byte floats.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)0x4133, 128, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(0x4133, 128, null, false, 0)]
         [HashAttribute(1664160935)]
         [FieldIndexAttribute(8)]
         public float ResolutionScaleMin {
@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
         }
 
         protected float _DynamicResolutionScaleTargetTime;
-        [EbxFieldMetaAttribute((ushort)0x4133, 132, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(0x4133, 132, null, false, 0)]
         [HashAttribute(331994464)]
         [FieldIndexAttribute(9)]
         public float DynamicResolutionScaleTargetTime {
@@ -38,7 +38,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// This byte at 136 and Enable at 137 pack side by side with no padding between them.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)0x40c3, 136, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(0x40c3, 136, null, false, 0)]
         [HashAttribute(-479240043)]
         [FieldIndexAttribute(10)]
         public byte FieldFlagOverride0 {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx {
         }
 
         protected bool _Enable;
-        [EbxFieldMetaAttribute((ushort)0x40a3, 137, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(0x40a3, 137, null, false, 0)]
         [HashAttribute(1801454726)]
         [FieldIndexAttribute(7)]
         public bool Enable {

@@ -3,13 +3,13 @@ namespace Sdk.Ebx
     /// <summary>
     /// Two Vec3 fields at 32 and 48 take sixteen bytes each.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)48, "Destruction")]
+    [EbxClassMetaAttribute(49, 16, 48, "Destruction")]
     [GuidAttribute("3ac77f40-d662-1c82-e248-07b5835e297b")]
     [HashAttribute(222566947)]
     public class DynamicSpawnCallback : DynamicSpawnCallbackBase
     {
         [HashAttribute(770050470)]
-        [EbxFieldMetaAttribute((ushort)16418, 32u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 32u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public Vec3 SpawnLinearVelocity
         {
@@ -24,7 +24,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1853242888)]
-        [EbxFieldMetaAttribute((ushort)16418, 48u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 48u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public Vec3 SpawnAngularVelocity
         {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Same Id fallback as other data containers; derived callbacks inherit it.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "Destruction")]
+    [EbxClassMetaAttribute(49, 8, 8, "Destruction")]
     [GuidAttribute("de181d2d-ea4d-51a7-f029-2cc79f6b6373")]
     [HashAttribute(-347456330)]
     public class DynamicSpawnCallbackBase : DataContainer
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id
         {

@@ -9,7 +9,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// None is 0, Global is 1, Custom is 2.
 /// </summary>
-[EbxClassMeta((ushort)16517, 4, 4, "Destruction")]
+[EbxClassMeta(16517, 4, 4, "Destruction")]
 [GuidAttribute("f7b3cc0b-444b-dde2-37c7-97c54df66726")]
 [Hash(-110740912)]
 public enum DynamicSpawnCallbackDatabaseModeEnum: int {

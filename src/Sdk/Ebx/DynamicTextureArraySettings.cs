@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// The class meta carries a size of 16 while the first own field sits at offset 24. Offsets
     /// here are counted from the start of the whole object, and __Id at 8 sits below them.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, 16, "Render")]
+    [EbxClassMeta(49, 8, 16, "Render")]
     [Guid("2b21d52e-e620-198f-a87c-31e002fb8dd0")]
     [Hash(-873861737)]
     public class DynamicTextureArraySettings : DataContainer
@@ -20,7 +20,7 @@ namespace Sdk.Ebx
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta((ushort)8310, 8, null, false, 0)]
+        [EbxFieldMeta(8310, 8, null, false, 0)]
         [FieldIndex(-2)]
         public CString __Id { get { return GetId(); } set { __id = value; } }
         /// <summary>
@@ -28,11 +28,11 @@ namespace Sdk.Ebx
         /// is where the value is laid out in the binary data.
         /// </summary>
         [Hash(1691061416)]
-        [EbxFieldMeta((ushort)16643, 24, null, false, 0)]
+        [EbxFieldMeta(16643, 24, null, false, 0)]
         [FieldIndex(0)]
         public uint IesTextureSize { get { return _IesTextureSize; } set { _IesTextureSize = value; } }
         [Hash(387654525)]
-        [EbxFieldMeta((ushort)16643, 28, null, false, 0)]
+        [EbxFieldMeta(16643, 28, null, false, 0)]
         [FieldIndex(1)]
         public uint IesTextureArraySize { get { return _IesTextureArraySize; } set { _IesTextureArraySize = value; } }
         /// <summary>

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// SceneName is a string with type code 115 and takes 8 bytes, from 24 to 32. StartTick and
     /// NumTicks follow as 4-byte uints at 32 and 36.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, 24, "TORMETROGameplayTestbedShared")]
+    [EbxClassMeta(49, 8, 24, "TORMETROGameplayTestbedShared")]
     [Guid("fd034fb6-5290-64e5-4877-318f17c9054c")]
     [Hash(-562571978)]
     public class EA3Data : DataContainer
@@ -21,7 +21,7 @@ namespace Sdk.Ebx
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta((ushort)8310, 8, null, false, 0)]
+        [EbxFieldMeta(8310, 8, null, false, 0)]
         [FieldIndex(-2)]
         public CString __Id { get { return GetId(); } set { __id = value; } }
         /// <summary>
@@ -29,15 +29,15 @@ namespace Sdk.Ebx
         /// share a hash across classes here.
         /// </summary>
         [Hash(494409960)]
-        [EbxFieldMeta((ushort)115, 24, null, false, 0)]
+        [EbxFieldMeta(115, 24, null, false, 0)]
         [FieldIndex(2)]
         public CString SceneName { get { return _SceneName; } set { _SceneName = value; } }
         [Hash(-1155186242)]
-        [EbxFieldMeta((ushort)16643, 32, null, false, 0)]
+        [EbxFieldMeta(16643, 32, null, false, 0)]
         [FieldIndex(0)]
         public uint StartTick { get { return _StartTick; } set { _StartTick = value; } }
         [Hash(-1035753823)]
-        [EbxFieldMeta((ushort)16643, 36, null, false, 0)]
+        [EbxFieldMeta(16643, 36, null, false, 0)]
         [FieldIndex(1)]
         public uint NumTicks { get { return _NumTicks; } set { _NumTicks = value; } }
         /// <summary>

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// Two 8-byte strings at 24 and 32 come first, then two uints at 40 and 44, then two one-byte
     /// bools at 48 and 49.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, 32, "TORMETROGameplayGuiShared")]
+    [EbxClassMeta(49, 8, 32, "TORMETROGameplayGuiShared")]
     [Guid("afe0d9eb-06a8-1a60-efc0-0076546a4000")]
     [Hash(-1870151821)]
     public class EA3ExporterData : DataContainer
@@ -24,23 +24,23 @@ namespace Sdk.Ebx
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta((ushort)8310, 8, null, false, 0)]
+        [EbxFieldMeta(8310, 8, null, false, 0)]
         [FieldIndex(-2)]
         public CString __Id { get { return GetId(); } set { __id = value; } }
         [Hash(-1950095977)]
-        [EbxFieldMeta((ushort)115, 24, null, false, 0)]
+        [EbxFieldMeta(115, 24, null, false, 0)]
         [FieldIndex(4)]
         public CString Filepath { get { return _Filepath; } set { _Filepath = value; } }
         [Hash(494409960)]
-        [EbxFieldMeta((ushort)115, 32, null, false, 0)]
+        [EbxFieldMeta(115, 32, null, false, 0)]
         [FieldIndex(3)]
         public CString SceneName { get { return _SceneName; } set { _SceneName = value; } }
         [Hash(-1155186242)]
-        [EbxFieldMeta((ushort)16643, 40, null, false, 0)]
+        [EbxFieldMeta(16643, 40, null, false, 0)]
         [FieldIndex(0)]
         public uint StartTick { get { return _StartTick; } set { _StartTick = value; } }
         [Hash(-1035753823)]
-        [EbxFieldMeta((ushort)16643, 44, null, false, 0)]
+        [EbxFieldMeta(16643, 44, null, false, 0)]
         [FieldIndex(1)]
         public uint NumTicks { get { return _NumTicks; } set { _NumTicks = value; } }
         /// <summary>
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
         /// fields have the same name.
         /// </summary>
         [Hash(858489268)]
-        [EbxFieldMeta((ushort)16547, 48, null, false, 0)]
+        [EbxFieldMeta(16547, 48, null, false, 0)]
         [FieldIndex(5)]
         public bool AutoExportJuego { get { return _AutoExportJuego; } set { _AutoExportJuego = value; } }
         /// <summary>
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
         /// 4 are valid for one-byte fields.
         /// </summary>
         [Hash(-2052917868)]
-        [EbxFieldMeta((ushort)16547, 49, null, false, 0)]
+        [EbxFieldMeta(16547, 49, null, false, 0)]
         [FieldIndex(2)]
         public bool ExportCombined { get { return _ExportCombined; } set { _ExportCombined = value; } }
         /// <summary>

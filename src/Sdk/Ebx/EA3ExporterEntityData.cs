@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// Fields are declared by offset, while FieldIndex values 1 to 16 set a different field order,
     /// so reordering declarations leaves the field order unchanged.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)0x30, 0x10, 0xa0, "EA3ExporterShared")]
+    [EbxClassMetaAttribute(0x30, 0x10, 0xa0, "EA3ExporterShared")]
     [GuidAttribute("4caadd1c-e4a6-2890-7c2d-74f1b48e6c8b")]
     [TypeInfoGuidAttribute("2890e4a6-2d7c-f174-b48e-6c8bcde5f03e")]
     [HashAttribute(-1884509155)]
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         /// The transform occupies offsets 32 to 95, a span of 64 bytes, which is why SceneOpMatrix
         /// begins at 96.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)0x20, 32, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(0x20, 32, null, false, 0)]
         [HashAttribute(-1247641959)]
         [FieldIndexAttribute(8)]
         public LinearTransform CameraTransform {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
         /// here.
         /// </summary>
         protected AntRef _SceneOpMatrix = new AntRef();
-        [EbxFieldMetaAttribute((ushort)0x20, 96, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(0x20, 96, null, false, 0)]
         [HashAttribute(-1115398363)]
         [FieldIndexAttribute(11)]
         public AntRef SceneOpMatrix {
@@ -41,7 +41,7 @@ namespace Sdk.Ebx {
         }
 
         protected AntRef _Camera = new AntRef();
-        [EbxFieldMetaAttribute((ushort)0x20, 104, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(0x20, 104, null, false, 0)]
         [HashAttribute(1712321021)]
         [FieldIndexAttribute(14)]
         public AntRef Camera {
@@ -52,7 +52,7 @@ namespace Sdk.Ebx {
         }
 
         protected CString _SceneName;
-        [EbxFieldMetaAttribute((ushort)0x73, 112, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(0x73, 112, null, false, 0)]
         [HashAttribute(494409960)]
         [FieldIndexAttribute(5)]
         public CString SceneName {
@@ -63,7 +63,7 @@ namespace Sdk.Ebx {
         }
 
         protected AntRef _Ball = new AntRef();
-        [EbxFieldMetaAttribute((ushort)0x20, 120, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(0x20, 120, null, false, 0)]
         [HashAttribute(1618020049)]
         [FieldIndexAttribute(13)]
         public AntRef Ball {
@@ -78,7 +78,7 @@ namespace Sdk.Ebx {
         /// This array of AntRef elements is an 8-byte reference at 128, and the list starts empty
         /// rather than null.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)0x44, 128, typeof(AntRef), true, (ushort)0x20)]
+        [EbxFieldMetaAttribute(0x44, 128, typeof(AntRef), true, 0x20)]
         [HashAttribute(717818339)]
         [FieldIndexAttribute(12)]
         public List<AntRef> Actor {
@@ -92,7 +92,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// CString values take 8 bytes each: SceneName sits at 112 and Filepath at 136.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)0x73, 136, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(0x73, 136, null, false, 0)]
         [HashAttribute(-1950095977)]
         [FieldIndexAttribute(6)]
         public CString Filepath {
@@ -103,7 +103,7 @@ namespace Sdk.Ebx {
         }
 
         protected float _CameraFocalLength;
-        [EbxFieldMetaAttribute((ushort)0x4133, 144, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(0x4133, 144, null, false, 0)]
         [HashAttribute(-1137997202)]
         [FieldIndexAttribute(9)]
         public float CameraFocalLength {
@@ -118,7 +118,7 @@ namespace Sdk.Ebx {
         /// CurFrame, FrameDelta, StartFrame and NumFrames are consecutive 4-byte uints from 148 to
         /// 163.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)0x4103, 148, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(0x4103, 148, null, false, 0)]
         [HashAttribute(210314031)]
         [FieldIndexAttribute(1)]
         public uint CurFrame {
@@ -129,7 +129,7 @@ namespace Sdk.Ebx {
         }
 
         protected uint _FrameDelta;
-        [EbxFieldMetaAttribute((ushort)0x4103, 152, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(0x4103, 152, null, false, 0)]
         [HashAttribute(-1425736655)]
         [FieldIndexAttribute(16)]
         public uint FrameDelta {
@@ -140,7 +140,7 @@ namespace Sdk.Ebx {
         }
 
         protected uint _StartFrame;
-        [EbxFieldMetaAttribute((ushort)0x4103, 156, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(0x4103, 156, null, false, 0)]
         [HashAttribute(-1241040301)]
         [FieldIndexAttribute(2)]
         public uint StartFrame {
@@ -151,7 +151,7 @@ namespace Sdk.Ebx {
         }
 
         protected uint _NumFrames;
-        [EbxFieldMetaAttribute((ushort)0x4103, 160, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(0x4103, 160, null, false, 0)]
         [HashAttribute(-237479772)]
         [FieldIndexAttribute(3)]
         public uint NumFrames {
@@ -162,7 +162,7 @@ namespace Sdk.Ebx {
         }
 
         protected float _CameraFocusDistance;
-        [EbxFieldMetaAttribute((ushort)0x4133, 164, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(0x4133, 164, null, false, 0)]
         [HashAttribute(-1444391186)]
         [FieldIndexAttribute(10)]
         public float CameraFocusDistance {
@@ -177,7 +177,7 @@ namespace Sdk.Ebx {
         /// The three bools fill single bytes at 168, 169 and 170, inside the 0xa0-plus-padding
         /// region.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)0x40a3, 168, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(0x40a3, 168, null, false, 0)]
         [HashAttribute(-2053371252)]
         [FieldIndexAttribute(7)]
         public bool SavePoses {
@@ -188,7 +188,7 @@ namespace Sdk.Ebx {
         }
 
         protected bool _IncludeFrameInName;
-        [EbxFieldMetaAttribute((ushort)0x40a3, 169, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(0x40a3, 169, null, false, 0)]
         [HashAttribute(-1327125751)]
         [FieldIndexAttribute(15)]
         public bool IncludeFrameInName {
@@ -199,7 +199,7 @@ namespace Sdk.Ebx {
         }
 
         protected bool _ExportCombined;
-        [EbxFieldMetaAttribute((ushort)0x40a3, 170, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(0x40a3, 170, null, false, 0)]
         [HashAttribute(-2052917868)]
         [FieldIndexAttribute(4)]
         public bool ExportCombined {

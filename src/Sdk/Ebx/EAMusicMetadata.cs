@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Fields start at 24, after the inherited 8-byte base and the 8-byte id reference at offset 8.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)0x30, 0x08, 0x18, "TormetroAudioBridgeShared")]
+    [EbxClassMetaAttribute(0x30, 0x08, 0x18, "TormetroAudioBridgeShared")]
     [GuidAttribute("f1441a73-c601-2f70-56b9-26c781fb40de")]
     [TypeInfoGuidAttribute("2f70c601-b956-c726-81fb-40de584c2907")]
     [HashAttribute(-1182008253)]
@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Artist and SongName are 8-byte strings at 24 and 32, and SongId is a 4-byte int at 40.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)0x73, 24, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(0x73, 24, null, false, 0)]
         [HashAttribute(-239768594)]
         [FieldIndexAttribute(2)]
         public CString Artist {
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
         }
 
         protected CString _SongName;
-        [EbxFieldMetaAttribute((ushort)0x73, 32, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(0x73, 32, null, false, 0)]
         [HashAttribute(-126751716)]
         [FieldIndexAttribute(1)]
         public CString SongName {
@@ -36,7 +36,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// FieldIndex 0 puts SongId first in field order even though it is declared last.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)0x40f3, 40, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(0x40f3, 40, null, false, 0)]
         [HashAttribute(1165318640)]
         [FieldIndexAttribute(0)]
         public int SongId {

@@ -9,7 +9,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// WorldPosition is 0, LocalPosition is 1, FacingAngles is 2.
 /// </summary>
-[EbxClassMeta((ushort)24704, 8, 4, "AnimationInteractionToolKit")]
+[EbxClassMeta(24704, 8, 4, "AnimationInteractionToolKit")]
 [GuidAttribute("db4e999d-c3d4-f3ae-582f-329c7eb59087")]
 [TypeInfoGuid("f3aec3d4-2f58-9c32-7eb5-90875b731ee9")]
 [Hash(-105920982)]

@@ -9,7 +9,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// InsertLast is 0 and therefore the default.
 /// </summary>
-[EbxClassMeta((ushort)16517, 4, 4, "BTree")]
+[EbxClassMeta(16517, 4, 4, "BTree")]
 [GuidAttribute("6207d929-8c2f-8c44-24d2-57628dae221e")]
 [Hash(-2062902422)]
 public enum EInjectionOptions: int {

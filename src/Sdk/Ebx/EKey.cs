@@ -11,7 +11,7 @@ namespace Sdk.Ebx;
 /// by position, so none of them can be inserted or moved. After that the values are fixed
 /// explicitly.
 /// </summary>
-[EbxClassMeta((ushort)16517, 4, 4, "AnimationCommon")]
+[EbxClassMeta(16517, 4, 4, "AnimationCommon")]
 [GuidAttribute("384abd55-0b71-702f-8ded-72f5d15a7399")]
 [Hash(-1842867447)]
 public enum EKey: int {

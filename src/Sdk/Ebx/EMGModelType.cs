@@ -9,7 +9,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// NONEVALUE is -1, so IDLE is 0, LOCO is 1, KICKING is 2 and JUMP is 3.
 /// </summary>
-[EbxClassMeta((ushort)16517, 4, 4, "AnimationTORMETRODataCodeGen")]
+[EbxClassMeta(16517, 4, 4, "AnimationTORMETRODataCodeGen")]
 [GuidAttribute("ae5ad6de-5568-cb4d-d792-8beea6fa707a")]
 [Hash(1546608819)]
 public enum EMGModelType: int {

@@ -1,6 +1,6 @@
 namespace Sdk.Ebx {
 
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "ExpressionStateMachine")]
+	[EbxClassMetaAttribute(49, 4, 0, "ExpressionStateMachine")]
 	[GuidAttribute("a7de91c0-3746-8dd8-e2ee-1151af4ad424")]
 	[HashAttribute(1077522800)]
 	public class ESMRootContext
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
 		[DisplayNameAttribute("Guid")]
 		[CategoryAttribute("Annotations")]
 		[EditorAttribute("Struct")]
-		[EbxFieldMetaAttribute((ushort)24918, 1u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24918, 1u, null, false, 0)]
 		[FieldIndexAttribute(-1)]
 		public AssetClassGuid __InstanceGuid
 		{

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// This is a value-like class with no base. Equality and hashing are overridden below, so
     /// instances can be compared by content.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)8, 32, "AudioCore")]
+    [EbxClassMeta(34, 8, 32, "AudioCore")]
     [Guid("539368d5-47f0-9e69-830b-0562cab9a1e8")]
     [Hash(-1653428783)]
     public class EaacPluginWrapperNodeState
@@ -31,31 +31,31 @@ namespace Sdk.Ebx
         /// class's meta.
         /// </summary>
         [Hash(-1204215273)]
-        [EbxFieldMeta((ushort)68, 0, typeof(AudioSignalFormat), true, 24704)]
+        [EbxFieldMeta(68, 0, typeof(AudioSignalFormat), true, 24704)]
         [FieldIndex(6)]
         public List<AudioSignalFormat> OutputSignalFormats { get { return _OutputSignalFormats; } set { _OutputSignalFormats = value; } }
         [Hash(356521942)]
-        [EbxFieldMeta((ushort)68, 8, typeof(AudioSignalFormat), true, 24704)]
+        [EbxFieldMeta(68, 8, typeof(AudioSignalFormat), true, 24704)]
         [FieldIndex(5)]
         public List<AudioSignalFormat> InputSignalFormats { get { return _InputSignalFormats; } set { _InputSignalFormats = value; } }
         [Hash(-778288983)]
-        [EbxFieldMeta((ushort)68, 16, typeof(EaacPluginWrapperParam), true, 16418)]
+        [EbxFieldMeta(68, 16, typeof(EaacPluginWrapperParam), true, 16418)]
         [FieldIndex(3)]
         public List<EaacPluginWrapperParam> InputAttributes { get { return _InputAttributes; } set { _InputAttributes = value; } }
         [Hash(924374511)]
-        [EbxFieldMeta((ushort)16675, 24, null, false, 0)]
+        [EbxFieldMeta(16675, 24, null, false, 0)]
         [FieldIndex(1)]
         public ulong RuntimeState { get { return _RuntimeState; } set { _RuntimeState = value; } }
         [Hash(-2049402898)]
-        [EbxFieldMeta((ushort)68, 32, typeof(EaacPluginWrapperParam), true, 16418)]
+        [EbxFieldMeta(68, 32, typeof(EaacPluginWrapperParam), true, 16418)]
         [FieldIndex(2)]
         public List<EaacPluginWrapperParam> ConstructParams { get { return _ConstructParams; } set { _ConstructParams = value; } }
         [Hash(-1056143091)]
-        [EbxFieldMeta((ushort)68, 40, typeof(EaacPluginWrapperParam), true, 16418)]
+        [EbxFieldMeta(68, 40, typeof(EaacPluginWrapperParam), true, 16418)]
         [FieldIndex(4)]
         public List<EaacPluginWrapperParam> OutputAttributes { get { return _OutputAttributes; } set { _OutputAttributes = value; } }
         [Hash(1497295207)]
-        [EbxFieldMeta((ushort)16517, 48, null, false, 0)]
+        [EbxFieldMeta(16517, 48, null, false, 0)]
         [FieldIndex(0)]
         public EaacPluginGuidEnum PluginGuid { get { return _PluginGuid; } set { _PluginGuid = value; } }
         /// <summary>

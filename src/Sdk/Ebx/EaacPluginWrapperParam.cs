@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// The meta code 16418 is the same one used as the element type in the
     /// EaacPluginWrapperNodeState lists. The layout is two 4-byte ints in an 8-byte record.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)4, 8, "AudioCore")]
+    [EbxClassMeta(16418, 4, 8, "AudioCore")]
     [Guid("9176b577-96e4-73b9-e0f3-60c8eac53137")]
     [Hash(-1119300512)]
     public class EaacPluginWrapperParam
@@ -16,11 +16,11 @@ namespace Sdk.Ebx
         protected int _ParamType;
 
         [Hash(-403637590)]
-        [EbxFieldMeta((ushort)16627, 0, null, false, 0)]
+        [EbxFieldMeta(16627, 0, null, false, 0)]
         [FieldIndex(0)]
         public int Index { get { return _Index; } set { _Index = value; } }
         [Hash(754479136)]
-        [EbxFieldMeta((ushort)16627, 4, null, false, 0)]
+        [EbxFieldMeta(16627, 4, null, false, 0)]
         [FieldIndex(1)]
         public int ParamType { get { return _ParamType; } set { _ParamType = value; } }
         /// <summary>

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// FieldIndex order. Keep the offsets when reordering, because the editor reads and writes by
     /// offset.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)240, "TelemetryShared")]
+    [EbxClassMetaAttribute(49, 8, 240, "TelemetryShared")]
     [GuidAttribute("8652b974-e31c-f431-2d44-e9ab7a6f6a74")]
     [HashAttribute(-960934032)]
     public class TelemetrySdkPinTransctionEvent : TelemetrySDKPinEvent {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx {
         protected ushort _FieldFlagChanged0;
         
         [HashAttribute(-1911010089)]
-        [EbxFieldMetaAttribute((ushort)34, 256, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 256, null, false, 0)]
         [FieldIndexAttribute(11)]
         public RawJsonString asset_out {
             get {
@@ -61,7 +61,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(337969439)]
-        [EbxFieldMetaAttribute((ushort)34, 264, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 264, null, false, 0)]
         [FieldIndexAttribute(13)]
         public RawJsonString bal1 {
             get {
@@ -73,7 +73,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(915080381)]
-        [EbxFieldMetaAttribute((ushort)115, 272, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 272, null, false, 0)]
         [FieldIndexAttribute(3)]
         public CString code {
             get {
@@ -85,7 +85,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(889753733)]
-        [EbxFieldMetaAttribute((ushort)115, 280, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 280, null, false, 0)]
         [FieldIndexAttribute(4)]
         public CString type {
             get {
@@ -97,7 +97,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-35790671)]
-        [EbxFieldMetaAttribute((ushort)34, 288, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 288, null, false, 0)]
         [FieldIndexAttribute(10)]
         public RawJsonString party2id {
             get {
@@ -109,7 +109,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1953136791)]
-        [EbxFieldMetaAttribute((ushort)115, 296, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 296, null, false, 0)]
         [FieldIndexAttribute(16)]
         public CString txid {
             get {
@@ -121,7 +121,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(27647517)]
-        [EbxFieldMetaAttribute((ushort)34, 304, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 304, null, false, 0)]
         [FieldIndexAttribute(9)]
         public RawJsonString party1id {
             get {
@@ -133,7 +133,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-831822764)]
-        [EbxFieldMetaAttribute((ushort)115, 312, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 312, null, false, 0)]
         [FieldIndexAttribute(17)]
         public CString sub_type {
             get {
@@ -145,7 +145,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-349102464)]
-        [EbxFieldMetaAttribute((ushort)115, 320, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 320, null, false, 0)]
         [FieldIndexAttribute(5)]
         public CString source {
             get {
@@ -157,7 +157,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1569446041)]
-        [EbxFieldMetaAttribute((ushort)115, 328, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 328, null, false, 0)]
         [FieldIndexAttribute(7)]
         public CString status {
             get {
@@ -173,7 +173,7 @@ namespace Sdk.Ebx {
         /// keep the two names apart.
         /// </summary>
         [HashAttribute(-80069393)]
-        [EbxFieldMetaAttribute((ushort)34, 336, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 336, null, false, 0)]
         [FieldIndexAttribute(15)]
         public RawJsonString _meta {
             get {
@@ -185,7 +185,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(2022739535)]
-        [EbxFieldMetaAttribute((ushort)34, 344, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 344, null, false, 0)]
         [FieldIndexAttribute(14)]
         public RawJsonString bal2 {
             get {
@@ -197,7 +197,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1705082096)]
-        [EbxFieldMetaAttribute((ushort)115, 352, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 352, null, false, 0)]
         [FieldIndexAttribute(6)]
         public CString revenue_model {
             get {
@@ -209,7 +209,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-684825881)]
-        [EbxFieldMetaAttribute((ushort)115, 360, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 360, null, false, 0)]
         [FieldIndexAttribute(8)]
         public CString status_code {
             get {
@@ -221,7 +221,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-374680308)]
-        [EbxFieldMetaAttribute((ushort)34, 368, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 368, null, false, 0)]
         [FieldIndexAttribute(12)]
         public RawJsonString asset_in {
             get {
@@ -238,7 +238,7 @@ namespace Sdk.Ebx {
         /// its hash would break matching.
         /// </summary>
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)16611, 376, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16611, 376, null, false, 0)]
         [FieldIndexAttribute(18)]
         public ushort FieldFlagChanged0 {
             get {
@@ -253,7 +253,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Root for transport types. It holds only the instance guid and no event data.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Telemetry")]
+    [EbxClassMetaAttribute(49, 4, 0, "Telemetry")]
     [GuidAttribute("38f298e3-eb7d-ad1a-88e4-3a307ccfb46e")]
     [HashAttribute(664474623)]
     public class TelemetryTransport {
@@ -272,7 +272,7 @@ namespace Sdk.Ebx {
         [DisplayNameAttribute("Guid")]
         [CategoryAttribute("Annotations")]
         [EditorAttribute("Struct")]
-        [EbxFieldMetaAttribute((ushort)24918, 1, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24918, 1, null, false, 0)]
         [FieldIndexAttribute(-1)]
         public AssetClassGuid __InstanceGuid {
             get {
@@ -298,7 +298,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Adds no members and differs from TelemetryTransport only in its own guid and hash.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Telemetry")]
+    [EbxClassMetaAttribute(49, 4, 0, "Telemetry")]
     [GuidAttribute("2a9ef200-9878-9633-105d-a5d09476dc15")]
     [HashAttribute(374118927)]
     public class TelemetrySDKPinTransport : TelemetryTransport {
@@ -307,7 +307,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Travel event with five data fields, FieldIndex 3 to 7, with the flag word at index 8.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)160, "TelemetryShared")]
+    [EbxClassMetaAttribute(49, 8, 160, "TelemetryShared")]
     [GuidAttribute("0d47c8ad-3e5a-9423-13a5-1be3480b470e")]
     [HashAttribute(-975505828)]
     public class TelemetrySdkPinTravelEvent : TelemetrySDKPinEvent {
@@ -332,7 +332,7 @@ namespace Sdk.Ebx {
         protected byte _FieldFlagChanged0;
         
         [HashAttribute(889753733)]
-        [EbxFieldMetaAttribute((ushort)115, 256, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 256, null, false, 0)]
         [FieldIndexAttribute(7)]
         public CString type {
             get {
@@ -344,7 +344,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1380325882)]
-        [EbxFieldMetaAttribute((ushort)115, 264, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 264, null, false, 0)]
         [FieldIndexAttribute(3)]
         public CString start_loc {
             get {
@@ -356,7 +356,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-586291883)]
-        [EbxFieldMetaAttribute((ushort)115, 272, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 272, null, false, 0)]
         [FieldIndexAttribute(4)]
         public CString end_loc {
             get {
@@ -368,7 +368,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1569446041)]
-        [EbxFieldMetaAttribute((ushort)115, 280, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 280, null, false, 0)]
         [FieldIndexAttribute(6)]
         public CString status {
             get {
@@ -383,7 +383,7 @@ namespace Sdk.Ebx {
         /// A negative count cannot be stored. Values from 0 to 4294967295 fit.
         /// </summary>
         [HashAttribute(-1975409855)]
-        [EbxFieldMetaAttribute((ushort)16643, 288, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 288, null, false, 0)]
         [FieldIndexAttribute(5)]
         public uint travel_dur {
             get {
@@ -395,7 +395,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)16579, 292, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16579, 292, null, false, 0)]
         [FieldIndexAttribute(8)]
         public byte FieldFlagChanged0 {
             get {
@@ -410,7 +410,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Menu interaction event with nine data fields, FieldIndex 3 to 11, and the flag at 12.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)184, "TelemetryShared")]
+    [EbxClassMetaAttribute(49, 8, 184, "TelemetryShared")]
     [GuidAttribute("55ce9b13-7e33-3594-975d-5dfc1ef3645a")]
     [HashAttribute(1997198204)]
     public class TelemetrySdkPinUiInteractionEvent : TelemetrySDKPinEvent {
@@ -443,7 +443,7 @@ namespace Sdk.Ebx {
         protected ushort _FieldFlagChanged0;
         
         [HashAttribute(654672423)]
-        [EbxFieldMetaAttribute((ushort)115, 256, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 256, null, false, 0)]
         [FieldIndexAttribute(3)]
         public CString action {
             get {
@@ -455,7 +455,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1865292216)]
-        [EbxFieldMetaAttribute((ushort)115, 264, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 264, null, false, 0)]
         [FieldIndexAttribute(7)]
         public CString pgid {
             get {
@@ -467,7 +467,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1150410933)]
-        [EbxFieldMetaAttribute((ushort)115, 272, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 272, null, false, 0)]
         [FieldIndexAttribute(10)]
         public CString fromid {
             get {
@@ -479,7 +479,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(2032908329)]
-        [EbxFieldMetaAttribute((ushort)115, 280, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 280, null, false, 0)]
         [FieldIndexAttribute(5)]
         public CString object_type {
             get {
@@ -491,7 +491,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-77318608)]
-        [EbxFieldMetaAttribute((ushort)115, 288, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 288, null, false, 0)]
         [FieldIndexAttribute(4)]
         public CString object_id {
             get {
@@ -507,7 +507,7 @@ namespace Sdk.Ebx {
         /// offset. Its index 6 has nothing to do with that placement.
         /// </summary>
         [HashAttribute(1929514194)]
-        [EbxFieldMetaAttribute((ushort)34, 296, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 296, null, false, 0)]
         [FieldIndexAttribute(6)]
         public RawJsonString custom {
             get {
@@ -519,7 +519,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1916267477)]
-        [EbxFieldMetaAttribute((ushort)16643, 304, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 304, null, false, 0)]
         [FieldIndexAttribute(11)]
         public uint pgdur {
             get {
@@ -531,7 +531,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1674575099)]
-        [EbxFieldMetaAttribute((ushort)16643, 308, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 308, null, false, 0)]
         [FieldIndexAttribute(9)]
         public uint mdur {
             get {
@@ -543,7 +543,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(789956609)]
-        [EbxFieldMetaAttribute((ushort)16643, 312, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 312, null, false, 0)]
         [FieldIndexAttribute(8)]
         public uint sdur {
             get {
@@ -555,7 +555,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)16611, 316, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16611, 316, null, false, 0)]
         [FieldIndexAttribute(12)]
         public ushort FieldFlagChanged0 {
             get {
@@ -571,7 +571,7 @@ namespace Sdk.Ebx {
     /// Control statistics event with fifteen data fields (indexes 3 to 17) and the flag at 18. Same
     /// shape as the transaction event: ushort flag at 376.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)256, "TormetroGameplayToolsShared")]
+    [EbxClassMetaAttribute(49, 8, 256, "TormetroGameplayToolsShared")]
     [GuidAttribute("d8c1980d-a0c0-7d73-85b7-bc6697d1f4eb")]
     [HashAttribute(-127506266)]
     public class TelemetrySdkPinUserControlStatsEvent : TelemetrySDKPinEvent {
@@ -617,7 +617,7 @@ namespace Sdk.Ebx {
         /// are equal, but the indexes and offsets are not.
         /// </summary>
         [HashAttribute(1267566340)]
-        [EbxFieldMetaAttribute((ushort)34, 256, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 256, null, false, 0)]
         [FieldIndexAttribute(11)]
         public RawJsonString tackle_stats {
             get {
@@ -629,7 +629,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-615019655)]
-        [EbxFieldMetaAttribute((ushort)34, 264, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 264, null, false, 0)]
         [FieldIndexAttribute(13)]
         public RawJsonString skillmove_stats {
             get {
@@ -645,7 +645,7 @@ namespace Sdk.Ebx {
         /// offset.
         /// </summary>
         [HashAttribute(708969799)]
-        [EbxFieldMetaAttribute((ushort)115, 272, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 272, null, false, 0)]
         [FieldIndexAttribute(3)]
         public CString mid {
             get {
@@ -657,7 +657,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(2129666276)]
-        [EbxFieldMetaAttribute((ushort)115, 280, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 280, null, false, 0)]
         [FieldIndexAttribute(4)]
         public CString alt_mode_type {
             get {
@@ -669,7 +669,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-2026636331)]
-        [EbxFieldMetaAttribute((ushort)34, 288, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 288, null, false, 0)]
         [FieldIndexAttribute(10)]
         public RawJsonString offball_def_stats {
             get {
@@ -681,7 +681,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-242715798)]
-        [EbxFieldMetaAttribute((ushort)34, 296, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 296, null, false, 0)]
         [FieldIndexAttribute(16)]
         public RawJsonString shot_failure_stats {
             get {
@@ -693,7 +693,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1369181578)]
-        [EbxFieldMetaAttribute((ushort)34, 304, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 304, null, false, 0)]
         [FieldIndexAttribute(9)]
         public RawJsonString offball_att_stats {
             get {
@@ -705,7 +705,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1808385796)]
-        [EbxFieldMetaAttribute((ushort)34, 312, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 312, null, false, 0)]
         [FieldIndexAttribute(17)]
         public RawJsonString tackle_failure_stats {
             get {
@@ -717,7 +717,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-961267256)]
-        [EbxFieldMetaAttribute((ushort)34, 320, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 320, null, false, 0)]
         [FieldIndexAttribute(5)]
         public RawJsonString user_type {
             get {
@@ -729,7 +729,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1138853562)]
-        [EbxFieldMetaAttribute((ushort)34, 328, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 328, null, false, 0)]
         [FieldIndexAttribute(7)]
         public RawJsonString pass_stats {
             get {
@@ -741,7 +741,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-72843780)]
-        [EbxFieldMetaAttribute((ushort)34, 336, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 336, null, false, 0)]
         [FieldIndexAttribute(15)]
         public RawJsonString pass_failure_stats {
             get {
@@ -753,7 +753,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1889768844)]
-        [EbxFieldMetaAttribute((ushort)34, 344, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 344, null, false, 0)]
         [FieldIndexAttribute(14)]
         public RawJsonString dribble_failure_stats {
             get {
@@ -765,7 +765,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1718088291)]
-        [EbxFieldMetaAttribute((ushort)34, 352, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 352, null, false, 0)]
         [FieldIndexAttribute(6)]
         public RawJsonString dribble_stats {
             get {
@@ -777,7 +777,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(608026817)]
-        [EbxFieldMetaAttribute((ushort)34, 360, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 360, null, false, 0)]
         [FieldIndexAttribute(8)]
         public RawJsonString shot_stats {
             get {
@@ -789,7 +789,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-215118901)]
-        [EbxFieldMetaAttribute((ushort)34, 368, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 368, null, false, 0)]
         [FieldIndexAttribute(12)]
         public RawJsonString action_stats {
             get {
@@ -801,7 +801,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)16611, 376, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16611, 376, null, false, 0)]
         [FieldIndexAttribute(18)]
         public ushort FieldFlagChanged0 {
             get {
@@ -817,7 +817,7 @@ namespace Sdk.Ebx {
     /// A smaller version of the control statistics event with seven data fields (indexes 3 to 9).
     /// The flag is at 10.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)200, "TormetroGameplayToolsShared")]
+    [EbxClassMetaAttribute(49, 8, 200, "TormetroGameplayToolsShared")]
     [GuidAttribute("db1e010d-c541-8b3a-5dfa-6c7bfcdd12c7")]
     [HashAttribute(428278594)]
     public class TelemetrySdkPinUserOnboardingStatsEvent : TelemetrySDKPinEvent {
@@ -846,7 +846,7 @@ namespace Sdk.Ebx {
         /// there. Look up indexes per class.
         /// </summary>
         [HashAttribute(1267566340)]
-        [EbxFieldMetaAttribute((ushort)34, 256, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 256, null, false, 0)]
         [FieldIndexAttribute(9)]
         public RawJsonString tackle_stats {
             get {
@@ -858,7 +858,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(708969799)]
-        [EbxFieldMetaAttribute((ushort)115, 264, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 264, null, false, 0)]
         [FieldIndexAttribute(3)]
         public CString mid {
             get {
@@ -870,7 +870,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(608026817)]
-        [EbxFieldMetaAttribute((ushort)34, 272, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 272, null, false, 0)]
         [FieldIndexAttribute(8)]
         public RawJsonString shot_stats {
             get {
@@ -882,7 +882,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1718088291)]
-        [EbxFieldMetaAttribute((ushort)34, 280, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 280, null, false, 0)]
         [FieldIndexAttribute(6)]
         public RawJsonString dribble_stats {
             get {
@@ -894,7 +894,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(2129666276)]
-        [EbxFieldMetaAttribute((ushort)115, 288, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 288, null, false, 0)]
         [FieldIndexAttribute(4)]
         public CString alt_mode_type {
             get {
@@ -906,7 +906,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-961267256)]
-        [EbxFieldMetaAttribute((ushort)34, 296, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 296, null, false, 0)]
         [FieldIndexAttribute(5)]
         public RawJsonString user_type {
             get {
@@ -918,7 +918,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1138853562)]
-        [EbxFieldMetaAttribute((ushort)34, 304, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 304, null, false, 0)]
         [FieldIndexAttribute(7)]
         public RawJsonString pass_stats {
             get {
@@ -933,7 +933,7 @@ namespace Sdk.Ebx {
         /// Offset 312 comes right after pass_stats at 304 plus 8.
         /// </summary>
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)16579, 312, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16579, 312, null, false, 0)]
         [FieldIndexAttribute(10)]
         public byte FieldFlagChanged0 {
             get {
@@ -950,7 +950,7 @@ namespace Sdk.Ebx {
     /// Its class meta is the only one here with 16 in the second position, where the other classes
     /// have 8 or 4.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)288, "TelemetryShared")]
+    [EbxClassMetaAttribute(49, 16, 288, "TelemetryShared")]
     [GuidAttribute("5263b207-ffea-89c4-97d4-126abe7dd961")]
     [HashAttribute(-1938682727)]
     public class TelemetrySdkPinVehicleDestructionEvent : TelemetrySDKPinEvent {
@@ -1007,7 +1007,7 @@ namespace Sdk.Ebx {
         /// start at 336.
         /// </summary>
         [HashAttribute(-2098959473)]
-        [EbxFieldMetaAttribute((ushort)16418, 256, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 256, null, false, 0)]
         [FieldIndexAttribute(15)]
         public Vec3 k_loc {
             get {
@@ -1019,7 +1019,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1346229840)]
-        [EbxFieldMetaAttribute((ushort)16418, 272, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 272, null, false, 0)]
         [FieldIndexAttribute(16)]
         public Vec3 k_dir {
             get {
@@ -1031,7 +1031,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(807924658)]
-        [EbxFieldMetaAttribute((ushort)16418, 288, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 288, null, false, 0)]
         [FieldIndexAttribute(12)]
         public Vec3 pilot_dir {
             get {
@@ -1043,7 +1043,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-981168923)]
-        [EbxFieldMetaAttribute((ushort)16418, 304, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 304, null, false, 0)]
         [FieldIndexAttribute(11)]
         public Vec3 pilot_loc {
             get {
@@ -1055,7 +1055,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(695010686)]
-        [EbxFieldMetaAttribute((ushort)16418, 320, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 320, null, false, 0)]
         [FieldIndexAttribute(7)]
         public Vec3 veh_loc {
             get {
@@ -1067,7 +1067,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1434785778)]
-        [EbxFieldMetaAttribute((ushort)115, 336, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 336, null, false, 0)]
         [FieldIndexAttribute(21)]
         public CString k_veh_id {
             get {
@@ -1079,7 +1079,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1629985092)]
-        [EbxFieldMetaAttribute((ushort)115, 344, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 344, null, false, 0)]
         [FieldIndexAttribute(19)]
         public CString veh_instance_id {
             get {
@@ -1091,7 +1091,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-770097226)]
-        [EbxFieldMetaAttribute((ushort)115, 352, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 352, null, false, 0)]
         [FieldIndexAttribute(5)]
         public CString veh_id {
             get {
@@ -1103,7 +1103,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1795061943)]
-        [EbxFieldMetaAttribute((ushort)115, 360, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 360, null, false, 0)]
         [FieldIndexAttribute(20)]
         public CString k_weap {
             get {
@@ -1115,7 +1115,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(147571963)]
-        [EbxFieldMetaAttribute((ushort)115, 368, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 368, null, false, 0)]
         [FieldIndexAttribute(13)]
         public CString k_id {
             get {
@@ -1127,7 +1127,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-554321748)]
-        [EbxFieldMetaAttribute((ushort)115, 376, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 376, null, false, 0)]
         [FieldIndexAttribute(8)]
         public CString veh_type {
             get {
@@ -1139,7 +1139,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-548238692)]
-        [EbxFieldMetaAttribute((ushort)115, 384, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 384, null, false, 0)]
         [FieldIndexAttribute(6)]
         public CString cause {
             get {
@@ -1151,7 +1151,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1377202627)]
-        [EbxFieldMetaAttribute((ushort)115, 392, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 392, null, false, 0)]
         [FieldIndexAttribute(9)]
         public CString pilot_id {
             get {
@@ -1163,7 +1163,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(610404628)]
-        [EbxFieldMetaAttribute((ushort)115, 400, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 400, null, false, 0)]
         [FieldIndexAttribute(10)]
         public CString pilot_type {
             get {
@@ -1175,7 +1175,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(552328848)]
-        [EbxFieldMetaAttribute((ushort)115, 408, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 408, null, false, 0)]
         [FieldIndexAttribute(14)]
         public CString k_type {
             get {
@@ -1191,7 +1191,7 @@ namespace Sdk.Ebx {
         /// gdur and veh_dur.
         /// </summary>
         [HashAttribute(340340723)]
-        [EbxFieldMetaAttribute((ushort)16643, 416, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 416, null, false, 0)]
         [FieldIndexAttribute(4)]
         public uint rdur {
             get {
@@ -1203,7 +1203,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1250589424)]
-        [EbxFieldMetaAttribute((ushort)16643, 420, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 420, null, false, 0)]
         [FieldIndexAttribute(3)]
         public uint gdur {
             get {
@@ -1215,7 +1215,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)16643, 424, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 424, null, false, 0)]
         [FieldIndexAttribute(22)]
         public uint FieldFlagChanged0 {
             get {
@@ -1227,7 +1227,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-204185655)]
-        [EbxFieldMetaAttribute((ushort)16643, 428, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 428, null, false, 0)]
         [FieldIndexAttribute(18)]
         public uint veh_dur {
             get {
@@ -1242,7 +1242,7 @@ namespace Sdk.Ebx {
         /// The bool is the last slot, at 432, after the uint at 428.
         /// </summary>
         [HashAttribute(-717300991)]
-        [EbxFieldMetaAttribute((ushort)16547, 432, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 432, null, false, 0)]
         [FieldIndexAttribute(17)]
         public bool is_eject {
             get {

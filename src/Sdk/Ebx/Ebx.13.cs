@@ -4,7 +4,7 @@ namespace Sdk.Ebx;
 /// GetTeamStat, 24 for HasMadeCatch), so keep it matched to this class's own stored fields when
 /// fields are added or removed.
 /// </summary>
-[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballDataProviders")]
+[EbxClassMetaAttribute(49, 8, 32, "FootballDataProviders")]
 [GuidAttribute("c7dbf10d-cbf7-5e73-639b-053318b839ee")]
 [TypeInfoGuidAttribute("5e73cbf7-9b63-3305-18b8-39ee00c74e1f")]
 [HashAttribute(-1094130307)]
@@ -20,7 +20,7 @@ public class GetTeamData : FootballIntegerProvider
 	/// stop the reader matching the stored field.
 	/// </summary>
 	[HashAttribute(1337071999)]
-	[EbxFieldMetaAttribute((ushort)49, 40u, typeof(IntegerProvider), false, (ushort)0)]
+	[EbxFieldMetaAttribute(49, 40u, typeof(IntegerProvider), false, 0)]
 	[FieldIndexAttribute(4)]
 	public PointerRef TeamId
 	{
@@ -39,7 +39,7 @@ public class GetTeamData : FootballIntegerProvider
 	/// 4; both numbers must change together if a field is inserted between them.
 	/// </summary>
 	[HashAttribute(1830613671)]
-	[EbxFieldMetaAttribute((ushort)49, 48u, typeof(IntegerProvider), false, (ushort)0)]
+	[EbxFieldMetaAttribute(49, 48u, typeof(IntegerProvider), false, 0)]
 	[FieldIndexAttribute(5)]
 	public PointerRef TeamDataType
 	{
@@ -53,7 +53,7 @@ public class GetTeamData : FootballIntegerProvider
 		}
 	}
 }
-[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballDataProviders")]
+[EbxClassMetaAttribute(49, 8, 32, "FootballDataProviders")]
 [GuidAttribute("5c959e86-5322-c518-9465-2cb0b1600726")]
 [TypeInfoGuidAttribute("c5185322-6594-b02c-b160-07264eb0f348")]
 [HashAttribute(1586229956)]
@@ -62,7 +62,7 @@ public class GetTeamIdentity : FootballIntegerProvider
 	protected PointerRef _TeamId;
 
 	[HashAttribute(1337071999)]
-	[EbxFieldMetaAttribute((ushort)49, 40u, typeof(IntegerProvider), false, (ushort)0)]
+	[EbxFieldMetaAttribute(49, 40u, typeof(IntegerProvider), false, 0)]
 	[FieldIndexAttribute(4)]
 	public PointerRef TeamId
 	{
@@ -76,7 +76,7 @@ public class GetTeamIdentity : FootballIntegerProvider
 		}
 	}
 }
-[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballDataProviders")]
+[EbxClassMetaAttribute(49, 8, 32, "FootballDataProviders")]
 [GuidAttribute("89478991-d837-50b2-dde8-e107157465cf")]
 [TypeInfoGuidAttribute("50b2d837-e8dd-07e1-1574-65cf9282f016")]
 [HashAttribute(641738356)]
@@ -85,7 +85,7 @@ public class GetTeamIdFromActorName : FootballIntegerProvider
 	protected PointerRef _ActorName;
 
 	[HashAttribute(-228910294)]
-	[EbxFieldMetaAttribute((ushort)49, 40u, typeof(StringProvider), false, (ushort)0)]
+	[EbxFieldMetaAttribute(49, 40u, typeof(StringProvider), false, 0)]
 	[FieldIndexAttribute(4)]
 	public PointerRef ActorName
 	{
@@ -99,7 +99,7 @@ public class GetTeamIdFromActorName : FootballIntegerProvider
 		}
 	}
 }
-[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballDataProviders")]
+[EbxClassMetaAttribute(49, 8, 32, "FootballDataProviders")]
 [GuidAttribute("e60efc13-3775-c488-261a-9b5bb6da227c")]
 [TypeInfoGuidAttribute("c4883775-1a26-5b9b-b6da-227c3db97632")]
 [HashAttribute(608865995)]
@@ -115,7 +115,7 @@ public class GetTeamName : FootballStringProvider
 	/// field index are the same.
 	/// </summary>
 	[HashAttribute(1337071999)]
-	[EbxFieldMetaAttribute((ushort)49, 48u, typeof(IntegerProvider), false, (ushort)0)]
+	[EbxFieldMetaAttribute(49, 48u, typeof(IntegerProvider), false, 0)]
 	[FieldIndexAttribute(4)]
 	public PointerRef TeamId
 	{
@@ -130,7 +130,7 @@ public class GetTeamName : FootballStringProvider
 	}
 
 	[HashAttribute(-1398506275)]
-	[EbxFieldMetaAttribute((ushort)49, 56u, typeof(IntegerProvider), false, (ushort)0)]
+	[EbxFieldMetaAttribute(49, 56u, typeof(IntegerProvider), false, 0)]
 	[FieldIndexAttribute(5)]
 	public PointerRef TeamNameType
 	{
@@ -144,7 +144,7 @@ public class GetTeamName : FootballStringProvider
 		}
 	}
 }
-[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "FootballDataProviders")]
+[EbxClassMetaAttribute(49, 8, 40, "FootballDataProviders")]
 [GuidAttribute("d3821cf5-ee0a-2510-e302-3af2356ad219")]
 [TypeInfoGuidAttribute("2510ee0a-02e3-f23a-356a-d219aa66c5df")]
 [HashAttribute(-590858702)]
@@ -162,7 +162,7 @@ public class GetTeamStat : FootballIntegerProvider
 	/// the other or from declaration order.
 	/// </summary>
 	[HashAttribute(206492247)]
-	[EbxFieldMetaAttribute((ushort)49, 40u, typeof(IntegerProvider), false, (ushort)0)]
+	[EbxFieldMetaAttribute(49, 40u, typeof(IntegerProvider), false, 0)]
 	[FieldIndexAttribute(6)]
 	public PointerRef TeamStatPeriod
 	{
@@ -181,7 +181,7 @@ public class GetTeamStat : FootballIntegerProvider
 	/// 48 because TeamStatPeriod occupies 40.
 	/// </summary>
 	[HashAttribute(1337071999)]
-	[EbxFieldMetaAttribute((ushort)49, 48u, typeof(IntegerProvider), false, (ushort)0)]
+	[EbxFieldMetaAttribute(49, 48u, typeof(IntegerProvider), false, 0)]
 	[FieldIndexAttribute(4)]
 	public PointerRef TeamId
 	{
@@ -196,7 +196,7 @@ public class GetTeamStat : FootballIntegerProvider
 	}
 
 	[HashAttribute(1876801244)]
-	[EbxFieldMetaAttribute((ushort)49, 56u, typeof(IntegerProvider), false, (ushort)0)]
+	[EbxFieldMetaAttribute(49, 56u, typeof(IntegerProvider), false, 0)]
 	[FieldIndexAttribute(5)]
 	public PointerRef TeamStatType
 	{
@@ -210,7 +210,7 @@ public class GetTeamStat : FootballIntegerProvider
 		}
 	}
 }
-[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballShared")]
+[EbxClassMetaAttribute(49, 8, 24, "FootballShared")]
 [GuidAttribute("e4210433-4e9b-7824-8019-543888824f0b")]
 [TypeInfoGuidAttribute("78244e9b-1980-3854-8882-4f0bbf24b34b")]
 [HashAttribute(44858355)]
@@ -225,7 +225,7 @@ public class GetTextureInfoEntityData : EntityData
 	/// in GetTeamStat, the index does not follow the storage order.
 	/// </summary>
 	[HashAttribute(-1130374495)]
-	[EbxFieldMetaAttribute((ushort)49, 32u, typeof(TextureBaseAsset), false, (ushort)0)]
+	[EbxFieldMetaAttribute(49, 32u, typeof(TextureBaseAsset), false, 0)]
 	[FieldIndexAttribute(2)]
 	public PointerRef Texture
 	{
@@ -244,7 +244,7 @@ public class GetTextureInfoEntityData : EntityData
 	/// their typeof argument.
 	/// </summary>
 	[HashAttribute(-565938972)]
-	[EbxFieldMetaAttribute((ushort)24709, 40u)]
+	[EbxFieldMetaAttribute(24709, 40u)]
 	[FieldIndexAttribute(1)]
 	public Realm Realm
 	{
@@ -258,7 +258,7 @@ public class GetTextureInfoEntityData : EntityData
 		}
 	}
 }
-[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)112, "FootballShared")]
+[EbxClassMetaAttribute(49, 8, 112, "FootballShared")]
 [GuidAttribute("de4cc3e0-8c39-4a81-8081-e893d1181e5d")]
 [TypeInfoGuidAttribute("4a818c39-8180-93e8-d118-1e5d8908ffda")]
 [HashAttribute(943459916)]
@@ -304,7 +304,7 @@ public class GetUnderneathZoneDropInfoNodeData : FootballTaskNodeData
 	/// assigned separately.
 	/// </summary>
 	[HashAttribute(-763797299)]
-	[EbxFieldMetaAttribute((ushort)24709, 72u)]
+	[EbxFieldMetaAttribute(24709, 72u)]
 	[FieldIndexAttribute(18)]
 	public BlackboardFloatId MinDistFromLOS
 	{
@@ -322,7 +322,7 @@ public class GetUnderneathZoneDropInfoNodeData : FootballTaskNodeData
 	/// LeverageCushion holds the lowest field index, 9, but is stored second at offset 76.
 	/// </summary>
 	[HashAttribute(-488416451)]
-	[EbxFieldMetaAttribute((ushort)24709, 76u)]
+	[EbxFieldMetaAttribute(24709, 76u)]
 	[FieldIndexAttribute(9)]
 	public BlackboardLeverageId LeverageCushion
 	{
@@ -337,7 +337,7 @@ public class GetUnderneathZoneDropInfoNodeData : FootballTaskNodeData
 	}
 
 	[HashAttribute(-2021842613)]
-	[EbxFieldMetaAttribute((ushort)24709, 80u)]
+	[EbxFieldMetaAttribute(24709, 80u)]
 	[FieldIndexAttribute(21)]
 	public BlackboardSimFaceId OutputMoveDir
 	{
@@ -352,7 +352,7 @@ public class GetUnderneathZoneDropInfoNodeData : FootballTaskNodeData
 	}
 
 	[HashAttribute(104084015)]
-	[EbxFieldMetaAttribute((ushort)24709, 84u)]
+	[EbxFieldMetaAttribute(24709, 84u)]
 	[FieldIndexAttribute(10)]
 	public BlackboardDropFacingId DropFacing
 	{
@@ -367,7 +367,7 @@ public class GetUnderneathZoneDropInfoNodeData : FootballTaskNodeData
 	}
 
 	[HashAttribute(1752388147)]
-	[EbxFieldMetaAttribute((ushort)24709, 88u)]
+	[EbxFieldMetaAttribute(24709, 88u)]
 	[FieldIndexAttribute(15)]
 	public BlackboardFloatId IdealDropDepth
 	{
@@ -386,7 +386,7 @@ public class GetUnderneathZoneDropInfoNodeData : FootballTaskNodeData
 	/// block at offset 92.
 	/// </summary>
 	[HashAttribute(-1258121971)]
-	[EbxFieldMetaAttribute((ushort)24709, 92u)]
+	[EbxFieldMetaAttribute(24709, 92u)]
 	[FieldIndexAttribute(23)]
 	public BlackboardFloatId OutputSpeedPct
 	{
@@ -401,7 +401,7 @@ public class GetUnderneathZoneDropInfoNodeData : FootballTaskNodeData
 	}
 
 	[HashAttribute(-1666457017)]
-	[EbxFieldMetaAttribute((ushort)24709, 96u)]
+	[EbxFieldMetaAttribute(24709, 96u)]
 	[FieldIndexAttribute(16)]
 	public BlackboardFloatId MinDistToSideline
 	{
@@ -416,7 +416,7 @@ public class GetUnderneathZoneDropInfoNodeData : FootballTaskNodeData
 	}
 
 	[HashAttribute(-2097432313)]
-	[EbxFieldMetaAttribute((ushort)24709, 100u)]
+	[EbxFieldMetaAttribute(24709, 100u)]
 	[FieldIndexAttribute(22)]
 	public BlackboardSimFaceId OutputFaceDir
 	{
@@ -431,7 +431,7 @@ public class GetUnderneathZoneDropInfoNodeData : FootballTaskNodeData
 	}
 
 	[HashAttribute(1077248007)]
-	[EbxFieldMetaAttribute((ushort)24709, 104u)]
+	[EbxFieldMetaAttribute(24709, 104u)]
 	[FieldIndexAttribute(11)]
 	public BlackboardSimVecId ZoneDropPosition
 	{
@@ -446,7 +446,7 @@ public class GetUnderneathZoneDropInfoNodeData : FootballTaskNodeData
 	}
 
 	[HashAttribute(441008381)]
-	[EbxFieldMetaAttribute((ushort)24709, 108u)]
+	[EbxFieldMetaAttribute(24709, 108u)]
 	[FieldIndexAttribute(13)]
 	public BlackboardPlayerId ShadeReceiverY
 	{
@@ -461,7 +461,7 @@ public class GetUnderneathZoneDropInfoNodeData : FootballTaskNodeData
 	}
 
 	[HashAttribute(-1000935703)]
-	[EbxFieldMetaAttribute((ushort)24709, 112u)]
+	[EbxFieldMetaAttribute(24709, 112u)]
 	[FieldIndexAttribute(20)]
 	public BlackboardSimVecId OutputCoveragePosition
 	{
@@ -480,7 +480,7 @@ public class GetUnderneathZoneDropInfoNodeData : FootballTaskNodeData
 	/// they are stored at 116 and 72.
 	/// </summary>
 	[HashAttribute(1784628428)]
-	[EbxFieldMetaAttribute((ushort)24709, 116u)]
+	[EbxFieldMetaAttribute(24709, 116u)]
 	[FieldIndexAttribute(19)]
 	public BlackboardFloatId MaxDistFromLOS
 	{
@@ -495,7 +495,7 @@ public class GetUnderneathZoneDropInfoNodeData : FootballTaskNodeData
 	}
 
 	[HashAttribute(-1069702074)]
-	[EbxFieldMetaAttribute((ushort)24709, 120u)]
+	[EbxFieldMetaAttribute(24709, 120u)]
 	[FieldIndexAttribute(12)]
 	public BlackboardPlayerId ShadeReceiverX
 	{
@@ -510,7 +510,7 @@ public class GetUnderneathZoneDropInfoNodeData : FootballTaskNodeData
 	}
 
 	[HashAttribute(-1260905320)]
-	[EbxFieldMetaAttribute((ushort)24709, 124u)]
+	[EbxFieldMetaAttribute(24709, 124u)]
 	[FieldIndexAttribute(14)]
 	public BlackboardBoolId ShiftDropToQB
 	{
@@ -525,7 +525,7 @@ public class GetUnderneathZoneDropInfoNodeData : FootballTaskNodeData
 	}
 
 	[HashAttribute(-604336567)]
-	[EbxFieldMetaAttribute((ushort)24709, 128u)]
+	[EbxFieldMetaAttribute(24709, 128u)]
 	[FieldIndexAttribute(17)]
 	public BlackboardFloatId MinDistToEndline
 	{
@@ -539,7 +539,7 @@ public class GetUnderneathZoneDropInfoNodeData : FootballTaskNodeData
 		}
 	}
 }
-[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballDataProviders")]
+[EbxClassMetaAttribute(49, 8, 32, "FootballDataProviders")]
 [GuidAttribute("ad090285-9d27-d3ff-b122-fef4e28ae4a1")]
 [TypeInfoGuidAttribute("d3ff9d27-22b1-f4fe-e28a-e4a1cad4ec55")]
 [HashAttribute(1926463957)]
@@ -550,7 +550,7 @@ public class GetUserPersonalityData : FootballIntegerProvider
 	protected PointerRef _PersonalityDataType;
 
 	[HashAttribute(-637532660)]
-	[EbxFieldMetaAttribute((ushort)49, 40u, typeof(IntegerProvider), false, (ushort)0)]
+	[EbxFieldMetaAttribute(49, 40u, typeof(IntegerProvider), false, 0)]
 	[FieldIndexAttribute(4)]
 	public PointerRef UserPersonalityType
 	{
@@ -565,7 +565,7 @@ public class GetUserPersonalityData : FootballIntegerProvider
 	}
 
 	[HashAttribute(1968476546)]
-	[EbxFieldMetaAttribute((ushort)49, 48u, typeof(IntegerProvider), false, (ushort)0)]
+	[EbxFieldMetaAttribute(49, 48u, typeof(IntegerProvider), false, 0)]
 	[FieldIndexAttribute(5)]
 	public PointerRef PersonalityDataType
 	{
@@ -579,7 +579,7 @@ public class GetUserPersonalityData : FootballIntegerProvider
 		}
 	}
 }
-[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+[EbxClassMetaAttribute(49, 8, 56, "FootballShared")]
 [GuidAttribute("451920cb-b612-0f17-f302-b22a5d33d047")]
 [TypeInfoGuidAttribute("0f17b612-02f3-2ab2-5d33-d047a200e859")]
 [HashAttribute(208300121)]
@@ -592,7 +592,7 @@ public class GetZoneCenterNodeData : FootballTaskNodeData
 	/// GetUnderneathZoneDropInfoNodeData, both deriving from FootballTaskNodeData.
 	/// </summary>
 	[HashAttribute(-796922371)]
-	[EbxFieldMetaAttribute((ushort)24709, 72u)]
+	[EbxFieldMetaAttribute(24709, 72u)]
 	[FieldIndexAttribute(9)]
 	public BlackboardSimVecId OutputZoneCenter
 	{
@@ -609,14 +609,14 @@ public class GetZoneCenterNodeData : FootballTaskNodeData
 /// <summary>
 /// This node stores no fields of its own; everything it persists comes from FootballTaskNodeData.
 /// </summary>
-[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "FootballShared")]
+[EbxClassMetaAttribute(49, 8, 48, "FootballShared")]
 [GuidAttribute("00874f5c-f5ed-5e22-308e-8ff398cbc279")]
 [TypeInfoGuidAttribute("5e22f5ed-8e30-f38f-98cb-c279a263be7f")]
 [HashAttribute(-1384957962)]
 public class GiveUpNodeData : FootballTaskNodeData
 {
 }
-[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballShared")]
+[EbxClassMetaAttribute(49, 8, 32, "FootballShared")]
 [GuidAttribute("20b52a30-9739-8ab5-1248-6269f36eafef")]
 [TypeInfoGuidAttribute("8ab59739-4812-6962-f36e-afef12139f96")]
 [HashAttribute(-1240184563)]
@@ -633,7 +633,7 @@ public class GridNavigatorEntityData : EntityData
 	/// follow at 36 and 40 with indexes 1 and 2.
 	/// </summary>
 	[HashAttribute(448702829)]
-	[EbxFieldMetaAttribute((ushort)24819, 32u)]
+	[EbxFieldMetaAttribute(24819, 32u)]
 	[FieldIndexAttribute(3)]
 	public int IndexToFocusOn
 	{
@@ -648,7 +648,7 @@ public class GridNavigatorEntityData : EntityData
 	}
 
 	[HashAttribute(1015751442)]
-	[EbxFieldMetaAttribute((ushort)24819, 36u)]
+	[EbxFieldMetaAttribute(24819, 36u)]
 	[FieldIndexAttribute(1)]
 	public int NumColumns
 	{
@@ -663,7 +663,7 @@ public class GridNavigatorEntityData : EntityData
 	}
 
 	[HashAttribute(187566718)]
-	[EbxFieldMetaAttribute((ushort)24819, 40u)]
+	[EbxFieldMetaAttribute(24819, 40u)]
 	[FieldIndexAttribute(2)]
 	public int NumItems
 	{
@@ -681,7 +681,7 @@ public class GridNavigatorEntityData : EntityData
 /// The second class meta argument is 16 here and in GroundRingIndicatorProcessorData, the two types
 /// that hold Vec4 fields, against 8 for the others.
 /// </summary>
-[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)80, "FootballPlayerIndicatorsShared")]
+[EbxClassMetaAttribute(49, 16, 80, "FootballPlayerIndicatorsShared")]
 [GuidAttribute("100ffc5e-ac76-7a7f-5198-4e7116dd629e")]
 [TypeInfoGuidAttribute("7a7fac76-9851-714e-16dd-629ebb4abb07")]
 [HashAttribute(399501071)]
@@ -710,7 +710,7 @@ public class GroundArrowIndicatorProcessorData : EntityData
 	/// starts at 64.
 	/// </summary>
 	[HashAttribute(753345276)]
-	[EbxFieldMetaAttribute((ushort)34, 32u)]
+	[EbxFieldMetaAttribute(34, 32u)]
 	[FieldIndexAttribute(7)]
 	public Vec4 HighlightedArrowColor
 	{
@@ -725,7 +725,7 @@ public class GroundArrowIndicatorProcessorData : EntityData
 	}
 
 	[HashAttribute(-1545194596)]
-	[EbxFieldMetaAttribute((ushort)34, 48u)]
+	[EbxFieldMetaAttribute(34, 48u)]
 	[FieldIndexAttribute(6)]
 	public Vec4 DefaultArrowColor
 	{
@@ -740,7 +740,7 @@ public class GroundArrowIndicatorProcessorData : EntityData
 	}
 
 	[HashAttribute(546550752)]
-	[EbxFieldMetaAttribute((ushort)49, 64u, typeof(TextureAsset), false, (ushort)0)]
+	[EbxFieldMetaAttribute(49, 64u, typeof(TextureAsset), false, 0)]
 	[FieldIndexAttribute(3)]
 	public PointerRef GroundArrowTextureAsset
 	{
@@ -758,7 +758,7 @@ public class GroundArrowIndicatorProcessorData : EntityData
 	/// The int and float fields after the texture alternate at 4-byte steps: 72, 76, 80, 84.
 	/// </summary>
 	[HashAttribute(32169475)]
-	[EbxFieldMetaAttribute((ushort)24819, 72u)]
+	[EbxFieldMetaAttribute(24819, 72u)]
 	[FieldIndexAttribute(1)]
 	public int GroundArrowBitArray
 	{
@@ -773,7 +773,7 @@ public class GroundArrowIndicatorProcessorData : EntityData
 	}
 
 	[HashAttribute(-500099040)]
-	[EbxFieldMetaAttribute((ushort)24883, 76u)]
+	[EbxFieldMetaAttribute(24883, 76u)]
 	[FieldIndexAttribute(4)]
 	public float GroundArrowScalingAccessibility
 	{
@@ -788,7 +788,7 @@ public class GroundArrowIndicatorProcessorData : EntityData
 	}
 
 	[HashAttribute(-844283967)]
-	[EbxFieldMetaAttribute((ushort)24819, 80u)]
+	[EbxFieldMetaAttribute(24819, 80u)]
 	[FieldIndexAttribute(2)]
 	public int GroundArrowHighlightBitArray
 	{
@@ -803,7 +803,7 @@ public class GroundArrowIndicatorProcessorData : EntityData
 	}
 
 	[HashAttribute(1145192953)]
-	[EbxFieldMetaAttribute((ushort)24883, 84u)]
+	[EbxFieldMetaAttribute(24883, 84u)]
 	[FieldIndexAttribute(5)]
 	public float GroundArrowScalingDefault
 	{
@@ -817,7 +817,7 @@ public class GroundArrowIndicatorProcessorData : EntityData
 		}
 	}
 }
-[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballPlayerIndicatorsShared")]
+[EbxClassMetaAttribute(49, 8, 24, "FootballPlayerIndicatorsShared")]
 [GuidAttribute("a439a282-221d-1d6e-d8a3-d8f53383e906")]
 [TypeInfoGuidAttribute("1d6e221d-a3d8-f5d8-3383-e9064cd01c9e")]
 [HashAttribute(1068545001)]
@@ -826,7 +826,7 @@ public class GroundFeedbackProcessorData : EntityData
 	protected int _GroundFeedbackEffectBitArray;
 
 	[HashAttribute(1193105915)]
-	[EbxFieldMetaAttribute((ushort)24819, 32u)]
+	[EbxFieldMetaAttribute(24819, 32u)]
 	[FieldIndexAttribute(1)]
 	public int GroundFeedbackEffectBitArray
 	{
@@ -840,7 +840,7 @@ public class GroundFeedbackProcessorData : EntityData
 		}
 	}
 }
-[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)48, "FootballPlayerIndicatorsShared")]
+[EbxClassMetaAttribute(49, 16, 48, "FootballPlayerIndicatorsShared")]
 [GuidAttribute("f96887b6-40fd-8b09-6280-8450b666c9b8")]
 [TypeInfoGuidAttribute("8b0940fd-8062-5084-b666-c9b843eae80e")]
 [HashAttribute(-1441907979)]
@@ -862,7 +862,7 @@ public class GroundRingIndicatorProcessorData : EntityData
 	/// and the bool at 56.
 	/// </summary>
 	[HashAttribute(1459676222)]
-	[EbxFieldMetaAttribute((ushort)34, 32u)]
+	[EbxFieldMetaAttribute(34, 32u)]
 	[FieldIndexAttribute(4)]
 	public Vec4 NormalRingTint
 	{
@@ -877,7 +877,7 @@ public class GroundRingIndicatorProcessorData : EntityData
 	}
 
 	[HashAttribute(-12444464)]
-	[EbxFieldMetaAttribute((ushort)24709, 48u)]
+	[EbxFieldMetaAttribute(24709, 48u)]
 	[FieldIndexAttribute(1)]
 	public CalririoIndicatorGroundRingStyleEnum GroundRingStyleEnum
 	{
@@ -892,7 +892,7 @@ public class GroundRingIndicatorProcessorData : EntityData
 	}
 
 	[HashAttribute(-1782950744)]
-	[EbxFieldMetaAttribute((ushort)24883, 52u)]
+	[EbxFieldMetaAttribute(24883, 52u)]
 	[FieldIndexAttribute(3)]
 	public float RingScalingDefault
 	{
@@ -907,7 +907,7 @@ public class GroundRingIndicatorProcessorData : EntityData
 	}
 
 	[HashAttribute(458699684)]
-	[EbxFieldMetaAttribute((ushort)24739, 56u)]
+	[EbxFieldMetaAttribute(24739, 56u)]
 	[FieldIndexAttribute(2)]
 	public bool MeterIsEmpty
 	{
@@ -921,7 +921,7 @@ public class GroundRingIndicatorProcessorData : EntityData
 		}
 	}
 }
-[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballDataProviders")]
+[EbxClassMetaAttribute(49, 8, 32, "FootballDataProviders")]
 [GuidAttribute("a1fa99fd-ca5b-5056-104d-67c92274131f")]
 [TypeInfoGuidAttribute("5056ca5b-4d10-c967-2274-131f20e6e83c")]
 [HashAttribute(1586736149)]
@@ -930,7 +930,7 @@ public class HalftimeMapCityId : FootballIntegerProvider
 	protected PointerRef _EntryIndex;
 
 	[HashAttribute(-1655564090)]
-	[EbxFieldMetaAttribute((ushort)49, 40u, typeof(IntegerProvider), false, (ushort)0)]
+	[EbxFieldMetaAttribute(49, 40u, typeof(IntegerProvider), false, 0)]
 	[FieldIndexAttribute(4)]
 	public PointerRef EntryIndex
 	{
@@ -948,14 +948,14 @@ public class HalftimeMapCityId : FootballIntegerProvider
 /// This node stores no fields of its own; everything it persists comes from
 /// FootballAttributeNodeData.
 /// </summary>
-[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "FootballShared")]
+[EbxClassMetaAttribute(49, 8, 48, "FootballShared")]
 [GuidAttribute("83a3937b-ce59-f3b1-2abd-2f38638c10ad")]
 [TypeInfoGuidAttribute("f3b1ce59-bd2a-382f-638c-10ad1d34c41f")]
 [HashAttribute(1259993125)]
 public class HasCrossedLOSNodeData : FootballAttributeNodeData
 {
 }
-[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+[EbxClassMetaAttribute(49, 8, 56, "FootballShared")]
 [GuidAttribute("e48aed4c-3981-9bd0-0cc2-b08a783eed1d")]
 [TypeInfoGuidAttribute("9bd03981-c20c-8ab0-783e-ed1db5bb2843")]
 [HashAttribute(-1613682145)]
@@ -971,7 +971,7 @@ public class HasFlatZoneHelpNodeData : FootballAttributeNodeData
 	protected bool _InputValue;
 
 	[HashAttribute(2065448924)]
-	[EbxFieldMetaAttribute((ushort)24709, 80u)]
+	[EbxFieldMetaAttribute(24709, 80u)]
 	[FieldIndexAttribute(10)]
 	public BtReadWrite ReadWrite
 	{
@@ -986,7 +986,7 @@ public class HasFlatZoneHelpNodeData : FootballAttributeNodeData
 	}
 
 	[HashAttribute(-504691492)]
-	[EbxFieldMetaAttribute((ushort)24739, 84u)]
+	[EbxFieldMetaAttribute(24739, 84u)]
 	[FieldIndexAttribute(11)]
 	public bool InputValue
 	{
@@ -1003,14 +1003,14 @@ public class HasFlatZoneHelpNodeData : FootballAttributeNodeData
 /// <summary>
 /// No fields of its own; the stored layout is whatever FootballBoolProvider defines.
 /// </summary>
-[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballDataProviders")]
+[EbxClassMetaAttribute(49, 8, 24, "FootballDataProviders")]
 [GuidAttribute("5d317ebf-aa44-c943-e5d8-239f11bc7ebb")]
 [TypeInfoGuidAttribute("c943aa44-d8e5-9f23-11bc-7ebbf0c910a2")]
 [HashAttribute(-2072746575)]
 public class HasMadeCatch : FootballBoolProvider
 {
 }
-[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+[EbxClassMetaAttribute(49, 8, 56, "FootballShared")]
 [GuidAttribute("31e9d79d-31ef-9be6-ab31-3a22173b3d17")]
 [TypeInfoGuidAttribute("9be631ef-31ab-223a-173b-3d17745fc441")]
 [HashAttribute(-937773293)]
@@ -1021,7 +1021,7 @@ public class HasMiddleReadHelpNodeData : FootballAttributeNodeData
 	protected bool _InputValue;
 
 	[HashAttribute(2065448924)]
-	[EbxFieldMetaAttribute((ushort)24709, 80u)]
+	[EbxFieldMetaAttribute(24709, 80u)]
 	[FieldIndexAttribute(10)]
 	public BtReadWrite ReadWrite
 	{
@@ -1036,7 +1036,7 @@ public class HasMiddleReadHelpNodeData : FootballAttributeNodeData
 	}
 
 	[HashAttribute(-504691492)]
-	[EbxFieldMetaAttribute((ushort)24739, 84u)]
+	[EbxFieldMetaAttribute(24739, 84u)]
 	[FieldIndexAttribute(11)]
 	public bool InputValue
 	{
@@ -1050,14 +1050,14 @@ public class HasMiddleReadHelpNodeData : FootballAttributeNodeData
 		}
 	}
 }
-[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballDataProviders")]
+[EbxClassMetaAttribute(49, 8, 24, "FootballDataProviders")]
 [GuidAttribute("89f7d9ff-bca4-9491-97d9-1d802d19b4ac")]
 [TypeInfoGuidAttribute("9491bca4-d997-801d-2d19-b4ac5ee4c35c")]
 [HashAttribute(1848698604)]
 public class HasMpCatchPositionalAdvantage : FootballBoolProvider
 {
 }
-[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+[EbxClassMetaAttribute(49, 8, 56, "FootballShared")]
 [GuidAttribute("d753bd9f-0573-4741-5c85-8eea6c849889")]
 [TypeInfoGuidAttribute("47410573-855c-ea8e-6c84-9889442d0ef1")]
 [HashAttribute(1172079519)]
@@ -1072,7 +1072,7 @@ public class HasNoScrambleThreatsNodeData : FootballAttributeNodeData
 	protected float _Angle;
 
 	[HashAttribute(-1233576587)]
-	[EbxFieldMetaAttribute((ushort)24883, 80u)]
+	[EbxFieldMetaAttribute(24883, 80u)]
 	[FieldIndexAttribute(10)]
 	public float MinThreatDist
 	{
@@ -1087,7 +1087,7 @@ public class HasNoScrambleThreatsNodeData : FootballAttributeNodeData
 	}
 
 	[HashAttribute(1162414824)]
-	[EbxFieldMetaAttribute((ushort)24883, 84u)]
+	[EbxFieldMetaAttribute(24883, 84u)]
 	[FieldIndexAttribute(11)]
 	public float Angle
 	{

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Type: Class
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "GstItemsCommon")]
+	[EbxClassMeta(49, 4, 0, "GstItemsCommon")]
 	[Guid("85492bd6-8afe-3129-ac8b-c890dc559bdf")]
 	[Hash(914076368)]
 	public class AsyncOperation
@@ -22,7 +22,7 @@ namespace Sdk.Ebx
 		[DisplayName("Guid")]
 		[Category("Annotations")]
 		[Editor("Struct")]
-		[EbxFieldMeta((ushort)24918, 1u, null, false, (ushort)0)]
+		[EbxFieldMeta(24918, 1u, null, false, 0)]
 		[IsTransient, IsReadOnly]
 		[FieldIndex(-1)]
 		public AssetClassGuid __InstanceGuid { get { return __Guid; } } public AssetClassGuid GetInstanceGuid()
@@ -43,7 +43,7 @@ namespace Sdk.Ebx
 	/// Type: Class
 	/// Inherits: Entity
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Football")]
+	[EbxClassMeta(49, 4, 0, "Football")]
 	[Guid("a58672e5-2491-d6e9-5bfc-51e962a7c2ee")]
 	[Hash(1834190734)]
 	public class AttribsysFlowControlEntity : Entity
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Type: Class
 	/// </summary>
-	[EbxClassMeta((ushort)16418, (byte)4, (ushort)8, "FootballShared")]
+	[EbxClassMeta(16418, 4, 8, "FootballShared")]
 	[Guid("4795e981-0dfd-51da-9ddc-585ad8fa8e55")]
 	[Hash(-2062974658)]
 	public class AttributeWeights
@@ -60,7 +60,7 @@ namespace Sdk.Ebx
 		protected RatingModifierType _AttributeId;
 		protected int _Weight;
 		[Hash(1590998788)]
-		[EbxFieldMeta((ushort)24709, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(24709, 0u, null, false, 0)]
 		[FieldIndex(0)]
 		public RatingModifierType AttributeId
 		{
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
 			set => _AttributeId = value;
 		}
 		[Hash(-1887255543)]
-		[EbxFieldMeta((ushort)24819, 4u, null, false, (ushort)0)]
+		[EbxFieldMeta(24819, 4u, null, false, 0)]
 		[FieldIndex(1)]
 		public int Weight
 		{
@@ -110,7 +110,7 @@ namespace Sdk.Ebx
 	/// Type: Class
 	/// Inherits: IPluginNode
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "FootballMuse")]
+	[EbxClassMeta(49, 4, 0, "FootballMuse")]
 	[Guid("75db1451-60bb-6fc4-777c-e81be663849a")]
 	[Hash(610444356)]
 	public class AudioEventNodesPlugin : IPluginNode
@@ -120,7 +120,7 @@ namespace Sdk.Ebx
 	/// Type: Class
 	/// Inherits: IPluginNodeData
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)16, "FootballMuseShared")]
+	[EbxClassMeta(49, 8, 16, "FootballMuseShared")]
 	[Guid("1b4d288b-c533-6570-b6bb-1017a71b640b")]
 	[Hash(-261814286)]
 	public class AudioEventNodesPluginData : IPluginNodeData
@@ -129,7 +129,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Type: Class
 	/// </summary>
-	[EbxClassMeta((ushort)16418, (byte)1, (ushort)0, "FootballMuseShared")]
+	[EbxClassMeta(16418, 1, 0, "FootballMuseShared")]
 	[Guid("31c400a0-514a-a554-b2a9-cead22f033fc")]
 	[Hash(-39318114)]
 	public class AudioProjectInfo
@@ -139,7 +139,7 @@ namespace Sdk.Ebx
 	/// Type: Class
 	/// Inherits: Entity
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "FootballAudioExtension")]
+	[EbxClassMeta(49, 4, 0, "FootballAudioExtension")]
 	[Guid("e20c19a5-caed-9b11-2c1d-1eb4be3feb71")]
 	[Hash(1969259308)]
 	public class AudioPropertyRouterEntity : Entity
@@ -149,7 +149,7 @@ namespace Sdk.Ebx
 	/// Type: Class
 	/// Inherits: IPluginLoader
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "MuseSystem")]
+	[EbxClassMeta(49, 4, 0, "MuseSystem")]
 	[Guid("052b78d6-3f2f-3f77-cac0-b7627733f4f5")]
 	[Hash(1396115853)]
 	public class IPluginAction : IPluginLoader
@@ -159,7 +159,7 @@ namespace Sdk.Ebx
 	/// Type: Class
 	/// Inherits: IPluginAction
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "FootballMuse")]
+	[EbxClassMeta(49, 4, 0, "FootballMuse")]
 	[Guid("baa1e485-dffd-a1dd-3032-cf192abadc24")]
 	[Hash(-1075402219)]
 	public class AuiAnimationPlugin : IPluginAction
@@ -169,7 +169,7 @@ namespace Sdk.Ebx
 	/// Type: Class
 	/// Inherits: IPluginLoaderData
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)16, "MuseSystemShared")]
+	[EbxClassMeta(49, 8, 16, "MuseSystemShared")]
 	[Guid("dbbc6041-2a6d-4869-861a-186ad10dc983")]
 	[Hash(-1277981647)]
 	public class IPluginActionData : IPluginLoaderData
@@ -179,7 +179,7 @@ namespace Sdk.Ebx
 	/// Type: Class
 	/// Inherits: IPluginActionData
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)16, "FootballMuseShared")]
+	[EbxClassMeta(49, 8, 16, "FootballMuseShared")]
 	[Guid("591ba19f-6e1e-42da-d994-a31ff985b814")]
 	[Hash(512606272)]
 	public class AuiAnimationPluginData : IPluginActionData
@@ -188,7 +188,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Type: Class
 	/// </summary>
-	[EbxClassMeta((ushort)16418, (byte)4, (ushort)20, "FootballShared")]
+	[EbxClassMeta(16418, 4, 20, "FootballShared")]
 	[Guid("85740a5d-dd68-8188-dec9-e395fd1f44e2")]
 	[Hash(-76875739)]
 	public class AutoExposureBoxParams
@@ -204,7 +204,7 @@ namespace Sdk.Ebx
 		/// keep both consistent.
 		/// </summary>
 		[Hash(-1887255543)]
-		[EbxFieldMeta((ushort)24883, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 0u, null, false, 0)]
 		[FieldIndex(4)]
 		public float Weight
 		{
@@ -212,7 +212,7 @@ namespace Sdk.Ebx
 			set => _Weight = value;
 		}
 		[Hash(-180015182)]
-		[EbxFieldMeta((ushort)24883, 4u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 4u, null, false, 0)]
 		[FieldIndex(3)]
 		public float Height
 		{
@@ -220,7 +220,7 @@ namespace Sdk.Ebx
 			set => _Height = value;
 		}
 		[Hash(-730509004)]
-		[EbxFieldMeta((ushort)24883, 8u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 8u, null, false, 0)]
 		[FieldIndex(0)]
 		public float XOffset
 		{
@@ -228,7 +228,7 @@ namespace Sdk.Ebx
 			set => _XOffset = value;
 		}
 		[Hash(-307313083)]
-		[EbxFieldMeta((ushort)24883, 12u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 12u, null, false, 0)]
 		[FieldIndex(1)]
 		public float YOffset
 		{
@@ -236,7 +236,7 @@ namespace Sdk.Ebx
 			set => _YOffset = value;
 		}
 		[Hash(-323082323)]
-		[EbxFieldMeta((ushort)24883, 16u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 16u, null, false, 0)]
 		[FieldIndex(2)]
 		public float Width
 		{
@@ -279,7 +279,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Type: Class
 	/// </summary>
-	[EbxClassMeta((ushort)16418, (byte)4, (ushort)8, "FootballGameplayShared")]
+	[EbxClassMeta(16418, 4, 8, "FootballGameplayShared")]
 	[Guid("9638948a-4acd-5be9-83d6-3c46292c3cd5")]
 	[Hash(1624086368)]
 	public class AutoFatigueOverride
@@ -287,7 +287,7 @@ namespace Sdk.Ebx
 		protected int _OutValue;
 		protected int _InValue;
 		[Hash(532052936)]
-		[EbxFieldMeta((ushort)24819, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(24819, 0u, null, false, 0)]
 		[FieldIndex(0)]
 		public int OutValue
 		{
@@ -295,7 +295,7 @@ namespace Sdk.Ebx
 			set => _OutValue = value;
 		}
 		[Hash(-1247245897)]
-		[EbxFieldMeta((ushort)24819, 4u, null, false, (ushort)0)]
+		[EbxFieldMeta(24819, 4u, null, false, 0)]
 		[FieldIndex(1)]
 		public int InValue
 		{
@@ -327,7 +327,7 @@ namespace Sdk.Ebx
 	/// Type: Class
 	/// Inherits: Entity
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Football")]
+	[EbxClassMeta(49, 4, 0, "Football")]
 	[Guid("9526fc5f-08db-5429-4e2c-35dc3ed9a3fa")]
 	[Hash(-1897991266)]
 	public class AutomationCheaterEntity : Entity
@@ -337,7 +337,7 @@ namespace Sdk.Ebx
 	/// Type: Class
 	/// Inherits: EntityData
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)16, "FootballShared")]
+	[EbxClassMeta(49, 8, 16, "FootballShared")]
 	[Guid("d8499e70-c48c-5ced-9781-a21601451f80")]
 	[Hash(-1771526482)]
 	public class AutomationCheaterEntityData : EntityData
@@ -346,7 +346,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Type: Class
 	/// </summary>
-	[EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
+	[EbxClassMeta(16418, 8, 0, "FootballShared")]
 	[Guid("6409852b-46e2-6d5b-eba9-e93000ea119e")]
 	[Hash(-1257565502)]
 	public class AutomationFakeInputButtonMessage
@@ -356,7 +356,7 @@ namespace Sdk.Ebx
 	/// Type: Class
 	/// Inherits: Entity
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Football")]
+	[EbxClassMeta(49, 4, 0, "Football")]
 	[Guid("bab3a22a-13da-db33-c990-a4d60115d703")]
 	[Hash(735418991)]
 	public class AutomationFakeInputEntity : Entity
@@ -366,7 +366,7 @@ namespace Sdk.Ebx
 	/// Type: Class
 	/// Inherits: Entity
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Football")]
+	[EbxClassMeta(49, 4, 0, "Football")]
 	[Guid("af7d0b0b-17c9-7f9d-5f33-82f2039d29b7")]
 	[Hash(-1976904631)]
 	public class AutomationInputSetupEntity : Entity
@@ -376,7 +376,7 @@ namespace Sdk.Ebx
 	/// Type: Class
 	/// Inherits: Entity
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Football")]
+	[EbxClassMeta(49, 4, 0, "Football")]
 	[Guid("d0b4d100-6be4-b345-4b98-c5ab214c11cc")]
 	[Hash(1729458610)]
 	public class AutomationStateEntity : Entity
@@ -385,7 +385,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Type: Class
 	/// </summary>
-	[EbxClassMeta((ushort)16418, (byte)4, (ushort)8, "FootballShared")]
+	[EbxClassMeta(16418, 4, 8, "FootballShared")]
 	[Guid("fe24e7c5-531b-f171-f4f9-297b2dc3b279")]
 	[Hash(379602381)]
 	public class BodyBlend
@@ -397,7 +397,7 @@ namespace Sdk.Ebx
 		protected float _Barycentric;
 		protected float _Base;
 		[Hash(-1972184314)]
-		[EbxFieldMeta((ushort)24883, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 0u, null, false, 0)]
 		[FieldIndex(0)]
 		public float Barycentric
 		{
@@ -405,7 +405,7 @@ namespace Sdk.Ebx
 			set => _Barycentric = value;
 		}
 		[Hash(-257841174)]
-		[EbxFieldMeta((ushort)24883, 4u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 4u, null, false, 0)]
 		[FieldIndex(1)]
 		public float Base
 		{
@@ -439,7 +439,7 @@ namespace Sdk.Ebx
 	/// Type: Class
 	/// Inherits: MarketplaceItemData
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)200, "FootballShared")]
+	[EbxClassMeta(49, 8, 200, "FootballShared")]
 	[Guid("38bf90b9-6c27-6f79-e2a9-44af521f1237")]
 	[Hash(1151213229)]
 	public class AvatarBodyMetaDef : MarketplaceItemData
@@ -471,7 +471,7 @@ namespace Sdk.Ebx
 		/// on up to Arms_Blend at 216.
 		/// </summary>
 		[Hash(-1737365555)]
-		[EbxFieldMeta((ushort)8307, 160u, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 160u, null, false, 0)]
 		[FieldIndex(20)]
 		public CString BodyName
 		{
@@ -479,7 +479,7 @@ namespace Sdk.Ebx
 			set => _BodyName = value;
 		}
 		[Hash(-180095793)]
-		[EbxFieldMeta((ushort)16418, 168u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 168u, null, false, 0)]
 		[FieldIndex(30)]
 		public BodyBlend Calf_Blend
 		{
@@ -487,7 +487,7 @@ namespace Sdk.Ebx
 			set => _Calf_Blend = value;
 		}
 		[Hash(-1517792853)]
-		[EbxFieldMeta((ushort)16418, 176u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 176u, null, false, 0)]
 		[FieldIndex(35)]
 		public BodyBlend Thigh_Blend
 		{
@@ -495,7 +495,7 @@ namespace Sdk.Ebx
 			set => _Thigh_Blend = value;
 		}
 		[Hash(-818830608)]
-		[EbxFieldMeta((ushort)16418, 184u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 184u, null, false, 0)]
 		[FieldIndex(33)]
 		public BodyBlend Gut_Blend
 		{
@@ -503,7 +503,7 @@ namespace Sdk.Ebx
 			set => _Gut_Blend = value;
 		}
 		[Hash(-1908451408)]
-		[EbxFieldMeta((ushort)16418, 192u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 192u, null, false, 0)]
 		[FieldIndex(34)]
 		public BodyBlend Glute_Blend
 		{
@@ -511,7 +511,7 @@ namespace Sdk.Ebx
 			set => _Glute_Blend = value;
 		}
 		[Hash(-362296598)]
-		[EbxFieldMeta((ushort)16418, 200u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 200u, null, false, 0)]
 		[FieldIndex(32)]
 		public BodyBlend Feet_Blend
 		{
@@ -519,7 +519,7 @@ namespace Sdk.Ebx
 			set => _Feet_Blend = value;
 		}
 		[Hash(-519105321)]
-		[EbxFieldMeta((ushort)16418, 208u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 208u, null, false, 0)]
 		[FieldIndex(31)]
 		public BodyBlend Chest_Blend
 		{
@@ -527,7 +527,7 @@ namespace Sdk.Ebx
 			set => _Chest_Blend = value;
 		}
 		[Hash(228596745)]
-		[EbxFieldMeta((ushort)16418, 216u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 216u, null, false, 0)]
 		[FieldIndex(29)]
 		public BodyBlend Arms_Blend
 		{
@@ -540,7 +540,7 @@ namespace Sdk.Ebx
 		/// and Default at most Max.
 		/// </summary>
 		[Hash(-180015182)]
-		[EbxFieldMeta((ushort)24819, 224u, null, false, (ushort)0)]
+		[EbxFieldMeta(24819, 224u, null, false, 0)]
 		[FieldIndex(28)]
 		public int Height
 		{
@@ -548,7 +548,7 @@ namespace Sdk.Ebx
 			set => _Height = value;
 		}
 		[Hash(-65796468)]
-		[EbxFieldMeta((ushort)24709, 228u, null, false, (ushort)0)]
+		[EbxFieldMeta(24709, 228u, null, false, 0)]
 		[FieldIndex(19)]
 		public AvatarBodyType BodyType
 		{
@@ -556,7 +556,7 @@ namespace Sdk.Ebx
 			set => _BodyType = value;
 		}
 		[Hash(-1887255543)]
-		[EbxFieldMeta((ushort)24819, 232u, null, false, (ushort)0)]
+		[EbxFieldMeta(24819, 232u, null, false, 0)]
 		[FieldIndex(27)]
 		public int Weight
 		{
@@ -564,7 +564,7 @@ namespace Sdk.Ebx
 			set => _Weight = value;
 		}
 		[Hash(-591540614)]
-		[EbxFieldMeta((ushort)24819, 236u, null, false, (ushort)0)]
+		[EbxFieldMeta(24819, 236u, null, false, 0)]
 		[FieldIndex(23)]
 		public int MaxWeight
 		{
@@ -572,7 +572,7 @@ namespace Sdk.Ebx
 			set => _MaxWeight = value;
 		}
 		[Hash(1284498484)]
-		[EbxFieldMeta((ushort)24819, 240u, null, false, (ushort)0)]
+		[EbxFieldMeta(24819, 240u, null, false, 0)]
 		[FieldIndex(26)]
 		public int MaxHeight
 		{
@@ -580,7 +580,7 @@ namespace Sdk.Ebx
 			set => _MaxHeight = value;
 		}
 		[Hash(-1031895997)]
-		[EbxFieldMeta((ushort)24819, 244u, null, false, (ushort)0)]
+		[EbxFieldMeta(24819, 244u, null, false, 0)]
 		[FieldIndex(25)]
 		public int DefaultHeight
 		{
@@ -588,7 +588,7 @@ namespace Sdk.Ebx
 			set => _DefaultHeight = value;
 		}
 		[Hash(-872776520)]
-		[EbxFieldMeta((ushort)24819, 248u, null, false, (ushort)0)]
+		[EbxFieldMeta(24819, 248u, null, false, 0)]
 		[FieldIndex(21)]
 		public int MinWeight
 		{
@@ -596,7 +596,7 @@ namespace Sdk.Ebx
 			set => _MinWeight = value;
 		}
 		[Hash(1210242075)]
-		[EbxFieldMeta((ushort)24819, 252u, null, false, (ushort)0)]
+		[EbxFieldMeta(24819, 252u, null, false, 0)]
 		[FieldIndex(22)]
 		public int DefaultWeight
 		{
@@ -604,7 +604,7 @@ namespace Sdk.Ebx
 			set => _DefaultWeight = value;
 		}
 		[Hash(-1720120393)]
-		[EbxFieldMeta((ushort)24819, 256u, null, false, (ushort)0)]
+		[EbxFieldMeta(24819, 256u, null, false, 0)]
 		[FieldIndex(24)]
 		public int MinHeight
 		{
@@ -616,7 +616,7 @@ namespace Sdk.Ebx
 	/// Type: Class
 	/// Inherits: MarketplaceItemData
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)160, "FootballShared")]
+	[EbxClassMeta(49, 8, 160, "FootballShared")]
 	[Guid("ba8e8c1d-c5bb-526c-b176-e79e6f032a0b")]
 	[Hash(124616841)]
 	public class AvatarCharacterMetaDef : MarketplaceItemData
@@ -636,7 +636,7 @@ namespace Sdk.Ebx
 		protected bool _wwceIsVisible;
 		protected bool _IsMorphHead;
 		[Hash(1914657403)]
-		[EbxFieldMeta((ushort)8307, 160u, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 160u, null, false, 0)]
 		[FieldIndex(20)]
 		public CString FirstName
 		{
@@ -644,7 +644,7 @@ namespace Sdk.Ebx
 			set => _FirstName = value;
 		}
 		[Hash(558484797)]
-		[EbxFieldMeta((ushort)8307, 168u, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 168u, null, false, 0)]
 		[FieldIndex(24)]
 		public CString Handedness
 		{
@@ -652,7 +652,7 @@ namespace Sdk.Ebx
 			set => _Handedness = value;
 		}
 		[Hash(975773265)]
-		[EbxFieldMeta((ushort)8307, 176u, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 176u, null, false, 0)]
 		[FieldIndex(26)]
 		public CString AssetName
 		{
@@ -660,7 +660,7 @@ namespace Sdk.Ebx
 			set => _AssetName = value;
 		}
 		[Hash(-1674256384)]
-		[EbxFieldMeta((ushort)8307, 184u, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 184u, null, false, 0)]
 		[FieldIndex(25)]
 		public CString College
 		{
@@ -668,7 +668,7 @@ namespace Sdk.Ebx
 			set => _College = value;
 		}
 		[Hash(-309624813)]
-		[EbxFieldMeta((ushort)8307, 192u, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 192u, null, false, 0)]
 		[FieldIndex(31)]
 		public CString Loadouts
 		{
@@ -680,7 +680,7 @@ namespace Sdk.Ebx
 		/// PointerRef itself is not typed, so it may be null or point at another asset.
 		/// </summary>
 		[Hash(462092420)]
-		[EbxFieldMeta((ushort)49, 200u, typeof(AvatarBodyMetaDef), false, (ushort)0)]
+		[EbxFieldMeta(49, 200u, typeof(AvatarBodyMetaDef), false, 0)]
 		[FieldIndex(30)]
 		public PointerRef Body
 		{
@@ -688,7 +688,7 @@ namespace Sdk.Ebx
 			set => _Body = value;
 		}
 		[Hash(-1744481353)]
-		[EbxFieldMeta((ushort)49, 208u, typeof(AvatarHeadMetaDef), false, (ushort)0)]
+		[EbxFieldMeta(49, 208u, typeof(AvatarHeadMetaDef), false, 0)]
 		[FieldIndex(29)]
 		public PointerRef Head
 		{
@@ -696,7 +696,7 @@ namespace Sdk.Ebx
 			set => _Head = value;
 		}
 		[Hash(679509184)]
-		[EbxFieldMeta((ushort)8307, 216u, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 216u, null, false, 0)]
 		[FieldIndex(21)]
 		public CString LastName
 		{
@@ -704,7 +704,7 @@ namespace Sdk.Ebx
 			set => _LastName = value;
 		}
 		[Hash(-540914842)]
-		[EbxFieldMeta((ushort)24709, 224u, null, false, (ushort)0)]
+		[EbxFieldMeta(24709, 224u, null, false, 0)]
 		[FieldIndex(32)]
 		public SkinTones SkinTone
 		{
@@ -712,7 +712,7 @@ namespace Sdk.Ebx
 			set => _SkinTone = value;
 		}
 		[Hash(-1413178298)]
-		[EbxFieldMeta((ushort)24819, 228u, null, false, (ushort)0)]
+		[EbxFieldMeta(24819, 228u, null, false, 0)]
 		[FieldIndex(22)]
 		public int Attitude
 		{
@@ -720,7 +720,7 @@ namespace Sdk.Ebx
 			set => _Attitude = value;
 		}
 		[Hash(957709758)]
-		[EbxFieldMeta((ushort)24819, 232u, null, false, (ushort)0)]
+		[EbxFieldMeta(24819, 232u, null, false, 0)]
 		[FieldIndex(23)]
 		public int JerseyNumber
 		{
@@ -728,7 +728,7 @@ namespace Sdk.Ebx
 			set => _JerseyNumber = value;
 		}
 		[Hash(-1850163203)]
-		[EbxFieldMeta((ushort)24819, 236u, null, false, (ushort)0)]
+		[EbxFieldMeta(24819, 236u, null, false, 0)]
 		[FieldIndex(27)]
 		public int GenericHead
 		{
@@ -740,7 +740,7 @@ namespace Sdk.Ebx
 		/// ints ending at 240.
 		/// </summary>
 		[Hash(-654076234)]
-		[EbxFieldMeta((ushort)24739, 240u, null, false, (ushort)0)]
+		[EbxFieldMeta(24739, 240u, null, false, 0)]
 		[FieldIndex(19)]
 		public bool wwceIsVisible
 		{
@@ -748,7 +748,7 @@ namespace Sdk.Ebx
 			set => _wwceIsVisible = value;
 		}
 		[Hash(-731486637)]
-		[EbxFieldMeta((ushort)24739, 241u, null, false, (ushort)0)]
+		[EbxFieldMeta(24739, 241u, null, false, 0)]
 		[FieldIndex(28)]
 		public bool IsMorphHead
 		{
@@ -760,7 +760,7 @@ namespace Sdk.Ebx
 	/// Type: Class
 	/// Inherits: MarketplaceItemData
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)104, "FootballCharacterExtensionShared")]
+	[EbxClassMeta(49, 8, 104, "FootballCharacterExtensionShared")]
 	[Guid("2229445c-5be5-8d0a-0712-404252f40e45")]
 	[Hash(549868853)]
 	public class AvatarFootballCharacterMetaDef : MarketplaceItemData
@@ -770,7 +770,7 @@ namespace Sdk.Ebx
 	/// Type: Class
 	/// Inherits: Entity
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Football")]
+	[EbxClassMeta(49, 4, 0, "Football")]
 	[Guid("7c96915a-5482-1d25-a8cf-7a3e22563d3b")]
 	[Hash(443549869)]
 	public class AvatarGateEntity : Entity
@@ -780,7 +780,7 @@ namespace Sdk.Ebx
 	/// Type: Class
 	/// Inherits: EntityData
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)16, "FootballShared")]
+	[EbxClassMeta(49, 8, 16, "FootballShared")]
 	[Guid("b0993ac5-f061-af6b-9452-b71b009814d0")]
 	[Hash(-1503662875)]
 	public class AvatarGateEntityData : EntityData
@@ -790,7 +790,7 @@ namespace Sdk.Ebx
 	/// Type: Class
 	/// Inherits: MarketplaceItemData
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)112, "FootballShared")]
+	[EbxClassMeta(49, 8, 112, "FootballShared")]
 	[Guid("431c8286-2d3d-aa1d-dec4-bc76cb6dd873")]
 	[Hash(751994263)]
 	public class AvatarLoadout : MarketplaceItemData
@@ -801,7 +801,7 @@ namespace Sdk.Ebx
 		/// directly after the inherited MarketplaceItemData data.
 		/// </summary>
 		[Hash(164891817)]
-		[EbxFieldMeta((ushort)24709, 160u, null, false, (ushort)0)]
+		[EbxFieldMeta(24709, 160u, null, false, 0)]
 		[FieldIndex(19)]
 		public LightDarkLimitation LightDarkLimitation
 		{

@@ -4,9 +4,9 @@ namespace Sdk.Ebx {
 	/// Bucket of animation indices plus a separately stored count. Equality is by list reference
 	/// and count value.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "SportsCrowdShared")][GuidAttribute("721d4f6e-0afd-4943-f71b-38e9d4b503e1")][HashAttribute(1989880401)]
+	[EbxClassMetaAttribute(34, 8, 8, "SportsCrowdShared")][GuidAttribute("721d4f6e-0afd-4943-f71b-38e9d4b503e1")][HashAttribute(1989880401)]
 	public class CrowdAnimBucket {
-		[HashAttribute(344787074)][EbxFieldMetaAttribute((ushort)68, 0u, null, true, (ushort)16627)][FieldIndexAttribute(0)]
+		[HashAttribute(344787074)][EbxFieldMetaAttribute(68, 0u, null, true, 16627)][FieldIndexAttribute(0)]
 		public System.Collections.Generic.List<int> AnimIndexList {
 			get {
 				return _AnimIndexList;
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
 				_AnimIndexList = value;
 			}
 		}
-		[HashAttribute(-993963838)][EbxFieldMetaAttribute((ushort)16643, 8u, null, false, (ushort)0)][FieldIndexAttribute(1)]
+		[HashAttribute(-993963838)][EbxFieldMetaAttribute(16643, 8u, null, false, 0)][FieldIndexAttribute(1)]
 		public uint NumAnimIndices {
 			get {
 				return _NumAnimIndices;
@@ -54,9 +54,9 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Code words with a change flag. Equality is by list reference and flag value.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "Swarm")][GuidAttribute("e19fe3f4-6592-9edf-22a7-6ace0ef7a70a")][HashAttribute(78475813)]
+	[EbxClassMetaAttribute(34, 8, 8, "Swarm")][GuidAttribute("e19fe3f4-6592-9edf-22a7-6ace0ef7a70a")][HashAttribute(78475813)]
 	public class CrowdAnimCodeDynamicState {
-		[HashAttribute(915080381)][EbxFieldMetaAttribute((ushort)68, 0u, null, true, (ushort)16643)][FieldIndexAttribute(0)]
+		[HashAttribute(915080381)][EbxFieldMetaAttribute(68, 0u, null, true, 16643)][FieldIndexAttribute(0)]
 		public System.Collections.Generic.List<uint> Code {
 			get {
 				return _Code;
@@ -65,7 +65,7 @@ namespace Sdk.Ebx {
 				_Code = value;
 			}
 		}
-		[HashAttribute(20281195)][EbxFieldMetaAttribute((ushort)16579, 8u, null, false, (ushort)0)][FieldIndexAttribute(1)]
+		[HashAttribute(20281195)][EbxFieldMetaAttribute(16579, 8u, null, false, 0)][FieldIndexAttribute(1)]
 		public byte FieldFlagChanged0 {
 			get {
 				return _FieldFlagChanged0;
@@ -91,16 +91,16 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Empty handle type. Instances compare by reference only.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "Swarm")][GuidAttribute("e1676a3f-92b1-d73b-bd24-f84f9d14842b")][HashAttribute(361112808)]
+	[EbxClassMetaAttribute(34, 2, 0, "Swarm")][GuidAttribute("e1676a3f-92b1-d73b-bd24-f84f9d14842b")][HashAttribute(361112808)]
 	public class CrowdAnimCodeHandle {
 	}
 
 	/// <summary>
 	/// Value-only state: every field is a number, so Equals and GetHashCode compare contents fully.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)24, "Swarm")][GuidAttribute("fc02f42d-226a-11d2-2ba0-70a76950ec01")][HashAttribute(191348838)]
+	[EbxClassMetaAttribute(16418, 8, 24, "Swarm")][GuidAttribute("fc02f42d-226a-11d2-2ba0-70a76950ec01")][HashAttribute(191348838)]
 	public class CrowdAnimCodeStaticState {
-		[HashAttribute(1825167494)][EbxFieldMetaAttribute((ushort)16675, 0u, null, false, (ushort)0)][FieldIndexAttribute(0)]
+		[HashAttribute(1825167494)][EbxFieldMetaAttribute(16675, 0u, null, false, 0)][FieldIndexAttribute(0)]
 		public ulong Rig {
 			get {
 				return _Rig;
@@ -109,7 +109,7 @@ namespace Sdk.Ebx {
 				_Rig = value;
 			}
 		}
-		[HashAttribute(815269452)][EbxFieldMetaAttribute((ushort)16627, 8u, null, false, (ushort)0)][FieldIndexAttribute(1)]
+		[HashAttribute(815269452)][EbxFieldMetaAttribute(16627, 8u, null, false, 0)][FieldIndexAttribute(1)]
 		public int MorphWeightDataOffset {
 			get {
 				return _MorphWeightDataOffset;
@@ -118,7 +118,7 @@ namespace Sdk.Ebx {
 				_MorphWeightDataOffset = value;
 			}
 		}
-		[HashAttribute(-1377722586)][EbxFieldMetaAttribute((ushort)16627, 12u, null, false, (ushort)0)][FieldIndexAttribute(2)]
+		[HashAttribute(-1377722586)][EbxFieldMetaAttribute(16627, 12u, null, false, 0)][FieldIndexAttribute(2)]
 		public int MorphWeightCount {
 			get {
 				return _MorphWeightCount;
@@ -127,7 +127,7 @@ namespace Sdk.Ebx {
 				_MorphWeightCount = value;
 			}
 		}
-		[HashAttribute(20281195)][EbxFieldMetaAttribute((ushort)16579, 16u, null, false, (ushort)0)][FieldIndexAttribute(3)]
+		[HashAttribute(20281195)][EbxFieldMetaAttribute(16579, 16u, null, false, 0)][FieldIndexAttribute(3)]
 		public byte FieldFlagChanged0 {
 			get {
 				return _FieldFlagChanged0;
@@ -157,9 +157,9 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Per-agent diff data with an agent count and a change flag.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "Swarm")][GuidAttribute("111df32b-c855-c23f-9815-d072c32462e9")][HashAttribute(1697695241)]
+	[EbxClassMetaAttribute(34, 8, 16, "Swarm")][GuidAttribute("111df32b-c855-c23f-9815-d072c32462e9")][HashAttribute(1697695241)]
 	public class CrowdAnimDataDiffDynamicState {
-		[HashAttribute(1575496039)][EbxFieldMetaAttribute((ushort)68, 0u, typeof(CrowdAnimationDataDiffShadow), true, (ushort)16418)][FieldIndexAttribute(1)]
+		[HashAttribute(1575496039)][EbxFieldMetaAttribute(68, 0u, typeof(CrowdAnimationDataDiffShadow), true, 16418)][FieldIndexAttribute(1)]
 		public System.Collections.Generic.List<CrowdAnimationDataDiffShadow> DiffsData {
 			get {
 				return _DiffsData;
@@ -173,7 +173,7 @@ namespace Sdk.Ebx {
 		/// Declared after DiffsData but carries field index 0. Declaration order does not set the
 		/// index, so keep the attribute values when moving members.
 		/// </summary>
-		[HashAttribute(-932306091)][EbxFieldMetaAttribute((ushort)16643, 8u, null, false, (ushort)0)][FieldIndexAttribute(0)]
+		[HashAttribute(-932306091)][EbxFieldMetaAttribute(16643, 8u, null, false, 0)][FieldIndexAttribute(0)]
 		public uint AgentCount {
 			get {
 				return _AgentCount;
@@ -182,7 +182,7 @@ namespace Sdk.Ebx {
 				_AgentCount = value;
 			}
 		}
-		[HashAttribute(20281195)][EbxFieldMetaAttribute((ushort)16579, 12u, null, false, (ushort)0)][FieldIndexAttribute(2)]
+		[HashAttribute(20281195)][EbxFieldMetaAttribute(16579, 12u, null, false, 0)][FieldIndexAttribute(2)]
 		public byte FieldFlagChanged0 {
 			get {
 				return _FieldFlagChanged0;
@@ -208,7 +208,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Empty handle type. Instances compare by reference only.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)0, "Swarm")][GuidAttribute("173c7b07-84c2-0ae3-dff3-3f8fabbf4636")][HashAttribute(-1524298335)]
+	[EbxClassMetaAttribute(34, 4, 0, "Swarm")][GuidAttribute("173c7b07-84c2-0ae3-dff3-3f8fabbf4636")][HashAttribute(-1524298335)]
 	public class CrowdAnimDataDiffHandle {
 	}
 
@@ -216,13 +216,13 @@ namespace Sdk.Ebx {
 	/// Has no members, so it carries only object identity, and comparing handles by reference
 	/// matches its default equality.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "Swarm")][GuidAttribute("d57b79f8-1bda-3873-0a10-eb4f75630452")][HashAttribute(-1953283272)]
+	[EbxClassMetaAttribute(34, 2, 0, "Swarm")][GuidAttribute("d57b79f8-1bda-3873-0a10-eb4f75630452")][HashAttribute(-1953283272)]
 	public class CrowdHandle {
 	}
 
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "Swarm")][GuidAttribute("4cb1b74a-0047-4a99-dcd4-5a1e609027e1")][HashAttribute(-1277429223)]
+	[EbxClassMetaAttribute(34, 8, 8, "Swarm")][GuidAttribute("4cb1b74a-0047-4a99-dcd4-5a1e609027e1")][HashAttribute(-1277429223)]
 	public class CrowdAnimDataDiffStaticState {
-		[HashAttribute(1575496039)][EbxFieldMetaAttribute((ushort)68, 0u, typeof(CrowdAnimationDataDiffShadow), true, (ushort)16418)][FieldIndexAttribute(1)]
+		[HashAttribute(1575496039)][EbxFieldMetaAttribute(68, 0u, typeof(CrowdAnimationDataDiffShadow), true, 16418)][FieldIndexAttribute(1)]
 		public System.Collections.Generic.List<CrowdAnimationDataDiffShadow> DiffsData {
 			get {
 				return _DiffsData;
@@ -231,7 +231,7 @@ namespace Sdk.Ebx {
 				_DiffsData = value;
 			}
 		}
-		[HashAttribute(20281195)][EbxFieldMetaAttribute((ushort)16579, 8u, null, false, (ushort)0)][FieldIndexAttribute(2)]
+		[HashAttribute(20281195)][EbxFieldMetaAttribute(16579, 8u, null, false, 0)][FieldIndexAttribute(2)]
 		public byte FieldFlagChanged0 {
 			get {
 				return _FieldFlagChanged0;
@@ -244,7 +244,7 @@ namespace Sdk.Ebx {
 		/// Field index 0 although declared last. This handle takes part in Equals by reference, not
 		/// by contents.
 		/// </summary>
-		[HashAttribute(-1953283272)][EbxFieldMetaAttribute((ushort)34, 10u, null, false, (ushort)0)][FieldIndexAttribute(0)]
+		[HashAttribute(-1953283272)][EbxFieldMetaAttribute(34, 10u, null, false, 0)][FieldIndexAttribute(0)]
 		public CrowdHandle CrowdHandle {
 			get {
 				return _CrowdHandle;
@@ -275,9 +275,9 @@ namespace Sdk.Ebx {
 	/// Per-agent animation data with an agent count and a change flag. Equality is by list
 	/// reference.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "Swarm")][GuidAttribute("8b958b0e-971f-70ca-48a0-5229df86ac47")][HashAttribute(-445840766)]
+	[EbxClassMetaAttribute(34, 8, 16, "Swarm")][GuidAttribute("8b958b0e-971f-70ca-48a0-5229df86ac47")][HashAttribute(-445840766)]
 	public class CrowdAnimDataDynamicState {
-		[HashAttribute(1945544780)][EbxFieldMetaAttribute((ushort)68, 0u, typeof(CrowdAnimationDataShadow), true, (ushort)16418)][FieldIndexAttribute(1)]
+		[HashAttribute(1945544780)][EbxFieldMetaAttribute(68, 0u, typeof(CrowdAnimationDataShadow), true, 16418)][FieldIndexAttribute(1)]
 		public System.Collections.Generic.List<CrowdAnimationDataShadow> AnimationData {
 			get {
 				return _AnimationData;
@@ -291,7 +291,7 @@ namespace Sdk.Ebx {
 		/// Declared after AnimationData but carries field index 0. The attribute, not position in
 		/// the class, gives the index.
 		/// </summary>
-		[HashAttribute(-932306091)][EbxFieldMetaAttribute((ushort)16643, 8u, null, false, (ushort)0)][FieldIndexAttribute(0)]
+		[HashAttribute(-932306091)][EbxFieldMetaAttribute(16643, 8u, null, false, 0)][FieldIndexAttribute(0)]
 		public uint AgentCount {
 			get {
 				return _AgentCount;
@@ -300,7 +300,7 @@ namespace Sdk.Ebx {
 				_AgentCount = value;
 			}
 		}
-		[HashAttribute(20281195)][EbxFieldMetaAttribute((ushort)16579, 12u, null, false, (ushort)0)][FieldIndexAttribute(2)]
+		[HashAttribute(20281195)][EbxFieldMetaAttribute(16579, 12u, null, false, 0)][FieldIndexAttribute(2)]
 		public byte FieldFlagChanged0 {
 			get {
 				return _FieldFlagChanged0;
@@ -326,16 +326,16 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Empty handle type. Instances compare by reference only.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)0, "Swarm")][GuidAttribute("2ecfd746-8258-c324-da93-4f4465762444")][HashAttribute(-1042771188)]
+	[EbxClassMetaAttribute(34, 4, 0, "Swarm")][GuidAttribute("2ecfd746-8258-c324-da93-4f4465762444")][HashAttribute(-1042771188)]
 	public class CrowdAnimDataHandle {
 	}
 
 	/// <summary>
 	/// Animation data tied to a crowd handle. Both list and handle compare by reference.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "Swarm")][GuidAttribute("9a5330b8-8f67-dea9-3e40-02603f869ad4")][HashAttribute(2105229407)]
+	[EbxClassMetaAttribute(34, 8, 8, "Swarm")][GuidAttribute("9a5330b8-8f67-dea9-3e40-02603f869ad4")][HashAttribute(2105229407)]
 	public class CrowdAnimDataStaticState {
-		[HashAttribute(1945544780)][EbxFieldMetaAttribute((ushort)68, 0u, typeof(CrowdAnimationDataShadow), true, (ushort)16418)][FieldIndexAttribute(1)]
+		[HashAttribute(1945544780)][EbxFieldMetaAttribute(68, 0u, typeof(CrowdAnimationDataShadow), true, 16418)][FieldIndexAttribute(1)]
 		public System.Collections.Generic.List<CrowdAnimationDataShadow> AnimationData {
 			get {
 				return _AnimationData;
@@ -344,7 +344,7 @@ namespace Sdk.Ebx {
 				_AnimationData = value;
 			}
 		}
-		[HashAttribute(20281195)][EbxFieldMetaAttribute((ushort)16579, 8u, null, false, (ushort)0)][FieldIndexAttribute(2)]
+		[HashAttribute(20281195)][EbxFieldMetaAttribute(16579, 8u, null, false, 0)][FieldIndexAttribute(2)]
 		public byte FieldFlagChanged0 {
 			get {
 				return _FieldFlagChanged0;
@@ -353,7 +353,7 @@ namespace Sdk.Ebx {
 				_FieldFlagChanged0 = value;
 			}
 		}
-		[HashAttribute(-1953283272)][EbxFieldMetaAttribute((ushort)34, 10u, null, false, (ushort)0)][FieldIndexAttribute(0)]
+		[HashAttribute(-1953283272)][EbxFieldMetaAttribute(34, 10u, null, false, 0)][FieldIndexAttribute(0)]
 		public CrowdHandle CrowdHandle {
 			get {
 				return _CrowdHandle;
@@ -380,9 +380,9 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Three float offsets compared by value.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)12, "Swarm")][GuidAttribute("4176311b-ef29-a6d3-4a3e-d24b2d43396d")][HashAttribute(-1272545907)]
+	[EbxClassMetaAttribute(16418, 4, 12, "Swarm")][GuidAttribute("4176311b-ef29-a6d3-4a3e-d24b2d43396d")][HashAttribute(-1272545907)]
 	public class OffsetManagementData {
-		[HashAttribute(-2087048392)][EbxFieldMetaAttribute((ushort)16691, 0u, null, false, (ushort)0)][FieldIndexAttribute(2)]
+		[HashAttribute(-2087048392)][EbxFieldMetaAttribute(16691, 0u, null, false, 0)][FieldIndexAttribute(2)]
 		public float CurrentOffsetScalar {
 			get {
 				return _CurrentOffsetScalar;
@@ -391,7 +391,7 @@ namespace Sdk.Ebx {
 				_CurrentOffsetScalar = value;
 			}
 		}
-		[HashAttribute(1133342139)][EbxFieldMetaAttribute((ushort)16691, 4u, null, false, (ushort)0)][FieldIndexAttribute(0)]
+		[HashAttribute(1133342139)][EbxFieldMetaAttribute(16691, 4u, null, false, 0)][FieldIndexAttribute(0)]
 		public float TargetOffset {
 			get {
 				return _TargetOffset;
@@ -400,7 +400,7 @@ namespace Sdk.Ebx {
 				_TargetOffset = value;
 			}
 		}
-		[HashAttribute(-1229167896)][EbxFieldMetaAttribute((ushort)16691, 8u, null, false, (ushort)0)][FieldIndexAttribute(1)]
+		[HashAttribute(-1229167896)][EbxFieldMetaAttribute(16691, 8u, null, false, 0)][FieldIndexAttribute(1)]
 		public float OffsetCorrection {
 			get {
 				return _OffsetCorrection;

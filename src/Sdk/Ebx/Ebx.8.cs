@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Declaration order here differs from the FieldIndexAttribute order, so keep each field's
     /// index and offset as they are when reordering members.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)96, "WorldBase")]
+    [EbxClassMetaAttribute(34, 16, 96, "WorldBase")]
     [GuidAttribute("0ba88a20-ade2-c912-d9e5-39e112ba71d6")]
     [HashAttribute(1199239206)]
     public class ModelCreateInfo
@@ -16,14 +16,14 @@ namespace Sdk.Ebx
         /// at 0 and ReferenceTranslation at 64.
         /// </summary>
         [HashAttribute(-34316162)]
-        [EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public LinearTransform Transform { get { return _Transform; } set { _Transform = (LinearTransform)value; } }
 
         protected Vec3 _ReferenceTranslation = new Vec3();
 
         [HashAttribute(397398938)]
-        [EbxFieldMetaAttribute((ushort)16418, 64u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 64u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public Vec3 ReferenceTranslation { get { return _ReferenceTranslation; } set { _ReferenceTranslation = (Vec3)value; } }
 
@@ -34,14 +34,14 @@ namespace Sdk.Ebx
         protected global::System.Collections.Generic.List<Vec> _BoneOrPartTransforms = new global::System.Collections.Generic.List<Vec>();
 
         [HashAttribute(149309141)]
-        [EbxFieldMetaAttribute((ushort)68, 80u, typeof(Vec), true, (ushort)26656)]
+        [EbxFieldMetaAttribute(68, 80u, typeof(Vec), true, 26656)]
         [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<Vec> BoneOrPartTransforms { get { return _BoneOrPartTransforms; } set { _BoneOrPartTransforms = (global::System.Collections.Generic.List<Vec>)value; } }
 
         protected uint _BoneOrPartCount;
 
         [HashAttribute(191063315)]
-        [EbxFieldMetaAttribute((ushort)16643, 88u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 88u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public uint BoneOrPartCount { get { return _BoneOrPartCount; } set { _BoneOrPartCount = (uint)value; } }
 
@@ -52,42 +52,42 @@ namespace Sdk.Ebx
         protected bool _ShouldApplyReferenceTranslation;
 
         [HashAttribute(501318121)]
-        [EbxFieldMetaAttribute((ushort)16547, 92u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 92u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public bool ShouldApplyReferenceTranslation { get { return _ShouldApplyReferenceTranslation; } set { _ShouldApplyReferenceTranslation = (bool)value; } }
 
         protected bool _IsWorldSpace;
 
         [HashAttribute(669406169)]
-        [EbxFieldMetaAttribute((ushort)16547, 93u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 93u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public bool IsWorldSpace { get { return _IsWorldSpace; } set { _IsWorldSpace = (bool)value; } }
 
         protected bool _IsVisible;
 
         [HashAttribute(-1532746847)]
-        [EbxFieldMetaAttribute((ushort)16547, 94u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 94u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public bool IsVisible { get { return _IsVisible; } set { _IsVisible = (bool)value; } }
 
         protected bool _ShouldApplyWorldTransform;
 
         [HashAttribute(-1820828388)]
-        [EbxFieldMetaAttribute((ushort)16547, 95u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 95u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool ShouldApplyWorldTransform { get { return _ShouldApplyWorldTransform; } set { _ShouldApplyWorldTransform = (bool)value; } }
 
         protected TransformSpaceHandle _TransformSpace = new TransformSpaceHandle();
 
         [HashAttribute(55499087)]
-        [EbxFieldMetaAttribute((ushort)34, 96u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 96u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public TransformSpaceHandle TransformSpace { get { return _TransformSpace; } set { _TransformSpace = (TransformSpaceHandle)value; } }
 
         protected TransformSpaceHandle _ParentTransformSpace = new TransformSpaceHandle();
 
         [HashAttribute(1862564870)]
-        [EbxFieldMetaAttribute((ushort)34, 104u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 104u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public TransformSpaceHandle ParentTransformSpace { get { return _ParentTransformSpace; } set { _ParentTransformSpace = (TransformSpaceHandle)value; } }
 
@@ -144,7 +144,7 @@ namespace Sdk.Ebx
         }
     }
 
-    [EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)4, "RalreLinCommon")]
+    [EbxClassMetaAttribute(34, 4, 4, "RalreLinCommon")]
     [GuidAttribute("01019864-52f2-c1b8-db97-bab8c66c97fa")]
     [HashAttribute(1250789694)]
     public class ModelCullDynamicState
@@ -152,14 +152,14 @@ namespace Sdk.Ebx
         protected byte _FieldFlagChanged0;
 
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)16579, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16579, 0u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public byte FieldFlagChanged0 { get { return _FieldFlagChanged0; } set { _FieldFlagChanged0 = (byte)value; } }
 
         protected CullIdHandle _CullId = new CullIdHandle();
 
         [HashAttribute(717325806)]
-        [EbxFieldMetaAttribute((ushort)34, 4u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 4u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public CullIdHandle CullId { get { return _CullId; } set { _CullId = (CullIdHandle)value; } }
 
@@ -197,14 +197,14 @@ namespace Sdk.Ebx
     /// This type declares no fields. Being distinct instances, two ModelCullHandle objects compare
     /// and hash by reference through the inherited object members.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)0, "RalreLinCommon")]
+    [EbxClassMetaAttribute(34, 4, 0, "RalreLinCommon")]
     [GuidAttribute("8e0bf5ab-1310-9abf-a356-b7443e1d7762")]
     [HashAttribute(550365938)]
     public class ModelCullHandle
     {
     }
 
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "RalreLinCommon")]
+    [EbxClassMetaAttribute(34, 8, 8, "RalreLinCommon")]
     [GuidAttribute("13bff1cf-ad82-ce0e-f67e-b857dbe8f4dd")]
     [HashAttribute(1955975123)]
     public class ModelCullStaticState
@@ -216,7 +216,7 @@ namespace Sdk.Ebx
         protected global::System.Collections.Generic.List<ModelHandle> _Models = new System.Collections.Generic.List<ModelHandle>();
 
         [HashAttribute(813907036)]
-        [EbxFieldMetaAttribute((ushort)68, 0u, typeof(ModelHandle), true, (ushort)34)]
+        [EbxFieldMetaAttribute(68, 0u, typeof(ModelHandle), true, 34)]
         [FieldIndexAttribute(0)]
         public global::System.Collections.Generic.List<ModelHandle> Models { get { return _Models; } set { _Models = (global::System.Collections.Generic.List<ModelHandle>)value; } }
 
@@ -226,7 +226,7 @@ namespace Sdk.Ebx
         /// FieldFlagChanged0 sits at offset 8, after the list field at offset 0.
         /// </summary>
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)16579, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16579, 8u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public byte FieldFlagChanged0 { get { return _FieldFlagChanged0; } set { _FieldFlagChanged0 = (byte)value; } }
 

@@ -9,7 +9,7 @@ namespace Sdk.Ebx
 	/// </summary>
 	[GuidAttribute("48e128ba-e2e4-a92e-ed41-d7dd084484ec")]
 	[TypeInfoGuidAttribute("a92ee2e4-41ed-ddd7-0844-84ecae3d6049")]
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)72, "AnimationMotionSynthesis")]
+	[EbxClassMetaAttribute(48, 8, 72, "AnimationMotionSynthesis")]
 	[HashAttribute(1974244156)]
 	public class PtmBlendAsset: BlendAsset
 	{
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
 		/// ... 96, and the next field, a float, starts at 104.
 		/// </summary>
 		[HashAttribute(-1270845587)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)48, typeof(BlendAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 48, typeof(BlendAsset), false, 0)]
 		[FieldIndexAttribute(3)]
 		public PointerRef BlendInBlend
 		{
@@ -58,7 +58,7 @@ namespace Sdk.Ebx
 
 
 		[HashAttribute(1666280996)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)56, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 56, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(4)]
 		public PointerRef BlendInTimeOverride
 		{
@@ -76,7 +76,7 @@ namespace Sdk.Ebx
 
 
 		[HashAttribute(-1288940969)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)64, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 64, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(5)]
 		public PointerRef BlendOutTimeOverride
 		{
@@ -94,7 +94,7 @@ namespace Sdk.Ebx
 
 
 		[HashAttribute(2114162817)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)72, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 72, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(6)]
 		public PointerRef BlendTimeGameState
 		{
@@ -112,7 +112,7 @@ namespace Sdk.Ebx
 
 
 		[HashAttribute(-1442455815)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)80, typeof(PTMMatchAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 80, typeof(PTMMatchAsset), false, 0)]
 		[FieldIndexAttribute(7)]
 		public PointerRef MatchAsset
 		{
@@ -130,7 +130,7 @@ namespace Sdk.Ebx
 
 
 		[HashAttribute(-1582724814)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)88, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 88, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(8)]
 		public PointerRef FutureFacing
 		{
@@ -148,7 +148,7 @@ namespace Sdk.Ebx
 
 
 		[HashAttribute(-827376197)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)96, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 96, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(9)]
 		public PointerRef FuturePosition
 		{
@@ -170,7 +170,7 @@ namespace Sdk.Ebx
 		/// MinBlendTime sit at 104, 108 and 112, in that order.
 		/// </summary>
 		[HashAttribute(679124303)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)104, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 104, (Type)null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public float BlendInTime
 		{
@@ -188,7 +188,7 @@ namespace Sdk.Ebx
 
 
 		[HashAttribute(806966547)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)108, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 108, (Type)null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public float BlendOutTime
 		{
@@ -206,7 +206,7 @@ namespace Sdk.Ebx
 
 
 		[HashAttribute(-302379)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)112, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 112, (Type)null, false, 0)]
 		[FieldIndexAttribute(12)]
 		public float MinBlendTime
 		{
@@ -228,7 +228,7 @@ namespace Sdk.Ebx
 		/// MinBlendTime.
 		/// </summary>
 		[HashAttribute(-1800786113)]
-		[EbxFieldMetaAttribute((ushort)16517, (uint)116, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 116, (Type)null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public PtmBlendVelocityMode VelocityMode
 		{
@@ -250,7 +250,7 @@ namespace Sdk.Ebx
 		/// 120 and 121, so one cannot grow without moving the other.
 		/// </summary>
 		[HashAttribute(-2033631168)]
-		[EbxFieldMetaAttribute((ushort)16547, (uint)120, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 120, (Type)null, false, 0)]
 		[FieldIndexAttribute(14)]
 		public bool UpdateMasterController
 		{
@@ -268,7 +268,7 @@ namespace Sdk.Ebx
 
 
 		[HashAttribute(-1617673775)]
-		[EbxFieldMetaAttribute((ushort)16547, (uint)121, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 121, (Type)null, false, 0)]
 		[FieldIndexAttribute(15)]
 		public bool UseSlaveTrajectoryState
 		{
@@ -298,7 +298,7 @@ namespace Sdk.Ebx
 	/// </summary>
 	[GuidAttribute("f427fa81-0dd8-3fe3-714e-1a03853b4bc9")]
 	[TypeInfoGuidAttribute("3fe30dd8-4e71-031a-853b-4bc99f0d18ab")]
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)56, "AnimationMotionSynthesis")]
+	[EbxClassMetaAttribute(48, 8, 56, "AnimationMotionSynthesis")]
 	[HashAttribute(-1288272289)]
 	public class PTMBlendParamsAsset: AntAsset
 	{
@@ -322,7 +322,7 @@ namespace Sdk.Ebx
 
 		#region Properties
 		[HashAttribute(1336739813)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)40, typeof(ControllerAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 40, typeof(ControllerAsset), false, 0)]
 		[FieldIndexAttribute(1)]
 		public PointerRef InjectedControllerAsset
 		{
@@ -340,7 +340,7 @@ namespace Sdk.Ebx
 
 
 		[HashAttribute(-1956091207)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)48, typeof(RttiObjectPointerAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 48, typeof(RttiObjectPointerAsset), false, 0)]
 		[FieldIndexAttribute(2)]
 		public PointerRef PTMDrivenPointer
 		{
@@ -358,7 +358,7 @@ namespace Sdk.Ebx
 
 
 		[HashAttribute(-989432596)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)56, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 56, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(3)]
 		public PointerRef BlendTicksOverride
 		{
@@ -376,7 +376,7 @@ namespace Sdk.Ebx
 
 
 		[HashAttribute(-1048811570)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)64, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 64, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(4)]
 		public PointerRef MaxActiveBlendsOverride
 		{
@@ -394,7 +394,7 @@ namespace Sdk.Ebx
 
 
 		[HashAttribute(-1608524775)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)72, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 72, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(5)]
 		public PointerRef DofBlendWeights
 		{
@@ -412,7 +412,7 @@ namespace Sdk.Ebx
 
 
 		[HashAttribute(-1494842648)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)80, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 80, (Type)null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public float BlendTicks
 		{
@@ -434,7 +434,7 @@ namespace Sdk.Ebx
 		/// floats at 80 and 88.
 		/// </summary>
 		[HashAttribute(-996548321)]
-		[EbxFieldMetaAttribute((ushort)16627, (uint)84, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 84, (Type)null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public int MaxActiveBlends
 		{
@@ -452,7 +452,7 @@ namespace Sdk.Ebx
 
 
 		[HashAttribute(709869826)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)88, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 88, (Type)null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public float PoseFeaturesBlendTicks
 		{
@@ -474,7 +474,7 @@ namespace Sdk.Ebx
 		/// at 100.
 		/// </summary>
 		[HashAttribute(702777060)]
-		[EbxFieldMetaAttribute((ushort)16517, (uint)92, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 92, (Type)null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public PTMBlendType BlendType
 		{
@@ -492,7 +492,7 @@ namespace Sdk.Ebx
 
 
 		[HashAttribute(-1629963027)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)96, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 96, (Type)null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public float VelocityWeight
 		{
@@ -523,7 +523,7 @@ namespace Sdk.Ebx
 	/// </summary>
 	[GuidAttribute("2c52e237-3e96-9ef0-4c9b-ac66cdbd650d")]
 	[TypeInfoGuidAttribute("9ef03e96-9b4c-66ac-cdbd-650da44e3357")]
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "AnimationMotionSynthesis")]
+	[EbxClassMetaAttribute(48, 8, 48, "AnimationMotionSynthesis")]
 	[HashAttribute(560561976)]
 	public class PTMClipMotionWarpParamsAsset: AntAsset
 	{
@@ -545,7 +545,7 @@ namespace Sdk.Ebx
 
 		#region Properties
 		[HashAttribute(-1331868274)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)40, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 40, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(1)]
 		public PointerRef ClipWarpEnableTrigger
 		{
@@ -563,7 +563,7 @@ namespace Sdk.Ebx
 
 
 		[HashAttribute(653474469)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)48, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 48, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(2)]
 		public PointerRef ClipWarpCancelTrigger
 		{
@@ -581,7 +581,7 @@ namespace Sdk.Ebx
 
 
 		[HashAttribute(335838597)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)56, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 56, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(3)]
 		public PointerRef ClipWarpDesiredPos
 		{
@@ -599,7 +599,7 @@ namespace Sdk.Ebx
 
 
 		[HashAttribute(-1104169769)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)64, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 64, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(4)]
 		public PointerRef ClipWarpDesiredFacing
 		{
@@ -617,7 +617,7 @@ namespace Sdk.Ebx
 
 
 		[HashAttribute(1154023053)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)72, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 72, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(5)]
 		public PointerRef ClipWarpTicks
 		{
@@ -639,7 +639,7 @@ namespace Sdk.Ebx
 		/// to another AntAsset instead of a plain number.
 		/// </summary>
 		[HashAttribute(879117820)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)80, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 80, (Type)null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public float ClipWarpBlendOutTicks
 		{
@@ -661,7 +661,7 @@ namespace Sdk.Ebx
 		/// bits would read the wrong values.
 		/// </summary>
 		[HashAttribute(1154307724)]
-		[EbxFieldMetaAttribute((ushort)16547, (uint)84, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 84, (Type)null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public bool AbortClipWarpIfNewClipSegment
 		{
@@ -679,7 +679,7 @@ namespace Sdk.Ebx
 
 
 		[HashAttribute(-1887327238)]
-		[EbxFieldMetaAttribute((ushort)16547, (uint)85, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 85, (Type)null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public bool DisableSearchIfClipWarpActive
 		{
@@ -697,7 +697,7 @@ namespace Sdk.Ebx
 
 
 		[HashAttribute(189099105)]
-		[EbxFieldMetaAttribute((ushort)16547, (uint)86, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 86, (Type)null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public bool OnlyClipWarpTrajectory
 		{

@@ -5,10 +5,10 @@ namespace Sdk.Ebx
 	/// binary layout, and FieldIndex gives its order in the field list, which differs from the
 	/// order of declaration and offset.
 	/// </summary>
-	[EbxClassMeta((ushort)34, (byte)8, (ushort)72, "Timeline"), Guid("0c744fb1-77de-62cb-ef70-273e754b7ce4"), Hash(1069609005)]
+	[EbxClassMeta(34, 8, 72, "Timeline"), Guid("0c744fb1-77de-62cb-ef70-273e754b7ce4"), Hash(1069609005)]
 	public class TimelineCommonData
 	{
-		[Hash(-2121289104), EbxFieldMeta((ushort)49, 0u, typeof(TimelineData), false, (ushort)0), FieldIndex(1)]
+		[Hash(-2121289104), EbxFieldMeta(49, 0u, typeof(TimelineData), false, 0), FieldIndex(1)]
 		public PointerRef TimelineData
 		{
 			get
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
 		/// Offset 8 directly follows the 8-byte TimelineData reference at offset 0, so fields are
 		/// laid out by offset, not by FieldIndex.
 		/// </summary>
-		[Hash(-255432835), EbxFieldMeta((ushort)115, 8u, null, false, (ushort)0), FieldIndex(0)]
+		[Hash(-255432835), EbxFieldMeta(115, 8u, null, false, 0), FieldIndex(0)]
 		public CString DebugName
 		{
 			get
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
 		/// Floats and enums take 4 bytes each from offset 16 onward, so offsets rise by 4 through
 		/// EndTime and BlendOutLength at 68.
 		/// </summary>
-		[Hash(-342048396), EbxFieldMeta((ushort)16691, 16u, null, false, (ushort)0), FieldIndex(15)]
+		[Hash(-342048396), EbxFieldMeta(16691, 16u, null, false, 0), FieldIndex(15)]
 		public float InitTime
 		{
 			get
@@ -55,7 +55,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-1138432654), EbxFieldMeta((ushort)16517, 20u, null, false, (ushort)0), FieldIndex(3)]
+		[Hash(-1138432654), EbxFieldMeta(16517, 20u, null, false, 0), FieldIndex(3)]
 		public TimelineClock DeltaTimeClock
 		{
 			get
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-1285255911), EbxFieldMeta((ushort)16691, 24u, null, false, (ushort)0), FieldIndex(9)]
+		[Hash(-1285255911), EbxFieldMeta(16691, 24u, null, false, 0), FieldIndex(9)]
 		public float EncodedRuntimeFramerate
 		{
 			get
@@ -81,7 +81,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-189589378), EbxFieldMeta((ushort)16517, 28u, null, false, (ushort)0), FieldIndex(2)]
+		[Hash(-189589378), EbxFieldMeta(16517, 28u, null, false, 0), FieldIndex(2)]
 		public TimelineAutoPlayOptions AutoPlayOption
 		{
 			get
@@ -94,7 +94,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(73708322), EbxFieldMeta((ushort)16691, 32u, null, false, (ushort)0), FieldIndex(11)]
+		[Hash(73708322), EbxFieldMeta(16691, 32u, null, false, 0), FieldIndex(11)]
 		public float BlendInLength
 		{
 			get
@@ -107,7 +107,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(1221574318), EbxFieldMeta((ushort)16517, 36u, null, false, (ushort)0), FieldIndex(14)]
+		[Hash(1221574318), EbxFieldMeta(16517, 36u, null, false, 0), FieldIndex(14)]
 		public TimelineEndRule EndRule
 		{
 			get
@@ -120,7 +120,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(340019107), EbxFieldMeta((ushort)16517, 40u, null, false, (ushort)0), FieldIndex(20)]
+		[Hash(340019107), EbxFieldMeta(16517, 40u, null, false, 0), FieldIndex(20)]
 		public TimelineDebugDashboardMode DebugDashboardMode
 		{
 			get
@@ -133,7 +133,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-1599903121), EbxFieldMeta((ushort)16691, 44u, null, false, (ushort)0), FieldIndex(16)]
+		[Hash(-1599903121), EbxFieldMeta(16691, 44u, null, false, 0), FieldIndex(16)]
 		public float StartTime
 		{
 			get
@@ -146,7 +146,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-1830107216), EbxFieldMeta((ushort)16691, 48u, null, false, (ushort)0), FieldIndex(12)]
+		[Hash(-1830107216), EbxFieldMeta(16691, 48u, null, false, 0), FieldIndex(12)]
 		public float BlendOutStart
 		{
 			get
@@ -159,7 +159,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-1494661837), EbxFieldMeta((ushort)16691, 52u, null, false, (ushort)0), FieldIndex(10)]
+		[Hash(-1494661837), EbxFieldMeta(16691, 52u, null, false, 0), FieldIndex(10)]
 		public float BlendInStart
 		{
 			get
@@ -172,7 +172,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(85019070), EbxFieldMeta((ushort)16517, 56u, null, false, (ushort)0), FieldIndex(4)]
+		[Hash(85019070), EbxFieldMeta(16517, 56u, null, false, 0), FieldIndex(4)]
 		public TimeDeltaType TimeDilationType
 		{
 			get
@@ -185,7 +185,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(321882908), EbxFieldMeta((ushort)16691, 60u, null, false, (ushort)0), FieldIndex(18)]
+		[Hash(321882908), EbxFieldMeta(16691, 60u, null, false, 0), FieldIndex(18)]
 		public float PlaybackRate
 		{
 			get
@@ -198,7 +198,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-1295877423), EbxFieldMeta((ushort)16691, 64u, null, false, (ushort)0), FieldIndex(17)]
+		[Hash(-1295877423), EbxFieldMeta(16691, 64u, null, false, 0), FieldIndex(17)]
 		public float EndTime
 		{
 			get
@@ -211,7 +211,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(850340765), EbxFieldMeta((ushort)16691, 68u, null, false, (ushort)0), FieldIndex(13)]
+		[Hash(850340765), EbxFieldMeta(16691, 68u, null, false, 0), FieldIndex(13)]
 		public float BlendOutLength
 		{
 			get
@@ -228,7 +228,7 @@ namespace Sdk.Ebx
 		/// The ushort takes 72 and 73, which leaves the six bools one byte each at 74 through 79,
 		/// for 80 bytes in total.
 		/// </summary>
-		[Hash(-687040016), EbxFieldMeta((ushort)16611, 72u, null, false, (ushort)0), FieldIndex(22)]
+		[Hash(-687040016), EbxFieldMeta(16611, 72u, null, false, 0), FieldIndex(22)]
 		public ushort UpdatePassFlags
 		{
 			get
@@ -241,7 +241,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-1605224186), EbxFieldMeta((ushort)16547, 74u, null, false, (ushort)0), FieldIndex(21)]
+		[Hash(-1605224186), EbxFieldMeta(16547, 74u, null, false, 0), FieldIndex(21)]
 		public bool ExposeStartQueueRenderPin
 		{
 			get
@@ -254,7 +254,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-278356311), EbxFieldMeta((ushort)16547, 75u, null, false, (ushort)0), FieldIndex(19)]
+		[Hash(-278356311), EbxFieldMeta(16547, 75u, null, false, 0), FieldIndex(19)]
 		public bool PrintCurrentTime
 		{
 			get
@@ -267,7 +267,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-1562201039), EbxFieldMeta((ushort)16547, 76u, null, false, (ushort)0), FieldIndex(6)]
+		[Hash(-1562201039), EbxFieldMeta(16547, 76u, null, false, 0), FieldIndex(6)]
 		public bool AllowAnimationCarryForward
 		{
 			get
@@ -280,7 +280,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(1350089675), EbxFieldMeta((ushort)16547, 77u, null, false, (ushort)0), FieldIndex(7)]
+		[Hash(1350089675), EbxFieldMeta(16547, 77u, null, false, 0), FieldIndex(7)]
 		public bool SyncTimelines
 		{
 			get
@@ -293,7 +293,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(2084052335), EbxFieldMeta((ushort)16547, 78u, null, false, (ushort)0), FieldIndex(5)]
+		[Hash(2084052335), EbxFieldMeta(16547, 78u, null, false, 0), FieldIndex(5)]
 		public bool ResetTimeOnStarted
 		{
 			get
@@ -306,7 +306,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-223862547), EbxFieldMeta((ushort)16547, 79u, null, false, (ushort)0), FieldIndex(8)]
+		[Hash(-223862547), EbxFieldMeta(16547, 79u, null, false, 0), FieldIndex(8)]
 		public bool PredictedTimelines
 		{
 			get

@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
     /// Field offsets in the attributes below give the binary layout: the player list at 0, tactics
     /// at 8, side at 84, the two floats at 88 and 92, and the change-flag byte at 96.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)96, "TormetroJuegoShared")]
+    [EbxClassMeta(34, 8, 96, "TormetroJuegoShared")]
     [Guid("8809928a-ea33-f3e3-46cd-7c92a3fc9231")]
     [Hash(-64801314)]
     public class JuegoTeamDatabaseData {
@@ -18,7 +18,7 @@ namespace Sdk.Ebx {
         protected TeamTacticsData _TacticsData = new TeamTacticsData();
 
         [Hash(1890969009)]
-        [EbxFieldMeta((ushort)68, 0U, typeof(JuegoPlayerDatabaseData), true, (ushort)16418)]
+        [EbxFieldMeta(68, 0U, typeof(JuegoPlayerDatabaseData), true, 16418)]
         [FieldIndex(4)]
         public List<JuegoPlayerDatabaseData> PlayerDatabaseData {
             get {
@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(2064942136)]
-        [EbxFieldMeta((ushort)16418, 8U, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 8U, null, false, 0)]
         [FieldIndex(2)]
         public TeamTacticsData TacticsData {
             get {
@@ -40,7 +40,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(892484179)]
-        [EbxFieldMeta((ushort)16517, 84U, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 84U, null, false, 0)]
         [FieldIndex(0)]
         public TeamSide TeamSide {
             get {
@@ -51,7 +51,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(1037096984)]
-        [EbxFieldMeta((ushort)16691, 88U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 88U, null, false, 0)]
         [FieldIndex(1)]
         public float OverallSkill {
             get {
@@ -62,7 +62,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(1231262280)]
-        [EbxFieldMeta((ushort)16691, 92U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 92U, null, false, 0)]
         [FieldIndex(3)]
         public float OffensiveRate {
             get {
@@ -73,7 +73,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(20281195)]
-        [EbxFieldMeta((ushort)16579, 96U, null, false, (ushort)0)]
+        [EbxFieldMeta(16579, 96U, null, false, 0)]
         [FieldIndex(5)]
         public byte FieldFlagChanged0 {
             get {

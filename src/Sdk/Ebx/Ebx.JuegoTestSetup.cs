@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// StartDelayTicks and EndDelayTicks sit at offsets 24 and 28, with the change-flag byte at 32.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)24, "TormetroJuegoShared")]
+    [EbxClassMeta(49, 8, 24, "TormetroJuegoShared")]
     [Guid("5fef1cdf-ce1c-c1bb-614c-377c0c007988")]
     [Hash(438986995)]
     public class JuegoTestSetup : DataContainer {
@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta((ushort)8310, 8U, null, false, (ushort)0)]
+        [EbxFieldMeta(8310, 8U, null, false, 0)]
         [FieldIndex(-2)]
         public CString __Id {
             get {
@@ -32,7 +32,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(126718026)]
-        [EbxFieldMeta((ushort)16627, 24U, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 24U, null, false, 0)]
         [FieldIndex(0)]
         public int StartDelayTicks {
             get {
@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(648355889)]
-        [EbxFieldMeta((ushort)16627, 28U, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 28U, null, false, 0)]
         [FieldIndex(1)]
         public int EndDelayTicks {
             get {
@@ -54,7 +54,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(20281195)]
-        [EbxFieldMeta((ushort)16579, 32U, null, false, (ushort)0)]
+        [EbxFieldMeta(16579, 32U, null, false, 0)]
         [FieldIndex(2)]
         public byte FieldFlagChanged0 {
             get {

@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
     /// KnownBroken has field index 0 but is stored last, at offset 37, directly after the
     /// change-flag byte at 36; index order and byte order differ here.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)24, "TormetroJuegoShared")]
+    [EbxClassMeta(49, 8, 24, "TormetroJuegoShared")]
     [Guid("62bbc89d-4ef0-c803-52ee-ff3059aaacce")]
     [Hash(1335762373)]
     public class JuegoTestStatus : DataContainer {
@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta((ushort)8310, 8U, null, false, (ushort)0)]
+        [EbxFieldMeta(8310, 8U, null, false, 0)]
         [FieldIndex(-2)]
         public CString __Id {
             get {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-480573003)]
-        [EbxFieldMeta((ushort)115, 24U, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 24U, null, false, 0)]
         [FieldIndex(1)]
         public CString Reason {
             get {
@@ -45,7 +45,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(1036170159)]
-        [EbxFieldMeta((ushort)16627, 32U, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 32U, null, false, 0)]
         [FieldIndex(2)]
         public int Priority {
             get {
@@ -56,7 +56,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(20281195)]
-        [EbxFieldMeta((ushort)16579, 36U, null, false, (ushort)0)]
+        [EbxFieldMeta(16579, 36U, null, false, 0)]
         [FieldIndex(3)]
         public byte FieldFlagChanged0 {
             get {
@@ -67,7 +67,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(1489755800)]
-        [EbxFieldMeta((ushort)16547, 37U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 37U, null, false, 0)]
         [FieldIndex(0)]
         public bool KnownBroken {
             get {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// Eight four-byte enum settings fill offsets 0 to 28 in order, with the bool at 32; the field
     /// indices are a separate numbering and do not follow that order.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)4, (ushort)36, "TormetroJuegoShared")]
+    [EbxClassMeta(16418, 4, 36, "TormetroJuegoShared")]
     [Guid("db6ab00d-32a9-8e4c-d1bf-3d42608bd1e4")]
     [Hash(-1827106583)]
     public class JuegoUserSettings {
@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
         /// both attribute values must stay as given.
         /// </summary>
         [Hash(-723305934)]
-        [EbxFieldMeta((ushort)16517, 0U, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 0U, null, false, 0)]
         [FieldIndex(7)]
         public SwitchingSidePreferenceType SwitchingSidePreferenceType {
             get {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(442460897)]
-        [EbxFieldMeta((ushort)16517, 4U, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 4U, null, false, 0)]
         [FieldIndex(3)]
         public RightStickSwitchingType RightStickSwitchingType {
             get {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-1106377203)]
-        [EbxFieldMeta((ushort)16517, 8U, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 8U, null, false, 0)]
         [FieldIndex(0)]
         public ShotAssistantType ShotAssistantType {
             get {
@@ -57,7 +57,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-724699297)]
-        [EbxFieldMeta((ushort)16517, 12U, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 12U, null, false, 0)]
         [FieldIndex(6)]
         public PlayerSwitchType PlayerSwitchType {
             get {
@@ -68,7 +68,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(1697947649)]
-        [EbxFieldMeta((ushort)16517, 16U, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 16U, null, false, 0)]
         [FieldIndex(8)]
         public JuegoPadConfigType JuegoPadConfigType {
             get {
@@ -79,7 +79,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-826885758)]
-        [EbxFieldMeta((ushort)16517, 20U, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 20U, null, false, 0)]
         [FieldIndex(1)]
         public PlayerSwitchAssistantType PlayerSwitchAssistantType {
             get {
@@ -90,7 +90,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-1334821852)]
-        [EbxFieldMeta((ushort)16517, 24U, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 24U, null, false, 0)]
         [FieldIndex(2)]
         public DefendingSwitchingType DefendingSwitchingType {
             get {
@@ -101,7 +101,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-103850563)]
-        [EbxFieldMeta((ushort)16517, 28U, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 28U, null, false, 0)]
         [FieldIndex(5)]
         public JuegoSwitchType JuegoSwitchType {
             get {
@@ -115,7 +115,7 @@ namespace Sdk.Ebx {
         /// The only one-byte value, placed after the last enum at offset 28.
         /// </summary>
         [Hash(1354386113)]
-        [EbxFieldMeta((ushort)16547, 32U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 32U, null, false, 0)]
         [FieldIndex(4)]
         public bool ShowIndicator {
             get {

@@ -1,7 +1,7 @@
 namespace Sdk.Ebx
 {
     // Type: Sdk.Ebx.BoidsNetworkNodeEntityData
-    [EbxClassMeta((ushort)48, (byte)16, (ushort)144, "Swarm")]
+    [EbxClassMeta(48, 16, 144, "Swarm")]
     [Guid("e1602751-f0d0-fce1-2923-16d7676e113e")]
     [TypeInfoGuid("fce1f0d0-2329-d716-676e-113e4128a701")]
     [Hash(281690858)]
@@ -43,7 +43,7 @@ namespace Sdk.Ebx
         /// is 14. The hash attribute identifies the field by name on read and write.
         /// </summary>
         [Hash(-612271407)]
-        [EbxFieldMeta((ushort)32, 96u, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 96u, null, false, 0)]
         [FieldIndex(2)]
         public global::Sdk.Ebx.Vec3 Position
         {
@@ -63,7 +63,7 @@ namespace Sdk.Ebx
         /// values. The last number carries type flags for the element.
         /// </summary>
         [Hash(-1690755725)]
-        [EbxFieldMeta((ushort)68, 112u, typeof(global::Sdk.Ebx.BoidsObstacleData), true, (ushort)16416)]
+        [EbxFieldMeta(68, 112u, typeof(global::Sdk.Ebx.BoidsObstacleData), true, 16416)]
         [FieldIndex(14)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.BoidsObstacleData> Obstacles
         {
@@ -84,7 +84,7 @@ namespace Sdk.Ebx
         /// after WeightedConnections' 15 even though its offset of 120 is lower.
         /// </summary>
         [Hash(-1471213593)]
-        [EbxFieldMeta((ushort)68, 120u, typeof(global::Sdk.Ebx.BoidsNetworkNodeEntityData), true, (ushort)48)]
+        [EbxFieldMeta(68, 120u, typeof(global::Sdk.Ebx.BoidsNetworkNodeEntityData), true, 48)]
         [FieldIndex(16)]
         public global::System.Collections.Generic.List<PointerRef> Connections
         {
@@ -100,7 +100,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-491097396)]
-        [EbxFieldMeta((ushort)68, 128u, typeof(global::Sdk.Ebx.BoidsWeightedConnectionData), true, (ushort)32)]
+        [EbxFieldMeta(68, 128u, typeof(global::Sdk.Ebx.BoidsWeightedConnectionData), true, 32)]
         [FieldIndex(15)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.BoidsWeightedConnectionData> WeightedConnections
         {
@@ -116,7 +116,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1807696988)]
-        [EbxFieldMeta((ushort)16691, 136u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 136u, null, false, 0)]
         [FieldIndex(11)]
         public float TrafficSignalStopDistance
         {
@@ -132,7 +132,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1346095896)]
-        [EbxFieldMeta((ushort)16691, 140u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 140u, null, false, 0)]
         [FieldIndex(9)]
         public float OverrideTurningRate
         {
@@ -148,7 +148,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-2074274187)]
-        [EbxFieldMeta((ushort)16691, 144u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 144u, null, false, 0)]
         [FieldIndex(4)]
         public float Facing
         {
@@ -168,7 +168,7 @@ namespace Sdk.Ebx
         /// used by the other int fields in this file, such as BoneIndex and Hand.
         /// </summary>
         [Hash(-1150111657)]
-        [EbxFieldMeta((ushort)16627, 148u, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 148u, null, false, 0)]
         [FieldIndex(6)]
         public int NrSplineSteps
         {
@@ -184,7 +184,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1416125426)]
-        [EbxFieldMeta((ushort)16691, 152u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 152u, null, false, 0)]
         [FieldIndex(13)]
         public float TrafficOrangeDuration
         {
@@ -200,7 +200,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-507415309)]
-        [EbxFieldMeta((ushort)16691, 156u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 156u, null, false, 0)]
         [FieldIndex(12)]
         public float TrafficGreenDuration
         {
@@ -216,7 +216,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1234192038)]
-        [EbxFieldMeta((ushort)16691, 160u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 160u, null, false, 0)]
         [FieldIndex(7)]
         public float Radius
         {
@@ -236,7 +236,7 @@ namespace Sdk.Ebx
         /// flags step by 1 instead of 4.
         /// </summary>
         [Hash(-842758008)]
-        [EbxFieldMeta((ushort)16547, 164u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 164u, null, false, 0)]
         [FieldIndex(3)]
         public bool SnapToTerrain
         {
@@ -252,7 +252,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-776377708)]
-        [EbxFieldMeta((ushort)16547, 165u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 165u, null, false, 0)]
         [FieldIndex(8)]
         public bool EnableOverrideTurningRate
         {
@@ -268,7 +268,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(2022633057)]
-        [EbxFieldMeta((ushort)16547, 166u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 166u, null, false, 0)]
         [FieldIndex(5)]
         public bool IsSplineControlNode
         {
@@ -284,7 +284,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-948153921)]
-        [EbxFieldMeta((ushort)16547, 167u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 167u, null, false, 0)]
         [FieldIndex(10)]
         public bool IsTrafficSignal
         {
@@ -301,7 +301,7 @@ namespace Sdk.Ebx
     }
 
     // Type: Sdk.Ebx.BoneInfo
-    [EbxClassMeta((ushort)32, (byte)8, (ushort)16, "GameplayTimeline")]
+    [EbxClassMeta(32, 8, 16, "GameplayTimeline")]
     [Guid("8065daae-512f-66ae-be30-49f6dfc2e3ac")]
     [TypeInfoGuid("66ae512f-30be-f649-dfc2-e3ac11034f49")]
     [Hash(-1804712571)]
@@ -320,7 +320,7 @@ namespace Sdk.Ebx
         protected uint _BoneNameHash;
 
         [Hash(1550980065)]
-        [EbxFieldMeta((ushort)68, 0u, typeof(global::Sdk.Ebx.LinearTransform), true, (ushort)26656)]
+        [EbxFieldMeta(68, 0u, typeof(global::Sdk.Ebx.LinearTransform), true, 26656)]
         [FieldIndex(2)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.LinearTransform> Transforms
         {
@@ -341,7 +341,7 @@ namespace Sdk.Ebx
         /// type.
         /// </summary>
         [Hash(1213572306)]
-        [EbxFieldMeta((ushort)16627, 8u, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 8u, null, false, 0)]
         [FieldIndex(0)]
         public int BoneIndex
         {
@@ -357,7 +357,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(207218810)]
-        [EbxFieldMeta((ushort)16643, 12u, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 12u, null, false, 0)]
         [FieldIndex(1)]
         public uint BoneNameHash
         {
@@ -397,7 +397,7 @@ namespace Sdk.Ebx
     }
 
     // Type: Sdk.Ebx.BoneNameOverride
-    [EbxClassMeta((ushort)32, (byte)8, (ushort)8, "Skeleton")]
+    [EbxClassMeta(32, 8, 8, "Skeleton")]
     [Guid("6df978e7-237f-59d5-6273-cab1350c9421")]
     [TypeInfoGuid("59d5237f-7362-b1ca-350c-942113113e4b")]
     [Hash(-369844201)]
@@ -415,7 +415,7 @@ namespace Sdk.Ebx
         protected uint _BoneIndex;
 
         [Hash(-1889025569)]
-        [EbxFieldMeta((ushort)115, 0u, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 0u, null, false, 0)]
         [FieldIndex(1)]
         public CString OverrideBoneName
         {
@@ -431,7 +431,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1213572306)]
-        [EbxFieldMeta((ushort)16643, 8u, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 8u, null, false, 0)]
         [FieldIndex(0)]
         public uint BoneIndex
         {
@@ -468,7 +468,7 @@ namespace Sdk.Ebx
     }
 
     // Type: Sdk.Ebx.BookingCardTag
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)48, "AnimationTORMETRO")]
+    [EbxClassMeta(48, 8, 48, "AnimationTORMETRO")]
     [Guid("916f250d-0eae-fd4e-b806-1d3fd0c1948c")]
     [TypeInfoGuid("fd4e0eae-06b8-3f1d-d0c1-948c7e3835df")]
     [Hash(1039051210)]
@@ -487,7 +487,7 @@ namespace Sdk.Ebx
         protected float _FullExtensionTime;
 
         [Hash(-525569460)]
-        [EbxFieldMeta((ushort)16627, 56u, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 56u, null, false, 0)]
         [FieldIndex(5)]
         public int Hand
         {
@@ -503,7 +503,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1577134344)]
-        [EbxFieldMeta((ushort)16627, 60u, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 60u, null, false, 0)]
         [FieldIndex(6)]
         public int Card
         {
@@ -519,7 +519,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1948675238)]
-        [EbxFieldMeta((ushort)16691, 64u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 64u, null, false, 0)]
         [FieldIndex(7)]
         public float FullExtensionTime
         {
@@ -536,7 +536,7 @@ namespace Sdk.Ebx
     }
 
     // Type: Sdk.Ebx.BookmarkKeyframe
-    [EbxClassMeta((ushort)32, (byte)8, (ushort)40, "Timeline")]
+    [EbxClassMeta(32, 8, 40, "Timeline")]
     [Guid("5a1e6ff6-529f-a6bc-6212-5d253caf7396")]
     [TypeInfoGuid("a6bc529f-1262-255d-3caf-7396cc5af539")]
     [Hash(252476314)]
@@ -565,7 +565,7 @@ namespace Sdk.Ebx
         protected int _NameID;
 
         [Hash(1311829619)]
-        [EbxFieldMeta((ushort)115, 0u, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 0u, null, false, 0)]
         [FieldIndex(1)]
         public CString Name
         {
@@ -581,7 +581,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(102408550)]
-        [EbxFieldMeta((ushort)16627, 8u, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 8u, null, false, 0)]
         [FieldIndex(7)]
         public int OutputTimePinID
         {
@@ -597,7 +597,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1201928330)]
-        [EbxFieldMeta((ushort)16517, 12u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 12u, null, false, 0)]
         [FieldIndex(3)]
         public global::FrostySdk.Ebx.BookmarkPlayBehaviour PlayBehaviour
         {
@@ -613,7 +613,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-147690574)]
-        [EbxFieldMeta((ushort)16691, 16u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 16u, null, false, 0)]
         [FieldIndex(0)]
         public float Time
         {
@@ -629,7 +629,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1713765638)]
-        [EbxFieldMeta((ushort)16627, 20u, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 20u, null, false, 0)]
         [FieldIndex(6)]
         public int OutputEventPinID
         {
@@ -645,7 +645,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(828234557)]
-        [EbxFieldMeta((ushort)16627, 24u, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 24u, null, false, 0)]
         [FieldIndex(4)]
         public int PlayBehaviourBookmarkJumpNameID
         {
@@ -661,7 +661,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(594361212)]
-        [EbxFieldMeta((ushort)16691, 28u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 28u, null, false, 0)]
         [FieldIndex(8)]
         public float PlaybackRateUponJump
         {
@@ -677,7 +677,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(639797373)]
-        [EbxFieldMeta((ushort)16517, 32u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 32u, null, false, 0)]
         [FieldIndex(2)]
         public global::FrostySdk.Ebx.BookmarkJumpBehaviour JumpBehaviour
         {
@@ -693,7 +693,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1547794311)]
-        [EbxFieldMeta((ushort)16627, 36u, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 36u, null, false, 0)]
         [FieldIndex(5)]
         public int NameID
         {
@@ -731,7 +731,7 @@ namespace Sdk.Ebx
     }
 
     // Type: Sdk.Ebx.BookmarkTrackBaseData
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)48, "Timeline")]
+    [EbxClassMeta(48, 8, 48, "Timeline")]
     [Guid("0761d3ae-8655-1227-ee79-f5c72479f797")]
     [TypeInfoGuid("12278655-79ee-c7f5-2479-f79744a53c27")]
     [Hash(-995042566)]
@@ -756,7 +756,7 @@ namespace Sdk.Ebx
         /// takes 8 bytes, and JumpOffsetType then sits at 64.
         /// </summary>
         [Hash(-1057688033)]
-        [EbxFieldMeta((ushort)68, 56u, typeof(global::Sdk.Ebx.BookmarkKeyframe), true, (ushort)32)]
+        [EbxFieldMeta(68, 56u, typeof(global::Sdk.Ebx.BookmarkKeyframe), true, 32)]
         [FieldIndex(9)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.BookmarkKeyframe> Keyframes
         {
@@ -772,7 +772,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(762126511)]
-        [EbxFieldMeta((ushort)16517, 64u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 64u, null, false, 0)]
         [FieldIndex(10)]
         public global::Sdk.Ebx.JumpOffsetType JumpOffsetType
         {
@@ -788,7 +788,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1313231997)]
-        [EbxFieldMeta((ushort)16691, 68u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 68u, null, false, 0)]
         [FieldIndex(11)]
         public float JumpTime
         {
@@ -804,7 +804,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-936827995)]
-        [EbxFieldMeta((ushort)16547, 72u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 72u, null, false, 0)]
         [FieldIndex(12)]
         public bool ApplyPropertiesUponJump
         {
@@ -821,7 +821,7 @@ namespace Sdk.Ebx
     }
 
     // Type: Sdk.Ebx.BookmarkTrackData
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)48, "Timeline")]
+    [EbxClassMeta(48, 8, 48, "Timeline")]
     [Guid("7f778d74-c2c8-210a-cfb9-3ca41dc1726b")]
     [TypeInfoGuid("210ac2c8-b9cf-a43c-1dc1-726ba0efd81c")]
     [Hash(-28332277)]
@@ -837,7 +837,7 @@ namespace Sdk.Ebx
     }
 
     // Type: Sdk.Ebx.BoolAsset
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)64, "AnimationCore")]
+    [EbxClassMeta(48, 8, 64, "AnimationCore")]
     [Guid("e82b3d00-c9ef-2a3b-f610-b71fb6e323c5")]
     [TypeInfoGuid("2a3bc9ef-10f6-1fb7-b6e3-23c55fbad50d")]
     [Hash(-556887524)]
@@ -858,7 +858,7 @@ namespace Sdk.Ebx
         protected bool _DeactivateAfterUpdateValue;
 
         [Hash(502923214)]
-        [EbxFieldMeta((ushort)16547, 112u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 112u, null, false, 0)]
         [FieldIndex(3)]
         public bool Default
         {
@@ -874,7 +874,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-2097787416)]
-        [EbxFieldMeta((ushort)16547, 113u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 113u, null, false, 0)]
         [FieldIndex(4)]
         public bool DeactivateAfterUpdateEnabled
         {
@@ -890,7 +890,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1397001079)]
-        [EbxFieldMeta((ushort)16547, 114u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 114u, null, false, 0)]
         [FieldIndex(5)]
         public bool DeactivateAfterTransitionEnabled
         {
@@ -906,7 +906,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1317078436)]
-        [EbxFieldMeta((ushort)16547, 115u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 115u, null, false, 0)]
         [FieldIndex(6)]
         public bool DeactivateAfterUpdateValue
         {
@@ -923,7 +923,7 @@ namespace Sdk.Ebx
     }
 
     // Type: Sdk.Ebx.PropertyChangedEntityData
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)16, "Entity")]
+    [EbxClassMeta(48, 8, 16, "Entity")]
     [Guid("6623a99d-0e92-fd4b-42d7-2c82e096df0b")]
     [TypeInfoGuid("fd4b0e92-d742-822c-e096-df0b3afc5d19")]
     [Hash(-1595860793)]
@@ -939,7 +939,7 @@ namespace Sdk.Ebx
     }
 
     // Type: Sdk.Ebx.BoolChangedEntityData
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)24, "Entity")]
+    [EbxClassMeta(48, 8, 24, "Entity")]
     [Guid("38239866-3ce5-c149-420f-a9d1d377c43c")]
     [TypeInfoGuid("c1493ce5-0f42-d1a9-d377-c43c341b2dae")]
     [Hash(1387318953)]
@@ -958,7 +958,7 @@ namespace Sdk.Ebx
         protected bool _Value;
 
         [Hash(1006414986)]
-        [EbxFieldMeta((ushort)16517, 32u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 32u, null, false, 0)]
         [FieldIndex(1)]
         public global::Sdk.Ebx.Realm Realm
         {
@@ -974,7 +974,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(357530855)]
-        [EbxFieldMeta((ushort)16547, 36u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 36u, null, false, 0)]
         [FieldIndex(3)]
         public bool AlwaysSend
         {
@@ -990,7 +990,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(883009459)]
-        [EbxFieldMeta((ushort)16547, 37u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 37u, null, false, 0)]
         [FieldIndex(2)]
         public bool Value
         {
@@ -1007,7 +1007,7 @@ namespace Sdk.Ebx
     }
 
     // Type: Sdk.Ebx.DynamicCameraBoolean
-    [EbxClassMeta((ushort)32, (byte)8, (ushort)8, "CamerasShared")]
+    [EbxClassMeta(32, 8, 8, "CamerasShared")]
     [Guid("7576d396-94d1-9943-ab95-442b2e2ca0c9")]
     [TypeInfoGuid("994394d1-95ab-2b44-2e2c-a0c92b333613")]
     [Hash(-789742815)]
@@ -1025,7 +1025,7 @@ namespace Sdk.Ebx
         protected bool _Value;
 
         [Hash(1364393732)]
-        [EbxFieldMeta((ushort)49, 0u, typeof(global::Sdk.Ebx.CameraBooleanAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 0u, typeof(global::Sdk.Ebx.CameraBooleanAsset), false, 0)]
         [FieldIndex(1)]
         public PointerRef Variable
         {
@@ -1041,7 +1041,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(883009459)]
-        [EbxFieldMeta((ushort)16547, 8u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 8u, null, false, 0)]
         [FieldIndex(0)]
         public bool Value
         {
@@ -1077,7 +1077,7 @@ namespace Sdk.Ebx
     }
 
     // Type: Sdk.Ebx.BooleanCameraBehaviourOverride
-    [EbxClassMeta((ushort)32, (byte)8, (ushort)16, "CamerasShared")]
+    [EbxClassMeta(32, 8, 16, "CamerasShared")]
     [Guid("7cc9aba6-07fe-2e57-1f44-f56d738f995e")]
     [TypeInfoGuid("2e5707fe-441f-6df5-738f-995e59779a1c")]
     [Hash(833544044)]
@@ -1099,7 +1099,7 @@ namespace Sdk.Ebx
         /// embedded structs. PropertyId then follows at 16.
         /// </summary>
         [Hash(883009459)]
-        [EbxFieldMeta((ushort)32, 0u, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 0u, null, false, 0)]
         [FieldIndex(0)]
         public global::Sdk.Ebx.DynamicCameraBoolean Value
         {
@@ -1115,7 +1115,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1643175209)]
-        [EbxFieldMeta((ushort)16643, 16u, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 16u, null, false, 0)]
         [FieldIndex(1)]
         public uint PropertyId
         {

@@ -8,7 +8,7 @@ namespace Sdk.Ebx {
     #region IEvalBranchOutTag
 
     // Sdk.Ebx.IEvalBranchOutTag
-    [EbxClassMeta(0x30, (byte)8, (ushort)0, "AnimationCommon")]
+    [EbxClassMeta(0x30, 8, 0, "AnimationCommon")]
     [Guid("89d95d6e-07a3-38aa-97b4-5c913125ebb4")]
     [Hash(170472373)]
     public class IEvalBranchOutTag
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
     #region IExpressionSubgraph
 
     // Sdk.Ebx.IExpressionSubgraph
-    [EbxClassMeta(0x30, (byte)8, (ushort)0, "Expression")]
+    [EbxClassMeta(0x30, 8, 0, "Expression")]
     [Guid("93bf42fd-abdd-cdd7-08c9-0d7ed66398b8")]
     [Hash(-2043811001)]
     public class IExpressionSubgraph
@@ -61,7 +61,7 @@ namespace Sdk.Ebx {
     #region IfConditionNodeData
 
     // Sdk.Ebx.IfConditionNodeData
-    [EbxClassMeta(0x31, (byte)8, (ushort)24, "BTree")]
+    [EbxClassMeta(0x31, 8, 24, "BTree")]
     [Guid("b499022e-4f22-385d-e626-78d1d5873d8d")]
     [Hash(-234733948)]
     public class IfConditionNodeData : CompositeNodeData
@@ -74,7 +74,7 @@ namespace Sdk.Ebx {
     #region IFeatureSchemaAsset
 
     // Sdk.Ebx.IFeatureSchemaAsset
-    [EbxClassMeta(0x30, (byte)8, (ushort)0, "AnimationMotionSynthesis")]
+    [EbxClassMeta(0x30, 8, 0, "AnimationMotionSynthesis")]
     [Guid("3c268d42-eb4f-c4a9-1d3e-be58d13bc50b")]
     [Hash(-1801796505)]
     public class IFeatureSchemaAsset
@@ -95,7 +95,7 @@ namespace Sdk.Ebx {
     #region IFeatureSchemaFilterAsset
 
     // Sdk.Ebx.IFeatureSchemaFilterAsset
-    [EbxClassMeta(0x30, (byte)8, (ushort)0, "AnimationMotionSynthesis")]
+    [EbxClassMeta(0x30, 8, 0, "AnimationMotionSynthesis")]
     [Guid("384701a1-5cba-6f68-facd-0950924a2f6e")]
     [Hash(777120164)]
     public class IFeatureSchemaFilterAsset
@@ -116,7 +116,7 @@ namespace Sdk.Ebx {
     #region IFloatValueAsset
 
     // Sdk.Ebx.IFloatValueAsset
-    [EbxClassMeta(0x30, (byte)8, (ushort)0, "AnimationCore")]
+    [EbxClassMeta(0x30, 8, 0, "AnimationCore")]
     [Guid("9ac403d8-f60d-d957-47c4-69fabcfe0a0f")]
     [Hash(-1663025397)]
     public class IFloatValueAsset
@@ -137,7 +137,7 @@ namespace Sdk.Ebx {
     #region IFocusItemDataProvider
 
     // Sdk.Ebx.IFocusItemDataProvider
-    [EbxClassMeta(0x30, (byte)8, (ushort)0, "FocusItemCore")]
+    [EbxClassMeta(0x30, 8, 0, "FocusItemCore")]
     [Guid("7ed5404e-3ca4-e6b9-5991-04a6f17dc314")]
     [Hash(-1502042840)]
     public class IFocusItemDataProvider
@@ -158,7 +158,7 @@ namespace Sdk.Ebx {
     #region IFocusItemEntity
 
     // Sdk.Ebx.IFocusItemEntity
-    [EbxClassMeta(0x30, (byte)8, (ushort)0, "FocusItemEntities")]
+    [EbxClassMeta(0x30, 8, 0, "FocusItemEntities")]
     [Guid("a39d346a-7f83-ca69-8215-4bbeda817c1f")]
     [Hash(1737277954)]
     public class IFocusItemEntity
@@ -179,7 +179,7 @@ namespace Sdk.Ebx {
     #region IGamestateCarrierAsset
 
     // Sdk.Ebx.IGamestateCarrierAsset
-    [EbxClassMeta(0x30, (byte)8, (ushort)0, "AnimationCore")]
+    [EbxClassMeta(0x30, 8, 0, "AnimationCore")]
     [Guid("4593db7d-1c4a-0dff-37f0-b7b4f288c91b")]
     [Hash(-232310517)]
     public class IGamestateCarrierAsset
@@ -200,7 +200,7 @@ namespace Sdk.Ebx {
     #region IGateNodeDistillPolicy
 
     // Sdk.Ebx.IGateNodeDistillPolicy
-    [EbxClassMeta(0x30, (byte)8, (ushort)0, "AnimationTORMETRO")]
+    [EbxClassMeta(0x30, 8, 0, "AnimationTORMETRO")]
     [Guid("fdcaa08a-cae8-78f5-f5cb-573d2ddd1f77")]
     [Hash(-994779660)]
     public class IGateNodeDistillPolicy
@@ -221,7 +221,7 @@ namespace Sdk.Ebx {
     #region IglooDebugger
 
     // Sdk.Ebx.IglooDebugger
-    [EbxClassMeta(0x31, (byte)8, (ushort)0, "Physics")]
+    [EbxClassMeta(0x31, 8, 0, "Physics")]
     [Guid("85da4f1d-bafb-e6a8-72b3-6fea7ffbcfd6")]
     [Hash(-928784718)]
     public class IglooDebugger
@@ -242,7 +242,7 @@ namespace Sdk.Ebx {
     #region IglooGrabTool
 
     // Sdk.Ebx.IglooGrabTool
-    [EbxClassMeta(0x31, (byte)16, (ushort)0, "Physics")]
+    [EbxClassMeta(0x31, 16, 0, "Physics")]
     [Guid("42b4816e-8edb-ffef-a3a4-475c3ae096d9")]
     [Hash(-1214510057)]
     public class IglooGrabTool
@@ -264,7 +264,7 @@ namespace Sdk.Ebx {
     #region IglooGrabToolSettings
 
     // Sdk.Ebx.IglooGrabToolSettings
-    [EbxClassMeta(0x31, (byte)16, (ushort)96, "Physics")]
+    [EbxClassMeta(0x31, 16, 96, "Physics")]
     [Guid("2d43f414-a66d-b6a8-c5b5-b7b8c9c61bc5")]
     [Hash(1326567600)]
     public class IglooGrabToolSettings : DataContainer
@@ -341,7 +341,7 @@ namespace Sdk.Ebx {
     #region IglooMemoryContext
 
     // Sdk.Ebx.IglooMemoryContext
-    [EbxClassMeta(0x31, (byte)8, (ushort)0, "Physics")]
+    [EbxClassMeta(0x31, 8, 0, "Physics")]
     [Guid("714db168-3dd2-6408-d51f-f7e6ed5a7ed1")]
     [Hash(-1430954064)]
     public class IglooMemoryContext
@@ -362,7 +362,7 @@ namespace Sdk.Ebx {
     #region IglooModuleInitializer
 
     // Sdk.Ebx.IglooModuleInitializer
-    [EbxClassMeta(0x31, (byte)8, (ushort)0, "Physics")]
+    [EbxClassMeta(0x31, 8, 0, "Physics")]
     [Guid("d2933b68-3cc4-6dfb-89ce-73175ab10220")]
     [Hash(908956704)]
     public class IglooModuleInitializer
@@ -383,7 +383,7 @@ namespace Sdk.Ebx {
     #region IgniteAudioBridgeEntity
 
     // Sdk.Ebx.IgniteAudioBridgeEntity
-    [EbxClassMeta(0x31, (byte)4, (ushort)0, "IgniteAudio")]
+    [EbxClassMeta(0x31, 4, 0, "IgniteAudio")]
     [Guid("af33ba7b-02f6-9cef-2030-5d2177bdb0a1")]
     [Hash(-434392485)]
     public class IgniteAudioBridgeEntity : SyncUpdateClientEntity
@@ -396,7 +396,7 @@ namespace Sdk.Ebx {
     #region IgniteAudioBridgeEntityData
 
     // Sdk.Ebx.IgniteAudioBridgeEntityData
-    [EbxClassMeta(0x31, (byte)8, (ushort)56, "IgniteAudioShared")]
+    [EbxClassMeta(0x31, 8, 56, "IgniteAudioShared")]
     [Guid("b78e58a9-7c79-8692-491a-40ad396e49f3")]
     [Hash(-2009307164)]
     public class IgniteAudioBridgeEntityData : SyncUpdateClientEntityData
@@ -447,7 +447,7 @@ namespace Sdk.Ebx {
     #region IgniteAudioMessageHandle
 
     // Sdk.Ebx.IgniteAudioMessageHandle
-    [EbxClassMeta(0x22, (byte)4, (ushort)0, "IgniteAudio")]
+    [EbxClassMeta(0x22, 4, 0, "IgniteAudio")]
     [Guid("24fbccdd-dfc5-7844-d77c-437e0426548d")]
     [Hash(-148329646)]
     public class IgniteAudioMessageHandle
@@ -460,7 +460,7 @@ namespace Sdk.Ebx {
     #region IgniteAudioServices
 
     // Sdk.Ebx.IgniteAudioServices
-    [EbxClassMeta(0x31, (byte)4, (ushort)0, "IgniteAudio")]
+    [EbxClassMeta(0x31, 4, 0, "IgniteAudio")]
     [Guid("f68ffe82-5887-a73e-6811-980c61634f8a")]
     [Hash(-1313579629)]
     public class IgniteAudioServices : Entity
@@ -473,7 +473,7 @@ namespace Sdk.Ebx {
     #region IgniteAudioServicesEntity
 
     // Sdk.Ebx.IgniteAudioServicesEntity
-    [EbxClassMeta(0x31, (byte)4, (ushort)0, "IgniteAudio")]
+    [EbxClassMeta(0x31, 4, 0, "IgniteAudio")]
     [Guid("66abba96-e16c-cd0d-79c3-fba16f7a29fb")]
     [Hash(37109512)]
     public class IgniteAudioServicesEntity : IgniteAudioServices
@@ -486,7 +486,7 @@ namespace Sdk.Ebx {
     #region IGraphMotionData
 
     // Sdk.Ebx.IGraphMotionData
-    [EbxClassMeta(0x30, (byte)8, (ushort)0, "AnimationMotionSynthesis")]
+    [EbxClassMeta(0x30, 8, 0, "AnimationMotionSynthesis")]
     [Guid("a29554c0-d82e-2acd-4519-fc5343bfb158")]
     [Hash(702020920)]
     public class IGraphMotionData
@@ -507,7 +507,7 @@ namespace Sdk.Ebx {
     #region IHasAnimationEntity
 
     // Sdk.Ebx.IHasAnimationEntity
-    [EbxClassMeta(0x30, (byte)8, (ushort)0, "GameplaySim")]
+    [EbxClassMeta(0x30, 8, 0, "GameplaySim")]
     [Guid("3bab88b8-9d37-e97b-3b97-9a51f2bab363")]
     [Hash(-1166915574)]
     public class IHasAnimationEntity
@@ -528,7 +528,7 @@ namespace Sdk.Ebx {
     #region IHasEcsEntityReference
 
     // Sdk.Ebx.IHasEcsEntityReference
-    [EbxClassMeta(0x30, (byte)8, (ushort)0, "Timeline")]
+    [EbxClassMeta(0x30, 8, 0, "Timeline")]
     [Guid("ae580e74-fc6a-a999-a735-975deb3f1f55")]
     [Hash(-989004831)]
     public class IHasEcsEntityReference
@@ -549,7 +549,7 @@ namespace Sdk.Ebx {
     #region IHasLocals
 
     // Sdk.Ebx.IHasLocals
-    [EbxClassMeta(0x30, (byte)8, (ushort)0, "Expression")]
+    [EbxClassMeta(0x30, 8, 0, "Expression")]
     [Guid("0442d8e8-f4bb-21c5-07ee-53f153d3062a")]
     [Hash(-1738115324)]
     public class IHasLocals
@@ -570,7 +570,7 @@ namespace Sdk.Ebx {
     #region IHasMeshBlueprint
 
     // Sdk.Ebx.IHasMeshBlueprint
-    [EbxClassMeta(0x30, (byte)8, (ushort)0, "WorldBase")]
+    [EbxClassMeta(0x30, 8, 0, "WorldBase")]
     [Guid("51a2be32-7b34-b8bc-7562-00649cb3a651")]
     [Hash(1666234536)]
     public class IHasMeshBlueprint
@@ -591,7 +591,7 @@ namespace Sdk.Ebx {
     #region IHasMeshes
 
     // Sdk.Ebx.IHasMeshes
-    [EbxClassMeta(0x30, (byte)8, (ushort)0, "WorldBase")]
+    [EbxClassMeta(0x30, 8, 0, "WorldBase")]
     [Guid("945a0d44-49ad-fdf3-76bb-ac919a7a839a")]
     [Hash(-50785472)]
     public class IHasMeshes
@@ -612,7 +612,7 @@ namespace Sdk.Ebx {
     #region IHasModelHandle
 
     // Sdk.Ebx.IHasModelHandle
-    [EbxClassMeta(0x30, (byte)8, (ushort)0, "WorldBase")]
+    [EbxClassMeta(0x30, 8, 0, "WorldBase")]
     [Guid("c3d2bcfb-8001-2ca5-6bba-24005140bd07")]
     [Hash(357138671)]
     public class IHasModelHandle

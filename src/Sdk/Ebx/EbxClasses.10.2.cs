@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// values (10 to 15) do not follow declaration order, so the serialization order cannot be
     /// taken from the order of the fields.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)72, "FootballShared")]
+    [EbxClassMeta(49, 8, 72, "FootballShared")]
     [Guid("c9928abc-2d04-0293-cf17-7f6504338e1b")]
     [TypeInfoGuid("02932d04-17cf-657f-0433-8e1b1bf83eeb")]
     [Hash(-352393849)]
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
         /// class.
         /// </summary>
         [Hash(1348866819)]
-        [EbxFieldMeta((ushort)24709, 80u, null, false, (ushort)0)]
+        [EbxFieldMeta(24709, 80u, null, false, 0)]
         [FieldIndex(15)]
         public BlackboardPlayerId ToPlayer {
             get {
@@ -42,7 +42,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(1971643944)]
-        [EbxFieldMeta((ushort)24709, 84u, null, false, (ushort)0)]
+        [EbxFieldMeta(24709, 84u, null, false, 0)]
         [FieldIndex(14)]
         public BlackboardPlayerId FromPlayer {
             get {
@@ -58,7 +58,7 @@ namespace Sdk.Ebx {
         /// IsXYDistToPlayerNodeData. A renamed property must keep its hash in both classes.
         /// </summary>
         [Hash(-1932098805)]
-        [EbxFieldMeta((ushort)24883, 88u, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 88u, null, false, 0)]
         [FieldIndex(12)]
         public float YDistMin {
             get {
@@ -70,7 +70,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(793121463)]
-        [EbxFieldMeta((ushort)24883, 92u, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 92u, null, false, 0)]
         [FieldIndex(10)]
         public float XDistMin {
             get {
@@ -82,7 +82,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(1517514259)]
-        [EbxFieldMeta((ushort)24883, 96u, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 96u, null, false, 0)]
         [FieldIndex(11)]
         public float XDistMax {
             get {
@@ -94,7 +94,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(-1503137961)]
-        [EbxFieldMeta((ushort)24883, 100u, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 100u, null, false, 0)]
         [FieldIndex(13)]
         public float YDistMax {
             get {
@@ -111,7 +111,7 @@ namespace Sdk.Ebx {
     /// offsets differ, because PlayerToCheck takes only the 80 slot. Each float then sits four
     /// bytes later: 84, 88, 92, 96.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)72, "FootballShared")]
+    [EbxClassMeta(49, 8, 72, "FootballShared")]
     [Guid("4ce504bc-09d1-e47d-ad17-6053d6ff8253")]
     [TypeInfoGuid("e47d09d1-17ad-5360-d6ff-8253ec08ebd9")]
     [Hash(664239163)]
@@ -127,7 +127,7 @@ namespace Sdk.Ebx {
         protected float _YDistMin;
         
         [Hash(-1954893807)]
-        [EbxFieldMeta((ushort)24709, 80u, null, false, (ushort)0)]
+        [EbxFieldMeta(24709, 80u, null, false, 0)]
         [FieldIndex(14)]
         public BlackboardPlayerId PlayerToCheck {
             get {
@@ -139,7 +139,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(-1503137961)]
-        [EbxFieldMeta((ushort)24883, 84u, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 84u, null, false, 0)]
         [FieldIndex(13)]
         public float YDistMax {
             get {
@@ -151,7 +151,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(793121463)]
-        [EbxFieldMeta((ushort)24883, 88u, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 88u, null, false, 0)]
         [FieldIndex(10)]
         public float XDistMin {
             get {
@@ -163,7 +163,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(1517514259)]
-        [EbxFieldMeta((ushort)24883, 92u, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 92u, null, false, 0)]
         [FieldIndex(11)]
         public float XDistMax {
             get {
@@ -175,7 +175,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(-1932098805)]
-        [EbxFieldMeta((ushort)24883, 96u, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 96u, null, false, 0)]
         [FieldIndex(12)]
         public float YDistMin {
             get {
@@ -191,7 +191,7 @@ namespace Sdk.Ebx {
     /// This and the following Is*NodeData classes with size 56 each hold only 4-byte slots at 80
     /// and 84, or one slot at 80.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+    [EbxClassMeta(49, 8, 56, "FootballShared")]
     [Guid("8d31f466-daed-30ca-d108-395130da2dcc")]
     [TypeInfoGuid("30cadaed-08d1-5139-30da-2dcc6cd19789")]
     [Hash(-279128474)]
@@ -200,7 +200,7 @@ namespace Sdk.Ebx {
         protected BlackboardReceiverSide _ReceiverSideKey;
         
         [Hash(-1051571898)]
-        [EbxFieldMeta((ushort)24709, 80u, null, false, (ushort)0)]
+        [EbxFieldMeta(24709, 80u, null, false, 0)]
         [FieldIndex(10)]
         public BtZoneCallout ZoneCallout {
             get {
@@ -212,7 +212,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(1499319326)]
-        [EbxFieldMeta((ushort)24709, 84u, null, false, (ushort)0)]
+        [EbxFieldMeta(24709, 84u, null, false, 0)]
         [FieldIndex(11)]
         public BlackboardReceiverSide ReceiverSideKey {
             get {
@@ -224,7 +224,7 @@ namespace Sdk.Ebx {
         }
     }
     
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+    [EbxClassMeta(49, 8, 56, "FootballShared")]
     [Guid("84125860-7da9-3329-ff60-c822dcb2a533")]
     [TypeInfoGuid("33297da9-60ff-22c8-dcb2-a533a28a2006")]
     [Hash(-1312793635)]
@@ -233,7 +233,7 @@ namespace Sdk.Ebx {
         protected BlackboardPlayerId _Receiver;
         
         [Hash(-257871784)]
-        [EbxFieldMeta((ushort)24709, 80u, null, false, (ushort)0)]
+        [EbxFieldMeta(24709, 80u, null, false, 0)]
         [FieldIndex(10)]
         public BtDefenderZone DefenderZone {
             get {
@@ -245,7 +245,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(-1372607298)]
-        [EbxFieldMeta((ushort)24709, 84u, null, false, (ushort)0)]
+        [EbxFieldMeta(24709, 84u, null, false, 0)]
         [FieldIndex(11)]
         public BlackboardPlayerId Receiver {
             get {
@@ -257,7 +257,7 @@ namespace Sdk.Ebx {
         }
     }
     
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+    [EbxClassMeta(49, 8, 56, "FootballShared")]
     [Guid("de52ded6-dee8-0cb9-a48c-33b22e956bd7")]
     [TypeInfoGuid("0cb9dee8-8ca4-b233-2e95-6bd70dc7c734")]
     [Hash(728994703)]
@@ -265,7 +265,7 @@ namespace Sdk.Ebx {
         protected BtZonePriority _ZonePriority;
         
         [Hash(390562295)]
-        [EbxFieldMeta((ushort)24709, 80u, null, false, (ushort)0)]
+        [EbxFieldMeta(24709, 80u, null, false, 0)]
         [FieldIndex(10)]
         public BtZonePriority ZonePriority {
             get {
@@ -280,7 +280,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// The class size is 64, not 56, because four 4-byte fields run from offset 80 to 92.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)64, "FootballShared")]
+    [EbxClassMeta(49, 8, 64, "FootballShared")]
     [Guid("cd311085-573c-491e-79a3-0c289d9635ba")]
     [TypeInfoGuid("491e573c-a379-280c-9d96-35ba420acf62")]
     [Hash(1907266234)]
@@ -299,7 +299,7 @@ namespace Sdk.Ebx {
         protected bool _OverrideZoneYBounds;
         
         [Hash(-1372607298)]
-        [EbxFieldMeta((ushort)24709, 80u, null, false, (ushort)0)]
+        [EbxFieldMeta(24709, 80u, null, false, 0)]
         [FieldIndex(13)]
         public BlackboardPlayerId Receiver {
             get {
@@ -311,7 +311,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(779421224)]
-        [EbxFieldMeta((ushort)24883, 84u, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 84u, null, false, 0)]
         [FieldIndex(11)]
         public float MinYDistFromLOS {
             get {
@@ -323,7 +323,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(1295616687)]
-        [EbxFieldMeta((ushort)24883, 88u, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 88u, null, false, 0)]
         [FieldIndex(12)]
         public float MaxYDistFromLOS {
             get {
@@ -335,7 +335,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(1665646922)]
-        [EbxFieldMeta((ushort)24739, 92u, null, false, (ushort)0)]
+        [EbxFieldMeta(24739, 92u, null, false, 0)]
         [FieldIndex(10)]
         public bool OverrideZoneYBounds {
             get {
@@ -347,7 +347,7 @@ namespace Sdk.Ebx {
         }
     }
     
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+    [EbxClassMeta(49, 8, 56, "FootballShared")]
     [Guid("d266dc9e-8ef5-5129-fa85-6fc344a8df20")]
     [TypeInfoGuid("51298ef5-85fa-c36f-44a8-df20cb8ab291")]
     [Hash(1591335043)]
@@ -355,7 +355,7 @@ namespace Sdk.Ebx {
         protected BtZoneNum _ZoneType;
         
         [Hash(-705136546)]
-        [EbxFieldMeta((ushort)24709, 80u, null, false, (ushort)0)]
+        [EbxFieldMeta(24709, 80u, null, false, 0)]
         [FieldIndex(10)]
         public BtZoneNum ZoneType {
             get {
@@ -371,7 +371,7 @@ namespace Sdk.Ebx {
     /// Loadout entry for one character slot. It holds four lists of references, a selector
     /// reference, three strings, the slot type and a Z order.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)56, "FootballCharacterExtensionShared")]
+    [EbxClassMeta(49, 8, 56, "FootballCharacterExtensionShared")]
     [Guid("4db4fd46-06a5-41c3-f4b9-fcdd8714b96e")]
     [TypeInfoGuid("41c306a5-b9f4-ddfc-8714-b96ead07e18e")]
     [Hash(-853924453)]
@@ -396,7 +396,7 @@ namespace Sdk.Ebx {
         /// PointerRef in the list should point at.
         /// </summary>
         [Hash(1829395238)]
-        [EbxFieldMeta((ushort)68, 32u, typeof(FootballCharacterBlend), true, (ushort)49)]
+        [EbxFieldMeta(68, 32u, typeof(FootballCharacterBlend), true, 49)]
         [FieldIndex(5)]
         public global::System.Collections.Generic.List<PointerRef> Blends {
             get {
@@ -408,7 +408,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(492392700)]
-        [EbxFieldMeta((ushort)68, 40u, typeof(LoadoutItemTransform), true, (ushort)49)]
+        [EbxFieldMeta(68, 40u, typeof(LoadoutItemTransform), true, 49)]
         [FieldIndex(9)]
         public global::System.Collections.Generic.List<PointerRef> Transforms {
             get {
@@ -420,7 +420,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(-1349922705)]
-        [EbxFieldMeta((ushort)68, 48u, typeof(FootballCharacterOverride), true, (ushort)49)]
+        [EbxFieldMeta(68, 48u, typeof(FootballCharacterOverride), true, 49)]
         [FieldIndex(8)]
         public global::System.Collections.Generic.List<PointerRef> FieldOverrides {
             get {
@@ -436,7 +436,7 @@ namespace Sdk.Ebx {
         /// and 80. This is why declaration order here does not group the lists together.
         /// </summary>
         [Hash(1398448679)]
-        [EbxFieldMeta((ushort)49, 56u, typeof(VanityItemData), false, (ushort)0)]
+        [EbxFieldMeta(49, 56u, typeof(VanityItemData), false, 0)]
         [FieldIndex(3)]
         public PointerRef ItemSelector {
             get {
@@ -448,7 +448,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(-1144735349)]
-        [EbxFieldMeta((ushort)8307, 64u, null, false, (ushort)0)]
+        [EbxFieldMeta(8307, 64u, null, false, 0)]
         [FieldIndex(7)]
         public CString FallbackItemAssetNames {
             get {
@@ -460,7 +460,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(-1561981566)]
-        [EbxFieldMeta((ushort)8307, 72u, null, false, (ushort)0)]
+        [EbxFieldMeta(8307, 72u, null, false, 0)]
         [FieldIndex(2)]
         public CString ItemAssetName {
             get {
@@ -476,7 +476,7 @@ namespace Sdk.Ebx {
         /// strings.
         /// </summary>
         [Hash(-1873713575)]
-        [EbxFieldMeta((ushort)68, 80u, typeof(LoadoutSlotPalettization), true, (ushort)49)]
+        [EbxFieldMeta(68, 80u, typeof(LoadoutSlotPalettization), true, 49)]
         [FieldIndex(4)]
         public global::System.Collections.Generic.List<PointerRef> PaletteMods {
             get {
@@ -488,7 +488,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(378202765)]
-        [EbxFieldMeta((ushort)8307, 88u, null, false, (ushort)0)]
+        [EbxFieldMeta(8307, 88u, null, false, 0)]
         [FieldIndex(6)]
         public CString ItemInstanceTag {
             get {
@@ -500,7 +500,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(-1188636361)]
-        [EbxFieldMeta((ushort)24709, 96u, null, false, (ushort)0)]
+        [EbxFieldMeta(24709, 96u, null, false, 0)]
         [FieldIndex(1)]
         public LoadoutSlot_DBE SlotType {
             get {
@@ -515,7 +515,7 @@ namespace Sdk.Ebx {
         /// ZOrder at offset 100 is the last 4-byte slot, following SlotType at 96.
         /// </summary>
         [Hash(-1312778921)]
-        [EbxFieldMeta((ushort)24819, 100u, null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 100u, null, false, 0)]
         [FieldIndex(10)]
         public int ZOrder {
             get {
@@ -530,7 +530,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Image reference for an item, with an on-disc asset id and a URI string.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)16, "GstItemsShared")]
+    [EbxClassMeta(49, 8, 16, "GstItemsShared")]
     [Guid("a9cd4cc4-90e4-c3b7-9dbb-0fb369cdf1f1")]
     [TypeInfoGuid("c3b790e4-bb9d-b30f-69cd-f1f160d677e3")]
     [Hash(-1119457104)]
@@ -546,7 +546,7 @@ namespace Sdk.Ebx {
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
+        [EbxFieldMeta(8310, 8u, null, false, 0)]
         [FieldIndex(-2)]
         public CString __Id {
             // Reading goes through GetId, so after setting an empty id the getter returns a name
@@ -560,7 +560,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(-1532955146)]
-        [EbxFieldMeta((ushort)8307, 24u, null, false, (ushort)0)]
+        [EbxFieldMeta(8307, 24u, null, false, 0)]
         [FieldIndex(0)]
         public CString DiscAssetId {
             get {
@@ -572,7 +572,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(375560882)]
-        [EbxFieldMeta((ushort)8307, 32u, null, false, (ushort)0)]
+        [EbxFieldMeta(8307, 32u, null, false, 0)]
         [FieldIndex(1)]
         public CString NetresUri {
             get {
@@ -612,7 +612,7 @@ namespace Sdk.Ebx {
     /// UI data for an item: text ids for the description and the short, medium and long names, plus
     /// one texture reference.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)32, "GstItemsShared")]
+    [EbxClassMeta(49, 8, 32, "GstItemsShared")]
     [Guid("ca076ad7-ab0d-1ab7-58db-e97c1716f64d")]
     [TypeInfoGuid("1ab7ab0d-db58-7ce9-1716-f64dc14edde6")]
     [Hash(-1181756359)]
@@ -627,7 +627,7 @@ namespace Sdk.Ebx {
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
+        [EbxFieldMeta(8310, 8u, null, false, 0)]
         [FieldIndex(-2)]
         public CString __Id {
             get {
@@ -639,7 +639,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(-52811094)]
-        [EbxFieldMeta((ushort)8307, 24u, null, false, (ushort)0)]
+        [EbxFieldMeta(8307, 24u, null, false, 0)]
         [FieldIndex(4)]
         public CString DescriptionId {
             get {
@@ -651,7 +651,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(-1506182440)]
-        [EbxFieldMeta((ushort)8307, 32u, null, false, (ushort)0)]
+        [EbxFieldMeta(8307, 32u, null, false, 0)]
         [FieldIndex(3)]
         public CString ShortNameId {
             get {
@@ -663,7 +663,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(-1130374495)]
-        [EbxFieldMeta((ushort)49, 40u, typeof(TextureAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 40u, typeof(TextureAsset), false, 0)]
         [FieldIndex(0)]
         public PointerRef Texture {
             get {
@@ -675,7 +675,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(1423908690)]
-        [EbxFieldMeta((ushort)8307, 48u, null, false, (ushort)0)]
+        [EbxFieldMeta(8307, 48u, null, false, 0)]
         [FieldIndex(1)]
         public CString LongNameId {
             get {
@@ -687,7 +687,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(-2027111818)]
-        [EbxFieldMeta((ushort)8307, 56u, null, false, (ushort)0)]
+        [EbxFieldMeta(8307, 56u, null, false, 0)]
         [FieldIndex(2)]
         public CString MediumNameId {
             get {
@@ -721,7 +721,7 @@ namespace Sdk.Ebx {
     /// Value-style holder for a list of joint swap sets. It overrides Equals and GetHashCode, and
     /// both depend on the list object's identity.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)8, "PostPoseExtensionShared")]
+    [EbxClassMeta(34, 8, 8, "PostPoseExtensionShared")]
     [Guid("aa68f7d7-667c-62fb-9e15-03c5c8361ef1")]
     [TypeInfoGuid("62fb667c-159e-c503-c836-1ef11688e50b")]
     [Hash(-198798580)]
@@ -729,7 +729,7 @@ namespace Sdk.Ebx {
         protected global::System.Collections.Generic.List<JointOffsetSwapSet> _SwapSets = new global::System.Collections.Generic.List<JointOffsetSwapSet>();
         
         [Hash(251126642)]
-        [EbxFieldMeta((ushort)68, 0u, typeof(JointOffsetSwapSet), true, (ushort)34)]
+        [EbxFieldMeta(68, 0u, typeof(JointOffsetSwapSet), true, 34)]
         [FieldIndex(0)]
         public global::System.Collections.Generic.List<JointOffsetSwapSet> SwapSets {
             get {
@@ -776,7 +776,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Pair of joint names. Equality is by the text of both names.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)8, "PostPoseExtensionShared")]
+    [EbxClassMeta(34, 8, 8, "PostPoseExtensionShared")]
     [Guid("655a3eca-1ce9-d774-50b1-ac0c93d9cc51")]
     [TypeInfoGuid("d7741ce9-b150-0cac-93d9-cc51c0fca5bb")]
     [Hash(1815686972)]
@@ -785,7 +785,7 @@ namespace Sdk.Ebx {
         protected CString _ReplacementJoint;
         
         [Hash(606194152)]
-        [EbxFieldMeta((ushort)8307, 0u, null, false, (ushort)0)]
+        [EbxFieldMeta(8307, 0u, null, false, 0)]
         [FieldIndex(0)]
         public CString OriginalJoint {
             get {
@@ -797,7 +797,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(-1068074787)]
-        [EbxFieldMeta((ushort)8307, 8u, null, false, (ushort)0)]
+        [EbxFieldMeta(8307, 8u, null, false, 0)]
         [FieldIndex(1)]
         public CString ReplacementJoint {
             get {
@@ -843,7 +843,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Entity data with no fields of its own. All of its content comes from EntityData.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)16, "FootballShared")]
+    [EbxClassMeta(49, 8, 16, "FootballShared")]
     [Guid("58c7294b-5e69-253b-1f0d-921bde083b09")]
     [TypeInfoGuid("253b5e69-0d1f-1b92-de08-3b0969d8543c")]
     [Hash(1763145595)]

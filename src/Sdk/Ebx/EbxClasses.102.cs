@@ -3,12 +3,12 @@ namespace Sdk.Ebx {
 	/// Layout metadata: the field offsets below (48..90) must stay within the declared 64-byte...
 	/// the reader uses offsets and hashes, not declaration order, to locate each field.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "AnimationCommon")]
+	[EbxClassMetaAttribute(49, 8, 64, "AnimationCommon")]
 	[GuidAttribute("1248d0c3-fb3a-e300-4ce8-d1618ca2b3e5")]
 	[HashAttribute(-1212231408)]
 	public class MouseGestureMatchAsset : GestureMatchAsset {
 		[HashAttribute(753025526)]
-		[EbxFieldMetaAttribute((ushort)49, 48u, typeof(MouseStateAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 48u, typeof(MouseStateAsset), false, 0)]
 		[FieldIndexAttribute(3)]
 		public PointerRef Mouse {
 			get { return this._Mouse; }
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
 		}
 		protected PointerRef _Mouse;
 		[HashAttribute(668369889)]
-		[EbxFieldMetaAttribute((ushort)49, 56u, typeof(ValueAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 56u, typeof(ValueAsset), false, 0)]
 		[FieldIndexAttribute(4)]
 		public PointerRef OutputTo {
 			get { return this._OutputTo; }
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
 		/// floats at 72, 76 and 80.
 		/// </summary>
 		[HashAttribute(-1514289081)]
-		[EbxFieldMetaAttribute((ushort)16517, 64u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 64u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public global::Sdk.Ebx.MouseGesture Gesture {
 			get { return this._Gesture; }
@@ -36,7 +36,7 @@ namespace Sdk.Ebx {
 		}
 		protected global::Sdk.Ebx.MouseGesture _Gesture;
 		[HashAttribute(346884900)]
-		[EbxFieldMetaAttribute((ushort)16517, 68u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 68u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public global::Sdk.Ebx.MouseAngleType AngleType {
 			get { return this._AngleType; }
@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
 		}
 		protected global::Sdk.Ebx.MouseAngleType _AngleType;
 		[HashAttribute(886501214)]
-		[EbxFieldMetaAttribute((ushort)16691, 72u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 72u, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public float MinClampValue {
 			get { return this._MinClampValue; }
@@ -52,7 +52,7 @@ namespace Sdk.Ebx {
 		}
 		protected float _MinClampValue;
 		[HashAttribute(-405686791)]
-		[EbxFieldMetaAttribute((ushort)16691, 76u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 76u, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public float MaxClampValue {
 			get { return this._MaxClampValue; }
@@ -60,7 +60,7 @@ namespace Sdk.Ebx {
 		}
 		protected float _MaxClampValue;
 		[HashAttribute(920954541)]
-		[EbxFieldMetaAttribute((ushort)16691, 80u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 80u, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public float Sensitivity {
 			get { return this._Sensitivity; }
@@ -68,7 +68,7 @@ namespace Sdk.Ebx {
 		}
 		protected float _Sensitivity;
 		[HashAttribute(-790460522)]
-		[EbxFieldMetaAttribute((ushort)16517, 84u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 84u, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public global::Sdk.Ebx.MouseOutputValue OutputValue {
 			get { return this._OutputValue; }
@@ -79,7 +79,7 @@ namespace Sdk.Ebx {
 		/// The three bools are packed one byte each at 88, 89 and 90 right after OutputValue at 84.
 		/// </summary>
 		[HashAttribute(-1298988476)]
-		[EbxFieldMetaAttribute((ushort)16547, 88u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 88u, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public bool ClampSignal {
 			get { return this._ClampSignal; }
@@ -87,7 +87,7 @@ namespace Sdk.Ebx {
 		}
 		protected bool _ClampSignal;
 		[HashAttribute(1461671527)]
-		[EbxFieldMetaAttribute((ushort)16547, 89u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 89u, null, false, 0)]
 		[FieldIndexAttribute(12)]
 		public bool AccumulateMotion {
 			get { return this._AccumulateMotion; }
@@ -95,7 +95,7 @@ namespace Sdk.Ebx {
 		}
 		protected bool _AccumulateMotion;
 		[HashAttribute(-22202248)]
-		[EbxFieldMetaAttribute((ushort)16547, 90u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 90u, null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public bool InvertSignal {
 			get { return this._InvertSignal; }
@@ -106,12 +106,12 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Only field is Enabled at offset 32, following the base type's data.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TORMETROGameplayTestbedShared")]
+	[EbxClassMetaAttribute(49, 8, 24, "TORMETROGameplayTestbedShared")]
 	[GuidAttribute("69d5a557-702e-8f0b-d84d-1674933a575c")]
 	[HashAttribute(533946471)]
 	public class MouseInterceptEntityData : EntityData {
 		[HashAttribute(-1377775483)]
-		[EbxFieldMetaAttribute((ushort)16547, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 32u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public bool Enabled {
 			get { return this._Enabled; }
@@ -122,12 +122,12 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// No fields of its own; declared size 0 and alignment 4.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Interact")]
+	[EbxClassMetaAttribute(49, 4, 0, "Interact")]
 	[GuidAttribute("dd348399-ff00-bd27-09a9-fdfe5aceb459")]
 	[HashAttribute(2067515539)]
 	public class MouseListenerEntity : InputBaseEntity {
 	}
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "InteractShared")]
+	[EbxClassMetaAttribute(49, 8, 40, "InteractShared")]
 	[GuidAttribute("de8192db-17ae-940d-35c0-897d2bf86971")]
 	[HashAttribute(-1917059250)]
 	public class MouseListenerEntityData : InputBaseEntityData {
@@ -136,7 +136,7 @@ namespace Sdk.Ebx {
 		/// the field's position in the type's field list, so renumbering changes how assets map.
 		/// </summary>
 		[HashAttribute(1646638844)]
-		[EbxFieldMetaAttribute((ushort)16517, 48u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 48u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public global::Sdk.Ebx.LocalPlayerId PlayerId {
 			get { return this._PlayerId; }
@@ -147,7 +147,7 @@ namespace Sdk.Ebx {
 		/// Bools occupy consecutive bytes 52..57 after the 4-byte PlayerId at 48.
 		/// </summary>
 		[HashAttribute(-323467712)]
-		[EbxFieldMetaAttribute((ushort)16547, 52u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 52u, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public bool ListenForScrollWheel {
 			get { return this._ListenForScrollWheel; }
@@ -155,7 +155,7 @@ namespace Sdk.Ebx {
 		}
 		protected bool _ListenForScrollWheel;
 		[HashAttribute(-1626949101)]
-		[EbxFieldMetaAttribute((ushort)16547, 53u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 53u, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public bool ListenForX2Button {
 			get { return this._ListenForX2Button; }
@@ -163,7 +163,7 @@ namespace Sdk.Ebx {
 		}
 		protected bool _ListenForX2Button;
 		[HashAttribute(-1477378840)]
-		[EbxFieldMetaAttribute((ushort)16547, 54u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 54u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public bool ListenForMiddleButton {
 			get { return this._ListenForMiddleButton; }
@@ -171,7 +171,7 @@ namespace Sdk.Ebx {
 		}
 		protected bool _ListenForMiddleButton;
 		[HashAttribute(-48421674)]
-		[EbxFieldMetaAttribute((ushort)16547, 55u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 55u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public bool ListenForPrimaryButton {
 			get { return this._ListenForPrimaryButton; }
@@ -179,7 +179,7 @@ namespace Sdk.Ebx {
 		}
 		protected bool _ListenForPrimaryButton;
 		[HashAttribute(-975001670)]
-		[EbxFieldMetaAttribute((ushort)16547, 56u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 56u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public bool ListenForSecondaryButton {
 			get { return this._ListenForSecondaryButton; }
@@ -187,7 +187,7 @@ namespace Sdk.Ebx {
 		}
 		protected bool _ListenForSecondaryButton;
 		[HashAttribute(245580608)]
-		[EbxFieldMetaAttribute((ushort)16547, 57u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 57u, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public bool ListenForX1Button {
 			get { return this._ListenForX1Button; }
@@ -199,12 +199,12 @@ namespace Sdk.Ebx {
 	/// Shares the field hashes of MouseGestureMatchAsset for AngleType, clamps and Sensitivity, so
 	/// the same names resolve to the same hashes across types.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "AnimationCommon")]
+	[EbxClassMetaAttribute(49, 8, 56, "AnimationCommon")]
 	[GuidAttribute("5628a420-443e-badd-0c0d-7a6d136d4136")]
 	[HashAttribute(1684574404)]
 	public class MouseSignalDriverAsset : SignalDriverAsset {
 		[HashAttribute(-1158880446)]
-		[EbxFieldMetaAttribute((ushort)49, 56u, typeof(MouseValueAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 56u, typeof(MouseValueAsset), false, 0)]
 		[FieldIndexAttribute(4)]
 		public PointerRef MouseGameState {
 			get { return this._MouseGameState; }
@@ -212,7 +212,7 @@ namespace Sdk.Ebx {
 		}
 		protected PointerRef _MouseGameState;
 		[HashAttribute(-1939878009)]
-		[EbxFieldMetaAttribute((ushort)16517, 64u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 64u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public global::Sdk.Ebx.MouseDriverType DriverType {
 			get { return this._DriverType; }
@@ -220,7 +220,7 @@ namespace Sdk.Ebx {
 		}
 		protected global::Sdk.Ebx.MouseDriverType _DriverType;
 		[HashAttribute(346884900)]
-		[EbxFieldMetaAttribute((ushort)16517, 68u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 68u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public global::Sdk.Ebx.MouseAngleType AngleType {
 			get { return this._AngleType; }
@@ -228,7 +228,7 @@ namespace Sdk.Ebx {
 		}
 		protected global::Sdk.Ebx.MouseAngleType _AngleType;
 		[HashAttribute(886501214)]
-		[EbxFieldMetaAttribute((ushort)16691, 72u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 72u, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public float MinClampValue {
 			get { return this._MinClampValue; }
@@ -236,7 +236,7 @@ namespace Sdk.Ebx {
 		}
 		protected float _MinClampValue;
 		[HashAttribute(-405686791)]
-		[EbxFieldMetaAttribute((ushort)16691, 76u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 76u, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public float MaxClampValue {
 			get { return this._MaxClampValue; }
@@ -244,7 +244,7 @@ namespace Sdk.Ebx {
 		}
 		protected float _MaxClampValue;
 		[HashAttribute(920954541)]
-		[EbxFieldMetaAttribute((ushort)16691, 80u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 80u, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public float Sensitivity {
 			get { return this._Sensitivity; }
@@ -256,7 +256,7 @@ namespace Sdk.Ebx {
 		/// MouseGestureMatchAsset.
 		/// </summary>
 		[HashAttribute(1461671527)]
-		[EbxFieldMetaAttribute((ushort)16547, 84u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 84u, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public bool AccumulateMotion {
 			get { return this._AccumulateMotion; }
@@ -264,7 +264,7 @@ namespace Sdk.Ebx {
 		}
 		protected bool _AccumulateMotion;
 		[HashAttribute(-22202248)]
-		[EbxFieldMetaAttribute((ushort)16547, 85u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 85u, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public bool InvertSignal {
 			get { return this._InvertSignal; }
@@ -272,7 +272,7 @@ namespace Sdk.Ebx {
 		}
 		protected bool _InvertSignal;
 		[HashAttribute(589416752)]
-		[EbxFieldMetaAttribute((ushort)16547, 86u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 86u, null, false, 0)]
 		[FieldIndexAttribute(12)]
 		public bool ToggleSignal {
 			get { return this._ToggleSignal; }
@@ -280,7 +280,7 @@ namespace Sdk.Ebx {
 		}
 		protected bool _ToggleSignal;
 		[HashAttribute(-1298988476)]
-		[EbxFieldMetaAttribute((ushort)16547, 87u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 87u, null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public bool ClampSignal {
 			get { return this._ClampSignal; }
@@ -292,12 +292,12 @@ namespace Sdk.Ebx {
 	/// Value record of 28 bytes: a one-byte Buttons at offset 0, padded to 4, then three ints and
 	/// three floats at 4-byte steps (4..24, last ends at 28).
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)28, "AnimationCommon")]
+	[EbxClassMetaAttribute(16418, 4, 28, "AnimationCommon")]
 	[GuidAttribute("1c8835df-cdaf-659e-8262-1c8afeb14475")]
 	[HashAttribute(168395252)]
 	public class MouseState {
 		[HashAttribute(1736879786)]
-		[EbxFieldMetaAttribute((ushort)16579, 0u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16579, 0u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public byte Buttons {
 			get { return this._Buttons; }
@@ -305,7 +305,7 @@ namespace Sdk.Ebx {
 		}
 		protected byte _Buttons;
 		[HashAttribute(1093462416)]
-		[EbxFieldMetaAttribute((ushort)16627, 4u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 4u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public int DeltaX {
 			get { return this._DeltaX; }
@@ -313,7 +313,7 @@ namespace Sdk.Ebx {
 		}
 		protected int _DeltaX;
 		[HashAttribute(-903478696)]
-		[EbxFieldMetaAttribute((ushort)16627, 8u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 8u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public int DeltaY {
 			get { return this._DeltaY; }
@@ -321,7 +321,7 @@ namespace Sdk.Ebx {
 		}
 		protected int _DeltaY;
 		[HashAttribute(153169518)]
-		[EbxFieldMetaAttribute((ushort)16627, 12u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 12u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public int DeltaWheel {
 			get { return this._DeltaWheel; }
@@ -329,7 +329,7 @@ namespace Sdk.Ebx {
 		}
 		protected int _DeltaWheel;
 		[HashAttribute(-817743921)]
-		[EbxFieldMetaAttribute((ushort)16691, 16u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 16u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public float DeltaXSpeed {
 			get { return this._DeltaXSpeed; }
@@ -337,7 +337,7 @@ namespace Sdk.Ebx {
 		}
 		protected float _DeltaXSpeed;
 		[HashAttribute(-481965806)]
-		[EbxFieldMetaAttribute((ushort)16691, 20u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 20u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public float DeltaYSpeed {
 			get { return this._DeltaYSpeed; }
@@ -345,7 +345,7 @@ namespace Sdk.Ebx {
 		}
 		protected float _DeltaYSpeed;
 		[HashAttribute(-1205995944)]
-		[EbxFieldMetaAttribute((ushort)16691, 24u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 24u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public float DeltaWheelSpeed {
 			get { return this._DeltaWheelSpeed; }
@@ -389,12 +389,12 @@ namespace Sdk.Ebx {
 	/// Same data as MouseState without Buttons, so every offset shifts down by 4 and the size is 24
 	/// instead of 28.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)24, "AnimationCommon")]
+	[EbxClassMetaAttribute(16418, 4, 24, "AnimationCommon")]
 	[GuidAttribute("4d8fc196-afbf-68e0-47b8-c9f0c23e40d1")]
 	[HashAttribute(-337132691)]
 	public class MouseStateInfo {
 		[HashAttribute(1093462416)]
-		[EbxFieldMetaAttribute((ushort)16627, 0u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 0u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public int DeltaX {
 			get { return this._DeltaX; }
@@ -402,7 +402,7 @@ namespace Sdk.Ebx {
 		}
 		protected int _DeltaX;
 		[HashAttribute(-903478696)]
-		[EbxFieldMetaAttribute((ushort)16627, 4u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 4u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public int DeltaY {
 			get { return this._DeltaY; }
@@ -410,7 +410,7 @@ namespace Sdk.Ebx {
 		}
 		protected int _DeltaY;
 		[HashAttribute(153169518)]
-		[EbxFieldMetaAttribute((ushort)16627, 8u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 8u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public int DeltaWheel {
 			get { return this._DeltaWheel; }
@@ -418,7 +418,7 @@ namespace Sdk.Ebx {
 		}
 		protected int _DeltaWheel;
 		[HashAttribute(-817743921)]
-		[EbxFieldMetaAttribute((ushort)16691, 12u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 12u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public float DeltaXSpeed {
 			get { return this._DeltaXSpeed; }
@@ -426,7 +426,7 @@ namespace Sdk.Ebx {
 		}
 		protected float _DeltaXSpeed;
 		[HashAttribute(-481965806)]
-		[EbxFieldMetaAttribute((ushort)16691, 16u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 16u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public float DeltaYSpeed {
 			get { return this._DeltaYSpeed; }
@@ -434,7 +434,7 @@ namespace Sdk.Ebx {
 		}
 		protected float _DeltaYSpeed;
 		[HashAttribute(-1205995944)]
-		[EbxFieldMetaAttribute((ushort)16691, 20u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 20u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public float DeltaWheelSpeed {
 			get { return this._DeltaWheelSpeed; }
@@ -465,12 +465,12 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Pointer fields take 8 bytes each: 88, 96, 104 and 112, then MinToeHeight at 120.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "AnimationMotionSynthesis")]
+	[EbxClassMetaAttribute(49, 8, 64, "AnimationMotionSynthesis")]
 	[GuidAttribute("4762d8fe-2f3c-51fb-0b2d-b1a315b3cfd0")]
 	[HashAttribute(-122875657)]
 	public class MovableLimbGroundAsset : MovableLimbAsset {
 		[HashAttribute(1080673167)]
-		[EbxFieldMetaAttribute((ushort)49, 88u, typeof(Vector3Asset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 88u, typeof(Vector3Asset), false, 0)]
 		[FieldIndexAttribute(7)]
 		public PointerRef ToeGroundNormal {
 			get { return this._ToeGroundNormal; }
@@ -478,7 +478,7 @@ namespace Sdk.Ebx {
 		}
 		protected PointerRef _ToeGroundNormal;
 		[HashAttribute(-1229576518)]
-		[EbxFieldMetaAttribute((ushort)49, 96u, typeof(Vector3Asset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 96u, typeof(Vector3Asset), false, 0)]
 		[FieldIndexAttribute(8)]
 		public PointerRef ToeGroundPos {
 			get { return this._ToeGroundPos; }
@@ -490,7 +490,7 @@ namespace Sdk.Ebx {
 		/// the record itself.
 		/// </summary>
 		[HashAttribute(324525540)]
-		[EbxFieldMetaAttribute((ushort)49, 104u, typeof(FloatAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 104u, typeof(FloatAsset), false, 0)]
 		[FieldIndexAttribute(9)]
 		public PointerRef MinToeHeightOverride {
 			get { return this._MinToeHeightOverride; }
@@ -498,7 +498,7 @@ namespace Sdk.Ebx {
 		}
 		protected PointerRef _MinToeHeightOverride;
 		[HashAttribute(-1745448364)]
-		[EbxFieldMetaAttribute((ushort)49, 112u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 112u, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(10)]
 		public PointerRef LimbEnable {
 			get { return this._LimbEnable; }
@@ -506,7 +506,7 @@ namespace Sdk.Ebx {
 		}
 		protected PointerRef _LimbEnable;
 		[HashAttribute(-1729693258)]
-		[EbxFieldMetaAttribute((ushort)16691, 120u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 120u, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public float MinToeHeight {
 			get { return this._MinToeHeight; }
@@ -514,12 +514,12 @@ namespace Sdk.Ebx {
 		}
 		protected float _MinToeHeight;
 	}
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "AnimationMotionSynthesis")]
+	[EbxClassMetaAttribute(49, 8, 24, "AnimationMotionSynthesis")]
 	[GuidAttribute("45320b12-7ae8-f7f8-47f4-dba9c5e84f6f")]
 	[HashAttribute(426824859)]
 	public class MovableLimbListAsset : AntAsset {
 		[HashAttribute(2015990334)]
-		[EbxFieldMetaAttribute((ushort)49, 40u, typeof(JointMapTemplateIDAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 40u, typeof(JointMapTemplateIDAsset), false, 0)]
 		[FieldIndexAttribute(1)]
 		public PointerRef HipsJoint {
 			get { return this._HipsJoint; }
@@ -531,7 +531,7 @@ namespace Sdk.Ebx {
 		/// metadata as given.
 		/// </summary>
 		[HashAttribute(1714670533)]
-		[EbxFieldMetaAttribute((ushort)68, 48u, typeof(MovableLimbFootWarpAsset), true, (ushort)48)]
+		[EbxFieldMetaAttribute(68, 48u, typeof(MovableLimbFootWarpAsset), true, 48)]
 		[FieldIndexAttribute(2)]
 		public global::System.Collections.Generic.List<PointerRef> Limbs {
 			get { return this._Limbs; }
@@ -546,12 +546,12 @@ namespace Sdk.Ebx {
 	/// Declared with 16-byte alignment and size 176; StoredModelTransform at 128 occupies the tail
 	/// of that space.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)176, "Entity")]
+	[EbxClassMetaAttribute(49, 16, 176, "Entity")]
 	[GuidAttribute("60da26f1-9be2-7a9f-453a-afcc966ec54d")]
 	[HashAttribute(-1162896239)]
 	public class MovablePartData : PartData {
 		[HashAttribute(-2141593738)]
-		[EbxFieldMetaAttribute((ushort)16418, 128u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 128u, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public global::Sdk.Ebx.LinearTransform StoredModelTransform {
 			get { return this._StoredModelTransform; }
@@ -565,12 +565,12 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// 12-byte record: an 8-byte Vec2 at offset 0 and a 4-byte PlayerId at 8.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)12, "FocusItemEcsShared")]
+	[EbxClassMetaAttribute(16418, 4, 12, "FocusItemEcsShared")]
 	[GuidAttribute("2446a3fc-9681-e3c9-99fe-b38d832b59f9")]
 	[HashAttribute(1001706352)]
 	public class MoveAnalog {
 		[HashAttribute(-1008534258)]
-		[EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public global::Sdk.Ebx.Vec2 Direction {
 			get { return this._Direction; }
@@ -582,7 +582,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected global::Sdk.Ebx.Vec2 _Direction = new global::Sdk.Ebx.Vec2();
 		[HashAttribute(1646638844)]
-		[EbxFieldMetaAttribute((ushort)16517, 8u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 8u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public global::Sdk.Ebx.LocalPlayerId PlayerId {
 			get { return this._PlayerId; }
@@ -609,12 +609,12 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Smallest record here: only a 4-byte PlayerId at offset 0.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)4, "FocusItemEcsShared")]
+	[EbxClassMetaAttribute(16418, 4, 4, "FocusItemEcsShared")]
 	[GuidAttribute("7c076421-ec07-da80-64ff-f4e067df5320")]
 	[HashAttribute(-48261818)]
 	public class MoveDown {
 		[HashAttribute(1646638844)]
-		[EbxFieldMetaAttribute((ushort)16517, 0u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 0u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public global::Sdk.Ebx.LocalPlayerId PlayerId {
 			get { return this._PlayerId; }
@@ -640,12 +640,12 @@ namespace Sdk.Ebx {
 	/// Amount is a 16-byte boxed reference at 0, so PlayerId sits at 16 and the record totals 24
 	/// bytes.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "FocusItemEcsShared")]
+	[EbxClassMetaAttribute(34, 8, 24, "FocusItemEcsShared")]
 	[GuidAttribute("9f59b91b-f4d2-1e95-2643-77933d0978a6")]
 	[HashAttribute(-2043433669)]
 	public class MoveFocus {
 		[HashAttribute(-570678251)]
-		[EbxFieldMetaAttribute((ushort)419, 0u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(419, 0u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public BoxedValueRef Amount {
 			get { return this._Amount; }
@@ -657,7 +657,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected BoxedValueRef _Amount = new BoxedValueRef();
 		[HashAttribute(1646638844)]
-		[EbxFieldMetaAttribute((ushort)16517, 16u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 16u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public global::Sdk.Ebx.LocalPlayerId PlayerId {
 			get { return this._PlayerId; }

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Class metadata and the Guid and Hash attributes identify this type to the engine reader.
     /// They must stay consistent with the asset data being read, not with the C# names.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)104, "GameplaySim")]
+    [EbxClassMeta(49, 8, 104, "GameplaySim")]
     [Guid("4bf8121d-dec4-fb23-dec4-e013676038b1")]
     [Hash(547323007)]
     public class NetworkSettings : SystemSettings
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
         /// engine layout. A new string field between them would shift every later offset.
         /// </summary>
         [Hash(35951115)]
-        [EbxFieldMeta((ushort)115, 0x20u, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 0x20u, null, false, 0)]
         [FieldIndex(13)]
         public CString ClientConnectionDebugFilePrefix
         {
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1139941694)]
-        [EbxFieldMeta((ushort)115, 0x28u, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 0x28u, null, false, 0)]
         [FieldIndex(2)]
         public CString TitleId
         {
@@ -65,7 +65,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(354251977)]
-        [EbxFieldMeta((ushort)115, 0x30u, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 0x30u, null, false, 0)]
         [FieldIndex(14)]
         public CString ServerConnectionDebugFilePrefix
         {
@@ -74,7 +74,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1127409109)]
-        [EbxFieldMeta((ushort)115, 0x38u, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 0x38u, null, false, 0)]
         [FieldIndex(12)]
         public CString ServerAddress
         {
@@ -87,7 +87,7 @@ namespace Sdk.Ebx
         /// Offset and field code must change together if a type changes.
         /// </summary>
         [Hash(1978545351)]
-        [EbxFieldMeta((ushort)16643, 0x40u, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 0x40u, null, false, 0)]
         [FieldIndex(4)]
         public uint ServerPort
         {
@@ -96,7 +96,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(772014709)]
-        [EbxFieldMeta((ushort)16691, 0x44u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 0x44u, null, false, 0)]
         [FieldIndex(19)]
         public float PacketLossLogInterval
         {
@@ -105,7 +105,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1668295912)]
-        [EbxFieldMeta((ushort)16691, 0x48u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 0x48u, null, false, 0)]
         [FieldIndex(18)]
         public float ConnectTimeout
         {
@@ -114,7 +114,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1000676589)]
-        [EbxFieldMeta((ushort)16643, 0x4cu, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 0x4cu, null, false, 0)]
         [FieldIndex(3)]
         public uint ClientPort
         {
@@ -123,7 +123,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1441605177)]
-        [EbxFieldMeta((ushort)16643, 0x50u, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 0x50u, null, false, 0)]
         [FieldIndex(11)]
         public uint MaxInProcessFrameSize
         {
@@ -132,7 +132,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-207307603)]
-        [EbxFieldMeta((ushort)16643, 0x54u, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 0x54u, null, false, 0)]
         [FieldIndex(10)]
         public uint MaxServerFrameSize
         {
@@ -141,7 +141,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(651376763)]
-        [EbxFieldMeta((ushort)16643, 0x58u, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 0x58u, null, false, 0)]
         [FieldIndex(7)]
         public uint MaxClientCount
         {
@@ -150,7 +150,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(75075973)]
-        [EbxFieldMeta((ushort)16643, 0x5cu, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 0x5cu, null, false, 0)]
         [FieldIndex(1)]
         public uint ProtocolVersion
         {
@@ -159,7 +159,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(340690668)]
-        [EbxFieldMeta((ushort)16643, 0x60u, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 0x60u, null, false, 0)]
         [FieldIndex(25)]
         public uint MaxMessagesPerNetworkFrame
         {
@@ -172,7 +172,7 @@ namespace Sdk.Ebx
         /// count.
         /// </summary>
         [Hash(-1945679541)]
-        [EbxFieldMeta((ushort)16643, 0x64u, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 0x64u, null, false, 0)]
         [FieldIndex(22)]
         public uint PersistentLocalPlayersMask
         {
@@ -181,7 +181,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1611814693)]
-        [EbxFieldMeta((ushort)16643, 0x68u, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 0x68u, null, false, 0)]
         [FieldIndex(8)]
         public uint MaxVoipPeers
         {
@@ -190,7 +190,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-46333604)]
-        [EbxFieldMeta((ushort)16643, 0x6cu, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 0x6cu, null, false, 0)]
         [FieldIndex(5)]
         public uint MaxGhostCount
         {
@@ -199,7 +199,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-2113501883)]
-        [EbxFieldMeta((ushort)16643, 0x70u, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 0x70u, null, false, 0)]
         [FieldIndex(24)]
         public uint SinglePlayerMaxMessagesPerNetworkFrame
         {
@@ -208,7 +208,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1865298801)]
-        [EbxFieldMeta((ushort)16643, 0x74u, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 0x74u, null, false, 0)]
         [FieldIndex(21)]
         public uint DesiredLocalPlayersMask
         {
@@ -217,7 +217,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-430122617)]
-        [EbxFieldMeta((ushort)16643, 0x78u, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 0x78u, null, false, 0)]
         [FieldIndex(20)]
         public uint ValidLocalPlayersMask
         {
@@ -226,7 +226,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-2095828720)]
-        [EbxFieldMeta((ushort)16643, 0x7cu, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 0x7cu, null, false, 0)]
         [FieldIndex(6)]
         public uint MaxClientToServerGhostCount
         {
@@ -235,7 +235,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1578298084)]
-        [EbxFieldMeta((ushort)16643, 0x80u, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 0x80u, null, false, 0)]
         [FieldIndex(9)]
         public uint MaxClientFrameSize
         {
@@ -248,7 +248,7 @@ namespace Sdk.Ebx
         /// field at 0x80.
         /// </summary>
         [Hash(286879155)]
-        [EbxFieldMeta((ushort)16547, 0x84u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 0x84u, null, false, 0)]
         [FieldIndex(16)]
         public bool UseFrameManager
         {
@@ -257,7 +257,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(411057359)]
-        [EbxFieldMeta((ushort)16547, 0x85u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 0x85u, null, false, 0)]
         [FieldIndex(17)]
         public bool TimeSyncEnabled
         {
@@ -266,7 +266,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(428315721)]
-        [EbxFieldMeta((ushort)16547, 0x86u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 0x86u, null, false, 0)]
         [FieldIndex(23)]
         public bool MLUREnabled
         {
@@ -275,7 +275,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1320279523)]
-        [EbxFieldMeta((ushort)16547, 0x87u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 0x87u, null, false, 0)]
         [FieldIndex(15)]
         public bool IncrementServerPortOnFail
         {
@@ -288,77 +288,77 @@ namespace Sdk.Ebx
     /// Message types here carry no fields. Only their metadata, Guid and Hash tie them to the
     /// engine type.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)0, "ExampleGameplayCommon")]
+    [EbxClassMeta(34, 8, 0, "ExampleGameplayCommon")]
     [Guid("d4659c87-ecce-44b3-a9a4-6e38a6ab9f3b")]
     [Hash(1641806180)]
     public class NetworkSettingsMessage
     {
     }
 
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)0, "ExampleGameplayCommon")]
+    [EbxClassMeta(34, 8, 0, "ExampleGameplayCommon")]
     [Guid("e048fcd7-bd49-3a14-6d43-780042a19810")]
     [Hash(-844257345)]
     public class NetworkSpawnCustomizationMessage
     {
     }
 
-    [EbxClassMeta((ushort)34, (byte)16, (ushort)0, "ExampleGameplayCommon")]
+    [EbxClassMeta(34, 16, 0, "ExampleGameplayCommon")]
     [Guid("ecce44a5-d04d-924f-a68a-aec848cd4ab7")]
     [Hash(680058190)]
     public class NetworkSpawnHereMessage
     {
     }
 
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)0, "ExampleGameplayCommon")]
+    [EbxClassMeta(34, 8, 0, "ExampleGameplayCommon")]
     [Guid("af1583ad-958f-f8b1-bd85-0b346dfd75a8")]
     [Hash(1564476278)]
     public class NetworkSpawnMessage
     {
     }
 
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)0, "ExampleGameplayCommon")]
+    [EbxClassMeta(34, 8, 0, "ExampleGameplayCommon")]
     [Guid("88e918a9-52e3-f7f3-c41c-1eb8299093e2")]
     [Hash(2070168843)]
     public class NetworkSpawnOnSelectedMessage
     {
     }
 
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)0, "ExampleGameplayCommon")]
+    [EbxClassMeta(34, 8, 0, "ExampleGameplayCommon")]
     [Guid("b2dba387-d782-b774-fc03-14e8d3a166f3")]
     [Hash(-1017677409)]
     public class NetworkSpawnVehicleCustomizationMessage
     {
     }
 
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "GameplaySim")]
+    [EbxClassMeta(16418, 8, 0, "GameplaySim")]
     [Guid("001654eb-03ad-ce54-497f-4af44d189c6a")]
     [Hash(-783466556)]
     public class NetworkSuicideMessage
     {
     }
 
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "GameplaySim")]
+    [EbxClassMeta(16418, 8, 0, "GameplaySim")]
     [Guid("1bd100d1-2b2d-53fe-a572-1c79e198cdea")]
     [Hash(-324886457)]
     public class NetworkSynchronizeInternetSimulationStateMessage
     {
     }
 
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "GameplaySim")]
+    [EbxClassMeta(16418, 8, 0, "GameplaySim")]
     [Guid("ab81d6a9-917c-6633-0ed4-da7b906ae4cc")]
     [Hash(-2007942438)]
     public class NetworkTimeSyncMessage
     {
     }
 
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "GameplaySim")]
+    [EbxClassMeta(16418, 8, 0, "GameplaySim")]
     [Guid("cff7ad6f-7783-b8bf-4198-8194a4648f96")]
     [Hash(-818289863)]
     public class NetworkTinyEventMessage
     {
     }
 
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "ExampleGameplayCommon")]
+    [EbxClassMeta(16418, 8, 0, "ExampleGameplayCommon")]
     [Guid("4b532015-4e96-f050-4793-fe9a7074b5ef")]
     [Hash(1354196247)]
     public class NetworkUnSpawnCustomizationMessage
@@ -368,7 +368,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// TimingOffset is 8 bytes at offset 0, and the two booleans follow at 0x8 and 0x9.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)16, "TormetroUpdateLoopShared")]
+    [EbxClassMeta(16418, 8, 16, "TormetroUpdateLoopShared")]
     [Guid("3616fdeb-dda3-608a-1b04-87efd78157be")]
     [Hash(-739684807)]
     public class NetworkUpdate
@@ -378,7 +378,7 @@ namespace Sdk.Ebx
         protected bool _IsRebroadcaster;
 
         [Hash(782762789)]
-        [EbxFieldMeta((ushort)16659, 0u, null, false, (ushort)0)]
+        [EbxFieldMeta(16659, 0u, null, false, 0)]
         [FieldIndex(2)]
         public long TimingOffset
         {
@@ -387,7 +387,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-403755357)]
-        [EbxFieldMeta((ushort)16547, 0x8u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 0x8u, null, false, 0)]
         [FieldIndex(0)]
         public bool IsPeerToPeer
         {
@@ -396,7 +396,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1223222781)]
-        [EbxFieldMeta((ushort)16547, 0x9u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 0x9u, null, false, 0)]
         [FieldIndex(1)]
         public bool IsRebroadcaster
         {
@@ -434,14 +434,14 @@ namespace Sdk.Ebx
         }
     }
 
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "GameplaySim")]
+    [EbxClassMeta(16418, 8, 0, "GameplaySim")]
     [Guid("f3cd60be-3aa2-12da-4bf0-60eeef69b37c")]
     [Hash(-214326419)]
     public class NetworkUpdateDilationValueMessage
     {
     }
 
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)24, "AudioLegacy")]
+    [EbxClassMeta(49, 8, 24, "AudioLegacy")]
     [Guid("fa976b60-00c4-8872-fccf-617d20c0ce6e")]
     [Hash(2100557556)]
     public class NewWaveAssetObserverEntityData : EntityData
@@ -453,7 +453,7 @@ namespace Sdk.Ebx
         /// metadata limits what the pointer should resolve to.
         /// </summary>
         [Hash(-353458020)]
-        [EbxFieldMeta((ushort)49, 0x20u, typeof(NewWaveAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 0x20u, typeof(NewWaveAsset), false, 0)]
         [FieldIndex(1)]
         public PointerRef NewWaveAsset
         {
@@ -462,7 +462,7 @@ namespace Sdk.Ebx
         }
     }
 
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "AudioCore")]
+    [EbxClassMeta(49, 4, 0, "AudioCore")]
     [Guid("d56cbe85-325f-0291-e4d7-31f5026e1ff9")]
     [Hash(607598670)]
     public class NewWaveResource
@@ -478,7 +478,7 @@ namespace Sdk.Ebx
         [DisplayName("Guid")]
         [Category("Annotations")]
         [Editor("Struct")]
-        [EbxFieldMeta((ushort)24918, 0x1u, null, false, (ushort)0)]
+        [EbxFieldMeta(24918, 0x1u, null, false, 0)]
         [FieldIndex(- 1)]
         public AssetClassGuid __InstanceGuid
         {
@@ -500,7 +500,7 @@ namespace Sdk.Ebx
         }
     }
 
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)32, "AudioCore")]
+    [EbxClassMeta(49, 8, 32, "AudioCore")]
     [Guid("b1ecf5ed-aaf0-7997-49da-911c8e75270a")]
     [Hash(-1324520976)]
     public class NewWaveSelectionBehaviorTypeRank : NewWaveSelectionBehaviorType
@@ -511,7 +511,7 @@ namespace Sdk.Ebx
     /// TimeStamp is at 0, VariationId at 0x4 and IsValid at 0x8, one 4-byte slot each plus a 1-byte
     /// flag.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)4, (ushort)12, "AudioCore")]
+    [EbxClassMeta(34, 4, 12, "AudioCore")]
     [Guid("e5104921-a749-fe14-d993-223cc348ede8")]
     [Hash(-1120438869)]
     public class NewWaveSelectionHistoryEntry
@@ -521,7 +521,7 @@ namespace Sdk.Ebx
         protected bool _IsValid;
 
         [Hash(-576349519)]
-        [EbxFieldMeta((ushort)16691, 0u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 0u, null, false, 0)]
         [FieldIndex(0)]
         public float TimeStamp
         {
@@ -530,7 +530,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1009356236)]
-        [EbxFieldMeta((ushort)16643, 0x4u, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 0x4u, null, false, 0)]
         [FieldIndex(1)]
         public uint VariationId
         {
@@ -539,7 +539,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(215033210)]
-        [EbxFieldMeta((ushort)16547, 0x8u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 0x8u, null, false, 0)]
         [FieldIndex(2)]
         public bool IsValid
         {
@@ -570,7 +570,7 @@ namespace Sdk.Ebx
         }
     }
 
-    [EbxClassMeta((ushort)16418, (byte)4, (ushort)36, "AudioCore")]
+    [EbxClassMeta(16418, 4, 36, "AudioCore")]
     [Guid("1d2ffa3e-5f42-ad32-5d51-5be5bf126511")]
     [Hash(133401688)]
     public class NewWaveVariationDebugData
@@ -583,7 +583,7 @@ namespace Sdk.Ebx
         protected uint _Id;
 
         [Hash(-447415041)]
-        [EbxFieldMeta((ushort)16723, 0u, null, false, (ushort)0)]
+        [EbxFieldMeta(16723, 0u, null, false, 0)]
         [FieldIndex(2)]
         public System.Guid InstanceGuid
         {
@@ -592,7 +592,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1906814920)]
-        [EbxFieldMeta((ushort)16723, 0x10u, null, false, (ushort)0)]
+        [EbxFieldMeta(16723, 0x10u, null, false, 0)]
         [FieldIndex(1)]
         public System.Guid PartitionGuid
         {
@@ -601,7 +601,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1663446398)]
-        [EbxFieldMeta((ushort)16643, 0x20u, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 0x20u, null, false, 0)]
         [FieldIndex(0)]
         public uint Id
         {
@@ -632,7 +632,7 @@ namespace Sdk.Ebx
         }
     }
 
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)0, "AudioCore")]
+    [EbxClassMeta(34, 8, 0, "AudioCore")]
     [Guid("ba8927cf-c9f3-5c73-18e4-a613d464a269")]
     [Hash(869470491)]
     public class NewWaveVariationRef
@@ -643,7 +643,7 @@ namespace Sdk.Ebx
     /// The strings run in 8-byte steps from 0x18 to 0x38, then the ints in 4-byte steps from 0x40
     /// to 0x50. The FieldIndex values, not the declaration order, give each field's engine number.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)48, "TormetroBroadcastingShared")]
+    [EbxClassMeta(49, 8, 48, "TormetroBroadcastingShared")]
     [Guid("24c2930b-c3e6-ddda-80ea-4c2775432e59")]
     [Hash(-2097199877)]
     public class NextFixtureStory : DataContainer
@@ -667,7 +667,7 @@ namespace Sdk.Ebx
         [IsTransient()]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta((ushort)8310, 0x8u, null, false, (ushort)0)]
+        [EbxFieldMeta(8310, 0x8u, null, false, 0)]
         [FieldIndex(- 2)]
         public CString __Id
         {
@@ -679,7 +679,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1652984658)]
-        [EbxFieldMeta((ushort)115, 0x18u, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 0x18u, null, false, 0)]
         [FieldIndex(8)]
         public CString LeagueTypeName
         {
@@ -688,7 +688,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-2022364)]
-        [EbxFieldMeta((ushort)115, 0x20u, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 0x20u, null, false, 0)]
         [FieldIndex(7)]
         public CString Weekday
         {
@@ -697,7 +697,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1118221384)]
-        [EbxFieldMeta((ushort)115, 0x28u, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 0x28u, null, false, 0)]
         [FieldIndex(2)]
         public CString MatchStadiumName
         {
@@ -706,7 +706,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-147690574)]
-        [EbxFieldMeta((ushort)115, 0x30u, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 0x30u, null, false, 0)]
         [FieldIndex(6)]
         public CString Time
         {
@@ -715,7 +715,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1593980310)]
-        [EbxFieldMeta((ushort)115, 0x38u, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 0x38u, null, false, 0)]
         [FieldIndex(5)]
         public CString Date
         {
@@ -727,7 +727,7 @@ namespace Sdk.Ebx
         /// TeamSide is a plain int with no range check here, so any value is stored as given.
         /// </summary>
         [Hash(892484179)]
-        [EbxFieldMeta((ushort)16627, 0x40u, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 0x40u, null, false, 0)]
         [FieldIndex(0)]
         public int TeamSide
         {
@@ -736,7 +736,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1322221806)]
-        [EbxFieldMeta((ushort)16627, 0x44u, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 0x44u, null, false, 0)]
         [FieldIndex(4)]
         public int AwayTeamId
         {
@@ -745,7 +745,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1408801200)]
-        [EbxFieldMeta((ushort)16627, 0x48u, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 0x48u, null, false, 0)]
         [FieldIndex(9)]
         public int MatchStadiumId
         {
@@ -754,7 +754,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(788470404)]
-        [EbxFieldMeta((ushort)16627, 0x4cu, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 0x4cu, null, false, 0)]
         [FieldIndex(1)]
         public int LeagueAssetID
         {
@@ -763,7 +763,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(722486192)]
-        [EbxFieldMeta((ushort)16627, 0x50u, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 0x50u, null, false, 0)]
         [FieldIndex(3)]
         public int HomeTeamId
         {

@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)128, "PresEcsOverlayServiceShared")]
+    [EbxClassMetaAttribute(49, 8, 128, "PresEcsOverlayServiceShared")]
     [GuidAttribute("29b6edb0-cb4a-8533-3310-f5532fa8973e")]
     [HashAttribute(647970686)]
     public class PlayerPerformanceDP : DataContainer
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id
         {
@@ -72,7 +72,7 @@ namespace Sdk.Ebx
         /// this class. Keep an index unique when adding a field.
         /// </summary>
         [HashAttribute(-1166448503)]
-        [EbxFieldMetaAttribute((ushort)68, 24u, typeof(Vec2), true, (ushort)26656)]
+        [EbxFieldMetaAttribute(68, 24u, typeof(Vec2), true, 26656)]
         [FieldIndexAttribute(24)]
         public System.Collections.Generic.List<Vec2> BallTouchInfo
         {
@@ -87,7 +87,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1437631980)]
-        [EbxFieldMetaAttribute((ushort)115, 32u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 32u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(18)]
         public CString DistanceUnit
         {
@@ -102,7 +102,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1819967005)]
-        [EbxFieldMetaAttribute((ushort)115, 40u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 40u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(8)]
         public CString PlayerName
         {
@@ -117,7 +117,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-643868051)]
-        [EbxFieldMetaAttribute((ushort)68, 48u, typeof(ShotInfo_099), true, (ushort)16416)]
+        [EbxFieldMetaAttribute(68, 48u, typeof(ShotInfo_099), true, 16416)]
         [FieldIndexAttribute(25)]
         public System.Collections.Generic.List<ShotInfo_099> ShotInfo
         {
@@ -132,7 +132,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1299128774)]
-        [EbxFieldMetaAttribute((ushort)115, 56u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 56u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(17)]
         public CString Distance
         {
@@ -147,7 +147,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-867679192)]
-        [EbxFieldMetaAttribute((ushort)16627, 64u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 64u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public int Touches
         {
@@ -162,7 +162,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1663940812)]
-        [EbxFieldMetaAttribute((ushort)16627, 68u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 68u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(26)]
         public int KitId
         {
@@ -177,7 +177,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(297867095)]
-        [EbxFieldMetaAttribute((ushort)16627, 72u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 72u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public int PassingKey
         {
@@ -192,7 +192,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1931172908)]
-        [EbxFieldMetaAttribute((ushort)16627, 76u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 76u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(21)]
         public int ShotsOnTarget
         {
@@ -207,7 +207,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1173479524)]
-        [EbxFieldMetaAttribute((ushort)16627, 80u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 80u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(5)]
         public int ShotsGoals
         {
@@ -222,7 +222,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1339217233)]
-        [EbxFieldMetaAttribute((ushort)16627, 84u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 84u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(12)]
         public int PlayerRating
         {
@@ -237,7 +237,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-999284046)]
-        [EbxFieldMetaAttribute((ushort)16627, 88u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 88u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public int PassingCompleted
         {
@@ -252,7 +252,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(511457912)]
-        [EbxFieldMetaAttribute((ushort)16627, 92u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 92u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(13)]
         public int MinutesPlayed
         {
@@ -267,7 +267,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1087503216)]
-        [EbxFieldMetaAttribute((ushort)16627, 96u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 96u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(16)]
         public int Assists
         {
@@ -282,7 +282,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(2076405617)]
-        [EbxFieldMetaAttribute((ushort)16627, 100u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 100u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(4)]
         public int ShotsOffTarget
         {
@@ -297,7 +297,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(439507042)]
-        [EbxFieldMetaAttribute((ushort)16627, 104u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 104u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(22)]
         public int Saves
         {
@@ -312,7 +312,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1891161533)]
-        [EbxFieldMetaAttribute((ushort)16627, 108u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 108u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(14)]
         public int Goals
         {
@@ -327,7 +327,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1263441073)]
-        [EbxFieldMetaAttribute((ushort)16627, 112u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 112u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(20)]
         public int ShotsAgainst
         {
@@ -342,7 +342,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-550446661)]
-        [EbxFieldMetaAttribute((ushort)16627, 116u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 116u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public int PassingPercent
         {
@@ -357,7 +357,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1220518311)]
-        [EbxFieldMetaAttribute((ushort)16627, 120u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 120u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(19)]
         public int Tackles
         {
@@ -372,7 +372,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(701776748)]
-        [EbxFieldMetaAttribute((ushort)16627, 124u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 124u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(7)]
         public int PlayerDbId
         {
@@ -387,7 +387,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(892484179)]
-        [EbxFieldMetaAttribute((ushort)16627, 128u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 128u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(11)]
         public int TeamSide
         {
@@ -402,7 +402,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(406286979)]
-        [EbxFieldMetaAttribute((ushort)16627, 132u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 132u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(9)]
         public int PlayerShirtNumber
         {
@@ -417,7 +417,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(642063993)]
-        [EbxFieldMetaAttribute((ushort)16627, 136u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 136u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(15)]
         public int GoalsConceded
         {
@@ -432,7 +432,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1839541921)]
-        [EbxFieldMetaAttribute((ushort)16627, 140u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 140u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(27)]
         public int KitTypeId
         {
@@ -447,7 +447,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1697220844)]
-        [EbxFieldMetaAttribute((ushort)16627, 144u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 144u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(28)]
         public int KitYearId
         {
@@ -462,7 +462,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(954001379)]
-        [EbxFieldMetaAttribute((ushort)16627, 148u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 148u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(23)]
         public int ConversionRate
         {
@@ -477,7 +477,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-935410796)]
-        [EbxFieldMetaAttribute((ushort)16627, 152u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 152u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(6)]
         public int ShotsSaved
         {
@@ -492,7 +492,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1609839838)]
-        [EbxFieldMetaAttribute((ushort)16627, 156u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 156u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(10)]
         public int PlayerPosition
         {
@@ -507,7 +507,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-571729966)]
-        [EbxFieldMetaAttribute((ushort)16547, 160u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 160u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(29)]
         public bool IsCaptain
         {
@@ -562,7 +562,7 @@ namespace Sdk.Ebx
 
 namespace Sdk.Ebx
 {
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "TormetroDatabaseShared")]
+    [EbxClassMetaAttribute(34, 8, 16, "TormetroDatabaseShared")]
     [GuidAttribute("229f8892-bd5e-0f4a-72fc-9c85d40318c5")]
     [HashAttribute(2105744176)]
     public class PlayerPositionData : object
@@ -580,7 +580,7 @@ namespace Sdk.Ebx
         protected int _PositionId;
 
         [HashAttribute(-217278919)]
-        [EbxFieldMetaAttribute((ushort)68, 0u, (System.Type)null, true, (ushort)16627)]
+        [EbxFieldMetaAttribute(68, 0u, (System.Type)null, true, 16627)]
         [FieldIndexAttribute(2)]
         public System.Collections.Generic.List<int> Instructions
         {
@@ -595,7 +595,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1021226108)]
-        [EbxFieldMetaAttribute((ushort)16418, 8u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 8u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public Vec2 FormNormPos
         {
@@ -610,7 +610,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1559327162)]
-        [EbxFieldMetaAttribute((ushort)16627, 16u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 16u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public int PositionId
         {
@@ -670,7 +670,7 @@ namespace Sdk.Ebx
 
 namespace Sdk.Ebx
 {
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TORMETROGameplayShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "TORMETROGameplayShared")]
     [GuidAttribute("c4995ad0-db28-0408-6d62-abfc6a8bc2fa")]
     [HashAttribute(1579692514)]
     public class PlayerProxyDbidQueryData : global::Sdk.Ebx.EntityData
@@ -687,7 +687,7 @@ namespace Sdk.Ebx
         protected int _PlayerIndexBaseOffset;
 
         [HashAttribute(1609839838)]
-        [EbxFieldMetaAttribute((ushort)16517, 32u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 32u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public PlayerPositionUsing451Formation PlayerPosition
         {
@@ -702,7 +702,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(235902708)]
-        [EbxFieldMetaAttribute((ushort)16627, 36u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 36u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public int PlayerIndexBaseOffset
         {
@@ -727,7 +727,7 @@ namespace Sdk.Ebx
 
 namespace Sdk.Ebx
 {
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TORMETROGameplay")]
+    [EbxClassMetaAttribute(49, 4, 0, "TORMETROGameplay")]
     [GuidAttribute("11842103-1e37-bab7-0287-fbf782dd75c9")]
     [HashAttribute(695189302)]
     public class PlayerProxyDbidQueryEntity : global::Sdk.Ebx.Entity
@@ -744,7 +744,7 @@ namespace Sdk.Ebx
 
 namespace Sdk.Ebx
 {
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TORMETROGameplay")]
+    [EbxClassMetaAttribute(49, 4, 0, "TORMETROGameplay")]
     [GuidAttribute("6a4e0e79-879d-1571-9bef-2c390e0c0b7c")]
     [HashAttribute(-712899038)]
     public class PlayerProxyTrack : global::FrostySdk.Ebx.TemplatedProxyEntityTrack

@@ -7,14 +7,14 @@ namespace Sdk.Ebx
     /// This type adds no fields beyond EntityData. It exists so the class meta, hash and GUIDs can
     /// map data in the file to this type.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)16, "FootballShared")]
+    [EbxClassMeta(49, 8, 16, "FootballShared")]
     [HashAttribute(2062499166)]
     [GuidAttribute("18607626-8188-e3c4-84cd-7e312a3de7b4")]
     [TypeInfoGuidAttribute("e3c48188-cd84-317e-2a3d-e7b41f9b7a0b")]
     public class PersonalityMeterTrackSignalEntityData : EntityData
     {
     }
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)8, "ScenarioClientShared")]
+    [EbxClassMeta(34, 8, 8, "ScenarioClientShared")]
     [HashAttribute(-154042021)]
     [GuidAttribute("6d043158-f687-4f89-bf4a-d155c67738f3")]
     [TypeInfoGuidAttribute("4f89f687-4abf-55d1-c677-38f37e41819d")]
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
         /// without keeping this hash breaks lookup of existing data.
         /// </summary>
         [HashAttribute(2134776834)]
-        [EbxFieldMetaAttribute((ushort)8307, (uint)0, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 0, null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString PersonalityTraitName
         {
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
         protected CString _PersonalityTraitName;
 
         [HashAttribute(-637532660)]
-        [EbxFieldMetaAttribute((ushort)24709, (uint)8, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 8, null, false, 0)]
         [FieldIndexAttribute(0)]
         public UserPersonalityType UserPersonalityType
         {
@@ -79,7 +79,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// This type adds no fields of its own. It is identified only by its hash and GUIDs.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)16, "FootballAudioExtensionShared")]
+    [EbxClassMeta(49, 8, 16, "FootballAudioExtensionShared")]
     [HashAttribute(-755591660)]
     [GuidAttribute("d94c107a-2766-dbad-f7b9-9b372a3c5348")]
     [TypeInfoGuidAttribute("dbad2766-b9f7-379b-2a3c-5348342990e9")]
@@ -92,7 +92,7 @@ namespace Sdk.Ebx
     /// 44. FieldIndex values run from 1 to 38 in a different order, so keep each property's offset
     /// and index attributes together when moving code.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)168, "FootballAttribsysShared")]
+    [EbxClassMeta(49, 8, 168, "FootballAttribsysShared")]
     [HashAttribute(-1264034201)]
     [GuidAttribute("60bcc908-1b3a-c6ab-6a08-699be21ca778")]
     [TypeInfoGuidAttribute("c6ab1b3a-086a-9b69-e21c-a77850a350aa")]
@@ -100,7 +100,7 @@ namespace Sdk.Ebx
     {
 
         [HashAttribute(-1582160305)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)32, null, true, (ushort)24819)]
+        [EbxFieldMetaAttribute(68, 32, null, true, 24819)]
         [FieldIndexAttribute(1)]
         public List<int> Assignments_to_fall_from
         {
@@ -110,7 +110,7 @@ namespace Sdk.Ebx
         protected List<int> _Assignments_to_fall_from = new List<int>();
 
         [HashAttribute(-1279366411)]
-        [EbxFieldMetaAttribute((ushort)24883, (uint)40, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 40, null, false, 0)]
         [FieldIndexAttribute(35)]
         public float Knockout_Ball_Radius_Multiplier
         {
@@ -125,7 +125,7 @@ namespace Sdk.Ebx
         /// checked before narrowing.
         /// </summary>
         [HashAttribute(1516316516)]
-        [EbxFieldMetaAttribute((ushort)24835, (uint)44, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 44, null, false, 0)]
         [FieldIndexAttribute(20)]
         public UInt32 Balance_RightTackle
         {
@@ -135,7 +135,7 @@ namespace Sdk.Ebx
         protected UInt32 _Balance_RightTackle;
 
         [HashAttribute(1955409766)]
-        [EbxFieldMetaAttribute((ushort)24835, (uint)48, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 48, null, false, 0)]
         [FieldIndexAttribute(6)]
         public UInt32 Balance_Fullback
         {
@@ -145,7 +145,7 @@ namespace Sdk.Ebx
         protected UInt32 _Balance_Fullback;
 
         [HashAttribute(-240789634)]
-        [EbxFieldMetaAttribute((ushort)24835, (uint)52, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 52, null, false, 0)]
         [FieldIndexAttribute(7)]
         public UInt32 Balance_Halfback
         {
@@ -155,7 +155,7 @@ namespace Sdk.Ebx
         protected UInt32 _Balance_Halfback;
 
         [HashAttribute(728862289)]
-        [EbxFieldMetaAttribute((ushort)24835, (uint)56, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 56, null, false, 0)]
         [FieldIndexAttribute(19)]
         public UInt32 Balance_RightOutsideLB
         {
@@ -165,7 +165,7 @@ namespace Sdk.Ebx
         protected UInt32 _Balance_RightOutsideLB;
 
         [HashAttribute(1719493507)]
-        [EbxFieldMetaAttribute((ushort)24883, (uint)60, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 60, null, false, 0)]
         [FieldIndexAttribute(32)]
         public float Knockout_Ball_Max_Time_Held
         {
@@ -175,7 +175,7 @@ namespace Sdk.Ebx
         protected float _Knockout_Ball_Max_Time_Held;
 
         [HashAttribute(-75287219)]
-        [EbxFieldMetaAttribute((ushort)24883, (uint)64, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 64, null, false, 0)]
         [FieldIndexAttribute(24)]
         public float Getup_Fall_Average_Linear_Deviation
         {
@@ -185,7 +185,7 @@ namespace Sdk.Ebx
         protected float _Getup_Fall_Average_Linear_Deviation;
 
         [HashAttribute(373893698)]
-        [EbxFieldMetaAttribute((ushort)24835, (uint)68, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 68, null, false, 0)]
         [FieldIndexAttribute(16)]
         public UInt32 Balance_Quarterback
         {
@@ -199,7 +199,7 @@ namespace Sdk.Ebx
         /// values are therefore representable in the file.
         /// </summary>
         [HashAttribute(-1554687948)]
-        [EbxFieldMetaAttribute((ushort)24883, (uint)72, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 72, null, false, 0)]
         [FieldIndexAttribute(27)]
         public float IKReach_Ticks_Before_Catch
         {
@@ -209,7 +209,7 @@ namespace Sdk.Ebx
         protected float _IKReach_Ticks_Before_Catch;
 
         [HashAttribute(-500242438)]
-        [EbxFieldMetaAttribute((ushort)24835, (uint)76, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 76, null, false, 0)]
         [FieldIndexAttribute(13)]
         public UInt32 Balance_LeftTackle
         {
@@ -219,7 +219,7 @@ namespace Sdk.Ebx
         protected UInt32 _Balance_LeftTackle;
 
         [HashAttribute(401902992)]
-        [EbxFieldMetaAttribute((ushort)24835, (uint)80, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 80, null, false, 0)]
         [FieldIndexAttribute(18)]
         public UInt32 Balance_RightGuard
         {
@@ -229,7 +229,7 @@ namespace Sdk.Ebx
         protected UInt32 _Balance_RightGuard;
 
         [HashAttribute(-1020908859)]
-        [EbxFieldMetaAttribute((ushort)24835, (uint)84, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 84, null, false, 0)]
         [FieldIndexAttribute(4)]
         public UInt32 Balance_DefensiveTackle
         {
@@ -239,7 +239,7 @@ namespace Sdk.Ebx
         protected UInt32 _Balance_DefensiveTackle;
 
         [HashAttribute(726333514)]
-        [EbxFieldMetaAttribute((ushort)24835, (uint)88, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 88, null, false, 0)]
         [FieldIndexAttribute(12)]
         public UInt32 Balance_LeftOutsideLB
         {
@@ -249,7 +249,7 @@ namespace Sdk.Ebx
         protected UInt32 _Balance_LeftOutsideLB;
 
         [HashAttribute(-439373016)]
-        [EbxFieldMetaAttribute((ushort)24835, (uint)92, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 92, null, false, 0)]
         [FieldIndexAttribute(10)]
         public UInt32 Balance_LeftEnd
         {
@@ -259,7 +259,7 @@ namespace Sdk.Ebx
         protected UInt32 _Balance_LeftEnd;
 
         [HashAttribute(-1240588720)]
-        [EbxFieldMetaAttribute((ushort)24835, (uint)96, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 96, null, false, 0)]
         [FieldIndexAttribute(5)]
         public UInt32 Balance_FreeSafety
         {
@@ -269,7 +269,7 @@ namespace Sdk.Ebx
         protected UInt32 _Balance_FreeSafety;
 
         [HashAttribute(1694742884)]
-        [EbxFieldMetaAttribute((ushort)24835, (uint)100, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 100, null, false, 0)]
         [FieldIndexAttribute(22)]
         public UInt32 Balance_TightEnd
         {
@@ -279,7 +279,7 @@ namespace Sdk.Ebx
         protected UInt32 _Balance_TightEnd;
 
         [HashAttribute(-1005795078)]
-        [EbxFieldMetaAttribute((ushort)24883, (uint)104, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 104, null, false, 0)]
         [FieldIndexAttribute(26)]
         public float IKReach_Ticks_After_Catch
         {
@@ -289,7 +289,7 @@ namespace Sdk.Ebx
         protected float _IKReach_Ticks_After_Catch;
 
         [HashAttribute(909126205)]
-        [EbxFieldMetaAttribute((ushort)24835, (uint)108, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 108, null, false, 0)]
         [FieldIndexAttribute(3)]
         public UInt32 Balance_Cornerback
         {
@@ -299,7 +299,7 @@ namespace Sdk.Ebx
         protected UInt32 _Balance_Cornerback;
 
         [HashAttribute(-1535415920)]
-        [EbxFieldMetaAttribute((ushort)24835, (uint)112, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 112, null, false, 0)]
         [FieldIndexAttribute(8)]
         public UInt32 Balance_Kicker
         {
@@ -309,7 +309,7 @@ namespace Sdk.Ebx
         protected UInt32 _Balance_Kicker;
 
         [HashAttribute(312683170)]
-        [EbxFieldMetaAttribute((ushort)24835, (uint)116, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 116, null, false, 0)]
         [FieldIndexAttribute(15)]
         public UInt32 Balance_MiddleLB
         {
@@ -323,7 +323,7 @@ namespace Sdk.Ebx
         /// Nothing here ties one to the other or checks their sign.
         /// </summary>
         [HashAttribute(1145636535)]
-        [EbxFieldMetaAttribute((ushort)24883, (uint)120, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 120, null, false, 0)]
         [FieldIndexAttribute(38)]
         public float OrganicTackle_GrabsRelease_TimeRange
         {
@@ -333,7 +333,7 @@ namespace Sdk.Ebx
         protected float _OrganicTackle_GrabsRelease_TimeRange;
 
         [HashAttribute(-1508605297)]
-        [EbxFieldMetaAttribute((ushort)24883, (uint)124, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 124, null, false, 0)]
         [FieldIndexAttribute(29)]
         public float Inaccurate_Pass_Deviation_Threshold
         {
@@ -343,7 +343,7 @@ namespace Sdk.Ebx
         protected float _Inaccurate_Pass_Deviation_Threshold;
 
         [HashAttribute(-290091860)]
-        [EbxFieldMetaAttribute((ushort)24835, (uint)128, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 128, null, false, 0)]
         [FieldIndexAttribute(2)]
         public UInt32 Balance_Center
         {
@@ -357,7 +357,7 @@ namespace Sdk.Ebx
         /// are independent values. Nothing here orders or compares them.
         /// </summary>
         [HashAttribute(-1340628739)]
-        [EbxFieldMetaAttribute((ushort)24883, (uint)132, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 132, null, false, 0)]
         [FieldIndexAttribute(28)]
         public float Inaccurate_Pass_Arm_Deviation_Threshold
         {
@@ -367,7 +367,7 @@ namespace Sdk.Ebx
         protected float _Inaccurate_Pass_Arm_Deviation_Threshold;
 
         [HashAttribute(-803801357)]
-        [EbxFieldMetaAttribute((ushort)24835, (uint)136, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 136, null, false, 0)]
         [FieldIndexAttribute(11)]
         public UInt32 Balance_LeftGuard
         {
@@ -377,7 +377,7 @@ namespace Sdk.Ebx
         protected UInt32 _Balance_LeftGuard;
 
         [HashAttribute(649519558)]
-        [EbxFieldMetaAttribute((ushort)24835, (uint)140, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 140, null, false, 0)]
         [FieldIndexAttribute(17)]
         public UInt32 Balance_RightEnd
         {
@@ -387,7 +387,7 @@ namespace Sdk.Ebx
         protected UInt32 _Balance_RightEnd;
 
         [HashAttribute(76968365)]
-        [EbxFieldMetaAttribute((ushort)24883, (uint)144, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 144, null, false, 0)]
         [FieldIndexAttribute(33)]
         public float Knockout_Ball_Pass_Penetration_Threshold
         {
@@ -397,7 +397,7 @@ namespace Sdk.Ebx
         protected float _Knockout_Ball_Pass_Penetration_Threshold;
 
         [HashAttribute(567870930)]
-        [EbxFieldMetaAttribute((ushort)24883, (uint)148, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 148, null, false, 0)]
         [FieldIndexAttribute(25)]
         public float IKReach_Max_Ball_Dist
         {
@@ -407,7 +407,7 @@ namespace Sdk.Ebx
         protected float _IKReach_Max_Ball_Dist;
 
         [HashAttribute(1797021261)]
-        [EbxFieldMetaAttribute((ushort)24835, (uint)152, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 152, null, false, 0)]
         [FieldIndexAttribute(21)]
         public UInt32 Balance_StrongSafety
         {
@@ -417,7 +417,7 @@ namespace Sdk.Ebx
         protected UInt32 _Balance_StrongSafety;
 
         [HashAttribute(-1216337674)]
-        [EbxFieldMetaAttribute((ushort)24883, (uint)156, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 156, null, false, 0)]
         [FieldIndexAttribute(36)]
         public float OrganicTackle_FacingAngle_Tackler
         {
@@ -427,7 +427,7 @@ namespace Sdk.Ebx
         protected float _OrganicTackle_FacingAngle_Tackler;
 
         [HashAttribute(-1159160605)]
-        [EbxFieldMetaAttribute((ushort)24883, (uint)160, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 160, null, false, 0)]
         [FieldIndexAttribute(37)]
         public float OrganicTackle_GrabsAttempt_Duration
         {
@@ -437,7 +437,7 @@ namespace Sdk.Ebx
         protected float _OrganicTackle_GrabsAttempt_Duration;
 
         [HashAttribute(1196729139)]
-        [EbxFieldMetaAttribute((ushort)24883, (uint)164, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 164, null, false, 0)]
         [FieldIndexAttribute(34)]
         public float Knockout_Ball_Penetration_Threshold
         {
@@ -447,7 +447,7 @@ namespace Sdk.Ebx
         protected float _Knockout_Ball_Penetration_Threshold;
 
         [HashAttribute(-1958831672)]
-        [EbxFieldMetaAttribute((ushort)24883, (uint)168, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 168, null, false, 0)]
         [FieldIndexAttribute(31)]
         public float Knockout_Ball_Force_Threshold
         {
@@ -457,7 +457,7 @@ namespace Sdk.Ebx
         protected float _Knockout_Ball_Force_Threshold;
 
         [HashAttribute(665838633)]
-        [EbxFieldMetaAttribute((ushort)24835, (uint)172, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 172, null, false, 0)]
         [FieldIndexAttribute(9)]
         public UInt32 Balance_KickReturner
         {
@@ -467,7 +467,7 @@ namespace Sdk.Ebx
         protected UInt32 _Balance_KickReturner;
 
         [HashAttribute(-144131)]
-        [EbxFieldMetaAttribute((ushort)24835, (uint)176, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 176, null, false, 0)]
         [FieldIndexAttribute(14)]
         public UInt32 Balance_LongSnapper
         {
@@ -477,7 +477,7 @@ namespace Sdk.Ebx
         protected UInt32 _Balance_LongSnapper;
 
         [HashAttribute(725123749)]
-        [EbxFieldMetaAttribute((ushort)24835, (uint)180, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 180, null, false, 0)]
         [FieldIndexAttribute(23)]
         public UInt32 Balance_WideReceiver
         {
@@ -491,7 +491,7 @@ namespace Sdk.Ebx
         /// falls in the middle of the index range, not at its end.
         /// </summary>
         [HashAttribute(-1310387526)]
-        [EbxFieldMetaAttribute((ushort)24739, (uint)184, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 184, null, false, 0)]
         [FieldIndexAttribute(30)]
         public bool Kill_Extra_Alignment
         {
@@ -503,7 +503,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// This type adds no fields of its own. It is identified only by its hash and GUIDs.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)16, "FootballShared")]
+    [EbxClassMeta(49, 8, 16, "FootballShared")]
     [HashAttribute(1066461144)]
     [GuidAttribute("362639bb-813d-80e9-9981-27d406407bc7")]
     [TypeInfoGuidAttribute("80e9813d-8199-d427-0640-7bc7729291fd")]
@@ -514,7 +514,7 @@ namespace Sdk.Ebx
     /// The curve pointers occupy 8 bytes each, from offset 32 through 72. The two floats follow at
     /// 80 and 84. Adding a pointer field shifts every offset after it.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)48, "FootballAttribsysShared")]
+    [EbxClassMeta(49, 8, 48, "FootballAttribsysShared")]
     [HashAttribute(600403031)]
     [GuidAttribute("18b8c97a-9885-6235-14a0-8bfe7a8ddd9e")]
     [TypeInfoGuidAttribute("62359885-a014-fe8b-7a8d-dd9e44b7b165")]
@@ -527,7 +527,7 @@ namespace Sdk.Ebx
         /// order differ throughout this class.
         /// </summary>
         [HashAttribute(-1096344694)]
-        [EbxFieldMetaAttribute((ushort)49, (uint)32, typeof(global::Sdk.Ebx.FloatCurve), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 32, typeof(global::Sdk.Ebx.FloatCurve), false, 0)]
         [FieldIndexAttribute(1)]
         public PointerRef Default
         {
@@ -537,7 +537,7 @@ namespace Sdk.Ebx
         protected PointerRef _Default;
 
         [HashAttribute(125252701)]
-        [EbxFieldMetaAttribute((ushort)49, (uint)40, typeof(global::Sdk.Ebx.FloatCurve), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 40, typeof(global::Sdk.Ebx.FloatCurve), false, 0)]
         [FieldIndexAttribute(4)]
         public PointerRef LB_Man_RunningBack
         {
@@ -547,7 +547,7 @@ namespace Sdk.Ebx
         protected PointerRef _LB_Man_RunningBack;
 
         [HashAttribute(-1265528012)]
-        [EbxFieldMetaAttribute((ushort)49, (uint)48, typeof(global::Sdk.Ebx.FloatCurve), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 48, typeof(global::Sdk.Ebx.FloatCurve), false, 0)]
         [FieldIndexAttribute(8)]
         public PointerRef PassRush_ChaseBall
         {
@@ -557,7 +557,7 @@ namespace Sdk.Ebx
         protected PointerRef _PassRush_ChaseBall;
 
         [HashAttribute(1028328871)]
-        [EbxFieldMetaAttribute((ushort)49, (uint)56, typeof(global::Sdk.Ebx.FloatCurve), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 56, typeof(global::Sdk.Ebx.FloatCurve), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef Default_CB
         {
@@ -567,7 +567,7 @@ namespace Sdk.Ebx
         protected PointerRef _Default_CB;
 
         [HashAttribute(-1567002002)]
-        [EbxFieldMetaAttribute((ushort)49, (uint)64, typeof(global::Sdk.Ebx.FloatCurve), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 64, typeof(global::Sdk.Ebx.FloatCurve), false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef LB_DeepZone
         {
@@ -577,7 +577,7 @@ namespace Sdk.Ebx
         protected PointerRef _LB_DeepZone;
 
         [HashAttribute(-1006644672)]
-        [EbxFieldMetaAttribute((ushort)49, (uint)72, typeof(global::Sdk.Ebx.FloatCurve), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 72, typeof(global::Sdk.Ebx.FloatCurve), false, 0)]
         [FieldIndexAttribute(5)]
         public PointerRef LB_Man_WR
         {
@@ -592,7 +592,7 @@ namespace Sdk.Ebx
         /// editor should check that before writing.
         /// </summary>
         [HashAttribute(-2097404477)]
-        [EbxFieldMetaAttribute((ushort)24883, (uint)80, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 80, null, false, 0)]
         [FieldIndexAttribute(7)]
         public float Min_Fake_Time
         {
@@ -602,7 +602,7 @@ namespace Sdk.Ebx
         protected float _Min_Fake_Time;
 
         [HashAttribute(-1238408532)]
-        [EbxFieldMetaAttribute((ushort)24883, (uint)84, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 84, null, false, 0)]
         [FieldIndexAttribute(6)]
         public float Max_Fake_Time
         {

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace Sdk.Ebx
 {
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)32, "TORMETROGameModesShared")]
+	[EbxClassMeta(48, 8, 32, "TORMETROGameModesShared")]
 	[Guid("14771bfa-f34d-55c7-ebd2-75596fa34d25")]
 	[TypeInfoGuid("55c7f34d-d2eb-5975-6fa3-4d256cdb66b5")]
 	[Hash(-1752614719)]
@@ -18,7 +18,7 @@ namespace Sdk.Ebx
 		/// The ints here are 4 bytes apart: 32, 36 and 40. The bool follows at 44.
 		/// </summary>
 		[Hash(-226535714)]
-		[EbxFieldMeta((ushort)16627, 32u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 32u, null, false, 0)]
 		[FieldIndex(1)]
 		public int OverlayId
 		{
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(2115299913)]
-		[EbxFieldMeta((ushort)16627, 36u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 36u, null, false, 0)]
 		[FieldIndex(2)]
 		public int MatchType
 		{
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-408812053)]
-		[EbxFieldMeta((ushort)16627, 40u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 40u, null, false, 0)]
 		[FieldIndex(3)]
 		public int BrandPartnerType
 		{
@@ -67,7 +67,7 @@ namespace Sdk.Ebx
 		/// does not change how the field is stored.
 		/// </summary>
 		[Hash(345725427)]
-		[EbxFieldMeta((ushort)16547, 44u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 44u, null, false, 0)]
 		[FieldIndex(4)]
 		public bool IsLicensedStadium
 		{
@@ -82,7 +82,7 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)96, "AnimationTORMETRO")]
+	[EbxClassMeta(48, 8, 96, "AnimationTORMETRO")]
 	[Guid("f39fc16e-30a0-7938-2f28-0756360822f1")]
 	[TypeInfoGuid("793830a0-282f-5607-3608-22f1533d3c72")]
 	[Hash(1451125242)]
@@ -114,7 +114,7 @@ namespace Sdk.Ebx
 		/// FieldIndex starts at 2 here, so lower indices belong to fields of ControllerAsset.
 		/// </summary>
 		[Hash(1273660342)]
-		[EbxFieldMeta((ushort)49, 56u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 56u, typeof(AntAsset), false, 0)]
 		[FieldIndex(2)]
 		public PointerRef BeathingChestValueOutput
 		{
@@ -129,7 +129,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1420179720)]
-		[EbxFieldMeta((ushort)49, 64u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 64u, typeof(AntAsset), false, 0)]
 		[FieldIndex(3)]
 		public PointerRef BeathingBellyValueOutput
 		{
@@ -144,7 +144,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(104091269)]
-		[EbxFieldMeta((ushort)49, 72u, typeof(PiecewiseLinearCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 72u, typeof(PiecewiseLinearCurve), false, 0)]
 		[FieldIndex(4)]
 		public PointerRef InhaleCurveAsset
 		{
@@ -159,7 +159,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(341387147)]
-		[EbxFieldMeta((ushort)49, 80u, typeof(PiecewiseLinearCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 80u, typeof(PiecewiseLinearCurve), false, 0)]
 		[FieldIndex(5)]
 		public PointerRef ExhaleCurveAsset
 		{
@@ -174,7 +174,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1659757092)]
-		[EbxFieldMeta((ushort)49, 88u, typeof(ControllerAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 88u, typeof(ControllerAsset), false, 0)]
 		[FieldIndex(6)]
 		public PointerRef AdditiveBodyBreathingClipController
 		{
@@ -189,7 +189,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-2011618461)]
-		[EbxFieldMeta((ushort)49, 96u, typeof(ControllerAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 96u, typeof(ControllerAsset), false, 0)]
 		[FieldIndex(7)]
 		public PointerRef AdditiveMouthInhaleClipController
 		{
@@ -204,7 +204,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(897025608)]
-		[EbxFieldMeta((ushort)49, 104u, typeof(ControllerAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 104u, typeof(ControllerAsset), false, 0)]
 		[FieldIndex(8)]
 		public PointerRef AdditiveMouthExhaleClipController
 		{
@@ -219,7 +219,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1705208125)]
-		[EbxFieldMeta((ushort)49, 112u, typeof(BlendMaskListAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 112u, typeof(BlendMaskListAsset), false, 0)]
 		[FieldIndex(9)]
 		public PointerRef BreathingBlendMaskList
 		{
@@ -234,7 +234,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1238499642)]
-		[EbxFieldMeta((ushort)49, 120u, typeof(BlendMaskListAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 120u, typeof(BlendMaskListAsset), false, 0)]
 		[FieldIndex(10)]
 		public PointerRef BreathingMouthBlendMaskList
 		{
@@ -252,7 +252,7 @@ namespace Sdk.Ebx
 		/// Float fields use type code 16691 throughout this file.
 		/// </summary>
 		[Hash(1999746742)]
-		[EbxFieldMeta((ushort)16691, 128u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 128u, null, false, 0)]
 		[FieldIndex(11)]
 		public float MaxInhaleVolumeInPercentage
 		{
@@ -267,7 +267,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1366938646)]
-		[EbxFieldMeta((ushort)16691, 132u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 132u, null, false, 0)]
 		[FieldIndex(12)]
 		public float InhaleTicksToMaxVolume
 		{
@@ -282,7 +282,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1896014706)]
-		[EbxFieldMeta((ushort)16691, 136u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 136u, null, false, 0)]
 		[FieldIndex(13)]
 		public float InhalePauseTime
 		{
@@ -297,7 +297,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1980442918)]
-		[EbxFieldMeta((ushort)16691, 140u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 140u, null, false, 0)]
 		[FieldIndex(14)]
 		public float ExhaleTicks
 		{
@@ -312,7 +312,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-646591175)]
-		[EbxFieldMeta((ushort)16691, 144u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 144u, null, false, 0)]
 		[FieldIndex(15)]
 		public float IntervalTimeBetweenBreath
 		{
@@ -327,7 +327,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1581115797)]
-		[EbxFieldMeta((ushort)16691, 148u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 148u, null, false, 0)]
 		[FieldIndex(16)]
 		public float BreathingValueWeightOnChest
 		{
@@ -342,7 +342,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1958547127)]
-		[EbxFieldMeta((ushort)16691, 152u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 152u, null, false, 0)]
 		[FieldIndex(17)]
 		public float BreathingValueWeightOnBelly
 		{
@@ -357,7 +357,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1731859194)]
-		[EbxFieldMeta((ushort)16547, 156u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 156u, null, false, 0)]
 		[FieldIndex(18)]
 		public bool EnableBreathing
 		{
@@ -375,7 +375,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// No fields of its own, so everything it holds comes from RigOpAsset.
 	/// </summary>
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)16, "AnimationTORMETRO")]
+	[EbxClassMeta(48, 8, 16, "AnimationTORMETRO")]
 	[Guid("fd8faeae-4d2a-8b38-264b-1d8955a345f4")]
 	[TypeInfoGuid("8b384d2a-4b26-891d-55a3-45f442cbc0f7")]
 	[Hash(-1971811802)]
@@ -383,7 +383,7 @@ namespace Sdk.Ebx
 	{
 	}
 
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)32, "AnimationTORMETRO")]
+	[EbxClassMeta(48, 8, 32, "AnimationTORMETRO")]
 	[Guid("6a7d94df-d1f9-eed7-4c78-dfab3ca8c443")]
 	[TypeInfoGuid("eed7d1f9-784c-abdf-3ca8-c44303003ebf")]
 	[Hash(311165147)]
@@ -395,7 +395,7 @@ namespace Sdk.Ebx
 		/// The only own field starts at offset 48, right after the SceneOpAsset base data.
 		/// </summary>
 		[Hash(34983247)]
-		[EbxFieldMeta((ushort)49, 48u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 48u, typeof(AntAsset), false, 0)]
 		[FieldIndex(2)]
 		public PointerRef BroadcasterBallStreamingPos
 		{
@@ -410,7 +410,7 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)40, "TORMETROGameShared")]
+	[EbxClassMeta(48, 8, 40, "TORMETROGameShared")]
 	[Guid("92222ce0-2107-71a0-f2a1-c01637c55956")]
 	[TypeInfoGuid("71a02107-a1f2-16c0-37c5-5956216d7a6a")]
 	[Hash(-1344934868)]
@@ -471,7 +471,7 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)48, "TORMETROGameShared")]
+	[EbxClassMeta(48, 8, 48, "TORMETROGameShared")]
 	[Guid("3b52d7c5-8380-e160-43bb-5bb195a4b153")]
 	[TypeInfoGuid("e1608380-bb43-b15b-95a4-b15304a6222c")]
 	[Hash(1223202886)]
@@ -582,7 +582,7 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)32, "TORMETROGameShared")]
+	[EbxClassMeta(48, 8, 32, "TORMETROGameShared")]
 	[Guid("7f4e8f72-130d-98a8-ff80-9494f55a1be3")]
 	[TypeInfoGuid("98a8130d-80ff-9494-f55a-1be3a0b0d2ff")]
 	[Hash(-244579097)]
@@ -622,7 +622,7 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)56, "TORMETROGameShared")]
+	[EbxClassMeta(48, 8, 56, "TORMETROGameShared")]
 	[Guid("325aa0ac-e147-cc06-8191-a5707f721697")]
 	[TypeInfoGuid("cc06e147-9181-70a5-7f72-169763996a1d")]
 	[Hash(466982072)]
@@ -721,7 +721,7 @@ namespace Sdk.Ebx
 	/// The alignment argument is 16 rather than 8 for this type and for BuildExertionEntityData,
 	/// and both hold vector fields.
 	/// </summary>
-	[EbxClassMeta((ushort)48, (byte)16, (ushort)128, "AnimationCommon")]
+	[EbxClassMeta(48, 16, 128, "AnimationCommon")]
 	[Guid("82576b7d-5d8e-7196-6491-c6977a7a71ad")]
 	[TypeInfoGuid("71965d8e-9164-97c6-7a7a-71adb4c66339")]
 	[Hash(1822942823)]
@@ -746,7 +746,7 @@ namespace Sdk.Ebx
 		/// floats then advance by 4, up to 172.
 		/// </summary>
 		[Hash(396903509)]
-		[EbxFieldMeta((ushort)32, 128u, null, false, (ushort)0)]
+		[EbxFieldMeta(32, 128u, null, false, 0)]
 		[FieldIndex(14)]
 		public Vec3 PosPlayer
 		{
@@ -761,7 +761,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1584036869)]
-		[EbxFieldMeta((ushort)16691, 144u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 144u, null, false, 0)]
 		[FieldIndex(15)]
 		public float Speed
 		{
@@ -776,7 +776,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(858221236)]
-		[EbxFieldMeta((ushort)16691, 148u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 148u, null, false, 0)]
 		[FieldIndex(16)]
 		public float MoveAngle
 		{
@@ -791,7 +791,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-494899727)]
-		[EbxFieldMeta((ushort)16691, 152u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 152u, null, false, 0)]
 		[FieldIndex(17)]
 		public float BodyAngle
 		{
@@ -806,7 +806,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-106126283)]
-		[EbxFieldMeta((ushort)16691, 156u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 156u, null, false, 0)]
 		[FieldIndex(18)]
 		public float BufferStartTime
 		{
@@ -821,7 +821,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-898430311)]
-		[EbxFieldMeta((ushort)16691, 160u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 160u, null, false, 0)]
 		[FieldIndex(19)]
 		public float BufferLength
 		{
@@ -836,7 +836,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(153773258)]
-		[EbxFieldMeta((ushort)16691, 164u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 164u, null, false, 0)]
 		[FieldIndex(20)]
 		public float BufferTuningOffset
 		{
@@ -851,7 +851,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1231889395)]
-		[EbxFieldMeta((ushort)16691, 168u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 168u, null, false, 0)]
 		[FieldIndex(21)]
 		public float BufferTuningOffsetLength
 		{
@@ -866,7 +866,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1738312853)]
-		[EbxFieldMeta((ushort)16691, 172u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 172u, null, false, 0)]
 		[FieldIndex(22)]
 		public float BranchInBufferDelay
 		{
@@ -881,7 +881,7 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[EbxClassMeta((ushort)48, (byte)16, (ushort)48, "TORMETROGameplayShared")]
+	[EbxClassMeta(48, 16, 48, "TORMETROGameplayShared")]
 	[Guid("932e9fe0-9ece-0f93-f4dd-3754cafd31e7")]
 	[TypeInfoGuid("0f939ece-ddf4-5437-cafd-31e7a863fc21")]
 	[Hash(-1525927927)]
@@ -896,7 +896,7 @@ namespace Sdk.Ebx
 		protected float _TearsCinematicOverride;
 
 		[Hash(190354964)]
-		[EbxFieldMeta((ushort)32, 32u, null, false, (ushort)0)]
+		[EbxFieldMeta(32, 32u, null, false, 0)]
 		[FieldIndex(3)]
 		public Vec4 ExertionDefault
 		{
@@ -911,7 +911,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1883589488)]
-		[EbxFieldMeta((ushort)32, 48u, null, false, (ushort)0)]
+		[EbxFieldMeta(32, 48u, null, false, 0)]
 		[FieldIndex(4)]
 		public Vec2 ExertionOverride
 		{
@@ -929,7 +929,7 @@ namespace Sdk.Ebx
 		/// This field has FieldIndex 1 although it lies after both vectors in memory.
 		/// </summary>
 		[Hash(-1375192752)]
-		[EbxFieldMeta((ushort)16691, 56u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 56u, null, false, 0)]
 		[FieldIndex(1)]
 		public float TearsAnimChannel
 		{
@@ -944,7 +944,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-315437150)]
-		[EbxFieldMeta((ushort)16691, 60u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 60u, null, false, 0)]
 		[FieldIndex(2)]
 		public float TearsCinematicOverride
 		{
@@ -959,7 +959,7 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)48, "AnimationSbu")]
+	[EbxClassMeta(48, 8, 48, "AnimationSbu")]
 	[Guid("ed078227-18be-db1b-baec-b949d00f3f7b")]
 	[TypeInfoGuid("db1b18be-ecba-49b9-d00f-3f7be50769bb")]
 	[Hash(62347217)]
@@ -979,7 +979,7 @@ namespace Sdk.Ebx
 		/// field is also the only one with a nonzero last argument, 48.
 		/// </summary>
 		[Hash(600965720)]
-		[EbxFieldMeta((ushort)68, 56u, typeof(BlendMaskListAsset), true, (ushort)48)]
+		[EbxFieldMeta(68, 56u, typeof(BlendMaskListAsset), true, 48)]
 		[FieldIndex(2)]
 		public List<PointerRef> Masks
 		{
@@ -994,7 +994,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-594264673)]
-		[EbxFieldMeta((ushort)49, 64u, typeof(AssetListAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 64u, typeof(AssetListAsset), false, 0)]
 		[FieldIndex(3)]
 		public PointerRef ControllerList
 		{
@@ -1009,7 +1009,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1352143313)]
-		[EbxFieldMeta((ushort)49, 72u, typeof(IntegerAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 72u, typeof(IntegerAsset), false, 0)]
 		[FieldIndex(4)]
 		public PointerRef MasterIndex
 		{
@@ -1024,7 +1024,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-271766612)]
-		[EbxFieldMeta((ushort)16691, 80u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 80u, null, false, 0)]
 		[FieldIndex(5)]
 		public float TransitionTicks
 		{
@@ -1042,7 +1042,7 @@ namespace Sdk.Ebx
 		/// Enum-typed field with type code 16517, stored at 84 right after the float at 80.
 		/// </summary>
 		[Hash(1905387882)]
-		[EbxFieldMeta((ushort)16517, 84u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 84u, null, false, 0)]
 		[FieldIndex(6)]
 		public BumbleBerryLimbTagProcessingOptions LimbTagProcessingOptions
 		{
@@ -1057,7 +1057,7 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[EbxClassMeta((ushort)32, (byte)8, (ushort)24, "AppearanceShared")]
+	[EbxClassMeta(32, 8, 24, "AppearanceShared")]
 	[Guid("549559fb-2b55-2894-f858-b45b40144109")]
 	[TypeInfoGuid("28942b55-58f8-5bb4-4014-410949f28fe8")]
 	[Hash(-200139280)]
@@ -1073,7 +1073,7 @@ namespace Sdk.Ebx
 		protected CString _ParameterName;
 
 		[Hash(-109735893)]
-		[EbxFieldMeta((ushort)115, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 0u, null, false, 0)]
 		[FieldIndex(2)]
 		public CString AssetName
 		{
@@ -1092,7 +1092,7 @@ namespace Sdk.Ebx
 		/// offsets.
 		/// </summary>
 		[Hash(-94586065)]
-		[EbxFieldMeta((ushort)115, 8u, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 8u, null, false, 0)]
 		[FieldIndex(0)]
 		public CString ParameterName
 		{
@@ -1107,7 +1107,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-632997922)]
-		[EbxFieldMeta((ushort)32, 16u, null, false, (ushort)0)]
+		[EbxFieldMeta(32, 16u, null, false, 0)]
 		[FieldIndex(1)]
 		public ParamDbKeySerialized Key
 		{

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
 	/// Class metadata covers the type category, alignment, size in bytes and module namespace; the
 	/// 56-byte size has to hold the Realm field at offset 80 counted from the base layout.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)56, "Timeline")]
+	[EbxClassMeta(49, 8, 56, "Timeline")]
 	[Guid("9d4b5c66-7368-1593-737c-0405b372d9f8")]
 	[Hash(909889572)]
 	public class PropertyReaderTrackBaseData : SchematicPinTrackData
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
 		/// The second argument is the byte offset of the field in the serialized layout; FieldIndex
 		/// gives the editor order and need not follow the offsets.
 		/// </summary>
-		[EbxFieldMeta((ushort)16517, 80u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 80u, null, false, 0)]
 		[Hash(1006414986), FieldIndex(13)]
 		public Realm Realm
 		{
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
 		protected Realm _Realm;
 	}
 
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "IgniteAudio")]
+	[EbxClassMeta(49, 4, 0, "IgniteAudio")]
 	[Guid("d17ab3f2-1360-5739-3ad0-3fa797f21939")]
 	[Hash(-361983114)]
 	public class PropertySetQueue
@@ -54,7 +54,7 @@ namespace Sdk.Ebx
 		[DisplayName("Guid")]
 		[Category("Annotations")]
 		[Editor("Struct")]
-		[EbxFieldMeta((ushort)24918, 1u, null, false, (ushort)0)]
+		[EbxFieldMeta(24918, 1u, null, false, 0)]
 		[FieldIndex(-1)]
 		public AssetClassGuid __InstanceGuid
 		{
@@ -75,7 +75,7 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)8, "Entity")]
+	[EbxClassMeta(49, 8, 8, "Entity")]
 	[Guid("8ab379a9-b90d-b84e-fd0e-51075996114d")]
 	[Hash(-847285642)]
 	public class PropertyWrapper : DataContainer
@@ -89,7 +89,7 @@ namespace Sdk.Ebx
 		[IsTransient]
 		[DisplayName("Id")]
 		[Category("Annotations")]
-		[EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
+		[EbxFieldMeta(8310, 8u, null, false, 0)]
 		[FieldIndex(-2)]
 		public CString __Id
 		{
@@ -136,7 +136,7 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[EbxClassMeta((ushort)16418, (byte)1, (ushort)4, "TormetroGPBaseShared")]
+	[EbxClassMeta(16418, 1, 4, "TormetroGPBaseShared")]
 	[Guid("548272c6-ad52-a525-0139-02929d8c5d76")]
 	[Hash(2070117522)]
 	public class PropFeatures
@@ -145,7 +145,7 @@ namespace Sdk.Ebx
 		/// The four flags take offsets 0 to 3, one byte each, in a 4-byte record; FieldIndex orders
 		/// them differently from their layout.
 		/// </summary>
-		[EbxFieldMeta((ushort)16547, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 0u, null, false, 0)]
 		[Hash(315347758), FieldIndex(3)]
 		public bool IsRebounder
 		{
@@ -161,7 +161,7 @@ namespace Sdk.Ebx
 
 		protected bool _IsRebounder;
 
-		[EbxFieldMeta((ushort)16547, 1u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 1u, null, false, 0)]
 		[Hash(-1351647943), FieldIndex(0)]
 		public bool IsBreakable
 		{
@@ -177,7 +177,7 @@ namespace Sdk.Ebx
 
 		protected bool _IsBreakable;
 
-		[EbxFieldMeta((ushort)16547, 2u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 2u, null, false, 0)]
 		[Hash(1943034095), FieldIndex(1)]
 		public bool IsHanging
 		{
@@ -193,7 +193,7 @@ namespace Sdk.Ebx
 
 		protected bool _IsHanging;
 
-		[EbxFieldMeta((ushort)16547, 3u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 3u, null, false, 0)]
 		[Hash(-242463535), FieldIndex(2)]
 		public bool IsGarbage
 		{
@@ -243,7 +243,7 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[EbxClassMeta((ushort)34, (byte)8, (ushort)16, "TormetroGPBaseShared")]
+	[EbxClassMeta(34, 8, 16, "TormetroGPBaseShared")]
 	[Guid("11eacb01-d506-e5a5-5973-1a846f7dedcc")]
 	[Hash(626628174)]
 	public class PropPart
@@ -252,7 +252,7 @@ namespace Sdk.Ebx
 		/// Blueprint pointers take 8 bytes each at offsets 0 and 8, then PartIndex at 16 and the
 		/// part type at 20, filling the 16-byte... size with alignment 8 as declared.
 		/// </summary>
-		[EbxFieldMeta((ushort)49, 0u, typeof(ObjectBlueprint), false, (ushort)0)]
+		[EbxFieldMeta(49, 0u, typeof(ObjectBlueprint), false, 0)]
 		[Hash(36688291), FieldIndex(1)]
 		public PointerRef LowResBlueprint
 		{
@@ -268,7 +268,7 @@ namespace Sdk.Ebx
 
 		protected PointerRef _LowResBlueprint;
 
-		[EbxFieldMeta((ushort)49, 8u, typeof(ObjectBlueprint), false, (ushort)0)]
+		[EbxFieldMeta(49, 8u, typeof(ObjectBlueprint), false, 0)]
 		[Hash(1598870310), FieldIndex(2)]
 		public PointerRef HighResBlueprint
 		{
@@ -284,7 +284,7 @@ namespace Sdk.Ebx
 
 		protected PointerRef _HighResBlueprint;
 
-		[EbxFieldMeta((ushort)16643, 16u, null, false, (ushort)0)]
+		[EbxFieldMeta(16643, 16u, null, false, 0)]
 		[Hash(1891434379), FieldIndex(3)]
 		public uint PartIndex
 		{
@@ -300,7 +300,7 @@ namespace Sdk.Ebx
 
 		protected uint _PartIndex;
 
-		[EbxFieldMeta((ushort)16517, 20u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 20u, null, false, 0)]
 		[Hash(639070062), FieldIndex(0)]
 		public TormetroPropPartType PropPartType
 		{
@@ -346,7 +346,7 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[EbxClassMeta((ushort)34, (byte)16, (ushort)64, "TormetroGPBaseShared")]
+	[EbxClassMeta(34, 16, 64, "TormetroGPBaseShared")]
 	[Guid("71f4eb35-0856-206c-3d85-3528c22c6c82")]
 	[Hash(-773465451)]
 	public class PropPhysicalData
@@ -357,7 +357,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected Vec3 _Position = new Vec3();
 
-		[EbxFieldMeta((ushort)16418, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 0u, null, false, 0)]
 		[Hash(-612271407), FieldIndex(0)]
 		public Vec3 Position
 		{
@@ -373,7 +373,7 @@ namespace Sdk.Ebx
 
 		protected Vec3 _Scale = new Vec3();
 
-		[EbxFieldMeta((ushort)16418, 16u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 16u, null, false, 0)]
 		[Hash(1235997583), FieldIndex(1)]
 		public Vec3 Scale
 		{
@@ -389,7 +389,7 @@ namespace Sdk.Ebx
 
 		protected Vec3 _Rotation = new Vec3();
 
-		[EbxFieldMeta((ushort)16418, 32u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 32u, null, false, 0)]
 		[Hash(-1931722067), FieldIndex(2)]
 		public Vec3 Rotation
 		{
@@ -405,7 +405,7 @@ namespace Sdk.Ebx
 
 		protected float _Restitution;
 
-		[EbxFieldMeta((ushort)16691, 56u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 56u, null, false, 0)]
 		[Hash(-724371113), FieldIndex(6)]
 		public float Restitution
 		{
@@ -421,7 +421,7 @@ namespace Sdk.Ebx
 
 		protected float _Friction;
 
-		[EbxFieldMeta((ushort)16691, 60u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 60u, null, false, 0)]
 		[Hash(-1815644505), FieldIndex(5)]
 		public float Friction
 		{
@@ -437,7 +437,7 @@ namespace Sdk.Ebx
 
 		protected float _Mass;
 
-		[EbxFieldMeta((ushort)16691, 64u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 64u, null, false, 0)]
 		[Hash(-2103000600), FieldIndex(3)]
 		public float Mass
 		{
@@ -453,7 +453,7 @@ namespace Sdk.Ebx
 
 		protected float _MassVsPlayer;
 
-		[EbxFieldMeta((ushort)16691, 68u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 68u, null, false, 0)]
 		[Hash(-564925641), FieldIndex(4)]
 		public float MassVsPlayer
 		{
@@ -503,7 +503,7 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)64, "TormetroGPCommonShared")]
+	[EbxClassMeta(49, 8, 64, "TormetroGPCommonShared")]
 	[Guid("75f7ac14-90d6-7c84-d1ed-2fa17ff1c1bd")]
 	[Hash(-187034543)]
 	public class PropSettings : SystemSettings
@@ -514,7 +514,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected float _BreakableTargetHangingTimeToDisableStablizersAfterShatter;
 
-		[EbxFieldMeta((ushort)16691, 32u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 32u, null, false, 0)]
 		[Hash(-1346653977), FieldIndex(5)]
 		public float BreakableTargetHangingTimeToDisableStablizersAfterShatter
 		{
@@ -530,7 +530,7 @@ namespace Sdk.Ebx
 
 		protected float _BreakableTargetBodyLinearDragShattered;
 
-		[EbxFieldMeta((ushort)16691, 36u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 36u, null, false, 0)]
 		[Hash(-1691861397), FieldIndex(1)]
 		public float BreakableTargetBodyLinearDragShattered
 		{
@@ -546,7 +546,7 @@ namespace Sdk.Ebx
 
 		protected float _BreakableTargetStabilizerMass;
 
-		[EbxFieldMeta((ushort)16691, 40u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 40u, null, false, 0)]
 		[Hash(842501809), FieldIndex(10)]
 		public float BreakableTargetStabilizerMass
 		{
@@ -562,7 +562,7 @@ namespace Sdk.Ebx
 
 		protected float _BreakableTargetExplosionRadiusMultiplier;
 
-		[EbxFieldMeta((ushort)16691, 44u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 44u, null, false, 0)]
 		[Hash(-189808712), FieldIndex(6)]
 		public float BreakableTargetExplosionRadiusMultiplier
 		{
@@ -578,7 +578,7 @@ namespace Sdk.Ebx
 
 		protected float _BreakableTargetBodyAngularDragShattered;
 
-		[EbxFieldMeta((ushort)16691, 48u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 48u, null, false, 0)]
 		[Hash(1539533608), FieldIndex(2)]
 		public float BreakableTargetBodyAngularDragShattered
 		{
@@ -594,7 +594,7 @@ namespace Sdk.Ebx
 
 		protected float _BreakableTargetChainMass;
 
-		[EbxFieldMeta((ushort)16691, 52u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 52u, null, false, 0)]
 		[Hash(1272574579), FieldIndex(9)]
 		public float BreakableTargetChainMass
 		{
@@ -610,7 +610,7 @@ namespace Sdk.Ebx
 
 		protected float _BreakableTargetChainAngularDrag;
 
-		[EbxFieldMeta((ushort)16691, 56u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 56u, null, false, 0)]
 		[Hash(-39062022), FieldIndex(11)]
 		public float BreakableTargetChainAngularDrag
 		{
@@ -626,7 +626,7 @@ namespace Sdk.Ebx
 
 		protected float _BreakableTargetMassBiasHit;
 
-		[EbxFieldMeta((ushort)16691, 60u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 60u, null, false, 0)]
 		[Hash(1568414124), FieldIndex(8)]
 		public float BreakableTargetMassBiasHit
 		{
@@ -642,7 +642,7 @@ namespace Sdk.Ebx
 
 		protected float _BreakableTargetBodyLinearDragIntact;
 
-		[EbxFieldMeta((ushort)16691, 64u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 64u, null, false, 0)]
 		[Hash(-1565964277), FieldIndex(3)]
 		public float BreakableTargetBodyLinearDragIntact
 		{
@@ -658,7 +658,7 @@ namespace Sdk.Ebx
 
 		protected float _BreakableTargetBodyAngularDragIntact;
 
-		[EbxFieldMeta((ushort)16691, 68u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 68u, null, false, 0)]
 		[Hash(603789715), FieldIndex(4)]
 		public float BreakableTargetBodyAngularDragIntact
 		{
@@ -674,7 +674,7 @@ namespace Sdk.Ebx
 
 		protected float _BreakableTargetMassBiasIntact;
 
-		[EbxFieldMeta((ushort)16691, 72u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 72u, null, false, 0)]
 		[Hash(1423541715), FieldIndex(7)]
 		public float BreakableTargetMassBiasIntact
 		{
@@ -689,7 +689,7 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[EbxClassMeta((ushort)49, (byte)16, (ushort)128, "Entity")]
+	[EbxClassMeta(49, 16, 128, "Entity")]
 	[Guid("2c1ab030-6414-6733-ebbf-055c52fc3a51")]
 	[Hash(1125164136)]
 	public class PrototypeComponentData : ComponentData
@@ -704,7 +704,7 @@ namespace Sdk.Ebx
 		/// The port arrays take 8-byte slots from offset 112 to 152, then Realm at 160, after the
 		/// base ComponentData layout.
 		/// </summary>
-		[EbxFieldMeta((ushort)68, 112u, typeof(PrototypeLinkPort), true, (ushort)34)]
+		[EbxFieldMeta(68, 112u, typeof(PrototypeLinkPort), true, 34)]
 		[Hash(1763807415), FieldIndex(12)]
 		public List<PrototypeLinkPort> OutputLinks
 		{
@@ -720,7 +720,7 @@ namespace Sdk.Ebx
 
 		protected List<PrototypeLinkPort> _InputLinks = new List<PrototypeLinkPort>();
 
-		[EbxFieldMeta((ushort)68, 120u, typeof(PrototypeLinkPort), true, (ushort)34)]
+		[EbxFieldMeta(68, 120u, typeof(PrototypeLinkPort), true, 34)]
 		[Hash(824162315), FieldIndex(11)]
 		public List<PrototypeLinkPort> InputLinks
 		{
@@ -736,7 +736,7 @@ namespace Sdk.Ebx
 
 		protected List<PrototypePropertyPort> _InputProperties = new List<PrototypePropertyPort>();
 
-		[EbxFieldMeta((ushort)68, 128u, typeof(PrototypePropertyPort), true, (ushort)34)]
+		[EbxFieldMeta(68, 128u, typeof(PrototypePropertyPort), true, 34)]
 		[Hash(1578754901), FieldIndex(9)]
 		public List<PrototypePropertyPort> InputProperties
 		{
@@ -752,7 +752,7 @@ namespace Sdk.Ebx
 
 		protected List<PrototypeEventPort> _InputEvents = new List<PrototypeEventPort>();
 
-		[EbxFieldMeta((ushort)68, 136u, typeof(PrototypeEventPort), true, (ushort)34)]
+		[EbxFieldMeta(68, 136u, typeof(PrototypeEventPort), true, 34)]
 		[Hash(21169662), FieldIndex(7)]
 		public List<PrototypeEventPort> InputEvents
 		{
@@ -768,7 +768,7 @@ namespace Sdk.Ebx
 
 		protected List<PrototypeEventPort> _OutputEvents = new List<PrototypeEventPort>();
 
-		[EbxFieldMeta((ushort)68, 144u, typeof(PrototypeEventPort), true, (ushort)34)]
+		[EbxFieldMeta(68, 144u, typeof(PrototypeEventPort), true, 34)]
 		[Hash(1098036589), FieldIndex(8)]
 		public List<PrototypeEventPort> OutputEvents
 		{
@@ -784,7 +784,7 @@ namespace Sdk.Ebx
 
 		protected List<PrototypePropertyPort> _OutputProperties = new List<PrototypePropertyPort>();
 
-		[EbxFieldMeta((ushort)68, 152u, typeof(PrototypePropertyPort), true, (ushort)34)]
+		[EbxFieldMeta(68, 152u, typeof(PrototypePropertyPort), true, 34)]
 		[Hash(110884412), FieldIndex(10)]
 		public List<PrototypePropertyPort> OutputProperties
 		{
@@ -800,7 +800,7 @@ namespace Sdk.Ebx
 
 		protected Realm _Realm;
 
-		[EbxFieldMeta((ushort)16517, 160u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 160u, null, false, 0)]
 		[Hash(1006414986), FieldIndex(6)]
 		public Realm Realm
 		{
@@ -815,7 +815,7 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)48, "Entity")]
+	[EbxClassMeta(49, 8, 48, "Entity")]
 	[Guid("aa78a5a6-548a-4c76-36e8-8b7d66433147")]
 	[Hash(-358657258)]
 	public class PrototypeEntityData : EntityData
@@ -826,7 +826,7 @@ namespace Sdk.Ebx
 		/// The same port lists as on PrototypeComponentData, here at offsets 32 to 72 after the
 		/// EntityData base, and with their own FieldIndex values.
 		/// </summary>
-		[EbxFieldMeta((ushort)68, 32u, typeof(PrototypeLinkPort), true, (ushort)34)]
+		[EbxFieldMeta(68, 32u, typeof(PrototypeLinkPort), true, 34)]
 		[Hash(1763807415), FieldIndex(7)]
 		public List<PrototypeLinkPort> OutputLinks
 		{
@@ -842,7 +842,7 @@ namespace Sdk.Ebx
 
 		protected List<PrototypeLinkPort> _InputLinks = new List<PrototypeLinkPort>();
 
-		[EbxFieldMeta((ushort)68, 40u, typeof(PrototypeLinkPort), true, (ushort)34)]
+		[EbxFieldMeta(68, 40u, typeof(PrototypeLinkPort), true, 34)]
 		[Hash(824162315), FieldIndex(6)]
 		public List<PrototypeLinkPort> InputLinks
 		{
@@ -858,7 +858,7 @@ namespace Sdk.Ebx
 
 		protected List<PrototypePropertyPort> _InputProperties = new List<PrototypePropertyPort>();
 
-		[EbxFieldMeta((ushort)68, 48u, typeof(PrototypePropertyPort), true, (ushort)34)]
+		[EbxFieldMeta(68, 48u, typeof(PrototypePropertyPort), true, 34)]
 		[Hash(1578754901), FieldIndex(4)]
 		public List<PrototypePropertyPort> InputProperties
 		{
@@ -874,7 +874,7 @@ namespace Sdk.Ebx
 
 		protected List<PrototypeEventPort> _InputEvents = new List<PrototypeEventPort>();
 
-		[EbxFieldMeta((ushort)68, 56u, typeof(PrototypeEventPort), true, (ushort)34)]
+		[EbxFieldMeta(68, 56u, typeof(PrototypeEventPort), true, 34)]
 		[Hash(21169662), FieldIndex(2)]
 		public List<PrototypeEventPort> InputEvents
 		{
@@ -890,7 +890,7 @@ namespace Sdk.Ebx
 
 		protected List<PrototypeEventPort> _OutputEvents = new List<PrototypeEventPort>();
 
-		[EbxFieldMeta((ushort)68, 64u, typeof(PrototypeEventPort), true, (ushort)34)]
+		[EbxFieldMeta(68, 64u, typeof(PrototypeEventPort), true, 34)]
 		[Hash(1098036589), FieldIndex(3)]
 		public List<PrototypeEventPort> OutputEvents
 		{
@@ -906,7 +906,7 @@ namespace Sdk.Ebx
 
 		protected List<PrototypePropertyPort> _OutputProperties = new List<PrototypePropertyPort>();
 
-		[EbxFieldMeta((ushort)68, 72u, typeof(PrototypePropertyPort), true, (ushort)34)]
+		[EbxFieldMeta(68, 72u, typeof(PrototypePropertyPort), true, 34)]
 		[Hash(110884412), FieldIndex(5)]
 		public List<PrototypePropertyPort> OutputProperties
 		{
@@ -922,7 +922,7 @@ namespace Sdk.Ebx
 
 		protected Realm _Realm;
 
-		[EbxFieldMeta((ushort)16517, 80u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 80u, null, false, 0)]
 		[Hash(1006414986), FieldIndex(1)]
 		public Realm Realm
 		{
@@ -937,14 +937,14 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[EbxClassMeta((ushort)34, (byte)8, (ushort)8, "Entity")]
+	[EbxClassMeta(34, 8, 8, "Entity")]
 	[Guid("aeaa49ab-23c4-1101-8798-4ff609bdf199")]
 	[Hash(1157399568)]
 	public class PrototypeEventPort
 	{
 		protected CString _Name;
 
-		[EbxFieldMeta((ushort)115, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 0u, null, false, 0)]
 		[Hash(1311829619), FieldIndex(0)]
 		public CString Name
 		{
@@ -960,7 +960,7 @@ namespace Sdk.Ebx
 
 		protected Realm _Realm;
 
-		[EbxFieldMeta((ushort)16517, 8u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 8u, null, false, 0)]
 		[Hash(1006414986), FieldIndex(1)]
 		public Realm Realm
 		{
@@ -1001,14 +1001,14 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[EbxClassMeta((ushort)34, (byte)8, (ushort)16, "Entity")]
+	[EbxClassMeta(34, 8, 16, "Entity")]
 	[Guid("476d55de-9195-96a1-ccfc-0cb1e3d26295")]
 	[Hash(-1579307610)]
 	public class PrototypeLinkPort
 	{
 		protected CString _Name;
 
-		[EbxFieldMeta((ushort)115, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 0u, null, false, 0)]
 		[Hash(1311829619), FieldIndex(0)]
 		public CString Name
 		{
@@ -1024,7 +1024,7 @@ namespace Sdk.Ebx
 
 		protected CString _TypeName;
 
-		[EbxFieldMeta((ushort)115, 8u, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 8u, null, false, 0)]
 		[Hash(1255533910), FieldIndex(1)]
 		public CString TypeName
 		{
@@ -1040,7 +1040,7 @@ namespace Sdk.Ebx
 
 		protected bool _IsArray;
 
-		[EbxFieldMeta((ushort)16547, 16u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 16u, null, false, 0)]
 		[Hash(1533724579), FieldIndex(2)]
 		public bool IsArray
 		{
@@ -1081,14 +1081,14 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[EbxClassMeta((ushort)34, (byte)8, (ushort)16, "Entity")]
+	[EbxClassMeta(34, 8, 16, "Entity")]
 	[Guid("8e9616a4-418a-47cf-c6f4-9a07612bb555")]
 	[Hash(1808284155)]
 	public class PrototypePropertyPort
 	{
 		protected CString _Name;
 
-		[EbxFieldMeta((ushort)115, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 0u, null, false, 0)]
 		[Hash(1311829619), FieldIndex(0)]
 		public CString Name
 		{
@@ -1104,7 +1104,7 @@ namespace Sdk.Ebx
 
 		protected CString _TypeName;
 
-		[EbxFieldMeta((ushort)115, 8u, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 8u, null, false, 0)]
 		[Hash(1255533910), FieldIndex(1)]
 		public CString TypeName
 		{
@@ -1120,7 +1120,7 @@ namespace Sdk.Ebx
 
 		protected Realm _Realm;
 
-		[EbxFieldMeta((ushort)16517, 16u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 16u, null, false, 0)]
 		[Hash(1006414986), FieldIndex(2)]
 		public Realm Realm
 		{
@@ -1165,21 +1165,21 @@ namespace Sdk.Ebx
 	/// No fields of its own; the type exists so the record carries its own class guid and hash
 	/// while using the EntityTrack layout.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "GameplayTimeline")]
+	[EbxClassMeta(49, 4, 0, "GameplayTimeline")]
 	[Guid("19d89012-2124-7f79-86f3-ca59a5aaa325")]
 	[Hash(915793457)]
 	public class ProxyAnimatableEntityTrack : EntityTrack
 	{
 	}
 
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Cameras")]
+	[EbxClassMeta(49, 4, 0, "Cameras")]
 	[Guid("a3214121-ffec-5a0e-4ea4-1a0eb7698840")]
 	[Hash(1286384337)]
 	public class ProxyArrayCameraDirector : CameraDirector
 	{
 	}
 
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)8, "CamerasShared")]
+	[EbxClassMeta(49, 8, 8, "CamerasShared")]
 	[Guid("836e5028-35fe-d2f3-c6bb-5a346e584796")]
 	[Hash(86389629)]
 	public class ProxyArrayCameraDirectorData : CameraDirectorData

@@ -10,7 +10,7 @@ namespace Sdk.Ebx
 	/// The class meta attribute carries the type code, alignment, size and module; the hash
 	/// attribute is used for type lookup. Changing any of them breaks matching against game data.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)96, "WorldSim")]
+	[EbxClassMetaAttribute(49, 16, 96, "WorldSim")]
 	[GuidAttribute("1c77448b-8693-eeaa-20e8-2e75d84c2f57")]
 	[HashAttribute(-1882184558)]
 	public class RadiosityModifierEntityData : SpatialEntityData
@@ -20,7 +20,7 @@ namespace Sdk.Ebx
 		protected float _SunScale;
 
 		[HashAttribute(-1767510510)]
-		[EbxFieldMetaAttribute((ushort)16691, 96u, null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 96u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public float BounceScale
 		{
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-599054593)]
-		[EbxFieldMetaAttribute((ushort)16691, 100u, null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 100u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public float SunScale
 		{
@@ -53,63 +53,63 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Empty type kept so its GUID and hash still resolve during lookup.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)0, "WorldBase")]
+	[EbxClassMetaAttribute(16418, 1, 0, "WorldBase")]
 	[GuidAttribute("9c034f15-2b95-4100-e737-58f8619976d2")]
 	[HashAttribute(1968603185)]
 	public class RadiosityModifierStaticState
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Entity")]
+	[EbxClassMetaAttribute(49, 4, 0, "Entity")]
 	[GuidAttribute("9c6f8e27-4bef-224f-2c28-55f2d8b95291")]
 	[HashAttribute(-2104879598)]
 	public class RampEntity : Entity
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)0, "ActionTree")]
+	[EbxClassMetaAttribute(49, 8, 0, "ActionTree")]
 	[GuidAttribute("efcd887c-196f-2b50-e2b1-9a3c06c1a32a")]
 	[HashAttribute(1954997152)]
 	public class RandomCondition__ActionTreeConditionEvaluatorTyped_RandomCondition : ActionTreeConditionEvaluator
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Entity")]
+	[EbxClassMetaAttribute(49, 4, 0, "Entity")]
 	[GuidAttribute("8ea57b18-ab5e-7642-5356-09160f06515b")]
 	[HashAttribute(-1168347993)]
 	public class RandomDelayEntity : Entity
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Entity")]
+	[EbxClassMetaAttribute(49, 4, 0, "Entity")]
 	[GuidAttribute("5e2eab18-30bc-cb60-ccf3-e45c2de2908b")]
 	[HashAttribute(-1557386099)]
 	public class RandomEventEntity : Entity
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Entity")]
+	[EbxClassMetaAttribute(49, 4, 0, "Entity")]
 	[GuidAttribute("ea1c1b17-3a10-7e10-9198-04f8a8de2cbd")]
 	[HashAttribute(769391217)]
 	public class RandomFloatEntity : Entity
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Entity")]
+	[EbxClassMetaAttribute(49, 4, 0, "Entity")]
 	[GuidAttribute("779c4f4f-8f9c-63c3-3541-068c0768ca47")]
 	[HashAttribute(-2144928557)]
 	public class RandomIntEntity : Entity
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Entity")]
+	[EbxClassMetaAttribute(49, 4, 0, "Entity")]
 	[GuidAttribute("9e0a887c-525d-fca5-b635-0aee182a27b1")]
 	[HashAttribute(1233911462)]
 	public class RandomMultiEventEntity : Entity
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "BTree")]
+	[EbxClassMetaAttribute(49, 8, 32, "BTree")]
 	[GuidAttribute("efa3bf2d-0416-0dea-6c54-2504aa424f6f")]
 	[HashAttribute(-496272289)]
 	public class RandomNodeData : CompositeNodeData
@@ -123,7 +123,7 @@ namespace Sdk.Ebx
 		protected short _ChosenNode;
 
 		[HashAttribute(-466184780)]
-		[EbxFieldMetaAttribute((ushort)16691, 48u, null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 48u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public float Sum
 		{
@@ -138,7 +138,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-556017463)]
-		[EbxFieldMetaAttribute((ushort)16595, 52u, null, false, 0)]
+		[EbxFieldMetaAttribute(16595, 52u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public short ChosenNode
 		{
@@ -153,14 +153,14 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Cameras")]
+	[EbxClassMetaAttribute(49, 4, 0, "Cameras")]
 	[GuidAttribute("be8cf9a1-860a-408f-c017-51af6e626be9")]
 	[HashAttribute(-252961980)]
 	public class RandomOffsetCameraShakePattern : CameraShakePattern
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "CamerasShared")]
+	[EbxClassMetaAttribute(49, 8, 64, "CamerasShared")]
 	[GuidAttribute("410569cb-e29f-9567-35d7-820cb9f66346")]
 	[HashAttribute(-1839038745)]
 	public class RandomOffsetCameraShakePatternData : CameraShakePatternData
@@ -187,7 +187,7 @@ namespace Sdk.Ebx
 		/// reordering.
 		/// </summary>
 		[HashAttribute(1202816776)]
-		[EbxFieldMetaAttribute((ushort)34, 32u, null, false, 0)]
+		[EbxFieldMetaAttribute(34, 32u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public DynamicCameraFloat MinRoll
 		{
@@ -202,7 +202,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-2129649321)]
-		[EbxFieldMetaAttribute((ushort)34, 48u, null, false, 0)]
+		[EbxFieldMetaAttribute(34, 48u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public DynamicCameraFloat MaxRoll
 		{
@@ -217,7 +217,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(778743390)]
-		[EbxFieldMetaAttribute((ushort)34, 64u, null, false, 0)]
+		[EbxFieldMetaAttribute(34, 64u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public DynamicCameraFloat MaxYaw
 		{
@@ -232,7 +232,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-2135060476)]
-		[EbxFieldMetaAttribute((ushort)34, 80u, null, false, 0)]
+		[EbxFieldMetaAttribute(34, 80u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public DynamicCameraFloat MaxPitch
 		{
@@ -247,7 +247,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(807222458)]
-		[EbxFieldMetaAttribute((ushort)34, 96u, null, false, 0)]
+		[EbxFieldMetaAttribute(34, 96u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public DynamicCameraFloat MinPitch
 		{
@@ -262,7 +262,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(748857284)]
-		[EbxFieldMetaAttribute((ushort)34, 112u, null, false, 0)]
+		[EbxFieldMetaAttribute(34, 112u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public DynamicCameraFloat MinYaw
 		{
@@ -277,7 +277,7 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "Schematics")]
+	[EbxClassMetaAttribute(49, 8, 8, "Schematics")]
 	[GuidAttribute("079fa629-fc95-4c9e-9bd1-680b4424ec26")]
 	[HashAttribute(2038462393)]
 	public class RandomStream : SchematicsInstance
@@ -285,7 +285,7 @@ namespace Sdk.Ebx
 		protected uint _Seed;
 
 		[HashAttribute(6188393)]
-		[EbxFieldMetaAttribute((ushort)16643, 56u, null, false, 0)]
+		[EbxFieldMetaAttribute(16643, 56u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public uint Seed
 		{
@@ -300,7 +300,7 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "Emitter")]
+	[EbxClassMetaAttribute(49, 8, 56, "Emitter")]
 	[GuidAttribute("b254fca4-2ab1-1dd4-d2fb-bb9f919c4b15")]
 	[HashAttribute(823778675)]
 	public class RandomXYZWEvaluatorData : EvaluatorData
@@ -330,7 +330,7 @@ namespace Sdk.Ebx
 		/// order (2 through 11) does not follow the offset order.
 		/// </summary>
 		[HashAttribute(-792384549)]
-		[EbxFieldMetaAttribute((ushort)16517, 40u, null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 40u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public RandomFrequency RandomFrequency
 		{
@@ -345,7 +345,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-993076411)]
-		[EbxFieldMetaAttribute((ushort)16691, 44u, null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 44u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public float MinY
 		{
@@ -360,7 +360,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(444789825)]
-		[EbxFieldMetaAttribute((ushort)16691, 48u, null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 48u, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public float MinW
 		{
@@ -375,7 +375,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(246982135)]
-		[EbxFieldMetaAttribute((ushort)16691, 52u, null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 52u, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public float MaxW
 		{
@@ -390,7 +390,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-762851940)]
-		[EbxFieldMetaAttribute((ushort)16691, 56u, null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 56u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public float MinX
 		{
@@ -405,7 +405,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1318900294)]
-		[EbxFieldMetaAttribute((ushort)16691, 60u, null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 60u, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public float MinZ
 		{
@@ -420,7 +420,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-308681064)]
-		[EbxFieldMetaAttribute((ushort)16691, 64u, null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 64u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public float MaxX
 		{
@@ -435,7 +435,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1770362630)]
-		[EbxFieldMetaAttribute((ushort)16691, 68u, null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 68u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public float MaxY
 		{
@@ -450,7 +450,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1304687454)]
-		[EbxFieldMetaAttribute((ushort)16691, 72u, null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 72u, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public float MaxZ
 		{
@@ -465,7 +465,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(2142704313)]
-		[EbxFieldMetaAttribute((ushort)16547, 76u, null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 76u, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public bool Mirror
 		{
@@ -484,7 +484,7 @@ namespace Sdk.Ebx
 	/// Value-like entry stored inline in RangeMapperNodeConfigData.Ranges; it has no base class and
 	/// its field offsets start at 0, with three 4-byte floats giving the declared size of 12.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)12, "AudioLegacy")]
+	[EbxClassMetaAttribute(16418, 4, 12, "AudioLegacy")]
 	[GuidAttribute("bcb8eb7b-4ace-24ca-ac20-9fd3a31dedbc")]
 	[HashAttribute(331883843)]
 	public class RangeMapperConfigEntry
@@ -500,7 +500,7 @@ namespace Sdk.Ebx
 		/// RangeEnd (1), then OutputValue (2), even though OutputValue sits first at offset 0.
 		/// </summary>
 		[HashAttribute(-790460522)]
-		[EbxFieldMetaAttribute((ushort)16691, 0u, null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 0u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public float OutputValue
 		{
@@ -515,7 +515,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1653846092)]
-		[EbxFieldMetaAttribute((ushort)16691, 4u, null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 4u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public float RangeStart
 		{
@@ -530,7 +530,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(922525899)]
-		[EbxFieldMetaAttribute((ushort)16691, 8u, null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 8u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public float RangeEnd
 		{
@@ -567,7 +567,7 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "AudioLegacy")]
+	[EbxClassMetaAttribute(49, 8, 32, "AudioLegacy")]
 	[GuidAttribute("e4311612-44ba-efc3-e42e-1249f17bcfd1")]
 	[HashAttribute(-2125368976)]
 	public class RangeMapperEntry : AudioGraphNodePortGroup
@@ -583,7 +583,7 @@ namespace Sdk.Ebx
 		/// but here each field is an audio graph port rather than a float.
 		/// </summary>
 		[HashAttribute(-790460522)]
-		[EbxFieldMetaAttribute((ushort)16418, 24u, null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 24u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public AudioGraphNodePort OutputValue
 		{
@@ -598,7 +598,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1653846092)]
-		[EbxFieldMetaAttribute((ushort)16418, 32u, null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 32u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public AudioGraphNodePort RangeStart
 		{
@@ -613,7 +613,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(922525899)]
-		[EbxFieldMetaAttribute((ushort)16418, 40u, null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 40u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public AudioGraphNodePort RangeEnd
 		{
@@ -628,7 +628,7 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "AudioLegacy")]
+	[EbxClassMetaAttribute(49, 8, 32, "AudioLegacy")]
 	[GuidAttribute("a8146c32-bae4-2b7a-c2a3-e98dce2f8cfa")]
 	[HashAttribute(1801251667)]
 	public class RangeMapperNodeConfigData : AudioGraphNodeConfigData
@@ -640,7 +640,7 @@ namespace Sdk.Ebx
 		/// matches the one on that class's own meta attribute.
 		/// </summary>
 		[HashAttribute(-1821477769)]
-		[EbxFieldMetaAttribute((ushort)68, 40u, typeof(RangeMapperConfigEntry), true, 16418)]
+		[EbxFieldMetaAttribute(68, 40u, typeof(RangeMapperConfigEntry), true, 16418)]
 		[FieldIndexAttribute(2)]
 		public List<RangeMapperConfigEntry> Ranges
 		{
@@ -655,7 +655,7 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "AudioLegacy")]
+	[EbxClassMetaAttribute(49, 8, 40, "AudioLegacy")]
 	[GuidAttribute("90cb8d91-9ace-bba2-78ff-0371c9ade36e")]
 	[HashAttribute(1364224590)]
 	public class RangeMapperNodeData : AudioGraphNodeData
@@ -676,7 +676,7 @@ namespace Sdk.Ebx
 		/// attribute.
 		/// </summary>
 		[HashAttribute(-1821477769)]
-		[EbxFieldMetaAttribute((ushort)68, 24u, typeof(RangeMapperEntry), true, 49)]
+		[EbxFieldMetaAttribute(68, 24u, typeof(RangeMapperEntry), true, 49)]
 		[FieldIndexAttribute(2)]
 		public List<PointerRef> Ranges
 		{
@@ -691,7 +691,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(819489031)]
-		[EbxFieldMetaAttribute((ushort)16418, 32u, null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 32u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public AudioGraphNodePort Out
 		{
@@ -706,7 +706,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-936973949)]
-		[EbxFieldMetaAttribute((ushort)16418, 40u, null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 40u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public AudioGraphNodePort In
 		{
@@ -721,7 +721,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(30010453)]
-		[EbxFieldMetaAttribute((ushort)16418, 48u, null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 48u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public AudioGraphNodePort DefaultOutputValue
 		{
@@ -736,7 +736,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-17830130)]
-		[EbxFieldMetaAttribute((ushort)16547, 56u, null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 56u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public bool DefaultOutputValueEnabled
 		{
@@ -751,7 +751,7 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)96, "AnimationInteractionToolKit")]
+	[EbxClassMetaAttribute(49, 16, 96, "AnimationInteractionToolKit")]
 	[GuidAttribute("14bc85cb-33d0-707b-7466-ea145880e1d0")]
 	[HashAttribute(451764885)]
 	public class RangeQueryFilterAsset : CommandQueryFilterAsset
@@ -772,7 +772,7 @@ namespace Sdk.Ebx
 		protected ComparisonAxes _Axes;
 
 		[HashAttribute(728101371)]
-		[EbxFieldMetaAttribute((ushort)16418, 64u, null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 64u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public Vec3 MinRange
 		{
@@ -787,7 +787,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(855001300)]
-		[EbxFieldMetaAttribute((ushort)16418, 80u, null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 80u, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public Vec3 MaxRange
 		{
@@ -805,7 +805,7 @@ namespace Sdk.Ebx
 		/// Both inputs are pointers to FilterInputAsset, placed 8 bytes apart at 96 and 104.
 		/// </summary>
 		[HashAttribute(-1134307761)]
-		[EbxFieldMetaAttribute((ushort)49, 96u, typeof(FilterInputAsset), false, 0)]
+		[EbxFieldMetaAttribute(49, 96u, typeof(FilterInputAsset), false, 0)]
 		[FieldIndexAttribute(8)]
 		public PointerRef FromInput
 		{
@@ -820,7 +820,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-553738228)]
-		[EbxFieldMetaAttribute((ushort)49, 104u, typeof(FilterInputAsset), false, 0)]
+		[EbxFieldMetaAttribute(49, 104u, typeof(FilterInputAsset), false, 0)]
 		[FieldIndexAttribute(9)]
 		public PointerRef ToInput
 		{
@@ -835,7 +835,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-894758143)]
-		[EbxFieldMetaAttribute((ushort)16517, 112u, null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 112u, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public ComparisonOperator Comparison
 		{
@@ -850,7 +850,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-647012967)]
-		[EbxFieldMetaAttribute((ushort)16517, 116u, null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 116u, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public ComparisonAxes Axes
 		{
@@ -865,21 +865,21 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "AnimationCommon")]
+	[EbxClassMetaAttribute(49, 8, 48, "AnimationCommon")]
 	[GuidAttribute("6c44ef89-ae05-ac3a-dc72-513a8e318bb9")]
 	[HashAttribute(1383124648)]
 	public class RangeTimerGameStateTagAsset : GameStateTagAsset
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TORMETROGameModes")]
+	[EbxClassMetaAttribute(49, 4, 0, "TORMETROGameModes")]
 	[GuidAttribute("d37780c0-59dc-9697-4e58-58650987abea")]
 	[HashAttribute(923104121)]
 	public class RankedPlayerSourceEntity : Entity
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "TORMETROGameModesShared")]
+	[EbxClassMetaAttribute(49, 8, 40, "TORMETROGameModesShared")]
 	[GuidAttribute("fd7b3759-f60e-e10b-f443-9994061cd6d9")]
 	[HashAttribute(1920902828)]
 	public class RankedPlayerSourceEntityData : EntityData
@@ -897,7 +897,7 @@ namespace Sdk.Ebx
 		protected bool _RankPrimaryCharactersLast;
 
 		[HashAttribute(-592694859)]
-		[EbxFieldMetaAttribute((ushort)16517, 32u, null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 32u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public RankedRandomizationType RandomizationType
 		{
@@ -912,7 +912,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-765858882)]
-		[EbxFieldMetaAttribute((ushort)16517, 36u, null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 36u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public RankedSortingType SortType
 		{
@@ -927,7 +927,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(268488400)]
-		[EbxFieldMetaAttribute((ushort)16627, 40u, null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 40u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public int KitYear
 		{
@@ -942,7 +942,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1663940812)]
-		[EbxFieldMetaAttribute((ushort)16627, 44u, null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 44u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public int KitID
 		{
@@ -957,7 +957,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(362472656)]
-		[EbxFieldMetaAttribute((ushort)16627, 48u, null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 48u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public int KitType
 		{
@@ -972,7 +972,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1547347942)]
-		[EbxFieldMetaAttribute((ushort)16547, 52u, null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 52u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public bool RankPrimaryCharactersLast
 		{
@@ -987,7 +987,7 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "TerrainBase")]
+	[EbxClassMetaAttribute(49, 8, 32, "TerrainBase")]
 	[GuidAttribute("a9ad269a-cd4e-fd6c-c1ef-8b1531f0fe38")]
 	[HashAttribute(-865519312)]
 	public class RasterComponent : EcsComponent
@@ -1003,7 +1003,7 @@ namespace Sdk.Ebx
 		protected uint _DataSamplesPerNodeSide;
 
 		[HashAttribute(-494279898)]
-		[EbxFieldMetaAttribute((ushort)16643, 24u, null, false, 0)]
+		[EbxFieldMetaAttribute(16643, 24u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public uint RasterId
 		{
@@ -1018,7 +1018,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1311829619)]
-		[EbxFieldMetaAttribute((ushort)115, 32u, null, false, 0)]
+		[EbxFieldMetaAttribute(115, 32u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public CString Name
 		{
@@ -1052,7 +1052,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(760565314)]
-		[EbxFieldMetaAttribute((ushort)16643, 40u, null, false, 0)]
+		[EbxFieldMetaAttribute(16643, 40u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public uint TileSamplesPerNodeSide
 		{
@@ -1067,7 +1067,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-6599553)]
-		[EbxFieldMetaAttribute((ushort)16517, 44u, null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 44u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public SampleCenter SampleCenter
 		{
@@ -1082,7 +1082,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(650270801)]
-		[EbxFieldMetaAttribute((ushort)16643, 48u, null, false, 0)]
+		[EbxFieldMetaAttribute(16643, 48u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public uint DataSamplesPerNodeSide
 		{
@@ -1097,7 +1097,7 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "TerrainBase")]
+	[EbxClassMetaAttribute(49, 8, 8, "TerrainBase")]
 	[GuidAttribute("579c980c-b58b-db62-a033-971c9ed9ddf4")]
 	[HashAttribute(-27186817)]
 	public class RasterCoverageData : DataContainer
@@ -1116,7 +1116,7 @@ namespace Sdk.Ebx
 		[IsTransientAttribute]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute((ushort)8310, 8u, null, false, 0)]
+		[EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{

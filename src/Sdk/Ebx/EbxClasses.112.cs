@@ -5,7 +5,7 @@ using System.Reflection;
 namespace Sdk.Ebx {
 	// --------------------------------------------------------------
 
-	[EbxClassMeta(((ushort)34), 0x08, ((ushort)24), "RuntimeGeneratedTextures")]
+	[EbxClassMeta((34), 0x08, (24), "RuntimeGeneratedTextures")]
 	[Guid("fcefd788-3b5c-7bf4-a0f4-85282b6f1153")]
 	[Hash(1587640048)]
 	public class RasterizedTextDynamicState {
@@ -15,23 +15,23 @@ namespace Sdk.Ebx {
 		/// read from and written to in the binary layout.
 		/// </summary>
 		[Hash(1105271190)]
-		[EbxFieldMeta(((ushort)115), 0x00, (System.Type)null, false, 0)]
+		[EbxFieldMeta((115), 0x00, (System.Type)null, false, 0)]
 		[FieldIndex(3)]
 		public CString Text { get { return _Text; } set { _Text = value; } }
 		[Hash(714859076)]
-		[EbxFieldMeta(((ushort)49), 0x08, typeof(Sdk.Ebx.TrueTypeFontAsset), false, 0)]
+		[EbxFieldMeta((49), 0x08, typeof(Sdk.Ebx.TrueTypeFontAsset), false, 0)]
 		[FieldIndex(4)]
 		public PointerRef Font { get { return _Font; } set { _Font = value; } }
 		[Hash(-351179651)]
-		[EbxFieldMeta(((ushort)16643), 0x10, (System.Type)null, false, 0)]
+		[EbxFieldMeta((16643), 0x10, (System.Type)null, false, 0)]
 		[FieldIndex(6)]
 		public UInt32 Hash { get { return _Hash; } set { _Hash = value; } }
 		[Hash(2122857984)]
-		[EbxFieldMeta(((ushort)16627), 0x14, (System.Type)null, false, 0)]
+		[EbxFieldMeta((16627), 0x14, (System.Type)null, false, 0)]
 		[FieldIndex(1)]
 		public Int32 ExternalTargetId { get { return _ExternalTargetId; } set { _ExternalTargetId = value; } }
 		[Hash(-737231306)]
-		[EbxFieldMeta(((ushort)16611), 0x18, (System.Type)null, false, 0)]
+		[EbxFieldMeta((16611), 0x18, (System.Type)null, false, 0)]
 		[FieldIndex(2)]
 		public UInt16 ExternalTargetSlice { get { return _ExternalTargetSlice; } set { _ExternalTargetSlice = value; } }
 		/// <summary>
@@ -39,15 +39,15 @@ namespace Sdk.Ebx {
 		/// slice at 0x18. The flag byte follows at 0x1C, inside the 24-byte class size.
 		/// </summary>
 		[Hash(-1022544467)]
-		[EbxFieldMeta(((ushort)16547), 0x1A, (System.Type)null, false, 0)]
+		[EbxFieldMeta((16547), 0x1A, (System.Type)null, false, 0)]
 		[FieldIndex(0)]
 		public bool UseExternalTextureArrayTarget { get { return _UseExternalTextureArrayTarget; } set { _UseExternalTextureArrayTarget = value; } }
 		[Hash(200134038)]
-		[EbxFieldMeta(((ushort)16547), 0x1B, (System.Type)null, false, 0)]
+		[EbxFieldMeta((16547), 0x1B, (System.Type)null, false, 0)]
 		[FieldIndex(5)]
 		public bool ReleaseResourceOnly { get { return _ReleaseResourceOnly; } set { _ReleaseResourceOnly = value; } }
 		[Hash(20281195)]
-		[EbxFieldMeta(((ushort)16579), 0x1C, (System.Type)null, false, 0)]
+		[EbxFieldMeta((16579), 0x1C, (System.Type)null, false, 0)]
 		[FieldIndex(7)]
 		public byte FieldFlagChanged0 { get { return _FieldFlagChanged0; } set { _FieldFlagChanged0 = value; } }
 		protected CString _Text;
@@ -95,42 +95,42 @@ namespace Sdk.Ebx {
 
 	// --------------------------------------------------------------
 
-	[EbxClassMeta(((ushort)49), 0x04, ((ushort)0), "RuntimeGeneratedTextures")]
+	[EbxClassMeta((49), 0x04, (0), "RuntimeGeneratedTextures")]
 	[Guid("7b99da3a-3169-1205-dedb-744c3a1743b8")]
 	[Hash(-1743533836)]
 	public class RasterizedTextEntity : GeneratedTextureEntityAbstract {}
 
 	// --------------------------------------------------------------
 
-	[EbxClassMeta(((ushort)34), 0x04, ((ushort)0), "RuntimeGeneratedTextures")]
+	[EbxClassMeta((34), 0x04, (0), "RuntimeGeneratedTextures")]
 	[Guid("8b87e3d9-abdc-8a0d-fac5-dd7758b329e6")]
 	[Hash(181130644)]
 	public class RasterizedTextHandle {}
 
 	// --------------------------------------------------------------
 
-	[EbxClassMeta(((ushort)34), 0x08, ((ushort)24), "RuntimeGeneratedTextures")]
+	[EbxClassMeta((34), 0x08, (24), "RuntimeGeneratedTextures")]
 	[Guid("8aedaa45-e609-52a1-f323-d04e4fe3a589")]
 	[Hash(-811902732)]
 	public class RasterizedTextStaticState {
 		[Hash(1105271190)]
-		[EbxFieldMeta(((ushort)115), 0x00, (System.Type)null, false, 0)]
+		[EbxFieldMeta((115), 0x00, (System.Type)null, false, 0)]
 		[FieldIndex(2)]
 		public CString Text { get { return _Text; } set { _Text = value; } }
 		[Hash(-1848161854)]
-		[EbxFieldMeta(((ushort)16643), 0x08, (System.Type)null, false, 0)]
+		[EbxFieldMeta((16643), 0x08, (System.Type)null, false, 0)]
 		[FieldIndex(5)]
 		public UInt32 TextureFormat { get { return _TextureFormat; } set { _TextureFormat = value; } }
 		[Hash(988915510)]
-		[EbxFieldMeta(((ushort)16643), 0x0C, (System.Type)null, false, 0)]
+		[EbxFieldMeta((16643), 0x0C, (System.Type)null, false, 0)]
 		[FieldIndex(3)]
 		public UInt32 FontSize { get { return _FontSize; } set { _FontSize = value; } }
 		[Hash(-1727665341)]
-		[EbxFieldMeta(((ushort)16643), 0x10, (System.Type)null, false, 0)]
+		[EbxFieldMeta((16643), 0x10, (System.Type)null, false, 0)]
 		[FieldIndex(4)]
 		public UInt32 OutlineWidth { get { return _OutlineWidth; } set { _OutlineWidth = value; } }
 		[Hash(20281195)]
-		[EbxFieldMeta(((ushort)16579), 0x14, (System.Type)null, false, 0)]
+		[EbxFieldMeta((16579), 0x14, (System.Type)null, false, 0)]
 		[FieldIndex(6)]
 		public byte FieldFlagChanged0 { get { return _FieldFlagChanged0; } set { _FieldFlagChanged0 = value; } }
 		/// <summary>
@@ -138,11 +138,11 @@ namespace Sdk.Ebx {
 		/// leaves padding up to 0x18.
 		/// </summary>
 		[Hash(-1061498619)]
-		[EbxFieldMeta(((ushort)34), 0x18, (System.Type)null, false, 0)]
+		[EbxFieldMeta((34), 0x18, (System.Type)null, false, 0)]
 		[FieldIndex(0)]
 		public GeneratedTextureHandle GeneratedTexture { get { return _GeneratedTexture; } set { _GeneratedTexture = value; } }
 		[Hash(1772377370)]
-		[EbxFieldMeta(((ushort)34), 0x20, (System.Type)null, false, 0)]
+		[EbxFieldMeta((34), 0x20, (System.Type)null, false, 0)]
 		[FieldIndex(1)]
 		public GeneratedTextureHandle GeneratedTexture1 { get { return _GeneratedTexture1; } set { _GeneratedTexture1 = value; } }
 		protected CString _Text;
@@ -188,21 +188,21 @@ namespace Sdk.Ebx {
 
 	// --------------------------------------------------------------
 
-	[EbxClassMeta(((ushort)49), 0x04, ((ushort)0), "SvgRasterizerRuntime")]
+	[EbxClassMeta((49), 0x04, (0), "SvgRasterizerRuntime")]
 	[Guid("2f635400-46ef-4e61-c849-78d0b9f6fbd0")]
 	[Hash(-1888276254)]
 	public class RasterizeSvgEntity : Entity {}
 
 	// --------------------------------------------------------------
 
-	[EbxClassMeta(((ushort)16418), 0x01, ((ushort)0), "RimeElementsShared")]
+	[EbxClassMeta((16418), 0x01, (0), "RimeElementsShared")]
 	[Guid("3775eb09-1dfb-343c-b7b5-07f03efdcd9a")]
 	[Hash(1152498)]
 	public class RasterizeSvgEvent {}
 
 	// --------------------------------------------------------------
 
-	[EbxClassMeta(((ushort)49), 0x08, ((ushort)8), "TerrainBase")]
+	[EbxClassMeta((49), 0x08, (8), "TerrainBase")]
 	[Guid("cbb1a49a-7fb5-18c1-4ed9-4030bf7c3dea")]
 	[Hash(-1149341066)]
 	public class RasterQuadtreeNodeData : DataContainer {
@@ -212,7 +212,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		[IsTransient]
 		[DisplayName("Id"), Category("Annotations")]
-		[EbxFieldMeta(((ushort)8310), 0x08, (System.Type)null, false, 0)]
+		[EbxFieldMeta((8310), 0x08, (System.Type)null, false, 0)]
 		[FieldIndex(-2)]
 		public CString __Id { get { return GetId(); } set { __id = value; } } protected CString __id;
 		/// <summary>
@@ -241,19 +241,19 @@ namespace Sdk.Ebx {
 
 	// --------------------------------------------------------------
 
-	[EbxClassMeta(((ushort)49), 0x08, ((ushort)8), "TerrainBase")]
+	[EbxClassMeta((49), 0x08, (8), "TerrainBase")]
 	[Guid("cd811fb6-5b33-62c5-4195-9f0600653213")]
 	[Hash(2106008544)]
 	public class RasterRuntimeComponent : EcsComponent {}
 
 	// --------------------------------------------------------------
 
-	[EbxClassMeta(((ushort)16418), 0x04, ((ushort)4), "SavedInputsStorage")]
+	[EbxClassMeta((16418), 0x04, (4), "SavedInputsStorage")]
 	[Guid("6486662b-eeb6-2907-1796-6c8fed24de35")]
 	[Hash(1567424001)]
 	public class RawDataHeader {
 		[Hash(-2028933698)]
-		[EbxFieldMeta(((ushort)16643), 0x00, (System.Type)null, false, 0)]
+		[EbxFieldMeta((16643), 0x00, (System.Type)null, false, 0)]
 		[FieldIndex(0)]
 		public UInt32 Size { get { return _Size; } set { _Size = value; } }
 		protected UInt32 _Size;
@@ -281,26 +281,26 @@ namespace Sdk.Ebx {
 
 	// --------------------------------------------------------------
 
-	[EbxClassMeta(((ushort)49), 0x08, ((ushort)16), "GameplaySim")]
+	[EbxClassMeta((49), 0x08, (16), "GameplaySim")]
 	[Guid("7c577b95-e5fe-8457-f7cd-53cfe7a74cb2")]
 	[Hash(-822757526)]
 	public class RawFileAsset : Asset {}
 
 	// --------------------------------------------------------------
 
-	[EbxClassMeta(((ushort)49), 0x04, ((ushort)0), "GameplaySim")]
+	[EbxClassMeta((49), 0x04, (0), "GameplaySim")]
 	[Guid("b68cf4ef-a7d0-146f-a9f0-49180902d91e")]
 	[Hash(1174691349)]
 	public class RawFileData : IResourceObject {}
 
 	// --------------------------------------------------------------
 
-	[EbxClassMeta(((ushort)49), 0x08, ((ushort)24), "GameplaySim")]
+	[EbxClassMeta((49), 0x08, (24), "GameplaySim")]
 	[Guid("67192f5f-15ae-f2ff-f200-6b9de7f9b0fe")]
 	[Hash(-276320885)]
 	public class RawFileResourceAsset : RawFileAsset {
 		[Hash(-2142730843)]
-		[EbxFieldMeta(((ushort)371), 0x20, (System.Type)null, false, 0)]
+		[EbxFieldMeta((371), 0x20, (System.Type)null, false, 0)]
 		[FieldIndex(1)]
 		public ResourceRef Resource { get { return _Resource; } set { _Resource = value; } }
 		protected ResourceRef _Resource;
@@ -308,14 +308,14 @@ namespace Sdk.Ebx {
 
 	// --------------------------------------------------------------
 
-	[EbxClassMeta(((ushort)49), 0x08, ((ushort)24), "InputShared")]
+	[EbxClassMeta((49), 0x08, (24), "InputShared")]
 	[Guid("6a82be7f-de43-d6eb-0811-69f19579f1a1")]
 	[Hash(163113320)]
 	public class RawInputProcessorBase : InputProcessor {}
 
 	// --------------------------------------------------------------
 
-	[EbxClassMeta(((ushort)49), 0x10, ((ushort)128), "AnimationInteractionToolKit")]
+	[EbxClassMeta((49), 0x10, (128), "AnimationInteractionToolKit")]
 	[Guid("fd6140dc-c1cf-2936-9b68-a5193f3301ae")]
 	[Hash(1563976607)]
 	public class RawMeshVolumeAsset : CollisionMeshVolumeAsset {
@@ -323,11 +323,11 @@ namespace Sdk.Ebx {
 		/// Each Vec3 takes a 16-byte slot, so BoundsMax starts at 0x80, not 0x7C.
 		/// </summary>
 		[Hash(-231789558)]
-		[EbxFieldMeta(((ushort)16418), 0x70, (System.Type)null, false, 0)]
+		[EbxFieldMeta((16418), 0x70, (System.Type)null, false, 0)]
 		[FieldIndex(6)]
 		public Vec3 BoundsMin { get { return _BoundsMin; } set { _BoundsMin = value; } }
 		[Hash(1933439137)]
-		[EbxFieldMeta(((ushort)16418), 0x80, (System.Type)null, false, 0)]
+		[EbxFieldMeta((16418), 0x80, (System.Type)null, false, 0)]
 		[FieldIndex(7)]
 		public Vec3 BoundsMax { get { return _BoundsMax; } set { _BoundsMax = value; } }
 		/// <summary>
@@ -335,11 +335,11 @@ namespace Sdk.Ebx {
 		/// vectors at 0x70 and 0x80.
 		/// </summary>
 		[Hash(-1036592973)]
-		[EbxFieldMeta(((ushort)68), 0x90, typeof(Sdk.Ebx.IndexedTriangle), true, 34)]
+		[EbxFieldMeta((68), 0x90, typeof(Sdk.Ebx.IndexedTriangle), true, 34)]
 		[FieldIndex(8)]
 		public List<IndexedTriangle> Triangles { get { return _Triangles; } set { _Triangles = value; } }
 		[Hash(638140377)]
-		[EbxFieldMeta(((ushort)68), 0x98, typeof(Sdk.Ebx.Vec3), true, 26656)]
+		[EbxFieldMeta((68), 0x98, typeof(Sdk.Ebx.Vec3), true, 26656)]
 		[FieldIndex(9)]
 		public List<Vec3> Vertices { get { return _Vertices; } set { _Vertices = value; } }
 		/// <summary>
@@ -354,7 +354,7 @@ namespace Sdk.Ebx {
 
 	// --------------------------------------------------------------
 
-	[EbxClassMeta(((ushort)49), 0x08, ((ushort)40), "InputShared")]
+	[EbxClassMeta((49), 0x08, (40), "InputShared")]
 	[Guid("7be4b558-1ed2-764a-f47b-fcdff6c12ebe")]
 	[Hash(-374930791)]
 	public class RawThreeInputProcessor : RawInputProcessorBase {
@@ -364,15 +364,15 @@ namespace Sdk.Ebx {
 		/// matching the engine's layout, not the property names.
 		/// </summary>
 		[Hash(-1317833505)]
-		[EbxFieldMeta(((ushort)68), 0x28, typeof(Sdk.Ebx.InputActionData), true, 48)]
+		[EbxFieldMeta((68), 0x28, typeof(Sdk.Ebx.InputActionData), true, 48)]
 		[FieldIndex(4)]
 		public List<PointerRef> InputActions3 { get { return _InputActions3; } set { _InputActions3 = value; } }
 		[Hash(2039306792)]
-		[EbxFieldMeta(((ushort)68), 0x30, typeof(Sdk.Ebx.InputActionData), true, 48)]
+		[EbxFieldMeta((68), 0x30, typeof(Sdk.Ebx.InputActionData), true, 48)]
 		[FieldIndex(2)]
 		public List<PointerRef> InputActions1 { get { return _InputActions1; } set { _InputActions1 = value; } }
 		[Hash(809958649)]
-		[EbxFieldMeta(((ushort)68), 0x38, typeof(Sdk.Ebx.InputActionData), true, 48)]
+		[EbxFieldMeta((68), 0x38, typeof(Sdk.Ebx.InputActionData), true, 48)]
 		[FieldIndex(3)]
 		public List<PointerRef> InputActions2 { get { return _InputActions2; } set { _InputActions2 = value; } }
 		/// <summary>
@@ -385,7 +385,7 @@ namespace Sdk.Ebx {
 
 	// --------------------------------------------------------------
 
-	[EbxClassMeta(((ushort)49), 0x08, ((ushort)32), "InputShared")]
+	[EbxClassMeta((49), 0x08, (32), "InputShared")]
 	[Guid("61e2027a-a40c-f216-74cf-decb0e21ce62")]
 	[Hash(689941080)]
 	public class RawTwoInputProcessor : RawInputProcessorBase {
@@ -394,11 +394,11 @@ namespace Sdk.Ebx {
 		/// same hashes and field indices as in the three-input processor.
 		/// </summary>
 		[Hash(2039306792)]
-		[EbxFieldMeta(((ushort)68), 0x28, typeof(Sdk.Ebx.InputActionData), true, 48)]
+		[EbxFieldMeta((68), 0x28, typeof(Sdk.Ebx.InputActionData), true, 48)]
 		[FieldIndex(2)]
 		public List<PointerRef> InputActions1 { get { return _InputActions1; } set { _InputActions1 = value; } }
 		[Hash(809958649)]
-		[EbxFieldMeta(((ushort)68), 0x30, typeof(Sdk.Ebx.InputActionData), true, 48)]
+		[EbxFieldMeta((68), 0x30, typeof(Sdk.Ebx.InputActionData), true, 48)]
 		[FieldIndex(3)]
 		public List<PointerRef> InputActions2 { get { return _InputActions2; } set { _InputActions2 = value; } }
 		/// <summary>
@@ -410,7 +410,7 @@ namespace Sdk.Ebx {
 
 	// --------------------------------------------------------------
 
-	[EbxClassMeta(((ushort)49), 0x10, ((ushort)96), "AnimationCollision")]
+	[EbxClassMeta((49), 0x10, (96), "AnimationCollision")]
 	[Guid("64ef7765-0aab-3903-bfd9-ef24abb42804")]
 	[Hash(-2080594933)]
 	public class RayAsset : AntAsset {
@@ -419,19 +419,19 @@ namespace Sdk.Ebx {
 		/// 8-byte key follows at 0x60.
 		/// </summary>
 		[Hash(1235997583)]
-		[EbxFieldMeta(((ushort)16418), 0x30, (System.Type)null, false, 0)]
+		[EbxFieldMeta((16418), 0x30, (System.Type)null, false, 0)]
 		[FieldIndex(1)]
 		public Vec3 Scale { get { return _Scale; } set { _Scale = value; } }
 		[Hash(1373143434)]
-		[EbxFieldMeta(((ushort)16418), 0x40, (System.Type)null, false, 0)]
+		[EbxFieldMeta((16418), 0x40, (System.Type)null, false, 0)]
 		[FieldIndex(2)]
 		public Quat Quaternion { get { return _Quaternion; } set { _Quaternion = value; } }
 		[Hash(-2113819449)]
-		[EbxFieldMeta(((ushort)16418), 0x50, (System.Type)null, false, 0)]
+		[EbxFieldMeta((16418), 0x50, (System.Type)null, false, 0)]
 		[FieldIndex(3)]
 		public Vec3 Translation { get { return _Translation; } set { _Translation = value; } }
 		[Hash(443386263)]
-		[EbxFieldMeta(((ushort)16659), 0x60, (System.Type)null, false, 0)]
+		[EbxFieldMeta((16659), 0x60, (System.Type)null, false, 0)]
 		[FieldIndex(4)]
 		public Int64 RuntimeKeyValue { get { return _RuntimeKeyValue; } set { _RuntimeKeyValue = value; } }
 		/// <summary>
@@ -439,15 +439,15 @@ namespace Sdk.Ebx {
 		/// class size.
 		/// </summary>
 		[Hash(1206998001)]
-		[EbxFieldMeta(((ushort)16691), 0x68, (System.Type)null, false, 0)]
+		[EbxFieldMeta((16691), 0x68, (System.Type)null, false, 0)]
 		[FieldIndex(5)]
 		public Single Length { get { return _Length; } set { _Length = value; } }
 		[Hash(-2030211252)]
-		[EbxFieldMeta(((ushort)16691), 0x6C, (System.Type)null, false, 0)]
+		[EbxFieldMeta((16691), 0x6C, (System.Type)null, false, 0)]
 		[FieldIndex(6)]
 		public Single StartPadding { get { return _StartPadding; } set { _StartPadding = value; } }
 		[Hash(2132568373)]
-		[EbxFieldMeta(((ushort)16691), 0x70, (System.Type)null, false, 0)]
+		[EbxFieldMeta((16691), 0x70, (System.Type)null, false, 0)]
 		[FieldIndex(7)]
 		public Single Fatness { get { return _Fatness; } set { _Fatness = value; } }
 		/// <summary>

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace Sdk.Ebx
 {
 
-	[EbxClassMeta((ushort)34, (byte)16, (ushort)240, "RimeElements")]
+	[EbxClassMeta(34, 16, 240, "RimeElements")]
 	[Guid("851b6e58-56bc-e2d7-6135-b67e5f539970")]
 	[Hash(524829834)]
 	public class RimeFillElementDataDynamicState
@@ -21,7 +21,7 @@ namespace Sdk.Ebx
 		/// class into account.
 		/// </summary>
 		[Hash(1595168748)]
-		[EbxFieldMeta((ushort)34, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(34, 0u, null, false, 0)]
 		[FieldIndex(0)]
 		public RimeBaseLayoutData BaseLayoutData
 		{
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
 		/// at 264.
 		/// </summary>
 		[Hash(-1695756230)]
-		[EbxFieldMeta((ushort)68, 256u, typeof(RimeFillLayerInfo), true, (ushort)34)]
+		[EbxFieldMeta(68, 256u, typeof(RimeFillLayerInfo), true, 34)]
 		[FieldIndex(1)]
 		public List<RimeFillLayerInfo> Layers
 		{
@@ -60,7 +60,7 @@ namespace Sdk.Ebx
 		/// different type code.
 		/// </summary>
 		[Hash(20281195)]
-		[EbxFieldMeta((ushort)16579, 264u, null, false, (ushort)0)]
+		[EbxFieldMeta(16579, 264u, null, false, 0)]
 		[FieldIndex(2)]
 		public byte FieldFlagChanged0
 		{
@@ -106,7 +106,7 @@ namespace Sdk.Ebx
 namespace Sdk.Ebx
 {
 
-	[EbxClassMeta((ushort)34, (byte)16, (ushort)80, "Rime")]
+	[EbxClassMeta(34, 16, 80, "Rime")]
 	[Guid("c520264d-d481-d48e-700b-197b5521e7e2")]
 	[Hash(-1275873403)]
 	public class RimeFillLayerInfo
@@ -129,7 +129,7 @@ namespace Sdk.Ebx
 		/// EndColor starts at 16 and Texture at 32.
 		/// </summary>
 		[Hash(288036610)]
-		[EbxFieldMeta((ushort)16418, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 0u, null, false, 0)]
 		[FieldIndex(1)]
 		public Vec4 StartColor
 		{
@@ -144,7 +144,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1767480942)]
-		[EbxFieldMeta((ushort)16418, 16u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 16u, null, false, 0)]
 		[FieldIndex(2)]
 		public Vec4 EndColor
 		{
@@ -162,7 +162,7 @@ namespace Sdk.Ebx
 		/// Each PointerRef slot takes 8 bytes: Texture at 32, Image at 40, and then Offset at 48.
 		/// </summary>
 		[Hash(-1942493112)]
-		[EbxFieldMeta((ushort)49, 32u, typeof(TextureBaseAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 32u, typeof(TextureBaseAsset), false, 0)]
 		[FieldIndex(9)]
 		public PointerRef Texture
 		{
@@ -177,7 +177,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(906003765)]
-		[EbxFieldMeta((ushort)49, 40u, typeof(SvgBaseImage), false, (ushort)0)]
+		[EbxFieldMeta(49, 40u, typeof(SvgBaseImage), false, 0)]
 		[FieldIndex(11)]
 		public PointerRef Image
 		{
@@ -196,7 +196,7 @@ namespace Sdk.Ebx
 		/// up to Smooth at 80.
 		/// </summary>
 		[Hash(-1081845765)]
-		[EbxFieldMeta((ushort)16418, 48u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 48u, null, false, 0)]
 		[FieldIndex(5)]
 		public Vec2 Offset
 		{
@@ -211,7 +211,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-2106709563)]
-		[EbxFieldMeta((ushort)16517, 56u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 56u, null, false, 0)]
 		[FieldIndex(0)]
 		public RimeFillLayerType LayerType
 		{
@@ -226,7 +226,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(939692221)]
-		[EbxFieldMeta((ushort)16691, 60u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 60u, null, false, 0)]
 		[FieldIndex(6)]
 		public float Expand
 		{
@@ -241,7 +241,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-529133940)]
-		[EbxFieldMeta((ushort)16517, 64u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 64u, null, false, 0)]
 		[FieldIndex(3)]
 		public RimeBlendMode BlendMode
 		{
@@ -256,7 +256,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1488181221)]
-		[EbxFieldMeta((ushort)16517, 68u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 68u, null, false, 0)]
 		[FieldIndex(8)]
 		public RimeOutlineAlignment Alignment
 		{
@@ -271,7 +271,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1008534258)]
-		[EbxFieldMeta((ushort)16517, 72u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 72u, null, false, 0)]
 		[FieldIndex(4)]
 		public RimeGradientDirection Direction
 		{
@@ -286,7 +286,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-580311955)]
-		[EbxFieldMeta((ushort)16691, 76u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 76u, null, false, 0)]
 		[FieldIndex(7)]
 		public float Thickness
 		{
@@ -301,7 +301,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1059646660)]
-		[EbxFieldMeta((ushort)16547, 80u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 80u, null, false, 0)]
 		[FieldIndex(10)]
 		public bool Smooth
 		{
@@ -345,7 +345,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// A subclass with no fields of its own. All of its data comes from RimeElement.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "RimeElements")]
+	[EbxClassMeta(49, 4, 0, "RimeElements")]
 	[Guid("bf36cff4-cd2b-6111-a03f-59dcf560017d")]
 	[Hash(-1057532038)]
 	public class RimeFlipbookTextureElement : RimeElement
@@ -355,7 +355,7 @@ namespace Sdk.Ebx
 namespace Sdk.Ebx
 {
 
-	[EbxClassMeta((ushort)16418, (byte)4, (ushort)8, "Rime")]
+	[EbxClassMeta(16418, 4, 8, "Rime")]
 	[Guid("e9d87f25-504f-7e2b-145e-eac381a8f290")]
 	[Hash(-1279913755)]
 	public class RimeSimEventQueueItem
@@ -364,7 +364,7 @@ namespace Sdk.Ebx
 		protected uint _SimEventActions;
 
 		[Hash(-1712648130)]
-		[EbxFieldMeta((ushort)16643, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(16643, 0u, null, false, 0)]
 		[FieldIndex(0)]
 		public uint SimEventId
 		{
@@ -379,7 +379,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(87250715)]
-		[EbxFieldMeta((ushort)16643, 4u, null, false, (ushort)0)]
+		[EbxFieldMeta(16643, 4u, null, false, 0)]
 		[FieldIndex(1)]
 		public uint SimEventActions
 		{
@@ -417,7 +417,7 @@ namespace Sdk.Ebx
 namespace Sdk.Ebx
 {
 
-	[EbxClassMeta((ushort)34, (byte)16, (ushort)272, "RimeElements")]
+	[EbxClassMeta(34, 16, 272, "RimeElements")]
 	[Guid("ba2f5d91-1cdc-d4b2-0b67-d25b49a4b791")]
 	[Hash(1661290736)]
 	public class RimeFlipbookTextureElementDataDynamicState
@@ -443,7 +443,7 @@ namespace Sdk.Ebx
 		protected bool _ClipToBounds;
 
 		[Hash(1595168748)]
-		[EbxFieldMeta((ushort)34, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(34, 0u, null, false, 0)]
 		[FieldIndex(0)]
 		public RimeBaseLayoutData BaseLayoutData
 		{
@@ -462,7 +462,7 @@ namespace Sdk.Ebx
 		/// (RimeFlipbookTextureAsset instead of TextureBaseAsset).
 		/// </summary>
 		[Hash(-1942493112)]
-		[EbxFieldMeta((ushort)49, 256u, typeof(RimeFlipbookTextureAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 256u, typeof(RimeFlipbookTextureAsset), false, 0)]
 		[FieldIndex(4)]
 		public PointerRef Texture
 		{
@@ -481,7 +481,7 @@ namespace Sdk.Ebx
 		/// within the item.
 		/// </summary>
 		[Hash(-1715702299)]
-		[EbxFieldMeta((ushort)16418, 264u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 264u, null, false, 0)]
 		[FieldIndex(14)]
 		public RimeSimEventQueueItem SimEventQueueItem
 		{
@@ -496,7 +496,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1199632093)]
-		[EbxFieldMeta((ushort)16517, 272u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 272u, null, false, 0)]
 		[FieldIndex(7)]
 		public RimeTextureResizeMode ResizeMode
 		{
@@ -511,7 +511,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(249839168)]
-		[EbxFieldMeta((ushort)16517, 276u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 276u, null, false, 0)]
 		[FieldIndex(6)]
 		public RimeVerticalContentAlignment VerticalAlignment
 		{
@@ -526,7 +526,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-27538492)]
-		[EbxFieldMeta((ushort)16691, 280u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 280u, null, false, 0)]
 		[FieldIndex(2)]
 		public float Progress
 		{
@@ -541,7 +541,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-701016415)]
-		[EbxFieldMeta((ushort)16517, 284u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 284u, null, false, 0)]
 		[FieldIndex(12)]
 		public FlipbookPlaybackState State
 		{
@@ -556,7 +556,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(321882908)]
-		[EbxFieldMeta((ushort)16691, 288u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 288u, null, false, 0)]
 		[FieldIndex(3)]
 		public float PlaybackRate
 		{
@@ -571,7 +571,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1119117241)]
-		[EbxFieldMeta((ushort)16517, 292u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 292u, null, false, 0)]
 		[FieldIndex(5)]
 		public RimeHorizontalContentAlignment HorizontalAlignment
 		{
@@ -590,7 +590,7 @@ namespace Sdk.Ebx
 		/// then take one byte each, from 298 to 303.
 		/// </summary>
 		[Hash(20281195)]
-		[EbxFieldMeta((ushort)16611, 296u, null, false, (ushort)0)]
+		[EbxFieldMeta(16611, 296u, null, false, 0)]
 		[FieldIndex(15)]
 		public ushort FieldFlagChanged0
 		{
@@ -605,7 +605,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-258885300)]
-		[EbxFieldMeta((ushort)16547, 298u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 298u, null, false, 0)]
 		[FieldIndex(8)]
 		public bool SmoothEdges
 		{
@@ -620,7 +620,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(106214075)]
-		[EbxFieldMeta((ushort)16547, 299u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 299u, null, false, 0)]
 		[FieldIndex(10)]
 		public bool FlipHorizontal
 		{
@@ -635,7 +635,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(838625525)]
-		[EbxFieldMeta((ushort)16547, 300u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 300u, null, false, 0)]
 		[FieldIndex(1)]
 		public bool Loop
 		{
@@ -650,7 +650,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-196042417)]
-		[EbxFieldMeta((ushort)16547, 301u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 301u, null, false, 0)]
 		[FieldIndex(13)]
 		public bool RandomFrames
 		{
@@ -665,7 +665,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1983373320)]
-		[EbxFieldMeta((ushort)16547, 302u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 302u, null, false, 0)]
 		[FieldIndex(11)]
 		public bool FlipVertical
 		{
@@ -680,7 +680,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1794150525)]
-		[EbxFieldMeta((ushort)16547, 303u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 303u, null, false, 0)]
 		[FieldIndex(9)]
 		public bool ClipToBounds
 		{
@@ -720,7 +720,7 @@ namespace Sdk.Ebx
 namespace Sdk.Ebx
 {
 
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)32, "RimeShared")]
+	[EbxClassMeta(49, 8, 32, "RimeShared")]
 	[Guid("e9238622-a1ae-a292-d536-dfc65dfd30e5")]
 	[Hash(712523125)]
 	public class RimeFreeformItemListAsset : DataContainerPolicyAsset
@@ -735,7 +735,7 @@ namespace Sdk.Ebx
 		protected float _TileSize;
 
 		[Hash(2026602426)]
-		[EbxFieldMeta((ushort)49, 32u, typeof(TextureBaseAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 32u, typeof(TextureBaseAsset), false, 0)]
 		[FieldIndex(1)]
 		public PointerRef Background
 		{
@@ -754,7 +754,7 @@ namespace Sdk.Ebx
 		/// Background at 32, and the floats follow at 48 and 52.
 		/// </summary>
 		[Hash(-620118935)]
-		[EbxFieldMeta((ushort)68, 40u, typeof(RimeFreeformItem), true, (ushort)48)]
+		[EbxFieldMeta(68, 40u, typeof(RimeFreeformItem), true, 48)]
 		[FieldIndex(2)]
 		public List<PointerRef> Items
 		{
@@ -772,7 +772,7 @@ namespace Sdk.Ebx
 		/// FieldIndex 4 comes after TileSize's 3, even though this field is at the lower offset.
 		/// </summary>
 		[Hash(-743678055)]
-		[EbxFieldMeta((ushort)16691, 48u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 48u, null, false, 0)]
 		[FieldIndex(4)]
 		public float TileLoadTolerance
 		{
@@ -787,7 +787,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(858321674)]
-		[EbxFieldMeta((ushort)16691, 52u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 52u, null, false, 0)]
 		[FieldIndex(3)]
 		public float TileSize
 		{
@@ -809,7 +809,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Declares no fields of its own and only adds type identity on top of RimeDataListElementBase.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "RimeElements")]
+	[EbxClassMeta(49, 4, 0, "RimeElements")]
 	[Guid("9cf8eeb7-7779-34ef-db13-de985e50d65d")]
 	[Hash(-421359135)]
 	public class RimeFreeformListElement : RimeDataListElementBase

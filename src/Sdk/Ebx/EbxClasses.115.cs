@@ -10,7 +10,7 @@ namespace Sdk.Ebx
 	/// FieldIndex sets the order. Neither follows the order of the properties in this file, so keep
 	/// all three in step when editing.
 	/// </summary>
-	[EbxClassMeta((ushort)34, (byte)16, (ushort)320, "RimeElements")]
+	[EbxClassMeta(34, 16, 320, "RimeElements")]
 	[Guid("944a589b-bf7c-b401-b177-5103293b0def")]
 	[Hash(1103545513)]
 	public class RimeLabelElementDataDynamicState
@@ -20,7 +20,7 @@ namespace Sdk.Ebx
 		/// takes up the first 256 bytes, the same as in RimeLineElementDataDynamicState.
 		/// </summary>
 		[Hash(1595168748)]
-		[EbxFieldMeta((ushort)34, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(34, 0u, null, false, 0)]
 		[FieldIndex(7)]
 		public RimeBaseLayoutData BaseLayoutData
 		{
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(508182216)]
-		[EbxFieldMeta((ushort)16418, 256u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 256u, null, false, 0)]
 		[FieldIndex(2)]
 		public Vec4 TextColor
 		{
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1288244572)]
-		[EbxFieldMeta((ushort)49, 272u, typeof(RimeTextOverflowSettingsAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 272u, typeof(RimeTextOverflowSettingsAsset), false, 0)]
 		[FieldIndex(17)]
 		public PointerRef TextOverflowSettingsAsset
 		{
@@ -65,7 +65,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-722035861)]
-		[EbxFieldMeta((ushort)49, 280u, typeof(RimeFontStyle), false, (ushort)0)]
+		[EbxFieldMeta(49, 280u, typeof(RimeFontStyle), false, 0)]
 		[FieldIndex(10)]
 		public PointerRef FontStyle
 		{
@@ -80,7 +80,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1679298725)]
-		[EbxFieldMeta((ushort)49, 288u, typeof(RimeFontEffect), false, (ushort)0)]
+		[EbxFieldMeta(49, 288u, typeof(RimeFontEffect), false, 0)]
 		[FieldIndex(9)]
 		public PointerRef FontEffect
 		{
@@ -99,7 +99,7 @@ namespace Sdk.Ebx
 		/// field as an array.
 		/// </summary>
 		[Hash(-702851403)]
-		[EbxFieldMeta((ushort)68, 296u, typeof(RimeDataHandle), true, (ushort)34)]
+		[EbxFieldMeta(68, 296u, typeof(RimeDataHandle), true, 34)]
 		[FieldIndex(5)]
 		public List<RimeDataHandle> Children
 		{
@@ -117,7 +117,7 @@ namespace Sdk.Ebx
 		/// Text is a CString, so equality uses its string form (see Equals).
 		/// </summary>
 		[Hash(1105271190)]
-		[EbxFieldMeta((ushort)115, 304u, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 304u, null, false, 0)]
 		[FieldIndex(8)]
 		public CString Text
 		{
@@ -132,7 +132,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(249839168)]
-		[EbxFieldMeta((ushort)16517, 312u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 312u, null, false, 0)]
 		[FieldIndex(12)]
 		public RimeVerticalTextAlignment VerticalAlignment
 		{
@@ -147,7 +147,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1829823333)]
-		[EbxFieldMeta((ushort)16517, 316u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 316u, null, false, 0)]
 		[FieldIndex(15)]
 		public RimeTextOverflowMode TextOverflowMode
 		{
@@ -162,7 +162,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1449931727)]
-		[EbxFieldMeta((ushort)16517, 320u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 320u, null, false, 0)]
 		[FieldIndex(16)]
 		public RimeTextOverflowMode TextOverflowFallbackMode
 		{
@@ -177,7 +177,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-892544638)]
-		[EbxFieldMeta((ushort)16517, 324u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 324u, null, false, 0)]
 		[FieldIndex(6)]
 		public RimeTextProcessingMode ProcessingMode
 		{
@@ -197,7 +197,7 @@ namespace Sdk.Ebx
 		/// when writing it.
 		/// </summary>
 		[Hash(20281195)]
-		[EbxFieldMeta((ushort)16643, 328u, null, false, (ushort)0)]
+		[EbxFieldMeta(16643, 328u, null, false, 0)]
 		[FieldIndex(24)]
 		public uint FieldFlagChanged0
 		{
@@ -212,7 +212,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1135777671)]
-		[EbxFieldMeta((ushort)16691, 332u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 332u, null, false, 0)]
 		[FieldIndex(22)]
 		public float LetterSpacing
 		{
@@ -227,7 +227,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1515317764)]
-		[EbxFieldMeta((ushort)16691, 336u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 336u, null, false, 0)]
 		[FieldIndex(21)]
 		public float PointSize
 		{
@@ -242,7 +242,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(823231596)]
-		[EbxFieldMeta((ushort)16517, 340u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 340u, null, false, 0)]
 		[FieldIndex(13)]
 		public RimeVerticalTextTrim VerticalTrim
 		{
@@ -257,7 +257,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1119117241)]
-		[EbxFieldMeta((ushort)16517, 344u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 344u, null, false, 0)]
 		[FieldIndex(11)]
 		public RimeHorizontalTextAlignment HorizontalAlignment
 		{
@@ -272,7 +272,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1558442110)]
-		[EbxFieldMeta((ushort)16643, 348u, null, false, (ushort)0)]
+		[EbxFieldMeta(16643, 348u, null, false, 0)]
 		[FieldIndex(4)]
 		public uint MaxCharactersCount
 		{
@@ -287,7 +287,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-445766096)]
-		[EbxFieldMeta((ushort)16627, 352u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 352u, null, false, 0)]
 		[FieldIndex(23)]
 		public int ForceRefreshTextCounter
 		{
@@ -305,7 +305,7 @@ namespace Sdk.Ebx
 		/// The five bool fields pack one byte apart, at offsets 356 to 360.
 		/// </summary>
 		[Hash(-1407117263)]
-		[EbxFieldMeta((ushort)16547, 356u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 356u, null, false, 0)]
 		[FieldIndex(3)]
 		public bool HasRawTextConnection
 		{
@@ -320,7 +320,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-961678883)]
-		[EbxFieldMeta((ushort)16547, 357u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 357u, null, false, 0)]
 		[FieldIndex(18)]
 		public bool UseLocaleDirection
 		{
@@ -335,7 +335,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1701794206)]
-		[EbxFieldMeta((ushort)16547, 358u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 358u, null, false, 0)]
 		[FieldIndex(20)]
 		public bool SnapToPixel
 		{
@@ -350,7 +350,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1896173579)]
-		[EbxFieldMeta((ushort)16547, 359u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 359u, null, false, 0)]
 		[FieldIndex(19)]
 		public bool ParseMarkup
 		{
@@ -365,7 +365,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1738766)]
-		[EbxFieldMeta((ushort)16547, 360u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 360u, null, false, 0)]
 		[FieldIndex(14)]
 		public bool WordWrap
 		{
@@ -384,7 +384,7 @@ namespace Sdk.Ebx
 		/// padding after WordWrap.
 		/// </summary>
 		[Hash(-1329938714)]
-		[EbxFieldMeta((ushort)34, 364u, null, false, (ushort)0)]
+		[EbxFieldMeta(34, 364u, null, false, 0)]
 		[FieldIndex(1)]
 		public RimeReverseHandle RenderCounterHandle
 		{
@@ -399,7 +399,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1418036880)]
-		[EbxFieldMeta((ushort)34, 372u, null, false, (ushort)0)]
+		[EbxFieldMeta(34, 372u, null, false, 0)]
 		[FieldIndex(0)]
 		public RimeReverseHandle TextSizeHandle
 		{
@@ -498,13 +498,13 @@ namespace Sdk.Ebx
 	/// Static state is a 12-byte record: two 4-byte enums followed by a one-byte flag field at
 	/// offset 8.
 	/// </summary>
-	[EbxClassMeta((ushort)16418, (byte)4, (ushort)12, "RimeElements")]
+	[EbxClassMeta(16418, 4, 12, "RimeElements")]
 	[Guid("476c3bbb-83aa-edf9-26a9-5bd98d5dd288")]
 	[Hash(588291145)]
 	public class RimeLabelElementDataStaticState
 	{
 		[Hash(-1731519061)]
-		[EbxFieldMeta((ushort)16517, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 0u, null, false, 0)]
 		[FieldIndex(0)]
 		public LocalPlayerId LocalPlayerId
 		{
@@ -519,7 +519,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-288371425)]
-		[EbxFieldMeta((ushort)16517, 4u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 4u, null, false, 0)]
 		[FieldIndex(1)]
 		public RealmEx CachedRealm
 		{
@@ -534,7 +534,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(20281195)]
-		[EbxFieldMeta((ushort)16579, 8u, null, false, (ushort)0)]
+		[EbxFieldMeta(16579, 8u, null, false, 0)]
 		[FieldIndex(2)]
 		public byte FieldFlagChanged0
 		{
@@ -580,7 +580,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// This message type has no fields, so every instance carries the same data.
 	/// </summary>
-	[EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "RimeShared")]
+	[EbxClassMeta(16418, 8, 0, "RimeShared")]
 	[Guid("94f83247-25c2-3349-c8b5-4716e4cc2cc1")]
 	[Hash(-146392154)]
 	public class RimeLanguageChangedMessage
@@ -592,13 +592,13 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Children is a list reference at offset 0, followed by the flag byte at 8 and Visible at 9.
 	/// </summary>
-	[EbxClassMeta((ushort)34, (byte)8, (ushort)8, "Rime")]
+	[EbxClassMeta(34, 8, 8, "Rime")]
 	[Guid("ac6db303-977f-1ad7-9073-1b459311a5c8")]
 	[Hash(-1735479880)]
 	public class RimeLayerDataDynamicState
 	{
 		[Hash(-702851403)]
-		[EbxFieldMeta((ushort)68, 0u, typeof(RimeDataHandle), true, (ushort)34)]
+		[EbxFieldMeta(68, 0u, typeof(RimeDataHandle), true, 34)]
 		[FieldIndex(0)]
 		public List<RimeDataHandle> Children
 		{
@@ -613,7 +613,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(20281195)]
-		[EbxFieldMeta((ushort)16579, 8u, null, false, (ushort)0)]
+		[EbxFieldMeta(16579, 8u, null, false, 0)]
 		[FieldIndex(2)]
 		public byte FieldFlagChanged0
 		{
@@ -628,7 +628,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(3909559)]
-		[EbxFieldMeta((ushort)16547, 9u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 9u, null, false, 0)]
 		[FieldIndex(1)]
 		public bool Visible
 		{
@@ -670,7 +670,7 @@ namespace Sdk.Ebx
 
 		protected bool _Visible;
 	}
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Rime")]
+	[EbxClassMeta(49, 4, 0, "Rime")]
 	[Guid("49ac5dfd-ffc5-82c2-9dc0-a0fdacec54ca")]
 	[Hash(1741005685)]
 	public class RimeLayerEntity : Entity
@@ -682,13 +682,13 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Two Vec2 values, position at 0 and size at 8, make up the 16-byte record.
 	/// </summary>
-	[EbxClassMeta((ushort)16418, (byte)4, (ushort)16, "RimeShared")]
+	[EbxClassMeta(16418, 4, 16, "RimeShared")]
 	[Guid("f5d6e9b8-b68d-4e71-91e2-886915fc06c7")]
 	[Hash(2067164735)]
 	public class RimeLayoutChanged
 	{
 		[Hash(1822854623)]
-		[EbxFieldMeta((ushort)16418, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 0u, null, false, 0)]
 		[FieldIndex(0)]
 		public Vec2 LocalPosition
 		{
@@ -703,7 +703,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-2028933698)]
-		[EbxFieldMeta((ushort)16418, 8u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 8u, null, false, 0)]
 		[FieldIndex(1)]
 		public Vec2 Size
 		{
@@ -742,7 +742,7 @@ namespace Sdk.Ebx
 
 		protected Vec2 _Size = new Vec2();
 	}
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Rime")]
+	[EbxClassMeta(49, 4, 0, "Rime")]
 	[Guid("70302625-16f9-6a94-2fc7-4477a71dea53")]
 	[Hash(324574755)]
 	public class RimeLayoutSizeTrack : IGenericTypePropertyTrack
@@ -751,7 +751,7 @@ namespace Sdk.Ebx
 		{
 		}
 	}
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Rime")]
+	[EbxClassMeta(49, 4, 0, "Rime")]
 	[Guid("dd387d2c-bd90-862b-188a-443b415a7026")]
 	[Hash(17018122)]
 	public class RimeLayoutTrack : IGenericTypePropertyTrack
@@ -760,7 +760,7 @@ namespace Sdk.Ebx
 		{
 		}
 	}
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "RimeElements")]
+	[EbxClassMeta(49, 4, 0, "RimeElements")]
 	[Guid("a4fe501c-bd33-fe29-0880-61ef8659397e")]
 	[Hash(553894398)]
 	public class RimeLineElement : RimeElement
@@ -773,13 +773,13 @@ namespace Sdk.Ebx
 	/// Same layout as the label state: base layout data fills the first 256 bytes and element
 	/// fields follow from 256.
 	/// </summary>
-	[EbxClassMeta((ushort)34, (byte)16, (ushort)256, "RimeElements")]
+	[EbxClassMeta(34, 16, 256, "RimeElements")]
 	[Guid("3239c180-33fd-fbfa-9626-28afad9ab043")]
 	[Hash(1026904897)]
 	public class RimeLineElementDataDynamicState
 	{
 		[Hash(1595168748)]
-		[EbxFieldMeta((ushort)34, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(34, 0u, null, false, 0)]
 		[FieldIndex(0)]
 		public RimeBaseLayoutData BaseLayoutData
 		{
@@ -798,7 +798,7 @@ namespace Sdk.Ebx
 		/// that class's attribute.
 		/// </summary>
 		[Hash(419652755)]
-		[EbxFieldMeta((ushort)68, 256u, typeof(RimeLineElementPoint), true, (ushort)16418)]
+		[EbxFieldMeta(68, 256u, typeof(RimeLineElementPoint), true, 16418)]
 		[FieldIndex(11)]
 		public List<RimeLineElementPoint> Points
 		{
@@ -813,7 +813,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1758778811)]
-		[EbxFieldMeta((ushort)16517, 264u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 264u, null, false, 0)]
 		[FieldIndex(6)]
 		public LineElementCapType CapType
 		{
@@ -828,7 +828,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1261997673)]
-		[EbxFieldMeta((ushort)16691, 268u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 268u, null, false, 0)]
 		[FieldIndex(1)]
 		public float GlowSize
 		{
@@ -843,7 +843,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1133006542)]
-		[EbxFieldMeta((ushort)16691, 272u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 272u, null, false, 0)]
 		[FieldIndex(3)]
 		public float StartProgress
 		{
@@ -858,7 +858,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(417282997)]
-		[EbxFieldMeta((ushort)16691, 276u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 276u, null, false, 0)]
 		[FieldIndex(2)]
 		public float LineWidth
 		{
@@ -873,7 +873,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1269370408)]
-		[EbxFieldMeta((ushort)16691, 280u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 280u, null, false, 0)]
 		[FieldIndex(4)]
 		public float EndProgress
 		{
@@ -888,7 +888,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(20281195)]
-		[EbxFieldMeta((ushort)16611, 284u, null, false, (ushort)0)]
+		[EbxFieldMeta(16611, 284u, null, false, 0)]
 		[FieldIndex(12)]
 		public ushort FieldFlagChanged0
 		{
@@ -903,7 +903,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1682988469)]
-		[EbxFieldMeta((ushort)16547, 286u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 286u, null, false, 0)]
 		[FieldIndex(10)]
 		public bool IsRightToLeftLanguage
 		{
@@ -918,7 +918,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1958896049)]
-		[EbxFieldMeta((ushort)16547, 287u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 287u, null, false, 0)]
 		[FieldIndex(5)]
 		public bool CloseLineShape
 		{
@@ -933,7 +933,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(725239896)]
-		[EbxFieldMeta((ushort)16547, 288u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 288u, null, false, 0)]
 		[FieldIndex(9)]
 		public bool UseDpiScale
 		{
@@ -948,7 +948,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-188580193)]
-		[EbxFieldMeta((ushort)16547, 289u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 289u, null, false, 0)]
 		[FieldIndex(8)]
 		public bool IsSinglePixel
 		{
@@ -963,7 +963,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(690854319)]
-		[EbxFieldMeta((ushort)16547, 290u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 290u, null, false, 0)]
 		[FieldIndex(7)]
 		public bool RelativeCoordinates
 		{
@@ -1029,13 +1029,13 @@ namespace Sdk.Ebx
 	/// Each point is laid out as Color at 0 (16 bytes), Point at 16 (8 bytes), Curvature at 24 and
 	/// CornerType at 28, for 32 bytes in total.
 	/// </summary>
-	[EbxClassMeta((ushort)16418, (byte)16, (ushort)32, "RimeElements")]
+	[EbxClassMeta(16418, 16, 32, "RimeElements")]
 	[Guid("1bccce10-d5e6-2284-d781-b1c9e2e09275")]
 	[Hash(-1352317512)]
 	public class RimeLineElementPoint
 	{
 		[Hash(-274670312)]
-		[EbxFieldMeta((ushort)16418, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 0u, null, false, 0)]
 		[FieldIndex(1)]
 		public Vec4 Color
 		{
@@ -1050,7 +1050,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-963311274)]
-		[EbxFieldMeta((ushort)16418, 16u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 16u, null, false, 0)]
 		[FieldIndex(0)]
 		public Vec2 Point
 		{
@@ -1065,7 +1065,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1955392508)]
-		[EbxFieldMeta((ushort)16691, 24u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 24u, null, false, 0)]
 		[FieldIndex(3)]
 		public float Curvature
 		{
@@ -1080,7 +1080,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(280040152)]
-		[EbxFieldMeta((ushort)16517, 28u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 28u, null, false, 0)]
 		[FieldIndex(2)]
 		public LineElementCornerType CornerType
 		{
@@ -1123,7 +1123,7 @@ namespace Sdk.Ebx
 
 		protected LineElementCornerType _CornerType;
 	}
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "RimeElements")]
+	[EbxClassMeta(49, 4, 0, "RimeElements")]
 	[Guid("2a078861-844c-d3db-ed92-f1cdac6522d1")]
 	[Hash(227855257)]
 	public class RimeListElement : RimeDataListElementBase

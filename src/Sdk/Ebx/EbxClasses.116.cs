@@ -2,13 +2,13 @@ using System.Collections.Generic;
 
 namespace Sdk.Ebx
 {
-	[EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)144, "Rime")]
+	[EbxClassMetaAttribute(34, 16, 144, "Rime")]
 	[GuidAttribute("a17ade0b-859b-bc63-2b12-0a4fc37b1687")]
 	[HashAttribute(-507153192)]
 	public class RimeScreenImplDynamicState
 	{
 		[HashAttribute(-34316162)]
-		[EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public LinearTransform Transform
 		{
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
 		/// A Vec4 color filter that, going by its name, is expressed in linear space.
 		/// </summary>
 		[HashAttribute(897624703)]
-		[EbxFieldMetaAttribute((ushort)16418, 64u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 64u, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public Vec4 ColorFilterLinear
 		{
@@ -45,7 +45,7 @@ namespace Sdk.Ebx
 		/// empty list rather than null.
 		/// </summary>
 		[HashAttribute(668265146)]
-		[EbxFieldMetaAttribute((ushort)68, 80u, null, true, (ushort)16691)]
+		[EbxFieldMetaAttribute(68, 80u, null, true, 16691)]
 		[FieldIndexAttribute(19)]
 		public List<float> FullScreenSafeArea
 		{
@@ -60,7 +60,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1665470229)]
-		[EbxFieldMetaAttribute((ushort)16418, 88u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 88u, null, false, 0)]
 		[FieldIndexAttribute(18)]
 		public Vec2 SplitScreenMargin
 		{
@@ -75,7 +75,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-9372394)]
-		[EbxFieldMetaAttribute((ushort)16418, 96u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 96u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public Vec2 RootWidgetSize
 		{
@@ -90,7 +90,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-2057636827)]
-		[EbxFieldMetaAttribute((ushort)16418, 104u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 104u, null, false, 0)]
 		[FieldIndexAttribute(17)]
 		public Vec2 ViewTypeOffsets
 		{
@@ -105,7 +105,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(362960627)]
-		[EbxFieldMetaAttribute((ushort)16691, 112u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 112u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public float GlobalFadeValue
 		{
@@ -124,7 +124,7 @@ namespace Sdk.Ebx
 		/// member, so it takes part in equality and hashing.
 		/// </summary>
 		[HashAttribute(20281195)]
-		[EbxFieldMetaAttribute((ushort)16643, 116u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 116u, null, false, 0)]
 		[FieldIndexAttribute(21)]
 		public uint FieldFlagChanged0
 		{
@@ -139,7 +139,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1235997583)]
-		[EbxFieldMetaAttribute((ushort)16691, 120u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 120u, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public float Scale
 		{
@@ -157,7 +157,7 @@ namespace Sdk.Ebx
 		/// Signed, so negative update orders are allowed.
 		/// </summary>
 		[HashAttribute(-1395026772)]
-		[EbxFieldMetaAttribute((ushort)16627, 124u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 124u, null, false, 0)]
 		[FieldIndexAttribute(12)]
 		public int UpdateOrder
 		{
@@ -172,7 +172,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1474787905)]
-		[EbxFieldMetaAttribute((ushort)16643, 128u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 128u, null, false, 0)]
 		[FieldIndexAttribute(15)]
 		public uint ScreenIndex
 		{
@@ -187,7 +187,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1957764133)]
-		[EbxFieldMetaAttribute((ushort)16517, 132u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 132u, null, false, 0)]
 		[FieldIndexAttribute(16)]
 		public ViewDefinitionType ViewType
 		{
@@ -202,7 +202,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(2021415484)]
-		[EbxFieldMetaAttribute((ushort)16643, 136u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 136u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public uint RenderTargetTriggerCount
 		{
@@ -217,7 +217,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1930455665)]
-		[EbxFieldMetaAttribute((ushort)16547, 140u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 140u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public bool RenderTargetOnTrigger
 		{
@@ -232,7 +232,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1637252446)]
-		[EbxFieldMetaAttribute((ushort)16547, 141u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 141u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public bool ClearRenderTarget
 		{
@@ -247,7 +247,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1219043105)]
-		[EbxFieldMetaAttribute((ushort)16547, 142u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 142u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public bool EnableDepthCulling
 		{
@@ -262,7 +262,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1377775483)]
-		[EbxFieldMetaAttribute((ushort)16547, 143u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 143u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public bool Enabled
 		{
@@ -277,7 +277,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(3909559)]
-		[EbxFieldMetaAttribute((ushort)16547, 144u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 144u, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public bool Visible
 		{
@@ -295,7 +295,7 @@ namespace Sdk.Ebx
 		/// Stored as a byte, not as a bool.
 		/// </summary>
 		[HashAttribute(1913688855)]
-		[EbxFieldMetaAttribute((ushort)16579, 145u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16579, 145u, null, false, 0)]
 		[FieldIndexAttribute(20)]
 		public byte FieldFlagTeleported0
 		{
@@ -310,7 +310,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(733744528)]
-		[EbxFieldMetaAttribute((ushort)34, 148u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(34, 148u, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public TransformSpaceHandle ProjectionTransformSpace
 		{
@@ -325,7 +325,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1090757012)]
-		[EbxFieldMetaAttribute((ushort)16418, 160u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 160u, null, false, 0)]
 		[FieldIndexAttribute(14)]
 		public ViewportRect PlayerViewportRect
 		{
@@ -340,7 +340,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(568467056)]
-		[EbxFieldMetaAttribute((ushort)16418, 168u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 168u, null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public ViewportRect ViewportRect
 		{
@@ -442,7 +442,7 @@ namespace Sdk.Ebx
 			return unchecked((num * 16777619) ^ ViewportRect.GetHashCode());
 		}
 	}
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)64, "Rime")]
+	[EbxClassMetaAttribute(34, 8, 64, "Rime")]
 	[GuidAttribute("a1df54b8-3689-0b0c-28b5-e385e37d00f2")]
 	[HashAttribute(-933771879)]
 	public class RimeScreenImplStaticState
@@ -452,7 +452,7 @@ namespace Sdk.Ebx
 		/// TextureBaseAsset. Nothing in this class enforces those types on assignment.
 		/// </summary>
 		[HashAttribute(628957588)]
-		[EbxFieldMetaAttribute((ushort)49, 0u, typeof(RimeScreenData), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 0u, typeof(RimeScreenData), false, 0)]
 		[FieldIndexAttribute(12)]
 		public PointerRef ScreenData
 		{
@@ -467,7 +467,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-255432835)]
-		[EbxFieldMetaAttribute((ushort)115, 8u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 8u, null, false, 0)]
 		[FieldIndexAttribute(16)]
 		public CString DebugName
 		{
@@ -482,7 +482,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1170503477)]
-		[EbxFieldMetaAttribute((ushort)49, 16u, typeof(TextureBaseAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 16u, typeof(TextureBaseAsset), false, 0)]
 		[FieldIndexAttribute(4)]
 		public PointerRef RenderTarget
 		{
@@ -497,7 +497,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(26239803)]
-		[EbxFieldMetaAttribute((ushort)16418, 24u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 24u, null, false, 0)]
 		[FieldIndexAttribute(15)]
 		public RimeScreenSamplerSettings ScreenSamplerSettings
 		{
@@ -512,7 +512,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(20281195)]
-		[EbxFieldMetaAttribute((ushort)16643, 40u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 40u, null, false, 0)]
 		[FieldIndexAttribute(17)]
 		public uint FieldFlagChanged0
 		{
@@ -527,7 +527,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1083073861)]
-		[EbxFieldMetaAttribute((ushort)16691, 44u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 44u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public float FieldOfView
 		{
@@ -542,7 +542,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-596613797)]
-		[EbxFieldMetaAttribute((ushort)16517, 48u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 48u, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public RimeScreenRenderingPass RenderPass
 		{
@@ -557,7 +557,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1814698439)]
-		[EbxFieldMetaAttribute((ushort)16517, 52u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 52u, null, false, 0)]
 		[FieldIndexAttribute(14)]
 		public LocalPlayerViewId ViewId
 		{
@@ -572,7 +572,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1731519061)]
-		[EbxFieldMetaAttribute((ushort)16517, 56u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 56u, null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public LocalPlayerId LocalPlayerId
 		{
@@ -587,7 +587,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-914298145)]
-		[EbxFieldMetaAttribute((ushort)16691, 60u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 60u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public float ZPlane
 		{
@@ -602,7 +602,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(3860195)]
-		[EbxFieldMetaAttribute((ushort)16517, 64u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 64u, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public RimeScreenProjectionMode ProjectionMode
 		{
@@ -620,7 +620,7 @@ namespace Sdk.Ebx
 		/// Stored as a ushort, so values above 65535 cannot be kept.
 		/// </summary>
 		[HashAttribute(-320907987)]
-		[EbxFieldMetaAttribute((ushort)16611, 68u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16611, 68u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public ushort Compartment
 		{
@@ -635,7 +635,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1434000123)]
-		[EbxFieldMetaAttribute((ushort)16547, 70u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 70u, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public bool UseGameViewProjection
 		{
@@ -650,7 +650,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(516785055)]
-		[EbxFieldMetaAttribute((ushort)16547, 71u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 71u, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public bool CenterScreen
 		{
@@ -665,7 +665,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(842352836)]
-		[EbxFieldMetaAttribute((ushort)16547, 72u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 72u, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public bool ApplyRenderTargetSorting
 		{
@@ -680,7 +680,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1141806810)]
-		[EbxFieldMetaAttribute((ushort)16547, 73u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 73u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public bool CreateRenderTargetStencil
 		{
@@ -695,7 +695,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1553341380)]
-		[EbxFieldMetaAttribute((ushort)34, 74u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(34, 74u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public RenderViewHandle RenderViewHandle
 		{
@@ -710,7 +710,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-683435396)]
-		[EbxFieldMetaAttribute((ushort)34, 80u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(34, 80u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public RimeDataHandle RootWidget
 		{
@@ -795,25 +795,25 @@ namespace Sdk.Ebx
 	/// Marker types with no members of their own. Their identity rests only on the class metadata
 	/// and inheritance chain.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Rime")]
+	[EbxClassMetaAttribute(49, 4, 0, "Rime")]
 	[GuidAttribute("9d3a6be7-d33c-07f1-9433-692a96a4c8bb")]
 	[HashAttribute(1893988729)]
 	public class RimeScreenRenderEntity : Entity
 	{
 	}
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "RimeShared")]
+	[EbxClassMetaAttribute(49, 8, 24, "RimeShared")]
 	[GuidAttribute("6d55fcfe-5e97-2ea8-f414-fbd580996658")]
 	[HashAttribute(2108102085)]
 	public class RimeScreenRenderEntityDataTemplate : LogicReferenceObjectDataTemplate
 	{
 	}
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Rime")]
+	[EbxClassMetaAttribute(49, 4, 0, "Rime")]
 	[GuidAttribute("fe491ffd-8587-55cb-8d91-475e04275de8")]
 	[HashAttribute(344581160)]
 	public class RimeScreenRenderTargetEntity : RimeScreenRenderEntity
 	{
 	}
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "RimeShared")]
+	[EbxClassMetaAttribute(49, 8, 24, "RimeShared")]
 	[GuidAttribute("4a315eeb-99cc-ee5e-501c-84a032a7a3d7")]
 	[HashAttribute(1912076681)]
 	public class RimeScreenRenderTargetEntityDataTemplate : RimeScreenRenderEntityDataTemplate
@@ -823,13 +823,13 @@ namespace Sdk.Ebx
 	/// Pairs a screen handle with its debug name. The name is compared as a string, and the handle
 	/// is compared by reference.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "Rime")]
+	[EbxClassMetaAttribute(34, 8, 8, "Rime")]
 	[GuidAttribute("a7db5232-1d4c-93f5-77de-7f81720f1255")]
 	[HashAttribute(1929144148)]
 	public class RimeScreenStaticState
 	{
 		[HashAttribute(452138299)]
-		[EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 0u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public CString ScreenDebugName
 		{
@@ -844,7 +844,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(20281195)]
-		[EbxFieldMetaAttribute((ushort)16579, 8u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16579, 8u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public byte FieldFlagChanged0
 		{
@@ -859,7 +859,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(348863662)]
-		[EbxFieldMetaAttribute((ushort)34, 12u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(34, 12u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public RimeDataHandle ScreenHandle
 		{
@@ -901,13 +901,13 @@ namespace Sdk.Ebx
 			return unchecked((num * 16777619) ^ ScreenHandle.GetHashCode());
 		}
 	}
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "Rime")]
+	[EbxClassMetaAttribute(34, 8, 32, "Rime")]
 	[GuidAttribute("ae63e3c9-a7bd-d24f-23ef-40ace75177f3")]
 	[HashAttribute(-1600040178)]
 	public class RimeScreenViewportDynamicState
 	{
 		[HashAttribute(668265146)]
-		[EbxFieldMetaAttribute((ushort)68, 0u, null, true, (ushort)16691)]
+		[EbxFieldMetaAttribute(68, 0u, null, true, 16691)]
 		[FieldIndexAttribute(6)]
 		public List<float> FullScreenSafeArea
 		{
@@ -922,7 +922,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1665470229)]
-		[EbxFieldMetaAttribute((ushort)16418, 8u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 8u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public Vec2 SplitScreenMargin
 		{
@@ -937,7 +937,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-2057636827)]
-		[EbxFieldMetaAttribute((ushort)16418, 16u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 16u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public Vec2 ViewTypeOffsets
 		{
@@ -952,7 +952,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1957764133)]
-		[EbxFieldMetaAttribute((ushort)16517, 24u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 24u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public ViewDefinitionType ViewType
 		{
@@ -967,7 +967,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1474787905)]
-		[EbxFieldMetaAttribute((ushort)16643, 28u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 28u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public uint ScreenIndex
 		{
@@ -982,7 +982,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(568467056)]
-		[EbxFieldMetaAttribute((ushort)16418, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 32u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public ViewportRect ViewportRect
 		{
@@ -997,7 +997,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1090757012)]
-		[EbxFieldMetaAttribute((ushort)16418, 40u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 40u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public ViewportRect PlayerViewportRect
 		{

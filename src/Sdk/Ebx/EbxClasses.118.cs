@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// EBX type: RimeViewportStretchContainerElementData
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x0031, (byte)0x10, (ushort)0x0130, "RimeElementsShared")]
+	[EbxClassMetaAttribute(0x0031, 0x10, 0x0130, "RimeElementsShared")]
 	[GuidAttribute("ff4108ec-cdc5-fd08-2c68-cbb797b7d0c2")]
 	[HashAttribute(-687498073)]
 	public class RimeViewportStretchContainerElementData: RimeContainerBaseData {
@@ -10,7 +10,7 @@ namespace Sdk.Ebx {
 		/// Field _ExtendBottomEdge
 		/// </summary>
 		[HashAttribute(-1533040452)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x0140, null, false, (ushort) 0)]
+		[EbxFieldMetaAttribute(0x40a3, 0x0140, null, false, 0)]
 		[FieldIndexAttribute(23)]
 		public bool ExtendBottomEdge
 		{
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
 		/// Field _ExtendLeftEdge
 		/// </summary>
 		[HashAttribute(-1117481958)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x0141, null, false, (ushort) 0)]
+		[EbxFieldMetaAttribute(0x40a3, 0x0141, null, false, 0)]
 		[FieldIndexAttribute(20)]
 		public bool ExtendLeftEdge
 		{
@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
 		/// Field _ExtendRightEdge
 		/// </summary>
 		[HashAttribute(68368008)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x0142, null, false, (ushort) 0)]
+		[EbxFieldMetaAttribute(0x40a3, 0x0142, null, false, 0)]
 		[FieldIndexAttribute(21)]
 		public bool ExtendRightEdge
 		{
@@ -61,7 +61,7 @@ namespace Sdk.Ebx {
 		/// Field _ExtendTopEdge
 		/// </summary>
 		[HashAttribute(639926652)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x0143, null, false, (ushort) 0)]
+		[EbxFieldMetaAttribute(0x40a3, 0x0143, null, false, 0)]
 		[FieldIndexAttribute(22)]
 		public bool ExtendTopEdge
 		{
@@ -89,7 +89,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// EBX type: RimeViewportStretchContainerElementDataDynamicState
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x0022, (byte)0x10, (ushort)0x00f0, "RimeElements")]
+	[EbxClassMetaAttribute(0x0022, 0x10, 0x00f0, "RimeElements")]
 	[GuidAttribute("ccefc5be-1cb7-136d-9e89-ab2b78130b54")]
 	[HashAttribute(521968758)]
 	public class RimeViewportStretchContainerElementDataDynamicState {
@@ -97,7 +97,7 @@ namespace Sdk.Ebx {
 		/// Field _BaseLayoutData
 		/// </summary>
 		[HashAttribute(1595168748)]
-		[EbxFieldMetaAttribute((ushort)0x0022, (uint)0x0000, null, false, (ushort) 0)]
+		[EbxFieldMetaAttribute(0x0022, 0x0000, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public RimeBaseLayoutData BaseLayoutData
 		{
@@ -118,7 +118,7 @@ namespace Sdk.Ebx {
 		/// Field _Children
 		/// </summary>
 		[HashAttribute(-702851403)]
-		[EbxFieldMetaAttribute((ushort)0x0044, (uint)0x0100, typeof(global::Sdk.Ebx.RimeDataHandle), true, (ushort)0x0022)]
+		[EbxFieldMetaAttribute(0x0044, 0x0100, typeof(global::Sdk.Ebx.RimeDataHandle), true, 0x0022)]
 		[FieldIndexAttribute(1)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.RimeDataHandle> Children
 		{
@@ -140,7 +140,7 @@ namespace Sdk.Ebx {
 		/// Field _FlowDirection
 		/// </summary>
 		[HashAttribute(-121133890)]
-		[EbxFieldMetaAttribute((ushort)0x4085, (uint)0x0108, null, false, (ushort) 0)]
+		[EbxFieldMetaAttribute(0x4085, 0x0108, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public global::Sdk.Ebx.RimeFlowDirection FlowDirection
 		{
@@ -158,7 +158,7 @@ namespace Sdk.Ebx {
 		/// Field _ExtendBottomEdge
 		/// </summary>
 		[HashAttribute(-1533040452)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x010c, null, false, (ushort) 0)]
+		[EbxFieldMetaAttribute(0x40a3, 0x010c, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public bool ExtendBottomEdge
 		{
@@ -180,7 +180,7 @@ namespace Sdk.Ebx {
 		/// Field _ExtendTopEdge
 		/// </summary>
 		[HashAttribute(639926652)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x010d, null, false, (ushort) 0)]
+		[EbxFieldMetaAttribute(0x40a3, 0x010d, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public bool ExtendTopEdge
 		{
@@ -198,7 +198,7 @@ namespace Sdk.Ebx {
 		/// Field _ExtendLeftEdge
 		/// </summary>
 		[HashAttribute(-1117481958)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x010e, null, false, (ushort) 0)]
+		[EbxFieldMetaAttribute(0x40a3, 0x010e, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public bool ExtendLeftEdge
 		{
@@ -216,7 +216,7 @@ namespace Sdk.Ebx {
 		/// Field _FieldFlagChanged0
 		/// </summary>
 		[HashAttribute(20281195)]
-		[EbxFieldMetaAttribute((ushort)0x40c3, 0x010f, null, false, (ushort) 0)]
+		[EbxFieldMetaAttribute(0x40c3, 0x010f, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public byte FieldFlagChanged0
 		{
@@ -238,7 +238,7 @@ namespace Sdk.Ebx {
 		/// Field _ExtendRightEdge
 		/// </summary>
 		[HashAttribute(68368008)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x0110, null, false, (ushort) 0)]
+		[EbxFieldMetaAttribute(0x40a3, 0x0110, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public bool ExtendRightEdge
 		{
@@ -279,7 +279,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// EBX type: RimeViewSlotHandle
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x0031, (byte)0x08, (ushort)0x0008, "Rime")]
+	[EbxClassMetaAttribute(0x0031, 0x08, 0x0008, "Rime")]
 	[GuidAttribute("420e6e5b-3819-4446-74b2-04aac7aa2841")]
 	[HashAttribute(815927657)]
 	public class RimeViewSlotHandle: DataContainer {
@@ -294,7 +294,7 @@ namespace Sdk.Ebx {
 		[IsTransientAttribute]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute((ushort)0x2076, (uint)0x0008, null, false, (ushort) 0)]
+		[EbxFieldMetaAttribute(0x2076, 0x0008, null, false, 0)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
@@ -344,7 +344,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// EBX type: ViewSlotObserverEntity
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x0031, (byte)0x04, (ushort)0x0000, "ViewPresenter")]
+	[EbxClassMetaAttribute(0x0031, 0x04, 0x0000, "ViewPresenter")]
 	[GuidAttribute("687b111b-4dbb-8f3c-c75c-4730c4fde59e")]
 	[HashAttribute(1066788274)]
 	public class ViewSlotObserverEntity: Entity {
@@ -354,7 +354,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// EBX type: RimeViewSlotObserverEntity
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x0031, (byte)0x04, (ushort)0x0000, "Rime")]
+	[EbxClassMetaAttribute(0x0031, 0x04, 0x0000, "Rime")]
 	[GuidAttribute("9b40f49a-f355-a1ac-05fc-bc4debd68bb0")]
 	[HashAttribute(929660810)]
 	public class RimeViewSlotObserverEntity: ViewSlotObserverEntity {
@@ -364,7 +364,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// EBX type: ViewSlotObserverEntityData
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x0031, (byte)0x08, (ushort)0x0018, "ViewPresenterShared")]
+	[EbxClassMetaAttribute(0x0031, 0x08, 0x0018, "ViewPresenterShared")]
 	[GuidAttribute("26315073-b025-037d-2502-a658ea93b5bc")]
 	[HashAttribute(82166754)]
 	public class ViewSlotObserverEntityData: EntityData {
@@ -372,7 +372,7 @@ namespace Sdk.Ebx {
 		/// Field _Slot
 		/// </summary>
 		[HashAttribute(1203776178)]
-		[EbxFieldMetaAttribute((ushort)0x0031, (uint)0x0020, typeof(global::Sdk.Ebx.ViewSlotAsset), false, (ushort) 0)]
+		[EbxFieldMetaAttribute(0x0031, 0x0020, typeof(global::Sdk.Ebx.ViewSlotAsset), false, 0)]
 		[FieldIndexAttribute(1)]
 		public PointerRef Slot
 		{
@@ -395,7 +395,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// EBX type: RimeViewSlotObserverEntityData
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x0031, (byte)0x08, (ushort)0x0018, "RimeShared")]
+	[EbxClassMetaAttribute(0x0031, 0x08, 0x0018, "RimeShared")]
 	[GuidAttribute("cbd1845c-6bef-145d-f2c8-71dfa54d7ff4")]
 	[HashAttribute(-1683018023)]
 	public class RimeViewSlotObserverEntityData: ViewSlotObserverEntityData {
@@ -405,7 +405,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// EBX type: RimeWidgetEntity
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x0031, (byte)0x04, (ushort)0x0000, "Rime")]
+	[EbxClassMetaAttribute(0x0031, 0x04, 0x0000, "Rime")]
 	[GuidAttribute("d0876e7f-749c-8459-ef0b-e60c7ddc9362")]
 	[HashAttribute(441185262)]
 	public class RimeWidgetEntity: Entity {
@@ -415,7 +415,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// EBX type: RimeViewWidgetEntity
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x0031, (byte)0x04, (ushort)0x0000, "Rime")]
+	[EbxClassMetaAttribute(0x0031, 0x04, 0x0000, "Rime")]
 	[GuidAttribute("807a84f8-2410-5b66-59fa-d54cfe371c1a")]
 	[HashAttribute(-1771165293)]
 	public class RimeViewWidgetEntity: RimeWidgetEntity {
@@ -425,7 +425,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// EBX type: RimeWidgetData
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x0022, (byte)0x08, (ushort)0x0008, "RimeShared")]
+	[EbxClassMetaAttribute(0x0022, 0x08, 0x0008, "RimeShared")]
 	[GuidAttribute("3f23145e-1207-51f7-8faf-b59e7bba3ea4")]
 	[HashAttribute(-2013975022)]
 	public class RimeWidgetData {
@@ -433,7 +433,7 @@ namespace Sdk.Ebx {
 		/// Field _Name
 		/// </summary>
 		[HashAttribute(1311829619)]
-		[EbxFieldMetaAttribute((ushort)0x0073, (uint)0x0000, null, false, (ushort) 0)]
+		[EbxFieldMetaAttribute(0x0073, 0x0000, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public CString Name
 		{
@@ -454,7 +454,7 @@ namespace Sdk.Ebx {
 		/// Field _Widget
 		/// </summary>
 		[HashAttribute(144746874)]
-		[EbxFieldMetaAttribute((ushort)0x0031, (uint)0x0008, typeof(global::Sdk.Ebx.RimeWidgetBlueprint), false, (ushort) 0)]
+		[EbxFieldMetaAttribute(0x0031, 0x0008, typeof(global::Sdk.Ebx.RimeWidgetBlueprint), false, 0)]
 		[FieldIndexAttribute(1)]
 		public PointerRef Widget
 		{
@@ -495,7 +495,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// EBX type: RimeWidgetDataDynamicState
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x0022, (byte)0x08, (ushort)0x0010, "Rime")]
+	[EbxClassMetaAttribute(0x0022, 0x08, 0x0010, "Rime")]
 	[GuidAttribute("3ee7a68f-ec80-c132-1815-60d5d2208f56")]
 	[HashAttribute(-1703795541)]
 	public class RimeWidgetDataDynamicState {
@@ -503,7 +503,7 @@ namespace Sdk.Ebx {
 		/// Field _Children
 		/// </summary>
 		[HashAttribute(-702851403)]
-		[EbxFieldMetaAttribute((ushort)0x0044, (uint)0x0000, typeof(global::Sdk.Ebx.RimeDataHandle), true, (ushort)0x0022)]
+		[EbxFieldMetaAttribute(0x0044, 0x0000, typeof(global::Sdk.Ebx.RimeDataHandle), true, 0x0022)]
 		[FieldIndexAttribute(0)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.RimeDataHandle> Children
 		{
@@ -524,7 +524,7 @@ namespace Sdk.Ebx {
 		/// Field _Size
 		/// </summary>
 		[HashAttribute(-2028933698)]
-		[EbxFieldMetaAttribute((ushort)0x4022, (uint)0x0008, null, false, (ushort) 0)]
+		[EbxFieldMetaAttribute(0x4022, 0x0008, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public Vec2 Size
 		{
@@ -546,7 +546,7 @@ namespace Sdk.Ebx {
 		/// Field _FieldFlagChanged0
 		/// </summary>
 		[HashAttribute(20281195)]
-		[EbxFieldMetaAttribute((ushort)0x40c3, 0x0010, null, false, (ushort) 0)]
+		[EbxFieldMetaAttribute(0x40c3, 0x0010, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public byte FieldFlagChanged0
 		{
@@ -568,7 +568,7 @@ namespace Sdk.Ebx {
 		/// Field _Visible
 		/// </summary>
 		[HashAttribute(3909559)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x0011, null, false, (ushort) 0)]
+		[EbxFieldMetaAttribute(0x40a3, 0x0011, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public bool Visible
 		{
@@ -586,7 +586,7 @@ namespace Sdk.Ebx {
 		/// Field _FitWidthToContent
 		/// </summary>
 		[HashAttribute(1445826867)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x0012, null, false, (ushort) 0)]
+		[EbxFieldMetaAttribute(0x40a3, 0x0012, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public bool FitWidthToContent
 		{
@@ -604,7 +604,7 @@ namespace Sdk.Ebx {
 		/// Field _FitHeightToContent
 		/// </summary>
 		[HashAttribute(586781290)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x0013, null, false, (ushort) 0)]
+		[EbxFieldMetaAttribute(0x40a3, 0x0013, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public bool FitHeightToContent
 		{
@@ -638,7 +638,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// EBX type: RimeWidgetDataStaticState
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x0022, (byte)0x04, (ushort)0x0004, "Rime")]
+	[EbxClassMetaAttribute(0x0022, 0x04, 0x0004, "Rime")]
 	[GuidAttribute("cf7d700b-6255-4076-733e-d273f82a2beb")]
 	[HashAttribute(-46320495)]
 	public class RimeWidgetDataStaticState {
@@ -646,7 +646,7 @@ namespace Sdk.Ebx {
 		/// Field _ReverseHandle
 		/// </summary>
 		[HashAttribute(860945294)]
-		[EbxFieldMetaAttribute((ushort)0x0022, (uint)0x0004, null, false, (ushort) 0)]
+		[EbxFieldMetaAttribute(0x0022, 0x0004, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public global::Sdk.Ebx.RimeReverseHandle ReverseHandle
 		{
@@ -667,7 +667,7 @@ namespace Sdk.Ebx {
 		/// Field _FieldFlagChanged0
 		/// </summary>
 		[HashAttribute(20281195)]
-		[EbxFieldMetaAttribute((ushort)0x40c3, 0x0000, null, false, (ushort) 0)]
+		[EbxFieldMetaAttribute(0x40c3, 0x0000, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public byte FieldFlagChanged0
 		{
@@ -703,7 +703,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// EBX type: RimeWidgetHarnessEntity
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x0031, (byte)0x04, (ushort)0x0000, "Rime")]
+	[EbxClassMetaAttribute(0x0031, 0x04, 0x0000, "Rime")]
 	[GuidAttribute("9fb513c8-d1c0-e86b-2386-92cfce84eb23")]
 	[HashAttribute(-1327846269)]
 	public class RimeWidgetHarnessEntity: Entity {
@@ -713,7 +713,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// EBX type: RimeWidgetHarnessEntityData
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x0031, (byte)0x10, (ushort)0x00c0, "RimeShared")]
+	[EbxClassMetaAttribute(0x0031, 0x10, 0x00c0, "RimeShared")]
 	[GuidAttribute("117ada59-74b0-b519-5ed0-0745e06893ff")]
 	[HashAttribute(-1192537902)]
 	public class RimeWidgetHarnessEntityData: LogicReferenceObjectData {
@@ -721,7 +721,7 @@ namespace Sdk.Ebx {
 		/// Field _CreateOnEvent
 		/// </summary>
 		[HashAttribute(-1385410683)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x00d0, null, false, (ushort) 0)]
+		[EbxFieldMetaAttribute(0x40a3, 0x00d0, null, false, 0)]
 		[FieldIndexAttribute(19)]
 		public bool CreateOnEvent
 		{
@@ -745,7 +745,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// EBX type: RimeWidgetHarnessEntityDataTemplate
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x0031, (byte)0x08, (ushort)0x0018, "RimeShared")]
+	[EbxClassMetaAttribute(0x0031, 0x08, 0x0018, "RimeShared")]
 	[GuidAttribute("ce62500a-0c2a-f39f-46c9-26b06cddad35")]
 	[HashAttribute(-1366143202)]
 	public class RimeWidgetHarnessEntityDataTemplate: LogicReferenceObjectDataTemplate {
@@ -755,7 +755,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// EBX type: RimeWidgetListAsset
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x0031, (byte)0x08, (ushort)0x0018, "RimeShared")]
+	[EbxClassMetaAttribute(0x0031, 0x08, 0x0018, "RimeShared")]
 	[GuidAttribute("41ccb54b-ffa4-1053-348b-aa7bfbe346b5")]
 	[HashAttribute(-1105663432)]
 	public class RimeWidgetListAsset: ConfigListAsset {
@@ -763,7 +763,7 @@ namespace Sdk.Ebx {
 		/// Field _Widgets
 		/// </summary>
 		[HashAttribute(-1198535750)]
-		[EbxFieldMetaAttribute((ushort)0x0044, (uint)0x0020, typeof(global::Sdk.Ebx.RimeWidgetData), true, (ushort)0x0022)]
+		[EbxFieldMetaAttribute(0x0044, 0x0020, typeof(global::Sdk.Ebx.RimeWidgetData), true, 0x0022)]
 		[FieldIndexAttribute(1)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.RimeWidgetData> Widgets
 		{
@@ -786,7 +786,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// EBX type: RimeWidgetReferenceElement
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x0031, (byte)0x04, (ushort)0x0000, "RimeElements")]
+	[EbxClassMetaAttribute(0x0031, 0x04, 0x0000, "RimeElements")]
 	[GuidAttribute("1625fc31-cbf1-523c-de38-d9b04cc7e114")]
 	[HashAttribute(1012302969)]
 	public class RimeWidgetReferenceElement: RimeWidgetReferenceBase {
@@ -796,7 +796,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// EBX type: RimeWidgetReferenceElementDataDynamicState
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x0022, (byte)0x10, (ushort)0x00f0, "RimeElements")]
+	[EbxClassMetaAttribute(0x0022, 0x10, 0x00f0, "RimeElements")]
 	[GuidAttribute("f7153b17-1aeb-028b-4ebe-0e8982cfc951")]
 	[HashAttribute(-165812233)]
 	public class RimeWidgetReferenceElementDataDynamicState {
@@ -804,7 +804,7 @@ namespace Sdk.Ebx {
 		/// Field _BaseLayoutData
 		/// </summary>
 		[HashAttribute(1595168748)]
-		[EbxFieldMetaAttribute((ushort)0x0022, (uint)0x0000, null, false, (ushort) 0)]
+		[EbxFieldMetaAttribute(0x0022, 0x0000, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public RimeBaseLayoutData BaseLayoutData
 		{
@@ -822,7 +822,7 @@ namespace Sdk.Ebx {
 		/// Field _WidgetDebugName
 		/// </summary>
 		[HashAttribute(-305550466)]
-		[EbxFieldMetaAttribute((ushort)0x0073, (uint)0x0100, null, false, (ushort) 0)]
+		[EbxFieldMetaAttribute(0x0073, 0x0100, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public CString WidgetDebugName
 		{
@@ -844,7 +844,7 @@ namespace Sdk.Ebx {
 		/// Field _FlowDirection
 		/// </summary>
 		[HashAttribute(-121133890)]
-		[EbxFieldMetaAttribute((ushort)0x4085, (uint)0x0108, null, false, (ushort) 0)]
+		[EbxFieldMetaAttribute(0x4085, 0x0108, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public global::Sdk.Ebx.RimeFlowDirection FlowDirection
 		{
@@ -862,7 +862,7 @@ namespace Sdk.Ebx {
 		/// Field _FieldFlagChanged0
 		/// </summary>
 		[HashAttribute(20281195)]
-		[EbxFieldMetaAttribute((ushort)0x40c3, (uint)0x010c, null, false, (ushort) 0)]
+		[EbxFieldMetaAttribute(0x40c3, 0x010c, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public byte FieldFlagChanged0
 		{
@@ -880,7 +880,7 @@ namespace Sdk.Ebx {
 		/// Field _Widget
 		/// </summary>
 		[HashAttribute(144746874)]
-		[EbxFieldMetaAttribute((ushort)0x0022, (uint)0x0110, null, false, (ushort) 0)]
+		[EbxFieldMetaAttribute(0x0022, 0x0110, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public global::Sdk.Ebx.RimeDataHandle Widget
 		{
@@ -920,7 +920,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// EBX type: RimeWidgetReferenceElementDataTemplate
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x0031, (byte)0x08, (ushort)0x0018, "RimeElementsShared")]
+	[EbxClassMetaAttribute(0x0031, 0x08, 0x0018, "RimeElementsShared")]
 	[GuidAttribute("1dfd11de-9a8e-2ea2-2a75-2bb3ca6327d0")]
 	[HashAttribute(-1004562878)]
 	public class RimeWidgetReferenceElementDataTemplate: RimeWidgetReferenceBaseDataTemplate {
@@ -930,7 +930,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// EBX type: RimeWidgetRestrictions
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x0031, (byte)0x08, (ushort)0x0010, "RimeShared")]
+	[EbxClassMetaAttribute(0x0031, 0x08, 0x0010, "RimeShared")]
 	[GuidAttribute("2fa4c614-dbfc-3f35-4ffb-ace6588ab4b2")]
 	[HashAttribute(1146757963)]
 	public class RimeWidgetRestrictions: Asset {
@@ -940,7 +940,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// EBX type: RoadData
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x0031, (byte)0x08, (ushort)0x0080, "TerrainBase")]
+	[EbxClassMetaAttribute(0x0031, 0x08, 0x0080, "TerrainBase")]
 	[GuidAttribute("2238423c-4847-562a-32d4-cb2f2fd9ea28")]
 	[HashAttribute(-1904753254)]
 	public class RoadData: RibbonData {
@@ -948,7 +948,7 @@ namespace Sdk.Ebx {
 		/// Field _Shader2dDisplacement
 		/// </summary>
 		[HashAttribute(121100133)]
-		[EbxFieldMetaAttribute((ushort)0x0031, (uint)0x0078, typeof(global::Sdk.Ebx.SurfaceShaderBaseAsset), false, (ushort) 0)]
+		[EbxFieldMetaAttribute(0x0031, 0x0078, typeof(global::Sdk.Ebx.SurfaceShaderBaseAsset), false, 0)]
 		[FieldIndexAttribute(22)]
 		public PointerRef Shader2dDisplacement
 		{
@@ -970,7 +970,7 @@ namespace Sdk.Ebx {
 		/// Field _Shader2d
 		/// </summary>
 		[HashAttribute(1068398815)]
-		[EbxFieldMetaAttribute((ushort)0x0031, (uint)0x0080, typeof(global::Sdk.Ebx.SurfaceShaderBaseAsset), false, (ushort) 0)]
+		[EbxFieldMetaAttribute(0x0031, 0x0080, typeof(global::Sdk.Ebx.SurfaceShaderBaseAsset), false, 0)]
 		[FieldIndexAttribute(18)]
 		public PointerRef Shader2d
 		{
@@ -988,7 +988,7 @@ namespace Sdk.Ebx {
 		/// Field _Shader2dMeshScatteringMask
 		/// </summary>
 		[HashAttribute(-1126700149)]
-		[EbxFieldMetaAttribute((ushort)0x0031, (uint)0x0088, typeof(global::Sdk.Ebx.SurfaceShaderBaseAsset), false, (ushort) 0)]
+		[EbxFieldMetaAttribute(0x0031, 0x0088, typeof(global::Sdk.Ebx.SurfaceShaderBaseAsset), false, 0)]
 		[FieldIndexAttribute(19)]
 		public PointerRef Shader2dMeshScatteringMask
 		{
@@ -1006,7 +1006,7 @@ namespace Sdk.Ebx {
 		/// Field _PathfindingLayerIndices
 		/// </summary>
 		[HashAttribute(-21722357)]
-		[EbxFieldMetaAttribute((ushort)0x0044, (uint)0x0090, null, true, (ushort)0x4103)]
+		[EbxFieldMetaAttribute(0x0044, 0x0090, null, true, 0x4103)]
 		[FieldIndexAttribute(28)]
 		public global::System.Collections.Generic.List<uint> PathfindingLayerIndices
 		{
@@ -1027,7 +1027,7 @@ namespace Sdk.Ebx {
 		/// Field _Shader2dSingleLayerMask
 		/// </summary>
 		[HashAttribute(-1990938865)]
-		[EbxFieldMetaAttribute((ushort)0x0031, (uint)0x0098, typeof(global::Sdk.Ebx.SurfaceShaderBaseAsset), false, (ushort) 0)]
+		[EbxFieldMetaAttribute(0x0031, 0x0098, typeof(global::Sdk.Ebx.SurfaceShaderBaseAsset), false, 0)]
 		[FieldIndexAttribute(20)]
 		public PointerRef Shader2dSingleLayerMask
 		{
@@ -1045,7 +1045,7 @@ namespace Sdk.Ebx {
 		/// Field _Shader3dZOnly
 		/// </summary>
 		[HashAttribute(-2081452944)]
-		[EbxFieldMetaAttribute((ushort)0x0031, (uint)0x00a0, typeof(global::Sdk.Ebx.SurfaceShaderBaseAsset), false, (ushort) 0)]
+		[EbxFieldMetaAttribute(0x0031, 0x00a0, typeof(global::Sdk.Ebx.SurfaceShaderBaseAsset), false, 0)]
 		[FieldIndexAttribute(21)]
 		public PointerRef Shader3dZOnly
 		{
@@ -1063,7 +1063,7 @@ namespace Sdk.Ebx {
 		/// Field _PathfindingTerrainSamplingDistance
 		/// </summary>
 		[HashAttribute(657740161)]
-		[EbxFieldMetaAttribute((ushort)0x4133, (uint)0x00a8, null, false, (ushort) 0)]
+		[EbxFieldMetaAttribute(0x4133, 0x00a8, null, false, 0)]
 		[FieldIndexAttribute(27)]
 		public float PathfindingTerrainSamplingDistance
 		{
@@ -1084,7 +1084,7 @@ namespace Sdk.Ebx {
 		/// Field _UvTileFactor
 		/// </summary>
 		[HashAttribute(1769466580)]
-		[EbxFieldMetaAttribute((ushort)0x4133, (uint)0x00ac, null, false, (ushort) 0)]
+		[EbxFieldMetaAttribute(0x4133, 0x00ac, null, false, 0)]
 		[FieldIndexAttribute(24)]
 		public float UvTileFactor
 		{
@@ -1102,7 +1102,7 @@ namespace Sdk.Ebx {
 		/// Field _StickToTerrain
 		/// </summary>
 		[HashAttribute(2074243127)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x00b0, null, false, (ushort) 0)]
+		[EbxFieldMetaAttribute(0x40a3, 0x00b0, null, false, 0)]
 		[FieldIndexAttribute(23)]
 		public bool StickToTerrain
 		{
@@ -1123,7 +1123,7 @@ namespace Sdk.Ebx {
 		/// Field _PathfindingEnabled
 		/// </summary>
 		[HashAttribute(412979383)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x00b1, null, false, (ushort) 0)]
+		[EbxFieldMetaAttribute(0x40a3, 0x00b1, null, false, 0)]
 		[FieldIndexAttribute(26)]
 		public bool PathfindingEnabled
 		{
@@ -1141,7 +1141,7 @@ namespace Sdk.Ebx {
 		/// Field _TangentSpaceEnable
 		/// </summary>
 		[HashAttribute(1368031008)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x00b2, null, false, (ushort) 0)]
+		[EbxFieldMetaAttribute(0x40a3, 0x00b2, null, false, 0)]
 		[FieldIndexAttribute(25)]
 		public bool TangentSpaceEnable
 		{

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// The class metadata gives a 16 byte record with 8 byte alignment; each field's offset below
     /// must fit inside that size.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "ScenarioClientShared")]
+    [EbxClassMetaAttribute(34, 8, 16, "ScenarioClientShared")]
     [GuidAttribute("c6bce46b-0367-494e-0985-e257f98bd9cc")]
     [TypeInfoGuidAttribute("494e0367-8509-57e2-f98b-d9cc01875c6f")]
     [HashAttribute(535428701)]
@@ -21,8 +21,8 @@ namespace Sdk.Ebx
         /// 8. Change neither without matching the asset layout.
         /// </summary>
         [HashAttribute(-228910294)]
-        [EbxFieldMetaAttribute((ushort)8307, (uint)0U, (global::System.Type)null, false, (ushort)0)]
-        [FieldIndexAttribute((int)0)]
+        [EbxFieldMetaAttribute(8307, 0U, (global::System.Type)null, false, 0)]
+        [FieldIndexAttribute(0)]
         public CString ActorName
         {
             get
@@ -41,8 +41,8 @@ namespace Sdk.Ebx
         /// ActorName claim one slot; keep both values as they stand when editing the layout.
         /// </summary>
         [HashAttribute(-261604728)]
-        [EbxFieldMetaAttribute((ushort)24819, (uint)8U, (global::System.Type)null, false, (ushort)0)]
-        [FieldIndexAttribute((int)3)]
+        [EbxFieldMetaAttribute(24819, 8U, (global::System.Type)null, false, 0)]
+        [FieldIndexAttribute(3)]
         public global::System.Int32 PlayerStatValue
         {
             get
@@ -57,8 +57,8 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1874698120)]
-        [EbxFieldMetaAttribute((ushort)24709, (uint)12U, (global::System.Type)null, false, (ushort)0)]
-        [FieldIndexAttribute((int)1)]
+        [EbxFieldMetaAttribute(24709, 12U, (global::System.Type)null, false, 0)]
+        [FieldIndexAttribute(1)]
         public PlayerStatType PlayerStatType
         {
             get
@@ -73,8 +73,8 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(981849695)]
-        [EbxFieldMetaAttribute((ushort)24709, (uint)16U, (global::System.Type)null, false, (ushort)0)]
-        [FieldIndexAttribute((int)2)]
+        [EbxFieldMetaAttribute(24709, 16U, (global::System.Type)null, false, 0)]
+        [FieldIndexAttribute(2)]
         public PlayerStatPeriod PlayerStatPeriod
         {
             get
@@ -126,7 +126,7 @@ namespace Sdk.Ebx
     /// alone identify them in assets, so changing a GUID or hash breaks the match with existing
     /// data.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballDataProviders")]
+    [EbxClassMetaAttribute(49, 8, 24, "FootballDataProviders")]
     [GuidAttribute("40931a0c-8875-423e-ac2e-7eeaecb99dd1")]
     [TypeInfoGuidAttribute("423e8875-2eac-ea7e-ecb9-9dd190772406")]
     [HashAttribute(834426014)]
@@ -140,7 +140,7 @@ namespace Sdk.Ebx
 
 namespace Sdk.Ebx
 {
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballDataProviders")]
+    [EbxClassMetaAttribute(49, 8, 24, "FootballDataProviders")]
     [GuidAttribute("7c20ab5a-d02d-1348-2835-3dccacca8b52")]
     [TypeInfoGuidAttribute("1348d02d-3528-cc3d-acca-8b529c445e49")]
     [HashAttribute(-747587586)]
@@ -154,7 +154,7 @@ namespace Sdk.Ebx
 
 namespace Sdk.Ebx
 {
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballDataProviders")]
+    [EbxClassMetaAttribute(49, 8, 24, "FootballDataProviders")]
     [GuidAttribute("8dd5cb47-7c63-e056-4897-c5be3e6721ef")]
     [TypeInfoGuidAttribute("e0567c63-9748-bec5-3e67-21efa46b5883")]
     [HashAttribute(1493990604)]
@@ -168,7 +168,7 @@ namespace Sdk.Ebx
 
 namespace Sdk.Ebx
 {
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "FootballAttribsysShared")]
+    [EbxClassMetaAttribute(49, 8, 64, "FootballAttribsysShared")]
     [GuidAttribute("f6abb0ab-e8ab-c7e6-b395-ac2effaca0dc")]
     [TypeInfoGuidAttribute("c7e6e8ab-95b3-2eac-ffac-a0dcfdd9d211")]
     [HashAttribute(214066210)]
@@ -198,8 +198,8 @@ namespace Sdk.Ebx
         /// but changing an index or offset changes how assets are read.
         /// </summary>
         [HashAttribute(1835675356)]
-        [EbxFieldMetaAttribute((ushort)24883, (uint)32U, (global::System.Type)null, false, (ushort)0)]
-        [FieldIndexAttribute((int)1)]
+        [EbxFieldMetaAttribute(24883, 32U, (global::System.Type)null, false, 0)]
+        [FieldIndexAttribute(1)]
         public global::System.Single DirectReceiver_AngleLimit
         {
             get
@@ -214,8 +214,8 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(649966001)]
-        [EbxFieldMetaAttribute((ushort)24883, (uint)36U, (global::System.Type)null, false, (ushort)0)]
-        [FieldIndexAttribute((int)7)]
+        [EbxFieldMetaAttribute(24883, 36U, (global::System.Type)null, false, 0)]
+        [FieldIndexAttribute(7)]
         public global::System.Single RunCommit_CB_Dist
         {
             get
@@ -230,8 +230,8 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-2065573130)]
-        [EbxFieldMetaAttribute((ushort)24883, (uint)40U, (global::System.Type)null, false, (ushort)0)]
-        [FieldIndexAttribute((int)6)]
+        [EbxFieldMetaAttribute(24883, 40U, (global::System.Type)null, false, 0)]
+        [FieldIndexAttribute(6)]
         public global::System.Single DirectReceiver_ResponseDelay
         {
             get
@@ -246,8 +246,8 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1854389209)]
-        [EbxFieldMetaAttribute((ushort)24883, (uint)44U, (global::System.Type)null, false, (ushort)0)]
-        [FieldIndexAttribute((int)11)]
+        [EbxFieldMetaAttribute(24883, 44U, (global::System.Type)null, false, 0)]
+        [FieldIndexAttribute(11)]
         public global::System.Single RunCommit_Left_Right_Dist
         {
             get
@@ -262,8 +262,8 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(513204976)]
-        [EbxFieldMetaAttribute((ushort)24883, (uint)48U, (global::System.Type)null, false, (ushort)0)]
-        [FieldIndexAttribute((int)4)]
+        [EbxFieldMetaAttribute(24883, 48U, (global::System.Type)null, false, 0)]
+        [FieldIndexAttribute(4)]
         public global::System.Single DirectReceiver_FrequencyLimit
         {
             get
@@ -278,8 +278,8 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-764793106)]
-        [EbxFieldMetaAttribute((ushort)24883, (uint)52U, (global::System.Type)null, false, (ushort)0)]
-        [FieldIndexAttribute((int)2)]
+        [EbxFieldMetaAttribute(24883, 52U, (global::System.Type)null, false, 0)]
+        [FieldIndexAttribute(2)]
         public global::System.Single DirectReceiver_AngleRandomizeRange
         {
             get
@@ -294,8 +294,8 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(250065129)]
-        [EbxFieldMetaAttribute((ushort)24883, (uint)56U, (global::System.Type)null, false, (ushort)0)]
-        [FieldIndexAttribute((int)10)]
+        [EbxFieldMetaAttribute(24883, 56U, (global::System.Type)null, false, 0)]
+        [FieldIndexAttribute(10)]
         public global::System.Single RunCommit_LB_Dist
         {
             get
@@ -310,8 +310,8 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1056335915)]
-        [EbxFieldMetaAttribute((ushort)24883, (uint)60U, (global::System.Type)null, false, (ushort)0)]
-        [FieldIndexAttribute((int)9)]
+        [EbxFieldMetaAttribute(24883, 60U, (global::System.Type)null, false, 0)]
+        [FieldIndexAttribute(9)]
         public global::System.Single RunCommit_DL_Dist
         {
             get
@@ -326,8 +326,8 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1255309364)]
-        [EbxFieldMetaAttribute((ushort)24883, (uint)64U, (global::System.Type)null, false, (ushort)0)]
-        [FieldIndexAttribute((int)12)]
+        [EbxFieldMetaAttribute(24883, 64U, (global::System.Type)null, false, 0)]
+        [FieldIndexAttribute(12)]
         public global::System.Single RunCommit_Safety_Dist
         {
             get
@@ -342,8 +342,8 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(707239163)]
-        [EbxFieldMetaAttribute((ushort)24883, (uint)68U, (global::System.Type)null, false, (ushort)0)]
-        [FieldIndexAttribute((int)3)]
+        [EbxFieldMetaAttribute(24883, 68U, (global::System.Type)null, false, 0)]
+        [FieldIndexAttribute(3)]
         public global::System.Single DirectReceiver_DistanceLimit
         {
             get
@@ -358,8 +358,8 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(5377453)]
-        [EbxFieldMetaAttribute((ushort)24883, (uint)72U, (global::System.Type)null, false, (ushort)0)]
-        [FieldIndexAttribute((int)5)]
+        [EbxFieldMetaAttribute(24883, 72U, (global::System.Type)null, false, 0)]
+        [FieldIndexAttribute(5)]
         public global::System.Single DirectReceiver_InitialDelay
         {
             get
@@ -374,8 +374,8 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1315153024)]
-        [EbxFieldMetaAttribute((ushort)24883, (uint)76U, (global::System.Type)null, false, (ushort)0)]
-        [FieldIndexAttribute((int)8)]
+        [EbxFieldMetaAttribute(24883, 76U, (global::System.Type)null, false, 0)]
+        [FieldIndexAttribute(8)]
         public global::System.Single RunCommit_CB_Man_Deep_Zone_Dist
         {
             get
@@ -401,7 +401,7 @@ namespace Sdk.Ebx
     /// PlotBool, PlotFloat and PlotInt share one layout: Default sits at offset 48 with field index
     /// 3 and the same name hash, and only the type code differs. Keep the three in step.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballShared")]
+    [EbxClassMetaAttribute(49, 8, 32, "FootballShared")]
     [GuidAttribute("3a46c5aa-30be-d9a0-4104-55be5c2af2bf")]
     [TypeInfoGuidAttribute("d9a030be-0441-be55-5c2a-f2bf3a035e64")]
     [HashAttribute(2025939281)]
@@ -412,8 +412,8 @@ namespace Sdk.Ebx
         /// </summary>
         protected global::System.Boolean _Default;
         [HashAttribute(-1096344694)]
-        [EbxFieldMetaAttribute((ushort)24739, (uint)48U, (global::System.Type)null, false, (ushort)0)]
-        [FieldIndexAttribute((int)3)]
+        [EbxFieldMetaAttribute(24739, 48U, (global::System.Type)null, false, 0)]
+        [FieldIndexAttribute(3)]
         public global::System.Boolean Default
         {
             get
@@ -435,7 +435,7 @@ namespace Sdk.Ebx
 
 namespace Sdk.Ebx
 {
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballShared")]
+    [EbxClassMetaAttribute(49, 8, 32, "FootballShared")]
     [GuidAttribute("e8428117-b023-fa8d-54e1-d86d4e41f661")]
     [TypeInfoGuidAttribute("fa8db023-e154-6dd8-4e41-f6611a8ac023")]
     [HashAttribute(621029433)]
@@ -443,8 +443,8 @@ namespace Sdk.Ebx
     {
         protected global::System.Single _Default;
         [HashAttribute(-1096344694)]
-        [EbxFieldMetaAttribute((ushort)24883, (uint)48U, (global::System.Type)null, false, (ushort)0)]
-        [FieldIndexAttribute((int)3)]
+        [EbxFieldMetaAttribute(24883, 48U, (global::System.Type)null, false, 0)]
+        [FieldIndexAttribute(3)]
         public global::System.Single Default
         {
             get
@@ -466,7 +466,7 @@ namespace Sdk.Ebx
 
 namespace Sdk.Ebx
 {
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballShared")]
+    [EbxClassMetaAttribute(49, 8, 32, "FootballShared")]
     [GuidAttribute("6482e532-7837-e13d-6ebe-9b91dc7a404f")]
     [TypeInfoGuidAttribute("e13d7837-be6e-919b-dc7a-404f2c2e7908")]
     [HashAttribute(1434189373)]
@@ -474,8 +474,8 @@ namespace Sdk.Ebx
     {
         protected global::System.Int32 _Default;
         [HashAttribute(-1096344694)]
-        [EbxFieldMetaAttribute((ushort)24819, (uint)48U, (global::System.Type)null, false, (ushort)0)]
-        [FieldIndexAttribute((int)3)]
+        [EbxFieldMetaAttribute(24819, 48U, (global::System.Type)null, false, 0)]
+        [FieldIndexAttribute(3)]
         public global::System.Int32 Default
         {
             get
@@ -497,7 +497,7 @@ namespace Sdk.Ebx
 
 namespace Sdk.Ebx
 {
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballShared")]
+    [EbxClassMetaAttribute(49, 8, 32, "FootballShared")]
     [GuidAttribute("6fe6aebc-7a09-4aa0-5d63-c4116e049153")]
     [TypeInfoGuidAttribute("4aa07a09-635d-11c4-6e04-9153ed11ec1d")]
     [HashAttribute(1034720205)]
@@ -511,8 +511,8 @@ namespace Sdk.Ebx
         protected global::System.Int32 _Checkpoint;
         protected global::System.Boolean _Autosave;
         [HashAttribute(1076046775)]
-        [EbxFieldMetaAttribute((ushort)24819, (uint)32U, (global::System.Type)null, false, (ushort)0)]
-        [FieldIndexAttribute((int)1)]
+        [EbxFieldMetaAttribute(24819, 32U, (global::System.Type)null, false, 0)]
+        [FieldIndexAttribute(1)]
         public global::System.Int32 Sequence
         {
             get
@@ -527,8 +527,8 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-93197422)]
-        [EbxFieldMetaAttribute((ushort)24819, (uint)36U, (global::System.Type)null, false, (ushort)0)]
-        [FieldIndexAttribute((int)2)]
+        [EbxFieldMetaAttribute(24819, 36U, (global::System.Type)null, false, 0)]
+        [FieldIndexAttribute(2)]
         public global::System.Int32 Checkpoint
         {
             get
@@ -543,8 +543,8 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(127655108)]
-        [EbxFieldMetaAttribute((ushort)24739, (uint)40U, (global::System.Type)null, false, (ushort)0)]
-        [FieldIndexAttribute((int)3)]
+        [EbxFieldMetaAttribute(24739, 40U, (global::System.Type)null, false, 0)]
+        [FieldIndexAttribute(3)]
         public global::System.Boolean Autosave
         {
             get
@@ -570,7 +570,7 @@ namespace Sdk.Ebx
     /// This node type adds no fields of its own and is told apart from other attribute nodes only
     /// by its class metadata and GUIDs.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "FootballShared")]
+    [EbxClassMetaAttribute(49, 8, 48, "FootballShared")]
     [GuidAttribute("b0e0880e-fd2e-0557-bef1-f3685b870266")]
     [TypeInfoGuidAttribute("0557fd2e-f1be-68f3-5b87-02667def82cd")]
     [HashAttribute(1792290526)]
@@ -584,7 +584,7 @@ namespace Sdk.Ebx
 
 namespace Sdk.Ebx
 {
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)112, "PostPoseExtensionShared")]
+    [EbxClassMetaAttribute(49, 16, 112, "PostPoseExtensionShared")]
     [GuidAttribute("cec30854-260f-e7bd-de3f-5aed392c5410")]
     [TypeInfoGuidAttribute("e7bd260f-3fde-ed5a-392c-54102020369b")]
     [HashAttribute(1595374892)]
@@ -609,8 +609,8 @@ namespace Sdk.Ebx
         /// 9.
         /// </summary>
         [HashAttribute(845982276)]
-        [EbxFieldMetaAttribute((ushort)49, (uint)96U, typeof(RigamateBaseAsset), false, (ushort)0)]
-        [FieldIndexAttribute((int)8)]
+        [EbxFieldMetaAttribute(49, 96U, typeof(RigamateBaseAsset), false, 0)]
+        [FieldIndexAttribute(8)]
         public PointerRef JerseyWrinkleRbo
         {
             get
@@ -625,8 +625,8 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-625529984)]
-        [EbxFieldMetaAttribute((ushort)49, (uint)104U, typeof(RigamateBaseAsset), false, (ushort)0)]
-        [FieldIndexAttribute((int)7)]
+        [EbxFieldMetaAttribute(49, 104U, typeof(RigamateBaseAsset), false, 0)]
+        [FieldIndexAttribute(7)]
         public PointerRef FaceWrinkleRbo
         {
             get
@@ -641,8 +641,8 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-137771471)]
-        [EbxFieldMetaAttribute((ushort)49, (uint)112U, typeof(RigamateBaseAsset), false, (ushort)0)]
-        [FieldIndexAttribute((int)5)]
+        [EbxFieldMetaAttribute(49, 112U, typeof(RigamateBaseAsset), false, 0)]
+        [FieldIndexAttribute(5)]
         public PointerRef BodyValrono2Rbo
         {
             get
@@ -657,8 +657,8 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1647095954)]
-        [EbxFieldMetaAttribute((ushort)49, (uint)120U, typeof(RigamateBaseAsset), false, (ushort)0)]
-        [FieldIndexAttribute((int)9)]
+        [EbxFieldMetaAttribute(49, 120U, typeof(RigamateBaseAsset), false, 0)]
+        [FieldIndexAttribute(9)]
         public PointerRef EyesRbo
         {
             get
@@ -673,8 +673,8 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-550157754)]
-        [EbxFieldMetaAttribute((ushort)49, (uint)128U, typeof(RigamateBaseAsset), false, (ushort)0)]
-        [FieldIndexAttribute((int)3)]
+        [EbxFieldMetaAttribute(49, 128U, typeof(RigamateBaseAsset), false, 0)]
+        [FieldIndexAttribute(3)]
         public PointerRef BodyValrono0Rbo
         {
             get
@@ -689,8 +689,8 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1102029497)]
-        [EbxFieldMetaAttribute((ushort)49, (uint)136U, typeof(RigamateBaseAsset), false, (ushort)0)]
-        [FieldIndexAttribute((int)4)]
+        [EbxFieldMetaAttribute(49, 136U, typeof(RigamateBaseAsset), false, 0)]
+        [FieldIndexAttribute(4)]
         public PointerRef BodyValrono1Rbo
         {
             get
@@ -705,8 +705,8 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-2101355390)]
-        [EbxFieldMetaAttribute((ushort)49, (uint)144U, typeof(RigamateBaseAsset), false, (ushort)0)]
-        [FieldIndexAttribute((int)6)]
+        [EbxFieldMetaAttribute(49, 144U, typeof(RigamateBaseAsset), false, 0)]
+        [FieldIndexAttribute(6)]
         public PointerRef FaceRbo
         {
             get
@@ -721,8 +721,8 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1561452447)]
-        [EbxFieldMetaAttribute((ushort)24819, (uint)152U, (global::System.Type)null, false, (ushort)0)]
-        [FieldIndexAttribute((int)2)]
+        [EbxFieldMetaAttribute(24819, 152U, (global::System.Type)null, false, 0)]
+        [FieldIndexAttribute(2)]
         public global::System.Int32 EntityFieldInt
         {
             get

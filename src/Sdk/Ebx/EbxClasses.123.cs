@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
 	/// 16, 20, 24, 25), so keep the fields in that order when editing. FieldIndex follows a
 	/// different order and is kept separately.
 	/// </summary>
-	[EbxClassMeta((ushort)16418, 16, 32, "WorldBase")]
+	[EbxClassMeta(16418, 16, 32, "WorldBase")]
 	[Guid("f2717d31-db75-e006-e26e-b2f94cc5e7a9")]
 	[Hash(421920391)]
 	public class ShadowOnlyLightDynamicState {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
 		/// declaration order, so don't renumber one from the other.
 		/// </summary>
 		[Hash(-1008534258)]
-		[EbxFieldMeta((ushort)16418, 0, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 0, null, false, 0)]
 		[FieldIndex(0)]
 		public Vec3 Direction {
 			get {
@@ -41,7 +41,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-693570974)]
-		[EbxFieldMeta((ushort)16643, 16, null, false, (ushort)0)]
+		[EbxFieldMeta(16643, 16, null, false, 0)]
 		[FieldIndex(3)]
 		public uint ShadowMask {
 			get {
@@ -54,7 +54,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-1865109274)]
-		[EbxFieldMeta((ushort)16691, 20, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 20, null, false, 0)]
 		[FieldIndex(1)]
 		public float Contribution {
 			get {
@@ -71,7 +71,7 @@ namespace Sdk.Ebx {
 		/// although the type and offset differ in each.
 		/// </summary>
 		[Hash(20281195)]
-		[EbxFieldMeta((ushort)16579, 24, null, false, (ushort)0)]
+		[EbxFieldMeta(16579, 24, null, false, 0)]
 		[FieldIndex(4)]
 		public byte FieldFlagChanged0 {
 			get {
@@ -84,7 +84,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-1360267219)]
-		[EbxFieldMeta((ushort)16547, 25, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 25, null, false, 0)]
 		[FieldIndex(2)]
 		public bool IsKeyLight {
 			get {
@@ -128,7 +128,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Marker type with no fields. Its metadata and Guid are all it contributes.
 	/// </summary>
-	[EbxClassMeta((ushort)49, 4, 0, "WorldSim")]
+	[EbxClassMeta(49, 4, 0, "WorldSim")]
 	[Guid("344aaee4-fe40-f7e7-1fd6-1a0075177c9c")]
 	[Hash(-1942528788)]
 	public class ShadowOnlyLightEntity : Entity {
@@ -137,7 +137,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// No fields. Its identity comes from the Guid and Hash attributes alone.
 	/// </summary>
-	[EbxClassMeta((ushort)34, 2, 0, "WorldBase")]
+	[EbxClassMeta(34, 2, 0, "WorldBase")]
 	[Guid("fc43e3b8-04b4-70d0-7123-dab2a9bb0edd")]
 	[Hash(-1525310035)]
 	public class ShadowOnlyLightHandle {
@@ -147,7 +147,7 @@ namespace Sdk.Ebx {
 	/// Two members: the ushort at offset 0 and the byte at offset 2, with no padding declared
 	/// between them.
 	/// </summary>
-	[EbxClassMeta((ushort)16418, 2, 4, "WorldBase")]
+	[EbxClassMeta(16418, 2, 4, "WorldBase")]
 	[Guid("f44cbf4a-8fcd-066b-0549-709c04c00dbd")]
 	[Hash(426741926)]
 	public class ShadowOnlyLightStaticState {
@@ -155,7 +155,7 @@ namespace Sdk.Ebx {
 		protected byte _FieldFlagChanged0;
 
 		[Hash(-1566111378)]
-		[EbxFieldMeta((ushort)16611, 0, null, false, (ushort)0)]
+		[EbxFieldMeta(16611, 0, null, false, 0)]
 		[FieldIndex(0)]
 		public ushort ObjectLayers {
 			get {
@@ -168,7 +168,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(20281195)]
-		[EbxFieldMeta((ushort)16579, 2, null, false, (ushort)0)]
+		[EbxFieldMeta(16579, 2, null, false, 0)]
 		[FieldIndex(1)]
 		public byte FieldFlagChanged0 {
 			get {
@@ -197,7 +197,7 @@ namespace Sdk.Ebx {
 		}
 	}
 
-	[EbxClassMeta((ushort)49, 4, 0, "WorldSim")]
+	[EbxClassMeta(49, 4, 0, "WorldSim")]
 	[Guid("f5fa26fd-303e-c8b4-fd2c-d5c816456443")]
 	[Hash(-480641726)]
 	public class ShadowsComponent : Component {
@@ -209,7 +209,7 @@ namespace Sdk.Ebx {
 	/// 176, and the one-byte members fill 180 to 190. Insert new members so these positions stay in
 	/// step with the declared offsets.
 	/// </summary>
-	[EbxClassMeta((ushort)16418, 4, 192, "WorldBase")]
+	[EbxClassMeta(16418, 4, 192, "WorldBase")]
 	[Guid("71044208-43bb-1c9d-844b-e2a3cdd3f2bf")]
 	[Hash(90676590)]
 	public class ShadowsComponentState {
@@ -276,7 +276,7 @@ namespace Sdk.Ebx {
 		/// order. For example, Enable is index 0 but sits at offset 181.
 		/// </summary>
 		[Hash(377759573)]
-		[EbxFieldMeta((ushort)16418, 0, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 0, null, false, 0)]
 		[FieldIndex(31)]
 		public QualityScalableFloat SunShadowmapCascadeSplitDistance3 {
 			get {
@@ -289,7 +289,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-1376654469)]
-		[EbxFieldMeta((ushort)16418, 16, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 16, null, false, 0)]
 		[FieldIndex(29)]
 		public QualityScalableFloat SunShadowmapCascadeSplitDistance1 {
 			get {
@@ -302,7 +302,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-1113582829)]
-		[EbxFieldMeta((ushort)16418, 32, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 32, null, false, 0)]
 		[FieldIndex(1)]
 		public QualityScalableFloat SunShadowmapViewDistance {
 			get {
@@ -315,7 +315,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-1223601517)]
-		[EbxFieldMeta((ushort)16418, 48, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 48, null, false, 0)]
 		[FieldIndex(27)]
 		public QualityScalableInt SunShadowmapSliceCount {
 			get {
@@ -328,7 +328,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-867500137)]
-		[EbxFieldMeta((ushort)16418, 64, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 64, null, false, 0)]
 		[FieldIndex(32)]
 		public QualityScalableFloat SunShadowmapBackgroundDistance {
 			get {
@@ -341,7 +341,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-629812597)]
-		[EbxFieldMeta((ushort)16418, 80, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 80, null, false, 0)]
 		[FieldIndex(30)]
 		public QualityScalableFloat SunShadowmapCascadeSplitDistance2 {
 			get {
@@ -354,7 +354,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-479240043)]
-		[EbxFieldMeta((ushort)16643, 96, null, false, (ushort)0)]
+		[EbxFieldMeta(16643, 96, null, false, 0)]
 		[FieldIndex(34)]
 		public uint FieldFlagOverride0 {
 			get {
@@ -367,7 +367,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-682518846)]
-		[EbxFieldMeta((ushort)16691, 100, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 100, null, false, 0)]
 		[FieldIndex(19)]
 		public float ProbeShadowsVisibility {
 			get {
@@ -380,7 +380,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-1923435781)]
-		[EbxFieldMeta((ushort)16691, 104, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 104, null, false, 0)]
 		[FieldIndex(5)]
 		public float SunShadowmapFirstSliceExtrusionLength {
 			get {
@@ -393,7 +393,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-2042730325)]
-		[EbxFieldMeta((ushort)16691, 108, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 108, null, false, 0)]
 		[FieldIndex(18)]
 		public float ShadowSunRotationY {
 			get {
@@ -406,7 +406,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(418733137)]
-		[EbxFieldMeta((ushort)16691, 112, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 112, null, false, 0)]
 		[FieldIndex(23)]
 		public float ProbeIndirectDiffuseScale {
 			get {
@@ -419,7 +419,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-1440648144)]
-		[EbxFieldMeta((ushort)16691, 116, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 116, null, false, 0)]
 		[FieldIndex(12)]
 		public float ShadowCascadeSplitDistance4 {
 			get {
@@ -432,7 +432,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(862836748)]
-		[EbxFieldMeta((ushort)16691, 120, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 120, null, false, 0)]
 		[FieldIndex(17)]
 		public float ShadowSunRotationX {
 			get {
@@ -445,7 +445,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-625419171)]
-		[EbxFieldMeta((ushort)16691, 124, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 124, null, false, 0)]
 		[FieldIndex(3)]
 		public float SunShadowmapSliceSchemeWeight {
 			get {
@@ -458,7 +458,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-992205395)]
-		[EbxFieldMeta((ushort)16691, 128, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 128, null, false, 0)]
 		[FieldIndex(11)]
 		public float ShadowCascadeSplitDistance3 {
 			get {
@@ -471,7 +471,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-1244129934)]
-		[EbxFieldMeta((ushort)16691, 132, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 132, null, false, 0)]
 		[FieldIndex(9)]
 		public float ShadowCascadeSplitDistance1 {
 			get {
@@ -484,7 +484,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(159136582)]
-		[EbxFieldMeta((ushort)16691, 136, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 136, null, false, 0)]
 		[FieldIndex(4)]
 		public float SunShadowmapFirstSliceScale {
 			get {
@@ -497,7 +497,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-1579153664)]
-		[EbxFieldMeta((ushort)16691, 140, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 140, null, false, 0)]
 		[FieldIndex(21)]
 		public float ProbeShadowsNdotLWrapValue {
 			get {
@@ -510,7 +510,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-618458105)]
-		[EbxFieldMeta((ushort)16691, 144, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 144, null, false, 0)]
 		[FieldIndex(2)]
 		public float SunShadowmapExtrusionLength {
 			get {
@@ -523,7 +523,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-1748651075)]
-		[EbxFieldMeta((ushort)16691, 148, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 148, null, false, 0)]
 		[FieldIndex(7)]
 		public float ShadowmapAutoExtrusionHeight {
 			get {
@@ -536,7 +536,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(302695879)]
-		[EbxFieldMeta((ushort)16691, 152, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 152, null, false, 0)]
 		[FieldIndex(14)]
 		public float CenterCascadesUniformWeightBlendDistance {
 			get {
@@ -549,7 +549,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-292857606)]
-		[EbxFieldMeta((ushort)16691, 156, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 156, null, false, 0)]
 		[FieldIndex(10)]
 		public float ShadowCascadeSplitDistance2 {
 			get {
@@ -562,7 +562,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(1711623562)]
-		[EbxFieldMeta((ushort)16691, 160, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 160, null, false, 0)]
 		[FieldIndex(24)]
 		public float ProbeSpecularScale {
 			get {
@@ -575,7 +575,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(20281195)]
-		[EbxFieldMeta((ushort)16643, 164, null, false, (ushort)0)]
+		[EbxFieldMeta(16643, 164, null, false, 0)]
 		[FieldIndex(36)]
 		public uint FieldFlagChanged0 {
 			get {
@@ -588,7 +588,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(958830373)]
-		[EbxFieldMeta((ushort)16517, 168, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 168, null, false, 0)]
 		[FieldIndex(33)]
 		public BoolOverride CrowdShadowsEnabledOverride {
 			get {
@@ -601,7 +601,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(771562503)]
-		[EbxFieldMeta((ushort)16691, 172, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 172, null, false, 0)]
 		[FieldIndex(22)]
 		public float ProbeDirectDiffuseScale {
 			get {
@@ -614,7 +614,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-1901903570)]
-		[EbxFieldMeta((ushort)16418, 176, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 176, null, false, 0)]
 		[FieldIndex(28)]
 		public QualityScalableBool SunShadowmapCascadeSplitDistanceEnable {
 			get {
@@ -627,7 +627,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(487792116)]
-		[EbxFieldMeta((ushort)16547, 180, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 180, null, false, 0)]
 		[FieldIndex(6)]
 		public bool ShadowmapAutoExtrusion {
 			get {
@@ -640,7 +640,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(1801454726)]
-		[EbxFieldMeta((ushort)16547, 181, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 181, null, false, 0)]
 		[FieldIndex(0)]
 		public bool Enable {
 			get {
@@ -653,7 +653,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(2060808683)]
-		[EbxFieldMeta((ushort)16547, 182, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 182, null, false, 0)]
 		[FieldIndex(15)]
 		public bool UseShortSlopeBias {
 			get {
@@ -666,7 +666,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(466862221)]
-		[EbxFieldMeta((ushort)16547, 183, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 183, null, false, 0)]
 		[FieldIndex(26)]
 		public bool AtlasShadowmapsEnable {
 			get {
@@ -679,7 +679,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-1626289469)]
-		[EbxFieldMeta((ushort)16547, 184, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 184, null, false, 0)]
 		[FieldIndex(25)]
 		public bool RectilinearWarpEnable {
 			get {
@@ -692,7 +692,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-1942098821)]
-		[EbxFieldMeta((ushort)16579, 185, null, false, (ushort)0)]
+		[EbxFieldMeta(16579, 185, null, false, 0)]
 		[FieldIndex(37)]
 		public byte FieldFlagChanged1 {
 			get {
@@ -705,7 +705,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(666704621)]
-		[EbxFieldMeta((ushort)16547, 186, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 186, null, false, 0)]
 		[FieldIndex(16)]
 		public bool ShadowSunRotationEnable {
 			get {
@@ -718,7 +718,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(69315154)]
-		[EbxFieldMeta((ushort)16547, 187, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 187, null, false, 0)]
 		[FieldIndex(20)]
 		public bool UseSunForFirstShadowLight {
 			get {
@@ -731,7 +731,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-1994821776)]
-		[EbxFieldMeta((ushort)16579, 188, null, false, (ushort)0)]
+		[EbxFieldMeta(16579, 188, null, false, 0)]
 		[FieldIndex(35)]
 		public byte FieldFlagOverride1 {
 			get {
@@ -744,7 +744,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(847138959)]
-		[EbxFieldMeta((ushort)16547, 189, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 189, null, false, 0)]
 		[FieldIndex(8)]
 		public bool CustomShadowSplitDistanceEnable {
 			get {
@@ -757,7 +757,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-851458128)]
-		[EbxFieldMeta((ushort)16547, 190, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 190, null, false, 0)]
 		[FieldIndex(13)]
 		public bool CenterCascadesAroundPhysicalCameraTarget {
 			get {

@@ -2,19 +2,19 @@ using System;
 using System.Collections.Generic;
 
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Cameras")]
+    [EbxClassMetaAttribute(49, 4, 0, "Cameras")]
     [GuidAttribute("bf9bbd3d-05ed-8c4f-f8e0-9c3729929425")]
     [HashAttribute(-1767212543)]
     public class StartCameraVariableBlendRequestCameraAction : CameraAction {
         public StartCameraVariableBlendRequestCameraAction() {
         }
     }
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "CamerasShared")]
+    [EbxClassMetaAttribute(49, 8, 16, "CamerasShared")]
     [GuidAttribute("8754d750-78b9-8473-3fdc-34e62d44503d")]
     [HashAttribute(928471077)]
     public class StartCameraVariableBlendRequestCameraActionData : CameraActionData {
         [HashAttribute(457610841)]
-        [EbxFieldMetaAttribute((ushort)49, 24u, typeof(CameraBlendData), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 24u, typeof(CameraBlendData), false, 0)]
         [FieldIndexAttribute(0)]
         public PointerRef EaseInBlend {
             get => _EaseInBlend;
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1181561159)]
-        [EbxFieldMetaAttribute((ushort)49, 32u, typeof(CameraVariableBlendingRequestBaseData), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 32u, typeof(CameraVariableBlendingRequestBaseData), false, 0)]
         [FieldIndexAttribute(1)]
         public PointerRef BlendRequest {
             get => _BlendRequest;
@@ -34,19 +34,19 @@ namespace Sdk.Ebx {
         public StartCameraVariableBlendRequestCameraActionData() {
         }
     }
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "ExampleGameplayShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "ExampleGameplayShared")]
     [GuidAttribute("c2519a8a-2a0e-702d-7f36-ffd326927faa")]
     [HashAttribute(-1427942918)]
     public class StartEntityData : StartPointEntityData {
         public StartEntityData() {
         }
     }
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TORMETROGameModesShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "TORMETROGameModesShared")]
     [GuidAttribute("1ce16ff1-d676-d8e9-6b32-66302b3b994c")]
     [HashAttribute(1963826153)]
     public class StartFlowEvent : MessageCenter_MessageBase {
         [HashAttribute(-544197328)]
-        [EbxFieldMetaAttribute((ushort)115, 32u, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 32u, (Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString StartOnId {
             get => _StartOnId;
@@ -57,7 +57,7 @@ namespace Sdk.Ebx {
         public StartFlowEvent() {
         }
     }
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "TORMETROGameplayGuiShared")]
+    [EbxClassMetaAttribute(34, 8, 32, "TORMETROGameplayGuiShared")]
     [GuidAttribute("5a93423e-7124-ed5e-dc48-593d925a3efd")]
     [HashAttribute(589053762)]
     public class StartGameProperties {
@@ -66,7 +66,7 @@ namespace Sdk.Ebx {
         /// carries index 6, and GameIndex, declared fifth, carries index 0.
         /// </summary>
         [HashAttribute(1663639402)]
-        [EbxFieldMetaAttribute((ushort)68, 0u, typeof(PitchSize), true, (ushort)16517)]
+        [EbxFieldMetaAttribute(68, 0u, typeof(PitchSize), true, 16517)]
         [FieldIndexAttribute(6)]
         public List<PitchSize> PitchSizes {
             get => _PitchSizes;
@@ -74,7 +74,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1546936314)]
-        [EbxFieldMetaAttribute((ushort)115, 8u, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 8u, (Type)null, false, 0)]
         [FieldIndexAttribute(5)]
         public CString JuegoName {
             get => _JuegoName;
@@ -82,7 +82,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1396768262)]
-        [EbxFieldMetaAttribute((ushort)68, 16u, typeof(NetSize), true, (ushort)16517)]
+        [EbxFieldMetaAttribute(68, 16u, typeof(NetSize), true, 16517)]
         [FieldIndexAttribute(7)]
         public List<NetSize> NetSizes {
             get => _NetSizes;
@@ -90,7 +90,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1311829619)]
-        [EbxFieldMetaAttribute((ushort)115, 24u, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 24u, (Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString Name {
             get => _Name;
@@ -98,7 +98,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1180613748)]
-        [EbxFieldMetaAttribute((ushort)16517, 32u, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 32u, (Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public GameIndex GameIndex {
             get => _GameIndex;
@@ -106,7 +106,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-712189124)]
-        [EbxFieldMetaAttribute((ushort)16517, 36u, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 36u, (Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public TORMETROGameplayGameType GameType {
             get => _GameType;
@@ -114,7 +114,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1188941570)]
-        [EbxFieldMetaAttribute((ushort)16547, 40u, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 40u, (Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool IsSmallSided {
             get => _IsSmallSided;
@@ -122,7 +122,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1073167284)]
-        [EbxFieldMetaAttribute((ushort)16547, 41u, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 41u, (Type)null, false, 0)]
         [FieldIndexAttribute(4)]
         public bool AllowWalls {
             get => _AllowWalls;
@@ -169,19 +169,19 @@ namespace Sdk.Ebx {
         public StartGameProperties() {
         }
     }
-    [EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)0, "LiveStream")]
+    [EbxClassMetaAttribute(16418, 1, 0, "LiveStream")]
     [GuidAttribute("802d8c50-1719-3960-1b77-340e67110a4a")]
     [HashAttribute(-207171512)]
     public class StartRecordingStreamMessage {
         public StartRecordingStreamMessage() {
         }
     }
-    [EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)16, "EcsIntegration")]
+    [EbxClassMetaAttribute(16418, 8, 16, "EcsIntegration")]
     [GuidAttribute("d89cb8b3-834a-6c66-4ac2-8ca8425ca847")]
     [HashAttribute(-636766209)]
     public class StartRoundTrip {
         [HashAttribute(-1878636008)]
-        [EbxFieldMetaAttribute((ushort)16418, 0u, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 0u, (Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public EcsEntityHandle TargetForCompleteEvent {
             get => _TargetForCompleteEvent;
@@ -189,7 +189,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1663446398)]
-        [EbxFieldMetaAttribute((ushort)16627, 8u, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 8u, (Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public int Id {
             get => _Id;
@@ -197,7 +197,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1730975324)]
-        [EbxFieldMetaAttribute((ushort)16627, 12u, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 12u, (Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public int RoundTrips {
             get => _RoundTrips;
@@ -229,33 +229,33 @@ namespace Sdk.Ebx {
         public StartRoundTrip() {
         }
     }
-    [EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "GameplayClientServer")]
+    [EbxClassMetaAttribute(16418, 8, 0, "GameplayClientServer")]
     [GuidAttribute("ed62f043-fb13-9f3e-6cf2-974ae2d4bd2e")]
     [HashAttribute(-1792118023)]
     public class StatDisableMessage {
         public StatDisableMessage() {
         }
     }
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)0, "Render")]
+    [EbxClassMetaAttribute(16418, 4, 0, "Render")]
     [GuidAttribute("76f51e06-93ea-aec2-ff46-de4a9e29a5f7")]
     [HashAttribute(1520857651)]
     public class StateBits {
         public StateBits() {
         }
     }
-    [EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "GameplayClientServer")]
+    [EbxClassMetaAttribute(16418, 8, 0, "GameplayClientServer")]
     [GuidAttribute("5fb44550-68a9-82bb-de6c-cd5f092f3a21")]
     [HashAttribute(-775036415)]
     public class StatEnableMessage {
         public StatEnableMessage() {
         }
     }
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "AnimationStateflow")]
+    [EbxClassMetaAttribute(49, 8, 24, "AnimationStateflow")]
     [GuidAttribute("7baf285a-844d-fecd-7de3-d17dc9272d59")]
     [HashAttribute(1586732955)]
     public class StateOpListAsset : StateOpAsset {
         [HashAttribute(-1040802841)]
-        [EbxFieldMetaAttribute((ushort)68, 40u, typeof(StateOpAsset), true, (ushort)49)]
+        [EbxFieldMetaAttribute(68, 40u, typeof(StateOpAsset), true, 49)]
         [FieldIndexAttribute(1)]
         public List<PointerRef> StateOpAssets {
             get => _StateOpAssets;
@@ -266,12 +266,12 @@ namespace Sdk.Ebx {
         public StateOpListAsset() {
         }
     }
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)40, "Rigging")]
+    [EbxClassMetaAttribute(34, 8, 40, "Rigging")]
     [GuidAttribute("b009f09f-7ee5-633e-06e6-ef2c52fa09cd")]
     [HashAttribute(1721051165)]
     public class StateStreamPSDVertexConstraintCache {
         [HashAttribute(-1832317577)]
-        [EbxFieldMetaAttribute((ushort)68, 0u, (Type)null, true, (ushort)16643)]
+        [EbxFieldMetaAttribute(68, 0u, (Type)null, true, 16643)]
         [FieldIndexAttribute(7)]
         public List<uint> WeightOffsets {
             get => _WeightOffsets;
@@ -279,7 +279,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(2025765880)]
-        [EbxFieldMetaAttribute((ushort)68, 8u, typeof(Vec3), true, (ushort)26656)]
+        [EbxFieldMetaAttribute(68, 8u, typeof(Vec3), true, 26656)]
         [FieldIndexAttribute(8)]
         public List<Vec3> Verts {
             get => _Verts;
@@ -287,7 +287,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1173199317)]
-        [EbxFieldMetaAttribute((ushort)16643, 16u, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 16u, (Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public uint VertexConstraintIndex {
             get => _VertexConstraintIndex;
@@ -295,7 +295,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1706607561)]
-        [EbxFieldMetaAttribute((ushort)16691, 20u, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 20u, (Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public float PSDScale {
             get => _PSDScale;
@@ -303,7 +303,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-619819182)]
-        [EbxFieldMetaAttribute((ushort)16643, 24u, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 24u, (Type)null, false, 0)]
         [FieldIndexAttribute(6)]
         public uint VertOffsetMask {
             get => _VertOffsetMask;
@@ -311,7 +311,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-868816030)]
-        [EbxFieldMetaAttribute((ushort)16643, 28u, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 28u, (Type)null, false, 0)]
         [FieldIndexAttribute(4)]
         public uint RigamateExpressionId {
             get => _RigamateExpressionId;
@@ -319,7 +319,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1845911046)]
-        [EbxFieldMetaAttribute((ushort)16643, 32u, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 32u, (Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public uint NumWeights {
             get => _NumWeights;
@@ -327,7 +327,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1018613123)]
-        [EbxFieldMetaAttribute((ushort)16643, 36u, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 36u, (Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public uint PSDAssetIndex {
             get => _PSDAssetIndex;
@@ -335,7 +335,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1382556069)]
-        [EbxFieldMetaAttribute((ushort)16643, 40u, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 40u, (Type)null, false, 0)]
         [FieldIndexAttribute(5)]
         public uint PSDHandleIndex {
             get => _PSDHandleIndex;
@@ -374,26 +374,26 @@ namespace Sdk.Ebx {
         public StateStreamPSDVertexConstraintCache() {
         }
     }
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "StateStream")]
+    [EbxClassMetaAttribute(49, 4, 0, "StateStream")]
     [GuidAttribute("e0fd27dc-bd13-49a3-9c4c-8f5777106d7f")]
     [HashAttribute(-689034575)]
     public class StateStreamRealm : RealmObject {
         public StateStreamRealm() {
         }
     }
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Entity")]
+    [EbxClassMetaAttribute(49, 4, 0, "Entity")]
     [GuidAttribute("3fcb2a5d-b3b6-c21c-ee57-b6220b81c736")]
     [HashAttribute(-244651774)]
     public class StateStreamRoundTripEntity : Entity {
         public StateStreamRoundTripEntity() {
         }
     }
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "Entity")]
+    [EbxClassMetaAttribute(49, 8, 24, "Entity")]
     [GuidAttribute("c3542875-a60c-00aa-85c3-7084b21b99a7")]
     [HashAttribute(-900379454)]
     public class StateStreamRoundTripEntityData : EntityData {
         [HashAttribute(1006414986)]
-        [EbxFieldMetaAttribute((ushort)16517, 32u, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 32u, (Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public Realm Realm {
             get => _Realm;
@@ -401,7 +401,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1991359918)]
-        [EbxFieldMetaAttribute((ushort)16643, 36u, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 36u, (Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public uint RoundTripCount {
             get => _RoundTripCount;
@@ -413,14 +413,14 @@ namespace Sdk.Ebx {
         public StateStreamRoundTripEntityData() {
         }
     }
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)32, "CamerasShared")]
+    [EbxClassMetaAttribute(49, 16, 32, "CamerasShared")]
     [GuidAttribute("cc532749-00d8-8117-cc96-988e8e18cd8e")]
     [HashAttribute(503402939)]
     public class StaticAimAssistTargetTransformParameters : AimAssistTargetTransformParameters {
         public StaticAimAssistTargetTransformParameters() {
         }
     }
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "ExampleGameplayClient")]
+    [EbxClassMetaAttribute(49, 4, 0, "ExampleGameplayClient")]
     [GuidAttribute("8a61ddb7-fc26-089e-882b-46084ed3d728")]
     [HashAttribute(1450688793)]
     public class StaticCamera : TargetCamera {

@@ -4,7 +4,7 @@ using Sdk;
 using Sdk.Ebx;
 namespace Sdk.Ebx {
 /// <exclude/>
-[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "StylesShared")]
+[EbxClassMetaAttribute(49, 8, 24, "StylesShared")]
 [GuidAttribute("2cd8ea00-b0d4-406c-abbb-82a2e0b69552")]
 [HashAttribute(-2099827997)]
 public class TestComponent1ForStylesAutotest : EcsComponent {
@@ -16,18 +16,18 @@ public class TestComponent1ForStylesAutotest : EcsComponent {
     protected float _A;
     /// <exclude/>
     [HashAttribute(1143981540)]
-    [EbxFieldMetaAttribute((ushort)16707, (uint)32, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16707, 32, null, false, 0)]
     [FieldIndex(1)]
     public double B { get { return _B; } set { _B = value; } }
     /// <exclude/>
     [HashAttribute(-1010228625)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)40, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 40, null, false, 0)]
     [FieldIndex(0)]
     public float A { get { return _A; } set { _A = value; } }
 }
 
 /// <exclude/>
-[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "StylesShared")]
+[EbxClassMetaAttribute(49, 8, 16, "StylesShared")]
 [GuidAttribute("8fff9ba6-5945-4098-bb78-efb4d01fe292")]
 [HashAttribute(1678829807)]
 public class TestComponent2ForStylesAutotest : EcsComponent {
@@ -38,18 +38,18 @@ public class TestComponent2ForStylesAutotest : EcsComponent {
     protected uint _D;
     /// <exclude/>
     [HashAttribute(-1470815257)]
-    [EbxFieldMetaAttribute((ushort)16627, (uint)28, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16627, 28, null, false, 0)]
     [FieldIndex(0)]
     public int C { get { return _C; } set { _C = value; } }
     /// <exclude/>
     [HashAttribute(-1306885414)]
-    [EbxFieldMetaAttribute((ushort)16643, (uint)32, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16643, 32, null, false, 0)]
     [FieldIndex(1)]
     public uint D { get { return _D; } set { _D = value; } }
 }
 
 /// <exclude/>
-[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "Entity")]
+[EbxClassMetaAttribute(49, 8, 24, "Entity")]
 [GuidAttribute("06b55801-1532-7032-bd55-638b23726f61")]
 [HashAttribute(-1119870422)]
 public class TestComponentEntityData : EntityData {
@@ -61,18 +61,18 @@ public class TestComponentEntityData : EntityData {
     protected float _MaximumDistance;
     /// <exclude/>
     [HashAttribute(1006414986)]
-    [EbxFieldMetaAttribute((ushort)16517, (uint)32, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16517, 32, null, false, 0)]
     [FieldIndex(1)]
     public Realm Realm { get { return _Realm; } set { _Realm = value; } }
     /// <exclude/>
     [HashAttribute(1942174204)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)36, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 36, null, false, 0)]
     [FieldIndex(2)]
     public float MaximumDistance { get { return _MaximumDistance; } set { _MaximumDistance = value; } }
 }
 
 /// <exclude/>
-[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)112, "ExampleGameplayShared")]
+[EbxClassMetaAttribute(49, 16, 112, "ExampleGameplayShared")]
 [GuidAttribute("80d2a7fa-c69e-c77d-3c1a-ca17f7233aa7")]
 [HashAttribute(-613610683)]
 public class TestCorrectionComponentData : GameComponentData {
@@ -83,13 +83,13 @@ public class TestCorrectionComponentData : GameComponentData {
     protected EntryInputAction _Key;
     /// <exclude/>
     [HashAttribute(-632997922)]
-    [EbxFieldMetaAttribute((ushort)16517, (uint)112, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16517, 112, null, false, 0)]
     [FieldIndex(6)]
     public EntryInputAction Key { get { return _Key; } set { _Key = value; } }
 }
 
 /// <exclude/>
-[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)96, "ExampleGameplayShared")]
+[EbxClassMetaAttribute(49, 16, 96, "ExampleGameplayShared")]
 [GuidAttribute("e16e9688-e3ef-b732-d94d-79ae7ad45e22")]
 [HashAttribute(1049787150)]
 public class TestCullIdCullableEffectEntityData : SpatialEntityData {
@@ -101,18 +101,18 @@ public class TestCullIdCullableEffectEntityData : SpatialEntityData {
     protected TestCullIdCullableEffectMode _Mode;
     /// <exclude/>
     [HashAttribute(1810458489)]
-    [EbxFieldMetaAttribute((ushort)49, (uint)96, typeof(EffectBlueprint), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 96, typeof(EffectBlueprint), false, 0)]
     [FieldIndex(2)]
     public PointerRef Effect { get { return _Effect; } set { _Effect = value; } }
     /// <exclude/>
     [HashAttribute(-742115394)]
-    [EbxFieldMetaAttribute((ushort)16517, (uint)104, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16517, 104, null, false, 0)]
     [FieldIndex(3)]
     public TestCullIdCullableEffectMode Mode { get { return _Mode; } set { _Mode = value; } }
 }
 
 /// <exclude/>
-[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)96, "ExampleGameplayCommon")]
+[EbxClassMetaAttribute(49, 16, 96, "ExampleGameplayCommon")]
 [GuidAttribute("67be89f6-cf04-c027-c428-c58b01df69fd")]
 [HashAttribute(1790042572)]
 public class TestDamageEntityData : SpatialEntityData {
@@ -124,18 +124,18 @@ public class TestDamageEntityData : SpatialEntityData {
     protected float _Damage;
     /// <exclude/>
     [HashAttribute(1006414986)]
-    [EbxFieldMetaAttribute((ushort)16517, (uint)96, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16517, 96, null, false, 0)]
     [FieldIndex(2)]
     public Realm Realm { get { return _Realm; } set { _Realm = value; } }
     /// <exclude/>
     [HashAttribute(1494356546)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)100, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 100, null, false, 0)]
     [FieldIndex(3)]
     public float Damage { get { return _Damage; } set { _Damage = value; } }
 }
 
 /// <exclude/>
-[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "Resource")]
+[EbxClassMetaAttribute(49, 8, 24, "Resource")]
 [GuidAttribute("0f20ae66-b1ae-c77f-0a4f-b5ba1f08c16c")]
 [HashAttribute(-1383933404)]
 public class TestDelayResourceAsset : Asset {
@@ -143,18 +143,18 @@ public class TestDelayResourceAsset : Asset {
     protected uint _DelayUnloadTicks;
     /// <exclude/>
     [HashAttribute(1150558564)]
-    [EbxFieldMetaAttribute((ushort)16643, (uint)32, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16643, 32, null, false, 0)]
     [FieldIndex(1)]
     public uint DelayLoadTicks { get { return _DelayLoadTicks; } set { _DelayLoadTicks = value; } }
     /// <exclude/>
     [HashAttribute(1324168203)]
-    [EbxFieldMetaAttribute((ushort)16643, (uint)36, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16643, 36, null, false, 0)]
     [FieldIndex(2)]
     public uint DelayUnloadTicks { get { return _DelayUnloadTicks; } set { _DelayUnloadTicks = value; } }
 }
 
 /// <exclude/>
-[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "GameplayClientServer")]
+[EbxClassMetaAttribute(49, 8, 24, "GameplayClientServer")]
 [GuidAttribute("f352e659-560a-7778-0e32-50c3ce8fa4fd")]
 [HashAttribute(-1352821689)]
 public class TestDownTimeEntityData : EntityData {
@@ -165,18 +165,18 @@ public class TestDownTimeEntityData : EntityData {
     protected EntryInputAction _Action;
     /// <exclude/>
     [HashAttribute(1006414986)]
-    [EbxFieldMetaAttribute((ushort)16517, (uint)32, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16517, 32, null, false, 0)]
     [FieldIndex(1)]
     public Realm Realm { get { return _Realm; } set { _Realm = value; } }
     /// <exclude/>
     [HashAttribute(654672423)]
-    [EbxFieldMetaAttribute((ushort)16517, (uint)36, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16517, 36, null, false, 0)]
     [FieldIndex(2)]
     public EntryInputAction Action { get { return _Action; } set { _Action = value; } }
 }
 
 /// <exclude/>
-[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "ExampleGameplayShared")]
+[EbxClassMetaAttribute(49, 8, 24, "ExampleGameplayShared")]
 [GuidAttribute("725ef8a5-cf65-2223-0020-f5c3cab8c12f")]
 [HashAttribute(480689308)]
 public class TestEffectEntityData : EntityData {
@@ -186,13 +186,13 @@ public class TestEffectEntityData : EntityData {
     protected int _ActiveCtrlPointCount;
     /// <exclude/>
     [HashAttribute(-294251768)]
-    [EbxFieldMetaAttribute((ushort)16627, (uint)32, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16627, 32, null, false, 0)]
     [FieldIndex(1)]
     public int ActiveCtrlPointCount { get { return _ActiveCtrlPointCount; } set { _ActiveCtrlPointCount = value; } }
 }
 
 /// <exclude/>
-[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "BroadcastingShared")]
+[EbxClassMetaAttribute(49, 8, 16, "BroadcastingShared")]
 [GuidAttribute("c3b46b5b-5d11-860c-c08d-4f4938bfff14")]
 [HashAttribute(1178080104)]
 public class TestEventBase : DataContainer {
@@ -210,12 +210,12 @@ public class TestEventBase : DataContainer {
     [IsTransient]
     [global::System.ComponentModel.DisplayName("Id")]
     [global::System.ComponentModel.Category("Annotations")]
-    [EbxFieldMetaAttribute((ushort)8310, (uint)8, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
     [FieldIndex(-2)]
     public CString __Id { get { return GetId(); } set { __id = value; } }
     /// <exclude/>
     [HashAttribute(-576349519)]
-    [EbxFieldMetaAttribute((ushort)16643, (uint)24, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16643, 24, null, false, 0)]
     [FieldIndex(0)]
     public uint Timestamp { get { return _Timestamp; } set { _Timestamp = value; } }
 
@@ -230,20 +230,20 @@ public class TestEventBase : DataContainer {
 }
 
 /// <exclude/>
-[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "CharacterPhysics")]
+[EbxClassMetaAttribute(49, 8, 24, "CharacterPhysics")]
 [GuidAttribute("f61b3750-4381-9142-ebf9-e3f81b1e7333")]
 [HashAttribute(76568906)]
 public class TestEventFirerEntityData : EntityData {
     protected Realm _Realm;
     /// <exclude/>
     [HashAttribute(1006414986)]
-    [EbxFieldMetaAttribute((ushort)16517, (uint)32, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16517, 32, null, false, 0)]
     [FieldIndex(1)]
     public Realm Realm { get { return _Realm; } set { _Realm = value; } }
 }
 
 /// <exclude/>
-[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "BroadcastingShared")]
+[EbxClassMetaAttribute(49, 8, 24, "BroadcastingShared")]
 [GuidAttribute("8018d840-aa08-f04a-7d0a-bd105ffe3922")]
 [HashAttribute(484011011)]
 public class TestGoalEvent : TestEventBase {
@@ -253,13 +253,13 @@ public class TestGoalEvent : TestEventBase {
     protected int _GoalScorer;
     /// <exclude/>
     [HashAttribute(-292222197)]
-    [EbxFieldMetaAttribute((ushort)16627, (uint)32, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16627, 32, null, false, 0)]
     [FieldIndex(1)]
     public int GoalScorer { get { return _GoalScorer; } set { _GoalScorer = value; } }
 }
 
 /// <exclude/>
-[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)96, "ExampleGameplayCommon")]
+[EbxClassMetaAttribute(49, 16, 96, "ExampleGameplayCommon")]
 [GuidAttribute("2f4e607b-96bd-e4e1-2758-96289a65d1cf")]
 [HashAttribute(-1359858969)]
 public class TestGroupEntityData : SpatialEntityData {
@@ -270,7 +270,7 @@ public class TestGroupEntityData : SpatialEntityData {
     protected Realm _Realm;
     /// <exclude/>
     [HashAttribute(1006414986)]
-    [EbxFieldMetaAttribute((ushort)16517, (uint)96, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16517, 96, null, false, 0)]
     [FieldIndex(2)]
     public Realm Realm { get { return _Realm; } set { _Realm = value; } }
 }

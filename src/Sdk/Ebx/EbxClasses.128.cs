@@ -7,10 +7,10 @@ namespace Sdk.Ebx
 	/// Component that holds a reference to a TimelineAsset. Its own fields begin at offset 24,
 	/// after the base component data.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)24, "Timeline"), Guid("4519dd8e-bbb4-408b-9d93-b3183412081f"), Hash(1047028488)]
+	[EbxClassMeta(49, 8, 24, "Timeline"), Guid("4519dd8e-bbb4-408b-9d93-b3183412081f"), Hash(1047028488)]
 	public class TimelineComponent : EcsComponent
 	{
-		[Hash(-1160373355), EbxFieldMeta((ushort)49, 24u, typeof(TimelineAsset), false, (ushort)0), FieldIndex(0)]
+		[Hash(-1160373355), EbxFieldMeta(49, 24u, typeof(TimelineAsset), false, 0), FieldIndex(0)]
 		public PointerRef Timeline
 		{
 			get
@@ -23,7 +23,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-685037533), EbxFieldMeta((ushort)34, 32u, null, false, (ushort)0), FieldIndex(1)]
+		[Hash(-685037533), EbxFieldMeta(34, 32u, null, false, 0), FieldIndex(1)]
 		public EcsPropertyBagEdit ExtendableStoragePrototype
 		{
 			get
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
 	/// Describes a jump to a bookmark on an entity. The layout runs handle at 0, label at 8, type
 	/// at 16 and time at 20, for 24 bytes.
 	/// </summary>
-	[EbxClassMeta((ushort)34, (byte)8, (ushort)24, "Timeline"), Guid("2fcddb3c-3f7a-599c-b756-7cb1a6fa75e4"), Hash(-609369259)]
+	[EbxClassMeta(34, 8, 24, "Timeline"), Guid("2fcddb3c-3f7a-599c-b756-7cb1a6fa75e4"), Hash(-609369259)]
 	public class TimelineGoToBookmark
 	{
 		/// <summary>
@@ -59,7 +59,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected EcsEntityHandle _EntityHandle = new EcsEntityHandle();
 
-		[Hash(-596503923), EbxFieldMeta((ushort)16418, 0u, null, false, (ushort)0), FieldIndex(0)]
+		[Hash(-596503923), EbxFieldMeta(16418, 0u, null, false, 0), FieldIndex(0)]
 		public EcsEntityHandle EntityHandle
 		{
 			get
@@ -72,7 +72,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-2061691857), EbxFieldMeta((ushort)115, 8u, null, false, (ushort)0), FieldIndex(1)]
+		[Hash(-2061691857), EbxFieldMeta(115, 8u, null, false, 0), FieldIndex(1)]
 		public CString Bookmarklabel
 		{
 			get
@@ -85,7 +85,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(228726870), EbxFieldMeta((ushort)16517, 16u, null, false, (ushort)0), FieldIndex(3)]
+		[Hash(228726870), EbxFieldMeta(16517, 16u, null, false, 0), FieldIndex(3)]
 		public EcsEventBookmarkType BookmarkType
 		{
 			get
@@ -98,7 +98,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-147690574), EbxFieldMeta((ushort)16691, 20u, null, false, (ushort)0), FieldIndex(2)]
+		[Hash(-147690574), EbxFieldMeta(16691, 20u, null, false, 0), FieldIndex(2)]
 		public float Time
 		{
 			get
@@ -136,13 +136,13 @@ namespace Sdk.Ebx
 	}
 
 
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Timeline"), Guid("f4ee7f50-208d-eba7-1ac8-4d27ed1e9b1b"), Hash(41250172)]
+	[EbxClassMeta(49, 4, 0, "Timeline"), Guid("f4ee7f50-208d-eba7-1ac8-4d27ed1e9b1b"), Hash(41250172)]
 	public class TimelineIntConditionEntity : Entity
 	{
 	}
 
 
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Timeline"), Guid("cfb6f2e4-f07d-f490-59d2-c43add843703"), Hash(-1217460078)]
+	[EbxClassMeta(49, 4, 0, "Timeline"), Guid("cfb6f2e4-f07d-f490-59d2-c43add843703"), Hash(-1217460078)]
 	public class TimelineLinkedEntity
 	{
 		/// <summary>
@@ -150,7 +150,7 @@ namespace Sdk.Ebx
 		/// FieldIndex -1 keeps it out of the ordinary field order. It can only be changed through
 		/// SetInstanceGuid.
 		/// </summary>
-		[IsTransient, IsReadOnly, DisplayName("Guid"), Category("Annotations"), Editor("Struct"), EbxFieldMeta((ushort)24918, 1u, null, false, (ushort)0), FieldIndex(-1)]
+		[IsTransient, IsReadOnly, DisplayName("Guid"), Category("Annotations"), Editor("Struct"), EbxFieldMeta(24918, 1u, null, false, 0), FieldIndex(-1)]
 		public AssetClassGuid __InstanceGuid
 		{
 			get
@@ -173,7 +173,7 @@ namespace Sdk.Ebx
 	}
 
 
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)24, "GameplayTimeline"), Guid("e14c3c0b-1242-0de5-d7a4-2cee874c97f7"), Hash(1782626248)]
+	[EbxClassMeta(49, 8, 24, "GameplayTimeline"), Guid("e14c3c0b-1242-0de5-d7a4-2cee874c97f7"), Hash(1782626248)]
 	public class TimelineRenderQueueAsset : Asset
 	{
 		protected List<PointerRef> _TimelinesToRender = new List<PointerRef>();
@@ -182,7 +182,7 @@ namespace Sdk.Ebx
 		/// Array of references to TimelineRenderQueueEntry objects. The trailing 49 gives the
 		/// element kind, which matches the pointer kind used for single references.
 		/// </summary>
-		[Hash(-532610173), EbxFieldMeta((ushort)68, 32u, typeof(TimelineRenderQueueEntry), true, (ushort)49), FieldIndex(1)]
+		[Hash(-532610173), EbxFieldMeta(68, 32u, typeof(TimelineRenderQueueEntry), true, 49), FieldIndex(1)]
 		public List<PointerRef> TimelinesToRender
 		{
 			get
@@ -195,7 +195,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(1538207716), EbxFieldMeta((ushort)49, 40u, typeof(RenderQueueSettings), false, (ushort)0), FieldIndex(2)]
+		[Hash(1538207716), EbxFieldMeta(49, 40u, typeof(RenderQueueSettings), false, 0), FieldIndex(2)]
 		public PointerRef RenderSettings
 		{
 			get
@@ -212,12 +212,12 @@ namespace Sdk.Ebx
 	}
 
 
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)24, "GameplayTimeline"), Guid("4a01e9a3-b62d-d241-f46c-d496e31e2227"), Hash(2070909828)]
+	[EbxClassMeta(49, 8, 24, "GameplayTimeline"), Guid("4a01e9a3-b62d-d241-f46c-d496e31e2227"), Hash(2070909828)]
 	public class TimelineRenderQueueCollectionAsset : Asset
 	{
 		protected List<PointerRef> _RenderQueues = new List<PointerRef>();
 
-		[Hash(801837230), EbxFieldMeta((ushort)68, 32u, typeof(TimelineRenderQueueAsset), true, (ushort)49), FieldIndex(1)]
+		[Hash(801837230), EbxFieldMeta(68, 32u, typeof(TimelineRenderQueueAsset), true, 49), FieldIndex(1)]
 		public List<PointerRef> RenderQueues
 		{
 			get
@@ -232,14 +232,14 @@ namespace Sdk.Ebx
 	}
 
 
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)16, "GameplayTimeline"), Guid("e472b377-dec8-fffc-8ca1-72643d73314a"), Hash(-2145865646)]
+	[EbxClassMeta(49, 8, 16, "GameplayTimeline"), Guid("e472b377-dec8-fffc-8ca1-72643d73314a"), Hash(-2145865646)]
 	public class TimelineRenderQueueEntry : DataContainer
 	{
 		/// <summary>
 		/// FieldIndex -2 and IsTransient keep this display-only Id out of the written fields. The
 		/// getter goes through GetId, so reading it back may not return what was set.
 		/// </summary>
-		[IsTransient, DisplayName("Id"), Category("Annotations"), EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0), FieldIndex(-2)]
+		[IsTransient, DisplayName("Id"), Category("Annotations"), EbxFieldMeta(8310, 8u, null, false, 0), FieldIndex(-2)]
 		public CString __Id
 		{
 			get
@@ -252,7 +252,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-1160373355), EbxFieldMeta((ushort)49, 24u, typeof(TimelineEntityData), false, (ushort)0), FieldIndex(0)]
+		[Hash(-1160373355), EbxFieldMeta(49, 24u, typeof(TimelineEntityData), false, 0), FieldIndex(0)]
 		public PointerRef Timeline
 		{
 			get
@@ -265,7 +265,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(1006203450), EbxFieldMeta((ushort)49, 32u, typeof(RenderQueueEntrySettings), false, (ushort)0), FieldIndex(1)]
+		[Hash(1006203450), EbxFieldMeta(49, 32u, typeof(RenderQueueEntrySettings), false, 0), FieldIndex(1)]
 		public PointerRef Settings
 		{
 			get
@@ -313,16 +313,16 @@ namespace Sdk.Ebx
 	}
 
 
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Timeline"), Guid("6f80763f-40b3-f32e-23b4-90dfca6b256f"), Hash(-957425923)]
+	[EbxClassMeta(49, 4, 0, "Timeline"), Guid("6f80763f-40b3-f32e-23b4-90dfca6b256f"), Hash(-957425923)]
 	public class TimelineRootTrack : TimelineTrack
 	{
 	}
 
 
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Timeline"), Guid("a0f456c0-499d-26d5-9d4a-1201b2278195"), Hash(450485846)]
+	[EbxClassMeta(49, 4, 0, "Timeline"), Guid("a0f456c0-499d-26d5-9d4a-1201b2278195"), Hash(450485846)]
 	public class TimelineService
 	{
-		[IsTransient, IsReadOnly, DisplayName("Guid"), Category("Annotations"), Editor("Struct"), EbxFieldMeta((ushort)24918, 1u, null, false, (ushort)0), FieldIndex(-1)]
+		[IsTransient, IsReadOnly, DisplayName("Guid"), Category("Annotations"), Editor("Struct"), EbxFieldMeta(24918, 1u, null, false, 0), FieldIndex(-1)]
 		public AssetClassGuid __InstanceGuid
 		{
 			get
@@ -349,12 +349,12 @@ namespace Sdk.Ebx
 	/// Replay state for the Opticks module. The list sits at offset 0 and the scalar fields follow
 	/// from offset 8 up to the int at 24.
 	/// </summary>
-	[EbxClassMeta((ushort)34, (byte)8, (ushort)24, "Opticks"), Guid("7e95ca16-a0e0-f900-bfd4-95c0b8fb8b8f"), Hash(2069819809)]
+	[EbxClassMeta(34, 8, 24, "Opticks"), Guid("7e95ca16-a0e0-f900-bfd4-95c0b8fb8b8f"), Hash(2069819809)]
 	public class TimelineState
 	{
 		protected List<OpticksSegment> _SegmentList = new List<OpticksSegment>();
 
-		[Hash(1128055775), EbxFieldMeta((ushort)68, 0u, typeof(OpticksSegment), true, (ushort)16416), FieldIndex(5)]
+		[Hash(1128055775), EbxFieldMeta(68, 0u, typeof(OpticksSegment), true, 16416), FieldIndex(5)]
 		public List<OpticksSegment> SegmentList
 		{
 			get
@@ -367,7 +367,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-537889286), EbxFieldMeta((ushort)16517, 8u, null, false, (ushort)0), FieldIndex(4)]
+		[Hash(-537889286), EbxFieldMeta(16517, 8u, null, false, 0), FieldIndex(4)]
 		public OpticksTimelineMode CurrentMode
 		{
 			get
@@ -380,7 +380,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(1798051576), EbxFieldMeta((ushort)16691, 12u, null, false, (ushort)0), FieldIndex(2)]
+		[Hash(1798051576), EbxFieldMeta(16691, 12u, null, false, 0), FieldIndex(2)]
 		public float CurrentReplayTime
 		{
 			get
@@ -393,7 +393,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(255643120), EbxFieldMeta((ushort)16691, 16u, null, false, (ushort)0), FieldIndex(0)]
+		[Hash(255643120), EbxFieldMeta(16691, 16u, null, false, 0), FieldIndex(0)]
 		public float Duration
 		{
 			get
@@ -406,7 +406,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-656280716), EbxFieldMeta((ushort)16691, 20u, null, false, (ushort)0), FieldIndex(1)]
+		[Hash(-656280716), EbxFieldMeta(16691, 20u, null, false, 0), FieldIndex(1)]
 		public float CurrentTime
 		{
 			get
@@ -419,7 +419,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(607357931), EbxFieldMeta((ushort)16627, 24u, null, false, (ushort)0), FieldIndex(3)]
+		[Hash(607357931), EbxFieldMeta(16627, 24u, null, false, 0), FieldIndex(3)]
 		public int CurrentSegmentIndex
 		{
 			get
@@ -463,10 +463,10 @@ namespace Sdk.Ebx
 	}
 
 
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)8, "Timeline"), Guid("d6c7d6d0-3849-d431-be1e-7cd092d976a8"), Hash(1722932328)]
+	[EbxClassMeta(49, 8, 8, "Timeline"), Guid("d6c7d6d0-3849-d431-be1e-7cd092d976a8"), Hash(1722932328)]
 	public class TimelineTeleportHelper : DataContainer
 	{
-		[IsTransient, DisplayName("Id"), Category("Annotations"), EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0), FieldIndex(-2)]
+		[IsTransient, DisplayName("Id"), Category("Annotations"), EbxFieldMeta(8310, 8u, null, false, 0), FieldIndex(-2)]
 		public CString __Id
 		{
 			get
@@ -504,7 +504,7 @@ namespace Sdk.Ebx
 	}
 
 
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Timeline"), Guid("0be46760-dde5-43c9-a1cd-08ca1901bfa1"), Hash(-1270828401)]
+	[EbxClassMeta(49, 4, 0, "Timeline"), Guid("0be46760-dde5-43c9-a1cd-08ca1901bfa1"), Hash(-1270828401)]
 	public class TimelineTrackCreatorRegistry : RealmObject
 	{
 	}
@@ -514,7 +514,7 @@ namespace Sdk.Ebx
 	/// Condition on a timeline track that is driven by a function asset. EnabledValue and
 	/// InputParameters are both key/boxed-value lists with 32 as the element kind.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)48, "Timeline"), Guid("3ac58678-456f-f3fb-ab9e-4a0094128112"), Hash(-780380285)]
+	[EbxClassMeta(49, 8, 48, "Timeline"), Guid("3ac58678-456f-f3fb-ab9e-4a0094128112"), Hash(-780380285)]
 	public class TimelineTrackExpressionCondition : TimelineTrackDataConditionsBase
 	{
 		/// <summary>
@@ -529,7 +529,7 @@ namespace Sdk.Ebx
 
 		protected System.Guid _EcsEntityLookupKey;
 
-		[Hash(-2023628846), EbxFieldMeta((ushort)34, 32u, null, false, (ushort)0), FieldIndex(0)]
+		[Hash(-2023628846), EbxFieldMeta(34, 32u, null, false, 0), FieldIndex(0)]
 		public FunctionTypeInfoRef FunctionAssetRef
 		{
 			get
@@ -542,7 +542,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(190780434), EbxFieldMeta((ushort)68, 48u, typeof(TimelineKeyBoxedValuePair), true, (ushort)32), FieldIndex(3)]
+		[Hash(190780434), EbxFieldMeta(68, 48u, typeof(TimelineKeyBoxedValuePair), true, 32), FieldIndex(3)]
 		public List<TimelineKeyBoxedValuePair> EnabledValue
 		{
 			get
@@ -555,7 +555,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[Hash(-2145746297), EbxFieldMeta((ushort)68, 56u, typeof(TimelineKeyBoxedValuePair), true, (ushort)32), FieldIndex(2)]
+		[Hash(-2145746297), EbxFieldMeta(68, 56u, typeof(TimelineKeyBoxedValuePair), true, 32), FieldIndex(2)]
 		public List<TimelineKeyBoxedValuePair> InputParameters
 		{
 			get
@@ -571,7 +571,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// The Guid sits at offset 64, after the two 8-byte list slots at 48 and 56.
 		/// </summary>
-		[Hash(-337039772), EbxFieldMeta((ushort)16723, 64u, null, false, (ushort)0), FieldIndex(1)]
+		[Hash(-337039772), EbxFieldMeta(16723, 64u, null, false, 0), FieldIndex(1)]
 		public System.Guid EcsEntityLookupKey
 		{
 			get

@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
     /// after the instance is used as a dictionary key or set member changes its hash and the entry
     /// can no longer be found.
     /// </summary>
-    [EbxClassMetaAttribute((System.UInt16)16418, (System.Byte)16, (System.UInt16)160, "WindBase")]
+    [EbxClassMetaAttribute(16418, 16, 160, "WindBase")]
     [GuidAttribute("3d444b80-08c9-ecaf-e433-cf0ee88e49c9")]
     [HashAttribute(1452482946)]
     public class VectorFieldBaseData
@@ -47,7 +47,7 @@ namespace Sdk.Ebx {
         /// YAxisDirection begins.
         /// </summary>
         [HashAttribute(-23559038)]
-        [EbxFieldMetaAttribute((System.UInt16)16418, (System.UInt32)0u, (System.Type)null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16418, 0u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(6)]
         public VectorFieldVariation Variation
         {
@@ -66,7 +66,7 @@ namespace Sdk.Ebx {
         /// fields fill the slots at 80 and 112.
         /// </summary>
         [HashAttribute(-934112686)]
-        [EbxFieldMetaAttribute((System.UInt16)16418, (System.UInt32)48u, (System.Type)null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16418, 48u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(8)]
         public Vec3 YAxisDirection
         {
@@ -81,7 +81,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-2033297076)]
-        [EbxFieldMetaAttribute((System.UInt16)16418, (System.UInt32)64u, (System.Type)null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16418, 64u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(7)]
         public Vec3 XAxisDirection
         {
@@ -96,7 +96,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(817653403)]
-        [EbxFieldMetaAttribute((System.UInt16)16418, (System.UInt32)80u, (System.Type)null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16418, 80u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public Vec4 RadialAttenuation
         {
@@ -111,7 +111,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1211679770)]
-        [EbxFieldMetaAttribute((System.UInt16)16418, (System.UInt32)96u, (System.Type)null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16418, 96u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(9)]
         public Vec3 ZAxisDirection
         {
@@ -126,7 +126,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1841312592)]
-        [EbxFieldMetaAttribute((System.UInt16)16418, (System.UInt32)112u, (System.Type)null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16418, 112u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public Vec4 HeightAttenuation
         {
@@ -141,7 +141,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1360281054)]
-        [EbxFieldMetaAttribute((System.UInt16)16418, (System.UInt32)128u, (System.Type)null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16418, 128u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(5)]
         public Vec3 OriginDirection
         {
@@ -160,7 +160,7 @@ namespace Sdk.Ebx {
         /// Magnitude at 152. The last serialized byte is therefore at 155.
         /// </summary>
         [HashAttribute(114269246)]
-        [EbxFieldMetaAttribute((System.UInt16)16691, (System.UInt32)144u, (System.Type)null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 144u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public float BottomRadiusPercentage
         {
@@ -175,7 +175,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(306190954)]
-        [EbxFieldMetaAttribute((System.UInt16)16643, (System.UInt32)148u, (System.Type)null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16643, 148u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(4)]
         public uint Tags
         {
@@ -190,7 +190,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-774008796)]
-        [EbxFieldMetaAttribute((System.UInt16)16691, (System.UInt32)152u, (System.Type)null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 152u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public float Magnitude
         {
@@ -257,7 +257,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Declares no serialized fields; its class attributes are its whole definition here.
     /// </summary>
-    [EbxClassMetaAttribute((System.UInt16)49, (System.Byte)4, (System.UInt16)0, "WindSim")]
+    [EbxClassMetaAttribute(49, 4, 0, "WindSim")]
     [GuidAttribute("4d63873a-cdb7-a2f3-2554-c8d0d6e7c14a")]
     [HashAttribute(52297920)]
     public class VectorFieldComponent : Component
@@ -272,7 +272,7 @@ namespace Sdk.Ebx {
     /// Its own fields start at offset 112, after the ComponentData part, and run to the bool at
     /// 128.
     /// </summary>
-    [EbxClassMetaAttribute((System.UInt16)49, (System.Byte)16, (System.UInt16)112, "WindSim")]
+    [EbxClassMetaAttribute(49, 16, 112, "WindSim")]
     [GuidAttribute("43a357e8-2498-8ff7-f239-168ef41a5053")]
     [HashAttribute(-2025067374)]
     public class VectorFieldComponentData : ComponentData
@@ -292,7 +292,7 @@ namespace Sdk.Ebx {
         /// MagnitudeScale follows at 120.
         /// </summary>
         [HashAttribute(-1724016896)]
-        [EbxFieldMetaAttribute((System.UInt16)49, (System.UInt32)112u, typeof(global::Sdk.Ebx.VectorFieldData), false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(49, 112u, typeof(global::Sdk.Ebx.VectorFieldData), false, 0)]
         [FieldIndexAttribute(8)]
         public PointerRef VectorFieldData
         {
@@ -307,7 +307,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(2072568203)]
-        [EbxFieldMetaAttribute((System.UInt16)16691, (System.UInt32)120u, (System.Type)null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 120u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(9)]
         public float MagnitudeScale
         {
@@ -326,7 +326,7 @@ namespace Sdk.Ebx {
         /// offsets. Matching on the hash alone does not identify the owning class.
         /// </summary>
         [HashAttribute(1006414986)]
-        [EbxFieldMetaAttribute((System.UInt16)16517, (System.UInt32)124u, (System.Type)null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16517, 124u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(6)]
         public Realm Realm
         {
@@ -341,7 +341,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(626182771)]
-        [EbxFieldMetaAttribute((System.UInt16)16547, (System.UInt32)128u, (System.Type)null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16547, 128u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(7)]
         public bool InitialEnabled
         {
@@ -361,7 +361,7 @@ namespace Sdk.Ebx {
     /// FieldFlagChanged0, so two states with the same transform and scale but different flag bytes
     /// are unequal.
     /// </summary>
-    [EbxClassMetaAttribute((System.UInt16)16418, (System.Byte)16, (System.UInt16)80, "WindBase")]
+    [EbxClassMetaAttribute(16418, 16, 80, "WindBase")]
     [GuidAttribute("59157bae-ea46-50cd-fefe-7202045941f4")]
     [HashAttribute(2026661831)]
     public class VectorFieldDynamicState
@@ -377,7 +377,7 @@ namespace Sdk.Ebx {
         protected byte _FieldFlagChanged0;
         
         [HashAttribute(-34316162)]
-        [EbxFieldMetaAttribute((System.UInt16)16418, (System.UInt32)0u, (System.Type)null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16418, 0u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public LinearTransform Transform
         {
@@ -396,7 +396,7 @@ namespace Sdk.Ebx {
         /// at different offsets (64 and 120).
         /// </summary>
         [HashAttribute(2072568203)]
-        [EbxFieldMetaAttribute((System.UInt16)16691, (System.UInt32)64u, (System.Type)null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 64u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public float MagnitudeScale
         {
@@ -415,7 +415,7 @@ namespace Sdk.Ebx {
         /// takes part in Equals and GetHashCode.
         /// </summary>
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((System.UInt16)16579, (System.UInt32)68u, (System.Type)null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16579, 68u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public byte FieldFlagChanged0
         {
@@ -455,7 +455,7 @@ namespace Sdk.Ebx {
         }
     }
     
-    [EbxClassMetaAttribute((System.UInt16)49, (System.Byte)4, (System.UInt16)0, "WindSim")]
+    [EbxClassMetaAttribute(49, 4, 0, "WindSim")]
     [GuidAttribute("57c27e03-a5b9-1f83-8fea-f358614e66e8")]
     [HashAttribute(159687136)]
     public class VectorFieldEntity : SpatialEntity
@@ -470,7 +470,7 @@ namespace Sdk.Ebx {
     /// Like VectorFieldDynamicState but without MagnitudeScale, so FieldFlagChanged0 sits directly
     /// after the 64-byte transform.
     /// </summary>
-    [EbxClassMetaAttribute((System.UInt16)16418, (System.Byte)16, (System.UInt16)80, "WindBase")]
+    [EbxClassMetaAttribute(16418, 16, 80, "WindBase")]
     [GuidAttribute("a10c533f-fcf0-35ad-1410-41c9167065d2")]
     [HashAttribute(1552503551)]
     public class VectorFieldExclusionVolumeDynamicState
@@ -481,7 +481,7 @@ namespace Sdk.Ebx {
         protected byte _FieldFlagChanged0;
         
         [HashAttribute(-34316162)]
-        [EbxFieldMetaAttribute((System.UInt16)16418, (System.UInt32)0u, (System.Type)null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16418, 0u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public LinearTransform Transform
         {
@@ -496,7 +496,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((System.UInt16)16579, (System.UInt32)64u, (System.Type)null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16579, 64u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public byte FieldFlagChanged0
         {
@@ -530,7 +530,7 @@ namespace Sdk.Ebx {
         }
     }
     
-    [EbxClassMetaAttribute((System.UInt16)49, (System.Byte)4, (System.UInt16)0, "WindSim")]
+    [EbxClassMetaAttribute(49, 4, 0, "WindSim")]
     [GuidAttribute("535e6a17-1f9d-2103-07d7-e04714dcce58")]
     [HashAttribute(298315909)]
     public class VectorFieldExclusionVolumeEntity : SpatialEntity
@@ -544,7 +544,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Its own fields start at offset 96, after the SpatialEntityData part.
     /// </summary>
-    [EbxClassMetaAttribute((System.UInt16)49, (System.Byte)16, (System.UInt16)96, "WindSim")]
+    [EbxClassMetaAttribute(49, 16, 96, "WindSim")]
     [GuidAttribute("f1a4357c-2df5-2ca8-0af5-038d11d6b2ae")]
     [HashAttribute(-1442192147)]
     public class VectorFieldExclusionVolumeEntityData : SpatialEntityData
@@ -555,7 +555,7 @@ namespace Sdk.Ebx {
         protected uint _ExclusionTags;
         
         [HashAttribute(1006414986)]
-        [EbxFieldMetaAttribute((System.UInt16)16517, (System.UInt32)96u, (System.Type)null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16517, 96u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public Realm Realm
         {
@@ -573,7 +573,7 @@ namespace Sdk.Ebx {
         /// Setter stores any uint value; nothing here limits which values are allowed.
         /// </summary>
         [HashAttribute(-991984259)]
-        [EbxFieldMetaAttribute((System.UInt16)16643, (System.UInt32)100u, (System.Type)null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16643, 100u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public uint ExclusionTags
         {
@@ -591,7 +591,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// TagMask sits at offset 0 and the flag byte at 4. Both are compared exactly.
     /// </summary>
-    [EbxClassMetaAttribute((System.UInt16)16418, (System.Byte)4, (System.UInt16)8, "WindBase")]
+    [EbxClassMetaAttribute(16418, 4, 8, "WindBase")]
     [GuidAttribute("db980e82-8d80-1f57-e637-df5fbed29a44")]
     [HashAttribute(-1258157133)]
     public class VectorFieldExclusionVolumeStaticState
@@ -602,7 +602,7 @@ namespace Sdk.Ebx {
         protected byte _FieldFlagChanged0;
         
         [HashAttribute(-1959124253)]
-        [EbxFieldMetaAttribute((System.UInt16)16643, (System.UInt32)0u, (System.Type)null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16643, 0u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public uint TagMask
         {
@@ -617,7 +617,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((System.UInt16)16579, (System.UInt32)4u, (System.Type)null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16579, 4u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public byte FieldFlagChanged0
         {
@@ -655,7 +655,7 @@ namespace Sdk.Ebx {
     /// Time is a double compared with ==. Only numerically equal times match, a NaN time never
     /// matches, and the flag byte sits at 8, right after it.
     /// </summary>
-    [EbxClassMetaAttribute((System.UInt16)16418, (System.Byte)8, (System.UInt16)16, "WindBase")]
+    [EbxClassMetaAttribute(16418, 8, 16, "WindBase")]
     [GuidAttribute("608726e1-ed6d-822e-1dc7-a73dc5c7066c")]
     [HashAttribute(78853759)]
     public class VectorFieldLevelDynamicState
@@ -666,7 +666,7 @@ namespace Sdk.Ebx {
         protected byte _FieldFlagChanged0;
         
         [HashAttribute(-147690574)]
-        [EbxFieldMetaAttribute((System.UInt16)16707, (System.UInt32)0u, (System.Type)null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16707, 0u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public double Time
         {
@@ -681,7 +681,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((System.UInt16)16579, (System.UInt32)8u, (System.Type)null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16579, 8u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public byte FieldFlagChanged0
         {
@@ -718,7 +718,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Declares no fields and no equality of its own.
     /// </summary>
-    [EbxClassMetaAttribute((System.UInt16)34, (System.Byte)2, (System.UInt16)0, "WindBase")]
+    [EbxClassMetaAttribute(34, 2, 0, "WindBase")]
     [GuidAttribute("fe2b6089-2bc1-d140-bc27-5dc86394e0c0")]
     [HashAttribute(1201121847)]
     public class VectorFieldLevelHandle
@@ -733,7 +733,7 @@ namespace Sdk.Ebx {
     /// CellGridSize and CellGridResolution are stored independently. Nothing here keeps them
     /// consistent with each other or rejects zero.
     /// </summary>
-    [EbxClassMetaAttribute((System.UInt16)16418, (System.Byte)4, (System.UInt16)12, "WindBase")]
+    [EbxClassMetaAttribute(16418, 4, 12, "WindBase")]
     [GuidAttribute("547f9cd9-24df-d7a7-e8da-6008e305be39")]
     [HashAttribute(-353944897)]
     public class VectorFieldLevelStaticState
@@ -746,7 +746,7 @@ namespace Sdk.Ebx {
         protected byte _FieldFlagChanged0;
         
         [HashAttribute(2006296432)]
-        [EbxFieldMetaAttribute((System.UInt16)16691, (System.UInt32)0u, (System.Type)null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 0u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public float CellGridSize
         {
@@ -761,7 +761,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1709562695)]
-        [EbxFieldMetaAttribute((System.UInt16)16643, (System.UInt32)4u, (System.Type)null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16643, 4u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public uint CellGridResolution
         {
@@ -776,7 +776,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((System.UInt16)16579, (System.UInt32)8u, (System.Type)null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16579, 8u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public byte FieldFlagChanged0
         {
@@ -812,7 +812,7 @@ namespace Sdk.Ebx {
         }
     }
     
-    [EbxClassMetaAttribute((System.UInt16)49, (System.Byte)4, (System.UInt16)0, "WindSim")]
+    [EbxClassMetaAttribute(49, 4, 0, "WindSim")]
     [GuidAttribute("33a70203-95cc-1367-40cf-e3f658485f3f")]
     [HashAttribute(2100946811)]
     public class VectorFieldSamplerComponent : Component
@@ -828,7 +828,7 @@ namespace Sdk.Ebx {
     /// and indices 6 to 10 instead of 96 to 112 and 2 to 6. Values copied between the two have to
     /// be matched by property, not by offset or index.
     /// </summary>
-    [EbxClassMetaAttribute((System.UInt16)49, (System.Byte)16, (System.UInt16)128, "WindSim")]
+    [EbxClassMetaAttribute(49, 16, 128, "WindSim")]
     [GuidAttribute("bbfdfca1-b662-35aa-1f0e-f65bc30e619a")]
     [HashAttribute(33927329)]
     public class VectorFieldSamplerComponentData : ComponentData
@@ -849,7 +849,7 @@ namespace Sdk.Ebx {
         /// pair; nothing here enforces TriggerRangeMin &lt;= TriggerRangeMax.
         /// </summary>
         [HashAttribute(1549890405)]
-        [EbxFieldMetaAttribute((System.UInt16)16691, (System.UInt32)112u, (System.Type)null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 112u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(10)]
         public float TriggerRangeMax
         {
@@ -864,7 +864,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-971401325)]
-        [EbxFieldMetaAttribute((System.UInt16)16691, (System.UInt32)116u, (System.Type)null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 116u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(9)]
         public float TriggerRangeMin
         {
@@ -879,7 +879,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1006414986)]
-        [EbxFieldMetaAttribute((System.UInt16)16517, (System.UInt32)120u, (System.Type)null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16517, 120u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(6)]
         public Realm Realm
         {
@@ -894,7 +894,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1678189507)]
-        [EbxFieldMetaAttribute((System.UInt16)16643, (System.UInt32)124u, (System.Type)null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16643, 124u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(8)]
         public uint SamplerTags
         {
@@ -909,7 +909,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(626182771)]
-        [EbxFieldMetaAttribute((System.UInt16)16547, (System.UInt32)128u, (System.Type)null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16547, 128u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(7)]
         public bool InitialEnabled
         {
@@ -924,7 +924,7 @@ namespace Sdk.Ebx {
         }
     }
     
-    [EbxClassMetaAttribute((System.UInt16)49, (System.Byte)4, (System.UInt16)0, "WindSim")]
+    [EbxClassMetaAttribute(49, 4, 0, "WindSim")]
     [GuidAttribute("76b9ace9-4d3d-c43b-e33a-eb4c7d81e81c")]
     [HashAttribute(788887452)]
     public class VectorFieldSamplerEntity : SpatialEntity
@@ -939,7 +939,7 @@ namespace Sdk.Ebx {
     /// Entity-data counterpart of VectorFieldSamplerComponentData. Its fields start at offset 96,
     /// after the SpatialEntityData part.
     /// </summary>
-    [EbxClassMetaAttribute((System.UInt16)49, (System.Byte)16, (System.UInt16)112, "WindSim")]
+    [EbxClassMetaAttribute(49, 16, 112, "WindSim")]
     [GuidAttribute("e3b98230-db16-efe0-ca49-fab619770e0c")]
     [HashAttribute(1443829457)]
     public class VectorFieldSamplerEntityData : SpatialEntityData
@@ -960,7 +960,7 @@ namespace Sdk.Ebx {
         /// between them is enforced.
         /// </summary>
         [HashAttribute(1549890405)]
-        [EbxFieldMetaAttribute((System.UInt16)16691, (System.UInt32)96u, (System.Type)null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 96u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(6)]
         public float TriggerRangeMax
         {
@@ -975,7 +975,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-971401325)]
-        [EbxFieldMetaAttribute((System.UInt16)16691, (System.UInt32)100u, (System.Type)null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 100u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(5)]
         public float TriggerRangeMin
         {
@@ -990,7 +990,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1006414986)]
-        [EbxFieldMetaAttribute((System.UInt16)16517, (System.UInt32)104u, (System.Type)null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16517, 104u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public Realm Realm
         {
@@ -1005,7 +1005,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1678189507)]
-        [EbxFieldMetaAttribute((System.UInt16)16643, (System.UInt32)108u, (System.Type)null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16643, 108u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(4)]
         public uint SamplerTags
         {
@@ -1020,7 +1020,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(626182771)]
-        [EbxFieldMetaAttribute((System.UInt16)16547, (System.UInt32)112u, (System.Type)null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16547, 112u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool InitialEnabled
         {
@@ -1039,7 +1039,7 @@ namespace Sdk.Ebx {
     /// Pairs a VectorFieldBaseData with a shape and the flag byte. Data is laid out inline from
     /// offset 0; Shape follows at 160, past the last BaseData field, which ends at byte 155.
     /// </summary>
-    [EbxClassMetaAttribute((System.UInt16)16418, (System.Byte)16, (System.UInt16)176, "WindBase")]
+    [EbxClassMetaAttribute(16418, 16, 176, "WindBase")]
     [GuidAttribute("a09943d9-2bf8-6143-b5df-0327b8ec3977")]
     [HashAttribute(-1042504074)]
     public class VectorFieldStaticState
@@ -1057,7 +1057,7 @@ namespace Sdk.Ebx {
         protected byte _FieldFlagChanged0;
         
         [HashAttribute(-648855821)]
-        [EbxFieldMetaAttribute((System.UInt16)16418, (System.UInt32)0u, (System.Type)null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16418, 0u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public VectorFieldBaseData Data
         {
@@ -1076,7 +1076,7 @@ namespace Sdk.Ebx {
         /// VectorFieldVortexOrSaddle. The hash alone does not give the field's type.
         /// </summary>
         [HashAttribute(370432442)]
-        [EbxFieldMetaAttribute((System.UInt16)16517, (System.UInt32)160u, (System.Type)null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16517, 160u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public VectorFieldShape Shape
         {
@@ -1091,7 +1091,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((System.UInt16)16579, (System.UInt32)164u, (System.Type)null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16579, 164u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public byte FieldFlagChanged0
         {
@@ -1136,7 +1136,7 @@ namespace Sdk.Ebx {
     /// bytes) though its field index is 2; Shape and Direction follow at 8 and 12 with indices 0
     /// and 1.
     /// </summary>
-    [EbxClassMetaAttribute((System.UInt16)16418, (System.Byte)4, (System.UInt16)16, "WindBase")]
+    [EbxClassMetaAttribute(16418, 4, 16, "WindBase")]
     [GuidAttribute("2dce2056-89f5-2b57-a88c-5ea5c78f66e8")]
     [HashAttribute(1579862698)]
     public class VectorFieldVortexAxis
@@ -1149,7 +1149,7 @@ namespace Sdk.Ebx {
         protected Vec2 _Scale = new Vec2();
         
         [HashAttribute(1235997583)]
-        [EbxFieldMetaAttribute((System.UInt16)16418, (System.UInt32)0u, (System.Type)null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16418, 0u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public Vec2 Scale
         {
@@ -1164,7 +1164,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(370432442)]
-        [EbxFieldMetaAttribute((System.UInt16)16517, (System.UInt32)8u, (System.Type)null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16517, 8u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public VectorFieldVortexOrSaddle Shape
         {
@@ -1179,7 +1179,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1008534258)]
-        [EbxFieldMetaAttribute((System.UInt16)16517, (System.UInt32)12u, (System.Type)null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16517, 12u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public VectorFieldVortexDirection Direction
         {
@@ -1220,7 +1220,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Declares no fields. The evaluator types below differ only in their class metadata.
     /// </summary>
-    [EbxClassMetaAttribute((System.UInt16)49, (System.Byte)8, (System.UInt16)0, "ActionTree")]
+    [EbxClassMetaAttribute(49, 8, 0, "ActionTree")]
     [GuidAttribute("26dd3f2c-b73f-01fb-a59f-0b60b9ad2da5")]
     [HashAttribute(1335444187)]
     public class VectorFlattenFunction__ActionTreeOutputEvaluatorTyped_VectorFlattenFunction : ActionTreeOutputEvaluator
@@ -1231,7 +1231,7 @@ namespace Sdk.Ebx {
         }
     }
     
-    [EbxClassMetaAttribute((System.UInt16)49, (System.Byte)8, (System.UInt16)0, "ActionTree")]
+    [EbxClassMetaAttribute(49, 8, 0, "ActionTree")]
     [GuidAttribute("35edafcf-9b53-21ae-f0b1-f62264cd2ce4")]
     [HashAttribute(569416430)]
     public class VectorFunction__ActionTreeOutputEvaluatorTyped_VectorFunction : ActionTreeOutputEvaluator
@@ -1242,7 +1242,7 @@ namespace Sdk.Ebx {
         }
     }
     
-    [EbxClassMetaAttribute((System.UInt16)49, (System.Byte)8, (System.UInt16)0, "ActionTree")]
+    [EbxClassMetaAttribute(49, 8, 0, "ActionTree")]
     [GuidAttribute("d7c3bfaf-e21d-df6c-2e12-182e4b2c0662")]
     [HashAttribute(946039967)]
     public class VectorMagnitudeFunction__ActionTreeOutputEvaluatorTyped_VectorMagnitudeFunction : ActionTreeOutputEvaluator
@@ -1253,7 +1253,7 @@ namespace Sdk.Ebx {
         }
     }
     
-    [EbxClassMetaAttribute((System.UInt16)49, (System.Byte)8, (System.UInt16)0, "ActionTree")]
+    [EbxClassMetaAttribute(49, 8, 0, "ActionTree")]
     [GuidAttribute("bb571281-b3ce-942b-6efc-f68c319910e7")]
     [HashAttribute(-1165816390)]
     public class VectorMathFunction__ActionTreeOutputEvaluatorTyped_VectorMathFunction : ActionTreeOutputEvaluator
@@ -1267,7 +1267,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Declares no fields of its own.
     /// </summary>
-    [EbxClassMetaAttribute((System.UInt16)49, (System.Byte)4, (System.UInt16)0, "Entity")]
+    [EbxClassMetaAttribute(49, 4, 0, "Entity")]
     [GuidAttribute("b132f908-58b6-adf4-5515-10b7dc608531")]
     [HashAttribute(-1760973570)]
     public class VectorMathOpEntity : Entity
@@ -1278,7 +1278,7 @@ namespace Sdk.Ebx {
         }
     }
     
-    [EbxClassMetaAttribute((System.UInt16)49, (System.Byte)8, (System.UInt16)0, "ActionTree")]
+    [EbxClassMetaAttribute(49, 8, 0, "ActionTree")]
     [GuidAttribute("a580c9f1-d5d5-3678-40b6-9fee4187925a")]
     [HashAttribute(-1774272794)]
     public class VectorRotateFunction__ActionTreeOutputEvaluatorTyped_VectorRotateFunction : ActionTreeOutputEvaluator
@@ -1289,7 +1289,7 @@ namespace Sdk.Ebx {
         }
     }
     
-    [EbxClassMetaAttribute((System.UInt16)49, (System.Byte)8, (System.UInt16)0, "ActionTree")]
+    [EbxClassMetaAttribute(49, 8, 0, "ActionTree")]
     [GuidAttribute("2155284e-5856-ba8f-599b-5a09055f786e")]
     [HashAttribute(-967939920)]
     public class VectorScaleFunction__ActionTreeOutputEvaluatorTyped_VectorScaleFunction : ActionTreeOutputEvaluator

@@ -2,13 +2,13 @@ using System;
 
 namespace Sdk.Ebx
 {
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "WorldSim")]
+	[EbxClassMeta(49, 4, 0, "WorldSim")]
 	[Guid("0a526e13-b253-8e67-d596-d0614bffeea7")]
 	[Hash(-1732458463)]
 	public class VisualEnvironmentEntity : ComponentEntity
 	{
 	}
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)40, "WorldBase")]
+	[EbxClassMeta(49, 8, 40, "WorldBase")]
 	[Guid("b50093b2-64e3-808c-d9b8-a85d27b53384")]
 	[Hash(-32487623)]
 	public class VisualEnvironmentSettings : SystemSettings
@@ -19,7 +19,7 @@ namespace Sdk.Ebx
 		/// together when moving or reordering properties.
 		/// </summary>
 		[Hash(1919212724)]
-		[EbxFieldMeta((ushort)16691, 32u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 32u, null, false, 0)]
 		[FieldIndex(3)]
 		public float SkyRotationPhi
 		{
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-229341422)]
-		[EbxFieldMeta((ushort)16691, 36u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 36u, null, false, 0)]
 		[FieldIndex(1)]
 		public float SunRotationX
 		{
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1050166524)]
-		[EbxFieldMeta((ushort)16691, 40u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 40u, null, false, 0)]
 		[FieldIndex(2)]
 		public float SunRotationY
 		{
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
 		/// two one-byte bools. Changing a field's type shifts every later offset.
 		/// </summary>
 		[Hash(-530277957)]
-		[EbxFieldMeta((ushort)16627, 44u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 44u, null, false, 0)]
 		[FieldIndex(4)]
 		public int DrawStats
 		{
@@ -83,7 +83,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-2053403790)]
-		[EbxFieldMeta((ushort)16547, 48u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 48u, null, false, 0)]
 		[FieldIndex(6)]
 		public bool DrawOnlyVisibleStats
 		{
@@ -98,7 +98,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1215482034)]
-		[EbxFieldMeta((ushort)16547, 49u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 49u, null, false, 0)]
 		[FieldIndex(5)]
 		public bool PostDebugInfoToEnsemble
 		{
@@ -132,13 +132,13 @@ namespace Sdk.Ebx
 	/// DebugName is at offset 0, the flag byte at 8 and TransformSpace at 12. Resizing any of them
 	/// moves the following offsets.
 	/// </summary>
-	[EbxClassMeta((ushort)34, (byte)8, (ushort)8, "WorldBase")]
+	[EbxClassMeta(34, 8, 8, "WorldBase")]
 	[Guid("eab8c3dc-2ffc-f2fc-7886-be96e37a830c")]
 	[Hash(-606222335)]
 	public class VisualEnvironmentStaticState
 	{
 		[Hash(-255432835)]
-		[EbxFieldMeta((ushort)115, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 0u, null, false, 0)]
 		[FieldIndex(1)]
 		public CString DebugName
 		{
@@ -153,7 +153,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(20281195)]
-		[EbxFieldMeta((ushort)16579, 8u, null, false, (ushort)0)]
+		[EbxFieldMeta(16579, 8u, null, false, 0)]
 		[FieldIndex(2)]
 		public byte FieldFlagChanged0
 		{
@@ -168,7 +168,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(55499087)]
-		[EbxFieldMeta((ushort)34, 12u, null, false, (ushort)0)]
+		[EbxFieldMeta(34, 12u, null, false, 0)]
 		[FieldIndex(0)]
 		public TransformSpaceHandle TransformSpace
 		{
@@ -221,19 +221,19 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected TransformSpaceHandle _TransformSpace = new TransformSpaceHandle();
 	}
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "GameplayTimeline")]
+	[EbxClassMeta(49, 4, 0, "GameplayTimeline")]
 	[Guid("55c6e99c-9826-a124-d426-a8c2ab8310f5")]
 	[Hash(1390742382)]
 	public class VisualEnvironmentTrack : TimelineScopedTrack
 	{
 	}
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "TerrainRender")]
+	[EbxClassMeta(49, 4, 0, "TerrainRender")]
 	[Guid("15ff7975-0198-3eba-af66-fe73e12ab942")]
 	[Hash(873417308)]
 	public class VisualTerrain : IVisualTerrain
 	{
 	}
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)16, "TerrainBase")]
+	[EbxClassMeta(49, 8, 16, "TerrainBase")]
 	[Guid("abf715b8-e60c-4f2c-f8cc-647c064d39a3")]
 	[Hash(1365197733)]
 	public class VisualTerrainBaseSettings : SystemSettings
@@ -243,13 +243,13 @@ namespace Sdk.Ebx
 	/// The fields sit at byte offsets 0 through 4: two flag bytes followed by three bools. These
 	/// five bytes match the size value in the class metadata.
 	/// </summary>
-	[EbxClassMeta((ushort)16418, 1, (ushort)5, "TerrainBase")]
+	[EbxClassMeta(16418, 1, 5, "TerrainBase")]
 	[Guid("1beda7b0-8148-c1c8-2b3e-13a397d9448a")]
 	[Hash(-92265884)]
 	public class VisualTerrainDynamicState
 	{
 		[Hash(20281195)]
-		[EbxFieldMeta((ushort)16579, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(16579, 0u, null, false, 0)]
 		[FieldIndex(4)]
 		public byte FieldFlagChanged0
 		{
@@ -264,7 +264,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-479240043)]
-		[EbxFieldMeta((ushort)16579, 1u, null, false, (ushort)0)]
+		[EbxFieldMeta(16579, 1u, null, false, 0)]
 		[FieldIndex(3)]
 		public byte FieldFlagOverride0
 		{
@@ -279,7 +279,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(3909559)]
-		[EbxFieldMeta((ushort)16547, 2u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 2u, null, false, 0)]
 		[FieldIndex(0)]
 		public bool Visible
 		{
@@ -294,7 +294,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(2049502000)]
-		[EbxFieldMeta((ushort)16547, 3u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 3u, null, false, 0)]
 		[FieldIndex(1)]
 		public bool DrawEnable
 		{
@@ -309,7 +309,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1502642327)]
-		[EbxFieldMeta((ushort)16547, 4u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 4u, null, false, 0)]
 		[FieldIndex(2)]
 		public bool OverrideDrawEnable
 		{
@@ -358,7 +358,7 @@ namespace Sdk.Ebx
 
 		protected bool _OverrideDrawEnable;
 	}
-	[EbxClassMeta((ushort)34, (byte)2, (ushort)0, "TerrainBase")]
+	[EbxClassMeta(34, 2, 0, "TerrainBase")]
 	[Guid("6d0b410b-46a5-bfca-8cd0-6b9ce432e87d")]
 	[Hash(1021880618)]
 	public class VisualTerrainHandle

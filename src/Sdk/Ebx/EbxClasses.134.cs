@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Class metadata: the flags are followed by alignment 8 and size 32. The field offsets below
 	/// must lie inside that size.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "CamerasShared")]
+	[EbxClassMetaAttribute(49, 8, 32, "CamerasShared")]
 	[GuidAttribute("cf5ed1ed-0142-09b1-89b2-8fa1d1b43a37")]
 	[HashAttribute(877260569)]
 	public class WaypointCameraBlendData : CameraBlendData
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
 		/// base class.
 		/// </summary>
 		[HashAttribute(-2006237781)]
-		[EbxFieldMetaAttribute((ushort)49, 40u, typeof(SimpleCameraBlendData), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 40u, typeof(SimpleCameraBlendData), false, 0)]
 		[FieldIndexAttribute(2)]
 		public PointerRef ChildBlend
 		{
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1252863742)]
-		[EbxFieldMetaAttribute((ushort)115, 48u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 48u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public CString LinkName
 		{
@@ -52,13 +52,13 @@ namespace Sdk.Ebx
 	/// Size 48 here while field offsets run to 84: offsets count from the start of the full object,
 	/// including QueryProcessorAsset.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "AnimationTORMETRO")]
+	[EbxClassMetaAttribute(49, 8, 48, "AnimationTORMETRO")]
 	[GuidAttribute("a9c32a5d-3943-383a-f504-c58051ee4a23")]
 	[HashAttribute(49002920)]
 	public class WaypointSelectCountProcessorAsset : QueryProcessorAsset
 	{
 		[HashAttribute(-1037340034)]
-		[EbxFieldMetaAttribute((ushort)49, 56u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 56u, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(3)]
 		public PointerRef Succeeded
 		{
@@ -73,7 +73,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-339512439)]
-		[EbxFieldMetaAttribute((ushort)49, 64u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 64u, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(4)]
 		public PointerRef InvertedBoolGameState
 		{
@@ -88,7 +88,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1849893758)]
-		[EbxFieldMetaAttribute((ushort)49, 72u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 72u, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(5)]
 		public PointerRef OutputGameState
 		{
@@ -103,7 +103,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(205785620)]
-		[EbxFieldMetaAttribute((ushort)16517, 80u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 80u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public OperationsMode OperationMode
 		{
@@ -118,7 +118,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1331318803)]
-		[EbxFieldMetaAttribute((ushort)16627, 84u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 84u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public int maxintvalue
 		{
@@ -143,13 +143,13 @@ namespace Sdk.Ebx
 	/// FieldIndex order (ParameterName 0, Key 1, Asset 2) differs from offset order (Asset 0,
 	/// ParameterName 16, Key 24). Editor ordering follows the index, not the layout.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "AppearanceShared")]
+	[EbxClassMetaAttribute(34, 8, 32, "AppearanceShared")]
 	[GuidAttribute("f141e961-4d41-cca2-9a48-719e448e8271")]
 	[HashAttribute(-741337882)]
 	public class WeakTextureRefWithFallbackParameter
 	{
 		[HashAttribute(1826907089)]
-		[EbxFieldMetaAttribute((ushort)34, 0u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(34, 0u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public AssetDesc Asset
 		{
@@ -164,7 +164,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-94586065)]
-		[EbxFieldMetaAttribute((ushort)115, 16u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 16u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public CString ParameterName
 		{
@@ -179,7 +179,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-632997922)]
-		[EbxFieldMetaAttribute((ushort)16418, 24u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 24u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public ParamDbKeySerialized Key
 		{
@@ -227,7 +227,7 @@ namespace Sdk.Ebx
 	/// Alignment 16 matches the Vec at offset 0. The fields go up to offset 21 within a declared
 	/// size of 32.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)32, "EARain")]
+	[EbxClassMetaAttribute(16418, 16, 32, "EARain")]
 	[GuidAttribute("ba59197e-0bad-ccd3-0684-ad7abe0b617a")]
 	[HashAttribute(1617158513)]
 	public class WeatherDynamicState
@@ -237,7 +237,7 @@ namespace Sdk.Ebx
 		/// bool at 21.
 		/// </summary>
 		[HashAttribute(-648855821)]
-		[EbxFieldMetaAttribute((ushort)16418, 0u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 0u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public Vec Data
 		{
@@ -252,7 +252,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-656280716)]
-		[EbxFieldMetaAttribute((ushort)16691, 16u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 16u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public float CurrentTime
 		{
@@ -267,7 +267,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(20281195)]
-		[EbxFieldMetaAttribute((ushort)16579, 20u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16579, 20u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public byte FieldFlagChanged0
 		{
@@ -282,7 +282,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1264298010)]
-		[EbxFieldMetaAttribute((ushort)16547, 21u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 21u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public bool Active
 		{
@@ -327,28 +327,28 @@ namespace Sdk.Ebx
 		protected bool _Active;
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "EARain")]
+	[EbxClassMetaAttribute(49, 4, 0, "EARain")]
 	[GuidAttribute("1d14b73f-81e3-0ce0-4d2d-540f8132c5c4")]
 	[HashAttribute(-24914979)]
 	public class WeatherEntity : Entity
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)0, "EARain")]
+	[EbxClassMetaAttribute(34, 4, 0, "EARain")]
 	[GuidAttribute("c933f02c-1092-878b-4027-d5cd06debb48")]
 	[HashAttribute(-107153869)]
 	public class WeatherHandle
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "EARain")]
+	[EbxClassMetaAttribute(49, 4, 0, "EARain")]
 	[GuidAttribute("ee266317-3ef3-92eb-a844-4836b0cb60f3")]
 	[HashAttribute(759879168)]
 	public class WeatherQuery : Entity
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "EARainShared")]
+	[EbxClassMetaAttribute(49, 8, 32, "EARainShared")]
 	[GuidAttribute("d4429dd1-4971-a439-34ec-2d691ed4d474")]
 	[HashAttribute(982321737)]
 	public class WeatherState : DataContainer
@@ -360,7 +360,7 @@ namespace Sdk.Ebx
 		[IsTransientAttribute]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 8u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
@@ -377,7 +377,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-746323267)]
-		[EbxFieldMetaAttribute((ushort)16691, 24u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 24u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public float PlayerAccumulation
 		{
@@ -392,7 +392,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1831439568)]
-		[EbxFieldMetaAttribute((ushort)16691, 28u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 28u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public float GroundAccumulation
 		{
@@ -407,7 +407,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-328428573)]
-		[EbxFieldMetaAttribute((ushort)16691, 32u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 32u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public float InitialIntensity
 		{
@@ -422,7 +422,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1856653183)]
-		[EbxFieldMetaAttribute((ushort)16691, 36u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 36u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public float BaselineIntensity
 		{
@@ -441,7 +441,7 @@ namespace Sdk.Ebx
 		/// ahead of the accumulations (3–4).
 		/// </summary>
 		[HashAttribute(-530610308)]
-        [EbxFieldMetaAttribute((ushort)16691, 40u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 40u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public float CurrentIntensity
         {
@@ -503,13 +503,13 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Two floats at 0 and 4 give the declared size of 8 with alignment 4.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "AnimationCommon")]
+	[EbxClassMetaAttribute(16418, 4, 8, "AnimationCommon")]
 	[GuidAttribute("b7c92b50-d78c-7e32-2961-c7948d16dc69")]
 	[HashAttribute(563841300)]
 	public class WeightedTangent
 	{
 		[HashAttribute(-606814548)]
-		[EbxFieldMetaAttribute((ushort)16691, 0u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 0u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public float Angle
 		{
@@ -524,7 +524,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(151438394)]
-		[EbxFieldMetaAttribute((ushort)16691, 4u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 4u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public float Weight
 		{
@@ -566,13 +566,13 @@ namespace Sdk.Ebx
 	/// Layout: Position 0–15, InTangent 16–23, OutTangent 24–31, enum at 32, bool at 36, padded to
 	/// 48 by the 16-byte alignment.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)48, "AnimationCommon")]
+	[EbxClassMetaAttribute(16418, 16, 48, "AnimationCommon")]
 	[GuidAttribute("446af195-de40-ea3b-a884-4b145b5fa947")]
 	[HashAttribute(-1125559057)]
 	public class WeightedPoint
 	{
 		[HashAttribute(-612271407)]
-		[EbxFieldMetaAttribute((ushort)16418, 0u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 0u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public Vec2Simd Position
 		{
@@ -587,7 +587,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(81415547)]
-		[EbxFieldMetaAttribute((ushort)16418, 16u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 16u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public WeightedTangent InTangent
 		{
@@ -602,7 +602,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1153385736)]
-		[EbxFieldMetaAttribute((ushort)16418, 24u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 24u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public WeightedTangent OutTangent
 		{
@@ -617,7 +617,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-479526339)]
-		[EbxFieldMetaAttribute((ushort)16517, 32u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 32u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public CurveInterpolationType InterpolationType
 		{
@@ -632,7 +632,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1090449855)]
-		[EbxFieldMetaAttribute((ushort)16547, 36u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 36u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public bool IsAutoWeighted
 		{
@@ -676,13 +676,13 @@ namespace Sdk.Ebx
 		protected bool _IsAutoWeighted;
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "InputShared")]
+	[EbxClassMetaAttribute(49, 8, 32, "InputShared")]
 	[GuidAttribute("db500f91-cbff-1b2c-8d8f-5f052fd039c9")]
 	[HashAttribute(1860972160)]
 	public class WheelButtonPromptData : ButtonPromptData
 	{
 		[HashAttribute(1362692824)]
-		[EbxFieldMetaAttribute((ushort)16517, 56u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 56u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public InputDeviceWheelButtons Identifier
 		{
@@ -699,7 +699,7 @@ namespace Sdk.Ebx
 		protected InputDeviceWheelButtons _Identifier;
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "InputShared")]
+	[EbxClassMetaAttribute(49, 8, 40, "InputShared")]
 	[GuidAttribute("53e78b6a-f909-c989-d639-8942b6cebc97")]
 	[HashAttribute(-1271762198)]
 	public class WheelButtonPromptMetadata : ButtonPromptMetadata
@@ -709,7 +709,7 @@ namespace Sdk.Ebx
 		/// 4, since the two base classes differ.
 		/// </summary>
 		[HashAttribute(1362692824)]
-		[EbxFieldMetaAttribute((ushort)16517, 56u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 56u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public InputDeviceWheelButtons Identifier
 		{

@@ -8,14 +8,14 @@ using System.Reflection;
 /// gives the separate serialized order; moving a declaration does not change either, but editing an
 /// offset or index changes how tools read the asset.
 /// </summary>
-[EbxClassMetaAttribute((ushort)(0x4022), (byte)(8), (ushort)(0x0020), "AudioCore")] [GuidAttribute("3d6d176b-ec4e-17d4-996d-3348e8d044ae")] [HashAttribute(-431623954)] 
+[EbxClassMetaAttribute(0x4022, 8, 0x0020, "AudioCore")] [GuidAttribute("3d6d176b-ec4e-17d4-996d-3348e8d044ae")] [HashAttribute(-431623954)] 
 public class WindowedBandPassFilterNodeState
 {
 	/// <summary>
 	/// The ulong kernel sits at offset 0 and takes 8 bytes, so the next field starts at 8.
 	/// </summary>
 	[HashAttribute(920234833)] 
-	[EbxFieldMetaAttribute(0x4123, 0, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x4123, 0, null, false, 0)]
 	[FieldIndexAttribute(0)]
 	public ulong WindowedKernel
 	{
@@ -33,7 +33,7 @@ public class WindowedBandPassFilterNodeState
 	/// order even though it is second in memory.
 	/// </summary>
 	[HashAttribute(1091602630)] 
-	[EbxFieldMetaAttribute(0x4103, 8, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x4103, 8, null, false, 0)]
 	[FieldIndexAttribute(6)]
 	public uint RemainingDecaySampleCount
 	{
@@ -47,7 +47,7 @@ public class WindowedBandPassFilterNodeState
 	protected uint _RemainingDecaySampleCount;
 
 	[HashAttribute(1791359623)] 
-	[EbxFieldMetaAttribute(0x4103, 12, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x4103, 12, null, false, 0)]
 	[FieldIndexAttribute(5)]
 	public uint FilterOrder
 	{
@@ -61,7 +61,7 @@ public class WindowedBandPassFilterNodeState
 	protected uint _FilterOrder;
 
 	[HashAttribute(-1739500026)] 
-	[EbxFieldMetaAttribute(0x4133, 16, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x4133, 16, null, false, 0)]
 	[FieldIndexAttribute(3)]
 	public float NormalizedBandwidth
 	{
@@ -78,7 +78,7 @@ public class WindowedBandPassFilterNodeState
 	/// Enum stored at offset 20 between two floats, so it occupies 4 bytes here.
 	/// </summary>
 	[HashAttribute(644500752)] 
-	[EbxFieldMetaAttribute(0x4085, 20, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x4085, 20, null, false, 0)]
 	[FieldIndexAttribute(1)]
 	public AudioSignalFormat SignalFormat
 	{
@@ -92,7 +92,7 @@ public class WindowedBandPassFilterNodeState
 	protected AudioSignalFormat _SignalFormat;
 
 	[HashAttribute(1991322419)] 
-	[EbxFieldMetaAttribute(0x4133, 24, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x4133, 24, null, false, 0)]
 	[FieldIndexAttribute(2)]
 	public float NormalizedCenterFrequency
 	{
@@ -106,7 +106,7 @@ public class WindowedBandPassFilterNodeState
 	protected float _NormalizedCenterFrequency;
 
 	[HashAttribute(176248283)] 
-	[EbxFieldMetaAttribute(0x4085, 28, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x4085, 28, null, false, 0)]
 	[FieldIndexAttribute(4)]
 	public WindowedKernelWindowType WindowType
 	{
@@ -167,11 +167,11 @@ public class WindowedBandPassFilterNodeState
 /// bandwidth and center frequency, so the window type moves from 28 to 24 and the field indices
 /// shift down by one.
 /// </summary>
-[EbxClassMetaAttribute((ushort)(0x4022), (byte)(8), (ushort)(0x0020), "AudioCore")] [GuidAttribute("64c36916-49bd-5fae-97e1-62606955245d")] [HashAttribute(-57997144)] 
+[EbxClassMetaAttribute(0x4022, 8, 0x0020, "AudioCore")] [GuidAttribute("64c36916-49bd-5fae-97e1-62606955245d")] [HashAttribute(-57997144)] 
 public class WindowedHighPassFilterNodeState
 {
 	[HashAttribute(920234833)] 
-	[EbxFieldMetaAttribute(0x4123, 0, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x4123, 0, null, false, 0)]
 	[FieldIndexAttribute(0)]
 	public ulong WindowedKernel
 	{
@@ -189,7 +189,7 @@ public class WindowedHighPassFilterNodeState
 	/// because it has one field fewer.
 	/// </summary>
 	[HashAttribute(1091602630)] 
-	[EbxFieldMetaAttribute(0x4103, 8, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x4103, 8, null, false, 0)]
 	[FieldIndexAttribute(5)]
 	public uint RemainingDecaySampleCount
 	{
@@ -203,7 +203,7 @@ public class WindowedHighPassFilterNodeState
 	protected uint _RemainingDecaySampleCount;
 
 	[HashAttribute(1791359623)] 
-	[EbxFieldMetaAttribute(0x4103, 12, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x4103, 12, null, false, 0)]
 	[FieldIndexAttribute(4)]
 	public uint FilterOrder
 	{
@@ -217,7 +217,7 @@ public class WindowedHighPassFilterNodeState
 	protected uint _FilterOrder;
 
 	[HashAttribute(1277023992)] 
-	[EbxFieldMetaAttribute(0x4133, 16, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x4133, 16, null, false, 0)]
 	[FieldIndexAttribute(2)]
 	public float NormalizedCutoffFrequency
 	{
@@ -231,7 +231,7 @@ public class WindowedHighPassFilterNodeState
 	protected float _NormalizedCutoffFrequency;
 
 	[HashAttribute(644500752)] 
-	[EbxFieldMetaAttribute(0x4085, 20, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x4085, 20, null, false, 0)]
 	[FieldIndexAttribute(1)]
 	public AudioSignalFormat SignalFormat
 	{
@@ -245,7 +245,7 @@ public class WindowedHighPassFilterNodeState
 	protected AudioSignalFormat _SignalFormat;
 
 	[HashAttribute(176248283)] 
-	[EbxFieldMetaAttribute(0x4085, 24, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x4085, 24, null, false, 0)]
 	[FieldIndexAttribute(3)]
 	public WindowedKernelWindowType WindowType
 	{
@@ -293,11 +293,11 @@ public class WindowedHighPassFilterNodeState
 /// Field layout, hashes and indices are identical to the high-pass state; only the class guid and
 /// type hash differ, which is what tells the two types apart in data.
 /// </summary>
-[EbxClassMetaAttribute((ushort)(0x4022), (byte)(8), (ushort)(0x0020), "AudioCore")] [GuidAttribute("189b8353-0d16-dcbe-3eda-bb48e05f77ec")] [HashAttribute(-332466137)] 
+[EbxClassMetaAttribute(0x4022, 8, 0x0020, "AudioCore")] [GuidAttribute("189b8353-0d16-dcbe-3eda-bb48e05f77ec")] [HashAttribute(-332466137)] 
 public class WindowedLowPassFilterNodeState
 {
 	[HashAttribute(920234833)] 
-	[EbxFieldMetaAttribute(0x4123, 0, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x4123, 0, null, false, 0)]
 	[FieldIndexAttribute(0)]
 	public ulong WindowedKernel
 	{
@@ -311,7 +311,7 @@ public class WindowedLowPassFilterNodeState
 	protected ulong _WindowedKernel;
 
 	[HashAttribute(1091602630)] 
-	[EbxFieldMetaAttribute(0x4103, 8, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x4103, 8, null, false, 0)]
 	[FieldIndexAttribute(5)]
 	public uint RemainingDecaySampleCount
 	{
@@ -325,7 +325,7 @@ public class WindowedLowPassFilterNodeState
 	protected uint _RemainingDecaySampleCount;
 
 	[HashAttribute(1791359623)] 
-	[EbxFieldMetaAttribute(0x4103, 12, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x4103, 12, null, false, 0)]
 	[FieldIndexAttribute(4)]
 	public uint FilterOrder
 	{
@@ -339,7 +339,7 @@ public class WindowedLowPassFilterNodeState
 	protected uint _FilterOrder;
 
 	[HashAttribute(1277023992)] 
-	[EbxFieldMetaAttribute(0x4133, 16, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x4133, 16, null, false, 0)]
 	[FieldIndexAttribute(2)]
 	public float NormalizedCutoffFrequency
 	{
@@ -353,7 +353,7 @@ public class WindowedLowPassFilterNodeState
 	protected float _NormalizedCutoffFrequency;
 
 	[HashAttribute(644500752)] 
-	[EbxFieldMetaAttribute(0x4085, 20, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x4085, 20, null, false, 0)]
 	[FieldIndexAttribute(1)]
 	public AudioSignalFormat SignalFormat
 	{
@@ -367,7 +367,7 @@ public class WindowedLowPassFilterNodeState
 	protected AudioSignalFormat _SignalFormat;
 
 	[HashAttribute(176248283)] 
-	[EbxFieldMetaAttribute(0x4085, 24, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x4085, 24, null, false, 0)]
 	[FieldIndexAttribute(3)]
 	public WindowedKernelWindowType WindowType
 	{
@@ -411,7 +411,7 @@ public class WindowedLowPassFilterNodeState
 	}
 }
 
-[EbxClassMetaAttribute((ushort)(0x0031), (byte)(8), (ushort)(0x0010), "WindBase")] [GuidAttribute("2cd42239-1f9d-d124-fbbe-0c00dd0fea2b")] [HashAttribute(358133074)] 
+[EbxClassMetaAttribute(0x0031, 8, 0x0010, "WindBase")] [GuidAttribute("2cd42239-1f9d-d124-fbbe-0c00dd0fea2b")] [HashAttribute(358133074)] 
 public class WindSystemSettings : DataContainer
 {
 	/// <summary>
@@ -421,7 +421,7 @@ public class WindSystemSettings : DataContainer
 	[IsTransientAttribute]
 	[DisplayNameAttribute("Id")]
 	[CategoryAttribute("Annotations")] 
-	[EbxFieldMetaAttribute(0x2076, 8, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x2076, 8, null, false, 0)]
 	[FieldIndexAttribute(-2)]
 	public CString __Id {
 		// The getter goes through GetId, so reading __Id after setting it to an empty string
@@ -439,7 +439,7 @@ public class WindSystemSettings : DataContainer
 	/// Offset 24 comes after the inherited container data and the id at 8.
 	/// </summary>
 	[HashAttribute(1066831919)] 
-	[EbxFieldMetaAttribute(0x4103, 24, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x4103, 24, null, false, 0)]
 	[FieldIndexAttribute(0)]
 	public uint MeshObjectMaxCount
 	{
@@ -453,7 +453,7 @@ public class WindSystemSettings : DataContainer
 	protected uint _MeshObjectMaxCount;
 
 	[HashAttribute(2118699659)] 
-	[EbxFieldMetaAttribute(0x4103, 28, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x4103, 28, null, false, 0)]
 	[FieldIndexAttribute(1)]
 	public uint UpdateObjectsJobChunkSize
 	{
@@ -494,14 +494,14 @@ public class WindSystemSettings : DataContainer
 /// <summary>
 /// Entity to create and test wind forces.
 /// </summary>
-[EbxClassMetaAttribute((ushort)(0x0031), (byte)(16), (ushort)(0x0030), "WindSim")] [GuidAttribute("a4f8f348-991c-50b6-ebe3-ba0689bb246c")] [HashAttribute(-1698642873)] 
+[EbxClassMetaAttribute(0x0031, 16, 0x0030, "WindSim")] [GuidAttribute("a4f8f348-991c-50b6-ebe3-ba0689bb246c")] [HashAttribute(-1698642873)] 
 public class WindTestEntityData : EntityData
 {
 	/// <summary>
 	/// Vec3 at offset 32 spans up to 48, where the radius begins, so it takes 16 bytes.
 	/// </summary>
 	[HashAttribute(-2071449141)]
-	[EbxFieldMetaAttribute(0x4022, 32, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x4022, 32, null, false, 0)]
 	[FieldIndexAttribute(3)]
 	public Vec3 ForcePosition
 	{
@@ -518,7 +518,7 @@ public class WindTestEntityData : EntityData
 	protected Vec3 _ForcePosition = new Vec3();
 
 	[HashAttribute(-967205416)] 
-	[EbxFieldMetaAttribute(0x4133, 48, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x4133, 48, null, false, 0)]
 	[FieldIndexAttribute(4)]
 	public float ForceRadius
 	{
@@ -532,7 +532,7 @@ public class WindTestEntityData : EntityData
 	protected float _ForceRadius;
 
 	[HashAttribute(1903253580)] 
-	[EbxFieldMetaAttribute(0x4103, 52, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x4103, 52, null, false, 0)]
 	[FieldIndexAttribute(2)]
 	public uint ForceCount
 	{
@@ -546,7 +546,7 @@ public class WindTestEntityData : EntityData
 	protected uint _ForceCount;
 
 	[HashAttribute(372040449)] 
-	[EbxFieldMetaAttribute(0x4133, 56, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x4133, 56, null, false, 0)]
 	[FieldIndexAttribute(5)]
 	public float ForceHardness
 	{
@@ -564,7 +564,7 @@ public class WindTestEntityData : EntityData
 	/// hardness fields.
 	/// </summary>
 	[HashAttribute(1348250048)]
-	[EbxFieldMetaAttribute(0x40a3, 60, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x40a3, 60, null, false, 0)]
 	[FieldIndexAttribute(7)]
 	public bool AddRemoveSameFrame
 	{
@@ -578,7 +578,7 @@ public class WindTestEntityData : EntityData
 	protected bool _AddRemoveSameFrame;
 
 	[HashAttribute(-1943590928)]
-	[EbxFieldMetaAttribute(0x40a3, 61, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x40a3, 61, null, false, 0)]
 	[FieldIndexAttribute(1)]
 	public bool CreateSphereLocalForce
 	{
@@ -592,7 +592,7 @@ public class WindTestEntityData : EntityData
 	protected bool _CreateSphereLocalForce;
 
 	[HashAttribute(-1428940890)]
-	[EbxFieldMetaAttribute(0x40a3, 62, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x40a3, 62, null, false, 0)]
 	[FieldIndexAttribute(6)]
 	public bool UpdatePostFrame
 	{
@@ -610,7 +610,7 @@ public class WindTestEntityData : EntityData
 /// Fields start at offset 32 after the inherited settings; 4-byte values run to 80, then the bools
 /// take one byte each from 80 to 95.
 /// </summary>
-[EbxClassMetaAttribute((ushort)(0x0031), (byte)(8), (ushort)(0x0050), "WindBase")] [GuidAttribute("4231ac31-4bcb-648d-f182-fd525bc7d1e1")] [HashAttribute(-817367662)] 
+[EbxClassMetaAttribute(0x0031, 8, 0x0050, "WindBase")] [GuidAttribute("4231ac31-4bcb-648d-f182-fd525bc7d1e1")] [HashAttribute(-817367662)] 
 public class WindVectorFieldSettings : SystemSettings
 {
 	/// <summary>
@@ -618,7 +618,7 @@ public class WindVectorFieldSettings : SystemSettings
 	/// declaration order, so new fields need both a free offset and a free index.
 	/// </summary>
 	[HashAttribute(1405303313)]
-	[EbxFieldMetaAttribute(0x4103, 32, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x4103, 32, null, false, 0)]
 	[FieldIndexAttribute(12)]
 	public uint DrawDebugCellsWarningCount
 	{
@@ -632,7 +632,7 @@ public class WindVectorFieldSettings : SystemSettings
 	protected uint _DrawDebugCellsWarningCount;
 
 	[HashAttribute(1820838572)]
-	[EbxFieldMetaAttribute(0x4133, 36, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x4133, 36, null, false, 0)]
 	[FieldIndexAttribute(25)]
 	public float VectorFieldArrowsLengthMultiplier
 	{
@@ -646,7 +646,7 @@ public class WindVectorFieldSettings : SystemSettings
 	protected float _VectorFieldArrowsLengthMultiplier;
 
 	[HashAttribute(-908215276)]
-	[EbxFieldMetaAttribute(0x4133, 40, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x4133, 40, null, false, 0)]
 	[FieldIndexAttribute(19)]
 	public float CameraVectorFieldYOffset
 	{
@@ -660,7 +660,7 @@ public class WindVectorFieldSettings : SystemSettings
 	protected float _CameraVectorFieldYOffset;
 
 	[HashAttribute(551826154)]
-	[EbxFieldMetaAttribute(0x4133, 44, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x4133, 44, null, false, 0)]
 	[FieldIndexAttribute(20)]
 	public float CameraVectorFieldAbsoluteY
 	{
@@ -674,7 +674,7 @@ public class WindVectorFieldSettings : SystemSettings
 	protected float _CameraVectorFieldAbsoluteY;
 
 	[HashAttribute(-1983691688)]
-	[EbxFieldMetaAttribute(0x4103, 48, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x4103, 48, null, false, 0)]
 	[FieldIndexAttribute(13)]
 	public uint DrawDebugCellsBudgetCount
 	{
@@ -688,7 +688,7 @@ public class WindVectorFieldSettings : SystemSettings
 	protected uint _DrawDebugCellsBudgetCount;
 
 	[HashAttribute(39073483)]
-	[EbxFieldMetaAttribute(0x4133, 52, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x4133, 52, null, false, 0)]
 	[FieldIndexAttribute(18)]
 	public float CameraVectorFieldXZCount
 	{
@@ -702,7 +702,7 @@ public class WindVectorFieldSettings : SystemSettings
 	protected float _CameraVectorFieldXZCount;
 
 	[HashAttribute(-1533810662)]
-	[EbxFieldMetaAttribute(0x4133, 56, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x4133, 56, null, false, 0)]
 	[FieldIndexAttribute(26)]
 	public float VectorFieldArrowsNormValue
 	{
@@ -716,7 +716,7 @@ public class WindVectorFieldSettings : SystemSettings
 	protected float _VectorFieldArrowsNormValue;
 
 	[HashAttribute(-2023090438)]
-	[EbxFieldMetaAttribute(0x4103, 60, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x4103, 60, null, false, 0)]
 	[FieldIndexAttribute(23)]
 	public uint VectorFieldArrowsMaxCount
 	{
@@ -730,7 +730,7 @@ public class WindVectorFieldSettings : SystemSettings
 	protected uint _VectorFieldArrowsMaxCount;
 
 	[HashAttribute(72688796)]
-	[EbxFieldMetaAttribute(0x4103, 64, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x4103, 64, null, false, 0)]
 	[FieldIndexAttribute(28)]
 	public uint VectorFieldArrowsPerPrimitiveSide
 	{
@@ -744,7 +744,7 @@ public class WindVectorFieldSettings : SystemSettings
 	protected uint _VectorFieldArrowsPerPrimitiveSide;
 
 	[HashAttribute(1266304421)]
-	[EbxFieldMetaAttribute(0x4133, 68, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x4133, 68, null, false, 0)]
 	[FieldIndexAttribute(22)]
 	public float VectorFieldArrowsSpawnRate
 	{
@@ -758,7 +758,7 @@ public class WindVectorFieldSettings : SystemSettings
 	protected float _VectorFieldArrowsSpawnRate;
 
 	[HashAttribute(-494156840)]
-	[EbxFieldMetaAttribute(0x4103, 72, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x4103, 72, null, false, 0)]
 	[FieldIndexAttribute(11)]
 	public uint DebugTags
 	{
@@ -772,7 +772,7 @@ public class WindVectorFieldSettings : SystemSettings
 	protected uint _DebugTags;
 
 	[HashAttribute(145924248)]
-	[EbxFieldMetaAttribute(0x4133, 76, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x4133, 76, null, false, 0)]
 	[FieldIndexAttribute(17)]
 	public float CameraVectorFieldXZSize
 	{
@@ -790,7 +790,7 @@ public class WindVectorFieldSettings : SystemSettings
 	/// means shifting every later offset.
 	/// </summary>
 	[HashAttribute(2105727668)]
-	[EbxFieldMetaAttribute(0x40a3, 80, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x40a3, 80, null, false, 0)]
 	[FieldIndexAttribute(5)]
 	public bool DrawAllPrimitives
 	{
@@ -804,7 +804,7 @@ public class WindVectorFieldSettings : SystemSettings
 	protected bool _DrawAllPrimitives;
 
 	[HashAttribute(383309236)]
-	[EbxFieldMetaAttribute(0x40a3, 81, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x40a3, 81, null, false, 0)]
 	[FieldIndexAttribute(3)]
 	public bool DrawDebugServer
 	{
@@ -818,7 +818,7 @@ public class WindVectorFieldSettings : SystemSettings
 	protected bool _DrawDebugServer;
 
 	[HashAttribute(68195529)]
-	[EbxFieldMetaAttribute(0x40a3, 82, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x40a3, 82, null, false, 0)]
 	[FieldIndexAttribute(15)]
 	public bool DrawStatsServer
 	{
@@ -832,7 +832,7 @@ public class WindVectorFieldSettings : SystemSettings
 	protected bool _DrawStatsServer;
 
 	[HashAttribute(-1017234133)]
-	[EbxFieldMetaAttribute(0x40a3, 83, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x40a3, 83, null, false, 0)]
 	[FieldIndexAttribute(16)]
 	public bool DrawStatsStateStream
 	{
@@ -846,7 +846,7 @@ public class WindVectorFieldSettings : SystemSettings
 	protected bool _DrawStatsStateStream;
 
 	[HashAttribute(1024261663)]
-	[EbxFieldMetaAttribute(0x40a3, 84, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x40a3, 84, null, false, 0)]
 	[FieldIndexAttribute(8)]
 	public bool DrawActiveEntitySamplers
 	{
@@ -860,7 +860,7 @@ public class WindVectorFieldSettings : SystemSettings
 	protected bool _DrawActiveEntitySamplers;
 
 	[HashAttribute(2146696717)]
-	[EbxFieldMetaAttribute(0x40a3, 85, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x40a3, 85, null, false, 0)]
 	[FieldIndexAttribute(2)]
 	public bool DrawDebugClient
 	{
@@ -874,7 +874,7 @@ public class WindVectorFieldSettings : SystemSettings
 	protected bool _DrawDebugClient;
 
 	[HashAttribute(-1513398219)]
-	[EbxFieldMetaAttribute(0x40a3, 86, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x40a3, 86, null, false, 0)]
 	[FieldIndexAttribute(4)]
 	public bool DrawDebugStateStream
 	{
@@ -888,7 +888,7 @@ public class WindVectorFieldSettings : SystemSettings
 	protected bool _DrawDebugStateStream;
 
 	[HashAttribute(1699238219)]
-	[EbxFieldMetaAttribute(0x40a3, 87, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x40a3, 87, null, false, 0)]
 	[FieldIndexAttribute(21)]
 	public bool VectorFieldArrowsAnimated
 	{
@@ -902,7 +902,7 @@ public class WindVectorFieldSettings : SystemSettings
 	protected bool _VectorFieldArrowsAnimated;
 
 	[HashAttribute(2057574996)]
-	[EbxFieldMetaAttribute(0x40a3, 88, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x40a3, 88, null, false, 0)]
 	[FieldIndexAttribute(9)]
 	public bool DrawCameraVectorFields
 	{
@@ -920,7 +920,7 @@ public class WindVectorFieldSettings : SystemSettings
 	/// block in memory.
 	/// </summary>
 	[HashAttribute(-1377775483)]
-	[EbxFieldMetaAttribute(0x40a3, 89, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x40a3, 89, null, false, 0)]
 	[FieldIndexAttribute(1)]
 	public bool Enabled
 	{
@@ -934,7 +934,7 @@ public class WindVectorFieldSettings : SystemSettings
 	protected bool _Enabled;
 
 	[HashAttribute(-1739293027)]
-	[EbxFieldMetaAttribute(0x40a3, 90, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x40a3, 90, null, false, 0)]
 	[FieldIndexAttribute(27)]
 	public bool VectorFieldArrowsInCrossShape
 	{
@@ -948,7 +948,7 @@ public class WindVectorFieldSettings : SystemSettings
 	protected bool _VectorFieldArrowsInCrossShape;
 
 	[HashAttribute(-1612845523)]
-	[EbxFieldMetaAttribute(0x40a3, 91, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x40a3, 91, null, false, 0)]
 	[FieldIndexAttribute(14)]
 	public bool DrawStatsClient
 	{
@@ -962,7 +962,7 @@ public class WindVectorFieldSettings : SystemSettings
 	protected bool _DrawStatsClient;
 
 	[HashAttribute(-1286662086)]
-	[EbxFieldMetaAttribute(0x40a3, 92, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x40a3, 92, null, false, 0)]
 	[FieldIndexAttribute(6)]
 	public bool DrawPrimitivesVectorFields
 	{
@@ -976,7 +976,7 @@ public class WindVectorFieldSettings : SystemSettings
 	protected bool _DrawPrimitivesVectorFields;
 
 	[HashAttribute(797362846)]
-	[EbxFieldMetaAttribute(0x40a3, 93, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x40a3, 93, null, false, 0)]
 	[FieldIndexAttribute(10)]
 	public bool DrawDebugCells
 	{
@@ -990,7 +990,7 @@ public class WindVectorFieldSettings : SystemSettings
 	protected bool _DrawDebugCells;
 
 	[HashAttribute(1481844848)]
-	[EbxFieldMetaAttribute(0x40a3, 94, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x40a3, 94, null, false, 0)]
 	[FieldIndexAttribute(24)]
 	public bool VectorFieldArrowsLengthScaleWithMagnitude
 	{
@@ -1004,7 +1004,7 @@ public class WindVectorFieldSettings : SystemSettings
 	protected bool _VectorFieldArrowsLengthScaleWithMagnitude;
 
 	[HashAttribute(1597922066)]
-	[EbxFieldMetaAttribute(0x40a3, 95, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(0x40a3, 95, null, false, 0)]
 	[FieldIndexAttribute(7)]
 	public bool DrawExclusionPrimitives
 	{

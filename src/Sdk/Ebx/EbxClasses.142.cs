@@ -10,7 +10,7 @@ namespace Sdk.Ebx
     /// in this file. The attribute values and the hash above are type metadata used to match this
     /// type to the engine's, and should be kept as they are.
     /// </summary>
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "WorldRender")]
+    [EbxClassMeta(16517, 4, 4, "WorldRender")]
     [Guid("b8da614d-aaa6-62f9-b050-194665b46027")]
     [Hash(802117298)]
     public enum LRVRuntimeFormat : int
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
     /// The Core and other types tagged with 24704/8 also carry a TypeInfoGuid, while the 16517/4
     /// types do not. Keep that pairing when adding a type in the same style.
     /// </summary>
-    [EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "Core")]
+    [EbxClassMeta(24704, 8, 4, "Core")]
     [Guid("b1089bcb-4b7c-b7d1-2d06-cdfe3563d151")]
     [TypeInfoGuid("b7d14b7c-062d-fecd-3563-d151b56ac105")]
     [Hash(-950390869)]
@@ -73,7 +73,7 @@ namespace Sdk.Ebx
         /// </summary>
         LanguageFormat_Undefined = 25
     }
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TextureCompositorBase")]
+    [EbxClassMeta(16517, 4, 4, "TextureCompositorBase")]
     [Guid("dc14379a-8ca9-3a6d-ec2a-8c1c7ae7a33d")]
     [Hash(1234471956)]
     public enum LayerGraphLayerResultFormat : int
@@ -96,7 +96,7 @@ namespace Sdk.Ebx
         LayerGraphLayerResultFormat_Bool = 15,
         LayerGraphLayerResultFormat_MSDef = 16
     }
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TextureCompositorBase")]
+    [EbxClassMeta(16517, 4, 4, "TextureCompositorBase")]
     [Guid("c378fbca-6147-395c-3aa8-8cf9de3df7d7")]
     [Hash(1353279684)]
     public enum LayerGraphLayerResultSize : int
@@ -111,7 +111,7 @@ namespace Sdk.Ebx
         LayerGraphLayerResultSize_32 = 3,
         LayerGraphLayerResultSize_Count = 4
     }
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TORMETROGameModesShared")]
+    [EbxClassMeta(16517, 4, 4, "TORMETROGameModesShared")]
     [Guid("7c1e7b26-2025-4794-723c-49cb802320d7")]
     [Hash(-1371336113)]
     public enum LayerIdx : int
@@ -124,7 +124,7 @@ namespace Sdk.Ebx
         Layer_BE = 1,
         Layer_Num = 2
     }
-    [EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "InputShared")]
+    [EbxClassMeta(24704, 8, 4, "InputShared")]
     [Guid("86be84ba-0521-06d7-b13c-bc3bcd28b92a")]
     [TypeInfoGuid("06d70521-3cb1-3bbc-cd28-b92aa695809f")]
     [Hash(-239672646)]
@@ -134,7 +134,7 @@ namespace Sdk.Ebx
         LayerMode_Consume = 1,
         LayerMode_Block = 2
     }
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "GameplayTimeline")]
+    [EbxClassMeta(16517, 4, 4, "GameplayTimeline")]
     [Guid("d5fd3f83-4930-4891-3dcf-02f2723c0d77")]
     [Hash(305643146)]
     public enum LayerModeEnum : int
@@ -148,7 +148,7 @@ namespace Sdk.Ebx
         All = 2,
         Custom = 3
     }
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TextureCompositorRender")]
+    [EbxClassMeta(16517, 4, 4, "TextureCompositorRender")]
     [Guid("9e986625-e1fb-8962-c8ce-f8ca25206fde")]
     [Hash(657793867)]
     public enum LayerResultBlendMode : int
@@ -178,7 +178,7 @@ namespace Sdk.Ebx
         LayerResultBlendMode_Exclusion = 18,
         LayerResultBlendMode_Lerp = 19
     }
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TextureCompositorRender")]
+    [EbxClassMeta(16517, 4, 4, "TextureCompositorRender")]
     [Guid("0887f839-59b2-0d85-90f9-85705a1036f5")]
     [Hash(709425496)]
     public enum LayerResultTangentNormalBlendMode : int
@@ -193,7 +193,7 @@ namespace Sdk.Ebx
         LayerResultTangentNormalBlendMode_PartialDerivatives = 3,
         LayerResultTangentNormalBlendMode_Lerp = 4
     }
-    [EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "AnimationMotionSynthesis")]
+    [EbxClassMeta(24704, 8, 4, "AnimationMotionSynthesis")]
     [Guid("a86a5469-053b-f70c-b37a-9e332c159205")]
     [TypeInfoGuid("f70c053b-7ab3-339e-2c15-920551b4ac34")]
     [Hash(-699602244)]
@@ -206,7 +206,7 @@ namespace Sdk.Ebx
         LayerUpdateMode_PauseAtZeroWeight = 1,
         LayerUpdateMode_ResetAtZeroWeight = 2
     }
-    [EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "AnimationTORMETRO")]
+    [EbxClassMeta(24704, 8, 4, "AnimationTORMETRO")]
     [Guid("29e6b2f4-8962-0dce-009b-f63a7d3c7372")]
     [TypeInfoGuid("0dce8962-9b00-3af6-7d3c-73729700032f")]
     [Hash(-2127616764)]
@@ -216,7 +216,7 @@ namespace Sdk.Ebx
         LayeredBlendType_Curve = 1,
         LayeredBlendType_Diff = 2
     }
-    [EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "Timeline")]
+    [EbxClassMeta(24704, 8, 4, "Timeline")]
     [Guid("2b0a1990-c96c-05c0-8c4d-db24fc9b2c8e")]
     [TypeInfoGuid("05c0c96c-4d8c-24db-fc9b-2c8e5dedf554")]
     [Hash(98318901)]
@@ -225,7 +225,7 @@ namespace Sdk.Ebx
         LayeredFloat_BlendType_Override = 0,
         LayeredFloat_BlendType_Additive = 1
     }
-    [EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "Timeline")]
+    [EbxClassMeta(24704, 8, 4, "Timeline")]
     [Guid("0f657eab-d885-c1f3-24bb-2c8ce10f68c2")]
     [TypeInfoGuid("c1f3d885-bb24-8c2c-e10f-68c20fe42c88")]
     [Hash(1212900675)]
@@ -237,7 +237,7 @@ namespace Sdk.Ebx
         LayeredTransform_BlendType_LocalAdditive = 3,
         LayeredTransform_BlendType_Special = 4
     }
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
+    [EbxClassMeta(16517, 4, 4, "TormetroBroadcastingShared")]
     [Guid("6ba36a2a-aa3d-4dbf-7a9e-ef923261bb1e")]
     [Hash(1805611117)]
     public enum LeagueIds : int
@@ -310,7 +310,7 @@ namespace Sdk.Ebx
         LeagueId_INTERNATIONAL_WOMEN = 2136,
         LeagueId_INTERNATIONAL_CLUBS = 2138
     }
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "AudioClient")]
+    [EbxClassMeta(16517, 4, 4, "AudioClient")]
     [Guid("8747e5ed-aa2a-a464-3cff-f55a86b19b7b")]
     [Hash(1768307233)]
     public enum LegacyDebugAudioRenderType : int
@@ -320,7 +320,7 @@ namespace Sdk.Ebx
         LegacyDebugAudioRenderType_Bar = 2,
         LegacyDebugAudioRenderType_World = 3
     }
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "AudioClient")]
+    [EbxClassMeta(16517, 4, 4, "AudioClient")]
     [Guid("b7b50c2d-d6f2-85ae-946a-da3327a88ce9")]
     [Hash(-1844103278)]
     public enum LegacyPanSourcePositioning : int
@@ -332,7 +332,7 @@ namespace Sdk.Ebx
         LegacyPanSourcePositioning_PhysicalSpeakers = 4,
         LegacyPanSourcePositioning_FormatDefaults = 5
     }
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "AudioClient")]
+    [EbxClassMeta(16517, 4, 4, "AudioClient")]
     [Guid("0a7d2424-3634-0d00-948a-b3f178b885ec")]
     [Hash(1923946487)]
     public enum LegacyPannerSignalFormat : int
@@ -349,7 +349,7 @@ namespace Sdk.Ebx
         LegacyPannerSignalFormat_SpatialPlatform = 5,
         LegacyPannerSignalFormat_Spatial8144 = 6
     }
-    [EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "AudioLegacy")]
+    [EbxClassMeta(24704, 8, 4, "AudioLegacy")]
     [Guid("dafa5a2d-f9ed-47ca-81d3-4b3a6aa680d6")]
     [TypeInfoGuid("47caf9ed-d381-3a4b-6aa6-80d619cb5379")]
     [Hash(-914093619)]
@@ -359,7 +359,7 @@ namespace Sdk.Ebx
         LegacyPanningMode_PhysicalSpeakers = 1,
         LegacyPanningMode_FormatDefaults = 2
     }
-    [EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "AudioLegacyGameplay")]
+    [EbxClassMeta(24704, 8, 4, "AudioLegacyGameplay")]
     [Guid("42d8e995-4dae-3e4f-7952-48cd847194fc")]
     [TypeInfoGuid("3e4f4dae-5279-cd48-8471-94fc3dd6353d")]
     [Hash(1784360395)]
@@ -368,7 +368,7 @@ namespace Sdk.Ebx
         LegacySoundAreaPositionSource_Listener = 0,
         LegacySoundAreaPositionSource_Character = 1
     }
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "AudioLegacy")]
+    [EbxClassMeta(16517, 4, 4, "AudioLegacy")]
     [Guid("4f4a78b1-099d-b108-d2aa-6560d2a997e8")]
     [Hash(-1860881404)]
     public enum LegacySoundPatchWrapperNodeAudioRedirect : int
@@ -376,7 +376,7 @@ namespace Sdk.Ebx
         LegacySoundPatchWrapperNodeAudioRedirect_None = 0,
         LegacySoundPatchWrapperNodeAudioRedirect_Bus = 1
     }
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "AudioLegacy")]
+    [EbxClassMeta(16517, 4, 4, "AudioLegacy")]
     [Guid("d6e802da-a9c6-8a59-b50c-bfa5e4a5d678")]
     [Hash(1133727974)]
     public enum LegacySoundPatchWrapperNodeUpdateRate : int
@@ -386,7 +386,7 @@ namespace Sdk.Ebx
         LegacySoundPatchWrapperNodeUpdateRate_Fixed30 = 2,
         LegacySoundPatchWrapperNodeUpdateRate_Fixed60 = 3
     }
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "AnimationRigging")]
+    [EbxClassMeta(16517, 4, 4, "AnimationRigging")]
     [Guid("d4ec02ca-d6fc-ab25-f9fe-008d626625de")]
     [Hash(-2092427132)]
     public enum LengthUnits : int
@@ -398,7 +398,7 @@ namespace Sdk.Ebx
         LengthUnits_Yards = 4,
         LengthUnits_Custom = 5
     }
-    [EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "RenderBase")]
+    [EbxClassMeta(24704, 8, 4, "RenderBase")]
     [Guid("77d474c1-6472-b3b7-a9f1-5a3e74dbadce")]
     [TypeInfoGuid("b3b76472-f1a9-3e5a-74db-adce5610f5dd")]
     [Hash(-1336380093)]
@@ -413,7 +413,7 @@ namespace Sdk.Ebx
         /// </summary>
         LightEmissiveShapeTexturedBlendModeCount = 3
     }
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "LightmapGenShared")]
+    [EbxClassMeta(16517, 4, 4, "LightmapGenShared")]
     [Guid("34703bd0-0188-02b3-e1ef-a8d113d91e4c")]
     [Hash(-1220109184)]
     public enum LightPrepassType : int
@@ -421,7 +421,7 @@ namespace Sdk.Ebx
         LightPrepassType_DiffuseHemisphere = 0,
         LightPrepassType_SpecularBasis = 1
     }
-    [EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "EmitterBase")]
+    [EbxClassMeta(24704, 8, 4, "EmitterBase")]
     [Guid("97b69a1e-4049-c45d-db3f-d3e4977e8404")]
     [TypeInfoGuid("c45d4049-3fdb-e4d3-977e-84045e73f2f0")]
     [Hash(255536961)]
@@ -431,7 +431,7 @@ namespace Sdk.Ebx
         LightProbeSampleMethod_EmitterTransform = 1,
         LightProbeSampleMethod_WorldAbsolute = 2
     }
-    [EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "EmitterBase")]
+    [EbxClassMeta(24704, 8, 4, "EmitterBase")]
     [Guid("4f223d78-de8b-5eb1-f6d9-e1764c52d254")]
     [TypeInfoGuid("5eb1de8b-d9f6-76e1-4c52-d25414e15e37")]
     [Hash(-1211462153)]
@@ -440,7 +440,7 @@ namespace Sdk.Ebx
         LightProbeSampleOffsetMethod_World = 0,
         LightProbeSampleOffsetMethod_Local = 1
     }
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "WorldRender")]
+    [EbxClassMeta(16517, 4, 4, "WorldRender")]
     [Guid("a9a7aeba-7208-bb65-e976-b50418cba8d3")]
     [Hash(2122239972)]
     public enum LightTileDebugLightCountMode : int
@@ -453,7 +453,7 @@ namespace Sdk.Ebx
         LightTileDebugLightCountMode_LocalIBL = 5,
         LightTileDebugLightCountMode_LocalPR = 6
     }
-    [EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "RenderBase")]
+    [EbxClassMeta(24704, 8, 4, "RenderBase")]
     [Guid("6b7911fd-4e07-4f88-1e14-a09bb659f061")]
     [TypeInfoGuid("4f884e07-141e-9ba0-b659-f0616517ad14")]
     [Hash(-253647080)]
@@ -462,7 +462,7 @@ namespace Sdk.Ebx
         LightUnitType_LuminousPower = 0,
         LightUnitType_Luminance = 1
     }
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "Render")]
+    [EbxClassMeta(16517, 4, 4, "Render")]
     [Guid("959bd01b-7ba5-041d-35f1-3e36b2308db3")]
     [Hash(-1723867261)]
     public enum LightingModeType : int
@@ -470,7 +470,7 @@ namespace Sdk.Ebx
         LightingModeType_Lit = 0,
         LightingModeType_Unlit = 1
     }
-    [EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "TormetroSystemIdsShared")]
+    [EbxClassMeta(24704, 8, 4, "TormetroSystemIdsShared")]
     [Guid("69f29526-c2c3-e022-cb28-5f23a1cd638b")]
     [TypeInfoGuid("e022c2c3-28cb-235f-a1cd-638b8b391018")]
     [Hash(-337785638)]
@@ -520,7 +520,7 @@ namespace Sdk.Ebx
         /// </summary>
         LIGHTINGSTYLE_LAST = 71
     }
-    [EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "Render")]
+    [EbxClassMeta(24704, 8, 4, "Render")]
     [Guid("00e0f8a5-c058-2ec4-2d90-c5e60225911c")]
     [TypeInfoGuid("2ec4c058-902d-e6c5-0225-911c51e3c56d")]
     [Hash(718282760)]
@@ -529,7 +529,7 @@ namespace Sdk.Ebx
         LightmapDirectionalMode_WithPermutations = 0,
         LightmapDirectionalMode_WithoutPermutations = 1
     }
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "AnimationTORMETRO")]
+    [EbxClassMeta(16517, 4, 4, "AnimationTORMETRO")]
     [Guid("01676a13-b46f-5350-c2c7-d8bd11d0f8ba")]
     [Hash(-1995238335)]
     public enum LimbAvoidMotionFrameType : int
@@ -545,7 +545,7 @@ namespace Sdk.Ebx
         LimbAvoidMotionFrameType_User_Regular = 8,
         LimbAvoidMotionFrameType_User_Agile = 9
     }
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "AudioLegacy")]
+    [EbxClassMeta(16517, 4, 4, "AudioLegacy")]
     [Guid("38d98712-7e5a-04b4-df74-c1dc74c7522e")]
     [Hash(-160427645)]
     public enum LimiterChannelMode : int
@@ -553,7 +553,7 @@ namespace Sdk.Ebx
         LimiterChannelMode_Independent = 0,
         LimiterChannelMode_Grouped = 1
     }
-    [EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "RimeElementsShared")]
+    [EbxClassMeta(24704, 8, 4, "RimeElementsShared")]
     [Guid("877756f3-1a42-2ba0-ad8e-cf46af4f3bae")]
     [TypeInfoGuid("2ba01a42-8ead-46cf-af4f-3baec56ffe8b")]
     [Hash(-465434705)]
@@ -563,7 +563,7 @@ namespace Sdk.Ebx
         LineElementCapType_Square = 1,
         LineElementCapType_Rounded = 2
     }
-    [EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "RimeElementsShared")]
+    [EbxClassMeta(24704, 8, 4, "RimeElementsShared")]
     [Guid("5b5978ad-5c23-40e5-80d6-42c49bccc3c5")]
     [TypeInfoGuid("40e55c23-d680-c442-9bcc-c3c59804a5c6")]
     [Hash(-2031355240)]
@@ -574,7 +574,7 @@ namespace Sdk.Ebx
         LineElementCornerType_Bevel = 2,
         LineElementCornerType_Rounded = 3
     }
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "AnimationCommon")]
+    [EbxClassMeta(16517, 4, 4, "AnimationCommon")]
     [Guid("d1a996a9-711e-d9c0-c867-3b8e4a039317")]
     [Hash(-244881686)]
     public enum LinearShapeSize : int
@@ -585,7 +585,7 @@ namespace Sdk.Ebx
         /// </summary>
         LinearShapeSize_NUM_SHAPE_VECTORS = 2
     }
-    [EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "AnimationDrivenRagdoll")]
+    [EbxClassMeta(24704, 8, 4, "AnimationDrivenRagdoll")]
     [Guid("fed4a81d-4b98-d4ce-3030-6de42d50f968")]
     [TypeInfoGuid("d4ce4b98-3030-e46d-2d50-f968c16df8fd")]
     [Hash(-539306009)]
@@ -596,7 +596,7 @@ namespace Sdk.Ebx
         LinearType_LinearSphere = 2,
         LinearType_LinearFree = 3
     }
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
+    [EbxClassMeta(16517, 4, 4, "TormetroBroadcastingShared")]
     [Guid("7e52c4ff-3326-1dcc-f013-7e47359335ee")]
     [Hash(1415683767)]
     public enum LiveStampSetting : int
@@ -608,7 +608,7 @@ namespace Sdk.Ebx
         LiveStampSetting_Never = 1,
         LiveStampSetting_OnlyInPlay = 2
     }
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "LiveStream")]
+    [EbxClassMeta(16517, 4, 4, "LiveStream")]
     [Guid("b8a18cba-146f-a082-b0a7-e1e55d57eb7c")]
     [Hash(-1362067942)]
     public enum LiveStreamErrorType : int
@@ -621,7 +621,7 @@ namespace Sdk.Ebx
         Warning = 1,
         Error = 2
     }
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TORMETROGameModesShared")]
+    [EbxClassMeta(16517, 4, 4, "TORMETROGameModesShared")]
     [Guid("1ad85db1-c640-1787-6c2d-5f976a5eac69")]
     [Hash(-923233892)]
     public enum LoadData : int
@@ -646,7 +646,7 @@ namespace Sdk.Ebx
         /// </summary>
         Data_All = 10
     }
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "StateStreamRecorderShared")]
+    [EbxClassMeta(16517, 4, 4, "StateStreamRecorderShared")]
     [Guid("ba90cb5f-7146-45d7-0d69-ae1711e2d9a4")]
     [Hash(-251392604)]
     public enum LoadError : int
@@ -665,7 +665,7 @@ namespace Sdk.Ebx
         LoadError_ClipReadFindObjects_Failed = 7,
         LoadError_SwarmPoseHookNotFound = 8
     }
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
+    [EbxClassMeta(16517, 4, 4, "TormetroBroadcastingShared")]
     [Guid("9f1a62d9-03ed-1d15-2ec2-0a3bc2abb226")]
     [Hash(873326504)]
     public enum LoadJournalEventType : int

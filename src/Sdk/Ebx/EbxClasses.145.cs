@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// The meta arguments come in two forms here, (16517, 4, 4) and (24704, 8, 4). In this file,
 	/// only enums with the second form also carry TypeInfoGuidAttribute.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
+	[EbxClassMetaAttribute(16517, 4, 4, "TormetroBroadcastingShared")]
 	[GuidAttribute("0591d798-c07b-f6ab-080f-a4f3fd7b492b")]
 	[HashAttribute(-1107525458)]
 	public enum PreferredFoot: int
@@ -18,7 +18,7 @@ namespace Sdk.Ebx
 		PreferredFoot_Left,
 	}
 
-	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Render")]
+	[EbxClassMetaAttribute(24704, 8, 4, "Render")]
 	[GuidAttribute("056ae27a-241d-9bd2-2bb1-cde28becbd62")]
 	[TypeInfoGuidAttribute("9bd2241d-b12b-e2cd-8bec-bd6299c60f6f")]
 	[HashAttribute(482972578)]
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
 		PresampledProbesApplication_Presampled_GiGrid_Default,
 	}
 
-	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Render")]
+	[EbxClassMetaAttribute(24704, 8, 4, "Render")]
 	[GuidAttribute("f5476e34-2401-08f7-7d90-7a72ec95f739")]
 	[TypeInfoGuidAttribute("08f72401-907d-727a-ec95-f739dbbdf903")]
 	[HashAttribute(-1585236237)]
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
 		PresampledProbesSource_GiGrid_Default,
 	}
 
-	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "SportsZALLENIXCraniumShared")]
+	[EbxClassMetaAttribute(24704, 8, 4, "SportsZALLENIXCraniumShared")]
 	[GuidAttribute("b931ecb6-4cbc-86f9-f386-f635f550e294")]
 	[TypeInfoGuidAttribute("86f94cbc-86f3-35f6-f550-e294cabe96b2")]
 	[HashAttribute(-1401660648)]
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
 		event_Count = 3,
 	}
 
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Render")]
+	[EbxClassMetaAttribute(16517, 4, 4, "Render")]
 	[GuidAttribute("b193f275-65db-0cd2-918e-b50f36250c83")]
 	[HashAttribute(1171727743)]
 	public enum PrimaryGi: int
@@ -83,7 +83,7 @@ namespace Sdk.Ebx
 		PrimaryGi_UniDirectionalLightMaps,
 	}
 
-	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Render")]
+	[EbxClassMetaAttribute(24704, 8, 4, "Render")]
 	[GuidAttribute("1dacce90-4461-be6e-94d2-3902ad946688")]
 	[TypeInfoGuidAttribute("be6e4461-d294-0239-ad94-6688aff97083")]
 	[HashAttribute(1076996028)]
@@ -94,7 +94,7 @@ namespace Sdk.Ebx
 		PrimingMethod_Background = 2,
 	}
 
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "RenderBase")]
+	[EbxClassMetaAttribute(16517, 4, 4, "RenderBase")]
 	[GuidAttribute("44395111-2d14-8f28-e7d4-f25ec6da6424")]
 	[HashAttribute(-1990290456)]
 	public enum PrimitiveType: int
@@ -118,7 +118,7 @@ namespace Sdk.Ebx
 		PrimitiveTypeCount = 10,
 	}
 
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AudioLegacy")]
+	[EbxClassMetaAttribute(16517, 4, 4, "AudioLegacy")]
 	[GuidAttribute("c2793a7a-37a8-9e33-8fe4-b7b6f38f4403")]
 	[HashAttribute(676038270)]
 	public enum PrioritySoundContextAccumulationMode: int
@@ -127,7 +127,7 @@ namespace Sdk.Ebx
 		PrioritySoundContextAccumulationMode_Lowest = 1,
 	}
 
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TORMETROCinematicsShared")]
+	[EbxClassMetaAttribute(16517, 4, 4, "TORMETROCinematicsShared")]
 	[GuidAttribute("a7573490-16e6-8f70-0d24-436ec38c1fdb")]
 	[HashAttribute(-1365446453)]
 	public enum ProClubsVanityLocation: int
@@ -146,7 +146,7 @@ namespace Sdk.Ebx
 		ProClubsVanityLocation_count = 5,
 	}
 
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TORMETROCinematicsShared")]
+	[EbxClassMetaAttribute(16517, 4, 4, "TORMETROCinematicsShared")]
 	[GuidAttribute("55fdea29-3e34-a18a-e379-2851346e7c90")]
 	[HashAttribute(1156678629)]
 	public enum ProClubsVanityType: int
@@ -163,7 +163,7 @@ namespace Sdk.Ebx
 		ProClubsVanityType_count = 4,
 	}
 
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "WorldRender")]
+	[EbxClassMetaAttribute(16517, 4, 4, "WorldRender")]
 	[GuidAttribute("c86ac3f6-249d-1f6e-c05c-cb1db7b2933b")]
 	[HashAttribute(-244014961)]
 	public enum ProbeDebugViewMode: int
@@ -176,7 +176,7 @@ namespace Sdk.Ebx
 		ProbeDebugViewMode_DepthBlendFactor = 5,
 	}
 
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "WorldBase")]
+	[EbxClassMetaAttribute(16517, 4, 4, "WorldBase")]
 	[GuidAttribute("bd4ee696-afc3-d608-5370-6dc475d39db8")]
 	[HashAttribute(-2056968272)]
 	public enum ProbeIrradianceExposureMethod: int
@@ -190,7 +190,7 @@ namespace Sdk.Ebx
 		Probe_Exposure_Off,
 	}
 
-	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Core")]
+	[EbxClassMetaAttribute(24704, 8, 4, "Core")]
 	[GuidAttribute("f918f634-716f-b768-a3d0-c92693aec4c4")]
 	[TypeInfoGuidAttribute("b768716f-d0a3-26c9-93ae-c4c444ea19e9")]
 	[HashAttribute(725602603)]
@@ -210,7 +210,7 @@ namespace Sdk.Ebx
 		ProbeTargetDensity_Max = 7,
 	}
 
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Render")]
+	[EbxClassMetaAttribute(16517, 4, 4, "Render")]
 	[GuidAttribute("4886b7a8-cef2-c98e-76c2-ac0cfeb1e006")]
 	[HashAttribute(-1052521282)]
 	public enum ProceduralAnimationWiggleMethod: int
@@ -223,7 +223,7 @@ namespace Sdk.Ebx
 		Wiggle_Bush,
 	}
 
-	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Render")]
+	[EbxClassMetaAttribute(24704, 8, 4, "Render")]
 	[GuidAttribute("d7454a8c-2cd6-9b2d-a1f1-46f7066370a2")]
 	[TypeInfoGuidAttribute("9b2d2cd6-f1a1-f746-0663-70a28a0ae93e")]
 	[HashAttribute(1851244174)]
@@ -236,7 +236,7 @@ namespace Sdk.Ebx
 		Wind_Flag,
 	}
 
-	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Render")]
+	[EbxClassMetaAttribute(24704, 8, 4, "Render")]
 	[GuidAttribute("4de7219e-8394-20b0-7db8-1afb350fb030")]
 	[TypeInfoGuidAttribute("20b08394-b87d-fb1a-350f-b0302f710ada")]
 	[HashAttribute(-508525058)]
@@ -269,7 +269,7 @@ namespace Sdk.Ebx
 		MeshLINK_MAX = 18,
 	}
 
-	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Render")]
+	[EbxClassMetaAttribute(24704, 8, 4, "Render")]
 	[GuidAttribute("6542fd8d-768f-f898-5d7a-2e69a52a5a9d")]
 	[TypeInfoGuidAttribute("f898768f-7a5d-692e-a52a-5a9d7ab17b94")]
 	[HashAttribute(-886208923)]
@@ -280,7 +280,7 @@ namespace Sdk.Ebx
 		PanoramicGradientBlendMethod_Horizon = 2,
 	}
 
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Emitter")]
+	[EbxClassMetaAttribute(16517, 4, 4, "Emitter")]
 	[GuidAttribute("029d17e5-fbdc-0972-d8a0-e6727b2a577a")]
 	[HashAttribute(19073081)]
 	public enum ProcessorType: int
@@ -354,7 +354,7 @@ namespace Sdk.Ebx
 		ProcessorTypeCount = 62,
 	}
 
-	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "CinematicManagerShared")]
+	[EbxClassMetaAttribute(24704, 8, 4, "CinematicManagerShared")]
 	[GuidAttribute("56f25f15-5e5b-5a17-6971-e8d1e66546f0")]
 	[TypeInfoGuidAttribute("5a175e5b-7169-d1e8-e665-46f0bb090003")]
 	[HashAttribute(1510840022)]
@@ -377,7 +377,7 @@ namespace Sdk.Ebx
 		ProductionStatus_Complete = 9,
 	}
 
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
+	[EbxClassMetaAttribute(16517, 4, 4, "TormetroGPBaseShared")]
 	[GuidAttribute("2eb6237a-297f-05ad-30b8-97aa52593bbe")]
 	[HashAttribute(995451948)]
 	public enum ProfessionalFoulType: int
@@ -392,7 +392,7 @@ namespace Sdk.Ebx
 		ProfessionalFoulType_Invalid = -1,
 	}
 
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "GameplaySim")]
+	[EbxClassMetaAttribute(16517, 4, 4, "GameplaySim")]
 	[GuidAttribute("81d000f6-235a-b5f6-d87d-38cad721b80f")]
 	[HashAttribute(1153291583)]
 	public enum ProfileOptionsLoadStatus: int
@@ -406,7 +406,7 @@ namespace Sdk.Ebx
 		ProfileOptionsLoadStatus_Corrupt,
 	}
 
-	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "RuntimeCore")]
+	[EbxClassMetaAttribute(24704, 8, 4, "RuntimeCore")]
 	[GuidAttribute("46a375af-2ba1-5673-754a-def959733e7e")]
 	[TypeInfoGuidAttribute("56732ba1-4a75-f9de-5973-3e7e76f0837a")]
 	[HashAttribute(1995552180)]
@@ -430,7 +430,7 @@ namespace Sdk.Ebx
 		GstPlayerProfile = 1709320381,
 	}
 
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AudioLegacy")]
+	[EbxClassMetaAttribute(16517, 4, 4, "AudioLegacy")]
 	[GuidAttribute("301efe5a-f97c-9b55-9d91-96c10d27a422")]
 	[HashAttribute(2050838860)]
 	public enum ProgressMode: int
@@ -439,7 +439,7 @@ namespace Sdk.Ebx
 		ProgressMode_Time = 1,
 	}
 
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationInteractionToolKit")]
+	[EbxClassMetaAttribute(16517, 4, 4, "AnimationInteractionToolKit")]
 	[GuidAttribute("55a1f4ac-8df5-4bd8-b2fe-7e3f260d1bcc")]
 	[HashAttribute(1060007219)]
 	public enum ProjectionPlane: int
@@ -455,7 +455,7 @@ namespace Sdk.Ebx
 		ProjectionPlane_XYZ = 7,
 	}
 
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Render")]
+	[EbxClassMetaAttribute(16517, 4, 4, "Render")]
 	[GuidAttribute("92a10574-b4a6-6bd2-363f-09ce3a5016a7")]
 	[HashAttribute(1652562063)]
 	public enum ProjectionTangentSpaceNormal: int
@@ -467,7 +467,7 @@ namespace Sdk.Ebx
 		ProjectionTangentSpaceNormal_Projection,
 	}
 
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
+	[EbxClassMetaAttribute(16517, 4, 4, "TormetroGPBaseShared")]
 	[GuidAttribute("17217bbc-a4ca-2ea0-ab5b-40505ae42b59")]
 	[HashAttribute(-482058103)]
 	public enum PropAudioCollisionMaterial: int
@@ -512,7 +512,7 @@ namespace Sdk.Ebx
 		Num_PropAudioCollisionMaterials = 30,
 	}
 
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
+	[EbxClassMetaAttribute(16517, 4, 4, "TormetroGPBaseShared")]
 	[GuidAttribute("ef135e0b-677f-3cb1-7c25-85697f85bc43")]
 	[HashAttribute(-557674347)]
 	public enum PropDisabledCollisionType: int
@@ -525,7 +525,7 @@ namespace Sdk.Ebx
 		Num_PropDisabledCollisionType = 2,
 	}
 
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
+	[EbxClassMetaAttribute(16517, 4, 4, "TormetroGPBaseShared")]
 	[GuidAttribute("a51ffd17-5fc9-e26b-d50c-954530786f8a")]
 	[HashAttribute(-306878702)]
 	public enum PropExtraProperties: int
@@ -552,7 +552,7 @@ namespace Sdk.Ebx
 		Num_PropExtraProperties = 15,
 	}
 
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
+	[EbxClassMetaAttribute(16517, 4, 4, "TormetroGPBaseShared")]
 	[GuidAttribute("12e246ef-a906-457b-e939-7b1ec147ec86")]
 	[HashAttribute(652821534)]
 	public enum PropParentRelation: int
@@ -567,7 +567,7 @@ namespace Sdk.Ebx
 		Num_PropParentRelation = 4,
 	}
 
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
+	[EbxClassMetaAttribute(16517, 4, 4, "TormetroGPBaseShared")]
 	[GuidAttribute("7967c1ee-9e17-a0de-d129-d5263333a904")]
 	[HashAttribute(-1093105978)]
 	public enum PropPhysicsBuilderType: int
@@ -610,7 +610,7 @@ namespace Sdk.Ebx
 		Num_PropPhysicsBuilderTypes = 31,
 	}
 
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
+	[EbxClassMetaAttribute(16517, 4, 4, "TormetroGPBaseShared")]
 	[GuidAttribute("b374409f-e2da-fa68-9e2c-b7bead1352d4")]
 	[HashAttribute(15468505)]
 	public enum PropStatus: int
@@ -626,7 +626,7 @@ namespace Sdk.Ebx
 		Num_PropStatus = 5,
 	}
 
-	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "TormetroBroadcastingShared")]
+	[EbxClassMetaAttribute(24704, 8, 4, "TormetroBroadcastingShared")]
 	[GuidAttribute("2e449b3a-2e7e-1293-838d-068a2ff21410")]
 	[TypeInfoGuidAttribute("12932e7e-8d83-8a06-2ff2-1410fc706588")]
 	[HashAttribute(-125026801)]
@@ -637,7 +637,7 @@ namespace Sdk.Ebx
 		Prop_Custom = 2,
 	}
 
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
+	[EbxClassMetaAttribute(16517, 4, 4, "TormetroGPBaseShared")]
 	[GuidAttribute("9a65789a-3c67-7d16-2987-9a72e425f1a2")]
 	[HashAttribute(1938257491)]
 	public enum PropVolumeType: int
@@ -647,7 +647,7 @@ namespace Sdk.Ebx
 		PropVolumeType_Box = 2,
 	}
 
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "ExampleGameplayShared")]
+	[EbxClassMetaAttribute(16517, 4, 4, "ExampleGameplayShared")]
 	[GuidAttribute("01c6eb45-77d2-638c-0683-7b594a5547d1")]
 	[HashAttribute(-2031901566)]
 	public enum PropellerType: int
@@ -656,7 +656,7 @@ namespace Sdk.Ebx
 		PropellerType_Rotor = 1,
 	}
 
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Core")]
+	[EbxClassMetaAttribute(16517, 4, 4, "Core")]
 	[GuidAttribute("cba3a4e1-654f-a308-490a-77de91294d0d")]
 	[HashAttribute(1830653296)]
 	public enum PropertyConnectionFlag: int
@@ -668,7 +668,7 @@ namespace Sdk.Ebx
 		PropertyConnectionFlag_SourceCanNeverBeStatic = 8,
 	}
 
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Core")]
+	[EbxClassMetaAttribute(16517, 4, 4, "Core")]
 	[GuidAttribute("d27cb17d-3d3f-5827-639f-31dcf251d329")]
 	[HashAttribute(-1067268958)]
 	public enum PropertyConnectionTargetType: int
@@ -684,7 +684,7 @@ namespace Sdk.Ebx
 		PropertyConnectionTargetType_NetworkedClientAndServer = 5,
 	}
 
-	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "GameplaySim")]
+	[EbxClassMetaAttribute(24704, 8, 4, "GameplaySim")]
 	[GuidAttribute("9b72ce10-9fcb-6f82-b871-23dbb83f4802")]
 	[TypeInfoGuidAttribute("6f829fcb-71b8-db23-b83f-48026dfea540")]
 	[HashAttribute(-1399213023)]
@@ -694,7 +694,7 @@ namespace Sdk.Ebx
 		PropertyDebugGraphMode_Bar = 1,
 	}
 
-	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Entity")]
+	[EbxClassMetaAttribute(24704, 8, 4, "Entity")]
 	[GuidAttribute("e9fe0f97-0c7b-4250-7e4c-a9c9d9aec57f")]
 	[TypeInfoGuidAttribute("42500c7b-4c7e-c9a9-d9ae-c57f925388b4")]
 	[HashAttribute(-1169740374)]
@@ -710,7 +710,7 @@ namespace Sdk.Ebx
 		PropertyInterpolationMode_Count = 4,
 	}
 
-	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "AudioClient")]
+	[EbxClassMetaAttribute(24704, 8, 4, "AudioClient")]
 	[GuidAttribute("bdcd0ae9-4205-6bc6-6eec-700568501e2f")]
 	[TypeInfoGuidAttribute("6bc64205-ec6e-0570-6850-1e2f86fc1398")]
 	[HashAttribute(1689063884)]
@@ -720,7 +720,7 @@ namespace Sdk.Ebx
 		PropertyLimitScopeStageComparator_GreaterThan = 1,
 	}
 
-	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "AudioClient")]
+	[EbxClassMetaAttribute(24704, 8, 4, "AudioClient")]
 	[GuidAttribute("a2e0c690-86de-647f-5dfe-6a13470ad9bc")]
 	[TypeInfoGuidAttribute("647f86de-fe5d-136a-470a-d9bc955f87ea")]
 	[HashAttribute(1516969610)]
@@ -730,7 +730,7 @@ namespace Sdk.Ebx
 		PropertySortScopeStageOrder_Descending = 1,
 	}
 
-	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Timeline")]
+	[EbxClassMetaAttribute(24704, 8, 4, "Timeline")]
 	[GuidAttribute("d841a306-9516-2377-b1f0-8d5846799fa9")]
 	[TypeInfoGuidAttribute("23779516-f0b1-588d-4679-9fa98e75f55b")]
 	[HashAttribute(-2116048818)]
@@ -740,7 +740,7 @@ namespace Sdk.Ebx
 		PropertyTrackEndRule_SetToPostTimelineValue = 1,
 	}
 
-	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Timeline")]
+	[EbxClassMetaAttribute(24704, 8, 4, "Timeline")]
 	[GuidAttribute("488e2a11-a629-da7b-3cfb-04eae103a86b")]
 	[TypeInfoGuidAttribute("da7ba629-fb3c-ea04-e103-a86bf8e62b7e")]
 	[HashAttribute(-1655336539)]

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// inserting a member before existing ones, makes saved data decode as a different member. New
     /// members go after the last real one, with MAX_VALUE moved up to match.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)(16517), (byte)(4), (ushort)(4), "AnimationTORMETRODataCodeGen")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationTORMETRODataCodeGen")]
     [GuidAttribute("aca533eb-b70c-5d57-6844-36cbfd2a2399")]
     [HashAttribute(1660081422)]
     public enum enumasset_default_stateflow_controller : int
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
         ENUMASSET_DEFAULT_STATEFLOW_CONTROLLER_MAX_VALUE = 11,
     }
     
-    [EbxClassMetaAttribute((ushort)(16517), (byte)(4), (ushort)(4), "AnimationTORMETRODataCodeGen")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationTORMETRODataCodeGen")]
     [GuidAttribute("b694f274-4b76-0efa-dc32-c5b1c81dab82")]
     [HashAttribute(1263565322)]
     public enum enumasset_deferred_booking_status : int {
@@ -54,7 +54,7 @@ namespace Sdk.Ebx
         ENUMASSET_DEFERRED_BOOKING_STATUS_MAX_VALUE = 2,
     }
     
-    [EbxClassMetaAttribute((ushort)(16517), (byte)(4), (ushort)(4), "AnimationTORMETRODataCodeGen")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationTORMETRODataCodeGen")]
     [GuidAttribute("cd976bb7-419a-cfb7-0a54-45469c364434")]
     [HashAttribute(-1404870931)]
     public enum enumasset_ee_emotion : int {
@@ -77,7 +77,7 @@ namespace Sdk.Ebx
         ENUMASSET_EE_EMOTION_MAX_VALUE = 10,
     }
     
-    [EbxClassMetaAttribute((ushort)(16517), (byte)(4), (ushort)(4), "AnimationTORMETRODataCodeGen")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationTORMETRODataCodeGen")]
     [GuidAttribute("c40ca91b-032a-0d48-c3a3-6cdffd08049d")]
     [HashAttribute(-837521165)]
     public enum enumasset_emotion : int {
@@ -94,7 +94,7 @@ namespace Sdk.Ebx
         ENUMASSET_EMOTION_MAX_VALUE = 4,
     }
     
-    [EbxClassMetaAttribute((ushort)(16517), (byte)(4), (ushort)(4), "AnimationTORMETRODataCodeGen")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationTORMETRODataCodeGen")]
     [GuidAttribute("934cc1d4-8eca-675e-0235-c36fda22b768")]
     [HashAttribute(-981855558)]
     public enum enumasset_facial_attitudes : int {
@@ -123,7 +123,7 @@ namespace Sdk.Ebx
     /// GUID. Copying the attribute block from a neighbouring set onto it would change how it is
     /// identified.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)(24704), (byte)(8), (ushort)(4), "AnimationTORMETRODataCodeGen")]
+    [EbxClassMetaAttribute(24704, 8, 4, "AnimationTORMETRODataCodeGen")]
     [GuidAttribute("3f08ce71-23a0-0399-efc9-790942e55dee")]
     [TypeInfoGuidAttribute("039923a0-c9ef-0979-42e5-5dee1832d5da")]
     [HashAttribute(1062371372)]
@@ -146,7 +146,7 @@ namespace Sdk.Ebx
         ENUMASSET_FACIAL_EXPRESSION_TYPE_MAX_VALUE = 9,
     }
     
-    [EbxClassMetaAttribute((ushort)(16517), (byte)(4), (ushort)(4), "AnimationTORMETRODataCodeGen")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationTORMETRODataCodeGen")]
     [GuidAttribute("5efa2b9f-6af4-e5eb-4aeb-f5722d0457ae")]
     [HashAttribute(-579167469)]
     public enum enumasset_field_position : int {
@@ -199,7 +199,7 @@ namespace Sdk.Ebx
         ENUMASSET_FIELD_POSITION_MAX_VALUE = 33,
     }
     
-    [EbxClassMetaAttribute((ushort)(16517), (byte)(4), (ushort)(4), "AnimationTORMETRODataCodeGen")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationTORMETRODataCodeGen")]
     [GuidAttribute("62037274-8f56-a452-48ee-043cf48ce825")]
     [HashAttribute(1601152073)]
     public enum enumasset_fk_shot_type : int {
@@ -212,7 +212,7 @@ namespace Sdk.Ebx
         ENUMASSET_FK_SHOT_TYPE_MAX_VALUE = 4,
     }
     
-    [EbxClassMetaAttribute((ushort)(16517), (byte)(4), (ushort)(4), "AnimationTORMETRODataCodeGen")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationTORMETRODataCodeGen")]
     [GuidAttribute("41a3c67e-9b1f-441f-0ca9-51f2b351c565")]
     [HashAttribute(-2118695896)]
     public enum enumasset_fksetup_kickertype : int {
@@ -231,7 +231,7 @@ namespace Sdk.Ebx
         ENUMASSET_FKSETUP_KICKERTYPE_MAX_VALUE = 5,
     }
     
-    [EbxClassMetaAttribute((ushort)(16517), (byte)(4), (ushort)(4), "AnimationTORMETRODataCodeGen")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationTORMETRODataCodeGen")]
     [GuidAttribute("4fc7d262-9b83-fb3c-7714-e8613dba87de")]
     [HashAttribute(-16075923)]
     public enum enumasset_fksetup_netposition : int {
@@ -242,7 +242,7 @@ namespace Sdk.Ebx
         ENUMASSET_FKSETUP_NETPOSITION_MAX_VALUE = 2,
     }
     
-    [EbxClassMetaAttribute((ushort)(16517), (byte)(4), (ushort)(4), "AnimationTORMETRODataCodeGen")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationTORMETRODataCodeGen")]
     [GuidAttribute("93844c47-0fef-371c-1ed0-727af9a2faff")]
     [HashAttribute(2071027947)]
     public enum enumasset_fksetup_seqtype : int {
@@ -309,7 +309,7 @@ namespace Sdk.Ebx
         ENUMASSET_FKSETUP_SEQTYPE_MAX_VALUE = 48,
     }
     
-    [EbxClassMetaAttribute((ushort)(16517), (byte)(4), (ushort)(4), "AnimationTORMETRODataCodeGen")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationTORMETRODataCodeGen")]
     [GuidAttribute("3b75c7ff-ff47-1ba9-4f33-7bca3b1f34d9")]
     [HashAttribute(697717216)]
     public enum enumasset_fm_attributes : int {
@@ -324,7 +324,7 @@ namespace Sdk.Ebx
         ENUMASSET_FM_ATTRIBUTES_MAX_VALUE = 2,
     }
     
-    [EbxClassMetaAttribute((ushort)(16517), (byte)(4), (ushort)(4), "AnimationTORMETRODataCodeGen")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationTORMETRODataCodeGen")]
     [GuidAttribute("439277fd-fd8a-9c59-1998-95ba2cb8aa61")]
     [HashAttribute(1336618630)]
     public enum enumasset_freekick_style : int {
@@ -374,7 +374,7 @@ namespace Sdk.Ebx
         ENUMASSET_FREEKICK_STYLE_MAX_VALUE = 31,
     }
     
-    [EbxClassMetaAttribute((ushort)(16517), (byte)(4), (ushort)(4), "AnimationTORMETRODataCodeGen")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationTORMETRODataCodeGen")]
     [GuidAttribute("bbe4de24-98d5-5e91-4306-8d350526598e")]
     [HashAttribute(-2035953214)]
     public enum enumasset_freekick_sub_type : int {
@@ -392,7 +392,7 @@ namespace Sdk.Ebx
         ENUMASSET_FREEKICK_SUB_TYPE_MAX_VALUE = 2,
     }
     
-    [EbxClassMetaAttribute((ushort)(16517), (byte)(4), (ushort)(4), "AnimationTORMETRODataCodeGen")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationTORMETRODataCodeGen")]
     [GuidAttribute("44438540-6661-8ce7-c969-f54377fe353c")]
     [HashAttribute(39269243)]
     public enum enumasset_game_states : int {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
   /// offsets and sizes in these attributes must match the serialized layout, so changing a field's
   /// type or position means updating them together.
   /// </summary>
-  [EbxClassMetaAttribute((ushort)0x22, (byte)0x8, (ushort)0x20, "FluidBase")]
+  [EbxClassMetaAttribute(0x22, 0x8, 0x20, "FluidBase")]
   [GuidAttribute("022a945d-10c2-c185-3201-29cd90b9607a")]
   [HashAttribute(943937535)]
   public class Fluid2DStaticState {
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
     protected PointerRef _InitialTemperatureField;
     [FieldIndexAttribute(6)]
     [HashAttribute(-1189614189)]
-    [EbxFieldMetaAttribute((ushort)0x31, (uint)0, typeof(TextureAsset), false, (ushort)0x0)]
+    [EbxFieldMetaAttribute(0x31, 0, typeof(TextureAsset), false, 0x0)]
     public PointerRef InitialTemperatureField {
       get {
         return this._InitialTemperatureField;
@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
     protected PointerRef _IntialDensityField;
     [FieldIndexAttribute(5)]
     [HashAttribute(-1195145271)]
-    [EbxFieldMetaAttribute((ushort)0x31, (uint)0x8, typeof(TextureAsset), false, (ushort)0x0)]
+    [EbxFieldMetaAttribute(0x31, 0x8, typeof(TextureAsset), false, 0x0)]
     public PointerRef IntialDensityField {
       get {
         return this._IntialDensityField;
@@ -49,7 +49,7 @@ namespace Sdk.Ebx {
     protected uint _WindVectorFieldMask;
     [FieldIndexAttribute(10)]
     [HashAttribute(-1284892758)]
-    [EbxFieldMetaAttribute((ushort)0x6103, (uint)0x10, (global::System.Type)null, false, (ushort)0x0)]
+    [EbxFieldMetaAttribute(0x6103, 0x10, (global::System.Type)null, false, 0x0)]
     public uint WindVectorFieldMask {
       get {
         return this._WindVectorFieldMask;
@@ -63,7 +63,7 @@ namespace Sdk.Ebx {
     protected uint _SimulationTextureResolutionY;
     [FieldIndexAttribute(9)]
     [HashAttribute(-30627891)]
-    [EbxFieldMetaAttribute((ushort)0x6103, (uint)0x14, (global::System.Type)null, false, (ushort)0x0)]
+    [EbxFieldMetaAttribute(0x6103, 0x14, (global::System.Type)null, false, 0x0)]
     public uint SimulationTextureResolutionY {
       get {
         return this._SimulationTextureResolutionY;
@@ -77,7 +77,7 @@ namespace Sdk.Ebx {
     protected uint _SimulationTextureResolutionX;
     [FieldIndexAttribute(8)]
     [HashAttribute(-2118950588)]
-    [EbxFieldMetaAttribute((ushort)0x6103, (uint)0x18, (global::System.Type)null, false, (ushort)0x0)]
+    [EbxFieldMetaAttribute(0x6103, 0x18, (global::System.Type)null, false, 0x0)]
     public uint SimulationTextureResolutionX {
       get {
         return this._SimulationTextureResolutionX;
@@ -91,7 +91,7 @@ namespace Sdk.Ebx {
     protected float _SimulationGridCellSize;
     [FieldIndexAttribute(7)]
     [HashAttribute(1799034132)]
-    [EbxFieldMetaAttribute((ushort)0x6133, (uint)0x1C, (global::System.Type)null, false, (ushort)0x0)]
+    [EbxFieldMetaAttribute(0x6133, 0x1C, (global::System.Type)null, false, 0x0)]
     public float SimulationGridCellSize {
       get {
         return this._SimulationGridCellSize;
@@ -109,7 +109,7 @@ namespace Sdk.Ebx {
     protected ushort _FieldFlagChanged0;
     [FieldIndexAttribute(11)]
     [HashAttribute(20281195)]
-    [EbxFieldMetaAttribute((ushort)0x60E3, (uint)0x20, (global::System.Type)null, false, (ushort)0x0)]
+    [EbxFieldMetaAttribute(0x60E3, 0x20, (global::System.Type)null, false, 0x0)]
     public ushort FieldFlagChanged0 {
       get {
         return this._FieldFlagChanged0;
@@ -128,7 +128,7 @@ namespace Sdk.Ebx {
     protected TextureResourceHandle _DensityTextureHandle = new TextureResourceHandle();
     [FieldIndexAttribute(0x0)]
     [HashAttribute(-1733159681)]
-    [EbxFieldMetaAttribute((ushort)0x22, (uint)0x22, (global::System.Type)null, false, (ushort)0x0)]
+    [EbxFieldMetaAttribute(0x22, 0x22, (global::System.Type)null, false, 0x0)]
     public TextureResourceHandle DensityTextureHandle {
       get {
         return this._DensityTextureHandle;
@@ -142,7 +142,7 @@ namespace Sdk.Ebx {
     protected TextureResourceHandle _ColorTextureHandle = new TextureResourceHandle();
     [FieldIndexAttribute(0x3)]
     [HashAttribute(334491732)]
-    [EbxFieldMetaAttribute((ushort)0x22, (uint)0x26, (global::System.Type)null, false, (ushort)0x0)]
+    [EbxFieldMetaAttribute(0x22, 0x26, (global::System.Type)null, false, 0x0)]
     public TextureResourceHandle ColorTextureHandle {
       get {
         return this._ColorTextureHandle;
@@ -156,7 +156,7 @@ namespace Sdk.Ebx {
     protected TextureResourceHandle _TemperatureTextureHandle = new TextureResourceHandle();
     [FieldIndexAttribute(0x1)]
     [HashAttribute(678810398)]
-    [EbxFieldMetaAttribute((ushort)0x22, (uint)0x2A, (global::System.Type)null, false, (ushort)0x0)]
+    [EbxFieldMetaAttribute(0x22, 0x2A, (global::System.Type)null, false, 0x0)]
     public TextureResourceHandle TemperatureTextureHandle {
       get {
         return this._TemperatureTextureHandle;
@@ -170,7 +170,7 @@ namespace Sdk.Ebx {
     protected TextureResourceHandle _VelocityTextureHandle = new TextureResourceHandle();
     [FieldIndexAttribute(0x2)]
     [HashAttribute(1608625242)]
-    [EbxFieldMetaAttribute((ushort)0x22, (uint)0x2E, (global::System.Type)null, false, (ushort)0x0)]
+    [EbxFieldMetaAttribute(0x22, 0x2E, (global::System.Type)null, false, 0x0)]
     public TextureResourceHandle VelocityTextureHandle {
       get {
         return this._VelocityTextureHandle;
@@ -184,7 +184,7 @@ namespace Sdk.Ebx {
     protected TextureResourceHandle _CollisionTextureHandle = new TextureResourceHandle();
     [FieldIndexAttribute(0x4)]
     [HashAttribute(-1777069192)]
-    [EbxFieldMetaAttribute((ushort)0x22, (uint)0x32, (global::System.Type)null, false, (ushort)0x0)]
+    [EbxFieldMetaAttribute(0x22, 0x32, (global::System.Type)null, false, 0x0)]
     public TextureResourceHandle CollisionTextureHandle {
       get {
         return this._CollisionTextureHandle;
@@ -236,7 +236,7 @@ namespace Sdk.Ebx {
   /// Nested inside Fluid3DDynamicState at offset 0xA0; its class attribute size 0x30 must agree
   /// with the gap to the next field there, 0xD0.
   /// </summary>
-  [EbxClassMetaAttribute((ushort)0x4022, (byte)0x10, (ushort)0x30, "FluidBase")]
+  [EbxClassMetaAttribute(0x4022, 0x10, 0x30, "FluidBase")]
   [GuidAttribute("287df554-0f78-9825-c03d-00548194be2c")]
   [HashAttribute(-1969320125)]
   public class FluidRenderingParameters {
@@ -246,7 +246,7 @@ namespace Sdk.Ebx {
     protected Vec3 _Color = new Vec3();
     [FieldIndexAttribute(0x8)]
     [HashAttribute(-274670312)]
-    [EbxFieldMetaAttribute((ushort)0x6822, (uint)0x0, (global::System.Type)null, false, (ushort)0x0)]
+    [EbxFieldMetaAttribute(0x6822, 0x0, (global::System.Type)null, false, 0x0)]
     public Vec3 Color {
       get {
         return this._Color;
@@ -260,7 +260,7 @@ namespace Sdk.Ebx {
     protected float _ScatteringPhase;
     [FieldIndexAttribute(0x7)]
     [HashAttribute(1451028201)]
-    [EbxFieldMetaAttribute((ushort)0x6133, (uint)0x10, (global::System.Type)null, false, (ushort)0x0)]
+    [EbxFieldMetaAttribute(0x6133, 0x10, (global::System.Type)null, false, 0x0)]
     public float ScatteringPhase {
       get {
         return this._ScatteringPhase;
@@ -274,7 +274,7 @@ namespace Sdk.Ebx {
     protected float _RayLength;
     [FieldIndexAttribute(0x3)]
     [HashAttribute(1412965906)]
-    [EbxFieldMetaAttribute((ushort)0x6133, (uint)0x14, (global::System.Type)null, false, (ushort)0x0)]
+    [EbxFieldMetaAttribute(0x6133, 0x14, (global::System.Type)null, false, 0x0)]
     public float RayLength {
       get {
         return this._RayLength;
@@ -288,7 +288,7 @@ namespace Sdk.Ebx {
     protected float _AmbientLightScaling;
     [FieldIndexAttribute(0x6)]
     [HashAttribute(-1968583668)]
-    [EbxFieldMetaAttribute((ushort)0x6133, (uint)0x18, (global::System.Type)null, false, (ushort)0x0)]
+    [EbxFieldMetaAttribute(0x6133, 0x18, (global::System.Type)null, false, 0x0)]
     public float AmbientLightScaling {
       get {
         return this._AmbientLightScaling;
@@ -302,7 +302,7 @@ namespace Sdk.Ebx {
     protected float _AbsorptionCoefficient;
     [FieldIndexAttribute(0x4)]
     [HashAttribute(753881976)]
-    [EbxFieldMetaAttribute((ushort)0x6133, (uint)0x1C, (global::System.Type)null, false, (ushort)0x0)]
+    [EbxFieldMetaAttribute(0x6133, 0x1C, (global::System.Type)null, false, 0x0)]
     public float AbsorptionCoefficient {
       get {
         return this._AbsorptionCoefficient;
@@ -316,7 +316,7 @@ namespace Sdk.Ebx {
     protected uint _NumRaySamples;
     [FieldIndexAttribute(0x1)]
     [HashAttribute(-1660679820)]
-    [EbxFieldMetaAttribute((ushort)0x6103, (uint)0x20, (global::System.Type)null, false, (ushort)0x0)]
+    [EbxFieldMetaAttribute(0x6103, 0x20, (global::System.Type)null, false, 0x0)]
     public uint NumRaySamples {
       get {
         return this._NumRaySamples;
@@ -330,7 +330,7 @@ namespace Sdk.Ebx {
     protected uint _NumSunRaySamples;
     [FieldIndexAttribute(0x2)]
     [HashAttribute(-795617681)]
-    [EbxFieldMetaAttribute((ushort)0x6103, (uint)0x24, (global::System.Type)null, false, (ushort)0x0)]
+    [EbxFieldMetaAttribute(0x6103, 0x24, (global::System.Type)null, false, 0x0)]
     public uint NumSunRaySamples {
       get {
         return this._NumSunRaySamples;
@@ -344,7 +344,7 @@ namespace Sdk.Ebx {
     protected float _ScatteringCoefficient;
     [FieldIndexAttribute(0x5)]
     [HashAttribute(-1325258228)]
-    [EbxFieldMetaAttribute((ushort)0x6133, (uint)0x28, (global::System.Type)null, false, (ushort)0x0)]
+    [EbxFieldMetaAttribute(0x6133, 0x28, (global::System.Type)null, false, 0x0)]
     public float ScatteringCoefficient {
       get {
         return this._ScatteringCoefficient;
@@ -362,7 +362,7 @@ namespace Sdk.Ebx {
     protected bool _UseBuiltInRenderer;
     [FieldIndexAttribute(0x0)]
     [HashAttribute(1465441880)]
-    [EbxFieldMetaAttribute((ushort)0x60A3, (uint)0x2C, (global::System.Type)null, false, (ushort)0x0)]
+    [EbxFieldMetaAttribute(0x60A3, 0x2C, (global::System.Type)null, false, 0x0)]
     public bool UseBuiltInRenderer {
       get {
         return this._UseBuiltInRenderer;
@@ -400,14 +400,14 @@ namespace Sdk.Ebx {
   /// Used as SolveParams3D at offset 0x100 in Fluid3DDynamicState; its attribute size 0x14 ends at
   /// 0x114, exactly where ReinitializeEventCounter begins.
   /// </summary>
-  [EbxClassMetaAttribute((ushort)0x4022, (byte)0x4, (ushort)0x14, "FluidBase")]
+  [EbxClassMetaAttribute(0x4022, 0x4, 0x14, "FluidBase")]
   [GuidAttribute("3e3d3c31-38d5-0fe1-a787-38c8f3e30586")]
   [HashAttribute(2005160365)]
   public class Fluid3DSolveParameters {
     protected uint _MaxHaloBlendWidth;
     [FieldIndexAttribute(0x4)]
     [HashAttribute(580478036)]
-    [EbxFieldMetaAttribute((ushort)0x6103, (uint)0x0, (global::System.Type)null, false, (ushort)0x0)]
+    [EbxFieldMetaAttribute(0x6103, 0x0, (global::System.Type)null, false, 0x0)]
     public uint MaxHaloBlendWidth {
       get {
         return this._MaxHaloBlendWidth;
@@ -425,7 +425,7 @@ namespace Sdk.Ebx {
     protected FluidRefinementDetailControl _RefinementDetailsControl;
     [FieldIndexAttribute(0x3)]
     [HashAttribute(15439508)]
-    [EbxFieldMetaAttribute((ushort)0x6085, (uint)0x4, (global::System.Type)null, false, (ushort)0x0)]
+    [EbxFieldMetaAttribute(0x6085, 0x4, (global::System.Type)null, false, 0x0)]
     public FluidRefinementDetailControl RefinementDetailsControl {
       get {
         return this._RefinementDetailsControl;
@@ -439,7 +439,7 @@ namespace Sdk.Ebx {
     protected float _TurbulentVelocityAmount;
     [FieldIndexAttribute(0x0)]
     [HashAttribute(-1922974764)]
-    [EbxFieldMetaAttribute((ushort)0x6133, (uint)0x8, (global::System.Type)null, false, (ushort)0x0)]
+    [EbxFieldMetaAttribute(0x6133, 0x8, (global::System.Type)null, false, 0x0)]
     public float TurbulentVelocityAmount {
       get {
         return this._TurbulentVelocityAmount;
@@ -453,7 +453,7 @@ namespace Sdk.Ebx {
     protected float _TurbulentVelocityCutoff;
     [FieldIndexAttribute(0x1)]
     [HashAttribute(937899868)]
-    [EbxFieldMetaAttribute((ushort)0x6133, (uint)0xC, (global::System.Type)null, false, (ushort)0x0)]
+    [EbxFieldMetaAttribute(0x6133, 0xC, (global::System.Type)null, false, 0x0)]
     public float TurbulentVelocityCutoff {
       get {
         return this._TurbulentVelocityCutoff;
@@ -467,7 +467,7 @@ namespace Sdk.Ebx {
     protected bool _EnabledDepthBufferCollision;
     [FieldIndexAttribute(0x2)]
     [HashAttribute(813661227)]
-    [EbxFieldMetaAttribute((ushort)0x60A3, (uint)0x10, (global::System.Type)null, false, (ushort)0x0)]
+    [EbxFieldMetaAttribute(0x60A3, 0x10, (global::System.Type)null, false, 0x0)]
     public bool EnabledDepthBufferCollision {
       get {
         return this._EnabledDepthBufferCollision;
@@ -501,7 +501,7 @@ namespace Sdk.Ebx {
   /// Class attribute size 0x110 is smaller than the last field offset 0x118, so the listed size
   /// should not be used as an upper bound on field offsets.
   /// </summary>
-  [EbxClassMetaAttribute((ushort)0x22, (byte)0x10, (ushort)0x110, "FluidBase")]
+  [EbxClassMetaAttribute(0x22, 0x10, 0x110, "FluidBase")]
   [GuidAttribute("f5046891-41e7-6556-8e27-23a6f50219d4")]
   [HashAttribute(1211670032)]
   public class Fluid3DDynamicState {
@@ -512,7 +512,7 @@ namespace Sdk.Ebx {
     protected FluidSolveParameters _SolveParams = new FluidSolveParameters();
     [FieldIndexAttribute(0x1)]
     [HashAttribute(-769075)]
-    [EbxFieldMetaAttribute((ushort)0x4022, (uint)0x0, (global::System.Type)null, false, (ushort)0x0)]
+    [EbxFieldMetaAttribute(0x4022, 0x0, (global::System.Type)null, false, 0x0)]
     public FluidSolveParameters SolveParams {
       get {
         return this._SolveParams;
@@ -529,7 +529,7 @@ namespace Sdk.Ebx {
     protected LinearTransform _Transform = new LinearTransform();
     [FieldIndexAttribute(0x0)]
     [HashAttribute(-34316162)]
-    [EbxFieldMetaAttribute((ushort)0x6822, (uint)0x60, (global::System.Type)null, false, (ushort)0x0)]
+    [EbxFieldMetaAttribute(0x6822, 0x60, (global::System.Type)null, false, 0x0)]
     public LinearTransform Transform {
       get {
         return this._Transform;
@@ -543,7 +543,7 @@ namespace Sdk.Ebx {
     protected FluidRenderingParameters _RenderingParams = new FluidRenderingParameters();
     [FieldIndexAttribute(0x7)]
     [HashAttribute(-1775912435)]
-    [EbxFieldMetaAttribute((ushort)0x4022, (uint)0xA0, (global::System.Type)null, false, (ushort)0x0)]
+    [EbxFieldMetaAttribute(0x4022, 0xA0, (global::System.Type)null, false, 0x0)]
     public FluidRenderingParameters RenderingParams {
       get {
         return this._RenderingParams;
@@ -557,7 +557,7 @@ namespace Sdk.Ebx {
     protected Vec3 _FluidEntityVelocity = new Vec3();
     [FieldIndexAttribute(0x3)]
     [HashAttribute(1318645668)]
-    [EbxFieldMetaAttribute((ushort)0x6822, (uint)0xD0, (global::System.Type)null, false, (ushort)0x0)]
+    [EbxFieldMetaAttribute(0x6822, 0xD0, (global::System.Type)null, false, 0x0)]
     public Vec3 FluidEntityVelocity {
       get {
         return this._FluidEntityVelocity;
@@ -576,7 +576,7 @@ namespace Sdk.Ebx {
     protected global::System.Collections.Generic.List<PointerRef> _FluidInitializers = new global::System.Collections.Generic.List<PointerRef>();
     [FieldIndexAttribute(0x4)]
     [HashAttribute(945626408)]
-    [EbxFieldMetaAttribute((ushort)0x44, (uint)0xE0, typeof(FluidInitializerData), true, (ushort)0x31)]
+    [EbxFieldMetaAttribute(0x44, 0xE0, typeof(FluidInitializerData), true, 0x31)]
     public global::System.Collections.Generic.List<PointerRef> FluidInitializers {
       get {
         return this._FluidInitializers;
@@ -590,7 +590,7 @@ namespace Sdk.Ebx {
     protected global::System.Collections.Generic.List<PointerRef> _FluidSources = new global::System.Collections.Generic.List<PointerRef>();
     [FieldIndexAttribute(0x5)]
     [HashAttribute(595887799)]
-    [EbxFieldMetaAttribute((ushort)0x44, (uint)0xE8, typeof(FluidSourceData), true, (ushort)0x31)]
+    [EbxFieldMetaAttribute(0x44, 0xE8, typeof(FluidSourceData), true, 0x31)]
     public global::System.Collections.Generic.List<PointerRef> FluidSources {
       get {
         return this._FluidSources;
@@ -608,7 +608,7 @@ namespace Sdk.Ebx {
     protected global::System.Collections.Generic.List<FluidLocalRefinementDynamicParameters> _LocalRefinementParams = new global::System.Collections.Generic.List<FluidLocalRefinementDynamicParameters>();
     [FieldIndexAttribute(0x8)]
     [HashAttribute(352030502)]
-    [EbxFieldMetaAttribute((ushort)0x44, (uint)0xF0, typeof(FluidLocalRefinementDynamicParameters), true, (ushort)0x4022)]
+    [EbxFieldMetaAttribute(0x44, 0xF0, typeof(FluidLocalRefinementDynamicParameters), true, 0x4022)]
     public global::System.Collections.Generic.List<FluidLocalRefinementDynamicParameters> LocalRefinementParams {
       get {
         return this._LocalRefinementParams;
@@ -622,7 +622,7 @@ namespace Sdk.Ebx {
     protected global::System.Collections.Generic.List<PointerRef> _FluidColliders = new global::System.Collections.Generic.List<PointerRef>();
     [FieldIndexAttribute(0x6)]
     [HashAttribute(-510687188)]
-    [EbxFieldMetaAttribute((ushort)0x44, (uint)0xF8, typeof(FluidColliderData), true, (ushort)0x31)]
+    [EbxFieldMetaAttribute(0x44, 0xF8, typeof(FluidColliderData), true, 0x31)]
     public global::System.Collections.Generic.List<PointerRef> FluidColliders {
       get {
         return this._FluidColliders;
@@ -636,7 +636,7 @@ namespace Sdk.Ebx {
     protected Fluid3DSolveParameters _SolveParams3D = new Fluid3DSolveParameters();
     [FieldIndexAttribute(0x2)]
     [HashAttribute(-1073281094)]
-    [EbxFieldMetaAttribute((ushort)0x4022, (uint)0x100, (global::System.Type)null, false, (ushort)0x0)]
+    [EbxFieldMetaAttribute(0x4022, 0x100, (global::System.Type)null, false, 0x0)]
     public Fluid3DSolveParameters SolveParams3D {
       get {
         return this._SolveParams3D;
@@ -654,7 +654,7 @@ namespace Sdk.Ebx {
     protected uint _ReinitializeEventCounter;
     [FieldIndexAttribute(0x9)]
     [HashAttribute(53922384)]
-    [EbxFieldMetaAttribute((ushort)0x6103, (uint)0x114, (global::System.Type)null, false, (ushort)0x0)]
+    [EbxFieldMetaAttribute(0x6103, 0x114, (global::System.Type)null, false, 0x0)]
     public uint ReinitializeEventCounter {
       get {
         return this._ReinitializeEventCounter;
@@ -668,7 +668,7 @@ namespace Sdk.Ebx {
     protected ushort _FieldFlagChanged0;
     [FieldIndexAttribute(0xA)]
     [HashAttribute(20281195)]
-    [EbxFieldMetaAttribute((ushort)0x60E3, (uint)0x118, (global::System.Type)null, false, (ushort)0x0)]
+    [EbxFieldMetaAttribute(0x60E3, 0x118, (global::System.Type)null, false, 0x0)]
     public ushort FieldFlagChanged0 {
       get {
         return this._FieldFlagChanged0;
@@ -714,7 +714,7 @@ namespace Sdk.Ebx {
   /// Declares no members of its own, so its serialized data is what SpatialEntity defines; the
   /// class attribute size is 0x0 to match.
   /// </summary>
-  [EbxClassMetaAttribute((ushort)0x31, (byte)0x4, (ushort)0x0, "FluidSim")]
+  [EbxClassMetaAttribute(0x31, 0x4, 0x0, "FluidSim")]
   [GuidAttribute("f251309c-acf1-36f6-6ffd-ab7a5a21fd33")]
   [HashAttribute(-1328658027)]
   public class Fluid3DEntity : SpatialEntity {

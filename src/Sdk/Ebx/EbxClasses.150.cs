@@ -2,7 +2,7 @@ using System.Reflection;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)16, "WorldRender"), Guid("380abed2-f606-0485-12a5-63c80c55dd62"), Hash(-1733399990)]
+    [EbxClassMeta(49, 8, 16, "WorldRender"), Guid("380abed2-f606-0485-12a5-63c80c55dd62"), Hash(-1733399990)]
     public class GpuProbesRuntimeConfiguration : DataContainer
     {
         protected CString __id;
@@ -12,9 +12,9 @@ namespace Sdk.Ebx
         /// Transient and FieldIndex -2: an editor-facing annotation that is kept out of the asset's
         /// stored fields.
         /// </summary>
-        [IsTransient, DisplayName("Id"), Category("Annotations"), EbxFieldMeta((ushort)8310, (uint)8, null, false, 0), FieldIndex(-2)]
+        [IsTransient, DisplayName("Id"), Category("Annotations"), EbxFieldMeta(8310, 8, null, false, 0), FieldIndex(-2)]
         public CString __Id { get => GetId(); set => __id = value; }
-        [Hash(788395679), EbxFieldMeta((ushort)24883, (uint)24, null, false, 0), FieldIndex(0)]
+        [Hash(788395679), EbxFieldMeta(24883, 24, null, false, 0), FieldIndex(0)]
         public float DistanceOffsetAlongNormal { get => _DistanceOffsetAlongNormal; set => _DistanceOffsetAlongNormal = value; }
         /// <summary>
         /// An empty __id means no explicit id was set, so a name is built from the type instead;
@@ -42,12 +42,12 @@ namespace Sdk.Ebx
         }
     }
 
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)64, "AudioClient"), Guid("fd829497-eb60-e6f3-d20a-95897ef1bd10"), Hash(-248573059)]
+    [EbxClassMeta(49, 8, 64, "AudioClient"), Guid("fd829497-eb60-e6f3-d20a-95897ef1bd10"), Hash(-248573059)]
     public class HdrSoundComponentData : SoundComponentData
     {
     }
 
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)0, "Entity"), Guid("148b8740-7276-9716-440f-1be4321d8a0e"), Hash(-43843186)]
+    [EbxClassMeta(48, 8, 0, "Entity"), Guid("148b8740-7276-9716-440f-1be4321d8a0e"), Hash(-43843186)]
     public class ISourceToFaceMaterialMap
     {
         protected AssetClassGuid __Guid;
@@ -55,7 +55,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// Read-only view of the instance guid; change it only through SetInstanceGuid.
         /// </summary>
-        [IsTransient, IsReadOnly, DisplayName("Guid"), Category("Annotations"), Editor("Struct"), EbxFieldMeta((ushort)24918, (uint)1, null, false, 0), FieldIndex(-1)]
+        [IsTransient, IsReadOnly, DisplayName("Guid"), Category("Annotations"), Editor("Struct"), EbxFieldMeta(24918, 1, null, false, 0), FieldIndex(-1)]
         public AssetClassGuid __InstanceGuid => __Guid;
         public AssetClassGuid GetInstanceGuid()
         {
@@ -67,20 +67,20 @@ namespace Sdk.Ebx
         }
     }
 
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)64, "Audio"), Guid("22eeac33-a78d-0d62-17a2-a3ce214aea87"), Hash(23209406)]
+    [EbxClassMeta(49, 8, 64, "Audio"), Guid("22eeac33-a78d-0d62-17a2-a3ce214aea87"), Hash(23209406)]
     public class LegacyMixerSoundComponentData : SoundComponentData
     {
     }
 
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)16, "Audio"), Guid("fa685a4a-3660-9171-b9c3-3c26b24e7459"), Hash(197943661)]
+    [EbxClassMeta(34, 8, 16, "Audio"), Guid("fa685a4a-3660-9171-b9c3-3c26b24e7459"), Hash(197943661)]
     public class LegacyMixerSoundComponentState
     {
         protected PointerRef _Mixer;
         protected ulong _MixerInstance;
 
-        [Hash(2110910493), EbxFieldMeta((ushort)49, (uint)0, typeof(MixerAsset), false, 0), FieldIndex(0)]
+        [Hash(2110910493), EbxFieldMeta(49, 0, typeof(MixerAsset), false, 0), FieldIndex(0)]
         public PointerRef Mixer { get => _Mixer; set => _Mixer = value; }
-        [Hash(-2078399300), EbxFieldMeta((ushort)24867, (uint)8, null, false, 0), FieldIndex(1)]
+        [Hash(-2078399300), EbxFieldMeta(24867, 8, null, false, 0), FieldIndex(1)]
         public ulong MixerInstance { get => _MixerInstance; set => _MixerInstance = value; }
         public override bool Equals(object obj)
         {
@@ -100,31 +100,31 @@ namespace Sdk.Ebx
         }
     }
 
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)24, "ExampleGameplayShared"), Guid("19a0e9f3-f4d4-7621-8154-3779cb6f14ad"), Hash(-183354086)]
+    [EbxClassMeta(49, 8, 24, "ExampleGameplayShared"), Guid("19a0e9f3-f4d4-7621-8154-3779cb6f14ad"), Hash(-183354086)]
     public class ModelCullIdControlEntityData : EntityData
     {
         protected MeshIdControlCullIdType _CullIdType;
 
-        [Hash(-576895524), EbxFieldMeta((ushort)24709, (uint)32, null, false, 0), FieldIndex(1)]
+        [Hash(-576895524), EbxFieldMeta(24709, 32, null, false, 0), FieldIndex(1)]
         public MeshIdControlCullIdType CullIdType { get => _CullIdType; set => _CullIdType = value; }
     }
 
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "GameplayAnimation"), Guid("cb4583c3-0a63-fdac-5a6b-94b7ad21c989"), Hash(-1258888796)]
+    [EbxClassMeta(49, 4, 0, "GameplayAnimation"), Guid("cb4583c3-0a63-fdac-5a6b-94b7ad21c989"), Hash(-1258888796)]
     public class MoveParameterEvent : EntityEvent
     {
     }
 
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Physics"), Guid("f1d2e1a6-1f9f-25c9-2626-33bc0fbb486d"), Hash(607131140)]
+    [EbxClassMeta(49, 4, 0, "Physics"), Guid("f1d2e1a6-1f9f-25c9-2626-33bc0fbb486d"), Hash(607131140)]
     public class MultiCollisionEvent : EntityEvent
     {
     }
 
-    [EbxClassMeta((ushort)16418, (byte)1, (ushort)1, "SportsAudioUtil"), Guid("c1bf912c-d34f-79df-dae0-58958cd987d0"), Hash(-525996782)]
+    [EbxClassMeta(16418, 1, 1, "SportsAudioUtil"), Guid("c1bf912c-d34f-79df-dae0-58958cd987d0"), Hash(-525996782)]
     public class NarPatchPlayerComponentState
     {
         protected bool _DestroyRequested;
 
-        [Hash(556071339), EbxFieldMeta((ushort)24739, (uint)0, null, false, 0), FieldIndex(0)]
+        [Hash(556071339), EbxFieldMeta(24739, 0, null, false, 0), FieldIndex(0)]
         public bool DestroyRequested { get => _DestroyRequested; set => _DestroyRequested = value; }
         public override bool Equals(object obj)
         {
@@ -141,21 +141,21 @@ namespace Sdk.Ebx
         }
     }
 
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "NetworkEcsInterop"), Guid("66b8ce0d-cbe1-4d68-7dbb-f433c0379cdc"), Hash(640222404)]
+    [EbxClassMeta(49, 4, 0, "NetworkEcsInterop"), Guid("66b8ce0d-cbe1-4d68-7dbb-f433c0379cdc"), Hash(640222404)]
     public class NetworkEcsInteropModule : RuntimeModule
     {
     }
 
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)72, "AudioClient"), Guid("a4c5f94f-e0e5-a339-e643-e7069003b4b6"), Hash(283131591)]
+    [EbxClassMeta(49, 8, 72, "AudioClient"), Guid("a4c5f94f-e0e5-a339-e643-e7069003b4b6"), Hash(283131591)]
     public class ObstructionSoundComponentData : SoundComponentData
     {
         protected float _Radius;
 
-        [Hash(1234192038), EbxFieldMeta((ushort)24883, (uint)80, null, false, 0), FieldIndex(7)]
+        [Hash(1234192038), EbxFieldMeta(24883, 80, null, false, 0), FieldIndex(7)]
         public float Radius { get => _Radius; set => _Radius = value; }
     }
 
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)16, "AudioClient"), Guid("0b9cdd5c-2268-e7b6-0b32-d8adecfa9817"), Hash(-4314699)]
+    [EbxClassMeta(16418, 8, 16, "AudioClient"), Guid("0b9cdd5c-2268-e7b6-0b32-d8adecfa9817"), Hash(-4314699)]
     public class ObstructionSoundComponentState
     {
         protected ulong _ObstructionObject;
@@ -166,11 +166,11 @@ namespace Sdk.Ebx
         /// ObstructionObject is FieldIndex 2 yet sits at offset 0; the index and the offset are
         /// tracked independently.
         /// </summary>
-        [Hash(-1263042209), EbxFieldMeta((ushort)24867, (uint)0, null, false, 0), FieldIndex(2)]
+        [Hash(-1263042209), EbxFieldMeta(24867, 0, null, false, 0), FieldIndex(2)]
         public ulong ObstructionObject { get => _ObstructionObject; set => _ObstructionObject = value; }
-        [Hash(-2031515463), EbxFieldMeta((ushort)24883, (uint)8, null, false, 0), FieldIndex(0)]
+        [Hash(-2031515463), EbxFieldMeta(24883, 8, null, false, 0), FieldIndex(0)]
         public float OcclusionFactor { get => _OcclusionFactor; set => _OcclusionFactor = value; }
-        [Hash(417891422), EbxFieldMeta((ushort)24883, (uint)12, null, false, 0), FieldIndex(1)]
+        [Hash(417891422), EbxFieldMeta(24883, 12, null, false, 0), FieldIndex(1)]
         public float ObstructionValue { get => _ObstructionValue; set => _ObstructionValue = value; }
         public override bool Equals(object obj)
         {
@@ -189,7 +189,7 @@ namespace Sdk.Ebx
         }
     }
 
-    [EbxClassMeta((ushort)49, (byte)16, (ushort)48, "TormetroUltimateTeamShared"), Guid("787176da-c1df-fbed-a270-ea836225a844"), Hash(1435292532)]
+    [EbxClassMeta(49, 16, 48, "TormetroUltimateTeamShared"), Guid("787176da-c1df-fbed-a270-ea836225a844"), Hash(1435292532)]
     public class PackOpeningItemSpotLight : DataContainer
     {
         protected CString __id;
@@ -202,19 +202,19 @@ namespace Sdk.Ebx
         protected Vec3 _UpperSpotlightColor2_vec3 = new Vec3();
         protected Vec3 _UpperSpotlightColor1_vec3 = new Vec3();
 
-        [IsTransient, DisplayName("Id"), Category("Annotations"), EbxFieldMeta((ushort)8310, (uint)8, null, false, 0), FieldIndex(-2)]
+        [IsTransient, DisplayName("Id"), Category("Annotations"), EbxFieldMeta(8310, 8, null, false, 0), FieldIndex(-2)]
         public CString __Id { get => GetId(); set => __id = value; }
-        [Hash(-1908344450), EbxFieldMeta((ushort)24819, (uint)24, null, false, 0), FieldIndex(1)]
+        [Hash(-1908344450), EbxFieldMeta(24819, 24, null, false, 0), FieldIndex(1)]
         public int UpperSpotlightAnimateType { get => _UpperSpotlightAnimateType; set => _UpperSpotlightAnimateType = value; }
-        [Hash(619324836), EbxFieldMeta((ushort)24739, (uint)28, null, false, 0), FieldIndex(0)]
+        [Hash(619324836), EbxFieldMeta(24739, 28, null, false, 0), FieldIndex(0)]
         public bool IsUpperColoredSpotlightsOn { get => _IsUpperColoredSpotlightsOn; set => _IsUpperColoredSpotlightsOn = value; }
         /// <summary>
         /// FieldIndex is not declaration order: the two colours are indexed 3 and 2 while their
         /// offsets run 32 then 48, so keep each attribute with its own property when editing.
         /// </summary>
-        [Hash(979484853), EbxFieldMeta((ushort)26658, (uint)32, null, false, 0), FieldIndex(3)]
+        [Hash(979484853), EbxFieldMeta(26658, 32, null, false, 0), FieldIndex(3)]
         public Vec3 UpperSpotlightColor2_vec3 { get => _UpperSpotlightColor2_vec3; set => _UpperSpotlightColor2_vec3 = value; }
-        [Hash(-1975236310), EbxFieldMeta((ushort)26658, (uint)48, null, false, 0), FieldIndex(2)]
+        [Hash(-1975236310), EbxFieldMeta(26658, 48, null, false, 0), FieldIndex(2)]
         public Vec3 UpperSpotlightColor1_vec3 { get => _UpperSpotlightColor1_vec3; set => _UpperSpotlightColor1_vec3 = value; }
         /// <summary>
         /// Same fallback as the other data containers: explicit id first, then optionally

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
 	/// Field offsets in this class run from 48 to 192, and field indices from 2 to 20, so the
 	/// fields of the base type come before these in the layout.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)104, "AnimationLocomotion")]
+	[EbxClassMetaAttribute(48, 8, 104, "AnimationLocomotion")]
 	[HashAttribute(402590301)]
 	[GuidAttribute("109f0d43-d8d3-9fb3-b22e-d58cf3b0ef66")]
 	[TypeInfoGuidAttribute("9fb3d8d3-2eb2-8cd5-f3b0-ef66c38ed040")]
@@ -41,7 +41,7 @@ namespace Sdk.Ebx {
 		/// = 184.
 		/// </summary>
 		[HashAttribute(1230590244)]
-		[EbxFieldMetaAttribute((ushort)49, 48u, typeof(LocoTargetGSAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 48u, typeof(LocoTargetGSAsset), false, 0)]
 		[FieldIndexAttribute(2)]
 		public PointerRef LocoTarget
 		{
@@ -56,7 +56,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(1313700050)]
-		[EbxFieldMetaAttribute((ushort)49, 56u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 56u, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(3)]
 		public PointerRef LeftStickDirection
 		{
@@ -69,7 +69,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(1438901177)]
-		[EbxFieldMetaAttribute((ushort)49, 64u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 64u, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(4)]
 		public PointerRef LeftStickMagnitude
 		{
@@ -82,7 +82,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-662116658)]
-		[EbxFieldMetaAttribute((ushort)49, 72u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 72u, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(5)]
 		public PointerRef RightStickDirection
 		{
@@ -95,7 +95,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-2074738190)]
-		[EbxFieldMetaAttribute((ushort)49, 80u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 80u, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(6)]
 		public PointerRef RightStickMagnitude
 		{
@@ -108,7 +108,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(699384578)]
-		[EbxFieldMetaAttribute((ushort)49, 88u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 88u, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(7)]
 		public PointerRef AllowStrafing
 		{
@@ -121,7 +121,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(96434350)]
-		[EbxFieldMetaAttribute((ushort)49, 96u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 96u, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(8)]
 		public PointerRef CruiseRunSpeed
 		{
@@ -134,7 +134,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(300404831)]
-		[EbxFieldMetaAttribute((ushort)49, 104u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 104u, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(9)]
 		public PointerRef CadenceOverride
 		{
@@ -147,7 +147,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(879284564)]
-		[EbxFieldMetaAttribute((ushort)49, 112u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 112u, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(10)]
 		public PointerRef TargetPos
 		{
@@ -160,7 +160,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(1763980924)]
-		[EbxFieldMetaAttribute((ushort)49, 120u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 120u, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(11)]
 		public PointerRef TargetFaceAngle
 		{
@@ -173,7 +173,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-1933201402)]
-		[EbxFieldMetaAttribute((ushort)49, 128u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 128u, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(12)]
 		public PointerRef UseTargetFaceAngle
 		{
@@ -186,7 +186,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-1602360272)]
-		[EbxFieldMetaAttribute((ushort)49, 136u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 136u, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(13)]
 		public PointerRef FilterOnAsset
 		{
@@ -202,7 +202,7 @@ namespace Sdk.Ebx {
 		/// Unlike its neighbours, this field references a PointerAsset rather than an AntAsset.
 		/// </summary>
 		[HashAttribute(2075120674)]
-		[EbxFieldMetaAttribute((ushort)49, 144u, typeof(PointerAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 144u, typeof(PointerAsset), false, 0)]
 		[FieldIndexAttribute(14)]
 		public PointerRef DejaMemory
 		{
@@ -215,7 +215,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-973749721)]
-		[EbxFieldMetaAttribute((ushort)49, 152u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 152u, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(15)]
 		public PointerRef Urgency
 		{
@@ -228,7 +228,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(885954921)]
-		[EbxFieldMetaAttribute((ushort)49, 160u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 160u, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(16)]
 		public PointerRef DEBUG_PlayerId
 		{
@@ -245,7 +245,7 @@ namespace Sdk.Ebx {
 		/// another type still compiles, because the property type is PointerRef.
 		/// </summary>
 		[HashAttribute(-1259548540)]
-		[EbxFieldMetaAttribute((ushort)49, 168u, typeof(LocoUpdateSceneOpInitParamsAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 168u, typeof(LocoUpdateSceneOpInitParamsAsset), false, 0)]
 		[FieldIndexAttribute(17)]
 		public PointerRef InitParams
 		{
@@ -258,7 +258,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-1988164905)]
-		[EbxFieldMetaAttribute((ushort)49, 176u, typeof(RandomValueAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 176u, typeof(RandomValueAsset), false, 0)]
 		[FieldIndexAttribute(18)]
 		public PointerRef Random
 		{
@@ -271,7 +271,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(867714864)]
-		[EbxFieldMetaAttribute((ushort)49, 184u, typeof(FloatAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 184u, typeof(FloatAsset), false, 0)]
 		[FieldIndexAttribute(19)]
 		public PointerRef DeltaTicksAsset
 		{
@@ -288,7 +288,7 @@ namespace Sdk.Ebx {
 		/// 49 used for the pointer fields. It sits at 192, right after the last pointer at 184.
 		/// </summary>
 		[HashAttribute(278613910)]
-		[EbxFieldMetaAttribute((ushort)16547, 192u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 192u, null, false, 0)]
 		[FieldIndexAttribute(20)]
 		public bool UseRunFacingInertia
 		{
@@ -305,7 +305,7 @@ namespace Sdk.Ebx {
 	/// This type extends LocoUpdateSceneOpAsset, and its fields carry on after the base layout. The
 	/// first index is 21, one past UseRunFacingInertia at 20.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)184, "AnimationTORMETRO")]
+	[EbxClassMetaAttribute(48, 8, 184, "AnimationTORMETRO")]
 	[HashAttribute(-994331455)]
 	[GuidAttribute("c0bbdd82-0bc9-eb62-ea50-68778dbb253f")]
 	[TypeInfoGuidAttribute("eb620bc9-50ea-7768-8dbb-253f1b57861e")]
@@ -340,7 +340,7 @@ namespace Sdk.Ebx {
 		/// reference starts at the following multiple of 8.
 		/// </summary>
 		[HashAttribute(-479103082)]
-		[EbxFieldMetaAttribute((ushort)49, 200u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 200u, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(21)]
 		public PointerRef AvoidAnimatables
 		{
@@ -353,7 +353,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-1550523703)]
-		[EbxFieldMetaAttribute((ushort)49, 208u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 208u, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(22)]
 		public PointerRef IsAvoidable
 		{
@@ -366,7 +366,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(1432423272)]
-		[EbxFieldMetaAttribute((ushort)49, 216u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 216u, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(23)]
 		public PointerRef AvoidNets
 		{
@@ -379,7 +379,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(1957726082)]
-		[EbxFieldMetaAttribute((ushort)49, 224u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 224u, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(24)]
 		public PointerRef IsPlayerInAvoidance
 		{
@@ -392,7 +392,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-1193465844)]
-		[EbxFieldMetaAttribute((ushort)49, 232u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 232u, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(25)]
 		public PointerRef HomeNetCentre
 		{
@@ -405,7 +405,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-1726747944)]
-		[EbxFieldMetaAttribute((ushort)49, 240u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 240u, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(26)]
 		public PointerRef AwayNetCentre
 		{
@@ -418,7 +418,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(677208915)]
-		[EbxFieldMetaAttribute((ushort)49, 248u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 248u, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(27)]
 		public PointerRef NetWidth
 		{
@@ -431,7 +431,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(395254740)]
-		[EbxFieldMetaAttribute((ushort)49, 256u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 256u, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(28)]
 		public PointerRef NetDepth
 		{
@@ -444,7 +444,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(1152467161)]
-		[EbxFieldMetaAttribute((ushort)49, 264u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 264u, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(29)]
 		public PointerRef PitchLength
 		{
@@ -457,7 +457,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(306373137)]
-		[EbxFieldMetaAttribute((ushort)49, 272u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 272u, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(30)]
 		public PointerRef PitchWidth
 		{
@@ -470,7 +470,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-1394546246)]
-		[EbxFieldMetaAttribute((ushort)49, 280u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 280u, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(31)]
 		public PointerRef AllowSmoothingAtAnySpeed
 		{
@@ -483,7 +483,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(506345262)]
-		[EbxFieldMetaAttribute((ushort)49, 288u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 288u, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(32)]
 		public PointerRef DisableSmoothing
 		{
@@ -496,7 +496,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(16301136)]
-		[EbxFieldMetaAttribute((ushort)49, 296u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 296u, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(33)]
 		public PointerRef AvoidStadium
 		{
@@ -509,7 +509,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-28929690)]
-		[EbxFieldMetaAttribute((ushort)49, 304u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 304u, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(34)]
 		public PointerRef AvoidStadiumPosition
 		{
@@ -522,7 +522,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(1877166447)]
-		[EbxFieldMetaAttribute((ushort)49, 312u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 312u, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(35)]
 		public PointerRef DisallowAvoidanceOntoPitch
 		{
@@ -535,7 +535,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-931950088)]
-		[EbxFieldMetaAttribute((ushort)49, 320u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 320u, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(36)]
 		public PointerRef EmotionIntensity
 		{
@@ -548,7 +548,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-279263315)]
-		[EbxFieldMetaAttribute((ushort)49, 328u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 328u, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(37)]
 		public PointerRef EmotionHappiness
 		{
@@ -561,7 +561,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(1730983193)]
-		[EbxFieldMetaAttribute((ushort)49, 336u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 336u, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(38)]
 		public PointerRef EmotionTurnDirection
 		{
@@ -577,7 +577,7 @@ namespace Sdk.Ebx {
 		/// PhaseOutput is the last field: 200 + 18 × 8 = 344, with field index 39.
 		/// </summary>
 		[HashAttribute(-2031202545)]
-		[EbxFieldMetaAttribute((ushort)49, 344u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 344u, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(39)]
 		public PointerRef PhaseOutput
 		{
@@ -594,7 +594,7 @@ namespace Sdk.Ebx {
 	/// This interface derives directly from AntAsset. Its field indices start at 1 and its offsets
 	/// at 40, so the layout does not continue the scene-op classes above.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)96, "AnimationTORMETRODataCodeGen")]
+	[EbxClassMetaAttribute(48, 8, 96, "AnimationTORMETRODataCodeGen")]
 	[HashAttribute(1951985491)]
 	[GuidAttribute("e35e5728-1615-e303-5f30-01f5e5e6aebf")]
 	[TypeInfoGuidAttribute("e3031615-305f-f501-e5e6-aebf88eb9c8c")]
@@ -631,7 +631,7 @@ namespace Sdk.Ebx {
 		/// types.
 		/// </summary>
 		[HashAttribute(-2043653266)]
-		[EbxFieldMetaAttribute((ushort)49, 40u, typeof(LayoutValueAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 40u, typeof(LayoutValueAsset), false, 0)]
 		[FieldIndexAttribute(1)]
 		public PointerRef CurrentWp
 		{
@@ -644,7 +644,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-1857841285)]
-		[EbxFieldMetaAttribute((ushort)49, 48u, typeof(LayoutValueAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 48u, typeof(LayoutValueAsset), false, 0)]
 		[FieldIndexAttribute(2)]
 		public PointerRef TargetWp
 		{
@@ -657,7 +657,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-832944713)]
-		[EbxFieldMetaAttribute((ushort)49, 56u, typeof(LayoutValueAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 56u, typeof(LayoutValueAsset), false, 0)]
 		[FieldIndexAttribute(3)]
 		public PointerRef ReactionType
 		{
@@ -670,7 +670,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-1464535776)]
-		[EbxFieldMetaAttribute((ushort)49, 64u, typeof(LayoutValueAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 64u, typeof(LayoutValueAsset), false, 0)]
 		[FieldIndexAttribute(4)]
 		public PointerRef IsOnCurrentWp
 		{
@@ -687,7 +687,7 @@ namespace Sdk.Ebx {
 		/// sits among the layout values.
 		/// </summary>
 		[HashAttribute(57902586)]
-		[EbxFieldMetaAttribute((ushort)49, 72u, typeof(StateFlowControllerAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 72u, typeof(StateFlowControllerAsset), false, 0)]
 		[FieldIndexAttribute(5)]
 		public PointerRef DefaultController
 		{
@@ -703,7 +703,7 @@ namespace Sdk.Ebx {
 		/// This field references an AnimatableAsset.
 		/// </summary>
 		[HashAttribute(-1647569409)]
-		[EbxFieldMetaAttribute((ushort)49, 80u, typeof(AnimatableAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 80u, typeof(AnimatableAsset), false, 0)]
 		[FieldIndexAttribute(6)]
 		public PointerRef WaypointAnimatableAsset
 		{
@@ -716,7 +716,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-1766672809)]
-		[EbxFieldMetaAttribute((ushort)49, 88u, typeof(LayoutValueAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 88u, typeof(LayoutValueAsset), false, 0)]
 		[FieldIndexAttribute(7)]
 		public PointerRef IsFinishedReaction
 		{
@@ -729,7 +729,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(1268646874)]
-		[EbxFieldMetaAttribute((ushort)49, 96u, typeof(LayoutValueAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 96u, typeof(LayoutValueAsset), false, 0)]
 		[FieldIndexAttribute(8)]
 		public PointerRef ShouldGoBack
 		{
@@ -742,7 +742,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-1603053982)]
-		[EbxFieldMetaAttribute((ushort)49, 104u, typeof(LayoutValueAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 104u, typeof(LayoutValueAsset), false, 0)]
 		[FieldIndexAttribute(9)]
 		public PointerRef RelAngleToReactionTarget
 		{
@@ -755,7 +755,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(2089567453)]
-		[EbxFieldMetaAttribute((ushort)49, 112u, typeof(LayoutValueAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 112u, typeof(LayoutValueAsset), false, 0)]
 		[FieldIndexAttribute(10)]
 		public PointerRef IsAnticipateState
 		{
@@ -768,7 +768,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(1209516941)]
-		[EbxFieldMetaAttribute((ushort)49, 120u, typeof(LayoutValueAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 120u, typeof(LayoutValueAsset), false, 0)]
 		[FieldIndexAttribute(11)]
 		public PointerRef PersonalityType
 		{
@@ -781,7 +781,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-530168144)]
-		[EbxFieldMetaAttribute((ushort)49, 128u, typeof(LayoutValueAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 128u, typeof(LayoutValueAsset), false, 0)]
 		[FieldIndexAttribute(12)]
 		public PointerRef ShouldSettle
 		{
@@ -794,7 +794,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-1237763026)]
-		[EbxFieldMetaAttribute((ushort)49, 136u, typeof(LayoutValueAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 136u, typeof(LayoutValueAsset), false, 0)]
 		[FieldIndexAttribute(13)]
 		public PointerRef IsAttackingLeft
 		{
@@ -807,7 +807,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(491861641)]
-		[EbxFieldMetaAttribute((ushort)49, 144u, typeof(LayoutValueAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 144u, typeof(LayoutValueAsset), false, 0)]
 		[FieldIndexAttribute(14)]
 		public PointerRef IsSettling
 		{
@@ -820,7 +820,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-2146053808)]
-		[EbxFieldMetaAttribute((ushort)49, 152u, typeof(LayoutValueAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 152u, typeof(LayoutValueAsset), false, 0)]
 		[FieldIndexAttribute(15)]
 		public PointerRef IsTechAreaOnLeft
 		{
@@ -833,7 +833,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(1607366528)]
-		[EbxFieldMetaAttribute((ushort)49, 160u, typeof(LayoutValueAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 160u, typeof(LayoutValueAsset), false, 0)]
 		[FieldIndexAttribute(16)]
 		public PointerRef IsMovingToTunnel
 		{
@@ -846,7 +846,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-241675240)]
-		[EbxFieldMetaAttribute((ushort)49, 168u, typeof(LayoutValueAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 168u, typeof(LayoutValueAsset), false, 0)]
 		[FieldIndexAttribute(17)]
 		public PointerRef IsPlayingReactionSequence
 		{
@@ -859,7 +859,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(1094693542)]
-		[EbxFieldMetaAttribute((ushort)49, 176u, typeof(LayoutValueAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 176u, typeof(LayoutValueAsset), false, 0)]
 		[FieldIndexAttribute(18)]
 		public PointerRef IsPlayingIdleSequence
 		{
@@ -872,7 +872,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(1189893555)]
-		[EbxFieldMetaAttribute((ushort)49, 184u, typeof(LayoutValueAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 184u, typeof(LayoutValueAsset), false, 0)]
 		[FieldIndexAttribute(19)]
 		public PointerRef ManagerViewpointEnabled
 		{
@@ -889,7 +889,7 @@ namespace Sdk.Ebx {
 		/// 192.
 		/// </summary>
 		[HashAttribute(-165325328)]
-		[EbxFieldMetaAttribute((ushort)49, 192u, typeof(ChoreoManagerAssetInterfaceGameStatesAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 192u, typeof(ChoreoManagerAssetInterfaceGameStatesAsset), false, 0)]
 		[FieldIndexAttribute(20)]
 		public PointerRef DIGameStatesAsset
 		{
@@ -906,7 +906,7 @@ namespace Sdk.Ebx {
 	/// This type declares no fields of its own. Everything it holds comes from TableValueAsset, and
 	/// it exists so DIGameStatesAsset can name a distinct referenced type.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "AnimationTORMETRODataCodeGen")]
+	[EbxClassMetaAttribute(48, 8, 24, "AnimationTORMETRODataCodeGen")]
 	[HashAttribute(478930106)]
 	[GuidAttribute("c72d2a34-85f5-cb86-9117-7f67c543c6f4")]
 	[TypeInfoGuidAttribute("cb8685f5-1791-677f-c543-c6f4f10cc128")]

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// belong to AudioGraphNodeData; every offset below is fixed by the file format and must not be
     /// changed or reordered.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)112, "AudioLegacy")]
+    [EbxClassMetaAttribute(48, 8, 112, "AudioLegacy")]
     [GuidAttribute("9f569b5e-ce97-fa77-b24c-93bccf70da01")]
     [TypeInfoGuidAttribute("fa77ce97-4cb2-bc93-cf70-da01258213ed")]
     [HashAttribute(1338231477)]
@@ -65,7 +65,7 @@ namespace Sdk.Ebx
         /// within that chain.
         /// </summary>
         [HashAttribute(21548069)]
-        [EbxFieldMetaAttribute((ushort)49, 24, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 24, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef AttenuationCurve
         {
@@ -80,7 +80,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-2128362641)]
-        [EbxFieldMetaAttribute((ushort)115, 32, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 32, null, false, 0)]
         [FieldIndexAttribute(15)]
         public CString OutputName
         {
@@ -99,7 +99,7 @@ namespace Sdk.Ebx
         /// other assets share rather than one this node owns.
         /// </summary>
         [HashAttribute(439560782)]
-        [EbxFieldMetaAttribute((ushort)49, 40, typeof(SoundBusData), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 40, typeof(SoundBusData), false, 0)]
         [IsReferenceAttribute]
         [FieldIndexAttribute(11)]
         public PointerRef MainSend
@@ -115,7 +115,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1726467935)]
-        [EbxFieldMetaAttribute((ushort)49, 48, typeof(MixGroup), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 48, typeof(MixGroup), false, 0)]
         [FieldIndexAttribute(20)]
         public PointerRef MixGroup
         {
@@ -130,7 +130,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1507518831)]
-        [EbxFieldMetaAttribute((ushort)32, 56, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 56, null, false, 0)]
         [FieldIndexAttribute(1)]
         public AudioGraphNodePort BypassHeadroom
         {
@@ -145,7 +145,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-936973949)]
-        [EbxFieldMetaAttribute((ushort)32, 64, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 64, null, false, 0)]
         [FieldIndexAttribute(0)]
         public AudioGraphNodePort In
         {
@@ -160,7 +160,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(237028766)]
-        [EbxFieldMetaAttribute((ushort)32, 72, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 72, null, false, 0)]
         [FieldIndexAttribute(6)]
         public AudioGraphNodePort HFDampingDistance
         {
@@ -175,7 +175,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1447228450)]
-        [EbxFieldMetaAttribute((ushort)32, 80, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 80, null, false, 0)]
         [FieldIndexAttribute(4)]
         public AudioGraphNodePort AttenuationDistanceScale
         {
@@ -190,7 +190,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-2069207704)]
-        [EbxFieldMetaAttribute((ushort)32, 88, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 88, null, false, 0)]
         [FieldIndexAttribute(7)]
         public AudioGraphNodePort HFDampingObstruction
         {
@@ -205,7 +205,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1217207150)]
-        [EbxFieldMetaAttribute((ushort)16691, 96, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 96, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float MinDistance
         {
@@ -220,7 +220,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(413426011)]
-        [EbxFieldMetaAttribute((ushort)16691, 100, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 100, null, false, 0)]
         [FieldIndexAttribute(8)]
         public float HFDampingOcclusion
         {
@@ -235,7 +235,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(792656868)]
-        [EbxFieldMetaAttribute((ushort)16517, 104, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 104, null, false, 0)]
         [FieldIndexAttribute(21)]
         public OutputNodeVersion Version
         {
@@ -250,7 +250,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-173916335)]
-        [EbxFieldMetaAttribute((ushort)16517, 108, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 108, null, false, 0)]
         [FieldIndexAttribute(14)]
         public OutputTransformSource TransformSource
         {
@@ -265,7 +265,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1856664340)]
-        [EbxFieldMetaAttribute((ushort)16691, 112, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 112, null, false, 0)]
         [FieldIndexAttribute(10)]
         public float Gain
         {
@@ -280,7 +280,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(593560270)]
-        [EbxFieldMetaAttribute((ushort)16517, 116, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 116, null, false, 0)]
         [FieldIndexAttribute(12)]
         public SoundHdrMode HdrMode
         {
@@ -295,7 +295,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1106883006)]
-        [EbxFieldMetaAttribute((ushort)16517, 120, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 120, null, false, 0)]
         [FieldIndexAttribute(9)]
         public LowPassFilterType HFDampingFilter
         {
@@ -310,7 +310,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-535798596)]
-        [EbxFieldMetaAttribute((ushort)16643, 124, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 124, null, false, 0)]
         [FieldIndexAttribute(16)]
         public uint OutputNameHash
         {
@@ -325,7 +325,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1351594458)]
-        [EbxFieldMetaAttribute((ushort)16691, 128, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 128, null, false, 0)]
         [FieldIndexAttribute(13)]
         public float ExpectedPeakAmplitude
         {
@@ -340,7 +340,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-98413833)]
-        [EbxFieldMetaAttribute((ushort)32, 132, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 132, null, false, 0)]
         [FieldIndexAttribute(18)]
         public SoundGraphPluginRef VuPlugin
         {
@@ -359,7 +359,7 @@ namespace Sdk.Ebx
         /// occupies three bytes in the file; Solo then follows at 141.
         /// </summary>
         [HashAttribute(-373333838)]
-        [EbxFieldMetaAttribute((ushort)32, 135, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 135, null, false, 0)]
         [FieldIndexAttribute(19)]
         public SoundGraphPluginRef MainSendPlugin
         {
@@ -374,7 +374,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-2107153285)]
-        [EbxFieldMetaAttribute((ushort)32, 138, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 138, null, false, 0)]
         [FieldIndexAttribute(17)]
         public SoundGraphPluginRef LowPassPlugin
         {
@@ -389,7 +389,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1518027187)]
-        [EbxFieldMetaAttribute((ushort)16547, 141, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 141, null, false, 0)]
         [FieldIndexAttribute(5)]
         public bool Solo
         {
@@ -410,7 +410,7 @@ namespace Sdk.Ebx
     /// the first field here starts at 144, the next multiple of 16 given this class's declared
     /// alignment.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)272, "AudioLegacy")]
+    [EbxClassMetaAttribute(48, 16, 272, "AudioLegacy")]
     [GuidAttribute("719041ac-9127-dc0f-0019-ab477716c219")]
     [TypeInfoGuidAttribute("dc0f9127-1900-47ab-7716-c2190471a6c6")]
     [HashAttribute(697285668)]
@@ -474,7 +474,7 @@ namespace Sdk.Ebx
         /// Vec3 takes 16 bytes (144 to 160), so the next pointer field starts at 160.
         /// </summary>
         [HashAttribute(-1008534258)]
-        [EbxFieldMetaAttribute((ushort)32, 144, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 144, null, false, 0)]
         [FieldIndexAttribute(27)]
         public Vec3 Direction
         {
@@ -489,7 +489,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(290230230)]
-        [EbxFieldMetaAttribute((ushort)49, 160, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 160, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(42)]
         public PointerRef ReverbAttenuationCurve
         {
@@ -504,7 +504,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1004405108)]
-        [EbxFieldMetaAttribute((ushort)49, 168, typeof(SoundBusData), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 168, typeof(SoundBusData), false, 0)]
         [FieldIndexAttribute(46)]
         public PointerRef ReverbSend
         {
@@ -519,7 +519,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1298187864)]
-        [EbxFieldMetaAttribute((ushort)32, 176, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 176, null, false, 0)]
         [FieldIndexAttribute(26)]
         public AudioGraphNodePort OuterAngle
         {
@@ -534,7 +534,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1697083357)]
-        [EbxFieldMetaAttribute((ushort)32, 184, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 184, null, false, 0)]
         [FieldIndexAttribute(24)]
         public AudioGraphNodePort PositionZ
         {
@@ -549,7 +549,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1374899914)]
-        [EbxFieldMetaAttribute((ushort)32, 192, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 192, null, false, 0)]
         [FieldIndexAttribute(36)]
         public AudioGraphNodePort CenterLevel
         {
@@ -564,7 +564,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1064483136)]
-        [EbxFieldMetaAttribute((ushort)32, 200, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 200, null, false, 0)]
         [FieldIndexAttribute(23)]
         public AudioGraphNodePort PositionY
         {
@@ -579,7 +579,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1937609839)]
-        [EbxFieldMetaAttribute((ushort)32, 208, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 208, null, false, 0)]
         [FieldIndexAttribute(25)]
         public AudioGraphNodePort InnerAngle
         {
@@ -594,7 +594,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(2016909233)]
-        [EbxFieldMetaAttribute((ushort)32, 216, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 216, null, false, 0)]
         [FieldIndexAttribute(34)]
         public AudioGraphNodePort ListenerOuterAngle
         {
@@ -609,7 +609,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1874068274)]
-        [EbxFieldMetaAttribute((ushort)32, 224, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 224, null, false, 0)]
         [FieldIndexAttribute(33)]
         public AudioGraphNodePort ListenerInnerAngle
         {
@@ -624,7 +624,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-192201864)]
-        [EbxFieldMetaAttribute((ushort)32, 232, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 232, null, false, 0)]
         [FieldIndexAttribute(22)]
         public AudioGraphNodePort PositionX
         {
@@ -639,7 +639,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1029399820)]
-        [EbxFieldMetaAttribute((ushort)32, 240, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 240, null, false, 0)]
         [FieldIndexAttribute(37)]
         public AudioGraphNodePort LfeLevel
         {
@@ -654,7 +654,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(829245152)]
-        [EbxFieldMetaAttribute((ushort)32, 248, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 248, null, false, 0)]
         [FieldIndexAttribute(44)]
         public AudioGraphNodePort ReverbLevel
         {
@@ -669,7 +669,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-480292759)]
-        [EbxFieldMetaAttribute((ushort)16691, 256, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 256, null, false, 0)]
         [FieldIndexAttribute(40)]
         public float HFDampingAngle
         {
@@ -684,7 +684,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1625749409)]
-        [EbxFieldMetaAttribute((ushort)16691, 260, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 260, null, false, 0)]
         [FieldIndexAttribute(41)]
         public float ListenerHFDampingAngle
         {
@@ -699,7 +699,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-914093619)]
-        [EbxFieldMetaAttribute((ushort)16517, 264, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 264, null, false, 0)]
         [FieldIndexAttribute(39)]
         public LegacyPanningMode LegacyPanningMode
         {
@@ -714,7 +714,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1601482091)]
-        [EbxFieldMetaAttribute((ushort)16691, 268, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 268, null, false, 0)]
         [FieldIndexAttribute(29)]
         public float PanSize
         {
@@ -733,7 +733,7 @@ namespace Sdk.Ebx
         /// metadata; the size must be revised along with any field moved past it.
         /// </summary>
         [HashAttribute(2087480538)]
-        [EbxFieldMetaAttribute((ushort)16517, 272, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 272, null, false, 0)]
         [FieldIndexAttribute(45)]
         public OutputReverbMode ReverbMode
         {
@@ -748,7 +748,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-958337599)]
-        [EbxFieldMetaAttribute((ushort)16691, 276, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 276, null, false, 0)]
         [FieldIndexAttribute(28)]
         public float OutsideGain
         {
@@ -763,7 +763,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-2095043634)]
-        [EbxFieldMetaAttribute((ushort)16691, 280, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 280, null, false, 0)]
         [FieldIndexAttribute(32)]
         public float MaximumBleed
         {
@@ -778,7 +778,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(277425701)]
-        [EbxFieldMetaAttribute((ushort)16691, 284, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 284, null, false, 0)]
         [FieldIndexAttribute(30)]
         public float BleedMinDistance
         {
@@ -793,7 +793,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1201327797)]
-        [EbxFieldMetaAttribute((ushort)16691, 288, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 288, null, false, 0)]
         [FieldIndexAttribute(35)]
         public float ListenerOutsideGain
         {
@@ -808,7 +808,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1448985812)]
-        [EbxFieldMetaAttribute((ushort)16691, 292, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 292, null, false, 0)]
         [FieldIndexAttribute(43)]
         public float ReverbGain
         {
@@ -823,7 +823,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1120300913)]
-        [EbxFieldMetaAttribute((ushort)16691, 296, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 296, null, false, 0)]
         [FieldIndexAttribute(31)]
         public float BleedMaxDistance
         {
@@ -838,7 +838,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1883260113)]
-        [EbxFieldMetaAttribute((ushort)16517, 300, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 300, null, false, 0)]
         [FieldIndexAttribute(38)]
         public PanSourcePositioning SourcePositioning
         {
@@ -853,7 +853,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1586943264)]
-        [EbxFieldMetaAttribute((ushort)32, 304, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 304, null, false, 0)]
         [FieldIndexAttribute(48)]
         public SoundGraphPluginRef ReverbSendPlugin
         {
@@ -872,7 +872,7 @@ namespace Sdk.Ebx
         /// stride used by the base class plugin refs.
         /// </summary>
         [HashAttribute(-1304068780)]
-        [EbxFieldMetaAttribute((ushort)32, 307, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 307, null, false, 0)]
         [FieldIndexAttribute(47)]
         public SoundGraphPluginRef PanPlugin
         {
@@ -892,7 +892,7 @@ namespace Sdk.Ebx
     /// Eight-byte record of two four-byte enums, platform at offset 0 and button at offset 4;
     /// entries compare by value so duplicates in a list can be detected.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)8, "CinematicManagerShared")]
+    [EbxClassMetaAttribute(16416, 4, 8, "CinematicManagerShared")]
     [GuidAttribute("5c18bc72-1cba-6f7b-c7f0-e1c4d717f224")]
     [TypeInfoGuidAttribute("6f7b1cba-f0c7-c4e1-d717-f22484c86e55")]
     [HashAttribute(-1304440993)]
@@ -903,7 +903,7 @@ namespace Sdk.Ebx
         protected InputDevicePadButtons _RequestSkipPadButton;
         
         [HashAttribute(49369492)]
-        [EbxFieldMetaAttribute((ushort)16517, 0, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 0, null, false, 0)]
         [FieldIndexAttribute(0)]
         public GamePlatform Platform
         {
@@ -918,7 +918,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1416837598)]
-        [EbxFieldMetaAttribute((ushort)16517, 4, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 4, null, false, 0)]
         [FieldIndexAttribute(1)]
         public InputDevicePadButtons RequestSkipPadButton
         {
@@ -963,7 +963,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Holds a single boxed value at offset 0; sixteen bytes in total with eight-byte alignment.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)16, "Schematics")]
+    [EbxClassMetaAttribute(32, 8, 16, "Schematics")]
     [GuidAttribute("9eaad0b8-9d4d-7fe2-4b3d-bf4b39b61278")]
     [TypeInfoGuidAttribute("7fe29d4d-3d4b-4bbf-39b6-127877ec1a0f")]
     [HashAttribute(-226897723)]
@@ -972,7 +972,7 @@ namespace Sdk.Ebx
         protected BoxedValueRef _Value = new BoxedValueRef();
         
         [HashAttribute(883009459)]
-        [EbxFieldMetaAttribute((ushort)419, 0, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(419, 0, null, false, 0)]
         [FieldIndexAttribute(0)]
         public BoxedValueRef Value
         {

@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "CoreDataExtensionShared")]
+    [EbxClassMetaAttribute(34, 8, 8, "CoreDataExtensionShared")]
     [GuidAttribute("d4b633d4-2934-c19d-9ec9-d5953b1039d2")]
     [TypeInfoGuidAttribute("c19d2934-c99e-95d5-3b10-39d2d186b2bc")]
     [HashAttribute(615652269)]
@@ -11,7 +11,7 @@ namespace Sdk.Ebx
         /// sits in the stored record. Keep them in step when adding or moving fields.
         /// </summary>
         [HashAttribute(435157480)]
-        [EbxFieldMetaAttribute((ushort)8307, 0u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 0u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public CString TableName
         {
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-571354951)]
-        [EbxFieldMetaAttribute((ushort)49, 8u, typeof(global::Sdk.Ebx.Asset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 8u, typeof(global::Sdk.Ebx.Asset), false, 0)]
         [FieldIndexAttribute(1)]
         public PointerRef TableAsset
         {
@@ -65,7 +65,7 @@ namespace Sdk.Ebx
 
         protected PointerRef _TableAsset;
     }
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+    [EbxClassMetaAttribute(49, 8, 56, "FootballShared")]
     [GuidAttribute("cae40cb4-bd19-f01c-d953-8e3f7a9b6de3")]
     [TypeInfoGuidAttribute("f01cbd19-53d9-3f8e-7a9b-6de372f6306d")]
     [HashAttribute(619343458)]
@@ -76,7 +76,7 @@ namespace Sdk.Ebx
         /// FootballAttributeNodeData, so they must change if that base layout changes.
         /// </summary>
         [HashAttribute(-1325938179)]
-        [EbxFieldMetaAttribute((ushort)24819, 80u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24819, 80u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(10)]
         public int Repeat
         {
@@ -92,14 +92,14 @@ namespace Sdk.Ebx
 
         protected int _Repeat;
     }
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+    [EbxClassMetaAttribute(49, 8, 56, "FootballShared")]
     [GuidAttribute("11b4a23b-1e2b-c124-10e3-8ecd73312aad")]
     [TypeInfoGuidAttribute("c1241e2b-e310-cd8e-7331-2aad7d4b5042")]
     [HashAttribute(-1824379516)]
     public class CountdownTimerNodeData : global::Sdk.Ebx.FootballAttributeNodeData
     {
         [HashAttribute(-1368787742)]
-        [EbxFieldMetaAttribute((ushort)24709, 80u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 80u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(10)]
         public global::Sdk.Ebx.BlackboardFloatId Timer
         {
@@ -115,14 +115,14 @@ namespace Sdk.Ebx
 
         protected global::Sdk.Ebx.BlackboardFloatId _Timer;
     }
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+    [EbxClassMetaAttribute(49, 8, 56, "FootballShared")]
     [GuidAttribute("92885f09-8567-b57a-5002-1b03abc101c0")]
     [TypeInfoGuidAttribute("b57a8567-0250-031b-abc1-01c09237f8b1")]
     [HashAttribute(1252112477)]
     public class Cover4StateNodeData : global::Sdk.Ebx.FootballAttributeNodeData
     {
         [HashAttribute(2065448924)]
-        [EbxFieldMetaAttribute((ushort)24709, 80u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 80u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(10)]
         public global::Sdk.Ebx.BtReadWrite ReadWrite
         {
@@ -140,7 +140,7 @@ namespace Sdk.Ebx
         /// keep this order in the stored record.
         /// </summary>
         [HashAttribute(-504691492)]
-        [EbxFieldMetaAttribute((ushort)24709, 84u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 84u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(11)]
         public global::Sdk.Ebx.BtCover4State InputValue
         {

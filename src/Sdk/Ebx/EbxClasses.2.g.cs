@@ -2,9 +2,9 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMetaAttribute((UInt16)16517, (Byte)4, (UInt16)4, "TormetroGameplayToolsShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TormetroGameplayToolsShared")]
     [GuidAttribute("2eef10b9-cede-1495-5075-c019507ffa50")]
-    [HashAttribute((Int32)1749173746)]
+    [HashAttribute(1749173746)]
     public enum ChoreoInjurySeqType : Int32
     {
         ChoreoInjurySeqType_None = -1,
@@ -16,9 +16,9 @@ namespace Sdk.Ebx
         ChoreoInjurySeqType_MemberCounter = 5,
     }
 
-    [EbxClassMetaAttribute((UInt16)16517, (Byte)4, (UInt16)4, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TormetroBroadcastingShared")]
     [GuidAttribute("84e992d1-bf3e-73c1-cde9-dad09bf0d62c")]
-    [HashAttribute((Int32)876301532)]
+    [HashAttribute(876301532)]
     public enum ChoreoSubsSeqType : Int32
     {
         ChoreoSubsSeqType_None = 0,
@@ -66,9 +66,9 @@ namespace Sdk.Ebx
         ChoreoSubsSeqType_3P_End = 42,
     }
 
-    [EbxClassMetaAttribute((UInt16)16517, (Byte)4, (UInt16)4, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TormetroBroadcastingShared")]
     [GuidAttribute("ba66c9ff-1fe7-1e27-29db-ab7365bb0963")]
-    [HashAttribute((Int32)(-383339255))]
+    [HashAttribute(-383339255)]
     public enum ChoreoSyncPoint : Int32
     {
         ChoreoSyncPoint_Invalid = -1,
@@ -76,9 +76,9 @@ namespace Sdk.Ebx
         ChoreoSyncPoint_MemberCounter = 1,
     }
 
-    [EbxClassMetaAttribute((UInt16)16517, (Byte)4, (UInt16)4, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TormetroBroadcastingShared")]
     [GuidAttribute("e43b1887-8a49-2217-02dc-e86874d98019")]
-    [HashAttribute((Int32)187837795)]
+    [HashAttribute(187837795)]
     public enum ChoreoSyncPointBooking : Int32
     {
         ChoreoSyncPointBooking_Invalid = -1,
@@ -86,9 +86,9 @@ namespace Sdk.Ebx
         ChoreoSyncPointBooking_PostGoal_Move_To_Restart = 1,
     }
 
-    [EbxClassMetaAttribute((UInt16)16517, (Byte)4, (UInt16)4, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TormetroBroadcastingShared")]
     [GuidAttribute("540fbe7c-187f-ec7a-e20f-ea5ee87419cf")]
-    [HashAttribute((Int32)6240688)]
+    [HashAttribute(6240688)]
     public enum ChoreoSyncPointCornerKick : Int32
     {
         ChoreoSyncPointCornerKick_Invalid = -1,
@@ -97,9 +97,9 @@ namespace Sdk.Ebx
         ChoreoSyncPointCornerKick_MemberCounter = 2,
     }
 
-    [EbxClassMetaAttribute((UInt16)16517, (Byte)4, (UInt16)4, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TormetroBroadcastingShared")]
     [GuidAttribute("dfe03d37-2e2d-f58a-441d-1e2b308b6961")]
-    [HashAttribute((Int32)(-1680866242))]
+    [HashAttribute(-1680866242)]
     public enum ChoreoSyncPointFreeKick : Int32
     {
         ChoreoSyncPointFreeKick_Invalid = -1,
@@ -108,9 +108,9 @@ namespace Sdk.Ebx
         ChoreoSyncPointFreeKick_MemberCounter = 2,
     }
 
-    [EbxClassMetaAttribute((UInt16)16517, (Byte)4, (UInt16)4, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TormetroBroadcastingShared")]
     [GuidAttribute("6da6dbe8-05e8-6a6a-1a4d-db8d8bc32e18")]
-    [HashAttribute((Int32)(-1419767162))]
+    [HashAttribute(-1419767162)]
     public enum ChoreoSyncPointFullTime : Int32
     {
         ChoreoSyncPointFullTime_Invalid = -1,
@@ -119,9 +119,9 @@ namespace Sdk.Ebx
         ChoreoSyncPointFullTime_Walk_Off = 2,
     }
 
-    [EbxClassMetaAttribute((UInt16)16517, (Byte)4, (UInt16)4, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TormetroBroadcastingShared")]
     [GuidAttribute("925fa7b4-d243-f394-8800-cd5ec6ba4e32")]
-    [HashAttribute((Int32)(-945250970))]
+    [HashAttribute(-945250970)]
     public enum ChoreoSyncPointGoalKick : Int32
     {
         ChoreoSyncPointGoalKick_Invalid = -1,
@@ -130,9 +130,9 @@ namespace Sdk.Ebx
         ChoreoSyncPointGoalKick_MemberCounter = 2,
     }
 
-    [EbxClassMetaAttribute((UInt16)16517, (Byte)4, (UInt16)4, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TormetroBroadcastingShared")]
     [GuidAttribute("6bec1721-b9aa-5f36-3a31-d39f29100546")]
-    [HashAttribute((Int32)(-1061730614))]
+    [HashAttribute(-1061730614)]
     public enum ChoreoSyncPointHalfTime : Int32
     {
         ChoreoSyncPointHalfTime_Invalid = -1,
@@ -141,9 +141,9 @@ namespace Sdk.Ebx
         ChoreoSyncPointHalfTime_Walk_Off = 2,
     }
 
-    [EbxClassMetaAttribute((UInt16)16517, (Byte)4, (UInt16)4, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TormetroBroadcastingShared")]
     [GuidAttribute("46657636-e8dc-efbf-9792-b9f3e0abdf14")]
-    [HashAttribute((Int32)900168272)]
+    [HashAttribute(900168272)]
     public enum ChoreoSyncPointIntro : Int32
     {
         ChoreoSyncPointIntro_Invalid = -1,
@@ -154,9 +154,9 @@ namespace Sdk.Ebx
         ChoreoSyncPointIntro_MemberCounter = 4,
     }
 
-    [EbxClassMetaAttribute((UInt16)16517, (Byte)4, (UInt16)4, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TormetroBroadcastingShared")]
     [GuidAttribute("c4876224-f5a2-9451-7839-6ebe2cca9e88")]
-    [HashAttribute((Int32)(-713031718))]
+    [HashAttribute(-713031718)]
     public enum ChoreoSyncPointIntroFUT : Int32
     {
         ChoreoSyncPointIntroFUT_Invalid = -1,
@@ -165,9 +165,9 @@ namespace Sdk.Ebx
         ChoreoSyncPointIntroFUT_MemberCounter = 2,
     }
 
-    [EbxClassMetaAttribute((UInt16)16517, (Byte)4, (UInt16)4, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TormetroBroadcastingShared")]
     [GuidAttribute("a5b6f1b2-cee4-4132-077e-f9e18d0c936d")]
-    [HashAttribute((Int32)256197016)]
+    [HashAttribute(256197016)]
     public enum ChoreoSyncPointIntroSSF : Int32
     {
         ChoreoSyncPointIntroSSF_Invalid = -1,
@@ -177,9 +177,9 @@ namespace Sdk.Ebx
         ChoreoSyncPointIntroSSF_MemberCounter = 3,
     }
 
-    [EbxClassMetaAttribute((UInt16)16517, (Byte)4, (UInt16)4, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TormetroBroadcastingShared")]
     [GuidAttribute("bf12562f-885a-8c61-50cc-88380e2df28e")]
-    [HashAttribute((Int32)(-851430266))]
+    [HashAttribute(-851430266)]
     public enum ChoreoSyncPointPostGoal : Int32
     {
         ChoreoSyncPointPostGoal_Invalid = -1,
@@ -188,9 +188,9 @@ namespace Sdk.Ebx
         ChoreoSyncPointPostGoal_MemberCounter = 2,
     }
 
-    [EbxClassMetaAttribute((UInt16)16517, (Byte)4, (UInt16)4, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TormetroBroadcastingShared")]
     [GuidAttribute("8908ad30-ca5d-a6df-d936-1f4998b9c9f9")]
-    [HashAttribute((Int32)(-2125045404))]
+    [HashAttribute(-2125045404)]
     public enum ChoreoSyncPointSubstitution : Int32
     {
         ChoreoSyncPointSubstitution_Invalid = -1,
@@ -199,9 +199,9 @@ namespace Sdk.Ebx
         ChoreoSyncPointSubstitution_MemberCounter = 2,
     }
 
-    [EbxClassMetaAttribute((UInt16)16517, (Byte)4, (UInt16)4, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TormetroBroadcastingShared")]
     [GuidAttribute("cf3de54b-42b2-ee15-b0f1-4fd29fdad5a7")]
-    [HashAttribute((Int32)(-965404717))]
+    [HashAttribute(-965404717)]
     public enum ChoreoWalkToTunnelSeqType : Int32
     {
         ChoreoWalkToTunnelSeqType_None = 0,
@@ -220,9 +220,9 @@ namespace Sdk.Ebx
         ChoreoWalkToTunnelSeqType_Guardiola = 13,
     }
 
-    [EbxClassMetaAttribute((UInt16)16517, (Byte)4, (UInt16)4, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TormetroBroadcastingShared")]
     [GuidAttribute("38315104-fa0b-f574-7e1b-546a0403586f")]
-    [HashAttribute((Int32)(-121368705))]
+    [HashAttribute(-121368705)]
     public enum ChoreoWalkToTunnelType : Int32
     {
         ChoreoWalkToTunnelType_Normal = 0,
@@ -236,9 +236,9 @@ namespace Sdk.Ebx
         ChoreoWalkToTunnelType_Guardiola = 8,
     }
 
-    [EbxClassMetaAttribute((UInt16)16517, (Byte)4, (UInt16)4, "TORMETROGameShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TORMETROGameShared")]
     [GuidAttribute("bb2c609c-ea0c-5f3b-8df1-15e40e05bf1d")]
-    [HashAttribute((Int32)1513032204)]
+    [HashAttribute(1513032204)]
     public enum ChunkFileManifestSortBehavior : Int32
     {
         ChunkFileManifestSortBehavior_PushFront = 0,
@@ -247,9 +247,9 @@ namespace Sdk.Ebx
     }
 
 
-    [EbxClassMetaAttribute((UInt16)16517, (Byte)4, (UInt16)4, "AnimationCore")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationCore")]
     [GuidAttribute("f0006471-0f21-9a12-f71e-85027e8b0622")]
-    [HashAttribute((Int32)399990364)]
+    [HashAttribute(399990364)]
     public enum ChunkType : Int32
     {
         ChunkType_AssetKey = 20737,
@@ -267,10 +267,10 @@ namespace Sdk.Ebx
         ChunkType_CustomAsset = 26020,
     }
 
-    [EbxClassMetaAttribute((UInt16)24704, (Byte)8, (UInt16)4, "TORMETROGameModesShared")]
+    [EbxClassMetaAttribute(24704, 8, 4, "TORMETROGameModesShared")]
     [GuidAttribute("2494e1c9-ed35-6515-f34b-35fb35cca5b1")]
     [TypeInfoGuidAttribute("6515ed35-4bf3-fb35-35cc-a5b12041371e")]
-    [HashAttribute((Int32)(-951778387))]
+    [HashAttribute(-951778387)]
     public enum CinematicCharacterOutfitType : Int32
     {
         UnsetOutfitType = 0,
@@ -285,10 +285,10 @@ namespace Sdk.Ebx
         RandomStreetWear = 9,
     }
 
-    [EbxClassMetaAttribute((UInt16)24704, (Byte)8, (UInt16)4, "TORMETROGameModesShared")]
+    [EbxClassMetaAttribute(24704, 8, 4, "TORMETROGameModesShared")]
     [GuidAttribute("f03f0c83-6697-44e9-ec7d-a701df7c1912")]
     [TypeInfoGuidAttribute("44e96697-7dec-01a7-df7c-1912899c71fd")]
-    [HashAttribute((Int32)(-801161316))]
+    [HashAttribute(-801161316)]
     public enum CinematicCharacterType : Int32
     {
         Unset = 0,
@@ -301,10 +301,10 @@ namespace Sdk.Ebx
         WorldTourOpponent = 7,
     }
 
-    [EbxClassMetaAttribute((UInt16)24704, (Byte)8, (UInt16)4, "TORMETROGameModesShared")]
+    [EbxClassMetaAttribute(24704, 8, 4, "TORMETROGameModesShared")]
     [GuidAttribute("ffeac863-0724-251d-ae01-c58d9820586c")]
     [TypeInfoGuidAttribute("251d0724-01ae-8dc5-9820-586cdadc3252")]
-    [HashAttribute((Int32)(-1105287569))]
+    [HashAttribute(-1105287569)]
     public enum CinematicDynamicSets : Int32
     {
         CinematicDynamicSets_Unset = 0,
@@ -330,10 +330,10 @@ namespace Sdk.Ebx
         CinematicDynamicSets_NumSets = 20,
     }
 
-    [EbxClassMetaAttribute((UInt16)24704, (Byte)8, (UInt16)4, "TORMETROGameModesShared")]
+    [EbxClassMetaAttribute(24704, 8, 4, "TORMETROGameModesShared")]
     [GuidAttribute("cc50bfdc-6f41-ed4a-0d11-20b5dba96ad9")]
     [TypeInfoGuidAttribute("ed4a6f41-110d-b520-dba9-6ad9ca414ce6")]
-    [HashAttribute((Int32)(-2075098931))]
+    [HashAttribute(-2075098931)]
     public enum CinematicEmotionalAffect : Int32
     {
         CinematicEmotionalAffect_InvalidEmotion = -1,
@@ -343,9 +343,9 @@ namespace Sdk.Ebx
         CinematicEmotionalAffect_MemberCounter = 3,
     }
 
-    [EbxClassMetaAttribute((UInt16)16517, (Byte)4, (UInt16)4, "TORMETROCinematicsShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TORMETROCinematicsShared")]
     [GuidAttribute("4cbc180e-35f4-f4c5-d90d-afa9258208b8")]
-    [HashAttribute((Int32)(-806646543))]
+    [HashAttribute(-806646543)]
     public enum CinematicIntroSets : Int32
     {
         CinematicIntroSets_LockerRoom = 0,
@@ -360,19 +360,19 @@ namespace Sdk.Ebx
         CinematicIntroSets_NumSets = 9,
     }
 
-    [EbxClassMetaAttribute((UInt16)24704, (Byte)8, (UInt16)4, "CinematicManagerShared")]
+    [EbxClassMetaAttribute(24704, 8, 4, "CinematicManagerShared")]
     [GuidAttribute("5d51b536-68bd-9989-b100-88965dcde7db")]
     [TypeInfoGuidAttribute("998968bd-00b1-9688-5dcd-e7db850e5c3c")]
-    [HashAttribute((Int32)(-1254627427))]
+    [HashAttribute(-1254627427)]
     public enum CinematicLetterboxType : Int32
     {
         Letterbox_None = 0,
         Letterbox_Cinematic239 = 1,
     }
 
-    [EbxClassMetaAttribute((UInt16)16517, (Byte)4, (UInt16)4, "TORMETROGameModesShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TORMETROGameModesShared")]
     [GuidAttribute("b347e875-25d9-6215-39a1-36482ea8bc33")]
-    [HashAttribute((Int32)(-686271725))]
+    [HashAttribute(-686271725)]
     public enum CinematicOnboardingScreensEnum : Int32
     {
         Screen_None = 0,
@@ -391,9 +391,9 @@ namespace Sdk.Ebx
         Screen_NUM = 13,
     }
 
-    [EbxClassMetaAttribute((UInt16)16517, (Byte)4, (UInt16)4, "TORMETROGameModesShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TORMETROGameModesShared")]
     [GuidAttribute("08ef223c-ee10-670c-c8c3-a6b44beade01")]
-    [HashAttribute((Int32)(-2081376231))]
+    [HashAttribute(-2081376231)]
     public enum CinematicOnboardingStagesEnum : Int32
     {
         Stage_NotStarted = 0,
@@ -437,20 +437,20 @@ namespace Sdk.Ebx
         Stage_NUM = 38,
     }
 
-    [EbxClassMetaAttribute((UInt16)24704, (Byte)8, (UInt16)4, "CinematicManagerShared")]
+    [EbxClassMetaAttribute(24704, 8, 4, "CinematicManagerShared")]
     [GuidAttribute("808f3ace-edec-ad6c-22af-5508a9cd8261")]
     [TypeInfoGuidAttribute("ad6cedec-af22-0855-a9cd-8261e652adcd")]
-    [HashAttribute((Int32)(-1980641069))]
+    [HashAttribute(-1980641069)]
     public enum CinematicPillarboxType : Int32
     {
         Pillarbox_None = 0,
         Pillarbox_16by9 = 1,
     }
 
-    [EbxClassMetaAttribute((UInt16)24704, (Byte)8, (UInt16)4, "TORMETROGameModesShared")]
+    [EbxClassMetaAttribute(24704, 8, 4, "TORMETROGameModesShared")]
     [GuidAttribute("360be74f-730c-1195-71fc-bdf3520cb48e")]
     [TypeInfoGuidAttribute("1195730c-fc71-f3bd-520c-b48e95cb8798")]
-    [HashAttribute((Int32)(-118753129))]
+    [HashAttribute(-118753129)]
     public enum CinematicRepPoolCoolDownGroup : Int32
     {
         CinematicRepPoolCoolDownGroup_None = 0,
@@ -458,9 +458,9 @@ namespace Sdk.Ebx
         CinematicRepPoolCoolDownGroup_Intro = 2,
     }
 
-    [EbxClassMetaAttribute((UInt16)16517, (Byte)4, (UInt16)4, "TORMETROGameModesShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TORMETROGameModesShared")]
     [GuidAttribute("4732383c-bacc-c9ac-de0a-fdb46496bcd7")]
-    [HashAttribute((Int32)1617529791)]
+    [HashAttribute(1617529791)]
     public enum CinematicRequest : Int32
     {
         CinematicRequest_Load = 0,
@@ -472,9 +472,9 @@ namespace Sdk.Ebx
         CinematicRequest_Unsuspend = 6,
     }
 
-    [EbxClassMetaAttribute((UInt16)16517, (Byte)4, (UInt16)4, "TORMETROGameModesShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TORMETROGameModesShared")]
     [GuidAttribute("4285d417-4573-865c-acea-fbe79d5366c2")]
-    [HashAttribute((Int32)2072179811)]
+    [HashAttribute(2072179811)]
     public enum CinematicResponse : Int32
     {
         CinematicResponse_OnLoaded = 0,
@@ -487,10 +487,10 @@ namespace Sdk.Ebx
         CinematicResponse_OnUnsuspended = 7,
     }
 
-    [EbxClassMetaAttribute((UInt16)24704, (Byte)8, (UInt16)4, "TORMETROCinematicsShared")]
+    [EbxClassMetaAttribute(24704, 8, 4, "TORMETROCinematicsShared")]
     [GuidAttribute("789a6ae8-d6ed-302a-027e-dedba683c664")]
     [TypeInfoGuidAttribute("302ad6ed-7e02-dbde-a683-c66412f113e7")]
-    [HashAttribute((Int32)(-1561949230))]
+    [HashAttribute(-1561949230)]
     public enum CinematicSequenceDebugLogType : Int32
     {
         CinematicSequenceDebugLogType_Start_Log = 0,
@@ -498,20 +498,20 @@ namespace Sdk.Ebx
         CinematicSequenceDebugLogType_End_Log = 2,
     }
 
-    [EbxClassMetaAttribute((UInt16)24704, (Byte)8, (UInt16)4, "TORMETROGameModesShared")]
+    [EbxClassMetaAttribute(24704, 8, 4, "TORMETROGameModesShared")]
     [GuidAttribute("3a58eb01-acbc-fe35-bba7-192e228ecccb")]
     [TypeInfoGuidAttribute("fe35acbc-a7bb-2e19-228e-cccb466589eb")]
-    [HashAttribute((Int32)(-1561857191))]
+    [HashAttribute(-1561857191)]
     public enum CinematicSequenceRequestType : Int32
     {
         CinematicSequenceRequest_SuspendSequence = 0,
         CinematicSequenceRequest_UnsuspendSequence = 1,
     }
 
-    [EbxClassMetaAttribute((UInt16)24704, (Byte)8, (UInt16)4, "TORMETROGameModesShared")]
+    [EbxClassMetaAttribute(24704, 8, 4, "TORMETROGameModesShared")]
     [GuidAttribute("e4fd86b1-6320-3d57-d97e-9539c81000f2")]
     [TypeInfoGuidAttribute("3d576320-7ed9-3995-c810-00f2c2c3f922")]
-    [HashAttribute((Int32)2057016941)]
+    [HashAttribute(2057016941)]
     public enum CinematicSequenceShotAction : Int32
     {
         Play = 0,
@@ -527,10 +527,10 @@ namespace Sdk.Ebx
         SetUnloadRequest = 10,
     }
 
-    [EbxClassMetaAttribute((UInt16)24704, (Byte)8, (UInt16)4, "TORMETROGameModesShared")]
+    [EbxClassMetaAttribute(24704, 8, 4, "TORMETROGameModesShared")]
     [GuidAttribute("7c5fbe40-a881-ac58-6295-a399cf0f8162")]
     [TypeInfoGuidAttribute("ac58a881-9562-99a3-cf0f-8162962c2a10")]
-    [HashAttribute((Int32)(-2114389060))]
+    [HashAttribute(-2114389060)]
     public enum CinematicSizzle_TeamSide : Int32
     {
         CinematicSizzle_TeamSide_Home = 0,
@@ -539,10 +539,10 @@ namespace Sdk.Ebx
         CinematicSizzle_TeamSide_Opponent = 3,
     }
 
-    [EbxClassMetaAttribute((UInt16)24704, (Byte)8, (UInt16)4, "CinematicManagerShared")]
+    [EbxClassMetaAttribute(24704, 8, 4, "CinematicManagerShared")]
     [GuidAttribute("da1c86f6-1188-f3f3-f173-9694da91404c")]
     [TypeInfoGuidAttribute("f3f31188-73f1-9496-da91-404c5a16bc0e")]
-    [HashAttribute((Int32)(-341089371))]
+    [HashAttribute(-341089371)]
     public enum CinematicSkipDeviceInputType : Int32
     {
         CSDIT_Invalid = 0,
@@ -551,10 +551,10 @@ namespace Sdk.Ebx
         CSDIT_InputDeviceMouseButtons = 3,
     }
 
-    [EbxClassMetaAttribute((UInt16)24704, (Byte)8, (UInt16)4, "CinematicManagerShared")]
+    [EbxClassMetaAttribute(24704, 8, 4, "CinematicManagerShared")]
     [GuidAttribute("1f556343-2be3-cbb1-36a1-45c2edf4441f")]
     [TypeInfoGuidAttribute("cbb12be3-a136-c245-edf4-441f2b7ef014")]
-    [HashAttribute((Int32)1906835889)]
+    [HashAttribute(1906835889)]
     public enum CinematicSkipIconType : Int32
     {
         CSIT_Invalid = 0,
@@ -569,10 +569,10 @@ namespace Sdk.Ebx
         CSIT_NX_SJC = 9,
     }
 
-    [EbxClassMetaAttribute((UInt16)24704, (Byte)8, (UInt16)4, "CinematicManagerShared")]
+    [EbxClassMetaAttribute(24704, 8, 4, "CinematicManagerShared")]
     [GuidAttribute("2586a7d5-606a-c94d-1f88-f9fc40bead9b")]
     [TypeInfoGuidAttribute("c94d606a-881f-fcf9-40be-ad9bd9faae3e")]
-    [HashAttribute((Int32)1153753477)]
+    [HashAttribute(1153753477)]
     public enum CinematicWarpClothQualityType : Int32
     {
         WarpClothQuality_High = 0,
@@ -580,9 +580,9 @@ namespace Sdk.Ebx
         WarpClothQuality_Low = 2,
     }
 
-    [EbxClassMetaAttribute((UInt16)16517, (Byte)4, (UInt16)4, "TormetroGPBaseShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TormetroGPBaseShared")]
     [GuidAttribute("b33b1b1e-96b7-38fa-227a-36302e16fc94")]
-    [HashAttribute((Int32)(-79241940))]
+    [HashAttribute(-79241940)]
     public enum ClearanceAssistanceType : Int32
     {
         ClearanceAssistanceType_Assisted = 0,
@@ -591,9 +591,9 @@ namespace Sdk.Ebx
         ClearanceAssistanceType_Invalid = -1,
     }
 
-    [EbxClassMetaAttribute((UInt16)16517, (Byte)4, (UInt16)4, "GameplayClientServer")]
+    [EbxClassMetaAttribute(16517, 4, 4, "GameplayClientServer")]
     [GuidAttribute("315aeb94-d68b-46e6-fb10-897238928e6a")]
-    [HashAttribute((Int32)940759557)]
+    [HashAttribute(940759557)]
     public enum ClientGameType : Int32
     {
         ClientGameType_SinglePlayer = 0,

@@ -9,7 +9,7 @@ namespace Sdk.Ebx
 	/// while Levels and HSL are embedded values created with the object so they are never null on a
 	/// fresh instance.
 	/// </summary>
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)64, "SportsZALLENIXCoreShared")]
+	[EbxClassMeta(48, 8, 64, "SportsZALLENIXCoreShared")]
 	[Guid("b4d33b59-376e-a408-fb0f-e61f98bf367e")]
 	[TypeInfoGuid("a408376e-0ffb-1fe6-98bf-367e09140229")]
 	[Hash(1755880157)]
@@ -20,7 +20,7 @@ namespace Sdk.Ebx
 		/// same. The element type given in the metadata differs per class.
 		/// </summary>
 		[Hash(979504129)]
-		[EbxFieldMeta((ushort)68, (uint)32, typeof(CraniumDecalBase), true, (ushort)48)]
+		[EbxFieldMeta(68, 32, typeof(CraniumDecalBase), true, 48)]
 		[FieldIndex(5)]
 		public System.Collections.Generic.List<PointerRef> Decals
 		{
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
 		/// Keep each attribute block attached to its own property when moving members.
 		/// </summary>
 		[Hash(685506139)]
-		[EbxFieldMeta((ushort)49, (uint)40, typeof(CraniumDecalCategoryId), false, (ushort)0)]
+		[EbxFieldMeta(49, 40, typeof(CraniumDecalCategoryId), false, 0)]
 		[FieldIndex(1)]
 		public PointerRef DecalCategoryId
 		{
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-153575276)]
-		[EbxFieldMeta((ushort)115, (uint)48, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 48, null, false, 0)]
 		[FieldIndex(2)]
 		public CString CategoryName
 		{
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(976120094)]
-		[EbxFieldMeta((ushort)32, (uint)56, null, false, (ushort)0)]
+		[EbxFieldMeta(32, 56, null, false, 0)]
 		[FieldIndex(3)]
 		public CraniumAdjustmentLevels Levels
 		{
@@ -60,7 +60,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1627220149)]
-		[EbxFieldMeta((ushort)32, (uint)76, null, false, (ushort)0)]
+		[EbxFieldMeta(32, 76, null, false, 0)]
 		[FieldIndex(4)]
 		public CraniumAdjustmentHSL HSL
 		{
@@ -84,14 +84,14 @@ namespace Sdk.Ebx
 	/// Highlight settings for picking. Only HighlightBorderSize is unsigned, and the fade time,
 	/// opacities and cursor radius are plain floats with no range enforced by these setters.
 	/// </summary>
-	[EbxClassMeta((ushort)48, (byte)16, (ushort)64, "SportsZALLENIXCraniumShared")]
+	[EbxClassMeta(48, 16, 64, "SportsZALLENIXCraniumShared")]
 	[Guid("e3da2887-8554-44b4-3bcc-d51d082b60b9")]
 	[TypeInfoGuid("44b48554-cc3b-1dd5-082b-60b94e34c99a")]
 	[Hash(1658107586)]
 	public class CraniumPickingEntityData : EntityData
 	{
 		[Hash(-681927085)]
-		[EbxFieldMeta((ushort)32, (uint)32, null, false, (ushort)0)]
+		[EbxFieldMeta(32, 32, null, false, 0)]
 		[FieldIndex(1)]
 		public Vec3 HighlightNearColor
 		{
@@ -100,7 +100,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(865235641)]
-		[EbxFieldMeta((ushort)16691, (uint)48, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 48, null, false, 0)]
 		[FieldIndex(6)]
 		public float HighlightFadeTime
 		{
@@ -109,7 +109,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1185346436)]
-		[EbxFieldMeta((ushort)16643, (uint)52, null, false, (ushort)0)]
+		[EbxFieldMeta(16643, 52, null, false, 0)]
 		[FieldIndex(5)]
 		public uint HighlightBorderSize
 		{
@@ -118,7 +118,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1707838830)]
-		[EbxFieldMeta((ushort)16691, (uint)56, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 56, null, false, 0)]
 		[FieldIndex(3)]
 		public float HighlightCursorOpacity
 		{
@@ -127,7 +127,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1373074367)]
-		[EbxFieldMeta((ushort)16691, (uint)60, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 60, null, false, 0)]
 		[FieldIndex(2)]
 		public float HighlightOpacity
 		{
@@ -136,7 +136,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1665420015)]
-		[EbxFieldMeta((ushort)16691, (uint)64, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 64, null, false, 0)]
 		[FieldIndex(4)]
 		public float HighlightCursorRadius
 		{
@@ -160,14 +160,14 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Plain value type with no base class. Equals and GetHashCode below define its identity.
 	/// </summary>
-	[EbxClassMeta((ushort)32, (byte)8, (ushort)24, "SportsZALLENIXCraniumShared")]
+	[EbxClassMeta(32, 8, 24, "SportsZALLENIXCraniumShared")]
 	[Guid("de37a3c6-8a8e-1144-a8ce-790140e9c244")]
 	[TypeInfoGuid("11448a8e-cea8-0179-40e9-c24469a791dc")]
 	[Hash(571273554)]
 	public class CraniumPopupButton
 	{
 		[Hash(-535314922)]
-		[EbxFieldMeta((ushort)115, (uint)0, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 0, null, false, 0)]
 		[FieldIndex(0)]
 		public CString Label
 		{
@@ -176,7 +176,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(940959321)]
-		[EbxFieldMeta((ushort)68, (uint)8, typeof(CraniumUIManagerAction), true, (ushort)24704)]
+		[EbxFieldMeta(68, 8, typeof(CraniumUIManagerAction), true, 24704)]
 		[FieldIndex(1)]
 		public System.Collections.Generic.List<CraniumUIManagerAction> Actions
 		{
@@ -185,7 +185,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-714575747)]
-		[EbxFieldMeta((ushort)16517, (uint)16, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 16, null, false, 0)]
 		[FieldIndex(4)]
 		public CraniumPopupButtonActionType ButtonActionType
 		{
@@ -194,7 +194,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(258057473)]
-		[EbxFieldMeta((ushort)16517, (uint)20, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 20, null, false, 0)]
 		[FieldIndex(2)]
 		public CraniumNavEnum Nav
 		{
@@ -203,7 +203,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-2011925841)]
-		[EbxFieldMeta((ushort)16547, (uint)24, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 24, null, false, 0)]
 		[FieldIndex(3)]
 		public bool ClosePopup
 		{
@@ -252,14 +252,14 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Popups are held inline as values, not as references to separate assets.
 	/// </summary>
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)24, "SportsZALLENIXCraniumShared")]
+	[EbxClassMeta(48, 8, 24, "SportsZALLENIXCraniumShared")]
 	[Guid("1c935ff8-77b0-35cc-cb04-4fb043c071eb")]
 	[TypeInfoGuid("35cc77b0-04cb-b04f-43c0-71eb990e44fe")]
 	[Hash(-730540769)]
 	public class CraniumPopupDefinitions : Asset
 	{
 		[Hash(-1550041219)]
-		[EbxFieldMeta((ushort)68, (uint)32, typeof(CraniumPopup), true, (ushort)32)]
+		[EbxFieldMeta(68, 32, typeof(CraniumPopup), true, 32)]
 		[FieldIndex(1)]
 		public System.Collections.Generic.List<CraniumPopup> CraniumPopups
 		{
@@ -276,14 +276,14 @@ namespace Sdk.Ebx
 	/// decals) with embedded data (Tags, GameModeTags, Blends). Every list starts empty, never
 	/// null, until a caller assigns one.
 	/// </summary>
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)72, "SportsZALLENIXCraniumShared")]
+	[EbxClassMeta(48, 8, 72, "SportsZALLENIXCraniumShared")]
 	[Guid("dba87b33-3eff-73f4-437f-07f4ae0fd0a3")]
 	[TypeInfoGuid("73f43eff-7f43-f407-ae0f-d0a35eb0e51f")]
 	[Hash(-1103359460)]
 	public class CraniumPreset : DataContainerPolicyAsset
 	{
 		[Hash(306190954)]
-		[EbxFieldMeta((ushort)68, (uint)48, null, true, (ushort)115)]
+		[EbxFieldMeta(68, 48, null, true, 115)]
 		[FieldIndex(6)]
 		public System.Collections.Generic.List<CString> Tags
 		{
@@ -292,7 +292,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(987201808)]
-		[EbxFieldMeta((ushort)68, (uint)56, typeof(CraniumColorPreset), true, (ushort)48)]
+		[EbxFieldMeta(68, 56, typeof(CraniumColorPreset), true, 48)]
 		[FieldIndex(8)]
 		public System.Collections.Generic.List<PointerRef> ColorPresets
 		{
@@ -301,7 +301,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(638375929)]
-		[EbxFieldMeta((ushort)68, (uint)64, null, true, (ushort)115)]
+		[EbxFieldMeta(68, 64, null, true, 115)]
 		[FieldIndex(7)]
 		public System.Collections.Generic.List<CString> GameModeTags
 		{
@@ -310,7 +310,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(188038525)]
-		[EbxFieldMeta((ushort)68, (uint)72, typeof(CraniumSurfacePack), true, (ushort)48)]
+		[EbxFieldMeta(68, 72, typeof(CraniumSurfacePack), true, 48)]
 		[FieldIndex(13)]
 		public System.Collections.Generic.List<PointerRef> SurfacePacks
 		{
@@ -323,7 +323,7 @@ namespace Sdk.Ebx
 		/// declared target type is CraniumPresetId, while the UI class accepts any CraniumUniqueId.
 		/// </summary>
 		[Hash(133765313)]
-		[EbxFieldMeta((ushort)49, (uint)32, typeof(CraniumPresetId), false, (ushort)0)]
+		[EbxFieldMeta(49, 32, typeof(CraniumPresetId), false, 0)]
 		[FieldIndex(1)]
 		public PointerRef PresetId
 		{
@@ -332,7 +332,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-109735893)]
-		[EbxFieldMeta((ushort)115, (uint)40, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 40, null, false, 0)]
 		[FieldIndex(2)]
 		public CString AssetName
 		{
@@ -341,7 +341,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-501178714)]
-		[EbxFieldMeta((ushort)49, (uint)80, null, false, (ushort)0)]
+		[EbxFieldMeta(49, 80, null, false, 0)]
 		[FieldIndex(12)]
 		public PointerRef Accessory
 		{
@@ -350,7 +350,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1756324920)]
-		[EbxFieldMeta((ushort)115, (uint)88, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 88, null, false, 0)]
 		[FieldIndex(4)]
 		public CString PresetSlotName
 		{
@@ -359,7 +359,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-399349731)]
-		[EbxFieldMeta((ushort)49, (uint)96, typeof(CraniumHair), false, (ushort)0)]
+		[EbxFieldMeta(49, 96, typeof(CraniumHair), false, 0)]
 		[FieldIndex(11)]
 		public PointerRef Hair
 		{
@@ -368,7 +368,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(146510206)]
-		[EbxFieldMeta((ushort)68, (uint)104, typeof(CraniumShapeBlendPair), true, (ushort)16416)]
+		[EbxFieldMeta(68, 104, typeof(CraniumShapeBlendPair), true, 16416)]
 		[FieldIndex(10)]
 		public System.Collections.Generic.List<CraniumShapeBlendPair> Blends
 		{
@@ -377,7 +377,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(979504129)]
-		[EbxFieldMeta((ushort)68, (uint)112, typeof(CraniumDecalPresetInfo), true, (ushort)48)]
+		[EbxFieldMeta(68, 112, typeof(CraniumDecalPresetInfo), true, 48)]
 		[FieldIndex(9)]
 		public System.Collections.Generic.List<PointerRef> Decals
 		{
@@ -386,7 +386,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1508611504)]
-		[EbxFieldMeta((ushort)16517, (uint)120, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 120, null, false, 0)]
 		[FieldIndex(3)]
 		public CraniumPresetConfigurationType ConfigType
 		{
@@ -399,7 +399,7 @@ namespace Sdk.Ebx
 		/// so renaming the property would change the name written with the field.
 		/// </summary>
 		[Hash(-866672801)]
-		[EbxFieldMeta((ushort)16627, (uint)124, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 124, null, false, 0)]
 		[FieldIndex(5)]
 		public int AuxillaryID
 		{
@@ -411,7 +411,7 @@ namespace Sdk.Ebx
 		/// Defaults to false on a new preset, as bool fields do.
 		/// </summary>
 		[Hash(1247614048)]
-		[EbxFieldMeta((ushort)16547, (uint)128, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 128, null, false, 0)]
 		[FieldIndex(14)]
 		public bool IsNone
 		{
@@ -440,7 +440,7 @@ namespace Sdk.Ebx
 	/// Adds no fields; it exists as a distinct type so PresetId references can be restricted to
 	/// preset ids.
 	/// </summary>
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)24, "SportsZALLENIXCraniumShared")]
+	[EbxClassMeta(48, 8, 24, "SportsZALLENIXCraniumShared")]
 	[Guid("6e2e3770-706d-b9c7-b31c-e1787dfa1622")]
 	[TypeInfoGuid("b9c7706d-1cb3-78e1-7dfa-162222fa6b67")]
 	[Hash(-1496493439)]
@@ -449,14 +449,14 @@ namespace Sdk.Ebx
 	}
 
 
-	[EbxClassMeta((ushort)32, (byte)8, (ushort)8, "SportsZALLENIXCraniumShared")]
+	[EbxClassMeta(32, 8, 8, "SportsZALLENIXCraniumShared")]
 	[Guid("19b27179-a07f-244a-5cfa-2718891c30a1")]
 	[TypeInfoGuid("244aa07f-fa5c-1827-891c-30a1227182f4")]
 	[Hash(1509271082)]
 	public class CraniumPresetLocalizationInfo
 	{
 		[Hash(-58226486)]
-		[EbxFieldMeta((ushort)115, (uint)0, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 0, null, false, 0)]
 		[FieldIndex(0)]
 		public CString StringId
 		{
@@ -465,7 +465,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1213808624)]
-		[EbxFieldMeta((ushort)68, (uint)8, null, true, (ushort)115)]
+		[EbxFieldMeta(68, 8, null, true, 115)]
 		[FieldIndex(1)]
 		public System.Collections.Generic.List<CString> Params
 		{
@@ -504,14 +504,14 @@ namespace Sdk.Ebx
 	/// Display data for a preset. LocalizationInfo is an embedded value created with the object,
 	/// whereas PresetId and IconTexture are references that start unset.
 	/// </summary>
-	[EbxClassMeta((ushort)48, (byte)16, (ushort)48, "SportsZALLENIXCraniumShared")]
+	[EbxClassMeta(48, 16, 48, "SportsZALLENIXCraniumShared")]
 	[Guid("faa21022-5da1-7aaf-c915-b7dad730eaf9")]
 	[TypeInfoGuid("7aaf5da1-15c9-dab7-d730-eaf9f36b0517")]
 	[Hash(-1137468240)]
 	public class CraniumPresetUI : DataContainerPolicyAsset
 	{
 		[Hash(-274670312)]
-		[EbxFieldMeta((ushort)32, (uint)32, null, false, (ushort)0)]
+		[EbxFieldMeta(32, 32, null, false, 0)]
 		[FieldIndex(3)]
 		public Vec3 Color
 		{
@@ -520,7 +520,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(729804004)]
-		[EbxFieldMeta((ushort)32, (uint)48, null, false, (ushort)0)]
+		[EbxFieldMeta(32, 48, null, false, 0)]
 		[FieldIndex(4)]
 		public CraniumPresetLocalizationInfo LocalizationInfo
 		{
@@ -529,7 +529,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(133765313)]
-		[EbxFieldMeta((ushort)49, (uint)64, typeof(CraniumUniqueId), false, (ushort)0)]
+		[EbxFieldMeta(49, 64, typeof(CraniumUniqueId), false, 0)]
 		[FieldIndex(1)]
 		public PointerRef PresetId
 		{
@@ -538,7 +538,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(416524717)]
-		[EbxFieldMeta((ushort)49, (uint)72, typeof(TextureBaseAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 72, typeof(TextureBaseAsset), false, 0)]
 		[FieldIndex(2)]
 		public PointerRef IconTexture
 		{
@@ -560,14 +560,14 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Lock entry for randomization. SlotTypes starts empty and IsActive starts false until set.
 	/// </summary>
-	[EbxClassMeta((ushort)32, (byte)8, (ushort)16, "SportsZALLENIXCraniumShared")]
+	[EbxClassMeta(32, 8, 16, "SportsZALLENIXCraniumShared")]
 	[Guid("6440dab5-0a60-e130-295b-15e61a0d38ce")]
 	[TypeInfoGuid("e1300a60-5b29-e615-1a0d-38cedaf8158f")]
 	[Hash(283274755)]
 	public class CraniumRandomizationFacialLock
 	{
 		[Hash(1512771737)]
-		[EbxFieldMeta((ushort)115, (uint)0, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 0, null, false, 0)]
 		[FieldIndex(0)]
 		public CString LockName
 		{
@@ -576,7 +576,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1123322950)]
-		[EbxFieldMeta((ushort)68, (uint)8, null, true, (ushort)115)]
+		[EbxFieldMeta(68, 8, null, true, 115)]
 		[FieldIndex(1)]
 		public System.Collections.Generic.List<CString> SlotTypes
 		{
@@ -585,7 +585,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1161954830)]
-		[EbxFieldMeta((ushort)16547, (uint)16, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 16, null, false, 0)]
 		[FieldIndex(2)]
 		public bool IsActive
 		{

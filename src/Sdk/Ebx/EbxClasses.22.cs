@@ -7,13 +7,13 @@ namespace Sdk.Ebx {
     /// A debug category holds a name and an id. The second argument of each field attribute is that
     /// field's byte offset in the binary record.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)24, "AnimationCore")]
+    [EbxClassMeta(48, 8, 24, "AnimationCore")]
     [Guid("a8e10a61-3dc1-32a8-69fc-6d4127d208de")]
     [TypeInfoGuid("32a83dc1-fc69-416d-27d2-08de9e640abc")]
     [Hash(586574433)]
     public class DebugCategoryAsset : AntAsset {
         [Hash(-153575276)]
-        [EbxFieldMeta((ushort)115, 40U, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 40U, null, false, 0)]
         [FieldIndex(1)]
         public CString CategoryName {
             get {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
         /// string reference.
         /// </summary>
         [Hash(964224859)]
-        [EbxFieldMeta((ushort)16627, 48U, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 48U, null, false, 0)]
         [FieldIndex(2)]
         public Int32 CategoryId {
             get {
@@ -49,13 +49,13 @@ namespace Sdk.Ebx {
     /// The FieldIndex values (3, 1, 2) differ from the offset order (32, 36, 40). Layout follows
     /// the offsets, so fields must not be reordered by index.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)32, "TORMETROGameModesShared")]
+    [EbxClassMeta(48, 8, 32, "TORMETROGameModesShared")]
     [Guid("604ce8bb-f50c-1713-2e2b-2410a097d2b8")]
     [TypeInfoGuid("1713f50c-2b2e-1024-a097-d2b8175f150f")]
     [Hash(170645120)]
     public class DebugCreatePlayerMessageEntityData : EntityData {
         [Hash(-167431592)]
-        [EbxFieldMeta((ushort)16627, 32U, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 32U, null, false, 0)]
         [FieldIndex(3)]
         public Int32 CameraTargetBodyZone {
             get {
@@ -69,7 +69,7 @@ namespace Sdk.Ebx {
         protected Int32 _CameraTargetBodyZone;
         
         [Hash(521950696)]
-        [EbxFieldMeta((ushort)16627, 36U, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 36U, null, false, 0)]
         [FieldIndex(1)]
         public Int32 AnimationStyle {
             get {
@@ -83,7 +83,7 @@ namespace Sdk.Ebx {
         protected Int32 _AnimationStyle;
         
         [Hash(-956566189)]
-        [EbxFieldMeta((ushort)16627, 40U, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 40U, null, false, 0)]
         [FieldIndex(2)]
         public Int32 AnimationId {
             get {
@@ -97,7 +97,7 @@ namespace Sdk.Ebx {
         protected Int32 _AnimationId;
     }
     
-    [EbxClassMeta((ushort)32, (byte)8, (ushort)16, "HairBase")]
+    [EbxClassMeta(32, 8, 16, "HairBase")]
     [Guid("1e452aa2-170a-eca4-9df4-7fc32f089bce")]
     [TypeInfoGuid("eca4170a-f49d-c37f-2f08-9bced9bce46f")]
     [Hash(1020917113)]
@@ -107,7 +107,7 @@ namespace Sdk.Ebx {
         /// or items will be read with the wrong layout.
         /// </summary>
         [Hash(1806533235)]
-        [EbxFieldMeta((ushort)68, 0U, typeof(DebugGroupName), true, (ushort)32)]
+        [EbxFieldMeta(68, 0U, typeof(DebugGroupName), true, 32)]
         [FieldIndex(2)]
         public List<DebugGroupName> SubGroups {
             get {
@@ -121,7 +121,7 @@ namespace Sdk.Ebx {
         protected List<DebugGroupName> _SubGroups = new List<DebugGroupName>();
         
         [Hash(-351179651)]
-        [EbxFieldMeta((ushort)16643, 8U, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 8U, null, false, 0)]
         [FieldIndex(0)]
         public UInt32 Hash {
             get {
@@ -135,7 +135,7 @@ namespace Sdk.Ebx {
         protected UInt32 _Hash;
         
         [Hash(670028891)]
-        [EbxFieldMeta((ushort)16643, 12U, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 12U, null, false, 0)]
         [FieldIndex(1)]
         public UInt32 GroupId {
             get {
@@ -175,13 +175,13 @@ namespace Sdk.Ebx {
     /// <summary>
     /// A 4-aligned value type. Its four 4-byte fields lie at offsets 0, 4, 8 and 12.
     /// </summary>
-    [EbxClassMeta((ushort)16416, (byte)4, (ushort)16, "AnimationPlayerAttachment")]
+    [EbxClassMeta(16416, 4, 16, "AnimationPlayerAttachment")]
     [Guid("b82e4b4e-a336-5ec3-65a9-235be73c7dc8")]
     [TypeInfoGuid("5ec3a336-a965-5b23-e73c-7dc8aa090a89")]
     [Hash(632376840)]
     public class DebugInfo {
         [Hash(1604369918)]
-        [EbxFieldMeta((ushort)16517, 0U, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 0U, null, false, 0)]
         [FieldIndex(0)]
         public DebugParticleId ThisParticleIndex {
             get {
@@ -195,7 +195,7 @@ namespace Sdk.Ebx {
         protected DebugParticleId _ThisParticleIndex;
         
         [Hash(-669304185)]
-        [EbxFieldMeta((ushort)16627, 4U, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 4U, null, false, 0)]
         [FieldIndex(1)]
         public Int32 ThisVolumeIndex {
             get {
@@ -209,7 +209,7 @@ namespace Sdk.Ebx {
         protected Int32 _ThisVolumeIndex;
         
         [Hash(186872354)]
-        [EbxFieldMeta((ushort)16517, 8U, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 8U, null, false, 0)]
         [FieldIndex(2)]
         public DebugParticleId OtherParticleIndex {
             get {
@@ -223,7 +223,7 @@ namespace Sdk.Ebx {
         protected DebugParticleId _OtherParticleIndex;
         
         [Hash(-1443644546)]
-        [EbxFieldMeta((ushort)16627, 12U, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 12U, null, false, 0)]
         [FieldIndex(3)]
         public Int32 OtherVolumeIndex {
             get {
@@ -261,13 +261,13 @@ namespace Sdk.Ebx {
     /// The two booleans pack into adjacent single bytes at 44 and 45, after the 4-byte fields at
     /// 32, 36 and 40.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)32, "TORMETROGameShared")]
+    [EbxClassMeta(48, 8, 32, "TORMETROGameShared")]
     [Guid("2ed3f3c3-2052-ab11-65f5-6d64bd91f774")]
     [TypeInfoGuid("ab112052-f565-646d-bd91-f7748afb8e75")]
     [Hash(-460761252)]
     public class DebugInputTriggerEntityData : EntityData {
         [Hash(1165968362)]
-        [EbxFieldMeta((ushort)16691, 32U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 32U, null, false, 0)]
         [FieldIndex(5)]
         public Single HoldDownTime {
             get {
@@ -285,7 +285,7 @@ namespace Sdk.Ebx {
         /// goes with the field name, not with the class.
         /// </summary>
         [Hash(1006414986)]
-        [EbxFieldMeta((ushort)16517, 36U, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 36U, null, false, 0)]
         [FieldIndex(1)]
         public Realm Realm {
             get {
@@ -299,7 +299,7 @@ namespace Sdk.Ebx {
         protected Realm _Realm;
         
         [Hash(-700580387)]
-        [EbxFieldMeta((ushort)16517, 40U, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 40U, null, false, 0)]
         [FieldIndex(2)]
         public InputDevicePadButtons InputDevicePadButton {
             get {
@@ -313,7 +313,7 @@ namespace Sdk.Ebx {
         protected InputDevicePadButtons _InputDevicePadButton;
         
         [Hash(-1377775483)]
-        [EbxFieldMeta((ushort)16547, 44U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 44U, null, false, 0)]
         [FieldIndex(4)]
         public Boolean Enabled {
             get {
@@ -327,7 +327,7 @@ namespace Sdk.Ebx {
         protected Boolean _Enabled;
         
         [Hash(456802162)]
-        [EbxFieldMeta((ushort)16547, 45U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 45U, null, false, 0)]
         [FieldIndex(3)]
         public Boolean EnableOnStart {
             get {
@@ -345,13 +345,13 @@ namespace Sdk.Ebx {
     /// This class is 16-aligned. WorldTransform starts at 32 and Font at 96, so the transform takes
     /// 64 bytes.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)16, (ushort)96, "DebugStreamShared")]
+    [EbxClassMeta(48, 16, 96, "DebugStreamShared")]
     [Guid("cbada9e6-6de9-930a-7792-fd29922a0837")]
     [TypeInfoGuid("930a6de9-9277-29fd-922a-0837a72823cf")]
     [Hash(-2118956415)]
     public class DebugLinesEntityData : EntityData {
         [Hash(-1358912362)]
-        [EbxFieldMeta((ushort)32, 32U, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 32U, null, false, 0)]
         [FieldIndex(5)]
         public LinearTransform WorldTransform {
             get {
@@ -365,7 +365,7 @@ namespace Sdk.Ebx {
         protected LinearTransform _WorldTransform = new LinearTransform();
         
         [Hash(714859076)]
-        [EbxFieldMeta((ushort)16627, 96U, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 96U, null, false, 0)]
         [FieldIndex(4)]
         public Int32 Font {
             get {
@@ -379,7 +379,7 @@ namespace Sdk.Ebx {
         protected Int32 _Font;
         
         [Hash(1723742123)]
-        [EbxFieldMeta((ushort)16643, 100U, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 100U, null, false, 0)]
         [FieldIndex(1)]
         public UInt32 FrameId {
             get {
@@ -396,7 +396,7 @@ namespace Sdk.Ebx {
         /// The two flags share bytes 104 and 105, right after FrameId at 100.
         /// </summary>
         [Hash(1360087549)]
-        [EbxFieldMeta((ushort)16547, 104U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 104U, null, false, 0)]
         [FieldIndex(2)]
         public Boolean EnableRender {
             get {
@@ -410,7 +410,7 @@ namespace Sdk.Ebx {
         protected Boolean _EnableRender;
         
         [Hash(2025016146)]
-        [EbxFieldMeta((ushort)16547, 105U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 105U, null, false, 0)]
         [FieldIndex(3)]
         public Boolean EnableOverlap {
             get {
@@ -427,7 +427,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Both fields are string references, 8 bytes apart at 24 and 32.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)16, "TORMETROGameShared")]
+    [EbxClassMeta(48, 8, 16, "TORMETROGameShared")]
     [Guid("f5651448-139b-99aa-2765-cee3f0fe843c")]
     [TypeInfoGuid("99aa139b-6527-e3ce-f0fe-843c0cb994ea")]
     [Hash(-1364863060)]
@@ -437,7 +437,7 @@ namespace Sdk.Ebx {
         /// because both fields share the same name.
         /// </summary>
         [Hash(-806211700)]
-        [EbxFieldMeta((ushort)115, 24U, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 24U, null, false, 0)]
         [FieldIndex(0)]
         public CString dbgOutput {
             get {
@@ -451,7 +451,7 @@ namespace Sdk.Ebx {
         protected CString _dbgOutput;
         
         [Hash(-538046263)]
-        [EbxFieldMeta((ushort)115, 32U, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 32U, null, false, 0)]
         [FieldIndex(1)]
         public CString POW_output {
             get {
@@ -465,13 +465,13 @@ namespace Sdk.Ebx {
         protected CString _POW_output;
     }
     
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)16, "TORMETROGameShared")]
+    [EbxClassMeta(48, 8, 16, "TORMETROGameShared")]
     [Guid("abd10635-f74c-897e-d4f9-13c5f7306a71")]
     [TypeInfoGuid("897ef74c-f9d4-c513-f730-6a7182a09beb")]
     [Hash(-293040102)]
     public class DebugPrintString_ReferenceEvent : TelemetryLogEvent {
         [Hash(-806211700)]
-        [EbxFieldMeta((ushort)115, 24U, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 24U, null, false, 0)]
         [FieldIndex(0)]
         public CString dbgOutput {
             get {
@@ -485,7 +485,7 @@ namespace Sdk.Ebx {
         protected CString _dbgOutput;
         
         [Hash(1986359502)]
-        [EbxFieldMeta((ushort)115, 32U, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 32U, null, false, 0)]
         [FieldIndex(1)]
         public CString dstr {
             get {
@@ -499,13 +499,13 @@ namespace Sdk.Ebx {
         protected CString _dstr;
     }
     
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)24, "TORMETROCinematicsShared")]
+    [EbxClassMeta(48, 8, 24, "TORMETROCinematicsShared")]
     [Guid("9e5134c7-f517-b2bf-24d1-2fb12aebb104")]
     [TypeInfoGuid("b2bff517-d124-b12f-2aeb-b104f71915b7")]
     [Hash(225676764)]
     public class DebugSequenceNameCaptureEntityData : EntityData {
         [Hash(-1943263274)]
-        [EbxFieldMeta((ushort)115, 32U, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 32U, null, false, 0)]
         [FieldIndex(1)]
         public CString SceneCaptureName {
             get {
@@ -523,13 +523,13 @@ namespace Sdk.Ebx {
     /// The tile spans 18 bytes of fields: four floats at 0 through 12, then FlipY at 16 and FlipX
     /// at 17. The 20 in the class attribute covers the record with 4-byte alignment.
     /// </summary>
-    [EbxClassMeta((ushort)16416, (byte)4, (ushort)20, "RenderBase")]
+    [EbxClassMeta(16416, 4, 20, "RenderBase")]
     [Guid("72043e64-68fb-5650-915c-08f4a83823e8")]
     [TypeInfoGuid("565068fb-5c91-f408-a838-23e8104bb73c")]
     [Hash(1842229290)]
     public class DecalAtlasTile {
         [Hash(-1717101151)]
-        [EbxFieldMeta((ushort)16691, 0U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 0U, null, false, 0)]
         [FieldIndex(2)]
         public Single TileCountX {
             get {
@@ -543,7 +543,7 @@ namespace Sdk.Ebx {
         protected Single _TileCountX;
         
         [Hash(-108570198)]
-        [EbxFieldMeta((ushort)16691, 4U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 4U, null, false, 0)]
         [FieldIndex(0)]
         public Single TileIndexX {
             get {
@@ -557,7 +557,7 @@ namespace Sdk.Ebx {
         protected Single _TileIndexX;
         
         [Hash(-813819546)]
-        [EbxFieldMeta((ushort)16691, 8U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 8U, null, false, 0)]
         [FieldIndex(1)]
         public Single TileIndexY {
             get {
@@ -571,7 +571,7 @@ namespace Sdk.Ebx {
         protected Single _TileIndexY;
         
         [Hash(-542254006)]
-        [EbxFieldMeta((ushort)16691, 12U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 12U, null, false, 0)]
         [FieldIndex(3)]
         public Single TileCountY {
             get {
@@ -588,7 +588,7 @@ namespace Sdk.Ebx {
         /// FlipY comes before FlipX in memory, while FieldIndex puts FlipX first (4, then 5).
         /// </summary>
         [Hash(153834968)]
-        [EbxFieldMeta((ushort)16547, 16U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 16U, null, false, 0)]
         [FieldIndex(5)]
         public Boolean FlipY {
             get {
@@ -602,7 +602,7 @@ namespace Sdk.Ebx {
         protected Boolean _FlipY;
         
         [Hash(987249752)]
-        [EbxFieldMeta((ushort)16547, 17U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 17U, null, false, 0)]
         [FieldIndex(4)]
         public Boolean FlipX {
             get {
@@ -641,14 +641,14 @@ namespace Sdk.Ebx {
     /// <summary>
     /// A base with no fields of its own. DecalTemplateAsset's fields start at offset 32.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)16, "RenderBase")]
+    [EbxClassMeta(48, 8, 16, "RenderBase")]
     [Guid("b9036d4b-dbe9-adab-0206-4cf189aa138c")]
     [TypeInfoGuid("adabdbe9-0602-f14c-89aa-138c34336abe")]
     [Hash(-1328534564)]
     public class DecalTemplateBaseAsset : Asset {
     }
     
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)120, "Decal")]
+    [EbxClassMeta(48, 8, 120, "Decal")]
     [Guid("1ba7aca8-2864-3c58-778f-474a51971a85")]
     [TypeInfoGuid("3c582864-8f77-4a47-5197-1a85eeb124be")]
     [Hash(351510713)]
@@ -658,7 +658,7 @@ namespace Sdk.Ebx {
         /// bytes.
         /// </summary>
         [Hash(-1983537587)]
-        [EbxFieldMeta((ushort)32, 32U, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 32U, null, false, 0)]
         [FieldIndex(10)]
         public SurfaceShaderInstanceDataStruct Shader {
             get {
@@ -672,7 +672,7 @@ namespace Sdk.Ebx {
         protected SurfaceShaderInstanceDataStruct _Shader = new SurfaceShaderInstanceDataStruct();
         
         [Hash(2102667637)]
-        [EbxFieldMeta((ushort)16675, 88U, null, false, (ushort)0)]
+        [EbxFieldMeta(16675, 88U, null, false, 0)]
         [FieldIndex(11)]
         public UInt64 ShaderKey {
             get {
@@ -690,7 +690,7 @@ namespace Sdk.Ebx {
         /// tile's size fixes every offset after it.
         /// </summary>
         [Hash(-248817136)]
-        [EbxFieldMeta((ushort)32, 96U, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 96U, null, false, 0)]
         [FieldIndex(9)]
         public DecalAtlasTile AtlasTile {
             get {
@@ -704,7 +704,7 @@ namespace Sdk.Ebx {
         protected DecalAtlasTile _AtlasTile = new DecalAtlasTile();
         
         [Hash(-2028933698)]
-        [EbxFieldMeta((ushort)16691, 116U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 116U, null, false, 0)]
         [FieldIndex(1)]
         public Single Size {
             get {
@@ -722,7 +722,7 @@ namespace Sdk.Ebx {
         /// layout at 120.
         /// </summary>
         [Hash(-759976351)]
-        [EbxFieldMeta((ushort)16627, 120U, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 120U, null, false, 0)]
         [FieldIndex(14)]
         public Int32 MeshUVIndex {
             get {
@@ -736,7 +736,7 @@ namespace Sdk.Ebx {
         protected Int32 _MeshUVIndex;
         
         [Hash(942852484)]
-        [EbxFieldMeta((ushort)16691, 124U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 124U, null, false, 0)]
         [FieldIndex(2)]
         public Single RandomSize {
             get {
@@ -750,7 +750,7 @@ namespace Sdk.Ebx {
         protected Single _RandomSize;
         
         [Hash(-1934364461)]
-        [EbxFieldMeta((ushort)16691, 128U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 128U, null, false, 0)]
         [FieldIndex(6)]
         public Single ProximityRadiusFactor {
             get {
@@ -764,7 +764,7 @@ namespace Sdk.Ebx {
         protected Single _ProximityRadiusFactor;
         
         [Hash(2019898084)]
-        [EbxFieldMeta((ushort)16691, 132U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 132U, null, false, 0)]
         [FieldIndex(7)]
         public Single NormalOffset {
             get {
@@ -778,7 +778,7 @@ namespace Sdk.Ebx {
         protected Single _NormalOffset;
         
         [Hash(-788226763)]
-        [EbxFieldMeta((ushort)16517, 136U, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 136U, null, false, 0)]
         [FieldIndex(12)]
         public DecalType DecalType {
             get {
@@ -792,7 +792,7 @@ namespace Sdk.Ebx {
         protected DecalType _DecalType;
         
         [Hash(-125769648)]
-        [EbxFieldMeta((ushort)16691, 140U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 140U, null, false, 0)]
         [FieldIndex(4)]
         public Single RandomRotation {
             get {
@@ -806,7 +806,7 @@ namespace Sdk.Ebx {
         protected Single _RandomRotation;
         
         [Hash(-1931722067)]
-        [EbxFieldMeta((ushort)16691, 144U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 144U, null, false, 0)]
         [FieldIndex(3)]
         public Single Rotation {
             get {
@@ -820,7 +820,7 @@ namespace Sdk.Ebx {
         protected Single _Rotation;
         
         [Hash(-322309925)]
-        [EbxFieldMeta((ushort)16691, 148U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 148U, null, false, 0)]
         [FieldIndex(5)]
         public Single ClipAngle {
             get {
@@ -838,7 +838,7 @@ namespace Sdk.Ebx {
         /// stored here.
         /// </summary>
         [Hash(-1949225913)]
-        [EbxFieldMeta((ushort)16579, 152U, null, false, (ushort)0)]
+        [EbxFieldMeta(16579, 152U, null, false, 0)]
         [FieldIndex(8)]
         public Byte SortingPriority {
             get {
@@ -852,7 +852,7 @@ namespace Sdk.Ebx {
         protected Byte _SortingPriority;
         
         [Hash(1700075634)]
-        [EbxFieldMeta((ushort)16547, 153U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 153U, null, false, 0)]
         [FieldIndex(13)]
         public Boolean ProjectMultiple {
             get {
@@ -869,13 +869,13 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Three fields lie at 0, 8 and 16: two string references and a 4-byte Realm.
     /// </summary>
-    [EbxClassMeta((ushort)32, (byte)8, (ushort)16, "SceneSetupShared")]
+    [EbxClassMeta(32, 8, 16, "SceneSetupShared")]
     [Guid("0780b8c3-1b7b-f536-a197-b957d86a01a2")]
     [TypeInfoGuid("f5361b7b-97a1-57b9-d86a-01a2ad8d104f")]
     [Hash(1492161793)]
     public class DefaultBlueprintOverride {
         [Hash(1311829619)]
-        [EbxFieldMeta((ushort)115, 0U, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 0U, null, false, 0)]
         [FieldIndex(0)]
         public CString Name {
             get {
@@ -889,7 +889,7 @@ namespace Sdk.Ebx {
         protected CString _Name;
         
         [Hash(1255533910)]
-        [EbxFieldMeta((ushort)115, 8U, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 8U, null, false, 0)]
         [FieldIndex(1)]
         public CString TypeName {
             get {
@@ -903,7 +903,7 @@ namespace Sdk.Ebx {
         protected CString _TypeName;
         
         [Hash(1006414986)]
-        [EbxFieldMeta((ushort)16517, 16U, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 16U, null, false, 0)]
         [FieldIndex(2)]
         public Realm Realm {
             get {

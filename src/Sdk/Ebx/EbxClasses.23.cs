@@ -18,7 +18,7 @@ namespace Sdk.Ebx
     {
         protected PointerRef _Hierarchy;
         [HashAttribute(-1697878423)]
-        [EbxFieldMetaAttribute((ushort)49, 40, typeof(Sdk.Ebx.DofSetListAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 40, typeof(Sdk.Ebx.DofSetListAsset), false, 0)]
         [FieldIndexAttribute(1)]
         public PointerRef Hierarchy { get => _Hierarchy; set => _Hierarchy = value; }
 
@@ -28,13 +28,13 @@ namespace Sdk.Ebx
         /// </summary>
         protected List<Sdk.Ebx.LayoutCurves> _LayoutCurvesList = new List<Sdk.Ebx.LayoutCurves>();
         [HashAttribute(-1409233947)]
-        [EbxFieldMetaAttribute((ushort)(69 - 1), 48, typeof(Sdk.Ebx.LayoutCurves), true, (ushort)16416)]
+        [EbxFieldMetaAttribute((ushort)(69 - 1), 48, typeof(Sdk.Ebx.LayoutCurves), true, 16416)]
         [FieldIndexAttribute(2)]
         public List<Sdk.Ebx.LayoutCurves> LayoutCurvesList { get => _LayoutCurvesList; set => _LayoutCurvesList = value; }
 
         protected List<Sdk.Ebx.DofWeightCurvesCurve> _Curves = new List<Sdk.Ebx.DofWeightCurvesCurve>();
         [HashAttribute(1632513263)]
-        [EbxFieldMetaAttribute((ushort)(69 - 1), 56, typeof(Sdk.Ebx.DofWeightCurvesCurve), true, (ushort)16416)]
+        [EbxFieldMetaAttribute((ushort)(69 - 1), 56, typeof(Sdk.Ebx.DofWeightCurvesCurve), true, 16416)]
         [FieldIndexAttribute(3)]
         public List<Sdk.Ebx.DofWeightCurvesCurve> Curves { get => _Curves; set => _Curves = value; }
 
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected Sdk.Ebx.DofWeightCurvesCurve _DefaultCurve = new Sdk.Ebx.DofWeightCurvesCurve();
         [HashAttribute(1147130619)]
-        [EbxFieldMetaAttribute((ushort)(33 - 1), 64, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute((ushort)(33 - 1), 64, null, false, 0)]
         [FieldIndexAttribute(4)]
         public Sdk.Ebx.DofWeightCurvesCurve DefaultCurve { get => _DefaultCurve; set => _DefaultCurve = value; }
     }
@@ -64,25 +64,25 @@ namespace Sdk.Ebx
         /// </summary>
         protected Sdk.Ebx.Vec3 _Color = new Sdk.Ebx.Vec3();
         [HashAttribute(-274670312)]
-        [EbxFieldMetaAttribute((ushort)(33 - 1), 32, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute((ushort)(33 - 1), 32, null, false, 0)]
         [FieldIndexAttribute(2)]
         public Sdk.Ebx.Vec3 Color { get => _Color; set => _Color = value; }
 
         protected Sdk.Ebx.Realm _Realm;
         [HashAttribute(1006414986)]
-        [EbxFieldMetaAttribute((ushort)16517, 48, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 48, null, false, 0)]
         [FieldIndexAttribute(1)]
         public Sdk.Ebx.Realm Realm { get => _Realm; set => _Realm = value; }
 
         protected float _TimeToShow;
         [HashAttribute(-239874078)]
-        [EbxFieldMetaAttribute((ushort)16691, 52, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 52, null, false, 0)]
         [FieldIndexAttribute(6)]
         public float TimeToShow { get => _TimeToShow; set => _TimeToShow = value; }
 
         protected float _ColorAlpha;
         [HashAttribute(-523136472)]
-        [EbxFieldMetaAttribute((ushort)16691, 56, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 56, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float ColorAlpha { get => _ColorAlpha; set => _ColorAlpha = value; }
 
@@ -92,19 +92,19 @@ namespace Sdk.Ebx
         /// </summary>
         protected bool _Enabled;
         [HashAttribute(-1377775483)]
-        [EbxFieldMetaAttribute((ushort)16547, 60, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 60, null, false, 0)]
         [FieldIndexAttribute(7)]
         public bool Enabled { get => _Enabled; set => _Enabled = value; }
 
         protected bool _Wireframe;
         [HashAttribute(739148046)]
-        [EbxFieldMetaAttribute((ushort)16547, 61, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 61, null, false, 0)]
         [FieldIndexAttribute(4)]
         public bool Wireframe { get => _Wireframe; set => _Wireframe = value; }
 
         protected bool _VisibleAtStart;
         [HashAttribute(-756702435)]
-        [EbxFieldMetaAttribute((ushort)16547, 62, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 62, null, false, 0)]
         [FieldIndexAttribute(5)]
         public bool VisibleAtStart { get => _VisibleAtStart; set => _VisibleAtStart = value; }
 
@@ -120,7 +120,7 @@ namespace Sdk.Ebx
     {
         protected bool _Absolute;
         [HashAttribute(-140213212)]
-        [EbxFieldMetaAttribute((ushort)16547, 64, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 64, null, false, 0)]
         [FieldIndexAttribute(8)]
         public bool Absolute { get => _Absolute; set => _Absolute = value; }
 
@@ -140,31 +140,31 @@ namespace Sdk.Ebx
         /// </summary>
         protected Sdk.Ebx.LinearTransform _Transform = new Sdk.Ebx.LinearTransform();
         [HashAttribute(-34316162)]
-        [EbxFieldMetaAttribute((ushort)(33 - 1), 64, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute((ushort)(33 - 1), 64, null, false, 0)]
         [FieldIndexAttribute(8)]
         public Sdk.Ebx.LinearTransform Transform { get => _Transform; set => _Transform = value; }
 
         protected float _StopAngle;
         [HashAttribute(1674175030)]
-        [EbxFieldMetaAttribute((ushort)16691, 128, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 128, null, false, 0)]
         [FieldIndexAttribute(12)]
         public float StopAngle { get => _StopAngle; set => _StopAngle = value; }
 
         protected float _StartAngle;
         [HashAttribute(1986077522)]
-        [EbxFieldMetaAttribute((ushort)16691, 132, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 132, null, false, 0)]
         [FieldIndexAttribute(11)]
         public float StartAngle { get => _StartAngle; set => _StartAngle = value; }
 
         protected float _Radius;
         [HashAttribute(1234192038)]
-        [EbxFieldMetaAttribute((ushort)16691, 136, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 136, null, false, 0)]
         [FieldIndexAttribute(9)]
         public float Radius { get => _Radius; set => _Radius = value; }
 
         protected int _Segments;
         [HashAttribute(316567869)]
-        [EbxFieldMetaAttribute((ushort)16627, 140, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 140, null, false, 0)]
         [FieldIndexAttribute(10)]
         public int Segments { get => _Segments; set => _Segments = value; }
 
@@ -180,13 +180,13 @@ namespace Sdk.Ebx
     {
         protected Sdk.Ebx.Vec2 _Min = new Sdk.Ebx.Vec2();
         [HashAttribute(1318782178)]
-        [EbxFieldMetaAttribute((ushort)(33 - 1), 80, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute((ushort)(33 - 1), 80, null, false, 0)]
         [FieldIndexAttribute(9)]
         public Sdk.Ebx.Vec2 Min { get => _Min; set => _Min = value; }
 
         protected Sdk.Ebx.Vec2 _Max = new Sdk.Ebx.Vec2();
         [HashAttribute(-215036120)]
-        [EbxFieldMetaAttribute((ushort)(33 - 1), 88, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute((ushort)(33 - 1), 88, null, false, 0)]
         [FieldIndexAttribute(10)]
         public Sdk.Ebx.Vec2 Max { get => _Max; set => _Max = value; }
 
@@ -202,19 +202,19 @@ namespace Sdk.Ebx
     {
         protected PointerRef _BlendMask1;
         [HashAttribute(1492414372)]
-        [EbxFieldMetaAttribute((ushort)49, 56, typeof(Sdk.Ebx.BlendMaskListAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 56, typeof(Sdk.Ebx.BlendMaskListAsset), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef BlendMask1 { get => _BlendMask1; set => _BlendMask1 = value; }
 
         protected PointerRef _BlendMask2;
         [HashAttribute(-67933223)]
-        [EbxFieldMetaAttribute((ushort)49, 64, typeof(Sdk.Ebx.BlendMaskListAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 64, typeof(Sdk.Ebx.BlendMaskListAsset), false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef BlendMask2 { get => _BlendMask2; set => _BlendMask2 = value; }
 
         protected PointerRef _TransitionBlendMask;
         [HashAttribute(-1758797829)]
-        [EbxFieldMetaAttribute((ushort)49, 72, typeof(Sdk.Ebx.BlendMaskListAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 72, typeof(Sdk.Ebx.BlendMaskListAsset), false, 0)]
         [FieldIndexAttribute(4)]
         public PointerRef TransitionBlendMask { get => _TransitionBlendMask; set => _TransitionBlendMask = value; }
 
@@ -224,25 +224,25 @@ namespace Sdk.Ebx
         /// </summary>
         protected List<PointerRef> _TouchSeq = new List<PointerRef>();
         [HashAttribute(-1975916730)]
-        [EbxFieldMetaAttribute((ushort)(69 - 1), 80, typeof(Sdk.Ebx.ControllerAsset), true, (ushort)48)]
+        [EbxFieldMetaAttribute((ushort)(69 - 1), 80, typeof(Sdk.Ebx.ControllerAsset), true, 48)]
         [FieldIndexAttribute(5)]
         public List<PointerRef> TouchSeq { get => _TouchSeq; set => _TouchSeq = value; }
 
         protected float _IdealDribbleTouchAngle;
         [HashAttribute(268730791)]
-        [EbxFieldMetaAttribute((ushort)16691, 88, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 88, null, false, 0)]
         [FieldIndexAttribute(6)]
         public float IdealDribbleTouchAngle { get => _IdealDribbleTouchAngle; set => _IdealDribbleTouchAngle = value; }
 
         protected float _IdealDribbleTouchDistance;
         [HashAttribute(-1291009381)]
-        [EbxFieldMetaAttribute((ushort)16691, 92, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 92, null, false, 0)]
         [FieldIndexAttribute(7)]
         public float IdealDribbleTouchDistance { get => _IdealDribbleTouchDistance; set => _IdealDribbleTouchDistance = value; }
 
         protected float _PhaseOffset;
         [HashAttribute(464078892)]
-        [EbxFieldMetaAttribute((ushort)16691, 96, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 96, null, false, 0)]
         [FieldIndexAttribute(8)]
         public float PhaseOffset { get => _PhaseOffset; set => _PhaseOffset = value; }
 
@@ -258,31 +258,31 @@ namespace Sdk.Ebx
     {
         protected Sdk.Ebx.Vec3 _PosCurrent = new Sdk.Ebx.Vec3();
         [HashAttribute(-1508838146)]
-        [EbxFieldMetaAttribute((ushort)(33 - 1), 32, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute((ushort)(33 - 1), 32, null, false, 0)]
         [FieldIndexAttribute(2)]
         public Sdk.Ebx.Vec3 PosCurrent { get => _PosCurrent; set => _PosCurrent = value; }
 
         protected int _PlayerTeamId;
         [HashAttribute(1596491983)]
-        [EbxFieldMetaAttribute((ushort)16627, 48, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 48, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int PlayerTeamId { get => _PlayerTeamId; set => _PlayerTeamId = value; }
 
         protected bool _IsDuelBeat;
         [HashAttribute(-1093462870)]
-        [EbxFieldMetaAttribute((ushort)16547, 52, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 52, null, false, 0)]
         [FieldIndexAttribute(5)]
         public bool IsDuelBeat { get => _IsDuelBeat; set => _IsDuelBeat = value; }
 
         protected bool _JustBeatenAPlayerWithSkillMove;
         [HashAttribute(505116960)]
-        [EbxFieldMetaAttribute((ushort)16547, 53, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 53, null, false, 0)]
         [FieldIndexAttribute(4)]
         public bool JustBeatenAPlayerWithSkillMove { get => _JustBeatenAPlayerWithSkillMove; set => _JustBeatenAPlayerWithSkillMove = value; }
 
         protected bool _JustBeatenAPlayer;
         [HashAttribute(-2001338753)]
-        [EbxFieldMetaAttribute((ushort)16547, 54, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 54, null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool JustBeatenAPlayer { get => _JustBeatenAPlayer; set => _JustBeatenAPlayer = value; }
 
@@ -298,67 +298,67 @@ namespace Sdk.Ebx
     {
         protected CString _UintSettingName;
         [HashAttribute(-809851369)]
-        [EbxFieldMetaAttribute((ushort)115, 32, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 32, null, false, 0)]
         [FieldIndexAttribute(10)]
         public CString UintSettingName { get => _UintSettingName; set => _UintSettingName = value; }
 
         protected CString _FloatSettingName;
         [HashAttribute(-1168211369)]
-        [EbxFieldMetaAttribute((ushort)115, 40, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 40, null, false, 0)]
         [FieldIndexAttribute(6)]
         public CString FloatSettingName { get => _FloatSettingName; set => _FloatSettingName = value; }
 
         protected CString _BoolSettingName;
         [HashAttribute(-439202911)]
-        [EbxFieldMetaAttribute((ushort)115, 48, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 48, null, false, 0)]
         [FieldIndexAttribute(2)]
         public CString BoolSettingName { get => _BoolSettingName; set => _BoolSettingName = value; }
 
         protected CString _StringDefault;
         [HashAttribute(-675135896)]
-        [EbxFieldMetaAttribute((ushort)115, 56, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 56, null, false, 0)]
         [FieldIndexAttribute(9)]
         public CString StringDefault { get => _StringDefault; set => _StringDefault = value; }
 
         protected CString _StringSettingName;
         [HashAttribute(-828915452)]
-        [EbxFieldMetaAttribute((ushort)115, 64, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 64, null, false, 0)]
         [FieldIndexAttribute(8)]
         public CString StringSettingName { get => _StringSettingName; set => _StringSettingName = value; }
 
         protected CString _IntSettingName;
         [HashAttribute(-967407995)]
-        [EbxFieldMetaAttribute((ushort)115, 72, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 72, null, false, 0)]
         [FieldIndexAttribute(4)]
         public CString IntSettingName { get => _IntSettingName; set => _IntSettingName = value; }
 
         protected int _IntDefault;
         [HashAttribute(-2126360925)]
-        [EbxFieldMetaAttribute((ushort)16627, 80, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 80, null, false, 0)]
         [FieldIndexAttribute(5)]
         public int IntDefault { get => _IntDefault; set => _IntDefault = value; }
 
         protected uint _UintDefault;
         [HashAttribute(665594134)]
-        [EbxFieldMetaAttribute((ushort)16643, 84, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 84, null, false, 0)]
         [FieldIndexAttribute(11)]
         public uint UintDefault { get => _UintDefault; set => _UintDefault = value; }
 
         protected float _FloatDefault;
         [HashAttribute(-641839315)]
-        [EbxFieldMetaAttribute((ushort)16691, 88, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 88, null, false, 0)]
         [FieldIndexAttribute(7)]
         public float FloatDefault { get => _FloatDefault; set => _FloatDefault = value; }
 
         protected bool _ClearSettingAfterChange;
         [HashAttribute(1483034515)]
-        [EbxFieldMetaAttribute((ushort)16547, 92, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 92, null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool ClearSettingAfterChange { get => _ClearSettingAfterChange; set => _ClearSettingAfterChange = value; }
 
         protected bool _BoolDefault;
         [HashAttribute(829117872)]
-        [EbxFieldMetaAttribute((ushort)16547, 93, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 93, null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool BoolDefault { get => _BoolDefault; set => _BoolDefault = value; }
 
@@ -374,7 +374,7 @@ namespace Sdk.Ebx
     {
         protected uint _Bits;
         [HashAttribute(-1771144383)]
-        [EbxFieldMetaAttribute((ushort)16643, 0, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 0, null, false, 0)]
         [FieldIndexAttribute(0)]
         public uint Bits { get => _Bits; set => _Bits = value; }
 
@@ -425,7 +425,7 @@ namespace Sdk.Ebx
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id
         {
@@ -481,7 +481,7 @@ namespace Sdk.Ebx
     {
         protected uint _ClosestCount;
         [HashAttribute(-995269234)]
-        [EbxFieldMetaAttribute((ushort)16643, 24, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 24, null, false, 0)]
         [FieldIndexAttribute(3)]
         public uint ClosestCount { get => _ClosestCount; set => _ClosestCount = value; }
 
@@ -491,19 +491,19 @@ namespace Sdk.Ebx
         /// </summary>
         protected float _Time;
         [HashAttribute(-147690574)]
-        [EbxFieldMetaAttribute((ushort)16691, 28, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 28, null, false, 0)]
         [FieldIndexAttribute(0)]
         public float Time { get => _Time; set => _Time = value; }
 
         protected float _Distance;
         [HashAttribute(-1299128774)]
-        [EbxFieldMetaAttribute((ushort)16691, 32, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 32, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float Distance { get => _Distance; set => _Distance = value; }
 
         protected bool _GroupTypes;
         [HashAttribute(-386036655)]
-        [EbxFieldMetaAttribute((ushort)16547, 36, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 36, null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool GroupTypes { get => _GroupTypes; set => _GroupTypes = value; }
 
@@ -519,67 +519,67 @@ namespace Sdk.Ebx
     {
         protected int _StepCount;
         [HashAttribute(281390396)]
-        [EbxFieldMetaAttribute((ushort)16627, 128, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 128, null, false, 0)]
         [FieldIndexAttribute(7)]
         public int StepCount { get => _StepCount; set => _StepCount = value; }
 
         protected float _MinScreenRadius;
         [HashAttribute(-905954457)]
-        [EbxFieldMetaAttribute((ushort)16691, 132, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 132, null, false, 0)]
         [FieldIndexAttribute(13)]
         public float MinScreenRadius { get => _MinScreenRadius; set => _MinScreenRadius = value; }
 
         protected float _WorldRadius;
         [HashAttribute(1313249902)]
-        [EbxFieldMetaAttribute((ushort)16691, 136, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 136, null, false, 0)]
         [FieldIndexAttribute(12)]
         public float WorldRadius { get => _WorldRadius; set => _WorldRadius = value; }
 
         protected float _Brightness;
         [HashAttribute(1327463181)]
-        [EbxFieldMetaAttribute((ushort)16691, 140, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 140, null, false, 0)]
         [FieldIndexAttribute(17)]
         public float Brightness { get => _Brightness; set => _Brightness = value; }
 
         protected float _BlockerFade;
         [HashAttribute(-1699636073)]
-        [EbxFieldMetaAttribute((ushort)16691, 144, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 144, null, false, 0)]
         [FieldIndexAttribute(10)]
         public float BlockerFade { get => _BlockerFade; set => _BlockerFade = value; }
 
         protected int _SampleCount;
         [HashAttribute(-455609551)]
-        [EbxFieldMetaAttribute((ushort)16627, 148, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 148, null, false, 0)]
         [FieldIndexAttribute(8)]
         public int SampleCount { get => _SampleCount; set => _SampleCount = value; }
 
         protected float _Contrast;
         [HashAttribute(-1801585646)]
-        [EbxFieldMetaAttribute((ushort)16691, 152, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 152, null, false, 0)]
         [FieldIndexAttribute(16)]
         public float Contrast { get => _Contrast; set => _Contrast = value; }
 
         protected float _AttenuationCurve;
         [HashAttribute(21548069)]
-        [EbxFieldMetaAttribute((ushort)16691, 156, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 156, null, false, 0)]
         [FieldIndexAttribute(15)]
         public float AttenuationCurve { get => _AttenuationCurve; set => _AttenuationCurve = value; }
 
         protected float _BlockerDepth;
         [HashAttribute(701666279)]
-        [EbxFieldMetaAttribute((ushort)16691, 160, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 160, null, false, 0)]
         [FieldIndexAttribute(9)]
         public float BlockerDepth { get => _BlockerDepth; set => _BlockerDepth = value; }
 
         protected float _AngleBias;
         [HashAttribute(36696796)]
-        [EbxFieldMetaAttribute((ushort)16691, 164, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 164, null, false, 0)]
         [FieldIndexAttribute(11)]
         public float AngleBias { get => _AngleBias; set => _AngleBias = value; }
 
         protected float _MaxScreenRadius;
         [HashAttribute(803662441)]
-        [EbxFieldMetaAttribute((ushort)16691, 168, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 168, null, false, 0)]
         [FieldIndexAttribute(14)]
         public float MaxScreenRadius { get => _MaxScreenRadius; set => _MaxScreenRadius = value; }
 
@@ -589,7 +589,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected ushort _FieldFlagOverride0;
         [HashAttribute(-479240043)]
-        [EbxFieldMetaAttribute((ushort)16611, 172, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16611, 172, null, false, 0)]
         [FieldIndexAttribute(18)]
         public ushort FieldFlagOverride0 { get => _FieldFlagOverride0; set => _FieldFlagOverride0 = value; }
 

@@ -9,14 +9,14 @@ namespace Sdk.Ebx
   /// layout. The Hash and GUIDs identify the type when assets are read, so they must not be edited
   /// by hand.
   /// </summary>
-  [EbxClassMeta((ushort)48, (byte)8, (ushort)72, "AnimationTORMETRO"), Guid("92b400a1-c181-cf82-ab26-04de7be59dd3"), TypeInfoGuid("cf82c181-26ab-de04-7be5-9dd3f0b353b4"), Hash(-815167617)]
+  [EbxClassMeta(48, 8, 72, "AnimationTORMETRO"), Guid("92b400a1-c181-cf82-ab26-04de7be59dd3"), TypeInfoGuid("cf82c181-26ab-de04-7be5-9dd3f0b353b4"), Hash(-815167617)]
   public class GameplayFXTag : MonitoredTag
   {
     /// <summary>
     /// PointerRef fields here sit 8 bytes apart, at offsets 64, 72, 80 and up to 104. EffectType
     /// then follows at 112. An inserted field must shift every later offset by its size.
     /// </summary>
-    [EbxFieldMeta((ushort)49, 64u, typeof (AntAsset), false, (ushort)0), FieldIndex(6), Hash(-1003136637)]
+    [EbxFieldMeta(49, 64u, typeof (AntAsset), false, 0), FieldIndex(6), Hash(-1003136637)]
     public PointerRef EffectIndex
     {
       get
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
       }
     }
 
-    [EbxFieldMeta((ushort)49, 72u, typeof (JointMapTemplateIDAsset), false, (ushort)0), FieldIndex(7), Hash(773876988)]
+    [EbxFieldMeta(49, 72u, typeof (JointMapTemplateIDAsset), false, 0), FieldIndex(7), Hash(773876988)]
     public PointerRef RelativeJointTemplateID
     {
       get
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
       }
     }
 
-    [EbxFieldMeta((ushort)49, 80u, typeof (JointMapTemplateIDAsset), false, (ushort)0), FieldIndex(8), Hash(343979404)]
+    [EbxFieldMeta(49, 80u, typeof (JointMapTemplateIDAsset), false, 0), FieldIndex(8), Hash(343979404)]
     public PointerRef MirroredRelativeJointTemplateID
     {
       get
@@ -55,7 +55,7 @@ namespace Sdk.Ebx
       }
     }
 
-    [EbxFieldMeta((ushort)49, 88u, typeof (AntAsset), false, (ushort)0), FieldIndex(9), Hash(1354484600)]
+    [EbxFieldMeta(49, 88u, typeof (AntAsset), false, 0), FieldIndex(9), Hash(1354484600)]
     public PointerRef OffsetFromRelativeJoint
     {
       get
@@ -72,7 +72,7 @@ namespace Sdk.Ebx
     /// Despite the name, IsMirrored is declared as a PointerRef to an AntAsset, not a bool. It is
     /// serialized like the other references.
     /// </summary>
-    [EbxFieldMeta((ushort)49, 96u, typeof (AntAsset), false, (ushort)0), FieldIndex(10), Hash(-1681294414)]
+    [EbxFieldMeta(49, 96u, typeof (AntAsset), false, 0), FieldIndex(10), Hash(-1681294414)]
     public PointerRef IsMirrored
     {
       get
@@ -85,7 +85,7 @@ namespace Sdk.Ebx
       }
     }
 
-    [EbxFieldMeta((ushort)49, 104u, typeof (PointerAsset), false, (ushort)0), FieldIndex(11), Hash(-1892119181)]
+    [EbxFieldMeta(49, 104u, typeof (PointerAsset), false, 0), FieldIndex(11), Hash(-1892119181)]
     public PointerRef FXQueue
     {
       get
@@ -102,7 +102,7 @@ namespace Sdk.Ebx
     /// An int placed right after the last pointer, at offset 112. FieldIndex 12 continues the base
     /// class numbering begun in MonitoredTag.
     /// </summary>
-    [EbxFieldMeta((ushort)16627, 112u, null, false, (ushort)0), FieldIndex(12), Hash(-144655561)]
+    [EbxFieldMeta(16627, 112u, null, false, 0), FieldIndex(12), Hash(-144655561)]
     public int EffectType
     {
       get
@@ -132,10 +132,10 @@ namespace Sdk.Ebx
   /// lowest offset, 32. Reorder nothing without carrying both attributes along, because the reader
   /// and writer go by the metadata.
   /// </summary>
-  [EbxClassMeta((ushort)48, (byte)8, (ushort)32, "TormetroIndicatorSystemShared"), Guid("d274bdf5-46a3-f93d-06d1-35b2f1fd55b7"), TypeInfoGuid("f93d46a3-d106-b235-f1fd-55b70ef9b045"), Hash(-338049335)]
+  [EbxClassMeta(48, 8, 32, "TormetroIndicatorSystemShared"), Guid("d274bdf5-46a3-f93d-06d1-35b2f1fd55b7"), TypeInfoGuid("f93d46a3-d106-b235-f1fd-55b70ef9b045"), Hash(-338049335)]
   public class GameplayIndicatorsEntityData : EntityData
   {
-    [EbxFieldMeta((ushort)49, 32u, typeof (PrefabBlueprint), false, (ushort)0), FieldIndex(4), Hash(-949134370)]
+    [EbxFieldMeta(49, 32u, typeof (PrefabBlueprint), false, 0), FieldIndex(4), Hash(-949134370)]
     public PointerRef CircleBlueprint
     {
       get
@@ -148,7 +148,7 @@ namespace Sdk.Ebx
       }
     }
 
-    [EbxFieldMeta((ushort)49, 40u, typeof (PrefabBlueprint), false, (ushort)0), FieldIndex(1), Hash(-976259660)]
+    [EbxFieldMeta(49, 40u, typeof (PrefabBlueprint), false, 0), FieldIndex(1), Hash(-976259660)]
     public PointerRef ArrowBlueprint
     {
       get
@@ -161,7 +161,7 @@ namespace Sdk.Ebx
       }
     }
 
-    [EbxFieldMeta((ushort)49, 48u, typeof (PrefabBlueprint), false, (ushort)0), FieldIndex(2), Hash(-528648257)]
+    [EbxFieldMeta(49, 48u, typeof (PrefabBlueprint), false, 0), FieldIndex(2), Hash(-528648257)]
     public PointerRef ZoneBlueprint
     {
       get
@@ -174,7 +174,7 @@ namespace Sdk.Ebx
       }
     }
 
-    [EbxFieldMeta((ushort)49, 56u, typeof (PrefabBlueprint), false, (ushort)0), FieldIndex(3), Hash(347707449)]
+    [EbxFieldMeta(49, 56u, typeof (PrefabBlueprint), false, 0), FieldIndex(3), Hash(347707449)]
     public PointerRef LineBlueprint
     {
       get
@@ -200,7 +200,7 @@ namespace Sdk.Ebx
   /// No fields of its own. Everything serialized comes from EntityData, and the metadata size of 16
   /// is kept for the type.
   /// </summary>
-  [EbxClassMeta((ushort)48, (byte)8, (ushort)16, "TormetroIndicatorSystemShared"), Guid("65e7026e-78a9-7533-e8b0-7b2ab2696e30"), TypeInfoGuid("753378a9-b0e8-2a7b-b269-6e308b31d7ee"), Hash(-115938608)]
+  [EbxClassMeta(48, 8, 16, "TormetroIndicatorSystemShared"), Guid("65e7026e-78a9-7533-e8b0-7b2ab2696e30"), TypeInfoGuid("753378a9-b0e8-2a7b-b269-6e308b31d7ee"), Hash(-115938608)]
   public class GameplayIndicatorsSpawnedEntityData : EntityData
   {
   }
@@ -208,14 +208,14 @@ namespace Sdk.Ebx
 
 namespace Sdk.Ebx
 {
-  [EbxClassMeta((ushort)48, (byte)8, (ushort)16, "Render"), Guid("f417916b-09a5-90d7-5e69-0883c51475e8"), TypeInfoGuid("90d709a5-695e-8308-c514-75e8d7fadacf"), Hash(-1284073136)]
+  [EbxClassMeta(48, 8, 16, "Render"), Guid("f417916b-09a5-90d7-5e69-0883c51475e8"), TypeInfoGuid("90d709a5-695e-8308-c514-75e8d7fadacf"), Hash(-1284073136)]
   public class GameRenderExportedSettings : RenderExportedSettings
   {
     /// <summary>
     /// The only field of this settings type. It sits at offset 24, after the data inherited from
     /// RenderExportedSettings.
     /// </summary>
-    [EbxFieldMeta((ushort)16547, 24u, null, false, (ushort)0), FieldIndex(0), Hash(-1358796350)]
+    [EbxFieldMeta(16547, 24u, null, false, 0), FieldIndex(0), Hash(-1358796350)]
     public bool UiSrgbInUnormEnabled
     {
       get
@@ -234,7 +234,7 @@ namespace Sdk.Ebx
 
 namespace Sdk.Ebx
 {
-  [EbxClassMeta((ushort)48, (byte)8, (ushort)24, "TormetroGameplayToolsShared"), Guid("b1b25f27-c228-8ca7-b90c-1aed2cb6fa5f"), TypeInfoGuid("8ca7c228-0cb9-ed1a-2cb6-fa5ff3bf389b"), Hash(816918459)]
+  [EbxClassMeta(48, 8, 24, "TormetroGameplayToolsShared"), Guid("b1b25f27-c228-8ca7-b90c-1aed2cb6fa5f"), TypeInfoGuid("8ca7c228-0cb9-ed1a-2cb6-fa5ff3bf389b"), Hash(816918459)]
   public class GameRestart : GamePlay_MessageBase
   {
     /// <summary>
@@ -242,7 +242,7 @@ namespace Sdk.Ebx
     /// the same name share one hash, so renaming or rehashing one field breaks matching against the
     /// others.
     /// </summary>
-    [EbxFieldMeta((ushort)16627, 32u, null, false, (ushort)0), FieldIndex(1), Hash(-712189124)]
+    [EbxFieldMeta(16627, 32u, null, false, 0), FieldIndex(1), Hash(-712189124)]
     public int GameType
     {
       get
@@ -259,7 +259,7 @@ namespace Sdk.Ebx
     /// GameplaySeed sits 4 bytes after GameType, at offsets 36 and 32. Two 4-byte ints fill the
     /// space between 32 and 40.
     /// </summary>
-    [EbxFieldMeta((ushort)16627, 36u, null, false, (ushort)0), FieldIndex(2), Hash(-1501994922)]
+    [EbxFieldMeta(16627, 36u, null, false, 0), FieldIndex(2), Hash(-1501994922)]
     public int GameplaySeed
     {
       get
@@ -283,10 +283,10 @@ namespace Sdk.Ebx
   /// The layout matches GameRestart field for field: same offsets, indices and hashes. Changes to
   /// one message do not carry over to the other, so edit both if they must stay alike.
   /// </summary>
-  [EbxClassMeta((ushort)48, (byte)8, (ushort)24, "TormetroGameplayToolsShared"), Guid("8902fc6c-3af2-9fe1-7faa-9ac42552b494"), TypeInfoGuid("9fe13af2-aa7f-c49a-2552-b49498cbbcee"), Hash(-47902323)]
+  [EbxClassMeta(48, 8, 24, "TormetroGameplayToolsShared"), Guid("8902fc6c-3af2-9fe1-7faa-9ac42552b494"), TypeInfoGuid("9fe13af2-aa7f-c49a-2552-b49498cbbcee"), Hash(-47902323)]
   public class GameRestartMatch : GamePlay_MessageBase
   {
-    [EbxFieldMeta((ushort)16627, 32u, null, false, (ushort)0), FieldIndex(1), Hash(-712189124)]
+    [EbxFieldMeta(16627, 32u, null, false, 0), FieldIndex(1), Hash(-712189124)]
     public int GameType
     {
       get
@@ -299,7 +299,7 @@ namespace Sdk.Ebx
       }
     }
 
-    [EbxFieldMeta((ushort)16627, 36u, null, false, (ushort)0), FieldIndex(2), Hash(-1501994922)]
+    [EbxFieldMeta(16627, 36u, null, false, 0), FieldIndex(2), Hash(-1501994922)]
     public int GameplaySeed
     {
       get
@@ -324,10 +324,10 @@ namespace Sdk.Ebx
   /// offset 40). Serialization follows the metadata, not the order of declaration, so keep each
   /// offset and index pair together when moving members.
   /// </summary>
-  [EbxClassMeta((ushort)48, (byte)8, (ushort)32, "RuntimeSim"), Guid("20a64712-8b13-d373-0fa2-d0a91f92a3f1"), TypeInfoGuid("d3738b13-a20f-a9d0-1f92-a3f1f7143c64"), Hash(1667958038)]
+  [EbxClassMeta(48, 8, 32, "RuntimeSim"), Guid("20a64712-8b13-d373-0fa2-d0a91f92a3f1"), TypeInfoGuid("d3738b13-a20f-a9d0-1f92-a3f1f7143c64"), Hash(1667958038)]
   public class RuntimeSimulationSettings : SystemSettings
   {
-    [EbxFieldMeta((ushort)115, 32u, null, false, (ushort)0), FieldIndex(3), Hash(-394543860)]
+    [EbxFieldMeta(115, 32u, null, false, 0), FieldIndex(3), Hash(-394543860)]
     public CString Level
     {
       get
@@ -340,7 +340,7 @@ namespace Sdk.Ebx
       }
     }
 
-    [EbxFieldMeta((ushort)49, 40u, typeof (SchematicsBaseAsset), false, (ushort)0), FieldIndex(1), Hash(-925605133)]
+    [EbxFieldMeta(49, 40u, typeof (SchematicsBaseAsset), false, 0), FieldIndex(1), Hash(-925605133)]
     public PointerRef Schematics
     {
       get
@@ -357,7 +357,7 @@ namespace Sdk.Ebx
     /// Unlike the single pointer fields, this field's metadata marks it as an array. Each entry is
     /// a reference to an UpdatePassAsset, and their order is kept as written.
     /// </summary>
-    [EbxFieldMeta((ushort)68, 48u, typeof (UpdatePassAsset), true, (ushort)48), FieldIndex(2), Hash(67750250)]
+    [EbxFieldMeta(68, 48u, typeof (UpdatePassAsset), true, 48), FieldIndex(2), Hash(67750250)]
     public List<PointerRef> EventUpdatePassAssets
     {
       get
@@ -382,14 +382,14 @@ namespace Sdk.Ebx
 
 namespace Sdk.Ebx
 {
-  [EbxClassMeta((ushort)48, (byte)8, (ushort)24, "TORMETROGameModesShared"), Guid("11ebb28c-94de-f9df-096a-d8e8fd200326"), TypeInfoGuid("f9df94de-6a09-e8d8-fd20-0326bfdbc6bb"), Hash(-167783265)]
+  [EbxClassMeta(48, 8, 24, "TORMETROGameModesShared"), Guid("11ebb28c-94de-f9df-096a-d8e8fd200326"), TypeInfoGuid("f9df94de-6a09-e8d8-fd20-0326bfdbc6bb"), Hash(-167783265)]
   public class GameSettingsChanged : MessageCenter_MessageBase
   {
     /// <summary>
     /// SettingName is a CString at offset 32, and SettingValue follows at 40, so the string
     /// occupies 8 bytes in the layout.
     /// </summary>
-    [EbxFieldMeta((ushort)115, 32u, null, false, (ushort)0), FieldIndex(1), Hash(1165067255)]
+    [EbxFieldMeta(115, 32u, null, false, 0), FieldIndex(1), Hash(1165067255)]
     public CString SettingName
     {
       get
@@ -402,7 +402,7 @@ namespace Sdk.Ebx
       }
     }
 
-    [EbxFieldMeta((ushort)16627, 40u, null, false, (ushort)0), FieldIndex(2), Hash(-1042785723)]
+    [EbxFieldMeta(16627, 40u, null, false, 0), FieldIndex(2), Hash(-1042785723)]
     public int SettingValue
     {
       get
@@ -422,10 +422,10 @@ namespace Sdk.Ebx
 
 namespace Sdk.Ebx
 {
-  [EbxClassMeta((ushort)48, (byte)8, (ushort)32, "TormetroGameplayToolsShared"), Guid("9ee24982-9bf9-f817-7d8f-4aa86c86e7df"), TypeInfoGuid("f8179bf9-8f7d-a84a-6c86-e7df6867e3a3"), Hash(1407422852)]
+  [EbxClassMeta(48, 8, 32, "TormetroGameplayToolsShared"), Guid("9ee24982-9bf9-f817-7d8f-4aa86c86e7df"), TypeInfoGuid("f8179bf9-8f7d-a84a-6c86-e7df6867e3a3"), Hash(1407422852)]
   public class GameStarted : GamePlay_MessageBase
   {
-    [EbxFieldMeta((ushort)16627, 32u, null, false, (ushort)0), FieldIndex(1), Hash(-712189124)]
+    [EbxFieldMeta(16627, 32u, null, false, 0), FieldIndex(1), Hash(-712189124)]
     public int GameType
     {
       get
@@ -438,7 +438,7 @@ namespace Sdk.Ebx
       }
     }
 
-    [EbxFieldMeta((ushort)16627, 36u, null, false, (ushort)0), FieldIndex(2), Hash(-972062874)]
+    [EbxFieldMeta(16627, 36u, null, false, 0), FieldIndex(2), Hash(-972062874)]
     public int PMAType
     {
       get
@@ -454,7 +454,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// The bool follows the two ints at offset 40.
     /// </summary>
-    [EbxFieldMeta((ushort)16547, 40u, null, false, (ushort)0), FieldIndex(3), Hash(1188941570)]
+    [EbxFieldMeta(16547, 40u, null, false, 0), FieldIndex(3), Hash(1188941570)]
     public bool IsSmallSided
     {
       get
@@ -475,7 +475,7 @@ namespace Sdk.Ebx
 
 namespace Sdk.Ebx
 {
-  [EbxClassMeta((ushort)48, (byte)8, (ushort)32, "AnimationCommon"), Guid("64af222c-fed7-75f2-76fc-b8687d8a9fee"), TypeInfoGuid("75f2fed7-fc76-68b8-7d8a-9fee37c5e470"), Hash(-111050982)]
+  [EbxClassMeta(48, 8, 32, "AnimationCommon"), Guid("64af222c-fed7-75f2-76fc-b8687d8a9fee"), TypeInfoGuid("75f2fed7-fc76-68b8-7d8a-9fee37c5e470"), Hash(-111050982)]
   public class GameStateBaseUpdateAsset : SceneOpAsset
   {
     /// <summary>
@@ -483,7 +483,7 @@ namespace Sdk.Ebx
     /// references, each 8 bytes apart. Adding a field between them means shifting every later
     /// offset.
     /// </summary>
-    [EbxFieldMeta((ushort)68, 48u, typeof (AntAsset), true, (ushort)48), FieldIndex(2), Hash(1787005198)]
+    [EbxFieldMeta(68, 48u, typeof (AntAsset), true, 48), FieldIndex(2), Hash(1787005198)]
     public List<PointerRef> UpdateValudaldaTix
     {
       get
@@ -496,7 +496,7 @@ namespace Sdk.Ebx
       }
     }
 
-    [EbxFieldMeta((ushort)68, 56u, typeof (AntAsset), true, (ushort)48), FieldIndex(3), Hash(2040641416)]
+    [EbxFieldMeta(68, 56u, typeof (AntAsset), true, 48), FieldIndex(3), Hash(2040641416)]
     public List<PointerRef> PreUpdateValudaldaTix
     {
       get

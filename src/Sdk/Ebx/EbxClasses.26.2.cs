@@ -5,28 +5,28 @@ namespace Sdk.Ebx {
     /// Types with no fields still carry their class metadata, guid and hash, so the reader can
     /// identify and create them even though there is nothing to copy.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "MuseSystem")]
+    [EbxClassMetaAttribute(49, 4, 0, "MuseSystem")]
     [GuidAttribute("62ac2053-1391-4199-1ac5-88ac2cf6dfea")]
     [HashAttribute(-93703213)]
     public class GameDataPluginEntity : IGameDataPlugin
     {
     }
 
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "MuseSystemShared")]
+    [EbxClassMetaAttribute(49, 8, 16, "MuseSystemShared")]
     [GuidAttribute("bb58fc6b-8b75-1499-3149-d6399420f706")]
     [HashAttribute(-560389105)]
     public class IGameDataPluginData : IMuseSystemPluginData
     {
     }
 
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "MuseSystemShared")]
+    [EbxClassMetaAttribute(49, 8, 16, "MuseSystemShared")]
     [GuidAttribute("3f393a67-8849-19aa-9872-2890388e3653")]
     [HashAttribute(987678530)]
     public class GameDataPluginEntityData : IGameDataPluginData
     {
     }
 
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Football")]
+    [EbxClassMetaAttribute(49, 4, 0, "Football")]
     [GuidAttribute("add4aea5-8d7c-b36d-f88b-fe4638f95b27")]
     [HashAttribute(174232205)]
     public class GameModeManagerEntity : Entity
@@ -37,7 +37,7 @@ namespace Sdk.Ebx {
     /// Compared by value through Equals and GetHashCode below, unlike the entity classes here that
     /// derive from DataContainer or EntityData.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "FootballShared")]
+    [EbxClassMetaAttribute(34, 8, 8, "FootballShared")]
     [GuidAttribute("9a9151f3-c420-ab20-c42a-ba1fbef1f138")]
     [HashAttribute(-1127533321)]
     public class GameModifierData
@@ -45,7 +45,7 @@ namespace Sdk.Ebx {
         protected PointerRef _ModifierLogic;
 
         [HashAttribute(577902319)]
-        [EbxFieldMetaAttribute((ushort)49, 0u, typeof(Blueprint), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 0u, typeof(Blueprint), false, 0)]
         [FieldIndexAttribute(0)]
         public PointerRef ModifierLogic {
             get {
@@ -97,7 +97,7 @@ namespace Sdk.Ebx {
         }
     }
 
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "FootballShared")]
     [GuidAttribute("63bf08fa-0626-3604-be86-d54eb9bd9f64")]
     [HashAttribute(-875563583)]
     public class GameModifierMomentumChange : DataContainer
@@ -110,7 +110,7 @@ namespace Sdk.Ebx {
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public new CString __Id {
             get {
@@ -122,7 +122,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(635778985)]
-        [EbxFieldMetaAttribute((ushort)24819, 24u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24819, 24u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int TeamSide {
             get {
@@ -134,7 +134,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1520143682)]
-        [EbxFieldMetaAttribute((ushort)24709, 28u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 28u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public GameModifierTier Tier {
             get {
@@ -146,7 +146,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(183858000)]
-        [EbxFieldMetaAttribute((ushort)24739, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool IsActivating {
             get {
@@ -184,14 +184,14 @@ namespace Sdk.Ebx {
         }
     }
 
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Football")]
+    [EbxClassMetaAttribute(49, 4, 0, "Football")]
     [GuidAttribute("483bc21d-8738-4eb7-ee05-f86640b96e6a")]
     [HashAttribute(-159443717)]
     public class GameModifierOutput : Entity
     {
     }
 
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballShared")]
+    [EbxClassMetaAttribute(49, 8, 32, "FootballShared")]
     [GuidAttribute("eef89154-1edc-4e13-aa16-dd7a81148d11")]
     [HashAttribute(1966694090)]
     public class GameModifierOutputData : EntityData
@@ -206,7 +206,7 @@ namespace Sdk.Ebx {
         protected global::System.Collections.Generic.List<PointerRef> _OutputItems = new global::System.Collections.Generic.List<PointerRef>();
 
         [HashAttribute(-1943028887)]
-        [EbxFieldMetaAttribute((ushort)49, 32u, typeof(Blueprint), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 32u, typeof(Blueprint), false, 0)]
         [FieldIndexAttribute(4)]
         public PointerRef Modifier {
             get {
@@ -218,7 +218,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(75236498)]
-        [EbxFieldMetaAttribute((ushort)68, 40u, typeof(GameModifierOutputItem), true, (ushort)49)]
+        [EbxFieldMetaAttribute(68, 40u, typeof(GameModifierOutputItem), true, 49)]
         [FieldIndexAttribute(3)]
         public global::System.Collections.Generic.List<PointerRef> OutputItems {
             get {
@@ -230,7 +230,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1887255543)]
-        [EbxFieldMetaAttribute((ushort)24883, 48u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 48u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float Weight {
             get {
@@ -242,7 +242,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1520143682)]
-        [EbxFieldMetaAttribute((ushort)24709, 52u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 52u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public GameModifierTier Tier {
             get {
@@ -254,7 +254,7 @@ namespace Sdk.Ebx {
         }
     }
 
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballShared")]
+    [EbxClassMetaAttribute(49, 8, 32, "FootballShared")]
     [GuidAttribute("fe917d34-1096-226e-39be-7231e9254078")]
     [HashAttribute(1215290263)]
     public class GameModifierOutputItem : BaseOutputItem
@@ -263,7 +263,7 @@ namespace Sdk.Ebx {
         protected GameModifierOutputCategory _Category;
 
         [HashAttribute(-1264958531)]
-        [EbxFieldMetaAttribute((ushort)8307, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 40u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public CString CategoryValueName {
             get {
@@ -275,7 +275,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(934931346)]
-        [EbxFieldMetaAttribute((ushort)24709, 48u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 48u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public GameModifierOutputCategory Category {
             get {
@@ -287,7 +287,7 @@ namespace Sdk.Ebx {
         }
     }
 
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "FootballShared")]
     [GuidAttribute("858d76f1-00af-05c5-302e-31e540a84bd1")]
     [HashAttribute(2057766904)]
     public class GameModifierProcessingEntityData : EntityData
@@ -295,7 +295,7 @@ namespace Sdk.Ebx {
         protected PointerRef _ModifierMomentumChange;
 
         [HashAttribute(-1820605374)]
-        [EbxFieldMetaAttribute((ushort)49, 32u, typeof(GameModifierMomentumChange), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 32u, typeof(GameModifierMomentumChange), false, 0)]
         [FieldIndexAttribute(1)]
         public PointerRef ModifierMomentumChange {
             get {
@@ -307,28 +307,28 @@ namespace Sdk.Ebx {
         }
     }
 
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "FootballShared")]
+    [EbxClassMetaAttribute(49, 8, 16, "FootballShared")]
     [GuidAttribute("98ef982f-a95b-8f0e-0bff-e360eaac2fdc")]
     [HashAttribute(-584859887)]
     public class GameModifierSelectionEntityData : EntityData
     {
     }
 
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "RalreLinCommon")]
+    [EbxClassMetaAttribute(49, 4, 0, "RalreLinCommon")]
     [GuidAttribute("c7559900-cbcb-5c3f-03ef-0c0065e65ba0")]
     [HashAttribute(-774963220)]
     public class GamePadRumbleEntity : Entity
     {
     }
 
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Football")]
+    [EbxClassMetaAttribute(49, 4, 0, "Football")]
     [GuidAttribute("90608233-a2a6-d000-6a97-dbf1f8935eb2")]
     [HashAttribute(335781617)]
     public class GameplayActionTracker : Entity
     {
     }
 
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Football")]
+    [EbxClassMetaAttribute(49, 4, 0, "Football")]
     [GuidAttribute("387b08d9-7c82-26e0-c31b-b77eaf68ecc4")]
     [HashAttribute(792662051)]
     public class GameplayActionTrackerManager : Entity
@@ -339,7 +339,7 @@ namespace Sdk.Ebx {
     /// A value type in the data: no base class, compared by field values through Equals and
     /// GetHashCode below.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "FootballGameplayShared")]
+    [EbxClassMetaAttribute(16418, 4, 8, "FootballGameplayShared")]
     [GuidAttribute("e02d81c3-0cc4-099e-1154-7e2485cbb554")]
     [HashAttribute(369391117)]
     public class GameplaySliderOverride
@@ -348,7 +348,7 @@ namespace Sdk.Ebx {
         protected int _AIValue;
 
         [HashAttribute(1051951170)]
-        [EbxFieldMetaAttribute((ushort)24819, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24819, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public int HValue {
             get {
@@ -360,7 +360,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(745363822)]
-        [EbxFieldMetaAttribute((ushort)24819, 4u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24819, 4u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int AIValue {
             get {
@@ -409,14 +409,14 @@ namespace Sdk.Ebx {
         }
     }
 
-    [EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
+    [EbxClassMetaAttribute(16418, 8, 0, "FootballShared")]
     [GuidAttribute("1a92ece4-05b8-8840-49c4-5fc6e72e9327")]
     [HashAttribute(-1355317156)]
     public class GameplayStyleUpdatedMessage
     {
     }
 
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)88, "FootballShared")]
+    [EbxClassMetaAttribute(49, 8, 88, "FootballShared")]
     [GuidAttribute("2faa8cd2-e14a-8a7f-2919-18740bf45aab")]
     [HashAttribute(1608180779)]
     public class GameStateNodeData : FootballAttributeNodeData
@@ -445,7 +445,7 @@ namespace Sdk.Ebx {
         /// not exceed Max, so keeping each range ordered is up to whoever writes the data.
         /// </summary>
         [HashAttribute(-1076921535)]
-        [EbxFieldMetaAttribute((ushort)24819, 80u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24819, 80u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public int ScoreDiffMin {
             get {
@@ -457,7 +457,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(2065867607)]
-        [EbxFieldMetaAttribute((ushort)24709, 84u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 84u, null, false, 0)]
         [FieldIndexAttribute(14)]
         public BtDownNumber DownMin {
             get {
@@ -469,7 +469,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-407123995)]
-        [EbxFieldMetaAttribute((ushort)24819, 88u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24819, 88u, null, false, 0)]
         [FieldIndexAttribute(18)]
         public int TimeoutsMin {
             get {
@@ -481,7 +481,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(2065790461)]
-        [EbxFieldMetaAttribute((ushort)24819, 92u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24819, 92u, null, false, 0)]
         [FieldIndexAttribute(17)]
         public int HalfTimeMax {
             get {
@@ -493,7 +493,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(91585860)]
-        [EbxFieldMetaAttribute((ushort)24883, 96u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 96u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public float YardsToFirstMin {
             get {
@@ -505,7 +505,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1961706076)]
-        [EbxFieldMetaAttribute((ushort)24819, 100u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24819, 100u, null, false, 0)]
         [FieldIndexAttribute(19)]
         public int TimeoutsMax {
             get {
@@ -517,7 +517,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-822180055)]
-        [EbxFieldMetaAttribute((ushort)24819, 104u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24819, 104u, null, false, 0)]
         [FieldIndexAttribute(16)]
         public int HalfTimeMin {
             get {
@@ -529,7 +529,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1309083623)]
-        [EbxFieldMetaAttribute((ushort)24819, 108u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24819, 108u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public int ScoreDiffMax {
             get {
@@ -541,7 +541,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(886293070)]
-        [EbxFieldMetaAttribute((ushort)24883, 112u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 112u, null, false, 0)]
         [FieldIndexAttribute(13)]
         public float YardsToFirstMax {
             get {
@@ -553,7 +553,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(711652687)]
-        [EbxFieldMetaAttribute((ushort)24709, 116u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 116u, null, false, 0)]
         [FieldIndexAttribute(15)]
         public BtDownNumber DownMax {
             get {
@@ -569,7 +569,7 @@ namespace Sdk.Ebx {
     /// Items that add fields declare a larger class size than the field-less gear items, and their
     /// own fields start at offset 304, after the base item data.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)256, "FootballCharacterExtensionShared")]
+    [EbxClassMetaAttribute(49, 16, 256, "FootballCharacterExtensionShared")]
     [GuidAttribute("c3a9eb82-e1f5-7341-372c-8e8c3de0a374")]
     [HashAttribute(-1738611424)]
     public class GearArmSleeveItem : FootballCharacterItemBase
@@ -578,7 +578,7 @@ namespace Sdk.Ebx {
         protected bool _isNormal;
 
         [HashAttribute(1537244882)]
-        [EbxFieldMetaAttribute((ushort)8307, 304u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 304u, null, false, 0)]
         [FieldIndexAttribute(34)]
         public CString SleeveStyle {
             get {
@@ -590,7 +590,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1424450661)]
-        [EbxFieldMetaAttribute((ushort)24739, 312u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 312u, null, false, 0)]
         [FieldIndexAttribute(35)]
         public bool isNormal {
             get {
@@ -602,21 +602,21 @@ namespace Sdk.Ebx {
         }
     }
 
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
+    [EbxClassMetaAttribute(49, 16, 240, "FootballCharacterExtensionShared")]
     [GuidAttribute("6052dfb0-fadb-87ee-5f0f-45f9d5cced6c")]
     [HashAttribute(-954665554)]
     public class GearBackplateItem : FootballCharacterItemBase
     {
     }
 
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
+    [EbxClassMetaAttribute(49, 16, 240, "FootballCharacterExtensionShared")]
     [GuidAttribute("5afcfc83-ae51-b8da-7d41-df4d32f0cd30")]
     [HashAttribute(-1812484402)]
     public class GearBodyDefinitionItem : FootballCharacterItemBase
     {
     }
 
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)256, "FootballCharacterExtensionShared")]
+    [EbxClassMetaAttribute(49, 16, 256, "FootballCharacterExtensionShared")]
     [GuidAttribute("1f2f83e4-7348-ef06-d270-0c8d3c67bf65")]
     [HashAttribute(-164786274)]
     public class GearCalfItem : FootballCharacterItemBase
@@ -624,7 +624,7 @@ namespace Sdk.Ebx {
         protected float _CalfGearBlend;
 
         [HashAttribute(2024361760)]
-        [EbxFieldMetaAttribute((ushort)24883, 304u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 304u, null, false, 0)]
         [FieldIndexAttribute(34)]
         public float CalfGearBlend {
             get {
@@ -636,14 +636,14 @@ namespace Sdk.Ebx {
         }
     }
 
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
+    [EbxClassMetaAttribute(49, 16, 240, "FootballCharacterExtensionShared")]
     [GuidAttribute("ad32b979-38b4-89ad-3529-82eafba79c8c")]
     [HashAttribute(-1046233487)]
     public class GearElbowGearItem : FootballCharacterItemBase
     {
     }
 
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)256, "FootballCharacterExtensionShared")]
+    [EbxClassMetaAttribute(49, 16, 256, "FootballCharacterExtensionShared")]
     [GuidAttribute("94ab9aab-b460-8056-851e-77238832cfbb")]
     [HashAttribute(543106725)]
     public class GearFacePaintItem : FootballCharacterItemBase
@@ -655,7 +655,7 @@ namespace Sdk.Ebx {
         protected Vec4 _FacePaintChannels = new Vec4();
 
         [HashAttribute(1987102553)]
-        [EbxFieldMetaAttribute((ushort)26658, 304u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(26658, 304u, null, false, 0)]
         [FieldIndexAttribute(34)]
         public Vec4 FacePaintChannels {
             get {
@@ -667,14 +667,14 @@ namespace Sdk.Ebx {
         }
     }
 
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
+    [EbxClassMetaAttribute(49, 16, 240, "FootballCharacterExtensionShared")]
     [GuidAttribute("d6d6d9c3-a7ea-f575-8705-0976360471e5")]
     [HashAttribute(-1763759013)]
     public class GearFlakjacketItem : FootballCharacterItemBase
     {
     }
 
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)256, "FootballCharacterExtensionShared")]
+    [EbxClassMetaAttribute(49, 16, 256, "FootballCharacterExtensionShared")]
     [GuidAttribute("36719b21-8626-1668-637f-5bd7fd495032")]
     [HashAttribute(-820524342)]
     public class GearFootwearItem : FootballCharacterItemBase
@@ -682,7 +682,7 @@ namespace Sdk.Ebx {
         protected CString _ShoePaletteType;
 
         [HashAttribute(1074561358)]
-        [EbxFieldMetaAttribute((ushort)8307, 304u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 304u, null, false, 0)]
         [FieldIndexAttribute(34)]
         public CString ShoePaletteType {
             get {
@@ -694,77 +694,77 @@ namespace Sdk.Ebx {
         }
     }
 
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
+    [EbxClassMetaAttribute(49, 16, 240, "FootballCharacterExtensionShared")]
     [GuidAttribute("965a551a-adec-9adc-f52c-96026169295a")]
     [HashAttribute(-686348151)]
     public class GearGlassesItem : FootballCharacterItemBase
     {
     }
 
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
+    [EbxClassMetaAttribute(49, 16, 240, "FootballCharacterExtensionShared")]
     [GuidAttribute("aa47c19e-e2ad-0633-607e-6538f91c51eb")]
     [HashAttribute(-730331815)]
     public class GearHandGearItem : FootballCharacterItemBase
     {
     }
 
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
+    [EbxClassMetaAttribute(49, 16, 240, "FootballCharacterExtensionShared")]
     [GuidAttribute("7c59081b-f487-6385-303a-ac57de01e806")]
     [HashAttribute(-1950688677)]
     public class GearHandwarmerItem : FootballCharacterItemBase
     {
     }
 
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
+    [EbxClassMetaAttribute(49, 16, 240, "FootballCharacterExtensionShared")]
     [GuidAttribute("d06899ff-ce5d-a1b7-63a2-d516cfa8d7e1")]
     [HashAttribute(1117110041)]
     public class GearHandwarmerModItem : FootballCharacterItemBase
     {
     }
 
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
+    [EbxClassMetaAttribute(49, 16, 240, "FootballCharacterExtensionShared")]
     [GuidAttribute("7c3552bd-9199-fa07-5ab3-0de93351f5db")]
     [HashAttribute(1384942671)]
     public class GearHatItem : FootballCharacterItemBase
     {
     }
 
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
+    [EbxClassMetaAttribute(49, 16, 240, "FootballCharacterExtensionShared")]
     [GuidAttribute("98545395-7784-3dcb-4318-835c863e4db3")]
     [HashAttribute(1240347144)]
     public class GearHeadsetItem : FootballCharacterItemBase
     {
     }
 
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
+    [EbxClassMetaAttribute(49, 16, 240, "FootballCharacterExtensionShared")]
     [GuidAttribute("642b7933-d439-4aeb-b963-0e3c3efb11c9")]
     [HashAttribute(-559156282)]
     public class GearHelmetFacemaskItem : FootballCharacterItemBase
     {
     }
 
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
+    [EbxClassMetaAttribute(49, 16, 240, "FootballCharacterExtensionShared")]
     [GuidAttribute("3c21eb57-f6c2-d966-a40a-e66b0a3c9c7d")]
     [HashAttribute(-1672148643)]
     public class GearHelmetVisorItem : FootballCharacterItemBase
     {
     }
 
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
+    [EbxClassMetaAttribute(49, 16, 240, "FootballCharacterExtensionShared")]
     [GuidAttribute("8ad8ab32-29c6-246d-0cd2-c77c4f3952f4")]
     [HashAttribute(-752523470)]
     public class GearJerseySleeveItem : FootballCharacterItemBase
     {
     }
 
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
+    [EbxClassMetaAttribute(49, 16, 240, "FootballCharacterExtensionShared")]
     [GuidAttribute("bc205503-3b36-690c-2491-e832e307158f")]
     [HashAttribute(382861228)]
     public class GearJerseyStyleItem : FootballCharacterItemBase
     {
     }
 
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)256, "FootballCharacterExtensionShared")]
+    [EbxClassMetaAttribute(49, 16, 256, "FootballCharacterExtensionShared")]
     [GuidAttribute("0c299ef0-ec03-cfe3-b852-e46d3b33c10a")]
     [HashAttribute(924935687)]
     public class GearKneeItem : FootballCharacterItemBase
@@ -772,7 +772,7 @@ namespace Sdk.Ebx {
         protected float _KneePadBlend;
 
         [HashAttribute(-158151041)]
-        [EbxFieldMetaAttribute((ushort)24883, 304u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 304u, null, false, 0)]
         [FieldIndexAttribute(34)]
         public float KneePadBlend {
             get {
@@ -784,28 +784,28 @@ namespace Sdk.Ebx {
         }
     }
 
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
+    [EbxClassMetaAttribute(49, 16, 240, "FootballCharacterExtensionShared")]
     [GuidAttribute("71ba48e3-9fc7-06c0-230a-f0da623fc184")]
     [HashAttribute(-1515154247)]
     public class GearLegsBaseItem : FootballCharacterItemBase
     {
     }
 
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
+    [EbxClassMetaAttribute(49, 16, 240, "FootballCharacterExtensionShared")]
     [GuidAttribute("73ce5c43-ab5c-a89c-37dc-295a6fe54940")]
     [HashAttribute(686393840)]
     public class GearMouthpieceItem : FootballCharacterItemBase
     {
     }
 
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
+    [EbxClassMetaAttribute(49, 16, 240, "FootballCharacterExtensionShared")]
     [GuidAttribute("1c9c7fb6-81cf-f447-409c-744a6407d1c3")]
     [HashAttribute(563720480)]
     public class GearNeckpadItem : FootballCharacterItemBase
     {
     }
 
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)256, "FootballCharacterExtensionShared")]
+    [EbxClassMetaAttribute(49, 16, 256, "FootballCharacterExtensionShared")]
     [GuidAttribute("7e5184ab-e969-9beb-6e1e-4b41f422f06b")]
     [HashAttribute(481252465)]
     public class GearShoulderpadItem : FootballCharacterItemBase
@@ -814,7 +814,7 @@ namespace Sdk.Ebx {
         protected float _ShoulderPadHeight;
 
         [HashAttribute(-1205113742)]
-        [EbxFieldMetaAttribute((ushort)24883, 304u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 304u, null, false, 0)]
         [FieldIndexAttribute(34)]
         public float ShoulderPadWidth {
             get {
@@ -826,7 +826,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1639262499)]
-        [EbxFieldMetaAttribute((ushort)24883, 308u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 308u, null, false, 0)]
         [FieldIndexAttribute(35)]
         public float ShoulderPadHeight {
             get {
@@ -838,7 +838,7 @@ namespace Sdk.Ebx {
         }
     }
 
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)256, "FootballCharacterExtensionShared")]
+    [EbxClassMetaAttribute(49, 16, 256, "FootballCharacterExtensionShared")]
     [GuidAttribute("6160ad76-c625-0cba-7d92-c5ea54166137")]
     [HashAttribute(2039622848)]
     public class GearSocksItem : FootballCharacterItemBase
@@ -846,7 +846,7 @@ namespace Sdk.Ebx {
         protected bool _NflUnderSock;
 
         [HashAttribute(1657506691)]
-        [EbxFieldMetaAttribute((ushort)24739, 304u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 304u, null, false, 0)]
         [FieldIndexAttribute(34)]
         public bool NflUnderSock {
             get {
@@ -858,14 +858,14 @@ namespace Sdk.Ebx {
         }
     }
 
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
+    [EbxClassMetaAttribute(49, 16, 240, "FootballCharacterExtensionShared")]
     [GuidAttribute("1cb42a3b-aad7-aa9d-8d9c-ab8ad6c8b6ec")]
     [HashAttribute(1857185539)]
     public class GearSpatsItem : FootballCharacterItemBase
     {
     }
 
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)256, "FootballCharacterExtensionShared")]
+    [EbxClassMetaAttribute(49, 16, 256, "FootballCharacterExtensionShared")]
     [GuidAttribute("1248a50c-2de8-2df9-b4bd-30e00ff22135")]
     [HashAttribute(2080040077)]
     public class GearThighItem : FootballCharacterItemBase
@@ -873,7 +873,7 @@ namespace Sdk.Ebx {
         protected float _ThighGearBlend;
 
         [HashAttribute(1541541939)]
-        [EbxFieldMetaAttribute((ushort)24883, 304u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 304u, null, false, 0)]
         [FieldIndexAttribute(34)]
         public float ThighGearBlend {
             get {
@@ -885,21 +885,21 @@ namespace Sdk.Ebx {
         }
     }
 
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
+    [EbxClassMetaAttribute(49, 16, 240, "FootballCharacterExtensionShared")]
     [GuidAttribute("807fcf8a-ff3c-4acb-854a-f0392c312700")]
     [HashAttribute(2108535115)]
     public class GearTowelItem : FootballCharacterItemBase
     {
     }
 
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
+    [EbxClassMetaAttribute(49, 16, 240, "FootballCharacterExtensionShared")]
     [GuidAttribute("eea341c8-eb51-de58-6725-5e6d0f30e8cf")]
     [HashAttribute(601990634)]
     public class GearUndershirtItem : FootballCharacterItemBase
     {
     }
 
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
+    [EbxClassMetaAttribute(49, 16, 240, "FootballCharacterExtensionShared")]
     [GuidAttribute("c6026f42-6ec5-0971-131c-96655b87d3e6")]
     [HashAttribute(-1748608296)]
     public class GearWristGearItem : FootballCharacterItemBase

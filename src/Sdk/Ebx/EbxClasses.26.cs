@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// on; the offsets and the alignment and size values must match the engine's record layout, or
     /// fields are read from the wrong bytes.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "GiGrid")]
+    [EbxClassMetaAttribute(48, 8, 48, "GiGrid")]
     [GuidAttribute("06e10f89-709a-05ca-44d5-0d0dc9674636")]
     [TypeInfoGuidAttribute("05ca709a-d544-0d0d-c967-4636c09998f0")]
     [HashAttribute(-1743498464)]
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
         /// index 1 although it is declared first.
         /// </summary>
         [HashAttribute(-268258683)]
-        [EbxFieldMetaAttribute((ushort)68, 32U, null, true, 16627)]
+        [EbxFieldMetaAttribute(68, 32U, null, true, 16627)]
         [FieldIndexAttribute(1)]
         public System.Collections.Generic.List<int> AssetIndexMap
         {
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(600223989)]
-        [EbxFieldMetaAttribute((ushort)68, 40U, typeof(GiGridState), true, 32)]
+        [EbxFieldMetaAttribute(68, 40U, typeof(GiGridState), true, 32)]
         [FieldIndexAttribute(4)]
         public System.Collections.Generic.List<GiGridState> Grids
         {
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
         /// GiGridProbesLevelCustomData derives from it and so fits here.
         /// </summary>
         [HashAttribute(-254323198)]
-        [EbxFieldMetaAttribute((ushort)49, 48U, typeof(GiGridLevelCustomData), false, 0)]
+        [EbxFieldMetaAttribute(49, 48U, typeof(GiGridLevelCustomData), false, 0)]
         [FieldIndexAttribute(5)]
         public PointerRef CustomData
         {
@@ -63,7 +63,7 @@ namespace Sdk.Ebx
         /// at 68 follows directly after.
         /// </summary>
         [HashAttribute(356928662)]
-        [EbxFieldMetaAttribute((ushort)16627, 56U, null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 56U, null, false, 0)]
         [FieldIndexAttribute(7)]
         public int ActiveGridIndex
         {
@@ -72,7 +72,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1152781837)]
-        [EbxFieldMetaAttribute((ushort)16627, 60U, null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 60U, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int DefaultGridIndex
         {
@@ -81,7 +81,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1073778297)]
-        [EbxFieldMetaAttribute((ushort)16643, 64U, null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 64U, null, false, 0)]
         [FieldIndexAttribute(3)]
         public uint GiGridAssetTypeNameHash
         {
@@ -90,7 +90,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1566111378)]
-        [EbxFieldMetaAttribute((ushort)16611, 68U, null, false, 0)]
+        [EbxFieldMetaAttribute(16611, 68U, null, false, 0)]
         [FieldIndexAttribute(6)]
         public ushort ObjectLayers
         {
@@ -103,7 +103,7 @@ namespace Sdk.Ebx
     /// Holds no base class, so its fields start at offset 0; the offsets 0, 8 and 16 give each list
     /// 8 bytes in the layout.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)24, "WorldRender")]
+    [EbxClassMetaAttribute(32, 8, 24, "WorldRender")]
     [GuidAttribute("f5ee8de5-8d0a-7fd0-a9e4-5dcfefc14b7e")]
     [TypeInfoGuidAttribute("7fd08d0a-e4a9-cf5d-efc1-4b7e717668b5")]
     [HashAttribute(249980249)]
@@ -122,7 +122,7 @@ namespace Sdk.Ebx
         protected bool _SeamlessCells;
 
         [HashAttribute(1050798774)]
-        [EbxFieldMetaAttribute((ushort)68, 0U, null, true, 16723)]
+        [EbxFieldMetaAttribute(68, 0U, null, true, 16723)]
         [FieldIndexAttribute(5)]
         public System.Collections.Generic.List<System.Guid> EnlightenAssetData
         {
@@ -131,7 +131,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-269296593)]
-        [EbxFieldMetaAttribute((ushort)68, 8U, typeof(GiGridProbesCellSetCustomData), true, 16416)]
+        [EbxFieldMetaAttribute(68, 8U, typeof(GiGridProbesCellSetCustomData), true, 16416)]
         [FieldIndexAttribute(3)]
         public System.Collections.Generic.List<GiGridProbesCellSetCustomData> CellSetData
         {
@@ -140,7 +140,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1729253185)]
-        [EbxFieldMetaAttribute((ushort)68, 16U, typeof(Vec), true, 26656)]
+        [EbxFieldMetaAttribute(68, 16U, typeof(Vec), true, 26656)]
         [FieldIndexAttribute(4)]
         public System.Collections.Generic.List<Vec> DefaultProbe
         {
@@ -149,7 +149,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1257842491)]
-        [EbxFieldMetaAttribute((ushort)16643, 24U, null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 24U, null, false, 0)]
         [FieldIndexAttribute(6)]
         public uint MaxDynamicUploadProbeCount
         {
@@ -158,7 +158,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1991235557)]
-        [EbxFieldMetaAttribute((ushort)16517, 28U, null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 28U, null, false, 0)]
         [FieldIndexAttribute(0)]
         public GiGridProbesDefaultProbeMode GiGridProbesDefaultProbeMode
         {
@@ -167,7 +167,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(197575034)]
-        [EbxFieldMetaAttribute((ushort)16547, 32U, null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 32U, null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool EnableDynamicUpdates
         {
@@ -176,7 +176,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1515752319)]
-        [EbxFieldMetaAttribute((ushort)16547, 33U, null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 33U, null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool SeamlessCells
         {
@@ -215,7 +215,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// A small value record of 20 bytes: the 16-byte Guid at 0 followed by the bool at 16.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)20, "WorldRender")]
+    [EbxClassMetaAttribute(16416, 4, 20, "WorldRender")]
     [GuidAttribute("3df5eea5-4733-043e-86da-bc2795b51ba4")]
     [TypeInfoGuidAttribute("043e4733-da86-27bc-95b5-1ba4341b8e9a")]
     [HashAttribute(-978260600)]
@@ -225,7 +225,7 @@ namespace Sdk.Ebx
         protected bool _NeedsCpuResources;
 
         [HashAttribute(-411641986)]
-        [EbxFieldMetaAttribute((ushort)16723, 0U, null, false, 0)]
+        [EbxFieldMetaAttribute(16723, 0U, null, false, 0)]
         [FieldIndexAttribute(0)]
         public System.Guid Guid
         {
@@ -234,7 +234,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1565180385)]
-        [EbxFieldMetaAttribute((ushort)16547, 16U, null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 16U, null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool NeedsCpuResources
         {
@@ -263,7 +263,7 @@ namespace Sdk.Ebx
 
     }
 
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "WorldRender")]
+    [EbxClassMetaAttribute(48, 8, 16, "WorldRender")]
     [GuidAttribute("19e82a6f-3baf-1c9a-67ac-8e740637d134")]
     [TypeInfoGuidAttribute("1c9a3baf-ac67-748e-0637-d134c0117522")]
     [HashAttribute(-616596647)]
@@ -275,7 +275,7 @@ namespace Sdk.Ebx
         protected System.Collections.Generic.List<GiGridProbesAssetCustomData> _GiGridProbesAssetData = new System.Collections.Generic.List<GiGridProbesAssetCustomData>();
 
         [HashAttribute(1201122735)]
-        [EbxFieldMetaAttribute((ushort)68, 24U, typeof(GiGridProbesAssetCustomData), true, 32)]
+        [EbxFieldMetaAttribute(68, 24U, typeof(GiGridProbesAssetCustomData), true, 32)]
         [FieldIndexAttribute(0)]
         public System.Collections.Generic.List<GiGridProbesAssetCustomData> GiGridProbesAssetData
         {
@@ -287,7 +287,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Alignment of 16 suits the Vec4 at offset 0; the list then follows at 16 and the Guid at 24.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)32, (byte)16, (ushort)48, "GiGridBase")]
+    [EbxClassMetaAttribute(32, 16, 48, "GiGridBase")]
     [GuidAttribute("732f8287-f92e-b122-1c21-7365bd1a2f95")]
     [TypeInfoGuidAttribute("b122f92e-211c-6573-bd1a-2f951f383857")]
     [HashAttribute(793891231)]
@@ -302,7 +302,7 @@ namespace Sdk.Ebx
         protected byte _FieldFlagChanged0;
 
         [HashAttribute(-1571022510)]
-        [EbxFieldMetaAttribute((ushort)32, 0U, null, false, 0)]
+        [EbxFieldMetaAttribute(32, 0U, null, false, 0)]
         [FieldIndexAttribute(1)]
         public Vec4 WorldOffsetCellSize
         {
@@ -311,7 +311,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-839972345)]
-        [EbxFieldMetaAttribute((ushort)68, 16U, typeof(GiGridCellSet), true, 32)]
+        [EbxFieldMetaAttribute(68, 16U, typeof(GiGridCellSet), true, 32)]
         [FieldIndexAttribute(2)]
         public System.Collections.Generic.List<GiGridCellSet> CellSets
         {
@@ -320,7 +320,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1418234430)]
-        [EbxFieldMetaAttribute((ushort)16723, 24U, null, false, 0)]
+        [EbxFieldMetaAttribute(16723, 24U, null, false, 0)]
         [FieldIndexAttribute(0)]
         public System.Guid GridGuid
         {
@@ -329,7 +329,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)16579, 40U, null, false, 0)]
+        [EbxFieldMetaAttribute(16579, 40U, null, false, 0)]
         [FieldIndexAttribute(3)]
         public byte FieldFlagChanged0
         {
@@ -361,7 +361,7 @@ namespace Sdk.Ebx
 
     }
 
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "Render")]
+    [EbxClassMetaAttribute(48, 8, 16, "Render")]
     [GuidAttribute("112c4248-dc94-77ca-1ac9-ea12727abf50")]
     [TypeInfoGuidAttribute("77cadc94-c91a-12ea-727a-bf501dc14e42")]
     [HashAttribute(1845998627)]
@@ -375,7 +375,7 @@ namespace Sdk.Ebx
         protected bool _EnableConservativeRasterization;
 
         [HashAttribute(1801454726)]
-        [EbxFieldMetaAttribute((ushort)16547, 24U, null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 24U, null, false, 0)]
         [FieldIndexAttribute(0)]
         public bool Enable
         {
@@ -384,7 +384,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-170157507)]
-        [EbxFieldMetaAttribute((ushort)16547, 25U, null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 25U, null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool EnableConservativeRasterization
         {
@@ -396,7 +396,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Five 4-byte floats at offsets 0 to 16 give the declared 20-byte size.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)20, "AnimationGK")]
+    [EbxClassMetaAttribute(16416, 4, 20, "AnimationGK")]
     [GuidAttribute("10ed7eb9-f073-5fc5-90ed-a8abfa07aff4")]
     [TypeInfoGuidAttribute("5fc5f073-ed90-aba8-fa07-aff48f295eb6")]
     [HashAttribute(-690465281)]
@@ -409,7 +409,7 @@ namespace Sdk.Ebx
         protected float _AngleWidth;
 
         [HashAttribute(-1867650102)]
-        [EbxFieldMetaAttribute((ushort)16691, 0U, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 0U, null, false, 0)]
         [FieldIndexAttribute(0)]
         public float CenterX
         {
@@ -418,7 +418,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1120343624)]
-        [EbxFieldMetaAttribute((ushort)16691, 4U, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 4U, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float CenterZ
         {
@@ -427,7 +427,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1234192038)]
-        [EbxFieldMetaAttribute((ushort)16691, 8U, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 8U, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float Radius
         {
@@ -436,7 +436,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-606814548)]
-        [EbxFieldMetaAttribute((ushort)16691, 12U, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 12U, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float Angle
         {
@@ -445,7 +445,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-521873028)]
-        [EbxFieldMetaAttribute((ushort)16691, 16U, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 16U, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float AngleWidth
         {
@@ -474,7 +474,7 @@ namespace Sdk.Ebx
 
     }
 
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)120, "AnimationGK")]
+    [EbxClassMetaAttribute(48, 8, 120, "AnimationGK")]
     [GuidAttribute("12c37495-6832-6edd-a5b1-dd1540ca465a")]
     [TypeInfoGuidAttribute("6edd6832-b1a5-15dd-40ca-465a1ada8e81")]
     [HashAttribute(1346124516)]
@@ -514,7 +514,7 @@ namespace Sdk.Ebx
         protected bool _MirrorForPhase;
 
         [HashAttribute(1564348954)]
-        [EbxFieldMetaAttribute((ushort)49, 56U, typeof(ControllerAsset), false, 0)]
+        [EbxFieldMetaAttribute(49, 56U, typeof(ControllerAsset), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef BridgeController
         {
@@ -523,7 +523,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(546529770)]
-        [EbxFieldMetaAttribute((ushort)49, 64U, typeof(DatasetPreSaveAsset), false, 0)]
+        [EbxFieldMetaAttribute(49, 64U, typeof(DatasetPreSaveAsset), false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef DatasetPreSaveAsset
         {
@@ -532,7 +532,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(639753184)]
-        [EbxFieldMetaAttribute((ushort)68, 72U, null, true, 16627)]
+        [EbxFieldMetaAttribute(68, 72U, null, true, 16627)]
         [FieldIndexAttribute(4)]
         public System.Collections.Generic.List<int> BlendTime
         {
@@ -541,7 +541,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(725465059)]
-        [EbxFieldMetaAttribute((ushort)68, 80U, typeof(Vec3), true, 26656)]
+        [EbxFieldMetaAttribute(68, 80U, typeof(Vec3), true, 26656)]
         [FieldIndexAttribute(5)]
         public System.Collections.Generic.List<Vec3> PositionCache
         {
@@ -550,7 +550,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1713607985)]
-        [EbxFieldMetaAttribute((ushort)68, 88U, null, true, 16691)]
+        [EbxFieldMetaAttribute(68, 88U, null, true, 16691)]
         [FieldIndexAttribute(6)]
         public System.Collections.Generic.List<float> AngleCache
         {
@@ -559,7 +559,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(95481661)]
-        [EbxFieldMetaAttribute((ushort)68, 96U, null, true, 16691)]
+        [EbxFieldMetaAttribute(68, 96U, null, true, 16691)]
         [FieldIndexAttribute(7)]
         public System.Collections.Generic.List<float> Phase
         {
@@ -568,7 +568,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1022179468)]
-        [EbxFieldMetaAttribute((ushort)68, 104U, null, true, 16691)]
+        [EbxFieldMetaAttribute(68, 104U, null, true, 16691)]
         [FieldIndexAttribute(8)]
         public System.Collections.Generic.List<float> MinimumFaceAngle
         {
@@ -577,7 +577,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1059347544)]
-        [EbxFieldMetaAttribute((ushort)68, 112U, null, true, 16691)]
+        [EbxFieldMetaAttribute(68, 112U, null, true, 16691)]
         [FieldIndexAttribute(9)]
         public System.Collections.Generic.List<float> MaximumFaceAngle
         {
@@ -586,7 +586,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1257305065)]
-        [EbxFieldMetaAttribute((ushort)68, 120U, null, true, 16691)]
+        [EbxFieldMetaAttribute(68, 120U, null, true, 16691)]
         [FieldIndexAttribute(10)]
         public System.Collections.Generic.List<float> MinimumDistance
         {
@@ -595,7 +595,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1942174204)]
-        [EbxFieldMetaAttribute((ushort)68, 128U, null, true, 16691)]
+        [EbxFieldMetaAttribute(68, 128U, null, true, 16691)]
         [FieldIndexAttribute(11)]
         public System.Collections.Generic.List<float> MaximumDistance
         {
@@ -604,7 +604,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1704664852)]
-        [EbxFieldMetaAttribute((ushort)68, 136U, null, true, 16691)]
+        [EbxFieldMetaAttribute(68, 136U, null, true, 16691)]
         [FieldIndexAttribute(12)]
         public System.Collections.Generic.List<float> DirectionCenter
         {
@@ -613,7 +613,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1528963016)]
-        [EbxFieldMetaAttribute((ushort)68, 144U, null, true, 16691)]
+        [EbxFieldMetaAttribute(68, 144U, null, true, 16691)]
         [FieldIndexAttribute(13)]
         public System.Collections.Generic.List<float> DirectionWidth
         {
@@ -622,7 +622,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(679124303)]
-        [EbxFieldMetaAttribute((ushort)16691, 152U, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 152U, null, false, 0)]
         [FieldIndexAttribute(14)]
         public float BlendInTime
         {
@@ -631,7 +631,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-533067549)]
-        [EbxFieldMetaAttribute((ushort)16691, 156U, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 156U, null, false, 0)]
         [FieldIndexAttribute(15)]
         public float MinBlendX
         {
@@ -640,7 +640,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(25655075)]
-        [EbxFieldMetaAttribute((ushort)16691, 160U, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 160U, null, false, 0)]
         [FieldIndexAttribute(16)]
         public float MaxBlendX
         {
@@ -649,7 +649,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1354882579)]
-        [EbxFieldMetaAttribute((ushort)16691, 164U, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 164U, null, false, 0)]
         [FieldIndexAttribute(17)]
         public float MinBlendY
         {
@@ -658,7 +658,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(2066635587)]
-        [EbxFieldMetaAttribute((ushort)16691, 168U, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 168U, null, false, 0)]
         [FieldIndexAttribute(18)]
         public float MaxBlendY
         {
@@ -667,7 +667,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(2073129962)]
-        [EbxFieldMetaAttribute((ushort)16627, 172U, null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 172U, null, false, 0)]
         [FieldIndexAttribute(19)]
         public int NumX
         {
@@ -676,7 +676,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-542232588)]
-        [EbxFieldMetaAttribute((ushort)16627, 176U, null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 176U, null, false, 0)]
         [FieldIndexAttribute(20)]
         public int NumY
         {
@@ -685,7 +685,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(260089541)]
-        [EbxFieldMetaAttribute((ushort)16627, 180U, null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 180U, null, false, 0)]
         [FieldIndexAttribute(21)]
         public int NumCacheSamplesX
         {
@@ -694,7 +694,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-672654459)]
-        [EbxFieldMetaAttribute((ushort)16627, 184U, null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 184U, null, false, 0)]
         [FieldIndexAttribute(22)]
         public int NumCacheSamplesY
         {
@@ -703,7 +703,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(893829259)]
-        [EbxFieldMetaAttribute((ushort)16691, 188U, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 188U, null, false, 0)]
         [FieldIndexAttribute(23)]
         public float TotalTicks
         {
@@ -712,7 +712,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1982343791)]
-        [EbxFieldMetaAttribute((ushort)16691, 192U, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 192U, null, false, 0)]
         [FieldIndexAttribute(24)]
         public float HipHeight
         {
@@ -721,7 +721,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-2004968651)]
-        [EbxFieldMetaAttribute((ushort)16547, 196U, null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 196U, null, false, 0)]
         [FieldIndexAttribute(25)]
         public bool MirrorForPhase
         {
@@ -733,7 +733,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Holds only one list, so equality and hashing rest entirely on which list instance is held.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)8, "AnimationGK")]
+    [EbxClassMetaAttribute(32, 8, 8, "AnimationGK")]
     [GuidAttribute("ef740f35-e7d2-ea2f-efd2-c593de6a192f")]
     [TypeInfoGuidAttribute("ea2fe7d2-d2ef-93c5-de6a-192fe70890fc")]
     [HashAttribute(1530375649)]
@@ -742,7 +742,7 @@ namespace Sdk.Ebx
         protected System.Collections.Generic.List<GKBridgeSequenceQueryMapAsset> _AssetList = new System.Collections.Generic.List<GKBridgeSequenceQueryMapAsset>();
 
         [HashAttribute(101590626)]
-        [EbxFieldMetaAttribute((ushort)68, 0U, typeof(GKBridgeSequenceQueryMapAsset), true, 32)]
+        [EbxFieldMetaAttribute(68, 0U, typeof(GKBridgeSequenceQueryMapAsset), true, 32)]
         [FieldIndexAttribute(0)]
         public System.Collections.Generic.List<GKBridgeSequenceQueryMapAsset> AssetList
         {

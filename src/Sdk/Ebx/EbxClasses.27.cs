@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// offsets, the hashes and the FieldIndex values as they are, because they describe the binary
     /// file and are not derived from declaration order.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)48, "RenderBase")]
+    [EbxClassMetaAttribute(32, 8, 48, "RenderBase")]
     [GuidAttribute("f9538141-c298-5da3-9c7b-f4b624ebf05c")]
     [TypeInfoGuidAttribute("5da3c298-7b9c-b6f4-24eb-f05cea162b76")]
     [HashAttribute(-58483778)]
@@ -19,7 +19,7 @@ namespace Sdk.Ebx
         /// the properties.
         /// </summary>
         [HashAttribute(1155143139)]
-        [EbxFieldMetaAttribute((ushort)68, 0, typeof(global::Sdk.Ebx.MsaaSampleDesc), true, (ushort)16416), FieldIndexAttribute(4)]
+        [EbxFieldMetaAttribute(68, 0, typeof(global::Sdk.Ebx.MsaaSampleDesc), true, 16416), FieldIndexAttribute(4)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.MsaaSampleDesc> Ios
         {
             get
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(502923214)]
-        [EbxFieldMetaAttribute((ushort)68, 8, typeof(global::Sdk.Ebx.MsaaSampleDesc), true, (ushort)16416), FieldIndexAttribute(0)]
+        [EbxFieldMetaAttribute(68, 8, typeof(global::Sdk.Ebx.MsaaSampleDesc), true, 16416), FieldIndexAttribute(0)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.MsaaSampleDesc> Default
         {
             get
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1540304798)]
-        [EbxFieldMetaAttribute((ushort)68, 16, typeof(global::Sdk.Ebx.MsaaSampleDesc), true, (ushort)16416), FieldIndexAttribute(9)]
+        [EbxFieldMetaAttribute(68, 16, typeof(global::Sdk.Ebx.MsaaSampleDesc), true, 16416), FieldIndexAttribute(9)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.MsaaSampleDesc> Xbsx
         {
             get
@@ -61,7 +61,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1711563392)]
-        [EbxFieldMetaAttribute((ushort)68, 24, typeof(global::Sdk.Ebx.MsaaSampleDesc), true, (ushort)16416), FieldIndexAttribute(5)]
+        [EbxFieldMetaAttribute(68, 24, typeof(global::Sdk.Ebx.MsaaSampleDesc), true, 16416), FieldIndexAttribute(5)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.MsaaSampleDesc> Osx
         {
             get
@@ -75,7 +75,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1465238193)]
-        [EbxFieldMetaAttribute((ushort)68, 32, typeof(global::Sdk.Ebx.MsaaSampleDesc), true, (ushort)16416), FieldIndexAttribute(1)]
+        [EbxFieldMetaAttribute(68, 32, typeof(global::Sdk.Ebx.MsaaSampleDesc), true, 16416), FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.MsaaSampleDesc> Xb1
         {
             get
@@ -89,7 +89,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-85116829)]
-        [EbxFieldMetaAttribute((ushort)68, 40, typeof(global::Sdk.Ebx.MsaaSampleDesc), true, (ushort)16416), FieldIndexAttribute(8)]
+        [EbxFieldMetaAttribute(68, 40, typeof(global::Sdk.Ebx.MsaaSampleDesc), true, 16416), FieldIndexAttribute(8)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.MsaaSampleDesc> Ps5
         {
             get
@@ -103,7 +103,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(290127734)]
-        [EbxFieldMetaAttribute((ushort)68, 48, typeof(global::Sdk.Ebx.MsaaSampleDesc), true, (ushort)16416), FieldIndexAttribute(10)]
+        [EbxFieldMetaAttribute(68, 48, typeof(global::Sdk.Ebx.MsaaSampleDesc), true, 16416), FieldIndexAttribute(10)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.MsaaSampleDesc> Sprout
         {
             get
@@ -117,7 +117,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-973360370)]
-        [EbxFieldMetaAttribute((ushort)68, 56, typeof(global::Sdk.Ebx.MsaaSampleDesc), true, (ushort)16416), FieldIndexAttribute(7)]
+        [EbxFieldMetaAttribute(68, 56, typeof(global::Sdk.Ebx.MsaaSampleDesc), true, 16416), FieldIndexAttribute(7)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.MsaaSampleDesc> Nx
         {
             get
@@ -131,7 +131,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(52792148)]
-        [EbxFieldMetaAttribute((ushort)68, 64, typeof(global::Sdk.Ebx.MsaaSampleDesc), true, (ushort)16416), FieldIndexAttribute(2)]
+        [EbxFieldMetaAttribute(68, 64, typeof(global::Sdk.Ebx.MsaaSampleDesc), true, 16416), FieldIndexAttribute(2)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.MsaaSampleDesc> Ps4
         {
             get
@@ -145,7 +145,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1430323409)]
-        [EbxFieldMetaAttribute((ushort)68, 72, typeof(global::Sdk.Ebx.MsaaSampleDesc), true, (ushort)16416), FieldIndexAttribute(3)]
+        [EbxFieldMetaAttribute(68, 72, typeof(global::Sdk.Ebx.MsaaSampleDesc), true, 16416), FieldIndexAttribute(3)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.MsaaSampleDesc> Android
         {
             get
@@ -159,7 +159,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(779985569)]
-        [EbxFieldMetaAttribute((ushort)68, 80, typeof(global::Sdk.Ebx.MsaaSampleDesc), true, (ushort)16416), FieldIndexAttribute(6)]
+        [EbxFieldMetaAttribute(68, 80, typeof(global::Sdk.Ebx.MsaaSampleDesc), true, 16416), FieldIndexAttribute(6)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.MsaaSampleDesc> Linux
         {
             get
@@ -252,7 +252,7 @@ namespace Sdk.Ebx
     /// starting at offset 120 (120, 131, 142 … 329). After them, OceanEnable sits alone at offset
     /// 340. If a field is added or resized, every later offset shifts.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)288, "Render")]
+    [EbxClassMetaAttribute(48, 8, 288, "Render")]
     [GuidAttribute("848c98db-5853-8487-7cbe-a0f73682368b")]
     [TypeInfoGuidAttribute("84875853-be7c-f7a0-3682-368b9f1ded61")]
     [HashAttribute(-388276696)]
@@ -264,7 +264,7 @@ namespace Sdk.Ebx
         /// pointer.
         /// </summary>
         [HashAttribute(-320707034)]
-        [EbxFieldMetaAttribute((ushort)32, 24, null, false, (ushort)0), FieldIndexAttribute(3)]
+        [EbxFieldMetaAttribute(32, 24, null, false, 0), FieldIndexAttribute(3)]
         public global::Sdk.Ebx.PlatformScalableMsaaSampleDescArray ForwardMsaaSampleDescs
         {
             get
@@ -283,7 +283,7 @@ namespace Sdk.Ebx
         /// as BlockSize.
         /// </summary>
         [HashAttribute(-585374304)]
-        [EbxFieldMetaAttribute((ushort)16517, 112, null, false, (ushort)0), FieldIndexAttribute(20)]
+        [EbxFieldMetaAttribute(16517, 112, null, false, 0), FieldIndexAttribute(20)]
         public global::Sdk.Ebx.LocalIBLCoverageSupport LocalIBLCoverageSupport
         {
             get
@@ -297,7 +297,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(765609043)]
-        [EbxFieldMetaAttribute((ushort)16517, 116, null, false, (ushort)0), FieldIndexAttribute(19)]
+        [EbxFieldMetaAttribute(16517, 116, null, false, 0), FieldIndexAttribute(19)]
         public global::Sdk.Ebx.MicroshadowingVersion MicroshadowingVersion
         {
             get
@@ -316,7 +316,7 @@ namespace Sdk.Ebx
         /// GaussianPyramidTwoPassEnable with n = 19, lands at 120 + 209 = 329.
         /// </summary>
         [HashAttribute(-372209795)]
-        [EbxFieldMetaAttribute((ushort)32, 120, null, false, (ushort)0), FieldIndexAttribute(6)]
+        [EbxFieldMetaAttribute(32, 120, null, false, 0), FieldIndexAttribute(6)]
         public global::Sdk.Ebx.PlatformScalableBool LocalPlanarReflectionEnable
         {
             get
@@ -330,7 +330,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1853661976)]
-        [EbxFieldMetaAttribute((ushort)32, 131, null, false, (ushort)0), FieldIndexAttribute(1)]
+        [EbxFieldMetaAttribute(32, 131, null, false, 0), FieldIndexAttribute(1)]
         public global::Sdk.Ebx.PlatformScalableBool ForwardSimplePassesEnable
         {
             get
@@ -344,7 +344,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(554348235)]
-        [EbxFieldMetaAttribute((ushort)32, 142, null, false, (ushort)0), FieldIndexAttribute(16)]
+        [EbxFieldMetaAttribute(32, 142, null, false, 0), FieldIndexAttribute(16)]
         public global::Sdk.Ebx.PlatformScalableBool ScreenSpaceRaytraceEnable
         {
             get
@@ -358,7 +358,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-675152604)]
-        [EbxFieldMetaAttribute((ushort)32, 153, null, false, (ushort)0), FieldIndexAttribute(17)]
+        [EbxFieldMetaAttribute(32, 153, null, false, 0), FieldIndexAttribute(17)]
         public global::Sdk.Ebx.PlatformScalableBool CircularDofEnable
         {
             get
@@ -372,7 +372,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1360551960)]
-        [EbxFieldMetaAttribute((ushort)32, 164, null, false, (ushort)0), FieldIndexAttribute(10)]
+        [EbxFieldMetaAttribute(32, 164, null, false, 0), FieldIndexAttribute(10)]
         public global::Sdk.Ebx.PlatformScalableBool MotionBlurEnable
         {
             get
@@ -386,7 +386,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1173455159)]
-        [EbxFieldMetaAttribute((ushort)32, 175, null, false, (ushort)0), FieldIndexAttribute(2)]
+        [EbxFieldMetaAttribute(32, 175, null, false, 0), FieldIndexAttribute(2)]
         public global::Sdk.Ebx.PlatformScalableBool ForwardWithoutStencilEnable
         {
             get
@@ -400,7 +400,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1741097887)]
-        [EbxFieldMetaAttribute((ushort)32, 186, null, false, (ushort)0), FieldIndexAttribute(9)]
+        [EbxFieldMetaAttribute(32, 186, null, false, 0), FieldIndexAttribute(9)]
         public global::Sdk.Ebx.PlatformScalableBool MeshTransparentShadowAllow
         {
             get
@@ -414,7 +414,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(781759409)]
-        [EbxFieldMetaAttribute((ushort)32, 197, null, false, (ushort)0), FieldIndexAttribute(15)]
+        [EbxFieldMetaAttribute(32, 197, null, false, 0), FieldIndexAttribute(15)]
         public global::Sdk.Ebx.PlatformScalableBool ShadowDenoiserEnable
         {
             get
@@ -428,7 +428,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1746508798)]
-        [EbxFieldMetaAttribute((ushort)32, 208, null, false, (ushort)0), FieldIndexAttribute(12)]
+        [EbxFieldMetaAttribute(32, 208, null, false, 0), FieldIndexAttribute(12)]
         public global::Sdk.Ebx.PlatformScalableBool TemporalAADisocclusionRejectionStencilIdEnable
         {
             get
@@ -442,7 +442,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(345010539)]
-        [EbxFieldMetaAttribute((ushort)32, 219, null, false, (ushort)0), FieldIndexAttribute(0)]
+        [EbxFieldMetaAttribute(32, 219, null, false, 0), FieldIndexAttribute(0)]
         public global::Sdk.Ebx.PlatformScalableBool GBufferLayoutHighEndModeEnable
         {
             get
@@ -456,7 +456,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-2135187213)]
-        [EbxFieldMetaAttribute((ushort)32, 230, null, false, (ushort)0), FieldIndexAttribute(23)]
+        [EbxFieldMetaAttribute(32, 230, null, false, 0), FieldIndexAttribute(23)]
         public global::Sdk.Ebx.PlatformScalableBool ForwardLocalTilingEnable
         {
             get
@@ -470,7 +470,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-2022690732)]
-        [EbxFieldMetaAttribute((ushort)32, 241, null, false, (ushort)0), FieldIndexAttribute(21)]
+        [EbxFieldMetaAttribute(32, 241, null, false, 0), FieldIndexAttribute(21)]
         public global::Sdk.Ebx.PlatformScalableBool HairHeroShadowEnable
         {
             get
@@ -484,7 +484,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1777988836)]
-        [EbxFieldMetaAttribute((ushort)32, 252, null, false, (ushort)0), FieldIndexAttribute(22)]
+        [EbxFieldMetaAttribute(32, 252, null, false, 0), FieldIndexAttribute(22)]
         public global::Sdk.Ebx.PlatformScalableBool HairTransparentShadowReceiveAllow
         {
             get
@@ -498,7 +498,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-622507079)]
-        [EbxFieldMetaAttribute((ushort)32, 263, null, false, (ushort)0), FieldIndexAttribute(13)]
+        [EbxFieldMetaAttribute(32, 263, null, false, 0), FieldIndexAttribute(13)]
         public global::Sdk.Ebx.PlatformScalableBool TemporalAADisocclusionRejectionDepthEnable
         {
             get
@@ -512,7 +512,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-784011724)]
-        [EbxFieldMetaAttribute((ushort)32, 274, null, false, (ushort)0), FieldIndexAttribute(11)]
+        [EbxFieldMetaAttribute(32, 274, null, false, 0), FieldIndexAttribute(11)]
         public global::Sdk.Ebx.PlatformScalableBool DynamicAOEnable
         {
             get
@@ -526,7 +526,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1485573923)]
-        [EbxFieldMetaAttribute((ushort)32, 285, null, false, (ushort)0), FieldIndexAttribute(4)]
+        [EbxFieldMetaAttribute(32, 285, null, false, 0), FieldIndexAttribute(4)]
         public global::Sdk.Ebx.PlatformScalableBool EmitVelocityInBasePass
         {
             get
@@ -540,7 +540,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-911724121)]
-        [EbxFieldMetaAttribute((ushort)32, 296, null, false, (ushort)0), FieldIndexAttribute(7)]
+        [EbxFieldMetaAttribute(32, 296, null, false, 0), FieldIndexAttribute(7)]
         public global::Sdk.Ebx.PlatformScalableBool TiledLightingReferenceModeEnable
         {
             get
@@ -554,7 +554,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1352323782)]
-        [EbxFieldMetaAttribute((ushort)32, 307, null, false, (ushort)0), FieldIndexAttribute(18)]
+        [EbxFieldMetaAttribute(32, 307, null, false, 0), FieldIndexAttribute(18)]
         public global::Sdk.Ebx.PlatformScalableBool FFTBloomEnable
         {
             get
@@ -568,7 +568,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(414968918)]
-        [EbxFieldMetaAttribute((ushort)32, 318, null, false, (ushort)0), FieldIndexAttribute(5)]
+        [EbxFieldMetaAttribute(32, 318, null, false, 0), FieldIndexAttribute(5)]
         public global::Sdk.Ebx.PlatformScalableBool LRVProxyReprojectionEnable
         {
             get
@@ -582,7 +582,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(683765810)]
-        [EbxFieldMetaAttribute((ushort)32, 329, null, false, (ushort)0), FieldIndexAttribute(14)]
+        [EbxFieldMetaAttribute(32, 329, null, false, 0), FieldIndexAttribute(14)]
         public global::Sdk.Ebx.PlatformScalableBool GaussianPyramidTwoPassEnable
         {
             get
@@ -600,7 +600,7 @@ namespace Sdk.Ebx
         /// file. It follows the last PlatformScalableBool at 329 + 11 = 340.
         /// </summary>
         [HashAttribute(877568666)]
-        [EbxFieldMetaAttribute((ushort)16547, 340, null, false, (ushort)0), FieldIndexAttribute(8)]
+        [EbxFieldMetaAttribute(16547, 340, null, false, 0), FieldIndexAttribute(8)]
         public System.Boolean OceanEnable
         {
             get
@@ -647,7 +647,7 @@ namespace Sdk.Ebx
     /// This is a base type only and adds no fields of its own. Its declared size of 16 comes from
     /// the base it extends.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "AnimationTORMETROMomentumIK")]
+    [EbxClassMetaAttribute(48, 8, 16, "AnimationTORMETROMomentumIK")]
     [GuidAttribute("aa87fcd8-e435-26e9-3bfd-3df421cf5381")]
     [TypeInfoGuidAttribute("26e9e435-fd3b-f43d-21cf-538127907e25")]
     [HashAttribute(292130313)]
@@ -659,7 +659,7 @@ namespace Sdk.Ebx
     /// Plain value record with alignment 4 and size 20. It holds one bool at offset 0, padded to 4
     /// bytes, followed by four floats at 4, 8, 12 and 16, which ends at 16 + 4 = 20.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)20, "AnimationTORMETRO")]
+    [EbxClassMetaAttribute(16416, 4, 20, "AnimationTORMETRO")]
     [GuidAttribute("d3814fa1-d871-4398-a495-b9d76d679249")]
     [TypeInfoGuidAttribute("4398d871-95a4-d7b9-6d67-92490034ce2e")]
     [HashAttribute(19063945)]
@@ -670,7 +670,7 @@ namespace Sdk.Ebx
         /// between are alignment padding.
         /// </summary>
         [HashAttribute(215033210)]
-        [EbxFieldMetaAttribute((ushort)16547, 0, null, false, (ushort)0), FieldIndexAttribute(0)]
+        [EbxFieldMetaAttribute(16547, 0, null, false, 0), FieldIndexAttribute(0)]
         public System.Boolean IsValid
         {
             get
@@ -684,7 +684,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1297512536)]
-        [EbxFieldMetaAttribute((ushort)16691, 4, null, false, (ushort)0), FieldIndexAttribute(1)]
+        [EbxFieldMetaAttribute(16691, 4, null, false, 0), FieldIndexAttribute(1)]
         public System.Single XMinTime
         {
             get
@@ -698,7 +698,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1127353418)]
-        [EbxFieldMetaAttribute((ushort)16691, 8, null, false, (ushort)0), FieldIndexAttribute(2)]
+        [EbxFieldMetaAttribute(16691, 8, null, false, 0), FieldIndexAttribute(2)]
         public System.Single XMaxTime
         {
             get
@@ -712,7 +712,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1159515593)]
-        [EbxFieldMetaAttribute((ushort)16691, 12, null, false, (ushort)0), FieldIndexAttribute(3)]
+        [EbxFieldMetaAttribute(16691, 12, null, false, 0), FieldIndexAttribute(3)]
         public System.Single ZMinTime
         {
             get
@@ -726,7 +726,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-230855529)]
-        [EbxFieldMetaAttribute((ushort)16691, 16, null, false, (ushort)0), FieldIndexAttribute(4)]
+        [EbxFieldMetaAttribute(16691, 16, null, false, 0), FieldIndexAttribute(4)]
         public System.Single ZMaxTime
         {
             get
@@ -784,7 +784,7 @@ namespace Sdk.Ebx
     /// fields start at offset 40, and FieldIndex starts at 1. Both the offsets below 40 and index 0
     /// belong to the base.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "AnimationTORMETRO")]
+    [EbxClassMetaAttribute(48, 8, 48, "AnimationTORMETRO")]
     [GuidAttribute("9e10803e-199d-2bed-e913-943f1a1c8beb")]
     [TypeInfoGuidAttribute("2bed199d-13e9-3f94-1a1c-8bebdc481138")]
     [HashAttribute(792067586)]
@@ -795,7 +795,7 @@ namespace Sdk.Ebx
         /// fields. HoldBallExtentInfo follows inline at 56.
         /// </summary>
         [HashAttribute(-389839373)]
-        [EbxFieldMetaAttribute((ushort)68, 40, typeof(global::Sdk.Ebx.MBWarpTORMETROContactInfo), true, (ushort)16416), FieldIndexAttribute(1)]
+        [EbxFieldMetaAttribute(68, 40, typeof(global::Sdk.Ebx.MBWarpTORMETROContactInfo), true, 16416), FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.MBWarpTORMETROContactInfo> ContactInfo
         {
             get
@@ -809,7 +809,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(984181737)]
-        [EbxFieldMetaAttribute((ushort)68, 48, typeof(global::Sdk.Ebx.MBWarpSimpleCage), true, (ushort)16416), FieldIndexAttribute(2)]
+        [EbxFieldMetaAttribute(68, 48, typeof(global::Sdk.Ebx.MBWarpSimpleCage), true, 16416), FieldIndexAttribute(2)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.MBWarpSimpleCage> SimpleIKRange
         {
             get
@@ -827,7 +827,7 @@ namespace Sdk.Ebx
         /// to 76.
         /// </summary>
         [HashAttribute(1123136676)]
-        [EbxFieldMetaAttribute((ushort)32, 56, null, false, (ushort)0), FieldIndexAttribute(3)]
+        [EbxFieldMetaAttribute(32, 56, null, false, 0), FieldIndexAttribute(3)]
         public global::Sdk.Ebx.MBWarpTORMETROHoldBallExtentInfo HoldBallExtentInfo
         {
             get
@@ -854,7 +854,7 @@ namespace Sdk.Ebx
     /// AntAsset, and Value, at offset 72, holds a literal bool. The FieldIndex values 6 and 7
     /// continue the numbering of the base ImmediateTag.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "AnimationCommon")]
+    [EbxClassMetaAttribute(48, 8, 48, "AnimationCommon")]
     [GuidAttribute("56088f28-6c1d-5214-3bc7-fbac063ab91c")]
     [TypeInfoGuidAttribute("52146c1d-c73b-acfb-063a-b91c32f22ebf")]
     [HashAttribute(2120551248)]
@@ -865,7 +865,7 @@ namespace Sdk.Ebx
         /// another asset, as opposed to inline data. The field starts as the default PointerRef.
         /// </summary>
         [HashAttribute(-1730155131)]
-        [EbxFieldMetaAttribute((ushort)49, 64, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0), FieldIndexAttribute(6)]
+        [EbxFieldMetaAttribute(49, 64, typeof(global::Sdk.Ebx.AntAsset), false, 0), FieldIndexAttribute(6)]
         public PointerRef ValueAsset
         {
             get
@@ -879,7 +879,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(883009459)]
-        [EbxFieldMetaAttribute((ushort)16547, 72, null, false, (ushort)0), FieldIndexAttribute(7)]
+        [EbxFieldMetaAttribute(16547, 72, null, false, 0), FieldIndexAttribute(7)]
         public System.Boolean Value
         {
             get
@@ -900,7 +900,7 @@ namespace Sdk.Ebx
     /// Adds no fields. It exists as a distinct type so records can be told apart by type, and its
     /// declared size of 24 comes from TagCollectionAsset.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "AnimationCore")]
+    [EbxClassMetaAttribute(48, 8, 24, "AnimationCore")]
     [GuidAttribute("bf5d7655-2552-b58b-47a8-7a3028684279")]
     [TypeInfoGuidAttribute("b58b2552-a847-307a-2868-42797b94e723")]
     [HashAttribute(1124452079)]
@@ -913,14 +913,14 @@ namespace Sdk.Ebx
     /// SoundDataAsset. Its declared size is 40, but its field ends at 60, so the size and the
     /// offsets do not use a single reference point.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "AudioLegacy")]
+    [EbxClassMetaAttribute(48, 8, 40, "AudioLegacy")]
     [GuidAttribute("64df9c4e-741e-76cf-ad2b-02f5c294aa78")]
     [TypeInfoGuidAttribute("76cf741e-2bad-f502-c294-aa78d7069f02")]
     [HashAttribute(1876188172)]
     public class ImpulseResponseBaseAsset : global::Sdk.Ebx.SoundDataAsset
     {
         [HashAttribute(-1856664340)]
-        [EbxFieldMetaAttribute((ushort)16691, 56, null, false, (ushort)0), FieldIndexAttribute(5)]
+        [EbxFieldMetaAttribute(16691, 56, null, false, 0), FieldIndexAttribute(5)]
         public System.Single Gain
         {
             get
@@ -940,7 +940,7 @@ namespace Sdk.Ebx
     /// Adds four 4-byte fields at offsets 64, 68, 72 and 76, directly after the base Gain. Their
     /// FieldIndex order (9, 6, 7, 8) differs from their offset order.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)56, "AudioLegacy")]
+    [EbxClassMetaAttribute(48, 8, 56, "AudioLegacy")]
     [GuidAttribute("8dc864ab-f830-da96-bd10-4703d9046096")]
     [TypeInfoGuidAttribute("da96f830-10bd-0347-d904-60968441bc73")]
     [HashAttribute(-1851511667)]
@@ -951,7 +951,7 @@ namespace Sdk.Ebx
         /// though it comes first in memory.
         /// </summary>
         [HashAttribute(90391029)]
-        [EbxFieldMetaAttribute((ushort)16643, 64, null, false, (ushort)0), FieldIndexAttribute(9)]
+        [EbxFieldMetaAttribute(16643, 64, null, false, 0), FieldIndexAttribute(9)]
         public System.UInt32 RetainedSampleCount
         {
             get
@@ -969,7 +969,7 @@ namespace Sdk.Ebx
         /// ImpulseResponseBlockSize.
         /// </summary>
         [HashAttribute(-613753366)]
-        [EbxFieldMetaAttribute((ushort)16517, 68, null, false, (ushort)0), FieldIndexAttribute(6)]
+        [EbxFieldMetaAttribute(16517, 68, null, false, 0), FieldIndexAttribute(6)]
         public global::Sdk.Ebx.ImpulseResponseBlockSize BlockSize
         {
             get
@@ -987,7 +987,7 @@ namespace Sdk.Ebx
         /// rejects it.
         /// </summary>
         [HashAttribute(-1656092401)]
-        [EbxFieldMetaAttribute((ushort)16643, 72, null, false, (ushort)0), FieldIndexAttribute(7)]
+        [EbxFieldMetaAttribute(16643, 72, null, false, 0), FieldIndexAttribute(7)]
         public System.UInt32 ChannelCount
         {
             get
@@ -1005,7 +1005,7 @@ namespace Sdk.Ebx
         /// range, and it starts at 0.
         /// </summary>
         [HashAttribute(-190432066)]
-        [EbxFieldMetaAttribute((ushort)16691, 76, null, false, (ushort)0), FieldIndexAttribute(8)]
+        [EbxFieldMetaAttribute(16691, 76, null, false, 0), FieldIndexAttribute(8)]
         public System.Single ReverbLength
         {
             get

@@ -9,7 +9,7 @@ namespace Sdk.Ebx
 	/// Each class pairs a Guid, a TypeInfoGuid and a Hash. Changing any of them stops stored assets
 	/// from matching this type, even if the fields still line up.
 	/// </summary>
-	[EbxClassMeta((ushort)48, 8, 32, "DataProviders")]
+	[EbxClassMeta(48, 8, 32, "DataProviders")]
 	[Guid("56ae32d0-7d25-6704-2983-142886d86b41")]
 	[TypeInfoGuid("67047d25-8329-2814-86d8-6b41ddd5d749")]
 	[Hash(-1291666274)]
@@ -141,7 +141,7 @@ namespace Sdk.Ebx
 	/// This class and IntegerProvider_Enum carry identical EbxClassMeta and field metadata and
 	/// differ only in identifiers and names. Those identifiers alone tell the two types apart.
 	/// </summary>
-	[EbxClassMeta((ushort)48, 8, 16, "DataProviders")]
+	[EbxClassMeta(48, 8, 16, "DataProviders")]
 	[Guid("fbedacdb-4de2-b456-d020-95bacc4393c7")]
 	[TypeInfoGuid("b4564de2-20d0-ba95-cc43-93c7eb816128")]
 	[Hash(-1035006927)]
@@ -167,7 +167,7 @@ namespace Sdk.Ebx
 
 
 
-	[EbxClassMeta((ushort)48, 8, 16, "DataProviders")]
+	[EbxClassMeta(48, 8, 16, "DataProviders")]
 	[Guid("313295ce-cd1f-3ab3-f4ee-d9ebb0af2db1")]
 	[TypeInfoGuid("3ab3cd1f-eef4-ebd9-b0af-2db1cb5d7bd8")]
 	[Hash(-656078031)]
@@ -193,7 +193,7 @@ namespace Sdk.Ebx
 
 
 
-	[EbxClassMeta((ushort)48, 8, 32, "Entity")]
+	[EbxClassMeta(48, 8, 32, "Entity")]
 	[Guid("3367763c-2fa7-197a-3f9a-74977ad116f2")]
 	[TypeInfoGuid("197a2fa7-9a3f-9774-7ad1-16f235ec5902")]
 	[Hash(-675216565)]
@@ -246,7 +246,7 @@ namespace Sdk.Ebx
 
 
 
-	[EbxClassMeta((ushort)48, 8, 32, "Entity")]
+	[EbxClassMeta(48, 8, 32, "Entity")]
 	[Guid("561e80cc-f9d6-fc1b-e1c4-ccbcc1bf968a")]
 	[TypeInfoGuid("fc1bf9d6-c4e1-bccc-c1bf-968a5dad88dd")]
 	[Hash(-1511220529)]
@@ -330,7 +330,7 @@ namespace Sdk.Ebx
 	/// This class declares no fields of its own. It differs from InteractionScaleRigOpAsset only in
 	/// its identifiers, so those must stay distinct.
 	/// </summary>
-	[EbxClassMeta((ushort)48, 8, 16, "AnimationSbu")]
+	[EbxClassMeta(48, 8, 16, "AnimationSbu")]
 	[Guid("2514fa44-042b-8f45-e047-a9857ef1344f")]
 	[TypeInfoGuid("8f45042b-47e0-85a9-7ef1-344f560761bd")]
 	[Hash(-604817025)]
@@ -340,7 +340,7 @@ namespace Sdk.Ebx
 
 
 
-	[EbxClassMeta((ushort)48, 8, 56, "AnimationInteractionToolKit")]
+	[EbxClassMeta(48, 8, 56, "AnimationInteractionToolKit")]
 	[Guid("c5e1ec6f-6af9-e574-e8d6-02aa3c13cb01")]
 	[TypeInfoGuid("e5746af9-d6e8-aa02-3c13-cb01c1270483")]
 	[Hash(1193552421)]
@@ -531,7 +531,7 @@ namespace Sdk.Ebx
 
 
 
-	[EbxClassMeta((ushort)48, 8, 32, "AnimationInteractionToolKit")]
+	[EbxClassMeta(48, 8, 32, "AnimationInteractionToolKit")]
 	[Guid("72c00a00-b795-54ef-f1f9-50b3dcc56dd8")]
 	[TypeInfoGuid("54efb795-f9f1-b350-dcc5-6dd8e20ea659")]
 	[Hash(324502620)]
@@ -578,7 +578,7 @@ namespace Sdk.Ebx
 
 
 
-	[EbxClassMeta((ushort)48, 8, 24, "AnimationInteractionToolKit")]
+	[EbxClassMeta(48, 8, 24, "AnimationInteractionToolKit")]
 	[Guid("dcb0713d-e83e-b27c-205e-ab645d0bbbf0")]
 	[TypeInfoGuid("b27ce83e-5e20-64ab-5d0b-bbf067771d71")]
 	[Hash(683785843)]
@@ -588,7 +588,7 @@ namespace Sdk.Ebx
 
 
 
-	[EbxClassMeta((ushort)48, 8, 88, "AnimationSbu")]
+	[EbxClassMeta(48, 8, 88, "AnimationSbu")]
 	[Guid("b85b4907-f6b6-10e1-410f-7af57bd162a9")]
 	[TypeInfoGuid("10e1f6b6-0f41-f57a-7bd1-62a95d8470b1")]
 	[Hash(1776922703)]
@@ -870,7 +870,7 @@ namespace Sdk.Ebx
 
 
 
-	[EbxClassMeta((ushort)48, 8, 16, "AnimationSbu")]
+	[EbxClassMeta(48, 8, 16, "AnimationSbu")]
 	[Guid("a7cf144b-e9b1-13b2-edd0-1e71a534cdae")]
 	[TypeInfoGuid("13b2e9b1-d0ed-711e-a534-cdaefc916ed2")]
 	[Hash(-55332501)]
@@ -880,7 +880,7 @@ namespace Sdk.Ebx
 
 
 
-	[EbxClassMeta((ushort)48, 8, 56, "AnimationSbu")]
+	[EbxClassMeta(48, 8, 56, "AnimationSbu")]
 	[Guid("3b9e6e48-28a4-c541-6905-de7c38a4b49c")]
 	[TypeInfoGuid("c54128a4-0569-7cde-38a4-b49c9807e170")]
 	[Hash(-1148183271)]
@@ -995,7 +995,7 @@ namespace Sdk.Ebx
 
 
 
-	[EbxClassMeta((ushort)48, 8, 40, "AnimationInteractionToolKit")]
+	[EbxClassMeta(48, 8, 40, "AnimationInteractionToolKit")]
 	[Guid("1d90dd6d-ec67-7e4a-0c2e-cca51d0dc966")]
 	[TypeInfoGuid("7e4aec67-2e0c-a5cc-1d0d-c9663db8a096")]
 	[Hash(-239756456)]
@@ -1080,7 +1080,7 @@ namespace Sdk.Ebx
 
 
 
-	[EbxClassMeta((ushort)48, 8, 24, "TormetroBroadcastingShared")]
+	[EbxClassMeta(48, 8, 24, "TormetroBroadcastingShared")]
 	[Guid("0b30931c-ba6b-03e3-292b-e2cc4cc225b7")]
 	[TypeInfoGuid("03e3ba6b-2b29-cce2-4cc2-25b77ef032db")]
 	[Hash(-834464941)]
@@ -1111,7 +1111,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// This class declares no fields. Its identity comes only from the identifiers above.
 	/// </summary>
-	[EbxClassMeta((ushort)48, 8, 48, "AnimationTORMETRO")]
+	[EbxClassMeta(48, 8, 48, "AnimationTORMETRO")]
 	[Guid("58370bc5-8ad5-1139-0fbd-d1cfa914da2c")]
 	[TypeInfoGuid("11398ad5-bd0f-cfd1-a914-da2c33f47cdd")]
 	[Hash(1917205499)]

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// hold. Inserting, removing or reordering a member renumbers everything after it, so existing
     /// files would then read as different colours.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)8, (ushort)4, "FootballPlayerIndicatorsShared")]
+    [EbxClassMetaAttribute(24709, 8, 4, "FootballPlayerIndicatorsShared")]
     [GuidAttribute("1b570e88-968e-f6c2-848d-c2a0328e60d8")]
     [TypeInfoGuidAttribute("f6c2968e-8d84-a0c2-328e-60d8fa2c2650")]
     [HashAttribute(1183517190)]
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
         CalririoIndicatorPlayerColorInvalid,
     }
 
-    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballPlayerIndicatorsShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballPlayerIndicatorsShared")]
     [GuidAttribute("4bb1c33b-2cc6-6fa8-b81c-87a04c4b1a7a")]
     [HashAttribute(2106183736)]
     public enum CalririoIndicatorMiscIconEnum : int
@@ -78,7 +78,7 @@ namespace Sdk.Ebx
         MiscIconInvalid,
     }
 
-    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballPlayerIndicatorsShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballPlayerIndicatorsShared")]
     [GuidAttribute("8d261c9d-df0f-d2ba-44af-0761a7bc87fb")]
     [HashAttribute(-1744508347)]
     public enum CalririoIndicatorMutIconEnum : int
@@ -113,7 +113,7 @@ namespace Sdk.Ebx
         MutIconInvalid,
     }
 
-    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballPlayerIndicatorsShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballPlayerIndicatorsShared")]
     [GuidAttribute("946b1466-feba-cbf5-1bf8-cca4ce6a4e4b")]
     [HashAttribute(-1372549791)]
     public enum CalririoIndicatorNextGenStatsStyleEnum : int
@@ -130,7 +130,7 @@ namespace Sdk.Ebx
         NextGenStatsStyleInvalid,
     }
 
-    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballPlayerIndicatorsShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballPlayerIndicatorsShared")]
     [GuidAttribute("af630ce5-1115-353b-77c0-7d7646dd3ec5")]
     [HashAttribute(1668722229)]
     public enum CalririoIndicatorPcIconEnum : int
@@ -205,7 +205,7 @@ namespace Sdk.Ebx
         PcIconInvalid,
     }
 
-    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballPlayerIndicatorsShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballPlayerIndicatorsShared")]
     [GuidAttribute("60830f42-ce8f-17fb-c735-eb25a0a8f316")]
     [HashAttribute(2054123514)]
     public enum CalririoIndicatorPs4IconEnum : int
@@ -260,7 +260,7 @@ namespace Sdk.Ebx
         Ps4IconInvalid,
     }
 
-    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballPlayerIndicatorsShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballPlayerIndicatorsShared")]
     [GuidAttribute("d1c76b73-7080-62d5-3b5f-8ddeaab6e518")]
     [HashAttribute(1082198549)]
     public enum CalririoIndicatorStaIconEnum : int
@@ -311,7 +311,7 @@ namespace Sdk.Ebx
         StaIconInvalid,
     }
 
-    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballPlayerIndicatorsShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballPlayerIndicatorsShared")]
     [GuidAttribute("d0874c4b-24c8-63cd-5ba7-e5b331370e99")]
     [HashAttribute(-843348995)]
     public enum CalririoIndicatorSwitchIconEnum : int
@@ -361,7 +361,7 @@ namespace Sdk.Ebx
         SwitchIconInvalid,
     }
 
-    [EbxClassMetaAttribute((ushort)24709, (byte)8, (ushort)4, "FootballPlayerIndicatorsShared")]
+    [EbxClassMetaAttribute(24709, 8, 4, "FootballPlayerIndicatorsShared")]
     [GuidAttribute("73e7eb14-c714-2cef-1293-5dec5b0ad494")]
     [TypeInfoGuidAttribute("2cefc714-9312-ec5d-5b0a-d494b891c867")]
     [HashAttribute(1921176994)]
@@ -390,7 +390,7 @@ namespace Sdk.Ebx
         CalririoIndicatorTypeInvalid,
     }
 
-    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballPlayerIndicatorsShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballPlayerIndicatorsShared")]
     [GuidAttribute("e525db9d-7838-adc2-dccd-bc4dac5d903d")]
     [HashAttribute(1483753649)]
     public enum CalririoIndicatorXbox1IconEnum : int
@@ -436,7 +436,7 @@ namespace Sdk.Ebx
         Xbox1IconInvalid,
     }
 
-    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballPlayerIndicatorsShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballPlayerIndicatorsShared")]
     [GuidAttribute("19370359-8e7a-843f-36c6-0cebc7b3f0cd")]
     [HashAttribute(1471487129)]
     public enum CalririoManCoverageLineStyleEnum : int
@@ -453,7 +453,7 @@ namespace Sdk.Ebx
         CalririoManCoverageLineStyle_All,
     }
 
-    [EbxClassMetaAttribute((ushort)24709, (byte)8, (ushort)4, "FootballPlayerIndicatorsShared")]
+    [EbxClassMetaAttribute(24709, 8, 4, "FootballPlayerIndicatorsShared")]
     [GuidAttribute("d629f214-e102-659d-be99-574eaa18e4f0")]
     [TypeInfoGuidAttribute("659de102-99be-4e57-aa18-e4f07a8dda91")]
     [HashAttribute(642473155)]
@@ -474,7 +474,7 @@ namespace Sdk.Ebx
         CalririoOverheadIndicatorModeInvalid,
     }
 
-    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
     [GuidAttribute("fa2687ef-0175-ea8b-4183-9053f4f06fd3")]
     [HashAttribute(1313598980)]
     public enum CalririoStaticStadiums_DBE : int

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
 	/// last float ending at 44 inside that size.
 	/// </summary>
 	[HashAttribute(673081120)]
-	[EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)48, "RimeElementsShared")]
+	[EbxClassMetaAttribute(16418, 16, 48, "RimeElementsShared")]
 	[GuidAttribute("0dd7990e-3203-e0dc-21e7-75c52cebeed8")]
 	public class RimeRepeatShapeParams
 	{
@@ -20,7 +20,7 @@ namespace Sdk.Ebx
 		/// kept when a field is moved.
 		/// </summary>
 		[HashAttribute(-352537156)]
-		[EbxFieldMetaAttribute((ushort)26658, (uint)0u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(26658, 0u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public Vec3 InstanceRotationPivot
 		{
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
 		protected Vec3 _InstanceRotationPivot = new Vec3();
 
 		[HashAttribute(1675388491)]
-		[EbxFieldMetaAttribute((ushort)24883, (uint)16u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 16u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public float StepRotation
 		{
@@ -59,7 +59,7 @@ namespace Sdk.Ebx
 		protected float _StepRotation;
 
 		[HashAttribute(716000818)]
-		[EbxFieldMetaAttribute((ushort)24835, (uint)20u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24835, 20u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public uint Instances
 		{
@@ -77,7 +77,7 @@ namespace Sdk.Ebx
 		protected uint _Instances;
 
 		[HashAttribute(1652018446)]
-		[EbxFieldMetaAttribute((ushort)24883, (uint)24u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 24u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public float StartRotation
 		{
@@ -95,7 +95,7 @@ namespace Sdk.Ebx
 		protected float _StartRotation;
 
 		[HashAttribute(-244304389)]
-		[EbxFieldMetaAttribute((ushort)24883, (uint)28u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 28u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public float RadialStartAngle
 		{
@@ -113,7 +113,7 @@ namespace Sdk.Ebx
 		protected float _RadialStartAngle;
 
 		[HashAttribute(1382060319)]
-		[EbxFieldMetaAttribute((ushort)24709, (uint)32u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 32u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public RimeRepeatShapeDistributionType DistributionType
 		{
@@ -131,7 +131,7 @@ namespace Sdk.Ebx
 		protected RimeRepeatShapeDistributionType _DistributionType;
 
 		[HashAttribute(82917513)]
-		[EbxFieldMetaAttribute((ushort)24883, (uint)36u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 36u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public float Spacing
 		{
@@ -149,7 +149,7 @@ namespace Sdk.Ebx
 		protected float _Spacing;
 
 		[HashAttribute(862666117)]
-		[EbxFieldMetaAttribute((ushort)24883, (uint)40u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 40u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public float RadialStepAngle
 		{
@@ -215,7 +215,7 @@ namespace Sdk.Ebx
 	/// The class holds one uint at offset 0, which matches the size of 4 in its class attribute.
 	/// </summary>
 	[HashAttribute(1214846936)]
-	[EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)4, "SentencePlayerShared")]
+	[EbxClassMetaAttribute(16418, 4, 4, "SentencePlayerShared")]
 	[GuidAttribute("4e2df084-dac7-b57d-63cd-5e89377159d6")]
 	public class SampleInterruptMarkerBasedEntry
 	{
@@ -225,7 +225,7 @@ namespace Sdk.Ebx
 		/// VariationId is the only field, so it alone decides both equality and the hash.
 		/// </summary>
 		[HashAttribute(1009356236)]
-		[EbxFieldMetaAttribute((ushort)24835, (uint)0u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24835, 0u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public uint VariationId
 		{
@@ -267,7 +267,7 @@ namespace Sdk.Ebx
 	/// compare by reference.
 	/// </summary>
 	[HashAttribute(1256500425)]
-	[EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "WorldBase")]
+	[EbxClassMetaAttribute(34, 2, 0, "WorldBase")]
 	[GuidAttribute("0c9833ab-fe4d-02d8-770e-91d0a89ae4a1")]
 	public class ScreenEffectComponentHandle
 	{
@@ -276,7 +276,7 @@ namespace Sdk.Ebx
 	}
 
 	[HashAttribute(1110716902)]
-	[EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "WorldBase")]
+	[EbxClassMetaAttribute(34, 2, 0, "WorldBase")]
 	[GuidAttribute("6e4100c0-e5e7-7519-6bdb-8d0743f12ff2")]
 	public class ScreenSpaceGlobalIlluminationComponentHandle
 	{
@@ -285,7 +285,7 @@ namespace Sdk.Ebx
 	}
 
 	[HashAttribute(1145137396)]
-	[EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "WorldBase")]
+	[EbxClassMetaAttribute(34, 2, 0, "WorldBase")]
 	[GuidAttribute("31a5bbf8-d65b-8f2f-2596-c7210bc36014")]
 	public class ScreenSpaceRaytraceComponentHandle
 	{
@@ -298,7 +298,7 @@ namespace Sdk.Ebx
 	/// ServerStaticModelHealthComponent.
 	/// </summary>
 	[HashAttribute(1080758363)]
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "GameplayWorldSim")]
+	[EbxClassMetaAttribute(49, 4, 0, "GameplayWorldSim")]
 	[GuidAttribute("bc55ad69-ede9-0c59-3d70-18273f0d64a0")]
 	public class ServerMicroSimHealthComponent : Sdk.Ebx.ServerStaticModelHealthComponent
 	{
@@ -307,7 +307,7 @@ namespace Sdk.Ebx
 	}
 
 	[HashAttribute(-1366549466)]
-	[EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "WorldBase")]
+	[EbxClassMetaAttribute(34, 2, 0, "WorldBase")]
 	[GuidAttribute("90aa293f-4093-2feb-ed63-d535fb82f9b6")]
 	public class ShaderParamsComponentHandle
 	{
@@ -316,7 +316,7 @@ namespace Sdk.Ebx
 	}
 
 	[HashAttribute(-113777300)]
-	[EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "WorldBase")]
+	[EbxClassMetaAttribute(34, 2, 0, "WorldBase")]
 	[GuidAttribute("2ad33fdf-cd43-df2c-2ae3-542fd305996c")]
 	public class ShadowsComponentHandle
 	{
@@ -325,7 +325,7 @@ namespace Sdk.Ebx
 	}
 
 	[HashAttribute(1735811948)]
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Opticks")]
+	[EbxClassMetaAttribute(49, 4, 0, "Opticks")]
 	[GuidAttribute("6a33a023-e3bf-714f-2890-649a87691b0a")]
 	public class ShareFileEntity : Sdk.Ebx.Entity
 	{
@@ -334,7 +334,7 @@ namespace Sdk.Ebx
 	}
 
 	[HashAttribute(-274641037)]
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "Opticks")]
+	[EbxClassMetaAttribute(34, 8, 24, "Opticks")]
 	[GuidAttribute("e804c2d9-56c6-492a-ea2b-c5384704537f")]
 	public class ShotDef
 	{
@@ -345,7 +345,7 @@ namespace Sdk.Ebx
 		/// 24, and the two floats follow at 28 and 32.
 		/// </summary>
 		[HashAttribute(1712321021)]
-		[EbxFieldMetaAttribute((ushort)8307, (uint)0u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8307, 0u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public CString camera
 		{
@@ -363,7 +363,7 @@ namespace Sdk.Ebx
 		protected CString _camera;
 
 		[HashAttribute(475939839)]
-		[EbxFieldMetaAttribute((ushort)8307, (uint)8u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8307, 8u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public CString startTimeType
 		{
@@ -381,7 +381,7 @@ namespace Sdk.Ebx
 		protected CString _startTimeType;
 
 		[HashAttribute(2019451599)]
-		[EbxFieldMetaAttribute((ushort)8307, (uint)16u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8307, 16u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public CString endTimeType
 		{
@@ -399,7 +399,7 @@ namespace Sdk.Ebx
 		protected CString _endTimeType;
 
 		[HashAttribute(1099899875)]
-		[EbxFieldMetaAttribute((ushort)24819, (uint)24u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24819, 24u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public int playbackSpeed
 		{
@@ -417,7 +417,7 @@ namespace Sdk.Ebx
 		protected int _playbackSpeed;
 
 		[HashAttribute(53691737)]
-		[EbxFieldMetaAttribute((ushort)24883, (uint)28u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 28u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public float startOffset
 		{
@@ -435,7 +435,7 @@ namespace Sdk.Ebx
 		protected float _startOffset;
 
 		[HashAttribute(228248191)]
-		[EbxFieldMetaAttribute((ushort)24883, (uint)32u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 32u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public float endOffset
 		{
@@ -490,7 +490,7 @@ namespace Sdk.Ebx
 	/// This type declares no fields, and its class attribute gives a size of 0.
 	/// </summary>
 	[HashAttribute(-1265411836)]
-	[EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)0, "TerrainBase")]
+	[EbxClassMetaAttribute(16418, 1, 0, "TerrainBase")]
 	[GuidAttribute("85c45f6a-024d-9730-1ecd-6d967e55c5d1")]
 	public class SingleLayerMaskDrawMethodData
 	{
@@ -499,7 +499,7 @@ namespace Sdk.Ebx
 	}
 
 	[HashAttribute(-469491057)]
-	[EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)0, "TerrainBase")]
+	[EbxClassMetaAttribute(16418, 1, 0, "TerrainBase")]
 	[GuidAttribute("f594eedd-5e61-c1c6-fac6-9b0868047e0c")]
 	public class SingleLayerMaskDrawPassData
 	{
@@ -512,7 +512,7 @@ namespace Sdk.Ebx
 	/// declares.
 	/// </summary>
 	[HashAttribute(-2079726397)]
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)176, "Render")]
+	[EbxClassMetaAttribute(49, 8, 176, "Render")]
 	[GuidAttribute("02117778-6669-7187-65ec-5c9896944012")]
 	public class SkinnedProceduralAnimationExpressionGraph : Sdk.Ebx.ExpressionFunctionTypeInfoAsset
 	{
@@ -521,7 +521,7 @@ namespace Sdk.Ebx
 	}
 
 	[HashAttribute(-1205190111)]
-	[EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "WorldBase")]
+	[EbxClassMetaAttribute(34, 2, 0, "WorldBase")]
 	[GuidAttribute("55785b8a-920f-eb83-0132-9273a821a8c3")]
 	public class SkyCelestialMultiComponentHandle
 	{
@@ -530,7 +530,7 @@ namespace Sdk.Ebx
 	}
 
 	[HashAttribute(-1416945957)]
-	[EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "WorldBase")]
+	[EbxClassMetaAttribute(34, 2, 0, "WorldBase")]
 	[GuidAttribute("1a163a06-77de-41bd-3d3c-8b5ee1a91ade")]
 	public class SkyCelestialRotationComponentHandle
 	{
@@ -539,7 +539,7 @@ namespace Sdk.Ebx
 	}
 
 	[HashAttribute(-1334613766)]
-	[EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "WorldBase")]
+	[EbxClassMetaAttribute(34, 2, 0, "WorldBase")]
 	[GuidAttribute("d42e0659-b976-03ff-623d-4bd7ee80555f")]
 	public class SkyCelestialSingleComponentHandle
 	{
@@ -548,7 +548,7 @@ namespace Sdk.Ebx
 	}
 
 	[HashAttribute(1651336787)]
-	[EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "WorldBase")]
+	[EbxClassMetaAttribute(34, 2, 0, "WorldBase")]
 	[GuidAttribute("93b022ae-3f0b-13f5-5640-3c7cc5eb9d03")]
 	public class SkyComponentHandle
 	{
@@ -557,7 +557,7 @@ namespace Sdk.Ebx
 	}
 
 	[HashAttribute(217020872)]
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "Render")]
+	[EbxClassMetaAttribute(34, 8, 24, "Render")]
 	[GuidAttribute("eca62573-bea0-4f2b-8d6d-0d4b4e6a4669")]
 	public class SPAExpressionEditorBone
 	{
@@ -567,7 +567,7 @@ namespace Sdk.Ebx
 		/// The CString occupies offset 0, and the Guid starts at 8.
 		/// </summary>
 		[HashAttribute(-392755781)]
-		[EbxFieldMetaAttribute((ushort)8307, (uint)0u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8307, 0u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public CString BoneName
 		{
@@ -585,7 +585,7 @@ namespace Sdk.Ebx
 		protected CString _BoneName;
 
 		[HashAttribute(-1526156454)]
-		[EbxFieldMetaAttribute((ushort)24915, (uint)8u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24915, 8u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public global::System.Guid NodeId
 		{
@@ -627,7 +627,7 @@ namespace Sdk.Ebx
 	}
 
 	[HashAttribute(-1658801463)]
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)40, "Render")]
+	[EbxClassMetaAttribute(34, 8, 40, "Render")]
 	[GuidAttribute("9fa6e74d-967b-aed4-0df8-4286de052014")]
 	public class SPAExpressionEditorParameter
 	{
@@ -638,7 +638,7 @@ namespace Sdk.Ebx
 		/// at 36. FieldIndex order differs from this offset order.
 		/// </summary>
 		[HashAttribute(-1096634718)]
-		[EbxFieldMetaAttribute((ushort)8307, (uint)0u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8307, 0u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public CString StringValue
 		{
@@ -656,7 +656,7 @@ namespace Sdk.Ebx
 		protected CString _StringValue;
 
 		[HashAttribute(-1526156454)]
-		[EbxFieldMetaAttribute((ushort)24915, (uint)8u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24915, 8u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public global::System.Guid NodeId
 		{
@@ -674,7 +674,7 @@ namespace Sdk.Ebx
 		protected global::System.Guid _NodeId;
 
 		[HashAttribute(-972408539)]
-		[EbxFieldMetaAttribute((ushort)24819, (uint)24u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24819, 24u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public int IntValue
 		{
@@ -692,7 +692,7 @@ namespace Sdk.Ebx
 		protected int _IntValue;
 
 		[HashAttribute(-1550610889)]
-		[EbxFieldMetaAttribute((ushort)24709, (uint)28u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 28u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public SPAExpressionParameterType ParameterType
 		{
@@ -710,7 +710,7 @@ namespace Sdk.Ebx
 		protected SPAExpressionParameterType _ParameterType;
 
 		[HashAttribute(609390074)]
-		[EbxFieldMetaAttribute((ushort)24883, (uint)32u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 32u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public float FloatValue
 		{
@@ -731,7 +731,7 @@ namespace Sdk.Ebx
 		/// The bool takes a single byte at offset 36.
 		/// </summary>
 		[HashAttribute(-726742187)]
-		[EbxFieldMetaAttribute((ushort)24739, (uint)36u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24739, 36u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public bool BoolValue
 		{
@@ -785,7 +785,7 @@ namespace Sdk.Ebx
 	/// alignment.
 	/// </summary>
 	[HashAttribute(271914281)]
-	[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)112, "AnimationPhysics")]
+	[EbxClassMetaAttribute(49, 16, 112, "AnimationPhysics")]
 	[GuidAttribute("1b3f8655-f060-7e42-abe9-0f34ceed9526")]
 	public class SphereVolumeProperty : Sdk.Ebx.VolumeProperty
 	{
@@ -798,7 +798,7 @@ namespace Sdk.Ebx
 	/// unlike the records above.
 	/// </summary>
 	[HashAttribute(-923069445)]
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "RalreLinCommonShared")]
+	[EbxClassMetaAttribute(49, 8, 56, "RalreLinCommonShared")]
 	[GuidAttribute("812a3ccc-d90f-d95e-81ec-63017a08ed15")]
 	public class SportsRenderSettingsAsset : Sdk.Ebx.Asset
 	{
@@ -809,7 +809,7 @@ namespace Sdk.Ebx
 		/// attribute list follows offset order, not FieldIndex order.
 		/// </summary>
 		[HashAttribute(1309106683)]
-		[EbxFieldMetaAttribute((ushort)24883, (uint)32u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 32u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(12)]
 		public float CircularDofFarBlendingSpeed
 		{
@@ -827,7 +827,7 @@ namespace Sdk.Ebx
 		protected float _CircularDofFarBlendingSpeed;
 
 		[HashAttribute(-1654232123)]
-		[EbxFieldMetaAttribute((ushort)24709, (uint)36u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 36u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public DofMode DofMode
 		{
@@ -845,7 +845,7 @@ namespace Sdk.Ebx
 		protected DofMode _DofMode;
 
 		[HashAttribute(1460009622)]
-		[EbxFieldMetaAttribute((ushort)24883, (uint)40u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 40u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public float RenderFPS
 		{
@@ -863,7 +863,7 @@ namespace Sdk.Ebx
 		protected float _RenderFPS;
 
 		[HashAttribute(1570045309)]
-		[EbxFieldMetaAttribute((ushort)24883, (uint)44u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 44u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public float LetterBoxScale
 		{
@@ -881,7 +881,7 @@ namespace Sdk.Ebx
 		protected float _LetterBoxScale;
 
 		[HashAttribute(-707637544)]
-		[EbxFieldMetaAttribute((ushort)24835, (uint)48u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24835, 48u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public uint TemporalAAJitterCount
 		{
@@ -899,7 +899,7 @@ namespace Sdk.Ebx
 		protected uint _TemporalAAJitterCount;
 
 		[HashAttribute(1483039981)]
-		[EbxFieldMetaAttribute((ushort)24883, (uint)52u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 52u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public float CircularDofNearBlendingSpeed
 		{
@@ -921,7 +921,7 @@ namespace Sdk.Ebx
 		/// shifting the offsets of all those after it.
 		/// </summary>
 		[HashAttribute(820196257)]
-		[EbxFieldMetaAttribute((ushort)24739, (uint)56u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24739, 56u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public bool CircularDofEnableAntiBanding
 		{
@@ -939,7 +939,7 @@ namespace Sdk.Ebx
 		protected bool _CircularDofEnableAntiBanding;
 
 		[HashAttribute(1249117809)]
-		[EbxFieldMetaAttribute((ushort)24739, (uint)57u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24739, 57u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public bool DeferredRenderingEnable
 		{
@@ -957,7 +957,7 @@ namespace Sdk.Ebx
 		protected bool _DeferredRenderingEnable;
 
 		[HashAttribute(-2048964832)]
-		[EbxFieldMetaAttribute((ushort)24739, (uint)58u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24739, 58u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public bool CircularDofEnableFarBlurHighQuality
 		{
@@ -975,7 +975,7 @@ namespace Sdk.Ebx
 		protected bool _CircularDofEnableFarBlurHighQuality;
 
 		[HashAttribute(998815203)]
-		[EbxFieldMetaAttribute((ushort)24739, (uint)59u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24739, 59u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(17)]
 		public bool ForwardDepthPassEnable
 		{
@@ -993,7 +993,7 @@ namespace Sdk.Ebx
 		protected bool _ForwardDepthPassEnable;
 
 		[HashAttribute(-193078744)]
-		[EbxFieldMetaAttribute((ushort)24739, (uint)60u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24739, 60u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(15)]
 		public bool ShadowmapFixedViewScaledBiasEnable
 		{
@@ -1011,7 +1011,7 @@ namespace Sdk.Ebx
 		protected bool _ShadowmapFixedViewScaledBiasEnable;
 
 		[HashAttribute(39646666)]
-		[EbxFieldMetaAttribute((ushort)24739, (uint)61u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24739, 61u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public bool UseSrgbColorCorrection
 		{
@@ -1029,7 +1029,7 @@ namespace Sdk.Ebx
 		protected bool _UseSrgbColorCorrection;
 
 		[HashAttribute(216556948)]
-		[EbxFieldMetaAttribute((ushort)24739, (uint)62u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24739, 62u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public bool CircularDofEnableHighRes
 		{
@@ -1047,7 +1047,7 @@ namespace Sdk.Ebx
 		protected bool _CircularDofEnableHighRes;
 
 		[HashAttribute(-37016881)]
-		[EbxFieldMetaAttribute((ushort)24739, (uint)63u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24739, 63u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public bool LetterBoxEnable
 		{
@@ -1065,7 +1065,7 @@ namespace Sdk.Ebx
 		protected bool _LetterBoxEnable;
 
 		[HashAttribute(624987306)]
-		[EbxFieldMetaAttribute((ushort)24739, (uint)64u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24739, 64u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(16)]
 		public bool LocalLightShadowEnable
 		{
@@ -1083,7 +1083,7 @@ namespace Sdk.Ebx
 		protected bool _LocalLightShadowEnable;
 
 		[HashAttribute(1945954472)]
-		[EbxFieldMetaAttribute((ushort)24739, (uint)65u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24739, 65u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(14)]
 		public bool DxShadowmap16BitEnable
 		{
@@ -1101,7 +1101,7 @@ namespace Sdk.Ebx
 		protected bool _DxShadowmap16BitEnable;
 
 		[HashAttribute(906692799)]
-		[EbxFieldMetaAttribute((ushort)24739, (uint)66u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24739, 66u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public bool ShadowmapFixedMovementEnable
 		{
@@ -1121,7 +1121,7 @@ namespace Sdk.Ebx
 	}
 
 	[HashAttribute(550918645)]
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "RalreLinCommon")]
+	[EbxClassMetaAttribute(49, 4, 0, "RalreLinCommon")]
 	[GuidAttribute("e596fb02-8810-2898-f799-63545631fb7c")]
 	public class SportsRenderSettingsChangeRequestEntity : Sdk.Ebx.Entity
 	{
@@ -1130,7 +1130,7 @@ namespace Sdk.Ebx
 	}
 
 	[HashAttribute(-1120815788)]
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "RalreLinCommonShared")]
+	[EbxClassMetaAttribute(49, 8, 24, "RalreLinCommonShared")]
 	[GuidAttribute("9cba06eb-36cf-b386-4f24-3a9c6b4abde4")]
 	public class SportsRenderSettingsChangeRequestEntityData : Sdk.Ebx.EntityData
 	{
@@ -1146,7 +1146,7 @@ namespace Sdk.Ebx
 		/// array flag to true. Each PointerRef in the list refers to such an asset.
 		/// </summary>
 		[HashAttribute(1075584511)]
-		[EbxFieldMetaAttribute((ushort)68, (uint)32u, typeof(Sdk.Ebx.SportsRenderSettingsAsset), true, (ushort)49)]
+		[EbxFieldMetaAttribute(68, 32u, typeof(Sdk.Ebx.SportsRenderSettingsAsset), true, 49)]
 		[FieldIndexAttribute(2)]
 		public global::System.Collections.Generic.List<PointerRef> AvailableSettings
 		{
@@ -1165,7 +1165,7 @@ namespace Sdk.Ebx
 		/// The int sits at offset 40 in the data, after the list field at offset 32.
 		/// </summary>
 		[HashAttribute(-1920134615)]
-		[EbxFieldMetaAttribute((ushort)24819, (uint)40u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24819, 40u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public int SettingsIndex
 		{
@@ -1188,7 +1188,7 @@ namespace Sdk.Ebx
 	/// This message type carries no fields, and its size is recorded as 0.
 	/// </summary>
 	[HashAttribute(-1109995549)]
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)0, "RalreLinCommonShared")]
+	[EbxClassMetaAttribute(34, 8, 0, "RalreLinCommonShared")]
 	[GuidAttribute("922511d3-9e4c-917c-847e-e0809a34a2f8")]
 	public class SportsRenderSettingsChangeRequestEntitySettingsChangedMessage
 	{
@@ -1197,7 +1197,7 @@ namespace Sdk.Ebx
 	}
 
 	[HashAttribute(-359490747)]
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "RalreLinCommon")]
+	[EbxClassMetaAttribute(49, 4, 0, "RalreLinCommon")]
 	[GuidAttribute("dee0227a-b776-c895-e586-8101fc676132")]
 	public class SportsRenderSettingsChangeRequestHandlerEntity : Sdk.Ebx.Entity
 	{
@@ -1206,7 +1206,7 @@ namespace Sdk.Ebx
 	}
 
 	[HashAttribute(-108681355)]
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "RalreLinCommonShared")]
+	[EbxClassMetaAttribute(49, 8, 16, "RalreLinCommonShared")]
 	[GuidAttribute("0c6ded36-0a13-9bff-fa4c-7d3d6e348cb5")]
 	public class SportsRenderSettingsChangeRequestHandlerEntityData : Sdk.Ebx.EntityData
 	{
@@ -1218,7 +1218,7 @@ namespace Sdk.Ebx
 	/// The only field added here starts at offset 32, after the SystemSettings base.
 	/// </summary>
 	[HashAttribute(381410854)]
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "StateStream")]
+	[EbxClassMetaAttribute(49, 8, 24, "StateStream")]
 	[GuidAttribute("25cf4c7b-e0ad-5d62-bdbf-3b9628af316a")]
 	public class StateStreamMemoryArenaSettings : Sdk.Ebx.SystemSettings
 	{
@@ -1228,7 +1228,7 @@ namespace Sdk.Ebx
 		/// The bool takes one byte at offset 32.
 		/// </summary>
 		[HashAttribute(-133545243)]
-		[EbxFieldMetaAttribute((ushort)24739, (uint)32u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24739, 32u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public bool UseCustomArena
 		{
@@ -1248,7 +1248,7 @@ namespace Sdk.Ebx
 	}
 
 	[HashAttribute(122007883)]
-	[EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "WorldBase")]
+	[EbxClassMetaAttribute(34, 2, 0, "WorldBase")]
 	[GuidAttribute("6213b150-d923-eec0-6434-56730c8e3121")]
 	public class StochasticTransparencyPassControlComponentHandle
 	{

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
 	/// Attribute values are format metadata tying this enum to its module; values are serialized as
 	/// Int32, so renumbering members changes how existing assets read.
 	/// </summary>
-	[EbxClassMeta((ushort)0x6085, 0x01, 4, "Timeline")]
+	[EbxClassMeta(0x6085, 0x01, 4, "Timeline")]
 	[Guid("6054b540-b108-0603-9c2c-53e0a0736a75")]
 	[Hash(-1172434308)]
 	public enum ParamOverride:Int32
@@ -22,7 +22,7 @@ namespace Sdk.Ebx
 	/// This enum also carries a TypeInfoGuid, unlike the others here; keep both identifiers when
 	/// editing.
 	/// </summary>
-	[EbxClassMeta((ushort)0x6085, 0x08, 4, "TormetroRenderingShared")]
+	[EbxClassMeta(0x6085, 0x08, 4, "TormetroRenderingShared")]
 	[Guid("ec888930-8c3e-a31f-ec10-f9be2e880eef")]
 	[TypeInfoGuid("a31f8c3e-10ec-bef9-2e88-0eef67b3157e")]
 	[Hash(-164087717)]
@@ -43,7 +43,7 @@ namespace Sdk.Ebx
 		RegionName_Invalid = -0x1,
 	}
 
-	[EbxClassMeta((ushort)0x6085, 0x01, 4, "AnimationRigging")]
+	[EbxClassMeta(0x6085, 0x01, 4, "AnimationRigging")]
 	[Guid("47d3168f-c3ba-2873-08a1-bed9d47555bb")]
 	[Hash(782661721)]
 	public enum RotationalAccumulationMode:Int32
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
 		RotationalAccumulationMode_PerComponent = 1,
 	}
 
-	[EbxClassMeta((ushort)0x6085, 0x01, 4, "AnimationRigging")]
+	[EbxClassMeta(0x6085, 0x01, 4, "AnimationRigging")]
 	[Guid("d9cbabf3-18a2-7ef1-d9d7-ad7c88f1757d")]
 	[Hash(124630949)]
 	public enum ScaleAccumulationMode:Int32
@@ -61,7 +61,7 @@ namespace Sdk.Ebx
 		ScaleAccumulationMode_Multiplication = 1,
 	}
 
-	[EbxClassMeta((ushort)0x6085, 0x01, 4, "AnimationCharacterInteraction")]
+	[EbxClassMeta(0x6085, 0x01, 4, "AnimationCharacterInteraction")]
 	[Guid("b8a6d529-2930-73cc-9fe6-22760b9f2ec8")]
 	[Hash(2088181556)]
 	public enum ScenarioFilterCategory:Int32
@@ -71,7 +71,7 @@ namespace Sdk.Ebx
 		ScenarioFilterCategory_Rally = 2,
 	}
 
-	[EbxClassMeta((ushort)0x6085, 0x01, 4, "TormetroGameplayToolsShared")]
+	[EbxClassMeta(0x6085, 0x01, 4, "TormetroGameplayToolsShared")]
 	[Guid("4421ae95-3a92-96c4-0269-a2dc73960e3d")]
 	[Hash(-648426393)]
 	public enum SetPlayType:Int32
@@ -95,7 +95,7 @@ namespace Sdk.Ebx
 		SetPlayType_MemberCounter = 12,
 	}
 
-	[EbxClassMeta((ushort)0x6085, 0x01, 4, "TerrainBase")]
+	[EbxClassMeta(0x6085, 0x01, 4, "TerrainBase")]
 	[Guid("37f8ea8a-1911-964e-45b3-816b07c83f62")]
 	[Hash(-638484588)]
 	public enum TerrainLayerCullingMode:Int32
@@ -104,7 +104,7 @@ namespace Sdk.Ebx
 		TerrainLayerCullingMode_DynamicMaskRed = 1,
 	}
 
-	[EbxClassMeta((ushort)0x6085, 0x01, 4, "TerrainBase")]
+	[EbxClassMeta(0x6085, 0x01, 4, "TerrainBase")]
 	[Guid("3b7c6ebd-7916-587e-1851-830f522726e4")]
 	[Hash(433762148)]
 	public enum TerrainLayerResultFormat:Int32

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
 	/// Fields are declared in ascending offset order; FieldIndexAttribute carries a separate
 	/// ordering, so reordering declarations does not change it.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "TORMETROGameModesShared")]
+	[EbxClassMetaAttribute(48, 8, 48, "TORMETROGameModesShared")]
 	[GuidAttribute("d9ca26e5-a82c-1571-0c3d-935567127a73")]
 	[TypeInfoGuidAttribute("1571a82c-3d0c-5593-6712-7a732d73aaae")]
 	[HashAttribute(854928613)]
@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
 		/// of this class.
 		/// </summary>
 		[HashAttribute(-412133081)]
-		[EbxFieldMetaAttribute((ushort)49, 32u, typeof(PresPropsLoadStadiumInfo), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 32u, typeof(PresPropsLoadStadiumInfo), false, 0)]
 		[FieldIndexAttribute(7)]
 		public PointerRef presPropsLoadStadiumInfoData {
 			get {
@@ -36,7 +36,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-584377218)]
-		[EbxFieldMetaAttribute((ushort)49, 40u, typeof(StadiumLoadStadiumInfo), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 40u, typeof(StadiumLoadStadiumInfo), false, 0)]
 		[FieldIndexAttribute(1)]
 		public PointerRef stadiumLoadStadiumInfoData {
 			get {
@@ -48,7 +48,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-2091440460)]
-		[EbxFieldMetaAttribute((ushort)49, 48u, typeof(WipeLoadStadiumInfo), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 48u, typeof(WipeLoadStadiumInfo), false, 0)]
 		[FieldIndexAttribute(6)]
 		public PointerRef wipeLoadStadiumInfoData {
 			get {
@@ -60,7 +60,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-747129397)]
-		[EbxFieldMetaAttribute((ushort)49, 56u, typeof(CrowdLoadStadiumInfo), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 56u, typeof(CrowdLoadStadiumInfo), false, 0)]
 		[FieldIndexAttribute(4)]
 		public PointerRef crowdLoadStadiumInfoData {
 			get {
@@ -72,7 +72,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(736824348)]
-		[EbxFieldMetaAttribute((ushort)49, 64u, typeof(FutCustomLoadStadiumInfo), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 64u, typeof(FutCustomLoadStadiumInfo), false, 0)]
 		[FieldIndexAttribute(8)]
 		public PointerRef futCustomLoadStadiumInfoData {
 			get {
@@ -84,7 +84,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-585494272)]
-		[EbxFieldMetaAttribute((ushort)49, 72u, typeof(TournamentLoadStadiumInfo), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 72u, typeof(TournamentLoadStadiumInfo), false, 0)]
 		[FieldIndexAttribute(2)]
 		public PointerRef tournamentLoadStadiumInfoData {
 			get {
@@ -96,7 +96,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(774562355)]
-		[EbxFieldMetaAttribute((ushort)49, 80u, typeof(AdboardLoadStadiumInfo), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 80u, typeof(AdboardLoadStadiumInfo), false, 0)]
 		[FieldIndexAttribute(3)]
 		public PointerRef adboardLoadStadiumInfoData {
 			get {
@@ -108,7 +108,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(1535521515)]
-		[EbxFieldMetaAttribute((ushort)49, 88u, typeof(TeamLoadStadiumInfo), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 88u, typeof(TeamLoadStadiumInfo), false, 0)]
 		[FieldIndexAttribute(5)]
 		public PointerRef teamLoadStadiumInfoData {
 			get {
@@ -120,7 +120,7 @@ namespace Sdk.Ebx {
 		}
 	}
 
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TORMETROGameModesShared")]
+	[EbxClassMetaAttribute(48, 8, 32, "TORMETROGameModesShared")]
 	[GuidAttribute("1bb842f3-f4c2-c151-5693-1ef57f85223a")]
 	[TypeInfoGuidAttribute("c151f4c2-9356-f51e-7f85-223a0846e24b")]
 	[HashAttribute(357049502)]
@@ -135,7 +135,7 @@ namespace Sdk.Ebx {
 		protected int _PossibleLPSCount;
 		
 		[HashAttribute(-2021767787)]
-		[EbxFieldMetaAttribute((ushort)115, 32u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 32u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public CString CinematicName {
 			get {
@@ -151,7 +151,7 @@ namespace Sdk.Ebx {
 		/// enforced here.
 		/// </summary>
 		[HashAttribute(-808657659)]
-		[EbxFieldMetaAttribute((ushort)16627, 40u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 40u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public int AcquiredLPSCount {
 			get {
@@ -163,7 +163,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(1006414986)]
-		[EbxFieldMetaAttribute((ushort)16517, 44u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 44u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public Realm Realm {
 			get {
@@ -175,7 +175,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-1407788013)]
-		[EbxFieldMetaAttribute((ushort)16627, 48u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 48u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public int PossibleLPSCount {
 			get {
@@ -187,7 +187,7 @@ namespace Sdk.Ebx {
 		}
 	}
 
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "LocalizationShared")]
+	[EbxClassMetaAttribute(48, 8, 24, "LocalizationShared")]
 	[GuidAttribute("39dc97a6-9ab6-bb3c-e74d-f59c01d9001e")]
 	[TypeInfoGuidAttribute("bb3c9ab6-4de7-9cf5-01d9-001e79455bd4")]
 	[HashAttribute(-715542600)]
@@ -198,7 +198,7 @@ namespace Sdk.Ebx {
 		/// The only field of this settings class, stored after the 32 bytes taken by its base.
 		/// </summary>
 		[HashAttribute(1686947051)]
-		[EbxFieldMetaAttribute((ushort)49, 32u, typeof(LocalizationAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 32u, typeof(LocalizationAsset), false, 0)]
 		[FieldIndexAttribute(1)]
 		public PointerRef Localization {
 			get {
@@ -210,7 +210,7 @@ namespace Sdk.Ebx {
 		}
 	}
 
-	[EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)24, "LocalizationShared")]
+	[EbxClassMetaAttribute(32, 8, 24, "LocalizationShared")]
 	[GuidAttribute("6ce2e66b-01e2-644e-4915-fe3072e02d69")]
 	[TypeInfoGuidAttribute("644e01e2-1549-30fe-72e0-2d690d6d951c")]
 	[HashAttribute(1056984059)]
@@ -227,7 +227,7 @@ namespace Sdk.Ebx {
 		/// index.
 		/// </summary>
 		[HashAttribute(883009459)]
-		[EbxFieldMetaAttribute((ushort)419, 0u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(419, 0u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public BoxedValueRef Value {
 			get {
@@ -239,7 +239,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(106494171)]
-		[EbxFieldMetaAttribute((ushort)16517, 16u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 16u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public LocalizedStringArgumentType ArgumentType {
 			get {
@@ -276,7 +276,7 @@ namespace Sdk.Ebx {
 		}
 	}
 
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "FrostedStringsShared")]
+	[EbxClassMetaAttribute(48, 8, 40, "FrostedStringsShared")]
 	[GuidAttribute("4131f623-f5a5-ab5f-2020-1760b1dda853")]
 	[TypeInfoGuidAttribute("ab5ff5a5-2020-6017-b1dd-a85367503513")]
 	[HashAttribute(676858073)]
@@ -288,7 +288,7 @@ namespace Sdk.Ebx {
 		/// added here.
 		/// </summary>
 		[HashAttribute(409957235)]
-		[EbxFieldMetaAttribute((ushort)115, 56u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 56u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public CString Sid {
 			get {
@@ -300,7 +300,7 @@ namespace Sdk.Ebx {
 		}
 	}
 
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "AudioBase")]
+	[EbxClassMetaAttribute(48, 8, 40, "AudioBase")]
 	[GuidAttribute("e06266b1-450e-089d-ccd6-01ab35f31ac2")]
 	[TypeInfoGuidAttribute("089d450e-d6cc-ab01-35f3-1ac25fd70dfb")]
 	[HashAttribute(1409614063)]
@@ -313,7 +313,7 @@ namespace Sdk.Ebx {
 		protected byte _VoicePriority;
 		
 		[HashAttribute(-1656092401)]
-		[EbxFieldMetaAttribute((ushort)16579, 56u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16579, 56u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public byte ChannelCount {
 			get {
@@ -325,7 +325,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-2144082398)]
-		[EbxFieldMetaAttribute((ushort)16579, 57u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16579, 57u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public byte StreamingMode {
 			get {
@@ -337,7 +337,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(668666477)]
-		[EbxFieldMetaAttribute((ushort)16579, 58u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16579, 58u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public byte VoicePriority {
 			get {
@@ -352,7 +352,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Adds no fields of its own; its layout and members come entirely from NewWaveAsset.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)96, "AudioCore")]
+	[EbxClassMetaAttribute(48, 8, 96, "AudioCore")]
 	[GuidAttribute("d24ffedd-37bf-de24-ecdb-241dc6b0a4bd")]
 	[TypeInfoGuidAttribute("de2437bf-dbec-1d24-c6b0-a4bd87c97bff")]
 	[HashAttribute(139304104)]
@@ -363,7 +363,7 @@ namespace Sdk.Ebx {
 	/// Declared with an alignment of 16, unlike the 8 used by the message and settings classes
 	/// above.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)96, "WorldBase")]
+	[EbxClassMetaAttribute(48, 16, 96, "WorldBase")]
 	[GuidAttribute("02addd9b-6abc-a282-5950-a6f9bc3f87d9")]
 	[TypeInfoGuidAttribute("a2826abc-5059-f9a6-bc3f-87d98e7e8131")]
 	[HashAttribute(679458697)]
@@ -374,7 +374,7 @@ namespace Sdk.Ebx {
 		/// A single flag stored at offset 96, directly after the inherited spatial data.
 		/// </summary>
 		[HashAttribute(-1377775483)]
-		[EbxFieldMetaAttribute((ushort)16547, 96u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 96u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public bool Enabled {
 			get {
@@ -390,7 +390,7 @@ namespace Sdk.Ebx {
 	/// Nine floats are packed 4 bytes apart at offsets 96 through 128, followed by four one-byte
 	/// flags at 132–135.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)128, "WorldSim")]
+	[EbxClassMetaAttribute(48, 16, 128, "WorldSim")]
 	[GuidAttribute("4c09351c-ae7d-8c85-0c4e-d59d52891fdb")]
 	[TypeInfoGuidAttribute("8c85ae7d-4e0c-9dd5-5289-1fdbfab26f50")]
 	[HashAttribute(-698531055)]
@@ -414,7 +414,7 @@ namespace Sdk.Ebx {
 		/// 2, 13, 3, …); both must be kept in step with the binary layout.
 		/// </summary>
 		[HashAttribute(-177539822)]
-		[EbxFieldMetaAttribute((ushort)16691, 96u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 96u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(12)]
 		public float CullDistance {
 			get {
@@ -426,7 +426,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-1787975707)]
-		[EbxFieldMetaAttribute((ushort)16691, 100u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 100u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public float FarPlane {
 			get {
@@ -438,7 +438,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(1200160372)]
-		[EbxFieldMetaAttribute((ushort)16691, 104u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 104u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public float FadeDistance {
 			get {
@@ -450,7 +450,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-572663406)]
-		[EbxFieldMetaAttribute((ushort)16691, 108u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 108u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public float DistanceTolerance {
 			get {
@@ -462,7 +462,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-1415914810)]
-		[EbxFieldMetaAttribute((ushort)16691, 112u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 112u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public float NormalTolerance {
 			get {
@@ -474,7 +474,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(1749323153)]
-		[EbxFieldMetaAttribute((ushort)16691, 116u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 116u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public float FadeScreenArea {
 			get {
@@ -486,7 +486,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(1153668757)]
-		[EbxFieldMetaAttribute((ushort)16691, 120u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 120u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public float CullScreenArea {
 			get {
@@ -498,7 +498,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(-403406156)]
-		[EbxFieldMetaAttribute((ushort)16691, 124u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 124u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public float DistanceFalloff {
 			get {
@@ -510,7 +510,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(267172919)]
-		[EbxFieldMetaAttribute((ushort)16691, 128u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 128u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public float NormalFalloff {
 			get {
@@ -526,7 +526,7 @@ namespace Sdk.Ebx {
 		/// 135.
 		/// </summary>
 		[HashAttribute(1801454726)]
-		[EbxFieldMetaAttribute((ushort)16547, 132u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 132u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public bool Enable {
 			get {
@@ -538,7 +538,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(564245843)]
-		[EbxFieldMetaAttribute((ushort)16547, 133u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 133u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public bool TerrainReflectionsEnable {
 			get {
@@ -554,7 +554,7 @@ namespace Sdk.Ebx {
 		/// the layout.
 		/// </summary>
 		[HashAttribute(2122573011)]
-		[EbxFieldMetaAttribute((ushort)16547, 134u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 134u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(14)]
 		public bool AllowGlobalCullFadeScale {
 			get {
@@ -566,7 +566,7 @@ namespace Sdk.Ebx {
 		}
 		
 		[HashAttribute(1384430676)]
-		[EbxFieldMetaAttribute((ushort)16547, 135u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 135u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public bool SkyReflectionEnable {
 			get {

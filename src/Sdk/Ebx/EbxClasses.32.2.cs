@@ -9,7 +9,7 @@ namespace Sdk.Ebx
     /// or any numeric value below, changes how stored data is read and written. Member order in the
     /// source does not matter; only the numbers do.
     /// </summary>
-    [Hash(1700860704), EbxClassMeta((ushort) 24709, (byte) 1, (ushort) 4, "FootballGameplayShared"), Guid("6e7d4d42-3989-0e1d-bb9a-69012f6ce459")]
+    [Hash(1700860704), EbxClassMeta(24709, 1, 4, "FootballGameplayShared"), Guid("6e7d4d42-3989-0e1d-bb9a-69012f6ce459")]
     public enum PlayConcept
     {
         PlayConcept_Bubble_Screen = 1,
@@ -79,7 +79,7 @@ namespace Sdk.Ebx
         PlayConcept_Trail = 0x33
     }
 
-    [Hash(-1647459286), EbxClassMeta((ushort) 24709, (byte) 1, (ushort) 4, "FootballGameplayShared"), Guid("4b99741e-a32d-51e8-93ac-bef4e4b92c82")]
+    [Hash(-1647459286), EbxClassMeta(24709, 1, 4, "FootballGameplayShared"), Guid("4b99741e-a32d-51e8-93ac-bef4e4b92c82")]
     public enum PlayFlagFilter
     {
         /// <summary>
@@ -90,7 +90,7 @@ namespace Sdk.Ebx
         PlayFlagFilter_Yes = 1
     }
 
-    [Hash(1713084700), Guid("e4fe3435-0c82-e094-f008-63f9e2843c48"), EbxClassMeta((ushort) 24709, (byte) 1, (ushort) 4, "FootballGameplayShared")]
+    [Hash(1713084700), Guid("e4fe3435-0c82-e094-f008-63f9e2843c48"), EbxClassMeta(24709, 1, 4, "FootballGameplayShared")]
     public enum PlayLibraryMsgId
     {
         PlayLibraryMsgId_Count = 1,
@@ -100,7 +100,7 @@ namespace Sdk.Ebx
         PlayLibraryMsgId_Play = 0
     }
 
-    [Hash(468090271), Guid("d57c3848-1248-7ad6-8781-fa49f24e8501"), EbxClassMeta((ushort) 24709, (byte) 1, (ushort) 4, "FootballGameplayShared")]
+    [Hash(468090271), Guid("d57c3848-1248-7ad6-8781-fa49f24e8501"), EbxClassMeta(24709, 1, 4, "FootballGameplayShared")]
     public enum PlaySide
     {
         /// <summary>
@@ -116,7 +116,7 @@ namespace Sdk.Ebx
     /// This enum uses group byte 8 and the FootballAttribsysShared module, where the nearby enums
     /// use byte 1. It also has a TypeInfoGuid. Keep these exactly as they are.
     /// </summary>
-    [Hash(-1623233663), Guid("d871bee6-b109-42db-d41f-08697520158c"), EbxClassMeta((ushort) 24709, (byte) 8, (ushort) 4, "FootballAttribsysShared"), TypeInfoGuid("42dbb109-1fd4-6908-7520-158c2f42b2d5")]
+    [Hash(-1623233663), Guid("d871bee6-b109-42db-d41f-08697520158c"), EbxClassMeta(24709, 8, 4, "FootballAttribsysShared"), TypeInfoGuid("42dbb109-1fd4-6908-7520-158c2f42b2d5")]
     public enum PlayType
     {
         /// <summary>
@@ -133,7 +133,7 @@ namespace Sdk.Ebx
         PlayType_Run = 1
     }
 
-    [Hash(-2059001471), Guid("6ddd35f4-8f66-c86b-3f1e-a8dc1ef73081"), EbxClassMeta((ushort) 24709, (byte) 1, (ushort) 4, "FootballShared")]
+    [Hash(-2059001471), Guid("6ddd35f4-8f66-c86b-3f1e-a8dc1ef73081"), EbxClassMeta(24709, 1, 4, "FootballShared")]
     public enum PlaycallScreenStyle
     {
         /// <summary>
@@ -146,7 +146,7 @@ namespace Sdk.Ebx
         PLAYCALLSCREEN_RESTRICTED = 3
     }
 
-    [Hash(2082985190), Guid("8967411b-d92e-8277-2692-1ada8e91f2d8"), EbxClassMeta((ushort) 24709, (byte) 1, (ushort) 4, "FootballShared")]
+    [Hash(2082985190), Guid("8967411b-d92e-8277-2692-1ada8e91f2d8"), EbxClassMeta(24709, 1, 4, "FootballShared")]
     public enum PlayerAbilityAttrib_DBE
     {
         PlayerAbilityAttrib_Agility = 1,
@@ -223,7 +223,7 @@ namespace Sdk.Ebx
         PlayerAbilityAttrib_Acceleration = 3
     }
 
-    [Hash(-985741573), Guid("8412967e-08a2-9d26-b6ef-2e93ff987afb"), EbxClassMeta((ushort) 24709, (byte) 1, (ushort) 4, "FootballShared")]
+    [Hash(-985741573), Guid("8412967e-08a2-9d26-b6ef-2e93ff987afb"), EbxClassMeta(24709, 1, 4, "FootballShared")]
     public enum PlayerBottom_DBE
     {
         /// <summary>
@@ -237,7 +237,7 @@ namespace Sdk.Ebx
         PlayerBottom_Standard = 0
     }
 
-    [Hash(-467528481), TypeInfoGuid("94e62d1d-c969-f087-8094-4adf21c83100"), EbxClassMeta((ushort) 24709, (byte) 8, (ushort) 4, "FootballShared"), Guid("809362e8-2d1d-94e6-69c9-87f080944adf")]
+    [Hash(-467528481), TypeInfoGuid("94e62d1d-c969-f087-8094-4adf21c83100"), EbxClassMeta(24709, 8, 4, "FootballShared"), Guid("809362e8-2d1d-94e6-69c9-87f080944adf")]
     public enum PlayerCollegeSkillType
     {
         /// <summary>
@@ -255,7 +255,7 @@ namespace Sdk.Ebx
         PlayerCollegeSkillType_SkillValue3 = 5
     }
 
-    [Hash(159662563), TypeInfoGuid("373e8eec-2680-ff39-d6e7-d4cbb11b87b9"), EbxClassMeta((ushort) 24709, (byte) 8, (ushort) 4, "FootballShared"), Guid("16c9e7cb-8eec-373e-8026-39ffd6e7d4cb")]
+    [Hash(159662563), TypeInfoGuid("373e8eec-2680-ff39-d6e7-d4cbb11b87b9"), EbxClassMeta(24709, 8, 4, "FootballShared"), Guid("16c9e7cb-8eec-373e-8026-39ffd6e7d4cb")]
     public enum PlayerContractDataType
     {
         /// <summary>
@@ -272,7 +272,7 @@ namespace Sdk.Ebx
         PlayerContractDataType_TotalSalary = 0
     }
 
-    [Hash(-28166673), Guid("a9f1350d-1ddf-bc5e-1a99-f40f0c7dc7ec"), TypeInfoGuid("bc5e1ddf-991a-0ff4-0c7d-c7ec3f23ccdd"), EbxClassMeta((ushort) 24709, (byte) 8, (ushort) 4, "FootballShared")]
+    [Hash(-28166673), Guid("a9f1350d-1ddf-bc5e-1a99-f40f0c7dc7ec"), TypeInfoGuid("bc5e1ddf-991a-0ff4-0c7d-c7ec3f23ccdd"), EbxClassMeta(24709, 8, 4, "FootballShared")]
     public enum PlayerDataType
     {
         PlayerDataType_Age = 5,
@@ -309,7 +309,7 @@ namespace Sdk.Ebx
         PlayerDataType_Weight = 6
     }
 
-    [Hash(-509003958), Guid("7188ada2-1843-46dc-5cc1-4c8a07dbe64a"), TypeInfoGuid("46dc1843-c15c-8a4c-07db-e64a4eedc668"), EbxClassMeta((ushort) 24709, (byte) 8, (ushort) 4, "FootballShared")]
+    [Hash(-509003958), Guid("7188ada2-1843-46dc-5cc1-4c8a07dbe64a"), TypeInfoGuid("46dc1843-c15c-8a4c-07db-e64a4eedc668"), EbxClassMeta(24709, 8, 4, "FootballShared")]
     public enum PlayerDevTraitType
     {
         /// <summary>
@@ -323,7 +323,7 @@ namespace Sdk.Ebx
         PlayerDevTraitType_XFactor = 3
     }
 
-    [TypeInfoGuid("4e742f1b-99c0-70e3-df3d-ab9957b6293e"), EbxClassMeta((ushort) 24709, (byte) 8, (ushort) 4, "FootballShared"), Guid("fa7ed9a9-2f1b-4e74-c099-e370df3dab99"), Hash(-1306599154)]
+    [TypeInfoGuid("4e742f1b-99c0-70e3-df3d-ab9957b6293e"), EbxClassMeta(24709, 8, 4, "FootballShared"), Guid("fa7ed9a9-2f1b-4e74-c099-e370df3dab99"), Hash(-1306599154)]
     public enum PlayerEventType
     {
         /// <summary>
@@ -335,14 +335,14 @@ namespace Sdk.Ebx
         PlayerEventType_Invalid = -1
     }
 
-    [Hash(736619952), Guid("13d55289-612e-6e89-0f6c-5262fded34cb"), EbxClassMeta((ushort) 24709, (byte) 8, (ushort) 4, "FootballShared"), TypeInfoGuid("6e89612e-6c0f-6252-fded-34cb9d620a27")]
+    [Hash(736619952), Guid("13d55289-612e-6e89-0f6c-5262fded34cb"), EbxClassMeta(24709, 8, 4, "FootballShared"), TypeInfoGuid("6e89612e-6c0f-6252-fded-34cb9d620a27")]
     public enum PlayerGender
     {
         PlayerGender_Female = 1,
         PlayerGender_Male = 0
     }
 
-    [EbxClassMeta((ushort) 24709, (byte) 1, (ushort) 4, "FootballShared"), Guid("e723716f-9df1-85bd-58fe-9f200fd7544b"), Hash(-164103271)]
+    [EbxClassMeta(24709, 1, 4, "FootballShared"), Guid("e723716f-9df1-85bd-58fe-9f200fd7544b"), Hash(-164103271)]
     public enum PlayerHelmet
     {
         PlayerHelmet_Off = 1,
@@ -350,7 +350,7 @@ namespace Sdk.Ebx
         PlayerHelmet_PerPlayer = 2
     }
 
-    [EbxClassMeta((ushort) 24709, (byte) 1, (ushort) 4, "FootballShared"), Guid("24e29b6b-782b-2c48-9df4-80d53eb7cce7"), Hash(1779070241)]
+    [EbxClassMeta(24709, 1, 4, "FootballShared"), Guid("24e29b6b-782b-2c48-9df4-80d53eb7cce7"), Hash(1779070241)]
     public enum PlayerIconIndicator
     {
         PlayerIconIndicator_Block = 5,
@@ -364,7 +364,7 @@ namespace Sdk.Ebx
         PlayerIconIndicator_Read = 0
     }
 
-    [TypeInfoGuid("0b219467-74e5-8aa0-9f82-35a2ad3d3491"), EbxClassMeta((ushort) 24709, (byte) 8, (ushort) 4, "FootballShared"), Hash(-226120998), Guid("9108b6b7-9467-0b21-e574-a08a9f8235a2")]
+    [TypeInfoGuid("0b219467-74e5-8aa0-9f82-35a2ad3d3491"), EbxClassMeta(24709, 8, 4, "FootballShared"), Hash(-226120998), Guid("9108b6b7-9467-0b21-e574-a08a9f8235a2")]
     public enum PlayerIdentityType
     {
         PlayerIdentityType_Invalid = -1,
@@ -375,7 +375,7 @@ namespace Sdk.Ebx
         PlayerIdentityType_JJWatt = 10693
     }
 
-    [TypeInfoGuid("0b5b322a-0b47-b045-046a-dd7525eb7510"), Hash(1152657029), Guid("f0c6369e-322a-0b5b-470b-45b0046add75"), EbxClassMeta((ushort) 24709, (byte) 8, (ushort) 4, "FootballShared")]
+    [TypeInfoGuid("0b5b322a-0b47-b045-046a-dd7525eb7510"), Hash(1152657029), Guid("f0c6369e-322a-0b5b-470b-45b0046add75"), EbxClassMeta(24709, 8, 4, "FootballShared")]
     public enum PlayerInjuryDataType
     {
         PlayerInjuryDataType_Count = 3,
@@ -388,7 +388,7 @@ namespace Sdk.Ebx
         PlayerInjuryDataType_MinInjuryLength = 1
     }
 
-    [EbxClassMeta((ushort) 24709, (byte) 8, (ushort) 4, "FootballShared"), TypeInfoGuid("2043bd28-a947-2f3e-44b7-7f4add8f324c"), Guid("74792c93-bd28-2043-47a9-3e2f44b77f4a"), Hash(1971266062)]
+    [EbxClassMeta(24709, 8, 4, "FootballShared"), TypeInfoGuid("2043bd28-a947-2f3e-44b7-7f4add8f324c"), Guid("74792c93-bd28-2043-47a9-3e2f44b77f4a"), Hash(1971266062)]
     public enum PlayerModuleType
     {
         PlayerModuleType_Attributes = 1,
@@ -402,7 +402,7 @@ namespace Sdk.Ebx
         PlayerModuleType_Ratings = 2
     }
 
-    [EbxClassMeta((ushort) 24709, (byte) 8, (ushort) 4, "FootballShared"), Hash(2086397764), TypeInfoGuid("978cdea4-06f1-deb0-d1c6-472f846b41fd"), Guid("42a26a4e-dea4-978c-f106-b0ded1c6472f")]
+    [EbxClassMeta(24709, 8, 4, "FootballShared"), Hash(2086397764), TypeInfoGuid("978cdea4-06f1-deb0-d1c6-472f846b41fd"), Guid("42a26a4e-dea4-978c-f106-b0ded1c6472f")]
     public enum PlayerNameType
     {
         /// <summary>
@@ -431,7 +431,7 @@ namespace Sdk.Ebx
         PlayerNameType_Weight = 0x10
     }
 
-    [Hash(1344844825), Guid("61308b5c-e051-bd79-e41f-5020ed7c913a"), EbxClassMeta((ushort) 24709, (byte) 1, (ushort) 4, "FootballShared")]
+    [Hash(1344844825), Guid("61308b5c-e051-bd79-e41f-5020ed7c913a"), EbxClassMeta(24709, 1, 4, "FootballShared")]
     public enum PlayerNames_DBE
     {
         /// <summary>
@@ -446,7 +446,7 @@ namespace Sdk.Ebx
         PlayerNames_PRESNAP = 1
     }
 
-    [Hash(-912334580), TypeInfoGuid("dd12e93e-1d01-6bc2-b6a6-0d38bd424521"), EbxClassMeta((ushort) 24709, (byte) 8, (ushort) 4, "FootballShared"), Guid("877b7143-e93e-dd12-011d-c26bb6a60d38")]
+    [Hash(-912334580), TypeInfoGuid("dd12e93e-1d01-6bc2-b6a6-0d38bd424521"), EbxClassMeta(24709, 8, 4, "FootballShared"), Guid("877b7143-e93e-dd12-011d-c26bb6a60d38")]
     public enum PlayerPersonalityType
     {
         /// <summary>
@@ -461,7 +461,7 @@ namespace Sdk.Ebx
         PlayerPersonalityType_Unpredictable = 4
     }
 
-    [Hash(-242619772), EbxClassMeta((ushort) 24709, (byte) 1, (ushort) 4, "FootballShared"), Guid("132e4481-751c-bc1f-8adf-5c26717a7993")]
+    [Hash(-242619772), EbxClassMeta(24709, 1, 4, "FootballShared"), Guid("132e4481-751c-bc1f-8adf-5c26717a7993")]
     public enum PlayerPositions
     {
         /// <summary>
@@ -489,7 +489,7 @@ namespace Sdk.Ebx
         PlayerPosition_WR = 3
     }
 
-    [Hash(-1664567818), EbxClassMeta((ushort) 24709, (byte) 1, (ushort) 4, "FootballShared"), Guid("bdcb37f1-be54-00e5-294c-8e9cd16cfb72")]
+    [Hash(-1664567818), EbxClassMeta(24709, 1, 4, "FootballShared"), Guid("bdcb37f1-be54-00e5-294c-8e9cd16cfb72")]
     public enum PlayerRatingGroup_DBE
     {
         /// <summary>
@@ -508,7 +508,7 @@ namespace Sdk.Ebx
         PlayerRatingGroup_Under_60 = 5
     }
 
-    [Hash(299685752), Guid("fc617ccc-7767-0c65-3611-e7db245e1ba6"), EbxClassMeta((ushort) 24709, (byte) 1, (ushort) 4, "FootballShared")]
+    [Hash(299685752), Guid("fc617ccc-7767-0c65-3611-e7db245e1ba6"), EbxClassMeta(24709, 1, 4, "FootballShared")]
     public enum PlayerRenderDataType
     {
         /// <summary>
@@ -580,7 +580,7 @@ namespace Sdk.Ebx
         PlayerRenderDataType_Visor = 0x17
     }
 
-    [Hash(981849695), TypeInfoGuid("08b6db58-af0c-b700-503c-30fdd79a56c4"), EbxClassMeta((ushort) 24709, (byte) 8, (ushort) 4, "FootballShared"), Guid("b950c0a8-db58-08b6-0caf-00b7503c30fd")]
+    [Hash(981849695), TypeInfoGuid("08b6db58-af0c-b700-503c-30fdd79a56c4"), EbxClassMeta(24709, 8, 4, "FootballShared"), Guid("b950c0a8-db58-08b6-0caf-00b7503c30fd")]
     public enum PlayerStatPeriod
     {
         /// <summary>
@@ -592,7 +592,7 @@ namespace Sdk.Ebx
         PlayerStatPeriod_Season = 1
     }
 
-    [EbxClassMeta((ushort) 24709, (byte) 1, (ushort) 4, "FootballShared"), Guid("541f9c93-a781-8083-321a-2a46dbf886cd"), Hash(204727043)]
+    [EbxClassMeta(24709, 1, 4, "FootballShared"), Guid("541f9c93-a781-8083-321a-2a46dbf886cd"), Hash(204727043)]
     public enum PlayerStat_DBE
     {
         PlayerStat_Defensive_Ints = 0x12,
@@ -640,7 +640,7 @@ namespace Sdk.Ebx
         PlayerStat_Rush_Yards_Per_Carry = 11
     }
 
-    [EbxClassMeta((ushort) 24709, (byte) 1, (ushort) 4, "FootballShared"), Guid("7fdb5bbc-5a3e-faab-47e5-2fe6c1e2ba52"), Hash(818593642)]
+    [EbxClassMeta(24709, 1, 4, "FootballShared"), Guid("7fdb5bbc-5a3e-faab-47e5-2fe6c1e2ba52"), Hash(818593642)]
     public enum PlayerStyle_DBE
     {
         PlayerStyle_First = 0,
@@ -654,7 +654,7 @@ namespace Sdk.Ebx
         PlayerStyle_Sidearm_Passing = 1
     }
 
-    [Hash(453922314), Guid("3501de5f-703d-4999-cfec-22a087b63f56"), EbxClassMeta((ushort) 24709, (byte) 1, (ushort) 4, "FootballShared")]
+    [Hash(453922314), Guid("3501de5f-703d-4999-cfec-22a087b63f56"), EbxClassMeta(24709, 1, 4, "FootballShared")]
     public enum PlayerTendency_DBE
     {
         /// <summary>
@@ -702,7 +702,7 @@ namespace Sdk.Ebx
         PlayerTendency_Speed_WR = 2
     }
 
-    [Hash(-1512631423), EbxClassMeta((ushort) 24709, (byte) 1, (ushort) 4, "FootballShared"), Guid("6bea4530-ebb1-ba10-7408-bfd0b3df33d6")]
+    [Hash(-1512631423), EbxClassMeta(24709, 1, 4, "FootballShared"), Guid("6bea4530-ebb1-ba10-7408-bfd0b3df33d6")]
     public enum PlayerTop_DBE
     {
         /// <summary>

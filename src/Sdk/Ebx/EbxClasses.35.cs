@@ -21,17 +21,17 @@ namespace Sdk.Ebx {
         /// offset 48.
         /// </summary>
         [HashAttribute(378093109)]
-        [EbxFieldMetaAttribute((ushort)68, 24u, typeof(global::Sdk.Ebx.PhysicsEntry), true, 49)]
+        [EbxFieldMetaAttribute(68, 24u, typeof(global::Sdk.Ebx.PhysicsEntry), true, 49)]
         [FieldIndexAttribute(5)]
         public global::System.Collections.Generic.List<PointerRef> Entries { get => _Entries; set => _Entries = value; }
 
         [HashAttribute(635117985)]
-        [EbxFieldMetaAttribute((ushort)32, 32u)]
+        [EbxFieldMetaAttribute(32, 32u)]
         [FieldIndexAttribute(4)]
         public global::Sdk.Ebx.AudioGraphNodePort ElevationAngle { get => _ElevationAngle; set => _ElevationAngle = value; }
 
         [HashAttribute(-576401900)]
-        [EbxFieldMetaAttribute((ushort)32, 40u)]
+        [EbxFieldMetaAttribute(32, 40u)]
         [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.AudioGraphNodePort RelativeVelocity { get => _RelativeVelocity; set => _RelativeVelocity = value; }
 
@@ -41,17 +41,17 @@ namespace Sdk.Ebx {
         /// apart.
         /// </summary>
         [HashAttribute(-1299128774)]
-        [EbxFieldMetaAttribute((ushort)32, 48u)]
+        [EbxFieldMetaAttribute(32, 48u)]
         [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.AudioGraphNodePort Distance { get => _Distance; set => _Distance = value; }
 
         [HashAttribute(-1730194458)]
-        [EbxFieldMetaAttribute((ushort)32, 56u)]
+        [EbxFieldMetaAttribute(32, 56u)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.AudioGraphNodePort Velocity { get => _Velocity; set => _Velocity = value; }
 
         [HashAttribute(-1563797585)]
-        [EbxFieldMetaAttribute((ushort)32, 64u)]
+        [EbxFieldMetaAttribute(32, 64u)]
         [FieldIndexAttribute(3)]
         public global::Sdk.Ebx.AudioGraphNodePort Azimuth { get => _Azimuth; set => _Azimuth = value; }
     }
@@ -80,17 +80,17 @@ namespace Sdk.Ebx {
         protected global::Sdk.Ebx.LinearTransform _InverseBodyLTM = new global::Sdk.Ebx.LinearTransform();
 
         [HashAttribute(-2103000600)]
-        [EbxFieldMetaAttribute((ushort)16691, 0u)]
+        [EbxFieldMetaAttribute(16691, 0u)]
         [FieldIndexAttribute(0)]
         public float Mass { get => _Mass; set => _Mass = value; }
 
         [HashAttribute(-1095893008)]
-        [EbxFieldMetaAttribute((ushort)16691, 4u)]
+        [EbxFieldMetaAttribute(16691, 4u)]
         [FieldIndexAttribute(1)]
         public float Density { get => _Density; set => _Density = value; }
 
         [HashAttribute(-1709499288)]
-        [EbxFieldMetaAttribute((ushort)16517, 8u)]
+        [EbxFieldMetaAttribute(16517, 8u)]
         [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.BodyState BodyState { get => _BodyState; set => _BodyState = value; }
 
@@ -99,47 +99,47 @@ namespace Sdk.Ebx {
         /// MaxLinearVelocity then follows at 32.
         /// </summary>
         [HashAttribute(1737622346)]
-        [EbxFieldMetaAttribute((ushort)32, 16u)]
+        [EbxFieldMetaAttribute(32, 16u)]
         [FieldIndexAttribute(3)]
         public global::Sdk.Ebx.Vec3 UnitMassInertia { get => _UnitMassInertia; set => _UnitMassInertia = value; }
 
         [HashAttribute(-1886152484)]
-        [EbxFieldMetaAttribute((ushort)16691, 32u)]
+        [EbxFieldMetaAttribute(16691, 32u)]
         [FieldIndexAttribute(4)]
         public float MaxLinearVelocity { get => _MaxLinearVelocity; set => _MaxLinearVelocity = value; }
 
         [HashAttribute(697326651)]
-        [EbxFieldMetaAttribute((ushort)16691, 36u)]
+        [EbxFieldMetaAttribute(16691, 36u)]
         [FieldIndexAttribute(5)]
         public float MaxAngularVelocity { get => _MaxAngularVelocity; set => _MaxAngularVelocity = value; }
 
         [HashAttribute(1677713100)]
-        [EbxFieldMetaAttribute((ushort)16691, 40u)]
+        [EbxFieldMetaAttribute(16691, 40u)]
         [FieldIndexAttribute(6)]
         public float LinearDragRate { get => _LinearDragRate; set => _LinearDragRate = value; }
 
         [HashAttribute(-1462514056)]
-        [EbxFieldMetaAttribute((ushort)16691, 44u)]
+        [EbxFieldMetaAttribute(16691, 44u)]
         [FieldIndexAttribute(7)]
         public float AngularDragRate { get => _AngularDragRate; set => _AngularDragRate = value; }
 
         [HashAttribute(-724371113)]
-        [EbxFieldMetaAttribute((ushort)16691, 48u)]
+        [EbxFieldMetaAttribute(16691, 48u)]
         [FieldIndexAttribute(8)]
         public float Restitution { get => _Restitution; set => _Restitution = value; }
 
         [HashAttribute(348249532)]
-        [EbxFieldMetaAttribute((ushort)16691, 52u)]
+        [EbxFieldMetaAttribute(16691, 52u)]
         [FieldIndexAttribute(9)]
         public float StaticFriction { get => _StaticFriction; set => _StaticFriction = value; }
 
         [HashAttribute(-1266045374)]
-        [EbxFieldMetaAttribute((ushort)16691, 56u)]
+        [EbxFieldMetaAttribute(16691, 56u)]
         [FieldIndexAttribute(10)]
         public float DynamicFriction { get => _DynamicFriction; set => _DynamicFriction = value; }
 
         [HashAttribute(-1563965243)]
-        [EbxFieldMetaAttribute((ushort)68, 64u, typeof(global::Sdk.Ebx.VolumeDef), true, 16416)]
+        [EbxFieldMetaAttribute(68, 64u, typeof(global::Sdk.Ebx.VolumeDef), true, 16416)]
         [FieldIndexAttribute(11)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.VolumeDef> VolumeDefList { get => _VolumeDefList; set => _VolumeDefList = value; }
 
@@ -147,7 +147,7 @@ namespace Sdk.Ebx {
         /// InverseBodyLTM is at offset 80, after the list at 64.
         /// </summary>
         [HashAttribute(1832576932)]
-        [EbxFieldMetaAttribute((ushort)32, 80u)]
+        [EbxFieldMetaAttribute(32, 80u)]
         [FieldIndexAttribute(12)]
         public global::Sdk.Ebx.LinearTransform InverseBodyLTM { get => _InverseBodyLTM; set => _InverseBodyLTM = value; }
 
@@ -229,17 +229,17 @@ namespace Sdk.Ebx {
         /// fields sit at 64 and 68, 4 bytes apart.
         /// </summary>
         [HashAttribute(-783125144)]
-        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(global::Sdk.Ebx.FBPhysicsWorldAsset))]
+        [EbxFieldMetaAttribute(49, 56u, typeof(global::Sdk.Ebx.FBPhysicsWorldAsset))]
         [FieldIndexAttribute(2)]
         public PointerRef PhysicsWorldAsset { get => _PhysicsWorldAsset; set => _PhysicsWorldAsset = value; }
 
         [HashAttribute(916192367)]
-        [EbxFieldMetaAttribute((ushort)16643, 64u)]
+        [EbxFieldMetaAttribute(16643, 64u)]
         [FieldIndexAttribute(3)]
         public uint MaxRenderMemory { get => _MaxRenderMemory; set => _MaxRenderMemory = value; }
 
         [HashAttribute(-1127442495)]
-        [EbxFieldMetaAttribute((ushort)16691, 68u)]
+        [EbxFieldMetaAttribute(16691, 68u)]
         [FieldIndexAttribute(4)]
         public float OverrideTimeStep { get => _OverrideTimeStep; set => _OverrideTimeStep = value; }
     }
@@ -253,12 +253,12 @@ namespace Sdk.Ebx {
         protected global::Sdk.Ebx.PhysicsCategorySetDefinition _QueryCategories = new global::Sdk.Ebx.PhysicsCategorySetDefinition();
 
         [HashAttribute(1603581783)]
-        [EbxFieldMetaAttribute((ushort)115, 0u)]
+        [EbxFieldMetaAttribute(115, 0u)]
         [FieldIndexAttribute(0)]
         public CString PresetName { get => _PresetName; set => _PresetName = value; }
 
         [HashAttribute(174828269)]
-        [EbxFieldMetaAttribute((ushort)32, 8u)]
+        [EbxFieldMetaAttribute(32, 8u)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.PhysicsCategorySetDefinition QueryCategories { get => _QueryCategories; set => _QueryCategories = value; }
 
@@ -301,17 +301,17 @@ namespace Sdk.Ebx {
         /// at offset 8.
         /// </summary>
         [HashAttribute(1141752619)]
-        [EbxFieldMetaAttribute((ushort)32, 0u)]
+        [EbxFieldMetaAttribute(32, 0u)]
         [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.PhysicsCategorySetDefinition CollidesWithCategories { get => _CollidesWithCategories; set => _CollidesWithCategories = value; }
 
         [HashAttribute(1603581783)]
-        [EbxFieldMetaAttribute((ushort)115, 8u)]
+        [EbxFieldMetaAttribute(115, 8u)]
         [FieldIndexAttribute(0)]
         public CString PresetName { get => _PresetName; set => _PresetName = value; }
 
         [HashAttribute(-718851751)]
-        [EbxFieldMetaAttribute((ushort)32, 16u)]
+        [EbxFieldMetaAttribute(32, 16u)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.PhysicsCategorySetDefinition InCategories { get => _InCategories; set => _InCategories = value; }
 
@@ -354,12 +354,12 @@ namespace Sdk.Ebx {
         protected int _NumPoints;
 
         [HashAttribute(-1551432223)]
-        [EbxFieldMetaAttribute((ushort)68, 48u, typeof(global::Sdk.Ebx.Vec4), true, 26656)]
+        [EbxFieldMetaAttribute(68, 48u, typeof(global::Sdk.Ebx.Vec4), true, 26656)]
         [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.Vec4> X { get => _X; set => _X = value; }
 
         [HashAttribute(1847424879)]
-        [EbxFieldMetaAttribute((ushort)68, 56u, typeof(global::Sdk.Ebx.Vec4), true, 26656)]
+        [EbxFieldMetaAttribute(68, 56u, typeof(global::Sdk.Ebx.Vec4), true, 26656)]
         [FieldIndexAttribute(2)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.Vec4> Y { get => _Y; set => _Y = value; }
 
@@ -367,7 +367,7 @@ namespace Sdk.Ebx {
         /// NumPoints is stored on its own and is not derived from the list counts.
         /// </summary>
         [HashAttribute(-1916310941)]
-        [EbxFieldMetaAttribute((ushort)16627, 64u)]
+        [EbxFieldMetaAttribute(16627, 64u)]
         [FieldIndexAttribute(3)]
         public int NumPoints { get => _NumPoints; set => _NumPoints = value; }
     }
@@ -390,37 +390,37 @@ namespace Sdk.Ebx {
         protected float _VerticalOffsetMax;
 
         [HashAttribute(1388751911)]
-        [EbxFieldMetaAttribute((ushort)16691, 0u)]
+        [EbxFieldMetaAttribute(16691, 0u)]
         [FieldIndexAttribute(0)]
         public float RangeMin { get => _RangeMin; set => _RangeMin = value; }
 
         [HashAttribute(135534117)]
-        [EbxFieldMetaAttribute((ushort)16691, 4u)]
+        [EbxFieldMetaAttribute(16691, 4u)]
         [FieldIndexAttribute(1)]
         public float RangeMax { get => _RangeMax; set => _RangeMax = value; }
 
         [HashAttribute(1227330765)]
-        [EbxFieldMetaAttribute((ushort)16691, 8u)]
+        [EbxFieldMetaAttribute(16691, 8u)]
         [FieldIndexAttribute(2)]
         public float RangeIdeal { get => _RangeIdeal; set => _RangeIdeal = value; }
 
         [HashAttribute(-1045633956)]
-        [EbxFieldMetaAttribute((ushort)16691, 12u)]
+        [EbxFieldMetaAttribute(16691, 12u)]
         [FieldIndexAttribute(3)]
         public float AngleFacing { get => _AngleFacing; set => _AngleFacing = value; }
 
         [HashAttribute(1106489306)]
-        [EbxFieldMetaAttribute((ushort)16691, 16u)]
+        [EbxFieldMetaAttribute(16691, 16u)]
         [FieldIndexAttribute(4)]
         public float HalfAngle { get => _HalfAngle; set => _HalfAngle = value; }
 
         [HashAttribute(-839882319)]
-        [EbxFieldMetaAttribute((ushort)16691, 20u)]
+        [EbxFieldMetaAttribute(16691, 20u)]
         [FieldIndexAttribute(5)]
         public float VerticalOffsetMin { get => _VerticalOffsetMin; set => _VerticalOffsetMin = value; }
 
         [HashAttribute(417518205)]
-        [EbxFieldMetaAttribute((ushort)16691, 24u)]
+        [EbxFieldMetaAttribute(16691, 24u)]
         [FieldIndexAttribute(6)]
         public float VerticalOffsetMax { get => _VerticalOffsetMax; set => _VerticalOffsetMax = value; }
 
@@ -482,22 +482,22 @@ namespace Sdk.Ebx {
         protected bool _UsesVerticalOffsets;
 
         [HashAttribute(-1134307761)]
-        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(global::Sdk.Ebx.FilterInputAsset))]
+        [EbxFieldMetaAttribute(49, 64u, typeof(global::Sdk.Ebx.FilterInputAsset))]
         [FieldIndexAttribute(6)]
         public PointerRef FromInput { get => _FromInput; set => _FromInput = value; }
 
         [HashAttribute(-553738228)]
-        [EbxFieldMetaAttribute((ushort)49, 72u, typeof(global::Sdk.Ebx.FilterInputAsset))]
+        [EbxFieldMetaAttribute(49, 72u, typeof(global::Sdk.Ebx.FilterInputAsset))]
         [FieldIndexAttribute(7)]
         public PointerRef ToInput { get => _ToInput; set => _ToInput = value; }
 
         [HashAttribute(-1782159362)]
-        [EbxFieldMetaAttribute((ushort)49, 80u, typeof(global::Sdk.Ebx.FloatAsset))]
+        [EbxFieldMetaAttribute(49, 80u, typeof(global::Sdk.Ebx.FloatAsset))]
         [FieldIndexAttribute(8)]
         public PointerRef RatioAsset { get => _RatioAsset; set => _RatioAsset = value; }
 
         [HashAttribute(1219780621)]
-        [EbxFieldMetaAttribute((ushort)49, 88u, typeof(global::Sdk.Ebx.FloatAsset))]
+        [EbxFieldMetaAttribute(49, 88u, typeof(global::Sdk.Ebx.FloatAsset))]
         [FieldIndexAttribute(9)]
         public PointerRef AngleInput { get => _AngleInput; set => _AngleInput = value; }
 
@@ -506,7 +506,7 @@ namespace Sdk.Ebx {
         /// metadata.
         /// </summary>
         [HashAttribute(-1029487165)]
-        [EbxFieldMetaAttribute((ushort)49, 96u)]
+        [EbxFieldMetaAttribute(49, 96u)]
         [FieldIndexAttribute(10)]
         public PointerRef PieWedgeBus { get => _PieWedgeBus; set => _PieWedgeBus = value; }
 
@@ -515,7 +515,7 @@ namespace Sdk.Ebx {
         /// 28), FromZone0 at 160 and ToZone0 at 188. ReturnSetMethod follows at 216 (188 + 28).
         /// </summary>
         [HashAttribute(-960954936)]
-        [EbxFieldMetaAttribute((ushort)32, 104u)]
+        [EbxFieldMetaAttribute(32, 104u)]
         [FieldIndexAttribute(11)]
         public global::Sdk.Ebx.PieWedgeZone FromZone1 { get => _FromZone1; set => _FromZone1 = value; }
 
@@ -523,22 +523,22 @@ namespace Sdk.Ebx {
         /// Changing the size of PieWedgeZone shifts this offset and every offset after it.
         /// </summary>
         [HashAttribute(388713995)]
-        [EbxFieldMetaAttribute((ushort)32, 132u)]
+        [EbxFieldMetaAttribute(32, 132u)]
         [FieldIndexAttribute(12)]
         public global::Sdk.Ebx.PieWedgeZone ToZone1 { get => _ToZone1; set => _ToZone1 = value; }
 
         [HashAttribute(-354135303)]
-        [EbxFieldMetaAttribute((ushort)32, 160u)]
+        [EbxFieldMetaAttribute(32, 160u)]
         [FieldIndexAttribute(13)]
         public global::Sdk.Ebx.PieWedgeZone FromZone0 { get => _FromZone0; set => _FromZone0 = value; }
 
         [HashAttribute(-1576773303)]
-        [EbxFieldMetaAttribute((ushort)32, 188u)]
+        [EbxFieldMetaAttribute(32, 188u)]
         [FieldIndexAttribute(14)]
         public global::Sdk.Ebx.PieWedgeZone ToZone0 { get => _ToZone0; set => _ToZone0 = value; }
 
         [HashAttribute(-1250619293)]
-        [EbxFieldMetaAttribute((ushort)16517, 216u)]
+        [EbxFieldMetaAttribute(16517, 216u)]
         [FieldIndexAttribute(15)]
         public global::Sdk.Ebx.ReturnSet ReturnSetMethod { get => _ReturnSetMethod; set => _ReturnSetMethod = value; }
 
@@ -546,7 +546,7 @@ namespace Sdk.Ebx {
         /// UsesVerticalOffsets sits at 220, directly after the 4-byte ReturnSetMethod at 216.
         /// </summary>
         [HashAttribute(1990653424)]
-        [EbxFieldMetaAttribute((ushort)16547, 220u)]
+        [EbxFieldMetaAttribute(16547, 220u)]
         [FieldIndexAttribute(16)]
         public bool UsesVerticalOffsets { get => _UsesVerticalOffsets; set => _UsesVerticalOffsets = value; }
     }

@@ -4,14 +4,14 @@ namespace Sdk.Ebx
 	/// The size of 232 in the class attribute is smaller than the field offsets that follow (224 to
 	/// 248). The field offsets here are absolute within the full record, base fields included.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)232, "RuntimeGeneratedTexturesShared")]
+	[EbxClassMetaAttribute(48, 8, 232, "RuntimeGeneratedTexturesShared")]
 	[GuidAttribute("3b9000c4-ef47-3696-83ff-3b19a5b58629")]
 	[TypeInfoGuidAttribute("3696ef47-ff83-193b-a5b5-86295cdf6f53")]
 	[HashAttribute(-2032476627)]
 	public class RasterizedTextEntityData : GeneratedTextureEntityAbstractData
 	{
 		[HashAttribute(1105271190)]
-		[EbxFieldMetaAttribute((ushort)115, 224u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 224u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public CString Text
 		{
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
 		/// Font is a pointer reference that the attribute constrains to TrueTypeFontAsset.
 		/// </summary>
 		[HashAttribute(714859076)]
-		[EbxFieldMetaAttribute((ushort)49, 232u, typeof(TrueTypeFontAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 232u, typeof(TrueTypeFontAsset), false, 0)]
 		[FieldIndexAttribute(11)]
 		public PointerRef Font
 		{
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
 		/// index, not by position in this file.
 		/// </summary>
 		[HashAttribute(-1848161854)]
-		[EbxFieldMetaAttribute((ushort)16517, 240u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 240u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(14)]
 		public RasterizedTextureFormat TextureFormat
 		{
@@ -64,7 +64,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1727665341)]
-		[EbxFieldMetaAttribute((ushort)16627, 244u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 244u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public int OutlineWidth
 		{
@@ -79,7 +79,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-492446841)]
-		[EbxFieldMetaAttribute((ushort)16627, 248u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 248u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(12)]
 		public int FontId
 		{
@@ -104,7 +104,7 @@ namespace Sdk.Ebx
 	/// Cycle is a one-byte field at offset 112, and it is the last field at that offset range; this
 	/// class's own members span offsets 96 to 112.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)80, "AnimationCommon")]
+	[EbxClassMetaAttribute(48, 8, 80, "AnimationCommon")]
 	[GuidAttribute("524653a9-5f45-d53d-0d3a-cdaa9063aff2")]
 	[TypeInfoGuidAttribute("d53d5f45-3a0d-aacd-9063-aff221be8838")]
 	[HashAttribute(-1366390182)]
@@ -115,7 +115,7 @@ namespace Sdk.Ebx
 		/// offsets 100 to 110, so every count is limited to 0..65535.
 		/// </summary>
 		[HashAttribute(-298421353)]
-		[EbxFieldMetaAttribute((ushort)16643, 96u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 96u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public uint NumKeys
 		{
@@ -130,7 +130,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1100506949)]
-		[EbxFieldMetaAttribute((ushort)16611, 100u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16611, 100u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public ushort FloatCount
 		{
@@ -145,7 +145,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(599457594)]
-		[EbxFieldMetaAttribute((ushort)16611, 102u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16611, 102u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(12)]
 		public ushort Vec3Count
 		{
@@ -160,7 +160,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-898693757)]
-		[EbxFieldMetaAttribute((ushort)16611, 104u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16611, 104u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public ushort QuatCount
 		{
@@ -175,7 +175,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(375529090)]
-		[EbxFieldMetaAttribute((ushort)16611, 106u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16611, 106u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(14)]
 		public ushort ConstFloatCount
 		{
@@ -190,7 +190,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(2017279694)]
-		[EbxFieldMetaAttribute((ushort)16611, 108u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16611, 108u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(15)]
 		public ushort ConstVec3Count
 		{
@@ -205,7 +205,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-621048052)]
-		[EbxFieldMetaAttribute((ushort)16611, 110u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16611, 110u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(16)]
 		public ushort ConstQuatCount
 		{
@@ -220,7 +220,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1689044591)]
-		[EbxFieldMetaAttribute((ushort)16547, 112u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 112u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(17)]
 		public bool Cycle
 		{
@@ -244,14 +244,14 @@ namespace Sdk.Ebx
 		protected bool _Cycle;
 	}
 
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "Render")]
+	[EbxClassMetaAttribute(48, 8, 16, "Render")]
 	[GuidAttribute("adf09480-8c9a-376f-2d42-6ba69c99d56e")]
 	[TypeInfoGuidAttribute("376f8c9a-422d-a66b-9c99-d56e0f21bb88")]
 	[HashAttribute(1544314951)]
 	public class RaytracePipelineSettings : RenderExportedSettings
 	{
 		[HashAttribute(287217908)]
-		[EbxFieldMetaAttribute((ushort)16547, 24u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 24u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public bool ComputePositionsInWorldSpaceEnable
 		{
@@ -273,14 +273,14 @@ namespace Sdk.Ebx
 	/// 8 with 2-byte alignment. A new field would have to update both the offsets and the size in
 	/// the class attribute.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)16416, (byte)2, (ushort)8, "AnimationRailtracks")]
+	[EbxClassMetaAttribute(16416, 2, 8, "AnimationRailtracks")]
 	[GuidAttribute("0553bfee-d438-be5f-00bf-a037bd54d15a")]
 	[TypeInfoGuidAttribute("be5fd438-bf00-37a0-bd54-d15a45fc7374")]
 	[HashAttribute(-1086500411)]
 	public class ReachCircle
 	{
 		[HashAttribute(1913654684)]
-		[EbxFieldMetaAttribute((ushort)16611, 0u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16611, 0u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public ushort QuantizedFrontDist
 		{
@@ -295,7 +295,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-489291013)]
-		[EbxFieldMetaAttribute((ushort)16611, 2u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16611, 2u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public ushort QuantizedBackDist
 		{
@@ -310,7 +310,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-989036754)]
-		[EbxFieldMetaAttribute((ushort)16611, 4u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16611, 4u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public ushort QuantizedBackDistLimited
 		{
@@ -325,7 +325,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-2085892576)]
-		[EbxFieldMetaAttribute((ushort)16611, 6u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16611, 6u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public ushort QuantizedDistLateral
 		{
@@ -374,14 +374,14 @@ namespace Sdk.Ebx
 		protected ushort _QuantizedDistLateral;
 	}
 
-	[EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)8, "AnimationPlayerAttachment")]
+	[EbxClassMetaAttribute(16416, 4, 8, "AnimationPlayerAttachment")]
 	[GuidAttribute("8e82fe41-6864-2a73-87c2-92e1dc2a4ecd")]
 	[TypeInfoGuidAttribute("2a736864-c287-e192-dc2a-4ecd2af4e763")]
 	[HashAttribute(1352989425)]
 	public class ReachControl
 	{
 		[HashAttribute(-536175579)]
-		[EbxFieldMetaAttribute((ushort)16691, 0u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 0u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public float PreviousReach
 		{
@@ -396,7 +396,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1514671236)]
-		[EbxFieldMetaAttribute((ushort)16691, 4u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 4u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public float DeltaReach
 		{
@@ -434,14 +434,14 @@ namespace Sdk.Ebx
 		protected float _DeltaReach;
 	}
 
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "AnimationTORMETRODataCodeGen")]
+	[EbxClassMetaAttribute(48, 8, 40, "AnimationTORMETRODataCodeGen")]
 	[GuidAttribute("4fa842a6-9650-deaa-29d9-621d00a3cb65")]
 	[TypeInfoGuidAttribute("deaa9650-d929-1d62-00a3-cb6521b7beb1")]
 	[HashAttribute(2030051802)]
 	public class ReactionAssetsInterface : AntAsset
 	{
 		[HashAttribute(550109009)]
-		[EbxFieldMetaAttribute((ushort)49, 40u, typeof(SequenceContainerAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 40u, typeof(SequenceContainerAsset), false, 0)]
 		[FieldIndexAttribute(1)]
 		public PointerRef CycleInjurySitting
 		{
@@ -456,7 +456,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1526732047)]
-		[EbxFieldMetaAttribute((ushort)49, 48u, typeof(SequenceContainerAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 48u, typeof(SequenceContainerAsset), false, 0)]
 		[FieldIndexAttribute(2)]
 		public PointerRef MedInjurySitDown
 		{
@@ -471,7 +471,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1707170449)]
-		[EbxFieldMetaAttribute((ushort)49, 56u, typeof(SequenceContainerAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 56u, typeof(SequenceContainerAsset), false, 0)]
 		[FieldIndexAttribute(3)]
 		public PointerRef MedInjuryGetupFromSitting
 		{
@@ -486,7 +486,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(105149759)]
-		[EbxFieldMetaAttribute((ushort)49, 64u, typeof(SequenceContainerAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 64u, typeof(SequenceContainerAsset), false, 0)]
 		[FieldIndexAttribute(4)]
 		public PointerRef CycleInjurySittingMotionForSub
 		{
@@ -501,7 +501,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1394251573)]
-		[EbxFieldMetaAttribute((ushort)49, 72u, typeof(AssetListAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 72u, typeof(AssetListAsset), false, 0)]
 		[FieldIndexAttribute(5)]
 		public PointerRef ReactionsStandingCelebrationCycles
 		{
@@ -522,14 +522,14 @@ namespace Sdk.Ebx
 		protected PointerRef _ReactionsStandingCelebrationCycles;
 	}
 
-	[EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)8, "SportsCrowdShared")]
+	[EbxClassMetaAttribute(16416, 4, 8, "SportsCrowdShared")]
 	[GuidAttribute("7feaccab-59d0-8dbe-1e14-8799063fdc51")]
 	[TypeInfoGuidAttribute("8dbe59d0-141e-9987-063f-dc51a75de983")]
 	[HashAttribute(1300790814)]
 	public class ReactionSyncData
 	{
 		[HashAttribute(-1201419573)]
-		[EbxFieldMetaAttribute((ushort)16691, 0u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 0u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public float MaxOffset
 		{
@@ -544,7 +544,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(2014089500)]
-		[EbxFieldMetaAttribute((ushort)16643, 4u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 4u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public uint FramesCount
 		{
@@ -581,14 +581,14 @@ namespace Sdk.Ebx
 		protected uint _FramesCount;
 	}
 
-	[EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)16, "SportsCrowdShared")]
+	[EbxClassMetaAttribute(16416, 4, 16, "SportsCrowdShared")]
 	[GuidAttribute("92317f11-7fbb-74bd-ad69-8d868f3fcc05")]
 	[TypeInfoGuidAttribute("74bd7fbb-69ad-868d-8f3f-cc05f1c735f5")]
 	[HashAttribute(-502833758)]
 	public class ReactionData
 	{
 		[HashAttribute(-1271411208)]
-		[EbxFieldMetaAttribute((ushort)32, 0u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(32, 0u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public ReactionSyncData SyncData
 		{
@@ -603,7 +603,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1831805382)]
-		[EbxFieldMetaAttribute((ushort)16691, 8u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 8u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public float TransitionTime
 		{
@@ -622,7 +622,7 @@ namespace Sdk.Ebx
 		/// so the index order and the byte order differ.
 		/// </summary>
 		[HashAttribute(-1286569057)]
-		[EbxFieldMetaAttribute((ushort)16517, 12u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 12u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public ReactionType Reaction
 		{
@@ -672,14 +672,14 @@ namespace Sdk.Ebx
 		protected ReactionSyncData _SyncData = new ReactionSyncData();
 	}
 
-	[EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)28, "TormetroIndicatorSystemShared")]
+	[EbxClassMetaAttribute(16416, 4, 28, "TormetroIndicatorSystemShared")]
 	[GuidAttribute("b24e5e99-1bbe-db89-a87d-2093be7b7b09")]
 	[TypeInfoGuidAttribute("db891bbe-7da8-9320-be7b-7b09f821798e")]
 	[HashAttribute(1107516457)]
 	public class ReactionTimeWidgetData
 	{
 		[HashAttribute(-554451280)]
-		[EbxFieldMetaAttribute((ushort)32, 0u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(32, 0u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public CommonWidgetData CommonWidgetData
 		{
@@ -694,7 +694,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(549803863)]
-		[EbxFieldMetaAttribute((ushort)16691, 24u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 24u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public float ReactionTime
 		{
@@ -732,7 +732,7 @@ namespace Sdk.Ebx
 		protected float _ReactionTime;
 	}
 
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "GameplayAnimation")]
+	[EbxClassMetaAttribute(48, 8, 16, "GameplayAnimation")]
 	[GuidAttribute("727b340f-87d9-bfa0-9a93-05b87e1a6abc")]
 	[TypeInfoGuidAttribute("bfa087d9-939a-b805-7e1a-6abcb5010813")]
 	[HashAttribute(987148288)]
@@ -740,7 +740,7 @@ namespace Sdk.Ebx
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "Entity")]
+	[EbxClassMetaAttribute(48, 8, 40, "Entity")]
 	[GuidAttribute("7bded28c-9037-5fbd-13c2-67f10c73e410")]
 	[TypeInfoGuidAttribute("5fbd9037-c213-f167-0c73-e410f8801de1")]
 	[HashAttribute(-1908060569)]
@@ -748,7 +748,7 @@ namespace Sdk.Ebx
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "Entity")]
+	[EbxClassMetaAttribute(48, 8, 40, "Entity")]
 	[GuidAttribute("dba469d6-9491-fd8b-5059-1e3bd6bf9d4d")]
 	[TypeInfoGuidAttribute("fd8b9491-5950-3b1e-d6bf-9d4da21378c7")]
 	[HashAttribute(-1801741016)]
@@ -756,7 +756,7 @@ namespace Sdk.Ebx
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "AnimationLocomotion")]
+	[EbxClassMetaAttribute(48, 8, 24, "AnimationLocomotion")]
 	[GuidAttribute("3009385d-bb38-a6f2-70d1-b9534e64168c")]
 	[TypeInfoGuidAttribute("a6f2bb38-d170-53b9-4e64-168c6200987a")]
 	[HashAttribute(1241049195)]
@@ -764,14 +764,14 @@ namespace Sdk.Ebx
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "Core")]
+	[EbxClassMetaAttribute(48, 8, 32, "Core")]
 	[GuidAttribute("5977db53-9c3e-3dbb-d8ce-9ed85be27b7f")]
 	[TypeInfoGuidAttribute("3dbb9c3e-ced8-d89e-5be2-7b7fea70c5c6")]
 	[HashAttribute(1750316136)]
 	public class RealmCapabilityAsset : CapabilityAsset
 	{
 		[HashAttribute(-1069660567)]
-		[EbxFieldMetaAttribute((ushort)68, 48u, typeof(Capability), true, (ushort)24704)]
+		[EbxFieldMetaAttribute(68, 48u, typeof(Capability), true, 24704)]
 		[FieldIndexAttribute(4)]
 		public global::System.Collections.Generic.List<Capability> RemovedCapabilities
 		{
@@ -786,7 +786,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1006414986)]
-		[EbxFieldMetaAttribute((ushort)16517, 56u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 56u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public RealmEx Realm
 		{

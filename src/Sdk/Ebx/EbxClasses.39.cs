@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// fills one 8-byte slot. Adding or reordering a field means renumbering every later offset and
     /// keeping FieldIndex in step.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "AnimationDNN")]
+    [EbxClassMetaAttribute(48, 8, 40, "AnimationDNN")]
     [GuidAttribute("53ee497e-c6a8-ab48-00d2-e16139465eb5")]
     [TypeInfoGuidAttribute("ab48c6a8-d200-61e1-3946-5eb5a59c10c3")]
     [HashAttribute(-1611197275)]
@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
         /// unchanged when renaming the property, or data written earlier will no longer match.
         /// </summary>
         [HashAttribute(920574317)]
-        [EbxFieldMetaAttribute((ushort)115, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 40u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString DNNName {
             get {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-950504395)]
-        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(SDNNConstruction), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 48u, typeof(SDNNConstruction), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef Structure {
             get {
@@ -47,7 +47,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(471115663)]
-        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(SDNNParameter), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 56u, typeof(SDNNParameter), false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef Parameters {
             get {
@@ -59,7 +59,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(515187898)]
-        [EbxFieldMetaAttribute((ushort)68, 64u, typeof(SDNNNodeReference), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 64u, typeof(SDNNNodeReference), true, 48)]
         [FieldIndexAttribute(4)]
         public global::System.Collections.Generic.List<PointerRef> NodeReference {
             get {
@@ -71,7 +71,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-617974277)]
-        [EbxFieldMetaAttribute((ushort)115, 72u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 72u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public CString OptionString {
             get {
@@ -91,7 +91,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Same 8-byte spacing as SDNNAsset: offsets 40, 48, 56.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "AnimationDNN")]
+    [EbxClassMetaAttribute(48, 8, 32, "AnimationDNN")]
     [GuidAttribute("dcdd6734-03ab-9433-ba97-dfd1779638db")]
     [TypeInfoGuidAttribute("943303ab-97ba-d1df-7796-38db66bc365f")]
     [HashAttribute(-650533600)]
@@ -101,7 +101,7 @@ namespace Sdk.Ebx {
         protected global::System.Collections.Generic.List<PointerRef> _AssetList = new global::System.Collections.Generic.List<PointerRef>();
         
         [HashAttribute(592375220)]
-        [EbxFieldMetaAttribute((ushort)115, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 40u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString NetworkListType {
             get {
@@ -113,7 +113,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(567993610)]
-        [EbxFieldMetaAttribute((ushort)68, 48u, typeof(SDNNAsset), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 48u, typeof(SDNNAsset), true, 48)]
         [FieldIndexAttribute(2)]
         public global::System.Collections.Generic.List<PointerRef> NetworkList {
             get {
@@ -125,7 +125,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(101590626)]
-        [EbxFieldMetaAttribute((ushort)68, 56u, typeof(SDNNAssetList), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 56u, typeof(SDNNAssetList), true, 48)]
         [FieldIndexAttribute(3)]
         public global::System.Collections.Generic.List<PointerRef> AssetList {
             get {
@@ -141,7 +141,7 @@ namespace Sdk.Ebx {
     /// Offsets run 40 to 72 in 8-byte steps, yet Input and Output are stored after LayerNodes even
     /// though they are declared before it.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "AnimationDNN")]
+    [EbxClassMetaAttribute(48, 8, 40, "AnimationDNN")]
     [GuidAttribute("d47621e1-5313-f686-c310-308d80b1bd00")]
     [TypeInfoGuidAttribute("f6865313-10c3-8d30-80b1-bd0051926f0f")]
     [HashAttribute(780004000)]
@@ -161,7 +161,7 @@ namespace Sdk.Ebx {
         protected global::System.Collections.Generic.List<int> _OutputNodeIndex = new global::System.Collections.Generic.List<int>();
         
         [HashAttribute(701945147)]
-        [EbxFieldMetaAttribute((ushort)115, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 40u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString StrcutureName {
             get {
@@ -173,7 +173,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(159426333)]
-        [EbxFieldMetaAttribute((ushort)68, 48u, typeof(SDNNNodeLink), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 48u, typeof(SDNNNodeLink), true, 48)]
         [FieldIndexAttribute(2)]
         public global::System.Collections.Generic.List<PointerRef> LayerNodes {
             get {
@@ -185,7 +185,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1990131731)]
-        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(SDNNPortList), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 56u, typeof(SDNNPortList), false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef Input {
             get {
@@ -197,7 +197,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1800451538)]
-        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(SDNNPortList), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 64u, typeof(SDNNPortList), false, 0)]
         [FieldIndexAttribute(4)]
         public PointerRef Output {
             get {
@@ -209,7 +209,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1846721445)]
-        [EbxFieldMetaAttribute((ushort)68, 72u, null, true, (ushort)16627)]
+        [EbxFieldMetaAttribute(68, 72u, null, true, 16627)]
         [FieldIndexAttribute(5)]
         public global::System.Collections.Generic.List<int> OutputNodeIndex {
             get {
@@ -226,7 +226,7 @@ namespace Sdk.Ebx {
     /// and three ints at 140, 144, 148. That 4-byte spacing means LayerType takes 4 bytes.
     /// Inserting a list pushes every later offset up by 8.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)80, "AnimationDNN")]
+    [EbxClassMetaAttribute(48, 8, 80, "AnimationDNN")]
     [GuidAttribute("420d5e3a-19bf-3c0b-a429-dde1312672ad")]
     [TypeInfoGuidAttribute("3c0b19bf-29a4-e1dd-3126-72ad108bce4e")]
     [HashAttribute(2068066072)]
@@ -265,7 +265,7 @@ namespace Sdk.Ebx {
         protected int _NumLayersInNode;
         
         [HashAttribute(1629959595)]
-        [EbxFieldMetaAttribute((ushort)115, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 40u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString ActivationType {
             get {
@@ -277,7 +277,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-199708691)]
-        [EbxFieldMetaAttribute((ushort)68, 48u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 48u, null, true, 16691)]
         [FieldIndexAttribute(2)]
         public global::System.Collections.Generic.List<float> Weights {
             get {
@@ -289,7 +289,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1963083011)]
-        [EbxFieldMetaAttribute((ushort)68, 56u, null, true, (ushort)16627)]
+        [EbxFieldMetaAttribute(68, 56u, null, true, 16627)]
         [FieldIndexAttribute(3)]
         public global::System.Collections.Generic.List<int> NumWeightX {
             get {
@@ -301,7 +301,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(972768549)]
-        [EbxFieldMetaAttribute((ushort)68, 64u, null, true, (ushort)16627)]
+        [EbxFieldMetaAttribute(68, 64u, null, true, 16627)]
         [FieldIndexAttribute(4)]
         public global::System.Collections.Generic.List<int> NumWeightY {
             get {
@@ -313,7 +313,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1276018316)]
-        [EbxFieldMetaAttribute((ushort)68, 72u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 72u, null, true, 16691)]
         [FieldIndexAttribute(5)]
         public global::System.Collections.Generic.List<float> Weights2nd {
             get {
@@ -325,7 +325,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(649849517)]
-        [EbxFieldMetaAttribute((ushort)68, 80u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 80u, null, true, 16691)]
         [FieldIndexAttribute(6)]
         public global::System.Collections.Generic.List<float> Bias {
             get {
@@ -337,7 +337,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(590712360)]
-        [EbxFieldMetaAttribute((ushort)68, 88u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 88u, null, true, 16691)]
         [FieldIndexAttribute(7)]
         public global::System.Collections.Generic.List<float> Bias2nd {
             get {
@@ -349,7 +349,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(665230468)]
-        [EbxFieldMetaAttribute((ushort)68, 96u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 96u, null, true, 16691)]
         [FieldIndexAttribute(8)]
         public global::System.Collections.Generic.List<float> Alphas {
             get {
@@ -361,7 +361,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1915963551)]
-        [EbxFieldMetaAttribute((ushort)68, 104u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 104u, null, true, 16691)]
         [FieldIndexAttribute(9)]
         public global::System.Collections.Generic.List<float> Beta {
             get {
@@ -373,7 +373,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1350496766)]
-        [EbxFieldMetaAttribute((ushort)68, 112u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 112u, null, true, 16691)]
         [FieldIndexAttribute(10)]
         public global::System.Collections.Generic.List<float> Gamma {
             get {
@@ -385,7 +385,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(8927540)]
-        [EbxFieldMetaAttribute((ushort)68, 120u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 120u, null, true, 16691)]
         [FieldIndexAttribute(11)]
         public global::System.Collections.Generic.List<float> Mean {
             get {
@@ -397,7 +397,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(614211346)]
-        [EbxFieldMetaAttribute((ushort)68, 128u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 128u, null, true, 16691)]
         [FieldIndexAttribute(12)]
         public global::System.Collections.Generic.List<float> Variance {
             get {
@@ -409,7 +409,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-2106709563)]
-        [EbxFieldMetaAttribute((ushort)16517, 136u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 136u, null, false, 0)]
         [FieldIndexAttribute(13)]
         public SDNNLayerType LayerType {
             get {
@@ -421,7 +421,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(744387826)]
-        [EbxFieldMetaAttribute((ushort)16627, 140u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 140u, null, false, 0)]
         [FieldIndexAttribute(14)]
         public int NumInputs {
             get {
@@ -433,7 +433,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1108945201)]
-        [EbxFieldMetaAttribute((ushort)16627, 144u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 144u, null, false, 0)]
         [FieldIndexAttribute(15)]
         public int NumNodes {
             get {
@@ -445,7 +445,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-70699151)]
-        [EbxFieldMetaAttribute((ushort)16627, 148u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 148u, null, false, 0)]
         [FieldIndexAttribute(16)]
         public int NumLayersInNode {
             get {

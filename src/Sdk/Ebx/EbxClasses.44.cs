@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "AnimationMotionSynthesis")]
+    [EbxClassMetaAttribute(48, 8, 24, "AnimationMotionSynthesis")]
     [GuidAttribute("c21c96e8-a598-ab8b-2913-d78d03f2f446")]
     [TypeInfoGuidAttribute("ab8ba598-1329-8dd7-03f2-f446c062c35c")]
     [HashAttribute(-291408067)]
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         protected PointerRef _SlotValue;
 
         [HashAttribute(887600121)]
-        [EbxFieldMetaAttribute((ushort)49, (uint)56, typeof(EnumerationValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 56, typeof(EnumerationValueAsset), false, 0)]
         [FieldIndexAttribute(1)]
         public PointerRef SlotValue {
             get {
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
         /// ties the element type to bool.
         /// </summary>
         [HashAttribute(734703333)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)64, null, true, (ushort)16547)]
+        [EbxFieldMetaAttribute(68, 64, null, true, 16547)]
         [FieldIndexAttribute(2)]
         public System.Collections.Generic.List<bool> StrippedComponents {
             get {
@@ -54,7 +54,7 @@ namespace Sdk.Ebx
     /// at offset 72, past that size. So the size value and the field offsets cannot be assumed to
     /// share one base.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)56, "AnimationCommon")]
+    [EbxClassMetaAttribute(48, 8, 56, "AnimationCommon")]
     [GuidAttribute("2e95e934-6846-e609-1ef0-84201c5003f3")]
     [TypeInfoGuidAttribute("e6096846-f01e-2084-1c50-03f30983cc0c")]
     [HashAttribute(225054553)]
@@ -73,7 +73,7 @@ namespace Sdk.Ebx
         /// 9 in the same order. Inserting a field means shifting both sequences together.
         /// </summary>
         [HashAttribute(-1299128774)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)48, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 48, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float Distance {
             get {
@@ -85,7 +85,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(62218918)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)52, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 52, null, false, 0)]
         [FieldIndexAttribute(5)]
         public float Height {
             get {
@@ -97,7 +97,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-606814548)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)56, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 56, null, false, 0)]
         [FieldIndexAttribute(6)]
         public float Angle {
             get {
@@ -109,7 +109,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1584036869)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)60, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 60, null, false, 0)]
         [FieldIndexAttribute(7)]
         public float Speed {
             get {
@@ -121,7 +121,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1259318990)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)64, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 64, null, false, 0)]
         [FieldIndexAttribute(8)]
         public float FacingAngle {
             get {
@@ -133,7 +133,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1093488823)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)68, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 68, null, false, 0)]
         [FieldIndexAttribute(9)]
         public float RelMoveAngle {
             get {
@@ -145,7 +145,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1833743426)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)72, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 72, null, false, 0)]
         [FieldIndexAttribute(10)]
         public bool NoBlendTranslation {
             get {
@@ -162,7 +162,7 @@ namespace Sdk.Ebx
     /// This class declares no fields of its own. Its 16-byte size covers only what RigOpAsset
     /// supplies.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "AnimationTORMETROPhysics")]
+    [EbxClassMetaAttribute(48, 8, 16, "AnimationTORMETROPhysics")]
     [GuidAttribute("db63460b-191d-214a-47e7-616c1ff04b80")]
     [TypeInfoGuidAttribute("214a191d-e747-6c61-1ff0-4b8026bb5c2e")]
     [HashAttribute(1966215662)]
@@ -175,7 +175,7 @@ namespace Sdk.Ebx
     /// The class alignment is 16 here. That matches the LinearTransform fields starting at
     /// 16-byte-aligned offsets (32 and 96).
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)160, "Entity")]
+    [EbxClassMetaAttribute(48, 16, 160, "Entity")]
     [GuidAttribute("9f6c92bc-4715-5b59-48d9-ba290f2d7c9c")]
     [TypeInfoGuidAttribute("5b594715-d948-29ba-0f2d-7c9c2245f170")]
     [HashAttribute(204203351)]
@@ -192,7 +192,7 @@ namespace Sdk.Ebx
         protected LinearTransform _In2 = new LinearTransform();
 
         [HashAttribute(-474810036)]
-        [EbxFieldMetaAttribute((ushort)32, (uint)32, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 32, null, false, 0)]
         [FieldIndexAttribute(5)]
         public LinearTransform In2 {
             get {
@@ -211,7 +211,7 @@ namespace Sdk.Ebx
         protected LinearTransform _In1 = new LinearTransform();
 
         [HashAttribute(856826116)]
-        [EbxFieldMetaAttribute((ushort)32, (uint)96, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 96, null, false, 0)]
         [FieldIndexAttribute(4)]
         public LinearTransform In1 {
             get {
@@ -227,7 +227,7 @@ namespace Sdk.Ebx
         /// orderings, and neither one may be derived from the other.
         /// </summary>
         [HashAttribute(1006414986)]
-        [EbxFieldMetaAttribute((ushort)16517, (uint)160, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 160, null, false, 0)]
         [FieldIndexAttribute(1)]
         public Realm Realm {
             get {
@@ -239,7 +239,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-33248741)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)164, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 164, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float BlendValue {
             get {
@@ -251,7 +251,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1297351505)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)168, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 168, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float BlendValue2 {
             get {
@@ -264,7 +264,7 @@ namespace Sdk.Ebx
     }
 
 
-    [EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)96, "Entity")]
+    [EbxClassMetaAttribute(48, 16, 96, "Entity")]
     [GuidAttribute("9499f81a-7e15-ec8d-f343-fc12aa90b8af")]
     [TypeInfoGuidAttribute("ec8d7e15-43f3-12fc-aa90-b8af32bfa912")]
     [HashAttribute(727763517)]
@@ -285,7 +285,7 @@ namespace Sdk.Ebx
         /// Forward.
         /// </summary>
         [HashAttribute(-1667183925)]
-        [EbxFieldMetaAttribute((ushort)32, (uint)32, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 32, null, false, 0)]
         [FieldIndexAttribute(6)]
         public Vec3 Trans {
             get {
@@ -299,7 +299,7 @@ namespace Sdk.Ebx
         protected Vec3 _Up = new Vec3();
 
         [HashAttribute(1625099261)]
-        [EbxFieldMetaAttribute((ushort)32, (uint)48, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 48, null, false, 0)]
         [FieldIndexAttribute(4)]
         public Vec3 Up {
             get {
@@ -313,7 +313,7 @@ namespace Sdk.Ebx
         protected Vec3 _Left = new Vec3();
 
         [HashAttribute(1728903584)]
-        [EbxFieldMetaAttribute((ushort)32, (uint)64, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 64, null, false, 0)]
         [FieldIndexAttribute(3)]
         public Vec3 Left {
             get {
@@ -327,7 +327,7 @@ namespace Sdk.Ebx
         protected Vec3 _Forward = new Vec3();
 
         [HashAttribute(974695790)]
-        [EbxFieldMetaAttribute((ushort)32, (uint)80, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 80, null, false, 0)]
         [FieldIndexAttribute(5)]
         public Vec3 Forward {
             get {
@@ -339,7 +339,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1006414986)]
-        [EbxFieldMetaAttribute((ushort)16517, (uint)96, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 96, null, false, 0)]
         [FieldIndexAttribute(1)]
         public Realm Realm {
             get {
@@ -355,7 +355,7 @@ namespace Sdk.Ebx
         /// bytes each (96, then 100).
         /// </summary>
         [HashAttribute(1719308025)]
-        [EbxFieldMetaAttribute((ushort)16517, (uint)100, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 100, null, false, 0)]
         [FieldIndexAttribute(2)]
         public OrthoNormalMode OrthoNormalMode {
             get {
@@ -371,7 +371,7 @@ namespace Sdk.Ebx
         /// 96.
         /// </summary>
         [HashAttribute(669406169)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)104, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 104, null, false, 0)]
         [FieldIndexAttribute(7)]
         public bool IsWorldSpace {
             get {
@@ -384,7 +384,7 @@ namespace Sdk.Ebx
     }
 
 
-    [EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)96, "Entity")]
+    [EbxClassMetaAttribute(48, 16, 96, "Entity")]
     [GuidAttribute("4f3ba5f9-96f6-064a-ccad-fc578bd08564")]
     [TypeInfoGuidAttribute("064a96f6-adcc-57fc-8bd0-856462d3625f")]
     [HashAttribute(1069882876)]
@@ -399,7 +399,7 @@ namespace Sdk.Ebx
         /// AlwaysSend byte at 100.
         /// </summary>
         [HashAttribute(883009459)]
-        [EbxFieldMetaAttribute((ushort)32, (uint)32, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 32, null, false, 0)]
         [FieldIndexAttribute(2)]
         public LinearTransform Value {
             get {
@@ -411,7 +411,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1006414986)]
-        [EbxFieldMetaAttribute((ushort)16517, (uint)96, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 96, null, false, 0)]
         [FieldIndexAttribute(1)]
         public Realm Realm {
             get {
@@ -423,7 +423,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(357530855)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)100, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 100, null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool AlwaysSend {
             get {
@@ -436,7 +436,7 @@ namespace Sdk.Ebx
     }
 
 
-    [EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)112, "CamerasShared")]
+    [EbxClassMetaAttribute(48, 16, 112, "CamerasShared")]
     [GuidAttribute("29c5a7e8-4df6-9d3e-a576-5a1765656047")]
     [TypeInfoGuidAttribute("9d3e4df6-76a5-175a-6565-60470335e1fe")]
     [HashAttribute(-1633147091)]
@@ -451,7 +451,7 @@ namespace Sdk.Ebx
         protected DynamicCameraLinearTransform _DefaultTargetTransform = new DynamicCameraLinearTransform();
 
         [HashAttribute(1334616837)]
-        [EbxFieldMetaAttribute((ushort)32, (uint)32, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 32, null, false, 0)]
         [FieldIndexAttribute(2)]
         public DynamicCameraLinearTransform DefaultTargetTransform {
             get {
@@ -463,7 +463,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1736186174)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)112, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 112, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float BoundingSphereRadius {
             get {
@@ -479,7 +479,7 @@ namespace Sdk.Ebx
         /// differs from the float code 16691.
         /// </summary>
         [HashAttribute(846119255)]
-        [EbxFieldMetaAttribute((ushort)16643, (uint)116, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 116, null, false, 0)]
         [FieldIndexAttribute(1)]
         public uint TargetTransformPinId {
             get {
@@ -492,7 +492,7 @@ namespace Sdk.Ebx
     }
 
 
-    [EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)112, "Entity")]
+    [EbxClassMetaAttribute(48, 16, 112, "Entity")]
     [GuidAttribute("f40dbf36-99a3-5578-028e-0210650b6e55")]
     [TypeInfoGuidAttribute("557899a3-8e02-1002-650b-6e55047eaf27")]
     [HashAttribute(965000238)]
@@ -513,7 +513,7 @@ namespace Sdk.Ebx
         protected LinearTransform _In = new LinearTransform();
 
         [HashAttribute(-936973949)]
-        [EbxFieldMetaAttribute((ushort)32, (uint)32, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 32, null, false, 0)]
         [FieldIndexAttribute(2)]
         public LinearTransform In {
             get {
@@ -525,7 +525,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1006414986)]
-        [EbxFieldMetaAttribute((ushort)16517, (uint)96, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 96, null, false, 0)]
         [FieldIndexAttribute(1)]
         public Realm Realm {
             get {
@@ -541,7 +541,7 @@ namespace Sdk.Ebx
         /// TransformBuilderEntityData. Field hashes match by name, not by type.
         /// </summary>
         [HashAttribute(974695790)]
-        [EbxFieldMetaAttribute((ushort)16517, (uint)100, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 100, null, false, 0)]
         [FieldIndexAttribute(5)]
         public ModifierAxis Forward {
             get {
@@ -553,7 +553,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1728903584)]
-        [EbxFieldMetaAttribute((ushort)16517, (uint)104, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 104, null, false, 0)]
         [FieldIndexAttribute(3)]
         public ModifierAxis Left {
             get {
@@ -565,7 +565,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1625099261)]
-        [EbxFieldMetaAttribute((ushort)16517, (uint)108, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 108, null, false, 0)]
         [FieldIndexAttribute(4)]
         public ModifierAxis Up {
             get {
@@ -582,7 +582,7 @@ namespace Sdk.Ebx
         /// other.
         /// </summary>
         [HashAttribute(-617198341)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)112, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 112, null, false, 0)]
         [FieldIndexAttribute(9)]
         public bool InvertForward {
             get {
@@ -594,7 +594,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1156090401)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)113, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 113, null, false, 0)]
         [FieldIndexAttribute(8)]
         public bool InvertUp {
             get {
@@ -606,7 +606,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-225057581)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)114, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 114, null, false, 0)]
         [FieldIndexAttribute(10)]
         public bool InvertTranslation {
             get {
@@ -618,7 +618,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1276849651)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)115, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 115, null, false, 0)]
         [FieldIndexAttribute(7)]
         public bool InvertLeft {
             get {
@@ -630,7 +630,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-2098979456)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)116, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 116, null, false, 0)]
         [FieldIndexAttribute(6)]
         public bool InvertFullTransform {
             get {
@@ -643,7 +643,7 @@ namespace Sdk.Ebx
     }
 
 
-    [EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)160, "Entity")]
+    [EbxClassMetaAttribute(48, 16, 160, "Entity")]
     [GuidAttribute("1205ce2f-395e-b2ab-12cc-0deba1c608a4")]
     [TypeInfoGuidAttribute("b2ab395e-cc12-eb0d-a1c6-08a42df0e6af")]
     [HashAttribute(1938462268)]
@@ -657,7 +657,7 @@ namespace Sdk.Ebx
         protected LinearTransform _In2 = new LinearTransform();
 
         [HashAttribute(-474810036)]
-        [EbxFieldMetaAttribute((ushort)32, (uint)32, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 32, null, false, 0)]
         [FieldIndexAttribute(3)]
         public LinearTransform In2 {
             get {
@@ -671,7 +671,7 @@ namespace Sdk.Ebx
         protected LinearTransform _In1 = new LinearTransform();
 
         [HashAttribute(856826116)]
-        [EbxFieldMetaAttribute((ushort)32, (uint)96, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 96, null, false, 0)]
         [FieldIndexAttribute(2)]
         public LinearTransform In1 {
             get {
@@ -683,7 +683,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1006414986)]
-        [EbxFieldMetaAttribute((ushort)16517, (uint)160, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 160, null, false, 0)]
         [FieldIndexAttribute(1)]
         public Realm Realm {
             get {
@@ -700,7 +700,7 @@ namespace Sdk.Ebx
     /// This class is 24 bytes with alignment 8, and its only field is Realm at offset 32. As in the
     /// other classes, offsets are not bounded by the declared size.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "Entity")]
+    [EbxClassMetaAttribute(48, 8, 24, "Entity")]
     [GuidAttribute("10821b8c-cad7-e0a1-a2e3-d3885d2b056f")]
     [TypeInfoGuidAttribute("e0a1cad7-e3a2-88d3-5d2b-056f83908bd1")]
     [HashAttribute(-2088185077)]
@@ -709,7 +709,7 @@ namespace Sdk.Ebx
         protected Realm _Realm;
 
         [HashAttribute(1006414986)]
-        [EbxFieldMetaAttribute((ushort)16517, (uint)32, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 32, null, false, 0)]
         [FieldIndexAttribute(1)]
         public Realm Realm {
             get {
@@ -722,7 +722,7 @@ namespace Sdk.Ebx
     }
 
 
-    [EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)96, "Entity")]
+    [EbxClassMetaAttribute(48, 16, 96, "Entity")]
     [GuidAttribute("4efc8c4b-bb61-0caa-acb5-2e07725510d9")]
     [TypeInfoGuidAttribute("0caabb61-b5ac-072e-7255-10d94001756b")]
     [HashAttribute(-2143527975)]
@@ -736,7 +736,7 @@ namespace Sdk.Ebx
         protected LinearTransform _Transform = new LinearTransform();
 
         [HashAttribute(-34316162)]
-        [EbxFieldMetaAttribute((ushort)32, (uint)32, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 32, null, false, 0)]
         [FieldIndexAttribute(2)]
         public LinearTransform Transform {
             get {
@@ -748,7 +748,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1006414986)]
-        [EbxFieldMetaAttribute((ushort)16517, (uint)96, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 96, null, false, 0)]
         [FieldIndexAttribute(1)]
         public Realm Realm {
             get {
@@ -761,7 +761,7 @@ namespace Sdk.Ebx
     }
 
 
-    [EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)96, "Entity")]
+    [EbxClassMetaAttribute(48, 16, 96, "Entity")]
     [GuidAttribute("c99030eb-e9a2-ddb2-1314-306c09fa732c")]
     [TypeInfoGuidAttribute("ddb2e9a2-1413-6c30-09fa-732c56c2a2a1")]
     [HashAttribute(290089769)]
@@ -772,7 +772,7 @@ namespace Sdk.Ebx
         protected LinearTransform _In = new LinearTransform();
 
         [HashAttribute(-936973949)]
-        [EbxFieldMetaAttribute((ushort)32, (uint)32, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 32, null, false, 0)]
         [FieldIndexAttribute(2)]
         public LinearTransform In {
             get {
@@ -784,7 +784,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1006414986)]
-        [EbxFieldMetaAttribute((ushort)16517, (uint)96, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 96, null, false, 0)]
         [FieldIndexAttribute(1)]
         public Realm Realm {
             get {
@@ -799,7 +799,7 @@ namespace Sdk.Ebx
         /// Degrees is a one-byte flag at offset 100, right after Realm, with FieldIndex 3.
         /// </summary>
         [HashAttribute(-1429821615)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)100, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 100, null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool Degrees {
             get {

@@ -1,14 +1,14 @@
 namespace Sdk.Ebx
 {
     /// <summary>Metadata of cAudioGraphBuilderNodeData.</summary>
-    [EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)72, "TORMETROGame")]
+    [EbxClassMetaAttribute(49, 8, 72, "TORMETROGame")]
     [GuidAttribute("65065a61-8ad1-3e63-b822-ef13f7a4cbcb")]
     [HashAttribute(-246794071)]
     public class ArOneShotNodeData : global::Sdk.Ebx.AudioGraphNodeData
     {
         /// <summary>Metadata of cArOneShotNodeData.Started.</summary>
         [HashAttribute(-356967974)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16418, (global::System.UInt32)24, default(global::System.Type), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16418, 24, default(global::System.Type), false, 0)]
         [FieldIndexAttribute(6)]
         public global::Sdk.Ebx.AudioGraphNodePort Started
         {
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
         /// <summary>Metadata of cArOneShotNodeData.Start.</summary>
         [HashAttribute(169988962)]
 #if !IS_LIB
-        [EbxFieldMetaAttribute((global::System.UInt16)16418, (global::System.UInt32)32, default(global::System.Type), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16418, 32, default(global::System.Type), false, 0)]
 #endif
         [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.AudioGraphNodePort Start
@@ -43,7 +43,7 @@ namespace Sdk.Ebx
         /// <summary>Metadata of cArOneShotNodeData.Value.</summary>
         [HashAttribute(883009459)]
 #if !IS_LIB
-        [EbxFieldMetaAttribute((global::System.UInt16)16418, (global::System.UInt32)40, default(global::System.Type), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16418, 40, default(global::System.Type), false, 0)]
 #endif
         [FieldIndexAttribute(5)]
         public global::Sdk.Ebx.AudioGraphNodePort Value
@@ -61,7 +61,7 @@ namespace Sdk.Ebx
         /// <summary>Metadata of cArOneShotNodeData.Release.</summary>
         [HashAttribute(-355018841)]
 #if !IS_LIB
-        [EbxFieldMetaAttribute((global::System.UInt16)16418, (global::System.UInt32)48, default(global::System.Type), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16418, 48, default(global::System.Type), false, 0)]
 #endif
         [FieldIndexAttribute(3)]
         public global::Sdk.Ebx.AudioGraphNodePort Release
@@ -79,7 +79,7 @@ namespace Sdk.Ebx
         /// <summary>Metadata of cArOneShotNodeData.Stopped.</summary>
         [HashAttribute(-500736208)]
 #if !IS_LIB
-        [EbxFieldMetaAttribute((global::System.UInt16)16418, (global::System.UInt32)56, default(global::System.Type), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16418, 56, default(global::System.Type), false, 0)]
 #endif
         [FieldIndexAttribute(7)]
         public global::Sdk.Ebx.AudioGraphNodePort Stopped
@@ -97,7 +97,7 @@ namespace Sdk.Ebx
         /// <summary>Metadata of cArOneShotNodeData.Attack.</summary>
         [HashAttribute(1393430462)]
 #if !IS_LIB
-        [EbxFieldMetaAttribute((global::System.UInt16)16418, (global::System.UInt32)64, default(global::System.Type), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16418, 64, default(global::System.Type), false, 0)]
 #endif
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.AudioGraphNodePort Attack
@@ -115,7 +115,7 @@ namespace Sdk.Ebx
         /// <summary>Metadata of cArOneShotNodeData.Hold.</summary>
         [HashAttribute(-167027212)]
 #if !IS_LIB
-        [EbxFieldMetaAttribute((global::System.UInt16)16418, (global::System.UInt32)72, default(global::System.Type), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16418, 72, default(global::System.Type), false, 0)]
 #endif
         [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.AudioGraphNodePort Hold
@@ -133,7 +133,7 @@ namespace Sdk.Ebx
         /// <summary>Metadata of cArOneShotNodeData.Power.</summary>
         [HashAttribute(323650021)]
 #if !IS_LIB
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)80, default(global::System.Type), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 80, default(global::System.Type), false, 0)]
 #endif
         [FieldIndexAttribute(4)]
         public float Power
@@ -179,7 +179,7 @@ namespace Sdk.Ebx
     }
 
     /// <summary>Metadata of cArrayBuilderEntity.</summary>
-    [EbxClassMetaAttribute((global::System.UInt16)49, (byte)4, (global::System.UInt16)0, "Entity")]
+    [EbxClassMetaAttribute(49, 4, 0, "Entity")]
     [GuidAttribute("b1089997-1427-f8bb-08c5-421cf3069987")]
     [HashAttribute(-2050245521)]
     public class ArrayBuilderEntity : global::Sdk.Ebx.Entity
@@ -191,7 +191,7 @@ namespace Sdk.Ebx
     }
 
     /// <summary>Metadata of cCameraShakePattern.</summary>
-    [EbxClassMetaAttribute((global::System.UInt16)49, (byte)4, (global::System.UInt16)0, "Cameras")]
+    [EbxClassMetaAttribute(49, 4, 0, "Cameras")]
     [GuidAttribute("0d280642-caad-d9b5-723e-3adbe39c5965")]
     [HashAttribute(1175444846)]
     public class CameraShakePattern
@@ -202,7 +202,7 @@ namespace Sdk.Ebx
         [DisplayNameAttribute("Guid")]
         [CategoryAttribute("Annotations")]
         [EditorAttribute("Struct")]
-        [EbxFieldMetaAttribute((global::System.UInt16)24918, (global::System.UInt32)1, default(global::System.Type), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(24918, 1, default(global::System.Type), false, 0)]
         [FieldIndexAttribute(-1)]
         public AssetClassGuid __InstanceGuid
         {
@@ -231,7 +231,7 @@ namespace Sdk.Ebx
     }
 
     /// <summary>Metadata of cArrayCameraShakePattern.</summary>
-    [EbxClassMetaAttribute((global::System.UInt16)49, (byte)4, (global::System.UInt16)0, "Cameras")]
+    [EbxClassMetaAttribute(49, 4, 0, "Cameras")]
     [GuidAttribute("be24dcd0-1f34-d3cc-47e1-3e131fab9b91")]
     [HashAttribute(690590995)]
     public class ArrayCameraShakePattern : global::Sdk.Ebx.CameraShakePattern
@@ -243,7 +243,7 @@ namespace Sdk.Ebx
     }
 
     /// <summary>Metadata of cCameraShakePatternData.</summary>
-    [EbxClassMetaAttribute((global::System.UInt16)49, (byte)8, (global::System.UInt16)16, "CamerasShared")]
+    [EbxClassMetaAttribute(49, 8, 16, "CamerasShared")]
     [GuidAttribute("b07a845f-b140-67fd-a9f5-0f56fc3fe868")]
     [HashAttribute(803942245)]
     public class CameraShakePatternData : global::Sdk.Ebx.DataContainer
@@ -252,7 +252,7 @@ namespace Sdk.Ebx
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((global::System.UInt16)8310, (global::System.UInt32)8, default(global::System.Type), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(8310, 8, default(global::System.Type), false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id
         {
@@ -268,7 +268,7 @@ namespace Sdk.Ebx
 
         /// <summary>Metadata of cCameraShakePatternData.Enabled.</summary>
         [HashAttribute(-1377775483)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)24, default(global::System.Type), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16547, 24, default(global::System.Type), false, 0)]
         [FieldIndexAttribute(0)]
         public bool Enabled
         {
@@ -314,7 +314,7 @@ namespace Sdk.Ebx
     }
 
     /// <summary>Metadata of cArrayElementEntity.</summary>
-    [EbxClassMetaAttribute((global::System.UInt16)49, (byte)4, (global::System.UInt16)0, "Entity")]
+    [EbxClassMetaAttribute(49, 4, 0, "Entity")]
     [GuidAttribute("a0f27dae-fad5-c90d-4542-9f3ef68723ac")]
     [HashAttribute(-911949572)]
     public class ArrayElementEntity : global::Sdk.Ebx.Entity
@@ -326,7 +326,7 @@ namespace Sdk.Ebx
     }
 
     /// <summary>Metadata of cArrayFontAsset.</summary>
-    [EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)32, "RuntimeGeneratedTexturesShared")]
+    [EbxClassMetaAttribute(49, 8, 32, "RuntimeGeneratedTexturesShared")]
     [GuidAttribute("bc3ab949-571a-7b2a-3ee0-71a0c65989ee")]
     [HashAttribute(710620801)]
     public class ArrayFontAsset : global::Sdk.Ebx.Asset
@@ -334,7 +334,7 @@ namespace Sdk.Ebx
         /// <summary>Metadata of cArrayFontAsset.Texture.</summary>
         [HashAttribute(-1942493112)]
 #if !IS_LIB
-        [EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)40, typeof(global::Sdk.Ebx.TextureArrayAsset), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(49, 40, typeof(global::Sdk.Ebx.TextureArrayAsset), false, 0)]
 #endif
         [FieldIndexAttribute(1)]
         public PointerRef Texture
@@ -351,7 +351,7 @@ namespace Sdk.Ebx
 
         /// <summary>Metadata of cArrayFontAsset.TextureRelPath.</summary>
         [HashAttribute(-1665396909)]
-        [EbxFieldMetaAttribute((global::System.UInt16)115, (global::System.UInt32)48, default(global::System.Type), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(115, 48, default(global::System.Type), false, 0)]
         [FieldIndexAttribute(2)]
         public CString TextureRelPath
         {
@@ -367,7 +367,7 @@ namespace Sdk.Ebx
 
         /// <summary>Metadata of cArrayFontAsset.CharacterMapping.</summary>
         [HashAttribute(-1469933924)]
-        [EbxFieldMetaAttribute((global::System.UInt16)115, (global::System.UInt32)56, default(global::System.Type), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(115, 56, default(global::System.Type), false, 0)]
         [FieldIndexAttribute(3)]
         public CString CharacterMapping
         {
@@ -384,7 +384,7 @@ namespace Sdk.Ebx
         /// <summary>Metadata of cArrayFontAsset.KerningData.</summary>
         [HashAttribute(-1901262672)]
 #if !IS_LIB
-        [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)32, typeof(global::Sdk.Ebx.LetterKerningData), true, (global::System.UInt16)16418)]
+        [EbxFieldMetaAttribute(68, 32, typeof(global::Sdk.Ebx.LetterKerningData), true, 16418)]
 #endif
         [FieldIndexAttribute(4)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.LetterKerningData> KerningData
@@ -418,7 +418,7 @@ namespace Sdk.Ebx
     }
 
     /// <summary>Metadata of cArrayInfoEntity.</summary>
-    [EbxClassMetaAttribute((global::System.UInt16)49, (byte)4, (global::System.UInt16)0, "Entity")]
+    [EbxClassMetaAttribute(49, 4, 0, "Entity")]
     [GuidAttribute("b6366a17-64e4-15c7-690d-09f1f718c296")]
     [HashAttribute(-1438271617)]
     public class ArrayInfoEntity : global::Sdk.Ebx.Entity
@@ -430,7 +430,7 @@ namespace Sdk.Ebx
     }
 
     /// <summary>Metadata of cArrayOfAgentClassesConfig.</summary>
-    [EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)24, "Swarm")]
+    [EbxClassMetaAttribute(49, 8, 24, "Swarm")]
     [GuidAttribute("aa61fdbe-0c43-fa51-69f3-29a9b990be33")]
     [HashAttribute(996930453)]
     public class ArrayOfAgentClassesConfig : global::Sdk.Ebx.DataContainerPolicyAsset
@@ -438,7 +438,7 @@ namespace Sdk.Ebx
         /// <summary>Metadata of cArrayOfAgentClassesConfig.AgentClassesArray.</summary>
         [HashAttribute(-1491186054)]
 #if !IS_LIB
-        [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)32, typeof(global::Sdk.Ebx.AgentClassSettings), true, (global::System.UInt16)32)]
+        [EbxFieldMetaAttribute(68, 32, typeof(global::Sdk.Ebx.AgentClassSettings), true, 32)]
 #endif
         [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.AgentClassSettings> AgentClassesArray
@@ -463,7 +463,7 @@ namespace Sdk.Ebx
     }
 
     /// <summary>Metadata of cNetPackerData.</summary>
-    [EbxClassMetaAttribute((global::System.UInt16)49, (byte)8, (global::System.UInt16)8, "Network")]
+    [EbxClassMetaAttribute(49, 8, 8, "Network")]
     [GuidAttribute("fcb30b9d-fca7-e06f-b4a7-c89531f16a8f")]
     [HashAttribute(1411378832)]
     public class NetPackerData : global::Sdk.Ebx.DataContainer
@@ -472,7 +472,7 @@ namespace Sdk.Ebx
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((global::System.UInt16)8310, (global::System.UInt32)8, default(global::System.Type), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(8310, 8, default(global::System.Type), false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id
         {
@@ -515,14 +515,14 @@ namespace Sdk.Ebx
     }
 
     /// <summary>Metadata of cArrayPackerData.</summary>
-    [EbxClassMetaAttribute((global::System.UInt16)49, (byte)8, (global::System.UInt16)40, "Network")]
+    [EbxClassMetaAttribute(49, 8, 40, "Network")]
     [GuidAttribute("3d0eec82-e777-484a-6628-4e5da6bd4733")]
     [HashAttribute(-1398361767)]
     public class ArrayPackerData : global::Sdk.Ebx.NetPackerData
     {
         /// <summary>Metadata of cArrayPackerData.DefaultQuantizedValue.</summary>
         [HashAttribute(420602284)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16675, (global::System.UInt32)24, default(global::System.Type), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16675, 24, default(global::System.Type), false, 0)]
         [FieldIndexAttribute(5)]
         public ulong DefaultQuantizedValue
         {
@@ -538,7 +538,7 @@ namespace Sdk.Ebx
 
         /// <summary>Metadata of cArrayPackerData.DefaultPodValue.</summary>
         [HashAttribute(430089603)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16675, (global::System.UInt32)32, default(global::System.Type), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16675, 32, default(global::System.Type), false, 0)]
         [FieldIndexAttribute(4)]
         public ulong DefaultPodValue
         {
@@ -555,7 +555,7 @@ namespace Sdk.Ebx
         /// <summary>Metadata of cArrayPackerData.ElementType.</summary>
         [HashAttribute(-245583542)]
 #if !IS_LIB
-        [EbxFieldMetaAttribute((global::System.UInt16)403, (global::System.UInt32)40, default(global::System.Type), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(403, 40, default(global::System.Type), false, 0)]
 #endif
         [FieldIndexAttribute(2)]
         public TypeRef ElementType
@@ -573,7 +573,7 @@ namespace Sdk.Ebx
         /// <summary>Metadata of cArrayPackerData.ElementPackerData.</summary>
         [HashAttribute(1214529378)]
 #if !IS_LIB
-        [EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)48, typeof(global::Sdk.Ebx.NetPackerData), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(49, 48, typeof(global::Sdk.Ebx.NetPackerData), false, 0)]
 #endif
         [FieldIndexAttribute(3)]
         public PointerRef ElementPackerData
@@ -590,7 +590,7 @@ namespace Sdk.Ebx
 
         /// <summary>Metadata of cArrayPackerData.ArraySize.</summary>
         [HashAttribute(1529039436)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16611, (global::System.UInt32)56, default(global::System.Type), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16611, 56, default(global::System.Type), false, 0)]
         [FieldIndexAttribute(0)]
         public ushort ArraySize
         {
@@ -606,7 +606,7 @@ namespace Sdk.Ebx
 
         /// <summary>Metadata of cArrayPackerData.IsFixedSize.</summary>
         [HashAttribute(-1668193601)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)58, default(global::System.Type), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16547, 58, default(global::System.Type), false, 0)]
         [FieldIndexAttribute(1)]
         public bool IsFixedSize
         {
@@ -645,7 +645,7 @@ namespace Sdk.Ebx
     }
 
     /// <summary>Metadata of cArrayTwoDimensionalInputCameraController.</summary>
-    [EbxClassMetaAttribute((global::System.UInt16)49, (byte)4, (global::System.UInt16)0, "Cameras")]
+    [EbxClassMetaAttribute(49, 4, 0, "Cameras")]
     [GuidAttribute("155a2bc2-db6d-fd18-a21d-9744a82e2785")]
     [HashAttribute(944922208)]
     public class ArrayTwoDimensionalInputCameraController : global::Sdk.Ebx.TwoDimensionalInputCameraController
@@ -657,7 +657,7 @@ namespace Sdk.Ebx
     }
 
     /// <summary>Metadata of cArrayTwoDimensionalInputCameraControllerData.</summary>
-    [EbxClassMetaAttribute((global::System.UInt16)49, (byte)8, (global::System.UInt16)24, "CamerasShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "CamerasShared")]
     [GuidAttribute("2084d4ec-a18e-a072-6308-9441cc175fdf")]
     [HashAttribute(596184409)]
     public class ArrayTwoDimensionalInputCameraControllerData : global::Sdk.Ebx.TwoDimensionalInputCameraControllerData
@@ -665,7 +665,7 @@ namespace Sdk.Ebx
         /// <summary>Metadata of cArrayTwoDimensionalInputCameraControllerData.InputControllers.</summary>
         [HashAttribute(1956057413)]
 #if !IS_LIB
-        [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)32, typeof(global::Sdk.Ebx.TwoDimensionalInputCameraControllerData), true, (global::System.UInt16)48)]
+        [EbxFieldMetaAttribute(68, 32, typeof(global::Sdk.Ebx.TwoDimensionalInputCameraControllerData), true, 48)]
 #endif
         [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<PointerRef> InputControllers
@@ -690,7 +690,7 @@ namespace Sdk.Ebx
     }
 
     /// <summary>Metadata of cAssemblyDescriptorData.</summary>
-    [EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)32, "Entity")]
+    [EbxClassMetaAttribute(49, 8, 32, "Entity")]
     [GuidAttribute("f7f4e78c-9fd8-8022-c021-1c5b2313354c")]
     [HashAttribute(1549823936)]
     public class AssemblyDescriptorData : global::Sdk.Ebx.InterfaceDescriptorData
@@ -698,7 +698,7 @@ namespace Sdk.Ebx
     }
 
     /// <summary>Metadata of cAssetBinding.</summary>
-    [EbxClassMetaAttribute((global::System.UInt16)34, (global::System.Byte)8, (global::System.UInt16)8, "AsyncLoadingShared")]
+    [EbxClassMetaAttribute(34, 8, 8, "AsyncLoadingShared")]
     [GuidAttribute("4e16e7a6-e20b-4946-e6c9-90089bfda0a7")]
     [HashAttribute(239887820)]
     public class AssetBinding
@@ -706,7 +706,7 @@ namespace Sdk.Ebx
         /// <summary>Metadata of cAssetBinding.Name.</summary>
         [HashAttribute(1311829619)]
 #if !IS_LIB
-        [EbxFieldMetaAttribute((global::System.UInt16)115, (global::System.UInt32)0, default(global::System.Type), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(115, 0, default(global::System.Type), false, 0)]
 #endif
         [FieldIndexAttribute(0)]
         public CString Name
@@ -724,7 +724,7 @@ namespace Sdk.Ebx
         /// <summary>Metadata of cAssetBinding.Asset.</summary>
         [HashAttribute(1826907089)]
 #if !IS_LIB
-        [EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)8, typeof(global::Sdk.Ebx.Asset), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(49, 8, typeof(global::Sdk.Ebx.Asset), false, 0)]
 #endif
         [FieldIndexAttribute(1)]
         public PointerRef Asset
@@ -772,7 +772,7 @@ namespace Sdk.Ebx
     }
 
     /// <summary>Metadata of cAssetBlueprintTemplate.</summary>
-    [EbxClassMetaAttribute((global::System.UInt16)49, (byte)8, (global::System.UInt16)24, "BundleLoadingShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "BundleLoadingShared")]
     [GuidAttribute("4eed617d-3489-7422-7056-0791925ec577")]
     [HashAttribute(-203193515)]
     public class AssetBlueprintTemplate : global::Sdk.Ebx.BlueprintTemplate
@@ -784,7 +784,7 @@ namespace Sdk.Ebx
     }
 
     /// <summary>Metadata of cAssetGraphLayerData.</summary>
-    [EbxClassMetaAttribute((global::System.UInt16)49, (byte)8, (global::System.UInt16)16, "AssetGraphEntityShared")]
+    [EbxClassMetaAttribute(49, 8, 16, "AssetGraphEntityShared")]
     [GuidAttribute("5005b48f-cd75-c171-1172-9c28bac94038")]
     [HashAttribute(-60893293)]
     public class AssetGraphLayerData : global::Sdk.Ebx.DataContainer
@@ -793,7 +793,7 @@ namespace Sdk.Ebx
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((global::System.UInt16)8310, (global::System.UInt32)8, default(global::System.Type), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(8310, 8, default(global::System.Type), false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id
         {
@@ -810,7 +810,7 @@ namespace Sdk.Ebx
         /// <summary>Metadata of cAssetGraphLayerData.GameObjects.</summary>
         [HashAttribute(-1482646840)]
 #if !IS_LIB
-        [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)24, typeof(global::Sdk.Ebx.GameObjectData), true, (global::System.UInt16)48)]
+        [EbxFieldMetaAttribute(68, 24, typeof(global::Sdk.Ebx.GameObjectData), true, 48)]
 #endif
         [FieldIndexAttribute(0)]
         public global::System.Collections.Generic.List<PointerRef> GameObjects
@@ -857,7 +857,7 @@ namespace Sdk.Ebx
     }
 
     /// <summary>Metadata of cAssetInterfaceData.</summary>
-    [EbxClassMetaAttribute((global::System.UInt16)34, (byte)8, (global::System.UInt16)16, "TormetroGPCommonShared")]
+    [EbxClassMetaAttribute(34, 8, 16, "TormetroGPCommonShared")]
     [GuidAttribute("deb4d48d-f460-933b-f084-b470f9aa2371")]
     [HashAttribute(-2048504884)]
     public class AssetInterfaceData
@@ -865,7 +865,7 @@ namespace Sdk.Ebx
         /// <summary>Metadata of cAssetInterfaceData.FBAntAssetsInterface.</summary>
         [HashAttribute(-1133144282)]
 #if !IS_LIB
-        [EbxFieldMetaAttribute((global::System.UInt16)34, (global::System.UInt32)0, default(global::System.Type), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(34, 0, default(global::System.Type), false, 0)]
 #endif
         [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.AntRef FBAntAssetsInterface
@@ -883,7 +883,7 @@ namespace Sdk.Ebx
         /// <summary>Metadata of cAssetInterfaceData.RandomChooserPolicyAssets.</summary>
         [HashAttribute(389218787)]
 #if !IS_LIB
-        [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)8, typeof(global::Sdk.Ebx.AntRef), true, (global::System.UInt16)32)]
+        [EbxFieldMetaAttribute(68, 8, typeof(global::Sdk.Ebx.AntRef), true, 32)]
 #endif
         [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.AntRef> RandomChooserPolicyAssets
@@ -938,7 +938,7 @@ namespace Sdk.Ebx
     }
 
     /// <summary>Metadata of cAssetListAllowClipTrimmingAsset.</summary>
-    [EbxClassMetaAttribute((global::System.UInt16)49, (byte)8, (global::System.UInt16)24, "AnimationTORMETRO")]
+    [EbxClassMetaAttribute(49, 8, 24, "AnimationTORMETRO")]
     [GuidAttribute("da514ee2-c2f8-77e6-b96c-455ab6107812")]
     [HashAttribute(-481501453)]
     public class AssetListAllowClipTrimmingAsset : global::Sdk.Ebx.AssetListAsset
@@ -950,7 +950,7 @@ namespace Sdk.Ebx
     }
 
     /// <summary>Metadata of cAssetMapAsset.</summary>
-    [EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)24, "AnimationCommon")]
+    [EbxClassMetaAttribute(49, 8, 24, "AnimationCommon")]
     [GuidAttribute("aa5d9d45-63cf-fbc3-24aa-4afbf57d62b2")]
     [HashAttribute(-184521127)]
     public class AssetMapAsset : global::Sdk.Ebx.AntAsset
@@ -958,7 +958,7 @@ namespace Sdk.Ebx
         /// <summary>Metadata of cAssetMapAsset.KeyHashes.</summary>
         [HashAttribute(-455241336)]
 #if !IS_LIB
-        [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)40, default(global::System.Type), true, (global::System.UInt16)16643)]
+        [EbxFieldMetaAttribute(68, 40, default(global::System.Type), true, 16643)]
 #endif
         [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<uint> KeyHashes
@@ -976,7 +976,7 @@ namespace Sdk.Ebx
         /// <summary>Metadata of cAssetMapAsset.Assets.</summary>
         [HashAttribute(2038316291)]
 #if !IS_LIB
-        [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)48, typeof(global::Sdk.Ebx.AntAsset), true, (global::System.UInt16)48)]
+        [EbxFieldMetaAttribute(68, 48, typeof(global::Sdk.Ebx.AntAsset), true, 48)]
 #endif
         [FieldIndexAttribute(2)]
         public global::System.Collections.Generic.List<PointerRef> Assets

@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-	[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)400, "BTree")]
+	[EbxClassMetaAttribute(49, 16, 400, "BTree")]
 	[GuidAttribute("c9f57420-6d45-bef2-ea1d-6f0e8c583306")]
 	[HashAttribute(-400192706)]
 	public class BTCompareDistanceData : BTNodeDataWithChildren
@@ -21,8 +21,8 @@ namespace Sdk.Ebx
 		/// bytes. FieldIndex orders the fields independently of those offsets.
 		/// </summary>
 		[HashAttribute(-1566631326)]
-		[EbxFieldMetaAttribute((ushort)34, 80u, null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort)12)]
+		[EbxFieldMetaAttribute(34, 80u, null, false, 0)]
+		[FieldIndexAttribute(12)]
 		public BTBlackboardValueData To
 		{
 			get
@@ -36,8 +36,8 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(899518447)]
-		[EbxFieldMetaAttribute((ushort)34, 224u, null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort)14)]
+		[EbxFieldMetaAttribute(34, 224u, null, false, 0)]
+		[FieldIndexAttribute(14)]
 		public BTBlackboardValueData Difference
 		{
 			get
@@ -51,8 +51,8 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1766242233)]
-		[EbxFieldMetaAttribute((ushort)34, 368u, null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort)11)]
+		[EbxFieldMetaAttribute(34, 368u, null, false, 0)]
+		[FieldIndexAttribute(11)]
 		public BTBlackboardVarBindingData From
 		{
 			get
@@ -69,8 +69,8 @@ namespace Sdk.Ebx
 		/// Comparison follows at 416, then two one-byte bools at 420 and 421.
 		/// </summary>
 		[HashAttribute(-894758143)]
-		[EbxFieldMetaAttribute((ushort)16517, 416u, null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort)13)]
+		[EbxFieldMetaAttribute(16517, 416u, null, false, 0)]
+		[FieldIndexAttribute(13)]
 		public NumericComparison Comparison
 		{
 			get
@@ -84,8 +84,8 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1807733266)]
-		[EbxFieldMetaAttribute((ushort)16547, 420u, null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort)16)]
+		[EbxFieldMetaAttribute(16547, 420u, null, false, 0)]
+		[FieldIndexAttribute(16)]
 		public bool CheckContinously
 		{
 			get
@@ -99,8 +99,8 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1746080209)]
-		[EbxFieldMetaAttribute((ushort)16547, 421u, null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort)15)]
+		[EbxFieldMetaAttribute(16547, 421u, null, false, 0)]
+		[FieldIndexAttribute(15)]
 		public bool IgnoreHeight
 		{
 			get
@@ -124,7 +124,7 @@ namespace Sdk.Ebx
 		protected BTBlackboardVarBindingData _From = new BTBlackboardVarBindingData();
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "BTree")]
+	[EbxClassMetaAttribute(49, 8, 16, "BTree")]
 	[GuidAttribute("f1ba28fe-f8a3-78be-02e3-e08a944134a1")]
 	[HashAttribute(966236341)]
 	public class NodeStateData : DataContainer
@@ -143,7 +143,7 @@ namespace Sdk.Ebx
 		[IsTransientAttribute]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
@@ -158,8 +158,8 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-676896085)]
-		[EbxFieldMetaAttribute((ushort)16517, 24u, null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort)0)]
+		[EbxFieldMetaAttribute(16517, 24u, null, false, 0)]
+		[FieldIndexAttribute(0)]
 		public ENodeState LastNodeState
 		{
 			get
@@ -197,7 +197,7 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "BTree")]
+	[EbxClassMetaAttribute(49, 8, 24, "BTree")]
 	[GuidAttribute("378e0758-5e05-6ce4-1dd3-7d874e1a7931")]
 	[HashAttribute(1088564184)]
 	public class BTCompareNodeStateData : NodeStateData
@@ -210,8 +210,8 @@ namespace Sdk.Ebx
 		/// Both flags sit right after the base fields, at offsets 32 and 33.
 		/// </summary>
 		[HashAttribute(-1282715046)]
-		[EbxFieldMetaAttribute((ushort)16547, 32u, null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort)1)]
+		[EbxFieldMetaAttribute(16547, 32u, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public bool CheckPerformed
 		{
 			get
@@ -225,8 +225,8 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(156308952)]
-		[EbxFieldMetaAttribute((ushort)16547, 33u, null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort)2)]
+		[EbxFieldMetaAttribute(16547, 33u, null, false, 0)]
+		[FieldIndexAttribute(2)]
 		public bool CheckResult
 		{
 			get
@@ -240,7 +240,7 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "BTree")]
+	[EbxClassMetaAttribute(49, 8, 56, "BTree")]
 	[GuidAttribute("241825db-6db8-fa05-f6a9-c963426f8a8b")]
 	[HashAttribute(1909789678)]
 	public class BTConcurrentNode : BTNodeDataWithChildren
@@ -248,8 +248,8 @@ namespace Sdk.Ebx
 		protected bool _BreakOnFirstFail;
 
 		[HashAttribute(-1920611705)]
-		[EbxFieldMetaAttribute((ushort)16547, 80u, null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort)11)]
+		[EbxFieldMetaAttribute(16547, 80u, null, false, 0)]
+		[FieldIndexAttribute(11)]
 		public bool BreakOnFirstFail
 		{
 			get
@@ -263,7 +263,7 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)208, "BTree")]
+	[EbxClassMetaAttribute(49, 16, 208, "BTree")]
 	[GuidAttribute("e020ac6b-b14f-f835-d0d7-59ed4297562d")]
 	[HashAttribute(119749991)]
 	public class BTCooldownNode : BTNodeDataWithChildren
@@ -273,8 +273,8 @@ namespace Sdk.Ebx
 		protected bool _ReturnChildStatus;
 
 		[HashAttribute(-361936510)]
-		[EbxFieldMetaAttribute((ushort)34, 80u, null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort)11)]
+		[EbxFieldMetaAttribute(34, 80u, null, false, 0)]
+		[FieldIndexAttribute(11)]
 		public BTBlackboardValueData CooldownTime
 		{
 			get
@@ -288,8 +288,8 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-366483644)]
-		[EbxFieldMetaAttribute((ushort)16517, 224u, null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort)13)]
+		[EbxFieldMetaAttribute(16517, 224u, null, false, 0)]
+		[FieldIndexAttribute(13)]
 		public StartCondition CooldownStartsOn
 		{
 			get
@@ -303,8 +303,8 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(215373849)]
-		[EbxFieldMetaAttribute((ushort)16547, 228u, null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort)12)]
+		[EbxFieldMetaAttribute(16547, 228u, null, false, 0)]
+		[FieldIndexAttribute(12)]
 		public bool ReturnChildStatus
 		{
 			get
@@ -320,14 +320,14 @@ namespace Sdk.Ebx
 		protected BTBlackboardValueData _CooldownTime = new BTBlackboardValueData();
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)336, "BTree")]
+	[EbxClassMetaAttribute(49, 16, 336, "BTree")]
 	[GuidAttribute("e636e596-131c-36be-f09b-2bad40391a70")]
 	[HashAttribute(2079702839)]
 	public class BTCounterNode : BTNodeDataWithChildren
 	{
 		[HashAttribute(716960371)]
-		[EbxFieldMetaAttribute((ushort)34, 80u, null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort)11)]
+		[EbxFieldMetaAttribute(34, 80u, null, false, 0)]
+		[FieldIndexAttribute(11)]
 		public BTBlackboardValueData NumCyclesToRun
 		{
 			get
@@ -341,8 +341,8 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(594377338)]
-		[EbxFieldMetaAttribute((ushort)34, 224u, null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort)12)]
+		[EbxFieldMetaAttribute(34, 224u, null, false, 0)]
+		[FieldIndexAttribute(12)]
 		public BTBlackboardValueData CycleOnlyOnce
 		{
 			get
@@ -360,7 +360,7 @@ namespace Sdk.Ebx
 		protected BTBlackboardValueData _CycleOnlyOnce = new BTBlackboardValueData();
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "BTree")]
+	[EbxClassMetaAttribute(49, 8, 24, "BTree")]
 	[GuidAttribute("7d4216d1-244e-8911-eae2-3927bbb5a2d6")]
 	[HashAttribute(-873596126)]
 	public class BTCounterNodeData : NodeStateData
@@ -371,8 +371,8 @@ namespace Sdk.Ebx
 		protected uint _CurrentRunCount;
 
 		[HashAttribute(1420707962)]
-		[EbxFieldMetaAttribute((ushort)16643, 32u, null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort)1)]
+		[EbxFieldMetaAttribute(16643, 32u, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public uint CurrentRunCount
 		{
 			get
@@ -386,7 +386,7 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "BTree")]
+	[EbxClassMetaAttribute(49, 8, 56, "BTree")]
 	[GuidAttribute("1801e7d7-3824-2c0c-163e-ab1b8cee785b")]
 	[HashAttribute(-692421912)]
 	public class BTDynamicLinkNode : BTNodeDataWithChildren
@@ -398,8 +398,8 @@ namespace Sdk.Ebx
 		/// not check what it is given.
 		/// </summary>
 		[HashAttribute(19708254)]
-		[EbxFieldMetaAttribute((ushort)49, 80u, typeof(BTChooseFunc), false, (ushort)0)]
-		[FieldIndexAttribute((ushort)11)]
+		[EbxFieldMetaAttribute(49, 80u, typeof(BTChooseFunc), false, 0)]
+		[FieldIndexAttribute(11)]
 		public PointerRef Childchooser
 		{
 			get
@@ -413,7 +413,7 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "BTree")]
+	[EbxClassMetaAttribute(34, 8, 8, "BTree")]
 	[GuidAttribute("6a91b6fc-3b99-803d-1645-a85a02060e34")]
 	[HashAttribute(-1253756322)]
 	public class BTEvaluationTraceData
@@ -425,8 +425,8 @@ namespace Sdk.Ebx
 		/// a new instance.
 		/// </summary>
 		[HashAttribute(436363231)]
-		[EbxFieldMetaAttribute((ushort)68, 0u, typeof(BTNodeEvaluationTraceData), true, (ushort)34)]
-		[FieldIndexAttribute((ushort)0)]
+		[EbxFieldMetaAttribute(68, 0u, typeof(BTNodeEvaluationTraceData), true, 34)]
+		[FieldIndexAttribute(0)]
 		public global::System.Collections.Generic.List<BTNodeEvaluationTraceData> Nodes
 		{
 			get
@@ -444,8 +444,8 @@ namespace Sdk.Ebx
 		/// Nodes.Count.
 		/// </summary>
 		[HashAttribute(1453617193)]
-		[EbxFieldMetaAttribute((ushort)16627, 8u, null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort)1)]
+		[EbxFieldMetaAttribute(16627, 8u, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public int NodeCount
 		{
 			get
@@ -487,7 +487,7 @@ namespace Sdk.Ebx
 		protected global::System.Collections.Generic.List<BTNodeEvaluationTraceData> _Nodes = new global::System.Collections.Generic.List<BTNodeEvaluationTraceData>();
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "BTree")]
+	[EbxClassMetaAttribute(49, 8, 48, "BTree")]
 	[GuidAttribute("1ca4e60d-660c-165e-a529-f32dddd70cfd")]
 	[HashAttribute(2138029915)]
 	public class BTExpressionTaskNode : BTNodeData
@@ -499,8 +499,8 @@ namespace Sdk.Ebx
 		/// ConditionDelegateContainer. The setter accepts any PointerRef.
 		/// </summary>
 		[HashAttribute(-1758940814)]
-		[EbxFieldMetaAttribute((ushort)49, 64u, typeof(TaskDelegateContainer), false, (ushort)0)]
-		[FieldIndexAttribute((ushort)9)]
+		[EbxFieldMetaAttribute(49, 64u, typeof(TaskDelegateContainer), false, 0)]
+		[FieldIndexAttribute(9)]
 		public PointerRef Eval
 		{
 			get
@@ -517,14 +517,14 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// No fields of its own; all of its data comes from BTNodeDataWithChildren.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "BTree")]
+	[EbxClassMetaAttribute(49, 8, 48, "BTree")]
 	[GuidAttribute("74ca462d-380c-28d9-46fa-dd6d84b71858")]
 	[HashAttribute(-1195308556)]
 	public class BTFailNode : BTNodeDataWithChildren
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "BTree")]
+	[EbxClassMetaAttribute(49, 8, 56, "BTree")]
 	[GuidAttribute("50858525-9472-bbf3-4440-7bc31365cf6b")]
 	[HashAttribute(-727572933)]
 	public class BTFilterNode : BTNodeDataWithChildren
@@ -534,8 +534,8 @@ namespace Sdk.Ebx
 		protected bool _EvalOnResume;
 
 		[HashAttribute(-1758940814)]
-		[EbxFieldMetaAttribute((ushort)49, 80u, typeof(ConditionDelegateContainer), false, (ushort)0)]
-		[FieldIndexAttribute((ushort)11)]
+		[EbxFieldMetaAttribute(49, 80u, typeof(ConditionDelegateContainer), false, 0)]
+		[FieldIndexAttribute(11)]
 		public PointerRef Eval
 		{
 			get
@@ -549,8 +549,8 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-28255449)]
-		[EbxFieldMetaAttribute((ushort)16547, 88u, null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort)12)]
+		[EbxFieldMetaAttribute(16547, 88u, null, false, 0)]
+		[FieldIndexAttribute(12)]
 		public bool EvalOnResume
 		{
 			get
@@ -564,7 +564,7 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "BTree")]
+	[EbxClassMetaAttribute(49, 8, 8, "BTree")]
 	[GuidAttribute("c023f5c1-6029-4ee4-ae97-af047723cf4c")]
 	[HashAttribute(-1461295620)]
 	public class BTFunc : DataContainer
@@ -574,7 +574,7 @@ namespace Sdk.Ebx
 		[IsTransientAttribute]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
@@ -608,14 +608,14 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)192, "BTree")]
+	[EbxClassMetaAttribute(49, 16, 192, "BTree")]
 	[GuidAttribute("23cc2ca0-380d-5cc0-926f-34ef605b2798")]
 	[HashAttribute(1832992808)]
 	public class BTIdleCyclesNode : BTNodeData
 	{
 		[HashAttribute(-1164774388)]
-		[EbxFieldMetaAttribute((ushort)34, 64u, null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort)9)]
+		[EbxFieldMetaAttribute(34, 64u, null, false, 0)]
+		[FieldIndexAttribute(9)]
 		public BTBlackboardValueData NumCyclesToStayIdle
 		{
 			get
@@ -631,14 +631,14 @@ namespace Sdk.Ebx
 		protected BTBlackboardValueData _NumCyclesToStayIdle = new BTBlackboardValueData();
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)192, "BTree")]
+	[EbxClassMetaAttribute(49, 16, 192, "BTree")]
 	[GuidAttribute("3adf9be7-fdbc-e537-1bf0-97826812be00")]
 	[HashAttribute(-260071358)]
 	public class BTIdleTimeNode : BTNodeData
 	{
 		[HashAttribute(-972198436)]
-		[EbxFieldMetaAttribute((ushort)34, 64u, null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort)9)]
+		[EbxFieldMetaAttribute(34, 64u, null, false, 0)]
+		[FieldIndexAttribute(9)]
 		public BTBlackboardValueData TimeToStayIdle
 		{
 			get
@@ -654,7 +654,7 @@ namespace Sdk.Ebx
 		protected BTBlackboardValueData _TimeToStayIdle = new BTBlackboardValueData();
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "BTree")]
+	[EbxClassMetaAttribute(49, 8, 56, "BTree")]
 	[GuidAttribute("604c5c0b-d405-f942-c217-486d07e50a52")]
 	[HashAttribute(-851821798)]
 	public class BTIfNode : BTNodeDataWithChildren
@@ -664,8 +664,8 @@ namespace Sdk.Ebx
 		protected bool _EvalOnResume;
 
 		[HashAttribute(-1758940814)]
-		[EbxFieldMetaAttribute((ushort)49, 80u, typeof(ConditionDelegateContainer), false, (ushort)0)]
-		[FieldIndexAttribute((ushort)11)]
+		[EbxFieldMetaAttribute(49, 80u, typeof(ConditionDelegateContainer), false, 0)]
+		[FieldIndexAttribute(11)]
 		public PointerRef Eval
 		{
 			get
@@ -679,8 +679,8 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-28255449)]
-		[EbxFieldMetaAttribute((ushort)16547, 88u, null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort)12)]
+		[EbxFieldMetaAttribute(16547, 88u, null, false, 0)]
+		[FieldIndexAttribute(12)]
 		public bool EvalOnResume
 		{
 			get
@@ -697,14 +697,14 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// No fields of its own; all of its data comes from BTNodeDataWithChildren.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "BTree")]
+	[EbxClassMetaAttribute(49, 8, 48, "BTree")]
 	[GuidAttribute("9bd85206-b83e-5686-7150-f133a982a78f")]
 	[HashAttribute(1431519973)]
 	public class BTInvertNode : BTNodeDataWithChildren
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)104, "BTree")]
+	[EbxClassMetaAttribute(49, 8, 104, "BTree")]
 	[GuidAttribute("cc3d770a-479e-acd6-d039-2faf219e7fa7")]
 	[HashAttribute(1568965711)]
 	public class BTMoveToNode : BTNodeData
@@ -716,8 +716,8 @@ namespace Sdk.Ebx
 		protected bool _FollowTarget;
 
 		[HashAttribute(176742627)]
-		[EbxFieldMetaAttribute((ushort)34, 64u, null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort)9)]
+		[EbxFieldMetaAttribute(34, 64u, null, false, 0)]
+		[FieldIndexAttribute(9)]
 		public BTBlackboardVarBindingData Destination
 		{
 			get
@@ -735,8 +735,8 @@ namespace Sdk.Ebx
 		/// given.
 		/// </summary>
 		[HashAttribute(487477529)]
-		[EbxFieldMetaAttribute((ushort)16691, 112u, null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort)12)]
+		[EbxFieldMetaAttribute(16691, 112u, null, false, 0)]
+		[FieldIndexAttribute(12)]
 		public float MaxFollowTargetDistance
 		{
 			get
@@ -750,8 +750,8 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1944708179)]
-		[EbxFieldMetaAttribute((ushort)16691, 116u, null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort)10)]
+		[EbxFieldMetaAttribute(16691, 116u, null, false, 0)]
+		[FieldIndexAttribute(10)]
 		public float MovementSpeed
 		{
 			get
@@ -765,8 +765,8 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1435991608)]
-		[EbxFieldMetaAttribute((ushort)16547, 120u, null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort)11)]
+		[EbxFieldMetaAttribute(16547, 120u, null, false, 0)]
+		[FieldIndexAttribute(11)]
 		public bool FollowTarget
 		{
 			get
@@ -786,7 +786,7 @@ namespace Sdk.Ebx
 	/// Each value record is 144 bytes wide, from offset 272 through 1136. The Var bindings are 48
 	/// bytes apart, from offset 24 to 216.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)1264, "BTree")]
+	[EbxClassMetaAttribute(49, 16, 1264, "BTree")]
 	[GuidAttribute("5f4e198f-461a-cf72-fe6f-34ee3c6a91a7")]
 	[HashAttribute(630795253)]
 	public class BTNodeBindingsExampleClass : DataContainer
@@ -820,7 +820,7 @@ namespace Sdk.Ebx
 		[IsTransientAttribute]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
@@ -835,8 +835,8 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(2088484484)]
-		[EbxFieldMetaAttribute((ushort)34, 24u, null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort)0)]
+		[EbxFieldMetaAttribute(34, 24u, null, false, 0)]
+		[FieldIndexAttribute(0)]
 		public BTBlackboardVarBindingData VarX
 		{
 			get
@@ -850,8 +850,8 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(403314315)]
-		[EbxFieldMetaAttribute((ushort)34, 72u, null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort)5)]
+		[EbxFieldMetaAttribute(34, 72u, null, false, 0)]
+		[FieldIndexAttribute(5)]
 		public BTBlackboardVarBindingData VarInitData
 		{
 			get
@@ -865,8 +865,8 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1560043991)]
-		[EbxFieldMetaAttribute((ushort)34, 120u, null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort)3)]
+		[EbxFieldMetaAttribute(34, 120u, null, false, 0)]
+		[FieldIndexAttribute(3)]
 		public BTBlackboardVarBindingData VarFilter
 		{
 			get
@@ -880,8 +880,8 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1799873566)]
-		[EbxFieldMetaAttribute((ushort)34, 168u, null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort)2)]
+		[EbxFieldMetaAttribute(34, 168u, null, false, 0)]
+		[FieldIndexAttribute(2)]
 		public BTBlackboardVarBindingData VarNormal
 		{
 			get
@@ -895,8 +895,8 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-215037501)]
-		[EbxFieldMetaAttribute((ushort)34, 216u, null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort)4)]
+		[EbxFieldMetaAttribute(34, 216u, null, false, 0)]
+		[FieldIndexAttribute(4)]
 		public BTBlackboardVarBindingData VarInitEnum
 		{
 			get
@@ -910,8 +910,8 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-644275584)]
-		[EbxFieldMetaAttribute((ushort)34, 272u, null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort)6)]
+		[EbxFieldMetaAttribute(34, 272u, null, false, 0)]
+		[FieldIndexAttribute(6)]
 		public BTBlackboardValueData ValueNormal
 		{
 			get
@@ -925,8 +925,8 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-100813378)]
-		[EbxFieldMetaAttribute((ushort)34, 416u, null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort)10)]
+		[EbxFieldMetaAttribute(34, 416u, null, false, 0)]
+		[FieldIndexAttribute(10)]
 		public BTBlackboardValueData ValueInitEnum
 		{
 			get
@@ -940,8 +940,8 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(615063197)]
-		[EbxFieldMetaAttribute((ushort)34, 560u, null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort)1)]
+		[EbxFieldMetaAttribute(34, 560u, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public BTBlackboardValueData ValueFilterBasedOnVarX
 		{
 			get
@@ -955,8 +955,8 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1481659478)]
-		[EbxFieldMetaAttribute((ushort)34, 704u, null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort)9)]
+		[EbxFieldMetaAttribute(34, 704u, null, false, 0)]
+		[FieldIndexAttribute(9)]
 		public BTBlackboardValueData ValueOutput
 		{
 			get
@@ -970,8 +970,8 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1839470547)]
-		[EbxFieldMetaAttribute((ushort)34, 848u, null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort)8)]
+		[EbxFieldMetaAttribute(34, 848u, null, false, 0)]
+		[FieldIndexAttribute(8)]
 		public BTBlackboardValueData ValueDefault
 		{
 			get
@@ -985,8 +985,8 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-45225849)]
-		[EbxFieldMetaAttribute((ushort)34, 992u, null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort)11)]
+		[EbxFieldMetaAttribute(34, 992u, null, false, 0)]
+		[FieldIndexAttribute(11)]
 		public BTBlackboardValueData ValueInitData
 		{
 			get
@@ -1000,8 +1000,8 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(705522762)]
-		[EbxFieldMetaAttribute((ushort)34, 1136u, null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort)7)]
+		[EbxFieldMetaAttribute(34, 1136u, null, false, 0)]
+		[FieldIndexAttribute(7)]
 		public BTBlackboardValueData ValueFilter
 		{
 			get
@@ -1034,7 +1034,7 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "BTree")]
+	[EbxClassMetaAttribute(34, 8, 16, "BTree")]
 	[GuidAttribute("11ea9b79-259e-b764-ccaf-40e7c893c690")]
 	[HashAttribute(-1974037554)]
 	public class BTNodeEvaluationTraceData
@@ -1049,8 +1049,8 @@ namespace Sdk.Ebx
 		protected int _NodeIndex;
 
 		[HashAttribute(1311829619)]
-		[EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort)0)]
+		[EbxFieldMetaAttribute(115, 0u, null, false, 0)]
+		[FieldIndexAttribute(0)]
 		public CString Name
 		{
 			get
@@ -1064,8 +1064,8 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(153859645)]
-		[EbxFieldMetaAttribute((ushort)115, 8u, null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort)1)]
+		[EbxFieldMetaAttribute(115, 8u, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public CString EvalText
 		{
 			get
@@ -1079,8 +1079,8 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-520151233)]
-		[EbxFieldMetaAttribute((ushort)16627, 16u, null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort)2)]
+		[EbxFieldMetaAttribute(16627, 16u, null, false, 0)]
+		[FieldIndexAttribute(2)]
 		public int NodeIndex
 		{
 			get

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Offsets rise in declaration order, but field indices do not follow that order, so reordering
     /// or renaming properties must keep both attribute values paired with the same data.
     /// </summary>
-    [EbxClassMeta((ushort)49 , 8 , 144, "TormetroGPCommonShared")]
+    [EbxClassMeta(49 , 8 , 144, "TormetroGPCommonShared")]
     [GuidAttribute("42ad7655-4886-55b5-a47c-2cb21d5b1d12")]
     [HashAttribute(-437854621)]
     public class DebugGameDbOverrides : DebugSettings
@@ -77,7 +77,7 @@ namespace Sdk.Ebx
         /// bytes, and any change to its size shifts every later offset.
         /// </summary>
         [HashAttribute(1190364790)]
-        [EbxFieldMeta((ushort)16418, 24U, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 24U, null, false, 0)]
         [FieldIndex(27)]
         public Vec2 StartGameCondition_BallPosition {
             get => _StartGameCondition_BallPosition;
@@ -90,7 +90,7 @@ namespace Sdk.Ebx
         /// renumbering every offset after it.
         /// </summary>
         [HashAttribute(-1796012026)]
-        [EbxFieldMeta((ushort)16627, 32U, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 32U, null, false, 0)]
         [FieldIndex(41)]
         public Int32 StartGameCondition_SubOffActor2Id {
             get => _StartGameCondition_SubOffActor2Id;
@@ -98,7 +98,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(958864473)]
-        [EbxFieldMeta((ushort)16627, 36U, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 36U, null, false, 0)]
         [FieldIndex(33)]
         public Int32 StartGameCondition_MinuteOfGame {
             get => _StartGameCondition_MinuteOfGame;
@@ -106,7 +106,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1499072677)]
-        [EbxFieldMeta((ushort)16627, 40U, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 40U, null, false, 0)]
         [FieldIndex(37)]
         public Int32 StartGameCondition_SubTime0 {
             get => _StartGameCondition_SubTime0;
@@ -114,7 +114,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(958280673)]
-        [EbxFieldMeta((ushort)16627, 44U, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 44U, null, false, 0)]
         [FieldIndex(36)]
         public Int32 StartGameCondition_SubOnActor0Id {
             get => _StartGameCondition_SubOnActor0Id;
@@ -122,7 +122,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1948234821)]
-        [EbxFieldMeta((ushort)16627, 48U, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 48U, null, false, 0)]
         [FieldIndex(48)]
         public Int32 StartGameCondition_SubOnActor4Id {
             get => _StartGameCondition_SubOnActor4Id;
@@ -130,7 +130,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-215060777)]
-        [EbxFieldMeta((ushort)16627, 52U, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 52U, null, false, 0)]
         [FieldIndex(39)]
         public Int32 StartGameCondition_SubOnActor1Id {
             get => _StartGameCondition_SubOnActor1Id;
@@ -138,7 +138,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1752366318)]
-        [EbxFieldMeta((ushort)16627, 56U, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 56U, null, false, 0)]
         [FieldIndex(30)]
         public Int32 StartGameCondition_TeamStartPossession {
             get => _StartGameCondition_TeamStartPossession;
@@ -146,7 +146,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1514291510)]
-        [EbxFieldMeta((ushort)16627, 60U, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 60U, null, false, 0)]
         [FieldIndex(35)]
         public Int32 StartGameCondition_SubOffActor0Id {
             get => _StartGameCondition_SubOffActor0Id;
@@ -154,7 +154,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-2107226034)]
-        [EbxFieldMeta((ushort)16627, 64U, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 64U, null, false, 0)]
         [FieldIndex(43)]
         public Int32 StartGameCondition_SubTime2 {
             get => _StartGameCondition_SubTime2;
@@ -162,7 +162,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1250652776)]
-        [EbxFieldMeta((ushort)16627, 68U, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 68U, null, false, 0)]
         [FieldIndex(29)]
         public Int32 StartGameCondition_SetplayType {
             get => _StartGameCondition_SetplayType;
@@ -170,7 +170,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1872489201)]
-        [EbxFieldMeta((ushort)16627, 72U, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 72U, null, false, 0)]
         [FieldIndex(24)]
         public Int32 EnableSkipOptionsFor {
             get => _EnableSkipOptionsFor;
@@ -178,7 +178,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-999682621)]
-        [EbxFieldMeta((ushort)16627, 76U, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 76U, null, false, 0)]
         [FieldIndex(34)]
         public Int32 StartGameCondition_NumberOfSubs {
             get => _StartGameCondition_NumberOfSubs;
@@ -186,7 +186,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1732958166)]
-        [EbxFieldMeta((ushort)16627, 80U, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 80U, null, false, 0)]
         [FieldIndex(25)]
         public Int32 SchoolMode {
             get => _SchoolMode;
@@ -194,7 +194,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1171133146)]
-        [EbxFieldMeta((ushort)16627, 84U, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 84U, null, false, 0)]
         [FieldIndex(40)]
         public Int32 StartGameCondition_SubTime1 {
             get => _StartGameCondition_SubTime1;
@@ -202,7 +202,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-541199389)]
-        [EbxFieldMeta((ushort)16627, 88U, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 88U, null, false, 0)]
         [FieldIndex(49)]
         public Int32 StartGameCondition_SubTime4 {
             get => _StartGameCondition_SubTime4;
@@ -210,7 +210,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-2000651813)]
-        [EbxFieldMeta((ushort)16627, 92U, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 92U, null, false, 0)]
         [FieldIndex(47)]
         public Int32 StartGameCondition_SubOffActor4Id {
             get => _StartGameCondition_SubOffActor4Id;
@@ -218,7 +218,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1926921621)]
-        [EbxFieldMeta((ushort)16627, 96U, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 96U, null, false, 0)]
         [FieldIndex(42)]
         public Int32 StartGameCondition_SubOnActor2Id {
             get => _StartGameCondition_SubOnActor2Id;
@@ -226,7 +226,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-596531088)]
-        [EbxFieldMeta((ushort)16627, 100U, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 100U, null, false, 0)]
         [FieldIndex(46)]
         public Int32 StartGameCondition_SubTime3 {
             get => _StartGameCondition_SubTime3;
@@ -234,7 +234,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(868800289)]
-        [EbxFieldMeta((ushort)16627, 104U, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 104U, null, false, 0)]
         [FieldIndex(44)]
         public Int32 StartGameCondition_SubOffActor3Id {
             get => _StartGameCondition_SubOffActor3Id;
@@ -242,7 +242,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(278296141)]
-        [EbxFieldMeta((ushort)16627, 108U, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 108U, null, false, 0)]
         [FieldIndex(21)]
         public Int32 RefereeStrictness {
             get => _RefereeStrictness;
@@ -250,7 +250,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-725231372)]
-        [EbxFieldMeta((ushort)16627, 112U, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 112U, null, false, 0)]
         [FieldIndex(38)]
         public Int32 StartGameCondition_SubOffActor1Id {
             get => _StartGameCondition_SubOffActor1Id;
@@ -258,7 +258,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-82076219)]
-        [EbxFieldMeta((ushort)16627, 116U, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 116U, null, false, 0)]
         [FieldIndex(53)]
         public Int32 BehaviorToggle {
             get => _BehaviorToggle;
@@ -266,7 +266,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1017965254)]
-        [EbxFieldMeta((ushort)16627, 120U, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 120U, null, false, 0)]
         [FieldIndex(45)]
         public Int32 StartGameCondition_SubOnActor3Id {
             get => _StartGameCondition_SubOnActor3Id;
@@ -274,7 +274,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-2063001263)]
-        [EbxFieldMeta((ushort)16627, 124U, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 124U, null, false, 0)]
         [FieldIndex(32)]
         public Int32 StartGameCondition_PlayerIdAtBall {
             get => _StartGameCondition_PlayerIdAtBall;
@@ -287,7 +287,7 @@ namespace Sdk.Ebx
         /// and indices, so they must be edited as separate fields.
         /// </summary>
         [HashAttribute(-283105309)]
-        [EbxFieldMeta((ushort)16547, 128U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 128U, null, false, 0)]
         [FieldIndex(14)]
         public Boolean IsInstallMatch_OverrideEnabled {
             get => _IsInstallMatch_OverrideEnabled;
@@ -295,7 +295,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-402218259)]
-        [EbxFieldMeta((ushort)16547, 129U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 129U, null, false, 0)]
         [FieldIndex(19)]
         public Boolean IsHoldToSkipFeatureEnabled {
             get => _IsHoldToSkipFeatureEnabled;
@@ -303,7 +303,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-642109526)]
-        [EbxFieldMeta((ushort)16547, 130U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 130U, null, false, 0)]
         [FieldIndex(18)]
         public Boolean IsHoldToSkipFeatureEnabled_OverrideEnabled {
             get => _IsHoldToSkipFeatureEnabled_OverrideEnabled;
@@ -315,7 +315,7 @@ namespace Sdk.Ebx
         /// index lists the tunnel-scene pair first.
         /// </summary>
         [HashAttribute(66457234)]
-        [EbxFieldMeta((ushort)16547, 131U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 131U, null, false, 0)]
         [FieldIndex(0)]
         public Boolean UseTunnelScene_OverrideEnabled {
             get => _UseTunnelScene_OverrideEnabled;
@@ -323,7 +323,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(800259325)]
-        [EbxFieldMeta((ushort)16547, 132U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 132U, null, false, 0)]
         [FieldIndex(15)]
         public Boolean IsInstallMatch {
             get => _IsInstallMatch;
@@ -331,7 +331,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-931948389)]
-        [EbxFieldMeta((ushort)16547, 133U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 133U, null, false, 0)]
         [FieldIndex(54)]
         public Boolean DisableInGameAdjustments {
             get => _DisableInGameAdjustments;
@@ -339,7 +339,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1092974936)]
-        [EbxFieldMeta((ushort)16547, 134U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 134U, null, false, 0)]
         [FieldIndex(9)]
         public Boolean UseKidsInIntro {
             get => _UseKidsInIntro;
@@ -347,7 +347,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-802427419)]
-        [EbxFieldMeta((ushort)16547, 135U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 135U, null, false, 0)]
         [FieldIndex(16)]
         public Boolean IsInternationalMatch_OverrideEnabled {
             get => _IsInternationalMatch_OverrideEnabled;
@@ -355,7 +355,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1578982459)]
-        [EbxFieldMeta((ushort)16547, 136U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 136U, null, false, 0)]
         [FieldIndex(3)]
         public Boolean UseBallPlinth {
             get => _UseBallPlinth;
@@ -363,7 +363,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-148601187)]
-        [EbxFieldMeta((ushort)16547, 137U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 137U, null, false, 0)]
         [FieldIndex(22)]
         public Boolean IsProfessionalFoulsEnabled_OverrideEnabled {
             get => _IsProfessionalFoulsEnabled_OverrideEnabled;
@@ -371,7 +371,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(9776308)]
-        [EbxFieldMeta((ushort)16547, 138U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 138U, null, false, 0)]
         [FieldIndex(10)]
         public Boolean UseSSFIntroWalk_OverrideEnabled {
             get => _UseSSFIntroWalk_OverrideEnabled;
@@ -379,7 +379,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(695974614)]
-        [EbxFieldMeta((ushort)16547, 139U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 139U, null, false, 0)]
         [FieldIndex(51)]
         public Boolean RandomizeVoltaPowers {
             get => _RandomizeVoltaPowers;
@@ -387,7 +387,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1262322805)]
-        [EbxFieldMeta((ushort)16547, 140U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 140U, null, false, 0)]
         [FieldIndex(1)]
         public Boolean UseTunnelScene {
             get => _UseTunnelScene;
@@ -395,7 +395,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-2087662373)]
-        [EbxFieldMeta((ushort)16547, 141U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 141U, null, false, 0)]
         [FieldIndex(6)]
         public Boolean UseTeamPortrait_OverrideEnabled {
             get => _UseTeamPortrait_OverrideEnabled;
@@ -403,7 +403,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1523674285)]
-        [EbxFieldMeta((ushort)16547, 142U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 142U, null, false, 0)]
         [FieldIndex(11)]
         public Boolean UseSSFIntroWalk {
             get => _UseSSFIntroWalk;
@@ -411,7 +411,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1342441180)]
-        [EbxFieldMeta((ushort)16547, 143U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 143U, null, false, 0)]
         [FieldIndex(4)]
         public Boolean UseAnthemIdle_OverrideEnabled {
             get => _UseAnthemIdle_OverrideEnabled;
@@ -419,7 +419,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-2048454583)]
-        [EbxFieldMeta((ushort)16547, 144U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 144U, null, false, 0)]
         [FieldIndex(7)]
         public Boolean UseTeamPortrait {
             get => _UseTeamPortrait;
@@ -427,7 +427,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1543291826)]
-        [EbxFieldMeta((ushort)16547, 145U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 145U, null, false, 0)]
         [FieldIndex(8)]
         public Boolean UseKidsInIntro_OverrideEnabled {
             get => _UseKidsInIntro_OverrideEnabled;
@@ -435,7 +435,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1868307580)]
-        [EbxFieldMeta((ushort)16547, 146U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 146U, null, false, 0)]
         [FieldIndex(28)]
         public Boolean StartGameCondition_SetplayType_OverrideEnabled {
             get => _StartGameCondition_SetplayType_OverrideEnabled;
@@ -443,7 +443,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(295752703)]
-        [EbxFieldMeta((ushort)16547, 147U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 147U, null, false, 0)]
         [FieldIndex(5)]
         public Boolean UseAnthemIdle {
             get => _UseAnthemIdle;
@@ -451,7 +451,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1999972072)]
-        [EbxFieldMeta((ushort)16547, 148U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 148U, null, false, 0)]
         [FieldIndex(13)]
         public Boolean IsIcelandClapAvailableForHomeTeam {
             get => _IsIcelandClapAvailableForHomeTeam;
@@ -459,7 +459,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1486651585)]
-        [EbxFieldMeta((ushort)16547, 149U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 149U, null, false, 0)]
         [FieldIndex(23)]
         public Boolean IsProfessionalFoulsEnabled {
             get => _IsProfessionalFoulsEnabled;
@@ -467,7 +467,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1745286122)]
-        [EbxFieldMeta((ushort)16547, 150U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 150U, null, false, 0)]
         [FieldIndex(2)]
         public Boolean UseBallPlinth_OverrideEnabled {
             get => _UseBallPlinth_OverrideEnabled;
@@ -475,7 +475,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1141006388)]
-        [EbxFieldMeta((ushort)16547, 151U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 151U, null, false, 0)]
         [FieldIndex(17)]
         public Boolean IsInternationalMatch {
             get => _IsInternationalMatch;
@@ -483,7 +483,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1037945134)]
-        [EbxFieldMeta((ushort)16547, 152U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 152U, null, false, 0)]
         [FieldIndex(26)]
         public Boolean StartGameCondition_OverrideEnabled {
             get => _StartGameCondition_OverrideEnabled;
@@ -491,7 +491,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1264790252)]
-        [EbxFieldMeta((ushort)16547, 153U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 153U, null, false, 0)]
         [FieldIndex(31)]
         public Boolean StartGameCondition_PlayerIdAtBall_OverrideEnabled {
             get => _StartGameCondition_PlayerIdAtBall_OverrideEnabled;
@@ -499,7 +499,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1482225538)]
-        [EbxFieldMeta((ushort)16547, 154U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 154U, null, false, 0)]
         [FieldIndex(52)]
         public Boolean EnableSimulationMode {
             get => _EnableSimulationMode;
@@ -507,7 +507,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1067373871)]
-        [EbxFieldMeta((ushort)16547, 155U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 155U, null, false, 0)]
         [FieldIndex(50)]
         public Boolean UseRealTimeHUD {
             get => _UseRealTimeHUD;
@@ -515,7 +515,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1470829358)]
-        [EbxFieldMeta((ushort)16547, 156U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 156U, null, false, 0)]
         [FieldIndex(12)]
         public Boolean IsIcelandClapAvailableForHomeTeam_OverrideEnabled {
             get => _IsIcelandClapAvailableForHomeTeam_OverrideEnabled;
@@ -523,7 +523,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-818603575)]
-        [EbxFieldMeta((ushort)16547, 157U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 157U, null, false, 0)]
         [FieldIndex(20)]
         public Boolean RefereeStrictness_OverrideEnabled {
             get => _RefereeStrictness_OverrideEnabled;
@@ -535,14 +535,14 @@ namespace Sdk.Ebx
     /// This subclass adds no fields. Its records carry only what the base data type defines, under
     /// its own class identity.
     /// </summary>
-    [EbxClassMeta((ushort)49 , 16 , 96, "GameplaySim")]
+    [EbxClassMeta(49 , 16 , 96, "GameplaySim")]
     [GuidAttribute("fa15d95f-474f-30b9-c9e0-d79e35c4e6d5")]
     [HashAttribute(-1149774089)]
     public class DebugGameHealthComponentData : GameHealthComponentData
     {
     }
     
-    [EbxClassMeta((ushort)49 , 8 , 16, "TormetroBroadcastingShared")]
+    [EbxClassMeta(49 , 8 , 16, "TormetroBroadcastingShared")]
     [GuidAttribute("7b732839-ee7f-e1a4-5c36-c2d76b0180e0")]
     [HashAttribute(646434552)]
     public class DebugHighResCrowdInfo : DataContainer
@@ -558,7 +558,7 @@ namespace Sdk.Ebx
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta((ushort)8310, 8U, null, false, (ushort)0)]
+        [EbxFieldMeta(8310, 8U, null, false, 0)]
         [FieldIndex((-2))]
         public CString __Id {
             // Reads go through GetId, so the getter can return a derived name while the field
@@ -572,7 +572,7 @@ namespace Sdk.Ebx
         /// field name must stay matched.
         /// </summary>
         [HashAttribute(-1330952571)]
-        [EbxFieldMeta((ushort)16627, 24U, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 24U, null, false, 0)]
         [FieldIndex(0)]
         public Int32 teamdSide {
             get => _teamdSide;
@@ -580,7 +580,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-994246091)]
-        [EbxFieldMeta((ushort)16627, 28U, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 28U, null, false, 0)]
         [FieldIndex(1)]
         public Int32 sequenceType {
             get => _sequenceType;
@@ -618,14 +618,14 @@ namespace Sdk.Ebx
     /// This type adds no fields of its own beyond the base scene-op asset and exists as a distinct
     /// class identity.
     /// </summary>
-    [EbxClassMeta((ushort)49 , 8 , 24, "AnimationCore")]
+    [EbxClassMeta(49 , 8 , 24, "AnimationCore")]
     [GuidAttribute("b88ed6c1-9ef8-5927-a1f3-d45119039722")]
     [HashAttribute(-1001683765)]
     public class DebugInfoDetailsSceneOp : SceneOpAsset
     {
     }
     
-    [EbxClassMeta((ushort)49 , 8 , 32, "TORMETROGameShared")]
+    [EbxClassMeta(49 , 8 , 32, "TORMETROGameShared")]
     [GuidAttribute("ee57be62-f19c-589b-0cff-b90eb0454f13")]
     [HashAttribute(-227508473)]
     public class DebugKeyboardInputTriggerEntityData : EntityData
@@ -641,7 +641,7 @@ namespace Sdk.Ebx
         /// order are independent, so both attribute values must travel with the property.
         /// </summary>
         [HashAttribute(1165968362)]
-        [EbxFieldMeta((ushort)16691, 32U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 32U, null, false, 0)]
         [FieldIndex(5)]
         public Single HoldDownTime {
             get => _HoldDownTime;
@@ -649,7 +649,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1006414986)]
-        [EbxFieldMeta((ushort)16517, 36U, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 36U, null, false, 0)]
         [FieldIndex(1)]
         public Realm Realm {
             get => _Realm;
@@ -661,7 +661,7 @@ namespace Sdk.Ebx
         /// byte each, at 44 and 45.
         /// </summary>
         [HashAttribute(-1968306338)]
-        [EbxFieldMeta((ushort)16517, 40U, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 40U, null, false, 0)]
         [FieldIndex(2)]
         public InputDeviceKeys InputDeviceKeysKey {
             get => _InputDeviceKeysKey;
@@ -672,7 +672,7 @@ namespace Sdk.Ebx
         /// Enabled is stored before EnableOnStart but has a higher field index, 4 versus 3.
         /// </summary>
         [HashAttribute(-1377775483)]
-        [EbxFieldMeta((ushort)16547, 44U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 44U, null, false, 0)]
         [FieldIndex(4)]
         public Boolean Enabled {
             get => _Enabled;
@@ -680,7 +680,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(456802162)]
-        [EbxFieldMeta((ushort)16547, 45U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 45U, null, false, 0)]
         [FieldIndex(3)]
         public Boolean EnableOnStart {
             get => _EnableOnStart;
@@ -688,7 +688,7 @@ namespace Sdk.Ebx
         }
     }
     
-    [EbxClassMeta((ushort)49 , 8 , 16, "Timeline")]
+    [EbxClassMeta(49 , 8 , 16, "Timeline")]
     [GuidAttribute("c375a630-984b-d4a1-c467-0321977f160e")]
     [HashAttribute(-931992683)]
     public class DebugKeyframe : TimelineKeyframeData
@@ -702,7 +702,7 @@ namespace Sdk.Ebx
         /// Time at 32, so it spans 8 bytes.
         /// </summary>
         [HashAttribute(1592619425)]
-        [EbxFieldMeta((ushort)49 , 24U, typeof(DebugTrackAction), false, (ushort)0)]
+        [EbxFieldMeta(49 , 24U, typeof(DebugTrackAction), false, 0)]
         [FieldIndex(1)]
         public PointerRef DebugAction {
             get => _DebugAction;
@@ -713,7 +713,7 @@ namespace Sdk.Ebx
         /// Time is declared second and stored after the pointer, but it has field index 0.
         /// </summary>
         [HashAttribute(-147690574)]
-        [EbxFieldMeta((ushort)16691, 32U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 32U, null, false, 0)]
         [FieldIndex(0)]
         public Single Time {
             get => _Time;

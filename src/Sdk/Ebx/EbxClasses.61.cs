@@ -10,17 +10,17 @@ namespace Sdk.Ebx {
 /// </summary>
 [Guid("d6c3f0d6-109d-6c5a-84ef-41ec207c8964")]
 [Hash(-1862284872)]
-[EbxClassMeta(49, (byte)16, (ushort)112, "Destruction")]
+[EbxClassMeta(49, 16, 112, "Destruction")]
 public class DestructionMassAndInertiaComponentData : ComponentData {
   protected List<SourcePartMoment> _SourcePartMoments = new List<SourcePartMoment>();
   protected List<InertiaComputeInfo> _BodyInertiaInfo = new List<InertiaComputeInfo>();
   [Hash(-1084001478)]
   [FieldIndex(6)]
-  [EbxFieldMeta(68, (uint)112, typeof(SourcePartMoment), true, (ushort)16418)]
+  [EbxFieldMeta(68, 112, typeof(SourcePartMoment), true, 16418)]
   public List<SourcePartMoment> SourcePartMoments { get { return _SourcePartMoments;} set { _SourcePartMoments = value; } }
   [Hash(1088757188)]
   [FieldIndex(7)]
-  [EbxFieldMeta(68, (uint)120, typeof(InertiaComputeInfo), true, (ushort)16418)]
+  [EbxFieldMeta(68, 120, typeof(InertiaComputeInfo), true, 16418)]
   public List<InertiaComputeInfo> BodyInertiaInfo { get { return _BodyInertiaInfo;} set { _BodyInertiaInfo = value; } }
 }
 /// <summary>
@@ -29,22 +29,22 @@ public class DestructionMassAndInertiaComponentData : ComponentData {
 /// </summary>
 [Guid("ae3625c3-9383-af05-e170-8a664dd368e2")]
 [Hash(55165019)]
-[EbxClassMeta(49, (byte)8, (ushort)24, "GameplayWorldSim")]
+[EbxClassMeta(49, 8, 24, "GameplayWorldSim")]
 public class DestructionNetworkTestEntityData : EntityData {
   protected Realm _Realm;
   protected uint _CaptureId;
   [Hash(1006414986)]
   [FieldIndex(1)]
-  [EbxFieldMeta(16517, (uint)32, null, false, (ushort)0)]
+  [EbxFieldMeta(16517, 32, null, false, 0)]
   public Realm Realm { get { return _Realm;} set { _Realm = value; } }
   [Hash(-1049922816)]
   [FieldIndex(2)]
-  [EbxFieldMeta(16643, (uint)36, null, false, (ushort)0)]
+  [EbxFieldMeta(16643, 36, null, false, 0)]
   public uint CaptureId { get { return _CaptureId;} set { _CaptureId = value; } }
 }
 [Guid("a4780988-c12f-cf4b-716f-f1115af9f390")]
 [Hash(-645666227)]
-[EbxClassMeta(49, (byte)8, (ushort)16, "Entity")]
+[EbxClassMeta(49, 8, 16, "Entity")]
 public class PerInstanceOverride : DataContainerPolicyAsset {
 }
 /// <summary>
@@ -53,17 +53,17 @@ public class PerInstanceOverride : DataContainerPolicyAsset {
 /// </summary>
 [Guid("07dc11d4-5551-1774-fa60-fa7399e3ab23")]
 [Hash(880747496)]
-[EbxClassMeta(49, (byte)8, (ushort)24, "Destruction")]
+[EbxClassMeta(49, 8, 24, "Destruction")]
 public class DestructionOverride : PerInstanceOverride {
   protected BoolOverride _DestructionEnable;
   [Hash(2069480819)]
   [FieldIndex(1)]
-  [EbxFieldMeta(16517, (uint)32, null, false, (ushort)0)]
+  [EbxFieldMeta(16517, 32, null, false, 0)]
   public BoolOverride DestructionEnable { get { return _DestructionEnable;} set { _DestructionEnable = value; } }
 }
 [Guid("45ee6c9b-1738-7b86-d233-f1f6e1ea35cf")]
 [Hash(-1093999888)]
-[EbxClassMeta(49, (byte)8, (ushort)24, "Destruction")]
+[EbxClassMeta(49, 8, 24, "Destruction")]
 public class DestructionProcessCullingSettingDatabase : Asset {
   /// <summary>
   /// Holds references, not inline items; the metadata names
@@ -73,7 +73,7 @@ public class DestructionProcessCullingSettingDatabase : Asset {
   protected List<PointerRef> _CullingSettings = new List<PointerRef>();
   [Hash(1159369895)]
   [FieldIndex(1)]
-  [EbxFieldMeta(68, (uint)32, typeof(DestructionProcessCullingSettingDatabaseItem), true, (ushort)49)]
+  [EbxFieldMeta(68, 32, typeof(DestructionProcessCullingSettingDatabaseItem), true, 49)]
   public List<PointerRef> CullingSettings { get { return _CullingSettings;} set { _CullingSettings = value; } }
 }
 /// <summary>
@@ -82,7 +82,7 @@ public class DestructionProcessCullingSettingDatabase : Asset {
 /// </summary>
 [Guid("a2cc21dd-6ba1-b8c9-5225-dc0017dbaca8")]
 [Hash(1064987207)]
-[EbxClassMeta(49, (byte)8, (ushort)16, "Destruction")]
+[EbxClassMeta(49, 8, 16, "Destruction")]
 public class DestructionProcessCullingSettingDatabaseItem : DataContainer {
   protected CString __id;
   protected PointerRef _ProcessType;
@@ -93,17 +93,17 @@ public class DestructionProcessCullingSettingDatabaseItem : DataContainer {
   /// </summary>
   [IsTransient]
   [DisplayName(("Id"))]
-  [EbxFieldMeta(8310, (uint)8, null, false, (ushort)0)]
+  [EbxFieldMeta(8310, 8, null, false, 0)]
   [FieldIndex(-2)]
   [Category("Annotations")]
   public CString __Id { get { return GetId();} set { __id = value; } }
   [Hash(697703819)]
   [FieldIndex(0)]
-  [EbxFieldMeta(49, (uint)24, typeof(ClassInfoAsset), false, (ushort)0)]
+  [EbxFieldMeta(49, 24, typeof(ClassInfoAsset), false, 0)]
   public PointerRef ProcessType { get { return _ProcessType;} set { _ProcessType = value; } }
   [Hash(1006203450)]
   [FieldIndex(1)]
-  [EbxFieldMeta(49, (uint)32, typeof(ProcessCullingSettings), false, (ushort)0)]
+  [EbxFieldMeta(49, 32, typeof(ProcessCullingSettings), false, 0)]
   public PointerRef Settings { get { return _Settings;} set { _Settings = value; } }
   /// <summary>
   /// An explicitly set id wins; only an empty id falls back to the class name. With
@@ -119,12 +119,12 @@ public class DestructionProcessCullingSettingDatabaseItem : DataContainer {
 /// </summary>
 [Guid("b2a0eef3-9a5f-01a3-32a3-e75ae391ac5e")]
 [Hash(421035655)]
-[EbxClassMeta(49, (byte)4, (ushort)0, "Destruction")]
+[EbxClassMeta(49, 4, 0, "Destruction")]
 public class DestructionProcessUsesSharedData : DestructionProcess {
 }
 [Guid("b6280101-d59f-cfe2-6a67-94c8107f6ca1")]
 [Hash(-1605360057)]
-[EbxClassMeta(49, (byte)4, (ushort)0, "Destruction")]
+[EbxClassMeta(49, 4, 0, "Destruction")]
 public class DestructionResource : IResourceObject {
 }
 /// <summary>
@@ -133,7 +133,7 @@ public class DestructionResource : IResourceObject {
 /// </summary>
 [Guid("b8fc6ebb-73ab-6f72-797f-d6dd7d64e7fc")]
 [Hash(-1197372086)]
-[EbxClassMeta(48, (byte)8, (ushort)0, "Destruction")]
+[EbxClassMeta(48, 8, 0, "Destruction")]
 public class DestructionSchematicsInterface {
   protected AssetClassGuid __Guid;
   /// <summary>
@@ -143,7 +143,7 @@ public class DestructionSchematicsInterface {
   [IsTransient]
   [IsReadOnly]
   [DisplayName(("Guid"))]
-  [EbxFieldMeta(24918, (uint)1, null, false, (ushort)0)]
+  [EbxFieldMeta(24918, 1, null, false, 0)]
   [FieldIndex(-1)]
   [Editor(("Struct"))]
   [Category("Annotations")]
@@ -160,7 +160,7 @@ public class DestructionSchematicsInterface {
 /// </summary>
 [Guid("b468d255-3e18-5afe-bdd5-2b8210040e3e")]
 [Hash(-901205371)]
-[EbxClassMeta(49, (byte)8, (ushort)72, "Destruction")]
+[EbxClassMeta(49, 8, 72, "Destruction")]
 public class DestructionSettings : SystemSettings {
   protected uint _HealthDiscretizationStepSize;
   protected uint _MaxNetworkedDestructionBits;
@@ -184,67 +184,67 @@ public class DestructionSettings : SystemSettings {
   /// </summary>
   [Hash(-595149394)]
   [FieldIndex(9)]
-  [EbxFieldMeta(16643, (uint)32, null, false, (ushort)0)]
+  [EbxFieldMeta(16643, 32, null, false, 0)]
   public uint HealthDiscretizationStepSize { get { return _HealthDiscretizationStepSize;} set { _HealthDiscretizationStepSize = value; } }
   [Hash(1227796534)]
   [FieldIndex(16)]
-  [EbxFieldMeta(16643, (uint)36, null, false, (ushort)0)]
+  [EbxFieldMeta(16643, 36, null, false, 0)]
   public uint MaxNetworkedDestructionBits { get { return _MaxNetworkedDestructionBits;} set { _MaxNetworkedDestructionBits = value; } }
   [Hash(-1272492461)]
   [FieldIndex(2)]
-  [EbxFieldMeta(16643, (uint)40, null, false, (ushort)0)]
+  [EbxFieldMeta(16643, 40, null, false, 0)]
   public uint MaxActiveStaticDebrisAreaQueries { get { return _MaxActiveStaticDebrisAreaQueries;} set { _MaxActiveStaticDebrisAreaQueries = value; } }
   [Hash(717576120)]
   [FieldIndex(8)]
-  [EbxFieldMeta(16643, (uint)44, null, false, (ushort)0)]
+  [EbxFieldMeta(16643, 44, null, false, 0)]
   public uint MaxDestructionProcessesToExecute { get { return _MaxDestructionProcessesToExecute;} set { _MaxDestructionProcessesToExecute = value; } }
   [Hash(132285702)]
   [FieldIndex(14)]
-  [EbxFieldMeta(16643, (uint)48, null, false, (ushort)0)]
+  [EbxFieldMeta(16643, 48, null, false, 0)]
   public uint DestructionNotifyDefaultInfoQueueSize { get { return _DestructionNotifyDefaultInfoQueueSize;} set { _DestructionNotifyDefaultInfoQueueSize = value; } }
   [Hash(-302551711)]
   [FieldIndex(7)]
-  [EbxFieldMeta(16691, (uint)52, null, false, (ushort)0)]
+  [EbxFieldMeta(16691, 52, null, false, 0)]
   public float DestructionWakeUpRegionScale { get { return _DestructionWakeUpRegionScale;} set { _DestructionWakeUpRegionScale = value; } }
   [Hash(-239506482)]
   [FieldIndex(15)]
-  [EbxFieldMeta(16517, (uint)56, null, false, (ushort)0)]
+  [EbxFieldMeta(16517, 56, null, false, 0)]
   public QualityLevel DestructionProcessQualityLevel { get { return _DestructionProcessQualityLevel;} set { _DestructionProcessQualityLevel = value; } }
   [Hash(1461928940)]
   [FieldIndex(3)]
-  [EbxFieldMeta(16643, (uint)60, null, false, (ushort)0)]
+  [EbxFieldMeta(16643, 60, null, false, 0)]
   public uint MaxRegisteredCallbackBitCount { get { return _MaxRegisteredCallbackBitCount;} set { _MaxRegisteredCallbackBitCount = value; } }
   [Hash(98140405)]
   [FieldIndex(5)]
-  [EbxFieldMeta(16643, (uint)64, null, false, (ushort)0)]
+  [EbxFieldMeta(16643, 64, null, false, 0)]
   public uint DestroyNearbyDefaultMaxResultCount { get { return _DestroyNearbyDefaultMaxResultCount;} set { _DestroyNearbyDefaultMaxResultCount = value; } }
   [Hash(1636496512)]
   [FieldIndex(13)]
-  [EbxFieldMeta(16643, (uint)68, null, false, (ushort)0)]
+  [EbxFieldMeta(16643, 68, null, false, 0)]
   public uint DestructionNotifyMaxInfosPerUpdate { get { return _DestructionNotifyMaxInfosPerUpdate;} set { _DestructionNotifyMaxInfosPerUpdate = value; } }
   [Hash(-502335753)]
   [FieldIndex(12)]
-  [EbxFieldMeta(16643, (uint)72, null, false, (ushort)0)]
+  [EbxFieldMeta(16643, 72, null, false, 0)]
   public uint ReplicatedDestructionDisableRewindThreshold { get { return _ReplicatedDestructionDisableRewindThreshold;} set { _ReplicatedDestructionDisableRewindThreshold = value; } }
   [Hash(176861234)]
   [FieldIndex(4)]
-  [EbxFieldMeta(16691, (uint)76, null, false, (ushort)0)]
+  [EbxFieldMeta(16691, 76, null, false, 0)]
   public float DestroyNearbyDefaultPadding { get { return _DestroyNearbyDefaultPadding;} set { _DestroyNearbyDefaultPadding = value; } }
   [Hash(-929138434)]
   [FieldIndex(10)]
-  [EbxFieldMeta(16643, (uint)80, null, false, (ushort)0)]
+  [EbxFieldMeta(16643, 80, null, false, 0)]
   public uint ReplicatedDestructionHistorySize { get { return _ReplicatedDestructionHistorySize;} set { _ReplicatedDestructionHistorySize = value; } }
   [Hash(-664076839)]
   [FieldIndex(11)]
-  [EbxFieldMeta(16547, (uint)84, null, false, (ushort)0)]
+  [EbxFieldMeta(16547, 84, null, false, 0)]
   public bool ReplicatedDestructionUseClientPrediction { get { return _ReplicatedDestructionUseClientPrediction;} set { _ReplicatedDestructionUseClientPrediction = value; } }
   [Hash(-1250681725)]
   [FieldIndex(1)]
-  [EbxFieldMeta(16547, (uint)85, null, false, (ushort)0)]
+  [EbxFieldMeta(16547, 85, null, false, 0)]
   public bool DebrisStreamingEnabled { get { return _DebrisStreamingEnabled;} set { _DebrisStreamingEnabled = value; } }
   [Hash(-2015494267)]
   [FieldIndex(6)]
-  [EbxFieldMeta(16547, (uint)86, null, false, (ushort)0)]
+  [EbxFieldMeta(16547, 86, null, false, 0)]
   public bool DestroyNearbyLogMaxResultWarnings { get { return _DestroyNearbyLogMaxResultWarnings;} set { _DestroyNearbyLogMaxResultWarnings = value; } }
 }
 /// <summary>
@@ -254,7 +254,7 @@ public class DestructionSettings : SystemSettings {
 /// </summary>
 [Guid("17438c61-98d1-33df-60c2-b6060ca58148")]
 [Hash(-564864088)]
-[EbxClassMeta(16418, (byte)16, (ushort)80, "Destruction")]
+[EbxClassMeta(16418, 16, 80, "Destruction")]
 public class DestructionSpawnedEntityParams {
   protected Vec3 _WorldDamagePosition = new Vec3();
   protected Vec3 _DamageImpulse = new Vec3();
@@ -263,23 +263,23 @@ public class DestructionSpawnedEntityParams {
   protected EcsEntityHandle _SpawnedEntity = new EcsEntityHandle();
   [Hash(-37435456)]
   [FieldIndex(4)]
-  [EbxFieldMeta(16418, (uint)0, null, false, (ushort)0)]
+  [EbxFieldMeta(16418, 0, null, false, 0)]
   public Vec3 WorldDamagePosition { get { return _WorldDamagePosition;} set { _WorldDamagePosition = value; } }
   [Hash(1377039832)]
   [FieldIndex(3)]
-  [EbxFieldMeta(16418, (uint)16, null, false, (ushort)0)]
+  [EbxFieldMeta(16418, 16, null, false, 0)]
   public Vec3 DamageImpulse { get { return _DamageImpulse;} set { _DamageImpulse = value; } }
   [Hash(1941987313)]
   [FieldIndex(1)]
-  [EbxFieldMeta(16418, (uint)32, null, false, (ushort)0)]
+  [EbxFieldMeta(16418, 32, null, false, 0)]
   public Vec3 ParentBodyLinearVelocity { get { return _ParentBodyLinearVelocity;} set { _ParentBodyLinearVelocity = value; } }
   [Hash(-358449533)]
   [FieldIndex(2)]
-  [EbxFieldMeta(16418, (uint)48, null, false, (ushort)0)]
+  [EbxFieldMeta(16418, 48, null, false, 0)]
   public Vec3 ParentBodyAngularVelocity { get { return _ParentBodyAngularVelocity;} set { _ParentBodyAngularVelocity = value; } }
   [Hash(-696053174)]
   [FieldIndex(0)]
-  [EbxFieldMeta(16418, (uint)64, null, false, (ushort)0)]
+  [EbxFieldMeta(16418, 64, null, false, 0)]
   public EcsEntityHandle SpawnedEntity { get { return _SpawnedEntity;} set { _SpawnedEntity = value; } }
   /// <summary>
   /// Value equality over all five fields; a null or any other type is unequal. Because GetHashCode
@@ -299,12 +299,12 @@ public class DestructionSpawnedEntityParams {
 /// </summary>
 [Guid("1b9ba241-3706-2bfd-0f17-49c6d20e4de4")]
 [Hash(-185310595)]
-[EbxClassMeta(49, (byte)8, (ushort)24, "Entity")]
+[EbxClassMeta(49, 8, 24, "Entity")]
 public class OwnsEntityData : GameObjectData {
   protected PointerRef _EntityData;
   [Hash(330379843)]
   [FieldIndex(1)]
-  [EbxFieldMeta(49, (uint)32, typeof(EntityData), false, (ushort)0)]
+  [EbxFieldMeta(49, 32, typeof(EntityData), false, 0)]
   public PointerRef EntityData { get { return _EntityData;} set { _EntityData = value; } }
 }
 /// <summary>
@@ -313,7 +313,7 @@ public class OwnsEntityData : GameObjectData {
 /// </summary>
 [Guid("dd9a6237-be6f-cd37-3b2e-c7593dc66397")]
 [Hash(-1165776293)]
-[EbxClassMeta(49, (byte)8, (ushort)32, "Destruction")]
+[EbxClassMeta(49, 8, 32, "Destruction")]
 public class DestructionSpawnEntityData : OwnsEntityData {
   protected bool _OwnedBySubLevel;
   protected bool _SyncToPartTransform;
@@ -321,19 +321,19 @@ public class DestructionSpawnEntityData : OwnsEntityData {
   protected bool _DestroyOnTransition;
   [Hash(-1519075539)]
   [FieldIndex(5)]
-  [EbxFieldMeta(16547, (uint)40, null, false, (ushort)0)]
+  [EbxFieldMeta(16547, 40, null, false, 0)]
   public bool OwnedBySubLevel { get { return _OwnedBySubLevel;} set { _OwnedBySubLevel = value; } }
   [Hash(68490656)]
   [FieldIndex(2)]
-  [EbxFieldMeta(16547, (uint)41, null, false, (ushort)0)]
+  [EbxFieldMeta(16547, 41, null, false, 0)]
   public bool SyncToPartTransform { get { return _SyncToPartTransform;} set { _SyncToPartTransform = value; } }
   [Hash(-835086041)]
   [FieldIndex(3)]
-  [EbxFieldMeta(16547, (uint)42, null, false, (ushort)0)]
+  [EbxFieldMeta(16547, 42, null, false, 0)]
   public bool DestroyOnPartDestroyed { get { return _DestroyOnPartDestroyed;} set { _DestroyOnPartDestroyed = value; } }
   [Hash(-1632007661)]
   [FieldIndex(4)]
-  [EbxFieldMeta(16547, (uint)43, null, false, (ushort)0)]
+  [EbxFieldMeta(16547, 43, null, false, 0)]
   public bool DestroyOnTransition { get { return _DestroyOnTransition;} set { _DestroyOnTransition = value; } }
 }
 /// <summary>
@@ -342,7 +342,7 @@ public class DestructionSpawnEntityData : OwnsEntityData {
 /// </summary>
 [Guid("55a132c5-cb2b-0480-990c-49d791777ba2")]
 [Hash(1242512490)]
-[EbxClassMeta(16418, (byte)1, (ushort)4, "Destruction")]
+[EbxClassMeta(16418, 1, 4, "Destruction")]
 public class DestructionSpawnParams {
   protected bool _OwnedBySubLevel;
   protected bool _SyncToPartTransform;
@@ -350,19 +350,19 @@ public class DestructionSpawnParams {
   protected bool _DestroyOnTransition;
   [Hash(-1519075539)]
   [FieldIndex(3)]
-  [EbxFieldMeta(16547, (uint)0, null, false, (ushort)0)]
+  [EbxFieldMeta(16547, 0, null, false, 0)]
   public bool OwnedBySubLevel { get { return _OwnedBySubLevel;} set { _OwnedBySubLevel = value; } }
   [Hash(68490656)]
   [FieldIndex(0)]
-  [EbxFieldMeta(16547, (uint)1, null, false, (ushort)0)]
+  [EbxFieldMeta(16547, 1, null, false, 0)]
   public bool SyncToPartTransform { get { return _SyncToPartTransform;} set { _SyncToPartTransform = value; } }
   [Hash(-835086041)]
   [FieldIndex(1)]
-  [EbxFieldMeta(16547, (uint)2, null, false, (ushort)0)]
+  [EbxFieldMeta(16547, 2, null, false, 0)]
   public bool DestroyOnPartDestroyed { get { return _DestroyOnPartDestroyed;} set { _DestroyOnPartDestroyed = value; } }
   [Hash(-1632007661)]
   [FieldIndex(2)]
-  [EbxFieldMeta(16547, (uint)3, null, false, (ushort)0)]
+  [EbxFieldMeta(16547, 3, null, false, 0)]
   public bool DestroyOnTransition { get { return _DestroyOnTransition;} set { _DestroyOnTransition = value; } }
   /// <summary>
   /// Value equality over the four flags; null or another type compares unequal.
@@ -376,7 +376,7 @@ public class DestructionSpawnParams {
 }
 [Guid("02d7cdff-dc9e-5b0e-7a4d-bfcb7f6c657c")]
 [Hash(-1352116778)]
-[EbxClassMeta(49, (byte)4, (ushort)0, "Destruction")]
+[EbxClassMeta(49, 4, 0, "Destruction")]
 public class DestructionTransition : Entity {
 }
 }

@@ -3,28 +3,28 @@ using System.Collections.Generic;
 using Sdk;
 namespace Sdk.Ebx
 {
-  [EbxClassMetaAttribute((ushort)(49), (byte)(8), (ushort)(8), "Ecs")]
+  [EbxClassMetaAttribute(49, 8, 8, "Ecs")]
   [GuidAttribute("036acc44-7667-3091-7660-b0f9fe56fb6f")]
   [HashAttribute(-196318094)]
   public class EcsInstantiatedPrefabComponent : EcsComponent
   {
   }
   
-  [EbxClassMetaAttribute((ushort)(49), (byte)(16), (ushort)(16), "AudioClient")]
+  [EbxClassMetaAttribute(49, 16, 16, "AudioClient")]
   [GuidAttribute("583de746-0a92-b475-984a-c97dfbdc0589")]
   [HashAttribute(-642572753)]
   public class EcsInternalSoundRuntimeComponent : EcsComponent
   {
   }
   
-  [EbxClassMetaAttribute((ushort)(49), (byte)(8), (ushort)(16), "TormetroJuegoShared")]
+  [EbxClassMetaAttribute(49, 8, 16, "TormetroJuegoShared")]
   [GuidAttribute("550e8ffe-0ddc-4bd3-a750-6030c8fc824e")]
   [HashAttribute(1257002771)]
   public class EcsJuegoAssetManagerComponent : EcsComponent
   {
     protected PointerRef _JuegoAssets;
     [HashAttribute(-1855569842)]
-    [EbxFieldMetaAttribute((ushort)(49), (uint)32, typeof(AssetGatherer), false, 0)]
+    [EbxFieldMetaAttribute(49, 32, typeof(AssetGatherer), false, 0)]
     [FieldIndexAttribute(0)]
     public PointerRef JuegoAssets
     {
@@ -42,14 +42,14 @@ namespace Sdk.Ebx
 
   }
 
-  [EbxClassMetaAttribute((ushort)(49), (byte)(8), (ushort)(8), "TormetroJuego")]
+  [EbxClassMetaAttribute(49, 8, 8, "TormetroJuego")]
   [GuidAttribute("feb46c5a-762a-3cc6-0e52-1792b7d95664")]
   [HashAttribute(-197723029)]
   public class EcsJuegoAssetManagerSystemImpl__SystemComponent : EcsComponent
   {
   }
   
-  [EbxClassMetaAttribute((ushort)(49), (byte)(8), (ushort)(16), "TormetroJuegoShared")]
+  [EbxClassMetaAttribute(49, 8, 16, "TormetroJuegoShared")]
   [GuidAttribute("61cfe235-ba2f-4042-9d24-1d598468f58e")]
   [HashAttribute(-1375980697)]
   public class EcsJuegoEditorComponent : EcsComponent
@@ -59,7 +59,7 @@ namespace Sdk.Ebx
     /// The field hash is identical to PropAssets in EcsJuegoPropAssetsComponent.
     /// </summary>
     [HashAttribute(1156308285)]
-    [EbxFieldMetaAttribute((ushort)(49), (uint)32, typeof(AssetGatherer), false, 0)]
+    [EbxFieldMetaAttribute(49, 32, typeof(AssetGatherer), false, 0)]
     [FieldIndexAttribute(0)]
     public PointerRef PropAssets
     {
@@ -77,14 +77,14 @@ namespace Sdk.Ebx
 
   }
 
-  [EbxClassMetaAttribute((ushort)(49), (byte)(8), (ushort)(8), "TormetroJuego")]
+  [EbxClassMetaAttribute(49, 8, 8, "TormetroJuego")]
   [GuidAttribute("5f98a3b3-6d42-5fbd-07a5-b68ea7bbf5d9")]
   [HashAttribute(2042005324)]
   public class EcsJuegoEditorSystemImpl__SystemComponent : EcsComponent
   {
   }
   
-  [EbxClassMetaAttribute((ushort)(49), (byte)(8), (ushort)(16), "TormetroJuegoShared")]
+  [EbxClassMetaAttribute(49, 8, 16, "TormetroJuegoShared")]
   [GuidAttribute("9d3a5864-897b-46ff-acea-ae42a5e4222d")]
   [HashAttribute(295751596)]
   public class EcsJuegoPropAssetsComponent : EcsComponent
@@ -95,7 +95,7 @@ namespace Sdk.Ebx
     /// and target type AssetGatherer.
     /// </summary>
     [HashAttribute(1156308285)]
-    [EbxFieldMetaAttribute((ushort)(49), (uint)32, typeof(AssetGatherer), false, 0)]
+    [EbxFieldMetaAttribute(49, 32, typeof(AssetGatherer), false, 0)]
     [FieldIndexAttribute(0)]
     public PointerRef PropAssets
     {
@@ -113,14 +113,14 @@ namespace Sdk.Ebx
 
   }
 
-  [EbxClassMetaAttribute((ushort)(49), (byte)(8), (ushort)(8), "TormetroJuego")]
+  [EbxClassMetaAttribute(49, 8, 8, "TormetroJuego")]
   [GuidAttribute("c84a20db-7bb1-f7a2-e75b-962b4ff0a698")]
   [HashAttribute(-665481542)]
   public class EcsJuegoRuntimeComponent : EcsComponent
   {
   }
   
-  [EbxClassMetaAttribute((ushort)(34), (byte)(8), (ushort)(32), "Ecs")]
+  [EbxClassMetaAttribute(34, 8, 32, "Ecs")]
   [GuidAttribute("a5e40eb6-3c9a-fe19-081a-7f774b290f95")]
   [HashAttribute(-1055303283)]
   public class EcsValidationError
@@ -130,7 +130,7 @@ namespace Sdk.Ebx
     protected EcsValidationErrorContext _Context;
     protected EcsValidationSeverity _Severity;
     [HashAttribute(432912314)]
-    [EbxFieldMetaAttribute((ushort)(115), (uint)(0), null, false, 0)]
+    [EbxFieldMetaAttribute(115, 0, null, false, 0)]
     [FieldIndexAttribute(1)]
     public CString Message
     {
@@ -151,7 +151,7 @@ namespace Sdk.Ebx
     /// and Severity at 28.
     /// </summary>
     [HashAttribute(50577560)]
-    [EbxFieldMetaAttribute((ushort)(16723), (uint)(8), null, false, 0)]
+    [EbxFieldMetaAttribute(16723, 8, null, false, 0)]
     [FieldIndexAttribute(2)]
     public System.Guid SourceId
     {
@@ -168,7 +168,7 @@ namespace Sdk.Ebx
     }
 
     [HashAttribute(1593681019)]
-    [EbxFieldMetaAttribute((ushort)(16517), (uint)(24), null, false, 0)]
+    [EbxFieldMetaAttribute(16517, 24, null, false, 0)]
     [FieldIndexAttribute(3)]
     public EcsValidationErrorContext Context
     {
@@ -189,7 +189,7 @@ namespace Sdk.Ebx
     /// carries index 0.
     /// </summary>
     [HashAttribute(716467320)]
-    [EbxFieldMetaAttribute((ushort)(16517), (uint)(28), null, false, 0)]
+    [EbxFieldMetaAttribute(16517, 28, null, false, 0)]
     [FieldIndexAttribute(0)]
     public EcsValidationSeverity Severity
     {
@@ -231,7 +231,7 @@ namespace Sdk.Ebx
 
   }
 
-  [EbxClassMetaAttribute((ushort)(34), (byte)(8), (ushort)(40), "Ecs")]
+  [EbxClassMetaAttribute(34, 8, 40, "Ecs")]
   [GuidAttribute("59fdae44-c576-405b-4cb6-226ac17ee818")]
   [HashAttribute(-214880490)]
   public class EcsKeyedValidationError
@@ -246,7 +246,7 @@ namespace Sdk.Ebx
     /// therefore begins at 32.
     /// </summary>
     [HashAttribute(-131509342)]
-    [EbxFieldMetaAttribute((ushort)(34), (uint)(0), null, false, 0)]
+    [EbxFieldMetaAttribute(34, 0, null, false, 0)]
     [FieldIndexAttribute(1)]
     public EcsValidationError Error
     {
@@ -263,7 +263,7 @@ namespace Sdk.Ebx
     }
 
     [HashAttribute(-632997922)]
-    [EbxFieldMetaAttribute((ushort)(115), (uint)(32), null, false, 0)]
+    [EbxFieldMetaAttribute(115, 32, null, false, 0)]
     [FieldIndexAttribute(0)]
     public CString Key
     {
@@ -302,7 +302,7 @@ namespace Sdk.Ebx
 
   }
 
-  [EbxClassMetaAttribute((ushort)(34), (byte)(8), (ushort)(16), "TORMETROGameModesShared")]
+  [EbxClassMetaAttribute(34, 8, 16, "TORMETROGameModesShared")]
   [GuidAttribute("e8412cac-c2a6-4aaa-967c-2fff0d5dc484")]
   [HashAttribute(-1936888512)]
   public class EcsKitCycleButtonData
@@ -315,7 +315,7 @@ namespace Sdk.Ebx
     protected int _SelectedKitCycleItemIndex;
     protected bool _IsReady;
     [HashAttribute(1572795826)]
-    [EbxFieldMetaAttribute((ushort)(68), (uint)0, typeof(KitCycleItem), true, (ushort)(34))]
+    [EbxFieldMetaAttribute(68, 0, typeof(KitCycleItem), true, 34)]
     [FieldIndexAttribute(0)]
     public List<KitCycleItem> KitCycleItems
     {
@@ -335,7 +335,7 @@ namespace Sdk.Ebx
     /// The list reference occupies offset 0. The index follows at 8 and the flag at 12.
     /// </summary>
     [HashAttribute(-82795949)]
-    [EbxFieldMetaAttribute((ushort)(16627), (uint)8, null, false, 0)]
+    [EbxFieldMetaAttribute(16627, 8, null, false, 0)]
     [FieldIndexAttribute(1)]
     public int SelectedKitCycleItemIndex
     {
@@ -352,7 +352,7 @@ namespace Sdk.Ebx
     }
 
     [HashAttribute(1975248232)]
-    [EbxFieldMetaAttribute((ushort)(16547), (uint)12, null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 12, null, false, 0)]
     [FieldIndexAttribute(2)]
     public bool IsReady
     {
@@ -391,7 +391,7 @@ namespace Sdk.Ebx
 
   }
 
-  [EbxClassMetaAttribute((ushort)(49), (byte)(8), (ushort)(56), "TORMETROGameModesShared")]
+  [EbxClassMetaAttribute(49, 8, 56, "TORMETROGameModesShared")]
   [GuidAttribute("f25bc416-5dd8-4e97-af90-d209684b9e75")]
   [HashAttribute(-504869685)]
   public class EcsKickOffKitSelectData : EcsBaseData
@@ -405,7 +405,7 @@ namespace Sdk.Ebx
     protected CommandBindingWrapper _ActionAdvance = new CommandBindingWrapper();
     protected LocalPlayerId _LocalPlayerID;
     [HashAttribute(92894218)]
-    [EbxFieldMetaAttribute((ushort)(34), (uint)32, null, false, 0)]
+    [EbxFieldMetaAttribute(34, 32, null, false, 0)]
     [FieldIndexAttribute(1)]
     public EcsKitCycleButtonData HomeKitCycleButtonData
     {
@@ -422,7 +422,7 @@ namespace Sdk.Ebx
     }
 
     [HashAttribute(-1826249513)]
-    [EbxFieldMetaAttribute((ushort)(34), (uint)48, null, false, 0)]
+    [EbxFieldMetaAttribute(34, 48, null, false, 0)]
     [FieldIndexAttribute(2)]
     public EcsKitCycleButtonData AwayKitCycleButtonData
     {
@@ -443,7 +443,7 @@ namespace Sdk.Ebx
     /// bindings. Index order and offset order differ here, as elsewhere in this file.
     /// </summary>
     [HashAttribute(-1731519061)]
-    [EbxFieldMetaAttribute((ushort)(16517), (uint)64, null, false, 0)]
+    [EbxFieldMetaAttribute(16517, 64, null, false, 0)]
     [FieldIndexAttribute(5)]
     public LocalPlayerId LocalPlayerID
     {
@@ -464,7 +464,7 @@ namespace Sdk.Ebx
     /// CommandBindingWrapper takes in this layout.
     /// </summary>
     [HashAttribute(1434702941)]
-    [EbxFieldMetaAttribute((ushort)(34), (uint)72, null, false, 0)]
+    [EbxFieldMetaAttribute(34, 72, null, false, 0)]
     [FieldIndexAttribute(4)]
     public CommandBindingWrapper ActionBack
     {
@@ -481,7 +481,7 @@ namespace Sdk.Ebx
     }
 
     [HashAttribute(-66687144)]
-    [EbxFieldMetaAttribute((ushort)(34), (uint)104, null, false, 0)]
+    [EbxFieldMetaAttribute(34, 104, null, false, 0)]
     [FieldIndexAttribute(3)]
     public CommandBindingWrapper ActionAdvance
     {
@@ -499,7 +499,7 @@ namespace Sdk.Ebx
 
   }
 
-  [EbxClassMetaAttribute((ushort)(49), (byte)(8), (ushort)(80), "EcsTerrainDecals")]
+  [EbxClassMetaAttribute(49, 8, 80, "EcsTerrainDecals")]
   [GuidAttribute("a2afa219-e2b7-48f8-80c1-e17900d9018e")]
   [HashAttribute(-236593306)]
   public class EcsLakeComponent : EcsComponent
@@ -520,7 +520,7 @@ namespace Sdk.Ebx
     /// offsets.
     /// </summary>
     [HashAttribute(-685037533)]
-    [EbxFieldMetaAttribute((ushort)(34), (uint)32, null, false, 0)]
+    [EbxFieldMetaAttribute(34, 32, null, false, 0)]
     [FieldIndexAttribute(9)]
     public EcsPropertyBagEdit ExtendableStoragePrototype
     {
@@ -537,7 +537,7 @@ namespace Sdk.Ebx
     }
 
     [HashAttribute(-900635602)]
-    [EbxFieldMetaAttribute((ushort)(49), (uint)48, typeof(ShaderExpressionBase), false, 0)]
+    [EbxFieldMetaAttribute(49, 48, typeof(ShaderExpressionBase), false, 0)]
     [FieldIndexAttribute(8)]
     public PointerRef ShaderExpression2d
     {
@@ -554,7 +554,7 @@ namespace Sdk.Ebx
     }
 
     [HashAttribute(478017623)]
-    [EbxFieldMetaAttribute((ushort)(16675), (uint)56, null, false, 0)]
+    [EbxFieldMetaAttribute(16675, 56, null, false, 0)]
     [FieldIndexAttribute(6)]
     public ulong ShaderBlockKey
     {
@@ -571,7 +571,7 @@ namespace Sdk.Ebx
     }
 
     [HashAttribute(430277336)]
-    [EbxFieldMetaAttribute((ushort)(49), (uint)64, typeof(SurfaceShaderBaseAsset), false, 0)]
+    [EbxFieldMetaAttribute(49, 64, typeof(SurfaceShaderBaseAsset), false, 0)]
     [FieldIndexAttribute(1)]
     public PointerRef Shader3d
     {
@@ -588,7 +588,7 @@ namespace Sdk.Ebx
     }
 
     [HashAttribute(-999274408)]
-    [EbxFieldMetaAttribute((ushort)(16675), (uint)72, null, false, 0)]
+    [EbxFieldMetaAttribute(16675, 72, null, false, 0)]
     [FieldIndexAttribute(5)]
     public ulong ShaderInstanceKey
     {
@@ -609,7 +609,7 @@ namespace Sdk.Ebx
     /// ErrorTolerance starts.
     /// </summary>
     [HashAttribute(1532539787)]
-    [EbxFieldMetaAttribute((ushort)(16723), (uint)80, null, false, 0)]
+    [EbxFieldMetaAttribute(16723, 80, null, false, 0)]
     [FieldIndexAttribute(7)]
     public System.Guid ShaderParameterSourceObjectGuid
     {
@@ -626,7 +626,7 @@ namespace Sdk.Ebx
     }
 
     [HashAttribute(-1356508108)]
-    [EbxFieldMetaAttribute((ushort)(16691), (uint)96, null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 96, null, false, 0)]
     [FieldIndexAttribute(0)]
     public float ErrorTolerance
     {
@@ -643,7 +643,7 @@ namespace Sdk.Ebx
     }
 
     [HashAttribute(-1638310254)]
-    [EbxFieldMetaAttribute((ushort)(16643), (uint)100, null, false, 0)]
+    [EbxFieldMetaAttribute(16643, 100, null, false, 0)]
     [FieldIndexAttribute(2)]
     public uint DrawOrderIndex
     {
@@ -660,7 +660,7 @@ namespace Sdk.Ebx
     }
 
     [HashAttribute(2012817787)]
-    [EbxFieldMetaAttribute((ushort)(16691), (uint)104, null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 104, null, false, 0)]
     [FieldIndexAttribute(3)]
     public float TessellationTriangleSize
     {
@@ -677,7 +677,7 @@ namespace Sdk.Ebx
     }
 
     [HashAttribute(-2141708496)]
-    [EbxFieldMetaAttribute((ushort)(16547), (uint)108, null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 108, null, false, 0)]
     [FieldIndexAttribute(4)]
     public bool SplitToMatchHeightfield
     {
@@ -694,7 +694,7 @@ namespace Sdk.Ebx
     }
 
     [HashAttribute(-1633420824)]
-    [EbxFieldMetaAttribute((ushort)(16627), (uint)112, null, false, 0)]
+    [EbxFieldMetaAttribute(16627, 112, null, false, 0)]
     [FieldIndexAttribute(10)]
     public int TessellationGridMaxSubDivision
     {
@@ -712,7 +712,7 @@ namespace Sdk.Ebx
 
   }
 
-  [EbxClassMetaAttribute((ushort)(49), (byte)(8), (ushort)(24), "GameplayClientServer")]
+  [EbxClassMetaAttribute(49, 8, 24, "GameplayClientServer")]
   [GuidAttribute("e650dccb-b642-78fe-cc8e-bc8a7e776ec9")]
   [HashAttribute(-1452114642)]
   public class EcsLegacyDSubStreamableComponent : EcsComponent
@@ -721,7 +721,7 @@ namespace Sdk.Ebx
     protected Stream_Realm _StreamRealm;
     protected bool _AutoStream;
     [HashAttribute(-1551461292)]
-    [EbxFieldMetaAttribute((ushort)(49), (uint)24, typeof(PrefabBlueprint), false, 0)]
+    [EbxFieldMetaAttribute(49, 24, typeof(PrefabBlueprint), false, 0)]
     [FieldIndexAttribute(2)]
     public PointerRef PrefabWithDSub
     {
@@ -738,7 +738,7 @@ namespace Sdk.Ebx
     }
 
     [HashAttribute(71424311)]
-    [EbxFieldMetaAttribute((ushort)(16517), (uint)32, null, false, 0)]
+    [EbxFieldMetaAttribute(16517, 32, null, false, 0)]
     [FieldIndexAttribute(1)]
     public Stream_Realm StreamRealm
     {
@@ -755,7 +755,7 @@ namespace Sdk.Ebx
     }
 
     [HashAttribute(2036257824)]
-    [EbxFieldMetaAttribute((ushort)(16547), (uint)36, null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 36, null, false, 0)]
     [FieldIndexAttribute(0)]
     public bool AutoStream
     {
@@ -773,14 +773,14 @@ namespace Sdk.Ebx
 
   }
 
-  [EbxClassMetaAttribute((ushort)(49), (byte)(4), (ushort)(0), "EcsIntegration")]
+  [EbxClassMetaAttribute(49, 4, 0, "EcsIntegration")]
   [GuidAttribute("01c6adea-1df2-4300-8371-49b8d80f3c67")]
   [HashAttribute(290992921)]
   public class EcsLegacyEntityService : RealmObject
   {
   }
   
-  [EbxClassMetaAttribute((ushort)(49), (byte)(16), (ushort)(80), "EcsInterop")]
+  [EbxClassMetaAttribute(49, 16, 80, "EcsInterop")]
   [GuidAttribute("1d40889a-3a6c-cf25-a75b-52807227a637")]
   [HashAttribute(-555221362)]
   public class EcsLensFlareComponent : EcsComponent
@@ -801,7 +801,7 @@ namespace Sdk.Ebx
     protected bool _Visible;
     protected Vec4 _Color = new Vec4();
     [HashAttribute(-1074388626)]
-    [EbxFieldMetaAttribute((ushort)(68), (uint)24, typeof(LensFlareElement), true, (ushort)(32))]
+    [EbxFieldMetaAttribute(68, 24, typeof(LensFlareElement), true, 32)]
     [FieldIndexAttribute(6)]
     public List<LensFlareElement> ElementsRuntime
     {
@@ -818,7 +818,7 @@ namespace Sdk.Ebx
     }
 
     [HashAttribute(76553079)]
-    [EbxFieldMetaAttribute((ushort)(16691), (uint)32, null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 32, null, false, 0)]
     [FieldIndexAttribute(3)]
     public float OccluderDirectionalOffset
     {
@@ -835,7 +835,7 @@ namespace Sdk.Ebx
     }
 
     [HashAttribute(1680120844)]
-    [EbxFieldMetaAttribute((ushort)(16691), (uint)36, null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 36, null, false, 0)]
     [FieldIndexAttribute(2)]
     public float OccluderSize
     {
@@ -852,7 +852,7 @@ namespace Sdk.Ebx
     }
 
     [HashAttribute(-2040189996)]
-    [EbxFieldMetaAttribute((ushort)(16691), (uint)40, null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 40, null, false, 0)]
     [FieldIndexAttribute(4)]
     public float DepthBias
     {
@@ -873,7 +873,7 @@ namespace Sdk.Ebx
     /// at 48, the next 4-byte boundary.
     /// </summary>
     [HashAttribute(1318012955)]
-    [EbxFieldMetaAttribute((ushort)(16547), (uint)44, null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 44, null, false, 0)]
     [FieldIndexAttribute(0)]
     public bool DebugDrawOccluder
     {
@@ -890,7 +890,7 @@ namespace Sdk.Ebx
     }
 
     [HashAttribute(1403363550)]
-    [EbxFieldMetaAttribute((ushort)(16547), (uint)45, null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 45, null, false, 0)]
     [FieldIndexAttribute(5)]
     public bool ScreenClip
     {
@@ -907,7 +907,7 @@ namespace Sdk.Ebx
     }
 
     [HashAttribute(359480722)]
-    [EbxFieldMetaAttribute((ushort)(16547), (uint)46, null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 46, null, false, 0)]
     [FieldIndexAttribute(1)]
     public bool HalfRes
     {
@@ -924,7 +924,7 @@ namespace Sdk.Ebx
     }
 
     [HashAttribute(-1004316579)]
-    [EbxFieldMetaAttribute((ushort)(16517), (uint)48, null, false, 0)]
+    [EbxFieldMetaAttribute(16517, 48, null, false, 0)]
     [FieldIndexAttribute(7)]
     public FlareDirectionMode FlareDirectionMode
     {
@@ -941,7 +941,7 @@ namespace Sdk.Ebx
     }
 
     [HashAttribute(-1872891123)]
-    [EbxFieldMetaAttribute((ushort)(16691), (uint)52, null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 52, null, false, 0)]
     [FieldIndexAttribute(9)]
     public float Dimmer
     {
@@ -962,7 +962,7 @@ namespace Sdk.Ebx
     /// to 80, so Visible lands at 80.
     /// </summary>
     [HashAttribute(-274670312)]
-    [EbxFieldMetaAttribute((ushort)(16418), (uint)64, null, false, 0)]
+    [EbxFieldMetaAttribute(16418, 64, null, false, 0)]
     [FieldIndexAttribute(10)]
     public Vec4 Color
     {
@@ -979,7 +979,7 @@ namespace Sdk.Ebx
     }
 
     [HashAttribute(3909559)]
-    [EbxFieldMetaAttribute((ushort)(16547), (uint)80, null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 80, null, false, 0)]
     [FieldIndexAttribute(8)]
     public bool Visible
     {
@@ -997,7 +997,7 @@ namespace Sdk.Ebx
 
   }
 
-  [EbxClassMetaAttribute((ushort)(49), (byte)(8), (ushort)(8), "EcsInterop")]
+  [EbxClassMetaAttribute(49, 8, 8, "EcsInterop")]
   [GuidAttribute("6a828e32-8f44-12ae-9dee-0d7c725b1f7c")]
   [HashAttribute(1715264090)]
   public class EcsLensFlareSystemImpl__SystemComponent : EcsComponent

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// This class hashes and compares all eighteen of its fields, so it can be used as a dictionary
     /// key. Mutating any field while it is stored in a hashed collection will orphan the entry.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)64, "RimeElements")]
+    [EbxClassMetaAttribute(34, 16, 64, "RimeElements")]
     [HashAttribute(885033862)]
     [GuidAttribute("7e1a9f7b-d8cf-963f-aedb-6889a91d30cb")]
     public class EcsRimeMovieDynamicState {
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         /// index must not be assumed to match.
         /// </summary>
         [HashAttribute(-1059108735)]
-        [EbxFieldMetaAttribute((ushort)16418, 0u, default(System.Type), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 0u, default(System.Type), false, 0)]
         [FieldIndexAttribute(3)]
         public Vec4 UvRect { get { return this._UvRect; } set { this._UvRect = value; } }
         /// <summary>
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
         protected Vec4 _UvRect = new Vec4();
 
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)16643, 16u, default(System.Type), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 16u, default(System.Type), false, 0)]
         [FieldIndexAttribute(17)]
         public uint FieldFlagChanged0 { get { return this._FieldFlagChanged0; } set { this._FieldFlagChanged0 = value; } }
         /// <summary>
@@ -38,91 +38,91 @@ namespace Sdk.Ebx
         protected uint _FieldFlagChanged0;
 
         [HashAttribute(448601379)]
-        [EbxFieldMetaAttribute((ushort)16517, 20u, default(System.Type), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 20u, default(System.Type), false, 0)]
         [FieldIndexAttribute(1)]
         public RimeMoviePlayerState MoviePlayerState { get { return this._MoviePlayerState; } set { this._MoviePlayerState = value; } }
         protected RimeMoviePlayerState _MoviePlayerState;
 
         [HashAttribute(1946724967)]
-        [EbxFieldMetaAttribute((ushort)16517, 24u, default(System.Type), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 24u, default(System.Type), false, 0)]
         [FieldIndexAttribute(9)]
         public TextureAddress AddressV { get { return this._AddressV; } set { this._AddressV = value; } }
         protected TextureAddress _AddressV;
 
         [HashAttribute(1199632093)]
-        [EbxFieldMetaAttribute((ushort)16517, 28u, default(System.Type), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 28u, default(System.Type), false, 0)]
         [FieldIndexAttribute(4)]
         public RimeTextureResizeMode ResizeMode { get { return this._ResizeMode; } set { this._ResizeMode = value; } }
         protected RimeTextureResizeMode _ResizeMode;
 
         [HashAttribute(-1699033660)]
-        [EbxFieldMetaAttribute((ushort)16517, 32u, default(System.Type), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 32u, default(System.Type), false, 0)]
         [FieldIndexAttribute(8)]
         public TextureAddress AddressU { get { return this._AddressU; } set { this._AddressU = value; } }
         protected TextureAddress _AddressU;
 
         [HashAttribute(1117895838)]
-        [EbxFieldMetaAttribute((ushort)16517, 36u, default(System.Type), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 36u, default(System.Type), false, 0)]
         [FieldIndexAttribute(7)]
         public RenderBorderColor UvBorderColor { get { return this._UvBorderColor; } set { this._UvBorderColor = value; } }
         protected RenderBorderColor _UvBorderColor;
 
         [HashAttribute(1119117241)]
-        [EbxFieldMetaAttribute((ushort)16517, 40u, default(System.Type), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 40u, default(System.Type), false, 0)]
         [FieldIndexAttribute(5)]
         public RimeHorizontalContentAlignment HorizontalAlignment { get { return this._HorizontalAlignment; } set { this._HorizontalAlignment = value; } }
         protected RimeHorizontalContentAlignment _HorizontalAlignment;
 
         [HashAttribute(249839168)]
-        [EbxFieldMetaAttribute((ushort)16517, 44u, default(System.Type), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 44u, default(System.Type), false, 0)]
         [FieldIndexAttribute(6)]
         public RimeVerticalContentAlignment VerticalAlignment { get { return this._VerticalAlignment; } set { this._VerticalAlignment = value; } }
         protected RimeVerticalContentAlignment _VerticalAlignment;
 
         [HashAttribute(-961678883)]
-        [EbxFieldMetaAttribute((ushort)16547, 48u, default(System.Type), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 48u, default(System.Type), false, 0)]
         [FieldIndexAttribute(12)]
         public bool UseLocaleDirection { get { return this._UseLocaleDirection; } set { this._UseLocaleDirection = value; } }
         protected bool _UseLocaleDirection;
 
         [HashAttribute(-1664397073)]
-        [EbxFieldMetaAttribute((ushort)16547, 49u, default(System.Type), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 49u, default(System.Type), false, 0)]
         [FieldIndexAttribute(16)]
         public bool ShowPlaceholder { get { return this._ShowPlaceholder; } set { this._ShowPlaceholder = value; } }
         protected bool _ShowPlaceholder;
 
         [HashAttribute(-1983373320)]
-        [EbxFieldMetaAttribute((ushort)16547, 50u, default(System.Type), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 50u, default(System.Type), false, 0)]
         [FieldIndexAttribute(11)]
         public bool FlipVertical { get { return this._FlipVertical; } set { this._FlipVertical = value; } }
         protected bool _FlipVertical;
 
         [HashAttribute(-494474223)]
-        [EbxFieldMetaAttribute((ushort)16547, 51u, default(System.Type), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 51u, default(System.Type), false, 0)]
         [FieldIndexAttribute(15)]
         public bool CanRender { get { return this._CanRender; } set { this._CanRender = value; } }
         protected bool _CanRender;
 
         [HashAttribute(-2120824966)]
-        [EbxFieldMetaAttribute((ushort)16547, 52u, default(System.Type), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 52u, default(System.Type), false, 0)]
         [FieldIndexAttribute(14)]
         public bool FullScreen { get { return this._FullScreen; } set { this._FullScreen = value; } }
         protected bool _FullScreen;
 
         [HashAttribute(1794150525)]
-        [EbxFieldMetaAttribute((ushort)16547, 53u, default(System.Type), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 53u, default(System.Type), false, 0)]
         [FieldIndexAttribute(13)]
         public bool ClipToBounds { get { return this._ClipToBounds; } set { this._ClipToBounds = value; } }
         protected bool _ClipToBounds;
 
         [HashAttribute(106214075)]
-        [EbxFieldMetaAttribute((ushort)16547, 54u, default(System.Type), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 54u, default(System.Type), false, 0)]
         [FieldIndexAttribute(10)]
         public bool FlipHorizontal { get { return this._FlipHorizontal; } set { this._FlipHorizontal = value; } }
         protected bool _FlipHorizontal;
 
         [HashAttribute(-1854831602)]
-        [EbxFieldMetaAttribute((ushort)34, 56u, default(System.Type), false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 56u, default(System.Type), false, 0)]
         [FieldIndexAttribute(0)]
         public MovieHandle Movie { get { return this._Movie; } set { this._Movie = value; } }
         /// <summary>
@@ -132,7 +132,7 @@ namespace Sdk.Ebx
         protected MovieHandle _Movie = new MovieHandle();
 
         [HashAttribute(6903001)]
-        [EbxFieldMetaAttribute((ushort)34, 60u, default(System.Type), false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 60u, default(System.Type), false, 0)]
         [FieldIndexAttribute(2)]
         public RimeReverseHandle MovieReverseHandle { get { return this._MovieReverseHandle; } set { this._MovieReverseHandle = value; } }
         /// <summary>
@@ -211,7 +211,7 @@ namespace Sdk.Ebx
 }
 namespace Sdk.Ebx
 {
-    [EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)4, "Rime")]
+    [EbxClassMetaAttribute(34, 4, 4, "Rime")]
     [HashAttribute(-66032280)]
     [GuidAttribute("3ac2cdbe-b897-7678-1b6d-b08f31a606b3")]
     public class EcsRimeNestedRenderBranchDatum {
@@ -219,13 +219,13 @@ namespace Sdk.Ebx
         #region properties
 
         [HashAttribute(2017587589)]
-        [EbxFieldMetaAttribute((ushort)16643, 0u, default(System.Type), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 0u, default(System.Type), false, 0)]
         [FieldIndexAttribute(0)]
         public uint RenderOrderIndex { get { return this._RenderOrderIndex; } set { this._RenderOrderIndex = value; } }
         protected uint _RenderOrderIndex;
 
         [HashAttribute(89806987)]
-        [EbxFieldMetaAttribute((ushort)34, 4u, default(System.Type), false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 4u, default(System.Type), false, 0)]
         [FieldIndexAttribute(1)]
         public EcsRimeScreenHandle RenderBranchHandle { get { return this._RenderBranchHandle; } set { this._RenderBranchHandle = value; } }
         /// <summary>
@@ -262,7 +262,7 @@ namespace Sdk.Ebx
 }
 namespace Sdk.Ebx
 {
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Rime")]
+    [EbxClassMetaAttribute(49, 8, 16, "Rime")]
     [HashAttribute(-767809000)]
     [GuidAttribute("dc090328-002c-0620-1fc0-4b1ec0f28552")]
     public class EcsRimePrefabCacheComponent : EcsComponent
@@ -275,7 +275,7 @@ namespace Sdk.Ebx
         /// which marks the list as holding references of that type.
         /// </summary>
         [HashAttribute(-615330200)]
-        [EbxFieldMetaAttribute((ushort)68, 24u, typeof(EcsPrefabAssetBase), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 24u, typeof(EcsPrefabAssetBase), true, 48)]
         [FieldIndexAttribute(0)]
         public global::System.Collections.Generic.List<PointerRef> Preload { get { return this._Preload; } set { this._Preload = value; } }
         /// <summary>
@@ -285,7 +285,7 @@ namespace Sdk.Ebx
         protected global::System.Collections.Generic.List<PointerRef> _Preload = new global::System.Collections.Generic.List<PointerRef>();
 
         [HashAttribute(-641964610)]
-        [EbxFieldMetaAttribute((ushort)16643, 32u, default(System.Type), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 32u, default(System.Type), false, 0)]
         [FieldIndexAttribute(1)]
         public uint MaxInactivePrefabs { get { return this._MaxInactivePrefabs; } set { this._MaxInactivePrefabs = value; } }
         protected uint _MaxInactivePrefabs;
@@ -295,7 +295,7 @@ namespace Sdk.Ebx
 }
 namespace Sdk.Ebx
 {
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "Rime")]
+    [EbxClassMetaAttribute(49, 8, 24, "Rime")]
     [HashAttribute(1865936501)]
     [GuidAttribute("2bba0e74-a7c8-56f5-2f3d-8825da52a8ee")]
     public class EcsRimePrefabIdComponent : EcsComponent {
@@ -303,7 +303,7 @@ namespace Sdk.Ebx
         #region properties
 
         [HashAttribute(530378212)]
-        [EbxFieldMetaAttribute((ushort)16723, 28u, default(System.Type), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16723, 28u, default(System.Type), false, 0)]
         [FieldIndexAttribute(0)]
         public global::System.Guid PrefabKey { get { return this._PrefabKey; } set { this._PrefabKey = value; } }
         protected global::System.Guid _PrefabKey;
@@ -313,7 +313,7 @@ namespace Sdk.Ebx
 }
 namespace Sdk.Ebx
 {
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "Rime")]
+    [EbxClassMetaAttribute(49, 8, 8, "Rime")]
     [HashAttribute(-902316840)]
     [GuidAttribute("011b48ac-e62f-5b8f-1810-1390787cfae0")]
     public class EcsRimePrefabStoreComponent : EcsComponent
@@ -323,7 +323,7 @@ namespace Sdk.Ebx
 }
 namespace Sdk.Ebx
 {
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "RimeElementsShared")]
+    [EbxClassMetaAttribute(49, 8, 56, "RimeElementsShared")]
     [HashAttribute(1109958529)]
     [GuidAttribute("6fd8bf0c-2092-4cda-92fc-7440a897a860")]
     public class EcsRimeProgressBarComponent : EcsComponent {
@@ -331,67 +331,67 @@ namespace Sdk.Ebx
         #region properties
 
         [HashAttribute(114357526)]
-        [EbxFieldMetaAttribute((ushort)16691, 28u, default(System.Type), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 28u, default(System.Type), false, 0)]
         [FieldIndexAttribute(4)]
         public float MinimumFillSize { get { return this._MinimumFillSize; } set { this._MinimumFillSize = value; } }
         protected float _MinimumFillSize;
 
         [HashAttribute(1948908907)]
-        [EbxFieldMetaAttribute((ushort)16691, 32u, default(System.Type), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 32u, default(System.Type), false, 0)]
         [FieldIndexAttribute(0)]
         public float ProgressStart { get { return this._ProgressStart; } set { this._ProgressStart = value; } }
         protected float _ProgressStart;
 
         [HashAttribute(884860887)]
-        [EbxFieldMetaAttribute((ushort)16691, 36u, default(System.Type), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 36u, default(System.Type), false, 0)]
         [FieldIndexAttribute(9)]
         public float MinimumSegmentSize { get { return this._MinimumSegmentSize; } set { this._MinimumSegmentSize = value; } }
         protected float _MinimumSegmentSize;
 
         [HashAttribute(-1008804002)]
-        [EbxFieldMetaAttribute((ushort)16691, 40u, default(System.Type), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 40u, default(System.Type), false, 0)]
         [FieldIndexAttribute(5)]
         public float Glow { get { return this._Glow; } set { this._Glow = value; } }
         protected float _Glow;
 
         [HashAttribute(-706156038)]
-        [EbxFieldMetaAttribute((ushort)16691, 44u, default(System.Type), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 44u, default(System.Type), false, 0)]
         [FieldIndexAttribute(1)]
         public float ProgressEnd { get { return this._ProgressEnd; } set { this._ProgressEnd = value; } }
         protected float _ProgressEnd;
 
         [HashAttribute(-438804448)]
-        [EbxFieldMetaAttribute((ushort)16691, 48u, default(System.Type), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 48u, default(System.Type), false, 0)]
         [FieldIndexAttribute(8)]
         public float SegmentGap { get { return this._SegmentGap; } set { this._SegmentGap = value; } }
         protected float _SegmentGap;
 
         [HashAttribute(939171009)]
-        [EbxFieldMetaAttribute((ushort)16627, 52u, default(System.Type), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 52u, default(System.Type), false, 0)]
         [FieldIndexAttribute(7)]
         public int SegmentCount { get { return this._SegmentCount; } set { this._SegmentCount = value; } }
         protected int _SegmentCount;
 
         [HashAttribute(1695452643)]
-        [EbxFieldMetaAttribute((ushort)16517, 56u, default(System.Type), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 56u, default(System.Type), false, 0)]
         [FieldIndexAttribute(2)]
         public RimeOrientation Orientation { get { return this._Orientation; } set { this._Orientation = value; } }
         protected RimeOrientation _Orientation;
 
         [HashAttribute(-633336127)]
-        [EbxFieldMetaAttribute((ushort)16517, 60u, default(System.Type), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 60u, default(System.Type), false, 0)]
         [FieldIndexAttribute(3)]
         public RimeFlowDirection FillDirection { get { return this._FillDirection; } set { this._FillDirection = value; } }
         protected RimeFlowDirection _FillDirection;
 
         [HashAttribute(507218403)]
-        [EbxFieldMetaAttribute((ushort)16517, 64u, default(System.Type), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 64u, default(System.Type), false, 0)]
         [FieldIndexAttribute(6)]
         public EcsRimeProgressBarEndCaps EndCaps { get { return this._EndCaps; } set { this._EndCaps = value; } }
         protected EcsRimeProgressBarEndCaps _EndCaps;
 
         [HashAttribute(1476759012)]
-        [EbxFieldMetaAttribute((ushort)16547, 68u, default(System.Type), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 68u, default(System.Type), false, 0)]
         [FieldIndexAttribute(10)]
         public bool WholeSegmentsOnly { get { return this._WholeSegmentsOnly; } set { this._WholeSegmentsOnly = value; } }
         protected bool _WholeSegmentsOnly;
@@ -401,7 +401,7 @@ namespace Sdk.Ebx
 }
 namespace Sdk.Ebx
 {
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)44, "RimeElements")]
+    [EbxClassMetaAttribute(16418, 4, 44, "RimeElements")]
     [HashAttribute(1469387201)]
     [GuidAttribute("fb284f1b-9efc-db02-4ddf-cbf87a8799ce")]
     public class EcsRimeProgressBarDynamicState {
@@ -415,67 +415,67 @@ namespace Sdk.Ebx
         /// MinimumFillSize, so they are distinct fields.
         /// </summary>
         [HashAttribute(507218403)]
-        [EbxFieldMetaAttribute((ushort)16517, 0u, default(System.Type), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 0u, default(System.Type), false, 0)]
         [FieldIndexAttribute(10)]
         public EcsRimeProgressBarEndCaps EndCaps { get { return this._EndCaps; } set { this._EndCaps = value; } }
         protected EcsRimeProgressBarEndCaps _EndCaps;
 
         [HashAttribute(1695452643)]
-        [EbxFieldMetaAttribute((ushort)16517, 4u, default(System.Type), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 4u, default(System.Type), false, 0)]
         [FieldIndexAttribute(0)]
         public RimeOrientation Orientation { get { return this._Orientation; } set { this._Orientation = value; } }
         protected RimeOrientation _Orientation;
 
         [HashAttribute(1948908907)]
-        [EbxFieldMetaAttribute((ushort)16691, 8u, default(System.Type), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 8u, default(System.Type), false, 0)]
         [FieldIndexAttribute(5)]
         public float ProgressStart { get { return this._ProgressStart; } set { this._ProgressStart = value; } }
         protected float _ProgressStart;
 
         [HashAttribute(-706156038)]
-        [EbxFieldMetaAttribute((ushort)16691, 12u, default(System.Type), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 12u, default(System.Type), false, 0)]
         [FieldIndexAttribute(6)]
         public float ProgressEnd { get { return this._ProgressEnd; } set { this._ProgressEnd = value; } }
         protected float _ProgressEnd;
 
         [HashAttribute(-633336127)]
-        [EbxFieldMetaAttribute((ushort)16517, 16u, default(System.Type), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 16u, default(System.Type), false, 0)]
         [FieldIndexAttribute(1)]
         public RimeFlowDirection FillDirection { get { return this._FillDirection; } set { this._FillDirection = value; } }
         protected RimeFlowDirection _FillDirection;
 
         [HashAttribute(-438804448)]
-        [EbxFieldMetaAttribute((ushort)16691, 20u, default(System.Type), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 20u, default(System.Type), false, 0)]
         [FieldIndexAttribute(3)]
         public float SegmentGap { get { return this._SegmentGap; } set { this._SegmentGap = value; } }
         protected float _SegmentGap;
 
         [HashAttribute(-1008804002)]
-        [EbxFieldMetaAttribute((ushort)16691, 24u, default(System.Type), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 24u, default(System.Type), false, 0)]
         [FieldIndexAttribute(9)]
         public float Glow { get { return this._Glow; } set { this._Glow = value; } }
         protected float _Glow;
 
         [HashAttribute(939171009)]
-        [EbxFieldMetaAttribute((ushort)16627, 28u, default(System.Type), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 28u, default(System.Type), false, 0)]
         [FieldIndexAttribute(2)]
         public int SegmentCount { get { return this._SegmentCount; } set { this._SegmentCount = value; } }
         protected int _SegmentCount;
 
         [HashAttribute(1966642591)]
-        [EbxFieldMetaAttribute((ushort)16691, 32u, default(System.Type), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 32u, default(System.Type), false, 0)]
         [FieldIndexAttribute(4)]
         public float MinSegmentSize { get { return this._MinSegmentSize; } set { this._MinSegmentSize = value; } }
         protected float _MinSegmentSize;
 
         [HashAttribute(-545001557)]
-        [EbxFieldMetaAttribute((ushort)16691, 36u, default(System.Type), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 36u, default(System.Type), false, 0)]
         [FieldIndexAttribute(7)]
         public float MinFillSize { get { return this._MinFillSize; } set { this._MinFillSize = value; } }
         protected float _MinFillSize;
 
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)16611, 40u, default(System.Type), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16611, 40u, default(System.Type), false, 0)]
         [FieldIndexAttribute(12)]
         public ushort FieldFlagChanged0 { get { return this._FieldFlagChanged0; } set { this._FieldFlagChanged0 = value; } }
         /// <summary>
@@ -485,13 +485,13 @@ namespace Sdk.Ebx
         protected ushort _FieldFlagChanged0;
 
         [HashAttribute(1913688855)]
-        [EbxFieldMetaAttribute((ushort)16579, 42u, default(System.Type), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16579, 42u, default(System.Type), false, 0)]
         [FieldIndexAttribute(11)]
         public byte FieldFlagTeleported0 { get { return this._FieldFlagTeleported0; } set { this._FieldFlagTeleported0 = value; } }
         protected byte _FieldFlagTeleported0;
 
         [HashAttribute(1476759012)]
-        [EbxFieldMetaAttribute((ushort)16547, 43u, default(System.Type), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 43u, default(System.Type), false, 0)]
         [FieldIndexAttribute(8)]
         public bool WholeSegmentsOnly { get { return this._WholeSegmentsOnly; } set { this._WholeSegmentsOnly = value; } }
         protected bool _WholeSegmentsOnly;
@@ -552,7 +552,7 @@ namespace Sdk.Ebx
 }
 namespace Sdk.Ebx
 {
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)16, "Rime")]
+    [EbxClassMetaAttribute(49, 16, 16, "Rime")]
     [HashAttribute(1937481939)]
     [GuidAttribute("cc45893c-7426-f78b-94c4-07eca9a49680")]
     public class EcsRimeProjectionStateComponent : EcsComponent
@@ -562,7 +562,7 @@ namespace Sdk.Ebx
 }
 namespace Sdk.Ebx
 {
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Rime")]
+    [EbxClassMetaAttribute(49, 4, 0, "Rime")]
     [HashAttribute(-2095935601)]
     [GuidAttribute("aa6fe334-2c91-f195-8dbe-ca084c9ef4e9")]
     public class EcsRimeProjectionStateSystemData : RealmObject

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 	/// Corner record of a vector shape. Attribute data is read by the serializer, so the class and
 	/// field metadata must stay as they are to keep saved data loading.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)48, "RimeElements")]
+	[EbxClassMetaAttribute(16418, 16, 48, "RimeElements")]
 	[GuidAttribute("8c6df80f-6018-0df0-66b5-60f350634ffc")]
 	[HashAttribute(-830829080)]
 	public class EcsRimeVectorShapeCornerData {
@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
 		/// these offsets, not FieldIndexAttribute.
 		/// </summary>
 		[HashAttribute(-274670312)]
-		[EbxFieldMetaAttribute((ushort)16418, 0u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 0u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public Vec4 Color {
 			get {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
 		/// index.
 		/// </summary>
 		[HashAttribute(-1081845765)]
-		[EbxFieldMetaAttribute((ushort)16418, 16u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 16u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public Vec2 Offset {
 			get {
@@ -42,7 +42,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1507680730)]
-		[EbxFieldMetaAttribute((ushort)16418, 24u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 24u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public Vec2 Anchor {
 			get {
@@ -54,7 +54,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1384482445)]
-		[EbxFieldMetaAttribute((ushort)16627, 32u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 32u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public int SubdivideSegments {
 			get {
@@ -66,7 +66,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1955392508)]
-		[EbxFieldMetaAttribute((ushort)16691, 36u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 36u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public float Curvature {
 			get {
@@ -78,7 +78,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(280040152)]
-		[EbxFieldMetaAttribute((ushort)16517, 40u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 40u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public RimeVectorPathCornerType CornerType {
 			get {
@@ -133,7 +133,7 @@ namespace Sdk.Ebx {
 	/// Dynamic settings of a vector shape: shape reference, flags, alignment, resize mode and glow.
 	/// Field offsets run from 0 to 32.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "RimeElements")]
+	[EbxClassMetaAttribute(34, 8, 32, "RimeElements")]
 	[GuidAttribute("6771378a-712d-5edc-f4a0-9e193fc83ead")]
 	[HashAttribute(-1810114031)]
 	public class EcsRimeVectorShapeDataDynamic {
@@ -142,7 +142,7 @@ namespace Sdk.Ebx {
 		/// reference. The reference itself is stored untyped as PointerRef.
 		/// </summary>
 		[HashAttribute(370432442)]
-		[EbxFieldMetaAttribute((ushort)49, 0u, typeof(RimeVectorShapeAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 0u, typeof(RimeVectorShapeAsset), false, 0)]
 		[FieldIndexAttribute(0)]
 		public PointerRef Shape {
 			get {
@@ -154,7 +154,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-815603312)]
-		[EbxFieldMetaAttribute((ushort)16643, 8u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 8u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public uint Flags {
 			get {
@@ -166,7 +166,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-551554972)]
-		[EbxFieldMetaAttribute((ushort)16691, 12u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 12u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public float ExtraGeometry {
 			get {
@@ -178,7 +178,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(249839168)]
-		[EbxFieldMetaAttribute((ushort)16517, 16u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 16u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public RimeVerticalContentAlignment VerticalAlignment {
 			get {
@@ -190,7 +190,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1199632093)]
-		[EbxFieldMetaAttribute((ushort)16517, 20u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 20u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public RimeVectorShapeResizeMode ResizeMode {
 			get {
@@ -202,7 +202,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1119117241)]
-		[EbxFieldMetaAttribute((ushort)16517, 24u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 24u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public RimeHorizontalContentAlignment HorizontalAlignment {
 			get {
@@ -214,7 +214,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1261997673)]
-		[EbxFieldMetaAttribute((ushort)16691, 28u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 28u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public float GlowSize {
 			get {
@@ -231,7 +231,7 @@ namespace Sdk.Ebx {
 		/// Enabled and RenderPass also show.
 		/// </summary>
 		[HashAttribute(20281195)]
-		[EbxFieldMetaAttribute((ushort)16579, 32u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16579, 32u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public byte FieldFlagChanged0 {
 			get {
@@ -284,7 +284,7 @@ namespace Sdk.Ebx {
 	/// lays out. No Equals or GetHashCode override is declared here, so equality comes from the
 	/// base chain.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "RimeShared")]
+	[EbxClassMetaAttribute(49, 8, 40, "RimeShared")]
 	[GuidAttribute("f1c6a7b9-184d-7009-a56b-431024ff0e84")]
 	[HashAttribute(-747773136)]
 	public class EcsRimeViewportScreenComponent : global::Sdk.Ebx.EcsComponent {
@@ -293,7 +293,7 @@ namespace Sdk.Ebx {
 		/// this layout.
 		/// </summary>
 		[HashAttribute(-596613797)]
-		[EbxFieldMetaAttribute((ushort)16517, 24u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 24u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public RimeScreenRenderingPass RenderPass {
 			get {
@@ -309,7 +309,7 @@ namespace Sdk.Ebx {
 		/// place alone would break that match.
 		/// </summary>
 		[HashAttribute(-1083073861)]
-		[EbxFieldMetaAttribute((ushort)16691, 28u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 28u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public float FieldOfView {
 			get {
@@ -326,7 +326,7 @@ namespace Sdk.Ebx {
 		/// identity.
 		/// </summary>
 		[HashAttribute(-2038469858)]
-		[EbxFieldMetaAttribute((ushort)16517, 32u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 32u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public RimeDisplayProjectionMode ShrinkProjection {
 			get {
@@ -338,7 +338,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1423843590)]
-		[EbxFieldMetaAttribute((ushort)16517, 36u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 36u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public RimeDisplayProjectionMode GrowProjection {
 			get {
@@ -350,7 +350,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1866712609)]
-		[EbxFieldMetaAttribute((ushort)16517, 40u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 40u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public RimeAxisOptions ExpansionAxis {
 			get {
@@ -362,7 +362,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-2015367604)]
-		[EbxFieldMetaAttribute((ushort)16547, 44u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 44u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public bool ApplySafeZones {
 			get {
@@ -374,7 +374,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1377775483)]
-		[EbxFieldMetaAttribute((ushort)16547, 48u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 48u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public bool Enabled {
 			get {
@@ -390,7 +390,7 @@ namespace Sdk.Ebx {
 		/// though not the last declared.
 		/// </summary>
 		[HashAttribute(-1395026772)]
-		[EbxFieldMetaAttribute((ushort)16627, 52u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 52u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public int UpdateOrder {
 			get {
@@ -402,7 +402,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1510905403)]
-		[EbxFieldMetaAttribute((ushort)16547, 56u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 56u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public bool IgnoreGlobalFade {
 			get {
@@ -428,12 +428,12 @@ namespace Sdk.Ebx {
 	/// Per-screen runtime state of a viewport screen. The fields are declared by offset, 0 to 88.
 	/// The backing fields below are in a different order, which has no effect on layout metadata.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)64, "Rime")]
+	[EbxClassMetaAttribute(34, 16, 64, "Rime")]
 	[GuidAttribute("d936b837-22e1-7d90-a078-ea876c99f96b")]
 	[HashAttribute(503093194)]
 	public class EcsRimeViewportScreenDynamicState {
 		[HashAttribute(423980395)]
-		[EbxFieldMetaAttribute((ushort)16418, 0u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 0u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public Vec4 DisplayRect {
 			get {
@@ -445,7 +445,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1820538009)]
-		[EbxFieldMetaAttribute((ushort)16418, 16u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 16u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public Vec2 WidgetScaledRectSize {
 			get {
@@ -457,7 +457,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1889606430)]
-		[EbxFieldMetaAttribute((ushort)16418, 24u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 24u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public Vec2 PlayerViewportRectSize {
 			get {
@@ -469,7 +469,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1257116206)]
-		[EbxFieldMetaAttribute((ushort)16418, 32u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 32u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public Vec2 PlayerScaledRectSize {
 			get {
@@ -481,7 +481,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1395026772)]
-		[EbxFieldMetaAttribute((ushort)16627, 40u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 40u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public int UpdateOrder {
 			get {
@@ -493,7 +493,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(362960627)]
-		[EbxFieldMetaAttribute((ushort)16691, 44u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 44u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public float GlobalFadeValue {
 			get {
@@ -505,7 +505,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1696166910)]
-		[EbxFieldMetaAttribute((ushort)16691, 48u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 48u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public float ScreenDisplayScale {
 			get {
@@ -517,7 +517,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1474787905)]
-		[EbxFieldMetaAttribute((ushort)16643, 52u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 52u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public uint ScreenIndex {
 			get {
@@ -533,7 +533,7 @@ namespace Sdk.Ebx {
 		/// layout, or Enabled at 58 and SkipRendering at 59 shift.
 		/// </summary>
 		[HashAttribute(20281195)]
-		[EbxFieldMetaAttribute((ushort)16611, 56u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16611, 56u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(14)]
 		public ushort FieldFlagChanged0 {
 			get {
@@ -549,7 +549,7 @@ namespace Sdk.Ebx {
 		/// bool slots of the component.
 		/// </summary>
 		[HashAttribute(-1377775483)]
-		[EbxFieldMetaAttribute((ushort)16547, 58u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 58u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public bool Enabled {
 			get {
@@ -561,7 +561,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-386156858)]
-		[EbxFieldMetaAttribute((ushort)16547, 59u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 59u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public bool SkipRendering {
 			get {
@@ -577,7 +577,7 @@ namespace Sdk.Ebx {
 		/// bytes of the layout.
 		/// </summary>
 		[HashAttribute(1098645190)]
-		[EbxFieldMetaAttribute((ushort)34, 60u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(34, 60u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(12)]
 		public EcsRimeLayoutHandle LayoutDataHandle {
 			get {
@@ -589,7 +589,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1090757012)]
-		[EbxFieldMetaAttribute((ushort)16418, 72u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 72u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public ViewportRect PlayerViewportRect {
 			get {
@@ -601,7 +601,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-305199131)]
-		[EbxFieldMetaAttribute((ushort)34, 80u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(34, 80u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public EcsRimeScreenHandle RootRenderBranchHandle {
 			get {
@@ -613,7 +613,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(568467056)]
-		[EbxFieldMetaAttribute((ushort)16418, 88u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 88u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public ViewportRect ViewportRect {
 			get {
@@ -678,12 +678,12 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Holds only FieldOfView. The hash is one mix step: seed XOR FieldOfView.GetHashCode().
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)4, "Rime")]
+	[EbxClassMetaAttribute(16418, 4, 4, "Rime")]
 	[GuidAttribute("3e232d53-facc-3d21-4271-52f167dffd56")]
 	[HashAttribute(1696519401)]
 	public class EcsRimeViewportScreenStaticData {
 		[HashAttribute(-1083073861)]
-		[EbxFieldMetaAttribute((ushort)16691, 0u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 0u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public float FieldOfView {
 			get {
@@ -717,12 +717,12 @@ namespace Sdk.Ebx {
 	/// Static state of a viewport screen. FieldFlagChanged0 sits at offset 8 as a byte, and
 	/// RenderViewHandle follows at 10, so the handle begins on a 2-byte boundary.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)12, "Rime")]
+	[EbxClassMetaAttribute(34, 4, 12, "Rime")]
 	[GuidAttribute("ba5d1431-027c-06df-58ff-8d49dc98d7d6")]
 	[HashAttribute(-666187236)]
 	public class EcsRimeViewportScreenStaticState {
 		[HashAttribute(-1083073861)]
-		[EbxFieldMetaAttribute((ushort)16691, 0u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 0u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public float FieldOfView {
 			get {
@@ -738,7 +738,7 @@ namespace Sdk.Ebx {
 		/// matched by hash.
 		/// </summary>
 		[HashAttribute(-596613797)]
-		[EbxFieldMetaAttribute((ushort)16517, 4u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 4u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public RimeScreenRenderingPass RenderPass {
 			get {
@@ -750,7 +750,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(20281195)]
-		[EbxFieldMetaAttribute((ushort)16579, 8u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16579, 8u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public byte FieldFlagChanged0 {
 			get {
@@ -762,7 +762,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1553341380)]
-		[EbxFieldMetaAttribute((ushort)34, 10u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(34, 10u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public RenderViewHandle RenderViewHandle {
 			get {
@@ -774,7 +774,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(860945294)]
-		[EbxFieldMetaAttribute((ushort)34, 16u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(34, 16u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public RimeReverseHandle ReverseHandle {
 			get {

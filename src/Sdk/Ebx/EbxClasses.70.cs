@@ -1,19 +1,19 @@
 namespace Sdk.Ebx {
     [HashAttribute(-1749887441)]
     [GuidAttribute("25306b72-73f5-4857-8842-e62cd0f0c0e4")]
-    [EbxClassMetaAttribute(49, (byte)8, 24, "WorldSim")]
+    [EbxClassMetaAttribute(49, 8, 24, "WorldSim")]
     public class EcsStaticEnlightenComponent : EcsComponent {
 
         /// <summary>
         /// Offsets start at 24 because the first 24 bytes belong to the EcsComponent base layout.
         /// </summary>
         [HashAttribute(1458798013)]
-        [EbxFieldMetaAttribute(49, (uint)24, typeof(StaticEnlightenBaseAsset), false, 0)]
+        [EbxFieldMetaAttribute(49, 24, typeof(StaticEnlightenBaseAsset), false, 0)]
         [FieldIndex(1)]
         public PointerRef StaticEnlightenData { get => _StaticEnlightenData; set => _StaticEnlightenData = value; }
 
         [HashAttribute(1807145965)]
-        [EbxFieldMetaAttribute(49, (uint)32, typeof(EnlightenBaseAsset), false, 0)]
+        [EbxFieldMetaAttribute(49, 32, typeof(EnlightenBaseAsset), false, 0)]
         [FieldIndex(2)]
         public PointerRef DynamicEnlightenData { get => _DynamicEnlightenData; set => _DynamicEnlightenData = value; }
 
@@ -22,17 +22,17 @@ namespace Sdk.Ebx {
         /// separately when reordering.
         /// </summary>
         [HashAttribute(1036170159)]
-        [EbxFieldMetaAttribute(16627, (uint)40, null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 40, null, false, 0)]
         [FieldIndex(0)]
         public int Priority { get => _Priority; set => _Priority = value; }
 
         [HashAttribute(-1566111378)]
-        [EbxFieldMetaAttribute(16611, (uint)44, null, false, 0)]
+        [EbxFieldMetaAttribute(16611, 44, null, false, 0)]
         [FieldIndex(3)]
         public ushort ObjectLayers { get => _ObjectLayers; set => _ObjectLayers = value; }
 
         [HashAttribute(1801454726)]
-        [EbxFieldMetaAttribute(16547, (uint)48, null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 48, null, false, 0)]
         [FieldIndex(4)]
         public bool Enable { get => _Enable; set => _Enable = value; }
 
@@ -40,7 +40,7 @@ namespace Sdk.Ebx {
         /// Stored at 49, the byte right after Enable at 48; both bools are packed with no padding.
         /// </summary>
         [HashAttribute(568793583)]
-        [EbxFieldMetaAttribute(16547, (uint)49, null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 49, null, false, 0)]
         [FieldIndex(5)]
         public bool Mixed { get => _Mixed; set => _Mixed = value; }
         /// <summary>
@@ -57,7 +57,7 @@ namespace Sdk.Ebx {
 
     [HashAttribute(-1880199190)]
     [GuidAttribute("012ea72e-a74c-9590-5404-acc84af492a0")]
-    [EbxClassMetaAttribute(16418, (byte)1, 3, "WorldBase")]
+    [EbxClassMetaAttribute(16418, 1, 3, "WorldBase")]
     public class EcsStaticEnlightenDynamicState {
 
         /// <summary>
@@ -66,17 +66,17 @@ namespace Sdk.Ebx {
         /// other.
         /// </summary>
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute(16579, (uint)0, null, false, 0)]
+        [EbxFieldMetaAttribute(16579, 0, null, false, 0)]
         [FieldIndex(2)]
         public byte FieldFlagChanged0 { get => _FieldFlagChanged0; set => _FieldFlagChanged0 = value; }
 
         [HashAttribute(1801454726)]
-        [EbxFieldMetaAttribute(16547, (uint)1, null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 1, null, false, 0)]
         [FieldIndex(0)]
         public bool Enable { get => _Enable; set => _Enable = value; }
 
         [HashAttribute(568793583)]
-        [EbxFieldMetaAttribute(16547, (uint)2, null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 2, null, false, 0)]
         [FieldIndex(1)]
         public bool Mixed { get => _Mixed; set => _Mixed = value; }
 
@@ -109,7 +109,7 @@ namespace Sdk.Ebx {
 
     [HashAttribute(-1178391580)]
     [GuidAttribute("e96000e0-d550-085e-7176-0eadadfaea1a")]
-    [EbxClassMetaAttribute(34, (byte)8, 16, "WorldBase")]
+    [EbxClassMetaAttribute(34, 8, 16, "WorldBase")]
     public class EcsStaticEnlightenStaticState {
 
         /// <summary>
@@ -117,22 +117,22 @@ namespace Sdk.Ebx {
         /// by 24.
         /// </summary>
         [HashAttribute(1458798013)]
-        [EbxFieldMetaAttribute(49, (uint)0, typeof(StaticEnlightenBaseAsset), false, 0)]
+        [EbxFieldMetaAttribute(49, 0, typeof(StaticEnlightenBaseAsset), false, 0)]
         [FieldIndex(1)]
         public PointerRef StaticEnlightenData { get => _StaticEnlightenData; set => _StaticEnlightenData = value; }
 
         [HashAttribute(1807145965)]
-        [EbxFieldMetaAttribute(49, (uint)8, typeof(EnlightenBaseAsset), false, 0)]
+        [EbxFieldMetaAttribute(49, 8, typeof(EnlightenBaseAsset), false, 0)]
         [FieldIndex(2)]
         public PointerRef DynamicEnlightenData { get => _DynamicEnlightenData; set => _DynamicEnlightenData = value; }
 
         [HashAttribute(1036170159)]
-        [EbxFieldMetaAttribute(16627, (uint)16, null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 16, null, false, 0)]
         [FieldIndex(0)]
         public int Priority { get => _Priority; set => _Priority = value; }
 
         [HashAttribute(-1566111378)]
-        [EbxFieldMetaAttribute(16611, (uint)20, null, false, 0)]
+        [EbxFieldMetaAttribute(16611, 20, null, false, 0)]
         [FieldIndex(3)]
         public ushort ObjectLayers { get => _ObjectLayers; set => _ObjectLayers = value; }
 
@@ -141,7 +141,7 @@ namespace Sdk.Ebx {
         /// pointer block plus int and ushort at byte 23.
         /// </summary>
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute(16579, (uint)22, null, false, 0)]
+        [EbxFieldMetaAttribute(16579, 22, null, false, 0)]
         [FieldIndex(4)]
         public byte FieldFlagChanged0 { get => _FieldFlagChanged0; set => _FieldFlagChanged0 = value; }
 
@@ -178,7 +178,7 @@ namespace Sdk.Ebx {
 
     [HashAttribute(217535493)]
     [GuidAttribute("01f32b87-7ae4-1607-0470-f74348e484e4")]
-    [EbxClassMetaAttribute(49, (byte)8, 40, "HairSim")]
+    [EbxClassMetaAttribute(49, 8, 40, "HairSim")]
     public class EcsStrandHairAttachmentComponent : EcsComponent {
 
         /// <summary>
@@ -186,17 +186,17 @@ namespace Sdk.Ebx {
         /// index terms but not in layout; FieldIndex 3 orders it after the pointers.
         /// </summary>
         [HashAttribute(-565375252)]
-        [EbxFieldMetaAttribute(16418, (uint)40, null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 40, null, false, 0)]
         [FieldIndex(3)]
         public EcsEntityHandle HairEntity { get => _HairEntity; set => _HairEntity = value; }
 
         [HashAttribute(-685037533)]
-        [EbxFieldMetaAttribute(34, (uint)56, null, false, 0)]
+        [EbxFieldMetaAttribute(34, 56, null, false, 0)]
         [FieldIndex(4)]
         public EcsPropertyBagEdit ExtendableStoragePrototype { get => _ExtendableStoragePrototype; set => _ExtendableStoragePrototype = value; }
 
         [HashAttribute(812243565)]
-        [EbxFieldMetaAttribute(49, (uint)24, typeof(EcsMeshComponentAsset), false, 0)]
+        [EbxFieldMetaAttribute(49, 24, typeof(EcsMeshComponentAsset), false, 0)]
         [FieldIndex(0)]
         public PointerRef EcsMeshComponentAsset { get => _EcsMeshComponentAsset; set => _EcsMeshComponentAsset = value; }
 
@@ -205,12 +205,12 @@ namespace Sdk.Ebx {
         /// at 40.
         /// </summary>
         [HashAttribute(603438896)]
-        [EbxFieldMetaAttribute(16547, (uint)32, null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 32, null, false, 0)]
         [FieldIndex(1)]
         public bool IsStatic { get => _IsStatic; set => _IsStatic = value; }
 
         [HashAttribute(1597594537)]
-        [EbxFieldMetaAttribute(49, (uint)48, typeof(StrandHairAttachment), false, 0)]
+        [EbxFieldMetaAttribute(49, 48, typeof(StrandHairAttachment), false, 0)]
         [FieldIndex(2)]
         public PointerRef AttachmentPoint { get => _AttachmentPoint; set => _AttachmentPoint = value; }
         /// <summary>
@@ -226,7 +226,7 @@ namespace Sdk.Ebx {
 
     [HashAttribute(1874847072)]
     [GuidAttribute("8d8e71c0-d296-2d07-2cf2-2d899f34a3b5")]
-    [EbxClassMetaAttribute(49, (byte)8, 24, "HairSim")]
+    [EbxClassMetaAttribute(49, 8, 24, "HairSim")]
     public class EcsStrandHairComponent : EcsComponent {
 
         /// <summary>
@@ -234,17 +234,17 @@ namespace Sdk.Ebx {
         /// and 40.
         /// </summary>
         [HashAttribute(403574644)]
-        [EbxFieldMetaAttribute(16418, (uint)24, null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 24, null, false, 0)]
         [FieldIndex(2)]
         public EcsEntityHandle MeshEntity { get => _MeshEntity; set => _MeshEntity = value; }
 
         [HashAttribute(-1333782892)]
-        [EbxFieldMetaAttribute(49, (uint)32, typeof(StrandHairBindAsset), false, 0)]
+        [EbxFieldMetaAttribute(49, 32, typeof(StrandHairBindAsset), false, 0)]
         [FieldIndex(0)]
         public PointerRef StrandHairBind { get => _StrandHairBind; set => _StrandHairBind = value; }
 
         [HashAttribute(2100627183)]
-        [EbxFieldMetaAttribute(49, (uint)40, typeof(EcsStrandHairComponentAsset), false, 0)]
+        [EbxFieldMetaAttribute(49, 40, typeof(EcsStrandHairComponentAsset), false, 0)]
         [FieldIndex(1)]
         public PointerRef EcsStrandHairComponentAsset { get => _EcsStrandHairComponentAsset; set => _EcsStrandHairComponentAsset = value; }
         protected EcsEntityHandle _MeshEntity = new EcsEntityHandle();
@@ -254,7 +254,7 @@ namespace Sdk.Ebx {
 
     [HashAttribute(2100627183)]
     [GuidAttribute("f388f641-0c76-8dc1-9b62-b6d0a694179e")]
-    [EbxClassMetaAttribute(49, (byte)8, 24, "HairSim")]
+    [EbxClassMetaAttribute(49, 8, 24, "HairSim")]
     public class EcsStrandHairComponentAsset : DataContainerPolicyAsset {
 
         /// <summary>
@@ -262,7 +262,7 @@ namespace Sdk.Ebx {
         /// metadata lists 24.
         /// </summary>
         [HashAttribute(410381125)]
-        [EbxFieldMetaAttribute(49, (uint)32, typeof(StrandHairBaseAsset), false, 0)]
+        [EbxFieldMetaAttribute(49, 32, typeof(StrandHairBaseAsset), false, 0)]
         [FieldIndex(1)]
         public PointerRef HairAsset { get => _HairAsset; set => _HairAsset = value; }
         protected PointerRef _HairAsset;
@@ -274,23 +274,23 @@ namespace Sdk.Ebx {
     /// </summary>
     [HashAttribute(-1159977356)]
     [GuidAttribute("903d4753-de67-79d0-f1b3-b4c5bb69163a")]
-    [EbxClassMetaAttribute(49, (byte)8, 8, "HairSim")]
+    [EbxClassMetaAttribute(49, 8, 8, "HairSim")]
     public class EcsStrandHairMeshWatcherComponent : EcsComponent {
     }
 
     [HashAttribute(-2081682006)]
     [GuidAttribute("53d687d2-3d5d-e9cb-7b14-1cc5c012ab92")]
-    [EbxClassMetaAttribute(49, (byte)8, 8, "HairSim")]
+    [EbxClassMetaAttribute(49, 8, 8, "HairSim")]
     public class EcsStrandHairRuntimeComponent : EcsComponent {
     }
 
     [HashAttribute(-12045551)]
     [GuidAttribute("f42ca2ba-1cf1-9e18-5407-33e3b114ed2c")]
-    [EbxClassMetaAttribute(34, (byte)8, 8, "GameplayClientServer")]
+    [EbxClassMetaAttribute(34, 8, 8, "GameplayClientServer")]
     public class EcsStreamedInPrefab {
 
         [HashAttribute(-982726046)]
-        [EbxFieldMetaAttribute(49, (uint)0, typeof(EcsPrefabAsset), false, 0)]
+        [EbxFieldMetaAttribute(49, 0, typeof(EcsPrefabAsset), false, 0)]
         [FieldIndex(0)]
         public PointerRef EcsPrefabAsset { get => _EcsPrefabAsset; set => _EcsPrefabAsset = value; }
 
@@ -317,13 +317,13 @@ namespace Sdk.Ebx {
     /// </summary>
     [HashAttribute(1568189936)]
     [GuidAttribute("2d5cb393-91cc-a876-5646-504e519a44d9")]
-    [EbxClassMetaAttribute(16418, (byte)1, 0, "GameplayClientServer")]
+    [EbxClassMetaAttribute(16418, 1, 0, "GameplayClientServer")]
     public class EcsStreamedOutPrefab {
     }
 
     [HashAttribute(-1509265065)]
     [GuidAttribute("e8a38468-ebe0-6959-209d-6d4be4a36f6b")]
-    [EbxClassMetaAttribute(16418, (byte)1, 0, "GameplayClientServer")]
+    [EbxClassMetaAttribute(16418, 1, 0, "GameplayClientServer")]
     public class EcsStreamInDSub {
     }
 
@@ -333,31 +333,31 @@ namespace Sdk.Ebx {
     /// </summary>
     [HashAttribute(-1139139206)]
     [GuidAttribute("0a22f8a0-53d3-339f-2152-f998aef675f8")]
-    [EbxClassMetaAttribute(49, (byte)4, 0, "GameplayClientServer")]
+    [EbxClassMetaAttribute(49, 4, 0, "GameplayClientServer")]
     public class EcsStreamingSystemImpl__DSubLevelData : RealmObject {
     }
 
     [HashAttribute(-657196143)]
     [GuidAttribute("1f9acb53-d8a7-ae3e-a0ee-373396f38d07")]
-    [EbxClassMetaAttribute(16418, (byte)1, 0, "GameplayClientServer")]
+    [EbxClassMetaAttribute(16418, 1, 0, "GameplayClientServer")]
     public class EcsStreamInPrefab {
     }
 
     [HashAttribute(-1222075460)]
     [GuidAttribute("71ce1bfe-12b1-8046-4369-af6276add8de")]
-    [EbxClassMetaAttribute(16418, (byte)1, 0, "GameplayClientServer")]
+    [EbxClassMetaAttribute(16418, 1, 0, "GameplayClientServer")]
     public class EcsStreamOutDSub {
     }
 
     [HashAttribute(1466148840)]
     [GuidAttribute("4ddb6700-063e-b4bc-47cf-be770ee4015e")]
-    [EbxClassMetaAttribute(16418, (byte)1, 0, "GameplayClientServer")]
+    [EbxClassMetaAttribute(16418, 1, 0, "GameplayClientServer")]
     public class EcsStreamOutPrefab {
     }
 
     [HashAttribute(152085511)]
     [GuidAttribute("daf4529d-c65c-3e9b-19b3-b0c94b8f09ec")]
-    [EbxClassMetaAttribute(49, (byte)8, 16, "Swarm")]
+    [EbxClassMetaAttribute(49, 8, 16, "Swarm")]
     public class EcsSwarmAnimationComponent : EcsComponent {
 
         /// <summary>
@@ -365,7 +365,7 @@ namespace Sdk.Ebx {
         /// together with the file layout they describe.
         /// </summary>
         [HashAttribute(-1596464640)]
-        [EbxFieldMetaAttribute(49, (uint)32, typeof(AgentClassData), false, 0)]
+        [EbxFieldMetaAttribute(49, 32, typeof(AgentClassData), false, 0)]
         [FieldIndex(0)]
         public PointerRef AgentClass { get => _AgentClass; set => _AgentClass = value; }
         protected PointerRef _AgentClass;

@@ -10,7 +10,7 @@ namespace Sdk.Ebx
 	/// This component declares no fields of its own, but its class metadata and hash still identify
 	/// it in the binary format, so it must stay even though it looks empty.
 	/// </summary>
-	[EbxClassMetaAttribute((UInt16)(49), (byte)(8), (UInt16)(8), "Swarm")]
+	[EbxClassMetaAttribute(49, 8, 8, "Swarm")]
 	[GuidAttribute("85ec9790-c37a-82c5-8a20-2ed6cb9018e0")]
 	[HashAttribute(1309211107)]
 	public class EcsSwarmAnimationRuntimeComponent : EcsComponent
@@ -22,7 +22,7 @@ namespace Sdk.Ebx
 	/// 88, then 132 onward. Field index attributes follow a different order. Keep each property's
 	/// attributes together with it when moving declarations, and don't re-sort the fields by index.
 	/// </summary>
-	[EbxClassMetaAttribute((UInt16)(49), (byte)(16), (UInt16)(208), "Swarm")]
+	[EbxClassMetaAttribute(49, 16, 208, "Swarm")]
 	[GuidAttribute("7b3b8512-a32a-c5ba-6c4e-598b0989b673")]
 	[HashAttribute(-180401546)]
 	public class EcsSwarmAnimationConfigAsset : Asset
@@ -75,7 +75,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(-1046671653)]
 		[FieldIndexAttribute(33)]
-		[EbxFieldMetaAttribute((UInt16)(16418), (UInt32)(32), null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 32, null, false, 0)]
 		public Vec3 TranslationOffset
 		{
 			get
@@ -94,7 +94,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(368748307)]
 		[FieldIndexAttribute(20)]
-		[EbxFieldMetaAttribute((UInt16)(68), (UInt32)(48), typeof(Sdk.Ebx.TargetTrackingBones), true, (UInt16)(32))]
+		[EbxFieldMetaAttribute(68, 48, typeof(Sdk.Ebx.TargetTrackingBones), true, 32)]
 		public List<Sdk.Ebx.TargetTrackingBones> TargetTrackingBones
 		{
 			get
@@ -109,7 +109,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(886712367)]
 		[FieldIndexAttribute(30)]
-		[EbxFieldMetaAttribute((UInt16)(34), (UInt32)(56), null, false, 0)]
+		[EbxFieldMetaAttribute(34, 56, null, false, 0)]
 		public AntRef TemplateGamestateDef
 		{
 			get
@@ -128,7 +128,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(1807104161)]
 		[FieldIndexAttribute(13)]
-		[EbxFieldMetaAttribute((UInt16)(68), (UInt32)(64), typeof(FrostySdk.Ebx.TargetTrackingPoint), true, (UInt16)(16416))]
+		[EbxFieldMetaAttribute(68, 64, typeof(FrostySdk.Ebx.TargetTrackingPoint), true, 16416)]
 		public List<FrostySdk.Ebx.TargetTrackingPoint> TargetTrackingPoints
 		{
 			get
@@ -143,7 +143,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-1840784363)]
 		[FieldIndexAttribute(36)]
-		[EbxFieldMetaAttribute((UInt16)(34), (UInt32)(72), null, false, 0)]
+		[EbxFieldMetaAttribute(34, 72, null, false, 0)]
 		public AntRef AnimRuntimeTypeGameState
 		{
 			get
@@ -158,7 +158,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(1411545865)]
 		[FieldIndexAttribute(9)]
-		[EbxFieldMetaAttribute((UInt16)(115), (UInt32)(80), null, false, 0)]
+		[EbxFieldMetaAttribute(115, 80, null, false, 0)]
 		public CString MorphWeightChannelName
 		{
 			get
@@ -173,7 +173,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-482373456)]
 		[FieldIndexAttribute(6)]
-		[EbxFieldMetaAttribute((UInt16)(16418), (UInt32)(88), null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 88, null, false, 0)]
 		public PlatformScalableInt AnimationRecordFramerate
 		{
 			get
@@ -192,7 +192,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(2056325767)]
 		[FieldIndexAttribute(35)]
-		[EbxFieldMetaAttribute((UInt16)(16517), (UInt32)(132), null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 132, null, false, 0)]
 		public CrowdAnimRuntimeType AnimRuntimeType
 		{
 			get
@@ -211,7 +211,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(234276983)]
 		[FieldIndexAttribute(7)]
-		[EbxFieldMetaAttribute((UInt16)(16643), (UInt32)(136), null, false, 0)]
+		[EbxFieldMetaAttribute(16643, 136, null, false, 0)]
 		public uint AnimationRenderRecordFramerate
 		{
 			get
@@ -226,7 +226,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-152530657)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((UInt16)(16691), (UInt32)(140), null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 140, null, false, 0)]
 		public float UpdateTicksPerFrameFactor
 		{
 			get
@@ -241,7 +241,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(1392795561)]
 		[FieldIndexAttribute(19)]
-		[EbxFieldMetaAttribute((UInt16)(16691), (UInt32)(144), null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 144, null, false, 0)]
 		public float TargetTrackingIndexChangedSpeed
 		{
 			get
@@ -256,7 +256,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-1855837460)]
 		[FieldIndexAttribute(32)]
-		[EbxFieldMetaAttribute((UInt16)(16691), (UInt32)(148), null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 148, null, false, 0)]
 		public float RotationOffset
 		{
 			get
@@ -271,7 +271,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(1406082875)]
 		[FieldIndexAttribute(24)]
-		[EbxFieldMetaAttribute((UInt16)(16643), (UInt32)(152), null, false, 0)]
+		[EbxFieldMetaAttribute(16643, 152, null, false, 0)]
 		public uint MaxStaticAnimationCount
 		{
 			get
@@ -286,7 +286,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-1409134657)]
 		[FieldIndexAttribute(16)]
-		[EbxFieldMetaAttribute((UInt16)(16691), (UInt32)(156), null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 156, null, false, 0)]
 		public float TargetTrackingMaxRotationAngle
 		{
 			get
@@ -301,7 +301,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(2036597913)]
 		[FieldIndexAttribute(27)]
-		[EbxFieldMetaAttribute((UInt16)(16691), (UInt32)(160), null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 160, null, false, 0)]
 		public float TimeToDesyncAgentsOnReplay
 		{
 			get
@@ -316,7 +316,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(572752455)]
 		[FieldIndexAttribute(18)]
-		[EbxFieldMetaAttribute((UInt16)(16691), (UInt32)(164), null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 164, null, false, 0)]
 		public float TargetTrackingPosChangedSpeed
 		{
 			get
@@ -331,7 +331,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(582564293)]
 		[FieldIndexAttribute(10)]
-		[EbxFieldMetaAttribute((UInt16)(16691), (UInt32)(168), null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 168, null, false, 0)]
 		public float BlendTimeForTransition
 		{
 			get
@@ -346,7 +346,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(187697671)]
 		[FieldIndexAttribute(5)]
-		[EbxFieldMetaAttribute((UInt16)(16691), (UInt32)(172), null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 172, null, false, 0)]
 		public float MaxAnimationOffset
 		{
 			get
@@ -361,7 +361,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-1816116181)]
 		[FieldIndexAttribute(22)]
-		[EbxFieldMetaAttribute((UInt16)(16643), (UInt32)(176), null, false, 0)]
+		[EbxFieldMetaAttribute(16643, 176, null, false, 0)]
 		public uint MaxPooledAnimationCount
 		{
 			get
@@ -381,7 +381,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(-1968832815)]
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute((UInt16)(16627), (UInt32)(180), null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 180, null, false, 0)]
 		public Int32 NumAnimatablesPerJob
 		{
 			get
@@ -396,7 +396,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-136433393)]
 		[FieldIndexAttribute(38)]
-		[EbxFieldMetaAttribute((UInt16)(16627), (UInt32)(184), null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 184, null, false, 0)]
 		public Int32 MaxStaticAnimFrames
 		{
 			get
@@ -414,7 +414,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(-145444324)]
 		[FieldIndexAttribute(29)]
-		[EbxFieldMetaAttribute((UInt16)(16643), (UInt32)(188), null, false, 0)]
+		[EbxFieldMetaAttribute(16643, 188, null, false, 0)]
 		public uint PreferRunningStreamsPercent
 		{
 			get
@@ -429,7 +429,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(618731067)]
 		[FieldIndexAttribute(11)]
-		[EbxFieldMetaAttribute((UInt16)(16691), (UInt32)(192), null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 192, null, false, 0)]
 		public float BlendFrom0ToMaxOffsetTimeFactor
 		{
 			get
@@ -444,7 +444,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(1608405301)]
 		[FieldIndexAttribute(25)]
-		[EbxFieldMetaAttribute((UInt16)(16643), (UInt32)(196), null, false, 0)]
+		[EbxFieldMetaAttribute(16643, 196, null, false, 0)]
 		public uint MaxPartTypesWithIndividualAnim
 		{
 			get
@@ -459,7 +459,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(1409091706)]
 		[FieldIndexAttribute(34)]
-		[EbxFieldMetaAttribute((UInt16)(16691), (UInt32)(200), null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 200, null, false, 0)]
 		public float JointTranslationScale
 		{
 			get
@@ -474,7 +474,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-734141100)]
 		[FieldIndexAttribute(14)]
-		[EbxFieldMetaAttribute((UInt16)(16691), (UInt32)(204), null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 204, null, false, 0)]
 		public float TargetTrackingMaxDistance
 		{
 			get
@@ -489,7 +489,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(747097920)]
 		[FieldIndexAttribute(23)]
-		[EbxFieldMetaAttribute((UInt16)(16643), (UInt32)(208), null, false, 0)]
+		[EbxFieldMetaAttribute(16643, 208, null, false, 0)]
 		public uint MaxTransitionStreamsCount
 		{
 			get
@@ -508,7 +508,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(344813)]
 		[FieldIndexAttribute(4)]
-		[EbxFieldMetaAttribute((UInt16)(16547), (UInt32)(212), null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 212, null, false, 0)]
 		public bool IsBlendingStreamOnGPU
 		{
 			get
@@ -523,7 +523,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-1859020968)]
 		[FieldIndexAttribute(12)]
-		[EbxFieldMetaAttribute((UInt16)(16547), (UInt32)(213), null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 213, null, false, 0)]
 		public bool AutoReturnFromStaticAnims
 		{
 			get
@@ -538,7 +538,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-910745276)]
 		[FieldIndexAttribute(26)]
-		[EbxFieldMetaAttribute((UInt16)(16547), (UInt32)(214), null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 214, null, false, 0)]
 		public bool IsAllCharactersGameplayDriven
 		{
 			get
@@ -553,7 +553,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(76105396)]
 		[FieldIndexAttribute(8)]
-		[EbxFieldMetaAttribute((UInt16)(16547), (UInt32)(215), null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 215, null, false, 0)]
 		public bool SwitchAnimInstantlyIfNoTransitionSlotFree
 		{
 			get
@@ -568,7 +568,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-1629216827)]
 		[FieldIndexAttribute(15)]
-		[EbxFieldMetaAttribute((UInt16)(16547), (UInt32)(216), null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 216, null, false, 0)]
 		public bool TargetTrackingEnabled
 		{
 			get
@@ -583,7 +583,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(340921626)]
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((UInt16)(16547), (UInt32)(217), null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 217, null, false, 0)]
 		public bool UpdateInParallelWithGameplay
 		{
 			get
@@ -598,7 +598,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-1153581803)]
 		[FieldIndexAttribute(28)]
-		[EbxFieldMetaAttribute((UInt16)(16547), (UInt32)(218), null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 218, null, false, 0)]
 		public bool UseGPUForOffsetManager
 		{
 			get
@@ -613,7 +613,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(1838415311)]
 		[FieldIndexAttribute(17)]
-		[EbxFieldMetaAttribute((UInt16)(16547), (UInt32)(219), null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 219, null, false, 0)]
 		public bool TargetTrackingInterpolationEnabled
 		{
 			get
@@ -628,7 +628,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-822845248)]
 		[FieldIndexAttribute(21)]
-		[EbxFieldMetaAttribute((UInt16)(16547), (UInt32)(220), null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 220, null, false, 0)]
 		public bool DistributeByDefault
 		{
 			get
@@ -643,7 +643,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(1761347628)]
 		[FieldIndexAttribute(37)]
-		[EbxFieldMetaAttribute((UInt16)(16547), (UInt32)(221), null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 221, null, false, 0)]
 		public bool EnableDynamicAnimationLoading
 		{
 			get
@@ -658,7 +658,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(518824360)]
 		[FieldIndexAttribute(31)]
-		[EbxFieldMetaAttribute((UInt16)(16547), (UInt32)(222), null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 222, null, false, 0)]
 		public bool ApplyTransformCorrection
 		{
 			get
@@ -677,7 +677,7 @@ namespace Sdk.Ebx
 	/// EcsSwarmCarBehaviorComponent (for example TurningRate is 1436949355 in both), so matching
 	/// names carry matching hashes.
 	/// </summary>
-	[EbxClassMetaAttribute((UInt16)(49), (byte)(8), (UInt16)(24), "Swarm")]
+	[EbxClassMetaAttribute(49, 8, 24, "Swarm")]
 	[GuidAttribute("681c7ba0-3918-45f3-8dcf-dadfafacf0c3")]
 	[HashAttribute(-2107563220)]
 	public class EcsSwarmBoidsBehaviorComponent : EcsComponent
@@ -692,7 +692,7 @@ namespace Sdk.Ebx
 		protected float _Acceleration;
 		[HashAttribute(1436949355)]
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute((UInt16)(16691), (UInt32)(24), null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 24, null, false, 0)]
 		public float TurningRate
 		{
 			get
@@ -711,7 +711,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(1150649664)]
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((UInt16)(16691), (UInt32)(28), null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 28, null, false, 0)]
 		public float MinSpeed
 		{
 			get
@@ -726,7 +726,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-1186841275)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((UInt16)(16691), (UInt32)(32), null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 32, null, false, 0)]
 		public float MaxSpeed
 		{
 			get
@@ -741,7 +741,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-1207598014)]
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((UInt16)(16691), (UInt32)(36), null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 36, null, false, 0)]
 		public float Acceleration
 		{
 			get
@@ -759,7 +759,7 @@ namespace Sdk.Ebx
 	/// Another component with no fields of its own. Its class metadata differs from the other empty
 	/// components (16 versus 8 in the second value), so they are not interchangeable.
 	/// </summary>
-	[EbxClassMetaAttribute((UInt16)(49), (byte)(16), (UInt16)(16), "Swarm")]
+	[EbxClassMetaAttribute(49, 16, 16, "Swarm")]
 	[GuidAttribute("bbddf67f-a563-bded-87fa-6d42aef9ea50")]
 	[HashAttribute(889173231)]
 	public class EcsSwarmBoidsRuntimeComponent : EcsComponent
@@ -770,7 +770,7 @@ namespace Sdk.Ebx
 	/// Agent count, spacing and transfer settings for a boids swarm, plus a pointer to its config
 	/// asset and a handle to its graph entity.
 	/// </summary>
-	[EbxClassMetaAttribute((UInt16)(49), (byte)(8), (UInt16)(48), "Swarm")]
+	[EbxClassMetaAttribute(49, 8, 48, "Swarm")]
 	[GuidAttribute("c3ad736d-23a3-42c7-9ee6-9af4f5ad2186")]
 	[HashAttribute(-1003583927)]
 	public class EcsSwarmBoidsComponent : EcsComponent
@@ -792,7 +792,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(-1099891417)]
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((UInt16)(16627), (UInt32)(24), null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 24, null, false, 0)]
 		public Int32 AdditionalAgentTransferBufferCount
 		{
 			get
@@ -807,7 +807,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(1538178236)]
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((UInt16)(16643), (UInt32)(28), null, false, 0)]
+		[EbxFieldMetaAttribute(16643, 28, null, false, 0)]
 		public uint MaxAgentCount
 		{
 			get
@@ -822,7 +822,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-794281369)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((UInt16)(16547), (UInt32)(32), null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 32, null, false, 0)]
 		public bool AgentTransferEnabled
 		{
 			get
@@ -841,7 +841,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(324435243)]
 		[FieldIndexAttribute(4)]
-		[EbxFieldMetaAttribute((UInt16)(16418), (UInt32)(36), null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 36, null, false, 0)]
 		public Vec2 SideOffsetRange
 		{
 			get
@@ -856,7 +856,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-962187810)]
 		[FieldIndexAttribute(5)]
-		[EbxFieldMetaAttribute((UInt16)(16627), (UInt32)(44), null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 44, null, false, 0)]
 		public Int32 SideOffsetDiscreteSteps
 		{
 			get
@@ -871,7 +871,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(688931598)]
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute((UInt16)(16691), (UInt32)(48), null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 48, null, false, 0)]
 		public float AgentRadius
 		{
 			get
@@ -890,7 +890,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(-1867221606)]
 		[FieldIndexAttribute(6)]
-		[EbxFieldMetaAttribute((UInt16)(49), (UInt32)(56), typeof(Sdk.Ebx.EcsSwarmConfigAsset), false, 0)]
+		[EbxFieldMetaAttribute(49, 56, typeof(Sdk.Ebx.EcsSwarmConfigAsset), false, 0)]
 		public PointerRef Config
 		{
 			get
@@ -908,7 +908,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(1140401592)]
 		[FieldIndexAttribute(7)]
-		[EbxFieldMetaAttribute((UInt16)(16418), (UInt32)(64), null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 64, null, false, 0)]
 		public EcsEntityHandle BoidsGraph
 		{
 			get
@@ -922,7 +922,7 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[EbxClassMetaAttribute((UInt16)(49), (byte)(8), (UInt16)(8), "Swarm")]
+	[EbxClassMetaAttribute(49, 8, 8, "Swarm")]
 	[GuidAttribute("b6b0fd18-d751-d23b-1be4-c218c783a7ed")]
 	[HashAttribute(-1166411446)]
 	public class EcsSwarmCarBehaviorRuntimeComponent : EcsComponent
@@ -933,7 +933,7 @@ namespace Sdk.Ebx
 	/// Shares its first four fields, with the same metadata values and hashes, with
 	/// EcsSwarmBoidsBehaviorComponent. It adds InitialSpeedRange at 40.
 	/// </summary>
-	[EbxClassMetaAttribute((UInt16)(49), (byte)(8), (UInt16)(32), "Swarm")]
+	[EbxClassMetaAttribute(49, 8, 32, "Swarm")]
 	[GuidAttribute("80fd7f9f-fc05-4c96-829b-1474dfc6ff41")]
 	[HashAttribute(-334576591)]
 	public class EcsSwarmCarBehaviorComponent : EcsComponent
@@ -945,7 +945,7 @@ namespace Sdk.Ebx
 		protected Vec2 _InitialSpeedRange = new Vec2();
 		[HashAttribute(1436949355)]
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute((UInt16)(16691), (UInt32)(24), null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 24, null, false, 0)]
 		public float TurningRate
 		{
 			get
@@ -960,7 +960,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(1150649664)]
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((UInt16)(16691), (UInt32)(28), null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 28, null, false, 0)]
 		public float MinSpeed
 		{
 			get
@@ -975,7 +975,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-1186841275)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((UInt16)(16691), (UInt32)(32), null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 32, null, false, 0)]
 		public float MaxSpeed
 		{
 			get
@@ -990,7 +990,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-1207598014)]
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((UInt16)(16691), (UInt32)(36), null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 36, null, false, 0)]
 		public float Acceleration
 		{
 			get
@@ -1009,7 +1009,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(1802653818)]
 		[FieldIndexAttribute(4)]
-		[EbxFieldMetaAttribute((UInt16)(16418), (UInt32)(40), null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 40, null, false, 0)]
 		public Vec2 InitialSpeedRange
 		{
 			get
@@ -1027,7 +1027,7 @@ namespace Sdk.Ebx
 	/// Car avoidance settings. AvoidanceEnabled has field index 0 but is declared after
 	/// AvoidanceDistanceRange and sits after it in the metadata (32 versus 24).
 	/// </summary>
-	[EbxClassMetaAttribute((UInt16)(49), (byte)(8), (UInt16)(24), "Swarm")]
+	[EbxClassMetaAttribute(49, 8, 24, "Swarm")]
 	[GuidAttribute("38348dac-42bb-4d11-816a-877541067132")]
 	[HashAttribute(2049830517)]
 	public class EcsSwarmCarAvoidanceComponent : EcsComponent
@@ -1039,7 +1039,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(-413584777)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((UInt16)(16418), (UInt32)(24), null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 24, null, false, 0)]
 		public Vec2 AvoidanceDistanceRange
 		{
 			get
@@ -1054,7 +1054,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(890659726)]
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((UInt16)(16547), (UInt32)(32), null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 32, null, false, 0)]
 		public bool AvoidanceEnabled
 		{
 			get

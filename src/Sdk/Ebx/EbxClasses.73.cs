@@ -9,7 +9,7 @@ namespace Sdk.Ebx {
     /// (32, 48, 64, 72, 76, 80, 81), while FieldIndex gives a separate order starting with Enable
     /// at 0. Keep each field's offset and index together when editing.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)16, (ushort)64, "WorldBase")]
+    [EbxClassMeta(49, 16, 64, "WorldBase")]
     [Guid("611a4230-ff7e-f844-7b0c-be3aa5d45f5e")]
     [Hash(591534225)]
     public class EcsVEVignetteComponent : EcsComponent {
@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
         protected Vec2 _Scale = new Vec2();
 
         [Hash(1235997583)]
-        [EbxFieldMeta((ushort)16418, 32u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 32u, (Type)null, false, 0)]
         [FieldIndex(1)]
         public Vec2 Scale {
             get {
@@ -36,7 +36,7 @@ namespace Sdk.Ebx {
         protected Vec3 _Color = new Vec3();
 
         [Hash(-274670312)]
-        [EbxFieldMeta((ushort)16418, 48u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 48u, (Type)null, false, 0)]
         [FieldIndex(4)]
         public Vec3 Color {
             get {
@@ -53,7 +53,7 @@ namespace Sdk.Ebx {
         protected Vec2 _Offset = new Vec2();
 
         [Hash(-1081845765)]
-        [EbxFieldMeta((ushort)16418, 64u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 64u, (Type)null, false, 0)]
         [FieldIndex(2)]
         public Vec2 Offset {
             get {
@@ -67,7 +67,7 @@ namespace Sdk.Ebx {
         protected float _Opacity;
 
         [Hash(1275067034)]
-        [EbxFieldMeta((ushort)16691, 72u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 72u, (Type)null, false, 0)]
         [FieldIndex(5)]
         public float Opacity {
             get {
@@ -81,7 +81,7 @@ namespace Sdk.Ebx {
         protected float _Exponent;
 
         [Hash(-225003981)]
-        [EbxFieldMeta((ushort)16691, 76u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 76u, (Type)null, false, 0)]
         [FieldIndex(3)]
         public float Exponent {
             get {
@@ -99,7 +99,7 @@ namespace Sdk.Ebx {
         protected byte _FieldFlagOverride0;
 
         [Hash(-479240043)]
-        [EbxFieldMeta((ushort)16579, 80u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16579, 80u, (Type)null, false, 0)]
         [FieldIndex(6)]
         public byte FieldFlagOverride0 {
             get {
@@ -116,7 +116,7 @@ namespace Sdk.Ebx {
         protected bool _Enable;
 
         [Hash(1801454726)]
-        [EbxFieldMeta((ushort)16547, 81u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 81u, (Type)null, false, 0)]
         [FieldIndex(0)]
         public bool Enable {
             get {
@@ -132,14 +132,14 @@ namespace Sdk.Ebx {
     /// White-balance settings, laid out as two floats at 28 and 32, the flag byte at 36 and Enable
     /// at 37.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)24, "WorldBase")]
+    [EbxClassMeta(49, 8, 24, "WorldBase")]
     [Guid("28ff89d1-a310-ab15-36c9-5516a6fc9c2c")]
     [Hash(1742224939)]
     public class EcsVEWhiteBalanceComponent : EcsComponent {
         protected float _Temperature;
 
         [Hash(231502799)]
-        [EbxFieldMeta((ushort)16691, 28u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 28u, (Type)null, false, 0)]
         [FieldIndex(1)]
         public float Temperature {
             get {
@@ -153,7 +153,7 @@ namespace Sdk.Ebx {
         protected float _Tint;
 
         [Hash(1582640918)]
-        [EbxFieldMeta((ushort)16691, 32u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 32u, (Type)null, false, 0)]
         [FieldIndex(2)]
         public float Tint {
             get {
@@ -167,7 +167,7 @@ namespace Sdk.Ebx {
         protected byte _FieldFlagOverride0;
 
         [Hash(-479240043)]
-        [EbxFieldMeta((ushort)16579, 36u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16579, 36u, (Type)null, false, 0)]
         [FieldIndex(3)]
         public byte FieldFlagOverride0 {
             get {
@@ -181,7 +181,7 @@ namespace Sdk.Ebx {
         protected bool _Enable;
 
         [Hash(1801454726)]
-        [EbxFieldMeta((ushort)16547, 37u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 37u, (Type)null, false, 0)]
         [FieldIndex(0)]
         public bool Enable {
             get {
@@ -197,14 +197,14 @@ namespace Sdk.Ebx {
     /// Wind settings: ten floats at 4-byte steps from 28 to 64, then the flag at 68. FieldIndex
     /// runs in a different order than the offsets.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)56, "WorldBase")]
+    [EbxClassMeta(49, 8, 56, "WorldBase")]
     [Guid("c9d2d8ba-dc74-98b2-51b4-6ec31056b290")]
     [Hash(1464766540)]
     public class EcsVEWindComponent : EcsComponent {
         protected float _WindDirection;
 
         [Hash(-321602863)]
-        [EbxFieldMeta((ushort)16691, 28u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 28u, (Type)null, false, 0)]
         [FieldIndex(0)]
         public float WindDirection {
             get {
@@ -218,7 +218,7 @@ namespace Sdk.Ebx {
         protected float _WindOscillationAmplitude;
 
         [Hash(-662022126)]
-        [EbxFieldMeta((ushort)16691, 32u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 32u, (Type)null, false, 0)]
         [FieldIndex(6)]
         public float WindOscillationAmplitude {
             get {
@@ -232,7 +232,7 @@ namespace Sdk.Ebx {
         protected float _WindMicroVariationMultiplier;
 
         [Hash(-1504573795)]
-        [EbxFieldMeta((ushort)16691, 36u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 36u, (Type)null, false, 0)]
         [FieldIndex(5)]
         public float WindMicroVariationMultiplier {
             get {
@@ -246,7 +246,7 @@ namespace Sdk.Ebx {
         protected float _WindVariationMultiplier;
 
         [Hash(-804394277)]
-        [EbxFieldMeta((ushort)16691, 40u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 40u, (Type)null, false, 0)]
         [FieldIndex(3)]
         public float WindVariationMultiplier {
             get {
@@ -260,7 +260,7 @@ namespace Sdk.Ebx {
         protected float _WindDirectionVariationMultiplier;
 
         [Hash(228972310)]
-        [EbxFieldMeta((ushort)16691, 44u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 44u, (Type)null, false, 0)]
         [FieldIndex(1)]
         public float WindDirectionVariationMultiplier {
             get {
@@ -274,7 +274,7 @@ namespace Sdk.Ebx {
         protected float _TurbulenceScale;
 
         [Hash(-1758323257)]
-        [EbxFieldMeta((ushort)16691, 48u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 48u, (Type)null, false, 0)]
         [FieldIndex(9)]
         public float TurbulenceScale {
             get {
@@ -288,7 +288,7 @@ namespace Sdk.Ebx {
         protected float _TurbulenceMultiplier;
 
         [Hash(-524695067)]
-        [EbxFieldMeta((ushort)16691, 52u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 52u, (Type)null, false, 0)]
         [FieldIndex(8)]
         public float TurbulenceMultiplier {
             get {
@@ -302,7 +302,7 @@ namespace Sdk.Ebx {
         protected float _WindStrength;
 
         [Hash(-1879982874)]
-        [EbxFieldMeta((ushort)16691, 56u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 56u, (Type)null, false, 0)]
         [FieldIndex(2)]
         public float WindStrength {
             get {
@@ -316,7 +316,7 @@ namespace Sdk.Ebx {
         protected float _WindVariationRateMultiplier;
 
         [Hash(986291281)]
-        [EbxFieldMeta((ushort)16691, 60u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 60u, (Type)null, false, 0)]
         [FieldIndex(4)]
         public float WindVariationRateMultiplier {
             get {
@@ -330,7 +330,7 @@ namespace Sdk.Ebx {
         protected float _WindOscillationFrequency;
 
         [Hash(-1027588009)]
-        [EbxFieldMeta((ushort)16691, 64u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 64u, (Type)null, false, 0)]
         [FieldIndex(7)]
         public float WindOscillationFrequency {
             get {
@@ -348,7 +348,7 @@ namespace Sdk.Ebx {
         protected ushort _FieldFlagOverride0;
 
         [Hash(-479240043)]
-        [EbxFieldMeta((ushort)16611, 68u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16611, 68u, (Type)null, false, 0)]
         [FieldIndex(10)]
         public ushort FieldFlagOverride0 {
             get {
@@ -363,14 +363,14 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Depth-pass switches: two bools at 25 and 26, then the flag byte at 27.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)16, "WorldBase")]
+    [EbxClassMeta(49, 8, 16, "WorldBase")]
     [Guid("95b4d183-a7e1-b50e-1669-7c230210e00f")]
     [Hash(2058334952)]
     public class EcsVEZPassControlComponent : EcsComponent {
         protected bool _PartialZPassEnabled;
 
         [Hash(1029812226)]
-        [EbxFieldMeta((ushort)16547, 25u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 25u, (Type)null, false, 0)]
         [FieldIndex(0)]
         public bool PartialZPassEnabled {
             get {
@@ -384,7 +384,7 @@ namespace Sdk.Ebx {
         protected bool _CacheDepthForZBufferNodeEnabled;
 
         [Hash(-576320819)]
-        [EbxFieldMeta((ushort)16547, 26u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 26u, (Type)null, false, 0)]
         [FieldIndex(1)]
         public bool CacheDepthForZBufferNodeEnabled {
             get {
@@ -398,7 +398,7 @@ namespace Sdk.Ebx {
         protected byte _FieldFlagOverride0;
 
         [Hash(-479240043)]
-        [EbxFieldMeta((ushort)16579, 27u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16579, 27u, (Type)null, false, 0)]
         [FieldIndex(2)]
         public byte FieldFlagOverride0 {
             get {
@@ -414,7 +414,7 @@ namespace Sdk.Ebx {
     /// Extends the joint-selection tag with an effect entity reference and a stop flag. Its
     /// FieldIndex values start at 10, after the inherited fields.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)16, (ushort)112, "AnimationInterop")]
+    [EbxClassMeta(49, 16, 112, "AnimationInterop")]
     [Guid("d8689348-c348-825c-f43e-179cbf32f909")]
     [Hash(1857708638)]
     public class EcsVfxTagAsset : JointSelectionAndOffsetTagAsset {
@@ -425,7 +425,7 @@ namespace Sdk.Ebx {
         /// metadata.
         /// </summary>
         [Hash(1845757933)]
-        [EbxFieldMeta((ushort)49, 112u, typeof(AnimationEcsEntityHandleAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 112u, typeof(AnimationEcsEntityHandleAsset), false, 0)]
         [FieldIndex(10)]
         public PointerRef VfxEcsEntity {
             get {
@@ -442,7 +442,7 @@ namespace Sdk.Ebx {
         protected bool _StopEffectOnExit;
 
         [Hash(-1032798775)]
-        [EbxFieldMeta((ushort)16547, 120u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 120u, (Type)null, false, 0)]
         [FieldIndex(11)]
         public bool StopEffectOnExit {
             get {
@@ -454,7 +454,7 @@ namespace Sdk.Ebx {
         }
     } // EcsVfxTagAsset
 
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)8, "EcsViewSystem")]
+    [EbxClassMeta(49, 8, 8, "EcsViewSystem")]
     [Guid("dd5e7a13-a944-b7e2-2ffc-ff2782919fd0")]
     [Hash(-2100542279)]
     public class EcsViewComponent : EcsComponent {
@@ -463,14 +463,14 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Holds a reference that the field metadata types as EcsViewDatabaseAsset.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)16, "EcsViewSystem")]
+    [EbxClassMeta(49, 8, 16, "EcsViewSystem")]
     [Guid("aa1080bc-4210-49e1-b1cf-1580c410f412")]
     [Hash(1807433906)]
     public class EcsViewDatabaseComponent : EcsComponent {
         protected PointerRef _Asset;
 
         [Hash(1826907089)]
-        [EbxFieldMeta((ushort)49, 24u, typeof(EcsViewDatabaseAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 24u, typeof(EcsViewDatabaseAsset), false, 0)]
         [FieldIndex(0)]
         public PointerRef Asset {
             get {
@@ -482,43 +482,43 @@ namespace Sdk.Ebx {
         }
     } // EcsViewDatabaseComponent
 
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "EcsViewSystem")]
+    [EbxClassMeta(49, 4, 0, "EcsViewSystem")]
     [Guid("92ce9452-b386-5319-f103-56b95ddb49df")]
     [Hash(1619225463)]
     public class EcsViewDatabaseTrackerObject : RealmObject {
     } // EcsViewDatabaseTrackerObject
 
-    [EbxClassMeta((ushort)16418, (byte)1, (ushort)0, "EcsViewSystem")]
+    [EbxClassMeta(16418, 1, 0, "EcsViewSystem")]
     [Guid("afe3cd62-e624-44c9-48bf-9da03157e65e")]
     [Hash(-139019539)]
     public class EcsViewDebugTriggerEvent1 {
     } // EcsViewDebugTriggerEvent1
 
-    [EbxClassMeta((ushort)16418, (byte)1, (ushort)0, "EcsViewSystem")]
+    [EbxClassMeta(16418, 1, 0, "EcsViewSystem")]
     [Guid("5f5f11ba-40f6-d0a8-5b13-4f027be49ca7")]
     [Hash(740419222)]
     public class EcsViewDebugTriggerEvent2 {
     } // EcsViewDebugTriggerEvent2
 
-    [EbxClassMeta((ushort)16418, (byte)1, (ushort)0, "EcsViewSystem")]
+    [EbxClassMeta(16418, 1, 0, "EcsViewSystem")]
     [Guid("c73b511c-3565-9a7d-0d48-4d3eba57d03b")]
     [Hash(-840036352)]
     public class EcsViewDebugTriggerEvent3 {
     } // EcsViewDebugTriggerEvent3
 
-    [EbxClassMeta((ushort)16418, (byte)1, (ushort)0, "EcsViewSystem")]
+    [EbxClassMeta(16418, 1, 0, "EcsViewSystem")]
     [Guid("26c02a50-505e-35d0-4d36-78a62163225a")]
     [Hash(135812408)]
     public class EcsViewDebugTriggerEvent4 {
     } // EcsViewDebugTriggerEvent4
 
-    [EbxClassMeta((ushort)16418, (byte)1, (ushort)0, "EcsViewSystem")]
+    [EbxClassMeta(16418, 1, 0, "EcsViewSystem")]
     [Guid("459bb576-6b38-6016-d52d-9a024f2323ab")]
     [Hash(1495728354)]
     public class EcsViewDebugTriggerEvent5 {
     } // EcsViewDebugTriggerEvent5
 
-    [EbxClassMeta((ushort)16418, (byte)1, (ushort)0, "EcsViewSystem")]
+    [EbxClassMeta(16418, 1, 0, "EcsViewSystem")]
     [Guid("7c6720f1-f8a2-1a04-fa03-89c7a7ddbb2f")]
     [Hash(-1966058537)]
     public class EcsViewDebugTriggerEvent6 {
@@ -528,14 +528,14 @@ namespace Sdk.Ebx {
     /// Parameters for loading a view slot by name: three CString names at 0, 8 and 16, the
     /// direction at 24 and the skip flag at 28.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)24, "EcsViewSystem")]
+    [EbxClassMeta(34, 8, 24, "EcsViewSystem")]
     [Guid("c0ca6569-1e18-23a7-52bb-0d9ea7d3a590")]
     [Hash(-264246470)]
     public class LoadSlotByNameParams {
         protected CString _Slot;
 
         [Hash(1203776178)]
-        [EbxFieldMeta((ushort)115, 0u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(115, 0u, (Type)null, false, 0)]
         [FieldIndex(0)]
         public CString Slot {
             get {
@@ -549,7 +549,7 @@ namespace Sdk.Ebx {
         protected CString _View;
 
         [Hash(145203881)]
-        [EbxFieldMeta((ushort)115, 8u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(115, 8u, (Type)null, false, 0)]
         [FieldIndex(1)]
         public CString View {
             get {
@@ -563,7 +563,7 @@ namespace Sdk.Ebx {
         protected CString _Db;
 
         [Hash(-1615805990)]
-        [EbxFieldMeta((ushort)115, 16u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(115, 16u, (Type)null, false, 0)]
         [FieldIndex(2)]
         public CString Db {
             get {
@@ -577,7 +577,7 @@ namespace Sdk.Ebx {
         protected EcsViewTransitionDirection _Direction;
 
         [Hash(-1008534258)]
-        [EbxFieldMeta((ushort)16517, 24u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 24u, (Type)null, false, 0)]
         [FieldIndex(3)]
         public EcsViewTransitionDirection Direction {
             get {
@@ -591,7 +591,7 @@ namespace Sdk.Ebx {
         protected bool _SkipTransition;
 
         [Hash(681231543)]
-        [EbxFieldMeta((ushort)16547, 28u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 28u, (Type)null, false, 0)]
         [FieldIndex(4)]
         public bool SkipTransition {
             get {
@@ -633,7 +633,7 @@ namespace Sdk.Ebx {
         }
     } // LoadSlotByNameParams
 
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)24, "EcsViewSystem")]
+    [EbxClassMeta(34, 8, 24, "EcsViewSystem")]
     [Guid("2418a530-0611-a5fd-649d-0a12c01a65d9")]
     [Hash(1329760034)]
     public class EcsViewLoadSlotByNameEvent {
@@ -643,7 +643,7 @@ namespace Sdk.Ebx {
         protected LoadSlotByNameParams _Params = new LoadSlotByNameParams();
 
         [Hash(1213808624)]
-        [EbxFieldMeta((ushort)34, 0u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(34, 0u, (Type)null, false, 0)]
         [FieldIndex(0)]
         public LoadSlotByNameParams Params {
             get {
@@ -675,19 +675,19 @@ namespace Sdk.Ebx {
         }
     } // EcsViewLoadSlotByNameEvent
 
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "EcsViewModelRuntime")]
+    [EbxClassMeta(49, 4, 0, "EcsViewModelRuntime")]
     [Guid("5e3e8c5e-8a57-432c-a795-7e51bef5202d")]
     [Hash(-2035734956)]
     public class EcsViewModelFactory : RealmObject {
     } // EcsViewModelFactory
 
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "EcsViewModelRuntime")]
+    [EbxClassMeta(49, 4, 0, "EcsViewModelRuntime")]
     [Guid("7b11ff9a-0875-4aa8-ada2-7662b62bd227")]
     [Hash(800766349)]
     public class EcsViewModelSchemaPublisher : RealmObject {
     } // EcsViewModelSchemaPublisher
 
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "EcsViewSystem")]
+    [EbxClassMeta(49, 4, 0, "EcsViewSystem")]
     [Guid("9640a7cb-8583-4210-bf06-5823088c2a69")]
     [Hash(-430602937)]
     public class EcsViewPrefabManagerObject : RealmObject {
@@ -697,7 +697,7 @@ namespace Sdk.Ebx {
     /// Carries only an instance GUID. The exposed property is transient and read-only in the
     /// editor; changes go through SetInstanceGuid.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "EcsViewSystem")]
+    [EbxClassMeta(49, 4, 0, "EcsViewSystem")]
     [Guid("0b484288-d368-97e6-7c3d-6607ebb85948")]
     [Hash(-1473113329)]
     public class EcsViewSlot__EcsViewSlotCreator {
@@ -711,7 +711,7 @@ namespace Sdk.Ebx {
         [DisplayName("Guid")]
         [Category("Annotations")]
         [Editor("Struct")]
-        [EbxFieldMeta((ushort)24918, 1u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(24918, 1u, (Type)null, false, 0)]
         [FieldIndex(-1)]
         public AssetClassGuid __InstanceGuid => this.__Guid;
 
@@ -726,14 +726,14 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Holds a reference that the field metadata types as EcsViewSlotAsset.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)16, "EcsViewSystem")]
+    [EbxClassMeta(49, 8, 16, "EcsViewSystem")]
     [Guid("6ff7bd34-8b60-40e3-aadd-4e89faa50ff0")]
     [Hash(-1581931655)]
     public class EcsViewSlotComponent : EcsComponent {
         protected PointerRef _Asset;
 
         [Hash(1826907089)]
-        [EbxFieldMeta((ushort)49, 24u, typeof(EcsViewSlotAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 24u, typeof(EcsViewSlotAsset), false, 0)]
         [FieldIndex(0)]
         public PointerRef Asset {
             get {
@@ -745,7 +745,7 @@ namespace Sdk.Ebx {
         }
     } // EcsViewSlotComponent
 
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "EcsViewSystem")]
+    [EbxClassMeta(49, 4, 0, "EcsViewSystem")]
     [Guid("89d7e60f-385f-0899-d67b-b19a58e1b0f6")]
     [Hash(-129049478)]
     public class EcsViewSlotTrackerObject : RealmObject {
@@ -755,7 +755,7 @@ namespace Sdk.Ebx {
     /// Per-view transition record: the handle at 0, followed by three enums at 8, 12 and 16.
     /// FieldIndex order differs from offset order.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)24, "EcsViewSystem")]
+    [EbxClassMeta(16418, 8, 24, "EcsViewSystem")]
     [Guid("ef59e10b-040d-40c5-b00c-2dea5ebe35c1")]
     [Hash(1399942990)]
     public class EcsViewSystemViewData {
@@ -766,7 +766,7 @@ namespace Sdk.Ebx {
         protected EcsEntityHandle _ViewHandle = new EcsEntityHandle();
 
         [Hash(-1310771843)]
-        [EbxFieldMeta((ushort)16418, 0u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 0u, (Type)null, false, 0)]
         [FieldIndex(0)]
         public EcsEntityHandle ViewHandle {
             get {
@@ -780,7 +780,7 @@ namespace Sdk.Ebx {
         protected EcsViewTransitionDirection _TransitionDirection;
 
         [Hash(1455349245)]
-        [EbxFieldMeta((ushort)16517, 8u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 8u, (Type)null, false, 0)]
         [FieldIndex(3)]
         public EcsViewTransitionDirection TransitionDirection {
             get {
@@ -794,7 +794,7 @@ namespace Sdk.Ebx {
         protected EcsViewTransitionType _TransitionType;
 
         [Hash(-1651771390)]
-        [EbxFieldMeta((ushort)16517, 12u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 12u, (Type)null, false, 0)]
         [FieldIndex(1)]
         public EcsViewTransitionType TransitionType {
             get {
@@ -808,7 +808,7 @@ namespace Sdk.Ebx {
         protected EcsViewTransitionState _TransitionState;
 
         [Hash(-2092292083)]
-        [EbxFieldMeta((ushort)16517, 16u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 16u, (Type)null, false, 0)]
         [FieldIndex(2)]
         public EcsViewTransitionState TransitionState {
             get {
@@ -844,7 +844,7 @@ namespace Sdk.Ebx {
         }
     } // EcsViewSystemViewData
 
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "EcsViewSystem")]
+    [EbxClassMeta(49, 4, 0, "EcsViewSystem")]
     [Guid("49b2fd7f-2269-4811-a32d-a539653fe5e9")]
     [Hash(1760809898)]
     public class EcsViewTaskGroupObject : RealmObject {
@@ -853,14 +853,14 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Event carrying only the handle of the view involved.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)8, "EcsViewSystem")]
+    [EbxClassMeta(16418, 8, 8, "EcsViewSystem")]
     [Guid("54ef4e7d-9c5b-2855-2be4-9970bad2e664")]
     [Hash(1589337880)]
     public class EcsViewTransitionInEnd {
         protected EcsEntityHandle _ViewHandle = new EcsEntityHandle();
 
         [Hash(-1310771843)]
-        [EbxFieldMeta((ushort)16418, 0u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 0u, (Type)null, false, 0)]
         [FieldIndex(0)]
         public EcsEntityHandle ViewHandle {
             get {
@@ -890,14 +890,14 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Event carrying the handle plus the direction of the transition.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)16, "EcsViewSystem")]
+    [EbxClassMeta(16418, 8, 16, "EcsViewSystem")]
     [Guid("04351853-b417-74fd-44bb-30bde7222c7b")]
     [Hash(-242954368)]
     public class EcsViewTransitionInStart {
         protected EcsEntityHandle _ViewHandle = new EcsEntityHandle();
 
         [Hash(-1310771843)]
-        [EbxFieldMeta((ushort)16418, 0u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 0u, (Type)null, false, 0)]
         [FieldIndex(0)]
         public EcsEntityHandle ViewHandle {
             get {
@@ -911,7 +911,7 @@ namespace Sdk.Ebx {
         protected EcsViewTransitionDirection _TransitionDirection;
 
         [Hash(1455349245)]
-        [EbxFieldMeta((ushort)16517, 8u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 8u, (Type)null, false, 0)]
         [FieldIndex(1)]
         public EcsViewTransitionDirection TransitionDirection {
             get {
@@ -946,14 +946,14 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Event carrying only the handle of the view involved.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)8, "EcsViewSystem")]
+    [EbxClassMeta(16418, 8, 8, "EcsViewSystem")]
     [Guid("108fcd1a-6bec-5f0c-327f-ee977e6b1dec")]
     [Hash(2119789718)]
     public class EcsViewTransitionOutEnd {
         protected EcsEntityHandle _ViewHandle = new EcsEntityHandle();
 
         [Hash(-1310771843)]
-        [EbxFieldMeta((ushort)16418, 0u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 0u, (Type)null, false, 0)]
         [FieldIndex(0)]
         public EcsEntityHandle ViewHandle {
             get {

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// state stored in a HashSet or as a Dictionary key must not have its lists swapped while it is
     /// stored.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)16, "TORMETROGame")]
+    [EbxClassMeta(34, 8, 16, "TORMETROGame")]
     [Guid((string)"057e6ddc-09bf-84b9-b837-2b500e33ce30")]
     [Hash( 1126096488)]
     public class TormetroInputDynamicState
@@ -17,12 +17,12 @@ namespace Sdk.Ebx
         /// The flag byte follows at 16.
         /// </summary>
         [Hash(998123851)]
-        [EbxFieldMeta((ushort)68, (uint) 0, null, true, (ushort)16643)]
+        [EbxFieldMeta(68, 0, null, true, 16643)]
         [FieldIndex(0)]
         public System.Collections.Generic.List<System.UInt32> InputFramesLoc { get { return _InputFramesLoc; } set { _InputFramesLoc = value; } }
 
         [Hash( 492649473)]
-        [EbxFieldMeta((ushort)68, (uint) 8, null, true, (ushort)16643)]
+        [EbxFieldMeta(68, 8, null, true, 16643)]
         [FieldIndex(1)]
         public System.Collections.Generic.List<System.UInt32> InputFramesOpp { get { return _InputFramesOpp; } set { _InputFramesOpp = value; } }
 
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
         /// Lists occupy offsets 0 and 8, so this single byte lands at 16.
         /// </summary>
         [Hash( 20281195)]
-        [EbxFieldMeta((ushort)16579, (uint) 16, null, false, (ushort)0)]
+        [EbxFieldMeta(16579, 16, null, false, 0)]
         [FieldIndex(2)]
         public System.Byte FieldFlagChanged0 { get { return _FieldFlagChanged0; } set { _FieldFlagChanged0 = value; } }
 
@@ -82,21 +82,21 @@ namespace Sdk.Ebx
         protected System.Byte _FieldFlagChanged0;
     }
 
-    [EbxClassMeta((ushort)16418, (byte)1, (ushort)0, "TORMETROGame")]
+    [EbxClassMeta(16418, 1, 0, "TORMETROGame")]
     [Guid((string)"cb738674-dc32-07e2-9077-009d7c69727c")]
     [Hash( -1535601235)]
     public class TormetroInputStaticState
     {
     }
 
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "TORMETROGameModes")]
+    [EbxClassMeta(49, 4, 0, "TORMETROGameModes")]
     [Guid((string)"03964378-9663-1510-7fd0-37072f3875fc")]
     [Hash( -1678570291)]
     public class TormetroKitClashFileDiffEntity : Entity
     {
     }
 
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)24, "TORMETROGameModesShared")]
+    [EbxClassMeta(49, 8, 24, "TORMETROGameModesShared")]
     [Guid((string)"9a191ce6-fd61-deb0-4869-9f541280f7ab")]
     [Hash( -1336526791)]
     public class TormetroKitClashTeamFetchEntityBaseData : EntityData
@@ -106,14 +106,14 @@ namespace Sdk.Ebx
         /// their own lists from 40 onward.
         /// </summary>
         [Hash(-743605034)]
-        [EbxFieldMeta((ushort)16517, (uint) 32, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 32, null, false, 0)]
         [FieldIndex(1)]
         public Sdk.Ebx.HomeTeamKitType homeTeamKitType { get { return _homeTeamKitType; } set { _homeTeamKitType = value; } }
 
         protected Sdk.Ebx.HomeTeamKitType _homeTeamKitType;
     }
 
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)32, "TORMETROGameModesShared")]
+    [EbxClassMeta(49, 8, 32, "TORMETROGameModesShared")]
     [Guid((string)"0d5c82af-902f-7a2b-4316-16949ce66957")]
     [Hash( 1979027914)]
     public class TormetroKitClashFileDiffEntityData : TormetroKitClashTeamFetchEntityBaseData
@@ -123,49 +123,49 @@ namespace Sdk.Ebx
         /// offset 40, straight after the base field at 32.
         /// </summary>
         [Hash(825058462)]
-        [EbxFieldMeta((ushort)68, (uint) 40, null, true, (ushort)16627)]
+        [EbxFieldMeta(68, 40, null, true, 16627)]
         [FieldIndex(2)]
         public System.Collections.Generic.List<System.Int32> teams { get { return _teams; } set { _teams = value; } }
 
         protected System.Collections.Generic.List<System.Int32> _teams = new System.Collections.Generic.List<System.Int32>();
     }
 
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "TORMETROGameModes")]
+    [EbxClassMeta(49, 4, 0, "TORMETROGameModes")]
     [Guid((string)"8b5b6eb5-a72d-ddf5-4629-6b45d6648ffd")]
     [Hash( 1256912617)]
     public class TormetroKitClashingEntity : Entity
     {
     }
 
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)16, "TORMETROGameModesShared")]
+    [EbxClassMeta(49, 8, 16, "TORMETROGameModesShared")]
     [Guid((string)"d63238e4-8d24-7ef4-8448-4d5b0e3ae2ba")]
     [Hash( -577746453)]
     public class TormetroKitClashingEntityData : EntityData
     {
     }
 
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "TORMETROGameModes")]
+    [EbxClassMeta(49, 4, 0, "TORMETROGameModes")]
     [Guid((string)"73b6e392-8349-f0f2-bd6b-1391d59eba05")]
     [Hash( -938327205)]
     public class TormetroKitClashTeamFetchEntity : Entity
     {
     }
 
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "TORMETROGameModes")]
+    [EbxClassMeta(49, 4, 0, "TORMETROGameModes")]
     [Guid((string)"c42d9af5-fc18-f858-474f-46ef6f05d18d")]
     [Hash( -1947481526)]
     public class TormetroKitClashTeamFetchEntityBase : Entity
     {
     }
 
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "TORMETROGameModes")]
+    [EbxClassMeta(49, 4, 0, "TORMETROGameModes")]
     [Guid((string)"d8f28c04-f29d-6a80-6b58-684761ab22c4")]
     [Hash( -753046216)]
     public class TormetroKitClashTeamListAvsBEntity : Entity
     {
     }
 
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)40, "TORMETROGameModesShared")]
+    [EbxClassMeta(49, 8, 40, "TORMETROGameModesShared")]
     [Guid((string)"6f17b364-056d-a943-983e-da31bc963d45")]
     [Hash( -443660050)]
     public class TormetroKitClashTeamListAvsBEntityData : TormetroKitClashTeamFetchEntityBaseData
@@ -177,7 +177,7 @@ namespace Sdk.Ebx
         /// effect, but changing an attribute does.
         /// </summary>
         [Hash(-711397906)]
-        [EbxFieldMeta((ushort)68, (uint) 40, null, true, (ushort)16627)]
+        [EbxFieldMeta(68, 40, null, true, 16627)]
         [FieldIndex(5)]
         public System.Collections.Generic.List<System.Int32> teamsB { get { return _teamsB; } set { _teamsB = value; } }
 
@@ -186,17 +186,17 @@ namespace Sdk.Ebx
         /// interleaved, so leaguesA comes before teamsA.
         /// </summary>
         [Hash(-2131671421)]
-        [EbxFieldMeta((ushort)68, (uint) 48, null, true, (ushort)16627)]
+        [EbxFieldMeta(68, 48, null, true, 16627)]
         [FieldIndex(2)]
         public System.Collections.Generic.List<System.Int32> leaguesA { get { return _leaguesA; } set { _leaguesA = value; } }
 
         [Hash(-1370456936)]
-        [EbxFieldMeta((ushort)68, (uint) 56, null, true, (ushort)16627)]
+        [EbxFieldMeta(68, 56, null, true, 16627)]
         [FieldIndex(3)]
         public System.Collections.Generic.List<System.Int32> teamsA { get { return _teamsA; } set { _teamsA = value; } }
 
         [Hash(-776659492)]
-        [EbxFieldMeta((ushort)68, (uint) 64, null, true, (ushort)16627)]
+        [EbxFieldMeta(68, 64, null, true, 16627)]
         [FieldIndex(4)]
         public System.Collections.Generic.List<System.Int32> leaguesB { get { return _leaguesB; } set { _leaguesB = value; } }
 
@@ -206,35 +206,35 @@ namespace Sdk.Ebx
         protected System.Collections.Generic.List<System.Int32> _leaguesB = new System.Collections.Generic.List<System.Int32>();
     }
 
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "TormetroRendering")]
+    [EbxClassMeta(49, 4, 0, "TormetroRendering")]
     [Guid((string)"b11deba8-cab1-e3b6-22fb-d9f2862b3ad1")]
     [Hash( -2093526186)]
     public class TormetroKitResolveEntity : Entity
     {
     }
 
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "TORMETROGameModes")]
+    [EbxClassMeta(49, 4, 0, "TORMETROGameModes")]
     [Guid((string)"ded89d48-e0fb-cd95-840c-31d25a33a056")]
     [Hash( -636648001)]
     public class TORMETROLanguageEntity : Entity
     {
     }
 
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "FrostedStrings")]
+    [EbxClassMeta(49, 4, 0, "FrostedStrings")]
     [Guid((string)"872f3377-def9-13a9-7cc5-6c5632ce04a2")]
     [Hash( 255543927)]
     public class LocalizedStringEntityBase : Entity
     {
     }
 
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "TORMETROGameModes")]
+    [EbxClassMeta(49, 4, 0, "TORMETROGameModes")]
     [Guid((string)"e27471b7-2875-dfb4-de3d-351ed9bfa93b")]
     [Hash( -1649792853)]
     public class TORMETROLocalizedStringEntity : LocalizedStringEntityBase
     {
     }
 
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)80, "TormetroAssetDataShared")]
+    [EbxClassMeta(49, 8, 80, "TormetroAssetDataShared")]
     [Guid((string)"8fff6ccf-3773-173d-167d-af147c234e36")]
     [Hash( 1545914946)]
     public class TormetroLowResCrowdInitData : TormetroAsset
@@ -244,62 +244,62 @@ namespace Sdk.Ebx
         /// the file's field order is unrelated to the declaration order.
         /// </summary>
         [Hash(1061996843)]
-        [EbxFieldMeta((ushort)16627, (uint) 40, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 40, null, false, 0)]
         [FieldIndex(11)]
         public System.Int32 HomeFacepaintType0 { get { return _HomeFacepaintType0; } set { _HomeFacepaintType0 = value; } }
 
         [Hash(-18943547)]
-        [EbxFieldMeta((ushort)16627, (uint) 44, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 44, null, false, 0)]
         [FieldIndex(14)]
         public System.Int32 AwayFacepaintType0 { get { return _AwayFacepaintType0; } set { _AwayFacepaintType0 = value; } }
 
         [Hash(722486192)]
-        [EbxFieldMeta((ushort)16627, (uint) 48, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 48, null, false, 0)]
         [FieldIndex(3)]
         public System.Int32 HomeTeamId { get { return _HomeTeamId; } set { _HomeTeamId = value; } }
 
         [Hash(1654655421)]
-        [EbxFieldMeta((ushort)16627, (uint) 52, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 52, null, false, 0)]
         [FieldIndex(8)]
         public System.Int32 AwayKitYear { get { return _AwayKitYear; } set { _AwayKitYear = value; } }
 
         [Hash(1232599019)]
-        [EbxFieldMeta((ushort)16627, (uint) 56, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 56, null, false, 0)]
         [FieldIndex(16)]
         public System.Int32 AwayFacepaintType2 { get { return _AwayFacepaintType2; } set { _AwayFacepaintType2 = value; } }
 
         [Hash(-1651115164)]
-        [EbxFieldMeta((ushort)16627, (uint) 60, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 60, null, false, 0)]
         [FieldIndex(15)]
         public System.Int32 AwayFacepaintType1 { get { return _AwayFacepaintType1; } set { _AwayFacepaintType1 = value; } }
 
         [Hash(-468727037)]
-        [EbxFieldMeta((ushort)16627, (uint) 64, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 64, null, false, 0)]
         [FieldIndex(4)]
         public System.Int32 HomeKitType { get { return _HomeKitType; } set { _HomeKitType = value; } }
 
         [Hash(1322221806)]
-        [EbxFieldMeta((ushort)16627, (uint) 68, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 68, null, false, 0)]
         [FieldIndex(6)]
         public System.Int32 AwayTeamId { get { return _AwayTeamId; } set { _AwayTeamId = value; } }
 
         [Hash(-1341334302)]
-        [EbxFieldMeta((ushort)16627, (uint) 72, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 72, null, false, 0)]
         [FieldIndex(13)]
         public System.Int32 HomeFacepaintType2 { get { return _HomeFacepaintType2; } set { _HomeFacepaintType2 = value; } }
 
         [Hash(-774724960)]
-        [EbxFieldMeta((ushort)16627, (uint) 76, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 76, null, false, 0)]
         [FieldIndex(12)]
         public System.Int32 HomeFacepaintType1 { get { return _HomeFacepaintType1; } set { _HomeFacepaintType1 = value; } }
 
         [Hash(1680863164)]
-        [EbxFieldMeta((ushort)16627, (uint) 80, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 80, null, false, 0)]
         [FieldIndex(5)]
         public System.Int32 HomeKitYear { get { return _HomeKitYear; } set { _HomeKitYear = value; } }
 
         [Hash(1984755291)]
-        [EbxFieldMeta((ushort)16627, (uint) 84, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 84, null, false, 0)]
         [FieldIndex(7)]
         public System.Int32 AwayKitType { get { return _AwayKitType; } set { _AwayKitType = value; } }
 
@@ -308,17 +308,17 @@ namespace Sdk.Ebx
         /// at 84. No padding sits between them.
         /// </summary>
         [Hash(-990385337)]
-        [EbxFieldMeta((ushort)16547, (uint) 88, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 88, null, false, 0)]
         [FieldIndex(2)]
         public System.Boolean EnableAlternateKits { get { return _EnableAlternateKits; } set { _EnableAlternateKits = value; } }
 
         [Hash(1876571230)]
-        [EbxFieldMeta((ushort)16547, (uint) 89, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 89, null, false, 0)]
         [FieldIndex(9)]
         public System.Boolean IsHomeCustomKit { get { return _IsHomeCustomKit; } set { _IsHomeCustomKit = value; } }
 
         [Hash(2111666348)]
-        [EbxFieldMeta((ushort)16547, (uint) 90, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 90, null, false, 0)]
         [FieldIndex(10)]
         public System.Boolean IsAwayCustomKit { get { return _IsAwayCustomKit; } set { _IsAwayCustomKit = value; } }
 
@@ -339,7 +339,7 @@ namespace Sdk.Ebx
         protected System.Boolean _IsAwayCustomKit;
     }
 
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)104, "TormetroRenderingShared")]
+    [EbxClassMeta(49, 8, 104, "TormetroRenderingShared")]
     [Guid((string)"ace5d486-cda6-e175-71c6-d36fbfb1be44")]
     [Hash( -2137342287)]
     public class TormetroLuaOutLRCData : LuaResult
@@ -350,22 +350,22 @@ namespace Sdk.Ebx
         /// each PointerRef may target to TextureBaseAsset.
         /// </summary>
         [Hash(-1344300127)]
-        [EbxFieldMeta((ushort)49, (uint) 32, typeof(Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 32, typeof(Sdk.Ebx.TextureBaseAsset), false, 0)]
         [FieldIndex(4)]
         public PointerRef HomeJerseyCoeff1 { get { return _HomeJerseyCoeff1; } set { _HomeJerseyCoeff1 = value; } }
 
         [Hash(1108219698)]
-        [EbxFieldMeta((ushort)49, (uint) 40, typeof(Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 40, typeof(Sdk.Ebx.TextureBaseAsset), false, 0)]
         [FieldIndex(6)]
         public PointerRef AwayJerseyCoeff0 { get { return _AwayJerseyCoeff0; } set { _AwayJerseyCoeff0 = value; } }
 
         [Hash(1646773998)]
-        [EbxFieldMeta((ushort)49, (uint) 48, typeof(Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 48, typeof(Sdk.Ebx.TextureBaseAsset), false, 0)]
         [FieldIndex(3)]
         public PointerRef HomeJerseyColor1 { get { return _HomeJerseyColor1; } set { _HomeJerseyColor1 = value; } }
 
         [Hash(1901838354)]
-        [EbxFieldMeta((ushort)49, (uint) 56, typeof(Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 56, typeof(Sdk.Ebx.TextureBaseAsset), false, 0)]
         [FieldIndex(2)]
         public PointerRef HomeJerseyCoeff0 { get { return _HomeJerseyCoeff0; } set { _HomeJerseyCoeff0 = value; } }
 
@@ -374,52 +374,52 @@ namespace Sdk.Ebx
         /// jersey pointers in offset order.
         /// </summary>
         [Hash(1406777067)]
-        [EbxFieldMeta((ushort)49, (uint) 64, typeof(Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 64, typeof(Sdk.Ebx.TextureBaseAsset), false, 0)]
         [FieldIndex(22)]
         public PointerRef AwayFacepaintColor2 { get { return _AwayFacepaintColor2; } set { _AwayFacepaintColor2 = value; } }
 
         [Hash(-1415556680)]
-        [EbxFieldMeta((ushort)49, (uint) 72, typeof(Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 72, typeof(Sdk.Ebx.TextureBaseAsset), false, 0)]
         [FieldIndex(1)]
         public PointerRef HomeJerseyColor0 { get { return _HomeJerseyColor0; } set { _HomeJerseyColor0 = value; } }
 
         [Hash(-16152002)]
-        [EbxFieldMeta((ushort)49, (uint) 80, typeof(Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 80, typeof(Sdk.Ebx.TextureBaseAsset), false, 0)]
         [FieldIndex(19)]
         public PointerRef HomeFacepaintColor2 { get { return _HomeFacepaintColor2; } set { _HomeFacepaintColor2 = value; } }
 
         [Hash(-1022778572)]
-        [EbxFieldMeta((ushort)49, (uint) 88, typeof(Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 88, typeof(Sdk.Ebx.TextureBaseAsset), false, 0)]
         [FieldIndex(7)]
         public PointerRef AwayJerseyColor1 { get { return _AwayJerseyColor1; } set { _AwayJerseyColor1 = value; } }
 
         [Hash(1992074198)]
-        [EbxFieldMeta((ushort)49, (uint) 96, typeof(Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 96, typeof(Sdk.Ebx.TextureBaseAsset), false, 0)]
         [FieldIndex(20)]
         public PointerRef AwayFacepaintColor0 { get { return _AwayFacepaintColor0; } set { _AwayFacepaintColor0 = value; } }
 
         [Hash(975157096)]
-        [EbxFieldMeta((ushort)49, (uint) 104, typeof(Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 104, typeof(Sdk.Ebx.TextureBaseAsset), false, 0)]
         [FieldIndex(21)]
         public PointerRef AwayFacepaintColor1 { get { return _AwayFacepaintColor1; } set { _AwayFacepaintColor1 = value; } }
 
         [Hash(-924322165)]
-        [EbxFieldMeta((ushort)49, (uint) 112, typeof(Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 112, typeof(Sdk.Ebx.TextureBaseAsset), false, 0)]
         [FieldIndex(18)]
         public PointerRef HomeFacepaintColor1 { get { return _HomeFacepaintColor1; } set { _HomeFacepaintColor1 = value; } }
 
         [Hash(-1387516639)]
-        [EbxFieldMeta((ushort)49, (uint) 120, typeof(Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 120, typeof(Sdk.Ebx.TextureBaseAsset), false, 0)]
         [FieldIndex(17)]
         public PointerRef HomeFacepaintColor0 { get { return _HomeFacepaintColor0; } set { _HomeFacepaintColor0 = value; } }
 
         [Hash(311304083)]
-        [EbxFieldMeta((ushort)49, (uint) 128, typeof(Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 128, typeof(Sdk.Ebx.TextureBaseAsset), false, 0)]
         [FieldIndex(5)]
         public PointerRef AwayJerseyColor0 { get { return _AwayJerseyColor0; } set { _AwayJerseyColor0 = value; } }
 
         [Hash(1476864233)]
-        [EbxFieldMeta((ushort)49, (uint) 136, typeof(Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 136, typeof(Sdk.Ebx.TextureBaseAsset), false, 0)]
         [FieldIndex(8)]
         public PointerRef AwayJerseyCoeff1 { get { return _AwayJerseyCoeff1; } set { _AwayJerseyCoeff1 = value; } }
 
@@ -429,42 +429,42 @@ namespace Sdk.Ebx
         /// values take 9 to 16.
         /// </summary>
         [Hash(1996737858)]
-        [EbxFieldMeta((ushort)16627, (uint) 144, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 144, null, false, 0)]
         [FieldIndex(9)]
         public System.Int32 HomeJerseyColor0Composited { get { return _HomeJerseyColor0Composited; } set { _HomeJerseyColor0Composited = value; } }
 
         [Hash(-1442286964)]
-        [EbxFieldMeta((ushort)16627, (uint) 148, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 148, null, false, 0)]
         [FieldIndex(15)]
         public System.Int32 AwayJerseyColor1Composited { get { return _AwayJerseyColor1Composited; } set { _AwayJerseyColor1Composited = value; } }
 
         [Hash(255113402)]
-        [EbxFieldMeta((ushort)16627, (uint) 152, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 152, null, false, 0)]
         [FieldIndex(11)]
         public System.Int32 HomeJerseyColor1Composited { get { return _HomeJerseyColor1Composited; } set { _HomeJerseyColor1Composited = value; } }
 
         [Hash(-385204925)]
-        [EbxFieldMeta((ushort)16627, (uint) 156, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 156, null, false, 0)]
         [FieldIndex(13)]
         public System.Int32 AwayJerseyColor0Composited { get { return _AwayJerseyColor0Composited; } set { _AwayJerseyColor0Composited = value; } }
 
         [Hash(1584071972)]
-        [EbxFieldMeta((ushort)16627, (uint) 160, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 160, null, false, 0)]
         [FieldIndex(16)]
         public System.Int32 AwayJerseyCoeff1Composited { get { return _AwayJerseyCoeff1Composited; } set { _AwayJerseyCoeff1Composited = value; } }
 
         [Hash(-1535830299)]
-        [EbxFieldMeta((ushort)16627, (uint) 164, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 164, null, false, 0)]
         [FieldIndex(12)]
         public System.Int32 HomeJerseyCoeff1Composited { get { return _HomeJerseyCoeff1Composited; } set { _HomeJerseyCoeff1Composited = value; } }
 
         [Hash(1148170714)]
-        [EbxFieldMeta((ushort)16627, (uint) 168, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 168, null, false, 0)]
         [FieldIndex(10)]
         public System.Int32 HomeJerseyCoeff0Composited { get { return _HomeJerseyCoeff0Composited; } set { _HomeJerseyCoeff0Composited = value; } }
 
         [Hash(-1669214388)]
-        [EbxFieldMeta((ushort)16627, (uint) 172, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 172, null, false, 0)]
         [FieldIndex(14)]
         public System.Int32 AwayJerseyCoeff0Composited { get { return _AwayJerseyCoeff0Composited; } set { _AwayJerseyCoeff0Composited = value; } }
 

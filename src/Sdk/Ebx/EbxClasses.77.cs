@@ -8,9 +8,9 @@ namespace Sdk.Ebx
     /// at offset 128 but has index 1. Neither can be changed without the other side of the format
     /// agreeing.
     /// </summary>
-    [EbxClassMeta((System.UInt16)(49), (System.Byte)(8), (System.UInt16)(128), (System.String)("TormetroRenderingShared"))]
+    [EbxClassMeta(49, 8, 128, (System.String)("TormetroRenderingShared"))]
     [Guid("a748439f-cdf5-e3ea-492a-d75be0cf45af")]
-    [Hash((System.Int32)(1323049194))]
+    [Hash(1323049194)]
     public class TormetroLuaOutPlayerData : LuaResult
     {
         /// <summary>
@@ -49,9 +49,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Fields 1 to 28 are all used except index 0, which this class does not declare.
         /// </summary>
-        [Hash((System.Int32)(636258413))]
+        [Hash(636258413)]
         [EbxFieldMeta(49, 32, typeof(global::Sdk.Ebx.RigamateExpressionAsset), false, 0)]
-        [FieldIndex((System.Int32)(5))]
+        [FieldIndex(5)]
         public PointerRef FaceWrinkleAsset
         {
             get
@@ -64,9 +64,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((System.Int32)(-1989429408))]
+        [Hash(-1989429408)]
         [EbxFieldMeta(49, 40, typeof(global::Sdk.Ebx.ClothColliderSetAsset), false, 0)]
-        [FieldIndex((System.Int32)(12))]
+        [FieldIndex(12)]
         public PointerRef BottomCollider
         {
             get
@@ -79,9 +79,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((System.Int32)(-1693908747))]
+        [Hash(-1693908747)]
         [EbxFieldMeta(49, 48, typeof(global::Sdk.Ebx.RigamateExpressionAsset), false, 0)]
-        [FieldIndex((System.Int32)(3))]
+        [FieldIndex(3)]
         public PointerRef BodyValrono2Asset
         {
             get
@@ -94,9 +94,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((System.Int32)(-584305876))]
+        [Hash(-584305876)]
         [EbxFieldMeta(49, 56, typeof(global::Sdk.Ebx.PSDMaskTuningAsset), false, 0)]
-        [FieldIndex((System.Int32)(25))]
+        [FieldIndex(25)]
         public PointerRef MaskTuningPsd
         {
             get
@@ -109,9 +109,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((System.Int32)(-1972434481))]
+        [Hash(-1972434481)]
         [EbxFieldMeta(49, 64, typeof(global::Sdk.Ebx.PSDAsset), false, 0)]
-        [FieldIndex((System.Int32)(19))]
+        [FieldIndex(19)]
         public PointerRef PsdFaceUpper
         {
             get
@@ -124,9 +124,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((System.Int32)(1553148927))]
+        [Hash(1553148927)]
         [EbxFieldMeta(49, 72, typeof(global::Sdk.Ebx.PSDAsset), false, 0)]
-        [FieldIndex((System.Int32)(20))]
+        [FieldIndex(20)]
         public PointerRef PsdFaceLower
         {
             get
@@ -139,9 +139,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((System.Int32)(-1581627315))]
+        [Hash(-1581627315)]
         [EbxFieldMeta(49, 80, typeof(global::Sdk.Ebx.RigamateExpressionAsset), false, 0)]
-        [FieldIndex((System.Int32)(8))]
+        [FieldIndex(8)]
         public PointerRef FootAsset
         {
             get
@@ -154,9 +154,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((System.Int32)(-1648854324))]
+        [Hash(-1648854324)]
         [EbxFieldMeta(49, 88, typeof(global::Sdk.Ebx.RigamateExpressionAsset), false, 0)]
-        [FieldIndex((System.Int32)(2))]
+        [FieldIndex(2)]
         public PointerRef BodyValrono1Asset
         {
             get
@@ -169,9 +169,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((System.Int32)(301969933))]
+        [Hash(301969933)]
         [EbxFieldMeta(49, 96, typeof(global::Sdk.Ebx.RigamateExpressionAsset), false, 0)]
-        [FieldIndex((System.Int32)(4))]
+        [FieldIndex(4)]
         public PointerRef FaceAsset
         {
             get
@@ -184,9 +184,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((System.Int32)(-1223485911))]
+        [Hash(-1223485911)]
         [EbxFieldMeta(49, 104, typeof(global::Sdk.Ebx.PSDAsset), false, 0)]
-        [FieldIndex((System.Int32)(21))]
+        [FieldIndex(21)]
         public PointerRef PsdFaceSecControl
         {
             get
@@ -199,9 +199,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((System.Int32)(-15100384))]
+        [Hash(-15100384)]
         [EbxFieldMeta(49, 112, typeof(global::Sdk.Ebx.ClothColliderSetAsset), false, 0)]
-        [FieldIndex((System.Int32)(13))]
+        [FieldIndex(13)]
         public PointerRef HandCollider
         {
             get
@@ -214,9 +214,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((System.Int32)(-115831119))]
+        [Hash(-115831119)]
         [EbxFieldMeta(49, 120, typeof(global::Sdk.Ebx.RigamateExpressionAsset), false, 0)]
-        [FieldIndex((System.Int32)(9))]
+        [FieldIndex(9)]
         public PointerRef GpJiggleExtractAsset
         {
             get
@@ -229,9 +229,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((System.Int32)(-442085774))]
+        [Hash(-442085774)]
         [EbxFieldMeta(49, 128, typeof(global::Sdk.Ebx.RigamateExpressionAsset), false, 0)]
-        [FieldIndex((System.Int32)(1))]
+        [FieldIndex(1)]
         public PointerRef BodyValrono0Asset
         {
             get
@@ -244,9 +244,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((System.Int32)(-1181934037))]
+        [Hash(-1181934037)]
         [EbxFieldMeta(49, 136, typeof(global::Sdk.Ebx.PSDArrayAsset), false, 0)]
-        [FieldIndex((System.Int32)(26))]
+        [FieldIndex(26)]
         public PointerRef HeadPsdArrayUpper
         {
             get
@@ -259,9 +259,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((System.Int32)(5987861))]
+        [Hash(5987861)]
         [EbxFieldMeta(49, 144, typeof(global::Sdk.Ebx.PSDArrayAsset), false, 0)]
-        [FieldIndex((System.Int32)(27))]
+        [FieldIndex(27)]
         public PointerRef HeadPsdArrayLower
         {
             get
@@ -274,9 +274,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((System.Int32)(949716170))]
+        [Hash(949716170)]
         [EbxFieldMeta(49, 152, typeof(global::Sdk.Ebx.PSDAsset), false, 0)]
-        [FieldIndex((System.Int32)(23))]
+        [FieldIndex(23)]
         public PointerRef PsdBodyUpperArms
         {
             get
@@ -289,9 +289,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((System.Int32)(2005874851))]
+        [Hash(2005874851)]
         [EbxFieldMeta(49, 160, typeof(global::Sdk.Ebx.GpuDeformWeldingAsset), false, 0)]
-        [FieldIndex((System.Int32)(28))]
+        [FieldIndex(28)]
         public PointerRef GpuDeformWeldingAsset
         {
             get
@@ -304,9 +304,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((System.Int32)(322188196))]
+        [Hash(322188196)]
         [EbxFieldMeta(49, 168, typeof(global::Sdk.Ebx.TextureBaseAsset), false, 0)]
-        [FieldIndex((System.Int32)(14))]
+        [FieldIndex(14)]
         public PointerRef HeadNormalCalcMask
         {
             get
@@ -319,9 +319,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((System.Int32)(2139326529))]
+        [Hash(2139326529)]
         [EbxFieldMeta(49, 176, typeof(global::Sdk.Ebx.RigamateExpressionAsset), false, 0)]
-        [FieldIndex((System.Int32)(6))]
+        [FieldIndex(6)]
         public PointerRef JerseyWrinkleAsset
         {
             get
@@ -334,9 +334,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((System.Int32)(191937600))]
+        [Hash(191937600)]
         [EbxFieldMeta(49, 184, typeof(global::Sdk.Ebx.RigamateExpressionAsset), false, 0)]
-        [FieldIndex((System.Int32)(10))]
+        [FieldIndex(10)]
         public PointerRef GpJiggleApplyAsset
         {
             get
@@ -349,9 +349,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((System.Int32)(1949293576))]
+        [Hash(1949293576)]
         [EbxFieldMeta(49, 192, typeof(global::Sdk.Ebx.PSDAsset), false, 0)]
-        [FieldIndex((System.Int32)(24))]
+        [FieldIndex(24)]
         public PointerRef PsdLeg
         {
             get
@@ -364,9 +364,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((System.Int32)(-1853635253))]
+        [Hash(-1853635253)]
         [EbxFieldMeta(49, 200, typeof(global::Sdk.Ebx.PSDAsset), false, 0)]
-        [FieldIndex((System.Int32)(22))]
+        [FieldIndex(22)]
         public PointerRef PsdBodyUpperMain
         {
             get
@@ -379,9 +379,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((System.Int32)(-1190499616))]
+        [Hash(-1190499616)]
         [EbxFieldMeta(49, 208, typeof(global::Sdk.Ebx.RigamateExpressionAsset), false, 0)]
-        [FieldIndex((System.Int32)(7))]
+        [FieldIndex(7)]
         public PointerRef EyesAsset
         {
             get
@@ -394,9 +394,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((System.Int32)(-947815655))]
+        [Hash(-947815655)]
         [EbxFieldMeta(49, 216, typeof(global::Sdk.Ebx.ClothColliderSetAsset), false, 0)]
-        [FieldIndex((System.Int32)(11))]
+        [FieldIndex(11)]
         public PointerRef TopCollider
         {
             get
@@ -413,9 +413,9 @@ namespace Sdk.Ebx
         /// The four generated masks share type code 16627, the same code the Int32 fields in
         /// TormetroMatchEvent use.
         /// </summary>
-        [Hash((System.Int32)(608400967))]
-        [EbxFieldMeta((System.UInt16)(16627), (System.UInt32)(224), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [FieldIndex((System.Int32)(15))]
+        [Hash(608400967)]
+        [EbxFieldMeta(16627, 224, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [FieldIndex(15)]
         public System.Int32 CullTextureMaskUpperBodyGenerated
         {
             get
@@ -428,9 +428,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((System.Int32)(2052187047))]
-        [EbxFieldMeta((System.UInt16)(16627), (System.UInt32)(228), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [FieldIndex((System.Int32)(16))]
+        [Hash(2052187047)]
+        [EbxFieldMeta(16627, 228, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [FieldIndex(16)]
         public System.Int32 CullTextureMaskLowerBodyGenerated
         {
             get
@@ -447,9 +447,9 @@ namespace Sdk.Ebx
         /// This field's index is 18 and the socks mask's is 17, so the offsets 232 and 236 do not
         /// follow index order.
         /// </summary>
-        [Hash((System.Int32)(1190540837))]
-        [EbxFieldMeta((System.UInt16)(16627), (System.UInt32)(232), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [FieldIndex((System.Int32)(18))]
+        [Hash(1190540837)]
+        [EbxFieldMeta(16627, 232, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [FieldIndex(18)]
         public System.Int32 RigidTextureMaskJerseyGenerated
         {
             get
@@ -462,9 +462,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((System.Int32)(-1616833547))]
-        [EbxFieldMeta((System.UInt16)(16627), (System.UInt32)(236), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [FieldIndex((System.Int32)(17))]
+        [Hash(-1616833547)]
+        [EbxFieldMeta(16627, 236, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [FieldIndex(17)]
         public System.Int32 CullTextureMaskSocksGenerated
         {
             get
@@ -478,16 +478,16 @@ namespace Sdk.Ebx
         }
     }
 
-    [EbxClassMeta((System.UInt16)(49), (System.Byte)(4), (System.UInt16)(0), (System.String)("TORMETROGameModes"))]
+    [EbxClassMeta(49, 4, 0, (System.String)("TORMETROGameModes"))]
     [Guid("ef57308f-52e3-d502-963e-b9f77ea56645")]
-    [Hash((System.Int32)(265632892))]
+    [Hash(265632892)]
     public class TORMETROMainMenuPlayerAnimEntity : Entity
     {
     }
 
-    [EbxClassMeta((System.UInt16)(49), (System.Byte)(8), (System.UInt16)(40), (System.String)("TORMETROGameModesShared"))]
+    [EbxClassMeta(49, 8, 40, (System.String)("TORMETROGameModesShared"))]
     [Guid("ce466b5d-9aca-e834-06a0-d96f9332bda9")]
-    [Hash((System.Int32)(-1126798753))]
+    [Hash(-1126798753)]
     public class TORMETROMainMenuPlayerAnimEntityData : global::Sdk.Ebx.EntityData
     {
         /// <summary>
@@ -498,9 +498,9 @@ namespace Sdk.Ebx
         protected AntRef _MainMenuEnterGameState = new AntRef();
         protected AntRef _MainMenuInterruptBranch = new AntRef();
 
-        [Hash((System.Int32)(431121967))]
-        [EbxFieldMeta((System.UInt16)(34), (System.UInt32)(32), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [FieldIndex((System.Int32)(3))]
+        [Hash(431121967)]
+        [EbxFieldMeta(34, 32, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [FieldIndex(3)]
         public AntRef MainMenuGameState
         {
             get
@@ -513,9 +513,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((System.Int32)(-2108751347))]
-        [EbxFieldMeta((System.UInt16)(34), (System.UInt32)(40), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [FieldIndex((System.Int32)(1))]
+        [Hash(-2108751347)]
+        [EbxFieldMeta(34, 40, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [FieldIndex(1)]
         public AntRef MainMenuEnterGameState
         {
             get
@@ -528,9 +528,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((System.Int32)(-1445794155))]
-        [EbxFieldMeta((System.UInt16)(34), (System.UInt32)(48), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [FieldIndex((System.Int32)(2))]
+        [Hash(-1445794155)]
+        [EbxFieldMeta(34, 48, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [FieldIndex(2)]
         public AntRef MainMenuInterruptBranch
         {
             get
@@ -544,9 +544,9 @@ namespace Sdk.Ebx
         }
     }
 
-    [EbxClassMeta((System.UInt16)(49), (System.Byte)(8), (System.UInt16)(24), (System.String)("TORMETROGameModesShared"))]
+    [EbxClassMeta(49, 8, 24, (System.String)("TORMETROGameModesShared"))]
     [Guid("88d651db-3baf-8d49-9fa8-b2d9e987c711")]
-    [Hash((System.Int32)(204838033))]
+    [Hash(204838033)]
     public class TormetroMainMenuPlayerAnimMessage : global::Sdk.Ebx.MessageCenter_MessageBase
     {
         /// <summary>
@@ -555,9 +555,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected global::Sdk.Ebx.MainMenuPlayerAnimId _AnimId;
 
-        [Hash((System.Int32)(-1266534536))]
-        [EbxFieldMeta((System.UInt16)(16517), (System.UInt32)(32), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [FieldIndex((System.Int32)(1))]
+        [Hash(-1266534536)]
+        [EbxFieldMeta(16517, 32, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [FieldIndex(1)]
         public global::Sdk.Ebx.MainMenuPlayerAnimId AnimId
         {
             get
@@ -571,9 +571,9 @@ namespace Sdk.Ebx
         }
     }
 
-    [EbxClassMeta((System.UInt16)(49), (System.Byte)(16), (System.UInt16)(48), (System.String)("TormetroBroadcastingShared"))]
+    [EbxClassMeta(49, 16, 48, (System.String)("TormetroBroadcastingShared"))]
     [Guid("012bf70e-3292-53ad-0442-f6ccd0830207")]
-    [Hash((System.Int32)(915943826))]
+    [Hash(915943826)]
     public class TormetroManagerData : global::Sdk.Ebx.DataContainer
     {
         protected CString __id;
@@ -598,8 +598,8 @@ namespace Sdk.Ebx
         [IsTransient()]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta((System.UInt16)(8310), (System.UInt32)(8), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [FieldIndex((System.Int32)(-2))]
+        [EbxFieldMeta(8310, 8, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [FieldIndex(-2)]
         public CString __Id
         {
             // A read never returns an empty id: when no id is stored, the getter falls back to
@@ -618,9 +618,9 @@ namespace Sdk.Ebx
         /// The true flag and the trailing 16691 mark this as an array whose elements use the same
         /// type code as the single-precision fields at offsets 48 and 52.
         /// </summary>
-        [Hash((System.Int32)(334770145))]
-        [EbxFieldMeta((System.UInt16)(68), (System.UInt32)(24), (System.Type)(null) , (System.Boolean)(true), (System.UInt16)(16691))]
-        [FieldIndex((System.Int32)(1))]
+        [Hash(334770145)]
+        [EbxFieldMeta(68, 24, (System.Type)(null) , (System.Boolean)(true), 16691)]
+        [FieldIndex(1)]
         public System.Collections.Generic.List<System.Single> SuggestedPeakFacingAngle
         {
             get
@@ -633,9 +633,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((System.Int32)(314801539))]
-        [EbxFieldMeta((System.UInt16)(16418), (System.UInt32)(32), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [FieldIndex((System.Int32)(3))]
+        [Hash(314801539)]
+        [EbxFieldMeta(16418, 32, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [FieldIndex(3)]
         public global::Sdk.Ebx.Vec3 PeakPosePosition
         {
             get
@@ -648,9 +648,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((System.Int32)(-1078074015))]
-        [EbxFieldMeta((System.UInt16)(16691), (System.UInt32)(48), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [FieldIndex((System.Int32)(0))]
+        [Hash(-1078074015)]
+        [EbxFieldMeta(16691, 48, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [FieldIndex(0)]
         public System.Single SuggestedPeakTime
         {
             get
@@ -663,9 +663,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((System.Int32)(754460452))]
-        [EbxFieldMeta((System.UInt16)(16691), (System.UInt32)(52), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [FieldIndex((System.Int32)(2))]
+        [Hash(754460452)]
+        [EbxFieldMeta(16691, 52, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [FieldIndex(2)]
         public System.Single RealPeakFacingAngle
         {
             get
@@ -706,37 +706,37 @@ namespace Sdk.Ebx
         }
     }
 
-    [EbxClassMeta((System.UInt16)(49), (System.Byte)(8), (System.UInt16)(24), (System.String)("TormetroRenderingShared"))]
+    [EbxClassMeta(49, 8, 24, (System.String)("TormetroRenderingShared"))]
     [Guid("be6dd895-ce43-995e-f8f2-53cbda12602a")]
-    [Hash((System.Int32)(923754232))]
+    [Hash(923754232)]
     public class TormetroManagerSpawnerDataTemplate : global::Sdk.Ebx.TormetroBaseSpawnerBaseDataTemplate
     {
     }
 
-    [EbxClassMeta((System.UInt16)(49), (System.Byte)(4), (System.UInt16)(0), (System.String)("TormetroRendering"))]
+    [EbxClassMeta(49, 4, 0, (System.String)("TormetroRendering"))]
     [Guid("47dd1418-7396-af73-a99c-8518faa80e32")]
-    [Hash((System.Int32)(-2112466975))]
+    [Hash(-2112466975)]
     public class TormetroManagerSpawnerEntity : global::Sdk.Ebx.TormetroBaseSpawnerEntityBase
     {
     }
 
-    [EbxClassMeta((System.UInt16)(49), (System.Byte)(8), (System.UInt16)(24), (System.String)("TormetroRenderingShared"))]
+    [EbxClassMeta(49, 8, 24, (System.String)("TormetroRenderingShared"))]
     [Guid("02e69961-ab0c-9d6a-9556-6845a0b540ed")]
-    [Hash((System.Int32)(-1902464503))]
+    [Hash(-1902464503)]
     public class TormetroMascotSpawnerDataTemplate : global::Sdk.Ebx.TormetroBaseSpawnerBaseDataTemplate
     {
     }
 
-    [EbxClassMeta((System.UInt16)(49), (System.Byte)(4), (System.UInt16)(0), (System.String)("TormetroRendering"))]
+    [EbxClassMeta(49, 4, 0, (System.String)("TormetroRendering"))]
     [Guid("e9fdc476-5007-4595-84d0-db12953fe5c4")]
-    [Hash((System.Int32)(275061763))]
+    [Hash(275061763)]
     public class TormetroMascotSpawnerEntity : global::Sdk.Ebx.TormetroBaseSpawnerEntityBase
     {
     }
 
-    [EbxClassMeta((System.UInt16)(49), (System.Byte)(8), (System.UInt16)(56), (System.String)("TormetroBroadcastingShared"))]
+    [EbxClassMeta(49, 8, 56, (System.String)("TormetroBroadcastingShared"))]
     [Guid("208d72d1-619a-91d5-df3a-cea17550331a")]
-    [Hash((System.Int32)(-1770404698))]
+    [Hash(-1770404698)]
     public class TormetroMatchEvent : global::Sdk.Ebx.DataContainer
     {
         protected CString __id;
@@ -767,8 +767,8 @@ namespace Sdk.Ebx
         [IsTransient()]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta((System.UInt16)(8310), (System.UInt32)(8), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [FieldIndex((System.Int32)(-2))]
+        [EbxFieldMeta(8310, 8, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [FieldIndex(-2)]
         public CString __Id
         {
             get
@@ -781,9 +781,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((System.Int32)(-1092791574))]
-        [EbxFieldMeta((System.UInt16)(16517), (System.UInt32)(24), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [FieldIndex((System.Int32)(0))]
+        [Hash(-1092791574)]
+        [EbxFieldMeta(16517, 24, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [FieldIndex(0)]
         public global::Sdk.Ebx.MatchEventType EventType
         {
             get
@@ -796,9 +796,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((System.Int32)(1884130973))]
-        [EbxFieldMeta((System.UInt16)(16517), (System.UInt32)(28), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [FieldIndex((System.Int32)(1))]
+        [Hash(1884130973)]
+        [EbxFieldMeta(16517, 28, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [FieldIndex(1)]
         public global::Sdk.Ebx.InjuryType InjuryType
         {
             get
@@ -815,9 +815,9 @@ namespace Sdk.Ebx
         /// FoulType sits at offset 44, after InjuryTimeMinute at 40, and not directly after
         /// InjuryType at 28.
         /// </summary>
-        [Hash((System.Int32)(-1779794405))]
-        [EbxFieldMeta((System.UInt16)(16517), (System.UInt32)(44), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [FieldIndex((System.Int32)(2))]
+        [Hash(-1779794405)]
+        [EbxFieldMeta(16517, 44, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [FieldIndex(2)]
         public global::Sdk.Ebx.FoulTypes FoulType
         {
             get
@@ -833,9 +833,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// TeamSide has index 4 but comes before GoalType, which has index 3, in offset order.
         /// </summary>
-        [Hash((System.Int32)(892484179))]
-        [EbxFieldMeta((System.UInt16)(16517), (System.UInt32)(48), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [FieldIndex((System.Int32)(4))]
+        [Hash(892484179)]
+        [EbxFieldMeta(16517, 48, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [FieldIndex(4)]
         public global::Sdk.Ebx.TeamHomeAway TeamSide
         {
             get
@@ -848,9 +848,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((System.Int32)(232185573))]
-        [EbxFieldMeta((System.UInt16)(16517), (System.UInt32)(52), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [FieldIndex((System.Int32)(3))]
+        [Hash(232185573)]
+        [EbxFieldMeta(16517, 52, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [FieldIndex(3)]
         public global::Sdk.Ebx.GoalTypes GoalType
         {
             get
@@ -863,9 +863,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((System.Int32)(575736191))]
-        [EbxFieldMeta((System.UInt16)(16627), (System.UInt32)(32), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [FieldIndex((System.Int32)(6))]
+        [Hash(575736191)]
+        [EbxFieldMeta(16627, 32, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [FieldIndex(6)]
         public System.Int32 EventTimeMinute
         {
             get
@@ -882,9 +882,9 @@ namespace Sdk.Ebx
         /// GoalModifier sits at offset 36, between the event minute and the injury minute, although
         /// its index is 14, the last one.
         /// </summary>
-        [Hash((System.Int32)(1933435681))]
-        [EbxFieldMeta((System.UInt16)(16627), (System.UInt32)(36), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [FieldIndex((System.Int32)(14))]
+        [Hash(1933435681)]
+        [EbxFieldMeta(16627, 36, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [FieldIndex(14)]
         public System.Int32 GoalModifier
         {
             get
@@ -897,9 +897,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((System.Int32)(-1777502977))]
-        [EbxFieldMeta((System.UInt16)(16627), (System.UInt32)(40), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [FieldIndex((System.Int32)(7))]
+        [Hash(-1777502977)]
+        [EbxFieldMeta(16627, 40, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [FieldIndex(7)]
         public System.Int32 InjuryTimeMinute
         {
             get
@@ -912,9 +912,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((System.Int32)(1646638844))]
-        [EbxFieldMeta((System.UInt16)(16627), (System.UInt32)(56), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [FieldIndex((System.Int32)(5))]
+        [Hash(1646638844)]
+        [EbxFieldMeta(16627, 56, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [FieldIndex(5)]
         public System.Int32 PlayerID
         {
             get
@@ -927,9 +927,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((System.Int32)(1771477837))]
-        [EbxFieldMeta((System.UInt16)(16627), (System.UInt32)(60), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [FieldIndex((System.Int32)(8))]
+        [Hash(1771477837)]
+        [EbxFieldMeta(16627, 60, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [FieldIndex(8)]
         public System.Int32 EventDataStringType
         {
             get
@@ -946,9 +946,9 @@ namespace Sdk.Ebx
         /// The five flags each take one byte, at offsets 64 to 68, with type code 16547. Their
         /// indexes run 9, 12, 13, 11, 10, not in offset order.
         /// </summary>
-        [Hash((System.Int32)(22001926))]
-        [EbxFieldMeta((System.UInt16)(16547), (System.UInt32)(64), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [FieldIndex((System.Int32)(9))]
+        [Hash(22001926)]
+        [EbxFieldMeta(16547, 64, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [FieldIndex(9)]
         public System.Boolean IsNormalGoal
         {
             get
@@ -961,9 +961,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((System.Int32)(-5507506))]
-        [EbxFieldMeta((System.UInt16)(16547), (System.UInt32)(65), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [FieldIndex((System.Int32)(12))]
+        [Hash(-5507506)]
+        [EbxFieldMeta(16547, 65, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [FieldIndex(12)]
         public System.Boolean IsShootoutGoal
         {
             get
@@ -976,9 +976,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((System.Int32)(786196895))]
-        [EbxFieldMeta((System.UInt16)(16547), (System.UInt32)(66), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [FieldIndex((System.Int32)(13))]
+        [Hash(786196895)]
+        [EbxFieldMeta(16547, 66, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [FieldIndex(13)]
         public System.Boolean IsGoalTwoPointer
         {
             get
@@ -991,9 +991,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((System.Int32)(1704012488))]
-        [EbxFieldMeta((System.UInt16)(16547), (System.UInt32)(67), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [FieldIndex((System.Int32)(11))]
+        [Hash(1704012488)]
+        [EbxFieldMeta(16547, 67, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [FieldIndex(11)]
         public System.Boolean IsPenaltyGoal
         {
             get
@@ -1006,9 +1006,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((System.Int32)(-741773013))]
-        [EbxFieldMeta((System.UInt16)(16547), (System.UInt32)(68), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [FieldIndex((System.Int32)(10))]
+        [Hash(-741773013)]
+        [EbxFieldMeta(16547, 68, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [FieldIndex(10)]
         public System.Boolean IsOwnGoal
         {
             get
@@ -1043,9 +1043,9 @@ namespace Sdk.Ebx
         }
     }
 
-    [EbxClassMeta((System.UInt16)(49), (System.Byte)(4), (System.UInt16)(0), (System.String)("TormetroRendering"))]
+    [EbxClassMeta(49, 4, 0, (System.String)("TormetroRendering"))]
     [Guid("fba5a484-3991-0815-dff8-47d6ae48bc8a")]
-    [Hash((System.Int32)(-2134789651))]
+    [Hash(-2134789651)]
     public class TormetroMeshComputeManagerComponent : global::Sdk.Ebx.ClientGameComponentBase
     {
     }
@@ -1054,30 +1054,30 @@ namespace Sdk.Ebx
     /// These state and handle classes carry no fields here; only TormetroMeshComputeManagerStaticState
     /// declares members.
     /// </summary>
-    [EbxClassMeta((System.UInt16)(16418), (System.Byte)(1), (System.UInt16)(0), (System.String)("TormetroRendering"))]
+    [EbxClassMeta(16418, 1, 0, (System.String)("TormetroRendering"))]
     [Guid("ac869945-1930-e1e2-1b8d-188c504480d8")]
-    [Hash((System.Int32)(2003220821))]
+    [Hash(2003220821)]
     public class TormetroMeshComputeManagerDynamicState
     {
     }
 
-    [EbxClassMeta((System.UInt16)(34), (System.Byte)(2), (System.UInt16)(0), (System.String)("TormetroRendering"))]
+    [EbxClassMeta(34, 2, 0, (System.String)("TormetroRendering"))]
     [Guid("d953d17b-d664-5023-82b9-cd95a4b1e482")]
-    [Hash((System.Int32)(-2048672535))]
+    [Hash(-2048672535)]
     public class TormetroMeshComputeManagerHandle
     {
     }
 
-    [EbxClassMeta((System.UInt16)(34), (System.Byte)(4), (System.UInt16)(0), (System.String)("WorldBase"))]
+    [EbxClassMeta(34, 4, 0, (System.String)("WorldBase"))]
     [Guid("c0238e92-c069-3095-720d-abe9a9e571c0")]
-    [Hash((System.Int32)(671476128))]
+    [Hash(671476128)]
     public class MeshDeformerHandle
     {
     }
 
-    [EbxClassMeta((System.UInt16)(34), (System.Byte)(4), (System.UInt16)(4), (System.String)("TormetroRendering"))]
+    [EbxClassMeta(34, 4, 4, (System.String)("TormetroRendering"))]
     [Guid("aeb5d94c-60f5-2063-04a2-f33aaf38be0f")]
-    [Hash((System.Int32)(-1047222032))]
+    [Hash(-1047222032)]
     public class TormetroMeshComputeManagerStaticState
     {
         /// <summary>
@@ -1089,9 +1089,9 @@ namespace Sdk.Ebx
         protected global::Sdk.Ebx.TransformSpaceHandle _TransformSpace = new global::Sdk.Ebx.TransformSpaceHandle();
         protected System.Byte _FieldFlagChanged0;
 
-        [Hash((System.Int32)(-638242945))]
-        [EbxFieldMeta((System.UInt16)(34), (System.UInt32)(4), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [FieldIndex((System.Int32)(0))]
+        [Hash(-638242945)]
+        [EbxFieldMeta(34, 4, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [FieldIndex(0)]
         public global::Sdk.Ebx.MeshHandle Mesh
         {
             get
@@ -1104,9 +1104,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((System.Int32)(1912207819))]
-        [EbxFieldMeta((System.UInt16)(34), (System.UInt32)(12), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [FieldIndex((System.Int32)(1))]
+        [Hash(1912207819)]
+        [EbxFieldMeta(34, 12, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [FieldIndex(1)]
         public global::Sdk.Ebx.MeshDeformerHandle MeshDeformer
         {
             get
@@ -1119,9 +1119,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((System.Int32)(55499087))]
-        [EbxFieldMeta((System.UInt16)(34), (System.UInt32)(20), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [FieldIndex((System.Int32)(2))]
+        [Hash(55499087)]
+        [EbxFieldMeta(34, 20, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [FieldIndex(2)]
         public global::Sdk.Ebx.TransformSpaceHandle TransformSpace
         {
             get
@@ -1138,9 +1138,9 @@ namespace Sdk.Ebx
         /// This field sits at offset 0, ahead of the handles at 4, 12 and 20, so the serialized
         /// order differs from the declaration order here.
         /// </summary>
-        [Hash((System.Int32)(20281195))]
-        [EbxFieldMeta((System.UInt16)(16579), (System.UInt32)(0), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [FieldIndex((System.Int32)(3))]
+        [Hash(20281195)]
+        [EbxFieldMeta(16579, 0, (System.Type)(null) , (System.Boolean)(false), 0)]
+        [FieldIndex(3)]
         public System.Byte FieldFlagChanged0
         {
             get

@@ -18,7 +18,7 @@ namespace Sdk.Ebx
         /// This has the same hash and offset as Path on the deserializer data, so both entities lay
         /// out their path the same way.
         /// </summary>
-        [EbxFieldMeta((ushort)0x73, 32U, null, false, (ushort)0U)]
+        [EbxFieldMeta(0x73, 32U, null, false, 0U)]
         [Hash(2078901137)]
         [FieldIndex(1)]
         public CString Path
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
     [Guid("c8264d1d-e92b-76c9-7386-f31763a3d109")]
     public class TormetroPhysicsResourceDeserializerEntityData : EntityData
     {
-        [EbxFieldMeta((ushort)0x73, 32U, null, false, (ushort)0U)]
+        [EbxFieldMeta(0x73, 32U, null, false, 0U)]
         [Hash(2078901137)]
         [FieldIndex(1)]
         public CString Path
@@ -59,7 +59,7 @@ namespace Sdk.Ebx
     [Guid("cfa7167f-bc1a-e9d4-5906-a576cb21e77e")]
     public class TormetroPhysicsShape
     {
-        [EbxFieldMeta((ushort)0x4022, 0U, null, false, (ushort)0U)]
+        [EbxFieldMeta(0x4022, 0U, null, false, 0U)]
         [Hash(-34316162)]
         [FieldIndex(1)]
         public LinearTransform Transform
@@ -78,7 +78,7 @@ namespace Sdk.Ebx
         /// Extents starts at offset 64, straight after the 64-byte Transform. Mass follows at 80
         /// and ShapeType at 84, all inside the 96 bytes declared for the class.
         /// </summary>
-        [EbxFieldMeta((ushort)0x4022, 64U, null, false, (ushort)0U)]
+        [EbxFieldMeta(0x4022, 64U, null, false, 0U)]
         [Hash(1320284632)]
         [FieldIndex(2)]
         public Vec3 Extents
@@ -89,7 +89,7 @@ namespace Sdk.Ebx
 
         protected Vec3 _Extents = new Vec3();
 
-        [EbxFieldMeta((ushort)0x4133, 80U, null, false, (ushort)0U)]
+        [EbxFieldMeta(0x4133, 80U, null, false, 0U)]
         [Hash(-2103000600)]
         [FieldIndex(3)]
         public float Mass
@@ -100,7 +100,7 @@ namespace Sdk.Ebx
 
         protected float _Mass;
 
-        [EbxFieldMeta((ushort)0x4085, 84U, null, false, (ushort)0U)]
+        [EbxFieldMeta(0x4085, 84U, null, false, 0U)]
         [Hash(-1473577787)]
         [FieldIndex(0)]
         public TormetroPhysicsShapeType ShapeType

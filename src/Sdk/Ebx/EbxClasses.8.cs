@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// line styles 0 to 4. The fields are declared in offset order, not field-index order, so keep
     /// each field paired with its own attributes when editing.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)128, "TormetroGPAttribulatorShared")]
+    [EbxClassMetaAttribute(48, 8, 128, "TormetroGPAttribulatorShared")]
     [GuidAttribute("a4990065-b303-598d-6de7-449094d19abd")]
     [TypeInfoGuidAttribute("598db303-e76d-9044-94d1-9abd80b3130b")]
     [HashAttribute(-901480540)]
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
         /// example, the 25 curves end at 232 + 8 = 240. A new pointer field would take the next
         /// free 8-byte slot, and the existing offsets would stay as they are.
         /// </summary>
-        [HashAttribute(2085273397), EbxFieldMetaAttribute((ushort)49, 40u, typeof(FloatCurve), false, (ushort)0)]
+        [HashAttribute(2085273397), EbxFieldMetaAttribute(49, 40u, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(14)]
         public PointerRef NormPosOffsetMFLineStyle2 
         {
@@ -63,7 +63,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(1823901084), EbxFieldMetaAttribute((ushort)49, 48u, typeof(FloatCurve), false, (ushort)0)]
+        [HashAttribute(1823901084), EbxFieldMetaAttribute(49, 48u, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(17)]
         public PointerRef NormPosOffsetDFLineStyle3 
         {
@@ -82,7 +82,7 @@ namespace Sdk.Ebx
         /// the index order follows line style first and then position line, unlike the declaration
         /// order.
         /// </summary>
-        [HashAttribute(85562024), EbxFieldMetaAttribute((ushort)49, 56u, typeof(FloatCurve), false, (ushort)0)]
+        [HashAttribute(85562024), EbxFieldMetaAttribute(49, 56u, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(5)]
         public PointerRef NormPosOffsetAMFLineStyle0 
         {
@@ -96,7 +96,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(651694631), EbxFieldMetaAttribute((ushort)49, 64u, typeof(FloatCurve), false, (ushort)0)]
+        [HashAttribute(651694631), EbxFieldMetaAttribute(49, 64u, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef NormPosOffsetDMFLineStyle0 
         {
@@ -110,7 +110,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(-1362959125), EbxFieldMetaAttribute((ushort)49, 72u, typeof(FloatCurve), false, (ushort)0)]
+        [HashAttribute(-1362959125), EbxFieldMetaAttribute(49, 72u, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(20)]
         public PointerRef NormPosOffsetAMFLineStyle3 
         {
@@ -124,7 +124,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(-1319173605), EbxFieldMetaAttribute((ushort)49, 80u, typeof(FloatCurve), false, (ushort)0)]
+        [HashAttribute(-1319173605), EbxFieldMetaAttribute(49, 80u, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(18)]
         public PointerRef NormPosOffsetDMFLineStyle3 
         {
@@ -138,7 +138,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(795746116), EbxFieldMetaAttribute((ushort)49, 88u, typeof(FloatCurve), false, (ushort)0)]
+        [HashAttribute(795746116), EbxFieldMetaAttribute(49, 88u, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(19)]
         public PointerRef NormPosOffsetMFLineStyle3 
         {
@@ -152,7 +152,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(1844609217), EbxFieldMetaAttribute((ushort)49, 96u, typeof(FloatCurve), false, (ushort)0)]
+        [HashAttribute(1844609217), EbxFieldMetaAttribute(49, 96u, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(4)]
         public PointerRef NormPosOffsetMFLineStyle0 
         {
@@ -166,7 +166,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(1001821610), EbxFieldMetaAttribute((ushort)49, 104u, typeof(FloatCurve), false, (ushort)0)]
+        [HashAttribute(1001821610), EbxFieldMetaAttribute(49, 104u, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(12)]
         public PointerRef NormPosOffsetDFLineStyle2 
         {
@@ -180,7 +180,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(1163023713), EbxFieldMetaAttribute((ushort)49, 112u, typeof(FloatCurve), false, (ushort)0)]
+        [HashAttribute(1163023713), EbxFieldMetaAttribute(49, 112u, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(11)]
         public PointerRef NormPosOffsetFWLineStyle1 
         {
@@ -194,7 +194,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(1151443866), EbxFieldMetaAttribute((ushort)49, 120u, typeof(FloatCurve), false, (ushort)0)]
+        [HashAttribute(1151443866), EbxFieldMetaAttribute(49, 120u, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(8)]
         public PointerRef NormPosOffsetDMFLineStyle1 
         {
@@ -212,7 +212,7 @@ namespace Sdk.Ebx
         /// Index 2 is the lowest used in every class in this file, so the numbering starts above
         /// whatever AttribSchema itself reserves.
         /// </summary>
-        [HashAttribute(-726254539), EbxFieldMetaAttribute((ushort)49, 128u, typeof(FloatCurve), false, (ushort)0)]
+        [HashAttribute(-726254539), EbxFieldMetaAttribute(49, 128u, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef NormPosOffsetDFLineStyle0 
         {
@@ -226,7 +226,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(1850471449), EbxFieldMetaAttribute((ushort)49, 136u, typeof(FloatCurve), false, (ushort)0)]
+        [HashAttribute(1850471449), EbxFieldMetaAttribute(49, 136u, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(26)]
         public PointerRef NormPosOffsetFWLineStyle4 
         {
@@ -240,7 +240,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(1387903263), EbxFieldMetaAttribute((ushort)49, 144u, typeof(FloatCurve), false, (ushort)0)]
+        [HashAttribute(1387903263), EbxFieldMetaAttribute(49, 144u, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(24)]
         public PointerRef NormPosOffsetMFLineStyle4 
         {
@@ -254,7 +254,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(-417742137), EbxFieldMetaAttribute((ushort)49, 152u, typeof(FloatCurve), false, (ushort)0)]
+        [HashAttribute(-417742137), EbxFieldMetaAttribute(49, 152u, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(23)]
         public PointerRef NormPosOffsetDMFLineStyle4 
         {
@@ -268,7 +268,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(-1546553274), EbxFieldMetaAttribute((ushort)49, 160u, typeof(FloatCurve), false, (ushort)0)]
+        [HashAttribute(-1546553274), EbxFieldMetaAttribute(49, 160u, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(9)]
         public PointerRef NormPosOffsetMFLineStyle1 
         {
@@ -282,7 +282,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(-1346370237), EbxFieldMetaAttribute((ushort)49, 168u, typeof(FloatCurve), false, (ushort)0)]
+        [HashAttribute(-1346370237), EbxFieldMetaAttribute(49, 168u, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(15)]
         public PointerRef NormPosOffsetAMFLineStyle2 
         {
@@ -296,7 +296,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(-719261044), EbxFieldMetaAttribute((ushort)49, 176u, typeof(FloatCurve), false, (ushort)0)]
+        [HashAttribute(-719261044), EbxFieldMetaAttribute(49, 176u, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(13)]
         public PointerRef NormPosOffsetDMFLineStyle2 
         {
@@ -310,7 +310,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(-815552301), EbxFieldMetaAttribute((ushort)49, 184u, typeof(FloatCurve), false, (ushort)0)]
+        [HashAttribute(-815552301), EbxFieldMetaAttribute(49, 184u, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(6)]
         public PointerRef NormPosOffsetFWLineStyle0 
         {
@@ -324,7 +324,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(-599241067), EbxFieldMetaAttribute((ushort)49, 192u, typeof(FloatCurve), false, (ushort)0)]
+        [HashAttribute(-599241067), EbxFieldMetaAttribute(49, 192u, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(25)]
         public PointerRef NormPosOffsetAMFLineStyle4 
         {
@@ -338,7 +338,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(-1296586116), EbxFieldMetaAttribute((ushort)49, 200u, typeof(FloatCurve), false, (ushort)0)]
+        [HashAttribute(-1296586116), EbxFieldMetaAttribute(49, 200u, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(22)]
         public PointerRef NormPosOffsetDFLineStyle4 
         {
@@ -352,7 +352,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(1364876965), EbxFieldMetaAttribute((ushort)49, 208u, typeof(FloatCurve), false, (ushort)0)]
+        [HashAttribute(1364876965), EbxFieldMetaAttribute(49, 208u, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(21)]
         public PointerRef NormPosOffsetFWLineStyle3 
         {
@@ -366,7 +366,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(-2119290671), EbxFieldMetaAttribute((ushort)49, 216u, typeof(FloatCurve), false, (ushort)0)]
+        [HashAttribute(-2119290671), EbxFieldMetaAttribute(49, 216u, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(7)]
         public PointerRef NormPosOffsetDFLineStyle1 
         {
@@ -380,7 +380,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(793662313), EbxFieldMetaAttribute((ushort)49, 224u, typeof(FloatCurve), false, (ushort)0)]
+        [HashAttribute(793662313), EbxFieldMetaAttribute(49, 224u, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(10)]
         public PointerRef NormPosOffsetAMFLineStyle1 
         {
@@ -394,7 +394,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(-708665610), EbxFieldMetaAttribute((ushort)49, 232u, typeof(FloatCurve), false, (ushort)0)]
+        [HashAttribute(-708665610), EbxFieldMetaAttribute(49, 232u, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(16)]
         public PointerRef NormPosOffsetFWLineStyle2 
         {
@@ -419,7 +419,7 @@ namespace Sdk.Ebx
     /// Dribbling shield settings: two curve references followed by eleven scalar floats. The float
     /// fields initialise to 0, so any value the snapshot does not supply is written as zero.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)80, "TormetroGPAttribulatorShared")]
+    [EbxClassMetaAttribute(48, 8, 80, "TormetroGPAttribulatorShared")]
     [GuidAttribute("67e32c95-0687-2e54-7f1f-a8c7594ae296")]
     [TypeInfoGuidAttribute("2e540687-1f7f-c7a8-594a-e2962667e029")]
     [HashAttribute(1051800461)]
@@ -443,7 +443,7 @@ namespace Sdk.Ebx
         /// The two PointerRef fields take offsets 40 and 48 (8 bytes each), and the floats then
         /// follow from 56 in 4-byte steps up to 96.
         /// </summary>
-        [HashAttribute(1696749416), EbxFieldMetaAttribute((ushort)49, 40u, typeof(FloatCurve), false, (ushort)0)]
+        [HashAttribute(1696749416), EbxFieldMetaAttribute(49, 40u, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(7)]
         public PointerRef protectball_Shield_EffectivenessLimit 
         {
@@ -461,7 +461,7 @@ namespace Sdk.Ebx
         /// Mixed-case names such as PROTECT_BALL_... are used exactly as they stand. The hash is
         /// tied to the name, so renaming the property would need a matching hash.
         /// </summary>
-        [HashAttribute(1805902066), EbxFieldMetaAttribute((ushort)49, 48u, typeof(FloatCurve), false, (ushort)0)]
+        [HashAttribute(1805902066), EbxFieldMetaAttribute(49, 48u, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(4)]
         public PointerRef PROTECT_BALL_Shield_WallShield_StrengthDegradation 
         {
@@ -479,7 +479,7 @@ namespace Sdk.Ebx
         /// Float fields in this file all carry the same meta code, 16691, and take 4 bytes. For
         /// example, 56 + 4 = 60 gives the next field's offset.
         /// </summary>
-        [HashAttribute(-891984226), EbxFieldMetaAttribute((ushort)16691, 56u)]
+        [HashAttribute(-891984226), EbxFieldMetaAttribute(16691, 56u)]
         [FieldIndexAttribute(12)]
         public float protectball_Shield_EffectivenessLimitAerialMasterIcon 
         {
@@ -493,7 +493,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(-1107932931), EbxFieldMetaAttribute((ushort)16691, 60u)]
+        [HashAttribute(-1107932931), EbxFieldMetaAttribute(16691, 60u)]
         [FieldIndexAttribute(2)]
         public float dist_from_cutoff_for_shield_dribble 
         {
@@ -507,7 +507,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(-2101197945), EbxFieldMetaAttribute((ushort)16691, 64u)]
+        [HashAttribute(-2101197945), EbxFieldMetaAttribute(16691, 64u)]
         [FieldIndexAttribute(8)]
         public float protectball_Shield_EffectivenessCooldownTimer 
         {
@@ -521,7 +521,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(-1595492114), EbxFieldMetaAttribute((ushort)16691, 68u)]
+        [HashAttribute(-1595492114), EbxFieldMetaAttribute(16691, 68u)]
         [FieldIndexAttribute(13)]
         public float protectball_Shield_StrengthDiffPossessionHolderBoost 
         {
@@ -535,7 +535,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(1910714209), EbxFieldMetaAttribute((ushort)16691, 72u)]
+        [HashAttribute(1910714209), EbxFieldMetaAttribute(16691, 72u)]
         [FieldIndexAttribute(14)]
         public float protectball_Shield_StrengthDiffPossessionHolderIconBoost 
         {
@@ -549,7 +549,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(-1512536599), EbxFieldMetaAttribute((ushort)16691, 76u)]
+        [HashAttribute(-1512536599), EbxFieldMetaAttribute(16691, 76u)]
         [FieldIndexAttribute(3)]
         public float PROTECT_BALL_Shield_Turn_Stand_Speed_Threshold 
         {
@@ -563,7 +563,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(631229348), EbxFieldMetaAttribute((ushort)16691, 80u)]
+        [HashAttribute(631229348), EbxFieldMetaAttribute(16691, 80u)]
         [FieldIndexAttribute(5)]
         public float protectball_ShieldOOB_StrengthCutoff 
         {
@@ -577,7 +577,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(1140657965), EbxFieldMetaAttribute((ushort)16691, 84u)]
+        [HashAttribute(1140657965), EbxFieldMetaAttribute(16691, 84u)]
         [FieldIndexAttribute(11)]
         public float protectball_Shield_EffectivenessLimitAerialMaster 
         {
@@ -591,7 +591,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(1953837942), EbxFieldMetaAttribute((ushort)16691, 88u)]
+        [HashAttribute(1953837942), EbxFieldMetaAttribute(16691, 88u)]
         [FieldIndexAttribute(10)]
         public float protectball_Shield_EffectivenessLimitPossessionHolderIcon 
         {
@@ -605,7 +605,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(618215917), EbxFieldMetaAttribute((ushort)16691, 92u)]
+        [HashAttribute(618215917), EbxFieldMetaAttribute(16691, 92u)]
         [FieldIndexAttribute(6)]
         public float protectball_ShieldDelay 
         {
@@ -619,7 +619,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(719003296), EbxFieldMetaAttribute((ushort)16691, 96u)]
+        [HashAttribute(719003296), EbxFieldMetaAttribute(16691, 96u)]
         [FieldIndexAttribute(9)]
         public float protectball_Shield_EffectivenessLimitPossessionHolder 
         {
@@ -643,7 +643,7 @@ namespace Sdk.Ebx
     /// Advantage-rule settings: two floats followed by two bools. The bools take one byte each, at
     /// 48 and 49, directly after the floats at 40 and 44.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "TormetroGPAttribulatorShared")]
+    [EbxClassMetaAttribute(48, 8, 40, "TormetroGPAttribulatorShared")]
     [GuidAttribute("993b694c-3a35-466b-3c79-653b43a0f244")]
     [TypeInfoGuidAttribute("466b3a35-793c-3b65-43a0-f2449844aacc")]
     [HashAttribute(1107686143)]
@@ -657,7 +657,7 @@ namespace Sdk.Ebx
         protected bool _AvoidMultipleDelayedCards = false;
         protected bool _UseChoreoForDelayedCardAfterUCC = false;
 
-        [HashAttribute(-816632627), EbxFieldMetaAttribute((ushort)16691, 40u)]
+        [HashAttribute(-816632627), EbxFieldMetaAttribute(16691, 40u)]
         [FieldIndexAttribute(5)]
         public float BreakawayStrictness 
         {
@@ -671,7 +671,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(-762344493), EbxFieldMetaAttribute((ushort)16691, 44u)]
+        [HashAttribute(-762344493), EbxFieldMetaAttribute(16691, 44u)]
         [FieldIndexAttribute(4)]
         public float FullyOnGroundThresholdForShirtPullAsProfessionalFoul 
         {
@@ -689,7 +689,7 @@ namespace Sdk.Ebx
         /// Bool fields in this file all share the meta code 16547 and advance the offset by 1 byte,
         /// unlike the 4-byte floats.
         /// </summary>
-        [HashAttribute(-364605684), EbxFieldMetaAttribute((ushort)16547, 48u)]
+        [HashAttribute(-364605684), EbxFieldMetaAttribute(16547, 48u)]
         [FieldIndexAttribute(2)]
         public bool AvoidMultipleDelayedCards 
         {
@@ -703,7 +703,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(1117456605), EbxFieldMetaAttribute((ushort)16547, 49u)]
+        [HashAttribute(1117456605), EbxFieldMetaAttribute(16547, 49u)]
         [FieldIndexAttribute(3)]
         public bool UseChoreoForDelayedCardAfterUCC 
         {
@@ -724,7 +724,7 @@ namespace Sdk.Ebx
     /// Rule-checker settings: four float lists, then two scalar floats. Each list field takes an
     /// 8-byte slot (40 to 64), so the scalars start at 72.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "TormetroGPAttribulatorShared")]
+    [EbxClassMetaAttribute(48, 8, 48, "TormetroGPAttribulatorShared")]
     [GuidAttribute("0c3912aa-9072-d7bb-f698-a57a72351525")]
     [TypeInfoGuidAttribute("d7bb9072-98f6-7aa5-7235-1525eb19bb69")]
     [HashAttribute(-1579818870)]
@@ -746,7 +746,7 @@ namespace Sdk.Ebx
         /// The list meta uses code 68 with the array flag set to true, and names 16691 as the
         /// element code, the same code the scalar floats use.
         /// </summary>
-        [HashAttribute(1348939280), EbxFieldMetaAttribute((ushort)68, 40u, null, true, (ushort)16691)]
+        [HashAttribute(1348939280), EbxFieldMetaAttribute(68, 40u, null, true, 16691)]
         [FieldIndexAttribute(4)]
         public List<float> ImperceivableBallTouch_TrajectoryChangeTimeElapsedClose 
         {
@@ -760,7 +760,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(-1640478403), EbxFieldMetaAttribute((ushort)68, 48u, null, true, (ushort)16691)]
+        [HashAttribute(-1640478403), EbxFieldMetaAttribute(68, 48u, null, true, 16691)]
         [FieldIndexAttribute(2)]
         public List<float> ImperceivableBallTouch_TrajectoryChangeAngleGapClose 
         {
@@ -774,7 +774,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(-772826584), EbxFieldMetaAttribute((ushort)68, 56u, null, true, (ushort)16691)]
+        [HashAttribute(-772826584), EbxFieldMetaAttribute(68, 56u, null, true, 16691)]
         [FieldIndexAttribute(3)]
         public List<float> ImperceivableBallTouch_TrajectoryChangeAngleGapFar 
         {
@@ -788,7 +788,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(641417763), EbxFieldMetaAttribute((ushort)68, 64u, null, true, (ushort)16691)]
+        [HashAttribute(641417763), EbxFieldMetaAttribute(68, 64u, null, true, 16691)]
         [FieldIndexAttribute(5)]
         public List<float> ImperceivableBallTouch_TrajectoryChangeTimeElapsedFar 
         {
@@ -806,7 +806,7 @@ namespace Sdk.Ebx
         /// This scalar has index 7 but the lower offset, 72, while the next one has index 6 at
         /// offset 76. This is another case where the index order differs from the layout order.
         /// </summary>
-        [HashAttribute(-961026799), EbxFieldMetaAttribute((ushort)16691, 72u)]
+        [HashAttribute(-961026799), EbxFieldMetaAttribute(16691, 72u)]
         [FieldIndexAttribute(7)]
         public float ImperceivableBallTouch_TouchComparisonContributionGapDifferenceThreshold 
         {
@@ -820,7 +820,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(-659510747), EbxFieldMetaAttribute((ushort)16691, 76u)]
+        [HashAttribute(-659510747), EbxFieldMetaAttribute(16691, 76u)]
         [FieldIndexAttribute(6)]
         public float ImperceivableBallTouch_TrajectoryChangeMagnitudeGap 
         {
@@ -840,7 +840,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Clock-rule settings with a single bool at offset 40.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TormetroGPAttribulatorShared")]
+    [EbxClassMetaAttribute(48, 8, 32, "TormetroGPAttribulatorShared")]
     [GuidAttribute("b2dc2dcb-bab0-b7af-4aab-c78556c540eb")]
     [TypeInfoGuidAttribute("b7afbab0-ab4a-85c7-56c5-40ebc08736ec")]
     [HashAttribute(688656790)]
@@ -851,7 +851,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected bool _UseCountdownClock = false;
 
-        [HashAttribute(-63362410), EbxFieldMetaAttribute((ushort)16547, 40u)]
+        [HashAttribute(-63362410), EbxFieldMetaAttribute(16547, 40u)]
         [FieldIndexAttribute(2)]
         public bool UseCountdownClock 
         {
@@ -871,7 +871,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Dropped-ball settings: five floats and one int, each 4 bytes, laid out from 40 to 60.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "TormetroGPAttribulatorShared")]
+    [EbxClassMetaAttribute(48, 8, 48, "TormetroGPAttribulatorShared")]
     [GuidAttribute("240de44d-0eca-4e0b-899e-cb4b85e2e720")]
     [TypeInfoGuidAttribute("4e0b0eca-9e89-4bcb-85e2-e7201ea0f699")]
     [HashAttribute(-2105322342)]
@@ -892,7 +892,7 @@ namespace Sdk.Ebx
         protected float _dropball_AudioAnticipateScoreThresholdForSelfInjury = 0f;
         protected float _dropball_PenaltyBoxMarginX = 0f;
 
-        [HashAttribute(-1415915063), EbxFieldMetaAttribute((ushort)16691, 40u)]
+        [HashAttribute(-1415915063), EbxFieldMetaAttribute(16691, 40u)]
         [FieldIndexAttribute(7)]
         public float dropball_TicksRefereeMakesSureSevereInjury 
         {
@@ -906,7 +906,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(667270713), EbxFieldMetaAttribute((ushort)16691, 44u)]
+        [HashAttribute(667270713), EbxFieldMetaAttribute(16691, 44u)]
         [FieldIndexAttribute(6)]
         public float dropball_PenaltyBoxMarginZ 
         {
@@ -924,7 +924,7 @@ namespace Sdk.Ebx
         /// The int keeps its 4-byte slot between two float slots, so no padding shifts the offsets
         /// that follow (52, 56, 60).
         /// </summary>
-        [HashAttribute(-1817057226), EbxFieldMetaAttribute((ushort)16627, 48u)]
+        [HashAttribute(-1817057226), EbxFieldMetaAttribute(16627, 48u)]
         [FieldIndexAttribute(4)]
         public int dropball_AudioAnticipateScoreTransitionWaitTicks 
         {
@@ -938,7 +938,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(-1118076639), EbxFieldMetaAttribute((ushort)16691, 52u)]
+        [HashAttribute(-1118076639), EbxFieldMetaAttribute(16691, 52u)]
         [FieldIndexAttribute(2)]
         public float dropball_AudioAnticipateScoreThreshold 
         {
@@ -952,7 +952,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(-565461679), EbxFieldMetaAttribute((ushort)16691, 56u)]
+        [HashAttribute(-565461679), EbxFieldMetaAttribute(16691, 56u)]
         [FieldIndexAttribute(3)]
         public float dropball_AudioAnticipateScoreThresholdForSelfInjury 
         {
@@ -966,7 +966,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(580720114), EbxFieldMetaAttribute((ushort)16691, 60u)]
+        [HashAttribute(580720114), EbxFieldMetaAttribute(16691, 60u)]
         [FieldIndexAttribute(5)]
         public float dropball_PenaltyBoxMarginX 
         {

@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)34, (byte)16, (ushort)64, "RenderBase")]
+    [EbxClassMeta(34, 16, 64, "RenderBase")]
     [Guid("a4f2b3e7-ae9e-7993-0c86-27027d111350")]
     [Hash(-463320324)]
     public class FilmGrainComponentState
@@ -90,7 +90,7 @@ namespace Sdk.Ebx
         /// expected target type.
         /// </summary>
         [Hash(-1942493112)]
-        [EbxFieldMeta((ushort)49, 16u, typeof(TextureBaseAsset), false, 0)]
+        [EbxFieldMeta(49, 16u, typeof(TextureBaseAsset), false, 0)]
         [FieldIndex(6)]
         public PointerRef Texture
         {
@@ -311,7 +311,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// A component with no fields of its own; everything it carries comes from Component.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "WorldSim")]
+    [EbxClassMeta(49, 4, 0, "WorldSim")]
     [Guid("e1ef4f12-aae6-6275-283c-b7dfbb692342")]
     [Hash(1346020457)]
     public class FilmicEffectsComponent : Component

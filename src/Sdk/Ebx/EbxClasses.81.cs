@@ -7,7 +7,7 @@ namespace Sdk.Ebx
 	/// The serializer lays this type out with 4-byte alignment and a 4-byte size. The field offsets
 	/// below (Priority at 0, Handle at 4) must fit inside that size.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)4, "WorldBase")]
+	[EbxClassMetaAttribute(34, 4, 4, "WorldBase")]
 	[GuidAttribute("5f566235-ff90-4ee7-337e-c7ba5548429d")]
 	[HashAttribute(-1380651508)]
 	public class FilteredParamDbMesh
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
 		/// index 0 but sits at offset 4. Keep both values when reordering properties.
 		/// </summary>
 		[HashAttribute(1036170159)]
-		[EbxFieldMetaAttribute((ushort)16627, 0u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 0u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public int Priority
 		{
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1530040155)]
-		[EbxFieldMetaAttribute((ushort)34, 4u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(34, 4u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public MeshHandle Handle
 		{
@@ -77,7 +77,7 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)4, "WorldBase")]
+	[EbxClassMetaAttribute(34, 4, 4, "WorldBase")]
 	[GuidAttribute("17d42788-eda3-383e-8e32-a7eddd256463")]
 	[HashAttribute(-178636887)]
 	public class FilteredParamDbModel
@@ -87,7 +87,7 @@ namespace Sdk.Ebx
 		protected ModelHandle _Handle = new ModelHandle();
 
 		[HashAttribute(1036170159)]
-		[EbxFieldMetaAttribute((ushort)16627, 0u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 0u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public int Priority
 		{
@@ -102,7 +102,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1530040155)]
-		[EbxFieldMetaAttribute((ushort)34, 4u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(34, 4u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public ModelHandle Handle
 		{
@@ -136,7 +136,7 @@ namespace Sdk.Ebx
 	/// The size is 8, yet SourceBlock is placed at offset 12. The offsets here come from the
 	/// metadata as given and are not recomputed from the size.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "WorldBase")]
+	[EbxClassMetaAttribute(34, 8, 8, "WorldBase")]
 	[GuidAttribute("12f1e9cb-af9a-983e-0f03-b1fa13a1a5c1")]
 	[HashAttribute(-713702720)]
 	public class FilteredParamDbStaticState
@@ -160,7 +160,7 @@ namespace Sdk.Ebx
 		/// type. The trailing value is carried through unchanged.
 		/// </summary>
 		[HashAttribute(-1956402868)]
-		[EbxFieldMetaAttribute((ushort)68, 0u, typeof(ParamDbKeyData), true, (ushort)16416)]
+		[EbxFieldMetaAttribute(68, 0u, typeof(ParamDbKeyData), true, 16416)]
 		[FieldIndexAttribute(1)]
 		public List<ParamDbKeyData> Filter
 		{
@@ -175,7 +175,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(20281195)]
-		[EbxFieldMetaAttribute((ushort)16579, 8u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16579, 8u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public byte FieldFlagChanged0
 		{
@@ -190,7 +190,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(806026980)]
-		[EbxFieldMetaAttribute((ushort)34, 12u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(34, 12u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public ParamDbBlockHandle SourceBlock
 		{
@@ -225,7 +225,7 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TORMETROGameModes")]
+	[EbxClassMetaAttribute(49, 4, 0, "TORMETROGameModes")]
 	[GuidAttribute("daccb576-01de-71a6-0964-edd471ce837e")]
 	[HashAttribute(1293350796)]
 	public class FilteredPlayerSourceEntity : Entity
@@ -236,7 +236,7 @@ namespace Sdk.Ebx
 	/// This type adds fields after the EntityData base, starting at offset 32. The class size of 40
 	/// is smaller than the last offset of 52, as given in the metadata.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "TORMETROGameModesShared")]
+	[EbxClassMetaAttribute(49, 8, 40, "TORMETROGameModesShared")]
 	[GuidAttribute("d9b3b67e-066e-e0e2-6fda-ded65277bc13")]
 	[HashAttribute(-1824768110)]
 	public class FilteredPlayerSourceEntityData : EntityData
@@ -254,7 +254,7 @@ namespace Sdk.Ebx
 		protected bool _RankPrimaryCharactersLast;
 
 		[HashAttribute(-592694859)]
-		[EbxFieldMetaAttribute((ushort)16517, 32u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 32u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public RankedRandomizationType RandomizationType
 		{
@@ -269,7 +269,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-765858882)]
-		[EbxFieldMetaAttribute((ushort)16517, 36u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 36u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public RankedSortingType SortType
 		{
@@ -284,7 +284,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(268488400)]
-		[EbxFieldMetaAttribute((ushort)16627, 40u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 40u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public int KitYear
 		{
@@ -299,7 +299,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1663940812)]
-		[EbxFieldMetaAttribute((ushort)16627, 44u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 44u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public int KitID
 		{
@@ -314,7 +314,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(362472656)]
-		[EbxFieldMetaAttribute((ushort)16627, 48u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 48u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public int KitType
 		{
@@ -329,7 +329,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1547347942)]
-		[EbxFieldMetaAttribute((ushort)16547, 52u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 52u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public bool RankPrimaryCharactersLast
 		{
@@ -344,21 +344,21 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Opticks")]
+	[EbxClassMetaAttribute(49, 4, 0, "Opticks")]
 	[GuidAttribute("93e0fe3e-7412-0f71-dc8e-2ceac481510f")]
 	[HashAttribute(1568199189)]
 	public class FilterEffectActivatorEntity : Entity
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "BTree")]
+	[EbxClassMetaAttribute(49, 8, 16, "BTree")]
 	[GuidAttribute("a61e4a0b-aed0-c4e8-3799-e744e5de3871")]
 	[HashAttribute(-1764121818)]
 	public class FilterNodeData : NodeStateData
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "Entity")]
+	[EbxClassMetaAttribute(49, 8, 24, "Entity")]
 	[GuidAttribute("3be7ea31-505e-da3a-ab3d-e206df14c5d9")]
 	[HashAttribute(645054106)]
 	public class FireEventEntityData : EntityData
@@ -366,7 +366,7 @@ namespace Sdk.Ebx
 		protected Realm _Realm;
 
 		[HashAttribute(1006414986)]
-		[EbxFieldMetaAttribute((ushort)16517, 32u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 32u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public Realm Realm
 		{
@@ -381,21 +381,21 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Opticks")]
+	[EbxClassMetaAttribute(49, 4, 0, "Opticks")]
 	[GuidAttribute("fedc7e5a-9923-637a-f3d1-06ee3dab9377")]
 	[HashAttribute(1555399095)]
 	public class FirstPartyCaptureEntity : Entity
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Cameras")]
+	[EbxClassMetaAttribute(49, 4, 0, "Cameras")]
 	[GuidAttribute("bbcf8fce-2eb8-9da8-27a1-1b97f027d8a8")]
 	[HashAttribute(1513234063)]
 	public class FirstPersonCameraController : CameraController
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "CamerasShared")]
+	[EbxClassMetaAttribute(49, 8, 24, "CamerasShared")]
 	[GuidAttribute("ca2f5398-aeff-4489-4f24-db4efc3fedf7")]
 	[HashAttribute(-2096857348)]
 	public class FirstPersonCameraControllerData : CameraControllerData
@@ -403,7 +403,7 @@ namespace Sdk.Ebx
 		protected bool _IsFirstPerson;
 
 		[HashAttribute(2003220366)]
-		[EbxFieldMetaAttribute((ushort)16547, 32u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 32u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public bool IsFirstPerson
 		{
@@ -418,14 +418,14 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Telemetry")]
+	[EbxClassMetaAttribute(49, 4, 0, "Telemetry")]
 	[GuidAttribute("9a8d09a7-d97c-d918-37df-c0a52d9f6f71")]
 	[HashAttribute(367813129)]
 	public class FixedStreamTelemetryHookEntity : Entity
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "TelemetryShared")]
+	[EbxClassMetaAttribute(49, 8, 40, "TelemetryShared")]
 	[GuidAttribute("e8625c75-9c8a-ab29-1ce7-cedbcf3391b2")]
 	[HashAttribute(205401989)]
 	public class FixedStreamTelemetryHookEntityData : EntityData
@@ -451,7 +451,7 @@ namespace Sdk.Ebx
 		protected CString _mod;
 
 		[HashAttribute(-2047394061)]
-		[EbxFieldMetaAttribute((ushort)115, 32u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 32u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public CString subgrp
 		{
@@ -466,7 +466,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-500480728)]
-		[EbxFieldMetaAttribute((ushort)115, 40u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 40u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public CString grp
 		{
@@ -481,7 +481,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-287847895)]
-		[EbxFieldMetaAttribute((ushort)49, 48u, typeof(FixedEventStreamData), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 48u, typeof(FixedEventStreamData), false, 0)]
 		[FieldIndexAttribute(2)]
 		public PointerRef Stream
 		{
@@ -496,7 +496,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-977599886)]
-		[EbxFieldMetaAttribute((ushort)115, 56u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 56u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public CString mod
 		{
@@ -515,7 +515,7 @@ namespace Sdk.Ebx
 		/// computed from the field name and not from the owning class.
 		/// </summary>
 		[HashAttribute(1006414986)]
-		[EbxFieldMetaAttribute((ushort)16517, 64u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 64u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public Realm Realm
 		{
@@ -530,7 +530,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1446314914)]
-		[EbxFieldMetaAttribute((ushort)16547, 68u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 68u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public bool HasTelemetrySdk3EventFields
 		{
@@ -545,7 +545,7 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TelemetryShared")]
+	[EbxClassMetaAttribute(49, 8, 24, "TelemetryShared")]
 	[GuidAttribute("5ae966e0-5e0a-8ce5-8eb7-d780d9308a5d")]
 	[HashAttribute(-290248742)]
 	public class TransactionalTelemetryStreamFormat : TelemetryStreamFormat
@@ -555,7 +555,7 @@ namespace Sdk.Ebx
 		protected bool _Autocommit;
 
 		[HashAttribute(-185473135)]
-		[EbxFieldMetaAttribute((ushort)16517, 32u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 32u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public TelemetryTransactionMode TransactionMode
 		{
@@ -570,7 +570,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1780506720)]
-		[EbxFieldMetaAttribute((ushort)16547, 36u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 36u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public bool Autocommit
 		{
@@ -589,7 +589,7 @@ namespace Sdk.Ebx
 	/// The field index continues at 3 after the two fields of TransactionalTelemetryStreamFormat,
 	/// so indices are counted across the inheritance chain.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "TelemetryShared")]
+	[EbxClassMetaAttribute(49, 8, 32, "TelemetryShared")]
 	[GuidAttribute("9a1b9f86-3e9a-e719-36e9-1245416b5a03")]
 	[HashAttribute(1047105533)]
 	public class FixedTransactionalStreamFormat : TransactionalTelemetryStreamFormat
@@ -597,7 +597,7 @@ namespace Sdk.Ebx
 		protected PointerRef _ReferenceRow;
 
 		[HashAttribute(655216177)]
-		[EbxFieldMetaAttribute((ushort)49, 40u, typeof(TelemetryTransactionData), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 40u, typeof(TelemetryTransactionData), false, 0)]
 		[FieldIndexAttribute(3)]
 		public PointerRef ReferenceRow
 		{
@@ -616,7 +616,7 @@ namespace Sdk.Ebx
 	/// The ports are reference objects created at construction so each node starts with its own
 	/// instance. Sharing one port object between nodes would let edits to one show in the other.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "AudioLegacy")]
+	[EbxClassMetaAttribute(49, 8, 64, "AudioLegacy")]
 	[GuidAttribute("9ca3960c-8096-a316-c68f-9c14b756b09c")]
 	[HashAttribute(-508150267)]
 	public class FlangerNodeData : AudioGraphNodeData
@@ -638,7 +638,7 @@ namespace Sdk.Ebx
 		protected SoundGraphPluginRef _Plugin = new SoundGraphPluginRef();
 
 		[HashAttribute(-469465060)]
-		[EbxFieldMetaAttribute((ushort)16418, 24u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 24u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public AudioGraphNodePort ModulationDepth
 		{
@@ -653,7 +653,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-936973949)]
-		[EbxFieldMetaAttribute((ushort)16418, 32u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 32u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public AudioGraphNodePort In
 		{
@@ -668,7 +668,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1103172410)]
-		[EbxFieldMetaAttribute((ushort)16418, 40u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 40u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public AudioGraphNodePort DelayTime
 		{
@@ -683,7 +683,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-506844149)]
-		[EbxFieldMetaAttribute((ushort)16418, 48u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 48u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public AudioGraphNodePort ModulationFrequency
 		{
@@ -698,7 +698,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(819489031)]
-		[EbxFieldMetaAttribute((ushort)16418, 56u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 56u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public AudioGraphNodePort Out
 		{
@@ -713,7 +713,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(568620831)]
-		[EbxFieldMetaAttribute((ushort)16691, 64u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 64u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public float MaxDelay
 		{
@@ -728,7 +728,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(2082304378)]
-		[EbxFieldMetaAttribute((ushort)16691, 68u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 68u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public float MaxModulationDepth
 		{
@@ -743,7 +743,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1504452611)]
-		[EbxFieldMetaAttribute((ushort)16418, 72u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 72u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public SoundGraphPluginRef Plugin
 		{
@@ -762,7 +762,7 @@ namespace Sdk.Ebx
 	/// Unlike the Data classes, this state type overrides Equals and GetHashCode, and it compares
 	/// every field by value.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)48, "AudioCore")]
+	[EbxClassMetaAttribute(16418, 8, 48, "AudioCore")]
 	[GuidAttribute("89c34332-198a-0972-6dab-cfa9dc392b67")]
 	[HashAttribute(1556328397)]
 	public class FlangerNodeState
@@ -788,7 +788,7 @@ namespace Sdk.Ebx
 		protected AudioSignalFormat _SignalFormat;
 
 		[HashAttribute(-1585567276)]
-		[EbxFieldMetaAttribute((ushort)16675, 0u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16675, 0u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public ulong InterpolatingDelayLineKernel
 		{
@@ -803,7 +803,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-614728757)]
-		[EbxFieldMetaAttribute((ushort)16691, 8u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 8u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public float PreviousDelay
 		{
@@ -818,7 +818,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(414738555)]
-		[EbxFieldMetaAttribute((ushort)16691, 12u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 12u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public float LargestDelayCurrentFeedback
 		{
@@ -833,7 +833,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(425043124)]
-		[EbxFieldMetaAttribute((ushort)16691, 16u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 16u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public float LargestDelayCurrent
 		{
@@ -848,7 +848,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(227323331)]
-		[EbxFieldMetaAttribute((ushort)16691, 20u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 20u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public float PreviousFeedback
 		{
@@ -863,7 +863,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1091602630)]
-		[EbxFieldMetaAttribute((ushort)16643, 24u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 24u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public uint RemainingDecaySampleCount
 		{
@@ -878,7 +878,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(729932666)]
-		[EbxFieldMetaAttribute((ushort)16691, 28u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 28u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public float DelayMax
 		{
@@ -893,7 +893,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1063417831)]
-		[EbxFieldMetaAttribute((ushort)16691, 32u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 32u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public float PreviousModulationFrequency
 		{
@@ -908,7 +908,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1185115820)]
-		[EbxFieldMetaAttribute((ushort)16517, 36u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 36u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public InterpolatingDelayLineFeedbackMode FeedbackMode
 		{
@@ -923,7 +923,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(644500752)]
-		[EbxFieldMetaAttribute((ushort)16517, 40u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 40u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public AudioSignalFormat SignalFormat
 		{
@@ -957,7 +957,7 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "Emitter")]
+	[EbxClassMetaAttribute(49, 8, 24, "Emitter")]
 	[GuidAttribute("3e50e73a-a31f-57f8-2d74-ad4c4a7d5400")]
 	[HashAttribute(723946644)]
 	public class FlatEmitterDocument : EmitterDocument
@@ -965,7 +965,7 @@ namespace Sdk.Ebx
 		protected PointerRef _TemplateData;
 
 		[HashAttribute(1453851687)]
-		[EbxFieldMetaAttribute((ushort)49, 32u, typeof(EmitterTemplateData), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 32u, typeof(EmitterTemplateData), false, 0)]
 		[FieldIndexAttribute(1)]
 		public PointerRef TemplateData
 		{
@@ -984,7 +984,7 @@ namespace Sdk.Ebx
 	/// The field indices start at 12 because they continue the numbering from OutputNodeConfigData.
 	/// New fields here must use indices above 16.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)88, "AudioLegacy")]
+	[EbxClassMetaAttribute(49, 8, 88, "AudioLegacy")]
 	[GuidAttribute("ceaddff6-61fb-47bb-bd4d-db320009435d")]
 	[HashAttribute(-1160449769)]
 	public class FlatOutputNodeConfigData : OutputNodeConfigData
@@ -1000,7 +1000,7 @@ namespace Sdk.Ebx
 		protected bool _IsWorldAligned;
 
 		[HashAttribute(290230230)]
-		[EbxFieldMetaAttribute((ushort)49, 88u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 88u, typeof(FloatCurve), false, 0)]
 		[FieldIndexAttribute(15)]
 		public PointerRef ReverbAttenuationCurve
 		{
@@ -1015,7 +1015,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1448985812)]
-		[EbxFieldMetaAttribute((ushort)16691, 96u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 96u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(16)]
 		public float ReverbGain
 		{
@@ -1030,7 +1030,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(95728055)]
-		[EbxFieldMetaAttribute((ushort)16691, 100u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 100u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public float WorldAngle
 		{
@@ -1045,7 +1045,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-606814548)]
-		[EbxFieldMetaAttribute((ushort)16691, 104u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 104u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(14)]
 		public float Angle
 		{
@@ -1060,7 +1060,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1829515465)]
-		[EbxFieldMetaAttribute((ushort)16547, 108u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 108u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(12)]
 		public bool IsWorldAligned
 		{

@@ -6,13 +6,13 @@ namespace Sdk.Ebx {
 	/// alignment and 28 bytes here. Yet the fields listed run to offset 29, so the recorded size
 	/// and offsets must be kept in step with the serialized layout.
 	/// </summary>
-	[EbxClassMeta((ushort)16418, 4, 28, "ExampleGameplayShared")]
+	[EbxClassMeta(16418, 4, 28, "ExampleGameplayShared")]
 	[Guid("89b0effa-ef84-825c-7379-ef615efdbacf")]
 	[Hash(1562100911)]
 	public class GearboxNetState 
 	{
 		[Hash(975479556)]
-		[EbxFieldMeta((ushort)16517, 0, null, false, 0)]
+		[EbxFieldMeta(16517, 0, null, false, 0)]
 		[FieldIndex(0)]
 		public GearboxLockMode GearboxLockMode
 		{
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
 		protected GearboxLockMode _GearboxLockMode;
 
 		[Hash(1785338066)]
-		[EbxFieldMeta((ushort)16517, 4, null, false, 0)]
+		[EbxFieldMeta(16517, 4, null, false, 0)]
 		[FieldIndex(1)]
 		public GearboxStatus GearboxStatus
 		{
@@ -32,7 +32,7 @@ namespace Sdk.Ebx {
 		protected GearboxStatus _GearboxStatus;
 
 		[Hash(1704933637)]
-		[EbxFieldMeta((ushort)16517, 8, null, false, 0)]
+		[EbxFieldMeta(16517, 8, null, false, 0)]
 		[FieldIndex(2)]
 		public GearStatus GearStatus
 		{
@@ -42,7 +42,7 @@ namespace Sdk.Ebx {
 		protected GearStatus _GearStatus;
 
 		[Hash(-1653594253)]
-		[EbxFieldMeta((ushort)16517, 12, null, false, 0)]
+		[EbxFieldMeta(16517, 12, null, false, 0)]
 		[FieldIndex(3)]
 		public ClutchStatus ClutchStatus
 		{
@@ -55,7 +55,7 @@ namespace Sdk.Ebx {
 		/// Gear is signed, so negative values are representable and range from -128 to 127.
 		/// </summary>
 		[Hash(-132262396)]
-		[EbxFieldMeta((ushort)16563, 16, null, false, 0)]
+		[EbxFieldMeta(16563, 16, null, false, 0)]
 		[FieldIndex(4)]
 		public sbyte Gear
 		{
@@ -65,7 +65,7 @@ namespace Sdk.Ebx {
 		protected sbyte _Gear;
 
 		[Hash(-384282894)]
-		[EbxFieldMeta((ushort)16691, 20, null, false, 0)]
+		[EbxFieldMeta(16691, 20, null, false, 0)]
 		[FieldIndex(5)]
 		public float GearTimer
 		{
@@ -75,7 +75,7 @@ namespace Sdk.Ebx {
 		protected float _GearTimer;
 
 		[Hash(141426597)]
-		[EbxFieldMeta((ushort)16691, 24, null, false, 0)]
+		[EbxFieldMeta(16691, 24, null, false, 0)]
 		[FieldIndex(6)]
 		public float InvertedTimer
 		{
@@ -85,7 +85,7 @@ namespace Sdk.Ebx {
 		protected float _InvertedTimer;
 
 		[Hash(706327956)]
-		[EbxFieldMeta((ushort)16547, 28, null, false, 0)]
+		[EbxFieldMeta(16547, 28, null, false, 0)]
 		[FieldIndex(7)]
 		public bool ClutchToggle
 		{
@@ -95,7 +95,7 @@ namespace Sdk.Ebx {
 		protected bool _ClutchToggle;
 
 		[Hash(-1076546946)]
-		[EbxFieldMeta((ushort)16547, 29, null, false, 0)]
+		[EbxFieldMeta(16547, 29, null, false, 0)]
 		[FieldIndex(8)]
 		public bool IsGearboxInverted
 		{
@@ -124,13 +124,13 @@ namespace Sdk.Ebx {
 		}
 	}
 
-	[EbxClassMeta((ushort)34, 8, 24, "AppearanceShared")]
+	[EbxClassMeta(34, 8, 24, "AppearanceShared")]
 	[Guid("aafd96e5-02a5-3553-9ded-5287c128d30d")]
 	[Hash(1241733283)]
 	public class GeneratedTextureHandleParameter 
 	{
 		[Hash(-94586065)]
-		[EbxFieldMeta((ushort)115, 0, null, false, 0)]
+		[EbxFieldMeta(115, 0, null, false, 0)]
 		[FieldIndex(0)]
 		public CString ParameterName
 		{
@@ -140,7 +140,7 @@ namespace Sdk.Ebx {
 		protected CString _ParameterName;
 
 		[Hash(-632997922)]
-		[EbxFieldMeta((ushort)16418, 8, null, false, 0)]
+		[EbxFieldMeta(16418, 8, null, false, 0)]
 		[FieldIndex(1)]
 		public ParamDbKeySerialized Key
 		{
@@ -150,7 +150,7 @@ namespace Sdk.Ebx {
 		protected ParamDbKeySerialized _Key = new ParamDbKeySerialized();
 
 		[Hash(1530040155)]
-		[EbxFieldMeta((ushort)16627, 24, null, false, 0)]
+		[EbxFieldMeta(16627, 24, null, false, 0)]
 		[FieldIndex(2)]
 		public int Handle
 		{
@@ -181,14 +181,14 @@ namespace Sdk.Ebx {
 	/// This class adds no fields and keeps everything from BaseParameterEvent; its metadata records
 	/// a size of 0.
 	/// </summary>
-	[EbxClassMeta((ushort)49, 4, 0, "Appearance")]
+	[EbxClassMeta(49, 4, 0, "Appearance")]
 	[Guid("45be1ac3-682b-7217-cc2a-14f09983e188")]
 	[Hash(243128729)]
 	public class GeneratedTextureHandleParameterEvent : BaseParameterEvent
 	{
 	}
 
-	[EbxClassMeta((ushort)34, 8, 32, "RuntimeGeneratedTextures")]
+	[EbxClassMeta(34, 8, 32, "RuntimeGeneratedTextures")]
 	[Guid("a94451b0-2ac7-9799-62bf-44840a0f3550")]
 	[Hash(1181444354)]
 	public class GeneratedTextureStaticState 
@@ -199,7 +199,7 @@ namespace Sdk.Ebx {
 		/// of its layout position, so keep existing indices when reordering members.
 		/// </summary>
 		[Hash(-255432835)]
-		[EbxFieldMeta((ushort)115, 0, null, false, 0)]
+		[EbxFieldMeta(115, 0, null, false, 0)]
 		[FieldIndex(10)]
 		public CString DebugName
 		{
@@ -209,7 +209,7 @@ namespace Sdk.Ebx {
 		protected CString _DebugName;
 
 		[Hash(1663446398)]
-		[EbxFieldMeta((ushort)16627, 8, null, false, 0)]
+		[EbxFieldMeta(16627, 8, null, false, 0)]
 		[FieldIndex(0)]
 		public int Id
 		{
@@ -219,7 +219,7 @@ namespace Sdk.Ebx {
 		protected int _Id;
 
 		[Hash(1616573110)]
-		[EbxFieldMeta((ushort)16643, 12, null, false, 0)]
+		[EbxFieldMeta(16643, 12, null, false, 0)]
 		[FieldIndex(8)]
 		public uint CompressionQuality
 		{
@@ -229,7 +229,7 @@ namespace Sdk.Ebx {
 		protected uint _CompressionQuality;
 
 		[Hash(1063894905)]
-		[EbxFieldMeta((ushort)16517, 16, null, false, 0)]
+		[EbxFieldMeta(16517, 16, null, false, 0)]
 		[FieldIndex(7)]
 		public RenderFormat CompressedFormat
 		{
@@ -239,7 +239,7 @@ namespace Sdk.Ebx {
 		protected RenderFormat _CompressedFormat;
 
 		[Hash(218186221)]
-		[EbxFieldMeta((ushort)16611, 20, null, false, 0)]
+		[EbxFieldMeta(16611, 20, null, false, 0)]
 		[FieldIndex(3)]
 		public ushort Width
 		{
@@ -253,7 +253,7 @@ namespace Sdk.Ebx {
 		/// Depth and breaks the recorded layout.
 		/// </summary>
 		[Hash(20281195)]
-		[EbxFieldMeta((ushort)16611, 22, null, false, 0)]
+		[EbxFieldMeta(16611, 22, null, false, 0)]
 		[FieldIndex(11)]
 		public ushort FieldFlagChanged0
 		{
@@ -263,7 +263,7 @@ namespace Sdk.Ebx {
 		protected ushort _FieldFlagChanged0;
 
 		[Hash(62218918)]
-		[EbxFieldMeta((ushort)16611, 24, null, false, 0)]
+		[EbxFieldMeta(16611, 24, null, false, 0)]
 		[FieldIndex(2)]
 		public ushort Height
 		{
@@ -273,7 +273,7 @@ namespace Sdk.Ebx {
 		protected ushort _Height;
 
 		[Hash(1109609635)]
-		[EbxFieldMeta((ushort)16611, 26, null, false, 0)]
+		[EbxFieldMeta(16611, 26, null, false, 0)]
 		[FieldIndex(4)]
 		public ushort Depth
 		{
@@ -283,7 +283,7 @@ namespace Sdk.Ebx {
 		protected ushort _Depth;
 
 		[Hash(-1260566094)]
-		[EbxFieldMeta((ushort)16547, 28, null, false, 0)]
+		[EbxFieldMeta(16547, 28, null, false, 0)]
 		[FieldIndex(6)]
 		public bool Compress
 		{
@@ -296,7 +296,7 @@ namespace Sdk.Ebx {
 		/// MipmapCount fills the single byte at offset 29 between the two bool fields at 28 and 30.
 		/// </summary>
 		[Hash(-367070660)]
-		[EbxFieldMeta((ushort)16579, 29, null, false, 0)]
+		[EbxFieldMeta(16579, 29, null, false, 0)]
 		[FieldIndex(5)]
 		public byte MipmapCount
 		{
@@ -306,7 +306,7 @@ namespace Sdk.Ebx {
 		protected byte _MipmapCount;
 
 		[Hash(-345659791)]
-		[EbxFieldMeta((ushort)16547, 30, null, false, 0)]
+		[EbxFieldMeta(16547, 30, null, false, 0)]
 		[FieldIndex(1)]
 		public bool QueryOnly
 		{
@@ -320,7 +320,7 @@ namespace Sdk.Ebx {
 		/// size of 32 ends.
 		/// </summary>
 		[Hash(1670377401)]
-		[EbxFieldMeta((ushort)34, 32, null, false, 0)]
+		[EbxFieldMeta(34, 32, null, false, 0)]
 		[FieldIndex(9)]
 		public SimSignalHandle CompleteCallback
 		{
@@ -352,7 +352,7 @@ namespace Sdk.Ebx {
 	/// float fields follow from 144 in 4-byte steps. This class defines no Equals or GetHashCode of
 	/// its own.
 	/// </summary>
-	[EbxClassMeta((ushort)49, 8, 112, "AnimationMotionSynthesis")]
+	[EbxClassMeta(49, 8, 112, "AnimationMotionSynthesis")]
 	[Guid("c4eeefbe-8c69-2c95-287b-7ded56f941ba")]
 	[Hash(1671646001)]
 	public class GeneratePathAccel : GeneratePathBaseAsset
@@ -362,7 +362,7 @@ namespace Sdk.Ebx {
 		/// property type itself does not enforce it.
 		/// </summary>
 		[Hash(-574461325)]
-		[EbxFieldMeta((ushort)49, 40, typeof(AntAsset), false, 0)]
+		[EbxFieldMeta(49, 40, typeof(AntAsset), false, 0)]
 		[FieldIndex(1)]
 		public PointerRef DesiredPosition
 		{
@@ -372,7 +372,7 @@ namespace Sdk.Ebx {
 		protected PointerRef _DesiredPosition;
 
 		[Hash(1627270495)]
-		[EbxFieldMeta((ushort)49, 48, typeof(AntAsset), false, 0)]
+		[EbxFieldMeta(49, 48, typeof(AntAsset), false, 0)]
 		[FieldIndex(2)]
 		public PointerRef DesiredVelocity
 		{
@@ -382,7 +382,7 @@ namespace Sdk.Ebx {
 		protected PointerRef _DesiredVelocity;
 
 		[Hash(1392107150)]
-		[EbxFieldMeta((ushort)49, 56, typeof(AntAsset), false, 0)]
+		[EbxFieldMeta(49, 56, typeof(AntAsset), false, 0)]
 		[FieldIndex(3)]
 		public PointerRef StartPosition
 		{
@@ -392,7 +392,7 @@ namespace Sdk.Ebx {
 		protected PointerRef _StartPosition;
 
 		[Hash(723291975)]
-		[EbxFieldMeta((ushort)49, 64, typeof(AntAsset), false, 0)]
+		[EbxFieldMeta(49, 64, typeof(AntAsset), false, 0)]
 		[FieldIndex(4)]
 		public PointerRef StartVelocity
 		{
@@ -402,7 +402,7 @@ namespace Sdk.Ebx {
 		protected PointerRef _StartVelocity;
 
 		[Hash(-247199539)]
-		[EbxFieldMeta((ushort)49, 72, typeof(AntAsset), false, 0)]
+		[EbxFieldMeta(49, 72, typeof(AntAsset), false, 0)]
 		[FieldIndex(5)]
 		public PointerRef AccelerationMultiplier
 		{
@@ -412,7 +412,7 @@ namespace Sdk.Ebx {
 		protected PointerRef _AccelerationMultiplier;
 
 		[Hash(-1606688157)]
-		[EbxFieldMeta((ushort)49, 80, typeof(AntAsset), false, 0)]
+		[EbxFieldMeta(49, 80, typeof(AntAsset), false, 0)]
 		[FieldIndex(6)]
 		public PointerRef MaxAllowedCarTurnAngleOverride
 		{
@@ -427,7 +427,7 @@ namespace Sdk.Ebx {
 		protected PointerRef _MaxAllowedCarTurnAngleOverride;
 
 		[Hash(-549433007)]
-		[EbxFieldMeta((ushort)49, 88, typeof(AntAsset), false, 0)]
+		[EbxFieldMeta(49, 88, typeof(AntAsset), false, 0)]
 		[FieldIndex(7)]
 		public PointerRef SpeedVsFwdAccel
 		{
@@ -437,7 +437,7 @@ namespace Sdk.Ebx {
 		protected PointerRef _SpeedVsFwdAccel;
 
 		[Hash(-2117523562)]
-		[EbxFieldMeta((ushort)49, 96, typeof(AntAsset), false, 0)]
+		[EbxFieldMeta(49, 96, typeof(AntAsset), false, 0)]
 		[FieldIndex(8)]
 		public PointerRef SpeedVsBwdAccel
 		{
@@ -447,7 +447,7 @@ namespace Sdk.Ebx {
 		protected PointerRef _SpeedVsBwdAccel;
 
 		[Hash(-841655559)]
-		[EbxFieldMeta((ushort)49, 104, typeof(AntAsset), false, 0)]
+		[EbxFieldMeta(49, 104, typeof(AntAsset), false, 0)]
 		[FieldIndex(9)]
 		public PointerRef SpeedVsSideAccel
 		{
@@ -457,7 +457,7 @@ namespace Sdk.Ebx {
 		protected PointerRef _SpeedVsSideAccel;
 
 		[Hash(1293160448)]
-		[EbxFieldMeta((ushort)49, 112, typeof(AntAsset), false, 0)]
+		[EbxFieldMeta(49, 112, typeof(AntAsset), false, 0)]
 		[FieldIndex(10)]
 		public PointerRef SpeedVsTurnRate
 		{
@@ -467,7 +467,7 @@ namespace Sdk.Ebx {
 		protected PointerRef _SpeedVsTurnRate;
 
 		[Hash(1180641525)]
-		[EbxFieldMeta((ushort)49, 120, typeof(AntAsset), false, 0)]
+		[EbxFieldMeta(49, 120, typeof(AntAsset), false, 0)]
 		[FieldIndex(11)]
 		public PointerRef AutoFaceVelocity
 		{
@@ -477,7 +477,7 @@ namespace Sdk.Ebx {
 		protected PointerRef _AutoFaceVelocity;
 
 		[Hash(127163683)]
-		[EbxFieldMeta((ushort)49, 128, typeof(AntAsset), false, 0)]
+		[EbxFieldMeta(49, 128, typeof(AntAsset), false, 0)]
 		[FieldIndex(12)]
 		public PointerRef DesiredFacing
 		{
@@ -487,7 +487,7 @@ namespace Sdk.Ebx {
 		protected PointerRef _DesiredFacing;
 
 		[Hash(-773240821)]
-		[EbxFieldMeta((ushort)49, 136, typeof(AntAsset), false, 0)]
+		[EbxFieldMeta(49, 136, typeof(AntAsset), false, 0)]
 		[FieldIndex(13)]
 		public PointerRef SpeedVsFaceAngleVelocity
 		{
@@ -497,7 +497,7 @@ namespace Sdk.Ebx {
 		protected PointerRef _SpeedVsFaceAngleVelocity;
 
 		[Hash(-680874593)]
-		[EbxFieldMeta((ushort)16691, 144, null, false, 0)]
+		[EbxFieldMeta(16691, 144, null, false, 0)]
 		[FieldIndex(14)]
 		public float MaxAllowedCarTurnAngle
 		{
@@ -507,7 +507,7 @@ namespace Sdk.Ebx {
 		protected float _MaxAllowedCarTurnAngle;
 
 		[Hash(1235913010)]
-		[EbxFieldMeta((ushort)16691, 148, null, false, 0)]
+		[EbxFieldMeta(16691, 148, null, false, 0)]
 		[FieldIndex(15)]
 		public float PathTicks
 		{
@@ -517,7 +517,7 @@ namespace Sdk.Ebx {
 		protected float _PathTicks;
 
 		[Hash(1487935340)]
-		[EbxFieldMeta((ushort)16691, 152, null, false, 0)]
+		[EbxFieldMeta(16691, 152, null, false, 0)]
 		[FieldIndex(16)]
 		public float ForwardAccel
 		{
@@ -527,7 +527,7 @@ namespace Sdk.Ebx {
 		protected float _ForwardAccel;
 
 		[Hash(513884340)]
-		[EbxFieldMeta((ushort)16691, 156, null, false, 0)]
+		[EbxFieldMeta(16691, 156, null, false, 0)]
 		[FieldIndex(17)]
 		public float BackwardAccel
 		{
@@ -537,7 +537,7 @@ namespace Sdk.Ebx {
 		protected float _BackwardAccel;
 
 		[Hash(981135117)]
-		[EbxFieldMeta((ushort)16691, 160, null, false, 0)]
+		[EbxFieldMeta(16691, 160, null, false, 0)]
 		[FieldIndex(18)]
 		public float SideAccel
 		{
@@ -547,7 +547,7 @@ namespace Sdk.Ebx {
 		protected float _SideAccel;
 
 		[Hash(-1228081481)]
-		[EbxFieldMeta((ushort)16691, 164, null, false, 0)]
+		[EbxFieldMeta(16691, 164, null, false, 0)]
 		[FieldIndex(19)]
 		public float CarTurnRate
 		{
@@ -561,7 +561,7 @@ namespace Sdk.Ebx {
 		/// different units from the acceleration curves.
 		/// </summary>
 		[Hash(-1620419822)]
-		[EbxFieldMeta((ushort)16517, 168, null, false, 0)]
+		[EbxFieldMeta(16517, 168, null, false, 0)]
 		[FieldIndex(20)]
 		public PTMCurveUnits CurveUnit
 		{
@@ -571,7 +571,7 @@ namespace Sdk.Ebx {
 		protected PTMCurveUnits _CurveUnit;
 
 		[Hash(-154541207)]
-		[EbxFieldMeta((ushort)16691, 172, null, false, 0)]
+		[EbxFieldMeta(16691, 172, null, false, 0)]
 		[FieldIndex(21)]
 		public float FacingRotationSpeed
 		{
@@ -581,7 +581,7 @@ namespace Sdk.Ebx {
 		protected float _FacingRotationSpeed;
 
 		[Hash(1634708286)]
-		[EbxFieldMeta((ushort)16517, 176, null, false, 0)]
+		[EbxFieldMeta(16517, 176, null, false, 0)]
 		[FieldIndex(22)]
 		public PTMCurveUnits CurveUnitFacing
 		{
@@ -595,7 +595,7 @@ namespace Sdk.Ebx {
 		/// size does not bound the field offsets in this class either.
 		/// </summary>
 		[Hash(-1976624490)]
-		[EbxFieldMeta((ushort)16547, 180, null, false, 0)]
+		[EbxFieldMeta(16547, 180, null, false, 0)]
 		[FieldIndex(23)]
 		public bool AutoFaceVelocityConstant
 		{

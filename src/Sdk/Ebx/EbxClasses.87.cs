@@ -9,7 +9,7 @@ namespace Sdk.Ebx
 /// </summary>
 [EbxClassMetaAttribute(49, 8, 24, "TormetroBroadcastingShared")]
 [GuidAttribute("718b06ff-fb32-c110-8b01-a9824bd2f325")]
-[HashAttribute((int)1587014079)]
+[HashAttribute(1587014079)]
 public class GetSpectatorCameraId  : BCGameQuery
 {
     protected int _out_output;
@@ -18,9 +18,9 @@ public class GetSpectatorCameraId  : BCGameQuery
     /// FieldIndex gives the serialized field order, and it need not follow declaration order. Here
     /// the single output is index 1, at byte offset 32.
     /// </summary>
-    [HashAttribute((int)1012004814)]
+    [HashAttribute(1012004814)]
     [EbxFieldMetaAttribute(16627, 32, null, false, 0)]
-    [FieldIndexAttribute((int)1)]
+    [FieldIndexAttribute(1)]
     public int out_output
     {
         get => _out_output;
@@ -34,7 +34,7 @@ public class GetSpectatorCameraId  : BCGameQuery
 
 [EbxClassMetaAttribute(49, 8, 32, "TormetroBroadcastingShared")]
 [GuidAttribute("d6ae2f48-aece-f3fc-e676-2c9d59bd1c32")]
-[HashAttribute((int)730739200)]
+[HashAttribute(730739200)]
 public class GetSubstitutionType  : BCGameQuery
 {
     protected int _out_output;
@@ -46,9 +46,9 @@ public class GetSubstitutionType  : BCGameQuery
     /// The two inputs take indices 1 and 2. Offsets and indices must be kept as written, not
     /// renumbered to match source order.
     /// </summary>
-    [HashAttribute((int)1012004814)]
+    [HashAttribute(1012004814)]
     [EbxFieldMetaAttribute(16627, 32, null, false, 0)]
-    [FieldIndexAttribute((int)3)]
+    [FieldIndexAttribute(3)]
     public int out_output
     {
         get => _out_output;
@@ -58,17 +58,17 @@ public class GetSubstitutionType  : BCGameQuery
     /// The int slots step by 4 bytes: 32, 36, 40. Moving a field means updating its offset and
     /// keeping the others from overlapping.
     /// </summary>
-    [HashAttribute((int)1506160124)]
+    [HashAttribute(1506160124)]
     [EbxFieldMetaAttribute(16627, 36, null, false, 0)]
-    [FieldIndexAttribute((int)1)]
+    [FieldIndexAttribute(1)]
     public int in_homeTeamSequence
     {
         get => _in_homeTeamSequence;
         set => _in_homeTeamSequence = value;
     }
-    [HashAttribute((int)-997768486)]
+    [HashAttribute(-997768486)]
     [EbxFieldMetaAttribute(16627, 40, null, false, 0)]
-    [FieldIndexAttribute((int)2)]
+    [FieldIndexAttribute(2)]
     public int in_awayTeamSequence
     {
         get => _in_awayTeamSequence;
@@ -82,23 +82,23 @@ public class GetSubstitutionType  : BCGameQuery
 
 [EbxClassMetaAttribute(49, 8, 24, "TormetroBroadcastingShared")]
 [GuidAttribute("281d8c1f-1358-e407-d641-fe4cda110108")]
-[HashAttribute((int)718072235)]
+[HashAttribute(718072235)]
 public class GetTeamCaptainId  : BCGameQuery
 {
     protected int _in_teamId;
     protected int _out_output;
 
-    [HashAttribute((int)-1288610160)]
+    [HashAttribute(-1288610160)]
     [EbxFieldMetaAttribute(16627, 32, null, false, 0)]
-    [FieldIndexAttribute((int)1)]
+    [FieldIndexAttribute(1)]
     public int in_teamId
     {
         get => _in_teamId;
         set => _in_teamId = value;
     }
-    [HashAttribute((int)1012004814)]
+    [HashAttribute(1012004814)]
     [EbxFieldMetaAttribute(16627, 36, null, false, 0)]
-    [FieldIndexAttribute((int)2)]
+    [FieldIndexAttribute(2)]
     public int out_output
     {
         get => _out_output;
@@ -112,23 +112,23 @@ public class GetTeamCaptainId  : BCGameQuery
 
 [EbxClassMetaAttribute(49, 8, 24, "TormetroBroadcastingShared")]
 [GuidAttribute("f2f91198-659d-b45a-0b23-dbf5c8fcab5b")]
-[HashAttribute((int)-1897695601)]
+[HashAttribute(-1897695601)]
 public class GetTeamIdFromPlayerId  : BCGameQuery
 {
     protected int _in_playerId;
     protected int _out_output;
 
-    [HashAttribute((int)-638248323)]
+    [HashAttribute(-638248323)]
     [EbxFieldMetaAttribute(16627, 32, null, false, 0)]
-    [FieldIndexAttribute((int)1)]
+    [FieldIndexAttribute(1)]
     public int in_playerId
     {
         get => _in_playerId;
         set => _in_playerId = value;
     }
-    [HashAttribute((int)1012004814)]
+    [HashAttribute(1012004814)]
     [EbxFieldMetaAttribute(16627, 36, null, false, 0)]
-    [FieldIndexAttribute((int)2)]
+    [FieldIndexAttribute(2)]
     public int out_output
     {
         get => _out_output;
@@ -142,23 +142,23 @@ public class GetTeamIdFromPlayerId  : BCGameQuery
 
 [EbxClassMetaAttribute(49, 8, 24, "TormetroBroadcastingShared")]
 [GuidAttribute("4cf89ac1-2761-5a23-2f6b-935ef93b934c")]
-[HashAttribute((int)-257917106)]
+[HashAttribute(-257917106)]
 public class GetTeamSideFromDBID  : BCGameQuery
 {
     protected int _in_teamDBID;
     protected int _out_output;
 
-    [HashAttribute((int)495513579)]
+    [HashAttribute(495513579)]
     [EbxFieldMetaAttribute(16627, 32, null, false, 0)]
-    [FieldIndexAttribute((int)1)]
+    [FieldIndexAttribute(1)]
     public int in_teamDBID
     {
         get => _in_teamDBID;
         set => _in_teamDBID = value;
     }
-    [HashAttribute((int)1012004814)]
+    [HashAttribute(1012004814)]
     [EbxFieldMetaAttribute(16627, 36, null, false, 0)]
-    [FieldIndexAttribute((int)2)]
+    [FieldIndexAttribute(2)]
     public int out_output
     {
         get => _out_output;
@@ -172,7 +172,7 @@ public class GetTeamSideFromDBID  : BCGameQuery
 
 [EbxClassMetaAttribute(49, 8, 32, "TormetroBroadcastingShared")]
 [GuidAttribute("ea135374-0438-01dc-b1f7-17524366bab8")]
-[HashAttribute((int)1625782204)]
+[HashAttribute(1625782204)]
 public class GetTrainingHudLocalizedActionName  : BCGameQuery
 {
     /// <summary>
@@ -183,25 +183,25 @@ public class GetTrainingHudLocalizedActionName  : BCGameQuery
     protected int _in_actionId;
     protected int _in_controllerId;
 
-    [HashAttribute((int)720421897)]
+    [HashAttribute(720421897)]
     [EbxFieldMetaAttribute(115, 32, null, false, 0)]
-    [FieldIndexAttribute((int)3)]
+    [FieldIndexAttribute(3)]
     public CString out_actionName
     {
         get => _out_actionName;
         set => _out_actionName = value;
     }
-    [HashAttribute((int)1508313937)]
+    [HashAttribute(1508313937)]
     [EbxFieldMetaAttribute(16627, 40, null, false, 0)]
-    [FieldIndexAttribute((int)1)]
+    [FieldIndexAttribute(1)]
     public int in_actionId
     {
         get => _in_actionId;
         set => _in_actionId = value;
     }
-    [HashAttribute((int)-442623723)]
+    [HashAttribute(-442623723)]
     [EbxFieldMetaAttribute(16627, 44, null, false, 0)]
-    [FieldIndexAttribute((int)2)]
+    [FieldIndexAttribute(2)]
     public int in_controllerId
     {
         get => _in_controllerId;
@@ -219,7 +219,7 @@ public class GetTrainingHudLocalizedActionName  : BCGameQuery
 /// </summary>
 [EbxClassMetaAttribute(49, 8, 0, "ActionTree")]
 [GuidAttribute("2241fd5c-6f9b-a823-9e69-a33a41417a1e")]
-[HashAttribute((int)1675425642)]
+[HashAttribute(1675425642)]
 public class GetTransformVariableValue__ActionTreeOutputEvaluatorTyped_GetTransformVariableValue  : ActionTreeOutputEvaluator
 {
     public GetTransformVariableValue__ActionTreeOutputEvaluatorTyped_GetTransformVariableValue()
@@ -229,7 +229,7 @@ public class GetTransformVariableValue__ActionTreeOutputEvaluatorTyped_GetTransf
 
 [EbxClassMetaAttribute(49, 8, 104, "Schematics")]
 [GuidAttribute("4ac509c7-2a96-e16b-a5ad-860155055abc")]
-[HashAttribute((int)-2057604912)]
+[HashAttribute(-2057604912)]
 public class GetVariableTypeInfoAsset  : FunctionTypeInfoAsset
 {
     /// <summary>
@@ -246,9 +246,9 @@ public class GetVariableTypeInfoAsset  : FunctionTypeInfoAsset
     /// names the element type flag, which matches the uint FieldOffset entry below. It is
     /// initialised to an empty list so reads never see null until a caller assigns null.
     /// </summary>
-    [HashAttribute((int)2098697629)]
+    [HashAttribute(2098697629)]
     [EbxFieldMetaAttribute(68, 104, null, true, 16643)]
-    [FieldIndexAttribute((int)16)]
+    [FieldIndexAttribute(16)]
     public List<UInt32> FieldHashes
     {
         get => _FieldHashes;
@@ -258,25 +258,25 @@ public class GetVariableTypeInfoAsset  : FunctionTypeInfoAsset
     /// The field indices run 13 to 16, continuing after the indices used by the base class.
     /// FieldHashes sits at offset 104 but carries the last index, 16.
     /// </summary>
-    [HashAttribute((int)1652500304)]
+    [HashAttribute(1652500304)]
     [EbxFieldMetaAttribute(403, 112, null, false, 0)]
-    [FieldIndexAttribute((int)13)]
+    [FieldIndexAttribute(13)]
     public TypeRef ClassType
     {
         get => _ClassType;
         set => _ClassType = value;
     }
-    [HashAttribute((int)-2111358936)]
+    [HashAttribute(-2111358936)]
     [EbxFieldMetaAttribute(403, 120, null, false, 0)]
-    [FieldIndexAttribute((int)14)]
+    [FieldIndexAttribute(14)]
     public TypeRef FieldType
     {
         get => _FieldType;
         set => _FieldType = value;
     }
-    [HashAttribute((int)-1368733299)]
+    [HashAttribute(-1368733299)]
     [EbxFieldMetaAttribute(16643, 128, null, false, 0)]
-    [FieldIndexAttribute((int)15)]
+    [FieldIndexAttribute(15)]
     public uint FieldOffset
     {
         get => _FieldOffset;
@@ -290,7 +290,7 @@ public class GetVariableTypeInfoAsset  : FunctionTypeInfoAsset
 
 [EbxClassMetaAttribute(49, 8, 0, "ActionTree")]
 [GuidAttribute("42bbe993-8af6-7fa4-a75b-ca0582bbcbd7")]
-[HashAttribute((int)-1658246343)]
+[HashAttribute(-1658246343)]
 public class GetVecVariableValue__ActionTreeOutputEvaluatorTyped_GetVecVariableValue  : ActionTreeOutputEvaluator
 {
     public GetVecVariableValue__ActionTreeOutputEvaluatorTyped_GetVecVariableValue()
@@ -300,7 +300,7 @@ public class GetVecVariableValue__ActionTreeOutputEvaluatorTyped_GetVecVariableV
 
 [EbxClassMetaAttribute(49, 8, 40, "AnimationInteractionToolKit")]
 [GuidAttribute("a949a951-7caa-1e0d-1cc8-9bd49ca29979")]
-[HashAttribute((int)-379800802)]
+[HashAttribute(-379800802)]
 public class GetVelocityProcessorAsset  : QueryProcessorAsset
 {
     protected PointerRef _SourceId;
@@ -311,25 +311,25 @@ public class GetVelocityProcessorAsset  : QueryProcessorAsset
     /// The three references sit at 8-byte spacing (56, 64, 72) and are typed to AntAsset in the
     /// field metadata.
     /// </summary>
-    [HashAttribute((int)50577560)]
+    [HashAttribute(50577560)]
     [EbxFieldMetaAttribute(49, 56, typeof(AntAsset), false, 0)]
-    [FieldIndexAttribute((int)3)]
+    [FieldIndexAttribute(3)]
     public PointerRef SourceId
     {
         get => _SourceId;
         set => _SourceId = value;
     }
-    [HashAttribute((int)1344465330)]
+    [HashAttribute(1344465330)]
     [EbxFieldMetaAttribute(49, 64, typeof(AntAsset), false, 0)]
-    [FieldIndexAttribute((int)4)]
+    [FieldIndexAttribute(4)]
     public PointerRef VectorOutputAsset
     {
         get => _VectorOutputAsset;
         set => _VectorOutputAsset = value;
     }
-    [HashAttribute((int)1374697487)]
+    [HashAttribute(1374697487)]
     [EbxFieldMetaAttribute(49, 72, typeof(AntAsset), false, 0)]
-    [FieldIndexAttribute((int)5)]
+    [FieldIndexAttribute(5)]
     public PointerRef ScalarOutputAsset
     {
         get => _ScalarOutputAsset;
@@ -343,7 +343,7 @@ public class GetVelocityProcessorAsset  : QueryProcessorAsset
 
 [EbxClassMetaAttribute(49, 8, 24, "TormetroBroadcastingShared")]
 [GuidAttribute("1a5b5ebd-bf2c-90b3-1721-ba61c9753aaa")]
-[HashAttribute((int)662221211)]
+[HashAttribute(662221211)]
 public class GetWinningManagerTypeId  : BCGameQuery
 {
     protected int _out_output;
@@ -353,17 +353,17 @@ public class GetWinningManagerTypeId  : BCGameQuery
     /// The bool input keeps index 1 while the int output at offset 32 is index 2. The bool follows
     /// at offset 36.
     /// </summary>
-    [HashAttribute((int)1012004814)]
+    [HashAttribute(1012004814)]
     [EbxFieldMetaAttribute(16627, 32, null, false, 0)]
-    [FieldIndexAttribute((int)2)]
+    [FieldIndexAttribute(2)]
     public int out_output
     {
         get => _out_output;
         set => _out_output = value;
     }
-    [HashAttribute((int)1792180954)]
+    [HashAttribute(1792180954)]
     [EbxFieldMetaAttribute(16547, 36, null, false, 0)]
-    [FieldIndexAttribute((int)1)]
+    [FieldIndexAttribute(1)]
     public bool in_useLosingManager
     {
         get => _in_useLosingManager;
@@ -377,14 +377,14 @@ public class GetWinningManagerTypeId  : BCGameQuery
 
 [EbxClassMetaAttribute(49, 8, 24, "TormetroBroadcastingShared")]
 [GuidAttribute("adfc755f-40dc-f2bd-9e07-26e00b8eeb6a")]
-[HashAttribute((int)-1677225338)]
+[HashAttribute(-1677225338)]
 public class GetWipeVersionID  : BCGameQuery
 {
     protected int _out_output;
 
-    [HashAttribute((int)1012004814)]
+    [HashAttribute(1012004814)]
     [EbxFieldMetaAttribute(16627, 32, null, false, 0)]
-    [FieldIndexAttribute((int)1)]
+    [FieldIndexAttribute(1)]
     public int out_output
     {
         get => _out_output;
@@ -402,7 +402,7 @@ public class GetWipeVersionID  : BCGameQuery
 /// </summary>
 [EbxClassMetaAttribute(34, 16, 160, "AnimationCommon")]
 [GuidAttribute("6893ee92-1504-d6e7-a42f-5b7578648f50")]
-[HashAttribute((int)-776485758)]
+[HashAttribute(-776485758)]
 public class GForceData
 {
     protected ReportAxis _Axis;
@@ -419,33 +419,33 @@ public class GForceData
     protected Vec3 _Velocity = new Vec3();
     protected int _ResetCount;
 
-    [HashAttribute((int)2030548212)]
+    [HashAttribute(2030548212)]
     [EbxFieldMetaAttribute(16517, 0, null, false, 0)]
-    [FieldIndexAttribute((int)0)]
+    [FieldIndexAttribute(0)]
     public ReportAxis Axis
     {
         get => _Axis;
         set => _Axis = value;
     }
-    [HashAttribute((int)1803222337)]
+    [HashAttribute(1803222337)]
     [EbxFieldMetaAttribute(16691, 4, null, false, 0)]
-    [FieldIndexAttribute((int)1)]
+    [FieldIndexAttribute(1)]
     public float Smoothing
     {
         get => _Smoothing;
         set => _Smoothing = value;
     }
-    [HashAttribute((int)-1132709384)]
+    [HashAttribute(-1132709384)]
     [EbxFieldMetaAttribute(16418, 16, null, false, 0)]
-    [FieldIndexAttribute((int)2)]
+    [FieldIndexAttribute(2)]
     public Vec3 Threshold
     {
         get => _Threshold;
         set => _Threshold = value;
     }
-    [HashAttribute((int)-1251586863)]
+    [HashAttribute(-1251586863)]
     [EbxFieldMetaAttribute(16418, 32, null, false, 0)]
-    [FieldIndexAttribute((int)3)]
+    [FieldIndexAttribute(3)]
     public Vec3 MaxG
     {
         get => _MaxG;
@@ -455,17 +455,17 @@ public class GForceData
     /// After MaxG at 32 (16 bytes), AccelScale lands at 48. AimDirection then starts at 56, leaving
     /// a gap before the 8-byte reference.
     /// </summary>
-    [HashAttribute((int)-362971132)]
+    [HashAttribute(-362971132)]
     [EbxFieldMetaAttribute(16691, 48, null, false, 0)]
-    [FieldIndexAttribute((int)4)]
+    [FieldIndexAttribute(4)]
     public float AccelScale
     {
         get => _AccelScale;
         set => _AccelScale = value;
     }
-    [HashAttribute((int)-1265267316)]
+    [HashAttribute(-1265267316)]
     [EbxFieldMetaAttribute(49, 56, typeof(AntAsset), false, 0)]
-    [FieldIndexAttribute((int)5)]
+    [FieldIndexAttribute(5)]
     public PointerRef AimDirection
     {
         get => _AimDirection;
@@ -475,49 +475,49 @@ public class GForceData
     /// AddGravity at 64 is followed by Value at 80, so the bool occupies a 16-byte slot before the
     /// next Vec3.
     /// </summary>
-    [HashAttribute((int)306253435)]
+    [HashAttribute(306253435)]
     [EbxFieldMetaAttribute(16547, 64, null, false, 0)]
-    [FieldIndexAttribute((int)6)]
+    [FieldIndexAttribute(6)]
     public bool AddGravity
     {
         get => _AddGravity;
         set => _AddGravity = value;
     }
-    [HashAttribute((int)883009459)]
+    [HashAttribute(883009459)]
     [EbxFieldMetaAttribute(16418, 80, null, false, 0)]
-    [FieldIndexAttribute((int)7)]
+    [FieldIndexAttribute(7)]
     public Vec3 Value
     {
         get => _Value;
         set => _Value = value;
     }
-    [HashAttribute((int)1232442615)]
+    [HashAttribute(1232442615)]
     [EbxFieldMetaAttribute(16418, 96, null, false, 0)]
-    [FieldIndexAttribute((int)8)]
+    [FieldIndexAttribute(8)]
     public Vec3 LastValue
     {
         get => _LastValue;
         set => _LastValue = value;
     }
-    [HashAttribute((int)1943350641)]
+    [HashAttribute(1943350641)]
     [EbxFieldMetaAttribute(16418, 112, null, false, 0)]
-    [FieldIndexAttribute((int)9)]
+    [FieldIndexAttribute(9)]
     public Vec3 LastAccel
     {
         get => _LastAccel;
         set => _LastAccel = value;
     }
-    [HashAttribute((int)-612271407)]
+    [HashAttribute(-612271407)]
     [EbxFieldMetaAttribute(16418, 128, null, false, 0)]
-    [FieldIndexAttribute((int)10)]
+    [FieldIndexAttribute(10)]
     public Vec3 Position
     {
         get => _Position;
         set => _Position = value;
     }
-    [HashAttribute((int)-1730194458)]
+    [HashAttribute(-1730194458)]
     [EbxFieldMetaAttribute(16418, 144, null, false, 0)]
-    [FieldIndexAttribute((int)11)]
+    [FieldIndexAttribute(11)]
     public Vec3 Velocity
     {
         get => _Velocity;
@@ -527,9 +527,9 @@ public class GForceData
     /// ResetCount at 160 is the last field, and it is included in both Equals and GetHashCode like
     /// every other member.
     /// </summary>
-    [HashAttribute((int)2084066404)]
+    [HashAttribute(2084066404)]
     [EbxFieldMetaAttribute(16627, 160, null, false, 0)]
-    [FieldIndexAttribute((int)12)]
+    [FieldIndexAttribute(12)]
     public int ResetCount
     {
         get => _ResetCount;
@@ -573,7 +573,7 @@ public class GForceData
 /// </summary>
 [EbxClassMetaAttribute(49, 16, 128, "WorldSim")]
 [GuidAttribute("de9fff20-05e4-9278-c65c-607032abd2f6")]
-[HashAttribute((int)601397001)]
+[HashAttribute(601397001)]
 public class GibsConfigurationData  : EntityData
 {
     protected Vec3 _ExplicitGridPosition = new Vec3();
@@ -592,49 +592,49 @@ public class GibsConfigurationData  : EntityData
     /// The five Vec3 fields fill offsets 32 to 96 in 16-byte steps. The enum, uint and float fields
     /// then pack at 4-byte steps from 112 to 132.
     /// </summary>
-    [HashAttribute((int)538873420)]
+    [HashAttribute(538873420)]
     [EbxFieldMetaAttribute(16418, 32, null, false, 0)]
-    [FieldIndexAttribute((int)6)]
+    [FieldIndexAttribute(6)]
     public Vec3 ExplicitGridPosition
     {
         get => _ExplicitGridPosition;
         set => _ExplicitGridPosition = value;
     }
-    [HashAttribute((int)-691694092)]
+    [HashAttribute(-691694092)]
     [EbxFieldMetaAttribute(16418, 48, null, false, 0)]
-    [FieldIndexAttribute((int)2)]
+    [FieldIndexAttribute(2)]
     public Vec3 WorldBoundsOrigin
     {
         get => _WorldBoundsOrigin;
         set => _WorldBoundsOrigin = value;
     }
-    [HashAttribute((int)-795927611)]
+    [HashAttribute(-795927611)]
     [EbxFieldMetaAttribute(16418, 64, null, false, 0)]
-    [FieldIndexAttribute((int)8)]
+    [FieldIndexAttribute(8)]
     public Vec3 FinestCellSize
     {
         get => _FinestCellSize;
         set => _FinestCellSize = value;
     }
-    [HashAttribute((int)77692270)]
+    [HashAttribute(77692270)]
     [EbxFieldMetaAttribute(16418, 80, null, false, 0)]
-    [FieldIndexAttribute((int)3)]
+    [FieldIndexAttribute(3)]
     public Vec3 WorldBoundsExtents
     {
         get => _WorldBoundsExtents;
         set => _WorldBoundsExtents = value;
     }
-    [HashAttribute((int)417492277)]
+    [HashAttribute(417492277)]
     [EbxFieldMetaAttribute(16418, 96, null, false, 0)]
-    [FieldIndexAttribute((int)7)]
+    [FieldIndexAttribute(7)]
     public Vec3 GridResolution
     {
         get => _GridResolution;
         set => _GridResolution = value;
     }
-    [HashAttribute((int)1157656481)]
+    [HashAttribute(1157656481)]
     [EbxFieldMetaAttribute(16517, 112, null, false, 0)]
-    [FieldIndexAttribute((int)5)]
+    [FieldIndexAttribute(5)]
     public GibsProbeVolumeSizeMode ProbeGridSizeMode
     {
         get => _ProbeGridSizeMode;
@@ -644,41 +644,41 @@ public class GibsConfigurationData  : EntityData
     /// Field index 1 marks this as the first field written for this class, even though it sits
     /// midway through the layout.
     /// </summary>
-    [HashAttribute((int)1440128739)]
+    [HashAttribute(1440128739)]
     [EbxFieldMetaAttribute(16643, 116, null, false, 0)]
-    [FieldIndexAttribute((int)1)]
+    [FieldIndexAttribute(1)]
     public uint ResetRequestVersion
     {
         get => _ResetRequestVersion;
         set => _ResetRequestVersion = value;
     }
-    [HashAttribute((int)429487497)]
+    [HashAttribute(429487497)]
     [EbxFieldMetaAttribute(16643, 120, null, false, 0)]
-    [FieldIndexAttribute((int)10)]
+    [FieldIndexAttribute(10)]
     public uint ClipmapLevelCount
     {
         get => _ClipmapLevelCount;
         set => _ClipmapLevelCount = value;
     }
-    [HashAttribute((int)1910934772)]
+    [HashAttribute(1910934772)]
     [EbxFieldMetaAttribute(16643, 124, null, false, 0)]
-    [FieldIndexAttribute((int)9)]
+    [FieldIndexAttribute(9)]
     public uint ClipmapSliceCount
     {
         get => _ClipmapSliceCount;
         set => _ClipmapSliceCount = value;
     }
-    [HashAttribute((int)47306272)]
+    [HashAttribute(47306272)]
     [EbxFieldMetaAttribute(16691, 128, null, false, 0)]
-    [FieldIndexAttribute((int)11)]
+    [FieldIndexAttribute(11)]
     public float SurfelGridScale
     {
         get => _SurfelGridScale;
         set => _SurfelGridScale = value;
     }
-    [HashAttribute((int)44601733)]
+    [HashAttribute(44601733)]
     [EbxFieldMetaAttribute(16517, 132, null, false, 0)]
-    [FieldIndexAttribute((int)4)]
+    [FieldIndexAttribute(4)]
     public GibsVolumePositionMode GridPositionMode
     {
         get => _GridPositionMode;

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 	/// PointerRef field sits 8 further on (40, 48). The string variant below starts at 48, so
 	/// metadata values cannot be copied between the two families.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballDataProviders")]
+	[EbxClassMetaAttribute(49, 8, 32, "FootballDataProviders")]
 	[GuidAttribute("72acdd36-35e7-8d04-4609-2726df32bc2a")]
 	[TypeInfoGuidAttribute("8d0435e7-0946-2627-df32-bc2a549abafb")]
 	[HashAttribute(-643764131)]
@@ -23,7 +23,7 @@ namespace Sdk.Ebx
 		/// no longer match.
 		/// </summary>
 		[HashAttribute(495263778)]
-		[EbxFieldMetaAttribute((ushort)49, 40u, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 40u, typeof(global::Sdk.Ebx.IntegerProvider), false, 0)]
 		[FieldIndexAttribute(4)]
 		public PointerRef PlayerId
 		{
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(299685752)]
-		[EbxFieldMetaAttribute((ushort)49, 48u, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 48u, typeof(global::Sdk.Ebx.IntegerProvider), false, 0)]
 		[FieldIndexAttribute(5)]
 		public PointerRef PlayerRenderDataType
 		{
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
 	/// higher (48 and 56 instead of 40 and 48). Keep the two classes separate rather than merging
 	/// them.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballDataProviders")]
+	[EbxClassMetaAttribute(49, 8, 32, "FootballDataProviders")]
 	[GuidAttribute("81d92f0b-2a2d-3306-a9d6-08eab6608a8e")]
 	[TypeInfoGuidAttribute("33062a2d-d6a9-ea08-b660-8a8ee0a660b1")]
 	[HashAttribute(-1922697052)]
@@ -69,7 +69,7 @@ namespace Sdk.Ebx
 		/// from FootballStringProvider.
 		/// </summary>
 		[HashAttribute(495263778)]
-		[EbxFieldMetaAttribute((ushort)49, 48u, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 48u, typeof(global::Sdk.Ebx.IntegerProvider), false, 0)]
 		[FieldIndexAttribute(4)]
 		public PointerRef PlayerId
 		{
@@ -83,7 +83,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(299685752)]
-		[EbxFieldMetaAttribute((ushort)49, 56u, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 56u, typeof(global::Sdk.Ebx.IntegerProvider), false, 0)]
 		[FieldIndexAttribute(5)]
 		public PointerRef PlayerRenderDataType
 		{
@@ -101,7 +101,7 @@ namespace Sdk.Ebx
 	/// The single field starts at 80 and uses the non-pointer type code 24709, like the other
 	/// attribute node records in this set.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+	[EbxClassMetaAttribute(49, 8, 56, "FootballShared")]
 	[GuidAttribute("1721d684-8e51-e2ca-118d-3082cf174773")]
 	[TypeInfoGuidAttribute("e2ca8e51-8d11-8230-cf17-47732fcb1792")]
 	[HashAttribute(664619755)]
@@ -109,7 +109,7 @@ namespace Sdk.Ebx
 	{
 		protected global::Sdk.Ebx.BtRoles _PlayerRole;
 		[HashAttribute(1988913638)]
-		[EbxFieldMetaAttribute((ushort)24709, 80u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 80u, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public global::Sdk.Ebx.BtRoles PlayerRole
 		{
@@ -127,7 +127,7 @@ namespace Sdk.Ebx
 	/// This class declares no fields, so everything it stores comes from FootballFloatProvider. Its
 	/// class metadata size of 24 is smaller than the 32 used by providers that add one pointer.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballDataProviders")]
+	[EbxClassMetaAttribute(49, 8, 24, "FootballDataProviders")]
 	[GuidAttribute("ba9e2931-24e0-96f2-a8af-853904677901")]
 	[TypeInfoGuidAttribute("96f224e0-afa8-3985-0467-79012e102335")]
 	[HashAttribute(166862204)]
@@ -138,7 +138,7 @@ namespace Sdk.Ebx
 	/// The class size is 40, which is 8 more than the one-pointer providers (32), consistent with
 	/// one extra PointerRef.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "FootballDataProviders")]
+	[EbxClassMetaAttribute(49, 8, 40, "FootballDataProviders")]
 	[GuidAttribute("66a779ee-045e-3c1a-738a-c34ce0345f2f")]
 	[TypeInfoGuidAttribute("3c1a045e-8a73-4cc3-e034-5f2f039c1f7e")]
 	[HashAttribute(446180086)]
@@ -157,7 +157,7 @@ namespace Sdk.Ebx
 		/// stored first.
 		/// </summary>
 		[HashAttribute(981849695)]
-		[EbxFieldMetaAttribute((ushort)49, 40u, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 40u, typeof(global::Sdk.Ebx.IntegerProvider), false, 0)]
 		[FieldIndexAttribute(6)]
 		public PointerRef PlayerStatPeriod
 		{
@@ -171,7 +171,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(495263778)]
-		[EbxFieldMetaAttribute((ushort)49, 48u, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 48u, typeof(global::Sdk.Ebx.IntegerProvider), false, 0)]
 		[FieldIndexAttribute(4)]
 		public PointerRef PlayerId
 		{
@@ -189,7 +189,7 @@ namespace Sdk.Ebx
 		/// not belong to the highest index.
 		/// </summary>
 		[HashAttribute(-1874698120)]
-		[EbxFieldMetaAttribute((ushort)49, 56u, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 56u, typeof(global::Sdk.Ebx.IntegerProvider), false, 0)]
 		[FieldIndexAttribute(5)]
 		public PointerRef PlayerStatType
 		{
@@ -203,7 +203,7 @@ namespace Sdk.Ebx
 			}
 		}
 	}
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballDataProviders")]
+	[EbxClassMetaAttribute(49, 8, 32, "FootballDataProviders")]
 	[GuidAttribute("8196f2c7-f49c-410d-a730-d87bd84fb907")]
 	[TypeInfoGuidAttribute("410df49c-30a7-7bd8-d84f-b9073bbb130a")]
 	[HashAttribute(-884021244)]
@@ -211,7 +211,7 @@ namespace Sdk.Ebx
 	{
 		protected PointerRef _PlayerId;
 		[HashAttribute(495263778)]
-		[EbxFieldMetaAttribute((ushort)49, 40u, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 40u, typeof(global::Sdk.Ebx.IntegerProvider), false, 0)]
 		[FieldIndexAttribute(4)]
 		public PointerRef PlayerId
 		{
@@ -229,7 +229,7 @@ namespace Sdk.Ebx
 	/// Like GetPlayerStaminaPercent, this has no own fields. Its class size of 24 reflects only the
 	/// FootballFloatProvider base.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballDataProviders")]
+	[EbxClassMetaAttribute(49, 8, 24, "FootballDataProviders")]
 	[GuidAttribute("56a1a251-32bc-7373-1fe1-46148e4db14e")]
 	[TypeInfoGuidAttribute("737332bc-e11f-1446-8e4d-b14e2f3afd55")]
 	[HashAttribute(-1675546551)]
@@ -240,7 +240,7 @@ namespace Sdk.Ebx
 	/// The three GetPlot*EntityData classes differ only in the type named for Variable (PlotBool,
 	/// PlotFloat, PlotInt). That type constrains what the pointer may reference.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballShared")]
+	[EbxClassMetaAttribute(49, 8, 24, "FootballShared")]
 	[GuidAttribute("2bd72b7e-3043-6158-5c26-7e5b7340ada7")]
 	[TypeInfoGuidAttribute("61583043-265c-5b7e-7340-ada78b901b17")]
 	[HashAttribute(-293112820)]
@@ -252,7 +252,7 @@ namespace Sdk.Ebx
 		/// FieldIndex 1.
 		/// </summary>
 		[HashAttribute(-815740857)]
-		[EbxFieldMetaAttribute((ushort)49, 32u, typeof(global::Sdk.Ebx.PlotBool), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 32u, typeof(global::Sdk.Ebx.PlotBool), false, 0)]
 		[FieldIndexAttribute(1)]
 		public PointerRef Variable
 		{
@@ -266,7 +266,7 @@ namespace Sdk.Ebx
 			}
 		}
 	}
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballShared")]
+	[EbxClassMetaAttribute(49, 8, 24, "FootballShared")]
 	[GuidAttribute("719876d0-7621-8d46-a055-24d13f4af89b")]
 	[TypeInfoGuidAttribute("8d467621-55a0-d124-3f4a-f89b1191a9de")]
 	[HashAttribute(1268372143)]
@@ -274,7 +274,7 @@ namespace Sdk.Ebx
 	{
 		protected PointerRef _Variable;
 		[HashAttribute(-815740857)]
-		[EbxFieldMetaAttribute((ushort)49, 32u, typeof(global::Sdk.Ebx.PlotFloat), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 32u, typeof(global::Sdk.Ebx.PlotFloat), false, 0)]
 		[FieldIndexAttribute(1)]
 		public PointerRef Variable
 		{
@@ -288,7 +288,7 @@ namespace Sdk.Ebx
 			}
 		}
 	}
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballShared")]
+	[EbxClassMetaAttribute(49, 8, 24, "FootballShared")]
 	[GuidAttribute("e02605f1-0177-126d-570b-79fce339a674")]
 	[TypeInfoGuidAttribute("126d0177-0b57-fc79-e339-a6741b79697d")]
 	[HashAttribute(948898041)]
@@ -296,7 +296,7 @@ namespace Sdk.Ebx
 	{
 		protected PointerRef _Variable;
 		[HashAttribute(-815740857)]
-		[EbxFieldMetaAttribute((ushort)49, 32u, typeof(global::Sdk.Ebx.PlotInt), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 32u, typeof(global::Sdk.Ebx.PlotInt), false, 0)]
 		[FieldIndexAttribute(1)]
 		public PointerRef Variable
 		{
@@ -314,7 +314,7 @@ namespace Sdk.Ebx
 	/// The blackboard keys are 4 apart (72 to 84). Their FieldIndex values (12, 9, 10, 11) do not
 	/// follow that order, so a new key must be given both values explicitly.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "FootballShared")]
+	[EbxClassMetaAttribute(49, 8, 64, "FootballShared")]
 	[GuidAttribute("5c07a948-453e-99f2-4d34-87c7979acd9e")]
 	[TypeInfoGuidAttribute("99f2453e-344d-c787-979a-cd9edc59a313")]
 	[HashAttribute(1992935464)]
@@ -328,7 +328,7 @@ namespace Sdk.Ebx
 		/// YPosKey is stored first but carries the highest FieldIndex, 12.
 		/// </summary>
 		[HashAttribute(-614624869)]
-		[EbxFieldMetaAttribute((ushort)24709, 72u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 72u, null, false, 0)]
 		[FieldIndexAttribute(12)]
 		public global::Sdk.Ebx.BlackboardFloatId YPosKey
 		{
@@ -342,7 +342,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(986807105)]
-		[EbxFieldMetaAttribute((ushort)24709, 76u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 76u, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public global::Sdk.Ebx.BlackboardPlayerId PlayerKey
 		{
@@ -356,7 +356,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-625299573)]
-		[EbxFieldMetaAttribute((ushort)24709, 80u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 80u, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public global::Sdk.Ebx.BlackboardSimVecId OutPosition
 		{
@@ -370,7 +370,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(377263415)]
-		[EbxFieldMetaAttribute((ushort)24709, 84u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 84u, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public global::Sdk.Ebx.BlackboardFloatId XPosKey
 		{
@@ -388,7 +388,7 @@ namespace Sdk.Ebx
 	/// The avatar and progress query records each hold one integer-provider pointer at 40. The
 	/// string avatar variant below uses 48 for the same reason as the render data pair.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballDataProviders")]
+	[EbxClassMetaAttribute(49, 8, 32, "FootballDataProviders")]
 	[GuidAttribute("127f812e-4ac6-7e4a-8465-ff048c6ecc31")]
 	[TypeInfoGuidAttribute("7e4a4ac6-6584-04ff-8c6e-cc3172e4854b")]
 	[HashAttribute(2092941276)]
@@ -396,7 +396,7 @@ namespace Sdk.Ebx
 	{
 		protected PointerRef _PrologueAvatarQueryType;
 		[HashAttribute(-553791828)]
-		[EbxFieldMetaAttribute((ushort)49, 40u, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 40u, typeof(global::Sdk.Ebx.IntegerProvider), false, 0)]
 		[FieldIndexAttribute(4)]
 		public PointerRef PrologueAvatarQueryType
 		{
@@ -414,7 +414,7 @@ namespace Sdk.Ebx
 	/// The metadata value is 48 rather than 40 because the FootballStringProvider base is used
 	/// here.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballDataProviders")]
+	[EbxClassMetaAttribute(49, 8, 32, "FootballDataProviders")]
 	[GuidAttribute("f75d4c6c-f0d3-b762-32a9-2d49fe44ab99")]
 	[TypeInfoGuidAttribute("b762f0d3-a932-492d-fe44-ab993ed2204b")]
 	[HashAttribute(-724790454)]
@@ -422,7 +422,7 @@ namespace Sdk.Ebx
 	{
 		protected PointerRef _PrologueAvatarQueryType;
 		[HashAttribute(-553791828)]
-		[EbxFieldMetaAttribute((ushort)49, 48u, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 48u, typeof(global::Sdk.Ebx.IntegerProvider), false, 0)]
 		[FieldIndexAttribute(4)]
 		public PointerRef PrologueAvatarQueryType
 		{
@@ -440,7 +440,7 @@ namespace Sdk.Ebx
 	/// The Bool and Integer progress records share the field hash and the value 40, so their bases
 	/// give the same starting point.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballDataProviders")]
+	[EbxClassMetaAttribute(49, 8, 32, "FootballDataProviders")]
 	[GuidAttribute("1e4a70f4-9dec-a046-70e9-b66c5d484434")]
 	[TypeInfoGuidAttribute("a0469dec-e970-6cb6-5d48-44340cd8dfe7")]
 	[HashAttribute(1807492030)]
@@ -448,7 +448,7 @@ namespace Sdk.Ebx
 	{
 		protected PointerRef _PrologueProgressQueryType;
 		[HashAttribute(-2130874524)]
-		[EbxFieldMetaAttribute((ushort)49, 40u, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 40u, typeof(global::Sdk.Ebx.IntegerProvider), false, 0)]
 		[FieldIndexAttribute(4)]
 		public PointerRef PrologueProgressQueryType
 		{
@@ -462,7 +462,7 @@ namespace Sdk.Ebx
 			}
 		}
 	}
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballDataProviders")]
+	[EbxClassMetaAttribute(49, 8, 32, "FootballDataProviders")]
 	[GuidAttribute("6a25a243-f5da-3e07-a187-e28b34eccff0")]
 	[TypeInfoGuidAttribute("3e07f5da-87a1-8be2-34ec-cff0e8b74ed6")]
 	[HashAttribute(1969126711)]
@@ -470,7 +470,7 @@ namespace Sdk.Ebx
 	{
 		protected PointerRef _PrologueProgressQueryType;
 		[HashAttribute(-2130874524)]
-		[EbxFieldMetaAttribute((ushort)49, 40u, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 40u, typeof(global::Sdk.Ebx.IntegerProvider), false, 0)]
 		[FieldIndexAttribute(4)]
 		public PointerRef PrologueProgressQueryType
 		{
@@ -487,7 +487,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// This class has no own fields. The quarter value comes entirely from the provider base.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballDataProviders")]
+	[EbxClassMetaAttribute(49, 8, 24, "FootballDataProviders")]
 	[GuidAttribute("a4712835-f573-1da1-7532-46efbb0a7315")]
 	[TypeInfoGuidAttribute("1da1f573-3275-ef46-bb0a-73155799ed4b")]
 	[HashAttribute(-952835459)]
@@ -499,7 +499,7 @@ namespace Sdk.Ebx
 	/// runs 9 to 15 in a different order: GetAtSnapCount is 9, ReceiverCountSideKey is 10, and
 	/// Receiver1 to Receiver5 are 11 to 15.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)80, "FootballShared")]
+	[EbxClassMetaAttribute(49, 8, 80, "FootballShared")]
 	[GuidAttribute("d8e2f8e9-8001-1831-cdcf-4d22948ed404")]
 	[TypeInfoGuidAttribute("18318001-cfcd-224d-948e-d4044f8687f8")]
 	[HashAttribute(1469207397)]
@@ -517,7 +517,7 @@ namespace Sdk.Ebx
 		protected global::Sdk.Ebx.BlackboardPlayerId _Receiver3;
 		protected bool _GetAtSnapCount;
 		[HashAttribute(947276875)]
-		[EbxFieldMetaAttribute((ushort)24709, 72u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 72u, null, false, 0)]
 		[FieldIndexAttribute(15)]
 		public global::Sdk.Ebx.BlackboardPlayerId Receiver5
 		{
@@ -531,7 +531,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(283909066)]
-		[EbxFieldMetaAttribute((ushort)24709, 76u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 76u, null, false, 0)]
 		[FieldIndexAttribute(14)]
 		public global::Sdk.Ebx.BlackboardPlayerId Receiver4
 		{
@@ -545,7 +545,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1280109867)]
-		[EbxFieldMetaAttribute((ushort)24709, 80u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 80u, null, false, 0)]
 		[FieldIndexAttribute(12)]
 		public global::Sdk.Ebx.BlackboardPlayerId Receiver2
 		{
@@ -559,7 +559,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1881398704)]
-		[EbxFieldMetaAttribute((ushort)24709, 84u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 84u, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public global::Sdk.Ebx.BlackboardReceiverSide ReceiverCountSideKey
 		{
@@ -573,7 +573,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1554659256)]
-		[EbxFieldMetaAttribute((ushort)24709, 88u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 88u, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public global::Sdk.Ebx.BlackboardPlayerId Receiver1
 		{
@@ -587,7 +587,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-139443250)]
-		[EbxFieldMetaAttribute((ushort)24709, 92u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 92u, null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public global::Sdk.Ebx.BlackboardPlayerId Receiver3
 		{
@@ -605,7 +605,7 @@ namespace Sdk.Ebx
 		/// changing that code too.
 		/// </summary>
 		[HashAttribute(-854075377)]
-		[EbxFieldMetaAttribute((ushort)24739, 96u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24739, 96u, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public bool GetAtSnapCount
 		{
@@ -623,7 +623,7 @@ namespace Sdk.Ebx
 	/// This record has an input player at 84 and an output receiver position at 80. The output is
 	/// stored first but indexed first as well (10 before 11).
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+	[EbxClassMetaAttribute(49, 8, 56, "FootballShared")]
 	[GuidAttribute("292180da-e534-71d5-941a-aba24f21d859")]
 	[TypeInfoGuidAttribute("71d5e534-1a94-a2ab-4f21-d859e313ca49")]
 	[HashAttribute(1884693815)]
@@ -632,7 +632,7 @@ namespace Sdk.Ebx
 		protected global::Sdk.Ebx.BlackboardReceiverId _OutputReceiverPosition;
 		protected global::Sdk.Ebx.BlackboardPlayerId _InputPlayer;
 		[HashAttribute(-599238173)]
-		[EbxFieldMetaAttribute((ushort)24709, 80u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 80u, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public global::Sdk.Ebx.BlackboardReceiverId OutputReceiverPosition
 		{
@@ -646,7 +646,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1223981251)]
-		[EbxFieldMetaAttribute((ushort)24709, 84u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 84u, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public global::Sdk.Ebx.BlackboardPlayerId InputPlayer
 		{
@@ -664,7 +664,7 @@ namespace Sdk.Ebx
 	/// ReceiverSide and ReceiverOppositeSide are two separate keys of the same type. Nothing here
 	/// forces them to differ.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+	[EbxClassMetaAttribute(49, 8, 56, "FootballShared")]
 	[GuidAttribute("6885c89b-4378-2199-1a9f-2a03a8e1dbfe")]
 	[TypeInfoGuidAttribute("21994378-9f1a-032a-a8e1-dbfedd5cd0b7")]
 	[HashAttribute(1426802442)]
@@ -673,7 +673,7 @@ namespace Sdk.Ebx
 		protected global::Sdk.Ebx.BlackboardReceiverSide _ReceiverSide;
 		protected global::Sdk.Ebx.BlackboardReceiverSide _ReceiverOppositeSide;
 		[HashAttribute(-1245890459)]
-		[EbxFieldMetaAttribute((ushort)24709, 72u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 72u, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public global::Sdk.Ebx.BlackboardReceiverSide ReceiverSide
 		{
@@ -687,7 +687,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-329628609)]
-		[EbxFieldMetaAttribute((ushort)24709, 76u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 76u, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public global::Sdk.Ebx.BlackboardReceiverSide ReceiverOppositeSide
 		{
@@ -705,7 +705,7 @@ namespace Sdk.Ebx
 	/// The count is written through a BlackboardFloatId, not an integer id, so readers of that key
 	/// get a float.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)72, "FootballShared")]
+	[EbxClassMetaAttribute(49, 8, 72, "FootballShared")]
 	[GuidAttribute("54884ec2-04d5-bf4c-22b9-ca835b11d368")]
 	[TypeInfoGuidAttribute("bf4c04d5-b922-83ca-5b11-d368aa951ac3")]
 	[HashAttribute(-76322911)]
@@ -718,7 +718,7 @@ namespace Sdk.Ebx
 		protected global::Sdk.Ebx.BlackboardPlayerId _DeepestReceiverInZone;
 		protected global::Sdk.Ebx.BlackboardPlayerId _ShallowestReceiverInZone;
 		[HashAttribute(-1621017)]
-		[EbxFieldMetaAttribute((ushort)24709, 72u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 72u, null, false, 0)]
 		[FieldIndexAttribute(14)]
 		public global::Sdk.Ebx.BlackboardPlayerId OutsideReceiverInZone
 		{
@@ -732,7 +732,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1672901595)]
-		[EbxFieldMetaAttribute((ushort)24709, 76u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 76u, null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public global::Sdk.Ebx.BlackboardPlayerId InsideReceiverInZone
 		{
@@ -746,7 +746,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-973122481)]
-		[EbxFieldMetaAttribute((ushort)24709, 80u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 80u, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public global::Sdk.Ebx.BlackboardPlayerId SecondDeepestReceiverInZone
 		{
@@ -763,7 +763,7 @@ namespace Sdk.Ebx
 		/// FieldIndex 9 makes this the first field by index, although it is stored fourth, at 84.
 		/// </summary>
 		[HashAttribute(-13729832)]
-		[EbxFieldMetaAttribute((ushort)24709, 84u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 84u, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public global::Sdk.Ebx.BlackboardFloatId NumReceiversInZone
 		{
@@ -777,7 +777,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(510116073)]
-		[EbxFieldMetaAttribute((ushort)24709, 88u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 88u, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public global::Sdk.Ebx.BlackboardPlayerId DeepestReceiverInZone
 		{
@@ -791,7 +791,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1585769761)]
-		[EbxFieldMetaAttribute((ushort)24709, 92u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 92u, null, false, 0)]
 		[FieldIndexAttribute(12)]
 		public global::Sdk.Ebx.BlackboardPlayerId ShallowestReceiverInZone
 		{
@@ -809,7 +809,7 @@ namespace Sdk.Ebx
 	/// The eight output receivers occupy 72 to 100 in steps of 4. Their FieldIndex values run 9 to
 	/// 16 in a different order: Primary is 9 and JumpBall is 16.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)80, "FootballShared")]
+	[EbxClassMetaAttribute(49, 8, 80, "FootballShared")]
 	[GuidAttribute("a82dfbf7-d9f9-df34-06cf-30e9b0ec0e35")]
 	[TypeInfoGuidAttribute("df34d9f9-cf06-e930-b0ec-0e359502fdff")]
 	[HashAttribute(137170845)]
@@ -824,7 +824,7 @@ namespace Sdk.Ebx
 		protected global::Sdk.Ebx.BlackboardPlayerId _OutputMostOpenReceiver;
 		protected global::Sdk.Ebx.BlackboardPlayerId _OutputFirstDownReceiver;
 		[HashAttribute(501309589)]
-		[EbxFieldMetaAttribute((ushort)24709, 72u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 72u, null, false, 0)]
 		[FieldIndexAttribute(15)]
 		public global::Sdk.Ebx.BlackboardPlayerId OutputFavorableMatchupReceiver
 		{
@@ -838,7 +838,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(451972529)]
-		[EbxFieldMetaAttribute((ushort)24709, 76u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 76u, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public global::Sdk.Ebx.BlackboardPlayerId OutputPrimaryReceiver
 		{
@@ -852,7 +852,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(413219124)]
-		[EbxFieldMetaAttribute((ushort)24709, 80u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 80u, null, false, 0)]
 		[FieldIndexAttribute(14)]
 		public global::Sdk.Ebx.BlackboardPlayerId OutputHailMaryReceiver
 		{
@@ -866,7 +866,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1543553710)]
-		[EbxFieldMetaAttribute((ushort)24709, 84u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 84u, null, false, 0)]
 		[FieldIndexAttribute(12)]
 		public global::Sdk.Ebx.BlackboardPlayerId OutputCheckDownReceiver
 		{
@@ -880,7 +880,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1001670087)]
-		[EbxFieldMetaAttribute((ushort)24709, 88u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 88u, null, false, 0)]
 		[FieldIndexAttribute(16)]
 		public global::Sdk.Ebx.BlackboardPlayerId OutputJumpBallReceiver
 		{
@@ -894,7 +894,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(780572538)]
-		[EbxFieldMetaAttribute((ushort)24709, 92u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 92u, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public global::Sdk.Ebx.BlackboardPlayerId OutputProgressionReceiver
 		{
@@ -908,7 +908,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-242302416)]
-		[EbxFieldMetaAttribute((ushort)24709, 96u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 96u, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public global::Sdk.Ebx.BlackboardPlayerId OutputMostOpenReceiver
 		{
@@ -922,7 +922,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(751170795)]
-		[EbxFieldMetaAttribute((ushort)24709, 100u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 100u, null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public global::Sdk.Ebx.BlackboardPlayerId OutputFirstDownReceiver
 		{
@@ -940,7 +940,7 @@ namespace Sdk.Ebx
 	/// This has the same layout as GetPlayerType: one integer-provider pointer at 40 with
 	/// FieldIndex 4.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballDataProviders")]
+	[EbxClassMetaAttribute(49, 8, 32, "FootballDataProviders")]
 	[GuidAttribute("e682e3db-46e4-0e43-3f75-d3816d1685bb")]
 	[TypeInfoGuidAttribute("0e4346e4-753f-81d3-6d16-85bb70fab5f4")]
 	[HashAttribute(1151673720)]
@@ -948,7 +948,7 @@ namespace Sdk.Ebx
 	{
 		protected PointerRef _RewardInfoId;
 		[HashAttribute(604632156)]
-		[EbxFieldMetaAttribute((ushort)49, 40u, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 40u, typeof(global::Sdk.Ebx.IntegerProvider), false, 0)]
 		[FieldIndexAttribute(4)]
 		public PointerRef RewardInfoId
 		{
@@ -966,7 +966,7 @@ namespace Sdk.Ebx
 	/// The direction is written through a BlackboardSimFaceId, not the SimVec id used for positions
 	/// in GetPositionNodeData.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+	[EbxClassMetaAttribute(49, 8, 56, "FootballShared")]
 	[GuidAttribute("6c1a8680-6069-d2ba-fb31-9fa2b0bfcd56")]
 	[TypeInfoGuidAttribute("d2ba6069-31fb-a29f-b0bf-cd56c720d70a")]
 	[HashAttribute(809124959)]
@@ -974,7 +974,7 @@ namespace Sdk.Ebx
 	{
 		protected global::Sdk.Ebx.BlackboardSimFaceId _OutputMoveDir;
 		[HashAttribute(-2021842613)]
-		[EbxFieldMetaAttribute((ushort)24709, 80u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 80u, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public global::Sdk.Ebx.BlackboardSimFaceId OutputMoveDir
 		{

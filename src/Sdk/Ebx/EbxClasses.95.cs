@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-	[EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)64, "AudioLegacy")]
+	[EbxClassMetaAttribute(49, 8, 64, "AudioLegacy")]
 	[GuidAttribute("a95e8374-333a-629d-a3f0-a6eb013fdacf")]
 	[HashAttribute(1960535111)]
 	public class LimiterNodeData : global::Sdk.Ebx.AudioGraphNodeData
@@ -12,7 +12,7 @@ namespace Sdk.Ebx
 		/// themselves only to match the real layout.
 		/// </summary>
 		[HashAttribute(-936973949)]
-		[EbxFieldMetaAttribute((global::System.UInt16)16418, 24u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[EbxFieldMetaAttribute(16418, 24u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public global::Sdk.Ebx.AudioGraphNodePort In
 		{
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected global::Sdk.Ebx.AudioGraphNodePort _In = new global::Sdk.Ebx.AudioGraphNodePort();
 		[HashAttribute(819489031)]
-		[EbxFieldMetaAttribute((global::System.UInt16)16418, 32u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[EbxFieldMetaAttribute(16418, 32u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public global::Sdk.Ebx.AudioGraphNodePort Out
 		{
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
 		}
 		protected global::Sdk.Ebx.AudioGraphNodePort _Out = new global::Sdk.Ebx.AudioGraphNodePort();
 		[HashAttribute(-1234573425)]
-		[EbxFieldMetaAttribute((global::System.UInt16)16418, 40u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[EbxFieldMetaAttribute(16418, 40u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public global::Sdk.Ebx.AudioGraphNodePort ReleaseTime
 		{
@@ -61,7 +61,7 @@ namespace Sdk.Ebx
 		}
 		protected global::Sdk.Ebx.AudioGraphNodePort _ReleaseTime = new global::Sdk.Ebx.AudioGraphNodePort();
 		[HashAttribute(-348014399)]
-		[EbxFieldMetaAttribute((global::System.UInt16)16418, 48u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[EbxFieldMetaAttribute(16418, 48u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public global::Sdk.Ebx.AudioGraphNodePort Sidechain
 		{
@@ -76,7 +76,7 @@ namespace Sdk.Ebx
 		}
 		protected global::Sdk.Ebx.AudioGraphNodePort _Sidechain = new global::Sdk.Ebx.AudioGraphNodePort();
 		[HashAttribute(-1132709384)]
-		[EbxFieldMetaAttribute((global::System.UInt16)16418, 56u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[EbxFieldMetaAttribute(16418, 56u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public global::Sdk.Ebx.AudioGraphNodePort Threshold
 		{
@@ -91,7 +91,7 @@ namespace Sdk.Ebx
 		}
 		protected global::Sdk.Ebx.AudioGraphNodePort _Threshold = new global::Sdk.Ebx.AudioGraphNodePort();
 		[HashAttribute(-830434804)]
-		[EbxFieldMetaAttribute((global::System.UInt16)16418, 64u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[EbxFieldMetaAttribute(16418, 64u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public global::Sdk.Ebx.AudioGraphNodePort UseSidechain
 		{
@@ -110,7 +110,7 @@ namespace Sdk.Ebx
 		/// That gives this enum field four bytes.
 		/// </summary>
 		[HashAttribute(1351659320)]
-		[EbxFieldMetaAttribute((global::System.UInt16)16517, 72u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[EbxFieldMetaAttribute(16517, 72u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public global::Sdk.Ebx.LimiterChannelMode ChannelMode
 		{
@@ -128,7 +128,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected global::Sdk.Ebx.LimiterChannelMode _ChannelMode;
 		[HashAttribute(1504452611)]
-		[EbxFieldMetaAttribute((global::System.UInt16)16418, 76u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[EbxFieldMetaAttribute(16418, 76u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public global::Sdk.Ebx.SoundGraphPluginRef Plugin
 		{
@@ -147,13 +147,13 @@ namespace Sdk.Ebx
 	/// Subclasses with no fields still carry their own guid and hash, so the tool can tell them
 	/// apart from the base type when reading and writing.
 	/// </summary>
-	[EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)4, (global::System.UInt16)0, "Cameras")]
+	[EbxClassMetaAttribute(49, 4, 0, "Cameras")]
 	[GuidAttribute("17fd2e77-49b0-e923-ac28-420096766900")]
 	[HashAttribute(-567978783)]
 	public class LinearCompressorCollisionCameraController : global::Sdk.Ebx.CollisionCameraController
 	{
 	}
-	[EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)48, "CamerasShared")]
+	[EbxClassMetaAttribute(49, 8, 48, "CamerasShared")]
 	[GuidAttribute("841bd8d4-fb7c-3c5b-c566-0bd35baf9a0e")]
 	[HashAttribute(1869717829)]
 	public class LinearCompressorCollisionCameraControllerData : global::Sdk.Ebx.CollisionCameraControllerData
@@ -163,7 +163,7 @@ namespace Sdk.Ebx
 		/// bytes apart. The pointer at 72 and the bool at 80 follow.
 		/// </summary>
 		[HashAttribute(-881628281)]
-		[EbxFieldMetaAttribute((global::System.UInt16)34, 40u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[EbxFieldMetaAttribute(34, 40u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public global::Sdk.Ebx.DynamicCameraFloat DecompressionDampingFactor
 		{
@@ -178,7 +178,7 @@ namespace Sdk.Ebx
 		}
 		protected global::Sdk.Ebx.DynamicCameraFloat _DecompressionDampingFactor = new global::Sdk.Ebx.DynamicCameraFloat();
 		[HashAttribute(-1892000243)]
-		[EbxFieldMetaAttribute((global::System.UInt16)34, 56u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[EbxFieldMetaAttribute(34, 56u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public global::Sdk.Ebx.DynamicCameraFloat CompressionDampingFactor
 		{
@@ -197,7 +197,7 @@ namespace Sdk.Ebx
 		/// declared to point at a CameraVec3Asset.
 		/// </summary>
 		[HashAttribute(1233567126)]
-		[EbxFieldMetaAttribute((global::System.UInt16)49, 72u, typeof(CameraVec3Asset), false, (global::System.UInt16)0)]
+		[EbxFieldMetaAttribute(49, 72u, typeof(CameraVec3Asset), false, 0)]
 		[FieldIndexAttribute(2)]
 		public PointerRef CompressionTarget
 		{
@@ -215,7 +215,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected PointerRef _CompressionTarget;
 		[HashAttribute(1146544433)]
-		[EbxFieldMetaAttribute((global::System.UInt16)16547, 80u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[EbxFieldMetaAttribute(16547, 80u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public bool UseAsyncQuery
 		{
@@ -230,19 +230,19 @@ namespace Sdk.Ebx
 		}
 		protected bool _UseAsyncQuery;
 	}
-	[EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)4, (global::System.UInt16)0, "FocusItemCore")]
+	[EbxClassMetaAttribute(49, 4, 0, "FocusItemCore")]
 	[GuidAttribute("99324945-e200-dcd0-58e8-85bcc702ddd5")]
 	[HashAttribute(624585147)]
 	public class LinearFocusItemManager : global::Sdk.Ebx.FocusItemManager
 	{
 	}
-	[EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)4, (global::System.UInt16)0, "FocusItemEntities")]
+	[EbxClassMetaAttribute(49, 4, 0, "FocusItemEntities")]
 	[GuidAttribute("26d9c821-48fc-5c62-2c47-896a75fb1779")]
 	[HashAttribute(-1981265077)]
 	public class LinearFocusItemManagerEntity : global::Sdk.Ebx.FocusItemManagerEntity
 	{
 	}
-	[EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)72, "FocusItemEntitiesShared")]
+	[EbxClassMetaAttribute(49, 8, 72, "FocusItemEntitiesShared")]
 	[GuidAttribute("acadb169-3683-6852-6c94-55363907622c")]
 	[HashAttribute(1883850129)]
 	public class LinearFocusItemManagerEntityData : global::Sdk.Ebx.FocusItemManagerEntityData
@@ -252,7 +252,7 @@ namespace Sdk.Ebx
 		/// enum fields at 76 and 80.
 		/// </summary>
 		[HashAttribute(-292743973)]
-		[EbxFieldMetaAttribute((global::System.UInt16)16418, 56u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[EbxFieldMetaAttribute(16418, 56u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public global::Sdk.Ebx.Vec2 NextDirection
 		{
@@ -267,7 +267,7 @@ namespace Sdk.Ebx
 		}
 		protected global::Sdk.Ebx.Vec2 _NextDirection = new global::Sdk.Ebx.Vec2();
 		[HashAttribute(-948986787)]
-		[EbxFieldMetaAttribute((global::System.UInt16)16418, 64u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[EbxFieldMetaAttribute(16418, 64u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public global::Sdk.Ebx.Vec2 PreviousDirection
 		{
@@ -287,7 +287,7 @@ namespace Sdk.Ebx
 		/// it cannot identify a field on its own.
 		/// </summary>
 		[HashAttribute(-1132709384)]
-		[EbxFieldMetaAttribute((global::System.UInt16)16691, 72u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[EbxFieldMetaAttribute(16691, 72u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public float Threshold
 		{
@@ -302,7 +302,7 @@ namespace Sdk.Ebx
 		}
 		protected float _Threshold;
 		[HashAttribute(1695452643)]
-		[EbxFieldMetaAttribute((global::System.UInt16)16517, 76u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[EbxFieldMetaAttribute(16517, 76u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public global::Sdk.Ebx.FocusItemOrientation Orientation
 		{
@@ -317,7 +317,7 @@ namespace Sdk.Ebx
 		}
 		protected global::Sdk.Ebx.FocusItemOrientation _Orientation;
 		[HashAttribute(1910227255)]
-		[EbxFieldMetaAttribute((global::System.UInt16)16517, 80u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[EbxFieldMetaAttribute(16517, 80u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public global::Sdk.Ebx.EdgeBehavior EdgeBehavior
 		{
@@ -332,13 +332,13 @@ namespace Sdk.Ebx
 		}
 		protected global::Sdk.Ebx.EdgeBehavior _EdgeBehavior;
 	}
-	[EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)40, "RubberDispatchersShared")]
+	[EbxClassMetaAttribute(49, 8, 40, "RubberDispatchersShared")]
 	[GuidAttribute("2a603fac-cfc7-00d1-b68d-54e5c5ff2c9e")]
 	[HashAttribute(-484614470)]
 	public class LinearQueuedDispatcherData : global::Sdk.Ebx.QueuedDispatcherData
 	{
 	}
-	[EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)32, "AnimationStateflow")]
+	[EbxClassMetaAttribute(49, 8, 32, "AnimationStateflow")]
 	[GuidAttribute("232738e3-9b3d-c941-3d15-596c29a115cf")]
 	[HashAttribute(1371742097)]
 	public class LinearSignalChooserEntryAsset : global::Sdk.Ebx.ChooserEntryAsset
@@ -347,7 +347,7 @@ namespace Sdk.Ebx
 		/// Declared to point at an AntAsset. The float Threshold follows at offset 56.
 		/// </summary>
 		[HashAttribute(599591068)]
-		[EbxFieldMetaAttribute((global::System.UInt16)49, 48u, typeof(AntAsset), false, (global::System.UInt16)0)]
+		[EbxFieldMetaAttribute(49, 48u, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(2)]
 		public PointerRef SignalAsset
 		{
@@ -362,7 +362,7 @@ namespace Sdk.Ebx
 		}
 		protected PointerRef _SignalAsset;
 		[HashAttribute(-1132709384)]
-		[EbxFieldMetaAttribute((global::System.UInt16)16691, 56u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[EbxFieldMetaAttribute(16691, 56u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public float Threshold
 		{
@@ -377,19 +377,19 @@ namespace Sdk.Ebx
 		}
 		protected float _Threshold;
 	}
-	[EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)16, "AnimationStateflow")]
+	[EbxClassMetaAttribute(49, 8, 16, "AnimationStateflow")]
 	[GuidAttribute("8cce3534-bfe2-d19d-b28e-150e93e9a61e")]
 	[HashAttribute(1117640809)]
 	public class LinearSignalChooserPolicyAsset : global::Sdk.Ebx.ChooserPolicyAsset
 	{
 	}
-	[EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)4, (global::System.UInt16)0, "Cameras")]
+	[EbxClassMetaAttribute(49, 4, 0, "Cameras")]
 	[GuidAttribute("125e3e4b-bbf8-a6e6-16ab-04c55ea0c0b2")]
 	[HashAttribute(839180854)]
 	public class LinearTrackCameraController : global::Sdk.Ebx.CameraController
 	{
 	}
-	[EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)16, (global::System.UInt16)96, "CamerasShared")]
+	[EbxClassMetaAttribute(49, 16, 96, "CamerasShared")]
 	[GuidAttribute("c90b3df8-c54f-727d-b5c6-86eafebdf79c")]
 	[HashAttribute(-2000110998)]
 	public class LinearTrackCameraControllerData : global::Sdk.Ebx.CameraControllerData
@@ -399,7 +399,7 @@ namespace Sdk.Ebx
 		/// bytes here.
 		/// </summary>
 		[HashAttribute(-1140745936)]
-		[EbxFieldMetaAttribute((global::System.UInt16)34, 32u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[EbxFieldMetaAttribute(34, 32u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public global::Sdk.Ebx.DynamicCameraVec3 BeginPosition
 		{
@@ -414,7 +414,7 @@ namespace Sdk.Ebx
 		}
 		protected global::Sdk.Ebx.DynamicCameraVec3 _BeginPosition = new global::Sdk.Ebx.DynamicCameraVec3();
 		[HashAttribute(1580368984)]
-		[EbxFieldMetaAttribute((global::System.UInt16)34, 64u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[EbxFieldMetaAttribute(34, 64u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public global::Sdk.Ebx.DynamicCameraVec3 EndPosition
 		{
@@ -432,7 +432,7 @@ namespace Sdk.Ebx
 		/// The referenced data is declared as OneDimensionalInputCameraControllerData.
 		/// </summary>
 		[HashAttribute(1607103897)]
-		[EbxFieldMetaAttribute((global::System.UInt16)49, 96u, typeof(OneDimensionalInputCameraControllerData), false, (global::System.UInt16)0)]
+		[EbxFieldMetaAttribute(49, 96u, typeof(OneDimensionalInputCameraControllerData), false, 0)]
 		[FieldIndexAttribute(3)]
 		public PointerRef InputComponent
 		{
@@ -450,7 +450,7 @@ namespace Sdk.Ebx
 		/// TargetBone is at 104 and MoveSingleBone at 108.
 		/// </summary>
 		[HashAttribute(1735264509)]
-		[EbxFieldMetaAttribute((global::System.UInt16)16517, 104u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[EbxFieldMetaAttribute(16517, 104u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public global::Sdk.Ebx.CameraBoneName TargetBone
 		{
@@ -465,7 +465,7 @@ namespace Sdk.Ebx
 		}
 		protected global::Sdk.Ebx.CameraBoneName _TargetBone;
 		[HashAttribute(-896022937)]
-		[EbxFieldMetaAttribute((global::System.UInt16)16547, 108u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[EbxFieldMetaAttribute(16547, 108u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public bool MoveSingleBone
 		{
@@ -484,13 +484,13 @@ namespace Sdk.Ebx
 	/// The ports are declared Y, X, K, M at offsets 24 to 48. Their field indices are 3, 0, 1 and
 	/// 2, so index order (X, K, M, Y) and byte order differ.
 	/// </summary>
-	[EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)40, "AudioLegacy")]
+	[EbxClassMetaAttribute(49, 8, 40, "AudioLegacy")]
 	[GuidAttribute("3c6dad5d-6315-d397-4587-ad9acf2a436e")]
 	[HashAttribute(-444362780)]
 	public class LinearTransformNodeData : global::Sdk.Ebx.AudioGraphNodeData
 	{
 		[HashAttribute(1847424879)]
-		[EbxFieldMetaAttribute((global::System.UInt16)16418, 24u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[EbxFieldMetaAttribute(16418, 24u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public global::Sdk.Ebx.AudioGraphNodePort Y
 		{
@@ -505,7 +505,7 @@ namespace Sdk.Ebx
 		}
 		protected global::Sdk.Ebx.AudioGraphNodePort _Y = new global::Sdk.Ebx.AudioGraphNodePort();
 		[HashAttribute(-1551432223)]
-		[EbxFieldMetaAttribute((global::System.UInt16)16418, 32u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[EbxFieldMetaAttribute(16418, 32u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public global::Sdk.Ebx.AudioGraphNodePort X
 		{
@@ -520,7 +520,7 @@ namespace Sdk.Ebx
 		}
 		protected global::Sdk.Ebx.AudioGraphNodePort _X = new global::Sdk.Ebx.AudioGraphNodePort();
 		[HashAttribute(-1473587251)]
-		[EbxFieldMetaAttribute((global::System.UInt16)16418, 40u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[EbxFieldMetaAttribute(16418, 40u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public global::Sdk.Ebx.AudioGraphNodePort K
 		{
@@ -535,7 +535,7 @@ namespace Sdk.Ebx
 		}
 		protected global::Sdk.Ebx.AudioGraphNodePort _K = new global::Sdk.Ebx.AudioGraphNodePort();
 		[HashAttribute(28417761)]
-		[EbxFieldMetaAttribute((global::System.UInt16)16418, 48u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[EbxFieldMetaAttribute(16418, 48u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public global::Sdk.Ebx.AudioGraphNodePort M
 		{
@@ -550,7 +550,7 @@ namespace Sdk.Ebx
 		}
 		protected global::Sdk.Ebx.AudioGraphNodePort _M = new global::Sdk.Ebx.AudioGraphNodePort();
 	}
-	[EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)16, "Network")]
+	[EbxClassMetaAttribute(49, 8, 16, "Network")]
 	[GuidAttribute("a341c2df-133c-f4c1-9b84-3dd0c6bede99")]
 	[HashAttribute(1251770896)]
 	public class LinearTransformPackerData : global::Sdk.Ebx.NetPackerData
@@ -559,7 +559,7 @@ namespace Sdk.Ebx
 		/// The only field this packer adds, at offset 24.
 		/// </summary>
 		[HashAttribute(110222070)]
-		[EbxFieldMetaAttribute((global::System.UInt16)16643, 24u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[EbxFieldMetaAttribute(16643, 24u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public uint RotationComponentBitCount
 		{
@@ -579,7 +579,7 @@ namespace Sdk.Ebx
 	/// at offset 0, unlike the classes here that inherit from a container type. That is why it
 	/// carries its own Equals and GetHashCode.
 	/// </summary>
-	[EbxClassMetaAttribute((global::System.UInt16)16418, (global::System.Byte)16, (global::System.UInt16)48, "TormetroBroadcastingShared")]
+	[EbxClassMetaAttribute(16418, 16, 48, "TormetroBroadcastingShared")]
 	[GuidAttribute("bad69487-e282-2d5f-b687-8c687d486d3e")]
 	[HashAttribute(1427053456)]
 	public class LineIndicator
@@ -589,7 +589,7 @@ namespace Sdk.Ebx
 		/// Material, Style and Colour follow at 32, 36 and 40.
 		/// </summary>
 		[HashAttribute(169988962)]
-		[EbxFieldMetaAttribute((global::System.UInt16)16418, 0u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[EbxFieldMetaAttribute(16418, 0u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public global::Sdk.Ebx.Vec3 Start
 		{
@@ -604,7 +604,7 @@ namespace Sdk.Ebx
 		}
 		protected global::Sdk.Ebx.Vec3 _Start = new global::Sdk.Ebx.Vec3();
 		[HashAttribute(1857301854)]
-		[EbxFieldMetaAttribute((global::System.UInt16)16418, 16u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[EbxFieldMetaAttribute(16418, 16u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public global::Sdk.Ebx.Vec3 End
 		{
@@ -623,7 +623,7 @@ namespace Sdk.Ebx
 		/// and byte offset are independent, so neither can be inferred from declaration order.
 		/// </summary>
 		[HashAttribute(631174267)]
-		[EbxFieldMetaAttribute((global::System.UInt16)16627, 32u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[EbxFieldMetaAttribute(16627, 32u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public int Material
 		{
@@ -638,7 +638,7 @@ namespace Sdk.Ebx
 		}
 		protected int _Material;
 		[HashAttribute(1824727112)]
-		[EbxFieldMetaAttribute((global::System.UInt16)16627, 36u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[EbxFieldMetaAttribute(16627, 36u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public int Style
 		{
@@ -653,7 +653,7 @@ namespace Sdk.Ebx
 		}
 		protected int _Style;
 		[HashAttribute(-1276547421)]
-		[EbxFieldMetaAttribute((global::System.UInt16)16643, 40u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[EbxFieldMetaAttribute(16643, 40u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public uint Colour
 		{
@@ -698,13 +698,13 @@ namespace Sdk.Ebx
 			return ((((unchecked((int)2166136261 * 16777619) ^ Start.GetHashCode()) * 16777619 ^ End.GetHashCode()) * 16777619 ^ Material.GetHashCode()) * 16777619 ^ Style.GetHashCode()) * 16777619 ^ Colour.GetHashCode();
 		}
 	}
-	[EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)4, (global::System.UInt16)0, "Entity")]
+	[EbxClassMetaAttribute(49, 4, 0, "Entity")]
 	[GuidAttribute("36c02179-d6da-baea-fabc-0fda2e40857e")]
 	[HashAttribute(2021957892)]
 	public class LinkArrayOfEntitiesEntity : global::Sdk.Ebx.Entity
 	{
 	}
-	[EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)24, "Entity")]
+	[EbxClassMetaAttribute(49, 8, 24, "Entity")]
 	[GuidAttribute("7b9aef0f-5299-d609-39fc-b41eeb953b8e")]
 	[HashAttribute(-1561041911)]
 	public class LinkArrayOfEntitiesEntityData : global::Sdk.Ebx.EntityData
@@ -714,7 +714,7 @@ namespace Sdk.Ebx
 		/// hash in each, and in LinkCastEntityData as well.
 		/// </summary>
 		[HashAttribute(1006414986)]
-		[EbxFieldMetaAttribute((global::System.UInt16)16517, 32u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[EbxFieldMetaAttribute(16517, 32u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public global::Sdk.Ebx.Realm Realm
 		{
@@ -729,19 +729,19 @@ namespace Sdk.Ebx
 		}
 		protected global::Sdk.Ebx.Realm _Realm;
 	}
-	[EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)4, (global::System.UInt16)0, "Entity")]
+	[EbxClassMetaAttribute(49, 4, 0, "Entity")]
 	[GuidAttribute("3bbb3754-07ac-7003-0404-d492e837e364")]
 	[HashAttribute(402710714)]
 	public class LinkArrayOverrideEntity : global::Sdk.Ebx.Entity
 	{
 	}
-	[EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)24, "Entity")]
+	[EbxClassMetaAttribute(49, 8, 24, "Entity")]
 	[GuidAttribute("e5109944-d832-edb3-d07d-2c5cba76d9a4")]
 	[HashAttribute(-1567006287)]
 	public class LinkArrayOverrideEntityData : global::Sdk.Ebx.VariableTypeOutputLinkArrayEntityData
 	{
 		[HashAttribute(1006414986)]
-		[EbxFieldMetaAttribute((global::System.UInt16)16517, 32u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[EbxFieldMetaAttribute(16517, 32u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public global::Sdk.Ebx.Realm Realm
 		{
@@ -759,7 +759,7 @@ namespace Sdk.Ebx
 		/// The bool takes the slot right after the four-byte Realm, at offset 36.
 		/// </summary>
 		[HashAttribute(-1320439445)]
-		[EbxFieldMetaAttribute((global::System.UInt16)16547, 36u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[EbxFieldMetaAttribute(16547, 36u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public bool Open
 		{
@@ -774,13 +774,13 @@ namespace Sdk.Ebx
 		}
 		protected bool _Open;
 	}
-	[EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)4, (global::System.UInt16)0, "Entity")]
+	[EbxClassMetaAttribute(49, 4, 0, "Entity")]
 	[GuidAttribute("04057628-e48c-3e9f-8277-b28c2b20248c")]
 	[HashAttribute(924312610)]
 	public class LinkCastEntity : global::Sdk.Ebx.Entity
 	{
 	}
-	[EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)32, "Entity")]
+	[EbxClassMetaAttribute(49, 8, 32, "Entity")]
 	[GuidAttribute("01d7190a-3abe-b535-e40e-e76a0f6e1aa7")]
 	[HashAttribute(-1703000867)]
 	public class LinkCastEntityData : global::Sdk.Ebx.EntityData
@@ -789,7 +789,7 @@ namespace Sdk.Ebx
 		/// OutputType is a TypeRef at offset 32, so Realm moves to 40 in this class.
 		/// </summary>
 		[HashAttribute(2088675670)]
-		[EbxFieldMetaAttribute((global::System.UInt16)403, 32u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[EbxFieldMetaAttribute(403, 32u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public TypeRef OutputType
 		{
@@ -804,7 +804,7 @@ namespace Sdk.Ebx
 		}
 		protected TypeRef _OutputType = new TypeRef();
 		[HashAttribute(1006414986)]
-		[EbxFieldMetaAttribute((global::System.UInt16)16517, 40u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[EbxFieldMetaAttribute(16517, 40u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public global::Sdk.Ebx.Realm Realm
 		{
@@ -819,7 +819,7 @@ namespace Sdk.Ebx
 		}
 		protected global::Sdk.Ebx.Realm _Realm;
 	}
-	[EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)56, "PathfindingShared")]
+	[EbxClassMetaAttribute(49, 8, 56, "PathfindingShared")]
 	[GuidAttribute("ee34d867-9945-0402-7682-089d3b688b30")]
 	[HashAttribute(285122026)]
 	public class LinkDat : global::Sdk.Ebx.GameDataContainer
@@ -829,7 +829,7 @@ namespace Sdk.Ebx
 		/// steps up to 68, and the two bools end the layout at 72 and 73.
 		/// </summary>
 		[HashAttribute(-1822697301)]
-		[EbxFieldMetaAttribute((global::System.UInt16)49, 24u, typeof(CustomPathLinkData), false, (global::System.UInt16)0)]
+		[EbxFieldMetaAttribute(49, 24u, typeof(CustomPathLinkData), false, 0)]
 		[FieldIndexAttribute(10)]
 		public PointerRef UserData
 		{
@@ -844,7 +844,7 @@ namespace Sdk.Ebx
 		}
 		protected PointerRef _UserData;
 		[HashAttribute(1597748717)]
-		[EbxFieldMetaAttribute((global::System.UInt16)49, 32u, typeof(LinkFlowTune), false, (global::System.UInt16)0)]
+		[EbxFieldMetaAttribute(49, 32u, typeof(LinkFlowTune), false, 0)]
 		[FieldIndexAttribute(11)]
 		public PointerRef LinkFlowTune
 		{
@@ -863,7 +863,7 @@ namespace Sdk.Ebx
 		/// lies at offset 40, after both pointers.
 		/// </summary>
 		[HashAttribute(1656451234)]
-		[EbxFieldMetaAttribute((global::System.UInt16)16643, 40u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[EbxFieldMetaAttribute(16643, 40u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public uint LayerMask
 		{
@@ -878,7 +878,7 @@ namespace Sdk.Ebx
 		}
 		protected uint _LayerMask;
 		[HashAttribute(-1026075660)]
-		[EbxFieldMetaAttribute((global::System.UInt16)16691, 44u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[EbxFieldMetaAttribute(16691, 44u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public float MaxSnapDist
 		{
@@ -893,7 +893,7 @@ namespace Sdk.Ebx
 		}
 		protected float _MaxSnapDist;
 		[HashAttribute(920634326)]
-		[EbxFieldMetaAttribute((global::System.UInt16)16691, 48u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[EbxFieldMetaAttribute(16691, 48u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public float PenaltyMult
 		{
@@ -912,7 +912,7 @@ namespace Sdk.Ebx
 		/// bit meaning is applied by whatever reads them.
 		/// </summary>
 		[HashAttribute(2055463185)]
-		[EbxFieldMetaAttribute((global::System.UInt16)16643, 52u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[EbxFieldMetaAttribute(16643, 52u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public uint BackwardLinkUsageFlags
 		{
@@ -927,7 +927,7 @@ namespace Sdk.Ebx
 		}
 		protected uint _BackwardLinkUsageFlags;
 		[HashAttribute(1948572828)]
-		[EbxFieldMetaAttribute((global::System.UInt16)16517, 56u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[EbxFieldMetaAttribute(16517, 56u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public global::Sdk.Ebx.NavLinkType LinkType
 		{
@@ -942,7 +942,7 @@ namespace Sdk.Ebx
 		}
 		protected global::Sdk.Ebx.NavLinkType _LinkType;
 		[HashAttribute(1753674721)]
-		[EbxFieldMetaAttribute((global::System.UInt16)16691, 60u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[EbxFieldMetaAttribute(16691, 60u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public float MayUseDist
 		{
@@ -957,7 +957,7 @@ namespace Sdk.Ebx
 		}
 		protected float _MayUseDist;
 		[HashAttribute(240355170)]
-		[EbxFieldMetaAttribute((global::System.UInt16)16643, 64u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[EbxFieldMetaAttribute(16643, 64u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public uint ForwardLinkUsageFlags
 		{
@@ -972,7 +972,7 @@ namespace Sdk.Ebx
 		}
 		protected uint _ForwardLinkUsageFlags;
 		[HashAttribute(1607760587)]
-		[EbxFieldMetaAttribute((global::System.UInt16)16691, 68u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[EbxFieldMetaAttribute(16691, 68u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public float MustUseDist
 		{
@@ -990,7 +990,7 @@ namespace Sdk.Ebx
 		/// StopToUseLink and Bidirectional sit in adjacent single bytes, 72 and 73.
 		/// </summary>
 		[HashAttribute(682990199)]
-		[EbxFieldMetaAttribute((global::System.UInt16)16547, 72u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[EbxFieldMetaAttribute(16547, 72u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public bool StopToUseLink
 		{
@@ -1005,7 +1005,7 @@ namespace Sdk.Ebx
 		}
 		protected bool _StopToUseLink;
 		[HashAttribute(538986406)]
-		[EbxFieldMetaAttribute((global::System.UInt16)16547, 73u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[EbxFieldMetaAttribute(16547, 73u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public bool Bidirectional
 		{
@@ -1023,7 +1023,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Adds no fields to its base. It exists so the asset type has its own identity.
 	/// </summary>
-	[EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)24, "PathfindingShared")]
+	[EbxClassMetaAttribute(49, 8, 24, "PathfindingShared")]
 	[GuidAttribute("42b68d9f-efb7-4ea2-ff90-2cde6ca3313f")]
 	[HashAttribute(-442070686)]
 	public class LinkDatAsset : global::Sdk.Ebx.GameDataContainerAsset

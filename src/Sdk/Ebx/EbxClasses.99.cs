@@ -12,7 +12,7 @@ namespace Sdk.Ebx
 	/// size here and the offsets below together.
 	/// </summary>
 	[HashAttribute(868570113)]
-	[EbxClassMetaAttribute((ushort)0x4022, 0x10, 0x30, "Shaders")]
+	[EbxClassMetaAttribute(0x4022, 0x10, 0x30, "Shaders")]
 	[GuidAttribute("60bbb219-f98d-02c7-7f7d-6702f3a54d7c")]
 	public class Matrix43
 	{
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(740302906)]
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)0x4022, 0x00, null, false, 0)]
+		[EbxFieldMetaAttribute(0x4022, 0x00, null, false, 0)]
         public Vec4 column0
 		{
 		    get { return this._column0; }
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
 		
 		[HashAttribute(-1148278273)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)0x4022, 0x10, null, false, 0)]
+		[EbxFieldMetaAttribute(0x4022, 0x10, null, false, 0)]
         public Vec4 column1
 		{
 		    get { return this._column1; }
@@ -45,7 +45,7 @@ namespace Sdk.Ebx
 		
 		[HashAttribute(-1903702146)]
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((ushort)0x4022, 0x20, null, false, 0)]
+		[EbxFieldMetaAttribute(0x4022, 0x20, null, false, 0)]
         public Vec4 column2
 		{
 		    get { return this._column2; }
@@ -106,7 +106,7 @@ namespace Sdk.Ebx
 	/// Four Vec4 rows at 0x00, 0x10, 0x20 and 0x30 give the 0x40 size with 0x10 alignment.
 	/// </summary>
 	[HashAttribute(941788199)]
-	[EbxClassMetaAttribute((ushort)0x4022, 0x10, 0x40, "Shaders")]
+	[EbxClassMetaAttribute(0x4022, 0x10, 0x40, "Shaders")]
 	[GuidAttribute("ec402cb8-ae03-a8ca-9331-d8042ce1885b")]
 	public class Matrix44
 	{
@@ -115,7 +115,7 @@ namespace Sdk.Ebx
 		
 		[HashAttribute(-1551432223)]
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)0x4022, 0x00, null, false, 0)]
+		[EbxFieldMetaAttribute(0x4022, 0x00, null, false, 0)]
         public Vec4 x
 		{
 		    get { return this._x; }
@@ -125,7 +125,7 @@ namespace Sdk.Ebx
 		
 		[HashAttribute(1847424879)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)0x4022, 0x10, null, false, 0)]
+		[EbxFieldMetaAttribute(0x4022, 0x10, null, false, 0)]
         public Vec4 y
 		{
 		    get { return this._y; }
@@ -135,7 +135,7 @@ namespace Sdk.Ebx
 		
 		[HashAttribute(-1667036976)]
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((ushort)0x4022, 0x20, null, false, 0)]
+		[EbxFieldMetaAttribute(0x4022, 0x20, null, false, 0)]
         public Vec4 z
 		{
 		    get { return this._z; }
@@ -145,7 +145,7 @@ namespace Sdk.Ebx
 		
 		[HashAttribute(-500641300)]
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute((ushort)0x4022, 0x30, null, false, 0)]
+		[EbxFieldMetaAttribute(0x4022, 0x30, null, false, 0)]
         public Vec4 w
 		{
 		    get { return this._w; }
@@ -204,7 +204,7 @@ namespace Sdk.Ebx
 	/// added, because one orders the layout and the other orders the fields.
 	/// </summary>
 	[HashAttribute(161168560)]
-	[EbxClassMetaAttribute((ushort)0x0031, 8, 0x60, "AudioLegacy")]
+	[EbxClassMetaAttribute(0x0031, 8, 0x60, "AudioLegacy")]
 	[GuidAttribute("24b76cb8-0fda-18e3-8aec-5cc53db7eae5")]
 	public class MatrixPannerNodeData : AudioGraphNodeData
 	{
@@ -223,7 +223,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(-881476391)]
 		[FieldIndexAttribute(4)]
-		[EbxFieldMetaAttribute((ushort)0x4022, 0x18, null, false, 0)]
+		[EbxFieldMetaAttribute(0x4022, 0x18, null, false, 0)]
         public AudioGraphNodePort RearLeft
 		{
 		    get { return this._RearLeft; }
@@ -233,7 +233,7 @@ namespace Sdk.Ebx
 		
 		[HashAttribute(-936973949)]
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)0x4022, 0x20, null, false, 0)]
+		[EbxFieldMetaAttribute(0x4022, 0x20, null, false, 0)]
         public AudioGraphNodePort In
 		{
 		    get { return this._In; }
@@ -243,7 +243,7 @@ namespace Sdk.Ebx
 		
 		[HashAttribute(819489031)]
 		[FieldIndexAttribute(9)]
-		[EbxFieldMetaAttribute((ushort)0x4022, 0x28, null, false, 0)]
+		[EbxFieldMetaAttribute(0x4022, 0x28, null, false, 0)]
         public AudioGraphNodePort Out
 		{
 		    get { return this._Out; }
@@ -253,7 +253,7 @@ namespace Sdk.Ebx
 		
 		[HashAttribute(-848738930)]
 		[FieldIndexAttribute(5)]
-		[EbxFieldMetaAttribute((ushort)0x4022, 0x30, null, false, 0)]
+		[EbxFieldMetaAttribute(0x4022, 0x30, null, false, 0)]
         public AudioGraphNodePort Lfe
 		{
 		    get { return this._Lfe; }
@@ -263,7 +263,7 @@ namespace Sdk.Ebx
 		
 		[HashAttribute(-892102965)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)0x4022, 0x38, null, false, 0)]
+		[EbxFieldMetaAttribute(0x4022, 0x38, null, false, 0)]
         public AudioGraphNodePort FrontLeft
 		{
 		    get { return this._FrontLeft; }
@@ -273,7 +273,7 @@ namespace Sdk.Ebx
 		
 		[HashAttribute(382447531)]
 		[FieldIndexAttribute(8)]
-		[EbxFieldMetaAttribute((ushort)0x4022, 0x40, null, false, 0)]
+		[EbxFieldMetaAttribute(0x4022, 0x40, null, false, 0)]
         public AudioGraphNodePort FarRearRight
 		{
 		    get { return this._FarRearRight; }
@@ -283,7 +283,7 @@ namespace Sdk.Ebx
 		
 		[HashAttribute(170758726)]
 		[FieldIndexAttribute(7)]
-		[EbxFieldMetaAttribute((ushort)0x4022, 0x48, null, false, 0)]
+		[EbxFieldMetaAttribute(0x4022, 0x48, null, false, 0)]
         public AudioGraphNodePort FarRearLeft
 		{
 		    get { return this._FarRearLeft; }
@@ -293,7 +293,7 @@ namespace Sdk.Ebx
 		
 		[HashAttribute(-371528454)]
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((ushort)0x4022, 0x50, null, false, 0)]
+		[EbxFieldMetaAttribute(0x4022, 0x50, null, false, 0)]
         public AudioGraphNodePort Center
 		{
 		    get { return this._Center; }
@@ -303,7 +303,7 @@ namespace Sdk.Ebx
 		
 		[HashAttribute(1051858867)]
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute((ushort)0x4022, 0x58, null, false, 0)]
+		[EbxFieldMetaAttribute(0x4022, 0x58, null, false, 0)]
         public AudioGraphNodePort FrontRight
 		{
 		    get { return this._FrontRight; }
@@ -313,7 +313,7 @@ namespace Sdk.Ebx
 		
 		[HashAttribute(-358830033)]
 		[FieldIndexAttribute(6)]
-		[EbxFieldMetaAttribute((ushort)0x4022, 0x60, null, false, 0)]
+		[EbxFieldMetaAttribute(0x4022, 0x60, null, false, 0)]
         public AudioGraphNodePort RearRight
 		{
 		    get { return this._RearRight; }
@@ -327,7 +327,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(-932836722)]
 		[FieldIndexAttribute(10)]
-		[EbxFieldMetaAttribute((ushort)0x4085, 0x68, null, false, 0)]
+		[EbxFieldMetaAttribute(0x4085, 0x68, null, false, 0)]
         public MatrixPannerOutputChannelCount OutputChannelCount
 		{
 		    get { return this._OutputChannelCount; }
@@ -365,7 +365,7 @@ namespace Sdk.Ebx
 	/// The class declares no fields and reports size 0 in its metadata.
 	/// </summary>
 	[HashAttribute(112599742)]
-	[EbxClassMetaAttribute((ushort)0x0031, 8, (ushort)0x0, "ActionTree")]
+	[EbxClassMetaAttribute(0x0031, 8, 0x0, "ActionTree")]
 	[GuidAttribute("278f2d58-881b-7368-13aa-ad6e57f6c429")]
 	public class MaxFunction__ActionTreeOutputEvaluatorTyped_MaxFunction : ActionTreeOutputEvaluator
 	{
@@ -384,7 +384,7 @@ namespace Sdk.Ebx
 	/// The offsets start at 0x18, after the fields inherited from SoundScopeStageData.
 	/// </summary>
 	[HashAttribute(-1036420406)]
-	[EbxClassMetaAttribute((ushort)0x0031, 8, 0x10, "AudioClient")]
+	[EbxClassMetaAttribute(0x0031, 8, 0x10, "AudioClient")]
 	[GuidAttribute("7a030be6-7c7c-8f07-c5e4-9e8f03f87dc0")]
 	public class MaxInstancesScopeStageData : SoundScopeStageData
 	{
@@ -402,7 +402,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(707760948)]
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)0x4103, 0x18, null, false, 0)]
+		[EbxFieldMetaAttribute(0x4103, 0x18, null, false, 0)]
         public uint Count
 		{
 		    get { return this._Count; }
@@ -416,7 +416,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(-573936484)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)0x40A3, 0x1C, null, false, 0)]
+		[EbxFieldMetaAttribute(0x40A3, 0x1C, null, false, 0)]
         public bool KeepOldest
 		{
 		    get { return this._KeepOldest; }
@@ -438,7 +438,7 @@ namespace Sdk.Ebx
 	/// The enum ID at 0x00 and the float Mass at 0x04 fill an 8-byte layout with 4-byte alignment.
 	/// </summary>
 	[HashAttribute(1188228923)]
-	[EbxClassMetaAttribute((ushort)0x4022, 4, 8, "AnimationMomentumIK")]
+	[EbxClassMetaAttribute(0x4022, 4, 8, "AnimationMomentumIK")]
 	[GuidAttribute("82d1c5c0-fdd5-354a-3fab-ea13e27bfff7")]
 	public class MBIKJointInfoV1
 	{
@@ -447,7 +447,7 @@ namespace Sdk.Ebx
 		
 		[HashAttribute(1663446398)]
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)0x4085, 0x00, null, false, 0)]
+		[EbxFieldMetaAttribute(0x4085, 0x00, null, false, 0)]
         public MBIKJointID ID
 		{
 		    get { return this._ID; }
@@ -457,7 +457,7 @@ namespace Sdk.Ebx
 		
 		[HashAttribute(-2103000600)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 0x04, null, false, 0)]
+		[EbxFieldMetaAttribute(0x4133, 0x04, null, false, 0)]
         public float Mass
 		{
 		    get { return this._Mass; }
@@ -507,7 +507,7 @@ namespace Sdk.Ebx
 	/// bool flag, as the element type.
 	/// </summary>
 	[HashAttribute(256395621)]
-	[EbxClassMetaAttribute((ushort)0x0022, 8, 8, "AnimationTORMETROMomentumIK")]
+	[EbxClassMetaAttribute(0x0022, 8, 8, "AnimationTORMETROMomentumIK")]
 	[GuidAttribute("11e6dc9f-9146-7820-03ab-023cc54c4721")]
 	public class MBWarpAssetDataBakeSettings
 	{
@@ -516,7 +516,7 @@ namespace Sdk.Ebx
 		
 		[HashAttribute(1990317144)]
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)0x0044, 0x00, null, true, 0x40A3)]
+		[EbxFieldMetaAttribute(0x0044, 0x00, null, true, 0x40A3)]
         public List<bool> EnableBakeJointPath
 		{
 		    get { return this._EnableBakeJointPath; }
@@ -567,7 +567,7 @@ namespace Sdk.Ebx
 	/// padding up to 0x18.
 	/// </summary>
 	[HashAttribute(229661480)]
-	[EbxClassMetaAttribute((ushort)0x4022, 8, 0x18, "AnimationTORMETROMomentumIK")]
+	[EbxClassMetaAttribute(0x4022, 8, 0x18, "AnimationTORMETROMomentumIK")]
 	[GuidAttribute("fa87564b-2559-9a0d-46ea-8134ab203ecb")]
 	public class MBWarpAssetFootStepQueryHandler
 	{
@@ -580,7 +580,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(-416519903)]
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)0x4123, 0x00, null, false, 0)]
+		[EbxFieldMetaAttribute(0x4123, 0x00, null, false, 0)]
         public ulong FootSteps
 		{
 		    get { return this._FootSteps; }
@@ -594,7 +594,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(-2028933698)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)0x4103, 0x08, null, false, 0)]
+		[EbxFieldMetaAttribute(0x4103, 0x08, null, false, 0)]
         public uint Size
 		{
 		    get { return this._Size; }
@@ -604,7 +604,7 @@ namespace Sdk.Ebx
 		
 		[HashAttribute(-1470011207)]
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 0x0C, null, false, 0)]
+		[EbxFieldMetaAttribute(0x4133, 0x0C, null, false, 0)]
         public float MirrorF
 		{
 		    get { return this._MirrorF; }
@@ -614,7 +614,7 @@ namespace Sdk.Ebx
 		
 		[HashAttribute(1235997583)]
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 0x10, null, false, 0)]
+		[EbxFieldMetaAttribute(0x4133, 0x10, null, false, 0)]
         public float Scale
 		{
 		    get { return this._Scale; }
@@ -667,7 +667,7 @@ namespace Sdk.Ebx
 	/// The 0x30 size includes that padding.
 	/// </summary>
 	[HashAttribute(-699942267)]
-	[EbxClassMetaAttribute((ushort)0x4022, 0x10, 0x30, "AnimationTORMETROMomentumIK")]
+	[EbxClassMetaAttribute(0x4022, 0x10, 0x30, "AnimationTORMETROMomentumIK")]
 	[GuidAttribute("93aea09b-7fff-6596-fd45-91e781e9433f")]
 	public class MBWarpAssetJointRelativeQueryHandler
 	{
@@ -676,7 +676,7 @@ namespace Sdk.Ebx
 		
 		[HashAttribute(-606814548)]
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)0x4123, 0x00, null, false, 0)]
+		[EbxFieldMetaAttribute(0x4123, 0x00, null, false, 0)]
         public ulong Angle
 		{
 		    get { return this._Angle; }
@@ -686,7 +686,7 @@ namespace Sdk.Ebx
 		
 		[HashAttribute(-2028933698)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)0x4103, 0x08, null, false, 0)]
+		[EbxFieldMetaAttribute(0x4103, 0x08, null, false, 0)]
         public uint Size
 		{
 		    get { return this._Size; }
@@ -696,7 +696,7 @@ namespace Sdk.Ebx
 		
 		[HashAttribute(-1470011207)]
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 0x0C, null, false, 0)]
+		[EbxFieldMetaAttribute(0x4133, 0x0C, null, false, 0)]
         public float MirrorF
 		{
 		    get { return this._MirrorF; }
@@ -706,7 +706,7 @@ namespace Sdk.Ebx
 		
 		[HashAttribute(1206998001)]
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 0x10, null, false, 0)]
+		[EbxFieldMetaAttribute(0x4133, 0x10, null, false, 0)]
         public float Length
 		{
 		    get { return this._Length; }
@@ -716,7 +716,7 @@ namespace Sdk.Ebx
 		
 		[HashAttribute(1235997583)]
 		[FieldIndexAttribute(4)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 0x14, null, false, 0)]
+		[EbxFieldMetaAttribute(0x4133, 0x14, null, false, 0)]
         public float Scale
 		{
 		    get { return this._Scale; }
@@ -730,7 +730,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(466414531)]
 		[FieldIndexAttribute(5)]
-		[EbxFieldMetaAttribute((ushort)0x4022, 0x20, null, false, 0)]
+		[EbxFieldMetaAttribute(0x4022, 0x20, null, false, 0)]
         public Vec3 MirrorV
 		{
 		    get { return this._MirrorV; }
@@ -789,7 +789,7 @@ namespace Sdk.Ebx
 	/// second to 0x30, for a total of 0x40.
 	/// </summary>
 	[HashAttribute(-610415264)]
-	[EbxClassMetaAttribute((ushort)0x4022, 0x10, 0x40, "AnimationTORMETROMomentumIK")]
+	[EbxClassMetaAttribute(0x4022, 0x10, 0x40, "AnimationTORMETROMomentumIK")]
 	[GuidAttribute("63f379d4-a2ca-7d87-bec7-2f6f8fe3329a")]
 	public class MBWarpAssetQueryHandler
 	{
@@ -798,7 +798,7 @@ namespace Sdk.Ebx
 		
 		[HashAttribute(-73051362)]
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)0x4123, 0x00, null, false, 0)]
+		[EbxFieldMetaAttribute(0x4123, 0x00, null, false, 0)]
         public ulong CompInfo
 		{
 		    get { return this._CompInfo; }
@@ -808,7 +808,7 @@ namespace Sdk.Ebx
 		
 		[HashAttribute(-612271407)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)0x4123, 0x08, null, false, 0)]
+		[EbxFieldMetaAttribute(0x4123, 0x08, null, false, 0)]
         public ulong Position
 		{
 		    get { return this._Position; }
@@ -818,7 +818,7 @@ namespace Sdk.Ebx
 		
 		[HashAttribute(-2028933698)]
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((ushort)0x4103, 0x10, null, false, 0)]
+		[EbxFieldMetaAttribute(0x4103, 0x10, null, false, 0)]
         public uint Size
 		{
 		    get { return this._Size; }
@@ -828,7 +828,7 @@ namespace Sdk.Ebx
 		
 		[HashAttribute(-1470011207)]
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 0x14, null, false, 0)]
+		[EbxFieldMetaAttribute(0x4133, 0x14, null, false, 0)]
         public float MirrorF
 		{
 		    get { return this._MirrorF; }
@@ -838,7 +838,7 @@ namespace Sdk.Ebx
 		
 		[HashAttribute(-943942081)]
 		[FieldIndexAttribute(4)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 0x18, null, false, 0)]
+		[EbxFieldMetaAttribute(0x4133, 0x18, null, false, 0)]
         public float ScaleF
 		{
 		    get { return this._ScaleF; }
@@ -848,7 +848,7 @@ namespace Sdk.Ebx
 		
 		[HashAttribute(466414531)]
 		[FieldIndexAttribute(5)]
-		[EbxFieldMetaAttribute((ushort)0x4022, 0x20, null, false, 0)]
+		[EbxFieldMetaAttribute(0x4022, 0x20, null, false, 0)]
         public Vec3 MirrorV
 		{
 		    get { return this._MirrorV; }
@@ -858,7 +858,7 @@ namespace Sdk.Ebx
 		
 		[HashAttribute(270111944)]
 		[FieldIndexAttribute(6)]
-		[EbxFieldMetaAttribute((ushort)0x4022, 0x30, null, false, 0)]
+		[EbxFieldMetaAttribute(0x4022, 0x30, null, false, 0)]
         public Vec3 ScaleV
 		{
 		    get { return this._ScaleV; }
@@ -919,7 +919,7 @@ namespace Sdk.Ebx
 	}
 
 	[HashAttribute(-647372789)]
-	[EbxClassMetaAttribute((ushort)0x0031, 8, 0x10, "AnimationTORMETROMomentumIK")]
+	[EbxClassMetaAttribute(0x0031, 8, 0x10, "AnimationTORMETROMomentumIK")]
 	[GuidAttribute("8cb13131-4dcb-c259-02e4-94d679d56a14")]
 	public class MBWarpFeatureDefault : IMBWarpFeatureAsset
 	{
@@ -939,7 +939,7 @@ namespace Sdk.Ebx
 	/// at 0x40 brings the total to 0x50.
 	/// </summary>
 	[HashAttribute(-35879812)]
-	[EbxClassMetaAttribute((ushort)0x4022, 0x10, 0x50, "AnimationTORMETRO")]
+	[EbxClassMetaAttribute(0x4022, 0x10, 0x50, "AnimationTORMETRO")]
 	[GuidAttribute("db3ccfdf-30d8-e84c-e040-1bd8c7f87237")]
 	public class MBWarpTORMETROContactInfoRuntimeCache
 	{
@@ -951,7 +951,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(-649719175)]
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)0x40F3, 0x00, null, false, 0)]
+		[EbxFieldMetaAttribute(0x40F3, 0x00, null, false, 0)]
         public int ContactInfoIndex
 		{
 		    get { return this._ContactInfoIndex; }
@@ -961,7 +961,7 @@ namespace Sdk.Ebx
 		
 		[HashAttribute(1548073007)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 0x04, null, false, 0)]
+		[EbxFieldMetaAttribute(0x4133, 0x04, null, false, 0)]
         public float AssetTouchTimeToUse
 		{
 		    get { return this._AssetTouchTimeToUse; }
@@ -971,7 +971,7 @@ namespace Sdk.Ebx
 		
 		[HashAttribute(1959521782)]
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 0x08, null, false, 0)]
+		[EbxFieldMetaAttribute(0x4133, 0x08, null, false, 0)]
         public float COMRangeMinY
 		{
 		    get { return this._COMRangeMinY; }
@@ -981,7 +981,7 @@ namespace Sdk.Ebx
 		
 		[HashAttribute(289847150)]
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 0x0C, null, false, 0)]
+		[EbxFieldMetaAttribute(0x4133, 0x0C, null, false, 0)]
         public float COMRangeMaxY
 		{
 		    get { return this._COMRangeMaxY; }
@@ -991,7 +991,7 @@ namespace Sdk.Ebx
 		
 		[HashAttribute(-71532157)]
 		[FieldIndexAttribute(4)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 0x10, null, false, 0)]
+		[EbxFieldMetaAttribute(0x4133, 0x10, null, false, 0)]
         public float COMMagikCoverageRate
 		{
 		    get { return this._COMMagikCoverageRate; }
@@ -1001,7 +1001,7 @@ namespace Sdk.Ebx
 		
 		[HashAttribute(-1281433109)]
 		[FieldIndexAttribute(5)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 0x14, null, false, 0)]
+		[EbxFieldMetaAttribute(0x4133, 0x14, null, false, 0)]
         public float COMXZSpeed
 		{
 		    get { return this._COMXZSpeed; }
@@ -1011,7 +1011,7 @@ namespace Sdk.Ebx
 		
 		[HashAttribute(25817927)]
 		[FieldIndexAttribute(6)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 0x18, null, false, 0)]
+		[EbxFieldMetaAttribute(0x4133, 0x18, null, false, 0)]
         public float COMYSpeed
 		{
 		    get { return this._COMYSpeed; }
@@ -1021,7 +1021,7 @@ namespace Sdk.Ebx
 		
 		[HashAttribute(-1256507925)]
 		[FieldIndexAttribute(7)]
-		[EbxFieldMetaAttribute((ushort)0x4022, 0x20, null, false, 0)]
+		[EbxFieldMetaAttribute(0x4022, 0x20, null, false, 0)]
         public Vec3 ContactCOMPos
 		{
 		    get { return this._ContactCOMPos; }
@@ -1031,7 +1031,7 @@ namespace Sdk.Ebx
 		
 		[HashAttribute(-1962515160)]
 		[FieldIndexAttribute(8)]
-		[EbxFieldMetaAttribute((ushort)0x4022, 0x30, null, false, 0)]
+		[EbxFieldMetaAttribute(0x4022, 0x30, null, false, 0)]
         public Vec3 ContactJointCOMRelPos
 		{
 		    get { return this._ContactJointCOMRelPos; }
@@ -1044,7 +1044,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(-909400530)]
 		[FieldIndexAttribute(9)]
-		[EbxFieldMetaAttribute((ushort)0x4123, 0x40, null, false, 0)]
+		[EbxFieldMetaAttribute(0x4123, 0x40, null, false, 0)]
         public ulong MBWarpAssetPtr
 		{
 		    get { return this._MBWarpAssetPtr; }

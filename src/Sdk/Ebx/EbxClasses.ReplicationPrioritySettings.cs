@@ -1,12 +1,12 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "Network")]
+    [EbxClassMetaAttribute(16418, 4, 8, "Network")]
     [GuidAttribute("38cc3666-2196-db9b-78c9-f2db18b8fb3d")]
     [HashAttribute(-1673354871)]
     public class ReplicationPrioritySettings {
         protected float _MinimumPriorityToReplicate;
         protected float _StaticNetObjectPriority;
         [HashAttribute(-17754045)]
-        [EbxFieldMetaAttribute((ushort)16691, 0u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 0u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public float MinimumPriorityToReplicate {
             get {
@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1929035673)]
-        [EbxFieldMetaAttribute((ushort)16691, 4u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 4u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public float StaticNetObjectPriority {
             get {

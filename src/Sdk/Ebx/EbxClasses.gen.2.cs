@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// second EbxFieldMetaAttribute argument, not in FieldIndexAttribute order. Keep that order
     /// when adding or moving a field so the two stay in step.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)112, "WorldBase")]
+    [EbxClassMetaAttribute(34, 16, 112, "WorldBase")]
     [GuidAttribute("9f912960-6f5d-743b-a13b-b4384be3e91e")]
     [HashAttribute(-1764743549)]
     public class SkyCelestialMultiComponentState
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         /// classes. A renamed field therefore needs its hash changed in every class that uses it.
         /// </summary>
         [HashAttribute(1582640918)]
-        [EbxFieldMetaAttribute((ushort)16418, 0, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 0, null, false, 0)]
         [FieldIndexAttribute(11)]
         public Vec3 Tint
         {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
         /// a PointerRef, not as the asset itself.
         /// </summary>
         [HashAttribute(-1942493112)]
-        [EbxFieldMetaAttribute((ushort)49, 16, typeof(TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 16, typeof(TextureBaseAsset), false, 0)]
         [FieldIndexAttribute(7)]
         public PointerRef Texture
         {
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
             set{ _Texture = value; }
         }
         [HashAttribute(511001070)]
-        [EbxFieldMetaAttribute((ushort)16418, 24, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 24, null, false, 0)]
         [FieldIndexAttribute(6)]
         public QualityScalableInt QuadCount
         {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
             set{ _QuadCount = value; }
         }
         [HashAttribute(-808809488)]
-        [EbxFieldMetaAttribute((ushort)16418, 40, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 40, null, false, 0)]
         [FieldIndexAttribute(8)]
         public Vec2 UVStart
         {
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
             set{ _UVStart = value; }
         }
         [HashAttribute(1106195390)]
-        [EbxFieldMetaAttribute((ushort)16418, 48, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 48, null, false, 0)]
         [FieldIndexAttribute(10)]
         public Vec2 UVGrid
         {
@@ -60,7 +60,7 @@ namespace Sdk.Ebx
             set{ _UVGrid = value; }
         }
         [HashAttribute(-1046591829)]
-        [EbxFieldMetaAttribute((ushort)16418, 56, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 56, null, false, 0)]
         [FieldIndexAttribute(9)]
         public Vec2 UVEnd
         {
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
             set{ _UVEnd = value; }
         }
         [HashAttribute(-648162128)]
-        [EbxFieldMetaAttribute((ushort)16643, 64, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 64, null, false, 0)]
         [FieldIndexAttribute(2)]
         public uint DrawOrder
         {
@@ -81,7 +81,7 @@ namespace Sdk.Ebx
         /// cannot be copied to another.
         /// </summary>
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)16643, 68, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 68, null, false, 0)]
         [FieldIndexAttribute(20)]
         public uint FieldFlagChanged0
         {
@@ -89,7 +89,7 @@ namespace Sdk.Ebx
             set{ _FieldFlagChanged0 = value; }
         }
         [HashAttribute(-479240043)]
-        [EbxFieldMetaAttribute((ushort)16643, 72, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 72, null, false, 0)]
         [FieldIndexAttribute(19)]
         public uint FieldFlagOverride0
         {
@@ -97,7 +97,7 @@ namespace Sdk.Ebx
             set{ _FieldFlagOverride0 = value; }
         }
         [HashAttribute(1883485964)]
-        [EbxFieldMetaAttribute((ushort)16627, 76, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 76, null, false, 0)]
         [FieldIndexAttribute(13)]
         public int RandomSeed
         {
@@ -105,7 +105,7 @@ namespace Sdk.Ebx
             set{ _RandomSeed = value; }
         }
         [HashAttribute(-1181260005)]
-        [EbxFieldMetaAttribute((ushort)16691, 80, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 80, null, false, 0)]
         [FieldIndexAttribute(18)]
         public float NadirStop
         {
@@ -113,7 +113,7 @@ namespace Sdk.Ebx
             set{ _NadirStop = value; }
         }
         [HashAttribute(-1660676207)]
-        [EbxFieldMetaAttribute((ushort)16691, 84, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 84, null, false, 0)]
         [FieldIndexAttribute(14)]
         public float MinScale
         {
@@ -121,7 +121,7 @@ namespace Sdk.Ebx
             set{ _MinScale = value; }
         }
         [HashAttribute(-1649102537)]
-        [EbxFieldMetaAttribute((ushort)16691, 88, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 88, null, false, 0)]
         [FieldIndexAttribute(17)]
         public float ZenithStop
         {
@@ -129,7 +129,7 @@ namespace Sdk.Ebx
             set{ _ZenithStop = value; }
         }
         [HashAttribute(-824863127)]
-        [EbxFieldMetaAttribute((ushort)16691, 92, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 92, null, false, 0)]
         [FieldIndexAttribute(16)]
         public float ScaleMultiplier
         {
@@ -137,7 +137,7 @@ namespace Sdk.Ebx
             set{ _ScaleMultiplier = value; }
         }
         [HashAttribute(70565362)]
-        [EbxFieldMetaAttribute((ushort)16691, 96, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 96, null, false, 0)]
         [FieldIndexAttribute(15)]
         public float MaxScale
         {
@@ -145,7 +145,7 @@ namespace Sdk.Ebx
             set{ _MaxScale = value; }
         }
         [HashAttribute(-448514905)]
-        [EbxFieldMetaAttribute((ushort)16691, 100, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 100, null, false, 0)]
         [FieldIndexAttribute(12)]
         public float SkyEnvmapTintScale
         {
@@ -153,7 +153,7 @@ namespace Sdk.Ebx
             set{ _SkyEnvmapTintScale = value; }
         }
         [HashAttribute(-1222267342)]
-        [EbxFieldMetaAttribute((ushort)16418, 104, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 104, null, false, 0)]
         [FieldIndexAttribute(1)]
         public QualityScalableBool EnabledOnQualityLevels
         {
@@ -161,7 +161,7 @@ namespace Sdk.Ebx
             set{ _EnabledOnQualityLevels = value; }
         }
         [HashAttribute(1219125467)]
-        [EbxFieldMetaAttribute((ushort)16418, 108, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 108, null, false, 0)]
         [FieldIndexAttribute(3)]
         public QualityScalableBool PlanarReflection
         {
@@ -169,7 +169,7 @@ namespace Sdk.Ebx
             set{ _PlanarReflection = value; }
         }
         [HashAttribute(1801454726)]
-        [EbxFieldMetaAttribute((ushort)16547, 112, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 112, null, false, 0)]
         [FieldIndexAttribute(0)]
         public bool Enable
         {
@@ -177,7 +177,7 @@ namespace Sdk.Ebx
             set{ _Enable = value; }
         }
         [HashAttribute(-115999958)]
-        [EbxFieldMetaAttribute((ushort)16547, 113, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 113, null, false, 0)]
         [FieldIndexAttribute(5)]
         public bool WriteAlpha
         {
@@ -185,7 +185,7 @@ namespace Sdk.Ebx
             set{ _WriteAlpha = value; }
         }
         [HashAttribute(-1547405425)]
-        [EbxFieldMetaAttribute((ushort)16547, 114, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 114, null, false, 0)]
         [FieldIndexAttribute(4)]
         public bool RenderInSkyEnvMap
         {
@@ -254,7 +254,7 @@ namespace Sdk.Ebx
     /// Marker component with no fields of its own. Its state lives in
     /// SkyCelestialRotationComponentState.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "WorldSim")]
+    [EbxClassMetaAttribute(49, 4, 0, "WorldSim")]
     [GuidAttribute("79bc15aa-6b48-a6bb-acc4-06b45591f6af")]
     [HashAttribute(-94634506)]
     public class SkyCelestialRotationComponent: Component
@@ -265,13 +265,13 @@ namespace Sdk.Ebx
     /// State for the rotation of celestial bodies. As in the other state classes, declaration order
     /// follows the offset argument.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)32, "WorldBase")]
+    [EbxClassMetaAttribute(16418, 16, 32, "WorldBase")]
     [GuidAttribute("d667bde1-3332-3e5a-4b2e-fb3cc99cd32c")]
     [HashAttribute(170854013)]
     public class SkyCelestialRotationComponentState
     {
         [HashAttribute(-1714892129)]
-        [EbxFieldMetaAttribute((ushort)16418, 0, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 0, null, false, 0)]
         [FieldIndexAttribute(3)]
         public Vec3 RotationAxis
         {
@@ -279,7 +279,7 @@ namespace Sdk.Ebx
             set{ _RotationAxis = value; }
         }
         [HashAttribute(566279438)]
-        [EbxFieldMetaAttribute((ushort)16691, 16, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 16, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float RotationY
         {
@@ -287,7 +287,7 @@ namespace Sdk.Ebx
             set{ _RotationY = value; }
         }
         [HashAttribute(-1931722067)]
-        [EbxFieldMetaAttribute((ushort)16691, 20, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 20, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float Rotation
         {
@@ -299,7 +299,7 @@ namespace Sdk.Ebx
         /// type here is byte.
         /// </summary>
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)16579, 24, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16579, 24, null, false, 0)]
         [FieldIndexAttribute(5)]
         public byte FieldFlagChanged0
         {
@@ -307,7 +307,7 @@ namespace Sdk.Ebx
             set{ _FieldFlagChanged0 = value; }
         }
         [HashAttribute(-479240043)]
-        [EbxFieldMetaAttribute((ushort)16579, 25, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16579, 25, null, false, 0)]
         [FieldIndexAttribute(4)]
         public byte FieldFlagOverride0
         {
@@ -315,7 +315,7 @@ namespace Sdk.Ebx
             set{ _FieldFlagOverride0 = value; }
         }
         [HashAttribute(1801454726)]
-        [EbxFieldMetaAttribute((ushort)16547, 26, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 26, null, false, 0)]
         [FieldIndexAttribute(0)]
         public bool Enable
         {
@@ -356,7 +356,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Marker component with no fields. Its data is in SkyCelestialSingleComponentState.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "WorldSim")]
+    [EbxClassMetaAttribute(49, 4, 0, "WorldSim")]
     [GuidAttribute("60417c17-2be5-2040-29ad-b74f972dfdd4")]
     [HashAttribute(-127066534)]
     public class SkyCelestialSingleComponent: Component
@@ -368,13 +368,13 @@ namespace Sdk.Ebx
     /// Longitude, Latitude and Rotation, sizes it with a Vec2 Scale, and has no QuadCount, UVGrid
     /// or scale range.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)80, "WorldBase")]
+    [EbxClassMetaAttribute(34, 16, 80, "WorldBase")]
     [GuidAttribute("8c4bcf3d-a74e-e9e5-ea72-202132bb340d")]
     [HashAttribute(-2103143725)]
     public class SkyCelestialSingleComponentState
     {
         [HashAttribute(1582640918)]
-        [EbxFieldMetaAttribute((ushort)16418, 0, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 0, null, false, 0)]
         [FieldIndexAttribute(9)]
         public Vec3 Tint
         {
@@ -382,7 +382,7 @@ namespace Sdk.Ebx
             set{ _Tint = value; }
         }
         [HashAttribute(-1942493112)]
-        [EbxFieldMetaAttribute((ushort)49, 16, typeof(TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 16, typeof(TextureBaseAsset), false, 0)]
         [FieldIndexAttribute(6)]
         public PointerRef Texture
         {
@@ -390,7 +390,7 @@ namespace Sdk.Ebx
             set{ _Texture = value; }
         }
         [HashAttribute(-1046591829)]
-        [EbxFieldMetaAttribute((ushort)16418, 24, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 24, null, false, 0)]
         [FieldIndexAttribute(8)]
         public Vec2 UVEnd
         {
@@ -398,7 +398,7 @@ namespace Sdk.Ebx
             set{ _UVEnd = value; }
         }
         [HashAttribute(1235997583)]
-        [EbxFieldMetaAttribute((ushort)16418, 32, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 32, null, false, 0)]
         [FieldIndexAttribute(14)]
         public Vec2 Scale
         {
@@ -406,7 +406,7 @@ namespace Sdk.Ebx
             set{ _Scale = value; }
         }
         [HashAttribute(-808809488)]
-        [EbxFieldMetaAttribute((ushort)16418, 40, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 40, null, false, 0)]
         [FieldIndexAttribute(7)]
         public Vec2 UVStart
         {
@@ -414,7 +414,7 @@ namespace Sdk.Ebx
             set{ _UVStart = value; }
         }
         [HashAttribute(-1058631139)]
-        [EbxFieldMetaAttribute((ushort)16691, 48, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 48, null, false, 0)]
         [FieldIndexAttribute(11)]
         public float Longitude
         {
@@ -422,7 +422,7 @@ namespace Sdk.Ebx
             set{ _Longitude = value; }
         }
         [HashAttribute(-648162128)]
-        [EbxFieldMetaAttribute((ushort)16643, 52, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 52, null, false, 0)]
         [FieldIndexAttribute(2)]
         public uint DrawOrder
         {
@@ -430,7 +430,7 @@ namespace Sdk.Ebx
             set{ _DrawOrder = value; }
         }
         [HashAttribute(-1931722067)]
-        [EbxFieldMetaAttribute((ushort)16691, 56, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 56, null, false, 0)]
         [FieldIndexAttribute(13)]
         public float Rotation
         {
@@ -438,7 +438,7 @@ namespace Sdk.Ebx
             set{ _Rotation = value; }
         }
         [HashAttribute(396693887)]
-        [EbxFieldMetaAttribute((ushort)16691, 60, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 60, null, false, 0)]
         [FieldIndexAttribute(12)]
         public float Latitude
         {
@@ -446,7 +446,7 @@ namespace Sdk.Ebx
             set{ _Latitude = value; }
         }
         [HashAttribute(-448514905)]
-        [EbxFieldMetaAttribute((ushort)16691, 64, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 64, null, false, 0)]
         [FieldIndexAttribute(10)]
         public float SkyEnvmapTintScale
         {
@@ -458,7 +458,7 @@ namespace Sdk.Ebx
         /// uint and the rotation state uses byte.
         /// </summary>
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)16611, 68, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16611, 68, null, false, 0)]
         [FieldIndexAttribute(16)]
         public ushort FieldFlagChanged0
         {
@@ -466,7 +466,7 @@ namespace Sdk.Ebx
             set{ _FieldFlagChanged0 = value; }
         }
         [HashAttribute(-479240043)]
-        [EbxFieldMetaAttribute((ushort)16611, 70, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16611, 70, null, false, 0)]
         [FieldIndexAttribute(15)]
         public ushort FieldFlagOverride0
         {
@@ -474,7 +474,7 @@ namespace Sdk.Ebx
             set{ _FieldFlagOverride0 = value; }
         }
         [HashAttribute(-1222267342)]
-        [EbxFieldMetaAttribute((ushort)16418, 72, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 72, null, false, 0)]
         [FieldIndexAttribute(1)]
         public QualityScalableBool EnabledOnQualityLevels
         {
@@ -482,7 +482,7 @@ namespace Sdk.Ebx
             set{ _EnabledOnQualityLevels = value; }
         }
         [HashAttribute(1219125467)]
-        [EbxFieldMetaAttribute((ushort)16418, 76, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 76, null, false, 0)]
         [FieldIndexAttribute(3)]
         public QualityScalableBool PlanarReflection
         {
@@ -490,7 +490,7 @@ namespace Sdk.Ebx
             set{ _PlanarReflection = value; }
         }
         [HashAttribute(1801454726)]
-        [EbxFieldMetaAttribute((ushort)16547, 80, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 80, null, false, 0)]
         [FieldIndexAttribute(0)]
         public bool Enable
         {
@@ -498,7 +498,7 @@ namespace Sdk.Ebx
             set{ _Enable = value; }
         }
         [HashAttribute(-1547405425)]
-        [EbxFieldMetaAttribute((ushort)16547, 81, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 81, null, false, 0)]
         [FieldIndexAttribute(4)]
         public bool RenderInSkyEnvMap
         {
@@ -506,7 +506,7 @@ namespace Sdk.Ebx
             set{ _RenderInSkyEnvMap = value; }
         }
         [HashAttribute(-115999958)]
-        [EbxFieldMetaAttribute((ushort)16547, 82, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 82, null, false, 0)]
         [FieldIndexAttribute(5)]
         public bool WriteAlpha
         {
@@ -563,7 +563,7 @@ namespace Sdk.Ebx
     /// Marker component with no fields. All three marker components share the same class metadata
     /// and differ only in GUID and hash.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "WorldSim")]
+    [EbxClassMetaAttribute(49, 4, 0, "WorldSim")]
     [GuidAttribute("c48f4e02-a65e-93a9-3ab5-fab0ee4f1940")]
     [HashAttribute(-908962000)]
     public class SkyComponent: Component

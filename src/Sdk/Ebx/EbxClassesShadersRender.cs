@@ -1,7 +1,7 @@
 using System.Reflection;
 
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)49U, 4, (ushort)0, "Shaders")]
+	[EbxClassMetaAttribute(49U, 4, 0, "Shaders")]
 	[GuidAttribute("8e496dce-899a-93bf-ab34-cfca40b097ac")]
 	[HashAttribute(1393232810)]
 	public class ExpressionShaderPassBase {
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
 		[DisplayNameAttribute("Guid")]
 		[CategoryAttribute("Annotations")]
 		[EditorAttribute("Struct")]
-		[EbxFieldMetaAttribute(24918, 1, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24918, 1, null, false, 0)]
 		[FieldIndexAttribute(-1)]
 		public AssetClassGuid						__InstanceGuid		{ get { return __Guid; }}
 		public AssetClassGuid GetInstanceGuid() {
@@ -28,27 +28,27 @@ namespace Sdk.Ebx {
 			__Guid = newGuid;
 		}
 	}
-	[EbxClassMetaAttribute((ushort)49U, 4, (ushort)0, "Shaders")]
+	[EbxClassMetaAttribute(49U, 4, 0, "Shaders")]
 	[GuidAttribute("6c656648-a4f1-0e46-2b6a-98fe5d5c8d52")]
 	[HashAttribute(227783295)]
 	public class ExpressionShaderComputePass : ExpressionShaderPassBase {
 	}
-	[EbxClassMetaAttribute((ushort)49U, 4, (ushort)0, "Shaders")]
+	[EbxClassMetaAttribute(49U, 4, 0, "Shaders")]
 	[GuidAttribute("fd74aac2-59ac-0877-56f5-f47e8aded8ee")]
 	[HashAttribute(-1782300051)]
 	public class ExpressionShaderPermutation : IResourceObject {
 	}
-	[EbxClassMetaAttribute((ushort)49U, 4, (ushort)0, "Shaders")]
+	[EbxClassMetaAttribute(49U, 4, 0, "Shaders")]
 	[GuidAttribute("d4621f61-ef22-f9e1-d1c8-77393d0bf504")]
 	[HashAttribute(998056122)]
 	public class ExpressionShaderComputePermutation : ExpressionShaderPermutation {
 	}
-	[EbxClassMetaAttribute((ushort)49U, 4, (ushort)0, "Render")]
+	[EbxClassMetaAttribute(49U, 4, 0, "Render")]
 	[GuidAttribute("8087f66a-c36f-c496-160d-ba38d24493bc")]
 	[HashAttribute(-1084072980)]
 	public class ExpressionShaderDatabase : IResourceObject {
 	}
-	[EbxClassMetaAttribute((ushort)16418U, 4, (ushort)24, "Render")]
+	[EbxClassMetaAttribute(16418U, 4, 24, "Render")]
 	[GuidAttribute("da9df69f-8b6a-849c-8ec8-dcd93f28a052")]
 	[HashAttribute(-1197185160)]
 	public class ExpressionShaderFrameStats {
@@ -64,27 +64,27 @@ namespace Sdk.Ebx {
 		/// the properties must not renumber the indices.
 		/// </summary>
 		[HashAttribute(1284579753)]
-		[EbxFieldMetaAttribute(16643, 0, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 0, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public uint			PrimitiveCount		{ get { return _PrimitiveCount; } set { _PrimitiveCount = value; }}
 		[HashAttribute(1052168993)]
-		[EbxFieldMetaAttribute(16643, 4, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 4, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public uint			PermutationCount		{ get { return _PermutationCount; } set { _PermutationCount = value; }}
 		[HashAttribute(-1578137184)]
-		[EbxFieldMetaAttribute(16643, 8, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 8, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public uint			IndirectDrawCallCount		{ get { return _IndirectDrawCallCount; } set { _IndirectDrawCallCount = value; }}
 		[HashAttribute(-543796551)]
-		[EbxFieldMetaAttribute(16643, 12, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 12, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public uint			InstanceCount		{ get { return _InstanceCount; } set { _InstanceCount = value; }}
 		[HashAttribute(683776258)]
-		[EbxFieldMetaAttribute(16643, 16, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 16, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public uint			DrawCallCount		{ get { return _DrawCallCount; } set { _DrawCallCount = value; }}
 		[HashAttribute(1805604613)]
-		[EbxFieldMetaAttribute(16643, 20, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 20, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public uint			PermutationGroupCount		{ get { return _PermutationGroupCount; } set { _PermutationGroupCount = value; }}
 		public override bool Equals(object obj) {
@@ -104,7 +104,7 @@ namespace Sdk.Ebx {
 			return unchecked(((((((int)0x811c9dc5 * (int)0x01000193 ^ PrimitiveCount.GetHashCode()) * (int)0x01000193 ^ PermutationCount.GetHashCode()) * (int)0x01000193 ^ IndirectDrawCallCount.GetHashCode()) * (int)0x01000193 ^ InstanceCount.GetHashCode()) * (int)0x01000193 ^ DrawCallCount.GetHashCode()) * (int)0x01000193 ^ PermutationGroupCount.GetHashCode());
 		}
 	}
-	[EbxClassMetaAttribute((ushort)49U, 8, (ushort)16, "Render")]
+	[EbxClassMetaAttribute(49U, 8, 16, "Render")]
 	[GuidAttribute("c46b37c3-314b-3f2c-f643-60086b1962eb")]
 	[HashAttribute(-985444875)]
 	public class ExpressionShaderFrameStatsBase : DataContainer {
@@ -113,7 +113,7 @@ namespace Sdk.Ebx {
 		[IsTransientAttribute]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute(8310, 8, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 8, null, false, 0)]
 		[FieldIndexAttribute(-2)]
 		public CString				__Id				{
 			get {
@@ -125,7 +125,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(1311829619)]
-		[EbxFieldMetaAttribute(115, 24, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 24, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public CString				Name				{ get { return _Name; } set { _Name = value; }}
 		protected virtual CString GetId() {
@@ -150,12 +150,12 @@ namespace Sdk.Ebx {
 			return GetType().Name;
 		}
 	}
-	[EbxClassMetaAttribute((ushort)49U, 8, (ushort)40, "Render")]
+	[EbxClassMetaAttribute(49U, 8, 40, "Render")]
 	[GuidAttribute("5169b0cc-d5c0-6f2d-8911-b2d106d535e8")]
 	[HashAttribute(-2139999763)]
 	public class ExpressionShaderFrameStatsContainer : ExpressionShaderFrameStatsBase {
 		[HashAttribute(1943948771)]
-		[EbxFieldMetaAttribute(16418, 32, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 32, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public ExpressionShaderFrameStats				BaseStats		{ get { return _BaseStats; } set { _BaseStats = value; }}
 		/// <summary>
@@ -164,18 +164,18 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected ExpressionShaderFrameStats		_BaseStats = new ExpressionShaderFrameStats();
 	}
-	[EbxClassMetaAttribute((ushort)49U, 8, (ushort)8, "Render")]
+	[EbxClassMetaAttribute(49U, 8, 8, "Render")]
 	[GuidAttribute("1054eb9c-118b-eca9-a784-87cd2bb6fdae")]
 	[HashAttribute(-934501616)]
 	public class ExpressionShaderFunctions : ParamDbFunctionContainer {
 	}
-	[EbxClassMetaAttribute((ushort)34U, 8, (ushort)8, "TerrainBase")]
+	[EbxClassMetaAttribute(34U, 8, 8, "TerrainBase")]
 	[GuidAttribute("d68248cf-05d9-fb7a-d095-7c69fea01144")]
 	[HashAttribute(1140669396)]
 	public class ExpressionShaderLayerData {
 		protected PointerRef		_DecalAsset;
 		[HashAttribute(1765897576)]
-		[EbxFieldMetaAttribute(49, 0, typeof(LayerGraphDecalAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 0, typeof(LayerGraphDecalAsset), false, 0)]
 		[FieldIndexAttribute(0)]
 		public PointerRef		DecalAsset		{ get { return _DecalAsset; } set { _DecalAsset = value; }}
 		public override bool Equals(object obj) {
@@ -191,27 +191,27 @@ namespace Sdk.Ebx {
 			return unchecked((int)0x811c9dc5 * (int)0x01000193 ^ DecalAsset.GetHashCode());
 		}
 	}
-	[EbxClassMetaAttribute((ushort)16418U, 1, (ushort)0, "TerrainBase")]
+	[EbxClassMetaAttribute(16418U, 1, 0, "TerrainBase")]
 	[GuidAttribute("592d5187-3d68-4541-018d-d1a1816de03d")]
 	[HashAttribute(-1050550804)]
 	public class ExpressionShaderOutputData {
 	}
-	[EbxClassMetaAttribute((ushort)49U, 4, (ushort)0, "WorldSim")]
+	[EbxClassMetaAttribute(49U, 4, 0, "WorldSim")]
 	[GuidAttribute("30c1ef2c-daab-c36b-6a85-f5f73036b4fb")]
 	[HashAttribute(664616293)]
 	public class ShaderParameterBlockEntity : Entity {
 	}
-	[EbxClassMetaAttribute((ushort)49U, 4, (ushort)0, "WorldSim")]
+	[EbxClassMetaAttribute(49U, 4, 0, "WorldSim")]
 	[GuidAttribute("2e722927-536a-67b2-5fef-edbdf12efa55")]
 	[HashAttribute(-640889831)]
 	public class ExpressionShaderParameterBlockEntity : ShaderParameterBlockEntity {
 	}
-	[EbxClassMetaAttribute((ushort)49U, 4, (ushort)0, "WorldSim")]
+	[EbxClassMetaAttribute(49U, 4, 0, "WorldSim")]
 	[GuidAttribute("ce7b4e3d-d09f-adb0-15a7-04e500dfbdd0")]
 	[HashAttribute(-1122545884)]
 	public class ExpressionShaderParametersComponent : Component {
 	}
-	[EbxClassMetaAttribute((ushort)34U, 8, (ushort)24, "WorldBase")]
+	[EbxClassMetaAttribute(34U, 8, 24, "WorldBase")]
 	[GuidAttribute("374c96dd-552c-c226-b04a-03aaad54b2a9")]
 	[HashAttribute(973132757)]
 	public class ExpressionShaderParametersComponentState {
@@ -229,23 +229,23 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected ParamDbBlockHandle		_BlockHandle = new ParamDbBlockHandle();
 		[HashAttribute(-258597444)]
-		[EbxFieldMetaAttribute(16675, 0, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16675, 0, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public ulong		BlockHash		{ get { return _BlockHash; } set { _BlockHash = value; }}
 		[HashAttribute(612783374)]
-		[EbxFieldMetaAttribute(16675, 8, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16675, 8, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public ulong		CollectionId		{ get { return _CollectionId; } set { _CollectionId = value; }}
 		[HashAttribute(20281195)]
-		[EbxFieldMetaAttribute(16579, 16, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16579, 16, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public byte		FieldFlagChanged0		{ get { return _FieldFlagChanged0; } set { _FieldFlagChanged0 = value; }}
 		[HashAttribute(-479240043)]
-		[EbxFieldMetaAttribute(16579, 17, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16579, 17, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public byte		FieldFlagOverride0		{ get { return _FieldFlagOverride0; } set { _FieldFlagOverride0 = value; }}
 		[HashAttribute(-42166199)]
-		[EbxFieldMetaAttribute(34, 20, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(34, 20, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public ParamDbBlockHandle		BlockHandle		{ get { return _BlockHandle; } set { _BlockHandle = value; }}
 		public override bool Equals(object obj) {
@@ -261,12 +261,12 @@ namespace Sdk.Ebx {
 			return unchecked((((((int)0x811c9dc5 * (int)0x01000193 ^ BlockHash.GetHashCode()) * (int)0x01000193 ^ CollectionId.GetHashCode()) * (int)0x01000193 ^ FieldFlagChanged0.GetHashCode()) * (int)0x01000193 ^ FieldFlagOverride0.GetHashCode()) * (int)0x01000193 ^ BlockHandle.GetHashCode());
 		}
 	}
-	[EbxClassMetaAttribute((ushort)49U, 4, (ushort)0, "Shaders")]
+	[EbxClassMetaAttribute(49U, 4, 0, "Shaders")]
 	[GuidAttribute("b9e3df7d-43ea-364b-d18e-ed8acccef9c9")]
 	[HashAttribute(-1083848009)]
 	public class ExpressionShaderPassBinding : IResourceObject {
 	}
-	[EbxClassMetaAttribute((ushort)49U, 4, (ushort)0, "Shaders")]
+	[EbxClassMetaAttribute(49U, 4, 0, "Shaders")]
 	[GuidAttribute("ff6e01d6-9b70-3373-bec7-961cd6d46e57")]
 	[HashAttribute(-964274492)]
 	public class ExpressionShaderPassFormatsProvider {
@@ -280,7 +280,7 @@ namespace Sdk.Ebx {
 		[DisplayNameAttribute("Guid")]
 		[CategoryAttribute("Annotations")]
 		[EditorAttribute("Struct")]
-		[EbxFieldMetaAttribute(24918, 1, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24918, 1, null, false, 0)]
 		[FieldIndexAttribute(-1)]
 		public AssetClassGuid						__InstanceGuid		{ get { return __Guid; }}
 		public AssetClassGuid GetInstanceGuid() {
@@ -290,7 +290,7 @@ namespace Sdk.Ebx {
 			__Guid = newGuid;
 		}
 	}
-	[EbxClassMetaAttribute((ushort)49U, 4, (ushort)0, "Shaders")]
+	[EbxClassMetaAttribute(49U, 4, 0, "Shaders")]
 	[GuidAttribute("e774ce51-0896-e22e-fdb1-40ba2e44c90a")]
 	[HashAttribute(695274173)]
 	public class ExpressionShaderPassSortMethodOverride {
@@ -304,7 +304,7 @@ namespace Sdk.Ebx {
 		[DisplayNameAttribute("Guid")]
 		[CategoryAttribute("Annotations")]
 		[EditorAttribute("Struct")]
-		[EbxFieldMetaAttribute(24918, 1, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24918, 1, null, false, 0)]
 		[FieldIndexAttribute(-1)]
 		public AssetClassGuid						__InstanceGuid		{ get { return __Guid; }}
 		public AssetClassGuid GetInstanceGuid() {
@@ -314,7 +314,7 @@ namespace Sdk.Ebx {
 			__Guid = newGuid;
 		}
 	}
-	[EbxClassMetaAttribute((ushort)34U, 8, (ushort)32, "Render")]
+	[EbxClassMetaAttribute(34U, 8, 32, "Render")]
 	[GuidAttribute("8af984fd-332d-6623-8afa-eee24ec34570")]
 	[HashAttribute(1381499074)]
 	public class ExpressionShaderPassStats {
@@ -326,7 +326,7 @@ namespace Sdk.Ebx {
 		protected uint		_DrawCallCount;
 		protected uint		_PermutationGroupCount;
 		[HashAttribute(1379502279)]
-		[EbxFieldMetaAttribute(115, 0, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 0, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public CString				PassName				{ get { return _PassName; } set { _PassName = value; }}
 		/// <summary>
@@ -334,27 +334,27 @@ namespace Sdk.Ebx {
 		/// end at offset 32, matching the 32-byte size in the class meta.
 		/// </summary>
 		[HashAttribute(1284579753)]
-		[EbxFieldMetaAttribute(16643, 8, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 8, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public uint			PrimitiveCount		{ get { return _PrimitiveCount; } set { _PrimitiveCount = value; }}
 		[HashAttribute(1052168993)]
-		[EbxFieldMetaAttribute(16643, 12, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 12, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public uint			PermutationCount		{ get { return _PermutationCount; } set { _PermutationCount = value; }}
 		[HashAttribute(-1578137184)]
-		[EbxFieldMetaAttribute(16643, 16, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 16, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public uint			IndirectDrawCallCount		{ get { return _IndirectDrawCallCount; } set { _IndirectDrawCallCount = value; }}
 		[HashAttribute(-543796551)]
-		[EbxFieldMetaAttribute(16643, 20, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 20, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public uint			InstanceCount		{ get { return _InstanceCount; } set { _InstanceCount = value; }}
 		[HashAttribute(683776258)]
-		[EbxFieldMetaAttribute(16643, 24, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 24, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public uint			DrawCallCount		{ get { return _DrawCallCount; } set { _DrawCallCount = value; }}
 		[HashAttribute(1805604613)]
-		[EbxFieldMetaAttribute(16643, 28, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 28, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public uint			PermutationGroupCount		{ get { return _PermutationGroupCount; } set { _PermutationGroupCount = value; }}
 		public override bool Equals(object obj) {
@@ -372,12 +372,12 @@ namespace Sdk.Ebx {
 			return unchecked((((((((int)0x811c9dc5 * (int)0x01000193 ^ PassName.GetHashCode()) * (int)0x01000193 ^ PrimitiveCount.GetHashCode()) * (int)0x01000193 ^ PermutationCount.GetHashCode()) * (int)0x01000193 ^ IndirectDrawCallCount.GetHashCode()) * (int)0x01000193 ^ InstanceCount.GetHashCode()) * (int)0x01000193 ^ DrawCallCount.GetHashCode()) * (int)0x01000193 ^ PermutationGroupCount.GetHashCode());
 		}
 	}
-	[EbxClassMetaAttribute((ushort)49U, 8, (ushort)48, "Render")]
+	[EbxClassMetaAttribute(49U, 8, 48, "Render")]
 	[GuidAttribute("b7c224c9-3fa7-cf18-e343-7370162190f1")]
 	[HashAttribute(393776178)]
 	public class ExpressionShaderPassStatsContainer : ExpressionShaderFrameStatsBase {
 		[HashAttribute(-1668875151)]
-		[EbxFieldMetaAttribute(34, 32, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(34, 32, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public ExpressionShaderPassStats				PassStats		{ get { return _PassStats; } set { _PassStats = value; }}
 		/// <summary>
@@ -386,22 +386,22 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected ExpressionShaderPassStats		_PassStats = new ExpressionShaderPassStats();
 	}
-	[EbxClassMetaAttribute((ushort)49U, 4, (ushort)0, "Shaders")]
+	[EbxClassMetaAttribute(49U, 4, 0, "Shaders")]
 	[GuidAttribute("3a4a382e-51ca-502e-afc9-b78fb40ab87b")]
 	[HashAttribute(-1150430494)]
 	public class ExpressionShaderRasterPass : ExpressionShaderPassBase {
 	}
-	[EbxClassMetaAttribute((ushort)49U, 4, (ushort)0, "Shaders")]
+	[EbxClassMetaAttribute(49U, 4, 0, "Shaders")]
 	[GuidAttribute("8318afd4-2958-a7b3-2409-6a15345662b0")]
 	[HashAttribute(1451171715)]
 	public class ExpressionShaderRasterPermutation : ExpressionShaderPermutation {
 	}
-	[EbxClassMetaAttribute((ushort)49U, 8, (ushort)8, "Render")]
+	[EbxClassMetaAttribute(49U, 8, 8, "Render")]
 	[GuidAttribute("9c26ab29-63aa-9e0d-d43c-6c8fd343c647")]
 	[HashAttribute(1908299173)]
 	public class ExpressionShaderRenderTestFunctions : ParamDbFunctionContainer {
 	}
-	[EbxClassMetaAttribute((ushort)49U, 8, (ushort)24, "Render")]
+	[EbxClassMetaAttribute(49U, 8, 24, "Render")]
 	[GuidAttribute("c6e1eccc-4a84-0ce7-6d7d-a52184983cd7")]
 	[HashAttribute(1418921316)]
 	public class ExpressionShaderRenderTestSettings : SystemSettings {
@@ -411,11 +411,11 @@ namespace Sdk.Ebx {
 		/// 24-byte-aligned class meta.
 		/// </summary>
 		[HashAttribute(739148046)]
-		[EbxFieldMetaAttribute(16547, 32, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 32, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public bool		Wireframe		{ get { return _Wireframe; } set { _Wireframe = value; }}
 	}
-	[EbxClassMetaAttribute((ushort)16418U, 8, (ushort)16, "Shaders")]
+	[EbxClassMetaAttribute(16418U, 8, 16, "Shaders")]
 	[GuidAttribute("7260ce61-6cd8-0efd-a0c0-a71dbf10932f")]
 	[HashAttribute(-1007760724)]
 	public class ExpressionShaderResourceParameter {
@@ -430,23 +430,23 @@ namespace Sdk.Ebx {
 		protected ushort		_extra1;
 		protected uint		_extra2;
 		[HashAttribute(-648855821)]
-		[EbxFieldMetaAttribute(16675, 0, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16675, 0, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public ulong		data		{ get { return _data; } set { _data = value; }}
 		[HashAttribute(889753733)]
-		[EbxFieldMetaAttribute(16579, 8, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16579, 8, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public byte		type		{ get { return _type; } set { _type = value; }}
 		[HashAttribute(-618163948)]
-		[EbxFieldMetaAttribute(16579, 9, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16579, 9, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public byte		extra0		{ get { return _extra0; } set { _extra0 = value; }}
 		[HashAttribute(-256225628)]
-		[EbxFieldMetaAttribute(16611, 10, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16611, 10, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public ushort		extra1		{ get { return _extra1; } set { _extra1 = value; }}
 		[HashAttribute(-1825410798)]
-		[EbxFieldMetaAttribute(16643, 12, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 12, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public uint		extra2		{ get { return _extra2; } set { _extra2 = value; }}
 		public override bool Equals(object obj) {
@@ -460,7 +460,7 @@ namespace Sdk.Ebx {
 			return unchecked((((((int)0x811c9dc5 * (int)0x01000193 ^ data.GetHashCode()) * (int)0x01000193 ^ type.GetHashCode()) * (int)0x01000193 ^ extra0.GetHashCode()) * (int)0x01000193 ^ extra1.GetHashCode()) * (int)0x01000193 ^ extra2.GetHashCode());
 		}
 	}
-	[EbxClassMetaAttribute((ushort)16418U, 1, (ushort)8, "Shaders")]
+	[EbxClassMetaAttribute(16418U, 1, 8, "Shaders")]
 	[GuidAttribute("fef7f890-83f9-2b50-2979-edad8cbdc3d4")]
 	[HashAttribute(-878812780)]
 	public class ExpressionShaderSystemForceEs {
@@ -477,35 +477,35 @@ namespace Sdk.Ebx {
 		protected bool		_TerrainTextureGeneration;
 		protected bool		_Decal;
 		[HashAttribute(902294487)]
-		[EbxFieldMetaAttribute(16547, 0, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 0, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public bool		Water		{ get { return _Water; } set { _Water = value; }}
 		[HashAttribute(-638242945)]
-		[EbxFieldMetaAttribute(16547, 1, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 1, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public bool		Mesh		{ get { return _Mesh; } set { _Mesh = value; }}
 		[HashAttribute(584110066)]
-		[EbxFieldMetaAttribute(16547, 2, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 2, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public bool		LensFlare		{ get { return _LensFlare; } set { _LensFlare = value; }}
 		[HashAttribute(116703697)]
-		[EbxFieldMetaAttribute(16547, 3, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 3, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public bool		Vfx		{ get { return _Vfx; } set { _Vfx = value; }}
 		[HashAttribute(1357992088)]
-		[EbxFieldMetaAttribute(16547, 4, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 4, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public bool		Movies		{ get { return _Movies; } set { _Movies = value; }}
 		[HashAttribute(193983508)]
-		[EbxFieldMetaAttribute(16547, 5, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 5, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public bool		Terrain		{ get { return _Terrain; } set { _Terrain = value; }}
 		[HashAttribute(-1797962031)]
-		[EbxFieldMetaAttribute(16547, 6, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 6, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public bool		TerrainTextureGeneration		{ get { return _TerrainTextureGeneration; } set { _TerrainTextureGeneration = value; }}
 		[HashAttribute(2127398849)]
-		[EbxFieldMetaAttribute(16547, 7, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 7, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public bool		Decal		{ get { return _Decal; } set { _Decal = value; }}
 		public override bool Equals(object obj) {

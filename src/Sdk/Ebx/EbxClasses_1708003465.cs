@@ -4,7 +4,7 @@ using Sdk;
 using Sdk.Ebx;
 
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "AnimationRigging")]
+	[EbxClassMetaAttribute(49, 8, 32, "AnimationRigging")]
 	[GuidAttribute("688d79f2-4485-22be-4c28-c8f21fb63bcf")]
 	[HashAttribute(1051037629)]
 	public class RigamateBindPoseAsset : AntAsset {
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected List<Vec3> _Scales = new List<Vec3>();
 		[HashAttribute(-189348279)]
-		[EbxFieldMetaAttribute((ushort)68, 40, typeof(Vec3), true, (ushort)26656)]
+		[EbxFieldMetaAttribute(68, 40, typeof(Vec3), true, 26656)]
 		[FieldIndexAttribute(1)]
 		public List<Vec3> Scales {
 			get {
@@ -26,7 +26,7 @@ namespace Sdk.Ebx {
 		}
 		protected List<Quat> _Quaternions = new List<Quat>();
 		[HashAttribute(806136914)]
-		[EbxFieldMetaAttribute((ushort)68, 48, typeof(Quat), true, (ushort)26656)]
+		[EbxFieldMetaAttribute(68, 48, typeof(Quat), true, 26656)]
 		[FieldIndexAttribute(2)]
 		public List<Quat> Quaternions {
 			get {
@@ -38,7 +38,7 @@ namespace Sdk.Ebx {
 		}
 		protected List<Vec3> _Translates = new List<Vec3>();
 		[HashAttribute(-2053205174)]
-		[EbxFieldMetaAttribute((ushort)68, 56, typeof(Vec3), true, (ushort)26656)]
+		[EbxFieldMetaAttribute(68, 56, typeof(Vec3), true, 26656)]
 		[FieldIndexAttribute(3)]
 		public List<Vec3> Translates {
 			get {
@@ -54,7 +54,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected int _Count;
 		[HashAttribute(707760948)]
-		[EbxFieldMetaAttribute((ushort)16627, 64, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 64, (Type)null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public int Count {
 			get {
@@ -68,13 +68,13 @@ namespace Sdk.Ebx {
 }
 
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "Rigging")]
+	[EbxClassMetaAttribute(34, 8, 8, "Rigging")]
 	[GuidAttribute("ba61df96-83b5-b1d4-eace-fc487f9c7194")]
 	[HashAttribute(-457994534)]
 	public class RigamateDynamicState {
 		protected List<float> _FloatChannelValues = new List<float>();
 		[HashAttribute(-1194522341)]
-		[EbxFieldMetaAttribute((ushort)68, 0, (Type)null, true, (ushort)16691)]
+		[EbxFieldMetaAttribute(68, 0, (Type)null, true, 16691)]
 		[FieldIndexAttribute(0)]
 		public List<float> FloatChannelValues {
 			get {
@@ -86,7 +86,7 @@ namespace Sdk.Ebx {
 		}
 		protected byte _FieldFlagChanged0;
 		[HashAttribute(20281195)]
-		[EbxFieldMetaAttribute((ushort)16579, 8, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16579, 8, (Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public byte FieldFlagChanged0 {
 			get {
@@ -127,7 +127,7 @@ namespace Sdk.Ebx {
 }
 
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)112, "RiggingShared")]
+	[EbxClassMetaAttribute(49, 16, 112, "RiggingShared")]
 	[GuidAttribute("201131aa-9b54-0706-c9be-0e7ff84efb6a")]
 	[HashAttribute(1506232476)]
 	public class RigamateExpressionComponentData : GameComponentData {
@@ -138,7 +138,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected List<RigamateExpressionParam> _ExpressionParams = new List<RigamateExpressionParam>();
 		[HashAttribute(942108313)]
-		[EbxFieldMetaAttribute((ushort)68, 120, typeof(RigamateExpressionParam), true, (ushort)34)]
+		[EbxFieldMetaAttribute(68, 120, typeof(RigamateExpressionParam), true, 34)]
 		[FieldIndexAttribute(6)]
 		public List<RigamateExpressionParam> ExpressionParams {
 			get {
@@ -150,7 +150,7 @@ namespace Sdk.Ebx {
 		}
 		protected List<RigamatePoseSetAssetInput> _PoseSets = new List<RigamatePoseSetAssetInput>();
 		[HashAttribute(-1800467741)]
-		[EbxFieldMetaAttribute((ushort)68, 128, typeof(RigamatePoseSetAssetInput), true, (ushort)34)]
+		[EbxFieldMetaAttribute(68, 128, typeof(RigamatePoseSetAssetInput), true, 34)]
 		[FieldIndexAttribute(7)]
 		public List<RigamatePoseSetAssetInput> PoseSets {
 			get {
@@ -162,7 +162,7 @@ namespace Sdk.Ebx {
 		}
 		protected PointerRef _ValronoGroup;
 		[HashAttribute(-222342772)]
-		[EbxFieldMetaAttribute((ushort)49, 136, typeof(RiggingValronoGroup), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 136, typeof(RiggingValronoGroup), false, 0)]
 		[FieldIndexAttribute(8)]
 		public PointerRef ValronoGroup {
 			get {
@@ -174,7 +174,7 @@ namespace Sdk.Ebx {
 		}
 		protected List<ushort> _BoundingJointIds = new List<ushort>();
 		[HashAttribute(-909455804)]
-		[EbxFieldMetaAttribute((ushort)68, 112, (Type)null, true, (ushort)16611)]
+		[EbxFieldMetaAttribute(68, 112, (Type)null, true, 16611)]
 		[FieldIndexAttribute(9)]
 		public List<ushort> BoundingJointIds {
 			get {
@@ -188,13 +188,13 @@ namespace Sdk.Ebx {
 }
 
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "RiggingShared")]
+	[EbxClassMetaAttribute(34, 8, 8, "RiggingShared")]
 	[GuidAttribute("c3f68388-8d6d-e4a0-b708-50f7f096a053")]
 	[HashAttribute(-550892263)]
 	public class RigamateExpressionParam {
 		protected PointerRef _RigamateExpression;
 		[HashAttribute(680758185)]
-		[EbxFieldMetaAttribute((ushort)49, 0, typeof(RigamateExpressionAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 0, typeof(RigamateExpressionAsset), false, 0)]
 		[FieldIndexAttribute(0)]
 		public PointerRef RigamateExpression {
 			get {
@@ -206,7 +206,7 @@ namespace Sdk.Ebx {
 		}
 		protected PointerRef _ValronoPolicy;
 		[HashAttribute(-672615062)]
-		[EbxFieldMetaAttribute((ushort)49, 8, typeof(RiggingValronoPolicy), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 8, typeof(RiggingValronoPolicy), false, 0)]
 		[FieldIndexAttribute(1)]
 		public PointerRef ValronoPolicy {
 			get {
@@ -235,7 +235,7 @@ namespace Sdk.Ebx {
 }
 
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "Rigging")]
+	[EbxClassMetaAttribute(34, 8, 32, "Rigging")]
 	[GuidAttribute("ca4f6949-fe00-0140-4218-c80b3e90e9a4")]
 	[HashAttribute(-12060804)]
 	public class RigamateExpressionStaticAsset {
@@ -246,7 +246,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected List<CString> _TensorNames = new List<CString>();
 		[HashAttribute(-1860309323)]
-		[EbxFieldMetaAttribute((ushort)68, 16, (Type)null, true, (ushort)115)]
+		[EbxFieldMetaAttribute(68, 16, (Type)null, true, 115)]
 		[FieldIndexAttribute(5)]
 		public List<CString> TensorNames {
 			get {
@@ -258,7 +258,7 @@ namespace Sdk.Ebx {
 		}
 		protected List<CString> _PoseNames = new List<CString>();
 		[HashAttribute(-1329983784)]
-		[EbxFieldMetaAttribute((ushort)68, 24, (Type)null, true, (ushort)115)]
+		[EbxFieldMetaAttribute(68, 24, (Type)null, true, 115)]
 		[FieldIndexAttribute(3)]
 		public List<CString> PoseNames {
 			get {
@@ -270,7 +270,7 @@ namespace Sdk.Ebx {
 		}
 		protected List<ulong> _ChannelGroupNameHashes = new List<ulong>();
 		[HashAttribute(1487299823)]
-		[EbxFieldMetaAttribute((ushort)68, 32, (Type)null, true, (ushort)16675)]
+		[EbxFieldMetaAttribute(68, 32, (Type)null, true, 16675)]
 		[FieldIndexAttribute(1)]
 		public List<ulong> ChannelGroupNameHashes {
 			get {
@@ -282,7 +282,7 @@ namespace Sdk.Ebx {
 		}
 		protected List<ulong> _ChannelNameHashes = new List<ulong>();
 		[HashAttribute(1384779017)]
-		[EbxFieldMetaAttribute((ushort)68, 40, (Type)null, true, (ushort)16675)]
+		[EbxFieldMetaAttribute(68, 40, (Type)null, true, 16675)]
 		[FieldIndexAttribute(2)]
 		public List<ulong> ChannelNameHashes {
 			get {
@@ -294,7 +294,7 @@ namespace Sdk.Ebx {
 		}
 		protected List<CString> _PoseSetNames = new List<CString>();
 		[HashAttribute(752396516)]
-		[EbxFieldMetaAttribute((ushort)68, 48, (Type)null, true, (ushort)115)]
+		[EbxFieldMetaAttribute(68, 48, (Type)null, true, 115)]
 		[FieldIndexAttribute(4)]
 		public List<CString> PoseSetNames {
 			get {
@@ -310,7 +310,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected PointerRef _ValronoPolicy;
 		[HashAttribute(-672615062)]
-		[EbxFieldMetaAttribute((ushort)49, 0, typeof(RiggingValronoPolicy), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 0, typeof(RiggingValronoPolicy), false, 0)]
 		[FieldIndexAttribute(6)]
 		public PointerRef ValronoPolicy {
 			get {
@@ -322,7 +322,7 @@ namespace Sdk.Ebx {
 		}
 		protected PointerRef _Expression;
 		[HashAttribute(457993325)]
-		[EbxFieldMetaAttribute((ushort)49, 8, typeof(RigamateExpressionAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 8, typeof(RigamateExpressionAsset), false, 0)]
 		[FieldIndexAttribute(0)]
 		public PointerRef Expression {
 			get {
@@ -334,7 +334,7 @@ namespace Sdk.Ebx {
 		}
 		protected byte _FieldFlagChanged0;
 		[HashAttribute(20281195)]
-		[EbxFieldMetaAttribute((ushort)16579, 56, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16579, 56, (Type)null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public byte FieldFlagChanged0 {
 			get {
@@ -372,7 +372,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// This type declares no fields, and its meta size argument is 0.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)0, "RalreLinCommon")]
+	[EbxClassMetaAttribute(34, 4, 0, "RalreLinCommon")]
 	[GuidAttribute("2115a51f-33ec-652d-1d9a-d236ce9cbace")]
 	[HashAttribute(-51880589)]
 	public class RigamateHandle {
@@ -380,13 +380,13 @@ namespace Sdk.Ebx {
 }
 
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "RiggingShared")]
+	[EbxClassMetaAttribute(34, 8, 8, "RiggingShared")]
 	[GuidAttribute("ab6a2228-05b3-6a06-3ff2-a5c8b47aca11")]
 	[HashAttribute(-1583450353)]
 	public class RigamatePoseCorrectionJointSetting {
 		protected CString _JointName;
 		[HashAttribute(-1556779704)]
-		[EbxFieldMetaAttribute((ushort)115, 0, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 0, (Type)null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public CString JointName {
 			get {
@@ -398,7 +398,7 @@ namespace Sdk.Ebx {
 		}
 		protected bool _Enabled;
 		[HashAttribute(-1377775483)]
-		[EbxFieldMetaAttribute((ushort)16547, 8, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 8, (Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public bool Enabled {
 			get {
@@ -433,13 +433,13 @@ namespace Sdk.Ebx {
 }
 
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "RiggingShared")]
+	[EbxClassMetaAttribute(34, 8, 8, "RiggingShared")]
 	[GuidAttribute("bb4b8ec3-9654-1f18-3d62-c1b5366a6360")]
 	[HashAttribute(-1888933731)]
 	public class RigamatePoseCorrectionRegion {
 		protected CString _Name;
 		[HashAttribute(1311829619)]
-		[EbxFieldMetaAttribute((ushort)115, 0, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 0, (Type)null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public CString Name {
 			get {
@@ -451,7 +451,7 @@ namespace Sdk.Ebx {
 		}
 		protected List<RigamatePoseCorrectionJointSetting> _JointSettings = new List<RigamatePoseCorrectionJointSetting>();
 		[HashAttribute(-137922085)]
-		[EbxFieldMetaAttribute((ushort)68, 8, typeof(RigamatePoseCorrectionJointSetting), true, (ushort)34)]
+		[EbxFieldMetaAttribute(68, 8, typeof(RigamatePoseCorrectionJointSetting), true, 34)]
 		[FieldIndexAttribute(1)]
 		public List<RigamatePoseCorrectionJointSetting> JointSettings {
 			get {
@@ -480,13 +480,13 @@ namespace Sdk.Ebx {
 }
 
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "RiggingShared")]
+	[EbxClassMetaAttribute(34, 8, 8, "RiggingShared")]
 	[GuidAttribute("8f888947-7426-dac7-f1a6-58683692a3fc")]
 	[HashAttribute(-1688747210)]
 	public class RigamatePoseSetAssetInput {
 		protected CString _PoseSetParamName;
 		[HashAttribute(765198997)]
-		[EbxFieldMetaAttribute((ushort)115, 0, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 0, (Type)null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public CString PoseSetParamName {
 			get {
@@ -498,7 +498,7 @@ namespace Sdk.Ebx {
 		}
 		protected PointerRef _Asset;
 		[HashAttribute(1826907089)]
-		[EbxFieldMetaAttribute((ushort)49, 8, typeof(RigamatePoseSetAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 8, typeof(RigamatePoseSetAsset), false, 0)]
 		[FieldIndexAttribute(1)]
 		public PointerRef Asset {
 			get {
@@ -527,7 +527,7 @@ namespace Sdk.Ebx {
 }
 
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)64, "Rigging")]
+	[EbxClassMetaAttribute(34, 8, 64, "Rigging")]
 	[GuidAttribute("75ddfe0f-fd06-66fc-d8f5-5b6e94daeb70")]
 	[HashAttribute(634194286)]
 	public class RigamateStaticState {
@@ -537,7 +537,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected List<CString> _PoseNames = new List<CString>();
 		[HashAttribute(-1329983784)]
-		[EbxFieldMetaAttribute((ushort)68, 0, (Type)null, true, (ushort)115)]
+		[EbxFieldMetaAttribute(68, 0, (Type)null, true, 115)]
 		[FieldIndexAttribute(8)]
 		public List<CString> PoseNames {
 			get {
@@ -549,7 +549,7 @@ namespace Sdk.Ebx {
 		}
 		protected List<CString> _PoseSetNames = new List<CString>();
 		[HashAttribute(752396516)]
-		[EbxFieldMetaAttribute((ushort)68, 8, (Type)null, true, (ushort)115)]
+		[EbxFieldMetaAttribute(68, 8, (Type)null, true, 115)]
 		[FieldIndexAttribute(10)]
 		public List<CString> PoseSetNames {
 			get {
@@ -561,7 +561,7 @@ namespace Sdk.Ebx {
 		}
 		protected List<ChannelGroupState> _ChannelGroups = new List<ChannelGroupState>();
 		[HashAttribute(-838690474)]
-		[EbxFieldMetaAttribute((ushort)68, 16, typeof(ChannelGroupState), true, (ushort)16418)]
+		[EbxFieldMetaAttribute(68, 16, typeof(ChannelGroupState), true, 16418)]
 		[FieldIndexAttribute(7)]
 		public List<ChannelGroupState> ChannelGroups {
 			get {
@@ -573,7 +573,7 @@ namespace Sdk.Ebx {
 		}
 		protected PointerRef _ValronoGroup;
 		[HashAttribute(-222342772)]
-		[EbxFieldMetaAttribute((ushort)49, 24, typeof(RiggingValronoGroup), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 24, typeof(RiggingValronoGroup), false, 0)]
 		[FieldIndexAttribute(13)]
 		public PointerRef ValronoGroup {
 			get {
@@ -585,7 +585,7 @@ namespace Sdk.Ebx {
 		}
 		protected List<ulong> _FloatChannelNameHashes = new List<ulong>();
 		[HashAttribute(826985310)]
-		[EbxFieldMetaAttribute((ushort)68, 32, (Type)null, true, (ushort)16675)]
+		[EbxFieldMetaAttribute(68, 32, (Type)null, true, 16675)]
 		[FieldIndexAttribute(6)]
 		public List<ulong> FloatChannelNameHashes {
 			get {
@@ -597,7 +597,7 @@ namespace Sdk.Ebx {
 		}
 		protected List<ushort> _BoundingJointIndices = new List<ushort>();
 		[HashAttribute(1148218572)]
-		[EbxFieldMetaAttribute((ushort)68, 40, (Type)null, true, (ushort)16611)]
+		[EbxFieldMetaAttribute(68, 40, (Type)null, true, 16611)]
 		[FieldIndexAttribute(14)]
 		public List<ushort> BoundingJointIndices {
 			get {
@@ -609,7 +609,7 @@ namespace Sdk.Ebx {
 		}
 		protected List<RigamateExpressionStaticAsset> _Expressions = new List<RigamateExpressionStaticAsset>();
 		[HashAttribute(403008912)]
-		[EbxFieldMetaAttribute((ushort)68, 48, typeof(RigamateExpressionStaticAsset), true, (ushort)34)]
+		[EbxFieldMetaAttribute(68, 48, typeof(RigamateExpressionStaticAsset), true, 34)]
 		[FieldIndexAttribute(2)]
 		public List<RigamateExpressionStaticAsset> Expressions {
 			get {
@@ -621,7 +621,7 @@ namespace Sdk.Ebx {
 		}
 		protected List<TensorState> _Tensors = new List<TensorState>();
 		[HashAttribute(11161262)]
-		[EbxFieldMetaAttribute((ushort)68, 56, typeof(TensorState), true, (ushort)34)]
+		[EbxFieldMetaAttribute(68, 56, typeof(TensorState), true, 34)]
 		[FieldIndexAttribute(12)]
 		public List<TensorState> Tensors {
 			get {
@@ -633,7 +633,7 @@ namespace Sdk.Ebx {
 		}
 		protected List<PoseSetState> _PoseSets = new List<PoseSetState>();
 		[HashAttribute(-1800467741)]
-		[EbxFieldMetaAttribute((ushort)68, 64, typeof(PoseSetState), true, (ushort)34)]
+		[EbxFieldMetaAttribute(68, 64, typeof(PoseSetState), true, 34)]
 		[FieldIndexAttribute(11)]
 		public List<PoseSetState> PoseSets {
 			get {
@@ -649,7 +649,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected List<int> _SimToRenderChannelIndices = new List<int>();
 		[HashAttribute(1949424349)]
-		[EbxFieldMetaAttribute((ushort)68, 72, (Type)null, true, (ushort)16627)]
+		[EbxFieldMetaAttribute(68, 72, (Type)null, true, 16627)]
 		[FieldIndexAttribute(5)]
 		public List<int> SimToRenderChannelIndices {
 			get {
@@ -661,7 +661,7 @@ namespace Sdk.Ebx {
 		}
 		protected List<PoseState> _Poses = new List<PoseState>();
 		[HashAttribute(-1477997287)]
-		[EbxFieldMetaAttribute((ushort)68, 80, typeof(PoseState), true, (ushort)34)]
+		[EbxFieldMetaAttribute(68, 80, typeof(PoseState), true, 34)]
 		[FieldIndexAttribute(9)]
 		public List<PoseState> Poses {
 			get {
@@ -673,7 +673,7 @@ namespace Sdk.Ebx {
 		}
 		protected int _AnimatableID;
 		[HashAttribute(8645982)]
-		[EbxFieldMetaAttribute((ushort)16627, 88, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 88, (Type)null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public int AnimatableID {
 			get {
@@ -685,7 +685,7 @@ namespace Sdk.Ebx {
 		}
 		protected int _SimFloatChannelCount;
 		[HashAttribute(-868473554)]
-		[EbxFieldMetaAttribute((ushort)16627, 92, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 92, (Type)null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public int SimFloatChannelCount {
 			get {
@@ -697,7 +697,7 @@ namespace Sdk.Ebx {
 		}
 		protected int _RenderFloatChannelCount;
 		[HashAttribute(632400366)]
-		[EbxFieldMetaAttribute((ushort)16627, 96, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 96, (Type)null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public int RenderFloatChannelCount {
 			get {
@@ -713,7 +713,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected ushort _FieldFlagChanged0;
 		[HashAttribute(20281195)]
-		[EbxFieldMetaAttribute((ushort)16611, 100, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16611, 100, (Type)null, false, 0)]
 		[FieldIndexAttribute(15)]
 		public ushort FieldFlagChanged0 {
 			get {
@@ -729,7 +729,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected TransformSpaceHandle _TransformSpace = new TransformSpaceHandle();
 		[HashAttribute(55499087)]
-		[EbxFieldMetaAttribute((ushort)34, 104, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(34, 104, (Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public TransformSpaceHandle TransformSpace {
 			get {

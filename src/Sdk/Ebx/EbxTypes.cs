@@ -10,7 +10,7 @@ namespace Sdk.Ebx
 	/// </summary>
 	[GuidAttribute("868f514d-ce7c-aa12-da48-641c573b4aa0")]
 	[HashAttribute(-2006355144)]
-	[EbxClassMeta((ushort)49, (byte)16, (ushort)544, "FootballCharacterExtensionShared")]
+	[EbxClassMeta(49, 16, 544, "FootballCharacterExtensionShared")]
 	public  class CharacterUniformHelmetItem : FootballCharacterItemBase
 	{
 		/// <summary>
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[FieldIndex(40)]
 		[HashAttribute(-31828424)]
-		[EbxFieldMeta((ushort)26658, 304u, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 304u, null, false, 0)]
 		public Vec4 FacemaskCustomColor4
 		{
 			// This is plain storage with no validation, so any component values are accepted as
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[FieldIndex(50)]
 		[HashAttribute(66063544)]
-		[EbxFieldMeta((ushort)26658, 320u, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 320u, null, false, 0)]
 		public Vec3 LogoPaletteColorR
 		{
 			get => _LogoPaletteColorR;
@@ -54,7 +54,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[FieldIndex(37)]
 		[HashAttribute(-602746698)]
-		[EbxFieldMeta((ushort)26658, 336u, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 336u, null, false, 0)]
 		public Vec4 FacemaskCustomColor1
 		{
 			get => _FacemaskCustomColor1;
@@ -67,7 +67,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[FieldIndex(51)]
 		[HashAttribute(-231050023)]
-		[EbxFieldMeta((ushort)26658, 352u, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 352u, null, false, 0)]
 		public Vec3 LogoPaletteColorG
 		{
 			get => _LogoPaletteColorG;
@@ -75,7 +75,7 @@ namespace Sdk.Ebx
 		}
 		[FieldIndex(44)]
 		[HashAttribute(194994643)]
-		[EbxFieldMeta((ushort)26658, 368u, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 368u, null, false, 0)]
 		public Vec3 BasePaletteColorB
 		{
 			get => _BasePaletteColorB;
@@ -83,7 +83,7 @@ namespace Sdk.Ebx
 		}
 		[FieldIndex(43)]
 		[HashAttribute(1261450020)]
-		[EbxFieldMeta((ushort)26658, 384u, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 384u, null, false, 0)]
 		public Vec3 BasePaletteColorG
 		{
 			get => _BasePaletteColorG;
@@ -91,7 +91,7 @@ namespace Sdk.Ebx
 		}
 		[FieldIndex(46)]
 		[HashAttribute(-1202765889)]
-		[EbxFieldMeta((ushort)26658, 400u, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 400u, null, false, 0)]
 		public Vec3 Base2PaletteColorR
 		{
 			get => _Base2PaletteColorR;
@@ -99,7 +99,7 @@ namespace Sdk.Ebx
 		}
 		[FieldIndex(57)]
 		[HashAttribute(-964620590)]
-		[EbxFieldMeta((ushort)26658, 416u, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 416u, null, false, 0)]
 		public Vec3 ChinstrapColor
 		{
 			get => _ChinstrapColor;
@@ -107,7 +107,7 @@ namespace Sdk.Ebx
 		}
 		[FieldIndex(55)]
 		[HashAttribute(186958440)]
-		[EbxFieldMeta((ushort)26658, 432u, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 432u, null, false, 0)]
 		public Vec3 Logo2PaletteColorG
 		{
 			get => _Logo2PaletteColorG;
@@ -115,7 +115,7 @@ namespace Sdk.Ebx
 		}
 		[FieldIndex(56)]
 		[HashAttribute(1350948985)]
-		[EbxFieldMeta((ushort)26658, 448u, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 448u, null, false, 0)]
 		public Vec3 Logo2PaletteColorB
 		{
 			get => _Logo2PaletteColorB;
@@ -123,7 +123,7 @@ namespace Sdk.Ebx
 		}
 		[FieldIndex(54)]
 		[HashAttribute(2137990071)]
-		[EbxFieldMeta((ushort)26658, 464u, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 464u, null, false, 0)]
 		public Vec3 Logo2PaletteColorR
 		{
 			get => _Logo2PaletteColorR;
@@ -131,7 +131,7 @@ namespace Sdk.Ebx
 		}
 		[FieldIndex(47)]
 		[HashAttribute(-102691348)]
-		[EbxFieldMeta((ushort)26658, 480u, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 480u, null, false, 0)]
 		public Vec3 Base2PaletteColorG
 		{
 			get => _Base2PaletteColorG;
@@ -139,7 +139,7 @@ namespace Sdk.Ebx
 		}
 		[FieldIndex(38)]
 		[HashAttribute(-70575025)]
-		[EbxFieldMeta((ushort)26658, 496u, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 496u, null, false, 0)]
 		public Vec4 FacemaskCustomColor2
 		{
 			get => _FacemaskCustomColor2;
@@ -147,7 +147,7 @@ namespace Sdk.Ebx
 		}
 		[FieldIndex(52)]
 		[HashAttribute(437553739)]
-		[EbxFieldMeta((ushort)26658, 512u, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 512u, null, false, 0)]
 		public Vec3 LogoPaletteColorB
 		{
 			get => _LogoPaletteColorB;
@@ -155,7 +155,7 @@ namespace Sdk.Ebx
 		}
 		[FieldIndex(39)]
 		[HashAttribute(1698258956)]
-		[EbxFieldMeta((ushort)26658, 528u, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 528u, null, false, 0)]
 		public Vec4 FacemaskCustomColor3
 		{
 			get => _FacemaskCustomColor3;
@@ -163,7 +163,7 @@ namespace Sdk.Ebx
 		}
 		[FieldIndex(42)]
 		[HashAttribute(-524251305)]
-		[EbxFieldMeta((ushort)26658, 544u, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 544u, null, false, 0)]
 		public Vec3 BasePaletteColorR
 		{
 			get => _BasePaletteColorR;
@@ -171,7 +171,7 @@ namespace Sdk.Ebx
 		}
 		[FieldIndex(48)]
 		[HashAttribute(1766424146)]
-		[EbxFieldMeta((ushort)26658, 560u, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 560u, null, false, 0)]
 		public Vec3 Base2PaletteColorB
 		{
 			get => _Base2PaletteColorB;
@@ -183,7 +183,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[FieldIndex(35)]
 		[HashAttribute(836185563)]
-		[EbxFieldMeta((ushort)8307, 576u, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 576u, null, false, 0)]
 		public CString FacemaskMaterial
 		{
 			get => _FacemaskMaterial;
@@ -191,7 +191,7 @@ namespace Sdk.Ebx
 		}
 		[FieldIndex(36)]
 		[HashAttribute(-1243572990)]
-		[EbxFieldMeta((ushort)8307, 584u, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 584u, null, false, 0)]
 		public CString FacemaskPaletteString
 		{
 			get => _FacemaskPaletteString;
@@ -199,7 +199,7 @@ namespace Sdk.Ebx
 		}
 		[FieldIndex(49)]
 		[HashAttribute(-1128145427)]
-		[EbxFieldMeta((ushort)8307, 592u, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 592u, null, false, 0)]
 		public CString LogoTexture
 		{
 			get => _LogoTexture;
@@ -207,7 +207,7 @@ namespace Sdk.Ebx
 		}
 		[FieldIndex(45)]
 		[HashAttribute(143709928)]
-		[EbxFieldMeta((ushort)8307, 600u, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 600u, null, false, 0)]
 		public CString Base2Texture
 		{
 			get => _Base2Texture;
@@ -215,7 +215,7 @@ namespace Sdk.Ebx
 		}
 		[FieldIndex(41)]
 		[HashAttribute(107748717)]
-		[EbxFieldMeta((ushort)8307, 608u, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 608u, null, false, 0)]
 		public CString BaseTexture
 		{
 			get => _BaseTexture;
@@ -223,7 +223,7 @@ namespace Sdk.Ebx
 		}
 		[FieldIndex(53)]
 		[HashAttribute(-1196726209)]
-		[EbxFieldMeta((ushort)8307, 616u, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 616u, null, false, 0)]
 		public CString Logo2Texture
 		{
 			get => _Logo2Texture;
@@ -235,7 +235,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[FieldIndex(34)]
 		[HashAttribute(289074159)]
-		[EbxFieldMeta((ushort)24739, 624u, null, false, (ushort)0)]
+		[EbxFieldMeta(24739, 624u, null, false, 0)]
 		public bool isComposited
 		{
 			get => _isComposited;
@@ -283,7 +283,7 @@ namespace Sdk.Ebx
 	/// </summary>
 	[GuidAttribute("d1a365ab-8240-2270-845e-3c6510b1a3bc")]
 	[HashAttribute(-1776080461)]
-	[EbxClassMeta((ushort)49, (byte)16, (ushort)768, "FootballCharacterExtensionShared")]
+	[EbxClassMeta(49, 16, 768, "FootballCharacterExtensionShared")]
 	public  class CharacterUniformJerseyItem : FootballCharacterItemBase
 	{
 		/// <summary>
@@ -301,7 +301,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[FieldIndex(56)]
 		[HashAttribute(-231050023)]
-		[EbxFieldMeta((ushort)26658, 304u, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 304u, null, false, 0)]
 		public Vec3 LogoPaletteColorG
 		{
 			get => _LogoPaletteColorG;
@@ -309,7 +309,7 @@ namespace Sdk.Ebx
 		}
 		[FieldIndex(40)]
 		[HashAttribute(-102691348)]
-		[EbxFieldMeta((ushort)26658, 320u, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 320u, null, false, 0)]
 		public Vec3 Base2PaletteColorG
 		{
 			get => _Base2PaletteColorG;
@@ -321,7 +321,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[FieldIndex(65)]
 		[HashAttribute(189805612)]
-		[EbxFieldMeta((ushort)26658, 336u, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 336u, null, false, 0)]
 		public Vec3 LogoRSMPaletteColorG
 		{
 			get => _LogoRSMPaletteColorG;
@@ -329,7 +329,7 @@ namespace Sdk.Ebx
 		}
 		[FieldIndex(41)]
 		[HashAttribute(1766424146)]
-		[EbxFieldMeta((ushort)26658, 352u, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 352u, null, false, 0)]
 		public Vec3 Base2PaletteColorB
 		{
 			get => _Base2PaletteColorB;
@@ -341,7 +341,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[FieldIndex(76)]
 		[HashAttribute(-1171332045)]
-		[EbxFieldMeta((ushort)26658, 368u, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 368u, null, false, 0)]
 		public Vec3 NameplateRSM
 		{
 			get => _NameplateRSM;
@@ -349,7 +349,7 @@ namespace Sdk.Ebx
 		}
 		[FieldIndex(64)]
 		[HashAttribute(1732187336)]
-		[EbxFieldMeta((ushort)26658, 384u, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 384u, null, false, 0)]
 		public Vec3 LogoRSMPaletteColorR
 		{
 			get => _LogoRSMPaletteColorR;
@@ -361,7 +361,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[FieldIndex(73)]
 		[HashAttribute(1742297883)]
-		[EbxFieldMeta((ushort)26658, 400u, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 400u, null, false, 0)]
 		public Vec3 NameplatePaletteColorR
 		{
 			get => _NameplatePaletteColorR;
@@ -369,7 +369,7 @@ namespace Sdk.Ebx
 		}
 		[FieldIndex(36)]
 		[HashAttribute(1261450020)]
-		[EbxFieldMeta((ushort)26658, 416u, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 416u, null, false, 0)]
 		public Vec3 BasePaletteColorG
 		{
 			get => _BasePaletteColorG;
@@ -377,7 +377,7 @@ namespace Sdk.Ebx
 		}
 		[FieldIndex(51)]
 		[HashAttribute(240242412)]
-		[EbxFieldMeta((ushort)26658, 432u, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 432u, null, false, 0)]
 		public Vec3 PatternRSMPaletteColorR
 		{
 			get => _PatternRSMPaletteColorR;
@@ -385,7 +385,7 @@ namespace Sdk.Ebx
 		}
 		[FieldIndex(68)]
 		[HashAttribute(-563044389)]
-		[EbxFieldMeta((ushort)26658, 448u, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 448u, null, false, 0)]
 		public Vec3 NumberPaletteColorR
 		{
 			get => _NumberPaletteColorR;
@@ -393,7 +393,7 @@ namespace Sdk.Ebx
 		}
 		[FieldIndex(71)]
 		[HashAttribute(-11613983)]
-		[EbxFieldMeta((ushort)26658, 464u, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 464u, null, false, 0)]
 		public Vec3 NumberRSM
 		{
 			get => _NumberRSM;
@@ -401,7 +401,7 @@ namespace Sdk.Ebx
 		}
 		[FieldIndex(48)]
 		[HashAttribute(-1811759956)]
-		[EbxFieldMeta((ushort)26658, 480u, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 480u, null, false, 0)]
 		public Vec3 PatternPaletteColorB
 		{
 			get => _PatternPaletteColorB;
@@ -409,7 +409,7 @@ namespace Sdk.Ebx
 		}
 		[FieldIndex(47)]
 		[HashAttribute(-257482941)]
-		[EbxFieldMeta((ushort)26658, 496u, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 496u, null, false, 0)]
 		public Vec3 PatternPaletteColorG
 		{
 			get => _PatternPaletteColorG;
@@ -417,7 +417,7 @@ namespace Sdk.Ebx
 		}
 		[FieldIndex(39)]
 		[HashAttribute(-1202765889)]
-		[EbxFieldMeta((ushort)26658, 512u, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 512u, null, false, 0)]
 		public Vec3 Base2PaletteColorR
 		{
 			get => _Base2PaletteColorR;
@@ -425,7 +425,7 @@ namespace Sdk.Ebx
 		}
 		[FieldIndex(60)]
 		[HashAttribute(186958440)]
-		[EbxFieldMeta((ushort)26658, 528u, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 528u, null, false, 0)]
 		public Vec3 Logo2PaletteColorG
 		{
 			get => _Logo2PaletteColorG;
@@ -433,7 +433,7 @@ namespace Sdk.Ebx
 		}
 		[FieldIndex(55)]
 		[HashAttribute(66063544)]
-		[EbxFieldMeta((ushort)26658, 544u, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 544u, null, false, 0)]
 		public Vec3 LogoPaletteColorR
 		{
 			get => _LogoPaletteColorR;
@@ -441,7 +441,7 @@ namespace Sdk.Ebx
 		}
 		[FieldIndex(37)]
 		[HashAttribute(194994643)]
-		[EbxFieldMeta((ushort)26658, 560u, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 560u, null, false, 0)]
 		public Vec3 BasePaletteColorB
 		{
 			get => _BasePaletteColorB;
@@ -449,7 +449,7 @@ namespace Sdk.Ebx
 		}
 		[FieldIndex(70)]
 		[HashAttribute(-1763114991)]
-		[EbxFieldMeta((ushort)26658, 576u, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 576u, null, false, 0)]
 		public Vec3 NumberPaletteColorB
 		{
 			get => _NumberPaletteColorB;
@@ -457,7 +457,7 @@ namespace Sdk.Ebx
 		}
 		[FieldIndex(52)]
 		[HashAttribute(-915458969)]
-		[EbxFieldMeta((ushort)26658, 592u, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 592u, null, false, 0)]
 		public Vec3 PatternRSMPaletteColorG
 		{
 			get => _PatternRSMPaletteColorG;
@@ -465,7 +465,7 @@ namespace Sdk.Ebx
 		}
 		[FieldIndex(61)]
 		[HashAttribute(1350948985)]
-		[EbxFieldMeta((ushort)26658, 608u, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 608u, null, false, 0)]
 		public Vec3 Logo2PaletteColorB
 		{
 			get => _Logo2PaletteColorB;
@@ -473,7 +473,7 @@ namespace Sdk.Ebx
 		}
 		[FieldIndex(35)]
 		[HashAttribute(-524251305)]
-		[EbxFieldMeta((ushort)26658, 624u, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 624u, null, false, 0)]
 		public Vec3 BasePaletteColorR
 		{
 			get => _BasePaletteColorR;
@@ -481,7 +481,7 @@ namespace Sdk.Ebx
 		}
 		[FieldIndex(66)]
 		[HashAttribute(-237912273)]
-		[EbxFieldMeta((ushort)26658, 640u, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 640u, null, false, 0)]
 		public Vec3 LogoRSMPaletteColorB
 		{
 			get => _LogoRSMPaletteColorB;
@@ -489,7 +489,7 @@ namespace Sdk.Ebx
 		}
 		[FieldIndex(46)]
 		[HashAttribute(-1461960181)]
-		[EbxFieldMeta((ushort)26658, 656u, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 656u, null, false, 0)]
 		public Vec3 PatternPaletteColorR
 		{
 			get => _PatternPaletteColorR;
@@ -497,7 +497,7 @@ namespace Sdk.Ebx
 		}
 		[FieldIndex(53)]
 		[HashAttribute(594897027)]
-		[EbxFieldMeta((ushort)26658, 672u, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 672u, null, false, 0)]
 		public Vec3 PatternRSMPaletteColorB
 		{
 			get => _PatternRSMPaletteColorB;
@@ -505,7 +505,7 @@ namespace Sdk.Ebx
 		}
 		[FieldIndex(57)]
 		[HashAttribute(437553739)]
-		[EbxFieldMeta((ushort)26658, 688u, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 688u, null, false, 0)]
 		public Vec3 LogoPaletteColorB
 		{
 			get => _LogoPaletteColorB;
@@ -513,7 +513,7 @@ namespace Sdk.Ebx
 		}
 		[FieldIndex(74)]
 		[HashAttribute(1927586132)]
-		[EbxFieldMeta((ushort)26658, 704u, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 704u, null, false, 0)]
 		public Vec3 NameplatePaletteColorG
 		{
 			get => _NameplatePaletteColorG;
@@ -521,7 +521,7 @@ namespace Sdk.Ebx
 		}
 		[FieldIndex(75)]
 		[HashAttribute(-1105494533)]
-		[EbxFieldMeta((ushort)26658, 720u, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 720u, null, false, 0)]
 		public Vec3 NameplatePaletteColorB
 		{
 			get => _NameplatePaletteColorB;
@@ -529,7 +529,7 @@ namespace Sdk.Ebx
 		}
 		[FieldIndex(69)]
 		[HashAttribute(-1373357303)]
-		[EbxFieldMeta((ushort)26658, 736u, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 736u, null, false, 0)]
 		public Vec3 NumberPaletteColorG
 		{
 			get => _NumberPaletteColorG;
@@ -541,7 +541,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[FieldIndex(59)]
 		[HashAttribute(2137990071)]
-		[EbxFieldMeta((ushort)26658, 752u, null, false, (ushort)0)]
+		[EbxFieldMeta(26658, 752u, null, false, 0)]
 		public Vec3 Logo2PaletteColorR
 		{
 			get => _Logo2PaletteColorR;
@@ -553,7 +553,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[FieldIndex(34)]
 		[HashAttribute(107748717)]
-		[EbxFieldMeta((ushort)8307, 768u, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 768u, null, false, 0)]
 		public CString BaseTexture
 		{
 			get => _BaseTexture;
@@ -561,7 +561,7 @@ namespace Sdk.Ebx
 		}
 		[FieldIndex(45)]
 		[HashAttribute(-1969753663)]
-		[EbxFieldMeta((ushort)8307, 776u, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 776u, null, false, 0)]
 		public CString PatternTexture
 		{
 			get => _PatternTexture;
@@ -569,7 +569,7 @@ namespace Sdk.Ebx
 		}
 		[FieldIndex(58)]
 		[HashAttribute(-1196726209)]
-		[EbxFieldMeta((ushort)8307, 784u, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 784u, null, false, 0)]
 		public CString Logo2Texture
 		{
 			get => _Logo2Texture;
@@ -577,7 +577,7 @@ namespace Sdk.Ebx
 		}
 		[FieldIndex(63)]
 		[HashAttribute(-1720842751)]
-		[EbxFieldMeta((ushort)8307, 792u, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 792u, null, false, 0)]
 		public CString LogoRSMTexture
 		{
 			get => _LogoRSMTexture;
@@ -589,7 +589,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[FieldIndex(42)]
 		[HashAttribute(658402867)]
-		[EbxFieldMeta((ushort)8307, 800u, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 800u, null, false, 0)]
 		public CString BaseNormTexture
 		{
 			get => _BaseNormTexture;
@@ -597,7 +597,7 @@ namespace Sdk.Ebx
 		}
 		[FieldIndex(54)]
 		[HashAttribute(-1128145427)]
-		[EbxFieldMeta((ushort)8307, 808u, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 808u, null, false, 0)]
 		public CString LogoTexture
 		{
 			get => _LogoTexture;
@@ -605,7 +605,7 @@ namespace Sdk.Ebx
 		}
 		[FieldIndex(38)]
 		[HashAttribute(143709928)]
-		[EbxFieldMeta((ushort)8307, 816u, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 816u, null, false, 0)]
 		public CString Base2Texture
 		{
 			get => _Base2Texture;
@@ -613,7 +613,7 @@ namespace Sdk.Ebx
 		}
 		[FieldIndex(67)]
 		[HashAttribute(-1040078960)]
-		[EbxFieldMeta((ushort)8307, 824u, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 824u, null, false, 0)]
 		public CString NumberTexture
 		{
 			get => _NumberTexture;
@@ -621,7 +621,7 @@ namespace Sdk.Ebx
 		}
 		[FieldIndex(50)]
 		[HashAttribute(-1012873485)]
-		[EbxFieldMeta((ushort)8307, 832u, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 832u, null, false, 0)]
 		public CString PatternRSMTexture
 		{
 			get => _PatternRSMTexture;
@@ -629,7 +629,7 @@ namespace Sdk.Ebx
 		}
 		[FieldIndex(62)]
 		[HashAttribute(1526723703)]
-		[EbxFieldMeta((ushort)8307, 840u, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 840u, null, false, 0)]
 		public CString LogoNormTexture
 		{
 			get => _LogoNormTexture;
@@ -637,7 +637,7 @@ namespace Sdk.Ebx
 		}
 		[FieldIndex(72)]
 		[HashAttribute(-795118923)]
-		[EbxFieldMeta((ushort)8307, 848u, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 848u, null, false, 0)]
 		public CString NameplateTexture
 		{
 			get => _NameplateTexture;
@@ -645,7 +645,7 @@ namespace Sdk.Ebx
 		}
 		[FieldIndex(43)]
 		[HashAttribute(237235124)]
-		[EbxFieldMeta((ushort)8307, 856u, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 856u, null, false, 0)]
 		public CString BaseRSMTexture
 		{
 			get => _BaseRSMTexture;
@@ -653,7 +653,7 @@ namespace Sdk.Ebx
 		}
 		[FieldIndex(49)]
 		[HashAttribute(1293091893)]
-		[EbxFieldMeta((ushort)8307, 864u, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 864u, null, false, 0)]
 		public CString PatternNormTexture
 		{
 			get => _PatternNormTexture;
@@ -665,7 +665,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[FieldIndex(44)]
 		[HashAttribute(289074159)]
-		[EbxFieldMeta((ushort)24739, 872u, null, false, (ushort)0)]
+		[EbxFieldMeta(24739, 872u, null, false, 0)]
 		public bool isComposited
 		{
 			get => _isComposited;

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
 	/// </summary>
 	[GuidAttribute("a1882307-ed59-61c5-9e14-bba75fb6d980")]
 	[HashAttribute(-372881900)]
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "ClothAndHairCommon")]
+	[EbxClassMetaAttribute(49, 8, 8, "ClothAndHairCommon")]
 	public class EcsClothAndHairColliderBaseRuntimeComponent : EcsComponent
 	{
 		/// <summary>

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 	/// </summary>
 	[GuidAttribute("b9fcc0f5-a07e-67fa-5bef-fe9ddd585567")]
 	[HashAttribute(624451191)]
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "ClothAndHairCommon")]
+	[EbxClassMetaAttribute(49, 8, 16, "ClothAndHairCommon")]
 	public class EcsClothAndHairShapeColliderComponent : EcsComponent
 	{
 		/// <summary>
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(532542643)]
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)16418, (uint)24, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 24, (global::System.Type)null, false, 0)]
 		public EcsEntityHandle TargetEntity
 		{
 			get

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 	/// </summary>
 	[GuidAttribute("8f374c74-52bb-cc73-9888-f60823da1131")]
 	[HashAttribute(-1539288134)]
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "ClothAndHairCommon")]
+	[EbxClassMetaAttribute(49, 8, 8, "ClothAndHairCommon")]
 	public class EcsClothAndHairShapeColliderRuntimeComponent : EcsComponent
 	{
 		/// <summary>

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
 	/// </summary>
 	[GuidAttribute("8826532d-29ab-a6c0-c143-d0036032a192")]
 	[HashAttribute(-2098343754)]
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "ClothSim")]
+	[EbxClassMetaAttribute(49, 8, 64, "ClothSim")]
 	public class EcsClothComponent : EcsComponent
 	{
 		/// <summary>
@@ -24,7 +24,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(-85748556)]
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)24, typeof(ClothAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 24, typeof(ClothAsset), false, 0)]
 		public PointerRef Cloth
 		{
 			get
@@ -39,7 +39,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(1472528733)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)32, typeof(ClothWrappingAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 32, typeof(ClothWrappingAsset), false, 0)]
 		public PointerRef ClothWrapping
 		{
 			get
@@ -58,7 +58,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(-783966142)]
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((ushort)16418, (uint)40, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 40, (global::System.Type)null, false, 0)]
 		public ClothParams ClothConfiguration
 		{
 			get

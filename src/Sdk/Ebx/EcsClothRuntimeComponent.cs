@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 	/// </summary>
 	[GuidAttribute("1e69ef04-3666-7673-cbca-836abc2e82ae")]
 	[HashAttribute(-173392452)]
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "ClothSim")]
+	[EbxClassMetaAttribute(49, 8, 8, "ClothSim")]
 	public class EcsClothRuntimeComponent : EcsComponent
 	{
 		/// <summary>

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
 	/// </summary>
 	[GuidAttribute("35fe2274-9ac4-de0c-8fe5-a8e504dee0e5")]
 	[HashAttribute(-1262668142)]
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "Ecs")]
+	[EbxClassMetaAttribute(34, 8, 32, "Ecs")]
 	public class EcsComponentEdit
 	{
 		protected EcsComponentType _ComponentType = new EcsComponentType();
@@ -18,7 +18,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-462225802)]
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)34, (uint)0, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(34, 0, (global::System.Type)null, false, 0)]
 		public EcsComponentType ComponentType
 		{
 			get
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(-1993161060)]
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((ushort)68, (uint)16, typeof(EcsValuePair), true, (ushort)32)]
+		[EbxFieldMetaAttribute(68, 16, typeof(EcsValuePair), true, 32)]
 		public List<EcsValuePair> Values
 		{
 			get
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(1093157242)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)16517, (uint)24, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 24, (global::System.Type)null, false, 0)]
 		public EcsEditType EditType
 		{
 			get
@@ -71,7 +71,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(866261768)]
 		[FieldIndexAttribute(4)]
-		[EbxFieldMetaAttribute((ushort)16547, (uint)28, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 28, (global::System.Type)null, false, 0)]
 		public bool IsImplicit
 		{
 			get
@@ -86,7 +86,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-746366766)]
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute((ushort)16547, (uint)29, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 29, (global::System.Type)null, false, 0)]
 		public bool IsNetworked
 		{
 			get

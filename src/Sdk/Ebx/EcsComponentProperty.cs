@@ -9,7 +9,7 @@ namespace Sdk.Ebx
 	/// </summary>
 	[GuidAttribute("cf84dc94-b2bd-4b4c-c245-c3d944e2153b")]
 	[HashAttribute(542555621)]
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)56, "Ecs")]
+	[EbxClassMetaAttribute(34, 8, 56, "Ecs")]
 	public class EcsComponentProperty
 	{
 		protected BoxedValueRef _Default = new BoxedValueRef();
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(502923214)]
 		[FieldIndexAttribute(8)]
-		[EbxFieldMetaAttribute((ushort)419, (uint)0, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(419, 0, (global::System.Type)null, false, 0)]
 		public BoxedValueRef Default
 		{
 			get
@@ -43,7 +43,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(326499829)]
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((ushort)34, (uint)16, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(34, 16, (global::System.Type)null, false, 0)]
 		public TypeInfoRef TypeRef
 		{
 			get
@@ -62,7 +62,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(-1345772408)]
 		[FieldIndexAttribute(7)]
-		[EbxFieldMetaAttribute((ushort)68, (uint)32, typeof(NativeTypeInfoAttribute), true, (ushort)48)]
+		[EbxFieldMetaAttribute(68, 32, typeof(NativeTypeInfoAttribute), true, 48)]
 		public List<PointerRef> Attributes
 		{
 			get
@@ -77,7 +77,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-632997922)]
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)115, (uint)40, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 40, (global::System.Type)null, false, 0)]
 		public CString Key
 		{
 			get
@@ -92,7 +92,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-1759834781)]
 		[FieldIndexAttribute(6)]
-		[EbxFieldMetaAttribute((ushort)16627, (uint)48, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 48, (global::System.Type)null, false, 0)]
 		public int InspectorPriority
 		{
 			get
@@ -111,7 +111,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(2083458657)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)16643, (uint)52, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 52, (global::System.Type)null, false, 0)]
 		public uint KeyHash
 		{
 			get
@@ -126,7 +126,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-582174774)]
 		[FieldIndexAttribute(5)]
-		[EbxFieldMetaAttribute((ushort)16517, (uint)56, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 56, (global::System.Type)null, false, 0)]
 		public EcsComponentPropertyAccessType AccessType
 		{
 			get
@@ -141,7 +141,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(1533724579)]
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute((ushort)16547, (uint)60, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 60, (global::System.Type)null, false, 0)]
 		public bool IsArray
 		{
 			get
@@ -160,7 +160,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(456309002)]
 		[FieldIndexAttribute(4)]
-		[EbxFieldMetaAttribute((ushort)16547, (uint)61, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 61, (global::System.Type)null, false, 0)]
 		public bool IsNativelyDeclared
 		{
 			get

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
 	/// </summary>
 	[GuidAttribute("5f4e85e4-3436-17d4-e56b-9a774fe105ec")]
 	[HashAttribute(-1962165372)]
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "Ecs")]
+	[EbxClassMetaAttribute(34, 8, 8, "Ecs")]
 	public class EcsComponentPropertyCategory
 	{
 		protected CString _DisplayName;
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-1407044512)]
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)115, (uint)0, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 0, (global::System.Type)null, false, 0)]
 		public CString DisplayName
 		{
 			get
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(-1759834781)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)16627, (uint)8, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 8, (global::System.Type)null, false, 0)]
 		public int InspectorPriority
 		{
 			get

@@ -11,7 +11,7 @@ namespace Sdk.Ebx
 	/// </summary>
 	[GuidAttribute("03629a3b-ecf8-a681-bd62-3f886f676970")]
 	[HashAttribute(1072682789)]
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Ecs")]
+	[EbxClassMetaAttribute(49, 8, 16, "Ecs")]
 	public class EcsComponentPropertyCollection : DataContainer
 	{
 		protected Id __id;
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
 		[Category("Annotations")]
 		[IsTransientAttribute()]
 		[FieldIndexAttribute(-2)]
-		[EbxFieldMetaAttribute((ushort)8310, (uint)8, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 8, (global::System.Type)null, false, 0)]
 		public Id __Id
 		{
 			get
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-1345772408)]
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)68, (uint)24, typeof(NativeTypeInfoAttribute), true, (ushort)48)]
+		[EbxFieldMetaAttribute(68, 24, typeof(NativeTypeInfoAttribute), true, 48)]
 		public List<PointerRef> Attributes
 		{
 			get
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(977521758)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)68, (uint)32, typeof(EcsComponentProperty), true, (ushort)34)]
+		[EbxFieldMetaAttribute(68, 32, typeof(EcsComponentProperty), true, 34)]
 		public List<EcsComponentProperty> Properties
 		{
 			get

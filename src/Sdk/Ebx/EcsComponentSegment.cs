@@ -20,7 +20,7 @@ namespace Sdk.Ebx
         [global::System.ComponentModel.CategoryAttribute("Annotations")]
         [global::System.ComponentModel.DisplayNameAttribute("Id")]
         [IsTransient()]
-        [EbxFieldMeta(8310, (global::System.UInt32)8, null, false, 0)]
+        [EbxFieldMeta(8310, 8, null, false, 0)]
         [FieldIndex(-2)]
         public CString __Id
         {
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
         /// gives the logical order, so the two orders differ.
         /// </summary>
         [Hash(-462225802)]
-        [EbxFieldMeta(32, (global::System.UInt32)24, null, false, 0)]
+        [EbxFieldMeta(32, 24, null, false, 0)]
         [FieldIndex(0)]
         public global::Sdk.Ebx.EcsComponentType ComponentType
         {
@@ -65,7 +65,7 @@ namespace Sdk.Ebx
         /// away.
         /// </summary>
         [Hash(179301896)]
-        [EbxFieldMeta(68, (global::System.UInt32)40, null, true, 16547)]
+        [EbxFieldMeta(68, 40, null, true, 16547)]
         [FieldIndex(6)]
         public global::System.Collections.Generic.List<global::System.Boolean> IsNetworkedData
         {
@@ -81,7 +81,7 @@ namespace Sdk.Ebx
         protected global::System.Collections.Generic.List<global::System.Boolean> _IsNetworkedData = new System.Collections.Generic.List<System.Boolean>();
 
         [Hash(1581036776)]
-        [EbxFieldMeta(68, (global::System.UInt32)48, null, true, 16643)]
+        [EbxFieldMeta(68, 48, null, true, 16643)]
         [FieldIndex(5)]
         public global::System.Collections.Generic.List<global::System.UInt32> DynamicInstances
         {
@@ -97,7 +97,7 @@ namespace Sdk.Ebx
         protected global::System.Collections.Generic.List<global::System.UInt32> _DynamicInstances = new System.Collections.Generic.List<System.UInt32>();
 
         [Hash(1771909396)]
-        [EbxFieldMeta(68, (global::System.UInt32)56, typeof(global::Sdk.Ebx.EcsDemiComponentEdit), true, 32)]
+        [EbxFieldMeta(68, 56, typeof(global::Sdk.Ebx.EcsDemiComponentEdit), true, 32)]
         [FieldIndex(3)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.EcsDemiComponentEdit> DynamicEdits
         {
@@ -113,7 +113,7 @@ namespace Sdk.Ebx
         protected global::System.Collections.Generic.List<global::Sdk.Ebx.EcsDemiComponentEdit> _DynamicEdits = new System.Collections.Generic.List<global::Sdk.Ebx.EcsDemiComponentEdit>();
 
         [Hash(1224800392)]
-        [EbxFieldMeta(68, (global::System.UInt32)64, typeof(global::Sdk.Ebx.EcsDemiComponentEdit), true, 32)]
+        [EbxFieldMeta(68, 64, typeof(global::Sdk.Ebx.EcsDemiComponentEdit), true, 32)]
         [FieldIndex(2)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.EcsDemiComponentEdit> StaticEdits
         {
@@ -129,7 +129,7 @@ namespace Sdk.Ebx
         protected global::System.Collections.Generic.List<global::Sdk.Ebx.EcsDemiComponentEdit> _StaticEdits = new System.Collections.Generic.List<global::Sdk.Ebx.EcsDemiComponentEdit>();
 
         [Hash(-1409027655)]
-        [EbxFieldMeta(68, (global::System.UInt32)72, null, true, 16643)]
+        [EbxFieldMeta(68, 72, null, true, 16643)]
         [FieldIndex(4)]
         public global::System.Collections.Generic.List<global::System.UInt32> StaticInstances
         {
@@ -145,7 +145,7 @@ namespace Sdk.Ebx
         protected global::System.Collections.Generic.List<global::System.UInt32> _StaticInstances = new System.Collections.Generic.List<System.UInt32>();
 
         [Hash(-1329948285)]
-        [EbxFieldMeta(16723, (global::System.UInt32)80, null, false, 0)]
+        [EbxFieldMeta(16723, 80, null, false, 0)]
         [FieldIndex(1)]
         public global::System.Guid ComponentTypeGuid
         {

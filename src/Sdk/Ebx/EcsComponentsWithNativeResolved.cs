@@ -12,7 +12,7 @@ namespace Sdk.Ebx
     public class EcsComponentsWithNativeResolved
     {
         [Hash(781824830)]
-        [EbxFieldMeta(32, (global::System.UInt32)0, null, false, 0)]
+        [EbxFieldMeta(32, 0, null, false, 0)]
         [FieldIndex(0)]
         public global::Sdk.Ebx.TypeInfoRef TypeInfoRef
         {

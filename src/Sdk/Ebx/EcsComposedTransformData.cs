@@ -8,7 +8,7 @@ namespace Sdk.Ebx
 	/// </summary>
 	[GuidAttribute("260610eb-996d-4cd7-a4cc-f3db62f0ced3")]
 	[HashAttribute(-1126039102)]
-	[EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)80, "Rime")]
+	[EbxClassMetaAttribute(16418, 16, 80, "Rime")]
 	public class EcsComposedTransformData
 	{
 		/// <summary>
@@ -21,7 +21,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-360886857)]
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)16418, (uint)0, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 0, (global::System.Type)null, false, 0)]
 		public LinearTransform ComposedTransform
 		{
 			get
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-1945151028)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)16418, (uint)64, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 64, (global::System.Type)null, false, 0)]
 		public EcsEntityHandle RootScreenHandle
 		{
 			get
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(1409049562)]
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((ushort)16418, (uint)72, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 72, (global::System.Type)null, false, 0)]
 		public Vec2 PivotPoint
 		{
 			get

@@ -9,7 +9,7 @@ namespace Sdk.Ebx
 	/// </summary>
 	[GuidAttribute("c8d16ac6-9c1a-0fd1-8173-65ded51bb3f5")]
 	[HashAttribute(1768985123)]
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "Destruction")]
+	[EbxClassMetaAttribute(49, 8, 24, "Destruction")]
 	public class EcsComputedDamage : DataContainer
 	{
 		/// <summary>
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
 		[Category("Annotations")]
 		[IsTransientAttribute()]
 		[FieldIndexAttribute(-2)]
-		[EbxFieldMetaAttribute((ushort)8310, (uint)8, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 8, (global::System.Type)null, false, 0)]
 		public Id __Id
 		{
 			get
@@ -43,7 +43,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-1211172643)]
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)24, typeof(EcsDamageInput), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 24, typeof(EcsDamageInput), false, 0)]
 		public PointerRef DamageInput
 		{
 			get
@@ -61,7 +61,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(-1158264660)]
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute((ushort)16418, (uint)32, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 32, (global::System.Type)null, false, 0)]
 		public MaterialDecl DamagedMaterial
 		{
 			get
@@ -80,7 +80,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(-22609505)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)36, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 36, (global::System.Type)null, false, 0)]
 		public float OriginalHealth
 		{
 			get
@@ -95,7 +95,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(910075551)]
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)40, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 40, (global::System.Type)null, false, 0)]
 		public float HealthReduction
 		{
 			get

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
 	/// </summary>
 	[GuidAttribute("e495a928-685f-40a2-ceb5-bdf0b4b229c5")]
 	[HashAttribute(-1394380084)]
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "EcsIntegration")]
+	[EbxClassMetaAttribute(49, 8, 16, "EcsIntegration")]
 	public class EcsConeShapeComponent : EcsComponent
 	{
 		/// <summary>
@@ -19,7 +19,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(1234192038)]
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)28, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 28, (global::System.Type)null, false, 0)]
 		public float Radius
 		{
 			get
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(62218918)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)16691, (uint)32, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 32, (global::System.Type)null, false, 0)]
 		public float Height
 		{
 			get

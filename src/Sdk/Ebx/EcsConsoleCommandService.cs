@@ -7,7 +7,7 @@ namespace Sdk.Ebx
 	/// </summary>
 	[GuidAttribute("a9454fcb-d5c9-9135-e4c1-871df077da98")]
 	[HashAttribute(633729984)]
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "EcsIntegration")]
+	[EbxClassMetaAttribute(49, 4, 0, "EcsIntegration")]
 	public class EcsConsoleCommandService : RealmObject
 	{
 		/// <summary>

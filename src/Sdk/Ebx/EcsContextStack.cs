@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// </summary>
     [GuidAttribute("7d5a98c3-349d-4377-ad1e-257b58b4a8b1")]
     [HashAttribute(-868764784)]
-    [EbxClassMeta(49, (byte)4, (ushort)0, "EcsViewModelRuntime")]
+    [EbxClassMeta(49, 4, 0, "EcsViewModelRuntime")]
     public  class EcsContextStack : RealmObject
 
     {

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// </summary>
     [GuidAttribute("5468e8a6-ec2d-3d7d-3205-e85695ec1349")]
     [HashAttribute(-1277927945)]
-    [EbxClassMeta(49, (byte)8, (ushort)8, "EcsIntegration")]
+    [EbxClassMeta(49, 8, 8, "EcsIntegration")]
     public  class EcsCoreSystemImpl__KeepCompartmentAliveSystemComponent : EcsComponent
 
     {

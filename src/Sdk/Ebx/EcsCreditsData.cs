@@ -7,7 +7,7 @@ namespace Sdk.Ebx
 {
     [GuidAttribute("e091e538-c94f-4eb7-8a05-1e31ac34c64d")]
     [HashAttribute(-1079919553)]
-    [EbxClassMeta(49, (byte)8, (ushort)40, "TORMETROGameModesShared")]
+    [EbxClassMeta(49, 8, 40, "TORMETROGameModesShared")]
     public  class EcsCreditsData : EcsBaseData
 
     {

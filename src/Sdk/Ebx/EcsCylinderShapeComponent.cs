@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 {
     [GuidAttribute("2d1b1ae4-9391-0cde-1544-159f2499b5dc")]
     [HashAttribute(492300292)]
-    [EbxClassMeta(49, (byte)8, (ushort)16, "EcsIntegration")]
+    [EbxClassMeta(49, 8, 16, "EcsIntegration")]
     public  class EcsCylinderShapeComponent : EcsComponent
 
     {

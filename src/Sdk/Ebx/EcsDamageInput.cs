@@ -11,7 +11,7 @@ namespace Sdk.Ebx
     /// </summary>
     [GuidAttribute("f0bc9b25-b18f-926a-67eb-461325e2a6e1")]
     [HashAttribute(1835928072)]
-    [EbxClassMeta(49, (byte)16, (ushort)80, "Destruction")]
+    [EbxClassMeta(49, 16, 80, "Destruction")]
     public  class EcsDamageInput : DataContainer
 
     {

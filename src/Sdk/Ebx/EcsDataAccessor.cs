@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// </summary>
     [GuidAttribute("d4b5bcda-f104-2aa9-0f35-4aacb418e6e5")]
     [HashAttribute(-1226573203)]
-    [EbxClassMeta(49, (byte)4, (ushort)0, "BindingEngine")]
+    [EbxClassMeta(49, 4, 0, "BindingEngine")]
     public  class EcsDataAccessor : TypedObjectDataAccessorBase
 
     {

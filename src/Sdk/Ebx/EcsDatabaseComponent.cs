@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 {
     [GuidAttribute("4528d02a-3593-4145-ac3d-e21d054ce65a")]
     [HashAttribute(849619992)]
-    [EbxClassMeta(49, (byte)8, (ushort)16, "TormetroDatabaseShared")]
+    [EbxClassMeta(49, 8, 16, "TormetroDatabaseShared")]
     public  class EcsDatabaseComponent : EcsComponent
 
     {

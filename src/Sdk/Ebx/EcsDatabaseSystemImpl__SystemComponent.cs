@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// </summary>
     [GuidAttribute("63658505-4644-8bca-dfde-70a10d939698")]
     [HashAttribute(1702272090)]
-    [EbxClassMeta(49, (byte)8, (ushort)8, "TormetroDatabaseShared")]
+    [EbxClassMeta(49, 8, 8, "TormetroDatabaseShared")]
     public  class EcsDatabaseSystemImpl__SystemComponent : EcsComponent
 
     {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 {
     [GuidAttribute("b8e75310-e7c0-4fb0-8f08-2fdd2c412818")]
     [HashAttribute(-1617492471)]
-    [EbxClassMeta(49, (byte)8, (ushort)24, "Debris")]
+    [EbxClassMeta(49, 8, 24, "Debris")]
     public  class EcsDebrisComponent : EcsComponent
 
     {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 {
     [GuidAttribute("6ca8b4ee-626c-47d4-a344-ed051605cd7a")]
     [HashAttribute(1995991011)]
-    [EbxClassMeta(49, (byte)8, (ushort)16, "Debris")]
+    [EbxClassMeta(49, 8, 16, "Debris")]
     public  class EcsDebrisDelayComponent : EcsComponent
 
     {

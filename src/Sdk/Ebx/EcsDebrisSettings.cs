@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 {
     [GuidAttribute("aab4d91c-aa8b-9613-2d09-d9e8ad12f09c")]
     [HashAttribute(1704066406)]
-    [EbxClassMeta(49, (byte)8, (ushort)32, "Debris")]
+    [EbxClassMeta(49, 8, 32, "Debris")]
     public  class EcsDebrisSettings : SystemSettings
 
     {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 {
     [GuidAttribute("bc1839c7-8781-4a9d-8160-be5d6ee035c2")]
     [HashAttribute(-707430065)]
-    [EbxClassMeta(49, (byte)8, (ushort)16, "Debris")]
+    [EbxClassMeta(49, 8, 16, "Debris")]
     public  class EcsDebrisSplitOnCollisionComponent : EcsComponent
 
     {

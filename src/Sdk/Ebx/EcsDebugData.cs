@@ -7,7 +7,7 @@ namespace Sdk.Ebx
 {
     [GuidAttribute("f5da3d73-d54a-4033-8f53-a9874c3aa1e8")]
     [HashAttribute(-1527004736)]
-    [EbxClassMeta(49, (byte)8, (ushort)32, "TORMETROGameModesShared")]
+    [EbxClassMeta(49, 8, 32, "TORMETROGameModesShared")]
     public  class EcsDebugData : EcsBaseData
 
     {

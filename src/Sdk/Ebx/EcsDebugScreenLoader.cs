@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// </summary>
     [GuidAttribute("f567425a-4b14-485c-b0a4-615e596e5193")]
     [HashAttribute(-299723319)]
-    [EbxClassMeta(49, (byte)4, (ushort)0, "EcsViewModelRuntime")]
+    [EbxClassMeta(49, 4, 0, "EcsViewModelRuntime")]
     public  class EcsDebugScreenLoader : RealmObject
 
     {

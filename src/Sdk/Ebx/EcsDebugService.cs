@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// </summary>
     [GuidAttribute("d5abcdd8-53cf-cbce-bf0a-c50d2156114e")]
     [HashAttribute(-123140598)]
-    [EbxClassMeta(49, (byte)4, (ushort)0, "EcsIntegration")]
+    [EbxClassMeta(49, 4, 0, "EcsIntegration")]
     public  class EcsDebugService : RealmObject
 
     {

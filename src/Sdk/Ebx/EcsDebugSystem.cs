@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// </summary>
     [GuidAttribute("f91431c1-9a8b-4d42-ab69-bfb87eee2f11")]
     [HashAttribute(-1801555351)]
-    [EbxClassMeta(49, (byte)4, (ushort)0, "EcsViewModelRuntime")]
+    [EbxClassMeta(49, 4, 0, "EcsViewModelRuntime")]
     public  class EcsDebugSystem : RealmObject
 
     {

@@ -12,7 +12,7 @@ namespace Sdk.Ebx
     public class EcsDemiComponentEdit
     {
         [Hash(-1993161060)]
-        [EbxFieldMeta(68, (global::System.UInt32)0, typeof(global::Sdk.Ebx.EcsValuePair), true, 32)]
+        [EbxFieldMeta(68, 0, typeof(global::Sdk.Ebx.EcsValuePair), true, 32)]
         [FieldIndex(0)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.EcsValuePair> Values
         {

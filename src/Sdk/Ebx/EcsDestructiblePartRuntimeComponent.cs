@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// </summary>
     [GuidAttribute("8dfb6ed4-1b5b-963f-b698-4e08b6e7126e")]
     [HashAttribute(-899026376)]
-    [EbxClassMeta(49, (byte)16, (ushort)16, "Destruction")]
+    [EbxClassMeta(49, 16, 16, "Destruction")]
     public  class EcsDestructiblePartRuntimeComponent : EcsComponent
 
     {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 {
     [GuidAttribute("71fdc714-2e22-4fab-b1c0-2bc0cebd38c8")]
     [HashAttribute(-1151825277)]
-    [EbxClassMeta(49, (byte)8, (ushort)16, "Destruction")]
+    [EbxClassMeta(49, 8, 16, "Destruction")]
     public  class EcsDestructiblePartStateComponent : EcsComponent
 
     {

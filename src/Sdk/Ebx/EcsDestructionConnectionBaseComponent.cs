@@ -9,7 +9,7 @@ namespace Sdk.Ebx
     /// </summary>
     [GuidAttribute("d00b2851-7177-6de3-4031-b3ab902d0b34")]
     [HashAttribute(868091966)]
-    [EbxClassMeta(49, (byte)8, (ushort)32, "Destruction")]
+    [EbxClassMeta(49, 8, 32, "Destruction")]
     public  class EcsDestructionConnectionBaseComponent : EcsComponent
 
     {

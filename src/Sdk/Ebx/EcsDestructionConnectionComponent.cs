@@ -9,7 +9,7 @@ namespace Sdk.Ebx
     /// </summary>
     [GuidAttribute("c363ecbc-eaf9-42d5-8c96-13cad2951e04")]
     [HashAttribute(-1865910421)]
-    [EbxClassMeta(49, (byte)8, (ushort)32, "Destruction")]
+    [EbxClassMeta(49, 8, 32, "Destruction")]
     public  class EcsDestructionConnectionComponent : EcsComponent
 
     {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 {
     [GuidAttribute("f23ec8f1-8410-4224-85a4-691437a20ccf")]
     [HashAttribute(1507265379)]
-    [EbxClassMeta(49, (byte)8, (ushort)24, "Destruction")]
+    [EbxClassMeta(49, 8, 24, "Destruction")]
     public  class EcsDestructionDebugRenderComponent : EcsComponent
 
     {

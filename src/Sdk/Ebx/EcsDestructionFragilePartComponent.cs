@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 {
     [GuidAttribute("4e0810c0-c888-48bb-a139-0c4233c00eb4")]
     [HashAttribute(-881994091)]
-    [EbxClassMeta(49, (byte)8, (ushort)16, "Destruction")]
+    [EbxClassMeta(49, 8, 16, "Destruction")]
     public  class EcsDestructionFragilePartComponent : EcsComponent
 
     {

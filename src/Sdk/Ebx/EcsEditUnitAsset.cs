@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// An edit unit asset that holds a list of pointers to entity data.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "Ecs")]
+    [EbxClassMetaAttribute(49, 8, 24, "Ecs")]
     [GuidAttribute("8a3b3e46-c44b-9c82-af3c-698ec91c09a3")]
     [HashAttribute(938382898)]
     public class EcsEditUnitAsset : DataContainerPolicyAsset
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         }
 
         //1 - 32
-        [HashAttribute(-1865831697), EbxFieldMetaAttribute((ushort)68, (uint)32, typeof(Sdk.Ebx.EcsEntityData), true, (ushort)49), FieldIndexAttribute(1)]
+        [HashAttribute(-1865831697), EbxFieldMetaAttribute(68, 32, typeof(Sdk.Ebx.EcsEntityData), true, 49), FieldIndexAttribute(1)]
         public System.Collections.Generic.List<PointerRef> Entities
         {
             get

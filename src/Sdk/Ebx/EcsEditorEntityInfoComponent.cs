@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Layout and hash metadata for this entity info type; the "//index - offset" notes above each
     /// property give its field index and byte offset in the type's record.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)96, "Ecs")]
+    [EbxClassMetaAttribute(49, 8, 96, "Ecs")]
     [GuidAttribute("d9fdb63e-0e19-0bf4-3101-1e2861f56a46")]
     [HashAttribute(-668049080)]
     public class EcsEditorEntityInfoComponent : EcsComponent
@@ -18,7 +18,7 @@ namespace Sdk.Ebx
         }
 
         //0 - 32
-        [HashAttribute(2078901137), EbxFieldMetaAttribute((ushort)34, (uint)32, null, false, (ushort)0), FieldIndexAttribute(0)]
+        [HashAttribute(2078901137), EbxFieldMetaAttribute(34, 32, null, false, 0), FieldIndexAttribute(0)]
         public EcsEntityPath Path
         {
             get
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
             }
         }
         //1 - 72
-        [HashAttribute(1311829619), EbxFieldMetaAttribute((ushort)115, (uint)72, null, false, (ushort)0), FieldIndexAttribute(1)]
+        [HashAttribute(1311829619), EbxFieldMetaAttribute(115, 72, null, false, 0), FieldIndexAttribute(1)]
         public CString Name
         {
             get
@@ -70,7 +70,7 @@ namespace Sdk.Ebx
             return base.GetId();
         }
         //15 - 80
-        [HashAttribute(110274061), EbxFieldMetaAttribute((ushort)16723, (uint)80, null, false, (ushort)0), FieldIndexAttribute(15)]
+        [HashAttribute(110274061), EbxFieldMetaAttribute(16723, 80, null, false, 0), FieldIndexAttribute(15)]
         public System.Guid EntityPartitionGuid
         {
             get
@@ -83,7 +83,7 @@ namespace Sdk.Ebx
             }
         }
         //11 - 96
-        [HashAttribute(-409301095), EbxFieldMetaAttribute((ushort)16517, (uint)96, null, false, (ushort)0), FieldIndexAttribute(11)]
+        [HashAttribute(-409301095), EbxFieldMetaAttribute(16517, 96, null, false, 0), FieldIndexAttribute(11)]
         public EcsInheritedTreeState InheritedTreeState
         {
             get
@@ -96,7 +96,7 @@ namespace Sdk.Ebx
             }
         }
         //8 - 100
-        [HashAttribute(366817345), EbxFieldMetaAttribute((ushort)16517, (uint)100, null, false, (ushort)0), FieldIndexAttribute(8)]
+        [HashAttribute(366817345), EbxFieldMetaAttribute(16517, 100, null, false, 0), FieldIndexAttribute(8)]
         public EcsVariantStatus VariantStatus
         {
             get
@@ -109,7 +109,7 @@ namespace Sdk.Ebx
             }
         }
         //14 - 104
-        [HashAttribute(308958648), EbxFieldMetaAttribute((ushort)16517, (uint)104, null, false, (ushort)0), FieldIndexAttribute(14)]
+        [HashAttribute(308958648), EbxFieldMetaAttribute(16517, 104, null, false, 0), FieldIndexAttribute(14)]
         public Realm InstantiationRealm
         {
             get
@@ -122,7 +122,7 @@ namespace Sdk.Ebx
             }
         }
         //12 - 108
-        [HashAttribute(2023313726), EbxFieldMetaAttribute((ushort)16517, (uint)108, null, false, (ushort)0), FieldIndexAttribute(12)]
+        [HashAttribute(2023313726), EbxFieldMetaAttribute(16517, 108, null, false, 0), FieldIndexAttribute(12)]
         public EcsNetworkLifetimeReplication NetworkLifetimeReplication
         {
             get
@@ -135,7 +135,7 @@ namespace Sdk.Ebx
             }
         }
         //9 - 112
-        [HashAttribute(-1377775483), EbxFieldMetaAttribute((ushort)16547, (uint)112, null, false, (ushort)0), FieldIndexAttribute(9)]
+        [HashAttribute(-1377775483), EbxFieldMetaAttribute(16547, 112, null, false, 0), FieldIndexAttribute(9)]
         public bool Enabled
         {
             get
@@ -148,7 +148,7 @@ namespace Sdk.Ebx
             }
         }
         //16 - 113
-        [HashAttribute(-1508313329), EbxFieldMetaAttribute((ushort)16547, (uint)113, null, false, (ushort)0), FieldIndexAttribute(16)]
+        [HashAttribute(-1508313329), EbxFieldMetaAttribute(16547, 113, null, false, 0), FieldIndexAttribute(16)]
         public bool Artificial
         {
             get
@@ -161,7 +161,7 @@ namespace Sdk.Ebx
             }
         }
         //4 - 114
-        [HashAttribute(-1863699982), EbxFieldMetaAttribute((ushort)16547, (uint)114, null, false, (ushort)0), FieldIndexAttribute(4)]
+        [HashAttribute(-1863699982), EbxFieldMetaAttribute(16547, 114, null, false, 0), FieldIndexAttribute(4)]
         public bool EnabledStateChangedByVariant
         {
             get
@@ -174,7 +174,7 @@ namespace Sdk.Ebx
             }
         }
         //7 - 115
-        [HashAttribute(1788450021), EbxFieldMetaAttribute((ushort)16547, (uint)115, null, false, (ushort)0), FieldIndexAttribute(7)]
+        [HashAttribute(1788450021), EbxFieldMetaAttribute(16547, 115, null, false, 0), FieldIndexAttribute(7)]
         public bool NameDoesNotMatchPrefab
         {
             get
@@ -187,7 +187,7 @@ namespace Sdk.Ebx
             }
         }
         //6 - 116
-        [HashAttribute(-159154412), EbxFieldMetaAttribute((ushort)16547, (uint)116, null, false, (ushort)0), FieldIndexAttribute(6)]
+        [HashAttribute(-159154412), EbxFieldMetaAttribute(16547, 116, null, false, 0), FieldIndexAttribute(6)]
         public bool OwnedByCurrentDocument
         {
             get
@@ -200,7 +200,7 @@ namespace Sdk.Ebx
             }
         }
         //2 - 117
-        [HashAttribute(-1380495767), EbxFieldMetaAttribute((ushort)16547, (uint)117, null, false, (ushort)0), FieldIndexAttribute(2)]
+        [HashAttribute(-1380495767), EbxFieldMetaAttribute(16547, 117, null, false, 0), FieldIndexAttribute(2)]
         public bool IsRemovedByOutermost
         {
             get
@@ -213,7 +213,7 @@ namespace Sdk.Ebx
             }
         }
         //13 - 118
-        [HashAttribute(717520299), EbxFieldMetaAttribute((ushort)16547, (uint)118, null, false, (ushort)0), FieldIndexAttribute(13)]
+        [HashAttribute(717520299), EbxFieldMetaAttribute(16547, 118, null, false, 0), FieldIndexAttribute(13)]
         public bool IsNetworkLifetimeReplicated
         {
             get
@@ -226,7 +226,7 @@ namespace Sdk.Ebx
             }
         }
         //3 - 119
-        [HashAttribute(-248984405), EbxFieldMetaAttribute((ushort)16547, (uint)119, null, false, (ushort)0), FieldIndexAttribute(3)]
+        [HashAttribute(-248984405), EbxFieldMetaAttribute(16547, 119, null, false, 0), FieldIndexAttribute(3)]
         public bool InheritsFromPrefab
         {
             get
@@ -239,7 +239,7 @@ namespace Sdk.Ebx
             }
         }
         //5 - 120
-        [HashAttribute(-85581375), EbxFieldMetaAttribute((ushort)16547, (uint)120, null, false, (ushort)0), FieldIndexAttribute(5)]
+        [HashAttribute(-85581375), EbxFieldMetaAttribute(16547, 120, null, false, 0), FieldIndexAttribute(5)]
         public bool RenamedByVariant
         {
             get
@@ -252,7 +252,7 @@ namespace Sdk.Ebx
             }
         }
         //10 - 121
-        [HashAttribute(1640529985), EbxFieldMetaAttribute((ushort)16547, (uint)121, null, false, (ushort)0), FieldIndexAttribute(10)]
+        [HashAttribute(1640529985), EbxFieldMetaAttribute(16547, 121, null, false, 0), FieldIndexAttribute(10)]
         public bool EnabledInHierarchy
         {
             get

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Records which prefab an entity was instantiated from: its name, a reference to the source
     /// prefab, and its category.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "Ecs")]
+    [EbxClassMetaAttribute(49, 8, 48, "Ecs")]
     [GuidAttribute("4e67658f-6b4f-3be5-d960-46e05c8c7de4")]
     [HashAttribute(-1821241376)]
     public class EcsEditorEntityInstantiationInfoComponent : EcsComponent
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
         }
 
         //0 - 32
-        [HashAttribute(-1210385340), EbxFieldMetaAttribute((ushort)115, (uint)32, null, false, (ushort)0), FieldIndexAttribute(0)]
+        [HashAttribute(-1210385340), EbxFieldMetaAttribute(115, 32, null, false, 0), FieldIndexAttribute(0)]
         public CString InstantiatedPrefabName
         {
             get
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
             }
         }
         //1 - 40
-        [HashAttribute(1193667441), EbxFieldMetaAttribute((ushort)16418, (uint)40, null, false, (ushort)0), FieldIndexAttribute(1)]
+        [HashAttribute(1193667441), EbxFieldMetaAttribute(16418, 40, null, false, 0), FieldIndexAttribute(1)]
         public InstanceReference InstantiatedSourcePrefab
         {
             get
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
             }
         }
         //2 - 72
-        [HashAttribute(-1171770555), EbxFieldMetaAttribute((ushort)16517, (uint)72, null, false, (ushort)0), FieldIndexAttribute(2)]
+        [HashAttribute(-1171770555), EbxFieldMetaAttribute(16517, 72, null, false, 0), FieldIndexAttribute(2)]
         public EcsPrefabCategory InstantiatedPrefabCategory
         {
             get

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Holds validation errors for one entity, kept apart from the errors reported per component.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Ecs")]
+    [EbxClassMetaAttribute(49, 8, 16, "Ecs")]
     [GuidAttribute("770743ed-e0da-fedd-2aff-d23519a22aa4")]
     [HashAttribute(1245264536)]
     public class EcsEditorErrorComponent : EcsComponent
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         }
 
         //0 - 32
-        [HashAttribute(-1895054178), EbxFieldMetaAttribute((ushort)68, (uint)32, typeof(Sdk.Ebx.EcsValidationError), true, (ushort)34), FieldIndexAttribute(0)]
+        [HashAttribute(-1895054178), EbxFieldMetaAttribute(68, 32, typeof(Sdk.Ebx.EcsValidationError), true, 34), FieldIndexAttribute(0)]
         public System.Collections.Generic.List<Sdk.Ebx.EcsValidationError> EntityErrors
         {
             get
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
             }
         }
         //1 - 40
-        [HashAttribute(-226196066), EbxFieldMetaAttribute((ushort)68, (uint)40, typeof(Sdk.Ebx.EcsEditorComponentErrors), true, (ushort)34), FieldIndexAttribute(1)]
+        [HashAttribute(-226196066), EbxFieldMetaAttribute(68, 40, typeof(Sdk.Ebx.EcsEditorComponentErrors), true, 34), FieldIndexAttribute(1)]
         public System.Collections.Generic.List<Sdk.Ebx.EcsEditorComponentErrors> ComponentErrors
         {
             get

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Per-entity editor viewing state: editor mode, skeleton display style, and whether bone names
     /// are shown.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "Ecs")]
+    [EbxClassMetaAttribute(49, 8, 24, "Ecs")]
     [GuidAttribute("44066266-de4a-24f0-e788-cc26c03b433b")]
     [HashAttribute(-1976416724)]
     public class EcsEditorModeComponent : EcsComponent
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
         }
 
         //0 - 28
-        [HashAttribute(2082770691), EbxFieldMetaAttribute((ushort)16517, (uint)28, null, false, (ushort)0), FieldIndexAttribute(0)]
+        [HashAttribute(2082770691), EbxFieldMetaAttribute(16517, 28, null, false, 0), FieldIndexAttribute(0)]
         public EcsEditorMode EditorMode
         {
             get
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
             }
         }
         //1 - 32
-        [HashAttribute(-2129466539), EbxFieldMetaAttribute((ushort)16517, (uint)32, null, false, (ushort)0), FieldIndexAttribute(1)]
+        [HashAttribute(-2129466539), EbxFieldMetaAttribute(16517, 32, null, false, 0), FieldIndexAttribute(1)]
         public EcsSkeletonVisualizationMode SkeletonVisualizationMode
         {
             get
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
             }
         }
         //2 - 36
-        [HashAttribute(-1879911493), EbxFieldMetaAttribute((ushort)16547, (uint)36, null, false, (ushort)0), FieldIndexAttribute(2)]
+        [HashAttribute(-1879911493), EbxFieldMetaAttribute(16547, 36, null, false, 0), FieldIndexAttribute(2)]
         public bool ShowBoneNames
         {
             get

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// A tree of keyed editor values; each node can hold child nodes of the same type.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "Ecs")]
+    [EbxClassMetaAttribute(34, 8, 24, "Ecs")]
     [GuidAttribute("cf3bd600-35c5-7627-0106-620e6b5e803c")]
     [HashAttribute(-1220285698)]
     public class EcsEditorValueInfo
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         }
 
         //4 - 0
-        [HashAttribute(-702851403), EbxFieldMetaAttribute((ushort)68, (uint)0, typeof(Sdk.Ebx.EcsEditorValueInfo), true, (ushort)34), FieldIndexAttribute(4)]
+        [HashAttribute(-702851403), EbxFieldMetaAttribute(68, 0, typeof(Sdk.Ebx.EcsEditorValueInfo), true, 34), FieldIndexAttribute(4)]
         public System.Collections.Generic.List<Sdk.Ebx.EcsEditorValueInfo> Children
         {
             get
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
             }
         }
         //0 - 8
-        [HashAttribute(-632997922), EbxFieldMetaAttribute((ushort)115, (uint)8, null, false, (ushort)0), FieldIndexAttribute(0)]
+        [HashAttribute(-632997922), EbxFieldMetaAttribute(115, 8, null, false, 0), FieldIndexAttribute(0)]
         public CString Key
         {
             get
@@ -39,7 +39,7 @@ namespace Sdk.Ebx
             }
         }
         //2 - 16
-        [HashAttribute(1694063593), EbxFieldMetaAttribute((ushort)115, (uint)16, null, false, (ushort)0), FieldIndexAttribute(2)]
+        [HashAttribute(1694063593), EbxFieldMetaAttribute(115, 16, null, false, 0), FieldIndexAttribute(2)]
         public CString StableId
         {
             get
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
             }
         }
         //3 - 24
-        [HashAttribute(366817345), EbxFieldMetaAttribute((ushort)16517, (uint)24, null, false, (ushort)0), FieldIndexAttribute(3)]
+        [HashAttribute(366817345), EbxFieldMetaAttribute(16517, 24, null, false, 0), FieldIndexAttribute(3)]
         public EcsVariantStatus VariantStatus
         {
             get
@@ -65,7 +65,7 @@ namespace Sdk.Ebx
             }
         }
         //1 - 28
-        [HashAttribute(2083458657), EbxFieldMetaAttribute((ushort)16643, (uint)28, null, false, (ushort)0), FieldIndexAttribute(1)]
+        [HashAttribute(2083458657), EbxFieldMetaAttribute(16643, 28, null, false, 0), FieldIndexAttribute(1)]
         public uint KeyHash
         {
             get

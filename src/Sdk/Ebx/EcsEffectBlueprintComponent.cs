@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Attaches an effect blueprint to an entity, together with its parameters and a property bag
     /// prototype.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)80, "Effect")]
+    [EbxClassMetaAttribute(49, 16, 80, "Effect")]
     [GuidAttribute("d7b49373-e27d-4f8f-a9b6-6422e5085ffe")]
     [HashAttribute(-186820665)]
     public class EcsEffectBlueprintComponent : Sdk.Ebx.EcsComponent
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
         }
 
         //0 - 24
-        [HashAttribute(1810458489), EbxFieldMetaAttribute((ushort)49, (uint)24, typeof(Sdk.Ebx.EffectBlueprint), false, (ushort)0), FieldIndexAttribute(0)]
+        [HashAttribute(1810458489), EbxFieldMetaAttribute(49, 24, typeof(Sdk.Ebx.EffectBlueprint), false, 0), FieldIndexAttribute(0)]
         public PointerRef Effect
         {
             get
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
             }
         }
         //3 - 32
-        [HashAttribute(-685037533), EbxFieldMetaAttribute((ushort)34, (uint)32, null, false, (ushort)0), FieldIndexAttribute(3)]
+        [HashAttribute(-685037533), EbxFieldMetaAttribute(34, 32, null, false, 0), FieldIndexAttribute(3)]
         public Sdk.Ebx.EcsPropertyBagEdit ExtendableStoragePrototype
         {
             get
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
             }
         }
         //1 - 48
-        [HashAttribute(1699336562), EbxFieldMetaAttribute((ushort)16547, (uint)48, null, false, (ushort)0), FieldIndexAttribute(1)]
+        [HashAttribute(1699336562), EbxFieldMetaAttribute(16547, 48, null, false, 0), FieldIndexAttribute(1)]
         public bool AutoStart
         {
             get
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
             }
         }
         //2 - 64
-        [HashAttribute(516290411), EbxFieldMetaAttribute((ushort)16418, (uint)64, null, false, (ushort)0), FieldIndexAttribute(2)]
+        [HashAttribute(516290411), EbxFieldMetaAttribute(16418, 64, null, false, 0), FieldIndexAttribute(2)]
         public Sdk.Ebx.EcsEffectBlueprintParameters EffectParameters
         {
             get

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// A sixteen-byte-aligned, forty-eight-byte value type for effect emitter parameters.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)48, "Effect")]
+    [EbxClassMetaAttribute(16418, 16, 48, "Effect")]
     [GuidAttribute("09e77a75-2608-9766-821b-2255bd3baadb")]
     [HashAttribute(1901999319)]
     public class EcsEffectBlueprintParameters
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         }
 
         //4 - 0
-        [HashAttribute(-1039943289), EbxFieldMetaAttribute((ushort)16418, (uint)0, null, false, (ushort)0), FieldIndexAttribute(4)]
+        [HashAttribute(-1039943289), EbxFieldMetaAttribute(16418, 0, null, false, 0), FieldIndexAttribute(4)]
         public Sdk.Ebx.Vec3 EmitterParameterVec
         {
             get
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
             }
         }
         //6 - 16
-        [HashAttribute(-1928942265), EbxFieldMetaAttribute((ushort)16691, (uint)16, null, false, (ushort)0), FieldIndexAttribute(6)]
+        [HashAttribute(-1928942265), EbxFieldMetaAttribute(16691, 16, null, false, 0), FieldIndexAttribute(6)]
         public float EmitterParameterVecDistance
         {
             get
@@ -39,7 +39,7 @@ namespace Sdk.Ebx
             }
         }
         //0 - 20
-        [HashAttribute(-317073704), EbxFieldMetaAttribute((ushort)16691, (uint)20, null, false, (ushort)0), FieldIndexAttribute(0)]
+        [HashAttribute(-317073704), EbxFieldMetaAttribute(16691, 20, null, false, 0), FieldIndexAttribute(0)]
         public float EmitterParameter1
         {
             get
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
             }
         }
         //5 - 24
-        [HashAttribute(-746328855), EbxFieldMetaAttribute((ushort)16691, (uint)24, null, false, (ushort)0), FieldIndexAttribute(5)]
+        [HashAttribute(-746328855), EbxFieldMetaAttribute(16691, 24, null, false, 0), FieldIndexAttribute(5)]
         public float EmitterParameterVecAverage
         {
             get
@@ -65,7 +65,7 @@ namespace Sdk.Ebx
             }
         }
         //3 - 28
-        [HashAttribute(1121014413), EbxFieldMetaAttribute((ushort)16691, (uint)28, null, false, (ushort)0), FieldIndexAttribute(3)]
+        [HashAttribute(1121014413), EbxFieldMetaAttribute(16691, 28, null, false, 0), FieldIndexAttribute(3)]
         public float EmitterParameter4
         {
             get
@@ -78,7 +78,7 @@ namespace Sdk.Ebx
             }
         }
         //1 - 32
-        [HashAttribute(-1960160977), EbxFieldMetaAttribute((ushort)16691, (uint)32, null, false, (ushort)0), FieldIndexAttribute(1)]
+        [HashAttribute(-1960160977), EbxFieldMetaAttribute(16691, 32, null, false, 0), FieldIndexAttribute(1)]
         public float EmitterParameter2
         {
             get
@@ -91,7 +91,7 @@ namespace Sdk.Ebx
             }
         }
         //2 - 36
-        [HashAttribute(-206673673), EbxFieldMetaAttribute((ushort)16691, (uint)36, null, false, (ushort)0), FieldIndexAttribute(2)]
+        [HashAttribute(-206673673), EbxFieldMetaAttribute(16691, 36, null, false, 0), FieldIndexAttribute(2)]
         public float EmitterParameter3
         {
             get

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Effect settings covering lifetime, start delay, end behaviour, quality-scaled enable, and
     /// kill conditions.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "Effect")]
+    [EbxClassMetaAttribute(49, 8, 40, "Effect")]
     [GuidAttribute("1667ba06-f989-4df5-a965-e7068bcce0f2")]
     [HashAttribute(-2024218596)]
     public class EcsEffectComponent : EcsComponent
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
         }
 
         //8 - 32
-        [HashAttribute(-685037533), EbxFieldMetaAttribute((ushort)34, (uint)32, null, false, (ushort)0), FieldIndexAttribute(8)]
+        [HashAttribute(-685037533), EbxFieldMetaAttribute(34, 32, null, false, 0), FieldIndexAttribute(8)]
         public EcsPropertyBagEdit ExtendableStoragePrototype
         {
             get
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
             }
         }
         //7 - 48
-        [HashAttribute(1921749666), EbxFieldMetaAttribute((ushort)16691, (uint)48, null, false, (ushort)0), FieldIndexAttribute(7)]
+        [HashAttribute(1921749666), EbxFieldMetaAttribute(16691, 48, null, false, 0), FieldIndexAttribute(7)]
         public float Lifetime
         {
             get
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
             }
         }
         //2 - 52
-        [HashAttribute(-1963751227), EbxFieldMetaAttribute((ushort)16517, (uint)52, null, false, (ushort)0), FieldIndexAttribute(2)]
+        [HashAttribute(-1963751227), EbxFieldMetaAttribute(16517, 52, null, false, 0), FieldIndexAttribute(2)]
         public EcsEffectComponentEndBehavior EndBehavior
         {
             get
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
             }
         }
         //5 - 56
-        [HashAttribute(-732475497), EbxFieldMetaAttribute((ushort)16691, (uint)56, null, false, (ushort)0), FieldIndexAttribute(5)]
+        [HashAttribute(-732475497), EbxFieldMetaAttribute(16691, 56, null, false, 0), FieldIndexAttribute(5)]
         public float StartDelay
         {
             get
@@ -66,7 +66,7 @@ namespace Sdk.Ebx
             }
         }
         //0 - 60
-        [HashAttribute(1801454726), EbxFieldMetaAttribute((ushort)16418, (uint)60, null, false, (ushort)0), FieldIndexAttribute(0)]
+        [HashAttribute(1801454726), EbxFieldMetaAttribute(16418, 60, null, false, 0), FieldIndexAttribute(0)]
         public QualityScalableBool Enable
         {
             get
@@ -79,7 +79,7 @@ namespace Sdk.Ebx
             }
         }
         //3 - 64
-        [HashAttribute(-302506291), EbxFieldMetaAttribute((ushort)16547, (uint)64, null, false, (ushort)0), FieldIndexAttribute(3)]
+        [HashAttribute(-302506291), EbxFieldMetaAttribute(16547, 64, null, false, 0), FieldIndexAttribute(3)]
         public bool KillByWater
         {
             get
@@ -92,7 +92,7 @@ namespace Sdk.Ebx
             }
         }
         //6 - 65
-        [HashAttribute(-1680402963), EbxFieldMetaAttribute((ushort)16547, (uint)65, null, false, (ushort)0), FieldIndexAttribute(6)]
+        [HashAttribute(-1680402963), EbxFieldMetaAttribute(16547, 65, null, false, 0), FieldIndexAttribute(6)]
         public bool IsInfinite
         {
             get
@@ -105,7 +105,7 @@ namespace Sdk.Ebx
             }
         }
         //4 - 66
-        [HashAttribute(445853141), EbxFieldMetaAttribute((ushort)16547, (uint)66, null, false, (ushort)0), FieldIndexAttribute(4)]
+        [HashAttribute(445853141), EbxFieldMetaAttribute(16547, 66, null, false, 0), FieldIndexAttribute(4)]
         public bool KillOnMaxCount
         {
             get
@@ -118,7 +118,7 @@ namespace Sdk.Ebx
             }
         }
         //1 - 67
-        [HashAttribute(1699336562), EbxFieldMetaAttribute((ushort)16547, (uint)67, null, false, (ushort)0), FieldIndexAttribute(1)]
+        [HashAttribute(1699336562), EbxFieldMetaAttribute(16547, 67, null, false, 0), FieldIndexAttribute(1)]
         public bool AutoStart
         {
             get

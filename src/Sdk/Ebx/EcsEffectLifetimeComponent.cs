@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Holds only the start delay and lifetime pair, at offsets 28 and 32.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Effect")]
+    [EbxClassMetaAttribute(49, 8, 16, "Effect")]
     [GuidAttribute("d2127814-b511-43c2-92e7-7716cbdaada5")]
     [HashAttribute(-1255317465)]
     public class EcsEffectLifetimeComponent : EcsComponent
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         }
 
         //0 - 28
-        [HashAttribute(-732475497), EbxFieldMetaAttribute((ushort)16691, (uint)28, null, false, (ushort)0), FieldIndexAttribute(0)]
+        [HashAttribute(-732475497), EbxFieldMetaAttribute(16691, 28, null, false, 0), FieldIndexAttribute(0)]
         public float StartDelay
         {
             get
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
             }
         }
         //1 - 32
-        [HashAttribute(1921749666), EbxFieldMetaAttribute((ushort)16691, (uint)32, null, false, (ushort)0), FieldIndexAttribute(1)]
+        [HashAttribute(1921749666), EbxFieldMetaAttribute(16691, 32, null, false, 0), FieldIndexAttribute(1)]
         public float Lifetime
         {
             get

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Carries no fields; its size matches the base component.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "Effect")]
+    [EbxClassMetaAttribute(49, 8, 8, "Effect")]
     [GuidAttribute("fd3a5276-99e4-0826-2fcf-a90149bb84cd")]
     [HashAttribute(-753697311)]
     public class EcsEffectRuntimeComponent : EcsComponent

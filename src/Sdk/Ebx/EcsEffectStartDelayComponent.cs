@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Declared in the EffectBase module rather than Effect; holds a single start delay float at
     /// offset 28, which defaults to zero.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "EffectBase")]
+    [EbxClassMetaAttribute(49, 8, 16, "EffectBase")]
     [GuidAttribute("91cc1693-2a3a-4904-bef1-082e176e1325")]
     [HashAttribute(1552040345)]
     public class EcsEffectStartDelayComponent : EcsComponent
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
         }
 
         //0 - 28
-        [HashAttribute(-732475497), EbxFieldMetaAttribute((ushort)16691, (uint)28, null, false, (ushort)0), FieldIndexAttribute(0)]
+        [HashAttribute(-732475497), EbxFieldMetaAttribute(16691, 28, null, false, 0), FieldIndexAttribute(0)]
         public float StartDelay
         {
             get

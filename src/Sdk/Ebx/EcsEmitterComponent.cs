@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Class layout: the last attribute value is the name the metadata carries, and the 144 appears
     /// to be the serialized size. Every field offset below must stay under it.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)16, (ushort)144, "Emitter")]
+    [EbxClassMeta(49, 16, 144, "Emitter")]
     [Guid("1375c31c-a7a2-4e1b-8932-13eedd13dc25")]
     [Hash(1429820935)]
     public class EcsEmitterComponent : EcsComponent {
@@ -47,7 +47,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [Hash(-732475497)]
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)16691, 32u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 32u, (System.Type)null, false, 0)]
         public float StartDelay {
             get {
                 return _StartDelay;
@@ -63,7 +63,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [Hash(-685037533)]
         [FieldIndex(24)]
-        [EbxFieldMeta((ushort)34, 40u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(34, 40u, (System.Type)null, false, 0)]
         public EcsPropertyBagEdit ExtendableStoragePrototype {
             get {
                 return _ExtendableStoragePrototype;
@@ -79,7 +79,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [Hash(-1674016323)]
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)49, 56u, typeof(EmitterGraphBaseAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 56u, typeof(EmitterGraphBaseAsset), false, 0)]
         public PointerRef EmitterGraph {
             get {
                 return _EmitterGraph;
@@ -95,7 +95,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [Hash(1328536457)]
         [FieldIndex(19)]
-        [EbxFieldMeta((ushort)16418, 64u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 64u, (System.Type)null, false, 0)]
         public Vec3 LightProbeSampleOffset {
             get {
                 return _LightProbeSampleOffset;
@@ -112,7 +112,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [Hash(-1211462153)]
         [FieldIndex(18)]
-        [EbxFieldMeta((ushort)16517, 128u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 128u, (System.Type)null, false, 0)]
         public LightProbeSampleOffsetMethod LightProbeSampleOffsetMethod {
             get {
                 return _LightProbeSampleOffsetMethod;
@@ -124,7 +124,7 @@ namespace Sdk.Ebx {
 
         [Hash(255536961)]
         [FieldIndex(17)]
-        [EbxFieldMeta((ushort)16517, 132u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 132u, (System.Type)null, false, 0)]
         public LightProbeSampleMethod LightProbeSampleMethod {
             get {
                 return _LightProbeSampleMethod;
@@ -136,7 +136,7 @@ namespace Sdk.Ebx {
 
         [Hash(-177539822)]
         [FieldIndex(3)]
-        [EbxFieldMeta((ushort)16418, 80u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 80u, (System.Type)null, false, 0)]
         public QualityScalableFloat CullDistance {
             get {
                 return _CullDistance;
@@ -148,7 +148,7 @@ namespace Sdk.Ebx {
 
         [Hash(-248111207)]
         [FieldIndex(15)]
-        [EbxFieldMeta((ushort)16643, 136u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 136u, (System.Type)null, false, 0)]
         public uint MaxNearbyInstanceCount {
             get {
                 return _MaxNearbyInstanceCount;
@@ -160,7 +160,7 @@ namespace Sdk.Ebx {
 
         [Hash(-1694650702)]
         [FieldIndex(13)]
-        [EbxFieldMeta((ushort)16691, 140u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 140u, (System.Type)null, false, 0)]
         public float SpawnOutsideViewRadius {
             get {
                 return _SpawnOutsideViewRadius;
@@ -172,7 +172,7 @@ namespace Sdk.Ebx {
 
         [Hash(151153706)]
         [FieldIndex(7)]
-        [EbxFieldMeta((ushort)16418, 96u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 96u, (System.Type)null, false, 0)]
         public QualityScalableFloat SpawnProbability {
             get {
                 return _SpawnProbability;
@@ -184,7 +184,7 @@ namespace Sdk.Ebx {
 
         [Hash(-1905802583)]
         [FieldIndex(6)]
-        [EbxFieldMeta((ushort)16418, 112u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 112u, (System.Type)null, false, 0)]
         public QualityScalableFloat SpawnProbabilityRangeMin {
             get {
                 return _SpawnProbabilityRangeMin;
@@ -196,7 +196,7 @@ namespace Sdk.Ebx {
 
         [Hash(-1889784597)]
         [FieldIndex(5)]
-        [EbxFieldMeta((ushort)16517, 144u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 144u, (System.Type)null, false, 0)]
         public SpawnProbabilityRandomType SpawnProbabilityRandomType {
             get {
                 return _SpawnProbabilityRandomType;
@@ -208,7 +208,7 @@ namespace Sdk.Ebx {
 
         [Hash(458069362)]
         [FieldIndex(9)]
-        [EbxFieldMeta((ushort)16691, 148u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 148u, (System.Type)null, false, 0)]
         public float DrawCameraOffset {
             get {
                 return _DrawCameraOffset;
@@ -220,7 +220,7 @@ namespace Sdk.Ebx {
 
         [Hash(-1422088216)]
         [FieldIndex(16)]
-        [EbxFieldMeta((ushort)16691, 152u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 152u, (System.Type)null, false, 0)]
         public float NearbyRadius {
             get {
                 return _NearbyRadius;
@@ -232,7 +232,7 @@ namespace Sdk.Ebx {
 
         [Hash(1801454726)]
         [FieldIndex(4)]
-        [EbxFieldMeta((ushort)16418, 156u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 156u, (System.Type)null, false, 0)]
         public QualityScalableBool Enable {
             get {
                 return _Enable;
@@ -248,7 +248,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [Hash(1663190)]
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)16547, 160u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 160u, (System.Type)null, false, 0)]
         public bool AffectedByLightprobeVisibility {
             get {
                 return _AffectedByLightprobeVisibility;
@@ -263,7 +263,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [Hash(1761978927)]
         [FieldIndex(14)]
-        [EbxFieldMeta((ushort)16579, 161u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16579, 161u, (System.Type)null, false, 0)]
         public byte DrawOrderSlot {
             get {
                 return _DrawOrderSlot;
@@ -275,7 +275,7 @@ namespace Sdk.Ebx {
 
         [Hash(-1946377145)]
         [FieldIndex(20)]
-        [EbxFieldMeta((ushort)16547, 162u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 162u, (System.Type)null, false, 0)]
         public bool RaytraceOpaque {
             get {
                 return _RaytraceOpaque;
@@ -287,7 +287,7 @@ namespace Sdk.Ebx {
 
         [Hash(-400187948)]
         [FieldIndex(12)]
-        [EbxFieldMeta((ushort)16547, 163u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 163u, (System.Type)null, false, 0)]
         public bool KillWhenDistanceCulled {
             get {
                 return _KillWhenDistanceCulled;
@@ -299,7 +299,7 @@ namespace Sdk.Ebx {
 
         [Hash(1700660791)]
         [FieldIndex(11)]
-        [EbxFieldMeta((ushort)16547, 164u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 164u, (System.Type)null, false, 0)]
         public bool LocalPlayerOnly {
             get {
                 return _LocalPlayerOnly;
@@ -311,7 +311,7 @@ namespace Sdk.Ebx {
 
         [Hash(1699336562)]
         [FieldIndex(23)]
-        [EbxFieldMeta((ushort)16547, 165u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 165u, (System.Type)null, false, 0)]
         public bool AutoStart {
             get {
                 return _AutoStart;
@@ -323,7 +323,7 @@ namespace Sdk.Ebx {
 
         [Hash(-451406028)]
         [FieldIndex(10)]
-        [EbxFieldMeta((ushort)16547, 166u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 166u, (System.Type)null, false, 0)]
         public bool KeepAlive {
             get {
                 return _KeepAlive;
@@ -335,7 +335,7 @@ namespace Sdk.Ebx {
 
         [Hash(819055913)]
         [FieldIndex(8)]
-        [EbxFieldMeta((ushort)16547, 167u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 167u, (System.Type)null, false, 0)]
         public bool OverrideDrawOrder {
             get {
                 return _OverrideDrawOrder;
@@ -347,7 +347,7 @@ namespace Sdk.Ebx {
 
         [Hash(-935427836)]
         [FieldIndex(22)]
-        [EbxFieldMeta((ushort)16547, 168u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 168u, (System.Type)null, false, 0)]
         public bool RaytraceTransparent {
             get {
                 return _RaytraceTransparent;
@@ -359,7 +359,7 @@ namespace Sdk.Ebx {
 
         [Hash(61864255)]
         [FieldIndex(21)]
-        [EbxFieldMeta((ushort)16547, 169u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 169u, (System.Type)null, false, 0)]
         public bool RaytraceAlphaTest {
             get {
                 return _RaytraceAlphaTest;

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// A value-like struct. Equals and GetHashCode are overridden, so instances compare by their
     /// fields.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)16, (ushort)32, "WorldBase")]
+    [EbxClassMeta(34, 16, 32, "WorldBase")]
     [Guid("158c8544-ab42-1783-0fed-bf626fec5a14")]
     [Hash(1453024023)]
     public class EcsEmitterParamGlobalComponentState {
@@ -18,7 +18,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [Hash(883009459)]
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)16418, 0u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 0u, (System.Type)null, false, 0)]
         public Vec4 Value {
             get {
                 return _Value;
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
 
         [Hash(769401695)]
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)49, 16u, typeof(EffectParameter), false, (ushort)0)]
+        [EbxFieldMeta(49, 16u, typeof(EffectParameter), false, 0)]
         public PointerRef Parameter {
             get {
                 return _Parameter;
@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [Hash(20281195)]
         [FieldIndex(3)]
-        [EbxFieldMeta((ushort)16579, 24u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16579, 24u, (System.Type)null, false, 0)]
         public byte FieldFlagChanged0 {
             get {
                 return _FieldFlagChanged0;
@@ -58,7 +58,7 @@ namespace Sdk.Ebx {
 
         [Hash(-479240043)]
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)16579, 25u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16579, 25u, (System.Type)null, false, 0)]
         public byte FieldFlagOverride0 {
             get {
                 return _FieldFlagOverride0;

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// A four-byte handle. State is its whole content, so equality depends only on it.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)4, (ushort)4, "Ecs")]
+    [EbxClassMeta(16418, 4, 4, "Ecs")]
     [Guid("cb10a07c-1ff2-133b-3157-082297cda4f8")]
     [Hash(-1130607778)]
     public class EcsEntityContainerHandle {
@@ -10,7 +10,7 @@ namespace Sdk.Ebx {
 
         [Hash(-701016415)]
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)16643, 0u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 0u, (System.Type)null, false, 0)]
         public uint State {
             get {
                 return _State;

@@ -7,7 +7,7 @@ namespace Sdk.Ebx {
     /// Offsets run from 8 to 100 and the declared size is 72, so the size does not bound these
     /// offsets as it does elsewhere.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)72, "Ecs")]
+    [EbxClassMeta(49, 8, 72, "Ecs")]
     [Guid("ef9d3d09-45e1-d469-1f8c-4b6a7ceafa56")]
     [Hash(-646344897)]
     public class EcsEntityData : DataContainer {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(8310, 8u, (System.Type)null, false, 0)]
         [FieldIndex(-2)]
         public CString __Id {
             get {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
 
         [Hash(1311829619)]
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)115, 24u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(115, 24u, (System.Type)null, false, 0)]
         public CString Name {
             get {
                 return _Name;
@@ -81,7 +81,7 @@ namespace Sdk.Ebx {
 
         [Hash(-2090396534)]
         [FieldIndex(5)]
-        [EbxFieldMeta((ushort)34, 32u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(34, 32u, (System.Type)null, false, 0)]
         public EcsEntityRef PrevSibling {
             get {
                 return _PrevSibling;
@@ -97,7 +97,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [Hash(-782712270)]
         [FieldIndex(10)]
-        [EbxFieldMeta((ushort)68, 40u, typeof(EcsEntityNameEdit), true, (ushort)34)]
+        [EbxFieldMeta(68, 40u, typeof(EcsEntityNameEdit), true, 34)]
         public List<EcsEntityNameEdit> NameEdits {
             get {
                 return _NameEdits;
@@ -109,7 +109,7 @@ namespace Sdk.Ebx {
 
         [Hash(1341602615)]
         [FieldIndex(9)]
-        [EbxFieldMeta((ushort)68, 48u, typeof(EcsEntityEnabledEdit), true, (ushort)34)]
+        [EbxFieldMeta(68, 48u, typeof(EcsEntityEnabledEdit), true, 34)]
         public List<EcsEntityEnabledEdit> EnabledEdits {
             get {
                 return _EnabledEdits;
@@ -121,7 +121,7 @@ namespace Sdk.Ebx {
 
         [Hash(-702757019)]
         [FieldIndex(8)]
-        [EbxFieldMeta((ushort)68, 56u, typeof(EcsEntityRef), true, (ushort)34)]
+        [EbxFieldMeta(68, 56u, typeof(EcsEntityRef), true, 34)]
         public List<EcsEntityRef> RemovedEntities {
             get {
                 return _RemovedEntities;
@@ -133,7 +133,7 @@ namespace Sdk.Ebx {
 
         [Hash(-1464204138)]
         [FieldIndex(11)]
-        [EbxFieldMeta((ushort)68, 64u, typeof(EcsEntityEdit), true, (ushort)34)]
+        [EbxFieldMeta(68, 64u, typeof(EcsEntityEdit), true, 34)]
         public List<EcsEntityEdit> Edits {
             get {
                 return _Edits;
@@ -145,7 +145,7 @@ namespace Sdk.Ebx {
 
         [Hash(765291087)]
         [FieldIndex(4)]
-        [EbxFieldMeta((ushort)34, 72u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(34, 72u, (System.Type)null, false, 0)]
         public EcsEntityRef Parent {
             get {
                 return _Parent;
@@ -157,7 +157,7 @@ namespace Sdk.Ebx {
 
         [Hash(-1359007400)]
         [FieldIndex(7)]
-        [EbxFieldMeta((ushort)49, 80u, typeof(EcsPrefabAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 80u, typeof(EcsPrefabAsset), false, 0)]
         public PointerRef InstantiatedPrefab {
             get {
                 return _InstantiatedPrefab;
@@ -169,7 +169,7 @@ namespace Sdk.Ebx {
 
         [Hash(-1320653080)]
         [FieldIndex(6)]
-        [EbxFieldMeta((ushort)16517, 88u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 88u, (System.Type)null, false, 0)]
         public EcsPrevSiblingType PrevSiblingType {
             get {
                 return _PrevSiblingType;
@@ -181,7 +181,7 @@ namespace Sdk.Ebx {
 
         [Hash(308958648)]
         [FieldIndex(3)]
-        [EbxFieldMeta((ushort)16517, 92u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 92u, (System.Type)null, false, 0)]
         public Realm InstantiationRealm {
             get {
                 return _InstantiationRealm;
@@ -193,7 +193,7 @@ namespace Sdk.Ebx {
 
         [Hash(2023313726)]
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)16517, 96u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 96u, (System.Type)null, false, 0)]
         public EcsNetworkLifetimeReplication NetworkLifetimeReplication {
             get {
                 return _NetworkLifetimeReplication;
@@ -205,7 +205,7 @@ namespace Sdk.Ebx {
 
         [Hash(-1377775483)]
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)16547, 100u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 100u, (System.Type)null, false, 0)]
         public bool Enabled {
             get {
                 return _Enabled;

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 
 namespace Sdk.Ebx {
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)16, "Ecs")]
+    [EbxClassMeta(34, 8, 16, "Ecs")]
     [Guid("25b2be11-94dc-1396-e225-5ce792e3c3ee")]
     [Hash(-55464128)]
     public class EcsEntityEdit {
@@ -10,7 +10,7 @@ namespace Sdk.Ebx {
 
         [Hash(-1692670471)]
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)34, 0u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(34, 0u, (System.Type)null, false, 0)]
         public EcsEntityRef ChildPath {
             get {
                 return _ChildPath;
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
 
         [Hash(-1580067297)]
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)68, 8u, typeof(EcsComponentEdit), true, (ushort)34)]
+        [EbxFieldMeta(68, 8u, typeof(EcsComponentEdit), true, 34)]
         public List<EcsComponentEdit> ComponentEdits {
             get {
                 return _ComponentEdits;

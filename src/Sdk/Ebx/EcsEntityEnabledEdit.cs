@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Same 16-byte shape as the other edit records: the ChildPath reference at 0 and the payload
     /// at 8.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)16, "Ecs")]
+    [EbxClassMeta(34, 8, 16, "Ecs")]
     [Guid("f1e507e4-03a6-396a-6bcd-1b285e25723d")]
     [Hash(1841005065)]
     public class EcsEntityEnabledEdit {
@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
 
         [Hash(-1692670471)]
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)34, 0u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(34, 0u, (System.Type)null, false, 0)]
         public EcsEntityRef ChildPath {
             get {
                 return _ChildPath;
@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
 
         [Hash(-2046015037)]
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)16547, 8u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 8u, (System.Type)null, false, 0)]
         public bool EnabledState {
             get {
                 return _EnabledState;

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)16, "Ecs")]
+    [EbxClassMeta(34, 8, 16, "Ecs")]
     [Guid("34421fcb-945f-cdcf-2e85-7a73736c10be")]
     [Hash(1266928269)]
     public class EcsEntityNameEdit {
@@ -8,7 +8,7 @@ namespace Sdk.Ebx {
 
         [Hash(-1692670471)]
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)34, 0u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(34, 0u, (System.Type)null, false, 0)]
         public EcsEntityRef ChildPath {
             get {
                 return _ChildPath;
@@ -20,7 +20,7 @@ namespace Sdk.Ebx {
 
         [Hash(1311829619)]
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)115, 8u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(115, 8u, (System.Type)null, false, 0)]
         public CString Name {
             get {
                 return _Name;

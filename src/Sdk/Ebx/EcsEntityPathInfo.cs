@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         [global::System.ComponentModel.CategoryAttribute("Annotations")]
         [global::System.ComponentModel.DisplayNameAttribute("Id")]
         [IsTransient()]
-        [EbxFieldMeta(8310, (global::System.UInt32)8, null, false, 0)]
+        [EbxFieldMeta(8310, 8, null, false, 0)]
         [FieldIndex(-2)]
         public CString __Id
         {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
         protected CString __id;
 
         [Hash(1311829619)]
-        [EbxFieldMeta(115, (global::System.UInt32)24, null, false, 0)]
+        [EbxFieldMeta(115, 24, null, false, 0)]
         [FieldIndex(1)]
         public CString Name
         {
@@ -80,7 +80,7 @@ namespace Sdk.Ebx
         /// 0.
         /// </summary>
         [Hash(1829996680)]
-        [EbxFieldMeta(16723, (global::System.UInt32)32, null, false, 0)]
+        [EbxFieldMeta(16723, 32, null, false, 0)]
         [FieldIndex(2)]
         public global::System.Guid RootEntityGuid
         {
@@ -96,7 +96,7 @@ namespace Sdk.Ebx
         protected global::System.Guid _RootEntityGuid;
 
         [Hash(1906814920)]
-        [EbxFieldMeta(16723, (global::System.UInt32)48, null, false, 0)]
+        [EbxFieldMeta(16723, 48, null, false, 0)]
         [FieldIndex(0)]
         public global::System.Guid PartitionGuid
         {

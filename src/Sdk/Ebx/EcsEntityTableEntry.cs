@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         /// is logical field 6.
         /// </summary>
         [Hash(-1280123240)]
-        [EbxFieldMeta(49, (global::System.UInt32)0, typeof(global::Sdk.Ebx.EcsEntityPathInfo), false, 0)]
+        [EbxFieldMeta(49, 0, typeof(global::Sdk.Ebx.EcsEntityPathInfo), false, 0)]
         [FieldIndex(6)]
         public PointerRef PathInfo
         {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
         protected PointerRef _PathInfo;
 
         [Hash(-2059900906)]
-        [EbxFieldMeta(16723, (global::System.UInt32)8, null, false, 0)]
+        [EbxFieldMeta(16723, 8, null, false, 0)]
         [FieldIndex(0)]
         public global::System.Guid EntityGuid
         {
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
         /// signed. Only the signed ones can hold a negative value such as -1.
         /// </summary>
         [Hash(1448840959)]
-        [EbxFieldMeta(16643, (global::System.UInt32)24, null, false, 0)]
+        [EbxFieldMeta(16643, 24, null, false, 0)]
         [FieldIndex(4)]
         public global::System.UInt32 NextSiblingIndex
         {
@@ -69,7 +69,7 @@ namespace Sdk.Ebx
         protected global::System.UInt32 _NextSiblingIndex;
 
         [Hash(2023313726)]
-        [EbxFieldMeta(16517, (global::System.UInt32)28, null, false, 0)]
+        [EbxFieldMeta(16517, 28, null, false, 0)]
         [FieldIndex(9)]
         public global::Sdk.Ebx.EcsNetworkLifetimeReplication NetworkLifetimeReplication
         {
@@ -89,7 +89,7 @@ namespace Sdk.Ebx
         /// not interchangeable.
         /// </summary>
         [Hash(-888293852)]
-        [EbxFieldMeta(16627, (global::System.UInt32)32, null, false, 0)]
+        [EbxFieldMeta(16627, 32, null, false, 0)]
         [FieldIndex(5)]
         public global::System.Int32 PrevSiblingIndex
         {
@@ -105,7 +105,7 @@ namespace Sdk.Ebx
         protected global::System.Int32 _PrevSiblingIndex;
 
         [Hash(-1492555677)]
-        [EbxFieldMeta(16643, (global::System.UInt32)36, null, false, 0)]
+        [EbxFieldMeta(16643, 36, null, false, 0)]
         [FieldIndex(1)]
         public global::System.UInt32 ArchetypeIndex
         {
@@ -121,7 +121,7 @@ namespace Sdk.Ebx
         protected global::System.UInt32 _ArchetypeIndex;
 
         [Hash(308958648)]
-        [EbxFieldMeta(16517, (global::System.UInt32)40, null, false, 0)]
+        [EbxFieldMeta(16517, 40, null, false, 0)]
         [FieldIndex(10)]
         public global::Sdk.Ebx.Realm InstantiationRealm
         {
@@ -141,7 +141,7 @@ namespace Sdk.Ebx
         /// fields cannot.
         /// </summary>
         [Hash(-981297927)]
-        [EbxFieldMeta(16627, (global::System.UInt32)44, null, false, 0)]
+        [EbxFieldMeta(16627, 44, null, false, 0)]
         [FieldIndex(2)]
         public global::System.Int32 ParentIndex
         {
@@ -157,7 +157,7 @@ namespace Sdk.Ebx
         protected global::System.Int32 _ParentIndex;
 
         [Hash(1374751326)]
-        [EbxFieldMeta(16643, (global::System.UInt32)48, null, false, 0)]
+        [EbxFieldMeta(16643, 48, null, false, 0)]
         [FieldIndex(3)]
         public global::System.UInt32 FirstChildIndex
         {
@@ -176,7 +176,7 @@ namespace Sdk.Ebx
         /// The two booleans share adjacent single-byte offsets 52 and 53.
         /// </summary>
         [Hash(-1210444581)]
-        [EbxFieldMeta(16547, (global::System.UInt32)52, null, false, 0)]
+        [EbxFieldMeta(16547, 52, null, false, 0)]
         [FieldIndex(8)]
         public global::System.Boolean IsVariantAdd
         {
@@ -192,7 +192,7 @@ namespace Sdk.Ebx
         protected global::System.Boolean _IsVariantAdd;
 
         [Hash(-1377775483)]
-        [EbxFieldMeta(16547, (global::System.UInt32)53, null, false, 0)]
+        [EbxFieldMeta(16547, 53, null, false, 0)]
         [FieldIndex(7)]
         public global::System.Boolean Enabled
         {

@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         /// Child tracks are pointers typed as TimelineTrackData, so any track subclass may appear.
         /// </summary>
         [Hash(-465197158)]
-        [EbxFieldMeta(68, (global::System.UInt32)80, typeof(global::Sdk.Ebx.TimelineTrackData), true, 48)]
+        [EbxFieldMeta(68, 80, typeof(global::Sdk.Ebx.TimelineTrackData), true, 48)]
         [FieldIndex(10)]
         public global::System.Collections.Generic.List<PointerRef> ChildTracks
         {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
         /// the same named field.
         /// </summary>
         [Hash(-337039772)]
-        [EbxFieldMeta(16723, (global::System.UInt32)88, null, false, 0)]
+        [EbxFieldMeta(16723, 88, null, false, 0)]
         [FieldIndex(11)]
         public global::System.Guid EcsEntityLookupKey
         {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
 	/// separate order in which indices 0 to 11 each appear once, so a new field needs both a free
 	/// offset and an unused index.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)80, "DecalVolumeSim")]
+	[EbxClassMetaAttribute(49, 16, 80, "DecalVolumeSim")]
 	[GuidAttribute("567e1476-0f0f-4173-cee5-c8ade6f37d0f")]
 	[HashAttribute(-898059183)]
 	public class EcsEnvironmentDecalVolumeComponent : EcsComponent
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
 		/// object, not null.
 		/// </summary>
 		[HashAttribute(494930922)]
-		[EbxFieldMetaAttribute((ushort)16418, 24u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 24u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public QualityScalableFloat CullingDistance
 		{
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-81436499)]
-		[EbxFieldMetaAttribute((ushort)16579, 40u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16579, 40u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public byte OverrideSortingPriority
 		{
@@ -49,7 +49,7 @@ namespace Sdk.Ebx {
 		/// offset 64.
 		/// </summary>
 		[HashAttribute(1297886846)]
-		[EbxFieldMetaAttribute((ushort)68, 48u, typeof(global::Sdk.Ebx.ParamDbBlockHandle), true, (ushort)32)]
+		[EbxFieldMetaAttribute(68, 48u, typeof(global::Sdk.Ebx.ParamDbBlockHandle), true, 32)]
 		[FieldIndexAttribute(10)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.ParamDbBlockHandle> Blocks
 		{
@@ -64,7 +64,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1621776894)]
-		[EbxFieldMetaAttribute((ushort)16418, 64u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 64u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public Vec3 InstanceParams
 		{
@@ -79,7 +79,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(786732577)]
-		[EbxFieldMetaAttribute((ushort)49, 80u, typeof(global::Sdk.Ebx.EnvironmentDecalVolumeTemplateBaseData), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 80u, typeof(global::Sdk.Ebx.EnvironmentDecalVolumeTemplateBaseData), false, 0)]
 		[FieldIndexAttribute(9)]
 		public PointerRef Template
 		{
@@ -97,7 +97,7 @@ namespace Sdk.Ebx {
 		/// Offsets 88 and 92 give each float four bytes, so the one-byte fields start at 96.
 		/// </summary>
 		[HashAttribute(-1124435766)]
-		[EbxFieldMetaAttribute((ushort)16691, 88u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 88u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public float OverrideTemplateCullingDistance
 		{
@@ -112,7 +112,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1778745337)]
-		[EbxFieldMetaAttribute((ushort)16691, 92u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 92u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public float Alpha
 		{
@@ -127,7 +127,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(943497251)]
-		[EbxFieldMetaAttribute((ushort)16547, 96u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 96u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public bool EnableOverrideTemplateCullingDistance
 		{
@@ -146,7 +146,7 @@ namespace Sdk.Ebx {
 		/// byte, bool, byte.
 		/// </summary>
 		[HashAttribute(1839874897)]
-		[EbxFieldMetaAttribute((ushort)16547, 97u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 97u, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public bool IsDetached
 		{
@@ -161,7 +161,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1792663808)]
-		[EbxFieldMetaAttribute((ushort)16579, 98u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16579, 98u, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public byte Row
 		{
@@ -176,7 +176,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1006933623)]
-		[EbxFieldMetaAttribute((ushort)16547, 99u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 99u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public bool IsEnabled
 		{
@@ -191,7 +191,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(2104747155)]
-		[EbxFieldMetaAttribute((ushort)16579, 100u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16579, 100u, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public byte Column
 		{

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Has no fields of its own; only its attributes identify it.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "DecalVolumeSim")]
+	[EbxClassMetaAttribute(49, 8, 8, "DecalVolumeSim")]
 	[GuidAttribute("5a09993e-d763-07c5-92a8-9232a2eb21a3")]
 	[HashAttribute(752096087)]
 	public class EcsEnvironmentDecalVolumeSystemImpl__SystemComponent : EcsComponent

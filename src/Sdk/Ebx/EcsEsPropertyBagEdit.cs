@@ -1,12 +1,12 @@
 namespace Sdk.Ebx {
 
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "WorldBase")]
+	[EbxClassMetaAttribute(34, 8, 8, "WorldBase")]
 	[GuidAttribute("fee5048d-4b66-6d76-f280-4042c110dd0d")]
 	[HashAttribute(-1481367026)]
 	public class EcsEsPropertyBagEdit
 	{
 		[HashAttribute(-1993161060)]
-		[EbxFieldMetaAttribute((ushort)68, 0u, typeof(global::Sdk.Ebx.EcsEsValuePair), true, (ushort)34)]
+		[EbxFieldMetaAttribute(68, 0u, typeof(global::Sdk.Ebx.EcsEsValuePair), true, 34)]
 		[FieldIndexAttribute(1)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.EcsEsValuePair> Values
 		{
@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1093157242)]
-		[EbxFieldMetaAttribute((ushort)16517, 8u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 8u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public global::Sdk.Ebx.EcsEditType EditType
 		{

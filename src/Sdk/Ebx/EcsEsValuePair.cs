@@ -1,6 +1,6 @@
 namespace Sdk.Ebx {
 
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "WorldBase")]
+	[EbxClassMetaAttribute(34, 8, 32, "WorldBase")]
 	[GuidAttribute("96320aed-6599-69fe-f72c-775a97ac6ec7")]
 	[HashAttribute(911624810)]
 	public class EcsEsValuePair
@@ -10,7 +10,7 @@ namespace Sdk.Ebx {
 		/// offset order differ.
 		/// </summary>
 		[HashAttribute(883009459)]
-		[EbxFieldMetaAttribute((ushort)419, 0u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(419, 0u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public BoxedValueRef Value
 		{
@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-632997922)]
-		[EbxFieldMetaAttribute((ushort)16418, 16u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 16u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public global::Sdk.Ebx.ParamDbKeySerialized Key
 		{

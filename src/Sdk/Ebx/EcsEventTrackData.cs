@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         /// track.
         /// </summary>
         [Hash(-1343150217)]
-        [EbxFieldMeta(32, (global::System.UInt32)64, null, false, 0)]
+        [EbxFieldMeta(32, 64, null, false, 0)]
         [FieldIndex(11)]
         public global::Sdk.Ebx.TypeInfoRef EventAssetRef
         {
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
         /// Defaults apply to the track. Keyframes carry their own KeyParameters to override them.
         /// </summary>
         [Hash(-553146339)]
-        [EbxFieldMeta(68, (global::System.UInt32)80, typeof(global::Sdk.Ebx.TimelineKeyBoxedValuePair), true, 32)]
+        [EbxFieldMeta(68, 80, typeof(global::Sdk.Ebx.TimelineKeyBoxedValuePair), true, 32)]
         [FieldIndex(13)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.TimelineKeyBoxedValuePair> DefaultParameters
         {
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
         /// than 80) and a different FieldIndex (9 rather than 10).
         /// </summary>
         [Hash(-465197158)]
-        [EbxFieldMeta(68, (global::System.UInt32)88, typeof(global::Sdk.Ebx.TimelineTrackData), true, 48)]
+        [EbxFieldMeta(68, 88, typeof(global::Sdk.Ebx.TimelineTrackData), true, 48)]
         [FieldIndex(9)]
         public global::System.Collections.Generic.List<PointerRef> ChildTracks
         {
@@ -75,7 +75,7 @@ namespace Sdk.Ebx
         /// Pointers are expected to reference EcsEventTrackKeyframeData objects.
         /// </summary>
         [Hash(-1057688033)]
-        [EbxFieldMeta(68, (global::System.UInt32)96, typeof(global::Sdk.Ebx.EcsEventTrackKeyframeData), true, 48)]
+        [EbxFieldMeta(68, 96, typeof(global::Sdk.Ebx.EcsEventTrackKeyframeData), true, 48)]
         [FieldIndex(10)]
         public global::System.Collections.Generic.List<PointerRef> Keyframes
         {
@@ -91,7 +91,7 @@ namespace Sdk.Ebx
         protected global::System.Collections.Generic.List<PointerRef> _Keyframes = new System.Collections.Generic.List<PointerRef>();
 
         [Hash(-337039772)]
-        [EbxFieldMeta(16723, (global::System.UInt32)104, null, false, 0)]
+        [EbxFieldMeta(16723, 104, null, false, 0)]
         [FieldIndex(12)]
         public global::System.Guid EcsEntityLookupKey
         {

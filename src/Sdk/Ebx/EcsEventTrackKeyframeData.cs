@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         /// Layout starts at 40, right after the base keyframe fields.
         /// </summary>
         [Hash(1227787253)]
-        [EbxFieldMeta(32, (global::System.UInt32)40, null, false, 0)]
+        [EbxFieldMeta(32, 40, null, false, 0)]
         [FieldIndex(3)]
         public global::Sdk.Ebx.EventDelay Delay
         {

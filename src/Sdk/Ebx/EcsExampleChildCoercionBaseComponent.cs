@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Derives from EcsComponent directly; the numbered child components do not inherit from it.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "EcsIntegration")]
+	[EbxClassMetaAttribute(49, 8, 8, "EcsIntegration")]
 	[GuidAttribute("d9a3ecfc-b822-eb0f-5818-f1c83b181d57")]
 	[HashAttribute(260767781)]
 	public class EcsExampleChildCoercionBaseComponent : EcsComponent

@@ -1,6 +1,6 @@
 namespace Sdk.Ebx {
 
-	[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)32, "EcsIntegration")]
+	[EbxClassMetaAttribute(49, 16, 32, "EcsIntegration")]
 	[GuidAttribute("2cb5a57c-14da-5b77-f5a9-92d820139b76")]
 	[HashAttribute(-797044645)]
 	public class EcsExampleCustomTransform : EcsComponent
@@ -10,7 +10,7 @@ namespace Sdk.Ebx {
 		/// 0.
 		/// </summary>
 		[HashAttribute(531145101)]
-		[EbxFieldMetaAttribute((ushort)16691, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 32u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public float RotationAroundY
 		{
@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1710589641)]
-		[EbxFieldMetaAttribute((ushort)16691, 36u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 36u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public float UniformScale
 		{
@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
 		/// Vec3 on construction.
 		/// </summary>
 		[HashAttribute(-612271407)]
-		[EbxFieldMetaAttribute((ushort)16418, 48u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 48u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public Vec3 Position
 		{

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Same empty shape as the Parent Coercion1 component; only its identifiers differ.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "EcsIntegration")]
+	[EbxClassMetaAttribute(49, 8, 8, "EcsIntegration")]
 	[GuidAttribute("7a6764af-be5f-1bb6-3216-9b66b564945f")]
 	[HashAttribute(-130276198)]
 	public class EcsExampleParentCoercion2Component : EcsComponent

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Carries no fields; only its attributes define it.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "EcsIntegration")]
+	[EbxClassMetaAttribute(49, 8, 8, "EcsIntegration")]
 	[GuidAttribute("a7e1839b-41a4-2a3f-7442-3410dfef4643")]
 	[HashAttribute(-8557142)]
 	public class EcsExampleVolumePointComponent : EcsComponent

@@ -1,6 +1,6 @@
 namespace Sdk.Ebx {
 
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "ExpressionStateMachineEcs")]
+	[EbxClassMetaAttribute(49, 8, 16, "ExpressionStateMachineEcs")]
 	[GuidAttribute("9654db68-24e8-5eb6-0bba-0875cb5c1287")]
 	[HashAttribute(2126663117)]
 	public class EcsExpressionStateMachineComponent : EcsComponent
@@ -10,7 +10,7 @@ namespace Sdk.Ebx {
 		/// accepts any PointerRef without checking it.
 		/// </summary>
 		[HashAttribute(-709718041)]
-		[EbxFieldMetaAttribute((ushort)49, 32u, typeof(global::Sdk.Ebx.EcsExpressionStateMachineAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 32u, typeof(global::Sdk.Ebx.EcsExpressionStateMachineAsset), false, 0)]
 		[FieldIndexAttribute(0)]
 		public PointerRef StateMachine
 		{

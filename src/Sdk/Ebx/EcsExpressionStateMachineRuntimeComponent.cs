@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
 	/// Carries no fields; only its metadata distinguishes it from
 	/// EcsExpressionStateMachineComponent.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "ExpressionStateMachineEcs")]
+	[EbxClassMetaAttribute(49, 8, 8, "ExpressionStateMachineEcs")]
 	[GuidAttribute("f1285823-ba3d-3e75-ac39-8246eee01b42")]
 	[HashAttribute(2080539689)]
 	public class EcsExpressionStateMachineRuntimeComponent : EcsComponent

@@ -8,7 +8,7 @@ namespace Sdk.Ebx {
     /// properties. A property added here needs adding to both methods, or instances that differ
     /// only in that property will compare equal.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)344, "TormetroUltimateTeamShared")]
+    [EbxClassMetaAttribute(32, 8, 344, "TormetroUltimateTeamShared")]
     [GuidAttribute("f1b71aa5-0f98-3453-453b-5f694af28668")]
     [TypeInfoGuid("34530f98-3b45-695f-4af2-8668340ce8d5")]
     [HashAttribute(1490984810)]
@@ -83,7 +83,7 @@ namespace Sdk.Ebx {
         
         [FieldIndexAttribute(34)]
         [HashAttribute(404876103)]
-        [EbxFieldMetaAttribute((ushort)68, 0u, null, true, (ushort)115)]
+        [EbxFieldMetaAttribute(68, 0u, null, true, 115)]
         public List<CString> TraitNames {
             get {
                 return this._TraitNames;
@@ -98,7 +98,7 @@ namespace Sdk.Ebx {
         
         [FieldIndexAttribute(46)]
         [HashAttribute(-389437592)]
-        [EbxFieldMetaAttribute((ushort)115, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 8u, null, false, 0)]
         public CString DynamicPortrait {
             get {
                 return this._DynamicPortrait;
@@ -110,7 +110,7 @@ namespace Sdk.Ebx {
         
         [FieldIndexAttribute(33)]
         [HashAttribute(1512073951)]
-        [EbxFieldMetaAttribute((ushort)68, 16u, null, true, (ushort)16627)]
+        [EbxFieldMetaAttribute(68, 16u, null, true, 16627)]
         public List<int> BestAttrACDMBonuses {
             get {
                 return this._BestAttrACDMBonuses;
@@ -122,7 +122,7 @@ namespace Sdk.Ebx {
         
         [FieldIndexAttribute(38)]
         [HashAttribute(176574299)]
-        [EbxFieldMetaAttribute((ushort)68, 24u, null, true, (ushort)16547)]
+        [EbxFieldMetaAttribute(68, 24u, null, true, 16547)]
         public List<bool> TraitIsAvailable {
             get {
                 return this._TraitIsAvailable;
@@ -134,7 +134,7 @@ namespace Sdk.Ebx {
         
         [FieldIndexAttribute(40)]
         [HashAttribute(446894110)]
-        [EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 32u, null, false, 0)]
         public CString WeakFootAttrAbbrName {
             get {
                 return this._WeakFootAttrAbbrName;
@@ -146,7 +146,7 @@ namespace Sdk.Ebx {
         
         [FieldIndexAttribute(30)]
         [HashAttribute(886372044)]
-        [EbxFieldMetaAttribute((ushort)68, 40u, null, true, (ushort)16627)]
+        [EbxFieldMetaAttribute(68, 40u, null, true, 16627)]
         public List<int> BestAttrValues {
             get {
                 return this._BestAttrValues;
@@ -158,7 +158,7 @@ namespace Sdk.Ebx {
         
         [FieldIndexAttribute(17)]
         [HashAttribute(-76822415)]
-        [EbxFieldMetaAttribute((ushort)115, 48u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 48u, null, false, 0)]
         public CString NationalityLongAbbr {
             get {
                 return this._NationalityLongAbbr;
@@ -170,7 +170,7 @@ namespace Sdk.Ebx {
         
         [FieldIndexAttribute(10)]
         [HashAttribute(538125340)]
-        [EbxFieldMetaAttribute((ushort)68, 56u, null, true, (ushort)16627)]
+        [EbxFieldMetaAttribute(68, 56u, null, true, 16627)]
         public List<int> ItemAttributes {
             get {
                 return this._ItemAttributes;
@@ -182,7 +182,7 @@ namespace Sdk.Ebx {
         
         [FieldIndexAttribute(44)]
         [HashAttribute(-1241157193)]
-        [EbxFieldMetaAttribute((ushort)115, 64u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 64u, null, false, 0)]
         public CString AvgPriceStr {
             get {
                 return this._AvgPriceStr;
@@ -194,7 +194,7 @@ namespace Sdk.Ebx {
         
         [FieldIndexAttribute(27)]
         [HashAttribute(561881717)]
-        [EbxFieldMetaAttribute((ushort)68, 72u, null, true, (ushort)16627)]
+        [EbxFieldMetaAttribute(68, 72u, null, true, 16627)]
         public List<int> StyleAttrValues {
             get {
                 return this._StyleAttrValues;
@@ -206,7 +206,7 @@ namespace Sdk.Ebx {
         
         [FieldIndexAttribute(32)]
         [HashAttribute(1641318546)]
-        [EbxFieldMetaAttribute((ushort)68, 80u, null, true, (ushort)16547)]
+        [EbxFieldMetaAttribute(68, 80u, null, true, 16547)]
         public List<bool> BestAttrIsSkillmoveFootnessVec {
             get {
                 return this._BestAttrIsSkillmoveFootnessVec;
@@ -218,7 +218,7 @@ namespace Sdk.Ebx {
         
         [FieldIndexAttribute(36)]
         [HashAttribute(-1496403987)]
-        [EbxFieldMetaAttribute((ushort)68, 88u, null, true, (ushort)16547)]
+        [EbxFieldMetaAttribute(68, 88u, null, true, 16547)]
         public List<bool> TraitIsIconVec {
             get {
                 return this._TraitIsIconVec;
@@ -230,7 +230,7 @@ namespace Sdk.Ebx {
         
         [FieldIndexAttribute(39)]
         [HashAttribute(-1640943951)]
-        [EbxFieldMetaAttribute((ushort)115, 96u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 96u, null, false, 0)]
         public CString WeakFootAttrName {
             get {
                 return this._WeakFootAttrName;
@@ -242,7 +242,7 @@ namespace Sdk.Ebx {
         
         [FieldIndexAttribute(6)]
         [HashAttribute(1809619474)]
-        [EbxFieldMetaAttribute((ushort)115, 104u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 104u, null, false, 0)]
         public CString ItemPosition {
             get {
                 return this._ItemPosition;
@@ -254,7 +254,7 @@ namespace Sdk.Ebx {
         
         [FieldIndexAttribute(37)]
         [HashAttribute(-1007075818)]
-        [EbxFieldMetaAttribute((ushort)115, 112u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 112u, null, false, 0)]
         public CString MoreTraitsTxt {
             get {
                 return this._MoreTraitsTxt;
@@ -266,7 +266,7 @@ namespace Sdk.Ebx {
         
         [FieldIndexAttribute(18)]
         [HashAttribute(-1632476282)]
-        [EbxFieldMetaAttribute((ushort)115, 120u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 120u, null, false, 0)]
         public CString LeagueAbbr {
             get {
                 return this._LeagueAbbr;
@@ -278,7 +278,7 @@ namespace Sdk.Ebx {
         
         [FieldIndexAttribute(26)]
         [HashAttribute(-579140675)]
-        [EbxFieldMetaAttribute((ushort)115, 128u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 128u, null, false, 0)]
         public CString PlayStyleStr {
             get {
                 return this._PlayStyleStr;
@@ -290,7 +290,7 @@ namespace Sdk.Ebx {
         
         [FieldIndexAttribute(4)]
         [HashAttribute(-930322669)]
-        [EbxFieldMetaAttribute((ushort)115, 136u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 136u, null, false, 0)]
         public CString ItemName {
             get {
                 return this._ItemName;
@@ -302,7 +302,7 @@ namespace Sdk.Ebx {
         
         [FieldIndexAttribute(41)]
         [HashAttribute(2034503904)]
-        [EbxFieldMetaAttribute((ushort)115, 144u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 144u, null, false, 0)]
         public CString ContractsRemainingStr {
             get {
                 return this._ContractsRemainingStr;
@@ -314,7 +314,7 @@ namespace Sdk.Ebx {
         
         [FieldIndexAttribute(48)]
         [HashAttribute(-590075965)]
-        [EbxFieldMetaAttribute((ushort)115, 152u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 152u, null, false, 0)]
         public CString DynamicBGFrame {
             get {
                 return this._DynamicBGFrame;
@@ -330,7 +330,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [FieldIndexAttribute(21)]
         [HashAttribute(508612351)]
-        [EbxFieldMetaAttribute((ushort)68, 160u, null, true, (ushort)115)]
+        [EbxFieldMetaAttribute(68, 160u, null, true, 115)]
         public List<CString> AltPositions {
             get {
                 return this._AltPositions;
@@ -342,7 +342,7 @@ namespace Sdk.Ebx {
         
         [FieldIndexAttribute(16)]
         [HashAttribute(692319695)]
-        [EbxFieldMetaAttribute((ushort)115, 168u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 168u, null, false, 0)]
         public CString NationalityAbbr {
             get {
                 return this._NationalityAbbr;
@@ -354,7 +354,7 @@ namespace Sdk.Ebx {
         
         [FieldIndexAttribute(20)]
         [HashAttribute(-662549207)]
-        [EbxFieldMetaAttribute((ushort)115, 176u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 176u, null, false, 0)]
         public CString ClubLongAbbr {
             get {
                 return this._ClubLongAbbr;
@@ -366,7 +366,7 @@ namespace Sdk.Ebx {
         
         [FieldIndexAttribute(35)]
         [HashAttribute(24724859)]
-        [EbxFieldMetaAttribute((ushort)68, 184u, null, true, (ushort)16627)]
+        [EbxFieldMetaAttribute(68, 184u, null, true, 16627)]
         public List<int> TraitIds {
             get {
                 return this._TraitIds;
@@ -378,7 +378,7 @@ namespace Sdk.Ebx {
         
         [FieldIndexAttribute(29)]
         [HashAttribute(612300830)]
-        [EbxFieldMetaAttribute((ushort)68, 192u, null, true, (ushort)115)]
+        [EbxFieldMetaAttribute(68, 192u, null, true, 115)]
         public List<CString> BestAttrNames {
             get {
                 return this._BestAttrNames;
@@ -390,7 +390,7 @@ namespace Sdk.Ebx {
         
         [FieldIndexAttribute(49)]
         [HashAttribute(1313607701)]
-        [EbxFieldMetaAttribute((ushort)115, 200u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 200u, null, false, 0)]
         public CString DynamicItemAnim {
             get {
                 return this._DynamicItemAnim;
@@ -402,7 +402,7 @@ namespace Sdk.Ebx {
         
         [FieldIndexAttribute(50)]
         [HashAttribute(104242723)]
-        [EbxFieldMetaAttribute((ushort)115, 208u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 208u, null, false, 0)]
         public CString DynamicVFX {
             get {
                 return this._DynamicVFX;
@@ -414,7 +414,7 @@ namespace Sdk.Ebx {
         
         [FieldIndexAttribute(47)]
         [HashAttribute(1052146562)]
-        [EbxFieldMetaAttribute((ushort)115, 216u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 216u, null, false, 0)]
         public CString DynamicEmbellishment {
             get {
                 return this._DynamicEmbellishment;
@@ -426,7 +426,7 @@ namespace Sdk.Ebx {
         
         [FieldIndexAttribute(19)]
         [HashAttribute(759396731)]
-        [EbxFieldMetaAttribute((ushort)115, 224u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 224u, null, false, 0)]
         public CString ClubAbbr {
             get {
                 return this._ClubAbbr;
@@ -438,7 +438,7 @@ namespace Sdk.Ebx {
         
         [FieldIndexAttribute(31)]
         [HashAttribute(-1816485906)]
-        [EbxFieldMetaAttribute((ushort)68, 232u, null, true, (ushort)16547)]
+        [EbxFieldMetaAttribute(68, 232u, null, true, 16547)]
         public List<bool> BestAttrIsKeyAttrVec {
             get {
                 return this._BestAttrIsKeyAttrVec;
@@ -454,7 +454,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [FieldIndexAttribute(15)]
         [HashAttribute(2071494700)]
-        [EbxFieldMetaAttribute((ushort)32, 240u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 240u, null, false, 0)]
         public EcsFUTItemColors ItemColors {
             get {
                 return this._ItemColors;
@@ -472,7 +472,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [FieldIndexAttribute(1)]
         [HashAttribute(-1697065330)]
-        [EbxFieldMetaAttribute((ushort)16627, 388u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 388u, null, false, 0)]
         public int ItemRarity {
             get {
                 return this._ItemRarity;
@@ -484,7 +484,7 @@ namespace Sdk.Ebx {
         
         [FieldIndexAttribute(8)]
         [HashAttribute(1415299225)]
-        [EbxFieldMetaAttribute((ushort)16627, 392u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 392u, null, false, 0)]
         public int ItemLeagueID {
             get {
                 return this._ItemLeagueID;
@@ -496,7 +496,7 @@ namespace Sdk.Ebx {
         
         [FieldIndexAttribute(51)]
         [HashAttribute(-2065457184)]
-        [EbxFieldMetaAttribute((ushort)16517, 396u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 396u, null, false, 0)]
         public ItemView CurrentView {
             get {
                 return this._CurrentView;
@@ -508,7 +508,7 @@ namespace Sdk.Ebx {
         
         [FieldIndexAttribute(0)]
         [HashAttribute(1738192071)]
-        [EbxFieldMetaAttribute((ushort)16627, 400u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 400u, null, false, 0)]
         public int ItemType {
             get {
                 return this._ItemType;
@@ -520,7 +520,7 @@ namespace Sdk.Ebx {
         
         [FieldIndexAttribute(5)]
         [HashAttribute(-2121404205)]
-        [EbxFieldMetaAttribute((ushort)16627, 404u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 404u, null, false, 0)]
         public int ItemOvr {
             get {
                 return this._ItemOvr;
@@ -532,7 +532,7 @@ namespace Sdk.Ebx {
         
         [FieldIndexAttribute(42)]
         [HashAttribute(418666619)]
-        [EbxFieldMetaAttribute((ushort)16627, 408u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 408u, null, false, 0)]
         public int SkillMoves {
             get {
                 return this._SkillMoves;
@@ -544,7 +544,7 @@ namespace Sdk.Ebx {
         
         [FieldIndexAttribute(22)]
         [HashAttribute(-2100905483)]
-        [EbxFieldMetaAttribute((ushort)16627, 412u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 412u, null, false, 0)]
         public int NumAltPositions {
             get {
                 return this._NumAltPositions;
@@ -556,7 +556,7 @@ namespace Sdk.Ebx {
         
         [FieldIndexAttribute(9)]
         [HashAttribute(-30238130)]
-        [EbxFieldMetaAttribute((ushort)16627, 416u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 416u, null, false, 0)]
         public int ItemClubID {
             get {
                 return this._ItemClubID;
@@ -568,7 +568,7 @@ namespace Sdk.Ebx {
         
         [FieldIndexAttribute(3)]
         [HashAttribute(-293447100)]
-        [EbxFieldMetaAttribute((ushort)16627, 420u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 420u, null, false, 0)]
         public int ItemPlayerPhotoID {
             get {
                 return this._ItemPlayerPhotoID;
@@ -580,7 +580,7 @@ namespace Sdk.Ebx {
         
         [FieldIndexAttribute(23)]
         [HashAttribute(1171170422)]
-        [EbxFieldMetaAttribute((ushort)16627, 424u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 424u, null, false, 0)]
         public int NationChemPoints {
             get {
                 return this._NationChemPoints;
@@ -592,7 +592,7 @@ namespace Sdk.Ebx {
         
         [FieldIndexAttribute(7)]
         [HashAttribute(482858227)]
-        [EbxFieldMetaAttribute((ushort)16627, 428u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 428u, null, false, 0)]
         public int ItemNationID {
             get {
                 return this._ItemNationID;
@@ -604,7 +604,7 @@ namespace Sdk.Ebx {
         
         [FieldIndexAttribute(28)]
         [HashAttribute(566429433)]
-        [EbxFieldMetaAttribute((ushort)16627, 432u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 432u, null, false, 0)]
         public int ChemBoost {
             get {
                 return this._ChemBoost;
@@ -616,7 +616,7 @@ namespace Sdk.Ebx {
         
         [FieldIndexAttribute(2)]
         [HashAttribute(-2014984950)]
-        [EbxFieldMetaAttribute((ushort)16627, 436u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 436u, null, false, 0)]
         public int ItemLevel {
             get {
                 return this._ItemLevel;
@@ -628,7 +628,7 @@ namespace Sdk.Ebx {
         
         [FieldIndexAttribute(25)]
         [HashAttribute(-26673240)]
-        [EbxFieldMetaAttribute((ushort)16627, 440u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 440u, null, false, 0)]
         public int ClubChemPoints {
             get {
                 return this._ClubChemPoints;
@@ -640,7 +640,7 @@ namespace Sdk.Ebx {
         
         [FieldIndexAttribute(24)]
         [HashAttribute(1405546326)]
-        [EbxFieldMetaAttribute((ushort)16627, 444u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 444u, null, false, 0)]
         public int LeagueChemPoints {
             get {
                 return this._LeagueChemPoints;
@@ -652,7 +652,7 @@ namespace Sdk.Ebx {
         
         [FieldIndexAttribute(43)]
         [HashAttribute(-566452652)]
-        [EbxFieldMetaAttribute((ushort)16627, 448u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 448u, null, false, 0)]
         public int WeakFoot {
             get {
                 return this._WeakFoot;
@@ -664,7 +664,7 @@ namespace Sdk.Ebx {
         
         [FieldIndexAttribute(11)]
         [HashAttribute(1616559778)]
-        [EbxFieldMetaAttribute((ushort)16627, 452u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 452u, null, false, 0)]
         public int PlayStyle {
             get {
                 return this._PlayStyle;
@@ -676,7 +676,7 @@ namespace Sdk.Ebx {
         
         [FieldIndexAttribute(45)]
         [HashAttribute(2010645793)]
-        [EbxFieldMetaAttribute((ushort)16547, 456u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 456u, null, false, 0)]
         public bool IsAvgPriceEnabled {
             get {
                 return this._IsAvgPriceEnabled;
@@ -688,7 +688,7 @@ namespace Sdk.Ebx {
         
         [FieldIndexAttribute(13)]
         [HashAttribute(295335505)]
-        [EbxFieldMetaAttribute((ushort)16547, 457u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 457u, null, false, 0)]
         public bool IsFirstOwner {
             get {
                 return this._IsFirstOwner;
@@ -700,7 +700,7 @@ namespace Sdk.Ebx {
         
         [FieldIndexAttribute(14)]
         [HashAttribute(-2026329895)]
-        [EbxFieldMetaAttribute((ushort)16547, 458u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 458u, null, false, 0)]
         public bool IsDreamPlayer {
             get {
                 return this._IsDreamPlayer;
@@ -712,7 +712,7 @@ namespace Sdk.Ebx {
         
         [FieldIndexAttribute(12)]
         [HashAttribute(46086032)]
-        [EbxFieldMetaAttribute((ushort)16547, 459u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 459u, null, false, 0)]
         public bool IsGK {
             get {
                 return this._IsGK;

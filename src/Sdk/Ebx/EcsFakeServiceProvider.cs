@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Derives from RealmObject instead of EcsComponent and adds no members.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "EcsViewModelRuntime")]
+	[EbxClassMetaAttribute(49, 4, 0, "EcsViewModelRuntime")]
 	[GuidAttribute("4a6db79f-e1c9-4d68-aff8-87887fc0efba")]
 	[HashAttribute(-1672005048)]
 	public class EcsFakeServiceProvider : global::Sdk.Ebx.RealmObject

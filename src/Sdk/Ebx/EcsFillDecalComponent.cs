@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
 	/// FieldIndex order differs from offset order. Indices 0 to 11 each appear once, and offsets
 	/// run from 32 to 120.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)80, "EcsTerrainDecals")]
+	[EbxClassMetaAttribute(49, 8, 80, "EcsTerrainDecals")]
 	[GuidAttribute("28da1c2c-ccf1-4a75-8460-942ff7f932c9")]
 	[HashAttribute(2109924864)]
 	public class EcsFillDecalComponent : EcsComponent
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
 		/// The field starts as a fresh instance, not null.
 		/// </summary>
 		[HashAttribute(-685037533)]
-		[EbxFieldMetaAttribute((ushort)34, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(34, 32u, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public global::Sdk.Ebx.EcsPropertyBagEdit ExtendableStoragePrototype
 		{
@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-900635602)]
-		[EbxFieldMetaAttribute((ushort)49, 48u, typeof(global::Sdk.Ebx.ShaderExpressionBase), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 48u, typeof(global::Sdk.Ebx.ShaderExpressionBase), false, 0)]
 		[FieldIndexAttribute(8)]
 		public PointerRef ShaderExpression2d
 		{
@@ -48,7 +48,7 @@ namespace Sdk.Ebx {
 		/// Shader3d at 64.
 		/// </summary>
 		[HashAttribute(478017623)]
-		[EbxFieldMetaAttribute((ushort)16675, 56u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16675, 56u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public ulong ShaderBlockKey
 		{
@@ -63,7 +63,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(430277336)]
-		[EbxFieldMetaAttribute((ushort)49, 64u, typeof(global::Sdk.Ebx.SurfaceShaderBaseAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 64u, typeof(global::Sdk.Ebx.SurfaceShaderBaseAsset), false, 0)]
 		[FieldIndexAttribute(1)]
 		public PointerRef Shader3d
 		{
@@ -78,7 +78,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-999274408)]
-		[EbxFieldMetaAttribute((ushort)16675, 72u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16675, 72u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public ulong ShaderInstanceKey
 		{
@@ -96,7 +96,7 @@ namespace Sdk.Ebx {
 		/// A System.Guid takes 16 bytes, so offset 80 plus 16 puts ErrorTolerance at 96.
 		/// </summary>
 		[HashAttribute(1532539787)]
-		[EbxFieldMetaAttribute((ushort)16723, 80u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16723, 80u, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public global::System.Guid ShaderParameterSourceObjectGuid
 		{
@@ -111,7 +111,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1356508108)]
-		[EbxFieldMetaAttribute((ushort)16691, 96u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 96u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public float ErrorTolerance
 		{
@@ -126,7 +126,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1638310254)]
-		[EbxFieldMetaAttribute((ushort)16643, 100u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 100u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public uint DrawOrderIndex
 		{
@@ -141,7 +141,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(2012817787)]
-		[EbxFieldMetaAttribute((ushort)16691, 104u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 104u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public float TessellationTriangleSize
 		{
@@ -160,7 +160,7 @@ namespace Sdk.Ebx {
 		/// not assigned to any field.
 		/// </summary>
 		[HashAttribute(-2141708496)]
-		[EbxFieldMetaAttribute((ushort)16547, 108u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 108u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public bool SplitToMatchHeightfield
 		{
@@ -175,7 +175,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-929071426)]
-		[EbxFieldMetaAttribute((ushort)49, 112u, typeof(global::Sdk.Ebx.LayerGraphDecalAssetBase), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 112u, typeof(global::Sdk.Ebx.LayerGraphDecalAssetBase), false, 0)]
 		[FieldIndexAttribute(11)]
 		public PointerRef LayerDecalAsset
 		{
@@ -194,7 +194,7 @@ namespace Sdk.Ebx {
 		/// offset 112, so offset order and index order cross here.
 		/// </summary>
 		[HashAttribute(-1633420824)]
-		[EbxFieldMetaAttribute((ushort)16627, 120u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 120u, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public int TessellationGridMaxSubDivision
 		{

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Asset that stores per-bone positions and a skeleton id for wind simulation. The attributes
     /// give the layout metadata used when reading and writing the binary record.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)40, "WindSim")]
+    [EbxClassMeta(49, 8, 40, "WindSim")]
     [Guid("1790A81F-080C-9BF7-A487-FA1D6444B49E")]
     [Hash(-1232449597)]
     public class EcsMeshWindComponentAsset : DataContainerPolicyAsset
@@ -18,7 +18,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected Guid _SkeletonID;
         [Hash(-2088092162)]
-        [EbxFieldMeta((ushort)68, 32U, typeof(Vec4), true, (ushort)26656)]
+        [EbxFieldMeta(68, 32U, typeof(Vec4), true, 26656)]
         [FieldIndex(1)]
         public List<Vec4> BonePositions
         {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected List<Vec4> _BonePositions = new List<Vec4>();
         [Hash(-760323534)]
-        [EbxFieldMeta((ushort)16723, 40U, null, false, (ushort)0)]
+        [EbxFieldMeta(16723, 40U, null, false, 0)]
         [FieldIndex(2)]
         public Guid SkeletonID
         {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Links two entities; EntityA and EntityB sit at offsets 24 and 32, and Delay follows at 40.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)32, "Destruction")]
+    [EbxClassMeta(49, 8, 32, "Destruction")]
     [Guid("47ADEB42-65B2-4CC3-A714-0EDD705C9209")]
     [Hash(-1937948798)]
     public class EcsMicroSimConnectionComponent : EcsComponent
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected EcsEntityHandle _EntityA = new EcsEntityHandle();
         [Hash(1642473419)]
-        [EbxFieldMeta((ushort)16418, 24U, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 24U, null, false, 0)]
         [FieldIndex(0)]
         public EcsEntityHandle EntityA
         {
@@ -24,7 +24,7 @@ namespace Sdk.Ebx
         }
         protected EcsEntityHandle _EntityB = new EcsEntityHandle();
         [Hash(-1773383699)]
-        [EbxFieldMeta((ushort)16418, 32U, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 32U, null, false, 0)]
         [FieldIndex(1)]
         public EcsEntityHandle EntityB
         {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
         }
         protected float _Delay;
         [Hash(1227787253)]
-        [EbxFieldMeta((ushort)16691, 40U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 40U, null, false, 0)]
         [FieldIndex(2)]
         public float Delay
         {

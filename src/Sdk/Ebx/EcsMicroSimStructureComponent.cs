@@ -6,14 +6,14 @@ namespace Sdk.Ebx
     /// Structure settings: the connections handle at 24, the smash config at 32, and two bools
     /// packed at 48 and 49.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)40, "Destruction")]
+    [EbxClassMeta(49, 8, 40, "Destruction")]
     [Guid("2932da12-9a7d-4d00-bdac-d57124d7f9dd")]
     [Hash(845921464)]
     public class EcsMicroSimStructureComponent : EcsComponent
     {
         protected EcsEntityHandle _Connections = new EcsEntityHandle();
         [Hash(-1471213593)]
-        [EbxFieldMeta((ushort)16418, 24U, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 24U, null, false, 0)]
         [FieldIndex(0)]
         public EcsEntityHandle Connections
         {
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected MicroSimSmashConfig _Configuration = new MicroSimSmashConfig();
         [Hash(-338933135)]
-        [EbxFieldMeta((ushort)16418, 32U, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 32U, null, false, 0)]
         [FieldIndex(1)]
         public MicroSimSmashConfig Configuration
         {
@@ -38,7 +38,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected bool _RemovePhysicsWhenAsleep;
         [Hash(-1636524425)]
-        [EbxFieldMeta((ushort)16547, 48U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 48U, null, false, 0)]
         [FieldIndex(3)]
         public bool RemovePhysicsWhenAsleep
         {
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
         }
         protected bool _UseDebrisMotionType;
         [Hash(385495622)]
-        [EbxFieldMeta((ushort)16547, 49U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 49U, null, false, 0)]
         [FieldIndex(2)]
         public bool UseDebrisMotionType
         {

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Gesture settings stored inline from offset 32: swipe 32, pan 44, pinch 56, tap 64, long
     /// press 72. Each start equals the previous start plus that type's size.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)64, "Input")]
+    [EbxClassMeta(49, 8, 64, "Input")]
     [Guid("9A572E1B-8A49-22AB-7209-6C7857F8F9E3")]
     [Hash(-1760080835)]
     public class EcsMobileGestureSettings : SystemSettings
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected GestureSwipeSettings _SwipeSettings = new GestureSwipeSettings();
         [Hash(1844924566)]
-        [EbxFieldMeta((ushort)16418, 32U, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 32U, null, false, 0)]
         [FieldIndex(4)]
         public GestureSwipeSettings SwipeSettings
         {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected GesturePanSettings _PanSettings = new GesturePanSettings();
         [Hash(-1971565947)]
-        [EbxFieldMeta((ushort)16418, 44U, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 44U, null, false, 0)]
         [FieldIndex(3)]
         public GesturePanSettings PanSettings
         {
@@ -39,7 +39,7 @@ namespace Sdk.Ebx
         }
         protected GesturePinchAndRotateSettings _PinchAndRotateSettings = new GesturePinchAndRotateSettings();
         [Hash(-946202913)]
-        [EbxFieldMeta((ushort)16418, 56U, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 56U, null, false, 0)]
         [FieldIndex(5)]
         public GesturePinchAndRotateSettings PinchAndRotateSettings
         {
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
         }
         protected GestureTapSettings _TapSettings = new GestureTapSettings();
         [Hash(-744229929)]
-        [EbxFieldMeta((ushort)16418, 64U, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 64U, null, false, 0)]
         [FieldIndex(1)]
         public GestureTapSettings TapSettings
         {
@@ -57,7 +57,7 @@ namespace Sdk.Ebx
         }
         protected GestureLongPressSettings _LongPressSettings = new GestureLongPressSettings();
         [Hash(1841933212)]
-        [EbxFieldMeta((ushort)16418, 72U, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 72U, null, false, 0)]
         [FieldIndex(2)]
         public GestureLongPressSettings LongPressSettings
         {

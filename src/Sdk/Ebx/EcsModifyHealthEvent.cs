@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Event carrying a pointer to computed damage at offset 0 and a flag at offset 8.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)8, "Destruction")]
+    [EbxClassMeta(34, 8, 8, "Destruction")]
     [Guid("013F9AC7-0038-4D24-86BF-47D13C6779C7")]
     [Hash(-326216688)]
     public class EcsModifyHealthEvent
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected PointerRef _Damage;
         [Hash(1494356546)]
-        [EbxFieldMeta((ushort)49, 0U, typeof(EcsComputedDamage), false, (ushort)0)]
+        [EbxFieldMeta(49, 0U, typeof(EcsComputedDamage), false, 0)]
         [FieldIndex(0)]
         public PointerRef Damage
         {
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
         }
         protected bool _HasModifiedHealth;
         [Hash(-1931957559)]
-        [EbxFieldMeta((ushort)16547, 8U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 8U, null, false, 0)]
         [FieldIndex(1)]
         public bool HasModifiedHealth
         {

@@ -5,14 +5,14 @@ namespace Sdk.Ebx
     /// <summary>
     /// Timeout settings: the enum at offset 24 and the tick count at 28.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)16, "NetworkEcsSystem")]
+    [EbxClassMeta(49, 8, 16, "NetworkEcsSystem")]
     [Guid("F3F4FE44-E0A6-48F2-8DAA-78EE499B9C25")]
     [Hash(-201754177)]
     public class EcsNetworkAuthorityDistributionComponent : EcsComponent
     {
         protected TimeoutType _TimeoutType;
         [Hash(771374238)]
-        [EbxFieldMeta((ushort)16517, 24U, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 24U, null, false, 0)]
         [FieldIndex(0)]
         public TimeoutType TimeoutType
         {
@@ -24,7 +24,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected int _TimeoutTicks;
         [Hash(-1317588800)]
-        [EbxFieldMeta((ushort)16627, 28U, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 28U, null, false, 0)]
         [FieldIndex(1)]
         public int TimeoutTicks
         {

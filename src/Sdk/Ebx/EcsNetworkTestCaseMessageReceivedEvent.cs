@@ -5,14 +5,14 @@ namespace Sdk.Ebx
     /// <summary>
     /// Event holding one CString payload at offset 0.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)8, "NetworkEcsSystem")]
+    [EbxClassMeta(34, 8, 8, "NetworkEcsSystem")]
     [Guid("7B5ED6A8-E587-43B4-BF11-4C98591F431A")]
     [Hash(2001819819)]
     public class EcsNetworkTestCaseMessageReceivedEvent
     {
         protected CString _Payload;
         [Hash(-973568485)]
-        [EbxFieldMeta((ushort)115, 0U, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 0U, null, false, 0)]
         [FieldIndex(0)]
         public CString Payload
         {

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 
 namespace Sdk.Ebx {
-    [EbxClassMeta((ushort)(0x31), (byte)(8), (ushort)(0x10), "EcsInterop")]
+    [EbxClassMeta(0x31, 8, 0x10, "EcsInterop")]
     [GuidAttribute("e595166e-615a-4666-9cd9-ecc6b5d991fd"), HashAttribute(1896903743)]
     public class EcsNoteComponent : EcsComponent {
         
@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
         /// </summary>
         protected CString _Note;
         
-        [HashAttribute(782760764), EbxFieldMetaAttribute((ushort) 0x73, 32u, null, false, (ushort)0), FieldIndexAttribute(0)]
+        [HashAttribute(782760764), EbxFieldMetaAttribute(0x73, 32u, null, false, 0), FieldIndexAttribute(0)]
         public CString Note {
             get {
                 return _Note;
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
         }
     }
     
-    [EbxClassMetaAttribute((ushort)(0x22), (byte)(16), (ushort)(0x50), "Debris")]
+    [EbxClassMetaAttribute(0x22, 16, 0x50, "Debris")]
     [GuidAttribute("70fcb917-7c06-48cb-835b-ae5bf862c847"), HashAttribute(-596810431)]
     public class EcsOnDebrisSplitEvent {
         
@@ -53,7 +53,7 @@ namespace Sdk.Ebx {
         /// Field indices are not in declaration order: the list is index 0 and this orientation is
         /// index 4, while the offsets run 0, 16, 32, 48, 64 in declaration order.
         /// </summary>
-        [HashAttribute(-282082544), EbxFieldMetaAttribute((ushort)(0x4022 | (ushort) (0x0)), 0u, null, false, (ushort)0), FieldIndexAttribute(4)]
+        [HashAttribute(-282082544), EbxFieldMetaAttribute((ushort)(0x4022 | (ushort) (0x0)), 0u, null, false, 0), FieldIndexAttribute(4)]
         public global::Sdk.Ebx.Quat WorldSpaceParentOrientation {
             get {
                 return _WorldSpaceParentOrientation;
@@ -63,7 +63,7 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute(1398464509), EbxFieldMetaAttribute((ushort)(0x4022 | (ushort) (0x0)), 16u, null, false, (ushort)0), FieldIndexAttribute(3)]
+        [HashAttribute(1398464509), EbxFieldMetaAttribute((ushort)(0x4022 | (ushort) (0x0)), 16u, null, false, 0), FieldIndexAttribute(3)]
         public global::Sdk.Ebx.Vec3 WorldSpaceParentPosition {
             get {
                 return _WorldSpaceParentPosition;
@@ -73,7 +73,7 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute(189318323), EbxFieldMetaAttribute((ushort)(0x4022 | (ushort) (0x0)), 32u, null, false, (ushort)0), FieldIndexAttribute(1)]
+        [HashAttribute(189318323), EbxFieldMetaAttribute((ushort)(0x4022 | (ushort) (0x0)), 32u, null, false, 0), FieldIndexAttribute(1)]
         public global::Sdk.Ebx.Vec3 ParentLinearVelocity {
             get {
                 return _ParentLinearVelocity;
@@ -83,7 +83,7 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute(496792724), EbxFieldMetaAttribute((ushort)(0x4022 | (ushort) (0x0)), 48u, null, false, (ushort)0), FieldIndexAttribute(2)]
+        [HashAttribute(496792724), EbxFieldMetaAttribute((ushort)(0x4022 | (ushort) (0x0)), 48u, null, false, 0), FieldIndexAttribute(2)]
         public global::Sdk.Ebx.Vec3 ParentAngularVelocity {
             get {
                 return _ParentAngularVelocity;
@@ -97,7 +97,7 @@ namespace Sdk.Ebx {
         /// The list sits at offset 64, after four 16-byte vector slots; the true flag and 16416
         /// (0x4022) go with its element type, EcsEntityHandle.
         /// </summary>
-        [HashAttribute(-60971885), EbxFieldMetaAttribute((ushort)(0x44 | (ushort) (0x0)), 64u, typeof(global::Sdk.Ebx.EcsEntityHandle), true, (ushort)16416), FieldIndexAttribute(0)]
+        [HashAttribute(-60971885), EbxFieldMetaAttribute((ushort)(0x44 | (ushort) (0x0)), 64u, typeof(global::Sdk.Ebx.EcsEntityHandle), true, 16416), FieldIndexAttribute(0)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.EcsEntityHandle> SpawnedEntities {
             get {
                 return _SpawnedEntities;
@@ -145,7 +145,7 @@ namespace Sdk.Ebx {
         }
     }
     
-    [EbxClassMetaAttribute((ushort)(0x22), (byte)(8), (ushort)(0x10), "Destruction")]
+    [EbxClassMetaAttribute(0x22, 8, 0x10, "Destruction")]
     [GuidAttribute("5fe44240-c2e2-491e-b3ca-055611597785"), HashAttribute(1652374074)]
     public class EcsOnHealthChangedEvent {
         
@@ -156,7 +156,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Offset 0 holds the pointer to the damage data; the entity handle follows at offset 8.
         /// </summary>
-        [HashAttribute(734717251), EbxFieldMetaAttribute((ushort)(0x31 | (ushort) (0x0)), 0u, typeof(global::Sdk.Ebx.EcsComputedDamage), false, (ushort)0), FieldIndexAttribute(0)]
+        [HashAttribute(734717251), EbxFieldMetaAttribute((ushort)(0x31 | (ushort) (0x0)), 0u, typeof(global::Sdk.Ebx.EcsComputedDamage), false, 0), FieldIndexAttribute(0)]
         public PointerRef DamageDone {
             get {
                 return _DamageDone;
@@ -166,7 +166,7 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute(-1365402382), EbxFieldMetaAttribute((ushort)(0x4022 | (ushort) (0x0)), 8u, null, false, (ushort)0), FieldIndexAttribute(1)]
+        [HashAttribute(-1365402382), EbxFieldMetaAttribute((ushort)(0x4022 | (ushort) (0x0)), 8u, null, false, 0), FieldIndexAttribute(1)]
         public global::Sdk.Ebx.EcsEntityHandle DamagedEntity {
             get {
                 return _DamagedEntity;
@@ -202,7 +202,7 @@ namespace Sdk.Ebx {
         }
     }
     
-    [EbxClassMetaAttribute((ushort)(0x22), (byte)(8), (ushort)(0x8), "EcsIntegration")]
+    [EbxClassMetaAttribute(0x22, 8, 0x8, "EcsIntegration")]
     [GuidAttribute("e38dc829-0d4d-ce9f-2b0f-c5fbddcdb80d"), HashAttribute(556980291)]
     public class EcsOnSpawnedPrefabs {
         
@@ -211,7 +211,7 @@ namespace Sdk.Ebx {
         /// </summary>
         protected global::System.Collections.Generic.List<global::Sdk.Ebx.EcsEntityHandle> _SpawnedPrefabs = new System.Collections.Generic.List<global::Sdk.Ebx.EcsEntityHandle>();
         
-        [HashAttribute(1051665977), EbxFieldMetaAttribute((ushort)(0x44 | (ushort) (0x0)), 0u, typeof(global::Sdk.Ebx.EcsEntityHandle), true, (ushort)16416), FieldIndexAttribute(0)]
+        [HashAttribute(1051665977), EbxFieldMetaAttribute((ushort)(0x44 | (ushort) (0x0)), 0u, typeof(global::Sdk.Ebx.EcsEntityHandle), true, 16416), FieldIndexAttribute(0)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.EcsEntityHandle> SpawnedPrefabs {
             get {
                 return _SpawnedPrefabs;
@@ -246,7 +246,7 @@ namespace Sdk.Ebx {
         }
     }
     
-    [EbxClassMetaAttribute((ushort)(0x22), (byte)(8), (ushort)(0x8), "EcsIntegration")]
+    [EbxClassMetaAttribute(0x22, 8, 0x8, "EcsIntegration")]
     [GuidAttribute("0bdc842d-c2f6-9e75-2cea-8bdbd5069fe9"), HashAttribute(-974560954)]
     public class EcsOnUnspawnedPrefabs {
         
@@ -255,7 +255,7 @@ namespace Sdk.Ebx {
         /// </summary>
         protected global::System.Collections.Generic.List<global::Sdk.Ebx.EcsEntityHandle> _UnspawnedPrefabs = new System.Collections.Generic.List<global::Sdk.Ebx.EcsEntityHandle>();
         
-        [HashAttribute(1285072037), EbxFieldMetaAttribute((ushort)(0x44 | (ushort) (0x0)), 0u, typeof(global::Sdk.Ebx.EcsEntityHandle), true, (ushort)16416), FieldIndexAttribute(0)]
+        [HashAttribute(1285072037), EbxFieldMetaAttribute((ushort)(0x44 | (ushort) (0x0)), 0u, typeof(global::Sdk.Ebx.EcsEntityHandle), true, 16416), FieldIndexAttribute(0)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.EcsEntityHandle> UnspawnedPrefabs {
             get {
                 return _UnspawnedPrefabs;
@@ -292,7 +292,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// The two enums sit at offsets 0 and 4 with four-byte alignment, giving an eight-byte layout.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)(0x4022), (byte)(4), (ushort)(0x8), "EcsIntegration")]
+    [EbxClassMetaAttribute(0x4022, 4, 0x8, "EcsIntegration")]
     [GuidAttribute("8de8d201-77aa-8bd8-8111-ca56a6c069e5"), HashAttribute(1260897072)]
     public class EcsOptimizationHintSettings {
         
@@ -300,7 +300,7 @@ namespace Sdk.Ebx {
         
         protected global::Sdk.Ebx.EcsOptimizationMobilityType _Mobility;
 
-        [HashAttribute(289649279), EbxFieldMetaAttribute((ushort)(0x4085 | (ushort)(0x0)), 0u, null, false, (ushort)0), FieldIndexAttribute(0)]
+        [HashAttribute(289649279), EbxFieldMetaAttribute((ushort)(0x4085 | (ushort)(0x0)), 0u, null, false, 0), FieldIndexAttribute(0)]
         public global::Sdk.Ebx.EcsOptimizationStateType MobilityState {
             get {
                 return _MobilityState;
@@ -310,7 +310,7 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute(-2132034212), EbxFieldMetaAttribute((ushort)(0x4085 | (ushort)(0x0)), 4u, null, false, (ushort)0), FieldIndexAttribute(1)]
+        [HashAttribute(-2132034212), EbxFieldMetaAttribute((ushort)(0x4085 | (ushort)(0x0)), 4u, null, false, 0), FieldIndexAttribute(1)]
         public global::Sdk.Ebx.EcsOptimizationMobilityType Mobility {
             get {
                 return _Mobility;
@@ -346,7 +346,7 @@ namespace Sdk.Ebx {
         }
     }
     
-    [EbxClassMetaAttribute((ushort)(0x31), (byte)(8), (ushort)(0x10), "EcsIntegration")]
+    [EbxClassMetaAttribute(0x31, 8, 0x10, "EcsIntegration")]
     [GuidAttribute("ca1f4298-6457-8e49-42a9-3c659598f7e2"), HashAttribute(1871704448)]
     public class EcsOptimizationHintComponent : EcsComponent {
         
@@ -359,7 +359,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The settings struct is placed at offset 28 within the component's layout.
         /// </summary>
-        [HashAttribute(1006203450), EbxFieldMetaAttribute((ushort)(0x4022 | (ushort)(0x0)), 28u, null, false, (ushort)0), FieldIndexAttribute(0)]
+        [HashAttribute(1006203450), EbxFieldMetaAttribute((ushort)(0x4022 | (ushort)(0x0)), 28u, null, false, 0), FieldIndexAttribute(0)]
         public global::Sdk.Ebx.EcsOptimizationHintSettings Settings {
             get {
                 return _Settings;
@@ -373,7 +373,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Has no fields, so instances carry only their type identity.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)(0x4022), (byte)(1), (ushort)(0x0), "EcsIntegration")]
+    [EbxClassMetaAttribute(0x4022, 1, 0x0, "EcsIntegration")]
     [GuidAttribute("152f5004-5074-c8a1-01f6-238e287faa30"), HashAttribute(530949980)]
     public class EcsOptimizationHints {
     }

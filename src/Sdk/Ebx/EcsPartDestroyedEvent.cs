@@ -7,12 +7,12 @@ namespace Sdk.Ebx {
 	/// An event record 24 bytes wide: two entity handles at 0 and 16 with the damage reference
 	/// between them at 8.
 	/// </summary>
-	[EbxClassMeta((ushort)34, 8, 24, "Destruction")]
+	[EbxClassMeta(34, 8, 24, "Destruction")]
 	[Guid("21cffba2-9bf0-4a51-b378-1d0ed3dc6437")]
 	[Hash(-718351977)]
 	public class EcsPartDestroyedEvent {
 		[Hash(-2007001746)]
-		[EbxFieldMeta((ushort)16418, 0)]
+		[EbxFieldMeta(16418, 0)]
 		[FieldIndex(2)]
 		public EcsEntityHandle DestroyedState { get { return _DestroyedState; } set { _DestroyedState = value; } }
 		protected EcsEntityHandle _DestroyedState = new EcsEntityHandle();
@@ -22,13 +22,13 @@ namespace Sdk.Ebx {
 		/// PointerRef.
 		/// </summary>
 		[Hash(734717251)]
-		[EbxFieldMeta((ushort)49, 8, typeof(EcsComputedDamage))]
+		[EbxFieldMeta(49, 8, typeof(EcsComputedDamage))]
 		[FieldIndex(0)]
 		public PointerRef DamageDone { get { return _DamageDone; } set { _DamageDone = value; } }
 		protected PointerRef _DamageDone;
 		
 		[Hash(86085106)]
-		[EbxFieldMeta((ushort)16418, 16)]
+		[EbxFieldMeta(16418, 16)]
 		[FieldIndex(1)]
 		public EcsEntityHandle Part { get { return _Part; } set { _Part = value; } }
 		protected EcsEntityHandle _Part = new EcsEntityHandle();

@@ -19,7 +19,7 @@ namespace Sdk.Ebx
 
         [Hash(-1801752277)]
         [FieldIndex(3)]
-        [EbxFieldMeta(16418, 0, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 0, null, false, 0)]
         public EcsEntityHandle OldPartState
         {
             get
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
         /// </summary>
         [Hash(734717251)]
         [FieldIndex(0)]
-        [EbxFieldMeta(49, 8, typeof(EcsComputedDamage), false, (ushort)0)]
+        [EbxFieldMeta(49, 8, typeof(EcsComputedDamage), false, 0)]
         public PointerRef DamageDone
         {
             get
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
         }
         [Hash(86085106)]
         [FieldIndex(1)]
-        [EbxFieldMeta(16418, 16, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 16, null, false, 0)]
         public EcsEntityHandle Part
         {
             get
@@ -65,7 +65,7 @@ namespace Sdk.Ebx
         }
         [Hash(-671159317)]
         [FieldIndex(2)]
-        [EbxFieldMeta(16418, 24, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 24, null, false, 0)]
         public EcsEntityHandle NewPartState
         {
             get

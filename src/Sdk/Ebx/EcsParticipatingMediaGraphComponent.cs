@@ -7,12 +7,12 @@ namespace Sdk.Ebx {
 	/// The same fields as EcsParticipatingMediaBase, but this class derives from EcsComponent, not
 	/// from that base, so changes to shared fields must be made in both places.
 	/// </summary>
-	[EbxClassMeta((ushort)49, 8, 40, "Volumetric")]
+	[EbxClassMeta(49, 8, 40, "Volumetric")]
 	[Guid("c82320ff-9fbd-ec4f-77da-7f0c98107053")]
 	[Hash(-1288867686)]
 	public class EcsParticipatingMediaGraphComponent : EcsComponent {
 		[Hash(-1566111378)]
-		[EbxFieldMeta((ushort)16611, 24)]
+		[EbxFieldMeta(16611, 24)]
 		[FieldIndex(0)]
 		public ushort ObjectLayers { get { return _ObjectLayers; } set { _ObjectLayers = value; } }
 		protected ushort _ObjectLayers;
@@ -22,31 +22,31 @@ namespace Sdk.Ebx {
 		/// base class; each field must use its own offset.
 		/// </summary>
 		[Hash(-796036320)]
-		[EbxFieldMeta((ushort)16691, 32)]
+		[EbxFieldMeta(16691, 32)]
 		[FieldIndex(5)]
 		public float AmbientLightingScale { get { return _AmbientLightingScale; } set { _AmbientLightingScale = value; } }
 		protected float _AmbientLightingScale;
 		
 		[Hash(494930922)]
-		[EbxFieldMeta((ushort)16691, 36)]
+		[EbxFieldMeta(16691, 36)]
 		[FieldIndex(2)]
 		public float CullingDistance { get { return _CullingDistance; } set { _CullingDistance = value; } }
 		protected float _CullingDistance;
 		
 		[Hash(907867100)]
-		[EbxFieldMeta((ushort)16547, 40)]
+		[EbxFieldMeta(16547, 40)]
 		[FieldIndex(3)]
 		public bool RtReflectionsEnable { get { return _RtReflectionsEnable; } set { _RtReflectionsEnable = value; } }
 		protected bool _RtReflectionsEnable;
 		
 		[Hash(-1377775483)]
-		[EbxFieldMeta((ushort)16547, 41)]
+		[EbxFieldMeta(16547, 41)]
 		[FieldIndex(1)]
 		public bool Enabled { get { return _Enabled; } set { _Enabled = value; } }
 		protected bool _Enabled;
 		
 		[Hash(-300845507)]
-		[EbxFieldMeta((ushort)16547, 42)]
+		[EbxFieldMeta(16547, 42)]
 		[FieldIndex(4)]
 		public bool UseAsGlobalVolume { get { return _UseAsGlobalVolume; } set { _UseAsGlobalVolume = value; } }
 		protected bool _UseAsGlobalVolume;
@@ -56,7 +56,7 @@ namespace Sdk.Ebx {
 		/// created at construction.
 		/// </summary>
 		[Hash(-685037533)]
-		[EbxFieldMeta((ushort)34, 48)]
+		[EbxFieldMeta(34, 48)]
 		[FieldIndex(7)]
 		public EcsPropertyBagEdit ExtendableStoragePrototype { get { return _ExtendableStoragePrototype; } set { _ExtendableStoragePrototype = value; } }
 		protected EcsPropertyBagEdit _ExtendableStoragePrototype = new EcsPropertyBagEdit();
@@ -66,7 +66,7 @@ namespace Sdk.Ebx {
 		/// gets no initializer.
 		/// </summary>
 		[Hash(-1128301951)]
-		[EbxFieldMeta((ushort)49, 64, typeof(ParticipatingMediaGraph))]
+		[EbxFieldMeta(49, 64, typeof(ParticipatingMediaGraph))]
 		[FieldIndex(6)]
 		public PointerRef ParticipatingMediaGraph { get { return _ParticipatingMediaGraph; } set { _ParticipatingMediaGraph = value; } }
 		protected PointerRef _ParticipatingMediaGraph;

@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 
         [Hash(1891434379)]
         [FieldIndex(0)]
-        [EbxFieldMeta(16627, 28, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 28, null, false, 0)]
         public int PartIndex
         {
             get

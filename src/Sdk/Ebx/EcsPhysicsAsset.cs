@@ -24,7 +24,7 @@ namespace Sdk.Ebx
 
         [Hash(914477754)]
         [FieldIndex(4)]
-        [EbxFieldMeta(16418, 32, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 32, null, false, 0)]
         public Mat4 VolumeMoments
         {
             get
@@ -39,7 +39,7 @@ namespace Sdk.Ebx
 
         [Hash(-2142730843)]
         [FieldIndex(2)]
-        [EbxFieldMeta(371, 96, null, false, (ushort)0)]
+        [EbxFieldMeta(371, 96, null, false, 0)]
         public ResourceRef Resource
         {
             get
@@ -58,7 +58,7 @@ namespace Sdk.Ebx
         /// </summary>
         [Hash(1103247287)]
         [FieldIndex(3)]
-        [EbxFieldMeta(68, 104, null, true, (ushort)16579)]
+        [EbxFieldMeta(68, 104, null, true, 16579)]
         public List<byte> ShapeToFaceMaterialMap
         {
             get
@@ -73,7 +73,7 @@ namespace Sdk.Ebx
 
         [Hash(1006414986)]
         [FieldIndex(1)]
-        [EbxFieldMeta(16517, 112, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 112, null, false, 0)]
         public Realm Realm
         {
             get

@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 
         [Hash(1826907089)]
         [FieldIndex(0)]
-        [EbxFieldMeta(49, 32, typeof(EcsPhysicsAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 32, typeof(EcsPhysicsAsset), false, 0)]
         public PointerRef Asset
         {
             get

@@ -21,7 +21,7 @@ namespace Sdk.Ebx
 
         [Hash(1642473419)]
         [FieldIndex(0)]
-        [EbxFieldMeta(16418, 24, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 24, null, false, 0)]
         public EcsEntityHandle EntityA
         {
             get
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
         }
         [Hash(-1773383699)]
         [FieldIndex(1)]
-        [EbxFieldMeta(16418, 32, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 32, null, false, 0)]
         public EcsEntityHandle EntityB
         {
             get
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
         }
         [Hash(-1061459236)]
         [FieldIndex(2)]
-        [EbxFieldMeta(16691, 40, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 40, null, false, 0)]
         public float RadialLimit
         {
             get

@@ -43,7 +43,7 @@ namespace Sdk.Ebx
 
         [Hash(-724371113)]
         [FieldIndex(10)]
-        [EbxFieldMeta(16691, 32, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 32, null, false, 0)]
         public float Restitution
         {
             get
@@ -57,7 +57,7 @@ namespace Sdk.Ebx
         }
         [Hash(-1910373570)]
         [FieldIndex(11)]
-        [EbxFieldMeta(16691, 36, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 36, null, false, 0)]
         public float LinearDrag
         {
             get
@@ -74,7 +74,7 @@ namespace Sdk.Ebx
         /// </summary>
         [Hash(1487706215)]
         [FieldIndex(5)]
-        [EbxFieldMeta(16418, 48, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 48, null, false, 0)]
         public Vec3 MomentOfInertiaBox
         {
             get
@@ -88,7 +88,7 @@ namespace Sdk.Ebx
         }
         [Hash(618562928)]
         [FieldIndex(6)]
-        [EbxFieldMeta(16418, 64, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 64, null, false, 0)]
         public Vec3 MomentOfInertiaEulerAngles
         {
             get
@@ -102,7 +102,7 @@ namespace Sdk.Ebx
         }
         [Hash(438523441)]
         [FieldIndex(7)]
-        [EbxFieldMeta(16418, 80, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 80, null, false, 0)]
         public Vec3 CenterOfMassOffset
         {
             get
@@ -116,7 +116,7 @@ namespace Sdk.Ebx
         }
         [Hash(625868055)]
         [FieldIndex(12)]
-        [EbxFieldMeta(16691, 96, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 96, null, false, 0)]
         public float AngularDrag
         {
             get
@@ -130,7 +130,7 @@ namespace Sdk.Ebx
         }
         [Hash(-1095893008)]
         [FieldIndex(3)]
-        [EbxFieldMeta(16691, 100, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 100, null, false, 0)]
         public float Density
         {
             get
@@ -144,7 +144,7 @@ namespace Sdk.Ebx
         }
         [Hash(-1266045374)]
         [FieldIndex(9)]
-        [EbxFieldMeta(16691, 104, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 104, null, false, 0)]
         public float DynamicFriction
         {
             get
@@ -158,7 +158,7 @@ namespace Sdk.Ebx
         }
         [Hash(348249532)]
         [FieldIndex(8)]
-        [EbxFieldMeta(16691, 108, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 108, null, false, 0)]
         public float StaticFriction
         {
             get
@@ -172,7 +172,7 @@ namespace Sdk.Ebx
         }
         [Hash(-2103000600)]
         [FieldIndex(4)]
-        [EbxFieldMeta(16691, 112, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 112, null, false, 0)]
         public float Mass
         {
             get
@@ -190,7 +190,7 @@ namespace Sdk.Ebx
         /// </summary>
         [Hash(1042563675)]
         [FieldIndex(0)]
-        [EbxFieldMeta(16547, 116, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 116, null, false, 0)]
         public bool AutoSleep
         {
             get
@@ -204,7 +204,7 @@ namespace Sdk.Ebx
         }
         [Hash(1384644594)]
         [FieldIndex(1)]
-        [EbxFieldMeta(16547, 117, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 117, null, false, 0)]
         public bool KeyframedContacts
         {
             get
@@ -218,7 +218,7 @@ namespace Sdk.Ebx
         }
         [Hash(823536257)]
         [FieldIndex(2)]
-        [EbxFieldMeta(16547, 118, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 118, null, false, 0)]
         public bool CalculateMassProperties
         {
             get
@@ -232,7 +232,7 @@ namespace Sdk.Ebx
         }
         [Hash(-281636076)]
         [FieldIndex(13)]
-        [EbxFieldMeta(16517, 128, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 128, null, false, 0)]
         public RigidBodyMotionType MotionType
         {
             get
@@ -246,7 +246,7 @@ namespace Sdk.Ebx
         }
         [Hash(571114035)]
         [FieldIndex(14)]
-        [EbxFieldMeta(16517, 132, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 132, null, false, 0)]
         public RigidBodyQuality Quality
         {
             get
@@ -263,7 +263,7 @@ namespace Sdk.Ebx
         /// </summary>
         [Hash(1059948655)]
         [FieldIndex(16)]
-        [EbxFieldMeta(16547, 136, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 136, null, false, 0)]
         public bool Sleeping
         {
             get
@@ -277,7 +277,7 @@ namespace Sdk.Ebx
         }
         [Hash(608925320)]
         [FieldIndex(15)]
-        [EbxFieldMeta(16547, 137, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 137, null, false, 0)]
         public bool GravityEnabled
         {
             get

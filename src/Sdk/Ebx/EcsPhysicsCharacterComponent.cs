@@ -15,7 +15,7 @@ namespace Sdk.Ebx
 
         [Hash(-1561635118)]
         [FieldIndex(0)]
-        [EbxFieldMeta(16517, 28, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 28, null, false, 0)]
         public FBCharacterPoseType ActivePose
         {
             get

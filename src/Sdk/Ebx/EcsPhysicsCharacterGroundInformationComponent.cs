@@ -24,7 +24,7 @@ namespace Sdk.Ebx
 
         [Hash(-1916737111)]
         [FieldIndex(4)]
-        [EbxFieldMeta(16517, 32, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 32, null, false, 0)]
         public FBCharacterGroundSupportType SupportType
         {
             get
@@ -38,7 +38,7 @@ namespace Sdk.Ebx
         }
         [Hash(631174267)]
         [FieldIndex(3)]
-        [EbxFieldMeta(16418, 36, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 36, null, false, 0)]
         public MaterialDecl Material
         {
             get
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
         }
         [Hash(-612271407)]
         [FieldIndex(1)]
-        [EbxFieldMeta(16418, 48, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 48, null, false, 0)]
         public Vec3 Position
         {
             get
@@ -66,7 +66,7 @@ namespace Sdk.Ebx
         }
         [Hash(-1565515348)]
         [FieldIndex(2)]
-        [EbxFieldMeta(16418, 64, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 64, null, false, 0)]
         public Vec3 Normal
         {
             get
@@ -83,7 +83,7 @@ namespace Sdk.Ebx
         /// </summary>
         [Hash(1706350111)]
         [FieldIndex(0)]
-        [EbxFieldMeta(16547, 80, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 80, null, false, 0)]
         public bool Found
         {
             get

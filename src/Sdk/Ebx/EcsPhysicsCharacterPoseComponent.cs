@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 
         [Hash(-1224012717)]
         [FieldIndex(0)]
-        [EbxFieldMeta(16517, 24, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 24, null, false, 0)]
         public FBCharacterPoseType CharacterPose
         {
             get

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Clip region component: an enable flag, a transform and a pivot for that transform.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)96, "RimeShared")]
+    [EbxClassMetaAttribute(49, 16, 96, "RimeShared")]
     [GuidAttribute("5bd8e0ac-18d9-43c1-98da-7ac5be53400e")]
     [HashAttribute(1674116999)]
     public class EcsRimeClipRegionComponent : global::Sdk.Ebx.EcsComponent
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected bool _Enabled;
         [HashAttribute(-1377775483)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)32, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 32, null, false, 0)]
         [FieldIndexAttribute(0)]
         public bool Enabled
         {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected global::Sdk.Ebx.LinearTransform _Transform = new global::Sdk.Ebx.LinearTransform();
         [HashAttribute(-34316162)]
-        [EbxFieldMetaAttribute((ushort)16418, (uint)48, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 48, null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.LinearTransform Transform
         {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected global::Sdk.Ebx.Vec3 _TransformPivot = new global::Sdk.Ebx.Vec3();
         [HashAttribute(-2013290334)]
-        [EbxFieldMetaAttribute((ushort)16418, (uint)112, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 112, null, false, 0)]
         [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.Vec3 TransformPivot
         {

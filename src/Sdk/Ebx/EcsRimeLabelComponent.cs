@@ -7,14 +7,14 @@ namespace Sdk.Ebx
 	/// The tool reads these attributes to map this class to the asset files, so change them only
 	/// together with the file format.
 	/// </summary>
-	[EbxClassMeta((ushort)0x31, (byte)8, (ushort)96, "RimeElementsShared")]
+	[EbxClassMeta(0x31, 8, 96, "RimeElementsShared")]
 	[Guid("97bf56fc-2e35-daa2-de3b-7287e478dda1")]
 	[Hash(-1277430799)]
 	public class EcsRimeLabelComponent : EcsComponent
 	{
 		[Hash(-1679298725)]
-		[EbxFieldMeta((ushort)0x31, 40, typeof(RimeFontEffect), false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 10)]
+		[EbxFieldMeta(0x31, 40, typeof(RimeFontEffect), false, 0)]
+		[FieldIndexAttribute(10)]
 		public PointerRef FontEffect
 		{
 			get
@@ -29,8 +29,8 @@ namespace Sdk.Ebx
 
 
 		[Hash(-109242868)]
-		[EbxFieldMeta((ushort)0x31, 32, typeof(RimeFontCollection), false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 1)]
+		[EbxFieldMeta(0x31, 32, typeof(RimeFontCollection), false, 0)]
+		[FieldIndexAttribute(1)]
 		public PointerRef FontCollection
 		{
 			get
@@ -45,8 +45,8 @@ namespace Sdk.Ebx
 
 
 		[Hash(4511917)]
-		[EbxFieldMeta((ushort)0x73, 48, (Type)null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 0)]
+		[EbxFieldMeta(0x73, 48, (Type)null, false, 0)]
+		[FieldIndexAttribute(0)]
 		public CString RawText
 		{
 			get
@@ -61,8 +61,8 @@ namespace Sdk.Ebx
 
 
 		[Hash(-274670312)]
-		[EbxFieldMeta((ushort)0x4022, 64, (Type)null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 6)]
+		[EbxFieldMeta(0x4022, 64, (Type)null, false, 0)]
+		[FieldIndexAttribute(6)]
 		public ColorRgb Color
 		{
 			get
@@ -77,8 +77,8 @@ namespace Sdk.Ebx
 
 
 		[Hash(-1288244572)]
-		[EbxFieldMeta((ushort)0x31, 56, typeof(RimeTextOverflowSettingsAsset), false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 19)]
+		[EbxFieldMeta(0x31, 56, typeof(RimeTextOverflowSettingsAsset), false, 0)]
+		[FieldIndexAttribute(19)]
 		public PointerRef TextOverflowSettingsAsset
 		{
 			get
@@ -93,8 +93,8 @@ namespace Sdk.Ebx
 
 
 		[Hash(-1135777671)]
-		[EbxFieldMeta((ushort)0x4133, 80, (Type)null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 3)]
+		[EbxFieldMeta(0x4133, 80, (Type)null, false, 0)]
+		[FieldIndexAttribute(3)]
 		public float LetterSpacing
 		{
 			get
@@ -109,8 +109,8 @@ namespace Sdk.Ebx
 
 
 		[Hash(1515317764)]
-		[EbxFieldMeta((ushort)0x4133, 88, (Type)null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 2)]
+		[EbxFieldMeta(0x4133, 88, (Type)null, false, 0)]
+		[FieldIndexAttribute(2)]
 		public float PointSize
 		{
 			get
@@ -125,8 +125,8 @@ namespace Sdk.Ebx
 
 
 		[Hash(1612291705)]
-		[EbxFieldMeta((ushort)0x4133, 84, (Type)null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 5)]
+		[EbxFieldMeta(0x4133, 84, (Type)null, false, 0)]
+		[FieldIndexAttribute(5)]
 		public float LineHeight
 		{
 			get
@@ -141,8 +141,8 @@ namespace Sdk.Ebx
 
 
 		[Hash(-738180563)]
-		[EbxFieldMeta((ushort)0x4085, 92, (Type)null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 8)]
+		[EbxFieldMeta(0x4085, 92, (Type)null, false, 0)]
+		[FieldIndexAttribute(8)]
 		public RimeTextDecoration Decoration
 		{
 			get
@@ -157,8 +157,8 @@ namespace Sdk.Ebx
 
 
 		[Hash(-892544638)]
-		[EbxFieldMeta((ushort)0x4085, 96, (Type)null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 21)]
+		[EbxFieldMeta(0x4085, 96, (Type)null, false, 0)]
+		[FieldIndexAttribute(21)]
 		public RimeTextProcessingMode ProcessingMode
 		{
 			get
@@ -173,8 +173,8 @@ namespace Sdk.Ebx
 
 
 		[Hash(249839168)]
-		[EbxFieldMeta((ushort)0x4085, 100, (Type)null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 12)]
+		[EbxFieldMeta(0x4085, 100, (Type)null, false, 0)]
+		[FieldIndexAttribute(12)]
 		public RimeVerticalTextAlignment VerticalAlignment
 		{
 			get
@@ -189,8 +189,8 @@ namespace Sdk.Ebx
 
 
 		[Hash(1449931727)]
-		[EbxFieldMeta((ushort)0x4085, 104, (Type)null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 18)]
+		[EbxFieldMeta(0x4085, 104, (Type)null, false, 0)]
+		[FieldIndexAttribute(18)]
 		public RimeTextOverflowMode TextOverflowFallbackMode
 		{
 			get
@@ -205,8 +205,8 @@ namespace Sdk.Ebx
 
 
 		[Hash(1119117241)]
-		[EbxFieldMeta((ushort)0x4085, 108, (Type)null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 11)]
+		[EbxFieldMeta(0x4085, 108, (Type)null, false, 0)]
+		[FieldIndexAttribute(11)]
 		public RimeHorizontalTextAlignment HorizontalAlignment
 		{
 			get
@@ -221,8 +221,8 @@ namespace Sdk.Ebx
 
 
 		[Hash(62309804)]
-		[EbxFieldMeta((ushort)0x4085, 112, (Type)null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 9)]
+		[EbxFieldMeta(0x4085, 112, (Type)null, false, 0)]
+		[FieldIndexAttribute(9)]
 		public RimeTextCapitalization Capitalization
 		{
 			get
@@ -237,8 +237,8 @@ namespace Sdk.Ebx
 
 
 		[Hash(1829823333)]
-		[EbxFieldMeta((ushort)0x4085, 116, (Type)null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 17)]
+		[EbxFieldMeta(0x4085, 116, (Type)null, false, 0)]
+		[FieldIndexAttribute(17)]
 		public RimeTextOverflowMode TextOverflowMode
 		{
 			get
@@ -253,8 +253,8 @@ namespace Sdk.Ebx
 
 
 		[Hash(1741426836)]
-		[EbxFieldMeta((ushort)0x4085, 120, (Type)null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 4)]
+		[EbxFieldMeta(0x4085, 120, (Type)null, false, 0)]
+		[FieldIndexAttribute(4)]
 		public RimeLineHeightMode LineHeightMode
 		{
 			get
@@ -269,8 +269,8 @@ namespace Sdk.Ebx
 
 
 		[Hash(-1778745337)]
-		[EbxFieldMeta((ushort)0x4133, 124, (Type)null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 7)]
+		[EbxFieldMeta(0x4133, 124, (Type)null, false, 0)]
+		[FieldIndexAttribute(7)]
 		public float Alpha
 		{
 			get
@@ -285,8 +285,8 @@ namespace Sdk.Ebx
 
 
 		[Hash(823231596)]
-		[EbxFieldMeta((ushort)0x4085, 128, (Type)null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 13)]
+		[EbxFieldMeta(0x4085, 128, (Type)null, false, 0)]
+		[FieldIndexAttribute(13)]
 		public RimeVerticalTextTrim VerticalTrim
 		{
 			get
@@ -301,8 +301,8 @@ namespace Sdk.Ebx
 
 
 		[Hash(1738766)]
-		[EbxFieldMeta((ushort)0x40a3, 132, (Type)null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 14)]
+		[EbxFieldMeta(0x40a3, 132, (Type)null, false, 0)]
+		[FieldIndexAttribute(14)]
 		public bool WordWrap
 		{
 			get
@@ -317,8 +317,8 @@ namespace Sdk.Ebx
 
 
 		[Hash(-961678883)]
-		[EbxFieldMeta((ushort)0x40a3, 133, (Type)null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 15)]
+		[EbxFieldMeta(0x40a3, 133, (Type)null, false, 0)]
+		[FieldIndexAttribute(15)]
 		public bool UseLocaleDirection
 		{
 			get
@@ -333,8 +333,8 @@ namespace Sdk.Ebx
 
 
 		[Hash(1896173579)]
-		[EbxFieldMeta((ushort)0x40a3, 134, (Type)null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 20)]
+		[EbxFieldMeta(0x40a3, 134, (Type)null, false, 0)]
+		[FieldIndexAttribute(20)]
 		public bool ParseMarkup
 		{
 			get
@@ -349,8 +349,8 @@ namespace Sdk.Ebx
 
 
 		[Hash(-1701794206)]
-		[EbxFieldMeta((ushort)0x40a3, 135, (Type)null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 16)]
+		[EbxFieldMeta(0x40a3, 135, (Type)null, false, 0)]
+		[FieldIndexAttribute(16)]
 		public bool SnapToPixel
 		{
 			get

@@ -8,14 +8,14 @@ namespace Sdk.Ebx
 	/// This class keeps the same field hashes as EcsRimeLabelComponent for matching names, but it
 	/// uses its own EbxFieldMeta and FieldIndexAttribute values.
 	/// </summary>
-	[EbxClassMeta((ushort)0x22, (byte)16, (ushort)112, "RimeElements")]
+	[EbxClassMeta(0x22, 16, 112, "RimeElements")]
 	[Guid("3026d8ef-52de-edb0-b227-2aa777d1e7b5")]
 	[Hash(682955373)]
 	public class EcsRimeLabelDynamicState
 	{
 		[Hash(508182216)]
-		[EbxFieldMeta((ushort)0x4022, 0, (Type)null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 0)]
+		[EbxFieldMeta(0x4022, 0, (Type)null, false, 0)]
+		[FieldIndexAttribute(0)]
 		public Vec4 TextColor
 		{
 			get
@@ -30,8 +30,8 @@ namespace Sdk.Ebx
 
 
 		[Hash(1105271190)]
-		[EbxFieldMeta((ushort)0x73, 16, (Type)null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 1)]
+		[EbxFieldMeta(0x73, 16, (Type)null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public CString Text
 		{
 			get
@@ -46,8 +46,8 @@ namespace Sdk.Ebx
 
 
 		[Hash(-1679298725)]
-		[EbxFieldMeta((ushort)0x31, 24, typeof(RimeFontEffect), false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 2)]
+		[EbxFieldMeta(0x31, 24, typeof(RimeFontEffect), false, 0)]
+		[FieldIndexAttribute(2)]
 		public PointerRef FontEffect
 		{
 			get
@@ -62,8 +62,8 @@ namespace Sdk.Ebx
 
 
 		[Hash(1253071291)]
-		[EbxFieldMeta((ushort)0x44, 32, (Type)null, true, (ushort)0x73)]
-		[FieldIndexAttribute((ushort) 11)]
+		[EbxFieldMeta(0x44, 32, (Type)null, true, 0x73)]
+		[FieldIndexAttribute(11)]
 		public List<CString> FontPaths
 		{
 			get
@@ -78,8 +78,8 @@ namespace Sdk.Ebx
 
 
 		[Hash(-1288244572)]
-		[EbxFieldMeta((ushort)0x31, 40, typeof(RimeTextOverflowSettingsAsset), false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 14)]
+		[EbxFieldMeta(0x31, 40, typeof(RimeTextOverflowSettingsAsset), false, 0)]
+		[FieldIndexAttribute(14)]
 		public PointerRef TextOverflowSettingsAsset
 		{
 			get
@@ -94,8 +94,8 @@ namespace Sdk.Ebx
 
 
 		[Hash(1545404389)]
-		[EbxFieldMeta((ushort)0x4022, 48, (Type)null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 16)]
+		[EbxFieldMeta(0x4022, 48, (Type)null, false, 0)]
+		[FieldIndexAttribute(16)]
 		public Vec2 ScreenPosition
 		{
 			get
@@ -110,8 +110,8 @@ namespace Sdk.Ebx
 
 
 		[Hash(1515317764)]
-		[EbxFieldMeta((ushort)0x4133, 56, (Type)null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 6)]
+		[EbxFieldMeta(0x4133, 56, (Type)null, false, 0)]
+		[FieldIndexAttribute(6)]
 		public float PointSize
 		{
 			get
@@ -126,8 +126,8 @@ namespace Sdk.Ebx
 
 
 		[Hash(1119117241)]
-		[EbxFieldMeta((ushort)0x4085, 60, (Type)null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 3)]
+		[EbxFieldMeta(0x4085, 60, (Type)null, false, 0)]
+		[FieldIndexAttribute(3)]
 		public RimeHorizontalTextAlignment HorizontalAlignment
 		{
 			get
@@ -142,8 +142,8 @@ namespace Sdk.Ebx
 
 
 		[Hash(-1925917139)]
-		[EbxFieldMeta((ushort)0x4103, 64, (Type)null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 17)]
+		[EbxFieldMeta(0x4103, 64, (Type)null, false, 0)]
+		[FieldIndexAttribute(17)]
 		public uint ForceMarkupDirtyCounter
 		{
 			get
@@ -158,8 +158,8 @@ namespace Sdk.Ebx
 
 
 		[Hash(62309804)]
-		[EbxFieldMeta((ushort)0x4085, 68, (Type)null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 10)]
+		[EbxFieldMeta(0x4085, 68, (Type)null, false, 0)]
+		[FieldIndexAttribute(10)]
 		public RimeTextCapitalization Capitalization
 		{
 			get
@@ -174,8 +174,8 @@ namespace Sdk.Ebx
 
 
 		[Hash(-738180563)]
-		[EbxFieldMeta((ushort)0x4085, 72, (Type)null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 9)]
+		[EbxFieldMeta(0x4085, 72, (Type)null, false, 0)]
+		[FieldIndexAttribute(9)]
 		public RimeTextDecoration Decoration
 		{
 			get
@@ -190,8 +190,8 @@ namespace Sdk.Ebx
 
 
 		[Hash(1741426836)]
-		[EbxFieldMeta((ushort)0x4085, 76, (Type)null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 15)]
+		[EbxFieldMeta(0x4085, 76, (Type)null, false, 0)]
+		[FieldIndexAttribute(15)]
 		public RimeLineHeightMode LineHeightMode
 		{
 			get
@@ -206,8 +206,8 @@ namespace Sdk.Ebx
 
 
 		[Hash(1829823333)]
-		[EbxFieldMeta((ushort)0x4085, 80, (Type)null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 12)]
+		[EbxFieldMeta(0x4085, 80, (Type)null, false, 0)]
+		[FieldIndexAttribute(12)]
 		public RimeTextOverflowMode TextOverflowMode
 		{
 			get
@@ -222,8 +222,8 @@ namespace Sdk.Ebx
 
 
 		[Hash(20281195)]
-		[EbxFieldMeta((ushort)0x4103, 84, (Type)null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 23)]
+		[EbxFieldMeta(0x4103, 84, (Type)null, false, 0)]
+		[FieldIndexAttribute(23)]
 		public uint FieldFlagChanged0
 		{
 			get
@@ -238,8 +238,8 @@ namespace Sdk.Ebx
 
 
 		[Hash(-815603312)]
-		[EbxFieldMeta((ushort)0x4103, 88, (Type)null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 22)]
+		[EbxFieldMeta(0x4103, 88, (Type)null, false, 0)]
+		[FieldIndexAttribute(22)]
 		public uint Flags
 		{
 			get
@@ -254,8 +254,8 @@ namespace Sdk.Ebx
 
 
 		[Hash(-892544638)]
-		[EbxFieldMeta((ushort)0x4085, 92, (Type)null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 20)]
+		[EbxFieldMeta(0x4085, 92, (Type)null, false, 0)]
+		[FieldIndexAttribute(20)]
 		public RimeTextProcessingMode ProcessingMode
 		{
 			get
@@ -270,8 +270,8 @@ namespace Sdk.Ebx
 
 
 		[Hash(1449931727)]
-		[EbxFieldMeta((ushort)0x4085, 96, (Type)null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 13)]
+		[EbxFieldMeta(0x4085, 96, (Type)null, false, 0)]
+		[FieldIndexAttribute(13)]
 		public RimeTextOverflowMode TextOverflowFallbackMode
 		{
 			get
@@ -286,8 +286,8 @@ namespace Sdk.Ebx
 
 
 		[Hash(249839168)]
-		[EbxFieldMeta((ushort)0x4085, 100, (Type)null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 4)]
+		[EbxFieldMeta(0x4085, 100, (Type)null, false, 0)]
+		[FieldIndexAttribute(4)]
 		public RimeVerticalTextAlignment VerticalAlignment
 		{
 			get
@@ -302,8 +302,8 @@ namespace Sdk.Ebx
 
 
 		[Hash(-1135777671)]
-		[EbxFieldMeta((ushort)0x4133, 104, (Type)null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 7)]
+		[EbxFieldMeta(0x4133, 104, (Type)null, false, 0)]
+		[FieldIndexAttribute(7)]
 		public float LetterSpacing
 		{
 			get
@@ -318,8 +318,8 @@ namespace Sdk.Ebx
 
 
 		[Hash(650654827)]
-		[EbxFieldMeta((ushort)0x4085, 108, (Type)null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 19)]
+		[EbxFieldMeta(0x4085, 108, (Type)null, false, 0)]
+		[FieldIndexAttribute(19)]
 		public LanguageFormat Language
 		{
 			get
@@ -334,8 +334,8 @@ namespace Sdk.Ebx
 
 
 		[Hash(1576505325)]
-		[EbxFieldMeta((ushort)0x4103, 112, (Type)null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 18)]
+		[EbxFieldMeta(0x4103, 112, (Type)null, false, 0)]
+		[FieldIndexAttribute(18)]
 		public uint ForceFontRefreshCounter
 		{
 			get
@@ -350,8 +350,8 @@ namespace Sdk.Ebx
 
 
 		[Hash(823231596)]
-		[EbxFieldMeta((ushort)0x4085, 116, (Type)null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 5)]
+		[EbxFieldMeta(0x4085, 116, (Type)null, false, 0)]
+		[FieldIndexAttribute(5)]
 		public RimeVerticalTextTrim VerticalTrim
 		{
 			get
@@ -366,8 +366,8 @@ namespace Sdk.Ebx
 
 
 		[Hash(1612291705)]
-		[EbxFieldMeta((ushort)0x4133, 120, (Type)null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 8)]
+		[EbxFieldMeta(0x4133, 120, (Type)null, false, 0)]
+		[FieldIndexAttribute(8)]
 		public float LineHeight
 		{
 			get
@@ -382,8 +382,8 @@ namespace Sdk.Ebx
 
 
 		[Hash(-1329938714)]
-		[EbxFieldMeta((ushort)0x22, 124, (Type)null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 21)]
+		[EbxFieldMeta(0x22, 124, (Type)null, false, 0)]
+		[FieldIndexAttribute(21)]
 		public RimeReverseHandle RenderCounterHandle
 		{
 			get

@@ -7,14 +7,14 @@ namespace Sdk.Ebx
 	/// Only two fields, CachedRealm and a one-byte FieldFlagChanged0, make up the equality and the
 	/// hash.
 	/// </summary>
-	[EbxClassMeta((ushort)0x4022, (byte)4, (ushort)8, "RimeElements")]
+	[EbxClassMeta(0x4022, 4, 8, "RimeElements")]
 	[Guid("3e0eab8e-c200-d18c-79c8-6268afc9a45b")]
 	[Hash(-229986662)]
 	public class EcsRimeLabelStaticState
 	{
 		[Hash(-288371425)]
-		[EbxFieldMeta((ushort)0x4085, 0, (Type)null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 0)]
+		[EbxFieldMeta(0x4085, 0, (Type)null, false, 0)]
+		[FieldIndexAttribute(0)]
 		public RealmEx CachedRealm
 		{
 			get
@@ -29,8 +29,8 @@ namespace Sdk.Ebx
 
 
 		[Hash(20281195)]
-		[EbxFieldMeta((ushort)0x40c3, 4, (Type)null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 1)]
+		[EbxFieldMeta(0x40c3, 4, (Type)null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public byte FieldFlagChanged0
 		{
 			get

@@ -8,14 +8,14 @@ namespace Sdk.Ebx
 	/// Both lists start empty. Equality and the hash use the list properties together with the
 	/// counter and the two flag bytes.
 	/// </summary>
-	[EbxClassMeta((ushort)0x22, (byte)8, (ushort)16, "Rime")]
+	[EbxClassMeta(0x22, 8, 16, "Rime")]
 	[Guid("0e1f3316-4a80-6ec9-b1b2-63f64af7bd79")]
 	[Hash(-380227485)]
 	public class EcsRimeLayoutDynamicState
 	{
 		[Hash(114235986)]
-		[EbxFieldMeta((ushort)0x44, 0, typeof(EcsRimeHierarchyStateStreamDatum), true, (ushort)0x4022)]
-		[FieldIndexAttribute((ushort) 1)]
+		[EbxFieldMeta(0x44, 0, typeof(EcsRimeHierarchyStateStreamDatum), true, 0x4022)]
+		[FieldIndexAttribute(1)]
 		public List<EcsRimeHierarchyStateStreamDatum> HierarchyData
 		{
 			get
@@ -30,8 +30,8 @@ namespace Sdk.Ebx
 
 
 		[Hash(1734568421)]
-		[EbxFieldMeta((ushort)0x44, 8, typeof(EcsRimeLayoutStateStreamDatum), true, (ushort)0x4022)]
-		[FieldIndexAttribute((ushort) 2)]
+		[EbxFieldMeta(0x44, 8, typeof(EcsRimeLayoutStateStreamDatum), true, 0x4022)]
+		[FieldIndexAttribute(2)]
 		public List<EcsRimeLayoutStateStreamDatum> LayoutData
 		{
 			get
@@ -46,8 +46,8 @@ namespace Sdk.Ebx
 
 
 		[Hash(-791592947)]
-		[EbxFieldMeta((ushort)0x4103, 16, (Type)null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 0)]
+		[EbxFieldMeta(0x4103, 16, (Type)null, false, 0)]
+		[FieldIndexAttribute(0)]
 		public uint HierarchyEditCounter
 		{
 			get
@@ -62,8 +62,8 @@ namespace Sdk.Ebx
 
 
 		[Hash(20281195)]
-		[EbxFieldMeta((ushort)0x40c3, 20, (Type)null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 4)]
+		[EbxFieldMeta(0x40c3, 20, (Type)null, false, 0)]
+		[FieldIndexAttribute(4)]
 		public byte FieldFlagChanged0
 		{
 			get
@@ -78,8 +78,8 @@ namespace Sdk.Ebx
 
 
 		[Hash(1913688855)]
-		[EbxFieldMeta((ushort)0x40c3, 21, (Type)null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 3)]
+		[EbxFieldMeta(0x40c3, 21, (Type)null, false, 0)]
+		[FieldIndexAttribute(3)]
 		public byte FieldFlagTeleported0
 		{
 			get

@@ -7,14 +7,14 @@ namespace Sdk.Ebx
 	/// This holds the same three values as EcsRimeLayoutItemDynamicData, but as a component with
 	/// other EbxFieldMeta values.
 	/// </summary>
-	[EbxClassMeta((ushort)0x31, (byte)8, (ushort)40, "RimeShared")]
+	[EbxClassMeta(0x31, 8, 40, "RimeShared")]
 	[Guid("a56910b3-4210-4261-97da-b98f1ba454c8")]
 	[Hash(892635429)]
 	public class EcsRimeLayoutItemComponent : EcsComponent
 	{
 		[Hash(-1365404398)]
-		[EbxFieldMeta((ushort)0x4022, 28, (Type)null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 1)]
+		[EbxFieldMeta(0x4022, 28, (Type)null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public RimeLayoutSizeData HorizontalSize
 		{
 			get
@@ -29,8 +29,8 @@ namespace Sdk.Ebx
 
 
 		[Hash(244125412)]
-		[EbxFieldMeta((ushort)0x4022, 40, (Type)null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 2)]
+		[EbxFieldMeta(0x4022, 40, (Type)null, false, 0)]
+		[FieldIndexAttribute(2)]
 		public RimeLayoutSizeData VerticalSize
 		{
 			get
@@ -45,8 +45,8 @@ namespace Sdk.Ebx
 
 
 		[Hash(3909559)]
-		[EbxFieldMeta((ushort)0x40a3, 52, (Type)null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 0)]
+		[EbxFieldMeta(0x40a3, 52, (Type)null, false, 0)]
+		[FieldIndexAttribute(0)]
 		public bool Visible
 		{
 			get

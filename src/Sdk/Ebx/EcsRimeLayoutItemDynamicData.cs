@@ -7,14 +7,14 @@ namespace Sdk.Ebx
 	/// The field order here is vertical then horizontal, the reverse of the component. Equals and
 	/// the hash follow this order.
 	/// </summary>
-	[EbxClassMeta((ushort)0x4022, (byte)4, (ushort)28, "RimeShared")]
+	[EbxClassMeta(0x4022, 4, 28, "RimeShared")]
 	[Guid("71164e69-7574-e707-cc74-fc4c0bbb61b8")]
 	[Hash(2100940088)]
 	public class EcsRimeLayoutItemDynamicData
 	{
 		[Hash(244125412)]
-		[EbxFieldMeta((ushort)0x4022, 0, (Type)null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 2)]
+		[EbxFieldMeta(0x4022, 0, (Type)null, false, 0)]
+		[FieldIndexAttribute(2)]
 		public RimeLayoutSizeData VerticalSize
 		{
 			get
@@ -29,8 +29,8 @@ namespace Sdk.Ebx
 
 
 		[Hash(-1365404398)]
-		[EbxFieldMeta((ushort)0x4022, 12, (Type)null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 1)]
+		[EbxFieldMeta(0x4022, 12, (Type)null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public RimeLayoutSizeData HorizontalSize
 		{
 			get
@@ -45,8 +45,8 @@ namespace Sdk.Ebx
 
 
 		[Hash(3909559)]
-		[EbxFieldMeta((ushort)0x40a3, 24, (Type)null, false, (ushort)0)]
-		[FieldIndexAttribute((ushort) 0)]
+		[EbxFieldMeta(0x40a3, 24, (Type)null, false, 0)]
+		[FieldIndexAttribute(0)]
 		public bool Visible
 		{
 			get

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Base layout node. It carries only an instance Guid, which is exposed read-only and kept out
     /// of saved data.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Rime")]
+    [EbxClassMetaAttribute(49, 4, 0, "Rime")]
     [GuidAttribute("1560bc04-7d3e-84e3-2ca8-0500f0cf89dc")]
     [HashAttribute(-1850364683)]
     public class EcsRimeLayoutNode
@@ -18,7 +18,7 @@ namespace Sdk.Ebx
         [DisplayNameAttribute("Guid")]
         [CategoryAttribute("Annotations")]
         [EditorAttribute("Struct")]
-        [EbxFieldMetaAttribute((ushort)24918, (uint)1, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24918, 1, null, false, 0)]
         [FieldIndexAttribute(-1)]
         public AssetClassGuid __InstanceGuid
         {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Base layout node item. Like EcsRimeLayoutNode, it carries only a transient instance Guid.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Rime")]
+    [EbxClassMetaAttribute(49, 4, 0, "Rime")]
     [GuidAttribute("6dc28753-e5ee-0f11-0175-fd98438a01b4")]
     [HashAttribute(1918718910)]
     public class EcsRimeLayoutNodeItem
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         [DisplayNameAttribute("Guid")]
         [CategoryAttribute("Annotations")]
         [EditorAttribute("Struct")]
-        [EbxFieldMetaAttribute((ushort)24918, (uint)1, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24918, 1, null, false, 0)]
         [FieldIndexAttribute(-1)]
         public AssetClassGuid __InstanceGuid
         {

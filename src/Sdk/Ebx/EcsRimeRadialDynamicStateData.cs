@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// bool at offset 64, so 64 + 1 = 65 is padded up to 68. Each EbxFieldMeta offset below must
     /// stay inside that size and must not overlap another field.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)4, (ushort)68, "RimeElements")]
+    [EbxClassMeta(16418, 4, 68, "RimeElements")]
     [Guid("d7535675-2907-b72d-16e5-469e9b25b3c0")]
     [Hash(880971924)]
     public class EcsRimeRadialDynamicStateData {
@@ -54,7 +54,7 @@ namespace Sdk.Ebx {
         /// unchanged when editing.
         /// </summary>
         [Hash(1021318659)]
-        [EbxFieldMeta((ushort)16691, 0, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 0, (System.Type)null, false, 0)]
         [FieldIndex(9)]
         public float RadialLineData {
             get {
@@ -66,7 +66,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(716858459)]
-        [EbxFieldMeta((ushort)16691, 4, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 4, (System.Type)null, false, 0)]
         [FieldIndex(11)]
         public float SegmentMinSize {
             get {
@@ -82,7 +82,7 @@ namespace Sdk.Ebx {
         /// every float uses 16691, the int uses 16627 and the bool uses 16547.
         /// </summary>
         [Hash(1119117241)]
-        [EbxFieldMeta((ushort)16517, 8, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 8, (System.Type)null, false, 0)]
         [FieldIndex(1)]
         public RimeHorizontalContentAlignment HorizontalAlignment {
             get {
@@ -94,7 +94,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(507218403)]
-        [EbxFieldMeta((ushort)16517, 12, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 12, (System.Type)null, false, 0)]
         [FieldIndex(0)]
         public EcsRimeRadialProgressBarEndCaps EndCaps {
             get {
@@ -111,7 +111,7 @@ namespace Sdk.Ebx {
         /// stored data.
         /// </summary>
         [Hash(-1298328848)]
-        [EbxFieldMeta((ushort)16691, 16, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 16, (System.Type)null, false, 0)]
         [FieldIndex(8)]
         public float SweepAngle {
             get {
@@ -123,7 +123,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(503701177)]
-        [EbxFieldMeta((ushort)16517, 20, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 20, (System.Type)null, false, 0)]
         [FieldIndex(4)]
         public EcsRimeRadialProgressBarResizeBehavior ResizeBehavior {
             get {
@@ -135,7 +135,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(1948908907)]
-        [EbxFieldMeta((ushort)16691, 24, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 24, (System.Type)null, false, 0)]
         [FieldIndex(14)]
         public float ProgressStart {
             get {
@@ -147,7 +147,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(1516261782)]
-        [EbxFieldMeta((ushort)16691, 28, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 28, (System.Type)null, false, 0)]
         [FieldIndex(7)]
         public float AngleStart {
             get {
@@ -159,7 +159,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(939171009)]
-        [EbxFieldMeta((ushort)16627, 32, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 32, (System.Type)null, false, 0)]
         [FieldIndex(6)]
         public int SegmentCount {
             get {
@@ -171,7 +171,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(249839168)]
-        [EbxFieldMeta((ushort)16517, 36, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 36, (System.Type)null, false, 0)]
         [FieldIndex(2)]
         public RimeVerticalContentAlignment VerticalAlignment {
             get {
@@ -183,7 +183,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(-706156038)]
-        [EbxFieldMeta((ushort)16691, 40, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 40, (System.Type)null, false, 0)]
         [FieldIndex(15)]
         public float ProgressEnd {
             get {
@@ -195,7 +195,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(-1261997673)]
-        [EbxFieldMeta((ushort)16691, 44, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 44, (System.Type)null, false, 0)]
         [FieldIndex(13)]
         public float GlowSize {
             get {
@@ -207,7 +207,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(114357526)]
-        [EbxFieldMeta((ushort)16691, 48, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 48, (System.Type)null, false, 0)]
         [FieldIndex(12)]
         public float MinimumFillSize {
             get {
@@ -219,7 +219,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(-1320142620)]
-        [EbxFieldMeta((ushort)16517, 52, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 52, (System.Type)null, false, 0)]
         [FieldIndex(3)]
         public EcsRimeRadialProgressBarFillBehavior FillBehavior {
             get {
@@ -231,7 +231,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(670312518)]
-        [EbxFieldMeta((ushort)16517, 56, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 56, (System.Type)null, false, 0)]
         [FieldIndex(5)]
         public EcsRimeRadialProgressBarSegmentAlignment SegmentAlignment {
             get {
@@ -243,7 +243,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(-438804448)]
-        [EbxFieldMeta((ushort)16691, 60, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 60, (System.Type)null, false, 0)]
         [FieldIndex(10)]
         public float SegmentGap {
             get {
@@ -259,7 +259,7 @@ namespace Sdk.Ebx {
         /// padding.
         /// </summary>
         [Hash(1476759012)]
-        [EbxFieldMeta((ushort)16547, 64, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 64, (System.Type)null, false, 0)]
         [FieldIndex(16)]
         public bool WholeSegmentsOnly {
             get {

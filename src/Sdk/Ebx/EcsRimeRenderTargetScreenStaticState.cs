@@ -24,7 +24,7 @@ namespace Sdk.Ebx
         /// FieldIndex and offset differ from the declaration order. Keep both metadata values
         /// intact when reordering members, or the serializer reads the wrong slot.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)34, 6u, null, false, 0)]
+        [EbxFieldMetaAttribute(34, 6u, null, false, 0)]
         [HashAttribute(1553341380)]
         [FieldIndexAttribute(1)]
         public RenderViewHandle RenderViewHandle
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)16517, 0u, null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 0u, null, false, 0)]
         [HashAttribute(-596613797)]
         [FieldIndexAttribute(0)]
         public RimeScreenRenderingPass RenderPass
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)34, 12u, null, false, 0)]
+        [EbxFieldMetaAttribute(34, 12u, null, false, 0)]
         [HashAttribute(860945294)]
         [FieldIndexAttribute(2)]
         public RimeReverseHandle ReverseHandle
@@ -72,7 +72,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)16579, 4u, null, false, 0)]
+        [EbxFieldMetaAttribute(16579, 4u, null, false, 0)]
         [HashAttribute(20281195)]
         [FieldIndexAttribute(3)]
         public byte FieldFlagChanged0

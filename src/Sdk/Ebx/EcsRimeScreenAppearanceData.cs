@@ -18,7 +18,7 @@ namespace Sdk.Ebx
         protected EcsRimeAppearanceHandle _AppearanceDataHandle = new EcsRimeAppearanceHandle();
         protected uint _RenderOrderIndex;
 
-        [EbxFieldMetaAttribute((ushort)34, 4u, null, false, 0)]
+        [EbxFieldMetaAttribute(34, 4u, null, false, 0)]
         [HashAttribute(-632754836)]
         [FieldIndexAttribute(1)]
         public EcsRimeAppearanceHandle AppearanceDataHandle
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)16643, 0u, null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 0u, null, false, 0)]
         [HashAttribute(2017587589)]
         [FieldIndexAttribute(0)]
         public uint RenderOrderIndex

@@ -34,7 +34,7 @@ namespace Sdk.Ebx
         /// DisplayRect occupies bytes 0 to 15 as a Vec4. The three Vec2 sizes that follow take 8
         /// bytes each, at offsets 16, 24 and 32.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)16418, 0u, null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
         [HashAttribute(423980395)]
         [FieldIndexAttribute(10)]
         public Vec4 DisplayRect
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)16418, 16u, null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 16u, null, false, 0)]
         [HashAttribute(1889606430)]
         [FieldIndexAttribute(7)]
         public Vec2 PlayerViewportRectSize
@@ -66,7 +66,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)16418, 24u, null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 24u, null, false, 0)]
         [HashAttribute(-1820538009)]
         [FieldIndexAttribute(9)]
         public Vec2 WidgetScaledRectSize
@@ -82,7 +82,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)16418, 32u, null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 32u, null, false, 0)]
         [HashAttribute(-1257116206)]
         [FieldIndexAttribute(8)]
         public Vec2 PlayerScaledRectSize
@@ -98,7 +98,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)16627, 40u, null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 40u, null, false, 0)]
         [HashAttribute(-1395026772)]
         [FieldIndexAttribute(1)]
         public int UpdateOrder
@@ -114,7 +114,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)16691, 44u, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 44u, null, false, 0)]
         [HashAttribute(-1696166910)]
         [FieldIndexAttribute(11)]
         public float ScreenDisplayScale
@@ -130,7 +130,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)16643, 48u, null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 48u, null, false, 0)]
         [HashAttribute(-1474787905)]
         [FieldIndexAttribute(3)]
         public uint ScreenIndex
@@ -146,7 +146,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)16691, 52u, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 52u, null, false, 0)]
         [HashAttribute(362960627)]
         [FieldIndexAttribute(2)]
         public float GlobalFadeValue
@@ -166,7 +166,7 @@ namespace Sdk.Ebx
         /// Enabled and SkipRendering are one-byte flags at offsets 56 and 57.
         /// RootRenderBranchHandle follows directly at 58.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)16547, 56u, null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 56u, null, false, 0)]
         [HashAttribute(-1377775483)]
         [FieldIndexAttribute(0)]
         public bool Enabled
@@ -182,7 +182,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)16547, 57u, null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 57u, null, false, 0)]
         [HashAttribute(-386156858)]
         [FieldIndexAttribute(4)]
         public bool SkipRendering
@@ -198,7 +198,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)34, 58u, null, false, 0)]
+        [EbxFieldMetaAttribute(34, 58u, null, false, 0)]
         [HashAttribute(-305199131)]
         [FieldIndexAttribute(13)]
         public EcsRimeScreenHandle RootRenderBranchHandle
@@ -217,7 +217,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// The two viewport rects sit 8 bytes apart, at offsets 64 and 72.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)16418, 64u, null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 64u, null, false, 0)]
         [HashAttribute(568467056)]
         [FieldIndexAttribute(5)]
         public ViewportRect ViewportRect
@@ -233,7 +233,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)16418, 72u, null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 72u, null, false, 0)]
         [HashAttribute(1090757012)]
         [FieldIndexAttribute(6)]
         public ViewportRect PlayerViewportRect
@@ -249,7 +249,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)34, 80u, null, false, 0)]
+        [EbxFieldMetaAttribute(34, 80u, null, false, 0)]
         [HashAttribute(1098645190)]
         [FieldIndexAttribute(12)]
         public EcsRimeLayoutHandle LayoutDataHandle

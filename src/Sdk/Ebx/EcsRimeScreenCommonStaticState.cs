@@ -18,7 +18,7 @@ namespace Sdk.Ebx
         protected RenderViewHandle _RenderViewHandle = new RenderViewHandle();
         protected RimeScreenRenderingPass _RenderPass;
 
-        [EbxFieldMetaAttribute((ushort)34, 4u, null, false, 0)]
+        [EbxFieldMetaAttribute(34, 4u, null, false, 0)]
         [HashAttribute(860945294)]
         [FieldIndexAttribute(2)]
         public RimeReverseHandle ReverseHandle
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)34, 12u, null, false, 0)]
+        [EbxFieldMetaAttribute(34, 12u, null, false, 0)]
         [HashAttribute(1553341380)]
         [FieldIndexAttribute(1)]
         public RenderViewHandle RenderViewHandle
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)16517, 0u, null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 0u, null, false, 0)]
         [HashAttribute(-596613797)]
         [FieldIndexAttribute(0)]
         public RimeScreenRenderingPass RenderPass

@@ -11,7 +11,7 @@ namespace Sdk.Ebx
     {
         protected bool _Enabled;
 
-        [EbxFieldMetaAttribute((ushort)16547, 25u, null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 25u, null, false, 0)]
         [HashAttribute(-1377775483)]
         [FieldIndexAttribute(0)]
         public bool Enabled

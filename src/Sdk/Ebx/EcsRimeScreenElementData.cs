@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         protected EcsRimeDisplayHandle _ElementDataHandle = new EcsRimeDisplayHandle();
         protected uint _RenderOrderIndex;
 
-        [EbxFieldMetaAttribute((ushort)34, 4u, null, false, 0)]
+        [EbxFieldMetaAttribute(34, 4u, null, false, 0)]
         [HashAttribute(-1912496278)]
         [FieldIndexAttribute(1)]
         public EcsRimeDisplayHandle ElementDataHandle
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)16643, 0u, null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 0u, null, false, 0)]
         [HashAttribute(2017587589)]
         [FieldIndexAttribute(0)]
         public uint RenderOrderIndex

@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         protected EcsRimeMaskingHandle _MaskingDataHandle = new EcsRimeMaskingHandle();
         protected uint _RenderOrderIndex;
 
-        [EbxFieldMetaAttribute((ushort)34, 4u, null, false, 0)]
+        [EbxFieldMetaAttribute(34, 4u, null, false, 0)]
         [HashAttribute(2100707189)]
         [FieldIndexAttribute(1)]
         public EcsRimeMaskingHandle MaskingDataHandle
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)16643, 0u, null, false, 0)]
+        [EbxFieldMetaAttribute(16643, 0u, null, false, 0)]
         [HashAttribute(2017587589)]
         [FieldIndexAttribute(0)]
         public uint RenderOrderIndex

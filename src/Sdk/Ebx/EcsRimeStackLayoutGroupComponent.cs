@@ -21,7 +21,7 @@ namespace Sdk.Ebx
         protected float _ItemSpacing;
         protected RimeStackSpaceDistribution _SpaceDistribution;
 
-        [EbxFieldMetaAttribute((ushort)16418, 28u, null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 28u, null, false, 0)]
         [HashAttribute(843941511)]
         [FieldIndexAttribute(6)]
         public RimeEdgeSizes Padding
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
         /// The enums and the float take 4 bytes each. FieldIndex shows Horizontal as 3 and Vertical
         /// as 4, although their offsets are not adjacent.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)16517, 44u, null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 44u, null, false, 0)]
         [HashAttribute(1959387676)]
         [FieldIndexAttribute(3)]
         public EcsRimeStackItemAlignment HorizontalItemAlignment
@@ -57,7 +57,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)16517, 48u, null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 48u, null, false, 0)]
         [HashAttribute(-121133890)]
         [FieldIndexAttribute(0)]
         public RimeFlowDirection FlowDirection
@@ -73,7 +73,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)16517, 52u, null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 52u, null, false, 0)]
         [HashAttribute(871737729)]
         [FieldIndexAttribute(4)]
         public EcsRimeStackItemAlignment VerticalItemAlignment
@@ -89,7 +89,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)16517, 56u, null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 56u, null, false, 0)]
         [HashAttribute(1695452643)]
         [FieldIndexAttribute(1)]
         public RimeOrientation Orientation
@@ -108,7 +108,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// The spacing value is used as given, with no clamping here.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)16691, 60u, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 60u, null, false, 0)]
         [HashAttribute(-2000427129)]
         [FieldIndexAttribute(2)]
         public float ItemSpacing
@@ -124,7 +124,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)16517, 64u, null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 64u, null, false, 0)]
         [HashAttribute(391411018)]
         [FieldIndexAttribute(5)]
         public RimeStackSpaceDistribution SpaceDistribution

@@ -27,7 +27,7 @@ namespace Sdk.Ebx
         /// The hash and FieldIndex match the component's Padding. The serializer keys on these, not
         /// on the offset.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)16418, 0u, null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
         [HashAttribute(843941511)]
         [FieldIndexAttribute(6)]
         public RimeEdgeSizes Padding
@@ -43,7 +43,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)16517, 16u, null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 16u, null, false, 0)]
         [HashAttribute(-121133890)]
         [FieldIndexAttribute(0)]
         public RimeFlowDirection FlowDirection
@@ -59,7 +59,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)16517, 20u, null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 20u, null, false, 0)]
         [HashAttribute(391411018)]
         [FieldIndexAttribute(5)]
         public RimeStackSpaceDistribution SpaceDistribution
@@ -75,7 +75,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)16517, 24u, null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 24u, null, false, 0)]
         [HashAttribute(1959387676)]
         [FieldIndexAttribute(3)]
         public EcsRimeStackItemAlignment HorizontalItemAlignment
@@ -91,7 +91,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)16517, 28u, null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 28u, null, false, 0)]
         [HashAttribute(1695452643)]
         [FieldIndexAttribute(1)]
         public RimeOrientation Orientation
@@ -110,7 +110,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// ItemSpacing is compared with ==. A NaN spacing makes a record unequal to itself.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)16691, 32u, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 32u, null, false, 0)]
         [HashAttribute(-2000427129)]
         [FieldIndexAttribute(2)]
         public float ItemSpacing
@@ -126,7 +126,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute((ushort)16517, 36u, null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 36u, null, false, 0)]
         [HashAttribute(871737729)]
         [FieldIndexAttribute(4)]
         public EcsRimeStackItemAlignment VerticalItemAlignment

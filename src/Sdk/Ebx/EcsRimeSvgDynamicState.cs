@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         /// The type argument names the class this pointer is expected to reference.
         /// </summary>
         [Hash(906003765)]
-        [EbxFieldMeta((ushort)49, 0, typeof(SvgBaseImage), false, 0)]
+        [EbxFieldMeta(49, 0, typeof(SvgBaseImage), false, 0)]
         [FieldIndex(0)]
         public PointerRef Image
         {

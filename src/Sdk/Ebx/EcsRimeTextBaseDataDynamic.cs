@@ -13,7 +13,7 @@ namespace Sdk.Ebx
     public class EcsRimeTextBaseDataDynamic
     {
         [Hash(-1679298725)]
-        [EbxFieldMeta((ushort)49, 0, typeof(RimeFontEffect), false, 0)]
+        [EbxFieldMeta(49, 0, typeof(RimeFontEffect), false, 0)]
         [FieldIndex(1)]
         public PointerRef FontEffect
         {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
         /// code can read it on a fresh instance.
         /// </summary>
         [Hash(1253071291)]
-        [EbxFieldMeta((ushort)68, 8, null, true, 115)]
+        [EbxFieldMeta(68, 8, null, true, 115)]
         [FieldIndex(10)]
         public List<CString> FontPaths
         {

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
 	/// that derive from EcsComponent.
 	/// </summary>
 	[Hash(820404106)]
-	[EbxClassMeta((ushort)34, (byte)16, (ushort)48, "WorldBase")]
+	[EbxClassMeta(34, 16, 48, "WorldBase")]
 	[Guid("8c2ec703-5270-5ad2-7fb9-90306bdee37d")]
 	public class EcsShaderParamsComponentState
 	{
@@ -28,15 +28,15 @@ namespace Sdk.Ebx
 		/// match the other.
 		/// </summary>
 		[Hash(-1961503504)]
-		[EbxFieldMeta((ushort)16418, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 0u, null, false, 0)]
 		[FieldIndex(1)]
 		public Vec4 Vec4Value { get { return _Vec4Value; } set { _Vec4Value = value; } }
 		[Hash(-94586065)]
-		[EbxFieldMeta((ushort)115, 16u, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 16u, null, false, 0)]
 		[FieldIndex(7)]
 		public CString ParameterName { get { return _ParameterName; } set { _ParameterName = value; } }
 		[Hash(1700030456)]
-		[EbxFieldMeta((ushort)115, 24u, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 24u, null, false, 0)]
 		[FieldIndex(6)]
 		public CString ConditionalName { get { return _ConditionalName; } set { _ConditionalName = value; } }
 		/// <summary>
@@ -44,15 +44,15 @@ namespace Sdk.Ebx
 		/// to TextureBaseAsset.
 		/// </summary>
 		[Hash(-811421350)]
-		[EbxFieldMeta((ushort)49, 32u, typeof(TextureBaseAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 32u, typeof(TextureBaseAsset), false, 0)]
 		[FieldIndex(3)]
 		public PointerRef TextureValue { get { return _TextureValue; } set { _TextureValue = value; } }
 		[Hash(-1532521405)]
-		[EbxFieldMeta((ushort)16517, 40u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 40u, null, false, 0)]
 		[FieldIndex(4)]
 		public ExternalValueConstantType ValueType { get { return _ValueType; } set { _ValueType = value; } }
 		[Hash(1188351721)]
-		[EbxFieldMeta((ushort)16643, 44u, null, false, (ushort)0)]
+		[EbxFieldMeta(16643, 44u, null, false, 0)]
 		[FieldIndex(5)]
 		public uint ConditionalValue { get { return _ConditionalValue; } set { _ConditionalValue = value; } }
 		/// <summary>
@@ -60,19 +60,19 @@ namespace Sdk.Ebx
 		/// in the sky celestial state. Each type keeps its own widths.
 		/// </summary>
 		[Hash(20281195)]
-		[EbxFieldMeta((ushort)16611, 48u, null, false, (ushort)0)]
+		[EbxFieldMeta(16611, 48u, null, false, 0)]
 		[FieldIndex(9)]
 		public ushort FieldFlagChanged0 { get { return _FieldFlagChanged0; } set { _FieldFlagChanged0 = value; } }
 		[Hash(-479240043)]
-		[EbxFieldMeta((ushort)16579, 50u, null, false, (ushort)0)]
+		[EbxFieldMeta(16579, 50u, null, false, 0)]
 		[FieldIndex(8)]
 		public byte FieldFlagOverride0 { get { return _FieldFlagOverride0; } set { _FieldFlagOverride0 = value; } }
 		[Hash(-726742187)]
-		[EbxFieldMeta((ushort)16547, 51u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 51u, null, false, 0)]
 		[FieldIndex(2)]
 		public bool BoolValue { get { return _BoolValue; } set { _BoolValue = value; } }
 		[Hash(1684187369)]
-		[EbxFieldMeta((ushort)16418, 64u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 64u, null, false, 0)]
 		[FieldIndex(0)]
 		public ParamDbKeyData ParameterKey { get { return _ParameterKey; } set { _ParameterKey = value; } }
 		/// <summary>

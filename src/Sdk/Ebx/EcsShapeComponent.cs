@@ -7,7 +7,7 @@ namespace Sdk.Ebx
 	/// Adds no fields of its own; the type is identified by its attributes alone.
 	/// </summary>
 	[Hash(511124289)]
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)8, "EcsIntegration")]
+	[EbxClassMeta(49, 8, 8, "EcsIntegration")]
 	[Guid("5c234af1-ad40-f95a-8ae1-33c642a2ba39")]
 	public class EcsShapeComponent : EcsComponent
 	{

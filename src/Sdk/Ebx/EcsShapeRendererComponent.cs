@@ -7,7 +7,7 @@ namespace Sdk.Ebx
 	/// Marker component that carries only an editable property-bag prototype.
 	/// </summary>
 	[Hash(-373301415)]
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)16, "WorldBase")]
+	[EbxClassMeta(49, 8, 16, "WorldBase")]
 	[Guid("ee480301-c580-4ecf-80bd-d46499759053")]
 	public class EcsShapeRendererComponent : EcsComponent
 	{
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected EcsPropertyBagEdit _ExtendableStoragePrototype = new EcsPropertyBagEdit();
 		[Hash(-685037533)]
-		[EbxFieldMeta((ushort)34, 32u, null, false, (ushort)0)]
+		[EbxFieldMeta(34, 32u, null, false, 0)]
 		[FieldIndex(0)]
 		public EcsPropertyBagEdit ExtendableStoragePrototype { get { return _ExtendableStoragePrototype; } set { _ExtendableStoragePrototype = value; } }
 		public EcsShapeRendererComponent() { }

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
 	/// Skeleton component that references a skeleton asset and stores per-bone lists.
 	/// </summary>
 	[Hash(-1630273915)]
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)24, "EcsIntegration")]
+	[EbxClassMeta(49, 8, 24, "EcsIntegration")]
 	[Guid("76008460-ae41-4402-a9e9-5d3b3f28711a")]
 	public class EcsSkeletonComponent : EcsComponent
 	{
@@ -19,11 +19,11 @@ namespace Sdk.Ebx
 		protected List<uint> _RenderToSkeletonBoneMap = new List<uint>();
 		protected PointerRef _Skeleton;
 		[Hash(-1711330981)]
-		[EbxFieldMeta((ushort)49, 24u, typeof(SkeletonAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 24u, typeof(SkeletonAsset), false, 0)]
 		[FieldIndex(0)]
 		public PointerRef Skeleton { get { return _Skeleton; } set { _Skeleton = value; } }
 		[Hash(220861112)]
-		[EbxFieldMeta((ushort)68, 32u, typeof(Sqt), true, (ushort)26656)]
+		[EbxFieldMeta(68, 32u, typeof(Sqt), true, 26656)]
 		[FieldIndex(1)]
 		public List<Sqt> LocalTransforms { get { return _LocalTransforms; } set { _LocalTransforms = value; } }
 		/// <summary>
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
 		/// element type. Each list is serialized as its own array.
 		/// </summary>
 		[Hash(-1511402294)]
-		[EbxFieldMeta((ushort)68, 40u, null, true, (ushort)16643)]
+		[EbxFieldMeta(68, 40u, null, true, 16643)]
 		[FieldIndex(2)]
 		public List<uint> RenderToSkeletonBoneMap { get { return _RenderToSkeletonBoneMap; } set { _RenderToSkeletonBoneMap = value; } }
 		public EcsSkeletonComponent() { }

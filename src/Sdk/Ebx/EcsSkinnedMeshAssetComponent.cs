@@ -7,7 +7,7 @@ namespace Sdk.Ebx
 	/// Links a skinned mesh asset to a VALRONO group and a skeleton entity.
 	/// </summary>
 	[Hash(-1929770176)]
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)40, "WorldBase")]
+	[EbxClassMeta(49, 8, 40, "WorldBase")]
 	[Guid("b96ad457-45ab-45b8-a72d-dcee8b5b57de")]
 	public class EcsSkinnedMeshAssetComponent : EcsComponent
 	{
@@ -26,19 +26,19 @@ namespace Sdk.Ebx
 		/// FieldIndex order.
 		/// </summary>
 		[Hash(812243565)]
-		[EbxFieldMeta((ushort)49, 24u, typeof(EcsMeshComponentAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 24u, typeof(EcsMeshComponentAsset), false, 0)]
 		[FieldIndex(0)]
 		public PointerRef EcsMeshComponentAsset { get { return _EcsMeshComponentAsset; } set { _EcsMeshComponentAsset = value; } }
 		[Hash(603438896)]
-		[EbxFieldMeta((ushort)16547, 32u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 32u, null, false, 0)]
 		[FieldIndex(1)]
 		public bool IsStatic { get { return _IsStatic; } set { _IsStatic = value; } }
 		[Hash(-222342772)]
-		[EbxFieldMeta((ushort)49, 40u, typeof(MeshValronoGroupBaseAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 40u, typeof(MeshValronoGroupBaseAsset), false, 0)]
 		[FieldIndex(2)]
 		public PointerRef ValronoGroup { get { return _ValronoGroup; } set { _ValronoGroup = value; } }
 		[Hash(1019564643)]
-		[EbxFieldMeta((ushort)16418, 48u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 48u, null, false, 0)]
 		[FieldIndex(3)]
 		public EcsEntityHandle SkeletonEntity { get { return _SkeletonEntity; } set { _SkeletonEntity = value; } }
 		/// <summary>
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
 		/// field hash depends on the name, not on the declaring class.
 		/// </summary>
 		[Hash(-685037533)]
-		[EbxFieldMeta((ushort)34, 56u, null, false, (ushort)0)]
+		[EbxFieldMeta(34, 56u, null, false, 0)]
 		[FieldIndex(4)]
 		public EcsPropertyBagEdit ExtendableStoragePrototype { get { return _ExtendableStoragePrototype; } set { _ExtendableStoragePrototype = value; } }
 		public EcsSkinnedMeshAssetComponent() { }

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
 	/// class and defines its own equality and hashing.
 	/// </summary>
 	[Hash(2118017693)]
-	[EbxClassMeta((ushort)34, (byte)16, (ushort)112, "WorldBase")]
+	[EbxClassMeta(34, 16, 112, "WorldBase")]
 	[Guid("c2d77437-791e-788e-a8d5-70973fdfb935")]
 	public class EcsSkyCelestialMultiComponentState
 	{
@@ -38,19 +38,19 @@ namespace Sdk.Ebx
 		protected bool _WriteAlpha;
 		protected bool _RenderInSkyEnvMap;
 		[Hash(1582640918)]
-		[EbxFieldMeta((ushort)16418, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 0u, null, false, 0)]
 		[FieldIndex(11)]
 		public Vec3 Tint { get { return _Tint; } set { _Tint = value; } }
 		[Hash(-1942493112)]
-		[EbxFieldMeta((ushort)49, 16u, typeof(TextureBaseAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 16u, typeof(TextureBaseAsset), false, 0)]
 		[FieldIndex(7)]
 		public PointerRef Texture { get { return _Texture; } set { _Texture = value; } }
 		[Hash(511001070)]
-		[EbxFieldMeta((ushort)16418, 24u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 24u, null, false, 0)]
 		[FieldIndex(6)]
 		public QualityScalableInt QuadCount { get { return _QuadCount; } set { _QuadCount = value; } }
 		[Hash(-808809488)]
-		[EbxFieldMeta((ushort)16418, 40u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 40u, null, false, 0)]
 		[FieldIndex(8)]
 		public Vec2 UVStart { get { return _UVStart; } set { _UVStart = value; } }
 		/// <summary>
@@ -58,15 +58,15 @@ namespace Sdk.Ebx
 		/// after UVEnd (56). The properties are therefore not in ascending order here.
 		/// </summary>
 		[Hash(-648162128)]
-		[EbxFieldMeta((ushort)16643, 64u, null, false, (ushort)0)]
+		[EbxFieldMeta(16643, 64u, null, false, 0)]
 		[FieldIndex(2)]
 		public uint DrawOrder { get { return _DrawOrder; } set { _DrawOrder = value; } }
 		[Hash(1106195390)]
-		[EbxFieldMeta((ushort)16418, 48u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 48u, null, false, 0)]
 		[FieldIndex(10)]
 		public Vec2 UVGrid { get { return _UVGrid; } set { _UVGrid = value; } }
 		[Hash(-1046591829)]
-		[EbxFieldMeta((ushort)16418, 56u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 56u, null, false, 0)]
 		[FieldIndex(9)]
 		public Vec2 UVEnd { get { return _UVEnd; } set { _UVEnd = value; } }
 		/// <summary>
@@ -74,15 +74,15 @@ namespace Sdk.Ebx
 		/// a byte.
 		/// </summary>
 		[Hash(20281195)]
-		[EbxFieldMeta((ushort)16643, 68u, null, false, (ushort)0)]
+		[EbxFieldMeta(16643, 68u, null, false, 0)]
 		[FieldIndex(20)]
 		public uint FieldFlagChanged0 { get { return _FieldFlagChanged0; } set { _FieldFlagChanged0 = value; } }
 		[Hash(-479240043)]
-		[EbxFieldMeta((ushort)16643, 72u, null, false, (ushort)0)]
+		[EbxFieldMeta(16643, 72u, null, false, 0)]
 		[FieldIndex(19)]
 		public uint FieldFlagOverride0 { get { return _FieldFlagOverride0; } set { _FieldFlagOverride0 = value; } }
 		[Hash(1883485964)]
-		[EbxFieldMeta((ushort)16627, 76u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 76u, null, false, 0)]
 		[FieldIndex(13)]
 		public int RandomSeed { get { return _RandomSeed; } set { _RandomSeed = value; } }
 		/// <summary>
@@ -91,50 +91,50 @@ namespace Sdk.Ebx
 		/// through 12 in a mixed order.
 		/// </summary>
 		[Hash(-1181260005)]
-		[EbxFieldMeta((ushort)16691, 80u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 80u, null, false, 0)]
 		[FieldIndex(18)]
 		public float NadirStop { get { return _NadirStop; } set { _NadirStop = value; } }
 		[Hash(-1660676207)]
-		[EbxFieldMeta((ushort)16691, 84u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 84u, null, false, 0)]
 		[FieldIndex(14)]
 		public float MinScale { get { return _MinScale; } set { _MinScale = value; } }
 		[Hash(-1649102537)]
-		[EbxFieldMeta((ushort)16691, 88u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 88u, null, false, 0)]
 		[FieldIndex(17)]
 		public float ZenithStop { get { return _ZenithStop; } set { _ZenithStop = value; } }
 		[Hash(-824863127)]
-		[EbxFieldMeta((ushort)16691, 92u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 92u, null, false, 0)]
 		[FieldIndex(16)]
 		public float ScaleMultiplier { get { return _ScaleMultiplier; } set { _ScaleMultiplier = value; } }
 		[Hash(70565362)]
-		[EbxFieldMeta((ushort)16691, 96u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 96u, null, false, 0)]
 		[FieldIndex(15)]
 		public float MaxScale { get { return _MaxScale; } set { _MaxScale = value; } }
 		[Hash(-448514905)]
-		[EbxFieldMeta((ushort)16691, 100u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 100u, null, false, 0)]
 		[FieldIndex(12)]
 		public float SkyEnvmapTintScale { get { return _SkyEnvmapTintScale; } set { _SkyEnvmapTintScale = value; } }
 		[Hash(-1222267342)]
-		[EbxFieldMeta((ushort)16418, 104u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 104u, null, false, 0)]
 		[FieldIndex(1)]
 		public QualityScalableBool EnabledOnQualityLevels { get { return _EnabledOnQualityLevels; } set { _EnabledOnQualityLevels = value; } }
 		[Hash(1219125467)]
-		[EbxFieldMeta((ushort)16418, 108u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 108u, null, false, 0)]
 		[FieldIndex(3)]
 		public QualityScalableBool PlanarReflection { get { return _PlanarReflection; } set { _PlanarReflection = value; } }
 		/// <summary>
 		/// The three bools have consecutive EbxFieldMeta values 112, 113 and 114, one apart.
 		/// </summary>
 		[Hash(1801454726)]
-		[EbxFieldMeta((ushort)16547, 112u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 112u, null, false, 0)]
 		[FieldIndex(0)]
 		public bool Enable { get { return _Enable; } set { _Enable = value; } }
 		[Hash(-115999958)]
-		[EbxFieldMeta((ushort)16547, 113u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 113u, null, false, 0)]
 		[FieldIndex(5)]
 		public bool WriteAlpha { get { return _WriteAlpha; } set { _WriteAlpha = value; } }
 		[Hash(-1547405425)]
-		[EbxFieldMeta((ushort)16547, 114u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 114u, null, false, 0)]
 		[FieldIndex(4)]
 		public bool RenderInSkyEnvMap { get { return _RenderInSkyEnvMap; } set { _RenderInSkyEnvMap = value; } }
 		/// <summary>

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// to 49 and are not in declaration order, so members are listed by byte offset and the index
     /// is what ties each one to its field slot.
     /// </summary>
-    [EbxClassMeta((ushort)49, 16, 224, "EcsInterop")]
+    [EbxClassMeta(49, 16, 224, "EcsInterop")]
     [Hash(43934777)]
     [Guid("8099c8b7-ae59-1174-2c1f-28873b998450")]
     public class EcsSphereLightComponent : EcsComponent

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// The class metadata names the module EcsIntegration, but the file name refers to vector
     /// shapes.
     /// </summary>
-    [EbxClassMeta((ushort)49, 8, 16, "EcsIntegration")]
+    [EbxClassMeta(49, 8, 16, "EcsIntegration")]
     [Hash(-2008744441)]
     [Guid("0a7d9145-2955-44e5-b789-af33faf16593")]
     public class EcsSphereShapeComponent : EcsComponent

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// The spline itself carries only tension and closure. Its points are separate data point
     /// components.
     /// </summary>
-    [EbxClassMeta((ushort)49, 8, 16, "EcsVectorShapes")]
+    [EbxClassMeta(49, 8, 16, "EcsVectorShapes")]
     [Hash(-2032033118)]
     [Guid("cc666a2e-8153-4302-ae89-de4d4a59c0a4")]
     public class EcsSplineComponent : EcsComponent

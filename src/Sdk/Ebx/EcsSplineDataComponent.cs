@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// This component has no fields of its own. The size argument of 8 covers only the base
     /// component.
     /// </summary>
-    [EbxClassMeta((ushort)49, 8, 8, "EcsVectorShapes")]
+    [EbxClassMeta(49, 8, 8, "EcsVectorShapes")]
     [Hash(-1359205610)]
     [Guid("898c35c1-664a-648c-b9c9-adea474e833c")]
     public class EcsSplineDataComponent : EcsComponent

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// One data point on a spline. It refers to an entity through a handle instead of holding a
     /// position.
     /// </summary>
-    [EbxClassMeta((ushort)49, 8, 24, "EcsVectorShapes")]
+    [EbxClassMeta(49, 8, 24, "EcsVectorShapes")]
     [Hash(-1447122610)]
     [Guid("c6c6b1ec-4024-4560-b2bb-fd1866693df7")]
     public class EcsSplineDataPointComponent : EcsComponent

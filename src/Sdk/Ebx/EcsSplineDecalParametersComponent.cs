@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Decal parameters for a spline. This class is aligned to 16 bytes, so the Vec4 masks land on
     /// 16-byte boundaries.
     /// </summary>
-    [EbxClassMeta((ushort)49, 16, 48, "EcsTerrainDecals")]
+    [EbxClassMeta(49, 16, 48, "EcsTerrainDecals")]
     [Hash(1514262661)]
     [Guid("fe1ff379-53d8-4cbf-bf22-3cbed4cc271e")]
     public class EcsSplineDecalParametersComponent : EcsComponent

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// A span of a spline from a start control point to an end one. Each end is a handle plus a
     /// lambda.
     /// </summary>
-    [EbxClassMeta((ushort)49, 8, 32, "EcsVectorShapes")]
+    [EbxClassMeta(49, 8, 32, "EcsVectorShapes")]
     [Hash(-1258577492)]
     [Guid("0000b9a3-e0b3-4d4c-b86b-712328f0134b")]
     public class EcsSplineExtentComponent : EcsComponent

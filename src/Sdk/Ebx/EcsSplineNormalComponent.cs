@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// NormalAngle at offset 28 is the only field in this component.
     /// </summary>
-    [EbxClassMeta((ushort)49, 8, 16, "EcsVectorShapes")]
+    [EbxClassMeta(49, 8, 16, "EcsVectorShapes")]
     [Hash(-640163774)]
     [Guid("ce565c60-ab82-4b7a-bb49-1577ef554ede")]
     public class EcsSplineNormalComponent : EcsComponent

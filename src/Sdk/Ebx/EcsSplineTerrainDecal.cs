@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Class metadata carries a type code, an alignment of 16 and a total size of 128 bytes. Each
     /// field below is placed by its own offset, so offsets must stay inside that size.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)16, (ushort)128, "EcsTerrainDecals")]
+    [EbxClassMeta(49, 16, 128, "EcsTerrainDecals")]
     [Guid("b0cf87fc-041b-4f41-a5eb-662bacb79d81")]
     [Hash(-764277790)]
     public class EcsSplineTerrainDecal : EcsComponent
@@ -24,7 +24,7 @@ namespace Sdk.Ebx
         /// layout, not to the source order.
         /// </summary>
         [Hash(-685037533)]
-        [EbxFieldMeta((ushort)34, 32u, null, false, (ushort)0)]
+        [EbxFieldMeta(34, 32u, null, false, 0)]
         [FieldIndex(9)]
         public EcsPropertyBagEdit ExtendableStoragePrototype
         {
@@ -39,7 +39,7 @@ namespace Sdk.Ebx
         /// the typeof argument.
         /// </summary>
         [Hash(-900635602)]
-        [EbxFieldMeta((ushort)49, 48u, typeof(ShaderExpressionBase), false, (ushort)0)]
+        [EbxFieldMeta(49, 48u, typeof(ShaderExpressionBase), false, 0)]
         [FieldIndex(8)]
         public PointerRef ShaderExpression2d
         {
@@ -54,7 +54,7 @@ namespace Sdk.Ebx
         /// between them.
         /// </summary>
         [Hash(478017623)]
-        [EbxFieldMeta((ushort)16675, 56u, null, false, (ushort)0)]
+        [EbxFieldMeta(16675, 56u, null, false, 0)]
         [FieldIndex(6)]
         public UInt64 ShaderBlockKey
         {
@@ -65,7 +65,7 @@ namespace Sdk.Ebx
         protected PointerRef _Shader3d;
 
         [Hash(430277336)]
-        [EbxFieldMeta((ushort)49, 64u, typeof(SurfaceShaderBaseAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 64u, typeof(SurfaceShaderBaseAsset), false, 0)]
         [FieldIndex(1)]
         public PointerRef Shader3d
         {
@@ -76,7 +76,7 @@ namespace Sdk.Ebx
         protected UInt64 _ShaderInstanceKey;
 
         [Hash(-999274408)]
-        [EbxFieldMeta((ushort)16675, 72u, null, false, (ushort)0)]
+        [EbxFieldMeta(16675, 72u, null, false, 0)]
         [FieldIndex(5)]
         public UInt64 ShaderInstanceKey
         {
@@ -90,7 +90,7 @@ namespace Sdk.Ebx
         /// A Guid takes 16 bytes, from 80 to 96, which is why ErrorTolerance starts at 96.
         /// </summary>
         [Hash(1532539787)]
-        [EbxFieldMeta((ushort)16723, 80u, null, false, (ushort)0)]
+        [EbxFieldMeta(16723, 80u, null, false, 0)]
         [FieldIndex(7)]
         public Guid ShaderParameterSourceObjectGuid
         {
@@ -101,7 +101,7 @@ namespace Sdk.Ebx
         protected float _ErrorTolerance;
 
         [Hash(-1356508108)]
-        [EbxFieldMeta((ushort)16691, 96u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 96u, null, false, 0)]
         [FieldIndex(0)]
         public float ErrorTolerance
         {
@@ -112,7 +112,7 @@ namespace Sdk.Ebx
         protected UInt32 _DrawOrderIndex;
 
         [Hash(-1638310254)]
-        [EbxFieldMeta((ushort)16643, 100u, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 100u, null, false, 0)]
         [FieldIndex(2)]
         public UInt32 DrawOrderIndex
         {
@@ -123,7 +123,7 @@ namespace Sdk.Ebx
         protected float _TessellationTriangleSize;
 
         [Hash(2012817787)]
-        [EbxFieldMeta((ushort)16691, 104u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 104u, null, false, 0)]
         [FieldIndex(3)]
         public float TessellationTriangleSize
         {
@@ -138,7 +138,7 @@ namespace Sdk.Ebx
         /// padding that keeps the vector on a 16-byte boundary.
         /// </summary>
         [Hash(-2141708496)]
-        [EbxFieldMeta((ushort)16547, 108u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 108u, null, false, 0)]
         [FieldIndex(4)]
         public bool SplitToMatchHeightfield
         {
@@ -153,7 +153,7 @@ namespace Sdk.Ebx
         protected Vec4 _UserMaskRight = new Vec4();
 
         [Hash(-1230092885)]
-        [EbxFieldMeta((ushort)16418, 112u, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 112u, null, false, 0)]
         [FieldIndex(15)]
         public Vec4 UserMaskRight
         {
@@ -164,7 +164,7 @@ namespace Sdk.Ebx
         protected Vec4 _UserMaskLeft = new Vec4();
 
         [Hash(1225412109)]
-        [EbxFieldMeta((ushort)16418, 128u, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 128u, null, false, 0)]
         [FieldIndex(14)]
         public Vec4 UserMaskLeft
         {
@@ -175,7 +175,7 @@ namespace Sdk.Ebx
         protected float _HorizontalOffset;
 
         [Hash(-88197682)]
-        [EbxFieldMeta((ushort)16691, 144u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 144u, null, false, 0)]
         [FieldIndex(10)]
         public float HorizontalOffset
         {
@@ -186,7 +186,7 @@ namespace Sdk.Ebx
         protected float _Width;
 
         [Hash(218186221)]
-        [EbxFieldMeta((ushort)16691, 148u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 148u, null, false, 0)]
         [FieldIndex(13)]
         public float Width
         {
@@ -197,7 +197,7 @@ namespace Sdk.Ebx
         protected int _HorizontalSubdivisionCount;
 
         [Hash(-1246490618)]
-        [EbxFieldMeta((ushort)16627, 152u, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 152u, null, false, 0)]
         [FieldIndex(11)]
         public int HorizontalSubdivisionCount
         {
@@ -212,7 +212,7 @@ namespace Sdk.Ebx
         /// offset, so the offsets start past the space EcsComponent uses.
         /// </summary>
         [Hash(-1825818435)]
-        [EbxFieldMeta((ushort)16547, 156u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 156u, null, false, 0)]
         [FieldIndex(12)]
         public bool DisableWidth
         {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Class metadata: alignment 16 and declared size 240. The field offsets run from 32 to 266.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)16, (ushort)240, "EcsInterop")]
+    [EbxClassMeta(49, 16, 240, "EcsInterop")]
     [Guid("5ad795f8-6cf4-d193-0ef0-f6ae482eee26")]
     [Hash(-1482005898)]
     public class EcsSpotLightComponent : EcsComponent
@@ -23,7 +23,7 @@ namespace Sdk.Ebx
         /// when moving declarations.
         /// </summary>
         [Hash(106569212)]
-        [EbxFieldMeta((ushort)16418, 32u, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 32u, null, false, 0)]
         [FieldIndex(20)]
         public Vec3 ParticleColorScale
         {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
         protected Vec3 _Color = new Vec3();
 
         [Hash(-274670312)]
-        [EbxFieldMeta((ushort)16418, 48u, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 48u, null, false, 0)]
         [FieldIndex(12)]
         public Vec3 Color
         {
@@ -45,7 +45,7 @@ namespace Sdk.Ebx
         protected Vec3 _RadiosityColorScale = new Vec3();
 
         [Hash(-896377510)]
-        [EbxFieldMeta((ushort)16418, 64u, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 64u, null, false, 0)]
         [FieldIndex(38)]
         public Vec3 RadiosityColorScale
         {
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
         protected float _ShadowFadeScreenArea;
 
         [Hash(-1470397198)]
-        [EbxFieldMeta((ushort)16691, 80u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 80u, null, false, 0)]
         [FieldIndex(41)]
         public float ShadowFadeScreenArea
         {
@@ -71,7 +71,7 @@ namespace Sdk.Ebx
         /// four bytes each.
         /// </summary>
         [Hash(-85067307)]
-        [EbxFieldMeta((ushort)16517, 84u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 84u, null, false, 0)]
         [FieldIndex(24)]
         public QualityScalableEnabled CastVolumetricShadows
         {
@@ -85,7 +85,7 @@ namespace Sdk.Ebx
         /// A 32-bit mask stored as a raw UInt32. The code gives no meaning to single bits.
         /// </summary>
         [Hash(-693570974)]
-        [EbxFieldMeta((ushort)16643, 88u, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 88u, null, false, 0)]
         [FieldIndex(47)]
         public UInt32 ShadowMask
         {
@@ -96,7 +96,7 @@ namespace Sdk.Ebx
         protected QualityScalableEnabled _CastShadows;
 
         [Hash(-1056845748)]
-        [EbxFieldMeta((ushort)16517, 92u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 92u, null, false, 0)]
         [FieldIndex(21)]
         public QualityScalableEnabled CastShadows
         {
@@ -107,7 +107,7 @@ namespace Sdk.Ebx
         protected float _Intensity;
 
         [Hash(-1482574217)]
-        [EbxFieldMeta((ushort)16691, 96u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 96u, null, false, 0)]
         [FieldIndex(13)]
         public float Intensity
         {
@@ -118,7 +118,7 @@ namespace Sdk.Ebx
         protected float _ContactShadowLength;
 
         [Hash(-1754240306)]
-        [EbxFieldMeta((ushort)16691, 100u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 100u, null, false, 0)]
         [FieldIndex(28)]
         public float ContactShadowLength
         {
@@ -129,7 +129,7 @@ namespace Sdk.Ebx
         protected float _ShadowUserSortPriority;
 
         [Hash(-199246828)]
-        [EbxFieldMeta((ushort)16691, 104u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 104u, null, false, 0)]
         [FieldIndex(51)]
         public float ShadowUserSortPriority
         {
@@ -140,7 +140,7 @@ namespace Sdk.Ebx
         protected QualityScalableEnabled _CastRtVolumetric;
 
         [Hash(-978671644)]
-        [EbxFieldMeta((ushort)16517, 108u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 108u, null, false, 0)]
         [FieldIndex(25)]
         public QualityScalableEnabled CastRtVolumetric
         {
@@ -151,7 +151,7 @@ namespace Sdk.Ebx
         protected float _OverrideExposure;
 
         [Hash(-1705925904)]
-        [EbxFieldMeta((ushort)16691, 112u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 112u, null, false, 0)]
         [FieldIndex(46)]
         public float OverrideExposure
         {
@@ -162,7 +162,7 @@ namespace Sdk.Ebx
         protected float _Dimmer;
 
         [Hash(-1872891123)]
-        [EbxFieldMeta((ushort)16691, 116u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 116u, null, false, 0)]
         [FieldIndex(39)]
         public float Dimmer
         {
@@ -173,7 +173,7 @@ namespace Sdk.Ebx
         protected float _VolumetricScatteringIntensity;
 
         [Hash(-1479721218)]
-        [EbxFieldMeta((ushort)16691, 120u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 120u, null, false, 0)]
         [FieldIndex(23)]
         public float VolumetricScatteringIntensity
         {
@@ -184,7 +184,7 @@ namespace Sdk.Ebx
         protected float _ShadowCullDistance;
 
         [Hash(1453795681)]
-        [EbxFieldMeta((ushort)16691, 124u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 124u, null, false, 0)]
         [FieldIndex(42)]
         public float ShadowCullDistance
         {
@@ -195,7 +195,7 @@ namespace Sdk.Ebx
         protected LightUnitType _LightUnit;
 
         [Hash(-1142069690)]
-        [EbxFieldMeta((ushort)16517, 128u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 128u, null, false, 0)]
         [FieldIndex(17)]
         public LightUnitType LightUnit
         {
@@ -206,7 +206,7 @@ namespace Sdk.Ebx
         protected float _FadeScreenArea;
 
         [Hash(1749323153)]
-        [EbxFieldMeta((ushort)16691, 132u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 132u, null, false, 0)]
         [FieldIndex(53)]
         public float FadeScreenArea
         {
@@ -217,7 +217,7 @@ namespace Sdk.Ebx
         protected QualityScalableEnabled _CastContactShadows;
 
         [Hash(1527439099)]
-        [EbxFieldMeta((ushort)16517, 136u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 136u, null, false, 0)]
         [FieldIndex(27)]
         public QualityScalableEnabled CastContactShadows
         {
@@ -228,7 +228,7 @@ namespace Sdk.Ebx
         protected float _AttenuationOffset;
 
         [Hash(-847448711)]
-        [EbxFieldMeta((ushort)16691, 140u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 140u, null, false, 0)]
         [FieldIndex(16)]
         public float AttenuationOffset
         {
@@ -239,7 +239,7 @@ namespace Sdk.Ebx
         protected float _CullScreenArea;
 
         [Hash(1153668757)]
-        [EbxFieldMeta((ushort)16691, 144u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 144u, null, false, 0)]
         [FieldIndex(52)]
         public float CullScreenArea
         {
@@ -250,7 +250,7 @@ namespace Sdk.Ebx
         protected float _ShadowDimmer;
 
         [Hash(-345084179)]
-        [EbxFieldMeta((ushort)16691, 148u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 148u, null, false, 0)]
         [FieldIndex(32)]
         public float ShadowDimmer
         {
@@ -261,7 +261,7 @@ namespace Sdk.Ebx
         protected float _FadeDistance;
 
         [Hash(1200160372)]
-        [EbxFieldMeta((ushort)16691, 152u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 152u, null, false, 0)]
         [FieldIndex(55)]
         public float FadeDistance
         {
@@ -272,7 +272,7 @@ namespace Sdk.Ebx
         protected float _ShadowFarRadius;
 
         [Hash(-659654551)]
-        [EbxFieldMeta((ushort)16691, 156u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 156u, null, false, 0)]
         [FieldIndex(31)]
         public float ShadowFarRadius
         {
@@ -283,7 +283,7 @@ namespace Sdk.Ebx
         protected float _AttenuationRadius;
 
         [Hash(122695422)]
-        [EbxFieldMeta((ushort)16691, 160u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 160u, null, false, 0)]
         [FieldIndex(14)]
         public float AttenuationRadius
         {
@@ -294,7 +294,7 @@ namespace Sdk.Ebx
         protected QualityScalableEnabled _CastRtVolumetricShadows;
 
         [Hash(648719875)]
-        [EbxFieldMeta((ushort)16517, 164u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 164u, null, false, 0)]
         [FieldIndex(26)]
         public QualityScalableEnabled CastRtVolumetricShadows
         {
@@ -305,7 +305,7 @@ namespace Sdk.Ebx
         protected float _ShadowNearRadius;
 
         [Hash(-128406291)]
-        [EbxFieldMeta((ushort)16691, 168u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 168u, null, false, 0)]
         [FieldIndex(30)]
         public float ShadowNearRadius
         {
@@ -316,7 +316,7 @@ namespace Sdk.Ebx
         protected float _ShadowFadeDistance;
 
         [Hash(-1792560905)]
-        [EbxFieldMeta((ushort)16691, 172u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 172u, null, false, 0)]
         [FieldIndex(43)]
         public float ShadowFadeDistance
         {
@@ -327,7 +327,7 @@ namespace Sdk.Ebx
         protected float _CullDistance;
 
         [Hash(-177539822)]
-        [EbxFieldMeta((ushort)16691, 176u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 176u, null, false, 0)]
         [FieldIndex(54)]
         public float CullDistance
         {
@@ -342,7 +342,7 @@ namespace Sdk.Ebx
         /// it.
         /// </summary>
         [Hash(-140683229)]
-        [EbxFieldMeta((ushort)16643, 180u, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 180u, null, false, 0)]
         [FieldIndex(50)]
         public UInt32 ShadowCacheUpdateCounter
         {
@@ -353,7 +353,7 @@ namespace Sdk.Ebx
         protected QualityScalableEnabled _CastVolumetric;
 
         [Hash(-931312072)]
-        [EbxFieldMeta((ushort)16517, 184u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 184u, null, false, 0)]
         [FieldIndex(22)]
         public QualityScalableEnabled CastVolumetric
         {
@@ -364,7 +364,7 @@ namespace Sdk.Ebx
         protected QualityLevel _ShadowResolution;
 
         [Hash(1581391672)]
-        [EbxFieldMeta((ushort)16517, 188u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 188u, null, false, 0)]
         [FieldIndex(29)]
         public QualityLevel ShadowResolution
         {
@@ -375,7 +375,7 @@ namespace Sdk.Ebx
         protected float _ShadowCullScreenArea;
 
         [Hash(-1945218861)]
-        [EbxFieldMeta((ushort)16691, 192u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 192u, null, false, 0)]
         [FieldIndex(40)]
         public float ShadowCullScreenArea
         {
@@ -390,7 +390,7 @@ namespace Sdk.Ebx
         /// other offset, because each offset is given explicitly.
         /// </summary>
         [Hash(-1111076675)]
-        [EbxFieldMeta((ushort)16547, 196u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 196u, null, false, 0)]
         [FieldIndex(37)]
         public bool AffectDynamicEnlighten
         {
@@ -401,7 +401,7 @@ namespace Sdk.Ebx
         protected bool _DirectLightmapEnable;
 
         [Hash(109770083)]
-        [EbxFieldMeta((ushort)16547, 197u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 197u, null, false, 0)]
         [FieldIndex(45)]
         public bool DirectLightmapEnable
         {
@@ -412,7 +412,7 @@ namespace Sdk.Ebx
         protected bool _AffectSpecular;
 
         [Hash(415521311)]
-        [EbxFieldMeta((ushort)16547, 198u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 198u, null, false, 0)]
         [FieldIndex(19)]
         public bool AffectSpecular
         {
@@ -423,7 +423,7 @@ namespace Sdk.Ebx
         protected bool _EmissiveShapeEnable;
 
         [Hash(1097686174)]
-        [EbxFieldMeta((ushort)16547, 199u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 199u, null, false, 0)]
         [FieldIndex(15)]
         public bool EmissiveShapeEnable
         {
@@ -434,7 +434,7 @@ namespace Sdk.Ebx
         protected bool _CastContactShadowsEnable;
 
         [Hash(394258169)]
-        [EbxFieldMeta((ushort)16547, 200u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 200u, null, false, 0)]
         [FieldIndex(35)]
         public bool CastContactShadowsEnable
         {
@@ -445,7 +445,7 @@ namespace Sdk.Ebx
         protected bool _AllowGlobalShadowCullFadeScale;
 
         [Hash(-347183842)]
-        [EbxFieldMeta((ushort)16547, 201u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 201u, null, false, 0)]
         [FieldIndex(44)]
         public bool AllowGlobalShadowCullFadeScale
         {
@@ -456,7 +456,7 @@ namespace Sdk.Ebx
         protected bool _ShadowCacheEnable;
 
         [Hash(1604079665)]
-        [EbxFieldMeta((ushort)16547, 202u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 202u, null, false, 0)]
         [FieldIndex(49)]
         public bool ShadowCacheEnable
         {
@@ -467,7 +467,7 @@ namespace Sdk.Ebx
         protected bool _AffectDiffuse;
 
         [Hash(871406680)]
-        [EbxFieldMeta((ushort)16547, 203u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 203u, null, false, 0)]
         [FieldIndex(18)]
         public bool AffectDiffuse
         {
@@ -478,7 +478,7 @@ namespace Sdk.Ebx
         protected bool _CastVolumetricShadowsEnable;
 
         [Hash(-1166006531)]
-        [EbxFieldMeta((ushort)16547, 204u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 204u, null, false, 0)]
         [FieldIndex(34)]
         public bool CastVolumetricShadowsEnable
         {
@@ -489,7 +489,7 @@ namespace Sdk.Ebx
         protected bool _AffectRadiosity;
 
         [Hash(-577085717)]
-        [EbxFieldMeta((ushort)16547, 205u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 205u, null, false, 0)]
         [FieldIndex(36)]
         public bool AffectRadiosity
         {
@@ -500,7 +500,7 @@ namespace Sdk.Ebx
         protected bool _DoNotBakeShadowMask;
 
         [Hash(217997992)]
-        [EbxFieldMeta((ushort)16547, 206u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 206u, null, false, 0)]
         [FieldIndex(48)]
         public bool DoNotBakeShadowMask
         {
@@ -511,7 +511,7 @@ namespace Sdk.Ebx
         protected bool _CastShadowsEnable;
 
         [Hash(-1350414498)]
-        [EbxFieldMeta((ushort)16547, 207u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 207u, null, false, 0)]
         [FieldIndex(33)]
         public bool CastShadowsEnable
         {
@@ -526,7 +526,7 @@ namespace Sdk.Ebx
         /// is aligned to 16 bytes.
         /// </summary>
         [Hash(2122573011)]
-        [EbxFieldMeta((ushort)16547, 208u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 208u, null, false, 0)]
         [FieldIndex(56)]
         public bool AllowGlobalCullFadeScale
         {
@@ -541,7 +541,7 @@ namespace Sdk.Ebx
         /// IESMultiplier are stored independently of whether this pointer is set.
         /// </summary>
         [Hash(-1370645443)]
-        [EbxFieldMeta((ushort)49, 224u, typeof(IesProfileAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 224u, typeof(IesProfileAsset), false, 0)]
         [FieldIndex(4)]
         public PointerRef IESProfile
         {
@@ -552,7 +552,7 @@ namespace Sdk.Ebx
         protected float _DiscRadius;
 
         [Hash(-1368918827)]
-        [EbxFieldMeta((ushort)16691, 232u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 232u, null, false, 0)]
         [FieldIndex(0)]
         public float DiscRadius
         {
@@ -563,7 +563,7 @@ namespace Sdk.Ebx
         protected float _ShadowMaxAngle;
 
         [Hash(565242492)]
-        [EbxFieldMeta((ushort)16691, 236u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 236u, null, false, 0)]
         [FieldIndex(7)]
         public float ShadowMaxAngle
         {
@@ -578,7 +578,7 @@ namespace Sdk.Ebx
         /// offsets are counted from a base that includes the parent's data.
         /// </summary>
         [Hash(82205097)]
-        [EbxFieldMeta((ushort)16517, 240u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 240u, null, false, 0)]
         [FieldIndex(11)]
         public ExponentialShadowmapPrefilterKernel HairHeroExponentialShadowPrefilterKernel
         {
@@ -593,7 +593,7 @@ namespace Sdk.Ebx
         /// below outer.
         /// </summary>
         [Hash(-1937609839)]
-        [EbxFieldMeta((ushort)16691, 244u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 244u, null, false, 0)]
         [FieldIndex(1)]
         public float InnerAngle
         {
@@ -604,7 +604,7 @@ namespace Sdk.Ebx
         protected float _ShadowFadeOutRange;
 
         [Hash(-2036861721)]
-        [EbxFieldMeta((ushort)16691, 248u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 248u, null, false, 0)]
         [FieldIndex(8)]
         public float ShadowFadeOutRange
         {
@@ -615,7 +615,7 @@ namespace Sdk.Ebx
         protected float _HairHeroExponentialShadowExponent;
 
         [Hash(185942493)]
-        [EbxFieldMeta((ushort)16691, 252u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 252u, null, false, 0)]
         [FieldIndex(10)]
         public float HairHeroExponentialShadowExponent
         {
@@ -626,7 +626,7 @@ namespace Sdk.Ebx
         protected float _IESMultiplier;
 
         [Hash(-1207488624)]
-        [EbxFieldMeta((ushort)16691, 256u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 256u, null, false, 0)]
         [FieldIndex(6)]
         public float IESMultiplier
         {
@@ -637,7 +637,7 @@ namespace Sdk.Ebx
         protected float _OuterAngle;
 
         [Hash(-1298187864)]
-        [EbxFieldMeta((ushort)16691, 260u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 260u, null, false, 0)]
         [FieldIndex(2)]
         public float OuterAngle
         {
@@ -651,7 +651,7 @@ namespace Sdk.Ebx
         /// These three bools at 264 to 266 end the layout.
         /// </summary>
         [Hash(-666108228)]
-        [EbxFieldMeta((ushort)16547, 264u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 264u, null, false, 0)]
         [FieldIndex(3)]
         public bool ReflectorEnable
         {
@@ -662,7 +662,7 @@ namespace Sdk.Ebx
         protected bool _UseIESProfileAsMask;
 
         [Hash(1914031786)]
-        [EbxFieldMeta((ushort)16547, 265u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 265u, null, false, 0)]
         [FieldIndex(5)]
         public bool UseIESProfileAsMask
         {
@@ -673,7 +673,7 @@ namespace Sdk.Ebx
         protected bool _CastHairHeroShadow;
 
         [Hash(1403378456)]
-        [EbxFieldMeta((ushort)16547, 266u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 266u, null, false, 0)]
         [FieldIndex(9)]
         public bool CastHairHeroShadow
         {

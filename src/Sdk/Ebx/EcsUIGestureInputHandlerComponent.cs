@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Serializer metadata for the gesture handler; the last number matches the data end, since the
     /// highest field offset is 86 and a bool takes one byte.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)72, "Input")]
+    [EbxClassMetaAttribute(49, 8, 72, "Input")]
     [GuidAttribute("636761cf-294a-437a-a93c-f14a7350cf68")]
     [HashAttribute(-375555188)]
     public class EcsUIGestureInputHandlerComponent : EcsComponent
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
         /// index 13, after SwipeEnabled (11) and OverrideGlobalSwipeSettings (12).
         /// </summary>
         [HashAttribute(-1168767725)]
-        [EbxFieldMetaAttribute((System.UInt16)16418, 28, null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16418, 28, null, false, 0)]
         [FieldIndexAttribute(13)]
         public GestureSwipeSettings SwipeOptions
         {
@@ -75,7 +75,7 @@ namespace Sdk.Ebx
         /// 72, and it leads the ordering at index 1, right after Enabled.
         /// </summary>
         [HashAttribute(-812481450)]
-        [EbxFieldMetaAttribute((System.UInt16)16517, 68, null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16517, 68, null, false, 0)]
         [FieldIndexAttribute(1)]
         public GestureInputConsumeOptions Consume
         {
@@ -90,7 +90,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1719562738)]
-        [EbxFieldMetaAttribute((System.UInt16)16418, 40, null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16418, 40, null, false, 0)]
         [FieldIndexAttribute(10)]
         public GesturePanSettings PanOptions
         {
@@ -109,7 +109,7 @@ namespace Sdk.Ebx
         /// take consecutive indices, for example pan at 8, 9 and 10.
         /// </summary>
         [HashAttribute(1425053538)]
-        [EbxFieldMetaAttribute((System.UInt16)16547, 76, null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16547, 76, null, false, 0)]
         [FieldIndexAttribute(9)]
         public bool OverrideGlobalPanSettings
         {
@@ -124,7 +124,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1360529294)]
-        [EbxFieldMetaAttribute((System.UInt16)16547, 77, null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16547, 77, null, false, 0)]
         [FieldIndexAttribute(11)]
         public bool SwipeEnabled
         {
@@ -139,7 +139,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1401360817)]
-        [EbxFieldMetaAttribute((System.UInt16)16418, 52, null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16418, 52, null, false, 0)]
         [FieldIndexAttribute(16)]
         public GesturePinchAndRotateSettings PinchAndRotateOptions
         {
@@ -154,7 +154,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-108797695)]
-        [EbxFieldMetaAttribute((System.UInt16)16418, 60, null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16418, 60, null, false, 0)]
         [FieldIndexAttribute(4)]
         public GestureTapSettings TapOptions
         {
@@ -172,7 +172,7 @@ namespace Sdk.Ebx
         /// Enabled has index 0, so it is written first even though its offset is 78.
         /// </summary>
         [HashAttribute(-1377775483)]
-        [EbxFieldMetaAttribute((System.UInt16)16547, 78, null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16547, 78, null, false, 0)]
         [FieldIndexAttribute(0)]
         public bool Enabled
         {
@@ -187,7 +187,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-439138719)]
-        [EbxFieldMetaAttribute((System.UInt16)16547, 79, null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16547, 79, null, false, 0)]
         [FieldIndexAttribute(8)]
         public bool PanEnabled
         {
@@ -202,7 +202,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1480472172)]
-        [EbxFieldMetaAttribute((System.UInt16)16547, 80, null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16547, 80, null, false, 0)]
         [FieldIndexAttribute(14)]
         public bool PinchAndRotateEnabled
         {
@@ -217,7 +217,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1916228087)]
-        [EbxFieldMetaAttribute((System.UInt16)16418, 72, null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16418, 72, null, false, 0)]
         [FieldIndexAttribute(7)]
         public GestureLongPressSettings LongPressOptions
         {
@@ -236,7 +236,7 @@ namespace Sdk.Ebx
         /// global ones; the options are still stored when it is false.
         /// </summary>
         [HashAttribute(892863997)]
-        [EbxFieldMetaAttribute((System.UInt16)16547, 81, null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16547, 81, null, false, 0)]
         [FieldIndexAttribute(6)]
         public bool OverrideGlobalLongPressSettings
         {
@@ -251,7 +251,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1898769077)]
-        [EbxFieldMetaAttribute((System.UInt16)16547, 82, null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16547, 82, null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool TapEnabled
         {
@@ -266,7 +266,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(205486348)]
-        [EbxFieldMetaAttribute((System.UInt16)16547, 83, null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16547, 83, null, false, 0)]
         [FieldIndexAttribute(15)]
         public bool OverrideGlobalPinchAndRotateSettings
         {
@@ -281,7 +281,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(471314839)]
-        [EbxFieldMetaAttribute((System.UInt16)16547, 84, null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16547, 84, null, false, 0)]
         [FieldIndexAttribute(12)]
         public bool OverrideGlobalSwipeSettings
         {
@@ -296,7 +296,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(769267874)]
-        [EbxFieldMetaAttribute((System.UInt16)16547, 85, null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16547, 85, null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool OverrideGlobalTapSettings
         {
@@ -311,7 +311,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1415888698)]
-        [EbxFieldMetaAttribute((System.UInt16)16547, 86, null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16547, 86, null, false, 0)]
         [FieldIndexAttribute(5)]
         public bool LongPressEnabled
         {

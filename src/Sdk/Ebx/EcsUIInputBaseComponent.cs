@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// A base for UI input components with one enable flag at offset 25, index 0.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Input")]
+    [EbxClassMetaAttribute(49, 8, 16, "Input")]
     [GuidAttribute("6c239eec-8a08-4cad-a646-d2a30e47afc0")]
     [HashAttribute(-1410036961)]
     public class EcsUIInputBaseComponent : EcsComponent
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         /// field name, not the owning class.
         /// </summary>
         [HashAttribute(1006933623)]
-        [EbxFieldMetaAttribute((System.UInt16)16547, 25, null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16547, 25, null, false, 0)]
         [FieldIndexAttribute(0)]
         public bool IsEnabled
         {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// An input gate carries only an enable flag; its layout matches EcsUIInputBaseComponent, but
     /// it derives from EcsComponent directly.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Input")]
+    [EbxClassMetaAttribute(49, 8, 16, "Input")]
     [GuidAttribute("5ed02bdd-f62a-4a84-a489-44cd3e9193a9")]
     [HashAttribute(1316700259)]
     public class EcsUIInputGateComponent : EcsComponent
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         /// correctly.
         /// </summary>
         [HashAttribute(1006933623)]
-        [EbxFieldMetaAttribute((System.UInt16)16547, 25, null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16547, 25, null, false, 0)]
         [FieldIndexAttribute(0)]
         public bool IsEnabled
         {

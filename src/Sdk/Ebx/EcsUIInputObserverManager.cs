@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// A realm object, not a component; its metadata reports a size of zero since it has no fields.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Input")]
+    [EbxClassMetaAttribute(49, 4, 0, "Input")]
     [GuidAttribute("f3eb9512-e945-8f46-c133-989ee25763d3")]
     [HashAttribute(761953027)]
     public class EcsUIInputObserverManager : RealmObject

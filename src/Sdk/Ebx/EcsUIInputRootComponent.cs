@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// The input root ties a UI subtree to an input layer and can switch it on and off.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Input")]
+    [EbxClassMetaAttribute(49, 8, 16, "Input")]
     [GuidAttribute("a95e81d7-7f5b-4289-9290-34c3f7c950a8")]
     [HashAttribute(1036801609)]
     public class EcsUIInputRootComponent : EcsComponent
@@ -20,7 +20,7 @@ namespace Sdk.Ebx
         /// InputLayer has index 0 and IsEnabled index 1, so the layer is written first.
         /// </summary>
         [HashAttribute(492464231)]
-        [EbxFieldMetaAttribute((System.UInt16)16517, 24, null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16517, 24, null, false, 0)]
         [FieldIndexAttribute(0)]
         public InputLayer InputLayer
         {
@@ -39,7 +39,7 @@ namespace Sdk.Ebx
         /// InputLayer takes the bytes before it.
         /// </summary>
         [HashAttribute(1006933623)]
-        [EbxFieldMetaAttribute((System.UInt16)16547, 28, null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16547, 28, null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool IsEnabled
         {

@@ -9,7 +9,7 @@ namespace Sdk.Ebx {
     /// field, so renaming a property in C# does not change what it binds to. Changing a hash or
     /// guid does.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)128, "WorldBase")]
+    [EbxClassMeta(49, 8, 128, "WorldBase")]
     [Guid("18a6f09e-08d5-9c43-409a-8247bae47dc8")]
     [Hash(0x6D8FD21C)]
     public class EcsVEDofComponent : Sdk.Ebx.EcsComponent {
@@ -75,7 +75,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [Hash(0x342B635D)]
         [FieldIndex(28)]
-        [EbxFieldMeta((ushort)49, 32U, typeof(Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 32U, typeof(Sdk.Ebx.TextureBaseAsset), false, 0)]
         public PointerRef SpriteDofBokehTexture { get { return _SpriteDofBokehTexture; } set { _SpriteDofBokehTexture = value; } }
 
         /// <summary>
@@ -84,12 +84,12 @@ namespace Sdk.Ebx {
         /// </summary>
         [Hash(0x1FA4EBA5)]
         [FieldIndex(18)]
-        [EbxFieldMeta((ushort)16691, 40U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 40U, null, false, 0)]
         public float IronsightsDofStartFadeOut { get { return _IronsightsDofStartFadeOut; } set { _IronsightsDofStartFadeOut = value; } }
 
         [Hash(0x6FD7F9F9)]
         [FieldIndex(17)]
-        [EbxFieldMeta((ushort)16691, 44U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 44U, null, false, 0)]
         public float IronsightsFocalDistance { get { return _IronsightsFocalDistance; } set { _IronsightsFocalDistance = value; } }
 
         /// <summary>
@@ -99,17 +99,17 @@ namespace Sdk.Ebx {
         /// </summary>
         [Hash(unchecked((int)0xEE28A10E))]
         [FieldIndex(5)]
-        [EbxFieldMeta((ushort)16691, 48U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 48U, null, false, 0)]
         public float BlurFactor { get { return _BlurFactor; } set { _BlurFactor = value; } }
 
         [Hash(unchecked((int)0x984FCED2))]
         [FieldIndex(6)]
-        [EbxFieldMeta((ushort)16691, 52U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 52U, null, false, 0)]
         public float BlurAdd { get { return _BlurAdd; } set { _BlurAdd = value; } }
 
         [Hash(0x0F992847)]
         [FieldIndex(12)]
-        [EbxFieldMeta((ushort)16691, 56U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 56U, null, false, 0)]
         public float SimpleDofFarStart { get { return _SimpleDofFarStart; } set { _SimpleDofFarStart = value; } }
 
         /// <summary>
@@ -119,82 +119,82 @@ namespace Sdk.Ebx {
         /// </summary>
         [Hash(unchecked((int)0xE36F6095))]
         [FieldIndex(34)]
-        [EbxFieldMeta((ushort)16643, 60U, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 60U, null, false, 0)]
         public uint FieldFlagOverride0 { get { return _FieldFlagOverride0; } set { _FieldFlagOverride0 = value; } }
 
         [Hash(unchecked((int)0x81678C98))]
         [FieldIndex(26)]
-        [EbxFieldMeta((ushort)16691, 64U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 64U, null, false, 0)]
         public float SpriteDofFarEnd { get { return _SpriteDofFarEnd; } set { _SpriteDofFarEnd = value; } }
 
         [Hash(unchecked((int)0xD361C806))]
         [FieldIndex(11)]
-        [EbxFieldMeta((ushort)16691, 68U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 68U, null, false, 0)]
         public float SimpleDofNearEnd { get { return _SimpleDofNearEnd; } set { _SimpleDofNearEnd = value; } }
 
         [Hash(0x54A1B4D5)]
         [FieldIndex(25)]
-        [EbxFieldMeta((ushort)16691, 72U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 72U, null, false, 0)]
         public float SpriteDofFarStart { get { return _SpriteDofFarStart; } set { _SpriteDofFarStart = value; } }
 
         [Hash(0x10F563E1)]
         [FieldIndex(9)]
-        [EbxFieldMeta((ushort)16691, 76U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 76U, null, false, 0)]
         public float SimpleDofPhysicalCameraApertureOverride { get { return _SimpleDofPhysicalCameraApertureOverride; } set { _SimpleDofPhysicalCameraApertureOverride = value; } }
 
         [Hash(0x45668DB6)]
         [FieldIndex(4)]
-        [EbxFieldMeta((ushort)16691, 80U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 80U, null, false, 0)]
         public float FocusDistance { get { return _FocusDistance; } set { _FocusDistance = value; } }
 
         [Hash(unchecked((int)0xFBB7CB2B))]
         [FieldIndex(24)]
-        [EbxFieldMeta((ushort)16691, 84U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 84U, null, false, 0)]
         public float SpriteDofNearEnd { get { return _SpriteDofNearEnd; } set { _SpriteDofNearEnd = value; } }
 
         [Hash(0x7DF80DEB)]
         [FieldIndex(30)]
-        [EbxFieldMeta((ushort)16691, 88U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 88U, null, false, 0)]
         public float Anisotropy { get { return _Anisotropy; } set { _Anisotropy = value; } }
 
         [Hash(0x56F663EC)]
         [FieldIndex(21)]
-        [EbxFieldMeta((ushort)16691, 92U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 92U, null, false, 0)]
         public float IronsightsDofCircleDistance { get { return _IronsightsDofCircleDistance; } set { _IronsightsDofCircleDistance = value; } }
 
         [Hash(unchecked((int)0xE72745B1))]
         [FieldIndex(27)]
-        [EbxFieldMeta((ushort)16691, 96U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 96U, null, false, 0)]
         public float SpriteDofMaxBlur { get { return _SpriteDofMaxBlur; } set { _SpriteDofMaxBlur = value; } }
 
         [Hash(unchecked((int)0xA3A22AC4))]
         [FieldIndex(15)]
-        [EbxFieldMeta((ushort)16691, 100U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 100U, null, false, 0)]
         public float HipToIronsightsFade { get { return _HipToIronsightsFade; } set { _HipToIronsightsFade = value; } }
 
         [Hash(unchecked((int)0xFC02AAE8))]
         [FieldIndex(10)]
-        [EbxFieldMeta((ushort)16691, 104U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 104U, null, false, 0)]
         public float SimpleDofNearStart { get { return _SimpleDofNearStart; } set { _SimpleDofNearStart = value; } }
 
         [Hash(unchecked((int)0xCF4D318C))]
         [FieldIndex(16)]
-        [EbxFieldMeta((ushort)16691, 108U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 108U, null, false, 0)]
         public float IronsightsDofStartFade { get { return _IronsightsDofStartFade; } set { _IronsightsDofStartFade = value; } }
 
         [Hash(0x279FB8AF)]
         [FieldIndex(31)]
-        [EbxFieldMeta((ushort)16691, 112U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 112U, null, false, 0)]
         public float OpticalVignetting { get { return _OpticalVignetting; } set { _OpticalVignetting = value; } }
 
         [Hash(unchecked((int)0xBF44F22C))]
         [FieldIndex(23)]
-        [EbxFieldMeta((ushort)16691, 116U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 116U, null, false, 0)]
         public float SpriteDofNearStart { get { return _SpriteDofNearStart; } set { _SpriteDofNearStart = value; } }
 
         [Hash(0x5505A4AC)]
         [FieldIndex(19)]
-        [EbxFieldMeta((ushort)16691, 120U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 120U, null, false, 0)]
         public float IronsightsDofEndFadeOut { get { return _IronsightsDofEndFadeOut; } set { _IronsightsDofEndFadeOut = value; } }
 
         /// <summary>
@@ -203,22 +203,22 @@ namespace Sdk.Ebx {
         /// </summary>
         [Hash(0x3F470316)]
         [FieldIndex(7)]
-        [EbxFieldMeta((ushort)16517, 124U, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 124U, null, false, 0)]
         public BlurFilter SimpleDofBlurFilter { get { return _SimpleDofBlurFilter; } set { _SimpleDofBlurFilter = value; } }
 
         [Hash(0x35DB16A8)]
         [FieldIndex(8)]
-        [EbxFieldMeta((ushort)16691, 128U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 128U, null, false, 0)]
         public float SimpleDofMaxBlur { get { return _SimpleDofMaxBlur; } set { _SimpleDofMaxBlur = value; } }
 
         [Hash(0x179B56F6)]
         [FieldIndex(13)]
-        [EbxFieldMeta((ushort)16691, 132U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 132U, null, false, 0)]
         public float SimpleDofFarEnd { get { return _SimpleDofFarEnd; } set { _SimpleDofFarEnd = value; } }
 
         [Hash(0x3281EE83)]
         [FieldIndex(22)]
-        [EbxFieldMeta((ushort)16691, 136U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 136U, null, false, 0)]
         public float IronsightsDofCircleFadeDistance { get { return _IronsightsDofCircleFadeDistance; } set { _IronsightsDofCircleFadeDistance = value; } }
 
         /// <summary>
@@ -227,37 +227,37 @@ namespace Sdk.Ebx {
         /// </summary>
         [Hash(0x6B600486)]
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)16547, 140U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 140U, null, false, 0)]
         public bool Enable { get { return _Enable; } set { _Enable = value; } }
 
         [Hash(unchecked((int)0xC26CF490))]
         [FieldIndex(33)]
-        [EbxFieldMeta((ushort)16547, 141U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 141U, null, false, 0)]
         public bool OverBlurringUpsampleEnable { get { return _OverBlurringUpsampleEnable; } set { _OverBlurringUpsampleEnable = value; } }
 
         [Hash(unchecked((int)0xF0E9A80C))]
         [FieldIndex(3)]
-        [EbxFieldMeta((ushort)16547, 142U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 142U, null, false, 0)]
         public bool DebugDrawFocusPlane { get { return _DebugDrawFocusPlane; } set { _DebugDrawFocusPlane = value; } }
 
         [Hash(0x488E28EE)]
         [FieldIndex(20)]
-        [EbxFieldMeta((ushort)16547, 143U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 143U, null, false, 0)]
         public bool IronsightsDofCircleBlur { get { return _IronsightsDofCircleBlur; } set { _IronsightsDofCircleBlur = value; } }
 
         [Hash(unchecked((int)0xE4CF2C83))]
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)16547, 144U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 144U, null, false, 0)]
         public bool UseCameraSettings { get { return _UseCameraSettings; } set { _UseCameraSettings = value; } }
 
         [Hash(0x09D8F5FA)]
         [FieldIndex(14)]
-        [EbxFieldMeta((ushort)16547, 145U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 145U, null, false, 0)]
         public bool IronsightsDofActive { get { return _IronsightsDofActive; } set { _IronsightsDofActive = value; } }
 
         [Hash(0x6C4930A3)]
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)16547, 146U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 146U, null, false, 0)]
         public bool TransparentEdgePostDoFEnable { get { return _TransparentEdgePostDoFEnable; } set { _TransparentEdgePostDoFEnable = value; } }
 
         /// <summary>
@@ -267,12 +267,12 @@ namespace Sdk.Ebx {
         /// </summary>
         [Hash(unchecked((int)0x89196F70))]
         [FieldIndex(35)]
-        [EbxFieldMeta((ushort)16579, 147U, null, false, (ushort)0)]
+        [EbxFieldMeta(16579, 147U, null, false, 0)]
         public byte FieldFlagOverride1 { get { return _FieldFlagOverride1; } set { _FieldFlagOverride1 = value; } }
 
         [Hash(unchecked((int)0xB66FC29C))]
         [FieldIndex(32)]
-        [EbxFieldMeta((ushort)16547, 148U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 148U, null, false, 0)]
         public bool ChromaticAbberationEnable { get { return _ChromaticAbberationEnable; } set { _ChromaticAbberationEnable = value; } }
 
         /// <summary>
@@ -280,7 +280,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [Hash(0x09A67E4A)]
         [FieldIndex(29)]
-        [EbxFieldMeta((ushort)16547, 149U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 149U, null, false, 0)]
         public bool CompositeEnableNearBlur { get { return _CompositeEnableNearBlur; } set { _CompositeEnableNearBlur = value; } }
     }
 }

@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 
         [Hash(-1310771843)]
         [FieldIndex(0)]
-        [EbxFieldMeta(16418, (uint)0, null, false, 0)]
+        [EbxFieldMeta(16418, 0, null, false, 0)]
         public EcsEntityHandle ViewHandle
         {
             get { return _ViewHandle; }
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
 
         [Hash(1455349245)]
         [FieldIndex(1)]
-        [EbxFieldMeta(16517, (uint)8, null, false, 0)]
+        [EbxFieldMeta(16517, 8, null, false, 0)]
         public EcsViewTransitionDirection TransitionDirection
         {
             get { return _TransitionDirection; }

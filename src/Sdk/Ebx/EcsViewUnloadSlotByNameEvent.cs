@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 
         [Hash(1213808624)]
         [FieldIndex(0)]
-        [EbxFieldMeta(34, (uint)0, null, false, 0)]
+        [EbxFieldMeta(34, 0, null, false, 0)]
         public UnloadSlotByNameParams Params
         {
             get { return _Params; }

@@ -28,7 +28,7 @@ namespace Sdk.Ebx
         /// </summary>
         [Hash(-31473914)]
         [FieldIndex(5)]
-        [EbxFieldMeta(16418, (uint)32, null, false, 0)]
+        [EbxFieldMeta(16418, 32, null, false, 0)]
         public EcsEntityHandle TriggeringEntity
         {
             get { return _TriggeringEntity; }
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
 
         [Hash(-529133940)]
         [FieldIndex(4)]
-        [EbxFieldMeta(16517, (uint)40, null, false, 0)]
+        [EbxFieldMeta(16517, 40, null, false, 0)]
         public EcsVisualEnvironmentBlendMode BlendMode
         {
             get { return _BlendMode; }
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
 
         [Hash(1036170159)]
         [FieldIndex(2)]
-        [EbxFieldMeta(16627, (uint)44, null, false, 0)]
+        [EbxFieldMeta(16627, 44, null, false, 0)]
         public int Priority
         {
             get { return _Priority; }
@@ -55,7 +55,7 @@ namespace Sdk.Ebx
 
         [Hash(621624632)]
         [FieldIndex(1)]
-        [EbxFieldMeta(16691, (uint)48, null, false, 0)]
+        [EbxFieldMeta(16691, 48, null, false, 0)]
         public float Visibility
         {
             get { return _Visibility; }
@@ -64,7 +64,7 @@ namespace Sdk.Ebx
 
         [Hash(-1377775483)]
         [FieldIndex(0)]
-        [EbxFieldMeta(16547, (uint)52, null, false, 0)]
+        [EbxFieldMeta(16547, 52, null, false, 0)]
         public bool Enabled
         {
             get { return _Enabled; }
@@ -73,7 +73,7 @@ namespace Sdk.Ebx
 
         [Hash(-1192237136)]
         [FieldIndex(3)]
-        [EbxFieldMeta(16547, (uint)53, null, false, 0)]
+        [EbxFieldMeta(16547, 53, null, false, 0)]
         public bool ExplicitPriorityEnable
         {
             get { return _ExplicitPriorityEnable; }

@@ -15,7 +15,7 @@ namespace Sdk.Ebx
 
         [Hash(62218918)]
         [FieldIndex(0)]
-        [EbxFieldMeta(16691, (uint)28, null, false, 0)]
+        [EbxFieldMeta(16691, 28, null, false, 0)]
         public float Height
         {
             get { return _Height; }

@@ -18,7 +18,7 @@ namespace Sdk.Ebx
 
         [Hash(-641320937)]
         [FieldIndex(2)]
-        [EbxFieldMeta(16418, (uint)24, null, false, 0)]
+        [EbxFieldMeta(16418, 24, null, false, 0)]
         public EcsEntityHandle ColliderMeshEntity
         {
             get { return _ColliderMeshEntity; }
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
         /// </summary>
         [Hash(2070664283)]
         [FieldIndex(0)]
-        [EbxFieldMeta(49, (uint)32, typeof(WarpClothAsset), false, 0)]
+        [EbxFieldMeta(49, 32, typeof(WarpClothAsset), false, 0)]
         public PointerRef WarpCloth
         {
             get { return _WarpCloth; }
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
         /// </summary>
         [Hash(1770087146)]
         [FieldIndex(1)]
-        [EbxFieldMeta(49, (uint)40, typeof(WarpClothWrappingAsset), false, 0)]
+        [EbxFieldMeta(49, 40, typeof(WarpClothWrappingAsset), false, 0)]
         public PointerRef WarpClothWrapping
         {
             get { return _WarpClothWrapping; }

@@ -27,7 +27,7 @@ namespace Sdk.Ebx
 
         [Hash(306190954)]
         [FieldIndex(4)]
-        [EbxFieldMeta(16643, (uint)32, null, false, 0)]
+        [EbxFieldMeta(16643, 32, null, false, 0)]
         public uint Tags
         {
             get { return _Tags; }
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
 
         [Hash(114269246)]
         [FieldIndex(0)]
-        [EbxFieldMeta(16691, (uint)36, null, false, 0)]
+        [EbxFieldMeta(16691, 36, null, false, 0)]
         public float BottomRadiusPercentage
         {
             get { return _BottomRadiusPercentage; }
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
         /// </summary>
         [Hash(-23559038)]
         [FieldIndex(6)]
-        [EbxFieldMeta(16418, (uint)48, null, false, 0)]
+        [EbxFieldMeta(16418, 48, null, false, 0)]
         public VectorFieldVariation Variation
         {
             get { return _Variation; }
@@ -61,7 +61,7 @@ namespace Sdk.Ebx
         /// </summary>
         [Hash(1211679770)]
         [FieldIndex(9)]
-        [EbxFieldMeta(16418, (uint)96, null, false, 0)]
+        [EbxFieldMeta(16418, 96, null, false, 0)]
         public Vec3 ZAxisDirection
         {
             get { return _ZAxisDirection; }
@@ -70,7 +70,7 @@ namespace Sdk.Ebx
 
         [Hash(-1360281054)]
         [FieldIndex(5)]
-        [EbxFieldMeta(16418, (uint)112, null, false, 0)]
+        [EbxFieldMeta(16418, 112, null, false, 0)]
         public Vec3 OriginDirection
         {
             get { return _OriginDirection; }
@@ -79,7 +79,7 @@ namespace Sdk.Ebx
 
         [Hash(-934112686)]
         [FieldIndex(8)]
-        [EbxFieldMeta(16418, (uint)128, null, false, 0)]
+        [EbxFieldMeta(16418, 128, null, false, 0)]
         public Vec3 YAxisDirection
         {
             get { return _YAxisDirection; }
@@ -88,7 +88,7 @@ namespace Sdk.Ebx
 
         [Hash(-2033297076)]
         [FieldIndex(7)]
-        [EbxFieldMeta(16418, (uint)144, null, false, 0)]
+        [EbxFieldMeta(16418, 144, null, false, 0)]
         public Vec3 XAxisDirection
         {
             get { return _XAxisDirection; }
@@ -100,7 +100,7 @@ namespace Sdk.Ebx
         /// </summary>
         [Hash(817653403)]
         [FieldIndex(2)]
-        [EbxFieldMeta(16418, (uint)160, null, false, 0)]
+        [EbxFieldMeta(16418, 160, null, false, 0)]
         public Vec4 RadialAttenuation
         {
             get { return _RadialAttenuation; }
@@ -109,7 +109,7 @@ namespace Sdk.Ebx
 
         [Hash(-1841312592)]
         [FieldIndex(3)]
-        [EbxFieldMeta(16418, (uint)176, null, false, 0)]
+        [EbxFieldMeta(16418, 176, null, false, 0)]
         public Vec4 HeightAttenuation
         {
             get { return _HeightAttenuation; }
@@ -118,7 +118,7 @@ namespace Sdk.Ebx
 
         [Hash(-774008796)]
         [FieldIndex(1)]
-        [EbxFieldMeta(16691, (uint)192, null, false, 0)]
+        [EbxFieldMeta(16691, 192, null, false, 0)]
         public float Magnitude
         {
             get { return _Magnitude; }

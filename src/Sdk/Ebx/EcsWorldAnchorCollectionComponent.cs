@@ -22,7 +22,7 @@ namespace Sdk.Ebx
 
         [Hash(306190954)]
         [FieldIndex(0)]
-        [EbxFieldMeta(68, (uint)24, typeof(EcsWorldAnchorTag), true, 49)]
+        [EbxFieldMeta(68, 24, typeof(EcsWorldAnchorTag), true, 49)]
         public List<PointerRef> Tags
         {
             get { return _Tags; }
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
 
         [Hash(168881964)]
         [FieldIndex(1)]
-        [EbxFieldMeta(68, (uint)32, typeof(EcsWorldAnchorTag), true, 49)]
+        [EbxFieldMeta(68, 32, typeof(EcsWorldAnchorTag), true, 49)]
         public List<PointerRef> InheritableTags
         {
             get { return _InheritableTags; }
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
 
         [Hash(-1753969352)]
         [FieldIndex(2)]
-        [EbxFieldMeta(68, (uint)40, typeof(EcsWorldAnchorTag), true, 49)]
+        [EbxFieldMeta(68, 40, typeof(EcsWorldAnchorTag), true, 49)]
         public List<PointerRef> InheritedTags
         {
             get { return _InheritedTags; }

@@ -15,7 +15,7 @@ namespace Sdk.Ebx
 
         [Hash(-631414790)]
         [FieldIndex(2)]
-        [EbxFieldMeta(49, (uint)40, typeof(EcsWorldAnchorTag), false, 0)]
+        [EbxFieldMeta(49, 40, typeof(EcsWorldAnchorTag), false, 0)]
         public PointerRef ParentTag
         {
             get { return _ParentTag; }

@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 
         [Hash(1890058029)]
         [FieldIndex(0)]
-        [EbxFieldMeta(16643, (uint)28, null, false, 0)]
+        [EbxFieldMeta(16643, 28, null, false, 0)]
         public uint Layer
         {
             get { return _Layer; }

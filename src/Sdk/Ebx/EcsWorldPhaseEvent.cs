@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 
         [Hash(-804661823)]
         [FieldIndex(0)]
-        [EbxFieldMeta(16643, (uint)0, null, false, 0)]
+        [EbxFieldMeta(16643, 0, null, false, 0)]
         public uint SwapToLayer
         {
             get { return _SwapToLayer; }

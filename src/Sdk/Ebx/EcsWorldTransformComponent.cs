@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 
         [Hash(-1358912362)]
         [FieldIndex(0)]
-        [EbxFieldMeta(16418, (uint)32, null, false, 0)]
+        [EbxFieldMeta(16418, 32, null, false, 0)]
         public Sqt WorldTransform
         {
             get { return _WorldTransform; }

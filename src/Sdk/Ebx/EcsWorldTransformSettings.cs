@@ -17,7 +17,7 @@ namespace Sdk.Ebx
 
         [Hash(-1127064586)]
         [FieldIndex(1)]
-        [EbxFieldMeta(16627, (uint)32, null, false, 0)]
+        [EbxFieldMeta(16627, 32, null, false, 0)]
         public int ParallelWorldTransformUpdateJobCount
         {
             get { return _ParallelWorldTransformUpdateJobCount; }

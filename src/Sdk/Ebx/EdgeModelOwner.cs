@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 	/// Plain struct-like record with no fields of its own. It carries only the instance guid of its
 	/// owning class.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Destruction")]
+	[EbxClassMetaAttribute(49, 4, 0, "Destruction")]
 	[GuidAttribute("27eb85b2-91b6-9fd4-cfc7-26ba636ad460")]
 	[HashAttribute(-995197366)]
 	public class EdgeModelOwner {
@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
 		[DisplayNameAttribute("Guid")]
 		[CategoryAttribute("Annotations")]
 		[EditorAttribute("Struct")]
-		[EbxFieldMetaAttribute((ushort)24918, 1u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24918, 1u, null, false, 0)]
 		[FieldIndexAttribute(-1)]
 		public AssetClassGuid __InstanceGuid {
 			// The property is read-only. Changes go through SetInstanceGuid only.

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 	/// Data container holding edge-model connection data as parallel lists. Field order in the
 	/// binary layout follows the offsets in each field attribute, not declaration order.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "MeshBase")]
+	[EbxClassMetaAttribute(49, 8, 32, "MeshBase")]
 	[GuidAttribute("a0e4f0a2-5007-928a-20de-1f613062529c")]
 	[HashAttribute(-1131195407)]
 	public class EdgeModelsBaseData : DataContainer {
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
 		[IsTransientAttribute()]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id {
 			// Reads through GetId so an unset id still yields a readable name.
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
 		/// while the offset places the list in the binary record.
 		/// </summary>
 		[HashAttribute(1022251494)]
-		[EbxFieldMetaAttribute((ushort)68, 24u, null, true, (ushort)16611)]
+		[EbxFieldMetaAttribute(68, 24u, null, true, 16611)]
 		[FieldIndexAttribute(4)]
 		public System.Collections.Generic.List<ushort> PartConnectionRanges {
 			get {
@@ -45,7 +45,7 @@ namespace Sdk.Ebx {
 		/// The offsets 24, 32, 40, 48 and 56 step by 8 bytes, one slot per list reference.
 		/// </summary>
 		[HashAttribute(-1471213593)]
-		[EbxFieldMetaAttribute((ushort)68, 32u, typeof(global::Sdk.Ebx.EdgeModelConnectionInfo), true, (ushort)16418)]
+		[EbxFieldMetaAttribute(68, 32u, typeof(global::Sdk.Ebx.EdgeModelConnectionInfo), true, 16418)]
 		[FieldIndexAttribute(3)]
 		public System.Collections.Generic.List<global::Sdk.Ebx.EdgeModelConnectionInfo> Connections {
 			get {
@@ -56,7 +56,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-932697993)]
-		[EbxFieldMetaAttribute((ushort)68, 40u, typeof(global::Sdk.Ebx.LinearTransform), true, (ushort)26656)]
+		[EbxFieldMetaAttribute(68, 40u, typeof(global::Sdk.Ebx.LinearTransform), true, 26656)]
 		[FieldIndexAttribute(0)]
 		public System.Collections.Generic.List<global::Sdk.Ebx.LinearTransform> InstanceTransforms {
 			get {
@@ -67,7 +67,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-2134956823)]
-		[EbxFieldMetaAttribute((ushort)68, 48u, null, true, (ushort)16611)]
+		[EbxFieldMetaAttribute(68, 48u, null, true, 16611)]
 		[FieldIndexAttribute(1)]
 		public System.Collections.Generic.List<ushort> MeshInstanceRanges {
 			get {
@@ -78,7 +78,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-874498768)]
-		[EbxFieldMetaAttribute((ushort)68, 56u, null, true, (ushort)16611)]
+		[EbxFieldMetaAttribute(68, 56u, null, true, 16611)]
 		[FieldIndexAttribute(2)]
 		public System.Collections.Generic.List<ushort> ConnectionInstanceLookupTable {
 			get {

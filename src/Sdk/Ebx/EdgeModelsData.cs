@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 	/// Adds lightmap and rigid-mesh lists after the base fields, at offsets 64 to 80. The base data
 	/// ends at offset 56 plus 8.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "WorldRender")]
+	[EbxClassMetaAttribute(49, 8, 48, "WorldRender")]
 	[GuidAttribute("0f86bea6-d792-51ab-8d91-b724ea871296")]
 	[HashAttribute(315713382)]
 	public class EdgeModelsData : global::Sdk.Ebx.EdgeModelsBaseData {
@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
 		/// Field indices 5 to 7 continue the base class numbering, which ends at index 4.
 		/// </summary>
 		[HashAttribute(1820544408)]
-		[EbxFieldMetaAttribute((ushort)68, 64u, null, true, (ushort)16643)]
+		[EbxFieldMetaAttribute(68, 64u, null, true, 16643)]
 		[FieldIndexAttribute(7)]
 		public System.Collections.Generic.List<uint> LightMapCharts {
 			get {
@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
 		/// Each entry references a RigidMeshAsset instead of embedding one.
 		/// </summary>
 		[HashAttribute(138547677)]
-		[EbxFieldMetaAttribute((ushort)68, 72u, typeof(global::Sdk.Ebx.RigidMeshAsset), true, (ushort)48)]
+		[EbxFieldMetaAttribute(68, 72u, typeof(global::Sdk.Ebx.RigidMeshAsset), true, 48)]
 		[FieldIndexAttribute(5)]
 		public System.Collections.Generic.List<PointerRef> RigidMeshes {
 			get {
@@ -36,7 +36,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-1414288092)]
-		[EbxFieldMetaAttribute((ushort)68, 80u, typeof(global::Sdk.Ebx.Vec4), true, (ushort)26656)]
+		[EbxFieldMetaAttribute(68, 80u, typeof(global::Sdk.Ebx.Vec4), true, 26656)]
 		[FieldIndexAttribute(6)]
 		public System.Collections.Generic.List<global::Sdk.Ebx.Vec4> LightMapUvs {
 			get {

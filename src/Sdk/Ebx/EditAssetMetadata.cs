@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 	/// Value record whose equality covers every field. Two instances with the same field values
 	/// compare equal even if they are different objects.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)40, "SportsZALLENIXCraniumShared")]
+	[EbxClassMetaAttribute(34, 8, 40, "SportsZALLENIXCraniumShared")]
 	[GuidAttribute("659c59d1-dbf7-48d9-a69b-141cdb51948e")]
 	[HashAttribute(-9861360)]
 	public class EditAssetMetadata {
@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
 		protected bool _IsVisible;
 		protected bool _HasFilters;
 		[HashAttribute(-1400639963)]
-		[EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 0u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public CString UniqueId {
 			get {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-2019216588)]
-		[EbxFieldMetaAttribute((ushort)115, 8u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 8u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public CString PresetSlotTag {
 			get {
@@ -50,7 +50,7 @@ namespace Sdk.Ebx {
 		/// separately.
 		/// </summary>
 		[HashAttribute(-573844236)]
-		[EbxFieldMetaAttribute((ushort)115, 16u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 16u, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public CString PresetTitle {
 			get {
@@ -65,7 +65,7 @@ namespace Sdk.Ebx {
 		/// points to.
 		/// </summary>
 		[HashAttribute(-96015542)]
-		[EbxFieldMetaAttribute((ushort)49, 24u, typeof(global::Sdk.Ebx.EcsPrefabAssetBase), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 24u, typeof(global::Sdk.Ebx.EcsPrefabAssetBase), false, 0)]
 		[FieldIndexAttribute(11)]
 		public PointerRef WidgetPrefab {
 			get {
@@ -76,7 +76,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(262804234)]
-		[EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 32u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public CString CameraPreset {
 			get {
@@ -90,7 +90,7 @@ namespace Sdk.Ebx {
 		/// Signed int, so negative values pass through without any range check here.
 		/// </summary>
 		[HashAttribute(-1113815520)]
-		[EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 40u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public int PresetEventIndex {
 			get {
@@ -101,7 +101,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(600794520)]
-		[EbxFieldMetaAttribute((ushort)16517, 44u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 44u, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public global::Sdk.Ebx.CraniumUIPresetType CraniumUIPreset {
 			get {
@@ -112,7 +112,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-501003359)]
-		[EbxFieldMetaAttribute((ushort)16517, 48u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 48u, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public global::Sdk.Ebx.CraniumEditOptionsType Category {
 			get {
@@ -123,7 +123,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-1553749840)]
-		[EbxFieldMetaAttribute((ushort)16517, 52u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 52u, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public global::Sdk.Ebx.PresetEventType Event {
 			get {
@@ -137,7 +137,7 @@ namespace Sdk.Ebx {
 		/// The three bools are one byte each at offsets 56, 57 and 58, inside the class size of 40.
 		/// </summary>
 		[HashAttribute(-425642748)]
-		[EbxFieldMetaAttribute((ushort)16547, 56u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 56u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public bool ShowColorPreview {
 			get {
@@ -148,7 +148,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-1532746847)]
-		[EbxFieldMetaAttribute((ushort)16547, 57u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 57u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public bool IsVisible {
 			get {
@@ -159,7 +159,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(861488762)]
-		[EbxFieldMetaAttribute((ushort)16547, 58u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 58u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public bool HasFilters {
 			get {

@@ -2,13 +2,13 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Control record identified only by UniqueId. Equality and hash depend on that single field.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "SportsZALLENIXCraniumShared")]
+	[EbxClassMetaAttribute(34, 8, 8, "SportsZALLENIXCraniumShared")]
 	[GuidAttribute("a42b7c04-9492-1c8e-9f3a-b2b2099bc6d1")]
 	[HashAttribute(1344275536)]
 	public class EditCyclerControlData {
 		protected CString _UniqueId;
 		[HashAttribute(-1400639963)]
-		[EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 0u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public CString UniqueId {
 			get {

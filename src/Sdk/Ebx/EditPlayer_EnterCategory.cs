@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 	/// Message carrying a category number. The field sits at offset 32, after the message base
 	/// data.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TORMETROGameModesShared")]
+	[EbxClassMetaAttribute(49, 8, 24, "TORMETROGameModesShared")]
 	[GuidAttribute("356e0e75-3c4d-7443-c208-b93130d5154f")]
 	[HashAttribute(-791647527)]
 	public class EditPlayer_EnterCategory : global::Sdk.Ebx.MessageCenter_MessageBase {
@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected int _Category;
 		[HashAttribute(-501003359)]
-		[EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 32u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public int Category {
 			get {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Message carrying a group number at offset 32. Index 1 follows the base message fields.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TORMETROGameModesShared")]
+	[EbxClassMetaAttribute(49, 8, 24, "TORMETROGameModesShared")]
 	[GuidAttribute("26ed4145-373b-e8e8-8d34-99e987fd5df3")]
 	[HashAttribute(351500469)]
 	public class EditPlayer_EnterGroup : global::Sdk.Ebx.MessageCenter_MessageBase {
@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected int _Group;
 		[HashAttribute(596588447)]
-		[EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 32u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public int Group {
 			get {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Message carrying a player id at offset 32.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TORMETROGameModesShared")]
+	[EbxClassMetaAttribute(49, 8, 24, "TORMETROGameModesShared")]
 	[GuidAttribute("bfcee543-ef9c-050f-3c7d-d509dcfb4b4e")]
 	[HashAttribute(-1426655930)]
 	public class EditPlayer_EnterPreview : global::Sdk.Ebx.MessageCenter_MessageBase {
@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected int _PlayerId;
 		[HashAttribute(1646638844)]
-		[EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 32u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public int PlayerId {
 			get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 	/// Same layout as EditPlayer_EnterCategory: an int category at offset 32, with a different type
 	/// identity.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TORMETROGameModesShared")]
+	[EbxClassMetaAttribute(49, 8, 24, "TORMETROGameModesShared")]
 	[GuidAttribute("91f8ddf2-8fe6-2502-5096-d15b6fdac09e")]
 	[HashAttribute(-1537167468)]
 	public class EditPlayer_UpdatePlayer : global::Sdk.Ebx.MessageCenter_MessageBase {
@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected int _Category;
 		[HashAttribute(-501003359)]
-		[EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 32u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public int Category {
 			get {

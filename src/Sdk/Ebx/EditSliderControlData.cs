@@ -2,13 +2,13 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Control record keyed only by UniqueId. Equality and hash use that one field.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "SportsZALLENIXCraniumShared")]
+	[EbxClassMetaAttribute(34, 8, 8, "SportsZALLENIXCraniumShared")]
 	[GuidAttribute("cf913aab-cfa5-230d-6b34-3a281383a30a")]
 	[HashAttribute(-1688953367)]
 	public class EditSliderControlData {
 		protected CString _UniqueId;
 		[HashAttribute(-1400639963)]
-		[EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 0u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public CString UniqueId {
 			get {

@@ -2,13 +2,13 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Control record keyed only by UniqueId. Equality and hash use that one field.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "SportsZALLENIXCraniumShared")]
+	[EbxClassMetaAttribute(34, 8, 8, "SportsZALLENIXCraniumShared")]
 	[GuidAttribute("08622fa1-5927-14b3-63b1-6fc6315d7d4e")]
 	[HashAttribute(877520741)]
 	public class EditToggleControlData {
 		protected CString _UniqueId;
 		[HashAttribute(-1400639963)]
-		[EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 0u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public CString UniqueId {
 			get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 	/// Timeline playback state of 16 bytes: three floats at offsets 0 to 8, then four one-byte
 	/// bools at 12 to 15.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)16, "Timeline")]
+	[EbxClassMetaAttribute(16418, 4, 16, "Timeline")]
 	[GuidAttribute("ea7c4342-519e-b785-29ab-6184f85f64d9")]
 	[HashAttribute(275218542)]
 	public class EditorPlaybackState {
@@ -18,7 +18,7 @@ namespace Sdk.Ebx {
 		protected bool _RegionLooping;
 		protected bool _FireEventsWhileScrubbing;
 		[HashAttribute(925112540)]
-		[EbxFieldMetaAttribute((ushort)16691, 0u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 0u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public float RegionStart {
 			get {
@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(1835669218)]
-		[EbxFieldMetaAttribute((ushort)16691, 4u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 4u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public float RegionEnd {
 			get {
@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
 		/// Any float is accepted, including zero and negative rates.
 		/// </summary>
 		[HashAttribute(-301313718)]
-		[EbxFieldMetaAttribute((ushort)16691, 8u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 8u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public float RegionPlaybackRate {
 			get {
@@ -58,7 +58,7 @@ namespace Sdk.Ebx {
 		/// bools in memory.
 		/// </summary>
 		[HashAttribute(215033210)]
-		[EbxFieldMetaAttribute((ushort)16547, 12u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 12u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public bool IsValid {
 			get {
@@ -69,7 +69,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-1014015235)]
-		[EbxFieldMetaAttribute((ushort)16547, 13u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 13u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public bool ShowCameraDebugFocusPlanes {
 			get {
@@ -80,7 +80,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(523734096)]
-		[EbxFieldMetaAttribute((ushort)16547, 14u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 14u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public bool RegionLooping {
 			get {
@@ -91,7 +91,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(1112060279)]
-		[EbxFieldMetaAttribute((ushort)16547, 15u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 15u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public bool FireEventsWhileScrubbing {
 			get {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Data container with one flag recording whether editor settings have been loaded.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Core")]
+	[EbxClassMetaAttribute(49, 8, 16, "Core")]
 	[GuidAttribute("2c26c77d-875b-7772-50a0-dce2eaf97b08")]
 	[HashAttribute(-1639829144)]
 	public class EditorSettingsStatus : DataContainer {
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
 		[IsTransientAttribute()]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id {
 			get {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
 		/// layout.
 		/// </summary>
 		[HashAttribute(-1278706399)]
-		[EbxFieldMetaAttribute((ushort)16547, 24u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 24u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public bool EditorSettingsLoaded {
 			get {

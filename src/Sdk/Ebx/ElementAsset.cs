@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
 		/// Field offsets 0x28 and 0x2c are fixed positions in the serialized layout, so reordering
 		/// these members must not change them.
 		/// </summary>
-		[Hash(670028891), EbxFieldMeta((ushort)0x4085+0, 0x28+0, null, false, 0x0), FieldIndex(1)]
+		[Hash(670028891), EbxFieldMeta(0x4085+0, 0x28+0, null, false, 0x0), FieldIndex(1)]
 		public GroupId GroupId {
 			get { 
 				return _GroupId;
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[Hash(-1667087845), EbxFieldMeta((ushort)0x4085+0, 0x2c+0, null, false, 0x0), FieldIndex(2)]
+		[Hash(-1667087845), EbxFieldMeta(0x4085+0, 0x2c+0, null, false, 0x0), FieldIndex(2)]
 		public ElementKey ElementKey {
 			get { 
 				return _ElementKey;

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: 97450279-f0e1-0557-32f8-b782634fb02b
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Emitter")]
+    [EbxClassMetaAttribute(16517, 4, 4, "Emitter")]
     [GuidAttribute("97450279-f0e1-0557-32f8-b782634fb02b")]
     [HashAttribute(514445852)]
     public enum EmitterGraphDebugDraw : int

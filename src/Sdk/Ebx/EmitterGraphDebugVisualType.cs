@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: d1df4135-6e78-ba56-643a-41a1ae6b57e1
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Emitter")]
+    [EbxClassMetaAttribute(16517, 4, 4, "Emitter")]
     [GuidAttribute("d1df4135-6e78-ba56-643a-41a1ae6b57e1")]
     [HashAttribute(539144686)]
     public enum EmitterGraphDebugVisualType : int

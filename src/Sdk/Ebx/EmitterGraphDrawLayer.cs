@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: e391ead4-b66a-fe20-0b82-c43c5ebca975
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Emitter")]
+    [EbxClassMetaAttribute(24704, 8, 4, "Emitter")]
     [GuidAttribute("e391ead4-b66a-fe20-0b82-c43c5ebca975")]
     [TypeInfoGuidAttribute("fe20b66a-820b-3cc4-5ebc-a9754ba2216c")]
     [HashAttribute(-416536823)]

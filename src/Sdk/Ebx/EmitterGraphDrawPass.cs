@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: c9450242-9851-5e84-7031-ddbae5f0f655
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Emitter")]
+    [EbxClassMetaAttribute(24704, 8, 4, "Emitter")]
     [GuidAttribute("c9450242-9851-5e84-7031-ddbae5f0f655")]
     [TypeInfoGuidAttribute("5e849851-3170-badd-e5f0-f6553eb48bcd")]
     [HashAttribute(1341332859)]

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: be0766d1-eea3-8423-29e6-8a8d0a37d867
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Emitter")]
+    [EbxClassMetaAttribute(24704, 8, 4, "Emitter")]
     [GuidAttribute("be0766d1-eea3-8423-29e6-8a8d0a37d867")]
     [TypeInfoGuidAttribute("8423eea3-e629-8d8a-0a37-d8673025600b")]
     [HashAttribute(1376763697)]

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: ed40d995-92b1-66de-b10d-6f2ce9a3c915
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "EmitterBase")]
+    [EbxClassMetaAttribute(24704, 8, 4, "EmitterBase")]
     [GuidAttribute("ed40d995-92b1-66de-b10d-6f2ce9a3c915")]
     [TypeInfoGuidAttribute("66de92b1-0db1-2c6f-e9a3-c91590a82a8b")]
     [HashAttribute(-499559000)]

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: 8ae4b5bb-a5a9-d73d-3671-99f4581cb173
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Emitter")]
+    [EbxClassMetaAttribute(24704, 8, 4, "Emitter")]
     [GuidAttribute("8ae4b5bb-a5a9-d73d-3671-99f4581cb173")]
     [TypeInfoGuidAttribute("d73da5a9-7136-f499-581c-b17314053c45")]
     [HashAttribute(328352643)]

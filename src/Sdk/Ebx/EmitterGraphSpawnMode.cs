@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: 129b1b69-5921-246d-d444-1a189972f29a
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Emitter")]
+    [EbxClassMetaAttribute(24704, 8, 4, "Emitter")]
     [GuidAttribute("129b1b69-5921-246d-d444-1a189972f29a")]
     [TypeInfoGuidAttribute("246d5921-44d4-181a-9972-f29ac85f7735")]
     [HashAttribute(-543989648)]

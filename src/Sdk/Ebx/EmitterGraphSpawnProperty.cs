@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: 9343a9d4-ca45-99c3-74f8-6cddf61a3a8a
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "EmitterBase")]
+    [EbxClassMetaAttribute(24704, 8, 4, "EmitterBase")]
     [GuidAttribute("9343a9d4-ca45-99c3-74f8-6cddf61a3a8a")]
     [TypeInfoGuidAttribute("99c3ca45-f874-dd6c-f61a-3a8aa569d5d1")]
     [HashAttribute(622402711)]

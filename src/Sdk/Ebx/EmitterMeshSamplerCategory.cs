@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: 744f7dbf-c959-0846-f578-f83d26b38e25
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Emitter")]
+    [EbxClassMetaAttribute(16517, 4, 4, "Emitter")]
     [GuidAttribute("744f7dbf-c959-0846-f578-f83d26b38e25")]
     [HashAttribute(-416825182)]
     public enum EmitterMeshSamplerCategory : int

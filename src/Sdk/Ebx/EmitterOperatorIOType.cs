@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: 4aa6ba05-632a-8ad8-2671-74aca631d71f
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Emitter")]
+    [EbxClassMetaAttribute(16517, 4, 4, "Emitter")]
     [GuidAttribute("4aa6ba05-632a-8ad8-2671-74aca631d71f")]
     [HashAttribute(-479055974)]
     public enum EmitterOperatorIOType : int

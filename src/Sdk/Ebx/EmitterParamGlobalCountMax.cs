@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: f20c7ec4-4456-15f8-e883-e5dfc27ddb7f
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "WorldBase")]
+    [EbxClassMetaAttribute(16517, 4, 4, "WorldBase")]
     [GuidAttribute("f20c7ec4-4456-15f8-e883-e5dfc27ddb7f")]
     [HashAttribute(1058410431)]
     public enum EmitterParamGlobalCountMax : int

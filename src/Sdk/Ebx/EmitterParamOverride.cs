@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: e500ab2c-3321-cd54-aea6-120522f3b71b
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "WorldBase")]
+    [EbxClassMetaAttribute(16517, 4, 4, "WorldBase")]
     [GuidAttribute("e500ab2c-3321-cd54-aea6-120522f3b71b")]
     [HashAttribute(-570864107)]
     public enum EmitterParamOverride : int

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: 945b6070-260e-b2c3-cbef-69de95ae220e
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "EffectBase")]
+    [EbxClassMetaAttribute(16517, 4, 4, "EffectBase")]
     [GuidAttribute("945b6070-260e-b2c3-cbef-69de95ae220e")]
     [HashAttribute(841337395)]
     public enum EmitterParameter : int

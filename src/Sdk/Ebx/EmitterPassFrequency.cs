@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: ef7500a2-239e-8d7d-d218-f815b6ab72e0
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Emitter")]
+    [EbxClassMetaAttribute(16517, 4, 4, "Emitter")]
     [GuidAttribute("ef7500a2-239e-8d7d-d218-f815b6ab72e0")]
     [HashAttribute(-1101582472)]
     public enum EmitterPassFrequency : int

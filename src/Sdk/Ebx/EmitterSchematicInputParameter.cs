@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: f9afa064-311c-2f1d-ff86-7dda749675fb
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Emitter")]
+    [EbxClassMetaAttribute(16517, 4, 4, "Emitter")]
     [GuidAttribute("f9afa064-311c-2f1d-ff86-7dda749675fb")]
     [HashAttribute(-185564573)]
     public enum EmitterSchematicInputParameter : int

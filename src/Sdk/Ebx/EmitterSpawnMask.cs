@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: 83c213bb-fb6b-7b95-648d-c2f776cde300
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Entity")]
+    [EbxClassMetaAttribute(24704, 8, 4, "Entity")]
     [GuidAttribute("83c213bb-fb6b-7b95-648d-c2f776cde300")]
     [TypeInfoGuidAttribute("7b95fb6b-8d64-f7c2-76cd-e30090b1160a")]
     [HashAttribute(1911085150)]

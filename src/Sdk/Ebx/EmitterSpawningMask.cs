@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: c6d37409-f86b-4b87-d952-32ebfd999e55
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "WorldBase")]
+    [EbxClassMetaAttribute(24704, 8, 4, "WorldBase")]
     [GuidAttribute("c6d37409-f86b-4b87-d952-32ebfd999e55")]
     [TypeInfoGuidAttribute("4b87f86b-52d9-eb32-fd99-9e5566872c0b")]
     [HashAttribute(1569443559)]

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: 7b4de82a-ef50-0391-7cc6-3a71fe7106b6
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "EmitterBase")]
+    [EbxClassMetaAttribute(16517, 4, 4, "EmitterBase")]
     [GuidAttribute("7b4de82a-ef50-0391-7cc6-3a71fe7106b6")]
     [HashAttribute(-718119726)]
     public enum EmitterState : int

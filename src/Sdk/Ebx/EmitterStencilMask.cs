@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: b634d389-a09b-8672-d1c3-ac1ef31297d1
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Emitter")]
+    [EbxClassMetaAttribute(24704, 8, 4, "Emitter")]
     [GuidAttribute("b634d389-a09b-8672-d1c3-ac1ef31297d1")]
     [TypeInfoGuidAttribute("8672a09b-c3d1-1eac-f312-97d1cba0f429")]
     [HashAttribute(586220883)]

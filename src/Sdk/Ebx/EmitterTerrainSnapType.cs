@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: 0e694a1b-c404-1fbc-2cd6-cbfd7a391585
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Emitter")]
+    [EbxClassMetaAttribute(16517, 4, 4, "Emitter")]
     [GuidAttribute("0e694a1b-c404-1fbc-2cd6-cbfd7a391585")]
     [HashAttribute(453429337)]
     public enum EmitterTerrainSnapType : int

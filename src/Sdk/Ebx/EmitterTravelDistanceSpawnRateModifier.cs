@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Spacing is the only field here; its offset 24 follows the inherited SpawnRateModifier
     /// members.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)16, "EmitterBase")]
+    [EbxClassMeta(49, 8, 16, "EmitterBase")]
     [GuidAttribute("af09125b-36c3-759b-892c-2eb27e5f60b7")]
     [HashAttribute(1445226399)]
     public class EmitterTravelDistanceSpawnRateModifier : SpawnRateModifier

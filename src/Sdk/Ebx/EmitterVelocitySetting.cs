@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: fae775fa-ba2a-cfd9-c719-786db626fc72
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "TORMETROGameplayShared")]
+    [EbxClassMetaAttribute(24704, 8, 4, "TORMETROGameplayShared")]
     [GuidAttribute("fae775fa-ba2a-cfd9-c719-786db626fc72")]
     [TypeInfoGuidAttribute("cfd9ba2a-19c7-6d78-b626-fc7276e3bade")]
     [HashAttribute(497688595)]

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: ce17cc7a-c8e0-ee20-d201-f20280fd8000
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Emitter")]
+    [EbxClassMetaAttribute(16517, 4, 4, "Emitter")]
     [GuidAttribute("ce17cc7a-c8e0-ee20-d201-f20280fd8000")]
     [HashAttribute(-863976338)]
     public enum EmitterVertexAnimData : int

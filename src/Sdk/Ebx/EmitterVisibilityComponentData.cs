@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Layout metadata for this class; the third value, 128, matches the offset where the first
     /// declared field of this class starts. Field offsets below must stay consistent with it.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)128, "WorldSim")]
+    [EbxClassMetaAttribute(48, 16, 128, "WorldSim")]
     [GuidAttribute("cf025884-0c90-8a32-6ac7-737bec6c2252")]
     [TypeInfoGuidAttribute("8a320c90-c76a-7b73-ec6c-225295643496")]
     [HashAttribute(-1274155175)]
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         /// index must stay paired with this property name.
         /// </summary>
         [HashAttribute(-576366821)]
-        [EbxFieldMetaAttribute(16517, 128, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 128, null, false, 0)]
         [FieldIndexAttribute(7)]
         public EmitterVisibilityMask VisibilityMask {
             get {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
         /// Offset 132 follows the 4 bytes taken by VisibilityMask at 128.
         /// </summary>
         [HashAttribute(1911228580)]
-        [EbxFieldMetaAttribute(16517, 132, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 132, null, false, 0)]
         [FieldIndexAttribute(8)]
         public EmitterSpawningMask SpawningMask {
             get {
@@ -45,7 +45,7 @@ namespace Sdk.Ebx {
         /// fields.
         /// </summary>
         [HashAttribute(-479240043)]
-        [EbxFieldMetaAttribute(16579, 136, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16579, 136, null, false, 0)]
         [FieldIndexAttribute(9)]
         public byte FieldFlagOverride0 {
             get {

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// A value type compared by content, so two instances with equal fields count as the same
     /// value.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)4, (ushort)12, "WorldBase")]
+    [EbxClassMeta(16418, 4, 12, "WorldBase")]
     [GuidAttribute("bc9c263e-1cb9-cb25-f703-c1e46d3a640b")]
     [HashAttribute(828623807)]
     public class EmitterVisibilityComponentState

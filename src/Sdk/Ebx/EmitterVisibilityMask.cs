@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: b1308078-bc14-f8a8-1272-399d7224fc8c
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "WorldBase")]
+    [EbxClassMetaAttribute(24704, 8, 4, "WorldBase")]
     [GuidAttribute("b1308078-bc14-f8a8-1272-399d7224fc8c")]
     [TypeInfoGuidAttribute("f8a8bc14-7212-9d39-7224-fc8cc6ecc42d")]
     [HashAttribute(1668407117)]

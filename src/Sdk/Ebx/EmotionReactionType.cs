@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: e9fa4cec-7de2-6c66-cdbe-8bd1eee5efe8
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGameplayToolsShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TormetroGameplayToolsShared")]
     [GuidAttribute("e9fa4cec-7de2-6c66-cdbe-8bd1eee5efe8")]
     [HashAttribute(1808460455)]
     public enum EmotionReactionType : int

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: c8f563aa-b6be-8c88-3a9e-c4abe06c5889
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGameplayToolsShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TormetroGameplayToolsShared")]
     [GuidAttribute("c8f563aa-b6be-8c88-3a9e-c4abe06c5889")]
     [HashAttribute(1802174232)]
     public enum EmotionType : int

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Fields start at offset 32, after the BCGameQuery base; out_output comes first in layout but
     /// last by FieldIndex.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)32, "TormetroBroadcastingShared")]
+    [EbxClassMeta(49, 8, 32, "TormetroBroadcastingShared")]
     [GuidAttribute("348fb056-40e6-f1ea-9385-77e2991bb9a2")]
     [HashAttribute(-563699902)]
     public class Emotion_GetHighestNegativePlayerOnTeam : BCGameQuery

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Same layout and field hashes as the negative query; only the class guid and hash tell them
     /// apart.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)32, "TormetroBroadcastingShared")]
+    [EbxClassMeta(49, 8, 32, "TormetroBroadcastingShared")]
     [GuidAttribute("98df6230-01ba-ae4a-cc0c-cadc0a4f6d59")]
     [HashAttribute(476818270)]
     public class Emotion_GetHighestPositivePlayerOnTeam : BCGameQuery

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// The third value, 144, is not the end of the last field: DIGameStatesAsset sits at 288. So it
     /// is not a plain instance size, and it should not be recomputed from the offsets.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)144, "AnimationTORMETRODataCodeGen")]
+    [EbxClassMetaAttribute(48, 8, 144, "AnimationTORMETRODataCodeGen")]
     [GuidAttribute("6d767c1b-ad8e-564b-25e8-cf212e0a8491")]
     [TypeInfoGuidAttribute("564bad8e-e825-21cf-2e0a-84919c7c8c90")]
     [HashAttribute(1246351853)]
@@ -50,7 +50,7 @@ namespace Sdk.Ebx {
         /// * n, so index 1 is at 40 and index 32 is at 288.
         /// </summary>
         [HashAttribute(-213418789)]
-        [EbxFieldMetaAttribute(49, 40, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 40, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(1)]
         public PointerRef EnableEmotionalInteractionMaster {
             get {
@@ -65,7 +65,7 @@ namespace Sdk.Ebx {
         /// step.
         /// </summary>
         [HashAttribute(-1779343179)]
-        [EbxFieldMetaAttribute(49, 48, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 48, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef EmotionInteractionStart {
             get {
@@ -76,7 +76,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-477902733)]
-        [EbxFieldMetaAttribute(49, 56, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 56, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef IsEmotionInteraction {
             get {
@@ -87,7 +87,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-995972684)]
-        [EbxFieldMetaAttribute(49, 64, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 64, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(4)]
         public PointerRef IsEmotionMaster {
             get {
@@ -98,7 +98,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(104780679)]
-        [EbxFieldMetaAttribute(49, 72, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 72, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(5)]
         public PointerRef IsBeingBroadcast {
             get {
@@ -109,7 +109,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-309808074)]
-        [EbxFieldMetaAttribute(49, 80, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 80, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(6)]
         public PointerRef EmotionalIntensity {
             get {
@@ -120,7 +120,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(635427184)]
-        [EbxFieldMetaAttribute(49, 88, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 88, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(7)]
         public PointerRef EmotionalInteractionActorID {
             get {
@@ -131,7 +131,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1899119959)]
-        [EbxFieldMetaAttribute(49, 96, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 96, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(8)]
         public PointerRef EnumEmotionType {
             get {
@@ -146,7 +146,7 @@ namespace Sdk.Ebx {
         /// LayoutValueAsset.
         /// </summary>
         [HashAttribute(-1515943913)]
-        [EbxFieldMetaAttribute(49, 104, typeof(BlendMaskListAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 104, typeof(BlendMaskListAsset), false, 0)]
         [FieldIndexAttribute(9)]
         public PointerRef ChoreoEmotionWeightBlendMask {
             get {
@@ -160,7 +160,7 @@ namespace Sdk.Ebx {
         /// Also typed as BlendMaskListAsset, at offset 112 for index 10.
         /// </summary>
         [HashAttribute(-1869641157)]
-        [EbxFieldMetaAttribute(49, 112, typeof(BlendMaskListAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 112, typeof(BlendMaskListAsset), false, 0)]
         [FieldIndexAttribute(10)]
         public PointerRef ChoreoEmotionWeightHeadNeckBlendMask {
             get {
@@ -171,7 +171,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(122114240)]
-        [EbxFieldMetaAttribute(49, 120, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 120, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(11)]
         public PointerRef IsEmotionSoloReaction {
             get {
@@ -182,7 +182,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(928360190)]
-        [EbxFieldMetaAttribute(49, 128, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 128, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(12)]
         public PointerRef EnumTargetEmotionType {
             get {
@@ -193,7 +193,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(803520623)]
-        [EbxFieldMetaAttribute(49, 136, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 136, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(13)]
         public PointerRef EnumBaseEmotionType {
             get {
@@ -204,7 +204,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(387228935)]
-        [EbxFieldMetaAttribute(49, 144, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 144, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(14)]
         public PointerRef ITKPieWedgeEnabled {
             get {
@@ -215,7 +215,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-95024299)]
-        [EbxFieldMetaAttribute(49, 152, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 152, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(15)]
         public PointerRef IsEmotionTargetGK {
             get {
@@ -226,7 +226,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1770374678)]
-        [EbxFieldMetaAttribute(49, 160, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 160, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(16)]
         public PointerRef IsEmotionalHeadTrackingDisabled {
             get {
@@ -237,7 +237,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-553861167)]
-        [EbxFieldMetaAttribute(49, 168, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 168, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(17)]
         public PointerRef IsTeammateEmotionalInteraction {
             get {
@@ -248,7 +248,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1968588425)]
-        [EbxFieldMetaAttribute(49, 176, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 176, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(18)]
         public PointerRef HasFinishedEmotionInteraction {
             get {
@@ -263,7 +263,7 @@ namespace Sdk.Ebx {
         /// data, since the field hash is tied to the name.
         /// </summary>
         [HashAttribute(-1137885803)]
-        [EbxFieldMetaAttribute(49, 184, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 184, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(19)]
         public PointerRef SlaveState {
             get {
@@ -274,7 +274,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1584565147)]
-        [EbxFieldMetaAttribute(49, 192, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 192, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(20)]
         public PointerRef MasterEmotionType {
             get {
@@ -285,7 +285,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-183457950)]
-        [EbxFieldMetaAttribute(49, 200, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 200, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(21)]
         public PointerRef SlaveEmotionType {
             get {
@@ -299,7 +299,7 @@ namespace Sdk.Ebx {
         /// The angle fields hold references to layout values, not numeric angles.
         /// </summary>
         [HashAttribute(1462912399)]
-        [EbxFieldMetaAttribute(49, 208, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 208, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(22)]
         public PointerRef MasterInAngle {
             get {
@@ -310,7 +310,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(843674850)]
-        [EbxFieldMetaAttribute(49, 216, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 216, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(23)]
         public PointerRef MasterOutAngle {
             get {
@@ -321,7 +321,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1681294414)]
-        [EbxFieldMetaAttribute(49, 224, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 224, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(24)]
         public PointerRef IsMirrored {
             get {
@@ -332,7 +332,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(543134067)]
-        [EbxFieldMetaAttribute(49, 232, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 232, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(25)]
         public PointerRef EmotionalInteractionFoundAsset {
             get {
@@ -343,7 +343,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1995067825)]
-        [EbxFieldMetaAttribute(49, 240, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 240, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(26)]
         public PointerRef AreEmotionalInteractionsDisabled {
             get {
@@ -354,7 +354,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(385172776)]
-        [EbxFieldMetaAttribute(49, 248, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 248, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(27)]
         public PointerRef HasCanceledEmotionInteraction {
             get {
@@ -365,7 +365,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(902404314)]
-        [EbxFieldMetaAttribute(49, 256, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 256, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(28)]
         public PointerRef IsDistanceClose {
             get {
@@ -376,7 +376,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1027943857)]
-        [EbxFieldMetaAttribute(49, 264, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 264, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(29)]
         public PointerRef IsSittingIdle {
             get {
@@ -387,7 +387,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-780004198)]
-        [EbxFieldMetaAttribute(49, 272, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 272, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(30)]
         public PointerRef MasterAnimatableID {
             get {
@@ -398,7 +398,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-2120977236)]
-        [EbxFieldMetaAttribute(49, 280, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 280, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(31)]
         public PointerRef SlaveAnimatableID {
             get {
@@ -413,7 +413,7 @@ namespace Sdk.Ebx {
         /// EmotionalAssetsInterfaceGameStatesAsset.
         /// </summary>
         [HashAttribute(-165325328)]
-        [EbxFieldMetaAttribute(49, 288, typeof(EmotionalAssetsInterfaceGameStatesAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 288, typeof(EmotionalAssetsInterfaceGameStatesAsset), false, 0)]
         [FieldIndexAttribute(32)]
         public PointerRef DIGameStatesAsset {
             get {

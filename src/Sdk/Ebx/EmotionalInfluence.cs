@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Four ints at offsets 32 to 44 after GamePlay_MessageBase. FieldIndex order differs from
     /// offset order, with Count last at index 4.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)32, "TormetroGameplayToolsShared")]
+    [EbxClassMeta(49, 8, 32, "TormetroGameplayToolsShared")]
     [GuidAttribute("2e61b395-1789-6cbc-8afd-b9e2589420b9")]
     [HashAttribute(1879155894)]
     public class EmotionalInfluence : GamePlay_MessageBase

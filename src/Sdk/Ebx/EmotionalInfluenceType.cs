@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: 4eb1d2c0-c19c-793c-3002-0da3c9e8de14
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TormetroGPBaseShared")]
     [GuidAttribute("4eb1d2c0-c19c-793c-3002-0da3c9e8de14")]
     [HashAttribute(-136460824)]
     public enum EmotionalInfluenceType : int

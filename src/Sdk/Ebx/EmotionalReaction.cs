@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Nine 4-byte fields fill offsets 32 through 64. FieldIndex runs from 1 to 9 in a different
     /// order than the offsets, so do not reorder by either one alone.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)56, "TormetroGameplayToolsShared")]
+    [EbxClassMeta(49, 8, 56, "TormetroGameplayToolsShared")]
     [GuidAttribute("b54a6105-64ee-6413-5702-6407f8b6a1df")]
     [HashAttribute(564646824)]
     public class EmotionalReaction : GamePlay_MessageBase

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// A marker type with no fields and no base class.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)1, (ushort)0, "StateStream")]
+    [EbxClassMeta(16418, 1, 0, "StateStream")]
     [GuidAttribute("3269e8d0-775b-dadd-a965-41432ce26faf")]
     [HashAttribute(1920219288)]
     public class EmptyDynamicState

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: a510c706-afe4-5367-9315-4916f96f28f1
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TORMETROGameModesShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TORMETROGameModesShared")]
     [GuidAttribute("a510c706-afe4-5367-9315-4916f96f28f1")]
     [HashAttribute(2011108913)]
     public enum EmptyStadiumShotType : int

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Fields start at offset 32 after EntityData; AutoEnabled at offset 36 directly follows the
     /// 4-byte PlayerId slot.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)24, "InteractShared")]
+    [EbxClassMeta(49, 8, 24, "InteractShared")]
     [GuidAttribute("af60ec8d-88d9-a2b8-5acd-dbfc3abe4a3e")]
     [HashAttribute(-547707639)]
     public class EnableCursorEntityData : EntityData

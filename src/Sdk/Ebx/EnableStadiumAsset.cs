@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Field indices here are not in declaration order: StadiumAsset is index 3 but is stored
     /// first, at offset 32. Index, not declaration position, identifies each field.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TORMETROGameModesShared")]
+    [EbxClassMetaAttribute(48, 8, 32, "TORMETROGameModesShared")]
     [GuidAttribute("184b885e-6c9a-84ee-c397-c7da825b79a7")]
     [TypeInfoGuidAttribute("84ee6c9a-97c3-dac7-825b-79a7bec5dccf")]
     [HashAttribute(-1231849072)]
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         /// follows a separate ordering.
         /// </summary>
         [HashAttribute(-1543089027)]
-        [EbxFieldMetaAttribute(16517, 32, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 32, null, false, 0)]
         [FieldIndexAttribute(3)]
         public Sdk.Ebx.StadiumAsset StadiumAsset {
             get {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
         /// Index 1 but placed at offset 36, after StadiumAsset.
         /// </summary>
         [HashAttribute(1303406418)]
-        [EbxFieldMetaAttribute(16517, 36, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 36, null, false, 0)]
         [FieldIndexAttribute(1)]
         public Sdk.Ebx.ContentLayer ContentLayer {
             get {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
         /// Type code 16547, the same code EndHalf.EndWithGoal uses for its bool.
         /// </summary>
         [HashAttribute(1006933623)]
-        [EbxFieldMetaAttribute(16547, 40, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 40, null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool IsEnabled {
             get {

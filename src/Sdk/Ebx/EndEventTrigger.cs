@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: 38e61198-f8b9-4d4a-310a-b4ffd174de13
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Timeline")]
+    [EbxClassMetaAttribute(16517, 4, 4, "Timeline")]
     [GuidAttribute("38e61198-f8b9-4d4a-310a-b4ffd174de13")]
     [HashAttribute(-1897409318)]
     public enum EndEventTrigger : int

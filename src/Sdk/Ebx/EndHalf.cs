@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// The third value, 24, is lower than the field offsets 32 and 36. It is not an instance size
     /// to check field offsets against.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TormetroGameplayToolsShared")]
+    [EbxClassMetaAttribute(48, 8, 24, "TormetroGameplayToolsShared")]
     [GuidAttribute("56944dd8-7990-1c45-8b28-db76d84422e5")]
     [TypeInfoGuidAttribute("1c457990-288b-76db-d844-22e50106d131")]
     [HashAttribute(-1985295243)]
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         /// limits it to a valid half kind.
         /// </summary>
         [HashAttribute(-1202950603)]
-        [EbxFieldMetaAttribute(16627, 32, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 32, null, false, 0)]
         [FieldIndexAttribute(1)]
         public System.Int32 NextHalfType {
             get {
@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
         /// A bool at offset 36, directly after the 4-byte NextHalfType at 32.
         /// </summary>
         [HashAttribute(812958014)]
-        [EbxFieldMetaAttribute(16547, 36, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 36, null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool EndWithGoal {
             get {

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: f9004d5c-4863-5de1-0d28-a8a6b7d23aad
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TormetroBroadcastingShared")]
     [GuidAttribute("f9004d5c-4863-5de1-0d28-a8a6b7d23aad")]
     [HashAttribute(1666303723)]
     public enum EndHalfType : int

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: 188093d4-d031-74ab-1639-4ccc140f61fe
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGameplayToolsShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TormetroGameplayToolsShared")]
     [GuidAttribute("188093d4-d031-74ab-1639-4ccc140f61fe")]
     [HashAttribute(1731686690)]
     public enum EndOfMatchScripts : int

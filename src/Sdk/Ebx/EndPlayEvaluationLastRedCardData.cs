@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Besides the stored field, exposes a transient __Id used only for display, which is never
     /// part of the stored layout.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)16, "TORMETROGameModesShared")]
+    [EbxClassMeta(49, 8, 16, "TORMETROGameModesShared")]
     [GuidAttribute("169ad85b-a2e5-3cb9-7043-f47e1101bd7a")]
     [HashAttribute(-693955387)]
     public class EndPlayEvaluationLastRedCardData : DataContainer

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// A 16-byte value made of four floats at offsets 0, 4, 8 and 12, compared by content.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)4, (ushort)16, "AnimationRailtracks")]
+    [EbxClassMeta(16418, 4, 16, "AnimationRailtracks")]
     [GuidAttribute("739a903e-ba4d-067f-f549-bd1ec6df6e26")]
     [HashAttribute(-1967472424)]
     public class EndStateV

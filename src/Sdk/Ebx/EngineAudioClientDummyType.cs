@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Its only member is the display-only __Id, so the 8-byte size holds nothing stored by this
     /// class.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)8, "AudioClient")]
+    [EbxClassMeta(49, 8, 8, "AudioClient")]
     [GuidAttribute("adcf2cda-79af-4181-77db-84de8b804285")]
     [HashAttribute(-1290343318)]
     public class EngineAudioClientDummyType : DataContainer

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: 290c8df0-154d-4484-75d5-1d3172aa1301
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(24704, 8, 4, "TormetroBroadcastingShared")]
     [GuidAttribute("290c8df0-154d-4484-75d5-1d3172aa1301")]
     [TypeInfoGuidAttribute("4484154d-d575-311d-72aa-13018da64575")]
     [HashAttribute(306215238)]

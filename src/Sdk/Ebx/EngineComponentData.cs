@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Fields start at offset 112, after GameComponentData, with three 8-byte references followed
     /// by a bool at 136.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)16, (ushort)112, "ExampleGameplayShared")]
+    [EbxClassMeta(49, 16, 112, "ExampleGameplayShared")]
     [GuidAttribute("38bea98e-d6d2-5185-dc53-4dfdab3ad50d")]
     [HashAttribute(-1815954179)]
     public class EngineComponentData : GameComponentData

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: 3b629949-df17-96a6-1e0b-2b207019a62c
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(24704, 8, 4, "TormetroBroadcastingShared")]
     [GuidAttribute("3b629949-df17-96a6-1e0b-2b207019a62c")]
     [TypeInfoGuidAttribute("96a6df17-0b1e-202b-7019-a62cc215fd50")]
     [HashAttribute(2037782352)]

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: 26edb0fa-ca67-c163-5e80-8b9fb3137a8d
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TORMETROGameModesShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TORMETROGameModesShared")]
     [GuidAttribute("26edb0fa-ca67-c163-5e80-8b9fb3137a8d")]
     [HashAttribute(613356467)]
     public enum EnglishMatchCommentatorTeams : int

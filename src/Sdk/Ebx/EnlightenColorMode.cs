@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: 3b389524-73ac-00bb-0d07-1f6234a93c45
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "WorldBase")]
+    [EbxClassMetaAttribute(16517, 4, 4, "WorldBase")]
     [GuidAttribute("3b389524-73ac-00bb-0d07-1f6234a93c45")]
     [HashAttribute(473120946)]
     public enum EnlightenColorMode : int

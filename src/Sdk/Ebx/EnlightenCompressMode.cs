@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: dbde9d02-ade7-e623-e51b-00bf3d8e4a15
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Render")]
+    [EbxClassMetaAttribute(16517, 4, 4, "Render")]
     [GuidAttribute("dbde9d02-ade7-e623-e51b-00bf3d8e4a15")]
     [HashAttribute(-306243805)]
     public enum EnlightenCompressMode : int

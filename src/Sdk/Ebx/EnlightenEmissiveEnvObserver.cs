@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-	[EbxClassMeta((ushort)49, 4, 0, "WorldRender")]
+	[EbxClassMeta(49, 4, 0, "WorldRender")]
 	[Guid("be2c1aa1-0440-6d14-eaac-c3067e64923f")]
 	[Hash(-577031232)]
 	public class EnlightenEmissiveEnvObserver : IEmissiveEnvironmentSetObserver
@@ -12,7 +12,7 @@ namespace Sdk.Ebx
 
 namespace Sdk.Ebx
 {
-	[EbxClassMeta((ushort)34, 2, 0, "WorldBase")]
+	[EbxClassMeta(34, 2, 0, "WorldBase")]
 	[Guid("60c278cf-5190-770d-2ec8-8c2b74b53250")]
 	[Hash(-1150077883)]
 	public class EnlightenGateHandle
@@ -22,7 +22,7 @@ namespace Sdk.Ebx
 
 namespace Sdk.Ebx
 {
-	[EbxClassMeta((ushort)34, 4, 4, "WorldBase")]
+	[EbxClassMeta(34, 4, 4, "WorldBase")]
 	[Guid("ca63f93e-3900-c659-8085-3864a9f33281")]
 	[Hash(1381305874)]
 	public class EnlightenGateStaticState
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
 		/// 1, this flag byte 2.
 		/// </summary>
 		[Hash(20281195)]
-		[EbxFieldMeta((ushort)16579, 0u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMeta(16579, 0u, (System.Type)null, false, 0)]
 		[FieldIndex(2)]
 		public byte FieldFlagChanged0
 		{
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
 		}
 		
 		[Hash(-219792685)]
-		[EbxFieldMeta((ushort)16547, 1u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 1u, (System.Type)null, false, 0)]
 		[FieldIndex(0)]
 		public bool CheckForIdle
 		{
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
 		}
 		
 		[Hash(1670377401)]
-		[EbxFieldMeta((ushort)34, 4u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMeta(34, 4u, (System.Type)null, false, 0)]
 		[FieldIndex(1)]
 		public SimSignalHandle CompleteCallback
 		{
@@ -95,7 +95,7 @@ namespace Sdk.Ebx
 
 namespace Sdk.Ebx
 {
-	[EbxClassMeta((ushort)49, 4, 0, "WorldRender")]
+	[EbxClassMeta(49, 4, 0, "WorldRender")]
 	[Guid("684c9599-dcfa-58b2-d3a2-4687d756fff3")]
 	[Hash(723579442)]
 	public class EnlightenProbeSet : IResourceObject
@@ -105,7 +105,7 @@ namespace Sdk.Ebx
 
 namespace Sdk.Ebx
 {
-	[EbxClassMeta((ushort)49, 8, 16, "RenderBase")]
+	[EbxClassMeta(49, 8, 16, "RenderBase")]
 	[Guid("5c9f2816-d0bf-579a-4919-0379e06b82d1")]
 	[Hash(1455331276)]
 	public class EnlightenRuntimeConfigBaseAsset : Asset
@@ -115,13 +115,13 @@ namespace Sdk.Ebx
 
 namespace Sdk.Ebx
 {
-	[EbxClassMeta((ushort)49, 8, 24, "WorldRender")]
+	[EbxClassMeta(49, 8, 24, "WorldRender")]
 	[Guid("c63570bb-6c93-42d5-50d5-fafee136886c")]
 	[Hash(254730478)]
 	public class EnlightenRuntimeConfig : EnlightenRuntimeConfigBaseAsset
 	{
 		[Hash(1957402474)]
-		[EbxFieldMeta((ushort)16643, 32u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMeta(16643, 32u, (System.Type)null, false, 0)]
 		[FieldIndex(1)]
 		public uint JobCount
 		{

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: cc015a71-3b59-356e-0dab-5091cd242da1
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Render")]
+    [EbxClassMetaAttribute(24704, 8, 4, "Render")]
     [GuidAttribute("cc015a71-3b59-356e-0dab-5091cd242da1")]
     [TypeInfoGuidAttribute("356e3b59-ab0d-9150-cd24-2da1afbc1b34")]
     [HashAttribute(1487702595)]

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: 7c9a4501-6523-d78e-0a50-83e8e40d91a9
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Render")]
+    [EbxClassMetaAttribute(24704, 8, 4, "Render")]
     [GuidAttribute("7c9a4501-6523-d78e-0a50-83e8e40d91a9")]
     [TypeInfoGuidAttribute("d78e6523-500a-e883-e40d-91a9658cc6e6")]
     [HashAttribute(474618090)]

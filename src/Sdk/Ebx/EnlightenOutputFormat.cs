@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: 95717922-2090-e626-af87-a5302a05f6bf
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Render")]
+    [EbxClassMetaAttribute(24704, 8, 4, "Render")]
     [GuidAttribute("95717922-2090-e626-af87-a5302a05f6bf")]
     [TypeInfoGuidAttribute("e6262090-87af-30a5-2a05-f6bf1f1be248")]
     [HashAttribute(-2139878082)]

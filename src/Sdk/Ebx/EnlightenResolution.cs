@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: 1742519b-745d-e681-3d74-784035120047
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Render")]
+    [EbxClassMetaAttribute(24704, 8, 4, "Render")]
     [GuidAttribute("1742519b-745d-e681-3d74-784035120047")]
     [TypeInfoGuidAttribute("e681745d-743d-4078-3512-0047d9d9966c")]
     [HashAttribute(-1671852927)]

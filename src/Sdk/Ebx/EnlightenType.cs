@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: 8bc2dc30-60d9-a44d-faaa-cf0ee273f0d0
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Render")]
+    [EbxClassMetaAttribute(24704, 8, 4, "Render")]
     [GuidAttribute("8bc2dc30-60d9-a44d-faaa-cf0ee273f0d0")]
     [TypeInfoGuidAttribute("a44d60d9-aafa-0ecf-e273-f0d01b40ad89")]
     [HashAttribute(-1431726646)]

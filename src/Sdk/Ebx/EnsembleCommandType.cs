@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: 2bc2c454-8911-8ab8-8daa-8827ce908796
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Communication")]
+    [EbxClassMetaAttribute(16517, 4, 4, "Communication")]
     [GuidAttribute("2bc2c454-8911-8ab8-8daa-8827ce908796")]
     [HashAttribute(923177134)]
     public enum EnsembleCommandType : int

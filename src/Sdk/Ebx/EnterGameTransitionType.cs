@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: 6de7749f-f8a7-0e16-fbfa-8384efdafd9b
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TormetroBroadcastingShared")]
     [GuidAttribute("6de7749f-f8a7-0e16-fbfa-8384efdafd9b")]
     [HashAttribute(1095933061)]
     public enum EnterGameTransitionType : int

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: 6cd5e3cf-7da7-df5c-dadf-8fdfc9ca3e15
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "ExampleGameplayShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "ExampleGameplayShared")]
     [GuidAttribute("6cd5e3cf-7da7-df5c-dadf-8fdfc9ca3e15")]
     [HashAttribute(-434190855)]
     public enum EntitlementType : int

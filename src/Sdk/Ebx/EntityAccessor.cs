@@ -3,7 +3,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Class: EntityAccessor
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Cameras")]
+	[EbxClassMetaAttribute(49, 4, 0, "Cameras")]
 	[GuidAttribute("accf7767-587d-e40f-2233-0bc49fb480ba")]
 	[HashAttribute(0x4e20d02a)]
 
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[IsTransientAttribute(), IsReadOnlyAttribute()]
 		[DisplayNameAttribute("Guid"), CategoryAttribute("Annotations"), EditorAttribute("Struct")]
-		[EbxFieldMetaAttribute((ushort)24918, 0x1, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(24918, 0x1, null, false, 0x0)]
 		[FieldIndexAttribute(-1)]
 		public AssetClassGuid __InstanceGuid { get { return __Guid; } }
 

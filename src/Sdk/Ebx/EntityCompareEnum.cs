@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: a187b415-e43d-6126-4f8f-ebf97789668b
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "DataProviders")]
+    [EbxClassMetaAttribute(16517, 4, 4, "DataProviders")]
     [GuidAttribute("a187b415-e43d-6126-4f8f-ebf97789668b")]
     [HashAttribute(-1348699548)]
     public enum EntityCompareEnum : int

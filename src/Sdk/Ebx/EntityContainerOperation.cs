@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: 18487c0b-42ab-14a7-6ca5-8124b12e9e78
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Ecs")]
+    [EbxClassMetaAttribute(16517, 4, 4, "Ecs")]
     [GuidAttribute("18487c0b-42ab-14a7-6ca5-8124b12e9e78")]
     [HashAttribute(-971944162)]
     public enum EntityContainerOperation : int

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: d73ae3b3-47d4-6e4e-4eda-c9163426647c
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Entity")]
+    [EbxClassMetaAttribute(16517, 4, 4, "Entity")]
     [GuidAttribute("d73ae3b3-47d4-6e4e-4eda-c9163426647c")]
     [HashAttribute(-1260846957)]
     public enum EntityCreatorType : int

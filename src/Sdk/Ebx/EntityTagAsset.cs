@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Fields begin at offset 40, after the inherited MetaDataTagAsset data. IconColor fills 48–63
     /// and the two flags take bytes 64 and 65.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)16, (ushort)64, "Ecs")]
+    [EbxClassMeta(49, 16, 64, "Ecs")]
     [Guid("af0e18e3-7d30-9b18-7667-7cbd3c0c3ea7")]
     [Hash(-1361479873)]
     public class EntityTagAsset : MetaDataTagAsset {
@@ -18,7 +18,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [Hash(-631414790)]
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)49, 40u, typeof(EntityTagAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 40u, typeof(EntityTagAsset), false, 0)]
         public PointerRef ParentTag {
             get {
                 return _ParentTag;
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
 
         [Hash(-142515815)]
         [FieldIndex(3)]
-        [EbxFieldMeta((ushort)16418, 48u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 48u, (System.Type)null, false, 0)]
         public Vec4 IconColor {
             get {
                 return _IconColor;
@@ -42,7 +42,7 @@ namespace Sdk.Ebx {
 
         [Hash(2002905945)]
         [FieldIndex(5)]
-        [EbxFieldMeta((ushort)16547, 64u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 64u, (System.Type)null, false, 0)]
         public bool RestrictedToPrefabRoot {
             get {
                 return _RestrictedToPrefabRoot;
@@ -54,7 +54,7 @@ namespace Sdk.Ebx {
 
         [Hash(-155232663)]
         [FieldIndex(4)]
-        [EbxFieldMeta((ushort)16547, 65u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 65u, (System.Type)null, false, 0)]
         public bool AvailableInRuntime {
             get {
                 return _AvailableInRuntime;

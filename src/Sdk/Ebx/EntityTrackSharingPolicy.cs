@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: 2a9ad9d0-07ef-18f8-a44b-ef0e2f7f4cda
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Timeline")]
+    [EbxClassMetaAttribute(24704, 8, 4, "Timeline")]
     [GuidAttribute("2a9ad9d0-07ef-18f8-a44b-ef0e2f7f4cda")]
     [TypeInfoGuidAttribute("18f807ef-4ba4-0eef-2f7f-4cda3c644752")]
     [HashAttribute(-453254019)]

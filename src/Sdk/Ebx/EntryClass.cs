@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: 87dacecc-ac63-be8f-034a-892db16a43b2
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "ExampleGameplayShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "ExampleGameplayShared")]
     [GuidAttribute("87dacecc-ac63-be8f-034a-892db16a43b2")]
     [HashAttribute(-1927688280)]
     public enum EntryClass : int

@@ -6,7 +6,7 @@ namespace Sdk.Ebx;
 /// Abstract base for seat entry data; fields start at offset 112 and end with the order number at
 /// 148.
 /// </summary>
-[EbxClassMeta((UInt16)49, (Byte)16, (UInt16)128, "GameplaySim")]
+[EbxClassMeta(49, 16, 128, "GameplaySim")]
 [GuidAttribute("0f5f8a3e-72c3-0b3b-a2a5-566cc74e6aab")]
 [HashAttribute(-633084978)]
 [IsAbstractAttribute]
@@ -22,7 +22,7 @@ public class EntryComponentData : GameComponentData {
   protected Int32 _EntryOrderNumber;
   
   [HashAttribute(-1227701326)]
-  [EbxFieldMeta((UInt16)49, 112u, typeof(InputConceptToEntryInputActionMappings), false, (UInt16)0)]
+  [EbxFieldMeta(49, 112u, typeof(InputConceptToEntryInputActionMappings), false, 0)]
   [FieldIndexAttribute(8)]
   public PointerRef InputMapping {
     get {
@@ -34,7 +34,7 @@ public class EntryComponentData : GameComponentData {
   }
   
   [HashAttribute(1418074722)]
-  [EbxFieldMeta((UInt16)49, 120u, typeof(InputGraph), false, (UInt16)0)]
+  [EbxFieldMeta(49, 120u, typeof(InputGraph), false, 0)]
   [FieldIndexAttribute(6)]
   public PointerRef InputGraph {
     get {
@@ -46,7 +46,7 @@ public class EntryComponentData : GameComponentData {
   }
   
   [HashAttribute(-164567973)]
-  [EbxFieldMeta((UInt16)49, 128u, typeof(InputActionMapsData), false, (UInt16)0)]
+  [EbxFieldMeta(49, 128u, typeof(InputActionMapsData), false, 0)]
   [FieldIndexAttribute(7)]
   public PointerRef InputConceptDefinition {
     get {
@@ -62,7 +62,7 @@ public class EntryComponentData : GameComponentData {
   /// enum.
   /// </summary>
   [HashAttribute(1754267346)]
-  [EbxFieldMeta((UInt16)68, 136u, typeof(InputCurveData), true, (UInt16)49)]
+  [EbxFieldMeta(68, 136u, typeof(InputCurveData), true, 49)]
   [FieldIndexAttribute(9)]
   public List<PointerRef> InputCurves {
     get {
@@ -74,7 +74,7 @@ public class EntryComponentData : GameComponentData {
   }
   
   [HashAttribute(-1397934717)]
-  [EbxFieldMeta((UInt16)16517, 144u, null, false, (UInt16)0)]
+  [EbxFieldMeta(16517, 144u, null, false, 0)]
   [FieldIndexAttribute(11)]
   public EntryInputAction TriggerEventOnKey {
     get {
@@ -90,7 +90,7 @@ public class EntryComponentData : GameComponentData {
   /// index does not follow the offset.
   /// </summary>
   [HashAttribute(38092338)]
-  [EbxFieldMeta((UInt16)16627, 148u, null, false, (UInt16)0)]
+  [EbxFieldMeta(16627, 148u, null, false, 0)]
   [FieldIndexAttribute(10)]
   public Int32 EntryOrderNumber {
     get {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Defines some HudData to be able to set the HUD mode of the seat
 /// </summary>
-[EbxClassMeta((UInt16)16418, (Byte)4, (UInt16)12, "ExampleGameplayShared")]
+[EbxClassMeta(16418, 4, 12, "ExampleGameplayShared")]
 [GuidAttribute("84713f2d-9e47-504f-1ba6-cd3675793ca8")]
 [HashAttribute(1274254472)]
 public class EntryComponentHudData {
@@ -18,7 +18,7 @@ public class EntryComponentHudData {
   protected Boolean _Frustum;
   protected Boolean _Visible;
   [HashAttribute(-1067980222)]
-  [EbxFieldMeta((UInt16)16517, 0u, null, false, (UInt16)0)]
+  [EbxFieldMeta(16517, 0u, null, false, 0)]
   [FieldIndexAttribute(3)]
   public EntrySeatType SeatType {
     get {
@@ -32,7 +32,7 @@ public class EntryComponentHudData {
   /// Index within the same seat type
   /// </summary>
   [HashAttribute(-403637590)]
-  [EbxFieldMeta((UInt16)16627, 4u, null, false, (UInt16)0)]
+  [EbxFieldMeta(16627, 4u, null, false, 0)]
   [FieldIndexAttribute(0)]
   public Int32 Index {
     get {
@@ -46,7 +46,7 @@ public class EntryComponentHudData {
   /// Minimap should be min/max when on entry
   /// </summary>
   [HashAttribute(216495758)]
-  [EbxFieldMeta((UInt16)16547, 8u, null, false, (UInt16)0)]
+  [EbxFieldMeta(16547, 8u, null, false, 0)]
   [FieldIndexAttribute(4)]
   public Boolean MaximizeMiniMapOnEntry {
     get {
@@ -60,7 +60,7 @@ public class EntryComponentHudData {
   /// Allows the player to look at places outside the current view
   /// </summary>
   [HashAttribute(-109662044)]
-  [EbxFieldMeta((UInt16)16547, 9u, null, false, (UInt16)0)]
+  [EbxFieldMeta(16547, 9u, null, false, 0)]
   [FieldIndexAttribute(1)]
   public Boolean Frustum {
     get {
@@ -74,7 +74,7 @@ public class EntryComponentHudData {
   /// HUD should be visible when player is sitting in the seat
   /// </summary>
   [HashAttribute(3909559)]
-  [EbxFieldMeta((UInt16)16547, 10u, null, false, (UInt16)0)]
+  [EbxFieldMeta(16547, 10u, null, false, 0)]
   [FieldIndexAttribute(2)]
   public Boolean Visible {
     get {

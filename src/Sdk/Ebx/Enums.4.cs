@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// The numbers are what the game's data files store. Renumbering or reordering members changes
     /// how existing data is read, so every member keeps an explicit value.
     /// </summary>
-    [EbxClassMetaAttribute(((ushort)(24709)), ((byte)(8)), ((ushort)(4)), "FootballShared")]
+    [EbxClassMetaAttribute((24709), (8), (4), "FootballShared")]
     [GuidAttribute("3c74f6e8-dfca-fa15-e4a9-8605bee398fd")]
     [TypeInfoGuidAttribute("fa15dfca-a9e4-0586-bee3-98fd93f6bfb6")]
     [HashAttribute(1158538673)]
@@ -23,7 +23,7 @@ namespace Sdk.Ebx
     }
 
 
-    [EbxClassMetaAttribute(((ushort)(24709)), ((byte)(8)), ((ushort)(4)), "FootballShared")]
+    [EbxClassMetaAttribute((24709), (8), (4), "FootballShared")]
     [GuidAttribute("41d80f63-dec7-0a94-a237-ebce49a61266")]
     [TypeInfoGuidAttribute("0a94dec7-37a2-ceeb-49a6-1266b2d429c5")]
     [HashAttribute(63149668)]
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
     }
 
 
-    [EbxClassMetaAttribute(((ushort)(24709)), ((byte)(8)), ((ushort)(4)), "FootballShared")]
+    [EbxClassMetaAttribute((24709), (8), (4), "FootballShared")]
     [GuidAttribute("a1c365fb-1e4e-fd3e-a774-530fb3bd5724")]
     [TypeInfoGuidAttribute("fd3e1e4e-74a7-0f53-b3bd-572449bc9847")]
     [HashAttribute(-916762468)]
@@ -64,7 +64,7 @@ namespace Sdk.Ebx
     }
 
 
-    [EbxClassMetaAttribute(((ushort)(24709)), ((byte)(8)), ((ushort)(4)), "FootballShared")]
+    [EbxClassMetaAttribute((24709), (8), (4), "FootballShared")]
     [GuidAttribute("847a8d82-9cd4-26de-8c10-5f6e989b79c0")]
     [TypeInfoGuidAttribute("26de9cd4-108c-6e5f-989b-79c07e2ca604")]
     [HashAttribute(-1049147028)]
@@ -108,7 +108,7 @@ namespace Sdk.Ebx
     }
 
 
-    [EbxClassMetaAttribute(((ushort)(24709)), ((byte)(8)), ((ushort)(4)), "FootballShared")]
+    [EbxClassMetaAttribute((24709), (8), (4), "FootballShared")]
     [GuidAttribute("a8c641ab-a9ea-7fc8-94be-54c2d9e81763")]
     [TypeInfoGuidAttribute("7fc8a9ea-be94-c254-d9e8-176361939988")]
     [HashAttribute(-1845426535)]
@@ -241,7 +241,7 @@ namespace Sdk.Ebx
     }
 
 
-    [EbxClassMetaAttribute(((ushort)(24709)), ((byte)(8)), ((ushort)(4)), "FootballShared")]
+    [EbxClassMetaAttribute((24709), (8), (4), "FootballShared")]
     [GuidAttribute("d06f19af-b124-5ffe-e59a-ca1dd561824e")]
     [TypeInfoGuidAttribute("5ffeb124-9ae5-1dca-d561-824e5f641a70")]
     [HashAttribute(-2020208033)]
@@ -259,7 +259,7 @@ namespace Sdk.Ebx
     }
 
 
-    [EbxClassMetaAttribute(((ushort)(24709)), ((byte)(8)), ((ushort)(4)), "FootballShared")]
+    [EbxClassMetaAttribute((24709), (8), (4), "FootballShared")]
     [GuidAttribute("32d6800b-1db7-238c-7a2b-cd751cdc2712")]
     [TypeInfoGuidAttribute("238c1db7-2b7a-75cd-1cdc-27124212c1b8")]
     [HashAttribute(-1511130360)]
@@ -285,7 +285,7 @@ namespace Sdk.Ebx
     }
 
 
-    [EbxClassMetaAttribute(((ushort)(24709)), ((byte)(8)), ((ushort)(4)), "FootballShared")]
+    [EbxClassMetaAttribute((24709), (8), (4), "FootballShared")]
     [GuidAttribute("b398cb23-7c31-d2b0-eb5c-0c2b4bc2f6ff")]
     [TypeInfoGuidAttribute("d2b07c31-5ceb-2b0c-4bc2-f6ff274a15c5")]
     [HashAttribute(1237721705)]
@@ -340,7 +340,7 @@ namespace Sdk.Ebx
     }
 
 
-    [EbxClassMetaAttribute(((ushort)(24709)), ((byte)(8)), ((ushort)(4)), "FootballShared")]
+    [EbxClassMetaAttribute((24709), (8), (4), "FootballShared")]
     [GuidAttribute("d1610c99-ee24-637a-13fe-95fbd6ef60d3")]
     [TypeInfoGuidAttribute("637aee24-fe13-fb95-d6ef-60d3967cd3b5")]
     [HashAttribute(1604159757)]
@@ -403,7 +403,7 @@ namespace Sdk.Ebx
     }
 
 
-    [EbxClassMetaAttribute(((ushort)(24709)), ((byte)(8)), ((ushort)(4)), "FootballShared")]
+    [EbxClassMetaAttribute((24709), (8), (4), "FootballShared")]
     [GuidAttribute("d8a7aa63-a762-c721-3f13-0d8d74342eda")]
     [TypeInfoGuidAttribute("c721a762-133f-8d0d-7434-2eda3494aafa")]
     [HashAttribute(-949357688)]
@@ -422,7 +422,7 @@ namespace Sdk.Ebx
     }
 
 
-    [EbxClassMetaAttribute(((ushort)(24709)), ((byte)(1)), ((ushort)(4)), "FootballShared")]
+    [EbxClassMetaAttribute((24709), (1), (4), "FootballShared")]
     [GuidAttribute("cc431ea4-9952-332a-27e3-8b3eacfaffc6")]
     [HashAttribute(-1284596469)]
     public enum BtTeamControlType
@@ -436,7 +436,7 @@ namespace Sdk.Ebx
     }
 
 
-    [EbxClassMetaAttribute(((ushort)(24709)), ((byte)(1)), ((ushort)(4)), "FootballShared")]
+    [EbxClassMetaAttribute((24709), (1), (4), "FootballShared")]
     [GuidAttribute("69b9e97f-de63-b5e1-d174-3c463022e1d6")]
     [HashAttribute(-820986822)]
     public enum BtTeamId
@@ -455,7 +455,7 @@ namespace Sdk.Ebx
     }
 
 
-    [EbxClassMetaAttribute(((ushort)(24709)), ((byte)(1)), ((ushort)(4)), "FootballShared")]
+    [EbxClassMetaAttribute((24709), (1), (4), "FootballShared")]
     [GuidAttribute("551e75c9-a01f-b57a-b18a-538fa2102ed8")]
     [HashAttribute(-471196475)]
     public enum BtTeamToCheck
@@ -472,7 +472,7 @@ namespace Sdk.Ebx
     }
 
 
-    [EbxClassMetaAttribute(((ushort)(24709)), ((byte)(8)), ((ushort)(4)), "FootballShared")]
+    [EbxClassMetaAttribute((24709), (8), (4), "FootballShared")]
     [GuidAttribute("08445c74-c06d-e3f4-f956-66dde7049fae")]
     [TypeInfoGuidAttribute("e3f4c06d-56f9-dd66-e704-9fae6bc7246c")]
     [HashAttribute(-753925444)]
@@ -506,7 +506,7 @@ namespace Sdk.Ebx
     }
 
 
-    [EbxClassMetaAttribute(((ushort)(24709)), ((byte)(1)), ((ushort)(4)), "FootballShared")]
+    [EbxClassMetaAttribute((24709), (1), (4), "FootballShared")]
     [GuidAttribute("7f26acb3-810b-c7d9-2d8a-6381019719d3")]
     [HashAttribute(1983485237)]
     public enum BtXAlignment
@@ -526,7 +526,7 @@ namespace Sdk.Ebx
     }
 
 
-    [EbxClassMetaAttribute(((ushort)(24709)), ((byte)(8)), ((ushort)(4)), "FootballShared")]
+    [EbxClassMetaAttribute((24709), (8), (4), "FootballShared")]
     [GuidAttribute("7ba19114-d76a-01a7-7ce0-5d5b1b8ce77a")]
     [TypeInfoGuidAttribute("01a7d76a-e07c-5b5d-1b8c-e77aec2cb354")]
     [HashAttribute(1684643983)]
@@ -543,7 +543,7 @@ namespace Sdk.Ebx
     }
 
 
-    [EbxClassMetaAttribute(((ushort)(24709)), ((byte)(1)), ((ushort)(4)), "FootballShared")]
+    [EbxClassMetaAttribute((24709), (1), (4), "FootballShared")]
     [GuidAttribute("5ac536c0-6170-74c4-57c2-c0a17743d0ff")]
     [HashAttribute(-1686790712)]
     public enum BtYAlignment
@@ -561,7 +561,7 @@ namespace Sdk.Ebx
     }
 
 
-    [EbxClassMetaAttribute(((ushort)(24709)), ((byte)(8)), ((ushort)(4)), "FootballShared")]
+    [EbxClassMetaAttribute((24709), (8), (4), "FootballShared")]
     [GuidAttribute("c7399194-763e-5706-51eb-7ad281c3b147")]
     [TypeInfoGuidAttribute("5706763e-eb51-d27a-81c3-b147458df65a")]
     [HashAttribute(798055630)]
@@ -578,7 +578,7 @@ namespace Sdk.Ebx
     }
 
 
-    [EbxClassMetaAttribute(((ushort)(24709)), ((byte)(8)), ((ushort)(4)), "FootballShared")]
+    [EbxClassMetaAttribute((24709), (8), (4), "FootballShared")]
     [GuidAttribute("375ce488-d5eb-1144-63af-5c53351f392f")]
     [TypeInfoGuidAttribute("1144d5eb-af63-535c-351f-392fd7aeb8c1")]
     [HashAttribute(-1375368695)]
@@ -605,7 +605,7 @@ namespace Sdk.Ebx
     }
 
 
-    [EbxClassMetaAttribute(((ushort)(24709)), ((byte)(8)), ((ushort)(4)), "FootballShared")]
+    [EbxClassMetaAttribute((24709), (8), (4), "FootballShared")]
     [GuidAttribute("5674fa5e-04f1-ba91-bae9-11debfea8131")]
     [TypeInfoGuidAttribute("ba9104f1-e9ba-de11-bfea-81318f4dc8ec")]
     [HashAttribute(-642814271)]
@@ -690,7 +690,7 @@ namespace Sdk.Ebx
     }
 
 
-    [EbxClassMetaAttribute(((ushort)(24709)), ((byte)(8)), ((ushort)(4)), "FootballShared")]
+    [EbxClassMetaAttribute((24709), (8), (4), "FootballShared")]
     [GuidAttribute("8375ead3-46a0-cbbc-9b63-3b0b4ad5b6ab")]
     [TypeInfoGuidAttribute("cbbc46a0-639b-0b3b-4ad5-b6abfd4b0b02")]
     [HashAttribute(1910312448)]
@@ -715,7 +715,7 @@ namespace Sdk.Ebx
     }
 
 
-    [EbxClassMetaAttribute(((ushort)(24709)), ((byte)(1)), ((ushort)(4)), "FootballPlayerIndicatorsShared")]
+    [EbxClassMetaAttribute((24709), (1), (4), "FootballPlayerIndicatorsShared")]
     [GuidAttribute("d5ba6196-7d4e-30c6-bd46-dc4bed207a89")]
     [HashAttribute(171743316)]
     public enum ButtonIconSwappableIdsKeyboard
@@ -852,7 +852,7 @@ namespace Sdk.Ebx
     }
 
 
-    [EbxClassMetaAttribute(((ushort)(24709)), ((byte)(1)), ((ushort)(4)), "FootballPlayerIndicatorsShared")]
+    [EbxClassMetaAttribute((24709), (1), (4), "FootballPlayerIndicatorsShared")]
     [GuidAttribute("242609c4-5031-0b30-8c25-38f13a8eaf2c")]
     [HashAttribute(-1018769569)]
     public enum ButtonIconSwappableIdsPs4
@@ -951,7 +951,7 @@ namespace Sdk.Ebx
     }
 
 
-    [EbxClassMetaAttribute(((ushort)(24709)), ((byte)(1)), ((ushort)(4)), "FootballPlayerIndicatorsShared")]
+    [EbxClassMetaAttribute((24709), (1), (4), "FootballPlayerIndicatorsShared")]
     [GuidAttribute("3456d59e-d6dd-a592-7871-3c3b7d0d6e85")]
     [HashAttribute(702827103)]
     public enum ButtonIconSwappableIdsPs5
@@ -1037,7 +1037,7 @@ namespace Sdk.Ebx
     }
 
 
-    [EbxClassMetaAttribute(((ushort)(24709)), ((byte)(1)), ((ushort)(4)), "FootballPlayerIndicatorsShared")]
+    [EbxClassMetaAttribute((24709), (1), (4), "FootballPlayerIndicatorsShared")]
     [GuidAttribute("9861b048-ffb8-c28a-769f-b7e6c5eee9d2")]
     [HashAttribute(704738484)]
     public enum ButtonIconSwappableIdsSta

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Emitter evaluator that points at an EffectParameter and carries a schematics switch.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "Emitter")]
+    [EbxClassMetaAttribute(48, 8, 16, "Emitter")]
     [GuidAttribute("4f704e9a-6334-d2e1-c0b6-958e5ca108ce")]
     [TypeInfoGuidAttribute("d2e16334-b6c0-8e95-5ca1-08ce028f6a06")]
     [HashAttribute(-1757354831)]
@@ -18,7 +18,7 @@ namespace Sdk.Ebx
 		[IsTransientAttribute()]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute((ushort)8310, 8u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 8u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
 		}
 
         [HashAttribute(769401695)]
-        [EbxFieldMetaAttribute((ushort)49, 24u, typeof(global::Sdk.Ebx.EffectParameter), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 24u, typeof(global::Sdk.Ebx.EffectParameter), false, 0)]
         [FieldIndexAttribute(0)]
         public PointerRef Parameter
         {
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(93684183)]
-        [EbxFieldMetaAttribute((ushort)16547, 32u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 32u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool SchematicsEnable
         {

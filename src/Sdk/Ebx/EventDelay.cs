@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         /// Unsigned, so a frame delay can never be negative.
         /// </summary>
         [Hash(880623980)]
-        [EbxFieldMeta(16643, (global::System.UInt32)0, null, false, 0)]
+        [EbxFieldMeta(16643, 0, null, false, 0)]
         [FieldIndex(2)]
         public global::System.UInt32 Frames
         {
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
         protected global::System.UInt32 _Frames;
 
         [Hash(1586967998)]
-        [EbxFieldMeta(16517, (global::System.UInt32)4, null, false, 0)]
+        [EbxFieldMeta(16517, 4, null, false, 0)]
         [FieldIndex(0)]
         public global::Sdk.Ebx.EventDelayType DelayType
         {
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
         protected global::Sdk.Ebx.EventDelayType _DelayType;
 
         [Hash(333352594)]
-        [EbxFieldMeta(16691, (global::System.UInt32)8, null, false, 0)]
+        [EbxFieldMeta(16691, 8, null, false, 0)]
         [FieldIndex(1)]
         public global::System.Single Seconds
         {

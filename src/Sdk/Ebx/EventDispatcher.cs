@@ -1,6 +1,6 @@
 namespace Sdk.Ebx {
 
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Reflection")]
+	[EbxClassMetaAttribute(49, 4, 0, "Reflection")]
 	[GuidAttribute("87a28630-2271-622c-29e3-ea029a784655")]
 	[HashAttribute(-718355921)]
 	public class EventDispatcher
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
 		[DisplayNameAttribute("Guid")]
 		[CategoryAttribute("Annotations")]
 		[EditorAttribute("Struct")]
-		[EbxFieldMetaAttribute((ushort)24918, 1u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24918, 1u, null, false, 0)]
 		[FieldIndexAttribute(-1)]
 		public AssetClassGuid __InstanceGuid
 		{

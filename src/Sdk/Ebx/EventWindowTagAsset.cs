@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// The reference is typed as AntAsset, so any asset of that family is accepted here.
 		/// </summary>
-		[Hash(-2125888305), EbxFieldMeta((ushort)0x31+0, 0x50+0, typeof(AntAsset), false, 0x0), FieldIndex(8)]
+		[Hash(-2125888305), EbxFieldMeta(0x31+0, 0x50+0, typeof(AntAsset), false, 0x0), FieldIndex(8)]
 		public PointerRef ConditionAsset {
 			get { 
 				return _ConditionAsset;
@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[Hash(-807005243), EbxFieldMeta((ushort)0x40A3+0, 0x58+0, null, false, 0x0), FieldIndex(9)]
+		[Hash(-807005243), EbxFieldMeta(0x40A3+0, 0x58+0, null, false, 0x0), FieldIndex(9)]
 		public Boolean ResetOnEnter {
 			get { 
 				return _ResetOnEnter;

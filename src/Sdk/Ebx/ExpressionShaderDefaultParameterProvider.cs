@@ -18,7 +18,7 @@ namespace Sdk.Ebx {
     DisplayNameAttribute("Guid"),
     CategoryAttribute("Annotations"),
     EditorAttribute("Struct"),
-    EbxFieldMetaAttribute((ushort)24918,1,null,false,(ushort)0),
+    EbxFieldMetaAttribute(24918,1,null,false,0),
     FieldIndexAttribute(-1)
     ]
     public AssetClassGuid __InstanceGuid { get { return __Guid; } }

@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         /// 48.
         /// </summary>
         [Hash(378390953)]
-        [EbxFieldMeta(68, (global::System.UInt32)32, typeof(global::Sdk.Ebx.Capability), true, 24704)]
+        [EbxFieldMeta(68, 32, typeof(global::Sdk.Ebx.Capability), true, 24704)]
         [FieldIndex(5)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.Capability> RequiredCapabilities
         {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
         /// Points to an enum type asset whose values name the states.
         /// </summary>
         [Hash(1407823341)]
-        [EbxFieldMeta(49, (global::System.UInt32)40, typeof(global::Sdk.Ebx.EnumTypeInfoAsset), false, 0)]
+        [EbxFieldMeta(49, 40, typeof(global::Sdk.Ebx.EnumTypeInfoAsset), false, 0)]
         [FieldIndex(3)]
         public PointerRef StateEnum
         {
@@ -55,7 +55,7 @@ namespace Sdk.Ebx
         /// here.
         /// </summary>
         [Hash(-1280638394)]
-        [EbxFieldMeta(49, (global::System.UInt32)48, typeof(global::Sdk.Ebx.ESMBranch), false, 0)]
+        [EbxFieldMeta(49, 48, typeof(global::Sdk.Ebx.ESMBranch), false, 0)]
         [FieldIndex(1)]
         public PointerRef Root
         {
@@ -75,7 +75,7 @@ namespace Sdk.Ebx
         /// Cycles are not prevented here.
         /// </summary>
         [Hash(-471715602)]
-        [EbxFieldMeta(68, (global::System.UInt32)56, typeof(global::Sdk.Ebx.ExpressionStateMachineAsset), true, 48)]
+        [EbxFieldMeta(68, 56, typeof(global::Sdk.Ebx.ExpressionStateMachineAsset), true, 48)]
         [FieldIndex(2)]
         public global::System.Collections.Generic.List<PointerRef> Subtrees
         {
@@ -94,7 +94,7 @@ namespace Sdk.Ebx
         /// Realms list, distinct from the single Realm used on entity rows.
         /// </summary>
         [Hash(1506787672)]
-        [EbxFieldMeta(68, (global::System.UInt32)64, typeof(global::Sdk.Ebx.RealmEx), true, 24704)]
+        [EbxFieldMeta(68, 64, typeof(global::Sdk.Ebx.RealmEx), true, 24704)]
         [FieldIndex(4)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.RealmEx> Realms
         {
@@ -113,7 +113,7 @@ namespace Sdk.Ebx
         /// A single modifier value applies to the whole asset's transitions.
         /// </summary>
         [Hash(1141257506)]
-        [EbxFieldMeta(16517, (global::System.UInt32)72, null, false, 0)]
+        [EbxFieldMeta(16517, 72, null, false, 0)]
         [FieldIndex(6)]
         public global::Sdk.Ebx.ESMTransitionModifier Modifier
         {

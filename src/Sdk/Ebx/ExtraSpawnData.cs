@@ -2,7 +2,7 @@ using System.Reflection;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)49, 8, (ushort)8, "Controllable")]
+    [EbxClassMeta(49, 8, 8, "Controllable")]
     [Guid("dea233c5-765d-f99f-d13f-964757c0a329")]
     [Hash(1017280155)]
     public class ExtraSpawnData : DataContainer
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
+        [EbxFieldMeta(8310, 8u, null, false, 0)]
         [FieldIndex(-2)]
         public CString __Id
         {

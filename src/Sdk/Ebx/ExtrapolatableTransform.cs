@@ -4,13 +4,13 @@ namespace Sdk.Ebx
     /// Value type with a 96-byte layout; field offsets 0, 64 and 80 must stay in step with the
     /// sizes of LinearTransform and Vec3.
     /// </summary>
-    [EbxClassMeta((ushort)16418, 16, (ushort)96, "Network")]
+    [EbxClassMeta(16418, 16, 96, "Network")]
     [Guid("30a8b0ac-5a62-3d54-a13e-f39d855e541d")]
     [Hash(-135865595)]
     public class ExtrapolatableTransform
     {
         [Hash(883009459)]
-        [EbxFieldMeta((ushort)16418, 0u, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 0u, null, false, 0)]
         [FieldIndex(0)]
         public LinearTransform Value
         {
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1730194458)]
-        [EbxFieldMeta((ushort)16418, 64u, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 64u, null, false, 0)]
         [FieldIndex(1)]
         public Vec3 Velocity
         {
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1384461781)]
-        [EbxFieldMeta((ushort)16418, 80u, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 80u, null, false, 0)]
         [FieldIndex(2)]
         public Vec3 AngularVelocity
         {

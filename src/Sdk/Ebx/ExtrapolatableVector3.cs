@@ -3,13 +3,13 @@ namespace Sdk.Ebx
     /// <summary>
     /// 32-byte layout: two Vec3 fields at offsets 0 and 16.
     /// </summary>
-    [EbxClassMeta((ushort)16418, 16, (ushort)32, "Network")]
+    [EbxClassMeta(16418, 16, 32, "Network")]
     [Guid("1a84896c-8e0f-78f8-6b79-090360b00d2a")]
     [Hash(1037510901)]
     public class ExtrapolatableVector3
     {
         [Hash(883009459)]
-        [EbxFieldMeta((ushort)16418, 0u, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 0u, null, false, 0)]
         [FieldIndex(0)]
         public Vec3 Value
         {
@@ -24,7 +24,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1730194458)]
-        [EbxFieldMeta((ushort)16418, 16u, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 16u, null, false, 0)]
         [FieldIndex(1)]
         public Vec3 Velocity
         {

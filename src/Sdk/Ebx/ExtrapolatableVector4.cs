@@ -3,13 +3,13 @@ namespace Sdk.Ebx
     /// <summary>
     /// 32-byte layout: two Vec4 fields at offsets 0 and 16.
     /// </summary>
-    [EbxClassMeta((ushort)16418, 16, (ushort)32, "Network")]
+    [EbxClassMeta(16418, 16, 32, "Network")]
     [Guid("5f4fb993-3c0b-831a-634c-555114afe49e")]
     [Hash(558320568)]
     public class ExtrapolatableVector4
     {
         [Hash(883009459)]
-        [EbxFieldMeta((ushort)16418, 0u, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 0u, null, false, 0)]
         [FieldIndex(0)]
         public Vec4 Value
         {
@@ -24,7 +24,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1730194458)]
-        [EbxFieldMeta((ushort)16418, 16u, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 16u, null, false, 0)]
         [FieldIndex(1)]
         public Vec4 Velocity
         {

@@ -2,14 +2,14 @@ using System;
 
 namespace Sdk.Ebx
 {
-	[EbxClassMeta((ushort)32, (byte)8, (ushort)16, "SportsZALLENIXCraniumShared")]
+	[EbxClassMeta(32, 8, 16, "SportsZALLENIXCraniumShared")]
 	[Guid("70b1d977-c6a5-45e9-992a-3cbdc33eaccb")]
 	[TypeInfoGuid("45e9c6a5-2a99-bd3c-c33e-accb25c6d2a9")]
 	[Hash(-1885654983)]
 	public class EyebrowArchData
 	{
 		[Hash(-648855821)]
-		[EbxFieldMeta((ushort)32, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(32, 0u, null, false, 0)]
 		[FieldIndex(0)]
 		public EyebrowOptionData Data
 		{
@@ -24,7 +24,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(834961084)]
-		[EbxFieldMeta((ushort)16517, 16u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 16u, null, false, 0)]
 		[FieldIndex(1)]
 		public EyebrowArchType ArchType
 		{

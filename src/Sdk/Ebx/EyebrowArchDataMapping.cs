@@ -3,13 +3,13 @@ namespace Sdk.Ebx
     /// <summary>
     /// 8-byte aligned, 8 bytes in all: ArchName at 0, ArchType at 8.
     /// </summary>
-    [EbxClassMeta((ushort)34, 8, (ushort)8, "SportsZALLENIXCraniumShared")]
+    [EbxClassMeta(34, 8, 8, "SportsZALLENIXCraniumShared")]
     [Guid("4c26dfd3-aa70-4ffe-9f0a-f6529ac67327")]
     [Hash(272620663)]
     public class EyebrowArchDataMapping
     {
         [Hash(847855664)]
-        [EbxFieldMeta((ushort)115, 0u, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 0u, null, false, 0)]
         [FieldIndex(0)]
         public CString ArchName
         {
@@ -24,7 +24,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(834961084)]
-        [EbxFieldMeta((ushort)16517, 8u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 8u, null, false, 0)]
         [FieldIndex(1)]
         public EyebrowArchType ArchType
         {

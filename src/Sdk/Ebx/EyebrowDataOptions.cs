@@ -3,14 +3,14 @@ using System.Collections.Generic;
 
 namespace Sdk.Ebx
 {
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)24, "SportsZALLENIXCraniumShared")]
+	[EbxClassMeta(48, 8, 24, "SportsZALLENIXCraniumShared")]
 	[Guid("33126de0-8036-49cd-b4a7-66aa9384608a")]
 	[TypeInfoGuid("49cd8036-a7b4-aa66-9384-608a2e59658d")]
 	[Hash(-1985215702)]
 	public class EyebrowDataOptions : Asset
 	{
 		[Hash(1064408744)]
-		[EbxFieldMeta((ushort)68, 32u, typeof(EyebrowShapeData), true, (ushort)32)]
+		[EbxFieldMeta(68, 32u, typeof(EyebrowShapeData), true, 32)]
 		[FieldIndex(1)]
 		public List<EyebrowShapeData> Shapes
 		{
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1774016202)]
-		[EbxFieldMeta((ushort)68, 40u, typeof(EyebrowArchData), true, (ushort)32)]
+		[EbxFieldMeta(68, 40u, typeof(EyebrowArchData), true, 32)]
 		[FieldIndex(2)]
 		public List<EyebrowArchData> Arches
 		{

@@ -2,14 +2,14 @@ using System;
 
 namespace Sdk.Ebx
 {
-	[EbxClassMeta((ushort)32, (byte)8, (ushort)8, "SportsZALLENIXCraniumShared")]
+	[EbxClassMeta(32, 8, 8, "SportsZALLENIXCraniumShared")]
 	[Guid("4dcf2933-c88c-460a-ac8f-8f6942c575c5")]
 	[TypeInfoGuid("460ac88c-8fac-698f-42c5-75c514cce7a0")]
 	[Hash(2048195015)]
 	public class EyebrowOptionData
 	{
 		[Hash(-58226486)]
-		[EbxFieldMeta((ushort)115, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 0u, null, false, 0)]
 		[FieldIndex(0)]
 		public CString StringId
 		{
@@ -24,7 +24,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-136437521)]
-		[EbxFieldMeta((ushort)115, 8u, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 8u, null, false, 0)]
 		[FieldIndex(1)]
 		public CString Tag
 		{

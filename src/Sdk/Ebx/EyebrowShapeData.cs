@@ -2,14 +2,14 @@ using System;
 
 namespace Sdk.Ebx
 {
-	[EbxClassMeta((ushort)32, (byte)8, (ushort)16, "SportsZALLENIXCraniumShared")]
+	[EbxClassMeta(32, 8, 16, "SportsZALLENIXCraniumShared")]
 	[Guid("7ab7850d-6b93-4304-806f-a067490f34a8")]
 	[TypeInfoGuid("43046b93-6f80-67a0-490f-34a8929fa60a")]
 	[Hash(1732116460)]
 	public class EyebrowShapeData
 	{
 		[Hash(-648855821)]
-		[EbxFieldMeta((ushort)32, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(32, 0u, null, false, 0)]
 		[FieldIndex(0)]
 		public EyebrowOptionData Data
 		{
@@ -24,7 +24,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1473577787)]
-		[EbxFieldMeta((ushort)16517, 16u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 16u, null, false, 0)]
 		[FieldIndex(1)]
 		public EyebrowShapeType ShapeType
 		{

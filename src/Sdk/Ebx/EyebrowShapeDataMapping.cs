@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// FieldIndex order is ShapeName, ShapeType, ArchesMapping, not the declaration order in this
     /// file.
     /// </summary>
-    [EbxClassMeta((ushort)34, 8, (ushort)16, "SportsZALLENIXCraniumShared")]
+    [EbxClassMeta(34, 8, 16, "SportsZALLENIXCraniumShared")]
     [Guid("0f676194-2f41-450e-8077-7c36a554be33")]
     [Hash(-233978976)]
     public class EyebrowShapeDataMapping
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         /// Array of inline EyebrowArchDataMapping values, stored at offset 0 ahead of the name.
         /// </summary>
         [Hash(612555666)]
-        [EbxFieldMeta((ushort)68, 0u, typeof(EyebrowArchDataMapping), true, (ushort)34)]
+        [EbxFieldMeta(68, 0u, typeof(EyebrowArchDataMapping), true, 34)]
         [FieldIndex(2)]
         public List<EyebrowArchDataMapping> ArchesMapping
         {
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1785015463)]
-        [EbxFieldMeta((ushort)115, 8u, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 8u, null, false, 0)]
         [FieldIndex(0)]
         public CString ShapeName
         {
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1473577787)]
-        [EbxFieldMeta((ushort)16517, 16u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 16u, null, false, 0)]
         [FieldIndex(1)]
         public EyebrowShapeType ShapeType
         {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
   /// Base of the preset parameters. Its fields take field indices 0 to 4, and subclasses continue
   /// at index 5 with a Value field.
   /// </summary>
-  [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "FBMorphShared")]
+  [EbxClassMetaAttribute(48, 8, 40, "FBMorphShared")]
   [GuidAttribute("66882523-e1bb-ff69-20a1-b31f723ab966")]
   [TypeInfoGuidAttribute("ff69e1bb-a120-1fb3-723a-b96668e1a047")]
   [HashAttribute(581817500)]
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
     [IsTransientAttribute]
     [DisplayNameAttribute("Id")]
     [CategoryAttribute("Annotations")]
-    [EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(8310, 8u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(-2)]
     public CString __Id {
       get {
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-94586065)]
-    [EbxFieldMetaAttribute((ushort)115, 24u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(115, 24u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(0)]
     public CString ParameterName {
       get {
@@ -42,7 +42,7 @@ namespace Sdk.Ebx {
     /// A Guid is 16 bytes, which is why the next layout value jumps from 32 to 48.
     /// </summary>
     [HashAttribute(-1526156454)]
-    [EbxFieldMetaAttribute((ushort)16723, 32u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16723, 32u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(2)]
     public System.Guid NodeId {
       get {
@@ -54,7 +54,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-520151233)]
-    [EbxFieldMetaAttribute((ushort)16643, 48u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16643, 48u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(3)]
     public uint NodeIndex {
       get {
@@ -71,7 +71,7 @@ namespace Sdk.Ebx {
     /// changes nothing.
     /// </summary>
     [HashAttribute(-1692934917)]
-    [EbxFieldMetaAttribute((ushort)16643, 52u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16643, 52u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(1)]
     public uint FieldHash {
       get {
@@ -83,7 +83,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-2020056497)]
-    [EbxFieldMetaAttribute((ushort)16547, 56u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16547, 56u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(4)]
     public bool IsGlobal {
       get {
@@ -123,7 +123,7 @@ namespace Sdk.Ebx {
     }
   }
 
-  [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "FBMorphShared")]
+  [EbxClassMetaAttribute(48, 8, 48, "FBMorphShared")]
   [GuidAttribute("8535ff5d-9591-9dff-5f5a-1631a34873dd")]
   [TypeInfoGuidAttribute("9dff9591-5a5f-3116-a348-73dd5137049a")]
   [HashAttribute(1839779256)]
@@ -133,7 +133,7 @@ namespace Sdk.Ebx {
     /// The hash follows the field name, not its type or class.
     /// </summary>
     [HashAttribute(883009459)]
-    [EbxFieldMetaAttribute((ushort)49, 64u, typeof(DataContainer), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 64u, typeof(DataContainer), false, 0)]
     [FieldIndexAttribute(5)]
     public PointerRef Value {
       get {
@@ -150,7 +150,7 @@ namespace Sdk.Ebx {
   /// Adds no fields. Only its type identity and hash set it apart from its base, and its derived id
   /// uses this class name.
   /// </summary>
-  [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "FBMorphShared")]
+  [EbxClassMetaAttribute(48, 8, 48, "FBMorphShared")]
   [GuidAttribute("db6b169d-9741-2d93-a585-cf41ae9e4621")]
   [TypeInfoGuidAttribute("2d939741-85a5-41cf-ae9e-4621673f6659")]
   [HashAttribute(-622639139)]
@@ -160,13 +160,13 @@ namespace Sdk.Ebx {
   /// An asset that holds one resource reference, stored after the base Asset fields at field index
   /// 1.
   /// </summary>
-  [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "FBMorphShared")]
+  [EbxClassMetaAttribute(48, 8, 24, "FBMorphShared")]
   [GuidAttribute("91041a7a-2667-c9f0-d504-768f2aeb5d05")]
   [TypeInfoGuidAttribute("c9f02667-04d5-8f76-2aeb-5d053aec0a74")]
   [HashAttribute(1245695392)]
   public class FBMorphResourceAsset : Asset {
     [HashAttribute(-2142730843)]
-    [EbxFieldMetaAttribute((ushort)371, 32u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(371, 32u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(1)]
     public ResourceRef Resource {
       get {
@@ -179,7 +179,7 @@ namespace Sdk.Ebx {
     protected ResourceRef _Resource;
   }
 
-  [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "FBMorphShared")]
+  [EbxClassMetaAttribute(48, 8, 32, "FBMorphShared")]
   [GuidAttribute("373a3806-ccad-281c-904f-6defa57f7ac9")]
   [TypeInfoGuidAttribute("281cccad-4f90-ef6d-a57f-7ac995cb7e9a")]
   [HashAttribute(912783323)]
@@ -188,7 +188,7 @@ namespace Sdk.Ebx {
     /// Field index 2 follows this class's own base, which ends at index 1 with Resource.
     /// </summary>
     [HashAttribute(-8428094)]
-    [EbxFieldMetaAttribute((ushort)16517, 40u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16517, 40u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(2)]
     public FBMorphDataUsage DataUsage {
       get {
@@ -204,7 +204,7 @@ namespace Sdk.Ebx {
   /// <summary>
   /// A data container whose only stored field points at a blends asset.
   /// </summary>
-  [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "FBMorphShared")]
+  [EbxClassMetaAttribute(48, 8, 16, "FBMorphShared")]
   [GuidAttribute("0339567e-42e6-ffa6-45ba-2f32fc4b1571")]
   [TypeInfoGuidAttribute("ffa642e6-ba45-322f-fc4b-15714a21ca50")]
   [HashAttribute(-1155408773)]
@@ -212,7 +212,7 @@ namespace Sdk.Ebx {
     [IsTransientAttribute]
     [DisplayNameAttribute("Id")]
     [CategoryAttribute("Annotations")]
-    [EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(8310, 8u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(-2)]
     public CString __Id {
       get {
@@ -228,7 +228,7 @@ namespace Sdk.Ebx {
     /// FBMorphMeshResourceAssetProvider is declared with a different target type.
     /// </summary>
     [HashAttribute(-274643012)]
-    [EbxFieldMetaAttribute((ushort)49, 24u, typeof(FBMorphBlendsAsset), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 24u, typeof(FBMorphBlendsAsset), false, 0)]
     [FieldIndexAttribute(0)]
     public PointerRef ResourceAsset {
       get {
@@ -262,7 +262,7 @@ namespace Sdk.Ebx {
   /// <summary>
   /// Base of all graph nodes. Subclasses add their own fields from field index 4 on.
   /// </summary>
-  [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "FBMorphShared")]
+  [EbxClassMetaAttribute(48, 8, 40, "FBMorphShared")]
   [GuidAttribute("a0b2cd86-c614-e685-1a42-e14726af58de")]
   [TypeInfoGuidAttribute("e685c614-421a-47e1-26af-58de6f5267a5")]
   [HashAttribute(447308135)]
@@ -270,7 +270,7 @@ namespace Sdk.Ebx {
     [IsTransientAttribute]
     [DisplayNameAttribute("Id")]
     [CategoryAttribute("Annotations")]
-    [EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(8310, 8u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(-2)]
     public CString __Id {
       get {
@@ -282,7 +282,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(1311829619)]
-    [EbxFieldMetaAttribute((ushort)115, 24u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(115, 24u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(1)]
     public CString Name {
       get {
@@ -297,7 +297,7 @@ namespace Sdk.Ebx {
     /// The stored Guid of the node. It is separate from the transient display id __Id.
     /// </summary>
     [HashAttribute(1663446398)]
-    [EbxFieldMetaAttribute((ushort)16723, 32u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16723, 32u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(0)]
     public System.Guid Id {
       get {
@@ -309,7 +309,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(2129673415)]
-    [EbxFieldMetaAttribute((ushort)16643, 48u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16643, 48u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(2)]
     public uint NameHash {
       get {
@@ -321,7 +321,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-2020056497)]
-    [EbxFieldMetaAttribute((ushort)16547, 52u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16547, 52u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(3)]
     public bool IsGlobal {
       get {
@@ -362,7 +362,7 @@ namespace Sdk.Ebx {
   /// <summary>
   /// Node that applies blend weights from a blends asset.
   /// </summary>
-  [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)56, "FBMorphShared")]
+  [EbxClassMetaAttribute(48, 8, 56, "FBMorphShared")]
   [GuidAttribute("7cff28ba-cea1-b09e-e0e2-37ed7c474930")]
   [TypeInfoGuidAttribute("b09ecea1-e2e0-ed37-7c47-493026e32484")]
   [HashAttribute(1802749927)]
@@ -372,7 +372,7 @@ namespace Sdk.Ebx {
     /// to 6.
     /// </summary>
     [HashAttribute(216507864)]
-    [EbxFieldMetaAttribute((ushort)49, 56u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 56u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(7)]
     public PointerRef MorphBlends {
       get {
@@ -384,7 +384,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(1826907089)]
-    [EbxFieldMetaAttribute((ushort)49, 64u, typeof(FBMorphBlendsAsset), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 64u, typeof(FBMorphBlendsAsset), false, 0)]
     [FieldIndexAttribute(4)]
     public PointerRef Asset {
       get {
@@ -400,7 +400,7 @@ namespace Sdk.Ebx {
     /// carries, matching the float elements of this list.
     /// </summary>
     [HashAttribute(-199708691)]
-    [EbxFieldMetaAttribute((ushort)68, 72u, (System.Type)null, true, (ushort)16691)]
+    [EbxFieldMetaAttribute(68, 72u, (System.Type)null, true, 16691)]
     [FieldIndexAttribute(5)]
     public System.Collections.Generic.List<float> Weights {
       get {
@@ -412,7 +412,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-1074193043)]
-    [EbxFieldMetaAttribute((ushort)49, 80u, typeof(FBMorphBlendsDataProvider), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 80u, typeof(FBMorphBlendsDataProvider), false, 0)]
     [FieldIndexAttribute(6)]
     public PointerRef MorphBlendsResource {
       get {
@@ -435,13 +435,13 @@ namespace Sdk.Ebx {
   /// <summary>
   /// Node that passes result data from input to output. It keeps the weights seen before.
   /// </summary>
-  [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)56, "FBMorphShared")]
+  [EbxClassMetaAttribute(48, 8, 56, "FBMorphShared")]
   [GuidAttribute("c7b4250d-45fd-9030-56ba-1db7478a39e3")]
   [TypeInfoGuidAttribute("903045fd-ba56-b71d-478a-39e392bf8379")]
   [HashAttribute(1240036754)]
   public class FBMorphCompositorNodeData : FBMorphNodeData {
     [HashAttribute(-557567226)]
-    [EbxFieldMetaAttribute((ushort)49, 56u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 56u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(7)]
     public PointerRef OutputResultData {
       get {
@@ -453,7 +453,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-257229653)]
-    [EbxFieldMetaAttribute((ushort)68, 64u, (System.Type)null, true, (ushort)16691)]
+    [EbxFieldMetaAttribute(68, 64u, (System.Type)null, true, 16691)]
     [FieldIndexAttribute(4)]
     public System.Collections.Generic.List<float> PreviousWeights {
       get {
@@ -469,7 +469,7 @@ namespace Sdk.Ebx {
     /// and field index.
     /// </summary>
     [HashAttribute(216507864)]
-    [EbxFieldMetaAttribute((ushort)49, 72u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 72u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(5)]
     public PointerRef MorphBlends {
       get {
@@ -481,7 +481,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(130089017)]
-    [EbxFieldMetaAttribute((ushort)49, 80u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 80u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(6)]
     public PointerRef InputResultData {
       get {
@@ -501,13 +501,13 @@ namespace Sdk.Ebx {
   /// An edge between two nodes, held by value inside FBMorphGraphData.Connections, which is why it
   /// defines equality on its fields.
   /// </summary>
-  [EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)16, "FBMorphShared")]
+  [EbxClassMetaAttribute(16416, 4, 16, "FBMorphShared")]
   [GuidAttribute("4b7bf3b1-959b-29ee-1ba5-3527c1b7086a")]
   [TypeInfoGuidAttribute("29ee959b-a51b-2735-c1b7-086ac5d2cba3")]
   [HashAttribute(-747768730)]
   public class FBMorphConnection {
     [HashAttribute(1411197140)]
-    [EbxFieldMetaAttribute((ushort)16643, 0u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16643, 0u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(3)]
     public uint DstMemberHash {
       get {
@@ -519,7 +519,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-1884327649)]
-    [EbxFieldMetaAttribute((ushort)16643, 4u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16643, 4u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(0)]
     public uint SrcNode {
       get {
@@ -531,7 +531,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-127035499)]
-    [EbxFieldMetaAttribute((ushort)16643, 8u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16643, 8u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(1)]
     public uint DstNode {
       get {
@@ -543,7 +543,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-1274845348)]
-    [EbxFieldMetaAttribute((ushort)16643, 12u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16643, 12u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(2)]
     public uint SrcMemberHash {
       get {
@@ -584,13 +584,13 @@ namespace Sdk.Ebx {
   /// Preset parameter holding a plain float. It reuses field index 5 and the Value hash of the
   /// pointer-valued subclass.
   /// </summary>
-  [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "FBMorphShared")]
+  [EbxClassMetaAttribute(48, 8, 48, "FBMorphShared")]
   [GuidAttribute("4f702c9f-a722-79e0-4006-c70be0b279fc")]
   [TypeInfoGuidAttribute("79e0a722-0640-0bc7-e0b2-79fc158f5dcd")]
   [HashAttribute(330490808)]
   public class FBMorphFloatParameter : FBMorphPresetParameter {
     [HashAttribute(883009459)]
-    [EbxFieldMetaAttribute((ushort)16691, 64u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 64u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(5)]
     public float Value {
       get {
@@ -606,7 +606,7 @@ namespace Sdk.Ebx {
   /// <summary>
   /// A node graph asset: a node list, the edges between them, and two node indices.
   /// </summary>
-  [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "FBMorphShared")]
+  [EbxClassMetaAttribute(48, 8, 32, "FBMorphShared")]
   [GuidAttribute("e2d8dd15-d9fd-7344-e673-0b093b99d16c")]
   [TypeInfoGuidAttribute("7344d9fd-73e6-090b-3b99-d16c8188e96e")]
   [HashAttribute(-1624563006)]
@@ -616,7 +616,7 @@ namespace Sdk.Ebx {
     /// declared type limits entries to FBMorphNodeData.
     /// </summary>
     [HashAttribute(436363231)]
-    [EbxFieldMetaAttribute((ushort)68, 32u, typeof(FBMorphNodeData), true, (ushort)48)]
+    [EbxFieldMetaAttribute(68, 32u, typeof(FBMorphNodeData), true, 48)]
     [FieldIndexAttribute(1)]
     public System.Collections.Generic.List<PointerRef> Nodes {
       get {
@@ -632,7 +632,7 @@ namespace Sdk.Ebx {
     /// stored inline rather than as pointers.
     /// </summary>
     [HashAttribute(-1471213593)]
-    [EbxFieldMetaAttribute((ushort)68, 40u, typeof(FBMorphConnection), true, (ushort)16416)]
+    [EbxFieldMetaAttribute(68, 40u, typeof(FBMorphConnection), true, 16416)]
     [FieldIndexAttribute(2)]
     public System.Collections.Generic.List<FBMorphConnection> Connections {
       get {
@@ -644,7 +644,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-1846721445)]
-    [EbxFieldMetaAttribute((ushort)16643, 48u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16643, 48u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(4)]
     public uint OutputNodeIndex {
       get {
@@ -656,7 +656,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-426751304)]
-    [EbxFieldMetaAttribute((ushort)16643, 52u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16643, 52u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(3)]
     public uint InputNodeIndex {
       get {
@@ -675,13 +675,13 @@ namespace Sdk.Ebx {
   /// <summary>
   /// Maps one data field, named by its hash, to any number of graph targets.
   /// </summary>
-  [EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)8, "FBMorphShared")]
+  [EbxClassMetaAttribute(32, 8, 8, "FBMorphShared")]
   [GuidAttribute("80ad5560-c017-e9eb-4d37-c83bbd887167")]
   [TypeInfoGuidAttribute("e9ebc017-374d-3bc8-bd88-7167ec791870")]
   [HashAttribute(1138458235)]
   public class FBMorphGraphDataMapping {
     [HashAttribute(809896805)]
-    [EbxFieldMetaAttribute((ushort)68, 0u, typeof(FBMorphGraphDataMappingTarget), true, (ushort)16416)]
+    [EbxFieldMetaAttribute(68, 0u, typeof(FBMorphGraphDataMappingTarget), true, 16416)]
     [FieldIndexAttribute(1)]
     public System.Collections.Generic.List<FBMorphGraphDataMappingTarget> Targets {
       get {
@@ -693,7 +693,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-1210736090)]
-    [EbxFieldMetaAttribute((ushort)16643, 8u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16643, 8u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(0)]
     public uint DataFieldNameHash {
       get {
@@ -731,13 +731,13 @@ namespace Sdk.Ebx {
   /// Asset that holds the data mappings. Each mapping is stored inline, with element code 32
   /// matching FBMorphGraphDataMapping's class attribute.
   /// </summary>
-  [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "FBMorphShared")]
+  [EbxClassMetaAttribute(48, 8, 24, "FBMorphShared")]
   [GuidAttribute("15d46023-5fb5-49e0-3fd2-0b70d593817d")]
   [TypeInfoGuidAttribute("49e05fb5-d23f-700b-d593-817d54ddd809")]
   [HashAttribute(56019939)]
   public class FBMorphGraphDataMappingAsset : Asset {
     [HashAttribute(2137234644)]
-    [EbxFieldMetaAttribute((ushort)68, 32u, typeof(FBMorphGraphDataMapping), true, (ushort)32)]
+    [EbxFieldMetaAttribute(68, 32u, typeof(FBMorphGraphDataMapping), true, 32)]
     [FieldIndexAttribute(1)]
     public System.Collections.Generic.List<FBMorphGraphDataMapping> DataMapping {
       get {
@@ -749,7 +749,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(1486457018)]
-    [EbxFieldMetaAttribute((ushort)16547, 40u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16547, 40u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(2)]
     public bool EnablePropertyPins {
       get {
@@ -767,13 +767,13 @@ namespace Sdk.Ebx {
   /// One mapping target: a graph node and field, both named by hash, with a value range and
   /// multiplier.
   /// </summary>
-  [EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)20, "FBMorphShared")]
+  [EbxClassMetaAttribute(16416, 4, 20, "FBMorphShared")]
   [GuidAttribute("955dd563-e99c-c16d-5d95-b1b3e729c6c9")]
   [TypeInfoGuidAttribute("c16de99c-955d-b3b1-e729-c6c98cfa4e8e")]
   [HashAttribute(-1773894613)]
   public class FBMorphGraphDataMappingTarget {
     [HashAttribute(-327206549)]
-    [EbxFieldMetaAttribute((ushort)16691, 0u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 0u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(4)]
     public float MaxValue {
       get {
@@ -785,7 +785,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-566907732)]
-    [EbxFieldMetaAttribute((ushort)16691, 4u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 4u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(3)]
     public float MinValue {
       get {
@@ -797,7 +797,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(1305097332)]
-    [EbxFieldMetaAttribute((ushort)16643, 8u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16643, 8u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(0)]
     public uint GraphFieldHash {
       get {
@@ -809,7 +809,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-1276135735)]
-    [EbxFieldMetaAttribute((ushort)16643, 12u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16643, 12u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(1)]
     public uint GraphNodeNameHash {
       get {
@@ -821,7 +821,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-1909875075)]
-    [EbxFieldMetaAttribute((ushort)16691, 16u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 16u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(2)]
     public float Multiplier {
       get {
@@ -857,13 +857,13 @@ namespace Sdk.Ebx {
   /// <summary>
   /// Node tying an object blueprint target to a mesh provider output.
   /// </summary>
-  [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "FBMorphShared")]
+  [EbxClassMetaAttribute(48, 8, 48, "FBMorphShared")]
   [GuidAttribute("bfb17c26-6d57-3db4-2df4-d86382289bec")]
   [TypeInfoGuidAttribute("3db46d57-f42d-63d8-8228-9bec3f334fc4")]
   [HashAttribute(-288781854)]
   public class FBMorphInputTargetReferenceNodeData : FBMorphNodeData {
     [HashAttribute(-1387760025)]
-    [EbxFieldMetaAttribute((ushort)49, 56u, typeof(ObjectBlueprint), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 56u, typeof(ObjectBlueprint), false, 0)]
     [FieldIndexAttribute(4)]
     public PointerRef Target {
       get {
@@ -875,7 +875,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(658313997)]
-    [EbxFieldMetaAttribute((ushort)49, 64u, typeof(FBMorphMeshProvider), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 64u, typeof(FBMorphMeshProvider), false, 0)]
     [FieldIndexAttribute(5)]
     public PointerRef OutputTarget {
       get {
@@ -892,7 +892,7 @@ namespace Sdk.Ebx {
   /// <summary>
   /// Base of mesh providers. Its only member is the transient display id.
   /// </summary>
-  [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)8, "FBMorphShared")]
+  [EbxClassMetaAttribute(48, 8, 8, "FBMorphShared")]
   [GuidAttribute("784641f9-9c03-364b-43dd-0bbf1fd9d5ed")]
   [TypeInfoGuidAttribute("364b9c03-dd43-bf0b-1fd9-d5ed130a992f")]
   [HashAttribute(-1554701149)]
@@ -900,7 +900,7 @@ namespace Sdk.Ebx {
     [IsTransientAttribute]
     [DisplayNameAttribute("Id")]
     [CategoryAttribute("Annotations")]
-    [EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(8310, 8u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(-2)]
     public CString __Id {
       get {
@@ -930,7 +930,7 @@ namespace Sdk.Ebx {
     }
   }
 
-  [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "FBMorphShared")]
+  [EbxClassMetaAttribute(48, 8, 16, "FBMorphShared")]
   [GuidAttribute("e265d0ab-3009-c076-b21a-26784fdb3691")]
   [TypeInfoGuidAttribute("c0763009-1ab2-7826-4fdb-36912d2ac02c")]
   [HashAttribute(1396691528)]
@@ -940,7 +940,7 @@ namespace Sdk.Ebx {
     /// declared to target FBMorphTargetMeshResourceAsset.
     /// </summary>
     [HashAttribute(-274643012)]
-    [EbxFieldMetaAttribute((ushort)49, 24u, typeof(FBMorphTargetMeshResourceAsset), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 24u, typeof(FBMorphTargetMeshResourceAsset), false, 0)]
     [FieldIndexAttribute(0)]
     public PointerRef ResourceAsset {
       get {
@@ -956,7 +956,7 @@ namespace Sdk.Ebx {
   /// <summary>
   /// Unlike the other types here, its class attribute names the "Core" module.
   /// </summary>
-  [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "Core")]
+  [EbxClassMetaAttribute(48, 8, 16, "Core")]
   [GuidAttribute("3bfba58e-35d4-bc85-6c26-de18fe3e4915")]
   [TypeInfoGuidAttribute("bc8535d4-266c-18de-fe3e-491531fd65e8")]
   [HashAttribute(1915318255)]

@@ -20,7 +20,7 @@ public class FBPhysicsAngularJointData : DataContainer
     [DisplayName("Id")]
     [CategoryAttribute("Annotations")]
     [IsTransient]
-    [EbxFieldMeta((ushort)0x2076, 8, null, false, 0)]
+    [EbxFieldMeta(0x2076, 8, null, false, 0)]
     public CString __Id
     {
         get { return GetId(); }
@@ -36,7 +36,7 @@ public class FBPhysicsAngularJointData : DataContainer
     /// </summary>
     [HashAttribute(-821782428)]
     [FieldIndexAttribute(17)]
-    [EbxFieldMeta((ushort)0x4085, 24, null, false, 0)]
+    [EbxFieldMeta(0x4085, 24, null, false, 0)]
     public PhysicsAngularJointTwistType TwistType
     {
 	get => _TwistType;
@@ -50,7 +50,7 @@ public class FBPhysicsAngularJointData : DataContainer
     /// </summary>
     [HashAttribute(1026457130)]
     [FieldIndexAttribute(1)]
-    [EbxFieldMeta((ushort)0x4103, 28, null, false, 0)]
+    [EbxFieldMeta(0x4103, 28, null, false, 0)]
     public uint BodyBIndexInComponent
     {
 	get => _BodyBIndexInComponent;
@@ -60,7 +60,7 @@ public class FBPhysicsAngularJointData : DataContainer
 
     [HashAttribute(-667025521)]
     [FieldIndexAttribute(15)]
-    [EbxFieldMeta((ushort)0x4022, 32, null, false, 0)]
+    [EbxFieldMeta(0x4022, 32, null, false, 0)]
     public Quat OrientationOnBodyB
     {
 	get => _OrientationOnBodyB;
@@ -73,7 +73,7 @@ public class FBPhysicsAngularJointData : DataContainer
 
     [HashAttribute(-1937733201)]
     [FieldIndexAttribute(14)]
-    [EbxFieldMeta((ushort)0x4022, 48, null, false, 0)]
+    [EbxFieldMeta(0x4022, 48, null, false, 0)]
     public Quat OrientationOnBodyA
     {
 	get => _OrientationOnBodyA;
@@ -83,7 +83,7 @@ public class FBPhysicsAngularJointData : DataContainer
 
     [HashAttribute(-124449901)]
     [FieldIndexAttribute(12)]
-    [EbxFieldMeta((ushort)0x4133, 64, null, false, 0)]
+    [EbxFieldMeta(0x4133, 64, null, false, 0)]
     public float SwingVelocityLimit
     {
 	get => _SwingVelocityLimit;
@@ -93,7 +93,7 @@ public class FBPhysicsAngularJointData : DataContainer
 
     [HashAttribute(-1310379919)]
     [FieldIndexAttribute(16)]
-    [EbxFieldMeta((ushort)0x4085, 68, null, false, 0)]
+    [EbxFieldMeta(0x4085, 68, null, false, 0)]
     public PhysicsAngularJointSwingType SwingType
     {
 	get => _SwingType;
@@ -103,7 +103,7 @@ public class FBPhysicsAngularJointData : DataContainer
 
     [HashAttribute(1624173138)]
     [FieldIndexAttribute(0)]
-    [EbxFieldMeta((ushort)0x4103, 72, null, false, 0)]
+    [EbxFieldMeta(0x4103, 72, null, false, 0)]
     public uint BodyAIndexInComponent
     {
 	get => _BodyAIndexInComponent;
@@ -113,7 +113,7 @@ public class FBPhysicsAngularJointData : DataContainer
 
     [HashAttribute(-532827729)]
     [FieldIndexAttribute(11)]
-    [EbxFieldMeta((ushort)0x4133, 76, null, false, 0)]
+    [EbxFieldMeta(0x4133, 76, null, false, 0)]
     public float SoftTwistLimit
     {
 	get => _SoftTwistLimit;
@@ -123,7 +123,7 @@ public class FBPhysicsAngularJointData : DataContainer
 
     [HashAttribute(882739337)]
     [FieldIndexAttribute(2)]
-    [EbxFieldMeta((ushort)0x4133, 80, null, false, 0)]
+    [EbxFieldMeta(0x4133, 80, null, false, 0)]
     public float SwingSpring
     {
 	get => _SwingSpring;
@@ -133,7 +133,7 @@ public class FBPhysicsAngularJointData : DataContainer
 
     [HashAttribute(949231143)]
     [FieldIndexAttribute(9)]
-    [EbxFieldMeta((ushort)0x4133, 84, null, false, 0)]
+    [EbxFieldMeta(0x4133, 84, null, false, 0)]
     public float SoftSwingLimitY
     {
 	get => _SoftSwingLimitY;
@@ -143,7 +143,7 @@ public class FBPhysicsAngularJointData : DataContainer
 
     [HashAttribute(50991936)]
     [FieldIndexAttribute(4)]
-    [EbxFieldMeta((ushort)0x4133, 88, null, false, 0)]
+    [EbxFieldMeta(0x4133, 88, null, false, 0)]
     public float TwistSpring
     {
 	get => _TwistSpring;
@@ -153,7 +153,7 @@ public class FBPhysicsAngularJointData : DataContainer
 
     [HashAttribute(248161275)]
     [FieldIndexAttribute(8)]
-    [EbxFieldMeta((ushort)0x4133, 92, null, false, 0)]
+    [EbxFieldMeta(0x4133, 92, null, false, 0)]
     public float TwistLimit
     {
 	get => _TwistLimit;
@@ -163,7 +163,7 @@ public class FBPhysicsAngularJointData : DataContainer
 
     [HashAttribute(-691937591)]
     [FieldIndexAttribute(7)]
-    [EbxFieldMeta((ushort)0x4133, 96, null, false, 0)]
+    [EbxFieldMeta(0x4133, 96, null, false, 0)]
     public float SwingLimitZ
     {
 	get => _SwingLimitZ;
@@ -173,7 +173,7 @@ public class FBPhysicsAngularJointData : DataContainer
 
     [HashAttribute(-647114624)]
     [FieldIndexAttribute(5)]
-    [EbxFieldMeta((ushort)0x4133, 100, null, false, 0)]
+    [EbxFieldMeta(0x4133, 100, null, false, 0)]
     public float TwistDamping
     {
 	get => _TwistDamping;
@@ -183,7 +183,7 @@ public class FBPhysicsAngularJointData : DataContainer
 
     [HashAttribute(-788849051)]
     [FieldIndexAttribute(13)]
-    [EbxFieldMeta((ushort)0x4133, 104, null, false, 0)]
+    [EbxFieldMeta(0x4133, 104, null, false, 0)]
     public float TwistVelocityLimit
     {
 	get => _TwistVelocityLimit;
@@ -193,7 +193,7 @@ public class FBPhysicsAngularJointData : DataContainer
 
     [HashAttribute(-622929037)]
     [FieldIndexAttribute(3)]
-    [EbxFieldMeta((ushort)0x4133, 108, null, false, 0)]
+    [EbxFieldMeta(0x4133, 108, null, false, 0)]
     public float SwingDamping
     {
 	get => _SwingDamping;
@@ -203,7 +203,7 @@ public class FBPhysicsAngularJointData : DataContainer
 
     [HashAttribute(-71099224)]
     [FieldIndexAttribute(6)]
-    [EbxFieldMeta((ushort)0x4133, 112, null, false, 0)]
+    [EbxFieldMeta(0x4133, 112, null, false, 0)]
     public float SwingLimitY
     {
 	get => _SwingLimitY;
@@ -213,7 +213,7 @@ public class FBPhysicsAngularJointData : DataContainer
 
     [HashAttribute(819417857)]
     [FieldIndexAttribute(10)]
-    [EbxFieldMeta((ushort)0x4133, 116, null, false, 0)]
+    [EbxFieldMeta(0x4133, 116, null, false, 0)]
     public float SoftSwingLimitZ
     {
 	get => _SoftSwingLimitZ;

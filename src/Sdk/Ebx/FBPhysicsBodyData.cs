@@ -18,7 +18,7 @@ public class FBPhysicsBodyData : DataContainer
     [DisplayName("Id")]
     [CategoryAttribute("Annotations")]
     [IsTransient]
-    [EbxFieldMeta((ushort)0x2076, 8, null, false, 0)]
+    [EbxFieldMeta(0x2076, 8, null, false, 0)]
     public CString __Id
     {
         get { return GetId(); }
@@ -28,7 +28,7 @@ public class FBPhysicsBodyData : DataContainer
 
     [HashAttribute(-281636076)]
     [FieldIndexAttribute(0)]
-    [EbxFieldMeta((ushort)0x4085, 24, null, false, 0)]
+    [EbxFieldMeta(0x4085, 24, null, false, 0)]
     public RigidBodyMotionType MotionType
     {
 	get => _MotionType;
@@ -38,7 +38,7 @@ public class FBPhysicsBodyData : DataContainer
 
     [HashAttribute(571114035)]
     [FieldIndexAttribute(1)]
-    [EbxFieldMeta((ushort)0x4085, 28, null, false, 0)]
+    [EbxFieldMeta(0x4085, 28, null, false, 0)]
     public RigidBodyQuality Quality
     {
 	get => _Quality;
@@ -48,7 +48,7 @@ public class FBPhysicsBodyData : DataContainer
 
     [HashAttribute(438523441)]
     [FieldIndexAttribute(5)]
-    [EbxFieldMeta((ushort)0x4022, 32, null, false, 0)]
+    [EbxFieldMeta(0x4022, 32, null, false, 0)]
     public Vec3 CenterOfMassOffset
     {
 	get => _CenterOfMassOffset;
@@ -62,7 +62,7 @@ public class FBPhysicsBodyData : DataContainer
 
     [HashAttribute(-543815282)]
     [FieldIndexAttribute(3)]
-    [EbxFieldMeta((ushort)0x4022, 48, null, false, 0)]
+    [EbxFieldMeta(0x4022, 48, null, false, 0)]
     public Quat PrincipalAxesOfInertia
     {
 	get => _PrincipalAxesOfInertia;
@@ -72,7 +72,7 @@ public class FBPhysicsBodyData : DataContainer
 
     [HashAttribute(511257313)]
     [FieldIndexAttribute(4)]
-    [EbxFieldMeta((ushort)0x4022, 64, null, false, 0)]
+    [EbxFieldMeta(0x4022, 64, null, false, 0)]
     public Vec3 UnitMassInverseInertia
     {
 	get => _UnitMassInverseInertia;
@@ -82,7 +82,7 @@ public class FBPhysicsBodyData : DataContainer
 
     [HashAttribute(-1266045374)]
     [FieldIndexAttribute(7)]
-    [EbxFieldMeta((ushort)0x4133, 80, null, false, 0)]
+    [EbxFieldMeta(0x4133, 80, null, false, 0)]
     public float DynamicFriction
     {
 	get => _DynamicFriction;
@@ -92,7 +92,7 @@ public class FBPhysicsBodyData : DataContainer
 
     [HashAttribute(348249532)]
     [FieldIndexAttribute(6)]
-    [EbxFieldMeta((ushort)0x4133, 84, null, false, 0)]
+    [EbxFieldMeta(0x4133, 84, null, false, 0)]
     public float StaticFriction
     {
 	get => _StaticFriction;
@@ -102,7 +102,7 @@ public class FBPhysicsBodyData : DataContainer
 
     [HashAttribute(625868055)]
     [FieldIndexAttribute(10)]
-    [EbxFieldMeta((ushort)0x4133, 88, null, false, 0)]
+    [EbxFieldMeta(0x4133, 88, null, false, 0)]
     public float AngularDrag
     {
 	get => _AngularDrag;
@@ -112,7 +112,7 @@ public class FBPhysicsBodyData : DataContainer
 
     [HashAttribute(-1910373570)]
     [FieldIndexAttribute(9)]
-    [EbxFieldMeta((ushort)0x4133, 92, null, false, 0)]
+    [EbxFieldMeta(0x4133, 92, null, false, 0)]
     public float LinearDrag
     {
 	get => _LinearDrag;
@@ -126,7 +126,7 @@ public class FBPhysicsBodyData : DataContainer
     /// </summary>
     [HashAttribute(-381961021)]
     [FieldIndexAttribute(2)]
-    [EbxFieldMeta((ushort)0x4133, 96, null, false, 0)]
+    [EbxFieldMeta(0x4133, 96, null, false, 0)]
     public float ReciprocalMass
     {
 	get => _ReciprocalMass;
@@ -136,7 +136,7 @@ public class FBPhysicsBodyData : DataContainer
 
     [HashAttribute(-724371113)]
     [FieldIndexAttribute(8)]
-    [EbxFieldMeta((ushort)0x4133, 100, null, false, 0)]
+    [EbxFieldMeta(0x4133, 100, null, false, 0)]
     public float Restitution
     {
 	get => _Restitution;
@@ -150,7 +150,7 @@ public class FBPhysicsBodyData : DataContainer
     /// </summary>
     [HashAttribute(1059948655)]
     [FieldIndexAttribute(13)]
-    [EbxFieldMeta((ushort)0x40A3, 104, null, false, 0)]
+    [EbxFieldMeta(0x40A3, 104, null, false, 0)]
     public bool Sleeping
     {
 	get => _Sleeping;
@@ -160,7 +160,7 @@ public class FBPhysicsBodyData : DataContainer
 
     [HashAttribute(1042563675)]
     [FieldIndexAttribute(12)]
-    [EbxFieldMeta((ushort)0x40A3, 105, null, false, 0)]
+    [EbxFieldMeta(0x40A3, 105, null, false, 0)]
     public bool AutoSleep
     {
 	get => _AutoSleep;
@@ -170,7 +170,7 @@ public class FBPhysicsBodyData : DataContainer
 
     [HashAttribute(-129860403)]
     [FieldIndexAttribute(11)]
-    [EbxFieldMeta((ushort)0x40A3, 106, null, false, 0)]
+    [EbxFieldMeta(0x40A3, 106, null, false, 0)]
     public bool KeyframedContactsEnabled
     {
 	get => _KeyframedContactsEnabled;

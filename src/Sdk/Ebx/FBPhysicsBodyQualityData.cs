@@ -10,7 +10,7 @@ public class FBPhysicsBodyQualityData
 {
     [HashAttribute(184182928)]
     [FieldIndexAttribute(0)]
-    [EbxFieldMeta((ushort)0x4103, 0, null, false, 0)]
+    [EbxFieldMeta(0x4103, 0, null, false, 0)]
     public uint DynamicPartitionCount
     {
 	get => _DynamicPartitionCount;
@@ -20,7 +20,7 @@ public class FBPhysicsBodyQualityData
 
     [HashAttribute(2117136493)]
     [FieldIndexAttribute(10)]
-    [EbxFieldMeta((ushort)0x4133, 4, null, false, 0)]
+    [EbxFieldMeta(0x4133, 4, null, false, 0)]
     public float CollisionTanFeatureAngleMax
     {
 	get => _CollisionTanFeatureAngleMax;
@@ -30,7 +30,7 @@ public class FBPhysicsBodyQualityData
 
     [HashAttribute(-1368411097)]
     [FieldIndexAttribute(1)]
-    [EbxFieldMeta((ushort)0x4103, 8, null, false, 0)]
+    [EbxFieldMeta(0x4103, 8, null, false, 0)]
     public uint CorrectedPartitionCount
     {
 	get => _CorrectedPartitionCount;
@@ -40,7 +40,7 @@ public class FBPhysicsBodyQualityData
 
     [HashAttribute(-389327835)]
     [FieldIndexAttribute(9)]
-    [EbxFieldMeta((ushort)0x4133, 12, null, false, 0)]
+    [EbxFieldMeta(0x4133, 12, null, false, 0)]
     public float CollisionTanFeatureAngleMin
     {
 	get => _CollisionTanFeatureAngleMin;
@@ -50,7 +50,7 @@ public class FBPhysicsBodyQualityData
 
     [HashAttribute(-1391730198)]
     [FieldIndexAttribute(8)]
-    [EbxFieldMeta((ushort)0x4133, 16, null, false, 0)]
+    [EbxFieldMeta(0x4133, 16, null, false, 0)]
     public float CollisionCloseApproachDistanceMax
     {
 	get => _CollisionCloseApproachDistanceMax;
@@ -60,7 +60,7 @@ public class FBPhysicsBodyQualityData
 
     [HashAttribute(-1560361322)]
     [FieldIndexAttribute(4)]
-    [EbxFieldMeta((ushort)0x4103, 20, null, false, 0)]
+    [EbxFieldMeta(0x4103, 20, null, false, 0)]
     public uint SolverIterationCount
     {
 	get => _SolverIterationCount;
@@ -70,7 +70,7 @@ public class FBPhysicsBodyQualityData
 
     [HashAttribute(311552596)]
     [FieldIndexAttribute(7)]
-    [EbxFieldMeta((ushort)0x4133, 24, null, false, 0)]
+    [EbxFieldMeta(0x4133, 24, null, false, 0)]
     public float CollisionCloseApproachDistanceMin
     {
 	get => _CollisionCloseApproachDistanceMin;
@@ -80,7 +80,7 @@ public class FBPhysicsBodyQualityData
 
     [HashAttribute(1303971151)]
     [FieldIndexAttribute(3)]
-    [EbxFieldMeta((ushort)0x4022, 28, null, false, 0)]
+    [EbxFieldMeta(0x4022, 28, null, false, 0)]
     public RigidBodyQualitySet ConstrainedByQualities
     {
 	get => _ConstrainedByQualities;
@@ -94,7 +94,7 @@ public class FBPhysicsBodyQualityData
 
     [HashAttribute(-993297814)]
     [FieldIndexAttribute(2)]
-    [EbxFieldMeta((ushort)0x4022, 31, null, false, 0)]
+    [EbxFieldMeta(0x4022, 31, null, false, 0)]
     public RigidBodyQualitySet CollidesWithQualities
     {
 	get => _CollidesWithQualities;
@@ -104,7 +104,7 @@ public class FBPhysicsBodyQualityData
 
     [HashAttribute(-543015950)]
     [FieldIndexAttribute(6)]
-    [EbxFieldMeta((ushort)0x40A3, 34, null, false, 0)]
+    [EbxFieldMeta(0x40A3, 34, null, false, 0)]
     public bool AutoWaking
     {
 	get => _AutoWaking;
@@ -114,7 +114,7 @@ public class FBPhysicsBodyQualityData
 
     [HashAttribute(-999170501)]
     [FieldIndexAttribute(5)]
-    [EbxFieldMeta((ushort)0x40A3, 35, null, false, 0)]
+    [EbxFieldMeta(0x40A3, 35, null, false, 0)]
     public bool SimplifiedHeightfieldCollision
     {
 	get => _SimplifiedHeightfieldCollision;
@@ -124,7 +124,7 @@ public class FBPhysicsBodyQualityData
 
     [HashAttribute(1836244515)]
     [FieldIndexAttribute(11)]
-    [EbxFieldMeta((ushort)0x40A3, 36, null, false, 0)]
+    [EbxFieldMeta(0x40A3, 36, null, false, 0)]
     public bool UseHighFidelityMeshCollision
     {
 	get => _UseHighFidelityMeshCollision;

@@ -32,7 +32,7 @@ namespace Sdk.Ebx
 		[IsTransientAttribute]
 		[CategoryAttribute("Annotations")]
 		[DisplayNameAttribute("Id")]
-		[EbxFieldMetaAttribute((ushort)0x2076, 8, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x2076, 8, null, false, 0)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
@@ -45,7 +45,7 @@ namespace Sdk.Ebx
 		/// array reference slot per list in the class size of 0x28 past the base.
 		/// </summary>
 		[HashAttribute(0x7EA5272C)]
-		[EbxFieldMetaAttribute((ushort)0x44, 0x18, typeof(Vec4), true, (ushort)0x6822)]
+		[EbxFieldMetaAttribute(0x44, 0x18, typeof(Vec4), true, 0x6822)]
 		[FieldIndexAttribute(6)]
 		public System.Collections.Generic.List<Vec4> PlaneEquations
 		{
@@ -54,7 +54,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(unchecked((int)0xC807BAD4))]
-		[EbxFieldMetaAttribute((ushort)0x44, 0x20, typeof(Vec3), true, (ushort)0x6822)]
+		[EbxFieldMetaAttribute(0x44, 0x20, typeof(Vec3), true, 0x6822)]
 		[FieldIndexAttribute(0)]
 		public System.Collections.Generic.List<Vec3> Positions
 		{
@@ -63,7 +63,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(unchecked((int)0xD881B619))]
-		[EbxFieldMetaAttribute((ushort)0x44, 0x28, null, true, (ushort)0x6133)]
+		[EbxFieldMetaAttribute(0x44, 0x28, null, true, 0x6133)]
 		[FieldIndexAttribute(5)]
 		public System.Collections.Generic.List<float> EdgeCosines
 		{
@@ -77,7 +77,7 @@ namespace Sdk.Ebx
 		/// list.
 		/// </summary>
 		[HashAttribute(0x1924F427)]
-		[EbxFieldMetaAttribute((ushort)0x44, 0x30, null, true, (ushort)0x6103)]
+		[EbxFieldMetaAttribute(0x44, 0x30, null, true, 0x6103)]
 		[FieldIndexAttribute(3)]
 		public System.Collections.Generic.List<uint> NextHalfEdgeInVertices
 		{
@@ -86,7 +86,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(unchecked((int)0xA1BBC704))]
-		[EbxFieldMetaAttribute((ushort)0x44, 0x38, null, true, (ushort)0x6103)]
+		[EbxFieldMetaAttribute(0x44, 0x38, null, true, 0x6103)]
 		[FieldIndexAttribute(1)]
 		public System.Collections.Generic.List<uint> FirstHalfEdges
 		{
@@ -95,7 +95,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(unchecked((int)0xC8F1190E))]
-		[EbxFieldMetaAttribute((ushort)0x44, 0x40, null, true, (ushort)0x6103)]
+		[EbxFieldMetaAttribute(0x44, 0x40, null, true, 0x6103)]
 		[FieldIndexAttribute(2)]
 		public System.Collections.Generic.List<uint> EndVertices
 		{
@@ -104,7 +104,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(unchecked((int)0xFAD7CEBE))]
-		[EbxFieldMetaAttribute((ushort)0x44, 0x48, null, true, (ushort)0x6103)]
+		[EbxFieldMetaAttribute(0x44, 0x48, null, true, 0x6103)]
 		[FieldIndexAttribute(4)]
 		public System.Collections.Generic.List<uint> NextEdgeInFaces
 		{

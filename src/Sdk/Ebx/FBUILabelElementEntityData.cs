@@ -22,7 +22,7 @@ namespace Sdk.Ebx
 		/// index 15, while FontEffect at 0xD8 is index 18.
 		/// </summary>
 		[HashAttribute(0x41E11996)]
-		[EbxFieldMetaAttribute((ushort)0x2073, 0xD0, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x2073, 0xD0, null, false, 0)]
 		[FieldIndexAttribute(15)]
 		public CString Text
 		{
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
 		/// reference may point to.
 		/// </summary>
 		[HashAttribute(unchecked((int)0x9BE7EF5B))]
-		[EbxFieldMetaAttribute((ushort)0x31, 0xD8, typeof(UIElementFontEffect), false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x31, 0xD8, typeof(UIElementFontEffect), false, 0)]
 		[FieldIndexAttribute(18)]
 		public PointerRef FontEffect
 		{
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(unchecked((int)0xD4F69B6B))]
-		[EbxFieldMetaAttribute((ushort)0x31, 0xE0, typeof(UIElementFontStyle), false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x31, 0xE0, typeof(UIElementFontStyle), false, 0)]
 		[FieldIndexAttribute(17)]
 		public PointerRef FontStyle
 		{
@@ -57,7 +57,7 @@ namespace Sdk.Ebx
 		/// single bytes at 0xF0 and 0xF1.
 		/// </summary>
 		[HashAttribute(0x0EE43E40)]
-		[EbxFieldMetaAttribute((ushort)0x6085, 0xE8, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6085, 0xE8, null, false, 0)]
 		[FieldIndexAttribute(20)]
 		public UIElementAlignment VerticalAlignment
 		{
@@ -66,7 +66,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(0x42B45FB9)]
-		[EbxFieldMetaAttribute((ushort)0x6085, 0xEC, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6085, 0xEC, null, false, 0)]
 		[FieldIndexAttribute(19)]
 		public UIElementAlignment HorizontalAlignment
 		{
@@ -75,7 +75,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(unchecked((int)0xC6ADF1DD))]
-		[EbxFieldMetaAttribute((ushort)0x60A3, 0xF0, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60A3, 0xF0, null, false, 0)]
 		[FieldIndexAttribute(21)]
 		public bool UseLocaleDirection
 		{
@@ -84,7 +84,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(0x001A880E)]
-		[EbxFieldMetaAttribute((ushort)0x60A3, 0xF1, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60A3, 0xF1, null, false, 0)]
 		[FieldIndexAttribute(16)]
 		public bool WordWrap
 		{

@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 		/// UIWidgetBlueprint.
 		/// </summary>
 		[HashAttribute(0x0198F374)]
-		[EbxFieldMetaAttribute((ushort)0x31, 0xD0, typeof(DataContainer), false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x31, 0xD0, typeof(DataContainer), false, 0)]
 		[FieldIndexAttribute(15)]
 		public PointerRef InArray
 		{
@@ -23,7 +23,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(0x59700FEA)]
-		[EbxFieldMetaAttribute((ushort)0x31, 0xD8, typeof(UIWidgetBlueprint), false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x31, 0xD8, typeof(UIWidgetBlueprint), false, 0)]
 		[FieldIndexAttribute(16)]
 		public PointerRef RowTemplate
 		{
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
 		/// Unsigned, so a row height can never be negative; zero is not rejected here.
 		/// </summary>
 		[HashAttribute(0x48B582A7)]
-		[EbxFieldMetaAttribute((ushort)0x6103, 0xE0, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6103, 0xE0, null, false, 0)]
 		[FieldIndexAttribute(17)]
 		public uint RowHeight
 		{

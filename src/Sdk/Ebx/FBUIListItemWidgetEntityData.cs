@@ -11,7 +11,7 @@ namespace Sdk.Ebx
 		/// Stored as a signed int at 0x48, the single field after the base widget data.
 		/// </summary>
 		[HashAttribute(0x305D8FBF)]
-		[EbxFieldMetaAttribute((ushort)0x60F3, 0x48, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60F3, 0x48, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public int OutTypeHash
 		{

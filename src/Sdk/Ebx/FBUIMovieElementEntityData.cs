@@ -13,7 +13,7 @@ namespace Sdk.Ebx
 		protected bool _Preload;
 
 		[HashAttribute(unchecked((int)0x9171840E))]
-		[EbxFieldMetaAttribute((ushort)0x31, 0xD0, typeof(MovieTextureBaseAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x31, 0xD0, typeof(MovieTextureBaseAsset), false, 0)]
 		[FieldIndexAttribute(15)]
 		public PointerRef Movie
 		{
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
 		/// Volume is a plain float with no range check in the setter.
 		/// </summary>
 		[HashAttribute(unchecked((int)0xF750F27B))]
-		[EbxFieldMetaAttribute((ushort)0x6133, 0xD8, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6133, 0xD8, null, false, 0)]
 		[FieldIndexAttribute(20)]
 		public float Volume
 		{
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
 		/// The four flags pack into consecutive bytes 0xDC to 0xDF right after the 4-byte Volume.
 		/// </summary>
 		[HashAttribute(unchecked((int)0x8196C77A))]
-		[EbxFieldMetaAttribute((ushort)0x60A3, 0xDC, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60A3, 0xDC, null, false, 0)]
 		[FieldIndexAttribute(19)]
 		public bool Fullscreen
 		{
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(0x6549D172)]
-		[EbxFieldMetaAttribute((ushort)0x60A3, 0xDD, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60A3, 0xDD, null, false, 0)]
 		[FieldIndexAttribute(17)]
 		public bool AutoStart
 		{
@@ -55,7 +55,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(0x31FC68F5)]
-		[EbxFieldMetaAttribute((ushort)0x60A3, 0xDE, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60A3, 0xDE, null, false, 0)]
 		[FieldIndexAttribute(16)]
 		public bool Loop
 		{
@@ -64,7 +64,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(unchecked((int)0xDB52CE68))]
-		[EbxFieldMetaAttribute((ushort)0x60A3, 0xDF, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60A3, 0xDF, null, false, 0)]
 		[FieldIndexAttribute(18)]
 		public bool Preload
 		{

@@ -25,7 +25,7 @@ namespace Sdk.Ebx
 		/// 0xE0 to 0xFC.
 		/// </summary>
 		[HashAttribute(unchecked((int)0x8C37E848))]
-		[EbxFieldMetaAttribute((ushort)0x22, 0xD0, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x22, 0xD0, null, false, 0)]
 		[FieldIndexAttribute(15)]
 		public UIAutoMappedTexture Texture
 		{
@@ -39,7 +39,7 @@ namespace Sdk.Ebx
 		/// editing.
 		/// </summary>
 		[HashAttribute(0x2A0752A1)]
-		[EbxFieldMetaAttribute((ushort)0x60F3, 0xE0, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60F3, 0xE0, null, false, 0)]
 		[FieldIndexAttribute(19)]
 		public int SliceBottom
 		{
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(0x6221DA45)]
-		[EbxFieldMetaAttribute((ushort)0x60F3, 0xE4, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60F3, 0xE4, null, false, 0)]
 		[FieldIndexAttribute(23)]
 		public int PaddingBottom
 		{
@@ -57,7 +57,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(0x02495214)]
-		[EbxFieldMetaAttribute((ushort)0x60F3, 0xE8, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60F3, 0xE8, null, false, 0)]
 		[FieldIndexAttribute(22)]
 		public int PaddingRight
 		{
@@ -66,7 +66,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(unchecked((int)0xE7014FEC))]
-		[EbxFieldMetaAttribute((ushort)0x60F3, 0xEC, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60F3, 0xEC, null, false, 0)]
 		[FieldIndexAttribute(17)]
 		public int SliceTop
 		{
@@ -75,7 +75,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(unchecked((int)0xA18043CA))]
-		[EbxFieldMetaAttribute((ushort)0x60F3, 0xF0, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60F3, 0xF0, null, false, 0)]
 		[FieldIndexAttribute(21)]
 		public int PaddingTop
 		{
@@ -84,7 +84,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(unchecked((int)0xF1CC58F9))]
-		[EbxFieldMetaAttribute((ushort)0x60F3, 0xF4, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60F3, 0xF4, null, false, 0)]
 		[FieldIndexAttribute(16)]
 		public int SliceLeft
 		{
@@ -93,7 +93,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(0x782E7C34)]
-		[EbxFieldMetaAttribute((ushort)0x60F3, 0xF8, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60F3, 0xF8, null, false, 0)]
 		[FieldIndexAttribute(18)]
 		public int SliceRight
 		{
@@ -102,7 +102,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(0x1F71C6A7)]
-		[EbxFieldMetaAttribute((ushort)0x60F3, 0xFC, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60F3, 0xFC, null, false, 0)]
 		[FieldIndexAttribute(20)]
 		public int PaddingLeft
 		{
@@ -114,7 +114,7 @@ namespace Sdk.Ebx
 		/// FillCenter at 0x100 is the last field, matching the class size of 0x100 in the meta.
 		/// </summary>
 		[HashAttribute(unchecked((int)0xE468E264))]
-		[EbxFieldMetaAttribute((ushort)0x60A3, 0x100, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60A3, 0x100, null, false, 0)]
 		[FieldIndexAttribute(24)]
 		public bool FillCenter
 		{

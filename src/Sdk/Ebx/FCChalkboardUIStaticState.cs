@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// 56, is the size the last field at 88 must fit within. Offset order and FieldIndex order
     /// differ, so do not reorder by either one.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)56, "TormetroIndicatorSystem")]
+    [EbxClassMeta(34, 8, 56, "TormetroIndicatorSystem")]
     [HashAttribute(1519858181)]
     [GuidAttribute("5cc91eed-ccfb-7abf-1fcd-0e3da25761b6")]
     public class FCChalkboardUIStaticState
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected PointerRef _Pitch_2DLandscape;
         [HashAttribute(-618301555)]
-        [EbxFieldMeta((ushort)49, 0u, typeof(TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 0u, typeof(TextureBaseAsset), false, 0)]
         [FieldIndex(0)]
         public PointerRef Pitch_2DLandscape
         {
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
         /// order, and the two are set independently.
         /// </summary>
         [HashAttribute(2121969444)]
-        [EbxFieldMeta((ushort)49, 8u, typeof(TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 8u, typeof(TextureBaseAsset), false, 0)]
         [FieldIndex(5)]
         public PointerRef MentalityAttacking
         {
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
 
         protected PointerRef _TacticsHighlight;
         [HashAttribute(736736582)]
-        [EbxFieldMeta((ushort)49, 16u, typeof(TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 16u, typeof(TextureBaseAsset), false, 0)]
         [FieldIndex(6)]
         public PointerRef TacticsHighlight
         {
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
 
         protected PointerRef _Primary;
         [HashAttribute(349970811)]
-        [EbxFieldMeta((ushort)49, 24u, typeof(TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 24u, typeof(TextureBaseAsset), false, 0)]
         [FieldIndex(1)]
         public PointerRef Primary
         {
@@ -84,7 +84,7 @@ namespace Sdk.Ebx
 
         protected PointerRef _MentalityNeutral;
         [HashAttribute(613430474)]
-        [EbxFieldMeta((ushort)49, 32u, typeof(TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 32u, typeof(TextureBaseAsset), false, 0)]
         [FieldIndex(3)]
         public PointerRef MentalityNeutral
         {
@@ -100,7 +100,7 @@ namespace Sdk.Ebx
 
         protected PointerRef _TacticsFamiliarityPlusPlus;
         [HashAttribute(903569360)]
-        [EbxFieldMeta((ushort)49, 40u, typeof(TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 40u, typeof(TextureBaseAsset), false, 0)]
         [FieldIndex(8)]
         public PointerRef TacticsFamiliarityPlusPlus
         {
@@ -116,7 +116,7 @@ namespace Sdk.Ebx
 
         protected PointerRef _PrimaryOutline;
         [HashAttribute(-566702274)]
-        [EbxFieldMeta((ushort)49, 48u, typeof(TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 48u, typeof(TextureBaseAsset), false, 0)]
         [FieldIndex(2)]
         public PointerRef PrimaryOutline
         {
@@ -132,7 +132,7 @@ namespace Sdk.Ebx
 
         protected PointerRef _MentalityDefending;
         [HashAttribute(-922893349)]
-        [EbxFieldMeta((ushort)49, 56u, typeof(TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 56u, typeof(TextureBaseAsset), false, 0)]
         [FieldIndex(4)]
         public PointerRef MentalityDefending
         {
@@ -148,7 +148,7 @@ namespace Sdk.Ebx
 
         protected PointerRef _TacticsFamiliarityPlus;
         [HashAttribute(-1737362884)]
-        [EbxFieldMeta((ushort)49, 64u, typeof(TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 64u, typeof(TextureBaseAsset), false, 0)]
         [FieldIndex(7)]
         public PointerRef TacticsFamiliarityPlus
         {
@@ -167,7 +167,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected Vec2 _PlayerRegionSizePercentage = new Vec2();
         [HashAttribute(-1568908457)]
-        [EbxFieldMeta((ushort)16418, 72u, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 72u, null, false, 0)]
         [FieldIndex(11)]
         public Vec2 PlayerRegionSizePercentage
         {
@@ -186,7 +186,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected float _TacticsFamiliarityPlusSize;
         [HashAttribute(1977861982)]
-        [EbxFieldMeta((ushort)16691, 80u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 80u, null, false, 0)]
         [FieldIndex(10)]
         public float TacticsFamiliarityPlusSize
         {
@@ -202,7 +202,7 @@ namespace Sdk.Ebx
 
         protected float _PlayerDotSize;
         [HashAttribute(-831066814)]
-        [EbxFieldMeta((ushort)16691, 84u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 84u, null, false, 0)]
         [FieldIndex(9)]
         public float PlayerDotSize
         {
@@ -222,7 +222,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected ushort _FieldFlagChanged0;
         [HashAttribute(20281195)]
-        [EbxFieldMeta((ushort)16611, 88u, null, false, (ushort)0)]
+        [EbxFieldMeta(16611, 88u, null, false, 0)]
         [FieldIndex(12)]
         public ushort FieldFlagChanged0
         {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Declared size 32 is the base message size; the fields here start at offset 32, right after
     /// the MessageCenter_MessageBase part.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)32, "TORMETROGameModesShared")]
+    [EbxClassMeta(49, 8, 32, "TORMETROGameModesShared")]
     [HashAttribute(287121761)]
     [GuidAttribute("58edebf2-08a8-2a55-8ba2-2e78e36cf392")]
     public class FCCraniumApplyCraniumPreset : MessageCenter_MessageBase
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected int _HairAssetId;
         [HashAttribute(-598641300)]
-        [EbxFieldMeta((ushort)16627, 32u, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 32u, null, false, 0)]
         [FieldIndex(1)]
         public int HairAssetId
         {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
 
         protected int _FacialHairAssetId;
         [HashAttribute(1318525265)]
-        [EbxFieldMeta((ushort)16627, 36u, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 36u, null, false, 0)]
         [FieldIndex(2)]
         public int FacialHairAssetId
         {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
 
         protected int _TattoHeadAssetId;
         [HashAttribute(1928635276)]
-        [EbxFieldMeta((ushort)16627, 40u, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 40u, null, false, 0)]
         [FieldIndex(3)]
         public int TattoHeadAssetId
         {
@@ -66,7 +66,7 @@ namespace Sdk.Ebx
         /// order are reversed for these two.
         /// </summary>
         [HashAttribute(1376480545)]
-        [EbxFieldMeta((ushort)16547, 44u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 44u, null, false, 0)]
         [FieldIndex(5)]
         public bool IsBundle
         {
@@ -82,7 +82,7 @@ namespace Sdk.Ebx
 
         protected bool _IsPreview;
         [HashAttribute(1784183559)]
-        [EbxFieldMeta((ushort)16547, 45u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 45u, null, false, 0)]
         [FieldIndex(4)]
         public bool IsPreview
         {

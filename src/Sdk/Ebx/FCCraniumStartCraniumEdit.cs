@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Player is stored inline at offset 32 and the first list follows at 120, so the inline player
     /// takes up to 88 bytes.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)128, "TORMETROGameModesShared")]
+    [EbxClassMeta(49, 8, 128, "TORMETROGameModesShared")]
     [HashAttribute(2066982191)]
     [GuidAttribute("26271568-3ab2-7dbb-9f6a-7204520dde8a")]
     public class FCCraniumStartCraniumEdit : MessageCenter_MessageBase
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected CraniumFGDBPlayer _Player = new CraniumFGDBPlayer();
         [HashAttribute(-1540705239)]
-        [EbxFieldMeta((ushort)34, 32u, null, false, (ushort)0)]
+        [EbxFieldMeta(34, 32u, null, false, 0)]
         [FieldIndex(1)]
         public CraniumFGDBPlayer Player
         {
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected List<int> _NewFacialHairAssetIds = new List<int>();
         [HashAttribute(713384339)]
-        [EbxFieldMeta((ushort)68, 120u, null, true, (ushort)16627)]
+        [EbxFieldMeta(68, 120u, null, true, 16627)]
         [FieldIndex(8)]
         public List<int> NewFacialHairAssetIds
         {
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
 
         protected List<int> _FacialHairItems = new List<int>();
         [HashAttribute(-594418289)]
-        [EbxFieldMeta((ushort)68, 128u, null, true, (ushort)16627)]
+        [EbxFieldMeta(68, 128u, null, true, 16627)]
         [FieldIndex(4)]
         public List<int> FacialHairItems
         {
@@ -72,7 +72,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected List<long> _NewHairDefIds = new List<long>();
         [HashAttribute(-1285638319)]
-        [EbxFieldMeta((ushort)68, 136u, null, true, (ushort)16659)]
+        [EbxFieldMeta(68, 136u, null, true, 16659)]
         [FieldIndex(7)]
         public List<long> NewHairDefIds
         {
@@ -88,7 +88,7 @@ namespace Sdk.Ebx
 
         protected List<long> _NewFacialHairDefIds = new List<long>();
         [HashAttribute(-1528944511)]
-        [EbxFieldMeta((ushort)68, 144u, null, true, (ushort)16659)]
+        [EbxFieldMeta(68, 144u, null, true, 16659)]
         [FieldIndex(9)]
         public List<long> NewFacialHairDefIds
         {
@@ -104,7 +104,7 @@ namespace Sdk.Ebx
 
         protected List<int> _HairItems = new List<int>();
         [HashAttribute(-532072071)]
-        [EbxFieldMeta((ushort)68, 152u, null, true, (ushort)16627)]
+        [EbxFieldMeta(68, 152u, null, true, 16627)]
         [FieldIndex(2)]
         public List<int> HairItems
         {
@@ -120,7 +120,7 @@ namespace Sdk.Ebx
 
         protected List<int> _HairItemFilters = new List<int>();
         [HashAttribute(81567680)]
-        [EbxFieldMeta((ushort)68, 160u, null, true, (ushort)16627)]
+        [EbxFieldMeta(68, 160u, null, true, 16627)]
         [FieldIndex(3)]
         public List<int> HairItemFilters
         {
@@ -136,7 +136,7 @@ namespace Sdk.Ebx
 
         protected List<int> _NewHairAssetIds = new List<int>();
         [HashAttribute(-726297967)]
-        [EbxFieldMeta((ushort)68, 168u, null, true, (ushort)16627)]
+        [EbxFieldMeta(68, 168u, null, true, 16627)]
         [FieldIndex(6)]
         public List<int> NewHairAssetIds
         {
@@ -155,7 +155,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected bool _IsFaceImportDisabled;
         [HashAttribute(2127684393)]
-        [EbxFieldMeta((ushort)16547, 176u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 176u, null, false, 0)]
         [FieldIndex(5)]
         public bool IsFaceImportDisabled
         {

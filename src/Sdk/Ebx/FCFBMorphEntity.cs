@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Entity with no fields of its own.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "TormetroRendering")]
+    [EbxClassMeta(49, 4, 0, "TormetroRendering")]
     [HashAttribute(-902285855)]
     [GuidAttribute("9bc037ef-89a3-eb3f-7e80-297ad9f11a34")]
     public class FCFBMorphEntity : Entity

@@ -5,14 +5,14 @@ namespace Sdk.Ebx
     /// <summary>
     /// Fields start at offset 32, after the EcsComponent part.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)32, "TORMETROGameModesShared")]
+    [EbxClassMeta(49, 8, 32, "TORMETROGameModesShared")]
     [HashAttribute(1218407344)]
     [GuidAttribute("8ac2bab2-e52b-48c7-a750-cc0ad74532d7")]
     public class FCHeatmapTextureComponent : EcsComponent
     {
         protected PointerRef _OutputTexture;
         [HashAttribute(1865219537)]
-        [EbxFieldMeta((ushort)49, 32u, typeof(TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 32u, typeof(TextureBaseAsset), false, 0)]
         [FieldIndex(4)]
         public PointerRef OutputTexture
         {
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected List<EcsVectorShapeData> _AlphaValues = new List<EcsVectorShapeData>();
         [HashAttribute(1200985307)]
-        [EbxFieldMeta((ushort)68, 40u, typeof(EcsVectorShapeData), true, (ushort)16418)]
+        [EbxFieldMeta(68, 40u, typeof(EcsVectorShapeData), true, 16418)]
         [FieldIndex(1)]
         public List<EcsVectorShapeData> AlphaValues
         {
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected int _Columns;
         [HashAttribute(-1422191959)]
-        [EbxFieldMeta((ushort)16627, 48u, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 48u, null, false, 0)]
         [FieldIndex(3)]
         public int Columns
         {
@@ -71,7 +71,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected FCHeatmapTextureComponentShapeType _Shape;
         [HashAttribute(370432442)]
-        [EbxFieldMeta((ushort)16517, 52u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 52u, null, false, 0)]
         [FieldIndex(0)]
         public FCHeatmapTextureComponentShapeType Shape
         {
@@ -87,7 +87,7 @@ namespace Sdk.Ebx
 
         protected int _Rows;
         [HashAttribute(1991530016)]
-        [EbxFieldMeta((ushort)16627, 56u, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 56u, null, false, 0)]
         [FieldIndex(2)]
         public int Rows
         {

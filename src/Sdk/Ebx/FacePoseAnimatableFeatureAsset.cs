@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Adds only the library list to the base asset; its offset 40 follows the base class layout.
     /// </summary>
-    [EbxClassMeta((ushort)49, 8, (ushort)24, "AnimationCommon")]
+    [EbxClassMeta(49, 8, 24, "AnimationCommon")]
     [Guid("8e98d052-0219-57ee-cb33-9b7ff2f7e8e2")]
     [Hash(-299068851)]
     public class FacePoseAnimatableFeatureAsset : AnimatableFeatureAsset
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         /// Each entry points to a FacePoseLibraryAsset; the list may be empty.
         /// </summary>
         [Hash(519942132)]
-        [EbxFieldMeta((ushort)68, 40u, typeof(FacePoseLibraryAsset), true, (ushort)49)]
+        [EbxFieldMeta(68, 40u, typeof(FacePoseLibraryAsset), true, 49)]
         [FieldIndex(1)]
         public List<PointerRef> LibraryAssetList
         {

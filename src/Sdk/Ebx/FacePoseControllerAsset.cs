@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Adds controller references, pose weights and a tick counter at offsets 64 to 96 beyond the
     /// base.
     /// </summary>
-    [EbxClassMeta((ushort)49, 8, (ushort)48, "AnimationCommon")]
+    [EbxClassMeta(49, 8, 48, "AnimationCommon")]
     [Guid("81ec0815-b6b0-6dc9-2682-5fbec2b41ee7")]
     [Hash(-1722824856)]
     public class FacePoseControllerAsset : ControllerAsset
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
         /// Reference to another ControllerAsset; left unset it holds the default PointerRef.
         /// </summary>
         [Hash(-710721954)]
-        [EbxFieldMeta((ushort)49, 64u, typeof(ControllerAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 64u, typeof(ControllerAsset), false, 0)]
         [FieldIndex(2)]
         public PointerRef SubjectControllerAsset
         {
@@ -43,7 +43,7 @@ namespace Sdk.Ebx
         /// Pointer typed as DofSetAsset, giving the layout the weights follow.
         /// </summary>
         [Hash(-912403312)]
-        [EbxFieldMeta((ushort)49, 72u, typeof(DofSetAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 72u, typeof(DofSetAsset), false, 0)]
         [FieldIndex(3)]
         public PointerRef PoseWeightsLayoutAsset
         {
@@ -58,7 +58,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(226537475)]
-        [EbxFieldMeta((ushort)49, 80u, typeof(FacePoseLibraryAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 80u, typeof(FacePoseLibraryAsset), false, 0)]
         [FieldIndex(4)]
         public PointerRef FacePoseLibraryAsset
         {
@@ -77,7 +77,7 @@ namespace Sdk.Ebx
         /// keep them in step.
         /// </summary>
         [Hash(1969122858)]
-        [EbxFieldMeta((ushort)68, 88u, null, true, (ushort)16691)]
+        [EbxFieldMeta(68, 88u, null, true, 16691)]
         [FieldIndex(5)]
         public List<float> PoseWeightData
         {
@@ -95,7 +95,7 @@ namespace Sdk.Ebx
         /// Plain int at offset 96, the last field in the 48-byte class body.
         /// </summary>
         [Hash(1718778249)]
-        [EbxFieldMeta((ushort)16627, 96u, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 96u, null, false, 0)]
         [FieldIndex(6)]
         public int CurrentTick
         {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Adds only the pose config list; offset 48 follows the base rig feature layout.
     /// </summary>
-    [EbxClassMeta((ushort)49, 8, (ushort)32, "AnimationCommon")]
+    [EbxClassMeta(49, 8, 32, "AnimationCommon")]
     [Guid("a6c059fa-736e-9f3a-9ea1-2ed16bc49112")]
     [Hash(-758942567)]
     public class FacePoseFeatureAsset : RigFeatureAsset
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         /// Each entry points to a PoseConfigAsset; the list may be empty.
         /// </summary>
         [Hash(110434658)]
-        [EbxFieldMeta((ushort)68, 48u, typeof(PoseConfigAsset), true, (ushort)49)]
+        [EbxFieldMeta(68, 48u, typeof(PoseConfigAsset), true, 49)]
         [FieldIndex(2)]
         public List<PointerRef> PoseConfigs
         {

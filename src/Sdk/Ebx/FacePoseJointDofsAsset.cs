@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// The three count fields are stored alongside DofIndices; nothing here checks that they match
     /// its length.
     /// </summary>
-    [EbxClassMeta((ushort)49, 8, (ushort)40, "AnimationCommon")]
+    [EbxClassMeta(49, 8, 40, "AnimationCommon")]
     [Guid("4c31f58f-67d8-8da0-091e-2e879aa02b10")]
     [Hash(-1554428793)]
     public class FacePoseJointDofsAsset : AntAsset
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
         /// Array of references to DofSetAsset at offset 40.
         /// </summary>
         [Hash(1348688070)]
-        [EbxFieldMeta((ushort)68, 40u, typeof(DofSetAsset), true, (ushort)48)]
+        [EbxFieldMeta(68, 40u, typeof(DofSetAsset), true, 48)]
         [FieldIndex(1)]
         public List<PointerRef> LayoutAssets
         {
@@ -45,7 +45,7 @@ namespace Sdk.Ebx
         /// Single reference to a DofSetListAsset at offset 48.
         /// </summary>
         [Hash(710998736)]
-        [EbxFieldMeta((ushort)49, 48u, typeof(DofSetListAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 48u, typeof(DofSetListAsset), false, 0)]
         [FieldIndex(2)]
         public PointerRef FaceJointDSLLayout
         {
@@ -63,7 +63,7 @@ namespace Sdk.Ebx
         /// Inline DofIndex values at offset 56.
         /// </summary>
         [Hash(-1118413520)]
-        [EbxFieldMeta((ushort)68, 56u, typeof(DofIndex), true, (ushort)16418)]
+        [EbxFieldMeta(68, 56u, typeof(DofIndex), true, 16418)]
         [FieldIndex(3)]
         public List<DofIndex> DofIndices
         {
@@ -81,7 +81,7 @@ namespace Sdk.Ebx
         /// Three 4-byte ints packed at 64, 68 and 72; changing one width shifts the others.
         /// </summary>
         [Hash(425823397)]
-        [EbxFieldMeta((ushort)16627, 64u, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 64u, null, false, 0)]
         [FieldIndex(4)]
         public int ScaleDofCount
         {
@@ -99,7 +99,7 @@ namespace Sdk.Ebx
         /// Property name spelling is kept as it is, since the Hash attribute identifies the field.
         /// </summary>
         [Hash(1496133072)]
-        [EbxFieldMeta((ushort)16627, 68u, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 68u, null, false, 0)]
         [FieldIndex(5)]
         public int QuaterionDofCount
         {
@@ -114,7 +114,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1049535526)]
-        [EbxFieldMeta((ushort)16627, 72u, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 72u, null, false, 0)]
         [FieldIndex(6)]
         public int TranslationDofCount
         {

@@ -10,25 +10,25 @@ namespace Sdk.Ebx
     [Hash(-1939954226)]
     public class FacePoseLibraryInitializeDescriptor
     {
-        [EbxFieldMeta(16643, 0, null, false, (ushort)0), FieldIndex(0), Hash(192022826)]
+        [EbxFieldMeta(16643, 0, null, false, 0), FieldIndex(0), Hash(192022826)]
         public uint mNumScaleDofs { get { return _mNumScaleDofs; } set { _mNumScaleDofs = value; } }
 
-        [EbxFieldMeta(16643, 4, null, false, (ushort)0), FieldIndex(1), Hash(-903290024)]
+        [EbxFieldMeta(16643, 4, null, false, 0), FieldIndex(1), Hash(-903290024)]
         public uint mNumQuaternionDofs { get { return _mNumQuaternionDofs; } set { _mNumQuaternionDofs = value; } }
 
-        [EbxFieldMeta(16643, 8, null, false, (ushort)0), FieldIndex(2), Hash(1884954456)]
+        [EbxFieldMeta(16643, 8, null, false, 0), FieldIndex(2), Hash(1884954456)]
         public uint mNumTranslationDofs { get { return _mNumTranslationDofs; } set { _mNumTranslationDofs = value; } }
 
-        [EbxFieldMeta(16643, 12, null, false, (ushort)0), FieldIndex(3), Hash(1629612634)]
+        [EbxFieldMeta(16643, 12, null, false, 0), FieldIndex(3), Hash(1629612634)]
         public uint mNumFacePoses { get { return _mNumFacePoses; } set { _mNumFacePoses = value; } }
 
-        [EbxFieldMeta(16643, 16, null, false, (ushort)0), FieldIndex(4), Hash(1120019033)]
+        [EbxFieldMeta(16643, 16, null, false, 0), FieldIndex(4), Hash(1120019033)]
         public uint mNumFacePoseScales { get { return _mNumFacePoseScales; } set { _mNumFacePoseScales = value; } }
 
-        [EbxFieldMeta(16643, 20, null, false, (ushort)0), FieldIndex(5), Hash(1304369336)]
+        [EbxFieldMeta(16643, 20, null, false, 0), FieldIndex(5), Hash(1304369336)]
         public uint mNumFacePoseQuaternions { get { return _mNumFacePoseQuaternions; } set { _mNumFacePoseQuaternions = value; } }
 
-        [EbxFieldMeta(16643, 24, null, false, (ushort)0), FieldIndex(6), Hash(-1689525887)]
+        [EbxFieldMeta(16643, 24, null, false, 0), FieldIndex(6), Hash(-1689525887)]
         public uint mNumFacePoseTranslations { get { return _mNumFacePoseTranslations; } set { _mNumFacePoseTranslations = value; } }
 
         protected uint _mNumScaleDofs;

@@ -14,7 +14,7 @@ namespace Sdk.Ebx
         /// The offset 400 lies past the declared class size, so it is taken from the layout
         /// including base data.
         /// </summary>
-        [EbxFieldMeta(49, 400, typeof(AntAsset), false, (ushort)0), FieldIndex(2), Hash(1567949263)]
+        [EbxFieldMeta(49, 400, typeof(AntAsset), false, 0), FieldIndex(2), Hash(1567949263)]
         public PointerRef FacePoseLibraryRef { get { return _FacePoseLibraryRef; } set { _FacePoseLibraryRef = value; } }
 
         protected PointerRef _FacePoseLibraryRef;

@@ -18,10 +18,10 @@ namespace Sdk.Ebx
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta(8310, 8, null, false, (ushort)0), FieldIndex(-2)]
+        [EbxFieldMeta(8310, 8, null, false, 0), FieldIndex(-2)]
         public CString __Id { get { return GetId(); } set { __id = value; } }
 
-        [EbxFieldMeta(115, 24, null, false, (ushort)0), FieldIndex(0), Hash(-380379428)]
+        [EbxFieldMeta(115, 24, null, false, 0), FieldIndex(0), Hash(-380379428)]
         public CString SourceFile { get { return _SourceFile; } set { _SourceFile = value; } }
 
         protected CString __id;

@@ -3,14 +3,14 @@ using System.Collections.Generic;
 
 namespace Sdk.Ebx
 {
-	[EbxClassMeta((ushort)32, (byte)16, (ushort)32, "RalreLinCommonShared")]
+	[EbxClassMeta(32, 16, 32, "RalreLinCommonShared")]
 	[Guid("899b7e54-37ce-f726-75f8-3d95f370d02a")]
 	[TypeInfoGuid("f72637ce-f875-953d-f370-d02a94bacbb0")]
 	[Hash(1909070203)]
 	public class FacePoser4JointData
 	{
 		[Hash(-1081845765)]
-		[EbxFieldMeta((ushort)32, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(32, 0u, null, false, 0)]
 		[FieldIndex(2)]
 		public Vec3 Offset
 		{
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1706103847)]
-		[EbxFieldMeta((ushort)68, 16u, typeof(FacePoser4VertData), true, (ushort)16416)]
+		[EbxFieldMeta(68, 16u, typeof(FacePoser4VertData), true, 16416)]
 		[FieldIndex(3)]
 		public List<FacePoser4VertData> FacePoser4VertData
 		{
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1556779704)]
-		[EbxFieldMeta((ushort)115, 24u, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 24u, null, false, 0)]
 		[FieldIndex(0)]
 		public CString JointName
 		{
@@ -55,7 +55,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(560907453)]
-		[EbxFieldMeta((ushort)115, 32u, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 32u, null, false, 0)]
 		[FieldIndex(1)]
 		public CString MeshName
 		{

@@ -2,14 +2,14 @@ using System;
 
 namespace Sdk.Ebx
 {
-	[EbxClassMeta((ushort)16416, (byte)16, (ushort)96, "RalreLinCommonShared")]
+	[EbxClassMeta(16416, 16, 96, "RalreLinCommonShared")]
 	[Guid("bad23a5d-4eeb-91a2-83d4-c0c94700221c")]
 	[TypeInfoGuid("91a24eeb-d483-c9c0-4700-221c99a5e846")]
 	[Hash(1912054271)]
 	public class FacePoser4OffsetJointData
 	{
 		[Hash(-672307287)]
-		[EbxFieldMeta((ushort)32, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(32, 0u, null, false, 0)]
 		[FieldIndex(2)]
 		public LinearTransform InverseBindPose
 		{
@@ -24,7 +24,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1686780111)]
-		[EbxFieldMeta((ushort)32, 64u, null, false, (ushort)0)]
+		[EbxFieldMeta(32, 64u, null, false, 0)]
 		[FieldIndex(1)]
 		public Vec3 Local
 		{
@@ -39,7 +39,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-403637590)]
-		[EbxFieldMeta((ushort)16643, 80u, null, false, (ushort)0)]
+		[EbxFieldMeta(16643, 80u, null, false, 0)]
 		[FieldIndex(0)]
 		public uint Index
 		{

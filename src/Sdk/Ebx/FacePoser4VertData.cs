@@ -2,14 +2,14 @@ using System;
 
 namespace Sdk.Ebx
 {
-	[EbxClassMeta((ushort)16416, (byte)16, (ushort)32, "RalreLinCommonShared")]
+	[EbxClassMeta(16416, 16, 32, "RalreLinCommonShared")]
 	[Guid("f0d77bfc-1435-7470-b962-d5ddce51e29b")]
 	[TypeInfoGuid("74701435-62b9-ddd5-ce51-e29b5c28018a")]
 	[Hash(-1706103847)]
 	public class FacePoser4VertData
 	{
 		[Hash(151438394)]
-		[EbxFieldMeta((ushort)32, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(32, 0u, null, false, 0)]
 		[FieldIndex(1)]
 		public Vec3 Weight
 		{
@@ -24,7 +24,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1189441951)]
-		[EbxFieldMeta((ushort)16627, 16u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 16u, null, false, 0)]
 		[FieldIndex(0)]
 		public int VertId
 		{

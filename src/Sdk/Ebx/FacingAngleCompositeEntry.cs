@@ -14,28 +14,28 @@ namespace Sdk.Ebx
         /// <summary>
         /// Reordering properties by offset must keep each FieldIndex and Hash unchanged.
         /// </summary>
-        [EbxFieldMeta(16691, 0, null, false, (ushort)0), FieldIndex(6), Hash(-1560616797)]
+        [EbxFieldMeta(16691, 0, null, false, 0), FieldIndex(6), Hash(-1560616797)]
         public float facingCompPerfOverride { get { return _facingCompPerfOverride; } set { _facingCompPerfOverride = value; } }
 
-        [EbxFieldMeta(16627, 4, null, false, (ushort)0), FieldIndex(0), Hash(-352061937)]
+        [EbxFieldMeta(16627, 4, null, false, 0), FieldIndex(0), Hash(-352061937)]
         public int fromTargetId { get { return _fromTargetId; } set { _fromTargetId = value; } }
 
-        [EbxFieldMeta(16627, 8, null, false, (ushort)0), FieldIndex(5), Hash(852610772)]
+        [EbxFieldMeta(16627, 8, null, false, 0), FieldIndex(5), Hash(852610772)]
         public int toTargetComponent { get { return _toTargetComponent; } set { _toTargetComponent = value; } }
 
-        [EbxFieldMeta(16627, 12, null, false, (ushort)0), FieldIndex(3), Hash(-1734704495)]
+        [EbxFieldMeta(16627, 12, null, false, 0), FieldIndex(3), Hash(-1734704495)]
         public int toTargetId { get { return _toTargetId; } set { _toTargetId = value; } }
 
-        [EbxFieldMeta(16691, 16, null, false, (ushort)0), FieldIndex(7), Hash(1608003101)]
+        [EbxFieldMeta(16691, 16, null, false, 0), FieldIndex(7), Hash(1608003101)]
         public float facingCompZeroOverride { get { return _facingCompZeroOverride; } set { _facingCompZeroOverride = value; } }
 
-        [EbxFieldMeta(16627, 20, null, false, (ushort)0), FieldIndex(1), Hash(676468431)]
+        [EbxFieldMeta(16627, 20, null, false, 0), FieldIndex(1), Hash(676468431)]
         public int fromTargetType { get { return _fromTargetType; } set { _fromTargetType = value; } }
 
-        [EbxFieldMeta(16627, 24, null, false, (ushort)0), FieldIndex(2), Hash(1843654877)]
+        [EbxFieldMeta(16627, 24, null, false, 0), FieldIndex(2), Hash(1843654877)]
         public int fromTargetComponent { get { return _fromTargetComponent; } set { _fromTargetComponent = value; } }
 
-        [EbxFieldMeta(16627, 28, null, false, (ushort)0), FieldIndex(4), Hash(-1560340349)]
+        [EbxFieldMeta(16627, 28, null, false, 0), FieldIndex(4), Hash(-1560340349)]
         public int toTargetType { get { return _toTargetType; } set { _toTargetType = value; } }
 
         protected float _facingCompPerfOverride;

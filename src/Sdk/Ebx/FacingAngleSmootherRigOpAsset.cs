@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// Offset 40 comes after the base class data.
         /// </summary>
-        [EbxFieldMeta(16691, 40, null, false, (ushort)0), FieldIndex(1), Hash(-887649719)]
+        [EbxFieldMeta(16691, 40, null, false, 0), FieldIndex(1), Hash(-887649719)]
         public float FacingAngleSmootherWeight { get { return _FacingAngleSmootherWeight; } set { _FacingAngleSmootherWeight = value; } }
 
         protected float _FacingAngleSmootherWeight;

@@ -13,10 +13,10 @@ namespace Sdk.Ebx
         /// <summary>
         /// Offsets 80 and 88 leave a gap of 8 bytes, so each float keeps its own 8-byte slot.
         /// </summary>
-        [EbxFieldMeta(16691, 80, null, false, (ushort)0), FieldIndex(2), Hash(502923214)]
+        [EbxFieldMeta(16691, 80, null, false, 0), FieldIndex(2), Hash(502923214)]
         public float Default { get { return _Default; } set { _Default = value; } }
 
-        [EbxFieldMeta(16691, 88, null, false, (ushort)0), FieldIndex(3), Hash(1204646463)]
+        [EbxFieldMeta(16691, 88, null, false, 0), FieldIndex(3), Hash(1204646463)]
         public float DefaultFloatValue { get { return _DefaultFloatValue; } set { _DefaultFloatValue = value; } }
 
         protected float _Default;

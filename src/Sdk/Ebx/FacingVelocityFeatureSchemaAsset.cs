@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// Expected to reference an enumeration value asset, as given by the type argument.
         /// </summary>
-        [EbxFieldMeta(49, 48, typeof(EnumerationValueAsset), false, (ushort)0), FieldIndex(1), Hash(887600121)]
+        [EbxFieldMeta(49, 48, typeof(EnumerationValueAsset), false, 0), FieldIndex(1), Hash(887600121)]
         public PointerRef SlotValue { get { return _SlotValue; } set { _SlotValue = value; } }
 
         protected PointerRef _SlotValue;

@@ -1,7 +1,7 @@
 namespace Sdk.Ebx
 {
     [System.Runtime.InteropServices.GuidAttribute("5aa2ad60-b4cd-83b4-86df-bee64abdf905")]
-    [EbxClassMetaAttribute(((ushort)(49)), 4, 0, "TormetroBroadcasting")]
+    [EbxClassMetaAttribute((49), 4, 0, "TormetroBroadcasting")]
     [HashAttribute(591951160)]
     public class CameraObjectWriterEntity : global::Sdk.Ebx.Entity
     {
@@ -12,7 +12,7 @@ namespace Sdk.Ebx
     }
     
     [System.Runtime.InteropServices.GuidAttribute("5b7cdc98-27c4-01cf-bf8a-d494a3ad2796")]
-    [EbxClassMetaAttribute(((ushort)(49)), 4, 0, "WorldSim")]
+    [EbxClassMetaAttribute((49), 4, 0, "WorldSim")]
     [HashAttribute(769114022)]
     public class CameraParamsComponent : global::Sdk.Ebx.Component
     {
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
     /// field must go into both, or equal states could hash differently.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("5d5b9917-13a8-11c9-e0c9-8f4f83109778")]
-    [EbxClassMetaAttribute(((ushort)(16418)), 4, 12, "WorldBase")]
+    [EbxClassMetaAttribute((16418), 4, 12, "WorldBase")]
     [HashAttribute(1901130693)]
     public class CameraParamsComponentState
     {
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(1140067921)]
         [FieldIndexAttribute(0)]
-        [EbxFieldMetaAttribute(((ushort)(16691)), ((uint)(0)), null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16691), (0), null, false, (0))]
         public float ViewDistance
         {
             get
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(1058400553)]
         [FieldIndexAttribute(1)]
-        [EbxFieldMetaAttribute(((ushort)(16691)), ((uint)(4)), null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16691), (4), null, false, (0))]
         public float NearPlane
         {
             get
@@ -75,7 +75,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(20281195)]
         [FieldIndexAttribute(3)]
-        [EbxFieldMetaAttribute(((ushort)(16579)), ((uint)(8)), null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16579), (8), null, false, (0))]
         public byte FieldFlagChanged0
         {
             get
@@ -90,7 +90,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(-479240043)]
         [FieldIndexAttribute(2)]
-        [EbxFieldMetaAttribute(((ushort)(16579)), ((uint)(9)), null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16579), (9), null, false, (0))]
         public byte FieldFlagOverride0
         {
             get

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Declared size is 8 bytes, which is all taken by the Meshes list reference at offset 0; the
     /// one-byte flag sits at offset 8.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)8, "TormetroRendering")]
+    [EbxClassMeta(34, 8, 8, "TormetroRendering")]
     [HashAttribute(1526273059)]
     [GuidAttribute("cffbca1b-3017-63df-d18e-2d01a3da5443")]
     public class FcCharacterMeshDynamicState
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected List<MeshHandle> _Meshes = new List<MeshHandle>();
         [HashAttribute(-814549379)]
-        [EbxFieldMeta((ushort)68, 0u, typeof(MeshHandle), true, (ushort)34)]
+        [EbxFieldMeta(68, 0u, typeof(MeshHandle), true, 34)]
         [FieldIndex(0)]
         public List<MeshHandle> Meshes
         {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
 
         protected byte _FieldFlagChanged0;
         [HashAttribute(20281195)]
-        [EbxFieldMeta((ushort)16579, 8u, null, false, (ushort)0)]
+        [EbxFieldMeta(16579, 8u, null, false, 0)]
         [FieldIndex(1)]
         public byte FieldFlagChanged0
         {

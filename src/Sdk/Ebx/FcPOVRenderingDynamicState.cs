@@ -3,14 +3,14 @@ namespace Sdk.Ebx
     /// <summary>
     /// Declared size 2: a one-byte bool at offset 0 and the one-byte flag at offset 1.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)1, (ushort)2, "TormetroRendering")]
+    [EbxClassMeta(16418, 1, 2, "TormetroRendering")]
     [HashAttribute(1316458258)]
     [GuidAttribute("f019ff73-920e-49fd-1d21-331c7052eeab")]
     public class FcPOVRenderingDynamicState
     {
         protected bool _HideMeshes;
         [HashAttribute(-1280475399)]
-        [EbxFieldMeta((ushort)16547, 0u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 0u, null, false, 0)]
         [FieldIndex(0)]
         public bool HideMeshes
         {
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
 
         protected byte _FieldFlagChanged0;
         [HashAttribute(20281195)]
-        [EbxFieldMeta((ushort)16579, 1u, null, false, (ushort)0)]
+        [EbxFieldMeta(16579, 1u, null, false, 0)]
         [FieldIndex(1)]
         public byte FieldFlagChanged0
         {

@@ -4,14 +4,14 @@ namespace Sdk.Ebx
     /// The flag is at offset 0 but has FieldIndex 2, so it comes first in storage and last in
     /// logical order.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)4, (ushort)4, "TormetroRendering")]
+    [EbxClassMeta(34, 4, 4, "TormetroRendering")]
     [HashAttribute(-1989893839)]
     [GuidAttribute("767846a1-302a-da95-2004-78cfce7510b7")]
     public class FcPOVRenderingStaticState
     {
         protected byte _FieldFlagChanged0;
         [HashAttribute(20281195)]
-        [EbxFieldMeta((ushort)16579, 0u, null, false, (ushort)0)]
+        [EbxFieldMeta(16579, 0u, null, false, 0)]
         [FieldIndex(2)]
         public byte FieldFlagChanged0
         {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected TransformSpaceHandle _CharacterTransformSpaceHandle = new TransformSpaceHandle();
         [HashAttribute(600581950)]
-        [EbxFieldMeta((ushort)34, 4u, null, false, (ushort)0)]
+        [EbxFieldMeta(34, 4u, null, false, 0)]
         [FieldIndex(0)]
         public TransformSpaceHandle CharacterTransformSpaceHandle
         {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected FcCharacterMeshHandle _CharacterMeshHandle = new FcCharacterMeshHandle();
         [HashAttribute(1318152257)]
-        [EbxFieldMeta((ushort)34, 12u, null, false, (ushort)0)]
+        [EbxFieldMeta(34, 12u, null, false, 0)]
         [FieldIndex(1)]
         public FcCharacterMeshHandle CharacterMeshHandle
         {

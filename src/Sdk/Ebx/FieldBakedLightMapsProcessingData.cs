@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Record for pitch baked-lighting processing settings. Declared field offsets run 0, 8, 16,
     /// 24, 32, 40, so a change to one offset must keep the others from overlapping.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)32, "PlanarGrassShared")]
+    [EbxClassMetaAttribute(32, 8, 32, "PlanarGrassShared")]
     [GuidAttribute("bf94fa31-251c-0594-961b-f5c86bddacda")]
     [TypeInfoGuidAttribute("0594251c-1b96-c8f5-6bdd-acdaf79186ef")]
     [HashAttribute(-1438341882)]
@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
         /// differ by design of the metadata.
         /// </summary>
         [HashAttribute(-1939798633)]
-        [EbxFieldMetaAttribute((ushort)16675, 0u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16675, 0u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(5)]
         public ulong BakedVisibilityProcessingInstanceKey {
             get {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(345833549)]
-        [EbxFieldMetaAttribute((ushort)16675, 8u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16675, 8u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(4)]
         public ulong EnlightenProcessingInstanceKey {
             get {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx {
         /// visibility shader at 32.
         /// </summary>
         [HashAttribute(-809144353)]
-        [EbxFieldMetaAttribute((ushort)115, 16u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 16u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public CString EnlightenProcessingShaderName {
             get {
@@ -60,7 +60,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(679875499)]
-        [EbxFieldMetaAttribute((ushort)115, 24u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 24u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString PitchMaterialName {
             get {
@@ -71,7 +71,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(254688717)]
-        [EbxFieldMetaAttribute((ushort)115, 32u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 32u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public CString BakedVisibilityProcessingShaderName {
             get {
@@ -85,7 +85,7 @@ namespace Sdk.Ebx {
         /// Stored last at offset 40 yet carries FieldIndex 0.
         /// </summary>
         [HashAttribute(620389683)]
-        [EbxFieldMetaAttribute((ushort)16547, 40u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 40u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public bool Valid {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Adds field-of-view settings to the base camera controller; own fields start at offset 32,
     /// after the base data.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "CamerasShared")]
+    [EbxClassMetaAttribute(48, 8, 40, "CamerasShared")]
     [GuidAttribute("5a3962fb-a6b5-b45b-2f17-4e27dd3dfa36")]
     [TypeInfoGuidAttribute("b45ba6b5-172f-274e-dd3d-fa367b4260e1")]
     [HashAttribute(-2056439566)]
@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
         /// 16 bytes.
         /// </summary>
         [HashAttribute(1817640655)]
-        [EbxFieldMetaAttribute((ushort)34, 32u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 32u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public DynamicCameraFloat FOV {
             get {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1569592652)]
-        [EbxFieldMetaAttribute((ushort)32, 48u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 48u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public DynamicCameraFloat FOVMultiplier {
             get {
@@ -45,7 +45,7 @@ namespace Sdk.Ebx {
         /// (IsAdditive is at 72).
         /// </summary>
         [HashAttribute(1607103897)]
-        [EbxFieldMetaAttribute((ushort)49, 64u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 64u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(4)]
         public PointerRef InputComponent {
             get {
@@ -56,7 +56,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(2043453404)]
-        [EbxFieldMetaAttribute((ushort)16547, 72u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 72u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool IsAdditive {
             get {

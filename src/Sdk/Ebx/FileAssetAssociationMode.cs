@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// How an animation file is matched to its asset; each value selects a different name or path
     /// form.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCore")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationCore")]
     [GuidAttribute("98bbfee2-b133-d7b2-f19b-2eb0f7baef78")]
     [HashAttribute(1743805375)]
     public enum FileAssetAssociationMode {

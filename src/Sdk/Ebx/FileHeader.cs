@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Header record for saved-input files; BuildInfo sits at offset 24 and EnabledContentTypes at
     /// 56.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "SavedInputsShared")]
+    [EbxClassMetaAttribute(49, 8, 48, "SavedInputsShared")]
     [GuidAttribute("0081e23a-95cc-9b6d-ca9e-421312556d4f")]
     [HashAttribute(58503334)]
     public class FileHeader : global::Sdk.Ebx.DataContainer
@@ -26,17 +26,17 @@ namespace Sdk.Ebx
         [IsTransientAttribute]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         [FieldIndex(-2)]
         public CString __Id { get => this.GetId(); set => this.__id = value; }
 
         [HashAttribute(1533280507)]
-        [EbxFieldMetaAttribute((ushort)16418, 24u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 24u, null, false, 0)]
         [FieldIndex(0)]
         public BuildInfo BuildInfo { get => this._BuildInfo; set => this._BuildInfo = value; }
 
         [HashAttribute(67681042)]
-        [EbxFieldMetaAttribute((ushort)16418, 56u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 56u, null, false, 0)]
         [FieldIndex(1)]
         public ContentType EnabledContentTypes { get => this._EnabledContentTypes; set => this._EnabledContentTypes = value; }
 

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Settings container whose two string fields sit at offsets 24 and 32, eight bytes apart.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "FileSystemInitFactoryShared")]
+    [EbxClassMetaAttribute(49, 8, 16, "FileSystemInitFactoryShared")]
     [GuidAttribute("f263a287-facb-6411-b6cf-54ef4d0d6b15")]
     [HashAttribute(797860684)]
     public class FileSystemSettings : global::Sdk.Ebx.DataContainer
@@ -21,17 +21,17 @@ namespace Sdk.Ebx
         [IsTransientAttribute]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         [FieldIndex(-2)]
         public CString __Id { get => this.GetId(); set => this.__id = value; }
 
         [HashAttribute(966251433)]
-        [EbxFieldMetaAttribute((ushort)115, 24u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 24u, null, false, 0)]
         [FieldIndex(0)]
         public CString RootPath { get => this._RootPath; set => this._RootPath = value; }
 
         [HashAttribute(1947999706)]
-        [EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 32u, null, false, 0)]
         [FieldIndex(1)]
         public CString ConfigurationFile { get => this._ConfigurationFile; set => this._ConfigurationFile = value; }
 

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Value-like state with equality over all five fields; size 24 with the two flags packed at
     /// bytes 16 and 17.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)24, "AudioCore")]
+    [EbxClassMetaAttribute(16418, 8, 24, "AudioCore")]
     [GuidAttribute("7ad6dc9b-e15c-d5ca-97bf-e5d50e25f58d")]
     [HashAttribute(-699810776)]
     public class FileWriterOutputNodeState
@@ -19,27 +19,27 @@ namespace Sdk.Ebx
         /// RuntimeState takes part in equality, so two states differing only in it compare unequal.
         /// </summary>
         [HashAttribute(924374511)]
-        [EbxFieldMetaAttribute((ushort)16675, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16675, 0u, null, false, 0)]
         [FieldIndex(3)]
         public ulong RuntimeState { get => this._RuntimeState; set => this._RuntimeState = value; }
 
         [HashAttribute(-1122893437)]
-        [EbxFieldMetaAttribute((ushort)16517, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 8u, null, false, 0)]
         [FieldIndex(0)]
         public FileWriterOutputNodeFileType FileType { get => this._FileType; set => this._FileType = value; }
 
         [HashAttribute(644500752)]
-        [EbxFieldMetaAttribute((ushort)16517, 12u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 12u, null, false, 0)]
         [FieldIndex(2)]
         public AudioSignalFormat SignalFormat { get => this._SignalFormat; set => this._SignalFormat = value; }
 
         [HashAttribute(1006933623)]
-        [EbxFieldMetaAttribute((ushort)16547, 16u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 16u, null, false, 0)]
         [FieldIndex(4)]
         public bool IsEnabled { get => this._IsEnabled; set => this._IsEnabled = value; }
 
         [HashAttribute(-1791522643)]
-        [EbxFieldMetaAttribute((ushort)16547, 17u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 17u, null, false, 0)]
         [FieldIndex(1)]
         public bool AppendCurrentTime { get => this._AppendCurrentTime; set => this._AppendCurrentTime = value; }
 

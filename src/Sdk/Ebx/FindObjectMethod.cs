@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Ranges of object lookup methods; each group is spaced by 100 so its values never collide
     /// with another group.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "BindingEngineShared")]
+    [EbxClassMetaAttribute(24704, 8, 4, "BindingEngineShared")]
     [GuidAttribute("71867f81-3d3d-d3dd-5540-cc1fa6a8a3b1")]
     [TypeInfoGuidAttribute("d3dd3d3d-4055-1fcc-a6a8-a3b1f150def7")]
     [HashAttribute(1034227959)]

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Screenshot capture format; Default is 0, then resolution and file format pairs.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Opticks")]
+    [EbxClassMetaAttribute(24704, 8, 4, "Opticks")]
     [GuidAttribute("76e2ca9c-7a63-eaee-7882-bcb56b78647d")]
     [TypeInfoGuidAttribute("eaee7a63-8278-b5bc-6b78-647d8d85514c")]
     [HashAttribute(-318895769)]

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Bit flags, each a distinct power of two, so several may be combined with a bitwise OR, for
     /// example 1 | 8 = 9.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCommon")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationCommon")]
     [GuidAttribute("7868b2ff-e986-370c-3917-30f140eb56f8")]
     [HashAttribute(-815603312)]
     public enum Flags {

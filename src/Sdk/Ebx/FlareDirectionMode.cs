@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Source of the flare's direction, either the owning entity or the sun.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "WorldBase")]
+    [EbxClassMetaAttribute(24704, 8, 4, "WorldBase")]
     [GuidAttribute("06bb5bf8-fc4c-9721-1431-0131340f9e9b")]
     [TypeInfoGuidAttribute("9721fc4c-3114-3101-340f-9e9bb148a870")]
     [HashAttribute(-1004316579)]

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
 	/// follow a different order. The attributes fix each field's place, not the declaration order,
 	/// so a property must keep its attributes when moved.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)176, "AudioLegacy")]
+	[EbxClassMeta(49, 8, 176, "AudioLegacy")]
 	[Guid("54b33c57-4881-cc8d-6667-ce1f7114f8e2")]
 	[Hash(-1483388286)]
 	public class FlatOutputNodeData : OutputNodeData
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
 		/// them (160, 168, 176).
 		/// </summary>
 		[Hash(1004405108)]
-		[EbxFieldMeta((ushort)49, 144u, typeof(SoundBusData), false, (ushort)0)]
+		[EbxFieldMeta(49, 144u, typeof(SoundBusData), false, 0)]
 		[FieldIndex(29)]
 		public PointerRef ReverbSend
 		{
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(290230230)]
-		[EbxFieldMeta((ushort)49, 152u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 152u, typeof(FloatCurve), false, 0)]
 		[FieldIndex(25)]
 		public PointerRef ReverbAttenuationCurve
 		{
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(829245152)]
-		[EbxFieldMeta((ushort)16418, 160u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 160u, null, false, 0)]
 		[FieldIndex(27)]
 		public AudioGraphNodePort ReverbLevel
 		{
@@ -62,7 +62,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1029399820)]
-		[EbxFieldMeta((ushort)16418, 168u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 168u, null, false, 0)]
 		[FieldIndex(31)]
 		public AudioGraphNodePort LfeLevel
 		{
@@ -77,7 +77,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1374899914)]
-		[EbxFieldMeta((ushort)16418, 176u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 176u, null, false, 0)]
 		[FieldIndex(30)]
 		public AudioGraphNodePort CenterLevel
 		{
@@ -96,7 +96,7 @@ namespace Sdk.Ebx
 		/// 192 and 196 then take 4 bytes each before Angle at 200.
 		/// </summary>
 		[Hash(95728055)]
-		[EbxFieldMeta((ushort)16691, 184u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 184u, null, false, 0)]
 		[FieldIndex(23)]
 		public float WorldAngle
 		{
@@ -111,7 +111,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(2087480538)]
-		[EbxFieldMeta((ushort)16517, 188u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 188u, null, false, 0)]
 		[FieldIndex(28)]
 		public OutputReverbMode ReverbMode
 		{
@@ -126,7 +126,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-914093619)]
-		[EbxFieldMeta((ushort)16517, 192u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 192u, null, false, 0)]
 		[FieldIndex(33)]
 		public LegacyPanningMode LegacyPanningMode
 		{
@@ -141,7 +141,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1883260113)]
-		[EbxFieldMeta((ushort)16517, 196u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 196u, null, false, 0)]
 		[FieldIndex(32)]
 		public PanSourcePositioning SourcePositioning
 		{
@@ -156,7 +156,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-606814548)]
-		[EbxFieldMeta((ushort)16691, 200u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 200u, null, false, 0)]
 		[FieldIndex(24)]
 		public float Angle
 		{
@@ -171,7 +171,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1448985812)]
-		[EbxFieldMeta((ushort)16691, 204u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 204u, null, false, 0)]
 		[FieldIndex(26)]
 		public float ReverbGain
 		{
@@ -190,7 +190,7 @@ namespace Sdk.Ebx
 		/// 3. A change to this type's size must be matched by new offsets for every field after it.
 		/// </summary>
 		[Hash(-1586943264)]
-		[EbxFieldMeta((ushort)16418, 208u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 208u, null, false, 0)]
 		[FieldIndex(35)]
 		public SoundGraphPluginRef ReverbSendPlugin
 		{
@@ -205,7 +205,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1304068780)]
-		[EbxFieldMeta((ushort)16418, 211u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 211u, null, false, 0)]
 		[FieldIndex(34)]
 		public SoundGraphPluginRef PanPlugin
 		{
@@ -220,7 +220,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1829515465)]
-		[EbxFieldMeta((ushort)16547, 214u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 214u, null, false, 0)]
 		[FieldIndex(22)]
 		public bool IsWorldAligned
 		{

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Reference axis for flex; values 0 to 2 are positive X, Y, Z and 3 to 5 are the negatives.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "AnimationMusculature")]
+    [EbxClassMetaAttribute(24704, 8, 4, "AnimationMusculature")]
     [GuidAttribute("b6ae3596-3086-60a2-699c-2b76f370b980")]
     [TypeInfoGuidAttribute("60a23086-9c69-762b-f370-b980e2de9596")]
     [HashAttribute(-1575525155)]

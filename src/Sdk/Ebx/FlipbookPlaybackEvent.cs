@@ -6,13 +6,13 @@ namespace Sdk.Ebx
 	/// Equals and GetHashCode both use EntityHandle, then FlipbookState. A new member must go into
 	/// both, or equal events could hash differently.
 	/// </summary>
-	[EbxClassMeta((ushort)16418, (byte)8, (ushort)16, "RimeElementsShared")]
+	[EbxClassMeta(16418, 8, 16, "RimeElementsShared")]
 	[Guid("a0674915-2f04-4461-9e85-ee1a28e301f5")]
 	[Hash(1370139703)]
 	public class FlipbookPlaybackEvent
 	{
 		[Hash(-596503923)]
-		[EbxFieldMeta((ushort)16418, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 0u, null, false, 0)]
 		[FieldIndex(0)]
 		public EcsEntityHandle EntityHandle
 		{
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1548495447)]
-		[EbxFieldMeta((ushort)16517, 8u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 8u, null, false, 0)]
 		[FieldIndex(1)]
 		public FlipbookPlaybackState FlipbookState
 		{

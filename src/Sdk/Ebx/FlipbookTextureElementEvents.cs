@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Bit flags for flipbook events; None is 0 and the others are single bits so they can be
     /// combined.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "RimeShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "RimeShared")]
     [GuidAttribute("f6d527bc-2b75-294f-039a-b42288c5ea27")]
     [HashAttribute(1624758252)]
     public enum FlipbookTextureElementEvents {

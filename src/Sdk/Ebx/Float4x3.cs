@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Declares no fields; only its Guid and Hash attributes tell it apart.
 	/// </summary>
-	[EbxClassMeta((ushort)16418, (byte)16, (ushort)0, "Shaders")]
+	[EbxClassMeta(16418, 16, 0, "Shaders")]
 	[Guid("05fd853c-053d-d7cc-72c9-f8fa46cf0a99")]
 	[Hash(-854180988)]
 	public class Float4x3

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Adds no fields to Entity; the Guid and Hash attributes identify the type.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Entity")]
+	[EbxClassMeta(49, 4, 0, "Entity")]
 	[Guid("e41e81ac-6cb9-b5c8-d19b-726e89806a39")]
 	[Hash(-1691626070)]
 	public class FloatCacheEntity : Entity

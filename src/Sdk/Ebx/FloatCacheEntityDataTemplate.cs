@@ -6,13 +6,13 @@ namespace Sdk.Ebx
 	/// InValue takes offset 24 and Realm 28, then four one-byte flags fill 32 to 35. FieldIndex
 	/// puts Realm first, unlike the offsets.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)24, "Entity")]
+	[EbxClassMeta(49, 8, 24, "Entity")]
 	[Guid("42acb1d0-1b9b-1460-94a3-e33433a7cd40")]
 	[Hash(-50918852)]
 	public class FloatCacheEntityDataTemplate : Template
 	{
 		[Hash(1006414986)]
-		[EbxFieldMeta((ushort)16517, 28u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 28u, null, false, 0)]
 		[FieldIndex(0)]
 		public Realm Realm
 		{
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
 		/// matching flag as it was, and clearing a flag keeps the stored value.
 		/// </summary>
 		[Hash(-2117715030)]
-		[EbxFieldMeta((ushort)16691, 24u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 24u, null, false, 0)]
 		[FieldIndex(4)]
 		public float InValue
 		{
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1972354778)]
-		[EbxFieldMeta((ushort)16547, 34u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 34u, null, false, 0)]
 		[FieldIndex(1)]
 		public bool HasRealm
 		{
@@ -61,7 +61,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-624072915)]
-		[EbxFieldMeta((ushort)16547, 33u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 33u, null, false, 0)]
 		[FieldIndex(2)]
 		public bool LoadOnCreate
 		{
@@ -76,7 +76,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-346232584)]
-		[EbxFieldMeta((ushort)16547, 35u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 35u, null, false, 0)]
 		[FieldIndex(3)]
 		public bool HasLoadOnCreate
 		{
@@ -91,7 +91,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-335036619)]
-		[EbxFieldMeta((ushort)16547, 32u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 32u, null, false, 0)]
 		[FieldIndex(5)]
 		public bool HasInValue
 		{

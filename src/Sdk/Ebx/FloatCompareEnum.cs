@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Comparison operator applied to float values, stored by number.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "DataProviders")]
+    [EbxClassMetaAttribute(16517, 4, 4, "DataProviders")]
     [GuidAttribute("a11956f3-ec1c-09f1-b83d-009006609732")]
     [HashAttribute(2115578593)]
     public enum FloatCompareEnum {

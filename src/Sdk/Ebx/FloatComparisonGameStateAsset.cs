@@ -6,13 +6,13 @@ namespace Sdk.Ebx
 	/// Both references are typed as AntAsset, at 48 and 56. CompareOp at 64 and TargetValue at 68
 	/// take 4 bytes each.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)32, "AnimationCommon")]
+	[EbxClassMeta(49, 8, 32, "AnimationCommon")]
 	[Guid("57ef39ec-4fd6-988d-f799-23c09a6addbc")]
 	[Hash(1819228343)]
 	public class FloatComparisonGameStateAsset : ValueAsset
 	{
 		[Hash(-994003583)]
-		[EbxFieldMeta((ushort)49, 48u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 48u, typeof(AntAsset), false, 0)]
 		[FieldIndex(1)]
 		public PointerRef SourceValue
 		{
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
 		/// and nothing here picks between them.
 		/// </summary>
 		[Hash(-1683821157)]
-		[EbxFieldMeta((ushort)49, 56u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 56u, typeof(AntAsset), false, 0)]
 		[FieldIndex(2)]
 		public PointerRef TargetValueOverride
 		{
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-197660608)]
-		[EbxFieldMeta((ushort)16517, 64u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 64u, null, false, 0)]
 		[FieldIndex(3)]
 		public GameStateCompareOp CompareOp
 		{
@@ -61,7 +61,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1959664517)]
-		[EbxFieldMeta((ushort)16691, 68u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 68u, null, false, 0)]
 		[FieldIndex(4)]
 		public float TargetValue
 		{

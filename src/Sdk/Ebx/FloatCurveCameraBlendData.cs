@@ -6,13 +6,13 @@ namespace Sdk.Ebx
 	/// Its only field, Curve, sits at offset 48 with FieldIndex 3; lower indices do not appear in
 	/// this class.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)40, "CamerasShared")]
+	[EbxClassMeta(49, 8, 40, "CamerasShared")]
 	[Guid("0224941b-369e-4562-5c8f-8da59ffa7442")]
 	[Hash(-911741136)]
 	public class FloatCurveCameraBlendData : SimpleCameraBlendData
 	{
 		[Hash(-964337067)]
-		[EbxFieldMeta((ushort)49, 48u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 48u, typeof(FloatCurve), false, 0)]
 		[FieldIndex(3)]
 		public PointerRef Curve
 		{

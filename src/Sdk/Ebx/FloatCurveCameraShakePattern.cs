@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Adds no fields to CameraShakePattern; its Guid and Hash alone identify it.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Cameras")]
+	[EbxClassMeta(49, 4, 0, "Cameras")]
 	[Guid("c73c10ca-34dd-ffbd-0373-5f304d0f296b")]
 	[Hash(1128684317)]
 	public class FloatCurveCameraShakePattern : CameraShakePattern

@@ -6,13 +6,13 @@ namespace Sdk.Ebx
 	/// The three DynamicCameraFloat values take 16 bytes each (32, 48, 64). The six curve
 	/// references take 8 bytes each, from 80 to 120, and IsLooping sits at 128.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)72, "CamerasShared")]
+	[EbxClassMeta(49, 8, 72, "CamerasShared")]
 	[Guid("2d0ca382-659e-c854-ca79-09aadaa261f0")]
 	[Hash(-1990987040)]
 	public class FloatCurveCameraShakePatternData : CameraShakePatternData
 	{
 		[Hash(-1488781383)]
-		[EbxFieldMeta((ushort)16547, 128u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 128u, null, false, 0)]
 		[FieldIndex(1)]
 		public bool IsLooping
 		{
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
 		/// property.
 		/// </summary>
 		[Hash(28453276)]
-		[EbxFieldMeta((ushort)49, 104u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 104u, typeof(FloatCurve), false, 0)]
 		[FieldIndex(2)]
 		public PointerRef Pitch
 		{
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(2100092757)]
-		[EbxFieldMeta((ushort)49, 88u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 88u, typeof(FloatCurve), false, 0)]
 		[FieldIndex(3)]
 		public PointerRef Yaw
 		{
@@ -62,7 +62,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1154319220)]
-		[EbxFieldMeta((ushort)49, 112u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 112u, typeof(FloatCurve), false, 0)]
 		[FieldIndex(4)]
 		public PointerRef Roll
 		{
@@ -77,7 +77,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1205209321)]
-		[EbxFieldMeta((ushort)49, 80u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 80u, typeof(FloatCurve), false, 0)]
 		[FieldIndex(5)]
 		public PointerRef TransX
 		{
@@ -92,7 +92,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-478334262)]
-		[EbxFieldMeta((ushort)49, 120u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 120u, typeof(FloatCurve), false, 0)]
 		[FieldIndex(6)]
 		public PointerRef TransY
 		{
@@ -107,7 +107,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-2013378193)]
-		[EbxFieldMeta((ushort)49, 96u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 96u, typeof(FloatCurve), false, 0)]
 		[FieldIndex(7)]
 		public PointerRef TransZ
 		{
@@ -122,7 +122,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(900174631)]
-		[EbxFieldMeta((ushort)34, 48u, null, false, (ushort)0)]
+		[EbxFieldMeta(34, 48u, null, false, 0)]
 		[FieldIndex(8)]
 		public DynamicCameraFloat MaxRandomOffset
 		{
@@ -137,7 +137,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-402364442)]
-		[EbxFieldMeta((ushort)34, 32u, null, false, (ushort)0)]
+		[EbxFieldMeta(34, 32u, null, false, 0)]
 		[FieldIndex(9)]
 		public DynamicCameraFloat AmplitudeScale
 		{
@@ -152,7 +152,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1955862634)]
-		[EbxFieldMeta((ushort)34, 64u, null, false, (ushort)0)]
+		[EbxFieldMeta(34, 64u, null, false, 0)]
 		[FieldIndex(10)]
 		public DynamicCameraFloat TimeScale
 		{

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Adds no fields to Entity; its Guid and Hash alone identify it.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Entity")]
+	[EbxClassMeta(49, 4, 0, "Entity")]
 	[Guid("dea97941-74e4-115e-b276-7df84bd31c6b")]
 	[Hash(-1323975611)]
 	public class FloatCurveEntity : Entity

@@ -7,13 +7,13 @@ namespace Sdk.Ebx
 	/// references a FloatCurve. FieldIndex order (Value, Curve, OutputValue) differs from the
 	/// offset order.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)32, "CamerasShared")]
+	[EbxClassMeta(49, 8, 32, "CamerasShared")]
 	[Guid("fc430388-6d10-db81-a0c1-5e9507b301b9")]
 	[Hash(927407393)]
 	public class FloatCurveMapCameraControllerData : CameraControllerData
 	{
 		[Hash(883009459)]
-		[EbxFieldMeta((ushort)49, 40u, typeof(CameraFloatAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 40u, typeof(CameraFloatAsset), false, 0)]
 		[FieldIndex(1)]
 		public PointerRef Value
 		{
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-964337067)]
-		[EbxFieldMeta((ushort)49, 48u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 48u, typeof(FloatCurve), false, 0)]
 		[FieldIndex(2)]
 		public PointerRef Curve
 		{
@@ -43,7 +43,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-790460522)]
-		[EbxFieldMeta((ushort)49, 32u, typeof(CameraFloatAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 32u, typeof(CameraFloatAsset), false, 0)]
 		[FieldIndex(3)]
 		public PointerRef OutputValue
 		{

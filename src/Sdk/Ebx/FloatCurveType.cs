@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Interpolation used between curve keys, from spline to nearest value.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Core")]
+    [EbxClassMetaAttribute(24704, 8, 4, "Core")]
     [GuidAttribute("2856d27b-ccd6-826e-9327-589582289a84")]
     [TypeInfoGuidAttribute("826eccd6-2793-9558-8228-9a84fd4c4480")]
     [HashAttribute(-2001336106)]

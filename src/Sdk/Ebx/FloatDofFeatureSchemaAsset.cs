@@ -6,13 +6,13 @@ namespace Sdk.Ebx
 	/// The references at 48 and 56 take 8 bytes each. FloatDofDofIndex at 64 and TimeOffset at 68
 	/// take 4 bytes each, ahead of PoseTime at 72.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)40, "AnimationMotionSynthesis")]
+	[EbxClassMeta(49, 8, 40, "AnimationMotionSynthesis")]
 	[Guid("60d67e9f-42c1-134b-5921-930b06590cc2")]
 	[Hash(-1758845043)]
 	public class FloatDofFeatureSchemaAsset : AntAsset
 	{
 		[Hash(317198528)]
-		[EbxFieldMeta((ushort)49, 48u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 48u, typeof(AntAsset), false, 0)]
 		[FieldIndex(1)]
 		public PointerRef FloatDofGS
 		{
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(6611273)]
-		[EbxFieldMeta((ushort)49, 56u, typeof(DofSetAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 56u, typeof(DofSetAsset), false, 0)]
 		[FieldIndex(2)]
 		public PointerRef FloatDofLayoutAsset
 		{
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
 		/// FloatDofLayoutAsset.
 		/// </summary>
 		[Hash(1706564355)]
-		[EbxFieldMeta((ushort)16627, 64u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 64u, null, false, 0)]
 		[FieldIndex(3)]
 		public int FloatDofDofIndex
 		{
@@ -61,7 +61,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1261106825)]
-		[EbxFieldMeta((ushort)16691, 68u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 68u, null, false, 0)]
 		[FieldIndex(4)]
 		public float TimeOffset
 		{
@@ -76,7 +76,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(88334478)]
-		[EbxFieldMeta((ushort)16517, 72u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 72u, null, false, 0)]
 		[FieldIndex(5)]
 		public PoseTime PoseTime
 		{

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// How a float degree of freedom is mirrored: swapped, negated, or one minus the value.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCommon")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationCommon")]
     [GuidAttribute("b10909ac-6b01-d35a-7f9c-c40af522227d")]
     [HashAttribute(1387246017)]
     public enum FloatDofMirroringMode {

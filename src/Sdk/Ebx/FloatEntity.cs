@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Adds no fields to Entity; only its Guid and Hash tell it apart.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Entity")]
+	[EbxClassMeta(49, 4, 0, "Entity")]
 	[Guid("8128a627-95f9-b62f-1801-8b03760a389f")]
 	[Hash(-1587694812)]
 	public class FloatEntity : Entity

@@ -5,14 +5,14 @@ namespace Sdk.Ebx {
     /// Same layout as the quantized variant, but it holds a float spline rather than bytes, so the
     /// two classes are not interchangeable.
     /// </summary>
-    [EbxClassMetaAttribute((global::System.UInt16)48, (byte)8, (global::System.UInt16)64, "AnimationCommon")]
+    [EbxClassMetaAttribute(48, 8, 64, "AnimationCommon")]
     [GuidAttribute("d1d40186-e8ef-30cb-9c22-189204033150")]
     [TypeInfoGuidAttribute("30cbe8ef-229c-9218-0403-31508e262806")]
     [HashAttribute(1509005493)]
     public class FloatGameStateSplineTagAsset : FloatGameStateTagAsset {
 
         [HashAttribute(1656914979)]
-        [EbxFieldMetaAttribute((global::System.UInt16)68, 88u, null, true, (System.UInt16)16691)]
+        [EbxFieldMetaAttribute(68, 88u, null, true, 16691)]
         [FieldIndexAttribute(10)]
         public List<float> Spline {
             get {

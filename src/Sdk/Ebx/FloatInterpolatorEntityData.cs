@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// This type extends the abstract interpolator base. Its own fields start at offset 56, just
     /// after the base's bools at 48 to 50.
     /// </summary>
-    [EbxClassMetaAttribute((global::System.UInt16)48, (byte)8, (global::System.UInt16)56, "Entity")]
+    [EbxClassMetaAttribute(48, 8, 56, "Entity")]
     [GuidAttribute("b7e8b8fb-9272-3a65-d159-536528f3c6e5")]
     [TypeInfoGuidAttribute("3a659272-59d1-6553-28f3-c6e591b0924d")]
     [HashAttribute(1733876074)]
@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
         /// 10 follow at 60, 64 and 68.
         /// </summary>
         [HashAttribute(-1730194458)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, 56u, null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 56u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public float Velocity {
             get {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-936973949)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, 60u, null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 60u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public float In {
             get {
@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1191034173)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, 64u, null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 64u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public float DefaultValue {
             get {
@@ -58,7 +58,7 @@ namespace Sdk.Ebx {
         /// This is a single-byte bool at offset 68, the last field of the record.
         /// </summary>
         [HashAttribute(1335053179)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16547, 68u, null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16547, 68u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public bool UseVelocity {
             get {

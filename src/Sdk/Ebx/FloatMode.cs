@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Operation applied to a float value; Disabled 0 leaves it untouched.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "AnimationCommon")]
+    [EbxClassMetaAttribute(24704, 8, 4, "AnimationCommon")]
     [GuidAttribute("12523318-849b-1e9b-1385-f9ed80fd61a1")]
     [TypeInfoGuidAttribute("1e9b849b-8513-edf9-80fd-61a1b9ed450e")]
     [HashAttribute(-899815808)]

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Quantity read from a path query, either facing angles or tick counts.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationMotionSynthesis")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationMotionSynthesis")]
     [GuidAttribute("82b46ad0-7878-9de2-695a-f9f98b825293")]
     [HashAttribute(-97960212)]
     public enum FloatPTMPathGS_QueryType {

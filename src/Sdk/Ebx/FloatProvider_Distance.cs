@@ -4,14 +4,14 @@ namespace Sdk.Ebx
     /// Class layout is 24 bytes. Two 8-byte Vector3Provider pointers sit at offsets 24 and 32, and
     /// two one-byte bools sit at 40 and 41.
     /// </summary>
-    [EbxClassMeta((ushort)49, 8, 24, "DataProviders")]
+    [EbxClassMeta(49, 8, 24, "DataProviders")]
     [Guid("70c7face-e936-c1ec-13e8-b7bc3d698a6f")]
     [Hash(-1907024012)]
     public class FloatProvider_Distance : FloatProvider
     {
         protected PointerRef _A;
         [Hash(-1010228625)]
-        [EbxFieldMeta((ushort)49, 24, typeof(Sdk.Ebx.Vector3Provider), false, 0)]
+        [EbxFieldMeta(49, 24, typeof(Sdk.Ebx.Vector3Provider), false, 0)]
         [FieldIndex(0)]
         public PointerRef A
         {
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
 
         protected PointerRef _B;
         [Hash(1143981540)]
-        [EbxFieldMeta((ushort)49, 32, typeof(Sdk.Ebx.Vector3Provider), false, 0)]
+        [EbxFieldMeta(49, 32, typeof(Sdk.Ebx.Vector3Provider), false, 0)]
         [FieldIndex(1)]
         public PointerRef B
         {
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected bool _XZDistanceOnly;
         [Hash(1510387734)]
-        [EbxFieldMeta((ushort)16547, 40, null, false, 0)]
+        [EbxFieldMeta(16547, 40, null, false, 0)]
         [FieldIndex(3)]
         public bool XZDistanceOnly
         {
@@ -63,7 +63,7 @@ namespace Sdk.Ebx
 
         protected bool _YDistanceOnly;
         [Hash(1247062960)]
-        [EbxFieldMeta((ushort)16547, 41, null, false, 0)]
+        [EbxFieldMeta(16547, 41, null, false, 0)]
         [FieldIndex(2)]
         public bool YDistanceOnly
         {

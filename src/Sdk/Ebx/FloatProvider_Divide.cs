@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Class layout is 16 bytes with 8-byte alignment. A at offset 24 and B at offset 32 are both
     /// FloatProvider pointers.
     /// </summary>
-    [EbxClassMeta((ushort)49, 8, 16, "DataProviders")]
+    [EbxClassMeta(49, 8, 16, "DataProviders")]
     [Guid("a552c151-0255-e673-3576-3006f58ffc2e")]
     [Hash(-321053078)]
     public class FloatProvider_Divide : FloatProvider
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected PointerRef _A;
         [Hash(-1010228625)]
-        [EbxFieldMeta((ushort)49, 24, typeof(Sdk.Ebx.FloatProvider), false, 0)]
+        [EbxFieldMeta(49, 24, typeof(Sdk.Ebx.FloatProvider), false, 0)]
         [FieldIndex(0)]
         public PointerRef A
         {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
 
         protected PointerRef _B;
         [Hash(1143981540)]
-        [EbxFieldMeta((ushort)49, 32, typeof(Sdk.Ebx.FloatProvider), false, 0)]
+        [EbxFieldMeta(49, 32, typeof(Sdk.Ebx.FloatProvider), false, 0)]
         [FieldIndex(1)]
         public PointerRef B
         {

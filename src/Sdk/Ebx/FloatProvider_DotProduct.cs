@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Class layout is 16 bytes. A and B point to Vector3Provider assets rather than FloatProvider
     /// assets, at offsets 24 and 32.
     /// </summary>
-    [EbxClassMeta((ushort)49, 8, 16, "DataProviders")]
+    [EbxClassMeta(49, 8, 16, "DataProviders")]
     [Guid("3d938f87-6ed5-9b71-3126-b78686cfce89")]
     [Hash(140905354)]
     public class FloatProvider_DotProduct : FloatProvider
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected PointerRef _A;
         [Hash(-1010228625)]
-        [EbxFieldMeta((ushort)49, 24, typeof(Sdk.Ebx.Vector3Provider), false, 0)]
+        [EbxFieldMeta(49, 24, typeof(Sdk.Ebx.Vector3Provider), false, 0)]
         [FieldIndex(0)]
         public PointerRef A
         {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
 
         protected PointerRef _B;
         [Hash(1143981540)]
-        [EbxFieldMeta((ushort)49, 32, typeof(Sdk.Ebx.Vector3Provider), false, 0)]
+        [EbxFieldMeta(49, 32, typeof(Sdk.Ebx.Vector3Provider), false, 0)]
         [FieldIndex(1)]
         public PointerRef B
         {

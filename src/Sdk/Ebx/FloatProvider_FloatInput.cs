@@ -4,14 +4,14 @@ namespace Sdk.Ebx
     /// Class layout is 16 bytes. The Entity pointer takes offset 24 and the Action enum takes
     /// offset 32.
     /// </summary>
-    [EbxClassMeta((ushort)49, 8, 16, "DataProviders")]
+    [EbxClassMeta(49, 8, 16, "DataProviders")]
     [Guid("fe7d5215-3827-32e2-3396-fc40fb03bc8c")]
     [Hash(-1523165894)]
     public class FloatProvider_FloatInput : FloatProvider
     {
         protected PointerRef _Entity;
         [Hash(-95375946)]
-        [EbxFieldMeta((ushort)49, 24, typeof(Sdk.Ebx.EntityProvider), false, 0)]
+        [EbxFieldMeta(49, 24, typeof(Sdk.Ebx.EntityProvider), false, 0)]
         [FieldIndex(0)]
         public PointerRef Entity
         {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected Sdk.Ebx.EntryInputAction _Action;
         [Hash(654672423)]
-        [EbxFieldMeta((ushort)16517, 32, null, false, 0)]
+        [EbxFieldMeta(16517, 32, null, false, 0)]
         [FieldIndex(1)]
         public Sdk.Ebx.EntryInputAction Action
         {

@@ -4,14 +4,14 @@ namespace Sdk.Ebx
     /// Class layout is 24 bytes. The Entity pointer is at offset 24, and the two enum actions
     /// follow at 32 and 36, 4 bytes apart.
     /// </summary>
-    [EbxClassMeta((ushort)49, 8, 24, "DataProviders")]
+    [EbxClassMeta(49, 8, 24, "DataProviders")]
     [Guid("fa049708-368d-3dca-c680-f6e0b19a06b4")]
     [Hash(1332743257)]
     public class FloatProvider_FloatInput2D : FloatProvider
     {
         protected PointerRef _Entity;
         [Hash(-95375946)]
-        [EbxFieldMeta((ushort)49, 24, typeof(Sdk.Ebx.EntityProvider), false, 0)]
+        [EbxFieldMeta(49, 24, typeof(Sdk.Ebx.EntityProvider), false, 0)]
         [FieldIndex(0)]
         public PointerRef Entity
         {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected Sdk.Ebx.EntryInputAction _ActionYAxis;
         [Hash(1646884828)]
-        [EbxFieldMeta((ushort)16517, 32, null, false, 0)]
+        [EbxFieldMeta(16517, 32, null, false, 0)]
         [FieldIndex(2)]
         public Sdk.Ebx.EntryInputAction ActionYAxis
         {
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
 
         protected Sdk.Ebx.EntryInputAction _ActionXAxis;
         [Hash(-921409412)]
-        [EbxFieldMeta((ushort)16517, 36, null, false, 0)]
+        [EbxFieldMeta(16517, 36, null, false, 0)]
         [FieldIndex(1)]
         public Sdk.Ebx.EntryInputAction ActionXAxis
         {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Class layout is 16 bytes. The AntRef field sits at offset 24.
     /// </summary>
-    [EbxClassMeta((ushort)49, 8, 16, "DataProviders")]
+    [EbxClassMeta(49, 8, 16, "DataProviders")]
     [Guid("46de36d4-4c97-1706-2655-ff5b41d34d18")]
     [Hash(-771095158)]
     public class FloatProvider_GetGameStateFloat : FloatProvider
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected AntRef _GameStateFloat = new AntRef();
         [Hash(632917908)]
-        [EbxFieldMeta((ushort)34, 24, null, false, 0)]
+        [EbxFieldMeta(34, 24, null, false, 0)]
         [FieldIndex(0)]
         public AntRef GameStateFloat
         {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Class layout is 24 bytes. Condition, IfTrue and IfFalse are pointers at offsets 24, 32 and
     /// 40.
     /// </summary>
-    [EbxClassMeta((ushort)49, 8, 24, "DataProviders")]
+    [EbxClassMeta(49, 8, 24, "DataProviders")]
     [Guid("939f2e6a-90c5-9784-9107-b1791fd7ef41")]
     [Hash(461629378)]
     public class FloatProvider_If : FloatProvider
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected PointerRef _Condition;
         [Hash(1287583259)]
-        [EbxFieldMeta((ushort)49, 24, typeof(Sdk.Ebx.BoolProvider), false, 0)]
+        [EbxFieldMeta(49, 24, typeof(Sdk.Ebx.BoolProvider), false, 0)]
         [FieldIndex(2)]
         public PointerRef Condition
         {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected PointerRef _IfTrue;
         [Hash(250980048)]
-        [EbxFieldMeta((ushort)49, 32, typeof(Sdk.Ebx.FloatProvider), false, 0)]
+        [EbxFieldMeta(49, 32, typeof(Sdk.Ebx.FloatProvider), false, 0)]
         [FieldIndex(0)]
         public PointerRef IfTrue
         {
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
 
         protected PointerRef _IfFalse;
         [Hash(-456584166)]
-        [EbxFieldMeta((ushort)49, 40, typeof(Sdk.Ebx.FloatProvider), false, 0)]
+        [EbxFieldMeta(49, 40, typeof(Sdk.Ebx.FloatProvider), false, 0)]
         [FieldIndex(1)]
         public PointerRef IfFalse
         {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Class layout is 24 bytes. Factor, Start and End are pointers at offsets 24, 32 and 40.
     /// </summary>
-    [EbxClassMeta((ushort)49, 8, 24, "DataProviders")]
+    [EbxClassMeta(49, 8, 24, "DataProviders")]
     [Guid("15f7ec73-616d-7975-f946-94b2f31b6853")]
     [Hash(227498033)]
     public class FloatProvider_Lerp : FloatProvider
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected PointerRef _Factor;
         [Hash(-393588160)]
-        [EbxFieldMeta((ushort)49, 24, typeof(Sdk.Ebx.FloatProvider), false, 0)]
+        [EbxFieldMeta(49, 24, typeof(Sdk.Ebx.FloatProvider), false, 0)]
         [FieldIndex(2)]
         public PointerRef Factor
         {
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected PointerRef _Start;
         [Hash(169988962)]
-        [EbxFieldMeta((ushort)49, 32, typeof(Sdk.Ebx.FloatProvider), false, 0)]
+        [EbxFieldMeta(49, 32, typeof(Sdk.Ebx.FloatProvider), false, 0)]
         [FieldIndex(0)]
         public PointerRef Start
         {
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
 
         protected PointerRef _End;
         [Hash(1857301854)]
-        [EbxFieldMeta((ushort)49, 40, typeof(Sdk.Ebx.FloatProvider), false, 0)]
+        [EbxFieldMeta(49, 40, typeof(Sdk.Ebx.FloatProvider), false, 0)]
         [FieldIndex(1)]
         public PointerRef End
         {

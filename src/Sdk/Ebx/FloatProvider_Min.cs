@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Class layout is 16 bytes. The list at offset 24 is an array field whose elements are
     /// FloatProviders.
     /// </summary>
-    [EbxClassMeta((ushort)49, 8, 16, "DataProviders")]
+    [EbxClassMeta(49, 8, 16, "DataProviders")]
     [Guid("4fb62f5c-1790-750d-c6dc-a295833fefdf")]
     [Hash(-632454035)]
     public class FloatProvider_Min : FloatProvider
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected System.Collections.Generic.List<PointerRef> _Values = new System.Collections.Generic.List<PointerRef>();
         [Hash(-1993161060)]
-        [EbxFieldMeta((ushort)68, 24, typeof(Sdk.Ebx.FloatProvider), true, 48)]
+        [EbxFieldMeta(68, 24, typeof(Sdk.Ebx.FloatProvider), true, 48)]
         [FieldIndex(0)]
         public System.Collections.Generic.List<PointerRef> Values
         {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Class layout is 16 bytes. Min at offset 24 and Max at offset 32 are both FloatProvider
     /// pointers.
     /// </summary>
-    [EbxClassMeta((ushort)49, 8, 16, "DataProviders")]
+    [EbxClassMeta(49, 8, 16, "DataProviders")]
     [Guid("1aa48990-9b09-83b4-18ca-6b383b0909f3")]
     [Hash(-1809600060)]
     public class FloatProvider_Random : FloatProvider
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected PointerRef _Min;
         [Hash(1318782178)]
-        [EbxFieldMeta((ushort)49, 24, typeof(Sdk.Ebx.FloatProvider), false, 0)]
+        [EbxFieldMeta(49, 24, typeof(Sdk.Ebx.FloatProvider), false, 0)]
         [FieldIndex(0)]
         public PointerRef Min
         {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
 
         protected PointerRef _Max;
         [Hash(-215036120)]
-        [EbxFieldMeta((ushort)49, 32, typeof(Sdk.Ebx.FloatProvider), false, 0)]
+        [EbxFieldMeta(49, 32, typeof(Sdk.Ebx.FloatProvider), false, 0)]
         [FieldIndex(1)]
         public PointerRef Max
         {

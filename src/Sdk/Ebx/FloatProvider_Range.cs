@@ -4,14 +4,14 @@ namespace Sdk.Ebx
     /// Class layout is 16 bytes. The Entity pointer is at offset 24, and two one-byte bools sit at
     /// 32 and 33.
     /// </summary>
-    [EbxClassMeta((ushort)49, 8, 16, "DataProviders")]
+    [EbxClassMeta(49, 8, 16, "DataProviders")]
     [Guid("fa50089d-1552-b6c8-d40b-a4a3f96922c7")]
     [Hash(-1654127232)]
     public class FloatProvider_Range : FloatProvider
     {
         protected PointerRef _Entity;
         [Hash(-95375946)]
-        [EbxFieldMeta((ushort)49, 24, typeof(Sdk.Ebx.EntityProvider), false, 0)]
+        [EbxFieldMeta(49, 24, typeof(Sdk.Ebx.EntityProvider), false, 0)]
         [FieldIndex(0)]
         public PointerRef Entity
         {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected bool _IgnoreY;
         [Hash(-159743733)]
-        [EbxFieldMeta((ushort)16547, 32, null, false, 0)]
+        [EbxFieldMeta(16547, 32, null, false, 0)]
         [FieldIndex(2)]
         public bool IgnoreY
         {
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
 
         protected bool _RangeBetweenRadii;
         [Hash(479570133)]
-        [EbxFieldMeta((ushort)16547, 33, null, false, 0)]
+        [EbxFieldMeta(16547, 33, null, false, 0)]
         [FieldIndex(1)]
         public bool RangeBetweenRadii
         {

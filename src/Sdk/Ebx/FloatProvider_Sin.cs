@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Class layout is 24 bytes with 8-byte alignment. The four pointer fields sit at offsets 24,
     /// 32, 40 and 48.
     /// </summary>
-    [EbxClassMeta((ushort)49, 8, 24, "DataProviders")]
+    [EbxClassMeta(49, 8, 24, "DataProviders")]
     [Guid("c94161ed-39fc-0b0e-8878-e2deeb040737")]
     [Hash(-1534944282)]
     public class FloatProvider_Sin : FloatProvider
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected PointerRef _Magnitude;
         [Hash(-774008796)]
-        [EbxFieldMeta((ushort)49, 24, typeof(Sdk.Ebx.FloatProvider), false, 0)]
+        [EbxFieldMeta(49, 24, typeof(Sdk.Ebx.FloatProvider), false, 0)]
         [FieldIndex(3)]
         public PointerRef Magnitude
         {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected PointerRef _Value;
         [Hash(883009459)]
-        [EbxFieldMeta((ushort)49, 32, typeof(Sdk.Ebx.FloatProvider), false, 0)]
+        [EbxFieldMeta(49, 32, typeof(Sdk.Ebx.FloatProvider), false, 0)]
         [FieldIndex(0)]
         public PointerRef Value
         {
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
 
         protected PointerRef _PhaseOffset;
         [Hash(464078892)]
-        [EbxFieldMeta((ushort)49, 40, typeof(Sdk.Ebx.FloatProvider), false, 0)]
+        [EbxFieldMeta(49, 40, typeof(Sdk.Ebx.FloatProvider), false, 0)]
         [FieldIndex(1)]
         public PointerRef PhaseOffset
         {
@@ -66,7 +66,7 @@ namespace Sdk.Ebx
 
         protected PointerRef _Frequency;
         [Hash(289633748)]
-        [EbxFieldMeta((ushort)49, 48, typeof(Sdk.Ebx.FloatProvider), false, 0)]
+        [EbxFieldMeta(49, 48, typeof(Sdk.Ebx.FloatProvider), false, 0)]
         [FieldIndex(2)]
         public PointerRef Frequency
         {

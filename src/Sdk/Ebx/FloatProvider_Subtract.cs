@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Class layout is 16 bytes. The BaseValueProvider pointer is at offset 24 and the array of
     /// providers is at offset 32.
     /// </summary>
-    [EbxClassMeta((ushort)49, 8, 16, "DataProviders")]
+    [EbxClassMeta(49, 8, 16, "DataProviders")]
     [Guid("9419adcf-67fd-dcba-c650-c58325cbffe7")]
     [Hash(1511197938)]
     public class FloatProvider_Subtract : FloatProvider
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected PointerRef _BaseValueProvider;
         [Hash(-738705085)]
-        [EbxFieldMeta((ushort)49, 24, typeof(Sdk.Ebx.FloatProvider), false, 0)]
+        [EbxFieldMeta(49, 24, typeof(Sdk.Ebx.FloatProvider), false, 0)]
         [FieldIndex(0)]
         public PointerRef BaseValueProvider
         {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected System.Collections.Generic.List<PointerRef> _ValuesToSubtractProviders = new System.Collections.Generic.List<PointerRef>();
         [Hash(1876623510)]
-        [EbxFieldMeta((ushort)68, 32, typeof(Sdk.Ebx.FloatProvider), true, 48)]
+        [EbxFieldMeta(68, 32, typeof(Sdk.Ebx.FloatProvider), true, 48)]
         [FieldIndex(1)]
         public System.Collections.Generic.List<PointerRef> ValuesToSubtractProviders
         {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// Select is an index-4 float at offset 32, ahead of Realm at 36. The inputs follow at 40 and
     /// 44.
     /// </summary>
-    [EbxClassMetaAttribute((global::System.UInt16)48, (byte)8, (global::System.UInt16)32, "Entity")]
+    [EbxClassMetaAttribute(48, 8, 32, "Entity")]
     [GuidAttribute("553b79f9-9333-a3cd-0867-a3c32ee7c2a2")]
     [TypeInfoGuidAttribute("a3cd9333-6708-c3a3-2ee7-c2a210b6da6a")]
     [HashAttribute(-1466418208)]
@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
         protected float _InNeg;
 
         [HashAttribute(1085799033)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, 32u, null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 32u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float Select {
             get {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1006414986)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16517, 36u, null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16517, 36u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.Realm Realm {
             get {
@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1231712888)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, 40u, null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 40u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float InPosOrZero {
             get {
@@ -55,7 +55,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1053165846)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, 44u, null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 44u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float InNeg {
             get {

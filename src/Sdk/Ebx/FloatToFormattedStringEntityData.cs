@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// This type holds a float input and formatting options packed from offset 32.
     /// </summary>
-    [EbxClassMetaAttribute((global::System.UInt16)48, (byte)8, (global::System.UInt16)32, "GameplaySim")]
+    [EbxClassMetaAttribute(48, 8, 32, "GameplaySim")]
     [GuidAttribute("5b695d78-a2cf-94dc-975b-31e339b7eb69")]
     [TypeInfoGuidAttribute("94dca2cf-5b97-e331-39b7-eb692a14ac70")]
     [HashAttribute(603640127)]
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         protected bool _DropTrailingZeros;
 
         [HashAttribute(-936973949)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, 32u, null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 32u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float In {
             get {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(586258057)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16643, 36u, null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16643, 36u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public uint Precision {
             get {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
         /// In in index order.
         /// </summary>
         [HashAttribute(189241170)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16547, 40u, null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16547, 40u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool DropTrailingZeros {
             get {

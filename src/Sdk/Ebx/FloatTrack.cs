@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
     /// Usage:
     /// Useful whenever you'd like to author a variety of curves that reflect a property value over a timeline.
     /// </summary>
-    [EbxClassMetaAttribute(((ushort)(49)), ((byte)(4)), 0, "Timeline")]
+    [EbxClassMetaAttribute((49), (4), 0, "Timeline")]
     [GuidAttribute("41964741-4c30-0b2b-c7b5-b2639aa73049")]
     [HashAttribute(2103528032)]
     public class FloatTrack : IGenericTypePropertyTrack {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// This is a timeline track whose fields start at offset 88, after the property track base.
     /// </summary>
-    [EbxClassMetaAttribute((global::System.UInt16)48, (byte)8, (global::System.UInt16)64, "Timeline")]
+    [EbxClassMetaAttribute(48, 8, 64, "Timeline")]
     [GuidAttribute("540b2d7d-9203-c63f-4c15-87dbc45190e3")]
     [TypeInfoGuidAttribute("c63f9203-154c-db87-c451-90e367e775e3")]
     [HashAttribute(2047425987)]
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         /// 96.
         /// </summary>
         [HashAttribute(-1009176319)]
-        [EbxFieldMetaAttribute((global::System.UInt16)49, 88u, typeof(global::Sdk.Ebx.CurveData), false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(49, 88u, typeof(global::Sdk.Ebx.CurveData), false, 0)]
         [FieldIndexAttribute(14)]
         public PointerRef CurveData {
             get {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
         /// The value comes at offset 96, right after the 8-byte pointer.
         /// </summary>
         [HashAttribute(1626644238)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, 96u, null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 96u, null, false, 0)]
         [FieldIndexAttribute(15)]
         public float PostTimelineValue {
             get {

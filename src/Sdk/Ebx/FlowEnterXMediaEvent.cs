@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Field offsets 32, 36 and 37 follow the base message layout; the two Booleans share one
     /// aligned span after the Int32.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)24, "TORMETROGameModesShared")]
+    [EbxClassMeta(48, 8, 24, "TORMETROGameModesShared")]
     [Guid("05a60197-eb19-2203-fbc3-9b8a73c581d1")]
     [TypeInfoGuid("2203eb19-c3fb-8a9b-73c5-81d1a23a6f49")]
     [Hash(-1134277883)]
@@ -18,7 +18,7 @@ namespace Sdk.Ebx
 		
 
 		[Hash(-1252354173)]
-		[EbxFieldMeta((ushort)0x40f3, 32, null, false, (ushort)0x0)]
+		[EbxFieldMeta(0x40f3, 32, null, false, 0x0)]
 		[FieldIndex(2)]
 		public Int32 HighlightId
 		{
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1195239258)]
-		[EbxFieldMeta((ushort)0x40a3, 36, null, false, (ushort)0x0)]
+		[EbxFieldMeta(0x40a3, 36, null, false, 0x0)]
 		[FieldIndex(3)]
 		public Boolean IsRewind
 		{
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
 		/// before HighlightId.
 		/// </summary>
 		[Hash(-2140813545)]
-		[EbxFieldMeta((ushort)0x40a3, 37, null, false, (ushort)0x0)]
+		[EbxFieldMeta(0x40a3, 37, null, false, 0x0)]
 		[FieldIndex(1)]
 		public Boolean IsBroadcastingReplay
 		{

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Single-member tweak selector; every stored value is 0.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationStateflow")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationStateflow")]
     [GuidAttribute("d3dcf73b-f92e-b050-5114-91d95eefe2bc")]
     [HashAttribute(1402026190)]
     public enum FlowTrackWindowTweak {

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Size 192 with alignment 16, yet FieldFlagChanged0 sits at offset 192, at the declared size
     /// itself.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)192, "FluidBase")]
+    [EbxClassMetaAttribute(34, 16, 192, "FluidBase")]
     [GuidAttribute("2c5a8a92-2a43-58ea-5765-aa6df0fc7e90")]
     [HashAttribute(-197467084)]
     public class Fluid2DDynamicState
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         /// Transform follows at 96.
         /// </summary>
         [HashAttribute(-769075)]
-        [EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public FluidSolveParameters SolveParams
         {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
         /// Transform runs from 96 to 160, where the first list begins, so it occupies 64 bytes.
         /// </summary>
         [HashAttribute(-34316162)]
-        [EbxFieldMetaAttribute((ushort)26658, 96u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(26658, 96u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public LinearTransform Transform
         {
@@ -54,7 +54,7 @@ namespace Sdk.Ebx
         /// Array of references to FluidColliderData; each list slot takes eight bytes, 160 to 168.
         /// </summary>
         [HashAttribute(-510687188)]
-        [EbxFieldMetaAttribute((ushort)68, 160u, typeof(FluidColliderData), true, (ushort)49)]
+        [EbxFieldMetaAttribute(68, 160u, typeof(FluidColliderData), true, 49)]
         [FieldIndexAttribute(5)]
         public global::System.Collections.Generic.List<PointerRef> FluidColliders
         {
@@ -74,7 +74,7 @@ namespace Sdk.Ebx
         /// 168.
         /// </summary>
         [HashAttribute(945626408)]
-        [EbxFieldMetaAttribute((ushort)68, 168u, typeof(FluidInitializerData), true, (ushort)49)]
+        [EbxFieldMetaAttribute(68, 168u, typeof(FluidInitializerData), true, 49)]
         [FieldIndexAttribute(3)]
         public global::System.Collections.Generic.List<PointerRef> FluidInitializers
         {
@@ -90,7 +90,7 @@ namespace Sdk.Ebx
 
 
         [HashAttribute(595887799)]
-        [EbxFieldMetaAttribute((ushort)68, 176u, typeof(FluidSourceData), true, (ushort)49)]
+        [EbxFieldMetaAttribute(68, 176u, typeof(FluidSourceData), true, 49)]
         [FieldIndexAttribute(4)]
         public global::System.Collections.Generic.List<PointerRef> FluidSources
         {
@@ -109,7 +109,7 @@ namespace Sdk.Ebx
         /// A plain counter serialized with the state; nothing in this class increments it.
         /// </summary>
         [HashAttribute(53922384)]
-        [EbxFieldMetaAttribute((ushort)24835, 184u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 184u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public UInt32 ReinitializeEventCounter
         {
@@ -129,7 +129,7 @@ namespace Sdk.Ebx
         /// size.
         /// </summary>
         [HashAttribute(-2144398517)]
-        [EbxFieldMetaAttribute((ushort)16418, 188u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 188u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public Fluid2DSolveParameters SolveParams2D
         {
@@ -148,7 +148,7 @@ namespace Sdk.Ebx
         /// A byte-sized flag field written after the embedded blocks, at field index 7.
         /// </summary>
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)24771, 192u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24771, 192u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public byte FieldFlagChanged0
         {

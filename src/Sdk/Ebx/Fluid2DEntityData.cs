@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Flattens the 3D and 2D solver fields into the entity data, starting at offset 96 after the
     /// SpatialEntityData base; total size 208.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)208, "FluidBase")]
+    [EbxClassMetaAttribute(49, 16, 208, "FluidBase")]
     [GuidAttribute("d1aa056a-487e-0470-5b69-30723e9eaa6f")]
     [HashAttribute(1450322691)]
     public class Fluid2DEntityData : SpatialEntityData
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         /// their identity across both classes even though offsets and indices differ.
         /// </summary>
         [HashAttribute(1955301399)]
-        [EbxFieldMetaAttribute((ushort)26658, 96u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(26658, 96u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public Vec3 BulkVelocity
         {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
         /// A single, non-array reference to a texture asset, eight bytes at offset 112.
         /// </summary>
         [HashAttribute(-1189614189)]
-        [EbxFieldMetaAttribute((ushort)49, 112u, typeof(TextureAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 112u, typeof(TextureAsset), false, 0)]
         [FieldIndexAttribute(4)]
         public PointerRef InitialTemperatureField
         {
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
 
 
         [HashAttribute(1692374356)]
-        [EbxFieldMetaAttribute((ushort)49, 120u, typeof(TextureAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 120u, typeof(TextureAsset), false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef InitialDensityField
         {
@@ -67,7 +67,7 @@ namespace Sdk.Ebx
 
 
         [HashAttribute(-1101971467)]
-        [EbxFieldMetaAttribute((ushort)24883, 128u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 128u, null, false, 0)]
         [FieldIndexAttribute(20)]
         public float TemperatureDecayRate
         {
@@ -83,7 +83,7 @@ namespace Sdk.Ebx
 
 
         [HashAttribute(2118421163)]
-        [EbxFieldMetaAttribute((ushort)24883, 132u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 132u, null, false, 0)]
         [FieldIndexAttribute(21)]
         public float DensityBoundaryDecayDistance
         {
@@ -99,7 +99,7 @@ namespace Sdk.Ebx
 
 
         [HashAttribute(285589956)]
-        [EbxFieldMetaAttribute((ushort)24883, 136u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 136u, null, false, 0)]
         [FieldIndexAttribute(16)]
         public float AmbientSootDensity
         {
@@ -115,7 +115,7 @@ namespace Sdk.Ebx
 
 
         [HashAttribute(-840739488)]
-        [EbxFieldMetaAttribute((ushort)24883, 140u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 140u, null, false, 0)]
         [FieldIndexAttribute(19)]
         public float DensityDecayRate
         {
@@ -131,7 +131,7 @@ namespace Sdk.Ebx
 
 
         [HashAttribute(-1583860688)]
-        [EbxFieldMetaAttribute((ushort)24883, 144u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 144u, null, false, 0)]
         [FieldIndexAttribute(22)]
         public float DensityBoundaryDecayConstant
         {
@@ -151,7 +151,7 @@ namespace Sdk.Ebx
         /// offset 148 instead of in a nested block.
         /// </summary>
         [HashAttribute(-1595247262)]
-        [EbxFieldMetaAttribute((ushort)24883, 148u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 148u, null, false, 0)]
         [FieldIndexAttribute(28)]
         public float ProximityDistance
         {
@@ -170,7 +170,7 @@ namespace Sdk.Ebx
         /// Stored as uint at offset 152; nothing here shows how the mask bits are read.
         /// </summary>
         [HashAttribute(-1284892758)]
-        [EbxFieldMetaAttribute((ushort)24835, 152u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 152u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public UInt32 WindVectorFieldMask
         {
@@ -186,7 +186,7 @@ namespace Sdk.Ebx
 
 
         [HashAttribute(-1510113954)]
-        [EbxFieldMetaAttribute((ushort)24883, 156u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 156u, null, false, 0)]
         [FieldIndexAttribute(14)]
         public float AirDensity
         {
@@ -202,7 +202,7 @@ namespace Sdk.Ebx
 
 
         [HashAttribute(657391454)]
-        [EbxFieldMetaAttribute((ushort)24835, 160u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 160u, null, false, 0)]
         [FieldIndexAttribute(13)]
         public UInt32 StepsPerFrame
         {
@@ -218,7 +218,7 @@ namespace Sdk.Ebx
 
 
         [HashAttribute(-479174269)]
-        [EbxFieldMetaAttribute((ushort)24709, 164u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 164u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public FluidBoundaryMode BoundaryMode
         {
@@ -237,7 +237,7 @@ namespace Sdk.Ebx
         /// Only the X resolution is a field of this class.
         /// </summary>
         [HashAttribute(-2118950588)]
-        [EbxFieldMetaAttribute((ushort)24835, 168u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 168u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public UInt32 SimulationTextureResolutionX
         {
@@ -253,7 +253,7 @@ namespace Sdk.Ebx
 
 
         [HashAttribute(-436446238)]
-        [EbxFieldMetaAttribute((ushort)24883, 172u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 172u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public float SecondOrderAccuracy
         {
@@ -269,7 +269,7 @@ namespace Sdk.Ebx
 
 
         [HashAttribute(-227435298)]
-        [EbxFieldMetaAttribute((ushort)24883, 176u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 176u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public float DeltaTime
         {
@@ -285,7 +285,7 @@ namespace Sdk.Ebx
 
 
         [HashAttribute(-1181040604)]
-        [EbxFieldMetaAttribute((ushort)24883, 180u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 180u, null, false, 0)]
         [FieldIndexAttribute(17)]
         public float AmbientTemperature
         {
@@ -301,7 +301,7 @@ namespace Sdk.Ebx
 
 
         [HashAttribute(469819303)]
-        [EbxFieldMetaAttribute((ushort)24883, 184u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 184u, null, false, 0)]
         [FieldIndexAttribute(15)]
         public float SootDensity
         {
@@ -317,7 +317,7 @@ namespace Sdk.Ebx
 
 
         [HashAttribute(-1011054569)]
-        [EbxFieldMetaAttribute((ushort)24709, 188u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 188u, null, false, 0)]
         [FieldIndexAttribute(26)]
         public PhysicsQueryPreset PhysicsQueryPreset
         {
@@ -333,7 +333,7 @@ namespace Sdk.Ebx
 
 
         [HashAttribute(1448716234)]
-        [EbxFieldMetaAttribute((ushort)24883, 192u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 192u, null, false, 0)]
         [FieldIndexAttribute(27)]
         public float Vorticity
         {
@@ -349,7 +349,7 @@ namespace Sdk.Ebx
 
 
         [HashAttribute(-592547833)]
-        [EbxFieldMetaAttribute((ushort)24883, 196u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 196u, null, false, 0)]
         [FieldIndexAttribute(24)]
         public float CollisionImpulseScale
         {
@@ -365,7 +365,7 @@ namespace Sdk.Ebx
 
 
         [HashAttribute(-1034542368)]
-        [EbxFieldMetaAttribute((ushort)24883, 200u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 200u, null, false, 0)]
         [FieldIndexAttribute(23)]
         public float DensityBoundaryDecayMax
         {
@@ -381,7 +381,7 @@ namespace Sdk.Ebx
 
 
         [HashAttribute(554011527)]
-        [EbxFieldMetaAttribute((ushort)24835, 204u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 204u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public UInt32 SolveIterationCount
         {
@@ -397,7 +397,7 @@ namespace Sdk.Ebx
 
 
         [HashAttribute(-1530205278)]
-        [EbxFieldMetaAttribute((ushort)24883, 208u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 208u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public float WindWeighting
         {
@@ -413,7 +413,7 @@ namespace Sdk.Ebx
 
 
         [HashAttribute(1716933081)]
-        [EbxFieldMetaAttribute((ushort)24883, 212u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 212u, null, false, 0)]
         [FieldIndexAttribute(18)]
         public float Gravity
         {
@@ -433,7 +433,7 @@ namespace Sdk.Ebx
         /// the dynamic state.
         /// </summary>
         [HashAttribute(-1377775483)]
-        [EbxFieldMetaAttribute((ushort)24739, 216u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 216u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public bool Enabled
         {
@@ -449,7 +449,7 @@ namespace Sdk.Ebx
 
 
         [HashAttribute(-723920371)]
-        [EbxFieldMetaAttribute((ushort)24739, 217u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 217u, null, false, 0)]
         [FieldIndexAttribute(25)]
         public bool EnabledDynamicPhysicsCollision
         {

@@ -5,13 +5,13 @@ namespace Sdk.Ebx
     /// <summary>
     /// Class size is 4 with alignment 4, exactly the one float at offset 0.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)4, "FluidBase")]
+    [EbxClassMetaAttribute(16418, 4, 4, "FluidBase")]
     [GuidAttribute("52248058-7fcf-69fa-9084-c9ef1c781b9b")]
     [HashAttribute(1110343160)]
     public class Fluid2DSolveParameters
     {
         [HashAttribute(-1595247262)]
-        [EbxFieldMetaAttribute((ushort)24883, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public float ProximityDistance
         {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx;
 /// Serialized asset data for a 3D fluid volume; the third class-meta value, 272, matches the last
 /// field offset 291 rounded up to a 16-byte boundary.
 /// </summary>
-[EbxClassMeta((ushort)49, (byte)16, (ushort)272, "FluidBase")]
+[EbxClassMeta(49, 16, 272, "FluidBase")]
 [GuidAttribute("685ef155-e8cb-4131-9229-8636355a86eb")]
 [HashAttribute(1026398149)]
 public class Fluid3DEntityData : SpatialEntityData {
@@ -66,7 +66,7 @@ public class Fluid3DEntityData : SpatialEntityData {
     /// takes 16 bytes, so Color follows at 112.
     /// </summary>
     [HashAttribute(1955301399)]
-    [EbxFieldMeta((ushort)26658, (uint)96, null, false, (ushort)0)]
+    [EbxFieldMeta(26658, 96, null, false, 0)]
     [FieldIndexAttribute(14)]
     public Vec3 BulkVelocity {
         get {
@@ -78,7 +78,7 @@ public class Fluid3DEntityData : SpatialEntityData {
     }
 
     [HashAttribute(-274670312)]
-    [EbxFieldMeta((ushort)26658, (uint)112, null, false, (ushort)0)]
+    [EbxFieldMeta(26658, 112, null, false, 0)]
     [FieldIndexAttribute(45)]
     public Vec3 Color {
         get {
@@ -94,7 +94,7 @@ public class Fluid3DEntityData : SpatialEntityData {
     /// the asset type the pointer is expected to point to.
     /// </summary>
     [HashAttribute(1692374356)]
-    [EbxFieldMeta((ushort)49, (uint)128, typeof(TextureAsset), false, (ushort)0)]
+    [EbxFieldMeta(49, 128, typeof(TextureAsset), false, 0)]
     [FieldIndexAttribute(2)]
     public PointerRef InitialDensityField {
         get {
@@ -106,7 +106,7 @@ public class Fluid3DEntityData : SpatialEntityData {
     }
 
     [HashAttribute(-1189614189)]
-    [EbxFieldMeta((ushort)49, (uint)136, typeof(TextureAsset), false, (ushort)0)]
+    [EbxFieldMeta(49, 136, typeof(TextureAsset), false, 0)]
     [FieldIndexAttribute(3)]
     public PointerRef InitialTemperatureField {
         get {
@@ -118,7 +118,7 @@ public class Fluid3DEntityData : SpatialEntityData {
     }
 
     [HashAttribute(-1101971467)]
-    [EbxFieldMeta((ushort)24883, (uint)144, null, false, (ushort)0)]
+    [EbxFieldMeta(24883, 144, null, false, 0)]
     [FieldIndexAttribute(24)]
     public float TemperatureDecayRate {
         get {
@@ -130,7 +130,7 @@ public class Fluid3DEntityData : SpatialEntityData {
     }
 
     [HashAttribute(-360152989)]
-    [EbxFieldMeta((ushort)24883, (uint)148, null, false, (ushort)0)]
+    [EbxFieldMeta(24883, 148, null, false, 0)]
     [FieldIndexAttribute(9)]
     public float RefinementPlayerForwardOffset {
         get {
@@ -142,7 +142,7 @@ public class Fluid3DEntityData : SpatialEntityData {
     }
 
     [HashAttribute(-1325258228)]
-    [EbxFieldMeta((ushort)24883, (uint)152, null, false, (ushort)0)]
+    [EbxFieldMeta(24883, 152, null, false, 0)]
     [FieldIndexAttribute(42)]
     public float ScatteringCoefficient {
         get {
@@ -158,7 +158,7 @@ public class Fluid3DEntityData : SpatialEntityData {
     /// shows.
     /// </summary>
     [HashAttribute(-479174269)]
-    [EbxFieldMeta((ushort)24709, (uint)156, null, false, (ushort)0)]
+    [EbxFieldMeta(24709, 156, null, false, 0)]
     [FieldIndexAttribute(13)]
     public FluidBoundaryMode BoundaryMode {
         get {
@@ -170,7 +170,7 @@ public class Fluid3DEntityData : SpatialEntityData {
     }
 
     [HashAttribute(-1922974764)]
-    [EbxFieldMeta((ushort)24883, (uint)160, null, false, (ushort)0)]
+    [EbxFieldMeta(24883, 160, null, false, 0)]
     [FieldIndexAttribute(32)]
     public float TurbulentVelocityAmount {
         get {
@@ -182,7 +182,7 @@ public class Fluid3DEntityData : SpatialEntityData {
     }
 
     [HashAttribute(2118421163)]
-    [EbxFieldMeta((ushort)24883, (uint)164, null, false, (ushort)0)]
+    [EbxFieldMeta(24883, 164, null, false, 0)]
     [FieldIndexAttribute(25)]
     public float DensityBoundaryDecayDistance {
         get {
@@ -194,7 +194,7 @@ public class Fluid3DEntityData : SpatialEntityData {
     }
 
     [HashAttribute(-1968583668)]
-    [EbxFieldMeta((ushort)24883, (uint)168, null, false, (ushort)0)]
+    [EbxFieldMeta(24883, 168, null, false, 0)]
     [FieldIndexAttribute(43)]
     public float AmbientLightScaling {
         get {
@@ -206,7 +206,7 @@ public class Fluid3DEntityData : SpatialEntityData {
     }
 
     [HashAttribute(-1034542368)]
-    [EbxFieldMeta((ushort)24883, (uint)172, null, false, (ushort)0)]
+    [EbxFieldMeta(24883, 172, null, false, 0)]
     [FieldIndexAttribute(27)]
     public float DensityBoundaryDecayMax {
         get {
@@ -218,7 +218,7 @@ public class Fluid3DEntityData : SpatialEntityData {
     }
 
     [HashAttribute(937899868)]
-    [EbxFieldMeta((ushort)24883, (uint)176, null, false, (ushort)0)]
+    [EbxFieldMeta(24883, 176, null, false, 0)]
     [FieldIndexAttribute(33)]
     public float TurbulentVelocityCutoff {
         get {
@@ -230,7 +230,7 @@ public class Fluid3DEntityData : SpatialEntityData {
     }
 
     [HashAttribute(1987521535)]
-    [EbxFieldMeta((ushort)24709, (uint)180, null, false, (ushort)0)]
+    [EbxFieldMeta(24709, 180, null, false, 0)]
     [FieldIndexAttribute(8)]
     public LocalPlayerId RefinementPlayerId {
         get {
@@ -245,7 +245,7 @@ public class Fluid3DEntityData : SpatialEntityData {
     /// Only the X resolution is stored on the entity data; the static state also carries Y and Z.
     /// </summary>
     [HashAttribute(-2118950588)]
-    [EbxFieldMeta((ushort)24835, (uint)184, null, false, (ushort)0)]
+    [EbxFieldMeta(24835, 184, null, false, 0)]
     [FieldIndexAttribute(4)]
     public uint SimulationTextureResolutionX {
         get {
@@ -257,7 +257,7 @@ public class Fluid3DEntityData : SpatialEntityData {
     }
 
     [HashAttribute(-227435298)]
-    [EbxFieldMeta((ushort)24883, (uint)188, null, false, (ushort)0)]
+    [EbxFieldMeta(24883, 188, null, false, 0)]
     [FieldIndexAttribute(16)]
     public float DeltaTime {
         get {
@@ -269,7 +269,7 @@ public class Fluid3DEntityData : SpatialEntityData {
     }
 
     [HashAttribute(580478036)]
-    [EbxFieldMeta((ushort)24835, (uint)192, null, false, (ushort)0)]
+    [EbxFieldMeta(24835, 192, null, false, 0)]
     [FieldIndexAttribute(36)]
     public uint MaxHaloBlendWidth {
         get {
@@ -281,7 +281,7 @@ public class Fluid3DEntityData : SpatialEntityData {
     }
 
     [HashAttribute(-1422265039)]
-    [EbxFieldMeta((ushort)24883, (uint)196, null, false, (ushort)0)]
+    [EbxFieldMeta(24883, 196, null, false, 0)]
     [FieldIndexAttribute(6)]
     public float VelocityPercentage {
         get {
@@ -293,7 +293,7 @@ public class Fluid3DEntityData : SpatialEntityData {
     }
 
     [HashAttribute(657391454)]
-    [EbxFieldMeta((ushort)24835, (uint)200, null, false, (ushort)0)]
+    [EbxFieldMeta(24835, 200, null, false, 0)]
     [FieldIndexAttribute(17)]
     public uint StepsPerFrame {
         get {
@@ -309,7 +309,7 @@ public class Fluid3DEntityData : SpatialEntityData {
     /// applies.
     /// </summary>
     [HashAttribute(-1284892758)]
-    [EbxFieldMeta((ushort)24835, (uint)204, null, false, (ushort)0)]
+    [EbxFieldMeta(24835, 204, null, false, 0)]
     [FieldIndexAttribute(7)]
     public uint WindVectorFieldMask {
         get {
@@ -321,7 +321,7 @@ public class Fluid3DEntityData : SpatialEntityData {
     }
 
     [HashAttribute(-1181040604)]
-    [EbxFieldMeta((ushort)24883, (uint)208, null, false, (ushort)0)]
+    [EbxFieldMeta(24883, 208, null, false, 0)]
     [FieldIndexAttribute(21)]
     public float AmbientTemperature {
         get {
@@ -333,7 +333,7 @@ public class Fluid3DEntityData : SpatialEntityData {
     }
 
     [HashAttribute(-840739488)]
-    [EbxFieldMeta((ushort)24883, (uint)212, null, false, (ushort)0)]
+    [EbxFieldMeta(24883, 212, null, false, 0)]
     [FieldIndexAttribute(23)]
     public float DensityDecayRate {
         get {
@@ -345,7 +345,7 @@ public class Fluid3DEntityData : SpatialEntityData {
     }
 
     [HashAttribute(-1864626247)]
-    [EbxFieldMeta((ushort)24835, (uint)216, null, false, (ushort)0)]
+    [EbxFieldMeta(24835, 216, null, false, 0)]
     [FieldIndexAttribute(5)]
     public uint AdvectionTextureSubdivision {
         get {
@@ -357,7 +357,7 @@ public class Fluid3DEntityData : SpatialEntityData {
     }
 
     [HashAttribute(-795617681)]
-    [EbxFieldMeta((ushort)24835, (uint)220, null, false, (ushort)0)]
+    [EbxFieldMeta(24835, 220, null, false, 0)]
     [FieldIndexAttribute(39)]
     public uint NumSunRaySamples {
         get {
@@ -369,7 +369,7 @@ public class Fluid3DEntityData : SpatialEntityData {
     }
 
     [HashAttribute(285589956)]
-    [EbxFieldMeta((ushort)24883, (uint)224, null, false, (ushort)0)]
+    [EbxFieldMeta(24883, 224, null, false, 0)]
     [FieldIndexAttribute(20)]
     public float AmbientSootDensity {
         get {
@@ -381,7 +381,7 @@ public class Fluid3DEntityData : SpatialEntityData {
     }
 
     [HashAttribute(-1011054569)]
-    [EbxFieldMeta((ushort)24709, (uint)228, null, false, (ushort)0)]
+    [EbxFieldMeta(24709, 228, null, false, 0)]
     [FieldIndexAttribute(30)]
     public PhysicsQueryPreset PhysicsQueryPreset {
         get {
@@ -393,7 +393,7 @@ public class Fluid3DEntityData : SpatialEntityData {
     }
 
     [HashAttribute(469819303)]
-    [EbxFieldMeta((ushort)24883, (uint)232, null, false, (ushort)0)]
+    [EbxFieldMeta(24883, 232, null, false, 0)]
     [FieldIndexAttribute(19)]
     public float SootDensity {
         get {
@@ -405,7 +405,7 @@ public class Fluid3DEntityData : SpatialEntityData {
     }
 
     [HashAttribute(15439508)]
-    [EbxFieldMeta((ushort)24709, (uint)236, null, false, (ushort)0)]
+    [EbxFieldMeta(24709, 236, null, false, 0)]
     [FieldIndexAttribute(35)]
     public FluidRefinementDetailControl RefinementDetailsControl {
         get {
@@ -417,7 +417,7 @@ public class Fluid3DEntityData : SpatialEntityData {
     }
 
     [HashAttribute(-1530205278)]
-    [EbxFieldMeta((ushort)24883, (uint)240, null, false, (ushort)0)]
+    [EbxFieldMeta(24883, 240, null, false, 0)]
     [FieldIndexAttribute(15)]
     public float WindWeighting {
         get {
@@ -429,7 +429,7 @@ public class Fluid3DEntityData : SpatialEntityData {
     }
 
     [HashAttribute(1716933081)]
-    [EbxFieldMeta((ushort)24883, (uint)244, null, false, (ushort)0)]
+    [EbxFieldMeta(24883, 244, null, false, 0)]
     [FieldIndexAttribute(22)]
     public float Gravity {
         get {
@@ -441,7 +441,7 @@ public class Fluid3DEntityData : SpatialEntityData {
     }
 
     [HashAttribute(1412965906)]
-    [EbxFieldMeta((ushort)24883, (uint)248, null, false, (ushort)0)]
+    [EbxFieldMeta(24883, 248, null, false, 0)]
     [FieldIndexAttribute(40)]
     public float RayLength {
         get {
@@ -453,7 +453,7 @@ public class Fluid3DEntityData : SpatialEntityData {
     }
 
     [HashAttribute(1448716234)]
-    [EbxFieldMeta((ushort)24883, (uint)252, null, false, (ushort)0)]
+    [EbxFieldMeta(24883, 252, null, false, 0)]
     [FieldIndexAttribute(31)]
     public float Vorticity {
         get {
@@ -465,7 +465,7 @@ public class Fluid3DEntityData : SpatialEntityData {
     }
 
     [HashAttribute(-1583860688)]
-    [EbxFieldMeta((ushort)24883, (uint)256, null, false, (ushort)0)]
+    [EbxFieldMeta(24883, 256, null, false, 0)]
     [FieldIndexAttribute(26)]
     public float DensityBoundaryDecayConstant {
         get {
@@ -477,7 +477,7 @@ public class Fluid3DEntityData : SpatialEntityData {
     }
 
     [HashAttribute(554011527)]
-    [EbxFieldMeta((ushort)24835, (uint)260, null, false, (ushort)0)]
+    [EbxFieldMeta(24835, 260, null, false, 0)]
     [FieldIndexAttribute(11)]
     public uint SolveIterationCount {
         get {
@@ -489,7 +489,7 @@ public class Fluid3DEntityData : SpatialEntityData {
     }
 
     [HashAttribute(1451028201)]
-    [EbxFieldMeta((ushort)24883, (uint)264, null, false, (ushort)0)]
+    [EbxFieldMeta(24883, 264, null, false, 0)]
     [FieldIndexAttribute(44)]
     public float ScatteringPhase {
         get {
@@ -501,7 +501,7 @@ public class Fluid3DEntityData : SpatialEntityData {
     }
 
     [HashAttribute(753881976)]
-    [EbxFieldMeta((ushort)24883, (uint)268, null, false, (ushort)0)]
+    [EbxFieldMeta(24883, 268, null, false, 0)]
     [FieldIndexAttribute(41)]
     public float AbsorptionCoefficient {
         get {
@@ -513,7 +513,7 @@ public class Fluid3DEntityData : SpatialEntityData {
     }
 
     [HashAttribute(-1660679820)]
-    [EbxFieldMeta((ushort)24835, (uint)272, null, false, (ushort)0)]
+    [EbxFieldMeta(24835, 272, null, false, 0)]
     [FieldIndexAttribute(38)]
     public uint NumRaySamples {
         get {
@@ -525,7 +525,7 @@ public class Fluid3DEntityData : SpatialEntityData {
     }
 
     [HashAttribute(-436446238)]
-    [EbxFieldMeta((ushort)24883, (uint)276, null, false, (ushort)0)]
+    [EbxFieldMeta(24883, 276, null, false, 0)]
     [FieldIndexAttribute(12)]
     public float SecondOrderAccuracy {
         get {
@@ -537,7 +537,7 @@ public class Fluid3DEntityData : SpatialEntityData {
     }
 
     [HashAttribute(-1510113954)]
-    [EbxFieldMeta((ushort)24883, (uint)280, null, false, (ushort)0)]
+    [EbxFieldMeta(24883, 280, null, false, 0)]
     [FieldIndexAttribute(18)]
     public float AirDensity {
         get {
@@ -549,7 +549,7 @@ public class Fluid3DEntityData : SpatialEntityData {
     }
 
     [HashAttribute(-592547833)]
-    [EbxFieldMeta((ushort)24883, (uint)284, null, false, (ushort)0)]
+    [EbxFieldMeta(24883, 284, null, false, 0)]
     [FieldIndexAttribute(28)]
     public float CollisionImpulseScale {
         get {
@@ -564,7 +564,7 @@ public class Fluid3DEntityData : SpatialEntityData {
     /// The four bools are packed one byte each at offsets 288 to 291, with no padding between them.
     /// </summary>
     [HashAttribute(-1377775483)]
-    [EbxFieldMeta((ushort)24739, (uint)288, null, false, (ushort)0)]
+    [EbxFieldMeta(24739, 288, null, false, 0)]
     [FieldIndexAttribute(10)]
     public bool Enabled {
         get {
@@ -576,7 +576,7 @@ public class Fluid3DEntityData : SpatialEntityData {
     }
 
     [HashAttribute(-723920371)]
-    [EbxFieldMeta((ushort)24739, (uint)289, null, false, (ushort)0)]
+    [EbxFieldMeta(24739, 289, null, false, 0)]
     [FieldIndexAttribute(29)]
     public bool EnabledDynamicPhysicsCollision {
         get {
@@ -588,7 +588,7 @@ public class Fluid3DEntityData : SpatialEntityData {
     }
 
     [HashAttribute(1465441880)]
-    [EbxFieldMeta((ushort)24739, (uint)290, null, false, (ushort)0)]
+    [EbxFieldMeta(24739, 290, null, false, 0)]
     [FieldIndexAttribute(37)]
     public bool UseBuiltInRenderer {
         get {
@@ -600,7 +600,7 @@ public class Fluid3DEntityData : SpatialEntityData {
     }
 
     [HashAttribute(813661227)]
-    [EbxFieldMeta((ushort)24739, (uint)291, null, false, (ushort)0)]
+    [EbxFieldMeta(24739, 291, null, false, 0)]
     [FieldIndexAttribute(34)]
     public bool EnabledDepthBufferCollision {
         get {

@@ -6,7 +6,7 @@ namespace Sdk.Ebx;
 /// Serialized static simulation state, 40 bytes in the class meta, holding grid sizes, source
 /// textures and runtime texture handles.
 /// </summary>
-[EbxClassMeta((ushort)34, (byte)8, (ushort)40, "FluidBase")]
+[EbxClassMeta(34, 8, 40, "FluidBase")]
 [GuidAttribute("0922c4e7-8a81-ff46-3a38-53b00b5c5737")]
 [HashAttribute(256260482)]
 public class Fluid3DStaticState {
@@ -35,7 +35,7 @@ public class Fluid3DStaticState {
     protected TextureResourceHandle _ColorTextureHandle = (new TextureResourceHandle());
 
     [HashAttribute(-1189614189)]
-    [EbxFieldMeta((ushort)49, (uint)0, typeof(TextureAsset), false, (ushort)0)]
+    [EbxFieldMeta(49, 0, typeof(TextureAsset), false, 0)]
     [FieldIndexAttribute(6)]
     public PointerRef InitialTemperatureField {
         get {
@@ -51,7 +51,7 @@ public class Fluid3DStaticState {
     /// FluidLocalRefinementStaticParameters elements.
     /// </summary>
     [HashAttribute(352030502)]
-    [EbxFieldMeta((ushort)68, (uint)8, typeof(FluidLocalRefinementStaticParameters), true, (ushort)34)]
+    [EbxFieldMeta(68, 8, typeof(FluidLocalRefinementStaticParameters), true, 34)]
     [FieldIndexAttribute(13)]
     public List<FluidLocalRefinementStaticParameters> LocalRefinementParams {
         get {
@@ -63,7 +63,7 @@ public class Fluid3DStaticState {
     }
 
     [HashAttribute(-1195145271)]
-    [EbxFieldMeta((ushort)49, (uint)16, typeof(TextureAsset), false, (ushort)0)]
+    [EbxFieldMeta(49, 16, typeof(TextureAsset), false, 0)]
     [FieldIndexAttribute(5)]
     public PointerRef IntialDensityField {
         get {
@@ -75,7 +75,7 @@ public class Fluid3DStaticState {
     }
 
     [HashAttribute(-30627891)]
-    [EbxFieldMeta((ushort)24835, (uint)24, null, false, (ushort)0)]
+    [EbxFieldMeta(24835, 24, null, false, 0)]
     [FieldIndexAttribute(9)]
     public uint SimulationTextureResolutionY {
         get {
@@ -87,7 +87,7 @@ public class Fluid3DStaticState {
     }
 
     [HashAttribute(-1284892758)]
-    [EbxFieldMeta((ushort)24835, (uint)28, null, false, (ushort)0)]
+    [EbxFieldMeta(24835, 28, null, false, 0)]
     [FieldIndexAttribute(12)]
     public uint WindVectorFieldMask {
         get {
@@ -99,7 +99,7 @@ public class Fluid3DStaticState {
     }
 
     [HashAttribute(1799034132)]
-    [EbxFieldMeta((ushort)24883, (uint)32, null, false, (ushort)0)]
+    [EbxFieldMeta(24883, 32, null, false, 0)]
     [FieldIndexAttribute(7)]
     public float SimulationGridCellSize {
         get {
@@ -111,7 +111,7 @@ public class Fluid3DStaticState {
     }
 
     [HashAttribute(-1864626247)]
-    [EbxFieldMeta((ushort)24835, (uint)36, null, false, (ushort)0)]
+    [EbxFieldMeta(24835, 36, null, false, 0)]
     [FieldIndexAttribute(11)]
     public uint AdvectionTextureSubdivision {
         get {
@@ -123,7 +123,7 @@ public class Fluid3DStaticState {
     }
 
     [HashAttribute(1987607709)]
-    [EbxFieldMeta((ushort)24835, (uint)40, null, false, (ushort)0)]
+    [EbxFieldMeta(24835, 40, null, false, 0)]
     [FieldIndexAttribute(10)]
     public uint SimulationTextureResolutionZ {
         get {
@@ -135,7 +135,7 @@ public class Fluid3DStaticState {
     }
 
     [HashAttribute(-2118950588)]
-    [EbxFieldMeta((ushort)24835, (uint)44, null, false, (ushort)0)]
+    [EbxFieldMeta(24835, 44, null, false, 0)]
     [FieldIndexAttribute(8)]
     public uint SimulationTextureResolutionX {
         get {
@@ -151,7 +151,7 @@ public class Fluid3DStaticState {
     /// steps from 50.
     /// </summary>
     [HashAttribute(20281195)]
-    [EbxFieldMeta((ushort)24803, (uint)48, null, false, (ushort)0)]
+    [EbxFieldMeta(24803, 48, null, false, 0)]
     [FieldIndexAttribute(14)]
     public ushort FieldFlagChanged0 {
         get {
@@ -167,7 +167,7 @@ public class Fluid3DStaticState {
     /// instance.
     /// </summary>
     [HashAttribute(-1733159681)]
-    [EbxFieldMeta((ushort)34, (uint)50, null, false, (ushort)0)]
+    [EbxFieldMeta(34, 50, null, false, 0)]
     [FieldIndexAttribute(0)]
     public TextureResourceHandle DensityTextureHandle {
         get {
@@ -179,7 +179,7 @@ public class Fluid3DStaticState {
     }
 
     [HashAttribute(678810398)]
-    [EbxFieldMeta((ushort)34, (uint)54, null, false, (ushort)0)]
+    [EbxFieldMeta(34, 54, null, false, 0)]
     [FieldIndexAttribute(1)]
     public TextureResourceHandle TemperatureTextureHandle {
         get {
@@ -191,7 +191,7 @@ public class Fluid3DStaticState {
     }
 
     [HashAttribute(1608625242)]
-    [EbxFieldMeta((ushort)34, (uint)58, null, false, (ushort)0)]
+    [EbxFieldMeta(34, 58, null, false, 0)]
     [FieldIndexAttribute(2)]
     public TextureResourceHandle VelocityTextureHandle {
         get {
@@ -203,7 +203,7 @@ public class Fluid3DStaticState {
     }
 
     [HashAttribute(-1777069192)]
-    [EbxFieldMeta((ushort)34, (uint)62, null, false, (ushort)0)]
+    [EbxFieldMeta(34, 62, null, false, 0)]
     [FieldIndexAttribute(4)]
     public TextureResourceHandle CollisionTextureHandle {
         get {
@@ -215,7 +215,7 @@ public class Fluid3DStaticState {
     }
 
     [HashAttribute(334491732)]
-    [EbxFieldMeta((ushort)34, (uint)66, null, false, (ushort)0)]
+    [EbxFieldMeta(34, 66, null, false, 0)]
     [FieldIndexAttribute(3)]
     public TextureResourceHandle ColorTextureHandle {
         get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Runtime box collider entity with no fields of its own.
 /// </summary>
-[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "FluidSim")]
+[EbxClassMeta(49, 4, 0, "FluidSim")]
 [GuidAttribute("5bb06fca-ff10-948a-f49a-09c13959b352")]
 [HashAttribute(1389673752)]
 public class FluidColliderBoxEntity : FluidColliderEntity {

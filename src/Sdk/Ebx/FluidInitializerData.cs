@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         /// Indices here start at 2.
         /// </summary>
         [HashAttribute(-274670312)]
-        [EbxFieldMeta((ushort)26658, (uint)96, null, false)]
+        [EbxFieldMeta(26658, 96, null, false)]
         [FieldIndex(4)]
         public Vec4 Color
         {
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
         /// PerlinFrequency begins.
         /// </summary>
         [HashAttribute(1416820931)]
-        [EbxFieldMeta((ushort)49, (uint)112, typeof(TextureAsset), false)]
+        [EbxFieldMeta(49, 112, typeof(TextureAsset), false)]
         [FieldIndex(5)]
         public PointerRef InitializationTexture
         {
@@ -38,7 +38,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1236577825)]
-        [EbxFieldMeta((ushort)24883, (uint)120, null, false)]
+        [EbxFieldMeta(24883, 120, null, false)]
         [FieldIndex(7)]
         public float PerlinFrequency
         {
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1868098693)]
-        [EbxFieldMeta((ushort)24883, (uint)124, null, false)]
+        [EbxFieldMeta(24883, 124, null, false)]
         [FieldIndex(6)]
         public float PerlinRelativeAmplitude
         {
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1095893008)]
-        [EbxFieldMeta((ushort)24883, (uint)128, null, false)]
+        [EbxFieldMeta(24883, 128, null, false)]
         [FieldIndex(2)]
         public float Density
         {
@@ -65,7 +65,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(785953210)]
-        [EbxFieldMeta((ushort)24883, (uint)132, null, false)]
+        [EbxFieldMeta(24883, 132, null, false)]
         [FieldIndex(3)]
         public float Heat
         {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Shape entity data whose only field is Enabled, placed at offset 96 of the 96-byte layout.
 /// </summary>
-[EbxClassMeta((ushort)49, (byte)16, (ushort)96, "FluidBase")]
+[EbxClassMeta(49, 16, 96, "FluidBase")]
 [GuidAttribute("a35d0dba-2359-4ef1-5e0e-f61394e0edda")]
 [HashAttribute(-1282400358)]
 public class FluidShapeEntityData : SpatialEntityData {
@@ -14,7 +14,7 @@ public class FluidShapeEntityData : SpatialEntityData {
     /// field name.
     /// </summary>
     [HashAttribute(-1377775483)]
-    [EbxFieldMeta((ushort)24739, (uint)96, null, false, (ushort)0)]
+    [EbxFieldMeta(24739, 96, null, false, 0)]
     [FieldIndexAttribute(2)]
     public bool Enabled {
         get {

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// two bools end inside that 96-byte block and any added field must keep within it or change
     /// the size.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)96, "FluidBase")]
+    [EbxClassMetaAttribute(16418, 16, 96, "FluidBase")]
     [GuidAttribute("fcf5945f-424c-f14b-03e8-d0e991aa6dd7")]
     [HashAttribute(-2049512058)]
     public class FluidSolveParameters
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         /// sixteen bytes in the binary layout.
         /// </summary>
         [HashAttribute(1955301399)]
-        [EbxFieldMetaAttribute((ushort)26658, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(26658, 0u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public Vec3 BulkVelocity
         {
@@ -38,7 +38,7 @@ namespace Sdk.Ebx
         /// neither.
         /// </summary>
         [HashAttribute(-479174269)]
-        [EbxFieldMetaAttribute((ushort)24709, 16u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 16u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public FluidBoundaryMode BoundaryMode
         {
@@ -54,7 +54,7 @@ namespace Sdk.Ebx
 
 
         [HashAttribute(-1530205278)]
-        [EbxFieldMetaAttribute((ushort)24883, 20u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 20u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public float WindWeighting
         {
@@ -74,7 +74,7 @@ namespace Sdk.Ebx
         /// attributes unchanged when editing.
         /// </summary>
         [HashAttribute(-436446238)]
-        [EbxFieldMetaAttribute((ushort)24883, 24u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 24u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float SecondOrderAccuracy
         {
@@ -90,7 +90,7 @@ namespace Sdk.Ebx
 
 
         [HashAttribute(-1510113954)]
-        [EbxFieldMetaAttribute((ushort)24883, 28u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 28u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public float AirDensity
         {
@@ -110,7 +110,7 @@ namespace Sdk.Ebx
         /// C# type without the metadata would misread four bytes.
         /// </summary>
         [HashAttribute(554011527)]
-        [EbxFieldMetaAttribute((ushort)24835, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public uint SolveIterationCount
         {
@@ -126,7 +126,7 @@ namespace Sdk.Ebx
 
 
         [HashAttribute(1448716234)]
-        [EbxFieldMetaAttribute((ushort)24883, 36u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 36u, null, false, 0)]
         [FieldIndexAttribute(21)]
         public float Vorticity
         {
@@ -142,7 +142,7 @@ namespace Sdk.Ebx
 
 
         [HashAttribute(-1101971467)]
-        [EbxFieldMetaAttribute((ushort)24883, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 40u, null, false, 0)]
         [FieldIndexAttribute(14)]
         public float TemperatureDecayRate
         {
@@ -158,7 +158,7 @@ namespace Sdk.Ebx
 
 
         [HashAttribute(285589956)]
-        [EbxFieldMetaAttribute((ushort)24883, 44u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 44u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public float AmbientSootDensity
         {
@@ -174,7 +174,7 @@ namespace Sdk.Ebx
 
 
         [HashAttribute(1716933081)]
-        [EbxFieldMetaAttribute((ushort)24883, 48u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 48u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public float Gravity
         {
@@ -190,7 +190,7 @@ namespace Sdk.Ebx
 
 
         [HashAttribute(2118421163)]
-        [EbxFieldMetaAttribute((ushort)24883, 52u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 52u, null, false, 0)]
         [FieldIndexAttribute(15)]
         public float DensityBoundaryDecayDistance
         {
@@ -206,7 +206,7 @@ namespace Sdk.Ebx
 
 
         [HashAttribute(-592547833)]
-        [EbxFieldMetaAttribute((ushort)24883, 56u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 56u, null, false, 0)]
         [FieldIndexAttribute(18)]
         public float CollisionImpulseScale
         {
@@ -222,7 +222,7 @@ namespace Sdk.Ebx
 
 
         [HashAttribute(-227435298)]
-        [EbxFieldMetaAttribute((ushort)24883, 60u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 60u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public float DeltaTime
         {
@@ -238,7 +238,7 @@ namespace Sdk.Ebx
 
 
         [HashAttribute(-1181040604)]
-        [EbxFieldMetaAttribute((ushort)24883, 64u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 64u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public float AmbientTemperature
         {
@@ -254,7 +254,7 @@ namespace Sdk.Ebx
 
 
         [HashAttribute(469819303)]
-        [EbxFieldMetaAttribute((ushort)24883, 68u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 68u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public float SootDensity
         {
@@ -274,7 +274,7 @@ namespace Sdk.Ebx
         /// BoundaryMode.
         /// </summary>
         [HashAttribute(-1011054569)]
-        [EbxFieldMetaAttribute((ushort)24709, 72u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 72u, null, false, 0)]
         [FieldIndexAttribute(20)]
         public PhysicsQueryPreset PhysicsQueryPreset
         {
@@ -290,7 +290,7 @@ namespace Sdk.Ebx
 
 
         [HashAttribute(-1034542368)]
-        [EbxFieldMetaAttribute((ushort)24883, 76u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 76u, null, false, 0)]
         [FieldIndexAttribute(17)]
         public float DensityBoundaryDecayMax
         {
@@ -306,7 +306,7 @@ namespace Sdk.Ebx
 
 
         [HashAttribute(-1583860688)]
-        [EbxFieldMetaAttribute((ushort)24883, 80u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 80u, null, false, 0)]
         [FieldIndexAttribute(16)]
         public float DensityBoundaryDecayConstant
         {
@@ -322,7 +322,7 @@ namespace Sdk.Ebx
 
 
         [HashAttribute(657391454)]
-        [EbxFieldMetaAttribute((ushort)24835, 84u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 84u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public uint StepsPerFrame
         {
@@ -338,7 +338,7 @@ namespace Sdk.Ebx
 
 
         [HashAttribute(-840739488)]
-        [EbxFieldMetaAttribute((ushort)24883, 88u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 88u, null, false, 0)]
         [FieldIndexAttribute(13)]
         public float DensityDecayRate
         {
@@ -358,7 +358,7 @@ namespace Sdk.Ebx
         /// 96-byte class size.
         /// </summary>
         [HashAttribute(-1377775483)]
-        [EbxFieldMetaAttribute((ushort)24739, 92u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 92u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public bool Enabled
         {
@@ -374,7 +374,7 @@ namespace Sdk.Ebx
 
 
         [HashAttribute(-723920371)]
-        [EbxFieldMetaAttribute((ushort)24739, 93u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 93u, null, false, 0)]
         [FieldIndexAttribute(19)]
         public bool EnabledDynamicPhysicsCollision
         {

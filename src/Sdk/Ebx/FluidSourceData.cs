@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         /// MotionVectorField is a Vec3, yet the next field starts 16 bytes later at 112.
         /// </summary>
         [HashAttribute(422593614)]
-        [EbxFieldMeta((ushort)26658, (uint)96, null, false)]
+        [EbxFieldMeta(26658, 96, null, false)]
         [FieldIndex(6)]
         public Vec3 MotionVectorField
         {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
         /// though it sits at a higher offset.
         /// </summary>
         [HashAttribute(-1421163005)]
-        [EbxFieldMeta((ushort)26658, (uint)112, null, false)]
+        [EbxFieldMeta(26658, 112, null, false)]
         [FieldIndex(4)]
         public Vec4 InColorPerSecond
         {
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
         /// run opposite to their offsets.
         /// </summary>
         [HashAttribute(404370245)]
-        [EbxFieldMeta((ushort)49, (uint)128, typeof(TextureAsset), false)]
+        [EbxFieldMeta(49, 128, typeof(TextureAsset), false)]
         [FieldIndex(9)]
         public PointerRef MotionFieldSourceTexture
         {
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(660011298)]
-        [EbxFieldMeta((ushort)49, (uint)136, typeof(TextureAsset), false)]
+        [EbxFieldMeta(49, 136, typeof(TextureAsset), false)]
         [FieldIndex(8)]
         public PointerRef DensityAndTemperatureSourceTexture
         {
@@ -59,7 +59,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1629298807)]
-        [EbxFieldMeta((ushort)24883, (uint)144, null, false)]
+        [EbxFieldMeta(24883, 144, null, false)]
         [FieldIndex(2)]
         public float InDensityPerSecond
         {
@@ -72,7 +72,7 @@ namespace Sdk.Ebx
         /// FluidInitializerData, but here it sits at offset 148 with index 11.
         /// </summary>
         [HashAttribute(-1868098693)]
-        [EbxFieldMeta((ushort)24883, (uint)148, null, false)]
+        [EbxFieldMeta(24883, 148, null, false)]
         [FieldIndex(11)]
         public float PerlinRelativeAmplitude
         {
@@ -81,7 +81,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-105972342)]
-        [EbxFieldMeta((ushort)24883, (uint)152, null, false)]
+        [EbxFieldMeta(24883, 152, null, false)]
         [FieldIndex(7)]
         public float AdditionalPressure
         {
@@ -90,7 +90,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1023492734)]
-        [EbxFieldMeta((ushort)24883, (uint)156, null, false)]
+        [EbxFieldMeta(24883, 156, null, false)]
         [FieldIndex(3)]
         public float InHeatPerSecond
         {
@@ -99,7 +99,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1236577825)]
-        [EbxFieldMeta((ushort)24883, (uint)160, null, false)]
+        [EbxFieldMeta(24883, 160, null, false)]
         [FieldIndex(12)]
         public float PerlinFrequency
         {
@@ -111,7 +111,7 @@ namespace Sdk.Ebx
         /// The two bools take one byte each, at 164 and 165.
         /// </summary>
         [HashAttribute(311903603)]
-        [EbxFieldMeta((ushort)24739, (uint)164, null, false)]
+        [EbxFieldMeta(24739, 164, null, false)]
         [FieldIndex(10)]
         public bool MotionTextureConvertUnsignedToSigned
         {
@@ -120,7 +120,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(59563220)]
-        [EbxFieldMeta((ushort)24739, (uint)165, null, false)]
+        [EbxFieldMeta(24739, 165, null, false)]
         [FieldIndex(5)]
         public bool IsVelocityField
         {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Focus change event kind, focused or unfocused.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "UiMonitorSystemShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "UiMonitorSystemShared")]
     [GuidAttribute("60b60e15-229f-a288-0d6d-fa867dd4bbf4")]
     [HashAttribute(-1408310427)]
     public enum FocusChangedEventType {

@@ -52,7 +52,7 @@ namespace Sdk.Ebx
 		/// orders differ: Player6 is index 6 but sits at offset 0.
 		/// </summary>
 		[FieldIndex(6)]
-		[Hash(unchecked((int)0x70A7CF15))]
+		[Hash(0x70A7CF15)]
 		[EbxFieldMeta(0x4085, 0x00000000U, null, false, 0)]
 		public FocusPlayerGroupId Player6
 		{
@@ -62,7 +62,7 @@ namespace Sdk.Ebx
 
 		protected FocusPlayerGroupId _Player0;
 		[FieldIndex(0)]
-		[Hash(unchecked((int)0x62318DCB))]
+		[Hash(0x62318DCB)]
 		[EbxFieldMeta(0x4085, 0x00000004U, null, false, 0)]
 		public FocusPlayerGroupId Player0
 		{
@@ -72,7 +72,7 @@ namespace Sdk.Ebx
 
 		protected FocusPlayerGroupId _Player5;
 		[FieldIndex(5)]
-		[Hash(unchecked((int)0x588BC194))]
+		[Hash(0x588BC194)]
 		[EbxFieldMeta(0x4085, 0x00000008U, null, false, 0)]
 		public FocusPlayerGroupId Player5
 		{
@@ -82,7 +82,7 @@ namespace Sdk.Ebx
 
 		protected FocusPlayerGroupId _Player3;
 		[FieldIndex(3)]
-		[Hash(unchecked((int)0x17EDBE8D))]
+		[Hash(0x17EDBE8D)]
 		[EbxFieldMeta(0x4085, 0x0000000CU, null, false, 0)]
 		public FocusPlayerGroupId Player3
 		{
@@ -122,7 +122,7 @@ namespace Sdk.Ebx
 
 		protected FocusPlayerGroupId _Player4;
 		[FieldIndex(4)]
-		[Hash(unchecked((int)0x59F36659))]
+		[Hash(0x59F36659)]
 		[EbxFieldMeta(0x4085, 0x0000001CU, null, false, 0)]
 		public FocusPlayerGroupId Player4
 		{

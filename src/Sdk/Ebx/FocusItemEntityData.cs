@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Adds no fields of its own; the base class defines the shared data.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)24, "FocusItemEntitiesShared")]
+	[EbxClassMeta(49, 8, 24, "FocusItemEntitiesShared")]
 	[Guid("249924e9-d5a2-e72e-087b-b166aad82e55")]
 	[Hash(1644830249)]
 	public class FocusItemEntityData : FocusItemEntityAbstractData {

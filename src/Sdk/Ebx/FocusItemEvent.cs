@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Events raised by focus items; values run 0 to 13 in stored order.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "FocusItemCoreShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "FocusItemCoreShared")]
     [GuidAttribute("654ebf7c-ef33-6a94-c02f-955c3de4c1c5")]
     [HashAttribute(627923933)]
     public enum FocusItemEvent {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Player group identifiers 0 to 7 are real groups.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "FocusItemEcsShared")]
+    [EbxClassMetaAttribute(24704, 8, 4, "FocusItemEcsShared")]
     [GuidAttribute("59beb214-9fef-83e8-605c-1de92e0595de")]
     [TypeInfoGuidAttribute("83e89fef-5c60-e91d-2e05-95dea7dd9fe0")]
     [HashAttribute(1565266649)]

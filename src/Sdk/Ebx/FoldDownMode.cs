@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Audio fold-down target by platform and channel layout; None 0 applies no fold-down.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AudioLegacy")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AudioLegacy")]
     [GuidAttribute("c120ccc4-ed4b-4c35-ebcb-84b81d7aecd5")]
     [HashAttribute(689821414)]
     public enum FoldDownMode {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Which foot is down, or none.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationMotionSynthesis")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationMotionSynthesis")]
     [GuidAttribute("d303f443-f13d-2447-840c-9db003657b4c")]
     [HashAttribute(-1573221295)]
     public enum FootDown {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Which foot leads a sweep, or none.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationMotionSynthesis")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationMotionSynthesis")]
     [GuidAttribute("694c14ee-cea8-735c-4369-190b3c30b020")]
     [HashAttribute(1404879636)]
     public enum FootSweep {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Members after the first take consecutive values from 0, so TeamStatType_Count is 51, the
     /// number of real stats; inserting or reordering a member shifts every later value and Count.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)8, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 8, 4, "FootballShared")]
     [GuidAttribute("7f76d18b-d939-e1d7-434a-838122114b3a")]
     [TypeInfoGuidAttribute("e1d7d939-4a43-8183-2211-4b3a887d540b")]
     [HashAttribute(1876801244)]

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// First_Non_Reserved and First alias Current (0); Last_Non_Reserved aliases NFL_Europe (7), so
     /// non-reserved types span 0..7.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
     [GuidAttribute("bd309749-7c7b-3e59-9a0a-def4245066a7")]
     [HashAttribute(1167301740)]
     public enum TeamType_DBE

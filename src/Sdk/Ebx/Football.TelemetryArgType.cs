@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Values run 0..4 in declaration order; the order must match whatever data stores these
     /// values.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)8, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 8, 4, "FootballShared")]
     [GuidAttribute("7eb34361-4786-2315-9444-cca1cf3422fe")]
     [TypeInfoGuidAttribute("23154786-4494-a1cc-cf34-22fee4c3b711")]
     [HashAttribute(-358189174)]

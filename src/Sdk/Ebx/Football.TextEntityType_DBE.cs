@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// First aliases None (0); Count is 23, one past PlayerTeam, while Invalid is set apart at 63.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
     [GuidAttribute("f55bd67f-1a63-09c3-6278-7b5546a14cc8")]
     [HashAttribute(-1069507513)]
     public enum TextEntityType_DBE

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Count is 10, but Percent follows it at 11 and Max is 12, so Count does not bound every
     /// member.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
     [GuidAttribute("fc2eef4d-72e0-1824-3680-9aaab4ea13c2")]
     [HashAttribute(-671205793)]
     public enum TextTokenType_DBE

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// R, G, B, A map to 0..3 in channel order; reordering changes which channel each value
     /// selects.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballRenderingShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballRenderingShared")]
     [GuidAttribute("4e23ffc6-2d66-df03-aa6c-6baa9ddb1524")]
     [HashAttribute(1203641252)]
     public enum TextureMixChannelMode

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Themes count up from 0 to CALRIRIO_LEGACY at 32, so adding one mid-list renumbers everything
     /// after it.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)8, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 8, 4, "FootballShared")]
     [GuidAttribute("5767c2ae-5e7b-ddb3-1b13-93cd3652bcdf")]
     [TypeInfoGuidAttribute("ddb35e7b-131b-cd93-3652-bcdf98897e61")]
     [HashAttribute(-1902362211)]

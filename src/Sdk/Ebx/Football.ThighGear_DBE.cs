@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// None and First are both 0; Max is 3, one past Small, and Invalid is 255.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
     [GuidAttribute("665bca71-e7e1-edb8-18b9-fd4c006ce632")]
     [HashAttribute(-1509323013)]
     public enum ThighGear_DBE

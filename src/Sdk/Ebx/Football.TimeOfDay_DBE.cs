@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// TimeOfDay_1_00 is 0, so each hour's value is the hour minus one: 13_00 is 12 and 24_00 is
     /// 23.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
     [GuidAttribute("3d2a0a13-ce62-dde8-7ede-254487a9f572")]
     [HashAttribute(-1564011157)]
     public enum TimeOfDay_DBE

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Pacific and First are 0; Alaska_Hawaii comes last at 8, so Max is 9; Invalid is 255.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
     [GuidAttribute("0a181429-4551-36e0-1072-4238d0319353")]
     [HashAttribute(1327584086)]
     public enum TimeZone_DBE

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// None is 0 and the eight directions take 1..8; Last is NorthWest (8) and Max is 9.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
     [GuidAttribute("3679999e-6ec7-cb5d-22ed-952ef82df3b5")]
     [HashAttribute(2119369595)]
     public enum Towel_DBE

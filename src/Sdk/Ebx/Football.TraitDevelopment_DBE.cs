@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Last is Superstar_X_Factor (3); Hidden is 4 and Count shares that value, so Hidden lies
     /// outside the counted range.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
     [GuidAttribute("e5c87864-3b6b-7427-30ad-ef74955cd13a")]
     [HashAttribute(-897888645)]
     public enum TraitDevelopment_DBE

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Pocket is 0 and First; Balanced and Scrambling are 1 and 2, so Max is 3.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
     [GuidAttribute("df64ff3b-2154-cd5c-d01e-67e001506e5a")]
     [HashAttribute(1729589417)]
     public enum TraitQBStyle_DBE

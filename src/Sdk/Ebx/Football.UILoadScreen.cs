@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Load screens take 0..6 in order, with Default at 0 for zero-filled data.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
     [GuidAttribute("fa02e98e-ad09-fac7-6801-845c0c6db399")]
     [HashAttribute(1142503797)]
     public enum UILoadScreen

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// The fifty states run alphabetically from Alabama (0) to Wyoming (49), matching
     /// Last_Valid_State_Name.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
     [GuidAttribute("21104eed-e659-1dd2-9171-d2cfe0865632")]
     [HashAttribute(-1377134973)]
     public enum US_State_DBE

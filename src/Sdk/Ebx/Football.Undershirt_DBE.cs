@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// None and First are 0; Team_Color is 3, Max is 4, and Invalid follows at 5.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
     [GuidAttribute("02b42606-d830-0d10-91d5-e821b95bbd4f")]
     [HashAttribute(-231675516)]
     public enum Undershirt_DBE

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Dark is 0 and First; Max is 3, one past Neutral. The misspelled Invald is 255.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
     [GuidAttribute("a2981e15-13cf-428c-076b-e76e707417ad")]
     [HashAttribute(-1110864310)]
     public enum UniformShade_DBE

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Home is 0 and First; the four uniform types run 0..3, so Max is 4; Invalid is 255.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
     [GuidAttribute("e8b51f1a-e8ce-0a78-2444-b7f7562bf039")]
     [HashAttribute(-159378395)]
     public enum UniformType_DBE

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// The four personalities take 0..3 and Count is 4.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)8, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 8, 4, "FootballShared")]
     [GuidAttribute("8f86e8c4-0458-302f-2d17-2d0f94494b7c")]
     [TypeInfoGuidAttribute("302f0458-172d-0f2d-9449-4b7cb4fab7cf")]
     [HashAttribute(-637532660)]

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Max is 5, one past TeamSelect_Home; Disabled is 0, the default.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
     [GuidAttribute("c9823dc6-819c-73c6-c6d5-bf1355a8e072")]
     [HashAttribute(-2107357379)]
     public enum VideoBoardAsset

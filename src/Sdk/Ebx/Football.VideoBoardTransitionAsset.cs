@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Max is 3, one past TeamSelect; Disabled at 0 is the default.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
     [GuidAttribute("d2d413be-18dc-75d6-cce6-f43f4dcce043")]
     [HashAttribute(-2036076604)]
     public enum VideoBoardTransitionAsset

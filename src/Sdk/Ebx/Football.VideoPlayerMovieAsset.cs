@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Movies have explicit values 1..17, with None at 0 for no movie.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
     [GuidAttribute("151cce3d-1d42-e60d-8fb1-b7ca4a322b00")]
     [HashAttribute(631643209)]
     public enum VideoPlayerMovieAsset

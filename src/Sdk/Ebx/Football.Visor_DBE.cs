@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Unlocked visors span None (0) to Oakley_Dark (7), matching First_Unlocked and Last_Unlocked.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
     [GuidAttribute("a92dc88d-fda1-f949-e77b-7b5dc41bf4ec")]
     [HashAttribute(1412943248)]
     public enum Visor_DBE

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Aliases split the list into ranges: bad weather runs Windy (3) to Heavy_Snow (9), rain runs
     /// 4..6 and snow 7..9.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
     [GuidAttribute("39951ea5-4159-9e75-fc32-8fac615940ce")]
     [HashAttribute(1644989682)]
     public enum Weather_DBE

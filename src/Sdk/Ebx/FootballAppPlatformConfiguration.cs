@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         /// BotfileNetworkPath is 1 and this field is 2.
         /// </summary>
         [HashAttribute(-2014053487)]
-        [EbxFieldMetaAttribute((ushort)8307, 0, null, false, 0)]
+        [EbxFieldMetaAttribute(8307, 0, null, false, 0)]
         [FieldIndexAttribute(2)]
         public CString JuiceVisionNetworkDirectory {
             get {
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
         protected CString _JuiceVisionNetworkDirectory = new CString();
         
         [HashAttribute(-898135245)]
-        [EbxFieldMetaAttribute((ushort)8307, 8, null, false, 0)]
+        [EbxFieldMetaAttribute(8307, 8, null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString BotfileNetworkPath {
             get {
@@ -41,7 +41,7 @@ namespace Sdk.Ebx {
         protected CString _BotfileNetworkPath = new CString();
         
         [HashAttribute(-1519693798)]
-        [EbxFieldMetaAttribute((ushort)24709, 16, null, false, 0)]
+        [EbxFieldMetaAttribute(24709, 16, null, false, 0)]
         [FieldIndexAttribute(0)]
         public GamePlatform Platform {
             get {

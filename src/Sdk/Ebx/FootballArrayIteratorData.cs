@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         /// PlatformScalableInt.
         /// </summary>
         [HashAttribute(-1515093208)]
-        [EbxFieldMetaAttribute((ushort)34, 40, null, false, 0)]
+        [EbxFieldMetaAttribute(34, 40, null, false, 0)]
         [FieldIndexAttribute(3)]
         public PlatformScalableInt MaxItemsPerFrame {
             get {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
         /// FieldIndex 2 puts this before MaxItemsPerFrame (3) even though it is declared after it.
         /// </summary>
         [HashAttribute(2116277502)]
-        [EbxFieldMetaAttribute((ushort)24739, 84, null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 84, null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool ManualIteration {
             get {

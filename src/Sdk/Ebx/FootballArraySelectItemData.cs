@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
         /// stored as given.
         /// </summary>
         [HashAttribute(891801661)]
-        [EbxFieldMetaAttribute((ushort)24819, 40, null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 40, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int Index {
             get {

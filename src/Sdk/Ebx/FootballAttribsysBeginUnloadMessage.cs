@@ -4,7 +4,7 @@ namespace Sdk.Ebx;
 /// Message type with no fields; the class meta gives its identity in the FootballAttribsysShared
 /// namespace.
 /// </summary>
-[EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballAttribsysShared")]
+[EbxClassMetaAttribute(16418, 8, 0, "FootballAttribsysShared")]
 [GuidAttribute("5f7bdfd9-5354-a31f-67b9-7d34ef87b102")]
 [HashAttribute(2066755400)]
 public class FootballAttribsysBeginUnloadMessage

@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
 		/// field index and meaning.
 		/// </summary>
 		[HashAttribute(2040131501)]
-		[EbxFieldMetaAttribute((ushort)49, 32, typeof(Sdk.Ebx.FootballAudioEATraxMetaDataCollection), false, 0)]
+		[EbxFieldMetaAttribute(49, 32, typeof(Sdk.Ebx.FootballAudioEATraxMetaDataCollection), false, 0)]
 		[FieldIndexAttribute(1)]
 		public PointerRef EATraxMetaData {
 			get {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
 		/// assigned.
 		/// </summary>
 		[HashAttribute(2015861585)]
-		[EbxFieldMetaAttribute((ushort)49, 40, typeof(Sdk.Ebx.FootballAudioEATraxMetaDataCollection), false, 0)]
+		[EbxFieldMetaAttribute(49, 40, typeof(Sdk.Ebx.FootballAudioEATraxMetaDataCollection), false, 0)]
 		[FieldIndexAttribute(2)]
 		public PointerRef EATraxDemoMetaData {
 			get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Entity type with no fields of its own beyond what Entity declares.
 /// </summary>
-[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "FootballAudioExtension")]
+[EbxClassMetaAttribute(49, 4, 0, "FootballAudioExtension")]
 [GuidAttribute("ea07b009-1305-c26f-cf31-bfa6d2ebba86")]
 [HashAttribute(-1167904595)]
 public class FootballAudioCommonEntity : global::Sdk.Ebx.Entity

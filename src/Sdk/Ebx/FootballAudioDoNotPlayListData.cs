@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         [IsTransientAttribute()]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8, null, false, 0)]
+        [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public new CString __Id {
             get {
@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
         protected CString __id;
         
         [HashAttribute(1760500275)]
-        [EbxFieldMetaAttribute((ushort)8307, 24, null, false, 0)]
+        [EbxFieldMetaAttribute(8307, 24, null, false, 0)]
         [FieldIndexAttribute(0)]
         public CString ProjectName {
             get {
@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
         protected CString _ProjectName = new CString();
         
         [HashAttribute(-1046751578)]
-        [EbxFieldMetaAttribute((ushort)24835, 32, null, false, 0)]
+        [EbxFieldMetaAttribute(24835, 32, null, false, 0)]
         [FieldIndexAttribute(1)]
         public uint SampleId {
             get {

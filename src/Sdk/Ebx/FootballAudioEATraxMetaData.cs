@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
         [IsTransientAttribute()]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8, null, false, 0)]
+        [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public new CString __Id {
             get {
@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
         /// Chunk 6, Parameter 7, Soundtrack 8. Declaration order does not match.
         /// </summary>
         [HashAttribute(300596402)]
-        [EbxFieldMetaAttribute((ushort)8307, 24, null, false, 0)]
+        [EbxFieldMetaAttribute(8307, 24, null, false, 0)]
         [FieldIndexAttribute(3)]
         public CString MetaData1 {
             get {
@@ -47,7 +47,7 @@ namespace Sdk.Ebx {
         /// Name therefore changes the displayed Id.
         /// </summary>
         [HashAttribute(1835484523)]
-        [EbxFieldMetaAttribute((ushort)8307, 32, null, false, 0)]
+        [EbxFieldMetaAttribute(8307, 32, null, false, 0)]
         [FieldIndexAttribute(0)]
         public CString Name {
             get {
@@ -88,7 +88,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-985632364)]
-        [EbxFieldMetaAttribute((ushort)8307, 40, null, false, 0)]
+        [EbxFieldMetaAttribute(8307, 40, null, false, 0)]
         [FieldIndexAttribute(6)]
         public CString Chunk {
             get {
@@ -102,7 +102,7 @@ namespace Sdk.Ebx {
         protected CString _Chunk = new CString();
         
         [HashAttribute(1135451293)]
-        [EbxFieldMetaAttribute((ushort)8307, 48, null, false, 0)]
+        [EbxFieldMetaAttribute(8307, 48, null, false, 0)]
         [FieldIndexAttribute(4)]
         public CString MetaData2 {
             get {
@@ -116,7 +116,7 @@ namespace Sdk.Ebx {
         protected CString _MetaData2 = new CString();
         
         [HashAttribute(-1966262942)]
-        [EbxFieldMetaAttribute((ushort)8307, 56, null, false, 0)]
+        [EbxFieldMetaAttribute(8307, 56, null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString Artist {
             get {
@@ -130,7 +130,7 @@ namespace Sdk.Ebx {
         protected CString _Artist = new CString();
         
         [HashAttribute(1859674711)]
-        [EbxFieldMetaAttribute((ushort)8307, 64, null, false, 0)]
+        [EbxFieldMetaAttribute(8307, 64, null, false, 0)]
         [FieldIndexAttribute(2)]
         public CString AlbumArtId {
             get {
@@ -144,7 +144,7 @@ namespace Sdk.Ebx {
         protected CString _AlbumArtId = new CString();
         
         [HashAttribute(-615307102)]
-        [EbxFieldMetaAttribute((ushort)8307, 72, null, false, 0)]
+        [EbxFieldMetaAttribute(8307, 72, null, false, 0)]
         [FieldIndexAttribute(5)]
         public CString Genre {
             get {
@@ -161,7 +161,7 @@ namespace Sdk.Ebx {
         /// A plain int with no validation in this class.
         /// </summary>
         [HashAttribute(-1696105177)]
-        [EbxFieldMetaAttribute((ushort)24819, 80, null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 80, null, false, 0)]
         [FieldIndexAttribute(7)]
         public int Parameter {
             get {
@@ -175,7 +175,7 @@ namespace Sdk.Ebx {
         protected int _Parameter = new int();
         
         [HashAttribute(-633224110)]
-        [EbxFieldMetaAttribute((ushort)24709, 84, null, false, 0)]
+        [EbxFieldMetaAttribute(24709, 84, null, false, 0)]
         [FieldIndexAttribute(8)]
         public SoundtrackType Soundtrack {
             get {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Creator parameters carrying one asset name; the Id annotation is computed, not stored.
 /// </summary>
-[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "FootballAudioExtensionShared")]
+[EbxClassMetaAttribute(49, 8, 16, "FootballAudioExtensionShared")]
 [GuidAttribute("eaac86ac-6520-31b3-dff6-693cf1696a4f")]
 [HashAttribute(-827786334)]
 public class FootballAudioEATraxMetaDataCollectionCreatorParams : global::Sdk.Ebx.DataContainer
@@ -18,7 +18,7 @@ public class FootballAudioEATraxMetaDataCollectionCreatorParams : global::Sdk.Eb
     /// Transient annotation at index -2, shown as "Id" in the editor; reading it goes through
     /// GetId.
     /// </summary>
-    [EbxFieldMetaAttribute((ushort)8310, (uint)8, (global::System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(8310, 8, (global::System.Type)null, false, 0)]
     [FieldIndexAttribute( -2)]
     [DisplayNameAttribute("Id")]
     [CategoryAttribute("Annotations")]
@@ -38,8 +38,8 @@ public class FootballAudioEATraxMetaDataCollectionCreatorParams : global::Sdk.Eb
     /// The asset name sits at offset 24, after the Id slot at offset 8.
     /// </summary>
     [HashAttribute(975773265)]
-    [EbxFieldMetaAttribute((ushort)8307, (uint)24, (global::System.Type)null, false, (ushort)0)]
-    [FieldIndexAttribute((int)0)]
+    [EbxFieldMetaAttribute(8307, 24, (global::System.Type)null, false, 0)]
+    [FieldIndexAttribute(0)]
     public CString AssetName
     {
         get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Field-less message type; its identity is only the GUID and hash.
 /// </summary>
-[EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballAudioExtensionShared")]
+[EbxClassMetaAttribute(16418, 8, 0, "FootballAudioExtensionShared")]
 [GuidAttribute("10d224c7-0c2a-6f49-76de-bc047023633f")]
 [HashAttribute(-526065242)]
 public class FootballAudioExtensionEaTraxPauseMessage

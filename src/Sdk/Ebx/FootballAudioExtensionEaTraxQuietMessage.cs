@@ -3,7 +3,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Field-less message type; its identity is only the GUID and hash.
 /// </summary>
-[EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballAudioExtensionShared")]
+[EbxClassMetaAttribute(16418, 8, 0, "FootballAudioExtensionShared")]
 [GuidAttribute("78e9a06e-b1cf-cccf-ba3f-095be57c6c6d")]
 [HashAttribute(-605299181)]
 public class FootballAudioExtensionEaTraxQuietMessage

@@ -3,7 +3,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Field-less message type; its identity is only the GUID and hash.
 /// </summary>
-[EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballAudioExtensionShared")]
+[EbxClassMetaAttribute(16418, 8, 0, "FootballAudioExtensionShared")]
 [GuidAttribute("2673f329-1564-1d44-35a4-576d911b4dbd")]
 [HashAttribute(1365640320)]
 public class FootballAudioExtensionEaTraxResumeMessage

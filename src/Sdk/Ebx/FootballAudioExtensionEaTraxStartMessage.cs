@@ -3,7 +3,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Field-less message type; its identity is only the GUID and hash.
 /// </summary>
-[EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballAudioExtensionShared")]
+[EbxClassMetaAttribute(16418, 8, 0, "FootballAudioExtensionShared")]
 [GuidAttribute("8c9f501b-d7d4-bec3-7f27-4a664118619a")]
 [HashAttribute(-1525066795)]
 public class FootballAudioExtensionEaTraxStartMessage

@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
 		/// differs.
 		/// </summary>
 		[HashAttribute(973001552)]
-		[EbxFieldMetaAttribute((ushort)49, 40, typeof(NewWaveSelectionBehaviorGroup), false, 0)]
+		[EbxFieldMetaAttribute(49, 40, typeof(NewWaveSelectionBehaviorGroup), false, 0)]
 		[FieldIndexAttribute(4)]
 		public PointerRef PODCASTSelectionGroupCategory {
 			get {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
 		/// with the list field of that collection because the names match.
 		/// </summary>
 		[HashAttribute(706326906)]
-		[EbxFieldMetaAttribute((ushort)49, 48, typeof(Sdk.Ebx.FootballAudioDoNotPlayListCollection), false, 0)]
+		[EbxFieldMetaAttribute(49, 48, typeof(Sdk.Ebx.FootballAudioDoNotPlayListCollection), false, 0)]
 		[FieldIndexAttribute(2)]
 		public PointerRef DoNotPlayList {
 			get {
@@ -48,7 +48,7 @@ namespace Sdk.Ebx {
 		/// Typed like the podcast field, so both pointers accept the same kind of selection group.
 		/// </summary>
 		[HashAttribute(-796932649)]
-		[EbxFieldMetaAttribute((ushort)49, 56, typeof(NewWaveSelectionBehaviorGroup), false, 0)]
+		[EbxFieldMetaAttribute(49, 56, typeof(NewWaveSelectionBehaviorGroup), false, 0)]
 		[FieldIndexAttribute(3)]
 		public PointerRef TVCommentarySelectionGroupCategory {
 			get {

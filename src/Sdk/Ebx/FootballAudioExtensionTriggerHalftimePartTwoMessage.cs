@@ -3,7 +3,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Field-less message type; the part number shows only in the type name.
 /// </summary>
-[EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballAudioExtensionShared")]
+[EbxClassMetaAttribute(16418, 8, 0, "FootballAudioExtensionShared")]
 [GuidAttribute("5ae33d10-3e29-cc71-c47d-371be44159b2")]
 [HashAttribute(-888954095)]
 public class FootballAudioExtensionTriggerHalftimePartTwoMessage

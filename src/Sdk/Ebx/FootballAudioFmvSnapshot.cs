@@ -3,7 +3,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Value type compared by content: two snapshots are equal when Name and SnapshotType both match.
 /// </summary>
-[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "FootballAudioExtensionShared")]
+[EbxClassMetaAttribute(34, 8, 8, "FootballAudioExtensionShared")]
 [GuidAttribute("27c8cb7e-26d4-b645-00b9-b3b9f2c9beae")]
 [HashAttribute(-811989186)]
 public class FootballAudioFmvSnapshot
@@ -28,8 +28,8 @@ public class FootballAudioFmvSnapshot
     /// <summary>
     /// Name at offset 0, SnapshotType at offset 8.
     /// </summary>
-    [EbxFieldMetaAttribute((ushort)8307, (uint)0, (global::System.Type)null, false, (ushort)0)]
-    [FieldIndexAttribute((int)0)]
+    [EbxFieldMetaAttribute(8307, 0, (global::System.Type)null, false, 0)]
+    [FieldIndexAttribute(0)]
     [HashAttribute(1835484523)]
     public CString Name
     {
@@ -42,8 +42,8 @@ public class FootballAudioFmvSnapshot
     }
 
     protected int _SnapshotType;
-    [EbxFieldMetaAttribute((ushort)24819, (uint)8, (global::System.Type)null, false, (ushort)0)]
-    [FieldIndexAttribute((int)1)]
+    [EbxFieldMetaAttribute(24819, 8, (global::System.Type)null, false, 0)]
+    [FieldIndexAttribute(1)]
     [HashAttribute(1082242290)]
     public int SnapshotType
     {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Maps a name to one snapshot; the Id falls back to the name when no explicit Id is set.
 /// </summary>
-[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballAudioExtensionShared")]
+[EbxClassMetaAttribute(49, 8, 24, "FootballAudioExtensionShared")]
 [GuidAttribute("6c82cbdc-c4ba-d0be-e53c-73a46580a3ea")]
 [HashAttribute(-575435690)]
 public class FootballAudioFmvSnapshotMapping : global::Sdk.Ebx.DataContainer
@@ -30,7 +30,7 @@ public class FootballAudioFmvSnapshotMapping : global::Sdk.Ebx.DataContainer
         return GetType().Name;
     }
     protected CString __id;
-    [EbxFieldMetaAttribute((ushort)8310, (uint)8, (global::System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(8310, 8, (global::System.Type)null, false, 0)]
     [FieldIndexAttribute( -2)]
     [DisplayNameAttribute("Id")]
     [CategoryAttribute("Annotations")]
@@ -51,8 +51,8 @@ public class FootballAudioFmvSnapshotMapping : global::Sdk.Ebx.DataContainer
     /// Starts with a fresh instance, so Snapshot is never null unless a caller assigns null.
     /// </summary>
     protected FootballAudioFmvSnapshot _Snapshot = new FootballAudioFmvSnapshot();
-    [EbxFieldMetaAttribute((ushort)34, (uint)24, (global::System.Type)null, false, (ushort)0)]
-    [FieldIndexAttribute((int)1)]
+    [EbxFieldMetaAttribute(34, 24, (global::System.Type)null, false, 0)]
+    [FieldIndexAttribute(1)]
     [HashAttribute(1970024400)]
     public FootballAudioFmvSnapshot Snapshot
     {
@@ -68,8 +68,8 @@ public class FootballAudioFmvSnapshotMapping : global::Sdk.Ebx.DataContainer
     /// <summary>
     /// Name is stored after Snapshot at offset 40 but has field index 0.
     /// </summary>
-    [EbxFieldMetaAttribute((ushort)8307, (uint)40, (global::System.Type)null, false, (ushort)0)]
-    [FieldIndexAttribute((int)0)]
+    [EbxFieldMetaAttribute(8307, 40, (global::System.Type)null, false, 0)]
+    [FieldIndexAttribute(0)]
     [HashAttribute(1835484523)]
     public CString Name
     {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Asset holding a list of mappings plus one default mapping.
 /// </summary>
-[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballAudioExtensionShared")]
+[EbxClassMetaAttribute(49, 8, 24, "FootballAudioExtensionShared")]
 [GuidAttribute("0b06e6cf-9f57-575d-e558-e79870fd06fa")]
 [HashAttribute(-1505350969)]
 public class FootballAudioFmvSnapshotMappingCollection : global::Sdk.Ebx.Asset
@@ -12,8 +12,8 @@ public class FootballAudioFmvSnapshotMappingCollection : global::Sdk.Ebx.Asset
     /// Array of pointers to FootballAudioFmvSnapshotMapping; starts empty, not null.
     /// </summary>
     protected global::System.Collections.Generic.List < PointerRef > _FmvSnapshotMapping = new global::System.Collections.Generic.List < PointerRef > ();
-    [EbxFieldMetaAttribute((ushort)68, (uint)40, typeof(global::Sdk.Ebx.FootballAudioFmvSnapshotMapping), (bool)true, (ushort)49)]
-    [FieldIndexAttribute((int)2)]
+    [EbxFieldMetaAttribute(68, 40, typeof(global::Sdk.Ebx.FootballAudioFmvSnapshotMapping), (bool)true, 49)]
+    [FieldIndexAttribute(2)]
     [HashAttribute(-20222684)]
     public global::System.Collections.Generic.List < PointerRef > FmvSnapshotMapping
     {
@@ -29,8 +29,8 @@ public class FootballAudioFmvSnapshotMappingCollection : global::Sdk.Ebx.Asset
     /// <summary>
     /// A single pointer, not an array; may stay unset when no default is given.
     /// </summary>
-    [EbxFieldMetaAttribute((ushort)49, (uint)32, typeof(global::Sdk.Ebx.FootballAudioFmvSnapshotMapping), (bool)false, (ushort)0)]
-    [FieldIndexAttribute((int)1)]
+    [EbxFieldMetaAttribute(49, 32, typeof(global::Sdk.Ebx.FootballAudioFmvSnapshotMapping), (bool)false, 0)]
+    [FieldIndexAttribute(1)]
     [HashAttribute(1823076960)]
     public PointerRef DefaultFmvSnapshotMapping
     {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Field-less message type; its identity is only the GUID and hash.
 /// </summary>
-[EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballAudioExtensionShared")]
+[EbxClassMetaAttribute(16418, 8, 0, "FootballAudioExtensionShared")]
 [GuidAttribute("77de4b2a-62f8-8fb1-387f-f9a950433ae9")]
 [HashAttribute(-1499400783)]
 public class FootballAudioLCUReloadCompleteMessage

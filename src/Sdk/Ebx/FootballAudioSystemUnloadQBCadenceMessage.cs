@@ -3,7 +3,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Field-less message type paired with the request message above.
 /// </summary>
-[EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballAudioExtensionShared")]
+[EbxClassMetaAttribute(16418, 8, 0, "FootballAudioExtensionShared")]
 [GuidAttribute("9516409f-679d-d295-1444-ce8b066f942d")]
 [HashAttribute(799412929)]
 public class FootballAudioSystemUnloadQBCadenceMessage

@@ -5,7 +5,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Creator parameters carrying one asset name; the Id annotation is computed, not stored.
 /// </summary>
-[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "FootballAudioExtensionShared")]
+[EbxClassMetaAttribute(49, 8, 16, "FootballAudioExtensionShared")]
 [GuidAttribute("d6823c55-4eb2-d549-81b0-8c9ab7abcd1b")]
 [HashAttribute(488982344)]
 public class FootballAudioUISoundStyleCollectionCreatorParams : global::Sdk.Ebx.DataContainer
@@ -18,7 +18,7 @@ public class FootballAudioUISoundStyleCollectionCreatorParams : global::Sdk.Ebx.
     /// Transient annotation at index -2, shown as "Id" in the editor; reading it goes through
     /// GetId.
     /// </summary>
-    [EbxFieldMetaAttribute((ushort)8310, (uint)8, (global::System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(8310, 8, (global::System.Type)null, false, 0)]
     [FieldIndexAttribute( -2)]
     [DisplayNameAttribute("Id")]
     [CategoryAttribute("Annotations")]
@@ -35,8 +35,8 @@ public class FootballAudioUISoundStyleCollectionCreatorParams : global::Sdk.Ebx.
         }
     }
     [HashAttribute(975773265)]
-    [EbxFieldMetaAttribute((ushort)8307, (uint)24, (global::System.Type)null, false, (ushort)0)]
-    [FieldIndexAttribute((int)0)]
+    [EbxFieldMetaAttribute(8307, 24, (global::System.Type)null, false, 0)]
+    [FieldIndexAttribute(0)]
     public CString AssetName
     {
         get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Asset holding a list of ints.
 /// </summary>
-[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballRenderingShared")]
+[EbxClassMetaAttribute(49, 8, 24, "FootballRenderingShared")]
 [GuidAttribute("6b1b0b01-9470-9750-dad9-6b2ae7092b07")]
 [HashAttribute(5710732)]
 public class FootballBallCullData : global::Sdk.Ebx.Asset
@@ -12,8 +12,8 @@ public class FootballBallCullData : global::Sdk.Ebx.Asset
     /// Int array at offset 32; starts empty, not null.
     /// </summary>
     protected global::System.Collections.Generic.List < int > _HideBalls = new global::System.Collections.Generic.List < int > ();
-    [EbxFieldMetaAttribute((ushort)68, (uint)32, (global::System.Type)null, (bool)true, (ushort)24819)]
-    [FieldIndexAttribute((int)1)]
+    [EbxFieldMetaAttribute(68, 32, (global::System.Type)null, (bool)true, 24819)]
+    [FieldIndexAttribute(1)]
     [HashAttribute(979101724)]
     public global::System.Collections.Generic.List < int > HideBalls
     {

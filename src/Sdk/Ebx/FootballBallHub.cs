@@ -3,7 +3,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Entity type with no fields of its own.
 /// </summary>
-[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "FootballMatchLife")]
+[EbxClassMetaAttribute(49, 4, 0, "FootballMatchLife")]
 [GuidAttribute("de4fb4b9-ddbe-9a11-e6cc-888265f74045")]
 [HashAttribute(-215537369)]
 public class FootballBallHub : global::Sdk.Ebx.Entity

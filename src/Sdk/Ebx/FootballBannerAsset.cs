@@ -3,7 +3,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Muse data asset type adding no fields to its base.
 /// </summary>
-[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballMuseShared")]
+[EbxClassMetaAttribute(49, 8, 32, "FootballMuseShared")]
 [GuidAttribute("d8005297-5fe1-cca3-6af1-4036700de297")]
 [HashAttribute(415361497)]
 public class FootballBannerAsset : global::Sdk.Ebx.MuseBaseDataAsset

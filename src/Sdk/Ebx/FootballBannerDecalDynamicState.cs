@@ -3,14 +3,14 @@ namespace Sdk.Ebx;
 /// <summary>
 /// 624-byte state, 16-aligned: banner state at 0, common state at 320, change flags at 608.
 /// </summary>
-[EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)624, "FootballBannerDecal")]
+[EbxClassMetaAttribute(16418, 16, 624, "FootballBannerDecal")]
 [GuidAttribute("27832899-b2e2-194f-ce05-b0ccffe8b0b4")]
 [HashAttribute(-869288728)]
 public class FootballBannerDecalDynamicState
 {
     protected global::Sdk.Ebx.BannerDecalSpecificStateData _BannerState = new global::Sdk.Ebx.BannerDecalSpecificStateData();
-    [EbxFieldMetaAttribute((ushort)16418, (uint)0, (global::System.Type)null, false, (ushort)0)]
-    [FieldIndexAttribute((int)1)]
+    [EbxFieldMetaAttribute(16418, 0, (global::System.Type)null, false, 0)]
+    [FieldIndexAttribute(1)]
     [HashAttribute(909488698)]
     public global::Sdk.Ebx.BannerDecalSpecificStateData BannerState
     {
@@ -23,8 +23,8 @@ public class FootballBannerDecalDynamicState
     }
 
     protected global::Sdk.Ebx.BannerDecalCommonStateData _CommonState = new global::Sdk.Ebx.BannerDecalCommonStateData();
-    [EbxFieldMetaAttribute((ushort)16418, (uint)320, (global::System.Type)null, false, (ushort)0)]
-    [FieldIndexAttribute((int)0)]
+    [EbxFieldMetaAttribute(16418, 320, (global::System.Type)null, false, 0)]
+    [FieldIndexAttribute(0)]
     [HashAttribute(1564850650)]
     public global::Sdk.Ebx.BannerDecalCommonStateData CommonState
     {
@@ -41,8 +41,8 @@ public class FootballBannerDecalDynamicState
     /// states unequal.
     /// </summary>
     protected byte _FieldFlagChanged0;
-    [EbxFieldMetaAttribute((ushort)24771, (uint)608, (global::System.Type)null, false, (ushort)0)]
-    [FieldIndexAttribute((int)2)]
+    [EbxFieldMetaAttribute(24771, 608, (global::System.Type)null, false, 0)]
+    [FieldIndexAttribute(2)]
     [HashAttribute(-673607336)]
     public byte FieldFlagChanged0
     {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Entity type with no fields of its own.
 /// </summary>
-[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "FootballBannerDecal")]
+[EbxClassMetaAttribute(49, 4, 0, "FootballBannerDecal")]
 [GuidAttribute("e140f33d-ebf3-3e84-ddd1-f65433ab9e75")]
 [HashAttribute(303035353)]
 public class FootballBannerDecalEntity : global::Sdk.Ebx.Entity

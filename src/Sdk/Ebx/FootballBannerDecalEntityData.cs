@@ -3,7 +3,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Spatial entity data adding Id at offset 96 and RenderOnTop at 100.
 /// </summary>
-[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)96, "FootballBannerDecalShared")]
+[EbxClassMetaAttribute(49, 16, 96, "FootballBannerDecalShared")]
 [GuidAttribute("ca1ccff9-c2d9-59bf-87c7-09db88057787")]
 [HashAttribute(1967750932)]
 public class FootballBannerDecalEntityData : global::Sdk.Ebx.SpatialEntityData
@@ -12,8 +12,8 @@ public class FootballBannerDecalEntityData : global::Sdk.Ebx.SpatialEntityData
     /// Field index 3 though stored first; index and offset order differ.
     /// </summary>
     protected int _Id;
-    [EbxFieldMetaAttribute((ushort)24819, (uint)96, (global::System.Type)null, false, (ushort)0)]
-    [FieldIndexAttribute((int)3)]
+    [EbxFieldMetaAttribute(24819, 96, (global::System.Type)null, false, 0)]
+    [FieldIndexAttribute(3)]
     [HashAttribute(1357574122)]
     public int Id
     {
@@ -26,8 +26,8 @@ public class FootballBannerDecalEntityData : global::Sdk.Ebx.SpatialEntityData
     }
 
     protected bool _RenderOnTop;
-    [EbxFieldMetaAttribute((ushort)24739, (uint)100, (global::System.Type)null, false, (ushort)0)]
-    [FieldIndexAttribute((int)2)]
+    [EbxFieldMetaAttribute(24739, 100, (global::System.Type)null, false, 0)]
+    [FieldIndexAttribute(2)]
     [HashAttribute(-1854481287)]
     public bool RenderOnTop
     {

@@ -3,14 +3,14 @@ namespace Sdk.Ebx;
 /// <summary>
 /// 400-byte state, 16-aligned: common state at 0, model banner state at 288, change flags at 384.
 /// </summary>
-[EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)400, "FootballBannerDecal")]
+[EbxClassMetaAttribute(16418, 16, 400, "FootballBannerDecal")]
 [GuidAttribute("fa87f8ea-0bfe-626e-96b8-170f553babe5")]
 [HashAttribute(-78134547)]
 public class FootballBannerDecalModelDynamicState
 {
     protected global::Sdk.Ebx.BannerDecalCommonStateData _CommonState = new global::Sdk.Ebx.BannerDecalCommonStateData();
-    [EbxFieldMetaAttribute((ushort)16418, (uint)0, (global::System.Type)null, false, (ushort)0)]
-    [FieldIndexAttribute((int)0)]
+    [EbxFieldMetaAttribute(16418, 0, (global::System.Type)null, false, 0)]
+    [FieldIndexAttribute(0)]
     [HashAttribute(1564850650)]
     public global::Sdk.Ebx.BannerDecalCommonStateData CommonState
     {
@@ -23,8 +23,8 @@ public class FootballBannerDecalModelDynamicState
     }
 
     protected global::Sdk.Ebx.BannerDecalModelStateData _BannerState = new global::Sdk.Ebx.BannerDecalModelStateData();
-    [EbxFieldMetaAttribute((ushort)16418, (uint)288, (global::System.Type)null, false, (ushort)0)]
-    [FieldIndexAttribute((int)1)]
+    [EbxFieldMetaAttribute(16418, 288, (global::System.Type)null, false, 0)]
+    [FieldIndexAttribute(1)]
     [HashAttribute(909488698)]
     public global::Sdk.Ebx.BannerDecalModelStateData BannerState
     {
@@ -40,8 +40,8 @@ public class FootballBannerDecalModelDynamicState
     /// Changed-field flags take part in equality and hashing.
     /// </summary>
     protected byte _FieldFlagChanged0;
-    [EbxFieldMetaAttribute((ushort)24771, (uint)384, (global::System.Type)null, false, (ushort)0)]
-    [FieldIndexAttribute((int)2)]
+    [EbxFieldMetaAttribute(24771, 384, (global::System.Type)null, false, 0)]
+    [FieldIndexAttribute(2)]
     [HashAttribute(-673607336)]
     public byte FieldFlagChanged0
     {

@@ -9,7 +9,7 @@ namespace Sdk.Ebx
     /// </summary>
     [GuidAttribute("5bd8e695-61d7-42f6-efd3-21ea0f11ec0c")]
     [HashAttribute(-41946300)]
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "FootballShared")]
+    [EbxClassMetaAttribute(49, 8, 64, "FootballShared")]
     public class FootballCharacterAppearance : DataContainer
     {
         protected CString __id;
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
         [FieldIndexAttribute(-2)]
-        [EbxFieldMetaAttribute((ushort)8310, 0x8, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 0x8, null, false, 0)]
         public CString __Id
         {
             get
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
         }
         [HashAttribute(428983313)]
         [FieldIndexAttribute(2)]
-        [EbxFieldMetaAttribute((ushort)8307, 0x18, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 0x18, null, false, 0)]
         public CString TeamAssetName
         {
             get
@@ -70,7 +70,7 @@ namespace Sdk.Ebx
         }
         [HashAttribute(1545169787)]
         [FieldIndexAttribute(0)]
-        [EbxFieldMetaAttribute((ushort)8307, 0x20, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 0x20, null, false, 0)]
         public CString AvatarInstanceId
         {
             get
@@ -88,7 +88,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(-1549309454)]
         [FieldIndexAttribute(19)]
-        [EbxFieldMetaAttribute((ushort)68, 0x28, null, true, (ushort)8307)]
+        [EbxFieldMetaAttribute(68, 0x28, null, true, 8307)]
         public System.Collections.Generic.List<CString> CulledRegions
         {
             get
@@ -102,7 +102,7 @@ namespace Sdk.Ebx
         }
         [HashAttribute(1733401909)]
         [FieldIndexAttribute(13)]
-        [EbxFieldMetaAttribute((ushort)8307, 0x30, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 0x30, null, false, 0)]
         public CString AppearanceTag
         {
             get
@@ -116,7 +116,7 @@ namespace Sdk.Ebx
         }
         [HashAttribute(1914657403)]
         [FieldIndexAttribute(9)]
-        [EbxFieldMetaAttribute((ushort)8307, 0x38, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 0x38, null, false, 0)]
         public CString FirstName
         {
             get
@@ -130,7 +130,7 @@ namespace Sdk.Ebx
         }
         [HashAttribute(679509184)]
         [FieldIndexAttribute(8)]
-        [EbxFieldMetaAttribute((ushort)8307, 0x40, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 0x40, null, false, 0)]
         public CString LastName
         {
             get
@@ -148,7 +148,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(-309624813)]
         [FieldIndexAttribute(15)]
-        [EbxFieldMetaAttribute((ushort)68, 0x48, typeof(Loadout), true, (ushort)49)]
+        [EbxFieldMetaAttribute(68, 0x48, typeof(Loadout), true, 49)]
         public System.Collections.Generic.List<PointerRef> Loadouts
         {
             get
@@ -162,7 +162,7 @@ namespace Sdk.Ebx
         }
         [HashAttribute(-1314805256)]
         [FieldIndexAttribute(4)]
-        [EbxFieldMetaAttribute((ushort)8307, 0x50, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 0x50, null, false, 0)]
         public CString UniformPrefixName
         {
             get
@@ -176,7 +176,7 @@ namespace Sdk.Ebx
         }
         [HashAttribute(975773265)]
         [FieldIndexAttribute(7)]
-        [EbxFieldMetaAttribute((ushort)8307, 0x58, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 0x58, null, false, 0)]
         public CString AssetName
         {
             get
@@ -190,7 +190,7 @@ namespace Sdk.Ebx
         }
         [HashAttribute(-62991437)]
         [FieldIndexAttribute(1)]
-        [EbxFieldMetaAttribute((ushort)24819, 0x60, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24819, 0x60, null, false, 0)]
         public int ContainerId
         {
             get
@@ -207,7 +207,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(1859552729)]
         [FieldIndexAttribute(12)]
-        [EbxFieldMetaAttribute((ushort)24803, 0x64, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24803, 0x64, null, false, 0)]
         public ushort WeightPounds
         {
             get
@@ -221,7 +221,7 @@ namespace Sdk.Ebx
         }
         [HashAttribute(-1850163203)]
         [FieldIndexAttribute(5)]
-        [EbxFieldMetaAttribute((ushort)24803, 0x66, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24803, 0x66, null, false, 0)]
         public ushort GenericHead
         {
             get
@@ -235,7 +235,7 @@ namespace Sdk.Ebx
         }
         [HashAttribute(1337071999)]
         [FieldIndexAttribute(3)]
-        [EbxFieldMetaAttribute((ushort)24803, 0x68, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24803, 0x68, null, false, 0)]
         public ushort TeamId
         {
             get
@@ -253,7 +253,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(2092970502)]
         [FieldIndexAttribute(18)]
-        [EbxFieldMetaAttribute((ushort)24771, 0x6a, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24771, 0x6a, null, false, 0)]
         public byte SportsPlayerLoadoutType
         {
             get
@@ -267,7 +267,7 @@ namespace Sdk.Ebx
         }
         [HashAttribute(-65796468)]
         [FieldIndexAttribute(16)]
-        [EbxFieldMetaAttribute((ushort)24771, 0x6b, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24771, 0x6b, null, false, 0)]
         public byte BodyType
         {
             get
@@ -281,7 +281,7 @@ namespace Sdk.Ebx
         }
         [HashAttribute(-540914842)]
         [FieldIndexAttribute(17)]
-        [EbxFieldMetaAttribute((ushort)24771, 0x6c, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24771, 0x6c, null, false, 0)]
         public byte SkinTone
         {
             get
@@ -298,7 +298,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(957709758)]
         [FieldIndexAttribute(10)]
-        [EbxFieldMetaAttribute((ushort)24771, 0x6d, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24771, 0x6d, null, false, 0)]
         public byte JerseyNumber
         {
             get
@@ -312,7 +312,7 @@ namespace Sdk.Ebx
         }
         [HashAttribute(-1837310520)]
         [FieldIndexAttribute(6)]
-        [EbxFieldMetaAttribute((ushort)24771, 0x6e, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24771, 0x6e, null, false, 0)]
         public byte HeadShape
         {
             get
@@ -326,7 +326,7 @@ namespace Sdk.Ebx
         }
         [HashAttribute(-1640637847)]
         [FieldIndexAttribute(14)]
-        [EbxFieldMetaAttribute((ushort)24771, 0x6f, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24771, 0x6f, null, false, 0)]
         public byte AvatarType
         {
             get
@@ -344,7 +344,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(730058166)]
         [FieldIndexAttribute(11)]
-        [EbxFieldMetaAttribute((ushort)24771, 0x70, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24771, 0x70, null, false, 0)]
         public byte HeightInches
         {
             get

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Keyboard, mouse and pad inputs share one int space, so many names alias the same value and
     /// reading a value back yields only one of its names.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
     [GuidAttribute("05cc83ec-ef18-7d4f-7a9e-2ae0ac7ad4a3")]
     [HashAttribute(2096436213)]
     public enum FootballInputId: int

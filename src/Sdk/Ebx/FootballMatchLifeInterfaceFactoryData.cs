@@ -5,13 +5,13 @@ namespace Sdk.Ebx
     /// <summary>
     /// Entity data that carries one interface-factory handle.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)24, "FootballMatchLifeShared")]
+    [EbxClassMeta(49, 8, 24, "FootballMatchLifeShared")]
     [Guid("27b2f678-e7ae-7970-e7b4-cdbd891c6905")]
     [Hash(504607174)]
     public class FootballMatchLifeInterfaceFactoryData : EntityData
     {
         [Hash(-1004775482)]
-        [EbxFieldMeta((ushort)16418, 32u, (Type) null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 32u, (Type) null, false, 0)]
         [FieldIndex(1)]
         public FootballInterfaceFactoryHandle InterfaceFactory
         {

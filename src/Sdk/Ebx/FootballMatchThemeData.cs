@@ -5,13 +5,13 @@ namespace Sdk.Ebx
     /// <summary>
     /// Asset wrapping a single ThemeData value.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)24, "FootballShared")]
+    [EbxClassMeta(49, 8, 24, "FootballShared")]
     [Guid("fff97f01-7c91-314f-bedc-a1d4c1799cef")]
     [Hash(-807981016)]
     public class FootballMatchThemeData : Asset
     {
         [Hash(776789343)]
-        [EbxFieldMeta((ushort)34, 32u, (Type) null, false, (ushort)0)]
+        [EbxFieldMeta(34, 32u, (Type) null, false, 0)]
         [FieldIndex(1)]
         public ThemeData MatchThemeData
         {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Game module type with no fields of its own. The class attributes alone tie it to the data.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "FootballMeshCompute")]
+    [EbxClassMeta(49, 4, 0, "FootballMeshCompute")]
     [Guid("80708715-080f-8f0d-2d05-429b2803cfc9")]
     [Hash(-562556582)]
     public class FootballMeshComputeGameModule : GameModule

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Value-compared pair of blend weights for one body region.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)4, (ushort)8, "FootballMetaMorphShared")]
+    [EbxClassMeta(16418, 4, 8, "FootballMetaMorphShared")]
     [Guid("92a9ba14-caf7-a509-3499-d06efc29e636")]
     [Hash(1486201960)]
     public class FootballMetaMorphTuningBlendRegion
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1903951449)]
-        [EbxFieldMeta((ushort)24883, 0u, (Type) null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 0u, (Type) null, false, 0)]
         [FieldIndex(0)]
         public float BarycentricBlend
         {
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
         protected float _BarycentricBlend;
 
         [Hash(-1508080004)]
-        [EbxFieldMeta((ushort)24883, 4u, (Type) null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 4u, (Type) null, false, 0)]
         [FieldIndex(1)]
         public float BaseBlend
         {

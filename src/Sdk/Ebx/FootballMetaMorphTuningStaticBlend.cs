@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Value-compared wrapper around a single float weight.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)4, (ushort)4, "FootballMetaMorphShared")]
+    [EbxClassMeta(16418, 4, 4, "FootballMetaMorphShared")]
     [Guid("71795fe2-2af3-36dc-308c-1292dac37d87")]
     [Hash(-281884024)]
     public class FootballMetaMorphTuningStaticBlend
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1887255543)]
-        [EbxFieldMeta((ushort)24883, 0u, (Type) null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 0u, (Type) null, false, 0)]
         [FieldIndex(0)]
         public float Weight
         {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// is this class's own size figure and must stay in step with the last field offset if one is
     /// added.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "FootballMatchLifeShared")]
+    [EbxClassMetaAttribute(49, 8, 40, "FootballMatchLifeShared")]
     [GuidAttribute("65da1e78-6ebc-a156-7f6d-dc781360f5b7")]
     [TypeInfoGuidAttribute("a1566ebc-6d7f-78dc-1360-f5b76c7c6672")]
     [HashAttribute(-1321080753)]
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
         /// class; index and offset order are independent and both must be kept when moving a field.
         /// </summary>
         [HashAttribute(-1004775482)]
-        [EbxFieldMetaAttribute((ushort)34, 32u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 32u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(5)]
         public FootballInterfaceFactoryHandle InterfaceFactory {
             get {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
         /// bytes in the stored layout.
         /// </summary>
         [HashAttribute(-1301641014)]
-        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(FootballSkinnedPropsAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 40u, typeof(FootballSkinnedPropsAsset), false, 0)]
         [FieldIndexAttribute(4)]
         public PointerRef SkinnedProps {
             get {
@@ -60,7 +60,7 @@ namespace Sdk.Ebx {
         /// prop blueprints share RenderableBlueprint.
         /// </summary>
         [HashAttribute(359641839)]
-        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(RenderableBlueprint), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 48u, typeof(RenderableBlueprint), false, 0)]
         [FieldIndexAttribute(1)]
         public PointerRef PropSimpleBlueprint {
             get {
@@ -72,7 +72,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-32584337)]
-        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(RenderableBlueprint), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 56u, typeof(RenderableBlueprint), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef PropCharacterBlueprint {
             get {
@@ -84,7 +84,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(674508773)]
-        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(RenderableBlueprint), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 64u, typeof(RenderableBlueprint), false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef PropUniformBlueprint {
             get {

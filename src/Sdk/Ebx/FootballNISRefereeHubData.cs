@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Size 24 gives one pointer slot at offset 32 beyond the base, matching the single field
     /// below.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballMatchLifeShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "FootballMatchLifeShared")]
     [GuidAttribute("3d98b684-0d0e-6933-66f0-bebac00c6855")]
     [TypeInfoGuidAttribute("69330d0e-f066-babe-c00c-685518104bcc")]
     [HashAttribute(1057801612)]
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         /// index.
         /// </summary>
         [HashAttribute(-1956860403)]
-        [EbxFieldMetaAttribute((ushort)49, 32u, typeof(RenderableBlueprint), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 32u, typeof(RenderableBlueprint), false, 0)]
         [FieldIndexAttribute(1)]
         public PointerRef RefereeBlueprint {
             get {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// The five value fields are four bytes apart from 32 to 48, the bool at 48 being the last.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "FootballShared")]
+    [EbxClassMetaAttribute(49, 8, 40, "FootballShared")]
     [GuidAttribute("0401fe81-875e-1b39-c247-467fa5d7fd76")]
     [TypeInfoGuidAttribute("1b39875e-47c2-7f46-a5d7-fd7678969a57")]
     [HashAttribute(-1028530679)]
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
         /// leave the indices alone.
         /// </summary>
         [HashAttribute(1998752183)]
-        [EbxFieldMetaAttribute((ushort)24819, 32u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24819, 32u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(5)]
         public int SettingValue {
             get {
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
         /// fields.
         /// </summary>
         [HashAttribute(91467874)]
-        [EbxFieldMetaAttribute((ushort)24709, 36u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 36u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.OptionType SettingType {
             get {
@@ -51,7 +51,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1973236463)]
-        [EbxFieldMetaAttribute((ushort)24709, 40u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 40u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.OptionId SettingIndex {
             get {
@@ -63,7 +63,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(614322340)]
-        [EbxFieldMetaAttribute((ushort)24709, 44u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 44u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public global::Sdk.Ebx.TeamToQueryForOption TeamToAffect {
             get {
@@ -79,7 +79,7 @@ namespace Sdk.Ebx {
         /// 44.
         /// </summary>
         [HashAttribute(2069726529)]
-        [EbxFieldMetaAttribute((ushort)24739, 48u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 48u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(4)]
         public bool KeepInSettings {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Size 32 with fields at offsets 32, 36 and 40 beyond the base; the size figure and last
     /// offset must be kept consistent.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballShared")]
+    [EbxClassMetaAttribute(49, 8, 32, "FootballShared")]
     [GuidAttribute("6219398f-18e0-fa3d-fb9e-851906513f54")]
     [TypeInfoGuidAttribute("fa3d18e0-9efb-1985-0651-3f54daf3ef74")]
     [HashAttribute(850325725)]
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         /// TeamToQuery comes first in storage but has index 3, after the two shared setting fields.
         /// </summary>
         [HashAttribute(1520474010)]
-        [EbxFieldMetaAttribute((ushort)24709, 32u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 32u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public global::Sdk.Ebx.TeamToQueryForOption TeamToQuery {
             get {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(91467874)]
-        [EbxFieldMetaAttribute((ushort)24709, 36u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 36u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.OptionType SettingType {
             get {
@@ -40,7 +40,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1973236463)]
-        [EbxFieldMetaAttribute((ushort)24709, 40u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 40u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.OptionId SettingIndex {
             get {

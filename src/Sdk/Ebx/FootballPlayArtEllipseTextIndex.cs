@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Labels run from 1 to 12, with None at 0; Count is 13 and is not a label.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
     [GuidAttribute("325ce62a-d9e3-ae70-7925-e43fca2f9acc")]
     [HashAttribute(1595805825)]
     public enum FootballPlayArtEllipseTextIndex: int

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Run is 0, so a zeroed record gets a run tail, not None, which is 4.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
     [GuidAttribute("dbad427f-90c7-2974-1aea-d45a631cdef3")]
     [HashAttribute(1159619071)]
     public enum FootballPlayArtTailType: int

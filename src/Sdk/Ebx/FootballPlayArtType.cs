@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Values are stored as ints, so adding an art type anywhere but the end shifts every later
     /// value.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
     [GuidAttribute("ed9653bf-d658-0c3f-1dde-bbdca1652af8")]
     [HashAttribute(1195496685)]
     public enum FootballPlayArtType: int

@@ -6,7 +6,7 @@ namespace Sdk.Ebx;
 /// The Guid, TypeInfoGuid and Hash attributes identify this type in the data files. Changing them
 /// breaks matching against stored records.
 /// </summary>
-[EbxClassMeta((ushort)49, (byte)8, (ushort)320, "FootballShared")]
+[EbxClassMeta(49, 8, 320, "FootballShared")]
 [Guid("57ac7519-7576-e4fe-130f-13ba872c787b")]
 [TypeInfoGuid("e4fe7576-0f13-ba13-872c-787b5b07507f")]
 [Hash(2100676023)]

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Positions are 0 to 32 in order; MAX is 33 and counts them.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)8, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 8, 4, "FootballShared")]
     [GuidAttribute("fb416c4b-37ec-52c7-de3d-0a061101c3a5")]
     [TypeInfoGuidAttribute("52c737ec-3dde-060a-1101-c3a5617cbcc9")]
     [HashAttribute(-429343093)]

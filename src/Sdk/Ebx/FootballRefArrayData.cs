@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
 		/// loaded.
 		/// </summary>
 		[HashAttribute(-59427688)]
-		[EbxFieldMetaAttribute((ushort)49, 32, typeof(DataContainer), false, 0)]
+		[EbxFieldMetaAttribute(49, 32, typeof(DataContainer), false, 0)]
 		[FieldIndexAttribute(1)]
 		public PointerRef Items {
 			get {

@@ -2,7 +2,7 @@ using Sdk;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMetaAttribute((ushort)24709, (byte)8, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 8, 4, "FootballShared")]
     [GuidAttribute("109b152e-f9f5-41a2-d256-55d52a77994c")]
     [TypeInfoGuidAttribute("41a2f9f5-56d2-d555-2a77-994c3c1217d0")]
     [HashAttribute(-1691635504)]

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// The stored byte offsets of the fields below run 32, 36, 40, 44, 48 in declaration order. The
     /// FieldIndexAttribute numbers are a separate ordering and do not follow that sequence.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "FootballRenderingShared")]
+    [EbxClassMetaAttribute(49, 8, 40, "FootballRenderingShared")]
     [GuidAttribute("81f4ad22-e229-2ce3-ce21-a01250e90f95")]
     [TypeInfoGuidAttribute("2ce3e229-21ce-12a0-50e9-0f9554c54b7b")]
     [HashAttribute(1461521602)]
@@ -18,7 +18,7 @@ namespace Sdk.Ebx {
         /// field index cannot be derived from each other.
         /// </summary>
         [HashAttribute(1735737789)]
-        [EbxFieldMetaAttribute((ushort)24883, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 32u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float MaxDelayLowFrequency {
             get {
@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-818370967)]
-        [EbxFieldMetaAttribute((ushort)24819, 36u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24819, 36u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int NumInstancesHighFrequency {
             get {
@@ -40,7 +40,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1147674079)]
-        [EbxFieldMetaAttribute((ushort)24819, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24819, 40u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int NumInstancesLowFrequency {
             get {
@@ -51,7 +51,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(2082205408)]
-        [EbxFieldMetaAttribute((ushort)24883, 44u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 44u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float MaxDelayHighFrequency {
             get {
@@ -66,7 +66,7 @@ namespace Sdk.Ebx {
         /// begin at 32.
         /// </summary>
         [HashAttribute(1502667539)]
-        [EbxFieldMetaAttribute((ushort)24739, 48u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 48u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public bool IsHighFrequency {
             get {

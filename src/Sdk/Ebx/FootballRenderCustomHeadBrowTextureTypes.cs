@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// None is last at 8, so zero selects Downward rather than no texture.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)8, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 8, 4, "FootballShared")]
     [GuidAttribute("31c8effc-b36d-c97c-d274-1db24d44d777")]
     [TypeInfoGuidAttribute("c97cb36d-74d2-b21d-4d44-d777754da48e")]
     [HashAttribute(-574101355)]

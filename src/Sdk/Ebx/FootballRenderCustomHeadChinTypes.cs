@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// None is 5; the CUT entries keep their slots so later values do not shift.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)8, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 8, 4, "FootballShared")]
     [GuidAttribute("1afa12fe-2ee2-05e2-44d0-3359017f5da2")]
     [TypeInfoGuidAttribute("05e22ee2-d044-5933-017f-5da24046fef1")]
     [HashAttribute(1021688057)]

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// CUT entries stay in place to hold the numbering; None is 6.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)8, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 8, 4, "FootballShared")]
     [GuidAttribute("af3fdfa3-5f46-3ef6-3011-82ac43f3f95b")]
     [TypeInfoGuidAttribute("3ef65f46-1130-ac82-43f3-f95ba8e24436")]
     [HashAttribute(-52929978)]

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// CUT entries keep their slots so Hooded stays 3 and Prominent 7; None is 9.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)8, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 8, 4, "FootballShared")]
     [GuidAttribute("57046d3a-fcfb-bdd8-10b0-6035498171a3")]
     [TypeInfoGuidAttribute("bdd8fcfb-b010-3560-4981-71a36e32425e")]
     [HashAttribute(-263445801)]

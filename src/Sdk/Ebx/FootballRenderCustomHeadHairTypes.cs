@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// None and Default are both 0, so a zeroed record reads as no hair.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)8, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 8, 4, "FootballShared")]
     [GuidAttribute("926637fd-75d3-9a5a-9181-11bb2e2ea167")]
     [TypeInfoGuidAttribute("9a5a75d3-8191-bb11-2e2e-a1673cbc558c")]
     [HashAttribute(1652165179)]

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// CUT entries keep Round at 2; None is 4.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)8, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 8, 4, "FootballShared")]
     [GuidAttribute("51572351-db23-3e11-93f5-9cfd972eacda")]
     [TypeInfoGuidAttribute("3e11db23-f593-fd9c-972e-acda9017db00")]
     [HashAttribute(-1644176222)]

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// None is last at 6, so zero means Bow, not no mouth.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)8, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 8, 4, "FootballShared")]
     [GuidAttribute("0545196a-f99e-9b07-59ff-b5900d3fac5b")]
     [TypeInfoGuidAttribute("9b07f99e-ff59-90b5-0d3f-ac5ba8dcc306")]
     [HashAttribute(1801913263)]

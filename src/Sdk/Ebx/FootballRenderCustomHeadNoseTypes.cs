@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// CUT entries hold their slots so Button stays 3 and Hooked stays 6; None is 8.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)8, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 8, 4, "FootballShared")]
     [GuidAttribute("3a1cca0d-c11b-f113-84bf-ed04fc839bc4")]
     [TypeInfoGuidAttribute("f113c11b-bf84-04ed-fc83-9bc496570dd0")]
     [HashAttribute(1905044045)]

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// None is 0, so a zeroed record shows no detail; the numbered variants run 1 to 14.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)8, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 8, 4, "FootballShared")]
     [GuidAttribute("9ec1f218-396f-ea87-9f5e-a0d02dafc1ef")]
     [TypeInfoGuidAttribute("ea87396f-5e9f-d0a0-2daf-c1efd7ac2957")]
     [HashAttribute(-1839251494)]

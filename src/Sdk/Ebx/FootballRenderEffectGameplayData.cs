@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Field indices here follow neither declaration nor offset order. The lists sit at 32 and 40
     /// with indices 6 and 5, and the four floats at 64 to 76 with indices 1, 4, 2, 3.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballRenderingShared")]
+    [EbxClassMetaAttribute(49, 8, 56, "FootballRenderingShared")]
     [GuidAttribute("c151f4b8-ee92-c087-69a6-5a76a01bfb19")]
     [TypeInfoGuidAttribute("c087ee92-a669-765a-a01b-fb19b4fa7819")]
     [HashAttribute(358550030)]
@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
         /// The metadata names GameplaySetting as the target type of each pointer in this list.
         /// </summary>
         [HashAttribute(-290611132)]
-        [EbxFieldMetaAttribute((ushort)68, 32u, typeof(global::Sdk.Ebx.GameplaySetting), true, (ushort)49)]
+        [EbxFieldMetaAttribute(68, 32u, typeof(global::Sdk.Ebx.GameplaySetting), true, 49)]
         [FieldIndexAttribute(6)]
         public global::System.Collections.Generic.List<PointerRef> GameplaySettings {
             get {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1021103866)]
-        [EbxFieldMetaAttribute((ushort)68, 40u, typeof(global::Sdk.Ebx.WorldSetting), true, (ushort)49)]
+        [EbxFieldMetaAttribute(68, 40u, typeof(global::Sdk.Ebx.WorldSetting), true, 49)]
         [FieldIndexAttribute(5)]
         public global::System.Collections.Generic.List<PointerRef> WorldSettings {
             get {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx {
         /// this field spans offsets 48 to 63.
         /// </summary>
         [HashAttribute(1198526115)]
-        [EbxFieldMetaAttribute((ushort)34, 48u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 48u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public global::Sdk.Ebx.AntRef SpecialMomentGameState {
             get {
@@ -64,7 +64,7 @@ namespace Sdk.Ebx {
         /// FieldDegradation at 68, PrecipitationLevel at 72 and FieldNatural at 76.
         /// </summary>
         [HashAttribute(322076988)]
-        [EbxFieldMetaAttribute((ushort)24883, 64u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 64u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float TemperatureLevel {
             get {
@@ -75,7 +75,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-150354968)]
-        [EbxFieldMetaAttribute((ushort)24883, 68u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 68u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float FieldDegradation {
             get {
@@ -86,7 +86,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-266096344)]
-        [EbxFieldMetaAttribute((ushort)24883, 72u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 72u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float PrecipitationLevel {
             get {
@@ -97,7 +97,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(658587672)]
-        [EbxFieldMetaAttribute((ushort)24883, 76u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 76u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float FieldNatural {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// TargetType at offset 32 is followed by the SecondaryLane bool at 36. The enum therefore
     /// occupies the 4 bytes between them.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballRenderingShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "FootballRenderingShared")]
     [GuidAttribute("0a710609-cba1-2e0a-7701-d6afd0865ecd")]
     [TypeInfoGuidAttribute("2e0acba1-0177-afd6-d086-5ecdf0a9c29a")]
     [HashAttribute(714279868)]
@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
         protected global::Sdk.Ebx.TargetType _TargetType;
         protected bool _SecondaryLane;
         [HashAttribute(-647371655)]
-        [EbxFieldMetaAttribute((ushort)24709, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.TargetType TargetType {
             get {
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1162484845)]
-        [EbxFieldMetaAttribute((ushort)24739, 36u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 36u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool SecondaryLane {
             get {

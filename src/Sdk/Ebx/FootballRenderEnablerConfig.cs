@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// matches the declared size of 8. It overrides Equals and GetHashCode so two configs compare
     /// by their flag values rather than by reference.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)8, "FootballRenderingShared")]
+    [EbxClassMetaAttribute(16418, 1, 8, "FootballRenderingShared")]
     [GuidAttribute("d6061c88-dbba-1c22-5c38-7db61031f65a")]
     [TypeInfoGuidAttribute("1c22dbba-385c-b67d-1031-f65a48455a5c")]
     [HashAttribute(-172481928)]
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
         /// index 0 and Appearance has index 7.
         /// </summary>
         [HashAttribute(1545231809)]
-        [EbxFieldMetaAttribute((ushort)24739, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 0u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public bool Models {
             get {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(512710054)]
-        [EbxFieldMetaAttribute((ushort)24739, 1u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 1u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public bool Sublevel {
             get {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1401217301)]
-        [EbxFieldMetaAttribute((ushort)24739, 2u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 2u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public bool VEs {
             get {
@@ -55,7 +55,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1793387128)]
-        [EbxFieldMetaAttribute((ushort)24739, 3u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 3u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool Enlighten {
             get {
@@ -66,7 +66,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1269514175)]
-        [EbxFieldMetaAttribute((ushort)24739, 4u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 4u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public bool Appearance {
             get {
@@ -77,7 +77,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1077524939)]
-        [EbxFieldMetaAttribute((ushort)24739, 5u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 5u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool Lights {
             get {
@@ -88,7 +88,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-677596236)]
-        [EbxFieldMetaAttribute((ushort)24739, 6u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 6u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool Flares {
             get {
@@ -99,7 +99,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(895958023)]
-        [EbxFieldMetaAttribute((ushort)24739, 7u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 7u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public bool RVs {
             get {

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballRenderingShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "FootballRenderingShared")]
     [GuidAttribute("03d1edc1-ce20-19d8-486a-1d23597e539a")]
     [TypeInfoGuidAttribute("19d8ce20-6a48-231d-597e-539a0d84b569")]
     [HashAttribute(1906725449)]
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         /// is listed.
         /// </summary>
         [HashAttribute(-342771853)]
-        [EbxFieldMetaAttribute((ushort)34, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.FootballRenderEnablerConfig Config {
             get {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// last field, Rad_SkyBoxEnable; the field offsets below are laid out against it, so adding,
     /// removing or resizing a field means updating this value and every later offset together.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)336, "FootballRenderingShared")]
+    [EbxClassMetaAttribute(49, 16, 336, "FootballRenderingShared")]
     [GuidAttribute("a380466e-1f16-9cfc-965a-57aaccce7add")]
     [HashAttribute(1865424908)]
     public class FootballRenderSkyData : Asset

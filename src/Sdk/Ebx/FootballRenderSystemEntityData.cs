@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Record describing one spawned player. A size of 144 is declared, although the last field,
     /// InitDataIteratorIndex, sits at offset 176.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)144, "FootballRenderingShared")]
+    [EbxClassMetaAttribute(49, 16, 144, "FootballRenderingShared")]
     [GuidAttribute("fe2b3dea-20a5-0f72-9fa6-7a18743b7bc1")]
     [HashAttribute(-683116998)]
     public class FootballRenderSystemEntityData : EntityData

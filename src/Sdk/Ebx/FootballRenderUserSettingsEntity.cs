@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Settings entity type with no fields, so its size is 0.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "FootballRendering")]
+    [EbxClassMetaAttribute(49, 4, 0, "FootballRendering")]
     [GuidAttribute("c074a3da-9075-b90c-b7f8-348bbe36f0da")]
     [HashAttribute(345247)]
     public class FootballRenderUserSettingsEntity : Entity

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// The X, Y, Z components of each vector sit in consecutive slots, so PreviousPositionX is 4
     /// and PredictedVelocityZ is 21.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)8, (ushort)4, "FootballRenderingShared")]
+    [EbxClassMetaAttribute(24709, 8, 4, "FootballRenderingShared")]
     [GuidAttribute("d923b6df-4211-472c-9515-2c48619407a9")]
     [TypeInfoGuidAttribute("472c4211-1595-482c-6194-07a91162a8b1")]
     [HashAttribute(-486698786)]

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Replay entity type with no fields, registered under the broadcast module.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "FootballBroadcast")]
+    [EbxClassMetaAttribute(49, 4, 0, "FootballBroadcast")]
     [GuidAttribute("346daa79-08ed-c65e-ed7e-6b02ac5c8a20")]
     [HashAttribute(319893720)]
     public class FootballReplayEntity : Entity

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
   /// <summary>
   /// Blueprint creator parameters: an asset name at offset 24 and an int at 32.
   /// </summary>
-  [EbxClassMeta((ushort)49, (byte)8, (ushort)16, "FootballSLCShared"), Guid("e8b917fd-0744-c2f0-3360-d2f0ce04d27e"), HashAttribute(-1939556092)]
+  [EbxClassMeta(49, 8, 16, "FootballSLCShared"), Guid("e8b917fd-0744-c2f0-3360-d2f0ce04d27e"), HashAttribute(-1939556092)]
   public class FootballSLCAnimatableWrapperEntityBlueprintCreatorParameters : DataContainer
   {
     protected CString __id;
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Editor-only id; it is never stored, and FieldIndex -2 keeps it out of field order.
     /// </summary>
-    [IsTransient, DisplayName("Id"), Category("Annotations"), EbxFieldMeta((ushort)8310, (uint)8, null, false, (ushort)0), FieldIndex(-2)]
+    [IsTransient, DisplayName("Id"), Category("Annotations"), EbxFieldMeta(8310, 8, null, false, 0), FieldIndex(-2)]
     public CString __Id
     {
       get
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
 
     protected CString _AssetName;
 
-    [Hash(975773265), EbxFieldMeta((ushort)8307, (uint)24, null, false, (ushort)0), FieldIndex(0)]
+    [Hash(975773265), EbxFieldMeta(8307, 24, null, false, 0), FieldIndex(0)]
     public CString AssetName
     {
       get
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Int at offset 32, directly after the 8-byte name slot at 24.
     /// </summary>
-    [Hash(876253323), EbxFieldMeta((ushort)24819, (uint)32, null, false, (ushort)0), FieldIndex(1)]
+    [Hash(876253323), EbxFieldMeta(24819, 32, null, false, 0), FieldIndex(1)]
     public int BlueprintIntField
     {
       get

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
   /// <summary>
   /// Message type with no fields and no base class; only its metadata identifies it.
   /// </summary>
-  [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "FootballSLCShared"), Guid("7441db49-c5ea-3c6a-b715-8e72df64d92d"), HashAttribute(818806870)]
+  [EbxClassMeta(16418, 8, 0, "FootballSLCShared"), Guid("7441db49-c5ea-3c6a-b715-8e72df64d92d"), HashAttribute(818806870)]
   public class FootballSLCInterfaceGetInterfaceMessage
   {
 

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
   /// <summary>
   /// Message type with no fields and no base class; only its metadata identifies it.
   /// </summary>
-  [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "FootballSLCShared"), Guid("d68424a4-014d-e70a-e1dd-b8dcad242a90"), HashAttribute(-1944334129)]
+  [EbxClassMeta(16418, 8, 0, "FootballSLCShared"), Guid("d68424a4-014d-e70a-e1dd-b8dcad242a90"), HashAttribute(-1944334129)]
   public class FootballSLCInterfaceGetInterfaceResponseMessage
   {
 

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
   /// <summary>
   /// Message type with no fields and no base class; only its metadata identifies it.
   /// </summary>
-  [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "FootballSLCShared"), Guid("e10f2616-12f2-d39c-7bae-166fa9c1de45"), HashAttribute(892892745)]
+  [EbxClassMeta(16418, 8, 0, "FootballSLCShared"), Guid("e10f2616-12f2-d39c-7bae-166fa9c1de45"), HashAttribute(892892745)]
   public class FootballSLCInterfaceNotifySceneCreateMessage
   {
 

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Holds a single int at offset 32, the first offset after the EntityData base data.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "FootballShared")]
     [GuidAttribute("a4b67a4b-ea90-80b1-39a7-0da5e1dbcd5a")]
     [TypeInfoGuidAttribute("80b1ea90-a739-a50d-e1db-cd5abbae59a6")]
     [HashAttribute(1591746982)]
@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         /// </summary>
         protected int _PlayerHeight;
         [HashAttribute(21104660)]
-        [EbxFieldMetaAttribute((ushort)24819, 32u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24819, 32u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public int PlayerHeight {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Picks teams, coaches, colours and player sets for both sides. Every reference field is a
     /// PointerRef occupying eight bytes from offset 32 to 104, with Choice at 112.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "FootballMatchLifeShared")]
+    [EbxClassMetaAttribute(49, 8, 64, "FootballMatchLifeShared")]
     [GuidAttribute("bd0d8caa-1690-0b76-3420-d6fddf5eba01")]
     [TypeInfoGuidAttribute("0b761690-2034-fdd6-df5e-ba016ad64ff6")]
     [HashAttribute(-245757041)]
@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
         protected PointerRef _MixMatchHomeActiveAsset;
         protected int _Choice;
         [HashAttribute(1671671502)]
-        [EbxFieldMetaAttribute((ushort)49, 32u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 32u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(5)]
         public PointerRef HomeCoach {
             get {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1756917937)]
-        [EbxFieldMetaAttribute((ushort)49, 40u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 40u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public PointerRef HomeTeam {
             get {
@@ -51,7 +51,7 @@ namespace Sdk.Ebx {
         /// they point to.
         /// </summary>
         [HashAttribute(979360632)]
-        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(global::Sdk.Ebx.FootballTeamColorData), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 48u, typeof(global::Sdk.Ebx.FootballTeamColorData), false, 0)]
         [FieldIndexAttribute(10)]
         public PointerRef HomeTeamColorData {
             get {
@@ -62,7 +62,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(492952560)]
-        [EbxFieldMetaAttribute((ushort)49, 56u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 56u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(6)]
         public PointerRef AwayCoach {
             get {
@@ -73,7 +73,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-870129469)]
-        [EbxFieldMetaAttribute((ushort)49, 64u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 64u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef AwayTeam {
             get {
@@ -88,7 +88,7 @@ namespace Sdk.Ebx {
         /// other side's value.
         /// </summary>
         [HashAttribute(1090926953)]
-        [EbxFieldMetaAttribute((ushort)49, 72u, typeof(global::Sdk.Ebx.FootballTeamColorData), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 72u, typeof(global::Sdk.Ebx.FootballTeamColorData), false, 0)]
         [FieldIndexAttribute(9)]
         public PointerRef AwayTeamColorData {
             get {
@@ -103,7 +103,7 @@ namespace Sdk.Ebx {
         /// and 104 for the home side.
         /// </summary>
         [HashAttribute(2033728144)]
-        [EbxFieldMetaAttribute((ushort)49, 80u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 80u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(8)]
         public PointerRef MixMatchAwayActiveAsset {
             get {
@@ -114,7 +114,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-951338458)]
-        [EbxFieldMetaAttribute((ushort)49, 88u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 88u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef HomePlayers {
             get {
@@ -125,7 +125,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(805412287)]
-        [EbxFieldMetaAttribute((ushort)49, 96u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 96u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(4)]
         public PointerRef AwayPlayers {
             get {
@@ -136,7 +136,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-955166701)]
-        [EbxFieldMetaAttribute((ushort)49, 104u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 104u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(7)]
         public PointerRef MixMatchHomeActiveAsset {
             get {
@@ -151,7 +151,7 @@ namespace Sdk.Ebx {
         /// code that reads the asset.
         /// </summary>
         [HashAttribute(81667939)]
-        [EbxFieldMetaAttribute((ushort)24819, 112u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24819, 112u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(11)]
         public int Choice {
             get {

@@ -9,7 +9,7 @@ namespace Sdk.Ebx
   /// Settings container; each property's EbxFieldMeta offset places it in the stored layout, so
   /// offsets must not change.
   /// </summary>
-  [EbxClassMeta((ushort)49, (byte)8, (ushort)24, "FootballServerSettings"), Guid("c0c144a2-f739-25eb-8a75-c0cd322087c9"), HashAttribute(-1725299537)]
+  [EbxClassMeta(49, 8, 24, "FootballServerSettings"), Guid("c0c144a2-f739-25eb-8a75-c0cd322087c9"), HashAttribute(-1725299537)]
   public class FootballServerSettings : DataContainer
   {
     protected CString __id;
@@ -18,7 +18,7 @@ namespace Sdk.Ebx
     /// Transient display id, only for the editor; FieldIndex -2 keeps it apart from the real stored
     /// fields.
     /// </summary>
-    [IsTransient, DisplayName("Id"), Category("Annotations"), EbxFieldMeta((ushort)8310, (uint)8, null, false, (ushort)0), FieldIndex(-2)]
+    [IsTransient, DisplayName("Id"), Category("Annotations"), EbxFieldMeta(8310, 8, null, false, 0), FieldIndex(-2)]
     public CString __Id
     {
       get
@@ -38,7 +38,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Offset 24 follows the id at 8; the three service names sit 8 bytes apart at 24, 32 and 40.
     /// </summary>
-    [Hash(-1231883393), EbxFieldMeta((ushort)8307, (uint)24, null, false, (ushort)0), FieldIndex(0)]
+    [Hash(-1231883393), EbxFieldMeta(8307, 24, null, false, 0), FieldIndex(0)]
     public CString DefaultServiceName
     {
       get
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
 
     protected CString _DefaultAccessTrialServiceName;
 
-    [Hash(1706812986), EbxFieldMeta((ushort)8307, (uint)32, null, false, (ushort)0), FieldIndex(1)]
+    [Hash(1706812986), EbxFieldMeta(8307, 32, null, false, 0), FieldIndex(1)]
     public CString DefaultAccessTrialServiceName
     {
       get
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
 
     protected CString _DefaultEAAccessServiceName;
 
-    [Hash(140840100), EbxFieldMeta((ushort)8307, (uint)40, null, false, (ushort)0), FieldIndex(2)]
+    [Hash(140840100), EbxFieldMeta(8307, 40, null, false, 0), FieldIndex(2)]
     public CString DefaultEAAccessServiceName
     {
       get
@@ -86,7 +86,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Enum stored at offset 48, after the last name field at 40.
     /// </summary>
-    [Hash(-2070287001), EbxFieldMeta((ushort)24709, (uint)48, null, false, (ushort)0), FieldIndex(3)]
+    [Hash(-2070287001), EbxFieldMeta(24709, 48, null, false, 0), FieldIndex(3)]
     public LoginEnvironmentNames ServiceEnvironment
     {
       get

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Extends IClothSimAdjusterEntityData, so its own fields start at offset 40, not 32 as in the
     /// EntityData classes here.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballMatchLifeShared")]
+    [EbxClassMetaAttribute(49, 8, 32, "FootballMatchLifeShared")]
     [GuidAttribute("5995e793-aa45-8ba2-48f4-ff2df425c711")]
     [TypeInfoGuidAttribute("8ba2aa45-f448-2dff-f425-c71187b1ddab")]
     [HashAttribute(-1803487471)]
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         /// </summary>
         protected uint _PlayerCObjHandle;
         [HashAttribute(635778985)]
-        [EbxFieldMetaAttribute((ushort)24819, 40u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24819, 40u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public int TeamSide {
             get {
@@ -26,7 +26,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-2073679630)]
-        [EbxFieldMetaAttribute((ushort)24835, 44u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 44u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public uint PlayerCObjHandle {
             get {

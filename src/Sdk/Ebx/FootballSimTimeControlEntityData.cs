@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Update rate for the simulation, held as one float at offset 32.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "FootballShared")]
     [GuidAttribute("cb65b319-db82-820d-c108-9240153e3958")]
     [TypeInfoGuidAttribute("820ddb82-08c1-4092-153e-395854fdcbe4")]
     [HashAttribute(-900920154)]
@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         /// </summary>
         protected float _SimUpdateFrequency;
         [HashAttribute(-192714098)]
-        [EbxFieldMetaAttribute((ushort)24883, 32u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 32u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public float SimUpdateFrequency {
             get {

@@ -2,12 +2,12 @@ namespace Sdk.Ebx {
     /// <summary>
     /// SkinnedProps and HeadTables are value lists at 32 and 40, each an 8-byte slot.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "FootballShared")]
     [GuidAttribute("2c594ae9-4f34-8650-6ee8-18f3fec1d0b6")]
     [TypeInfoGuidAttribute("86504f34-e86e-f318-fec1-d0b67ae6568b")]
     [HashAttribute(1555496355)]
     public class FootballSkinnedPropsAsset : Asset {
-        [HashAttribute(-1301641014)][EbxFieldMetaAttribute((ushort)68, 32u, typeof(SkinnedProp), true, (ushort)34)][FieldIndexAttribute(1)]
+        [HashAttribute(-1301641014)][EbxFieldMetaAttribute(68, 32u, typeof(SkinnedProp), true, 34)][FieldIndexAttribute(1)]
         public System.Collections.Generic.List<SkinnedProp> SkinnedProps {
             get {
                 return _SkinnedProps;
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
                 _SkinnedProps = value;
             }
         }
-        [HashAttribute(-344483105)][EbxFieldMetaAttribute((ushort)68, 40u, typeof(HeadTable), true, (ushort)34)][FieldIndexAttribute(2)]
+        [HashAttribute(-344483105)][EbxFieldMetaAttribute(68, 40u, typeof(HeadTable), true, 34)][FieldIndexAttribute(2)]
         public System.Collections.Generic.List<HeadTable> HeadTables {
             get {
                 return _HeadTables;

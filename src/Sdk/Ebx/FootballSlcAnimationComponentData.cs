@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// The four fields fill offsets 256 to 280, past the base layout; the declared size of 256 is
     /// smaller than that, so the meta values must be kept as they are, not recomputed.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)256, "FootballSLCShared")]
+    [EbxClassMetaAttribute(49, 16, 256, "FootballSLCShared")]
     [GuidAttribute("2f3b94f9-1d10-2d97-b751-7782565a1c82")]
     [TypeInfoGuidAttribute("2d971d10-51b7-8277-565a-1c820286a4c6")]
     [HashAttribute(638193920)]
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         /// Field offsets step by 8 because each PointerRef takes an 8-byte slot: 256, then 264,
         /// then 272.
         /// </summary>
-        [HashAttribute(1570290263)][EbxFieldMetaAttribute((ushort)49, 256u, typeof(SwarmAnimationPool), false, (ushort)0)][FieldIndexAttribute(41)]
+        [HashAttribute(1570290263)][EbxFieldMetaAttribute(49, 256u, typeof(SwarmAnimationPool), false, 0)][FieldIndexAttribute(41)]
         public PointerRef CrowdAnimationPool_CalririoSLCCharacters {
             get {
                 return _CrowdAnimationPool_CalririoSLCCharacters;
@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
         /// The field index (39) differs from declaration order, so serialisation follows
         /// FieldIndex, not the order of the source.
         /// </summary>
-        [HashAttribute(-592078155)][EbxFieldMetaAttribute((ushort)49, 264u, typeof(SwarmAnimationPool), false, (ushort)0)][FieldIndexAttribute(39)]
+        [HashAttribute(-592078155)][EbxFieldMetaAttribute(49, 264u, typeof(SwarmAnimationPool), false, 0)][FieldIndexAttribute(39)]
         public PointerRef CrowdAnimationPool_CalririoStadium {
             get {
                 return _CrowdAnimationPool_CalririoStadium;
@@ -38,7 +38,7 @@ namespace Sdk.Ebx {
                 _CrowdAnimationPool_CalririoStadium = value;
             }
         }
-        [HashAttribute(737106994)][EbxFieldMetaAttribute((ushort)49, 272u, typeof(SwarmAnimationPool), false, (ushort)0)][FieldIndexAttribute(40)]
+        [HashAttribute(737106994)][EbxFieldMetaAttribute(49, 272u, typeof(SwarmAnimationPool), false, 0)][FieldIndexAttribute(40)]
         public PointerRef CrowdAnimationPool_CalririoSLCPlayers {
             get {
                 return _CrowdAnimationPool_CalririoSLCPlayers;
@@ -50,7 +50,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The enum sits at 280, right after the last pointer slot at 272 plus 8.
         /// </summary>
-        [HashAttribute(-2088190772)][EbxFieldMetaAttribute((ushort)24709, 280u, (System.Type)null, false, (ushort)0)][FieldIndexAttribute(38)]
+        [HashAttribute(-2088190772)][EbxFieldMetaAttribute(24709, 280u, (System.Type)null, false, 0)][FieldIndexAttribute(38)]
         public FootballSlcAnimationComponentAnimatableType ComponentAnimatableType {
             get {
                 return _ComponentAnimatableType;

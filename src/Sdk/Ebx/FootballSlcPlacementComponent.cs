@@ -7,7 +7,7 @@ namespace Sdk.Ebx
   /// <summary>
   /// Crowd placement component subtype with no fields, identified by its metadata.
   /// </summary>
-  [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "FootballSLC"), Guid("22f659a4-0423-6520-90a7-896878909301"), HashAttribute(986367362)]
+  [EbxClassMeta(49, 4, 0, "FootballSLC"), Guid("22f659a4-0423-6520-90a7-896878909301"), HashAttribute(986367362)]
   public class FootballSlcPlacementComponent : CrowdPlacementComponent
   {
 

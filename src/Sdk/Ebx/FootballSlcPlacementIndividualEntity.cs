@@ -7,7 +7,7 @@ namespace Sdk.Ebx
   /// <summary>
   /// Crowd individual placement subtype with no own fields, identified by its GUID and hash.
   /// </summary>
-  [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "FootballSLC"), Guid("03613381-ff4d-eae1-b7b6-f0d3000bdaf1"), HashAttribute(-306457201)]
+  [EbxClassMeta(49, 4, 0, "FootballSLC"), Guid("03613381-ff4d-eae1-b7b6-f0d3000bdaf1"), HashAttribute(-306457201)]
   public class FootballSlcPlacementIndividualEntity : CrowdPlacementIndividualEntity
   {
 

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Unassigned is 0, so a zeroed entry has no type; count is 15 and is not a type.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)8, (ushort)4, "FootballSLCShared")]
+    [EbxClassMetaAttribute(24709, 8, 4, "FootballSLCShared")]
     [GuidAttribute("5a6ac0a5-699d-86ca-7448-58207a5faa8a")]
     [TypeInfoGuidAttribute("86ca699d-4874-2058-7a5f-aa8a6263fd3a")]
     [HashAttribute(-1784498693)]

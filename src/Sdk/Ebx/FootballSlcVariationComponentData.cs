@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// The declared size of 208 is below the last field offset of 232, so the layout values are
     /// read as given and not checked against each other.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)208, "FootballSLCShared")]
+    [EbxClassMetaAttribute(49, 16, 208, "FootballSLCShared")]
     [GuidAttribute("9e2c1559-586b-023d-1bc1-ada8c6bc0164")]
     [TypeInfoGuidAttribute("023d586b-c11b-a8ad-c6bc-0164e5f34f2c")]
     [HashAttribute(22351150)]
@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Each Vec3 takes a 16-byte slot, which is why these offsets go 160, 176, 192, 208.
         /// </summary>
-        [HashAttribute(1698227099)][EbxFieldMetaAttribute((ushort)34, 160u, (System.Type)null, false, (ushort)0)][FieldIndexAttribute(16)]
+        [HashAttribute(1698227099)][EbxFieldMetaAttribute(34, 160u, (System.Type)null, false, 0)][FieldIndexAttribute(16)]
         public Vec3 AwaySecondaryColor {
             get {
                 return _AwaySecondaryColor;
@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
                 _AwaySecondaryColor = value;
             }
         }
-        [HashAttribute(-1426639758)][EbxFieldMetaAttribute((ushort)34, 176u, (System.Type)null, false, (ushort)0)][FieldIndexAttribute(14)]
+        [HashAttribute(-1426639758)][EbxFieldMetaAttribute(34, 176u, (System.Type)null, false, 0)][FieldIndexAttribute(14)]
         public Vec3 HomeSecondaryColor {
             get {
                 return _HomeSecondaryColor;
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
                 _HomeSecondaryColor = value;
             }
         }
-        [HashAttribute(-686657047)][EbxFieldMetaAttribute((ushort)34, 192u, (System.Type)null, false, (ushort)0)][FieldIndexAttribute(13)]
+        [HashAttribute(-686657047)][EbxFieldMetaAttribute(34, 192u, (System.Type)null, false, 0)][FieldIndexAttribute(13)]
         public Vec3 HomePrimaryColor {
             get {
                 return _HomePrimaryColor;
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
                 _HomePrimaryColor = value;
             }
         }
-        [HashAttribute(675618084)][EbxFieldMetaAttribute((ushort)34, 208u, (System.Type)null, false, (ushort)0)][FieldIndexAttribute(15)]
+        [HashAttribute(675618084)][EbxFieldMetaAttribute(34, 208u, (System.Type)null, false, 0)][FieldIndexAttribute(15)]
         public Vec3 AwayPrimaryColor {
             get {
                 return _AwayPrimaryColor;
@@ -52,7 +52,7 @@ namespace Sdk.Ebx {
         /// The list holds references to SlcVariation and takes an 8-byte slot at 224, so the bool
         /// after it lands at 232.
         /// </summary>
-        [HashAttribute(-1748470495)][EbxFieldMetaAttribute((ushort)68, 224u, typeof(SlcVariation), true, (ushort)49)][FieldIndexAttribute(12)]
+        [HashAttribute(-1748470495)][EbxFieldMetaAttribute(68, 224u, typeof(SlcVariation), true, 49)][FieldIndexAttribute(12)]
         public System.Collections.Generic.List<PointerRef> SlcVariations {
             get {
                 return _SlcVariations;
@@ -61,7 +61,7 @@ namespace Sdk.Ebx {
                 _SlcVariations = value;
             }
         }
-        [HashAttribute(599735405)][EbxFieldMetaAttribute((ushort)24739, 232u, (System.Type)null, false, (ushort)0)][FieldIndexAttribute(17)]
+        [HashAttribute(599735405)][EbxFieldMetaAttribute(24739, 232u, (System.Type)null, false, 0)][FieldIndexAttribute(17)]
         public bool CrowdUserDataAllocateEnabled {
             get {
                 return _CrowdUserDataAllocateEnabled;

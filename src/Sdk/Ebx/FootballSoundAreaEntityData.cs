@@ -8,7 +8,7 @@ namespace Sdk.Ebx
   /// Sound area data; declaration order follows the byte offsets, not FieldIndex, so both must be
   /// kept when editing.
   /// </summary>
-  [EbxClassMeta((ushort)49, (byte)8, (ushort)48, "FootballAudioExtensionShared"), Guid("b3abb97c-5c17-7d22-fe1b-085e89100e35"), HashAttribute(-1788434478)]
+  [EbxClassMeta(49, 8, 48, "FootballAudioExtensionShared"), Guid("b3abb97c-5c17-7d22-fe1b-085e89100e35"), HashAttribute(-1788434478)]
   public class FootballSoundAreaEntityData : EntityData
   {
     protected PointerRef _Sound;
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Reference typed as LegacyBaseSoundAsset; it sits at offset 32 in the layout.
     /// </summary>
-    [Hash(-421634117), EbxFieldMeta((ushort)49, (uint)32, typeof(LegacyBaseSoundAsset), false, (ushort)0), FieldIndex(1)]
+    [Hash(-421634117), EbxFieldMeta(49, 32, typeof(LegacyBaseSoundAsset), false, 0), FieldIndex(1)]
     public PointerRef Sound
     {
       get
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
     /// Enum at offset 40 but FieldIndex 5; the index gives the logical order, the offset the
     /// storage place.
     /// </summary>
-    [Hash(-2119939022), EbxFieldMeta((ushort)24709, (uint)40, null, false, (ushort)0), FieldIndex(5)]
+    [Hash(-2119939022), EbxFieldMeta(24709, 40, null, false, 0), FieldIndex(5)]
     public FadeCurveType RelevanceFalloff
     {
       get
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// The four floats take 4 bytes each, at 44, 48, 52 and 56.
     /// </summary>
-    [Hash(-514321882), EbxFieldMeta((ushort)24883, (uint)44, null, false, (ushort)0), FieldIndex(2)]
+    [Hash(-514321882), EbxFieldMeta(24883, 44, null, false, 0), FieldIndex(2)]
     public float PerimeterSize
     {
       get
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
 
     protected float _RelevanceMultiplier;
 
-    [Hash(205844508), EbxFieldMeta((ushort)24883, (uint)48, null, false, (ushort)0), FieldIndex(3)]
+    [Hash(205844508), EbxFieldMeta(24883, 48, null, false, 0), FieldIndex(3)]
     public float RelevanceMultiplier
     {
       get
@@ -83,7 +83,7 @@ namespace Sdk.Ebx
 
     protected float _MinRelevanceBudget;
 
-    [Hash(90448557), EbxFieldMeta((ushort)24883, (uint)52, null, false, (ushort)0), FieldIndex(4)]
+    [Hash(90448557), EbxFieldMeta(24883, 52, null, false, 0), FieldIndex(4)]
     public float MinRelevanceBudget
     {
       get
@@ -98,7 +98,7 @@ namespace Sdk.Ebx
 
     protected float _Priority;
 
-    [Hash(164421192), EbxFieldMeta((ushort)24883, (uint)56, null, false, (ushort)0), FieldIndex(7)]
+    [Hash(164421192), EbxFieldMeta(24883, 56, null, false, 0), FieldIndex(7)]
     public float Priority
     {
       get
@@ -116,7 +116,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// The bools are one byte each, packed from 60 to 64 with no padding between them.
     /// </summary>
-    [Hash(294267480), EbxFieldMeta((ushort)24739, (uint)60, null, false, (ushort)0), FieldIndex(10)]
+    [Hash(294267480), EbxFieldMeta(24739, 60, null, false, 0), FieldIndex(10)]
     public bool IgnoreVerticalPerimeter
     {
       get
@@ -131,7 +131,7 @@ namespace Sdk.Ebx
 
     protected bool _EnableOnCreation;
 
-    [Hash(-1315124926), EbxFieldMeta((ushort)24739, (uint)61, null, false, (ushort)0), FieldIndex(6)]
+    [Hash(-1315124926), EbxFieldMeta(24739, 61, null, false, 0), FieldIndex(6)]
     public bool EnableOnCreation
     {
       get
@@ -146,7 +146,7 @@ namespace Sdk.Ebx
 
     protected bool _FaceListener;
 
-    [Hash(-1994388987), EbxFieldMeta((ushort)24739, (uint)62, null, false, (ushort)0), FieldIndex(9)]
+    [Hash(-1994388987), EbxFieldMeta(24739, 62, null, false, 0), FieldIndex(9)]
     public bool FaceListener
     {
       get
@@ -161,7 +161,7 @@ namespace Sdk.Ebx
 
     protected bool _IsGlobalAmbience;
 
-    [Hash(-1453762709), EbxFieldMeta((ushort)24739, (uint)63, null, false, (ushort)0), FieldIndex(11)]
+    [Hash(-1453762709), EbxFieldMeta(24739, 63, null, false, 0), FieldIndex(11)]
     public bool IsGlobalAmbience
     {
       get
@@ -179,7 +179,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// The last bool, at offset 64, is the final stored byte of this type.
     /// </summary>
-    [Hash(-1377865676), EbxFieldMeta((ushort)24739, (uint)64, null, false, (ushort)0), FieldIndex(8)]
+    [Hash(-1377865676), EbxFieldMeta(24739, 64, null, false, 0), FieldIndex(8)]
     public bool UseLegacyBehavior
     {
       get

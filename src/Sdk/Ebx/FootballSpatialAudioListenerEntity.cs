@@ -7,7 +7,7 @@ namespace Sdk.Ebx
   /// <summary>
   /// Football listener entity subtype with no own fields, identified by its metadata.
   /// </summary>
-  [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "FootballAudioExtension"), Guid("5bd08cea-aec7-cc95-064d-38b1a654733d"), HashAttribute(-2118174907)]
+  [EbxClassMeta(49, 4, 0, "FootballAudioExtension"), Guid("5bd08cea-aec7-cc95-064d-38b1a654733d"), HashAttribute(-2118174907)]
   public class FootballSpatialAudioListenerEntity : SpatialAudioListenerEntity
   {
 

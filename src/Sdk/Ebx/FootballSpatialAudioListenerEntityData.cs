@@ -8,7 +8,7 @@ namespace Sdk.Ebx
   /// <summary>
   /// Listener data; the derived fields begin at offset 32.
   /// </summary>
-  [EbxClassMeta((ushort)49, (byte)8, (ushort)40, "FootballAudioExtensionShared"), Guid("9bdff822-2682-6d25-f422-2ae1a053f8af"), HashAttribute(798359655)]
+  [EbxClassMeta(49, 8, 40, "FootballAudioExtensionShared"), Guid("9bdff822-2682-6d25-f422-2ae1a053f8af"), HashAttribute(798359655)]
   public class FootballSpatialAudioListenerEntityData : SpatialAudioListenerEntityData
   {
     /// <summary>
@@ -20,7 +20,7 @@ namespace Sdk.Ebx
     /// Array metadata: the true flag marks a list, and 24709 gives the element kind of
     /// LocalPlayerId.
     /// </summary>
-    [Hash(366993586), EbxFieldMeta((ushort)68, (uint)32, typeof(LocalPlayerId), true, (ushort)24709), FieldIndex(5)]
+    [Hash(366993586), EbxFieldMeta(68, 32, typeof(LocalPlayerId), true, 24709), FieldIndex(5)]
     public List<LocalPlayerId> ExcludedListeners
     {
       get
@@ -39,7 +39,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// The floats come after the list, at 40 and 44.
     /// </summary>
-    [Hash(54116456), EbxFieldMeta((ushort)24883, (uint)40, null, false, (ushort)0), FieldIndex(1)]
+    [Hash(54116456), EbxFieldMeta(24883, 40, null, false, 0), FieldIndex(1)]
     public float Perimeter
     {
       get
@@ -54,7 +54,7 @@ namespace Sdk.Ebx
 
     protected float _MinRelevance;
 
-    [Hash(-582563138), EbxFieldMeta((ushort)24883, (uint)44, null, false, (ushort)0), FieldIndex(2)]
+    [Hash(-582563138), EbxFieldMeta(24883, 44, null, false, 0), FieldIndex(2)]
     public float MinRelevance
     {
       get
@@ -69,7 +69,7 @@ namespace Sdk.Ebx
 
     protected FadeCurveType _Falloff;
 
-    [Hash(-2103762525), EbxFieldMeta((ushort)24709, (uint)48, null, false, (ushort)0), FieldIndex(3)]
+    [Hash(-2103762525), EbxFieldMeta(24709, 48, null, false, 0), FieldIndex(3)]
     public FadeCurveType Falloff
     {
       get
@@ -87,7 +87,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Flag at offset 52 that decides how the list of excluded listeners is used.
     /// </summary>
-    [Hash(-1359500535), EbxFieldMeta((ushort)24739, (uint)52, null, false, (ushort)0), FieldIndex(4)]
+    [Hash(-1359500535), EbxFieldMeta(24739, 52, null, false, 0), FieldIndex(4)]
     public bool RemoveExcludedListeners
     {
       get

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
   /// <summary>
   /// Sports crowd animation subtype with no own fields, identified by its metadata.
   /// </summary>
-  [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "FootballSLC"), Guid("0effb5dc-e2ff-01e8-2a00-bff16979cb92"), HashAttribute(-1286534035)]
+  [EbxClassMeta(49, 4, 0, "FootballSLC"), Guid("0effb5dc-e2ff-01e8-2a00-bff16979cb92"), HashAttribute(-1286534035)]
   public class FootballSportsCrowdAnimationComponent : SportsCrowdAnimationComponent
   {
 

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Same three pool references as FootballSlcAnimationComponentData, with the same hashes, but
     /// placed at 496 onward above this base's layout.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)448, "FootballSLCShared")]
+    [EbxClassMetaAttribute(49, 16, 448, "FootballSLCShared")]
     [GuidAttribute("cb1e62b6-2d17-ff97-ac05-1af8a8e5b541")]
     [TypeInfoGuidAttribute("ff972d17-05ac-f81a-a8e5-b541eb7a3109")]
     [HashAttribute(-1254585368)]
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         /// The hash values match the same-named fields in the other class, so the hash identifies
         /// the field name and not its owner.
         /// </summary>
-        [HashAttribute(1570290263)][EbxFieldMetaAttribute((ushort)49, 496u, typeof(SwarmAnimationPool), false, (ushort)0)][FieldIndexAttribute(63)]
+        [HashAttribute(1570290263)][EbxFieldMetaAttribute(49, 496u, typeof(SwarmAnimationPool), false, 0)][FieldIndexAttribute(63)]
         public PointerRef CrowdAnimationPool_CalririoSLCCharacters {
             get {
                 return _CrowdAnimationPool_CalririoSLCCharacters;
@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
                 _CrowdAnimationPool_CalririoSLCCharacters = value;
             }
         }
-        [HashAttribute(-592078155)][EbxFieldMetaAttribute((ushort)49, 504u, typeof(SwarmAnimationPool), false, (ushort)0)][FieldIndexAttribute(61)]
+        [HashAttribute(-592078155)][EbxFieldMetaAttribute(49, 504u, typeof(SwarmAnimationPool), false, 0)][FieldIndexAttribute(61)]
         public PointerRef CrowdAnimationPool_CalririoStadium {
             get {
                 return _CrowdAnimationPool_CalririoStadium;
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
                 _CrowdAnimationPool_CalririoStadium = value;
             }
         }
-        [HashAttribute(737106994)][EbxFieldMetaAttribute((ushort)49, 512u, typeof(SwarmAnimationPool), false, (ushort)0)][FieldIndexAttribute(62)]
+        [HashAttribute(737106994)][EbxFieldMetaAttribute(49, 512u, typeof(SwarmAnimationPool), false, 0)][FieldIndexAttribute(62)]
         public PointerRef CrowdAnimationPool_CalririoSLCPlayers {
             get {
                 return _CrowdAnimationPool_CalririoSLCPlayers;

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// The meta groups this type under FootballMatchLifeShared, not FootballSLCShared.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballMatchLifeShared")]
+    [EbxClassMetaAttribute(49, 8, 32, "FootballMatchLifeShared")]
     [GuidAttribute("444be548-09cd-35ee-0043-35be32a3ca0c")]
     [TypeInfoGuidAttribute("35ee09cd-4300-be35-32a3-ca0c85269892")]
     [HashAttribute(96958263)]
@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
         /// The handle is a value-style field at offset 32, and the int id follows at 40, so the
         /// handle takes 8 bytes.
         /// </summary>
-        [HashAttribute(-1004775482)][EbxFieldMetaAttribute((ushort)34, 32u, (System.Type)null, false, (ushort)0)][FieldIndexAttribute(2)]
+        [HashAttribute(-1004775482)][EbxFieldMetaAttribute(34, 32u, (System.Type)null, false, 0)][FieldIndexAttribute(2)]
         public FootballInterfaceFactoryHandle InterfaceFactory {
             get {
                 return _InterfaceFactory;
@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
                 _InterfaceFactory = value;
             }
         }
-        [HashAttribute(189550928)][EbxFieldMetaAttribute((ushort)24819, 40u, (System.Type)null, false, (ushort)0)][FieldIndexAttribute(1)]
+        [HashAttribute(189550928)][EbxFieldMetaAttribute(24819, 40u, (System.Type)null, false, 0)][FieldIndexAttribute(1)]
         public int SportsPlayerId {
             get {
                 return _SportsPlayerId;

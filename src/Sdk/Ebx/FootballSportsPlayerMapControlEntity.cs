@@ -7,7 +7,7 @@ namespace Sdk.Ebx
   /// <summary>
   /// Field-less entity type, kept so the tool can recognise this class by its GUID and hash.
   /// </summary>
-  [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Football"), Guid("af9b9dfe-0bdd-4b24-c77b-d5928c7963a9"), HashAttribute(-540906538)]
+  [EbxClassMeta(49, 4, 0, "Football"), Guid("af9b9dfe-0bdd-4b24-c77b-d5928c7963a9"), HashAttribute(-540906538)]
   public class FootballSportsPlayerMapControlEntity : Entity
   {
 

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
   /// <summary>
   /// Asset holding three typed references, 8 bytes apart at offsets 32, 40 and 48.
   /// </summary>
-  [EbxClassMeta((ushort)49, (byte)8, (ushort)32, "FootballMatchLifeShared"), Guid("98b4c526-7f77-db33-b2a4-75ec2843416d"), HashAttribute(716498899)]
+  [EbxClassMeta(49, 8, 32, "FootballMatchLifeShared"), Guid("98b4c526-7f77-db33-b2a4-75ec2843416d"), HashAttribute(716498899)]
   public class FootballSportsPlayerQueryResult : Asset
   {
     protected PointerRef _Head;
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
     /// Head comes first in storage but has FieldIndex 3; the index and the offset follow different
     /// orders.
     /// </summary>
-    [Hash(-1744481353), EbxFieldMeta((ushort)49, (uint)32, typeof(FootballRenderHeadInitData), false, (ushort)0), FieldIndex(3)]
+    [Hash(-1744481353), EbxFieldMeta(49, 32, typeof(FootballRenderHeadInitData), false, 0), FieldIndex(3)]
     public PointerRef Head
     {
       get
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Each reference stays typed to its target class so the editor can check what may be assigned.
     /// </summary>
-    [Hash(101071765), EbxFieldMeta((ushort)49, (uint)40, typeof(FootballTeamData), false, (ushort)0), FieldIndex(1)]
+    [Hash(101071765), EbxFieldMeta(49, 40, typeof(FootballTeamData), false, 0), FieldIndex(1)]
     public PointerRef Team
     {
       get
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
 
     protected PointerRef _Player;
 
-    [Hash(692077641), EbxFieldMeta((ushort)49, (uint)48, typeof(FootballPlayerConstData), false, (ushort)0), FieldIndex(2)]
+    [Hash(692077641), EbxFieldMeta(49, 48, typeof(FootballPlayerConstData), false, 0), FieldIndex(2)]
     public PointerRef Player
     {
       get

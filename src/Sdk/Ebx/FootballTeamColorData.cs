@@ -3,12 +3,12 @@ namespace Sdk.Ebx {
     /// Both lists hold TeamColorDataList values inline (flag 34) instead of pointers, which sets
     /// them apart from the PointerRef lists elsewhere.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "FootballShared")]
     [GuidAttribute("4c82c4a5-d5c2-4951-725c-fdb87310d0a8")]
     [TypeInfoGuidAttribute("4951d5c2-5c72-b8fd-7310-d0a8f8746f78")]
     [HashAttribute(422606574)]
     public class FootballTeamColorData : Asset {
-        [HashAttribute(247304147)][EbxFieldMetaAttribute((ushort)68, 32u, typeof(TeamColorDataList), true, (ushort)34)][FieldIndexAttribute(1)]
+        [HashAttribute(247304147)][EbxFieldMetaAttribute(68, 32u, typeof(TeamColorDataList), true, 34)][FieldIndexAttribute(1)]
         public System.Collections.Generic.List<TeamColorDataList> GeneralTeamColorList {
             get {
                 return _GeneralTeamColorList;
@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
                 _GeneralTeamColorList = value;
             }
         }
-        [HashAttribute(213348448)][EbxFieldMetaAttribute((ushort)68, 40u, typeof(TeamColorDataList), true, (ushort)34)][FieldIndexAttribute(2)]
+        [HashAttribute(213348448)][EbxFieldMetaAttribute(68, 40u, typeof(TeamColorDataList), true, 34)][FieldIndexAttribute(2)]
         public System.Collections.Generic.List<TeamColorDataList> UniformTeamColorList {
             get {
                 return _UniformTeamColorList;

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballMatchLifeShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "FootballMatchLifeShared")]
     [GuidAttribute("0288e742-b220-e8f6-a01c-f5f8acc55a18")]
     [TypeInfoGuidAttribute("e8f6b220-1ca0-f8f5-acc5-5a18c4346abb")]
     [HashAttribute(1935149160)]
@@ -8,7 +8,7 @@ namespace Sdk.Ebx {
         /// Same hash as InterfaceFactory on the player data source, but here it is at field index 1
         /// because this class has no id field.
         /// </summary>
-        [HashAttribute(-1004775482)][EbxFieldMetaAttribute((ushort)34, 32u, (System.Type)null, false, (ushort)0)][FieldIndexAttribute(1)]
+        [HashAttribute(-1004775482)][EbxFieldMetaAttribute(34, 32u, (System.Type)null, false, 0)][FieldIndexAttribute(1)]
         public FootballInterfaceFactoryHandle InterfaceFactory {
             get {
                 return _InterfaceFactory;

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "FootballShared")]
     [GuidAttribute("bdb6e040-0181-23b4-30ea-58de0f1e1f40")]
     [TypeInfoGuidAttribute("23b40181-ea30-de58-0f1e-1f409d55b0c6")]
     [HashAttribute(479566520)]
@@ -9,7 +9,7 @@ namespace Sdk.Ebx {
         /// names.
         /// </summary>
         protected CString _CheckpointName;
-        [HashAttribute(675377366)][EbxFieldMetaAttribute((ushort)8307, 32u, (System.Type)null, false, (ushort)0)][FieldIndexAttribute(1)]
+        [HashAttribute(675377366)][EbxFieldMetaAttribute(8307, 32u, (System.Type)null, false, 0)][FieldIndexAttribute(1)]
         public CString CheckpointName {
             get {
                 return _CheckpointName;

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// The list of input entries holds values inline at 40, between the name at 32 and the int at
     /// 48.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballRenderingShared")]
+    [EbxClassMetaAttribute(49, 8, 32, "FootballRenderingShared")]
     [GuidAttribute("7b75f597-cf87-e7b9-338d-b87d7fbe46ab")]
     [TypeInfoGuidAttribute("e7b9cf87-8d33-7db8-7fbe-46ab8a045fac")]
     [HashAttribute(-1349203808)]
@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         /// Stored as a plain int handle with no validation here.
         /// </summary>
         protected int _TextureHandleCompositeResult;
-        [HashAttribute(-1061228866)][EbxFieldMetaAttribute((ushort)8307, 32u, (System.Type)null, false, (ushort)0)][FieldIndexAttribute(1)]
+        [HashAttribute(-1061228866)][EbxFieldMetaAttribute(8307, 32u, (System.Type)null, false, 0)][FieldIndexAttribute(1)]
         public CString MonitorEntityName {
             get {
                 return _MonitorEntityName;
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
                 _MonitorEntityName = value;
             }
         }
-        [HashAttribute(-670924171)][EbxFieldMetaAttribute((ushort)68, 40u, typeof(MonitorInputEntry), true, (ushort)34)][FieldIndexAttribute(2)]
+        [HashAttribute(-670924171)][EbxFieldMetaAttribute(68, 40u, typeof(MonitorInputEntry), true, 34)][FieldIndexAttribute(2)]
         public System.Collections.Generic.List<MonitorInputEntry> InputEntries {
             get {
                 return _InputEntries;
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
                 _InputEntries = value;
             }
         }
-        [HashAttribute(2003178685)][EbxFieldMetaAttribute((ushort)24819, 48u, (System.Type)null, false, (ushort)0)][FieldIndexAttribute(3)]
+        [HashAttribute(2003178685)][EbxFieldMetaAttribute(24819, 48u, (System.Type)null, false, 0)][FieldIndexAttribute(3)]
         public int TextureHandleCompositeResult {
             get {
                 return _TextureHandleCompositeResult;

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// the other typed data in this namespace. Every reference-typed member starts non-null, so a
     /// freshly built instance can be read without null checks; a setter can still store null.
     /// </summary>
-    [EbxClassMetaAttribute(49, (byte)16, 624, "FootballShared")]
+    [EbxClassMetaAttribute(49, 16, 624, "FootballShared")]
     [GuidAttribute("4b91d212-05a5-72ca-ad16-65e44fbdf97b")]
     [HashAttribute(-1137495525)]
     public class FootballUpdatePerFrameData : Asset

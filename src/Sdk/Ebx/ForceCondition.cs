@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Condition under which a force is applied, from never 0 to always 5.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "ExampleGameplayShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "ExampleGameplayShared")]
     [GuidAttribute("e2fb3d04-ded0-6f04-5ee9-f9b406f642e1")]
     [HashAttribute(-2080492925)]
     public enum ForceCondition {

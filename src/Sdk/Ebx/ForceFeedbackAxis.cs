@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Force feedback axis: three spatial axes and two triggers.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Input")]
+    [EbxClassMetaAttribute(16517, 4, 4, "Input")]
     [GuidAttribute("fbb8361f-9838-1f63-ed7f-28a695370891")]
     [HashAttribute(733915381)]
     public enum ForceFeedbackAxis {

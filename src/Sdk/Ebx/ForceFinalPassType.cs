@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Cloth solver pass forced to run last; values name the constraint or collision pass.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "ClothBase")]
+    [EbxClassMetaAttribute(24704, 8, 4, "ClothBase")]
     [GuidAttribute("9db8f101-b6c0-69bb-32d2-50f12fe9fa64")]
     [TypeInfoGuidAttribute("69bbb6c0-d232-f150-2fe9-fa642693483a")]
     [HashAttribute(213514686)]

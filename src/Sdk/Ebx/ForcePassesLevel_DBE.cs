@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// First and Last alias the ends, 0 and 2, so a range check uses them; Max is 3.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
     [GuidAttribute("fe445c07-82ba-6ade-474a-b219b162875c")]
     [HashAttribute(-1029412365)]
     public enum ForcePassesLevel_DBE: int

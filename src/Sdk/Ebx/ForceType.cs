@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Applied as linear force or as torque.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "ExampleGameplayShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "ExampleGameplayShared")]
     [GuidAttribute("6e0a8227-aae6-896c-2d8d-f7546d32ed25")]
     [HashAttribute(848930468)]
     public enum ForceType {

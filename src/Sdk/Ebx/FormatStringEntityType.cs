@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Type of value inserted into a formatted string; None is 3, not 0.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "GameplaySim")]
+    [EbxClassMetaAttribute(24704, 8, 4, "GameplaySim")]
     [GuidAttribute("8fe1f52a-29d7-a150-6c2e-ddab150035e8")]
     [TypeInfoGuidAttribute("a15029d7-2e6c-abdd-1500-35e8b51e47ad")]
     [HashAttribute(1822989801)]

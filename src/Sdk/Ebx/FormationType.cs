@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Values are explicit and not contiguous: offense forms sit below 10 and defense from 11;
     /// Invalid is -1.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballGameplayShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballGameplayShared")]
     [GuidAttribute("8f2d0a71-e70e-5354-9b11-72855a81ddc4")]
     [HashAttribute(494054750)]
     public enum FormationType: int

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Attenuation mode for forward light scattering, none or corner.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "WorldBase")]
+    [EbxClassMetaAttribute(24704, 8, 4, "WorldBase")]
     [GuidAttribute("77dc3e9e-b224-8d7c-e9ce-5280591f3163")]
     [TypeInfoGuidAttribute("8d7cb224-cee9-8052-591f-31639c6bce03")]
     [HashAttribute(-904911688)]

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Foul-related match options, indexed 0 to 6.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TormetroGPBaseShared")]
     [GuidAttribute("a8e03fa1-0be9-6e1d-ba50-3855dc53f69a")]
     [HashAttribute(271136907)]
     public enum FoulOption {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Outcome of a foul; MemberCounter 8 counts the outcomes and is not one.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGameplayToolsShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TormetroGameplayToolsShared")]
     [GuidAttribute("e8e7d675-c240-5261-a04c-bfbcc3fe1128")]
     [HashAttribute(1876592711)]
     public enum FoulResults {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Foul classification used by gameplay; Num_FoulType 10 is the count.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TormetroGPBaseShared")]
     [GuidAttribute("3a4631f7-5e0a-3a6d-480a-8f49f7f5f038")]
     [HashAttribute(-1779794405)]
     public enum FoulType {

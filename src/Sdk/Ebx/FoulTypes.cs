@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Mirrors FoulType values 0 to 8 but has no value 9, so its MemberCounter is 10 rather than a
     /// count.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGameplayToolsShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TormetroGameplayToolsShared")]
     [GuidAttribute("fad91d5b-a909-24d0-eea7-f3dcae1b71f9")]
     [HashAttribute(356325669)]
     public enum FoulTypes {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Frame synthesis technique; None 0 turns it off.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "WorldRender")]
+    [EbxClassMetaAttribute(16517, 4, 4, "WorldRender")]
     [GuidAttribute("968eeb9e-ed0b-c221-e40e-888ac5946036")]
     [HashAttribute(353891745)]
     public enum FrameSynthesisMode {

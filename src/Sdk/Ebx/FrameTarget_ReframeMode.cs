@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Reframe behaviour; member names use a TargetMode prefix unlike the type name.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "CamerasShared")]
+    [EbxClassMetaAttribute(24704, 8, 4, "CamerasShared")]
     [GuidAttribute("7a44a557-7aec-41a9-7b1e-8499b689e3d8")]
     [TypeInfoGuidAttribute("41a97aec-1e7b-9984-b689-e3d88199e22d")]
     [HashAttribute(-848114576)]

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Right is 0 and Left is 1; Count is 2 and is not a handedness.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
     [GuidAttribute("a2d04526-be6d-bd33-309d-a974437841f4")]
     [HashAttribute(900981935)]
     public enum FranchiseHubPlayerHandedness: int

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Free kick flow; MemberCounter 2 counts flows and is not a flow.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TormetroBroadcastingShared")]
     [GuidAttribute("b06d32fa-4bea-23b1-24fa-371c2a8764e6")]
     [HashAttribute(-1001082807)]
     public enum FreeKickFlowType {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Reason for a free kick; MemberCounter 3 is the count of reasons.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TormetroBroadcastingShared")]
     [GuidAttribute("80291292-2981-716b-f3dc-37d9e22bfb66")]
     [HashAttribute(-1098696217)]
     public enum FreeKickType {

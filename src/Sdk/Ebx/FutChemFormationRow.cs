@@ -23,7 +23,7 @@ namespace Sdk.Ebx
 		[IsTransientAttribute]
 		[CategoryAttribute("Annotations")]
 		[DisplayNameAttribute("Id")]
-		[EbxFieldMetaAttribute((ushort)0x2076, 8, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x2076, 8, null, false, 0)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
 		/// index 0.
 		/// </summary>
 		[HashAttribute(unchecked((int)0xF302EBA6))]
-		[EbxFieldMetaAttribute((ushort)0x44, 0x18, typeof(FutChemLink), true, (ushort)0x31)]
+		[EbxFieldMetaAttribute(0x44, 0x18, typeof(FutChemLink), true, 0x31)]
 		[FieldIndexAttribute(2)]
 		public System.Collections.Generic.List<PointerRef> Links_FromSameRow
 		{
@@ -45,7 +45,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(unchecked((int)0xF6013C4E))]
-		[EbxFieldMetaAttribute((ushort)0x44, 0x20, typeof(PlayerStruct), true, (ushort)0x31)]
+		[EbxFieldMetaAttribute(0x44, 0x20, typeof(PlayerStruct), true, 0x31)]
 		[FieldIndexAttribute(0)]
 		public System.Collections.Generic.List<PointerRef> PlayersInRow
 		{
@@ -54,7 +54,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(0x336455BB)]
-		[EbxFieldMetaAttribute((ushort)0x44, 0x28, typeof(FutChemLink), true, (ushort)0x31)]
+		[EbxFieldMetaAttribute(0x44, 0x28, typeof(FutChemLink), true, 0x31)]
 		[FieldIndexAttribute(1)]
 		public System.Collections.Generic.List<PointerRef> Links_FromLowerRows
 		{

@@ -22,7 +22,7 @@ namespace Sdk.Ebx
 		[IsTransientAttribute]
 		[CategoryAttribute("Annotations")]
 		[DisplayNameAttribute("Id")]
-		[EbxFieldMetaAttribute((ushort)0x2076, 8, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x2076, 8, null, false, 0)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
 		/// ToPlayer is index 5 and FromPlayer index 4, while RowIdx is index 0.
 		/// </summary>
 		[HashAttribute(unchecked((int)0xB30F5A7D))]
-		[EbxFieldMetaAttribute((ushort)0x31, 0x18, typeof(PlayerStruct), false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x31, 0x18, typeof(PlayerStruct), false, 0)]
 		[FieldIndexAttribute(5)]
 		public PointerRef ToPlayer
 		{
@@ -43,7 +43,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(0x4D40C4FB)]
-		[EbxFieldMetaAttribute((ushort)0x31, 0x20, typeof(PlayerStruct), false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x31, 0x20, typeof(PlayerStruct), false, 0)]
 		[FieldIndexAttribute(4)]
 		public PointerRef FromPlayer
 		{
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
 		/// past the base.
 		/// </summary>
 		[HashAttribute(unchecked((int)0xB36FEBFF))]
-		[EbxFieldMetaAttribute((ushort)0x60F3, 0x28, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60F3, 0x28, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public int FromIdx
 		{
@@ -65,7 +65,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(0x39D5C665)]
-		[EbxFieldMetaAttribute((ushort)0x60F3, 0x2C, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60F3, 0x2C, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public int RowIdx
 		{
@@ -77,7 +77,7 @@ namespace Sdk.Ebx
 		/// BondStrength is an unrestricted int; the setter accepts negative values.
 		/// </summary>
 		[HashAttribute(0x209420F7)]
-		[EbxFieldMetaAttribute((ushort)0x60F3, 0x30, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60F3, 0x30, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public int BondStrength
 		{
@@ -86,7 +86,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(0x6C1B867D)]
-		[EbxFieldMetaAttribute((ushort)0x60F3, 0x34, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60F3, 0x34, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public int ToIdx
 		{

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Attributes for the <see cref="GATDownFilter"/> class.
 	/// </summary>
-	[EbxClassMeta((ushort)0x31, (byte)0x8, (ushort)0x10, "FootballShared")]
+	[EbxClassMeta(0x31, 0x8, 0x10, "FootballShared")]
 	/// <summary>
 	/// Instance Guid.
 	/// </summary>
@@ -37,34 +37,34 @@ namespace Sdk.Ebx
 		[DisplayName("Id")]
 		[Category("Annotations")]
 		[EbxFieldMeta(0x2076, 0x8, null, false, 0x0)]
-		[FieldIndex((sbyte)-2)]
+		[FieldIndex(-2)]
 		public CString __Id { get => GetId(); set => __id = value; }
 		/// <summary>
 		/// The six flags are packed into one byte each, from 0x18 to 0x1D. Their FieldIndex order
 		/// (first to fourth down, then kickoff, then PAT) does not follow their offsets.
 		/// </summary>
 		[Hash(unchecked((int)0x8E8A91D4))]
-		[EbxFieldMeta((ushort)0x60A3, 0x18, null, false, 0x0)]
+		[EbxFieldMeta(0x60A3, 0x18, null, false, 0x0)]
 		[FieldIndex(5)]
 		public bool PAT { get => _PAT; set => _PAT = value; }
 		[Hash(unchecked((int)0xDA15980C))]
-		[EbxFieldMeta((ushort)0x60A3, 0x19, null, false, 0x0)]
+		[EbxFieldMeta(0x60A3, 0x19, null, false, 0x0)]
 		[FieldIndex(4)]
 		public bool Kickoff { get => _Kickoff; set => _Kickoff = value; }
 		[Hash(0x4B31FB14)]
-		[EbxFieldMeta((ushort)0x60A3, 0x1A, null, false, 0x0)]
+		[EbxFieldMeta(0x60A3, 0x1A, null, false, 0x0)]
 		[FieldIndex(2)]
 		public bool ThirdDown { get => _ThirdDown; set => _ThirdDown = value; }
 		[Hash(unchecked((int)0x87CC3D40))]
-		[EbxFieldMeta((ushort)0x60A3, 0x1B, null, false, 0x0)]
+		[EbxFieldMeta(0x60A3, 0x1B, null, false, 0x0)]
 		[FieldIndex(0)]
 		public bool FirstDown { get => _FirstDown; set => _FirstDown = value; }
 		[Hash(unchecked((int)0xE97CDEBF))]
-		[EbxFieldMeta((ushort)0x60A3, 0x1C, null, false, 0x0)]
+		[EbxFieldMeta(0x60A3, 0x1C, null, false, 0x0)]
 		[FieldIndex(1)]
 		public bool SecondDown { get => _SecondDown; set => _SecondDown = value; }
 		[Hash(unchecked((int)0xE4997F4E))]
-		[EbxFieldMeta((ushort)0x60A3, 0x1D, null, false, 0x0)]
+		[EbxFieldMeta(0x60A3, 0x1D, null, false, 0x0)]
 		[FieldIndex(3)]
 		public bool FourthDown { get => _FourthDown; set => _FourthDown = value; }
 		/// <summary>

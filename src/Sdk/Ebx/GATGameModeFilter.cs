@@ -8,7 +8,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Attributes for the <see cref="GATGameModeFilter"/> class.
 	/// </summary>
-	[EbxClassMeta((ushort)0x31, (byte)0x8, (ushort)0x10, "FootballShared")]
+	[EbxClassMeta(0x31, 0x8, 0x10, "FootballShared")]
 	/// <summary>
 	/// Instance Guid.
 	/// </summary>
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
 		[DisplayName("Id")]
 		[Category("Annotations")]
 		[EbxFieldMeta(0x2076, 0x8, null, false, 0x0)]
-		[FieldIndex((sbyte)-2)]
+		[FieldIndex(-2)]
 		public CString __Id { get => GetId(); set => __id = value; }
 		/// <summary>
 		/// These bytes run from 0x18 to 0x1D. FieldIndex starts at Exhibition (0) and ends at Yard
@@ -45,27 +45,27 @@ namespace Sdk.Ebx
 		/// attributes.
 		/// </summary>
 		[Hash(unchecked((int)0x8B5F535B))]
-		[EbxFieldMeta((ushort)0x60A3, 0x18, null, false, 0x0)]
+		[EbxFieldMeta(0x60A3, 0x18, null, false, 0x0)]
 		[FieldIndex(5)]
 		public bool Yard { get => _Yard; set => _Yard = value; }
 		[Hash(unchecked((int)0x99FCAB8F))]
-		[EbxFieldMeta((ushort)0x60A3, 0x19, null, false, 0x0)]
+		[EbxFieldMeta(0x60A3, 0x19, null, false, 0x0)]
 		[FieldIndex(4)]
 		public bool UltimateTeam { get => _UltimateTeam; set => _UltimateTeam = value; }
 		[Hash(0x34162F45)]
-		[EbxFieldMeta((ushort)0x60A3, 0x1A, null, false, 0x0)]
+		[EbxFieldMeta(0x60A3, 0x1A, null, false, 0x0)]
 		[FieldIndex(2)]
 		public bool UltimateCareer { get => _UltimateCareer; set => _UltimateCareer = value; }
 		[Hash(unchecked((int)0x917EB53B))]
-		[EbxFieldMeta((ushort)0x60A3, 0x1B, null, false, 0x0)]
+		[EbxFieldMeta(0x60A3, 0x1B, null, false, 0x0)]
 		[FieldIndex(0)]
 		public bool Exhibition { get => _Exhibition; set => _Exhibition = value; }
 		[Hash(0x5BE72448)]
-		[EbxFieldMeta((ushort)0x60A3, 0x1C, null, false, 0x0)]
+		[EbxFieldMeta(0x60A3, 0x1C, null, false, 0x0)]
 		[FieldIndex(1)]
 		public bool Practice { get => _Practice; set => _Practice = value; }
 		[Hash(unchecked((int)0xBFBD51D1))]
-		[EbxFieldMeta((ushort)0x60A3, 0x1D, null, false, 0x0)]
+		[EbxFieldMeta(0x60A3, 0x1D, null, false, 0x0)]
 		[FieldIndex(3)]
 		public bool UltimateCareerPractice { get => _UltimateCareerPractice; set => _UltimateCareerPractice = value; }
 		/// <summary>

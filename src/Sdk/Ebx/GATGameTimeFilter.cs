@@ -8,7 +8,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Attributes for the <see cref="GATGameTimeFilter"/> class.
 	/// </summary>
-	[EbxClassMeta((ushort)0x31, (byte)0x8, (ushort)0x10, "FootballShared")]
+	[EbxClassMeta(0x31, 0x8, 0x10, "FootballShared")]
 	/// <summary>
 	/// Instance Guid.
 	/// </summary>
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
 		[DisplayName("Id")]
 		[Category("Annotations")]
 		[EbxFieldMeta(0x2076, 0x8, null, false, 0x0)]
-		[FieldIndex((sbyte)-2)]
+		[FieldIndex(-2)]
 		public CString __Id { get => GetId(); set => __id = value; }
 		[Hash(unchecked((int)0x937E9ACE))]
 		[EbxFieldMeta(0x31, 0x18, typeof(GATGameTimeQuarterFilter), false, 0x0)]
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
 		/// at 0x18.
 		/// </summary>
 		[Hash(unchecked((int)0xDF482BC3))]
-		[EbxFieldMeta((ushort)0x6133, 0x20, null, false, 0x0)]
+		[EbxFieldMeta(0x6133, 0x20, null, false, 0x0)]
 		[FieldIndex(0)]
 		public float QuarterTimeLeftSecs { get => _QuarterTimeLeftSecs; set => _QuarterTimeLeftSecs = value; }
 		/// <summary>

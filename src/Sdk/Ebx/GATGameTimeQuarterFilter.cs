@@ -8,7 +8,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Attributes for the <see cref="GATGameTimeQuarterFilter"/> class.
 	/// </summary>
-	[EbxClassMeta((ushort)0x31, (byte)0x8, (ushort)0x10, "FootballShared")]
+	[EbxClassMeta(0x31, 0x8, 0x10, "FootballShared")]
 	/// <summary>
 	/// Instance Guid.
 	/// </summary>
@@ -36,30 +36,30 @@ namespace Sdk.Ebx
 		[DisplayName("Id")]
 		[Category("Annotations")]
 		[EbxFieldMeta(0x2076, 0x8, null, false, 0x0)]
-		[FieldIndex((sbyte)-2)]
+		[FieldIndex(-2)]
 		public CString __Id { get => GetId(); set => __id = value; }
 		/// <summary>
 		/// Overtime comes first in memory but has the last FieldIndex (4); the index order runs
 		/// from the first quarter to the fourth and then overtime.
 		/// </summary>
 		[Hash(unchecked((int)0xD1B01618))]
-		[EbxFieldMeta((ushort)0x60A3, 0x18, null, false, 0x0)]
+		[EbxFieldMeta(0x60A3, 0x18, null, false, 0x0)]
 		[FieldIndex(4)]
 		public bool Overtime { get => _Overtime; set => _Overtime = value; }
 		[Hash(0x69EA797C)]
-		[EbxFieldMeta((ushort)0x60A3, 0x19, null, false, 0x0)]
+		[EbxFieldMeta(0x60A3, 0x19, null, false, 0x0)]
 		[FieldIndex(3)]
 		public bool FourthQuarter { get => _FourthQuarter; set => _FourthQuarter = value; }
 		[Hash(0x70D32425)]
-		[EbxFieldMeta((ushort)0x60A3, 0x1A, null, false, 0x0)]
+		[EbxFieldMeta(0x60A3, 0x1A, null, false, 0x0)]
 		[FieldIndex(0)]
 		public bool FirstQuarter { get => _FirstQuarter; set => _FirstQuarter = value; }
 		[Hash(unchecked((int)0xD10AF89A))]
-		[EbxFieldMeta((ushort)0x60A3, 0x1B, null, false, 0x0)]
+		[EbxFieldMeta(0x60A3, 0x1B, null, false, 0x0)]
 		[FieldIndex(1)]
 		public bool SecondQuarter { get => _SecondQuarter; set => _SecondQuarter = value; }
 		[Hash(0x02E93720)]
-		[EbxFieldMeta((ushort)0x60A3, 0x1C, null, false, 0x0)]
+		[EbxFieldMeta(0x60A3, 0x1C, null, false, 0x0)]
 		[FieldIndex(2)]
 		public bool ThirdQuarter { get => _ThirdQuarter; set => _ThirdQuarter = value; }
 		/// <summary>

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Scene op whose inputs and outputs are all pointers to other assets, apart from DebugId.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)80, "AnimationGDA")]
+    [EbxClassMeta(48, 8, 80, "AnimationGDA")]
     [Guid("247dd940-439e-18da-8966-4c195ec6a07e")]
     [TypeInfoGuid("18da439e-6689-194c-5ec6-a07efe1aa7bc")]
     [Hash(1136557138)]
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         /// from 2 to 14.
         /// </summary>
         [Hash(-82268436)]
-        [EbxFieldMeta((ushort)49, 48u, typeof(IntegerAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 48u, typeof(IntegerAsset), false, 0)]
         [FieldIndex(2)]
         public PointerRef ActorId {
             get {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
         /// inline.
         /// </summary>
         [Hash(-216439380)]
-        [EbxFieldMeta((ushort)49, 56u, typeof(IntegerAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 56u, typeof(IntegerAsset), false, 0)]
         [FieldIndex(3)]
         public PointerRef AiClockTickCount {
             get {
@@ -45,7 +45,7 @@ namespace Sdk.Ebx {
         /// Points at a generic AntAsset rather than a bool-typed asset.
         /// </summary>
         [Hash(-1639316039)]
-        [EbxFieldMeta((ushort)49, 64u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 64u, typeof(AntAsset), false, 0)]
         [FieldIndex(4)]
         public PointerRef DisableUpdateMarkerVelocity {
             get {
@@ -57,7 +57,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(-1627313228)]
-        [EbxFieldMeta((ushort)49, 72u, typeof(PointerAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 72u, typeof(PointerAsset), false, 0)]
         [FieldIndex(5)]
         public PointerRef MarkerPose {
             get {
@@ -69,7 +69,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(1078592865)]
-        [EbxFieldMeta((ushort)49, 80u, typeof(PointerAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 80u, typeof(PointerAsset), false, 0)]
         [FieldIndex(6)]
         public PointerRef PreviousMarkerPose {
             get {
@@ -85,7 +85,7 @@ namespace Sdk.Ebx {
         /// name.
         /// </summary>
         [Hash(443780435)]
-        [EbxFieldMeta((ushort)49, 88u, typeof(PointerAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 88u, typeof(PointerAsset), false, 0)]
         [FieldIndex(7)]
         public PointerRef PoseSQT {
             get {
@@ -97,7 +97,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(2061008891)]
-        [EbxFieldMeta((ushort)49, 96u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 96u, typeof(AntAsset), false, 0)]
         [FieldIndex(8)]
         public PointerRef DeltaTicks {
             get {
@@ -109,7 +109,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(-1419302629)]
-        [EbxFieldMeta((ushort)49, 104u, typeof(PointerAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 104u, typeof(PointerAsset), false, 0)]
         [FieldIndex(9)]
         public PointerRef TrajectoryHistory {
             get {
@@ -121,7 +121,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(1036895971)]
-        [EbxFieldMeta((ushort)49, 112u, typeof(PointerAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 112u, typeof(PointerAsset), false, 0)]
         [FieldIndex(10)]
         public PointerRef PoseHistory {
             get {
@@ -137,7 +137,7 @@ namespace Sdk.Ebx {
         /// or AntAsset.
         /// </summary>
         [Hash(-1670371074)]
-        [EbxFieldMeta((ushort)49, 120u, typeof(CompiledModelAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 120u, typeof(CompiledModelAsset), false, 0)]
         [FieldIndex(11)]
         public PointerRef ModelAsset {
             get {
@@ -149,7 +149,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(1753987552)]
-        [EbxFieldMeta((ushort)49, 128u, typeof(PointerAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 128u, typeof(PointerAsset), false, 0)]
         [FieldIndex(12)]
         public PointerRef Solver {
             get {
@@ -161,7 +161,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(588083712)]
-        [EbxFieldMeta((ushort)49, 136u, typeof(PointerAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 136u, typeof(PointerAsset), false, 0)]
         [FieldIndex(13)]
         public PointerRef Planner {
             get {
@@ -173,7 +173,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(-1644100174)]
-        [EbxFieldMeta((ushort)49, 144u, typeof(PointerAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 144u, typeof(PointerAsset), false, 0)]
         [FieldIndex(14)]
         public PointerRef Plan {
             get {
@@ -188,7 +188,7 @@ namespace Sdk.Ebx {
         /// Plain int placed after the last pointer: 144 + 8 gives offset 152.
         /// </summary>
         [Hash(1814477253)]
-        [EbxFieldMeta((ushort)16627, 152u, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 152u, null, false, 0)]
         [FieldIndex(15)]
         public int DebugId {
             get {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// GDA controller; offsets run from 56 to 168 in steps of 8 and end with a float at 176.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)88, "AnimationGDA")]
+    [EbxClassMeta(48, 8, 88, "AnimationGDA")]
     [Guid("d8311a81-4d82-fb3c-412a-8f9266975b7a")]
     [TypeInfoGuid("fb3c4d82-2a41-928f-6697-5b7a34e8eff4")]
     [Hash(95939789)]
@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         /// FieldIndex 2 onward, so indices 0 and 1 come from the ControllerAsset base.
         /// </summary>
         [Hash(855294843)]
-        [EbxFieldMeta((ushort)49, 56u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 56u, typeof(AntAsset), false, 0)]
         [FieldIndex(2)]
         public PointerRef GDADatabase {
             get {
@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(1856799381)]
-        [EbxFieldMeta((ushort)49, 64u, typeof(PointerAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 64u, typeof(PointerAsset), false, 0)]
         [FieldIndex(3)]
         public PointerRef ContextArrayPointer {
             get {
@@ -37,7 +37,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(1973665591)]
-        [EbxFieldMeta((ushort)49, 72u, typeof(PointerAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 72u, typeof(PointerAsset), false, 0)]
         [FieldIndex(4)]
         public PointerRef PlanPointer {
             get {
@@ -52,7 +52,7 @@ namespace Sdk.Ebx {
         /// Same hash as the scene op's PoseSQT, so the two classes use the same field name.
         /// </summary>
         [Hash(443780435)]
-        [EbxFieldMeta((ushort)49, 80u, typeof(PointerAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 80u, typeof(PointerAsset), false, 0)]
         [FieldIndex(5)]
         public PointerRef PoseSQT {
             get {
@@ -64,7 +64,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(769359394)]
-        [EbxFieldMeta((ushort)49, 88u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 88u, typeof(AntAsset), false, 0)]
         [FieldIndex(6)]
         public PointerRef PlanChanged {
             get {
@@ -76,7 +76,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(-1929135687)]
-        [EbxFieldMeta((ushort)49, 96u, typeof(PointerAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 96u, typeof(PointerAsset), false, 0)]
         [FieldIndex(7)]
         public PointerRef TrajectoryPointerAsset {
             get {
@@ -88,7 +88,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(-603319879)]
-        [EbxFieldMeta((ushort)49, 104u, typeof(PointerAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 104u, typeof(PointerAsset), false, 0)]
         [FieldIndex(8)]
         public PointerRef MarkerPathPointerAsset {
             get {
@@ -103,7 +103,7 @@ namespace Sdk.Ebx {
         /// Points at an AntAsset, not a BoolAsset, even though it reads like a flag.
         /// </summary>
         [Hash(1318486719)]
-        [EbxFieldMeta((ushort)49, 112u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 112u, typeof(AntAsset), false, 0)]
         [FieldIndex(9)]
         public PointerRef MarkerPathUpdated {
             get {
@@ -118,7 +118,7 @@ namespace Sdk.Ebx {
         /// Also an AntAsset pointer, not an inline bool.
         /// </summary>
         [Hash(-671873726)]
-        [EbxFieldMeta((ushort)49, 120u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 120u, typeof(AntAsset), false, 0)]
         [FieldIndex(10)]
         public PointerRef UsePython {
             get {
@@ -130,7 +130,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(1036895971)]
-        [EbxFieldMeta((ushort)49, 128u, typeof(PointerAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 128u, typeof(PointerAsset), false, 0)]
         [FieldIndex(11)]
         public PointerRef PoseHistory {
             get {
@@ -142,7 +142,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(588083712)]
-        [EbxFieldMeta((ushort)49, 136u, typeof(PointerAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 136u, typeof(PointerAsset), false, 0)]
         [FieldIndex(12)]
         public PointerRef Planner {
             get {
@@ -154,7 +154,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(-806636243)]
-        [EbxFieldMeta((ushort)49, 144u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 144u, typeof(AntAsset), false, 0)]
         [FieldIndex(13)]
         public PointerRef OutputExitPhaseGS {
             get {
@@ -169,7 +169,7 @@ namespace Sdk.Ebx {
         /// Only field here typed as BoolAsset, unlike the AntAsset-typed flags above.
         /// </summary>
         [Hash(-184465122)]
-        [EbxFieldMeta((ushort)49, 152u, typeof(BoolAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 152u, typeof(BoolAsset), false, 0)]
         [FieldIndex(14)]
         public PointerRef UseFullBodyDNN {
             get {
@@ -184,7 +184,7 @@ namespace Sdk.Ebx {
         /// Points at an AntAsset, not at an actual SceneOpAsset type.
         /// </summary>
         [Hash(-1685950026)]
-        [EbxFieldMeta((ushort)49, 160u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 160u, typeof(AntAsset), false, 0)]
         [FieldIndex(15)]
         public PointerRef DNNIKSceneOpAsset {
             get {
@@ -196,7 +196,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(1752607417)]
-        [EbxFieldMeta((ushort)49, 168u, typeof(PointerAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 168u, typeof(PointerAsset), false, 0)]
         [FieldIndex(16)]
         public PointerRef DNNIKImpl {
             get {
@@ -211,7 +211,7 @@ namespace Sdk.Ebx {
         /// Inline float stored after the last pointer slot: 168 + 8 gives offset 176.
         /// </summary>
         [Hash(-1071987276)]
-        [EbxFieldMeta((ushort)16691, 176u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 176u, null, false, 0)]
         [FieldIndex(17)]
         public float OutputExitPhaseOffset {
             get {

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
 	/// Field offsets, hashes and type ids in these attributes are fixed by the binary asset format;
 	/// changing any of them breaks reading and writing existing assets.
 	/// </summary>
-	[EbxClassMeta((ushort)48,(byte)16,(ushort)96,"AnimationGK")]
+	[EbxClassMeta(48,16,96,"AnimationGK")]
 	[Guid("6db4c152-40de-f491-8156-3d95295804e8")]
 	[TypeInfoGuid("f49140de-5681-953d-2958-04e8554eecc7")]
 	[Hash(396798327)]
@@ -26,14 +26,14 @@ namespace Sdk.Ebx
 		protected bool _IsGeneratedMapData = false;
 		
 		[Hash(1388751911)]
-		[EbxFieldMeta((ushort)32,48,null,false,(ushort)0)]
+		[EbxFieldMeta(32,48,null,false,0)]
 		[FieldIndex(2)]
 		public Vec4 RangeMin { get { return _RangeMin; } set { _RangeMin = value; } }
 
 
 		
 		[Hash(135534117)]
-		[EbxFieldMeta((ushort)32,64,null,false,(ushort)0)]
+		[EbxFieldMeta(32,64,null,false,0)]
 		[FieldIndex(3)]
 		public Vec4 RangeMax { get { return _RangeMax; } set { _RangeMax = value; } }
 
@@ -44,21 +44,21 @@ namespace Sdk.Ebx
 		/// and Z together form one position.
 		/// </summary>
 		[Hash(-1590942132)]
-		[EbxFieldMeta((ushort)68,80,null,true,(ushort)16691)]
+		[EbxFieldMeta(68,80,null,true,16691)]
 		[FieldIndex(4)]
 		public List<float> AttributeTouchPosX { get { return _AttributeTouchPosX; } set { _AttributeTouchPosX = value; } }
 
 
 		
 		[Hash(-892946729)]
-		[EbxFieldMeta((ushort)68,88,null,true,(ushort)16691)]
+		[EbxFieldMeta(68,88,null,true,16691)]
 		[FieldIndex(5)]
 		public List<float> AttributeTouchPosY { get { return _AttributeTouchPosY; } set { _AttributeTouchPosY = value; } }
 
 
 		
 		[Hash(-509173185)]
-		[EbxFieldMeta((ushort)68,96,null,true,(ushort)16691)]
+		[EbxFieldMeta(68,96,null,true,16691)]
 		[FieldIndex(6)]
 		public List<float> AttributeTouchPosZ { get { return _AttributeTouchPosZ; } set { _AttributeTouchPosZ = value; } }
 
@@ -69,7 +69,7 @@ namespace Sdk.Ebx
 		/// here.
 		/// </summary>
 		[Hash(-1500288036)]
-		[EbxFieldMeta((ushort)68,104,typeof(GKCoverageMapReturnValue),true,(ushort)16416)]
+		[EbxFieldMeta(68,104,typeof(GKCoverageMapReturnValue),true,16416)]
 		[FieldIndex(7)]
 		public List<GKCoverageMapReturnValue> ReturnValues { get { return _ReturnValues; } set { _ReturnValues = value; } }
 
@@ -79,7 +79,7 @@ namespace Sdk.Ebx
 		/// layout.
 		/// </summary>
 		[Hash(1643268879)]
-		[EbxFieldMeta((ushort)16547,112,null,false,(ushort)0)]
+		[EbxFieldMeta(16547,112,null,false,0)]
 		[FieldIndex(8)]
 		public bool IsGeneratedMapData { get { return _IsGeneratedMapData; } set { _IsGeneratedMapData = value; } }
 

@@ -2,7 +2,7 @@ using System;
 using Sdk;
 namespace Sdk.Ebx
 {
-	[EbxClassMeta((ushort)16416,(byte)4,(ushort)8,"AnimationGK")]
+	[EbxClassMeta(16416,4,8,"AnimationGK")]
 	[Guid("1938d3d0-4fd1-16c1-02a6-281c32964260")]
 	[TypeInfoGuid("16c14fd1-a602-1c28-3296-42602669ce58")]
 	[Hash(-631741684)]
@@ -12,14 +12,14 @@ namespace Sdk.Ebx
 		protected int _SeqId = 0;
 
 		[Hash(670028891)]
-		[EbxFieldMeta((ushort)16627,0,null,false,(ushort)0)]
+		[EbxFieldMeta(16627,0,null,false,0)]
 		[FieldIndex(0)]
 		public int GroupId { get { return _GroupId; } set { _GroupId = value; } }
 
 
 		
 		[Hash(935567516)]
-		[EbxFieldMeta((ushort)16627,4,null,false,(ushort)0)]
+		[EbxFieldMeta(16627,4,null,false,0)]
 		[FieldIndex(1)]
 		public int SeqId { get { return _SeqId; } set { _SeqId = value; } }
 

@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
     /// FrameId at offset 32 and IsPaused at 36 follow the inherited data within a size of 24 as
     /// stated by the metadata.
     /// </summary>
-    [EbxClassMetaAttribute(49, (byte)(8), (ushort)(24), "AnimationTORMETROBase"), GuidAttribute("d112fad6-32de-ab00-81e7-81ccab0558a8"), HashAttribute(-739465692)]
+    [EbxClassMetaAttribute(49, 8, 24, "AnimationTORMETROBase"), GuidAttribute("d112fad6-32de-ab00-81e7-81ccab0558a8"), HashAttribute(-739465692)]
     public class GPAnimGuiEntityData : EntityData
     {
         protected UInt32 _FrameId;
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Field index 1 comes before IsPaused at index 2, matching offset order.
         /// </summary>
-        [HashAttribute(1723742123), EbxFieldMetaAttribute(16643, (uint)(32), (Type)(null), (bool)(false), (ushort)(0)), FieldIndexAttribute((int)(1))]
+        [HashAttribute(1723742123), EbxFieldMetaAttribute(16643, 32, (Type)(null), (bool)(false), 0), FieldIndexAttribute(1)]
         public UInt32 FrameId
         {
             get
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
             }
         }
 
-        [HashAttribute(1893233157), EbxFieldMetaAttribute(16547, (uint)(36), (Type)(null), (bool)(false), (ushort)(0)), FieldIndexAttribute((int)(2))]
+        [HashAttribute(1893233157), EbxFieldMetaAttribute(16547, 36, (Type)(null), (bool)(false), 0), FieldIndexAttribute(2)]
         public Boolean IsPaused
         {
             get

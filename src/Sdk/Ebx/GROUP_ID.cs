@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Values are stored as Int32; -1 marks no group, and 0 to 6 index the real groups.
     /// </summary>
-    [EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "AnimationInteractionToolKit")]
+    [EbxClassMeta(24704, 8, 4, "AnimationInteractionToolKit")]
     [Guid("7f75a9cc-d2ce-f85a-5c37-799994f86e82")]
     [TypeInfoGuid("f85ad2ce-375c-9979-94f8-6e829adf12dc")]
     [Hash(947247540)]

@@ -9,7 +9,7 @@ namespace Sdk.Ebx
     /// Each field's offset in the metadata fixes its place in the binary layout; field indexes fix
     /// the editor order, which differs from the offset order.
     /// </summary>
-    [EbxClassMetaAttribute((ushort) 49, (byte) 16, (ushort) 96, "FootballShared")]
+    [EbxClassMetaAttribute(49, 16, 96, "FootballShared")]
     [GuidAttribute("4c21a88c-8de8-fc8c-867b-b4dea52ecbcf")]
     [HashAttribute(-1172603605)]
     public class PlayerModuleData : DataContainer
@@ -19,7 +19,7 @@ namespace Sdk.Ebx
         /// starts empty, never null.
         /// </summary>
         [HashAttribute(-1469552499)]
-        [EbxFieldMetaAttribute((ushort) 68, (uint) 24, typeof (CustomPlayerStatsData), true, (ushort) 49)]
+        [EbxFieldMetaAttribute(68, 24, typeof (CustomPlayerStatsData), true, 49)]
         [FieldIndexAttribute(17)]
         public List<PointerRef> CustomStatsData
         {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1358121958)]
-        [EbxFieldMetaAttribute((ushort) 26658, (uint) 32, (Type) null, false, (ushort) 0)]
+        [EbxFieldMetaAttribute(26658, 32, (Type) null, false, 0)]
         [FieldIndexAttribute(5)]
         public Vec3 TeamColor
         {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1914657403)]
-        [EbxFieldMetaAttribute((ushort) 8307, (uint) 48, (Type) null, false, (ushort) 0)]
+        [EbxFieldMetaAttribute(8307, 48, (Type) null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString FirstName
         {
@@ -64,7 +64,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1887255543)]
-        [EbxFieldMetaAttribute((ushort) 8307, (uint) 56, (Type) null, false, (ushort) 0)]
+        [EbxFieldMetaAttribute(8307, 56, (Type) null, false, 0)]
         [FieldIndexAttribute(11)]
         public CString Weight
         {
@@ -79,7 +79,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(679509184)]
-        [EbxFieldMetaAttribute((ushort) 8307, (uint) 64, (Type) null, false, (ushort) 0)]
+        [EbxFieldMetaAttribute(8307, 64, (Type) null, false, 0)]
         [FieldIndexAttribute(2)]
         public CString LastName
         {
@@ -94,7 +94,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1759951954)]
-        [EbxFieldMetaAttribute((ushort) 8307, (uint) 72, (Type) null, false, (ushort) 0)]
+        [EbxFieldMetaAttribute(8307, 72, (Type) null, false, 0)]
         [FieldIndexAttribute(15)]
         public CString DevTraitDesc
         {
@@ -109,7 +109,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1274825839)]
-        [EbxFieldMetaAttribute((ushort) 8307, (uint) 80, (Type) null, false, (ushort) 0)]
+        [EbxFieldMetaAttribute(8307, 80, (Type) null, false, 0)]
         [FieldIndexAttribute(13)]
         public CString DevTraitName
         {
@@ -124,7 +124,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1687989751)]
-        [EbxFieldMetaAttribute((ushort) 8307, (uint) 88, (Type) null, false, (ushort) 0)]
+        [EbxFieldMetaAttribute(8307, 88, (Type) null, false, 0)]
         [FieldIndexAttribute(6)]
         public CString Position
         {
@@ -139,7 +139,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-180015182)]
-        [EbxFieldMetaAttribute((ushort) 8307, (uint) 96, (Type) null, false, (ushort) 0)]
+        [EbxFieldMetaAttribute(8307, 96, (Type) null, false, 0)]
         [FieldIndexAttribute(10)]
         public CString Height
         {
@@ -154,7 +154,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-896492209)]
-        [EbxFieldMetaAttribute((ushort) 24883, (uint) 104, (Type) null, false, (ushort) 0)]
+        [EbxFieldMetaAttribute(24883, 104, (Type) null, false, 0)]
         [FieldIndexAttribute(16)]
         public float CombineScore
         {
@@ -169,7 +169,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-94827021)]
-        [EbxFieldMetaAttribute((ushort) 24709, (uint) 108, (Type) null, false, (ushort) 0)]
+        [EbxFieldMetaAttribute(24709, 108, (Type) null, false, 0)]
         [FieldIndexAttribute(0)]
         public PlayerModuleType ModuleType
         {
@@ -184,7 +184,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(860764723)]
-        [EbxFieldMetaAttribute((ushort) 24819, (uint) 112, (Type) null, false, (ushort) 0)]
+        [EbxFieldMetaAttribute(24819, 112, (Type) null, false, 0)]
         [FieldIndexAttribute(9)]
         public int Age
         {
@@ -199,7 +199,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1093925927)]
-        [EbxFieldMetaAttribute((ushort) 24819, (uint) 116, (Type) null, false, (ushort) 0)]
+        [EbxFieldMetaAttribute(24819, 116, (Type) null, false, 0)]
         [FieldIndexAttribute(4)]
         public int TeamLogo
         {
@@ -214,7 +214,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-23033007)]
-        [EbxFieldMetaAttribute((ushort) 24819, (uint) 120, (Type) null, false, (ushort) 0)]
+        [EbxFieldMetaAttribute(24819, 120, (Type) null, false, 0)]
         [FieldIndexAttribute(8)]
         public int OVR
         {
@@ -229,7 +229,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(957709758)]
-        [EbxFieldMetaAttribute((ushort) 24819, (uint) 124, (Type) null, false, (ushort) 0)]
+        [EbxFieldMetaAttribute(24819, 124, (Type) null, false, 0)]
         [FieldIndexAttribute(7)]
         public int JerseyNumber
         {
@@ -244,7 +244,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1144051305)]
-        [EbxFieldMetaAttribute((ushort) 24819, (uint) 128, (Type) null, false, (ushort) 0)]
+        [EbxFieldMetaAttribute(24819, 128, (Type) null, false, 0)]
         [FieldIndexAttribute(14)]
         public int DevTraitIcon
         {
@@ -259,7 +259,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1293989930)]
-        [EbxFieldMetaAttribute((ushort) 24819, (uint) 132, (Type) null, false, (ushort) 0)]
+        [EbxFieldMetaAttribute(24819, 132, (Type) null, false, 0)]
         [FieldIndexAttribute(3)]
         public int Portrait
         {
@@ -274,7 +274,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-106644081)]
-        [EbxFieldMetaAttribute((ushort) 24739, (uint) 136, (Type) null, false, (ushort) 0)]
+        [EbxFieldMetaAttribute(24739, 136, (Type) null, false, 0)]
         [FieldIndexAttribute(12)]
         public bool IsSchemeFit
         {
@@ -295,7 +295,7 @@ namespace Sdk.Ebx
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort) 8310, (uint) 8, (Type) null, false, (ushort) 0)]
+        [EbxFieldMetaAttribute(8310, 8, (Type) null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id
         {
@@ -349,41 +349,41 @@ namespace Sdk.Ebx
         }
     }
 
-    [EbxClassMetaAttribute((ushort) 49, (byte) 4, (ushort) 0, "Football")]
+    [EbxClassMetaAttribute(49, 4, 0, "Football")]
     [GuidAttribute("70bfc71a-51b1-b3c6-ec3f-d917e43f6295")]
     [HashAttribute(-727576418)]
     public class PlayerModuleTrack : TimelineTrack
     {
     }
 
-    [EbxClassMetaAttribute((ushort) 49, (byte) 4, (ushort) 0, "Football")]
+    [EbxClassMetaAttribute(49, 4, 0, "Football")]
     [GuidAttribute("83ca0382-ef5f-ae61-03f5-c99e57c4e404")]
     [HashAttribute(1841807647)]
     public class PlayerModuleTrackSignalEntity : Entity
     {
     }
 
-    [EbxClassMetaAttribute((ushort) 34, (byte) 8, (ushort) 0, "FootballShared")]
+    [EbxClassMetaAttribute(34, 8, 0, "FootballShared")]
     [GuidAttribute("69e8e9a1-5ca4-1806-ae65-9f66dbc7da25")]
     [HashAttribute(1999689186)]
     public class PlayerModuleTrackSignalMessage
     {
     }
 
-    [EbxClassMetaAttribute((ushort) 16418, (byte) 8, (ushort) 0, "FootballShared")]
+    [EbxClassMetaAttribute(16418, 8, 0, "FootballShared")]
     [GuidAttribute("d3a51d98-fbfe-a50d-45e9-09e7694781b6")]
     [HashAttribute(-1531156601)]
     public class PlayerModuleTrackStopMessage
     {
     }
 
-    [EbxClassMetaAttribute((ushort) 49, (byte) 8, (ushort) 56, "FootballPlayerIndicatorsShared")]
+    [EbxClassMetaAttribute(49, 8, 56, "FootballPlayerIndicatorsShared")]
     [GuidAttribute("6fcf9da6-c893-b955-9814-cc08206ea5cf")]
     [HashAttribute(-621624737)]
     public class PlayerNameIndicatorData : CalririoIndicatorData
     {
         [HashAttribute(-1085589378)]
-        [EbxFieldMetaAttribute((ushort) 8307, (uint) 48, (Type) null, false, (ushort) 0)]
+        [EbxFieldMetaAttribute(8307, 48, (Type) null, false, 0)]
         [FieldIndexAttribute(5)]
         public CString PlayerName
         {
@@ -398,7 +398,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1414133954)]
-        [EbxFieldMetaAttribute((ushort) 8307, (uint) 56, (Type) null, false, (ushort) 0)]
+        [EbxFieldMetaAttribute(8307, 56, (Type) null, false, 0)]
         [FieldIndexAttribute(6)]
         public CString UserName
         {
@@ -413,7 +413,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(635778985)]
-        [EbxFieldMetaAttribute((ushort) 24819, (uint) 64, (Type) null, false, (ushort) 0)]
+        [EbxFieldMetaAttribute(24819, 64, (Type) null, false, 0)]
         [FieldIndexAttribute(7)]
         public int TeamSide
         {
@@ -428,7 +428,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1443098078)]
-        [EbxFieldMetaAttribute((ushort) 24819, (uint) 68, (Type) null, false, (ushort) 0)]
+        [EbxFieldMetaAttribute(24819, 68, (Type) null, false, 0)]
         [FieldIndexAttribute(8)]
         public int PlayerDbId
         {
@@ -443,7 +443,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(684245924)]
-        [EbxFieldMetaAttribute((ushort) 24739, (uint) 72, (Type) null, false, (ushort) 0)]
+        [EbxFieldMetaAttribute(24739, 72, (Type) null, false, 0)]
         [FieldIndexAttribute(10)]
         public bool CanShowUserName
         {
@@ -461,7 +461,7 @@ namespace Sdk.Ebx
         /// Shares the same 8-byte slot as CanShowUserName, at the next byte offset.
         /// </summary>
         [HashAttribute(1280739611)]
-        [EbxFieldMetaAttribute((ushort) 24739, (uint) 73, (Type) null, false, (ushort) 0)]
+        [EbxFieldMetaAttribute(24739, 73, (Type) null, false, 0)]
         [FieldIndexAttribute(9)]
         public bool EnableFading
         {
@@ -483,7 +483,7 @@ namespace Sdk.Ebx
         protected bool _EnableFading = false;
     }
 
-    [EbxClassMetaAttribute((ushort) 49, (byte) 4, (ushort) 0, "FootballMatchLife")]
+    [EbxClassMetaAttribute(49, 4, 0, "FootballMatchLife")]
     [GuidAttribute("a178b5ac-a8ab-bc34-4643-72b69cda62fb")]
     [HashAttribute(1304908685)]
     public class PlayerPool
@@ -496,7 +496,7 @@ namespace Sdk.Ebx
         [DisplayNameAttribute("Guid")]
         [CategoryAttribute("Annotations")]
         [EditorAttribute("Struct")]
-        [EbxFieldMetaAttribute((ushort) 24918, (uint) 1, (Type) null, false, (ushort) 0)]
+        [EbxFieldMetaAttribute(24918, 1, (Type) null, false, 0)]
         [FieldIndexAttribute(-1)]
         public AssetClassGuid __InstanceGuid
         {
@@ -519,13 +519,13 @@ namespace Sdk.Ebx
         protected AssetClassGuid __Guid;
     }
 
-    [EbxClassMetaAttribute((ushort) 16418, (byte) 4, (ushort) 8, "FootballGameplayShared")]
+    [EbxClassMetaAttribute(16418, 4, 8, "FootballGameplayShared")]
     [GuidAttribute("9a1f179d-7eb9-12cd-30c4-e0f3d49d0bd9")]
     [HashAttribute(-871764963)]
     public class PlayerRatingAdjustment
     {
         [HashAttribute(495263778)]
-        [EbxFieldMetaAttribute((ushort) 24819, (uint) 0, (Type) null, false, (ushort) 0)]
+        [EbxFieldMetaAttribute(24819, 0, (Type) null, false, 0)]
         [FieldIndexAttribute(0)]
         public int playerId
         {
@@ -540,7 +540,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(150542872)]
-        [EbxFieldMetaAttribute((ushort) 24883, (uint) 4, (Type) null, false, (ushort) 0)]
+        [EbxFieldMetaAttribute(24883, 4, (Type) null, false, 0)]
         [FieldIndexAttribute(1)]
         public float scale
         {
@@ -578,14 +578,14 @@ namespace Sdk.Ebx
         }
     }
 
-    [EbxClassMetaAttribute((ushort) 49, (byte) 4, (ushort) 0, "FootballGameplay")]
+    [EbxClassMetaAttribute(49, 4, 0, "FootballGameplay")]
     [GuidAttribute("05567e98-2b53-75c6-3c30-d25f6ce1ea67")]
     [HashAttribute(1882532738)]
     public class PlayerRatingsControlEntity : Entity
     {
     }
 
-    [EbxClassMetaAttribute((ushort) 49, (byte) 8, (ushort) 40, "FootballGameplayShared")]
+    [EbxClassMetaAttribute(49, 8, 40, "FootballGameplayShared")]
     [GuidAttribute("64a8131e-4cc6-e971-0fa4-138884e5e030")]
     [HashAttribute(87175358)]
     public class PlayerRatingsControlEntityData : EntityData
@@ -594,7 +594,7 @@ namespace Sdk.Ebx
         /// The home and away lists each start empty and hold adjustments inline, not by reference.
         /// </summary>
         [HashAttribute(-951338458)]
-        [EbxFieldMetaAttribute((ushort) 68, (uint) 32, typeof (PlayerRatingAdjustment), true, (ushort) 16418)]
+        [EbxFieldMetaAttribute(68, 32, typeof (PlayerRatingAdjustment), true, 16418)]
         [FieldIndexAttribute(2)]
         public List<PlayerRatingAdjustment> HomePlayers
         {
@@ -609,7 +609,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(805412287)]
-        [EbxFieldMetaAttribute((ushort) 68, (uint) 40, typeof (PlayerRatingAdjustment), true, (ushort) 16418)]
+        [EbxFieldMetaAttribute(68, 40, typeof (PlayerRatingAdjustment), true, 16418)]
         [FieldIndexAttribute(3)]
         public List<PlayerRatingAdjustment> AwayPlayers
         {
@@ -628,7 +628,7 @@ namespace Sdk.Ebx
         /// first.
         /// </summary>
         [HashAttribute(1996801157)]
-        [EbxFieldMetaAttribute((ushort) 24883, (uint) 48, (Type) null, false, (ushort) 0)]
+        [EbxFieldMetaAttribute(24883, 48, (Type) null, false, 0)]
         [FieldIndexAttribute(5)]
         public float AwayTeamRatingScale
         {
@@ -643,7 +643,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(57252891)]
-        [EbxFieldMetaAttribute((ushort) 24883, (uint) 52, (Type) null, false, (ushort) 0)]
+        [EbxFieldMetaAttribute(24883, 52, (Type) null, false, 0)]
         [FieldIndexAttribute(4)]
         public float HomeTeamRatingScale
         {
@@ -658,7 +658,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-565938972)]
-        [EbxFieldMetaAttribute((ushort) 24709, (uint) 56, (Type) null, false, (ushort) 0)]
+        [EbxFieldMetaAttribute(24709, 56, (Type) null, false, 0)]
         [FieldIndexAttribute(1)]
         public Realm Realm
         {
@@ -679,20 +679,20 @@ namespace Sdk.Ebx
         protected Realm _Realm;
     }
 
-    [EbxClassMetaAttribute((ushort) 49, (byte) 4, (ushort) 0, "Football")]
+    [EbxClassMetaAttribute(49, 4, 0, "Football")]
     [GuidAttribute("0af8c82c-e256-828b-ee69-374f70c41e51")]
     [HashAttribute(-870342530)]
     public class PlayerSignatureAbilitiesEntity : Entity
     {
     }
 
-    [EbxClassMetaAttribute((ushort) 49, (byte) 16, (ushort) 64, "FootballShared")]
+    [EbxClassMetaAttribute(49, 16, 64, "FootballShared")]
     [GuidAttribute("069ef917-01e6-ea0a-7985-7c3440aa8699")]
     [HashAttribute(-283368909)]
     public class PlayerSignatureAbilityData : Asset
     {
         [HashAttribute(1358121958)]
-        [EbxFieldMetaAttribute((ushort) 26658, (uint) 32, (Type) null, false, (ushort) 0)]
+        [EbxFieldMetaAttribute(26658, 32, (Type) null, false, 0)]
         [FieldIndexAttribute(8)]
         public Vec3 TeamColor
         {
@@ -707,7 +707,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(977460609)]
-        [EbxFieldMetaAttribute((ushort) 8307, (uint) 48, (Type) null, false, (ushort) 0)]
+        [EbxFieldMetaAttribute(8307, 48, (Type) null, false, 0)]
         [FieldIndexAttribute(4)]
         public CString LongDescription
         {
@@ -722,7 +722,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(2035417252)]
-        [EbxFieldMetaAttribute((ushort) 8307, (uint) 56, (Type) null, false, (ushort) 0)]
+        [EbxFieldMetaAttribute(8307, 56, (Type) null, false, 0)]
         [FieldIndexAttribute(3)]
         public CString ShortDescription
         {
@@ -737,7 +737,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1327034125)]
-        [EbxFieldMetaAttribute((ushort) 24883, (uint) 64, (Type) null, false, (ushort) 0)]
+        [EbxFieldMetaAttribute(24883, 64, (Type) null, false, 0)]
         [FieldIndexAttribute(7)]
         public float ZoneProgress
         {
@@ -752,7 +752,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-657033953)]
-        [EbxFieldMetaAttribute((ushort) 24819, (uint) 68, (Type) null, false, (ushort) 0)]
+        [EbxFieldMetaAttribute(24819, 68, (Type) null, false, 0)]
         [FieldIndexAttribute(5)]
         public int CurrentCharges
         {
@@ -767,7 +767,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1217113151)]
-        [EbxFieldMetaAttribute((ushort) 24819, (uint) 72, (Type) null, false, (ushort) 0)]
+        [EbxFieldMetaAttribute(24819, 72, (Type) null, false, 0)]
         [FieldIndexAttribute(9)]
         public int LogoId
         {
@@ -782,7 +782,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-882949418)]
-        [EbxFieldMetaAttribute((ushort) 24819, (uint) 76, (Type) null, false, (ushort) 0)]
+        [EbxFieldMetaAttribute(24819, 76, (Type) null, false, 0)]
         [FieldIndexAttribute(6)]
         public int MaxCharges
         {
@@ -797,7 +797,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1467718619)]
-        [EbxFieldMetaAttribute((ushort) 24739, (uint) 80, (Type) null, false, (ushort) 0)]
+        [EbxFieldMetaAttribute(24739, 80, (Type) null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool HasAbility
         {
@@ -812,7 +812,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-142852740)]
-        [EbxFieldMetaAttribute((ushort) 24739, (uint) 81, (Type) null, false, (ushort) 0)]
+        [EbxFieldMetaAttribute(24739, 81, (Type) null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool HasActiveAbility
         {
@@ -837,7 +837,7 @@ namespace Sdk.Ebx
         protected bool _HasActiveAbility = false;
     }
 
-    [EbxClassMetaAttribute((ushort) 34, (byte) 8, (ushort) 16, "FootballShared")]
+    [EbxClassMetaAttribute(34, 8, 16, "FootballShared")]
     [GuidAttribute("52336e8c-4002-197b-124d-3b9235fa50cc")]
     [HashAttribute(-811159329)]
     public class PlayerStyleUnlockCriteria
@@ -846,7 +846,7 @@ namespace Sdk.Ebx
         /// Ratings are stored inline, while equipped abilities are held as references.
         /// </summary>
         [HashAttribute(-1281470380)]
-        [EbxFieldMetaAttribute((ushort) 68, (uint) 0, typeof (Rating), true, (ushort) 34)]
+        [EbxFieldMetaAttribute(68, 0, typeof (Rating), true, 34)]
         [FieldIndexAttribute(0)]
         public List<Rating> Ratings
         {
@@ -861,7 +861,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1407784459)]
-        [EbxFieldMetaAttribute((ushort) 68, (uint) 8, typeof (Ability), true, (ushort) 49)]
+        [EbxFieldMetaAttribute(68, 8, typeof (Ability), true, 49)]
         [FieldIndexAttribute(1)]
         public List<PointerRef> EquippedAbilities
         {
@@ -876,7 +876,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-65796468)]
-        [EbxFieldMetaAttribute((ushort) 24709, (uint) 16, (Type) null, false, (ushort) 0)]
+        [EbxFieldMetaAttribute(24709, 16, (Type) null, false, 0)]
         [FieldIndexAttribute(3)]
         public AvatarBodyType BodyType
         {
@@ -891,7 +891,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(70313646)]
-        [EbxFieldMetaAttribute((ushort) 24739, (uint) 20, (Type) null, false, (ushort) 0)]
+        [EbxFieldMetaAttribute(24739, 20, (Type) null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool UseBodyType
         {
@@ -930,13 +930,13 @@ namespace Sdk.Ebx
         }
     }
 
-    [EbxClassMetaAttribute((ushort) 34, (byte) 8, (ushort) 32, "FootballShared")]
+    [EbxClassMetaAttribute(34, 8, 32, "FootballShared")]
     [GuidAttribute("2b84fe8f-618c-4f88-25d3-6fd1c86dced5")]
     [HashAttribute(1762824551)]
     public class PlayerStyle
     {
         [HashAttribute(-752850979)]
-        [EbxFieldMetaAttribute((ushort) 34, (uint) 0, (Type) null, false, (ushort) 0)]
+        [EbxFieldMetaAttribute(34, 0, (Type) null, false, 0)]
         [FieldIndexAttribute(4)]
         public PlayerStyleUnlockCriteria UnlockCriteria
         {
@@ -951,7 +951,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-396519504)]
-        [EbxFieldMetaAttribute((ushort) 8307, (uint) 24, (Type) null, false, (ushort) 0)]
+        [EbxFieldMetaAttribute(8307, 24, (Type) null, false, 0)]
         [FieldIndexAttribute(0)]
         public CString PlayerStyleName
         {
@@ -966,7 +966,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1570912070)]
-        [EbxFieldMetaAttribute((ushort) 8307, (uint) 32, (Type) null, false, (ushort) 0)]
+        [EbxFieldMetaAttribute(8307, 32, (Type) null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString PlayerStyleDescription
         {
@@ -981,7 +981,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1885342923)]
-        [EbxFieldMetaAttribute((ushort) 8307, (uint) 40, (Type) null, false, (ushort) 0)]
+        [EbxFieldMetaAttribute(8307, 40, (Type) null, false, 0)]
         [FieldIndexAttribute(2)]
         public CString PlayerStyleIcon
         {
@@ -996,7 +996,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1337071999)]
-        [EbxFieldMetaAttribute((ushort) 24709, (uint) 48, (Type) null, false, (ushort) 0)]
+        [EbxFieldMetaAttribute(24709, 48, (Type) null, false, 0)]
         [FieldIndexAttribute(3)]
         public CalririoStaticTeams_DBE TeamId
         {
@@ -1038,13 +1038,13 @@ namespace Sdk.Ebx
         }
     }
 
-    [EbxClassMetaAttribute((ushort) 16418, (byte) 4, (ushort) 12, "FootballGameplayShared")]
+    [EbxClassMetaAttribute(16418, 4, 12, "FootballGameplayShared")]
     [GuidAttribute("8dec80d0-5cb3-5ee1-a875-cafb18435db7")]
     [HashAttribute(846256163)]
     public class PlayerSub
     {
         [HashAttribute(-1141598996)]
-        [EbxFieldMetaAttribute((ushort) 24819, (uint) 0, (Type) null, false, (ushort) 0)]
+        [EbxFieldMetaAttribute(24819, 0, (Type) null, false, 0)]
         [FieldIndexAttribute(2)]
         public int depth
         {
@@ -1059,7 +1059,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(495263778)]
-        [EbxFieldMetaAttribute((ushort) 24819, (uint) 4, (Type) null, false, (ushort) 0)]
+        [EbxFieldMetaAttribute(24819, 4, (Type) null, false, 0)]
         [FieldIndexAttribute(0)]
         public int playerId
         {
@@ -1074,7 +1074,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1687989751)]
-        [EbxFieldMetaAttribute((ushort) 24709, (uint) 8, (Type) null, false, (ushort) 0)]
+        [EbxFieldMetaAttribute(24709, 8, (Type) null, false, 0)]
         [FieldIndexAttribute(1)]
         public FootballPosition position
         {
@@ -1111,35 +1111,35 @@ namespace Sdk.Ebx
         }
     }
 
-    [EbxClassMetaAttribute((ushort) 49, (byte) 8, (ushort) 24, "FootballDataProviders")]
+    [EbxClassMetaAttribute(49, 8, 24, "FootballDataProviders")]
     [GuidAttribute("92ee90e5-bd83-61e0-8e21-82611ea13e64")]
     [HashAttribute(-1933392612)]
     public class PlayInfo_DefenseType : FootballIntegerProvider
     {
     }
 
-    [EbxClassMetaAttribute((ushort) 49, (byte) 8, (ushort) 48, "FootballShared")]
+    [EbxClassMetaAttribute(49, 8, 48, "FootballShared")]
     [GuidAttribute("4a5b7fe1-15e4-a2e2-0b7f-62c842963856")]
     [HashAttribute(-633482004)]
     public class PlayInfo_IsCloseFormationNodeData : FootballAttributeNodeData
     {
     }
 
-    [EbxClassMetaAttribute((ushort) 49, (byte) 8, (ushort) 24, "FootballDataProviders")]
+    [EbxClassMetaAttribute(49, 8, 24, "FootballDataProviders")]
     [GuidAttribute("52cd7241-7537-25e9-532e-e528c24eaa26")]
     [HashAttribute(679624703)]
     public class PlayInfo_NumOfTimesCalled : FootballIntegerProvider
     {
     }
 
-    [EbxClassMetaAttribute((ushort) 16418, (byte) 8, (ushort) 0, "FootballGameplayShared")]
+    [EbxClassMetaAttribute(16418, 8, 0, "FootballGameplayShared")]
     [GuidAttribute("5917aea1-3783-4cde-f799-2e63945ce6d8")]
     [HashAttribute(1808233640)]
     public class PlayLibraryActionMessage
     {
     }
 
-    [EbxClassMetaAttribute((ushort) 49, (byte) 4, (ushort) 0, "FootballGameplay")]
+    [EbxClassMetaAttribute(49, 4, 0, "FootballGameplay")]
     [GuidAttribute("30b45054-2cbe-1ce1-20cc-14bc31b9732f")]
     [HashAttribute(-1140603235)]
     public class PlayLibraryEntity : Entity

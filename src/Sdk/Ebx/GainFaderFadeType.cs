@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "AudioLegacy")]
+    [EbxClassMeta(16517, 4, 4, "AudioLegacy")]
     [Guid("43dc58ea-9676-b39d-490f-7dc1e03b295c")]
     [Hash(222595645)]
     public enum GainFaderFadeType : System.Int32

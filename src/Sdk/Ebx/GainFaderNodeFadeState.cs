@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "AudioCore")]
+    [EbxClassMeta(16517, 4, 4, "AudioCore")]
     [Guid("fec7fcb6-f8ff-5721-42e1-9f906762b65e")]
     [Hash(-985796823)]
     public enum GainFaderNodeFadeState : System.Int32

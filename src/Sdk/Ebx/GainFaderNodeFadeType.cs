@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "AudioCore")]
+    [EbxClassMeta(16517, 4, 4, "AudioCore")]
     [Guid("6e076dae-4a9f-757e-8eb1-2edbb97ec81a")]
     [Hash(-26204986)]
     public enum GainFaderNodeFadeType : System.Int32

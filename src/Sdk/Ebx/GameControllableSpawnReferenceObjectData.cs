@@ -43,7 +43,7 @@ namespace Sdk.Ebx
         /// </summary>
         [FieldIndex(53)]
         [HashAttribute(-71494501)]
-        [EbxFieldMeta((ushort)0x4022, 0x160, null, false, 0)]
+        [EbxFieldMeta(0x4022, 0x160, null, false, 0)]
         public Sdk.Ebx.LinearTransform ControllableInput
         {
             get
@@ -61,7 +61,7 @@ namespace Sdk.Ebx
         /// </summary>
         [FieldIndex(52)]
         [HashAttribute(-643546515)]
-        [EbxFieldMeta((ushort)0x4085, 0x1a0, null, false, 0)]
+        [EbxFieldMeta(0x4085, 0x1a0, null, false, 0)]
         public Sdk.Ebx.TimeDeltaType TimeDeltaType
         {
             get
@@ -80,7 +80,7 @@ namespace Sdk.Ebx
         /// </summary>
         [FieldIndex(50)]
         [HashAttribute(-842055623)]
-        [EbxFieldMeta((ushort)0x4133, 0x1a4, null, false, 0)]
+        [EbxFieldMeta(0x4133, 0x1a4, null, false, 0)]
         public float RotationRoll
         {
             get
@@ -99,7 +99,7 @@ namespace Sdk.Ebx
         /// </summary>
         [FieldIndex(35)]
         [HashAttribute(396799313)]
-        [EbxFieldMeta((ushort)0x4085, 0x1a8, null, false, 0)]
+        [EbxFieldMeta(0x4085, 0x1a8, null, false, 0)]
         public Sdk.Ebx.TeamId Team
         {
             get
@@ -114,7 +114,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(51)]
         [HashAttribute(114062826)]
-        [EbxFieldMeta((ushort)0x4133, 0x1ac, null, false, 0)]
+        [EbxFieldMeta(0x4133, 0x1ac, null, false, 0)]
         public float Throttle
         {
             get
@@ -133,7 +133,7 @@ namespace Sdk.Ebx
         /// </summary>
         [FieldIndex(47)]
         [HashAttribute(1648789780)]
-        [EbxFieldMeta((ushort)0x40F3, 0x1b0, null, false, 0)]
+        [EbxFieldMeta(0x40F3, 0x1b0, null, false, 0)]
         public int TakeControlEntryIndex
         {
             get
@@ -148,7 +148,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(37)]
         [HashAttribute(-1435736612)]
-        [EbxFieldMeta((ushort)0x4133, 0x1b4, null, false, 0)]
+        [EbxFieldMeta(0x4133, 0x1b4, null, false, 0)]
         public float SpawnAreaRadius
         {
             get
@@ -166,7 +166,7 @@ namespace Sdk.Ebx
         /// </summary>
         [FieldIndex(40)]
         [HashAttribute(-2122910766)]
-        [EbxFieldMeta((ushort)0x4103, 0x1b8, null, false, 0)]
+        [EbxFieldMeta(0x4103, 0x1b8, null, false, 0)]
         public uint SpawnProtectionFriendlyKilledCount
         {
             get
@@ -181,7 +181,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(49)]
         [HashAttribute(-1008693989)]
-        [EbxFieldMeta((ushort)0x4133, 0x1bc, null, false, 0)]
+        [EbxFieldMeta(0x4133, 0x1bc, null, false, 0)]
         public float RotationPitch
         {
             get
@@ -196,7 +196,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(48)]
         [HashAttribute(568350349)]
-        [EbxFieldMeta((ushort)0x4133, 0x1c0, null, false, 0)]
+        [EbxFieldMeta(0x4133, 0x1c0, null, false, 0)]
         public float RotationYaw
         {
             get
@@ -211,7 +211,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(38)]
         [HashAttribute(1195672123)]
-        [EbxFieldMeta((ushort)0x4133, 0x1c4, null, false, 0)]
+        [EbxFieldMeta(0x4133, 0x1c4, null, false, 0)]
         public float SpawnProtectionRadius
         {
             get
@@ -226,7 +226,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(41)]
         [HashAttribute(-1199299089)]
-        [EbxFieldMeta((ushort)0x4133, 0x1c8, null, false, 0)]
+        [EbxFieldMeta(0x4133, 0x1c8, null, false, 0)]
         public float SpawnProtectionFriendlyKilledTime
         {
             get
@@ -245,7 +245,7 @@ namespace Sdk.Ebx
         /// </summary>
         [FieldIndex(36)]
         [HashAttribute(1414822503)]
-        [EbxFieldMeta((ushort)0x40A3, 0x1cc, null, false, 0)]
+        [EbxFieldMeta(0x40A3, 0x1cc, null, false, 0)]
         public bool LockedTeam
         {
             get
@@ -260,7 +260,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(46)]
         [HashAttribute(1131935222)]
-        [EbxFieldMeta((ushort)0x40A3, 0x1cd, null, false, 0)]
+        [EbxFieldMeta(0x40A3, 0x1cd, null, false, 0)]
         public bool ReturnControlOnIdle
         {
             get
@@ -275,7 +275,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(34)]
         [HashAttribute(-255217545)]
-        [EbxFieldMeta((ushort)0x40A3, 0x1ce, null, false, 0)]
+        [EbxFieldMeta(0x40A3, 0x1ce, null, false, 0)]
         public bool UseAsSpawnPoint
         {
             get
@@ -290,7 +290,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(44)]
         [HashAttribute(391315818)]
-        [EbxFieldMeta((ushort)0x40A3, 0x1cf, null, false, 0)]
+        [EbxFieldMeta(0x40A3, 0x1cf, null, false, 0)]
         public bool SendWeaponEvents
         {
             get
@@ -305,7 +305,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(39)]
         [HashAttribute(1913529771)]
-        [EbxFieldMeta((ushort)0x40A3, 0x1d0, null, false, 0)]
+        [EbxFieldMeta(0x40A3, 0x1d0, null, false, 0)]
         public bool SpawnProtectionCheckAllTeams
         {
             get
@@ -320,7 +320,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(43)]
         [HashAttribute(899510137)]
-        [EbxFieldMeta((ushort)0x40A3, 0x1d1, null, false, 0)]
+        [EbxFieldMeta(0x40A3, 0x1d1, null, false, 0)]
         public bool TryToSpawnOutOfSight
         {
             get
@@ -335,7 +335,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(42)]
         [HashAttribute(1442031444)]
-        [EbxFieldMeta((ushort)0x40A3, 0x1d2, null, false, 0)]
+        [EbxFieldMeta(0x40A3, 0x1d2, null, false, 0)]
         public bool ClearBangersOnSpawn
         {
             get
@@ -354,7 +354,7 @@ namespace Sdk.Ebx
         /// </summary>
         [FieldIndex(45)]
         [HashAttribute(511866026)]
-        [EbxFieldMeta((ushort)0x40A3, 0x1d3, null, false, 0)]
+        [EbxFieldMeta(0x40A3, 0x1d3, null, false, 0)]
         public bool TakeControlOnTransformChange
         {
             get

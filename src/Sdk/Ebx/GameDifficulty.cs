@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TormetroSystemIdsShared")]
+    [EbxClassMeta(16517, 4, 4, "TormetroSystemIdsShared")]
     [Guid("382f4a42-7438-3676-7b4b-20e1e5a7c6b5")]
     [Hash(-2129136140)]
     public enum GameDifficulty : System.Int32

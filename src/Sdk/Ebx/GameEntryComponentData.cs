@@ -5,7 +5,7 @@ namespace Sdk.Ebx;
 /// Concrete entry component; its own fields begin at offset 160, which keeps the Vec3 fields on
 /// 16-byte boundaries.
 /// </summary>
-[EbxClassMeta((UInt16)49, (Byte)16, (UInt16)208, "ExampleGameplayShared")]
+[EbxClassMeta(49, 16, 208, "ExampleGameplayShared")]
 [GuidAttribute("a0493e3d-f8b6-d1eb-fe24-792dc97ea293")]
 [HashAttribute(-1701819175)]
 public class GameEntryComponentData : EntryComponentData {
@@ -38,7 +38,7 @@ public class GameEntryComponentData : EntryComponentData {
   /// Each Vec3 takes 16 bytes: 160 to 176 here, then 176 to 192 for SoldierOffset.
   /// </summary>
   [HashAttribute(-919581799)]
-  [EbxFieldMeta((UInt16)16418, 160u, null, false, (UInt16)0)]
+  [EbxFieldMeta(16418, 160u, null, false, 0)]
   [FieldIndexAttribute(18)]
   public Vec3 ClearPathToExitPointStartOffset {
     get {
@@ -50,7 +50,7 @@ public class GameEntryComponentData : EntryComponentData {
   }
   
   [HashAttribute(-1061047006)]
-  [EbxFieldMeta((UInt16)16418, 176u, null, false, (UInt16)0)]
+  [EbxFieldMeta(16418, 176u, null, false, 0)]
   [FieldIndexAttribute(26)]
   public Vec3 SoldierOffset {
     get {
@@ -65,7 +65,7 @@ public class GameEntryComponentData : EntryComponentData {
   /// A single pointer at 192; HudData follows at 200.
   /// </summary>
   [HashAttribute(1496331462)]
-  [EbxFieldMeta((UInt16)49, 192u, typeof(GameAIEntryData), false, (UInt16)0)]
+  [EbxFieldMeta(49, 192u, typeof(GameAIEntryData), false, 0)]
   [FieldIndexAttribute(13)]
   public PointerRef AIData {
     get {
@@ -81,7 +81,7 @@ public class GameEntryComponentData : EntryComponentData {
   /// on EntryComponentHudData.
   /// </summary>
   [HashAttribute(1998789934)]
-  [EbxFieldMeta((UInt16)16418, 200u, null, false, (UInt16)0)]
+  [EbxFieldMeta(16418, 200u, null, false, 0)]
   [FieldIndexAttribute(15)]
   public EntryComponentHudData HudData {
     get {
@@ -97,7 +97,7 @@ public class GameEntryComponentData : EntryComponentData {
   /// hashes.
   /// </summary>
   [HashAttribute(-1315438246)]
-  [EbxFieldMeta((UInt16)16691, 212u, null, false, (UInt16)0)]
+  [EbxFieldMeta(16691, 212u, null, false, 0)]
   [FieldIndexAttribute(30)]
   public float SoldierTransitionInvisbleTime {
     get {
@@ -109,7 +109,7 @@ public class GameEntryComponentData : EntryComponentData {
   }
   
   [HashAttribute(508834069)]
-  [EbxFieldMeta((UInt16)16517, 216u, null, false, (UInt16)0)]
+  [EbxFieldMeta(16517, 216u, null, false, 0)]
   [FieldIndexAttribute(24)]
   public EntrySpottingSettings EntrySpottingSettings {
     get {
@@ -121,7 +121,7 @@ public class GameEntryComponentData : EntryComponentData {
   }
   
   [HashAttribute(-1927688280)]
-  [EbxFieldMeta((UInt16)16517, 220u, null, false, (UInt16)0)]
+  [EbxFieldMeta(16517, 220u, null, false, 0)]
   [FieldIndexAttribute(12)]
   public EntryClass EntryClass {
     get {
@@ -133,7 +133,7 @@ public class GameEntryComponentData : EntryComponentData {
   }
   
   [HashAttribute(425882594)]
-  [EbxFieldMeta((UInt16)16691, 224u, null, false, (UInt16)0)]
+  [EbxFieldMeta(16691, 224u, null, false, 0)]
   [FieldIndexAttribute(17)]
   public float EntryRadius {
     get {
@@ -145,7 +145,7 @@ public class GameEntryComponentData : EntryComponentData {
   }
   
   [HashAttribute(97628120)]
-  [EbxFieldMeta((UInt16)16691, 228u, null, false, (UInt16)0)]
+  [EbxFieldMeta(16691, 228u, null, false, 0)]
   [FieldIndexAttribute(16)]
   public float EnterImpulse {
     get {
@@ -161,7 +161,7 @@ public class GameEntryComponentData : EntryComponentData {
   /// different order.
   /// </summary>
   [HashAttribute(-389592037)]
-  [EbxFieldMeta((UInt16)16547, 232u, null, false, (UInt16)0)]
+  [EbxFieldMeta(16547, 232u, null, false, 0)]
   [FieldIndexAttribute(28)]
   public Boolean ShowSoldierInEntry {
     get {
@@ -173,7 +173,7 @@ public class GameEntryComponentData : EntryComponentData {
   }
   
   [HashAttribute(-1543170255)]
-  [EbxFieldMeta((UInt16)16547, 233u, null, false, (UInt16)0)]
+  [EbxFieldMeta(16547, 233u, null, false, 0)]
   [FieldIndexAttribute(14)]
   public Boolean ForbiddenForHuman {
     get {
@@ -185,7 +185,7 @@ public class GameEntryComponentData : EntryComponentData {
   }
   
   [HashAttribute(1777316781)]
-  [EbxFieldMeta((UInt16)16547, 234u, null, false, (UInt16)0)]
+  [EbxFieldMeta(16547, 234u, null, false, 0)]
   [FieldIndexAttribute(29)]
   public Boolean Show1pSoldierInEntry {
     get {
@@ -197,7 +197,7 @@ public class GameEntryComponentData : EntryComponentData {
   }
   
   [HashAttribute(-1966474602)]
-  [EbxFieldMeta((UInt16)16547, 235u, null, false, (UInt16)0)]
+  [EbxFieldMeta(16547, 235u, null, false, 0)]
   [FieldIndexAttribute(31)]
   public Boolean UseLocalTransform {
     get {
@@ -209,7 +209,7 @@ public class GameEntryComponentData : EntryComponentData {
   }
   
   [HashAttribute(-81485265)]
-  [EbxFieldMeta((UInt16)16547, 236u, null, false, (UInt16)0)]
+  [EbxFieldMeta(16547, 236u, null, false, 0)]
   [FieldIndexAttribute(25)]
   public Boolean LockSoldierAimingToEntry {
     get {
@@ -221,7 +221,7 @@ public class GameEntryComponentData : EntryComponentData {
   }
   
   [HashAttribute(-794806905)]
-  [EbxFieldMeta((UInt16)16547, 237u, null, false, (UInt16)0)]
+  [EbxFieldMeta(16547, 237u, null, false, 0)]
   [FieldIndexAttribute(22)]
   public Boolean ShowSoldierGearInEntry {
     get {
@@ -233,7 +233,7 @@ public class GameEntryComponentData : EntryComponentData {
   }
   
   [HashAttribute(-1420777042)]
-  [EbxFieldMeta((UInt16)16547, 238u, null, false, (UInt16)0)]
+  [EbxFieldMeta(16547, 238u, null, false, 0)]
   [FieldIndexAttribute(21)]
   public Boolean Show3pSoldierWeaponInEntry {
     get {
@@ -245,7 +245,7 @@ public class GameEntryComponentData : EntryComponentData {
   }
   
   [HashAttribute(351621893)]
-  [EbxFieldMeta((UInt16)16547, 239u, null, false, (UInt16)0)]
+  [EbxFieldMeta(16547, 239u, null, false, 0)]
   [FieldIndexAttribute(20)]
   public Boolean Show1pSoldierInEntryForPlayerOnly {
     get {
@@ -257,7 +257,7 @@ public class GameEntryComponentData : EntryComponentData {
   }
   
   [HashAttribute(447581010)]
-  [EbxFieldMeta((UInt16)16547, 240u, null, false, (UInt16)0)]
+  [EbxFieldMeta(16547, 240u, null, false, 0)]
   [FieldIndexAttribute(27)]
   public Boolean IsShielded {
     get {
@@ -269,7 +269,7 @@ public class GameEntryComponentData : EntryComponentData {
   }
   
   [HashAttribute(-1042221607)]
-  [EbxFieldMeta((UInt16)16547, 241u, null, false, (UInt16)0)]
+  [EbxFieldMeta(16547, 241u, null, false, 0)]
   [FieldIndexAttribute(19)]
   public Boolean ShowSoldierWeaponInEntry {
     get {
@@ -281,7 +281,7 @@ public class GameEntryComponentData : EntryComponentData {
   }
   
   [HashAttribute(865215220)]
-  [EbxFieldMeta((UInt16)16547, 242u, null, false, (UInt16)0)]
+  [EbxFieldMeta(16547, 242u, null, false, 0)]
   [FieldIndexAttribute(23)]
   public Boolean AllowRagdollFromEntry {
     get {

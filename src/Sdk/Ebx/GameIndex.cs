@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TORMETROGameplayGuiShared")]
+    [EbxClassMeta(16517, 4, 4, "TORMETROGameplayGuiShared")]
     [Guid("c44bc710-9469-e3fa-a62b-f70fe2c9a3ba")]
     [Hash(1180613748)]
     public enum GameIndex : System.Int32

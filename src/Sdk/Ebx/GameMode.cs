@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
+    [EbxClassMeta(16517, 4, 4, "TormetroBroadcastingShared")]
     [Guid("74b37d52-316c-5034-f2bf-fa085611db07")]
     [Hash(-2011538562)]
     public enum GameMode : System.Int32

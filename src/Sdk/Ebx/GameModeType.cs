@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TormetroGPAttribulatorShared")]
+    [EbxClassMeta(16517, 4, 4, "TormetroGPAttribulatorShared")]
     [Guid("c20553d2-47bf-5c74-11e3-5d071b909aba")]
     [Hash(936926489)]
     public enum GameModeType : System.Int32

@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TormetroGameplayToolsShared")]
+    [EbxClassMeta(16517, 4, 4, "TormetroGameplayToolsShared")]
     [Guid("f4129a4f-7d16-4da8-5e19-3405b55a1687")]
     [Hash(-475016811)]
     public enum GameOOPState : System.Int32

@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
+    [EbxClassMeta(16517, 4, 4, "TormetroGPBaseShared")]
     [Guid("91037ef4-5852-a6e8-0ee4-50a2362943e5")]
     [Hash(909484284)]
     public enum GamePadButton : System.Int32

@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
+    [EbxClassMeta(16517, 4, 4, "TormetroGPBaseShared")]
     [Guid("2127293a-94f4-ea1d-2683-8f1ca652569f")]
     [Hash(-1164837266)]
     public enum GamePadStick : System.Int32

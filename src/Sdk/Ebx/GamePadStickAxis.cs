@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
+    [EbxClassMeta(16517, 4, 4, "TormetroGPBaseShared")]
     [Guid("7421a391-e665-b7f0-6e94-df4991b83c8d")]
     [Hash(1612860689)]
     public enum GamePadStickAxis : System.Int32

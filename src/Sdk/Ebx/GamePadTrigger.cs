@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
+    [EbxClassMeta(16517, 4, 4, "TormetroGPBaseShared")]
     [Guid("3c1fbfa3-7ed9-c0db-18ee-f15a88852148")]
     [Hash(21597194)]
     public enum GamePadTrigger : System.Int32

@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "Core")]
+    [EbxClassMeta(24704, 8, 4, "Core")]
     [Guid("7aeac92c-1ef0-6c62-132f-f14ca70b255e")]
     [TypeInfoGuid("6c621ef0-2f13-4cf1-a70b-255e6e050af8")]
     [Hash(-1431864315)]

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)49, 0x08, 32, "TormetroBroadcastingShared")]
+	[EbxClassMetaAttribute(49, 0x08, 32, "TormetroBroadcastingShared")]
 	[GuidAttribute("a85ff18b-4dba-c13b-2db2-12e4dace4ead")]
 	[HashAttribute(2028588858)]
 	public class GameQueryInputDataTypeTest : BCGameQuery {
@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
 		#region properties
 
 		[HashAttribute(-978282965)]
-		[EbxFieldMetaAttribute((ushort)115, 32, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 32, null, false, 0)]
         [FieldIndexAttribute(4)]
         public CString out_str  {
             get => _out_str;
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
         }
 
 		[HashAttribute(-373262000)]
-		[EbxFieldMetaAttribute((ushort)115, 40, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 40, null, false, 0)]
         [FieldIndexAttribute(3)]
         public CString in_valueStr  {
             get => _in_valueStr;
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
 		/// the base data at 56.
 		/// </summary>
 		[HashAttribute(2008407927)]
-		[EbxFieldMetaAttribute((ushort)16627, 48, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 48, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int in_valueInt  {
             get => _in_valueInt;
@@ -47,7 +47,7 @@ namespace Sdk.Ebx {
         }
 
 		[HashAttribute(846327175)]
-		[EbxFieldMetaAttribute((ushort)16691, 52, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 52, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float in_valueFloat  {
             get => _in_valueFloat;

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)34, 0x08, 16, "BroadcastingShared")]
+	[EbxClassMetaAttribute(34, 0x08, 16, "BroadcastingShared")]
 	[GuidAttribute("0abf6a75-62a1-ef14-c412-a685154ac8d6")]
 	[HashAttribute(388852234)]
 	public class GameQuery_DataFieldDefinition {
@@ -20,7 +20,7 @@ namespace Sdk.Ebx {
 		#region properties
 
 		[HashAttribute(-1384857736)]
-		[EbxFieldMetaAttribute((ushort)115, 0, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 0, null, false, 0)]
         [FieldIndexAttribute(3)]
         public CString EditorPropertyType  {
             get => _EditorPropertyType;
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
         }
 
 		[HashAttribute(1311829619)]
-		[EbxFieldMetaAttribute((ushort)115, 8, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 8, null, false, 0)]
         [FieldIndexAttribute(0)]
         public CString Name  {
             get => _Name;
@@ -36,7 +36,7 @@ namespace Sdk.Ebx {
         }
 
 		[HashAttribute(1177107627)]
-		[EbxFieldMetaAttribute((ushort)16643, 16, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 16, null, false, 0)]
         [FieldIndexAttribute(1)]
         public uint TypeNameHash  {
             get => _TypeNameHash;
@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
         }
 
 		[HashAttribute(1739388440)]
-		[EbxFieldMetaAttribute((ushort)16547, 20, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 20, null, false, 0)]
         [FieldIndexAttribute(4)]
         public bool IsInput  {
             get => _IsInput;
@@ -52,7 +52,7 @@ namespace Sdk.Ebx {
         }
 
 		[HashAttribute(1533724579)]
-		[EbxFieldMetaAttribute((ushort)16547, 21, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 21, null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool IsArray  {
             get => _IsArray;

@@ -1,7 +1,7 @@
 using System.Reflection;
 
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)49, 0x08, 8, "BroadcastingShared")]
+	[EbxClassMetaAttribute(49, 0x08, 8, "BroadcastingShared")]
 	[GuidAttribute("5f530bfc-dbf1-7be1-c0fa-82ba08227750")]
 	[HashAttribute(-629542318)]
 	public class GameQuery_PropertyWrapper : DataContainer {
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         [IsTransientAttribute]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute((ushort)8310, 8, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 8, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id  {
             get => GetId();

@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "AnimationCommon")]
+    [EbxClassMeta(16517, 4, 4, "AnimationCommon")]
     [Guid("0932fcfd-be2f-6728-7e18-f3e8ce878685")]
     [Hash(-1295602862)]
     public enum GameStateCompareOp : System.Int32

@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
 		protected List<UInt32> _GameStateAssetOffsets = new List<UInt32>();
 		protected List<UInt32> _GameStateInterfaceTypes = new List<UInt32>();
 #region properties
-		[Hash(502923214), EbxFieldMeta((ushort)0x20+0, 0x40+0, null, false, 0x0), FieldIndex(2)]
+		[Hash(502923214), EbxFieldMeta(0x20+0, 0x40+0, null, false, 0x0), FieldIndex(2)]
 		public GameStateExpressionData Default {
 			get { 
 				return _Default;
@@ -45,7 +45,7 @@ namespace Sdk.Ebx {
 		/// The true flag marks an array field; IntVec gives the element type used when reading the
 		/// kernel.
 		/// </summary>
-		[Hash(-339605738), EbxFieldMeta((ushort)0x44+0, 0x50+0, typeof(IntVec), true, 0x6820), FieldIndex(3)]
+		[Hash(-339605738), EbxFieldMeta(0x44+0, 0x50+0, typeof(IntVec), true, 0x6820), FieldIndex(3)]
 		public List<IntVec> ExpressionKernel {
 			get { 
 				return _ExpressionKernel;
@@ -59,7 +59,7 @@ namespace Sdk.Ebx {
 		/// Entries are references typed as ValueAsset; the flag value after the array marker
 		/// describes how each element is stored.
 		/// </summary>
-		[Hash(1962525454), EbxFieldMeta((ushort)0x44+0, 0x58+0, typeof(ValueAsset), true, 0x30), FieldIndex(4)]
+		[Hash(1962525454), EbxFieldMeta(0x44+0, 0x58+0, typeof(ValueAsset), true, 0x30), FieldIndex(4)]
 		public List<PointerRef> GameStateValudaldaTix {
 			get { 
 				return _GameStateValudaldaTix;
@@ -73,7 +73,7 @@ namespace Sdk.Ebx {
 		/// Offsets and interface types are kept as separate parallel lists, so an edit to one
 		/// usually needs a matching edit to the other.
 		/// </summary>
-		[Hash(-859913118), EbxFieldMeta((ushort)0x44+0, 0x60+0, null, true, 0x4103), FieldIndex(5)]
+		[Hash(-859913118), EbxFieldMeta(0x44+0, 0x60+0, null, true, 0x4103), FieldIndex(5)]
 		public List<UInt32> GameStateAssetOffsets {
 			get { 
 				return _GameStateAssetOffsets;
@@ -83,7 +83,7 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[Hash(798502811), EbxFieldMeta((ushort)0x44+0, 0x68+0, null, true, 0x4103), FieldIndex(6)]
+		[Hash(798502811), EbxFieldMeta(0x44+0, 0x68+0, null, true, 0x4103), FieldIndex(6)]
 		public List<UInt32> GameStateInterfaceTypes {
 			get { 
 				return _GameStateInterfaceTypes;
@@ -97,7 +97,7 @@ namespace Sdk.Ebx {
 		/// Plain 32-bit fields from 0x70 to 0x80 sit four bytes apart, so a type change here would
 		/// shift every later offset.
 		/// </summary>
-		[Hash(-1317837030), EbxFieldMeta((ushort)0x4103+0, 0x70+0, null, false, 0x0), FieldIndex(7)]
+		[Hash(-1317837030), EbxFieldMeta(0x4103+0, 0x70+0, null, false, 0x0), FieldIndex(7)]
 		public UInt32 ExpressionKernelSizeBytes {
 			get { 
 				return _ExpressionKernelSizeBytes;
@@ -107,7 +107,7 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[Hash(-722488436), EbxFieldMeta((ushort)0x4103+0, 0x74+0, null, false, 0x0), FieldIndex(8)]
+		[Hash(-722488436), EbxFieldMeta(0x4103+0, 0x74+0, null, false, 0x0), FieldIndex(8)]
 		public UInt32 GameStateTablePage {
 			get { 
 				return _GameStateTablePage;
@@ -117,7 +117,7 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[Hash(-291397726), EbxFieldMeta((ushort)0x4103+0, 0x78+0, null, false, 0x0), FieldIndex(9)]
+		[Hash(-291397726), EbxFieldMeta(0x4103+0, 0x78+0, null, false, 0x0), FieldIndex(9)]
 		public UInt32 GameStateTableOffset {
 			get { 
 				return _GameStateTableOffset;
@@ -127,7 +127,7 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[Hash(27705318), EbxFieldMeta((ushort)0x4103+0, 0x7C+0, null, false, 0x0), FieldIndex(10)]
+		[Hash(27705318), EbxFieldMeta(0x4103+0, 0x7C+0, null, false, 0x0), FieldIndex(10)]
 		public UInt32 ResultRegisterPage {
 			get { 
 				return _ResultRegisterPage;
@@ -137,7 +137,7 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[Hash(-1988484756), EbxFieldMeta((ushort)0x4103+0, 0x80+0, null, false, 0x0), FieldIndex(11)]
+		[Hash(-1988484756), EbxFieldMeta(0x4103+0, 0x80+0, null, false, 0x0), FieldIndex(11)]
 		public UInt32 ResultRegisterOffset {
 			get { 
 				return _ResultRegisterOffset;
@@ -150,7 +150,7 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Three one-byte flags packed at 0x84, 0x85 and 0x86.
 		/// </summary>
-		[Hash(1696096652), EbxFieldMeta((ushort)0x40A3+0, 0x84+0, null, false, 0x0), FieldIndex(12)]
+		[Hash(1696096652), EbxFieldMeta(0x40A3+0, 0x84+0, null, false, 0x0), FieldIndex(12)]
 		public Boolean Cached {
 			get { 
 				return _Cached;
@@ -160,7 +160,7 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[Hash(-266895490), EbxFieldMeta((ushort)0x40A3+0, 0x85+0, null, false, 0x0), FieldIndex(13)]
+		[Hash(-266895490), EbxFieldMeta(0x40A3+0, 0x85+0, null, false, 0x0), FieldIndex(13)]
 		public Boolean Persistent {
 			get { 
 				return _Persistent;
@@ -170,7 +170,7 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[Hash(-1427491432), EbxFieldMeta((ushort)0x40A3+0, 0x86+0, null, false, 0x0), FieldIndex(14)]
+		[Hash(-1427491432), EbxFieldMeta(0x40A3+0, 0x86+0, null, false, 0x0), FieldIndex(14)]
 		public Boolean KernelPointersPatched {
 			get { 
 				return _KernelPointersPatched;

@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
 	public class GameStateExpressionData {
 		protected Boolean _Evaluated;
 #region properties
-		[Hash(-353830455), EbxFieldMeta((ushort)0x40A3+0, 0x8+0, null, false, 0x0), FieldIndex(0)]
+		[Hash(-353830455), EbxFieldMeta(0x40A3+0, 0x8+0, null, false, 0x0), FieldIndex(0)]
 		public Boolean Evaluated {
 			get { 
 				return _Evaluated;

@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// A reference to a ValueAsset; it is stored as a pointer, not inline.
 		/// </summary>
-		[Hash(-1459481475), EbxFieldMeta((ushort)0x31+0, 0x40+0, typeof(ValueAsset), false, 0x0), FieldIndex(6)]
+		[Hash(-1459481475), EbxFieldMeta(0x31+0, 0x40+0, typeof(ValueAsset), false, 0x0), FieldIndex(6)]
 		public PointerRef GameStateValue {
 			get { 
 				return _GameStateValue;
@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[Hash(-377820409), EbxFieldMeta((ushort)0x4085+0, 0x48+0, null, false, 0x0), FieldIndex(7)]
+		[Hash(-377820409), EbxFieldMeta(0x4085+0, 0x48+0, null, false, 0x0), FieldIndex(7)]
 		public ResetOnLeave ResetOnLeaveMode {
 			get { 
 				return _ResetOnLeaveMode;

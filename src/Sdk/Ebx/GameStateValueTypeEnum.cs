@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "Ant")]
+    [EbxClassMeta(16517, 4, 4, "Ant")]
     [Guid("957a81b2-295b-7c36-0aa5-b79648eeb2ee")]
     [Hash(1255428762)]
     public enum GameStateValueTypeEnum : System.Int32

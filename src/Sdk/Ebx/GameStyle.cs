@@ -8,7 +8,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Attributes for the <see cref="GameStyle"/> class.
 	/// </summary>
-	[EbxClassMeta((ushort)0x31, (byte)0x8, (ushort)0x18, "FootballDataProviders")]
+	[EbxClassMeta(0x31, 0x8, 0x18, "FootballDataProviders")]
 	/// <summary>
 	/// Instance Guid.
 	/// </summary>

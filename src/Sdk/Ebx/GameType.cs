@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "TORMETROGameModesShared")]
+    [EbxClassMeta(24704, 8, 4, "TORMETROGameModesShared")]
     [Guid("db05f69d-62dc-d557-400b-38fea1618dee")]
     [TypeInfoGuid("d55762dc-0b40-fe38-a161-8dee56746613")]
     [Hash(-712189124)]

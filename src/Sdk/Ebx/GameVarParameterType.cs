@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "IgniteAudioShared")]
+    [EbxClassMeta(24704, 8, 4, "IgniteAudioShared")]
     [Guid("3ced7a74-171b-3575-e6ff-71f610ed2d90")]
     [TypeInfoGuid("3575171b-ffe6-f671-10ed-2d90b7ffebc5")]
     [Hash(-1340394893)]

@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "InputShared")]
+    [EbxClassMeta(24704, 8, 4, "InputShared")]
     [Guid("ed8eabe5-2a80-9580-7bfe-f9246ab3cb95")]
     [TypeInfoGuid("95802a80-fe7b-24f9-6ab3-cb95da30a1a1")]
     [Hash(-1115532947)]

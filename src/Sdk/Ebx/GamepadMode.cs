@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "AnimationCommon")]
+    [EbxClassMeta(24704, 8, 4, "AnimationCommon")]
     [Guid("6cd3b2d5-b0da-e1c9-dcda-e56c4e44d63e")]
     [TypeInfoGuid("e1c9b0da-dadc-6ce5-4e44-d63e516bee2c")]
     [Hash(1636545234)]

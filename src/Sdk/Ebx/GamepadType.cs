@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "AnimationCommon")]
+    [EbxClassMeta(24704, 8, 4, "AnimationCommon")]
     [Guid("30f9cac1-011c-da35-349e-6db79781901b")]
     [TypeInfoGuid("da35011c-9e34-b76d-9781-901b40d681e9")]
     [Hash(1384019583)]

@@ -9,7 +9,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Attributes for the <see cref="GameplayActionTrackerData"/> class.
 	/// </summary>
-	[EbxClassMeta((ushort)0x31, (byte)0x8, (ushort)0x38, "FootballShared")]
+	[EbxClassMeta(0x31, 0x8, 0x38, "FootballShared")]
 	/// <summary>
 	/// Instance Guid.
 	/// </summary>
@@ -50,11 +50,11 @@ namespace Sdk.Ebx
 		/// order; keep the index, offset and hash together when moving a property.
 		/// </summary>
 		[Hash(0x6BCE4F88)]
-		[EbxFieldMeta(0x44, 0x20, typeof(GameplayMessageData), true, (ushort)0x22)]
+		[EbxFieldMeta(0x44, 0x20, typeof(GameplayMessageData), true, 0x22)]
 		[FieldIndex(12)]
 		public List<GameplayMessageData> MessageList { get => _MessageList; set => _MessageList = value; }
 		[Hash(0x600B869E)]
-		[EbxFieldMeta((ushort)0x2073, 0x28, null, false, 0x0)]
+		[EbxFieldMeta(0x2073, 0x28, null, false, 0x0)]
 		[FieldIndex(2)]
 		public CString DebugName { get => _DebugName; set => _DebugName = value; }
 		/// <summary>
@@ -70,7 +70,7 @@ namespace Sdk.Ebx
 		[FieldIndex(9)]
 		public PointerRef GameTimeFilter { get => _GameTimeFilter; set => _GameTimeFilter = value; }
 		[Hash(0x7163DCCF)]
-		[EbxFieldMeta((ushort)0x2073, 0x40, null, false, 0x0)]
+		[EbxFieldMeta(0x2073, 0x40, null, false, 0x0)]
 		[FieldIndex(3)]
 		public CString ActionKey { get => _ActionKey; set => _ActionKey = value; }
 		[Hash(0x035B949F)]
@@ -82,15 +82,15 @@ namespace Sdk.Ebx
 		/// at 0x5C.
 		/// </summary>
 		[Hash(0x7750F9CC)]
-		[EbxFieldMeta((ushort)0x60F3, 0x50, null, false, 0x0)]
+		[EbxFieldMeta(0x60F3, 0x50, null, false, 0x0)]
 		[FieldIndex(11)]
 		public int MessageTypeSuccessCount { get => _MessageTypeSuccessCount; set => _MessageTypeSuccessCount = value; }
 		[Hash(0x284163FE)]
-		[EbxFieldMeta((ushort)0x60F3, 0x54, null, false, 0x0)]
+		[EbxFieldMeta(0x60F3, 0x54, null, false, 0x0)]
 		[FieldIndex(6)]
 		public int FilterPlayerIdActive { get => _FilterPlayerIdActive; set => _FilterPlayerIdActive = value; }
 		[Hash(0x1A00CCD5)]
-		[EbxFieldMeta((ushort)0x60F3, 0x58, null, false, 0x0)]
+		[EbxFieldMeta(0x60F3, 0x58, null, false, 0x0)]
 		[FieldIndex(7)]
 		public int FilterPlayerIdPassive { get => _FilterPlayerIdPassive; set => _FilterPlayerIdPassive = value; }
 		/// <summary>
@@ -98,19 +98,19 @@ namespace Sdk.Ebx
 		/// before the 0x60 boundary.
 		/// </summary>
 		[Hash(0x41B483B5)]
-		[EbxFieldMeta((ushort)0x60A3, 0x5C, null, false, 0x0)]
+		[EbxFieldMeta(0x60A3, 0x5C, null, false, 0x0)]
 		[FieldIndex(1)]
 		public bool IsAutoEnabled { get => _IsAutoEnabled; set => _IsAutoEnabled = value; }
 		[Hash(0x5992F418)]
-		[EbxFieldMeta((ushort)0x60A3, 0x5D, null, false, 0x0)]
+		[EbxFieldMeta(0x60A3, 0x5D, null, false, 0x0)]
 		[FieldIndex(13)]
 		public bool ResetOnEndOfPlay { get => _ResetOnEndOfPlay; set => _ResetOnEndOfPlay = value; }
 		[Hash(unchecked((int)0xF54C11AA))]
-		[EbxFieldMeta((ushort)0x60A3, 0x5E, null, false, 0x0)]
+		[EbxFieldMeta(0x60A3, 0x5E, null, false, 0x0)]
 		[FieldIndex(4)]
 		public bool IsSimMessage { get => _IsSimMessage; set => _IsSimMessage = value; }
 		[Hash(0x5A7C0469)]
-		[EbxFieldMeta((ushort)0x60A3, 0x5F, null, false, 0x0)]
+		[EbxFieldMeta(0x60A3, 0x5F, null, false, 0x0)]
 		[FieldIndex(5)]
 		public bool IsUserControlled { get => _IsUserControlled; set => _IsUserControlled = value; }
 	}

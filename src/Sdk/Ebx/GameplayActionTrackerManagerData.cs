@@ -8,7 +8,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Attributes for the <see cref="GameplayActionTrackerManagerData"/> class.
 	/// </summary>
-	[EbxClassMeta((ushort)0x31, (byte)0x8, (ushort)0x10, "FootballShared")]
+	[EbxClassMeta(0x31, 0x8, 0x10, "FootballShared")]
 	/// <summary>
 	/// Instance Guid.
 	/// </summary>

@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
+    [EbxClassMeta(16517, 4, 4, "TormetroGPBaseShared")]
     [Guid("f58b0f9f-b2df-fa14-9d08-31dce4478dd9")]
     [Hash(2087918436)]
     public enum GameplayAttribDB : System.Int32

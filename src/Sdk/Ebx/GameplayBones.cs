@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "Skeleton")]
+    [EbxClassMeta(24704, 8, 4, "Skeleton")]
     [Guid("fcc39311-2282-776a-7631-80243bc32630")]
     [TypeInfoGuid("776a2282-3176-2480-3bc3-26309044a3d8")]
     [Hash(1858774376)]

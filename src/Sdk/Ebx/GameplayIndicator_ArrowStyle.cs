@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TormetroGameplayToolsShared")]
+    [EbxClassMeta(16517, 4, 4, "TormetroGameplayToolsShared")]
     [Guid("3bbca93d-539e-2fc8-5b7e-f89dc31fd20f")]
     [Hash(-481004769)]
     public enum GameplayIndicator_ArrowStyle : System.Int32

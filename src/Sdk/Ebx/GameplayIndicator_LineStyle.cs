@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TormetroGameplayToolsShared")]
+    [EbxClassMeta(16517, 4, 4, "TormetroGameplayToolsShared")]
     [Guid("92ce4090-4079-f2af-781c-c6dcbf991db5")]
     [Hash(-1671676740)]
     public enum GameplayIndicator_LineStyle : System.Int32

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// are laid out against it, so changing a field's offset or type without the matching metadata
     /// would corrupt layout.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)80, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(49, 8, 80, "TormetroBroadcastingShared")]
     [GuidAttribute("960c5690-e412-7c6e-a6a0-c147e853d030")]
     [HashAttribute(1529580418)]
     public class GameplayIndicatorsFrameData : DataContainer {
@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id {
             // Reading returns the derived id when none was set, so a get after setting an empty
@@ -47,7 +47,7 @@ namespace Sdk.Ebx {
         /// count fields start right after at 88.
         /// </summary>
         [HashAttribute(964970485)]
-        [EbxFieldMetaAttribute((ushort)68, 24u, typeof(WedgeIndicator), true, (ushort)16418)]
+        [EbxFieldMetaAttribute(68, 24u, typeof(WedgeIndicator), true, 16418)]
         [FieldIndexAttribute(9)]
         public global::System.Collections.Generic.List<WedgeIndicator> Wedges {
             get {
@@ -59,7 +59,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1258070777)]
-        [EbxFieldMetaAttribute((ushort)68, 32u, typeof(ZoneIndicator), true, (ushort)16418)]
+        [EbxFieldMetaAttribute(68, 32u, typeof(ZoneIndicator), true, 16418)]
         [FieldIndexAttribute(11)]
         public global::System.Collections.Generic.List<ZoneIndicator> Zones {
             get {
@@ -71,7 +71,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(983284858)]
-        [EbxFieldMetaAttribute((ushort)68, 40u, typeof(SimpleAABB), true, (ushort)16418)]
+        [EbxFieldMetaAttribute(68, 40u, typeof(SimpleAABB), true, 16418)]
         [FieldIndexAttribute(16)]
         public global::System.Collections.Generic.List<SimpleAABB> ConePropBboxes {
             get {
@@ -83,7 +83,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(765233824)]
-        [EbxFieldMetaAttribute((ushort)68, 48u, typeof(LineIndicator), true, (ushort)16418)]
+        [EbxFieldMetaAttribute(68, 48u, typeof(LineIndicator), true, 16418)]
         [FieldIndexAttribute(14)]
         public global::System.Collections.Generic.List<LineIndicator> Lines {
             get {
@@ -95,7 +95,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(49777748)]
-        [EbxFieldMetaAttribute((ushort)68, 56u, typeof(CircleIndicator), true, (ushort)16418)]
+        [EbxFieldMetaAttribute(68, 56u, typeof(CircleIndicator), true, 16418)]
         [FieldIndexAttribute(15)]
         public global::System.Collections.Generic.List<CircleIndicator> Circles {
             get {
@@ -107,7 +107,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-2088258920)]
-        [EbxFieldMetaAttribute((ushort)68, 64u, typeof(IconIndicator), true, (ushort)16418)]
+        [EbxFieldMetaAttribute(68, 64u, typeof(IconIndicator), true, 16418)]
         [FieldIndexAttribute(13)]
         public global::System.Collections.Generic.List<IconIndicator> IconIndicators {
             get {
@@ -119,7 +119,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(859524366)]
-        [EbxFieldMetaAttribute((ushort)68, 72u, typeof(PadArrowIndicator), true, (ushort)16418)]
+        [EbxFieldMetaAttribute(68, 72u, typeof(PadArrowIndicator), true, 16418)]
         [FieldIndexAttribute(12)]
         public global::System.Collections.Generic.List<PadArrowIndicator> PadArrows {
             get {
@@ -131,7 +131,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1913361933)]
-        [EbxFieldMetaAttribute((ushort)68, 80u, typeof(ArrowIndicator), true, (ushort)16418)]
+        [EbxFieldMetaAttribute(68, 80u, typeof(ArrowIndicator), true, 16418)]
         [FieldIndexAttribute(10)]
         public global::System.Collections.Generic.List<ArrowIndicator> Arrows {
             get {
@@ -147,7 +147,7 @@ namespace Sdk.Ebx {
         /// of the matching lists, so the two can disagree.
         /// </summary>
         [HashAttribute(1681015215)]
-        [EbxFieldMetaAttribute((ushort)16627, 88u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 88u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public int NumWedges {
             get {
@@ -159,7 +159,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1153063991)]
-        [EbxFieldMetaAttribute((ushort)16627, 92u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 92u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(8)]
         public int NumTrafficCones {
             get {
@@ -171,7 +171,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1437912479)]
-        [EbxFieldMetaAttribute((ushort)16627, 96u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 96u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(4)]
         public int NumPadArrows {
             get {
@@ -183,7 +183,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(875575262)]
-        [EbxFieldMetaAttribute((ushort)16627, 100u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 100u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(7)]
         public int NumCircles {
             get {
@@ -195,7 +195,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1610486183)]
-        [EbxFieldMetaAttribute((ushort)16627, 104u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 104u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(6)]
         public int NumLines {
             get {
@@ -207,7 +207,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1311294322)]
-        [EbxFieldMetaAttribute((ushort)16627, 108u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 108u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public int NumArrows {
             get {
@@ -219,7 +219,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1328463916)]
-        [EbxFieldMetaAttribute((ushort)16627, 112u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 112u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public int NumZones {
             get {
@@ -231,7 +231,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1867011106)]
-        [EbxFieldMetaAttribute((ushort)16627, 116u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 116u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(5)]
         public int NumIconIndicators {
             get {
@@ -246,7 +246,7 @@ namespace Sdk.Ebx {
         /// A single bool at offset 120 ends the laid-out fields, after the last int at 116.
         /// </summary>
         [HashAttribute(-352825743)]
-        [EbxFieldMetaAttribute((ushort)16547, 120u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 120u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public bool RenderLinesInRime {
             get {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Declares no fields; only its metadata identifies it.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)0, "TormetroIndicatorSystem")]
+    [EbxClassMetaAttribute(34, 4, 0, "TormetroIndicatorSystem")]
     [GuidAttribute("8a165057-3437-3b67-7730-7fd7075edfae")]
     [HashAttribute(-474713751)]
     public class GameplayIndicatorsHandle {

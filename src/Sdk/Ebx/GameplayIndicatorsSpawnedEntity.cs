@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Declares no fields of its own; behaviour comes from Entity.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TormetroIndicatorSystem")]
+    [EbxClassMetaAttribute(49, 4, 0, "TormetroIndicatorSystem")]
     [GuidAttribute("e6c1aa47-f272-4567-cc9c-326113540739")]
     [HashAttribute(1991261144)]
     public class GameplayIndicatorsSpawnedEntity : Entity {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Value-style record: Equals and GetHashCode are overridden over all eight properties.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "TormetroIndicatorSystem")]
+    [EbxClassMetaAttribute(34, 8, 32, "TormetroIndicatorSystem")]
     [GuidAttribute("4c317089-8b35-3648-dc08-abd6966934f0")]
     [HashAttribute(741263844)]
     public class GameplayIndicatorsStaticState {
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         /// 8 and 24 through 48.
         /// </summary>
         [HashAttribute(-1120134720)]
-        [EbxFieldMetaAttribute((ushort)49, 0u, typeof(TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 0u, typeof(TextureBaseAsset), false, 0)]
         [FieldIndexAttribute(6)]
         public PointerRef TailForPadArrowTexture {
             get {
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(448717465)]
-        [EbxFieldMetaAttribute((ushort)68, 8u, typeof(TextureBaseAsset), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 8u, typeof(TextureBaseAsset), true, 48)]
         [FieldIndexAttribute(0)]
         public global::System.Collections.Generic.List<PointerRef> StraightArrowTextures {
             get {
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-79653753)]
-        [EbxFieldMetaAttribute((ushort)49, 16u, typeof(TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 16u, typeof(TextureBaseAsset), false, 0)]
         [FieldIndexAttribute(5)]
         public PointerRef HeadForPadArrowTexture {
             get {
@@ -51,7 +51,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1777128764)]
-        [EbxFieldMetaAttribute((ushort)68, 24u, typeof(TextureBaseAsset), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 24u, typeof(TextureBaseAsset), true, 48)]
         [FieldIndexAttribute(3)]
         public global::System.Collections.Generic.List<PointerRef> SolidLineTextures {
             get {
@@ -63,7 +63,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-231028702)]
-        [EbxFieldMetaAttribute((ushort)68, 32u, typeof(TextureBaseAsset), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 32u, typeof(TextureBaseAsset), true, 48)]
         [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<PointerRef> CurveArrowTextures {
             get {
@@ -75,7 +75,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-98106293)]
-        [EbxFieldMetaAttribute((ushort)68, 40u, typeof(TextureBaseAsset), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 40u, typeof(TextureBaseAsset), true, 48)]
         [FieldIndexAttribute(2)]
         public global::System.Collections.Generic.List<PointerRef> DashedLineTextures {
             get {
@@ -87,7 +87,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1758519493)]
-        [EbxFieldMetaAttribute((ushort)68, 48u, typeof(TextureBaseAsset), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 48u, typeof(TextureBaseAsset), true, 48)]
         [FieldIndexAttribute(4)]
         public global::System.Collections.Generic.List<PointerRef> IconIndicatorTextures {
             get {
@@ -102,7 +102,7 @@ namespace Sdk.Ebx {
         /// Byte at offset 56 after the last list; compared and hashed like the other fields.
         /// </summary>
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)16579, 56u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16579, 56u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(7)]
         public byte FieldFlagChanged0 {
             get {

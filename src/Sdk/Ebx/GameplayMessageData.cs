@@ -8,7 +8,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Attributes for the <see cref="GameplayMessageData"/> class.
 	/// </summary>
-	[EbxClassMeta((ushort)0x22, (byte)0x8, (ushort)0x8, "FootballShared")]
+	[EbxClassMeta(0x22, 0x8, 0x8, "FootballShared")]
 	/// <summary>
 	/// Instance Guid.
 	/// </summary>
@@ -25,11 +25,11 @@ namespace Sdk.Ebx
 		protected GameplayMessageType _MessageType = default;
 
 		[Hash(unchecked((int)0xA8C53596))]
-		[EbxFieldMeta((ushort)0x2073, 0x0, null, false, 0x0)]
+		[EbxFieldMeta(0x2073, 0x0, null, false, 0x0)]
 		[FieldIndex(1)]
 		public CString VariableData { get => _VariableData; set => _VariableData = value; }
 		[Hash(unchecked((int)0x8475056D))]
-		[EbxFieldMeta((ushort)0x6085, 0x8, null, false, 0x0)]
+		[EbxFieldMeta(0x6085, 0x8, null, false, 0x0)]
 		[FieldIndex(0)]
 		public GameplayMessageType MessageType { get => _MessageType; set => _MessageType = value; }
 

@@ -2,12 +2,12 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Holds one list of transforms; equality is by list reference.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "PlanarGrassShared")]
+    [EbxClassMetaAttribute(34, 8, 8, "PlanarGrassShared")]
     [GuidAttribute("c5e69702-995c-7956-3a11-c2e1149496ea")]
     [HashAttribute(241843409)]
     public class GameplayResult {
         [HashAttribute(475164751)]
-        [EbxFieldMetaAttribute((ushort)68, 0u, typeof(LinearTransform), true, (ushort)26656)]
+        [EbxFieldMetaAttribute(68, 0u, typeof(LinearTransform), true, 26656)]
         [FieldIndexAttribute(0)]
         public global::System.Collections.Generic.List<LinearTransform> LinearTransforms {
             get {

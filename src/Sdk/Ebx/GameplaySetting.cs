@@ -9,7 +9,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Attributes for the <see cref="GameplaySetting"/> class.
 	/// </summary>
-	[EbxClassMeta((ushort)0x31, (byte)0x10, (ushort)0x50, "FootballRenderingShared")]
+	[EbxClassMeta(0x31, 0x10, 0x50, "FootballRenderingShared")]
 	/// <summary>
 	/// Instance Guid.
 	/// </summary>
@@ -42,10 +42,10 @@ namespace Sdk.Ebx
 		[DisplayName("Id")]
 		[Category("Annotations")]
 		[EbxFieldMeta(0x2076, 0x8, null, false, 0x0)]
-		[FieldIndex((sbyte)-2)]
+		[FieldIndex(-2)]
 		public CString __Id { get => GetId(); set => __id = value; }
 		[Hash(0x06CBE789)]
-		[EbxFieldMeta(0x44, 0x18, typeof(ConditionSetting), true, (ushort)0x31)]
+		[EbxFieldMeta(0x44, 0x18, typeof(ConditionSetting), true, 0x31)]
 		[FieldIndex(2)]
 		public List<PointerRef> ConditionSettings { get => _ConditionSettings; set => _ConditionSettings = value; }
 		/// <summary>
@@ -65,7 +65,7 @@ namespace Sdk.Ebx
 		/// list starts empty rather than null.
 		/// </summary>
 		[Hash(unchecked((int)0xCCB17DC6))]
-		[EbxFieldMeta(0x44, 0x40, null, true, (ushort)0x2073)]
+		[EbxFieldMeta(0x44, 0x40, null, true, 0x2073)]
 		[FieldIndex(1)]
 		public List<CString> JointNames { get => _JointNames; set => _JointNames = value; }
 		[Hash(0x1EE796CF)]
@@ -77,23 +77,23 @@ namespace Sdk.Ebx
 		/// 0x54 to 0x60.
 		/// </summary>
 		[Hash(unchecked((int)0xD969E479))]
-		[EbxFieldMeta((ushort)0x6085, 0x50, null, false, 0x0)]
+		[EbxFieldMeta(0x6085, 0x50, null, false, 0x0)]
 		[FieldIndex(0)]
 		public TargetType TargetType { get => _TargetType; set => _TargetType = value; }
 		[Hash(0x1DF8A26C)]
-		[EbxFieldMeta((ushort)0x6133, 0x54, null, false, 0x0)]
+		[EbxFieldMeta(0x6133, 0x54, null, false, 0x0)]
 		[FieldIndex(8)]
 		public float TriggerDelay { get => _TriggerDelay; set => _TriggerDelay = value; }
 		[Hash(0x5B1E495D)]
-		[EbxFieldMeta((ushort)0x6133, 0x58, null, false, 0x0)]
+		[EbxFieldMeta(0x6133, 0x58, null, false, 0x0)]
 		[FieldIndex(7)]
 		public float ScaleAngular { get => _ScaleAngular; set => _ScaleAngular = value; }
 		[Hash(unchecked((int)0xC24E68A4))]
-		[EbxFieldMeta((ushort)0x6133, 0x5C, null, false, 0x0)]
+		[EbxFieldMeta(0x6133, 0x5C, null, false, 0x0)]
 		[FieldIndex(9)]
 		public float RandomTriggerDelay { get => _RandomTriggerDelay; set => _RandomTriggerDelay = value; }
 		[Hash(unchecked((int)0x8213D382))]
-		[EbxFieldMeta((ushort)0x6133, 0x60, null, false, 0x0)]
+		[EbxFieldMeta(0x6133, 0x60, null, false, 0x0)]
 		[FieldIndex(5)]
 		public float ScaleOrientation { get => _ScaleOrientation; set => _ScaleOrientation = value; }
 		/// <summary>

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <br/>Alignment: 16
     /// <br/>Flags: 49
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)272, "GameplaySim")]
+    [EbxClassMetaAttribute(49, 16, 272, "GameplaySim")]
     [GuidAttribute("655c2f83-3b4f-3208-9bb3-68618496e195")]
     [HashAttribute(675133772)]
     public class GameplaySpawnReferenceObjectData : global::Sdk.Ebx.SpatialReferenceObjectData
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
         /// bytes for the transform slot, so the transform type's size ties these offsets together.
         /// </summary>
         [HashAttribute(1908666433)]
-        [EbxFieldMetaAttribute((ushort)26658, 192, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(26658, 192, null, false, 0)]
         [FieldIndexAttribute(31)]
         public global::Sdk.Ebx.LinearTransform ControllableTransform { get { return _ControllableTransform; } set { _ControllableTransform = value; } }
 
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
         /// references.
         /// </summary>
         [HashAttribute(1017280155)]
-        [EbxFieldMetaAttribute((ushort)68, 256, typeof(global::Sdk.Ebx.ExtraSpawnData), true, (ushort)49)]
+        [EbxFieldMetaAttribute(68, 256, typeof(global::Sdk.Ebx.ExtraSpawnData), true, 49)]
         [FieldIndexAttribute(17)]
         public global::System.Collections.Generic.List<PointerRef> ExtraSpawnData { get { return _ExtraSpawnData; } set { _ExtraSpawnData = value; } }
 
@@ -52,12 +52,12 @@ namespace Sdk.Ebx
         /// The two Sid strings take 8-byte slots at 264 and 272, which pushes SpawnDelay to 280.
         /// </summary>
         [HashAttribute(1392861734)]
-        [EbxFieldMetaAttribute((ushort)8307, 264, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 264, null, false, 0)]
         [FieldIndexAttribute(19)]
         public CString LocationNameSid { get { return _LocationNameSid; } set { _LocationNameSid = value; } }
 
         [HashAttribute(1336584028)]
-        [EbxFieldMetaAttribute((ushort)8307, 272, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8307, 272, null, false, 0)]
         [FieldIndexAttribute(20)]
         public CString LocationTextSid { get { return _LocationTextSid; } set { _LocationTextSid = value; } }
 
@@ -66,7 +66,7 @@ namespace Sdk.Ebx
         /// 24, 29, 28, 26, so index order differs from offset order.
         /// </summary>
         [HashAttribute(-561010795)]
-        [EbxFieldMetaAttribute((ushort)24883, 280, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 280, null, false, 0)]
         [FieldIndexAttribute(25)]
         public float SpawnDelay { get { return _SpawnDelay; } set { _SpawnDelay = value; } }
 
@@ -75,27 +75,27 @@ namespace Sdk.Ebx
         /// pass through unchanged.
         /// </summary>
         [HashAttribute(1216088481)]
-        [EbxFieldMetaAttribute((ushort)24819, 284, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24819, 284, null, false, 0)]
         [FieldIndexAttribute(27)]
         public int MaxCountSimultaneously { get { return _MaxCountSimultaneously; } set { _MaxCountSimultaneously = value; } }
 
         [HashAttribute(9455733)]
-        [EbxFieldMetaAttribute((ushort)24883, 288, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 288, null, false, 0)]
         [FieldIndexAttribute(24)]
         public float InitialSpawnDelay { get { return _InitialSpawnDelay; } set { _InitialSpawnDelay = value; } }
 
         [HashAttribute(-1679718949)]
-        [EbxFieldMetaAttribute((ushort)24819, 292, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24819, 292, null, false, 0)]
         [FieldIndexAttribute(29)]
         public int MaxSpawnInFrame { get { return _MaxSpawnInFrame; } set { _MaxSpawnInFrame = value; } }
 
         [HashAttribute(-1750308210)]
-        [EbxFieldMetaAttribute((ushort)24819, 296, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24819, 296, null, false, 0)]
         [FieldIndexAttribute(28)]
         public int TotalCountSimultaneouslyOfType { get { return _TotalCountSimultaneouslyOfType; } set { _TotalCountSimultaneouslyOfType = value; } }
 
         [HashAttribute(-1251971746)]
-        [EbxFieldMetaAttribute((ushort)24819, 300, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24819, 300, null, false, 0)]
         [FieldIndexAttribute(26)]
         public int MaxCount { get { return _MaxCount; } set { _MaxCount = value; } }
 
@@ -104,7 +104,7 @@ namespace Sdk.Ebx
         /// declared 272-byte size is padded out.
         /// </summary>
         [HashAttribute(-594216858)]
-        [EbxFieldMetaAttribute((ushort)24739, 304, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 304, null, false, 0)]
         [FieldIndexAttribute(32)]
         public bool UnspawnControllablesOnDestroy { get { return _UnspawnControllablesOnDestroy; } set { _UnspawnControllablesOnDestroy = value; } }
 
@@ -113,27 +113,27 @@ namespace Sdk.Ebx
         /// the string fields, not with its neighbours.
         /// </summary>
         [HashAttribute(-1377775483)]
-        [EbxFieldMetaAttribute((ushort)24739, 305, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 305, null, false, 0)]
         [FieldIndexAttribute(18)]
         public bool Enabled { get { return _Enabled; } set { _Enabled = value; } }
 
         [HashAttribute(-597812301)]
-        [EbxFieldMetaAttribute((ushort)24739, 306, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 306, null, false, 0)]
         [FieldIndexAttribute(30)]
         public bool OnlySendEventForHumanPlayers { get { return _OnlySendEventForHumanPlayers; } set { _OnlySendEventForHumanPlayers = value; } }
 
         [HashAttribute(-1096670545)]
-        [EbxFieldMetaAttribute((ushort)24739, 307, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 307, null, false, 0)]
         [FieldIndexAttribute(23)]
         public bool QueueSpawnEvent { get { return _QueueSpawnEvent; } set { _QueueSpawnEvent = value; } }
 
         [HashAttribute(-1329412647)]
-        [EbxFieldMetaAttribute((ushort)24739, 308, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 308, null, false, 0)]
         [FieldIndexAttribute(21)]
         public bool InitialAutoSpawn { get { return _InitialAutoSpawn; } set { _InitialAutoSpawn = value; } }
 
         [HashAttribute(10730000)]
-        [EbxFieldMetaAttribute((ushort)24739, 309, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 309, null, false, 0)]
         [FieldIndexAttribute(22)]
         public bool AutoSpawn { get { return _AutoSpawn; } set { _AutoSpawn = value; } }
     }

@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
 		/// the record; the two are independent.
 		/// </summary>
 		[HashAttribute(396799313)]
-		[EbxFieldMetaAttribute((ushort)49, 32, typeof(GameplayTeamData), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 32, typeof(GameplayTeamData), false, 0)]
         [FieldIndexAttribute(1)]
         public PointerRef Team  {
             get => _Team;
@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
         }
 
 		[HashAttribute(1663446398)]
-		[EbxFieldMetaAttribute((ushort)16517, 40, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 40, null, false, 0)]
         [FieldIndexAttribute(2)]
         public TeamId Id  {
             get => _Id;

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)49, 0x08, 32, "GameplayWorldSim")]
+	[EbxClassMetaAttribute(49, 0x08, 32, "GameplayWorldSim")]
 	[GuidAttribute("26b0c8f8-77da-9335-5246-9786ce12d636")]
 	[HashAttribute(-1991990593)]
 	public class GameplayWorldNetworkSettings : SystemSettings {
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
 		#region properties
 
 		[HashAttribute(-129703097)]
-		[EbxFieldMetaAttribute((ushort)16691, 32, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 32, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float DynamicObjectCullAreaFactor  {
             get => _DynamicObjectCullAreaFactor;
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
         }
 
 		[HashAttribute(-1963184457)]
-		[EbxFieldMetaAttribute((ushort)16691, 36, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 36, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float DynamicObjectCullDistanceNear  {
             get => _DynamicObjectCullDistanceNear;
@@ -38,7 +38,7 @@ namespace Sdk.Ebx {
         }
 
 		[HashAttribute(-1482725249)]
-		[EbxFieldMetaAttribute((ushort)16691, 40, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 40, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float DynamicObjectCullDistanceFar  {
             get => _DynamicObjectCullDistanceFar;
@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
         }
 
 		[HashAttribute(-736330660)]
-		[EbxFieldMetaAttribute((ushort)16691, 44, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 44, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float DynamicObjectCullDistanceFarSp  {
             get => _DynamicObjectCullDistanceFarSp;

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)49, 0x08, 24, "GameplayWorldSim")]
+	[EbxClassMetaAttribute(49, 0x08, 24, "GameplayWorldSim")]
 	[GuidAttribute("c11634af-ae53-8378-e63d-2bf8aa4650a3")]
 	[HashAttribute(-586965003)]
 	public class GameplayWorldSettings : SystemSettings {
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
 		#region properties
 
 		[HashAttribute(212346956)]
-		[EbxFieldMetaAttribute((ushort)16547, 32, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 32, null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool AutoCullBangerGhosts  {
             get => _AutoCullBangerGhosts;

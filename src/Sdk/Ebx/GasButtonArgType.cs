@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "AudioContextShared")]
+    [EbxClassMeta(16517, 4, 4, "AudioContextShared")]
     [Guid("e74711c5-aecb-00a9-8eef-6ad381e96f5f")]
     [Hash(1007709695)]
     public enum GasButtonArgType : System.Int32

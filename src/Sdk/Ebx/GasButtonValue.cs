@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "AudioContextShared")]
+    [EbxClassMeta(16517, 4, 4, "AudioContextShared")]
     [Guid("3ce67cc2-fac3-8558-18da-216ba0a0c420")]
     [Hash(-1900915181)]
     public enum GasButtonValue : System.Int32

@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "AudioContextShared")]
+    [EbxClassMeta(16517, 4, 4, "AudioContextShared")]
     [Guid("d38f1d6d-e4ab-0cc6-7320-187058e7bced")]
     [Hash(1707599073)]
     public enum GasCommandCode : System.Int32

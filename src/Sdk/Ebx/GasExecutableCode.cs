@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "AudioContextShared")]
+    [EbxClassMeta(16517, 4, 4, "AudioContextShared")]
     [Guid("140e0939-3692-6344-18ab-23cc0c21c3d1")]
     [Hash(2118506701)]
     public enum GasExecutableCode : System.Int32

@@ -7,14 +7,14 @@ namespace Sdk.Ebx {
     /// Reflection-described record; field order for serialization comes from FieldIndex, not from
     /// declaration order.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)16, "AudioContextShared")]
+    [EbxClassMeta(48, 8, 16, "AudioContextShared")]
     [Guid("f41dbc29-e52e-7e58-1134-631d5a69a5a5")]
     [TypeInfoGuid("7e58e52e-3411-1d63-5a69-a5a5d64a7a36")]
     [Hash(125901993)]
     public class GasLineData : DataContainer {
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
+        [EbxFieldMeta(8310, 8u, null, false, 0)]
         [FieldIndex(-2)]
         [IsTransient]
         public CString __Id {
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(1736879786)]
-        [EbxFieldMeta((ushort)68, 24u, typeof(GasButtonData), true, (ushort)16416)]
+        [EbxFieldMeta(68, 24u, typeof(GasButtonData), true, 16416)]
         [FieldIndex(0)]
         public List<GasButtonData> Buttons {
             get {

@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "AudioContextShared")]
+    [EbxClassMeta(24704, 8, 4, "AudioContextShared")]
     [Guid("24db1466-fc39-8e4b-b178-e3ce29c03c83")]
     [TypeInfoGuid("8e4bfc39-78b1-cee3-29c0-3c83e006f98f")]
     [Hash(163324920)]

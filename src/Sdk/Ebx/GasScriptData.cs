@@ -6,14 +6,14 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Script record whose id prefers the stored id, then the sanitized Name, then the class name.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)32, "AudioContextShared")]
+    [EbxClassMeta(48, 8, 32, "AudioContextShared")]
     [Guid("3250fe44-4109-829a-21c5-b679b7dbadca")]
     [TypeInfoGuid("829a4109-c521-79b6-b7db-adca7a6b5238")]
     [Hash(687472547)]
     public class GasScriptData : DataContainer {
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
+        [EbxFieldMeta(8310, 8u, null, false, 0)]
         [FieldIndex(-2)]
         [IsTransient]
         public CString __Id {
@@ -26,7 +26,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(-1667644687)]
-        [EbxFieldMeta((ushort)115, 24u, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 24u, null, false, 0)]
         [FieldIndex(4)]
         public CString ReturnName {
             get {
@@ -42,7 +42,7 @@ namespace Sdk.Ebx {
         /// such records.
         /// </summary>
         [Hash(765233824)]
-        [EbxFieldMeta((ushort)68, 32u, typeof(GasLineData), true, (ushort)48)]
+        [EbxFieldMeta(68, 32u, typeof(GasLineData), true, 48)]
         [FieldIndex(3)]
         public List<PointerRef> Lines {
             get {
@@ -54,7 +54,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(1311829619)]
-        [EbxFieldMeta((ushort)115, 40u, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 40u, null, false, 0)]
         [FieldIndex(0)]
         public CString Name {
             get {
@@ -92,7 +92,7 @@ namespace Sdk.Ebx {
         /// appear here.
         /// </summary>
         [Hash(-405877779)]
-        [EbxFieldMeta((ushort)68, 48u, typeof(GasReference), true, (ushort)48)]
+        [EbxFieldMeta(68, 48u, typeof(GasReference), true, 48)]
         [FieldIndex(2)]
         public List<PointerRef> References {
             get {
@@ -104,7 +104,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(1006933623)]
-        [EbxFieldMeta((ushort)16547, 56u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 56u, null, false, 0)]
         [FieldIndex(1)]
         public bool IsEnabled {
             get {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Chooser controller that adds one distill-policy pointer to the ControllerAsset fields.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)32, "AnimationTORMETRO")]
+    [EbxClassMeta(48, 8, 32, "AnimationTORMETRO")]
     [Guid("9c988e03-fad1-5f42-d3f0-7f6c4f235027")]
     [TypeInfoGuid("5f42fad1-f0d3-6c7f-4f23-50275deac3ca")]
     [Hash(-1024847341)]
@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         /// Indexed 2, so indices 0 and 1 are taken by fields declared in the base.
         /// </summary>
         [Hash(1699301263)]
-        [EbxFieldMeta((ushort)49, 64u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 64u, typeof(AntAsset), false, 0)]
         [FieldIndex(2)]
         public PointerRef DistillPolicy {
             get {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Transition table for gate nodes.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)24, "AnimationStateflow")]
+    [EbxClassMeta(48, 8, 24, "AnimationStateflow")]
     [Guid("b2d83169-937f-5cbb-5532-2179eb86c38c")]
     [TypeInfoGuid("5cbb937f-3255-7921-eb86-c38c552f5662")]
     [Hash(1759742742)]
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         /// Entries are bytes, so each index is limited to 0 through 255.
         /// </summary>
         [Hash(819051190)]
-        [EbxFieldMeta((ushort)68, 40u, null, true, (ushort)16579)]
+        [EbxFieldMeta(68, 40u, null, true, 16579)]
         [FieldIndex(1)]
         public List<byte> FirstPuppetTransitionIndices {
             get {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
         /// FirstPuppetTransitionIndices.
         /// </summary>
         [Hash(-588743004)]
-        [EbxFieldMeta((ushort)16643, 48u, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 48u, null, false, 0)]
         [FieldIndex(2)]
         public uint GateNodeTypeCount {
             get {

@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "ExampleGameplayShared")]
+    [EbxClassMeta(16517, 4, 4, "ExampleGameplayShared")]
     [Guid("3dd53226-7ccf-1c05-247d-7009841da62c")]
     [Hash(1704933637)]
     public enum GearStatus : System.Int32

@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "ExampleGameplayShared")]
+    [EbxClassMeta(16517, 4, 4, "ExampleGameplayShared")]
     [Guid("1362171f-a7cd-e5fb-0c6c-76ec052b751d")]
     [Hash(-1984287699)]
     public enum GearboxGearLimits : System.Int32

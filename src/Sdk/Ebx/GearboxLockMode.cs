@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "ExampleGameplayShared")]
+    [EbxClassMeta(16517, 4, 4, "ExampleGameplayShared")]
     [Guid("9a576ccf-f8b5-30ef-86a9-8d8c267e22ec")]
     [Hash(975479556)]
     public enum GearboxLockMode : System.Int32

@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "ExampleGameplayShared")]
+    [EbxClassMeta(16517, 4, 4, "ExampleGameplayShared")]
     [Guid("bf148de5-9f4c-d63b-57ca-b539d415a459")]
     [Hash(879274430)]
     public enum GearboxMode : System.Int32

@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "ExampleGameplayShared")]
+    [EbxClassMeta(16517, 4, 4, "ExampleGameplayShared")]
     [Guid("7a98f0dd-d37c-1abb-a799-5d0d12200a5b")]
     [Hash(1785338066)]
     public enum GearboxStatus : System.Int32

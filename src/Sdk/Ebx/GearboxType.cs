@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "ExampleGameplayShared")]
+    [EbxClassMeta(16517, 4, 4, "ExampleGameplayShared")]
     [Guid("e235862b-d31e-4684-6217-7f403fcfa16e")]
     [Hash(-251151777)]
     public enum GearboxType : System.Int32

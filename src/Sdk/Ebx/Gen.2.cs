@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "TormetroGPCommonShared")]
+    [EbxClassMeta(24704, 8, 4, "TormetroGPCommonShared")]
     [Guid("f4ece88b-ae83-f27b-abe6-4e47077009f1")]
     [TypeInfoGuid("f27bae83-e6ab-474e-0770-09f1ea13ebba")]
     [Hash(-799873873)]

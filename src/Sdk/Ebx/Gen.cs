@@ -89,7 +89,7 @@ namespace Sdk.Ebx {
         /// so renaming the property leaves it unchanged.
         /// </summary>
         [Hash(-1530983546)]
-        [EbxFieldMeta((ushort)49, 40, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 40, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(1)]
         public PointerRef GKSaveType
         {
@@ -104,7 +104,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-539702045)]
-        [EbxFieldMeta((ushort)49, 48, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 48, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(2)]
         public PointerRef GKIdleMotionType
         {
@@ -116,7 +116,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(1304963338)]
-        [EbxFieldMeta((ushort)49, 56, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 56, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(3)]
         public PointerRef GKGetUpStartPose
         {
@@ -128,7 +128,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-1658303433)]
-        [EbxFieldMeta((ushort)49, 64, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 64, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(4)]
         public PointerRef GKReactionType
         {
@@ -140,7 +140,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(139001775)]
-        [EbxFieldMeta((ushort)49, 72, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 72, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(5)]
         public PointerRef GKWithBall
         {
@@ -152,7 +152,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(1766292777)]
-        [EbxFieldMeta((ushort)49, 80, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 80, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(6)]
         public PointerRef GKReactionIntensity
         {
@@ -164,7 +164,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-1807655968)]
-        [EbxFieldMeta((ushort)49, 88, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 88, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(7)]
         public PointerRef GKGetUpAngle
         {
@@ -176,7 +176,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-1433088008)]
-        [EbxFieldMeta((ushort)49, 96, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 96, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(8)]
         public PointerRef GKPreSaveActionType
         {
@@ -188,7 +188,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-453040662)]
-        [EbxFieldMeta((ushort)49, 104, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 104, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(9)]
         public PointerRef GKSavingAngle
         {
@@ -200,7 +200,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(1196809107)]
-        [EbxFieldMeta((ushort)49, 112, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 112, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(10)]
         public PointerRef GKPKWaitPostureType
         {
@@ -212,7 +212,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-603715501)]
-        [EbxFieldMeta((ushort)49, 120, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 120, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(11)]
         public PointerRef GKSaveTestCategory
         {
@@ -224,7 +224,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(1302026930)]
-        [EbxFieldMeta((ushort)49, 128, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 128, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(12)]
         public PointerRef GKMirrorMeta
         {
@@ -236,7 +236,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-125425376)]
-        [EbxFieldMeta((ushort)49, 136, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 136, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(13)]
         public PointerRef GKStepRequiredTime
         {
@@ -248,7 +248,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(1024073588)]
-        [EbxFieldMeta((ushort)49, 144, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 144, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(14)]
         public PointerRef GKStepDistance
         {
@@ -260,7 +260,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-1616581692)]
-        [EbxFieldMeta((ushort)49, 152, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 152, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(15)]
         public PointerRef GKStepAngle
         {
@@ -272,7 +272,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(89491212)]
-        [EbxFieldMeta((ushort)49, 160, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 160, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(16)]
         public PointerRef GKMovePredictDistance
         {
@@ -289,7 +289,7 @@ namespace Sdk.Ebx {
         /// with the layout-value slots around it.
         /// </summary>
         [Hash(-941700957)]
-        [EbxFieldMeta((ushort)49, 168, typeof(AssetListAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 168, typeof(AssetListAsset), false, 0)]
         [FieldIndex(17)]
         public PointerRef GKSaveMetaGSList
         {
@@ -306,7 +306,7 @@ namespace Sdk.Ebx {
         /// property instead of the type.
         /// </summary>
         [Hash(1612641415)]
-        [EbxFieldMeta((ushort)49, 176, typeof(global::Sdk.Ebx.GKSaveMetaGSListIndices), false, (ushort)0)]
+        [EbxFieldMeta(49, 176, typeof(global::Sdk.Ebx.GKSaveMetaGSListIndices), false, 0)]
         [FieldIndex(18)]
         public PointerRef GKSaveMetaGSListIndices
         {
@@ -322,7 +322,7 @@ namespace Sdk.Ebx {
         /// the two list-related slots at 168 and 176.
         /// </summary>
         [Hash(-93586986)]
-        [EbxFieldMeta((ushort)49, 184, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 184, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(19)]
         public PointerRef GKIsEffort
         {
@@ -334,7 +334,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-1971092954)]
-        [EbxFieldMeta((ushort)49, 192, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 192, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(20)]
         public PointerRef GKBallSpeedV2
         {
@@ -346,7 +346,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-312247163)]
-        [EbxFieldMeta((ushort)49, 200, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 200, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(21)]
         public PointerRef GKBallTimeToNetV2
         {
@@ -358,7 +358,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-1528458082)]
-        [EbxFieldMeta((ushort)49, 208, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 208, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(22)]
         public PointerRef GKSaveLaunchSpeedV2
         {
@@ -370,7 +370,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(986187037)]
-        [EbxFieldMeta((ushort)49, 216, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 216, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(23)]
         public PointerRef GKBallInAngleV2
         {
@@ -382,7 +382,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(1325777619)]
-        [EbxFieldMeta((ushort)49, 224, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 224, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(24)]
         public PointerRef GKSaveLaunchMoveAngleV2
         {
@@ -394,7 +394,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(788656797)]
-        [EbxFieldMeta((ushort)49, 232, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 232, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(25)]
         public PointerRef GKSaveSecondeSaveAsset
         {
@@ -406,7 +406,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(186163299)]
-        [EbxFieldMeta((ushort)49, 240, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 240, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(26)]
         public PointerRef GKGoalDistance
         {
@@ -418,7 +418,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(342191907)]
-        [EbxFieldMeta((ushort)49, 248, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 248, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(27)]
         public PointerRef GKGoalAngle
         {
@@ -435,7 +435,7 @@ namespace Sdk.Ebx {
         /// grouping.
         /// </summary>
         [Hash(1229364831)]
-        [EbxFieldMeta((ushort)49, 256, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 256, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(28)]
         public PointerRef GKSaveTypeBM
         {
@@ -447,7 +447,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-1845099610)]
-        [EbxFieldMeta((ushort)49, 264, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 264, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(29)]
         public PointerRef GKPKActionType
         {
@@ -459,7 +459,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(317801271)]
-        [EbxFieldMeta((ushort)49, 272, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 272, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(30)]
         public PointerRef GKBallInContext
         {
@@ -471,7 +471,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(553886472)]
-        [EbxFieldMeta((ushort)49, 280, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 280, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(31)]
         public PointerRef GKBallPassContext
         {
@@ -483,7 +483,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(1742688123)]
-        [EbxFieldMeta((ushort)49, 288, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 288, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(32)]
         public PointerRef GKSaveSubTypeBM
         {
@@ -495,7 +495,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(1549193127)]
-        [EbxFieldMeta((ushort)49, 296, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 296, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(33)]
         public PointerRef GKSaveIsValidBM
         {
@@ -507,7 +507,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(1810998845)]
-        [EbxFieldMeta((ushort)49, 304, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 304, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(34)]
         public PointerRef GKSaveMoveTechAngleTypeBM
         {
@@ -523,7 +523,7 @@ namespace Sdk.Ebx {
         /// is the only database reference in the class.
         /// </summary>
         [Hash(-219944639)]
-        [EbxFieldMeta((ushort)49, 312, typeof(ContextDatabaseAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 312, typeof(ContextDatabaseAsset), false, 0)]
         [FieldIndex(35)]
         public PointerRef GKSaveBridgeDatabase
         {
@@ -538,7 +538,7 @@ namespace Sdk.Ebx {
         /// Back to LayoutValueAsset at 320, still exactly 8 after the previous property at 312.
         /// </summary>
         [Hash(-537575887)]
-        [EbxFieldMeta((ushort)49, 320, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 320, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(36)]
         public PointerRef GKHoldBallType
         {
@@ -550,7 +550,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(1155184977)]
-        [EbxFieldMeta((ushort)49, 328, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 328, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(37)]
         public PointerRef GKReleaseBallType
         {
@@ -562,7 +562,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-485239656)]
-        [EbxFieldMeta((ushort)49, 336, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 336, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(38)]
         public PointerRef GKReleaseBallLaunchSpeed
         {
@@ -574,7 +574,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-1319074013)]
-        [EbxFieldMeta((ushort)49, 344, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 344, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(39)]
         public PointerRef GKReleaseBallRelMoveAngle
         {
@@ -586,7 +586,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-680358309)]
-        [EbxFieldMeta((ushort)49, 352, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 352, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(40)]
         public PointerRef GKReleaseBallNearEdge
         {
@@ -598,7 +598,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(1145859106)]
-        [EbxFieldMeta((ushort)49, 360, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 360, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(41)]
         public PointerRef GKReleaseBallBallSpeed
         {
@@ -610,7 +610,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(1891268596)]
-        [EbxFieldMeta((ushort)49, 368, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 368, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(42)]
         public PointerRef GKReleaseBallBallAngle
         {
@@ -622,7 +622,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(144677077)]
-        [EbxFieldMeta((ushort)49, 376, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 376, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(43)]
         public PointerRef GKIsNearPostDive
         {
@@ -634,7 +634,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(2029678606)]
-        [EbxFieldMeta((ushort)49, 384, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 384, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(44)]
         public PointerRef GKPKStandAsset
         {
@@ -646,7 +646,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-164886448)]
-        [EbxFieldMeta((ushort)49, 392, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 392, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(45)]
         public PointerRef GKIsPK
         {
@@ -658,7 +658,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-617759352)]
-        [EbxFieldMeta((ushort)49, 400, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 400, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(46)]
         public PointerRef GKPKSaveDiveYZAngle
         {
@@ -670,7 +670,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-639012841)]
-        [EbxFieldMeta((ushort)49, 408, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 408, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(47)]
         public PointerRef GKTargetFaceAngle
         {
@@ -682,7 +682,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(677523194)]
-        [EbxFieldMeta((ushort)49, 416, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 416, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(48)]
         public PointerRef GKTargetDirection
         {
@@ -694,7 +694,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-119673697)]
-        [EbxFieldMeta((ushort)49, 424, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 424, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(49)]
         public PointerRef GKSaveContactSaveStyle
         {
@@ -706,7 +706,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-1792167971)]
-        [EbxFieldMeta((ushort)49, 432, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 432, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(50)]
         public PointerRef GKPostureTypeBM
         {
@@ -718,7 +718,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-1795034155)]
-        [EbxFieldMeta((ushort)49, 440, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 440, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(51)]
         public PointerRef GKGetUpStartPoseBM
         {
@@ -730,7 +730,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-891101323)]
-        [EbxFieldMeta((ushort)49, 448, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 448, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(52)]
         public PointerRef GKTurnLeanAngle
         {
@@ -742,7 +742,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-1872537493)]
-        [EbxFieldMeta((ushort)49, 456, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 456, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(53)]
         public PointerRef GKTurnExitSpeed
         {
@@ -754,7 +754,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(1714425576)]
-        [EbxFieldMeta((ushort)49, 464, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 464, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(54)]
         public PointerRef GKLeanAngle
         {
@@ -766,7 +766,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(790687621)]
-        [EbxFieldMeta((ushort)49, 472, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 472, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(55)]
         public PointerRef GKPKSaveSideBM
         {
@@ -778,7 +778,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-906739004)]
-        [EbxFieldMeta((ushort)49, 480, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 480, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(56)]
         public PointerRef GKLeanPitchAngle
         {
@@ -790,7 +790,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(1357731712)]
-        [EbxFieldMeta((ushort)49, 488, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 488, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(57)]
         public PointerRef GKIsSmallSided
         {
@@ -802,7 +802,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-2109672208)]
-        [EbxFieldMeta((ushort)49, 496, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 496, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(58)]
         public PointerRef GKPreSaveSubStateType
         {
@@ -814,7 +814,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(1006214149)]
-        [EbxFieldMeta((ushort)49, 504, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 504, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(59)]
         public PointerRef GKIsSaveBallHitEndWall
         {
@@ -826,7 +826,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(1783069639)]
-        [EbxFieldMeta((ushort)49, 512, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 512, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(60)]
         public PointerRef GKSaveMomentumType
         {
@@ -842,7 +842,7 @@ namespace Sdk.Ebx {
         /// literal is tied to this exact property, so the spelling must not be normalised.
         /// </summary>
         [Hash(565547545)]
-        [EbxFieldMeta((ushort)49, 520, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 520, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(61)]
         public PointerRef GK_PTM_DesiredPos
         {
@@ -854,7 +854,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(1716243242)]
-        [EbxFieldMeta((ushort)49, 528, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 528, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(62)]
         public PointerRef GK_PTM_TimeInfo
         {
@@ -866,7 +866,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-1898743980)]
-        [EbxFieldMeta((ushort)49, 536, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 536, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(63)]
         public PointerRef GKVolta
         {
@@ -878,7 +878,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-858030277)]
-        [EbxFieldMeta((ushort)49, 544, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 544, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(64)]
         public PointerRef GKPTM_Reaction_WarpToTarget
         {
@@ -890,7 +890,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-2000700108)]
-        [EbxFieldMeta((ushort)49, 552, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 552, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(65)]
         public PointerRef GKFarThrow
         {
@@ -902,7 +902,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-1799539129)]
-        [EbxFieldMeta((ushort)49, 560, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 560, typeof(LayoutValueAsset), false, 0)]
         [FieldIndex(66)]
         public PointerRef GKReactionHeight
         {
@@ -920,7 +920,7 @@ namespace Sdk.Ebx {
         /// attribute is written by hand to match.
         /// </summary>
         [Hash(-165325328)]
-        [EbxFieldMeta((ushort)49, 568, typeof(GKDBGameStateInterfaceGameStatesAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 568, typeof(GKDBGameStateInterfaceGameStatesAsset), false, 0)]
         [FieldIndex(67)]
         public PointerRef DIGameStatesAsset
         {

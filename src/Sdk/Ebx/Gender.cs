@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "TormetroGPBaseShared")]
+    [EbxClassMeta(24704, 8, 4, "TormetroGPBaseShared")]
     [Guid("e6d85557-71b5-d37f-3157-9b36c320abe4")]
     [TypeInfoGuid("d37f71b5-5731-369b-c320-abe4cb670a6d")]
     [Hash(1130116860)]

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
   /// to 183, and two 1-byte flags sit at 184 and 185. Moving a field means changing its offset
   /// attribute too.
   /// </summary>
-  [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)112, "AnimationMotionSynthesis")]
+  [EbxClassMetaAttribute(49, 8, 112, "AnimationMotionSynthesis")]
   [GuidAttribute("bd36dfe6-7176-de79-1265-18d0bfab06dc")]
   [HashAttribute(-208755816)]
   public class GeneratePathARCSRT : GeneratePathBaseAsset {
@@ -53,7 +53,7 @@ namespace Sdk.Ebx {
     /// by 8 per field, so this first one at 40 puts the last (index 13) at 40 + 12 * 8 = 136.
     /// </summary>
     [HashAttribute(833163802)]
-    [EbxFieldMetaAttribute((ushort)49, 40u, typeof(AntAsset), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 40u, typeof(AntAsset), false, 0)]
     [FieldIndexAttribute(1)]
     public PointerRef GamepadStickLeft {
       get {
@@ -65,7 +65,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(366194689)]
-    [EbxFieldMetaAttribute((ushort)49, 48u, typeof(AntAsset), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 48u, typeof(AntAsset), false, 0)]
     [FieldIndexAttribute(2)]
     public PointerRef GamepadStickRight {
       get {
@@ -81,7 +81,7 @@ namespace Sdk.Ebx {
     /// offsets would make the file read them into each other's slots.
     /// </summary>
     [HashAttribute(1804156244)]
-    [EbxFieldMetaAttribute((ushort)49, 56u, typeof(AntAsset), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 56u, typeof(AntAsset), false, 0)]
     [FieldIndexAttribute(3)]
     public PointerRef UseWalkSpeedGS {
       get {
@@ -93,7 +93,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(1180641525)]
-    [EbxFieldMetaAttribute((ushort)49, 64u, typeof(AntAsset), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 64u, typeof(AntAsset), false, 0)]
     [FieldIndexAttribute(4)]
     public PointerRef AutoFaceVelocity {
       get {
@@ -105,7 +105,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(127163683)]
-    [EbxFieldMetaAttribute((ushort)49, 72u, typeof(AntAsset), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 72u, typeof(AntAsset), false, 0)]
     [FieldIndexAttribute(5)]
     public PointerRef DesiredFacing {
       get {
@@ -120,7 +120,7 @@ namespace Sdk.Ebx {
     /// This reference pairs with the VelocityHalflife float at offset 152.
     /// </summary>
     [HashAttribute(-938427876)]
-    [EbxFieldMetaAttribute((ushort)49, 80u, typeof(AntAsset), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 80u, typeof(AntAsset), false, 0)]
     [FieldIndexAttribute(6)]
     public PointerRef VelocityHalflifeGS {
       get {
@@ -132,7 +132,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(1406112293)]
-    [EbxFieldMetaAttribute((ushort)49, 88u, typeof(AntAsset), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 88u, typeof(AntAsset), false, 0)]
     [FieldIndexAttribute(7)]
     public PointerRef RunForwardSpeedGS {
       get {
@@ -144,7 +144,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(1719354429)]
-    [EbxFieldMetaAttribute((ushort)49, 96u, typeof(AntAsset), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 96u, typeof(AntAsset), false, 0)]
     [FieldIndexAttribute(8)]
     public PointerRef RunSidewaysSpeedGS {
       get {
@@ -156,7 +156,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(1833516340)]
-    [EbxFieldMetaAttribute((ushort)49, 104u, typeof(AntAsset), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 104u, typeof(AntAsset), false, 0)]
     [FieldIndexAttribute(9)]
     public PointerRef RunBackwardsSpeedGS {
       get {
@@ -168,7 +168,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-1591215294)]
-    [EbxFieldMetaAttribute((ushort)49, 112u, typeof(AntAsset), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 112u, typeof(AntAsset), false, 0)]
     [FieldIndexAttribute(10)]
     public PointerRef WalkForwardSpeedGS {
       get {
@@ -180,7 +180,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(1793600188)]
-    [EbxFieldMetaAttribute((ushort)49, 120u, typeof(AntAsset), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 120u, typeof(AntAsset), false, 0)]
     [FieldIndexAttribute(11)]
     public PointerRef WalkSidewaysSpeedGS {
       get {
@@ -192,7 +192,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-1281309980)]
-    [EbxFieldMetaAttribute((ushort)49, 128u, typeof(AntAsset), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 128u, typeof(AntAsset), false, 0)]
     [FieldIndexAttribute(12)]
     public PointerRef WalkBackwardsSpeedGS {
       get {
@@ -207,7 +207,7 @@ namespace Sdk.Ebx {
     /// This is the last 8-byte slot; it ends at 143, directly before the first float at 144.
     /// </summary>
     [HashAttribute(995770558)]
-    [EbxFieldMetaAttribute((ushort)49, 136u, typeof(AntAsset), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 136u, typeof(AntAsset), false, 0)]
     [FieldIndexAttribute(13)]
     public PointerRef RequestBlendWeightGS {
       get {
@@ -224,7 +224,7 @@ namespace Sdk.Ebx {
     /// PathTicks field, so name hashes match across classes.
     /// </summary>
     [HashAttribute(1235913010)]
-    [EbxFieldMetaAttribute((ushort)16691, 144u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 144u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(14)]
     public float PathTicks {
       get {
@@ -240,7 +240,7 @@ namespace Sdk.Ebx {
     /// Renaming the property alone does not change the hash the file is matched on.
     /// </summary>
     [HashAttribute(-154541207)]
-    [EbxFieldMetaAttribute((ushort)16691, 148u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 148u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(15)]
     public float FacingRotationSpeed {
       get {
@@ -252,7 +252,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-1278402968)]
-    [EbxFieldMetaAttribute((ushort)16691, 152u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 152u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(16)]
     public float VelocityHalflife {
       get {
@@ -264,7 +264,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(1385192232)]
-    [EbxFieldMetaAttribute((ushort)16691, 156u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 156u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(17)]
     public float RunForwardSpeed {
       get {
@@ -276,7 +276,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(1021214413)]
-    [EbxFieldMetaAttribute((ushort)16691, 160u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 160u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(18)]
     public float RunSidewaysSpeed {
       get {
@@ -288,7 +288,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-1190790752)]
-    [EbxFieldMetaAttribute((ushort)16691, 164u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 164u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(19)]
     public float RunBackwardsSpeed {
       get {
@@ -300,7 +300,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(2099258865)]
-    [EbxFieldMetaAttribute((ushort)16691, 168u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 168u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(20)]
     public float WalkForwardSpeed {
       get {
@@ -312,7 +312,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(1978866747)]
-    [EbxFieldMetaAttribute((ushort)16691, 172u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 172u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(21)]
     public float WalkSidewaysSpeed {
       get {
@@ -324,7 +324,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(995952060)]
-    [EbxFieldMetaAttribute((ushort)16691, 176u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 176u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(22)]
     public float WalkBackwardsSpeed {
       get {
@@ -336,7 +336,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-492612747)]
-    [EbxFieldMetaAttribute((ushort)16691, 180u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 180u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(23)]
     public float RequestBlendWeight {
       get {
@@ -352,7 +352,7 @@ namespace Sdk.Ebx {
     /// last float, which ends at 183.
     /// </summary>
     [HashAttribute(-1455240337)]
-    [EbxFieldMetaAttribute((ushort)16547, 184u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16547, 184u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(24)]
     public bool UseWalkSpeedConstant {
       get {
@@ -368,7 +368,7 @@ namespace Sdk.Ebx {
     /// reference, not by this flag, which has its own hash.
     /// </summary>
     [HashAttribute(-1976624490)]
-    [EbxFieldMetaAttribute((ushort)16547, 185u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16547, 185u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(25)]
     public bool AutoFaceVelocityConstant {
       get {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
   /// <summary>
   /// References at 40, 48 and 56, then two floats at 64 and 68, in FieldIndex order 1 to 5.
   /// </summary>
-  [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "AnimationMotionSynthesis")]
+  [EbxClassMetaAttribute(49, 8, 40, "AnimationMotionSynthesis")]
   [GuidAttribute("7bdbf07a-a805-6b04-7f95-225fe808f699")]
   [HashAttribute(-1494835403)]
   public class GeneratePathAvoidIntersections : GeneratePathBaseAsset {
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
     /// Each Override reference pairs with the float of the same stem below it. The file holds both.
     /// </summary>
     [HashAttribute(-1628593393)]
-    [EbxFieldMetaAttribute((ushort)49, 40u, typeof(AntAsset), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 40u, typeof(AntAsset), false, 0)]
     [FieldIndexAttribute(1)]
     public PointerRef PrimarySlotBlendWeightOverride {
       get {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(996509169)]
-    [EbxFieldMetaAttribute((ushort)49, 48u, typeof(AntAsset), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 48u, typeof(AntAsset), false, 0)]
     [FieldIndexAttribute(2)]
     public PointerRef PreserveBlendedSpeedOverride {
       get {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
     /// points at another path asset, not at a general AntAsset.
     /// </summary>
     [HashAttribute(574452087)]
-    [EbxFieldMetaAttribute((ushort)49, 56u, typeof(GeneratePathBaseAsset), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 56u, typeof(GeneratePathBaseAsset), false, 0)]
     [FieldIndexAttribute(3)]
     public PointerRef SubjectGeneratePath {
       get {
@@ -59,7 +59,7 @@ namespace Sdk.Ebx {
     /// Floats start at 64, directly after the last 8-byte reference, which ends at 63.
     /// </summary>
     [HashAttribute(-553480555)]
-    [EbxFieldMetaAttribute((ushort)16691, 64u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 64u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(4)]
     public float PrimarySlotBlendWeight {
       get {
@@ -71,7 +71,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(1634535916)]
-    [EbxFieldMetaAttribute((ushort)16691, 68u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 68u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(5)]
     public float PreserveBlendedSpeed {
       get {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
   /// <summary>
   /// Two references at 40 and 48, then four floats from 56 to 68 in 4-byte steps.
   /// </summary>
-  [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "AnimationMotionSynthesis")]
+  [EbxClassMetaAttribute(49, 8, 40, "AnimationMotionSynthesis")]
   [GuidAttribute("74dbfe21-280e-e3be-0bec-eee8f1d57a57")]
   [HashAttribute(1051392774)]
   public class GeneratePathCircle : GeneratePathBaseAsset {
@@ -18,7 +18,7 @@ namespace Sdk.Ebx {
     /// RotationSpeed at 64.
     /// </summary>
     [HashAttribute(-1029251793)]
-    [EbxFieldMetaAttribute((ushort)49, 40u, typeof(AntAsset), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 40u, typeof(AntAsset), false, 0)]
     [FieldIndexAttribute(1)]
     public PointerRef DesiredSpeedOverride {
       get {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-1519814762)]
-    [EbxFieldMetaAttribute((ushort)49, 48u, typeof(AntAsset), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 48u, typeof(AntAsset), false, 0)]
     [FieldIndexAttribute(2)]
     public PointerRef RotationSpeedOverride {
       get {
@@ -42,7 +42,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(846364312)]
-    [EbxFieldMetaAttribute((ushort)16691, 56u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 56u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(3)]
     public float MaxAccel {
       get {
@@ -54,7 +54,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(1746609319)]
-    [EbxFieldMetaAttribute((ushort)16691, 60u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 60u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(4)]
     public float DesiredSpeed {
       get {
@@ -66,7 +66,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-1822228302)]
-    [EbxFieldMetaAttribute((ushort)16691, 64u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 64u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(5)]
     public float RotationSpeed {
       get {
@@ -82,7 +82,7 @@ namespace Sdk.Ebx {
     /// offset here is 68.
     /// </summary>
     [HashAttribute(1235913010)]
-    [EbxFieldMetaAttribute((ushort)16691, 68u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 68u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(6)]
     public float PathTicks {
       get {

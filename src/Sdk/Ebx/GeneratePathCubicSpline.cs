@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
   /// Eight references fill 40 to 103, followed by an enum at 104, a float at 108, an enum at 112
   /// and a flag at 116.
   /// </summary>
-  [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "AnimationMotionSynthesis")]
+  [EbxClassMetaAttribute(49, 8, 64, "AnimationMotionSynthesis")]
   [GuidAttribute("b7aea19d-73c3-6f71-16f3-724632bb8b31")]
   [HashAttribute(2106978548)]
   public class GeneratePathCubicSpline : GeneratePathBaseAsset {
@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
     protected bool _AutoFaceVelocityConstant;
 
     [HashAttribute(385013805)]
-    [EbxFieldMetaAttribute((ushort)49, 40u, typeof(AntAsset), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 40u, typeof(AntAsset), false, 0)]
     [FieldIndexAttribute(1)]
     public PointerRef DesiredTicks {
       get {
@@ -37,7 +37,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-574461325)]
-    [EbxFieldMetaAttribute((ushort)49, 48u, typeof(AntAsset), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 48u, typeof(AntAsset), false, 0)]
     [FieldIndexAttribute(2)]
     public PointerRef DesiredPosition {
       get {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(1627270495)]
-    [EbxFieldMetaAttribute((ushort)49, 56u, typeof(AntAsset), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 56u, typeof(AntAsset), false, 0)]
     [FieldIndexAttribute(3)]
     public PointerRef DesiredVelocity {
       get {
@@ -61,7 +61,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(1392107150)]
-    [EbxFieldMetaAttribute((ushort)49, 64u, typeof(AntAsset), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 64u, typeof(AntAsset), false, 0)]
     [FieldIndexAttribute(4)]
     public PointerRef StartPosition {
       get {
@@ -73,7 +73,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(723291975)]
-    [EbxFieldMetaAttribute((ushort)49, 72u, typeof(AntAsset), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 72u, typeof(AntAsset), false, 0)]
     [FieldIndexAttribute(5)]
     public PointerRef StartVelocity {
       get {
@@ -89,7 +89,7 @@ namespace Sdk.Ebx {
     /// paired with the AutoFaceVelocityConstant flag at 116.
     /// </summary>
     [HashAttribute(1180641525)]
-    [EbxFieldMetaAttribute((ushort)49, 80u, typeof(AntAsset), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 80u, typeof(AntAsset), false, 0)]
     [FieldIndexAttribute(6)]
     public PointerRef AutoFaceVelocity {
       get {
@@ -101,7 +101,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(127163683)]
-    [EbxFieldMetaAttribute((ushort)49, 88u, typeof(AntAsset), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 88u, typeof(AntAsset), false, 0)]
     [FieldIndexAttribute(7)]
     public PointerRef DesiredFacing {
       get {
@@ -113,7 +113,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-773240821)]
-    [EbxFieldMetaAttribute((ushort)49, 96u, typeof(AntAsset), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 96u, typeof(AntAsset), false, 0)]
     [FieldIndexAttribute(8)]
     public PointerRef SpeedVsFaceAngleVelocity {
       get {
@@ -129,7 +129,7 @@ namespace Sdk.Ebx {
     /// the float at 108.
     /// </summary>
     [HashAttribute(-1620419822)]
-    [EbxFieldMetaAttribute((ushort)16517, 104u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16517, 104u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(9)]
     public PTMCurveUnits CurveUnit {
       get {
@@ -141,7 +141,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-154541207)]
-    [EbxFieldMetaAttribute((ushort)16691, 108u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 108u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(10)]
     public float FacingRotationSpeed {
       get {
@@ -156,7 +156,7 @@ namespace Sdk.Ebx {
     /// CurveUnitFacing has hash 1634708286, the same as in the extrapolate asset.
     /// </summary>
     [HashAttribute(1634708286)]
-    [EbxFieldMetaAttribute((ushort)16517, 112u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16517, 112u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(11)]
     public PTMCurveUnits CurveUnitFacing {
       get {
@@ -171,7 +171,7 @@ namespace Sdk.Ebx {
     /// This is the last field; one byte at 116.
     /// </summary>
     [HashAttribute(-1976624490)]
-    [EbxFieldMetaAttribute((ushort)16547, 116u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16547, 116u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(12)]
     public bool AutoFaceVelocityConstant {
       get {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
   /// <summary>
   /// References at 40 and 48, floats at 56, 60 and 64, an enum at 68 and a flag at 72.
   /// </summary>
-  [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "AnimationMotionSynthesis")]
+  [EbxClassMetaAttribute(49, 8, 48, "AnimationMotionSynthesis")]
   [GuidAttribute("d6524ca8-d408-9f3b-9cdb-f2fb3a793ff6")]
   [HashAttribute(2129767714)]
   public class GeneratePathExtrapolate : GeneratePathBaseAsset {
@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
     /// that it pairs with.
     /// </summary>
     [HashAttribute(1209235508)]
-    [EbxFieldMetaAttribute((ushort)49, 40u, typeof(AntAsset), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 40u, typeof(AntAsset), false, 0)]
     [FieldIndexAttribute(1)]
     public PointerRef AutoFaceVelocityOverride {
       get {
@@ -36,7 +36,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-773240821)]
-    [EbxFieldMetaAttribute((ushort)49, 48u, typeof(AntAsset), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 48u, typeof(AntAsset), false, 0)]
     [FieldIndexAttribute(2)]
     public PointerRef SpeedVsFaceAngleVelocity {
       get {
@@ -51,7 +51,7 @@ namespace Sdk.Ebx {
     /// PathTicks keeps the shared hash 1235913010 at offset 56 in this asset.
     /// </summary>
     [HashAttribute(1235913010)]
-    [EbxFieldMetaAttribute((ushort)16691, 56u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 56u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(3)]
     public float PathTicks {
       get {
@@ -63,7 +63,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-1726989123)]
-    [EbxFieldMetaAttribute((ushort)16691, 60u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 60u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(4)]
     public float AccelerationExtrapolationStrength {
       get {
@@ -75,7 +75,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-154541207)]
-    [EbxFieldMetaAttribute((ushort)16691, 64u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 64u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(5)]
     public float FacingRotationSpeed {
       get {
@@ -91,7 +91,7 @@ namespace Sdk.Ebx {
     /// bytes.
     /// </summary>
     [HashAttribute(1634708286)]
-    [EbxFieldMetaAttribute((ushort)16517, 68u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16517, 68u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(6)]
     public PTMCurveUnits CurveUnitFacing {
       get {
@@ -103,7 +103,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(1180641525)]
-    [EbxFieldMetaAttribute((ushort)16547, 72u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16547, 72u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(7)]
     public bool AutoFaceVelocity {
       get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
   /// Only references, eight of them, at 40 to 96 in 8-byte steps. There are no literal floats, so
   /// every value comes through a referenced asset.
   /// </summary>
-  [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "AnimationMotionSynthesis")]
+  [EbxClassMetaAttribute(49, 8, 48, "AnimationMotionSynthesis")]
   [GuidAttribute("fc811956-99d3-477f-7643-a2def2b85e7c")]
   [HashAttribute(880209910)]
   public class GeneratePathFastest : GeneratePathBaseAsset {
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
     protected PointerRef _SpeedVsFaceAngleVelocity;
 
     [HashAttribute(-574461325)]
-    [EbxFieldMetaAttribute((ushort)49, 40u, typeof(AntAsset), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 40u, typeof(AntAsset), false, 0)]
     [FieldIndexAttribute(1)]
     public PointerRef DesiredPosition {
       get {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(1627270495)]
-    [EbxFieldMetaAttribute((ushort)49, 48u, typeof(AntAsset), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 48u, typeof(AntAsset), false, 0)]
     [FieldIndexAttribute(2)]
     public PointerRef DesiredVelocity {
       get {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(1392107150)]
-    [EbxFieldMetaAttribute((ushort)49, 56u, typeof(AntAsset), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 56u, typeof(AntAsset), false, 0)]
     [FieldIndexAttribute(3)]
     public PointerRef StartPosition {
       get {
@@ -58,7 +58,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(723291975)]
-    [EbxFieldMetaAttribute((ushort)49, 64u, typeof(AntAsset), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 64u, typeof(AntAsset), false, 0)]
     [FieldIndexAttribute(4)]
     public PointerRef StartVelocity {
       get {
@@ -74,7 +74,7 @@ namespace Sdk.Ebx {
     /// AutoFaceVelocity, DesiredFacing and SpeedVsFaceAngleVelocity to 80, 88 and 96.
     /// </summary>
     [HashAttribute(-549433007)]
-    [EbxFieldMetaAttribute((ushort)49, 72u, typeof(AntAsset), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 72u, typeof(AntAsset), false, 0)]
     [FieldIndexAttribute(5)]
     public PointerRef SpeedVsFwdAccel {
       get {
@@ -86,7 +86,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(1180641525)]
-    [EbxFieldMetaAttribute((ushort)49, 80u, typeof(AntAsset), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 80u, typeof(AntAsset), false, 0)]
     [FieldIndexAttribute(6)]
     public PointerRef AutoFaceVelocity {
       get {
@@ -98,7 +98,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(127163683)]
-    [EbxFieldMetaAttribute((ushort)49, 88u, typeof(AntAsset), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 88u, typeof(AntAsset), false, 0)]
     [FieldIndexAttribute(7)]
     public PointerRef DesiredFacing {
       get {
@@ -110,7 +110,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-773240821)]
-    [EbxFieldMetaAttribute((ushort)49, 96u, typeof(AntAsset), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 96u, typeof(AntAsset), false, 0)]
     [FieldIndexAttribute(8)]
     public PointerRef SpeedVsFaceAngleVelocity {
       get {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
   /// <summary>
   /// Holds a single enum field at offset 40, the first slot after the base part.
   /// </summary>
-  [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "AnimationMotionSynthesis")]
+  [EbxClassMetaAttribute(49, 8, 24, "AnimationMotionSynthesis")]
   [GuidAttribute("b3747c8a-6564-cd5e-4446-9e8dcf5f9dfa")]
   [HashAttribute(-176485420)]
   public class GeneratePathFromSource : GeneratePathBaseAsset {
@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
     /// Type code 16517 is the same code the PTMCurveUnits fields use for enum values.
     /// </summary>
     [HashAttribute(-907154446)]
-    [EbxFieldMetaAttribute((ushort)16517, 40u, (System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16517, 40u, (System.Type)null, false, 0)]
     [FieldIndexAttribute(1)]
     public PTMPathSource PathSource {
       get {

@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         /// Offset 40 is the first field after the base class; the referenced asset must derive from
         /// GeneratePathBaseAsset, so another path generator can be wrapped here.
         /// </summary>
-        [EbxFieldMeta((ushort)49, (int)40, typeof(GeneratePathBaseAsset), false, 0)]
+        [EbxFieldMeta(49, 40, typeof(GeneratePathBaseAsset), false, 0)]
         [Hash(574452087)]
         [FieldIndex(1)]
         public PointerRef SubjectGeneratePath

@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         /// Pointer fields sit 8 bytes apart from offset 40 to 128; their offsets, field indices and
         /// hashes must stay in step with the asset layout or reading and writing misplace data.
         /// </summary>
-        [EbxFieldMeta((ushort)49, (int)40, typeof(AntAsset), false, 0)]
+        [EbxFieldMeta(49, 40, typeof(AntAsset), false, 0)]
         [Hash(1627270495)]
         [FieldIndex(1)]
         public PointerRef DesiredVelocity
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// Offset 48 follows DesiredVelocity at 40, one pointer width later.
         /// </summary>
-        [EbxFieldMeta((ushort)49, (int)48, typeof(AntAsset), false, 0)]
+        [EbxFieldMeta(49, 48, typeof(AntAsset), false, 0)]
         [Hash(1392107150)]
         [FieldIndex(2)]
         public PointerRef StartPosition
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
             set { _StartPosition = value; }
         }
 
-        [EbxFieldMeta((ushort)49, (int)56, typeof(AntAsset), false, 0)]
+        [EbxFieldMeta(49, 56, typeof(AntAsset), false, 0)]
         [Hash(723291975)]
         [FieldIndex(3)]
         public PointerRef StartVelocity
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
             set { _StartVelocity = value; }
         }
 
-        [EbxFieldMeta((ushort)49, (int)64, typeof(AntAsset), false, 0)]
+        [EbxFieldMeta(49, 64, typeof(AntAsset), false, 0)]
         [Hash(-247199539)]
         [FieldIndex(4)]
         public PointerRef AccelerationMultiplier
@@ -59,7 +59,7 @@ namespace Sdk.Ebx
         /// Each linked input is typed as AntAsset in the metadata, so any AntAsset-derived object
         /// is accepted here.
         /// </summary>
-        [EbxFieldMeta((ushort)49, (int)72, typeof(AntAsset), false, 0)]
+        [EbxFieldMeta(49, 72, typeof(AntAsset), false, 0)]
         [Hash(-818558602)]
         [FieldIndex(5)]
         public PointerRef GroundNormal
@@ -72,7 +72,7 @@ namespace Sdk.Ebx
         /// This link is kept alongside the plain MaxAllowedCarTurnAngle float at offset 140; both
         /// are serialized independently.
         /// </summary>
-        [EbxFieldMeta((ushort)49, (int)80, typeof(AntAsset), false, 0)]
+        [EbxFieldMeta(49, 80, typeof(AntAsset), false, 0)]
         [Hash(-1606688157)]
         [FieldIndex(6)]
         public PointerRef MaxAllowedCarTurnAngleOverride
@@ -85,7 +85,7 @@ namespace Sdk.Ebx
         /// The SpeedVs links at 88, 96, 104 and 128 each hold a separate input; none of them is
         /// derived from the float tuning values.
         /// </summary>
-        [EbxFieldMeta((ushort)49, (int)88, typeof(AntAsset), false, 0)]
+        [EbxFieldMeta(49, 88, typeof(AntAsset), false, 0)]
         [Hash(1293160448)]
         [FieldIndex(7)]
         public PointerRef SpeedVsTurnRate
@@ -94,7 +94,7 @@ namespace Sdk.Ebx
             set { _SpeedVsTurnRate = value; }
         }
 
-        [EbxFieldMeta((ushort)49, (int)96, typeof(AntAsset), false, 0)]
+        [EbxFieldMeta(49, 96, typeof(AntAsset), false, 0)]
         [Hash(-549433007)]
         [FieldIndex(8)]
         public PointerRef SpeedVsFwdAccel
@@ -103,7 +103,7 @@ namespace Sdk.Ebx
             set { _SpeedVsFwdAccel = value; }
         }
 
-        [EbxFieldMeta((ushort)49, (int)104, typeof(AntAsset), false, 0)]
+        [EbxFieldMeta(49, 104, typeof(AntAsset), false, 0)]
         [Hash(-2117523562)]
         [FieldIndex(9)]
         public PointerRef SpeedVsBwdAccel
@@ -112,7 +112,7 @@ namespace Sdk.Ebx
             set { _SpeedVsBwdAccel = value; }
         }
 
-        [EbxFieldMeta((ushort)49, (int)112, typeof(AntAsset), false, 0)]
+        [EbxFieldMeta(49, 112, typeof(AntAsset), false, 0)]
         [Hash(1180641525)]
         [FieldIndex(10)]
         public PointerRef AutoFaceVelocity
@@ -121,7 +121,7 @@ namespace Sdk.Ebx
             set { _AutoFaceVelocity = value; }
         }
 
-        [EbxFieldMeta((ushort)49, (int)120, typeof(AntAsset), false, 0)]
+        [EbxFieldMeta(49, 120, typeof(AntAsset), false, 0)]
         [Hash(127163683)]
         [FieldIndex(11)]
         public PointerRef DesiredFacing
@@ -130,7 +130,7 @@ namespace Sdk.Ebx
             set { _DesiredFacing = value; }
         }
 
-        [EbxFieldMeta((ushort)49, (int)128, typeof(AntAsset), false, 0)]
+        [EbxFieldMeta(49, 128, typeof(AntAsset), false, 0)]
         [Hash(-773240821)]
         [FieldIndex(12)]
         public PointerRef SpeedVsFaceAngleVelocity
@@ -143,7 +143,7 @@ namespace Sdk.Ebx
         /// Float fields are 4 bytes wide, so offsets step from 136 through 156 before CurveUnit at
         /// 160.
         /// </summary>
-        [EbxFieldMeta((ushort)16691, (int)136, null, false, 0)]
+        [EbxFieldMeta(16691, 136, null, false, 0)]
         [Hash(1235913010)]
         [FieldIndex(13)]
         public float PathTicks
@@ -155,7 +155,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// Serialized independently of the MaxAllowedCarTurnAngleOverride link at offset 80.
         /// </summary>
-        [EbxFieldMeta((ushort)16691, (int)140, null, false, 0)]
+        [EbxFieldMeta(16691, 140, null, false, 0)]
         [Hash(-680874593)]
         [FieldIndex(14)]
         public float MaxAllowedCarTurnAngle
@@ -164,7 +164,7 @@ namespace Sdk.Ebx
             set { _MaxAllowedCarTurnAngle = value; }
         }
 
-        [EbxFieldMeta((ushort)16691, (int)144, null, false, 0)]
+        [EbxFieldMeta(16691, 144, null, false, 0)]
         [Hash(-1228081481)]
         [FieldIndex(15)]
         public float CarTurnRate
@@ -173,7 +173,7 @@ namespace Sdk.Ebx
             set { _CarTurnRate = value; }
         }
 
-        [EbxFieldMeta((ushort)16691, (int)148, null, false, 0)]
+        [EbxFieldMeta(16691, 148, null, false, 0)]
         [Hash(-1257358308)]
         [FieldIndex(16)]
         public float VelocityDamping
@@ -182,7 +182,7 @@ namespace Sdk.Ebx
             set { _VelocityDamping = value; }
         }
 
-        [EbxFieldMeta((ushort)16691, (int)152, null, false, 0)]
+        [EbxFieldMeta(16691, 152, null, false, 0)]
         [Hash(1487935340)]
         [FieldIndex(17)]
         public float ForwardAccel
@@ -191,7 +191,7 @@ namespace Sdk.Ebx
             set { _ForwardAccel = value; }
         }
 
-        [EbxFieldMeta((ushort)16691, (int)156, null, false, 0)]
+        [EbxFieldMeta(16691, 156, null, false, 0)]
         [Hash(513884340)]
         [FieldIndex(18)]
         public float BackwardAccel
@@ -204,7 +204,7 @@ namespace Sdk.Ebx
         /// CurveUnit is stored at offset 160 between ForwardAccel/BackwardAccel and
         /// FacingRotationSpeed; it is a separate field that later fields do not recompute.
         /// </summary>
-        [EbxFieldMeta((ushort)16517, (int)160, null, false, 0)]
+        [EbxFieldMeta(16517, 160, null, false, 0)]
         [Hash(-1620419822)]
         [FieldIndex(19)]
         public PTMCurveUnits CurveUnit
@@ -217,7 +217,7 @@ namespace Sdk.Ebx
         /// Offset 164 falls between the two PTMCurveUnits fields at 160 and 168, so changing either
         /// enum's storage size would shift this value.
         /// </summary>
-        [EbxFieldMeta((ushort)16691, (int)164, null, false, 0)]
+        [EbxFieldMeta(16691, 164, null, false, 0)]
         [Hash(-154541207)]
         [FieldIndex(20)]
         public float FacingRotationSpeed
@@ -230,7 +230,7 @@ namespace Sdk.Ebx
         /// Kept separate from CurveUnit, so the facing values can use a different unit from the
         /// rest.
         /// </summary>
-        [EbxFieldMeta((ushort)16517, (int)168, null, false, 0)]
+        [EbxFieldMeta(16517, 168, null, false, 0)]
         [Hash(1634708286)]
         [FieldIndex(21)]
         public PTMCurveUnits CurveUnitFacing
@@ -239,7 +239,7 @@ namespace Sdk.Ebx
             set { _CurveUnitFacing = value; }
         }
 
-        [EbxFieldMeta((ushort)16691, (int)172, null, false, 0)]
+        [EbxFieldMeta(16691, 172, null, false, 0)]
         [Hash(134197766)]
         [FieldIndex(22)]
         public float SpringConstant
@@ -252,7 +252,7 @@ namespace Sdk.Ebx
         /// Booleans take one byte each: 176 and 177. The class metadata declares 112 bytes, yet
         /// these offsets run past it, so offsets and size must be changed together.
         /// </summary>
-        [EbxFieldMeta((ushort)16547, (int)176, null, false, 0)]
+        [EbxFieldMeta(16547, 176, null, false, 0)]
         [Hash(1468795422)]
         [FieldIndex(23)]
         public bool GetStartTransformFromPath
@@ -265,7 +265,7 @@ namespace Sdk.Ebx
         /// Last field at offset 177; its index 24 continues the sequence and must stay unique
         /// within the class.
         /// </summary>
-        [EbxFieldMeta((ushort)16547, (int)177, null, false, 0)]
+        [EbxFieldMeta(16547, 177, null, false, 0)]
         [Hash(-1976624490)]
         [FieldIndex(24)]
         public bool AutoFaceVelocityConstant

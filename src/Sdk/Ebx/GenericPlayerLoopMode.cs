@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "AudioCore")]
+    [EbxClassMeta(16517, 4, 4, "AudioCore")]
     [Guid("0a575022-3492-92df-e045-53e5b56682a5")]
     [Hash(1552188911)]
     public enum GenericPlayerLoopMode : System.Int32

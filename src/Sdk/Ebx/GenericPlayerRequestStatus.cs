@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "AudioCore")]
+    [EbxClassMeta(16517, 4, 4, "AudioCore")]
     [Guid("480fb452-2571-4e57-dad0-e583f0df544c")]
     [Hash(159531217)]
     public enum GenericPlayerRequestStatus : System.Int32

@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "Input")]
+    [EbxClassMeta(16517, 4, 4, "Input")]
     [Guid("83da18d1-bcec-4f38-ad69-a2b0fad7e288")]
     [Hash(1334700015)]
     public enum GestureAxis : System.Int32

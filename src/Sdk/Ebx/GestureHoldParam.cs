@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "InputShared")]
+    [EbxClassMeta(24704, 8, 4, "InputShared")]
     [Guid("56962b76-74ef-4dd8-f879-e961e7a40376")]
     [TypeInfoGuid("4dd874ef-79f8-61e9-e7a4-037659a4f36c")]
     [Hash(-337421554)]

@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "Input")]
+    [EbxClassMeta(16517, 4, 4, "Input")]
     [Guid("19065edc-86aa-44cd-9544-56e33c4b02b4")]
     [Hash(223487057)]
     public enum GestureInputConsumeOptions : System.Int32

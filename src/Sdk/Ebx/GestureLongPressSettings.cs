@@ -5,14 +5,14 @@ namespace Sdk.Ebx
     /// <summary>
     /// Single 4-byte float, so the declared size is 4.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)4, (ushort)4, "Input")]
+    [EbxClassMeta(16418, 4, 4, "Input")]
     [Guid("58F16B1B-052F-15B2-A46D-2932B089CE54")]
     [Hash(1611753673)]
     public class GestureLongPressSettings
     {
         protected float _HeldDuration;
         [Hash(120630253)]
-        [EbxFieldMeta((ushort)16691, 0U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 0U, null, false, 0)]
         [FieldIndex(0)]
         public float HeldDuration
         {

@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "InputShared")]
+    [EbxClassMeta(16517, 4, 4, "InputShared")]
     [Guid("14aeaed1-2a98-3a83-f5ba-c7471aa6afd1")]
     [Hash(2106253053)]
     public enum GestureMatchResult : System.Int32

@@ -5,14 +5,14 @@ namespace Sdk.Ebx
     /// <summary>
     /// Value type: axis at 0, threshold at 4 and a bool at 8, inside a declared size of 12.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)4, (ushort)12, "Input")]
+    [EbxClassMeta(16418, 4, 12, "Input")]
     [Guid("85ABD2D3-EE59-3FA0-7AAC-EDAE965567F5")]
     [Hash(-178865055)]
     public class GesturePanSettings
     {
         protected GestureAxis _PanAxis;
         [Hash(1406933162)]
-        [EbxFieldMeta((ushort)16517, 0U, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 0U, null, false, 0)]
         [FieldIndex(0)]
         public GestureAxis PanAxis
         {
@@ -21,7 +21,7 @@ namespace Sdk.Ebx
         }
         protected float _PanThreshold;
         [Hash(1086898257)]
-        [EbxFieldMeta((ushort)16691, 4U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 4U, null, false, 0)]
         [FieldIndex(1)]
         public float PanThreshold
         {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
         }
         protected bool _SupportsMultitouch;
         [Hash(1913958699)]
-        [EbxFieldMeta((ushort)16547, 8U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 8U, null, false, 0)]
         [FieldIndex(2)]
         public bool SupportsMultitouch
         {

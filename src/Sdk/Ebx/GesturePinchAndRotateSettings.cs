@@ -5,14 +5,14 @@ namespace Sdk.Ebx
     /// <summary>
     /// Two 4-byte floats at offsets 0 and 4, for a declared size of 8.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)4, (ushort)8, "Input")]
+    [EbxClassMeta(16418, 4, 8, "Input")]
     [Guid("99FA31B4-45F2-4ADE-9A70-173C461CAE1D")]
     [Hash(-1179908486)]
     public class GesturePinchAndRotateSettings
     {
         protected float _PinchThreshold;
         [Hash(-189823102)]
-        [EbxFieldMeta((ushort)16691, 0U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 0U, null, false, 0)]
         [FieldIndex(0)]
         public float PinchThreshold
         {
@@ -21,7 +21,7 @@ namespace Sdk.Ebx
         }
         protected float _RotateThreshold;
         [Hash(939666622)]
-        [EbxFieldMeta((ushort)16691, 4U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 4U, null, false, 0)]
         [FieldIndex(1)]
         public float RotateThreshold
         {

@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "Input")]
+    [EbxClassMeta(16517, 4, 4, "Input")]
     [Guid("0fe4a09a-5ce4-4cd6-bbda-e8b58131d29f")]
     [Hash(-1240162284)]
     public enum GestureState : System.Int32

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Value type of 12 bytes: velocity at 0, the axis enum at 4 and the threshold at 8.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)4, (ushort)12, "Input")]
+    [EbxClassMeta(16418, 4, 12, "Input")]
     [Guid("6287B6A3-0A13-032A-C60C-12D9DD424EF4")]
     [Hash(-1074505932)]
     public class GestureSwipeSettings
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected GestureAxis _SwipeAxis;
         [Hash(-102975494)]
-        [EbxFieldMeta((ushort)16517, 4U, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 4U, null, false, 0)]
         [FieldIndex(0)]
         public GestureAxis SwipeAxis
         {
@@ -24,7 +24,7 @@ namespace Sdk.Ebx
         }
         protected float _SwipeThreshold;
         [Hash(-95017065)]
-        [EbxFieldMeta((ushort)16691, 8U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 8U, null, false, 0)]
         [FieldIndex(1)]
         public float SwipeThreshold
         {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
         }
         protected float _SwipeVelocity;
         [Hash(1540803979)]
-        [EbxFieldMeta((ushort)16691, 0U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 0U, null, false, 0)]
         [FieldIndex(2)]
         public float SwipeVelocity
         {

@@ -5,14 +5,14 @@ namespace Sdk.Ebx
     /// <summary>
     /// An int tap count at offset 0 and a float threshold at offset 4.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)4, (ushort)8, "Input")]
+    [EbxClassMeta(16418, 4, 8, "Input")]
     [Guid("ED38804A-7661-A0FA-7256-3C2F99B09764")]
     [Hash(-665573939)]
     public class GestureTapSettings
     {
         protected int _TapCount;
         [Hash(-558197972)]
-        [EbxFieldMeta((ushort)16627, 0U, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 0U, null, false, 0)]
         [FieldIndex(0)]
         public int TapCount
         {
@@ -21,7 +21,7 @@ namespace Sdk.Ebx
         }
         protected float _TapThreshold;
         [Hash(-852573502)]
-        [EbxFieldMeta((ushort)16691, 4U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 4U, null, false, 0)]
         [FieldIndex(1)]
         public float TapThreshold
         {

@@ -15,7 +15,7 @@ namespace Sdk.Ebx
 		/// if the property is renamed.
 		/// </summary>
 		[HashAttribute(-1807398377)]
-		[EbxFieldMetaAttribute(0x6085, (ushort)0x48, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(0x6085, 0x48, null, false, 0x0)]
 		[FieldIndexAttribute(9)]
 		public global::Sdk.Ebx.BlackboardPlayerId OutputAssignedManReceiver
 		{

@@ -15,7 +15,7 @@ namespace Sdk.Ebx
 		/// the two in step.
 		/// </summary>
 		[HashAttribute(1271276819)]
-		[EbxFieldMetaAttribute(0x31, (ushort)0x28, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(0x31, 0x28, typeof(global::Sdk.Ebx.IntegerProvider), false, 0x0)]
 		[FieldIndexAttribute(4)]
 		public PointerRef CoachId
 		{

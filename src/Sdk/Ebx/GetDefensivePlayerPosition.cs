@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 		/// GetOffensivePlayerPosition.
 		/// </summary>
 		[HashAttribute(-1467028765)]
-		[EbxFieldMetaAttribute(0x31, (ushort)0x40, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(0x31, 0x40, typeof(global::Sdk.Ebx.IntegerProvider), false, 0x0)]
 		[FieldIndexAttribute(4)]
 		public PointerRef PlayerPosition
 		{
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
 		/// Field index 5 sits eight bytes after PlayerPosition, at 0x48.
 		/// </summary>
 		[HashAttribute(-1141598996)]
-		[EbxFieldMetaAttribute(0x31, (ushort)0x48, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(0x31, 0x48, typeof(global::Sdk.Ebx.IntegerProvider), false, 0x0)]
 		[FieldIndexAttribute(5)]
 		public PointerRef Depth
 		{

@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "Entity")]
+    [EbxClassMeta(24704, 8, 4, "Entity")]
     [Guid("60a83b94-713c-3988-15f1-503b9fce8919")]
     [TypeInfoGuid("3988713c-f115-3b50-9fce-8919be26258a")]
     [Hash(-2032105662)]

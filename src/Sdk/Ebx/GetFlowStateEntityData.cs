@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 		/// it is a primitive.
 		/// </summary>
 		[HashAttribute(1076046775)]
-		[EbxFieldMetaAttribute(0x60F3, (ushort)0x20, null, false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(0x60F3, 0x20, null, false, 0x0)]
 		[FieldIndexAttribute(1)]
 		public int Sequence
 		{

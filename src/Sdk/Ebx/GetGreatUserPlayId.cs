@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 		/// Rank is an integer provider reference at 0x28, with index 4.
 		/// </summary>
 		[HashAttribute(1137500517)]
-		[EbxFieldMetaAttribute(0x31, (ushort)0x28, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(0x31, 0x28, typeof(global::Sdk.Ebx.IntegerProvider), false, 0x0)]
 		[FieldIndexAttribute(4)]
 		public PointerRef Rank
 		{
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
 		/// 5, right after Rank.
 		/// </summary>
 		[HashAttribute(-9009569)]
-		[EbxFieldMetaAttribute(0x31, (ushort)0x30, typeof(global::Sdk.Ebx.BoolProvider), false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(0x31, 0x30, typeof(global::Sdk.Ebx.BoolProvider), false, 0x0)]
 		[FieldIndexAttribute(5)]
 		public PointerRef IsDefense
 		{

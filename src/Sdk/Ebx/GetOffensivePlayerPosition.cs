@@ -15,7 +15,7 @@ namespace Sdk.Ebx
 		/// PlayerPosition is at 0x40, with index 4. It shares its hash with the defensive variant.
 		/// </summary>
 		[HashAttribute(-1467028765)]
-		[EbxFieldMetaAttribute(0x31, (ushort)0x40, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(0x31, 0x40, typeof(global::Sdk.Ebx.IntegerProvider), false, 0x0)]
 		[FieldIndexAttribute(4)]
 		public PointerRef PlayerPosition
 		{
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
 		/// Depth is at 0x48, with index 5. It shares its hash with the defensive variant.
 		/// </summary>
 		[HashAttribute(-1141598996)]
-		[EbxFieldMetaAttribute(0x31, (ushort)0x48, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(0x31, 0x48, typeof(global::Sdk.Ebx.IntegerProvider), false, 0x0)]
 		[FieldIndexAttribute(5)]
 		public PointerRef Depth
 		{

@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 		/// PlayerId is at 0x28 here. The string variant places the same field at 0x30.
 		/// </summary>
 		[HashAttribute(495263778)]
-		[EbxFieldMetaAttribute(0x31, (ushort)0x28, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(0x31, 0x28, typeof(global::Sdk.Ebx.IntegerProvider), false, 0x0)]
 		[FieldIndexAttribute(4)]
 		public PointerRef PlayerId
 		{
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
 		/// The type selector follows PlayerId eight bytes later, at 0x30.
 		/// </summary>
 		[HashAttribute(159662563)]
-		[EbxFieldMetaAttribute(0x31, (ushort)0x30, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(0x31, 0x30, typeof(global::Sdk.Ebx.IntegerProvider), false, 0x0)]
 		[FieldIndexAttribute(5)]
 		public PointerRef PlayerContractDataType
 		{

@@ -15,7 +15,7 @@ namespace Sdk.Ebx
 		/// PlayerId is at 0x30, not 0x28. The offset must not be copied from the integer variant.
 		/// </summary>
 		[HashAttribute(495263778)]
-		[EbxFieldMetaAttribute(0x31, (ushort)0x30, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(0x31, 0x30, typeof(global::Sdk.Ebx.IntegerProvider), false, 0x0)]
 		[FieldIndexAttribute(4)]
 		public PointerRef PlayerId
 		{
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
 		/// The type selector is at 0x38, eight bytes after PlayerId.
 		/// </summary>
 		[HashAttribute(159662563)]
-		[EbxFieldMetaAttribute(0x31, (ushort)0x38, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(0x31, 0x38, typeof(global::Sdk.Ebx.IntegerProvider), false, 0x0)]
 		[FieldIndexAttribute(5)]
 		public PointerRef PlayerContractDataType
 		{

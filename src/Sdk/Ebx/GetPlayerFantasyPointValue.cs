@@ -13,7 +13,7 @@ namespace Sdk.Ebx
 		/// PlayerId at 0x28 carries the same hash as every other PlayerId in these providers.
 		/// </summary>
 		[HashAttribute(495263778)]
-		[EbxFieldMetaAttribute(0x31, (ushort)0x28, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(0x31, 0x28, typeof(global::Sdk.Ebx.IntegerProvider), false, 0x0)]
 		[FieldIndexAttribute(4)]
 		public PointerRef PlayerId
 		{

@@ -13,7 +13,7 @@ namespace Sdk.Ebx
 		/// The hash, offset and index match the PlayerId in GetPlayerFantasyPointValue.
 		/// </summary>
 		[HashAttribute(495263778)]
-		[EbxFieldMetaAttribute(0x31, (ushort)0x28, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(0x31, 0x28, typeof(global::Sdk.Ebx.IntegerProvider), false, 0x0)]
 		[FieldIndexAttribute(4)]
 		public PointerRef PlayerId
 		{

@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 		/// PlayerId sits at 0x30 for the string base.
 		/// </summary>
 		[HashAttribute(495263778)]
-		[EbxFieldMetaAttribute(0x31, (ushort)0x30, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(0x31, 0x30, typeof(global::Sdk.Ebx.IntegerProvider), false, 0x0)]
 		[FieldIndexAttribute(4)]
 		public PointerRef PlayerId
 		{
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
 		/// The injury type selector is at 0x38, right after PlayerId.
 		/// </summary>
 		[HashAttribute(1152657029)]
-		[EbxFieldMetaAttribute(0x31, (ushort)0x38, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(0x31, 0x38, typeof(global::Sdk.Ebx.IntegerProvider), false, 0x0)]
 		[FieldIndexAttribute(5)]
 		public PointerRef PlayerInjuryDataType
 		{

@@ -13,7 +13,7 @@ namespace Sdk.Ebx
 		/// The TeamId hash is shared by all three playoff providers.
 		/// </summary>
 		[HashAttribute(1337071999)]
-		[EbxFieldMetaAttribute(0x31, (ushort)0x28, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(0x31, 0x28, typeof(global::Sdk.Ebx.IntegerProvider), false, 0x0)]
 		[FieldIndexAttribute(4)]
 		public PointerRef TeamId
 		{

@@ -13,7 +13,7 @@ namespace Sdk.Ebx
 		/// TeamId is at 0x28 with index 4, shared with the other playoff queries.
 		/// </summary>
 		[HashAttribute(1337071999)]
-		[EbxFieldMetaAttribute(0x31, (ushort)0x28, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(0x31, 0x28, typeof(global::Sdk.Ebx.IntegerProvider), false, 0x0)]
 		[FieldIndexAttribute(4)]
 		public PointerRef TeamId
 		{

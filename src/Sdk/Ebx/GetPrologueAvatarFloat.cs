@@ -13,7 +13,7 @@ namespace Sdk.Ebx
 		/// The float base also places the first field at 0x28.
 		/// </summary>
 		[HashAttribute(-553791828)]
-		[EbxFieldMetaAttribute(0x31, (ushort)0x28, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(0x31, 0x28, typeof(global::Sdk.Ebx.IntegerProvider), false, 0x0)]
 		[FieldIndexAttribute(4)]
 		public PointerRef PrologueAvatarQueryType
 		{

@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 		/// later.
 		/// </summary>
 		[HashAttribute(-2130874524)]
-		[EbxFieldMetaAttribute(0x31, (ushort)0x30, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(0x31, 0x30, typeof(global::Sdk.Ebx.IntegerProvider), false, 0x0)]
 		[FieldIndexAttribute(4)]
 		public PointerRef PrologueProgressQueryType
 		{

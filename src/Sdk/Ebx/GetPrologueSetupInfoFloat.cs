@@ -13,7 +13,7 @@ namespace Sdk.Ebx
 		/// This offset matches the bool and integer variants. Only the string variant differs.
 		/// </summary>
 		[HashAttribute(-1763073561)]
-		[EbxFieldMetaAttribute(0x31, (ushort)0x28, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(0x31, 0x28, typeof(global::Sdk.Ebx.IntegerProvider), false, 0x0)]
 		[FieldIndexAttribute(4)]
 		public PointerRef PrologueSetupInfoQueryType
 		{

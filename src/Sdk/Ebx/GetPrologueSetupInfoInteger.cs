@@ -13,7 +13,7 @@ namespace Sdk.Ebx
 		/// The query type is at 0x28 with index 4, the same as the bool and float variants.
 		/// </summary>
 		[HashAttribute(-1763073561)]
-		[EbxFieldMetaAttribute(0x31, (ushort)0x28, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(0x31, 0x28, typeof(global::Sdk.Ebx.IntegerProvider), false, 0x0)]
 		[FieldIndexAttribute(4)]
 		public PointerRef PrologueSetupInfoQueryType
 		{

@@ -13,7 +13,7 @@ namespace Sdk.Ebx
 		/// The query type is at 0x30, eight bytes later than the non-string variants.
 		/// </summary>
 		[HashAttribute(-1763073561)]
-		[EbxFieldMetaAttribute(0x31, (ushort)0x30, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(0x31, 0x30, typeof(global::Sdk.Ebx.IntegerProvider), false, 0x0)]
 		[FieldIndexAttribute(4)]
 		public PointerRef PrologueSetupInfoQueryType
 		{

@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 		/// RewardInfoId is at 0x30 here. In GetRewardInfoRarity the same field is at 0x28.
 		/// </summary>
 		[HashAttribute(604632156)]
-		[EbxFieldMetaAttribute(0x31, (ushort)0x30, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(0x31, 0x30, typeof(global::Sdk.Ebx.IntegerProvider), false, 0x0)]
 		[FieldIndexAttribute(4)]
 		public PointerRef RewardInfoId
 		{
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
 		/// The name type selector follows at 0x38 with index 5.
 		/// </summary>
 		[HashAttribute(83967044)]
-		[EbxFieldMetaAttribute(0x31, (ushort)0x38, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(0x31, 0x38, typeof(global::Sdk.Ebx.IntegerProvider), false, 0x0)]
 		[FieldIndexAttribute(5)]
 		public PointerRef RewardInfoNameType
 		{

@@ -13,7 +13,7 @@ namespace Sdk.Ebx
 		/// RewardInfoId is at 0x28, matching the integer base layout.
 		/// </summary>
 		[HashAttribute(604632156)]
-		[EbxFieldMetaAttribute(0x31, (ushort)0x28, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(0x31, 0x28, typeof(global::Sdk.Ebx.IntegerProvider), false, 0x0)]
 		[FieldIndexAttribute(4)]
 		public PointerRef RewardInfoId
 		{

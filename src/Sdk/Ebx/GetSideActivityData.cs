@@ -16,8 +16,8 @@ namespace Sdk.Ebx
         /// The two differ, so members must not be reordered by index alone.
         /// </summary>
         [HashAttribute(-1907179373)]
-        [FieldIndex((int)6)]
-        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Struct), 48u, typeof(IntegerProvider), false, (ushort)(0))]
+        [FieldIndex(6)]
+        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Struct), 48u, typeof(IntegerProvider), false, 0)]
         public PointerRef SideActivityDataType
         {
             get
@@ -36,8 +36,8 @@ namespace Sdk.Ebx
         /// by index.
         /// </summary>
         [HashAttribute(420919030)]
-        [FieldIndex((int)4)]
-        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Struct), 56u, typeof(IntegerProvider), false, (ushort)(0))]
+        [FieldIndex(4)]
+        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Struct), 56u, typeof(IntegerProvider), false, 0)]
         public PointerRef SideActivityType
         {
             get
@@ -52,8 +52,8 @@ namespace Sdk.Ebx
         protected PointerRef _SideActivityType;
 
         [HashAttribute(1461476482)]
-        [FieldIndex((int)5)]
-        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Struct), 64u, typeof(IntegerProvider), false, (ushort)(0))]
+        [FieldIndex(5)]
+        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Struct), 64u, typeof(IntegerProvider), false, 0)]
         public PointerRef SideActivityOptionId
         {
             get

@@ -15,8 +15,8 @@ namespace Sdk.Ebx
         /// across classes.
         /// </summary>
         [HashAttribute(1337071999)]
-        [FieldIndex((int)4)]
-        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Struct), 40u, typeof(IntegerProvider), false, (ushort)(0))]
+        [FieldIndex(4)]
+        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Struct), 40u, typeof(IntegerProvider), false, 0)]
         public PointerRef TeamId
         {
             get

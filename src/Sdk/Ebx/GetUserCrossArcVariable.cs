@@ -16,8 +16,8 @@ namespace Sdk.Ebx
         /// than a fixed string.
         /// </summary>
         [HashAttribute(2109354606)]
-        [FieldIndex((int)4)]
-        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Struct), 40u, typeof(StringProvider), false, (ushort)(0))]
+        [FieldIndex(4)]
+        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Struct), 40u, typeof(StringProvider), false, 0)]
         public PointerRef VariableName
         {
             get

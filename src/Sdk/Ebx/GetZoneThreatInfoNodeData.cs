@@ -16,8 +16,8 @@ namespace Sdk.Ebx
         /// order are reversed here.
         /// </summary>
         [HashAttribute(-823165325)]
-        [FieldIndex((int)12)]
-        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 72u, (Type)(null), false, (ushort)(0))]
+        [FieldIndex(12)]
+        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 72u, (Type)(null), false, 0)]
         public BlackboardFloatId OutputYPosition
         {
             get
@@ -36,8 +36,8 @@ namespace Sdk.Ebx
         /// 76, 80, 84, not the meaning of each field.
         /// </summary>
         [HashAttribute(1261817622)]
-        [FieldIndex((int)9)]
-        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 76u, (Type)(null), false, (ushort)(0))]
+        [FieldIndex(9)]
+        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 76u, (Type)(null), false, 0)]
         public BlackboardSimVecId ZoneCenter
         {
             get
@@ -56,8 +56,8 @@ namespace Sdk.Ebx
         /// object.
         /// </summary>
         [HashAttribute(-1813081776)]
-        [FieldIndex((int)10)]
-        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 80u, (Type)(null), false, (ushort)(0))]
+        [FieldIndex(10)]
+        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 80u, (Type)(null), false, 0)]
         public BlackboardPlayerId OutputDeepThreat
         {
             get
@@ -72,8 +72,8 @@ namespace Sdk.Ebx
         protected BlackboardPlayerId _OutputDeepThreat;
 
         [HashAttribute(-1000935703)]
-        [FieldIndex((int)11)]
-        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 84u, (Type)(null), false, (ushort)(0))]
+        [FieldIndex(11)]
+        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 84u, (Type)(null), false, 0)]
         public BlackboardSimVecId OutputCoveragePosition
         {
             get

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// QualityScalableBool, so DistanceOffsetAlongNormal at 32 means inherited data fills the first
     /// 32 bytes.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)216, "WorldSim")]
+    [EbxClassMeta(49, 8, 216, "WorldSim")]
     [Guid("cdc67832-1c9e-f049-996f-cd1e974fdfea")]
     [Hash(-145323304)]
     public class GiGridProbesConfigurationData : EntityData

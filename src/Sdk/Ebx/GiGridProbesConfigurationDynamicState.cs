@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// This state record has no base type, so its offsets start at 0; the change flag sits at 192
     /// right after twelve 16-byte floats.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)4, (ushort)204, "WorldBase")]
+    [EbxClassMeta(16418, 4, 204, "WorldBase")]
     [Guid("0e0323bd-ddb0-5cee-b80b-649156204a45")]
     [Hash(-28679713)]
     public class GiGridProbesConfigurationDynamicState

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Declares no fields; the metadata reports a size of 0.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)1, (ushort)0, "WorldBase")]
+    [EbxClassMeta(16418, 1, 0, "WorldBase")]
     [Guid("1e56fc66-aeaa-a0d5-c268-a1c4a4e040a3")]
     [Hash(-680378419)]
     public class GiGridProbesConfigurationStaticState

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Declares no fields; the metadata reports a size of 0.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)16, (ushort)0, "Render")]
+    [EbxClassMeta(16418, 16, 0, "Render")]
     [Guid("ba0a4aef-94a9-e0ae-8d3e-6eac1db0c939")]
     [Hash(-336107214)]
     public class GiGridProbesState

@@ -6,18 +6,18 @@ namespace Sdk.Ebx
 /// <summary>
 /// Four-byte alignment and 8-byte size, holding two uints.
 /// </summary>
-[EbxClassMeta((ushort)16416, (byte)4, (ushort)8, "Render"), Guid("95162800-1731-d4be-d351-800cacf7b770"), TypeInfoGuid("d4be1731-51d3-0c80-acf7-b77023ddefff"), Hash(2005906257)]
+[EbxClassMeta(16416, 4, 8, "Render"), Guid("95162800-1731-d4be-d351-800cacf7b770"), TypeInfoGuid("d4be1731-51d3-0c80-acf7-b77023ddefff"), Hash(2005906257)]
 public class GiMeshInformation
 {
     protected uint _RadiosityUvSizeX;
     protected uint _RadiosityUvSizeY;
-    [EbxFieldMeta((ushort)16643, 0U, null, false, (ushort)0), Hash(-87058356), FieldIndex(0)]
+    [EbxFieldMeta(16643, 0U, null, false, 0), Hash(-87058356), FieldIndex(0)]
     public uint RadiosityUvSizeX 
     { 
         get => _RadiosityUvSizeX;
         set => _RadiosityUvSizeX = value;
     }
-    [EbxFieldMeta((ushort)16643, 4U, null, false, (ushort)0), Hash(938874408), FieldIndex(1)]
+    [EbxFieldMeta(16643, 4U, null, false, 0), Hash(938874408), FieldIndex(1)]
     public uint RadiosityUvSizeY 
     { 
         get => _RadiosityUvSizeY;

@@ -5,10 +5,10 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Compares by value on Key alone, so two instances with the same Key are equal and hash alike.
     /// </summary>
-    [EbxClassMetaAttribute(16418, (byte)(4), (ushort)(4), "ThemesShared"), GuidAttribute("ca0a0998-1669-dd99-357d-c8f05187a07e"), HashAttribute(1819741423)]
+    [EbxClassMetaAttribute(16418, 4, 4, "ThemesShared"), GuidAttribute("ca0a0998-1669-dd99-357d-c8f05187a07e"), HashAttribute(1819741423)]
     public class GlobalThemeTokenChanged
     {
-        [HashAttribute(-632997922), EbxFieldMetaAttribute(16643, (uint)(0), (Type)(null), (bool)(false), (ushort)(0)), FieldIndexAttribute((int)(0))]
+        [HashAttribute(-632997922), EbxFieldMetaAttribute(16643, 0, (Type)(null), (bool)(false), 0), FieldIndexAttribute(0)]
         public UInt32 Key
         {
             get

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Compares by value on Time and UnitsPerSecond.
     /// </summary>
-    [EbxClassMetaAttribute(16418, (byte)(8), (ushort)(16), "LiveStream"), GuidAttribute("7eedee45-0772-553e-dbdb-17f4d0d3473e"), HashAttribute(286901856)]
+    [EbxClassMetaAttribute(16418, 8, 16, "LiveStream"), GuidAttribute("7eedee45-0772-553e-dbdb-17f4d0d3473e"), HashAttribute(286901856)]
     public class GoToTimeStreamMessage
     {
         protected Double _Time;
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Offsets 0 and 8 pack the two doubles back to back into the class size of 16.
         /// </summary>
-        [HashAttribute(-147690574), EbxFieldMetaAttribute(16707, (uint)(0), (Type)(null), (bool)(false), (ushort)(0)), FieldIndexAttribute((int)(0))]
+        [HashAttribute(-147690574), EbxFieldMetaAttribute(16707, 0, (Type)(null), (bool)(false), 0), FieldIndexAttribute(0)]
         public Double Time
         {
             get
@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
             }
         }
 
-        [HashAttribute(2012967974), EbxFieldMetaAttribute(16707, (uint)(8), (Type)(null), (bool)(false), (ushort)(0)), FieldIndexAttribute((int)(1))]
+        [HashAttribute(2012967974), EbxFieldMetaAttribute(16707, 8, (Type)(null), (bool)(false), 0), FieldIndexAttribute(1)]
         public Double UnitsPerSecond
         {
             get

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 	/// cover the same two fields in the same order, so a field added to one must be added to the
 	/// other.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)32, (byte)16, (ushort)32, "AnimationGK")]
+	[EbxClassMetaAttribute(32, 16, 32, "AnimationGK")]
 	[GuidAttribute("6b72f39b-64b5-4cd5-49a3-cb2cb4acbb1b")]
 	[TypeInfoGuidAttribute("4cd564b5-a349-2ccb-b4ac-bb1b275b63cf")]
 	[HashAttribute(1816648829)]
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 		/// 16-byte slot here.
 		/// </summary>
 		[HashAttribute(-31251399)]
-		[EbxFieldMetaAttribute((ushort)32, 0u, null, false, 0)]
+		[EbxFieldMetaAttribute(32, 0u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public Vec3 BallPosOffset
 		{
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
 		/// stay consistent with GKHoldBallJointInfo's own class meta.
 		/// </summary>
 		[HashAttribute(-448967811)]
-		[EbxFieldMetaAttribute((ushort)68, 16u, typeof(GKHoldBallJointInfo), true, 16416)]
+		[EbxFieldMetaAttribute(68, 16u, typeof(GKHoldBallJointInfo), true, 16416)]
 		[FieldIndexAttribute(1)]
 		public global::System.Collections.Generic.List<GKHoldBallJointInfo> JointInfo
 		{
@@ -79,7 +79,7 @@ namespace Sdk.Ebx
 	/// Joint transform record, stored as elements of GKHoldBallExtentPos.JointInfo. Offsets 0, 16
 	/// and 32 give T, Q and ScaleRegion each their own 16-byte-aligned slot.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)16416, (byte)16, (ushort)48, "AnimationGK")]
+	[EbxClassMetaAttribute(16416, 16, 48, "AnimationGK")]
 	[GuidAttribute("aa035bd4-1781-ecec-b167-6e2518ce8c6c")]
 	[TypeInfoGuidAttribute("ecec1781-67b1-256e-18ce-8c6ca835c4e4")]
 	[HashAttribute(-964745450)]
@@ -91,7 +91,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected int _ScaleRegion;
 		[HashAttribute(-906035290)]
-		[EbxFieldMetaAttribute((ushort)32, 0u, null, false, 0)]
+		[EbxFieldMetaAttribute(32, 0u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public Vec3 T
 		{
@@ -105,7 +105,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-536083147)]
-		[EbxFieldMetaAttribute((ushort)32, 16u, null, false, 0)]
+		[EbxFieldMetaAttribute(32, 16u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public Quat Q
 		{
@@ -119,7 +119,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-212805035)]
-		[EbxFieldMetaAttribute((ushort)16627, 32u, null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 32u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public int ScaleRegion
 		{
@@ -159,7 +159,7 @@ namespace Sdk.Ebx
 	/// Holds four asset pointers at offsets 40 to 64, spaced 8 bytes apart. Field indices run 1 to
 	/// 4 in offset order.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "AnimationGK")]
+	[EbxClassMetaAttribute(48, 8, 32, "AnimationGK")]
 	[GuidAttribute("319cccfc-9d54-ec1c-b546-451e71eb29c5")]
 	[TypeInfoGuidAttribute("ec1c9d54-46b5-1e45-71eb-29c5cba2a393")]
 	[HashAttribute(1456357127)]
@@ -174,7 +174,7 @@ namespace Sdk.Ebx
 		/// here typed as a FloatAsset.
 		/// </summary>
 		[HashAttribute(-539702045)]
-		[EbxFieldMetaAttribute((ushort)49, 40u, typeof(GameStateEnumerationAsset), false, 0)]
+		[EbxFieldMetaAttribute(49, 40u, typeof(GameStateEnumerationAsset), false, 0)]
 		[FieldIndexAttribute(1)]
 		public PointerRef GKIdleMotionType
 		{
@@ -188,7 +188,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1765327319)]
-		[EbxFieldMetaAttribute((ushort)49, 48u, typeof(GameStateEnumerationAsset), false, 0)]
+		[EbxFieldMetaAttribute(49, 48u, typeof(GameStateEnumerationAsset), false, 0)]
 		[FieldIndexAttribute(2)]
 		public PointerRef GKPKLocomotionType
 		{
@@ -202,7 +202,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1584036869)]
-		[EbxFieldMetaAttribute((ushort)49, 56u, typeof(FloatAsset), false, 0)]
+		[EbxFieldMetaAttribute(49, 56u, typeof(FloatAsset), false, 0)]
 		[FieldIndexAttribute(3)]
 		public PointerRef Speed
 		{
@@ -216,7 +216,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1902257650)]
-		[EbxFieldMetaAttribute((ushort)49, 64u, typeof(GameStateEnumerationAsset), false, 0)]
+		[EbxFieldMetaAttribute(49, 64u, typeof(GameStateEnumerationAsset), false, 0)]
 		[FieldIndexAttribute(4)]
 		public PointerRef GKPKStanceType
 		{
@@ -235,7 +235,7 @@ namespace Sdk.Ebx
 	/// Controller with three asset pointers (offsets 56, 64, 72, 8 bytes apart) followed by four
 	/// floats (offsets 80 to 92, 4 bytes apart). Field indices here start at 2.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)56, "AnimationGK")]
+	[EbxClassMetaAttribute(48, 8, 56, "AnimationGK")]
 	[GuidAttribute("686d7e60-91b8-ed65-4d15-598d420fd9a5")]
 	[TypeInfoGuidAttribute("ed6591b8-154d-8d59-420f-d9a5c3c06868")]
 	[HashAttribute(-1510734786)]
@@ -249,7 +249,7 @@ namespace Sdk.Ebx
 		protected float _HandOffset;
 		protected float _Time;
 		[HashAttribute(-1850149583)]
-		[EbxFieldMetaAttribute((ushort)49, 56u, typeof(AntAsset), false, 0)]
+		[EbxFieldMetaAttribute(49, 56u, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(2)]
 		public PointerRef ContextDatabaseAsset
 		{
@@ -266,7 +266,7 @@ namespace Sdk.Ebx
 		/// Must point at a GKLocomotionQueryParamAsset, as declared in the field meta.
 		/// </summary>
 		[HashAttribute(-824697298)]
-		[EbxFieldMetaAttribute((ushort)49, 64u, typeof(GKLocomotionQueryParamAsset), false, 0)]
+		[EbxFieldMetaAttribute(49, 64u, typeof(GKLocomotionQueryParamAsset), false, 0)]
 		[FieldIndexAttribute(3)]
 		public PointerRef QueryParamsAsset
 		{
@@ -280,7 +280,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1880337106)]
-		[EbxFieldMetaAttribute((ushort)49, 72u, typeof(RandomValueAsset), false, 0)]
+		[EbxFieldMetaAttribute(49, 72u, typeof(RandomValueAsset), false, 0)]
 		[FieldIndexAttribute(4)]
 		public PointerRef RandomValueAsset
 		{
@@ -298,7 +298,7 @@ namespace Sdk.Ebx
 		/// before it shifts ChestOffset, HipsOffset, HandOffset and Time.
 		/// </summary>
 		[HashAttribute(314285715)]
-		[EbxFieldMetaAttribute((ushort)16691, 80u, null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 80u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public float ChestOffset
 		{
@@ -312,7 +312,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1131957498)]
-		[EbxFieldMetaAttribute((ushort)16691, 84u, null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 84u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public float HipsOffset
 		{
@@ -326,7 +326,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(292128173)]
-		[EbxFieldMetaAttribute((ushort)16691, 88u, null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 88u, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public float HandOffset
 		{
@@ -340,7 +340,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-147690574)]
-		[EbxFieldMetaAttribute((ushort)16691, 92u, null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 92u, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public float Time
 		{
@@ -359,7 +359,7 @@ namespace Sdk.Ebx
 	/// Single-pointer controller. Its one field uses index 2 at offset 56, matching where the other
 	/// controllers in this file place their first own field.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "AnimationGK")]
+	[EbxClassMetaAttribute(48, 8, 32, "AnimationGK")]
 	[GuidAttribute("f2e81ded-0fdb-cb37-5c4a-aad3efbbc9be")]
 	[TypeInfoGuidAttribute("cb370fdb-4a5c-d3aa-efbb-c9bef1e0772e")]
 	[HashAttribute(-316725524)]
@@ -367,7 +367,7 @@ namespace Sdk.Ebx
 	{
 		protected PointerRef _PKWaitControllerContextDatabaseAsset;
 		[HashAttribute(45187013)]
-		[EbxFieldMetaAttribute((ushort)49, 56u, typeof(AntAsset), false, 0)]
+		[EbxFieldMetaAttribute(49, 56u, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(2)]
 		public PointerRef PKWaitControllerContextDatabaseAsset
 		{
@@ -385,7 +385,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Wraps another controller. Base at 56 is an 8-byte pointer, and BlendInTime follows at 64.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "AnimationGK")]
+	[EbxClassMetaAttribute(48, 8, 32, "AnimationGK")]
 	[GuidAttribute("2ed813c4-0e0f-7ef4-24f8-86f911b774d8")]
 	[TypeInfoGuidAttribute("7ef40e0f-f824-f986-11b7-74d8d06aed07")]
 	[HashAttribute(-1487243006)]
@@ -397,7 +397,7 @@ namespace Sdk.Ebx
 		/// Typed as a ControllerAsset reference, so it can point at any controller asset.
 		/// </summary>
 		[HashAttribute(1829461873)]
-		[EbxFieldMetaAttribute((ushort)49, 56u, typeof(ControllerAsset), false, 0)]
+		[EbxFieldMetaAttribute(49, 56u, typeof(ControllerAsset), false, 0)]
 		[FieldIndexAttribute(2)]
 		public PointerRef Base
 		{
@@ -411,7 +411,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(679124303)]
-		[EbxFieldMetaAttribute((ushort)16691, 64u, null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 64u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public float BlendInTime
 		{
@@ -430,7 +430,7 @@ namespace Sdk.Ebx
 	/// Post-save controller. Its field offsets run 56, 64, 72, 80 and 88, with indices 2 to 6 in
 	/// the same order.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "AnimationGK")]
+	[EbxClassMetaAttribute(48, 8, 48, "AnimationGK")]
 	[GuidAttribute("d39a8caa-460a-bf3c-8e65-95de6b2e1959")]
 	[TypeInfoGuidAttribute("bf3c460a-658e-de95-6b2e-19593777b293")]
 	[HashAttribute(-684417741)]
@@ -440,7 +440,7 @@ namespace Sdk.Ebx
 		protected PointerRef _GetupToLocoBranchTypeAssetList;
 		protected bool _BakeHoldBallExtentInfo;
 		[HashAttribute(1842152719)]
-		[EbxFieldMetaAttribute((ushort)49, 56u, typeof(AntAsset), false, 0)]
+		[EbxFieldMetaAttribute(49, 56u, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(2)]
 		public PointerRef GKPostSaveContextDatabaseAsset
 		{
@@ -454,7 +454,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1191775011)]
-		[EbxFieldMetaAttribute((ushort)49, 64u, typeof(AssetListAsset), false, 0)]
+		[EbxFieldMetaAttribute(49, 64u, typeof(AssetListAsset), false, 0)]
 		[FieldIndexAttribute(3)]
 		public PointerRef GetupToLocoBranchTypeAssetList
 		{
@@ -477,7 +477,7 @@ namespace Sdk.Ebx
 		/// HoldBallExtentInfo below uses 32 instead.
 		/// </summary>
 		[HashAttribute(-230813120)]
-		[EbxFieldMetaAttribute((ushort)68, 72u, typeof(GKPostSaveInitialBallPos), true, 16416)]
+		[EbxFieldMetaAttribute(68, 72u, typeof(GKPostSaveInitialBallPos), true, 16416)]
 		[FieldIndexAttribute(4)]
 		public global::System.Collections.Generic.List<GKPostSaveInitialBallPos> InitialBallPos
 		{
@@ -495,7 +495,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected global::System.Collections.Generic.List<GKHoldBallExtentInfo> _HoldBallExtentInfo = new global::System.Collections.Generic.List<GKHoldBallExtentInfo>();
 		[HashAttribute(1123136676)]
-		[EbxFieldMetaAttribute((ushort)68, 80u, typeof(GKHoldBallExtentInfo), true, 32)]
+		[EbxFieldMetaAttribute(68, 80u, typeof(GKHoldBallExtentInfo), true, 32)]
 		[FieldIndexAttribute(5)]
 		public global::System.Collections.Generic.List<GKHoldBallExtentInfo> HoldBallExtentInfo
 		{
@@ -512,7 +512,7 @@ namespace Sdk.Ebx
 		/// Bool field stored last, at offset 88, after the two array fields at 72 and 80.
 		/// </summary>
 		[HashAttribute(1672252582)]
-		[EbxFieldMetaAttribute((ushort)16547, 88u, null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 88u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public bool BakeHoldBallExtentInfo
 		{
@@ -531,7 +531,7 @@ namespace Sdk.Ebx
 	/// Struct-like record of a ball position plus a flag. BallPos takes offset 0, and Valid is at
 	/// 16.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)16416, (byte)16, (ushort)32, "AnimationGK")]
+	[EbxClassMetaAttribute(16416, 16, 32, "AnimationGK")]
 	[GuidAttribute("bcd41f33-43c6-6e61-2863-ee4e3d7de9c0")]
 	[TypeInfoGuidAttribute("6e6143c6-6328-4eee-3d7d-e9c0b8d0a600")]
 	[HashAttribute(1125052392)]
@@ -542,7 +542,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected bool _Valid;
 		[HashAttribute(-1487335261)]
-		[EbxFieldMetaAttribute((ushort)32, 0u, null, false, 0)]
+		[EbxFieldMetaAttribute(32, 0u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public Vec3 BallPos
 		{
@@ -556,7 +556,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(620389683)]
-		[EbxFieldMetaAttribute((ushort)16547, 16u, null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 16u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public bool Valid
 		{
@@ -594,7 +594,7 @@ namespace Sdk.Ebx
 	/// Declared under the AnimationTORMETRO module rather than AnimationGK. It holds two pointers at 40
 	/// and 48.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "AnimationTORMETRO")]
+	[EbxClassMetaAttribute(48, 8, 24, "AnimationTORMETRO")]
 	[GuidAttribute("fd3fdcbc-0d51-e228-272f-f97d708dc743")]
 	[TypeInfoGuidAttribute("e2280d51-2f27-7df9-708d-c7437317d76d")]
 	[HashAttribute(-1304093019)]
@@ -603,7 +603,7 @@ namespace Sdk.Ebx
 		protected PointerRef _PTMMatchController;
 		protected PointerRef _ListAsset;
 		[HashAttribute(-201274933)]
-		[EbxFieldMetaAttribute((ushort)49, 40u, typeof(PTMMatchAsset), false, 0)]
+		[EbxFieldMetaAttribute(49, 40u, typeof(PTMMatchAsset), false, 0)]
 		[FieldIndexAttribute(1)]
 		public PointerRef PTMMatchController
 		{
@@ -617,7 +617,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-259923401)]
-		[EbxFieldMetaAttribute((ushort)49, 48u, typeof(AssetListAsset), false, 0)]
+		[EbxFieldMetaAttribute(49, 48u, typeof(AssetListAsset), false, 0)]
 		[FieldIndexAttribute(2)]
 		public PointerRef ListAsset
 		{
@@ -637,7 +637,7 @@ namespace Sdk.Ebx
 	/// offset 36 + 4*N (for example, index 1 is at 40 and index 32 is at 164). Inserting or
 	/// removing one field moves the offset of every field after it.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)144, "AnimationTORMETRODataCodeGen")]
+	[EbxClassMetaAttribute(48, 8, 144, "AnimationTORMETRODataCodeGen")]
 	[GuidAttribute("a97cd19d-1d97-6c7e-63f0-9652ee48a793")]
 	[TypeInfoGuidAttribute("6c7e1d97-f063-5296-ee48-a793efb9506a")]
 	[HashAttribute(1612641415)]
@@ -683,7 +683,7 @@ namespace Sdk.Ebx
 		/// Index 1, offset 40: the first field after the fields this class inherits.
 		/// </summary>
 		[HashAttribute(1302026930)]
-		[EbxFieldMetaAttribute((ushort)16627, 40u, null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 40u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public int GKMirrorMeta
 		{
@@ -697,7 +697,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(203372911)]
-		[EbxFieldMetaAttribute((ushort)16627, 44u, null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 44u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public int GKSaveParryType
 		{
@@ -711,7 +711,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1594414820)]
-		[EbxFieldMetaAttribute((ushort)16627, 48u, null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 48u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public int GKSaveAllowScaling
 		{
@@ -725,7 +725,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1530983546)]
-		[EbxFieldMetaAttribute((ushort)16627, 52u, null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 52u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public int GKSaveType
 		{
@@ -739,7 +739,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1900229216)]
-		[EbxFieldMetaAttribute((ushort)16627, 56u, null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 56u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public int GKSaveSubType
 		{
@@ -753,7 +753,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-635279179)]
-		[EbxFieldMetaAttribute((ushort)16627, 60u, null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 60u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public int GKSaveEasySave
 		{
@@ -767,7 +767,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-995196117)]
-		[EbxFieldMetaAttribute((ushort)16627, 64u, null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 64u, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public int GKSaveEdgeCheckTypeID
 		{
@@ -781,7 +781,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-2118714598)]
-		[EbxFieldMetaAttribute((ushort)16627, 68u, null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 68u, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public int GKSaveBridgeAssetID
 		{
@@ -795,7 +795,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-833389516)]
-		[EbxFieldMetaAttribute((ushort)16627, 72u, null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 72u, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public int GKBallInAngle
 		{
@@ -809,7 +809,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(2000518096)]
-		[EbxFieldMetaAttribute((ushort)16627, 76u, null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 76u, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public int GKSaveQueryMoveAngle
 		{
@@ -823,7 +823,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-551620042)]
-		[EbxFieldMetaAttribute((ushort)16627, 80u, null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 80u, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public int GKSaveQueryLaunchSpeed
 		{
@@ -837,7 +837,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(728140108)]
-		[EbxFieldMetaAttribute((ushort)16627, 84u, null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 84u, null, false, 0)]
 		[FieldIndexAttribute(12)]
 		public int GKSaveQueryGoalAngle
 		{
@@ -851,7 +851,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1845099610)]
-		[EbxFieldMetaAttribute((ushort)16627, 88u, null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 88u, null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public int GKPKActionType
 		{
@@ -865,7 +865,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1152250948)]
-		[EbxFieldMetaAttribute((ushort)16627, 92u, null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 92u, null, false, 0)]
 		[FieldIndexAttribute(14)]
 		public int GKEffort
 		{
@@ -879,7 +879,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(2029678606)]
-		[EbxFieldMetaAttribute((ushort)16627, 96u, null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 96u, null, false, 0)]
 		[FieldIndexAttribute(15)]
 		public int GKPKStandAsset
 		{
@@ -893,7 +893,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-261603960)]
-		[EbxFieldMetaAttribute((ushort)16627, 100u, null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 100u, null, false, 0)]
 		[FieldIndexAttribute(16)]
 		public int GKPostSaveActionType
 		{
@@ -907,7 +907,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(567589634)]
-		[EbxFieldMetaAttribute((ushort)16627, 104u, null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 104u, null, false, 0)]
 		[FieldIndexAttribute(17)]
 		public int GKSaveRestrictMomentum
 		{
@@ -921,7 +921,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1304963338)]
-		[EbxFieldMetaAttribute((ushort)16627, 108u, null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 108u, null, false, 0)]
 		[FieldIndexAttribute(18)]
 		public int GKGetupStartPose
 		{
@@ -935,7 +935,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(902628901)]
-		[EbxFieldMetaAttribute((ushort)16627, 112u, null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 112u, null, false, 0)]
 		[FieldIndexAttribute(19)]
 		public int GKSaveCanCancelBridge
 		{
@@ -949,7 +949,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(2041358234)]
-		[EbxFieldMetaAttribute((ushort)16627, 116u, null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 116u, null, false, 0)]
 		[FieldIndexAttribute(20)]
 		public int GKSaveBallInContextBM
 		{
@@ -963,7 +963,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(271374692)]
-		[EbxFieldMetaAttribute((ushort)16627, 120u, null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 120u, null, false, 0)]
 		[FieldIndexAttribute(21)]
 		public int GKIsPKAsset
 		{
@@ -977,7 +977,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1039481476)]
-		[EbxFieldMetaAttribute((ushort)16627, 124u, null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 124u, null, false, 0)]
 		[FieldIndexAttribute(22)]
 		public int GKBallSpeed
 		{
@@ -991,7 +991,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(186163299)]
-		[EbxFieldMetaAttribute((ushort)16627, 128u, null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 128u, null, false, 0)]
 		[FieldIndexAttribute(23)]
 		public int GKGoalDistance
 		{
@@ -1005,7 +1005,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(767691367)]
-		[EbxFieldMetaAttribute((ushort)16627, 132u, null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 132u, null, false, 0)]
 		[FieldIndexAttribute(24)]
 		public int GKBallTimeToNet
 		{
@@ -1019,7 +1019,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1498355790)]
-		[EbxFieldMetaAttribute((ushort)16627, 136u, null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 136u, null, false, 0)]
 		[FieldIndexAttribute(25)]
 		public int GKAllowSaveToSave
 		{
@@ -1033,7 +1033,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(692583634)]
-		[EbxFieldMetaAttribute((ushort)16627, 140u, null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 140u, null, false, 0)]
 		[FieldIndexAttribute(26)]
 		public int GKSaveUseTryToSide
 		{
@@ -1047,7 +1047,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1872537493)]
-		[EbxFieldMetaAttribute((ushort)16627, 144u, null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 144u, null, false, 0)]
 		[FieldIndexAttribute(27)]
 		public int GKTurnExitSpeed
 		{
@@ -1061,7 +1061,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1979119557)]
-		[EbxFieldMetaAttribute((ushort)16627, 148u, null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 148u, null, false, 0)]
 		[FieldIndexAttribute(28)]
 		public int GKSaveAsTipOver
 		{
@@ -1075,7 +1075,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1362643941)]
-		[EbxFieldMetaAttribute((ushort)16627, 152u, null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 152u, null, false, 0)]
 		[FieldIndexAttribute(29)]
 		public int GKBridgeType
 		{
@@ -1089,7 +1089,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-989159489)]
-		[EbxFieldMetaAttribute((ushort)16627, 156u, null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 156u, null, false, 0)]
 		[FieldIndexAttribute(30)]
 		public int GKSaveMomentumTypeId
 		{
@@ -1103,7 +1103,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-290277065)]
-		[EbxFieldMetaAttribute((ushort)16627, 160u, null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 160u, null, false, 0)]
 		[FieldIndexAttribute(31)]
 		public int GKSaveSendSaveAttempt
 		{
@@ -1121,7 +1121,7 @@ namespace Sdk.Ebx
 		/// 33 and offset 168.
 		/// </summary>
 		[HashAttribute(-304035801)]
-		[EbxFieldMetaAttribute((ushort)16627, 164u, null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 164u, null, false, 0)]
 		[FieldIndexAttribute(32)]
 		public int GKReleaseQueryType
 		{

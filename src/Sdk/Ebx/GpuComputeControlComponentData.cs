@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
     /// The three fields sit at offsets 128, 132 and 136 and take field indices 7 to 9, after the
     /// inherited ones.
     /// </summary>
-    [EbxClassMetaAttribute(49, (byte)(16), (ushort)(128), "GpuComputeShared"), GuidAttribute("9ff3c579-1a86-f2fe-db4b-a8d735f56657"), HashAttribute(489722933)]
+    [EbxClassMetaAttribute(49, 16, 128, "GpuComputeShared"), GuidAttribute("9ff3c579-1a86-f2fe-db4b-a8d735f56657"), HashAttribute(489722933)]
     public class GpuComputeControlComponentData : VisualEnvironmentComponentData
     {
         protected Int32 _PriorityFilter;
@@ -18,7 +18,7 @@ namespace Sdk.Ebx {
         /// </summary>
         protected byte _FieldFlagOverride0;
 
-        [HashAttribute(-1360678359), EbxFieldMetaAttribute(16627, (uint)(128), (Type)(null), (bool)(false), (ushort)(0)), FieldIndexAttribute((int)(7))]
+        [HashAttribute(-1360678359), EbxFieldMetaAttribute(16627, 128, (Type)(null), (bool)(false), 0), FieldIndexAttribute(7)]
         public Int32 PriorityFilter
         {
             get
@@ -36,7 +36,7 @@ namespace Sdk.Ebx {
         /// The enum is stored at offset 132, four bytes after PriorityFilter, so it takes four
         /// bytes in the file.
         /// </summary>
-        [HashAttribute(-20370744), EbxFieldMetaAttribute(16517, (uint)(132), (Type)(null), (bool)(false), (ushort)(0)), FieldIndexAttribute((int)(8))]
+        [HashAttribute(-20370744), EbxFieldMetaAttribute(16517, 132, (Type)(null), (bool)(false), 0), FieldIndexAttribute(8)]
         public Sdk.Ebx.GpuComputeControlStrategy Strategy
         {
             get
@@ -53,7 +53,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Kept as a plain byte with no meaning applied here; values pass through unchanged.
         /// </summary>
-        [HashAttribute(-479240043), EbxFieldMetaAttribute(16579, (uint)(136), (Type)(null), (bool)(false), (ushort)(0)), FieldIndexAttribute((int)(9))]
+        [HashAttribute(-479240043), EbxFieldMetaAttribute(16579, 136, (Type)(null), (bool)(false), 0), FieldIndexAttribute(9)]
         public byte FieldFlagOverride0
         {
             get

@@ -1,7 +1,7 @@
 namespace Sdk.Ebx
 {
     [GuidAttribute("0863d455-e755-20f6-f0b3-2f4990d7163b")]
-    [EbxClassMetaAttribute(16418, (byte)4, (ushort)12, "GpuComputeBase")]
+    [EbxClassMetaAttribute(16418, 4, 12, "GpuComputeBase")]
     [HashAttribute(-2088122603)]
     public partial class GpuComputeControlComponentState
     {

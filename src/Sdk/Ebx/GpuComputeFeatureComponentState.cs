@@ -1,7 +1,7 @@
 namespace Sdk.Ebx
 {
     [GuidAttribute("c260a391-7735-2754-de39-c4193081ba00")]
-    [EbxClassMetaAttribute(16418, (byte)4, (ushort)16, "GpuComputeBase")]
+    [EbxClassMetaAttribute(16418, 4, 16, "GpuComputeBase")]
     [HashAttribute(579346070)]
     public partial class GpuComputeFeatureComponentState
     {

@@ -1,7 +1,7 @@
 namespace Sdk.Ebx
 {
     [GuidAttribute("0caa25c1-93eb-e5d0-e048-9aa0ffad1a4e")]
-    [EbxClassMetaAttribute(16418, (byte)4, (ushort)12, "GpuComputeBase")]
+    [EbxClassMetaAttribute(16418, 4, 12, "GpuComputeBase")]
     [HashAttribute(-586454164)]
     public partial class GpuComputeFeatureSettings
     {

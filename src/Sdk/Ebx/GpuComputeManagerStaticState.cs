@@ -1,7 +1,7 @@
 namespace Sdk.Ebx
 {
     [GuidAttribute("e0a31e4c-db6a-0040-c8b5-f975bf1f675c")]
-    [EbxClassMetaAttribute(34, (byte)4, (ushort)4, "GpuComputeBase")]
+    [EbxClassMetaAttribute(34, 4, 4, "GpuComputeBase")]
     [HashAttribute(1515381462)]
     public partial class GpuComputeManagerStaticState
     {

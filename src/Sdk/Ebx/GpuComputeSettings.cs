@@ -4,7 +4,7 @@ using System.Reflection;
 namespace Sdk.Ebx
 {
     [GuidAttribute("53aac80b-4f2d-40e5-c7e8-becff0d53836")]
-    [EbxClassMetaAttribute(49, (byte)8, (ushort)40, "GpuComputeBase")]
+    [EbxClassMetaAttribute(49, 8, 40, "GpuComputeBase")]
     [HashAttribute(-670031890)]
     public partial class GpuComputeSettings : DataContainer
     {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(-1142006184)]
         [FieldIndexAttribute(2)]
-        [EbxFieldMetaAttribute(68, 24, typeof(GpuComputeFeatureSettings), true, (ushort)16418)]
+        [EbxFieldMetaAttribute(68, 24, typeof(GpuComputeFeatureSettings), true, 16418)]
         public List<GpuComputeFeatureSettings> FeatureSettings
         {
             get

@@ -1,7 +1,7 @@
 namespace Sdk.Ebx
 {
     [GuidAttribute("dfebaed0-c767-69fe-a203-4ab9507d0909")]
-    [EbxClassMetaAttribute(34, (byte)8, (ushort)8, "GpuComputeBase")]
+    [EbxClassMetaAttribute(34, 8, 8, "GpuComputeBase")]
     [HashAttribute(1485636582)]
     public partial class GpuComputeSubsetIdentifier
     {

@@ -1,7 +1,7 @@
 namespace Sdk.Ebx
 {
     [GuidAttribute("40552ee8-efd8-1ddc-73b1-20cdff9baaf1")]
-    [EbxClassMetaAttribute(49, (byte)4, (ushort)0, "GpuDeformShared")]
+    [EbxClassMetaAttribute(49, 4, 0, "GpuDeformShared")]
     [HashAttribute(62559107)]
     public partial class GpuDeformAdjacencyResource
     {

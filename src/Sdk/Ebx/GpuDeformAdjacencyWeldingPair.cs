@@ -1,7 +1,7 @@
 namespace Sdk.Ebx
 {
     [GuidAttribute("01ee44ae-fc5d-358b-e976-68ee4219ba17")]
-    [EbxClassMetaAttribute(16418, (byte)4, (ushort)8, "GpuDeformShared")]
+    [EbxClassMetaAttribute(16418, 4, 8, "GpuDeformShared")]
     [HashAttribute(2073175722)]
     public partial class GpuDeformAdjacencyWeldingPair
     {

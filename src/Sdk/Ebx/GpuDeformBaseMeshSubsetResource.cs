@@ -2,7 +2,7 @@ namespace Sdk.Ebx
 {
 
     [GuidAttribute("b2f937e1-1726-69af-b58b-9c84f735cf9d")]
-    [EbxClassMetaAttribute(49, (byte)4, (ushort)0, "GpuDeformShared")]
+    [EbxClassMetaAttribute(49, 4, 0, "GpuDeformShared")]
     [HashAttribute(1284371281)]
     public partial class GpuDeformBaseMeshSubsetResource
     {

@@ -1,7 +1,7 @@
 namespace Sdk.Ebx
 {
     [GuidAttribute("4edcfe1d-0280-8123-7ada-1e327a8e592f")]
-    [EbxClassMetaAttribute(49, (byte)4, (ushort)0, "GpuDeformShared")]
+    [EbxClassMetaAttribute(49, 4, 0, "GpuDeformShared")]
     [HashAttribute(1818194113)]
     public partial class GpuDeformMeshWrapResource
     {

@@ -1,7 +1,7 @@
 namespace Sdk.Ebx
 {
     [GuidAttribute("1f15c840-15d8-e904-4765-2db8131efdc9")]
-    [EbxClassMetaAttribute(34, (byte)8, (ushort)16, "PoseSpaceDeformerBase")]
+    [EbxClassMetaAttribute(34, 8, 16, "PoseSpaceDeformerBase")]
     [HashAttribute(1554368195)]
     public partial class GpuDeformPSDSettingParameters
     {

@@ -3,7 +3,7 @@ using System.Reflection;
 namespace Sdk.Ebx
 {
     [GuidAttribute("447a0760-86b4-d581-6656-d280db9f974c")]
-    [EbxClassMetaAttribute(49, (byte)8, (ushort)16, "GpuDeformRender")]
+    [EbxClassMetaAttribute(49, 8, 16, "GpuDeformRender")]
     [HashAttribute(-1125259420)]
     public partial class GpuDeformSettings : DataContainer
     {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx
 {
 
     [GuidAttribute("30baab97-5167-4688-0478-0ffc376877c5")]
-    [EbxClassMetaAttribute(49, (byte)4, (ushort)0, "GpuDeformShared")]
+    [EbxClassMetaAttribute(49, 4, 0, "GpuDeformShared")]
     [HashAttribute(-1807332039)]
     public partial class GpuDeformWeldingResource
     {

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// The type name is spelled "Grap", and the class name is what GetId returns. Renaming it would
     /// change ids and any lookup by name.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)16, "Render")]
+    [EbxClassMeta(48, 8, 16, "Render")]
     [Guid("b418d9c9-9242-d18d-75e4-29e989417c42")]
     [TypeInfoGuid("d18d9242-e475-e929-8941-7c422f87b297")]
     [Hash(1591529331)]
@@ -19,7 +19,7 @@ namespace Sdk.Ebx
         protected List<GpuGraphDropdownValues> _values = new List<GpuGraphDropdownValues>();
 
         [Hash(-1993161060)]
-        [EbxFieldMeta((ushort)68, 24u, typeof(GpuGraphDropdownValues), true, (ushort)32)]
+        [EbxFieldMeta(68, 24u, typeof(GpuGraphDropdownValues), true, 32)]
         [FieldIndex(0)]
         public List<GpuGraphDropdownValues> values
         {

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// This is the base for every parameter UI editor that GpuGraphParameterBase.TypeEditor can
     /// point to.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)8, "Render")]
+    [EbxClassMeta(48, 8, 8, "Render")]
     [Guid("34af51ce-a570-fd2d-309f-3bb5a2539092")]
     [TypeInfoGuid("fd2da570-9f30-b53b-a253-9092ee78aebf")]
     [Hash(45895645)]
@@ -21,7 +21,7 @@ namespace Sdk.Ebx
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
+        [EbxFieldMeta(8310, 8u, null, false, 0)]
         [FieldIndex(-2)]
         public CString __Id
         {

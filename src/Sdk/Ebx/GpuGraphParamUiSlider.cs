@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// The size grows from 8 to 24 so the two floats and the bool can fit at offsets 24–32.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)24, "Render")]
+    [EbxClassMeta(48, 8, 24, "Render")]
     [Guid("662c9158-9aa9-28d9-9f3e-031e630f54e0")]
     [TypeInfoGuid("28d99aa9-3e9f-1e03-630f-54e0486fb221")]
     [Hash(535294965)]
@@ -20,7 +20,7 @@ namespace Sdk.Ebx
         /// Offsets and indexes are independent.
         /// </summary>
         [Hash(-217238932)]
-        [EbxFieldMeta((ushort)16691, 24u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 24u, null, false, 0)]
         [FieldIndex(2)]
         public float SliderRangeMax
         {
@@ -39,7 +39,7 @@ namespace Sdk.Ebx
         /// a reversed or empty range.
         /// </summary>
         [Hash(-1723388259)]
-        [EbxFieldMeta((ushort)16691, 28u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 28u, null, false, 0)]
         [FieldIndex(1)]
         public float SliderRangeMin
         {
@@ -54,7 +54,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-334844320)]
-        [EbxFieldMeta((ushort)16547, 32u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 32u, null, false, 0)]
         [FieldIndex(0)]
         public bool UseLogSlider
         {

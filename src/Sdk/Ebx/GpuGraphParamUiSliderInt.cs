@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// This is the integer version of the slider. It has the same field hashes as the float slider
     /// but uses int types, with Min at 24 and Max at 28.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)16, "Render")]
+    [EbxClassMeta(48, 8, 16, "Render")]
     [Guid("0101d6b3-59d9-c493-e02d-af6052c0ed16")]
     [TypeInfoGuid("c49359d9-2de0-60af-52c0-ed1602735eae")]
     [Hash(-1723997098)]
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         protected int _SliderRangeMax;
 
         [Hash(-1723388259)]
-        [EbxFieldMeta((ushort)16627, 24u, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 24u, null, false, 0)]
         [FieldIndex(0)]
         public int SliderRangeMin
         {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-217238932)]
-        [EbxFieldMeta((ushort)16627, 28u, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 28u, null, false, 0)]
         [FieldIndex(1)]
         public int SliderRangeMax
         {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// field, ExcludeParametersOnSelection, is a bool at 70, and 71 rounded up to the 16 alignment
     /// gives 64 plus padding. Keep every field offset inside this size.
     /// </summary>
-    [EbxClassMeta((ushort)32, (byte)16, (ushort)64, "Render")]
+    [EbxClassMeta(32, 16, 64, "Render")]
     [Guid("2ede91ac-2c6a-d5ea-882a-d7d210597c31")]
     [TypeInfoGuid("d5ea2c6a-2a88-d2d7-1059-7c315850098e")]
     [Hash(-1776629024)]
@@ -22,7 +22,7 @@ namespace Sdk.Ebx
         /// which is why ParamName starts at 16.
         /// </summary>
         [Hash(883009459)]
-        [EbxFieldMeta((ushort)32, 0u, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 0u, null, false, 0)]
         [FieldIndex(1)]
         public Vec4 Value
         {
@@ -43,7 +43,7 @@ namespace Sdk.Ebx
         /// ParamName is index 0 but sits after Value.
         /// </summary>
         [Hash(-908200103)]
-        [EbxFieldMeta((ushort)115, 16u, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 16u, null, false, 0)]
         [FieldIndex(0)]
         public CString ParamName
         {
@@ -60,7 +60,7 @@ namespace Sdk.Ebx
         protected CString _Category;
 
         [Hash(-501003359)]
-        [EbxFieldMeta((ushort)115, 24u, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 24u, null, false, 0)]
         [FieldIndex(6)]
         public CString Category
         {
@@ -81,7 +81,7 @@ namespace Sdk.Ebx
         /// slider, dropdown or colour picker.
         /// </summary>
         [Hash(-1432720856)]
-        [EbxFieldMeta((ushort)49, 32u, typeof(GpuGraphParamUiBase), false, (ushort)0)]
+        [EbxFieldMeta(49, 32u, typeof(GpuGraphParamUiBase), false, 0)]
         [FieldIndex(9)]
         public PointerRef TypeEditor
         {
@@ -98,7 +98,7 @@ namespace Sdk.Ebx
         protected CString _DocumentationUrl;
 
         [Hash(562669135)]
-        [EbxFieldMeta((ushort)115, 40u, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 40u, null, false, 0)]
         [FieldIndex(8)]
         public CString DocumentationUrl
         {
@@ -115,7 +115,7 @@ namespace Sdk.Ebx
         protected CString _Description;
 
         [Hash(585677261)]
-        [EbxFieldMeta((ushort)115, 48u, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 48u, null, false, 0)]
         [FieldIndex(7)]
         public CString Description
         {
@@ -136,7 +136,7 @@ namespace Sdk.Ebx
         /// gap between them.
         /// </summary>
         [Hash(-1532521405)]
-        [EbxFieldMeta((ushort)16517, 56u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 56u, null, false, 0)]
         [FieldIndex(5)]
         public GpuExposableParameterType ValueType
         {
@@ -153,7 +153,7 @@ namespace Sdk.Ebx
         protected int _IntValue;
 
         [Hash(-972408539)]
-        [EbxFieldMeta((ushort)16627, 60u, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 60u, null, false, 0)]
         [FieldIndex(2)]
         public int IntValue
         {
@@ -170,7 +170,7 @@ namespace Sdk.Ebx
         protected GpuGraphParamType _ParamType;
 
         [Hash(754479136)]
-        [EbxFieldMeta((ushort)16517, 64u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 64u, null, false, 0)]
         [FieldIndex(4)]
         public GpuGraphParamType ParamType
         {
@@ -191,7 +191,7 @@ namespace Sdk.Ebx
         /// every later offset.
         /// </summary>
         [Hash(1620144130)]
-        [EbxFieldMeta((ushort)16547, 68u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 68u, null, false, 0)]
         [FieldIndex(10)]
         public bool NormalizeValue
         {
@@ -208,7 +208,7 @@ namespace Sdk.Ebx
         protected bool _BoolValue;
 
         [Hash(-726742187)]
-        [EbxFieldMeta((ushort)16547, 69u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 69u, null, false, 0)]
         [FieldIndex(3)]
         public bool BoolValue
         {
@@ -225,7 +225,7 @@ namespace Sdk.Ebx
         protected bool _ExcludeParametersOnSelection;
 
         [Hash(1033583585)]
-        [EbxFieldMeta((ushort)16547, 70u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 70u, null, false, 0)]
         [FieldIndex(11)]
         public bool ExcludeParametersOnSelection
         {

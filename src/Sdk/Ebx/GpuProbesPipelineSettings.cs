@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// outside the declared size, so change these numbers only together with the reader that uses
     /// them.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)160, "Render")]
+    [EbxClassMeta(48, 8, 160, "Render")]
     [Guid("dd160842-3fd2-54a5-0234-4a0050809f06")]
     [TypeInfoGuid("54a53fd2-3402-004a-5080-9f06609fa956")]
     [Hash(-1481484261)]
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
         /// 11-byte stride: 32, 43, 54 and so on up to 164.
         /// </summary>
         [Hash(-1585236237)]
-        [EbxFieldMeta((ushort)16517, 24u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 24u, null, false, 0)]
         [FieldIndex(8)]
         public PresampledProbesSource PresampledProbesSource
         {
@@ -66,7 +66,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(482972578)]
-        [EbxFieldMeta((ushort)16517, 28u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 28u, null, false, 0)]
         [FieldIndex(9)]
         public PresampledProbesApplication PresampledProbesApplication
         {
@@ -85,7 +85,7 @@ namespace Sdk.Ebx
         /// across this class and sets the logical order.
         /// </summary>
         [Hash(-2143404116)]
-        [EbxFieldMeta((ushort)32, 32u, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 32u, null, false, 0)]
         [FieldIndex(10)]
         public PlatformScalableBool EnablePerVertexGpuProbesInForwardOpaque
         {
@@ -104,7 +104,7 @@ namespace Sdk.Ebx
         /// numbering schemes.
         /// </summary>
         [Hash(1801454726)]
-        [EbxFieldMeta((ushort)32, 43u, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 43u, null, false, 0)]
         [FieldIndex(0)]
         public PlatformScalableBool Enable
         {
@@ -119,7 +119,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1546151075)]
-        [EbxFieldMeta((ushort)32, 54u, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 54u, null, false, 0)]
         [FieldIndex(15)]
         public PlatformScalableBool EnablePerVertexGpuProbesInTransparentSimple
         {
@@ -134,7 +134,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-200629572)]
-        [EbxFieldMeta((ushort)32, 65u, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 65u, null, false, 0)]
         [FieldIndex(1)]
         public PlatformScalableBool AllowCpuProbes
         {
@@ -149,7 +149,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(2142730617)]
-        [EbxFieldMeta((ushort)32, 76u, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 76u, null, false, 0)]
         [FieldIndex(7)]
         public PlatformScalableBool EnablePresampledProbes
         {
@@ -164,7 +164,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1297197754)]
-        [EbxFieldMeta((ushort)32, 87u, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 87u, null, false, 0)]
         [FieldIndex(13)]
         public PlatformScalableBool EnablePerVertexGpuProbesInHairCustomForward
         {
@@ -179,7 +179,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1191152918)]
-        [EbxFieldMeta((ushort)32, 98u, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 98u, null, false, 0)]
         [FieldIndex(6)]
         public PlatformScalableBool EnablePrefetchedProbes
         {
@@ -194,7 +194,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1125557947)]
-        [EbxFieldMeta((ushort)32, 109u, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 109u, null, false, 0)]
         [FieldIndex(14)]
         public PlatformScalableBool EnablePerVertexGpuProbesInTransparent
         {
@@ -213,7 +213,7 @@ namespace Sdk.Ebx
         /// ends at 175.
         /// </summary>
         [Hash(256371021)]
-        [EbxFieldMeta((ushort)16547, 175u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 175u, null, false, 0)]
         [FieldIndex(2)]
         public bool LegacyCpuProbeDBSupport
         {
@@ -228,7 +228,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1670276892)]
-        [EbxFieldMeta((ushort)32, 120u, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 120u, null, false, 0)]
         [FieldIndex(4)]
         public PlatformScalableBool EnableDenseProbes
         {
@@ -243,7 +243,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(437466972)]
-        [EbxFieldMeta((ushort)32, 131u, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 131u, null, false, 0)]
         [FieldIndex(12)]
         public PlatformScalableBool EnablePerVertexGpuProbesInGBufferLaydown
         {
@@ -258,7 +258,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(672448431)]
-        [EbxFieldMeta((ushort)32, 142u, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 142u, null, false, 0)]
         [FieldIndex(11)]
         public PlatformScalableBool EnablePerVertexGpuProbesInForwardOpaqueSimple
         {
@@ -273,7 +273,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-576917871)]
-        [EbxFieldMeta((ushort)32, 153u, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 153u, null, false, 0)]
         [FieldIndex(3)]
         public PlatformScalableBool UseVertexShaderDynamicReflections
         {
@@ -288,7 +288,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-56624873)]
-        [EbxFieldMeta((ushort)32, 164u, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 164u, null, false, 0)]
         [FieldIndex(5)]
         public PlatformScalableBool EnableGiGridProbes
         {

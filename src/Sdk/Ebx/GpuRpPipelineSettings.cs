@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// This is the smallest settings record here: a single bool at offset 24, just after the base
     /// data.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)16, "Render")]
+    [EbxClassMeta(48, 8, 16, "Render")]
     [Guid("45ee3978-d497-268a-da40-7f51dd74726f")]
     [TypeInfoGuid("268ad497-40da-517f-dd74-726fca64d5c5")]
     [Hash(-916430714)]
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         protected bool _Enabled;
 
         [Hash(-1377775483)]
-        [EbxFieldMeta((ushort)16547, 24u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 24u, null, false, 0)]
         [FieldIndex(0)]
         public bool Enabled
         {

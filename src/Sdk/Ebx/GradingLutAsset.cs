@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// This adds only a version enum to a texture asset. Offset 56 follows the TextureAsset fields.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)48, "Render")]
+    [EbxClassMeta(48, 8, 48, "Render")]
     [Guid("caa1c369-ea0a-0924-4ff6-1e7367ee4d08")]
     [TypeInfoGuid("0924ea0a-f64f-731e-67ee-4d089b43ebe0")]
     [Hash(195585789)]
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         /// number.
         /// </summary>
         [Hash(792656868)]
-        [EbxFieldMeta((ushort)16517, 56u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 56u, null, false, 0)]
         [FieldIndex(5)]
         public GradingLutAssetVersion Version
         {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// The two texture references come first at 32 and 40, then the uint at 48 and the two bools at
     /// 52 and 53, which fits the 32-byte size used here.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)32, "TormetroRenderingShared")]
+    [EbxClassMeta(48, 8, 32, "TormetroRenderingShared")]
     [Guid("43b7c05f-f4d2-5f6e-3dfe-f4c12dd3cd5e")]
     [TypeInfoGuid("5f6ef4d2-fe3d-c1f4-2dd3-cd5e04b3aea8")]
     [Hash(134579344)]
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
         /// before WearMap, which is FieldIndex 4.
         /// </summary>
         [Hash(819506381)]
-        [EbxFieldMeta((ushort)49, 32u, typeof(TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 32u, typeof(TextureBaseAsset), false, 0)]
         [FieldIndex(5)]
         public PointerRef NormalMap
         {
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1392182210)]
-        [EbxFieldMeta((ushort)49, 40u, typeof(TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 40u, typeof(TextureBaseAsset), false, 0)]
         [FieldIndex(4)]
         public PointerRef WearMap
         {
@@ -59,7 +59,7 @@ namespace Sdk.Ebx
         /// with no bit meaning added.
         /// </summary>
         [Hash(-1566111378)]
-        [EbxFieldMeta((ushort)16643, 48u, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 48u, null, false, 0)]
         [FieldIndex(3)]
         public uint ObjectLayers
         {
@@ -78,7 +78,7 @@ namespace Sdk.Ebx
         /// EnableDynamicDensity.
         /// </summary>
         [Hash(-687377216)]
-        [EbxFieldMeta((ushort)16547, 52u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 52u, null, false, 0)]
         [FieldIndex(1)]
         public bool GrassCollisionEnabled
         {
@@ -93,7 +93,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(69824010)]
-        [EbxFieldMeta((ushort)16547, 53u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 53u, null, false, 0)]
         [FieldIndex(2)]
         public bool EnableDynamicDensity
         {

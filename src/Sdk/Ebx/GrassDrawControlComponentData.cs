@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// The 16-byte alignment comes from the visual environment base, whose fields fill the space up
     /// to 128. This class's fields start there.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)16, (ushort)128, "PlanarGrassShared")]
+    [EbxClassMeta(48, 16, 128, "PlanarGrassShared")]
     [Guid("d081430a-1543-4204-69a2-d86803ef4730")]
     [TypeInfoGuid("42041543-a269-68d8-03ef-4730de0c8792")]
     [Hash(160244662)]
@@ -21,7 +21,7 @@ namespace Sdk.Ebx
         /// order is 7, 8, 9 even though the offsets run 9, 7, 8.
         /// </summary>
         [Hash(-479240043)]
-        [EbxFieldMeta((ushort)16579, 128u, null, false, (ushort)0)]
+        [EbxFieldMeta(16579, 128u, null, false, 0)]
         [FieldIndex(9)]
         public byte FieldFlagOverride0
         {
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1801454726)]
-        [EbxFieldMeta((ushort)16547, 129u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 129u, null, false, 0)]
         [FieldIndex(7)]
         public bool Enable
         {
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(422384160)]
-        [EbxFieldMeta((ushort)16547, 130u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 130u, null, false, 0)]
         [FieldIndex(8)]
         public bool InfiniteGrassEnable
         {

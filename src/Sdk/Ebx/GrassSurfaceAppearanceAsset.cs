@@ -10,7 +10,7 @@ namespace Sdk.Ebx
     [GuidAttribute("4ffd1278-58e8-3d64-cd4e-185480ff614c")]
     [TypeInfoGuidAttribute("3d6458e8-4ecd-5418-80ff-614cb805d9f9")]
     [HashAttribute(928317212)]
-    [EbxClassMetaAttribute((global::System.UInt16)48, (global::System.Byte)16, (global::System.UInt16)336, "GrassShared")]
+    [EbxClassMetaAttribute(48, 16, 336, "GrassShared")]
     public class GrassSurfaceAppearanceAsset : Asset
     {
         /// <summary>
@@ -21,7 +21,7 @@ namespace Sdk.Ebx
         protected global::Sdk.Ebx.Vec3 _SlicesSecondaryColor = new global::Sdk.Ebx.Vec3();
         
         [HashAttribute(-1487779066)]
-        [EbxFieldMetaAttribute((global::System.UInt16)32, (global::System.UInt32)32, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(32, 32, null, false, 0)]
         [FieldIndexAttribute(29)]
         public global::Sdk.Ebx.Vec3 SlicesSecondaryColor
         { 
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
         protected global::Sdk.Ebx.Vec3 _GeometrySecondaryColor = new global::Sdk.Ebx.Vec3();
         
         [HashAttribute(-825405461)]
-        [EbxFieldMetaAttribute((global::System.UInt16)32, (global::System.UInt32)48, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(32, 48, null, false, 0)]
         [FieldIndexAttribute(28)]
         public global::Sdk.Ebx.Vec3 GeometrySecondaryColor
         { 
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
         /// instance, so callers that add items change this asset directly.
         /// </summary>
         [HashAttribute(-1695756230)]
-        [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)64, typeof(global::Sdk.Ebx.GrassSurfaceLayerData), true, (global::System.UInt16)16416)]
+        [EbxFieldMetaAttribute(68, 64, typeof(global::Sdk.Ebx.GrassSurfaceLayerData), true, 16416)]
         [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<GrassSurfaceLayerData> Layers
         { 
@@ -90,7 +90,7 @@ namespace Sdk.Ebx
         protected PointerRef _BladeNormalMap;
         
         [HashAttribute(464961888)]
-        [EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)72, typeof(global::Sdk.Ebx.TextureAsset), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(49, 72, typeof(global::Sdk.Ebx.TextureAsset), false, 0)]
         [FieldIndexAttribute(10)]
         public PointerRef BladeNormalMap
         { 
@@ -111,7 +111,7 @@ namespace Sdk.Ebx
         protected PointerRef _BladeColorMap;
         
         [HashAttribute(1080112266)]
-        [EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)80, typeof(global::Sdk.Ebx.TextureAsset), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(49, 80, typeof(global::Sdk.Ebx.TextureAsset), false, 0)]
         [FieldIndexAttribute(9)]
         public PointerRef BladeColorMap
         { 
@@ -133,7 +133,7 @@ namespace Sdk.Ebx
         protected global::System.Single _TextureUDistributionPower;
         
         [HashAttribute(805874199)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)88, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 88, null, false, 0)]
         [FieldIndexAttribute(13)]
         public global::System.Single TextureUDistributionPower
         { 
@@ -150,7 +150,7 @@ namespace Sdk.Ebx
         protected global::System.Single _SlicesYFarDetailNormalContribution;
         
         [HashAttribute(2100688945)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)92, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 92, null, false, 0)]
         [FieldIndexAttribute(24)]
         public global::System.Single SlicesYFarDetailNormalContribution
         { 
@@ -171,7 +171,7 @@ namespace Sdk.Ebx
         protected global::System.Boolean _SlicesYEnabled;
         
         [HashAttribute(-1801409620)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)344, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16547, 344, null, false, 0)]
         [FieldIndexAttribute(2)]
         public global::System.Boolean SlicesYEnabled
         { 
@@ -191,7 +191,7 @@ namespace Sdk.Ebx
         protected global::System.Boolean _StratifiedSamplingEnabled;
         
         [HashAttribute(-233093018)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)345, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16547, 345, null, false, 0)]
         [FieldIndexAttribute(8)]
         public global::System.Boolean StratifiedSamplingEnabled
         { 
@@ -211,7 +211,7 @@ namespace Sdk.Ebx
         protected global::System.Boolean _InfiniteSlicesEnabled;
         
         [HashAttribute(2070086682)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)346, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16547, 346, null, false, 0)]
         [FieldIndexAttribute(4)]
         public global::System.Boolean InfiniteSlicesEnabled
         { 
@@ -228,7 +228,7 @@ namespace Sdk.Ebx
         protected global::System.Single _InfSlicesLowAlphaClipThreshold;
         
         [HashAttribute(647483412)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)96, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 96, null, false, 0)]
         [FieldIndexAttribute(36)]
         public global::System.Single InfSlicesLowAlphaClipThreshold
         { 
@@ -245,7 +245,7 @@ namespace Sdk.Ebx
         protected global::System.Single _ClumpinessMagnetBladeMassVariation;
         
         [HashAttribute(1439486702)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)100, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 100, null, false, 0)]
         [FieldIndexAttribute(17)]
         public global::System.Single ClumpinessMagnetBladeMassVariation
         { 
@@ -262,7 +262,7 @@ namespace Sdk.Ebx
         protected global::System.Single _WindVibrationLFO12Minimum;
         
         [HashAttribute(401255731)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)104, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 104, null, false, 0)]
         [FieldIndexAttribute(60)]
         public global::System.Single WindVibrationLFO12Minimum
         { 
@@ -279,7 +279,7 @@ namespace Sdk.Ebx
         protected global::System.Single _WindWLFOSpatialFrequencyX;
         
         [HashAttribute(-269899277)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)108, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 108, null, false, 0)]
         [FieldIndexAttribute(41)]
         public global::System.Single WindWLFOSpatialFrequencyX
         { 
@@ -301,7 +301,7 @@ namespace Sdk.Ebx
         protected global::System.UInt32 _SoilVisibilityMinSquareIndex;
         
         [HashAttribute(1628306674)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)112, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16643, 112, null, false, 0)]
         [FieldIndexAttribute(75)]
         public global::System.UInt32 SoilVisibilityMinSquareIndex
         { 
@@ -318,7 +318,7 @@ namespace Sdk.Ebx
         protected global::System.Single _GeometryReflectance;
         
         [HashAttribute(1761414469)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)116, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 116, null, false, 0)]
         [FieldIndexAttribute(18)]
         public global::System.Single GeometryReflectance
         { 
@@ -339,7 +339,7 @@ namespace Sdk.Ebx
         protected global::System.UInt32 _TerrainTextureVALRONOBias;
         
         [HashAttribute(1803357355)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)120, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16643, 120, null, false, 0)]
         [FieldIndexAttribute(74)]
         public global::System.UInt32 TerrainTextureVALRONOBias
         { 
@@ -360,7 +360,7 @@ namespace Sdk.Ebx
         protected global::System.Single _MaxDensity;
         
         [HashAttribute(-1354319304)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)124, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 124, null, false, 0)]
         [FieldIndexAttribute(7)]
         public global::System.Single MaxDensity
         { 
@@ -382,7 +382,7 @@ namespace Sdk.Ebx
         protected global::System.UInt32 _PlacementRandomSeed;
         
         [HashAttribute(1267528445)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)128, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16643, 128, null, false, 0)]
         [FieldIndexAttribute(66)]
         public global::System.UInt32 PlacementRandomSeed
         { 
@@ -399,7 +399,7 @@ namespace Sdk.Ebx
         protected global::System.Single _SlicesXZFarDetailNormalContribution;
         
         [HashAttribute(-1064131708)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)132, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 132, null, false, 0)]
         [FieldIndexAttribute(26)]
         public global::System.Single SlicesXZFarDetailNormalContribution
         { 
@@ -416,7 +416,7 @@ namespace Sdk.Ebx
         protected global::System.Single _SlicesTexGenLerpConstant;
         
         [HashAttribute(-983726558)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)136, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 136, null, false, 0)]
         [FieldIndexAttribute(71)]
         public global::System.Single SlicesTexGenLerpConstant
         { 
@@ -433,7 +433,7 @@ namespace Sdk.Ebx
         protected global::System.Single _SlicesXZNearDetailNormalContribution;
         
         [HashAttribute(1161151215)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)140, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 140, null, false, 0)]
         [FieldIndexAttribute(25)]
         public global::System.Single SlicesXZNearDetailNormalContribution
         { 
@@ -450,7 +450,7 @@ namespace Sdk.Ebx
         protected global::System.Single _WindWLFOSlicesAmplitude;
         
         [HashAttribute(-1686695067)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)144, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 144, null, false, 0)]
         [FieldIndexAttribute(44)]
         public global::System.Single WindWLFOSlicesAmplitude
         { 
@@ -467,7 +467,7 @@ namespace Sdk.Ebx
         protected global::System.Single _InfiniteSlicesNormalDetailDistanceFactor;
         
         [HashAttribute(283163827)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)148, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 148, null, false, 0)]
         [FieldIndexAttribute(38)]
         public global::System.Single InfiniteSlicesNormalDetailDistanceFactor
         { 
@@ -484,7 +484,7 @@ namespace Sdk.Ebx
         protected global::System.Single _DefaultSmoothness;
         
         [HashAttribute(1910401098)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)152, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 152, null, false, 0)]
         [FieldIndexAttribute(80)]
         public global::System.Single DefaultSmoothness
         { 
@@ -504,7 +504,7 @@ namespace Sdk.Ebx
         protected global::System.UInt32 _ColorRandomSeed;
         
         [HashAttribute(48264285)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)156, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16643, 156, null, false, 0)]
         [FieldIndexAttribute(69)]
         public global::System.UInt32 ColorRandomSeed
         { 
@@ -525,7 +525,7 @@ namespace Sdk.Ebx
         protected global::System.Boolean _UseConstantSecondaryColor;
         
         [HashAttribute(1323594384)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)350, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16547, 350, null, false, 0)]
         [FieldIndexAttribute(27)]
         public global::System.Boolean UseConstantSecondaryColor
         { 
@@ -542,7 +542,7 @@ namespace Sdk.Ebx
         protected global::System.Single _DefaultReflectance;
         
         [HashAttribute(-1901091424)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)160, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 160, null, false, 0)]
         [FieldIndexAttribute(79)]
         public global::System.Single DefaultReflectance
         { 
@@ -559,7 +559,7 @@ namespace Sdk.Ebx
         protected global::System.Single _GeometryDetailNormalContribution;
         
         [HashAttribute(330833156)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)164, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 164, null, false, 0)]
         [FieldIndexAttribute(22)]
         public global::System.Single GeometryDetailNormalContribution
         { 
@@ -576,7 +576,7 @@ namespace Sdk.Ebx
         protected global::System.Single _SlicesNormalJitterAmount;
         
         [HashAttribute(-1117283659)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)168, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 168, null, false, 0)]
         [FieldIndexAttribute(33)]
         public global::System.Single SlicesNormalJitterAmount
         { 
@@ -593,7 +593,7 @@ namespace Sdk.Ebx
         protected global::System.Single _LengthMultiplierAmplitude;
         
         [HashAttribute(-1655118092)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)172, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 172, null, false, 0)]
         [FieldIndexAttribute(35)]
         public global::System.Single LengthMultiplierAmplitude
         { 
@@ -613,7 +613,7 @@ namespace Sdk.Ebx
         protected global::System.UInt32 _SlicesRandomSeed;
         
         [HashAttribute(-1793015031)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)176, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16643, 176, null, false, 0)]
         [FieldIndexAttribute(70)]
         public global::System.UInt32 SlicesRandomSeed
         { 
@@ -630,7 +630,7 @@ namespace Sdk.Ebx
         protected global::System.Single _TerrainTexGenLerpConstant;
         
         [HashAttribute(1082215978)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)180, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 180, null, false, 0)]
         [FieldIndexAttribute(73)]
         public global::System.Single TerrainTexGenLerpConstant
         { 
@@ -650,7 +650,7 @@ namespace Sdk.Ebx
         protected global::System.UInt32 _LayerChoiceRandomSeed;
         
         [HashAttribute(-818719163)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)184, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16643, 184, null, false, 0)]
         [FieldIndexAttribute(67)]
         public global::System.UInt32 LayerChoiceRandomSeed
         { 
@@ -667,7 +667,7 @@ namespace Sdk.Ebx
         protected global::System.Single _SlicesXZAOFactor;
         
         [HashAttribute(-162228115)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)188, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 188, null, false, 0)]
         [FieldIndexAttribute(21)]
         public global::System.Single SlicesXZAOFactor
         { 
@@ -684,7 +684,7 @@ namespace Sdk.Ebx
         protected global::System.Single _WindLFO1PhaseSpread;
         
         [HashAttribute(-1831101563)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)192, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 192, null, false, 0)]
         [FieldIndexAttribute(46)]
         public global::System.Single WindLFO1PhaseSpread
         { 
@@ -701,7 +701,7 @@ namespace Sdk.Ebx
         protected global::System.Single _WindWLFOMaxFrequency;
         
         [HashAttribute(1957470207)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)196, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 196, null, false, 0)]
         [FieldIndexAttribute(40)]
         public global::System.Single WindWLFOMaxFrequency
         { 
@@ -718,7 +718,7 @@ namespace Sdk.Ebx
         protected global::System.Single _SoilVisibilityMaxHeight;
         
         [HashAttribute(485203468)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)200, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 200, null, false, 0)]
         [FieldIndexAttribute(78)]
         public global::System.Single SoilVisibilityMaxHeight
         { 
@@ -735,7 +735,7 @@ namespace Sdk.Ebx
         protected global::System.UInt32 _SlicesTextureVALRONOBias;
         
         [HashAttribute(-1008051609)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)204, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16643, 204, null, false, 0)]
         [FieldIndexAttribute(72)]
         public global::System.UInt32 SlicesTextureVALRONOBias
         { 
@@ -752,7 +752,7 @@ namespace Sdk.Ebx
         protected global::System.Single _WindLFO1Frequency;
         
         [HashAttribute(-619728720)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)208, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 208, null, false, 0)]
         [FieldIndexAttribute(45)]
         public global::System.Single WindLFO1Frequency
         { 
@@ -773,7 +773,7 @@ namespace Sdk.Ebx
         protected global::System.UInt32 _ColorMapVariantCount;
         
         [HashAttribute(1805340373)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)212, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16643, 212, null, false, 0)]
         [FieldIndexAttribute(11)]
         public global::System.UInt32 ColorMapVariantCount
         { 
@@ -790,7 +790,7 @@ namespace Sdk.Ebx
         protected global::System.Single _SliceXZRelativeHeight;
         
         [HashAttribute(1652477904)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)216, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 216, null, false, 0)]
         [FieldIndexAttribute(31)]
         public global::System.Single SliceXZRelativeHeight
         { 
@@ -807,7 +807,7 @@ namespace Sdk.Ebx
         protected global::System.Single _WindVibrationGeomIntensity;
         
         [HashAttribute(1481840400)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)220, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 220, null, false, 0)]
         [FieldIndexAttribute(57)]
         public global::System.Single WindVibrationGeomIntensity
         { 
@@ -824,7 +824,7 @@ namespace Sdk.Ebx
         protected global::System.Single _WindBendingNormalYContribution;
         
         [HashAttribute(-283418233)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)224, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 224, null, false, 0)]
         [FieldIndexAttribute(56)]
         public global::System.Single WindBendingNormalYContribution
         { 
@@ -841,7 +841,7 @@ namespace Sdk.Ebx
         protected global::System.Single _ClumpinessMagnetSimStepLength;
         
         [HashAttribute(563017076)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)228, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 228, null, false, 0)]
         [FieldIndexAttribute(16)]
         public global::System.Single ClumpinessMagnetSimStepLength
         { 
@@ -858,7 +858,7 @@ namespace Sdk.Ebx
         protected global::System.Single _WindVibrationSlicesIntensity;
         
         [HashAttribute(-919804779)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)232, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 232, null, false, 0)]
         [FieldIndexAttribute(58)]
         public global::System.Single WindVibrationSlicesIntensity
         { 
@@ -875,7 +875,7 @@ namespace Sdk.Ebx
         protected global::System.Single _WindHFOPhaseSpread;
         
         [HashAttribute(-1240445231)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)236, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 236, null, false, 0)]
         [FieldIndexAttribute(51)]
         public global::System.Single WindHFOPhaseSpread
         { 
@@ -892,7 +892,7 @@ namespace Sdk.Ebx
         protected global::System.Single _CollisionWorldNormalYScale;
         
         [HashAttribute(1645644690)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)240, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 240, null, false, 0)]
         [FieldIndexAttribute(65)]
         public global::System.Single CollisionWorldNormalYScale
         { 
@@ -909,7 +909,7 @@ namespace Sdk.Ebx
         protected global::System.Single _WindSlicesNormalY;
         
         [HashAttribute(964798678)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)244, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 244, null, false, 0)]
         [FieldIndexAttribute(62)]
         public global::System.Single WindSlicesNormalY
         { 
@@ -926,7 +926,7 @@ namespace Sdk.Ebx
         protected global::System.Single _WindBendingSlicesIntensity;
         
         [HashAttribute(-259848087)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)248, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 248, null, false, 0)]
         [FieldIndexAttribute(55)]
         public global::System.Single WindBendingSlicesIntensity
         { 
@@ -943,7 +943,7 @@ namespace Sdk.Ebx
         protected global::System.Single _WindVibrationNormalYContribution;
         
         [HashAttribute(1441779098)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)252, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 252, null, false, 0)]
         [FieldIndexAttribute(61)]
         public global::System.Single WindVibrationNormalYContribution
         { 
@@ -960,7 +960,7 @@ namespace Sdk.Ebx
         protected global::System.Single _WindLFO2Frequency;
         
         [HashAttribute(-415121206)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)256, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 256, null, false, 0)]
         [FieldIndexAttribute(47)]
         public global::System.Single WindLFO2Frequency
         { 
@@ -980,7 +980,7 @@ namespace Sdk.Ebx
         protected global::System.UInt32 _ClumpinessMagnetCount;
         
         [HashAttribute(538129230)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)260, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16643, 260, null, false, 0)]
         [FieldIndexAttribute(14)]
         public global::System.UInt32 ClumpinessMagnetCount
         { 
@@ -997,7 +997,7 @@ namespace Sdk.Ebx
         protected global::System.Single _CollisionColliderMaxInfluence;
         
         [HashAttribute(-155102588)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)264, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 264, null, false, 0)]
         [FieldIndexAttribute(64)]
         public global::System.Single CollisionColliderMaxInfluence
         { 
@@ -1014,7 +1014,7 @@ namespace Sdk.Ebx
         protected global::System.Single _ClumpinessMagnetStrength;
         
         [HashAttribute(308913469)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)268, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 268, null, false, 0)]
         [FieldIndexAttribute(15)]
         public global::System.Single ClumpinessMagnetStrength
         { 
@@ -1031,7 +1031,7 @@ namespace Sdk.Ebx
         protected global::System.Single _WindHFOMaxFrequency;
         
         [HashAttribute(-733065059)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)272, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 272, null, false, 0)]
         [FieldIndexAttribute(50)]
         public global::System.Single WindHFOMaxFrequency
         { 
@@ -1051,7 +1051,7 @@ namespace Sdk.Ebx
         protected global::System.Boolean _WindControlGeometryEnabled;
         
         [HashAttribute(562130721)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)347, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16547, 347, null, false, 0)]
         [FieldIndexAttribute(52)]
         public global::System.Boolean WindControlGeometryEnabled
         { 
@@ -1068,7 +1068,7 @@ namespace Sdk.Ebx
         protected global::System.Single _WindBendingGeomIntensity;
         
         [HashAttribute(130881557)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)276, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 276, null, false, 0)]
         [FieldIndexAttribute(54)]
         public global::System.Single WindBendingGeomIntensity
         { 
@@ -1085,7 +1085,7 @@ namespace Sdk.Ebx
         protected global::System.Single _SlicesYNearDetailNormalContribution;
         
         [HashAttribute(1009347800)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)280, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 280, null, false, 0)]
         [FieldIndexAttribute(23)]
         public global::System.Single SlicesYNearDetailNormalContribution
         { 
@@ -1102,7 +1102,7 @@ namespace Sdk.Ebx
         protected global::System.Single _SoilVisibilityMinHeight;
         
         [HashAttribute(-1304752489)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)284, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 284, null, false, 0)]
         [FieldIndexAttribute(77)]
         public global::System.Single SoilVisibilityMinHeight
         { 
@@ -1119,7 +1119,7 @@ namespace Sdk.Ebx
         protected global::System.Single _CollisionColliderMovementStrength;
         
         [HashAttribute(1710739978)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)288, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 288, null, false, 0)]
         [FieldIndexAttribute(63)]
         public global::System.Single CollisionColliderMovementStrength
         { 
@@ -1139,7 +1139,7 @@ namespace Sdk.Ebx
         protected global::System.Boolean _CollisionsEnabled;
         
         [HashAttribute(-1900002102)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)348, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16547, 348, null, false, 0)]
         [FieldIndexAttribute(6)]
         public global::System.Boolean CollisionsEnabled
         { 
@@ -1160,7 +1160,7 @@ namespace Sdk.Ebx
         protected global::System.Single _WindWLFOMinFrequency;
         
         [HashAttribute(1491912868)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)292, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 292, null, false, 0)]
         [FieldIndexAttribute(39)]
         public global::System.Single WindWLFOMinFrequency
         { 
@@ -1177,7 +1177,7 @@ namespace Sdk.Ebx
         protected global::System.Single _WindWLFOGeomAmplitude;
         
         [HashAttribute(1648735787)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)296, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 296, null, false, 0)]
         [FieldIndexAttribute(43)]
         public global::System.Single WindWLFOGeomAmplitude
         { 
@@ -1194,7 +1194,7 @@ namespace Sdk.Ebx
         protected global::System.Single _WindWLFOSpatialFrequencyZ;
         
         [HashAttribute(885900378)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)300, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 300, null, false, 0)]
         [FieldIndexAttribute(42)]
         public global::System.Single WindWLFOSpatialFrequencyZ
         { 
@@ -1211,7 +1211,7 @@ namespace Sdk.Ebx
         protected global::System.Single _SlicesViewNormalBendingAmount;
         
         [HashAttribute(-1426209017)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)304, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 304, null, false, 0)]
         [FieldIndexAttribute(34)]
         public global::System.Single SlicesViewNormalBendingAmount
         { 
@@ -1228,7 +1228,7 @@ namespace Sdk.Ebx
         protected global::System.Single _WindVibrationLFO12Offset;
         
         [HashAttribute(1840802535)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)308, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 308, null, false, 0)]
         [FieldIndexAttribute(59)]
         public global::System.Single WindVibrationLFO12Offset
         { 
@@ -1249,7 +1249,7 @@ namespace Sdk.Ebx
         protected global::System.Single _WindHFOMinFrequency;
         
         [HashAttribute(-1749076179)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)312, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 312, null, false, 0)]
         [FieldIndexAttribute(49)]
         public global::System.Single WindHFOMinFrequency
         { 
@@ -1266,7 +1266,7 @@ namespace Sdk.Ebx
         protected global::System.Single _SlicesYAOFactor;
         
         [HashAttribute(-1287881705)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)316, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 316, null, false, 0)]
         [FieldIndexAttribute(20)]
         public global::System.Single SlicesYAOFactor
         { 
@@ -1286,7 +1286,7 @@ namespace Sdk.Ebx
         protected global::System.Boolean _FullTextureUCoverage;
         
         [HashAttribute(457510642)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)349, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16547, 349, null, false, 0)]
         [FieldIndexAttribute(12)]
         public global::System.Boolean FullTextureUCoverage
         { 
@@ -1303,7 +1303,7 @@ namespace Sdk.Ebx
         protected global::System.Single _SlicesPositionJitterAmount;
         
         [HashAttribute(-1064857445)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)320, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 320, null, false, 0)]
         [FieldIndexAttribute(32)]
         public global::System.Single SlicesPositionJitterAmount
         { 
@@ -1324,7 +1324,7 @@ namespace Sdk.Ebx
         protected global::System.Boolean _SlicesXZEnabled;
         
         [HashAttribute(-1307083202)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)351, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16547, 351, null, false, 0)]
         [FieldIndexAttribute(3)]
         public global::System.Boolean SlicesXZEnabled
         { 
@@ -1345,7 +1345,7 @@ namespace Sdk.Ebx
         protected global::System.UInt32 _SoilVisibilityMaxSquareIndex;
         
         [HashAttribute(-384157700)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)324, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16643, 324, null, false, 0)]
         [FieldIndexAttribute(76)]
         public global::System.UInt32 SoilVisibilityMaxSquareIndex
         { 
@@ -1365,7 +1365,7 @@ namespace Sdk.Ebx
         protected global::System.Boolean _WindControlSlicesEnabled;
         
         [HashAttribute(-559656982)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)352, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16547, 352, null, false, 0)]
         [FieldIndexAttribute(53)]
         public global::System.Boolean WindControlSlicesEnabled
         { 
@@ -1385,7 +1385,7 @@ namespace Sdk.Ebx
         protected global::System.UInt32 _ShapeRandomSeed;
         
         [HashAttribute(-1633872181)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)328, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16643, 328, null, false, 0)]
         [FieldIndexAttribute(68)]
         public global::System.UInt32 ShapeRandomSeed
         { 
@@ -1402,7 +1402,7 @@ namespace Sdk.Ebx
         protected global::System.Single _SlicesReflectance;
         
         [HashAttribute(-951832617)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)332, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 332, null, false, 0)]
         [FieldIndexAttribute(19)]
         public global::System.Single SlicesReflectance
         { 
@@ -1423,7 +1423,7 @@ namespace Sdk.Ebx
         protected global::System.Single _SliceYRelativeHeight;
         
         [HashAttribute(995234240)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)336, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 336, null, false, 0)]
         [FieldIndexAttribute(30)]
         public global::System.Single SliceYRelativeHeight
         { 
@@ -1440,7 +1440,7 @@ namespace Sdk.Ebx
         protected global::System.Single _WindLFO2PhaseSpread;
         
         [HashAttribute(2057586194)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)340, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 340, null, false, 0)]
         [FieldIndexAttribute(48)]
         public global::System.Single WindLFO2PhaseSpread
         { 
@@ -1461,7 +1461,7 @@ namespace Sdk.Ebx
         protected global::System.Boolean _WindEnabled;
         
         [HashAttribute(-1610424041)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)354, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16547, 354, null, false, 0)]
         [FieldIndexAttribute(5)]
         public global::System.Boolean WindEnabled
         { 
@@ -1482,7 +1482,7 @@ namespace Sdk.Ebx
         protected global::System.Boolean _EnableParallaxCorrectionForGridMapUv;
         
         [HashAttribute(1430396230)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)353, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16547, 353, null, false, 0)]
         [FieldIndexAttribute(37)]
         public global::System.Boolean EnableParallaxCorrectionForGridMapUv
         { 

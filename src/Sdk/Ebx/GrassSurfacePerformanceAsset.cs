@@ -6,7 +6,7 @@ namespace Sdk.Ebx
 	/// or offset breaks reading and writing. The FieldIndexAttribute gives a separate order that
 	/// need not follow the offsets.
 	/// </summary>
-	[EbxClassMetaAttribute( (ushort)48, (byte)8, (ushort)168, "GrassShared" )]
+	[EbxClassMetaAttribute( 48, 8, 168, "GrassShared" )]
 	[GuidAttribute( "4723b782-fd14-f090-3656-06d68cd0704f" )]
 	[TypeInfoGuidAttribute( "f090fd14-5636-d606-8cd0-704f6a0476c4" )]
 	[HashAttribute( -2073803101 )]
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:48, Hash:3413674151, Flags:16643
 		/// </summary>
 		[HashAttribute( -881293145 )]
-		[EbxFieldMetaAttribute( (ushort)16643, 48u, null )]
+		[EbxFieldMetaAttribute( 16643, 48u, null )]
 		[FieldIndexAttribute( 21 )]
 		public uint ProcessedNormalRSMapTexelsPerPatch
 		{
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:52, Hash:1975460182, Flags:16643
 		/// </summary>
 		[HashAttribute( 1975460182 )]
-		[EbxFieldMetaAttribute( (ushort)16643, 52u, null )]
+		[EbxFieldMetaAttribute( 16643, 52u, null )]
 		[FieldIndexAttribute( 33 )]
 		public uint TerrainTextureHeight
 		{
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:56, Hash:161285271, Flags:16643
 		/// </summary>
 		[HashAttribute( 161285271 )]
-		[EbxFieldMetaAttribute( (ushort)16643, 56u, null )]
+		[EbxFieldMetaAttribute( 16643, 56u, null )]
 		[FieldIndexAttribute( 1 )]
 		public uint AxisPatchCount
 		{
@@ -70,7 +70,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:60, Hash:638524734, Flags:16643
 		/// </summary>
 		[HashAttribute( 638524734 )]
-		[EbxFieldMetaAttribute( (ushort)16643, 60u, null )]
+		[EbxFieldMetaAttribute( 16643, 60u, null )]
 		[FieldIndexAttribute( 20 )]
 		public uint NormalRSMapTexelsPerPatch
 		{
@@ -88,7 +88,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:64, Hash:1981590049, Flags:16691
 		/// </summary>
 		[HashAttribute( 1981590049 )]
-		[EbxFieldMetaAttribute( (ushort)16691, 64u, null )]
+		[EbxFieldMetaAttribute( 16691, 64u, null )]
 		[FieldIndexAttribute( 7 )]
 		public float MinScreenSpaceAreaBetweenGeomBlades
 		{
@@ -106,7 +106,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:68, Hash:1783898444, Flags:16643
 		/// </summary>
 		[HashAttribute( 1783898444 )]
-		[EbxFieldMetaAttribute( (ushort)16643, 68u, null )]
+		[EbxFieldMetaAttribute( 16643, 68u, null )]
 		[FieldIndexAttribute( 36 )]
 		public uint DensityMapTileCacheSize
 		{
@@ -124,7 +124,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:72, Hash:2236588759, Flags:16643
 		/// </summary>
 		[HashAttribute( -2058378537 )]
-		[EbxFieldMetaAttribute( (ushort)16643, 72u, null )]
+		[EbxFieldMetaAttribute( 16643, 72u, null )]
 		[FieldIndexAttribute( 27 )]
 		public uint InfSlicesMaxIterCount
 		{
@@ -142,7 +142,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:76, Hash:468596904, Flags:16643
 		/// </summary>
 		[HashAttribute( 468596904 )]
-		[EbxFieldMetaAttribute( (ushort)16643, 76u, null )]
+		[EbxFieldMetaAttribute( 16643, 76u, null )]
 		[FieldIndexAttribute( 25 )]
 		public uint CollisionMapTexelsPerPatch
 		{
@@ -160,7 +160,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:80, Hash:1366945872, Flags:16691
 		/// </summary>
 		[HashAttribute( 1366945872 )]
-		[EbxFieldMetaAttribute( (ushort)16691, 80u, null )]
+		[EbxFieldMetaAttribute( 16691, 80u, null )]
 		[FieldIndexAttribute( 31 )]
 		public float CollisionColliderCutoff
 		{
@@ -178,7 +178,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:84, Hash:1565228168, Flags:16691
 		/// </summary>
 		[HashAttribute( 1565228168 )]
-		[EbxFieldMetaAttribute( (ushort)16691, 84u, null )]
+		[EbxFieldMetaAttribute( 16691, 84u, null )]
 		[FieldIndexAttribute( 10 )]
 		public float SlicesFadeoutTransitionWidth
 		{
@@ -196,7 +196,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:88, Hash:267188240, Flags:16643
 		/// </summary>
 		[HashAttribute( 267188240 )]
-		[EbxFieldMetaAttribute( (ushort)16643, 88u, null )]
+		[EbxFieldMetaAttribute( 16643, 88u, null )]
 		[FieldIndexAttribute( 14 )]
 		public uint ProcessedHeightMapTexelsPerPatch
 		{
@@ -214,7 +214,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:92, Hash:1982327170, Flags:16643
 		/// </summary>
 		[HashAttribute( 1982327170 )]
-		[EbxFieldMetaAttribute( (ushort)16643, 92u, null )]
+		[EbxFieldMetaAttribute( 16643, 92u, null )]
 		[FieldIndexAttribute( 13 )]
 		public uint HeightMapTexelsPerPatch
 		{
@@ -232,7 +232,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:96, Hash:1831799829, Flags:16643
 		/// </summary>
 		[HashAttribute( 1831799829 )]
-		[EbxFieldMetaAttribute( (ushort)16643, 96u, null )]
+		[EbxFieldMetaAttribute( 16643, 96u, null )]
 		[FieldIndexAttribute( 19 )]
 		public uint ProcessedColorMapTexelsPerPatch
 		{
@@ -250,7 +250,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:100, Hash:4013711047, Flags:16691
 		/// </summary>
 		[HashAttribute( -281256249 )]
-		[EbxFieldMetaAttribute( (ushort)16691, 100u, null )]
+		[EbxFieldMetaAttribute( 16691, 100u, null )]
 		[FieldIndexAttribute( 28 )]
 		public float InfSlicesMaxIterDistance
 		{
@@ -268,7 +268,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:104, Hash:3314950513, Flags:16691
 		/// </summary>
 		[HashAttribute( -980016783 )]
-		[EbxFieldMetaAttribute( (ushort)16691, 104u, null )]
+		[EbxFieldMetaAttribute( 16691, 104u, null )]
 		[FieldIndexAttribute( 11 )]
 		public float CameraFadeStartHeight
 		{
@@ -286,7 +286,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:108, Hash:312213226, Flags:16691
 		/// </summary>
 		[HashAttribute( 312213226 )]
-		[EbxFieldMetaAttribute( (ushort)16691, 108u, null )]
+		[EbxFieldMetaAttribute( 16691, 108u, null )]
 		[FieldIndexAttribute( 5 )]
 		public float GeometryToSlicesTransitionWidth
 		{
@@ -304,7 +304,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:112, Hash:2616405979, Flags:16643
 		/// </summary>
 		[HashAttribute( -1678561317 )]
-		[EbxFieldMetaAttribute( (ushort)16643, 112u, null )]
+		[EbxFieldMetaAttribute( 16643, 112u, null )]
 		[FieldIndexAttribute( 23 )]
 		public uint IndirectLightMapTexelsPerPatch
 		{
@@ -322,7 +322,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:116, Hash:3442682129, Flags:16691
 		/// </summary>
 		[HashAttribute( -852285167 )]
-		[EbxFieldMetaAttribute( (ushort)16691, 116u, null )]
+		[EbxFieldMetaAttribute( 16691, 116u, null )]
 		[FieldIndexAttribute( 29 )]
 		public float InfSlicesMinIterHeightFactor
 		{
@@ -340,7 +340,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:120, Hash:2298118227, Flags:16643
 		/// </summary>
 		[HashAttribute( -1996849069 )]
-		[EbxFieldMetaAttribute( (ushort)16643, 120u, null )]
+		[EbxFieldMetaAttribute( 16643, 120u, null )]
 		[FieldIndexAttribute( 16 )]
 		public uint DensityMapTexelsPerPatch
 		{
@@ -358,7 +358,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:124, Hash:1522439520, Flags:16517
 		/// </summary>
 		[HashAttribute( 1522439520 )]
-		[EbxFieldMetaAttribute( (ushort)16517, 124u, null )]
+		[EbxFieldMetaAttribute( 16517, 124u, null )]
 		[FieldIndexAttribute( 39 )]
 		public ShaderDrawOrder SlicesXZRMShaderDrawOrder
 		{
@@ -376,7 +376,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:128, Hash:417378236, Flags:16643
 		/// </summary>
 		[HashAttribute( 417378236 )]
-		[EbxFieldMetaAttribute( (ushort)16643, 128u, null )]
+		[EbxFieldMetaAttribute( 16643, 128u, null )]
 		[FieldIndexAttribute( 30 )]
 		public uint CollisionMaxSquareIndex
 		{
@@ -394,7 +394,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:132, Hash:453145326, Flags:16691
 		/// </summary>
 		[HashAttribute( 453145326 )]
-		[EbxFieldMetaAttribute( (ushort)16691, 132u, null )]
+		[EbxFieldMetaAttribute( 16691, 132u, null )]
 		[FieldIndexAttribute( 2 )]
 		public float PatchWidth
 		{
@@ -412,7 +412,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:136, Hash:3324922237, Flags:16643
 		/// </summary>
 		[HashAttribute( -970045059 )]
-		[EbxFieldMetaAttribute( (ushort)16643, 136u, null )]
+		[EbxFieldMetaAttribute( 16643, 136u, null )]
 		[FieldIndexAttribute( 17 )]
 		public uint ProcessedDensityMapTexelsPerPatch
 		{
@@ -430,7 +430,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:140, Hash:4132562370, Flags:16691
 		/// </summary>
 		[HashAttribute( -162404926 )]
-		[EbxFieldMetaAttribute( (ushort)16691, 140u, null )]
+		[EbxFieldMetaAttribute( 16691, 140u, null )]
 		[FieldIndexAttribute( 12 )]
 		public float CameraFadeEndHeight
 		{
@@ -448,7 +448,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:144, Hash:3409666826, Flags:16643
 		/// </summary>
 		[HashAttribute( -885300470 )]
-		[EbxFieldMetaAttribute( (ushort)16643, 144u, null )]
+		[EbxFieldMetaAttribute( 16643, 144u, null )]
 		[FieldIndexAttribute( 18 )]
 		public uint ColorMapTexelsPerPatch
 		{
@@ -466,7 +466,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:148, Hash:1511424845, Flags:16643
 		/// </summary>
 		[HashAttribute( 1511424845 )]
-		[EbxFieldMetaAttribute( (ushort)16643, 148u, null )]
+		[EbxFieldMetaAttribute( 16643, 148u, null )]
 		[FieldIndexAttribute( 34 )]
 		public uint TerrainTextureMipmapCount
 		{
@@ -484,7 +484,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:152, Hash:2390372208, Flags:16643
 		/// </summary>
 		[HashAttribute( -1904595088 )]
-		[EbxFieldMetaAttribute( (ushort)16643, 152u, null )]
+		[EbxFieldMetaAttribute( 16643, 152u, null )]
 		[FieldIndexAttribute( 26 )]
 		public uint InfSlicesMinIterCount
 		{
@@ -502,7 +502,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:156, Hash:3622716609, Flags:16643
 		/// </summary>
 		[HashAttribute( -672250687 )]
-		[EbxFieldMetaAttribute( (ushort)16643, 156u, null )]
+		[EbxFieldMetaAttribute( 16643, 156u, null )]
 		[FieldIndexAttribute( 22 )]
 		public uint TerrainColorMapTexelsPerPatch
 		{
@@ -520,7 +520,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:160, Hash:3949399949, Flags:16517
 		/// </summary>
 		[HashAttribute( -345567347 )]
-		[EbxFieldMetaAttribute( (ushort)16517, 160u, null )]
+		[EbxFieldMetaAttribute( 16517, 160u, null )]
 		[FieldIndexAttribute( 38 )]
 		public ShaderDrawOrder GeometryShaderDrawOrder
 		{
@@ -538,7 +538,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:164, Hash:4277282265, Flags:16643
 		/// </summary>
 		[HashAttribute( -17685031 )]
-		[EbxFieldMetaAttribute( (ushort)16643, 164u, null )]
+		[EbxFieldMetaAttribute( 16643, 164u, null )]
 		[FieldIndexAttribute( 35 )]
 		public uint TerrainColorMapTileCacheSize
 		{
@@ -556,7 +556,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:168, Hash:2744023623, Flags:16643
 		/// </summary>
 		[HashAttribute( -1550943673 )]
-		[EbxFieldMetaAttribute( (ushort)16643, 168u, null )]
+		[EbxFieldMetaAttribute( 16643, 168u, null )]
 		[FieldIndexAttribute( 32 )]
 		public uint TerrainTextureWidth
 		{
@@ -574,7 +574,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:172, Hash:1794671827, Flags:16691
 		/// </summary>
 		[HashAttribute( 1794671827 )]
-		[EbxFieldMetaAttribute( (ushort)16691, 172u, null )]
+		[EbxFieldMetaAttribute( 16691, 172u, null )]
 		[FieldIndexAttribute( 9 )]
 		public float LowDensityGeomThreshold
 		{
@@ -592,7 +592,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:176, Hash:3472734892, Flags:16643
 		/// </summary>
 		[HashAttribute( -822232404 )]
-		[EbxFieldMetaAttribute( (ushort)16643, 176u, null )]
+		[EbxFieldMetaAttribute( 16643, 176u, null )]
 		[FieldIndexAttribute( 15 )]
 		public uint GeneratedLengthMultMapTexelsPerPatch
 		{
@@ -610,7 +610,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:180, Hash:762259061, Flags:16643
 		/// </summary>
 		[HashAttribute( 762259061 )]
-		[EbxFieldMetaAttribute( (ushort)16643, 180u, null )]
+		[EbxFieldMetaAttribute( 16643, 180u, null )]
 		[FieldIndexAttribute( 24 )]
 		public uint ProcessedIndirectLightMapTexelsPerPatch
 		{
@@ -628,7 +628,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:184, Hash:3751369258, Flags:16547
 		/// </summary>
 		[HashAttribute( -543598038 )]
-		[EbxFieldMetaAttribute( (ushort)16547, 184u, null )]
+		[EbxFieldMetaAttribute( 16547, 184u, null )]
 		[FieldIndexAttribute( 6 )]
 		public bool EnableGeometryDensityVALRONO
 		{
@@ -646,7 +646,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:185, Hash:275624437, Flags:16547
 		/// </summary>
 		[HashAttribute( 275624437 )]
-		[EbxFieldMetaAttribute( (ushort)16547, 185u, null )]
+		[EbxFieldMetaAttribute( 16547, 185u, null )]
 		[FieldIndexAttribute( 8 )]
 		public bool EnableLowDensityGeometryOptimization
 		{
@@ -664,7 +664,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:186, Hash:1531533485, Flags:16547
 		/// </summary>
 		[HashAttribute( 1531533485 )]
-		[EbxFieldMetaAttribute( (ushort)16547, 186u, null )]
+		[EbxFieldMetaAttribute( 16547, 186u, null )]
 		[FieldIndexAttribute( 37 )]
 		public bool CompressionEnabled
 		{
@@ -732,7 +732,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:32, Hash:3656343993, Flags:68
 		/// </summary>
 		[HashAttribute( -638623303 )]
-		[EbxFieldMetaAttribute( (ushort)68, 32u, typeof(global::Sdk.Ebx.GrassSurfaceSlicesVALRONOData), true, (ushort)16416 )]
+		[EbxFieldMetaAttribute( 68, 32u, typeof(global::Sdk.Ebx.GrassSurfaceSlicesVALRONOData), true, 16416 )]
 		[FieldIndexAttribute( 4 )]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.GrassSurfaceSlicesVALRONOData> SlicesVALRONO
 		{
@@ -750,7 +750,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:40, Hash:2505102077, Flags:68
 		/// </summary>
 		[HashAttribute( -1789865219 )]
-		[EbxFieldMetaAttribute( (ushort)68, 40u, typeof(global::Sdk.Ebx.GrassSurfaceGeometryVALRONOData), true, (ushort)16416 )]
+		[EbxFieldMetaAttribute( 68, 40u, typeof(global::Sdk.Ebx.GrassSurfaceGeometryVALRONOData), true, 16416 )]
 		[FieldIndexAttribute( 3 )]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.GrassSurfaceGeometryVALRONOData> GeometryVALRONO
 		{

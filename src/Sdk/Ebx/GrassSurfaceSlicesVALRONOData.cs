@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 	/// GrassSurfacePerformanceAsset, which names this type and the same 16416 value in its field
 	/// metadata.
 	/// </summary>
-	[EbxClassMetaAttribute( (ushort)16416, (byte)4, (ushort)32, "GrassShared" )]
+	[EbxClassMetaAttribute( 16416, 4, 32, "GrassShared" )]
 	[GuidAttribute( "4bacf3ca-2a19-a1d1-0c25-08b57f6b6d2c" )]
 	[TypeInfoGuidAttribute( "a1d12a19-250c-b508-7f6b-6d2cfdd07a82" )]
 	[HashAttribute( -372042875 )]
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:0, Hash:1341658916, Flags:16643
 		/// </summary>
 		[HashAttribute( 1341658916 )]
-		[EbxFieldMetaAttribute( (ushort)16643, 0u, null )]
+		[EbxFieldMetaAttribute( 16643, 0u, null )]
 		[FieldIndexAttribute( 6 )]
 		public uint SlicesXZTextureHeight
 		{
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:4, Hash:152150503, Flags:16643
 		/// </summary>
 		[HashAttribute( 152150503 )]
-		[EbxFieldMetaAttribute( (ushort)16643, 4u, null )]
+		[EbxFieldMetaAttribute( 16643, 4u, null )]
 		[FieldIndexAttribute( 0 )]
 		public uint MaxSquareIndex
 		{
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:8, Hash:3997284779, Flags:16643
 		/// </summary>
 		[HashAttribute( -297682517 )]
-		[EbxFieldMetaAttribute( (ushort)16643, 8u, null )]
+		[EbxFieldMetaAttribute( 16643, 8u, null )]
 		[FieldIndexAttribute( 5 )]
 		public uint SlicesXZTextureWidth
 		{
@@ -69,7 +69,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:12, Hash:104400884, Flags:16643
 		/// </summary>
 		[HashAttribute( 104400884 )]
-		[EbxFieldMetaAttribute( (ushort)16643, 12u, null )]
+		[EbxFieldMetaAttribute( 16643, 12u, null )]
 		[FieldIndexAttribute( 3 )]
 		public uint SlicesYTextureWidthHeight
 		{
@@ -87,7 +87,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:16, Hash:1736866841, Flags:16643
 		/// </summary>
 		[HashAttribute( 1736866841 )]
-		[EbxFieldMetaAttribute( (ushort)16643, 16u, null )]
+		[EbxFieldMetaAttribute( 16643, 16u, null )]
 		[FieldIndexAttribute( 7 )]
 		public uint SlicesXZTextureMipmapCount
 		{
@@ -105,7 +105,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:20, Hash:4127858821, Flags:16643
 		/// </summary>
 		[HashAttribute( -167108475 )]
-		[EbxFieldMetaAttribute( (ushort)16643, 20u, null )]
+		[EbxFieldMetaAttribute( 16643, 20u, null )]
 		[FieldIndexAttribute( 1 )]
 		public uint SliceCountY
 		{
@@ -123,7 +123,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:24, Hash:3290597107, Flags:16643
 		/// </summary>
 		[HashAttribute( -1004370189 )]
-		[EbxFieldMetaAttribute( (ushort)16643, 24u, null )]
+		[EbxFieldMetaAttribute( 16643, 24u, null )]
 		[FieldIndexAttribute( 2 )]
 		public uint SliceCountXZ
 		{
@@ -141,7 +141,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:28, Hash:2430748359, Flags:16643
 		/// </summary>
 		[HashAttribute( -1864218937 )]
-		[EbxFieldMetaAttribute( (ushort)16643, 28u, null )]
+		[EbxFieldMetaAttribute( 16643, 28u, null )]
 		[FieldIndexAttribute( 4 )]
 		public uint SlicesYTextureMipmapCount
 		{

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Enable is at offset 128 and the override byte at 129, so the two new members follow straight
 	/// after the base type's data.
 	/// </summary>
-	[EbxClassMetaAttribute( (ushort)48, (byte)16, (ushort)128, "TormetroRenderingShared" )]
+	[EbxClassMetaAttribute( 48, 16, 128, "TormetroRenderingShared" )]
 	[GuidAttribute( "c5c08d32-94de-6b66-5d14-077867322a1c" )]
 	[TypeInfoGuidAttribute( "6b6694de-145d-7807-6732-2a1ccc1f1204" )]
 	[HashAttribute( -2099431721 )]
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:128, Hash:1801454726, Flags:16547
 		/// </summary>
 		[HashAttribute( 1801454726 )]
-		[EbxFieldMetaAttribute( (ushort)16547, 128u, null )]
+		[EbxFieldMetaAttribute( 16547, 128u, null )]
 		[FieldIndexAttribute( 7 )]
 		public bool Enable
 		{
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:129, Hash:3815727253, Flags:16579
 		/// </summary>
 		[HashAttribute( -479240043 )]
-		[EbxFieldMetaAttribute( (ushort)16579, 129u, null )]
+		[EbxFieldMetaAttribute( 16579, 129u, null )]
 		[FieldIndexAttribute( 8 )]
 		public byte FieldFlagOverride0
 		{

@@ -16,8 +16,8 @@ namespace Sdk.Ebx
         /// preserve every flag.
         /// </summary>
         [HashAttribute(-844283967)]
-        [FieldIndex((int)7)]
-        [EbxFieldMeta((ushort)EbxFieldType.IntPackedBitArray, 48u, (Type)(null), false, (ushort)(0))]
+        [FieldIndex(7)]
+        [EbxFieldMeta((ushort)EbxFieldType.IntPackedBitArray, 48u, (Type)(null), false, 0)]
         public int GroundArrowHighlightBitArray
         {
             get
@@ -36,8 +36,8 @@ namespace Sdk.Ebx
         /// ground indicators.
         /// </summary>
         [HashAttribute(1324626898)]
-        [FieldIndex((int)5)]
-        [EbxFieldMeta((ushort)EbxFieldType.IntPackedBitArray, 52u, (Type)(null), false, (ushort)(0))]
+        [FieldIndex(5)]
+        [EbxFieldMeta((ushort)EbxFieldType.IntPackedBitArray, 52u, (Type)(null), false, 0)]
         public int GroundHeightOffsetEnum
         {
             get
@@ -52,8 +52,8 @@ namespace Sdk.Ebx
         protected int _GroundHeightOffsetEnum;
 
         [HashAttribute(32169475)]
-        [FieldIndex((int)6)]
-        [EbxFieldMeta((ushort)EbxFieldType.IntPackedBitArray, 56u, (Type)(null), false, (ushort)(0))]
+        [FieldIndex(6)]
+        [EbxFieldMeta((ushort)EbxFieldType.IntPackedBitArray, 56u, (Type)(null), false, 0)]
         public int GroundArrowBitArray
         {
             get

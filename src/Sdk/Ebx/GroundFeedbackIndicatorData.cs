@@ -15,8 +15,8 @@ namespace Sdk.Ebx
         /// Offset 48 here but 52 in the arrow data; the same hash does not mean the same offset.
         /// </summary>
         [HashAttribute(1324626898)]
-        [FieldIndex((int)5)]
-        [EbxFieldMeta((ushort)EbxFieldType.IntPackedBitArray, 48u, (Type)(null), false, (ushort)(0))]
+        [FieldIndex(5)]
+        [EbxFieldMeta((ushort)EbxFieldType.IntPackedBitArray, 48u, (Type)(null), false, 0)]
         public int GroundHeightOffsetEnum
         {
             get
@@ -31,8 +31,8 @@ namespace Sdk.Ebx
         protected int _GroundHeightOffsetEnum;
 
         [HashAttribute(-428728729)]
-        [FieldIndex((int)6)]
-        [EbxFieldMeta((ushort)EbxFieldType.IntPackedBitArray, 52u, (Type)(null), false, (ushort)(0))]
+        [FieldIndex(6)]
+        [EbxFieldMeta((ushort)EbxFieldType.IntPackedBitArray, 52u, (Type)(null), false, 0)]
         public int GroundFeedbackBitArray
         {
             get

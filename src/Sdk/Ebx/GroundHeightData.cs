@@ -3,7 +3,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// A small inline value type with 16-byte layout: a list at 0, a Vec2 at 8 and a float at 16.
 	/// </summary>
-	[EbxClassMetaAttribute( (ushort)32, (byte)8, (ushort)16, "WorldBase" )]
+	[EbxClassMetaAttribute( 32, 8, 16, "WorldBase" )]
 	[GuidAttribute( "77c78020-f077-eae6-1c02-a583b7f289c6" )]
 	[TypeInfoGuidAttribute( "eae6f077-021c-83a5-b7f2-89c630b1bab1" )]
 	[HashAttribute( 1636930444 )]
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:0, Hash:3646111475, Flags:68
 		/// </summary>
 		[HashAttribute( -648855821 )]
-		[EbxFieldMetaAttribute( (ushort)68, 0u, null, true, (ushort)16611 )]
+		[EbxFieldMetaAttribute( 68, 0u, null, true, 16611 )]
 		[FieldIndexAttribute( 2 )]
 		public global::System.Collections.Generic.List<ushort> Data
 		{
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:8, Hash:819828113, Flags:32
 		/// </summary>
 		[HashAttribute( 819828113 )]
-		[EbxFieldMetaAttribute( (ushort)32, 8u, null )]
+		[EbxFieldMetaAttribute( 32, 8u, null )]
 		[FieldIndexAttribute( 1 )]
 		public global::Sdk.Ebx.Vec2 HeightSpan
 		{
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:16, Hash:2091632446, Flags:16691
 		/// </summary>
 		[HashAttribute( 2091632446 )]
-		[EbxFieldMetaAttribute( (ushort)16691, 16u, null )]
+		[EbxFieldMetaAttribute( 16691, 16u, null )]
 		[FieldIndexAttribute( 0 )]
 		public float WorldSize
 		{

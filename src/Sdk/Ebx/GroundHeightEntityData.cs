@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-	[EbxClassMetaAttribute( (ushort)48, (byte)16, (ushort)96, "WorldSim" )]
+	[EbxClassMetaAttribute( 48, 16, 96, "WorldSim" )]
 	[GuidAttribute( "88a0cf03-148a-54d3-565a-8c7f996dff42" )]
 	[TypeInfoGuidAttribute( "54d3148a-5a56-7f8c-996d-ff42119c9421" )]
 	[HashAttribute( 1059825243 )]
@@ -10,7 +10,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:96, Hash:1621291821, Flags:32
 		/// </summary>
 		[HashAttribute( 1621291821 )]
-		[EbxFieldMetaAttribute( (ushort)32, 96u, null )]
+		[EbxFieldMetaAttribute( 32, 96u, null )]
 		[FieldIndexAttribute( 2 )]
 		public global::Sdk.Ebx.GroundHeightData GroundHeight
 		{

@@ -16,8 +16,8 @@ namespace Sdk.Ebx
         /// index 10.
         /// </summary>
         [HashAttribute(1324626898)]
-        [FieldIndex((int)11)]
-        [EbxFieldMeta((ushort)EbxFieldType.IntPackedBitArray, 72u, (Type)(null), false, (ushort)(0))]
+        [FieldIndex(11)]
+        [EbxFieldMeta((ushort)EbxFieldType.IntPackedBitArray, 72u, (Type)(null), false, 0)]
         public int GroundHeightOffsetEnum
         {
             get

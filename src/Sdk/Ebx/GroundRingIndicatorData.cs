@@ -16,8 +16,8 @@ namespace Sdk.Ebx
         /// shape data.
         /// </summary>
         [HashAttribute(1023691170)]
-        [FieldIndex((int)5)]
-        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 48u, (Type)(null), false, (ushort)(0))]
+        [FieldIndex(5)]
+        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 48u, (Type)(null), false, 0)]
         public CalririoIndicatorPlayerColorIndexEnum PlayerColorIndex
         {
             get
@@ -36,8 +36,8 @@ namespace Sdk.Ebx
         /// kept separate from MeterIsEmpty.
         /// </summary>
         [HashAttribute(-740363016)]
-        [FieldIndex((int)10)]
-        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)EbxFieldType.Single, 52u, (Type)(null), false, (ushort)(0))]
+        [FieldIndex(10)]
+        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)EbxFieldType.Single, 52u, (Type)(null), false, 0)]
         public float MeterPercent
         {
             get
@@ -55,8 +55,8 @@ namespace Sdk.Ebx
         /// Style selection is stored as a 4-byte enum at offset 56.
         /// </summary>
         [HashAttribute(557239929)]
-        [FieldIndex((int)8)]
-        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 56u, (Type)(null), false, (ushort)(0))]
+        [FieldIndex(8)]
+        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 56u, (Type)(null), false, 0)]
         public CalririoIndicatorGroundRingStyleEnum GroundRingStyle
         {
             get
@@ -74,8 +74,8 @@ namespace Sdk.Ebx
         /// Field index 6 places it between the player color and fatigue color in the listed order.
         /// </summary>
         [HashAttribute(154856979)]
-        [FieldIndex((int)6)]
-        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 60u, (Type)(null), false, (ushort)(0))]
+        [FieldIndex(6)]
+        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 60u, (Type)(null), false, 0)]
         public CalririoIndicatorGroundRingMatchupColorEnum MatchupColorIndex
         {
             get
@@ -93,8 +93,8 @@ namespace Sdk.Ebx
         /// A separate enum type from the matchup color, though both sit in adjacent 4-byte slots.
         /// </summary>
         [HashAttribute(267617818)]
-        [FieldIndex((int)7)]
-        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 64u, (Type)(null), false, (ushort)(0))]
+        [FieldIndex(7)]
+        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 64u, (Type)(null), false, 0)]
         public CalririoIndicatorGroundRingFatigueColorEnum FatigueColorIndex
         {
             get
@@ -113,8 +113,8 @@ namespace Sdk.Ebx
         /// offset 68.
         /// </summary>
         [HashAttribute(1324626898)]
-        [FieldIndex((int)9)]
-        [EbxFieldMeta((ushort)EbxFieldType.IntPackedBitArray, 68u, (Type)(null), false, (ushort)(0))]
+        [FieldIndex(9)]
+        [EbxFieldMeta((ushort)EbxFieldType.IntPackedBitArray, 68u, (Type)(null), false, 0)]
         public int GroundHeightOffsetEnum
         {
             get
@@ -133,8 +133,8 @@ namespace Sdk.Ebx
         /// stay consistent.
         /// </summary>
         [HashAttribute(458699684)]
-        [FieldIndex((int)11)]
-        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)EbxFieldType.Boolean, 72u, (Type)(null), false, (ushort)(0))]
+        [FieldIndex(11)]
+        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)EbxFieldType.Boolean, 72u, (Type)(null), false, 0)]
         public bool MeterIsEmpty
         {
             get

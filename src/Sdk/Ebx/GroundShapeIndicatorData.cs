@@ -15,8 +15,8 @@ namespace Sdk.Ebx
         /// Index 5 and offset 48, the same placement as in the feedback indicator.
         /// </summary>
         [HashAttribute(1324626898)]
-        [FieldIndex((int)5)]
-        [EbxFieldMeta((ushort)EbxFieldType.IntPackedBitArray, 48u, (Type)(null), false, (ushort)(0))]
+        [FieldIndex(5)]
+        [EbxFieldMeta((ushort)EbxFieldType.IntPackedBitArray, 48u, (Type)(null), false, 0)]
         public int GroundHeightOffsetEnum
         {
             get
@@ -31,8 +31,8 @@ namespace Sdk.Ebx
         protected int _GroundHeightOffsetEnum;
 
         [HashAttribute(1023691170)]
-        [FieldIndex((int)6)]
-        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 52u, (Type)(null), false, (ushort)(0))]
+        [FieldIndex(6)]
+        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 52u, (Type)(null), false, 0)]
         public CalririoIndicatorPlayerColorIndexEnum PlayerColorIndex
         {
             get

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "GstItemsCommon")]
+    [EbxClassMetaAttribute(49, 4, 0, "GstItemsCommon")]
     [GuidAttribute("ab1b7b28-d1a6-84ae-8744-d83b1f0c2b42")]
     [HashAttribute(147599380)]
     public class GstItem {
@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
         [DisplayNameAttribute("Guid")]
         [CategoryAttribute("Annotations")]
         [EditorAttribute("Struct")]
-        [EbxFieldMetaAttribute((ushort)24918, 1u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24918, 1u, null, false, 0)]
         [FieldIndexAttribute(-1)]
         public AssetClassGuid __InstanceGuid {
             get { return __Guid; }

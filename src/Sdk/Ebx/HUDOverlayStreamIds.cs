@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 	/// Several members share a value (7, 4, 3, 2 and 9), so converting a stored int back to a name
 	/// cannot tell which of them was meant.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
+	[EbxClassMetaAttribute(16517, 4, 4, "TormetroBroadcastingShared")]
 	[GuidAttribute("d914c7b9-f17c-9f16-4eee-b4073ee6c60f")]
 	[HashAttribute(-561211748)]
 	public enum HUDOverlayStreamIds : int {

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
+	[EbxClassMetaAttribute(16517, 4, 4, "TormetroBroadcastingShared")]
 	[GuidAttribute("a6cd1340-23c4-3629-b480-6253e713de92")]
 	[HashAttribute(-227831880)]
 	public enum HUDOverrideOptions : int {

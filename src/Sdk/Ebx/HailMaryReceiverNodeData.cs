@@ -15,8 +15,8 @@ namespace Sdk.Ebx
         /// Stored as an enum value in 4 bytes at offset 80.
         /// </summary>
         [HashAttribute(2065448924)]
-        [FieldIndex((int)10)]
-        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 80u, (Type)(null), false, (ushort)(0))]
+        [FieldIndex(10)]
+        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 80u, (Type)(null), false, 0)]
         public BtReadWrite ReadWrite
         {
             get
@@ -34,8 +34,8 @@ namespace Sdk.Ebx
         /// A blackboard id, not a player reference; it is read or written according to ReadWrite.
         /// </summary>
         [HashAttribute(615352875)]
-        [FieldIndex((int)11)]
-        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 84u, (Type)(null), false, (ushort)(0))]
+        [FieldIndex(11)]
+        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 84u, (Type)(null), false, 0)]
         public BlackboardPlayerId HailMaryReceiver
         {
             get

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "HairBase")]
+	[EbxClassMetaAttribute(24704, 8, 4, "HairBase")]
 	[GuidAttribute("f2673a1a-4d9f-5748-8603-b492767cf248")]
 	[TypeInfoGuidAttribute("57484d9f-0386-92b4-767c-f248c1003d69")]
 	[HashAttribute(-1658782201)]

@@ -4,14 +4,14 @@ using System.Reflection;
 using Sdk;
 namespace Sdk.Ebx
 {
-[EbxClassMeta((ushort)48, (byte)8, (ushort)8, "HairBase"), Guid("5e1890a9-006f-2dc6-c1d1-8424288e01c5"), TypeInfoGuid("2dc6006f-d1c1-2484-288e-01c57e72be1c"), Hash(-1340677509)]
+[EbxClassMeta(48, 8, 8, "HairBase"), Guid("5e1890a9-006f-2dc6-c1d1-8424288e01c5"), TypeInfoGuid("2dc6006f-d1c1-2484-288e-01c57e72be1c"), Hash(-1340677509)]
 public class HairDisplayGroup : DataContainer
 {
     protected CString __id;
     /// <summary>
     /// Transient: the value is shown in tools but is not part of the serialized layout.
     /// </summary>
-    [IsTransient, EbxFieldMeta((ushort)8310, 8U, null, false, (ushort)0), FieldIndex(-2), DisplayName("Id"), Category("Annotations")]
+    [IsTransient, EbxFieldMeta(8310, 8U, null, false, 0), FieldIndex(-2), DisplayName("Id"), Category("Annotations")]
     public CString __Id 
     { 
         // The getter falls back to a generated name whenever no id has been set.

@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-	[EbxClassMetaAttribute( (ushort)48, (byte)8, (ushort)24, "HairBase" )]
+	[EbxClassMetaAttribute( 48, 8, 24, "HairBase" )]
 	[GuidAttribute( "a04865e2-4037-e868-98f4-87e74467f766" )]
 	[TypeInfoGuidAttribute( "e8684037-f498-e787-4467-f7660e6349b3" )]
 	[HashAttribute( 1781883798 )]
@@ -10,7 +10,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:24, Hash:3710994370, Flags:16517
 		/// </summary>
 		[HashAttribute( -583972926 )]
-		[EbxFieldMetaAttribute( (ushort)16517, 24u, null )]
+		[EbxFieldMetaAttribute( 16517, 24u, null )]
 		[FieldIndexAttribute( 0 )]
 		public global::Sdk.Ebx.StrandTessellationType TessellationPointCount
 		{
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:28, Hash:739483066, Flags:16643
 		/// </summary>
 		[HashAttribute( 739483066 )]
-		[EbxFieldMetaAttribute( (ushort)16643, 28u, null )]
+		[EbxFieldMetaAttribute( 16643, 28u, null )]
 		[FieldIndexAttribute( 1 )]
 		public uint RenderTessellation
 		{
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:32, Hash:1415386979, Flags:16547
 		/// </summary>
 		[HashAttribute( 1415386979 )]
-		[EbxFieldMetaAttribute( (ushort)16547, 32u, null )]
+		[EbxFieldMetaAttribute( 16547, 32u, null )]
 		[FieldIndexAttribute( 3 )]
 		public bool FocusMode
 		{
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
 		/// EBX Member: Offset:33, Hash:1045390041, Flags:16547
 		/// </summary>
 		[HashAttribute( 1045390041 )]
-		[EbxFieldMetaAttribute( (ushort)16547, 33u, null )]
+		[EbxFieldMetaAttribute( 16547, 33u, null )]
 		[FieldIndexAttribute( 2 )]
 		public bool Disable
 		{

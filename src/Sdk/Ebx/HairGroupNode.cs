@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// HairGroupNode carries no fields of its own beyond the transient id; its metadata ties it to
     /// the "HairBase" module, which GetId uses as a display prefix.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)8, "HairBase")]
+    [EbxClassMetaAttribute(48, 8, 8, "HairBase")]
     [TypeInfoGuidAttribute("8b41cd95-bd9a-a6b3-2790-1451535b581a")]
     [GuidAttribute("06a99db4-cd95-8b41-9abd-b3a627901451")]
     [HashAttribute(-1922181165)]
@@ -20,7 +20,7 @@ namespace Sdk.Ebx
         [IsTransientAttribute()]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, (uint)8, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id
         {

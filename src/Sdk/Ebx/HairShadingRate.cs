@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "HairBase")]
+	[EbxClassMetaAttribute(24704, 8, 4, "HairBase")]
 	[GuidAttribute("440fbdea-cb04-68a1-0750-989acb5cdc4d")]
 	[TypeInfoGuidAttribute("68a1cb04-5007-9a98-cb5c-dc4d4e0fb28e")]
 	[HashAttribute(-1753851628)]

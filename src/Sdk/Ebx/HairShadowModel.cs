@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "HairBase")]
+	[EbxClassMetaAttribute(24704, 8, 4, "HairBase")]
 	[GuidAttribute("ac7ef55a-aff6-c810-4671-550afcd15828")]
 	[TypeInfoGuidAttribute("c810aff6-7146-0a55-fcd1-58282593d11e")]
 	[HashAttribute(-574031628)]

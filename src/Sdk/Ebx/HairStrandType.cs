@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "HairBase")]
+	[EbxClassMetaAttribute(16517, 4, 4, "HairBase")]
 	[GuidAttribute("9ed37195-e4a4-e248-f955-c33ebbf55f50")]
 	[HashAttribute(-1049844240)]
 	public enum HairStrandType : int {

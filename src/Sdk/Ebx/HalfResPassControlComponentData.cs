@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Component data deciding whether the half-resolution pass is allowed; fields sit at offsets
     /// 128 and 129 inside the inherited layout.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)128, "WorldSim")]
+    [EbxClassMetaAttribute(48, 16, 128, "WorldSim")]
     [TypeInfoGuidAttribute("563de04f-05d8-57d0-1445-97d8842d25cc")]
     [GuidAttribute("f116775a-e04f-563d-d805-d057144597d8")]
     [HashAttribute(-2083260558)]
@@ -22,7 +22,7 @@ namespace Sdk.Ebx
         protected byte _FieldFlagOverride0;
     
         [HashAttribute(1250190192)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)128, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 128, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(7)]
         public bool AllowHalfResPass
         {
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
         }
     
         [HashAttribute(-479240043)]
-        [EbxFieldMetaAttribute((ushort)16579, (uint)129, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16579, 129, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(8)]
         public byte FieldFlagOverride0
         {

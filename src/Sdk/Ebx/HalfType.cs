@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
+	[EbxClassMetaAttribute(16517, 4, 4, "TormetroGPBaseShared")]
 	[GuidAttribute("2e3df8bd-7d02-9eb4-94a3-bd5fc6633707")]
 	[HashAttribute(11856605)]
 	public enum HalfType : int {

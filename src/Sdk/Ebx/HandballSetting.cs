@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
+	[EbxClassMetaAttribute(16517, 4, 4, "TormetroGPBaseShared")]
 	[GuidAttribute("9c534aba-97db-51a9-c915-aa9b20dcba5e")]
 	[HashAttribute(2056280151)]
 	public enum HandballSetting : int {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
 	/// and fingers ordered thumb, index, middle, ring, pinky. For example, RightHandRing3 = 20 +
 	/// 3*4 + 2 = 34.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationMotionSynthesis")]
+	[EbxClassMetaAttribute(16517, 4, 4, "AnimationMotionSynthesis")]
 	[GuidAttribute("4febf439-0f24-7657-09b4-a8bc229a51cf")]
 	[HashAttribute(948119657)]
 	public enum HandimateFingersJoints : int {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Scene op driving an animation model; the metadata gives offsets from 48 up to 144, and each
     /// field's offset and index must match the stored layout exactly.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)80, "AnimationMotionSynthesis")]
+    [EbxClassMetaAttribute(48, 8, 80, "AnimationMotionSynthesis")]
     [TypeInfoGuidAttribute("7531f5ea-ab7f-6cca-1634-07286922b59b")]
     [GuidAttribute("935d40b2-f5ea-7531-7fab-ca6c16340728")]
     [HashAttribute(72488461)]
@@ -22,7 +22,7 @@ namespace Sdk.Ebx
         protected bool _ExternalNormalize;
     
         [HashAttribute(977258718)]
-        [EbxFieldMetaAttribute((ushort)49, (uint)48, typeof(global::Sdk.Ebx.MLModelAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 48, typeof(global::Sdk.Ebx.MLModelAsset), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef MLModel
         {
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
         /// so each entry is a string joint name.
         /// </summary>
         [HashAttribute(920899863)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)56, (global::System.Type)null, true, (ushort)115)]
+        [EbxFieldMetaAttribute(68, 56, (global::System.Type)null, true, 115)]
         [FieldIndexAttribute(3)]
         public global::System.Collections.Generic.List<CString> InputJointList
         {
@@ -67,7 +67,7 @@ namespace Sdk.Ebx
         protected global::System.Collections.Generic.List<CString> _OutputJointList = new global::System.Collections.Generic.List<CString>();
     
         [HashAttribute(-1539866918)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)64, (global::System.Type)null, true, (ushort)115)]
+        [EbxFieldMetaAttribute(68, 64, (global::System.Type)null, true, 115)]
         [FieldIndexAttribute(4)]
         public global::System.Collections.Generic.List<CString> OutputJointList
         {
@@ -86,7 +86,7 @@ namespace Sdk.Ebx
         /// bytes apart like the other reference slots.
         /// </summary>
         [HashAttribute(2015990334)]
-        [EbxFieldMetaAttribute((ushort)49, (uint)72, typeof(global::Sdk.Ebx.JointMapTemplateIDAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 72, typeof(global::Sdk.Ebx.JointMapTemplateIDAsset), false, 0)]
         [FieldIndexAttribute(5)]
         public PointerRef HipsJoint
         {
@@ -101,7 +101,7 @@ namespace Sdk.Ebx
         }
     
         [HashAttribute(-304107519)]
-        [EbxFieldMetaAttribute((ushort)49, (uint)80, typeof(global::Sdk.Ebx.JointMapTemplateIDAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 80, typeof(global::Sdk.Ebx.JointMapTemplateIDAsset), false, 0)]
         [FieldIndexAttribute(6)]
         public PointerRef AITrajectoryJoint
         {
@@ -122,7 +122,7 @@ namespace Sdk.Ebx
         protected global::System.Collections.Generic.List<float> _ModelOutput = new global::System.Collections.Generic.List<float>();
     
         [HashAttribute(-148415217)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)88, (global::System.Type)null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 88, (global::System.Type)null, true, 16691)]
         [FieldIndexAttribute(7)]
         public global::System.Collections.Generic.List<float> ModelOutput
         {
@@ -139,7 +139,7 @@ namespace Sdk.Ebx
         protected global::System.Collections.Generic.List<float> _PrevAITrajMatrix = new global::System.Collections.Generic.List<float>();
     
         [HashAttribute(1155272140)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)96, (global::System.Type)null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 96, (global::System.Type)null, true, 16691)]
         [FieldIndexAttribute(8)]
         public global::System.Collections.Generic.List<float> PrevAITrajMatrix
         {
@@ -160,7 +160,7 @@ namespace Sdk.Ebx
         protected global::System.Collections.Generic.List<float> _InputMeanVals = new global::System.Collections.Generic.List<float>();
     
         [HashAttribute(-1630920793)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)104, (global::System.Type)null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 104, (global::System.Type)null, true, 16691)]
         [FieldIndexAttribute(9)]
         public global::System.Collections.Generic.List<float> InputMeanVals
         {
@@ -177,7 +177,7 @@ namespace Sdk.Ebx
         protected global::System.Collections.Generic.List<float> _InputScaleVals = new global::System.Collections.Generic.List<float>();
     
         [HashAttribute(1445121930)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)112, (global::System.Type)null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 112, (global::System.Type)null, true, 16691)]
         [FieldIndexAttribute(10)]
         public global::System.Collections.Generic.List<float> InputScaleVals
         {
@@ -194,7 +194,7 @@ namespace Sdk.Ebx
         protected global::System.Collections.Generic.List<float> _OutputMeanVals = new global::System.Collections.Generic.List<float>();
     
         [HashAttribute(1516877427)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)120, (global::System.Type)null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 120, (global::System.Type)null, true, 16691)]
         [FieldIndexAttribute(11)]
         public global::System.Collections.Generic.List<float> OutputMeanVals
         {
@@ -211,7 +211,7 @@ namespace Sdk.Ebx
         protected global::System.Collections.Generic.List<float> _OutputScaleVals = new global::System.Collections.Generic.List<float>();
     
         [HashAttribute(-602185739)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)128, (global::System.Type)null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 128, (global::System.Type)null, true, 16691)]
         [FieldIndexAttribute(12)]
         public global::System.Collections.Generic.List<float> OutputScaleVals
         {
@@ -229,7 +229,7 @@ namespace Sdk.Ebx
         /// Unsigned, so a negative batch size cannot be stored; zero is accepted unchecked.
         /// </summary>
         [HashAttribute(1726483292)]
-        [EbxFieldMetaAttribute((ushort)16643, (uint)136, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 136, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(13)]
         public uint BatchSize
         {
@@ -247,7 +247,7 @@ namespace Sdk.Ebx
         /// Enum stored at offset 140, four bytes after BatchSize at 136.
         /// </summary>
         [HashAttribute(-598465532)]
-        [EbxFieldMetaAttribute((ushort)16517, (uint)140, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 140, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(14)]
         public global::Sdk.Ebx.Unit AnimationUnit
         {
@@ -266,7 +266,7 @@ namespace Sdk.Ebx
         /// relative to its base layout.
         /// </summary>
         [HashAttribute(70184361)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)144, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 144, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(15)]
         public bool ExternalNormalize
         {

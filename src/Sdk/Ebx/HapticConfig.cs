@@ -23,8 +23,8 @@ namespace Sdk.Ebx
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta((ushort)((ushort)EbxFieldCategory.ReferenceCategory + (ushort)EbxFieldType.String), 8u, (Type)(null), false, (ushort)(0))]
-        [FieldIndex((int)-2)]
+        [EbxFieldMeta((ushort)((ushort)EbxFieldCategory.ReferenceCategory + (ushort)EbxFieldType.String), 8u, (Type)(null), false, 0)]
+        [FieldIndex(-2)]
         public CString __Id
         {
             get {
@@ -42,8 +42,8 @@ namespace Sdk.Ebx
         /// The only string field. It sits at offset 24, before the enums, although its index is 1.
         /// </summary>
         [HashAttribute(45480942)]
-        [FieldIndex((int)1)]
-        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)EbxFieldType.String, 24u, (Type)(null), false, (ushort)(0))]
+        [FieldIndex(1)]
+        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)EbxFieldType.String, 24u, (Type)(null), false, 0)]
         public CString WaveName
         {
             get
@@ -58,8 +58,8 @@ namespace Sdk.Ebx
         protected CString _WaveName;
 
         [HashAttribute(-1803408462)]
-        [FieldIndex((int)5)]
-        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 32u, (Type)(null), false, (ushort)(0))]
+        [FieldIndex(5)]
+        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 32u, (Type)(null), false, 0)]
         public HapticRumbleDuration RumbleDuration
         {
             get
@@ -74,8 +74,8 @@ namespace Sdk.Ebx
         protected HapticRumbleDuration _RumbleDuration;
 
         [HashAttribute(-1485493242)]
-        [FieldIndex((int)4)]
-        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 36u, (Type)(null), false, (ushort)(0))]
+        [FieldIndex(4)]
+        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 36u, (Type)(null), false, 0)]
         public HapticRumbleStrength RumbleStrength
         {
             get
@@ -90,8 +90,8 @@ namespace Sdk.Ebx
         protected HapticRumbleStrength _RumbleStrength;
 
         [HashAttribute(-1794738987)]
-        [FieldIndex((int)2)]
-        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 40u, (Type)(null), false, (ushort)(0))]
+        [FieldIndex(2)]
+        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 40u, (Type)(null), false, 0)]
         public HapticRumbleBody RumbleBody
         {
             get
@@ -109,8 +109,8 @@ namespace Sdk.Ebx
         /// Index 0 while it sits in the middle of the layout at offset 44.
         /// </summary>
         [HashAttribute(1835484523)]
-        [FieldIndex((int)0)]
-        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 44u, (Type)(null), false, (ushort)(0))]
+        [FieldIndex(0)]
+        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 44u, (Type)(null), false, 0)]
         public HapticName Name
         {
             get
@@ -125,8 +125,8 @@ namespace Sdk.Ebx
         protected HapticName _Name;
 
         [HashAttribute(-530993649)]
-        [FieldIndex((int)3)]
-        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 48u, (Type)(null), false, (ushort)(0))]
+        [FieldIndex(3)]
+        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 48u, (Type)(null), false, 0)]
         public HapticRumbleTrigger RumbleTrigger
         {
             get

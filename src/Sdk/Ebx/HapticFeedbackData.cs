@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         /// Elements are PointerRefs to HapticConfig objects marked as shared references.
         /// </summary>
         [HashAttribute(-800161842)]
-        [FieldIndex((int)1)]
+        [FieldIndex(1)]
         [EbxFieldMeta((ushort)EbxFieldType.Array, 32u, typeof(HapticConfig), true, (ushort)EbxClassFlags.IsEbxSharedReference)]
         public List<PointerRef> HapticConfigs
         {

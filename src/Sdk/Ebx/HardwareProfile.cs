@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Core")]
+	[EbxClassMetaAttribute(16517, 4, 4, "Core")]
 	[GuidAttribute("60866eb4-b3d9-d16d-1847-ea08ba256c29")]
 	[HashAttribute(1336060877)]
 	public enum HardwareProfile : int {

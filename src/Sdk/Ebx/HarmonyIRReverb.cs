@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Reverb description whose fields are ordered by offset in the file but carry non-sequential
     /// field indices; serializers follow the metadata, not the declaration order.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "SportsAudioUtilShared")]
+    [EbxClassMetaAttribute(48, 8, 40, "SportsAudioUtilShared")]
     [TypeInfoGuidAttribute("54c1fa63-2df8-7737-dd24-dd21c57df52a")]
     [GuidAttribute("2f5ab5eb-fa63-54c1-f82d-3777dd24dd21")]
     [HashAttribute(-102096394)]
@@ -23,7 +23,7 @@ namespace Sdk.Ebx
         [IsTransientAttribute()]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, (uint)8, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id
         {
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
         /// pair as declared.
         /// </summary>
         [HashAttribute(-217650506)]
-        [EbxFieldMetaAttribute((ushort)115, (uint)24, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 24, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(6)]
         public CString StopReverbParameterName
         {
@@ -60,7 +60,7 @@ namespace Sdk.Ebx
         /// Index 0, so Name is first in field order even though it is stored at offset 32.
         /// </summary>
         [HashAttribute(1311829619)]
-        [EbxFieldMetaAttribute((ushort)115, (uint)32, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 32, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public CString Name
         {
@@ -99,7 +99,7 @@ namespace Sdk.Ebx
         }
     
         [HashAttribute(-2002756594)]
-        [EbxFieldMetaAttribute((ushort)115, (uint)40, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 40, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(5)]
         public CString ApplyReverbParameterName
         {
@@ -114,7 +114,7 @@ namespace Sdk.Ebx
         }
     
         [HashAttribute(1021665009)]
-        [EbxFieldMetaAttribute((ushort)115, (uint)48, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 48, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public CString InterfaceName
         {
@@ -132,7 +132,7 @@ namespace Sdk.Ebx
         /// Reference to an ImpulseResponseAsset at index 1; the value may be unset.
         /// </summary>
         [HashAttribute(-1325736871)]
-        [EbxFieldMetaAttribute((ushort)49, (uint)56, typeof(global::Sdk.Ebx.ImpulseResponseAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 56, typeof(global::Sdk.Ebx.ImpulseResponseAsset), false, 0)]
         [FieldIndexAttribute(1)]
         public PointerRef ImpulseResponse
         {
@@ -147,7 +147,7 @@ namespace Sdk.Ebx
         }
     
         [HashAttribute(-388167224)]
-        [EbxFieldMetaAttribute((ushort)115, (uint)64, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 64, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public CString PatchName
         {
@@ -162,7 +162,7 @@ namespace Sdk.Ebx
         }
     
         [HashAttribute(763901183)]
-        [EbxFieldMetaAttribute((ushort)115, (uint)72, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 72, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(4)]
         public CString ImpulseResponseParameterName
         {

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "SportsAudioUtilShared")]
+	[EbxClassMetaAttribute(24704, 8, 4, "SportsAudioUtilShared")]
 	[GuidAttribute("8e7fdbfd-ea13-48b0-71c4-2d3e4de96fdd")]
 	[TypeInfoGuidAttribute("48b0ea13-c471-3e2d-4de9-6fddc71c3c84")]
 	[HashAttribute(1150935764)]

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Patch record holding two chunk indices at offsets 24 and 26, two bytes each, right after the
     /// id slot.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "SportsAudioUtilShared")]
+    [EbxClassMetaAttribute(48, 8, 16, "SportsAudioUtilShared")]
     [TypeInfoGuidAttribute("fb707a3b-f33b-411b-5c9a-504c3f701430")]
     [GuidAttribute("cdd7c5ff-7a3b-fb70-3bf3-1b415c9a504c")]
     [HashAttribute(907920001)]
@@ -22,7 +22,7 @@ namespace Sdk.Ebx
         [IsTransientAttribute()]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, (uint)8, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id
         {
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
         }
     
         [HashAttribute(-1227937163)]
-        [EbxFieldMetaAttribute((ushort)16611, (uint)24, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16611, 24, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public ushort PtcChunkIndex
         {
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
         }
     
         [HashAttribute(-1648073821)]
-        [EbxFieldMetaAttribute((ushort)16611, (uint)26, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16611, 26, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public ushort PtcDebugChunkIndex
         {

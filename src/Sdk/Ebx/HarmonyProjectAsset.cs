@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Project asset that lists its bundles, patches and histories; each list holds PointerRefs
     /// whose target types are fixed by the metadata.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "SportsAudioUtilShared")]
+    [EbxClassMetaAttribute(48, 8, 48, "SportsAudioUtilShared")]
     [TypeInfoGuidAttribute("818b238d-d13f-b187-7e13-cdb796dac8d3")]
     [GuidAttribute("6d90ddd6-238d-818b-3fd1-87b17e13cdb7")]
     [HashAttribute(837612968)]
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         protected global::System.Collections.Generic.List<PointerRef> _SampleBankBundles = new global::System.Collections.Generic.List<PointerRef>();
     
         [HashAttribute(2010370174)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)56, typeof(global::Sdk.Ebx.HarmonySampleBankBundle), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 56, typeof(global::Sdk.Ebx.HarmonySampleBankBundle), true, 48)]
         [FieldIndexAttribute(7)]
         public global::System.Collections.Generic.List<PointerRef> SampleBankBundles
         {
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
         protected global::System.Collections.Generic.List<PointerRef> _Patches = new global::System.Collections.Generic.List<PointerRef>();
     
         [HashAttribute(-2105951196)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)64, typeof(global::Sdk.Ebx.HarmonyPatch), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 64, typeof(global::Sdk.Ebx.HarmonyPatch), true, 48)]
         [FieldIndexAttribute(5)]
         public global::System.Collections.Generic.List<PointerRef> Patches
         {
@@ -58,7 +58,7 @@ namespace Sdk.Ebx
         protected global::System.Collections.Generic.List<PointerRef> _SampleBankHistories = new global::System.Collections.Generic.List<PointerRef>();
     
         [HashAttribute(35755666)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)72, typeof(global::Sdk.Ebx.HarmonySampleBankHistory), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 72, typeof(global::Sdk.Ebx.HarmonySampleBankHistory), true, 48)]
         [FieldIndexAttribute(6)]
         public global::System.Collections.Generic.List<PointerRef> SampleBankHistories
         {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Sample bank with three one-byte chunk indices packed at offsets 56, 57 and 58.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "SportsAudioUtilShared")]
+    [EbxClassMetaAttribute(48, 8, 40, "SportsAudioUtilShared")]
     [TypeInfoGuidAttribute("efc5b440-0840-aa97-2aef-1ef818144e7c")]
     [GuidAttribute("26a6ba9e-b440-efc5-4008-97aa2aef1ef8")]
     [HashAttribute(-483109653)]
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         protected byte _DebugChunkIndex;
     
         [HashAttribute(798016549)]
-        [EbxFieldMetaAttribute((ushort)16579, (uint)56, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16579, 56, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(7)]
         public byte StreamChunkIndex
         {
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
         /// the pairs as they are.
         /// </summary>
         [HashAttribute(65547352)]
-        [EbxFieldMetaAttribute((ushort)16579, (uint)57, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16579, 57, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(5)]
         public byte RamChunkIndex
         {
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
         }
     
         [HashAttribute(21262090)]
-        [EbxFieldMetaAttribute((ushort)16579, (uint)58, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16579, 58, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(6)]
         public byte DebugChunkIndex
         {

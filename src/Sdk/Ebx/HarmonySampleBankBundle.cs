@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Bundle record with two string fields at offsets 24 and 32.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "SportsAudioUtilShared")]
+    [EbxClassMetaAttribute(48, 8, 16, "SportsAudioUtilShared")]
     [TypeInfoGuidAttribute("33378ff7-ebec-e909-f52b-7835a7241d3b")]
     [GuidAttribute("fd1b2526-8ff7-3337-eceb-09e9f52b7835")]
     [HashAttribute(-393786440)]
@@ -20,7 +20,7 @@ namespace Sdk.Ebx
         [IsTransientAttribute()]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, (uint)8, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id
         {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
         }
     
         [HashAttribute(-1400639963)]
-        [EbxFieldMetaAttribute((ushort)115, (uint)24, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 24, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public CString UniqueId
         {
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
         }
     
         [HashAttribute(-94247069)]
-        [EbxFieldMetaAttribute((ushort)115, (uint)32, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 32, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString SuperBundle
         {

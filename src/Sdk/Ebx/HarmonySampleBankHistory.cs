@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// History record holding a single 16-bit chunk index at offset 24.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "SportsAudioUtilShared")]
+    [EbxClassMetaAttribute(48, 8, 16, "SportsAudioUtilShared")]
     [TypeInfoGuidAttribute("3cf90273-86bd-1683-7c8b-327f21b80c26")]
     [GuidAttribute("63d97690-0273-3cf9-bd86-83167c8b327f")]
     [HashAttribute(-886142099)]
@@ -19,7 +19,7 @@ namespace Sdk.Ebx
         [IsTransientAttribute()]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, (uint)8, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id
         {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
         }
     
         [HashAttribute(-1071566299)]
-        [EbxFieldMetaAttribute((ushort)16611, (uint)24, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16611, 24, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public ushort ChunkIndex
         {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Loader entity that picks which sample banks to load and how; the field indices from 1 to 5
     /// do not follow offset order.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "SportsAudioUtilShared")]
+    [EbxClassMetaAttribute(48, 8, 32, "SportsAudioUtilShared")]
     [TypeInfoGuidAttribute("de76157e-7225-fd11-f432-954a4475118c")]
     [GuidAttribute("140b05c1-157e-de76-2572-11fdf432954a")]
     [HashAttribute(-1294278264)]
@@ -20,7 +20,7 @@ namespace Sdk.Ebx
         protected global::System.Collections.Generic.List<global::Sdk.Ebx.SampleBankResolveDesc> _Resolves = new global::System.Collections.Generic.List<global::Sdk.Ebx.SampleBankResolveDesc>();
     
         [HashAttribute(833658824)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)32, typeof(global::Sdk.Ebx.SampleBankResolveDesc), true, (ushort)32)]
+        [EbxFieldMetaAttribute(68, 32, typeof(global::Sdk.Ebx.SampleBankResolveDesc), true, 32)]
         [FieldIndexAttribute(5)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.SampleBankResolveDesc> Resolves
         {
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
         protected global::System.Collections.Generic.List<CString> _SampleBanksToLoad = new global::System.Collections.Generic.List<CString>();
     
         [HashAttribute(772072359)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)40, (global::System.Type)null, true, (ushort)115)]
+        [EbxFieldMetaAttribute(68, 40, (global::System.Type)null, true, 115)]
         [FieldIndexAttribute(4)]
         public global::System.Collections.Generic.List<CString> SampleBanksToLoad
         {
@@ -58,7 +58,7 @@ namespace Sdk.Ebx
         /// Enum at offset 48, ahead of the two one-byte flags at 52 and 53.
         /// </summary>
         [HashAttribute(907358720)]
-        [EbxFieldMetaAttribute((ushort)16517, (uint)48, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 48, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.SampleBankLoadType LoadType
         {
@@ -73,7 +73,7 @@ namespace Sdk.Ebx
         }
     
         [HashAttribute(-624072915)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)52, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 52, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool LoadOnCreate
         {
@@ -91,7 +91,7 @@ namespace Sdk.Ebx
         /// Flag only; its effect is not defined by this class.
         /// </summary>
         [HashAttribute(2077474322)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)53, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 53, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool AssertIfNotInstalled
         {

@@ -14,8 +14,8 @@ namespace Sdk.Ebx
         /// The same hash and offset as TeamId in the stadium and division lookups.
         /// </summary>
         [HashAttribute(1337071999)]
-        [FieldIndex((int)4)]
-        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Struct), 40u, typeof(IntegerProvider), false, (ushort)(0))]
+        [FieldIndex(4)]
+        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Struct), 40u, typeof(IntegerProvider), false, 0)]
         public PointerRef TeamId
         {
             get

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroSystemIdsShared")]
+	[EbxClassMetaAttribute(16517, 4, 4, "TormetroSystemIdsShared")]
 	[GuidAttribute("b02785ad-3c72-3350-9eaf-1f248fbfac1c")]
 	[HashAttribute(2103928126)]
 	public enum HeadAndFaceZones : int {

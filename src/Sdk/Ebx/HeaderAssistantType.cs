@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
+	[EbxClassMetaAttribute(16517, 4, 4, "TormetroGPBaseShared")]
 	[GuidAttribute("4a9e2133-c4cb-da41-a159-7f690669cdab")]
 	[HashAttribute(145714199)]
 	public enum HeaderAssistantType : int {

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Core")]
+	[EbxClassMetaAttribute(16517, 4, 4, "Core")]
 	[GuidAttribute("a3da151c-29f3-7c1d-bf14-3b0b78c4f6fa")]
 	[HashAttribute(2130067384)]
 	public enum HeapArenaHeapType : int {

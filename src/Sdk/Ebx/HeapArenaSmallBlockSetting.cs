@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Core")]
+	[EbxClassMetaAttribute(16517, 4, 4, "Core")]
 	[GuidAttribute("cd535538-25d7-9463-c666-44f5efe1d698")]
 	[HashAttribute(1945260116)]
 	public enum HeapArenaSmallBlockSetting : int {

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
+	[EbxClassMetaAttribute(16517, 4, 4, "TormetroBroadcastingShared")]
 	[GuidAttribute("d2d4be49-949d-20e4-9702-329d6fe2d846")]
 	[HashAttribute(2020494429)]
 	public enum HeatEventType : int {

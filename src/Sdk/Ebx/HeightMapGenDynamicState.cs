@@ -16,8 +16,8 @@ namespace Sdk.Ebx
         /// FixedArrayCategory is combined into the type. Offset 0 requires the 16-byte alignment.
         /// </summary>
         [HashAttribute(688174141)]
-        [FieldIndex((int)1)]
-        [EbxFieldMeta((ushort)((ushort)EbxFieldCategory.FixedArrayCategory + (ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Struct), 0u, (Type)(null), false, (ushort)(0))]
+        [FieldIndex(1)]
+        [EbxFieldMeta((ushort)((ushort)EbxFieldCategory.FixedArrayCategory + (ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Struct), 0u, (Type)(null), false, 0)]
         public Vec3 ViewVector
         {
             get
@@ -32,8 +32,8 @@ namespace Sdk.Ebx
         protected Vec3 _ViewVector = new Vec3(); 
 
         [HashAttribute(-1556359941)]
-        [FieldIndex((int)0)]
-        [EbxFieldMeta((ushort)EbxFieldType.IntPackedBitArray, 16u, (Type)(null), false, (ushort)(0))]
+        [FieldIndex(0)]
+        [EbxFieldMeta((ushort)EbxFieldType.IntPackedBitArray, 16u, (Type)(null), false, 0)]
         public int TimeStamp
         {
             get
@@ -51,8 +51,8 @@ namespace Sdk.Ebx
         /// One byte of packed flags at offset 20; the rest up to 32 is padding.
         /// </summary>
         [HashAttribute(-673607336)]
-        [FieldIndex((int)2)]
-        [EbxFieldMeta((ushort)EbxFieldType.BitPackedBitArray, 20u, (Type)(null), false, (ushort)(0))]
+        [FieldIndex(2)]
+        [EbxFieldMeta((ushort)EbxFieldType.BitPackedBitArray, 20u, (Type)(null), false, 0)]
         public byte FieldFlagChanged0
         {
             get

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "EARainShared")]
+	[EbxClassMetaAttribute(24704, 8, 4, "EARainShared")]
 	[GuidAttribute("0ba64582-2bf2-6cb7-0a3f-164dc3514133")]
 	[TypeInfoGuidAttribute("6cb72bf2-3f0a-4d16-c351-4133110cf408")]
 	[HashAttribute(-1447259580)]

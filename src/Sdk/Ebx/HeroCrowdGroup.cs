@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         /// Elements are PointerRefs to HeroCrowdInitData marked as shared references.
         /// </summary>
         [HashAttribute(355987609)]
-        [FieldIndex((int)1)]
+        [FieldIndex(1)]
         [EbxFieldMeta((ushort)EbxFieldType.Array, 32u, typeof(HeroCrowdInitData), true, (ushort)EbxClassFlags.IsEbxSharedReference)]
         public List<PointerRef> crowdData
         {

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TORMETROGameplayShared")]
+	[EbxClassMetaAttribute(16517, 4, 4, "TORMETROGameplayShared")]
 	[GuidAttribute("ba5146bd-bd70-d843-279d-a219e313773d")]
 	[HashAttribute(1814544414)]
 	public enum HiResCrowdContext : int {

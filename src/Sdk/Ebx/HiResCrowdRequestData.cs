@@ -9,7 +9,7 @@ namespace Sdk.Ebx
     /// Properties are declared in byte-offset order, but FieldIndex sets a separate field order.
     /// isValid has index 0, yet it sits last, at offset 77.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)16, (ushort)64, "TORMETROGameplayShared")]
+    [EbxClassMeta(49, 16, 64, "TORMETROGameplayShared")]
     [Guid("a2c3e6c0-db96-be17-ede9-4eedb22444ba")]
     [Hash(-350383591)]
     public class HiResCrowdRequestData : DataContainer
@@ -20,7 +20,7 @@ namespace Sdk.Ebx
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta((ushort)8310, (uint)8)]
+        [EbxFieldMeta(8310, 8)]
         [FieldIndex(-2)]
         public CString __Id
         {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1180209905)]
-        [EbxFieldMeta((ushort)16627, (uint)24)]
+        [EbxFieldMeta(16627, 24)]
         [FieldIndex(3)]
         public int HiResCrowd_TeamSide
         {
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(827335969)]
-        [EbxFieldMeta((ushort)16691, (uint)28)]
+        [EbxFieldMeta(16691, 28)]
         [FieldIndex(6)]
         public float ChantOffset
         {
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
         /// Offsets 32 and 48 give each Vec3 corner 16 bytes before PlayerBannerId at 64.
         /// </summary>
         [Hash(-2108060769)]
-        [EbxFieldMeta((ushort)16418, (uint)32)]
+        [EbxFieldMeta(16418, 32)]
         [FieldIndex(1)]
         public Vec3 HiResCrowdRequestAABBMin
         {
@@ -61,7 +61,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1913379582)]
-        [EbxFieldMeta((ushort)16418, (uint)48)]
+        [EbxFieldMeta(16418, 48)]
         [FieldIndex(2)]
         public Vec3 HiResCrowdRequestAABBMax
         {
@@ -70,7 +70,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1710922447)]
-        [EbxFieldMeta((ushort)16627, (uint)64)]
+        [EbxFieldMeta(16627, 64)]
         [FieldIndex(4)]
         public int PlayerBannerId
         {
@@ -79,7 +79,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1593681019)]
-        [EbxFieldMeta((ushort)16517, (uint)68)]
+        [EbxFieldMeta(16517, 68)]
         [FieldIndex(8)]
         public HiResCrowdContext context
         {
@@ -88,7 +88,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1028326616)]
-        [EbxFieldMeta((ushort)16627, (uint)72)]
+        [EbxFieldMeta(16627, 72)]
         [FieldIndex(5)]
         public int ChantVariationId
         {
@@ -97,7 +97,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-474983818)]
-        [EbxFieldMeta((ushort)16547, (uint)76)]
+        [EbxFieldMeta(16547, 76)]
         [FieldIndex(7)]
         public bool useGroup
         {
@@ -106,7 +106,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(215033210)]
-        [EbxFieldMeta((ushort)16547, (uint)77)]
+        [EbxFieldMeta(16547, 77)]
         [FieldIndex(0)]
         public bool isValid
         {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 	/// Similarly named entries differ in value from HiResCrowdContext; for example, Anticipation is
 	/// 9 here but 15 there, so the two enums cannot be cast into each other.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
+	[EbxClassMetaAttribute(16517, 4, 4, "TormetroBroadcastingShared")]
 	[GuidAttribute("7b5fd613-b2cc-e77c-dd5c-9011a56d0999")]
 	[HashAttribute(1061989569)]
 	public enum HighResCrowdDebugSeqType : int {

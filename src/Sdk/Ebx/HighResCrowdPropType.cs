@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TORMETROGameModesShared")]
+	[EbxClassMetaAttribute(16517, 4, 4, "TORMETROGameModesShared")]
 	[GuidAttribute("27597108-20a1-9237-ee12-463140bf8fe5")]
 	[HashAttribute(767098844)]
 	public enum HighResCrowdPropType : int {

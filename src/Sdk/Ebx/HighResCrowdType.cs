@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPCommonShared")]
+	[EbxClassMetaAttribute(16517, 4, 4, "TormetroGPCommonShared")]
 	[GuidAttribute("2470ed51-142a-b345-f532-cebe6cb3c2ad")]
 	[HashAttribute(2144621141)]
 	public enum HighResCrowdType : int {

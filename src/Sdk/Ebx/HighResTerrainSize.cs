@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TerrainBase")]
+	[EbxClassMetaAttribute(16517, 4, 4, "TerrainBase")]
 	[GuidAttribute("57a37662-9378-0518-0a91-831d2fc52703")]
 	[HashAttribute(1957765852)]
 	public enum HighResTerrainSize : int {

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
+	[EbxClassMetaAttribute(16517, 4, 4, "TormetroBroadcastingShared")]
 	[GuidAttribute("78526025-e25e-41ed-5fa6-cf569bac5253")]
 	[HashAttribute(298151378)]
 	public enum HighlightReelMode : int {

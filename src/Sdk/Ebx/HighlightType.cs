@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
+	[EbxClassMetaAttribute(16517, 4, 4, "TormetroBroadcastingShared")]
 	[GuidAttribute("b60a0707-3d52-4744-0387-f30f32520442")]
 	[HashAttribute(-1331820019)]
 	public enum HighlightType : int {

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "AnimationDNNIK")]
+	[EbxClassMetaAttribute(24704, 8, 4, "AnimationDNNIK")]
 	[GuidAttribute("a92ad308-f070-da6f-8bee-ba775aaab85e")]
 	[TypeInfoGuidAttribute("da6ff070-ee8b-77ba-5aaa-b85ef7c11737")]
 	[HashAttribute(-748218035)]

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationMotionSynthesis")]
+	[EbxClassMetaAttribute(16517, 4, 4, "AnimationMotionSynthesis")]
 	[GuidAttribute("645b6dab-f093-de19-56cd-376f0dea00dc")]
 	[HashAttribute(-179250651)]
 	public enum HipDir : int {

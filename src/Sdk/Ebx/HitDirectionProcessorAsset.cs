@@ -8,13 +8,13 @@ namespace Sdk.Ebx
     /// The references sit in consecutive 8-byte slots at offsets 56, 64 and 72. The type passed to
     /// each EbxFieldMeta names what the reference is expected to point at.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)40, "AnimationInteractionToolKit")]
+    [EbxClassMeta(49, 8, 40, "AnimationInteractionToolKit")]
     [Guid("22fcf62f-5905-936a-a4ff-ee126d0e8155")]
     [Hash(-1390609167)]
     public class HitDirectionProcessorAsset : QueryProcessorAsset
     {
         [Hash(2050935271)]
-        [EbxFieldMeta((ushort)49, (uint)56, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 56, typeof(AntAsset), false, 0)]
         [FieldIndex(3)]
         public PointerRef MyGameState
         {
@@ -23,7 +23,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(317711724)]
-        [EbxFieldMeta((ushort)49, (uint)64, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 64, typeof(AntAsset), false, 0)]
         [FieldIndex(4)]
         public PointerRef TheirGameState
         {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
         /// Unlike the two game-state references, this one targets RayCastResultBusAsset.
         /// </summary>
         [Hash(-768630943)]
-        [EbxFieldMeta((ushort)49, (uint)72, typeof(RayCastResultBusAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 72, typeof(RayCastResultBusAsset), false, 0)]
         [FieldIndex(5)]
         public PointerRef RayCastBus
         {

@@ -4,13 +4,13 @@ using Sdk.Ebx;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)16, "Input")]
+    [EbxClassMeta(16418, 8, 16, "Input")]
     [Guid("28bc61d8-6130-46e6-b867-43cbc748d0e6")]
     [Hash(-338920822)]
     public class HitZoneHoverChanged
     {
         [Hash(-265381918)]
-        [EbxFieldMeta((ushort)16418, (uint)0)]
+        [EbxFieldMeta(16418, 0)]
         [FieldIndex(0)]
         public EcsEntityHandle SourceEntity
         {
@@ -19,7 +19,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1646638844)]
-        [EbxFieldMeta((ushort)16517, (uint)8)]
+        [EbxFieldMeta(16517, 8)]
         [FieldIndex(1)]
         public LocalPlayerId PlayerId
         {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1661387219)]
-        [EbxFieldMeta((ushort)16547, (uint)12)]
+        [EbxFieldMeta(16547, 12)]
         [FieldIndex(2)]
         public bool Hovered
         {

@@ -8,13 +8,13 @@ namespace Sdk.Ebx
     /// OutputValue occupies offsets 0 to 15, ahead of SourceEntity at 16, though its FieldIndex is
     /// 4.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)48, "Input")]
+    [EbxClassMeta(34, 8, 48, "Input")]
     [Guid("45c49ca4-3342-4d10-8b01-73fb46602d75")]
     [Hash(1041311739)]
     public class HitZoneInputActionUpdated
     {
         [Hash(-790460522)]
-        [EbxFieldMeta((ushort)419, (uint)0)]
+        [EbxFieldMeta(419, 0)]
         [FieldIndex(4)]
         public BoxedValueRef OutputValue
         {
@@ -23,7 +23,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-265381918)]
-        [EbxFieldMeta((ushort)16418, (uint)16)]
+        [EbxFieldMeta(16418, 16)]
         [FieldIndex(0)]
         public EcsEntityHandle SourceEntity
         {
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
         /// EbxFieldMeta.
         /// </summary>
         [Hash(654672423)]
-        [EbxFieldMeta((ushort)49, (uint)24, typeof(PlayerInputAction), false, (ushort)0)]
+        [EbxFieldMeta(49, 24, typeof(PlayerInputAction), false, 0)]
         [FieldIndex(2)]
         public PointerRef Action
         {
@@ -45,7 +45,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(605431286)]
-        [EbxFieldMeta((ushort)16691, (uint)32)]
+        [EbxFieldMeta(16691, 32)]
         [FieldIndex(5)]
         public float MatchTime
         {
@@ -54,7 +54,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1940928568)]
-        [EbxFieldMeta((ushort)16517, (uint)36)]
+        [EbxFieldMeta(16517, 36)]
         [FieldIndex(3)]
         public GestureMatchResult MatchResult
         {
@@ -63,7 +63,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1646638844)]
-        [EbxFieldMeta((ushort)16517, (uint)40)]
+        [EbxFieldMeta(16517, 40)]
         [FieldIndex(1)]
         public LocalPlayerId PlayerId
         {
@@ -72,7 +72,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1661387219)]
-        [EbxFieldMeta((ushort)16547, (uint)44)]
+        [EbxFieldMeta(16547, 44)]
         [FieldIndex(6)]
         public bool Hovered
         {

@@ -8,13 +8,13 @@ namespace Sdk.Ebx
     /// Offsets and field order match HitZoneHoverChanged minus Hovered, and the field hashes match
     /// across these events.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)16, "Input")]
+    [EbxClassMeta(16418, 8, 16, "Input")]
     [Guid("b4ec9ab6-cc19-482d-9e25-779729999d38")]
     [Hash(-1237779457)]
     public class HitZonePressed
     {
         [Hash(-265381918)]
-        [EbxFieldMeta((ushort)16418, (uint)0)]
+        [EbxFieldMeta(16418, 0)]
         [FieldIndex(0)]
         public EcsEntityHandle SourceEntity
         {
@@ -23,7 +23,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1646638844)]
-        [EbxFieldMeta((ushort)16517, (uint)8)]
+        [EbxFieldMeta(16517, 8)]
         [FieldIndex(1)]
         public LocalPlayerId PlayerId
         {

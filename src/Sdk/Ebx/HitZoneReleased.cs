@@ -8,13 +8,13 @@ namespace Sdk.Ebx
     /// PressedTime sits at offset 8, between SourceEntity and PlayerId, yet its FieldIndex is 3,
     /// after ReleasedInside.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)24, "Input")]
+    [EbxClassMeta(16418, 8, 24, "Input")]
     [Guid("54f87e38-8337-4567-935f-60e716461766")]
     [Hash(533181224)]
     public class HitZoneReleased
     {
         [Hash(-265381918)]
-        [EbxFieldMeta((ushort)16418, (uint)0)]
+        [EbxFieldMeta(16418, 0)]
         [FieldIndex(0)]
         public EcsEntityHandle SourceEntity
         {
@@ -23,7 +23,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(792090892)]
-        [EbxFieldMeta((ushort)16691, (uint)8)]
+        [EbxFieldMeta(16691, 8)]
         [FieldIndex(3)]
         public float PressedTime
         {
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1646638844)]
-        [EbxFieldMeta((ushort)16517, (uint)12)]
+        [EbxFieldMeta(16517, 12)]
         [FieldIndex(1)]
         public LocalPlayerId PlayerId
         {
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1708791032)]
-        [EbxFieldMeta((ushort)16547, (uint)16)]
+        [EbxFieldMeta(16547, 16)]
         [FieldIndex(2)]
         public bool ReleasedInside
         {

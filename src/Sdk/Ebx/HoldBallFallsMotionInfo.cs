@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationTORMETRODataCodeGen")]
+	[EbxClassMetaAttribute(16517, 4, 4, "AnimationTORMETRODataCodeGen")]
 	[GuidAttribute("186c72f3-2ec7-9a0d-92b4-bc7646e2a647")]
 	[HashAttribute(-1523765961)]
 	public enum HoldBallFallsMotionInfo : int {

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "AnimationTORMETRO")]
+	[EbxClassMetaAttribute(24704, 8, 4, "AnimationTORMETRO")]
 	[GuidAttribute("e9f1ad18-33d9-b3a1-e75d-b2d3dbc17289")]
 	[TypeInfoGuidAttribute("b3a133d9-5de7-d3b2-dbc1-7289281041b7")]
 	[HashAttribute(852364851)]

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPAttribulatorShared")]
+	[EbxClassMetaAttribute(16517, 4, 4, "TormetroGPAttribulatorShared")]
 	[GuidAttribute("57b14f14-b83c-6583-caed-30f96e4d7061")]
 	[HashAttribute(1500729368)]
 	public enum HoldDelayType : int {

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TORMETROGameModesShared")]
+	[EbxClassMetaAttribute(16517, 4, 4, "TORMETROGameModesShared")]
 	[GuidAttribute("4fdc2d87-8535-1855-1a56-1a7ce8fc2d2e")]
 	[HashAttribute(-743605034)]
 	public enum HomeTeamKitType : int {

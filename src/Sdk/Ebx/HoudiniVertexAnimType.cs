@@ -7,7 +7,7 @@ namespace Sdk.Ebx {
     /// Describes an Emitter record for the asset tool; the class and field attributes place each
     /// value in the serialized layout, so keep them matched to the data being read.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "Emitter")]
+    [EbxClassMetaAttribute(49, 8, 32, "Emitter")]
     [GuidAttribute("72389940-2c40-f902-f432-23687ec3619e")]
     [HashAttribute(-1027847425)]
     public class HoudiniVertexAnimType : DataContainer {
@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, (Type)null, false, 0)]
         [FieldIndex(-2)]
         public CString __Id {
             get => this.GetId();
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(1255533910)]
-        [EbxFieldMetaAttribute((ushort)115, 24u, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 24u, (Type)null, false, 0)]
         [FieldIndex(0)]
         public CString TypeName {
             get => this._TypeName;
@@ -41,7 +41,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(501369593)]
-        [EbxFieldMetaAttribute((ushort)49, 32u, typeof(VertexShaderFragmentAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 32u, typeof(VertexShaderFragmentAsset), false, 0)]
         [FieldIndex(1)]
         public PointerRef ShaderFragment {
             get => this._ShaderFragment;
@@ -53,7 +53,7 @@ namespace Sdk.Ebx {
         /// index is set by the attribute and not by the order of members.
         /// </summary>
         [Hash(-1906208851)]
-        [EbxFieldMetaAttribute((ushort)16643, 40u, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 40u, (Type)null, false, 0)]
         [FieldIndex(5)]
         public uint AdditionalParameters {
             get => this._AdditionalParameters;
@@ -61,7 +61,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(-313411665)]
-        [EbxFieldMetaAttribute((ushort)16643, 44u, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 44u, (Type)null, false, 0)]
         [FieldIndex(4)]
         public uint AdditionalTextures {
             get => this._AdditionalTextures;
@@ -73,7 +73,7 @@ namespace Sdk.Ebx {
         /// and 44.
         /// </summary>
         [Hash(-1695781975)]
-        [EbxFieldMetaAttribute((ushort)16547, 48u, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 48u, (Type)null, false, 0)]
         [FieldIndex(2)]
         public bool Require2ndBoundingBox {
             get => this._Require2ndBoundingBox;
@@ -81,7 +81,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(220992021)]
-        [EbxFieldMetaAttribute((ushort)16547, 49u, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 49u, (Type)null, false, 0)]
         [FieldIndex(3)]
         public bool RequireNormalTexture {
             get => this._RequireNormalTexture;

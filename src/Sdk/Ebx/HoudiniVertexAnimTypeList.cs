@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Asset holding the list of Emitter animation types used by the tool.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "Emitter")]
+    [EbxClassMetaAttribute(49, 8, 24, "Emitter")]
     [GuidAttribute("d7f35886-19df-58fe-61f2-9ff6164936dd")]
     [HashAttribute(-1407882502)]
     public class HoudiniVertexAnimTypeList : Asset {
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         /// empty, never null, on construction.
         /// </summary>
         [Hash(-390776813)]
-        [EbxFieldMetaAttribute((ushort)68, 32u, typeof(HoudiniVertexAnimType), true, (ushort)49)]
+        [EbxFieldMetaAttribute(68, 32u, typeof(HoudiniVertexAnimType), true, 49)]
         [FieldIndex(1)]
         public List<PointerRef> Types {
             get => this._Types;

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Typed error with no fields beyond the inherited instance guid.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Communication")]
+    [EbxClassMetaAttribute(49, 4, 0, "Communication")]
     [GuidAttribute("96de3e4c-cba5-8edc-733a-7ac0a271e497")]
     [HashAttribute(-1986230994)]
     public class HttpRpcException : TypedException {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 	/// Values run contiguously from 0 to 23, with no count or invalid member; Movie requests occupy
 	/// 7 to 14 and EATV requests 15 to 18.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "TormetroSystemIdsShared")]
+	[EbxClassMetaAttribute(24704, 8, 4, "TormetroSystemIdsShared")]
 	[GuidAttribute("f9285ecc-cced-e2e3-7fe3-b15f767771a6")]
 	[TypeInfoGuidAttribute("e2e3cced-e37f-5fb1-7677-71a6f75b0995")]
 	[HashAttribute(-44000567)]

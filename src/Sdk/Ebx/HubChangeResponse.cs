@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroSystemIdsShared")]
+	[EbxClassMetaAttribute(16517, 4, 4, "TormetroSystemIdsShared")]
 	[GuidAttribute("27a2f57d-815d-27f3-4dfd-3a2a7a4bb0fe")]
 	[HashAttribute(-1390626249)]
 	public enum HubChangeResponse : int {

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "TORMETROGameModesShared")]
+	[EbxClassMetaAttribute(24704, 8, 4, "TORMETROGameModesShared")]
 	[GuidAttribute("c2b6a32f-cf29-cf4c-7cf2-4502f43d4303")]
 	[TypeInfoGuidAttribute("cf4ccf29-f27c-0245-f43d-43030a76b27c")]
 	[HashAttribute(73752140)]

@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// GameplaySim record with no data fields; only its display id is exposed for editing.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "GameplaySim")]
+    [EbxClassMetaAttribute(49, 8, 8, "GameplaySim")]
     [GuidAttribute("70793ace-cf48-b2e3-95ff-ea7a57d7e766")]
     [HashAttribute(1998789934)]
     public class HudData : DataContainer {
@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, (Type)null, false, 0)]
         [FieldIndex(-2)]
         public CString __Id {
             get => this.GetId();

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
+	[EbxClassMetaAttribute(16517, 4, 4, "TormetroBroadcastingShared")]
 	[GuidAttribute("06253f9d-5b1f-0981-22aa-d7cd67a9ff42")]
 	[HashAttribute(247021905)]
 	public enum HudGamertagSettingValue : int {

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
   [global::System.SerializableAttribute()]
   [EbxClassMetaAttribute(16418, 4, 20, "ExampleGameplayShared")]
   [global::System.Runtime.InteropServices.GuidAttribute("efe4cb70-c2ed-a9d3-ae75-1f4a5f97e538")]
-  [HashAttribute((int)-249081980)]
+  [HashAttribute(-249081980)]
   public class HudImpactData
   {
   #region Fields
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
     /// No setter here checks that Min is at most Max, or that values are non-negative. Any float is
     /// stored as given.
     /// </summary>
-    [HashAttribute((int)1118933989)]
+    [HashAttribute(1118933989)]
     [EbxFieldMetaAttribute(16691, 0, null, false, 0)]
     [FieldIndex(4)]
     public float MaxTimeVisible
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
       }
     }
 
-    [HashAttribute((int)-448724322)]
+    [HashAttribute(-448724322)]
     [EbxFieldMetaAttribute(16691, 4, null, false, 0)]
     [FieldIndex(3)]
     public float MinTimeVisible
@@ -54,7 +54,7 @@ namespace Sdk.Ebx
       }
     }
 
-    [HashAttribute((int)2032545644)]
+    [HashAttribute(2032545644)]
     [EbxFieldMetaAttribute(16691, 8, null, false, 0)]
     [FieldIndex(1)]
     public float MinHealth
@@ -66,7 +66,7 @@ namespace Sdk.Ebx
       }
     }
 
-    [HashAttribute((int)2035770765)]
+    [HashAttribute(2035770765)]
     [EbxFieldMetaAttribute(16691, 12, null, false, 0)]
     [FieldIndex(2)]
     public float MaxHealth
@@ -78,7 +78,7 @@ namespace Sdk.Ebx
       }
     }
 
-    [HashAttribute((int)1801454726)]
+    [HashAttribute(1801454726)]
     [EbxFieldMetaAttribute(16547, 16, null, false, 0)]
     [FieldIndex(0)]
     public bool Enable

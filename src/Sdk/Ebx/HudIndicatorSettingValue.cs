@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
+	[EbxClassMetaAttribute(16517, 4, 4, "TormetroBroadcastingShared")]
 	[GuidAttribute("abca7a0e-de8a-f8b0-b4c7-847e97016b79")]
 	[HashAttribute(-1157611935)]
 	public enum HudIndicatorSettingValue : int {

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
+	[EbxClassMetaAttribute(16517, 4, 4, "TormetroBroadcastingShared")]
 	[GuidAttribute("77d830a8-0bcc-705c-deda-1e0b3a811d8a")]
 	[HashAttribute(-1465553662)]
 	public enum HudSettingValue : int {

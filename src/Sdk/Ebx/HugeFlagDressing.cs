@@ -3,7 +3,7 @@ namespace Sdk.Ebx
   [global::System.SerializableAttribute()]
   [EbxClassMetaAttribute(49, 8, 24, "TormetroGameplayToolsShared")]
   [global::System.Runtime.InteropServices.GuidAttribute("07ab8897-b79d-c8b6-c355-5fa783ec4b31")]
-  [HashAttribute((int)-1074967355)]
+  [HashAttribute(-1074967355)]
   public class HugeFlagDressing : global::Sdk.Ebx.GamePlay_MessageBase
   {
   #region Fields
@@ -19,7 +19,7 @@ namespace Sdk.Ebx
 
   #region Properties
 
-    [HashAttribute((int)-994635334)]
+    [HashAttribute(-994635334)]
     [EbxFieldMetaAttribute(16627, 32, null, false, 0)]
     [FieldIndex(1)]
     public int CrowdSide
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
     /// This shares its name hash with HudImpactData.Enable, but its FieldIndex and offset are its
     /// own.
     /// </summary>
-    [HashAttribute((int)1801454726)]
+    [HashAttribute(1801454726)]
     [EbxFieldMetaAttribute(16547, 36, null, false, 0)]
     [FieldIndex(2)]
     public bool Enable

@@ -7,7 +7,7 @@ namespace Sdk.Ebx {
 /// The class-level metadata and the type hash identify this container type. The field metadata on
 /// each property below must stay consistent with it when properties are added, removed or retyped.
 /// </summary>
-[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)832, "TormetroIndicatorSystemShared")]
+[EbxClassMetaAttribute(49, 16, 832, "TormetroIndicatorSystemShared")]
 [GuidAttribute("1e1889ad-5625-41d9-2751-07b99aef838a")]
 [HashAttribute(1668512700)]
 public  class HumanControlledPlayerFrame : global::Sdk.Ebx.DataContainer {
@@ -83,7 +83,7 @@ public  class HumanControlledPlayerFrame : global::Sdk.Ebx.DataContainer {
   [IsTransientAttribute]
   [DisplayNameAttribute("Id")]
   [CategoryAttribute("Annotations")]
-  [EbxFieldMetaAttribute((ushort)8310, (uint)8, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
   [FieldIndexAttribute(-2)]
   public CString __Id { get { return GetId(); } set { __id=value; } }
 
@@ -94,7 +94,7 @@ public  class HumanControlledPlayerFrame : global::Sdk.Ebx.DataContainer {
   /// than rely on its position.
   /// </summary>
   [HashAttribute(-1450901131)]
-  [EbxFieldMetaAttribute((ushort)68, (uint)24, null, true, (ushort)16627)]
+  [EbxFieldMetaAttribute(68, 24, null, true, 16627)]
   [FieldIndexAttribute(70)]
   public List<int> PlayerBasedDifficultyTypes { get { return _PlayerBasedDifficultyTypes; } set { _PlayerBasedDifficultyTypes=value; } }
 
@@ -105,72 +105,72 @@ public  class HumanControlledPlayerFrame : global::Sdk.Ebx.DataContainer {
   /// consistent with its neighbours.
   /// </summary>
   [HashAttribute(1913728736)]
-  [EbxFieldMetaAttribute((ushort)16418, (uint)32, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16418, 32, null, false, 0)]
   [FieldIndexAttribute(73)]
   public global::Sdk.Ebx.LinearTransform VirtualProInidicatorWorldTransform { get { return _VirtualProInidicatorWorldTransform; } set { _VirtualProInidicatorWorldTransform=value; } }
 
   [HashAttribute(-186998613)]
-  [EbxFieldMetaAttribute((ushort)16418, (uint)96, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16418, 96, null, false, 0)]
   [FieldIndexAttribute(11)]
   public global::Sdk.Ebx.LinearTransform IndicatorWorldTransform { get { return _IndicatorWorldTransform; } set { _IndicatorWorldTransform=value; } }
 
   [HashAttribute(-373853236)]
-  [EbxFieldMetaAttribute((ushort)16418, (uint)160, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16418, 160, null, false, 0)]
   [FieldIndexAttribute(54)]
   public global::Sdk.Ebx.LinearTransform WorldTransform_PressingIndicator_1 { get { return _WorldTransform_PressingIndicator_1; } set { _WorldTransform_PressingIndicator_1=value; } }
 
   [HashAttribute(-1746633550)]
-  [EbxFieldMetaAttribute((ushort)16418, (uint)224, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16418, 224, null, false, 0)]
   [FieldIndexAttribute(47)]
   public global::Sdk.Ebx.LinearTransform PentaGKMovementWorldTransform { get { return _PentaGKMovementWorldTransform; } set { _PentaGKMovementWorldTransform=value; } }
 
   [HashAttribute(-737969554)]
-  [EbxFieldMetaAttribute((ushort)16418, (uint)288, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16418, 288, null, false, 0)]
   [FieldIndexAttribute(10)]
   public global::Sdk.Ebx.LinearTransform IndicatorTransform { get { return _IndicatorTransform; } set { _IndicatorTransform=value; } }
 
   [HashAttribute(328556187)]
-  [EbxFieldMetaAttribute((ushort)16418, (uint)352, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16418, 352, null, false, 0)]
   [FieldIndexAttribute(12)]
   public global::Sdk.Ebx.LinearTransform PlayerTrajectoryTransform { get { return _PlayerTrajectoryTransform; } set { _PlayerTrajectoryTransform=value; } }
 
   [HashAttribute(-1737826885)]
-  [EbxFieldMetaAttribute((ushort)16418, (uint)416, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16418, 416, null, false, 0)]
   [FieldIndexAttribute(13)]
   public global::Sdk.Ebx.LinearTransform PlayerHeadingTransform { get { return _PlayerHeadingTransform; } set { _PlayerHeadingTransform=value; } }
 
   [HashAttribute(-849179915)]
-  [EbxFieldMetaAttribute((ushort)16418, (uint)480, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16418, 480, null, false, 0)]
   [FieldIndexAttribute(59)]
   public global::Sdk.Ebx.LinearTransform WorldTransform_PressingIndicator_2 { get { return _WorldTransform_PressingIndicator_2; } set { _WorldTransform_PressingIndicator_2=value; } }
 
   [HashAttribute(1123475218)]
-  [EbxFieldMetaAttribute((ushort)16418, (uint)544, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16418, 544, null, false, 0)]
   [FieldIndexAttribute(40)]
   public global::Sdk.Ebx.LinearTransform NextDefenderWorldTransform { get { return _NextDefenderWorldTransform; } set { _NextDefenderWorldTransform=value; } }
 
   [HashAttribute(-928062770)]
-  [EbxFieldMetaAttribute((ushort)16418, (uint)608, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16418, 608, null, false, 0)]
   [FieldIndexAttribute(41)]
   public global::Sdk.Ebx.Vec3 AdaptiveSwitchingStartPos { get { return _AdaptiveSwitchingStartPos; } set { _AdaptiveSwitchingStartPos=value; } }
 
   [HashAttribute(1244102235)]
-  [EbxFieldMetaAttribute((ushort)16418, (uint)624, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16418, 624, null, false, 0)]
   [FieldIndexAttribute(42)]
   public global::Sdk.Ebx.Vec3 AdaptiveSwitchingSearchPos { get { return _AdaptiveSwitchingSearchPos; } set { _AdaptiveSwitchingSearchPos=value; } }
 
   [HashAttribute(1821382475)]
-  [EbxFieldMetaAttribute((ushort)16418, (uint)640, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16418, 640, null, false, 0)]
   [FieldIndexAttribute(15)]
   public global::Sdk.Ebx.Vec3 PowerBarWorldPosition { get { return _PowerBarWorldPosition; } set { _PowerBarWorldPosition=value; } }
 
   [HashAttribute(-883002515)]
-  [EbxFieldMetaAttribute((ushort)16418, (uint)656, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16418, 656, null, false, 0)]
   [FieldIndexAttribute(16)]
   public global::Sdk.Ebx.Vec3 DeviceColor { get { return _DeviceColor; } set { _DeviceColor=value; } }
 
   [HashAttribute(608996169)]
-  [EbxFieldMetaAttribute((ushort)16418, (uint)672, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16418, 672, null, false, 0)]
   [FieldIndexAttribute(48)]
   public global::Sdk.Ebx.Vec3 PentaCaptainColor { get { return _PentaCaptainColor; } set { _PentaCaptainColor=value; } }
 
@@ -179,7 +179,7 @@ public  class HumanControlledPlayerFrame : global::Sdk.Ebx.DataContainer {
   /// 4 between int and float entries (736 to 828).
   /// </summary>
   [HashAttribute(24877412)]
-  [EbxFieldMetaAttribute((ushort)115, (uint)688, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(115, 688, null, false, 0)]
   [FieldIndexAttribute(34)]
   public CString PlayerGamertag { get { return _PlayerGamertag; } set { _PlayerGamertag=value; } }
 
@@ -189,7 +189,7 @@ public  class HumanControlledPlayerFrame : global::Sdk.Ebx.DataContainer {
   /// properties. A list changed to another element type needs both pieces updated.
   /// </summary>
   [HashAttribute(1913156864)]
-  [EbxFieldMetaAttribute((ushort)68, (uint)696, typeof(global::Sdk.Ebx.LinearTransform), true, (ushort)26656)]
+  [EbxFieldMetaAttribute(68, 696, typeof(global::Sdk.Ebx.LinearTransform), true, 26656)]
   [FieldIndexAttribute(61)]
   public List<LinearTransform> IconSwitchWorldTransforms { get { return _IconSwitchWorldTransforms; } set { _IconSwitchWorldTransforms=value; } }
 
@@ -198,22 +198,22 @@ public  class HumanControlledPlayerFrame : global::Sdk.Ebx.DataContainer {
   /// reference to any other kind of object would not match that declaration.
   /// </summary>
   [HashAttribute(1675892676)]
-  [EbxFieldMetaAttribute((ushort)49, (uint)704, typeof(UserTransientLockFrame), false, (ushort)0)]
+  [EbxFieldMetaAttribute(49, 704, typeof(UserTransientLockFrame), false, 0)]
   [FieldIndexAttribute(66)]
   public PointerRef UserLockIndicator { get { return _UserLockIndicator; } set { _UserLockIndicator=value; } }
 
   [HashAttribute(1675807444)]
-  [EbxFieldMetaAttribute((ushort)68, (uint)712, null, true, (ushort)16627)]
+  [EbxFieldMetaAttribute(68, 712, null, true, 16627)]
   [FieldIndexAttribute(69)]
   public List<int> PlayerBasedDifficultyPlayerIds { get { return _PlayerBasedDifficultyPlayerIds; } set { _PlayerBasedDifficultyPlayerIds=value; } }
 
   [HashAttribute(1554158681)]
-  [EbxFieldMetaAttribute((ushort)68, (uint)720, null, true, (ushort)16627)]
+  [EbxFieldMetaAttribute(68, 720, null, true, 16627)]
   [FieldIndexAttribute(60)]
   public List<int> IconSwitchPlayerIds { get { return _IconSwitchPlayerIds; } set { _IconSwitchPlayerIds=value; } }
 
   [HashAttribute(63594863)]
-  [EbxFieldMetaAttribute((ushort)68, (uint)728, typeof(global::Sdk.Ebx.LinearTransform), true, (ushort)26656)]
+  [EbxFieldMetaAttribute(68, 728, typeof(global::Sdk.Ebx.LinearTransform), true, 26656)]
   [FieldIndexAttribute(71)]
   public List<LinearTransform> PlayerBasedDifficultyWorldTransforms { get { return _PlayerBasedDifficultyWorldTransforms; } set { _PlayerBasedDifficultyWorldTransforms=value; } }
 
@@ -222,27 +222,27 @@ public  class HumanControlledPlayerFrame : global::Sdk.Ebx.DataContainer {
   /// Renaming it would change the member name that reflection-based readers look up.
   /// </summary>
   [HashAttribute(208314464)]
-  [EbxFieldMetaAttribute((ushort)16627, (uint)736, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 736, null, false, 0)]
   [FieldIndexAttribute(74)]
   public int gameTime { get { return _gameTime; } set { _gameTime=value; } }
 
   [HashAttribute(1222697798)]
-  [EbxFieldMetaAttribute((ushort)16627, (uint)740, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 740, null, false, 0)]
   [FieldIndexAttribute(1)]
   public int ControllerId { get { return _ControllerId; } set { _ControllerId=value; } }
 
   [HashAttribute(1009982918)]
-  [EbxFieldMetaAttribute((ushort)16627, (uint)744, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 744, null, false, 0)]
   [FieldIndexAttribute(4)]
   public int TeamId { get { return _TeamId; } set { _TeamId=value; } }
 
   [HashAttribute(-1063837996)]
-  [EbxFieldMetaAttribute((ushort)16627, (uint)748, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 748, null, false, 0)]
   [FieldIndexAttribute(0)]
   public int UserId { get { return _UserId; } set { _UserId=value; } }
 
   [HashAttribute(1884130973)]
-  [EbxFieldMetaAttribute((ushort)16627, (uint)752, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 752, null, false, 0)]
   [FieldIndexAttribute(6)]
   public int InjuryType { get { return _InjuryType; } set { _InjuryType=value; } }
 
@@ -252,27 +252,27 @@ public  class HumanControlledPlayerFrame : global::Sdk.Ebx.DataContainer {
   /// changing this code as well as the C# type.
   /// </summary>
   [HashAttribute(-720052530)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)756, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 756, null, false, 0)]
   [FieldIndexAttribute(44)]
   public float AdaptiveSwitchingStartToSearchAngle { get { return _AdaptiveSwitchingStartToSearchAngle; } set { _AdaptiveSwitchingStartToSearchAngle=value; } }
 
   [HashAttribute(-446080870)]
-  [EbxFieldMetaAttribute((ushort)16627, (uint)760, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 760, null, false, 0)]
   [FieldIndexAttribute(72)]
   public int VirtualProPlayerId { get { return _VirtualProPlayerId; } set { _VirtualProPlayerId=value; } }
 
   [HashAttribute(-1479030723)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)764, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 764, null, false, 0)]
   [FieldIndexAttribute(9)]
   public float ShortTermFatigue { get { return _ShortTermFatigue; } set { _ShortTermFatigue=value; } }
 
   [HashAttribute(1482752731)]
-  [EbxFieldMetaAttribute((ushort)16627, (uint)768, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 768, null, false, 0)]
   [FieldIndexAttribute(38)]
   public int PlayerHighlightIndicatorStatus { get { return _PlayerHighlightIndicatorStatus; } set { _PlayerHighlightIndicatorStatus=value; } }
 
   [HashAttribute(1259318990)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)772, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 772, null, false, 0)]
   [FieldIndexAttribute(14)]
   public float FacingAngle { get { return _FacingAngle; } set { _FacingAngle=value; } }
 
@@ -282,67 +282,67 @@ public  class HumanControlledPlayerFrame : global::Sdk.Ebx.DataContainer {
   /// here links a value to its partner.
   /// </summary>
   [HashAttribute(536455707)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)776, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 776, null, false, 0)]
   [FieldIndexAttribute(53)]
   public float Percentage_PressingIndicator_1 { get { return _Percentage_PressingIndicator_1; } set { _Percentage_PressingIndicator_1=value; } }
 
   [HashAttribute(-441162681)]
-  [EbxFieldMetaAttribute((ushort)16627, (uint)780, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 780, null, false, 0)]
   [FieldIndexAttribute(67)]
   public int UserType { get { return _UserType; } set { _UserType=value; } }
 
   [HashAttribute(1748439494)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)784, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 784, null, false, 0)]
   [FieldIndexAttribute(58)]
   public float Percentage_PressingIndicator_2 { get { return _Percentage_PressingIndicator_2; } set { _Percentage_PressingIndicator_2=value; } }
 
   [HashAttribute(1921342124)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)788, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 788, null, false, 0)]
   [FieldIndexAttribute(7)]
   public float ShotPower { get { return _ShotPower; } set { _ShotPower=value; } }
 
   [HashAttribute(-1630138660)]
-  [EbxFieldMetaAttribute((ushort)16627, (uint)792, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 792, null, false, 0)]
   [FieldIndexAttribute(50)]
   public int PlayerId_PressingIndicator_1 { get { return _PlayerId_PressingIndicator_1; } set { _PlayerId_PressingIndicator_1=value; } }
 
   [HashAttribute(253561923)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)796, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 796, null, false, 0)]
   [FieldIndexAttribute(43)]
   public float AdaptiveSwitchingStartToSearchDist { get { return _AdaptiveSwitchingStartToSearchDist; } set { _AdaptiveSwitchingStartToSearchDist=value; } }
 
   [HashAttribute(587382134)]
-  [EbxFieldMetaAttribute((ushort)16627, (uint)800, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 800, null, false, 0)]
   [FieldIndexAttribute(35)]
   public int PlatformIcon { get { return _PlatformIcon; } set { _PlatformIcon=value; } }
 
   [HashAttribute(1646638844)]
-  [EbxFieldMetaAttribute((ushort)16627, (uint)804, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 804, null, false, 0)]
   [FieldIndexAttribute(3)]
   public int PlayerId { get { return _PlayerId; } set { _PlayerId=value; } }
 
   [HashAttribute(-2092829578)]
-  [EbxFieldMetaAttribute((ushort)16627, (uint)808, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 808, null, false, 0)]
   [FieldIndexAttribute(39)]
   public int NextDefenderId { get { return _NextDefenderId; } set { _NextDefenderId=value; } }
 
   [HashAttribute(1947229446)]
-  [EbxFieldMetaAttribute((ushort)16627, (uint)812, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 812, null, false, 0)]
   [FieldIndexAttribute(55)]
   public int PlayerId_PressingIndicator_2 { get { return _PlayerId_PressingIndicator_2; } set { _PlayerId_PressingIndicator_2=value; } }
 
   [HashAttribute(-1055015811)]
-  [EbxFieldMetaAttribute((ushort)16627, (uint)816, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 816, null, false, 0)]
   [FieldIndexAttribute(18)]
   public int IndicatorScaleSetting { get { return _IndicatorScaleSetting; } set { _IndicatorScaleSetting=value; } }
 
   [HashAttribute(-1116536549)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)820, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 820, null, false, 0)]
   [FieldIndexAttribute(64)]
   public float ShotTimingSweetSpotScore { get { return _ShotTimingSweetSpotScore; } set { _ShotTimingSweetSpotScore=value; } }
 
   [HashAttribute(-935905180)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)824, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 824, null, false, 0)]
   [FieldIndexAttribute(17)]
   public float ScreenScale { get { return _ScreenScale; } set { _ScreenScale=value; } }
 
@@ -351,77 +351,77 @@ public  class HumanControlledPlayerFrame : global::Sdk.Ebx.DataContainer {
   /// value after 859 rather than reusing one.
   /// </summary>
   [HashAttribute(-1647068764)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)828, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 828, null, false, 0)]
   [FieldIndexAttribute(30)]
   public bool IsProCamera { get { return _IsProCamera; } set { _IsProCamera=value; } }
 
   [HashAttribute(-746936941)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)829, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 829, null, false, 0)]
   [FieldIndexAttribute(22)]
   public bool IsVeryTired { get { return _IsVeryTired; } set { _IsVeryTired=value; } }
 
   [HashAttribute(114081863)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)830, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 830, null, false, 0)]
   [FieldIndexAttribute(21)]
   public bool IsRedCarded { get { return _IsRedCarded; } set { _IsRedCarded=value; } }
 
   [HashAttribute(1174049610)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)831, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 831, null, false, 0)]
   [FieldIndexAttribute(68)]
   public bool ManagerPositiveFeedback { get { return _ManagerPositiveFeedback; } set { _ManagerPositiveFeedback=value; } }
 
   [HashAttribute(2002474794)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)832, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 832, null, false, 0)]
   [FieldIndexAttribute(5)]
   public bool ForceDisable { get { return _ForceDisable; } set { _ForceDisable=value; } }
 
   [HashAttribute(2073397834)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)833, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 833, null, false, 0)]
   [FieldIndexAttribute(19)]
   public bool ShowInputActive { get { return _ShowInputActive; } set { _ShowInputActive=value; } }
 
   [HashAttribute(1765749950)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)834, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 834, null, false, 0)]
   [FieldIndexAttribute(24)]
   public bool IsOffScreen { get { return _IsOffScreen; } set { _IsOffScreen=value; } }
 
   [HashAttribute(-467757079)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)835, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 835, null, false, 0)]
   [FieldIndexAttribute(52)]
   public bool IsPenalty_PressingIndicator_1 { get { return _IsPenalty_PressingIndicator_1; } set { _IsPenalty_PressingIndicator_1=value; } }
 
   [HashAttribute(-1050365514)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)836, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 836, null, false, 0)]
   [FieldIndexAttribute(36)]
   public bool IsIndicatorVisible { get { return _IsIndicatorVisible; } set { _IsIndicatorVisible=value; } }
 
   [HashAttribute(-1610272836)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)837, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 837, null, false, 0)]
   [FieldIndexAttribute(32)]
   public bool IsOnline { get { return _IsOnline; } set { _IsOnline=value; } }
 
   [HashAttribute(-629763985)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)838, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 838, null, false, 0)]
   [FieldIndexAttribute(37)]
   public bool IsSwitchingWheelActive { get { return _IsSwitchingWheelActive; } set { _IsSwitchingWheelActive=value; } }
 
   [HashAttribute(-1578862678)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)839, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 839, null, false, 0)]
   [FieldIndexAttribute(62)]
   public bool ShotTimingIndicatorEnable { get { return _ShotTimingIndicatorEnable; } set { _ShotTimingIndicatorEnable=value; } }
 
   [HashAttribute(-2044757477)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)840, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 840, null, false, 0)]
   [FieldIndexAttribute(26)]
   public bool IsVirtualPro { get { return _IsVirtualPro; } set { _IsVirtualPro=value; } }
 
   [HashAttribute(2132852251)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)841, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 841, null, false, 0)]
   [FieldIndexAttribute(27)]
   public bool IsSignatureAbilityActive { get { return _IsSignatureAbilityActive; } set { _IsSignatureAbilityActive=value; } }
 
   [HashAttribute(-1982194734)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)842, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 842, null, false, 0)]
   [FieldIndexAttribute(23)]
   public bool IsSpeakerOn { get { return _IsSpeakerOn; } set { _IsSpeakerOn=value; } }
 
@@ -430,87 +430,87 @@ public  class HumanControlledPlayerFrame : global::Sdk.Ebx.DataContainer {
   /// resolves what happens when both are set; that is left to whatever reads the frame.
   /// </summary>
   [HashAttribute(-1222313389)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)843, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 843, null, false, 0)]
   [FieldIndexAttribute(2)]
   public bool EnableAll { get { return _EnableAll; } set { _EnableAll=value; } }
 
   [HashAttribute(756786807)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)844, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 844, null, false, 0)]
   [FieldIndexAttribute(51)]
   public bool Show_PressingIndicator_1 { get { return _Show_PressingIndicator_1; } set { _Show_PressingIndicator_1=value; } }
 
   [HashAttribute(1238920289)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)845, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 845, null, false, 0)]
   [FieldIndexAttribute(57)]
   public bool IsPenalty_PressingIndicator_2 { get { return _IsPenalty_PressingIndicator_2; } set { _IsPenalty_PressingIndicator_2=value; } }
 
   [HashAttribute(928649151)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)846, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 846, null, false, 0)]
   [FieldIndexAttribute(56)]
   public bool Show_PressingIndicator_2 { get { return _Show_PressingIndicator_2; } set { _Show_PressingIndicator_2=value; } }
 
   [HashAttribute(-64067490)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)847, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 847, null, false, 0)]
   [FieldIndexAttribute(65)]
   public bool IsFeetIndicatorActive { get { return _IsFeetIndicatorActive; } set { _IsFeetIndicatorActive=value; } }
 
   [HashAttribute(1478375507)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)848, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 848, null, false, 0)]
   [FieldIndexAttribute(33)]
   public bool IsTORMETROGame { get { return _IsTORMETROGame; } set { _IsTORMETROGame=value; } }
 
   [HashAttribute(-866097998)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)849, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 849, null, false, 0)]
   [FieldIndexAttribute(46)]
   public bool PentaGKMovementActivated { get { return _PentaGKMovementActivated; } set { _PentaGKMovementActivated=value; } }
 
   [HashAttribute(-564235880)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)850, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 850, null, false, 0)]
   [FieldIndexAttribute(49)]
   public bool IsPartialTeamPress { get { return _IsPartialTeamPress; } set { _IsPartialTeamPress=value; } }
 
   [HashAttribute(-2127402644)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)851, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 851, null, false, 0)]
   [FieldIndexAttribute(8)]
   public bool EnablePowerBar { get { return _EnablePowerBar; } set { _EnablePowerBar=value; } }
 
   [HashAttribute(-739381777)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)852, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 852, null, false, 0)]
   [FieldIndexAttribute(20)]
   public bool IsYellowCarded { get { return _IsYellowCarded; } set { _IsYellowCarded=value; } }
 
   [HashAttribute(-287655950)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)853, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 853, null, false, 0)]
   [FieldIndexAttribute(63)]
   public bool ShotTimingLatePress { get { return _ShotTimingLatePress; } set { _ShotTimingLatePress=value; } }
 
   [HashAttribute(-1213432510)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)854, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 854, null, false, 0)]
   [FieldIndexAttribute(25)]
   public bool IsOffside { get { return _IsOffside; } set { _IsOffside=value; } }
 
   [HashAttribute(455330533)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)855, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 855, null, false, 0)]
   [FieldIndexAttribute(31)]
   public bool IsEndToEndCamera { get { return _IsEndToEndCamera; } set { _IsEndToEndCamera=value; } }
 
   [HashAttribute(794491956)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)856, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 856, null, false, 0)]
   [FieldIndexAttribute(75)]
   public bool IsDebugPositionManagerWidgetEnabled { get { return _IsDebugPositionManagerWidgetEnabled; } set { _IsDebugPositionManagerWidgetEnabled=value; } }
 
   [HashAttribute(-77355532)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)857, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 857, null, false, 0)]
   [FieldIndexAttribute(29)]
   public bool IsCalling2ndDefender { get { return _IsCalling2ndDefender; } set { _IsCalling2ndDefender=value; } }
 
   [HashAttribute(1208127598)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)858, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 858, null, false, 0)]
   [FieldIndexAttribute(28)]
   public bool IsCommsMessageActive { get { return _IsCommsMessageActive; } set { _IsCommsMessageActive=value; } }
 
   [HashAttribute(318986903)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)859, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 859, null, false, 0)]
   [FieldIndexAttribute(45)]
   public bool IsShowAdaptiveSwitching { get { return _IsShowAdaptiveSwitching; } set { _IsShowAdaptiveSwitching=value; } }
 

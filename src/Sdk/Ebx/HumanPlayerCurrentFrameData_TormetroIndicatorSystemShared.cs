@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// GUID: e314f95c-15cf-6a2c-2c86-04f1ad7b486f
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)112, "TormetroIndicatorSystemShared")]
+    [EbxClassMetaAttribute(49, 16, 112, "TormetroIndicatorSystemShared")]
     [GuidAttribute("e314f95c-15cf-6a2c-2c86-04f1ad7b486f")]
     [HashAttribute(150576424)]
     public class HumanPlayerCurrentFrameData : DataContainer
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id
         {
@@ -62,7 +62,7 @@ namespace Sdk.Ebx
         /// data.
         /// </summary>
         [HashAttribute(-441162681)]
-        [EbxFieldMetaAttribute((ushort)16627, 24, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 24, null, false, 0)]
         [FieldIndexAttribute(6)]
         public int Usertype
         {
@@ -80,7 +80,7 @@ namespace Sdk.Ebx
         /// with its own hash.
         /// </summary>
         [HashAttribute(1646638844)]
-        [EbxFieldMetaAttribute((ushort)16627, 28, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 28, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int PlayerId
         {
@@ -98,7 +98,7 @@ namespace Sdk.Ebx
         /// differ.
         /// </summary>
         [HashAttribute(-186998613)]
-        [EbxFieldMetaAttribute((ushort)16418, 32, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 32, null, false, 0)]
         [FieldIndexAttribute(7)]
         public LinearTransform IndicatorWorldTransform
         {
@@ -112,7 +112,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-883002515)]
-        [EbxFieldMetaAttribute((ushort)16418, 96, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 96, null, false, 0)]
         [FieldIndexAttribute(3)]
         public Vec3 DeviceColor
         {
@@ -129,7 +129,7 @@ namespace Sdk.Ebx
         /// The fatigue value is stored as read. No range is enforced here.
         /// </summary>
         [HashAttribute(-1479030723)]
-        [EbxFieldMetaAttribute((ushort)16691, 112, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 112, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float ShortTermFatigue
         {
@@ -146,7 +146,7 @@ namespace Sdk.Ebx
         /// The three flags have indices 0, 5 and 4 respectively, not their declaration order.
         /// </summary>
         [HashAttribute(215033210)]
-        [EbxFieldMetaAttribute((ushort)16547, 116, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 116, null, false, 0)]
         [FieldIndexAttribute(0)]
         public bool IsValid
         {
@@ -160,7 +160,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-444445547)]
-        [EbxFieldMetaAttribute((ushort)16547, 117, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 117, null, false, 0)]
         [FieldIndexAttribute(5)]
         public bool IsUserLockIndicator
         {
@@ -174,7 +174,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-746936941)]
-        [EbxFieldMetaAttribute((ushort)16547, 118, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 118, null, false, 0)]
         [FieldIndexAttribute(4)]
         public bool IsVeryTired
         {
@@ -219,7 +219,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// GUID: f84330e3-383e-0e3f-d20b-ebf50ff96c2f
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)0, "AnimationCommon")]
+    [EbxClassMetaAttribute(48, 8, 0, "AnimationCommon")]
     [GuidAttribute("f84330e3-383e-0e3f-d20b-ebf50ff96c2f")]
     [HashAttribute(-1536075756)]
     public class IAchievePose
@@ -240,7 +240,7 @@ namespace Sdk.Ebx
         [DisplayNameAttribute("Guid")]
         [CategoryAttribute("Annotations")]
         [EditorAttribute("Struct")]
-        [EbxFieldMetaAttribute((ushort)24918, 1, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24918, 1, null, false, 0)]
         [FieldIndexAttribute(-1)]
         public AssetClassGuid __InstanceGuid
         {
@@ -276,7 +276,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// GUID: ced00dec-2d8b-55bd-6d70-74fafdb5bd9e
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)0, "AnimationCore")]
+    [EbxClassMetaAttribute(48, 8, 0, "AnimationCore")]
     [GuidAttribute("ced00dec-2d8b-55bd-6d70-74fafdb5bd9e")]
     [HashAttribute(-465290940)]
     public class IActorAsset
@@ -296,7 +296,7 @@ namespace Sdk.Ebx
         [DisplayNameAttribute("Guid")]
         [CategoryAttribute("Annotations")]
         [EditorAttribute("Struct")]
-        [EbxFieldMetaAttribute((ushort)24918, 1, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24918, 1, null, false, 0)]
         [FieldIndexAttribute(-1)]
         public AssetClassGuid __InstanceGuid
         {
@@ -328,7 +328,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// GUID: 1af002e2-e231-1d34-3e4b-4488e7add592
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)0, "AnimationCore")]
+    [EbxClassMetaAttribute(48, 8, 0, "AnimationCore")]
     [GuidAttribute("1af002e2-e231-1d34-3e4b-4488e7add592")]
     [HashAttribute(-1757202790)]
     public class IAnimatableListener
@@ -348,7 +348,7 @@ namespace Sdk.Ebx
         [DisplayNameAttribute("Guid")]
         [CategoryAttribute("Annotations")]
         [EditorAttribute("Struct")]
-        [EbxFieldMetaAttribute((ushort)24918, 1, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24918, 1, null, false, 0)]
         [FieldIndexAttribute(-1)]
         public AssetClassGuid __InstanceGuid
         {
@@ -380,7 +380,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// GUID: 4c7b77ef-43b9-debe-e09e-de7689a908c5
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)0, "GameplayTimeline")]
+    [EbxClassMetaAttribute(48, 8, 0, "GameplayTimeline")]
     [GuidAttribute("4c7b77ef-43b9-debe-e09e-de7689a908c5")]
     [HashAttribute(-2105375123)]
     public class IAnimatableProvider
@@ -400,7 +400,7 @@ namespace Sdk.Ebx
         [DisplayNameAttribute("Guid")]
         [CategoryAttribute("Annotations")]
         [EditorAttribute("Struct")]
-        [EbxFieldMetaAttribute((ushort)24918, 1, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24918, 1, null, false, 0)]
         [FieldIndexAttribute(-1)]
         public AssetClassGuid __InstanceGuid
         {
@@ -432,7 +432,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// GUID: 559c271b-5d30-e877-5f3d-cc3be2599263
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)0, "AnimationEcs")]
+    [EbxClassMetaAttribute(48, 8, 0, "AnimationEcs")]
     [GuidAttribute("559c271b-5d30-e877-5f3d-cc3be2599263")]
     [HashAttribute(-1595616726)]
     public class IAnimationEcsEntityHandleValueAsset
@@ -452,7 +452,7 @@ namespace Sdk.Ebx
         [DisplayNameAttribute("Guid")]
         [CategoryAttribute("Annotations")]
         [EditorAttribute("Struct")]
-        [EbxFieldMetaAttribute((ushort)24918, 1, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24918, 1, null, false, 0)]
         [FieldIndexAttribute(-1)]
         public AssetClassGuid __InstanceGuid
         {
@@ -484,7 +484,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// GUID: 6093996b-3107-e333-b189-d7f89c9f9e2f
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)0, "AnimationBase")]
+    [EbxClassMetaAttribute(48, 8, 0, "AnimationBase")]
     [GuidAttribute("6093996b-3107-e333-b189-d7f89c9f9e2f")]
     [HashAttribute(1883213376)]
     public class IAnimationRuntimeModule
@@ -504,7 +504,7 @@ namespace Sdk.Ebx
         [DisplayNameAttribute("Guid")]
         [CategoryAttribute("Annotations")]
         [EditorAttribute("Struct")]
-        [EbxFieldMetaAttribute((ushort)24918, 1, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24918, 1, null, false, 0)]
         [FieldIndexAttribute(-1)]
         public AssetClassGuid __InstanceGuid
         {
@@ -536,7 +536,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// GUID: 697c0127-a958-628a-11a9-2d3132c95a22
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)0, "AnimationCore")]
+    [EbxClassMetaAttribute(48, 8, 0, "AnimationCore")]
     [GuidAttribute("697c0127-a958-628a-11a9-2d3132c95a22")]
     [HashAttribute(-1134986507)]
     public class IAssetChoiceCommitter
@@ -556,7 +556,7 @@ namespace Sdk.Ebx
         [DisplayNameAttribute("Guid")]
         [CategoryAttribute("Annotations")]
         [EditorAttribute("Struct")]
-        [EbxFieldMetaAttribute((ushort)24918, 1, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24918, 1, null, false, 0)]
         [FieldIndexAttribute(-1)]
         public AssetClassGuid __InstanceGuid
         {
@@ -588,7 +588,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// GUID: 4574bbee-69d4-7ebb-aad5-1def27ad3c0d
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)0, "AnimationCore")]
+    [EbxClassMetaAttribute(48, 8, 0, "AnimationCore")]
     [GuidAttribute("4574bbee-69d4-7ebb-aad5-1def27ad3c0d")]
     [HashAttribute(445226232)]
     public class IAssetChooser
@@ -608,7 +608,7 @@ namespace Sdk.Ebx
         [DisplayNameAttribute("Guid")]
         [CategoryAttribute("Annotations")]
         [EditorAttribute("Struct")]
-        [EbxFieldMetaAttribute((ushort)24918, 1, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24918, 1, null, false, 0)]
         [FieldIndexAttribute(-1)]
         public AssetClassGuid __InstanceGuid
         {
@@ -640,7 +640,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// GUID: 911ca67f-7cda-6579-382e-5612d3189711
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)0, "AnimationCore")]
+    [EbxClassMetaAttribute(48, 8, 0, "AnimationCore")]
     [GuidAttribute("911ca67f-7cda-6579-382e-5612d3189711")]
     [HashAttribute(-1687466729)]
     public class IAssetRefValueAsset
@@ -660,7 +660,7 @@ namespace Sdk.Ebx
         [DisplayNameAttribute("Guid")]
         [CategoryAttribute("Annotations")]
         [EditorAttribute("Struct")]
-        [EbxFieldMetaAttribute((ushort)24918, 1, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24918, 1, null, false, 0)]
         [FieldIndexAttribute(-1)]
         public AssetClassGuid __InstanceGuid
         {
@@ -692,7 +692,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// GUID: cc7e996a-ff00-cbc0-dcd0-9f3f50e55d57
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "SportsZALLENIXCoreRuntime")]
+    [EbxClassMetaAttribute(49, 4, 0, "SportsZALLENIXCoreRuntime")]
     [GuidAttribute("cc7e996a-ff00-cbc0-dcd0-9f3f50e55d57")]
     [HashAttribute(991069985)]
     public class IZallenixServiceBase
@@ -712,7 +712,7 @@ namespace Sdk.Ebx
         [DisplayNameAttribute("Guid")]
         [CategoryAttribute("Annotations")]
         [EditorAttribute("Struct")]
-        [EbxFieldMetaAttribute((ushort)24918, 1, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24918, 1, null, false, 0)]
         [FieldIndexAttribute(-1)]
         public AssetClassGuid __InstanceGuid
         {
@@ -744,7 +744,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// GUID: f2c509ae-3a9a-1796-bc8b-4ae695b3a7bd
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)0, "Skeleton")]
+    [EbxClassMetaAttribute(48, 8, 0, "Skeleton")]
     [GuidAttribute("f2c509ae-3a9a-1796-bc8b-4ae695b3a7bd")]
     [HashAttribute(-602773760)]
     public class IBaseMappingTemplate
@@ -764,7 +764,7 @@ namespace Sdk.Ebx
         [DisplayNameAttribute("Guid")]
         [CategoryAttribute("Annotations")]
         [EditorAttribute("Struct")]
-        [EbxFieldMetaAttribute((ushort)24918, 1, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24918, 1, null, false, 0)]
         [FieldIndexAttribute(-1)]
         public AssetClassGuid __InstanceGuid
         {
@@ -796,7 +796,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// GUID: 66bcb7e0-52a7-4ecc-f7b1-ac1cff34d6d0
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)32, "WorldBase")]
+    [EbxClassMetaAttribute(34, 4, 32, "WorldBase")]
     [GuidAttribute("66bcb7e0-52a7-4ecc-f7b1-ac1cff34d6d0")]
     [HashAttribute(-1962154801)]
     public class IBLDynamicState
@@ -835,7 +835,7 @@ namespace Sdk.Ebx
         /// below the cull distance.
         /// </summary>
         [HashAttribute(-177539822)]
-        [EbxFieldMetaAttribute((ushort)16691, 0, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 0, null, false, 0)]
         [FieldIndexAttribute(10)]
         public float CullDistance
         {
@@ -849,7 +849,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1200160372)]
-        [EbxFieldMetaAttribute((ushort)16691, 4, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 4, null, false, 0)]
         [FieldIndexAttribute(11)]
         public float FadeDistance
         {
@@ -863,7 +863,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1656188002)]
-        [EbxFieldMetaAttribute((ushort)16643, 8, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 8, null, false, 0)]
         [FieldIndexAttribute(3)]
         public uint RefreshCounter
         {
@@ -881,7 +881,7 @@ namespace Sdk.Ebx
         /// set.
         /// </summary>
         [HashAttribute(1749323153)]
-        [EbxFieldMetaAttribute((ushort)16691, 12, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 12, null, false, 0)]
         [FieldIndexAttribute(9)]
         public float FadeScreenArea
         {
@@ -895,7 +895,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1153668757)]
-        [EbxFieldMetaAttribute((ushort)16691, 16, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 16, null, false, 0)]
         [FieldIndexAttribute(8)]
         public float CullScreenArea
         {
@@ -909,7 +909,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1136165402)]
-        [EbxFieldMetaAttribute((ushort)16691, 20, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 20, null, false, 0)]
         [FieldIndexAttribute(7)]
         public float InfluenceMax
         {
@@ -923,7 +923,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1377775483)]
-        [EbxFieldMetaAttribute((ushort)16547, 24, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 24, null, false, 0)]
         [FieldIndexAttribute(0)]
         public bool Enabled
         {
@@ -937,7 +937,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(2122573011)]
-        [EbxFieldMetaAttribute((ushort)16547, 25, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 25, null, false, 0)]
         [FieldIndexAttribute(12)]
         public bool AllowGlobalCullFadeScale
         {
@@ -951,7 +951,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1532746847)]
-        [EbxFieldMetaAttribute((ushort)16547, 26, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 26, null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool IsVisible
         {
@@ -965,7 +965,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-492324158)]
-        [EbxFieldMetaAttribute((ushort)16547, 27, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 27, null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool ForceRefresh
         {
@@ -979,7 +979,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1806182276)]
-        [EbxFieldMetaAttribute((ushort)16547, 28, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 28, null, false, 0)]
         [FieldIndexAttribute(4)]
         public bool IsEditorVisible
         {
@@ -997,7 +997,7 @@ namespace Sdk.Ebx
         /// primitive codes used by the other fields.
         /// </summary>
         [HashAttribute(-1813797846)]
-        [EbxFieldMetaAttribute((ushort)34, 30, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 30, null, false, 0)]
         [FieldIndexAttribute(5)]
         public WasVisibleHandle RenderVisibleStartHandle
         {
@@ -1013,7 +1013,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(547919842)]
-        [EbxFieldMetaAttribute((ushort)34, 34, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 34, null, false, 0)]
         [FieldIndexAttribute(6)]
         public WasVisibleHandle RenderVisibleEndHandle
         {
@@ -1092,7 +1092,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// GUID: a79bdadc-6ab8-89d7-10e3-673542d06e97
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)0, "AnimationMotionSynthesis")]
+    [EbxClassMetaAttribute(48, 8, 0, "AnimationMotionSynthesis")]
     [GuidAttribute("a79bdadc-6ab8-89d7-10e3-673542d06e97")]
     [HashAttribute(-1481537069)]
     public class IBlendedCurveSampler
@@ -1112,7 +1112,7 @@ namespace Sdk.Ebx
         [DisplayNameAttribute("Guid")]
         [CategoryAttribute("Annotations")]
         [EditorAttribute("Struct")]
-        [EbxFieldMetaAttribute((ushort)24918, 1, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24918, 1, null, false, 0)]
         [FieldIndexAttribute(-1)]
         public AssetClassGuid __InstanceGuid
         {
@@ -1144,7 +1144,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// GUID: 121f129f-ff09-9d7e-4d32-e61367aa51d9
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)0, "AnimationCore")]
+    [EbxClassMetaAttribute(48, 8, 0, "AnimationCore")]
     [GuidAttribute("121f129f-ff09-9d7e-4d32-e61367aa51d9")]
     [HashAttribute(154014043)]
     public class IBlendValueAsset
@@ -1164,7 +1164,7 @@ namespace Sdk.Ebx
         [DisplayNameAttribute("Guid")]
         [CategoryAttribute("Annotations")]
         [EditorAttribute("Struct")]
-        [EbxFieldMetaAttribute((ushort)24918, 1, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24918, 1, null, false, 0)]
         [FieldIndexAttribute(-1)]
         public AssetClassGuid __InstanceGuid
         {

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "WorldRender")]
+	[EbxClassMetaAttribute(16517, 4, 4, "WorldRender")]
 	[GuidAttribute("e3c10c03-6ffd-420d-fe9a-90d0322819b4")]
 	[HashAttribute(55627133)]
 	public enum IBLGBufferFormat : int {

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "WorldRender")]
+	[EbxClassMetaAttribute(16517, 4, 4, "WorldRender")]
 	[GuidAttribute("5d256e3b-67f2-a400-2ee2-661e919639c9")]
 	[HashAttribute(2021166235)]
 	public enum IBLNormalizationDeringingMode : int {

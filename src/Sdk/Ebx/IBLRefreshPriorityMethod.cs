@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "WorldRender")]
+	[EbxClassMetaAttribute(16517, 4, 4, "WorldRender")]
 	[GuidAttribute("314e261e-bcf4-3b6c-9a82-99e1c61d9226")]
 	[HashAttribute(-214431632)]
 	public enum IBLRefreshPriorityMethod : int {

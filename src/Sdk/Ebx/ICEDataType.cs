@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "InGameCameraEditorShared")]
+	[EbxClassMetaAttribute(16517, 4, 4, "InGameCameraEditorShared")]
 	[GuidAttribute("cebbf445-7114-220f-c49a-3685e99099e5")]
 	[HashAttribute(-1808494651)]
 	public enum ICEDataType : int {

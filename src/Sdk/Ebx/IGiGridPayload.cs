@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Base for grid payload types, carrying only an instance Guid used by the tool.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "GiGridBase")]
+    [EbxClassMeta(49, 4, 0, "GiGridBase")]
     [Guid("58e5dd7e-2830-8da3-3b0e-696b11717973")]
     [Hash(1189717842)]
     public class IGiGridPayload

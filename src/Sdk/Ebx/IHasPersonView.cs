@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 /// This type declares no data fields of its own. It carries only the per-instance guid, which
 /// SetInstanceGuid assigns and both getters read back.
 /// </summary>
-[EbxClassMeta((ushort)48, (byte)8, (ushort)0, "GameplaySim")]
+[EbxClassMeta(48, 8, 0, "GameplaySim")]
 [Guid("48c8284d-6fc7-831e-07ed-034fca3e822d")]
 [Hash(-1367074689)]
 public class IHasPersonView {
@@ -14,7 +14,7 @@ public class IHasPersonView {
     [DisplayName("Guid")]
     [Category("Annotations")]
     [Editor("Struct")]
-    [EbxFieldMeta((ushort)24918, 1u, null, false, (ushort)0)]
+    [EbxFieldMeta(24918, 1u, null, false, 0)]
     [FieldIndex(-1)]
     public AssetClassGuid __InstanceGuid => __Guid;
 

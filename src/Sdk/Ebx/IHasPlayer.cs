@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 /// This type declares no data fields of its own. It carries only the per-instance guid, which
 /// SetInstanceGuid assigns and both getters read back.
 /// </summary>
-[EbxClassMeta((ushort)48, (byte)8, (ushort)0, "GameplaySim")]
+[EbxClassMeta(48, 8, 0, "GameplaySim")]
 [Guid("326666d2-6767-31ef-951e-26b92d0d12a4")]
 [Hash(1242208611)]
 public class IHasPlayer {
@@ -14,7 +14,7 @@ public class IHasPlayer {
     [DisplayName("Guid")]
     [Category("Annotations")]
     [Editor("Struct")]
-    [EbxFieldMeta((ushort)24918, 1u, null, false, (ushort)0)]
+    [EbxFieldMeta(24918, 1u, null, false, 0)]
     [FieldIndex(-1)]
     public AssetClassGuid __InstanceGuid => __Guid;
 

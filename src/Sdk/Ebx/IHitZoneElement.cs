@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 /// This type declares no data fields of its own. It carries only the per-instance guid, which
 /// SetInstanceGuid assigns and both getters read back.
 /// </summary>
-[EbxClassMeta((ushort)48, (byte)8, (ushort)0, "Interact")]
+[EbxClassMeta(48, 8, 0, "Interact")]
 [Guid("80275421-5cb0-d6ca-5a44-9e503f203ce6")]
 [Hash(-1491945290)]
 public class IHitZoneElement {
@@ -14,7 +14,7 @@ public class IHitZoneElement {
     [DisplayName("Guid")]
     [Category("Annotations")]
     [Editor("Struct")]
-    [EbxFieldMeta((ushort)24918, 1u, null, false, (ushort)0)]
+    [EbxFieldMeta(24918, 1u, null, false, 0)]
     [FieldIndex(-1)]
     public AssetClassGuid __InstanceGuid => __Guid;
 

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 /// This type declares no data fields of its own. It carries only the per-instance guid, which
 /// SetInstanceGuid assigns and both getters read back unchanged.
 /// </summary>
-[EbxClassMeta((ushort)48, (byte)8, (ushort)0, "AnimationExpressions")]
+[EbxClassMeta(48, 8, 0, "AnimationExpressions")]
 [Guid("016a04c8-b6de-f3f3-714e-0acc5d5047b3")]
 [Hash(1489437030)]
 public class IHotswapNeedsFactoryBuild {
@@ -14,7 +14,7 @@ public class IHotswapNeedsFactoryBuild {
     [DisplayName("Guid")]
     [Category("Annotations")]
     [Editor("Struct")]
-    [EbxFieldMeta((ushort)24918, 1u, null, false, (ushort)0)]
+    [EbxFieldMeta(24918, 1u, null, false, 0)]
     [FieldIndex(-1)]
     public AssetClassGuid __InstanceGuid => __Guid;
 

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 /// This type declares no data fields of its own. It carries only the per-instance guid, which
 /// SetInstanceGuid assigns and both getters read back.
 /// </summary>
-[EbxClassMeta((ushort)48, (byte)8, (ushort)0, "AnimationCore")]
+[EbxClassMeta(48, 8, 0, "AnimationCore")]
 [Guid("520d9417-558a-6fae-694c-724f80bf3ece")]
 [Hash(-736381388)]
 public class IInitialState {
@@ -14,7 +14,7 @@ public class IInitialState {
     [DisplayName("Guid")]
     [Category("Annotations")]
     [Editor("Struct")]
-    [EbxFieldMeta((ushort)24918, 1u, null, false, (ushort)0)]
+    [EbxFieldMeta(24918, 1u, null, false, 0)]
     [FieldIndex(-1)]
     public AssetClassGuid __InstanceGuid => __Guid;
 

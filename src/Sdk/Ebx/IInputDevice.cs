@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 /// This is the base of IKeyboard, IMouse and IMotion, so the guid field and its accessors here
 /// serve all three device types.
 /// </summary>
-[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Input")]
+[EbxClassMeta(49, 4, 0, "Input")]
 [Guid("e76f12a6-d26e-a84e-559a-16ee1ca64150")]
 [Hash(-21513825)]
 public class IInputDevice {
@@ -14,7 +14,7 @@ public class IInputDevice {
     [DisplayName("Guid")]
     [Category("Annotations")]
     [Editor("Struct")]
-    [EbxFieldMeta((ushort)24918, 1u, null, false, (ushort)0)]
+    [EbxFieldMeta(24918, 1u, null, false, 0)]
     [FieldIndex(-1)]
     public AssetClassGuid __InstanceGuid => __Guid;
 

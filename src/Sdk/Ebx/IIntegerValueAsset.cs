@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 /// This type declares no data fields of its own. It carries only the per-instance guid, which
 /// SetInstanceGuid assigns and both getters read back unchanged.
 /// </summary>
-[EbxClassMeta((ushort)48, (byte)8, (ushort)0, "AnimationCore")]
+[EbxClassMeta(48, 8, 0, "AnimationCore")]
 [Guid("b622e918-6965-e3e5-ba4d-d188b82cd406")]
 [Hash(-1204001019)]
 public class IIntegerValueAsset {
@@ -14,7 +14,7 @@ public class IIntegerValueAsset {
     [DisplayName("Guid")]
     [Category("Annotations")]
     [Editor("Struct")]
-    [EbxFieldMeta((ushort)24918, 1u, null, false, (ushort)0)]
+    [EbxFieldMeta(24918, 1u, null, false, 0)]
     [FieldIndex(-1)]
     public AssetClassGuid __InstanceGuid => __Guid;
 

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 /// This type declares no data fields of its own. It carries only the per-instance guid, which
 /// SetInstanceGuid assigns and both getters read back unchanged.
 /// </summary>
-[EbxClassMeta((ushort)48, (byte)8, (ushort)0, "AnimationBase")]
+[EbxClassMeta(48, 8, 0, "AnimationBase")]
 [Guid("e9f52d97-a287-a099-6f0f-61bb63e6a3f1")]
 [Hash(-1339793930)]
 public class IInvalidatableAsset {
@@ -14,7 +14,7 @@ public class IInvalidatableAsset {
     [DisplayName("Guid")]
     [Category("Annotations")]
     [Editor("Struct")]
-    [EbxFieldMeta((ushort)24918, 1u, null, false, (ushort)0)]
+    [EbxFieldMeta(24918, 1u, null, false, 0)]
     [FieldIndex(-1)]
     public AssetClassGuid __InstanceGuid => __Guid;
 

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 /// This type declares no data fields of its own. It carries only the per-instance guid, which
 /// SetInstanceGuid assigns and both getters read back.
 /// </summary>
-[EbxClassMeta((ushort)48, (byte)8, (ushort)0, "GameplaySim")]
+[EbxClassMeta(48, 8, 0, "GameplaySim")]
 [Guid("8c2525fa-f07c-617c-0cf6-9f9239505231")]
 [Hash(-1143005114)]
 public class IIsAnimated {
@@ -14,7 +14,7 @@ public class IIsAnimated {
     [DisplayName("Guid")]
     [Category("Annotations")]
     [Editor("Struct")]
-    [EbxFieldMeta((ushort)24918, 1u, null, false, (ushort)0)]
+    [EbxFieldMeta(24918, 1u, null, false, 0)]
     [FieldIndex(-1)]
     public AssetClassGuid __InstanceGuid => __Guid;
 

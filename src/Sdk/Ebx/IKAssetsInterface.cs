@@ -2,10 +2,10 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Type.EBX= Sdk.Ebx.AntAsset
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)176, "AnimationTORMETRODataCodeGen")]
+    [EbxClassMeta(48, 8, 176, "AnimationTORMETRODataCodeGen")]
     [Guid("02b36d8b-189f-63ac-2676-b82a41a11ce9")]
     [TypeInfoGuid("63ac189f-7626-2ab8-41a1-1ce999ba18d1")]
-    [Hash((uint)3374180501)]
+    [Hash(3374180501)]
     public unsafe class IKAssetsInterface : global::Sdk.Ebx.AntAsset {
 
         /// <summary>
@@ -18,9 +18,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [Hash((uint)2224120765)]
-        [EbxFieldMeta((ushort)49, (uint)40, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [FieldIndex((int)1)]
+        [Hash(2224120765)]
+        [EbxFieldMeta(49, 40, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
+        [FieldIndex(1)]
         public PointerRef BallToLeftHandOffset {
             // Plain pass-through to the backing field, so the tool reads and writes the stored
             // reference as is.
@@ -37,9 +37,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [Hash((uint)1731053332)]
-        [EbxFieldMeta((ushort)49, (uint)48, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [FieldIndex((int)2)]
+        [Hash(1731053332)]
+        [EbxFieldMeta(49, 48, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
+        [FieldIndex(2)]
         public PointerRef BallToRightHandOffset {
             get => this._BallToRightHandOffset;
             set => this._BallToRightHandOffset = value;
@@ -50,9 +50,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [Hash((uint)2168089478)]
-        [EbxFieldMeta((ushort)49, (uint)56, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [FieldIndex((int)3)]
+        [Hash(2168089478)]
+        [EbxFieldMeta(49, 56, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
+        [FieldIndex(3)]
         public PointerRef EffectorRelativeJointOffset {
             get => this._EffectorRelativeJointOffset;
             set => this._EffectorRelativeJointOffset = value;
@@ -63,9 +63,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [Hash((uint)633533508)]
-        [EbxFieldMeta((ushort)49, (uint)64, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [FieldIndex((int)4)]
+        [Hash(633533508)]
+        [EbxFieldMeta(49, 64, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
+        [FieldIndex(4)]
         public PointerRef MirrorIKTag {
             get => this._MirrorIKTag;
             set => this._MirrorIKTag = value;
@@ -80,9 +80,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [Hash((uint)138907020)]
-        [EbxFieldMeta((ushort)49, (uint)72, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [FieldIndex((int)5)]
+        [Hash(138907020)]
+        [EbxFieldMeta(49, 72, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
+        [FieldIndex(5)]
         public PointerRef MyAnimID {
             get => this._MyAnimID;
             set => this._MyAnimID = value;
@@ -93,9 +93,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [Hash((uint)147473905)]
-        [EbxFieldMeta((ushort)49, (uint)80, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [FieldIndex((int)6)]
+        [Hash(147473905)]
+        [EbxFieldMeta(49, 80, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
+        [FieldIndex(6)]
         public PointerRef BallAnimID {
             get => this._BallAnimID;
             set => this._BallAnimID = value;
@@ -106,9 +106,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [Hash((uint)1052299628)]
-        [EbxFieldMeta((ushort)49, (uint)88, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [FieldIndex((int)7)]
+        [Hash(1052299628)]
+        [EbxFieldMeta(49, 88, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
+        [FieldIndex(7)]
         public PointerRef HoldBallRightWristToLeftWristOffset {
             get => this._HoldBallRightWristToLeftWristOffset;
             set => this._HoldBallRightWristToLeftWristOffset = value;
@@ -119,9 +119,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [Hash((uint)454596747)]
-        [EbxFieldMeta((ushort)49, (uint)96, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [FieldIndex((int)8)]
+        [Hash(454596747)]
+        [EbxFieldMeta(49, 96, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
+        [FieldIndex(8)]
         public PointerRef ShouldTrophyLeftHandBeNegative {
             get => this._ShouldTrophyLeftHandBeNegative;
             set => this._ShouldTrophyLeftHandBeNegative = value;
@@ -132,9 +132,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [Hash((uint)1216107422)]
-        [EbxFieldMeta((ushort)49, (uint)104, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [FieldIndex((int)9)]
+        [Hash(1216107422)]
+        [EbxFieldMeta(49, 104, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
+        [FieldIndex(9)]
         public PointerRef TrophyHandsMicroAdjustOffset {
             get => this._TrophyHandsMicroAdjustOffset;
             set => this._TrophyHandsMicroAdjustOffset = value;
@@ -145,9 +145,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [Hash((uint)2397490858)]
-        [EbxFieldMeta((ushort)49, (uint)112, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [FieldIndex((int)10)]
+        [Hash(2397490858)]
+        [EbxFieldMeta(49, 112, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
+        [FieldIndex(10)]
         public PointerRef PropToLeftHandAltOffset {
             get => this._PropToLeftHandAltOffset;
             set => this._PropToLeftHandAltOffset = value;
@@ -158,9 +158,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [Hash((uint)4247898959)]
-        [EbxFieldMeta((ushort)49, (uint)120, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [FieldIndex((int)11)]
+        [Hash(4247898959)]
+        [EbxFieldMeta(49, 120, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
+        [FieldIndex(11)]
         public PointerRef PropToRightHandAltOffset {
             get => this._PropToRightHandAltOffset;
             set => this._PropToRightHandAltOffset = value;
@@ -171,9 +171,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [Hash((uint)1819183609)]
-        [EbxFieldMeta((ushort)49, (uint)128, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [FieldIndex((int)12)]
+        [Hash(1819183609)]
+        [EbxFieldMeta(49, 128, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
+        [FieldIndex(12)]
         public PointerRef EnforceMinTrophyYHandOffset {
             get => this._EnforceMinTrophyYHandOffset;
             set => this._EnforceMinTrophyYHandOffset = value;
@@ -188,9 +188,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [Hash((uint)2103653216)]
-        [EbxFieldMeta((ushort)49, (uint)136, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [FieldIndex((int)13)]
+        [Hash(2103653216)]
+        [EbxFieldMeta(49, 136, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
+        [FieldIndex(13)]
         public PointerRef MaxATFootplantToeSpeed {
             get => this._MaxATFootplantToeSpeed;
             set => this._MaxATFootplantToeSpeed = value;
@@ -201,9 +201,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [Hash((uint)1931638257)]
-        [EbxFieldMeta((ushort)49, (uint)144, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [FieldIndex((int)14)]
+        [Hash(1931638257)]
+        [EbxFieldMeta(49, 144, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
+        [FieldIndex(14)]
         public PointerRef ATFplantDisableBlendTicks {
             get => this._ATFplantDisableBlendTicks;
             set => this._ATFplantDisableBlendTicks = value;
@@ -214,9 +214,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [Hash((uint)930467298)]
-        [EbxFieldMeta((ushort)49, (uint)152, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [FieldIndex((int)15)]
+        [Hash(930467298)]
+        [EbxFieldMeta(49, 152, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
+        [FieldIndex(15)]
         public PointerRef ATFplantMaxHipsDisplace {
             get => this._ATFplantMaxHipsDisplace;
             set => this._ATFplantMaxHipsDisplace = value;
@@ -227,9 +227,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [Hash((uint)827137687)]
-        [EbxFieldMeta((ushort)49, (uint)160, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [FieldIndex((int)16)]
+        [Hash(827137687)]
+        [EbxFieldMeta(49, 160, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
+        [FieldIndex(16)]
         public PointerRef ATFplantMaxJointError {
             get => this._ATFplantMaxJointError;
             set => this._ATFplantMaxJointError = value;
@@ -240,9 +240,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [Hash((uint)599756637)]
-        [EbxFieldMeta((ushort)49, (uint)168, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [FieldIndex((int)17)]
+        [Hash(599756637)]
+        [EbxFieldMeta(49, 168, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
+        [FieldIndex(17)]
         public PointerRef ATFplantReplantJointError {
             get => this._ATFplantReplantJointError;
             set => this._ATFplantReplantJointError = value;
@@ -257,9 +257,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [Hash((uint)2783801106)]
-        [EbxFieldMeta((ushort)49, (uint)176, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [FieldIndex((int)18)]
+        [Hash(2783801106)]
+        [EbxFieldMeta(49, 176, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
+        [FieldIndex(18)]
         public PointerRef ATFplantLeftLegPlanted {
             get => this._ATFplantLeftLegPlanted;
             set => this._ATFplantLeftLegPlanted = value;
@@ -270,9 +270,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [Hash((uint)2469881265)]
-        [EbxFieldMeta((ushort)49, (uint)184, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [FieldIndex((int)19)]
+        [Hash(2469881265)]
+        [EbxFieldMeta(49, 184, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
+        [FieldIndex(19)]
         public PointerRef ATFplantLeftLegJustPlanted {
             get => this._ATFplantLeftLegJustPlanted;
             set => this._ATFplantLeftLegJustPlanted = value;
@@ -283,9 +283,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [Hash((uint)3936458062)]
-        [EbxFieldMeta((ushort)49, (uint)192, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [FieldIndex((int)20)]
+        [Hash(3936458062)]
+        [EbxFieldMeta(49, 192, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
+        [FieldIndex(20)]
         public PointerRef ATFplantRightLegPlanted {
             get => this._ATFplantRightLegPlanted;
             set => this._ATFplantRightLegPlanted = value;
@@ -296,9 +296,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [Hash((uint)35226444)]
-        [EbxFieldMeta((ushort)49, (uint)200, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [FieldIndex((int)21)]
+        [Hash(35226444)]
+        [EbxFieldMeta(49, 200, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
+        [FieldIndex(21)]
         public PointerRef ATFplantRightLegJustPlanted {
             get => this._ATFplantRightLegJustPlanted;
             set => this._ATFplantRightLegJustPlanted = value;
@@ -309,9 +309,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [Hash((uint)1074052176)]
-        [EbxFieldMeta((ushort)49, (uint)208, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [FieldIndex((int)22)]
+        [Hash(1074052176)]
+        [EbxFieldMeta(49, 208, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
+        [FieldIndex(22)]
         public PointerRef HoldBallRightCalfStallOffset {
             get => this._HoldBallRightCalfStallOffset;
             set => this._HoldBallRightCalfStallOffset = value;
@@ -322,9 +322,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [Hash((uint)1786741689)]
-        [EbxFieldMeta((ushort)49, (uint)216, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [FieldIndex((int)23)]
+        [Hash(1786741689)]
+        [EbxFieldMeta(49, 216, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
+        [FieldIndex(23)]
         public PointerRef HoldBallRightFootStallOffset {
             get => this._HoldBallRightFootStallOffset;
             set => this._HoldBallRightFootStallOffset = value;
@@ -335,9 +335,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [Hash((uint)1119852146)]
-        [EbxFieldMeta((ushort)49, (uint)224, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [FieldIndex((int)24)]
+        [Hash(1119852146)]
+        [EbxFieldMeta(49, 224, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
+        [FieldIndex(24)]
         public PointerRef BallScaleRatio {
             get => this._BallScaleRatio;
             set => this._BallScaleRatio = value;
@@ -353,9 +353,9 @@ namespace Sdk.Ebx {
         /// Offset 232 is index 25, which fits the formula offset = 32 + 8 × index (32 + 8 × 25 =
         /// 232).
         /// </summary>
-        [Hash((uint)34878963)]
-        [EbxFieldMeta((ushort)49, (uint)232, typeof(global::Sdk.Ebx.PointerAsset), false, (ushort)0)]
-        [FieldIndex((int)25)]
+        [Hash(34878963)]
+        [EbxFieldMeta(49, 232, typeof(global::Sdk.Ebx.PointerAsset), false, 0)]
+        [FieldIndex(25)]
         public PointerRef SelfIKConstraintList {
             get => this._SelfIKConstraintList;
             set => this._SelfIKConstraintList = value;
@@ -366,9 +366,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [Hash((uint)4216187705)]
-        [EbxFieldMeta((ushort)49, (uint)240, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [FieldIndex((int)26)]
+        [Hash(4216187705)]
+        [EbxFieldMeta(49, 240, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
+        [FieldIndex(26)]
         public PointerRef DecrementGKSelfIKWeight {
             get => this._DecrementGKSelfIKWeight;
             set => this._DecrementGKSelfIKWeight = value;
@@ -379,9 +379,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [Hash((uint)1812139249)]
-        [EbxFieldMeta((ushort)49, (uint)248, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [FieldIndex((int)27)]
+        [Hash(1812139249)]
+        [EbxFieldMeta(49, 248, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
+        [FieldIndex(27)]
         public PointerRef GKSelfIKWeight {
             get => this._GKSelfIKWeight;
             set => this._GKSelfIKWeight = value;
@@ -397,9 +397,9 @@ namespace Sdk.Ebx {
         /// Hash, offset and index together identify the field on read. Changing any one of them
         /// alone desynchronises it from the binary layout.
         /// </summary>
-        [Hash((uint)2257997478)]
-        [EbxFieldMeta((ushort)49, (uint)256, typeof(global::Sdk.Ebx.PointerAsset), false, (ushort)0)]
-        [FieldIndex((int)28)]
+        [Hash(2257997478)]
+        [EbxFieldMeta(49, 256, typeof(global::Sdk.Ebx.PointerAsset), false, 0)]
+        [FieldIndex(28)]
         public PointerRef HoldIKConstraintList {
             get => this._HoldIKConstraintList;
             set => this._HoldIKConstraintList = value;
@@ -410,9 +410,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [Hash((uint)1560860592)]
-        [EbxFieldMeta((ushort)49, (uint)264, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [FieldIndex((int)29)]
+        [Hash(1560860592)]
+        [EbxFieldMeta(49, 264, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
+        [FieldIndex(29)]
         public PointerRef DNNIKSceneOpGKOverride {
             get => this._DNNIKSceneOpGKOverride;
             set => this._DNNIKSceneOpGKOverride = value;
@@ -423,9 +423,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [Hash((uint)303711687)]
-        [EbxFieldMeta((ushort)49, (uint)272, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [FieldIndex((int)30)]
+        [Hash(303711687)]
+        [EbxFieldMeta(49, 272, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
+        [FieldIndex(30)]
         public PointerRef ATFPlantMinTeleportDistance {
             get => this._ATFPlantMinTeleportDistance;
             set => this._ATFPlantMinTeleportDistance = value;
@@ -436,9 +436,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [Hash((uint)288155571)]
-        [EbxFieldMeta((ushort)49, (uint)280, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [FieldIndex((int)31)]
+        [Hash(288155571)]
+        [EbxFieldMeta(49, 280, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
+        [FieldIndex(31)]
         public PointerRef MirrorSelfIKTag {
             get => this._MirrorSelfIKTag;
             set => this._MirrorSelfIKTag = value;
@@ -449,9 +449,9 @@ namespace Sdk.Ebx {
         /// </summary>
         protected PointerRef _AnimationViolationTracker;
 
-        [Hash((uint)2224654443)]
-        [EbxFieldMeta((ushort)49, (uint)288, typeof(global::Sdk.Ebx.PointerAsset), false, (ushort)0)]
-        [FieldIndex((int)32)]
+        [Hash(2224654443)]
+        [EbxFieldMeta(49, 288, typeof(global::Sdk.Ebx.PointerAsset), false, 0)]
+        [FieldIndex(32)]
         public PointerRef AnimationViolationTracker {
             get => this._AnimationViolationTracker;
             set => this._AnimationViolationTracker = value;
@@ -462,9 +462,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [Hash((uint)4088056854)]
-        [EbxFieldMeta((ushort)49, (uint)296, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [FieldIndex((int)33)]
+        [Hash(4088056854)]
+        [EbxFieldMeta(49, 296, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
+        [FieldIndex(33)]
         public PointerRef TrophyHandPoseOverride {
             get => this._TrophyHandPoseOverride;
             set => this._TrophyHandPoseOverride = value;
@@ -475,9 +475,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [Hash((uint)1103712360)]
-        [EbxFieldMeta((ushort)49, (uint)304, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [FieldIndex((int)34)]
+        [Hash(1103712360)]
+        [EbxFieldMeta(49, 304, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
+        [FieldIndex(34)]
         public PointerRef TrophyTranslationScaleOffset {
             get => this._TrophyTranslationScaleOffset;
             set => this._TrophyTranslationScaleOffset = value;
@@ -488,9 +488,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [Hash((uint)3368353190)]
-        [EbxFieldMeta((ushort)49, (uint)312, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [FieldIndex((int)35)]
+        [Hash(3368353190)]
+        [EbxFieldMeta(49, 312, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
+        [FieldIndex(35)]
         public PointerRef ATFplantMoveVec {
             get => this._ATFplantMoveVec;
             set => this._ATFplantMoveVec = value;
@@ -501,9 +501,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [Hash((uint)890467244)]
-        [EbxFieldMeta((ushort)49, (uint)320, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [FieldIndex((int)36)]
+        [Hash(890467244)]
+        [EbxFieldMeta(49, 320, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
+        [FieldIndex(36)]
         public PointerRef ATFplantToeCorrectionHeight {
             get => this._ATFplantToeCorrectionHeight;
             set => this._ATFplantToeCorrectionHeight = value;
@@ -514,9 +514,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [Hash((uint)1870303964)]
-        [EbxFieldMeta((ushort)49, (uint)328, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [FieldIndex((int)37)]
+        [Hash(1870303964)]
+        [EbxFieldMeta(49, 328, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
+        [FieldIndex(37)]
         public PointerRef ATFPlantUnplantBlendTicks {
             get => this._ATFPlantUnplantBlendTicks;
             set => this._ATFPlantUnplantBlendTicks = value;
@@ -527,9 +527,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [Hash((uint)1702870586)]
-        [EbxFieldMeta((ushort)49, (uint)336, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [FieldIndex((int)38)]
+        [Hash(1702870586)]
+        [EbxFieldMeta(49, 336, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
+        [FieldIndex(38)]
         public PointerRef PropToLeftHandVaseSalute {
             get => this._PropToLeftHandVaseSalute;
             set => this._PropToLeftHandVaseSalute = value;
@@ -540,9 +540,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [Hash((uint)3823738170)]
-        [EbxFieldMeta((ushort)49, (uint)344, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [FieldIndex((int)39)]
+        [Hash(3823738170)]
+        [EbxFieldMeta(49, 344, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
+        [FieldIndex(39)]
         public PointerRef PropToRightHandVaseSalute {
             get => this._PropToRightHandVaseSalute;
             set => this._PropToRightHandVaseSalute = value;
@@ -557,9 +557,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.IKAssetsInterfaceGameStatesAsset
         /// </summary>
-        [Hash((uint)4129641968)]
-        [EbxFieldMeta((ushort)49, (uint)352, typeof(global::Sdk.Ebx.IKAssetsInterfaceGameStatesAsset), false, (ushort)0)]
-        [FieldIndex((int)40)]
+        [Hash(4129641968)]
+        [EbxFieldMeta(49, 352, typeof(global::Sdk.Ebx.IKAssetsInterfaceGameStatesAsset), false, 0)]
+        [FieldIndex(40)]
         public PointerRef DIGameStatesAsset {
             get => this._DIGameStatesAsset;
             set => this._DIGameStatesAsset = value;

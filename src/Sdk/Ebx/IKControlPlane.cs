@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
     /// The 64-byte size is the 32-byte Range at offset 0, plus the Vec3 Center at 32 and the Vec3
     /// Offset at 48, each given 16 bytes.
     /// </summary>
-    [EbxClassMeta((ushort)16416, (byte)16, (ushort)64, "AnimationTORMETROTouch")]
+    [EbxClassMeta(16416, 16, 64, "AnimationTORMETROTouch")]
     [Guid("e6b956dd-b260-d93f-4074-6c6e47ccd204")]
     [TypeInfoGuid("d93fb260-7440-6e6c-47cc-d20441bf869f")]
-    [Hash((uint)1013383237)]
+    [Hash(1013383237)]
     public unsafe class IKControlPlane {
 
         /// <summary>
@@ -18,9 +18,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.IKControlRange
         /// </summary>
-        [Hash((uint)3911187366)]
-        [EbxFieldMeta((ushort)16418, (uint)0, (global::System.Type)null, false, (ushort)0)]
-        [FieldIndex((int)0)]
+        [Hash(3911187366)]
+        [EbxFieldMeta(16418, 0, (global::System.Type)null, false, 0)]
+        [FieldIndex(0)]
         public global::Sdk.Ebx.IKControlRange Range {
             get => this._Range;
             set => this._Range = value;
@@ -31,9 +31,9 @@ namespace Sdk.Ebx {
         /// </summary>
         protected global::Sdk.Ebx.Vec3 _Center = new global::Sdk.Ebx.Vec3();
 
-        [Hash((uint)3923438842)]
-        [EbxFieldMeta((ushort)32, (uint)32, (global::System.Type)null, false, (ushort)0)]
-        [FieldIndex((int)1)]
+        [Hash(3923438842)]
+        [EbxFieldMeta(32, 32, (global::System.Type)null, false, 0)]
+        [FieldIndex(1)]
         public global::Sdk.Ebx.Vec3 Center {
             get => this._Center;
             set => this._Center = value;
@@ -44,9 +44,9 @@ namespace Sdk.Ebx {
         /// </summary>
         protected global::Sdk.Ebx.Vec3 _Offset = new global::Sdk.Ebx.Vec3();
 
-        [Hash((uint)3213121531)]
-        [EbxFieldMeta((ushort)32, (uint)48, (global::System.Type)null, false, (ushort)0)]
-        [FieldIndex((int)2)]
+        [Hash(3213121531)]
+        [EbxFieldMeta(32, 48, (global::System.Type)null, false, 0)]
+        [FieldIndex(2)]
         public global::Sdk.Ebx.Vec3 Offset {
             get => this._Offset;
             set => this._Offset = value;

@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
     /// A value-layout type with no base class. The meta gives a 32-byte size and 16-byte alignment,
     /// which fits two 16-byte Vec2Simd members.
     /// </summary>
-    [EbxClassMeta((ushort)16416, (byte)16, (ushort)32, "AnimationTORMETROTouch")]
+    [EbxClassMeta(16416, 16, 32, "AnimationTORMETROTouch")]
     [Guid("b430c3b7-8f88-759a-86e3-d252fbf1666e")]
     [TypeInfoGuid("759a8f88-e386-52d2-fbf1-666eac0bf1cd")]
-    [Hash((uint)379517900)]
+    [Hash(379517900)]
     public unsafe class IKControlRange {
 
         /// <summary>
@@ -15,9 +15,9 @@ namespace Sdk.Ebx {
         /// </summary>
         protected global::Sdk.Ebx.Vec2Simd _TolPos = new global::Sdk.Ebx.Vec2Simd();
 
-        [Hash((uint)3860071537)]
-        [EbxFieldMeta((ushort)32, (uint)0, (global::System.Type)null, false, (ushort)0)]
-        [FieldIndex((int)0)]
+        [Hash(3860071537)]
+        [EbxFieldMeta(32, 0, (global::System.Type)null, false, 0)]
+        [FieldIndex(0)]
         public global::Sdk.Ebx.Vec2Simd TolPos {
             get => this._TolPos;
             set => this._TolPos = value;
@@ -28,9 +28,9 @@ namespace Sdk.Ebx {
         /// </summary>
         protected global::Sdk.Ebx.Vec2Simd _TolNeg = new global::Sdk.Ebx.Vec2Simd();
 
-        [Hash((uint)1492458406)]
-        [EbxFieldMeta((ushort)32, (uint)16, (global::System.Type)null, false, (ushort)0)]
-        [FieldIndex((int)1)]
+        [Hash(1492458406)]
+        [EbxFieldMeta(32, 16, (global::System.Type)null, false, 0)]
+        [FieldIndex(1)]
         public global::Sdk.Ebx.Vec2Simd TolNeg {
             get => this._TolNeg;
             set => this._TolNeg = value;

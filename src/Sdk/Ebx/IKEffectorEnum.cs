@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "GameplaySim")]
+	[EbxClassMetaAttribute(16517, 4, 4, "GameplaySim")]
 	[GuidAttribute("4a26d9bb-5c83-db5a-5f95-b50aeacb3068")]
 	[HashAttribute(-1523905266)]
 	public enum IKEffectorEnum : int {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 /// This type declares no data fields of its own. It carries only the per-instance guid, which
 /// SetInstanceGuid assigns and both getters read back unchanged.
 /// </summary>
-[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "TextureCompositorBase")]
+[EbxClassMeta(49, 4, 0, "TextureCompositorBase")]
 [Guid("d3fd88a0-4838-49fd-d574-8f6715f09a8c")]
 [Hash(1608796454)]
 public class ILayerGraphs {
@@ -14,7 +14,7 @@ public class ILayerGraphs {
     [DisplayName("Guid")]
     [Category("Annotations")]
     [Editor("Struct")]
-    [EbxFieldMeta((ushort)24918, 1u, null, false, (ushort)0)]
+    [EbxFieldMeta(24918, 1u, null, false, 0)]
     [FieldIndex(-1)]
     public AssetClassGuid __InstanceGuid => __Guid;
 

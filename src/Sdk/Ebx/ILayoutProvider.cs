@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 /// This type declares no data fields of its own. It carries only the per-instance guid, which
 /// SetInstanceGuid assigns and both getters read back.
 /// </summary>
-[EbxClassMeta((ushort)48, (byte)8, (ushort)0, "AnimationCore")]
+[EbxClassMeta(48, 8, 0, "AnimationCore")]
 [Guid("228d1888-d651-096d-0c08-75a46f4d7372")]
 [Hash(-1539554755)]
 public class ILayoutProvider {
@@ -14,7 +14,7 @@ public class ILayoutProvider {
     [DisplayName("Guid")]
     [Category("Annotations")]
     [Editor("Struct")]
-    [EbxFieldMeta((ushort)24918, 1u, null, false, (ushort)0)]
+    [EbxFieldMeta(24918, 1u, null, false, 0)]
     [FieldIndex(-1)]
     public AssetClassGuid __InstanceGuid => __Guid;
 

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 /// This type declares no data fields of its own. It carries only the per-instance guid, which
 /// SetInstanceGuid assigns and both getters read back unchanged.
 /// </summary>
-[EbxClassMeta((ushort)48, (byte)8, (ushort)0, "AnimationCore")]
+[EbxClassMeta(48, 8, 0, "AnimationCore")]
 [Guid("3bd62e50-68ef-759b-7880-1723e2207363")]
 [Hash(985622447)]
 public class ILocatorParamsAsset {
@@ -14,7 +14,7 @@ public class ILocatorParamsAsset {
     [DisplayName("Guid")]
     [Category("Annotations")]
     [Editor("Struct")]
-    [EbxFieldMeta((ushort)24918, 1u, null, false, (ushort)0)]
+    [EbxFieldMeta(24918, 1u, null, false, 0)]
     [FieldIndex(-1)]
     public AssetClassGuid __InstanceGuid => __Guid;
 

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 /// This type declares no data fields of its own. It carries only the per-instance guid, which
 /// SetInstanceGuid assigns and both getters read back unchanged.
 /// </summary>
-[EbxClassMeta((ushort)48, (byte)8, (ushort)0, "AnimationMotionSynthesis")]
+[EbxClassMeta(48, 8, 0, "AnimationMotionSynthesis")]
 [Guid("64c480ea-91a3-3ee7-9927-242806c4538b")]
 [Hash(-592549989)]
 public class IMDPTask {
@@ -14,7 +14,7 @@ public class IMDPTask {
     [DisplayName("Guid")]
     [Category("Annotations")]
     [Editor("Struct")]
-    [EbxFieldMeta((ushort)24918, 1u, null, false, (ushort)0)]
+    [EbxFieldMeta(24918, 1u, null, false, 0)]
     [FieldIndex(-1)]
     public AssetClassGuid __InstanceGuid => __Guid;
 

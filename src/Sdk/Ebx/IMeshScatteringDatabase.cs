@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 /// This type declares no data fields of its own. It carries only the per-instance guid, which
 /// SetInstanceGuid assigns and both getters read back unchanged.
 /// </summary>
-[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "MeshScatteringRender")]
+[EbxClassMeta(49, 4, 0, "MeshScatteringRender")]
 [Guid("c43aee35-d69d-8f7a-a91a-b6ac9046e35e")]
 [Hash(1785082669)]
 public class IMeshScatteringDatabase {
@@ -14,7 +14,7 @@ public class IMeshScatteringDatabase {
     [DisplayName("Guid")]
     [Category("Annotations")]
     [Editor("Struct")]
-    [EbxFieldMeta((ushort)24918, 1u, null, false, (ushort)0)]
+    [EbxFieldMeta(24918, 1u, null, false, 0)]
     [FieldIndex(-1)]
     public AssetClassGuid __InstanceGuid => __Guid;
 

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 /// This type declares no data fields of its own. It carries only the per-instance guid, which
 /// SetInstanceGuid assigns and both property and method getters read back unchanged.
 /// </summary>
-[EbxClassMeta((ushort)48, (byte)8, (ushort)0, "AnimationMotionSynthesis")]
+[EbxClassMeta(48, 8, 0, "AnimationMotionSynthesis")]
 [Guid("288fee1d-ceaf-9cdf-a417-f3de9c2e2a48")]
 [Hash(-1259058416)]
 public class IMetaDataReconstructedFeatureSchemaAsset {
@@ -14,7 +14,7 @@ public class IMetaDataReconstructedFeatureSchemaAsset {
     [DisplayName("Guid")]
     [Category("Annotations")]
     [Editor("Struct")]
-    [EbxFieldMeta((ushort)24918, 1u, null, false, (ushort)0)]
+    [EbxFieldMeta(24918, 1u, null, false, 0)]
     [FieldIndex(-1)]
     public AssetClassGuid __InstanceGuid => __Guid;
 

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 /// This type declares no data fields of its own. It carries only the per-instance guid, which
 /// SetInstanceGuid assigns and both getters read back unchanged.
 /// </summary>
-[EbxClassMeta((ushort)48, (byte)8, (ushort)0, "AnimationMotionSynthesis")]
+[EbxClassMeta(48, 8, 0, "AnimationMotionSynthesis")]
 [Guid("d1e4745e-7cd5-4813-b8a1-221197cc9238")]
 [Hash(-1982541282)]
 public class IMotionData {
@@ -14,7 +14,7 @@ public class IMotionData {
     [DisplayName("Guid")]
     [Category("Annotations")]
     [Editor("Struct")]
-    [EbxFieldMeta((ushort)24918, 1u, null, false, (ushort)0)]
+    [EbxFieldMeta(24918, 1u, null, false, 0)]
     [FieldIndex(-1)]
     public AssetClassGuid __InstanceGuid => __Guid;
 

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 /// This type declares no data fields of its own. It carries only the per-instance guid, which
 /// SetInstanceGuid assigns and both getters read back unchanged.
 /// </summary>
-[EbxClassMeta((ushort)48, (byte)8, (ushort)0, "AnimationMotionSynthesis")]
+[EbxClassMeta(48, 8, 0, "AnimationMotionSynthesis")]
 [Guid("539ab98a-0c80-69b3-f71b-47f68c120094")]
 [Hash(353651861)]
 public class IMotionDataConverter {
@@ -14,7 +14,7 @@ public class IMotionDataConverter {
     [DisplayName("Guid")]
     [Category("Annotations")]
     [Editor("Struct")]
-    [EbxFieldMeta((ushort)24918, 1u, null, false, (ushort)0)]
+    [EbxFieldMeta(24918, 1u, null, false, 0)]
     [FieldIndex(-1)]
     public AssetClassGuid __InstanceGuid => __Guid;
 

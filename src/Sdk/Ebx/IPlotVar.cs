@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// match the game's binary layout, so editing them breaks reading and writing of existing
     /// assets.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)24, "FootballShared")]
+    [EbxClassMeta(49, 8, 24, "FootballShared")]
     [Guid("2c20150e-f4f3-e8ad-3485-830322dabeb2")]
     [TypeInfoGuid("e8adf4f3-8534-0383-22da-beb29920a94d")]
     [Hash(-268946118)]
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
     {
         [Hash(1209532319)]
         [FieldIndex(1)]
-        [EbxFieldMeta(8307, 32u, null, false, (ushort)0)]
+        [EbxFieldMeta(8307, 32u, null, false, 0)]
         public CString Tag
         {
             get
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
         /// </summary>
         [Hash(1488334578)]
         [FieldIndex(2)]
-        [EbxFieldMeta(24739, 40u, null, false, (ushort)0)]
+        [EbxFieldMeta(24739, 40u, null, false, 0)]
         public bool Temporary
         {
             get

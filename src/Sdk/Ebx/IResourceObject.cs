@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Same instance GUID plumbing as RuntimeModule: one settable store, shown as a read-only
     /// annotation.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Reflection")]
+    [EbxClassMetaAttribute(49, 4, 0, "Reflection")]
     [GuidAttribute("60b41acb-54db-3bc4-f770-f78e41b89513")]
     [HashAttribute(-1300232273)]
     public class IResourceObject
@@ -18,7 +18,7 @@ namespace Sdk.Ebx
         [DisplayNameAttribute("Guid")]
         [CategoryAttribute("Annotations")]
         [EditorAttribute("Struct")]
-        [EbxFieldMetaAttribute((ushort)24918, 1u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24918, 1u, null, false, 0)]
         [FieldIndexAttribute(-1)]
         public AssetClassGuid __InstanceGuid {
             get {

@@ -17,8 +17,8 @@ namespace Sdk.Ebx
         /// out-of-range values, is stored as given.
         /// </summary>
         [HashAttribute(1189073923)]
-        [FieldIndex((int)10)]
-        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)EbxFieldType.Single, 48u, (Type)(null), false, (ushort)(0))]
+        [FieldIndex(10)]
+        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)EbxFieldType.Single, 48u, (Type)(null), false, 0)]
         public float IconTimerPct
         {
             get
@@ -36,8 +36,8 @@ namespace Sdk.Ebx
         /// The enum is stored in 4 bytes at offset 52.
         /// </summary>
         [HashAttribute(1758995525)]
-        [FieldIndex((int)9)]
-        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 52u, (Type)(null), false, (ushort)(0))]
+        [FieldIndex(9)]
+        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 52u, (Type)(null), false, 0)]
         public CalririoIndicatorIconModifier IconModifier
         {
             get
@@ -55,8 +55,8 @@ namespace Sdk.Ebx
         /// Named as an index but typed as a packed bit array. Setting it stores the raw int.
         /// </summary>
         [HashAttribute(1590083024)]
-        [FieldIndex((int)7)]
-        [EbxFieldMeta((ushort)EbxFieldType.IntPackedBitArray, 56u, (Type)(null), false, (ushort)(0))]
+        [FieldIndex(7)]
+        [EbxFieldMeta((ushort)EbxFieldType.IntPackedBitArray, 56u, (Type)(null), false, 0)]
         public int IconArrayIndex
         {
             get
@@ -74,8 +74,8 @@ namespace Sdk.Ebx
         /// Index 5 with offset 60: memory order and index order differ.
         /// </summary>
         [HashAttribute(202654560)]
-        [FieldIndex((int)5)]
-        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 60u, (Type)(null), false, (ushort)(0))]
+        [FieldIndex(5)]
+        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 60u, (Type)(null), false, 0)]
         public CalririoIndicatorIconArraySelectorEnum IconArraySelection
         {
             get
@@ -90,8 +90,8 @@ namespace Sdk.Ebx
         protected CalririoIndicatorIconArraySelectorEnum _IconArraySelection;
 
         [HashAttribute(1023691170)]
-        [FieldIndex((int)6)]
-        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 64u, (Type)(null), false, (ushort)(0))]
+        [FieldIndex(6)]
+        [EbxFieldMeta((ushort)EbxFieldType.ComplexValueFlag|(ushort)((ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Enum), 64u, (Type)(null), false, 0)]
         public CalririoIndicatorPlayerColorIndexEnum PlayerColorIndex
         {
             get
@@ -109,8 +109,8 @@ namespace Sdk.Ebx
         /// Packed bits at offset 68, the last slot before the subclass field at 72.
         /// </summary>
         [HashAttribute(-1523192482)]
-        [FieldIndex((int)8)]
-        [EbxFieldMeta((ushort)EbxFieldType.IntPackedBitArray, 68u, (Type)(null), false, (ushort)(0))]
+        [FieldIndex(8)]
+        [EbxFieldMeta((ushort)EbxFieldType.IntPackedBitArray, 68u, (Type)(null), false, 0)]
         public int IconEffectBitArray
         {
             get

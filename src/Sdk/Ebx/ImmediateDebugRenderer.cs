@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
 /// <summary>
 /// Adds no fields; all of its state is inherited from DebugRenderer.
 /// </summary>
-[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Core")]
+[EbxClassMeta(49, 4, 0, "Core")]
 [Guid("f2eddcc0-7670-843a-0a77-047c62b76423")]
 [Hash(-428415012)]
 public class ImmediateDebugRenderer : DebugRenderer {

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-[EbxClassMeta((ushort)49, (byte)8, (ushort)48, "AnimationCommon")]
+[EbxClassMeta(49, 8, 48, "AnimationCommon")]
 [Guid("b8887f2a-456b-90b1-9bf4-393c9958af4a")]
 [Hash(-626968101)]
 public class ImmediateFloatGameStateTag : ImmediateTag {
@@ -12,7 +12,7 @@ public class ImmediateFloatGameStateTag : ImmediateTag {
     /// Keep the two orders aligned when reordering.
     /// </summary>
     [Hash(-1730155131)]
-    [EbxFieldMeta((ushort)49, 64u, typeof(AntAsset), false, (ushort)0)]
+    [EbxFieldMeta(49, 64u, typeof(AntAsset), false, 0)]
     [FieldIndex(6)]
     public PointerRef ValueAsset {
         get {
@@ -24,7 +24,7 @@ public class ImmediateFloatGameStateTag : ImmediateTag {
     }
 
     [Hash(883009459)]
-    [EbxFieldMeta((ushort)16691, 72u, null, false, (ushort)0)]
+    [EbxFieldMeta(16691, 72u, null, false, 0)]
     [FieldIndex(7)]
     public float Value {
         get {

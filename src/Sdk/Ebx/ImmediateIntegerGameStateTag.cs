@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-[EbxClassMeta((ushort)49, (byte)8, (ushort)48, "AnimationCommon")]
+[EbxClassMeta(49, 8, 48, "AnimationCommon")]
 [Guid("20df851b-ec9a-dbaa-dfcc-2de9d1c90c35")]
 [Hash(-791051279)]
 public class ImmediateIntegerGameStateTag : ImmediateTag {
@@ -12,7 +12,7 @@ public class ImmediateIntegerGameStateTag : ImmediateTag {
     /// Keep the two orders aligned when reordering.
     /// </summary>
     [Hash(-1730155131)]
-    [EbxFieldMeta((ushort)49, 64u, typeof(AntAsset), false, (ushort)0)]
+    [EbxFieldMeta(49, 64u, typeof(AntAsset), false, 0)]
     [FieldIndex(6)]
     public PointerRef ValueAsset {
         get {
@@ -24,7 +24,7 @@ public class ImmediateIntegerGameStateTag : ImmediateTag {
     }
 
     [Hash(883009459)]
-    [EbxFieldMeta((ushort)16627, 72u, null, false, (ushort)0)]
+    [EbxFieldMeta(16627, 72u, null, false, 0)]
     [FieldIndex(7)]
     public int Value {
         get {

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-[EbxClassMeta((ushort)49, (byte)16, (ushort)80, "AnimationCommon")]
+[EbxClassMeta(49, 16, 80, "AnimationCommon")]
 [Guid("1c4db1cf-e69f-01d0-b75a-9298ac26ebc1")]
 [Hash(-1943097200)]
 public class ImmediateVector2GameStateTag : ImmediateTag {
@@ -16,7 +16,7 @@ public class ImmediateVector2GameStateTag : ImmediateTag {
     /// follows with index 7 at 80.
     /// </summary>
     [Hash(883009459)]
-    [EbxFieldMeta((ushort)16418, 64u, null, false, (ushort)0)]
+    [EbxFieldMeta(16418, 64u, null, false, 0)]
     [FieldIndex(6)]
     public Vec2Simd Value {
         get {
@@ -28,7 +28,7 @@ public class ImmediateVector2GameStateTag : ImmediateTag {
     }
 
     [Hash(-1730155131)]
-    [EbxFieldMeta((ushort)49, 80u, typeof(AntAsset), false, (ushort)0)]
+    [EbxFieldMeta(49, 80u, typeof(AntAsset), false, 0)]
     [FieldIndex(7)]
     public PointerRef ValueAsset {
         get {

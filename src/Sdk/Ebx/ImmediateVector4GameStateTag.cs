@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-[EbxClassMeta((ushort)49, (byte)16, (ushort)80, "AnimationCommon")]
+[EbxClassMeta(49, 16, 80, "AnimationCommon")]
 [Guid("2d5d688c-3f72-2e49-e71a-8372a988103b")]
 [Hash(1988365663)]
 public class ImmediateVector4GameStateTag : ImmediateTag {
@@ -15,7 +15,7 @@ public class ImmediateVector4GameStateTag : ImmediateTag {
     /// follows with index 7 at 80.
     /// </summary>
     [Hash(883009459)]
-    [EbxFieldMeta((ushort)16418, 64u, null, false, (ushort)0)]
+    [EbxFieldMeta(16418, 64u, null, false, 0)]
     [FieldIndex(6)]
     public Vec4 Value {
         get {
@@ -27,7 +27,7 @@ public class ImmediateVector4GameStateTag : ImmediateTag {
     }
 
     [Hash(-1730155131)]
-    [EbxFieldMeta((ushort)49, 80u, typeof(AntAsset), false, (ushort)0)]
+    [EbxFieldMeta(49, 80u, typeof(AntAsset), false, 0)]
     [FieldIndex(7)]
     public PointerRef ValueAsset {
         get {

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Describes one record type; the byte offsets on each field below are where that field sits in
     /// the stored record, so they must not be changed on their own.
     /// </summary>
-    [EbxClassMeta((int)49, (byte)8, (int)48, "InGameCameraEditorShared")]
+    [EbxClassMeta(49, 8, 48, "InGameCameraEditorShared")]
     [Guid("02d50005-40fb-f032-75c3-806aba877a34")]
     [Hash(25066189)]
     public class InGameCameraEditorDOFConverterEntityData : EntityData
@@ -31,8 +31,8 @@ namespace Sdk.Ebx
         /// far CoC key is listed seventh but stored first at 32.
         /// </summary>
         [Hash(-1198763348)]
-        [EbxFieldMeta((ushort)16691, (uint)32, null, false, (ushort)0)]
-        [FieldIndex((int)7)]
+        [EbxFieldMeta(16691, 32, null, false, 0)]
+        [FieldIndex(7)]
         public float eICE_KEY_DOF_FAR_COC 
         { 
                 get
@@ -45,8 +45,8 @@ namespace Sdk.Ebx
                 }
         }
         [Hash(956620883)]
-        [EbxFieldMeta((ushort)16691, (uint)36, null, false, (ushort)0)]
-        [FieldIndex((int)6)]
+        [EbxFieldMeta(16691, 36, null, false, 0)]
+        [FieldIndex(6)]
         public float eICE_KEY_DOF_FAR_FOCUS 
         { 
                 get
@@ -59,8 +59,8 @@ namespace Sdk.Ebx
                 }
         }
         [Hash(-1718254411)]
-        [EbxFieldMeta((ushort)16691, (uint)40, null, false, (ushort)0)]
-        [FieldIndex((int)4)]
+        [EbxFieldMeta(16691, 40, null, false, 0)]
+        [FieldIndex(4)]
         public float eICE_KEY_DOF_NEAR_FOCUS 
         { 
                 get
@@ -73,8 +73,8 @@ namespace Sdk.Ebx
                 }
         }
         [Hash(807292083)]
-        [EbxFieldMeta((ushort)16643, (uint)44, null, false, (ushort)0)]
-        [FieldIndex((int)2)]
+        [EbxFieldMeta(16643, 44, null, false, 0)]
+        [FieldIndex(2)]
         public uint eICE_INTERVAL_DOF_ACTIVE 
         { 
                 get
@@ -87,8 +87,8 @@ namespace Sdk.Ebx
                 }
         }
         [Hash(-1614417224)]
-        [EbxFieldMeta((ushort)16691, (uint)48, null, false, (ushort)0)]
-        [FieldIndex((int)3)]
+        [EbxFieldMeta(16691, 48, null, false, 0)]
+        [FieldIndex(3)]
         public float eICE_KEY_DOF_NEAR_BLUR 
         { 
                 get
@@ -101,8 +101,8 @@ namespace Sdk.Ebx
                 }
         }
         [Hash(-2007144329)]
-        [EbxFieldMeta((ushort)16691, (uint)52, null, false, (ushort)0)]
-        [FieldIndex((int)5)]
+        [EbxFieldMeta(16691, 52, null, false, 0)]
+        [FieldIndex(5)]
         public float eICE_KEY_DOF_FAR_BLUR 
         { 
                 get
@@ -119,8 +119,8 @@ namespace Sdk.Ebx
         /// and it is listed first.
         /// </summary>
         [Hash(771166569)]
-        [EbxFieldMeta((ushort)16547, (uint)56, null, false, (ushort)0)]
-        [FieldIndex((int)1)]
+        [EbxFieldMeta(16547, 56, null, false, 0)]
+        [FieldIndex(1)]
         public bool ChannelEnabled 
         { 
                 get

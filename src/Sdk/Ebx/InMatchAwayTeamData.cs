@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Away-team subtype with the same 96-byte layout as InMatchTeamData.
     /// </summary>
-    [EbxClassMeta((int)49, (byte)16, (int)96, "TORMETROGameModesShared")]
+    [EbxClassMeta(49, 16, 96, "TORMETROGameModesShared")]
     [Guid("075a182a-539a-d5ed-f79e-10e098c931aa")]
     [Hash(1869106375)]
     public class InMatchAwayTeamData : InMatchTeamData

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Marker subtype of InMatchPlayersList with the same layout and a separate type hash.
     /// </summary>
-    [EbxClassMeta((int)49, (byte)8, (int)16, "TORMETROGameModesShared")]
+    [EbxClassMeta(49, 8, 16, "TORMETROGameModesShared")]
     [Guid("1524fff5-3651-2292-4f48-26cd710f902c")]
     [Hash(1329718901)]
     public class InMatchHomePlayersRandomList : InMatchPlayersList

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Home-team subtype with the same 96-byte layout as InMatchTeamData.
     /// </summary>
-    [EbxClassMeta((int)49, (byte)16, (int)96, "TORMETROGameModesShared")]
+    [EbxClassMeta(49, 16, 96, "TORMETROGameModesShared")]
     [Guid("56250630-921f-6006-7441-1c198c4b7cb5")]
     [Hash(-629721866)]
     public class InMatchHomeTeamData : InMatchTeamData

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Base record for the home and away player lists. The subclasses add no fields and differ only
     /// in type identity.
     /// </summary>
-    [EbxClassMeta((int)49, (byte)8, (int)16, "TORMETROGameModesShared")]
+    [EbxClassMeta(49, 8, 16, "TORMETROGameModesShared")]
     [Guid("8ff4b3a9-d8e8-928c-52c9-29027a646a5b")]
     [Hash(172496374)]
     public class InMatchPlayersList : DataContainer
@@ -21,8 +21,8 @@ namespace Sdk.Ebx
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta((ushort)8310, (uint)8, null, false, (ushort)0)]
-        [FieldIndex((int)-2)]
+        [EbxFieldMeta(8310, 8, null, false, 0)]
+        [FieldIndex(-2)]
         public CString __Id 
         { 
                 get
@@ -39,8 +39,8 @@ namespace Sdk.Ebx
         /// Points to another record; the type argument limits the target to PlayerDataWrapper.
         /// </summary>
         [Hash(1890354891)]
-        [EbxFieldMeta((ushort)49, (uint)24, typeof(PlayerDataWrapper), false, (ushort)0)]
-        [FieldIndex((int)0)]
+        [EbxFieldMeta(49, 24, typeof(PlayerDataWrapper), false, 0)]
+        [FieldIndex(0)]
         public PointerRef MatchPlayersList 
         { 
                 get

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Team record with 16-byte alignment, which lets the Vec3 colours sit at offsets 32, 48 and
     /// 64, each 16 bytes apart.
     /// </summary>
-    [EbxClassMeta((int)49, (byte)16, (int)96, "TORMETROGameModesShared")]
+    [EbxClassMeta(49, 16, 96, "TORMETROGameModesShared")]
     [Guid("8b2a6bd0-41d8-2d0a-6ff7-5f84b066ecfd")]
     [Hash(467689114)]
     public class InMatchTeamData : DataContainer
@@ -29,8 +29,8 @@ namespace Sdk.Ebx
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta((ushort)8310, (uint)8, null, false, (ushort)0)]
-        [FieldIndex((int)-2)]
+        [EbxFieldMeta(8310, 8, null, false, 0)]
+        [FieldIndex(-2)]
         public CString __Id 
         { 
                 get
@@ -44,8 +44,8 @@ namespace Sdk.Ebx
                 }
         }
         [Hash(1009982918)]
-        [EbxFieldMeta((ushort)16627, (uint)24, null, false, (ushort)0)]
-        [FieldIndex((int)0)]
+        [EbxFieldMeta(16627, 24, null, false, 0)]
+        [FieldIndex(0)]
         public int TeamId 
         { 
                 get
@@ -58,8 +58,8 @@ namespace Sdk.Ebx
                 }
         }
         [Hash(-2065854677)]
-        [EbxFieldMeta((ushort)16627, (uint)28, null, false, (ushort)0)]
-        [FieldIndex((int)6)]
+        [EbxFieldMeta(16627, 28, null, false, 0)]
+        [FieldIndex(6)]
         public int CrestId 
         { 
                 get
@@ -76,8 +76,8 @@ namespace Sdk.Ebx
         /// their backing fields are declared at the end of the class.
         /// </summary>
         [Hash(376786157)]
-        [EbxFieldMeta((ushort)16418, (uint)32, null, false, (ushort)0)]
-        [FieldIndex((int)5)]
+        [EbxFieldMeta(16418, 32, null, false, 0)]
+        [FieldIndex(5)]
         public Vec3 TertiaryColour 
         { 
                 get
@@ -90,8 +90,8 @@ namespace Sdk.Ebx
                 }
         }
         [Hash(1055797726)]
-        [EbxFieldMeta((ushort)16418, (uint)48, null, false, (ushort)0)]
-        [FieldIndex((int)3)]
+        [EbxFieldMeta(16418, 48, null, false, 0)]
+        [FieldIndex(3)]
         public Vec3 PrimaryColour 
         { 
                 get
@@ -104,8 +104,8 @@ namespace Sdk.Ebx
                 }
         }
         [Hash(-642952183)]
-        [EbxFieldMeta((ushort)16418, (uint)64, null, false, (ushort)0)]
-        [FieldIndex((int)4)]
+        [EbxFieldMeta(16418, 64, null, false, 0)]
+        [FieldIndex(4)]
         public Vec3 SecondaryColour 
         { 
                 get
@@ -118,8 +118,8 @@ namespace Sdk.Ebx
                 }
         }
         [Hash(-2143952302)]
-        [EbxFieldMeta((ushort)16627, (uint)80, null, false, (ushort)0)]
-        [FieldIndex((int)1)]
+        [EbxFieldMeta(16627, 80, null, false, 0)]
+        [FieldIndex(1)]
         public int ManagerId 
         { 
                 get
@@ -132,8 +132,8 @@ namespace Sdk.Ebx
                 }
         }
         [Hash(1782935851)]
-        [EbxFieldMeta((ushort)16627, (uint)84, null, false, (ushort)0)]
-        [FieldIndex((int)9)]
+        [EbxFieldMeta(16627, 84, null, false, 0)]
+        [FieldIndex(9)]
         public int TechId 
         { 
                 get
@@ -146,8 +146,8 @@ namespace Sdk.Ebx
                 }
         }
         [Hash(362472656)]
-        [EbxFieldMeta((ushort)16627, (uint)88, null, false, (ushort)0)]
-        [FieldIndex((int)8)]
+        [EbxFieldMeta(16627, 88, null, false, 0)]
+        [FieldIndex(8)]
         public int KitType 
         { 
                 get
@@ -164,8 +164,8 @@ namespace Sdk.Ebx
         /// TeamHasMascot.
         /// </summary>
         [Hash(-1932990802)]
-        [EbxFieldMeta((ushort)16627, (uint)92, null, false, (ushort)0)]
-        [FieldIndex((int)11)]
+        [EbxFieldMeta(16627, 92, null, false, 0)]
+        [FieldIndex(11)]
         public int MastotIndex 
         { 
                 get
@@ -178,8 +178,8 @@ namespace Sdk.Ebx
                 }
         }
         [Hash(1663940812)]
-        [EbxFieldMeta((ushort)16627, (uint)96, null, false, (ushort)0)]
-        [FieldIndex((int)7)]
+        [EbxFieldMeta(16627, 96, null, false, 0)]
+        [FieldIndex(7)]
         public int KitId 
         { 
                 get
@@ -195,8 +195,8 @@ namespace Sdk.Ebx
         /// The two bools are packed together at offsets 100 and 101 with no padding between them.
         /// </summary>
         [Hash(3471947)]
-        [EbxFieldMeta((ushort)16547, (uint)100, null, false, (ushort)0)]
-        [FieldIndex((int)10)]
+        [EbxFieldMeta(16547, 100, null, false, 0)]
+        [FieldIndex(10)]
         public bool TeamHasMascot 
         { 
                 get
@@ -209,8 +209,8 @@ namespace Sdk.Ebx
                 }
         }
         [Hash(-604494514)]
-        [EbxFieldMeta((ushort)16547, (uint)101, null, false, (ushort)0)]
-        [FieldIndex((int)2)]
+        [EbxFieldMeta(16547, 101, null, false, 0)]
+        [FieldIndex(2)]
         public bool ManagerHasStarHead 
         { 
                 get

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Declares no fields and has size 0; only the type identity is used.
     /// </summary>
-    [EbxClassMeta((int)49, (byte)8, (int)0, "Cameras")]
+    [EbxClassMeta(49, 8, 0, "Cameras")]
     [Guid("16146167-a3fb-10a2-0684-4f62717f9837")]
     [Hash(-554815583)]
     public class InPhysicsState__ActionTreeConditionEvaluatorTyped_InPhysicsState : ActionTreeConditionEvaluator

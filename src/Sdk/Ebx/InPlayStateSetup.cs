@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Value-like struct record with no base class. Equality compares every field, so a copy with
     /// the same field values counts as equal.
     /// </summary>
-    [EbxClassMeta((int)16418, (byte)4, (int)60, "TormetroJuegoShared")]
+    [EbxClassMeta(16418, 4, 60, "TormetroJuegoShared")]
     [Guid("a236f48c-e67f-f437-a2d0-97c0cb15ec89")]
     [Hash(1529173957)]
     public class InPlayStateSetup
@@ -22,8 +22,8 @@ namespace Sdk.Ebx
         protected int _PossessionId;
         protected byte _FieldFlagChanged0;
         [Hash(1642167296)]
-        [EbxFieldMeta((ushort)16418, (uint)0, null, false, (ushort)0)]
-        [FieldIndex((int)4)]
+        [EbxFieldMeta(16418, 0, null, false, 0)]
+        [FieldIndex(4)]
         public AudioAnticipationSetup AudioAnticipationSetup 
         { 
                 get
@@ -36,8 +36,8 @@ namespace Sdk.Ebx
                 }
         }
         [Hash(-154761120)]
-        [EbxFieldMeta((ushort)16418, (uint)24, null, false, (ushort)0)]
-        [FieldIndex((int)2)]
+        [EbxFieldMeta(16418, 24, null, false, 0)]
+        [FieldIndex(2)]
         public ActorId LastPossessionPlayerId 
         { 
                 get
@@ -50,8 +50,8 @@ namespace Sdk.Ebx
                 }
         }
         [Hash(-1699936333)]
-        [EbxFieldMeta((ushort)16418, (uint)36, null, false, (ushort)0)]
-        [FieldIndex((int)1)]
+        [EbxFieldMeta(16418, 36, null, false, 0)]
+        [FieldIndex(1)]
         public ActorId LastTouchPlayerId 
         { 
                 get
@@ -64,8 +64,8 @@ namespace Sdk.Ebx
                 }
         }
         [Hash(-35562087)]
-        [EbxFieldMeta((ushort)16517, (uint)48, null, false, (ushort)0)]
-        [FieldIndex((int)0)]
+        [EbxFieldMeta(16517, 48, null, false, 0)]
+        [FieldIndex(0)]
         public TeamSide BackPassingTeam 
         { 
                 get
@@ -78,8 +78,8 @@ namespace Sdk.Ebx
                 }
         }
         [Hash(-1196258219)]
-        [EbxFieldMeta((ushort)16627, (uint)52, null, false, (ushort)0)]
-        [FieldIndex((int)3)]
+        [EbxFieldMeta(16627, 52, null, false, 0)]
+        [FieldIndex(3)]
         public int PossessionId 
         { 
                 get
@@ -96,8 +96,8 @@ namespace Sdk.Ebx
         /// also takes part in equality.
         /// </summary>
         [Hash(20281195)]
-        [EbxFieldMeta((ushort)16579, (uint)56, null, false, (ushort)0)]
-        [FieldIndex((int)5)]
+        [EbxFieldMeta(16579, 56, null, false, 0)]
+        [FieldIndex(5)]
         public byte FieldFlagChanged0 
         { 
                 get

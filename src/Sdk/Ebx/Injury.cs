@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Injury message record. The six int fields fill offsets 32 to 52 in 4-byte steps, after the
     /// base message data.
     /// </summary>
-    [EbxClassMeta((int)49, (byte)8, (int)40, "TormetroGameplayToolsShared")]
+    [EbxClassMeta(49, 8, 40, "TormetroGameplayToolsShared")]
     [Guid("dabd96c5-3f62-6d21-d0a0-9f7d4176daa4")]
     [Hash(250522991)]
     public class Injury : GamePlay_MessageBase
@@ -22,8 +22,8 @@ namespace Sdk.Ebx
         protected int _VictimTeamSide;
         protected int _OffenderTeamSide;
         [Hash(-167622489)]
-        [EbxFieldMeta((ushort)16627, (uint)32, null, false, (ushort)0)]
-        [FieldIndex((int)6)]
+        [EbxFieldMeta(16627, 32, null, false, 0)]
+        [FieldIndex(6)]
         public int InjuryDectection 
         { 
                 get
@@ -36,8 +36,8 @@ namespace Sdk.Ebx
                 }
         }
         [Hash(1884130973)]
-        [EbxFieldMeta((ushort)16627, (uint)36, null, false, (ushort)0)]
-        [FieldIndex((int)5)]
+        [EbxFieldMeta(16627, 36, null, false, 0)]
+        [FieldIndex(5)]
         public int InjuryType 
         { 
                 get
@@ -50,8 +50,8 @@ namespace Sdk.Ebx
                 }
         }
         [Hash(1420429455)]
-        [EbxFieldMeta((ushort)16627, (uint)40, null, false, (ushort)0)]
-        [FieldIndex((int)3)]
+        [EbxFieldMeta(16627, 40, null, false, 0)]
+        [FieldIndex(3)]
         public int OffenderPlayerId 
         { 
                 get
@@ -67,8 +67,8 @@ namespace Sdk.Ebx
         /// The victim player id is listed first even though it is stored fourth, at offset 44.
         /// </summary>
         [Hash(-1773863698)]
-        [EbxFieldMeta((ushort)16627, (uint)44, null, false, (ushort)0)]
-        [FieldIndex((int)1)]
+        [EbxFieldMeta(16627, 44, null, false, 0)]
+        [FieldIndex(1)]
         public int VictimPlayerId 
         { 
                 get
@@ -81,8 +81,8 @@ namespace Sdk.Ebx
                 }
         }
         [Hash(1883300027)]
-        [EbxFieldMeta((ushort)16627, (uint)48, null, false, (ushort)0)]
-        [FieldIndex((int)2)]
+        [EbxFieldMeta(16627, 48, null, false, 0)]
+        [FieldIndex(2)]
         public int VictimTeamSide 
         { 
                 get
@@ -95,8 +95,8 @@ namespace Sdk.Ebx
                 }
         }
         [Hash(-703963800)]
-        [EbxFieldMeta((ushort)16627, (uint)52, null, false, (ushort)0)]
-        [FieldIndex((int)4)]
+        [EbxFieldMeta(16627, 52, null, false, 0)]
+        [FieldIndex(4)]
         public int OffenderTeamSide 
         { 
                 get

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Input mapping record in which five enums are stored 4 bytes apart, from offset 0 to 16, for
     /// a total size of 20.
     /// </summary>
-    [EbxClassMeta((int)16418, (byte)4, (int)20, "Input")]
+    [EbxClassMeta(16418, 4, 20, "Input")]
     [Guid("7e57d13b-2d1f-3d7f-9018-9b14ef7ee448")]
     [Hash(1776195151)]
     public class InputActionInfo
@@ -17,8 +17,8 @@ namespace Sdk.Ebx
         protected InputDevicePadButtons _Button;
         protected InputDeviceAxes _Axis;
         [Hash(654672423)]
-        [EbxFieldMeta((ushort)16517, (uint)0, null, false, (ushort)0)]
-        [FieldIndex((int)4)]
+        [EbxFieldMeta(16517, 0, null, false, 0)]
+        [FieldIndex(4)]
         public EntryInputAction Action 
         { 
                 get
@@ -31,8 +31,8 @@ namespace Sdk.Ebx
                 }
         }
         [Hash(1973416640)]
-        [EbxFieldMeta((ushort)16517, (uint)4, null, false, (ushort)0)]
-        [FieldIndex((int)3)]
+        [EbxFieldMeta(16517, 4, null, false, 0)]
+        [FieldIndex(3)]
         public InputDeviceMouseButtons MouseButton 
         { 
                 get
@@ -48,8 +48,8 @@ namespace Sdk.Ebx
         /// The device type is listed first (index 0) but stored at offset 8.
         /// </summary>
         [Hash(-1302011143)]
-        [EbxFieldMeta((ushort)16517, (uint)8, null, false, (ushort)0)]
-        [FieldIndex((int)0)]
+        [EbxFieldMeta(16517, 8, null, false, 0)]
+        [FieldIndex(0)]
         public FakeInputTypes DeviceType 
         { 
                 get
@@ -62,8 +62,8 @@ namespace Sdk.Ebx
                 }
         }
         [Hash(2025005493)]
-        [EbxFieldMeta((ushort)16517, (uint)12, null, false, (ushort)0)]
-        [FieldIndex((int)1)]
+        [EbxFieldMeta(16517, 12, null, false, 0)]
+        [FieldIndex(1)]
         public InputDevicePadButtons Button 
         { 
                 get
@@ -76,8 +76,8 @@ namespace Sdk.Ebx
                 }
         }
         [Hash(2030548212)]
-        [EbxFieldMeta((ushort)16517, (uint)16, null, false, (ushort)0)]
-        [FieldIndex((int)2)]
+        [EbxFieldMeta(16517, 16, null, false, 0)]
+        [FieldIndex(2)]
         public InputDeviceAxes Axis 
         { 
                 get

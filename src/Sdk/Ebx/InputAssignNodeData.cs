@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Behaviour-tree node data with one blackboard float key read and one written. Both keys are
     /// stored at offsets 80 and 84, after the base node data.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+    [EbxClassMetaAttribute(49, 8, 56, "FootballShared")]
     [GuidAttribute("d9db5e2f-e576-71fc-6f52-3842b2044f8d")]
     [TypeInfoGuidAttribute("71fce576-526f-4238-b204-4f8de054fb65")]
     [HashAttribute(-200516453)]
@@ -18,7 +18,7 @@ namespace Sdk.Ebx
         /// itself.
         /// </summary>
         [HashAttribute(-1318019541)]
-        [EbxFieldMetaAttribute((ushort)24709, 80u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 80u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public BlackboardFloatId InputKey
         {
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
         /// rename here would no longer match it.
         /// </summary>
         [HashAttribute(1615233828)]
-        [EbxFieldMetaAttribute((ushort)24709, 84u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 84u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public BlackboardFloatId OutputKey
         {

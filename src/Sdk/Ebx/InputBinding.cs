@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Binds a gesture string to a command string; after the header, the two strings take 8 bytes
     /// each, at offsets 24 and 32.
     /// </summary>
-    [EbxClassMeta((int)49, (byte)8, (int)24, "App")]
+    [EbxClassMeta(49, 8, 24, "App")]
     [Guid("4b1179e6-f362-200a-6d91-6f692efa603b")]
     [Hash(-1515609090)]
     public class InputBinding : DataContainer
@@ -19,8 +19,8 @@ namespace Sdk.Ebx
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta((ushort)8310, (uint)8, null, false, (ushort)0)]
-        [FieldIndex((int)-2)]
+        [EbxFieldMeta(8310, 8, null, false, 0)]
+        [FieldIndex(-2)]
         public CString __Id 
         { 
                 get
@@ -34,8 +34,8 @@ namespace Sdk.Ebx
                 }
         }
         [Hash(-227709547)]
-        [EbxFieldMeta((ushort)115, (uint)24, null, false, (ushort)0)]
-        [FieldIndex((int)0)]
+        [EbxFieldMeta(115, 24, null, false, 0)]
+        [FieldIndex(0)]
         public CString InputGesture 
         { 
                 get
@@ -48,8 +48,8 @@ namespace Sdk.Ebx
                 }
         }
         [Hash(823191284)]
-        [EbxFieldMeta((ushort)115, (uint)32, null, false, (ushort)0)]
-        [FieldIndex((int)1)]
+        [EbxFieldMeta(115, 32, null, false, 0)]
+        [FieldIndex(1)]
         public CString CommandUri 
         { 
                 get
@@ -65,8 +65,8 @@ namespace Sdk.Ebx
         /// The bool at offset 40 comes straight after the two 8-byte string fields.
         /// </summary>
         [Hash(-366195878)]
-        [EbxFieldMeta((ushort)16547, (uint)40, null, false, (ushort)0)]
-        [FieldIndex((int)2)]
+        [EbxFieldMeta(16547, 40, null, false, 0)]
+        [FieldIndex(2)]
         public bool AllowRepeat 
         { 
                 get

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Node data comparing two blackboard floats by the Comparison setting. Offsets run 80, 84, 88,
     /// though the field indices are 12, 10, 11.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "FootballShared")]
+    [EbxClassMetaAttribute(49, 8, 64, "FootballShared")]
     [GuidAttribute("8f6c7e6d-1e6c-9989-ce26-369fc1043b9a")]
     [TypeInfoGuidAttribute("99891e6c-26ce-9f36-c104-3b9afae7575c")]
     [HashAttribute(-656789544)]
@@ -19,7 +19,7 @@ namespace Sdk.Ebx
         /// naming differ, so keep each attribute with its own property when editing.
         /// </summary>
         [HashAttribute(-2005488725)]
-        [EbxFieldMetaAttribute((ushort)24709, 80u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 80u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public BlackboardFloatId InputBKey
         {
@@ -38,7 +38,7 @@ namespace Sdk.Ebx
         /// hash across node types.
         /// </summary>
         [HashAttribute(-259862334)]
-        [EbxFieldMetaAttribute((ushort)24709, 84u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 84u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public BlackboardFloatId InputAKey
         {
@@ -57,7 +57,7 @@ namespace Sdk.Ebx
         /// before the 64-byte class end.
         /// </summary>
         [HashAttribute(335130834)]
-        [EbxFieldMetaAttribute((ushort)24709, 88u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 88u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public BtComparisonType Comparison
         {

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
 	/// Stores a local player id and a device type. The properties pass values straight through with
 	/// no checks.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)24, "GameplaySim")]
+	[EbxClassMeta(49, 8, 24, "GameplaySim")]
 	[Guid("f701a4a4-59b8-0476-b98a-c610df8da4bc")]
 	[Hash(-1296236897)]
 	public class InputDeviceObserverEntityData : EntityData
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 		protected InputDeviceType _InputDevice;
 
 		[Hash(1646638844)]
-		[EbxFieldMeta((ushort)16517, 32u, null, false, 0)]
+		[EbxFieldMeta(16517, 32u, null, false, 0)]
 		[FieldIndex(1)]
 		public LocalPlayerId PlayerId
 		{
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-9553513)]
-		[EbxFieldMeta((ushort)16517, 36u, null, false, 0)]
+		[EbxFieldMeta(16517, 36u, null, false, 0)]
 		[FieldIndex(2)]
 		public InputDeviceType InputDevice
 		{

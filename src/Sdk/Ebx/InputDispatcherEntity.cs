@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Adds no fields to InputHandlerEntity. Only its own attributes tell the two apart.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Interact")]
+	[EbxClassMeta(49, 4, 0, "Interact")]
 	[Guid("c92f45b6-c120-a2a4-3911-d93eb57fedea")]
 	[Hash(730422269)]
 	public class InputDispatcherEntity : InputHandlerEntity

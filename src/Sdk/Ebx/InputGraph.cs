@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// values (24 to 28) differ from the declaration order, so reordering the properties does not
     /// change their serialized index.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)200, "InputShared")]
+    [EbxClassMetaAttribute(48, 8, 200, "InputShared")]
     [GuidAttribute("f575e64a-60ac-ca9f-e1e3-bf37fa0e5871")]
     [TypeInfoGuidAttribute("ca9f60ac-e3e1-37bf-fa0e-5871f9a9d764")]
     [HashAttribute(1418074722)]
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         /// their type's default and are set only by assignment.
         /// </summary>
         [HashAttribute(337734038)]
-        [EbxFieldMetaAttribute((ushort)68, 240u, typeof(EntryInputActionNodePorts), true, (ushort)16416)]
+        [EbxFieldMetaAttribute(68, 240u, typeof(EntryInputActionNodePorts), true, 16416)]
         [FieldIndexAttribute(27)]
         public System.Collections.Generic.List<EntryInputActionNodePorts> ActionPorts {
             get {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-624879182)]
-        [EbxFieldMetaAttribute((ushort)49, 248u, typeof(InputActionMapsData), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 248u, typeof(InputActionMapsData), false, 0)]
         [FieldIndexAttribute(24)]
         public PointerRef InputActionMaps {
             get {
@@ -40,7 +40,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1034949011)]
-        [EbxFieldMetaAttribute((ushort)49, 256u, typeof(InputConceptToEntryInputActionMappings), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 256u, typeof(InputConceptToEntryInputActionMappings), false, 0)]
         [FieldIndexAttribute(25)]
         public PointerRef CombinedInputConceptToEntryInputActionMappings {
             get {
@@ -56,7 +56,7 @@ namespace Sdk.Ebx {
         /// reference rather than copying the items.
         /// </summary>
         [HashAttribute(278088142)]
-        [EbxFieldMetaAttribute((ushort)68, 264u, typeof(InputConceptNodePorts), true, (ushort)16416)]
+        [EbxFieldMetaAttribute(68, 264u, typeof(InputConceptNodePorts), true, 16416)]
         [FieldIndexAttribute(26)]
         public System.Collections.Generic.List<InputConceptNodePorts> ConceptPorts {
             get {
@@ -72,7 +72,7 @@ namespace Sdk.Ebx {
         /// starts as a fresh ExpressionRegister, not as null.
         /// </summary>
         [HashAttribute(-634465407)]
-        [EbxFieldMetaAttribute((ushort)32, 272u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 272u, null, false, 0)]
         [FieldIndexAttribute(28)]
         public ExpressionRegister PlayerIdPort {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Hardware description holding device models, prompts, prompt maps and processor overrides.
     /// List fields are created empty, so callers can add to them without a null check.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "InputShared")]
+    [EbxClassMetaAttribute(48, 8, 24, "InputShared")]
     [GuidAttribute("22d1bc86-67b9-5033-630e-ea9e7d594f48")]
     [TypeInfoGuidAttribute("503367b9-0e63-9eea-7d59-4f489329d806")]
     [HashAttribute(857543943)]
@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
         /// ButtonPromptMetadataMap. The List element type itself stays PointerRef.
         /// </summary>
         [HashAttribute(-874788429)]
-        [EbxFieldMetaAttribute((ushort)68, 24u, typeof(ButtonPromptMetadataMap), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 24u, typeof(ButtonPromptMetadataMap), true, 48)]
         [FieldIndexAttribute(3)]
         public System.Collections.Generic.List<PointerRef> ButtonPromptMap {
             get {
@@ -45,7 +45,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(128149101)]
-        [EbxFieldMetaAttribute((ushort)68, 32u, typeof(InputDeviceModel), true, (ushort)24704)]
+        [EbxFieldMetaAttribute(68, 32u, typeof(InputDeviceModel), true, 24704)]
         [FieldIndexAttribute(0)]
         public System.Collections.Generic.List<InputDeviceModel> DeviceModels {
             get {
@@ -57,7 +57,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-773217480)]
-        [EbxFieldMetaAttribute((ushort)68, 40u, typeof(ButtonPromptData), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 40u, typeof(ButtonPromptData), true, 48)]
         [FieldIndexAttribute(1)]
         public System.Collections.Generic.List<PointerRef> ButtonPrompts {
             get {
@@ -69,7 +69,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1544784176)]
-        [EbxFieldMetaAttribute((ushort)68, 48u, typeof(InputProcessorOverrideData), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 48u, typeof(InputProcessorOverrideData), true, 48)]
         [FieldIndexAttribute(2)]
         public System.Collections.Generic.List<PointerRef> InputProcessorOverrides {
             get {

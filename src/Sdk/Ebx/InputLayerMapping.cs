@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Maps an InputLayer to a LayerMode. Both are enum-like values serialized at offsets 24 and
     /// 28, with no collections.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "InputShared")]
+    [EbxClassMetaAttribute(48, 8, 16, "InputShared")]
     [GuidAttribute("c37b0f36-8ccc-57e8-9d7c-43aa7512a3b4")]
     [TypeInfoGuidAttribute("57e88ccc-7c9d-aa43-7512-a3b4c17528dc")]
     [HashAttribute(546525924)]
@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(492464231)]
-        [EbxFieldMetaAttribute((ushort)16517, 24u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 24u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public InputLayer InputLayer {
             get {
@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-239672646)]
-        [EbxFieldMetaAttribute((ushort)16517, 28u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 28u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public LayerMode LayerMode {
             get {

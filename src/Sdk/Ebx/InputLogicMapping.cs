@@ -7,7 +7,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Base for logic mappings. Its id falls back to a name built from the runtime type.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)8, "InputShared")]
+	[EbxClassMeta(49, 8, 8, "InputShared")]
 	[Guid("e732893b-60e5-33c5-86ac-64058d70fe88")]
 	[Hash(-2094944178)]
 	public class InputLogicMappingBase : DataContainer
@@ -21,7 +21,7 @@ namespace Sdk.Ebx
 		[IsTransient]
 		[DisplayName("Id")]
 		[Category("Annotations")]
-		[EbxFieldMeta((ushort)8310, 8u, null, false, 0)]
+		[EbxFieldMeta(8310, 8u, null, false, 0)]
 		[FieldIndex(-2)]
 		public new CString __Id
 		{
@@ -57,7 +57,7 @@ namespace Sdk.Ebx
 			return __id;
 		}
 	}
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)24, "InputShared")]
+	[EbxClassMeta(49, 8, 24, "InputShared")]
 	[Guid("0fd2b1c9-64eb-40b6-9bcb-e82c5c5b4fd7")]
 	[Hash(1902744242)]
 	public class InputLogicMapping : InputLogicMappingBase
@@ -71,7 +71,7 @@ namespace Sdk.Ebx
 		protected bool _IsInverted;
 
 		[Hash(940959321)]
-		[EbxFieldMeta((ushort)68, 24u, typeof(PlayerInputAction), true, 48)]
+		[EbxFieldMeta(68, 24u, typeof(PlayerInputAction), true, 48)]
 		[FieldIndex(0)]
 		public List<PointerRef> Actions
 		{
@@ -90,7 +90,7 @@ namespace Sdk.Ebx
 		/// nest inside each other.
 		/// </summary>
 		[Hash(2124397109)]
-		[EbxFieldMeta((ushort)68, 32u, typeof(InputLogicMappingBase), true, 49)]
+		[EbxFieldMeta(68, 32u, typeof(InputLogicMappingBase), true, 49)]
 		[FieldIndex(1)]
 		public List<PointerRef> Mappings
 		{
@@ -105,7 +105,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(643418705)]
-		[EbxFieldMeta((ushort)16517, 40u, null, false, 0)]
+		[EbxFieldMeta(16517, 40u, null, false, 0)]
 		[FieldIndex(2)]
 		public InputLogicOperator LogicOperator
 		{
@@ -120,7 +120,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(8452947)]
-		[EbxFieldMeta((ushort)16547, 44u, null, false, 0)]
+		[EbxFieldMeta(16547, 44u, null, false, 0)]
 		[FieldIndex(3)]
 		public bool IsInverted
 		{

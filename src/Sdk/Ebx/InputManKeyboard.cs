@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Adds no fields to IKeyboard. Only its own attributes tell the two apart.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Input")]
+	[EbxClassMeta(49, 4, 0, "Input")]
 	[Guid("1eb7994d-648a-e661-e545-7c0c0fe85ab1")]
 	[Hash(982458334)]
 	public class InputManKeyboard : IKeyboard

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Adds no fields to ITouch. Only its own attributes tell the two apart.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Input")]
+	[EbxClassMeta(49, 4, 0, "Input")]
 	[Guid("3e521382-abee-dc1c-ea90-2dce65f9280b")]
 	[Hash(-1136755544)]
 	public class InputManTouch : ITouch

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Adds no fields to RealmObject. Only its own attributes tell the two apart.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Input")]
+	[EbxClassMeta(49, 4, 0, "Input")]
 	[Guid("efda5ade-e1ce-4283-b98b-7cdc5f4e8a61")]
 	[Hash(-1880479564)]
 	public class InputManagerRealmObject : RealmObject

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Empty message type. Only its Guid and Hash attributes distinguish it.
 	/// </summary>
-	[EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "InputShared")]
+	[EbxClassMeta(16418, 8, 0, "InputShared")]
 	[Guid("8cb54df2-6eeb-e17b-5488-ac2ac2ec19bd")]
 	[Hash(340711736)]
 	public class InputMessagesOnButtonPromptDataChangedMessage

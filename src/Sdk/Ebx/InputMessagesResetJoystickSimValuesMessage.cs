@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Empty message type. Only its Guid and Hash attributes distinguish it.
 	/// </summary>
-	[EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "InputShared")]
+	[EbxClassMeta(16418, 8, 0, "InputShared")]
 	[Guid("7929f46c-7814-a090-0118-310f6398a316")]
 	[Hash(780242513)]
 	public class InputMessagesResetJoystickSimValuesMessage

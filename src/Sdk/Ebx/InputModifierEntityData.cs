@@ -6,7 +6,7 @@ namespace Sdk.Ebx
 	/// FieldIndex order (Realm 1, Enabled 2, Action 3, Offset 4, Scale 5) differs from declaration
 	/// order. Keep each index with its own property.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)40, "GameplaySim")]
+	[EbxClassMeta(49, 8, 40, "GameplaySim")]
 	[Guid("d4fad09b-71e7-8a0e-1d14-5a345e40ffbc")]
 	[Hash(1519665775)]
 	public class InputModifierEntityData : EntityData
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
 		/// Any float is stored as given, including zero, NaN or infinity.
 		/// </summary>
 		[Hash(1235997583)]
-		[EbxFieldMeta((ushort)16691, 32u, null, false, 0)]
+		[EbxFieldMeta(16691, 32u, null, false, 0)]
 		[FieldIndex(5)]
 		public float Scale
 		{
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1081845765)]
-		[EbxFieldMeta((ushort)16691, 36u, null, false, 0)]
+		[EbxFieldMeta(16691, 36u, null, false, 0)]
 		[FieldIndex(4)]
 		public float Offset
 		{
@@ -55,7 +55,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1006414986)]
-		[EbxFieldMeta((ushort)16517, 40u, null, false, 0)]
+		[EbxFieldMeta(16517, 40u, null, false, 0)]
 		[FieldIndex(1)]
 		public Realm Realm
 		{
@@ -70,7 +70,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(654672423)]
-		[EbxFieldMeta((ushort)16517, 44u, null, false, 0)]
+		[EbxFieldMeta(16517, 44u, null, false, 0)]
 		[FieldIndex(3)]
 		public EntryInputAction Action
 		{
@@ -85,7 +85,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1377775483)]
-		[EbxFieldMeta((ushort)16547, 48u, null, false, 0)]
+		[EbxFieldMeta(16547, 48u, null, false, 0)]
 		[FieldIndex(2)]
 		public bool Enabled
 		{

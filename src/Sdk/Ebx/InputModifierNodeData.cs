@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Node data combining InputAKey and InputBKey by Operation into OutputKey. Four 4-byte fields
     /// fill offsets 80 to 92 of the 64-byte-flagged class.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "FootballShared")]
+    [EbxClassMetaAttribute(49, 8, 64, "FootballShared")]
     [GuidAttribute("95f053b9-13ec-ba72-fbb3-4f7cbc499776")]
     [TypeInfoGuidAttribute("ba7213ec-b3fb-7c4f-bc49-9776d7dbc50c")]
     [HashAttribute(-1806196251)]
@@ -20,7 +20,7 @@ namespace Sdk.Ebx
         /// go to the inputs and the operation.
         /// </summary>
         [HashAttribute(1615233828)]
-        [EbxFieldMetaAttribute((ushort)24709, 80u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 80u, null, false, 0)]
         [FieldIndexAttribute(13)]
         public BlackboardFloatId OutputKey
         {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-259862334)]
-        [EbxFieldMetaAttribute((ushort)24709, 84u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 84u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public BlackboardFloatId InputAKey
         {
@@ -54,7 +54,7 @@ namespace Sdk.Ebx
         /// not 80. Offsets are per class.
         /// </summary>
         [HashAttribute(-2005488725)]
-        [EbxFieldMetaAttribute((ushort)24709, 88u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 88u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public BlackboardFloatId InputBKey
         {
@@ -72,7 +72,7 @@ namespace Sdk.Ebx
         /// The operation is a BtOperationType value. The setter stores it with no validation.
         /// </summary>
         [HashAttribute(2140810653)]
-        [EbxFieldMetaAttribute((ushort)24709, 92u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 92u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public BtOperationType Operation
         {

@@ -2,7 +2,7 @@ using System;
 using Sdk;
 namespace Sdk.Ebx
 {
-	[EbxClassMeta((ushort)34, (byte)8, (ushort)16, "TORMETROGameModesShared")]
+	[EbxClassMeta(34, 8, 16, "TORMETROGameModesShared")]
 	[Guid("b724c032-013f-5ef3-08f5-c4fa78b39e0b")]
 	[Hash(-200833115)]
 	public class InputNavMapping
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 		protected bool _Enabled;
 
 		[Hash(-439694350)]
-		[EbxFieldMeta((ushort)115, 0u, null, false, 0)]
+		[EbxFieldMeta(115, 0u, null, false, 0)]
 		[FieldIndex(0)]
 		public CString InputName
 		{
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-754199839)]
-		[EbxFieldMeta((ushort)115, 8u, null, false, 0)]
+		[EbxFieldMeta(115, 8u, null, false, 0)]
 		[FieldIndex(1)]
 		public CString NavEvent
 		{
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1680326534)]
-		[EbxFieldMeta((ushort)115, 16u, null, false, 0)]
+		[EbxFieldMeta(115, 16u, null, false, 0)]
 		[FieldIndex(2)]
 		public CString PromptName
 		{
@@ -61,7 +61,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1377775483)]
-		[EbxFieldMeta((ushort)16547, 24u, null, false, 0)]
+		[EbxFieldMeta(16547, 24u, null, false, 0)]
 		[FieldIndex(3)]
 		public bool Enabled
 		{

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Override pairing one processor reference with the button prompts shown for it. The prompt
     /// list starts empty and is never null after construction.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "InputShared")]
+    [EbxClassMetaAttribute(48, 8, 16, "InputShared")]
     [GuidAttribute("d536f207-f260-858a-e64d-aaddbc4abe8a")]
     [TypeInfoGuidAttribute("858af260-4de6-ddaa-bc4a-be8a4ad5a094")]
     [HashAttribute(-167853303)]
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
         /// is assigned.
         /// </summary>
         [HashAttribute(-362522703)]
-        [EbxFieldMetaAttribute((ushort)49, 24u, typeof(InputProcessor), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 24u, typeof(InputProcessor), false, 0)]
         [FieldIndexAttribute(0)]
         public PointerRef Processor {
             get {
@@ -42,7 +42,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(512685075)]
-        [EbxFieldMetaAttribute((ushort)68, 32u, typeof(ButtonPromptData), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 32u, typeof(ButtonPromptData), true, 48)]
         [FieldIndexAttribute(1)]
         public System.Collections.Generic.List<PointerRef> ButtonPromptArray {
             get {

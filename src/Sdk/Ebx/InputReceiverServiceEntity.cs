@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Adds no fields to ViewInterfaceEntity. Only its own attributes tell the two apart.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "ViewPresenter")]
+	[EbxClassMeta(49, 4, 0, "ViewPresenter")]
 	[Guid("c7cf37ba-78b3-b083-b9ee-a1bdeb6d3f85")]
 	[Hash(1052578996)]
 	public class InputReceiverServiceEntity : ViewInterfaceEntity

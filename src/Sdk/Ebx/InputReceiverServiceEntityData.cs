@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Adds no fields to ViewInterfaceEntityData. Only its own attributes tell the two apart.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)16, "ViewPresenterShared")]
+	[EbxClassMeta(49, 8, 16, "ViewPresenterShared")]
 	[Guid("45697a1a-c772-480a-53ed-07caf8c6ca0e")]
 	[Hash(-443317015)]
 	public class InputReceiverServiceEntityData : ViewInterfaceEntityData

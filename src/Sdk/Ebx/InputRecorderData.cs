@@ -7,7 +7,7 @@ namespace Sdk.Ebx
 	/// Field indices run FileNamePrefix 0, FileName 1, AutoIncrementFileName 2, ToggleRecordAction
 	/// 3, which differs from declaration order.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)24, "ExampleGameplayShared")]
+	[EbxClassMeta(49, 8, 24, "ExampleGameplayShared")]
 	[Guid("91a3ebf1-448a-6e85-865e-4dfcbbdac3eb")]
 	[Hash(1456889671)]
 	public class InputRecorderData : DataContainer
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
 		[IsTransient]
 		[DisplayName("Id")]
 		[Category("Annotations")]
-		[EbxFieldMeta((ushort)8310, 8u, null, false, 0)]
+		[EbxFieldMeta(8310, 8u, null, false, 0)]
 		[FieldIndex(-2)]
 		public new CString __Id
 		{
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1509799690)]
-		[EbxFieldMeta((ushort)115, 24u, null, false, 0)]
+		[EbxFieldMeta(115, 24u, null, false, 0)]
 		[FieldIndex(0)]
 		public CString FileNamePrefix
 		{
@@ -59,7 +59,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-565239792)]
-		[EbxFieldMeta((ushort)115, 32u, null, false, 0)]
+		[EbxFieldMeta(115, 32u, null, false, 0)]
 		[FieldIndex(1)]
 		public CString FileName
 		{
@@ -74,7 +74,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1915201842)]
-		[EbxFieldMeta((ushort)16517, 40u, null, false, 0)]
+		[EbxFieldMeta(16517, 40u, null, false, 0)]
 		[FieldIndex(3)]
 		public EntryInputAction ToggleRecordAction
 		{
@@ -89,7 +89,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(822403289)]
-		[EbxFieldMeta((ushort)16547, 44u, null, false, 0)]
+		[EbxFieldMeta(16547, 44u, null, false, 0)]
 		[FieldIndex(2)]
 		public bool AutoIncrementFileName
 		{

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
 	/// Name has FieldIndex 0 and InputAction 1, although PropertyTrack is declared first with index
 	/// 2.
 	/// </summary>
-	[EbxClassMeta((ushort)34, (byte)8, (ushort)16, "ExampleGameplayShared")]
+	[EbxClassMeta(34, 8, 16, "ExampleGameplayShared")]
 	[Guid("fd706fe9-b2bd-7be0-0124-eab771beb3b5")]
 	[Hash(-1855634447)]
 	public class InputRecorderTrackData
@@ -18,7 +18,7 @@ namespace Sdk.Ebx
 		protected EntryInputAction _InputAction;
 
 		[Hash(783315061)]
-		[EbxFieldMeta((ushort)49, 0u, typeof(FloatPropertyTrackData), false, 0)]
+		[EbxFieldMeta(49, 0u, typeof(FloatPropertyTrackData), false, 0)]
 		[FieldIndex(2)]
 		public PointerRef PropertyTrack
 		{
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1311829619)]
-		[EbxFieldMeta((ushort)115, 8u, null, false, 0)]
+		[EbxFieldMeta(115, 8u, null, false, 0)]
 		[FieldIndex(0)]
 		public CString Name
 		{
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1424633516)]
-		[EbxFieldMeta((ushort)16517, 16u, null, false, 0)]
+		[EbxFieldMeta(16517, 16u, null, false, 0)]
 		[FieldIndex(1)]
 		public EntryInputAction InputAction
 		{

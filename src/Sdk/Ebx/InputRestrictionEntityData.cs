@@ -7,7 +7,7 @@ namespace Sdk.Ebx
 	/// DisabledInputs starts as an empty list, but its setter stores whatever list it gets, null
 	/// included.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)24, "ExampleGameplayShared")]
+	[EbxClassMeta(49, 8, 24, "ExampleGameplayShared")]
 	[Guid("641d23d4-42d0-3e59-191e-92e79a8509b2")]
 	[Hash(-1293429629)]
 	public class InputRestrictionEntityData : EntityData
@@ -22,7 +22,7 @@ namespace Sdk.Ebx
 		/// Duplicates are not removed. The list keeps entries exactly as added.
 		/// </summary>
 		[Hash(631745037)]
-		[EbxFieldMeta((ushort)68, 32u, typeof(EntryInputAction), true, 24704)]
+		[EbxFieldMeta(68, 32u, typeof(EntryInputAction), true, 24704)]
 		[FieldIndex(3)]
 		public List<EntryInputAction> DisabledInputs
 		{
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-922680702)]
-		[EbxFieldMeta((ushort)16547, 40u, null, false, 0)]
+		[EbxFieldMeta(16547, 40u, null, false, 0)]
 		[FieldIndex(1)]
 		public bool OverridePreviousInputRestriction
 		{
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1542740311)]
-		[EbxFieldMeta((ushort)16547, 41u, null, false, 0)]
+		[EbxFieldMeta(16547, 41u, null, false, 0)]
 		[FieldIndex(2)]
 		public bool ApplyRestrictionsToSpecificPlayer
 		{

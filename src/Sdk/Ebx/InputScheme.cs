@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Scheme with a title and its player action mappings. It inherits the Id fallback from
     /// InputSchemeBase.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "InputShared")]
+    [EbxClassMetaAttribute(48, 8, 16, "InputShared")]
     [GuidAttribute("f8d5cbdf-821e-3c3b-2f37-82aa08054efd")]
     [TypeInfoGuidAttribute("3c3b821e-372f-aa82-0805-4efd38f355dc")]
     [HashAttribute(-1494751918)]
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         /// set.
         /// </summary>
         [HashAttribute(-840889572)]
-        [EbxFieldMetaAttribute((ushort)115, 24u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 24u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public CString Title {
             get {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
         /// The list starts empty. Setting the property replaces the whole list reference.
         /// </summary>
         [HashAttribute(2124397109)]
-        [EbxFieldMetaAttribute((ushort)68, 32u, typeof(PlayerInputActionMapping), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 32u, typeof(PlayerInputActionMapping), true, 48)]
         [FieldIndexAttribute(1)]
         public System.Collections.Generic.List<PointerRef> Mappings {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Base for input schemes that carries only the transient Id. Subclasses such as InputScheme
     /// add their fields from index 0.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)8, "InputShared")]
+    [EbxClassMetaAttribute(48, 8, 8, "InputShared")]
     [GuidAttribute("7f704101-e94a-6770-2c87-403b3cbf7679")]
     [TypeInfoGuidAttribute("6770e94a-872c-3b40-3cbf-767947d618ed")]
     [HashAttribute(-351101232)]
@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id {
             get {

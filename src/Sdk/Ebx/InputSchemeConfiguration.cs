@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Top-level input configuration asset. FieldIndex order (1 to 10) differs from the declaration
     /// and offset order, so serialized order follows the attribute and not the source layout.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)56, "InputShared")]
+    [EbxClassMetaAttribute(48, 8, 56, "InputShared")]
     [GuidAttribute("8a346ed7-5a7c-611d-0c28-4e7f510aa570")]
     [TypeInfoGuidAttribute("611d5a7c-280c-7f4e-510a-a570d30c65cd")]
     [HashAttribute(-233896299)]
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
         /// a pointer reference.
         /// </summary>
         [HashAttribute(-1295687596)]
-        [EbxFieldMetaAttribute((ushort)32, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 32u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public SupportedDevicesAssetBundle AssetBundle {
             get {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(896745954)]
-        [EbxFieldMetaAttribute((ushort)68, 48u, typeof(DeviceSet), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 48u, typeof(DeviceSet), true, 48)]
         [FieldIndexAttribute(1)]
         public System.Collections.Generic.List<PointerRef> DeviceSets {
             get {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1408840885)]
-        [EbxFieldMetaAttribute((ushort)68, 56u, typeof(InputLayerMapping), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 56u, typeof(InputLayerMapping), true, 48)]
         [FieldIndexAttribute(3)]
         public System.Collections.Generic.List<PointerRef> LayerMap {
             get {
@@ -62,7 +62,7 @@ namespace Sdk.Ebx {
         /// The list is kept whether the flag is true or false.
         /// </summary>
         [HashAttribute(-1468194361)]
-        [EbxFieldMetaAttribute((ushort)68, 64u, typeof(PlayerInputToEntryInputMapping), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 64u, typeof(PlayerInputToEntryInputMapping), true, 48)]
         [FieldIndexAttribute(10)]
         public System.Collections.Generic.List<PointerRef> EIAMappings {
             get {
@@ -74,7 +74,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(851522710)]
-        [EbxFieldMetaAttribute((ushort)68, 72u, typeof(SupportedDevice), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 72u, typeof(SupportedDevice), true, 48)]
         [FieldIndexAttribute(2)]
         public System.Collections.Generic.List<PointerRef> SupportedDevices {
             get {
@@ -86,7 +86,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(940959321)]
-        [EbxFieldMetaAttribute((ushort)68, 80u, typeof(PlayerInputAction), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 80u, typeof(PlayerInputAction), true, 48)]
         [FieldIndexAttribute(4)]
         public System.Collections.Generic.List<PointerRef> Actions {
             get {
@@ -98,7 +98,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1403533635)]
-        [EbxFieldMetaAttribute((ushort)16643, 88u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 88u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public uint NumAnalogInputs {
             get {
@@ -110,7 +110,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(744387826)]
-        [EbxFieldMetaAttribute((ushort)16643, 92u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 92u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public uint NumInputs {
             get {
@@ -125,7 +125,7 @@ namespace Sdk.Ebx {
         /// The two bools sit at adjacent offsets 96 and 97 and default to false.
         /// </summary>
         [HashAttribute(1221361137)]
-        [EbxFieldMetaAttribute((ushort)16547, 96u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 96u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public bool UsePIAToEIAMapping {
             get {
@@ -137,7 +137,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(829921795)]
-        [EbxFieldMetaAttribute((ushort)16547, 97u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 97u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public bool EcsInputButtonPromptBundlingEnabled {
             get {

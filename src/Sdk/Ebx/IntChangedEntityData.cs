@@ -7,12 +7,12 @@ namespace Sdk.Ebx
 	[GuidAttribute("663d0c1a-4e34-14b3-b999-9502c9c54453")]
 	[TypeInfoGuidAttribute("14b34e34-99b9-0295-c9c5-4453f35df05c")]
 	[HashAttribute(236754958)]
-	[EbxClassMetaAttribute((System.UInt16)48, (System.Byte)8, (System.UInt16)32, "Entity")]
+	[EbxClassMetaAttribute(48, 8, 32, "Entity")]
 	public class IntChangedEntityData : PropertyChangedEntityData
 	{
 		[HashAttribute(1006414986)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((System.UInt16)16517, 32u, null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 32u, null, false, 0)]
 		public Sdk.Ebx.Realm Realm
 		{
 			get
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(883009459)]
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((System.UInt16)16627, 36u, null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 36u, null, false, 0)]
 		public System.Int32 Value
 		{
 			get
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(357530855)]
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute((System.UInt16)16547, 40u, null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 40u, null, false, 0)]
 		public System.Boolean AlwaysSend
 		{
 			get

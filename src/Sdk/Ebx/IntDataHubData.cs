@@ -6,7 +6,7 @@ namespace Sdk.Ebx
 	[GuidAttribute("f7ba90a9-54cd-b784-120e-34b125d5454d")]
 	[TypeInfoGuidAttribute("b78454cd-0e12-b134-25d5-454d888207b0")]
 	[HashAttribute(-494270126)]
-	[EbxClassMetaAttribute((System.UInt16)48, (System.Byte)8, (System.UInt16)32, "SportsCrowdShared")]
+	[EbxClassMetaAttribute(48, 8, 32, "SportsCrowdShared")]
 	public class IntDataHubData : EntityData
 	{
 		/// <summary>
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(-1027668101)]
 		[FieldIndexAttribute(4)]
-		[EbxFieldMetaAttribute((System.UInt16)16627, 32u, null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 32u, null, false, 0)]
 		public System.Int32 In3
 		{
 			get
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-281821903)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((System.UInt16)16627, 36u, null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 36u, null, false, 0)]
 		public System.Int32 In0
 		{
 			get
@@ -45,7 +45,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(856826116)]
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((System.UInt16)16627, 40u, null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 40u, null, false, 0)]
 		public System.Int32 In1
 		{
 			get
@@ -60,7 +60,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-474810036)]
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute((System.UInt16)16627, 44u, null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 44u, null, false, 0)]
 		public System.Int32 In2
 		{
 			get

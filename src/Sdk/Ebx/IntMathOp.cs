@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Values are stored as ints in asset data, so renumbering a member changes what existing files
     /// mean.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Entity")]
+    [EbxClassMetaAttribute(24704, 8, 4, "Entity")]
     [GuidAttribute("9cf22270-5cf4-1772-306b-1cd796574a91")]
     [TypeInfoGuidAttribute("17725cf4-6b30-d71c-9657-4a91cc10231a")]
     [HashAttribute(-2022044162)]

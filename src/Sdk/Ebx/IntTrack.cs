@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
     /// Usage:
     /// Use this to change behaviors based on discrete states, such as showing/hiding any sort of states in the game.
     /// </summary>
-    [EbxClassMetaAttribute(((ushort)(49)), ((byte)(4)), 0, "Timeline")]
+    [EbxClassMetaAttribute((49), (4), 0, "Timeline")]
     [GuidAttribute("1a30b370-3463-edb1-41d8-6d0e8ffecd89")]
     [HashAttribute(-577889495)]
     public class IntTrack : IGenericTypePropertyTrack {

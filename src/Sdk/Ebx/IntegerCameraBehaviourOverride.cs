@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-	[EbxClassMetaAttribute((System.UInt16)32, (System.Byte)8, (System.UInt16)16, "CamerasShared")]
+	[EbxClassMetaAttribute(32, 8, 16, "CamerasShared")]
 	[GuidAttribute("6a23a772-030b-aaeb-37da-de5292902d6e")]
 	[TypeInfoGuidAttribute("aaeb030b-da37-52de-9290-2d6e36be247e")]
 	[HashAttribute(-545918481)]
@@ -8,7 +8,7 @@ namespace Sdk.Ebx
 	{
 		[HashAttribute(883009459)]
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((System.UInt16)32, 0u, null, false, 0)]
+		[EbxFieldMetaAttribute(32, 0u, null, false, 0)]
 		public global::Sdk.Ebx.DynamicCameraInteger Value
 		{
 			get
@@ -23,7 +23,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-1643175209)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((System.UInt16)16643, 16u, null, false, 0)]
+		[EbxFieldMetaAttribute(16643, 16u, null, false, 0)]
 		public System.UInt32 PropertyId
 		{
 			get

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
 	[GuidAttribute("bf4ebe85-35c1-89ab-0cbb-9ad33b6ee258")]
 	[TypeInfoGuidAttribute("89ab35c1-bb0c-d39a-3b6e-e258d63a649d")]
 	[HashAttribute(1934265407)]
-	[EbxClassMetaAttribute((System.UInt16)48, (System.Byte)8, (System.UInt16)24, "AnimationStateflow")]
+	[EbxClassMetaAttribute(48, 8, 24, "AnimationStateflow")]
 	public class IntegerChooserPolicyAsset : ChooserPolicyAsset
 	{
 		/// <summary>
@@ -11,7 +11,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(1642087061)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((System.UInt16)49, 40u, typeof(AntAsset), false, 0)]
+		[EbxFieldMetaAttribute(49, 40u, typeof(AntAsset), false, 0)]
 		public PointerRef IntegerValueAsset
 		{
 			get

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Numbers are persisted; keep each comparison at its value so saved assets keep the same
     /// comparison.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "DataProviders")]
+    [EbxClassMetaAttribute(24704, 8, 4, "DataProviders")]
     [GuidAttribute("9d0c6a6f-8bd6-9814-eb3b-2ae280ef84d6")]
     [TypeInfoGuidAttribute("98148bd6-3beb-e22a-80ef-84d638c07107")]
     [HashAttribute(1672750454)]

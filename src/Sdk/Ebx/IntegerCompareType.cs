@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Two members only; anything other than 0 or 1 matches no named comparison.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationContextDB")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationContextDB")]
     [GuidAttribute("e16c85b3-a950-caf8-dc1d-824983244848")]
     [HashAttribute(-1370697076)]
     public enum IntegerCompareType : int

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
 	[GuidAttribute("ce2cac5e-0054-758c-214d-76fc3c24be92")]
 	[TypeInfoGuidAttribute("758c0054-4d21-fc76-3c24-be92300264c8")]
 	[HashAttribute(-215910701)]
-	[EbxClassMetaAttribute((System.UInt16)48, (System.Byte)8, (System.UInt16)24, "AnimationInteractionToolKit")]
+	[EbxClassMetaAttribute(48, 8, 24, "AnimationInteractionToolKit")]
 	public class IntegerElementAsset : ElementAsset
 	{
 	}

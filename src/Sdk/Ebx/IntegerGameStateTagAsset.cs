@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-	[EbxClassMetaAttribute((System.UInt16)48, (System.Byte)8, (System.UInt16)56, "AnimationCommon")]
+	[EbxClassMetaAttribute(48, 8, 56, "AnimationCommon")]
 	[GuidAttribute("62522924-6863-02e4-6083-44886580a324")]
 	[TypeInfoGuidAttribute("02e46863-8360-8844-6580-a3248254e23b")]
 	[HashAttribute(1983439120)]
@@ -12,7 +12,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(883009459)]
 		[FieldIndexAttribute(8)]
-		[EbxFieldMetaAttribute((System.UInt16)16627, 80u, null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 80u, null, false, 0)]
 		public System.Int32 Value
 		{
 			get
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-742115394)]
 		[FieldIndexAttribute(9)]
-		[EbxFieldMetaAttribute((System.UInt16)16517, 84u, null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 84u, null, false, 0)]
 		public global::Sdk.Ebx.IntegerMode Mode
 		{
 			get

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Disabled is 0, so a zero-initialized field means no integer change is applied.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "AnimationCommon")]
+    [EbxClassMetaAttribute(24704, 8, 4, "AnimationCommon")]
     [GuidAttribute("57bb1a4d-dd3a-e92e-9be0-014d4398f71d")]
     [TypeInfoGuidAttribute("e92edd3a-e09b-4d01-4398-f71d4ea704d2")]
     [HashAttribute(-1004391126)]

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Struct-like holder for one list of OppositeSideMaxResistance entries. It defines its own
     /// Equals and GetHashCode.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "FootballAttribsysShared")]
+    [EbxClassMetaAttribute(34, 8, 8, "FootballAttribsysShared")]
     [GuidAttribute("be15c13e-86c8-5878-352a-0b8deec7985e")]
     [TypeInfoGuidAttribute("587886c8-2a35-8d0b-eec7-985ef7d9960f")]
     [HashAttribute(1108918112)]
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         protected System.Collections.Generic.List<OppositeSideMaxResistance> _IntendedCurrentResistance = new System.Collections.Generic.List<OppositeSideMaxResistance>();
         
         [HashAttribute(-1534525847)]
-        [EbxFieldMetaAttribute((ushort)68, 0u, typeof(OppositeSideMaxResistance), true, (ushort)34)]
+        [EbxFieldMetaAttribute(68, 0u, typeof(OppositeSideMaxResistance), true, 34)]
         [FieldIndexAttribute(0)]
         public System.Collections.Generic.List<OppositeSideMaxResistance> IntendedCurrentResistance
         {

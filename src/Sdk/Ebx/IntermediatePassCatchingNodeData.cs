@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Node data with one custom AI setting level used to adjust pass catching, stored at offset
     /// 80.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+    [EbxClassMetaAttribute(49, 8, 56, "FootballShared")]
     [GuidAttribute("fb947b52-8065-a575-1927-33f341ee5c22")]
     [TypeInfoGuidAttribute("a5758065-2719-f333-41ee-5c22291df0f1")]
     [HashAttribute(930996473)]
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         protected BtCustomAISettingLevel _AdjustmentSetting;
         
         [HashAttribute(-1247439626)]
-        [EbxFieldMetaAttribute((ushort)24709, 80u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 80u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public BtCustomAISettingLevel AdjustmentSetting
         {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Members are numbered 0 to 11 with no gaps; None at 0 is the default. Inserting a mode
     /// mid-list would shift every later stored value.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "ImperativeRenderer")]
+    [EbxClassMetaAttribute(16517, 4, 4, "ImperativeRenderer")]
     [GuidAttribute("fbb04260-40e4-f496-f170-fd6ccb51ae6a")]
     [HashAttribute(-1498259012)]
     public enum InternalTextureBlendMode : int

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Zero is OneObjectIntersects, so a default-initialized field holds it rather than the
     /// all-objects rule.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "ExampleGameplayShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "ExampleGameplayShared")]
     [GuidAttribute("d7a5c314-a342-12e4-3619-041263bd126c")]
     [HashAttribute(240001862)]
     public enum IntersectionTriggerCondition : int

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Unset is -1 so it lies outside the valid range 0 to 7.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TORMETROGameModesShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TORMETROGameModesShared")]
     [GuidAttribute("e3611cc1-50fa-5c9b-5e73-6a36106d2d6f")]
     [HashAttribute(829874966)]
     public enum Intro5v5SequenceTypes : int

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Zero is LongIntro, not None; None is 3, so a default-initialized field holds the long intro.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TormetroBroadcastingShared")]
     [GuidAttribute("2a1d03cf-6051-1361-7ba0-af4b88eeaf8e")]
     [HashAttribute(1402422572)]
     public enum IntroLength : int

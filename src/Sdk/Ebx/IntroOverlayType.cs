@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// None is 0, so a default-initialized field holds no overlay. Values 1 to 7 are persisted and
     /// must keep their numbers.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(24704, 8, 4, "TormetroBroadcastingShared")]
     [GuidAttribute("cdd1e528-18af-55a3-200d-1b750e600a8f")]
     [TypeInfoGuidAttribute("55a318af-0d20-751b-0e60-0a8ff209a2ff")]
     [HashAttribute(-1291985156)]

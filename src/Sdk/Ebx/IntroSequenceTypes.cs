@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Unset is -1, below the valid range 0 to 14 used by real sequences.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TORMETROGameModesShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TORMETROGameModesShared")]
     [GuidAttribute("79bb2e4e-999d-a2a5-065c-f97187929107")]
     [HashAttribute(287188580)]
     public enum IntroSequenceTypes : int

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Zero is Common, so a default-initialized field holds the common rarity.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "RimeElementsShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "RimeElementsShared")]
     [GuidAttribute("a36868c0-0b48-3ab8-dfa9-11d2dbf5d5bb")]
     [HashAttribute(-737656574)]
     public enum InventoryItemRarity : int

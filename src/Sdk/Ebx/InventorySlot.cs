@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Values 0 to 7 cover eight slots; left and right hands and rings are distinct entries.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "RimeElementsShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "RimeElementsShared")]
     [GuidAttribute("b5f1804f-d56e-9d47-164b-3dbc494157ba")]
     [HashAttribute(-404037429)]
     public enum InventorySlot : int

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Member values are ordinals, not channel counts: Two is 1 and Seventeen is 6. Default is 0.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "AudioLegacy")]
+    [EbxClassMetaAttribute(24704, 8, 4, "AudioLegacy")]
     [GuidAttribute("6ee10322-0dbe-2e5e-282d-ad1d67dc9cb5")]
     [TypeInfoGuidAttribute("2e5e0dbe-2d28-1dad-67dc-9cb51400a95e")]
     [HashAttribute(-244680504)]

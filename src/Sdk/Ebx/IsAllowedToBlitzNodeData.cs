@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Record size grows from 48 to 56 bytes because of the two fields at offsets 80 and 84.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+    [EbxClassMeta(49, 8, 56, "FootballShared")]
     [Guid("470c200f-7e00-7a8b-4614-fb1397a66154")]
     [TypeInfoGuid("7a8b7e00-1446-13fb-97a6-6154fbde6d34")]
     [Hash(-297309345)]
@@ -12,7 +12,7 @@ namespace Sdk.Ebx
     {
         [Hash(2065448924)]
         [FieldIndex(10)]
-        [EbxFieldMeta(24709, 80u, null, false, (ushort)0)]
+        [EbxFieldMeta(24709, 80u, null, false, 0)]
         public BtReadWrite ReadWrite
         {
             get
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
         /// </summary>
         [Hash(-504691492)]
         [FieldIndex(11)]
-        [EbxFieldMeta(24739, 84u, null, false, (ushort)0)]
+        [EbxFieldMeta(24739, 84u, null, false, 0)]
         public bool InputValue
         {
             get

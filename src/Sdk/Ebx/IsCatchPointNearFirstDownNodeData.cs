@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// Offset order and index order differ here. DesiredCatchLocation sits at offset 80 but has
     /// index 12, while the two floats at 84 and 88 have indices 10 and 11.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)64, "FootballShared")]
+    [EbxClassMeta(49, 8, 64, "FootballShared")]
     [Guid("257f95c1-440c-24c9-a4f0-4e81d2b3d20b")]
     [TypeInfoGuid("24c9440c-f0a4-814e-d2b3-d20bcf6bf6e9")]
     [Hash(1801650054)]
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
     {
         [Hash(-1927608221)]
         [FieldIndex(12)]
-        [EbxFieldMeta(24709, 80u, null, false, (ushort)0)]
+        [EbxFieldMeta(24709, 80u, null, false, 0)]
         public BlackboardSimVecId DesiredCatchLocation
         {
             get
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
         /// </summary>
         [Hash(-1867885898)]
         [FieldIndex(10)]
-        [EbxFieldMeta(24883, 84u, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 84u, null, false, 0)]
         public float CatchPointMin
         {
             get
@@ -45,7 +45,7 @@ namespace Sdk.Ebx
         }
         [Hash(797167685)]
         [FieldIndex(11)]
-        [EbxFieldMeta(24883, 88u, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 88u, null, false, 0)]
         public float CatchPointMax
         {
             get

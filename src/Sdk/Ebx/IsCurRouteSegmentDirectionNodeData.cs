@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Two 4-byte fields at offsets 80 and 84 bring the record size to 56 bytes.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+    [EbxClassMeta(49, 8, 56, "FootballShared")]
     [Guid("fff4f8ad-e600-dc95-80fb-ea56a6f5e69a")]
     [TypeInfoGuid("dc95e600-fb80-56ea-a6f5-e69aafcfa920")]
     [Hash(1072228960)]
@@ -12,7 +12,7 @@ namespace Sdk.Ebx
     {
         [Hash(1327122464)]
         [FieldIndex(10)]
-        [EbxFieldMeta(24709, 80u, null, false, (ushort)0)]
+        [EbxFieldMeta(24709, 80u, null, false, 0)]
         public BtRouteDirection RouteDirection
         {
             get
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
         }
         [Hash(-1372607298)]
         [FieldIndex(11)]
-        [EbxFieldMeta(24709, 84u, null, false, (ushort)0)]
+        [EbxFieldMeta(24709, 84u, null, false, 0)]
         public BlackboardPlayerId Receiver
         {
             get

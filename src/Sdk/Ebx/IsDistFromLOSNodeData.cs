@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// Five 4-byte fields at offsets 80 to 96 bring the record size to 72 bytes. Their indices run
     /// 14, 13, 10, 11, 12 in offset order, so keep both attribute sets together when reordering.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)72, "FootballShared")]
+    [EbxClassMeta(49, 8, 72, "FootballShared")]
     [Guid("b8bc3eb9-0e82-d807-1204-c3e6c506a6f0")]
     [TypeInfoGuid("d8070e82-0412-e6c3-c506-a6f033e286d8")]
     [Hash(33644088)]
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
     {
         [Hash(2067008640)]
         [FieldIndex(14)]
-        [EbxFieldMeta(24709, 80u, null, false, (ushort)0)]
+        [EbxFieldMeta(24709, 80u, null, false, 0)]
         public BlackboardPlayerId InputPlayerKey
         {
             get
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
         /// </summary>
         [Hash(650786379)]
         [FieldIndex(13)]
-        [EbxFieldMeta(24883, 84u, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 84u, null, false, 0)]
         public float YMaxDist
         {
             get
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
         /// </summary>
         [Hash(-117740857)]
         [FieldIndex(10)]
-        [EbxFieldMeta(24883, 88u, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 88u, null, false, 0)]
         public float XMinDist
         {
             get
@@ -62,7 +62,7 @@ namespace Sdk.Ebx
         }
         [Hash(382421458)]
         [FieldIndex(11)]
-        [EbxFieldMeta(24883, 92u, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 92u, null, false, 0)]
         public float XMaxDist
         {
             get
@@ -76,7 +76,7 @@ namespace Sdk.Ebx
         }
         [Hash(476061464)]
         [FieldIndex(12)]
-        [EbxFieldMeta(24883, 96u, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 96u, null, false, 0)]
         public float YMinDist
         {
             get

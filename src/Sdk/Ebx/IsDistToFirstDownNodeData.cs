@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// InputPlayerKey is stored first at offset 80 but has the last index, 12. The min and max
     /// floats at 84 and 88 take indices 10 and 11.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)64, "FootballShared")]
+    [EbxClassMeta(49, 8, 64, "FootballShared")]
     [Guid("f10428f0-5019-8192-0ab8-388b97644cbf")]
     [TypeInfoGuid("81925019-b80a-8b38-9764-4cbfd32ed1ae")]
     [Hash(-1772293784)]
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
     {
         [Hash(2067008640)]
         [FieldIndex(12)]
-        [EbxFieldMeta(24709, 80u, null, false, (ushort)0)]
+        [EbxFieldMeta(24709, 80u, null, false, 0)]
         public BlackboardPlayerId InputPlayerKey
         {
             get
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
         /// </summary>
         [Hash(91585860)]
         [FieldIndex(10)]
-        [EbxFieldMeta(24883, 84u, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 84u, null, false, 0)]
         public float YardsToFirstMin
         {
             get
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
         }
         [Hash(886293070)]
         [FieldIndex(11)]
-        [EbxFieldMeta(24883, 88u, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 88u, null, false, 0)]
         public float YardsToFirstMax
         {
             get

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// Same field layout and hashes as the blitz-permission node: ReadWrite at offset 80 and
     /// InputValue at offset 84, for a 56-byte record.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+    [EbxClassMeta(49, 8, 56, "FootballShared")]
     [Guid("3743d2c6-2ffb-06bf-9b37-1eb225e88360")]
     [TypeInfoGuid("06bf2ffb-379b-b21e-25e8-83600224b1c0")]
     [Hash(1780579671)]
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
     {
         [Hash(2065448924)]
         [FieldIndex(10)]
-        [EbxFieldMeta(24709, 80u, null, false, (ushort)0)]
+        [EbxFieldMeta(24709, 80u, null, false, 0)]
         public BtReadWrite ReadWrite
         {
             get
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
         /// </summary>
         [Hash(-504691492)]
         [FieldIndex(11)]
-        [EbxFieldMeta(24739, 84u, null, false, (ushort)0)]
+        [EbxFieldMeta(24739, 84u, null, false, 0)]
         public bool InputValue
         {
             get

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// The assignment at offset 80 and the player id at offset 84 bring the record size to 56
     /// bytes.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+    [EbxClassMeta(49, 8, 56, "FootballShared")]
     [Guid("7e72127f-709c-5a32-cd3c-0b513acd5f83")]
     [TypeInfoGuid("5a32709c-3ccd-510b-3acd-5f83c044e3a7")]
     [Hash(-226814076)]
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
     {
         [Hash(-805581349)]
         [FieldIndex(10)]
-        [EbxFieldMeta(24709, 80u, null, false, (ushort)0)]
+        [EbxFieldMeta(24709, 80u, null, false, 0)]
         public BtAssignment Assign
         {
             get
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
         /// </summary>
         [Hash(692077641)]
         [FieldIndex(11)]
-        [EbxFieldMeta(24709, 84u, null, false, (ushort)0)]
+        [EbxFieldMeta(24709, 84u, null, false, 0)]
         public BlackboardPlayerId Player
         {
             get

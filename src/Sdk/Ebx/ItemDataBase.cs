@@ -9,7 +9,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Attributes for the <see cref="ItemDataBase"/> class.
 	/// </summary>
-	[EbxClassMeta((ushort)0x31, (byte)0x8, (ushort)0x20, "GstItemsShared")]
+	[EbxClassMeta(0x31, 0x8, 0x20, "GstItemsShared")]
 	/// <summary>
 	/// Instance Guid.
 	/// </summary>
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
 		/// shown here.
 		/// </summary>
 		[Hash(unchecked((int)0xA5CD0E4F))]
-		[EbxFieldMeta(0x44, 0x20, typeof(ItemTargetPlatform), true, (ushort)0x6085)]
+		[EbxFieldMeta(0x44, 0x20, typeof(ItemTargetPlatform), true, 0x6085)]
 		[FieldIndex(4)]
 		public List<ItemTargetPlatform> Platforms { get => _Platforms; set => _Platforms = value; }
 		[Hash(unchecked((int)0x879C96E4))]
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
 		[FieldIndex(1)]
 		public ItemDataId Id { get => _Id; set => _Id = value; }
 		[Hash(0x338FE983)]
-		[EbxFieldMeta((ushort)0x60A3, 0x34, null, false, 0x0)]
+		[EbxFieldMeta(0x60A3, 0x34, null, false, 0x0)]
 		[FieldIndex(3)]
 		public bool Deprecated { get => _Deprecated; set => _Deprecated = value; }
 	}

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Values are large signed constants, not ordinals, so 0 matches no queue.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Core")]
+    [EbxClassMetaAttribute(24704, 8, 4, "Core")]
     [GuidAttribute("94490c94-14ac-7e27-762a-a6f916419be8")]
     [TypeInfoGuidAttribute("7e2714ac-2a76-f9a6-1641-9be88f742a17")]
     [HashAttribute(-1899245461)]

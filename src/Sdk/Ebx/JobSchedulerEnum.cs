@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// A default 0 matches no scheduler, and each existing constant must be kept exactly or stored
     /// assets will no longer resolve.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Core")]
+    [EbxClassMetaAttribute(24704, 8, 4, "Core")]
     [GuidAttribute("889c5f8c-f679-419e-ed3c-7897c413072a")]
     [TypeInfoGuidAttribute("419ef679-3ced-9778-c413-072a68c9d410")]
     [HashAttribute(-439113194)]

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Values are large signed constants rather than ordinals, so a zero value names no entry.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Core")]
+    [EbxClassMetaAttribute(16517, 4, 4, "Core")]
     [GuidAttribute("7f49d7f5-f039-2863-10bd-bc8747ae9c79")]
     [HashAttribute(-1312375582)]
     public enum JobServiceListEnum : int

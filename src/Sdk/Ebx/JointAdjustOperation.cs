@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Copy is 0, so a default-initialized field holds Copy, not an arithmetic operation.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationMotionSynthesis")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationMotionSynthesis")]
     [GuidAttribute("9523b49b-24e5-d675-1be5-74e57d6d4709")]
     [HashAttribute(1787445618)]
     public enum JointAdjustOperation : int

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// Meta:
     ///   AnimationMotionSynthesis
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)40, "AnimationMotionSynthesis")]
+    [EbxClassMeta(49, 8, 40, "AnimationMotionSynthesis")]
     [Guid("12cbc941-af02-33d3-8f81-a822a3347e3f")]
     [Hash(1676870521)]
     public class JointAdjustRigOpAsset : RigOpAsset {
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         /// value is read and written.
         /// </summary>
         [Hash(-2006237694)]
-        [EbxFieldMeta((ushort)68, 40, typeof(AntAsset), true, (ushort)48)]
+        [EbxFieldMeta(68, 40, typeof(AntAsset), true, 48)]
         [FieldIndex(1)]
         public List<PointerRef> JointList {
             get { return _JointList; }
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
         /// begins at offset 72.
         /// </summary>
         [Hash(335750824)]
-        [EbxFieldMeta((ushort)49, 48, typeof(PoseAssetGS), false, (ushort)0)]
+        [EbxFieldMeta(49, 48, typeof(PoseAssetGS), false, 0)]
         [FieldIndex(2)]
         public PointerRef SourcePose {
             get { return _SourcePose; }
@@ -36,7 +36,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(867714864)]
-        [EbxFieldMeta((ushort)49, 56, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 56, typeof(AntAsset), false, 0)]
         [FieldIndex(3)]
         public PointerRef DeltaTicksAsset {
             get { return _DeltaTicksAsset; }
@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(383248736)]
-        [EbxFieldMeta((ushort)49, 64, typeof(PointerAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 64, typeof(PointerAsset), false, 0)]
         [FieldIndex(4)]
         public PointerRef StatePtr {
             get { return _StatePtr; }
@@ -56,7 +56,7 @@ namespace Sdk.Ebx {
         /// controller classes, so a change to it should be made in all three.
         /// </summary>
         [Hash(-1212729576)]
-        [EbxFieldMeta((ushort)16691, 72, (System.Type)(null), false, (ushort)0)]
+        [EbxFieldMeta(16691, 72, (System.Type)(null), false, 0)]
         [FieldIndex(5)]
         public float DebugScale {
             get { return _DebugScale; }

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Zero is TransXYZ, translation only; higher values add channels progressively up to full
     /// rotation.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "AnimationCommon")]
+    [EbxClassMetaAttribute(24704, 8, 4, "AnimationCommon")]
     [GuidAttribute("3e908dae-6cfb-3980-b5b3-bb0227e7e42e")]
     [TypeInfoGuidAttribute("39806cfb-b3b5-02bb-27e7-e42e6c14f737")]
     [HashAttribute(-999506739)]

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// Meta:
     ///   AnimationMotionSynthesis
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)40, "AnimationMotionSynthesis")]
+    [EbxClassMeta(49, 8, 40, "AnimationMotionSynthesis")]
     [Guid("a4000c65-7211-b2db-9e30-7c859b36b912")]
     [Hash(1546099725)]
     public class JointCopyControllerAsset : ControllerAsset {
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         /// bytes below it, and its own field index 1 is not shown here.
         /// </summary>
         [Hash(226562986)]
-        [EbxFieldMeta((ushort)49, 56, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 56, typeof(AntAsset), false, 0)]
         [FieldIndex(2)]
         public PointerRef ControllerAsset {
             get { return _ControllerAsset; }
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
         /// offset 64 with field index 3.
         /// </summary>
         [Hash(-2006237694)]
-        [EbxFieldMeta((ushort)68, 64, typeof(AntAsset), true, (ushort)48)]
+        [EbxFieldMeta(68, 64, typeof(AntAsset), true, 48)]
         [FieldIndex(3)]
         public List<PointerRef> JointList {
             get { return _JointList; }
@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(-1212729576)]
-        [EbxFieldMeta((ushort)16691, 72, (System.Type)(null), false, (ushort)0)]
+        [EbxFieldMeta(16691, 72, (System.Type)(null), false, 0)]
         [FieldIndex(4)]
         public float DebugScale {
             get { return _DebugScale; }

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Zero selects TrajectorySpace, which a default-initialized field holds.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationMotionSynthesis")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationMotionSynthesis")]
     [GuidAttribute("3f7296f8-df50-45a5-3040-43fa02c472c8")]
     [HashAttribute(-2111513055)]
     public enum JointCopyTranslationType : int

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// Meta:
     ///   AnimationMotionSynthesis
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)24, "AnimationMotionSynthesis")]
+    [EbxClassMeta(49, 8, 24, "AnimationMotionSynthesis")]
     [Guid("40d7dd04-e0a4-29d2-b08b-7cc3294e8415")]
     [Hash(159098943)]
     public class JointDataAsset : AntAsset {
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         /// pointers to other assets.
         /// </summary>
         [Hash(190855112)]
-        [EbxFieldMeta((ushort)68, 48, typeof(JointFrameDataML), true, (ushort)34)]
+        [EbxFieldMeta(68, 48, typeof(JointFrameDataML), true, 34)]
         [FieldIndex(1)]
         public List<JointFrameDataML> TrainingSamples {
             get { return _TrainingSamples; }

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Meta:
     ///   AnimationMotionSynthesis
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)32, "AnimationMotionSynthesis")]
+    [EbxClassMeta(49, 8, 32, "AnimationMotionSynthesis")]
     [Guid("45e86e18-0145-cc91-e3bf-fe3bb75b4326")]
     [Hash(-1632051267)]
     public class JointDataConverter : AntAsset {
@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         /// JointsListAsset reference, not a list of pointers.
         /// </summary>
         [Hash(-1338414082)]
-        [EbxFieldMeta((ushort)49, 48, typeof(JointMapTemplateIDAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 48, typeof(JointMapTemplateIDAsset), false, 0)]
         [FieldIndex(1)]
         public PointerRef RootJoint {
             get { return _RootJoint; }
@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(-2006237694)]
-        [EbxFieldMeta((ushort)49, 56, typeof(JointsListAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 56, typeof(JointsListAsset), false, 0)]
         [FieldIndex(2)]
         public PointerRef JointList {
             get { return _JointList; }
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
         /// cannot be stored.
         /// </summary>
         [Hash(1138855779)]
-        [EbxFieldMeta((ushort)16611, 64, (System.Type)(null), false, (ushort)0)]
+        [EbxFieldMeta(16611, 64, (System.Type)(null), false, 0)]
         [FieldIndex(3)]
         public ushort SamplingDeltaTicks {
             get { return _SamplingDeltaTicks; }

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Zero means part-space frames, so a default-initialized field holds that interpretation.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "AnimationDrivenRagdoll")]
+    [EbxClassMetaAttribute(24704, 8, 4, "AnimationDrivenRagdoll")]
     [GuidAttribute("a8332375-7f94-05cc-2b6d-b768b15e2b0a")]
     [TypeInfoGuidAttribute("05cc7f94-6d2b-68b7-b15e-2b0acf5940fd")]
     [HashAttribute(709602736)]

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// Meta:
     ///   AnimationMotionSynthesis
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)16, (ushort)96, "AnimationMotionSynthesis")]
+    [EbxClassMeta(34, 16, 96, "AnimationMotionSynthesis")]
     [Guid("2bf195ce-a85f-14cc-6d65-2364a545adc9")]
     [Hash(1924343649)]
     public class JointFrameDataML {
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         /// 8.
         /// </summary>
         [Hash(-1870673617)]
-        [EbxFieldMeta((ushort)115, 0, (System.Type)(null), false, (ushort)0)]
+        [EbxFieldMeta(115, 0, (System.Type)(null), false, 0)]
         [FieldIndex(0)]
         public CString ControllerName {
             get { return _ControllerName; }
@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(219884691)]
-        [EbxFieldMeta((ushort)16627, 8, (System.Type)(null), false, (ushort)0)]
+        [EbxFieldMeta(16627, 8, (System.Type)(null), false, 0)]
         [FieldIndex(1)]
         public int Tick {
             get { return _Tick; }
@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
         /// start at offset 64.
         /// </summary>
         [Hash(1097722629)]
-        [EbxFieldMeta((ushort)16418, 16, (System.Type)(null), false, (ushort)0)]
+        [EbxFieldMeta(16418, 16, (System.Type)(null), false, 0)]
         [FieldIndex(2)]
         public Vec3 RootPos {
             get { return _RootPos; }
@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(-1344030627)]
-        [EbxFieldMeta((ushort)16418, 32, (System.Type)(null), false, (ushort)0)]
+        [EbxFieldMeta(16418, 32, (System.Type)(null), false, 0)]
         [FieldIndex(3)]
         public Vec2Simd RootFacing {
             get { return _RootFacing; }
@@ -51,7 +51,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(52106631)]
-        [EbxFieldMeta((ushort)16418, 48, (System.Type)(null), false, (ushort)0)]
+        [EbxFieldMeta(16418, 48, (System.Type)(null), false, 0)]
         [FieldIndex(4)]
         public Vec3 RootDeltaPos {
             get { return _RootDeltaPos; }
@@ -59,7 +59,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(1875485023)]
-        [EbxFieldMeta((ushort)16691, 64, (System.Type)(null), false, (ushort)0)]
+        [EbxFieldMeta(16691, 64, (System.Type)(null), false, 0)]
         [FieldIndex(5)]
         public float RootDeltaFacing {
             get { return _RootDeltaFacing; }
@@ -71,7 +71,7 @@ namespace Sdk.Ebx {
         /// whoever fills them has to.
         /// </summary>
         [Hash(-1997646851)]
-        [EbxFieldMeta((ushort)68, 72, typeof(Vec3), true, (ushort)26656)]
+        [EbxFieldMeta(68, 72, typeof(Vec3), true, 26656)]
         [FieldIndex(6)]
         public List<Vec3> JointsPos {
             get { return _JointsPos; }
@@ -79,7 +79,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(444952651)]
-        [EbxFieldMeta((ushort)68, 80, typeof(Vec3), true, (ushort)26656)]
+        [EbxFieldMeta(68, 80, typeof(Vec3), true, 26656)]
         [FieldIndex(7)]
         public List<Vec3> JointsVelG {
             get { return _JointsVelG; }
@@ -87,7 +87,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(1912517816)]
-        [EbxFieldMeta((ushort)68, 88, typeof(Vec3), true, (ushort)26656)]
+        [EbxFieldMeta(68, 88, typeof(Vec3), true, 26656)]
         [FieldIndex(8)]
         public List<Vec3> JointsVelL {
             get { return _JointsVelL; }
@@ -95,7 +95,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(1473509028)]
-        [EbxFieldMeta((ushort)68, 96, typeof(Vec3), true, (ushort)26656)]
+        [EbxFieldMeta(68, 96, typeof(Vec3), true, 26656)]
         [FieldIndex(9)]
         public List<Vec3> JointsYDir {
             get { return _JointsYDir; }
@@ -103,7 +103,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(-1759529562)]
-        [EbxFieldMeta((ushort)68, 104, typeof(Vec3), true, (ushort)26656)]
+        [EbxFieldMeta(68, 104, typeof(Vec3), true, 26656)]
         [FieldIndex(10)]
         public List<Vec3> JointsZDir {
             get { return _JointsZDir; }

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Meta:
     ///   AnimationMotionSynthesis
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)32, "AnimationMotionSynthesis")]
+    [EbxClassMeta(49, 8, 32, "AnimationMotionSynthesis")]
     [Guid("e20e1ea6-40c4-67d3-b1d8-274218e3ed96")]
     [Hash(-1805316538)]
     public class JointListEntry : AntAsset {
@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         /// which fills the 32-byte record past its base.
         /// </summary>
         [Hash(603413525)]
-        [EbxFieldMeta((ushort)49, 40, typeof(JointMapTemplateIDAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 40, typeof(JointMapTemplateIDAsset), false, 0)]
         [FieldIndex(1)]
         public PointerRef Joint {
             get { return _Joint; }
@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
         /// RuntimeIndex is stored as given; nothing here checks its range against any joint list.
         /// </summary>
         [Hash(-495823469)]
-        [EbxFieldMeta((ushort)16627, 48, (System.Type)(null), false, (ushort)0)]
+        [EbxFieldMeta(16627, 48, (System.Type)(null), false, 0)]
         [FieldIndex(2)]
         public int RuntimeIndex {
             get { return _RuntimeIndex; }
@@ -32,7 +32,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(-394543860)]
-        [EbxFieldMeta((ushort)16627, 52, (System.Type)(null), false, (ushort)0)]
+        [EbxFieldMeta(16627, 52, (System.Type)(null), false, 0)]
         [FieldIndex(3)]
         public int Level {
             get { return _Level; }

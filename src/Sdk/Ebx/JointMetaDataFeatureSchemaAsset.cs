@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Meta:
     ///   AnimationMotionSynthesis
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)32, "AnimationMotionSynthesis")]
+    [EbxClassMeta(49, 8, 32, "AnimationMotionSynthesis")]
     [Guid("16fb7fa3-cfcf-8d71-d5fd-d582e65d4c75")]
     [Hash(-2040895685)]
     public class JointMetaDataFeatureSchemaAsset : AntAsset {
@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         /// it sits at offset 48 here instead of 40.
         /// </summary>
         [Hash(603413525)]
-        [EbxFieldMeta((ushort)49, 48, typeof(JointMapTemplateIDAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 48, typeof(JointMapTemplateIDAsset), false, 0)]
         [FieldIndex(1)]
         public PointerRef Joint {
             get { return _Joint; }
@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(887600121)]
-        [EbxFieldMeta((ushort)49, 56, typeof(EnumerationValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 56, typeof(EnumerationValueAsset), false, 0)]
         [FieldIndex(2)]
         public PointerRef SlotValue {
             get { return _SlotValue; }
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
         /// other enum fields.
         /// </summary>
         [Hash(1522524114)]
-        [EbxFieldMeta((ushort)16517, 64, (System.Type)(null), false, (ushort)0)]
+        [EbxFieldMeta(16517, 64, (System.Type)(null), false, 0)]
         [FieldIndex(3)]
         public JointMetaDataType JointMetaDataType {
             get { return _JointMetaDataType; }

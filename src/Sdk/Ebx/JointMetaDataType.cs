@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Zero is position only; values 1 and 2 also include a rotation component.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationMotionSynthesis")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationMotionSynthesis")]
     [GuidAttribute("1096dc11-a433-dd9e-09a1-ff3c63fadca1")]
     [HashAttribute(1522524114)]
     public enum JointMetaDataType : int

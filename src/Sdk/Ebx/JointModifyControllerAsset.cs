@@ -5,13 +5,13 @@ namespace Sdk.Ebx {
     /// Meta:
     ///   AnimationMotionSynthesis
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)40, "AnimationMotionSynthesis")]
+    [EbxClassMeta(49, 8, 40, "AnimationMotionSynthesis")]
     [Guid("a1edbc3e-0521-f635-4a51-ca03034ec63c")]
     [Hash(-377558788)]
     public class JointModifyControllerAsset : ControllerAsset {
         #region Public Properties
         [Hash(226562986)]
-        [EbxFieldMeta((ushort)49, 56, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 56, typeof(AntAsset), false, 0)]
         [FieldIndex(2)]
         public PointerRef ControllerAsset {
             get { return _ControllerAsset; }
@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
         /// offset 64 with field index 3.
         /// </summary>
         [Hash(-1422674159)]
-        [EbxFieldMeta((ushort)68, 64, typeof(AntAsset), true, (ushort)48)]
+        [EbxFieldMeta(68, 64, typeof(AntAsset), true, 48)]
         [FieldIndex(3)]
         public List<PointerRef> ModifySetList {
             get { return _ModifySetList; }
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(-1212729576)]
-        [EbxFieldMeta((ushort)16691, 72, (System.Type)(null), false, (ushort)0)]
+        [EbxFieldMeta(16691, 72, (System.Type)(null), false, 0)]
         [FieldIndex(4)]
         public float DebugScale {
             get { return _DebugScale; }

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// Meta:
     ///   AnimationMotionSynthesis
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)64, "AnimationMotionSynthesis")]
+    [EbxClassMeta(49, 8, 64, "AnimationMotionSynthesis")]
     [Guid("4b11da5c-dc0c-e968-840f-2cb7b0586460")]
     [Hash(-296261437)]
     public class JointModifySetAsset : AntAsset {
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         /// The four pointers fill offsets 40 to 64, and the JointList pointer list follows at 72.
         /// </summary>
         [Hash(-551268205)]
-        [EbxFieldMeta((ushort)49, 40, typeof(TuningCurveAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 40, typeof(TuningCurveAsset), false, 0)]
         [FieldIndex(1)]
         public PointerRef ControlCurve {
             get { return _ControlCurve; }
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(-1128223575)]
-        [EbxFieldMeta((ushort)49, 48, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 48, typeof(AntAsset), false, 0)]
         [FieldIndex(2)]
         public PointerRef EnableTrigger {
             get { return _EnableTrigger; }
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(-1791407063)]
-        [EbxFieldMeta((ushort)49, 56, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 56, typeof(AntAsset), false, 0)]
         [FieldIndex(3)]
         public PointerRef CurveLengthOverride {
             get { return _CurveLengthOverride; }
@@ -38,7 +38,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(737879615)]
-        [EbxFieldMeta((ushort)49, 64, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 64, typeof(AntAsset), false, 0)]
         [FieldIndex(4)]
         public PointerRef CurveHeightScaleOverride {
             get { return _CurveHeightScaleOverride; }
@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(-2006237694)]
-        [EbxFieldMeta((ushort)68, 72, typeof(AntAsset), true, (ushort)48)]
+        [EbxFieldMeta(68, 72, typeof(AntAsset), true, 48)]
         [FieldIndex(5)]
         public List<PointerRef> JointList {
             get { return _JointList; }
@@ -58,7 +58,7 @@ namespace Sdk.Ebx {
         /// pair.
         /// </summary>
         [Hash(1576467787)]
-        [EbxFieldMeta((ushort)16691, 80, (System.Type)(null), false, (ushort)0)]
+        [EbxFieldMeta(16691, 80, (System.Type)(null), false, 0)]
         [FieldIndex(6)]
         public float CurveLength {
             get { return _CurveLength; }
@@ -66,7 +66,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(1726202742)]
-        [EbxFieldMeta((ushort)16691, 84, (System.Type)(null), false, (ushort)0)]
+        [EbxFieldMeta(16691, 84, (System.Type)(null), false, 0)]
         [FieldIndex(7)]
         public float CurveHeightScale {
             get { return _CurveHeightScale; }
@@ -78,7 +78,7 @@ namespace Sdk.Ebx {
         /// CurveHeightScaleMin is at most CurveHeightScaleMax.
         /// </summary>
         [Hash(-1907790464)]
-        [EbxFieldMeta((ushort)16691, 88, (System.Type)(null), false, (ushort)0)]
+        [EbxFieldMeta(16691, 88, (System.Type)(null), false, 0)]
         [FieldIndex(8)]
         public float CurveLengthMin {
             get { return _CurveLengthMin; }
@@ -86,7 +86,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(-917262059)]
-        [EbxFieldMeta((ushort)16691, 92, (System.Type)(null), false, (ushort)0)]
+        [EbxFieldMeta(16691, 92, (System.Type)(null), false, 0)]
         [FieldIndex(9)]
         public float CurveLengthMax {
             get { return _CurveLengthMax; }
@@ -94,7 +94,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(2138877201)]
-        [EbxFieldMeta((ushort)16691, 96, (System.Type)(null), false, (ushort)0)]
+        [EbxFieldMeta(16691, 96, (System.Type)(null), false, 0)]
         [FieldIndex(10)]
         public float CurveHeightScaleMin {
             get { return _CurveHeightScaleMin; }
@@ -102,7 +102,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(1236316691)]
-        [EbxFieldMeta((ushort)16691, 100, (System.Type)(null), false, (ushort)0)]
+        [EbxFieldMeta(16691, 100, (System.Type)(null), false, 0)]
         [FieldIndex(11)]
         public float CurveHeightScaleMax {
             get { return _CurveHeightScaleMax; }
@@ -113,7 +113,7 @@ namespace Sdk.Ebx {
         /// IsLooping is a single bool at offset 104, the last field in the 64-byte-aligned layout.
         /// </summary>
         [Hash(-1488781383)]
-        [EbxFieldMeta((ushort)16547, 104, (System.Type)(null), false, (ushort)0)]
+        [EbxFieldMeta(16547, 104, (System.Type)(null), false, 0)]
         [FieldIndex(12)]
         public bool IsLooping {
             get { return _IsLooping; }

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Zero selects Local space; Model is 1.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationMotionSynthesis")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationMotionSynthesis")]
     [GuidAttribute("1380195f-cb38-c706-9591-d03f85a923ac")]
     [HashAttribute(67328413)]
     public enum JointModifySpace : int

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// Meta:
     ///   AnimationMotionSynthesis
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)24, "AnimationMotionSynthesis")]
+    [EbxClassMeta(49, 8, 24, "AnimationMotionSynthesis")]
     [Guid("c908feaa-3da5-d4e4-b3b7-904d50584d86")]
     [Hash(125510295)]
     public class JointPosDistanceMetricAsset : AntAsset {
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         /// keep their lengths or order in step.
         /// </summary>
         [Hash(-1683055155)]
-        [EbxFieldMeta((ushort)68, 48, typeof(JointMapTemplateIDAsset), true, (ushort)48)]
+        [EbxFieldMeta(68, 48, typeof(JointMapTemplateIDAsset), true, 48)]
         [FieldIndex(1)]
         public List<PointerRef> JointIDs {
             get { return _JointIDs; }
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
         /// references.
         /// </summary>
         [Hash(-1464163496)]
-        [EbxFieldMeta((ushort)68, 56, (System.Type)(null), true, (ushort)16627)]
+        [EbxFieldMeta(68, 56, (System.Type)(null), true, 16627)]
         [FieldIndex(2)]
         public List<int> RuntimeJointIndices {
             get { return _RuntimeJointIndices; }

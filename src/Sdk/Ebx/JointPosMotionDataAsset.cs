@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// Serialized layout record; the attribute values and field order must stay in step with the
     /// binary asset format, so edits here change how files are read and written.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "AnimationMotionSynthesis")]
+    [EbxClassMetaAttribute(49, 8, 32, "AnimationMotionSynthesis")]
     [GuidAttribute("1a069c3e-12af-8034-1765-608477be81c6")]
     [HashAttribute(-1751177049)]
     public class JointPosMotionDataAsset : AntAsset {
@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
         /// field means updating every later offset.
         /// </summary>
         [HashAttribute(-1480498921)]
-        [EbxFieldMetaAttribute((ushort)68, 48u, typeof(Vec3), true, (ushort)26656)]
+        [EbxFieldMetaAttribute(68, 48u, typeof(Vec3), true, 26656)]
         [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<Vec3> JointsDataPose {
             // Returns the live list, so callers that add to it change the asset directly.
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-18210985)]
-        [EbxFieldMetaAttribute((ushort)68, 56u, typeof(Vec3), true, (ushort)26656)]
+        [EbxFieldMetaAttribute(68, 56u, typeof(Vec3), true, 26656)]
         [FieldIndexAttribute(2)]
         public global::System.Collections.Generic.List<Vec3> JointsDataVelocitiesIn {
             get {
@@ -54,7 +54,7 @@ namespace Sdk.Ebx {
         /// Field index 3 follows 1 and 2, and the reader relies on this numbering to match fields.
         /// </summary>
         [HashAttribute(740387105)]
-        [EbxFieldMetaAttribute((ushort)68, 64u, typeof(Vec3), true, (ushort)26656)]
+        [EbxFieldMetaAttribute(68, 64u, typeof(Vec3), true, 26656)]
         [FieldIndexAttribute(3)]
         public global::System.Collections.Generic.List<Vec3> JointsDataVelocitiesOut {
             get {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Size 0 in the class metadata: this type carries no fields of its own beyond the base entity.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TormetroGPCommonShared")]
+    [EbxClassMetaAttribute(49, 4, 0, "TormetroGPCommonShared")]
     [GuidAttribute("6b6ba298-e767-d00f-0ad3-1ee3d3da4fe5")]
     [HashAttribute(-1311705354)]
     public class JointReaderEntity : Entity {

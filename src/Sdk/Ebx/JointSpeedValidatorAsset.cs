@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// Derives from the joint validator, so its own fields continue at index 16 and offset 136
     /// after the parent's last one.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)88, "AnimationCommon")]
+    [EbxClassMetaAttribute(49, 8, 88, "AnimationCommon")]
     [GuidAttribute("644a661e-3969-bdac-926f-1b8ca61aa94a")]
     [HashAttribute(-82719730)]
     public class JointSpeedValidatorAsset : JointValidatorAsset {
@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
         protected global::System.Collections.Generic.List<float> _Speeds = new global::System.Collections.Generic.List<float>();
         
         [HashAttribute(344096029)]
-        [EbxFieldMetaAttribute((ushort)49, 136u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 136u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(16)]
         public PointerRef PrevTestedPosition {
             get {
@@ -32,7 +32,7 @@ namespace Sdk.Ebx {
         /// Element code 16691 is the float code here, which is why no element type object is given.
         /// </summary>
         [HashAttribute(1334770776)]
-        [EbxFieldMetaAttribute((ushort)68, 144u, null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 144u, null, true, 16691)]
         [FieldIndexAttribute(17)]
         public global::System.Collections.Generic.List<float> Speeds {
             // Returns the live list; changes to it alter the stored asset.

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Zero copies from me to other; 1 reverses direction.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationInteractionToolKit")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationInteractionToolKit")]
     [GuidAttribute("1cee3dd3-8f5c-9eb6-9ca7-cbfd9fb5955d")]
     [HashAttribute(-325629223)]
     public enum JointToGSCopyMode : int

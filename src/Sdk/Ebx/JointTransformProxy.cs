@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// Value-style record of 48 bytes aligned to 16; T, Q and ScaleRegion sit at offsets 0, 16 and
     /// 32.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)48, "AnimationSbu")]
+    [EbxClassMetaAttribute(16418, 16, 48, "AnimationSbu")]
     [GuidAttribute("67087b5a-373a-b4af-73c2-b300c915d7b4")]
     [HashAttribute(-2011358544)]
     public class JointTransformProxy {
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-906035290)]
-        [EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public Vec3 T {
             get {
@@ -51,7 +51,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-536083147)]
-        [EbxFieldMetaAttribute((ushort)16418, 16u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 16u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public Quat Q {
             get {
@@ -63,7 +63,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-212805035)]
-        [EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 32u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int ScaleRegion {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Members are numbered 0 to 2; zero selects TParam.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationSbu")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationSbu")]
     [GuidAttribute("4984e970-d9c7-3b50-16fa-ead0250a799d")]
     [HashAttribute(1715502547)]
     public enum JointTransformProxyParam : int

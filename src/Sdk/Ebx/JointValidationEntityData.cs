@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// Field indices differ from declaration order: X, Y, Z are 2–4 while Tick is 6, so use the
     /// index attribute, not source order.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "ExampleGameplayShared")]
+    [EbxClassMetaAttribute(49, 8, 48, "ExampleGameplayShared")]
     [GuidAttribute("317b0457-018b-79da-b174-4882e9731cdc")]
     [HashAttribute(-1067587476)]
     public class JointValidationEntityData : EntityData {
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
         protected bool _DisableValidation;
         
         [HashAttribute(-1556779704)]
-        [EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString JointName {
             get {
@@ -51,7 +51,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(219884691)]
-        [EbxFieldMetaAttribute((ushort)16691, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 40u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public float Tick {
             get {
@@ -63,7 +63,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(226391178)]
-        [EbxFieldMetaAttribute((ushort)16691, 44u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 44u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float Joint_Z {
             get {
@@ -75,7 +75,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1749823842)]
-        [EbxFieldMetaAttribute((ushort)16691, 48u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 48u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float Joint_X {
             get {
@@ -87,7 +87,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1216919319)]
-        [EbxFieldMetaAttribute((ushort)16691, 52u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 52u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float Joint_Y {
             get {
@@ -99,7 +99,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-598693368)]
-        [EbxFieldMetaAttribute((ushort)16691, 56u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 56u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public float Tolerance {
             get {
@@ -114,7 +114,7 @@ namespace Sdk.Ebx {
         /// Bool code 16547 with no element type.
         /// </summary>
         [HashAttribute(1114138927)]
-        [EbxFieldMetaAttribute((ushort)16547, 60u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 60u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public bool DisableValidation {
             get {

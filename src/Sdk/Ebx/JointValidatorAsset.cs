@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// Fields start at offset 88 and continue with index 10 onward, after the slots used by the
     /// base validator.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)80, "AnimationCommon")]
+    [EbxClassMetaAttribute(49, 8, 80, "AnimationCommon")]
     [GuidAttribute("da3bdb05-726a-b73e-fb18-a4dee5df0ce4")]
     [HashAttribute(602200405)]
     public class JointValidatorAsset : ValidatorBaseAsset {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx {
         /// slots.
         /// </summary>
         [HashAttribute(2113938080)]
-        [EbxFieldMetaAttribute((ushort)49, 88u, typeof(JointMapTemplateIDAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 88u, typeof(JointMapTemplateIDAsset), false, 0)]
         [FieldIndexAttribute(10)]
         public PointerRef JointId {
             get {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx {
         /// Type code 115 marks a string field with no element type, so the type argument is null.
         /// </summary>
         [HashAttribute(-1556779704)]
-        [EbxFieldMetaAttribute((ushort)115, 96u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 96u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public CString JointName {
             get {
@@ -61,7 +61,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-109101806)]
-        [EbxFieldMetaAttribute((ushort)68, 104u, typeof(Vec3), true, (ushort)26656)]
+        [EbxFieldMetaAttribute(68, 104u, typeof(Vec3), true, 26656)]
         [FieldIndexAttribute(12)]
         public global::System.Collections.Generic.List<Vec3> Translations {
             get {
@@ -77,7 +77,7 @@ namespace Sdk.Ebx {
         /// the generic argument.
         /// </summary>
         [HashAttribute(-574266898)]
-        [EbxFieldMetaAttribute((ushort)68, 112u, typeof(Quat), true, (ushort)26656)]
+        [EbxFieldMetaAttribute(68, 112u, typeof(Quat), true, 26656)]
         [FieldIndexAttribute(13)]
         public global::System.Collections.Generic.List<Quat> Rotations {
             get {
@@ -89,7 +89,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-189348279)]
-        [EbxFieldMetaAttribute((ushort)68, 120u, typeof(Vec3), true, (ushort)26656)]
+        [EbxFieldMetaAttribute(68, 120u, typeof(Vec3), true, 26656)]
         [FieldIndexAttribute(14)]
         public global::System.Collections.Generic.List<Vec3> Scales {
             get {
@@ -105,7 +105,7 @@ namespace Sdk.Ebx {
         /// last field.
         /// </summary>
         [HashAttribute(-360190891)]
-        [EbxFieldMetaAttribute((ushort)16547, 128u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 128u, null, false, 0)]
         [FieldIndexAttribute(15)]
         public bool CheckGlobalPosition {
             // Defaults to false when the file leaves it unset, because that is the bool default.

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// NONE is -1, outside the valid range of story types 0 to 28.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(24704, 8, 4, "TormetroBroadcastingShared")]
     [GuidAttribute("44513b5e-a7ec-79a8-c525-3a14a6fd74b0")]
     [TypeInfoGuidAttribute("79a8a7ec-25c5-143a-a6fd-74b08131c8a9")]
     [HashAttribute(243445705)]

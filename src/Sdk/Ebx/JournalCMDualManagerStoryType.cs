@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// INVALID is -1; only 0 and 1 are real story types.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TormetroBroadcastingShared")]
     [GuidAttribute("122fabb2-f8bc-c32b-b31b-64c526e57dc6")]
     [HashAttribute(830831915)]
     public enum JournalCMDualManagerStoryType : int

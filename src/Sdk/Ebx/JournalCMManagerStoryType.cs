@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// INVALID is -1, outside the real story types 0 to 13. Members are numbered with no gaps, so
     /// inserting one mid-list would shift every later stored value.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TormetroBroadcastingShared")]
     [GuidAttribute("1c987c04-f10a-17a8-1c64-719802dff9e8")]
     [HashAttribute(953074978)]
     public enum JournalCMManagerStoryType : int

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// INVALID is -1; real statuses run from 0 to 14 with no gaps. Keep each number fixed, since
     /// values are stored in asset data.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TormetroBroadcastingShared")]
     [GuidAttribute("b65410a0-8506-739c-451b-d106e4a57f4d")]
     [HashAttribute(-1217927617)]
     public enum JournalCMPlayerStatusType : int

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Zero is GameEvent, so a default-initialized field holds that grouping.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TormetroBroadcastingShared")]
     [GuidAttribute("1023f707-e114-6a95-34b9-1c21e2e17aa4")]
     [HashAttribute(1181583362)]
     public enum JournalEventGrouping : int

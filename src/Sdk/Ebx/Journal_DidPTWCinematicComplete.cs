@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Query record of 24 bytes; its single result field sits at offset 32.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "TormetroBroadcastingShared")]
     [GuidAttribute("6e23093e-22f7-4bdc-cf09-78d802300922")]
     [HashAttribute(-1116233312)]
     public class Journal_DidPTWCinematicComplete : BCGameQuery {
@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
         /// Name hash 1012004814 is shared by every out_output in these journal queries.
         /// </summary>
         [HashAttribute(1012004814)]
-        [EbxFieldMetaAttribute((ushort)16547, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool out_output {
             get {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Input at offset 32 and output at offset 36, both stored as int.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "TormetroBroadcastingShared")]
     [GuidAttribute("d9130814-de46-d638-67ad-4fdc8f35c4b6")]
     [HashAttribute(538944342)]
     public class Journal_GetBroadcastStoryType : BCGameQuery {
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         protected int _out_output;
         
         [HashAttribute(1800304530)]
-        [EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int in_storyId {
             get {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
         /// Same name hash as the other journal outputs.
         /// </summary>
         [HashAttribute(1012004814)]
-        [EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 36u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int out_output {
             get {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Output is declared first at offset 32 but has field index 3; the two inputs hold 1 and 2.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(49, 8, 32, "TormetroBroadcastingShared")]
     [GuidAttribute("03778ea5-cfe3-d66f-2a1e-d55325ee715d")]
     [HashAttribute(-865673383)]
     public class Journal_GetHighestBroadcastStoryPlayerId : BCGameQuery {
@@ -18,7 +18,7 @@ namespace Sdk.Ebx {
         protected int _in_teamId;
         
         [HashAttribute(1012004814)]
-        [EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 32u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public int out_output {
             get {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
         /// Name hash is shared with the other story-category inputs.
         /// </summary>
         [HashAttribute(107950195)]
-        [EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 36u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int in_storyCategory {
             get {
@@ -48,7 +48,7 @@ namespace Sdk.Ebx {
         /// Team id input at offset 40, the last slot in this 32-byte record.
         /// </summary>
         [HashAttribute(-1288610160)]
-        [EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 40u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int in_teamId {
             get {

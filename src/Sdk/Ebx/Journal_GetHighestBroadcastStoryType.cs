@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Same layout as the player-id query: output at offset 32 with index 3, inputs at 36 and 40.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(49, 8, 32, "TormetroBroadcastingShared")]
     [GuidAttribute("a50f7422-668f-b2fc-861a-f69b00361ea8")]
     [HashAttribute(197603390)]
     public class Journal_GetHighestBroadcastStoryType : BCGameQuery {
@@ -18,7 +18,7 @@ namespace Sdk.Ebx {
         protected int _in_teamId;
         
         [HashAttribute(1012004814)]
-        [EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 32u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public int out_output {
             get {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
         /// Category input with index 1; the hash matches the same input in the other story queries.
         /// </summary>
         [HashAttribute(107950195)]
-        [EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 36u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int in_storyCategory {
             get {
@@ -48,7 +48,7 @@ namespace Sdk.Ebx {
         /// Team input at offset 40, index 2.
         /// </summary>
         [HashAttribute(-1288610160)]
-        [EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 40u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int in_teamId {
             get {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Single int output at offset 32.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "TormetroBroadcastingShared")]
     [GuidAttribute("ce870683-0449-c5eb-c4b5-62d0756bd5ac")]
     [HashAttribute(1356633052)]
     public class Journal_GetHighestPlayerHeatType : BCGameQuery {
@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
         /// Name hash matches the other journal outputs.
         /// </summary>
         [HashAttribute(1012004814)]
-        [EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int out_output {
             get {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Output at offset 32 carries index 3; the team side and index inputs are 1 and 2.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(49, 8, 32, "TormetroBroadcastingShared")]
     [GuidAttribute("07b6e5e3-89dc-ea23-761b-52bf1da2536b")]
     [HashAttribute(-771208073)]
     public class Journal_GetInitialPlayerToWatch : BCGameQuery {
@@ -18,7 +18,7 @@ namespace Sdk.Ebx {
         protected int _in_index;
         
         [HashAttribute(1012004814)]
-        [EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 32u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public int out_output {
             get {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
         /// Hash matches the team-side input of the player-to-watch query.
         /// </summary>
         [HashAttribute(905424599)]
-        [EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 36u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int in_teamSide {
             get {
@@ -48,7 +48,7 @@ namespace Sdk.Ebx {
         /// Index input at offset 40, the last slot here.
         /// </summary>
         [HashAttribute(2036072294)]
-        [EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 40u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int in_index {
             get {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Input comes first here: half type at offset 32, output at 36.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "TormetroBroadcastingShared")]
     [GuidAttribute("3a7d61d7-dc59-aa04-ae6a-bae5ee253496")]
     [HashAttribute(-1328735950)]
     public class Journal_GetPerfAnalysisPlayer : BCGameQuery {
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         protected int _out_output;
         
         [HashAttribute(1699920191)]
-        [EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int in_halfType {
             get {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
         /// Output has index 2, after the input.
         /// </summary>
         [HashAttribute(1012004814)]
-        [EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 36u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int out_output {
             get {

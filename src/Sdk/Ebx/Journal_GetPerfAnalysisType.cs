@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Same layout as the perf-analysis player query.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "TormetroBroadcastingShared")]
     [GuidAttribute("29f2bd0a-4009-fe79-c998-5b60e26f4390")]
     [HashAttribute(225226934)]
     public class Journal_GetPerfAnalysisType : BCGameQuery {
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         protected int _out_output;
         
         [HashAttribute(1699920191)]
-        [EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int in_halfType {
             get {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
         /// Output at offset 36, index 2.
         /// </summary>
         [HashAttribute(1012004814)]
-        [EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 36u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int out_output {
             get {

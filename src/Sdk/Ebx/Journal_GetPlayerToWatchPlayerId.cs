@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Team-side input at offset 32, then output at 36.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "TormetroBroadcastingShared")]
     [GuidAttribute("14c636b8-7572-5c60-f239-444e21716188")]
     [HashAttribute(1815934115)]
     public class Journal_GetPlayerToWatchPlayerId : BCGameQuery {
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         protected int _out_output;
         
         [HashAttribute(905424599)]
-        [EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int in_teamSide {
             get {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
         /// Output has index 2, after the input.
         /// </summary>
         [HashAttribute(1012004814)]
-        [EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 36u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int out_output {
             get {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// Same layout as the highest-story player query: output at 32 with index 3, inputs at 36 and
     /// 40.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(49, 8, 32, "TormetroBroadcastingShared")]
     [GuidAttribute("00c9b9fb-9209-ef8c-b032-93720d7b9044")]
     [HashAttribute(1386947812)]
     public class Journal_GetSecondHighestBroadcastStoryPlayerId : BCGameQuery {
@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
         protected int _in_teamId;
         
         [HashAttribute(1012004814)]
-        [EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 32u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public int out_output {
             get {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx {
         /// Category input with index 1 and a shared hash.
         /// </summary>
         [HashAttribute(107950195)]
-        [EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 36u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int in_storyCategory {
             get {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx {
         /// Team input at offset 40, index 2.
         /// </summary>
         [HashAttribute(-1288610160)]
-        [EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 40u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int in_teamId {
             get {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Layout matches the other second-highest story query.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(49, 8, 32, "TormetroBroadcastingShared")]
     [GuidAttribute("da561169-0fcd-8ea1-d65a-a79a34e5a840")]
     [HashAttribute(1273642460)]
     public class Journal_GetSecondHighestBroadcastStoryType : BCGameQuery {
@@ -18,7 +18,7 @@ namespace Sdk.Ebx {
         protected int _in_teamId;
         
         [HashAttribute(1012004814)]
-        [EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 32u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public int out_output {
             get {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
         /// Category input at offset 36, index 1.
         /// </summary>
         [HashAttribute(107950195)]
-        [EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 36u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int in_storyCategory {
             get {
@@ -48,7 +48,7 @@ namespace Sdk.Ebx {
         /// Team input at offset 40, index 2.
         /// </summary>
         [HashAttribute(-1288610160)]
-        [EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 40u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int in_teamId {
             get {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Story-id input at offset 32, output at 36.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "TormetroBroadcastingShared")]
     [GuidAttribute("406f1487-1563-6363-2a33-93a9b52110ba")]
     [HashAttribute(941161520)]
     public class Journal_GetTBAStoryScenario : BCGameQuery {
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         protected int _out_output;
         
         [HashAttribute(1800304530)]
-        [EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int in_storyId {
             get {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
         /// Output with index 2.
         /// </summary>
         [HashAttribute(1012004814)]
-        [EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 36u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int out_output {
             get {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Four ints from offset 32 to 44; the output at 32 has index 4 and the three inputs have 1–3.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(49, 8, 32, "TormetroBroadcastingShared")]
     [GuidAttribute("f8110f33-b2f4-d7f6-dc69-86a8fb2cad44")]
     [HashAttribute(1552549877)]
     public class Journal_GetTriggerableBroadcastStorySubType : BCGameQuery {
@@ -20,7 +20,7 @@ namespace Sdk.Ebx {
         protected int _in_matchSegment;
         
         [HashAttribute(1012004814)]
-        [EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 32u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public int out_output {
             get {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
         /// Story-type input at offset 36, index 1.
         /// </summary>
         [HashAttribute(870381727)]
-        [EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 36u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int in_broadcastStoryType {
             get {
@@ -50,7 +50,7 @@ namespace Sdk.Ebx {
         /// Minute input at offset 40, index 2.
         /// </summary>
         [HashAttribute(1767085792)]
-        [EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 40u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int in_minute {
             get {
@@ -65,7 +65,7 @@ namespace Sdk.Ebx {
         /// Match-segment input at offset 44, index 3, the last slot in the 32-byte layout.
         /// </summary>
         [HashAttribute(-982521812)]
-        [EbxFieldMetaAttribute((ushort)16627, 44u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 44u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public int in_matchSegment {
             get {

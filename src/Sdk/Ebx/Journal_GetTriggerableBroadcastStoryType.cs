@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Same layout as the subtype query: output at 32 with index 4, inputs at 36 to 44.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(49, 8, 32, "TormetroBroadcastingShared")]
     [GuidAttribute("e3c92055-6918-bed7-c6dc-73f32f43d349")]
     [HashAttribute(-468023214)]
     public class Journal_GetTriggerableBroadcastStoryType : BCGameQuery {
@@ -20,7 +20,7 @@ namespace Sdk.Ebx {
         protected int _in_matchSegment;
         
         [HashAttribute(1012004814)]
-        [EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 32u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public int out_output {
             get {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
         /// Input index 1 at offset 36.
         /// </summary>
         [HashAttribute(870381727)]
-        [EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 36u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int in_broadcastStoryType {
             get {
@@ -50,7 +50,7 @@ namespace Sdk.Ebx {
         /// Input index 2 at offset 40.
         /// </summary>
         [HashAttribute(1767085792)]
-        [EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 40u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int in_minute {
             get {
@@ -65,7 +65,7 @@ namespace Sdk.Ebx {
         /// Input index 3 at offset 44.
         /// </summary>
         [HashAttribute(-982521812)]
-        [EbxFieldMetaAttribute((ushort)16627, 44u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 44u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public int in_matchSegment {
             get {

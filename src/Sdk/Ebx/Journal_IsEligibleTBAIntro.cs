@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Single bool output at offset 32.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "TormetroBroadcastingShared")]
     [GuidAttribute("6054fa86-d155-675e-b02f-b73234cf4599")]
     [HashAttribute(2035839871)]
     public class Journal_IsEligibleTBAIntro : BCGameQuery {
@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
         /// Bool code 16547 and the shared output name hash.
         /// </summary>
         [HashAttribute(1012004814)]
-        [EbxFieldMetaAttribute((ushort)16547, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool out_output {
             get {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Record with a single int Ticks at offset 0. Equality and hashing depend on Ticks alone.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)4, "TormetroJuegoShared")]
+    [EbxClassMetaAttribute(16418, 4, 4, "TormetroJuegoShared")]
     [GuidAttribute("0195a503-a321-5387-dc72-80f086aa31d7")]
     [HashAttribute(1290059982)]
     public class JuegoRewindRequest

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Message record. Its fields start at offset 32, so the bytes before that belong to
     /// GamePlay_MessageBase.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TormetroGameplayToolsShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "TormetroGameplayToolsShared")]
     [GuidAttribute("73448b0b-cb68-f1a7-60d4-217c1bfb5d99")]
     [HashAttribute(542730295)]
     public class JuegoRewindStarted : GamePlay_MessageBase

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Groups four nested setups. Offsets 0, 32, 92 and 116 leave 32, 60 and 24 bytes for the first
     /// three setups.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)128, "TormetroJuegoShared")]
+    [EbxClassMetaAttribute(34, 8, 128, "TormetroJuegoShared")]
     [GuidAttribute("4e920df7-c077-57a1-9294-4d793e6f8ac9")]
     [HashAttribute(-333128145)]
     public class JuegoRules

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// ClockTime sits at offset 0 and the flag byte at offset 8, so ClockTime takes 8 bytes. The
     /// record is listed as 12 bytes.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)12, "TormetroJuegoShared")]
+    [EbxClassMetaAttribute(16418, 4, 12, "TormetroJuegoShared")]
     [GuidAttribute("4dab1bf5-bc05-64e9-5ccb-346bbdaec4af")]
     [HashAttribute(-355195921)]
     public class JuegoScenario_CardData

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Layout: ShooterId takes 12 bytes (offsets 0 to 12) and ClockTime takes 8 (12 to 20). Flags
     /// is at 20 and the flag byte at 24, inside a 28-byte record.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)28, "TormetroJuegoShared")]
+    [EbxClassMetaAttribute(16418, 4, 28, "TormetroJuegoShared")]
     [GuidAttribute("d673e9eb-3709-639f-4f6f-0ae221daab01")]
     [HashAttribute(-1988803921)]
     public class JuegoScenario_FailedShotData

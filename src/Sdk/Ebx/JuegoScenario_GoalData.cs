@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Layout: ScorerId at 0 and AssistId at 12 (12 bytes each), ClockTime at 24 (8 bytes), Flags
     /// at 32 and the flag byte at 36, inside a 40-byte record.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)40, "TormetroJuegoShared")]
+    [EbxClassMetaAttribute(16418, 4, 40, "TormetroJuegoShared")]
     [GuidAttribute("dbabd7c0-1dfb-324c-aca7-f5fd90235762")]
     [HashAttribute(2111318153)]
     public class JuegoScenario_GoalData

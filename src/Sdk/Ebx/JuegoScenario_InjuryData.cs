@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// ActorId takes offsets 0 to 12 and ClockTime takes 12 to 20, filling the 20-byte record.
     /// There is no flag byte, unlike the other scenario records.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)20, "TormetroJuegoShared")]
+    [EbxClassMetaAttribute(16418, 4, 20, "TormetroJuegoShared")]
     [GuidAttribute("8c8e3924-5add-1795-bc30-7b17a24148dd")]
     [HashAttribute(1164506876)]
     public class JuegoScenario_InjuryData

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Layout: PlayerId at 0, three 12-byte card records at 12, 24 and 36, MatchRating at 48, then
     /// two single bytes at 52 and 53. The record is listed as 56 bytes.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)56, "TormetroJuegoShared")]
+    [EbxClassMetaAttribute(16418, 4, 56, "TormetroJuegoShared")]
     [GuidAttribute("6d5c298d-2c5a-2e97-4381-8803a66ac7e7")]
     [HashAttribute(991301516)]
     public class JuegoScenario_PlayerData

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Layout: ClockTime at 0, TeamSide at 8, the on and off ids at 12 and 16 (4 bytes each), and
     /// Silent at 20, inside 24 bytes.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)24, "TormetroJuegoShared")]
+    [EbxClassMetaAttribute(16418, 4, 24, "TormetroJuegoShared")]
     [GuidAttribute("c5cc9777-f967-c139-16fe-d2d1027e3572")]
     [HashAttribute(1935352042)]
     public class JuegoScenario_SubData

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Settings record derived from SystemSettings. Its own fields start at offset 32, after the
     /// base class data.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)80, "TormetroJuegoShared")]
+    [EbxClassMetaAttribute(49, 8, 80, "TormetroJuegoShared")]
     [GuidAttribute("a3f3d90b-08fa-301f-1dea-b69b307d45c2")]
     [HashAttribute(1904190367)]
     public class JuegoSettings : SystemSettings

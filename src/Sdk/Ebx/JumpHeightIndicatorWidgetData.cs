@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Widget value type, 28 bytes in all. The common widget block fills offsets 0 to 23, and the
     /// float sits at 24.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)4, (ushort)28, "TormetroIndicatorSystemShared")]
+    [EbxClassMeta(16418, 4, 28, "TormetroIndicatorSystemShared")]
     [Guid("c59e8cfd-7d3d-e441-5818-deb320aabeea")]
     [Hash(1504837929)]
     public class JumpHeightIndicatorWidgetData
@@ -12,14 +12,14 @@ namespace Sdk.Ebx
         protected CommonWidgetData _CommonWidgetData = new CommonWidgetData();
 
         [Hash(-554451280)]
-        [EbxFieldMeta((ushort)16418, (uint)0, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 0, null, false, 0)]
         [FieldIndex(0)]
         public CommonWidgetData CommonWidgetData { get { return _CommonWidgetData; } set { _CommonWidgetData = value; } }
 
         protected float _JumpHeight;
 
         [Hash(1782586506)]
-        [EbxFieldMeta((ushort)16691, (uint)24, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 24, null, false, 0)]
         [FieldIndex(1)]
         public float JumpHeight { get { return _JumpHeight; } set { _JumpHeight = value; } }
 

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Saved jump input, 8 bytes in all, holding two unsigned 32-bit values at offsets 0 and 4.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)4, (ushort)8, "SavedInputsShared")]
+    [EbxClassMeta(16418, 4, 8, "SavedInputsShared")]
     [Guid("bbbdb5a2-561d-c0af-2f08-9254d01ba795")]
     [Hash(-1077831694)]
     public class JumpInfo
@@ -11,14 +11,14 @@ namespace Sdk.Ebx
         protected uint _FrameCount;
 
         [Hash(-25132399)]
-        [EbxFieldMeta((ushort)16643, (uint)0, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 0, null, false, 0)]
         [FieldIndex(0)]
         public uint FrameCount { get { return _FrameCount; } set { _FrameCount = value; } }
 
         protected uint _SetplayIndex;
 
         [Hash(2121950311)]
-        [EbxFieldMeta((ushort)16643, (uint)4, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 4, null, false, 0)]
         [FieldIndex(1)]
         public uint SetplayIndex { get { return _SetplayIndex; } set { _SetplayIndex = value; } }
 

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Played-game record, 24 bytes in all. The strings sit at 24 and 32 and the image reference at
     /// 40.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)24, "RimeElementsShared")]
+    [EbxClassMeta(49, 8, 24, "RimeElementsShared")]
     [Guid("96d00760-ae9e-1d09-9b5b-1ab623bffdf9")]
     [Hash(1407079512)]
     public class JunoGame : DataContainer
@@ -16,21 +16,21 @@ namespace Sdk.Ebx
         [DisplayName("Id")]
         [Category("Annotations")]
         [IsTransient]
-        [EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
+        [EbxFieldMeta(8310, 8u, null, false, 0)]
         [FieldIndex(-2)]
         public CString __Id { get { return GetId(); } set { __id = value; } }
 
         protected CString _TimePlayed;
 
         [Hash(-2040768149)]
-        [EbxFieldMeta((ushort)115, 24u, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 24u, null, false, 0)]
         [FieldIndex(2)]
         public CString TimePlayed { get { return _TimePlayed; } set { _TimePlayed = value; } }
 
         protected CString _Name;
 
         [Hash(1311829619)]
-        [EbxFieldMeta((ushort)115, 32u, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 32u, null, false, 0)]
         [FieldIndex(0)]
         public CString Name { get { return _Name; } set { _Name = value; } }
 
@@ -70,7 +70,7 @@ namespace Sdk.Ebx
         /// Reference restricted to TextureBaseAsset by the field metadata.
         /// </summary>
         [Hash(906003765)]
-        [EbxFieldMeta((ushort)49, 40u, typeof(TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 40u, typeof(TextureBaseAsset), false, 0)]
         [FieldIndex(1)]
         public PointerRef Image { get { return _Image; } set { _Image = value; } }
     }

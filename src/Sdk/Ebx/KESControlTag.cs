@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// The fourth meta value is read here as the record's byte size, 56; the smoother pointer sits
     /// at offset 64, which lies past that size.
     /// </summary>
-    [Guid("bd0bcf36-87f1-b04a-7e67-1b9bb97e35de"), EbxClassMeta((ushort)48, (byte)8, (ushort)56, "AnimationMomentumEngine"), TypeInfoGuid("b04a87f1-677e-9b1b-b97e-35def174ad56"), Hash(136973804)]
+    [Guid("bd0bcf36-87f1-b04a-7e67-1b9bb97e35de"), EbxClassMeta(48, 8, 56, "AnimationMomentumEngine"), TypeInfoGuid("b04a87f1-677e-9b1b-b97e-35def174ad56"), Hash(136973804)]
     public class KESControlTag : MonitoredTag
     {
         /// <summary>
@@ -19,16 +19,16 @@ namespace Sdk.Ebx
         /// FieldIndex fixes serialization order: the pointer is written first, then BlendIn,
         /// BlendOut and SmoothingWeight.
         /// </summary>
-        [Hash(-1343836384), EbxFieldMeta((ushort)49, (uint)64, typeof(PointerAsset))]
+        [Hash(-1343836384), EbxFieldMeta(49, 64, typeof(PointerAsset))]
         [FieldIndex(6)]
         public PointerRef KineticEnergySmootherImpl { get => _KineticEnergySmootherImpl; set => _KineticEnergySmootherImpl = (PointerRef)value; }
-        [Hash(-1369101544), EbxFieldMeta((ushort)16691, (uint)72)]
+        [Hash(-1369101544), EbxFieldMeta(16691, 72)]
         [FieldIndex(7)]
         public float BlendIn { get => _BlendIn; set => _BlendIn = (float)value; }
-        [Hash(-1400327536), EbxFieldMeta((ushort)16691, (uint)76)]
+        [Hash(-1400327536), EbxFieldMeta(16691, 76)]
         [FieldIndex(8)]
         public float BlendOut { get => _BlendOut; set => _BlendOut = (float)value; }
-        [Hash(-1833317311), EbxFieldMeta((ushort)16691, (uint)80)]
+        [Hash(-1833317311), EbxFieldMeta(16691, 80)]
         [FieldIndex(9)]
         public float SmoothingWeight { get => _SmoothingWeight; set => _SmoothingWeight = (float)value; }
     }

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// The properties are declared in offset order, not index order: offsets climb by four from 32
     /// to 64.
     /// </summary>
-    [Guid("a711e42c-c4cd-a72b-9112-ef890c3393ac"), EbxClassMeta((ushort)48, (byte)8, (ushort)56, "TormetroGameplayToolsShared"), TypeInfoGuid("a72bc4cd-1291-89ef-0c33-93ac74d33127"), Hash(73472035)]
+    [Guid("a711e42c-c4cd-a72b-9112-ef890c3393ac"), EbxClassMeta(48, 8, 56, "TormetroGameplayToolsShared"), TypeInfoGuid("a72bc4cd-1291-89ef-0c33-93ac74d33127"), Hash(73472035)]
     public class Kickoff : GamePlay_MessageBase
     {
         /// <summary>
@@ -21,34 +21,34 @@ namespace Sdk.Ebx
         protected int _HalfType;
         protected int _EventClockTimeSec_SSF;
         protected bool _IsAfterGoal;
-        [Hash(-2116865313), EbxFieldMeta((ushort)16627, (uint)32)]
+        [Hash(-2116865313), EbxFieldMeta(16627, 32)]
         [FieldIndex(8)]
         public int EventClockTimeMin_SSF { get => _EventClockTimeMin_SSF; set => _EventClockTimeMin_SSF = (int)value; }
-        [Hash(2146709984), EbxFieldMeta((ushort)16627, (uint)36)]
+        [Hash(2146709984), EbxFieldMeta(16627, 36)]
         [FieldIndex(1)]
         public int KickoffPlayerId { get => _KickoffPlayerId; set => _KickoffPlayerId = (int)value; }
-        [Hash(827558099), EbxFieldMeta((ushort)16627, (uint)40)]
+        [Hash(827558099), EbxFieldMeta(16627, 40)]
         [FieldIndex(7)]
         public int EventClockTimeMin { get => _EventClockTimeMin; set => _EventClockTimeMin = (int)value; }
-        [Hash(561252430), EbxFieldMeta((ushort)16627, (uint)44)]
+        [Hash(561252430), EbxFieldMeta(16627, 44)]
         [FieldIndex(5)]
         public int EventClockTimeSec { get => _EventClockTimeSec; set => _EventClockTimeSec = (int)value; }
-        [Hash(-998358059), EbxFieldMeta((ushort)16627, (uint)48)]
+        [Hash(-998358059), EbxFieldMeta(16627, 48)]
         [FieldIndex(9)]
         public int EventClockHalfType { get => _EventClockHalfType; set => _EventClockHalfType = (int)value; }
-        [Hash(-1533526437), EbxFieldMeta((ushort)16627, (uint)52)]
+        [Hash(-1533526437), EbxFieldMeta(16627, 52)]
         [FieldIndex(2)]
         public int KickoffTeamId { get => _KickoffTeamId; set => _KickoffTeamId = (int)value; }
-        [Hash(11856605), EbxFieldMeta((ushort)16627, (uint)56)]
+        [Hash(11856605), EbxFieldMeta(16627, 56)]
         [FieldIndex(3)]
         public int HalfType { get => _HalfType; set => _HalfType = (int)value; }
-        [Hash(-919497752), EbxFieldMeta((ushort)16627, (uint)60)]
+        [Hash(-919497752), EbxFieldMeta(16627, 60)]
         [FieldIndex(6)]
         public int EventClockTimeSec_SSF { get => _EventClockTimeSec_SSF; set => _EventClockTimeSec_SSF = (int)value; }
         /// <summary>
         /// The bool is the last slot, at offset 64, four bytes after the int at 60.
         /// </summary>
-        [Hash(1894516098), EbxFieldMeta((ushort)16547, (uint)64)]
+        [Hash(1894516098), EbxFieldMeta(16547, 64)]
         [FieldIndex(4)]
         public bool IsAfterGoal { get => _IsAfterGoal; set => _IsAfterGoal = (bool)value; }
     }

@@ -7,7 +7,7 @@ namespace Sdk.Ebx {
     /// Scene step whose inputs are references to other assets; each reference's expected target
     /// type is fixed in its field attribute, so the tooling should only point it at that type.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)56, "AnimationMomentumEngine")]
+    [EbxClassMetaAttribute(48, 8, 56, "AnimationMomentumEngine")]
     [GuidAttribute("29d01ee1-ef7f-670c-ca9b-238024537dc0")]
     [TypeInfoGuidAttribute("670cef7f-9bca-8023-2453-7dc06c2353c1")]
     [HashAttribute(314816040)]
@@ -28,17 +28,17 @@ namespace Sdk.Ebx {
         /// Actor id, tick count and control switch all expect integer assets.
         /// </summary>
         [HashAttribute(-82268436)]
-        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(global::Sdk.Ebx.IntegerAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 48u, typeof(global::Sdk.Ebx.IntegerAsset), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef ActorId { get { return this._ActorId; } set { this._ActorId = value; } }
 
         [HashAttribute(-216439380)]
-        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(global::Sdk.Ebx.IntegerAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 56u, typeof(global::Sdk.Ebx.IntegerAsset), false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef AiClockTickCount { get { return this._AiClockTickCount; } set { this._AiClockTickCount = value; } }
 
         [HashAttribute(-1016054246)]
-        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(global::Sdk.Ebx.IntegerAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 64u, typeof(global::Sdk.Ebx.IntegerAsset), false, 0)]
         [FieldIndexAttribute(4)]
         public PointerRef ControlSwitch { get { return this._ControlSwitch; } set { this._ControlSwitch = value; } }
 
@@ -47,17 +47,17 @@ namespace Sdk.Ebx {
         /// before it.
         /// </summary>
         [HashAttribute(-312739098)]
-        [EbxFieldMetaAttribute((ushort)49, 72u, typeof(global::Sdk.Ebx.FloatAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 72u, typeof(global::Sdk.Ebx.FloatAsset), false, 0)]
         [FieldIndexAttribute(5)]
         public PointerRef RequestedSmoothingWeight { get { return this._RequestedSmoothingWeight; } set { this._RequestedSmoothingWeight = value; } }
 
         [HashAttribute(-1593317591)]
-        [EbxFieldMetaAttribute((ushort)49, 80u, typeof(global::Sdk.Ebx.PointerAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 80u, typeof(global::Sdk.Ebx.PointerAsset), false, 0)]
         [FieldIndexAttribute(6)]
         public PointerRef PlayerKineticEnergySmootherCode { get { return this._PlayerKineticEnergySmootherCode; } set { this._PlayerKineticEnergySmootherCode = value; } }
 
         [HashAttribute(1156824721)]
-        [EbxFieldMetaAttribute((ushort)49, 88u, typeof(global::Sdk.Ebx.RigOpListAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 88u, typeof(global::Sdk.Ebx.RigOpListAsset), false, 0)]
         [FieldIndexAttribute(7)]
         public PointerRef PIKRigOpList { get { return this._PIKRigOpList; } set { this._PIKRigOpList = value; } }
 
@@ -65,7 +65,7 @@ namespace Sdk.Ebx {
         /// Enum stored inline rather than by reference, as the fallback control switch value.
         /// </summary>
         [HashAttribute(1834555790)]
-        [EbxFieldMetaAttribute((ushort)16517, 96u, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 96u, (Type)null, false, 0)]
         [FieldIndexAttribute(8)]
         public global::Sdk.Ebx.SmootherControlSwitchType DefaultControlSwitch { get { return this._DefaultControlSwitch; } set { this._DefaultControlSwitch = value; } }
     }

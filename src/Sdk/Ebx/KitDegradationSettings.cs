@@ -9,7 +9,7 @@ namespace Sdk.Ebx {
     /// Settings for how kits wear with pitch contact; the five floats sit contiguously from offset
     /// 32 to 48.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "TormetroRenderingShared")]
+    [EbxClassMetaAttribute(48, 8, 40, "TormetroRenderingShared")]
     [GuidAttribute("7bfbc520-7972-42be-9ef6-9f8962707967")]
     [TypeInfoGuidAttribute("42be7972-f69e-899f-6270-7967d3bff4c1")]
     [HashAttribute(1973747914)]
@@ -26,22 +26,22 @@ namespace Sdk.Ebx {
         /// example 52.5 gives 105.
         /// </summary>
         [HashAttribute(-58354693)]
-        [EbxFieldMetaAttribute((ushort)16691, 32u, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 32u, (Type)null, false, 0)]
         [FieldIndexAttribute(5)]
         public float PitchHalfLength { get { return this._PitchHalfLength; } set { this._PitchHalfLength = value; } }
 
         [HashAttribute(-1502520082)]
-        [EbxFieldMetaAttribute((ushort)16691, 36u, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 36u, (Type)null, false, 0)]
         [FieldIndexAttribute(4)]
         public float PitchHalfWidth { get { return this._PitchHalfWidth; } set { this._PitchHalfWidth = value; } }
 
         [HashAttribute(1578726083)]
-        [EbxFieldMetaAttribute((ushort)16691, 40u, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 40u, (Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public float AccumulationRate { get { return this._AccumulationRate; } set { this._AccumulationRate = value; } }
 
         [HashAttribute(258276392)]
-        [EbxFieldMetaAttribute((ushort)16691, 44u, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 44u, (Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public float ContactRate { get { return this._ContactRate; } set { this._ContactRate = value; } }
 
@@ -50,7 +50,7 @@ namespace Sdk.Ebx {
         /// adding fields.
         /// </summary>
         [HashAttribute(-537677903)]
-        [EbxFieldMetaAttribute((ushort)16691, 48u, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 48u, (Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public float YThreshold { get { return this._YThreshold; } set { this._YThreshold = value; } }
     }

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Data container with a transient display identifier (__Id) and tournament fields starting at
 	/// offset 0x18.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x0031, (byte)0x8, (ushort)0x30, "TormetroUltimateTeamShared")]
+	[EbxClassMetaAttribute(0x0031, 0x8, 0x30, "TormetroUltimateTeamShared")]
 	[GuidAttribute("634e78c6-2967-79ac-3cb0-5aeec4234be6")]
 	[HashAttribute(704566282)]
 	public class LGM_Tournament_Data : DataContainer
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
 		[IsTransientAttribute]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute((ushort)0x2076, 0x00000008, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x2076, 0x00000008, null, false, 0)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
 			set { __id = value; }
 		}
 		[HashAttribute(-1291334240)]
-		[EbxFieldMetaAttribute((ushort)0x0073, 0x00000018, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x0073, 0x00000018, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public CString TournamentBG
 		{
@@ -38,7 +38,7 @@ namespace Sdk.Ebx
 		/// The flags here are 0x0020, while the list fields in LevelSetup use 0x0022.
 		/// </summary>
 		[HashAttribute(1263660680)]
-		[EbxFieldMetaAttribute((ushort)0x0044, 0x00000020, typeof(LGM_Tournament_Match), true, (ushort)0x0020)]
+		[EbxFieldMetaAttribute(0x0044, 0x00000020, typeof(LGM_Tournament_Match), true, 0x0020)]
 		[FieldIndexAttribute(6)]
 		public System.Collections.Generic.List<LGM_Tournament_Match> Matches
 		{
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
 			set { _Matches = value; }
 		}
 		[HashAttribute(569490944)]
-		[EbxFieldMetaAttribute((ushort)0x0073, 0x00000028, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x0073, 0x00000028, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public CString TournamentName
 		{
@@ -54,7 +54,7 @@ namespace Sdk.Ebx
 			set { _TournamentName = value; }
 		}
 		[HashAttribute(-1398481000)]
-		[EbxFieldMetaAttribute((ushort)0x0073, 0x00000030, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x0073, 0x00000030, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public CString TrophyAsset
 		{
@@ -66,7 +66,7 @@ namespace Sdk.Ebx
 		/// 0x48.
 		/// </summary>
 		[HashAttribute(-377177364)]
-		[EbxFieldMetaAttribute((ushort)0x4085, 0x00000038, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4085, 0x00000038, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public LGM_Tournament_FinishReason FinishReason
 		{
@@ -74,7 +74,7 @@ namespace Sdk.Ebx
 			set { _FinishReason = value; }
 		}
 		[HashAttribute(-978538572)]
-		[EbxFieldMetaAttribute((ushort)0x4085, 0x0000003c, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4085, 0x0000003c, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public LGM_Tournament_Round StartRound
 		{
@@ -82,7 +82,7 @@ namespace Sdk.Ebx
 			set { _StartRound = value; }
 		}
 		[HashAttribute(-2105709258)]
-		[EbxFieldMetaAttribute((ushort)0x4085, 0x00000040, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4085, 0x00000040, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public LGM_Tournament_Round CurrentRound
 		{
@@ -90,7 +90,7 @@ namespace Sdk.Ebx
 			set { _CurrentRound = value; }
 		}
 		[HashAttribute(-2011538562)]
-		[EbxFieldMetaAttribute((ushort)0x4085, 0x00000044, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4085, 0x00000044, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public LGM_Tournament_GameMode GameMode
 		{
@@ -98,7 +98,7 @@ namespace Sdk.Ebx
 			set { _GameMode = value; }
 		}
 		[HashAttribute(928226169)]
-		[EbxFieldMetaAttribute((ushort)0x40A3, 0x00000048, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40A3, 0x00000048, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public System.Boolean AnimateRound
 		{

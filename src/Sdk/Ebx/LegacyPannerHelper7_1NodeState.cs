@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// 111, then two floats at 112 and 116 and the bool at 120. Reordering the properties in source
     /// does not change the stored layout, because each field carries its own offset.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)128, "AudioClient")]
+    [EbxClassMetaAttribute(16418, 16, 128, "AudioClient")]
     [GuidAttribute("48cd78cb-306a-4d4e-a238-ed5ad879e38e")]
     [HashAttribute(-2101819937)]
     public class LegacyPannerHelper7_1NodeState {
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         /// and do not renumber them to match source order.
         /// </summary>
         [HashAttribute(1394919277)]
-        [EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public Vec3 SourceCenterPosition {
             get {
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1460805838)]
-        [EbxFieldMetaAttribute((ushort)16418, 16u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 16u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public Vec3 SourceFarBackRightPosition {
             get {
@@ -40,7 +40,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-703814620)]
-        [EbxFieldMetaAttribute((ushort)16418, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 32u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public Vec3 SourceLeftPosition {
             get {
@@ -53,7 +53,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-917517693)]
-        [EbxFieldMetaAttribute((ushort)16418, 48u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 48u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public Vec3 SourceBackRightPosition {
             get {
@@ -66,7 +66,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(705132802)]
-        [EbxFieldMetaAttribute((ushort)16418, 64u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 64u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public Vec3 SourceRightPosition {
             get {
@@ -79,7 +79,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1703870686)]
-        [EbxFieldMetaAttribute((ushort)16418, 80u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 80u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public Vec3 SourceBackLeftPosition {
             get {
@@ -92,7 +92,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1244151575)]
-        [EbxFieldMetaAttribute((ushort)16418, 96u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 96u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public Vec3 SourceFarBackLeftPosition {
             get {
@@ -110,7 +110,7 @@ namespace Sdk.Ebx {
         /// panner state classes.
         /// </summary>
         [HashAttribute(-1120300913)]
-        [EbxFieldMetaAttribute((ushort)16691, 112u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 112u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public float BleedMaxDistance {
             get {
@@ -123,7 +123,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(277425701)]
-        [EbxFieldMetaAttribute((ushort)16691, 116u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 116u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public float BleedMinDistance {
             get {
@@ -136,7 +136,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-339024868)]
-        [EbxFieldMetaAttribute((ushort)16547, 120u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 120u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public bool Is2D {
             get {

@@ -3,12 +3,12 @@ namespace Sdk.Ebx {
     /// Layout of 32 bytes: two 16-byte Vec3 slots at offsets 0 and 16, with FieldIndex matching
     /// declaration order.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)32, "AudioClient")]
+    [EbxClassMetaAttribute(16418, 16, 32, "AudioClient")]
     [GuidAttribute("6679f80e-28fc-8da8-0c57-9e1878f880c0")]
     [HashAttribute(852680716)]
     public class LegacyPannerHelperBaseChannels {
         [HashAttribute(-703814620)]
-        [EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public Vec3 SourceLeftPosition {
             get {
@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(705132802)]
-        [EbxFieldMetaAttribute((ushort)16418, 16u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 16u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public Vec3 SourceRightPosition {
             get {

@@ -3,12 +3,12 @@ namespace Sdk.Ebx {
     /// Layout of 32 bytes: Vec3 at 0, then floats at 16 and 20 and the bool at 24. Here min
     /// precedes max in both offset and FieldIndex, unlike the 7.1 and quad states.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)32, "AudioClient")]
+    [EbxClassMetaAttribute(16418, 16, 32, "AudioClient")]
     [GuidAttribute("8a198f61-afdb-4efd-4d9d-700482c22da3")]
     [HashAttribute(1635194220)]
     public class LegacyPannerHelperMonoNodeState {
         [HashAttribute(1394919277)]
-        [EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public Vec3 SourceCenterPosition {
             get {
@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(277425701)]
-        [EbxFieldMetaAttribute((ushort)16691, 16u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 16u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float BleedMinDistance {
             get {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1120300913)]
-        [EbxFieldMetaAttribute((ushort)16691, 20u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 20u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float BleedMaxDistance {
             get {
@@ -47,7 +47,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-339024868)]
-        [EbxFieldMetaAttribute((ushort)16547, 24u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 24u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool Is2D {
             get {

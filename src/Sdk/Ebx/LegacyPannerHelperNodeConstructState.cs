@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Layout of 24 bytes with 4-byte alignment: no Vec3 members, only 4-byte enum and float slots
     /// at 0 through 20.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)24, "AudioClient")]
+    [EbxClassMetaAttribute(16418, 4, 24, "AudioClient")]
     [GuidAttribute("d0d74116-3281-8230-6137-08ca99ce2730")]
     [HashAttribute(-423812992)]
     public class LegacyPannerHelperNodeConstructState {
@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         /// attributes.
         /// </summary>
         [HashAttribute(2084443499)]
-        [EbxFieldMetaAttribute((ushort)16517, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 0u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public PannerType PannerType {
             get {
@@ -26,7 +26,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1120300913)]
-        [EbxFieldMetaAttribute((ushort)16691, 4u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 4u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float BleedMaxDistance {
             get {
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1601482091)]
-        [EbxFieldMetaAttribute((ushort)16691, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 8u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float PanSize {
             get {
@@ -52,7 +52,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1293597145)]
-        [EbxFieldMetaAttribute((ushort)16517, 12u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 12u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public LegacyPanSourcePositioning PanSourcePositioning {
             get {
@@ -65,7 +65,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1642159753)]
-        [EbxFieldMetaAttribute((ushort)16517, 16u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 16u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public LegacyPannerSignalFormat PannerOutputSignalFormat {
             get {
@@ -78,7 +78,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(277425701)]
-        [EbxFieldMetaAttribute((ushort)16691, 20u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 20u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float BleedMinDistance {
             get {

@@ -3,12 +3,12 @@ namespace Sdk.Ebx {
     /// Layout of 12 bytes: two floats and a bool, with no positions. It is the common bleed and 2D
     /// state without source placement.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)12, "AudioClient")]
+    [EbxClassMetaAttribute(16418, 4, 12, "AudioClient")]
     [GuidAttribute("fde4e089-2044-727c-323e-d9c3ed9b78d0")]
     [HashAttribute(-1579743966)]
     public class LegacyPannerHelperNodeState {
         [HashAttribute(277425701)]
-        [EbxFieldMetaAttribute((ushort)16691, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public float BleedMinDistance {
             get {
@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1120300913)]
-        [EbxFieldMetaAttribute((ushort)16691, 4u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 4u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float BleedMaxDistance {
             get {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-339024868)]
-        [EbxFieldMetaAttribute((ushort)16547, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 8u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool Is2D {
             get {

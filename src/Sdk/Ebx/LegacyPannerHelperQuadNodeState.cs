@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Layout of 80 bytes: four 16-byte Vec3 slots at 0 to 63, max and min floats at 64 and 68, and
     /// the bool at 72.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)80, "AudioClient")]
+    [EbxClassMetaAttribute(16418, 16, 80, "AudioClient")]
     [GuidAttribute("5e8005e4-08f2-ade3-c2f4-c5307061392a")]
     [HashAttribute(-2122886638)]
     public class LegacyPannerHelperQuadNodeState {
@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         /// property sits.
         /// </summary>
         [HashAttribute(705132802)]
-        [EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public Vec3 SourceRightPosition {
             get {
@@ -26,7 +26,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1703870686)]
-        [EbxFieldMetaAttribute((ushort)16418, 16u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 16u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public Vec3 SourceBackLeftPosition {
             get {
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-703814620)]
-        [EbxFieldMetaAttribute((ushort)16418, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 32u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public Vec3 SourceLeftPosition {
             get {
@@ -52,7 +52,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-917517693)]
-        [EbxFieldMetaAttribute((ushort)16418, 48u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 48u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public Vec3 SourceBackRightPosition {
             get {
@@ -69,7 +69,7 @@ namespace Sdk.Ebx {
         /// than min's 2.
         /// </summary>
         [HashAttribute(-1120300913)]
-        [EbxFieldMetaAttribute((ushort)16691, 64u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 64u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float BleedMaxDistance {
             get {
@@ -82,7 +82,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(277425701)]
-        [EbxFieldMetaAttribute((ushort)16691, 68u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 68u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float BleedMinDistance {
             get {
@@ -95,7 +95,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-339024868)]
-        [EbxFieldMetaAttribute((ushort)16547, 72u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 72u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public bool Is2D {
             get {

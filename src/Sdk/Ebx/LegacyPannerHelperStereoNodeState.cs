@@ -3,12 +3,12 @@ namespace Sdk.Ebx {
     /// Layout of 48 bytes: right and left Vec3 at 0 and 16, min and max floats at 32 and 36, and
     /// the bool at 40. The FieldIndex order puts the floats first, from 0 to 2.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)48, "AudioClient")]
+    [EbxClassMetaAttribute(16418, 16, 48, "AudioClient")]
     [GuidAttribute("d21d65da-d80b-9ad3-7b6d-afb0d2bcc7d6")]
     [HashAttribute(-1643294005)]
     public class LegacyPannerHelperStereoNodeState {
         [HashAttribute(705132802)]
-        [EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public Vec3 SourceRightPosition {
             get {
@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-703814620)]
-        [EbxFieldMetaAttribute((ushort)16418, 16u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 16u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public Vec3 SourceLeftPosition {
             get {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(277425701)]
-        [EbxFieldMetaAttribute((ushort)16691, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 32u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public float BleedMinDistance {
             get {
@@ -47,7 +47,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1120300913)]
-        [EbxFieldMetaAttribute((ushort)16691, 36u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 36u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float BleedMaxDistance {
             get {
@@ -60,7 +60,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-339024868)]
-        [EbxFieldMetaAttribute((ushort)16547, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 40u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool Is2D {
             get {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Has no fields of its own (size 0). Its data comes from the Entity base type.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "AudioLegacyGameplay")]
+    [EbxClassMetaAttribute(49, 4, 0, "AudioLegacyGameplay")]
     [GuidAttribute("650e09b4-07bc-226f-6d48-3889f08d7226")]
     [HashAttribute(-492337461)]
     public class LegacySoundAreaEntity : Entity {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Has no fields of its own, like the area entity, but it is tagged with a different module
     /// name.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "AudioLegacy")]
+    [EbxClassMetaAttribute(49, 4, 0, "AudioLegacy")]
     [GuidAttribute("cafdafee-2bae-4f1a-e35c-dfe0ec432236")]
     [HashAttribute(1282740453)]
     public class LegacySoundEntity : Entity {

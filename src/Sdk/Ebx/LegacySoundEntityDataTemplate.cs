@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// The 24-byte size and the first field's offset of 24 both show that the base Template data
     /// comes first, with these fields following it.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "AudioLegacy")]
+    [EbxClassMetaAttribute(49, 8, 24, "AudioLegacy")]
     [GuidAttribute("1b5957c7-4769-5506-1a40-b18096d70f3e")]
     [HashAttribute(1609054052)]
     public class LegacySoundEntityDataTemplate : Template {
@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
         /// 24, which fits the 8-byte class alignment.
         /// </summary>
         [HashAttribute(-1114413893)]
-        [EbxFieldMetaAttribute((ushort)49, 24u, typeof(Sdk.Ebx.LegacyBaseSoundAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 24u, typeof(Sdk.Ebx.LegacyBaseSoundAsset), false, 0)]
         [FieldIndexAttribute(0)]
         public PointerRef Sound {
             get {
@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
         /// and its flag are separate fields, and nothing in this class ties them together.
         /// </summary>
         [HashAttribute(386958132)]
-        [EbxFieldMetaAttribute((ushort)16691, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 32u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public float MasterAmplitude {
             get {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
         /// differ. For example, EnableOnCreation is at offset 36 with index 4.
         /// </summary>
         [HashAttribute(-35731171)]
-        [EbxFieldMetaAttribute((ushort)16547, 36u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 36u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public bool EnableOnCreation {
             get {
@@ -59,7 +59,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(327501192)]
-        [EbxFieldMetaAttribute((ushort)16547, 37u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 37u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public bool HasForgetOnDestroy {
             get {
@@ -72,7 +72,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1698735918)]
-        [EbxFieldMetaAttribute((ushort)16547, 38u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 38u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool PlayOnCreation {
             get {
@@ -85,7 +85,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1689480790)]
-        [EbxFieldMetaAttribute((ushort)16547, 39u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 39u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public bool HasMasterAmplitude {
             get {
@@ -98,7 +98,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-794703143)]
-        [EbxFieldMetaAttribute((ushort)16547, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 40u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public bool ForgetOnDestroy {
             get {
@@ -111,7 +111,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1169679255)]
-        [EbxFieldMetaAttribute((ushort)16547, 41u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 41u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool HasSound {
             get {
@@ -124,7 +124,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-68873459)]
-        [EbxFieldMetaAttribute((ushort)16547, 42u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 42u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool HasPlayOnCreation {
             get {
@@ -137,7 +137,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(2002463089)]
-        [EbxFieldMetaAttribute((ushort)16547, 43u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 43u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public bool HasEnableOnCreation {
             get {

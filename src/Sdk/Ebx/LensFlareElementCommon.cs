@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// within the record, and FieldIndex gives its field order. That order differs from the
     /// declaration order, so do not renumber either one when reordering members.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)240, "WorldBase")]
+    [EbxClassMetaAttribute(34, 16, 240, "WorldBase")]
     [GuidAttribute("d8b8aeda-61fd-4760-a8e3-4b75b1c6eed4")]
     [HashAttribute(-289247351)]
     public class LensFlareElementCommon {
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
         /// 16-byte slot.
         /// </summary>
         [HashAttribute(-1886047851)]
-        [EbxFieldMetaAttribute((ushort)16418, 0u, null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public global::Sdk.Ebx.Vec4 SizeOccluderCurve {
             [global::System.Diagnostics.DebuggerStepThrough()]
@@ -52,7 +52,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1536471033)]
-        [EbxFieldMetaAttribute((ushort)16418, 16u, null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 16u, null, false, 0)]
         [FieldIndexAttribute(14)]
         public global::Sdk.Ebx.Vec4 AlphaScreenPosCurve {
             [global::System.Diagnostics.DebuggerStepThrough()]
@@ -65,7 +65,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-139418360)]
-        [EbxFieldMetaAttribute((ushort)16418, 32u, null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 32u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public global::Sdk.Ebx.Vec4 SizeAngleCurve {
             [global::System.Diagnostics.DebuggerStepThrough()]
@@ -78,7 +78,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(932308166)]
-        [EbxFieldMetaAttribute((ushort)16418, 48u, null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 48u, null, false, 0)]
         [FieldIndexAttribute(15)]
         public global::Sdk.Ebx.Vec4 AlphaAngleCurve {
             [global::System.Diagnostics.DebuggerStepThrough()]
@@ -91,7 +91,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1855771027)]
-        [EbxFieldMetaAttribute((ushort)16418, 64u, null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 64u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public global::Sdk.Ebx.Vec4 SizeCamDistCurve {
             [global::System.Diagnostics.DebuggerStepThrough()]
@@ -104,7 +104,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(204470111)]
-        [EbxFieldMetaAttribute((ushort)16418, 80u, null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 80u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public global::Sdk.Ebx.Vec4 SizeScreenPosCurve {
             [global::System.Diagnostics.DebuggerStepThrough()]
@@ -117,7 +117,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1288306960)]
-        [EbxFieldMetaAttribute((ushort)16418, 96u, null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 96u, null, false, 0)]
         [FieldIndexAttribute(20)]
         public global::Sdk.Ebx.Vec4 RotationDistCurve {
             [global::System.Diagnostics.DebuggerStepThrough()]
@@ -130,7 +130,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1286774526)]
-        [EbxFieldMetaAttribute((ushort)16418, 112u, null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 112u, null, false, 0)]
         [FieldIndexAttribute(16)]
         public global::Sdk.Ebx.Vec4 AlphaCamDistCurve {
             [global::System.Diagnostics.DebuggerStepThrough()]
@@ -143,7 +143,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(42160118)]
-        [EbxFieldMetaAttribute((ushort)16418, 128u, null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 128u, null, false, 0)]
         [FieldIndexAttribute(13)]
         public global::Sdk.Ebx.Vec4 AlphaOccluderCurve {
             [global::System.Diagnostics.DebuggerStepThrough()]
@@ -160,7 +160,7 @@ namespace Sdk.Ebx {
         /// struct.
         /// </summary>
         [HashAttribute(-1983537587)]
-        [EbxFieldMetaAttribute((ushort)34, 144u, null, false, 0)]
+        [EbxFieldMetaAttribute(34, 144u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.SurfaceShaderInstanceDataStruct Shader {
             [global::System.Diagnostics.DebuggerStepThrough()]
@@ -176,7 +176,7 @@ namespace Sdk.Ebx {
         /// The Vec2 fields take 8 bytes each: CenterOffset at 200 and Size at 208.
         /// </summary>
         [HashAttribute(-2101115505)]
-        [EbxFieldMetaAttribute((ushort)16418, 200u, null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 200u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public global::Sdk.Ebx.Vec2 CenterOffset {
             [global::System.Diagnostics.DebuggerStepThrough()]
@@ -189,7 +189,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-2028933698)]
-        [EbxFieldMetaAttribute((ushort)16418, 208u, null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 208u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public global::Sdk.Ebx.Vec2 Size {
             [global::System.Diagnostics.DebuggerStepThrough()]
@@ -206,7 +206,7 @@ namespace Sdk.Ebx {
         /// each at 248 and 249.
         /// </summary>
         [HashAttribute(-716364848)]
-        [EbxFieldMetaAttribute((ushort)16691, 216u, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 216u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public global::System.Single RayDistance {
             [global::System.Diagnostics.DebuggerStepThrough()]
@@ -219,7 +219,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1381263965)]
-        [EbxFieldMetaAttribute((ushort)16691, 220u, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 220u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public global::System.Single RayDistanceY {
             [global::System.Diagnostics.DebuggerStepThrough()]
@@ -232,7 +232,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(612908675)]
-        [EbxFieldMetaAttribute((ushort)16691, 224u, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 224u, null, false, 0)]
         [FieldIndexAttribute(21)]
         public global::System.Single RotationDistMultiplier {
             [global::System.Diagnostics.DebuggerStepThrough()]
@@ -248,7 +248,7 @@ namespace Sdk.Ebx {
         /// Enable is placed among the 4-byte scalars at 228. It is compared with == in Equals.
         /// </summary>
         [HashAttribute(1801454726)]
-        [EbxFieldMetaAttribute((ushort)16517, 228u, null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 228u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.QualityScalableEnabled Enable {
             [global::System.Diagnostics.DebuggerStepThrough()]
@@ -261,7 +261,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-819208723)]
-        [EbxFieldMetaAttribute((ushort)16691, 232u, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 232u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public global::System.Single SizeCamDistMax {
             [global::System.Diagnostics.DebuggerStepThrough()]
@@ -274,7 +274,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1808393030)]
-        [EbxFieldMetaAttribute((ushort)16691, 236u, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 236u, null, false, 0)]
         [FieldIndexAttribute(18)]
         public global::System.Single RotationLocal {
             [global::System.Diagnostics.DebuggerStepThrough()]
@@ -287,7 +287,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(107705346)]
-        [EbxFieldMetaAttribute((ushort)16691, 240u, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 240u, null, false, 0)]
         [FieldIndexAttribute(17)]
         public global::System.Single AlphaCamDistMax {
             [global::System.Diagnostics.DebuggerStepThrough()]
@@ -300,7 +300,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1710993609)]
-        [EbxFieldMetaAttribute((ushort)16691, 244u, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 244u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public global::System.Single RayDistanceX {
             [global::System.Diagnostics.DebuggerStepThrough()]
@@ -313,7 +313,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1880184977)]
-        [EbxFieldMetaAttribute((ushort)16547, 248u, null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 248u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::System.Boolean EnableElement {
             [global::System.Diagnostics.DebuggerStepThrough()]
@@ -326,7 +326,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(2132089101)]
-        [EbxFieldMetaAttribute((ushort)16547, 249u, null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 249u, null, false, 0)]
         [FieldIndexAttribute(19)]
         public global::System.Boolean RotationAlignedToRay {
             [global::System.Diagnostics.DebuggerStepThrough()]

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// indices are shifted to fit the extra field. Do not copy metadata values between the two
     /// classes.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)240, "WorldBase")]
+    [EbxClassMetaAttribute(34, 16, 240, "WorldBase")]
     [GuidAttribute("9961f7ee-521d-4833-2d3a-5aaec0f5b3b1")]
     [HashAttribute(680642412)]
     public class LensFlareElementPipeline {
@@ -40,7 +40,7 @@ namespace Sdk.Ebx {
         /// LensFlareElementCommon, so match fields by hash and name, not by position.
         /// </summary>
         [HashAttribute(1536471033)]
-        [EbxFieldMetaAttribute((ushort)16418, 0u, null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
         [FieldIndexAttribute(15)]
         public global::Sdk.Ebx.Vec4 AlphaScreenPosCurve {
             [global::System.Diagnostics.DebuggerStepThrough()]
@@ -53,7 +53,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1288306960)]
-        [EbxFieldMetaAttribute((ushort)16418, 16u, null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 16u, null, false, 0)]
         [FieldIndexAttribute(21)]
         public global::Sdk.Ebx.Vec4 RotationDistCurve {
             [global::System.Diagnostics.DebuggerStepThrough()]
@@ -66,7 +66,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1886047851)]
-        [EbxFieldMetaAttribute((ushort)16418, 32u, null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 32u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public global::Sdk.Ebx.Vec4 SizeOccluderCurve {
             [global::System.Diagnostics.DebuggerStepThrough()]
@@ -79,7 +79,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-139418360)]
-        [EbxFieldMetaAttribute((ushort)16418, 48u, null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 48u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public global::Sdk.Ebx.Vec4 SizeAngleCurve {
             [global::System.Diagnostics.DebuggerStepThrough()]
@@ -92,7 +92,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(42160118)]
-        [EbxFieldMetaAttribute((ushort)16418, 64u, null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 64u, null, false, 0)]
         [FieldIndexAttribute(14)]
         public global::Sdk.Ebx.Vec4 AlphaOccluderCurve {
             [global::System.Diagnostics.DebuggerStepThrough()]
@@ -105,7 +105,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(932308166)]
-        [EbxFieldMetaAttribute((ushort)16418, 80u, null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 80u, null, false, 0)]
         [FieldIndexAttribute(16)]
         public global::Sdk.Ebx.Vec4 AlphaAngleCurve {
             [global::System.Diagnostics.DebuggerStepThrough()]
@@ -118,7 +118,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1855771027)]
-        [EbxFieldMetaAttribute((ushort)16418, 96u, null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 96u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public global::Sdk.Ebx.Vec4 SizeCamDistCurve {
             [global::System.Diagnostics.DebuggerStepThrough()]
@@ -131,7 +131,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(204470111)]
-        [EbxFieldMetaAttribute((ushort)16418, 112u, null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 112u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public global::Sdk.Ebx.Vec4 SizeScreenPosCurve {
             [global::System.Diagnostics.DebuggerStepThrough()]
@@ -144,7 +144,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1286774526)]
-        [EbxFieldMetaAttribute((ushort)16418, 128u, null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 128u, null, false, 0)]
         [FieldIndexAttribute(17)]
         public global::Sdk.Ebx.Vec4 AlphaCamDistCurve {
             [global::System.Diagnostics.DebuggerStepThrough()]
@@ -160,7 +160,7 @@ namespace Sdk.Ebx {
         /// Shader at 144 spans 56 bytes, up to ShaderExpression at 200.
         /// </summary>
         [HashAttribute(-1983537587)]
-        [EbxFieldMetaAttribute((ushort)34, 144u, null, false, 0)]
+        [EbxFieldMetaAttribute(34, 144u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public global::Sdk.Ebx.SurfaceShaderInstanceDataStruct Shader {
             [global::System.Diagnostics.DebuggerStepThrough()]
@@ -177,7 +177,7 @@ namespace Sdk.Ebx {
         /// LensFlareElementCommon.
         /// </summary>
         [HashAttribute(868370581)]
-        [EbxFieldMetaAttribute((ushort)34, 200u, null, false, 0)]
+        [EbxFieldMetaAttribute(34, 200u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.ShaderExpressionInstanceDataStruct ShaderExpression {
             [global::System.Diagnostics.DebuggerStepThrough()]
@@ -194,7 +194,7 @@ namespace Sdk.Ebx {
         /// 216.
         /// </summary>
         [HashAttribute(-2101115505)]
-        [EbxFieldMetaAttribute((ushort)16418, 208u, null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 208u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public global::Sdk.Ebx.Vec2 CenterOffset {
             [global::System.Diagnostics.DebuggerStepThrough()]
@@ -207,7 +207,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-2028933698)]
-        [EbxFieldMetaAttribute((ushort)16418, 216u, null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 216u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public global::Sdk.Ebx.Vec2 Size {
             [global::System.Diagnostics.DebuggerStepThrough()]
@@ -224,7 +224,7 @@ namespace Sdk.Ebx {
         /// 256 and 257.
         /// </summary>
         [HashAttribute(1801454726)]
-        [EbxFieldMetaAttribute((ushort)16517, 224u, null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 224u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.QualityScalableEnabled Enable {
             [global::System.Diagnostics.DebuggerStepThrough()]
@@ -237,7 +237,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(612908675)]
-        [EbxFieldMetaAttribute((ushort)16691, 228u, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 228u, null, false, 0)]
         [FieldIndexAttribute(22)]
         public global::System.Single RotationDistMultiplier {
             [global::System.Diagnostics.DebuggerStepThrough()]
@@ -250,7 +250,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1808393030)]
-        [EbxFieldMetaAttribute((ushort)16691, 232u, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 232u, null, false, 0)]
         [FieldIndexAttribute(19)]
         public global::System.Single RotationLocal {
             [global::System.Diagnostics.DebuggerStepThrough()]
@@ -263,7 +263,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1381263965)]
-        [EbxFieldMetaAttribute((ushort)16691, 236u, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 236u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public global::System.Single RayDistanceY {
             [global::System.Diagnostics.DebuggerStepThrough()]
@@ -276,7 +276,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-716364848)]
-        [EbxFieldMetaAttribute((ushort)16691, 240u, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 240u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public global::System.Single RayDistance {
             [global::System.Diagnostics.DebuggerStepThrough()]
@@ -289,7 +289,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(107705346)]
-        [EbxFieldMetaAttribute((ushort)16691, 244u, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 244u, null, false, 0)]
         [FieldIndexAttribute(18)]
         public global::System.Single AlphaCamDistMax {
             [global::System.Diagnostics.DebuggerStepThrough()]
@@ -302,7 +302,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1710993609)]
-        [EbxFieldMetaAttribute((ushort)16691, 248u, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 248u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public global::System.Single RayDistanceX {
             [global::System.Diagnostics.DebuggerStepThrough()]
@@ -315,7 +315,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-819208723)]
-        [EbxFieldMetaAttribute((ushort)16691, 252u, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 252u, null, false, 0)]
         [FieldIndexAttribute(13)]
         public global::System.Single SizeCamDistMax {
             [global::System.Diagnostics.DebuggerStepThrough()]
@@ -328,7 +328,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1880184977)]
-        [EbxFieldMetaAttribute((ushort)16547, 256u, null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 256u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public global::System.Boolean EnableElement {
             [global::System.Diagnostics.DebuggerStepThrough()]
@@ -341,7 +341,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(2132089101)]
-        [EbxFieldMetaAttribute((ushort)16547, 257u, null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 257u, null, false, 0)]
         [FieldIndexAttribute(20)]
         public global::System.Boolean RotationAlignedToRay {
             [global::System.Diagnostics.DebuggerStepThrough()]

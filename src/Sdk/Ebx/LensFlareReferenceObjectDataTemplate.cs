@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Spatial reference template type for lens flares. It adds no fields.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "WorldSim")]
+    [EbxClassMetaAttribute(49, 8, 24, "WorldSim")]
     [GuidAttribute("ec1f87af-e8ff-f4e6-1d26-164457c2632b")]
     [HashAttribute(494440762)]
     public class LensFlareReferenceObjectDataTemplate : global::Sdk.Ebx.SpatialReferenceObjectDataTemplate {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// A three-byte state record: a change-flag byte at 0, Enable at 1, and an override-flag byte
     /// at 2. FieldIndex puts Enable first even though it is stored in the middle.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)3, "WorldBase")]
+    [EbxClassMetaAttribute(16418, 1, 3, "WorldBase")]
     [GuidAttribute("9ae02775-ef1a-38bf-d785-938b16de2d8a")]
     [HashAttribute(1626379104)]
     public class LensFlaresComponentState {
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         protected global::System.Boolean _Enable;
         protected global::System.Byte _FieldFlagOverride0;
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)16579, 0u, null, false, 0)]
+        [EbxFieldMetaAttribute(16579, 0u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public global::System.Byte FieldFlagChanged0 {
             [global::System.Diagnostics.DebuggerStepThrough()]
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1801454726)]
-        [EbxFieldMetaAttribute((ushort)16547, 1u, null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 1u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public global::System.Boolean Enable {
             [global::System.Diagnostics.DebuggerStepThrough()]
@@ -41,7 +41,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-479240043)]
-        [EbxFieldMetaAttribute((ushort)16579, 2u, null, false, 0)]
+        [EbxFieldMetaAttribute(16579, 2u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::System.Byte FieldFlagOverride0 {
             [global::System.Diagnostics.DebuggerStepThrough()]

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 	/// while FieldIndexAttribute gives each field's separate index. Keep both values unchanged when
 	/// editing, or reads and writes stop lining up with stored data.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x0022, (byte)0x8, (ushort)0x20, "GameplaySim")]
+	[EbxClassMetaAttribute(0x0022, 0x8, 0x20, "GameplaySim")]
 	[GuidAttribute("ec2a7947-22ba-0950-3062-9a6978a48cd5")]
 	[HashAttribute(-285729515)]
 	public class LevelSetup
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
 		/// the stored link intact only if the hash stays the same.
 		/// </summary>
 		[HashAttribute(1311829619)]
-		[EbxFieldMetaAttribute((ushort)0x0073, 0x00000000, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x0073, 0x00000000, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public CString Name
 		{
@@ -23,7 +23,7 @@ namespace Sdk.Ebx
 			set { _Name = value; }
 		}
 		[HashAttribute(602978565)]
-		[EbxFieldMetaAttribute((ushort)0x0073, 0x00000008, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x0073, 0x00000008, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public CString InitialStartPoint
 		{
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
 		/// once.
 		/// </summary>
 		[HashAttribute(1054006809)]
-		[EbxFieldMetaAttribute((ushort)0x0044, 0x00000010, typeof(LevelSetupOption), true, (ushort)0x0022)]
+		[EbxFieldMetaAttribute(0x0044, 0x00000010, typeof(LevelSetupOption), true, 0x0022)]
 		[FieldIndexAttribute(1)]
 		public System.Collections.Generic.List<LevelSetupOption> InclusionOptions
 		{
@@ -43,7 +43,7 @@ namespace Sdk.Ebx
 			set { _InclusionOptions = value; }
 		}
 		[HashAttribute(-783372853)]
-		[EbxFieldMetaAttribute((ushort)0x0073, 0x00000018, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x0073, 0x00000018, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public CString InitialDSubLevel
 		{
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
 			set { _InitialDSubLevel = value; }
 		}
 		[HashAttribute(-1164457186)]
-		[EbxFieldMetaAttribute((ushort)0x0044, 0x00000020, typeof(ServerSubWorld), true, (ushort)0x0022)]
+		[EbxFieldMetaAttribute(0x0044, 0x00000020, typeof(ServerSubWorld), true, 0x0022)]
 		[FieldIndexAttribute(10)]
 		public System.Collections.Generic.List<ServerSubWorld> ServerSubWorlds
 		{
@@ -59,7 +59,7 @@ namespace Sdk.Ebx
 			set { _ServerSubWorlds = value; }
 		}
 		[HashAttribute(-2033577671)]
-		[EbxFieldMetaAttribute((ushort)0x0073, 0x00000028, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x0073, 0x00000028, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public CString StartPoint
 		{
@@ -67,7 +67,7 @@ namespace Sdk.Ebx
 			set { _StartPoint = value; }
 		}
 		[HashAttribute(-275122952)]
-		[EbxFieldMetaAttribute((ushort)0x4103, 0x00000030, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4103, 0x00000030, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public System.UInt32 DifficultyIndex
 		{
@@ -75,7 +75,7 @@ namespace Sdk.Ebx
 			set { _DifficultyIndex = value; }
 		}
 		[HashAttribute(-678295955)]
-		[EbxFieldMetaAttribute((ushort)0x40A3, 0x00000034, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40A3, 0x00000034, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public System.Boolean IsSaveGame
 		{
@@ -83,7 +83,7 @@ namespace Sdk.Ebx
 			set { _IsSaveGame = value; }
 		}
 		[HashAttribute(268187342)]
-		[EbxFieldMetaAttribute((ushort)0x40A3, 0x00000035, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40A3, 0x00000035, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public System.Boolean HasPersistentSave
 		{
@@ -91,7 +91,7 @@ namespace Sdk.Ebx
 			set { _HasPersistentSave = value; }
 		}
 		[HashAttribute(-1876244628)]
-		[EbxFieldMetaAttribute((ushort)0x40A3, 0x00000036, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40A3, 0x00000036, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public System.Boolean OwnedByClient
 		{
@@ -99,7 +99,7 @@ namespace Sdk.Ebx
 			set { _OwnedByClient = value; }
 		}
 		[HashAttribute(-1208857266)]
-		[EbxFieldMetaAttribute((ushort)0x40A3, 0x00000037, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40A3, 0x00000037, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public System.Boolean ForceReloadResources
 		{

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Audio graph node whose own fields start at offset 0x18, after the data in
 	/// AudioGraphNodeData.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x0031, (byte)0x8, (ushort)0x30, "AudioLegacy")]
+	[EbxClassMetaAttribute(0x0031, 0x8, 0x30, "AudioLegacy")]
 	[GuidAttribute("1552d7d4-8343-9bf2-2fc4-7b61cf90ad5f")]
 	[HashAttribute(115807978)]
 	public class LfoNodeData : AudioGraphNodeData
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 		/// AudioGraphNodePort, so it is non-null by default.
 		/// </summary>
 		[HashAttribute(819489031)]
-		[EbxFieldMetaAttribute((ushort)0x4022, 0x00000018, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4022, 0x00000018, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public AudioGraphNodePort Out
 		{
@@ -22,7 +22,7 @@ namespace Sdk.Ebx
 			set { _Out = value; }
 		}
 		[HashAttribute(57022177)]
-		[EbxFieldMetaAttribute((ushort)0x4022, 0x00000020, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4022, 0x00000020, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public AudioGraphNodePort Hz
 		{
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
 			set { _Hz = value; }
 		}
 		[HashAttribute(1693704427)]
-		[EbxFieldMetaAttribute((ushort)0x4022, 0x00000028, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4022, 0x00000028, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public AudioGraphNodePort Amplitude
 		{
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
 		/// Max is 4). Do not reorder either to match the other.
 		/// </summary>
 		[HashAttribute(-215036120)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 0x00000030, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4133, 0x00000030, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public System.Single Max
 		{
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
 			set { _Max = value; }
 		}
 		[HashAttribute(1318782178)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 0x00000034, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4133, 0x00000034, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public System.Single Min
 		{
@@ -61,7 +61,7 @@ namespace Sdk.Ebx
 		/// A single-byte flag at 0x38, right after the two 4-byte floats.
 		/// </summary>
 		[HashAttribute(1930522711)]
-		[EbxFieldMetaAttribute((ushort)0x40A3, 0x00000038, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40A3, 0x00000038, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public System.Boolean StartAtRandomValue
 		{

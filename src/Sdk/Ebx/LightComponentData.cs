@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Component data with 16-byte alignment. Its single field lies at 0x70, just past the
 	/// 0x70-byte size declared here.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x0031, (byte)0x10, (ushort)0x0070, "GameplayWorldSim")]
+	[EbxClassMetaAttribute(0x0031, 0x10, 0x0070, "GameplayWorldSim")]
 	[GuidAttribute("3889ad15-8b85-feb5-85a7-b14678b09b18")]
 	[HashAttribute(694713891)]
 	public class LightComponentData : GameComponentData
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 		/// field shares its hash with LightEffectEntityData.Light.
 		/// </summary>
 		[HashAttribute(-1587547997)]
-		[EbxFieldMetaAttribute((ushort)0x0031, 0x00000070, typeof(LocalLightEntityData), false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x0031, 0x00000070, typeof(LocalLightEntityData), false, 0)]
 		[FieldIndexAttribute(6)]
 		public PointerRef Light
 		{

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Value-like record of four floats and one flag, 0x14 bytes in total: four 4-byte floats, then
 	/// the bool at 0x10.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x4022, (byte)0x4, (ushort)0x0014, "RenderBase")]
+	[EbxClassMetaAttribute(0x4022, 0x4, 0x0014, "RenderBase")]
 	[GuidAttribute("a704cd2c-5660-d99a-7a35-f66dfd95e8f7")]
 	[HashAttribute(1248968500)]
 	public class LightCullAndFadeData
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 		/// differs from the offset order. Preserve both orders.
 		/// </summary>
 		[HashAttribute(1200160372)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 0x00000000, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4133, 0x00000000, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public System.Single FadeDistance
 		{
@@ -22,7 +22,7 @@ namespace Sdk.Ebx
 			set { _FadeDistance = value; }
 		}
 		[HashAttribute(1153668757)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 0x00000004, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4133, 0x00000004, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public System.Single CullScreenArea
 		{
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
 			set { _CullScreenArea = value; }
 		}
 		[HashAttribute(1749323153)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 0x00000008, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4133, 0x00000008, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public System.Single FadeScreenArea
 		{
@@ -38,7 +38,7 @@ namespace Sdk.Ebx
 			set { _FadeScreenArea = value; }
 		}
 		[HashAttribute(-177539822)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 0x0000000c, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4133, 0x0000000c, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public System.Single CullDistance
 		{
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
 			set { _CullDistance = value; }
 		}
 		[HashAttribute(2122573011)]
-		[EbxFieldMetaAttribute((ushort)0x40A3, 0x00000010, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40A3, 0x00000010, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public System.Boolean AllowGlobalCullFadeScale
 		{

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Adds a player id and two distances after the EntityData fields, starting at 0x20.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x0031, (byte)0x8, (ushort)0x0020, "GameplayWorldSim")]
+	[EbxClassMetaAttribute(0x0031, 0x8, 0x0020, "GameplayWorldSim")]
 	[GuidAttribute("6c4d3f05-adaf-ce51-4c04-22a69a9fe1b1")]
 	[HashAttribute(-2106904052)]
 	public class LightDimmerEntityData : EntityData
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
 		/// 0x28.
 		/// </summary>
 		[HashAttribute(-1731519061)]
-		[EbxFieldMetaAttribute((ushort)0x4085, 0x00000020, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4085, 0x00000020, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public LocalPlayerId LocalPlayerId
 		{
@@ -21,7 +21,7 @@ namespace Sdk.Ebx
 			set { _LocalPlayerId = value; }
 		}
 		[HashAttribute(288391520)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 0x00000024, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4133, 0x00000024, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public System.Single DistanceToFade
 		{
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
 			set { _DistanceToFade = value; }
 		}
 		[HashAttribute(1709153748)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 0x00000028, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4133, 0x00000028, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public System.Single DistanceToCull
 		{

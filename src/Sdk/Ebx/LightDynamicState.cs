@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Value-like record with 4-byte alignment. Two cull handles follow three single-byte flags at
 	/// 0x0C to 0x0E.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x0022, (byte)0x4, (ushort)0x0010, "WorldBase")]
+	[EbxClassMetaAttribute(0x0022, 0x4, 0x0010, "WorldBase")]
 	[GuidAttribute("b7aa7a3a-3b58-e959-93f6-377ff2f3bc86")]
 	[HashAttribute(-944433452)]
 	public class LightDynamicState
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 		/// but has index 5.
 		/// </summary>
 		[HashAttribute(-199246828)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 0x00000000, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4133, 0x00000000, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public System.Single ShadowUserSortPriority
 		{
@@ -22,7 +22,7 @@ namespace Sdk.Ebx
 			set { _ShadowUserSortPriority = value; }
 		}
 		[HashAttribute(184658771)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 0x00000004, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4133, 0x00000004, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public System.Single IntensityMultiplier
 		{
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
 			set { _IntensityMultiplier = value; }
 		}
 		[HashAttribute(-140683229)]
-		[EbxFieldMetaAttribute((ushort)0x4103, 0x00000008, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4103, 0x00000008, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public System.UInt32 ShadowCacheUpdateCounter
 		{
@@ -38,7 +38,7 @@ namespace Sdk.Ebx
 			set { _ShadowCacheUpdateCounter = value; }
 		}
 		[HashAttribute(2003220366)]
-		[EbxFieldMetaAttribute((ushort)0x40A3, 0x0000000c, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40A3, 0x0000000c, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public System.Boolean IsFirstPerson
 		{
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
 			set { _IsFirstPerson = value; }
 		}
 		[HashAttribute(1604079665)]
-		[EbxFieldMetaAttribute((ushort)0x40A3, 0x0000000d, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40A3, 0x0000000d, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public System.Boolean ShadowCacheEnable
 		{
@@ -54,7 +54,7 @@ namespace Sdk.Ebx
 			set { _ShadowCacheEnable = value; }
 		}
 		[HashAttribute(1006933623)]
-		[EbxFieldMetaAttribute((ushort)0x40A3, 0x0000000e, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40A3, 0x0000000e, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public System.Boolean IsEnabled
 		{
@@ -66,7 +66,7 @@ namespace Sdk.Ebx
 		/// and are safe to hash.
 		/// </summary>
 		[HashAttribute(42830868)]
-		[EbxFieldMetaAttribute((ushort)0x0022, 0x00000010, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x0022, 0x00000010, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public CullIdHandle IncludedCullId
 		{
@@ -74,7 +74,7 @@ namespace Sdk.Ebx
 			set { _IncludedCullId = value; }
 		}
 		[HashAttribute(447085693)]
-		[EbxFieldMetaAttribute((ushort)0x0022, 0x00000018, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x0022, 0x00000018, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public CullIdHandle ExcludedCullId
 		{

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Effect child with 16-byte alignment. The Vec4 curve sits first at 0xA0 so it stays 16-byte
 	/// aligned.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x0031, (byte)0x10, (ushort)0x00c0, "Effect")]
+	[EbxClassMetaAttribute(0x0031, 0x10, 0x00c0, "Effect")]
 	[GuidAttribute("76196221-c747-929f-eb48-dfa124da6672")]
 	[HashAttribute(7695424)]
 	public class LightEffectEntityData : ChildEffectEntityData
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
 		/// The Vec4 at 0xA0 takes 16 bytes, which is why Light starts at 0xB0.
 		/// </summary>
 		[HashAttribute(-1687365769)]
-		[EbxFieldMetaAttribute((ushort)0x4022, 0x000000a0, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4022, 0x000000a0, null, false, 0)]
 		[FieldIndexAttribute(20)]
 		public Vec4 IntensityCurve
 		{
@@ -24,7 +24,7 @@ namespace Sdk.Ebx
 		/// An 8-byte reference at 0xB0, followed by six 4-byte floats from 0xB8 to 0xCC.
 		/// </summary>
 		[HashAttribute(-1587547997)]
-		[EbxFieldMetaAttribute((ushort)0x0031, 0x000000b0, typeof(LocalLightEntityData), false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x0031, 0x000000b0, typeof(LocalLightEntityData), false, 0)]
 		[FieldIndexAttribute(13)]
 		public PointerRef Light
 		{
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
 		/// when editing.
 		/// </summary>
 		[HashAttribute(-1939141578)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 0x000000b8, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4133, 0x000000b8, null, false, 0)]
 		[FieldIndexAttribute(21)]
 		public System.Single IntensityMin
 		{
@@ -45,7 +45,7 @@ namespace Sdk.Ebx
 			set { _IntensityMin = value; }
 		}
 		[HashAttribute(-1942217354)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 0x000000bc, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4133, 0x000000bc, null, false, 0)]
 		[FieldIndexAttribute(22)]
 		public System.Single IntensityMax
 		{
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
 			set { _IntensityMax = value; }
 		}
 		[HashAttribute(-1122221148)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 0x000000c0, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4133, 0x000000c0, null, false, 0)]
 		[FieldIndexAttribute(19)]
 		public System.Single RandomIntensityMax
 		{
@@ -61,7 +61,7 @@ namespace Sdk.Ebx
 			set { _RandomIntensityMax = value; }
 		}
 		[HashAttribute(1921749666)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 0x000000c4, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4133, 0x000000c4, null, false, 0)]
 		[FieldIndexAttribute(14)]
 		public System.Single Lifetime
 		{
@@ -69,7 +69,7 @@ namespace Sdk.Ebx
 			set { _Lifetime = value; }
 		}
 		[HashAttribute(286048244)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 0x000000c8, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4133, 0x000000c8, null, false, 0)]
 		[FieldIndexAttribute(16)]
 		public System.Single RandomIntensityFreq
 		{
@@ -77,7 +77,7 @@ namespace Sdk.Ebx
 			set { _RandomIntensityFreq = value; }
 		}
 		[HashAttribute(44665508)]
-		[EbxFieldMetaAttribute((ushort)0x4133, 0x000000cc, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4133, 0x000000cc, null, false, 0)]
 		[FieldIndexAttribute(18)]
 		public System.Single RandomIntensityMin
 		{
@@ -88,7 +88,7 @@ namespace Sdk.Ebx
 		/// Two single-byte flags close the layout at 0xD0 and 0xD1.
 		/// </summary>
 		[HashAttribute(1700660791)]
-		[EbxFieldMetaAttribute((ushort)0x40A3, 0x000000d0, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40A3, 0x000000d0, null, false, 0)]
 		[FieldIndexAttribute(17)]
 		public System.Boolean LocalPlayerOnly
 		{
@@ -96,7 +96,7 @@ namespace Sdk.Ebx
 			set { _LocalPlayerOnly = value; }
 		}
 		[HashAttribute(-2142408810)]
-		[EbxFieldMetaAttribute((ushort)0x40A3, 0x000000d1, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40A3, 0x000000d1, null, false, 0)]
 		[FieldIndexAttribute(15)]
 		public System.Boolean Looping
 		{

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Offsets in field metadata are byte positions in the binary layout; ListPath sits at byte 40.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)32, "BindingEngineShared")]
+    [EbxClassMeta(49, 8, 32, "BindingEngineShared")]
     [Guid("5574113b-12f3-94b3-eb95-7734ca3bd7dc")]
     [Hash(-1850254590)]
     public class ListBindingEntityData : BindingBaseEntityData
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// FieldIndex 4 continues after the fields inherited from the base data class.
         /// </summary>
-        [Hash(1856339014), EbxFieldMeta((ushort)115, 40u, null, false, (ushort)0), FieldIndex(4)]
+        [Hash(1856339014), EbxFieldMeta(115, 40u, null, false, 0), FieldIndex(4)]
         public CString ListPath
         {
             get

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Container that keeps two entity handles; its Id is derived when none was set.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)24, "WidgetLibrary")]
+    [EbxClassMeta(49, 8, 24, "WidgetLibrary")]
     [Guid("4f265106-2f21-820a-a850-08ab514b2c58")]
     [Hash(-104522407)]
     public class ListBookkeeper : DataContainer
@@ -18,7 +18,7 @@ namespace Sdk.Ebx
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
+        [EbxFieldMeta(8310, 8u, null, false, 0)]
         [FieldIndex(-2)]
         public CString __Id
         {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(1141924560), EbxFieldMeta((ushort)16418, 24u, null, false, (ushort)0), FieldIndex(0)]
+        [Hash(1141924560), EbxFieldMeta(16418, 24u, null, false, 0), FieldIndex(0)]
         public EcsEntityHandle CacheEntity
         {
             get
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(1722570105), EbxFieldMeta((ushort)16418, 32u, null, false, (ushort)0), FieldIndex(1)]
+        [Hash(1722570105), EbxFieldMeta(16418, 32u, null, false, 0), FieldIndex(1)]
         public EcsEntityHandle MountEntity
         {
             get

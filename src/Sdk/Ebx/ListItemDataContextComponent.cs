@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Component that names a data context for a list item and records its position.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)24, "BindingEngine")]
+    [EbxClassMeta(49, 8, 24, "BindingEngine")]
     [Guid("225de838-2aac-4cbd-fe9d-90ada33b21fe")]
     [Hash(-798592337)]
     public class ListItemDataContextComponent : EcsComponent
@@ -18,7 +18,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected int _Index;
 
-        [Hash(-1846192151), EbxFieldMeta((ushort)115, 24u, null, false, (ushort)0), FieldIndex(0)]
+        [Hash(-1846192151), EbxFieldMeta(115, 24u, null, false, 0), FieldIndex(0)]
         public CString ContextName
         {
             get
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(-1396789712), EbxFieldMeta((ushort)115, 32u, null, false, (ushort)0), FieldIndex(1)]
+        [Hash(-1396789712), EbxFieldMeta(115, 32u, null, false, 0), FieldIndex(1)]
         public CString OverrideContextName
         {
             get
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// FieldIndex 3 is stored at byte 40, ahead of Index at 44.
         /// </summary>
-        [Hash(1222454622), EbxFieldMeta((ushort)16627, 40u, null, false, (ushort)0), FieldIndex(3)]
+        [Hash(1222454622), EbxFieldMeta(16627, 40u, null, false, 0), FieldIndex(3)]
         public int Generation
         {
             get
@@ -63,7 +63,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// FieldIndex 2 is stored after Generation in the byte layout.
         /// </summary>
-        [Hash(-403637590), EbxFieldMeta((ushort)16627, 44u, null, false, (ushort)0), FieldIndex(2)]
+        [Hash(-403637590), EbxFieldMeta(16627, 44u, null, false, 0), FieldIndex(2)]
         public int Index
         {
             get

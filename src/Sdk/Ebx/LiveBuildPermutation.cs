@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Value-like key pair. Two permutations are equal exactly when both keys match.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)16, "Shaders")]
+    [EbxClassMeta(16418, 8, 16, "Shaders")]
     [Guid("749e930a-a111-3480-2403-75c736ca940c")]
     [Hash(-1004726532)]
     public class LiveBuildPermutation
@@ -11,7 +11,7 @@ namespace Sdk.Ebx
         protected ulong _InstanceKey;
         protected ulong _PassKey;
 
-        [Hash(819218156), EbxFieldMeta((ushort)16675, 0u, null, false, (ushort)0), FieldIndex(0)]
+        [Hash(819218156), EbxFieldMeta(16675, 0u, null, false, 0), FieldIndex(0)]
         public ulong InstanceKey
         {
             get
@@ -24,7 +24,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(1794804592), EbxFieldMeta((ushort)16675, 8u, null, false, (ushort)0), FieldIndex(1)]
+        [Hash(1794804592), EbxFieldMeta(16675, 8u, null, false, 0), FieldIndex(1)]
         public ulong PassKey
         {
             get

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Shader build request that carries permutations, inactive permutations and shader state
     /// assets for a named application instance.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)24, "Shaders")]
+    [EbxClassMeta(34, 8, 24, "Shaders")]
     [Guid("c0670e78-65f6-83dd-34cf-f81cfcfc0ab3")]
     [Hash(828090159)]
     public class LiveBuildRequest
@@ -18,7 +18,7 @@ namespace Sdk.Ebx
         /// FieldIndex order runs against declaration order. The name has index 4 at byte 0, and
         /// Version has index 3 at byte 8.
         /// </summary>
-        [Hash(591878910), EbxFieldMeta((ushort)115, 0u, null, false, (ushort)0), FieldIndex(4)]
+        [Hash(591878910), EbxFieldMeta(115, 0u, null, false, 0), FieldIndex(4)]
         public CString ApplicationInstanceName
         {
             get
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(792656868), EbxFieldMeta((ushort)16675, 8u, null, false, (ushort)0), FieldIndex(3)]
+        [Hash(792656868), EbxFieldMeta(16675, 8u, null, false, 0), FieldIndex(3)]
         public ulong Version
         {
             get
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
         /// The metadata marks this an array of LiveBuildPermutation. The inactive list and the
         /// asset list follow at bytes 24 and 32.
         /// </summary>
-        [Hash(1854338566), EbxFieldMeta((ushort)68, 16u, typeof(LiveBuildPermutation), true, (ushort)16418), FieldIndex(0)]
+        [Hash(1854338566), EbxFieldMeta(68, 16u, typeof(LiveBuildPermutation), true, 16418), FieldIndex(0)]
         public List<LiveBuildPermutation> Permutations
         {
             get
@@ -61,7 +61,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(-1581539768), EbxFieldMeta((ushort)68, 24u, typeof(LiveBuildPermutation), true, (ushort)16418), FieldIndex(1)]
+        [Hash(-1581539768), EbxFieldMeta(68, 24u, typeof(LiveBuildPermutation), true, 16418), FieldIndex(1)]
         public List<LiveBuildPermutation> InactivePermutations
         {
             get
@@ -74,7 +74,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(1548370651), EbxFieldMeta((ushort)68, 32u, typeof(ShaderStateAssetIdData), true, (ushort)16418), FieldIndex(2)]
+        [Hash(1548370651), EbxFieldMeta(68, 32u, typeof(ShaderStateAssetIdData), true, 16418), FieldIndex(2)]
         public List<ShaderStateAssetIdData> ShaderStatdaldaTix
         {
             get

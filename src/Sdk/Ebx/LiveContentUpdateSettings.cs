@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Settings for live content updates: whether they start on their own, and two timeout values.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)32, "PatchBackend")]
+    [EbxClassMeta(49, 8, 32, "PatchBackend")]
     [Guid("ac8721f7-1a49-e3b6-48c8-351339ad31fa")]
     [Hash(-1119691730)]
     public class LiveContentUpdateSettings : SystemSettings
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// The metadata gives no unit. TimeoutRecheck has FieldIndex 3 at byte 32.
         /// </summary>
-        [Hash(-2103004643), EbxFieldMeta((ushort)16627, 32u, null, false, (ushort)0), FieldIndex(3)]
+        [Hash(-2103004643), EbxFieldMeta(16627, 32u, null, false, 0), FieldIndex(3)]
         public int TimeoutRecheck
         {
             get
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// TimeoutInitial has FieldIndex 2 at byte 36, between the recheck timeout and AutoStart.
         /// </summary>
-        [Hash(199134273), EbxFieldMeta((ushort)16627, 36u, null, false, (ushort)0), FieldIndex(2)]
+        [Hash(199134273), EbxFieldMeta(16627, 36u, null, false, 0), FieldIndex(2)]
         public int TimeoutInitial
         {
             get
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// The bool sits at byte 40, the last field of this layout.
         /// </summary>
-        [Hash(1699336562), EbxFieldMeta((ushort)16547, 40u, null, false, (ushort)0), FieldIndex(1)]
+        [Hash(1699336562), EbxFieldMeta(16547, 40u, null, false, 0), FieldIndex(1)]
         public bool AutoStart
         {
             get

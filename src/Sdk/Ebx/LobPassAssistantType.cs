@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Values are stored numerically in asset data, so renumbering breaks existing files; Invalid
     /// is -1, outside the counted range.
     /// </summary>
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
+    [EbxClassMeta(16517, 4, 4, "TormetroGPBaseShared")]
     [Guid("77c035bd-ff17-5c9c-b6c5-0a18c73b761a")]
     [Hash(821582566)]
     public enum LobPassAssistantType

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// The stored integer selects the colour space, so keep these numbers fixed.
     /// </summary>
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "Render")]
+    [EbxClassMeta(16517, 4, 4, "Render")]
     [Guid("4d4a09be-c330-55a4-3274-d9f22a36416e")]
     [Hash(-1449467375)]
     public enum LocalExposureColorSpace

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Zero is Toggeable, so a field left at its default reads as toggleable.
     /// </summary>
-    [EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "Render")]
+    [EbxClassMeta(24704, 8, 4, "Render")]
     [Guid("f5347831-0639-ba58-7251-79e6e83560bd")]
     [Hash(-585374304)]
     [TypeInfoGuid("ba580639-5172-e679-e835-60bd10146180")]

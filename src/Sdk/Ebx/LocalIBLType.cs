@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// LocalIBLTypeCount equals the number of real shapes, two.
     /// </summary>
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "Render")]
+    [EbxClassMeta(16517, 4, 4, "Render")]
     [Guid("e9f7a588-3a79-8f14-5bc9-c4556cd13a83")]
     [Hash(-1395302526)]
     public enum LocalIBLType

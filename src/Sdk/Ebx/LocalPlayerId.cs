@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Ids 0 to 7 are single players, SingleCount is 8; values 252 to 255 are special selectors,
     /// fitting one byte.
     /// </summary>
-    [EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "Core")]
+    [EbxClassMeta(24704, 8, 4, "Core")]
     [Guid("3fda2e30-f740-6635-4fa1-b6e5c2821836")]
     [Hash(-1731519061)]
     [TypeInfoGuid("6635f740-a14f-e5b6-c282-1836d850f83e")]

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Count is 6, one past Custom4; add new views before Count and raise it.
     /// </summary>
-    [EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "RenderBase")]
+    [EbxClassMeta(24704, 8, 4, "RenderBase")]
     [Guid("560f2e4b-eb51-c97e-da5f-db9b779f4241")]
     [Hash(-887150707)]
     [TypeInfoGuid("c97eeb51-5fda-9bdb-779f-4241b1ba9e22")]

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Count is 5 and must stay last and one past Physics.
     /// </summary>
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "WindBase")]
+    [EbxClassMeta(16517, 4, 4, "WindBase")]
     [Guid("2cc14e2c-1c2d-c93a-69bf-292fd694e1a7")]
     [Hash(-1072692346)]
     public enum LocalWindForceGroup

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// The stored number tells which argument kind follows; renumbering would misread existing
     /// localised string arguments.
     /// </summary>
-    [EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "LocalizationShared")]
+    [EbxClassMeta(24704, 8, 4, "LocalizationShared")]
     [Guid("5591abd7-53d0-32af-6bd1-52135d9e5978")]
     [Hash(1862005618)]
     [TypeInfoGuid("32af53d0-d16b-1352-5d9e-59788c317702")]

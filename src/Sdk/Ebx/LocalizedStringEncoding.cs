@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Zero is Unknown, so an unset encoding field never claims Packed or UTF8.
     /// </summary>
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "LocalizationShared")]
+    [EbxClassMeta(16517, 4, 4, "LocalizationShared")]
     [Guid("80e932cc-7565-264c-cf4e-f8903842a1af")]
     [Hash(-78327957)]
     public enum LocalizedStringEncoding

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Values are stored numerically; LsOther is last at 6, add new ones after it.
     /// </summary>
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "Emitter")]
+    [EbxClassMeta(16517, 4, 4, "Emitter")]
     [Guid("512802f0-3511-5461-8e23-ebc307851813")]
     [Hash(-514147328)]
     public enum LocationSelection

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Stored as numbers; zero selects LtSource by default.
     /// </summary>
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "Effect")]
+    [EbxClassMeta(16517, 4, 4, "Effect")]
     [Guid("57e6ad28-b68d-99fa-e431-2febfc2afb0f")]
     [Hash(-1305846017)]
     public enum LocationType

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// LockTypeCount is 5, one past LockNever; keep it last when adding types.
     /// </summary>
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "ExampleGameplayShared")]
+    [EbxClassMeta(16517, 4, 4, "ExampleGameplayShared")]
     [Guid("0ecb968b-c490-a806-094f-60c9abb32a38")]
     [Hash(-27207139)]
     public enum LockType

@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TORMETROGameModesShared")]
+    [EbxClassMeta(16517, 4, 4, "TORMETROGameModesShared")]
     [Guid("f9a25a91-0106-e1ed-ac1d-dacbeb068c31")]
     [Hash(705647703)]
     public enum LockerRoomPostMatchLossHubTimelines

@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TORMETROGameModesShared")]
+    [EbxClassMeta(16517, 4, 4, "TORMETROGameModesShared")]
     [Guid("2f180036-d818-b243-8f0a-c6e69f9e6ea4")]
     [Hash(-1653296588)]
     public enum LockerRoomPostMatchWinHubTimelines

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// them exactly as they are, because they are not computed anywhere in this file and nothing
     /// here checks them against the fields below.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)328, "AnimationTORMETRODataCodeGen"), Guid("c06ec925-2cfc-009a-9757-f2b8e3dbd741"), TypeInfoGuid("009a2cfc-5797-b8f2-e3db-d7413096e14a"), Hash(136087727)]
+    [EbxClassMeta(48, 8, 328, "AnimationTORMETRODataCodeGen"), Guid("c06ec925-2cfc-009a-9757-f2b8e3dbd741"), TypeInfoGuid("009a2cfc-5797-b8f2-e3db-d7413096e14a"), Hash(136087727)]
     public class LocoAssetsInterface : AntAsset {
         /// <summary>
         /// The backing fields are declared in the same order as the FieldIndex values on their
@@ -99,7 +99,7 @@ namespace Sdk.Ebx {
         /// - 1) * 8. For example, index 1 gives 40, index 37 gives 40 + 36 * 8 = 328, and the last
         /// slot, index 78, gives 40 + 77 * 8 = 656. Any new slot placed after it would take 664.
         /// </summary>
-        [EbxFieldMeta((ushort)49, 40u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(1), Hash(-1652289992)]
+        [EbxFieldMeta(49, 40u, typeof(LayoutValueAsset), false, 0), FieldIndex(1), Hash(-1652289992)]
         public PointerRef AllowPanicTurns {
             // Each accessor only stores or returns the reference. There is no null check, type
             // check or change notification, so any value, including an empty PointerRef, is
@@ -118,7 +118,7 @@ namespace Sdk.Ebx {
         /// RailtrackPointer, Loco_SF_LocoControllerAsset and WrapInverseLayersInterfacePtr. They
         /// hold an indirection rather than a value or a controller.
         /// </summary>
-        [EbxFieldMeta((ushort)49, 48u, typeof(PointerAsset), false, (ushort)0), FieldIndex(2), Hash(852651465)]
+        [EbxFieldMeta(49, 48u, typeof(PointerAsset), false, 0), FieldIndex(2), Hash(852651465)]
         public PointerRef ContextPointer {
             get {
                 return _ContextPointer;
@@ -127,7 +127,7 @@ namespace Sdk.Ebx {
                 _ContextPointer = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 56u, typeof(PointerAsset), false, (ushort)0), FieldIndex(3), Hash(-479217806)]
+        [EbxFieldMeta(49, 56u, typeof(PointerAsset), false, 0), FieldIndex(3), Hash(-479217806)]
         public PointerRef RailtrackPointer {
             get {
                 return _RailtrackPointer;
@@ -136,7 +136,7 @@ namespace Sdk.Ebx {
                 _RailtrackPointer = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 64u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(4), Hash(-844782545)]
+        [EbxFieldMeta(49, 64u, typeof(LayoutValueAsset), false, 0), FieldIndex(4), Hash(-844782545)]
         public PointerRef ContextGameStateInterestAngle {
             get {
                 return _ContextGameStateInterestAngle;
@@ -145,7 +145,7 @@ namespace Sdk.Ebx {
                 _ContextGameStateInterestAngle = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 72u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(5), Hash(1136855457)]
+        [EbxFieldMeta(49, 72u, typeof(LayoutValueAsset), false, 0), FieldIndex(5), Hash(1136855457)]
         public PointerRef IsUpperBodyGesture {
             get {
                 return _IsUpperBodyGesture;
@@ -154,7 +154,7 @@ namespace Sdk.Ebx {
                 _IsUpperBodyGesture = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 80u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(6), Hash(-955328356)]
+        [EbxFieldMeta(49, 80u, typeof(LayoutValueAsset), false, 0), FieldIndex(6), Hash(-955328356)]
         public PointerRef PointGestureAngle {
             get {
                 return _PointGestureAngle;
@@ -163,7 +163,7 @@ namespace Sdk.Ebx {
                 _PointGestureAngle = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 88u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(7), Hash(-252867957)]
+        [EbxFieldMeta(49, 88u, typeof(LayoutValueAsset), false, 0), FieldIndex(7), Hash(-252867957)]
         public PointerRef PointGestureRunSpeed {
             get {
                 return _PointGestureRunSpeed;
@@ -172,7 +172,7 @@ namespace Sdk.Ebx {
                 _PointGestureRunSpeed = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 96u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(8), Hash(1113534410)]
+        [EbxFieldMeta(49, 96u, typeof(LayoutValueAsset), false, 0), FieldIndex(8), Hash(1113534410)]
         public PointerRef PointGestureBlendWeight {
             get {
                 return _PointGestureBlendWeight;
@@ -181,7 +181,7 @@ namespace Sdk.Ebx {
                 _PointGestureBlendWeight = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 104u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(9), Hash(1279986900)]
+        [EbxFieldMeta(49, 104u, typeof(LayoutValueAsset), false, 0), FieldIndex(9), Hash(1279986900)]
         public PointerRef SecondaryFacing {
             get {
                 return _SecondaryFacing;
@@ -190,7 +190,7 @@ namespace Sdk.Ebx {
                 _SecondaryFacing = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 112u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(10), Hash(1529070362)]
+        [EbxFieldMeta(49, 112u, typeof(LayoutValueAsset), false, 0), FieldIndex(10), Hash(1529070362)]
         public PointerRef IsArmUp {
             get {
                 return _IsArmUp;
@@ -204,7 +204,7 @@ namespace Sdk.Ebx {
         /// StateFlowControllerAsset. Anything assigned here is expected to be a state-flow
         /// controller, not a value.
         /// </summary>
-        [EbxFieldMeta((ushort)49, 120u, typeof(StateFlowControllerAsset), false, (ushort)0), FieldIndex(11), Hash(733156898)]
+        [EbxFieldMeta(49, 120u, typeof(StateFlowControllerAsset), false, 0), FieldIndex(11), Hash(733156898)]
         public PointerRef LowUrgencyLoco {
             get {
                 return _LowUrgencyLoco;
@@ -213,7 +213,7 @@ namespace Sdk.Ebx {
                 _LowUrgencyLoco = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 128u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(12), Hash(-1626806458)]
+        [EbxFieldMeta(49, 128u, typeof(LayoutValueAsset), false, 0), FieldIndex(12), Hash(-1626806458)]
         public PointerRef UseGentleAccelDecelVisual {
             get {
                 return _UseGentleAccelDecelVisual;
@@ -222,7 +222,7 @@ namespace Sdk.Ebx {
                 _UseGentleAccelDecelVisual = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 136u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(13), Hash(922904683)]
+        [EbxFieldMeta(49, 136u, typeof(LayoutValueAsset), false, 0), FieldIndex(13), Hash(922904683)]
         public PointerRef LocoKESSetting {
             get {
                 return _LocoKESSetting;
@@ -231,7 +231,7 @@ namespace Sdk.Ebx {
                 _LocoKESSetting = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 144u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(14), Hash(-1980393981)]
+        [EbxFieldMeta(49, 144u, typeof(LayoutValueAsset), false, 0), FieldIndex(14), Hash(-1980393981)]
         public PointerRef LastUpdatedTrackInitStyle {
             get {
                 return _LastUpdatedTrackInitStyle;
@@ -240,7 +240,7 @@ namespace Sdk.Ebx {
                 _LastUpdatedTrackInitStyle = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 152u, typeof(StateFlowControllerAsset), false, (ushort)0), FieldIndex(15), Hash(-1817707695)]
+        [EbxFieldMeta(49, 152u, typeof(StateFlowControllerAsset), false, 0), FieldIndex(15), Hash(-1817707695)]
         public PointerRef ThrowinBattleLoco {
             get {
                 return _ThrowinBattleLoco;
@@ -249,7 +249,7 @@ namespace Sdk.Ebx {
                 _ThrowinBattleLoco = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 160u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(16), Hash(1943175449)]
+        [EbxFieldMeta(49, 160u, typeof(LayoutValueAsset), false, 0), FieldIndex(16), Hash(1943175449)]
         public PointerRef PTMAutoFaceVelocity {
             get {
                 return _PTMAutoFaceVelocity;
@@ -262,7 +262,7 @@ namespace Sdk.Ebx {
         /// This slot is typed LayersControllerAsset. The separate PlayerStyle_Layers_* value slots
         /// at indices 60 to 64 are not connected to it by anything in this file.
         /// </summary>
-        [EbxFieldMeta((ushort)49, 168u, typeof(LayersControllerAsset), false, (ushort)0), FieldIndex(17), Hash(-1246875264)]
+        [EbxFieldMeta(49, 168u, typeof(LayersControllerAsset), false, 0), FieldIndex(17), Hash(-1246875264)]
         public PointerRef PlayerStyleLayersController {
             get {
                 return _PlayerStyleLayersController;
@@ -271,7 +271,7 @@ namespace Sdk.Ebx {
                 _PlayerStyleLayersController = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 176u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(18), Hash(-332997195)]
+        [EbxFieldMeta(49, 176u, typeof(LayoutValueAsset), false, 0), FieldIndex(18), Hash(-332997195)]
         public PointerRef InContain {
             get {
                 return _InContain;
@@ -280,7 +280,7 @@ namespace Sdk.Ebx {
                 _InContain = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 184u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(19), Hash(-1943774842)]
+        [EbxFieldMeta(49, 184u, typeof(LayoutValueAsset), false, 0), FieldIndex(19), Hash(-1943774842)]
         public PointerRef EnableJointToEffector {
             get {
                 return _EnableJointToEffector;
@@ -289,7 +289,7 @@ namespace Sdk.Ebx {
                 _EnableJointToEffector = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 192u, typeof(StateFlowControllerAsset), false, (ushort)0), FieldIndex(20), Hash(1345447677)]
+        [EbxFieldMeta(49, 192u, typeof(StateFlowControllerAsset), false, 0), FieldIndex(20), Hash(1345447677)]
         public PointerRef JostleScenarioCorner {
             get {
                 return _JostleScenarioCorner;
@@ -302,7 +302,7 @@ namespace Sdk.Ebx {
         /// This is the first of the DebugCategoryAsset slots. They are spread through the layout
         /// instead of grouped together, so their indices and offsets are not consecutive.
         /// </summary>
-        [EbxFieldMeta((ushort)49, 200u, typeof(DebugCategoryAsset), false, (ushort)0), FieldIndex(21), Hash(1580780256)]
+        [EbxFieldMeta(49, 200u, typeof(DebugCategoryAsset), false, 0), FieldIndex(21), Hash(1580780256)]
         public PointerRef DebugCategoryForInteraction {
             get {
                 return _DebugCategoryForInteraction;
@@ -316,7 +316,7 @@ namespace Sdk.Ebx {
         /// not a specific subtype. The metadata therefore does not narrow what kind of asset they
         /// may reference.
         /// </summary>
-        [EbxFieldMeta((ushort)49, 208u, typeof(AntAsset), false, (ushort)0), FieldIndex(22), Hash(-115373796)]
+        [EbxFieldMeta(49, 208u, typeof(AntAsset), false, 0), FieldIndex(22), Hash(-115373796)]
         public PointerRef EnumSlipTurnType {
             get {
                 return _EnumSlipTurnType;
@@ -329,7 +329,7 @@ namespace Sdk.Ebx {
         /// This is the only slot typed AssetListAsset; it references a list of assets, not a single
         /// one.
         /// </summary>
-        [EbxFieldMeta((ushort)49, 216u, typeof(AssetListAsset), false, (ushort)0), FieldIndex(23), Hash(-439241097)]
+        [EbxFieldMeta(49, 216u, typeof(AssetListAsset), false, 0), FieldIndex(23), Hash(-439241097)]
         public PointerRef DribbleTauntIdldaldaTix {
             get {
                 return _DribbleTauntIdldaldaTix;
@@ -342,7 +342,7 @@ namespace Sdk.Ebx {
         /// The target type here is LocoWarpOneOffAssetsInterface, a nested interface asset, so this
         /// slot links to another set of slots rather than to a leaf value.
         /// </summary>
-        [EbxFieldMeta((ushort)49, 224u, typeof(LocoWarpOneOffAssetsInterface), false, (ushort)0), FieldIndex(24), Hash(1330315800)]
+        [EbxFieldMeta(49, 224u, typeof(LocoWarpOneOffAssetsInterface), false, 0), FieldIndex(24), Hash(1330315800)]
         public PointerRef LocoWarpOneOffAssets {
             get {
                 return _LocoWarpOneOffAssets;
@@ -356,7 +356,7 @@ namespace Sdk.Ebx {
         /// that follow are LayoutValueAsset. This slot holds the controller and the others hold the
         /// values it reads.
         /// </summary>
-        [EbxFieldMeta((ushort)49, 232u, typeof(SuperLayersControllerAsset), false, (ushort)0), FieldIndex(25), Hash(1598654927)]
+        [EbxFieldMeta(49, 232u, typeof(SuperLayersControllerAsset), false, 0), FieldIndex(25), Hash(1598654927)]
         public PointerRef SuperLayerGestureAsset {
             get {
                 return _SuperLayerGestureAsset;
@@ -365,7 +365,7 @@ namespace Sdk.Ebx {
                 _SuperLayerGestureAsset = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 240u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(26), Hash(299655403)]
+        [EbxFieldMeta(49, 240u, typeof(LayoutValueAsset), false, 0), FieldIndex(26), Hash(299655403)]
         public PointerRef SuperLayerGesture {
             get {
                 return _SuperLayerGesture;
@@ -374,7 +374,7 @@ namespace Sdk.Ebx {
                 _SuperLayerGesture = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 248u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(27), Hash(-1606504686)]
+        [EbxFieldMeta(49, 248u, typeof(LayoutValueAsset), false, 0), FieldIndex(27), Hash(-1606504686)]
         public PointerRef SuperLayerGestureDirection {
             get {
                 return _SuperLayerGestureDirection;
@@ -383,7 +383,7 @@ namespace Sdk.Ebx {
                 _SuperLayerGestureDirection = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 256u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(28), Hash(389539677)]
+        [EbxFieldMeta(49, 256u, typeof(LayoutValueAsset), false, 0), FieldIndex(28), Hash(389539677)]
         public PointerRef SuperLayerGestureRIKWeight {
             get {
                 return _SuperLayerGestureRIKWeight;
@@ -392,7 +392,7 @@ namespace Sdk.Ebx {
                 _SuperLayerGestureRIKWeight = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 264u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(29), Hash(-354014237)]
+        [EbxFieldMeta(49, 264u, typeof(LayoutValueAsset), false, 0), FieldIndex(29), Hash(-354014237)]
         public PointerRef CurrentPhase {
             get {
                 return _CurrentPhase;
@@ -401,7 +401,7 @@ namespace Sdk.Ebx {
                 _CurrentPhase = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 272u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(30), Hash(700842266)]
+        [EbxFieldMeta(49, 272u, typeof(LayoutValueAsset), false, 0), FieldIndex(30), Hash(700842266)]
         public PointerRef SuperLayerGestureEnabled {
             get {
                 return _SuperLayerGestureEnabled;
@@ -410,7 +410,7 @@ namespace Sdk.Ebx {
                 _SuperLayerGestureEnabled = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 280u, typeof(DebugCategoryAsset), false, (ushort)0), FieldIndex(31), Hash(-771966560)]
+        [EbxFieldMeta(49, 280u, typeof(DebugCategoryAsset), false, 0), FieldIndex(31), Hash(-771966560)]
         public PointerRef DebugCategoryForPTMLoco {
             get {
                 return _DebugCategoryForPTMLoco;
@@ -419,7 +419,7 @@ namespace Sdk.Ebx {
                 _DebugCategoryForPTMLoco = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 288u, typeof(DebugCategoryAsset), false, (ushort)0), FieldIndex(32), Hash(1119685464)]
+        [EbxFieldMeta(49, 288u, typeof(DebugCategoryAsset), false, 0), FieldIndex(32), Hash(1119685464)]
         public PointerRef DebugCategoryFor2PPTM {
             get {
                 return _DebugCategoryFor2PPTM;
@@ -428,7 +428,7 @@ namespace Sdk.Ebx {
                 _DebugCategoryFor2PPTM = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 296u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(33), Hash(-778799209)]
+        [EbxFieldMeta(49, 296u, typeof(LayoutValueAsset), false, 0), FieldIndex(33), Hash(-778799209)]
         public PointerRef SuperLayerGestureOneOffTrigger {
             get {
                 return _SuperLayerGestureOneOffTrigger;
@@ -437,7 +437,7 @@ namespace Sdk.Ebx {
                 _SuperLayerGestureOneOffTrigger = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 304u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(34), Hash(-393120629)]
+        [EbxFieldMeta(49, 304u, typeof(LayoutValueAsset), false, 0), FieldIndex(34), Hash(-393120629)]
         public PointerRef SuperLayerGestureIsMirrored {
             get {
                 return _SuperLayerGestureIsMirrored;
@@ -446,7 +446,7 @@ namespace Sdk.Ebx {
                 _SuperLayerGestureIsMirrored = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 312u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(35), Hash(-370712826)]
+        [EbxFieldMeta(49, 312u, typeof(LayoutValueAsset), false, 0), FieldIndex(35), Hash(-370712826)]
         public PointerRef Loco_SF_AllowTeleportToGSTracks {
             get {
                 return _Loco_SF_AllowTeleportToGSTracks;
@@ -455,7 +455,7 @@ namespace Sdk.Ebx {
                 _Loco_SF_AllowTeleportToGSTracks = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 320u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(36), Hash(1448544024)]
+        [EbxFieldMeta(49, 320u, typeof(LayoutValueAsset), false, 0), FieldIndex(36), Hash(1448544024)]
         public PointerRef Loco_SF_StartAtTime {
             get {
                 return _Loco_SF_StartAtTime;
@@ -468,7 +468,7 @@ namespace Sdk.Ebx {
         /// This slot sits at offset 328, which is 40 + (37 - 1) * 8, and is typed PointerAsset even
         /// though its name refers to a controller asset.
         /// </summary>
-        [EbxFieldMeta((ushort)49, 328u, typeof(PointerAsset), false, (ushort)0), FieldIndex(37), Hash(-1494875360)]
+        [EbxFieldMeta(49, 328u, typeof(PointerAsset), false, 0), FieldIndex(37), Hash(-1494875360)]
         public PointerRef Loco_SF_LocoControllerAsset {
             get {
                 return _Loco_SF_LocoControllerAsset;
@@ -477,7 +477,7 @@ namespace Sdk.Ebx {
                 _Loco_SF_LocoControllerAsset = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 336u, typeof(DebugCategoryAsset), false, (ushort)0), FieldIndex(38), Hash(1952617019)]
+        [EbxFieldMeta(49, 336u, typeof(DebugCategoryAsset), false, 0), FieldIndex(38), Hash(1952617019)]
         public PointerRef DebugCategoryForFaceToFaceAvoid {
             get {
                 return _DebugCategoryForFaceToFaceAvoid;
@@ -486,7 +486,7 @@ namespace Sdk.Ebx {
                 _DebugCategoryForFaceToFaceAvoid = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 344u, typeof(DebugCategoryAsset), false, (ushort)0), FieldIndex(39), Hash(-617618357)]
+        [EbxFieldMeta(49, 344u, typeof(DebugCategoryAsset), false, 0), FieldIndex(39), Hash(-617618357)]
         public PointerRef DebugCategory_SlipTurn {
             get {
                 return _DebugCategory_SlipTurn;
@@ -495,7 +495,7 @@ namespace Sdk.Ebx {
                 _DebugCategory_SlipTurn = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 352u, typeof(DebugCategoryAsset), false, (ushort)0), FieldIndex(40), Hash(-1581089548)]
+        [EbxFieldMeta(49, 352u, typeof(DebugCategoryAsset), false, 0), FieldIndex(40), Hash(-1581089548)]
         public PointerRef DebugCategory_WallPush {
             get {
                 return _DebugCategory_WallPush;
@@ -504,7 +504,7 @@ namespace Sdk.Ebx {
                 _DebugCategory_WallPush = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 360u, typeof(DebugCategoryAsset), false, (ushort)0), FieldIndex(41), Hash(550545450)]
+        [EbxFieldMeta(49, 360u, typeof(DebugCategoryAsset), false, 0), FieldIndex(41), Hash(550545450)]
         public PointerRef DebugCategory_JumpAvoid {
             get {
                 return _DebugCategory_JumpAvoid;
@@ -517,7 +517,7 @@ namespace Sdk.Ebx {
         /// CurrentQuotientPhase at index 42 is a separate LayoutValueAsset slot from CurrentPhase
         /// at index 29. The two are not linked here.
         /// </summary>
-        [EbxFieldMeta((ushort)49, 368u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(42), Hash(-478539123)]
+        [EbxFieldMeta(49, 368u, typeof(LayoutValueAsset), false, 0), FieldIndex(42), Hash(-478539123)]
         public PointerRef CurrentQuotientPhase {
             get {
                 return _CurrentQuotientPhase;
@@ -526,7 +526,7 @@ namespace Sdk.Ebx {
                 _CurrentQuotientPhase = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 376u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(43), Hash(799897534)]
+        [EbxFieldMeta(49, 376u, typeof(LayoutValueAsset), false, 0), FieldIndex(43), Hash(799897534)]
         public PointerRef SuperLayerGestureIsFullBody {
             get {
                 return _SuperLayerGestureIsFullBody;
@@ -535,7 +535,7 @@ namespace Sdk.Ebx {
                 _SuperLayerGestureIsFullBody = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 384u, typeof(DebugCategoryAsset), false, (ushort)0), FieldIndex(44), Hash(-1932997698)]
+        [EbxFieldMeta(49, 384u, typeof(DebugCategoryAsset), false, 0), FieldIndex(44), Hash(-1932997698)]
         public PointerRef DebugCategory_Tackle {
             get {
                 return _DebugCategory_Tackle;
@@ -544,7 +544,7 @@ namespace Sdk.Ebx {
                 _DebugCategory_Tackle = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 392u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(45), Hash(-1441611212)]
+        [EbxFieldMeta(49, 392u, typeof(LayoutValueAsset), false, 0), FieldIndex(45), Hash(-1441611212)]
         public PointerRef LeftHandBallAvoidBlendWeight {
             get {
                 return _LeftHandBallAvoidBlendWeight;
@@ -553,7 +553,7 @@ namespace Sdk.Ebx {
                 _LeftHandBallAvoidBlendWeight = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 400u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(46), Hash(-797119475)]
+        [EbxFieldMeta(49, 400u, typeof(LayoutValueAsset), false, 0), FieldIndex(46), Hash(-797119475)]
         public PointerRef RightHandBallAvoidBlendWeight {
             get {
                 return _RightHandBallAvoidBlendWeight;
@@ -562,7 +562,7 @@ namespace Sdk.Ebx {
                 _RightHandBallAvoidBlendWeight = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 408u, typeof(DebugCategoryAsset), false, (ushort)0), FieldIndex(47), Hash(-238974525)]
+        [EbxFieldMeta(49, 408u, typeof(DebugCategoryAsset), false, 0), FieldIndex(47), Hash(-238974525)]
         public PointerRef DebugCategory_NPTM_Header {
             get {
                 return _DebugCategory_NPTM_Header;
@@ -575,7 +575,7 @@ namespace Sdk.Ebx {
         /// These three OBH conversation slots occupy consecutive indices, 48 to 50, and offsets
         /// 416, 424 and 432. Keep them together if the layout is edited.
         /// </summary>
-        [EbxFieldMeta((ushort)49, 416u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(48), Hash(-854253468)]
+        [EbxFieldMeta(49, 416u, typeof(LayoutValueAsset), false, 0), FieldIndex(48), Hash(-854253468)]
         public PointerRef SuperLayer_OBH_2_Player_Conversations_Trigger {
             get {
                 return _SuperLayer_OBH_2_Player_Conversations_Trigger;
@@ -584,7 +584,7 @@ namespace Sdk.Ebx {
                 _SuperLayer_OBH_2_Player_Conversations_Trigger = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 424u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(49), Hash(-1195359744)]
+        [EbxFieldMeta(49, 424u, typeof(LayoutValueAsset), false, 0), FieldIndex(49), Hash(-1195359744)]
         public PointerRef SuperLayer_OBH_2_Player_Conversations_LayerWeight {
             get {
                 return _SuperLayer_OBH_2_Player_Conversations_LayerWeight;
@@ -593,7 +593,7 @@ namespace Sdk.Ebx {
                 _SuperLayer_OBH_2_Player_Conversations_LayerWeight = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 432u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(50), Hash(-1594025347)]
+        [EbxFieldMeta(49, 432u, typeof(LayoutValueAsset), false, 0), FieldIndex(50), Hash(-1594025347)]
         public PointerRef SuperLayer_OBH_2_Player_Conversations_Type {
             get {
                 return _SuperLayer_OBH_2_Player_Conversations_Type;
@@ -602,7 +602,7 @@ namespace Sdk.Ebx {
                 _SuperLayer_OBH_2_Player_Conversations_Type = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 440u, typeof(DebugCategoryAsset), false, (ushort)0), FieldIndex(51), Hash(1036889633)]
+        [EbxFieldMeta(49, 440u, typeof(DebugCategoryAsset), false, 0), FieldIndex(51), Hash(1036889633)]
         public PointerRef DebugCategory_PTMFalls {
             get {
                 return _DebugCategory_PTMFalls;
@@ -611,7 +611,7 @@ namespace Sdk.Ebx {
                 _DebugCategory_PTMFalls = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 448u, typeof(DebugCategoryAsset), false, (ushort)0), FieldIndex(52), Hash(1369253623)]
+        [EbxFieldMeta(49, 448u, typeof(DebugCategoryAsset), false, 0), FieldIndex(52), Hash(1369253623)]
         public PointerRef DebugCategory_PTMGetups {
             get {
                 return _DebugCategory_PTMGetups;
@@ -620,7 +620,7 @@ namespace Sdk.Ebx {
                 _DebugCategory_PTMGetups = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 456u, typeof(DebugCategoryAsset), false, (ushort)0), FieldIndex(53), Hash(-1384226128)]
+        [EbxFieldMeta(49, 456u, typeof(DebugCategoryAsset), false, 0), FieldIndex(53), Hash(-1384226128)]
         public PointerRef DebugCategory_GKInteractions {
             get {
                 return _DebugCategory_GKInteractions;
@@ -629,7 +629,7 @@ namespace Sdk.Ebx {
                 _DebugCategory_GKInteractions = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 464u, typeof(DebugCategoryAsset), false, (ushort)0), FieldIndex(54), Hash(-702305982)]
+        [EbxFieldMeta(49, 464u, typeof(DebugCategoryAsset), false, 0), FieldIndex(54), Hash(-702305982)]
         public PointerRef DebugCategory_PTMSwimovers {
             get {
                 return _DebugCategory_PTMSwimovers;
@@ -638,7 +638,7 @@ namespace Sdk.Ebx {
                 _DebugCategory_PTMSwimovers = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 472u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(55), Hash(-1796639762)]
+        [EbxFieldMeta(49, 472u, typeof(LayoutValueAsset), false, 0), FieldIndex(55), Hash(-1796639762)]
         public PointerRef RunStyle_hipsDownWeight {
             get {
                 return _RunStyle_hipsDownWeight;
@@ -647,7 +647,7 @@ namespace Sdk.Ebx {
                 _RunStyle_hipsDownWeight = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 480u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(56), Hash(-376666481)]
+        [EbxFieldMeta(49, 480u, typeof(LayoutValueAsset), false, 0), FieldIndex(56), Hash(-376666481)]
         public PointerRef RunStyle_hipsDownEnable {
             get {
                 return _RunStyle_hipsDownEnable;
@@ -660,7 +660,7 @@ namespace Sdk.Ebx {
         /// This slot is typed PointerAsset, like ContextPointer, and sits at offset 488, which is
         /// 40 + (57 - 1) * 8.
         /// </summary>
-        [EbxFieldMeta((ushort)49, 488u, typeof(PointerAsset), false, (ushort)0), FieldIndex(57), Hash(295806738)]
+        [EbxFieldMeta(49, 488u, typeof(PointerAsset), false, 0), FieldIndex(57), Hash(295806738)]
         public PointerRef WrapInverseLayersInterfacePtr {
             get {
                 return _WrapInverseLayersInterfacePtr;
@@ -673,7 +673,7 @@ namespace Sdk.Ebx {
         /// SuperLayerGestureLayerWeight is index 58, well away from the other SuperLayerGesture
         /// slots at 25 to 43. The name grouping does not follow the layout order.
         /// </summary>
-        [EbxFieldMeta((ushort)49, 496u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(58), Hash(1920513279)]
+        [EbxFieldMeta(49, 496u, typeof(LayoutValueAsset), false, 0), FieldIndex(58), Hash(1920513279)]
         public PointerRef SuperLayerGestureLayerWeight {
             get {
                 return _SuperLayerGestureLayerWeight;
@@ -682,7 +682,7 @@ namespace Sdk.Ebx {
                 _SuperLayerGestureLayerWeight = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 504u, typeof(DebugCategoryAsset), false, (ushort)0), FieldIndex(59), Hash(1959380827)]
+        [EbxFieldMeta(49, 504u, typeof(DebugCategoryAsset), false, 0), FieldIndex(59), Hash(1959380827)]
         public PointerRef DebugCategory_PTM_BallAvoidance {
             get {
                 return _DebugCategory_PTM_BallAvoidance;
@@ -691,7 +691,7 @@ namespace Sdk.Ebx {
                 _DebugCategory_PTM_BallAvoidance = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 512u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(60), Hash(-1835774651)]
+        [EbxFieldMeta(49, 512u, typeof(LayoutValueAsset), false, 0), FieldIndex(60), Hash(-1835774651)]
         public PointerRef PlayerStyle_Layers_Enable {
             get {
                 return _PlayerStyle_Layers_Enable;
@@ -700,7 +700,7 @@ namespace Sdk.Ebx {
                 _PlayerStyle_Layers_Enable = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 520u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(61), Hash(-1705682182)]
+        [EbxFieldMeta(49, 520u, typeof(LayoutValueAsset), false, 0), FieldIndex(61), Hash(-1705682182)]
         public PointerRef PlayerStyle_Layers_Enum {
             get {
                 return _PlayerStyle_Layers_Enum;
@@ -709,7 +709,7 @@ namespace Sdk.Ebx {
                 _PlayerStyle_Layers_Enum = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 528u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(62), Hash(-1884969751)]
+        [EbxFieldMeta(49, 528u, typeof(LayoutValueAsset), false, 0), FieldIndex(62), Hash(-1884969751)]
         public PointerRef PlayerStyle_Layers_Speed {
             get {
                 return _PlayerStyle_Layers_Speed;
@@ -723,7 +723,7 @@ namespace Sdk.Ebx {
         /// PlayerStyle_Layers slots use LayoutValueAsset. Do not assume that all slots in this
         /// group point at the same kind of asset.
         /// </summary>
-        [EbxFieldMeta((ushort)49, 536u, typeof(AntAsset), false, (ushort)0), FieldIndex(63), Hash(870993012)]
+        [EbxFieldMeta(49, 536u, typeof(AntAsset), false, 0), FieldIndex(63), Hash(870993012)]
         public PointerRef PlayerStyle_Layers_ActState {
             get {
                 return _PlayerStyle_Layers_ActState;
@@ -732,7 +732,7 @@ namespace Sdk.Ebx {
                 _PlayerStyle_Layers_ActState = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 544u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(64), Hash(711998166)]
+        [EbxFieldMeta(49, 544u, typeof(LayoutValueAsset), false, 0), FieldIndex(64), Hash(711998166)]
         public PointerRef PlayerStyle_Layers_RelativeFacing {
             get {
                 return _PlayerStyle_Layers_RelativeFacing;
@@ -741,7 +741,7 @@ namespace Sdk.Ebx {
                 _PlayerStyle_Layers_RelativeFacing = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 552u, typeof(DebugCategoryAsset), false, (ushort)0), FieldIndex(65), Hash(-736825293)]
+        [EbxFieldMeta(49, 552u, typeof(DebugCategoryAsset), false, 0), FieldIndex(65), Hash(-736825293)]
         public PointerRef DebugCategory_ShieldInteraction {
             get {
                 return _DebugCategory_ShieldInteraction;
@@ -750,7 +750,7 @@ namespace Sdk.Ebx {
                 _DebugCategory_ShieldInteraction = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 560u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(66), Hash(-143438777)]
+        [EbxFieldMeta(49, 560u, typeof(LayoutValueAsset), false, 0), FieldIndex(66), Hash(-143438777)]
         public PointerRef PTMLoco_PathScale_GS {
             get {
                 return _PTMLoco_PathScale_GS;
@@ -759,7 +759,7 @@ namespace Sdk.Ebx {
                 _PTMLoco_PathScale_GS = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 568u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(67), Hash(-1586172401)]
+        [EbxFieldMeta(49, 568u, typeof(LayoutValueAsset), false, 0), FieldIndex(67), Hash(-1586172401)]
         public PointerRef PTMLoco_IsHighUrgencyBallChase_GS {
             get {
                 return _PTMLoco_IsHighUrgencyBallChase_GS;
@@ -768,7 +768,7 @@ namespace Sdk.Ebx {
                 _PTMLoco_IsHighUrgencyBallChase_GS = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 576u, typeof(DebugCategoryAsset), false, (ushort)0), FieldIndex(68), Hash(655334906)]
+        [EbxFieldMeta(49, 576u, typeof(DebugCategoryAsset), false, 0), FieldIndex(68), Hash(655334906)]
         public PointerRef DebugCategory_ProfessionalFoul {
             get {
                 return _DebugCategory_ProfessionalFoul;
@@ -777,7 +777,7 @@ namespace Sdk.Ebx {
                 _DebugCategory_ProfessionalFoul = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 584u, typeof(DebugCategoryAsset), false, (ushort)0), FieldIndex(69), Hash(-583902737)]
+        [EbxFieldMeta(49, 584u, typeof(DebugCategoryAsset), false, 0), FieldIndex(69), Hash(-583902737)]
         public PointerRef DebugCategory_Goalpost_Interaction {
             get {
                 return _DebugCategory_Goalpost_Interaction;
@@ -790,7 +790,7 @@ namespace Sdk.Ebx {
         /// The Max, Min and Weight time-scale slots are consecutive at offsets 592, 600 and 608.
         /// Nothing here enforces that the referenced minimum is not greater than the maximum.
         /// </summary>
-        [EbxFieldMeta((ushort)49, 592u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(70), Hash(-770134155)]
+        [EbxFieldMeta(49, 592u, typeof(LayoutValueAsset), false, 0), FieldIndex(70), Hash(-770134155)]
         public PointerRef PTMLoco_TimeScale_Max_GS {
             get {
                 return _PTMLoco_TimeScale_Max_GS;
@@ -799,7 +799,7 @@ namespace Sdk.Ebx {
                 _PTMLoco_TimeScale_Max_GS = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 600u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(71), Hash(-1886148468)]
+        [EbxFieldMeta(49, 600u, typeof(LayoutValueAsset), false, 0), FieldIndex(71), Hash(-1886148468)]
         public PointerRef PTMLoco_TimeScale_Min_GS {
             get {
                 return _PTMLoco_TimeScale_Min_GS;
@@ -808,7 +808,7 @@ namespace Sdk.Ebx {
                 _PTMLoco_TimeScale_Min_GS = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 608u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(72), Hash(1309115545)]
+        [EbxFieldMeta(49, 608u, typeof(LayoutValueAsset), false, 0), FieldIndex(72), Hash(1309115545)]
         public PointerRef PTMLoco_TimeScale_Weight_GS {
             get {
                 return _PTMLoco_TimeScale_Weight_GS;
@@ -821,7 +821,7 @@ namespace Sdk.Ebx {
         /// This is a LayoutValueAsset reference, not a stored bool. The actual value lives in the
         /// referenced asset.
         /// </summary>
-        [EbxFieldMeta((ushort)49, 616u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(73), Hash(1677709249)]
+        [EbxFieldMeta(49, 616u, typeof(LayoutValueAsset), false, 0), FieldIndex(73), Hash(1677709249)]
         public PointerRef IsPlayerGK {
             get {
                 return _IsPlayerGK;
@@ -830,7 +830,7 @@ namespace Sdk.Ebx {
                 _IsPlayerGK = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 624u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(74), Hash(-249352757)]
+        [EbxFieldMeta(49, 624u, typeof(LayoutValueAsset), false, 0), FieldIndex(74), Hash(-249352757)]
         public PointerRef IsRuntimeHandimateEnabled {
             get {
                 return _IsRuntimeHandimateEnabled;
@@ -839,7 +839,7 @@ namespace Sdk.Ebx {
                 _IsRuntimeHandimateEnabled = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 632u, typeof(DebugCategoryAsset), false, (ushort)0), FieldIndex(75), Hash(83682834)]
+        [EbxFieldMeta(49, 632u, typeof(DebugCategoryAsset), false, 0), FieldIndex(75), Hash(83682834)]
         public PointerRef DebugCategory_ContestedBoxOut {
             get {
                 return _DebugCategory_ContestedBoxOut;
@@ -852,7 +852,7 @@ namespace Sdk.Ebx {
         /// The absolute and percentage speed-difference slots are two separate references at
         /// offsets 640 and 648. Neither is derived from the other in this class.
         /// </summary>
-        [EbxFieldMeta((ushort)49, 640u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(76), Hash(398852028)]
+        [EbxFieldMeta(49, 640u, typeof(LayoutValueAsset), false, 0), FieldIndex(76), Hash(398852028)]
         public PointerRef PTMLoco_MaxConstantCycleSpeedDiff {
             get {
                 return _PTMLoco_MaxConstantCycleSpeedDiff;
@@ -861,7 +861,7 @@ namespace Sdk.Ebx {
                 _PTMLoco_MaxConstantCycleSpeedDiff = value;
             }
         }
-        [EbxFieldMeta((ushort)49, 648u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(77), Hash(1495131862)]
+        [EbxFieldMeta(49, 648u, typeof(LayoutValueAsset), false, 0), FieldIndex(77), Hash(1495131862)]
         public PointerRef PTMLoco_MaxConstantCycleSpeedDiffPercentage {
             get {
                 return _PTMLoco_MaxConstantCycleSpeedDiffPercentage;
@@ -875,7 +875,7 @@ namespace Sdk.Ebx {
         /// here is LocoAssetsInterfaceGameStatesAsset, unlike the LayoutValueAsset used by most
         /// game-state slots.
         /// </summary>
-        [EbxFieldMeta((ushort)49, 656u, typeof(LocoAssetsInterfaceGameStatesAsset), false, (ushort)0), FieldIndex(78), Hash(-165325328)]
+        [EbxFieldMeta(49, 656u, typeof(LocoAssetsInterfaceGameStatesAsset), false, 0), FieldIndex(78), Hash(-165325328)]
         public PointerRef DIGameStatesAsset {
             get {
                 return _DIGameStatesAsset;

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Field offsets start at 56 and end with the bool at 292, which lies past the 152 in the class
     /// metadata, so that number is not the byte end of these fields.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)152, "AnimationLocomotion")]
+    [EbxClassMeta(48, 8, 152, "AnimationLocomotion")]
     [Guid("7db1bd34-318f-51af-953f-0b66ff2c5ed2")]
     [TypeInfoGuid("51af318f-3f95-660b-ff2c-5ed2ffffffff")]
     [Hash(1665670506)]
@@ -54,7 +54,7 @@ namespace Sdk.Ebx
         /// BlendMasks list also taking an 8-byte slot at 104.
         /// </summary>
         [Hash(530967938)]
-        [EbxFieldMeta((ushort)49, 56u, typeof(Ebx.AntAsset), false, 0)]
+        [EbxFieldMeta(49, 56u, typeof(Ebx.AntAsset), false, 0)]
         [FieldIndex(2)]
         public PointerRef PriorityDatabaseAssetRef
         {
@@ -63,7 +63,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-452862849)]
-        [EbxFieldMeta((ushort)49, 64u, typeof(Ebx.AntAsset), false, 0)]
+        [EbxFieldMeta(49, 64u, typeof(Ebx.AntAsset), false, 0)]
         [FieldIndex(3)]
         public PointerRef TurnContextDatabaseAssetRef
         {
@@ -72,7 +72,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(551679921)]
-        [EbxFieldMeta((ushort)49, 72u, typeof(Ebx.AntAsset), false, 0)]
+        [EbxFieldMeta(49, 72u, typeof(Ebx.AntAsset), false, 0)]
         [FieldIndex(4)]
         public PointerRef OneOffContextDatabaseAssetRef
         {
@@ -81,7 +81,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(366250120)]
-        [EbxFieldMeta((ushort)49, 80u, typeof(Ebx.AntAsset), false, 0)]
+        [EbxFieldMeta(49, 80u, typeof(Ebx.AntAsset), false, 0)]
         [FieldIndex(5)]
         public PointerRef IdleDatabaseAssetRef
         {
@@ -90,7 +90,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(783311019)]
-        [EbxFieldMeta((ushort)49, 88u, typeof(Ebx.AntAsset), false, 0)]
+        [EbxFieldMeta(49, 88u, typeof(Ebx.AntAsset), false, 0)]
         [FieldIndex(6)]
         public PointerRef DefaultWarpContextDatabaseAssetRef
         {
@@ -99,7 +99,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1019660362)]
-        [EbxFieldMeta((ushort)49, 96u, typeof(Ebx.AntAsset), false, 0)]
+        [EbxFieldMeta(49, 96u, typeof(Ebx.AntAsset), false, 0)]
         [FieldIndex(7)]
         public PointerRef RunCurvesDatabaseAssetRef
         {
@@ -118,7 +118,7 @@ namespace Sdk.Ebx
         /// order.
         /// </summary>
         [Hash(686302670)]
-        [EbxFieldMeta((ushort)68, 104u, typeof(BlendMaskListAsset), true, 48)]
+        [EbxFieldMeta(68, 104u, typeof(BlendMaskListAsset), true, 48)]
         [FieldIndex(8)]
         public List<PointerRef> BlendMasks
         {
@@ -127,7 +127,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1690800756)]
-        [EbxFieldMeta((ushort)49, 112u, typeof(Ebx.AntAsset), false, 0)]
+        [EbxFieldMeta(49, 112u, typeof(Ebx.AntAsset), false, 0)]
         [FieldIndex(9)]
         public PointerRef RailtrackPointerAsset
         {
@@ -136,7 +136,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(2006640192)]
-        [EbxFieldMeta((ushort)49, 120u, typeof(Ebx.AntAsset), false, 0)]
+        [EbxFieldMeta(49, 120u, typeof(Ebx.AntAsset), false, 0)]
         [FieldIndex(10)]
         public PointerRef MoveToTargetJobPointerAsset
         {
@@ -145,7 +145,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(2086955617)]
-        [EbxFieldMeta((ushort)49, 128u, typeof(Ebx.AntAsset), false, 0)]
+        [EbxFieldMeta(49, 128u, typeof(Ebx.AntAsset), false, 0)]
         [FieldIndex(11)]
         public PointerRef ContextPointerAsset
         {
@@ -154,7 +154,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-846331603)]
-        [EbxFieldMeta((ushort)49, 136u, typeof(Ebx.AntAsset), false, 0)]
+        [EbxFieldMeta(49, 136u, typeof(Ebx.AntAsset), false, 0)]
         [FieldIndex(12)]
         public PointerRef CadenceOverrideAsset
         {
@@ -163,7 +163,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1936646594)]
-        [EbxFieldMeta((ushort)49, 144u, typeof(Ebx.AntAsset), false, 0)]
+        [EbxFieldMeta(49, 144u, typeof(Ebx.AntAsset), false, 0)]
         [FieldIndex(13)]
         public PointerRef IsInWarpAsset
         {
@@ -172,7 +172,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(2062665196)]
-        [EbxFieldMeta((ushort)49, 152u, typeof(Ebx.AntAsset), false, 0)]
+        [EbxFieldMeta(49, 152u, typeof(Ebx.AntAsset), false, 0)]
         [FieldIndex(14)]
         public PointerRef DefaultIdleBlendTicksGS
         {
@@ -181,7 +181,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-303271137)]
-        [EbxFieldMeta((ushort)49, 160u, typeof(Ebx.AntAsset), false, 0)]
+        [EbxFieldMeta(49, 160u, typeof(Ebx.AntAsset), false, 0)]
         [FieldIndex(15)]
         public PointerRef DefaultRunBlendTicksGS
         {
@@ -190,7 +190,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1370140216)]
-        [EbxFieldMeta((ushort)49, 168u, typeof(Ebx.AntAsset), false, 0)]
+        [EbxFieldMeta(49, 168u, typeof(Ebx.AntAsset), false, 0)]
         [FieldIndex(16)]
         public PointerRef InitFromGameStateAsset
         {
@@ -199,7 +199,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1253294350)]
-        [EbxFieldMeta((ushort)49, 176u, typeof(Ebx.AntAsset), false, 0)]
+        [EbxFieldMeta(49, 176u, typeof(Ebx.AntAsset), false, 0)]
         [FieldIndex(17)]
         public PointerRef ExitOutIdleBlend
         {
@@ -208,7 +208,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1399293145)]
-        [EbxFieldMeta((ushort)49, 184u, typeof(Ebx.AntAsset), false, 0)]
+        [EbxFieldMeta(49, 184u, typeof(Ebx.AntAsset), false, 0)]
         [FieldIndex(18)]
         public PointerRef ExitToIdleBlend
         {
@@ -221,7 +221,7 @@ namespace Sdk.Ebx
         /// reference of any other type can break type checks when the asset is loaded.
         /// </summary>
         [Hash(1001329732)]
-        [EbxFieldMeta((ushort)49, 192u, typeof(RunControllerAsset), false, 0)]
+        [EbxFieldMeta(49, 192u, typeof(RunControllerAsset), false, 0)]
         [FieldIndex(19)]
         public PointerRef RunAsset
         {
@@ -230,7 +230,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1856745222)]
-        [EbxFieldMeta((ushort)49, 200u, typeof(Ebx.AntAsset), false, 0)]
+        [EbxFieldMeta(49, 200u, typeof(Ebx.AntAsset), false, 0)]
         [FieldIndex(20)]
         public PointerRef UpperBodyDatabaseAssetRef
         {
@@ -239,7 +239,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-703233681)]
-        [EbxFieldMeta((ushort)49, 208u, typeof(Ebx.AntAsset), false, 0)]
+        [EbxFieldMeta(49, 208u, typeof(Ebx.AntAsset), false, 0)]
         [FieldIndex(21)]
         public PointerRef LayersControllerAssetRef
         {
@@ -248,7 +248,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1249652545)]
-        [EbxFieldMeta((ushort)49, 216u, typeof(Ebx.AntAsset), false, 0)]
+        [EbxFieldMeta(49, 216u, typeof(Ebx.AntAsset), false, 0)]
         [FieldIndex(22)]
         public PointerRef HeadStabilizerFloat
         {
@@ -257,7 +257,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1656879106)]
-        [EbxFieldMeta((ushort)49, 224u, typeof(Ebx.AntAsset), false, 0)]
+        [EbxFieldMeta(49, 224u, typeof(Ebx.AntAsset), false, 0)]
         [FieldIndex(23)]
         public PointerRef KESSetting
         {
@@ -266,7 +266,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-683965378)]
-        [EbxFieldMeta((ushort)49, 232u, typeof(Ebx.AntAsset), false, 0)]
+        [EbxFieldMeta(49, 232u, typeof(Ebx.AntAsset), false, 0)]
         [FieldIndex(24)]
         public PointerRef RunWarpConstants
         {
@@ -275,7 +275,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1181553942)]
-        [EbxFieldMeta((ushort)49, 240u, typeof(Ebx.AntAsset), false, 0)]
+        [EbxFieldMeta(49, 240u, typeof(Ebx.AntAsset), false, 0)]
         [FieldIndex(25)]
         public PointerRef PTMControllerAssetRef
         {
@@ -284,7 +284,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(662933313)]
-        [EbxFieldMeta((ushort)49, 248u, typeof(Ebx.AntAsset), false, 0)]
+        [EbxFieldMeta(49, 248u, typeof(Ebx.AntAsset), false, 0)]
         [FieldIndex(26)]
         public PointerRef PTMGenPathAssetRef
         {
@@ -293,7 +293,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1861599691)]
-        [EbxFieldMeta((ushort)49, 256u, typeof(Ebx.AntAsset), false, 0)]
+        [EbxFieldMeta(49, 256u, typeof(Ebx.AntAsset), false, 0)]
         [FieldIndex(27)]
         public PointerRef GDAPlanPointerAssetRef
         {
@@ -302,7 +302,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-365354651)]
-        [EbxFieldMeta((ushort)49, 264u, typeof(Ebx.AntAsset), false, 0)]
+        [EbxFieldMeta(49, 264u, typeof(Ebx.AntAsset), false, 0)]
         [FieldIndex(28)]
         public PointerRef GDACurrentMarkerPosePointerAssetRef
         {
@@ -311,7 +311,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-39118690)]
-        [EbxFieldMeta((ushort)49, 272u, typeof(Ebx.AntAsset), false, 0)]
+        [EbxFieldMeta(49, 272u, typeof(Ebx.AntAsset), false, 0)]
         [FieldIndex(29)]
         public PointerRef GDAControllerAssetRef
         {
@@ -320,7 +320,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-854626524)]
-        [EbxFieldMeta((ushort)49, 280u, typeof(Ebx.AntAsset), false, 0)]
+        [EbxFieldMeta(49, 280u, typeof(Ebx.AntAsset), false, 0)]
         [FieldIndex(30)]
         public PointerRef GDATrajectoryHistoryAssetRef
         {
@@ -333,7 +333,7 @@ namespace Sdk.Ebx
         /// follows at 292, so the options value takes exactly 4 bytes.
         /// </summary>
         [Hash(1117860391)]
-        [EbxFieldMeta((ushort)16517, 288u, null, false, 0)]
+        [EbxFieldMeta(16517, 288u, null, false, 0)]
         [FieldIndex(31)]
         public BumbleBerryLimbTagProcessingOptions BumbleBerryLimbTagProcessingOptions
         {
@@ -346,7 +346,7 @@ namespace Sdk.Ebx
         /// how the data is stored.
         /// </summary>
         [Hash(632041781)]
-        [EbxFieldMeta((ushort)16547, 292u, null, false, 0)]
+        [EbxFieldMeta(16547, 292u, null, false, 0)]
         [FieldIndex(32)]
         public bool UserSupplyInitParam
         {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Fields start at 48 and go up in 8-byte steps to 88, one pointer slot each.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)40, "AnimationTORMETRO")]
+    [EbxClassMeta(48, 8, 40, "AnimationTORMETRO")]
     [Guid("2104c435-02cb-5531-a5f4-65f89a145bf4")]
     [TypeInfoGuid("553102cb-f4a5-f865-9a14-5bf4ffffffff")]
     [Hash(-474221043)]
@@ -19,7 +19,7 @@ namespace Sdk.Ebx
         protected PointerRef _StartQuotientPhaseGS;
 
         [Hash(1691307362)]
-        [EbxFieldMeta((ushort)49, 48u, typeof(Ebx.AntAsset), false, 0)]
+        [EbxFieldMeta(49, 48u, typeof(Ebx.AntAsset), false, 0)]
         [FieldIndex(1)]
         public PointerRef DefaultLocoAsset
         {
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
         /// rest take any AntAsset.
         /// </summary>
         [Hash(-1321829615)]
-        [EbxFieldMeta((ushort)49, 56u, typeof(Ebx.PointerAsset), false, 0)]
+        [EbxFieldMeta(49, 56u, typeof(Ebx.PointerAsset), false, 0)]
         [FieldIndex(2)]
         public PointerRef LocoControllerAssetGS
         {
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1318824632)]
-        [EbxFieldMeta((ushort)49, 64u, typeof(Ebx.AntAsset), false, 0)]
+        [EbxFieldMeta(49, 64u, typeof(Ebx.AntAsset), false, 0)]
         [FieldIndex(3)]
         public PointerRef StartAtTimeGS
         {
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1530927108)]
-        [EbxFieldMeta((ushort)49, 72u, typeof(Ebx.BoolAsset), false, 0)]
+        [EbxFieldMeta(49, 72u, typeof(Ebx.BoolAsset), false, 0)]
         [FieldIndex(4)]
         public PointerRef AllowTeleportToGameStateTrackGS
         {
@@ -59,7 +59,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(229599278)]
-        [EbxFieldMeta((ushort)49, 80u, typeof(Ebx.AntAsset), false, 0)]
+        [EbxFieldMeta(49, 80u, typeof(Ebx.AntAsset), false, 0)]
         [FieldIndex(5)]
         public PointerRef StartPhaseGS
         {
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-365939677)]
-        [EbxFieldMeta((ushort)49, 88u, typeof(Ebx.AntAsset), false, 0)]
+        [EbxFieldMeta(49, 88u, typeof(Ebx.AntAsset), false, 0)]
         [FieldIndex(6)]
         public PointerRef StartQuotientPhaseGS
         {

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Four pointer fields sit at offsets 40 to 64, 8 bytes apart, each typed to a different target
     /// asset.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)32, "AnimationTORMETRODataCodeGen")]
+    [EbxClassMeta(48, 8, 32, "AnimationTORMETRODataCodeGen")]
     [Guid("abfbc9fe-47a7-6a25-39ab-ca6fb84d79b6")]
     [TypeInfoGuid("6a2547a7-ab39-6fca-b84d-79b60a472e9d")]
     [Hash(1006307545)]
@@ -23,7 +23,7 @@ namespace Sdk.Ebx
         /// asset is loaded.
         /// </summary>
         [Hash(891508723)]
-        [EbxFieldMeta((ushort)49, 40u, typeof(FrostySdk.Ebx.BankPointerAsset), false, 0)]
+        [EbxFieldMeta(49, 40u, typeof(FrostySdk.Ebx.BankPointerAsset), false, 0)]
         [FieldIndex(1)]
         public PointerRef LocoProxyBankPtr
         {
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1394118437)]
-        [EbxFieldMeta((ushort)49, 48u, typeof(Ebx.ProxyBankAsset), false, 0)]
+        [EbxFieldMeta(49, 48u, typeof(Ebx.ProxyBankAsset), false, 0)]
         [FieldIndex(2)]
         public PointerRef LocoProxyBank
         {
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1580948619)]
-        [EbxFieldMeta((ushort)49, 56u, typeof(Ebx.StateFlowControllerAsset), false, 0)]
+        [EbxFieldMeta(49, 56u, typeof(Ebx.StateFlowControllerAsset), false, 0)]
         [FieldIndex(3)]
         public PointerRef LocoStateFlowWrapper
         {
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(688921869)]
-        [EbxFieldMeta((ushort)49, 64u, typeof(Ebx.ContextDatabaseAsset), false, 0)]
+        [EbxFieldMeta(49, 64u, typeof(Ebx.ContextDatabaseAsset), false, 0)]
         [FieldIndex(4)]
         public PointerRef RunCurveDatabase
         {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// NUM_RUN_STYLES is 6, one past RUN_CROUCH; it must stay last.
     /// </summary>
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "AnimationLocomotion")]
+    [EbxClassMeta(16517, 4, 4, "AnimationLocomotion")]
     [Guid("d242a82b-380f-3cff-a5ed-07f984cbefec")]
     [Hash(-457245918)]
     public enum LocoRunStyle

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// TP_COUNT is 3; each parameter below it is an index, so order matters.
     /// </summary>
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "AnimationMotionSynthesis")]
+    [EbxClassMeta(16517, 4, 4, "AnimationMotionSynthesis")]
     [Guid("6519fa68-1377-a3bc-fb32-f24f01cfe8a2")]
     [Hash(-550413391)]
     public enum LocoStrafeTaskParamEnum

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// TP_COUNT is 2, one past TP_LOCO_SPEED.
     /// </summary>
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "AnimationMotionSynthesis")]
+    [EbxClassMeta(16517, 4, 4, "AnimationMotionSynthesis")]
     [Guid("f20729e1-24eb-de64-12a2-ec7419491287")]
     [Hash(53182490)]
     public enum LocoTaskParamEnum

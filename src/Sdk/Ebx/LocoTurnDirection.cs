@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "AnimationRailtracks")]
+    [EbxClassMeta(24704, 8, 4, "AnimationRailtracks")]
     [Guid("a1b1ba2b-2526-e8d8-ba8f-0cce484b6c16")]
     [Hash(-1645980978)]
     [TypeInfoGuid("e8d82526-8fba-ce0c-484b-6c16767cddd0")]

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// A value-like record compared field by field; the Equals and GetHashCode overrides must
     /// change together whenever a field is added or removed.
     /// </summary>
-    [EbxClassMeta((ushort)32, (byte)8, (ushort)16, "Swarm")]
+    [EbxClassMeta(32, 8, 16, "Swarm")]
     [Guid("92ead140-50da-641c-0daa-5b5cebaa11da")]
     [TypeInfoGuid("641c50da-aa0d-5c5b-ebaa-11dab7f4f2a3")]
     [Hash(1920940301)]
@@ -21,7 +21,7 @@ namespace Sdk.Ebx
         /// and index must not be assumed to match.
         /// </summary>
         [Hash(737817779)]
-        [EbxFieldMeta((ushort)49, 0u, typeof(Ebx.SwarmAnimationPool), false, 0)]
+        [EbxFieldMeta(49, 0u, typeof(Ebx.SwarmAnimationPool), false, 0)]
         [FieldIndex(0)]
         public PointerRef AnimPool
         {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1776353761)]
-        [EbxFieldMeta((ushort)16643, 8u, null, false, 0)]
+        [EbxFieldMeta(16643, 8u, null, false, 0)]
         [FieldIndex(2)]
         public uint AnimPoolStartIndex
         {
@@ -39,7 +39,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1944708179)]
-        [EbxFieldMeta((ushort)16691, 12u, null, false, 0)]
+        [EbxFieldMeta(16691, 12u, null, false, 0)]
         [FieldIndex(1)]
         public float MovementSpeed
         {

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// The float fields go from offset 40 to 64 in 4-byte steps, and Mirrored as a bool sits at 68,
     /// after the base Tag fields.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)48, "AnimationSbu")]
+    [EbxClassMeta(48, 8, 48, "AnimationSbu")]
     [Guid("0076ab4d-4e91-dd71-365e-655d381e439b")]
     [TypeInfoGuid("dd714e91-5e36-5d65-381e-439bff1eaaef")]
     [Hash(1341209712)]
@@ -22,7 +22,7 @@ namespace Sdk.Ebx
         protected bool _Mirrored;
 
         [Hash(-1828657907)]
-        [EbxFieldMeta((ushort)16691, 40u, null, false, 0)]
+        [EbxFieldMeta(16691, 40u, null, false, 0)]
         [FieldIndex(1)]
         public float InitRelMoveAngle
         {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1355952392)]
-        [EbxFieldMeta((ushort)16691, 44u, null, false, 0)]
+        [EbxFieldMeta(16691, 44u, null, false, 0)]
         [FieldIndex(2)]
         public float InitSpeed
         {
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-529406591)]
-        [EbxFieldMeta((ushort)16691, 48u, null, false, 0)]
+        [EbxFieldMeta(16691, 48u, null, false, 0)]
         [FieldIndex(3)]
         public float InitLeanAngle
         {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1332722280)]
-        [EbxFieldMeta((ushort)16691, 52u, null, false, 0)]
+        [EbxFieldMeta(16691, 52u, null, false, 0)]
         [FieldIndex(4)]
         public float PlayerScale
         {
@@ -58,7 +58,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-568336535)]
-        [EbxFieldMeta((ushort)16691, 56u, null, false, 0)]
+        [EbxFieldMeta(16691, 56u, null, false, 0)]
         [FieldIndex(5)]
         public float InitBodyAngle
         {
@@ -67,7 +67,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-862304698)]
-        [EbxFieldMeta((ushort)16691, 60u, null, false, 0)]
+        [EbxFieldMeta(16691, 60u, null, false, 0)]
         [FieldIndex(6)]
         public float InitPhase
         {
@@ -76,7 +76,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1293639772)]
-        [EbxFieldMeta((ushort)16691, 64u, null, false, 0)]
+        [EbxFieldMeta(16691, 64u, null, false, 0)]
         [FieldIndex(7)]
         public float InitCycleLength
         {
@@ -85,7 +85,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-374652657)]
-        [EbxFieldMeta((ushort)16547, 68u, null, false, 0)]
+        [EbxFieldMeta(16547, 68u, null, false, 0)]
         [FieldIndex(8)]
         public bool Mirrored
         {

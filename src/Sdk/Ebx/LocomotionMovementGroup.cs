@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Equality mixes value comparisons for the name and slope with a reference comparison for the
     /// list.
     /// </summary>
-    [EbxClassMeta((ushort)32, (byte)8, (ushort)16, "Swarm")]
+    [EbxClassMeta(32, 8, 16, "Swarm")]
     [Guid("01a00459-ded8-1df7-5701-df3a75a1c30d")]
     [TypeInfoGuid("1df7ded8-0157-3adf-75a1-c30dfd29d2d5")]
     [Hash(1386630247)]
@@ -22,7 +22,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected List<Ebx.LocomotionClipAndSpeed> _MovementAnimations = new List<Ebx.LocomotionClipAndSpeed>();
         [Hash(-1035250847)]
-        [EbxFieldMeta((ushort)68, 0u, typeof(Ebx.LocomotionClipAndSpeed), true, 32)]
+        [EbxFieldMeta(68, 0u, typeof(Ebx.LocomotionClipAndSpeed), true, 32)]
         [FieldIndex(2)]
         public List<LocomotionClipAndSpeed> MovementAnimations
         {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1111182176)]
-        [EbxFieldMeta((ushort)115, 8u, null, false, 0)]
+        [EbxFieldMeta(115, 8u, null, false, 0)]
         [FieldIndex(0)]
         public CString MovementGroupName
         {
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1284899021)]
-        [EbxFieldMeta((ushort)32, 16u, null, false, 0)]
+        [EbxFieldMeta(32, 16u, null, false, 0)]
         [FieldIndex(1)]
         public Vec2 SlopeRangeInDegrees
         {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Invalid is -1; the count of 3 covers Manual through Assisted.
     /// </summary>
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
+    [EbxClassMeta(16517, 4, 4, "TormetroGPBaseShared")]
     [Guid("d6650491-6efe-05b9-b9e1-dddecf9e1680")]
     [Hash(-72887313)]
     public enum LoftedThroughAssistantType

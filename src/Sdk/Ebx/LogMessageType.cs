@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Zero is INFO, the default for an unset message type.
     /// </summary>
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "Core")]
+    [EbxClassMeta(16517, 4, 4, "Core")]
     [Guid("db93be1e-bccf-07d3-474a-97a3ca4798ff")]
     [Hash(2076935522)]
     public enum LogMessageType

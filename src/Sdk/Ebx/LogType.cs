@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Zero is Unknown, so an unset log type names no real source.
     /// </summary>
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "SavedInputsShared")]
+    [EbxClassMeta(16517, 4, 4, "SavedInputsShared")]
     [Guid("c78705bc-8117-1367-c0aa-969121de7b77")]
     [Hash(1529418607)]
     public enum LogType

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Butterworth orders 1 to 4 map to values 2 to 5, one value after the order plus one.
     /// </summary>
-    [EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "AudioLegacy")]
+    [EbxClassMeta(24704, 8, 4, "AudioLegacy")]
     [Guid("979d2358-c721-e538-c50d-1815fa2d49dd")]
     [Hash(1911118224)]
     [TypeInfoGuid("e538c721-0dc5-1518-fa2d-49ddadad2620")]

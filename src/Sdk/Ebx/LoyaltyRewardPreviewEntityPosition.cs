@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Slot numbers in the names are one higher than their values: Slot_1 is 0.
     /// </summary>
-    [EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "TORMETROGameModesShared")]
+    [EbxClassMeta(24704, 8, 4, "TORMETROGameModesShared")]
     [Guid("bc9629a0-22b0-ffc7-50e0-03aced9ba84c")]
     [Hash(-305849030)]
     [TypeInfoGuid("ffc722b0-e050-ac03-ed9b-a84ca2af9200")]

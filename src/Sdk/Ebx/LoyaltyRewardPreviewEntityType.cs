@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "TormetroSystemIdsShared")]
+    [EbxClassMeta(24704, 8, 4, "TormetroSystemIdsShared")]
     [Guid("909d3356-ec1f-c83d-2f22-715ed31ae7d2")]
     [Hash(1113328092)]
     [TypeInfoGuid("c83dec1f-222f-5e71-d31a-e7d206dda605")]

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// its byte offset in that layout, so adding or moving a field means changing those offsets
     /// too.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)120, "LuaRunner")]
+    [EbxClassMetaAttribute(48, 8, 120, "LuaRunner")]
     [GuidAttribute("6185373d-ebc9-7740-9d34-b16f44e68733")]
     [TypeInfoGuidAttribute("7740ebc9-349d-6fb1-44e6-873304c28044")]
     [HashAttribute(2094916135)]
@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
         /// order of these declarations.
         /// </summary>
         [HashAttribute(1448528145)]
-        [EbxFieldMetaAttribute((ushort)115, 136u, null, false, (ushort)0), FieldIndexAttribute(1)]
+        [EbxFieldMetaAttribute(115, 136u, null, false, 0), FieldIndexAttribute(1)]
         public CString Script
         {
             get
@@ -36,7 +36,7 @@ namespace Sdk.Ebx {
         /// so on), which is how the offsets step by 8.
         /// </summary>
         [HashAttribute(21169662)]
-        [EbxFieldMetaAttribute((ushort)68, 96u, null, true, (ushort)115), FieldIndexAttribute(2)]
+        [EbxFieldMetaAttribute(68, 96u, null, true, 115), FieldIndexAttribute(2)]
         public global::System.Collections.Generic.List<CString> InputEvents
         {
             get
@@ -50,7 +50,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1098036589)]
-        [EbxFieldMetaAttribute((ushort)68, 48u, null, true, (ushort)115), FieldIndexAttribute(3)]
+        [EbxFieldMetaAttribute(68, 48u, null, true, 115), FieldIndexAttribute(3)]
         public global::System.Collections.Generic.List<CString> OutputEvents
         {
             get
@@ -64,7 +64,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1725209008)]
-        [EbxFieldMetaAttribute((ushort)68, 104u, null, true, (ushort)115), FieldIndexAttribute(4)]
+        [EbxFieldMetaAttribute(68, 104u, null, true, 115), FieldIndexAttribute(4)]
         public global::System.Collections.Generic.List<CString> InputFloatProperties
         {
             get
@@ -78,7 +78,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1632493048)]
-        [EbxFieldMetaAttribute((ushort)68, 32u, null, true, (ushort)115), FieldIndexAttribute(5)]
+        [EbxFieldMetaAttribute(68, 32u, null, true, 115), FieldIndexAttribute(5)]
         public global::System.Collections.Generic.List<CString> OutputFloatProperties
         {
             get
@@ -97,7 +97,7 @@ namespace Sdk.Ebx {
         /// must not be used to infer where a property is declared.
         /// </summary>
         [HashAttribute(1632360473)]
-        [EbxFieldMetaAttribute((ushort)68, 176u, null, true, (ushort)115), FieldIndexAttribute(10)]
+        [EbxFieldMetaAttribute(68, 176u, null, true, 115), FieldIndexAttribute(10)]
         public global::System.Collections.Generic.List<CString> InputStringProperties
         {
             get
@@ -111,7 +111,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1742563904)]
-        [EbxFieldMetaAttribute((ushort)68, 192u, null, true, (ushort)115), FieldIndexAttribute(11)]
+        [EbxFieldMetaAttribute(68, 192u, null, true, 115), FieldIndexAttribute(11)]
         public global::System.Collections.Generic.List<CString> OutputStringProperties
         {
             get
@@ -130,7 +130,7 @@ namespace Sdk.Ebx {
         /// declaration order.
         /// </summary>
         [HashAttribute(1244004699)]
-        [EbxFieldMetaAttribute((ushort)68, 184u, null, true, (ushort)115), FieldIndexAttribute(7)]
+        [EbxFieldMetaAttribute(68, 184u, null, true, 115), FieldIndexAttribute(7)]
         public global::System.Collections.Generic.List<CString> OutputIntProperties
         {
             get
@@ -144,7 +144,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(91884161)]
-        [EbxFieldMetaAttribute((ushort)68, 168u, null, true, (ushort)115), FieldIndexAttribute(6)]
+        [EbxFieldMetaAttribute(68, 168u, null, true, 115), FieldIndexAttribute(6)]
         public global::System.Collections.Generic.List<CString> InputIntProperties
         {
             get
@@ -158,7 +158,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1046498138)]
-        [EbxFieldMetaAttribute((ushort)68, 88u, null, true, (ushort)115), FieldIndexAttribute(8)]
+        [EbxFieldMetaAttribute(68, 88u, null, true, 115), FieldIndexAttribute(8)]
         public global::System.Collections.Generic.List<CString> InputBoolProperties
         {
             get
@@ -172,7 +172,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-288124458)]
-        [EbxFieldMetaAttribute((ushort)68, 128u, null, true, (ushort)115), FieldIndexAttribute(9)]
+        [EbxFieldMetaAttribute(68, 128u, null, true, 115), FieldIndexAttribute(9)]
         public global::System.Collections.Generic.List<CString> OutputBoolProperties
         {
             get
@@ -186,7 +186,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1015748230)]
-        [EbxFieldMetaAttribute((ushort)68, 120u, null, true, (ushort)115), FieldIndexAttribute(13)]
+        [EbxFieldMetaAttribute(68, 120u, null, true, 115), FieldIndexAttribute(13)]
         public global::System.Collections.Generic.List<CString> OutputTransformProperties
         {
             get
@@ -200,7 +200,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1120282013)]
-        [EbxFieldMetaAttribute((ushort)68, 40u, null, true, (ushort)115), FieldIndexAttribute(12)]
+        [EbxFieldMetaAttribute(68, 40u, null, true, 115), FieldIndexAttribute(12)]
         public global::System.Collections.Generic.List<CString> InputTransformProperties
         {
             get
@@ -214,7 +214,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(506925685)]
-        [EbxFieldMetaAttribute((ushort)68, 160u, null, true, (ushort)115), FieldIndexAttribute(14)]
+        [EbxFieldMetaAttribute(68, 160u, null, true, 115), FieldIndexAttribute(14)]
         public global::System.Collections.Generic.List<CString> InputVec2Properties
         {
             get
@@ -228,7 +228,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1961637844)]
-        [EbxFieldMetaAttribute((ushort)68, 56u, null, true, (ushort)115), FieldIndexAttribute(15)]
+        [EbxFieldMetaAttribute(68, 56u, null, true, 115), FieldIndexAttribute(15)]
         public global::System.Collections.Generic.List<CString> OutputVec2Properties
         {
             get
@@ -242,7 +242,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1881878213)]
-        [EbxFieldMetaAttribute((ushort)68, 64u, null, true, (ushort)115), FieldIndexAttribute(16)]
+        [EbxFieldMetaAttribute(68, 64u, null, true, 115), FieldIndexAttribute(16)]
         public global::System.Collections.Generic.List<CString> InputVec3Properties
         {
             get
@@ -256,7 +256,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(315022408)]
-        [EbxFieldMetaAttribute((ushort)68, 200u, null, true, (ushort)115), FieldIndexAttribute(17)]
+        [EbxFieldMetaAttribute(68, 200u, null, true, 115), FieldIndexAttribute(17)]
         public global::System.Collections.Generic.List<CString> OutputVec3Properties
         {
             get
@@ -270,7 +270,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-46797306)]
-        [EbxFieldMetaAttribute((ushort)68, 144u, null, true, (ushort)115), FieldIndexAttribute(18)]
+        [EbxFieldMetaAttribute(68, 144u, null, true, 115), FieldIndexAttribute(18)]
         public global::System.Collections.Generic.List<CString> InputVec4Properties
         {
             get
@@ -284,7 +284,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1457118520)]
-        [EbxFieldMetaAttribute((ushort)68, 72u, null, true, (ushort)115), FieldIndexAttribute(19)]
+        [EbxFieldMetaAttribute(68, 72u, null, true, 115), FieldIndexAttribute(19)]
         public global::System.Collections.Generic.List<CString> OutputVec4Properties
         {
             get
@@ -303,7 +303,7 @@ namespace Sdk.Ebx {
         /// strings.
         /// </summary>
         [HashAttribute(-1197032070)]
-        [EbxFieldMetaAttribute((ushort)68, 80u, typeof(CustomProperty), true, (ushort)32), FieldIndexAttribute(20)]
+        [EbxFieldMetaAttribute(68, 80u, typeof(CustomProperty), true, 32), FieldIndexAttribute(20)]
         public global::System.Collections.Generic.List<CustomProperty> InputCustomProperties
         {
             get
@@ -317,7 +317,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1232009164)]
-        [EbxFieldMetaAttribute((ushort)68, 112u, typeof(CustomProperty), true, (ushort)32), FieldIndexAttribute(21)]
+        [EbxFieldMetaAttribute(68, 112u, typeof(CustomProperty), true, 32), FieldIndexAttribute(21)]
         public global::System.Collections.Generic.List<CustomProperty> OutputCustomProperties
         {
             get
@@ -336,7 +336,7 @@ namespace Sdk.Ebx {
         /// 222; the bools follow the 4-byte values without padding between them.
         /// </summary>
         [HashAttribute(1696274493)]
-        [EbxFieldMetaAttribute((ushort)16547, 222u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 222u, null, false, 0)]
         [FieldIndexAttribute(22)]
         public bool AutoStartExecutingPerFrame
         {
@@ -351,7 +351,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1304427903)]
-        [EbxFieldMetaAttribute((ushort)16547, 221u, null, false, (ushort)0), FieldIndexAttribute(23)]
+        [EbxFieldMetaAttribute(16547, 221u, null, false, 0), FieldIndexAttribute(23)]
         public bool AutoStartForInitialization
         {
             get
@@ -365,7 +365,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1685301119)]
-        [EbxFieldMetaAttribute((ushort)16517, 216u, null, false, (ushort)0), FieldIndexAttribute(24)]
+        [EbxFieldMetaAttribute(16517, 216u, null, false, 0), FieldIndexAttribute(24)]
         public ExecuteOnPropertyChangeType ExecuteOnPropertyChange
         {
             get
@@ -379,7 +379,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1886043590)]
-        [EbxFieldMetaAttribute((ushort)16627, 208u, null, false, (ushort)0), FieldIndexAttribute(25)]
+        [EbxFieldMetaAttribute(16627, 208u, null, false, 0), FieldIndexAttribute(25)]
         public int PriorityForExecutingPerFrame
         {
             get
@@ -393,7 +393,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1006414986)]
-        [EbxFieldMetaAttribute((ushort)16517, 212u, null, false, (ushort)0), FieldIndexAttribute(26)]
+        [EbxFieldMetaAttribute(16517, 212u, null, false, 0), FieldIndexAttribute(26)]
         public Realm Realm
         {
             get
@@ -407,7 +407,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1665376743)]
-        [EbxFieldMetaAttribute((ushort)16547, 220u, null, false, (ushort)0), FieldIndexAttribute(27)]
+        [EbxFieldMetaAttribute(16547, 220u, null, false, 0), FieldIndexAttribute(27)]
         public bool AddToDebugDisplay
         {
             get
@@ -426,7 +426,7 @@ namespace Sdk.Ebx {
         /// object.
         /// </summary>
         [HashAttribute(-1330729721)]
-        [EbxFieldMetaAttribute((ushort)49, 152u, typeof(LuaRunnerCompiledLua), false, (ushort)0), FieldIndexAttribute(28)]
+        [EbxFieldMetaAttribute(49, 152u, typeof(LuaRunnerCompiledLua), false, 0), FieldIndexAttribute(28)]
         public PointerRef CompiledLua
         {
             get

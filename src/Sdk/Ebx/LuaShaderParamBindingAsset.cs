@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Asset whose only own field, RuntimeEntries, is at offset 32. The class size is 24 bytes.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "LuaAsyncLoadingShared")]
+    [EbxClassMetaAttribute(48, 8, 24, "LuaAsyncLoadingShared")]
     [GuidAttribute("537e4fd0-3ab8-98d6-d759-b24b227bb073")]
     [TypeInfoGuidAttribute("98d63ab8-59d7-4bb2-227b-b073a549a2c3")]
     [HashAttribute(-2060842771)]
@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         /// structures, not an array of pointers.
         /// </summary>
         [HashAttribute(1247394770)]
-        [EbxFieldMetaAttribute((ushort)68, 32u, typeof(LuaShaderParamBindingRuntimeEntry), true, (ushort)32)]
+        [EbxFieldMetaAttribute(68, 32u, typeof(LuaShaderParamBindingRuntimeEntry), true, 32)]
         [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<LuaShaderParamBindingRuntimeEntry> RuntimeEntries
         {

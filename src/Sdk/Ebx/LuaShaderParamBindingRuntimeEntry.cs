@@ -3,14 +3,14 @@ namespace Sdk.Ebx {
     /// A 24-byte structure: Name is at offset 0 and Key is an embedded ParamDbKeySerialized at
     /// offset 8.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)24, "LuaAsyncLoadingShared")]
+    [EbxClassMetaAttribute(32, 8, 24, "LuaAsyncLoadingShared")]
     [GuidAttribute("ccd1629e-a9d2-505d-a752-6641a87e0d58")]
     [TypeInfoGuidAttribute("505da9d2-52a7-4166-a87e-0d58dda9272b")]
     [HashAttribute(-1247417235)]
     public class LuaShaderParamBindingRuntimeEntry
     {
         [HashAttribute(1311829619)]
-        [EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0), FieldIndexAttribute(0)]
+        [EbxFieldMetaAttribute(115, 0u, null, false, 0), FieldIndexAttribute(0)]
         public CString Name
         {
             get
@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-632997922)]
-        [EbxFieldMetaAttribute((ushort)32, 8u, null, false, (ushort)0), FieldIndexAttribute(1)]
+        [EbxFieldMetaAttribute(32, 8u, null, false, 0), FieldIndexAttribute(1)]
         public ParamDbKeySerialized Key
         {
             get

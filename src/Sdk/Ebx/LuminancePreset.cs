@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "WorldRender")]
+    [EbxClassMeta(16517, 4, 4, "WorldRender")]
     [Guid("a1c56d9d-c3ce-5ec9-ae93-208cc1eb302a")]
     [Hash(-1268729079)]
     public enum LuminancePreset

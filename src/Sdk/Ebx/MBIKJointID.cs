@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "AnimationMomentumIK")]
+    [EbxClassMeta(24704, 8, 4, "AnimationMomentumIK")]
     [Guid("8fdc1c99-8ace-ac2a-9104-f81bc28228d3")]
     [Hash(-276772613)]
     [TypeInfoGuid("ac2a8ace-0491-1bf8-c282-28d349f952c8")]

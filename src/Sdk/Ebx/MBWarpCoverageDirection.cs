@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "AnimationTORMETRO")]
+    [EbxClassMeta(16517, 4, 4, "AnimationTORMETRO")]
     [Guid("f6494324-0aec-8e58-bcac-fce5d6d21d9c")]
     [Hash(311174605)]
     public enum MBWarpCoverageDirection

@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "AnimationTORMETRO")]
+    [EbxClassMeta(16517, 4, 4, "AnimationTORMETRO")]
     [Guid("30d08aed-143a-7ae5-8ad6-e16394d41f74")]
     [Hash(-119521925)]
     public enum MBWarpCoverageSpeeds

@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "AnimationTORMETROMomentumIK")]
+    [EbxClassMeta(16517, 4, 4, "AnimationTORMETROMomentumIK")]
     [Guid("01f43819-1997-e108-bfb6-ba10ddc34fe9")]
     [Hash(-88810678)]
     public enum MBWarpDataAnalysisJoints

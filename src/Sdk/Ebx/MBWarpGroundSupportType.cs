@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "AnimationTORMETRO")]
+    [EbxClassMeta(24704, 8, 4, "AnimationTORMETRO")]
     [Guid("413e94bb-ee0e-5e1c-93ef-cc37ccdb61b2")]
     [Hash(199942659)]
     [TypeInfoGuid("5e1cee0e-ef93-37cc-ccdb-61b21ecc2507")]

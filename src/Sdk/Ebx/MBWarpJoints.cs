@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "AnimationTORMETROMomentumIK")]
+    [EbxClassMeta(24704, 8, 4, "AnimationTORMETROMomentumIK")]
     [Guid("04eae172-53de-9972-c819-ef2a3f9f3196")]
     [Hash(1702818563)]
     [TypeInfoGuid("997253de-19c8-2aef-3f9f-31966c10a394")]

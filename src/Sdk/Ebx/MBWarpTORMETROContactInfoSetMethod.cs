@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "AnimationTORMETRO")]
+    [EbxClassMeta(16517, 4, 4, "AnimationTORMETRO")]
     [Guid("599bdce8-0432-6470-0d58-4d41829a768e")]
     [Hash(-1622208370)]
     public enum MBWarpTORMETROContactInfoSetMethod

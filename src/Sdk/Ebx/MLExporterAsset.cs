@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Adds one reference to another AntAsset on top of the base asset; its offset starts at 40.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "AnimationMotionSynthesis")]
+    [EbxClassMetaAttribute(49, 8, 24, "AnimationMotionSynthesis")]
     [GuidAttribute("de762b7a-c2ca-5de5-2186-4cf6fee77c31")]
     [HashAttribute(-470675370)]
     public class MLExporterAsset : global::Sdk.Ebx.AntAsset {
@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
         /// Typed to AntAsset, so any asset of that base type fits here.
         /// </summary>
         [HashAttribute(-423929423)]
-        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 40u, typeof(global::Sdk.Ebx.AntAsset), false, 0)]
         [FieldIndexAttribute(1)]
         public PointerRef MotionDataConverter { get { return _MotionDataConverter; } set { _MotionDataConverter = value; } }
         public MLExporterAsset() { }

@@ -4,7 +4,7 @@ namespace Sdk.Ebx;
 /// Offsets step by 8 from 0 to 48, one slot per string, while FieldIndex follows a separate order,
 /// so reordering members changes neither.
 /// </summary>
-[EbxClassMeta((ushort)34, (byte)8, (ushort)32, "FootballShared")]
+[EbxClassMeta(34, 8, 32, "FootballShared")]
 [Guid("230a64f4-ee6d-f35a-145a-4b65888a5795")]
 [Hash(-1391633668)]
 public class MainMenuTileData
@@ -13,7 +13,7 @@ public class MainMenuTileData
 
 	protected CString _IntroMovie = null;
 	[Hash(-1470489384)]
-	[EbxFieldMeta((ushort)8307, 0, null, false, (ushort)0)]
+	[EbxFieldMeta(8307, 0, null, false, 0)]
 	[FieldIndex(6)]
 	public CString IntroMovie
 	{
@@ -23,7 +23,7 @@ public class MainMenuTileData
 
 	protected CString _Display = null;
 	[Hash(-1574581789)]
-	[EbxFieldMeta((ushort)8307, 8, null, false, (ushort)0)]
+	[EbxFieldMeta(8307, 8, null, false, 0)]
 	[FieldIndex(0)]
 	public CString Display
 	{
@@ -33,7 +33,7 @@ public class MainMenuTileData
 
 	protected CString _RenderType = null;
 	[Hash(-1430882828)]
-	[EbxFieldMeta((ushort)8307, 16, null, false, (ushort)0)]
+	[EbxFieldMeta(8307, 16, null, false, 0)]
 	[FieldIndex(5)]
 	public CString RenderType
 	{
@@ -43,7 +43,7 @@ public class MainMenuTileData
 
 	protected CString _PreviewIcon = null;
 	[Hash(-808330122)]
-	[EbxFieldMeta((ushort)8307, 24, null, false, (ushort)0)]
+	[EbxFieldMeta(8307, 24, null, false, 0)]
 	[FieldIndex(3)]
 	public CString PreviewIcon
 	{
@@ -53,7 +53,7 @@ public class MainMenuTileData
 
 	protected CString _PreviewSubTitle = null;
 	[Hash(1794924538)]
-	[EbxFieldMeta((ushort)8307, 32, null, false, (ushort)0)]
+	[EbxFieldMeta(8307, 32, null, false, 0)]
 	[FieldIndex(1)]
 	public CString PreviewSubTitle
 	{
@@ -63,7 +63,7 @@ public class MainMenuTileData
 
 	protected CString _PreviewDesc = null;
 	[Hash(670643879)]
-	[EbxFieldMeta((ushort)8307, 40, null, false, (ushort)0)]
+	[EbxFieldMeta(8307, 40, null, false, 0)]
 	[FieldIndex(2)]
 	public CString PreviewDesc
 	{
@@ -73,7 +73,7 @@ public class MainMenuTileData
 
 	protected CString _PreviewMedia = null;
 	[Hash(1693703621)]
-	[EbxFieldMeta((ushort)8307, 48, null, false, (ushort)0)]
+	[EbxFieldMeta(8307, 48, null, false, 0)]
 	[FieldIndex(4)]
 	public CString PreviewMedia
 	{

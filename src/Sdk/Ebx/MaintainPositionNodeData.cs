@@ -6,7 +6,7 @@ namespace Sdk.Ebx;
 /// The two fields sit at offsets 80 and 84, after the inherited node data, and continue at
 /// FieldIndex 10 and 11.
 /// </summary>
-[EbxClassMeta((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+[EbxClassMeta(49, 8, 56, "FootballShared")]
 [Guid("4efd6c1d-d404-ae83-c5a5-56c3d338a382")]
 [Hash(-1364692631)]
 public class MaintainPositionNodeData : FootballAttributeNodeData
@@ -15,7 +15,7 @@ public class MaintainPositionNodeData : FootballAttributeNodeData
 
 	protected BtReadWrite _ReadWrite = 0;
 	[Hash(2065448924)]
-	[EbxFieldMeta((ushort)24709, 80, null, false, (ushort)0)]
+	[EbxFieldMeta(24709, 80, null, false, 0)]
 	[FieldIndex(10)]
 	public BtReadWrite ReadWrite
 	{
@@ -28,7 +28,7 @@ public class MaintainPositionNodeData : FootballAttributeNodeData
 	/// </summary>
 	protected BlackboardSimVecId _InputValue = 0;
 	[Hash(-504691492)]
-	[EbxFieldMeta((ushort)24709, 84, null, false, (ushort)0)]
+	[EbxFieldMeta(24709, 84, null, false, 0)]
 	[FieldIndex(11)]
 	public BlackboardSimVecId InputValue
 	{

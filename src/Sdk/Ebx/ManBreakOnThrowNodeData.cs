@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 		/// Offset 72 is a byte position in the serialized record; moving it breaks reading existing
 		/// assets.
 		/// </summary>
-		[EbxFieldMetaAttribute(24709, 72u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 72u, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		[HashAttribute(834164497)]
 		public BlackboardPlayerId CoverReceiver

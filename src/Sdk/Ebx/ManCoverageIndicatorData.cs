@@ -6,7 +6,7 @@ namespace Sdk.Ebx;
 /// The 16 in the class metadata goes with the Vec3 member, which begins at the 16-aligned offset
 /// 48.
 /// </summary>
-[EbxClassMeta((ushort)49, (byte)16, (ushort)64, "FootballPlayerIndicatorsShared")]
+[EbxClassMeta(49, 16, 64, "FootballPlayerIndicatorsShared")]
 [Guid("15b29733-7eef-8a0a-1ac8-3b7d67bac161")]
 [Hash(2035512497)]
 public class ManCoverageIndicatorData : CalririoIndicatorData
@@ -15,7 +15,7 @@ public class ManCoverageIndicatorData : CalririoIndicatorData
 
 	protected Vec3 _TargetPos = new Vec3();
 	[Hash(-1898402223)]
-	[EbxFieldMeta((ushort)26658, 48, null, false, (ushort)0)]
+	[EbxFieldMeta(26658, 48, null, false, 0)]
 	[FieldIndex(6)]
 	public Vec3 TargetPos
 	{
@@ -28,7 +28,7 @@ public class ManCoverageIndicatorData : CalririoIndicatorData
 	/// </summary>
 	protected float _DistToTarget = 0;
 	[Hash(4651241)]
-	[EbxFieldMeta((ushort)24883, 64, null, false, (ushort)0)]
+	[EbxFieldMeta(24883, 64, null, false, 0)]
 	[FieldIndex(8)]
 	public float DistToTarget
 	{
@@ -38,7 +38,7 @@ public class ManCoverageIndicatorData : CalririoIndicatorData
 
 	protected CalririoManCoverageLineStyleEnum _LineStyle = 0;
 	[Hash(1737482119)]
-	[EbxFieldMeta((ushort)24709, 68, null, false, (ushort)0)]
+	[EbxFieldMeta(24709, 68, null, false, 0)]
 	[FieldIndex(5)]
 	public CalririoManCoverageLineStyleEnum LineStyle
 	{
@@ -51,7 +51,7 @@ public class ManCoverageIndicatorData : CalririoIndicatorData
 	/// </summary>
 	protected int _GroundHeightOffsetEnum = 0;
 	[Hash(1324626898)]
-	[EbxFieldMeta((ushort)24819, 72, null, false, (ushort)0)]
+	[EbxFieldMeta(24819, 72, null, false, 0)]
 	[FieldIndex(7)]
 	public int GroundHeightOffsetEnum
 	{

@@ -10,7 +10,7 @@ namespace Sdk.Ebx
 		/// Field index and offset order differ: index 11 sits at offset 72 while index 9 sits at
 		/// 76. Serialization follows the metadata, not declaration order.
 		/// </summary>
-		[EbxFieldMetaAttribute(24709, 72u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 72u, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		[HashAttribute(1269837262)]
 		public BlackboardManCoverageTechniqueId OutputManCoverageTechniqueBinding
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(24709, 76u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 76u, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		[HashAttribute(-1807398377)]
 		public BlackboardPlayerId OutputAssignedManReceiver
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
 		/// Last field ends at 84, within the 64-byte class size only if offsets are counted from
 		/// the record base. Do not reorder offsets independently of the meta.
 		/// </summary>
-		[EbxFieldMetaAttribute(24709, 80u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 80u, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		[HashAttribute(1567198484)]
 		public BlackboardLeverageId OutputLeverageBinding

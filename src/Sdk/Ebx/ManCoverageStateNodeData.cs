@@ -10,7 +10,7 @@ namespace Sdk.Ebx
 		/// ReadWrite and InputValue share their hashes with the same-named fields on
 		/// MaxDistFromLOSNodeData, since the hash depends on the field name.
 		/// </summary>
-		[EbxFieldMetaAttribute(24709, 80u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 80u, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		[HashAttribute(2065448924)]
 		public BtReadWrite ReadWrite
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
 		/// InputValue here is a man coverage state, whereas the same-named field elsewhere is a
 		/// float; the type comes from this declaration, not the hash.
 		/// </summary>
-		[EbxFieldMetaAttribute(24709, 84u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 84u, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		[HashAttribute(-504691492)]
 		public BtManCoverageState InputValue

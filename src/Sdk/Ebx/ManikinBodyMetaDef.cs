@@ -5,7 +5,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// The seven blends occupy 8-byte slots from 160 to 208, after the inherited marketplace fields.
 /// </summary>
-[EbxClassMeta((ushort)49, (byte)8, (ushort)160, "FootballShared")]
+[EbxClassMeta(49, 8, 160, "FootballShared")]
 [Guid("9c88accd-a502-e0b0-7b67-4b404f7dff0d")]
 [Hash(-2030763746)]
 public class ManikinBodyMetaDef : MarketplaceItemData
@@ -17,7 +17,7 @@ public class ManikinBodyMetaDef : MarketplaceItemData
 	/// </summary>
 	protected BodyBlend _Thigh_Blend = new BodyBlend();
 	[Hash(-1517792853)]
-	[EbxFieldMeta((ushort)16418, 160, null, false, (ushort)0)]
+	[EbxFieldMeta(16418, 160, null, false, 0)]
 	[FieldIndex(25)]
 	public BodyBlend Thigh_Blend
 	{
@@ -27,7 +27,7 @@ public class ManikinBodyMetaDef : MarketplaceItemData
 
 	protected BodyBlend _Arms_Blend = new BodyBlend();
 	[Hash(228596745)]
-	[EbxFieldMeta((ushort)16418, 168, null, false, (ushort)0)]
+	[EbxFieldMeta(16418, 168, null, false, 0)]
 	[FieldIndex(19)]
 	public BodyBlend Arms_Blend
 	{
@@ -37,7 +37,7 @@ public class ManikinBodyMetaDef : MarketplaceItemData
 
 	protected BodyBlend _Glute_Blend = new BodyBlend();
 	[Hash(-1908451408)]
-	[EbxFieldMeta((ushort)16418, 176, null, false, (ushort)0)]
+	[EbxFieldMeta(16418, 176, null, false, 0)]
 	[FieldIndex(24)]
 	public BodyBlend Glute_Blend
 	{
@@ -47,7 +47,7 @@ public class ManikinBodyMetaDef : MarketplaceItemData
 
 	protected BodyBlend _Feet_Blend = new BodyBlend();
 	[Hash(-362296598)]
-	[EbxFieldMeta((ushort)16418, 184, null, false, (ushort)0)]
+	[EbxFieldMeta(16418, 184, null, false, 0)]
 	[FieldIndex(22)]
 	public BodyBlend Feet_Blend
 	{
@@ -57,7 +57,7 @@ public class ManikinBodyMetaDef : MarketplaceItemData
 
 	protected BodyBlend _Calf_Blend = new BodyBlend();
 	[Hash(-180095793)]
-	[EbxFieldMeta((ushort)16418, 192, null, false, (ushort)0)]
+	[EbxFieldMeta(16418, 192, null, false, 0)]
 	[FieldIndex(20)]
 	public BodyBlend Calf_Blend
 	{
@@ -67,7 +67,7 @@ public class ManikinBodyMetaDef : MarketplaceItemData
 
 	protected BodyBlend _Chest_Blend = new BodyBlend();
 	[Hash(-519105321)]
-	[EbxFieldMeta((ushort)16418, 200, null, false, (ushort)0)]
+	[EbxFieldMeta(16418, 200, null, false, 0)]
 	[FieldIndex(21)]
 	public BodyBlend Chest_Blend
 	{
@@ -77,7 +77,7 @@ public class ManikinBodyMetaDef : MarketplaceItemData
 
 	protected BodyBlend _Gut_Blend = new BodyBlend();
 	[Hash(-818830608)]
-	[EbxFieldMeta((ushort)16418, 208, null, false, (ushort)0)]
+	[EbxFieldMeta(16418, 208, null, false, 0)]
 	[FieldIndex(23)]
 	public BodyBlend Gut_Blend
 	{

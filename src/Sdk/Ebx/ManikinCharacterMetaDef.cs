@@ -3,7 +3,7 @@ using System.Numerics;
 
 namespace Sdk.Ebx;
 
-[EbxClassMeta((ushort)49, (byte)8, (ushort)168, "FootballShared")]
+[EbxClassMeta(49, 8, 168, "FootballShared")]
 [Guid("9c4e6bf9-e64b-7cfe-051e-9c38f2ce3cac")]
 [Hash(437968823)]
 public class ManikinCharacterMetaDef : MarketplaceItemData
@@ -16,7 +16,7 @@ public class ManikinCharacterMetaDef : MarketplaceItemData
 	/// </summary>
 	protected PointerRef _Head = new PointerRef();
 	[Hash(-1744481353)]
-	[EbxFieldMeta((ushort)49, 160, typeof(ManikinHeadMetaDef), false, (ushort)0)]
+	[EbxFieldMeta(49, 160, typeof(ManikinHeadMetaDef), false, 0)]
 	[FieldIndex(29)]
 	public PointerRef Head
 	{
@@ -26,7 +26,7 @@ public class ManikinCharacterMetaDef : MarketplaceItemData
 
 	protected CString _FirstName = null;
 	[Hash(1914657403)]
-	[EbxFieldMeta((ushort)8307, 168, null, false, (ushort)0)]
+	[EbxFieldMeta(8307, 168, null, false, 0)]
 	[FieldIndex(20)]
 	public CString FirstName
 	{
@@ -36,7 +36,7 @@ public class ManikinCharacterMetaDef : MarketplaceItemData
 
 	protected CString _AssetName = null;
 	[Hash(975773265)]
-	[EbxFieldMeta((ushort)8307, 176, null, false, (ushort)0)]
+	[EbxFieldMeta(8307, 176, null, false, 0)]
 	[FieldIndex(26)]
 	public CString AssetName
 	{
@@ -46,7 +46,7 @@ public class ManikinCharacterMetaDef : MarketplaceItemData
 
 	protected CString _College = null;
 	[Hash(-1674256384)]
-	[EbxFieldMeta((ushort)8307, 184, null, false, (ushort)0)]
+	[EbxFieldMeta(8307, 184, null, false, 0)]
 	[FieldIndex(25)]
 	public CString College
 	{
@@ -56,7 +56,7 @@ public class ManikinCharacterMetaDef : MarketplaceItemData
 
 	protected CString _LastName = null;
 	[Hash(679509184)]
-	[EbxFieldMeta((ushort)8307, 192, null, false, (ushort)0)]
+	[EbxFieldMeta(8307, 192, null, false, 0)]
 	[FieldIndex(21)]
 	public CString LastName
 	{
@@ -70,7 +70,7 @@ public class ManikinCharacterMetaDef : MarketplaceItemData
 	/// </summary>
 	protected List<PointerRef> _Loadouts = new List<PointerRef>();
 	[Hash(-309624813)]
-	[EbxFieldMeta((ushort)68, 200, typeof(ManikinLoadout), true, (ushort)49)]
+	[EbxFieldMeta(68, 200, typeof(ManikinLoadout), true, 49)]
 	[FieldIndex(31)]
 	public List<PointerRef> Loadouts
 	{
@@ -83,7 +83,7 @@ public class ManikinCharacterMetaDef : MarketplaceItemData
 	/// </summary>
 	protected PointerRef _Body = new PointerRef();
 	[Hash(462092420)]
-	[EbxFieldMeta((ushort)49, 208, typeof(ManikinBodyMetaDef), false, (ushort)0)]
+	[EbxFieldMeta(49, 208, typeof(ManikinBodyMetaDef), false, 0)]
 	[FieldIndex(30)]
 	public PointerRef Body
 	{
@@ -93,7 +93,7 @@ public class ManikinCharacterMetaDef : MarketplaceItemData
 
 	protected CString _Handedness = null;
 	[Hash(558484797)]
-	[EbxFieldMeta((ushort)8307, 216, null, false, (ushort)0)]
+	[EbxFieldMeta(8307, 216, null, false, 0)]
 	[FieldIndex(24)]
 	public CString Handedness
 	{
@@ -106,7 +106,7 @@ public class ManikinCharacterMetaDef : MarketplaceItemData
 	/// </summary>
 	protected int _GenericHead = 0;
 	[Hash(-1850163203)]
-	[EbxFieldMeta((ushort)24819, 224, null, false, (ushort)0)]
+	[EbxFieldMeta(24819, 224, null, false, 0)]
 	[FieldIndex(27)]
 	public int GenericHead
 	{
@@ -116,7 +116,7 @@ public class ManikinCharacterMetaDef : MarketplaceItemData
 
 	protected SkinTones _SkinTone = 0;
 	[Hash(-540914842)]
-	[EbxFieldMeta((ushort)24709, 228, null, false, (ushort)0)]
+	[EbxFieldMeta(24709, 228, null, false, 0)]
 	[FieldIndex(34)]
 	public SkinTones SkinTone
 	{
@@ -126,7 +126,7 @@ public class ManikinCharacterMetaDef : MarketplaceItemData
 
 	protected int _Weight = 0;
 	[Hash(-1887255543)]
-	[EbxFieldMeta((ushort)24819, 232, null, false, (ushort)0)]
+	[EbxFieldMeta(24819, 232, null, false, 0)]
 	[FieldIndex(32)]
 	public int Weight
 	{
@@ -136,7 +136,7 @@ public class ManikinCharacterMetaDef : MarketplaceItemData
 
 	protected int _Height = 0;
 	[Hash(-180015182)]
-	[EbxFieldMeta((ushort)24819, 236, null, false, (ushort)0)]
+	[EbxFieldMeta(24819, 236, null, false, 0)]
 	[FieldIndex(33)]
 	public int Height
 	{
@@ -146,7 +146,7 @@ public class ManikinCharacterMetaDef : MarketplaceItemData
 
 	protected int _JerseyNumber = 0;
 	[Hash(957709758)]
-	[EbxFieldMeta((ushort)24819, 240, null, false, (ushort)0)]
+	[EbxFieldMeta(24819, 240, null, false, 0)]
 	[FieldIndex(23)]
 	public int JerseyNumber
 	{
@@ -156,7 +156,7 @@ public class ManikinCharacterMetaDef : MarketplaceItemData
 
 	protected int _Attitude = 0;
 	[Hash(-1413178298)]
-	[EbxFieldMeta((ushort)24819, 244, null, false, (ushort)0)]
+	[EbxFieldMeta(24819, 244, null, false, 0)]
 	[FieldIndex(22)]
 	public int Attitude
 	{
@@ -169,7 +169,7 @@ public class ManikinCharacterMetaDef : MarketplaceItemData
 	/// </summary>
 	protected bool _wwceIsVisible = false;
 	[Hash(-654076234)]
-	[EbxFieldMeta((ushort)24739, 248, null, false, (ushort)0)]
+	[EbxFieldMeta(24739, 248, null, false, 0)]
 	[FieldIndex(19)]
 	public bool wwceIsVisible
 	{
@@ -179,7 +179,7 @@ public class ManikinCharacterMetaDef : MarketplaceItemData
 
 	protected bool _IsMorphHead = false;
 	[Hash(-731486637)]
-	[EbxFieldMeta((ushort)24739, 249, null, false, (ushort)0)]
+	[EbxFieldMeta(24739, 249, null, false, 0)]
 	[FieldIndex(28)]
 	public bool IsMorphHead
 	{

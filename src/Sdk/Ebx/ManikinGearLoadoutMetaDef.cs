@@ -5,7 +5,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Extends the 168-byte loadout, so its first reference sits at 168.
 /// </summary>
-[EbxClassMeta((ushort)49, (byte)8, (ushort)208, "FootballShared")]
+[EbxClassMeta(49, 8, 208, "FootballShared")]
 [Guid("f62e21eb-5aed-cc91-a353-d515ff6d65f4")]
 [Hash(-1646771643)]
 public class ManikinGearLoadoutMetaDef : ManikinLoadout
@@ -18,7 +18,7 @@ public class ManikinGearLoadoutMetaDef : ManikinLoadout
 	/// </summary>
 	protected PointerRef _FaceMarks = new PointerRef();
 	[Hash(-1753076059)]
-	[EbxFieldMeta((ushort)49, 168, typeof(VanityFacePaintItem), false, (ushort)0)]
+	[EbxFieldMeta(49, 168, typeof(VanityFacePaintItem), false, 0)]
 	[FieldIndex(26)]
 	public PointerRef FaceMarks
 	{
@@ -28,7 +28,7 @@ public class ManikinGearLoadoutMetaDef : ManikinLoadout
 
 	protected PointerRef _SpatTape = new PointerRef();
 	[Hash(-1538797533)]
-	[EbxFieldMeta((ushort)49, 176, typeof(VanitySpatsItem), false, (ushort)0)]
+	[EbxFieldMeta(49, 176, typeof(VanitySpatsItem), false, 0)]
 	[FieldIndex(21)]
 	public PointerRef SpatTape
 	{
@@ -42,7 +42,7 @@ public class ManikinGearLoadoutMetaDef : ManikinLoadout
 	/// </summary>
 	protected PointerRef _LeftHand = new PointerRef();
 	[Hash(1846573520)]
-	[EbxFieldMeta((ushort)49, 184, typeof(VanityHandGearItem), false, (ushort)0)]
+	[EbxFieldMeta(49, 184, typeof(VanityHandGearItem), false, 0)]
 	[FieldIndex(36)]
 	public PointerRef LeftHand
 	{
@@ -52,7 +52,7 @@ public class ManikinGearLoadoutMetaDef : ManikinLoadout
 
 	protected PointerRef _Facemask = new PointerRef();
 	[Hash(1212134291)]
-	[EbxFieldMeta((ushort)49, 192, typeof(VanityHelmetFacemaskItem), false, (ushort)0)]
+	[EbxFieldMeta(49, 192, typeof(VanityHelmetFacemaskItem), false, 0)]
 	[FieldIndex(23)]
 	public PointerRef Facemask
 	{
@@ -62,7 +62,7 @@ public class ManikinGearLoadoutMetaDef : ManikinLoadout
 
 	protected PointerRef _RightHand = new PointerRef();
 	[Hash(1193259385)]
-	[EbxFieldMeta((ushort)49, 200, typeof(VanityHandGearItem), false, (ushort)0)]
+	[EbxFieldMeta(49, 200, typeof(VanityHandGearItem), false, 0)]
 	[FieldIndex(37)]
 	public PointerRef RightHand
 	{
@@ -72,7 +72,7 @@ public class ManikinGearLoadoutMetaDef : ManikinLoadout
 
 	protected PointerRef _LeftArm = new PointerRef();
 	[Hash(1535646837)]
-	[EbxFieldMeta((ushort)49, 208, typeof(VanityArmSleeveItem), false, (ushort)0)]
+	[EbxFieldMeta(49, 208, typeof(VanityArmSleeveItem), false, 0)]
 	[FieldIndex(30)]
 	public PointerRef LeftArm
 	{
@@ -82,7 +82,7 @@ public class ManikinGearLoadoutMetaDef : ManikinLoadout
 
 	protected PointerRef _BaseLayerPants = new PointerRef();
 	[Hash(-1937471898)]
-	[EbxFieldMeta((ushort)49, 216, typeof(VanityLegsBaseItem), false, (ushort)0)]
+	[EbxFieldMeta(49, 216, typeof(VanityLegsBaseItem), false, 0)]
 	[FieldIndex(22)]
 	public PointerRef BaseLayerPants
 	{
@@ -92,7 +92,7 @@ public class ManikinGearLoadoutMetaDef : ManikinLoadout
 
 	protected PointerRef _Backplate = new PointerRef();
 	[Hash(1661119259)]
-	[EbxFieldMeta((ushort)49, 224, typeof(VanityBackplateItem), false, (ushort)0)]
+	[EbxFieldMeta(49, 224, typeof(VanityBackplateItem), false, 0)]
 	[FieldIndex(29)]
 	public PointerRef Backplate
 	{
@@ -102,7 +102,7 @@ public class ManikinGearLoadoutMetaDef : ManikinLoadout
 
 	protected PointerRef _RightWrist = new PointerRef();
 	[Hash(196241854)]
-	[EbxFieldMeta((ushort)49, 232, typeof(VanityWristGearItem), false, (ushort)0)]
+	[EbxFieldMeta(49, 232, typeof(VanityWristGearItem), false, 0)]
 	[FieldIndex(35)]
 	public PointerRef RightWrist
 	{
@@ -112,7 +112,7 @@ public class ManikinGearLoadoutMetaDef : ManikinLoadout
 
 	protected PointerRef _LeftElbow = new PointerRef();
 	[Hash(-836210057)]
-	[EbxFieldMeta((ushort)49, 240, typeof(VanityElbowGearItem), false, (ushort)0)]
+	[EbxFieldMeta(49, 240, typeof(VanityElbowGearItem), false, 0)]
 	[FieldIndex(32)]
 	public PointerRef LeftElbow
 	{
@@ -122,7 +122,7 @@ public class ManikinGearLoadoutMetaDef : ManikinLoadout
 
 	protected PointerRef _Undershirt = new PointerRef();
 	[Hash(-1001758779)]
-	[EbxFieldMeta((ushort)49, 248, typeof(VanityUndershirtItem), false, (ushort)0)]
+	[EbxFieldMeta(49, 248, typeof(VanityUndershirtItem), false, 0)]
 	[FieldIndex(20)]
 	public PointerRef Undershirt
 	{
@@ -132,7 +132,7 @@ public class ManikinGearLoadoutMetaDef : ManikinLoadout
 
 	protected PointerRef _Cleats = new PointerRef();
 	[Hash(-603785837)]
-	[EbxFieldMeta((ushort)49, 256, typeof(VanityFootwearItem), false, (ushort)0)]
+	[EbxFieldMeta(49, 256, typeof(VanityFootwearItem), false, 0)]
 	[FieldIndex(43)]
 	public PointerRef Cleats
 	{
@@ -142,7 +142,7 @@ public class ManikinGearLoadoutMetaDef : ManikinLoadout
 
 	protected PointerRef _LeftCalf = new PointerRef();
 	[Hash(-729480673)]
-	[EbxFieldMeta((ushort)49, 264, typeof(VanityCalfItem), false, (ushort)0)]
+	[EbxFieldMeta(49, 264, typeof(VanityCalfItem), false, 0)]
 	[FieldIndex(41)]
 	public PointerRef LeftCalf
 	{
@@ -152,7 +152,7 @@ public class ManikinGearLoadoutMetaDef : ManikinLoadout
 
 	protected PointerRef _RightCalf = new PointerRef();
 	[Hash(-644736418)]
-	[EbxFieldMeta((ushort)49, 272, typeof(VanityCalfItem), false, (ushort)0)]
+	[EbxFieldMeta(49, 272, typeof(VanityCalfItem), false, 0)]
 	[FieldIndex(42)]
 	public PointerRef RightCalf
 	{
@@ -162,7 +162,7 @@ public class ManikinGearLoadoutMetaDef : ManikinLoadout
 
 	protected PointerRef _Towel = new PointerRef();
 	[Hash(1531351284)]
-	[EbxFieldMeta((ushort)49, 280, typeof(VanityTowelItem), false, (ushort)0)]
+	[EbxFieldMeta(49, 280, typeof(VanityTowelItem), false, 0)]
 	[FieldIndex(40)]
 	public PointerRef Towel
 	{
@@ -172,7 +172,7 @@ public class ManikinGearLoadoutMetaDef : ManikinLoadout
 
 	protected PointerRef _RightElbow = new PointerRef();
 	[Hash(-2038705976)]
-	[EbxFieldMeta((ushort)49, 288, typeof(VanityElbowGearItem), false, (ushort)0)]
+	[EbxFieldMeta(49, 288, typeof(VanityElbowGearItem), false, 0)]
 	[FieldIndex(33)]
 	public PointerRef RightElbow
 	{
@@ -182,7 +182,7 @@ public class ManikinGearLoadoutMetaDef : ManikinLoadout
 
 	protected PointerRef _RightArm = new PointerRef();
 	[Hash(-567266835)]
-	[EbxFieldMeta((ushort)49, 296, typeof(VanityArmSleeveItem), false, (ushort)0)]
+	[EbxFieldMeta(49, 296, typeof(VanityArmSleeveItem), false, 0)]
 	[FieldIndex(31)]
 	public PointerRef RightArm
 	{
@@ -192,7 +192,7 @@ public class ManikinGearLoadoutMetaDef : ManikinLoadout
 
 	protected PointerRef _Visor = new PointerRef();
 	[Hash(-1240395869)]
-	[EbxFieldMeta((ushort)49, 304, typeof(VanityHelmetVisorItem), false, (ushort)0)]
+	[EbxFieldMeta(49, 304, typeof(VanityHelmetVisorItem), false, 0)]
 	[FieldIndex(24)]
 	public PointerRef Visor
 	{
@@ -202,7 +202,7 @@ public class ManikinGearLoadoutMetaDef : ManikinLoadout
 
 	protected PointerRef _NeckPad = new PointerRef();
 	[Hash(431938209)]
-	[EbxFieldMeta((ushort)49, 312, typeof(VanityNeckpadItem), false, (ushort)0)]
+	[EbxFieldMeta(49, 312, typeof(VanityNeckpadItem), false, 0)]
 	[FieldIndex(27)]
 	public PointerRef NeckPad
 	{
@@ -216,7 +216,7 @@ public class ManikinGearLoadoutMetaDef : ManikinLoadout
 	/// </summary>
 	protected PointerRef _HandwarmerPosition = new PointerRef();
 	[Hash(-1484673049)]
-	[EbxFieldMeta((ushort)49, 320, typeof(VanityHandwarmerModItem), false, (ushort)0)]
+	[EbxFieldMeta(49, 320, typeof(VanityHandwarmerModItem), false, 0)]
 	[FieldIndex(39)]
 	public PointerRef HandwarmerPosition
 	{
@@ -226,7 +226,7 @@ public class ManikinGearLoadoutMetaDef : ManikinLoadout
 
 	protected PointerRef _Handwarmer = new PointerRef();
 	[Hash(-1392860095)]
-	[EbxFieldMeta((ushort)49, 328, typeof(VanityHandwarmerItem), false, (ushort)0)]
+	[EbxFieldMeta(49, 328, typeof(VanityHandwarmerItem), false, 0)]
 	[FieldIndex(38)]
 	public PointerRef Handwarmer
 	{
@@ -236,7 +236,7 @@ public class ManikinGearLoadoutMetaDef : ManikinLoadout
 
 	protected PointerRef _Mouthpiece = new PointerRef();
 	[Hash(1712956376)]
-	[EbxFieldMeta((ushort)49, 336, typeof(VanityMouthpieceItem), false, (ushort)0)]
+	[EbxFieldMeta(49, 336, typeof(VanityMouthpieceItem), false, 0)]
 	[FieldIndex(25)]
 	public PointerRef Mouthpiece
 	{
@@ -246,7 +246,7 @@ public class ManikinGearLoadoutMetaDef : ManikinLoadout
 
 	protected PointerRef _FlakJacket = new PointerRef();
 	[Hash(-1900953387)]
-	[EbxFieldMeta((ushort)49, 344, typeof(VanityFlakjacketItem), false, (ushort)0)]
+	[EbxFieldMeta(49, 344, typeof(VanityFlakjacketItem), false, 0)]
 	[FieldIndex(28)]
 	public PointerRef FlakJacket
 	{
@@ -256,7 +256,7 @@ public class ManikinGearLoadoutMetaDef : ManikinLoadout
 
 	protected PointerRef _LeftWrist = new PointerRef();
 	[Hash(-1585917794)]
-	[EbxFieldMeta((ushort)49, 352, typeof(VanityWristGearItem), false, (ushort)0)]
+	[EbxFieldMeta(49, 352, typeof(VanityWristGearItem), false, 0)]
 	[FieldIndex(34)]
 	public PointerRef LeftWrist
 	{

@@ -5,7 +5,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// The class alignment of 16 matches the three Vec3 members placed at offsets 0, 16 and 32.
 /// </summary>
-[EbxClassMeta((ushort)16418, (byte)16, (ushort)48, "FootballShared")]
+[EbxClassMeta(16418, 16, 48, "FootballShared")]
 [Guid("5c0e1600-375a-ff34-b97a-6e40c8360ded")]
 [Hash(317289604)]
 public class ManikinItemTransform
@@ -14,7 +14,7 @@ public class ManikinItemTransform
 
 	protected Vec3 _Translation = new Vec3();
 	[Hash(797357002)]
-	[EbxFieldMeta((ushort)26658, 0, null, false, (ushort)0)]
+	[EbxFieldMeta(26658, 0, null, false, 0)]
 	[FieldIndex(2)]
 	public Vec3 Translation
 	{
@@ -24,7 +24,7 @@ public class ManikinItemTransform
 
 	protected Vec3 _Rotation = new Vec3();
 	[Hash(1881609719)]
-	[EbxFieldMeta((ushort)26658, 16, null, false, (ushort)0)]
+	[EbxFieldMeta(26658, 16, null, false, 0)]
 	[FieldIndex(0)]
 	public Vec3 Rotation
 	{
@@ -34,7 +34,7 @@ public class ManikinItemTransform
 
 	protected Vec3 _Scale = new Vec3();
 	[Hash(150542872)]
-	[EbxFieldMeta((ushort)26658, 32, null, false, (ushort)0)]
+	[EbxFieldMeta(26658, 32, null, false, 0)]
 	[FieldIndex(1)]
 	public Vec3 Scale
 	{

@@ -4,7 +4,7 @@ namespace Sdk.Ebx;
 /// Adds one field at offset 160, directly after the marketplace data that the body and character
 /// definitions also build on.
 /// </summary>
-[EbxClassMeta((ushort)49, (byte)8, (ushort)112, "FootballShared")]
+[EbxClassMeta(49, 8, 112, "FootballShared")]
 [Guid("76144f3a-9cc6-9539-828c-108dc5d6add3")]
 [Hash(-968903358)]
 public class ManikinLoadout : MarketplaceItemData
@@ -13,7 +13,7 @@ public class ManikinLoadout : MarketplaceItemData
 
 	protected LightDarkLimitation _LightDarkLimitation = 0;
 	[Hash(164891817)]
-	[EbxFieldMeta((ushort)24709, 160, null, false, (ushort)0)]
+	[EbxFieldMeta(24709, 160, null, false, 0)]
 	[FieldIndex(19)]
 	public LightDarkLimitation LightDarkLimitation
 	{

@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 		/// Field indices run in a different order from offsets: input value is index 1, the left
 		/// and right input bounds 2 and 3, then the output bounds 4 and 5, the clamp flag 6.
 		/// </summary>
-		[EbxFieldMetaAttribute(24883, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 32u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		[HashAttribute(1204898680)]
 		public float OutRightRangeValue
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(24883, 36u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 36u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		[HashAttribute(1381290824)]
 		public float InRightRangeValue
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(24883, 40u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 40u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		[HashAttribute(-317706090)]
 		public float InFloatValue
@@ -59,7 +59,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(24883, 44u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 44u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		[HashAttribute(547131984)]
 		public float InLeftRangeValue
@@ -74,7 +74,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(24883, 48u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 48u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		[HashAttribute(715055255)]
 		public float OutLeftRangeValue
@@ -92,7 +92,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Type code 24739 marks a bool, as on the other bool fields here; floats use 24883.
 		/// </summary>
-		[EbxFieldMetaAttribute(24739, 52u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24739, 52u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		[HashAttribute(1944578416)]
 		public bool ClampValueToRange

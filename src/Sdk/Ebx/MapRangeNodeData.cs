@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 		/// Output is index 15 but the first field by offset; tools that list fields by index will
 		/// show it last.
 		/// </summary>
-		[EbxFieldMetaAttribute(24709, 80u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 80u, null, false, 0)]
 		[FieldIndexAttribute(15)]
 		[HashAttribute(-1406007970)]
 		public BlackboardFloatId Output
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(24709, 84u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 84u, null, false, 0)]
 		[FieldIndexAttribute(14)]
 		[HashAttribute(61176407)]
 		public BlackboardFloatId ValueKey
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
 		/// Offsets run out-left, in-left, in-right, out-right while indices are 12, 10, 11, 13;
 		/// keep both when adding a field.
 		/// </summary>
-		[EbxFieldMetaAttribute(24883, 88u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 88u, null, false, 0)]
 		[FieldIndexAttribute(12)]
 		[HashAttribute(-527878252)]
 		public float OutLeft
@@ -63,7 +63,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(24883, 92u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 92u, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		[HashAttribute(574687020)]
 		public float InLeft
@@ -78,7 +78,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(24883, 96u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 96u, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		[HashAttribute(445723427)]
 		public float InRight
@@ -93,7 +93,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(24883, 100u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 100u, null, false, 0)]
 		[FieldIndexAttribute(13)]
 		[HashAttribute(-1724563697)]
 		public float OutRight

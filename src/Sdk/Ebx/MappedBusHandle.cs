@@ -2,14 +2,14 @@ namespace Sdk.Ebx {
     /// <summary>
     /// A 2-byte structure with alignment 2, holding only the ushort BusIndex at offset 0.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16416, (byte)2, (ushort)2, "AnimationInteractionToolKit")]
+    [EbxClassMetaAttribute(16416, 2, 2, "AnimationInteractionToolKit")]
     [GuidAttribute("66b5da17-205e-e21c-98cc-35ee933db1f7")]
     [TypeInfoGuidAttribute("e21c205e-cc98-ee35-933d-b1f7b6240741")]
     [HashAttribute(-1183870062)]
     public class MappedBusHandle
     {
         [HashAttribute(427756511)]
-        [EbxFieldMetaAttribute((ushort)16611, 0u, null, false, (ushort)0), FieldIndexAttribute(0)]
+        [EbxFieldMetaAttribute(16611, 0u, null, false, 0), FieldIndexAttribute(0)]
         public ushort BusIndex
         {
             get

@@ -2,14 +2,14 @@ namespace Sdk.Ebx {
     /// <summary>
     /// A 4-byte structure made of two 2-byte handles at offsets 0 and 2.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16416, (byte)2, (ushort)4, "AnimationInteractionToolKit")]
+    [EbxClassMetaAttribute(16416, 2, 4, "AnimationInteractionToolKit")]
     [GuidAttribute("f761d256-5657-6f04-a739-4a436e069235")]
     [TypeInfoGuidAttribute("6f045657-39a7-434a-6e06-92353fbe289e")]
     [HashAttribute(-1467783369)]
     public class MappedBusPair
     {
         [HashAttribute(1522291802)]
-        [EbxFieldMetaAttribute((ushort)32, 0u, null, false, (ushort)0), FieldIndexAttribute(0)]
+        [EbxFieldMetaAttribute(32, 0u, null, false, 0), FieldIndexAttribute(0)]
         public MappedBusHandle First
         {
             get
@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1987814162)]
-        [EbxFieldMetaAttribute((ushort)32, 2u, null, false, (ushort)0), FieldIndexAttribute(1)]
+        [EbxFieldMetaAttribute(32, 2u, null, false, 0), FieldIndexAttribute(1)]
         public MappedBusHandle Second
         {
             get

@@ -9,10 +9,10 @@ namespace Sdk.Ebx
   /// used exactly once. A new field needs an unused index and an offset that does not overlap its
   /// neighbours.
   /// </summary>
-  [EbxClassMeta((ushort)48, (byte)16, (ushort)288, "TORMETROGameModesShared")]
+  [EbxClassMeta(48, 16, 288, "TORMETROGameModesShared")]
   [Guid("f4caf884-6603-3b1f-3485-b374b8a79fc3")]
   [TypeInfoGuid("3b1f6603-8534-74b3-b8a7-9fc3d694ab58")]
-  [Hash((int)1084538599)]
+  [Hash(1084538599)]
   public class MatchSituation : MessageCenter_MessageBase
   {
     /// <summary>
@@ -116,8 +116,8 @@ namespace Sdk.Ebx
     /// <summary>
     /// Vec3 slots are 16 apart: 32, then 48, then the standings at 64.
     /// </summary>
-    [Hash((int)-182660544)]
-    [EbxFieldMeta((ushort)32, (uint)32, (Type)null, false, (ushort)0)]
+    [Hash(-182660544)]
+    [EbxFieldMeta(32, 32, (Type)null, false, 0)]
     [FieldIndex(50)]
     public Vec3 CompetitionSecondaryColour
     {
@@ -130,8 +130,8 @@ namespace Sdk.Ebx
         _CompetitionSecondaryColour = value;
       }
     }
-    [Hash((int)-1303509546)]
-    [EbxFieldMeta((ushort)32, (uint)48, (Type)null, false, (ushort)0)]
+    [Hash(-1303509546)]
+    [EbxFieldMeta(32, 48, (Type)null, false, 0)]
     [FieldIndex(49)]
     public Vec3 CompetitionPrimaryColour
     {
@@ -147,8 +147,8 @@ namespace Sdk.Ebx
     /// <summary>
     /// Standings start at 64 and the first list at 80, which leaves this member a 16-offset span.
     /// </summary>
-    [Hash((int)-988461762)]
-    [EbxFieldMeta((ushort)32, (uint)64, (Type)null, false, (ushort)0)]
+    [Hash(-988461762)]
+    [EbxFieldMeta(32, 64, (Type)null, false, 0)]
     [FieldIndex(54)]
     public LeagueStandings LeagueStandings
     {
@@ -166,8 +166,8 @@ namespace Sdk.Ebx
     /// value repeats the first value that a scalar of the element type carries. Here 16643 matches
     /// the UInt32 SeasonPercentage, so changing the element type means changing this number too.
     /// </summary>
-    [Hash((int)-893474277)]
-    [EbxFieldMeta((ushort)68, (uint)80, (Type)null, true, (ushort)16643)]
+    [Hash(-893474277)]
+    [EbxFieldMeta(68, 80, (Type)null, true, 16643)]
     [FieldIndex(25)]
     public List<UInt32> SituationFlag
     {
@@ -188,8 +188,8 @@ namespace Sdk.Ebx
     /// The trailing 16627 is the same value every Int32 property has as its first EbxFieldMeta
     /// value. List slots sit 8 apart, from 80 up to 136.
     /// </summary>
-    [Hash((int)-1996319072)]
-    [EbxFieldMeta((ushort)68, (uint)88, (Type)null, true, (ushort)16627)]
+    [Hash(-1996319072)]
+    [EbxFieldMeta(68, 88, (Type)null, true, 16627)]
     [FieldIndex(22)]
     public List<Int32> TeamLeaguePositions
     {
@@ -202,8 +202,8 @@ namespace Sdk.Ebx
         _TeamLeaguePositions = value;
       }
     }
-    [Hash((int)495531432)]
-    [EbxFieldMeta((ushort)68, (uint)96, (Type)null, true, (ushort)16627)]
+    [Hash(495531432)]
+    [EbxFieldMeta(68, 96, (Type)null, true, 16627)]
     [FieldIndex(21)]
     public List<Int32> TeamOverall
     {
@@ -220,8 +220,8 @@ namespace Sdk.Ebx
     /// CString properties share the first value 115 and sit in 8-offset slots among the lists: 104,
     /// 144, 152, 160 and 200.
     /// </summary>
-    [Hash((int)262948278)]
-    [EbxFieldMeta((ushort)115, (uint)104, (Type)null, false, (ushort)0)]
+    [Hash(262948278)]
+    [EbxFieldMeta(115, 104, (Type)null, false, 0)]
     [FieldIndex(46)]
     public CString CompetitionName
     {
@@ -234,8 +234,8 @@ namespace Sdk.Ebx
         _CompetitionName = value;
       }
     }
-    [Hash((int)1849298131)]
-    [EbxFieldMeta((ushort)68, (uint)112, (Type)null, true, (ushort)16627)]
+    [Hash(1849298131)]
+    [EbxFieldMeta(68, 112, (Type)null, true, 16627)]
     [FieldIndex(40)]
     public List<Int32> PrevScore
     {
@@ -248,8 +248,8 @@ namespace Sdk.Ebx
         _PrevScore = value;
       }
     }
-    [Hash((int)360767462)]
-    [EbxFieldMeta((ushort)68, (uint)120, (Type)null, true, (ushort)16627)]
+    [Hash(360767462)]
+    [EbxFieldMeta(68, 120, (Type)null, true, 16627)]
     [FieldIndex(29)]
     public List<Int32> TeamDbId
     {
@@ -262,8 +262,8 @@ namespace Sdk.Ebx
         _TeamDbId = value;
       }
     }
-    [Hash((int)-857852102)]
-    [EbxFieldMeta((ushort)68, (uint)128, (Type)null, true, (ushort)16627)]
+    [Hash(-857852102)]
+    [EbxFieldMeta(68, 128, (Type)null, true, 16627)]
     [FieldIndex(31)]
     public List<Int32> CountryDbId
     {
@@ -276,8 +276,8 @@ namespace Sdk.Ebx
         _CountryDbId = value;
       }
     }
-    [Hash((int)-1181175047)]
-    [EbxFieldMeta((ushort)68, (uint)136, (Type)null, true, (ushort)16627)]
+    [Hash(-1181175047)]
+    [EbxFieldMeta(68, 136, (Type)null, true, 16627)]
     [FieldIndex(3)]
     public List<Int32> MatchTier
     {
@@ -290,8 +290,8 @@ namespace Sdk.Ebx
         _MatchTier = value;
       }
     }
-    [Hash((int)563945051)]
-    [EbxFieldMeta((ushort)115, (uint)144, (Type)null, false, (ushort)0)]
+    [Hash(563945051)]
+    [EbxFieldMeta(115, 144, (Type)null, false, 0)]
     [FieldIndex(58)]
     public CString MatchTypeLocalizedText
     {
@@ -304,8 +304,8 @@ namespace Sdk.Ebx
         _MatchTypeLocalizedText = value;
       }
     }
-    [Hash((int)-1943825715)]
-    [EbxFieldMeta((ushort)115, (uint)152, (Type)null, false, (ushort)0)]
+    [Hash(-1943825715)]
+    [EbxFieldMeta(115, 152, (Type)null, false, 0)]
     [FieldIndex(51)]
     public CString CurrentStageNameId
     {
@@ -318,8 +318,8 @@ namespace Sdk.Ebx
         _CurrentStageNameId = value;
       }
     }
-    [Hash((int)-1050137750)]
-    [EbxFieldMeta((ushort)115, (uint)160, (Type)null, false, (ushort)0)]
+    [Hash(-1050137750)]
+    [EbxFieldMeta(115, 160, (Type)null, false, 0)]
     [FieldIndex(47)]
     public CString CompetitionGroupName
     {
@@ -332,8 +332,8 @@ namespace Sdk.Ebx
         _CompetitionGroupName = value;
       }
     }
-    [Hash((int)-458151196)]
-    [EbxFieldMeta((ushort)68, (uint)168, (Type)null, true, (ushort)16627)]
+    [Hash(-458151196)]
+    [EbxFieldMeta(68, 168, (Type)null, true, 16627)]
     [FieldIndex(23)]
     public List<Int32> TeamType
     {
@@ -346,8 +346,8 @@ namespace Sdk.Ebx
         _TeamType = value;
       }
     }
-    [Hash((int)2137133634)]
-    [EbxFieldMeta((ushort)68, (uint)176, (Type)null, true, (ushort)16627)]
+    [Hash(2137133634)]
+    [EbxFieldMeta(68, 176, (Type)null, true, 16627)]
     [FieldIndex(39)]
     public List<Int32> ClubCommentaryId
     {
@@ -360,8 +360,8 @@ namespace Sdk.Ebx
         _ClubCommentaryId = value;
       }
     }
-    [Hash((int)-997314305)]
-    [EbxFieldMeta((ushort)68, (uint)184, (Type)null, true, (ushort)16627)]
+    [Hash(-997314305)]
+    [EbxFieldMeta(68, 184, (Type)null, true, 16627)]
     [FieldIndex(32)]
     public List<Int32> CityDbId
     {
@@ -374,8 +374,8 @@ namespace Sdk.Ebx
         _CityDbId = value;
       }
     }
-    [Hash((int)-1683050964)]
-    [EbxFieldMeta((ushort)68, (uint)192, (Type)null, true, (ushort)16627)]
+    [Hash(-1683050964)]
+    [EbxFieldMeta(68, 192, (Type)null, true, 16627)]
     [FieldIndex(30)]
     public List<Int32> LeagueDbId
     {
@@ -388,8 +388,8 @@ namespace Sdk.Ebx
         _LeagueDbId = value;
       }
     }
-    [Hash((int)-1494080833)]
-    [EbxFieldMeta((ushort)115, (uint)200, (Type)null, false, (ushort)0)]
+    [Hash(-1494080833)]
+    [EbxFieldMeta(115, 200, (Type)null, false, 0)]
     [FieldIndex(48)]
     public CString CompetitionGLTName
     {
@@ -406,8 +406,8 @@ namespace Sdk.Ebx
     /// The first 4-byte value starts at 208, right after the last CString slot at 200 (200 + 8 =
     /// 208).
     /// </summary>
-    [Hash((int)-712189124)]
-    [EbxFieldMeta((ushort)16627, (uint)208, (Type)null, false, (ushort)0)]
+    [Hash(-712189124)]
+    [EbxFieldMeta(16627, 208, (Type)null, false, 0)]
     [FieldIndex(2)]
     public Int32 GameType
     {
@@ -420,8 +420,8 @@ namespace Sdk.Ebx
         _GameType = value;
       }
     }
-    [Hash((int)-1593980310)]
-    [EbxFieldMeta((ushort)16627, (uint)212, (Type)null, false, (ushort)0)]
+    [Hash(-1593980310)]
+    [EbxFieldMeta(16627, 212, (Type)null, false, 0)]
     [FieldIndex(17)]
     public Int32 Date
     {
@@ -434,8 +434,8 @@ namespace Sdk.Ebx
         _Date = value;
       }
     }
-    [Hash((int)1289208245)]
-    [EbxFieldMeta((ushort)16627, (uint)216, (Type)null, false, (ushort)0)]
+    [Hash(1289208245)]
+    [EbxFieldMeta(16627, 216, (Type)null, false, 0)]
     [FieldIndex(4)]
     public Int32 HomeCelebrationType
     {
@@ -448,8 +448,8 @@ namespace Sdk.Ebx
         _HomeCelebrationType = value;
       }
     }
-    [Hash((int)1080643663)]
-    [EbxFieldMeta((ushort)16627, (uint)220, (Type)null, false, (ushort)0)]
+    [Hash(1080643663)]
+    [EbxFieldMeta(16627, 220, (Type)null, false, 0)]
     [FieldIndex(60)]
     public Int32 LockerRoomScene
     {
@@ -462,8 +462,8 @@ namespace Sdk.Ebx
         _LockerRoomScene = value;
       }
     }
-    [Hash((int)-1010931300)]
-    [EbxFieldMeta((ushort)16627, (uint)224, (Type)null, false, (ushort)0)]
+    [Hash(-1010931300)]
+    [EbxFieldMeta(16627, 224, (Type)null, false, 0)]
     [FieldIndex(41)]
     public Int32 TimeOfDay
     {
@@ -476,8 +476,8 @@ namespace Sdk.Ebx
         _TimeOfDay = value;
       }
     }
-    [Hash((int)-24620994)]
-    [EbxFieldMeta((ushort)16627, (uint)228, (Type)null, false, (ushort)0)]
+    [Hash(-24620994)]
+    [EbxFieldMeta(16627, 228, (Type)null, false, 0)]
     [FieldIndex(52)]
     public Int32 ManagerSeasonCounter
     {
@@ -490,8 +490,8 @@ namespace Sdk.Ebx
         _ManagerSeasonCounter = value;
       }
     }
-    [Hash((int)-2022364)]
-    [EbxFieldMeta((ushort)16627, (uint)232, (Type)null, false, (ushort)0)]
+    [Hash(-2022364)]
+    [EbxFieldMeta(16627, 232, (Type)null, false, 0)]
     [FieldIndex(18)]
     public Int32 WeekDay
     {
@@ -504,8 +504,8 @@ namespace Sdk.Ebx
         _WeekDay = value;
       }
     }
-    [Hash((int)-451164805)]
-    [EbxFieldMeta((ushort)16627, (uint)236, (Type)null, false, (ushort)0)]
+    [Hash(-451164805)]
+    [EbxFieldMeta(16627, 236, (Type)null, false, 0)]
     [FieldIndex(74)]
     public Int32 AltRulesGoalsToWin
     {
@@ -518,8 +518,8 @@ namespace Sdk.Ebx
         _AltRulesGoalsToWin = value;
       }
     }
-    [Hash((int)2115299913)]
-    [EbxFieldMeta((ushort)16627, (uint)240, (Type)null, false, (ushort)0)]
+    [Hash(2115299913)]
+    [EbxFieldMeta(16627, 240, (Type)null, false, 0)]
     [FieldIndex(1)]
     public Int32 MatchType
     {
@@ -532,8 +532,8 @@ namespace Sdk.Ebx
         _MatchType = value;
       }
     }
-    [Hash((int)1397010240)]
-    [EbxFieldMeta((ushort)16627, (uint)244, (Type)null, false, (ushort)0)]
+    [Hash(1397010240)]
+    [EbxFieldMeta(16627, 244, (Type)null, false, 0)]
     [FieldIndex(26)]
     public Int32 UserTeamDbId
     {
@@ -546,8 +546,8 @@ namespace Sdk.Ebx
         _UserTeamDbId = value;
       }
     }
-    [Hash((int)2132260981)]
-    [EbxFieldMeta((ushort)16627, (uint)248, (Type)null, false, (ushort)0)]
+    [Hash(2132260981)]
+    [EbxFieldMeta(16627, 248, (Type)null, false, 0)]
     [FieldIndex(44)]
     public Int32 FavouriteTeamId
     {
@@ -560,8 +560,8 @@ namespace Sdk.Ebx
         _FavouriteTeamId = value;
       }
     }
-    [Hash((int)-821123249)]
-    [EbxFieldMeta((ushort)16627, (uint)252, (Type)null, false, (ushort)0)]
+    [Hash(-821123249)]
+    [EbxFieldMeta(16627, 252, (Type)null, false, 0)]
     [FieldIndex(33)]
     public Int32 NumUserLeagueGames
     {
@@ -574,8 +574,8 @@ namespace Sdk.Ebx
         _NumUserLeagueGames = value;
       }
     }
-    [Hash((int)544744097)]
-    [EbxFieldMeta((ushort)16627, (uint)256, (Type)null, false, (ushort)0)]
+    [Hash(544744097)]
+    [EbxFieldMeta(16627, 256, (Type)null, false, 0)]
     [FieldIndex(35)]
     public Int32 StadiumId
     {
@@ -588,8 +588,8 @@ namespace Sdk.Ebx
         _StadiumId = value;
       }
     }
-    [Hash((int)-2053137986)]
-    [EbxFieldMeta((ushort)16627, (uint)260, (Type)null, false, (ushort)0)]
+    [Hash(-2053137986)]
+    [EbxFieldMeta(16627, 260, (Type)null, false, 0)]
     [FieldIndex(73)]
     public Int32 SSFSquadType
     {
@@ -602,8 +602,8 @@ namespace Sdk.Ebx
         _SSFSquadType = value;
       }
     }
-    [Hash((int)-99040397)]
-    [EbxFieldMeta((ushort)16627, (uint)264, (Type)null, false, (ushort)0)]
+    [Hash(-99040397)]
+    [EbxFieldMeta(16627, 264, (Type)null, false, 0)]
     [FieldIndex(72)]
     public Int32 SSFPitchSize
     {
@@ -616,8 +616,8 @@ namespace Sdk.Ebx
         _SSFPitchSize = value;
       }
     }
-    [Hash((int)-690882836)]
-    [EbxFieldMeta((ushort)16627, (uint)268, (Type)null, false, (ushort)0)]
+    [Hash(-690882836)]
+    [EbxFieldMeta(16627, 268, (Type)null, false, 0)]
     [FieldIndex(57)]
     public Int32 AwayTeamMatchImportanceGroup
     {
@@ -630,8 +630,8 @@ namespace Sdk.Ebx
         _AwayTeamMatchImportanceGroup = value;
       }
     }
-    [Hash((int)-98960169)]
-    [EbxFieldMeta((ushort)16627, (uint)272, (Type)null, false, (ushort)0)]
+    [Hash(-98960169)]
+    [EbxFieldMeta(16627, 272, (Type)null, false, 0)]
     [FieldIndex(27)]
     public Int32 OpponentTeamDbId
     {
@@ -644,8 +644,8 @@ namespace Sdk.Ebx
         _OpponentTeamDbId = value;
       }
     }
-    [Hash((int)-1625248449)]
-    [EbxFieldMeta((ushort)16627, (uint)276, (Type)null, false, (ushort)0)]
+    [Hash(-1625248449)]
+    [EbxFieldMeta(16627, 276, (Type)null, false, 0)]
     [FieldIndex(56)]
     public Int32 HomeTeamMatchImportanceGroup
     {
@@ -658,8 +658,8 @@ namespace Sdk.Ebx
         _HomeTeamMatchImportanceGroup = value;
       }
     }
-    [Hash((int)1442159329)]
-    [EbxFieldMeta((ushort)16627, (uint)280, (Type)null, false, (ushort)0)]
+    [Hash(1442159329)]
+    [EbxFieldMeta(16627, 280, (Type)null, false, 0)]
     [FieldIndex(16)]
     public Int32 AssetId
     {
@@ -672,8 +672,8 @@ namespace Sdk.Ebx
         _AssetId = value;
       }
     }
-    [Hash((int)1402422572)]
-    [EbxFieldMeta((ushort)16627, (uint)284, (Type)null, false, (ushort)0)]
+    [Hash(1402422572)]
+    [EbxFieldMeta(16627, 284, (Type)null, false, 0)]
     [FieldIndex(55)]
     public Int32 IntroLength
     {
@@ -690,8 +690,8 @@ namespace Sdk.Ebx
     /// This is the only UInt32 in the 4-byte block, at 288 between two Int32 slots. Changing its
     /// type means changing both the field type and the 16643 here.
     /// </summary>
-    [Hash((int)1390236978)]
-    [EbxFieldMeta((ushort)16643, (uint)288, (Type)null, false, (ushort)0)]
+    [Hash(1390236978)]
+    [EbxFieldMeta(16643, 288, (Type)null, false, 0)]
     [FieldIndex(53)]
     public UInt32 SeasonPercentage
     {
@@ -704,8 +704,8 @@ namespace Sdk.Ebx
         _SeasonPercentage = value;
       }
     }
-    [Hash((int)-773116131)]
-    [EbxFieldMeta((ushort)16627, (uint)292, (Type)null, false, (ushort)0)]
+    [Hash(-773116131)]
+    [EbxFieldMeta(16627, 292, (Type)null, false, 0)]
     [FieldIndex(14)]
     public Int32 MatchNumber
     {
@@ -718,8 +718,8 @@ namespace Sdk.Ebx
         _MatchNumber = value;
       }
     }
-    [Hash((int)-332037830)]
-    [EbxFieldMeta((ushort)16627, (uint)296, (Type)null, false, (ushort)0)]
+    [Hash(-332037830)]
+    [EbxFieldMeta(16627, 296, (Type)null, false, 0)]
     [FieldIndex(37)]
     public Int32 MatchBallId
     {
@@ -732,8 +732,8 @@ namespace Sdk.Ebx
         _MatchBallId = value;
       }
     }
-    [Hash((int)-863042809)]
-    [EbxFieldMeta((ushort)16627, (uint)300, (Type)null, false, (ushort)0)]
+    [Hash(-863042809)]
+    [EbxFieldMeta(16627, 300, (Type)null, false, 0)]
     [FieldIndex(15)]
     public Int32 MatchTotal
     {
@@ -746,8 +746,8 @@ namespace Sdk.Ebx
         _MatchTotal = value;
       }
     }
-    [Hash((int)-1357445340)]
-    [EbxFieldMeta((ushort)16627, (uint)304, (Type)null, false, (ushort)0)]
+    [Hash(-1357445340)]
+    [EbxFieldMeta(16627, 304, (Type)null, false, 0)]
     [FieldIndex(5)]
     public Int32 AwayCelebrationType
     {
@@ -760,8 +760,8 @@ namespace Sdk.Ebx
         _AwayCelebrationType = value;
       }
     }
-    [Hash((int)-607574338)]
-    [EbxFieldMeta((ushort)16627, (uint)308, (Type)null, false, (ushort)0)]
+    [Hash(-607574338)]
+    [EbxFieldMeta(16627, 308, (Type)null, false, 0)]
     [FieldIndex(43)]
     public Int32 WeatherTypeLegacy
     {
@@ -774,8 +774,8 @@ namespace Sdk.Ebx
         _WeatherTypeLegacy = value;
       }
     }
-    [Hash((int)-2119026445)]
-    [EbxFieldMeta((ushort)16627, (uint)312, (Type)null, false, (ushort)0)]
+    [Hash(-2119026445)]
+    [EbxFieldMeta(16627, 312, (Type)null, false, 0)]
     [FieldIndex(28)]
     public Int32 HeroPlayerDbId
     {
@@ -788,8 +788,8 @@ namespace Sdk.Ebx
         _HeroPlayerDbId = value;
       }
     }
-    [Hash((int)2087335717)]
-    [EbxFieldMeta((ushort)16627, (uint)316, (Type)null, false, (ushort)0)]
+    [Hash(2087335717)]
+    [EbxFieldMeta(16627, 316, (Type)null, false, 0)]
     [FieldIndex(42)]
     public Int32 WeatherType
     {
@@ -802,8 +802,8 @@ namespace Sdk.Ebx
         _WeatherType = value;
       }
     }
-    [Hash((int)-140502195)]
-    [EbxFieldMeta((ushort)16627, (uint)320, (Type)null, false, (ushort)0)]
+    [Hash(-140502195)]
+    [EbxFieldMeta(16627, 320, (Type)null, false, 0)]
     [FieldIndex(34)]
     public Int32 RefereeId
     {
@@ -816,8 +816,8 @@ namespace Sdk.Ebx
         _RefereeId = value;
       }
     }
-    [Hash((int)-852897632)]
-    [EbxFieldMeta((ushort)16627, (uint)324, (Type)null, false, (ushort)0)]
+    [Hash(-852897632)]
+    [EbxFieldMeta(16627, 324, (Type)null, false, 0)]
     [FieldIndex(59)]
     public Int32 Currency
     {
@@ -830,8 +830,8 @@ namespace Sdk.Ebx
         _Currency = value;
       }
     }
-    [Hash((int)-1677821699)]
-    [EbxFieldMeta((ushort)16627, (uint)328, (Type)null, false, (ushort)0)]
+    [Hash(-1677821699)]
+    [EbxFieldMeta(16627, 328, (Type)null, false, 0)]
     [FieldIndex(20)]
     public Int32 TournamentType
     {
@@ -844,8 +844,8 @@ namespace Sdk.Ebx
         _TournamentType = value;
       }
     }
-    [Hash((int)-232451309)]
-    [EbxFieldMeta((ushort)16627, (uint)332, (Type)null, false, (ushort)0)]
+    [Hash(-232451309)]
+    [EbxFieldMeta(16627, 332, (Type)null, false, 0)]
     [FieldIndex(76)]
     public Int32 BroadcastPackageType
     {
@@ -858,8 +858,8 @@ namespace Sdk.Ebx
         _BroadcastPackageType = value;
       }
     }
-    [Hash((int)-145655336)]
-    [EbxFieldMeta((ushort)16627, (uint)336, (Type)null, false, (ushort)0)]
+    [Hash(-145655336)]
+    [EbxFieldMeta(16627, 336, (Type)null, false, 0)]
     [FieldIndex(19)]
     public Int32 FixtureDaySituation
     {
@@ -875,8 +875,8 @@ namespace Sdk.Ebx
     /// <summary>
     /// Booleans start at 340, right after the last 4-byte value at 336 (336 + 4 = 340).
     /// </summary>
-    [Hash((int)-698488459)]
-    [EbxFieldMeta((ushort)16547, (uint)340, (Type)null, false, (ushort)0)]
+    [Hash(-698488459)]
+    [EbxFieldMeta(16547, 340, (Type)null, false, 0)]
     [FieldIndex(13)]
     public Boolean IsInternationalLeague
     {
@@ -889,8 +889,8 @@ namespace Sdk.Ebx
         _IsInternationalLeague = value;
       }
     }
-    [Hash((int)-1228950276)]
-    [EbxFieldMeta((ushort)16547, (uint)341, (Type)null, false, (ushort)0)]
+    [Hash(-1228950276)]
+    [EbxFieldMeta(16547, 341, (Type)null, false, 0)]
     [FieldIndex(24)]
     public Boolean RecordTelemetryForMatch
     {
@@ -903,8 +903,8 @@ namespace Sdk.Ebx
         _RecordTelemetryForMatch = value;
       }
     }
-    [Hash((int)639467280)]
-    [EbxFieldMeta((ushort)16547, (uint)342, (Type)null, false, (ushort)0)]
+    [Hash(639467280)]
+    [EbxFieldMeta(16547, 342, (Type)null, false, 0)]
     [FieldIndex(36)]
     public Boolean StadiumHasModernLockerRoom
     {
@@ -917,8 +917,8 @@ namespace Sdk.Ebx
         _StadiumHasModernLockerRoom = value;
       }
     }
-    [Hash((int)1740917231)]
-    [EbxFieldMeta((ushort)16547, (uint)343, (Type)null, false, (ushort)0)]
+    [Hash(1740917231)]
+    [EbxFieldMeta(16547, 343, (Type)null, false, 0)]
     [FieldIndex(8)]
     public Boolean UseHomeFanFlags
     {
@@ -931,8 +931,8 @@ namespace Sdk.Ebx
         _UseHomeFanFlags = value;
       }
     }
-    [Hash((int)1138805294)]
-    [EbxFieldMeta((ushort)16547, (uint)344, (Type)null, false, (ushort)0)]
+    [Hash(1138805294)]
+    [EbxFieldMeta(16547, 344, (Type)null, false, 0)]
     [FieldIndex(75)]
     public Boolean IsFutCoopMatch
     {
@@ -945,8 +945,8 @@ namespace Sdk.Ebx
         _IsFutCoopMatch = value;
       }
     }
-    [Hash((int)-1121949913)]
-    [EbxFieldMeta((ushort)16547, (uint)345, (Type)null, false, (ushort)0)]
+    [Hash(-1121949913)]
+    [EbxFieldMeta(16547, 345, (Type)null, false, 0)]
     [FieldIndex(6)]
     public Boolean UseHomeFanCards
     {
@@ -959,8 +959,8 @@ namespace Sdk.Ebx
         _UseHomeFanCards = value;
       }
     }
-    [Hash((int)-1078668559)]
-    [EbxFieldMeta((ushort)16547, (uint)346, (Type)null, false, (ushort)0)]
+    [Hash(-1078668559)]
+    [EbxFieldMeta(16547, 346, (Type)null, false, 0)]
     [FieldIndex(7)]
     public Boolean UseAwayFanCards
     {
@@ -973,8 +973,8 @@ namespace Sdk.Ebx
         _UseAwayFanCards = value;
       }
     }
-    [Hash((int)1538551021)]
-    [EbxFieldMeta((ushort)16547, (uint)347, (Type)null, false, (ushort)0)]
+    [Hash(1538551021)]
+    [EbxFieldMeta(16547, 347, (Type)null, false, 0)]
     [FieldIndex(66)]
     public Boolean IsPitchItemEnabled
     {
@@ -987,8 +987,8 @@ namespace Sdk.Ebx
         _IsPitchItemEnabled = value;
       }
     }
-    [Hash((int)-1092974936)]
-    [EbxFieldMeta((ushort)16547, (uint)348, (Type)null, false, (ushort)0)]
+    [Hash(-1092974936)]
+    [EbxFieldMeta(16547, 348, (Type)null, false, 0)]
     [FieldIndex(71)]
     public Boolean UseKidsInIntro
     {
@@ -1001,8 +1001,8 @@ namespace Sdk.Ebx
         _UseKidsInIntro = value;
       }
     }
-    [Hash((int)1705917104)]
-    [EbxFieldMeta((ushort)16547, (uint)349, (Type)null, false, (ushort)0)]
+    [Hash(1705917104)]
+    [EbxFieldMeta(16547, 349, (Type)null, false, 0)]
     [FieldIndex(38)]
     public Boolean IsModernStadium
     {
@@ -1015,8 +1015,8 @@ namespace Sdk.Ebx
         _IsModernStadium = value;
       }
     }
-    [Hash((int)1342550138)]
-    [EbxFieldMeta((ushort)16547, (uint)350, (Type)null, false, (ushort)0)]
+    [Hash(1342550138)]
+    [EbxFieldMeta(16547, 350, (Type)null, false, 0)]
     [FieldIndex(80)]
     public Boolean IsInWorldTelstar
     {
@@ -1029,8 +1029,8 @@ namespace Sdk.Ebx
         _IsInWorldTelstar = value;
       }
     }
-    [Hash((int)-1184597291)]
-    [EbxFieldMeta((ushort)16547, (uint)351, (Type)null, false, (ushort)0)]
+    [Hash(-1184597291)]
+    [EbxFieldMeta(16547, 351, (Type)null, false, 0)]
     [FieldIndex(69)]
     public Boolean IsChampionNISPodium
     {
@@ -1043,8 +1043,8 @@ namespace Sdk.Ebx
         _IsChampionNISPodium = value;
       }
     }
-    [Hash((int)-2007556301)]
-    [EbxFieldMeta((ushort)16547, (uint)352, (Type)null, false, (ushort)0)]
+    [Hash(-2007556301)]
+    [EbxFieldMeta(16547, 352, (Type)null, false, 0)]
     [FieldIndex(79)]
     public Boolean IsFUTImportantMatch
     {
@@ -1057,8 +1057,8 @@ namespace Sdk.Ebx
         _IsFUTImportantMatch = value;
       }
     }
-    [Hash((int)-1196211453)]
-    [EbxFieldMeta((ushort)16547, (uint)353, (Type)null, false, (ushort)0)]
+    [Hash(-1196211453)]
+    [EbxFieldMeta(16547, 353, (Type)null, false, 0)]
     [FieldIndex(70)]
     public Boolean IsPitchDirectionSwapped
     {
@@ -1071,8 +1071,8 @@ namespace Sdk.Ebx
         _IsPitchDirectionSwapped = value;
       }
     }
-    [Hash((int)295752703)]
-    [EbxFieldMeta((ushort)16547, (uint)354, (Type)null, false, (ushort)0)]
+    [Hash(295752703)]
+    [EbxFieldMeta(16547, 354, (Type)null, false, 0)]
     [FieldIndex(67)]
     public Boolean UseAnthemIdle
     {
@@ -1085,8 +1085,8 @@ namespace Sdk.Ebx
         _UseAnthemIdle = value;
       }
     }
-    [Hash((int)-2042756007)]
-    [EbxFieldMeta((ushort)16547, (uint)355, (Type)null, false, (ushort)0)]
+    [Hash(-2042756007)]
+    [EbxFieldMeta(16547, 355, (Type)null, false, 0)]
     [FieldIndex(78)]
     public Boolean IsEsportsGameMode
     {
@@ -1099,8 +1099,8 @@ namespace Sdk.Ebx
         _IsEsportsGameMode = value;
       }
     }
-    [Hash((int)-808518915)]
-    [EbxFieldMeta((ushort)16547, (uint)356, (Type)null, false, (ushort)0)]
+    [Hash(-808518915)]
+    [EbxFieldMeta(16547, 356, (Type)null, false, 0)]
     [FieldIndex(45)]
     public Boolean ShowTournamentTree
     {
@@ -1113,8 +1113,8 @@ namespace Sdk.Ebx
         _ShowTournamentTree = value;
       }
     }
-    [Hash((int)-225892758)]
-    [EbxFieldMeta((ushort)16547, (uint)357, (Type)null, false, (ushort)0)]
+    [Hash(-225892758)]
+    [EbxFieldMeta(16547, 357, (Type)null, false, 0)]
     [FieldIndex(11)]
     public Boolean UseAwayCrowdScarves
     {
@@ -1127,8 +1127,8 @@ namespace Sdk.Ebx
         _UseAwayCrowdScarves = value;
       }
     }
-    [Hash((int)-701207068)]
-    [EbxFieldMeta((ushort)16547, (uint)358, (Type)null, false, (ushort)0)]
+    [Hash(-701207068)]
+    [EbxFieldMeta(16547, 358, (Type)null, false, 0)]
     [FieldIndex(12)]
     public Boolean IsWomensLeague
     {
@@ -1141,8 +1141,8 @@ namespace Sdk.Ebx
         _IsWomensLeague = value;
       }
     }
-    [Hash((int)1258168383)]
-    [EbxFieldMeta((ushort)16547, (uint)359, (Type)null, false, (ushort)0)]
+    [Hash(1258168383)]
+    [EbxFieldMeta(16547, 359, (Type)null, false, 0)]
     [FieldIndex(10)]
     public Boolean UseHomeCrowdScarves
     {
@@ -1155,8 +1155,8 @@ namespace Sdk.Ebx
         _UseHomeCrowdScarves = value;
       }
     }
-    [Hash((int)875634025)]
-    [EbxFieldMeta((ushort)16547, (uint)360, (Type)null, false, (ushort)0)]
+    [Hash(875634025)]
+    [EbxFieldMeta(16547, 360, (Type)null, false, 0)]
     [FieldIndex(65)]
     public Boolean UseOnPitchGraphics
     {
@@ -1169,8 +1169,8 @@ namespace Sdk.Ebx
         _UseOnPitchGraphics = value;
       }
     }
-    [Hash((int)-1234421192)]
-    [EbxFieldMeta((ushort)16547, (uint)361, (Type)null, false, (ushort)0)]
+    [Hash(-1234421192)]
+    [EbxFieldMeta(16547, 361, (Type)null, false, 0)]
     [FieldIndex(62)]
     public Boolean UseGoalLineTech
     {
@@ -1183,8 +1183,8 @@ namespace Sdk.Ebx
         _UseGoalLineTech = value;
       }
     }
-    [Hash((int)-272158376)]
-    [EbxFieldMeta((ushort)16547, (uint)362, (Type)null, false, (ushort)0)]
+    [Hash(-272158376)]
+    [EbxFieldMeta(16547, 362, (Type)null, false, 0)]
     [FieldIndex(61)]
     public Boolean IsScenario
     {
@@ -1197,8 +1197,8 @@ namespace Sdk.Ebx
         _IsScenario = value;
       }
     }
-    [Hash((int)-1230281096)]
-    [EbxFieldMeta((ushort)16547, (uint)363, (Type)null, false, (ushort)0)]
+    [Hash(-1230281096)]
+    [EbxFieldMeta(16547, 363, (Type)null, false, 0)]
     [FieldIndex(64)]
     public Boolean Is360ReplayEnabled
     {
@@ -1211,8 +1211,8 @@ namespace Sdk.Ebx
         _Is360ReplayEnabled = value;
       }
     }
-    [Hash((int)-1826166870)]
-    [EbxFieldMeta((ushort)16547, (uint)364, (Type)null, false, (ushort)0)]
+    [Hash(-1826166870)]
+    [EbxFieldMeta(16547, 364, (Type)null, false, 0)]
     [FieldIndex(9)]
     public Boolean UseAwayFanFlags
     {
@@ -1225,8 +1225,8 @@ namespace Sdk.Ebx
         _UseAwayFanFlags = value;
       }
     }
-    [Hash((int)68274215)]
-    [EbxFieldMeta((ushort)16547, (uint)365, (Type)null, false, (ushort)0)]
+    [Hash(68274215)]
+    [EbxFieldMeta(16547, 365, (Type)null, false, 0)]
     [FieldIndex(77)]
     public Boolean IsCgeBroadcastPackage
     {
@@ -1239,8 +1239,8 @@ namespace Sdk.Ebx
         _IsCgeBroadcastPackage = value;
       }
     }
-    [Hash((int)-996979019)]
-    [EbxFieldMeta((ushort)16547, (uint)366, (Type)null, false, (ushort)0)]
+    [Hash(-996979019)]
+    [EbxFieldMeta(16547, 366, (Type)null, false, 0)]
     [FieldIndex(63)]
     public Boolean UseVanishingSpray
     {
@@ -1253,8 +1253,8 @@ namespace Sdk.Ebx
         _UseVanishingSpray = value;
       }
     }
-    [Hash((int)499748867)]
-    [EbxFieldMeta((ushort)16547, (uint)367, (Type)null, false, (ushort)0)]
+    [Hash(499748867)]
+    [EbxFieldMeta(16547, 367, (Type)null, false, 0)]
     [FieldIndex(68)]
     public Boolean UseTunnel
     {

@@ -9,7 +9,7 @@ namespace Sdk.Ebx
 	/// but sits at offset 116. Reordering the members here changes nothing, but editing an
 	/// attribute value does.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)192, "TormetroBroadcastingShared")]
+	[EbxClassMeta(49, 8, 192, "TormetroBroadcastingShared")]
 	[Guid("ac79dbd5-7ca0-28fd-e237-f4c711aae2a9")]
 	[Hash(-393145961)]
 	public class MatchSituationTeamData : DataContainer
@@ -87,7 +87,7 @@ namespace Sdk.Ebx
 		[IsTransient()]
 		[DisplayName("Id")]
 		[Category("Annotations")]
-		[EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
+		[EbxFieldMeta(8310, 8u, null, false, 0)]
 		[FieldIndex(-2)]
 		public CString __Id
 		{
@@ -136,7 +136,7 @@ namespace Sdk.Ebx
 		/// them would need every later offset moved.
 		/// </summary>
 		[Hash(-1254912171)]
-		[EbxFieldMeta((ushort)115, 24u, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 24u, null, false, 0)]
 		[FieldIndex(15)]
 		public CString TeamLeagueName
 		{
@@ -151,7 +151,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(916323246)]
-		[EbxFieldMeta((ushort)115, 32u, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 32u, null, false, 0)]
 		[FieldIndex(24)]
 		public CString ManagerCommonName
 		{
@@ -166,7 +166,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1688765354)]
-		[EbxFieldMeta((ushort)115, 40u, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 40u, null, false, 0)]
 		[FieldIndex(11)]
 		public CString TeamName
 		{
@@ -181,7 +181,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-245927653)]
-		[EbxFieldMeta((ushort)115, 48u, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 48u, null, false, 0)]
 		[FieldIndex(12)]
 		public CString TeamNameAbbr
 		{
@@ -196,7 +196,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1176090089)]
-		[EbxFieldMeta((ushort)115, 56u, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 56u, null, false, 0)]
 		[FieldIndex(22)]
 		public CString ManagerFirstName
 		{
@@ -211,7 +211,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1929104729)]
-		[EbxFieldMeta((ushort)115, 64u, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 64u, null, false, 0)]
 		[FieldIndex(14)]
 		public CString TeamNameFull
 		{
@@ -226,7 +226,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1182461982)]
-		[EbxFieldMeta((ushort)115, 72u, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 72u, null, false, 0)]
 		[FieldIndex(23)]
 		public CString ManagerSurname
 		{
@@ -241,7 +241,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1475849717)]
-		[EbxFieldMeta((ushort)115, 80u, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 80u, null, false, 0)]
 		[FieldIndex(13)]
 		public CString TeamName10
 		{
@@ -256,7 +256,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-836213541)]
-		[EbxFieldMeta((ushort)115, 88u, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 88u, null, false, 0)]
 		[FieldIndex(21)]
 		public CString Formationname
 		{
@@ -276,7 +276,7 @@ namespace Sdk.Ebx
 		/// offset order is not index order.
 		/// </summary>
 		[Hash(-885931398)]
-		[EbxFieldMeta((ushort)16627, 96u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 96u, null, false, 0)]
 		[FieldIndex(34)]
 		public System.Int32 Teamcolorprimr
 		{
@@ -291,7 +291,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(2010522267)]
-		[EbxFieldMeta((ushort)16627, 100u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 100u, null, false, 0)]
 		[FieldIndex(9)]
 		public System.Int32 TeamClubCommentaryDbId
 		{
@@ -306,7 +306,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1447409475)]
-		[EbxFieldMeta((ushort)16627, 104u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 104u, null, false, 0)]
 		[FieldIndex(8)]
 		public System.Int32 TeamCountryDbId
 		{
@@ -321,7 +321,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1151655988)]
-		[EbxFieldMeta((ushort)16627, 108u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 108u, null, false, 0)]
 		[FieldIndex(1)]
 		public System.Int32 KitTeamDbID
 		{
@@ -341,7 +341,7 @@ namespace Sdk.Ebx
 		/// offsets do not.
 		/// </summary>
 		[Hash(539131440)]
-		[EbxFieldMeta((ushort)16627, 112u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 112u, null, false, 0)]
 		[FieldIndex(38)]
 		public System.Int32 Teamcolorsecg
 		{
@@ -356,7 +356,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(360767462)]
-		[EbxFieldMeta((ushort)16627, 116u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 116u, null, false, 0)]
 		[FieldIndex(0)]
 		public System.Int32 TeamDbID
 		{
@@ -371,7 +371,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1344638044)]
-		[EbxFieldMeta((ushort)16627, 120u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 120u, null, false, 0)]
 		[FieldIndex(45)]
 		public System.Int32 CelebrationType
 		{
@@ -386,7 +386,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1817572417)]
-		[EbxFieldMeta((ushort)16627, 124u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 124u, null, false, 0)]
 		[FieldIndex(4)]
 		public System.Int32 TeamMatchTier
 		{
@@ -401,7 +401,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1431936149)]
-		[EbxFieldMeta((ushort)16627, 128u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 128u, null, false, 0)]
 		[FieldIndex(26)]
 		public System.Int32 ManagerGender
 		{
@@ -416,7 +416,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1447409828)]
-		[EbxFieldMeta((ushort)16627, 132u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 132u, null, false, 0)]
 		[FieldIndex(28)]
 		public System.Int32 KitPrimR
 		{
@@ -431,7 +431,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1831607439)]
-		[EbxFieldMeta((ushort)16627, 136u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 136u, null, false, 0)]
 		[FieldIndex(29)]
 		public System.Int32 KitPrimG
 		{
@@ -446,7 +446,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(577408204)]
-		[EbxFieldMeta((ushort)16627, 140u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 140u, null, false, 0)]
 		[FieldIndex(7)]
 		public System.Int32 TeamLeagueDbId
 		{
@@ -461,7 +461,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(905056940)]
-		[EbxFieldMeta((ushort)16627, 144u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 144u, null, false, 0)]
 		[FieldIndex(32)]
 		public System.Int32 KitPrimLinearG
 		{
@@ -476,7 +476,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1695368704)]
-		[EbxFieldMeta((ushort)16627, 148u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 148u, null, false, 0)]
 		[FieldIndex(44)]
 		public System.Int32 KeeperKitType
 		{
@@ -491,7 +491,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(639476829)]
-		[EbxFieldMeta((ushort)16627, 152u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 152u, null, false, 0)]
 		[FieldIndex(31)]
 		public System.Int32 KitPrimLinearR
 		{
@@ -506,7 +506,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1416251655)]
-		[EbxFieldMeta((ushort)16627, 156u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 156u, null, false, 0)]
 		[FieldIndex(19)]
 		public System.Int32 Formationid
 		{
@@ -521,7 +521,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(495531432)]
-		[EbxFieldMeta((ushort)16627, 160u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 160u, null, false, 0)]
 		[FieldIndex(5)]
 		public System.Int32 TeamOverall
 		{
@@ -536,7 +536,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-760145846)]
-		[EbxFieldMeta((ushort)16627, 164u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 164u, null, false, 0)]
 		[FieldIndex(36)]
 		public System.Int32 Teamcolorprimb
 		{
@@ -551,7 +551,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-458151196)]
-		[EbxFieldMeta((ushort)16627, 168u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 168u, null, false, 0)]
 		[FieldIndex(6)]
 		public System.Int32 TeamType
 		{
@@ -566,7 +566,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1646515733)]
-		[EbxFieldMeta((ushort)16627, 172u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 172u, null, false, 0)]
 		[FieldIndex(33)]
 		public System.Int32 KitPrimLinearB
 		{
@@ -581,7 +581,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1940444594)]
-		[EbxFieldMeta((ushort)16627, 176u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 176u, null, false, 0)]
 		[FieldIndex(3)]
 		public System.Int32 KitCrestID
 		{
@@ -596,7 +596,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1827914069)]
-		[EbxFieldMeta((ushort)16627, 180u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 180u, null, false, 0)]
 		[FieldIndex(39)]
 		public System.Int32 Teamcolorsecb
 		{
@@ -611,7 +611,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(365099824)]
-		[EbxFieldMeta((ushort)16627, 184u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 184u, null, false, 0)]
 		[FieldIndex(20)]
 		public System.Int32 RelativeFormationId
 		{
@@ -626,7 +626,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1759447270)]
-		[EbxFieldMeta((ushort)16627, 188u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 188u, null, false, 0)]
 		[FieldIndex(42)]
 		public System.Int32 Teamtechid
 		{
@@ -641,7 +641,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(54693708)]
-		[EbxFieldMeta((ushort)16627, 192u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 192u, null, false, 0)]
 		[FieldIndex(18)]
 		public System.Int32 Teamcolor1b
 		{
@@ -656,7 +656,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1146661672)]
-		[EbxFieldMeta((ushort)16627, 196u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 196u, null, false, 0)]
 		[FieldIndex(2)]
 		public System.Int32 CrestAssetID
 		{
@@ -671,7 +671,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(720235349)]
-		[EbxFieldMeta((ushort)16627, 200u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 200u, null, false, 0)]
 		[FieldIndex(35)]
 		public System.Int32 Teamcolorprimg
 		{
@@ -686,7 +686,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(268488400)]
-		[EbxFieldMeta((ushort)16627, 204u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 204u, null, false, 0)]
 		[FieldIndex(40)]
 		public System.Int32 Kityear
 		{
@@ -701,7 +701,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1221826306)]
-		[EbxFieldMeta((ushort)16627, 208u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 208u, null, false, 0)]
 		[FieldIndex(30)]
 		public System.Int32 KitPrimB
 		{
@@ -716,7 +716,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(78217125)]
-		[EbxFieldMeta((ushort)16627, 212u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 212u, null, false, 0)]
 		[FieldIndex(43)]
 		public System.Int32 KeeperKitYear
 		{
@@ -731,7 +731,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(936740535)]
-		[EbxFieldMeta((ushort)16627, 216u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 216u, null, false, 0)]
 		[FieldIndex(17)]
 		public System.Int32 Teamcolor1g
 		{
@@ -746,7 +746,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(362472656)]
-		[EbxFieldMeta((ushort)16627, 220u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 220u, null, false, 0)]
 		[FieldIndex(41)]
 		public System.Int32 Kittype
 		{
@@ -761,7 +761,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-509136171)]
-		[EbxFieldMeta((ushort)16627, 224u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 224u, null, false, 0)]
 		[FieldIndex(37)]
 		public System.Int32 Teamcolorsecr
 		{
@@ -776,7 +776,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-612619988)]
-		[EbxFieldMeta((ushort)16627, 228u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 228u, null, false, 0)]
 		[FieldIndex(10)]
 		public System.Int32 TeamPrevScore
 		{
@@ -791,7 +791,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1060044980)]
-		[EbxFieldMeta((ushort)16627, 232u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 232u, null, false, 0)]
 		[FieldIndex(16)]
 		public System.Int32 Teamcolor1r
 		{
@@ -810,7 +810,7 @@ namespace Sdk.Ebx
 		/// 240.
 		/// </summary>
 		[Hash(-2143952302)]
-		[EbxFieldMeta((ushort)16627, 236u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 236u, null, false, 0)]
 		[FieldIndex(27)]
 		public System.Int32 ManagerId
 		{
@@ -829,7 +829,7 @@ namespace Sdk.Ebx
 		/// FieldIndex is 25, placing it among the manager fields rather than at the end.
 		/// </summary>
 		[Hash(800595470)]
-		[EbxFieldMeta((ushort)16547, 240u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 240u, null, false, 0)]
 		[FieldIndex(25)]
 		public System.Boolean ManagerHasAuthenticHead
 		{

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
 	/// Telemetry event record. All 21 fields are Int32 values with type code 16627, stored from
 	/// offset 40 to 120 in 4-byte steps. Offsets below 40 are not used by the fields declared here.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)112, "TORMETROGameShared")]
+	[EbxClassMeta(49, 8, 112, "TORMETROGameShared")]
 	[Guid("e8c8adaf-a997-2f15-7bcb-7bfd6f5a9555")]
 	[Hash(1439684745)]
 	public class MatchStart_ReferenceEvent : TelemetrySdk3Event
@@ -43,7 +43,7 @@ namespace Sdk.Ebx
 		/// indexes 0 to 2 are not taken by any of them.
 		/// </summary>
 		[Hash(-834103396)]
-		[EbxFieldMeta((ushort)16627, 40u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 40u, null, false, 0)]
 		[FieldIndex(5)]
 		public System.Int32 home
 		{
@@ -62,7 +62,7 @@ namespace Sdk.Ebx
 		/// order and memory order differ throughout this class.
 		/// </summary>
 		[Hash(-1230731189)]
-		[EbxFieldMeta((ushort)16627, 44u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 44u, null, false, 0)]
 		[FieldIndex(23)]
 		public System.Int32 alng
 		{
@@ -77,7 +77,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1233002833)]
-		[EbxFieldMeta((ushort)16627, 48u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 48u, null, false, 0)]
 		[FieldIndex(22)]
 		public System.Int32 sess
 		{
@@ -92,7 +92,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1772174650)]
-		[EbxFieldMeta((ushort)16627, 52u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 52u, null, false, 0)]
 		[FieldIndex(4)]
 		public System.Int32 diff
 		{
@@ -107,7 +107,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-489034865)]
-		[EbxFieldMeta((ushort)16627, 56u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 56u, null, false, 0)]
 		[FieldIndex(16)]
 		public System.Int32 kita
 		{
@@ -122,7 +122,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(226573973)]
-		[EbxFieldMeta((ushort)16627, 60u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 60u, null, false, 0)]
 		[FieldIndex(11)]
 		public System.Int32 wthr
 		{
@@ -137,7 +137,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(592840392)]
-		[EbxFieldMeta((ushort)16627, 64u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 64u, null, false, 0)]
 		[FieldIndex(21)]
 		public System.Int32 camr
 		{
@@ -152,7 +152,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(2093397497)]
-		[EbxFieldMeta((ushort)16627, 68u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 68u, null, false, 0)]
 		[FieldIndex(3)]
 		public System.Int32 gmod
 		{
@@ -167,7 +167,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(81874083)]
-		[EbxFieldMeta((ushort)16627, 72u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 72u, null, false, 0)]
 		[FieldIndex(14)]
 		public System.Int32 ctra
 		{
@@ -182,7 +182,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1967525019)]
-		[EbxFieldMeta((ushort)16627, 76u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 76u, null, false, 0)]
 		[FieldIndex(17)]
 		public System.Int32 gcst
 		{
@@ -197,7 +197,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1375856608)]
-		[EbxFieldMeta((ushort)16627, 80u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 80u, null, false, 0)]
 		[FieldIndex(20)]
 		public System.Int32 dtod
 		{
@@ -212,7 +212,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(127927445)]
-		[EbxFieldMeta((ushort)16627, 84u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 84u, null, false, 0)]
 		[FieldIndex(8)]
 		public System.Int32 afid
 		{
@@ -227,7 +227,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1160903738)]
-		[EbxFieldMeta((ushort)16627, 88u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 88u, null, false, 0)]
 		[FieldIndex(13)]
 		public System.Int32 ctrh
 		{
@@ -242,7 +242,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-627945184)]
-		[EbxFieldMeta((ushort)16627, 92u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 92u, null, false, 0)]
 		[FieldIndex(12)]
 		public System.Int32 hlen
 		{
@@ -261,7 +261,7 @@ namespace Sdk.Ebx
 		/// apart in the layout.
 		/// </summary>
 		[Hash(1878467447)]
-		[EbxFieldMeta((ushort)16627, 96u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 96u, null, false, 0)]
 		[FieldIndex(6)]
 		public System.Int32 away
 		{
@@ -276,7 +276,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1278011071)]
-		[EbxFieldMeta((ushort)16627, 100u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 100u, null, false, 0)]
 		[FieldIndex(9)]
 		public System.Int32 favt
 		{
@@ -291,7 +291,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1264468929)]
-		[EbxFieldMeta((ushort)16627, 104u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 104u, null, false, 0)]
 		[FieldIndex(19)]
 		public System.Int32 ftod
 		{
@@ -306,7 +306,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(118317637)]
-		[EbxFieldMeta((ushort)16627, 108u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 108u, null, false, 0)]
 		[FieldIndex(18)]
 		public System.Int32 gpat
 		{
@@ -321,7 +321,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1102735957)]
-		[EbxFieldMeta((ushort)16627, 112u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 112u, null, false, 0)]
 		[FieldIndex(7)]
 		public System.Int32 hfid
 		{
@@ -336,7 +336,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(944198408)]
-		[EbxFieldMeta((ushort)16627, 116u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 116u, null, false, 0)]
 		[FieldIndex(10)]
 		public System.Int32 stad
 		{
@@ -351,7 +351,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1982193484)]
-		[EbxFieldMeta((ushort)16627, 120u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 120u, null, false, 0)]
 		[FieldIndex(15)]
 		public System.Int32 kith
 		{

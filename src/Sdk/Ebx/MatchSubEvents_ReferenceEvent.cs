@@ -6,7 +6,7 @@ namespace Sdk.Ebx
 	/// Telemetry event record. Its 11 Int32 fields occupy offsets 40 to 80 in 4-byte steps, and its
 	/// FieldIndex values run from 3 to 13.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)72, "TORMETROGameShared")]
+	[EbxClassMeta(49, 8, 72, "TORMETROGameShared")]
 	[Guid("c173b6e9-36b1-d29d-4dbb-1b10b99ec540")]
 	[Hash(2084899383)]
 	public class MatchSubEvents_ReferenceEvent : TelemetrySdk3Event
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
 		protected System.Int32 _s2in;
 
 		[Hash(-1575217347)]
-		[EbxFieldMeta((ushort)16627, 40u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 40u, null, false, 0)]
 		[FieldIndex(7)]
 		public System.Int32 s1ou
 		{
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
 		/// side (index 3) and team (index 4) come before all of the s-prefixed fields by index.
 		/// </summary>
 		[Hash(110051292)]
-		[EbxFieldMeta((ushort)16627, 44u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 44u, null, false, 0)]
 		[FieldIndex(3)]
 		public System.Int32 side
 		{
@@ -62,7 +62,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(932584370)]
-		[EbxFieldMeta((ushort)16627, 48u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 48u, null, false, 0)]
 		[FieldIndex(12)]
 		public System.Int32 s3in
 		{
@@ -77,7 +77,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(895570229)]
-		[EbxFieldMeta((ushort)16627, 52u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 52u, null, false, 0)]
 		[FieldIndex(8)]
 		public System.Int32 s2tm
 		{
@@ -92,7 +92,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(396799313)]
-		[EbxFieldMeta((ushort)16627, 56u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 56u, null, false, 0)]
 		[FieldIndex(4)]
 		public System.Int32 team
 		{
@@ -107,7 +107,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-180408388)]
-		[EbxFieldMeta((ushort)16627, 60u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 60u, null, false, 0)]
 		[FieldIndex(11)]
 		public System.Int32 s3tm
 		{
@@ -122,7 +122,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(2021979015)]
-		[EbxFieldMeta((ushort)16627, 64u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 64u, null, false, 0)]
 		[FieldIndex(13)]
 		public System.Int32 s3ou
 		{
@@ -137,7 +137,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(2133899702)]
-		[EbxFieldMeta((ushort)16627, 68u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 68u, null, false, 0)]
 		[FieldIndex(10)]
 		public System.Int32 s2ou
 		{
@@ -152,7 +152,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1039414431)]
-		[EbxFieldMeta((ushort)16627, 72u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 72u, null, false, 0)]
 		[FieldIndex(5)]
 		public System.Int32 s1tm
 		{
@@ -167,7 +167,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(239028203)]
-		[EbxFieldMeta((ushort)16627, 76u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 76u, null, false, 0)]
 		[FieldIndex(6)]
 		public System.Int32 s1in
 		{
@@ -182,7 +182,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(473882357)]
-		[EbxFieldMeta((ushort)16627, 80u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 80u, null, false, 0)]
 		[FieldIndex(9)]
 		public System.Int32 s2in
 		{

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 /// The values in the class and field attributes tie these properties to the stored layout, so keep
 /// them as they are when editing.
 /// </summary>
-[EbxClassMetaAttribute((ushort)0x30, (byte)8, (ushort)0x10, "Debris")]
+[EbxClassMetaAttribute(0x30, 8, 0x10, "Debris")]
 [GuidAttribute("78ff1a23-216d-5858-1ebd-ad73381a08b2")]
 [TypeInfoGuidAttribute("5858216d-bd1e-73ad-381a-08b2f53fb1a6")]
 [HashAttribute(53223796)]
@@ -18,12 +18,12 @@ public class MaterialRelationDebrisData : PhysicsPropertyRelationPropertyData
     /// first field.
     /// </summary>
     [HashAttribute(-984275480)]
-    [EbxFieldMetaAttribute((ushort)0x4133, 24, null, false, (ushort)0x0)]
+    [EbxFieldMetaAttribute(0x4133, 24, null, false, 0x0)]
     [FieldIndex(0)]
     public float DebrisSpawnDefaultImpulse { get => _DebrisSpawnDefaultImpulse; set => _DebrisSpawnDefaultImpulse = value; }
 
     [HashAttribute(-217333513)]
-    [EbxFieldMetaAttribute((ushort)0x4133, 28, null, false, (ushort)0x0)]
+    [EbxFieldMetaAttribute(0x4133, 28, null, false, 0x0)]
     [FieldIndex(1)]
     public float DebrisSpawnImpulseMultiplier { get => _DebrisSpawnImpulseMultiplier; set => _DebrisSpawnImpulseMultiplier = value; }
 }

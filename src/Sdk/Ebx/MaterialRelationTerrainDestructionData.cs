@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 /// This is the only PointerRef in these files with no target type, so any asset type can be
 /// referenced here.
 /// </summary>
-[EbxClassMetaAttribute((ushort)0x30, (byte)8, (ushort)0x10, "GameplaySim")]
+[EbxClassMetaAttribute(0x30, 8, 0x10, "GameplaySim")]
 [GuidAttribute("98456a18-9f45-b8db-283d-09b6acac5c08")]
 [TypeInfoGuidAttribute("b8db9f45-3d28-b609-acac-5c088c71b403")]
 [HashAttribute(1431050334)]
@@ -12,7 +12,7 @@ public class MaterialRelationTerrainDestructionData : PhysicsPropertyRelationPro
     protected PointerRef _DynamicDecalTemplate;
 
     [HashAttribute(-194752502)]
-    [EbxFieldMetaAttribute((ushort)0x31, 24, null, false, (ushort)0x0)]
+    [EbxFieldMetaAttribute(0x31, 24, null, false, 0x0)]
     [FieldIndex(0)]
     public PointerRef DynamicDecalTemplate { get => _DynamicDecalTemplate; set => _DynamicDecalTemplate = value; }
 }

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 /// Four effect references at 24, 32, 40 and 48 match the 0x18 value, which is larger than the 0x10
 /// of the single-field relation types.
 /// </summary>
-[EbxClassMetaAttribute((ushort)0x30, (byte)8, (ushort)0x18, "GameplaySim")]
+[EbxClassMetaAttribute(0x30, 8, 0x18, "GameplaySim")]
 [GuidAttribute("e6c963d3-bebd-d4f5-3175-be427a2d2afc")]
 [TypeInfoGuidAttribute("d4f5bebd-7531-42be-7a2d-2afc6c41dc9e")]
 [HashAttribute(1431059881)]
@@ -19,22 +19,22 @@ public class MaterialRelationVehicleData : PhysicsMaterialRelationPropertyData
     /// WheelEffect take 0 to 2.
     /// </summary>
     [HashAttribute(1738079610)]
-    [EbxFieldMetaAttribute((ushort)0x31, 24, typeof(EffectBlueprint), false, (ushort)0x0)]
+    [EbxFieldMetaAttribute(0x31, 24, typeof(EffectBlueprint), false, 0x0)]
     [FieldIndex(3)]
     public PointerRef GroundEffect { get => _GroundEffect; set => _GroundEffect = value; }
 
     [HashAttribute(815660481)]
-    [EbxFieldMetaAttribute((ushort)0x31, 32, typeof(EffectBlueprint), false, (ushort)0x0)]
+    [EbxFieldMetaAttribute(0x31, 32, typeof(EffectBlueprint), false, 0x0)]
     [FieldIndex(0)]
     public PointerRef ChassiEffect { get => _ChassiEffect; set => _ChassiEffect = value; }
 
     [HashAttribute(-220671248)]
-    [EbxFieldMetaAttribute((ushort)0x31, 40, typeof(EffectBlueprint), false, (ushort)0x0)]
+    [EbxFieldMetaAttribute(0x31, 40, typeof(EffectBlueprint), false, 0x0)]
     [FieldIndex(1)]
     public PointerRef TrackEffect { get => _TrackEffect; set => _TrackEffect = value; }
 
     [HashAttribute(-2133555547)]
-    [EbxFieldMetaAttribute((ushort)0x31, 48, typeof(EffectBlueprint), false, (ushort)0x0)]
+    [EbxFieldMetaAttribute(0x31, 48, typeof(EffectBlueprint), false, 0x0)]
     [FieldIndex(2)]
     public PointerRef WheelEffect { get => _WheelEffect; set => _WheelEffect = value; }
 }

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 /// The colours take 32 bytes each, at 0 and 32, followed by the enum at 64 and the two one-byte
 /// fields at 68 and 69.
 /// </summary>
-[EbxClassMetaAttribute((ushort)0x4020, (byte)16, (ushort)0x50, "TormetroPhysicsShared")]
+[EbxClassMetaAttribute(0x4020, 16, 0x50, "TormetroPhysicsShared")]
 [GuidAttribute("db0e6c7f-b0d8-780a-f308-8e02bd210ab2")]
 [TypeInfoGuidAttribute("780ab0d8-08f3-028e-bd21-0ab29ddd4ad9")]
 [HashAttribute(-1692918001)]
@@ -18,27 +18,27 @@ public class MaterialRenderSettings {
     protected MaterialColor _TriangleColor = new MaterialColor();
 
     [HashAttribute(72599632)]
-    [EbxFieldMetaAttribute((ushort)0x20, 0, null, false, (ushort)0x0)]
+    [EbxFieldMetaAttribute(0x20, 0, null, false, 0x0)]
     [FieldIndex(3)]
     public MaterialColor PrimitiveColor { get => _PrimitiveColor; set => _PrimitiveColor = value; }
 
     [HashAttribute(-811584367)]
-    [EbxFieldMetaAttribute((ushort)0x20, 32, null, false, (ushort)0x0)]
+    [EbxFieldMetaAttribute(0x20, 32, null, false, 0x0)]
     [FieldIndex(2)]
     public MaterialColor TriangleColor { get => _TriangleColor; set => _TriangleColor = value; }
 
     [HashAttribute(631174267)]
-    [EbxFieldMetaAttribute((ushort)0x4085, 64, null, false, (ushort)0x0)]
+    [EbxFieldMetaAttribute(0x4085, 64, null, false, 0x0)]
     [FieldIndex(0)]
     public TormetroPhysicsCollisionType Material { get => _Material; set => _Material = value; }
 
     [HashAttribute(176214396)]
-    [EbxFieldMetaAttribute((ushort)0x40C3, 68, null, false, (ushort)0x0)]
+    [EbxFieldMetaAttribute(0x40C3, 68, null, false, 0x0)]
     [FieldIndex(4)]
     public byte FilterAlpha { get => _FilterAlpha; set => _FilterAlpha = value; }
 
     [HashAttribute(569527357)]
-    [EbxFieldMetaAttribute((ushort)0x40A3, 69, null, false, (ushort)0x0)]
+    [EbxFieldMetaAttribute(0x40A3, 69, null, false, 0x0)]
     [FieldIndex(1)]
     public bool Render { get => _Render; set => _Render = value; }
 

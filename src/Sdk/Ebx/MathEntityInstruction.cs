@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// This is a value-like record with offsets starting at 0, unlike the asset classes that start
     /// at 24. Equality and hashing compare all four fields.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)0x4020, (byte)4, (ushort)0x10, "Entity")]
+    [EbxClassMetaAttribute(0x4020, 4, 0x10, "Entity")]
     [GuidAttribute("d72655d8-203b-d721-015a-37c94b959de1")]
     [TypeInfoGuidAttribute("d721203b-5a01-c937-4b95-9de119763ecb")]
     [HashAttribute(-258771131)]
@@ -15,22 +15,22 @@ namespace Sdk.Ebx {
         protected int _Param1;
 
         [HashAttribute(-1287336112)]
-        [EbxFieldMetaAttribute((ushort)0x40F3, 0, null, false, (ushort)0x0)]
+        [EbxFieldMetaAttribute(0x40F3, 0, null, false, 0x0)]
         [FieldIndex(3)]
         public int Param2 { get => _Param2; set => _Param2 = value; }
 
         [HashAttribute(915080381)]
-        [EbxFieldMetaAttribute((ushort)0x4085, 4, null, false, (ushort)0x0)]
+        [EbxFieldMetaAttribute(0x4085, 4, null, false, 0x0)]
         [FieldIndex(0)]
         public MathOpCode Code { get => _Code; set => _Code = value; }
 
         [HashAttribute(-2045679269)]
-        [EbxFieldMetaAttribute((ushort)0x40F3, 8, null, false, (ushort)0x0)]
+        [EbxFieldMetaAttribute(0x40F3, 8, null, false, 0x0)]
         [FieldIndex(1)]
         public int Result { get => _Result; set => _Result = value; }
 
         [HashAttribute(-326108930)]
-        [EbxFieldMetaAttribute((ushort)0x40F3, 12, null, false, (ushort)0x0)]
+        [EbxFieldMetaAttribute(0x40F3, 12, null, false, 0x0)]
         [FieldIndex(2)]
         public int Param1 { get => _Param1; set => _Param1 = value; }
 

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
 	[HashAttribute(765331382)]
 	public class MaxDistFromLOSNodeData : FootballAttributeNodeData
 	{
-		[EbxFieldMetaAttribute(24709, 80u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 80u, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		[HashAttribute(2065448924)]
 		public BtReadWrite ReadWrite
@@ -24,7 +24,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Unlike the other InputValue fields, this one is stored as a float, type code 24883.
 		/// </summary>
-		[EbxFieldMetaAttribute(24883, 84u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 84u, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		[HashAttribute(-504691492)]
 		public float InputValue

@@ -12,7 +12,7 @@ namespace Sdk.Ebx
 		/// Type code 68 with the array flag set marks a list; element type code 34 matches the
 		/// value-type class code in the meta above.
 		/// </summary>
-		[EbxFieldMetaAttribute(68, 0u, typeof(CurrentResistance), true, (ushort)34)]
+		[EbxFieldMetaAttribute(68, 0u, typeof(CurrentResistance), true, 34)]
 		[FieldIndexAttribute(0)]
 		[HashAttribute(-361747653)]
 		public List<CurrentResistance> MaxResistances

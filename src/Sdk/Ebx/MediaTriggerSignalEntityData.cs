@@ -9,7 +9,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Type code 8307 marks a CString, also used as the element code for CString lists.
 		/// </summary>
-		[EbxFieldMetaAttribute(8307, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8307, 32u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		[HashAttribute(-457593587)]
 		public CString SignalName
@@ -24,7 +24,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(24709, 40u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 40u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		[HashAttribute(-110903935)]
 		public MediaTriggerType MediaType

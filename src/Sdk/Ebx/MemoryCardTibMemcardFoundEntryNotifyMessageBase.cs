@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Empty marker type; only the class metadata, guid and hash attributes set it apart from its
     /// siblings.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)255, (ushort)0, "FootballShared")]
+    [EbxClassMeta(16418, 255, 0, "FootballShared")]
     [GuidAttribute("a8d81c83-434f-821d-e965-7005a99de43b")]
     [HashAttribute(-849249723)]
     public class MemoryCardTibMemcardFoundEntryNotifyMessageBase {

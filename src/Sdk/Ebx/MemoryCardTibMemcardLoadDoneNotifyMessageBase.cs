@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Empty marker type; the loader tells it apart from the others by its guid and hash alone.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)255, (ushort)0, "FootballShared")]
+    [EbxClassMeta(16418, 255, 0, "FootballShared")]
     [GuidAttribute("8c518dca-4365-a9dc-818f-528112ba48f9")]
     [HashAttribute(642402807)]
     public class MemoryCardTibMemcardLoadDoneNotifyMessageBase {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Empty marker type with no fields, so its identity rests entirely on the guid and hash
     /// attributes.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)255, (ushort)0, "FootballShared")]
+    [EbxClassMeta(16418, 255, 0, "FootballShared")]
     [GuidAttribute("48aab228-8d61-e533-0834-4ea1974034b0")]
     [HashAttribute(-184722729)]
     public class MemoryCardTibMemcardSaveCheckDoneNotifyMessageBase {

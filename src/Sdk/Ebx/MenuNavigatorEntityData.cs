@@ -11,7 +11,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Array of CString elements, type code 8307; the list starts empty rather than null.
 		/// </summary>
-		[EbxFieldMetaAttribute(68, 32u, null, true, (ushort)8307)]
+		[EbxFieldMetaAttribute(68, 32u, null, true, 8307)]
 		[FieldIndexAttribute(1)]
 		[HashAttribute(-784298130)]
 		public List<CString> Elements
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
 		/// DefaultIndex and NumActiveElements are plain ints; nothing here checks them against the
 		/// Elements count.
 		/// </summary>
-		[EbxFieldMetaAttribute(24819, 40u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24819, 40u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		[HashAttribute(-1593496852)]
 		public int DefaultIndex
@@ -45,7 +45,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(24819, 44u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24819, 44u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		[HashAttribute(-508301368)]
 		public int NumActiveElements
@@ -60,7 +60,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(24739, 48u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24739, 48u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		[HashAttribute(1569384910)]
 		public bool EnableWrapping

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
 /// <summary>
 /// Two reference arrays after the Asset base, at offsets 32 and 40.
 /// </summary>
-[EbxClassMeta((ushort)48, (byte)8, (ushort)24, "MeshBase"), Guid("7f4e43e4-8b5c-3ed3-b27b-03aa2779abe4"), TypeInfoGuid("3ed38b5c-7bb2-aa03-2779-abe4a8e46213"), Hash(-1142022176)]
+[EbxClassMeta(48, 8, 24, "MeshBase"), Guid("7f4e43e4-8b5c-3ed3-b27b-03aa2779abe4"), TypeInfoGuid("3ed38b5c-7bb2-aa03-2779-abe4a8e46213"), Hash(-1142022176)]
 public class MeshBaseAsset : Asset
 {
     protected List<PointerRef> _MeshPipelineExtensions = new List<PointerRef>();
@@ -16,13 +16,13 @@ public class MeshBaseAsset : Asset
     /// Settings and runtime data are separate lists with separate element types; nothing here keeps
     /// them in step.
     /// </summary>
-    [EbxFieldMeta((ushort)68, 32U, typeof(MeshPipelineExtensionSettings), true, (ushort)48), Hash(1079562431), FieldIndex(1)]
+    [EbxFieldMeta(68, 32U, typeof(MeshPipelineExtensionSettings), true, 48), Hash(1079562431), FieldIndex(1)]
     public List<PointerRef> MeshPipelineExtensions 
     { 
         get => _MeshPipelineExtensions;
         set => _MeshPipelineExtensions = value;
     }
-    [EbxFieldMeta((ushort)68, 40U, typeof(MeshPipelineExtensionRuntimeData), true, (ushort)48), Hash(1436684798), FieldIndex(2)]
+    [EbxFieldMeta(68, 40U, typeof(MeshPipelineExtensionRuntimeData), true, 48), Hash(1436684798), FieldIndex(2)]
     public List<PointerRef> MeshPipelineExtensionsRuntimeData 
     { 
         get => _MeshPipelineExtensionsRuntimeData;

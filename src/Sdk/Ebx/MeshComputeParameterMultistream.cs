@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)24, "MetaMorphShared")]
+    [EbxClassMeta(49, 8, 24, "MetaMorphShared")]
     [GuidAttribute("af5f24e2-b8d0-0898-2fbb-b08731e17767")]
     [HashAttribute(-606711831)]
     public class MeshComputeParameterMultistream : MeshComputeParameter {
@@ -15,12 +15,12 @@ namespace Sdk.Ebx {
         /// within the hierarchy.
         /// </summary>
         [HashAttribute(1790985824)]
-        [EbxFieldMetaAttribute((ushort)24835, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 32u, null, false, 0)]
         [FieldIndex(2)]
         public uint MultistreamId { get { return _MultistreamId; } set { _MultistreamId = value; } }
 
         [HashAttribute(1346410728)]
-        [EbxFieldMetaAttribute((ushort)24835, 36u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 36u, null, false, 0)]
         [FieldIndex(3)]
         public uint BlendId { get { return _BlendId; } set { _BlendId = value; } }
         /// <summary>

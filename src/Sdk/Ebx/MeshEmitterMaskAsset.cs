@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Adds a single resource reference at offset 32 to the base asset, giving a total size of 24
     /// according to the class metadata.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "Emitter")]
+    [EbxClassMetaAttribute(49, 8, 24, "Emitter")]
     [GuidAttribute("ec529d89-f5ff-7003-bbbc-40c8abf30248")]
     [HashAttribute(-285827639)]
     public class MeshEmitterMaskAsset : MeshEmitterMaskBaseAsset {
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         /// reference to that resource type.
         /// </summary>
         [HashAttribute(1254226755)]
-        [EbxFieldMetaAttribute((ushort)371, 32u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(371, 32u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public ResourceRef MeshEmitterMaskResource {
             get {

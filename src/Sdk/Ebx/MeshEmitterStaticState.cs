@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Layout: pointer at 0, a one-byte flag at 8, and the handle at 12.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "ExampleGameplayShared")]
+    [EbxClassMetaAttribute(34, 8, 8, "ExampleGameplayShared")]
     [GuidAttribute("21ab5935-1b51-9c62-7d22-d7cf45805ce6")]
     [HashAttribute(748401116)]
     public class MeshEmitterStaticState {
@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
         protected TransformSpaceHandle _TransformSpace = new TransformSpaceHandle();
 
         [HashAttribute(1734978611)]
-        [EbxFieldMetaAttribute((ushort)49, 0u, typeof(MeshEmitterBaseAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 0u, typeof(MeshEmitterBaseAsset), false, 0)]
         [FieldIndexAttribute(0)]
         public PointerRef MeshEmitter {
             get {
@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)16579, 8u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16579, 8u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public byte FieldFlagChanged0 {
             get {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(55499087)]
-        [EbxFieldMetaAttribute((ushort)34, 12u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 12u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public TransformSpaceHandle TransformSpace {
             get {

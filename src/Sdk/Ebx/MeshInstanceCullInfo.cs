@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// A 32-byte block: bboxMin occupies 0 to 11, isSkinned 12, bboxMax 16 to 27, and pad 28.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)32, "WorldRender")]
+    [EbxClassMetaAttribute(16418, 16, 32, "WorldRender")]
     [GuidAttribute("5888f255-95c3-6482-24e6-190ed9ff1a65")]
     [HashAttribute(-1995877105)]
     public class MeshInstanceCullInfo {
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         protected float _pad;
 
         [HashAttribute(2019658496)]
-        [EbxFieldMetaAttribute((ushort)16418, 0u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 0u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public Float3 bboxMin {
             get {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-720793387)]
-        [EbxFieldMetaAttribute((ushort)16418, 12u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 12u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public HlslBool isSkinned {
             get {
@@ -40,7 +40,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-385945467)]
-        [EbxFieldMetaAttribute((ushort)16418, 16u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 16u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public Float3 bboxMax {
             get {
@@ -56,7 +56,7 @@ namespace Sdk.Ebx {
         /// GetHashCode.
         /// </summary>
         [HashAttribute(-21426173)]
-        [EbxFieldMetaAttribute((ushort)16691, 28u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 28u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public float pad {
             get {

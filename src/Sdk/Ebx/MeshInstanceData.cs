@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// A 16-byte block: visibleViews occupies 0 to 7, packedRenderFlags 8, and
     /// packedPermutationSubset 12.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)16, "WorldRender")]
+    [EbxClassMetaAttribute(16418, 16, 16, "WorldRender")]
     [GuidAttribute("8e487504-62f9-658a-5803-639628517160")]
     [HashAttribute(221136433)]
     public class MeshInstanceData {
@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
         protected uint _packedPermutationSubset;
 
         [HashAttribute(2142476761)]
-        [EbxFieldMetaAttribute((ushort)16418, 0u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 0u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public Uint2 visibleViews {
             get {
@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1246778955)]
-        [EbxFieldMetaAttribute((ushort)16643, 8u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 8u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public uint packedRenderFlags {
             get {
@@ -36,7 +36,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1923704391)]
-        [EbxFieldMetaAttribute((ushort)16643, 12u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 12u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public uint packedPermutationSubset {
             get {

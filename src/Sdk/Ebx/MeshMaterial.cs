@@ -20,7 +20,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[Hash(-1983537587)]
 		[EbxFieldMeta(32, 24, null, false, 0)]
-		[FieldIndex((ushort)0)]
+		[FieldIndex(0)]
 		public SurfaceShaderInstanceDataStruct Shader { get { return _Shader; } set { _Shader = value; } }
 		
 		/// <summary>
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[Hash(-725374897)]
 		[EbxFieldMeta(68, 80, typeof(MeshMaterialTag), true, 16416)]
-		[FieldIndex((ushort)1)]
+		[FieldIndex(1)]
 		public global::System.Collections.Generic.List<MeshMaterialTag> RuntimeTags { get { return _RuntimeTags; } set { _RuntimeTags = value; } }
 		
 		/// <summary>
@@ -38,22 +38,22 @@ namespace Sdk.Ebx
 		/// </summary>
 		[Hash(1335987410)]
 		[EbxFieldMeta(49, 88, typeof(global::Sdk.Ebx.TextureBaseAsset), false, 0)]
-		[FieldIndex((ushort)16)]
+		[FieldIndex(16)]
 		public PointerRef TextureSpaceAnchorDistanceTexture { get { return _TextureSpaceAnchorDistanceTexture; } set { _TextureSpaceAnchorDistanceTexture = value; } }
 		
 		[Hash(1499271319)]
 		[EbxFieldMeta(49, 96, typeof(global::Sdk.Ebx.TextureBaseAsset), false, 0)]
-		[FieldIndex((ushort)17)]
+		[FieldIndex(17)]
 		public PointerRef TextureSpacePenetrationDistanceTexture { get { return _TextureSpacePenetrationDistanceTexture; } set { _TextureSpacePenetrationDistanceTexture = value; } }
 		
 		[Hash(-1646708231)]
 		[EbxFieldMeta(49, 104, typeof(global::Sdk.Ebx.TextureBaseAsset), false, 0)]
-		[FieldIndex((ushort)15)]
+		[FieldIndex(15)]
 		public PointerRef TextureSpaceReferenceTexture { get { return _TextureSpaceReferenceTexture; } set { _TextureSpaceReferenceTexture = value; } }
 		
 		[Hash(1666307089)]
 		[EbxFieldMeta(49, 112, typeof(global::Sdk.Ebx.TextureBaseAsset), false, 0)]
-		[FieldIndex((ushort)8)]
+		[FieldIndex(8)]
 		public PointerRef DisplacementMap { get { return _DisplacementMap; } set { _DisplacementMap = value; } }
 		
 		/// <summary>
@@ -61,72 +61,72 @@ namespace Sdk.Ebx
 		/// </summary>
 		[Hash(-1134047606)]
 		[EbxFieldMeta(16691, 120, null, false, 0)]
-		[FieldIndex((ushort)6)]
+		[FieldIndex(6)]
 		public float BackFaceCullEpsilon { get { return _BackFaceCullEpsilon; } set { _BackFaceCullEpsilon = value; } }
 		
 		[Hash(706084191)]
 		[EbxFieldMeta(16517, 124, null, false, 0)]
-		[FieldIndex((ushort)3)]
+		[FieldIndex(3)]
 		public global::Sdk.Ebx.ShaderTessellationType TessellationType { get { return _TessellationType; } set { _TessellationType = value; } }
 		
 		[Hash(-786864310)]
 		[EbxFieldMeta(16691, 128, null, false, 0)]
-		[FieldIndex((ushort)10)]
+		[FieldIndex(10)]
 		public float DisplacementBias { get { return _DisplacementBias; } set { _DisplacementBias = value; } }
 		
 		[Hash(-2139460805)]
 		[EbxFieldMeta(16691, 132, null, false, 0)]
-		[FieldIndex((ushort)9)]
+		[FieldIndex(9)]
 		public float DisplacementScale { get { return _DisplacementScale; } set { _DisplacementScale = value; } }
 		
 		[Hash(-703578181)]
 		[EbxFieldMeta(16643, 136, null, false, 0)]
-		[FieldIndex((ushort)12)]
+		[FieldIndex(12)]
 		public uint DisplacementMapTexCoord { get { return _DisplacementMapTexCoord; } set { _DisplacementMapTexCoord = value; } }
 		
 		[Hash(796403492)]
 		[EbxFieldMeta(16691, 140, null, false, 0)]
-		[FieldIndex((ushort)23)]
+		[FieldIndex(23)]
 		public float TextureSpaceAerodynamicEffectScale { get { return _TextureSpaceAerodynamicEffectScale; } set { _TextureSpaceAerodynamicEffectScale = value; } }
 		
 		[Hash(1282412680)]
 		[EbxFieldMeta(16691, 144, null, false, 0)]
-		[FieldIndex((ushort)21)]
+		[FieldIndex(21)]
 		public float TextureSpacePenetrationDistance { get { return _TextureSpacePenetrationDistance; } set { _TextureSpacePenetrationDistance = value; } }
 		
 		[Hash(1023802747)]
 		[EbxFieldMeta(16691, 148, null, false, 0)]
-		[FieldIndex((ushort)22)]
+		[FieldIndex(22)]
 		public float TextureSpacePenetrationFactor { get { return _TextureSpacePenetrationFactor; } set { _TextureSpacePenetrationFactor = value; } }
 		
 		[Hash(-1165902861)]
 		[EbxFieldMeta(16691, 152, null, false, 0)]
-		[FieldIndex((ushort)20)]
+		[FieldIndex(20)]
 		public float TextureSpaceAnchorSpring { get { return _TextureSpaceAnchorSpring; } set { _TextureSpaceAnchorSpring = value; } }
 		
 		[Hash(2012817787)]
 		[EbxFieldMeta(16691, 156, null, false, 0)]
-		[FieldIndex((ushort)4)]
+		[FieldIndex(4)]
 		public float TessellationTriangleSize { get { return _TessellationTriangleSize; } set { _TessellationTriangleSize = value; } }
 		
 		[Hash(1509958705)]
 		[EbxFieldMeta(16691, 160, null, false, 0)]
-		[FieldIndex((ushort)7)]
+		[FieldIndex(7)]
 		public float ShapeFactor { get { return _ShapeFactor; } set { _ShapeFactor = value; } }
 		
 		[Hash(1291783587)]
 		[EbxFieldMeta(16691, 164, null, false, 0)]
-		[FieldIndex((ushort)19)]
+		[FieldIndex(19)]
 		public float TextureSpaceAnchorDistanceMultiplier { get { return _TextureSpaceAnchorDistanceMultiplier; } set { _TextureSpaceAnchorDistanceMultiplier = value; } }
 		
 		[Hash(1094856796)]
 		[EbxFieldMeta(16643, 168, null, false, 0)]
-		[FieldIndex((ushort)18)]
+		[FieldIndex(18)]
 		public uint TextureSpaceNumIterations { get { return _TextureSpaceNumIterations; } set { _TextureSpaceNumIterations = value; } }
 		
 		[Hash(-1506430297)]
 		[EbxFieldMeta(16691, 172, null, false, 0)]
-		[FieldIndex((ushort)5)]
+		[FieldIndex(5)]
 		public float TessellationMaxDistance { get { return _TessellationMaxDistance; } set { _TessellationMaxDistance = value; } }
 		
 		/// <summary>
@@ -134,22 +134,22 @@ namespace Sdk.Ebx
 		/// </summary>
 		[Hash(1567430661)]
 		[EbxFieldMeta(16547, 176, null, false, 0)]
-		[FieldIndex((ushort)2)]
+		[FieldIndex(2)]
 		public bool CastShadow { get { return _CastShadow; } set { _CastShadow = value; } }
 		
 		[Hash(-1498462751)]
 		[EbxFieldMeta(16547, 177, null, false, 0)]
-		[FieldIndex((ushort)13)]
+		[FieldIndex(13)]
 		public bool DisplacementObjectScale { get { return _DisplacementObjectScale; } set { _DisplacementObjectScale = value; } }
 		
 		[Hash(869997691)]
 		[EbxFieldMeta(16547, 178, null, false, 0)]
-		[FieldIndex((ushort)11)]
+		[FieldIndex(11)]
 		public bool SmoothEdgeVertices { get { return _SmoothEdgeVertices; } set { _SmoothEdgeVertices = value; } }
 		
 		[Hash(-749099313)]
 		[EbxFieldMeta(16547, 179, null, false, 0)]
-		[FieldIndex((ushort)14)]
+		[FieldIndex(14)]
 		public bool TextureSpaceRenderingEnabled { get { return _TextureSpaceRenderingEnabled; } set { _TextureSpaceRenderingEnabled = value; } }
 		#endregion
 		

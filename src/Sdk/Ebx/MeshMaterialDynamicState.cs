@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// DynamicMaterials occupies offsets 0 to 15 and the flag byte sits at 16.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "Appearance")]
+    [EbxClassMetaAttribute(34, 8, 16, "Appearance")]
     [GuidAttribute("ea615a40-abe7-6f76-e0e7-3390c5f2d775")]
     [HashAttribute(891888301)]
     public class MeshMaterialDynamicState {
@@ -10,7 +10,7 @@ namespace Sdk.Ebx {
         protected byte _FieldFlagChanged0;
 
         [HashAttribute(1147697825)]
-        [EbxFieldMetaAttribute((ushort)34, 0u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 0u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public MeshVariationMaterialData DynamicMaterials {
             get {
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)16579, 16u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16579, 16u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public byte FieldFlagChanged0 {
             get {

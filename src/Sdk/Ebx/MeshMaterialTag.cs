@@ -13,7 +13,7 @@ namespace Sdk.Ebx
 		
 		[Hash(-351179651)]
 		[EbxFieldMeta(16675, 0, null, false, 0)]
-		[FieldIndex((ushort)0)]
+		[FieldIndex(0)]
 		public ulong Hash { get { return _Hash; } set { _Hash = value; } }
 		#endregion
 		

@@ -14,12 +14,12 @@ namespace Sdk.Ebx
 		
 		[Hash(-638242945)]
 		[EbxFieldMeta(49, 32, typeof(global::Sdk.Ebx.MeshBaseAsset), false, 0)]
-		[FieldIndex((ushort)1)]
+		[FieldIndex(1)]
 		public PointerRef Mesh { get { return _Mesh; } set { _Mesh = value; } }
 		
 		[Hash(1006203450)]
 		[EbxFieldMeta(49, 40, typeof(global::Sdk.Ebx.MeshPipelineExtensionSettings), false, 0)]
-		[FieldIndex((ushort)2)]
+		[FieldIndex(2)]
 		public PointerRef Settings { get { return _Settings; } set { _Settings = value; } }
 		#endregion
 		

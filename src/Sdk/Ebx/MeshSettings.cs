@@ -6,7 +6,7 @@ namespace Sdk.Ebx
 	/// Fields are declared in byte-offset order (32 to 115), not in FieldIndex order; the
 	/// FieldIndex attribute, not declaration order, carries the serialized field order.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)96, "Render")]
+	[EbxClassMeta(49, 8, 96, "Render")]
 	[Guid("0414fae5-7ac1-d056-f43d-b01bb3e8ff3a")]
 	[Hash(1980497434)]
 	public class MeshSettings : Sdk.Ebx.SystemSettings
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 		/// The two name strings sit at offsets 32 and 40, eight bytes apart, yet this one has
 		/// FieldIndex 2 and the shader name has FieldIndex 1.
 		/// </summary>
-		[EbxFieldMeta((ushort)0x0073, 32, null, false, (ushort)0x0000)]
+		[EbxFieldMeta(0x0073, 32, null, false, 0x0000)]
 		[FieldIndex(2)]
 		[Hash(-1844605249)]
 		public CString OverrideShadersMeshName
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
 			}
 		}
 		protected CString _OverrideShadersShaderName;
-		[EbxFieldMeta((ushort)0x0073, 40, null, false, (ushort)0x0000)]
+		[EbxFieldMeta(0x0073, 40, null, false, 0x0000)]
 		[FieldIndex(1)]
 		[Hash(-1788858665)]
 		public CString OverrideShadersShaderName
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
 		/// Four-byte floats pack from offset 48: 48, 52, 56, 60. Moving one changes every later
 		/// offset in this run.
 		/// </summary>
-		[EbxFieldMeta((ushort)0x4133, 48, null, false, (ushort)0x0000)]
+		[EbxFieldMeta(0x4133, 48, null, false, 0x0000)]
 		[FieldIndex(16)]
 		[Hash(-362700826)]
 		public float TessellationForceTessellationFactor
@@ -65,7 +65,7 @@ namespace Sdk.Ebx
 			}
 		}
 		protected float _TessellationMaxDistanceScale;
-		[EbxFieldMeta((ushort)0x4133, 52, null, false, (ushort)0x0000)]
+		[EbxFieldMeta(0x4133, 52, null, false, 0x0000)]
 		[FieldIndex(19)]
 		[Hash(1130012474)]
 		public float TessellationMaxDistanceScale
@@ -80,7 +80,7 @@ namespace Sdk.Ebx
 			}
 		}
 		protected float _TessellationMaxDistance;
-		[EbxFieldMeta((ushort)0x4133, 56, null, false, (ushort)0x0000)]
+		[EbxFieldMeta(0x4133, 56, null, false, 0x0000)]
 		[FieldIndex(17)]
 		[Hash(-1506430297)]
 		public float TessellationMaxDistance
@@ -95,7 +95,7 @@ namespace Sdk.Ebx
 			}
 		}
 		protected float _TessellationMaxDistanceFade;
-		[EbxFieldMeta((ushort)0x4133, 60, null, false, (ushort)0x0000)]
+		[EbxFieldMeta(0x4133, 60, null, false, 0x0000)]
 		[FieldIndex(18)]
 		[Hash(-1914767062)]
 		public float TessellationMaxDistanceFade
@@ -114,7 +114,7 @@ namespace Sdk.Ebx
 		/// Signed int, unlike the unsigned counters beside it. The same field name and hash appear
 		/// in MeshSettingsComponentState at offset 0.
 		/// </summary>
-		[EbxFieldMeta((ushort)0x40F3, 64, null, false, (ushort)0x0000)]
+		[EbxFieldMeta(0x40F3, 64, null, false, 0x0000)]
 		[FieldIndex(3)]
 		[Hash(1351910396)]
 		public int ForceValrono
@@ -129,7 +129,7 @@ namespace Sdk.Ebx
 			}
 		}
 		protected uint _MaxBatchInstanceCount;
-		[EbxFieldMeta((ushort)0x4103, 68, null, false, (ushort)0x0000)]
+		[EbxFieldMeta(0x4103, 68, null, false, 0x0000)]
 		[FieldIndex(25)]
 		[Hash(271374613)]
 		public uint MaxBatchInstanceCount
@@ -148,7 +148,7 @@ namespace Sdk.Ebx
 		/// The four quality-level enums are spread over offsets 72, 76, 88 and 92 rather than laid
 		/// out together, so each one's offset has to be kept as declared.
 		/// </summary>
-		[EbxFieldMeta((ushort)0x4085, 72, null, false, (ushort)0x0000)]
+		[EbxFieldMeta(0x4085, 72, null, false, 0x0000)]
 		[FieldIndex(23)]
 		[Hash(364837325)]
 		public Sdk.Ebx.QualityLevel CastDynamicReflectionQualityLevel
@@ -163,7 +163,7 @@ namespace Sdk.Ebx
 			}
 		}
 		protected Sdk.Ebx.QualityLevel _CastPlanarReflectionQualityLevel;
-		[EbxFieldMeta((ushort)0x4085, 76, null, false, (ushort)0x0000)]
+		[EbxFieldMeta(0x4085, 76, null, false, 0x0000)]
 		[FieldIndex(22)]
 		[Hash(1708934161)]
 		public Sdk.Ebx.QualityLevel CastPlanarReflectionQualityLevel
@@ -178,7 +178,7 @@ namespace Sdk.Ebx
 			}
 		}
 		protected float _GlobalValronoScale;
-		[EbxFieldMeta((ushort)0x4133, 80, null, false, (ushort)0x0000)]
+		[EbxFieldMeta(0x4133, 80, null, false, 0x0000)]
 		[FieldIndex(8)]
 		[Hash(1088646663)]
 		public float GlobalValronoScale
@@ -193,7 +193,7 @@ namespace Sdk.Ebx
 			}
 		}
 		protected uint _ForceLoadStreamingFrameDelay;
-		[EbxFieldMeta((ushort)0x4103, 84, null, false, (ushort)0x0000)]
+		[EbxFieldMeta(0x4103, 84, null, false, 0x0000)]
 		[FieldIndex(5)]
 		[Hash(606056081)]
 		public uint ForceLoadStreamingFrameDelay
@@ -208,7 +208,7 @@ namespace Sdk.Ebx
 			}
 		}
 		protected Sdk.Ebx.QualityLevel _CastStaticReflectionQualityLevel;
-		[EbxFieldMeta((ushort)0x4085, 88, null, false, (ushort)0x0000)]
+		[EbxFieldMeta(0x4085, 88, null, false, 0x0000)]
 		[FieldIndex(24)]
 		[Hash(1742793076)]
 		public Sdk.Ebx.QualityLevel CastStaticReflectionQualityLevel
@@ -223,7 +223,7 @@ namespace Sdk.Ebx
 			}
 		}
 		protected Sdk.Ebx.QualityLevel _CastShadowQualityLevel;
-		[EbxFieldMeta((ushort)0x4085, 92, null, false, (ushort)0x0000)]
+		[EbxFieldMeta(0x4085, 92, null, false, 0x0000)]
 		[FieldIndex(21)]
 		[Hash(-652321470)]
 		public Sdk.Ebx.QualityLevel CastShadowQualityLevel
@@ -242,7 +242,7 @@ namespace Sdk.Ebx
 		/// Offset 96 lies after the quality levels, while the other tessellation floats sit at 48
 		/// to 60 and 104.
 		/// </summary>
-		[EbxFieldMeta((ushort)0x4133, 96, null, false, (ushort)0x0000)]
+		[EbxFieldMeta(0x4133, 96, null, false, 0x0000)]
 		[FieldIndex(20)]
 		[Hash(948528637)]
 		public float TessellationMaxDistanceCullScale
@@ -257,7 +257,7 @@ namespace Sdk.Ebx
 			}
 		}
 		protected float _ShadowDistanceScale;
-		[EbxFieldMeta((ushort)0x4133, 100, null, false, (ushort)0x0000)]
+		[EbxFieldMeta(0x4133, 100, null, false, 0x0000)]
 		[FieldIndex(9)]
 		[Hash(-1735321423)]
 		public float ShadowDistanceScale
@@ -272,7 +272,7 @@ namespace Sdk.Ebx
 			}
 		}
 		protected float _TessellationMaxFactor;
-		[EbxFieldMeta((ushort)0x4133, 104, null, false, (ushort)0x0000)]
+		[EbxFieldMeta(0x4133, 104, null, false, 0x0000)]
 		[FieldIndex(15)]
 		[Hash(1703153121)]
 		public float TessellationMaxFactor
@@ -291,7 +291,7 @@ namespace Sdk.Ebx
 		/// The bools take one byte each at offsets 108 through 115, so eight flags fill eight
 		/// consecutive bytes with no padding between them.
 		/// </summary>
-		[EbxFieldMeta((ushort)0x40A3, 108, null, false, (ushort)0x0000)]
+		[EbxFieldMeta(0x40A3, 108, null, false, 0x0000)]
 		[FieldIndex(13)]
 		[Hash(-2118431184)]
 		public bool PlanarReflectionTessellationEnable
@@ -306,7 +306,7 @@ namespace Sdk.Ebx
 			}
 		}
 		protected bool _LoadingEnabled;
-		[EbxFieldMeta((ushort)0x40A3, 109, null, false, (ushort)0x0000)]
+		[EbxFieldMeta(0x40A3, 109, null, false, 0x0000)]
 		[FieldIndex(4)]
 		[Hash(-1113159147)]
 		public bool LoadingEnabled
@@ -321,7 +321,7 @@ namespace Sdk.Ebx
 			}
 		}
 		protected bool _TessellationBackFaceCullingEnable;
-		[EbxFieldMeta((ushort)0x40A3, 110, null, false, (ushort)0x0000)]
+		[EbxFieldMeta(0x40A3, 110, null, false, 0x0000)]
 		[FieldIndex(11)]
 		[Hash(-1134586797)]
 		public bool TessellationBackFaceCullingEnable
@@ -336,7 +336,7 @@ namespace Sdk.Ebx
 			}
 		}
 		protected bool _TessellationEnable;
-		[EbxFieldMeta((ushort)0x40A3, 111, null, false, (ushort)0x0000)]
+		[EbxFieldMeta(0x40A3, 111, null, false, 0x0000)]
 		[FieldIndex(10)]
 		[Hash(549346529)]
 		public bool TessellationEnable
@@ -351,7 +351,7 @@ namespace Sdk.Ebx
 			}
 		}
 		protected bool _ForceLowestValronoInPlanarReflectionsEnable;
-		[EbxFieldMeta((ushort)0x40A3, 112, null, false, (ushort)0x0000)]
+		[EbxFieldMeta(0x40A3, 112, null, false, 0x0000)]
 		[FieldIndex(7)]
 		[Hash(766036695)]
 		public bool ForceLowestValronoInPlanarReflectionsEnable
@@ -366,7 +366,7 @@ namespace Sdk.Ebx
 			}
 		}
 		protected bool _DynamicEnvmapTessellationEnable;
-		[EbxFieldMeta((ushort)0x40A3, 113, null, false, (ushort)0x0000)]
+		[EbxFieldMeta(0x40A3, 113, null, false, 0x0000)]
 		[FieldIndex(14)]
 		[Hash(-1699121099)]
 		public bool DynamicEnvmapTessellationEnable
@@ -385,7 +385,7 @@ namespace Sdk.Ebx
 		/// The misspelling "Adative" appears in the field, the property and the member hash alike,
 		/// so renaming the member alone leaves it out of step with that hash.
 		/// </summary>
-		[EbxFieldMeta((ushort)0x40A3, 114, null, false, (ushort)0x0000)]
+		[EbxFieldMeta(0x40A3, 114, null, false, 0x0000)]
 		[FieldIndex(12)]
 		[Hash(-1169783848)]
 		public bool TessellationScreenSpaceAdativeEnable
@@ -400,7 +400,7 @@ namespace Sdk.Ebx
 			}
 		}
 		protected bool _ValronoFadeEnable;
-		[EbxFieldMeta((ushort)0x40A3, 115, null, false, (ushort)0x0000)]
+		[EbxFieldMeta(0x40A3, 115, null, false, 0x0000)]
 		[FieldIndex(6)]
 		[Hash(-678694325)]
 		public bool ValronoFadeEnable

@@ -17,27 +17,27 @@ namespace Sdk.Ebx
 		/// </summary>
 		[Hash(1351910396)]
 		[EbxFieldMeta(16627, 128, null, false, 0)]
-		[FieldIndex((ushort)7)]
+		[FieldIndex(7)]
 		public int ForceValrono { get { return _ForceValrono; } set { _ForceValrono = value; } }
 		
 		[Hash(-1247391964)]
 		[EbxFieldMeta(16691, 132, null, false, 0)]
-		[FieldIndex((ushort)12)]
+		[FieldIndex(12)]
 		public float RaytraceCullScreenAreaScale { get { return _RaytraceCullScreenAreaScale; } set { _RaytraceCullScreenAreaScale = value; } }
 		
 		[Hash(-1735321423)]
 		[EbxFieldMeta(16691, 136, null, false, 0)]
-		[FieldIndex((ushort)10)]
+		[FieldIndex(10)]
 		public float ShadowDistanceScale { get { return _ShadowDistanceScale; } set { _ShadowDistanceScale = value; } }
 		
 		[Hash(-638256898)]
 		[EbxFieldMeta(16691, 140, null, false, 0)]
-		[FieldIndex((ushort)8)]
+		[FieldIndex(8)]
 		public float ValronoFadeTime { get { return _ValronoFadeTime; } set { _ValronoFadeTime = value; } }
 		
 		[Hash(-1727111266)]
 		[EbxFieldMeta(16691, 144, null, false, 0)]
-		[FieldIndex((ushort)9)]
+		[FieldIndex(9)]
 		public float CullScreenAreaScale { get { return _CullScreenAreaScale; } set { _CullScreenAreaScale = value; } }
 		
 		/// <summary>
@@ -45,7 +45,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[Hash(-479240043)]
 		[EbxFieldMeta(16579, 148, null, false, 0)]
-		[FieldIndex((ushort)13)]
+		[FieldIndex(13)]
 		public byte FieldFlagOverride0 { get { return _FieldFlagOverride0; } set { _FieldFlagOverride0 = value; } }
 		
 		/// <summary>
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[Hash(1898867108)]
 		[EbxFieldMeta(16547, 149, null, false, 0)]
-		[FieldIndex((ushort)11)]
+		[FieldIndex(11)]
 		public bool EnableExtraBoundingBoxCullingCheck { get { return _EnableExtraBoundingBoxCullingCheck; } set { _EnableExtraBoundingBoxCullingCheck = value; } }
 		#endregion
 		

@@ -6,13 +6,13 @@ namespace Sdk.Ebx
 	/// Plain value type with no base class. Its fields span offsets 0 to 22, and Equals and
 	/// GetHashCode cover all eight of them.
 	/// </summary>
-	[EbxClassMeta((ushort)16418, (byte)4, (ushort)24, "WorldBase")]
+	[EbxClassMeta(16418, 4, 24, "WorldBase")]
 	[Guid("8a61da46-3ea7-68ab-faf6-246e71024a37")]
 	[Hash(-2041283803)]
 	public class MeshSettingsComponentState
 	{
 		protected int _ForceValrono;
-		[EbxFieldMeta((ushort)0x40F3, 0, null, false, (ushort)0x0000)]
+		[EbxFieldMeta(0x40F3, 0, null, false, 0x0000)]
 		[FieldIndex(0)]
 		[Hash(1351910396)]
 		public int ForceValrono
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
 			}
 		}
 		protected float _RaytraceCullScreenAreaScale;
-		[EbxFieldMeta((ushort)0x4133, 4, null, false, (ushort)0x0000)]
+		[EbxFieldMeta(0x4133, 4, null, false, 0x0000)]
 		[FieldIndex(5)]
 		[Hash(-1247391964)]
 		public float RaytraceCullScreenAreaScale
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
 			}
 		}
 		protected float _ShadowDistanceScale;
-		[EbxFieldMeta((ushort)0x4133, 8, null, false, (ushort)0x0000)]
+		[EbxFieldMeta(0x4133, 8, null, false, 0x0000)]
 		[FieldIndex(3)]
 		[Hash(-1735321423)]
 		public float ShadowDistanceScale
@@ -57,7 +57,7 @@ namespace Sdk.Ebx
 			}
 		}
 		protected float _ValronoFadeTime;
-		[EbxFieldMeta((ushort)0x4133, 12, null, false, (ushort)0x0000)]
+		[EbxFieldMeta(0x4133, 12, null, false, 0x0000)]
 		[FieldIndex(1)]
 		[Hash(-638256898)]
 		public float ValronoFadeTime
@@ -72,7 +72,7 @@ namespace Sdk.Ebx
 			}
 		}
 		protected float _CullScreenAreaScale;
-		[EbxFieldMeta((ushort)0x4133, 16, null, false, (ushort)0x0000)]
+		[EbxFieldMeta(0x4133, 16, null, false, 0x0000)]
 		[FieldIndex(2)]
 		[Hash(-1727111266)]
 		public float CullScreenAreaScale
@@ -91,7 +91,7 @@ namespace Sdk.Ebx
 		/// Override and changed flags sit in the two bytes right after the floats, at offsets 20
 		/// and 21.
 		/// </summary>
-		[EbxFieldMeta((ushort)0x40C3, 20, null, false, (ushort)0x0000)]
+		[EbxFieldMeta(0x40C3, 20, null, false, 0x0000)]
 		[FieldIndex(6)]
 		[Hash(-479240043)]
 		public byte FieldFlagOverride0
@@ -106,7 +106,7 @@ namespace Sdk.Ebx
 			}
 		}
 		protected byte _FieldFlagChanged0;
-		[EbxFieldMeta((ushort)0x40C3, 21, null, false, (ushort)0x0000)]
+		[EbxFieldMeta(0x40C3, 21, null, false, 0x0000)]
 		[FieldIndex(7)]
 		[Hash(20281195)]
 		public byte FieldFlagChanged0
@@ -121,7 +121,7 @@ namespace Sdk.Ebx
 			}
 		}
 		protected bool _EnableExtraBoundingBoxCullingCheck;
-		[EbxFieldMeta((ushort)0x40A3, 22, null, false, (ushort)0x0000)]
+		[EbxFieldMeta(0x40A3, 22, null, false, 0x0000)]
 		[FieldIndex(4)]
 		[Hash(1898867108)]
 		public bool EnableExtraBoundingBoxCullingCheck

@@ -18,12 +18,12 @@ namespace Sdk.Ebx
 		/// </summary>
 		[Hash(1088163045)]
 		[EbxFieldMeta(68, 32, null, true, 16643)]
-		[FieldIndex((ushort)1)]
+		[FieldIndex(1)]
 		public global::System.Collections.Generic.List<uint> MayaSubsetIndexCounts { get { return _MayaSubsetIndexCounts; } set { _MayaSubsetIndexCounts = value; } }
 		
 		[Hash(2087771870)]
 		[EbxFieldMeta(68, 40, null, true, 16643)]
-		[FieldIndex((ushort)2)]
+		[FieldIndex(2)]
 		public global::System.Collections.Generic.List<uint> MayaToRuntimeIndexMap { get { return _MayaToRuntimeIndexMap; } set { _MayaToRuntimeIndexMap = value; } }
 		#endregion
 		

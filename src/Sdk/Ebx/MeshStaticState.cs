@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 	/// The pointer takes offsets 0 to 7, the ids and enums follow at 8 to 28, then bytes and bools
 	/// run from 36 to 44, and the three handles come last at 48, 56 and 64.
 	/// </summary>
-	[EbxClassMeta((ushort)34, (byte)8, (ushort)48, "WorldBase")]
+	[EbxClassMeta(34, 8, 48, "WorldBase")]
 	[Guid("be9c2d2e-a111-eabf-69e3-739c0fa7cf04")]
 	[Hash(2134998291)]
 	public class MeshStaticState
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
 		/// References are restricted to MeshBaseAsset, and the pointer is eight bytes wide, so
 		/// MeshId starts at offset 8.
 		/// </summary>
-		[EbxFieldMeta((ushort)0x0031, 0, typeof(Sdk.Ebx.MeshBaseAsset), false, (ushort)0x0000)]
+		[EbxFieldMeta(0x0031, 0, typeof(Sdk.Ebx.MeshBaseAsset), false, 0x0000)]
 		[FieldIndex(0)]
 		[Hash(-638242945)]
 		public PointerRef Mesh
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
 			}
 		}
 		protected uint _MeshId;
-		[EbxFieldMeta((ushort)0x4103, 8, null, false, (ushort)0x0000)]
+		[EbxFieldMeta(0x4103, 8, null, false, 0x0000)]
 		[FieldIndex(16)]
 		[Hash(-1798795531)]
 		public uint MeshId
@@ -45,7 +45,7 @@ namespace Sdk.Ebx
 			}
 		}
 		protected uint _InstanceId;
-		[EbxFieldMeta((ushort)0x4103, 12, null, false, (ushort)0x0000)]
+		[EbxFieldMeta(0x4103, 12, null, false, 0x0000)]
 		[FieldIndex(17)]
 		[Hash(815724337)]
 		public uint InstanceId
@@ -64,7 +64,7 @@ namespace Sdk.Ebx
 		/// Four bytes wide here, whereas the field with the same name and hash in
 		/// MeshSettingsComponentState is a single byte.
 		/// </summary>
-		[EbxFieldMeta((ushort)0x4103, 16, null, false, (ushort)0x0000)]
+		[EbxFieldMeta(0x4103, 16, null, false, 0x0000)]
 		[FieldIndex(19)]
 		[Hash(20281195)]
 		public uint FieldFlagChanged0
@@ -79,7 +79,7 @@ namespace Sdk.Ebx
 			}
 		}
 		protected FrostySdk.Ebx.ShaderDrawOrder _ShaderDrawOrder;
-		[EbxFieldMeta((ushort)0x4085, 20, null, false, (ushort)0x0000)]
+		[EbxFieldMeta(0x4085, 20, null, false, 0x0000)]
 		[FieldIndex(13)]
 		[Hash(884161171)]
 		public FrostySdk.Ebx.ShaderDrawOrder ShaderDrawOrder
@@ -94,7 +94,7 @@ namespace Sdk.Ebx
 			}
 		}
 		protected Sdk.Ebx.ShaderDrawOrderUserSlot _ShaderDrawOrderUserSlot;
-		[EbxFieldMeta((ushort)0x4085, 24, null, false, (ushort)0x0000)]
+		[EbxFieldMeta(0x4085, 24, null, false, 0x0000)]
 		[FieldIndex(15)]
 		[Hash(1094426654)]
 		public Sdk.Ebx.ShaderDrawOrderUserSlot ShaderDrawOrderUserSlot
@@ -109,7 +109,7 @@ namespace Sdk.Ebx
 			}
 		}
 		protected Sdk.Ebx.ShaderDrawOrderSubOrder _ShaderDrawOrderSubOrder;
-		[EbxFieldMeta((ushort)0x4085, 28, null, false, (ushort)0x0000)]
+		[EbxFieldMeta(0x4085, 28, null, false, 0x0000)]
 		[FieldIndex(14)]
 		[Hash(1474236035)]
 		public Sdk.Ebx.ShaderDrawOrderSubOrder ShaderDrawOrderSubOrder
@@ -124,7 +124,7 @@ namespace Sdk.Ebx
 			}
 		}
 		protected float _ProceduralAnimationMaxDistance;
-		[EbxFieldMeta((ushort)0x4133, 32, null, false, (ushort)0x0000)]
+		[EbxFieldMeta(0x4133, 32, null, false, 0x0000)]
 		[FieldIndex(4)]
 		[Hash(141554641)]
 		public float ProceduralAnimationMaxDistance
@@ -139,7 +139,7 @@ namespace Sdk.Ebx
 			}
 		}
 		protected bool _InheritParentObjectVariation;
-		[EbxFieldMeta((ushort)0x40A3, 36, null, false, (ushort)0x0000)]
+		[EbxFieldMeta(0x40A3, 36, null, false, 0x0000)]
 		[FieldIndex(18)]
 		[Hash(492441104)]
 		public bool InheritParentObjectVariation
@@ -154,7 +154,7 @@ namespace Sdk.Ebx
 			}
 		}
 		protected bool _DecalsEnable;
-		[EbxFieldMeta((ushort)0x40A3, 37, null, false, (ushort)0x0000)]
+		[EbxFieldMeta(0x40A3, 37, null, false, 0x0000)]
 		[FieldIndex(12)]
 		[Hash(-777731645)]
 		public bool DecalsEnable
@@ -169,7 +169,7 @@ namespace Sdk.Ebx
 			}
 		}
 		protected bool _UseForBoundingBoxCalculations;
-		[EbxFieldMeta((ushort)0x40A3, 38, null, false, (ushort)0x0000)]
+		[EbxFieldMeta(0x40A3, 38, null, false, 0x0000)]
 		[FieldIndex(10)]
 		[Hash(88477026)]
 		public bool UseForBoundingBoxCalculations
@@ -188,7 +188,7 @@ namespace Sdk.Ebx
 		/// The three VALRONO byte fields (offsets 39, 42 and 43) are interleaved with bools; the bool
 		/// at 40 separates ValronoOffset from ShadowValronoOffset at 41.
 		/// </summary>
-		[EbxFieldMeta((ushort)0x40C3, 39, null, false, (ushort)0x0000)]
+		[EbxFieldMeta(0x40C3, 39, null, false, 0x0000)]
 		[FieldIndex(5)]
 		[Hash(1795161021)]
 		public byte ValronoOffset
@@ -203,7 +203,7 @@ namespace Sdk.Ebx
 			}
 		}
 		protected bool _IsTerrainShaderNodesEnable;
-		[EbxFieldMeta((ushort)0x40A3, 40, null, false, (ushort)0x0000)]
+		[EbxFieldMeta(0x40A3, 40, null, false, 0x0000)]
 		[FieldIndex(9)]
 		[Hash(-1148098077)]
 		public bool IsTerrainShaderNodesEnable
@@ -218,7 +218,7 @@ namespace Sdk.Ebx
 			}
 		}
 		protected byte _ShadowValronoOffset;
-		[EbxFieldMeta((ushort)0x40C3, 41, null, false, (ushort)0x0000)]
+		[EbxFieldMeta(0x40C3, 41, null, false, 0x0000)]
 		[FieldIndex(8)]
 		[Hash(-2023478855)]
 		public byte ShadowValronoOffset
@@ -233,7 +233,7 @@ namespace Sdk.Ebx
 			}
 		}
 		protected byte _MinVisibleValrono;
-		[EbxFieldMeta((ushort)0x40C3, 42, null, false, (ushort)0x0000)]
+		[EbxFieldMeta(0x40C3, 42, null, false, 0x0000)]
 		[FieldIndex(6)]
 		[Hash(1680515747)]
 		public byte MinVisibleValrono
@@ -248,7 +248,7 @@ namespace Sdk.Ebx
 			}
 		}
 		protected byte _MaxVisibleValrono;
-		[EbxFieldMeta((ushort)0x40C3, 43, null, false, (ushort)0x0000)]
+		[EbxFieldMeta(0x40C3, 43, null, false, 0x0000)]
 		[FieldIndex(7)]
 		[Hash(-160113225)]
 		public byte MaxVisibleValrono
@@ -263,7 +263,7 @@ namespace Sdk.Ebx
 			}
 		}
 		protected bool _UsePartsForBoundingBoxCalculations;
-		[EbxFieldMeta((ushort)0x40A3, 44, null, false, (ushort)0x0000)]
+		[EbxFieldMeta(0x40A3, 44, null, false, 0x0000)]
 		[FieldIndex(11)]
 		[Hash(1236983670)]
 		public bool UsePartsForBoundingBoxCalculations
@@ -282,7 +282,7 @@ namespace Sdk.Ebx
 		/// Created in the field initializer so the handle starts out non-null; GetHashCode calls
 		/// GetHashCode on it, so assigning null makes hashing throw.
 		/// </summary>
-		[EbxFieldMeta((ushort)0x0022, 48, null, false, (ushort)0x0000)]
+		[EbxFieldMeta(0x0022, 48, null, false, 0x0000)]
 		[FieldIndex(1)]
 		[Hash(1912207819)]
 		public Sdk.Ebx.MeshDeformerHandle MeshDeformer
@@ -301,7 +301,7 @@ namespace Sdk.Ebx
 		/// Same initializer rule as MeshDeformer. This handle and the motion-vector handle are
 		/// separate instances, so replacing one leaves the other untouched.
 		/// </summary>
-		[EbxFieldMeta((ushort)0x0022, 56, null, false, (ushort)0x0000)]
+		[EbxFieldMeta(0x0022, 56, null, false, 0x0000)]
 		[FieldIndex(2)]
 		[Hash(1649828337)]
 		public Sdk.Ebx.VertexShaderFragmentHandle VertexShaderFragment
@@ -316,7 +316,7 @@ namespace Sdk.Ebx
 			}
 		}
 		protected Sdk.Ebx.VertexShaderFragmentHandle _MotionVectorVertexShaderFragment = new Sdk.Ebx.VertexShaderFragmentHandle();
-		[EbxFieldMeta((ushort)0x0022, 64, null, false, (ushort)0x0000)]
+		[EbxFieldMeta(0x0022, 64, null, false, 0x0000)]
 		[FieldIndex(3)]
 		[Hash(775400008)]
 		public Sdk.Ebx.VertexShaderFragmentHandle MotionVectorVertexShaderFragment

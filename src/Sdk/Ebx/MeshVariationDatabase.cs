@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 		
 		[Hash(378093109)]
 		[EbxFieldMeta(68, 32, typeof(MeshVariationDatabaseEntry), true, 32)]
-		[FieldIndex((ushort)1)]
+		[FieldIndex(1)]
 		public global::System.Collections.Generic.List<MeshVariationDatabaseEntry> Entries { get { return _Entries; } set { _Entries = value; } }
 		#endregion
 		

@@ -14,27 +14,27 @@ namespace Sdk.Ebx
 		
 		[Hash(-957071556)]
 		[EbxFieldMeta(68, 0, typeof(global::Sdk.Ebx.MeshVariationDatabaseMaterial), true, 32)]
-		[FieldIndex((ushort)6)]
+		[FieldIndex(6)]
 		public global::System.Collections.Generic.List<MeshVariationDatabaseMaterial> Materials { get { return _Materials; } set { _Materials = value; } }
 		
 		[Hash(-638242945)]
 		[EbxFieldMeta(49, 8, typeof(global::Sdk.Ebx.MeshAsset), false, 0)]
-		[FieldIndex((ushort)0)]
+		[FieldIndex(0)]
 		public PointerRef Mesh { get { return _Mesh; } set { _Mesh = value; } }
 		
 		[Hash(-889292587)]
 		[EbxFieldMeta(68, 16, typeof(global::Sdk.Ebx.RadiosityMaterial), true, 49)]
-		[FieldIndex((ushort)7)]
+		[FieldIndex(7)]
 		public global::System.Collections.Generic.List<PointerRef> RadiosityMaterials { get { return _RadiosityMaterials; } set { _RadiosityMaterials = value; } }
 		
 		[Hash(616985383)]
 		[EbxFieldMeta(16643, 24, null, false, 0)]
-		[FieldIndex((ushort)1)]
+		[FieldIndex(1)]
 		public uint VariationAssetNameHash { get { return _VariationAssetNameHash; } set { _VariationAssetNameHash = value; } }
 		
 		[Hash(1405100446)]
 		[EbxFieldMeta(16643, 28, null, false, 0)]
-		[FieldIndex((ushort)2)]
+		[FieldIndex(2)]
 		public uint SubVariationNameHash { get { return _SubVariationNameHash; } set { _SubVariationNameHash = value; } }
 		
 		/// <summary>
@@ -43,17 +43,17 @@ namespace Sdk.Ebx
 		/// </summary>
 		[Hash(1902747264)]
 		[EbxFieldMeta(16547, 33, null, false, 0)]
-		[FieldIndex((ushort)3)]
+		[FieldIndex(3)]
 		public bool DisableOccluder { get { return _DisableOccluder; } set { _DisableOccluder = value; } }
 		
 		[Hash(1573271209)]
 		[EbxFieldMeta(16547, 34, null, false, 0)]
-		[FieldIndex((ushort)4)]
+		[FieldIndex(4)]
 		public bool HasSsMaterial { get { return _HasSsMaterial; } set { _HasSsMaterial = value; } }
 		
 		[Hash(-1735137172)]
 		[EbxFieldMeta(16547, 32, null, false, 0)]
-		[FieldIndex((ushort)5)]
+		[FieldIndex(5)]
 		public bool HasEsMaterial { get { return _HasEsMaterial; } set { _HasEsMaterial = value; } }
 		#endregion
 		

@@ -10,7 +10,7 @@ namespace Sdk.Ebx
 		/// Holds a reference to any DataContainer at offset 56, the same slot and hash the float
 		/// subclass uses for its Value.
 		/// </summary>
-		[EbxFieldMetaAttribute(49, 56u, typeof(DataContainer), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 56u, typeof(DataContainer), false, 0)]
 		[FieldIndexAttribute(3)]
 		[HashAttribute(154159519)]
 		public PointerRef Value

@@ -11,7 +11,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Element type code 16418 matches the class code of MetaMorphBlendConfigurationInfo.
 		/// </summary>
-		[EbxFieldMetaAttribute(68, 32u, typeof(MetaMorphBlendConfigurationInfo), true, (ushort)16418)]
+		[EbxFieldMetaAttribute(68, 32u, typeof(MetaMorphBlendConfigurationInfo), true, 16418)]
 		[FieldIndexAttribute(1)]
 		[HashAttribute(56814148)]
 		public List<MetaMorphBlendConfigurationInfo> ElementInfo

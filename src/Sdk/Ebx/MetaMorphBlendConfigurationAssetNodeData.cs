@@ -10,7 +10,7 @@ namespace Sdk.Ebx
 		/// The reference is typed to MetaMorphBlendConfigurationAsset so tools can limit what may
 		/// be assigned.
 		/// </summary>
-		[EbxFieldMetaAttribute(49, 56u, typeof(MetaMorphBlendConfigurationAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 56u, typeof(MetaMorphBlendConfigurationAsset), false, 0)]
 		[FieldIndexAttribute(4)]
 		[HashAttribute(21868505)]
 		public PointerRef InputAsset

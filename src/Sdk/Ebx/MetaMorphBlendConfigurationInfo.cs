@@ -6,7 +6,7 @@ namespace Sdk.Ebx
 	[HashAttribute(-1482263680)]
 	public class MetaMorphBlendConfigurationInfo
 	{
-		[EbxFieldMetaAttribute(24709, 0u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 0u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		[HashAttribute(467887952)]
 		public VertexElementUsage Element
@@ -21,7 +21,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(24709, 4u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 4u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		[HashAttribute(-1442379078)]
 		public MetaMorphBlendOperation BlendOp

@@ -2,7 +2,7 @@ using System.Reflection;
 using PointerRef = global::FrostySdk.IO.PointerRef;
 
 namespace Sdk.Ebx {
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)16, "MetaMorphShared")]
+    [EbxClassMeta(49, 8, 16, "MetaMorphShared")]
     [GuidAttribute("8db7a635-abde-a73b-45d5-5fc15d8d806f")]
     [HashAttribute(492164064)]
     public class MetaMorphBlendData : DataContainer {
@@ -19,12 +19,12 @@ namespace Sdk.Ebx {
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         [FieldIndex(-2)]
         public CString __Id { get { return GetId(); } set { __id = value; } }
 
         [HashAttribute(-1930367103)]
-        [EbxFieldMetaAttribute((ushort)49, 24u, typeof(MeshAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 24u, typeof(MeshAsset), false, 0)]
         [FieldIndex(0)]
         public PointerRef ReferenceMesh { get { return _ReferenceMesh; } set { _ReferenceMesh = value; } }
         /// <summary>

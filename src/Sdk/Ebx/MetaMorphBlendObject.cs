@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Carries only an instance guid, which the editor shows as read-only.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "MetaMorph")]
+    [EbxClassMeta(49, 4, 0, "MetaMorph")]
     [GuidAttribute("787c8dd7-e125-8aef-55c1-99c82bd0602b")]
     [HashAttribute(-1187912800)]
     public class MetaMorphBlendObject {
@@ -18,7 +18,7 @@ namespace Sdk.Ebx {
         [DisplayName("Guid")]
         [Category("Annotations")]
         [Editor("Struct")]
-        [EbxFieldMetaAttribute((ushort)24918, 1u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24918, 1u, null, false, 0)]
         [FieldIndex(-1)]
         public AssetClassGuid __InstanceGuid { get { return __Guid; } }
         public AssetClassGuid GetInstanceGuid() {

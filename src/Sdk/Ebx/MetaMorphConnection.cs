@@ -6,7 +6,7 @@ namespace Sdk.Ebx
 	[HashAttribute(1522937865)]
 	public class MetaMorphConnection
 	{
-		[EbxFieldMetaAttribute(8307, 0u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8307, 0u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		[HashAttribute(-1754055846)]
 		public CString DstMember
@@ -21,7 +21,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(8307, 8u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8307, 8u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		[HashAttribute(-90703488)]
 		public CString SrcMember
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(24835, 16u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24835, 16u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		[HashAttribute(-1980529568)]
 		public uint SrcNode
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(24835, 20u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24835, 20u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		[HashAttribute(-1926019650)]
 		public uint DstNode

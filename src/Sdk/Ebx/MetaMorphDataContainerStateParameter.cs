@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// Identifies one field of one node by NodeId and FieldId and pairs it with a DataContainer
     /// reference.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)24, "MetaMorph")]
+    [EbxClassMeta(34, 8, 24, "MetaMorph")]
     [GuidAttribute("3ecf7a08-d587-2725-295a-d5a566b3e2fb")]
     [HashAttribute(2062065207)]
     public class MetaMorphDataContainerStateParameter {
@@ -14,17 +14,17 @@ namespace Sdk.Ebx {
         protected uint _FieldId;
 
         [HashAttribute(154159519)]
-        [EbxFieldMetaAttribute((ushort)49, 0u, typeof(DataContainer), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 0u, typeof(DataContainer), false, 0)]
         [FieldIndex(2)]
         public PointerRef Value { get { return _Value; } set { _Value = value; } }
 
         [HashAttribute(-873758785)]
-        [EbxFieldMetaAttribute((ushort)24915, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24915, 8u, null, false, 0)]
         [FieldIndex(0)]
         public System.Guid NodeId { get { return _NodeId; } set { _NodeId = value; } }
 
         [HashAttribute(947349653)]
-        [EbxFieldMetaAttribute((ushort)24835, 24u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 24u, null, false, 0)]
         [FieldIndex(1)]
         public uint FieldId { get { return _FieldId; } set { _FieldId = value; } }
         /// <summary>

@@ -1,14 +1,14 @@
 using System.Collections.Generic;
 
 namespace Sdk.Ebx {
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)8, "FootballMetaMorphShared")]
+    [EbxClassMeta(34, 8, 8, "FootballMetaMorphShared")]
     [GuidAttribute("2e2dbaba-c5bb-060b-7c51-4fc9b9d4194c")]
     [HashAttribute(-749773114)]
     public class MetaMorphDeltaPositionStream {
         protected List<Vec3> _Deltas = new List<Vec3>();
 
         [HashAttribute(-1058590606)]
-        [EbxFieldMetaAttribute((ushort)68, 0u, typeof(Vec3), true, (ushort)26658)]
+        [EbxFieldMetaAttribute(68, 0u, typeof(Vec3), true, 26658)]
         [FieldIndex(0)]
         public List<Vec3> Deltas { get { return _Deltas; } set { _Deltas = value; } }
         /// <summary>

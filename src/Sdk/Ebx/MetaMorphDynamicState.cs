@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 
 namespace Sdk.Ebx {
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)8, "MetaMorph")]
+    [EbxClassMeta(34, 8, 8, "MetaMorph")]
     [GuidAttribute("c3302677-0320-6af1-b6c9-5f35080678f9")]
     [HashAttribute(-997209365)]
     public class MetaMorphDynamicState {
@@ -12,12 +12,12 @@ namespace Sdk.Ebx {
         protected byte _FieldFlagChanged0;
 
         [HashAttribute(-239466093)]
-        [EbxFieldMetaAttribute((ushort)68, 0u, typeof(MetaMorphFloatStateParameter), true, (ushort)16418)]
+        [EbxFieldMetaAttribute(68, 0u, typeof(MetaMorphFloatStateParameter), true, 16418)]
         [FieldIndex(0)]
         public List<MetaMorphFloatStateParameter> FloatParams { get { return _FloatParams; } set { _FloatParams = value; } }
 
         [HashAttribute(-673607336)]
-        [EbxFieldMetaAttribute((ushort)24771, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24771, 8u, null, false, 0)]
         [FieldIndex(1)]
         public byte FieldFlagChanged0 { get { return _FieldFlagChanged0; } set { _FieldFlagChanged0 = value; } }
         /// <summary>

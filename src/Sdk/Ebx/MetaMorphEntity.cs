@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Component entity type with no fields of its own.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "MetaMorph")]
+    [EbxClassMeta(49, 4, 0, "MetaMorph")]
     [GuidAttribute("b3791bb9-b5f9-e1cf-d11f-3fdd569620c0")]
     [HashAttribute(-339262782)]
     public class MetaMorphEntity : GameComponentEntity {

@@ -9,7 +9,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Shares offset 56 and hash with the base-preset Value, but stores a float inline.
 		/// </summary>
-		[EbxFieldMetaAttribute(24883, 56u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 56u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		[HashAttribute(154159519)]
 		public float Value

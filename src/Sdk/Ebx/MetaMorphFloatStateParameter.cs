@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// The offsets put the 16-byte guid at 0, Value at 16 and FieldId at 20.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)4, (ushort)24, "MetaMorph")]
+    [EbxClassMeta(16418, 4, 24, "MetaMorph")]
     [GuidAttribute("0d6916d9-d5ed-e45c-10b5-278916d78861")]
     [HashAttribute(-6931319)]
     public class MetaMorphFloatStateParameter {
@@ -11,17 +11,17 @@ namespace Sdk.Ebx {
         protected uint _FieldId;
 
         [HashAttribute(-873758785)]
-        [EbxFieldMetaAttribute((ushort)24915, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24915, 0u, null, false, 0)]
         [FieldIndex(0)]
         public System.Guid NodeId { get { return _NodeId; } set { _NodeId = value; } }
 
         [HashAttribute(154159519)]
-        [EbxFieldMetaAttribute((ushort)24883, 16u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 16u, null, false, 0)]
         [FieldIndex(2)]
         public float Value { get { return _Value; } set { _Value = value; } }
 
         [HashAttribute(947349653)]
-        [EbxFieldMetaAttribute((ushort)24835, 20u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 20u, null, false, 0)]
         [FieldIndex(1)]
         public uint FieldId { get { return _FieldId; } set { _FieldId = value; } }
         /// <summary>

@@ -12,7 +12,7 @@ namespace Sdk.Ebx
 		/// Nodes are references to MetaMorphNodeData containers; Connections address nodes by uint
 		/// SrcNode and DstNode ids rather than by list position, as far as these fields show.
 		/// </summary>
-		[EbxFieldMetaAttribute(68, 32u, typeof(MetaMorphNodeData), true, (ushort)49)]
+		[EbxFieldMetaAttribute(68, 32u, typeof(MetaMorphNodeData), true, 49)]
 		[FieldIndexAttribute(1)]
 		[HashAttribute(-1186922222)]
 		public List<PointerRef> Nodes
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(68, 40u, typeof(MetaMorphConnection), true, (ushort)34)]
+		[EbxFieldMetaAttribute(68, 40u, typeof(MetaMorphConnection), true, 34)]
 		[FieldIndexAttribute(2)]
 		[HashAttribute(1985577951)]
 		public List<MetaMorphConnection> Connections

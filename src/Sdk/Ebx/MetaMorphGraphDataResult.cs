@@ -2,7 +2,7 @@ using System.Reflection;
 using PointerRef = global::FrostySdk.IO.PointerRef;
 
 namespace Sdk.Ebx {
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)16, "MetaMorphShared")]
+    [EbxClassMeta(49, 8, 16, "MetaMorphShared")]
     [GuidAttribute("d6f10770-70e6-b074-3ad8-10682b80bfc3")]
     [HashAttribute(95490441)]
     public class MetaMorphGraphDataResult : DataContainer {
@@ -16,12 +16,12 @@ namespace Sdk.Ebx {
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         [FieldIndex(-2)]
         public CString __Id { get { return GetId(); } set { __id = value; } }
 
         [HashAttribute(-46139158)]
-        [EbxFieldMetaAttribute((ushort)49, 24u, typeof(MetaMorphGraphData), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 24u, typeof(MetaMorphGraphData), false, 0)]
         [FieldIndex(0)]
         public PointerRef GraphData { get { return _GraphData; } set { _GraphData = value; } }
         /// <summary>

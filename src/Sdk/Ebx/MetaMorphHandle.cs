@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Has no fields, so every instance holds the same data.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)4, (ushort)0, "MetaMorph")]
+    [EbxClassMeta(34, 4, 0, "MetaMorph")]
     [GuidAttribute("85838f63-416c-66c2-bb00-d02ab3bb8814")]
     [HashAttribute(-2047004457)]
     public class MetaMorphHandle {

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 
 namespace Sdk.Ebx {
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)48, "MetaMorphShared")]
+    [EbxClassMeta(49, 8, 48, "MetaMorphShared")]
     [GuidAttribute("f5a12925-2ab9-63d3-6cab-cc5e8b51a405")]
     [HashAttribute(-12067939)]
     public class MetaMorphInputBarycentricSliderWeightNodeData : MetaMorphNodeData {
@@ -13,12 +13,12 @@ namespace Sdk.Ebx {
         protected float _Delta;
 
         [HashAttribute(479950324)]
-        [EbxFieldMetaAttribute((ushort)68, 56u, null, true, (ushort)24883)]
+        [EbxFieldMetaAttribute(68, 56u, null, true, 24883)]
         [FieldIndex(4)]
         public List<float> Weights { get { return _Weights; } set { _Weights = value; } }
 
         [HashAttribute(339310711)]
-        [EbxFieldMetaAttribute((ushort)24883, 64u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 64u, null, false, 0)]
         [FieldIndex(5)]
         public float Delta { get { return _Delta; } set { _Delta = value; } }
         public MetaMorphInputBarycentricSliderWeightNodeData() {

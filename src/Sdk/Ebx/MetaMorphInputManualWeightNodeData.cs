@@ -9,7 +9,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Weight is a float stored at offset 56 after the inherited node fields.
 		/// </summary>
-		[EbxFieldMetaAttribute(24883, 56u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24883, 56u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		[HashAttribute(-1887255543)]
 		public float Weight

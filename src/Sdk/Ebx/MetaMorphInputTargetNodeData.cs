@@ -10,7 +10,7 @@ namespace Sdk.Ebx
 		/// Target is an ObjectBlueprint reference; OutputTarget is a separate MetaMorphMeshProvider
 		/// reference at the next 8-byte slot.
 		/// </summary>
-		[EbxFieldMetaAttribute(49, 56u, typeof(ObjectBlueprint), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 56u, typeof(ObjectBlueprint), false, 0)]
 		[FieldIndexAttribute(4)]
 		[HashAttribute(153169265)]
 		public PointerRef Target
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(49, 64u, typeof(MetaMorphMeshProvider), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 64u, typeof(MetaMorphMeshProvider), false, 0)]
 		[FieldIndexAttribute(5)]
 		[HashAttribute(-816142490)]
 		public PointerRef OutputTarget

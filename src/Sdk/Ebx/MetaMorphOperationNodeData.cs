@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using PointerRef = global::FrostySdk.IO.PointerRef;
 
 namespace Sdk.Ebx {
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)56, "MetaMorphShared")]
+    [EbxClassMeta(49, 8, 56, "MetaMorphShared")]
     [GuidAttribute("8954751e-1df7-7d71-8930-22746a59979c")]
     [HashAttribute(-1005791613)]
     public class MetaMorphOperationNodeData : MetaMorphNodeData {
@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
         /// order, so neither order can be inferred from the other.
         /// </summary>
         [HashAttribute(479950324)]
-        [EbxFieldMetaAttribute((ushort)68, 56u, null, true, (ushort)24883)]
+        [EbxFieldMetaAttribute(68, 56u, null, true, 24883)]
         [FieldIndex(6)]
         public List<float> Weights { get { return _Weights; } set { _Weights = value; } }
 
@@ -28,12 +28,12 @@ namespace Sdk.Ebx {
         /// of the same type.
         /// </summary>
         [HashAttribute(153169265)]
-        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(MetaMorphMeshProvider), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 64u, typeof(MetaMorphMeshProvider), false, 0)]
         [FieldIndex(4)]
         public PointerRef Target { get { return _Target; } set { _Target = value; } }
 
         [HashAttribute(-1480481407)]
-        [EbxFieldMetaAttribute((ushort)68, 72u, typeof(MetaMorphMeshProvider), true, (ushort)49)]
+        [EbxFieldMetaAttribute(68, 72u, typeof(MetaMorphMeshProvider), true, 49)]
         [FieldIndex(5)]
         public List<PointerRef> Targets { get { return _Targets; } set { _Targets = value; } }
         public MetaMorphOperationNodeData() {

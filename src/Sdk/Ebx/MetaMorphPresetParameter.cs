@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 		[IsTransientAttribute]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute(8310, 8u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(8307, 24u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8307, 24u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		[HashAttribute(1388006331)]
 		public CString ParameterName
@@ -45,7 +45,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(24915, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24915, 32u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		[HashAttribute(-873758785)]
 		public Guid NodeId
@@ -60,7 +60,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute(24739, 48u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24739, 48u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		[HashAttribute(-1956164252)]
 		public bool IsGlobal

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 
 namespace Sdk.Ebx {
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)8, "FootballMetaMorphShared")]
+    [EbxClassMeta(34, 8, 8, "FootballMetaMorphShared")]
     [GuidAttribute("a8c480e9-6cf0-2daa-fdcd-ad8c33f7a4a8")]
     [HashAttribute(253346046)]
     public class MetaMorphValronoDeltaPositions {
@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
         protected List<MetaMorphDeltaPositionStream> _ValronoDeltas = new List<MetaMorphDeltaPositionStream>();
 
         [HashAttribute(1705743971)]
-        [EbxFieldMetaAttribute((ushort)68, 0u, typeof(MetaMorphDeltaPositionStream), true, (ushort)34)]
+        [EbxFieldMetaAttribute(68, 0u, typeof(MetaMorphDeltaPositionStream), true, 34)]
         [FieldIndex(0)]
         public List<MetaMorphDeltaPositionStream> ValronoDeltas { get { return _ValronoDeltas; } set { _ValronoDeltas = value; } }
         /// <summary>

@@ -4,13 +4,13 @@ namespace Sdk.Ebx
 	/// Record with one float list field. Equals and GetHashCode here go by the list reference, so
 	/// two records holding equal weights in different lists do not compare equal.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "MetaMorphShared")]
+	[EbxClassMetaAttribute(34, 8, 8, "MetaMorphShared")]
 	[GuidAttribute("b593a276-6144-e8d5-e224-522009d0366e")]
 	[HashAttribute(-54739293)]
 	public class MetaMorphWeights
 	{
 		[HashAttribute(479950324)]
-		[EbxFieldMetaAttribute((ushort)68, 0u, (global::System.Type)null, true, (ushort)24883)]
+		[EbxFieldMetaAttribute(68, 0u, (global::System.Type)null, true, 24883)]
 		[FieldIndexAttribute(0)]
 		public global::System.Collections.Generic.List<float> Weights
 		{

@@ -4,13 +4,13 @@ namespace Sdk.Ebx
 	/// Record holding two lists of record types, compared by list reference rather than by
 	/// contents.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "FootballShared")]
+	[EbxClassMetaAttribute(34, 8, 8, "FootballShared")]
 	[GuidAttribute("52b40473-3fbc-63f5-2a4b-e8e66067ec2b")]
 	[HashAttribute(1704691776)]
 	public class MeterData
 	{
 		[HashAttribute(1926812637)]
-		[EbxFieldMetaAttribute((ushort)68, 0u, typeof(global::Sdk.Ebx.PersonalityData), true, (ushort)34)]
+		[EbxFieldMetaAttribute(68, 0u, typeof(global::Sdk.Ebx.PersonalityData), true, 34)]
 		[FieldIndexAttribute(0)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.PersonalityData> Traits
 		{
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(430608)]
-		[EbxFieldMetaAttribute((ushort)68, 8u, typeof(global::Sdk.Ebx.ChoiceTraitDeltas), true, (ushort)34)]
+		[EbxFieldMetaAttribute(68, 8u, typeof(global::Sdk.Ebx.ChoiceTraitDeltas), true, 34)]
 		[FieldIndexAttribute(1)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.ChoiceTraitDeltas> ChoiceDeltas
 		{

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Value type of four floats, each 4 bytes at offsets 0 through 12, for a declared size of 16.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)4, (ushort)16, "Destruction")]
+    [EbxClassMeta(16418, 4, 16, "Destruction")]
     [Guid("597D16AE-DABC-6259-112A-D41B4334B102")]
     [Hash(-1228637435)]
     public class MicroSimSmashConfig
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected float _DelayPropagationFactor;
         [Hash(-1018314071)]
-        [EbxFieldMeta((ushort)16691, 0U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 0U, null, false, 0)]
         [FieldIndex(3)]
         public float DelayPropagationFactor
         {
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
         }
         protected float _MinDamageToTransmit;
         [Hash(-1696776362)]
-        [EbxFieldMeta((ushort)16691, 4U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 4U, null, false, 0)]
         [FieldIndex(0)]
         public float MinDamageToTransmit
         {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
         }
         protected float _DamageRequiredToBreak;
         [Hash(-933540456)]
-        [EbxFieldMeta((ushort)16691, 8U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 8U, null, false, 0)]
         [FieldIndex(1)]
         public float DamageRequiredToBreak
         {
@@ -43,7 +43,7 @@ namespace Sdk.Ebx
         }
         protected float _DamagePropagationFactor;
         [Hash(-1213287442)]
-        [EbxFieldMeta((ushort)16691, 12U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 12U, null, false, 0)]
         [FieldIndex(2)]
         public float DamagePropagationFactor
         {

@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "FootballRenderingShared")]
+	[EbxClassMetaAttribute(49, 8, 16, "FootballRenderingShared")]
 	[GuidAttribute("726bd62d-59cf-63fd-660a-5a9685e2c5eb")]
 	[HashAttribute(-1901461502)]
 	public class MixMatchDataImportActionParams : global::Sdk.Ebx.DataContainer
@@ -12,7 +12,7 @@ namespace Sdk.Ebx
 		[IsTransientAttribute]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute((ushort)8310, 8u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 8u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1568441893)]
-		[EbxFieldMetaAttribute((ushort)8307, 24u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8307, 24u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public CString SourceFile
 		{

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Layout record for a mixer entry; the editor reads field offsets and order from these
     /// attributes, so changing them changes how saved data is read.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "AudioLegacy")]
+    [EbxClassMetaAttribute(49, 8, 24, "AudioLegacy")]
     [GuidAttribute("6a0168b7-9bf8-30f6-c662-35434a35e2a7")]
     [HashAttribute(-1833098541)]
     public class MixerEntryConfig : DataContainer {
@@ -18,7 +18,7 @@ namespace Sdk.Ebx {
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id { get { return GetId(); } set { __id = value; } }
         /// <summary>
@@ -26,15 +26,15 @@ namespace Sdk.Ebx {
         /// so InstanceSelector is listed first.
         /// </summary>
         [HashAttribute(2110910493)]
-        [EbxFieldMetaAttribute((ushort)49, 24u, typeof(global::Sdk.Ebx.MixerAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 24u, typeof(global::Sdk.Ebx.MixerAsset), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef Mixer { get { return _Mixer; } set { _Mixer = value; } }
         [HashAttribute(1544437354)]
-        [EbxFieldMetaAttribute((ushort)49, 32u, typeof(global::Sdk.Ebx.AudioGraphParameter), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 32u, typeof(global::Sdk.Ebx.AudioGraphParameter), false, 0)]
         [FieldIndexAttribute(1)]
         public PointerRef GraphParameter { get { return _GraphParameter; } set { _GraphParameter = value; } }
         [HashAttribute(-1921947438)]
-        [EbxFieldMetaAttribute((ushort)16517, 40u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 40u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.MixerInstanceSelector InstanceSelector { get { return _InstanceSelector; } set { _InstanceSelector = value; } }
         /// <summary>

@@ -2,12 +2,12 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Node that holds a list of references to MixerGetPropertyEntry records.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "AudioLegacy")]
+    [EbxClassMetaAttribute(49, 8, 16, "AudioLegacy")]
     [GuidAttribute("ce24d2f8-d111-cd6a-2ff2-6bb63ceb9161")]
     [HashAttribute(-1859062846)]
     public class MixerGetPropertyNodeData : AudioGraphNodeData {
         [HashAttribute(378093109)]
-        [EbxFieldMetaAttribute((ushort)68, 24u, typeof(global::Sdk.Ebx.MixerGetPropertyEntry), true, (ushort)49)]
+        [EbxFieldMetaAttribute(68, 24u, typeof(global::Sdk.Ebx.MixerGetPropertyEntry), true, 49)]
         [FieldIndexAttribute(0)]
         public global::System.Collections.Generic.List<PointerRef> Entries { get { return _Entries; } set { _Entries = value; } }
         /// <summary>

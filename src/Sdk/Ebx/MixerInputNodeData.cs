@@ -2,12 +2,12 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Node that holds a list of references to MixerInputEntry records.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "AudioLegacy")]
+    [EbxClassMetaAttribute(49, 8, 16, "AudioLegacy")]
     [GuidAttribute("64294cfe-72d7-562d-366a-839c8ec50eeb")]
     [HashAttribute(779800512)]
     public class MixerInputNodeData : AudioGraphNodeData {
         [HashAttribute(378093109)]
-        [EbxFieldMetaAttribute((ushort)68, 24u, typeof(global::Sdk.Ebx.MixerInputEntry), true, (ushort)49)]
+        [EbxFieldMetaAttribute(68, 24u, typeof(global::Sdk.Ebx.MixerInputEntry), true, 49)]
         [FieldIndexAttribute(0)]
         public global::System.Collections.Generic.List<PointerRef> Entries { get { return _Entries; } set { _Entries = value; } }
         /// <summary>

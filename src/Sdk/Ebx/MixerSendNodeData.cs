@@ -2,12 +2,12 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Node that holds a list of references to MixerSendEntry records.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "AudioLegacy")]
+    [EbxClassMetaAttribute(49, 8, 16, "AudioLegacy")]
     [GuidAttribute("7d607f79-1bc0-5198-fd60-452009108871")]
     [HashAttribute(14193264)]
     public class MixerSendNodeData : AudioGraphNodeData {
         [HashAttribute(378093109)]
-        [EbxFieldMetaAttribute((ushort)68, 24u, typeof(global::Sdk.Ebx.MixerSendEntry), true, (ushort)49)]
+        [EbxFieldMetaAttribute(68, 24u, typeof(global::Sdk.Ebx.MixerSendEntry), true, 49)]
         [FieldIndexAttribute(0)]
         public global::System.Collections.Generic.List<PointerRef> Entries { get { return _Entries; } set { _Entries = value; } }
         /// <summary>

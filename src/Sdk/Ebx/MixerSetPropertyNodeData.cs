@@ -2,12 +2,12 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Node that holds a list of references to MixerSetPropertyEntry records.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "AudioLegacy")]
+    [EbxClassMetaAttribute(49, 8, 16, "AudioLegacy")]
     [GuidAttribute("8922d0b0-7122-a4ca-2bfe-00be62f46fe3")]
     [HashAttribute(-465276349)]
     public class MixerSetPropertyNodeData : AudioGraphNodeData {
         [HashAttribute(378093109)]
-        [EbxFieldMetaAttribute((ushort)68, 24u, typeof(global::Sdk.Ebx.MixerSetPropertyEntry), true, (ushort)49)]
+        [EbxFieldMetaAttribute(68, 24u, typeof(global::Sdk.Ebx.MixerSetPropertyEntry), true, 49)]
         [FieldIndexAttribute(0)]
         public global::System.Collections.Generic.List<PointerRef> Entries { get { return _Entries; } set { _Entries = value; } }
         /// <summary>

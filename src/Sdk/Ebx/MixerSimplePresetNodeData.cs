@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Picks among presets through the Index port; this node's metadata size is 24, not 16 like the
     /// other mixer node types.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "AudioLegacy")]
+    [EbxClassMetaAttribute(49, 8, 24, "AudioLegacy")]
     [GuidAttribute("a1eaef83-ceeb-3f77-ccfc-353c7fcddc0a")]
     [HashAttribute(946897168)]
     public class MixerSimplePresetNodeData : AudioGraphNodeData {
@@ -12,11 +12,11 @@ namespace Sdk.Ebx {
         /// nodes.
         /// </summary>
         [HashAttribute(1199521787)]
-        [EbxFieldMetaAttribute((ushort)68, 24u, typeof(global::Sdk.Ebx.MixerPreset), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 24u, typeof(global::Sdk.Ebx.MixerPreset), true, 48)]
         [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<PointerRef> Presets { get { return _Presets; } set { _Presets = value; } }
         [HashAttribute(-403637590)]
-        [EbxFieldMetaAttribute((ushort)16418, 32u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 32u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.AudioGraphNodePort Index { get { return _Index; } set { _Index = value; } }
         /// <summary>

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// A named set of camera shake entries; Name feeds the derived id.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "CamCreator3Shared")]
+    [EbxClassMetaAttribute(49, 8, 16, "CamCreator3Shared")]
     [GuidAttribute("b6178a3f-d8a3-eee6-9c7e-cd6c82037cd1")]
     [HashAttribute(-168448711)]
     public class MoCapCameraShakeData : DataContainer {
@@ -14,11 +14,11 @@ namespace Sdk.Ebx {
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id { get { return GetId(); } set { __id = value; } }
         [HashAttribute(1311829619)]
-        [EbxFieldMetaAttribute((ushort)115, 24u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 24u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public CString Name { get { return _Name; } set { _Name = value; } }
         /// <summary>
@@ -40,7 +40,7 @@ namespace Sdk.Ebx {
         /// lists.
         /// </summary>
         [HashAttribute(378093109)]
-        [EbxFieldMetaAttribute((ushort)68, 32u, typeof(global::Sdk.Ebx.ShakeEntry), true, (ushort)16418)]
+        [EbxFieldMetaAttribute(68, 32u, typeof(global::Sdk.Ebx.ShakeEntry), true, 16418)]
         [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.ShakeEntry> Entries { get { return _Entries; } set { _Entries = value; } }
         /// <summary>

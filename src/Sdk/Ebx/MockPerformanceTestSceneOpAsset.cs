@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Scene op whose timing inputs and task group are references to other AntAsset records.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "AnimationCore")]
+    [EbxClassMetaAttribute(49, 8, 40, "AnimationCore")]
     [GuidAttribute("e4d1cb13-c94b-c3c8-abe2-24e6364fd080")]
     [HashAttribute(523288840)]
     public class MockPerformanceTestSceneOpAsset : global::Sdk.Ebx.SceneOpAsset {
@@ -15,15 +15,15 @@ namespace Sdk.Ebx {
         /// fields.
         /// </summary>
         [HashAttribute(1815840176)]
-        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 48u, typeof(global::Sdk.Ebx.AntAsset), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef ExecTimeMicroSec { get { return _ExecTimeMicroSec; } set { _ExecTimeMicroSec = value; } }
         [HashAttribute(-1628921332)]
-        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 56u, typeof(global::Sdk.Ebx.AntAsset), false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef TaskExecTimeMicroSec { get { return _TaskExecTimeMicroSec; } set { _TaskExecTimeMicroSec = value; } }
         [HashAttribute(-1201406111)]
-        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 64u, typeof(global::Sdk.Ebx.AntAsset), false, 0)]
         [FieldIndexAttribute(4)]
         public PointerRef TaskGroup { get { return _TaskGroup; } set { _TaskGroup = value; } }
         /// <summary>
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
         /// offsets.
         /// </summary>
         [HashAttribute(1831166057)]
-        [EbxFieldMetaAttribute((ushort)16547, 72u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 72u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(5)]
         public bool IsPerGroup { get { return _IsPerGroup; } set { _IsPerGroup = value; } }
         public MockPerformanceTestSceneOpAsset() { }

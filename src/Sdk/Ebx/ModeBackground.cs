@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Background entry for a game mode; unlike MoCapCameraShakeData, its Desc text does not feed
     /// the id.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "TORMETROGameModesShared")]
+    [EbxClassMetaAttribute(49, 8, 16, "TORMETROGameModesShared")]
     [GuidAttribute("bd71cd36-6f0c-af43-7c50-5d3e52531ff5")]
     [HashAttribute(-165298761)]
     public class ModeBackground : DataContainer {
@@ -16,18 +16,18 @@ namespace Sdk.Ebx {
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id { get { return GetId(); } set { __id = value; } }
         [HashAttribute(848062001)]
-        [EbxFieldMetaAttribute((ushort)115, 24u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 24u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString Desc { get { return _Desc; } set { _Desc = value; } }
         /// <summary>
         /// Info shows first in the editor although it is stored after Desc (offset 32 against 24).
         /// </summary>
         [HashAttribute(61210798)]
-        [EbxFieldMetaAttribute((ushort)16517, 32u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 32u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.BackgroundInfo Info { get { return _Info; } set { _Info = value; } }
         /// <summary>

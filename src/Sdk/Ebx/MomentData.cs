@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Field offsets run from 8 to 93 inside the declared 72-byte size, so the size value is not a
     /// simple end-of-last-field figure.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, 72, "Opticks")]
+    [EbxClassMetaAttribute(49, 8, 72, "Opticks")]
     [GuidAttribute("7a989787-566e-a712-ab52-755e4b4bb96c")]
     [HashAttribute(576629390)]
     public class MomentData : DataContainer
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(8310, 8, (Type)null, false, 0)]
         [FieldIndexAttribute(-2)]
         public new CString __Id
         {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected long _CaptureTimestamp;
         [HashAttribute(-1973934185)]
-        [EbxFieldMetaAttribute((ushort)24851, 24, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24851, 24, (Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public long CaptureTimestamp
         {
@@ -65,7 +65,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected PointerRef _ThumbnailTexture;
         [HashAttribute(-1914220559)]
-        [EbxFieldMetaAttribute((ushort)49, 32, typeof(TextureAsset), false, 0)]
+        [EbxFieldMetaAttribute(49, 32, typeof(TextureAsset), false, 0)]
         [FieldIndexAttribute(4)]
         public PointerRef ThumbnailTexture
         {
@@ -81,7 +81,7 @@ namespace Sdk.Ebx
 
         protected CString _Title;
         [HashAttribute(-840889572)]
-        [EbxFieldMetaAttribute((ushort)8307, 40, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(8307, 40, (Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString Title
         {
@@ -97,7 +97,7 @@ namespace Sdk.Ebx
 
         protected double _Duration;
         [HashAttribute(255643120)]
-        [EbxFieldMetaAttribute((ushort)24899, 48, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24899, 48, (Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public double Duration
         {
@@ -116,7 +116,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected Guid _Id;
         [HashAttribute(1663446398)]
-        [EbxFieldMetaAttribute((ushort)24915, 56, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24915, 56, (Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public Guid Id
         {
@@ -132,7 +132,7 @@ namespace Sdk.Ebx
 
         protected Guid _SessionId;
         [HashAttribute(-1210971215)]
-        [EbxFieldMetaAttribute((ushort)24915, 72, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24915, 72, (Type)null, false, 0)]
         [FieldIndexAttribute(8)]
         public Guid SessionId
         {
@@ -148,7 +148,7 @@ namespace Sdk.Ebx
 
         protected int _Size;
         [HashAttribute(-2028933698)]
-        [EbxFieldMetaAttribute((ushort)24819, 88, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 88, (Type)null, false, 0)]
         [FieldIndexAttribute(5)]
         public int Size
         {
@@ -167,7 +167,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected bool _IsCurrentLevel;
         [HashAttribute(-146295483)]
-        [EbxFieldMetaAttribute((ushort)24739, 92, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 92, (Type)null, false, 0)]
         [FieldIndexAttribute(7)]
         public bool IsCurrentLevel
         {
@@ -183,7 +183,7 @@ namespace Sdk.Ebx
 
         protected bool _IsExpired;
         [HashAttribute(466050705)]
-        [EbxFieldMetaAttribute((ushort)24739, 93, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24739, 93, (Type)null, false, 0)]
         [FieldIndexAttribute(6)]
         public bool IsExpired
         {

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// be reordered or renumbered.
     /// </summary>
     [HashAttribute(-971826843)]
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)88, "AnimationTORMETROMomentumIK")]
+    [EbxClassMetaAttribute(34, 8, 88, "AnimationTORMETROMomentumIK")]
     [GuidAttribute("37d06b89-8e1d-ea1f-3117-37e5b132110c")]
     public class MomentumBasedWarpControllerToolStorage
     {
@@ -24,7 +24,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(-826712260)]
         [FieldIndexAttribute(0)]
-        [EbxFieldMetaAttribute((ushort)16627, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 0u, null, false, 0)]
 
         public int SubjectTrackIndex
         {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(-2095845516)]
         [FieldIndexAttribute(1)]
-        [EbxFieldMetaAttribute((ushort)16691, 4u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 4u, null, false, 0)]
 
         public float TrajStepTicks
         {
@@ -95,7 +95,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(1110227134)]
         [FieldIndexAttribute(2)]
-        [EbxFieldMetaAttribute((ushort)16418, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 8u, null, false, 0)]
 
         public MBWarpPositionXZ PathAdjustDelta
         {
@@ -109,7 +109,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(-516336792)]
         [FieldIndexAttribute(3)]
-        [EbxFieldMetaAttribute((ushort)0x44, 16u, typeof(MBWarpPositionXYZ), true, (ushort)0x4020)]
+        [EbxFieldMetaAttribute(0x44, 16u, typeof(MBWarpPositionXYZ), true, 0x4020)]
 
         public List<MBWarpPositionXYZ> COMPositionsRaw
         {
@@ -119,7 +119,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(-997201887)]
         [FieldIndexAttribute(4)]
-        [EbxFieldMetaAttribute((ushort)0x44, 24u, typeof(MBWarpPositionXYZ), true, (ushort)0x4020)]
+        [EbxFieldMetaAttribute(0x44, 24u, typeof(MBWarpPositionXYZ), true, 0x4020)]
 
         public List<MBWarpPositionXYZ> COMPositions
         {
@@ -129,7 +129,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(-745960389)]
         [FieldIndexAttribute(5)]
-        [EbxFieldMetaAttribute((ushort)0x44, 32u, typeof(MBWarpPositionXYZ), true, (ushort)0x4020)]
+        [EbxFieldMetaAttribute(0x44, 32u, typeof(MBWarpPositionXYZ), true, 0x4020)]
 
         public List<MBWarpPositionXYZ> HeadCOMRelativePos
         {
@@ -139,7 +139,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(1856955823)]
         [FieldIndexAttribute(6)]
-        [EbxFieldMetaAttribute((ushort)0x44, 40u, typeof(MBWarpPositionXYZ), true, (ushort)0x4020)]
+        [EbxFieldMetaAttribute(0x44, 40u, typeof(MBWarpPositionXYZ), true, 0x4020)]
 
         public List<MBWarpPositionXYZ> ChestCOMRelativePos
         {
@@ -149,7 +149,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(-488848629)]
         [FieldIndexAttribute(7)]
-        [EbxFieldMetaAttribute((ushort)0x44, 48u, typeof(MBWarpPositionXYZ), true, (ushort)0x4020)]
+        [EbxFieldMetaAttribute(0x44, 48u, typeof(MBWarpPositionXYZ), true, 0x4020)]
 
         public List<MBWarpPositionXYZ> LeftKneeCOMRelativePos
         {
@@ -159,7 +159,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(-1971744797)]
         [FieldIndexAttribute(8)]
-        [EbxFieldMetaAttribute((ushort)0x44, 56u, typeof(MBWarpPositionXYZ), true, (ushort)0x4020)]
+        [EbxFieldMetaAttribute(0x44, 56u, typeof(MBWarpPositionXYZ), true, 0x4020)]
 
         public List<MBWarpPositionXYZ> RightKneeCOMRelativePos
         {
@@ -169,7 +169,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(-2063079408)]
         [FieldIndexAttribute(9)]
-        [EbxFieldMetaAttribute((ushort)0x44, 64u, typeof(MBWarpPositionXYZ), true, (ushort)0x4020)]
+        [EbxFieldMetaAttribute(0x44, 64u, typeof(MBWarpPositionXYZ), true, 0x4020)]
 
         public List<MBWarpPositionXYZ> LeftFootCOMRelativePos
         {
@@ -179,7 +179,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(1567339880)]
         [FieldIndexAttribute(10)]
-        [EbxFieldMetaAttribute((ushort)0x44, 72u, typeof(MBWarpPositionXYZ), true, (ushort)0x4020)]
+        [EbxFieldMetaAttribute(0x44, 72u, typeof(MBWarpPositionXYZ), true, 0x4020)]
 
         public List<MBWarpPositionXYZ> RightFootCOMRelativePos
         {
@@ -189,7 +189,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(-1613474639)]
         [FieldIndexAttribute(11)]
-        [EbxFieldMetaAttribute((ushort)0x44, 80u, typeof(MBWarpPositionXYZ), true, (ushort)0x4020)]
+        [EbxFieldMetaAttribute(0x44, 80u, typeof(MBWarpPositionXYZ), true, 0x4020)]
 
         public List<MBWarpPositionXYZ> LeftHandCOMRelativePos
         {
@@ -199,7 +199,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(1277078250)]
         [FieldIndexAttribute(12)]
-        [EbxFieldMetaAttribute((ushort)0x44, 88u, typeof(MBWarpPositionXYZ), true, (ushort)0x4020)]
+        [EbxFieldMetaAttribute(0x44, 88u, typeof(MBWarpPositionXYZ), true, 0x4020)]
 
         public List<MBWarpPositionXYZ> RightHandCOMRelativePos
         {
@@ -209,7 +209,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(732249560)]
         [FieldIndexAttribute(13)]
-        [EbxFieldMetaAttribute((ushort)0x44, 96u, typeof(MBWarpPositionXYZ), true, (ushort)0x4020)]
+        [EbxFieldMetaAttribute(0x44, 96u, typeof(MBWarpPositionXYZ), true, 0x4020)]
 
         public List<MBWarpPositionXYZ> HipCOMRelativePos
         {
@@ -223,7 +223,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(-1394867330)]
         [FieldIndexAttribute(14)]
-        [EbxFieldMetaAttribute((ushort)0x44, 104u, null, true, (ushort)0x4133)]
+        [EbxFieldMetaAttribute(0x44, 104u, null, true, 0x4133)]
 
         public List<float> AITrajFacingAngles
         {
@@ -233,7 +233,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(-806824445)]
         [FieldIndexAttribute(15)]
-        [EbxFieldMetaAttribute((ushort)0x44, 112u, typeof(MBWarpAnglePY8), true, (ushort)0x4020)]
+        [EbxFieldMetaAttribute(0x44, 112u, typeof(MBWarpAnglePY8), true, 0x4020)]
 
         public List<MBWarpAnglePY8> LeftFootRotations
         {
@@ -243,7 +243,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(1396208501)]
         [FieldIndexAttribute(16)]
-        [EbxFieldMetaAttribute((ushort)0x44, 120u, typeof(MBWarpAnglePY8), true, (ushort)0x4020)]
+        [EbxFieldMetaAttribute(0x44, 120u, typeof(MBWarpAnglePY8), true, 0x4020)]
 
         public List<MBWarpAnglePY8> RightFootRotations
         {
@@ -257,7 +257,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(67506700)]
         [FieldIndexAttribute(17)]
-        [EbxFieldMetaAttribute((ushort)0x44, 128u, typeof(MBWarpStepTimeLine), true, (ushort)0x4020)]
+        [EbxFieldMetaAttribute(0x44, 128u, typeof(MBWarpStepTimeLine), true, 0x4020)]
 
         public List<MBWarpStepTimeLine> StepTimeLines
         {
@@ -267,7 +267,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(-931991125)]
         [FieldIndexAttribute(18)]
-        [EbxFieldMetaAttribute((ushort)0x44, 136u, typeof(MBWarpStepExtraInfo), true, (ushort)0x4020)]
+        [EbxFieldMetaAttribute(0x44, 136u, typeof(MBWarpStepExtraInfo), true, 0x4020)]
 
         public List<MBWarpStepExtraInfo> StepExtraInfos
         {
@@ -277,7 +277,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(-1297174992)]
         [FieldIndexAttribute(19)]
-        [EbxFieldMetaAttribute((ushort)0x44, 144u, typeof(MBWarpFootStep), true, (ushort)0x4020)]
+        [EbxFieldMetaAttribute(0x44, 144u, typeof(MBWarpFootStep), true, 0x4020)]
 
         public List<MBWarpFootStep> FootStepLeft
         {
@@ -287,7 +287,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(-1776096305)]
         [FieldIndexAttribute(20)]
-        [EbxFieldMetaAttribute((ushort)0x44, 152u, typeof(MBWarpFootStep), true, (ushort)0x4020)]
+        [EbxFieldMetaAttribute(0x44, 152u, typeof(MBWarpFootStep), true, 0x4020)]
 
         public List<MBWarpFootStep> FootStepRight
         {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// controller fields, which take field indexes 0 and 1.
     /// </summary>
     [HashAttribute(1181519771)]
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "AnimationTORMETROMomentumIK")]
+    [EbxClassMetaAttribute(49, 8, 32, "AnimationTORMETROMomentumIK")]
     [GuidAttribute("5fe41837-c273-2d72-a1d9-429af4bd9b6a")]
     public class MomentumBasedWarpPreviewControllerAsset : ControllerAsset
     {
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(825426721)]
         [FieldIndexAttribute(2)]
-        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(ControllerAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 56u, typeof(ControllerAsset), false, 0)]
 
         public PointerRef MomentumBasedWarpControllerAsset
         {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Motion-synthesis schema holding two asset references after the base asset's field 0.
     /// </summary>
     [HashAttribute(-871350441)]
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "AnimationMotionSynthesis")]
+    [EbxClassMetaAttribute(49, 8, 24, "AnimationMotionSynthesis")]
     [GuidAttribute("a2266f8d-8688-9f49-e3c3-356c2bde5ecb")]
     public class MomentumFeatureSchemaAsset : AntAsset
     {
@@ -20,7 +20,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(887600121)]
         [FieldIndexAttribute(1)]
-        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(EnumerationValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 48u, typeof(EnumerationValueAsset), false, 0)]
 
         public PointerRef SlotValue
         {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(-89254224)]
         [FieldIndexAttribute(2)]
-        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 56u, typeof(AntAsset), false, 0)]
 
         public PointerRef MassModifierGS
         {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
 	/// 8 for pointer fields (48 to 320) and 4 for floats (328 to 344), so reordering or resizing a
 	/// field shifts every later offset.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)184, "AnimationMomentumIK")]
+	[EbxClassMetaAttribute(49, 8, 184, "AnimationMomentumIK")]
 	[GuidAttribute("976454c3-2a5c-dcc3-b719-629d930a1d2f")]
 	[HashAttribute(1961515302)]
 	public class MomentumIKSceneOpAsset : SceneOpAsset {
@@ -62,7 +62,7 @@ namespace Sdk.Ebx {
 		/// Field indexes start at 2 here, so lower indexes belong to fields of the base record.
 		/// </summary>
 		[HashAttribute(1119408902)]
-		[EbxFieldMetaAttribute((ushort)49, 48u, typeof(global::Sdk.Ebx.MomentumIKTaskSettingsAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 48u, typeof(global::Sdk.Ebx.MomentumIKTaskSettingsAsset), false, 0)]
 		[FieldIndexAttribute(2)]
 		public PointerRef TaskSettings {
 			get {
@@ -74,7 +74,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1006933623)]
-		[EbxFieldMetaAttribute((ushort)49, 56u, typeof(global::Sdk.Ebx.BoolAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 56u, typeof(global::Sdk.Ebx.BoolAsset), false, 0)]
 		[FieldIndexAttribute(3)]
 		public PointerRef IsEnabled {
 			get {
@@ -90,7 +90,7 @@ namespace Sdk.Ebx {
 		/// switches.
 		/// </summary>
 		[HashAttribute(890597883)]
-		[EbxFieldMetaAttribute((ushort)49, 64u, typeof(global::Sdk.Ebx.FloatAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 64u, typeof(global::Sdk.Ebx.FloatAsset), false, 0)]
 		[FieldIndexAttribute(4)]
 		public PointerRef SubframeUpdateTicks {
 			get {
@@ -102,7 +102,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1668641820)]
-		[EbxFieldMetaAttribute((ushort)49, 72u, typeof(global::Sdk.Ebx.BoolAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 72u, typeof(global::Sdk.Ebx.BoolAsset), false, 0)]
 		[FieldIndexAttribute(5)]
 		public PointerRef UseIKEffectors {
 			get {
@@ -114,7 +114,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1479402312)]
-		[EbxFieldMetaAttribute((ushort)49, 80u, typeof(global::Sdk.Ebx.BoolAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 80u, typeof(global::Sdk.Ebx.BoolAsset), false, 0)]
 		[FieldIndexAttribute(6)]
 		public PointerRef UseComEffectorYPos {
 			get {
@@ -126,7 +126,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-300050579)]
-		[EbxFieldMetaAttribute((ushort)49, 88u, typeof(global::Sdk.Ebx.BoolAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 88u, typeof(global::Sdk.Ebx.BoolAsset), false, 0)]
 		[FieldIndexAttribute(7)]
 		public PointerRef UseComEffectorXZPos {
 			get {
@@ -138,7 +138,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1544542180)]
-		[EbxFieldMetaAttribute((ushort)49, 96u, typeof(global::Sdk.Ebx.BoolAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 96u, typeof(global::Sdk.Ebx.BoolAsset), false, 0)]
 		[FieldIndexAttribute(8)]
 		public PointerRef UseComEffectorYRot {
 			get {
@@ -150,7 +150,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1625614705)]
-		[EbxFieldMetaAttribute((ushort)49, 104u, typeof(global::Sdk.Ebx.BoolAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 104u, typeof(global::Sdk.Ebx.BoolAsset), false, 0)]
 		[FieldIndexAttribute(9)]
 		public PointerRef UseComEffectorXZRot {
 			get {
@@ -166,7 +166,7 @@ namespace Sdk.Ebx {
 		/// so any record derived from it fits the declared type.
 		/// </summary>
 		[HashAttribute(1933932389)]
-		[EbxFieldMetaAttribute((ushort)49, 112u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 112u, typeof(global::Sdk.Ebx.AntAsset), false, 0)]
 		[FieldIndexAttribute(10)]
 		public PointerRef COMPosOffset {
 			get {
@@ -178,7 +178,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1868878360)]
-		[EbxFieldMetaAttribute((ushort)49, 120u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 120u, typeof(global::Sdk.Ebx.AntAsset), false, 0)]
 		[FieldIndexAttribute(11)]
 		public PointerRef COMEulOffset {
 			get {
@@ -190,7 +190,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1708592008)]
-		[EbxFieldMetaAttribute((ushort)49, 128u, typeof(global::Sdk.Ebx.BoolAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 128u, typeof(global::Sdk.Ebx.BoolAsset), false, 0)]
 		[FieldIndexAttribute(12)]
 		public PointerRef DriveComEffectorAbsPosRot {
 			get {
@@ -202,7 +202,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1007431032)]
-		[EbxFieldMetaAttribute((ushort)49, 136u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 136u, typeof(global::Sdk.Ebx.AntAsset), false, 0)]
 		[FieldIndexAttribute(13)]
 		public PointerRef COMPos {
 			get {
@@ -214,7 +214,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1911960042)]
-		[EbxFieldMetaAttribute((ushort)49, 144u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 144u, typeof(global::Sdk.Ebx.AntAsset), false, 0)]
 		[FieldIndexAttribute(14)]
 		public PointerRef COMEul {
 			get {
@@ -226,7 +226,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-630076053)]
-		[EbxFieldMetaAttribute((ushort)49, 152u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 152u, typeof(global::Sdk.Ebx.AntAsset), false, 0)]
 		[FieldIndexAttribute(15)]
 		public PointerRef COMEffectorPosWeight {
 			get {
@@ -238,7 +238,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1416250653)]
-		[EbxFieldMetaAttribute((ushort)49, 160u, typeof(global::Sdk.Ebx.BoolAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 160u, typeof(global::Sdk.Ebx.BoolAsset), false, 0)]
 		[FieldIndexAttribute(16)]
 		public PointerRef UseFeetOffsets {
 			get {
@@ -250,7 +250,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-984740971)]
-		[EbxFieldMetaAttribute((ushort)49, 168u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 168u, typeof(global::Sdk.Ebx.AntAsset), false, 0)]
 		[FieldIndexAttribute(17)]
 		public PointerRef LFootPosOffset {
 			get {
@@ -262,7 +262,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(346442665)]
-		[EbxFieldMetaAttribute((ushort)49, 176u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 176u, typeof(global::Sdk.Ebx.AntAsset), false, 0)]
 		[FieldIndexAttribute(18)]
 		public PointerRef RFootPosOffset {
 			get {
@@ -274,7 +274,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(464618937)]
-		[EbxFieldMetaAttribute((ushort)49, 184u, typeof(global::Sdk.Ebx.BoolAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 184u, typeof(global::Sdk.Ebx.BoolAsset), false, 0)]
 		[FieldIndexAttribute(19)]
 		public PointerRef PinFeetRotation {
 			get {
@@ -286,7 +286,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1826818609)]
-		[EbxFieldMetaAttribute((ushort)49, 192u, typeof(global::Sdk.Ebx.BoolAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 192u, typeof(global::Sdk.Ebx.BoolAsset), false, 0)]
 		[FieldIndexAttribute(20)]
 		public PointerRef UseHeadOffset {
 			get {
@@ -298,7 +298,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(969964807)]
-		[EbxFieldMetaAttribute((ushort)49, 200u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 200u, typeof(global::Sdk.Ebx.AntAsset), false, 0)]
 		[FieldIndexAttribute(21)]
 		public PointerRef HeadPosOffset {
 			get {
@@ -310,7 +310,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(295105653)]
-		[EbxFieldMetaAttribute((ushort)49, 208u, typeof(global::Sdk.Ebx.BoolAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 208u, typeof(global::Sdk.Ebx.BoolAsset), false, 0)]
 		[FieldIndexAttribute(22)]
 		public PointerRef PinHeadRotation {
 			get {
@@ -322,7 +322,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(621715650)]
-		[EbxFieldMetaAttribute((ushort)49, 216u, typeof(global::Sdk.Ebx.BoolAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 216u, typeof(global::Sdk.Ebx.BoolAsset), false, 0)]
 		[FieldIndexAttribute(23)]
 		public PointerRef UseHandsOffsets {
 			get {
@@ -334,7 +334,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-490015765)]
-		[EbxFieldMetaAttribute((ushort)49, 224u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 224u, typeof(global::Sdk.Ebx.AntAsset), false, 0)]
 		[FieldIndexAttribute(24)]
 		public PointerRef LHandOffsetPos {
 			get {
@@ -346,7 +346,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(829322905)]
-		[EbxFieldMetaAttribute((ushort)49, 232u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 232u, typeof(global::Sdk.Ebx.AntAsset), false, 0)]
 		[FieldIndexAttribute(25)]
 		public PointerRef RHandOffsetPos {
 			get {
@@ -358,7 +358,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1607415207)]
-		[EbxFieldMetaAttribute((ushort)49, 240u, typeof(global::Sdk.Ebx.BoolAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 240u, typeof(global::Sdk.Ebx.BoolAsset), false, 0)]
 		[FieldIndexAttribute(26)]
 		public PointerRef LHandPinRotation {
 			get {
@@ -370,7 +370,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-217188701)]
-		[EbxFieldMetaAttribute((ushort)49, 248u, typeof(global::Sdk.Ebx.BoolAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 248u, typeof(global::Sdk.Ebx.BoolAsset), false, 0)]
 		[FieldIndexAttribute(27)]
 		public PointerRef RHandPinRotation {
 			get {
@@ -382,7 +382,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1588574530)]
-		[EbxFieldMetaAttribute((ushort)49, 256u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 256u, typeof(global::Sdk.Ebx.AntAsset), false, 0)]
 		[FieldIndexAttribute(28)]
 		public PointerRef HandsEffectorPosWeight {
 			get {
@@ -394,7 +394,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1425792298)]
-		[EbxFieldMetaAttribute((ushort)49, 264u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 264u, typeof(global::Sdk.Ebx.AntAsset), false, 0)]
 		[FieldIndexAttribute(29)]
 		public PointerRef HandsEffectorRotWeight {
 			get {
@@ -406,7 +406,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(594797958)]
-		[EbxFieldMetaAttribute((ushort)49, 272u, typeof(global::Sdk.Ebx.BoolAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 272u, typeof(global::Sdk.Ebx.BoolAsset), false, 0)]
 		[FieldIndexAttribute(30)]
 		public PointerRef UpdateAiTrajectory {
 			get {
@@ -418,7 +418,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1068078290)]
-		[EbxFieldMetaAttribute((ushort)49, 280u, typeof(global::Sdk.Ebx.BoolAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 280u, typeof(global::Sdk.Ebx.BoolAsset), false, 0)]
 		[FieldIndexAttribute(31)]
 		public PointerRef IsValidReferenceCom {
 			get {
@@ -434,7 +434,7 @@ namespace Sdk.Ebx {
 		/// angular velocity fields point at QuaternionAsset.
 		/// </summary>
 		[HashAttribute(-1214615306)]
-		[EbxFieldMetaAttribute((ushort)49, 288u, typeof(global::Sdk.Ebx.Vector3Asset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 288u, typeof(global::Sdk.Ebx.Vector3Asset), false, 0)]
 		[FieldIndexAttribute(32)]
 		public PointerRef ReferenceComPos {
 			get {
@@ -446,7 +446,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1194333253)]
-		[EbxFieldMetaAttribute((ushort)49, 296u, typeof(global::Sdk.Ebx.QuaternionAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 296u, typeof(global::Sdk.Ebx.QuaternionAsset), false, 0)]
 		[FieldIndexAttribute(33)]
 		public PointerRef ReferenceComRot {
 			get {
@@ -458,7 +458,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1368604159)]
-		[EbxFieldMetaAttribute((ushort)49, 304u, typeof(global::Sdk.Ebx.BoolAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 304u, typeof(global::Sdk.Ebx.BoolAsset), false, 0)]
 		[FieldIndexAttribute(34)]
 		public PointerRef IsValidReferenceComVel {
 			get {
@@ -470,7 +470,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1068242631)]
-		[EbxFieldMetaAttribute((ushort)49, 312u, typeof(global::Sdk.Ebx.Vector3Asset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 312u, typeof(global::Sdk.Ebx.Vector3Asset), false, 0)]
 		[FieldIndexAttribute(35)]
 		public PointerRef ReferenceComVel {
 			get {
@@ -482,7 +482,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-816662749)]
-		[EbxFieldMetaAttribute((ushort)49, 320u, typeof(global::Sdk.Ebx.QuaternionAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 320u, typeof(global::Sdk.Ebx.QuaternionAsset), false, 0)]
 		[FieldIndexAttribute(36)]
 		public PointerRef ReferenceComAngVel {
 			get {
@@ -498,7 +498,7 @@ namespace Sdk.Ebx {
 		/// referenced record type.
 		/// </summary>
 		[HashAttribute(-1972942971)]
-		[EbxFieldMetaAttribute((ushort)16691, 328u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 328u, null, false, 0)]
 		[FieldIndexAttribute(37)]
 		public float HeightForFeetConstraints {
 			get {
@@ -510,7 +510,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(530548238)]
-		[EbxFieldMetaAttribute((ushort)16691, 332u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 332u, null, false, 0)]
 		[FieldIndexAttribute(38)]
 		public float HeightForHandsConstraints {
 			get {
@@ -522,7 +522,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1121271134)]
-		[EbxFieldMetaAttribute((ushort)16691, 336u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 336u, null, false, 0)]
 		[FieldIndexAttribute(39)]
 		public float HeightForHipConstraints {
 			get {
@@ -534,7 +534,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1622194143)]
-		[EbxFieldMetaAttribute((ushort)16691, 340u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 340u, null, false, 0)]
 		[FieldIndexAttribute(40)]
 		public float HeightForHeadConstraints {
 			get {
@@ -546,7 +546,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(2089966270)]
-		[EbxFieldMetaAttribute((ushort)16691, 344u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 344u, null, false, 0)]
 		[FieldIndexAttribute(41)]
 		public float HeightForCOMConstraints {
 			get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Meta size 48 here, against 184 for the scene op; the inline fields run from offset 40 to 65.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "AnimationMomentumIK")]
+	[EbxClassMetaAttribute(49, 8, 48, "AnimationMomentumIK")]
 	[GuidAttribute("6c1849e5-c062-5b9d-b4fc-63292732285f")]
 	[HashAttribute(2020427580)]
 	public class MomentumIKTaskSettingsAsset : AntAsset {
@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
 		/// base data.
 		/// </summary>
 		[HashAttribute(-983284496)]
-		[EbxFieldMetaAttribute((ushort)16691, 40u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 40u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public float PositionWeight {
 			get {
@@ -37,7 +37,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-380010499)]
-		[EbxFieldMetaAttribute((ushort)16691, 44u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 44u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public float PositionLimitMin {
 			get {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(600605118)]
-		[EbxFieldMetaAttribute((ushort)16691, 48u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 48u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public float PositionLimitMax {
 			get {
@@ -61,7 +61,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1129332004)]
-		[EbxFieldMetaAttribute((ushort)16691, 52u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 52u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public float RotationWeight {
 			get {
@@ -73,7 +73,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(2055308282)]
-		[EbxFieldMetaAttribute((ushort)16691, 56u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 56u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public float RotationLimitMin {
 			get {
@@ -85,7 +85,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-947524737)]
-		[EbxFieldMetaAttribute((ushort)16691, 60u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 60u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public float RotationLimitMax {
 			get {
@@ -97,7 +97,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1458420507)]
-		[EbxFieldMetaAttribute((ushort)16547, 64u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 64u, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public bool PositionHighPriority {
 			get {
@@ -109,7 +109,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-278196727)]
-		[EbxFieldMetaAttribute((ushort)16547, 65u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 65u, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public bool RotationHighPriority {
 			get {

@@ -3,12 +3,12 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// An inline value struct; the meta size of 8 holds only the list at offset 0.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "Appearance")]
+	[EbxClassMetaAttribute(34, 8, 8, "Appearance")]
 	[GuidAttribute("37024bad-24b0-c33f-cc3e-aeb9fe9b28df")]
 	[HashAttribute(2109606760)]
 	public class MorphAppearancePartParams : System.Object {
 		[HashAttribute(216507864)]
-		[EbxFieldMetaAttribute((ushort)68, 0u, typeof(global::Sdk.Ebx.MorphBlend), true, (ushort)16418)]
+		[EbxFieldMetaAttribute(68, 0u, typeof(global::Sdk.Ebx.MorphBlend), true, 16418)]
 		[FieldIndexAttribute(0)]
 		public System.Collections.Generic.List<global::Sdk.Ebx.MorphBlend> MorphBlends {
 			get {

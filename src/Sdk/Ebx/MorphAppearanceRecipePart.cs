@@ -1,6 +1,6 @@
 namespace Sdk.Ebx {
 
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "Appearance")]
+	[EbxClassMetaAttribute(49, 8, 24, "Appearance")]
 	[GuidAttribute("ca2ace40-ce25-66c6-b6c3-94f986386136")]
 	[HashAttribute(558899670)]
 	public class MorphAppearanceRecipePart : global::Sdk.Ebx.AppearanceRecipePart {
@@ -9,7 +9,7 @@ namespace Sdk.Ebx {
 		/// recipe part data.
 		/// </summary>
 		[HashAttribute(216507864)]
-		[EbxFieldMetaAttribute((ushort)68, 32u, typeof(global::Sdk.Ebx.MorphBlend), true, (ushort)16418)]
+		[EbxFieldMetaAttribute(68, 32u, typeof(global::Sdk.Ebx.MorphBlend), true, 16418)]
 		[FieldIndexAttribute(1)]
 		public System.Collections.Generic.List<global::Sdk.Ebx.MorphBlend> MorphBlends {
 			get {

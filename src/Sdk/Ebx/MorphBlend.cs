@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// An inline struct of 20 bytes: a 16-byte Guid at offset 0 and a 4-byte float at offset 16.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)20, "Appearance")]
+	[EbxClassMetaAttribute(16418, 4, 20, "Appearance")]
 	[GuidAttribute("16cf0461-cae5-ee7c-3bf7-70da6155501d")]
 	[HashAttribute(914535465)]
 	public class MorphBlend : System.Object {
@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
 		protected float _BlendWeight;
 
 		[HashAttribute(16125877)]
-		[EbxFieldMetaAttribute((ushort)16723, 0u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16723, 0u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public System.Guid BlendGuid {
 			get {
@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1653248057)]
-		[EbxFieldMetaAttribute((ushort)16691, 16u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 16u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public float BlendWeight {
 			get {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
 	/// An 8-byte inline struct: a 4-byte uint at offset 0 and one byte at offset 4, with the rest
 	/// padding.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "SportsZALLENIXCraniumRuntime")]
+	[EbxClassMetaAttribute(16418, 4, 8, "SportsZALLENIXCraniumRuntime")]
 	[GuidAttribute("00dae9de-ab0c-2d3e-20b8-30bd8bd908c1")]
 	[HashAttribute(2007598284)]
 	public class MorphDynamicState : System.Object {
@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
 		protected byte _FieldFlagChanged0;
 
 		[HashAttribute(-48578200)]
-		[EbxFieldMetaAttribute((ushort)16643, 0u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 0u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public uint FBMorphMultiStreamId {
 			get {
@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(20281195)]
-		[EbxFieldMetaAttribute((ushort)16579, 4u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16579, 4u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public byte FieldFlagChanged0 {
 			get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Holds only the instance Guid, which is tool-side annotation rather than record data.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "MorphBase")]
+	[EbxClassMetaAttribute(49, 4, 0, "MorphBase")]
 	[GuidAttribute("0371b85c-58aa-5566-c82b-62e16b03a861")]
 	[HashAttribute(-1487106988)]
 	public class MorphResource : System.Object {
@@ -18,7 +18,7 @@ namespace Sdk.Ebx {
 		[DisplayNameAttribute("Guid")]
 		[CategoryAttribute("Annotations")]
 		[EditorAttribute("Struct")]
-		[EbxFieldMetaAttribute((ushort)24918, 1u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24918, 1u, null, false, 0)]
 		[FieldIndexAttribute(-1)]
 		public AssetClassGuid __InstanceGuid {
 			get {

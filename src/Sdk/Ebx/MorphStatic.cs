@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Adds a mesh pointer at offset 32 and a resource reference at offset 40 to the Asset base.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "MorphBase")]
+	[EbxClassMetaAttribute(49, 8, 32, "MorphBase")]
 	[GuidAttribute("3c544c2b-1de2-54da-6ef9-89cca65e867a")]
 	[HashAttribute(1661097907)]
 	public class MorphStatic : global::Sdk.Ebx.Asset {
@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
 		protected ResourceRef _Resource;
 
 		[HashAttribute(-697963084)]
-		[EbxFieldMetaAttribute((ushort)49, 32u, typeof(global::Sdk.Ebx.MeshBaseAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 32u, typeof(global::Sdk.Ebx.MeshBaseAsset), false, 0)]
 		[FieldIndexAttribute(1)]
 		public PointerRef PresetMesh {
 			get {
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
 		/// record.
 		/// </summary>
 		[HashAttribute(-2142730843)]
-		[EbxFieldMetaAttribute((ushort)371, 40u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(371, 40u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public ResourceRef Resource {
 			get {

@@ -4,13 +4,13 @@ namespace Sdk.Ebx
 	/// Adds two blackboard-backed fields after the base node data; index 10 sits at offset 80 and
 	/// index 11 at offset 84.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+	[EbxClassMetaAttribute(49, 8, 56, "FootballShared")]
 	[GuidAttribute("6dc5fb98-3042-41b1-442e-9e3684f69c9f")]
 	[HashAttribute(-1025600535)]
 	public class MostOpenReceiverNodeData : global::Sdk.Ebx.FootballAttributeNodeData
 	{
 		[HashAttribute(2065448924)]
-		[EbxFieldMetaAttribute((ushort)24709, 80u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 80u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public global::Sdk.Ebx.BtReadWrite ReadWrite
 		{
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(2128928135)]
-		[EbxFieldMetaAttribute((ushort)24709, 84u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 84u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public global::Sdk.Ebx.BlackboardPlayerId MostOpenReceiver
 		{

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// StartRotation at 64 and StartTranslation at 80 each take 16 bytes, ending before the pointer
     /// at 96.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)96, "AnimationMotionSynthesis")]
+    [EbxClassMetaAttribute(49, 16, 96, "AnimationMotionSynthesis")]
     [GuidAttribute("cc453aa2-cd6c-5c28-4ec5-2810bf99594d")]
     [HashAttribute(613017978u)]
     public class MotionDataControllerAsset : ControllerAsset
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
         /// The first argument of each field attribute is the serialized type code; changing a
         /// field's C# type without changing it breaks reading and writing.
         /// </summary>
-        [HashAttribute(1652018446u), EbxFieldMetaAttribute((ushort)16418, (uint)64, null, false, (ushort)0), FieldIndexAttribute((int)2)]
+        [HashAttribute(1652018446u), EbxFieldMetaAttribute(16418, 64, null, false, 0), FieldIndexAttribute(2)]
         public Quat StartRotation
         {
             get
@@ -39,7 +39,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(446271813u), EbxFieldMetaAttribute((ushort)16418, (uint)80, null, false, (ushort)0), FieldIndexAttribute((int)3)]
+        [HashAttribute(446271813u), EbxFieldMetaAttribute(16418, 80, null, false, 0), FieldIndexAttribute(3)]
         public Vec3 StartTranslation
         {
             get
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(226562986u), EbxFieldMetaAttribute((ushort)49, (uint)96, typeof(ControllerAsset), false, (ushort)0), FieldIndexAttribute((int)4)]
+        [HashAttribute(226562986u), EbxFieldMetaAttribute(49, 96, typeof(ControllerAsset), false, 0), FieldIndexAttribute(4)]
         public PointerRef ControllerAsset
         {
             get
@@ -65,7 +65,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(3871037873u), EbxFieldMetaAttribute((ushort)49, (uint)104, typeof(AntAsset), false, (ushort)0), FieldIndexAttribute((int)5)]
+        [HashAttribute(3871037873u), EbxFieldMetaAttribute(49, 104, typeof(AntAsset), false, 0), FieldIndexAttribute(5)]
         public PointerRef MotionDataConverter
         {
             get
@@ -78,7 +78,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(305687469u), EbxFieldMetaAttribute((ushort)49, (uint)112, typeof(AntAsset), false, (ushort)0), FieldIndexAttribute((int)6)]
+        [HashAttribute(305687469u), EbxFieldMetaAttribute(49, 112, typeof(AntAsset), false, 0), FieldIndexAttribute(6)]
         public PointerRef MotionData
         {
             get
@@ -95,7 +95,7 @@ namespace Sdk.Ebx
         /// EndTick sits at offset 120, then Mirror at 124, so the float occupies exactly four bytes
         /// before the flag.
         /// </summary>
-        [HashAttribute(1633384185u), EbxFieldMetaAttribute((ushort)16691, (uint)120, null, false, (ushort)0), FieldIndexAttribute((int)7)]
+        [HashAttribute(1633384185u), EbxFieldMetaAttribute(16691, 120, null, false, 0), FieldIndexAttribute(7)]
         public float EndTick
         {
             get
@@ -108,7 +108,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(2142704313u), EbxFieldMetaAttribute((ushort)16547, (uint)124, null, false, (ushort)0), FieldIndexAttribute((int)8)]
+        [HashAttribute(2142704313u), EbxFieldMetaAttribute(16547, 124, null, false, 0), FieldIndexAttribute(8)]
         public bool Mirror
         {
             get

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Lists here are serialized as arrays; each list field holds an eight-byte reference at its
     /// offset, 40 and 48.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "AnimationMotionSynthesis")]
+    [EbxClassMetaAttribute(49, 8, 24, "AnimationMotionSynthesis")]
     [GuidAttribute("41926f81-ef7b-ea38-7776-467820d1fdd3")]
     [HashAttribute(542228051u)]
     public class MotionGraphAsset : AntAsset
@@ -18,7 +18,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected List<byte> _SerializedMotionGraph = new List<byte>();
 
-        [HashAttribute(2300249556u), EbxFieldMetaAttribute((ushort)68, (uint)40, typeof(MotionGraphNode), true, (ushort)34), FieldIndexAttribute((int)1)]
+        [HashAttribute(2300249556u), EbxFieldMetaAttribute(68, 40, typeof(MotionGraphNode), true, 34), FieldIndexAttribute(1)]
         public List<MotionGraphNode> MotionGraphNodes
         {
             get
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(2346298001u), EbxFieldMetaAttribute((ushort)68, (uint)48, null, true, (ushort)16579), FieldIndexAttribute((int)2)]
+        [HashAttribute(2346298001u), EbxFieldMetaAttribute(68, 48, null, true, 16579), FieldIndexAttribute(2)]
         public List<byte> SerializedMotionGraph
         {
             get

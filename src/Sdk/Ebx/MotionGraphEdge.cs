@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// A value type laid out as two floats then two ints, 16 bytes in total, matching offsets 0, 4,
     /// 8 and 12.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)16, "AnimationMotionSynthesis")]
+    [EbxClassMetaAttribute(16418, 4, 16, "AnimationMotionSynthesis")]
     [GuidAttribute("b29f06f8-97c6-f9af-e5da-ca80ff9f91ab")]
     [HashAttribute(893665321u)]
     public class MotionGraphEdge
@@ -20,7 +20,7 @@ namespace Sdk.Ebx
         protected int _FromNodeIndex;
         protected int _ToNodeIndex;
 
-        [HashAttribute(3509326243u), EbxFieldMetaAttribute((ushort)16691, (uint)0, null, false, (ushort)0), FieldIndexAttribute((int)0)]
+        [HashAttribute(3509326243u), EbxFieldMetaAttribute(16691, 0, null, false, 0), FieldIndexAttribute(0)]
         public float FromFrame
         {
             get
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(390432095u), EbxFieldMetaAttribute((ushort)16691, (uint)4, null, false, (ushort)0), FieldIndexAttribute((int)1)]
+        [HashAttribute(390432095u), EbxFieldMetaAttribute(16691, 4, null, false, 0), FieldIndexAttribute(1)]
         public float ToFrame
         {
             get
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(600167563u), EbxFieldMetaAttribute((ushort)16627, (uint)8, null, false, (ushort)0), FieldIndexAttribute((int)2)]
+        [HashAttribute(600167563u), EbxFieldMetaAttribute(16627, 8, null, false, 0), FieldIndexAttribute(2)]
         public int FromNodeIndex
         {
             get
@@ -59,7 +59,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(986552026u), EbxFieldMetaAttribute((ushort)16627, (uint)12, null, false, (ushort)0), FieldIndexAttribute((int)3)]
+        [HashAttribute(986552026u), EbxFieldMetaAttribute(16627, 12, null, false, 0), FieldIndexAttribute(3)]
         public int ToNodeIndex
         {
             get

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Edges are stored inline per node, so an edge belongs to the node whose list holds it.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "AnimationMotionSynthesis")]
+    [EbxClassMetaAttribute(34, 8, 16, "AnimationMotionSynthesis")]
     [GuidAttribute("83b46a93-c0a0-f498-882e-8bdc3f744374")]
     [HashAttribute(3714620664u)]
     public class MotionGraphNode
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         protected float _Frame;
         protected List<MotionGraphEdge> _Edges = new List<MotionGraphEdge>();
 
-        [HashAttribute(4283150960u), EbxFieldMetaAttribute((ushort)49, (uint)0, typeof(ControllerAsset), false, (ushort)0), FieldIndexAttribute((int)0)]
+        [HashAttribute(4283150960u), EbxFieldMetaAttribute(49, 0, typeof(ControllerAsset), false, 0), FieldIndexAttribute(0)]
         public PointerRef AnimationController
         {
             get
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(238076621u), EbxFieldMetaAttribute((ushort)16691, (uint)8, null, false, (ushort)0), FieldIndexAttribute((int)1)]
+        [HashAttribute(238076621u), EbxFieldMetaAttribute(16691, 8, null, false, 0), FieldIndexAttribute(1)]
         public float Frame
         {
             get
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(3668244808u), EbxFieldMetaAttribute((ushort)68, (uint)16, typeof(MotionGraphEdge), true, (ushort)16418), FieldIndexAttribute((int)2)]
+        [HashAttribute(3668244808u), EbxFieldMetaAttribute(68, 16, typeof(MotionGraphEdge), true, 16418), FieldIndexAttribute(2)]
         public List<MotionGraphEdge> Edges
         {
             get

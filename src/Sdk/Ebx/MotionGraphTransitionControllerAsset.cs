@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Unlike MotionGraphEdge, the frames here are whole ints, serialized at offsets 72 and 76.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "AnimationMotionSynthesis")]
+    [EbxClassMetaAttribute(49, 8, 40, "AnimationMotionSynthesis")]
     [GuidAttribute("f02c11ef-a1b0-4c4c-b7d2-b0bfb239c270")]
     [HashAttribute(1894803214u)]
     public class MotionGraphTransitionControllerAsset : ControllerAsset
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         protected int _FromFrame;
         protected int _ToFrame;
 
-        [HashAttribute(1799907207u), EbxFieldMetaAttribute((ushort)49, (uint)56, typeof(ControllerAsset), false, (ushort)0), FieldIndexAttribute((int)2)]
+        [HashAttribute(1799907207u), EbxFieldMetaAttribute(49, 56, typeof(ControllerAsset), false, 0), FieldIndexAttribute(2)]
         public PointerRef FromClip
         {
             get
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(2946765037u), EbxFieldMetaAttribute((ushort)49, (uint)64, typeof(ControllerAsset), false, (ushort)0), FieldIndexAttribute((int)3)]
+        [HashAttribute(2946765037u), EbxFieldMetaAttribute(49, 64, typeof(ControllerAsset), false, 0), FieldIndexAttribute(3)]
         public PointerRef ToClip
         {
             get
@@ -43,7 +43,7 @@ namespace Sdk.Ebx
         /// Shares its field hash with MotionGraphEdge.FromFrame because the hash is taken from the
         /// field name, not the owning class.
         /// </summary>
-        [HashAttribute(3509326243u), EbxFieldMetaAttribute((ushort)16627, (uint)72, null, false, (ushort)0), FieldIndexAttribute((int)4)]
+        [HashAttribute(3509326243u), EbxFieldMetaAttribute(16627, 72, null, false, 0), FieldIndexAttribute(4)]
         public int FromFrame
         {
             get
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(390432095u), EbxFieldMetaAttribute((ushort)16627, (uint)76, null, false, (ushort)0), FieldIndexAttribute((int)5)]
+        [HashAttribute(390432095u), EbxFieldMetaAttribute(16627, 76, null, false, 0), FieldIndexAttribute(5)]
         public int ToFrame
         {
             get

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Adds a single motion identifier to the inherited axes data; its field index 5 follows those
     /// of the base class.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "InputShared")]
+    [EbxClassMetaAttribute(49, 8, 32, "InputShared")]
     [GuidAttribute("83e5b5d2-981c-fed9-df9c-36ef33bc1407")]
     [HashAttribute(2023514701u)]
     public class MotionInputActionData : AxesInputActionData
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// Type code 16517 marks an enum value written at offset 40.
         /// </summary>
-        [HashAttribute(1727527885u), EbxFieldMetaAttribute((ushort)16517, (uint)40, null, false, (ushort)0), FieldIndexAttribute((int)5)]
+        [HashAttribute(1727527885u), EbxFieldMetaAttribute(16517, 40, null, false, 0), FieldIndexAttribute(5)]
         public InputDeviceMotions Motion
         {
             get

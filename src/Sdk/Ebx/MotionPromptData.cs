@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Prompt shown for a device motion rather than a button; the identifier follows the base
     /// prompt fields at offset 56.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "InputShared")]
+    [EbxClassMetaAttribute(49, 8, 32, "InputShared")]
     [GuidAttribute("fc3bfbf5-1a4d-4030-a4b7-51405a0798d2")]
     [HashAttribute(1714653689u)]
     public class MotionPromptData : ButtonPromptData
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// Same field hash as MotionPromptMetadata.Identifier because both fields share the name.
         /// </summary>
-        [HashAttribute(1362692824u), EbxFieldMetaAttribute((ushort)16517, (uint)56, null, false, (ushort)0), FieldIndexAttribute((int)4)]
+        [HashAttribute(1362692824u), EbxFieldMetaAttribute(16517, 56, null, false, 0), FieldIndexAttribute(4)]
         public InputDeviceMotions Identifier
         {
             get

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Metadata counterpart of MotionPromptData, using the same enum and offset but field index 3.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "InputShared")]
+    [EbxClassMetaAttribute(49, 8, 40, "InputShared")]
     [GuidAttribute("6a4dff99-3c59-b1ac-a100-3bced35a47d9")]
     [HashAttribute(2469793452u)]
     public class MotionPromptMetadata : ButtonPromptMetadata
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
         /// Field index 3 differs from MotionPromptData's 4 because the two base classes declare
         /// different numbers of fields.
         /// </summary>
-        [HashAttribute(1362692824u), EbxFieldMetaAttribute((ushort)16517, (uint)56, null, false, (ushort)0), FieldIndexAttribute((int)3)]
+        [HashAttribute(1362692824u), EbxFieldMetaAttribute(16517, 56, null, false, 0), FieldIndexAttribute(3)]
         public InputDeviceMotions Identifier
         {
             get

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// The two ushort fields pack into four bytes at offsets 48 and 50 after the list reference.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "AnimationMotionSynthesis")]
+    [EbxClassMetaAttribute(49, 8, 24, "AnimationMotionSynthesis")]
     [GuidAttribute("810315d0-fdaa-e929-a23a-7379b6654c10")]
     [HashAttribute(2360128449u)]
     public class MotionStateAssetBase : AntAsset
@@ -21,7 +21,7 @@ namespace Sdk.Ebx
         /// The list holds pointer references typed as AntAsset, so each entry may point to any
         /// asset of that kind.
         /// </summary>
-        [HashAttribute(3442112109u), EbxFieldMetaAttribute((ushort)68, (uint)40, typeof(AntAsset), true, (ushort)48), FieldIndexAttribute((int)1)]
+        [HashAttribute(3442112109u), EbxFieldMetaAttribute(68, 40, typeof(AntAsset), true, 48), FieldIndexAttribute(1)]
         public List<PointerRef> MotionDataList
         {
             get
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(2762273850u), EbxFieldMetaAttribute((ushort)16611, (uint)48, null, false, (ushort)0), FieldIndexAttribute((int)2)]
+        [HashAttribute(2762273850u), EbxFieldMetaAttribute(16611, 48, null, false, 0), FieldIndexAttribute(2)]
         public ushort ControllerIndex
         {
             get
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [HashAttribute(238076621u), EbxFieldMetaAttribute((ushort)16611, (uint)50, null, false, (ushort)0), FieldIndexAttribute((int)3)]
+        [HashAttribute(238076621u), EbxFieldMetaAttribute(16611, 50, null, false, 0), FieldIndexAttribute(3)]
         public ushort Frame
         {
             get

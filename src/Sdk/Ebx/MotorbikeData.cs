@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// property clamps, validates or relates one value to another, so ranges such as a minimum
     /// below its maximum hold only if the data supplies them.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)224, "ExampleGameplayShared")]
+    [EbxClassMetaAttribute(49, 16, 224, "ExampleGameplayShared")]
     [GuidAttribute("cc155432-3689-0c92-aece-b26354c25623")]
     [HashAttribute(620617251)]
     public class MotorbikeData : global::Sdk.Ebx.DataContainer {
@@ -65,7 +65,7 @@ namespace Sdk.Ebx {
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
@@ -77,7 +77,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(662715597)]
-        [EbxFieldMetaAttribute((ushort)16691, 24, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 24, null, false, 0)]
         [FieldIndexAttribute(22)]
         public float ShortOffgroundGravityMultiplier {
             get {
@@ -89,7 +89,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-403496104)]
-        [EbxFieldMetaAttribute((ushort)16691, 28, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 28, null, false, 0)]
         [FieldIndexAttribute(6)]
         public float JumpForwardLeanMinNoContactTime {
             get {
@@ -106,7 +106,7 @@ namespace Sdk.Ebx {
         /// container.
         /// </summary>
         [HashAttribute(-1920126898)]
-        [EbxFieldMetaAttribute((ushort)16418, 32, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 32, null, false, 0)]
         [FieldIndexAttribute(37)]
         public global::Sdk.Ebx.Vec3 WheelieForce {
             get {
@@ -118,7 +118,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-819741275)]
-        [EbxFieldMetaAttribute((ushort)16691, 80, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 80, null, false, 0)]
         [FieldIndexAttribute(31)]
         public float WheelieMaxVelocityDampRange {
             get {
@@ -130,7 +130,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-345567057)]
-        [EbxFieldMetaAttribute((ushort)16691, 84, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 84, null, false, 0)]
         [FieldIndexAttribute(7)]
         public float LeanForceMaxVel {
             get {
@@ -142,7 +142,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1254919601)]
-        [EbxFieldMetaAttribute((ushort)16691, 88, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 88, null, false, 0)]
         [FieldIndexAttribute(42)]
         public float WheelieAngularStartMomentum {
             get {
@@ -154,7 +154,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(20011686)]
-        [EbxFieldMetaAttribute((ushort)16691, 92, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 92, null, false, 0)]
         [FieldIndexAttribute(10)]
         public float StandStillRoll {
             get {
@@ -166,7 +166,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(767419466)]
-        [EbxFieldMetaAttribute((ushort)16691, 96, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 96, null, false, 0)]
         [FieldIndexAttribute(0)]
         public float MaxLeaningRoll {
             get {
@@ -178,7 +178,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-2080513241)]
-        [EbxFieldMetaAttribute((ushort)16691, 100, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 100, null, false, 0)]
         [FieldIndexAttribute(24)]
         public float WheelieSwitchOffNoContactTime {
             get {
@@ -190,7 +190,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(978781448)]
-        [EbxFieldMetaAttribute((ushort)16691, 104, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 104, null, false, 0)]
         [FieldIndexAttribute(29)]
         public float WheelieStartVelocity {
             get {
@@ -202,7 +202,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1127854724)]
-        [EbxFieldMetaAttribute((ushort)16691, 108, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 108, null, false, 0)]
         [FieldIndexAttribute(8)]
         public float KickstandRoll {
             get {
@@ -214,7 +214,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-376643506)]
-        [EbxFieldMetaAttribute((ushort)16691, 112, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 112, null, false, 0)]
         [FieldIndexAttribute(30)]
         public float WheelieMaxVelocityUndamped {
             get {
@@ -226,7 +226,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(2060796201)]
-        [EbxFieldMetaAttribute((ushort)16418, 48, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 48, null, false, 0)]
         [FieldIndexAttribute(12)]
         public global::Sdk.Ebx.Vec3 DampBigJumpImpactCounterForce {
             get {
@@ -238,7 +238,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(90558078)]
-        [EbxFieldMetaAttribute((ushort)16691, 116, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 116, null, false, 0)]
         [FieldIndexAttribute(39)]
         public float WheelieMaxAngle {
             get {
@@ -250,7 +250,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1175511617)]
-        [EbxFieldMetaAttribute((ushort)16691, 120, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 120, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float StandStillLeanForce {
             get {
@@ -262,7 +262,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(938153972)]
-        [EbxFieldMetaAttribute((ushort)16691, 124, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 124, null, false, 0)]
         [FieldIndexAttribute(20)]
         public float StoppieStopVelocity {
             get {
@@ -274,7 +274,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(579225240)]
-        [EbxFieldMetaAttribute((ushort)16691, 128, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 128, null, false, 0)]
         [FieldIndexAttribute(17)]
         public float YawBrakeDampingLerpEndScale {
             get {
@@ -286,7 +286,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(838549091)]
-        [EbxFieldMetaAttribute((ushort)16691, 132, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 132, null, false, 0)]
         [FieldIndexAttribute(34)]
         public float WheelieSpringKScale {
             get {
@@ -298,7 +298,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(861865248)]
-        [EbxFieldMetaAttribute((ushort)16691, 136, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 136, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float JumpForwardLeanMinAngle {
             get {
@@ -310,7 +310,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1892096504)]
-        [EbxFieldMetaAttribute((ushort)16691, 140, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 140, null, false, 0)]
         [FieldIndexAttribute(14)]
         public float DampBigJumpMaxSpringForceFraction {
             get {
@@ -322,7 +322,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(803994223)]
-        [EbxFieldMetaAttribute((ushort)16691, 144, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 144, null, false, 0)]
         [FieldIndexAttribute(13)]
         public float DampBigJumpImpactVelocity {
             get {
@@ -334,7 +334,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1287456966)]
-        [EbxFieldMetaAttribute((ushort)16691, 148, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 148, null, false, 0)]
         [FieldIndexAttribute(5)]
         public float JumpForwardLeanMomentum {
             get {
@@ -346,7 +346,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1132038297)]
-        [EbxFieldMetaAttribute((ushort)16691, 152, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 152, null, false, 0)]
         [FieldIndexAttribute(26)]
         public float WheelieMaxNoContactTime {
             get {
@@ -358,7 +358,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(116034085)]
-        [EbxFieldMetaAttribute((ushort)16691, 156, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 156, null, false, 0)]
         [FieldIndexAttribute(21)]
         public float StoppieMomentum {
             get {
@@ -370,7 +370,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1961962920)]
-        [EbxFieldMetaAttribute((ushort)16691, 160, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 160, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float LeanForce {
             get {
@@ -382,7 +382,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-221698687)]
-        [EbxFieldMetaAttribute((ushort)16418, 64, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 64, null, false, 0)]
         [FieldIndexAttribute(38)]
         public global::Sdk.Ebx.Vec3 WheelieForceBodyOffset {
             get {
@@ -394,7 +394,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-2106215587)]
-        [EbxFieldMetaAttribute((ushort)16691, 164, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 164, null, false, 0)]
         [FieldIndexAttribute(36)]
         public float WheelieAngularDampingSpeed {
             get {
@@ -406,7 +406,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1326460105)]
-        [EbxFieldMetaAttribute((ushort)16691, 168, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 168, null, false, 0)]
         [FieldIndexAttribute(18)]
         public float StoppieActivationVelocity {
             get {
@@ -418,7 +418,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-373843058)]
-        [EbxFieldMetaAttribute((ushort)16691, 172, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 172, null, false, 0)]
         [FieldIndexAttribute(27)]
         public float WheelieSteeringFactor {
             get {
@@ -430,7 +430,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(2132394310)]
-        [EbxFieldMetaAttribute((ushort)16691, 176, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 176, null, false, 0)]
         [FieldIndexAttribute(33)]
         public float WheelieSpringDamping {
             get {
@@ -442,7 +442,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(935241153)]
-        [EbxFieldMetaAttribute((ushort)16691, 180, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 180, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float CounterLeanForce {
             get {
@@ -454,7 +454,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-280229264)]
-        [EbxFieldMetaAttribute((ushort)16691, 184, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 184, null, false, 0)]
         [FieldIndexAttribute(32)]
         public float WheelieOutAngularMomentum {
             get {
@@ -466,7 +466,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(432629043)]
-        [EbxFieldMetaAttribute((ushort)16691, 188, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 188, null, false, 0)]
         [FieldIndexAttribute(19)]
         public float StoppieStartVelocity {
             get {
@@ -478,7 +478,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(32812810)]
-        [EbxFieldMetaAttribute((ushort)16691, 192, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 192, null, false, 0)]
         [FieldIndexAttribute(16)]
         public float YawBrakeDampingLerpStartScale {
             get {
@@ -490,7 +490,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1758403923)]
-        [EbxFieldMetaAttribute((ushort)16691, 196, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 196, null, false, 0)]
         [FieldIndexAttribute(28)]
         public float WheelieInertia {
             get {
@@ -502,7 +502,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(444292818)]
-        [EbxFieldMetaAttribute((ushort)16691, 200, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 200, null, false, 0)]
         [FieldIndexAttribute(23)]
         public float ShortOffgroundPeriod {
             get {
@@ -514,7 +514,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-767818184)]
-        [EbxFieldMetaAttribute((ushort)16691, 204, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 204, null, false, 0)]
         [FieldIndexAttribute(40)]
         public float WheelieMaxVelocity {
             get {
@@ -526,7 +526,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1727943270)]
-        [EbxFieldMetaAttribute((ushort)16691, 208, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 208, null, false, 0)]
         [FieldIndexAttribute(41)]
         public float WheelieVelocityForceScale {
             get {
@@ -538,7 +538,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-461842156)]
-        [EbxFieldMetaAttribute((ushort)16691, 212, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 212, null, false, 0)]
         [FieldIndexAttribute(35)]
         public float WheelieAngularDamping {
             get {
@@ -550,7 +550,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1424439746)]
-        [EbxFieldMetaAttribute((ushort)16691, 216, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 216, null, false, 0)]
         [FieldIndexAttribute(9)]
         public float KickstandLinearDamping {
             get {
@@ -562,7 +562,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1070992555)]
-        [EbxFieldMetaAttribute((ushort)16691, 220, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 220, null, false, 0)]
         [FieldIndexAttribute(15)]
         public float DampBigJumpImpactVerticalVelocity {
             get {
@@ -574,7 +574,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(348385748)]
-        [EbxFieldMetaAttribute((ushort)16691, 224, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 224, null, false, 0)]
         [FieldIndexAttribute(25)]
         public float WheelieMaxNoDownForceContactTime {
             get {
@@ -590,7 +590,7 @@ namespace Sdk.Ebx {
         /// codes, so a type change here needs new metadata, not just a new C# type.
         /// </summary>
         [HashAttribute(1418682396)]
-        [EbxFieldMetaAttribute((ushort)16547, 228, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 228, null, false, 0)]
         [FieldIndexAttribute(11)]
         public bool DampBigJumpImpact {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Matches one mouse button against a referenced button-state asset, using the selected match
     /// type.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "AnimationCommon")]
+    [EbxClassMetaAttribute(49, 8, 40, "AnimationCommon")]
     [GuidAttribute("5ceeb318-b978-e7dd-b6f4-bb6bb9c0feef")]
     [HashAttribute(1763832150)]
     public class MouseButtonsMatchAsset : global::Sdk.Ebx.GestureMatchAsset {
@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
         /// way.
         /// </summary>
         [HashAttribute(-1219239640)]
-        [EbxFieldMetaAttribute((ushort)49, 48, typeof(global::Sdk.Ebx.MouseButtonsStateAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 48, typeof(global::Sdk.Ebx.MouseButtonsStateAsset), false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef MouseButtons {
             get {
@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(2025005493)]
-        [EbxFieldMetaAttribute((ushort)16517, 56, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 56, null, false, 0)]
         [FieldIndexAttribute(4)]
         public global::Sdk.Ebx.MouseButtonID Button {
             get {
@@ -41,7 +41,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(2115299913)]
-        [EbxFieldMetaAttribute((ushort)16517, 60, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 60, null, false, 0)]
         [FieldIndexAttribute(5)]
         public global::Sdk.Ebx.MouseButtonMatchType MatchType {
             get {

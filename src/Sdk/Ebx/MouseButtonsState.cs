@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// A plain value holder for two button bytes and an update flag. Equality and hashing compare
     /// all three values, so two instances with equal fields count as the same state.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)3, "AnimationCommon")]
+    [EbxClassMetaAttribute(16418, 1, 3, "AnimationCommon")]
     [GuidAttribute("2f77dfa9-6e62-3631-93d4-0be3ac93dcb5")]
     [HashAttribute(-1114612340)]
     public class MouseButtonsState {
@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
         protected bool _FrameUpdated;
 
         [HashAttribute(-229959369)]
-        [EbxFieldMetaAttribute((ushort)16579, 0, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16579, 0, null, false, 0)]
         [FieldIndexAttribute(0)]
         public byte Current {
             get {
@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(483035108)]
-        [EbxFieldMetaAttribute((ushort)16579, 1, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16579, 1, null, false, 0)]
         [FieldIndexAttribute(1)]
         public byte Previous {
             get {
@@ -36,7 +36,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(228565267)]
-        [EbxFieldMetaAttribute((ushort)16547, 2, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 2, null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool FrameUpdated {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Groups the references a mouse device exposes: value input, button state and overall mouse
     /// state. Each reference is typed by its metadata to the asset kind it may point at.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "AnimationCommon")]
+    [EbxClassMetaAttribute(49, 8, 40, "AnimationCommon")]
     [GuidAttribute("6208bf80-5f71-cbd4-31a6-12422af024d4")]
     [HashAttribute(-1886414107)]
     public class MouseDeviceAsset : global::Sdk.Ebx.InputDeviceAsset {
@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
         protected PointerRef _MouseState;
 
         [HashAttribute(753025526)]
-        [EbxFieldMetaAttribute((ushort)49, 48, typeof(global::Sdk.Ebx.MouseValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 48, typeof(global::Sdk.Ebx.MouseValueAsset), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef Mouse {
             get {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
         /// in its second argument. Do not copy the attribute between the two classes unchanged.
         /// </summary>
         [HashAttribute(-1219239640)]
-        [EbxFieldMetaAttribute((ushort)49, 56, typeof(global::Sdk.Ebx.MouseButtonsStateAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 56, typeof(global::Sdk.Ebx.MouseButtonsStateAsset), false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef MouseButtons {
             get {
@@ -40,7 +40,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(168395252)]
-        [EbxFieldMetaAttribute((ushort)49, 64, typeof(global::Sdk.Ebx.MouseStateAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 64, typeof(global::Sdk.Ebx.MouseStateAsset), false, 0)]
         [FieldIndexAttribute(4)]
         public PointerRef MouseState {
             get {

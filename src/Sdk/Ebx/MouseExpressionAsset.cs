@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Turns a mouse input into pointer outputs: relative and absolute stick-style states, plus raw
     /// and normalized 2D coordinates.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "AnimationCommon")]
+    [EbxClassMetaAttribute(49, 8, 56, "AnimationCommon")]
     [GuidAttribute("e0ccd5fe-7974-c397-2a6a-3de866168f7b")]
     [HashAttribute(-1630029500)]
     public class MouseExpressionAsset : global::Sdk.Ebx.GestureExpressionAsset {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
         protected float _ScaleFactor;
 
         [HashAttribute(1990131731)]
-        [EbxFieldMetaAttribute((ushort)49, 40, typeof(global::Sdk.Ebx.MouseValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 40, typeof(global::Sdk.Ebx.MouseValueAsset), false, 0)]
         [FieldIndexAttribute(1)]
         public PointerRef Input {
             get {
@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1594755302)]
-        [EbxFieldMetaAttribute((ushort)49, 48, typeof(global::Sdk.Ebx.AnalogStickStateAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 48, typeof(global::Sdk.Ebx.AnalogStickStateAsset), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef Relative {
             get {
@@ -55,7 +55,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-140213212)]
-        [EbxFieldMetaAttribute((ushort)49, 56, typeof(global::Sdk.Ebx.AnalogStickStateAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 56, typeof(global::Sdk.Ebx.AnalogStickStateAsset), false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef Absolute {
             get {
@@ -67,7 +67,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1512240136)]
-        [EbxFieldMetaAttribute((ushort)49, 64, typeof(global::Sdk.Ebx.Vector2InputStateAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 64, typeof(global::Sdk.Ebx.Vector2InputStateAsset), false, 0)]
         [FieldIndexAttribute(4)]
         public PointerRef Coordinates {
             get {
@@ -79,7 +79,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(374016242)]
-        [EbxFieldMetaAttribute((ushort)49, 72, typeof(global::Sdk.Ebx.Vector2InputStateAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 72, typeof(global::Sdk.Ebx.Vector2InputStateAsset), false, 0)]
         [FieldIndexAttribute(5)]
         public PointerRef NormalizedCoordinates {
             get {
@@ -91,7 +91,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-762851940)]
-        [EbxFieldMetaAttribute((ushort)16691, 80, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 80, null, false, 0)]
         [FieldIndexAttribute(6)]
         public float MinX {
             get {
@@ -103,7 +103,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-993076411)]
-        [EbxFieldMetaAttribute((ushort)16691, 84, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 84, null, false, 0)]
         [FieldIndexAttribute(7)]
         public float MinY {
             get {
@@ -115,7 +115,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-308681064)]
-        [EbxFieldMetaAttribute((ushort)16691, 88, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 88, null, false, 0)]
         [FieldIndexAttribute(8)]
         public float MaxX {
             get {
@@ -127,7 +127,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1770362630)]
-        [EbxFieldMetaAttribute((ushort)16691, 92, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 92, null, false, 0)]
         [FieldIndexAttribute(9)]
         public float MaxY {
             get {
@@ -139,7 +139,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1049948938)]
-        [EbxFieldMetaAttribute((ushort)16691, 96, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 96, null, false, 0)]
         [FieldIndexAttribute(10)]
         public float ScaleFactor {
             get {

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TORMETROGameplayTestbedShared")]
+	[EbxClassMetaAttribute(49, 8, 24, "TORMETROGameplayTestbedShared")]
 	[GuidAttribute("5f194870-36b5-c734-7a8b-dff39d71f68c")]
 	[HashAttribute(2031243898)]
 	public class MoveObjectEntityData: EntityData {
@@ -9,11 +9,11 @@ namespace Sdk.Ebx {
 		protected bool _IsPaused;
 		protected bool _IsEnabled;
 		[HashAttribute(1893233157)]
-		[EbxFieldMetaAttribute((ushort)16547, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 32u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public bool IsPaused { get { return this._IsPaused; } set { this._IsPaused = value; } }
 		[HashAttribute(1006933623)]
-		[EbxFieldMetaAttribute((ushort)16547, 33u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 33u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public bool IsEnabled { get { return this._IsEnabled; } set { this._IsEnabled = value; } }
 	}

@@ -1,7 +1,7 @@
 using System.Reflection;
 
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "TORMETROGameplayTestbedShared")]
+	[EbxClassMetaAttribute(49, 8, 32, "TORMETROGameplayTestbedShared")]
 	[GuidAttribute("915ca4c4-a9ff-d709-6418-2addba78e061")]
 	[HashAttribute(-2020154141)]
 	public class MoveObjectInfo: DataContainer {
@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
 		[IsTransientAttribute]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id { get { return GetId(); } set { __id = value; } }
 		/// <summary>
@@ -31,27 +31,27 @@ namespace Sdk.Ebx {
 		/// the offset order 24 to 45.
 		/// </summary>
 		[HashAttribute(-612271407)]
-		[EbxFieldMetaAttribute((ushort)16418, 24u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 24u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public Vec2 Position { get { return this._Position; } set { this._Position = value; } }
 		[HashAttribute(-1837362107)]
-		[EbxFieldMetaAttribute((ushort)16691, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 32u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public float FaceAngle { get { return this._FaceAngle; } set { this._FaceAngle = value; } }
 		[HashAttribute(1087024564)]
-		[EbxFieldMetaAttribute((ushort)16517, 36u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 36u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public AITBGameObjectTypes ObjectType { get { return this._ObjectType; } set { this._ObjectType = value; } }
 		[HashAttribute(1886004083)]
-		[EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 40u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public int ObjectId { get { return this._ObjectId; } set { this._ObjectId = value; } }
 		[HashAttribute(-1970988275)]
-		[EbxFieldMetaAttribute((ushort)16547, 44u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 44u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public bool IsMove { get { return this._IsMove; } set { this._IsMove = value; } }
 		[HashAttribute(-1150013505)]
-		[EbxFieldMetaAttribute((ushort)16547, 45u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 45u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public bool IsAngle { get { return this._IsAngle; } set { this._IsAngle = value; } }
 		/// <summary>

@@ -1,11 +1,11 @@
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)4, "FocusItemEcsShared")]
+	[EbxClassMetaAttribute(16418, 4, 4, "FocusItemEcsShared")]
 	[GuidAttribute("069930ba-3bfb-452c-3bb3-3dc0c64eefb0")]
 	[HashAttribute(1319196119)]
 	public class MovePrevious {
 		protected LocalPlayerId _PlayerId;
 		[HashAttribute(1646638844)]
-		[EbxFieldMetaAttribute((ushort)16517, 0u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 0u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public LocalPlayerId PlayerId { get { return this._PlayerId; } set { this._PlayerId = value; } }
 		/// <summary>

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)32, "BTree")]
+	[EbxClassMetaAttribute(49, 16, 32, "BTree")]
 	[GuidAttribute("5afcfec1-f37d-4101-7f55-ab4928b2777a")]
 	[HashAttribute(-1595515168)]
 	public class MoveToNodeData: NodeStateData {
@@ -8,7 +8,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected Vec3 _CurrentPosition = new Vec3();
 		[HashAttribute(1208348866)]
-		[EbxFieldMetaAttribute((ushort)16418, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 32u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public Vec3 CurrentPosition { get { return this._CurrentPosition; } set { this._CurrentPosition = value; } }
 	}

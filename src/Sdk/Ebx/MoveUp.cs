@@ -1,11 +1,11 @@
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)4, "FocusItemEcsShared")]
+	[EbxClassMetaAttribute(16418, 4, 4, "FocusItemEcsShared")]
 	[GuidAttribute("ef44ab1a-6184-b9db-1a63-e783051e2707")]
 	[HashAttribute(1474551622)]
 	public class MoveUp {
 		protected LocalPlayerId _PlayerId;
 		[HashAttribute(1646638844)]
-		[EbxFieldMetaAttribute((ushort)16517, 0u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 0u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public LocalPlayerId PlayerId { get { return this._PlayerId; } set { this._PlayerId = value; } }
 		/// <summary>

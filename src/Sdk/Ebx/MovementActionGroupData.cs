@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "ExampleGameplayShared")]
+	[EbxClassMetaAttribute(49, 8, 16, "ExampleGameplayShared")]
 	[GuidAttribute("a3d8576e-d7c6-d51d-a41b-d0a15b11ef58")]
 	[HashAttribute(-1989721177)]
 	public class MovementActionGroupData: MovementActionData {
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
 		/// at offset 24.
 		/// </summary>
 		[HashAttribute(940959321)]
-		[EbxFieldMetaAttribute((ushort)68, 24u, typeof(MovementActionData), true, (ushort)49)]
+		[EbxFieldMetaAttribute(68, 24u, typeof(MovementActionData), true, 49)]
 		[FieldIndexAttribute(0)]
 		public List<PointerRef> Actions { get { return this._Actions; } set { this._Actions = value; } }
 		/// <summary>
@@ -24,11 +24,11 @@ namespace Sdk.Ebx {
 		/// RestartChildren index 2 at offset 32.
 		/// </summary>
 		[HashAttribute(-942112857)]
-		[EbxFieldMetaAttribute((ushort)16547, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 32u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public bool RestartChildren { get { return this._RestartChildren; } set { this._RestartChildren = value; } }
 		[HashAttribute(360387032)]
-		[EbxFieldMetaAttribute((ushort)16547, 33u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 33u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public bool RunSimultaneously { get { return this._RunSimultaneously; } set { this._RunSimultaneously = value; } }
 	}

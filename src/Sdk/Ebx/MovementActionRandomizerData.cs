@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "ExampleGameplayShared")]
+	[EbxClassMetaAttribute(49, 8, 16, "ExampleGameplayShared")]
 	[GuidAttribute("13bb2dbc-aac9-4f84-e527-1f4a9e2ae32e")]
 	[HashAttribute(-1107111208)]
 	public class MovementActionRandomizerData: MovementActionData {
@@ -15,11 +15,11 @@ namespace Sdk.Ebx {
 		/// though the flag sits later at offset 32.
 		/// </summary>
 		[HashAttribute(940959321)]
-		[EbxFieldMetaAttribute((ushort)68, 24u, typeof(MovementActionData), true, (ushort)49)]
+		[EbxFieldMetaAttribute(68, 24u, typeof(MovementActionData), true, 49)]
 		[FieldIndexAttribute(1)]
 		public List<PointerRef> Actions { get { return this._Actions; } set { this._Actions = value; } }
 		[HashAttribute(241751835)]
-		[EbxFieldMetaAttribute((ushort)16547, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 32u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public bool ReinsertIntoRandomizedListAfterUse { get { return this._ReinsertIntoRandomizedListAfterUse; } set { this._ReinsertIntoRandomizedListAfterUse = value; } }
 	}

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "ExampleGameplayShared")]
+	[EbxClassMetaAttribute(49, 8, 24, "ExampleGameplayShared")]
 	[GuidAttribute("3132a2f5-a803-1efc-678a-af449135c891")]
 	[HashAttribute(-1242805126)]
 	public class MovementActionRoot: Asset {
@@ -9,7 +9,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected PointerRef _StartSequence;
 		[HashAttribute(-1865197269)]
-		[EbxFieldMetaAttribute((ushort)49, 32u, typeof(MovementActionData), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 32u, typeof(MovementActionData), false, 0)]
 		[FieldIndexAttribute(1)]
 		public PointerRef StartSequence { get { return this._StartSequence; } set { this._StartSequence = value; } }
 	}

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)12, "MovieBase")]
+	[EbxClassMetaAttribute(16418, 4, 12, "MovieBase")]
 	[GuidAttribute("9ee75e98-291f-0541-1d97-4ed2bd430918")]
 	[HashAttribute(1500823837)]
 	public class MovieAudioHeader {
@@ -14,15 +14,15 @@ namespace Sdk.Ebx {
 		/// offset order.
 		/// </summary>
 		[HashAttribute(-784491604)]
-		[EbxFieldMetaAttribute((ushort)16643, 0u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 0u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public uint SamplesPerSecond { get { return this._SamplesPerSecond; } set { this._SamplesPerSecond = value; } }
 		[HashAttribute(-1043316193)]
-		[EbxFieldMetaAttribute((ushort)16643, 4u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 4u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public uint BitsPerSample { get { return this._BitsPerSample; } set { this._BitsPerSample = value; } }
 		[HashAttribute(957316429)]
-		[EbxFieldMetaAttribute((ushort)16643, 8u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 8u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public uint NumChannels { get { return this._NumChannels; } set { this._NumChannels = value; } }
 		/// <summary>

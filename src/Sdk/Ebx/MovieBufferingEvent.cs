@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)16, "RimeElementsShared")]
+	[EbxClassMetaAttribute(16418, 8, 16, "RimeElementsShared")]
 	[GuidAttribute("b3d71976-28ba-3d0d-76cb-6b4a2901e1c4")]
 	[HashAttribute(-219644802)]
 	public class MovieBufferingEvent {
@@ -9,11 +9,11 @@ namespace Sdk.Ebx {
 		protected EcsEntityHandle _EntityHandle = new EcsEntityHandle();
 		protected RimeMovieBufferingState _MovieState;
 		[HashAttribute(-596503923)]
-		[EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public EcsEntityHandle EntityHandle { get { return this._EntityHandle; } set { this._EntityHandle = value; } }
 		[HashAttribute(1427039094)]
-		[EbxFieldMetaAttribute((ushort)16517, 8u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 8u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public RimeMovieBufferingState MovieState { get { return this._MovieState; } set { this._MovieState = value; } }
 		/// <summary>

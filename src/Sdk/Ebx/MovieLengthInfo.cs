@@ -6,7 +6,7 @@ namespace Sdk.Ebx
   /// </summary>
   [GuidAttribute("b1bcc54d-9793-59e4-06a4-f4e7440fb681")]
   [HashAttribute(-99893658)]
-  [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "MovieBase")]
+  [EbxClassMetaAttribute(16418, 4, 8, "MovieBase")]
   public class MovieLengthInfo
   {
     public override bool Equals(object obj)
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
     protected int _PbrId;
     [HashAttribute(1636296653)]  // Hash("PbrId")
     [FieldIndexAttribute(0)]
-    [EbxFieldMetaAttribute((ushort)16627, 0, null, false, (System.UInt16)0)]
+    [EbxFieldMetaAttribute(16627, 0, null, false, 0)]
     public int PbrId
     {
       get { return _PbrId; }
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
     protected float _MovieLength;
     [HashAttribute(-1227788267)]  // Hash("MovieLength")
     [FieldIndexAttribute(1)]
-    [EbxFieldMetaAttribute((ushort)16691, 4, null, false, (System.UInt16)0)]
+    [EbxFieldMetaAttribute(16691, 4, null, false, 0)]
     public float MovieLength
     {
       get { return _MovieLength; }

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
   /// </summary>
   [GuidAttribute("00f3b736-865c-450a-9669-c68653b16d9c")]
   [HashAttribute(-674029027)]
-  [EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)8, "MovieEntity")]
+  [EbxClassMetaAttribute(16418, 8, 8, "MovieEntity")]
   public class MovieLibHandle
   {
     public override bool Equals(object obj)
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
     protected ulong ___InternalHandle;
     [HashAttribute(652142412)]  // Hash("__InternalHandle")
     [FieldIndexAttribute(0)]
-    [EbxFieldMetaAttribute((ushort)16675, 0, null, false, (System.UInt16)0)]
+    [EbxFieldMetaAttribute(16675, 0, null, false, 0)]
     public ulong __InternalHandle
     {
       get { return ___InternalHandle; }

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
   /// </summary>
   [GuidAttribute("c650f5d4-b7a4-190c-93c4-33045dedae04")]
   [HashAttribute(-1878154182)]
-  [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "MovieEntity")]
+  [EbxClassMetaAttribute(34, 8, 16, "MovieEntity")]
   public class MovieMediaAudioTrackInfo
   {
     public override bool Equals(object obj)
@@ -39,7 +39,7 @@ namespace Sdk.Ebx
     protected CString _Language;
     [HashAttribute(650654827)]  // Hash("Language")
     [FieldIndexAttribute(3)]
-    [EbxFieldMetaAttribute((ushort)115, 0, null, false, (System.UInt16)0)]
+    [EbxFieldMetaAttribute(115, 0, null, false, 0)]
     public CString Language
     {
       get { return _Language; }
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
     protected uint _Index;
     [HashAttribute(-403637590)]  // Hash("Index")
     [FieldIndexAttribute(0)]
-    [EbxFieldMetaAttribute((ushort)16643, 8, null, false, (System.UInt16)0)]
+    [EbxFieldMetaAttribute(16643, 8, null, false, 0)]
     public uint Index
     {
       get { return _Index; }
@@ -59,7 +59,7 @@ namespace Sdk.Ebx
     protected uint _ChannelCount;
     [HashAttribute(-1656092401)]  // Hash("ChannelCount")
     [FieldIndexAttribute(1)]
-    [EbxFieldMetaAttribute((ushort)16643, 12, null, false, (System.UInt16)0)]
+    [EbxFieldMetaAttribute(16643, 12, null, false, 0)]
     public uint ChannelCount
     {
       get { return _ChannelCount; }
@@ -69,7 +69,7 @@ namespace Sdk.Ebx
     protected uint _SampleRate;
     [HashAttribute(495436450)]  // Hash("SampleRate")
     [FieldIndexAttribute(2)]
-    [EbxFieldMetaAttribute((ushort)16643, 16, null, false, (System.UInt16)0)]
+    [EbxFieldMetaAttribute(16643, 16, null, false, 0)]
     public uint SampleRate
     {
       get { return _SampleRate; }

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
   /// </summary>
   [GuidAttribute("0dd40e40-2d96-817e-c9eb-57b5152ca4eb")]
   [HashAttribute(-768001542)]
-  [EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)8, "MovieEntity")]
+  [EbxClassMetaAttribute(16418, 8, 8, "MovieEntity")]
   public class MovieMediaHandle
   {
     public override bool Equals(object obj)
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
     protected ulong ___InternalHandle;
     [HashAttribute(652142412)]  // Hash("__InternalHandle")
     [FieldIndexAttribute(0)]
-    [EbxFieldMetaAttribute((ushort)16675, 0, null, false, (System.UInt16)0)]
+    [EbxFieldMetaAttribute(16675, 0, null, false, 0)]
     public ulong __InternalHandle
     {
       get { return ___InternalHandle; }

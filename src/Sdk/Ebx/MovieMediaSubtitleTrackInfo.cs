@@ -5,7 +5,7 @@ namespace Sdk.Ebx
   /// </summary>
   [GuidAttribute("7d99d62f-b7cd-22d9-e38e-ca09974c34f0")]
   [HashAttribute(-207138650)]
-  [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "MovieEntity")]
+  [EbxClassMetaAttribute(34, 8, 16, "MovieEntity")]
   public class MovieMediaSubtitleTrackInfo
   {
     public override bool Equals(object obj)
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
     protected CString _Language;
     [HashAttribute(650654827)]  // Hash("Language")
     [FieldIndexAttribute(2)]
-    [EbxFieldMetaAttribute((ushort)115, 0, null, false, (System.UInt16)0)]
+    [EbxFieldMetaAttribute(115, 0, null, false, 0)]
     public CString Language
     {
       get { return _Language; }
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
     protected CString _Description;
     [HashAttribute(585677261)]  // Hash("Description")
     [FieldIndexAttribute(1)]
-    [EbxFieldMetaAttribute((ushort)115, 8, null, false, (System.UInt16)0)]
+    [EbxFieldMetaAttribute(115, 8, null, false, 0)]
     public CString Description
     {
       get { return _Description; }
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
     protected uint _Index;
     [HashAttribute(-403637590)]  // Hash("Index")
     [FieldIndexAttribute(0)]
-    [EbxFieldMetaAttribute((ushort)16643, 16, null, false, (System.UInt16)0)]
+    [EbxFieldMetaAttribute(16643, 16, null, false, 0)]
     public uint Index
     {
       get { return _Index; }

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
   /// </summary>
   [GuidAttribute("4ff46186-af8b-6126-64eb-bb41f89834eb")]
   [HashAttribute(1110729755)]
-  [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)20, "MovieEntity")]
+  [EbxClassMetaAttribute(16418, 4, 20, "MovieEntity")]
   public class MovieMediaVideoTrackInfo
   {
     public override bool Equals(object obj)
@@ -39,7 +39,7 @@ namespace Sdk.Ebx
     protected float _SampleAspectRatio;
     [HashAttribute(-62356431)]  // Hash("SampleAspectRatio")
     [FieldIndexAttribute(4)]
-    [EbxFieldMetaAttribute((ushort)16691, 0, null, false, (System.UInt16)0)]
+    [EbxFieldMetaAttribute(16691, 0, null, false, 0)]
     public float SampleAspectRatio
     {
       get { return _SampleAspectRatio; }
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
     protected float _FrameRate;
     [HashAttribute(-2097960293)]  // Hash("FrameRate")
     [FieldIndexAttribute(3)]
-    [EbxFieldMetaAttribute((ushort)16691, 4, null, false, (System.UInt16)0)]
+    [EbxFieldMetaAttribute(16691, 4, null, false, 0)]
     public float FrameRate
     {
       get { return _FrameRate; }
@@ -59,7 +59,7 @@ namespace Sdk.Ebx
     protected uint _Index;
     [HashAttribute(-403637590)]  // Hash("Index")
     [FieldIndexAttribute(0)]
-    [EbxFieldMetaAttribute((ushort)16643, 8, null, false, (System.UInt16)0)]
+    [EbxFieldMetaAttribute(16643, 8, null, false, 0)]
     public uint Index
     {
       get { return _Index; }
@@ -69,7 +69,7 @@ namespace Sdk.Ebx
     protected uint _Width;
     [HashAttribute(218186221)]  // Hash("Width")
     [FieldIndexAttribute(1)]
-    [EbxFieldMetaAttribute((ushort)16643, 12, null, false, (System.UInt16)0)]
+    [EbxFieldMetaAttribute(16643, 12, null, false, 0)]
     public uint Width
     {
       get { return _Width; }
@@ -79,7 +79,7 @@ namespace Sdk.Ebx
     protected uint _Height;
     [HashAttribute(62218918)]  // Hash("Height")
     [FieldIndexAttribute(2)]
-    [EbxFieldMetaAttribute((ushort)16643, 16, null, false, (System.UInt16)0)]
+    [EbxFieldMetaAttribute(16643, 16, null, false, 0)]
     public uint Height
     {
       get { return _Height; }

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
   /// </summary>
   [GuidAttribute("be01c410-8bb4-e645-c73c-1181cbe31edf")]
   [HashAttribute(-1679085713)]
-  [EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)16, "RimeElementsShared")]
+  [EbxClassMetaAttribute(16418, 8, 16, "RimeElementsShared")]
   public class MoviePlaybackEvent
   {
     public override bool Equals(object obj)
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
     protected global::Sdk.Ebx.EcsEntityHandle _EntityHandle = new global::Sdk.Ebx.EcsEntityHandle();
     [HashAttribute(-596503923)]  // Hash("EntityHandle")
     [FieldIndexAttribute(0)]
-    [EbxFieldMetaAttribute((ushort)16418, 0, null, false, (System.UInt16)0)]
+    [EbxFieldMetaAttribute(16418, 0, null, false, 0)]
     public global::Sdk.Ebx.EcsEntityHandle EntityHandle
     {
       get { return _EntityHandle; }
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
     protected global::Sdk.Ebx.RimeMoviePlayBackState _MovieState;
     [HashAttribute(1427039094)]  // Hash("MovieState")
     [FieldIndexAttribute(1)]
-    [EbxFieldMetaAttribute((ushort)16517, 8, null, false, (System.UInt16)0)]
+    [EbxFieldMetaAttribute(16517, 8, null, false, 0)]
     public global::Sdk.Ebx.RimeMoviePlayBackState MovieState
     {
       get { return _MovieState; }

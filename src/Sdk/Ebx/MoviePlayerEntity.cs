@@ -5,7 +5,7 @@ namespace Sdk.Ebx
   /// </summary>
   [GuidAttribute("0350111e-a389-6815-d293-33fe1a6d6602")]
   [HashAttribute(378573544)]
-  [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "MovieEntity")]
+  [EbxClassMetaAttribute(49, 4, 0, "MovieEntity")]
   public class MoviePlayerEntity : global::Sdk.Ebx.MoviePlayerEntityBase
   {
   }

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
   /// </summary>
   [GuidAttribute("90be9abc-22c5-24e6-b9ee-b7bf35b5471e")]
   [HashAttribute(1651041037)]
-  [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "MovieEntity")]
+  [EbxClassMetaAttribute(49, 4, 0, "MovieEntity")]
   public class MoviePlayerEntityBase : global::Sdk.Ebx.Entity
   {
   }

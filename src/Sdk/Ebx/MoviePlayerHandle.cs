@@ -5,7 +5,7 @@ namespace Sdk.Ebx
   /// </summary>
   [GuidAttribute("69120035-109d-1301-24ca-834cb8b4daad")]
   [HashAttribute(-1672855412)]
-  [EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)8, "MovieEntity")]
+  [EbxClassMetaAttribute(16418, 8, 8, "MovieEntity")]
   public class MoviePlayerHandle
   {
     public override bool Equals(object obj)
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
     protected ulong ___InternalHandle;
     [HashAttribute(652142412)]  // Hash("__InternalHandle")
     [FieldIndexAttribute(0)]
-    [EbxFieldMetaAttribute((ushort)16675, 0, null, false, (System.UInt16)0)]
+    [EbxFieldMetaAttribute(16675, 0, null, false, 0)]
     public ulong __InternalHandle
     {
       get { return ___InternalHandle; }

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
   /// </summary>
   [GuidAttribute("71fd42d5-4541-9997-8713-f5f5e03d36de")]
   [HashAttribute(1560703642)]
-  [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "MovieBase")]
+  [EbxClassMetaAttribute(49, 8, 24, "MovieBase")]
   public class MoviePlaylistAsset : global::Sdk.Ebx.Asset
   {
     /// <summary>
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
     protected global::System.Collections.Generic.List<PointerRef> _PlaylistItems = new global::System.Collections.Generic.List<PointerRef>();
     [HashAttribute(-1166686631)]  // Hash("PlaylistItems")
     [FieldIndexAttribute(1)]
-    [EbxFieldMetaAttribute((ushort)68, 32, typeof(global::Sdk.Ebx.PlaylistItem), true, (System.UInt16)49)]
+    [EbxFieldMetaAttribute(68, 32, typeof(global::Sdk.Ebx.PlaylistItem), true, 49)]
     public global::System.Collections.Generic.List<PointerRef> PlaylistItems
     {
       get { return _PlaylistItems; }

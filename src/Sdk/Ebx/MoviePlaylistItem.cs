@@ -5,7 +5,7 @@ namespace Sdk.Ebx
   /// </summary>
   [GuidAttribute("3468038b-40c7-a13d-7254-dfd054fbc803")]
   [HashAttribute(416919184)]
-  [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "MovieEntity")]
+  [EbxClassMetaAttribute(49, 8, 32, "MovieEntity")]
   public class MoviePlaylistItem : global::Sdk.Ebx.PlaylistItem
   {
     /// <summary>
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
     protected PointerRef _Movie;
     [HashAttribute(-1854831602)]  // Hash("Movie")
     [FieldIndexAttribute(4)]
-    [EbxFieldMetaAttribute((ushort)49, 40, typeof(global::Sdk.Ebx.MovieTextureBaseAsset), false, (System.UInt16)0)]
+    [EbxFieldMetaAttribute(49, 40, typeof(global::Sdk.Ebx.MovieTextureBaseAsset), false, 0)]
     public PointerRef Movie
     {
       get { return _Movie; }

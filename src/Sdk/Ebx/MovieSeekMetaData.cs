@@ -5,7 +5,7 @@ namespace Sdk.Ebx
   /// </summary>
   [GuidAttribute("8d86f933-bda2-51d3-f2db-f94bc89dd85b")]
   [HashAttribute(866449302)]
-  [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)72, "MovieBase")]
+  [EbxClassMetaAttribute(34, 8, 72, "MovieBase")]
   public class MovieSeekMetaData
   {
     public override bool Equals(object obj)
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
     protected ulong _SegmentSize;
     [HashAttribute(-125017420)]  // Hash("SegmentSize")
     [FieldIndexAttribute(0)]
-    [EbxFieldMetaAttribute((ushort)16675, 0, null, false, (System.UInt16)0)]
+    [EbxFieldMetaAttribute(16675, 0, null, false, 0)]
     public ulong SegmentSize
     {
       get { return _SegmentSize; }
@@ -66,7 +66,7 @@ namespace Sdk.Ebx
     protected global::System.Collections.Generic.List<global::System.Byte> _AudioPrivateData = new global::System.Collections.Generic.List<global::System.Byte>();
     [HashAttribute(863808615)]  // Hash("AudioPrivateData")
     [FieldIndexAttribute(15)]
-    [EbxFieldMetaAttribute((ushort)68, 8, null, true, (System.UInt16)16579)]
+    [EbxFieldMetaAttribute(68, 8, null, true, 16579)]
     public global::System.Collections.Generic.List<global::System.Byte> AudioPrivateData
     {
       get { return _AudioPrivateData; }
@@ -79,7 +79,7 @@ namespace Sdk.Ebx
     protected double _Duration;
     [HashAttribute(255643120)]  // Hash("Duration")
     [FieldIndexAttribute(1)]
-    [EbxFieldMetaAttribute((ushort)16707, 16, null, false, (System.UInt16)0)]
+    [EbxFieldMetaAttribute(16707, 16, null, false, 0)]
     public double Duration
     {
       get { return _Duration; }
@@ -89,7 +89,7 @@ namespace Sdk.Ebx
     protected int _VideoIndex;
     [HashAttribute(-155165454)]  // Hash("VideoIndex")
     [FieldIndexAttribute(8)]
-    [EbxFieldMetaAttribute((ushort)16627, 24, null, false, (System.UInt16)0)]
+    [EbxFieldMetaAttribute(16627, 24, null, false, 0)]
     public int VideoIndex
     {
       get { return _VideoIndex; }
@@ -99,7 +99,7 @@ namespace Sdk.Ebx
     protected uint _AudioChannels;
     [HashAttribute(1279243927)]  // Hash("AudioChannels")
     [FieldIndexAttribute(10)]
-    [EbxFieldMetaAttribute((ushort)16643, 28, null, false, (System.UInt16)0)]
+    [EbxFieldMetaAttribute(16643, 28, null, false, 0)]
     public uint AudioChannels
     {
       get { return _AudioChannels; }
@@ -109,7 +109,7 @@ namespace Sdk.Ebx
     protected int _NumFrames;
     [HashAttribute(-237479772)]  // Hash("NumFrames")
     [FieldIndexAttribute(7)]
-    [EbxFieldMetaAttribute((ushort)16627, 32, null, false, (System.UInt16)0)]
+    [EbxFieldMetaAttribute(16627, 32, null, false, 0)]
     public int NumFrames
     {
       get { return _NumFrames; }
@@ -119,7 +119,7 @@ namespace Sdk.Ebx
     protected int _AudioIndex;
     [HashAttribute(646693543)]  // Hash("AudioIndex")
     [FieldIndexAttribute(13)]
-    [EbxFieldMetaAttribute((ushort)16627, 36, null, false, (System.UInt16)0)]
+    [EbxFieldMetaAttribute(16627, 36, null, false, 0)]
     public int AudioIndex
     {
       get { return _AudioIndex; }
@@ -132,7 +132,7 @@ namespace Sdk.Ebx
     protected uint _FormatGuid;
     [HashAttribute(525013788)]  // Hash("FormatGuid")
     [FieldIndexAttribute(6)]
-    [EbxFieldMetaAttribute((ushort)16643, 40, null, false, (System.UInt16)0)]
+    [EbxFieldMetaAttribute(16643, 40, null, false, 0)]
     public uint FormatGuid
     {
       get { return _FormatGuid; }
@@ -146,7 +146,7 @@ namespace Sdk.Ebx
     protected float _AudioLength;
     [HashAttribute(-161438831)]  // Hash("AudioLength")
     [FieldIndexAttribute(14)]
-    [EbxFieldMetaAttribute((ushort)16691, 44, null, false, (System.UInt16)0)]
+    [EbxFieldMetaAttribute(16691, 44, null, false, 0)]
     public float AudioLength
     {
       get { return _AudioLength; }
@@ -156,7 +156,7 @@ namespace Sdk.Ebx
     protected float _Framerate;
     [HashAttribute(-2097960293)]  // Hash("Framerate")
     [FieldIndexAttribute(2)]
-    [EbxFieldMetaAttribute((ushort)16691, 48, null, false, (System.UInt16)0)]
+    [EbxFieldMetaAttribute(16691, 48, null, false, 0)]
     public float Framerate
     {
       get { return _Framerate; }
@@ -166,7 +166,7 @@ namespace Sdk.Ebx
     protected uint _Width;
     [HashAttribute(218186221)]  // Hash("Width")
     [FieldIndexAttribute(4)]
-    [EbxFieldMetaAttribute((ushort)16643, 52, null, false, (System.UInt16)0)]
+    [EbxFieldMetaAttribute(16643, 52, null, false, 0)]
     public uint Width
     {
       get { return _Width; }
@@ -176,7 +176,7 @@ namespace Sdk.Ebx
     protected uint _AudioSamplesPerSecond;
     [HashAttribute(203544339)]  // Hash("AudioSamplesPerSecond")
     [FieldIndexAttribute(12)]
-    [EbxFieldMetaAttribute((ushort)16643, 56, null, false, (System.UInt16)0)]
+    [EbxFieldMetaAttribute(16643, 56, null, false, 0)]
     public uint AudioSamplesPerSecond
     {
       get { return _AudioSamplesPerSecond; }
@@ -190,7 +190,7 @@ namespace Sdk.Ebx
     protected uint _AudioPrivateDataSize;
     [HashAttribute(590723485)]  // Hash("AudioPrivateDataSize")
     [FieldIndexAttribute(11)]
-    [EbxFieldMetaAttribute((ushort)16643, 60, null, false, (System.UInt16)0)]
+    [EbxFieldMetaAttribute(16643, 60, null, false, 0)]
     public uint AudioPrivateDataSize
     {
       get { return _AudioPrivateDataSize; }
@@ -200,7 +200,7 @@ namespace Sdk.Ebx
     protected uint _TimeScale;
     [HashAttribute(1955862634)]  // Hash("TimeScale")
     [FieldIndexAttribute(3)]
-    [EbxFieldMetaAttribute((ushort)16643, 64, null, false, (System.UInt16)0)]
+    [EbxFieldMetaAttribute(16643, 64, null, false, 0)]
     public uint TimeScale
     {
       get { return _TimeScale; }
@@ -210,7 +210,7 @@ namespace Sdk.Ebx
     protected uint _Height;
     [HashAttribute(62218918)]  // Hash("Height")
     [FieldIndexAttribute(5)]
-    [EbxFieldMetaAttribute((ushort)16643, 68, null, false, (System.UInt16)0)]
+    [EbxFieldMetaAttribute(16643, 68, null, false, 0)]
     public uint Height
     {
       get { return _Height; }
@@ -220,7 +220,7 @@ namespace Sdk.Ebx
     protected uint _AudioFormatGuid;
     [HashAttribute(1033222173)]  // Hash("AudioFormatGuid")
     [FieldIndexAttribute(9)]
-    [EbxFieldMetaAttribute((ushort)16643, 72, null, false, (System.UInt16)0)]
+    [EbxFieldMetaAttribute(16643, 72, null, false, 0)]
     public uint AudioFormatGuid
     {
       get { return _AudioFormatGuid; }

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
   /// </summary>
   [GuidAttribute("89a4d831-81bc-bc69-6a0f-f22a0ac3b0ee")]
   [HashAttribute(-1017594262)]
-  [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "MovieBase")]
+  [EbxClassMetaAttribute(49, 8, 64, "MovieBase")]
   public class MovieSettings : global::Sdk.Ebx.DataContainer
   {
     public override bool Equals(object obj)
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
     [DisplayNameAttribute("Id")]
     [IsTransientAttribute]
     [FieldIndexAttribute(-2)]
-    [EbxFieldMetaAttribute((ushort)8310, 8, null, false, (System.UInt16)0)]
+    [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
     public CString __Id
     {
       // Reading __Id returns a computed fallback name when nothing was stored, so a read need not
@@ -65,7 +65,7 @@ namespace Sdk.Ebx
     protected float _StreamWindowVideoLength;
     [HashAttribute(1853327604)]  // Hash("StreamWindowVideoLength")
     [FieldIndexAttribute(0)]
-    [EbxFieldMetaAttribute((ushort)16691, 24, null, false, (System.UInt16)0)]
+    [EbxFieldMetaAttribute(16691, 24, null, false, 0)]
     public float StreamWindowVideoLength
     {
       get { return _StreamWindowVideoLength; }
@@ -75,7 +75,7 @@ namespace Sdk.Ebx
     protected int _SystemThreadPriority;
     [HashAttribute(625647117)]  // Hash("SystemThreadPriority")
     [FieldIndexAttribute(13)]
-    [EbxFieldMetaAttribute((ushort)16627, 28, null, false, (System.UInt16)0)]
+    [EbxFieldMetaAttribute(16627, 28, null, false, 0)]
     public int SystemThreadPriority
     {
       get { return _SystemThreadPriority; }
@@ -88,7 +88,7 @@ namespace Sdk.Ebx
     protected uint _StreamWindowMinimumVideoChunks;
     [HashAttribute(493893299)]  // Hash("StreamWindowMinimumVideoChunks")
     [FieldIndexAttribute(1)]
-    [EbxFieldMetaAttribute((ushort)16643, 32, null, false, (System.UInt16)0)]
+    [EbxFieldMetaAttribute(16643, 32, null, false, 0)]
     public uint StreamWindowMinimumVideoChunks
     {
       get { return _StreamWindowMinimumVideoChunks; }
@@ -102,7 +102,7 @@ namespace Sdk.Ebx
     protected uint _PS4H264ComputeQueueId;
     [HashAttribute(1196700513)]  // Hash("PS4H264ComputeQueueId")
     [FieldIndexAttribute(7)]
-    [EbxFieldMetaAttribute((ushort)16643, 36, null, false, (System.UInt16)0)]
+    [EbxFieldMetaAttribute(16643, 36, null, false, 0)]
     public uint PS4H264ComputeQueueId
     {
       get { return _PS4H264ComputeQueueId; }
@@ -115,7 +115,7 @@ namespace Sdk.Ebx
     protected int _SystemThreadProcessor;
     [HashAttribute(1183184470)]  // Hash("SystemThreadProcessor")
     [FieldIndexAttribute(12)]
-    [EbxFieldMetaAttribute((ushort)16627, 40, null, false, (System.UInt16)0)]
+    [EbxFieldMetaAttribute(16627, 40, null, false, 0)]
     public int SystemThreadProcessor
     {
       get { return _SystemThreadProcessor; }
@@ -125,7 +125,7 @@ namespace Sdk.Ebx
     protected uint _StreamingMoviePlayerNetworkTimeOut;
     [HashAttribute(1111409291)]  // Hash("StreamingMoviePlayerNetworkTimeOut")
     [FieldIndexAttribute(11)]
-    [EbxFieldMetaAttribute((ushort)16643, 44, null, false, (System.UInt16)0)]
+    [EbxFieldMetaAttribute(16643, 44, null, false, 0)]
     public uint StreamingMoviePlayerNetworkTimeOut
     {
       get { return _StreamingMoviePlayerNetworkTimeOut; }
@@ -135,7 +135,7 @@ namespace Sdk.Ebx
     protected uint _StreamWindowSubtitleChunks;
     [HashAttribute(1661602676)]  // Hash("StreamWindowSubtitleChunks")
     [FieldIndexAttribute(3)]
-    [EbxFieldMetaAttribute((ushort)16643, 48, null, false, (System.UInt16)0)]
+    [EbxFieldMetaAttribute(16643, 48, null, false, 0)]
     public uint StreamWindowSubtitleChunks
     {
       get { return _StreamWindowSubtitleChunks; }
@@ -145,7 +145,7 @@ namespace Sdk.Ebx
     protected uint _PS5VP9ComputePipeId;
     [HashAttribute(708145811)]  // Hash("PS5VP9ComputePipeId")
     [FieldIndexAttribute(10)]
-    [EbxFieldMetaAttribute((ushort)16643, 52, null, false, (System.UInt16)0)]
+    [EbxFieldMetaAttribute(16643, 52, null, false, 0)]
     public uint PS5VP9ComputePipeId
     {
       get { return _PS5VP9ComputePipeId; }
@@ -155,7 +155,7 @@ namespace Sdk.Ebx
     protected uint _PS5VP9ComputeQueueId;
     [HashAttribute(556415937)]  // Hash("PS5VP9ComputeQueueId")
     [FieldIndexAttribute(9)]
-    [EbxFieldMetaAttribute((ushort)16643, 56, null, false, (System.UInt16)0)]
+    [EbxFieldMetaAttribute(16643, 56, null, false, 0)]
     public uint PS5VP9ComputeQueueId
     {
       get { return _PS5VP9ComputeQueueId; }
@@ -165,7 +165,7 @@ namespace Sdk.Ebx
     protected uint _StreamWindowAudioChunks;
     [HashAttribute(-713550823)]  // Hash("StreamWindowAudioChunks")
     [FieldIndexAttribute(2)]
-    [EbxFieldMetaAttribute((ushort)16643, 60, null, false, (System.UInt16)0)]
+    [EbxFieldMetaAttribute(16643, 60, null, false, 0)]
     public uint StreamWindowAudioChunks
     {
       get { return _StreamWindowAudioChunks; }
@@ -175,7 +175,7 @@ namespace Sdk.Ebx
     protected uint _VPXYieldsPerFrame;
     [HashAttribute(428445898)]  // Hash("VPXYieldsPerFrame")
     [FieldIndexAttribute(4)]
-    [EbxFieldMetaAttribute((ushort)16643, 64, null, false, (System.UInt16)0)]
+    [EbxFieldMetaAttribute(16643, 64, null, false, 0)]
     public uint VPXYieldsPerFrame
     {
       get { return _VPXYieldsPerFrame; }
@@ -185,7 +185,7 @@ namespace Sdk.Ebx
     protected uint _PS4H264ComputePipeId;
     [HashAttribute(-2067287510)]  // Hash("PS4H264ComputePipeId")
     [FieldIndexAttribute(8)]
-    [EbxFieldMetaAttribute((ushort)16643, 68, null, false, (System.UInt16)0)]
+    [EbxFieldMetaAttribute(16643, 68, null, false, 0)]
     public uint PS4H264ComputePipeId
     {
       get { return _PS4H264ComputePipeId; }
@@ -198,7 +198,7 @@ namespace Sdk.Ebx
     protected bool _EnableH264LowLatency;
     [HashAttribute(174424071)]  // Hash("EnableH264LowLatency")
     [FieldIndexAttribute(5)]
-    [EbxFieldMetaAttribute((ushort)16547, 72, null, false, (System.UInt16)0)]
+    [EbxFieldMetaAttribute(16547, 72, null, false, 0)]
     public bool EnableH264LowLatency
     {
       get { return _EnableH264LowLatency; }
@@ -208,7 +208,7 @@ namespace Sdk.Ebx
     protected bool _EnableH264HardwareAcceleration;
     [HashAttribute(858725646)]  // Hash("EnableH264HardwareAcceleration")
     [FieldIndexAttribute(6)]
-    [EbxFieldMetaAttribute((ushort)16547, 73, null, false, (System.UInt16)0)]
+    [EbxFieldMetaAttribute(16547, 73, null, false, 0)]
     public bool EnableH264HardwareAcceleration
     {
       get { return _EnableH264HardwareAcceleration; }

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
   /// </summary>
   [GuidAttribute("e037c82f-315d-6b77-186d-89b526369e8a")]
   [HashAttribute(1375662289)]
-  [EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "MovieBase")]
+  [EbxClassMetaAttribute(34, 2, 0, "MovieBase")]
   public class MovieTestHandle
   {
   }

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Message type with no fields; only its metadata and hash identify it.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
+	[EbxClassMetaAttribute(16418, 8, 0, "FootballShared")]
 	[GuidAttribute("d738dc5d-86a3-f1e9-37f9-26b164efcf2c")]
 	[HashAttribute(-1175888630)]
 	public class MovieTrack2PauseMessage

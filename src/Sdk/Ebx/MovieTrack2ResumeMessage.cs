@@ -3,7 +3,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Message type with no fields; only its metadata and hash identify it.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
+	[EbxClassMetaAttribute(16418, 8, 0, "FootballShared")]
 	[GuidAttribute("02d8a962-31f6-a8a5-54be-65d515dcef28")]
 	[HashAttribute(-68729053)]
 	public class MovieTrack2ResumeMessage

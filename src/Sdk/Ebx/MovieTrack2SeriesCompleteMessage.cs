@@ -3,7 +3,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Message type with no fields; only its metadata and hash identify it.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
+	[EbxClassMetaAttribute(16418, 8, 0, "FootballShared")]
 	[GuidAttribute("d6c170f5-2b67-c599-393b-7c0ebdc8a756")]
 	[HashAttribute(640510315)]
 	public class MovieTrack2SeriesCompleteMessage

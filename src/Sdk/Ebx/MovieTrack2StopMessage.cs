@@ -3,7 +3,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Message type with no fields; only its metadata and hash identify it.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
+	[EbxClassMetaAttribute(16418, 8, 0, "FootballShared")]
 	[GuidAttribute("848c17ba-5ab9-7021-49df-6264ee214723")]
 	[HashAttribute(-1490816188)]
 	public class MovieTrack2StopMessage

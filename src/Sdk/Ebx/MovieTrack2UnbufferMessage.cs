@@ -3,7 +3,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Message type with no fields; only its metadata and hash identify it.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
+	[EbxClassMetaAttribute(16418, 8, 0, "FootballShared")]
 	[GuidAttribute("e4515b41-6212-50b4-86ee-68efd67b6d67")]
 	[HashAttribute(1066199140)]
 	public class MovieTrack2UnbufferMessage

@@ -3,13 +3,13 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Entity data adding one list of tags at offset 32, declared as field index 1.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballShared")]
+	[EbxClassMetaAttribute(49, 8, 24, "FootballShared")]
 	[GuidAttribute("37be980b-1ef3-4d5d-6dc8-4dbfadcc557a")]
 	[HashAttribute(-727684883)]
 	public class MultiShoutListenerEntityData : global::Sdk.Ebx.EntityData
 	{
 		[HashAttribute(-1821410463)]
-		[EbxFieldMetaAttribute((ushort)68, 32u, (global::System.Type)null, true, (ushort)8307)]
+		[EbxFieldMetaAttribute(68, 32u, (global::System.Type)null, true, 8307)]
 		[FieldIndexAttribute(1)]
 		public global::System.Collections.Generic.List<CString> EventTags
 		{

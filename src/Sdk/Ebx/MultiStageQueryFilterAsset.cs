@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// specific type.
     /// </summary>
     [GuidAttribute("09ba801d-570e-f721-d726-8203fd15d2f7")]
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "AnimationInteractionToolKit")]
+    [EbxClassMetaAttribute(49, 8, 24, "AnimationInteractionToolKit")]
     [HashAttribute(-572506094)]
     public class MultiStageQueryFilterAsset : BaseQueryFilterAsset
     {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Wraps a multi-stage filter and picks one of its stages.
     /// </summary>
     [GuidAttribute("89d3cd67-df4e-bd97-2423-d815d461d45f")]
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "AnimationInteractionToolKit")]
+    [EbxClassMetaAttribute(49, 8, 48, "AnimationInteractionToolKit")]
     [HashAttribute(1484360841)]
     public class MultiStageQueryFilterWrapperAsset : CommandQueryFilterAsset
     {
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(-1432771173)]
         [FieldIndexAttribute(6)]
-        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(MultiStageQueryFilterAsset))]
+        [EbxFieldMetaAttribute(49, 64u, typeof(MultiStageQueryFilterAsset))]
         public PointerRef SourceFilter {
             get => _SourceFilter;
             set => _SourceFilter = value;
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(79621981)]
         [FieldIndexAttribute(7)]
-        [EbxFieldMetaAttribute((ushort)16643, 72u)]
+        [EbxFieldMetaAttribute(16643, 72u)]
         public uint StageIndex {
             get => _StageIndex;
             set => _StageIndex = value;

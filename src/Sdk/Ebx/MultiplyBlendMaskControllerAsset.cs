@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// lists, which the file stores by type identity and field offset.
     /// </summary>
     [GuidAttribute("423e1f8c-32ec-7df2-8588-f465853a5275")]
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "AnimationCommon")]
+    [EbxClassMetaAttribute(49, 8, 24, "AnimationCommon")]
     [HashAttribute(657376365)]
     public class MultiplyBlendMaskControllerAsset : BlendMaskControllerAsset
     {
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(887844744)]
         [FieldIndexAttribute(1)]
-        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(BlendMaskListAsset))]
+        [EbxFieldMetaAttribute(49, 40u, typeof(BlendMaskListAsset))]
         public PointerRef OperatorA {
             get => _OperatorA;
             set => _OperatorA = value;
@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(-169569805)]
         [FieldIndexAttribute(2)]
-        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(BlendMaskListAsset))]
+        [EbxFieldMetaAttribute(49, 48u, typeof(BlendMaskListAsset))]
         public PointerRef OperatorB {
             get => _OperatorB;
             set => _OperatorB = value;

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// added field must move that size as well.
     /// </summary>
     [GuidAttribute("11b92dac-0ad7-8cb1-9de5-007123b2fa41")]
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)52, "AnimationDrivenRagdoll")]
+    [EbxClassMetaAttribute(16418, 4, 52, "AnimationDrivenRagdoll")]
     [HashAttribute(-702947272)]
     public class MuscleData
     {
@@ -41,7 +41,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(1196140948)]
         [FieldIndexAttribute(0)]
-        [EbxFieldMetaAttribute((ushort)16691, 0u)]
+        [EbxFieldMetaAttribute(16691, 0u)]
         public float velCompLinear {
             get => _velCompLinear;
             set => _velCompLinear = value;
@@ -52,7 +52,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(2109421223)]
         [FieldIndexAttribute(1)]
-        [EbxFieldMetaAttribute((ushort)16691, 4u)]
+        [EbxFieldMetaAttribute(16691, 4u)]
         public float velCompBlendLinear {
             get => _velCompBlendLinear;
             set => _velCompBlendLinear = value;
@@ -63,7 +63,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(-582866106)]
         [FieldIndexAttribute(2)]
-        [EbxFieldMetaAttribute((ushort)16691, 8u)]
+        [EbxFieldMetaAttribute(16691, 8u)]
         public float velCompAngular {
             get => _velCompAngular;
             set => _velCompAngular = value;
@@ -74,7 +74,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(-1485182060)]
         [FieldIndexAttribute(3)]
-        [EbxFieldMetaAttribute((ushort)16691, 12u)]
+        [EbxFieldMetaAttribute(16691, 12u)]
         public float velCompBlendAngular {
             get => _velCompBlendAngular;
             set => _velCompBlendAngular = value;
@@ -85,7 +85,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(2015293180)]
         [FieldIndexAttribute(4)]
-        [EbxFieldMetaAttribute((ushort)16691, 16u)]
+        [EbxFieldMetaAttribute(16691, 16u)]
         public float spring {
             get => _spring;
             set => _spring = value;
@@ -96,7 +96,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(1583954514)]
         [FieldIndexAttribute(5)]
-        [EbxFieldMetaAttribute((ushort)16691, 20u)]
+        [EbxFieldMetaAttribute(16691, 20u)]
         public float damping {
             get => _damping;
             set => _damping = value;
@@ -107,7 +107,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(942584471)]
         [FieldIndexAttribute(6)]
-        [EbxFieldMetaAttribute((ushort)16691, 24u)]
+        [EbxFieldMetaAttribute(16691, 24u)]
         public float swingLimit {
             get => _swingLimit;
             set => _swingLimit = value;
@@ -118,7 +118,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(248161275)]
         [FieldIndexAttribute(7)]
-        [EbxFieldMetaAttribute((ushort)16691, 28u)]
+        [EbxFieldMetaAttribute(16691, 28u)]
         public float twistLimit {
             get => _twistLimit;
             set => _twistLimit = value;
@@ -129,7 +129,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(-273680904)]
         [FieldIndexAttribute(8)]
-        [EbxFieldMetaAttribute((ushort)16691, 32u)]
+        [EbxFieldMetaAttribute(16691, 32u)]
         public float linSpring {
             get => _linSpring;
             set => _linSpring = value;
@@ -140,7 +140,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(-965376635)]
         [FieldIndexAttribute(9)]
-        [EbxFieldMetaAttribute((ushort)16691, 36u)]
+        [EbxFieldMetaAttribute(16691, 36u)]
         public float linDamping {
             get => _linDamping;
             set => _linDamping = value;
@@ -151,7 +151,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(1433007632)]
         [FieldIndexAttribute(10)]
-        [EbxFieldMetaAttribute((ushort)16691, 40u)]
+        [EbxFieldMetaAttribute(16691, 40u)]
         public float forwardLimit {
             get => _forwardLimit;
             set => _forwardLimit = value;
@@ -162,7 +162,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(962616688)]
         [FieldIndexAttribute(11)]
-        [EbxFieldMetaAttribute((ushort)16691, 44u)]
+        [EbxFieldMetaAttribute(16691, 44u)]
         public float backwardLimit {
             get => _backwardLimit;
             set => _backwardLimit = value;
@@ -173,7 +173,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(-1061459236)]
         [FieldIndexAttribute(12)]
-        [EbxFieldMetaAttribute((ushort)16691, 48u)]
+        [EbxFieldMetaAttribute(16691, 48u)]
         public float radialLimit {
             get => _radialLimit;
             set => _radialLimit = value;

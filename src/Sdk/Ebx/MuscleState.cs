@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// run in 4-byte steps up to 88. Field indices 1 to 13 follow the declaration order.
     /// </summary>
     [GuidAttribute("ee8b66cc-045b-366f-bb76-f228aecd1167")]
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)72, "AnimationDrivenRagdoll")]
+    [EbxClassMetaAttribute(49, 8, 72, "AnimationDrivenRagdoll")]
     [HashAttribute(-1793961594)]
     public class MuscleState : AntAsset
     {
@@ -40,7 +40,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(2031634364)]
         [FieldIndexAttribute(1)]
-        [EbxFieldMetaAttribute((ushort)16691, 40u)]
+        [EbxFieldMetaAttribute(16691, 40u)]
         public float VelocityCompensationLevel {
             get => _VelocityCompensationLevel;
             set => _VelocityCompensationLevel = value;
@@ -51,7 +51,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(2123930756)]
         [FieldIndexAttribute(2)]
-        [EbxFieldMetaAttribute((ushort)16691, 44u)]
+        [EbxFieldMetaAttribute(16691, 44u)]
         public float VelocityCompensationLocalBlend {
             get => _VelocityCompensationLocalBlend;
             set => _VelocityCompensationLocalBlend = value;
@@ -62,7 +62,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(-1744050431)]
         [FieldIndexAttribute(3)]
-        [EbxFieldMetaAttribute((ushort)16691, 48u)]
+        [EbxFieldMetaAttribute(16691, 48u)]
         public float VelocityCompensationAngularLevel {
             get => _VelocityCompensationAngularLevel;
             set => _VelocityCompensationAngularLevel = value;
@@ -73,7 +73,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(676871364)]
         [FieldIndexAttribute(4)]
-        [EbxFieldMetaAttribute((ushort)16691, 52u)]
+        [EbxFieldMetaAttribute(16691, 52u)]
         public float VelocityCompensationAngularLocalBlend {
             get => _VelocityCompensationAngularLocalBlend;
             set => _VelocityCompensationAngularLocalBlend = value;
@@ -84,7 +84,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(1874026536)]
         [FieldIndexAttribute(5)]
-        [EbxFieldMetaAttribute((ushort)16691, 56u)]
+        [EbxFieldMetaAttribute(16691, 56u)]
         public float NormalizedAngularSpring {
             get => _NormalizedAngularSpring;
             set => _NormalizedAngularSpring = value;
@@ -95,7 +95,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(-297269762)]
         [FieldIndexAttribute(6)]
-        [EbxFieldMetaAttribute((ushort)16691, 60u)]
+        [EbxFieldMetaAttribute(16691, 60u)]
         public float AngularDamping {
             get => _AngularDamping;
             set => _AngularDamping = value;
@@ -106,7 +106,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(-1153403314)]
         [FieldIndexAttribute(7)]
-        [EbxFieldMetaAttribute((ushort)16691, 64u)]
+        [EbxFieldMetaAttribute(16691, 64u)]
         public float SwingTorqueLimit {
             get => _SwingTorqueLimit;
             set => _SwingTorqueLimit = value;
@@ -117,7 +117,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(449861095)]
         [FieldIndexAttribute(8)]
-        [EbxFieldMetaAttribute((ushort)16691, 68u)]
+        [EbxFieldMetaAttribute(16691, 68u)]
         public float TwistTorqueLimit {
             get => _TwistTorqueLimit;
             set => _TwistTorqueLimit = value;
@@ -128,7 +128,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(533675941)]
         [FieldIndexAttribute(9)]
-        [EbxFieldMetaAttribute((ushort)16691, 72u)]
+        [EbxFieldMetaAttribute(16691, 72u)]
         public float NormalizedLinearSpring {
             get => _NormalizedLinearSpring;
             set => _NormalizedLinearSpring = value;
@@ -139,7 +139,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(-474691504)]
         [FieldIndexAttribute(10)]
-        [EbxFieldMetaAttribute((ushort)16691, 76u)]
+        [EbxFieldMetaAttribute(16691, 76u)]
         public float LinearDamping {
             get => _LinearDamping;
             set => _LinearDamping = value;
@@ -150,7 +150,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(-52704102)]
         [FieldIndexAttribute(11)]
-        [EbxFieldMetaAttribute((ushort)16691, 80u)]
+        [EbxFieldMetaAttribute(16691, 80u)]
         public float ForwardForceLimit {
             get => _ForwardForceLimit;
             set => _ForwardForceLimit = value;
@@ -161,7 +161,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(-257709597)]
         [FieldIndexAttribute(12)]
-        [EbxFieldMetaAttribute((ushort)16691, 84u)]
+        [EbxFieldMetaAttribute(16691, 84u)]
         public float BackwardForceLimit {
             get => _BackwardForceLimit;
             set => _BackwardForceLimit = value;
@@ -172,7 +172,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(1733206977)]
         [FieldIndexAttribute(13)]
-        [EbxFieldMetaAttribute((ushort)16691, 88u)]
+        [EbxFieldMetaAttribute(16691, 88u)]
         public float RadialForceLimit {
             get => _RadialForceLimit;
             set => _RadialForceLimit = value;

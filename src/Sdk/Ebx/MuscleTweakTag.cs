@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// blend-out times.
     /// </summary>
     [GuidAttribute("d558654b-bbbc-5993-fdfd-c287361ae7a4")]
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "AnimationTORMETRO")]
+    [EbxClassMetaAttribute(49, 8, 64, "AnimationTORMETRO")]
     [HashAttribute(-686304257)]
     public class MuscleTweakTag : MonitoredTag
     {
@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(1455199570)]
         [FieldIndexAttribute(6)]
-        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(FloatAsset))]
+        [EbxFieldMetaAttribute(49, 64u, typeof(FloatAsset))]
         public PointerRef TargetFloat {
             get => _TargetFloat;
             set => _TargetFloat = value;
@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(-2124497526)]
         [FieldIndexAttribute(7)]
-        [EbxFieldMetaAttribute((ushort)49, 72u, typeof(TuningCurveAsset))]
+        [EbxFieldMetaAttribute(49, 72u, typeof(TuningCurveAsset))]
         public PointerRef MuscleCurve {
             get => _MuscleCurve;
             set => _MuscleCurve = value;
@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(-1369101544)]
         [FieldIndexAttribute(8)]
-        [EbxFieldMetaAttribute((ushort)16691, 80u)]
+        [EbxFieldMetaAttribute(16691, 80u)]
         public float BlendIn {
             get => _BlendIn;
             set => _BlendIn = value;
@@ -57,7 +57,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(-1400327536)]
         [FieldIndexAttribute(9)]
-        [EbxFieldMetaAttribute((ushort)16691, 84u)]
+        [EbxFieldMetaAttribute(16691, 84u)]
         public float BlendOut {
             get => _BlendOut;
             set => _BlendOut = value;
@@ -68,7 +68,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(1892427708)]
         [FieldIndexAttribute(10)]
-        [EbxFieldMetaAttribute((ushort)16691, 88u)]
+        [EbxFieldMetaAttribute(16691, 88u)]
         public float MuscleValue {
             get => _MuscleValue;
             set => _MuscleValue = value;

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Scene operation that controls how muscles are updated.
     /// </summary>
     [GuidAttribute("dc0f4c77-464c-d4f2-2e65-db3b8b588f8b")]
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "AnimationDrivenRagdoll")]
+    [EbxClassMetaAttribute(49, 8, 32, "AnimationDrivenRagdoll")]
     [HashAttribute(-1969949619)]
     public class MuscleUpdateSceneOpAsset : SceneOpAsset
     {
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(1581861333)]
         [FieldIndexAttribute(2)]
-        [EbxFieldMetaAttribute((ushort)16547, 48u)]
+        [EbxFieldMetaAttribute(16547, 48u)]
         public bool UseAsyncJobs {
             get => _UseAsyncJobs;
             set => _UseAsyncJobs = value;
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(-195917796)]
         [FieldIndexAttribute(3)]
-        [EbxFieldMetaAttribute((ushort)16547, 49u)]
+        [EbxFieldMetaAttribute(16547, 49u)]
         public bool UpdateMusclesNotInWorld {
             get => _UpdateMusclesNotInWorld;
             set => _UpdateMusclesNotInWorld = value;

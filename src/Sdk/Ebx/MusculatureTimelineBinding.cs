@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// 5, 8, 13) do not follow offset order, and both must be kept as they are.
     /// </summary>
     [GuidAttribute("b110b43e-9582-7c00-0678-196c1f333add")]
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)120, "TormetroGPCommonShared")]
+    [EbxClassMetaAttribute(49, 8, 120, "TormetroGPCommonShared")]
     [HashAttribute(-1215635535)]
     public class MusculatureTimelineBinding : DataContainerPolicyAsset
     {
@@ -42,7 +42,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(1245740975)]
         [FieldIndexAttribute(11)]
-        [EbxFieldMetaAttribute((ushort)34, 32u)]
+        [EbxFieldMetaAttribute(34, 32u)]
         public AntRef Tunables_MaxMuscleActivationDelayHamstring {
             get => _Tunables_MaxMuscleActivationDelayHamstring;
             set => _Tunables_MaxMuscleActivationDelayHamstring = value;
@@ -50,7 +50,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(-734011353)]
         [FieldIndexAttribute(1)]
-        [EbxFieldMetaAttribute((ushort)34, 40u)]
+        [EbxFieldMetaAttribute(34, 40u)]
         public AntRef EnableMusculature {
             get => _EnableMusculature;
             set => _EnableMusculature = value;
@@ -58,7 +58,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(1911557283)]
         [FieldIndexAttribute(6)]
-        [EbxFieldMetaAttribute((ushort)34, 48u)]
+        [EbxFieldMetaAttribute(34, 48u)]
         public AntRef Tunables_SpeedThresholdFast {
             get => _Tunables_SpeedThresholdFast;
             set => _Tunables_SpeedThresholdFast = value;
@@ -66,7 +66,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(1017177683)]
         [FieldIndexAttribute(7)]
-        [EbxFieldMetaAttribute((ushort)34, 56u)]
+        [EbxFieldMetaAttribute(34, 56u)]
         public AntRef Tunables_MuscleActivationDuration {
             get => _Tunables_MuscleActivationDuration;
             set => _Tunables_MuscleActivationDuration = value;
@@ -74,7 +74,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(-1780615324)]
         [FieldIndexAttribute(12)]
-        [EbxFieldMetaAttribute((ushort)34, 64u)]
+        [EbxFieldMetaAttribute(34, 64u)]
         public AntRef Tunables_FootVelocityThresholdForContact {
             get => _Tunables_FootVelocityThresholdForContact;
             set => _Tunables_FootVelocityThresholdForContact = value;
@@ -82,7 +82,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(1945260031)]
         [FieldIndexAttribute(2)]
-        [EbxFieldMetaAttribute((ushort)34, 72u)]
+        [EbxFieldMetaAttribute(34, 72u)]
         public AntRef UseContactDrivenMode {
             get => _UseContactDrivenMode;
             set => _UseContactDrivenMode = value;
@@ -90,7 +90,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(-396053773)]
         [FieldIndexAttribute(4)]
-        [EbxFieldMetaAttribute((ushort)34, 80u)]
+        [EbxFieldMetaAttribute(34, 80u)]
         public AntRef Tunables_MaxMuscleActivationFast {
             get => _Tunables_MaxMuscleActivationFast;
             set => _Tunables_MaxMuscleActivationFast = value;
@@ -98,7 +98,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(1189248051)]
         [FieldIndexAttribute(10)]
-        [EbxFieldMetaAttribute((ushort)34, 88u)]
+        [EbxFieldMetaAttribute(34, 88u)]
         public AntRef Tunables_MaxMuscleActivationDelayThigh {
             get => _Tunables_MaxMuscleActivationDelayThigh;
             set => _Tunables_MaxMuscleActivationDelayThigh = value;
@@ -106,7 +106,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(1781051153)]
         [FieldIndexAttribute(9)]
-        [EbxFieldMetaAttribute((ushort)34, 96u)]
+        [EbxFieldMetaAttribute(34, 96u)]
         public AntRef Tunables_MaxMuscleActivationHold {
             get => _Tunables_MaxMuscleActivationHold;
             set => _Tunables_MaxMuscleActivationHold = value;
@@ -114,7 +114,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(-2102507161)]
         [FieldIndexAttribute(3)]
-        [EbxFieldMetaAttribute((ushort)34, 104u)]
+        [EbxFieldMetaAttribute(34, 104u)]
         public AntRef Tunables_MaxMuscleActivationSlow {
             get => _Tunables_MaxMuscleActivationSlow;
             set => _Tunables_MaxMuscleActivationSlow = value;
@@ -122,7 +122,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(1363961358)]
         [FieldIndexAttribute(5)]
-        [EbxFieldMetaAttribute((ushort)34, 112u)]
+        [EbxFieldMetaAttribute(34, 112u)]
         public AntRef Tunables_SpeedThresholdSlow {
             get => _Tunables_SpeedThresholdSlow;
             set => _Tunables_SpeedThresholdSlow = value;
@@ -130,7 +130,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(-1167322761)]
         [FieldIndexAttribute(8)]
-        [EbxFieldMetaAttribute((ushort)34, 120u)]
+        [EbxFieldMetaAttribute(34, 120u)]
         public AntRef Tunables_MaxMuscleActivationPeak {
             get => _Tunables_MaxMuscleActivationPeak;
             set => _Tunables_MaxMuscleActivationPeak = value;
@@ -138,7 +138,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(-1167584433)]
         [FieldIndexAttribute(13)]
-        [EbxFieldMetaAttribute((ushort)16547, 128u)]
+        [EbxFieldMetaAttribute(16547, 128u)]
         public bool IsDefault {
             get => _IsDefault;
             set => _IsDefault = value;

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Asset type with no fields of its own; its layout is inherited from the story collection
 	/// base.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "MuseSystemShared")]
+	[EbxClassMetaAttribute(49, 8, 24, "MuseSystemShared")]
 	[GuidAttribute("8ab01757-7035-24c0-3b1c-8463052b5dd4")]
 	[HashAttribute(2112245307)]
 	public class MuseDataCollectionAsset : global::Sdk.Ebx.MuseStoryDataCollectionAsset

@@ -3,13 +3,13 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Provider data adding one int at offset 32, declared as field index 1.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "MuseSystemShared")]
+	[EbxClassMetaAttribute(49, 8, 24, "MuseSystemShared")]
 	[GuidAttribute("1c760f34-0460-8619-d6c4-c5b5f5b2831d")]
 	[HashAttribute(2068254422)]
 	public class MuseDynamicVarFunctionDataProviderData : global::FrostySdk.Ebx.IFunctionDataProviderData
 	{
 		[HashAttribute(992499478)]
-		[EbxFieldMetaAttribute((ushort)24819, 32u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24819, 32u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public int FunctionIdOverride
 		{

@@ -3,13 +3,13 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Record that names an enum type and compares by the text of that name.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "MuseSystemShared")]
+	[EbxClassMetaAttribute(34, 8, 8, "MuseSystemShared")]
 	[GuidAttribute("6ebb7468-9cc7-014a-e3fa-74773ceac1ba")]
 	[HashAttribute(-996231613)]
 	public class MuseEnumTypeInfo
 	{
 		[HashAttribute(1317795074)]
-		[EbxFieldMetaAttribute((ushort)8307, 0u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8307, 0u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public CString EnumTypeName
 		{

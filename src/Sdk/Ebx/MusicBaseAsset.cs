@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// Base for music assets: tag lists, interface and metadata references, and channel or track
     /// count limits.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)48, "AudioLegacy")]
+    [EbxClassMeta(48, 8, 48, "AudioLegacy")]
     [Guid("0f209fdd-12a7-ed0b-7e6d-d7b574240342")]
     [TypeInfoGuid("ed0b12a7-6d7e-b5d7-7424-03425677aee0")]
     [Hash(-1065883044)]
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
         /// 0.
         /// </summary>
         [Hash(-1031900725)]
-        [EbxFieldMeta((ushort)68, 32u, typeof(MusicAssetTag), true, (ushort)48)]
+        [EbxFieldMeta(68, 32u, typeof(MusicAssetTag), true, 48)]
         [FieldIndex(4)]
         public List<PointerRef> TagRefs
         {
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1668141806)]
-        [EbxFieldMeta((ushort)49, 40u, typeof(MusicInterfaceAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 40u, typeof(MusicInterfaceAsset), false, 0)]
         [FieldIndex(1)]
         public PointerRef Interface
         {
@@ -62,7 +62,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-572359165)]
-        [EbxFieldMeta((ushort)49, 48u, typeof(MusicMetadataBase), false, (ushort)0)]
+        [EbxFieldMeta(49, 48u, typeof(MusicMetadataBase), false, 0)]
         [FieldIndex(2)]
         public PointerRef Metadata
         {
@@ -77,7 +77,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(306190954)]
-        [EbxFieldMeta((ushort)68, 56u, typeof(EnumTypeInfoAsset), true, (ushort)48)]
+        [EbxFieldMeta(68, 56u, typeof(EnumTypeInfoAsset), true, 48)]
         [FieldIndex(3)]
         public List<PointerRef> Tags
         {
@@ -96,7 +96,7 @@ namespace Sdk.Ebx
         /// field index must not be assumed to match.
         /// </summary>
         [Hash(1212659889)]
-        [EbxFieldMeta((ushort)16517, 64u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 64u, (Type)null, false, 0)]
         [FieldIndex(7)]
         public MusicTrackCount MultitrackLayerChannelCount
         {
@@ -111,7 +111,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1506799865)]
-        [EbxFieldMeta((ushort)16643, 68u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 68u, (Type)null, false, 0)]
         [FieldIndex(5)]
         public uint MaxOverlayTrackCount
         {
@@ -129,7 +129,7 @@ namespace Sdk.Ebx
         /// The three byte counts are packed together at offsets 72, 73 and 74.
         /// </summary>
         [Hash(-1656092401)]
-        [EbxFieldMeta((ushort)16579, 72u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16579, 72u, (Type)null, false, 0)]
         [FieldIndex(8)]
         public byte ChannelCount
         {
@@ -144,7 +144,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1128474038)]
-        [EbxFieldMeta((ushort)16579, 73u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16579, 73u, (Type)null, false, 0)]
         [FieldIndex(9)]
         public byte OverlayChannelCount
         {
@@ -159,7 +159,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-134097543)]
-        [EbxFieldMeta((ushort)16579, 74u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16579, 74u, (Type)null, false, 0)]
         [FieldIndex(6)]
         public byte MaxStreamTrackCount
         {
@@ -178,7 +178,7 @@ namespace Sdk.Ebx
     /// A plain struct-like type (type code 32) with no base class, with field offsets starting at
     /// 0.
     /// </summary>
-    [EbxClassMeta((ushort)32, (byte)8, (ushort)16, "TormetroAudioBridgeShared")]
+    [EbxClassMeta(32, 8, 16, "TormetroAudioBridgeShared")]
     [Guid("82015dbe-1fe8-20e0-b4bb-1fdc1ed39239")]
     [TypeInfoGuid("20e01fe8-bbb4-dc1f-1ed3-9239fb04775a")]
     [Hash(530748286)]
@@ -190,7 +190,7 @@ namespace Sdk.Ebx
         protected bool _IsEnable;
 
         [Hash(1826907089)]
-        [EbxFieldMeta((ushort)49, 0u, typeof(MusicBaseAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 0u, typeof(MusicBaseAsset), false, 0)]
         [FieldIndex(1)]
         public PointerRef Asset
         {
@@ -205,7 +205,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1663446398)]
-        [EbxFieldMeta((ushort)16627, 8u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 8u, (Type)null, false, 0)]
         [FieldIndex(0)]
         public int Id
         {
@@ -220,7 +220,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(673221982)]
-        [EbxFieldMeta((ushort)16547, 12u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 12u, (Type)null, false, 0)]
         [FieldIndex(3)]
         public bool IsLimitedModePlayable
         {
@@ -235,7 +235,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(485298998)]
-        [EbxFieldMeta((ushort)16547, 13u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 13u, (Type)null, false, 0)]
         [FieldIndex(2)]
         public bool IsEnable
         {
@@ -287,7 +287,7 @@ namespace Sdk.Ebx
         }
     }
 
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)16, "AudioLegacy")]
+    [EbxClassMeta(48, 8, 16, "AudioLegacy")]
     [Guid("9e7bd339-2ad7-1f49-ba18-82e5bff1ca52")]
     [TypeInfoGuid("1f492ad7-18ba-e582-bff1-ca52ef128a95")]
     [Hash(-118855892)]
@@ -307,7 +307,7 @@ namespace Sdk.Ebx
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta((ushort)8310, 8u, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(8310, 8u, (Type)null, false, 0)]
         [FieldIndex(-2)]
         public CString __Id
         {
@@ -322,7 +322,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(469535088)]
-        [EbxFieldMeta((ushort)49, 24u, typeof(EnumTypeInfoAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 24u, typeof(EnumTypeInfoAsset), false, 0)]
         [FieldIndex(0)]
         public PointerRef EnumAsset
         {
@@ -337,7 +337,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1959518708)]
-        [EbxFieldMeta((ushort)49, 32u, typeof(EnumTypeEnumeratorData), false, (ushort)0)]
+        [EbxFieldMeta(49, 32u, typeof(EnumTypeEnumeratorData), false, 0)]
         [FieldIndex(1)]
         public PointerRef EnumSelection
         {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// Base record only 8 bytes wide; the transient Id at offset 8 is an editor annotation, not
     /// stored data.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)0x30, 0x08, 0x08, "AudioLegacy")]
+    [EbxClassMetaAttribute(0x30, 0x08, 0x08, "AudioLegacy")]
     [GuidAttribute("86a56556-7162-8d40-4176-7466eed21ae8")]
     [TypeInfoGuidAttribute("8d407162-7641-6674-eed2-1ae8c4250b58")]
     [HashAttribute(1068819286)]
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         /// FieldIndex -2 places the Id ahead of every real field, and it is not written as asset
         /// data.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)0x2076, 8, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(0x2076, 8, null, false, 0)]
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
 	/// Class for a reference to a music parameter; its only field is the Parameter pointer, which
 	/// points at MusicParameterData.
 	/// </summary>
-	[EbxClassMeta(48, (byte)8, 16, "AudioLegacy")]
+	[EbxClassMeta(48, 8, 16, "AudioLegacy")]
 	[Guid("b9d78a2f-f5ce-d214-fcc0-5ac83ffc415a"), TypeInfoGuid("d214f5ce-c0fc-c85a-3ffc-415a8a011e58"), Hash(1639949256)]
 	public class MusicParameterReference : DataContainer
 	{

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Entry with an input port. It sits at offset 32, past the base fields that end at byte 28.
 	/// </summary>
-	[EbxClassMeta(48, (byte)8, 24, "AudioLegacy")]
+	[EbxClassMeta(48, 8, 24, "AudioLegacy")]
 	[Guid("7fe2ec26-3e17-f689-2ea1-62d7c145c88c"), TypeInfoGuid("f6893e17-a12e-d762-c145-c88c490f9af8"), Hash(1166120364)]
 	public class MusicPlayerEntry : MusicPlayerEntryBase
 	{

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Base class for player entries. It names its target by hash and not by a string.
 	/// </summary>
-	[EbxClassMeta(48, (byte)8, 16, "AudioLegacy")]
+	[EbxClassMeta(48, 8, 16, "AudioLegacy")]
 	[Guid("153a1b92-0c6f-745f-f29f-e7c1f7284d6a"), TypeInfoGuid("745f0c6f-9ff2-c1e7-f728-4d6abe83b3dd"), Hash(652392810)]
 	public class MusicPlayerEntryBase : AudioGraphNodePortGroup
 	{

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
 	/// Class for the music player graph node. It holds the layers, entries, plugins and voices,
 	/// about twenty ports and the settings for stopping.
 	/// </summary>
-	[EbxClassMeta(48, (byte)8, 216, "AudioLegacy")]
+	[EbxClassMeta(48, 8, 216, "AudioLegacy")]
 	[Guid("007291d5-b7d0-cb42-249a-f280b3c630b6"), TypeInfoGuid("cb42b7d0-9a24-80f2-b3c6-30b655a26119"), Hash(-1779308733)]
 	public class MusicPlayerNodeData : AudioGraphNodeData
 	{

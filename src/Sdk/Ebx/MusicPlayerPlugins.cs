@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Value type, not a DataContainer. Five plugin references sit at byte offsets 0 to 12, three
 	/// bytes apart. Its size of 15 matches five refs of three bytes each.
 	/// </summary>
-	[EbxClassMeta(16416, (byte)1, 15, "AudioLegacy")]
+	[EbxClassMeta(16416, 1, 15, "AudioLegacy")]
 	[Guid("1e4eba4a-411b-8da0-911e-76f3a0577249"), TypeInfoGuid("8da0411b-1e91-f376-a057-72493ef9671d"), Hash(1454911020)]
 	public class MusicPlayerPlugins
 	{

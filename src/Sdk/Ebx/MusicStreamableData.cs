@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Class for a music piece that can stream. It can hand over to a follow-up piece and set how
 	/// that handover fades and overlays.
 	/// </summary>
-	[EbxClassMeta(48, (byte)8, 88, "AudioLegacy")]
+	[EbxClassMeta(48, 8, 88, "AudioLegacy")]
 	[Guid("102904ae-6900-adac-0b3d-9ed68513a69e"), TypeInfoGuid("adac6900-3d0b-d69e-8513-a69eff12bc3a"), Hash(-1287035482)]
 	public class MusicStreamableData : MusicPlayableData
 	{

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Asset with 16-byte alignment, so the Vec3 colours sit at 32 and 48, each taking a 16-byte
     /// slot.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)80, "RimeElementsShared")]
+    [EbxClassMetaAttribute(49, 16, 80, "RimeElementsShared")]
     [GuidAttribute("5d3f8298-8312-3fd2-2719-e5cedbf44444")]
     [HashAttribute(2005796516)]
     public class @NFLTeamAsset : Asset
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
 
 
         [HashAttribute(-1649769928)]
-        [EbxFieldMetaAttribute((ushort)16418, 32u, null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 32u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public Vec3 PrimaryColor
         {
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-16120410)]
-        [EbxFieldMetaAttribute((ushort)16418, 48u, null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 48u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public Vec3 SecondaryColor
         {
@@ -58,7 +58,7 @@ namespace Sdk.Ebx
         /// editor should accept.
         /// </summary>
         [HashAttribute(-1760726275)]
-        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(MovieTextureBaseAsset), false, 0)]
+        [EbxFieldMetaAttribute(49, 64u, typeof(MovieTextureBaseAsset), false, 0)]
         [FieldIndexAttribute(7)]
         public PointerRef LogoMovie
         {
@@ -74,7 +74,7 @@ namespace Sdk.Ebx
         /// to 96.
         /// </summary>
         [HashAttribute(-2063739151)]
-        [EbxFieldMetaAttribute((ushort)115, 72u, null, false, 0)]
+        [EbxFieldMetaAttribute(115, 72u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString TeamLocation
         {
@@ -86,7 +86,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-923557542)]
-        [EbxFieldMetaAttribute((ushort)49, 80u, typeof(TextureAsset), false, 0)]
+        [EbxFieldMetaAttribute(49, 80u, typeof(TextureAsset), false, 0)]
         [FieldIndexAttribute(6)]
         public PointerRef LogoImage
         {
@@ -98,7 +98,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1688765354)]
-        [EbxFieldMetaAttribute((ushort)115, 88u, null, false, 0)]
+        [EbxFieldMetaAttribute(115, 88u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public CString TeamName
         {
@@ -114,7 +114,7 @@ namespace Sdk.Ebx
         /// here.
         /// </summary>
         [HashAttribute(817854702)]
-        [EbxFieldMetaAttribute((ushort)16627, 96u, null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 96u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public int OverallRating
         {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Each member's value equals its local player index, so values 0 to 7 map directly to player
     /// slots.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, @"AudioLegacy")]
+    [EbxClassMetaAttribute(16517, 4, 4, @"AudioLegacy")]
     [GuidAttribute("079634e8-c1ba-2728-cdaf-a2325f608519")]
     [HashAttribute(983295859)]
     public enum NarControllerLocalPlayerId : int

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Members are stored as their int values, which look like hashes rather than a sequence, so no
     /// member can be inserted or renumbered without breaking existing assets.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, @"AudioCore")]
+    [EbxClassMetaAttribute(16517, 4, 4, @"AudioCore")]
     [GuidAttribute("99246a17-e31b-feea-cf19-e93f6234b667")]
     [HashAttribute(-1699375676)]
     public enum NarDecoder : int

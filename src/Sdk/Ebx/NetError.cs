@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Values are hash-like rather than ordered, and NoError is not zero, so a default-initialised
     /// field does not read as NoError.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, @"Network")]
+    [EbxClassMetaAttribute(16517, 4, 4, @"Network")]
     [GuidAttribute("a408019d-9081-89ad-7b05-01533759ef8a")]
     [HashAttribute(411566926)]
     public enum NetError : int

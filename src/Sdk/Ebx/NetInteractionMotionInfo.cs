@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// NONEVALUE sits below DEFAULT at -1, and MAX_VALUE shares 9 with FALLING, so converting 9
     /// back to a name may give either one.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, @"AnimationTORMETRODataCodeGen")]
+    [EbxClassMetaAttribute(16517, 4, 4, @"AnimationTORMETRODataCodeGen")]
     [GuidAttribute("23d78ebd-d3df-7a81-9b40-040d2004e66a")]
     [HashAttribute(-1626743880)]
     public enum NetInteractionMotionInfo : int

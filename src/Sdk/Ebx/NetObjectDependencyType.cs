@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Values 0 to 7 are contiguous with None at zero, so a default-initialised field reads as
     /// None.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, @"Network")]
+    [EbxClassMetaAttribute(16517, 4, 4, @"Network")]
     [GuidAttribute("6c23d6b2-0b51-87e9-2ac9-8fa1ebdd6206")]
     [HashAttribute(1116269052)]
     public enum NetObjectDependencyType : int

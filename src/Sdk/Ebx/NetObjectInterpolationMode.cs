@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Values 0 to 3 are what the asset stores; reordering members changes what existing data
     /// means.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, @"Network")]
+    [EbxClassMetaAttribute(16517, 4, 4, @"Network")]
     [GuidAttribute("bb9e48db-bf62-1db4-c7ba-5422cc3bae05")]
     [HashAttribute(-62582716)]
     public enum NetObjectInterpolationMode : int

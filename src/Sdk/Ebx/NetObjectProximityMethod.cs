@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Values are hash-like and Default is not zero, so a zeroed field matches no named member.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, @"Network")]
+    [EbxClassMetaAttribute(16517, 4, 4, @"Network")]
     [GuidAttribute("56d67107-96cd-c940-0c61-54728aae43e6")]
     [HashAttribute(1191353890)]
     public enum NetObjectProximityMethod : int

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Values run 0 to 4 with Box at zero as the default-initialised value.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, @"TormetroDatabaseShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, @"TormetroDatabaseShared")]
     [GuidAttribute("013c017e-50d0-2c37-7ab0-96acaf26d474")]
     [HashAttribute(-1715015495)]
     public enum NetShape : int

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Num_NetSize equals the count of real sizes, 3, and is not itself a size.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, @"TORMETROGameplayGuiShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, @"TORMETROGameplayGuiShared")]
     [GuidAttribute("c72776cd-7abc-2293-ad6b-4fd5f38600f1")]
     [HashAttribute(-1832274117)]
     public enum NetSize : int

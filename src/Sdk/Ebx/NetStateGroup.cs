@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Init takes zero, so GroupN is stored as N plus 1; Group31 is 32.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, @"Network")]
+    [EbxClassMetaAttribute(16517, 4, 4, @"Network")]
     [GuidAttribute("5cc63682-cbd2-7e52-9460-64b5b043b7ce")]
     [HashAttribute(-1753556336)]
     public enum NetStateGroup : int

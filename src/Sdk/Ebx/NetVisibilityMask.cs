@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Members are single bits and can be combined; for example GOALNET_0 and GOALBARS_1 together
     /// give 1 plus 8, which is 9.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, @"TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, @"TormetroBroadcastingShared")]
     [GuidAttribute("bbc41e59-81d5-76b8-d59a-b19df614b7fa")]
     [HashAttribute(-475246364)]
     public enum NetVisibilityMask : int

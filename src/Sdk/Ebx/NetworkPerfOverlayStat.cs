@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Values are hash-like and none is zero, so a default-initialised field matches no named
     /// member.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, @"Network")]
+    [EbxClassMetaAttribute(16517, 4, 4, @"Network")]
     [GuidAttribute("db972aee-fad1-16dc-9d4d-c09124d5174c")]
     [HashAttribute(-239437155)]
     public enum NetworkPerfOverlayStat : int

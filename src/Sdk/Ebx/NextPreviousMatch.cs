@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Size 64 with 8-byte alignment; the inherited message base takes the first 32 bytes, so own
     /// fields start at offset 32.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "TORMETROGameModesShared")]
+    [EbxClassMetaAttribute(49, 8, 64, "TORMETROGameModesShared")]
     [GuidAttribute("198de335-900d-fa39-82d8-b2729c5fb60e")]
     [HashAttribute(1001651193)]
     public class @NextPreviousMatch : MessageCenter_MessageBase
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
         /// id as bool.
         /// </summary>
         [HashAttribute(336318635)]
-        [EbxFieldMetaAttribute((ushort)68, 32u, null, true, (ushort)16547)]
+        [EbxFieldMetaAttribute(68, 32u, null, true, 16547)]
         [FieldIndexAttribute(5)]
         public System.Collections.Generic.List<bool> NextMatchValidForPres
         {
@@ -45,7 +45,7 @@ namespace Sdk.Ebx
         /// keeps their lengths in step.
         /// </summary>
         [HashAttribute(1937798919)]
-        [EbxFieldMetaAttribute((ushort)68, 40u, typeof(NextMatch), true, (ushort)34)]
+        [EbxFieldMetaAttribute(68, 40u, typeof(NextMatch), true, 34)]
         [FieldIndexAttribute(3)]
         public System.Collections.Generic.List<NextMatch> NextMatch
         {
@@ -57,7 +57,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1770473900)]
-        [EbxFieldMetaAttribute((ushort)68, 48u, null, true, (ushort)16547)]
+        [EbxFieldMetaAttribute(68, 48u, null, true, 16547)]
         [FieldIndexAttribute(4)]
         public System.Collections.Generic.List<bool> NextMatchValidForAudio
         {
@@ -73,7 +73,7 @@ namespace Sdk.Ebx
         /// begins.
         /// </summary>
         [HashAttribute(-666574530)]
-        [EbxFieldMetaAttribute((ushort)16418, 56u, null, false, 0)]
+        [EbxFieldMetaAttribute(16418, 56u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public PreviousMatch PreviousMatch
         {
@@ -85,7 +85,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-988765266)]
-        [EbxFieldMetaAttribute((ushort)16627, 80u, null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 80u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public int NextMatchFocusSide
         {
@@ -97,7 +97,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1197319921)]
-        [EbxFieldMetaAttribute((ushort)16627, 84u, null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 84u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int CurrentMatch
         {

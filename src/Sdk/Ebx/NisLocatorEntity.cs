@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Entity with no own fields; size 0 means it adds nothing to the inherited layout.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TormetroGPCommon")]
+    [EbxClassMetaAttribute(49, 4, 0, "TormetroGPCommon")]
     [GuidAttribute("30f83668-8b74-ac32-09c2-ecf2c609afb2")]
     [HashAttribute(1831445510)]
     public class @NisLocatorEntity : Entity

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Adds no fields of its own; exists so the type can be told apart from its base.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TormetroGPCommon")]
+    [EbxClassMetaAttribute(49, 4, 0, "TormetroGPCommon")]
     [GuidAttribute("bb050162-29ea-3bdd-c269-891cb0b5b948")]
     [HashAttribute(701716803)]
     public class @NisTimelineDSubInputEntity : Entity

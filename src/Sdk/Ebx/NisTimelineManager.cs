@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Carries only an instance guid, which is transient and read-only in the editor and never
     /// written as a field.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TormetroGPCommon")]
+    [EbxClassMetaAttribute(49, 4, 0, "TormetroGPCommon")]
     [GuidAttribute("534b5027-6c1d-b159-bffd-bd2a8bdeaeef")]
     [HashAttribute(-986614049)]
     public class @NisTimelineManager
@@ -21,7 +21,7 @@ namespace Sdk.Ebx
         [DisplayNameAttribute("Guid")]
         [CategoryAttribute("Annotations")]
         [EditorAttribute("Struct")]
-        [EbxFieldMetaAttribute((ushort)24918, 1u, null, false, 0)]
+        [EbxFieldMetaAttribute(24918, 1u, null, false, 0)]
         [FieldIndexAttribute(-1)]
         public AssetClassGuid __InstanceGuid { get { return __Guid; } }
 

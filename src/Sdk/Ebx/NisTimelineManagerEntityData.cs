@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Size 24 with 8-byte alignment, yet Paused sits at offset 32, so size here does not bound
     /// field offsets.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TormetroGPCommonShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "TormetroGPCommonShared")]
     [GuidAttribute("5c5b91f5-12f7-939b-6b8e-b126acd770d9")]
     [HashAttribute(-1349123298)]
     public class @NisTimelineManagerEntityData : EntityData
@@ -20,7 +20,7 @@ namespace Sdk.Ebx
         /// A single bool flag stored after the inherited entity data.
         /// </summary>
         [HashAttribute(580652946)]
-        [EbxFieldMetaAttribute((ushort)16547, 32u, null, false, 0)]
+        [EbxFieldMetaAttribute(16547, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool Paused
         {

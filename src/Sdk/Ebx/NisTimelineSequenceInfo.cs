@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Struct of 24 bytes: a CString at 0, two enums at 8 and 12, two floats at 16 and 20.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "TormetroGPCommonShared")]
+    [EbxClassMetaAttribute(34, 8, 24, "TormetroGPCommonShared")]
     [GuidAttribute("bc44413d-8306-09f8-29e5-90a09e7a1040")]
     [HashAttribute(799966992)]
     public class @NisTimelineSequenceInfo
@@ -23,7 +23,7 @@ namespace Sdk.Ebx
 
 
         [HashAttribute(1311829619)]
-        [EbxFieldMetaAttribute((ushort)115, 0u, null, false, 0)]
+        [EbxFieldMetaAttribute(115, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public CString Name
         {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-196415394)]
-        [EbxFieldMetaAttribute((ushort)16517, 8u, null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 8u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public TormetroTeam FocusTeam
         {
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(977508054)]
-        [EbxFieldMetaAttribute((ushort)16517, 12u, null, false, 0)]
+        [EbxFieldMetaAttribute(16517, 12u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public NisTimelineType NisType
         {
@@ -63,7 +63,7 @@ namespace Sdk.Ebx
         /// accepted.
         /// </summary>
         [HashAttribute(-1599903121)]
-        [EbxFieldMetaAttribute((ushort)16691, 16u, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 16u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float StartTime
         {
@@ -75,7 +75,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1295877423)]
-        [EbxFieldMetaAttribute((ushort)16691, 20u, null, false, 0)]
+        [EbxFieldMetaAttribute(16691, 20u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float EndTime
         {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Values jump from 0 to 8, so 1 to 7 are unnamed, and a number in that gap read from an asset
     /// has no member.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, @"TormetroGPCommonShared")]
+    [EbxClassMetaAttribute(24704, 8, 4, @"TormetroGPCommonShared")]
     [GuidAttribute("37ac2300-0e7f-d2a7-09a9-7c81c3780fd2")]
     [TypeInfoGuidAttribute("d2a70e7f-a909-817c-c378-0fd2f6bc207f")]
     [HashAttribute(-2061817180)]

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Start is zero, so a default-initialised field reads as Start rather than Default.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, @"SportsCrowdShared")]
+    [EbxClassMetaAttribute(24704, 8, 4, @"SportsCrowdShared")]
     [GuidAttribute("266d4fbf-e682-e44b-ece5-62bb53158bc3")]
     [TypeInfoGuidAttribute("e44be682-e5ec-bb62-5315-8bc3895c14b1")]
     [HashAttribute(-1027583693)]

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Values are hash-like and none is zero, so a zeroed field matches no named member.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, @"Core")]
+    [EbxClassMetaAttribute(16517, 4, 4, @"Core")]
     [GuidAttribute("0bf2ed2f-b886-b080-8a15-2cabd050e104")]
     [HashAttribute(-967713097)]
     public enum NonLocalHeapArenaMemoryProtections : int

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Values are hash-like and follow a different order from the protections list, so the two
     /// cannot be cast to each other.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, @"Core")]
+    [EbxClassMetaAttribute(16517, 4, 4, @"Core")]
     [GuidAttribute("0ec28cc3-e6af-8140-d25a-b25f12f7b584")]
     [HashAttribute(-1066750592)]
     public enum NonLocalHeapArenaMemoryType : int

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Values are hash-like, and Default is neither zero nor first in size order.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, @"Core")]
+    [EbxClassMetaAttribute(16517, 4, 4, @"Core")]
     [GuidAttribute("40787561-1cde-1761-e50d-56aba5e06486")]
     [HashAttribute(-2090064602)]
     public enum NonLocalHeapArenaPageRequirement : int

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Disabled is zero, so a default-initialised field reads as Disabled.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, @"GpuDeformShared")]
+    [EbxClassMetaAttribute(24704, 8, 4, @"GpuDeformShared")]
     [GuidAttribute("8c1b2973-ae42-593a-b29e-a4ebc91a7e1e")]
     [TypeInfoGuidAttribute("593aae42-9eb2-eba4-c91a-7e1e40c2c23f")]
     [HashAttribute(110121534)]

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// The last member equals the axis count, 4, and is not itself an axis.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, @"AnimationGK")]
+    [EbxClassMetaAttribute(16517, 4, 4, @"AnimationGK")]
     [GuidAttribute("09011ac0-cfc0-d041-ed55-3337dc806cf6")]
     [HashAttribute(998166288)]
     public enum NumSampleAxis : int

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Equals is 4, not zero, so a default-initialised field reads as GreaterThan.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, @"BTree")]
+    [EbxClassMetaAttribute(16517, 4, 4, @"BTree")]
     [GuidAttribute("18045f3c-e872-9e43-b210-dd971f739454")]
     [HashAttribute(-115144025)]
     public enum NumericComparison : int

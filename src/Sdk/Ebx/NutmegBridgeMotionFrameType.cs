@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Values 0 to 7 follow the same names and numbers as the other motion-frame lists; the User
     /// members start at 8.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, @"AnimationTORMETRO")]
+    [EbxClassMetaAttribute(16517, 4, 4, @"AnimationTORMETRO")]
     [GuidAttribute("d85edeae-ac7c-7773-f7d4-f7fab41f7670")]
     [HashAttribute(804703690)]
     public enum NutmegBridgeMotionFrameType : int

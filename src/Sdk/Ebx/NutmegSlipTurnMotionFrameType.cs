@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Values 0 to 7 follow the same shared motion-frame numbering; the two User members take 8 and
     /// 9.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, @"AnimationTORMETRO")]
+    [EbxClassMetaAttribute(16517, 4, 4, @"AnimationTORMETRO")]
     [GuidAttribute("0a1ddc12-a9a0-0b2b-fc0d-de61d33145c2")]
     [HashAttribute(-1652801862)]
     public enum NutmegSlipTurnMotionFrameType : int

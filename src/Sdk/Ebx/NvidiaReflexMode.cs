@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Disabled is zero, so a default-initialised field reads as Disabled.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, @"RenderBase")]
+    [EbxClassMetaAttribute(16517, 4, 4, @"RenderBase")]
     [GuidAttribute("bd38f4a8-da8a-f06c-643d-ef8558bf5203")]
     [HashAttribute(1430054209)]
     public enum NvidiaReflexMode : int

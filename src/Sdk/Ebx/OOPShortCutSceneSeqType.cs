@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Values run without gaps from None at zero, and MemberCounter, 69, equals the number of
     /// members before it.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, @"TormetroGameplayToolsShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, @"TormetroGameplayToolsShared")]
     [GuidAttribute("33c7703e-c5a8-02ef-58bd-23ead88c433c")]
     [HashAttribute(-1715692277)]
     public enum OOPShortCutSceneSeqType : int

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// None is zero and MemberCounter, 12, equals the number of members before it.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, @"TormetroGameplayToolsShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, @"TormetroGameplayToolsShared")]
     [GuidAttribute("55d7da15-af9d-7a08-b1d3-9e4490f86584")]
     [HashAttribute(-1927360935)]
     public enum OOPShortCutSceneType : int

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Third metadata value 32, shared with the other event class here, unlike the zero elsewhere.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)32, "TORMETROGameShared")]
+    [EbxClassMeta(49, 8, 32, "TORMETROGameShared")]
     [Guid("27255fbf-dd27-2118-8a83-d9bf0893624d")]
     [Hash(201529297)]
     public class OSDK3BugSentrySessionId_ReferenceEvent : TelemetrySdk3Event
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         /// value.
         /// </summary>
         [Hash(-1582608622)]
-        [EbxFieldMeta((ushort)115, 40u, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 40u, null, false, 0)]
         [FieldIndex(3)]
         public CString bsid
         {

@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)32, "TORMETROGameShared")]
+    [EbxClassMeta(49, 8, 32, "TORMETROGameShared")]
     [Guid("f63afee5-8c1e-1b5d-ae26-dd449bdf6898")]
     [Hash(1954059186)]
     public class OSDK3PROFActivateNewProfile_ReferenceEvent : TelemetrySdk3Event
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
         /// Offsets are eight bytes apart: ctrl at 40, gmtg at 48, with field indexes 3 and 4.
         /// </summary>
         [Hash(-1707409333)]
-        [EbxFieldMeta((ushort)115, 40u, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 40u, null, false, 0)]
         [FieldIndex(3)]
         public CString ctrl
         {
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
         /// Keep this offset and index in step with ctrl's, since field order follows them.
         /// </summary>
         [Hash(-448108658)]
-        [EbxFieldMeta((ushort)115, 48u, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 48u, null, false, 0)]
         [FieldIndex(4)]
         public CString gmtg
         {

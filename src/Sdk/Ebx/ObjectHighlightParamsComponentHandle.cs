@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Marker type with no fields; it carries only its type metadata.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)2, 0, "WorldBase")]
+    [EbxClassMetaAttribute(34, 2, 0, "WorldBase")]
     [GuidAttribute("228a8197-e55c-bbd0-35c1-5221193d0fd0")]
     [HashAttribute(-995906541)]
     public class ObjectHighlightParamsComponentHandle

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Value-like type: equality and hashing depend only on DepthState.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, 4, "WorldRender")]
+    [EbxClassMetaAttribute(16418, 4, 4, "WorldRender")]
     [GuidAttribute("e84d4179-c611-e50d-e18b-cedb3dd0dcce")]
     [HashAttribute(1726780368)]
     public class ObjectOverlayPass
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 
         protected OverlayDepthState _DepthState;
         [HashAttribute(871875765)]
-        [EbxFieldMetaAttribute((ushort)24709, 0, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24709, 0, (Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public OverlayDepthState DepthState
         {

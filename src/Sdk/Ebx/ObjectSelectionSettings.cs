@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         protected float _ObjectSelectionRadiusThreshold;
 
         [Hash(2091388443)]
-        [EbxFieldMeta(16691, (uint)0, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 0, null, false, 0)]
         [FieldIndex(0)]
         public float ObjectSelectionRayLength
         {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1861091127)]
-        [EbxFieldMeta(16691, (uint)4, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 4, null, false, 0)]
         [FieldIndex(1)]
         public float ObjectSelectionRadiusThreshold
         {

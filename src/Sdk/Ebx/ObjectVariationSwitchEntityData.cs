@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         /// Field index 1 follows whatever the base data class places at index 0.
         /// </summary>
         [Hash(497352141)]
-        [EbxFieldMeta(49, (uint)32, typeof(ObjectVariation), false, (ushort)0)]
+        [EbxFieldMeta(49, 32, typeof(ObjectVariation), false, 0)]
         [FieldIndex(1)]
         public PointerRef Variation1
         {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(693253781)]
-        [EbxFieldMeta(49, (uint)40, typeof(ObjectVariation), false, (ushort)0)]
+        [EbxFieldMeta(49, 40, typeof(ObjectVariation), false, 0)]
         [FieldIndex(2)]
         public PointerRef Variation2
         {

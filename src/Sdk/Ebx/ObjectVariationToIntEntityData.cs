@@ -11,7 +11,7 @@ namespace Sdk.Ebx
         protected Realm _Realm;
 
         [Hash(1006414986)]
-        [EbxFieldMeta(16517, (uint)32, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 32, null, false, 0)]
         [FieldIndex(1)]
         public Realm Realm
         {

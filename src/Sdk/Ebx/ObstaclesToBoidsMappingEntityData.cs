@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         protected Guid _BoidsPlacementEntityGuid;
 
         [Hash(1783395251)]
-        [EbxFieldMeta(16723, (uint)32, null, false, (ushort)0)]
+        [EbxFieldMeta(16723, 32, null, false, 0)]
         [FieldIndex(1)]
         public Guid BoidsPlacementEntityGuid
         {

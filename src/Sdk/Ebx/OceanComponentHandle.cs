@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Marker type with no fields; it carries only its type metadata.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)2, 0, "WorldBase")]
+    [EbxClassMetaAttribute(34, 2, 0, "WorldBase")]
     [GuidAttribute("dbdbc613-63f5-41f4-1475-fb2c0f74138f")]
     [HashAttribute(-106096891)]
     public class OceanComponentHandle

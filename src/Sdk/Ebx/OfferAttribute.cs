@@ -10,7 +10,7 @@ namespace Sdk.Ebx {
     /// second EbxFieldMeta argument, and the FieldIndex gives its logical order, which differs from
     /// declaration order.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)80, "GstItemsShared")]
+    [EbxClassMeta(34, 8, 80, "GstItemsShared")]
     [Guid("71f20ff8-30c6-ce6e-6bab-2b8cef989e2c")]
     [Hash(-709870690)]
     public class OfferAttribute {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
         /// Array fields use type code 68, and the last argument gives the element type code. 8307
         /// is the code shared by the CString fields.
         /// </summary>
-        [Hash(-357906983)][EbxFieldMeta((ushort)68, 0, null, true, (ushort)(ushort)8307)][FieldIndex(17)]
+        [Hash(-357906983)][EbxFieldMeta(68, 0, null, true, 8307)][FieldIndex(17)]
         public List<CString> StringCollection {
             get {
                 return this._StringCollection;
@@ -52,7 +52,7 @@ namespace Sdk.Ebx {
         /// The CString fields take 8 bytes each. That is why the offsets step by 8 from 8 to 24,
         /// and again at 64 and 72.
         /// </summary>
-        [Hash(-709252391)][EbxFieldMeta((ushort)8307, 8, null, false)][FieldIndex(12)]
+        [Hash(-709252391)][EbxFieldMeta(8307, 8, null, false)][FieldIndex(12)]
         public CString StringValue {
             get {
                 return this._StringValue;
@@ -61,7 +61,7 @@ namespace Sdk.Ebx {
                 this._StringValue = value;
             }
         }
-        [Hash(-431125861)][EbxFieldMeta((ushort)8307, 16, null, false)][FieldIndex(16)]
+        [Hash(-431125861)][EbxFieldMeta(8307, 16, null, false)][FieldIndex(16)]
         public CString ReferenceValue {
             get {
                 return this._ReferenceValue;
@@ -70,7 +70,7 @@ namespace Sdk.Ebx {
                 this._ReferenceValue = value;
             }
         }
-        [Hash(1835484523)][EbxFieldMeta((ushort)8307, 24, null, false)][FieldIndex(0)]
+        [Hash(1835484523)][EbxFieldMeta(8307, 24, null, false)][FieldIndex(0)]
         public CString Name {
             get {
                 return this._Name;
@@ -83,7 +83,7 @@ namespace Sdk.Ebx {
         /// Int one-of list, whose element code 24851 matches the long fields IntMin, IntValue and
         /// IntMax.
         /// </summary>
-        [Hash(-663210448)][EbxFieldMeta((ushort)68, 32, null, true, (ushort)(ushort)24851)][FieldIndex(11)]
+        [Hash(-663210448)][EbxFieldMeta(68, 32, null, true, 24851)][FieldIndex(11)]
         public List<long> IntOneOf {
             get {
                 return this._IntOneOf;
@@ -94,7 +94,7 @@ namespace Sdk.Ebx {
         }
         protected List<long> _IntOneOf = new List<long>();
 
-        [Hash(-179760610)][EbxFieldMeta((ushort)24851, 40, null, false)][FieldIndex(9)]
+        [Hash(-179760610)][EbxFieldMeta(24851, 40, null, false)][FieldIndex(9)]
         public long IntMin {
             get {
                 return this._IntMin;
@@ -103,7 +103,7 @@ namespace Sdk.Ebx {
                 this._IntMin = value;
             }
         }
-        [Hash(-1962002244)][EbxFieldMeta((ushort)24851, 48, null, false)][FieldIndex(8)]
+        [Hash(-1962002244)][EbxFieldMeta(24851, 48, null, false)][FieldIndex(8)]
         public long IntValue {
             get {
                 return this._IntValue;
@@ -115,7 +115,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Float one-of list, whose element code 24883 matches the float fields.
         /// </summary>
-        [Hash(-61549089)][EbxFieldMeta((ushort)68, 56, null, true, (ushort)(ushort)24883)][FieldIndex(7)]
+        [Hash(-61549089)][EbxFieldMeta(68, 56, null, true, 24883)][FieldIndex(7)]
         public List<float> FloatOneOf {
             get {
                 return this._FloatOneOf;
@@ -126,7 +126,7 @@ namespace Sdk.Ebx {
         }
         protected List<float> _FloatOneOf = new List<float>();
 
-        [Hash(-929076502)][EbxFieldMeta((ushort)8307, 64, null, false)][FieldIndex(15)]
+        [Hash(-929076502)][EbxFieldMeta(8307, 64, null, false)][FieldIndex(15)]
         public CString DateValue {
             get {
                 return this._DateValue;
@@ -135,7 +135,7 @@ namespace Sdk.Ebx {
                 this._DateValue = value;
             }
         }
-        [Hash(-1723607691)][EbxFieldMeta((ushort)8307, 72, null, false)][FieldIndex(14)]
+        [Hash(-1723607691)][EbxFieldMeta(8307, 72, null, false)][FieldIndex(14)]
         public CString LocalisedStringValue {
             get {
                 return this._LocalisedStringValue;
@@ -144,7 +144,7 @@ namespace Sdk.Ebx {
                 this._LocalisedStringValue = value;
             }
         }
-        [Hash(1271003861)][EbxFieldMeta((ushort)68, 80, null, true, (ushort)(ushort)8307)][FieldIndex(13)]
+        [Hash(1271003861)][EbxFieldMeta(68, 80, null, true, 8307)][FieldIndex(13)]
         public List<CString> StringOneOf {
             get {
                 return this._StringOneOf;
@@ -155,7 +155,7 @@ namespace Sdk.Ebx {
         }
         protected List<CString> _StringOneOf = new List<CString>();
 
-        [Hash(1863725825)][EbxFieldMeta((ushort)24851, 88, null, false)][FieldIndex(10)]
+        [Hash(1863725825)][EbxFieldMeta(24851, 88, null, false)][FieldIndex(10)]
         public long IntMax {
             get {
                 return this._IntMax;
@@ -167,7 +167,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The enum is stored in 4 bytes at offset 96. The floats then follow at 100, 104 and 108.
         /// </summary>
-        [Hash(-875833080)][EbxFieldMeta((ushort)24709, 96, null, false)][FieldIndex(2)]
+        [Hash(-875833080)][EbxFieldMeta(24709, 96, null, false)][FieldIndex(2)]
         public OfferAttributeType AttributeType {
             get {
                 return this._AttributeType;
@@ -176,7 +176,7 @@ namespace Sdk.Ebx {
                 this._AttributeType = value;
             }
         }
-        [Hash(-1352762974)][EbxFieldMeta((ushort)24883, 100, null, false)][FieldIndex(4)]
+        [Hash(-1352762974)][EbxFieldMeta(24883, 100, null, false)][FieldIndex(4)]
         public float FloatValue {
             get {
                 return this._FloatValue;
@@ -185,7 +185,7 @@ namespace Sdk.Ebx {
                 this._FloatValue = value;
             }
         }
-        [Hash(-33123422)][EbxFieldMeta((ushort)24883, 104, null, false)][FieldIndex(5)]
+        [Hash(-33123422)][EbxFieldMeta(24883, 104, null, false)][FieldIndex(5)]
         public float FloatMin {
             get {
                 return this._FloatMin;
@@ -194,7 +194,7 @@ namespace Sdk.Ebx {
                 this._FloatMin = value;
             }
         }
-        [Hash(-571156188)][EbxFieldMeta((ushort)24883, 108, null, false)][FieldIndex(6)]
+        [Hash(-571156188)][EbxFieldMeta(24883, 108, null, false)][FieldIndex(6)]
         public float FloatMax {
             get {
                 return this._FloatMax;
@@ -206,7 +206,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The two bools are packed one byte apart, at offsets 112 and 113.
         /// </summary>
-        [Hash(19779353)][EbxFieldMeta((ushort)24739, 112, null, false)][FieldIndex(1)]
+        [Hash(19779353)][EbxFieldMeta(24739, 112, null, false)][FieldIndex(1)]
         public bool Required {
             get {
                 return this._Required;
@@ -215,7 +215,7 @@ namespace Sdk.Ebx {
                 this._Required = value;
             }
         }
-        [Hash(444405347)][EbxFieldMeta((ushort)24739, 113, null, false)][FieldIndex(3)]
+        [Hash(444405347)][EbxFieldMeta(24739, 113, null, false)][FieldIndex(3)]
         public bool BoolValue {
             get {
                 return this._BoolValue;

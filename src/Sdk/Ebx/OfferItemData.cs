@@ -7,7 +7,7 @@ namespace Sdk.Ebx {
     /// Store offer definition derived from ItemDataBase. Its own fields start at offset 56, and the
     /// FieldIndex values continue from the base fields.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)240, "GstItemsShared")]
+    [EbxClassMeta(49, 8, 240, "GstItemsShared")]
     [Guid("9030d265-4ce7-1c21-ef9a-852b1f652dbb")]
     [Hash(-28603490)]
     public class OfferItemData : ItemDataBase {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
         /// The embedded OfferAttribute occupies bytes 56 to 175. The second alias therefore starts
         /// at 176, since 56 + 120 = 176.
         /// </summary>
-        [Hash(1268906349)][EbxFieldMeta((ushort)34, 56, null, false)][FieldIndex(16)]
+        [Hash(1268906349)][EbxFieldMeta(34, 56, null, false)][FieldIndex(16)]
         public OfferAttribute OfferDefAlias {
             get {
                 return this._OfferDefAlias;
@@ -37,7 +37,7 @@ namespace Sdk.Ebx {
                 this._OfferDefAlias = value;
             }
         }
-        [Hash(-1891645309)][EbxFieldMeta((ushort)34, 176, null, false)][FieldIndex(17)]
+        [Hash(-1891645309)][EbxFieldMeta(34, 176, null, false)][FieldIndex(17)]
         public OfferAttribute ItemDefAlias {
             get {
                 return this._ItemDefAlias;
@@ -50,7 +50,7 @@ namespace Sdk.Ebx {
         /// The element type is OfferContent with code 34, so each element is an embedded value
         /// record.
         /// </summary>
-        [Hash(1701256724)][EbxFieldMeta((ushort)68, 296, typeof(OfferContent), true, (ushort)34)][FieldIndex(15)]
+        [Hash(1701256724)][EbxFieldMeta(68, 296, typeof(OfferContent), true, 34)][FieldIndex(15)]
         public List<OfferContent> Contents {
             get {
                 return this._Contents;
@@ -65,7 +65,7 @@ namespace Sdk.Ebx {
         /// </summary>
         protected List<OfferContent> _Contents = new List<OfferContent>();
 
-        [Hash(-720043531)][EbxFieldMeta((ushort)8307, 304, null, false)][FieldIndex(10)]
+        [Hash(-720043531)][EbxFieldMeta(8307, 304, null, false)][FieldIndex(10)]
         public CString TargetContainer {
             get {
                 return this._TargetContainer;
@@ -74,7 +74,7 @@ namespace Sdk.Ebx {
                 this._TargetContainer = value;
             }
         }
-        [Hash(-419223659)][EbxFieldMeta((ushort)8307, 312, null, false)][FieldIndex(11)]
+        [Hash(-419223659)][EbxFieldMeta(8307, 312, null, false)][FieldIndex(11)]
         public CString StartDate {
             get {
                 return this._StartDate;
@@ -83,7 +83,7 @@ namespace Sdk.Ebx {
                 this._StartDate = value;
             }
         }
-        [Hash(387660659)][EbxFieldMeta((ushort)8307, 320, null, false)][FieldIndex(6)]
+        [Hash(387660659)][EbxFieldMeta(8307, 320, null, false)][FieldIndex(6)]
         public CString metaDefinitionDescription {
             get {
                 return this._metaDefinitionDescription;
@@ -92,7 +92,7 @@ namespace Sdk.Ebx {
                 this._metaDefinitionDescription = value;
             }
         }
-        [Hash(-1783891807)][EbxFieldMeta((ushort)68, 328, null, true, (ushort)(ushort)8307)][FieldIndex(8)]
+        [Hash(-1783891807)][EbxFieldMeta(68, 328, null, true, 8307)][FieldIndex(8)]
         public List<CString> TargetSegments {
             get {
                 return this._TargetSegments;
@@ -103,7 +103,7 @@ namespace Sdk.Ebx {
         }
         protected List<CString> _TargetSegments = new List<CString>();
 
-        [Hash(2095563801)][EbxFieldMeta((ushort)68, 336, typeof(OfferRule), true, (ushort)34)][FieldIndex(14)]
+        [Hash(2095563801)][EbxFieldMeta(68, 336, typeof(OfferRule), true, 34)][FieldIndex(14)]
         public List<OfferRule> Rules {
             get {
                 return this._Rules;
@@ -114,7 +114,7 @@ namespace Sdk.Ebx {
         }
         protected List<OfferRule> _Rules = new List<OfferRule>();
 
-        [Hash(-793963760)][EbxFieldMeta((ushort)68, 344, typeof(OfferPrices), true, (ushort)34)][FieldIndex(13)]
+        [Hash(-793963760)][EbxFieldMeta(68, 344, typeof(OfferPrices), true, 34)][FieldIndex(13)]
         public List<OfferPrices> Prices {
             get {
                 return this._Prices;
@@ -128,7 +128,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The element code 16418 differs from the code 34 used by the other embedded lists.
         /// </summary>
-        [Hash(1280866835)][EbxFieldMeta((ushort)68, 352, typeof(PurchaseConstraints), true, (ushort)16418)][FieldIndex(7)]
+        [Hash(1280866835)][EbxFieldMeta(68, 352, typeof(PurchaseConstraints), true, 16418)][FieldIndex(7)]
         public List<PurchaseConstraints> Constraints {
             get {
                 return this._Constraints;
@@ -143,7 +143,7 @@ namespace Sdk.Ebx {
         /// The dates are held as CStrings. This class applies no parsing or ordering check to
         /// StartDate and EndDate.
         /// </summary>
-        [Hash(1995554752)][EbxFieldMeta((ushort)8307, 360, null, false)][FieldIndex(12)]
+        [Hash(1995554752)][EbxFieldMeta(8307, 360, null, false)][FieldIndex(12)]
         public CString EndDate {
             get {
                 return this._EndDate;
@@ -152,7 +152,7 @@ namespace Sdk.Ebx {
                 this._EndDate = value;
             }
         }
-        [Hash(164421192)][EbxFieldMeta((ushort)24819, 368, null, false)][FieldIndex(9)]
+        [Hash(164421192)][EbxFieldMeta(24819, 368, null, false)][FieldIndex(9)]
         public int Priority {
             get {
                 return this._Priority;
@@ -164,7 +164,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// A single-byte bool at 372 follows the 4-byte Priority at 368.
         /// </summary>
-        [Hash(-274615647)][EbxFieldMeta((ushort)24739, 372, null, false)][FieldIndex(5)]
+        [Hash(-274615647)][EbxFieldMeta(24739, 372, null, false)][FieldIndex(5)]
         public bool metaDefinitionEnabled {
             get {
                 return this._metaDefinitionEnabled;

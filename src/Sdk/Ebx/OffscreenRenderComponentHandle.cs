@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Marker type with no fields; it carries only its type metadata.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)2, 0, "WorldBase")]
+    [EbxClassMetaAttribute(34, 2, 0, "WorldBase")]
     [GuidAttribute("afc68aa6-794e-3b77-e418-9c9289e47220")]
     [HashAttribute(1898378961)]
     public class OffscreenRenderComponentHandle

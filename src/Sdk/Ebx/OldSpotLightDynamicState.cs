@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// of the second field-meta argument (0, 16, 32, …), which looks like a byte offset. FieldIndex
     /// follows its own order, so keep both values as they are when moving a property.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)16, (ushort)176, "WorldBase")]
+    [EbxClassMeta(34, 16, 176, "WorldBase")]
     [Guid("16381554-8c2d-a015-147f-4703b0da9775")]
     [Hash(-1495745171)]
     public class OldSpotLightDynamicState
@@ -23,8 +23,8 @@ namespace Sdk.Ebx
         /// Change one and stored data may no longer match this property.
         /// </summary>
         [Hash(-414735687)]
-        [FieldIndex((ushort)31)]
-        [EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
+        [FieldIndex(31)]
+        [EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
         public Vec3 EnlightenColorScale
         {
             get
@@ -43,8 +43,8 @@ namespace Sdk.Ebx
         protected Vec3 _ParticleColorScale = new Vec3();
 
         [Hash(106569212)]
-        [FieldIndex((ushort)32)]
-        [EbxFieldMetaAttribute((ushort)16418, 16u, null, false, (ushort)0)]
+        [FieldIndex(32)]
+        [EbxFieldMetaAttribute(16418, 16u, null, false, 0)]
         public Vec3 ParticleColorScale
         {
             get
@@ -63,8 +63,8 @@ namespace Sdk.Ebx
         protected Vec3 _Color = new Vec3();
 
         [Hash(-274670312)]
-        [FieldIndex((ushort)23)]
-        [EbxFieldMetaAttribute((ushort)16418, 32u, null, false, (ushort)0)]
+        [FieldIndex(23)]
+        [EbxFieldMetaAttribute(16418, 32u, null, false, 0)]
         public Vec3 Color
         {
             get
@@ -87,8 +87,8 @@ namespace Sdk.Ebx
         /// fields here give null.
         /// </summary>
         [Hash(-1942493112)]
-        [FieldIndex((ushort)8)]
-        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(AtlasTextureBaseAsset), false, (ushort)0)]
+        [FieldIndex(8)]
+        [EbxFieldMetaAttribute(49, 48u, typeof(AtlasTextureBaseAsset), false, 0)]
         public PointerRef Texture
         {
             get
@@ -103,8 +103,8 @@ namespace Sdk.Ebx
 
         protected float _OrthoHeight;
         [Hash(350556969)]
-        [FieldIndex((ushort)6)]
-        [EbxFieldMetaAttribute((ushort)16691, 56u, null, false, (ushort)0)]
+        [FieldIndex(6)]
+        [EbxFieldMetaAttribute(16691, 56u, null, false, 0)]
         public float OrthoHeight
         {
             get
@@ -119,8 +119,8 @@ namespace Sdk.Ebx
 
         protected float _NearPlane;
         [Hash(1058400553)]
-        [FieldIndex((ushort)7)]
-        [EbxFieldMetaAttribute((ushort)16691, 60u, null, false, (ushort)0)]
+        [FieldIndex(7)]
+        [EbxFieldMetaAttribute(16691, 60u, null, false, 0)]
         public float NearPlane
         {
             get
@@ -135,8 +135,8 @@ namespace Sdk.Ebx
 
         protected QualityScalableEnabled _CastVolumetricShadows;
         [Hash(-85067307)]
-        [FieldIndex((ushort)10)]
-        [EbxFieldMetaAttribute((ushort)16517, 64u, null, false, (ushort)0)]
+        [FieldIndex(10)]
+        [EbxFieldMetaAttribute(16517, 64u, null, false, 0)]
         public QualityScalableEnabled CastVolumetricShadows
         {
             get
@@ -151,8 +151,8 @@ namespace Sdk.Ebx
 
         protected SpotLightShape _Shape;
         [Hash(370432442)]
-        [FieldIndex((ushort)0)]
-        [EbxFieldMetaAttribute((ushort)16517, 68u, null, false, (ushort)0)]
+        [FieldIndex(0)]
+        [EbxFieldMetaAttribute(16517, 68u, null, false, 0)]
         public SpotLightShape Shape
         {
             get
@@ -167,8 +167,8 @@ namespace Sdk.Ebx
 
         protected QualityScalableEnabled _CastContactShadows;
         [Hash(1527439099)]
-        [FieldIndex((ushort)11)]
-        [EbxFieldMetaAttribute((ushort)16517, 72u, null, false, (ushort)0)]
+        [FieldIndex(11)]
+        [EbxFieldMetaAttribute(16517, 72u, null, false, 0)]
         public QualityScalableEnabled CastContactShadows
         {
             get
@@ -183,8 +183,8 @@ namespace Sdk.Ebx
 
         protected float _Radius;
         [Hash(1234192038)]
-        [FieldIndex((ushort)24)]
-        [EbxFieldMetaAttribute((ushort)16691, 76u, null, false, (ushort)0)]
+        [FieldIndex(24)]
+        [EbxFieldMetaAttribute(16691, 76u, null, false, 0)]
         public float Radius
         {
             get
@@ -199,8 +199,8 @@ namespace Sdk.Ebx
 
         protected EnlightenColorMode _EnlightenColorMode;
         [Hash(473120946)]
-        [FieldIndex((ushort)29)]
-        [EbxFieldMetaAttribute((ushort)16517, 80u, null, false, (ushort)0)]
+        [FieldIndex(29)]
+        [EbxFieldMetaAttribute(16517, 80u, null, false, 0)]
         public EnlightenColorMode EnlightenColorMode
         {
             get
@@ -215,8 +215,8 @@ namespace Sdk.Ebx
 
         protected float _ConeOuterAngle;
         [Hash(-751618081)]
-        [FieldIndex((ushort)2)]
-        [EbxFieldMetaAttribute((ushort)16691, 84u, null, false, (ushort)0)]
+        [FieldIndex(2)]
+        [EbxFieldMetaAttribute(16691, 84u, null, false, 0)]
         public float ConeOuterAngle
         {
             get
@@ -235,8 +235,8 @@ namespace Sdk.Ebx
         /// </summary>
         protected uint _ShadowCacheUpdateCounter;
         [Hash(-140683229)]
-        [FieldIndex((ushort)37)]
-        [EbxFieldMetaAttribute((ushort)16643, 88u, null, false, (ushort)0)]
+        [FieldIndex(37)]
+        [EbxFieldMetaAttribute(16643, 88u, null, false, 0)]
         public uint ShadowCacheUpdateCounter
         {
             get
@@ -251,8 +251,8 @@ namespace Sdk.Ebx
 
         protected float _FrustumAspect;
         [Hash(-875670063)]
-        [FieldIndex((ushort)4)]
-        [EbxFieldMetaAttribute((ushort)16691, 92u, null, false, (ushort)0)]
+        [FieldIndex(4)]
+        [EbxFieldMetaAttribute(16691, 92u, null, false, 0)]
         public float FrustumAspect
         {
             get
@@ -267,8 +267,8 @@ namespace Sdk.Ebx
 
         protected float _ShadowRadius;
         [Hash(1592853188)]
-        [FieldIndex((ushort)14)]
-        [EbxFieldMetaAttribute((ushort)16691, 96u, null, false, (ushort)0)]
+        [FieldIndex(14)]
+        [EbxFieldMetaAttribute(16691, 96u, null, false, 0)]
         public float ShadowRadius
         {
             get
@@ -283,8 +283,8 @@ namespace Sdk.Ebx
 
         protected QualityLevel _ShadowResolution;
         [Hash(1581391672)]
-        [FieldIndex((ushort)13)]
-        [EbxFieldMetaAttribute((ushort)16517, 100u, null, false, (ushort)0)]
+        [FieldIndex(13)]
+        [EbxFieldMetaAttribute(16517, 100u, null, false, 0)]
         public QualityLevel ShadowResolution
         {
             get
@@ -299,8 +299,8 @@ namespace Sdk.Ebx
 
         protected float _OrthoWidth;
         [Hash(2012356521)]
-        [FieldIndex((ushort)5)]
-        [EbxFieldMetaAttribute((ushort)16691, 104u, null, false, (ushort)0)]
+        [FieldIndex(5)]
+        [EbxFieldMetaAttribute(16691, 104u, null, false, 0)]
         public float OrthoWidth
         {
             get
@@ -315,8 +315,8 @@ namespace Sdk.Ebx
 
         protected float _AttenuationOffset;
         [Hash(-847448711)]
-        [FieldIndex((ushort)26)]
-        [EbxFieldMetaAttribute((ushort)16691, 108u, null, false, (ushort)0)]
+        [FieldIndex(26)]
+        [EbxFieldMetaAttribute(16691, 108u, null, false, 0)]
         public float AttenuationOffset
         {
             get
@@ -331,8 +331,8 @@ namespace Sdk.Ebx
 
         protected QualityLevel _CastShadowsMinLevel;
         [Hash(1494198647)]
-        [FieldIndex((ushort)21)]
-        [EbxFieldMetaAttribute((ushort)16517, 112u, null, false, (ushort)0)]
+        [FieldIndex(21)]
+        [EbxFieldMetaAttribute(16517, 112u, null, false, 0)]
         public QualityLevel CastShadowsMinLevel
         {
             get
@@ -347,8 +347,8 @@ namespace Sdk.Ebx
 
         protected float _FrustumFov;
         [Hash(-1285466667)]
-        [FieldIndex((ushort)3)]
-        [EbxFieldMetaAttribute((ushort)16691, 116u, null, false, (ushort)0)]
+        [FieldIndex(3)]
+        [EbxFieldMetaAttribute(16691, 116u, null, false, 0)]
         public float FrustumFov
         {
             get
@@ -363,8 +363,8 @@ namespace Sdk.Ebx
 
         protected float _FrustumAsConeIntensityScale;
         [Hash(1716058824)]
-        [FieldIndex((ushort)18)]
-        [EbxFieldMetaAttribute((ushort)16691, 120u, null, false, (ushort)0)]
+        [FieldIndex(18)]
+        [EbxFieldMetaAttribute(16691, 120u, null, false, 0)]
         public float FrustumAsConeIntensityScale
         {
             get
@@ -379,8 +379,8 @@ namespace Sdk.Ebx
 
         protected float _ConeInnerAngle;
         [Hash(1234614262)]
-        [FieldIndex((ushort)1)]
-        [EbxFieldMetaAttribute((ushort)16691, 124u, null, false, (ushort)0)]
+        [FieldIndex(1)]
+        [EbxFieldMetaAttribute(16691, 124u, null, false, 0)]
         public float ConeInnerAngle
         {
             get
@@ -395,8 +395,8 @@ namespace Sdk.Ebx
 
         protected float _ContactShadowLength;
         [Hash(-1754240306)]
-        [FieldIndex((ushort)12)]
-        [EbxFieldMetaAttribute((ushort)16691, 128u, null, false, (ushort)0)]
+        [FieldIndex(12)]
+        [EbxFieldMetaAttribute(16691, 128u, null, false, 0)]
         public float ContactShadowLength
         {
             get
@@ -411,8 +411,8 @@ namespace Sdk.Ebx
 
         protected QualityScalableEnabled _FrustumAsCone;
         [Hash(1480765448)]
-        [FieldIndex((ushort)16)]
-        [EbxFieldMetaAttribute((ushort)16517, 132u, null, false, (ushort)0)]
+        [FieldIndex(16)]
+        [EbxFieldMetaAttribute(16517, 132u, null, false, 0)]
         public QualityScalableEnabled FrustumAsCone
         {
             get
@@ -431,8 +431,8 @@ namespace Sdk.Ebx
         /// </summary>
         protected uint _FieldFlagChanged0;
         [Hash(20281195)]
-        [FieldIndex((ushort)41)]
-        [EbxFieldMetaAttribute((ushort)16643, 136u, null, false, (ushort)0)]
+        [FieldIndex(41)]
+        [EbxFieldMetaAttribute(16643, 136u, null, false, 0)]
         public uint FieldFlagChanged0
         {
             get
@@ -447,8 +447,8 @@ namespace Sdk.Ebx
 
         protected float _ShadowUserSortPriority;
         [Hash(-199246828)]
-        [FieldIndex((ushort)38)]
-        [EbxFieldMetaAttribute((ushort)16691, 140u, null, false, (ushort)0)]
+        [FieldIndex(38)]
+        [EbxFieldMetaAttribute(16691, 140u, null, false, 0)]
         public float ShadowUserSortPriority
         {
             get
@@ -463,8 +463,8 @@ namespace Sdk.Ebx
 
         protected float _IntensityMultiplier;
         [Hash(184658771)]
-        [FieldIndex((ushort)35)]
-        [EbxFieldMetaAttribute((ushort)16691, 144u, null, false, (ushort)0)]
+        [FieldIndex(35)]
+        [EbxFieldMetaAttribute(16691, 144u, null, false, 0)]
         public float IntensityMultiplier
         {
             get
@@ -479,8 +479,8 @@ namespace Sdk.Ebx
 
         protected QualityScalableEnabled _CastShadows;
         [Hash(-1056845748)]
-        [FieldIndex((ushort)9)]
-        [EbxFieldMetaAttribute((ushort)16517, 148u, null, false, (ushort)0)]
+        [FieldIndex(9)]
+        [EbxFieldMetaAttribute(16517, 148u, null, false, 0)]
         public QualityScalableEnabled CastShadows
         {
             get
@@ -495,8 +495,8 @@ namespace Sdk.Ebx
 
         protected float _ShadowDimmer;
         [Hash(-345084179)]
-        [FieldIndex((ushort)15)]
-        [EbxFieldMetaAttribute((ushort)16691, 152u, null, false, (ushort)0)]
+        [FieldIndex(15)]
+        [EbxFieldMetaAttribute(16691, 152u, null, false, 0)]
         public float ShadowDimmer
         {
             get
@@ -511,8 +511,8 @@ namespace Sdk.Ebx
 
         protected float _Intensity;
         [Hash(-1482574217)]
-        [FieldIndex((ushort)25)]
-        [EbxFieldMetaAttribute((ushort)16691, 156u, null, false, (ushort)0)]
+        [FieldIndex(25)]
+        [EbxFieldMetaAttribute(16691, 156u, null, false, 0)]
         public float Intensity
         {
             get
@@ -531,8 +531,8 @@ namespace Sdk.Ebx
         /// </summary>
         protected ushort _FieldFlagChanged1;
         [Hash(-1942098821)]
-        [FieldIndex((ushort)42)]
-        [EbxFieldMetaAttribute((ushort)16611, 160u, null, false, (ushort)0)]
+        [FieldIndex(42)]
+        [EbxFieldMetaAttribute(16611, 160u, null, false, 0)]
         public ushort FieldFlagChanged1
         {
             get
@@ -550,8 +550,8 @@ namespace Sdk.Ebx
         /// </summary>
         protected bool _DirectLightmapEnable;
         [Hash(109770083)]
-        [FieldIndex((ushort)22)]
-        [EbxFieldMetaAttribute((ushort)16547, 162u, null, false, (ushort)0)]
+        [FieldIndex(22)]
+        [EbxFieldMetaAttribute(16547, 162u, null, false, 0)]
         public bool DirectLightmapEnable
         {
             get
@@ -566,8 +566,8 @@ namespace Sdk.Ebx
 
         protected bool _EnlightenEnable;
         [Hash(-1092464044)]
-        [FieldIndex((ushort)30)]
-        [EbxFieldMetaAttribute((ushort)16547, 163u, null, false, (ushort)0)]
+        [FieldIndex(30)]
+        [EbxFieldMetaAttribute(16547, 163u, null, false, 0)]
         public bool EnlightenEnable
         {
             get
@@ -582,8 +582,8 @@ namespace Sdk.Ebx
 
         protected bool _CastVolumetricShadowsEnable;
         [Hash(-1166006531)]
-        [FieldIndex((ushort)20)]
-        [EbxFieldMetaAttribute((ushort)16547, 164u, null, false, (ushort)0)]
+        [FieldIndex(20)]
+        [EbxFieldMetaAttribute(16547, 164u, null, false, 0)]
         public bool CastVolumetricShadowsEnable
         {
             get
@@ -598,8 +598,8 @@ namespace Sdk.Ebx
 
         protected bool _FrustumAsConeAngle;
         [Hash(-96679846)]
-        [FieldIndex((ushort)17)]
-        [EbxFieldMetaAttribute((ushort)16547, 165u, null, false, (ushort)0)]
+        [FieldIndex(17)]
+        [EbxFieldMetaAttribute(16547, 165u, null, false, 0)]
         public bool FrustumAsConeAngle
         {
             get
@@ -614,8 +614,8 @@ namespace Sdk.Ebx
 
         protected bool _IsEnabled;
         [Hash(1006933623)]
-        [FieldIndex((ushort)34)]
-        [EbxFieldMetaAttribute((ushort)16547, 166u, null, false, (ushort)0)]
+        [FieldIndex(34)]
+        [EbxFieldMetaAttribute(16547, 166u, null, false, 0)]
         public bool IsEnabled
         {
             get
@@ -630,8 +630,8 @@ namespace Sdk.Ebx
 
         protected bool _ShadowCacheEnable;
         [Hash(1604079665)]
-        [FieldIndex((ushort)36)]
-        [EbxFieldMetaAttribute((ushort)16547, 167u, null, false, (ushort)0)]
+        [FieldIndex(36)]
+        [EbxFieldMetaAttribute(16547, 167u, null, false, 0)]
         public bool ShadowCacheEnable
         {
             get
@@ -646,8 +646,8 @@ namespace Sdk.Ebx
 
         protected bool _DirectLightEnable;
         [Hash(553453410)]
-        [FieldIndex((ushort)27)]
-        [EbxFieldMetaAttribute((ushort)16547, 168u, null, false, (ushort)0)]
+        [FieldIndex(27)]
+        [EbxFieldMetaAttribute(16547, 168u, null, false, 0)]
         public bool DirectLightEnable
         {
             get
@@ -662,8 +662,8 @@ namespace Sdk.Ebx
 
         protected bool _IsFirstPerson;
         [Hash(2003220366)]
-        [FieldIndex((ushort)33)]
-        [EbxFieldMetaAttribute((ushort)16547, 169u, null, false, (ushort)0)]
+        [FieldIndex(33)]
+        [EbxFieldMetaAttribute(16547, 169u, null, false, 0)]
         public bool IsFirstPerson
         {
             get
@@ -678,8 +678,8 @@ namespace Sdk.Ebx
 
         protected bool _CastShadowsEnable;
         [Hash(-1350414498)]
-        [FieldIndex((ushort)19)]
-        [EbxFieldMetaAttribute((ushort)16547, 170u, null, false, (ushort)0)]
+        [FieldIndex(19)]
+        [EbxFieldMetaAttribute(16547, 170u, null, false, 0)]
         public bool CastShadowsEnable
         {
             get
@@ -694,8 +694,8 @@ namespace Sdk.Ebx
 
         protected bool _SpecularEnable;
         [Hash(1246531733)]
-        [FieldIndex((ushort)28)]
-        [EbxFieldMetaAttribute((ushort)16547, 171u, null, false, (ushort)0)]
+        [FieldIndex(28)]
+        [EbxFieldMetaAttribute(16547, 171u, null, false, 0)]
         public bool SpecularEnable
         {
             get
@@ -714,8 +714,8 @@ namespace Sdk.Ebx
         protected CullIdHandle _IncludedCullId = new CullIdHandle();
 
         [Hash(42830868)]
-        [FieldIndex((ushort)39)]
-        [EbxFieldMetaAttribute((ushort)34, 172u, null, false, (ushort)0)]
+        [FieldIndex(39)]
+        [EbxFieldMetaAttribute(34, 172u, null, false, 0)]
         public CullIdHandle IncludedCullId
         {
             get
@@ -731,8 +731,8 @@ namespace Sdk.Ebx
         protected CullIdHandle _ExcludedCullId = new CullIdHandle();
 
         [Hash(447085693)]
-        [FieldIndex((ushort)40)]
-        [EbxFieldMetaAttribute((ushort)34, 180u, null, false, (ushort)0)]
+        [FieldIndex(40)]
+        [EbxFieldMetaAttribute(34, 180u, null, false, 0)]
         public CullIdHandle ExcludedCullId
         {
             get

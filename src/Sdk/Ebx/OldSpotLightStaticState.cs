@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Fixed spot light settings. TransformSpace has the second field-meta value 4 and
     /// FieldFlagChanged0 has 0, so the declaration order differs from that value's order.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)4, (ushort)4, "WorldBase")]
+    [EbxClassMeta(34, 4, 4, "WorldBase")]
     [Guid("eb9746d8-7c1e-6fbd-f483-0ddeb88d8d33")]
     [Hash(377374875)]
     public class OldSpotLightStaticState
@@ -17,8 +17,8 @@ namespace Sdk.Ebx
         protected TransformSpaceHandle _TransformSpace = new TransformSpaceHandle();
 
         [Hash(55499087)]
-        [FieldIndex((ushort)0)]
-        [EbxFieldMetaAttribute((ushort)34, 4u, null, false, (ushort)0)]
+        [FieldIndex(0)]
+        [EbxFieldMetaAttribute(34, 4u, null, false, 0)]
         public TransformSpaceHandle TransformSpace
         {
             get
@@ -33,8 +33,8 @@ namespace Sdk.Ebx
 
         protected byte _FieldFlagChanged0;
         [Hash(20281195)]
-        [FieldIndex((ushort)1)]
-        [EbxFieldMetaAttribute((ushort)16579, 0u, null, false, (ushort)0)]
+        [FieldIndex(1)]
+        [EbxFieldMetaAttribute(16579, 0u, null, false, 0)]
         public byte FieldFlagChanged0
         {
             get

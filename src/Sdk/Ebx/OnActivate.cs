@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Message with no fields of its own. Equality and hashing are those of
     /// MessageCenter_MessageBase.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)16, "TORMETROGameModesShared")]
+    [EbxClassMeta(49, 8, 16, "TORMETROGameModesShared")]
     [Guid("3ccdb47d-fb33-31db-fd44-0ba963628332")]
     [Hash(495123794)]
     public class OnActivate : MessageCenter_MessageBase

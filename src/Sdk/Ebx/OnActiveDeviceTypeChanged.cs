@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Raised when a local player's active input device changes. It carries both the old and new
     /// device type and model.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)4, (ushort)20, "InputShared")]
+    [EbxClassMeta(16418, 4, 20, "InputShared")]
     [Guid("16372a1d-5577-bec3-1843-4e0ac8973533")]
     [Hash(-1098351622)]
     public class OnActiveDeviceTypeChanged
@@ -16,8 +16,8 @@ namespace Sdk.Ebx
         /// </summary>
         protected InputDeviceModel _NewDeviceModel;
         [Hash(2033589744)]
-        [FieldIndex((ushort)4)]
-        [EbxFieldMetaAttribute((ushort)16517, 0u, null, false, (ushort)0)]
+        [FieldIndex(4)]
+        [EbxFieldMetaAttribute(16517, 0u, null, false, 0)]
         public InputDeviceModel NewDeviceModel
         {
             get
@@ -32,8 +32,8 @@ namespace Sdk.Ebx
 
         protected InputDeviceModel _OldDeviceModel;
         [Hash(1225046368)]
-        [FieldIndex((ushort)3)]
-        [EbxFieldMetaAttribute((ushort)16517, 4u, null, false, (ushort)0)]
+        [FieldIndex(3)]
+        [EbxFieldMetaAttribute(16517, 4u, null, false, 0)]
         public InputDeviceModel OldDeviceModel
         {
             get
@@ -52,8 +52,8 @@ namespace Sdk.Ebx
         /// </summary>
         protected LocalPlayerId _PlayerId;
         [Hash(1646638844)]
-        [FieldIndex((ushort)0)]
-        [EbxFieldMetaAttribute((ushort)16517, 8u, null, false, (ushort)0)]
+        [FieldIndex(0)]
+        [EbxFieldMetaAttribute(16517, 8u, null, false, 0)]
         public LocalPlayerId PlayerId
         {
             get
@@ -68,8 +68,8 @@ namespace Sdk.Ebx
 
         protected InputDeviceType _OldDevice;
         [Hash(1456054825)]
-        [FieldIndex((ushort)1)]
-        [EbxFieldMetaAttribute((ushort)16517, 12u, null, false, (ushort)0)]
+        [FieldIndex(1)]
+        [EbxFieldMetaAttribute(16517, 12u, null, false, 0)]
         public InputDeviceType OldDevice
         {
             get
@@ -84,8 +84,8 @@ namespace Sdk.Ebx
 
         protected InputDeviceType _NewDevice;
         [Hash(1374981175)]
-        [FieldIndex((ushort)2)]
-        [EbxFieldMetaAttribute((ushort)16517, 16u, null, false, (ushort)0)]
+        [FieldIndex(2)]
+        [EbxFieldMetaAttribute(16517, 16u, null, false, 0)]
         public InputDeviceType NewDevice
         {
             get

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Authority change for a network peer, together with the kind of change.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)4, (ushort)4, "NetworkEcsSystem")]
+    [EbxClassMeta(16418, 4, 4, "NetworkEcsSystem")]
     [Guid("ee32c1d6-eb41-ae8a-1686-d1d81f14799c")]
     [Hash(265500670)]
     public class OnAuthorityChanged
@@ -17,8 +17,8 @@ namespace Sdk.Ebx
         protected NetworkPeer _Peer = new NetworkPeer();
 
         [Hash(-2061031907)]
-        [FieldIndex((ushort)0)]
-        [EbxFieldMetaAttribute((ushort)16418, 4u, null, false, (ushort)0)]
+        [FieldIndex(0)]
+        [EbxFieldMetaAttribute(16418, 4u, null, false, 0)]
         public NetworkPeer Peer
         {
             get
@@ -37,8 +37,8 @@ namespace Sdk.Ebx
         /// </summary>
         protected NetworkAuthorityChange _ChangeType;
         [Hash(-617939732)]
-        [FieldIndex((ushort)1)]
-        [EbxFieldMetaAttribute((ushort)16517, 0u, null, false, (ushort)0)]
+        [FieldIndex(1)]
+        [EbxFieldMetaAttribute(16517, 0u, null, false, 0)]
         public NetworkAuthorityChange ChangeType
         {
             get

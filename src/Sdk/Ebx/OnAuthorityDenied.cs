@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Event type with no fields.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)1, (ushort)0, "NetworkEcsSystem")]
+    [EbxClassMeta(16418, 1, 0, "NetworkEcsSystem")]
     [Guid("84a58c0f-bde8-d675-6128-cae7b648e53a")]
     [Hash(-2124582483)]
     public class OnAuthorityDenied

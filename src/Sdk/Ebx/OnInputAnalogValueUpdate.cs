@@ -7,13 +7,13 @@ namespace Sdk.Ebx
     /// filling 24 bytes. FieldIndex gives the field order, which differs from the order of the
     /// offsets, so neither can be rebuilt from the other.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)24, "Input")] // alignment: 8, size: 24
+    [EbxClassMeta(34, 8, 24, "Input")] // alignment: 8, size: 24
     [Guid("853799fa-c837-ca0e-a213-cacd1cdb46f6")]
     [Hash(-305123121)]
     public class OnInputAnalogValueUpdate
     {
         [Hash(-265381918)]
-        [EbxFieldMeta((ushort)16418, 0U, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 0U, null, false, 0)]
         [FieldIndex(0)]
         public EcsEntityHandle SourceEntity
         {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(654672423)]
-        [EbxFieldMeta((ushort)49, 8U, typeof(PlayerInputAction), false, (ushort)0)]
+        [EbxFieldMeta(49, 8U, typeof(PlayerInputAction), false, 0)]
         [FieldIndex(2)]
         public PointerRef Action
         {
@@ -43,7 +43,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(883009459)]
-        [EbxFieldMeta((ushort)16691, 16U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 16U, null, false, 0)]
         [FieldIndex(3)]
         public float Value
         {
@@ -59,7 +59,7 @@ namespace Sdk.Ebx
 
 
         [Hash(1646638844)]
-        [EbxFieldMeta((ushort)16517, 20U, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 20U, null, false, 0)]
         [FieldIndex(1)]
         public LocalPlayerId PlayerId
         {

@@ -6,13 +6,13 @@ namespace Sdk.Ebx
     /// Action is a pointer at offset 0 and PlayerId is at offset 8. Only these two fields make up
     /// the 8 declared bytes.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)8, "Input")] // alignment: 8, size: 8
+    [EbxClassMeta(34, 8, 8, "Input")] // alignment: 8, size: 8
     [Guid("3ab25ee0-073e-4eb8-59c4-764f53fdeff3")]
     [Hash(-1749919251)]
     public class OnInputCanceled
     {
         [Hash(654672423)]
-        [EbxFieldMeta((ushort)49, 0U, typeof(PlayerInputAction), false, (ushort)0)]
+        [EbxFieldMeta(49, 0U, typeof(PlayerInputAction), false, 0)]
         [FieldIndex(0)]
         public PointerRef Action
         {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
 
 
         [Hash(1646638844)]
-        [EbxFieldMeta((ushort)16517, 8U, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 8U, null, false, 0)]
         [FieldIndex(1)]
         public LocalPlayerId PlayerId
         {

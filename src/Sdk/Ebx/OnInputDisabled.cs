@@ -6,13 +6,13 @@ namespace Sdk.Ebx
     /// A 4-byte, 4-aligned record holding only PlayerId at offset 0. OnInputEnabled and
     /// OnInputResumed share this shape but are separate types, so Equals never matches across them.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)4, (ushort)4, "Input")] // alignment: 4, size: 4
+    [EbxClassMeta(16418, 4, 4, "Input")] // alignment: 4, size: 4
     [Guid("c8c76c66-80d3-cd65-00f2-3b79f23aaa8d")]
     [Hash(242774890)]
     public class OnInputDisabled
     {
         [Hash(1646638844)]
-        [EbxFieldMeta((ushort)16517, 0U, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 0U, null, false, 0)]
         [FieldIndex(0)]
         public LocalPlayerId PlayerId
         {

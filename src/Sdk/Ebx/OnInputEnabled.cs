@@ -6,13 +6,13 @@ namespace Sdk.Ebx
     /// The same 4-byte layout as OnInputDisabled. The type, not the data, tells the two events
     /// apart.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)4, (ushort)4, "Input")] // alignment: 4, size: 4
+    [EbxClassMeta(16418, 4, 4, "Input")] // alignment: 4, size: 4
     [Guid("a08e8f8c-3e9c-cdb8-9ea8-30bdc63ed76e")]
     [Hash(1044631925)]
     public class OnInputEnabled
     {
         [Hash(1646638844)]
-        [EbxFieldMeta((ushort)16517, 0U, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 0U, null, false, 0)]
         [FieldIndex(0)]
         public LocalPlayerId PlayerId
         {

@@ -7,13 +7,13 @@ namespace Sdk.Ebx
     /// 24 lies past the declared 24-byte size, so the offsets and size must be changed together and
     /// never singly.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)24, "Input")] // alignment: 8, size: 24
+    [EbxClassMeta(34, 8, 24, "Input")] // alignment: 8, size: 24
     [Guid("42a8d0b4-68e4-85e4-81b8-17b7158cd9a9")]
     [Hash(-777306257)]
     public class OnInputGestureBoolUpdate
     {
         [Hash(-265381918)]
-        [EbxFieldMeta((ushort)16418, 0U, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 0U, null, false, 0)]
         [FieldIndex(0)]
         public EcsEntityHandle SourceEntity
         {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(654672423)]
-        [EbxFieldMeta((ushort)49, 8U, typeof(PlayerInputAction), false, (ushort)0)]
+        [EbxFieldMeta(49, 8U, typeof(PlayerInputAction), false, 0)]
         [FieldIndex(2)]
         public PointerRef Action
         {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
 
 
         [Hash(-1940928568)]
-        [EbxFieldMeta((ushort)16517, 16U, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 16U, null, false, 0)]
         [FieldIndex(3)]
         public GestureMatchResult MatchResult
         {
@@ -59,7 +59,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1646638844)]
-        [EbxFieldMeta((ushort)16517, 20U, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 20U, null, false, 0)]
         [FieldIndex(1)]
         public LocalPlayerId PlayerId
         {
@@ -80,7 +80,7 @@ namespace Sdk.Ebx
         /// must not be assumed from the name hash.
         /// </summary>
         [Hash(-790460522)]
-        [EbxFieldMeta((ushort)16547, 24U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 24U, null, false, 0)]
         [FieldIndex(4)]
         public bool OutputValue
         {

@@ -7,13 +7,13 @@ namespace Sdk.Ebx
     /// at the declared 24-byte size, so any layout change must keep the offsets and size
     /// consistent.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)24, "Input")] // alignment: 8, size: 24
+    [EbxClassMeta(34, 8, 24, "Input")] // alignment: 8, size: 24
     [Guid("21123e03-8f2b-ae02-3360-efb6a675de4f")]
     [Hash(771588787)]
     public class OnInputGestureComplete
     {
         [Hash(-265381918)]
-        [EbxFieldMeta((ushort)16418, 0U, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 0U, null, false, 0)]
         [FieldIndex(0)]
         public EcsEntityHandle SourceEntity
         {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(654672423)]
-        [EbxFieldMeta((ushort)49, 8U, typeof(PlayerInputAction), false, (ushort)0)]
+        [EbxFieldMeta(49, 8U, typeof(PlayerInputAction), false, 0)]
         [FieldIndex(2)]
         public PointerRef Action
         {
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
         /// third in memory.
         /// </summary>
         [Hash(-1270222880)]
-        [EbxFieldMeta((ushort)16691, 16U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 16U, null, false, 0)]
         [FieldIndex(4)]
         public float DownTime
         {
@@ -63,7 +63,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1940928568)]
-        [EbxFieldMeta((ushort)16517, 20U, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 20U, null, false, 0)]
         [FieldIndex(3)]
         public GestureMatchResult MatchResult
         {
@@ -78,7 +78,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1646638844)]
-        [EbxFieldMeta((ushort)16517, 24U, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 24U, null, false, 0)]
         [FieldIndex(1)]
         public LocalPlayerId PlayerId
         {

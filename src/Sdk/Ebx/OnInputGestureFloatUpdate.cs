@@ -6,13 +6,13 @@ namespace Sdk.Ebx
     /// Offsets: SourceEntity 0, Action 8, OutputValue 16, MatchResult 20, PlayerId 24. The layout
     /// matches OnInputGestureComplete, with OutputValue in place of DownTime.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)24, "Input")] // alignment: 8, size: 24
+    [EbxClassMeta(34, 8, 24, "Input")] // alignment: 8, size: 24
     [Guid("bcdea109-a6c0-81c8-7bc6-b09ead861b43")]
     [Hash(1819468266)]
     public class OnInputGestureFloatUpdate
     {
         [Hash(-265381918)]
-        [EbxFieldMeta((ushort)16418, 0U, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 0U, null, false, 0)]
         [FieldIndex(0)]
         public EcsEntityHandle SourceEntity
         {
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(654672423)]
-        [EbxFieldMeta((ushort)49, 8U, typeof(PlayerInputAction), false, (ushort)0)]
+        [EbxFieldMeta(49, 8U, typeof(PlayerInputAction), false, 0)]
         [FieldIndex(2)]
         public PointerRef Action
         {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
         /// A float compared with == in Equals, so NaN values never compare equal.
         /// </summary>
         [Hash(-790460522)]
-        [EbxFieldMeta((ushort)16691, 16U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 16U, null, false, 0)]
         [FieldIndex(4)]
         public float OutputValue
         {
@@ -62,7 +62,7 @@ namespace Sdk.Ebx
 
 
         [Hash(-1940928568)]
-        [EbxFieldMeta((ushort)16517, 20U, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 20U, null, false, 0)]
         [FieldIndex(3)]
         public GestureMatchResult MatchResult
         {
@@ -77,7 +77,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1646638844)]
-        [EbxFieldMeta((ushort)16517, 24U, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 24U, null, false, 0)]
         [FieldIndex(1)]
         public LocalPlayerId PlayerId
         {

@@ -6,13 +6,13 @@ namespace Sdk.Ebx
     /// Offsets: SourceEntity 0, Action 8, MatchResult 16, PlayerId 20, filling 24 bytes. This is
     /// the gesture-update layout without an output value.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)24, "Input")] // alignment: 8, size: 24
+    [EbxClassMeta(34, 8, 24, "Input")] // alignment: 8, size: 24
     [Guid("42dc0834-5be3-8c5b-09ef-5f6f1151f657")]
     [Hash(-606251022)]
     public class OnInputGestureRepeat
     {
         [Hash(-265381918)]
-        [EbxFieldMeta((ushort)16418, 0U, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 0U, null, false, 0)]
         [FieldIndex(0)]
         public EcsEntityHandle SourceEntity
         {
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(654672423)]
-        [EbxFieldMeta((ushort)49, 8U, typeof(PlayerInputAction), false, (ushort)0)]
+        [EbxFieldMeta(49, 8U, typeof(PlayerInputAction), false, 0)]
         [FieldIndex(2)]
         public PointerRef Action
         {
@@ -43,7 +43,7 @@ namespace Sdk.Ebx
 
 
         [Hash(-1940928568)]
-        [EbxFieldMeta((ushort)16517, 16U, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 16U, null, false, 0)]
         [FieldIndex(3)]
         public GestureMatchResult MatchResult
         {
@@ -58,7 +58,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1646638844)]
-        [EbxFieldMeta((ushort)16517, 20U, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 20U, null, false, 0)]
         [FieldIndex(1)]
         public LocalPlayerId PlayerId
         {

@@ -6,13 +6,13 @@ namespace Sdk.Ebx
     /// The Vec2 output sits at 16 and takes 8 bytes, which pushes MatchResult to 24 and PlayerId to
     /// 28, for a total size of 32.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)32, "Input")] // alignment: 8, size: 32
+    [EbxClassMeta(34, 8, 32, "Input")] // alignment: 8, size: 32
     [Guid("65e2f823-b46a-3349-7d03-6dafccf7a3ee")]
     [Hash(-144387764)]
     public class OnInputGestureVec2Update
     {
         [Hash(-265381918)]
-        [EbxFieldMeta((ushort)16418, 0U, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 0U, null, false, 0)]
         [FieldIndex(0)]
         public EcsEntityHandle SourceEntity
         {
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(654672423)]
-        [EbxFieldMeta((ushort)49, 8U, typeof(PlayerInputAction), false, (ushort)0)]
+        [EbxFieldMeta(49, 8U, typeof(PlayerInputAction), false, 0)]
         [FieldIndex(2)]
         public PointerRef Action
         {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
         /// FieldIndex 4 makes this last in field order, although it sits third in memory.
         /// </summary>
         [Hash(-790460522)]
-        [EbxFieldMeta((ushort)16418, 16U, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 16U, null, false, 0)]
         [FieldIndex(4)]
         public Vec2 OutputValue
         {
@@ -62,7 +62,7 @@ namespace Sdk.Ebx
 
 
         [Hash(-1940928568)]
-        [EbxFieldMeta((ushort)16517, 24U, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 24U, null, false, 0)]
         [FieldIndex(3)]
         public GestureMatchResult MatchResult
         {
@@ -77,7 +77,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1646638844)]
-        [EbxFieldMeta((ushort)16517, 28U, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 28U, null, false, 0)]
         [FieldIndex(1)]
         public LocalPlayerId PlayerId
         {

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// SourceEntity 16, Action 24, MatchResult 32, PlayerId 36. The data ends at 40 and is padded
     /// to 48 to stay a multiple of 16.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)16, (ushort)48, "Input")] // alignment: 16, size: 48
+    [EbxClassMeta(34, 16, 48, "Input")] // alignment: 16, size: 48
     [Guid("67a01132-458d-c4ed-df5c-2996a4486d38")]
     [Hash(1459257197)]
     public class OnInputGestureVec3Update
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         /// still places it last in field order.
         /// </summary>
         [Hash(-790460522)]
-        [EbxFieldMeta((ushort)16418, 0U, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 0U, null, false, 0)]
         [FieldIndex(4)]
         public Vec3 OutputValue
         {
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-265381918)]
-        [EbxFieldMeta((ushort)16418, 16U, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 16U, null, false, 0)]
         [FieldIndex(0)]
         public EcsEntityHandle SourceEntity
         {
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(654672423)]
-        [EbxFieldMeta((ushort)49, 24U, typeof(PlayerInputAction), false, (ushort)0)]
+        [EbxFieldMeta(49, 24U, typeof(PlayerInputAction), false, 0)]
         [FieldIndex(2)]
         public PointerRef Action
         {
@@ -63,7 +63,7 @@ namespace Sdk.Ebx
 
 
         [Hash(-1940928568)]
-        [EbxFieldMeta((ushort)16517, 32U, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 32U, null, false, 0)]
         [FieldIndex(3)]
         public GestureMatchResult MatchResult
         {
@@ -78,7 +78,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1646638844)]
-        [EbxFieldMeta((ushort)16517, 36U, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 36U, null, false, 0)]
         [FieldIndex(1)]
         public LocalPlayerId PlayerId
         {

@@ -6,13 +6,13 @@ namespace Sdk.Ebx
     /// Action comes first at offset 0 here, then SourceEntity at 8 and PlayerId at 16. Most events
     /// here use the reverse order, with SourceEntity first.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)24, "Input")] // alignment: 8, size: 24
+    [EbxClassMeta(34, 8, 24, "Input")] // alignment: 8, size: 24
     [Guid("8cba0b8c-35d4-16c4-1b3e-8b9e622d7719")]
     [Hash(1530101352)]
     public class OnInputPressed
     {
         [Hash(654672423)]
-        [EbxFieldMeta((ushort)49, 0U, typeof(PlayerInputAction), false, (ushort)0)]
+        [EbxFieldMeta(49, 0U, typeof(PlayerInputAction), false, 0)]
         [FieldIndex(2)]
         public PointerRef Action
         {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
 
 
         [Hash(-265381918)]
-        [EbxFieldMeta((ushort)16418, 8U, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 8U, null, false, 0)]
         [FieldIndex(0)]
         public EcsEntityHandle SourceEntity
         {
@@ -43,7 +43,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1646638844)]
-        [EbxFieldMeta((ushort)16517, 16U, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 16U, null, false, 0)]
         [FieldIndex(1)]
         public LocalPlayerId PlayerId
         {

@@ -5,13 +5,13 @@ namespace Sdk.Ebx
     /// <summary>
     /// Offsets: SourceEntity 0, Action 8, DownTime 16, PlayerId 20, filling 24 bytes.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)24, "Input")] // alignment: 8, size: 24
+    [EbxClassMeta(34, 8, 24, "Input")] // alignment: 8, size: 24
     [Guid("dcbbfead-ee44-399c-8224-4e981b16d5ce")]
     [Hash(-152853924)]
     public class OnInputReleased
     {
         [Hash(-265381918)]
-        [EbxFieldMeta((ushort)16418, 0U, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 0U, null, false, 0)]
         [FieldIndex(0)]
         public EcsEntityHandle SourceEntity
         {
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(654672423)]
-        [EbxFieldMeta((ushort)49, 8U, typeof(PlayerInputAction), false, (ushort)0)]
+        [EbxFieldMeta(49, 8U, typeof(PlayerInputAction), false, 0)]
         [FieldIndex(2)]
         public PointerRef Action
         {
@@ -45,7 +45,7 @@ namespace Sdk.Ebx
         /// A float compared with == in Equals, so NaN never equals itself.
         /// </summary>
         [Hash(-1270222880)]
-        [EbxFieldMeta((ushort)16691, 16U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 16U, null, false, 0)]
         [FieldIndex(3)]
         public float DownTime
         {
@@ -60,7 +60,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1646638844)]
-        [EbxFieldMeta((ushort)16517, 20U, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 20U, null, false, 0)]
         [FieldIndex(1)]
         public LocalPlayerId PlayerId
         {

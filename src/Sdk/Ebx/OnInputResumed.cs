@@ -6,13 +6,13 @@ namespace Sdk.Ebx
     /// The same 4-byte, PlayerId-only layout as OnInputEnabled and OnInputDisabled. Only the type
     /// distinguishes the three.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)4, (ushort)4, "Input")] // alignment: 4, size: 4
+    [EbxClassMeta(16418, 4, 4, "Input")] // alignment: 4, size: 4
     [Guid("8771aaaf-29c9-c6fb-7f8f-2acc741aa2fd")]
     [Hash(-1265648746)]
     public class OnInputResumed
     {
         [Hash(1646638844)]
-        [EbxFieldMeta((ushort)16517, 0U, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 0U, null, false, 0)]
         [FieldIndex(0)]
         public LocalPlayerId PlayerId
         {

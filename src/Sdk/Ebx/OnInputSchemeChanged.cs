@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Two pointers, NewScheme at 0 and OldScheme at 8, then PlayerId at 16. The declared size of
     /// 16 ends where PlayerId begins.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)16, "InputShared")] // alignment: 8, size: 16
+    [EbxClassMeta(34, 8, 16, "InputShared")] // alignment: 8, size: 16
     [Guid("39cbbb24-e0f9-a0ac-2f5c-30d87ef7ec61")]
     [Hash(958131525)]
     public class OnInputSchemeChanged
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         /// FieldIndex runs PlayerId, OldScheme, NewScheme, the reverse of the memory order.
         /// </summary>
         [Hash(-1188574807)]
-        [EbxFieldMeta((ushort)49, 0U, typeof(InputScheme), false, (ushort)0)]
+        [EbxFieldMeta(49, 0U, typeof(InputScheme), false, 0)]
         [FieldIndex(2)]
         public PointerRef NewScheme
         {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
 
 
         [Hash(-921020902)]
-        [EbxFieldMeta((ushort)49, 8U, typeof(InputScheme), false, (ushort)0)]
+        [EbxFieldMeta(49, 8U, typeof(InputScheme), false, 0)]
         [FieldIndex(1)]
         public PointerRef OldScheme
         {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1646638844)]
-        [EbxFieldMeta((ushort)16517, 16U, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 16U, null, false, 0)]
         [FieldIndex(0)]
         public LocalPlayerId PlayerId
         {

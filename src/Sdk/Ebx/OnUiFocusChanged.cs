@@ -7,7 +7,7 @@ using Sdk;
  
 namespace Sdk.Ebx
 {
-    [EbxClassMetaAttribute((ushort)(0x4022), (byte)(0x8), (ushort)(0x18), "UiMonitorSystemShared")]
+    [EbxClassMetaAttribute(0x4022, 0x8, 0x18, "UiMonitorSystemShared")]
     [GuidAttribute("3afc50f9-a55b-cf31-1b10-fa3e6c0d0dcd")]
     [Hash(1846993859)]
     public partial class UiFocusChangedEvent
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
         /// the 0x18-byte record.
         /// </summary>
         [Hash((Int32)(-(243252203)))]
-        [EbxFieldMeta((ushort)(0x4123), (uint)(0x0), (System.Type)(null), (bool)(false), (ushort)(0x0))]
+        [EbxFieldMeta(0x4123, 0x0, (System.Type)(null), (bool)(false), 0x0)]
         [FieldIndex(0)]
         public UInt64 widgetId
         {
@@ -39,7 +39,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash((Int32)(-(291311431)))]
-        [EbxFieldMeta((ushort)(0x4022), (uint)(0x8), (System.Type)(null), (bool)(false), (ushort)(0x0))]
+        [EbxFieldMeta(0x4022, 0x8, (System.Type)(null), (bool)(false), 0x0)]
         [FieldIndex(1)]
         public EcsEntityHandle widgetHandle
         {
@@ -58,7 +58,7 @@ namespace Sdk.Ebx
         /// fields.
         /// </summary>
         [Hash((Int32)(-(1408310427)))]
-        [EbxFieldMeta((ushort)(0x4085), (uint)(0x10), (System.Type)(null), (bool)(false), (ushort)(0x0))]
+        [EbxFieldMeta(0x4085, 0x10, (System.Type)(null), (bool)(false), 0x0)]
         [FieldIndex(3)]
         public FocusChangedEventType focusChangedEventType
         {
@@ -71,8 +71,8 @@ namespace Sdk.Ebx
                 this._focusChangedEventType = value;
             }
         }
-        [Hash((Int32)(1646638844))]
-        [EbxFieldMeta((ushort)(0x4085), (uint)(0x14), (System.Type)(null), (bool)(false), (ushort)(0x0))]
+        [Hash(1646638844)]
+        [EbxFieldMeta(0x4085, 0x14, (System.Type)(null), (bool)(false), 0x0)]
         [FieldIndex(2)]
         public LocalPlayerId playerId
         {
@@ -116,7 +116,7 @@ namespace Sdk.Ebx
 
 namespace Sdk.Ebx
 {
-    [EbxClassMetaAttribute((ushort)(0x4022), (byte)(0x8), (ushort)(0x18), "UiMonitorSystem")]
+    [EbxClassMetaAttribute(0x4022, 0x8, 0x18, "UiMonitorSystem")]
     [GuidAttribute("ba538c5f-f9a8-80e9-927e-920127730793")]
     [Hash(-530402017)]
     public partial class OnUiFocusChanged
@@ -124,7 +124,7 @@ namespace Sdk.Ebx
         protected UiFocusChangedEvent _FocusChangedEvent = new UiFocusChangedEvent();
         
         [Hash((Int32)(-(1655335623)))]
-        [EbxFieldMeta((ushort)(0x4022), (uint)(0x0), (System.Type)(null), (bool)(false), (ushort)(0x0))]
+        [EbxFieldMeta(0x4022, 0x0, (System.Type)(null), (bool)(false), 0x0)]
         [FieldIndex(0)]
         public UiFocusChangedEvent FocusChangedEvent
         {

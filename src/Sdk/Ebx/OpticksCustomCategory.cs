@@ -20,7 +20,7 @@ namespace Sdk.Ebx
 		protected int _SizeInMb;
 
 		[HashAttribute(-792533892)]
-		[EbxFieldMetaAttribute(0x4022, 0x20, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4022, 0x20, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public global::Sdk.Ebx.Vec3 CategoryColor
 		{
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(809034192)]
-		[EbxFieldMetaAttribute(0x73, 0x30, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x73, 0x30, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public CString CategoryTitle
 		{
@@ -38,7 +38,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1890609600)]
-		[EbxFieldMetaAttribute(0x4153, 0x38, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4153, 0x38, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public global::System.Guid CategoryGUID
 		{
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-163084740)]
-		[EbxFieldMetaAttribute(0x40f3, 0x48, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40f3, 0x48, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public int SizeInMb
 		{

@@ -26,7 +26,7 @@ namespace Sdk.Ebx
 		[IsTransientAttribute()]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute(0x2076, 0x8, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x2076, 0x8, null, false, 0)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1407044512)]
-		[EbxFieldMetaAttribute(0x73, 0x18, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x73, 0x18, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public CString DisplayName
 		{
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1663446398)]
-		[EbxFieldMetaAttribute(0x4153, 0x20, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4153, 0x20, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public global::System.Guid Id
 		{
@@ -55,7 +55,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-327206549)]
-		[EbxFieldMetaAttribute(0x4133, 0x30, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4133, 0x30, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public float MaxValue
 		{
@@ -64,7 +64,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-566907732)]
-		[EbxFieldMetaAttribute(0x4133, 0x34, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4133, 0x34, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public float MinValue
 		{
@@ -73,7 +73,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-403637590)]
-		[EbxFieldMetaAttribute(0x40f3, 0x38, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40f3, 0x38, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public int Index
 		{
@@ -82,7 +82,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1824727112)]
-		[EbxFieldMetaAttribute(0x4085, 0x3c, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4085, 0x3c, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public global::Sdk.Ebx.EffectValueStyle Style
 		{

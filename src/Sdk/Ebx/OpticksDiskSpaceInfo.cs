@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Two 64-bit values at offsets 0 and 8 fill the declared 16-byte size.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)8, 16, "Opticks")]
+    [EbxClassMetaAttribute(16418, 8, 16, "Opticks")]
     [GuidAttribute("55098b3f-0350-10a2-d75a-ec83951669b4")]
     [HashAttribute(-256781438)]
     public class OpticksDiskSpaceInfo
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected long _UsedDiskSize;
         [HashAttribute(571959976)]
-        [EbxFieldMetaAttribute((ushort)24851, 0, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24851, 0, (Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public long UsedDiskSize
         {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
 
         protected long _MaxDiskSize;
         [HashAttribute(944062374)]
-        [EbxFieldMetaAttribute((ushort)24851, 8, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24851, 8, (Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public long MaxDiskSize
         {

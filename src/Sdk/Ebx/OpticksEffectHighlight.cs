@@ -18,7 +18,7 @@ namespace Sdk.Ebx
 		protected float _Value;
 
 		[HashAttribute(-500424361)]
-		[EbxFieldMetaAttribute(0x40f3, 0x20, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40f3, 0x20, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public int OnldItem
 		{
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1599903121)]
-		[EbxFieldMetaAttribute(0x4133, 0x24, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4133, 0x24, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public float StartTime
 		{
@@ -39,7 +39,7 @@ namespace Sdk.Ebx
 		/// Nothing here checks that EndTime is not earlier than StartTime.
 		/// </summary>
 		[HashAttribute(-1295877423)]
-		[EbxFieldMetaAttribute(0x4133, 0x28, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4133, 0x28, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public float EndTime
 		{
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(883009459)]
-		[EbxFieldMetaAttribute(0x4133, 0x2c, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4133, 0x2c, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public float Value
 		{

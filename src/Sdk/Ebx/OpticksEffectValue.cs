@@ -13,7 +13,7 @@ namespace Sdk.Ebx
 		protected float _Intensity;
 
 		[HashAttribute(416855318)]
-		[EbxFieldMetaAttribute(0x4153, 0x0, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4153, 0x0, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public global::System.Guid TypeId
 		{
@@ -22,7 +22,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1482574217)]
-		[EbxFieldMetaAttribute(0x4133, 0x10, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4133, 0x10, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public float Intensity
 		{

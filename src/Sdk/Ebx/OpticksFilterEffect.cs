@@ -15,7 +15,7 @@ namespace Sdk.Ebx
 		protected float _EndTime;
 
 		[HashAttribute(1998354393)]
-		[EbxFieldMetaAttribute(0x4153, 0x0, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4153, 0x0, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public global::System.Guid FilterId
 		{
@@ -24,7 +24,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1482574217)]
-		[EbxFieldMetaAttribute(0x4133, 0x10, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4133, 0x10, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public float Intensity
 		{
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1599903121)]
-		[EbxFieldMetaAttribute(0x4133, 0x14, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4133, 0x14, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public float StartTime
 		{
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1295877423)]
-		[EbxFieldMetaAttribute(0x4133, 0x18, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4133, 0x18, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public float EndTime
 		{

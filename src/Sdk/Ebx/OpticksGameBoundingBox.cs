@@ -21,7 +21,7 @@ namespace Sdk.Ebx
 		[IsTransientAttribute()]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute(0x2076, 0x8, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x2076, 0x8, null, false, 0)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(378269795)]
-		[EbxFieldMetaAttribute(0x4022, 0x20, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4022, 0x20, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public global::Sdk.Ebx.Vec3 bottomCorner
 		{
@@ -39,7 +39,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(497498050)]
-		[EbxFieldMetaAttribute(0x4022, 0x30, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4022, 0x30, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public global::Sdk.Ebx.Vec3 topCorner
 		{

@@ -30,7 +30,7 @@ namespace Sdk.Ebx
 		[IsTransientAttribute()]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute(0x2076, 0x8, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x2076, 0x8, null, false, 0)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
@@ -39,7 +39,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-910291218)]
-		[EbxFieldMetaAttribute(0x31, 0x18, typeof(global::Sdk.Ebx.OpticksGameCameraInputDescriptorList), false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x31, 0x18, typeof(global::Sdk.Ebx.OpticksGameCameraInputDescriptorList), false, 0)]
 		[FieldIndexAttribute(0)]
 		public PointerRef InputList
 		{
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-94170816)]
-		[EbxFieldMetaAttribute(0x4022, 0x20, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4022, 0x20, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public global::Sdk.Ebx.Vec3 TargetTransform
 		{
@@ -57,7 +57,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1868789154)]
-		[EbxFieldMetaAttribute(0x73, 0x30, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x73, 0x30, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public CString BehaviorName
 		{
@@ -66,7 +66,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1549620563)]
-		[EbxFieldMetaAttribute(0x73, 0x38, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x73, 0x38, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public CString CameraName
 		{
@@ -75,7 +75,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1868502069)]
-		[EbxFieldMetaAttribute(0x73, 0x40, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x73, 0x40, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public CString CameraStringId
 		{
@@ -84,7 +84,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1387760025)]
-		[EbxFieldMetaAttribute(0x4022, 0x48, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4022, 0x48, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public global::Sdk.Ebx.OpticksTargetData Target
 		{
@@ -93,7 +93,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1115809156)]
-		[EbxFieldMetaAttribute(0x40f3, 0x50, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40f3, 0x50, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public int CameraContext
 		{

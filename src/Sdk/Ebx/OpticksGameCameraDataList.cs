@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Wraps a list of references to OpticksGameCameraData objects.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, 16, "Opticks")]
+    [EbxClassMetaAttribute(49, 8, 16, "Opticks")]
     [GuidAttribute("d6b795fd-04ad-ef4b-4f2e-5425d784d41d")]
     [HashAttribute(817943920)]
     public class OpticksGameCameraDataList : DataContainer
@@ -21,7 +21,7 @@ namespace Sdk.Ebx
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(8310, 8, (Type)null, false, 0)]
         [FieldIndexAttribute(-2)]
         public new CString __Id
         {
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected List<PointerRef> _Array = new List<PointerRef>();
         [HashAttribute(453515560)]
-        [EbxFieldMetaAttribute((ushort)68, 24, typeof(OpticksGameCameraData), true, 49)]
+        [EbxFieldMetaAttribute(68, 24, typeof(OpticksGameCameraData), true, 49)]
         [FieldIndexAttribute(0)]
         public List<PointerRef> Array
         {

@@ -25,7 +25,7 @@ namespace Sdk.Ebx
 		[IsTransientAttribute()]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute(0x2076, 0x8, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x2076, 0x8, null, false, 0)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1037398636)]
-		[EbxFieldMetaAttribute(0x4133, 0x18, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4133, 0x18, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public float CurrentValue
 		{
@@ -43,7 +43,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1318782178)]
-		[EbxFieldMetaAttribute(0x4133, 0x1c, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4133, 0x1c, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public float Min
 		{
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1776612312)]
-		[EbxFieldMetaAttribute(0x4085, 0x20, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4085, 0x20, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public global::Sdk.Ebx.OpticksGameCameraInputType InputType
 		{
@@ -61,7 +61,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-215036120)]
-		[EbxFieldMetaAttribute(0x4133, 0x24, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4133, 0x24, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public float Max
 		{
@@ -70,7 +70,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(2098057170)]
-		[EbxFieldMetaAttribute(0x4133, 0x28, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4133, 0x28, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public float IncrementAmount
 		{
@@ -79,7 +79,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(2062808903)]
-		[EbxFieldMetaAttribute(0x40a3, 0x2c, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 0x2c, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public bool ValueUpdated
 		{

@@ -20,7 +20,7 @@ namespace Sdk.Ebx
 		[IsTransientAttribute()]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute(0x2076, 0x8, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x2076, 0x8, null, false, 0)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(453515560)]
-		[EbxFieldMetaAttribute(0x44, 0x18, typeof(global::Sdk.Ebx.OpticksGameCameraInputDescriptor), true, (ushort)49)]
+		[EbxFieldMetaAttribute(0x44, 0x18, typeof(global::Sdk.Ebx.OpticksGameCameraInputDescriptor), true, 49)]
 		[FieldIndexAttribute(0)]
 		public global::System.Collections.Generic.List<PointerRef> Array
 		{

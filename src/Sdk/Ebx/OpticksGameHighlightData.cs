@@ -28,7 +28,7 @@ namespace Sdk.Ebx
 		[IsTransientAttribute()]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute(0x2076, 0x8, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x2076, 0x8, null, false, 0)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(306190954)]
-		[EbxFieldMetaAttribute(0x44, 0x18, null, true, (ushort)115)]
+		[EbxFieldMetaAttribute(0x44, 0x18, null, true, 115)]
 		[FieldIndexAttribute(5)]
 		public global::System.Collections.Generic.List<CString> Tags
 		{
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1653923787)]
-		[EbxFieldMetaAttribute(0x31, 0x20, typeof(global::Sdk.Ebx.OpticksGameHighlightUIData), false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x31, 0x20, typeof(global::Sdk.Ebx.OpticksGameHighlightUIData), false, 0)]
 		[FieldIndexAttribute(4)]
 		public PointerRef UIData
 		{
@@ -55,7 +55,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1599903121)]
-		[EbxFieldMetaAttribute(0x4143, 0x28, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4143, 0x28, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public double StartTime
 		{
@@ -64,7 +64,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1295877423)]
-		[EbxFieldMetaAttribute(0x4143, 0x30, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4143, 0x30, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public double EndTime
 		{
@@ -73,7 +73,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1663446398)]
-		[EbxFieldMetaAttribute(0x4153, 0x38, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4153, 0x38, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public global::System.Guid Id
 		{
@@ -82,7 +82,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-403637590)]
-		[EbxFieldMetaAttribute(0x40f3, 0x48, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40f3, 0x48, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public int Index
 		{

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// Container whose only serialized field is a list of references to OpticksGameHighlightData
     /// entries; the list starts empty, never null.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Opticks")]
+    [EbxClassMetaAttribute(49, 8, 16, "Opticks")]
     [GuidAttribute("4ee9ebd7-7602-049c-fa9e-3527e7b0b96a")]
     [HashAttribute(-127259180)]
     public class OpticksGameHighlightDataList : DataContainer {
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(453515560)]
-        [EbxFieldMetaAttribute((ushort)68, 24u, typeof(OpticksGameHighlightData), true, (ushort)49)]
+        [EbxFieldMetaAttribute(68, 24u, typeof(OpticksGameHighlightData), true, 49)]
         [FieldIndexAttribute(0)]
         public System.Collections.Generic.List<PointerRef> Array
         {

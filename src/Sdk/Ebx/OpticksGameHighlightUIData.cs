@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// Display data for one highlight entry; strings sit at 8-byte steps from 24 and the ints pack
     /// at 4-byte steps from 72.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "Opticks")]
+    [EbxClassMetaAttribute(49, 8, 48, "Opticks")]
     [GuidAttribute("c90c3ff7-0441-d166-8de6-432eedeb0f16")]
     [HashAttribute(-788419976)]
     public class OpticksGameHighlightUIData : DataContainer {
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
         /// order here, sets the field order.
         /// </summary>
         [HashAttribute(-840889572)]
-        [EbxFieldMetaAttribute((ushort)115, 24u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 24u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public CString Title
         {
@@ -40,7 +40,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-2012444622)]
-        [EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 32u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public CString PeriodLabel
         {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-347426194)]
-        [EbxFieldMetaAttribute((ushort)115, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 40u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public CString SubLabel
         {
@@ -62,7 +62,7 @@ namespace Sdk.Ebx {
         /// without a check.
         /// </summary>
         [HashAttribute(1367092963)]
-        [EbxFieldMetaAttribute((ushort)68, 48u, null, true, (ushort)16627)]
+        [EbxFieldMetaAttribute(68, 48u, null, true, 16627)]
         [FieldIndexAttribute(9)]
         public System.Collections.Generic.List<int> SortValues
         {
@@ -71,7 +71,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-535314922)]
-        [EbxFieldMetaAttribute((ushort)115, 56u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 56u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString Label
         {
@@ -80,7 +80,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1987764384)]
-        [EbxFieldMetaAttribute((ushort)115, 64u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 64u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public CString TimeLabel
         {
@@ -93,7 +93,7 @@ namespace Sdk.Ebx {
         /// asset when the file is edited.
         /// </summary>
         [HashAttribute(1079097807)]
-        [EbxFieldMetaAttribute((ushort)16627, 72u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 72u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public int SecondaryTextureId
         {
@@ -102,7 +102,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1396090715)]
-        [EbxFieldMetaAttribute((ushort)16627, 76u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 76u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public int PrimaryTextureId
         {
@@ -115,7 +115,7 @@ namespace Sdk.Ebx {
         /// by name would not change their stored positions.
         /// </summary>
         [HashAttribute(989334548)]
-        [EbxFieldMetaAttribute((ushort)16627, 80u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 80u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public int Score2
         {
@@ -124,7 +124,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(331284662)]
-        [EbxFieldMetaAttribute((ushort)16627, 84u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 84u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public int Score1
         {

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Player reference data: four name strings followed by two integers.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, 32, "Opticks")]
+    [EbxClassMetaAttribute(49, 8, 32, "Opticks")]
     [GuidAttribute("397e46e1-a1ed-f55d-8a9e-1ae313407525")]
     [HashAttribute(-1299608559)]
     public class OpticksGamePlayerData : DataContainer
@@ -20,7 +20,7 @@ namespace Sdk.Ebx
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(8310, 8, (Type)null, false, 0)]
         [FieldIndexAttribute(-2)]
         public new CString __Id
         {
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected CString _FullName;
         [HashAttribute(484382212)]
-        [EbxFieldMetaAttribute((ushort)8307, 24, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(8307, 24, (Type)null, false, 0)]
         [FieldIndexAttribute(5)]
         public CString FullName
         {
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
 
         protected CString _CommonName;
         [HashAttribute(-745263431)]
-        [EbxFieldMetaAttribute((ushort)8307, 32, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(8307, 32, (Type)null, false, 0)]
         [FieldIndexAttribute(4)]
         public CString CommonName
         {
@@ -72,7 +72,7 @@ namespace Sdk.Ebx
 
         protected CString _FirstName;
         [HashAttribute(-148597245)]
-        [EbxFieldMetaAttribute((ushort)8307, 40, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(8307, 40, (Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public CString FirstName
         {
@@ -88,7 +88,7 @@ namespace Sdk.Ebx
 
         protected CString _LastName;
         [HashAttribute(-1253253953)]
-        [EbxFieldMetaAttribute((ushort)8307, 48, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(8307, 48, (Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public CString LastName
         {
@@ -107,7 +107,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected int _Side;
         [HashAttribute(110051292)]
-        [EbxFieldMetaAttribute((ushort)24819, 56, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 56, (Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public int Side
         {
@@ -126,7 +126,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected int _PlayerDbId;
         [HashAttribute(701776748)]
-        [EbxFieldMetaAttribute((ushort)24819, 60, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(24819, 60, (Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public int PlayerDbId
         {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// One saved preset pairing a name with a Guid; the Guid field has index 0, ahead of the name
     /// at index 1.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "Opticks")]
+    [EbxClassMetaAttribute(49, 8, 32, "Opticks")]
     [GuidAttribute("2b28addf-0bae-5768-05d6-5ee281ddd2e3")]
     [HashAttribute(-1903398273)]
     public class OpticksGamePresetData : DataContainer {
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1603581783)]
-        [EbxFieldMetaAttribute((ushort)115, 24u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 24u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString presetName
         {
@@ -40,7 +40,7 @@ namespace Sdk.Ebx {
         /// tied to that exact name.
         /// </summary>
         [HashAttribute(-411641986)]
-        [EbxFieldMetaAttribute((ushort)16723, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16723, 32u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public System.Guid guid
         {

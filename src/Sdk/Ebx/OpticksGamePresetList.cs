@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// Holds references to OpticksGamePresetData only; the list is created empty so it is never
     /// null before loading.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Opticks")]
+    [EbxClassMetaAttribute(49, 8, 16, "Opticks")]
     [GuidAttribute("d43f283f-c8b6-f4c4-5a74-8c8095155b0a")]
     [HashAttribute(-1367064034)]
     public class OpticksGamePresetList : DataContainer {
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
         /// share the name "Array".
         /// </summary>
         [HashAttribute(453515560)]
-        [EbxFieldMetaAttribute((ushort)68, 24u, typeof(OpticksGamePresetData), true, (ushort)49)]
+        [EbxFieldMetaAttribute(68, 24u, typeof(OpticksGamePresetData), true, 49)]
         [FieldIndexAttribute(0)]
         public System.Collections.Generic.List<PointerRef> Array
         {

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Wraps a list of references to OpticksGameSkipFrame objects.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, 16, "Opticks")]
+    [EbxClassMetaAttribute(49, 8, 16, "Opticks")]
     [GuidAttribute("cc3ceadf-4f5f-d3b5-8d89-79b3365a747f")]
     [HashAttribute(987524912)]
     public class OpticksGameSkipFrameList : DataContainer
@@ -21,7 +21,7 @@ namespace Sdk.Ebx
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8, (Type)null, false, 0)]
+        [EbxFieldMetaAttribute(8310, 8, (Type)null, false, 0)]
         [FieldIndexAttribute(-2)]
         public new CString __Id
         {
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected List<PointerRef> _Array = new List<PointerRef>();
         [HashAttribute(453515560)]
-        [EbxFieldMetaAttribute((ushort)68, 24, typeof(OpticksGameSkipFrame), true, 49)]
+        [EbxFieldMetaAttribute(68, 24, typeof(OpticksGameSkipFrame), true, 49)]
         [FieldIndexAttribute(0)]
         public List<PointerRef> Array
         {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// A captured clip shown in a gallery grid; unlike the containers it derives from Asset and has
     /// no __Id override of its own.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)104, "OpticksUIShared")]
+    [EbxClassMetaAttribute(49, 8, 104, "OpticksUIShared")]
     [GuidAttribute("459565e3-b830-1eb2-12e9-36697cf6a9a1")]
     [HashAttribute(1173664665)]
     public class OpticksGridItem : Asset {
@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
         /// value.
         /// </summary>
         [HashAttribute(-1914220559)]
-        [EbxFieldMetaAttribute((ushort)49, 32u, typeof(TextureAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 32u, typeof(TextureAsset), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef ThumbnailTexture
         {
@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-2125549219)]
-        [EbxFieldMetaAttribute((ushort)115, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 40u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public CString ItemTitle
         {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx {
         /// this type keeps the two in step.
         /// </summary>
         [HashAttribute(-1197484283)]
-        [EbxFieldMetaAttribute((ushort)115, 48u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 48u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public CString CapturedTimestampString
         {
@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(899691730)]
-        [EbxFieldMetaAttribute((ushort)16659, 56u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16659, 56u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public long CapturedTimestamp
         {
@@ -52,7 +52,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(2006341375)]
-        [EbxFieldMetaAttribute((ushort)16723, 64u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16723, 64u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public System.Guid ElementGUID
         {
@@ -61,7 +61,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1210971215)]
-        [EbxFieldMetaAttribute((ushort)16723, 80u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16723, 80u, null, false, 0)]
         [FieldIndexAttribute(15)]
         public System.Guid SessionId
         {
@@ -74,7 +74,7 @@ namespace Sdk.Ebx {
         /// offset comes from its attribute, not from the order of the properties.
         /// </summary>
         [HashAttribute(883009459)]
-        [EbxFieldMetaAttribute((ushort)16691, 96u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 96u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public float Value
         {
@@ -83,7 +83,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1599903121)]
-        [EbxFieldMetaAttribute((ushort)16691, 100u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 100u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public float StartTime
         {
@@ -96,7 +96,7 @@ namespace Sdk.Ebx {
         /// the match with their hash attributes.
         /// </summary>
         [HashAttribute(38099885)]
-        [EbxFieldMetaAttribute((ushort)16691, 104u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 104u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public float VidoStartTime
         {
@@ -105,7 +105,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1895093921)]
-        [EbxFieldMetaAttribute((ushort)16627, 108u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 108u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public int NumberOfDaysRemaining
         {
@@ -114,7 +114,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1966521958)]
-        [EbxFieldMetaAttribute((ushort)16691, 112u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 112u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public float VideoEndTime
         {
@@ -123,7 +123,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-187902250)]
-        [EbxFieldMetaAttribute((ushort)16627, 116u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 116u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public int VideoTime
         {
@@ -132,7 +132,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1295877423)]
-        [EbxFieldMetaAttribute((ushort)16691, 120u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 120u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public float EndTIme
         {
@@ -145,7 +145,7 @@ namespace Sdk.Ebx {
         /// ends at 124.
         /// </summary>
         [HashAttribute(-830012002)]
-        [EbxFieldMetaAttribute((ushort)16547, 124u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 124u, null, false, 0)]
         [FieldIndexAttribute(18)]
         public bool IsDeleted
         {
@@ -154,7 +154,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(466050705)]
-        [EbxFieldMetaAttribute((ushort)16547, 125u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 125u, null, false, 0)]
         [FieldIndexAttribute(13)]
         public bool IsExpired
         {
@@ -163,7 +163,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1988556422)]
-        [EbxFieldMetaAttribute((ushort)16547, 126u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 126u, null, false, 0)]
         [FieldIndexAttribute(17)]
         public bool IsPrefill
         {
@@ -172,7 +172,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(257181396)]
-        [EbxFieldMetaAttribute((ushort)16547, 127u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 127u, null, false, 0)]
         [FieldIndexAttribute(16)]
         public bool IsUploaded
         {
@@ -181,7 +181,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-146295483)]
-        [EbxFieldMetaAttribute((ushort)16547, 128u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 128u, null, false, 0)]
         [FieldIndexAttribute(14)]
         public bool IsCurrentLevel
         {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Gallery list of OpticksGridItem references. Its base class differs from the other lists and
     /// its list starts at field index 1, not 0.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "OpticksUIShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "OpticksUIShared")]
     [GuidAttribute("91d15296-94c0-d31e-bf5a-344295931146")]
     [HashAttribute(-686466651)]
     public class OpticksGridItemList : DataContainerPolicyAsset {
@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
         /// guarded here.
         /// </summary>
         [HashAttribute(-905831613)]
-        [EbxFieldMetaAttribute((ushort)68, 32u, typeof(OpticksGridItem), true, (ushort)49)]
+        [EbxFieldMetaAttribute(68, 32u, typeof(OpticksGridItem), true, 49)]
         [FieldIndexAttribute(1)]
         public System.Collections.Generic.List<PointerRef> ItemArray
         {

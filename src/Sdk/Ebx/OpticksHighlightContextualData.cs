@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// Match context for one highlight, tagged with a broadcasting module namespace, not "Opticks",
     /// so the prefixed id uses that namespace.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)120, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(49, 8, 120, "TormetroBroadcastingShared")]
     [GuidAttribute("5af75e2a-555c-98eb-bd9b-cea850becde8")]
     [HashAttribute(-1079406408)]
     public class OpticksHighlightContextualData : DataContainer {
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
         /// one more double at 80 between them.
         /// </summary>
         [HashAttribute(-2059546712)]
-        [EbxFieldMetaAttribute((ushort)16707, 24u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16707, 24u, null, false, 0)]
         [FieldIndexAttribute(18)]
         public double GoalTime
         {
@@ -40,7 +40,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(550471628)]
-        [EbxFieldMetaAttribute((ushort)16707, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16707, 32u, null, false, 0)]
         [FieldIndexAttribute(16)]
         public double AudioEndTime
         {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-517482283)]
-        [EbxFieldMetaAttribute((ushort)16707, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16707, 40u, null, false, 0)]
         [FieldIndexAttribute(17)]
         public double ShotTime
         {
@@ -58,7 +58,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1819455943)]
-        [EbxFieldMetaAttribute((ushort)16707, 48u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16707, 48u, null, false, 0)]
         [FieldIndexAttribute(19)]
         public double UCCPeakTime
         {
@@ -71,7 +71,7 @@ namespace Sdk.Ebx {
         /// as written to match its hash.
         /// </summary>
         [HashAttribute(565190296)]
-        [EbxFieldMetaAttribute((ushort)16707, 56u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16707, 56u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public double ShotDistToCLosestPlayer
         {
@@ -80,7 +80,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(872642248)]
-        [EbxFieldMetaAttribute((ushort)16707, 64u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16707, 64u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public double ShotDistance
         {
@@ -93,7 +93,7 @@ namespace Sdk.Ebx {
         /// an int at 124, is a separate field that nothing here ties to them.
         /// </summary>
         [HashAttribute(2029862969)]
-        [EbxFieldMetaAttribute((ushort)49, 72u, typeof(OpticksTeamData), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 72u, typeof(OpticksTeamData), false, 0)]
         [FieldIndexAttribute(8)]
         public PointerRef FocusTeamData
         {
@@ -102,7 +102,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(334631296)]
-        [EbxFieldMetaAttribute((ushort)16707, 80u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16707, 80u, null, false, 0)]
         [FieldIndexAttribute(15)]
         public double AudioStartTime
         {
@@ -111,7 +111,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1939769297)]
-        [EbxFieldMetaAttribute((ushort)49, 88u, typeof(OpticksPlayerData), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 88u, typeof(OpticksPlayerData), false, 0)]
         [FieldIndexAttribute(7)]
         public PointerRef FocusPlayerData
         {
@@ -124,7 +124,7 @@ namespace Sdk.Ebx {
         /// the class metadata for this type.
         /// </summary>
         [HashAttribute(571114035)]
-        [EbxFieldMetaAttribute((ushort)16627, 96u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 96u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int Quality
         {
@@ -133,7 +133,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(892484179)]
-        [EbxFieldMetaAttribute((ushort)16627, 100u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 100u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int TeamSide
         {
@@ -146,7 +146,7 @@ namespace Sdk.Ebx {
         /// defined in this type.
         /// </summary>
         [HashAttribute(921533577)]
-        [EbxFieldMetaAttribute((ushort)16627, 104u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 104u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public int GoalFlagsTwo
         {
@@ -159,7 +159,7 @@ namespace Sdk.Ebx {
         /// GoalFlagsThree.
         /// </summary>
         [HashAttribute(-1331820019)]
-        [EbxFieldMetaAttribute((ushort)16517, 108u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 108u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public OpticksHighlightType HighlightType
         {
@@ -168,7 +168,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(185397809)]
-        [EbxFieldMetaAttribute((ushort)16627, 112u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 112u, null, false, 0)]
         [FieldIndexAttribute(13)]
         public int GoalFlagsThree
         {
@@ -177,7 +177,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(44185953)]
-        [EbxFieldMetaAttribute((ushort)16627, 116u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 116u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public int EventClockMinute
         {
@@ -190,7 +190,7 @@ namespace Sdk.Ebx {
         /// offset does not shift the other.
         /// </summary>
         [HashAttribute(-227711019)]
-        [EbxFieldMetaAttribute((ushort)16627, 120u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 120u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public int HomeScore
         {
@@ -199,7 +199,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(97565301)]
-        [EbxFieldMetaAttribute((ushort)16627, 124u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 124u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public int FocusPlayerId
         {
@@ -208,7 +208,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-984523605)]
-        [EbxFieldMetaAttribute((ushort)16627, 128u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 128u, null, false, 0)]
         [FieldIndexAttribute(14)]
         public int ShotTouchPart
         {
@@ -217,7 +217,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-41343760)]
-        [EbxFieldMetaAttribute((ushort)16627, 132u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 132u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public int AwayScore
         {
@@ -226,7 +226,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-2067154883)]
-        [EbxFieldMetaAttribute((ushort)16627, 136u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 136u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public int GoalFlags
         {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Message raised when a highlight starts; it derives from the message base and stores its
     /// fields from offset 32 onward.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TORMETROGameModesShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "TORMETROGameModesShared")]
     [GuidAttribute("22085385-f553-f1ca-0d9a-079ec710886d")]
     [HashAttribute(-2007237011)]
     public class OpticksHighlightEvent : MessageCenter_MessageBase {
@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
         /// HighlightId is a plain int, with no reference to a highlight asset behind it.
         /// </summary>
         [HashAttribute(-1252354173)]
-        [EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 32u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int HighlightId
         {
@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
         /// and their field indices run out of declaration order.
         /// </summary>
         [HashAttribute(-1062161507)]
-        [EbxFieldMetaAttribute((ushort)16547, 36u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 36u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public bool IsEnterTransition
         {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-2140813545)]
-        [EbxFieldMetaAttribute((ushort)16547, 37u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 37u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool IsBroadcastingReplay
         {
@@ -42,7 +42,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1195239258)]
-        [EbxFieldMetaAttribute((ushort)16547, 38u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 38u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool IsRewind
         {

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Defines one highlight tag. Its display id can come from its Name.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "Opticks")]
+    [EbxClassMetaAttribute(49, 8, 40, "Opticks")]
     [GuidAttribute("b0170929-13e0-4d0c-c205-e7ed4d96c9ce")]
     [HashAttribute(-317066878)]
     public class OpticksHighlightTagData : DataContainer
@@ -20,7 +20,7 @@ namespace Sdk.Ebx
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, (uint)8, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
         /// Tag and Name are separate fields. Only Name feeds into the display id.
         /// </summary>
         [HashAttribute(-136437521)]
-        [EbxFieldMetaAttribute((ushort)115, (uint)24, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 24, null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString Tag {
             get {
@@ -45,7 +45,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1311829619)]
-        [EbxFieldMetaAttribute((ushort)115, (uint)32, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 32, null, false, 0)]
         [FieldIndexAttribute(2)]
         public CString Name {
             get {
@@ -80,7 +80,7 @@ namespace Sdk.Ebx
         /// name.
         /// </summary>
         [HashAttribute(1663446398)]
-        [EbxFieldMetaAttribute((ushort)16723, (uint)40, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16723, 40, null, false, 0)]
         [FieldIndexAttribute(0)]
         public System.Guid Id {
             get {
@@ -94,7 +94,7 @@ namespace Sdk.Ebx
         /// SortIndex is stored with the tag. This class does not sort anything by it.
         /// </summary>
         [HashAttribute(-664030772)]
-        [EbxFieldMetaAttribute((ushort)16627, (uint)56, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 56, null, false, 0)]
         [FieldIndexAttribute(3)]
         public int SortIndex {
             get {

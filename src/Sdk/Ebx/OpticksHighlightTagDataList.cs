@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// A list of pointers to OpticksHighlightTagData records.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Opticks")]
+    [EbxClassMetaAttribute(49, 8, 16, "Opticks")]
     [GuidAttribute("9f5dfbcd-0f93-1c0b-b805-ecdd33f6825e")]
     [HashAttribute(305581207)]
     public class OpticksHighlightTagDataList : DataContainer
@@ -21,7 +21,7 @@ namespace Sdk.Ebx
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, (uint)8, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
         /// The field metadata marks this as an array of OpticksHighlightTagData pointers.
         /// </summary>
         [HashAttribute(453515560)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)24, typeof(OpticksHighlightTagData), true, (ushort)49)]
+        [EbxFieldMetaAttribute(68, 24, typeof(OpticksHighlightTagData), true, 49)]
         [FieldIndexAttribute(0)]
         public List<PointerRef> Array {
             get {

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Holds one highlight clip, with its start and end times, contextual data and the game and
     /// clip indices. The field metadata gives each value's offset and serialized order.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(49, 8, 56, "TormetroBroadcastingShared")]
     [GuidAttribute("d855925d-af00-b5f1-9beb-cd0307f58ab9")]
     [HashAttribute(1449945465)]
     public class OpticksHighlightsData : DataContainer
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, (uint)8, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1295877423)]
-        [EbxFieldMetaAttribute((ushort)16707, (uint)24, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16707, 24, null, false, 0)]
         [FieldIndexAttribute(5)]
         public double EndTime {
             get {
@@ -55,7 +55,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1599903121)]
-        [EbxFieldMetaAttribute((ushort)16707, (uint)32, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16707, 32, null, false, 0)]
         [FieldIndexAttribute(4)]
         public double StartTime {
             get {
@@ -66,7 +66,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-971605850)]
-        [EbxFieldMetaAttribute((ushort)49, (uint)40, typeof(OpticksHighlightContextualData), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 40, typeof(OpticksHighlightContextualData), false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef ContextualData {
             get {
@@ -77,7 +77,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1663446398)]
-        [EbxFieldMetaAttribute((ushort)16723, (uint)48, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16723, 48, null, false, 0)]
         [FieldIndexAttribute(0)]
         public System.Guid Id {
             get {
@@ -88,7 +88,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1180613748)]
-        [EbxFieldMetaAttribute((ushort)16627, (uint)64, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 64, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int GameIndex {
             get {
@@ -99,7 +99,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-403637590)]
-        [EbxFieldMetaAttribute((ushort)16627, (uint)68, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 68, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int Index {
             get {

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// A list of pointers to OpticksHighlightsData records.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(49, 8, 16, "TormetroBroadcastingShared")]
     [GuidAttribute("0f558163-bf08-a06d-c804-ebae370b9b4b")]
     [HashAttribute(1541833490)]
     public class OpticksHighlightsDataList : DataContainer
@@ -21,7 +21,7 @@ namespace Sdk.Ebx
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, (uint)8, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
         /// OpticksHighlightsData pointers.
         /// </summary>
         [HashAttribute(453515560)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)24, typeof(OpticksHighlightsData), true, (ushort)49)]
+        [EbxFieldMetaAttribute(68, 24, typeof(OpticksHighlightsData), true, 49)]
         [FieldIndexAttribute(0)]
         public List<PointerRef> Array {
             get {

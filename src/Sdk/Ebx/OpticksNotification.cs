@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// A value type with no id fallback. Equality is by Text and Id.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "Opticks")]
+    [EbxClassMetaAttribute(34, 8, 8, "Opticks")]
     [GuidAttribute("a8d6cfdb-858b-7ae7-be52-264d50f78a55")]
     [HashAttribute(747995253)]
     public class OpticksNotification
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
         protected uint _Id;
         
         [HashAttribute(1105271190)]
-        [EbxFieldMetaAttribute((ushort)115, (uint)0, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 0, null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString Text {
             get {
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1663446398)]
-        [EbxFieldMetaAttribute((ushort)16643, (uint)8, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 8, null, false, 0)]
         [FieldIndexAttribute(0)]
         public uint Id {
             get {

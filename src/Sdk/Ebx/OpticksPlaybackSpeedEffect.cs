@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// A playback speed change over a time range. Times are float here, while highlight times are
     /// double.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)12, "Opticks")]
+    [EbxClassMetaAttribute(16418, 4, 12, "Opticks")]
     [GuidAttribute("79a91ed2-1a85-e19f-97a5-c6d458a9d200")]
     [HashAttribute(-131598708)]
     public class OpticksPlaybackSpeedEffect
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         protected float _EndTime;
         
         [HashAttribute(-1584036869)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)0, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 0, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float Speed {
             get {
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1599903121)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)4, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 4, null, false, 0)]
         [FieldIndexAttribute(0)]
         public float StartTime {
             get {
@@ -38,7 +38,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1295877423)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)8, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 8, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float EndTime {
             get {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Player details, the team side and the database id. Side and PlayerDbId are serialized first.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(49, 8, 32, "TormetroBroadcastingShared")]
     [GuidAttribute("a1b10b06-1bfe-23a1-7766-0df96bba87ca")]
     [HashAttribute(594967313)]
     public class OpticksPlayerData : DataContainer
@@ -24,7 +24,7 @@ namespace Sdk.Ebx
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, (uint)8, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
@@ -39,7 +39,7 @@ namespace Sdk.Ebx
         /// and none feeds the display id.
         /// </summary>
         [HashAttribute(484382212)]
-        [EbxFieldMetaAttribute((ushort)115, (uint)24, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 24, null, false, 0)]
         [FieldIndexAttribute(5)]
         public CString FullName {
             get {
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-745263431)]
-        [EbxFieldMetaAttribute((ushort)115, (uint)32, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 32, null, false, 0)]
         [FieldIndexAttribute(4)]
         public CString CommonName {
             get {
@@ -61,7 +61,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-148597245)]
-        [EbxFieldMetaAttribute((ushort)115, (uint)40, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 40, null, false, 0)]
         [FieldIndexAttribute(2)]
         public CString FirstName {
             get {
@@ -72,7 +72,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1253253953)]
-        [EbxFieldMetaAttribute((ushort)115, (uint)48, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 48, null, false, 0)]
         [FieldIndexAttribute(3)]
         public CString LastName {
             get {
@@ -83,7 +83,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(110051292)]
-        [EbxFieldMetaAttribute((ushort)16627, (uint)56, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 56, null, false, 0)]
         [FieldIndexAttribute(0)]
         public int Side {
             get {
@@ -94,7 +94,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(701776748)]
-        [EbxFieldMetaAttribute((ushort)16627, (uint)60, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 60, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int PlayerDbId {
             get {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Marks a range of frames to skip. The frame positions are stored as doubles.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "Opticks")]
+    [EbxClassMetaAttribute(49, 8, 32, "Opticks")]
     [GuidAttribute("d75ad1fb-345f-3cae-f0bc-343e90cbb63e")]
     [HashAttribute(-370626072)]
     public class OpticksSkipFrame : DataContainer
@@ -24,7 +24,7 @@ namespace Sdk.Ebx
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, (uint)8, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1241040301)]
-        [EbxFieldMetaAttribute((ushort)16707, (uint)24, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16707, 24, null, false, 0)]
         [FieldIndexAttribute(0)]
         public double StartFrame {
             get {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(860575851)]
-        [EbxFieldMetaAttribute((ushort)16707, (uint)32, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16707, 32, null, false, 0)]
         [FieldIndexAttribute(1)]
         public double EndFrame {
             get {
@@ -57,7 +57,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1130688033)]
-        [EbxFieldMetaAttribute((ushort)16627, (uint)40, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 40, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int SkipType {
             get {

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// A list of pointers to OpticksSkipFrame records.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Opticks")]
+    [EbxClassMetaAttribute(49, 8, 16, "Opticks")]
     [GuidAttribute("1175bb84-dae1-23ce-4ccc-95baef113b67")]
     [HashAttribute(1451523248)]
     public class OpticksSkipFrameList : DataContainer
@@ -21,7 +21,7 @@ namespace Sdk.Ebx
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, (uint)8, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
         /// The field metadata marks this as an array of OpticksSkipFrame pointers.
         /// </summary>
         [HashAttribute(453515560)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)24, typeof(OpticksSkipFrame), true, (ushort)49)]
+        [EbxFieldMetaAttribute(68, 24, typeof(OpticksSkipFrame), true, 49)]
         [FieldIndexAttribute(0)]
         public List<PointerRef> Array {
             get {

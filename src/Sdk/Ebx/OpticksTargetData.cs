@@ -12,7 +12,7 @@ namespace Sdk.Ebx
 		protected int _TargetType;
 
 		[HashAttribute(1235160064)]
-		[EbxFieldMetaAttribute(0x40f3, 0x0, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40f3, 0x0, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public int TargetId
 		{
@@ -21,7 +21,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1834158628)]
-		[EbxFieldMetaAttribute(0x40f3, 0x4, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40f3, 0x4, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public int TargetType
 		{

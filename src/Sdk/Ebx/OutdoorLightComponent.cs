@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Declares no fields of its own; its layout comes entirely from Component.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "WorldSim")]
+    [EbxClassMeta(49, 4, 0, "WorldSim")]
     [Guid("24bc8d68-07c3-2b2f-045d-a04a5bd10820")]
     [Hash(-1418752105)]
     public class OutdoorLightComponent : Component

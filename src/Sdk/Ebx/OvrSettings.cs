@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Three floats laid out at offsets 0, 4 and 8, giving the 12-byte size in the class metadata.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)12, "FootballShared")]
+    [EbxClassMetaAttribute(16418, 4, 12, "FootballShared")]
     [GuidAttribute("1ed34013-1d8a-29eb-aa77-7f888df353be")]
     [HashAttribute(1308255967)]
     public class OvrSettings {
@@ -10,21 +10,21 @@ namespace Sdk.Ebx {
         protected float _DesiredLow;
         protected float _DesiredHigh;
         [HashAttribute(817740795)]
-        [EbxFieldMetaAttribute((ushort)24883, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 0u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float SkillPointImpact {
             get { return _SkillPointImpact; }
             set { _SkillPointImpact = value; }
         }
         [HashAttribute(995600261)]
-        [EbxFieldMetaAttribute((ushort)24883, 4u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 4u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public float DesiredLow {
             get { return _DesiredLow; }
             set { _DesiredLow = value; }
         }
         [HashAttribute(-1135971614)]
-        [EbxFieldMetaAttribute((ushort)24883, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 8u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float DesiredHigh {
             get { return _DesiredHigh; }

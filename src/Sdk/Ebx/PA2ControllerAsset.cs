@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// not by declaration order. Moving a member or changing an offset without matching the asset
     /// format will misread every field after it.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)400, "AnimationPA2")]
+    [EbxClassMetaAttribute(48, 8, 400, "AnimationPA2")]
     [GuidAttribute("9df918cd-5489-d8dc-2ef0-ef7bb18637ac")]
     [TypeInfoGuidAttribute("d8dc5489-f02e-7bef-b186-37ac8c0822f2")]
     [HashAttribute(288573049)]
@@ -64,7 +64,7 @@ namespace Sdk.Ebx
         /// checks it.
         /// </summary>
         [HashAttribute(-1285356216)]
-        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 56u, typeof(global::Sdk.Ebx.AntAsset), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef TargetOverride {
             get {
@@ -76,7 +76,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-518356986)]
-        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 64u, typeof(global::Sdk.Ebx.AntAsset), false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef GlanceTargetChooserOverride {
             get {
@@ -88,7 +88,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1150445779)]
-        [EbxFieldMetaAttribute((ushort)49, 72u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 72u, typeof(global::Sdk.Ebx.AntAsset), false, 0)]
         [FieldIndexAttribute(4)]
         public PointerRef GlanceParamsChooser {
             get {
@@ -100,7 +100,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1111932470)]
-        [EbxFieldMetaAttribute((ushort)49, 80u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 80u, typeof(global::Sdk.Ebx.AntAsset), false, 0)]
         [FieldIndexAttribute(5)]
         public PointerRef SaccadeParamsChooser {
             get {
@@ -116,7 +116,7 @@ namespace Sdk.Ebx
         /// change the other.
         /// </summary>
         [HashAttribute(1197927341)]
-        [EbxFieldMetaAttribute((ushort)49, 88u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 88u, typeof(global::Sdk.Ebx.AntAsset), false, 0)]
         [FieldIndexAttribute(6)]
         public PointerRef FrustumOverridesChooser {
             get {
@@ -132,7 +132,7 @@ namespace Sdk.Ebx
         /// does not change the other.
         /// </summary>
         [HashAttribute(1488613871)]
-        [EbxFieldMetaAttribute((ushort)49, 96u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 96u, typeof(global::Sdk.Ebx.AntAsset), false, 0)]
         [FieldIndexAttribute(7)]
         public PointerRef TrackingWeightsOverridesChooser {
             get {
@@ -154,7 +154,7 @@ namespace Sdk.Ebx
         /// 428, so the block spans the bytes between those two offsets.
         /// </summary>
         [HashAttribute(-1405426087)]
-        [EbxFieldMetaAttribute((ushort)32, 104u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 104u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public Sdk.Ebx.PA2BlendData BlendData {
             // The getter returns the live instance. Edits made through it change this asset
@@ -173,7 +173,7 @@ namespace Sdk.Ebx
         /// layout.
         /// </summary>
         [HashAttribute(361602428)]
-        [EbxFieldMetaAttribute((ushort)16691, 428u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 428u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public float PATargetMaxRangeX {
             get {
@@ -185,7 +185,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-2003392184)]
-        [EbxFieldMetaAttribute((ushort)16691, 432u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 432u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public float PATargetMinRangeX {
             get {
@@ -197,7 +197,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1673705967)]
-        [EbxFieldMetaAttribute((ushort)16691, 436u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 436u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public float PATargetMaxRangeZ {
             get {
@@ -209,7 +209,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1269511756)]
-        [EbxFieldMetaAttribute((ushort)16691, 440u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 440u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public float PATargetMinRangeZ {
             get {
@@ -221,7 +221,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(753282371)]
-        [EbxFieldMetaAttribute((ushort)16691, 444u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 444u, null, false, 0)]
         [FieldIndexAttribute(13)]
         public float PATargetMinRangeY {
             get {
@@ -237,7 +237,7 @@ namespace Sdk.Ebx
         /// of the per-character default. A false flag leaves the default in force.
         /// </summary>
         [HashAttribute(-1592052700)]
-        [EbxFieldMetaAttribute((ushort)16547, 448u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 448u, null, false, 0)]
         [FieldIndexAttribute(14)]
         public bool OverrideFrustum {
             get {
@@ -249,7 +249,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1020614381)]
-        [EbxFieldMetaAttribute((ushort)16547, 449u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 449u, null, false, 0)]
         [FieldIndexAttribute(15)]
         public bool OverrideTrackingWeights {
             get {
@@ -264,7 +264,7 @@ namespace Sdk.Ebx
         /// This flag pairs with DefaultHeadPitchOffset in PA2FeatureData.
         /// </summary>
         [HashAttribute(865743346)]
-        [EbxFieldMetaAttribute((ushort)16547, 450u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 450u, null, false, 0)]
         [FieldIndexAttribute(16)]
         public bool OverrideHeadPitchOffset {
             get {
@@ -279,7 +279,7 @@ namespace Sdk.Ebx
         /// This flag pairs with DefaultHeadRollOffset in PA2FeatureData.
         /// </summary>
         [HashAttribute(-566525655)]
-        [EbxFieldMetaAttribute((ushort)16547, 451u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 451u, null, false, 0)]
         [FieldIndexAttribute(17)]
         public bool OverrideHeadRollOffset {
             get {
@@ -294,7 +294,7 @@ namespace Sdk.Ebx
         /// This flag pairs with DefaultHeadUpBias in PA2FeatureData.
         /// </summary>
         [HashAttribute(-699680181)]
-        [EbxFieldMetaAttribute((ushort)16547, 452u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 452u, null, false, 0)]
         [FieldIndexAttribute(18)]
         public bool OverrideHeadUpBias {
             get {
@@ -309,7 +309,7 @@ namespace Sdk.Ebx
         /// This flag pairs with DefaultHeadTrackPct in PA2FeatureData.
         /// </summary>
         [HashAttribute(1355242160)]
-        [EbxFieldMetaAttribute((ushort)16547, 453u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 453u, null, false, 0)]
         [FieldIndexAttribute(19)]
         public bool OverrideHeadTrackPct {
             get {

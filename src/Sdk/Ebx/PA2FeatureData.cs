@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// This is an inline value block of 164 bytes: forty 4-byte floats at offsets 0 to 156, then
     /// EyeballDefaultPose at 160. Adding a field means changing that size and every later offset.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)164, "AnimationPA2")]
+    [EbxClassMetaAttribute(16416, 4, 164, "AnimationPA2")]
     [GuidAttribute("480763e2-ac0b-aaa1-0f6b-bf4a93fc6c50")]
     [TypeInfoGuidAttribute("aaa1ac0b-6b0f-4abf-93fc-6c5026395ab2")]
     [HashAttribute(-1869973191)]
@@ -117,7 +117,7 @@ namespace Sdk.Ebx
         /// order.
         /// </summary>
         [HashAttribute(-538497364)]
-        [EbxFieldMetaAttribute((ushort)16691, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public float PctYawHead {
             get {
@@ -129,7 +129,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-437774662)]
-        [EbxFieldMetaAttribute((ushort)16691, 4u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 4u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float PctPitchHead {
             get {
@@ -141,7 +141,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(77642547)]
-        [EbxFieldMetaAttribute((ushort)16691, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 8u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float PctYawNeck1 {
             get {
@@ -153,7 +153,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1606882799)]
-        [EbxFieldMetaAttribute((ushort)16691, 12u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 12u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float PctPitchNeck1 {
             get {
@@ -165,7 +165,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(803530866)]
-        [EbxFieldMetaAttribute((ushort)16691, 16u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 16u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float PctYawNeck2 {
             get {
@@ -177,7 +177,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1081184240)]
-        [EbxFieldMetaAttribute((ushort)16691, 20u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 20u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public float PctPitchNeck2 {
             get {
@@ -189,7 +189,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1997921339)]
-        [EbxFieldMetaAttribute((ushort)16691, 24u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 24u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public float PctYawNeck3 {
             get {
@@ -201,7 +201,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(841611370)]
-        [EbxFieldMetaAttribute((ushort)16691, 28u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 28u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public float PctPitchNeck3 {
             get {
@@ -213,7 +213,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(873337311)]
-        [EbxFieldMetaAttribute((ushort)16691, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 32u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public float PctYawNeck4 {
             get {
@@ -225,7 +225,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1318427743)]
-        [EbxFieldMetaAttribute((ushort)16691, 36u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 36u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public float PctPitchNeck4 {
             get {
@@ -237,7 +237,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-230146557)]
-        [EbxFieldMetaAttribute((ushort)16691, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 40u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public float PctYawNeck5 {
             get {
@@ -249,7 +249,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1695154977)]
-        [EbxFieldMetaAttribute((ushort)16691, 44u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 44u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public float PctPitchNeck5 {
             get {
@@ -261,7 +261,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(917832398)]
-        [EbxFieldMetaAttribute((ushort)16691, 48u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 48u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public float PctYawNeck6 {
             get {
@@ -273,7 +273,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1781588591)]
-        [EbxFieldMetaAttribute((ushort)16691, 52u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 52u, null, false, 0)]
         [FieldIndexAttribute(13)]
         public float PctPitchNeck6 {
             get {
@@ -285,7 +285,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1701599521)]
-        [EbxFieldMetaAttribute((ushort)16691, 56u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 56u, null, false, 0)]
         [FieldIndexAttribute(14)]
         public float PctYawNeck7 {
             get {
@@ -297,7 +297,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1240055778)]
-        [EbxFieldMetaAttribute((ushort)16691, 60u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 60u, null, false, 0)]
         [FieldIndexAttribute(15)]
         public float PctPitchNeck7 {
             get {
@@ -309,7 +309,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1726010117)]
-        [EbxFieldMetaAttribute((ushort)16691, 64u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 64u, null, false, 0)]
         [FieldIndexAttribute(16)]
         public float PctYawNeck8 {
             get {
@@ -321,7 +321,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1497318573)]
-        [EbxFieldMetaAttribute((ushort)16691, 68u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 68u, null, false, 0)]
         [FieldIndexAttribute(17)]
         public float PctPitchNeck8 {
             get {
@@ -333,7 +333,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(717192853)]
-        [EbxFieldMetaAttribute((ushort)16691, 72u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 72u, null, false, 0)]
         [FieldIndexAttribute(18)]
         public float PctYawNeck9 {
             get {
@@ -345,7 +345,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(916032542)]
-        [EbxFieldMetaAttribute((ushort)16691, 76u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 76u, null, false, 0)]
         [FieldIndexAttribute(19)]
         public float PctPitchNeck9 {
             get {
@@ -361,7 +361,7 @@ namespace Sdk.Ebx
         /// 18 neck floats at 4 bytes each.
         /// </summary>
         [HashAttribute(997593570)]
-        [EbxFieldMetaAttribute((ushort)16691, 80u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 80u, null, false, 0)]
         [FieldIndexAttribute(20)]
         public float EyesSpeed {
             get {
@@ -377,7 +377,7 @@ namespace Sdk.Ebx
         /// given.
         /// </summary>
         [HashAttribute(1242721000)]
-        [EbxFieldMetaAttribute((ushort)16691, 84u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 84u, null, false, 0)]
         [FieldIndexAttribute(21)]
         public float EyesPitchMax {
             get {
@@ -389,7 +389,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1549535402)]
-        [EbxFieldMetaAttribute((ushort)16691, 88u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 88u, null, false, 0)]
         [FieldIndexAttribute(22)]
         public float EyesPitchMin {
             get {
@@ -404,7 +404,7 @@ namespace Sdk.Ebx
         /// Nothing enforces EyesYawMin &lt;= EyesYawMax. A swapped pair is stored exactly as given.
         /// </summary>
         [HashAttribute(394434698)]
-        [EbxFieldMetaAttribute((ushort)16691, 92u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 92u, null, false, 0)]
         [FieldIndexAttribute(23)]
         public float EyesYawMin {
             get {
@@ -416,7 +416,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1198957191)]
-        [EbxFieldMetaAttribute((ushort)16691, 96u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 96u, null, false, 0)]
         [FieldIndexAttribute(24)]
         public float EyesYawMax {
             get {
@@ -428,7 +428,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-231214845)]
-        [EbxFieldMetaAttribute((ushort)16691, 100u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 100u, null, false, 0)]
         [FieldIndexAttribute(25)]
         public float UpperEyeLidPoseEyesCenter {
             get {
@@ -440,7 +440,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1599132638)]
-        [EbxFieldMetaAttribute((ushort)16691, 104u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 104u, null, false, 0)]
         [FieldIndexAttribute(26)]
         public float LowerEyeLidPoseEyesCenter {
             get {
@@ -452,7 +452,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-951524926)]
-        [EbxFieldMetaAttribute((ushort)16691, 108u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 108u, null, false, 0)]
         [FieldIndexAttribute(27)]
         public float UpperEyeLidPoseEyesUp {
             get {
@@ -464,7 +464,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-351796254)]
-        [EbxFieldMetaAttribute((ushort)16691, 112u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 112u, null, false, 0)]
         [FieldIndexAttribute(28)]
         public float LowerEyeLidPoseEyesUp {
             get {
@@ -476,7 +476,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1884648782)]
-        [EbxFieldMetaAttribute((ushort)16691, 116u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 116u, null, false, 0)]
         [FieldIndexAttribute(29)]
         public float UpperEyeLidPoseEyesDown {
             get {
@@ -488,7 +488,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1600085742)]
-        [EbxFieldMetaAttribute((ushort)16691, 120u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 120u, null, false, 0)]
         [FieldIndexAttribute(30)]
         public float LowerEyeLidPoseEyesDown {
             get {
@@ -500,7 +500,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1228512959)]
-        [EbxFieldMetaAttribute((ushort)16691, 124u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 124u, null, false, 0)]
         [FieldIndexAttribute(31)]
         public float UpperEyeLidPoseEyesLeft {
             get {
@@ -512,7 +512,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1993415057)]
-        [EbxFieldMetaAttribute((ushort)16691, 128u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 128u, null, false, 0)]
         [FieldIndexAttribute(32)]
         public float LowerEyeLidPoseEyesLeft {
             get {
@@ -524,7 +524,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1569601888)]
-        [EbxFieldMetaAttribute((ushort)16691, 132u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 132u, null, false, 0)]
         [FieldIndexAttribute(33)]
         public float UpperEyeLidPoseEyesRight {
             get {
@@ -536,7 +536,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(105726201)]
-        [EbxFieldMetaAttribute((ushort)16691, 136u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 136u, null, false, 0)]
         [FieldIndexAttribute(34)]
         public float LowerEyeLidPoseEyesRight {
             get {
@@ -552,7 +552,7 @@ namespace Sdk.Ebx
         /// eyelid value.
         /// </summary>
         [HashAttribute(996891418)]
-        [EbxFieldMetaAttribute((ushort)16691, 140u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 140u, null, false, 0)]
         [FieldIndexAttribute(35)]
         public float DefaultTargetDistance {
             get {
@@ -564,7 +564,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1864185497)]
-        [EbxFieldMetaAttribute((ushort)16691, 144u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 144u, null, false, 0)]
         [FieldIndexAttribute(36)]
         public float DefaultHeadPitchOffset {
             get {
@@ -576,7 +576,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(981047159)]
-        [EbxFieldMetaAttribute((ushort)16691, 148u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 148u, null, false, 0)]
         [FieldIndexAttribute(37)]
         public float DefaultHeadRollOffset {
             get {
@@ -588,7 +588,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1160513920)]
-        [EbxFieldMetaAttribute((ushort)16691, 152u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 152u, null, false, 0)]
         [FieldIndexAttribute(38)]
         public float DefaultHeadUpBias {
             get {
@@ -600,7 +600,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1898941716)]
-        [EbxFieldMetaAttribute((ushort)16691, 156u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 156u, null, false, 0)]
         [FieldIndexAttribute(39)]
         public float DefaultHeadTrackPct {
             get {
@@ -616,7 +616,7 @@ namespace Sdk.Ebx
         /// 163, which is why the class size is 164.
         /// </summary>
         [HashAttribute(-219349473)]
-        [EbxFieldMetaAttribute((ushort)16517, 160u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 160u, null, false, 0)]
         [FieldIndexAttribute(40)]
         public global::Sdk.Ebx.EyeballDefaultPose EyeballDefaultPose {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Import parameters for a pose space deformer asset. It carries a display Id that is not
     /// serialized, along with the source file, the asset name and one flag.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "PoseSpaceDeformerShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "PoseSpaceDeformerShared")]
     [GuidAttribute("9e6a5b82-3d26-7b39-e419-3f58bcef5210")]
     [HashAttribute(-96579564)]
     public class PSDAssetImportParams : DataContainer
@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
         [FieldIndexAttribute(-2)]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         public CString __Id {
             get {
                 return this.GetId();
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(-380379428)]
         [FieldIndexAttribute(0)]
-        [EbxFieldMetaAttribute((ushort)115, 24u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 24u, null, false, 0)]
         public CString SourceFile {
             get {
                 return this._SourceFile;
@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(-109735893)]
         [FieldIndexAttribute(1)]
-        [EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 32u, null, false, 0)]
         public CString AssetName {
             get {
                 return this._AssetName;
@@ -55,7 +55,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(1808434039)]
         [FieldIndexAttribute(2)]
-        [EbxFieldMetaAttribute((ushort)16547, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 40u, null, false, 0)]
         public bool RemoveJointNameOnCustomAttributes {
             get {
                 return this._RemoveJointNameOnCustomAttributes;

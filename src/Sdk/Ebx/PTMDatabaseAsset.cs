@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// so a property's offset, index and hash must stay together when properties are moved or
     /// renamed.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)272, "AnimationMotionSynthesis")]
+    [EbxClassMetaAttribute(48, 8, 272, "AnimationMotionSynthesis")]
     [GuidAttribute("a01b861d-a4ef-a934-7a3d-c1b43f331227")]
     [TypeInfoGuidAttribute("a934a4ef-3d7a-b4c1-3f33-1227ffffffff")]
     [HashAttribute(723808371)]
@@ -103,7 +103,7 @@ namespace Sdk.Ebx {
         /// sets them apart from single-reference properties that carry false.
         /// </summary>
         [HashAttribute(737207398)]
-        [EbxFieldMetaAttribute((ushort)68, 48u, typeof(IntVec), true, (ushort)26656)]
+        [EbxFieldMetaAttribute(68, 48u, typeof(IntVec), true, 26656)]
         [FieldIndexAttribute(1)]
         public System.Collections.Generic.List<IntVec> CompressedOffset {
             get {
@@ -117,7 +117,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1109540947)]
-        [EbxFieldMetaAttribute((ushort)68, 56u, typeof(IntVec), true, (ushort)26656)]
+        [EbxFieldMetaAttribute(68, 56u, typeof(IntVec), true, 26656)]
         [FieldIndexAttribute(2)]
         public System.Collections.Generic.List<IntVec> CompressedScale {
             get {
@@ -133,7 +133,7 @@ namespace Sdk.Ebx {
         /// This type is metadata only, because PointerRef itself does not limit what is assigned.
         /// </summary>
         [HashAttribute(-1075479112)]
-        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 64u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef PriorityDatabase {
             get {
@@ -145,7 +145,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1512941753)]
-        [EbxFieldMetaAttribute((ushort)49, 72u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 72u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(4)]
         public PointerRef PriorityEnable {
             get {
@@ -157,7 +157,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-964281675)]
-        [EbxFieldMetaAttribute((ushort)49, 80u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 80u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(5)]
         public PointerRef PTMFilter {
             get {
@@ -174,7 +174,7 @@ namespace Sdk.Ebx {
         /// other.
         /// </summary>
         [HashAttribute(-1796235276)]
-        [EbxFieldMetaAttribute((ushort)49, 88u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 88u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(6)]
         public PointerRef InterruptAnimationOnEnterOverride {
             get {
@@ -186,7 +186,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-849157559)]
-        [EbxFieldMetaAttribute((ushort)49, 96u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 96u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(7)]
         public PointerRef InterruptAnimationOnExitOverride {
             get {
@@ -198,7 +198,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1759572623)]
-        [EbxFieldMetaAttribute((ushort)49, 104u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 104u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(8)]
         public PointerRef InterruptAnimationOnLinkedCDBInvalidOverride {
             get {
@@ -213,7 +213,7 @@ namespace Sdk.Ebx {
         /// RandomValue is the only reference declared as RandomValueAsset.
         /// </summary>
         [HashAttribute(666231249)]
-        [EbxFieldMetaAttribute((ushort)49, 112u, typeof(RandomValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 112u, typeof(RandomValueAsset), false, 0)]
         [FieldIndexAttribute(9)]
         public PointerRef RandomValue {
             get {
@@ -229,7 +229,7 @@ namespace Sdk.Ebx {
         /// plain int. Both are kept as separate fields.
         /// </summary>
         [HashAttribute(-235143603)]
-        [EbxFieldMetaAttribute((ushort)49, 120u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 120u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(10)]
         public PointerRef MaxRandomCandidatesOverride {
             get {
@@ -245,7 +245,7 @@ namespace Sdk.Ebx {
         /// references here.
         /// </summary>
         [HashAttribute(-1601958300)]
-        [EbxFieldMetaAttribute((ushort)49, 128u, typeof(ContextDatabaseAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 128u, typeof(ContextDatabaseAsset), false, 0)]
         [FieldIndexAttribute(11)]
         public PointerRef LinkedCDB {
             get {
@@ -261,7 +261,7 @@ namespace Sdk.Ebx {
         /// clearing one does not clear the other.
         /// </summary>
         [HashAttribute(-1800014881)]
-        [EbxFieldMetaAttribute((ushort)68, 136u, typeof(EntryRange), true, (ushort)16416)]
+        [EbxFieldMetaAttribute(68, 136u, typeof(EntryRange), true, 16416)]
         [FieldIndexAttribute(12)]
         public System.Collections.Generic.List<EntryRange> LinkedCDBEntryFrameRanges {
             get {
@@ -273,7 +273,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-814339933)]
-        [EbxFieldMetaAttribute((ushort)49, 144u, typeof(AntEnumerationAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 144u, typeof(AntEnumerationAsset), false, 0)]
         [FieldIndexAttribute(13)]
         public PointerRef MotionTypesEnumRef {
             get {
@@ -285,7 +285,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(179515312)]
-        [EbxFieldMetaAttribute((ushort)49, 152u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 152u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(14)]
         public PointerRef SideAccelvsTimeScaleCurve {
             get {
@@ -297,7 +297,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1165700293)]
-        [EbxFieldMetaAttribute((ushort)49, 160u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 160u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(15)]
         public PointerRef FwdBwdAccelvsTimeScaleCurve {
             get {
@@ -313,7 +313,7 @@ namespace Sdk.Ebx {
         /// int. Both are kept as separate fields.
         /// </summary>
         [HashAttribute(1912638848)]
-        [EbxFieldMetaAttribute((ushort)49, 168u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 168u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(16)]
         public PointerRef NumNNeighboursOverride {
             get {
@@ -329,7 +329,7 @@ namespace Sdk.Ebx {
         /// PTMMasterDatabaseAsset.
         /// </summary>
         [HashAttribute(2028281241)]
-        [EbxFieldMetaAttribute((ushort)49, 176u, typeof(PTMWeights), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 176u, typeof(PTMWeights), false, 0)]
         [FieldIndexAttribute(17)]
         public PointerRef WeightsRuntime {
             get {
@@ -345,7 +345,7 @@ namespace Sdk.Ebx {
         /// their attributes. MotionClips uses 48 instead, and the IntVec lists use 26656.
         /// </summary>
         [HashAttribute(43194997)]
-        [EbxFieldMetaAttribute((ushort)68, 184u, typeof(EventLookup), true, (ushort)32)]
+        [EbxFieldMetaAttribute(68, 184u, typeof(EventLookup), true, 32)]
         [FieldIndexAttribute(18)]
         public System.Collections.Generic.List<EventLookup> EventLookup {
             get {
@@ -357,7 +357,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1054111312)]
-        [EbxFieldMetaAttribute((ushort)49, 192u, typeof(PTMMasterDatabaseAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 192u, typeof(PTMMasterDatabaseAsset), false, 0)]
         [FieldIndexAttribute(19)]
         public PointerRef MasterDatabase {
             get {
@@ -373,7 +373,7 @@ namespace Sdk.Ebx {
         /// items, so each entry is a reference to a clip, not a clip value.
         /// </summary>
         [HashAttribute(1192605844)]
-        [EbxFieldMetaAttribute((ushort)68, 200u, typeof(MotionClip), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 200u, typeof(MotionClip), true, 48)]
         [FieldIndexAttribute(20)]
         public System.Collections.Generic.List<PointerRef> MotionClips {
             get {
@@ -389,7 +389,7 @@ namespace Sdk.Ebx {
         /// 208.
         /// </summary>
         [HashAttribute(46127375)]
-        [EbxFieldMetaAttribute((ushort)32, 208u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 208u, null, false, 0)]
         [FieldIndexAttribute(21)]
         public PCAData PCAData {
             get {
@@ -405,7 +405,7 @@ namespace Sdk.Ebx {
         /// 8-byte slot before DatabaseId at 248.
         /// </summary>
         [HashAttribute(1286021140)]
-        [EbxFieldMetaAttribute((ushort)115, 240u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 240u, null, false, 0)]
         [FieldIndexAttribute(22)]
         public CString DatabaseName {
             get {
@@ -421,7 +421,7 @@ namespace Sdk.Ebx {
         /// list slots at 256.
         /// </summary>
         [HashAttribute(1381729829)]
-        [EbxFieldMetaAttribute((ushort)16675, 248u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16675, 248u, null, false, 0)]
         [FieldIndexAttribute(23)]
         public ulong DatabaseId {
             get {
@@ -437,7 +437,7 @@ namespace Sdk.Ebx {
         /// use further down.
         /// </summary>
         [HashAttribute(757745001)]
-        [EbxFieldMetaAttribute((ushort)68, 256u, null, true, (ushort)16627)]
+        [EbxFieldMetaAttribute(68, 256u, null, true, 16627)]
         [FieldIndexAttribute(24)]
         public System.Collections.Generic.List<int> PoseFeatureMirrorIndices {
             get {
@@ -449,7 +449,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1485541620)]
-        [EbxFieldMetaAttribute((ushort)68, 264u, null, true, (ushort)16627)]
+        [EbxFieldMetaAttribute(68, 264u, null, true, 16627)]
         [FieldIndexAttribute(25)]
         public System.Collections.Generic.List<int> PoseFeatureComponentMirrorIndices {
             get {
@@ -461,7 +461,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(66775998)]
-        [EbxFieldMetaAttribute((ushort)68, 272u, null, true, (ushort)16627)]
+        [EbxFieldMetaAttribute(68, 272u, null, true, 16627)]
         [FieldIndexAttribute(26)]
         public System.Collections.Generic.List<int> PoseFeatureReferenceSystemState {
             get {
@@ -478,7 +478,7 @@ namespace Sdk.Ebx {
         /// the other.
         /// </summary>
         [HashAttribute(1772449033)]
-        [EbxFieldMetaAttribute((ushort)68, 280u, typeof(IntVec), true, (ushort)26656)]
+        [EbxFieldMetaAttribute(68, 280u, typeof(IntVec), true, 26656)]
         [FieldIndexAttribute(27)]
         public System.Collections.Generic.List<IntVec> PoseFeatureComponentMirrorMultipliers {
             get {
@@ -490,7 +490,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(2003337897)]
-        [EbxFieldMetaAttribute((ushort)68, 288u, typeof(IntVec), true, (ushort)26656)]
+        [EbxFieldMetaAttribute(68, 288u, typeof(IntVec), true, 26656)]
         [FieldIndexAttribute(28)]
         public System.Collections.Generic.List<IntVec> PoseFeatureComponentScaleMultipliers {
             get {
@@ -506,7 +506,7 @@ namespace Sdk.Ebx {
         /// at offsets 296 and 336 respectively.
         /// </summary>
         [HashAttribute(266246906)]
-        [EbxFieldMetaAttribute((ushort)49, 296u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 296u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(29)]
         public PointerRef PTMImplIdxMap_OldAnt {
             get {
@@ -521,7 +521,7 @@ namespace Sdk.Ebx {
         /// Byte lists use element code 16579, which sets them apart from the int lists.
         /// </summary>
         [HashAttribute(-2052662084)]
-        [EbxFieldMetaAttribute((ushort)68, 304u, null, true, (ushort)16579)]
+        [EbxFieldMetaAttribute(68, 304u, null, true, 16579)]
         [FieldIndexAttribute(30)]
         public System.Collections.Generic.List<byte> PTMImplIdxHash {
             get {
@@ -533,7 +533,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(659542316)]
-        [EbxFieldMetaAttribute((ushort)68, 312u, typeof(global::Sdk.Ebx.PTMKDImpl), true, (ushort)32)]
+        [EbxFieldMetaAttribute(68, 312u, typeof(global::Sdk.Ebx.PTMKDImpl), true, 32)]
         [FieldIndexAttribute(31)]
         public System.Collections.Generic.List<PTMKDImpl> PTMKDImpls {
             get {
@@ -545,7 +545,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1414843131)]
-        [EbxFieldMetaAttribute((ushort)68, 320u, typeof(PTMAABBImpl), true, (ushort)32)]
+        [EbxFieldMetaAttribute(68, 320u, typeof(PTMAABBImpl), true, 32)]
         [FieldIndexAttribute(32)]
         public System.Collections.Generic.List<PTMAABBImpl> PTMAABBImpls {
             get {
@@ -557,7 +557,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1222248581)]
-        [EbxFieldMetaAttribute((ushort)68, 328u, typeof(global::Sdk.Ebx.PCAGridImpl), true, (ushort)32)]
+        [EbxFieldMetaAttribute(68, 328u, typeof(global::Sdk.Ebx.PCAGridImpl), true, 32)]
         [FieldIndexAttribute(33)]
         public System.Collections.Generic.List<PCAGridImpl> PCAGridImpls {
             get {
@@ -569,7 +569,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1107614660)]
-        [EbxFieldMetaAttribute((ushort)49, 336u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 336u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(34)]
         public PointerRef EventTypeMap_OldAnt {
             get {
@@ -581,7 +581,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1329611764)]
-        [EbxFieldMetaAttribute((ushort)68, 344u, null, true, (ushort)16579)]
+        [EbxFieldMetaAttribute(68, 344u, null, true, 16579)]
         [FieldIndexAttribute(35)]
         public System.Collections.Generic.List<byte> EventTypeMap {
             get {
@@ -597,7 +597,7 @@ namespace Sdk.Ebx {
         /// PriorityCostThreshold takes 356 to 359, and so on up to 420.
         /// </summary>
         [HashAttribute(680241811)]
-        [EbxFieldMetaAttribute((ushort)16517, 352u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 352u, null, false, 0)]
         [FieldIndexAttribute(36)]
         public PTMUnits Unit {
             get {
@@ -612,7 +612,7 @@ namespace Sdk.Ebx {
         /// Float fields use code 16691, and each one takes 4 bytes.
         /// </summary>
         [HashAttribute(-308819600)]
-        [EbxFieldMetaAttribute((ushort)16691, 356u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 356u, null, false, 0)]
         [FieldIndexAttribute(37)]
         public float PriorityCostThreshold {
             get {
@@ -627,7 +627,7 @@ namespace Sdk.Ebx {
         /// Int fields use code 16627, and each one takes 4 bytes.
         /// </summary>
         [HashAttribute(-1040452746)]
-        [EbxFieldMetaAttribute((ushort)16627, 360u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 360u, null, false, 0)]
         [FieldIndexAttribute(38)]
         public int FutureTimeHorizon {
             get {
@@ -639,7 +639,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-318559195)]
-        [EbxFieldMetaAttribute((ushort)16627, 364u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 364u, null, false, 0)]
         [FieldIndexAttribute(39)]
         public int PastTimeHorizon {
             get {
@@ -655,7 +655,7 @@ namespace Sdk.Ebx {
         /// check them against each other or limit their range.
         /// </summary>
         [HashAttribute(815340675)]
-        [EbxFieldMetaAttribute((ushort)16691, 368u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 368u, null, false, 0)]
         [FieldIndexAttribute(40)]
         public float ClipTrimEndTicks {
             get {
@@ -667,7 +667,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1078435437)]
-        [EbxFieldMetaAttribute((ushort)16691, 372u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 372u, null, false, 0)]
         [FieldIndexAttribute(41)]
         public float ClipTrimEndPercent {
             get {
@@ -683,7 +683,7 @@ namespace Sdk.Ebx {
         /// level.
         /// </summary>
         [HashAttribute(-1344965605)]
-        [EbxFieldMetaAttribute((ushort)16627, 376u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 376u, null, false, 0)]
         [FieldIndexAttribute(42)]
         public int MaxRandomCandidates {
             get {
@@ -695,7 +695,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1627125164)]
-        [EbxFieldMetaAttribute((ushort)16517, 380u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 380u, null, false, 0)]
         [FieldIndexAttribute(43)]
         public PTMClipFilterMode ClipFilterMode {
             get {
@@ -707,7 +707,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1037609298)]
-        [EbxFieldMetaAttribute((ushort)16627, 384u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 384u, null, false, 0)]
         [FieldIndexAttribute(44)]
         public int NumRefineSubdivs {
             get {
@@ -719,7 +719,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-712698836)]
-        [EbxFieldMetaAttribute((ushort)16627, 388u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 388u, null, false, 0)]
         [FieldIndexAttribute(45)]
         public int NumNNeighbours {
             get {
@@ -731,7 +731,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1544714100)]
-        [EbxFieldMetaAttribute((ushort)16627, 392u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 392u, null, false, 0)]
         [FieldIndexAttribute(46)]
         public int PCAGridBucketSize {
             get {
@@ -743,7 +743,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-512823548)]
-        [EbxFieldMetaAttribute((ushort)16627, 396u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 396u, null, false, 0)]
         [FieldIndexAttribute(47)]
         public int NumComponents {
             get {
@@ -755,7 +755,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(43571592)]
-        [EbxFieldMetaAttribute((ushort)16691, 400u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 400u, null, false, 0)]
         [FieldIndexAttribute(48)]
         public float EarlyOutCostThreshold {
             get {
@@ -767,7 +767,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-600921525)]
-        [EbxFieldMetaAttribute((ushort)16691, 404u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 404u, null, false, 0)]
         [FieldIndexAttribute(49)]
         public float FootVelocityThreshold {
             get {
@@ -779,7 +779,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1877987131)]
-        [EbxFieldMetaAttribute((ushort)16627, 408u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 408u, null, false, 0)]
         [FieldIndexAttribute(50)]
         public int StepSize {
             get {
@@ -791,7 +791,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-281636076)]
-        [EbxFieldMetaAttribute((ushort)16517, 412u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 412u, null, false, 0)]
         [FieldIndexAttribute(51)]
         public MotionType MotionType {
             get {
@@ -806,7 +806,7 @@ namespace Sdk.Ebx {
         /// The uint counts use code 16643, which keeps them apart from the signed int fields.
         /// </summary>
         [HashAttribute(-331200282)]
-        [EbxFieldMetaAttribute((ushort)16643, 416u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 416u, null, false, 0)]
         [FieldIndexAttribute(52)]
         public uint PoseFeatureComponentMirrorMultipliersNumFloats {
             get {
@@ -818,7 +818,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1997643291)]
-        [EbxFieldMetaAttribute((ushort)16643, 420u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 420u, null, false, 0)]
         [FieldIndexAttribute(53)]
         public uint PoseFeatureComponentScaleMultipliersNumFloats {
             get {
@@ -834,7 +834,7 @@ namespace Sdk.Ebx {
         /// padding between them.
         /// </summary>
         [HashAttribute(-1488481260)]
-        [EbxFieldMetaAttribute((ushort)16547, 424u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 424u, null, false, 0)]
         [FieldIndexAttribute(54)]
         public bool UseCompressedFeatures {
             get {
@@ -846,7 +846,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(910151862)]
-        [EbxFieldMetaAttribute((ushort)16547, 425u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 425u, null, false, 0)]
         [FieldIndexAttribute(55)]
         public bool ExcludeNextNaturalFrames {
             get {
@@ -858,7 +858,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-283703438)]
-        [EbxFieldMetaAttribute((ushort)16547, 426u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 426u, null, false, 0)]
         [FieldIndexAttribute(56)]
         public bool InterruptAnimationOnEnter {
             get {
@@ -870,7 +870,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1074188523)]
-        [EbxFieldMetaAttribute((ushort)16547, 427u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 427u, null, false, 0)]
         [FieldIndexAttribute(57)]
         public bool InterruptAnimationOnExit {
             get {
@@ -882,7 +882,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-490808487)]
-        [EbxFieldMetaAttribute((ushort)16547, 428u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 428u, null, false, 0)]
         [FieldIndexAttribute(58)]
         public bool InterruptAnimationOnLinkedCDBInvalid {
             get {
@@ -894,7 +894,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-399840788)]
-        [EbxFieldMetaAttribute((ushort)16547, 429u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 429u, null, false, 0)]
         [FieldIndexAttribute(59)]
         public bool FilterMotionInfoTagsByMotionTypesEnum {
             get {
@@ -906,7 +906,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-285328701)]
-        [EbxFieldMetaAttribute((ushort)16547, 430u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 430u, null, false, 0)]
         [FieldIndexAttribute(60)]
         public bool UseKNN {
             get {
@@ -918,7 +918,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1426895144)]
-        [EbxFieldMetaAttribute((ushort)16547, 431u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 431u, null, false, 0)]
         [FieldIndexAttribute(61)]
         public bool UseAABB {
             get {
@@ -930,7 +930,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(894632159)]
-        [EbxFieldMetaAttribute((ushort)16547, 432u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 432u, null, false, 0)]
         [FieldIndexAttribute(62)]
         public bool SortKNNResults {
             get {
@@ -942,7 +942,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1631776398)]
-        [EbxFieldMetaAttribute((ushort)16547, 433u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 433u, null, false, 0)]
         [FieldIndexAttribute(63)]
         public bool PCAGridIterateForward {
             get {
@@ -954,7 +954,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(246043997)]
-        [EbxFieldMetaAttribute((ushort)16547, 434u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 434u, null, false, 0)]
         [FieldIndexAttribute(64)]
         public bool EnableLegacyLocoFilters {
             get {
@@ -966,7 +966,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(118100135)]
-        [EbxFieldMetaAttribute((ushort)16547, 435u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 435u, null, false, 0)]
         [FieldIndexAttribute(65)]
         public bool ReconstructWithMetaData {
             get {
@@ -978,7 +978,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(415064786)]
-        [EbxFieldMetaAttribute((ushort)16547, 436u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 436u, null, false, 0)]
         [FieldIndexAttribute(66)]
         public bool PhaseQuotientMethod {
             get {
@@ -990,7 +990,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1397091678)]
-        [EbxFieldMetaAttribute((ushort)16547, 437u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 437u, null, false, 0)]
         [FieldIndexAttribute(67)]
         public bool DisableSecondSearch {
             get {
@@ -1002,7 +1002,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(465309576)]
-        [EbxFieldMetaAttribute((ushort)16547, 438u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 438u, null, false, 0)]
         [FieldIndexAttribute(68)]
         public bool HasIdles {
             get {
@@ -1014,7 +1014,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-964637850)]
-        [EbxFieldMetaAttribute((ushort)16547, 439u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 439u, null, false, 0)]
         [FieldIndexAttribute(69)]
         public bool HasStarts {
             get {
@@ -1026,7 +1026,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1664894434)]
-        [EbxFieldMetaAttribute((ushort)16547, 440u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 440u, null, false, 0)]
         [FieldIndexAttribute(70)]
         public bool HasStops {
             get {
@@ -1041,7 +1041,7 @@ namespace Sdk.Ebx {
         /// HasCycles at offset 441 is the last byte used by this class's fields.
         /// </summary>
         [HashAttribute(1886880372)]
-        [EbxFieldMetaAttribute((ushort)16547, 441u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 441u, null, false, 0)]
         [FieldIndexAttribute(71)]
         public bool HasCycles {
             get {

@@ -6,14 +6,14 @@ namespace Sdk.Ebx
 	/// Field offsets run from 0x30 to 0x60, past those used by the base asset; each offset must
 	/// match the binary layout, so moving or resizing a field shifts every later one.
 	/// </summary>
-	[EbxClassMeta((ushort)48, 8, (ushort)56, "AnimationMotionSynthesis")]
+	[EbxClassMeta(48, 8, 56, "AnimationMotionSynthesis")]
 	[Guid("35e57469-0f84-b0bc-1418-e9ff402643ed")]
 	[TypeInfoGuid("b0bc0f84-1814-ffe9-4026-43edd54e0f73")]
 	[Hash(-1692654267)]
 	public class PTMGeneratePathSceneOp : SceneOpAsset
 	{
 		[Hash(1801454726)]
-		[EbxFieldMeta((ushort)49, (int)0x30, typeof(AntAsset), false, 0x0)]
+		[EbxFieldMeta(49, 0x30, typeof(AntAsset), false, 0x0)]
 		[FieldIndex(2)]
 		public PointerRef Enable
 		{
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
 		/// both by hash, not by the owning class.
 		/// </summary>
 		[Hash(-932125323)]
-		[EbxFieldMeta((ushort)49, (int)0x38, typeof(AntAsset), false, 0x0)]
+		[EbxFieldMeta(49, 0x38, typeof(AntAsset), false, 0x0)]
 		[FieldIndex(3)]
 		public PointerRef GeneratePathAsset
 		{
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
 		}
 		protected PointerRef _GeneratePathAsset;
 		[Hash(1108114377)]
-		[EbxFieldMeta((ushort)49, (int)0x40, typeof(AntAsset), false, 0x0)]
+		[EbxFieldMeta(49, 0x40, typeof(AntAsset), false, 0x0)]
 		[FieldIndex(4)]
 		public PointerRef PathPostUpdatePosition
 		{
@@ -62,7 +62,7 @@ namespace Sdk.Ebx
 		}
 		protected PointerRef _PathPostUpdatePosition;
 		[Hash(890299918)]
-		[EbxFieldMeta((ushort)49, (int)0x48, typeof(AntAsset), false, 0x0)]
+		[EbxFieldMeta(49, 0x48, typeof(AntAsset), false, 0x0)]
 		[FieldIndex(5)]
 		public PointerRef PathPostUpdateVelocity
 		{
@@ -77,7 +77,7 @@ namespace Sdk.Ebx
 		}
 		protected PointerRef _PathPostUpdateVelocity;
 		[Hash(-1109961628)]
-		[EbxFieldMeta((ushort)49, (int)0x50, typeof(AntAsset), false, 0x0)]
+		[EbxFieldMeta(49, 0x50, typeof(AntAsset), false, 0x0)]
 		[FieldIndex(6)]
 		public PointerRef PathPostUpdateFacing
 		{
@@ -96,7 +96,7 @@ namespace Sdk.Ebx
 		/// as a value.
 		/// </summary>
 		[Hash(680241811)]
-		[EbxFieldMeta((ushort)16517, (int)0x58, null, false, 0x0)]
+		[EbxFieldMeta(16517, 0x58, null, false, 0x0)]
 		[FieldIndex(7)]
 		public PTMUnits Unit
 		{
@@ -115,7 +115,7 @@ namespace Sdk.Ebx
 		/// trip.
 		/// </summary>
 		[Hash(1074948639)]
-		[EbxFieldMeta((ushort)16691, (int)0x5c, null, false, 0x0)]
+		[EbxFieldMeta(16691, 0x5c, null, false, 0x0)]
 		[FieldIndex(8)]
 		public float PastTimeHorizonTicks
 		{
@@ -133,7 +133,7 @@ namespace Sdk.Ebx
 		/// A bool at 0x60 after the float at 0x5c keeps the four-byte step of the preceding fields.
 		/// </summary>
 		[Hash(-918657476)]
-		[EbxFieldMeta((ushort)16547, (int)0x60, null, false, 0x0)]
+		[EbxFieldMeta(16547, 0x60, null, false, 0x0)]
 		[FieldIndex(9)]
 		public bool GeneratePathsPerGroup
 		{

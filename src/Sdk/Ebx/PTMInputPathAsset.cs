@@ -6,14 +6,14 @@ namespace Sdk.Ebx
 	/// Pointer fields sit every eight bytes from 0x28 to 0x50, then the floats every four bytes
 	/// from 0x58; inserting a field means renumbering the offsets and FieldIndex values after it.
 	/// </summary>
-	[EbxClassMeta((ushort)48, 8, (ushort)64, "AnimationMotionSynthesis")]
+	[EbxClassMeta(48, 8, 64, "AnimationMotionSynthesis")]
 	[Guid("2d9976d4-4aea-a8df-adb9-e1ffab600025")]
 	[TypeInfoGuid("a8df4aea-b9ad-ffe1-ab60-0025b9339f5b")]
 	[Hash(-784991574)]
 	public class PTMInputPathAsset : AntAsset
 	{
 		[Hash(-932125323)]
-		[EbxFieldMeta((ushort)49, (int)0x28, typeof(AntAsset), false, 0x0)]
+		[EbxFieldMeta(49, 0x28, typeof(AntAsset), false, 0x0)]
 		[FieldIndex(1)]
 		public PointerRef GeneratePathAsset
 		{
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
 		}
 		protected PointerRef _GeneratePathAsset;
 		[Hash(-2055175823)]
-		[EbxFieldMeta((ushort)49, (int)0x30, typeof(AntAsset), false, 0x0)]
+		[EbxFieldMeta(49, 0x30, typeof(AntAsset), false, 0x0)]
 		[FieldIndex(2)]
 		public PointerRef PathDesiredMoveAngle
 		{
@@ -43,7 +43,7 @@ namespace Sdk.Ebx
 		}
 		protected PointerRef _PathDesiredMoveAngle;
 		[Hash(1334223743)]
-		[EbxFieldMeta((ushort)49, (int)0x38, typeof(AntAsset), false, 0x0)]
+		[EbxFieldMeta(49, 0x38, typeof(AntAsset), false, 0x0)]
 		[FieldIndex(3)]
 		public PointerRef PathDesiredFaceAngle
 		{
@@ -58,7 +58,7 @@ namespace Sdk.Ebx
 		}
 		protected PointerRef _PathDesiredFaceAngle;
 		[Hash(1769842615)]
-		[EbxFieldMeta((ushort)49, (int)0x40, typeof(AntAsset), false, 0x0)]
+		[EbxFieldMeta(49, 0x40, typeof(AntAsset), false, 0x0)]
 		[FieldIndex(4)]
 		public PointerRef PathDesiredSpeed
 		{
@@ -73,7 +73,7 @@ namespace Sdk.Ebx
 		}
 		protected PointerRef _PathDesiredSpeed;
 		[Hash(-441935250)]
-		[EbxFieldMeta((ushort)49, (int)0x48, typeof(AntAsset), false, 0x0)]
+		[EbxFieldMeta(49, 0x48, typeof(AntAsset), false, 0x0)]
 		[FieldIndex(5)]
 		public PointerRef AngleOfInterestDrivenByFacingOverride
 		{
@@ -92,7 +92,7 @@ namespace Sdk.Ebx
 		/// only accept a joint template here.
 		/// </summary>
 		[Hash(-57580124)]
-		[EbxFieldMeta((ushort)49, (int)0x50, typeof(JointMapTemplateIDAsset), false, 0x0)]
+		[EbxFieldMeta(49, 0x50, typeof(JointMapTemplateIDAsset), false, 0x0)]
 		[FieldIndex(6)]
 		public PointerRef AngleOfInterestJoint
 		{
@@ -111,7 +111,7 @@ namespace Sdk.Ebx
 		/// nothing in this class chooses between them.
 		/// </summary>
 		[Hash(860048311)]
-		[EbxFieldMeta((ushort)16691, (int)0x58, null, false, 0x0)]
+		[EbxFieldMeta(16691, 0x58, null, false, 0x0)]
 		[FieldIndex(7)]
 		public float PathDesiredMoveAngleConstant
 		{
@@ -126,7 +126,7 @@ namespace Sdk.Ebx
 		}
 		protected float _PathDesiredMoveAngleConstant;
 		[Hash(1303855085)]
-		[EbxFieldMeta((ushort)16691, (int)0x5c, null, false, 0x0)]
+		[EbxFieldMeta(16691, 0x5c, null, false, 0x0)]
 		[FieldIndex(8)]
 		public float PathDesiredFaceAngleConstant
 		{
@@ -141,7 +141,7 @@ namespace Sdk.Ebx
 		}
 		protected float _PathDesiredFaceAngleConstant;
 		[Hash(-629016020)]
-		[EbxFieldMeta((ushort)16691, (int)0x60, null, false, 0x0)]
+		[EbxFieldMeta(16691, 0x60, null, false, 0x0)]
 		[FieldIndex(9)]
 		public float PathDesiredSpeedConstant
 		{
@@ -156,7 +156,7 @@ namespace Sdk.Ebx
 		}
 		protected float _PathDesiredSpeedConstant;
 		[Hash(-1691513220)]
-		[EbxFieldMeta((ushort)16691, (int)0x64, null, false, 0x0)]
+		[EbxFieldMeta(16691, 0x64, null, false, 0x0)]
 		[FieldIndex(10)]
 		public float PathFaceRotationSpeed
 		{
@@ -171,7 +171,7 @@ namespace Sdk.Ebx
 		}
 		protected float _PathFaceRotationSpeed;
 		[Hash(-919870808)]
-		[EbxFieldMeta((ushort)16691, (int)0x68, null, false, 0x0)]
+		[EbxFieldMeta(16691, 0x68, null, false, 0x0)]
 		[FieldIndex(11)]
 		public float PathResponsiveness
 		{
@@ -190,7 +190,7 @@ namespace Sdk.Ebx
 		/// it, so the pair must be edited together by name.
 		/// </summary>
 		[Hash(854271849)]
-		[EbxFieldMeta((ushort)16547, (int)0x6c, null, false, 0x0)]
+		[EbxFieldMeta(16547, 0x6c, null, false, 0x0)]
 		[FieldIndex(12)]
 		public bool AngleOfInterestDrivenByFacing
 		{

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
 	/// Four override pointers come first at eight-byte steps, then four bools packed one byte apart
 	/// from 0x50 to 0x53; the bools have no padding, so their offsets must stay consecutive.
 	/// </summary>
-	[EbxClassMeta((ushort)48, 8, (ushort)40, "AnimationMotionSynthesis")]
+	[EbxClassMeta(48, 8, 40, "AnimationMotionSynthesis")]
 	[Guid("b45f8ad1-df2c-ed2a-bada-f5e613dd0b0d")]
 	[TypeInfoGuid("ed2adf2c-daba-e6f5-13dd-0b0dd055d6ee")]
 	[Hash(1867576424)]
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
 		/// and schema filters fail.
 		/// </summary>
 		[Hash(-628102483)]
-		[EbxFieldMeta((ushort)49, (int)0x28, typeof(AntAsset), false, 0x0)]
+		[EbxFieldMeta(49, 0x28, typeof(AntAsset), false, 0x0)]
 		[FieldIndex(1)]
 		public PointerRef InterruptAnimationTrigger
 		{
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
 		}
 		protected PointerRef _InterruptAnimationTrigger;
 		[Hash(2109084045)]
-		[EbxFieldMeta((ushort)49, (int)0x30, typeof(AntAsset), false, 0x0)]
+		[EbxFieldMeta(49, 0x30, typeof(AntAsset), false, 0x0)]
 		[FieldIndex(2)]
 		public PointerRef InterruptAnimationOnDatabaseChangeOverride
 		{
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
 		}
 		protected PointerRef _InterruptAnimationOnDatabaseChangeOverride;
 		[Hash(-725734516)]
-		[EbxFieldMeta((ushort)49, (int)0x38, typeof(AntAsset), false, 0x0)]
+		[EbxFieldMeta(49, 0x38, typeof(AntAsset), false, 0x0)]
 		[FieldIndex(3)]
 		public PointerRef InterruptAnimationOnFilterChangeOverride
 		{
@@ -62,7 +62,7 @@ namespace Sdk.Ebx
 		}
 		protected PointerRef _InterruptAnimationOnFilterChangeOverride;
 		[Hash(342734312)]
-		[EbxFieldMeta((ushort)49, (int)0x40, typeof(AntAsset), false, 0x0)]
+		[EbxFieldMeta(49, 0x40, typeof(AntAsset), false, 0x0)]
 		[FieldIndex(4)]
 		public PointerRef InterruptAnimationOnMirrorChangeOverride
 		{
@@ -77,7 +77,7 @@ namespace Sdk.Ebx
 		}
 		protected PointerRef _InterruptAnimationOnMirrorChangeOverride;
 		[Hash(1261927025)]
-		[EbxFieldMeta((ushort)49, (int)0x48, typeof(AntAsset), false, 0x0)]
+		[EbxFieldMeta(49, 0x48, typeof(AntAsset), false, 0x0)]
 		[FieldIndex(5)]
 		public PointerRef InterruptAnimationOnSchemaFiltersFailOverride
 		{
@@ -96,7 +96,7 @@ namespace Sdk.Ebx
 		/// overlap the next.
 		/// </summary>
 		[Hash(-206899000)]
-		[EbxFieldMeta((ushort)16547, (int)0x50, null, false, 0x0)]
+		[EbxFieldMeta(16547, 0x50, null, false, 0x0)]
 		[FieldIndex(6)]
 		public bool InterruptAnimationOnDatabaseChange
 		{
@@ -111,7 +111,7 @@ namespace Sdk.Ebx
 		}
 		protected bool _InterruptAnimationOnDatabaseChange;
 		[Hash(-1733735136)]
-		[EbxFieldMeta((ushort)16547, (int)0x51, null, false, 0x0)]
+		[EbxFieldMeta(16547, 0x51, null, false, 0x0)]
 		[FieldIndex(7)]
 		public bool InterruptAnimationOnFilterChange
 		{
@@ -126,7 +126,7 @@ namespace Sdk.Ebx
 		}
 		protected bool _InterruptAnimationOnFilterChange;
 		[Hash(-852062792)]
-		[EbxFieldMeta((ushort)16547, (int)0x52, null, false, 0x0)]
+		[EbxFieldMeta(16547, 0x52, null, false, 0x0)]
 		[FieldIndex(8)]
 		public bool InterruptAnimationOnMirrorChange
 		{
@@ -141,7 +141,7 @@ namespace Sdk.Ebx
 		}
 		protected bool _InterruptAnimationOnMirrorChange;
 		[Hash(-1143630607)]
-		[EbxFieldMeta((ushort)16547, (int)0x53, null, false, 0x0)]
+		[EbxFieldMeta(16547, 0x53, null, false, 0x0)]
 		[FieldIndex(9)]
 		public bool InterruptAnimationOnSchemaFiltersFail
 		{

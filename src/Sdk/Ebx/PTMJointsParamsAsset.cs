@@ -7,14 +7,14 @@ namespace Sdk.Ebx
 	/// The limb list sits between the single joint pointers, so the offset order does not group
 	/// fields by kind.
 	/// </summary>
-	[EbxClassMeta((ushort)48, 8, (ushort)48, "AnimationMotionSynthesis")]
+	[EbxClassMeta(48, 8, 48, "AnimationMotionSynthesis")]
 	[Guid("71a2dcb1-6081-0b51-a7dd-54c130324e5c")]
 	[TypeInfoGuid("0b516081-dda7-c154-3032-4e5c96d9fbd0")]
 	[Hash(-1582131449)]
 	public class PTMJointsParamsAsset : AntAsset
 	{
 		[Hash(2015990334)]
-		[EbxFieldMeta((ushort)49, (int)0x28, typeof(JointMapTemplateIDAsset), false, 0x0)]
+		[EbxFieldMeta(49, 0x28, typeof(JointMapTemplateIDAsset), false, 0x0)]
 		[FieldIndex(1)]
 		public PointerRef HipsJoint
 		{
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
 		/// MovableLimbFootWarpAsset.
 		/// </summary>
 		[Hash(1714670533)]
-		[EbxFieldMeta((ushort)68, (int)0x30, typeof(MovableLimbFootWarpAsset), true, (ushort)0x30)]
+		[EbxFieldMeta(68, 0x30, typeof(MovableLimbFootWarpAsset), true, 0x30)]
 		[FieldIndex(2)]
 		public List<PointerRef> Limbs
 		{
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected List<PointerRef> _Limbs = new List<PointerRef>();
 		[Hash(2021127761)]
-		[EbxFieldMeta((ushort)49, (int)0x38, typeof(JointMapTemplateIDAsset), false, 0x0)]
+		[EbxFieldMeta(49, 0x38, typeof(JointMapTemplateIDAsset), false, 0x0)]
 		[FieldIndex(3)]
 		public PointerRef MoveAngleSpineJoint
 		{
@@ -66,7 +66,7 @@ namespace Sdk.Ebx
 		}
 		protected PointerRef _MoveAngleSpineJoint;
 		[Hash(-167550935)]
-		[EbxFieldMeta((ushort)49, (int)0x40, typeof(JointMapTemplateIDAsset), false, 0x0)]
+		[EbxFieldMeta(49, 0x40, typeof(JointMapTemplateIDAsset), false, 0x0)]
 		[FieldIndex(4)]
 		public PointerRef LeanSpineJoint
 		{
@@ -81,7 +81,7 @@ namespace Sdk.Ebx
 		}
 		protected PointerRef _LeanSpineJoint;
 		[Hash(1502896411)]
-		[EbxFieldMeta((ushort)49, (int)0x48, typeof(JointMapTemplateIDAsset), false, 0x0)]
+		[EbxFieldMeta(49, 0x48, typeof(JointMapTemplateIDAsset), false, 0x0)]
 		[FieldIndex(5)]
 		public PointerRef LeanPivotJoint
 		{
@@ -96,7 +96,7 @@ namespace Sdk.Ebx
 		}
 		protected PointerRef _LeanPivotJoint;
 		[Hash(-80320690)]
-		[EbxFieldMeta((ushort)49, (int)0x50, typeof(JointMapTemplateIDAsset), false, 0x0)]
+		[EbxFieldMeta(49, 0x50, typeof(JointMapTemplateIDAsset), false, 0x0)]
 		[FieldIndex(6)]
 		public PointerRef LeanGroundJoint
 		{
@@ -114,7 +114,7 @@ namespace Sdk.Ebx
 		/// The only value field, placed last at 0x58 after the pointers.
 		/// </summary>
 		[Hash(-1138453154)]
-		[EbxFieldMeta((ushort)16547, (int)0x58, null, false, 0x0)]
+		[EbxFieldMeta(16547, 0x58, null, false, 0x0)]
 		[FieldIndex(7)]
 		public bool AuxJointsUseToe
 		{

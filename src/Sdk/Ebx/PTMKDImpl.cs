@@ -7,14 +7,14 @@ namespace Sdk.Ebx
 	/// A plain class with no base, whose fields start at offset 0; Equals and GetHashCode make it
 	/// usable as a value.
 	/// </summary>
-	[EbxClassMeta((ushort)32, 8, (ushort)32, "AnimationMotionSynthesis")]
+	[EbxClassMeta(32, 8, 32, "AnimationMotionSynthesis")]
 	[Guid("eac511d9-1084-b000-0e51-407cb3904436")]
 	[TypeInfoGuid("b0001084-510e-7c40-b390-4436494912ea")]
 	[Hash(-1248441425)]
 	public class PTMKDImpl
 	{
 		[Hash(-1956402868)]
-		[EbxFieldMeta((ushort)32, (int)0x0, null, false, 0x0)]
+		[EbxFieldMeta(32, 0x0, null, false, 0x0)]
 		[FieldIndex(0)]
 		public PTMFilterBase Filter
 		{
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
 		}
 		protected PTMFilterBase _Filter = new PTMFilterBase();
 		[Hash(348940751)]
-		[EbxFieldMeta((ushort)68, (int)0x10, null, true, (ushort)0x4103)]
+		[EbxFieldMeta(68, 0x10, null, true, 0x4103)]
 		[FieldIndex(1)]
 		public List<uint> KDIndexToClipIndex
 		{
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
 		}
 		protected List<uint> _KDIndexToClipIndex = new List<uint>();
 		[Hash(1425416526)]
-		[EbxFieldMeta((ushort)68, (int)0x18, typeof(IntVec), true, (ushort)0x6820)]
+		[EbxFieldMeta(68, 0x18, typeof(IntVec), true, 0x6820)]
 		[FieldIndex(2)]
 		public List<IntVec> KDTreeData
 		{
@@ -59,7 +59,7 @@ namespace Sdk.Ebx
 		}
 		protected List<IntVec> _KDTreeData = new List<IntVec>();
 		[Hash(-245255096)]
-		[EbxFieldMeta((ushort)16643, (int)0x20, null, false, 0x0)]
+		[EbxFieldMeta(16643, 0x20, null, false, 0x0)]
 		[FieldIndex(3)]
 		public uint KDTreeDataNumBytes
 		{

@@ -6,14 +6,14 @@ namespace Sdk.Ebx
 	/// Bias at 0x38 takes FieldIndex 5, so indices 0 to 4 belong to the base tag and must not be
 	/// reused.
 	/// </summary>
-	[EbxClassMeta((ushort)48, 8, (ushort)40, "AnimationMotionSynthesis")]
+	[EbxClassMeta(48, 8, 40, "AnimationMotionSynthesis")]
 	[Guid("7d545bcd-0b29-b3e2-abf4-077da7cfc560")]
 	[TypeInfoGuid("b3e20b29-f4ab-7d07-a7cf-c5602c7dee98")]
 	[Hash(-1661925953)]
 	public class PTMKeepCurrentAnimBiasTag : TimelineTag
 	{
 		[Hash(649849517)]
-		[EbxFieldMeta((ushort)16691, (int)0x38, null, false, 0x0)]
+		[EbxFieldMeta(16691, 0x38, null, false, 0x0)]
 		[FieldIndex(5)]
 		public float Bias
 		{

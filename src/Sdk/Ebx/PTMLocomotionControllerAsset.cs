@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// class GUID, type-info GUID and hash, so changing any of them breaks lookups against existing
     /// files.
     /// </summary>
-    [EbxClassMetaAttribute((global::System.UInt16)0x0030, (global::System.Byte)0x08, (global::System.UInt16)0x00E0, "AnimationMotionSynthesis")]
+    [EbxClassMetaAttribute(0x0030, 0x08, 0x00E0, "AnimationMotionSynthesis")]
     [GuidAttribute("eed09170-40ee-5f43-58fb-bad456bf5c5c")]
     [TypeInfoGuidAttribute("5f4340ee-fb58-d4ba-56bf-5c5c172466e4")]
     [HashAttribute(1375097288)]
@@ -24,7 +24,7 @@ namespace Sdk.Ebx
         /// shifting every later offset and index to match.
         /// </summary>
         [HashAttribute(-220963008)]
-        [EbxFieldMetaAttribute((global::System.UInt16)0x0031, (global::System.UInt32)0x00000038, typeof(global::Sdk.Ebx.PTMMotionDatabaseParamsAsset), false, (global::System.UInt16)0x0000)]
+        [EbxFieldMetaAttribute(0x0031, 0x00000038, typeof(global::Sdk.Ebx.PTMMotionDatabaseParamsAsset), false, 0x0000)]
         [FieldIndexAttribute(2)]
         public PointerRef MotionDatabaseParams
         {
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
         protected PointerRef _RootMotionWeight;
 
         [HashAttribute(-1156422458)]
-        [EbxFieldMetaAttribute((global::System.UInt16)0x0031, (global::System.UInt32)0x00000040, typeof(global::Sdk.Ebx.AntAsset), false, (global::System.UInt16)0x0000)]
+        [EbxFieldMetaAttribute(0x0031, 0x00000040, typeof(global::Sdk.Ebx.AntAsset), false, 0x0000)]
         [FieldIndexAttribute(3)]
         public PointerRef RootMotionWeight
         {
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
         protected PointerRef _PathDistanceCorrectionOverride;
 
         [HashAttribute(-982074231)]
-        [EbxFieldMetaAttribute((global::System.UInt16)0x0031, (global::System.UInt32)0x00000048, typeof(global::Sdk.Ebx.AntAsset), false, (global::System.UInt16)0x0000)]
+        [EbxFieldMetaAttribute(0x0031, 0x00000048, typeof(global::Sdk.Ebx.AntAsset), false, 0x0000)]
         [FieldIndexAttribute(4)]
         public PointerRef PathDistanceCorrectionOverride
         {
@@ -63,7 +63,7 @@ namespace Sdk.Ebx
         protected PointerRef _ScalingParamsAsset;
 
         [HashAttribute(1313283914)]
-        [EbxFieldMetaAttribute((global::System.UInt16)0x0031, (global::System.UInt32)0x00000050, typeof(global::Sdk.Ebx.AntAsset), false, (global::System.UInt16)0x0000)]
+        [EbxFieldMetaAttribute(0x0031, 0x00000050, typeof(global::Sdk.Ebx.AntAsset), false, 0x0000)]
         [FieldIndexAttribute(5)]
         public PointerRef ScalingParamsAsset
         {
@@ -74,7 +74,7 @@ namespace Sdk.Ebx
         protected PointerRef _BlendParams;
 
         [HashAttribute(-303634448)]
-        [EbxFieldMetaAttribute((global::System.UInt16)0x0031, (global::System.UInt32)0x00000058, typeof(global::Sdk.Ebx.PTMBlendParamsAsset), false, (global::System.UInt16)0x0000)]
+        [EbxFieldMetaAttribute(0x0031, 0x00000058, typeof(global::Sdk.Ebx.PTMBlendParamsAsset), false, 0x0000)]
         [FieldIndexAttribute(6)]
         public PointerRef BlendParams
         {
@@ -89,7 +89,7 @@ namespace Sdk.Ebx
         protected PointerRef _TargetPoseWeightOverride;
 
         [HashAttribute(-1387423634)]
-        [EbxFieldMetaAttribute((global::System.UInt16)0x0031, (global::System.UInt32)0x00000060, typeof(global::Sdk.Ebx.AntAsset), false, (global::System.UInt16)0x0000)]
+        [EbxFieldMetaAttribute(0x0031, 0x00000060, typeof(global::Sdk.Ebx.AntAsset), false, 0x0000)]
         [FieldIndexAttribute(7)]
         public PointerRef TargetPoseWeightOverride
         {
@@ -104,7 +104,7 @@ namespace Sdk.Ebx
         protected PointerRef _TargetPoseControllerAsset;
 
         [HashAttribute(-2079456315)]
-        [EbxFieldMetaAttribute((global::System.UInt16)0x0031, (global::System.UInt32)0x00000068, typeof(global::Sdk.Ebx.ControllerAsset), false, (global::System.UInt16)0x0000)]
+        [EbxFieldMetaAttribute(0x0031, 0x00000068, typeof(global::Sdk.Ebx.ControllerAsset), false, 0x0000)]
         [FieldIndexAttribute(8)]
         public PointerRef TargetPoseControllerAsset
         {
@@ -115,7 +115,7 @@ namespace Sdk.Ebx
         protected PointerRef _DebugCategory;
 
         [HashAttribute(947036103)]
-        [EbxFieldMetaAttribute((global::System.UInt16)0x0031, (global::System.UInt32)0x00000070, typeof(global::Sdk.Ebx.DebugCategoryAsset), false, (global::System.UInt16)0x0000)]
+        [EbxFieldMetaAttribute(0x0031, 0x00000070, typeof(global::Sdk.Ebx.DebugCategoryAsset), false, 0x0000)]
         [FieldIndexAttribute(9)]
         public PointerRef DebugCategory
         {
@@ -126,7 +126,7 @@ namespace Sdk.Ebx
         protected PointerRef _DebugDrawDofSetList;
 
         [HashAttribute(-1971422318)]
-        [EbxFieldMetaAttribute((global::System.UInt16)0x0031, (global::System.UInt32)0x00000078, typeof(global::Sdk.Ebx.DofSetListAsset), false, (global::System.UInt16)0x0000)]
+        [EbxFieldMetaAttribute(0x0031, 0x00000078, typeof(global::Sdk.Ebx.DofSetListAsset), false, 0x0000)]
         [FieldIndexAttribute(10)]
         public PointerRef DebugDrawDofSetList
         {
@@ -137,7 +137,7 @@ namespace Sdk.Ebx
         protected PointerRef _OutputMotionModelDataOverride;
 
         [HashAttribute(-1763225169)]
-        [EbxFieldMetaAttribute((global::System.UInt16)0x0031, (global::System.UInt32)0x00000080, typeof(global::Sdk.Ebx.AntAsset), false, (global::System.UInt16)0x0000)]
+        [EbxFieldMetaAttribute(0x0031, 0x00000080, typeof(global::Sdk.Ebx.AntAsset), false, 0x0000)]
         [FieldIndexAttribute(11)]
         public PointerRef OutputMotionModelDataOverride
         {
@@ -152,7 +152,7 @@ namespace Sdk.Ebx
         protected PointerRef _FutureJointPos;
 
         [HashAttribute(-2089828902)]
-        [EbxFieldMetaAttribute((global::System.UInt16)0x0031, (global::System.UInt32)0x00000088, typeof(global::Sdk.Ebx.AntAsset), false, (global::System.UInt16)0x0000)]
+        [EbxFieldMetaAttribute(0x0031, 0x00000088, typeof(global::Sdk.Ebx.AntAsset), false, 0x0000)]
         [FieldIndexAttribute(12)]
         public PointerRef FutureJointPos
         {
@@ -163,7 +163,7 @@ namespace Sdk.Ebx
         protected PointerRef _FutureJoint;
 
         [HashAttribute(-2100780358)]
-        [EbxFieldMetaAttribute((global::System.UInt16)0x0031, (global::System.UInt32)0x00000090, typeof(global::Sdk.Ebx.JointMapTemplateIDAsset), false, (global::System.UInt16)0x0000)]
+        [EbxFieldMetaAttribute(0x0031, 0x00000090, typeof(global::Sdk.Ebx.JointMapTemplateIDAsset), false, 0x0000)]
         [FieldIndexAttribute(13)]
         public PointerRef FutureJoint
         {
@@ -174,7 +174,7 @@ namespace Sdk.Ebx
         protected PointerRef _MotionFilterParams;
 
         [HashAttribute(31639698)]
-        [EbxFieldMetaAttribute((global::System.UInt16)0x0031, (global::System.UInt32)0x00000098, typeof(global::Sdk.Ebx.PTMMotionFilterParamsAsset), false, (global::System.UInt16)0x0000)]
+        [EbxFieldMetaAttribute(0x0031, 0x00000098, typeof(global::Sdk.Ebx.PTMMotionFilterParamsAsset), false, 0x0000)]
         [FieldIndexAttribute(14)]
         public PointerRef MotionFilterParams
         {
@@ -185,7 +185,7 @@ namespace Sdk.Ebx
         protected PointerRef _InterruptParams;
 
         [HashAttribute(483791202)]
-        [EbxFieldMetaAttribute((global::System.UInt16)0x0031, (global::System.UInt32)0x000000A0, typeof(global::Sdk.Ebx.PTMInterruptParamsAsset), false, (global::System.UInt16)0x0000)]
+        [EbxFieldMetaAttribute(0x0031, 0x000000A0, typeof(global::Sdk.Ebx.PTMInterruptParamsAsset), false, 0x0000)]
         [FieldIndexAttribute(15)]
         public PointerRef InterruptParams
         {
@@ -196,7 +196,7 @@ namespace Sdk.Ebx
         protected PointerRef _PhaseFilterParams;
 
         [HashAttribute(-47962706)]
-        [EbxFieldMetaAttribute((global::System.UInt16)0x0031, (global::System.UInt32)0x000000A8, typeof(global::Sdk.Ebx.PTMPhaseFilterParamsAsset), false, (global::System.UInt16)0x0000)]
+        [EbxFieldMetaAttribute(0x0031, 0x000000A8, typeof(global::Sdk.Ebx.PTMPhaseFilterParamsAsset), false, 0x0000)]
         [FieldIndexAttribute(16)]
         public PointerRef PhaseFilterParams
         {
@@ -207,7 +207,7 @@ namespace Sdk.Ebx
         protected PointerRef _LocomotionFilterParams;
 
         [HashAttribute(1111977157)]
-        [EbxFieldMetaAttribute((global::System.UInt16)0x0031, (global::System.UInt32)0x000000B0, typeof(global::Sdk.Ebx.PTMLocomotionFilterParamsAsset), false, (global::System.UInt16)0x0000)]
+        [EbxFieldMetaAttribute(0x0031, 0x000000B0, typeof(global::Sdk.Ebx.PTMLocomotionFilterParamsAsset), false, 0x0000)]
         [FieldIndexAttribute(17)]
         public PointerRef LocomotionFilterParams
         {
@@ -222,7 +222,7 @@ namespace Sdk.Ebx
         protected PointerRef _FaceAngleAdjustRateOverride;
 
         [HashAttribute(1563315354)]
-        [EbxFieldMetaAttribute((global::System.UInt16)0x0031, (global::System.UInt32)0x000000B8, typeof(global::Sdk.Ebx.AntAsset), false, (global::System.UInt16)0x0000)]
+        [EbxFieldMetaAttribute(0x0031, 0x000000B8, typeof(global::Sdk.Ebx.AntAsset), false, 0x0000)]
         [FieldIndexAttribute(18)]
         public PointerRef FaceAngleAdjustRateOverride
         {
@@ -237,7 +237,7 @@ namespace Sdk.Ebx
         protected PointerRef _FaceAngleAdjustHorizonTicksOverride;
 
         [HashAttribute(-1649499605)]
-        [EbxFieldMetaAttribute((global::System.UInt16)0x0031, (global::System.UInt32)0x000000C0, typeof(global::Sdk.Ebx.AntAsset), false, (global::System.UInt16)0x0000)]
+        [EbxFieldMetaAttribute(0x0031, 0x000000C0, typeof(global::Sdk.Ebx.AntAsset), false, 0x0000)]
         [FieldIndexAttribute(19)]
         public PointerRef FaceAngleAdjustHorizonTicksOverride
         {
@@ -248,7 +248,7 @@ namespace Sdk.Ebx
         protected PointerRef _AdjustFacingToCorrectPosition;
 
         [HashAttribute(263469096)]
-        [EbxFieldMetaAttribute((global::System.UInt16)0x0031, (global::System.UInt32)0x000000C8, typeof(global::Sdk.Ebx.AntAsset), false, (global::System.UInt16)0x0000)]
+        [EbxFieldMetaAttribute(0x0031, 0x000000C8, typeof(global::Sdk.Ebx.AntAsset), false, 0x0000)]
         [FieldIndexAttribute(20)]
         public PointerRef AdjustFacingToCorrectPosition
         {
@@ -263,7 +263,7 @@ namespace Sdk.Ebx
         protected PointerRef _RootMotionWeightQOverride;
 
         [HashAttribute(-1998003743)]
-        [EbxFieldMetaAttribute((global::System.UInt16)0x0031, (global::System.UInt32)0x000000D0, typeof(global::Sdk.Ebx.AntAsset), false, (global::System.UInt16)0x0000)]
+        [EbxFieldMetaAttribute(0x0031, 0x000000D0, typeof(global::Sdk.Ebx.AntAsset), false, 0x0000)]
         [FieldIndexAttribute(21)]
         public PointerRef RootMotionWeightQOverride
         {
@@ -274,7 +274,7 @@ namespace Sdk.Ebx
         protected PointerRef _ClipMotionWarpParams;
 
         [HashAttribute(-535287402)]
-        [EbxFieldMetaAttribute((global::System.UInt16)0x0031, (global::System.UInt32)0x000000D8, typeof(global::Sdk.Ebx.PTMClipMotionWarpParamsAsset), false, (global::System.UInt16)0x0000)]
+        [EbxFieldMetaAttribute(0x0031, 0x000000D8, typeof(global::Sdk.Ebx.PTMClipMotionWarpParamsAsset), false, 0x0000)]
         [FieldIndexAttribute(22)]
         public PointerRef ClipMotionWarpParams
         {
@@ -285,7 +285,7 @@ namespace Sdk.Ebx
         protected PointerRef _TimeScalingParams;
 
         [HashAttribute(1779301978)]
-        [EbxFieldMetaAttribute((global::System.UInt16)0x0031, (global::System.UInt32)0x000000E0, typeof(global::Sdk.Ebx.PTMTimeScalingParamsAsset), false, (global::System.UInt16)0x0000)]
+        [EbxFieldMetaAttribute(0x0031, 0x000000E0, typeof(global::Sdk.Ebx.PTMTimeScalingParamsAsset), false, 0x0000)]
         [FieldIndexAttribute(23)]
         public PointerRef TimeScalingParams
         {
@@ -300,7 +300,7 @@ namespace Sdk.Ebx
         protected PointerRef _EnableTimeScaling;
 
         [HashAttribute(-1836477009)]
-        [EbxFieldMetaAttribute((global::System.UInt16)0x0031, (global::System.UInt32)0x000000E8, typeof(global::Sdk.Ebx.AntAsset), false, (global::System.UInt16)0x0000)]
+        [EbxFieldMetaAttribute(0x0031, 0x000000E8, typeof(global::Sdk.Ebx.AntAsset), false, 0x0000)]
         [FieldIndexAttribute(24)]
         public PointerRef EnableTimeScaling
         {
@@ -311,7 +311,7 @@ namespace Sdk.Ebx
         protected PointerRef _FootWarpParams;
 
         [HashAttribute(701034553)]
-        [EbxFieldMetaAttribute((global::System.UInt16)0x0031, (global::System.UInt32)0x000000F0, typeof(global::Sdk.Ebx.PTMFootWarpParamsAsset), false, (global::System.UInt16)0x0000)]
+        [EbxFieldMetaAttribute(0x0031, 0x000000F0, typeof(global::Sdk.Ebx.PTMFootWarpParamsAsset), false, 0x0000)]
         [FieldIndexAttribute(25)]
         public PointerRef FootWarpParams
         {
@@ -322,7 +322,7 @@ namespace Sdk.Ebx
         protected PointerRef _JointsParams;
 
         [HashAttribute(88612976)]
-        [EbxFieldMetaAttribute((global::System.UInt16)0x0031, (global::System.UInt32)0x000000F8, typeof(global::Sdk.Ebx.PTMJointsParamsAsset), false, (global::System.UInt16)0x0000)]
+        [EbxFieldMetaAttribute(0x0031, 0x000000F8, typeof(global::Sdk.Ebx.PTMJointsParamsAsset), false, 0x0000)]
         [FieldIndexAttribute(26)]
         public PointerRef JointsParams
         {
@@ -333,7 +333,7 @@ namespace Sdk.Ebx
         protected PointerRef _MotionWarpParams;
 
         [HashAttribute(-1542708829)]
-        [EbxFieldMetaAttribute((global::System.UInt16)0x0031, (global::System.UInt32)0x00000100, typeof(global::Sdk.Ebx.PTMMotionWarpParamsAsset), false, (global::System.UInt16)0x0000)]
+        [EbxFieldMetaAttribute(0x0031, 0x00000100, typeof(global::Sdk.Ebx.PTMMotionWarpParamsAsset), false, 0x0000)]
         [FieldIndexAttribute(27)]
         public PointerRef MotionWarpParams
         {
@@ -344,7 +344,7 @@ namespace Sdk.Ebx
         protected PointerRef _PoseCorrectionParams;
 
         [HashAttribute(-1016471519)]
-        [EbxFieldMetaAttribute((global::System.UInt16)0x0031, (global::System.UInt32)0x00000108, typeof(global::Sdk.Ebx.PTMPoseCorrectionParamsAsset), false, (global::System.UInt16)0x0000)]
+        [EbxFieldMetaAttribute(0x0031, 0x00000108, typeof(global::Sdk.Ebx.PTMPoseCorrectionParamsAsset), false, 0x0000)]
         [FieldIndexAttribute(28)]
         public PointerRef PoseCorrectionParams
         {
@@ -355,7 +355,7 @@ namespace Sdk.Ebx
         protected PointerRef _EventParams;
 
         [HashAttribute(-1093322295)]
-        [EbxFieldMetaAttribute((global::System.UInt16)0x0031, (global::System.UInt32)0x00000110, typeof(global::Sdk.Ebx.PTMEventParamsAsset), false, (global::System.UInt16)0x0000)]
+        [EbxFieldMetaAttribute(0x0031, 0x00000110, typeof(global::Sdk.Ebx.PTMEventParamsAsset), false, 0x0000)]
         [FieldIndexAttribute(29)]
         public PointerRef EventParams
         {
@@ -366,7 +366,7 @@ namespace Sdk.Ebx
         protected PointerRef _OutputParams;
 
         [HashAttribute(-895674799)]
-        [EbxFieldMetaAttribute((global::System.UInt16)0x0031, (global::System.UInt32)0x00000118, typeof(global::Sdk.Ebx.PTMOutputParamsAsset), false, (global::System.UInt16)0x0000)]
+        [EbxFieldMetaAttribute(0x0031, 0x00000118, typeof(global::Sdk.Ebx.PTMOutputParamsAsset), false, 0x0000)]
         [FieldIndexAttribute(30)]
         public PointerRef OutputParams
         {
@@ -377,7 +377,7 @@ namespace Sdk.Ebx
         protected PointerRef _InputPathAsset;
 
         [HashAttribute(1852072947)]
-        [EbxFieldMetaAttribute((global::System.UInt16)0x0031, (global::System.UInt32)0x00000120, typeof(global::Sdk.Ebx.AntAsset), false, (global::System.UInt16)0x0000)]
+        [EbxFieldMetaAttribute(0x0031, 0x00000120, typeof(global::Sdk.Ebx.AntAsset), false, 0x0000)]
         [FieldIndexAttribute(31)]
         public PointerRef InputPathAsset
         {
@@ -392,7 +392,7 @@ namespace Sdk.Ebx
         protected PointerRef _TicksBeforeSearch;
 
         [HashAttribute(-1924600374)]
-        [EbxFieldMetaAttribute((global::System.UInt16)0x0031, (global::System.UInt32)0x00000128, typeof(global::Sdk.Ebx.AntAsset), false, (global::System.UInt16)0x0000)]
+        [EbxFieldMetaAttribute(0x0031, 0x00000128, typeof(global::Sdk.Ebx.AntAsset), false, 0x0000)]
         [FieldIndexAttribute(32)]
         public PointerRef TicksBeforeSearch
         {
@@ -403,7 +403,7 @@ namespace Sdk.Ebx
         protected PointerRef _RandomValue;
 
         [HashAttribute(666231249)]
-        [EbxFieldMetaAttribute((global::System.UInt16)0x0031, (global::System.UInt32)0x00000130, typeof(global::Sdk.Ebx.RandomValueAsset), false, (global::System.UInt16)0x0000)]
+        [EbxFieldMetaAttribute(0x0031, 0x00000130, typeof(global::Sdk.Ebx.RandomValueAsset), false, 0x0000)]
         [FieldIndexAttribute(33)]
         public PointerRef RandomValue
         {
@@ -418,7 +418,7 @@ namespace Sdk.Ebx
         protected PointerRef _HumanoidTemplate;
 
         [HashAttribute(-1639535844)]
-        [EbxFieldMetaAttribute((global::System.UInt16)0x0031, (global::System.UInt32)0x00000138, typeof(global::Sdk.Ebx.BaseJointMapTemplateAsset), false, (global::System.UInt16)0x0000)]
+        [EbxFieldMetaAttribute(0x0031, 0x00000138, typeof(global::Sdk.Ebx.BaseJointMapTemplateAsset), false, 0x0000)]
         [FieldIndexAttribute(34)]
         public PointerRef HumanoidTemplate
         {
@@ -437,7 +437,7 @@ namespace Sdk.Ebx
         /// type is null because a float points at no asset.
         /// </summary>
         [HashAttribute(820184362)]
-        [EbxFieldMetaAttribute((global::System.UInt16)0x4133, (global::System.UInt32)0x00000140, null, false, (global::System.UInt16)0x0000)]
+        [EbxFieldMetaAttribute(0x4133, 0x00000140, null, false, 0x0000)]
         [FieldIndexAttribute(35)]
         public global::System.Single RootMotionWeightConstant
         {
@@ -448,7 +448,7 @@ namespace Sdk.Ebx
         protected global::System.Single _ClampRootMotionAccel;
 
         [HashAttribute(2010020242)]
-        [EbxFieldMetaAttribute((global::System.UInt16)0x4133, (global::System.UInt32)0x00000144, null, false, (global::System.UInt16)0x0000)]
+        [EbxFieldMetaAttribute(0x4133, 0x00000144, null, false, 0x0000)]
         [FieldIndexAttribute(36)]
         public global::System.Single ClampRootMotionAccel
         {
@@ -463,7 +463,7 @@ namespace Sdk.Ebx
         protected global::System.Single _ClipTrajectoryBlendTicks;
 
         [HashAttribute(1666284921)]
-        [EbxFieldMetaAttribute((global::System.UInt16)0x4133, (global::System.UInt32)0x00000148, null, false, (global::System.UInt16)0x0000)]
+        [EbxFieldMetaAttribute(0x4133, 0x00000148, null, false, 0x0000)]
         [FieldIndexAttribute(37)]
         public global::System.Single ClipTrajectoryBlendTicks
         {
@@ -474,7 +474,7 @@ namespace Sdk.Ebx
         protected global::System.Single _ClipMoveDirectionBlendTicks;
 
         [HashAttribute(1543537121)]
-        [EbxFieldMetaAttribute((global::System.UInt16)0x4133, (global::System.UInt32)0x0000014C, null, false, (global::System.UInt16)0x0000)]
+        [EbxFieldMetaAttribute(0x4133, 0x0000014C, null, false, 0x0000)]
         [FieldIndexAttribute(38)]
         public global::System.Single ClipMoveDirectionBlendTicks
         {
@@ -485,7 +485,7 @@ namespace Sdk.Ebx
         protected global::System.Single _PathDistanceCorrection;
 
         [HashAttribute(327770685)]
-        [EbxFieldMetaAttribute((global::System.UInt16)0x4133, (global::System.UInt32)0x00000150, null, false, (global::System.UInt16)0x0000)]
+        [EbxFieldMetaAttribute(0x4133, 0x00000150, null, false, 0x0000)]
         [FieldIndexAttribute(39)]
         public global::System.Single PathDistanceCorrection
         {
@@ -500,7 +500,7 @@ namespace Sdk.Ebx
         protected global::System.Single _MaxPathDistance;
 
         [HashAttribute(-1188764870)]
-        [EbxFieldMetaAttribute((global::System.UInt16)0x4133, (global::System.UInt32)0x00000154, null, false, (global::System.UInt16)0x0000)]
+        [EbxFieldMetaAttribute(0x4133, 0x00000154, null, false, 0x0000)]
         [FieldIndexAttribute(40)]
         public global::System.Single MaxPathDistance
         {
@@ -511,7 +511,7 @@ namespace Sdk.Ebx
         protected global::System.Single _TargetPoseWeight;
 
         [HashAttribute(1446202952)]
-        [EbxFieldMetaAttribute((global::System.UInt16)0x4133, (global::System.UInt32)0x00000158, null, false, (global::System.UInt16)0x0000)]
+        [EbxFieldMetaAttribute(0x4133, 0x00000158, null, false, 0x0000)]
         [FieldIndexAttribute(41)]
         public global::System.Single TargetPoseWeight
         {
@@ -522,7 +522,7 @@ namespace Sdk.Ebx
         protected global::System.Single _TargetPoseControllerTicks;
 
         [HashAttribute(-906433198)]
-        [EbxFieldMetaAttribute((global::System.UInt16)0x4133, (global::System.UInt32)0x0000015C, null, false, (global::System.UInt16)0x0000)]
+        [EbxFieldMetaAttribute(0x4133, 0x0000015C, null, false, 0x0000)]
         [FieldIndexAttribute(42)]
         public global::System.Single TargetPoseControllerTicks
         {
@@ -537,7 +537,7 @@ namespace Sdk.Ebx
         protected global::System.Single _ResetHistoryOnTeleportThreshold;
 
         [HashAttribute(-499970783)]
-        [EbxFieldMetaAttribute((global::System.UInt16)0x4133, (global::System.UInt32)0x00000160, null, false, (global::System.UInt16)0x0000)]
+        [EbxFieldMetaAttribute(0x4133, 0x00000160, null, false, 0x0000)]
         [FieldIndexAttribute(43)]
         public global::System.Single ResetHistoryOnTeleportThreshold
         {
@@ -548,7 +548,7 @@ namespace Sdk.Ebx
         protected global::System.Single _DebugScale;
 
         [HashAttribute(-1212729576)]
-        [EbxFieldMetaAttribute((global::System.UInt16)0x4133, (global::System.UInt32)0x00000164, null, false, (global::System.UInt16)0x0000)]
+        [EbxFieldMetaAttribute(0x4133, 0x00000164, null, false, 0x0000)]
         [FieldIndexAttribute(44)]
         public global::System.Single DebugScale
         {
@@ -559,7 +559,7 @@ namespace Sdk.Ebx
         protected global::System.Single _FaceAngleAdjustRate;
 
         [HashAttribute(-2069375744)]
-        [EbxFieldMetaAttribute((global::System.UInt16)0x4133, (global::System.UInt32)0x00000168, null, false, (global::System.UInt16)0x0000)]
+        [EbxFieldMetaAttribute(0x4133, 0x00000168, null, false, 0x0000)]
         [FieldIndexAttribute(45)]
         public global::System.Single FaceAngleAdjustRate
         {
@@ -570,7 +570,7 @@ namespace Sdk.Ebx
         protected global::System.Single _FaceAngleAdjustHorizonTicks;
 
         [HashAttribute(-725529073)]
-        [EbxFieldMetaAttribute((global::System.UInt16)0x4133, (global::System.UInt32)0x0000016C, null, false, (global::System.UInt16)0x0000)]
+        [EbxFieldMetaAttribute(0x4133, 0x0000016C, null, false, 0x0000)]
         [FieldIndexAttribute(46)]
         public global::System.Single FaceAngleAdjustHorizonTicks
         {
@@ -581,7 +581,7 @@ namespace Sdk.Ebx
         protected global::System.Single _RootMotionWeightQ;
 
         [HashAttribute(-152256117)]
-        [EbxFieldMetaAttribute((global::System.UInt16)0x4133, (global::System.UInt32)0x00000170, null, false, (global::System.UInt16)0x0000)]
+        [EbxFieldMetaAttribute(0x4133, 0x00000170, null, false, 0x0000)]
         [FieldIndexAttribute(47)]
         public global::System.Single RootMotionWeightQ
         {
@@ -592,7 +592,7 @@ namespace Sdk.Ebx
         protected global::System.Single _TimeScaleDecayRate;
 
         [HashAttribute(348083132)]
-        [EbxFieldMetaAttribute((global::System.UInt16)0x4133, (global::System.UInt32)0x00000174, null, false, (global::System.UInt16)0x0000)]
+        [EbxFieldMetaAttribute(0x4133, 0x00000174, null, false, 0x0000)]
         [FieldIndexAttribute(48)]
         public global::System.Single TimeScaleDecayRate
         {
@@ -606,7 +606,7 @@ namespace Sdk.Ebx
         protected global::System.Single _TicksBeforeSearchConstant;
 
         [HashAttribute(449580705)]
-        [EbxFieldMetaAttribute((global::System.UInt16)0x4133, (global::System.UInt32)0x00000178, null, false, (global::System.UInt16)0x0000)]
+        [EbxFieldMetaAttribute(0x4133, 0x00000178, null, false, 0x0000)]
         [FieldIndexAttribute(49)]
         public global::System.Single TicksBeforeSearchConstant
         {
@@ -621,7 +621,7 @@ namespace Sdk.Ebx
         protected global::System.UInt32 _ExcludePoseQueueSize;
 
         [HashAttribute(-1896970297)]
-        [EbxFieldMetaAttribute((global::System.UInt16)0x4103, (global::System.UInt32)0x0000017C, null, false, (global::System.UInt16)0x0000)]
+        [EbxFieldMetaAttribute(0x4103, 0x0000017C, null, false, 0x0000)]
         [FieldIndexAttribute(50)]
         public global::System.UInt32 ExcludePoseQueueSize
         {
@@ -637,7 +637,7 @@ namespace Sdk.Ebx
         protected global::System.Boolean _KDAccuracyTestEnable;
 
         [HashAttribute(1300840699)]
-        [EbxFieldMetaAttribute((global::System.UInt16)0x40A3, (global::System.UInt32)0x00000180, null, false, (global::System.UInt16)0x0000)]
+        [EbxFieldMetaAttribute(0x40A3, 0x00000180, null, false, 0x0000)]
         [FieldIndexAttribute(51)]
         public global::System.Boolean KDAccuracyTestEnable
         {
@@ -652,7 +652,7 @@ namespace Sdk.Ebx
         protected global::System.Boolean _OutputMotionModelData;
 
         [HashAttribute(-1424860794)]
-        [EbxFieldMetaAttribute((global::System.UInt16)0x40A3, (global::System.UInt32)0x00000181, null, false, (global::System.UInt16)0x0000)]
+        [EbxFieldMetaAttribute(0x40A3, 0x00000181, null, false, 0x0000)]
         [FieldIndexAttribute(52)]
         public global::System.Boolean OutputMotionModelData
         {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// size in bytes, 112, and the last field ends at offset 181, so adding, removing or resizing a
     /// field means updating the offsets and this size together.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)112, "AnimationMotionSynthesis")]
+    [EbxClassMetaAttribute(48, 8, 112, "AnimationMotionSynthesis")]
     [GuidAttribute("f02838e8-cd7e-022e-f445-a347b65b584c")]
     [TypeInfoGuidAttribute("022ecd7e-45f4-47a3-b65b-584cf26e43a1")]
     [HashAttribute(1955560196)]
@@ -54,7 +54,7 @@ namespace Sdk.Ebx {
         /// occupy bytes 0 to 39. FieldIndex 1 marks it as the first field declared by this class.
         /// </summary>
         [HashAttribute(-1299835133)]
-        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 40u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(1)]
         public PointerRef MotionFilterStartStopOverride {
             get {
@@ -66,7 +66,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(726780544)]
-        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 48u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef FootSweepFilterEnableOverride {
             get {
@@ -82,7 +82,7 @@ namespace Sdk.Ebx {
         /// AntAsset reference is accepted here at the type level.
         /// </summary>
         [HashAttribute(29616658)]
-        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 56u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef MaxSpeedToPlayStartOverride {
             get {
@@ -94,7 +94,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1328157632)]
-        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 64u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(4)]
         public PointerRef MaxSpeedToPlayStopOverride {
             get {
@@ -106,7 +106,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-450185861)]
-        [EbxFieldMetaAttribute((ushort)49, 72u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 72u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(5)]
         public PointerRef MaxSpeedToPlayTurnOnSpotOverride {
             get {
@@ -118,7 +118,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(945858078)]
-        [EbxFieldMetaAttribute((ushort)49, 80u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 80u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(6)]
         public PointerRef MaxFacingVelocityToPlayTurnOnSpotOverride {
             get {
@@ -130,7 +130,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-2021679399)]
-        [EbxFieldMetaAttribute((ushort)49, 88u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 88u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(7)]
         public PointerRef MinDrasticTurnAngleOverride {
             get {
@@ -142,7 +142,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1560408987)]
-        [EbxFieldMetaAttribute((ushort)49, 96u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 96u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(8)]
         public PointerRef MaxConstantCycleSpeedDiffOverride {
             get {
@@ -154,7 +154,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(512002466)]
-        [EbxFieldMetaAttribute((ushort)49, 104u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 104u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(9)]
         public PointerRef MaxConstantCycleSpeedDiffPercentOverride {
             get {
@@ -166,7 +166,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1397728988)]
-        [EbxFieldMetaAttribute((ushort)49, 112u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 112u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(10)]
         public PointerRef MaxConstantCycleMoveAngleDiffOverride {
             get {
@@ -178,7 +178,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1361080661)]
-        [EbxFieldMetaAttribute((ushort)49, 120u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 120u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(11)]
         public PointerRef MaxConstantCycleFacingDiffOverride {
             get {
@@ -190,7 +190,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1871764726)]
-        [EbxFieldMetaAttribute((ushort)49, 128u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 128u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(12)]
         public PointerRef FaceAngleIdleToleranceOverride {
             get {
@@ -206,7 +206,7 @@ namespace Sdk.Ebx {
         /// type, unlike the pointer fields that name AntAsset.
         /// </summary>
         [HashAttribute(200798818)]
-        [EbxFieldMetaAttribute((ushort)16691, 136u, (global::System.Type)(null), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 136u, (global::System.Type)(null), false, 0)]
         [FieldIndexAttribute(13)]
         public float MaxSpeedToPlayStart {
             get {
@@ -218,7 +218,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(908781993)]
-        [EbxFieldMetaAttribute((ushort)16691, 140u, (global::System.Type)(null), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 140u, (global::System.Type)(null), false, 0)]
         [FieldIndexAttribute(14)]
         public float MaxSpeedToPlayStop {
             get {
@@ -230,7 +230,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(151336168)]
-        [EbxFieldMetaAttribute((ushort)16691, 144u, (global::System.Type)(null), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 144u, (global::System.Type)(null), false, 0)]
         [FieldIndexAttribute(15)]
         public float MaxSpeedToPlayTurnOnSpot {
             get {
@@ -242,7 +242,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1203595387)]
-        [EbxFieldMetaAttribute((ushort)16691, 148u, (global::System.Type)(null), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 148u, (global::System.Type)(null), false, 0)]
         [FieldIndexAttribute(16)]
         public float MaxFacingVelocityToPlayTurnOnSpot {
             get {
@@ -254,7 +254,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-414608015)]
-        [EbxFieldMetaAttribute((ushort)16691, 152u, (global::System.Type)(null), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 152u, (global::System.Type)(null), false, 0)]
         [FieldIndexAttribute(17)]
         public float MinDrasticTurnAngle {
             get {
@@ -266,7 +266,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-866258172)]
-        [EbxFieldMetaAttribute((ushort)16691, 156u, (global::System.Type)(null), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 156u, (global::System.Type)(null), false, 0)]
         [FieldIndexAttribute(18)]
         public float MaxConstantCycleSpeedDiff {
             get {
@@ -278,7 +278,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-705149803)]
-        [EbxFieldMetaAttribute((ushort)16691, 160u, (global::System.Type)(null), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 160u, (global::System.Type)(null), false, 0)]
         [FieldIndexAttribute(19)]
         public float MaxConstantCycleSpeedDiffPercent {
             get {
@@ -290,7 +290,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-889239)]
-        [EbxFieldMetaAttribute((ushort)16691, 164u, (global::System.Type)(null), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 164u, (global::System.Type)(null), false, 0)]
         [FieldIndexAttribute(20)]
         public float MaxConstantCycleMoveAngleDiff {
             get {
@@ -302,7 +302,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(898739177)]
-        [EbxFieldMetaAttribute((ushort)16691, 168u, (global::System.Type)(null), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 168u, (global::System.Type)(null), false, 0)]
         [FieldIndexAttribute(21)]
         public float MaxConstantCycleFacingDiff {
             get {
@@ -319,7 +319,7 @@ namespace Sdk.Ebx {
         /// override slot at 128.
         /// </summary>
         [HashAttribute(-554366282)]
-        [EbxFieldMetaAttribute((ushort)16691, 172u, (global::System.Type)(null), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 172u, (global::System.Type)(null), false, 0)]
         [FieldIndexAttribute(22)]
         public float MaxFootSpeedToIdle {
             get {
@@ -331,7 +331,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-406424700)]
-        [EbxFieldMetaAttribute((ushort)16691, 176u, (global::System.Type)(null), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 176u, (global::System.Type)(null), false, 0)]
         [FieldIndexAttribute(23)]
         public float FaceAngleIdleTolerance {
             get {
@@ -347,7 +347,7 @@ namespace Sdk.Ebx {
         /// takes one byte.
         /// </summary>
         [HashAttribute(-469308768)]
-        [EbxFieldMetaAttribute((ushort)16547, 180u, (global::System.Type)(null), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 180u, (global::System.Type)(null), false, 0)]
         [FieldIndexAttribute(24)]
         public bool MotionFilterStartStop {
             get {
@@ -359,7 +359,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1234305859)]
-        [EbxFieldMetaAttribute((ushort)16547, 181u, (global::System.Type)(null), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 181u, (global::System.Type)(null), false, 0)]
         [FieldIndexAttribute(25)]
         public bool FootSweepFilterEnable {
             get {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// offsets shown reach 90. A tool that trusts this size for allocation or copying must be
     /// checked against those offsets.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "AnimationMotionSynthesis")]
+    [EbxClassMetaAttribute(48, 8, 48, "AnimationMotionSynthesis")]
     [GuidAttribute("82177194-1584-c52a-d0cc-0ea73c19b41b")]
     [TypeInfoGuidAttribute("c52a1584-ccd0-a70e-3c19-b41b8de1bed0")]
     [HashAttribute(1025780921)]
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         /// each entry should reference an asset of that type.
         /// </summary>
         [HashAttribute(1545880171)]
-        [EbxFieldMetaAttribute((ushort)68, 40u, typeof(PTMDatabaseAsset), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 40u, typeof(PTMDatabaseAsset), true, 48)]
         [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<PointerRef> Databases {
             get {
@@ -32,7 +32,7 @@ namespace Sdk.Ebx {
         /// Databases.Count, or below zero, is stored as is.
         /// </summary>
         [HashAttribute(-2092208593)]
-        [EbxFieldMetaAttribute((ushort)68, 48u, (global::System.Type)(null), true, (ushort)16627)]
+        [EbxFieldMetaAttribute(68, 48u, (global::System.Type)(null), true, 16627)]
         [FieldIndexAttribute(2)]
         public global::System.Collections.Generic.List<int> MotionTypeDatabaseTable {
             get {
@@ -48,7 +48,7 @@ namespace Sdk.Ebx {
         /// its target type is not constrained by this attribute.
         /// </summary>
         [HashAttribute(1632967169)]
-        [EbxFieldMetaAttribute((ushort)49, 56u, (global::System.Type)(null), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 56u, (global::System.Type)(null), false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef EvaluationActorProvider {
             get {
@@ -60,7 +60,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1796235276)]
-        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 64u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(4)]
         public PointerRef InterruptAnimationOnEnterOverride {
             get {
@@ -72,7 +72,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-849157559)]
-        [EbxFieldMetaAttribute((ushort)49, 72u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 72u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(5)]
         public PointerRef InterruptAnimationOnExitOverride {
             get {
@@ -88,7 +88,7 @@ namespace Sdk.Ebx {
         /// a scalar.
         /// </summary>
         [HashAttribute(-747463338)]
-        [EbxFieldMetaAttribute((ushort)49, 80u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 80u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(6)]
         public PointerRef PreviewScale {
             get {
@@ -104,7 +104,7 @@ namespace Sdk.Ebx {
         /// 88.
         /// </summary>
         [HashAttribute(-283703438)]
-        [EbxFieldMetaAttribute((ushort)16547, 88u, (global::System.Type)(null), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 88u, (global::System.Type)(null), false, 0)]
         [FieldIndexAttribute(7)]
         public bool InterruptAnimationOnEnter {
             get {
@@ -116,7 +116,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1074188523)]
-        [EbxFieldMetaAttribute((ushort)16547, 89u, (global::System.Type)(null), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 89u, (global::System.Type)(null), false, 0)]
         [FieldIndexAttribute(8)]
         public bool InterruptAnimationOnExit {
             get {
@@ -128,7 +128,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1384193071)]
-        [EbxFieldMetaAttribute((ushort)16547, 90u, (global::System.Type)(null), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 90u, (global::System.Type)(null), false, 0)]
         [FieldIndexAttribute(9)]
         public bool FallbackToDefaultDatabase {
             get {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// run to 258, so the size and the offsets cannot both describe one flat block. Keep them as
     /// read from the asset type data.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)144, "AnimationMotionSynthesis")]
+    [EbxClassMetaAttribute(48, 8, 144, "AnimationMotionSynthesis")]
     [GuidAttribute("19b9b2ab-ef5c-b275-a5a6-cf0629e3f2ed")]
     [TypeInfoGuidAttribute("b275ef5c-a6a5-06cf-29e3-f2ed824bee6b")]
     [HashAttribute(1803999951)]
@@ -52,7 +52,7 @@ namespace Sdk.Ebx {
         /// accept any AntAsset.
         /// </summary>
         [HashAttribute(-220963008)]
-        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(PTMMotionDatabaseParamsAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 56u, typeof(PTMMotionDatabaseParamsAsset), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef MotionDatabaseParams {
             get {
@@ -64,7 +64,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1313283914)]
-        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 64u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef ScalingParamsAsset {
             get {
@@ -76,7 +76,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1704980644)]
-        [EbxFieldMetaAttribute((ushort)49, 72u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 72u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(4)]
         public PointerRef TicksBeforeSearchOverride {
             get {
@@ -88,7 +88,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-746575492)]
-        [EbxFieldMetaAttribute((ushort)49, 80u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 80u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(5)]
         public PointerRef RootMotionWeightTOverride {
             get {
@@ -100,7 +100,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1998003743)]
-        [EbxFieldMetaAttribute((ushort)49, 88u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 88u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(6)]
         public PointerRef RootMotionWeightQOverride {
             get {
@@ -112,7 +112,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-303634448)]
-        [EbxFieldMetaAttribute((ushort)49, 96u, typeof(PTMBlendParamsAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 96u, typeof(PTMBlendParamsAsset), false, 0)]
         [FieldIndexAttribute(7)]
         public PointerRef BlendParams {
             get {
@@ -124,7 +124,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1852072947)]
-        [EbxFieldMetaAttribute((ushort)49, 104u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 104u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(8)]
         public PointerRef InputPathAsset {
             get {
@@ -136,7 +136,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(947036103)]
-        [EbxFieldMetaAttribute((ushort)49, 112u, typeof(DebugCategoryAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 112u, typeof(DebugCategoryAsset), false, 0)]
         [FieldIndexAttribute(9)]
         public PointerRef DebugCategory {
             get {
@@ -148,7 +148,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1971422318)]
-        [EbxFieldMetaAttribute((ushort)49, 120u, typeof(DofSetListAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 120u, typeof(DofSetListAsset), false, 0)]
         [FieldIndexAttribute(10)]
         public PointerRef DebugDrawDofSetList {
             get {
@@ -160,7 +160,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(31639698)]
-        [EbxFieldMetaAttribute((ushort)49, 128u, typeof(PTMMotionFilterParamsAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 128u, typeof(PTMMotionFilterParamsAsset), false, 0)]
         [FieldIndexAttribute(11)]
         public PointerRef MotionFilterParams {
             get {
@@ -172,7 +172,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-47962706)]
-        [EbxFieldMetaAttribute((ushort)49, 136u, typeof(PTMPhaseFilterParamsAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 136u, typeof(PTMPhaseFilterParamsAsset), false, 0)]
         [FieldIndexAttribute(12)]
         public PointerRef PhaseFilterParams {
             get {
@@ -188,7 +188,7 @@ namespace Sdk.Ebx {
         /// defined in this set of classes are reached from a match asset through this reference.
         /// </summary>
         [HashAttribute(1111977157)]
-        [EbxFieldMetaAttribute((ushort)49, 144u, typeof(PTMLocomotionFilterParamsAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 144u, typeof(PTMLocomotionFilterParamsAsset), false, 0)]
         [FieldIndexAttribute(13)]
         public PointerRef LocomotionFilterParams {
             get {
@@ -200,7 +200,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(88612976)]
-        [EbxFieldMetaAttribute((ushort)49, 152u, typeof(PTMJointsParamsAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 152u, typeof(PTMJointsParamsAsset), false, 0)]
         [FieldIndexAttribute(14)]
         public PointerRef JointsParams {
             get {
@@ -212,7 +212,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1542708829)]
-        [EbxFieldMetaAttribute((ushort)49, 160u, typeof(PTMMotionWarpParamsAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 160u, typeof(PTMMotionWarpParamsAsset), false, 0)]
         [FieldIndexAttribute(15)]
         public PointerRef MotionWarpParams {
             get {
@@ -224,7 +224,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1016471519)]
-        [EbxFieldMetaAttribute((ushort)49, 168u, typeof(PTMPoseCorrectionParamsAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 168u, typeof(PTMPoseCorrectionParamsAsset), false, 0)]
         [FieldIndexAttribute(16)]
         public PointerRef PoseCorrectionParams {
             get {
@@ -236,7 +236,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1093322295)]
-        [EbxFieldMetaAttribute((ushort)49, 176u, typeof(PTMEventParamsAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 176u, typeof(PTMEventParamsAsset), false, 0)]
         [FieldIndexAttribute(17)]
         public PointerRef EventParams {
             get {
@@ -248,7 +248,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-895674799)]
-        [EbxFieldMetaAttribute((ushort)49, 184u, typeof(PTMOutputParamsAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 184u, typeof(PTMOutputParamsAsset), false, 0)]
         [FieldIndexAttribute(18)]
         public PointerRef OutputParams {
             get {
@@ -260,7 +260,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1779301978)]
-        [EbxFieldMetaAttribute((ushort)49, 192u, typeof(PTMTimeScalingParamsAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 192u, typeof(PTMTimeScalingParamsAsset), false, 0)]
         [FieldIndexAttribute(19)]
         public PointerRef TimeScalingParams {
             get {
@@ -272,7 +272,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1646611149)]
-        [EbxFieldMetaAttribute((ushort)49, 200u, typeof(PTMWarpParamsAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 200u, typeof(PTMWarpParamsAsset), false, 0)]
         [FieldIndexAttribute(20)]
         public PointerRef WarpParams {
             get {
@@ -284,7 +284,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(483791202)]
-        [EbxFieldMetaAttribute((ushort)49, 208u, typeof(PTMInterruptParamsAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 208u, typeof(PTMInterruptParamsAsset), false, 0)]
         [FieldIndexAttribute(21)]
         public PointerRef InterruptParams {
             get {
@@ -296,7 +296,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1226732854)]
-        [EbxFieldMetaAttribute((ushort)49, 216u, typeof(PoseAssetGS), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 216u, typeof(PoseAssetGS), false, 0)]
         [FieldIndexAttribute(22)]
         public PointerRef TargetPose {
             get {
@@ -312,7 +312,7 @@ namespace Sdk.Ebx {
         /// BlendToTargetPoseEaseType uses the same code at 252.
         /// </summary>
         [HashAttribute(-1405339533)]
-        [EbxFieldMetaAttribute((ushort)16517, 224u, (global::System.Type)(null), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 224u, (global::System.Type)(null), false, 0)]
         [FieldIndexAttribute(23)]
         public PTMTrajectoryAdjustMethod TrajAdjustMethod {
             get {
@@ -328,7 +328,7 @@ namespace Sdk.Ebx {
         /// by the type.
         /// </summary>
         [HashAttribute(-1896970297)]
-        [EbxFieldMetaAttribute((ushort)16643, 228u, (global::System.Type)(null), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 228u, (global::System.Type)(null), false, 0)]
         [FieldIndexAttribute(24)]
         public uint ExcludePoseQueueSize {
             get {
@@ -344,7 +344,7 @@ namespace Sdk.Ebx {
         /// survive a round trip.
         /// </summary>
         [HashAttribute(-1924600374)]
-        [EbxFieldMetaAttribute((ushort)16691, 232u, (global::System.Type)(null), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 232u, (global::System.Type)(null), false, 0)]
         [FieldIndexAttribute(25)]
         public float TicksBeforeSearch {
             get {
@@ -360,7 +360,7 @@ namespace Sdk.Ebx {
         /// able to be overridden through its own pointer at 80 and 88.
         /// </summary>
         [HashAttribute(-903323484)]
-        [EbxFieldMetaAttribute((ushort)16691, 236u, (global::System.Type)(null), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 236u, (global::System.Type)(null), false, 0)]
         [FieldIndexAttribute(26)]
         public float RootMotionWeightT {
             get {
@@ -372,7 +372,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-152256117)]
-        [EbxFieldMetaAttribute((ushort)16691, 240u, (global::System.Type)(null), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 240u, (global::System.Type)(null), false, 0)]
         [FieldIndexAttribute(27)]
         public float RootMotionWeightQ {
             get {
@@ -384,7 +384,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1212729576)]
-        [EbxFieldMetaAttribute((ushort)16691, 244u, (global::System.Type)(null), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 244u, (global::System.Type)(null), false, 0)]
         [FieldIndexAttribute(28)]
         public float DebugScale {
             get {
@@ -400,7 +400,7 @@ namespace Sdk.Ebx {
         /// this duration and with the trajectory flag at 257.
         /// </summary>
         [HashAttribute(-2096570326)]
-        [EbxFieldMetaAttribute((ushort)16691, 248u, (global::System.Type)(null), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 248u, (global::System.Type)(null), false, 0)]
         [FieldIndexAttribute(29)]
         public float BlendToTargetPoseDuration {
             get {
@@ -412,7 +412,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-583062340)]
-        [EbxFieldMetaAttribute((ushort)16517, 252u, (global::System.Type)(null), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 252u, (global::System.Type)(null), false, 0)]
         [FieldIndexAttribute(30)]
         public SeqCurveType BlendToTargetPoseEaseType {
             get {
@@ -428,7 +428,7 @@ namespace Sdk.Ebx {
         /// class.
         /// </summary>
         [HashAttribute(1639956895)]
-        [EbxFieldMetaAttribute((ushort)16547, 256u, (global::System.Type)(null), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 256u, (global::System.Type)(null), false, 0)]
         [FieldIndexAttribute(31)]
         public bool PoseFeaturesFromClip {
             get {
@@ -440,7 +440,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(847081231)]
-        [EbxFieldMetaAttribute((ushort)16547, 257u, (global::System.Type)(null), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 257u, (global::System.Type)(null), false, 0)]
         [FieldIndexAttribute(32)]
         public bool BlendToTargetPoseTrajectory {
             get {
@@ -452,7 +452,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1300840699)]
-        [EbxFieldMetaAttribute((ushort)16547, 258u, (global::System.Type)(null), false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 258u, (global::System.Type)(null), false, 0)]
         [FieldIndexAttribute(33)]
         public bool KDAccuracyTestEnable {
             get {

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Layout of this asset as stored: the third class-meta value is the instance size, 96 bytes,
     /// and the EbxFieldMeta offsets of the fields below must all fall inside it.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)96, "AnimationMotionSynthesis")]
+    [EbxClassMeta(48, 8, 96, "AnimationMotionSynthesis")]
     [Guid("6f915e34-cd32-4433-3e2a-49405d30aa93")]
     [TypeInfoGuid("4433cd32-2a3e-4049-5d30-aa936765c7bb")]
     [Hash(584027132)]
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
         /// offsets list at 56 come between pointer fields at 40 and 64.
         /// </summary>
         [Hash(-808201266)]
-        [EbxFieldMeta((ushort)49, 40, typeof(PoseHistoryPointerAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 40, typeof(PoseHistoryPointerAsset), false, 0)]
         [FieldIndex(1)]
         public PointerRef PoseHistoryPointerAsset
         {
@@ -64,7 +64,7 @@ namespace Sdk.Ebx
         /// value gives the element kind, 48 here for pointers and 16643 for uint.
         /// </summary>
         [Hash(766948177)]
-        [EbxFieldMeta((ushort)68, 48, typeof(AntAsset), true, (ushort)48)]
+        [EbxFieldMeta(68, 48, typeof(AntAsset), true, 48)]
         [FieldIndex(2)]
         public List<PointerRef> Schema
         {
@@ -73,7 +73,7 @@ namespace Sdk.Ebx
         }
         
         [Hash(746728905)]
-        [EbxFieldMeta((ushort)68, 56, null, true, (ushort)16643)]
+        [EbxFieldMeta(68, 56, null, true, 16643)]
         [FieldIndex(3)]
         public List<uint> FeatureComponentDataOffsets
         {
@@ -82,7 +82,7 @@ namespace Sdk.Ebx
         }
         
         [Hash(1591950606)]
-        [EbxFieldMeta((ushort)49, 64, typeof(GameStateEnumerationAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 64, typeof(GameStateEnumerationAsset), false, 0)]
         [FieldIndex(4)]
         public PointerRef SlotEnumerationGS
         {
@@ -91,7 +91,7 @@ namespace Sdk.Ebx
         }
         
         [Hash(640675899)]
-        [EbxFieldMeta((ushort)49, 72, typeof(EnumerationValueAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 72, typeof(EnumerationValueAsset), false, 0)]
         [FieldIndex(5)]
         public PointerRef PrimarySlot
         {
@@ -100,7 +100,7 @@ namespace Sdk.Ebx
         }
         
         [Hash(-1560573694)]
-        [EbxFieldMeta((ushort)68, 80, null, true, (ushort)16643)]
+        [EbxFieldMeta(68, 80, null, true, 16643)]
         [FieldIndex(6)]
         public List<uint> MetaDataComponentDataOffsets
         {
@@ -109,7 +109,7 @@ namespace Sdk.Ebx
         }
         
         [Hash(8645982)]
-        [EbxFieldMeta((ushort)49, 88, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 88, typeof(AntAsset), false, 0)]
         [FieldIndex(7)]
         public PointerRef AnimatableId
         {
@@ -118,7 +118,7 @@ namespace Sdk.Ebx
         }
         
         [Hash(724209147)]
-        [EbxFieldMeta((ushort)49, 96, typeof(JointMapTemplateIDAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 96, typeof(JointMapTemplateIDAsset), false, 0)]
         [FieldIndex(8)]
         public PointerRef TrajectoryJoint
         {
@@ -127,7 +127,7 @@ namespace Sdk.Ebx
         }
         
         [Hash(-434711453)]
-        [EbxFieldMeta((ushort)16643, 104, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 104, null, false, 0)]
         [FieldIndex(9)]
         public uint NumFeatureComponents
         {
@@ -140,7 +140,7 @@ namespace Sdk.Ebx
         /// values, and nothing in this class keeps them consistent with each other.
         /// </summary>
         [Hash(337426753)]
-        [EbxFieldMeta((ushort)16643, 108, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 108, null, false, 0)]
         [FieldIndex(10)]
         public uint NumFeatureComponentsPadded
         {
@@ -149,7 +149,7 @@ namespace Sdk.Ebx
         }
         
         [Hash(1736966673)]
-        [EbxFieldMeta((ushort)16643, 112, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 112, null, false, 0)]
         [FieldIndex(11)]
         public uint NumFeatureComponentsVector
         {
@@ -163,7 +163,7 @@ namespace Sdk.Ebx
         /// 1.0.
         /// </summary>
         [Hash(-983174829)]
-        [EbxFieldMeta((ushort)16691, 116, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 116, null, false, 0)]
         [FieldIndex(12)]
         public float AlternativeTimeHorizonMin
         {
@@ -172,7 +172,7 @@ namespace Sdk.Ebx
         }
         
         [Hash(-524042374)]
-        [EbxFieldMeta((ushort)16691, 120, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 120, null, false, 0)]
         [FieldIndex(13)]
         public float AlternativeTimeHorizonStepSize
         {
@@ -181,7 +181,7 @@ namespace Sdk.Ebx
         }
         
         [Hash(900383431)]
-        [EbxFieldMeta((ushort)16643, 124, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 124, null, false, 0)]
         [FieldIndex(14)]
         public uint NumAlternativeTimeHorizons
         {
@@ -190,7 +190,7 @@ namespace Sdk.Ebx
         }
         
         [Hash(1911181380)]
-        [EbxFieldMeta((ushort)16643, 128, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 128, null, false, 0)]
         [FieldIndex(15)]
         public uint NumCurrentFeatureComponents
         {
@@ -199,7 +199,7 @@ namespace Sdk.Ebx
         }
         
         [Hash(-331683962)]
-        [EbxFieldMeta((ushort)16643, 132, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 132, null, false, 0)]
         [FieldIndex(16)]
         public uint NumMetaDataComponents
         {
@@ -208,7 +208,7 @@ namespace Sdk.Ebx
         }
         
         [Hash(-1547744281)]
-        [EbxFieldMeta((ushort)16643, 136, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 136, null, false, 0)]
         [FieldIndex(17)]
         public uint NumCurrentMetaDataComponents
         {
@@ -217,7 +217,7 @@ namespace Sdk.Ebx
         }
         
         [Hash(-218008825)]
-        [EbxFieldMeta((ushort)16643, 140, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 140, null, false, 0)]
         [FieldIndex(18)]
         public uint MetaDataFrameSize
         {
@@ -226,7 +226,7 @@ namespace Sdk.Ebx
         }
         
         [Hash(836981944)]
-        [EbxFieldMeta((ushort)16547, 144, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 144, null, false, 0)]
         [FieldIndex(19)]
         public bool UseDebugColoring
         {
@@ -235,7 +235,7 @@ namespace Sdk.Ebx
         }
         
         [Hash(1507919995)]
-        [EbxFieldMeta((ushort)16547, 145, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 145, null, false, 0)]
         [FieldIndex(20)]
         public bool DisableParallelBuild
         {

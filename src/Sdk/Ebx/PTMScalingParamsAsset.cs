@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Declares a 40-byte instance while the fields below reach offset 72; the same pattern appears
     /// in the sibling assets, so the offsets are kept as given.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)40, "AnimationMotionSynthesis")]
+    [EbxClassMeta(48, 8, 40, "AnimationMotionSynthesis")]
     [Guid("5f8f5ccb-5e03-69b4-b8b2-c6b08e98f602")]
     [TypeInfoGuid("69b45e03-b2b8-b0c6-8e98-f602a29bced5")]
     [Hash(-1988736136)]
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
         protected float _PathScale;
 
         [Hash(-945803878)]
-        [EbxFieldMeta((ushort)49, 40, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 40, typeof(AntAsset), false, 0)]
         [FieldIndex(1)]
         public PointerRef TrajectoryScale
         {
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
         }
         
         [Hash(2025887156)]
-        [EbxFieldMeta((ushort)49, 48, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 48, typeof(AntAsset), false, 0)]
         [FieldIndex(2)]
         public PointerRef PoseScaleOverride
         {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
         }
         
         [Hash(-1953781329)]
-        [EbxFieldMeta((ushort)49, 56, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 56, typeof(AntAsset), false, 0)]
         [FieldIndex(3)]
         public PointerRef PathScaleOverride
         {
@@ -55,7 +55,7 @@ namespace Sdk.Ebx
         }
         
         [Hash(-201750150)]
-        [EbxFieldMeta((ushort)16691, 64, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 64, null, false, 0)]
         [FieldIndex(4)]
         public float TrajectoryScaleConstant
         {
@@ -64,7 +64,7 @@ namespace Sdk.Ebx
         }
         
         [Hash(-1044739392)]
-        [EbxFieldMeta((ushort)16691, 68, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 68, null, false, 0)]
         [FieldIndex(5)]
         public float PoseScale
         {
@@ -73,7 +73,7 @@ namespace Sdk.Ebx
         }
         
         [Hash(-2073174280)]
-        [EbxFieldMeta((ushort)16691, 72, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 72, null, false, 0)]
         [FieldIndex(6)]
         public float PathScale
         {

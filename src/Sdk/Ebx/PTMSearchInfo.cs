@@ -2,7 +2,7 @@ using System.Numerics;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)40, "AnimationMotionSynthesis")]
+    [EbxClassMeta(48, 8, 40, "AnimationMotionSynthesis")]
     [Guid("453909d1-85bf-723a-93f9-e55a9860e37b")]
     [TypeInfoGuid("723a85bf-f993-5ae5-9860-e37bbe9755fa")]
     [Hash(-1688540533)]
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
         protected int _MirroredExcludeFlags;
 
         [Hash(-814339933)]
-        [EbxFieldMeta((ushort)49, 40, typeof(AntEnumerationAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 40, typeof(AntEnumerationAsset), false, 0)]
         [FieldIndex(1)]
         public PointerRef MotionTypesEnumRef
         {
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
         }
         
         [Hash(-186323573)]
-        [EbxFieldMeta((ushort)16517, 48, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 48, null, false, 0)]
         [FieldIndex(2)]
         public eMotionTypeOp MotionTypeOp
         {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
         }
         
         [Hash(1860646386)]
-        [EbxFieldMeta((ushort)16627, 52, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 52, null, false, 0)]
         [FieldIndex(3)]
         public int IncludeFlags
         {
@@ -55,7 +55,7 @@ namespace Sdk.Ebx
         }
         
         [Hash(153539200)]
-        [EbxFieldMeta((ushort)16627, 56, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 56, null, false, 0)]
         [FieldIndex(4)]
         public int ExcludeFlags
         {
@@ -64,7 +64,7 @@ namespace Sdk.Ebx
         }
         
         [Hash(1554652871)]
-        [EbxFieldMeta((ushort)16627, 60, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 60, null, false, 0)]
         [FieldIndex(5)]
         public int MirroredIncludeFlags
         {
@@ -73,7 +73,7 @@ namespace Sdk.Ebx
         }
         
         [Hash(-376050815)]
-        [EbxFieldMeta((ushort)16627, 64, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 64, null, false, 0)]
         [FieldIndex(6)]
         public int MirroredExcludeFlags
         {

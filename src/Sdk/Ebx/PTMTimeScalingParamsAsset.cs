@@ -2,7 +2,7 @@ using System.Numerics;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)40, "AnimationMotionSynthesis")]
+    [EbxClassMeta(48, 8, 40, "AnimationMotionSynthesis")]
     [Guid("954729b8-ce34-35a3-d6e1-654611af65ac")]
     [TypeInfoGuid("35a3ce34-e1d6-4665-11af-65accfdc7e80")]
     [Hash(-871993085)]
@@ -23,7 +23,7 @@ namespace Sdk.Ebx
         protected float _MinTimeScale;
 
         [Hash(1649702207)]
-        [EbxFieldMeta((ushort)49, 40, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 40, typeof(AntAsset), false, 0)]
         [FieldIndex(1)]
         public PointerRef TimeInfoGS
         {
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
         }
         
         [Hash(-1789900283)]
-        [EbxFieldMeta((ushort)49, 48, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 48, typeof(AntAsset), false, 0)]
         [FieldIndex(2)]
         public PointerRef MaxTimeScaleOverride
         {
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
         }
         
         [Hash(-465755242)]
-        [EbxFieldMeta((ushort)49, 56, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 56, typeof(AntAsset), false, 0)]
         [FieldIndex(3)]
         public PointerRef MinTimeScaleOverride
         {
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
         }
         
         [Hash(422666833)]
-        [EbxFieldMeta((ushort)16691, 64, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 64, null, false, 0)]
         [FieldIndex(4)]
         public float MaxTimeScale
         {
@@ -59,7 +59,7 @@ namespace Sdk.Ebx
         }
         
         [Hash(1853838871)]
-        [EbxFieldMeta((ushort)16691, 68, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 68, null, false, 0)]
         [FieldIndex(5)]
         public float MinTimeScale
         {

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
 	/// from 224 to 296.
 	/// </summary>
 	[EbxClassMetaAttribute((EbxFieldType)49, 8, 184, "TormetroBroadcastingShared")]
-	[HashAttribute((int)1574557948)]
+	[HashAttribute(1574557948)]
 	[GuidAttribute("1dc53a47-5c06-921d-7997-61cede63f31c")]
 	public class PTWTopStatStory : DataContainer
 	{
@@ -31,127 +31,127 @@ namespace Sdk.Ebx
 		/// FieldIndex gives the logical field order, which differs from the byte offset order; for
 		/// example this field is at offset 24 but has index 22.
 		/// </summary>
-		[HashAttribute((int)428864804)]
+		[HashAttribute(428864804)]
 		[EbxFieldMetaAttribute((EbxFieldType)115, 24, null, false, 0)]
 		[FieldIndex(22)]
 		public CString PlayerThreeNameFirst { get { return _PlayerThreeNameFirst; } set { _PlayerThreeNameFirst = value; } }
 		protected CString _PlayerThreeNameFirst;
-		[HashAttribute((int)710148989)]
+		[HashAttribute(710148989)]
 		[EbxFieldMetaAttribute((EbxFieldType)115, 32, null, false, 0)]
 		[FieldIndex(8)]
 		public CString PlayerOneNameCommon { get { return _PlayerOneNameCommon; } set { _PlayerOneNameCommon = value; } }
 		protected CString _PlayerOneNameCommon;
-		[HashAttribute((int)1728155214)]
+		[HashAttribute(1728155214)]
 		[EbxFieldMetaAttribute((EbxFieldType)115, 40, null, false, 0)]
 		[FieldIndex(7)]
 		public CString PlayerOneNameLast { get { return _PlayerOneNameLast; } set { _PlayerOneNameLast = value; } }
 		protected CString _PlayerOneNameLast;
-		[HashAttribute((int)-480285027)]
+		[HashAttribute(-480285027)]
 		[EbxFieldMetaAttribute((EbxFieldType)115, 48, null, false, 0)]
 		[FieldIndex(40)]
 		public CString PlayerFiveNameCommon { get { return _PlayerFiveNameCommon; } set { _PlayerFiveNameCommon = value; } }
 		protected CString _PlayerFiveNameCommon;
-		[HashAttribute((int)200362091)]
+		[HashAttribute(200362091)]
 		[EbxFieldMetaAttribute((EbxFieldType)115, 56, null, false, 0)]
 		[FieldIndex(30)]
 		public CString PlayerFourNameFirst { get { return _PlayerFourNameFirst; } set { _PlayerFourNameFirst = value; } }
 		protected CString _PlayerFourNameFirst;
-		[HashAttribute((int)1455928483)]
+		[HashAttribute(1455928483)]
 		[EbxFieldMetaAttribute((EbxFieldType)115, 64, null, false, 0)]
 		[FieldIndex(23)]
 		public CString PlayerThreeNameLast { get { return _PlayerThreeNameLast; } set { _PlayerThreeNameLast = value; } }
 		protected CString _PlayerThreeNameLast;
-		[HashAttribute((int)-1542772605)]
+		[HashAttribute(-1542772605)]
 		[EbxFieldMetaAttribute((EbxFieldType)115, 72, null, false, 0)]
 		[FieldIndex(12)]
 		public CString PlayerTwoName { get { return _PlayerTwoName; } set { _PlayerTwoName = value; } }
 		protected CString _PlayerTwoName;
-		[HashAttribute((int)-1982683821)]
+		[HashAttribute(-1982683821)]
 		[EbxFieldMetaAttribute((EbxFieldType)115, 80, null, false, 0)]
 		[FieldIndex(31)]
 		public CString PlayerFourNameLast { get { return _PlayerFourNameLast; } set { _PlayerFourNameLast = value; } }
 		protected CString _PlayerFourNameLast;
-		[HashAttribute((int)497722130)]
+		[HashAttribute(497722130)]
 		[EbxFieldMetaAttribute((EbxFieldType)115, 88, null, false, 0)]
 		[FieldIndex(6)]
 		public CString PlayerOneNameFirst { get { return _PlayerOneNameFirst; } set { _PlayerOneNameFirst = value; } }
 		protected CString _PlayerOneNameFirst;
-		[HashAttribute((int)-1787330877)]
+		[HashAttribute(-1787330877)]
 		[EbxFieldMetaAttribute((EbxFieldType)115, 96, null, false, 0)]
 		[FieldIndex(14)]
 		public CString PlayerTwoNameFirst { get { return _PlayerTwoNameFirst; } set { _PlayerTwoNameFirst = value; } }
 		protected CString _PlayerTwoNameFirst;
-		[HashAttribute((int)297241320)]
+		[HashAttribute(297241320)]
 		[EbxFieldMetaAttribute((EbxFieldType)115, 104, null, false, 0)]
 		[FieldIndex(4)]
 		public CString PlayerOneName { get { return _PlayerOneName; } set { _PlayerOneName = value; } }
 		protected CString _PlayerOneName;
-		[HashAttribute((int)-929584066)]
+		[HashAttribute(-929584066)]
 		[EbxFieldMetaAttribute((EbxFieldType)115, 112, null, false, 0)]
 		[FieldIndex(15)]
 		public CString PlayerTwoNameLast { get { return _PlayerTwoNameLast; } set { _PlayerTwoNameLast = value; } }
 		protected CString _PlayerTwoNameLast;
-		[HashAttribute((int)1707454249)]
+		[HashAttribute(1707454249)]
 		[EbxFieldMetaAttribute((EbxFieldType)115, 120, null, false, 0)]
 		[FieldIndex(32)]
 		public CString PlayerFourNameCommon { get { return _PlayerFourNameCommon; } set { _PlayerFourNameCommon = value; } }
 		protected CString _PlayerFourNameCommon;
-		[HashAttribute((int)26798651)]
+		[HashAttribute(26798651)]
 		[EbxFieldMetaAttribute((EbxFieldType)115, 128, null, false, 0)]
 		[FieldIndex(5)]
 		public CString PlayerOneNameFull { get { return _PlayerOneNameFull; } set { _PlayerOneNameFull = value; } }
 		protected CString _PlayerOneNameFull;
-		[HashAttribute((int)-230212371)]
+		[HashAttribute(-230212371)]
 		[EbxFieldMetaAttribute((EbxFieldType)115, 136, null, false, 0)]
 		[FieldIndex(21)]
 		public CString PlayerThreeNameFull { get { return _PlayerThreeNameFull; } set { _PlayerThreeNameFull = value; } }
 		protected CString _PlayerThreeNameFull;
-		[HashAttribute((int)239605775)]
+		[HashAttribute(239605775)]
 		[EbxFieldMetaAttribute((EbxFieldType)115, 144, null, false, 0)]
 		[FieldIndex(37)]
 		public CString PlayerFiveNameFull { get { return _PlayerFiveNameFull; } set { _PlayerFiveNameFull = value; } }
 		protected CString _PlayerFiveNameFull;
-		[HashAttribute((int)1016516405)]
+		[HashAttribute(1016516405)]
 		[EbxFieldMetaAttribute((EbxFieldType)115, 152, null, false, 0)]
 		[FieldIndex(28)]
 		public CString PlayerFourName { get { return _PlayerFourName; } set { _PlayerFourName = value; } }
 		protected CString _PlayerFourName;
-		[HashAttribute((int)1328551503)]
+		[HashAttribute(1328551503)]
 		[EbxFieldMetaAttribute((EbxFieldType)115, 160, null, false, 0)]
 		[FieldIndex(13)]
 		public CString PlayerTwoNameFull { get { return _PlayerTwoNameFull; } set { _PlayerTwoNameFull = value; } }
 		protected CString _PlayerTwoNameFull;
-		[HashAttribute((int)-62379967)]
+		[HashAttribute(-62379967)]
 		[EbxFieldMetaAttribute((EbxFieldType)115, 168, null, false, 0)]
 		[FieldIndex(20)]
 		public CString PlayerThreeName { get { return _PlayerThreeName; } set { _PlayerThreeName = value; } }
 		protected CString _PlayerThreeName;
-		[HashAttribute((int)653062543)]
+		[HashAttribute(653062543)]
 		[EbxFieldMetaAttribute((EbxFieldType)115, 176, null, false, 0)]
 		[FieldIndex(38)]
 		public CString PlayerFiveNameFirst { get { return _PlayerFiveNameFirst; } set { _PlayerFiveNameFirst = value; } }
 		protected CString _PlayerFiveNameFirst;
-		[HashAttribute((int)-94450252)]
+		[HashAttribute(-94450252)]
 		[EbxFieldMetaAttribute((EbxFieldType)115, 184, null, false, 0)]
 		[FieldIndex(29)]
 		public CString PlayerFourNameFull { get { return _PlayerFourNameFull; } set { _PlayerFourNameFull = value; } }
 		protected CString _PlayerFourNameFull;
-		[HashAttribute((int)1122264235)]
+		[HashAttribute(1122264235)]
 		[EbxFieldMetaAttribute((EbxFieldType)115, 192, null, false, 0)]
 		[FieldIndex(24)]
 		public CString PlayerThreeNameCommon { get { return _PlayerThreeNameCommon; } set { _PlayerThreeNameCommon = value; } }
 		protected CString _PlayerThreeNameCommon;
-		[HashAttribute((int)330598317)]
+		[HashAttribute(330598317)]
 		[EbxFieldMetaAttribute((EbxFieldType)115, 200, null, false, 0)]
 		[FieldIndex(39)]
 		public CString PlayerFiveNameLast { get { return _PlayerFiveNameLast; } set { _PlayerFiveNameLast = value; } }
 		protected CString _PlayerFiveNameLast;
-		[HashAttribute((int)579486197)]
+		[HashAttribute(579486197)]
 		[EbxFieldMetaAttribute((EbxFieldType)115, 208, null, false, 0)]
 		[FieldIndex(36)]
 		public CString PlayerFiveName { get { return _PlayerFiveName; } set { _PlayerFiveName = value; } }
 		protected CString _PlayerFiveName;
-		[HashAttribute((int)694307840)]
+		[HashAttribute(694307840)]
 		[EbxFieldMetaAttribute((EbxFieldType)115, 216, null, false, 0)]
 		[FieldIndex(16)]
 		public CString PlayerTwoNameCommon { get { return _PlayerTwoNameCommon; } set { _PlayerTwoNameCommon = value; } }
@@ -160,7 +160,7 @@ namespace Sdk.Ebx
 		/// The ints start at offset 224 because the last string field sits at 216 and takes 8 bytes
 		/// (216 + 8 = 224).
 		/// </summary>
-		[HashAttribute((int)1435809915)]
+		[HashAttribute(1435809915)]
 		[EbxFieldMetaAttribute((EbxFieldType)16627, 224, null, false, 0)]
 		[FieldIndex(11)]
 		public int PlayerOneStat { get { return _PlayerOneStat; } set { _PlayerOneStat = value; } }
@@ -169,92 +169,92 @@ namespace Sdk.Ebx
 		/// Index 0 puts this field first in field order, even though its offset of 228 places it
 		/// among the later ints.
 		/// </summary>
-		[HashAttribute((int)1971496275)]
+		[HashAttribute(1971496275)]
 		[EbxFieldMetaAttribute((EbxFieldType)16627, 228, null, false, 0)]
 		[FieldIndex(0)]
 		public int TopStatRecordType { get { return _TopStatRecordType; } set { _TopStatRecordType = value; } }
 		protected int _TopStatRecordType;
-		[HashAttribute((int)1176186857)]
+		[HashAttribute(1176186857)]
 		[EbxFieldMetaAttribute((EbxFieldType)16627, 232, null, false, 0)]
 		[FieldIndex(41)]
 		public int PlayerFiveTeamDBID { get { return _PlayerFiveTeamDBID; } set { _PlayerFiveTeamDBID = value; } }
 		protected int _PlayerFiveTeamDBID;
-		[HashAttribute((int)1392473950)]
+		[HashAttribute(1392473950)]
 		[EbxFieldMetaAttribute((EbxFieldType)16627, 236, null, false, 0)]
 		[FieldIndex(25)]
 		public int PlayerThreeTeamDBID { get { return _PlayerThreeTeamDBID; } set { _PlayerThreeTeamDBID = value; } }
 		protected int _PlayerThreeTeamDBID;
-		[HashAttribute((int)1965606189)]
+		[HashAttribute(1965606189)]
 		[EbxFieldMetaAttribute((EbxFieldType)16627, 240, null, false, 0)]
 		[FieldIndex(43)]
 		public int PlayerFiveStat { get { return _PlayerFiveStat; } set { _PlayerFiveStat = value; } }
 		protected int _PlayerFiveStat;
-		[HashAttribute((int)-1838894210)]
+		[HashAttribute(-1838894210)]
 		[EbxFieldMetaAttribute((EbxFieldType)16627, 244, null, false, 0)]
 		[FieldIndex(2)]
 		public int PlayerStat { get { return _PlayerStat; } set { _PlayerStat = value; } }
 		protected int _PlayerStat;
-		[HashAttribute((int)-837907657)]
+		[HashAttribute(-837907657)]
 		[EbxFieldMetaAttribute((EbxFieldType)16627, 248, null, false, 0)]
 		[FieldIndex(27)]
 		public int PlayerThreeStat { get { return _PlayerThreeStat; } set { _PlayerThreeStat = value; } }
 		protected int _PlayerThreeStat;
-		[HashAttribute((int)-268662586)]
+		[HashAttribute(-268662586)]
 		[EbxFieldMetaAttribute((EbxFieldType)16627, 252, null, false, 0)]
 		[FieldIndex(35)]
 		public int PlayerFourStat { get { return _PlayerFourStat; } set { _PlayerFourStat = value; } }
 		protected int _PlayerFourStat;
-		[HashAttribute((int)574246955)]
+		[HashAttribute(574246955)]
 		[EbxFieldMetaAttribute((EbxFieldType)16627, 256, null, false, 0)]
 		[FieldIndex(34)]
 		public int PlayerFourDBID { get { return _PlayerFourDBID; } set { _PlayerFourDBID = value; } }
 		protected int _PlayerFourDBID;
-		[HashAttribute((int)678114928)]
+		[HashAttribute(678114928)]
 		[EbxFieldMetaAttribute((EbxFieldType)16627, 260, null, false, 0)]
 		[FieldIndex(19)]
 		public int PlayerTwoStat { get { return _PlayerTwoStat; } set { _PlayerTwoStat = value; } }
 		protected int _PlayerTwoStat;
-		[HashAttribute((int)701776748)]
+		[HashAttribute(701776748)]
 		[EbxFieldMetaAttribute((EbxFieldType)16627, 264, null, false, 0)]
 		[FieldIndex(3)]
 		public int PlayerDBID { get { return _PlayerDBID; } set { _PlayerDBID = value; } }
 		protected int _PlayerDBID;
-		[HashAttribute((int)1999216504)]
+		[HashAttribute(1999216504)]
 		[EbxFieldMetaAttribute((EbxFieldType)16627, 268, null, false, 0)]
 		[FieldIndex(18)]
 		public int PlayerTwoDBID { get { return _PlayerTwoDBID; } set { _PlayerTwoDBID = value; } }
 		protected int _PlayerTwoDBID;
-		[HashAttribute((int)-1174248173)]
+		[HashAttribute(-1174248173)]
 		[EbxFieldMetaAttribute((EbxFieldType)16627, 272, null, false, 0)]
 		[FieldIndex(17)]
 		public int PlayerTwoTeamDBID { get { return _PlayerTwoTeamDBID; } set { _PlayerTwoTeamDBID = value; } }
 		protected int _PlayerTwoTeamDBID;
-		[HashAttribute((int)423467839)]
+		[HashAttribute(423467839)]
 		[EbxFieldMetaAttribute((EbxFieldType)16627, 276, null, false, 0)]
 		[FieldIndex(1)]
 		public int PlayerRanking { get { return _PlayerRanking; } set { _PlayerRanking = value; } }
 		protected int _PlayerRanking;
-		[HashAttribute((int)431563206)]
+		[HashAttribute(431563206)]
 		[EbxFieldMetaAttribute((EbxFieldType)16627, 280, null, false, 0)]
 		[FieldIndex(33)]
 		public int PlayerFourTeamDBID { get { return _PlayerFourTeamDBID; } set { _PlayerFourTeamDBID = value; } }
 		protected int _PlayerFourTeamDBID;
-		[HashAttribute((int)-1915989593)]
+		[HashAttribute(-1915989593)]
 		[EbxFieldMetaAttribute((EbxFieldType)16627, 284, null, false, 0)]
 		[FieldIndex(9)]
 		public int PlayerOneTeamDBID { get { return _PlayerOneTeamDBID; } set { _PlayerOneTeamDBID = value; } }
 		protected int _PlayerOneTeamDBID;
-		[HashAttribute((int)-1406685230)]
+		[HashAttribute(-1406685230)]
 		[EbxFieldMetaAttribute((EbxFieldType)16627, 288, null, false, 0)]
 		[FieldIndex(42)]
 		public int PlayerFiveDBID { get { return _PlayerFiveDBID; } set { _PlayerFiveDBID = value; } }
 		protected int _PlayerFiveDBID;
-		[HashAttribute((int)573106743)]
+		[HashAttribute(573106743)]
 		[EbxFieldMetaAttribute((EbxFieldType)16627, 292, null, false, 0)]
 		[FieldIndex(10)]
 		public int PlayerOneDBID { get { return _PlayerOneDBID; } set { _PlayerOneDBID = value; } }
 		protected int _PlayerOneDBID;
-		[HashAttribute((int)-304392698)]
+		[HashAttribute(-304392698)]
 		[EbxFieldMetaAttribute((EbxFieldType)16627, 296, null, false, 0)]
 		[FieldIndex(26)]
 		public int PlayerThreeDBID { get { return _PlayerThreeDBID; } set { _PlayerThreeDBID = value; } }

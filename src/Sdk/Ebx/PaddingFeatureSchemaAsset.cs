@@ -3,7 +3,7 @@ namespace Sdk.Ebx
   /// <summary>
   /// Layout metadata for this asset; the inherited base fields occupy the space before offset 48.
   /// </summary>
-  [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "AnimationMotionSynthesis")]
+  [EbxClassMetaAttribute(49, 8, 24, "AnimationMotionSynthesis")]
   [GuidAttribute("bfb9a500-9643-fcb9-2bda-692857ebd877")]
   [HashAttribute(1668172747)]
   public class PaddingFeatureSchemaAsset : AntAsset
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
     /// Unsigned 32-bit field at offset 48; FieldIndex 1 follows whatever index the base type uses.
     /// </summary>
     [HashAttribute(-1339773384)]
-    [EbxFieldMetaAttribute((ushort)16643, 48U, (System.Type) null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16643, 48U, (System.Type) null, false, 0)]
     [FieldIndexAttribute(1)]
     public uint PaddingSize
     {

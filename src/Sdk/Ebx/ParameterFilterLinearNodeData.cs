@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// Node data for a linear parameter filter. The attribute carries the class metadata readers
     /// use, so its values must stay as they are.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "AudioLegacy")]
+    [EbxClassMetaAttribute(49, 8, 48, "AudioLegacy")]
     [GuidAttribute("dde2ce06-d344-c2e1-1198-411e2b9c1224")]
     [HashAttribute(1020337599)]
     public class ParameterFilterLinearNodeData : AudioGraphNodeData {
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         /// ports sit at 24, 32, 40 and 48, eight bytes apart.
         /// </summary>
         [HashAttribute(-936973949)]
-        [EbxFieldMetaAttribute((ushort)16418, 24u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 24u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public AudioGraphNodePort In {
             get {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
         /// not change the declared index.
         /// </summary>
         [HashAttribute(-1146994261)]
-        [EbxFieldMetaAttribute((ushort)16418, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 32u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public AudioGraphNodePort ReleaseSpeed {
             get {
@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(819489031)]
-        [EbxFieldMetaAttribute((ushort)16418, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 40u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public AudioGraphNodePort Out {
             get {
@@ -55,7 +55,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1134440732)]
-        [EbxFieldMetaAttribute((ushort)16418, 48u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 48u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public AudioGraphNodePort AttackSpeed {
             get {
@@ -71,7 +71,7 @@ namespace Sdk.Ebx {
         /// at 60 and 61.
         /// </summary>
         [HashAttribute(30010453)]
-        [EbxFieldMetaAttribute((ushort)16691, 56u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 56u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float DefaultOutputValue {
             get {
@@ -87,7 +87,7 @@ namespace Sdk.Ebx {
         /// keep the index and offset pairs together when editing.
         /// </summary>
         [HashAttribute(-576373568)]
-        [EbxFieldMetaAttribute((ushort)16547, 60u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 60u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public bool SkipFirstUpdate {
             get {
@@ -99,7 +99,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1388349830)]
-        [EbxFieldMetaAttribute((ushort)16547, 61u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 61u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public bool KeepActive {
             get {

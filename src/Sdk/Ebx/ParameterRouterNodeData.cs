@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
     /// Router node data. It holds a list of entry references and three ports, laid out from offset
     /// 24.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "AudioLegacy")]
+    [EbxClassMetaAttribute(49, 8, 40, "AudioLegacy")]
     [GuidAttribute("a1eec675-a8e6-f916-23c7-12bbd2656aff")]
     [HashAttribute(673443615)]
     public class ParameterRouterNodeData : AudioGraphNodeData {
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         /// starts empty rather than null.
         /// </summary>
         [HashAttribute(-101175122)]
-        [EbxFieldMetaAttribute((ushort)68, 24u, typeof(ParameterRouterEntry), true, (ushort)49)]
+        [EbxFieldMetaAttribute(68, 24u, typeof(ParameterRouterEntry), true, 49)]
         [FieldIndexAttribute(3)]
         public List<PointerRef> ParameterRouterEntries {
             get {
@@ -32,7 +32,7 @@ namespace Sdk.Ebx {
         /// 2.
         /// </summary>
         [HashAttribute(-1004391060)]
-        [EbxFieldMetaAttribute((ushort)16418, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 32u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public AudioGraphNodePort RouteIn {
             get {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-359173110)]
-        [EbxFieldMetaAttribute((ushort)16418, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 40u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public AudioGraphNodePort RouteOut {
             get {
@@ -56,7 +56,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1363608933)]
-        [EbxFieldMetaAttribute((ushort)16418, 48u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 48u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public AudioGraphNodePort DefaultOut {
             get {

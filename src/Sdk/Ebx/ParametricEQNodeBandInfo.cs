@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Per-band equaliser settings. Equality and hashing go by value across all eight fields.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)28, "AudioCore")]
+    [EbxClassMetaAttribute(16418, 4, 28, "AudioCore")]
     [GuidAttribute("7cbcdcec-1913-142c-77ce-a5d5d60b355a")]
     [HashAttribute(2021243971)]
     public class ParametricEQNodeBandInfo {
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         /// independent and must both be kept.
         /// </summary>
         [HashAttribute(-10949071)]
-        [EbxFieldMetaAttribute((ushort)16643, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 0u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public uint KernelCount {
             get {
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1020202443)]
-        [EbxFieldMetaAttribute((ushort)16517, 4u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 4u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public ParametricEqFilterOrder Order {
             get {
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1856664340)]
-        [EbxFieldMetaAttribute((ushort)16691, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 8u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public float Gain {
             get {
@@ -51,7 +51,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(289633748)]
-        [EbxFieldMetaAttribute((ushort)16691, 12u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 12u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float Frequency {
             get {
@@ -63,7 +63,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1420511606)]
-        [EbxFieldMetaAttribute((ushort)16517, 16u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 16u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public ParametricEqFilterType BandType {
             get {
@@ -75,7 +75,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-536083147)]
-        [EbxFieldMetaAttribute((ushort)16691, 20u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 20u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float Q {
             get {
@@ -90,7 +90,7 @@ namespace Sdk.Ebx {
         /// The two bools pack into bytes 24 and 25, after the float Q at 20.
         /// </summary>
         [HashAttribute(1902591715)]
-        [EbxFieldMetaAttribute((ushort)16547, 24u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 24u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public bool ParameterChanged {
             get {
@@ -102,7 +102,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1377775483)]
-        [EbxFieldMetaAttribute((ushort)16547, 25u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 25u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool Enabled {
             get {

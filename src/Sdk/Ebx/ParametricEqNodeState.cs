@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
     /// Runtime state for a parametric EQ node, holding band settings plus kernel and decay
     /// bookkeeping.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)40, "AudioCore")]
+    [EbxClassMetaAttribute(34, 8, 40, "AudioCore")]
     [GuidAttribute("d9a3a136-3f86-7ebb-10fe-d3819cd023b4")]
     [HashAttribute(555192763)]
     public class ParametricEqNodeState {
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         /// The list holds band values inline, not as pointers, and starts empty.
         /// </summary>
         [HashAttribute(-1630991540)]
-        [EbxFieldMetaAttribute((ushort)68, 0u, typeof(ParametricEQNodeBandInfo), true, (ushort)16418)]
+        [EbxFieldMetaAttribute(68, 0u, typeof(ParametricEQNodeBandInfo), true, 16418)]
         [FieldIndexAttribute(0)]
         public List<ParametricEQNodeBandInfo> BandInfo {
             get {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
         /// numbers.
         /// </summary>
         [HashAttribute(-631173532)]
-        [EbxFieldMetaAttribute((ushort)16675, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16675, 8u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public ulong FilterKernels {
             get {
@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-610917619)]
-        [EbxFieldMetaAttribute((ushort)16675, 16u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16675, 16u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public ulong BandInfoPrevious {
             get {
@@ -58,7 +58,7 @@ namespace Sdk.Ebx {
         /// The uints sit at 24, 32 and 36, with the signal format enum at 28 between them.
         /// </summary>
         [HashAttribute(1091602630)]
-        [EbxFieldMetaAttribute((ushort)16643, 24u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 24u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public uint RemainingDecaySampleCount {
             get {
@@ -70,7 +70,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(644500752)]
-        [EbxFieldMetaAttribute((ushort)16517, 28u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 28u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public AudioSignalFormat SignalFormat {
             get {
@@ -82,7 +82,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-919608231)]
-        [EbxFieldMetaAttribute((ushort)16643, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public uint BandCount {
             get {
@@ -94,7 +94,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1306298799)]
-        [EbxFieldMetaAttribute((ushort)16643, 36u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 36u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public uint FilterKernelCountTotal {
             get {

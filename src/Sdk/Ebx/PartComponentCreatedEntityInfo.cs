@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
     /// Holds only an instance GUID, which is transient and read-only in editors, with an explicit
     /// getter and setter.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "GameplaySim")]
+    [EbxClassMetaAttribute(49, 4, 0, "GameplaySim")]
     [GuidAttribute("5f4402b1-d7d8-7b1e-e43b-da7cbdddd658")]
     [HashAttribute(-1396241065)]
     public class PartComponentCreatedEntityInfo {
@@ -20,7 +20,7 @@ namespace Sdk.Ebx {
         [DisplayName("Guid")]
         [Category("Annotations")]
         [Editor("Struct")]
-        [EbxFieldMetaAttribute((ushort)24918, 1u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24918, 1u, null, false, 0)]
         [FieldIndex(-1)]
         public AssetClassGuid __InstanceGuid {
             get {

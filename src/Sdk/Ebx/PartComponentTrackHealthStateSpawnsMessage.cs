@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// A message type with no fields. It is identified only by its attributes.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "GameplaySim")]
+    [EbxClassMetaAttribute(16418, 8, 0, "GameplaySim")]
     [GuidAttribute("e4e01a81-f611-3880-4ff9-e01cc0608649")]
     [HashAttribute(-673227209)]
     public class PartComponentTrackHealthStateSpawnsMessage {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Dynamic state for a partial bone transform update: four index lists plus a change-flag byte.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "StateStream")]
+    [EbxClassMetaAttribute(34, 8, 24, "StateStream")]
     [GuidAttribute("40291fe4-509c-0383-3a58-edf60b5df6c0")]
     [HashAttribute(-1650155461)]
     public class PartialBoneTransformUpdateDynamicState {
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         /// The lists take eight bytes each at offsets 0 to 24, and the flag byte follows at 32.
         /// </summary>
         [HashAttribute(1883802879)]
-        [EbxFieldMetaAttribute((ushort)68, 0u, null, true, (ushort)16643)]
+        [EbxFieldMetaAttribute(68, 0u, null, true, 16643)]
         [FieldIndexAttribute(3)]
         public List<uint> AnimToRenderMapping {
             get {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
         /// parents. The last metadata argument differs with them.
         /// </summary>
         [HashAttribute(200154144)]
-        [EbxFieldMetaAttribute((ushort)68, 8u, null, true, (ushort)16611)]
+        [EbxFieldMetaAttribute(68, 8u, null, true, 16611)]
         [FieldIndexAttribute(0)]
         public List<ushort> IgnoreBones {
             get {
@@ -42,7 +42,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1951343571)]
-        [EbxFieldMetaAttribute((ushort)68, 16u, null, true, (ushort)16627)]
+        [EbxFieldMetaAttribute(68, 16u, null, true, 16627)]
         [FieldIndexAttribute(1)]
         public List<int> ParentBones {
             get {
@@ -54,7 +54,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1203662363)]
-        [EbxFieldMetaAttribute((ushort)68, 24u, null, true, (ushort)16643)]
+        [EbxFieldMetaAttribute(68, 24u, null, true, 16643)]
         [FieldIndexAttribute(2)]
         public List<uint> RenderToAnimMapping {
             get {
@@ -69,7 +69,7 @@ namespace Sdk.Ebx {
         /// This byte follows the lists at offset 32, and its index (4) puts it after all of them.
         /// </summary>
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)16579, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16579, 32u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public byte FieldFlagChanged0 {
             get {

@@ -38,7 +38,7 @@ namespace Sdk.Ebx
 			set { _Emissive = value; }
 		}
 		[FieldIndex(2)]
-		[Hash(unchecked((int)0x015F3036))]
+		[Hash(0x015F3036)]
 		[EbxFieldMeta(0x0020, 0x00000010U, null, false, 0)]
 		public Vec3 Scattering
 		{
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
 			set { _Scattering = value; }
 		}
 		[FieldIndex(4)]
-		[Hash(unchecked((int)0x1CE39D33))]
+		[Hash(0x1CE39D33)]
 		[EbxFieldMeta(0x0020, 0x00000020U, null, false, 0)]
 		public Vec3 Albedo
 		{
@@ -84,7 +84,7 @@ namespace Sdk.Ebx
 			set { _Exctinction = value; }
 		}
 		[FieldIndex(7)]
-		[Hash(unchecked((int)0x05B0EF3D))]
+		[Hash(0x05B0EF3D)]
 		[EbxFieldMeta(0x4133, 0x0000003CU, null, false, 0)]
 		public float Phase
 		{
@@ -92,7 +92,7 @@ namespace Sdk.Ebx
 			set { _Phase = value; }
 		}
 		[FieldIndex(1)]
-		[Hash(unchecked((int)0x66ABA90D))]
+		[Hash(0x66ABA90D)]
 		[EbxFieldMeta(0x4133, 0x00000040U, null, false, 0)]
 		public float Absorption
 		{

@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
     /// A volumetric graph asset holding shader data, texture data, lookup tables and parameter
     /// lists, from offset 32 onward.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)120, "Volumetric")]
+    [EbxClassMetaAttribute(49, 8, 120, "Volumetric")]
     [GuidAttribute("74f2925c-2b4d-a0bb-5d6c-8865e3950dae")]
     [HashAttribute(-1128301951)]
     public class ParticipatingMediaGraph : Asset {
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         /// Each shader data block spans 56 bytes: 32 to 88, then 88 to 144.
         /// </summary>
         [HashAttribute(1288398772)]
-        [EbxFieldMetaAttribute((ushort)34, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 32u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public ComputeShaderData FroxelShader {
             get {
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1086029020)]
-        [EbxFieldMetaAttribute((ushort)34, 88u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 88u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public ComputeShaderData ExtinctionVoxelShader {
             get {
@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
         /// 176.
         /// </summary>
         [HashAttribute(1045751260)]
-        [EbxFieldMetaAttribute((ushort)34, 144u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 144u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public ComputeShaderTextureData FroxelTextures {
             get {
@@ -55,7 +55,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(470525361)]
-        [EbxFieldMetaAttribute((ushort)34, 160u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 160u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public ComputeShaderTextureData ExtinctionVoxelTextures {
             get {
@@ -71,7 +71,7 @@ namespace Sdk.Ebx {
         /// to EffectParameter.
         /// </summary>
         [HashAttribute(1498171060)]
-        [EbxFieldMetaAttribute((ushort)68, 176u, typeof(PropertyIdLookup), true, (ushort)16416)]
+        [EbxFieldMetaAttribute(68, 176u, typeof(PropertyIdLookup), true, 16416)]
         [FieldIndexAttribute(8)]
         public List<PropertyIdLookup> PropertyIdLookupTable {
             get {
@@ -87,7 +87,7 @@ namespace Sdk.Ebx {
         /// PointerRef, not null.
         /// </summary>
         [HashAttribute(-382850737)]
-        [EbxFieldMetaAttribute((ushort)49, 184u, typeof(ExpressionNodeGraphData), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 184u, typeof(ExpressionNodeGraphData), false, 0)]
         [FieldIndexAttribute(1)]
         public PointerRef GraphData {
             get {
@@ -99,7 +99,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1275957678)]
-        [EbxFieldMetaAttribute((ushort)68, 192u, typeof(EffectParameter), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 192u, typeof(EffectParameter), true, 48)]
         [FieldIndexAttribute(7)]
         public List<PointerRef> PmGraphEffectParams {
             get {
@@ -114,7 +114,7 @@ namespace Sdk.Ebx {
         /// Index 6 comes before PmGraphEffectParams (7) even though it lies after it in memory.
         /// </summary>
         [HashAttribute(950638312)]
-        [EbxFieldMetaAttribute((ushort)68, 200u, typeof(GpuExposedParameterInput), true, (ushort)16416)]
+        [EbxFieldMetaAttribute(68, 200u, typeof(GpuExposedParameterInput), true, 16416)]
         [FieldIndexAttribute(6)]
         public List<GpuExposedParameterInput> PmGraphParams {
             get {
@@ -129,7 +129,7 @@ namespace Sdk.Ebx {
         /// This bool at 208 is the last field, with index 9.
         /// </summary>
         [HashAttribute(-1497869563)]
-        [EbxFieldMetaAttribute((ushort)16547, 208u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 208u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public bool GraphSampleExclusionVolumes {
             get {

@@ -42,7 +42,7 @@ namespace Sdk.Ebx
 		/// follows storage, not FieldIndex.
 		/// </summary>
 		[FieldIndex(3)]
-		[Hash(unchecked((int)0x3AB2D343))]
+		[Hash(0x3AB2D343)]
 		[EbxFieldMeta(0x4085, 0x00000000U, null, false, 0)]
 		public ParticipatingMediaResolutionScale Ultra
 		{
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
 		/// the field name alone.
 		/// </summary>
 		[FieldIndex(0)]
-		[Hash(unchecked((int)0x11C4EC30))]
+		[Hash(0x11C4EC30)]
 		[EbxFieldMeta(0x4085, 0x00000004U, null, false, 0)]
 		public ParticipatingMediaResolutionScale Low
 		{
@@ -66,7 +66,7 @@ namespace Sdk.Ebx
 
 		protected ParticipatingMediaResolutionScale _Medium;
 		[FieldIndex(1)]
-		[Hash(unchecked((int)0x183B3CBD))]
+		[Hash(0x183B3CBD)]
 		[EbxFieldMeta(0x4085, 0x00000008U, null, false, 0)]
 		public ParticipatingMediaResolutionScale Medium
 		{
@@ -76,7 +76,7 @@ namespace Sdk.Ebx
 
 		protected ParticipatingMediaResolutionScale _High;
 		[FieldIndex(2)]
-		[Hash(unchecked((int)0x5355196B))]
+		[Hash(0x5355196B)]
 		[EbxFieldMeta(0x4085, 0x0000000CU, null, false, 0)]
 		public ParticipatingMediaResolutionScale High
 		{

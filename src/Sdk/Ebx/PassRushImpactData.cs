@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// IsActive at 20 and TriggerEffect at 21 end at 22, and the alignment of 16 pads that to 32.
     /// Change a field's size and these numbers must change too.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)32, "FootballShared")]
+    [EbxClassMetaAttribute(16418, 16, 32, "FootballShared")]
     [GuidAttribute("73af78dd-8332-4665-87ac-32893ed46d2a")]
     [HashAttribute(-705662388)]
     public class PassRushImpactData
@@ -24,7 +24,7 @@ namespace Sdk.Ebx
         /// 16.
         /// </summary>
         [HashAttribute(-364919720)]
-        [EbxFieldMetaAttribute((ushort)26658, 0U, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(26658, 0U, null, false, 0)]
         [FieldIndexAttribute(0)]
         public Vec3 IndicatorPlacement {
             get {
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(295238448)]
-        [EbxFieldMetaAttribute((ushort)24883, 16U, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 16U, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float DistToWall {
             get {
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
         /// order. Keep each index with its field and do not renumber by position.
         /// </summary>
         [HashAttribute(1119823293)]
-        [EbxFieldMetaAttribute((ushort)24739, 20U, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 20U, null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool IsActive {
             get {
@@ -64,7 +64,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1326486803)]
-        [EbxFieldMetaAttribute((ushort)24739, 21U, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 21U, null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool TriggerEffect {
             get {

@@ -9,7 +9,7 @@ namespace Sdk.Ebx
     /// </summary>
     [GuidAttribute("149b84ad-7f48-0eb9-da48-2072608a5644")]
     [HashAttribute(1826511753)]
-    [EbxClassMetaAttribute((global::System.UInt16)34, (global::System.Byte)8, (global::System.UInt16)32, "FootballShared")]
+    [EbxClassMetaAttribute(34, 8, 32, "FootballShared")]
     public class PassRushLockoutIndicatorData
     {
         /// <summary>
@@ -20,7 +20,7 @@ namespace Sdk.Ebx
         protected CString @_OverallTimerStringFloat;
         [HashAttribute(-1315811127)]
         [FieldIndexAttribute(0)]
-        [EbxFieldMetaAttribute((global::System.UInt16)8307, (global::System.UInt32)0, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(8307, 0, null, false, 0)]
         public CString OverallTimerStringFloat
         {
             get
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
         protected CString @_OverallTimerStringInt;
         [HashAttribute(1434731515)]
         [FieldIndexAttribute(1)]
-        [EbxFieldMetaAttribute((global::System.UInt16)8307, (global::System.UInt32)8, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(8307, 8, null, false, 0)]
         public CString OverallTimerStringInt
         {
             get
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
         protected float @_PassRushLockOutTimeRemaining;
         [HashAttribute(-882241012)]
         [FieldIndexAttribute(2)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24883, (global::System.UInt32)20, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(24883, 20, null, false, 0)]
         public float PassRushLockOutTimeRemaining
         {
             get
@@ -65,7 +65,7 @@ namespace Sdk.Ebx
         protected float @_PassRushLockOutTimePct;
         [HashAttribute(-642427370)]
         [FieldIndexAttribute(3)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24883, (global::System.UInt32)28, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(24883, 28, null, false, 0)]
         public float PassRushLockOutTimePct
         {
             get
@@ -80,7 +80,7 @@ namespace Sdk.Ebx
         protected float @_PassRushPassTimeRemaining;
         [HashAttribute(745666507)]
         [FieldIndexAttribute(4)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24883, (global::System.UInt32)16, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(24883, 16, null, false, 0)]
         public float PassRushPassTimeRemaining
         {
             get
@@ -95,7 +95,7 @@ namespace Sdk.Ebx
         protected float @_PassRushPassTimePct;
         [HashAttribute(1469665067)]
         [FieldIndexAttribute(5)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24883, (global::System.UInt32)32, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(24883, 32, null, false, 0)]
         public float PassRushPassTimePct
         {
             get
@@ -110,7 +110,7 @@ namespace Sdk.Ebx
         protected int @_TimerMode;
         [HashAttribute(-1633326859)]
         [FieldIndexAttribute(6)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24819, (global::System.UInt32)24, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(24819, 24, null, false, 0)]
         public int TimerMode
         {
             get
@@ -125,7 +125,7 @@ namespace Sdk.Ebx
         protected bool @_PassRushLockOutTimeExpired;
         [HashAttribute(-857525568)]
         [FieldIndexAttribute(7)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)37, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(24739, 37, null, false, 0)]
         public bool PassRushLockOutTimeExpired
         {
             get
@@ -140,7 +140,7 @@ namespace Sdk.Ebx
         protected bool @_PassRushLockoutFieldLineCanDisplay;
         [HashAttribute(533103659)]
         [FieldIndexAttribute(8)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)36, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(24739, 36, null, false, 0)]
         public bool PassRushLockoutFieldLineCanDisplay
         {
             get
@@ -155,7 +155,7 @@ namespace Sdk.Ebx
         protected bool @_PassRushLockoutTimerCanDisplay;
         [HashAttribute(-1100948758)]
         [FieldIndexAttribute(9)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)38, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(24739, 38, null, false, 0)]
         public bool PassRushLockoutTimerCanDisplay
         {
             get

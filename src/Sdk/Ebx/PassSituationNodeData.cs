@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Derives from FootballAttributeNodeData rather than the task node base used by the other
 	/// passing nodes. Its fields start at offset 80.
 	/// </summary>
-	[EbxClassMeta((ushort)49, 8, 56, "FootballShared")]
+	[EbxClassMeta(49, 8, 56, "FootballShared")]
 	[Guid("1aee23f5-89d5-b102-9fbf-a2d6a399ce6f")]
 	[TypeInfoGuid("b10289d5-bf9f-d6a2-a399-ce6f152ecd2a")]
 	[Hash(-1910452033)]

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Four 4-byte fields at offsets 72, 76, 80 and 84, following the same task node base as the
     /// throw-away node.
     /// </summary>
-    [EbxClassMeta((ushort)49, 8, 64, "FootballShared")]
+    [EbxClassMeta(49, 8, 64, "FootballShared")]
     [Guid("551345a4-d0bf-4d4b-ce7f-899d4ad7511a")]
     [TypeInfoGuid("4d4bd0bf-7fce-9d89-4ad7-511a99bc94b8")]
     [Hash(692445409)]

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// The node's field offsets begin at 72. The base node type is shown only by name, so its own
     /// fields occupy the earlier bytes.
     /// </summary>
-    [EbxClassMeta((ushort)49, 8, 56, "FootballShared")]
+    [EbxClassMeta(49, 8, 56, "FootballShared")]
     [Guid("6798c541-0376-d25a-b5cd-f8805e674285")]
     [TypeInfoGuid("d25a0376-cdb5-80f8-5e67-428514e161bf")]
     [Hash(1620828077)]

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// FieldIndexAttribute order, which runs 0–49 out of sequence. Reordering or inserting a field
     /// shifts the stored offsets, which the serializer reads from each EbxFieldMetaAttribute.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)192, "WorldBase")]
+    [EbxClassMetaAttribute(34, 16, 192, "WorldBase")]
     [GuidAttribute("689178cf-947b-a517-d000-6057ac069544")]
     [HashAttribute(-20556881)]
     public class PbrAnalyticLightDynamicState
@@ -21,19 +21,19 @@ namespace Sdk.Ebx
         /// when editing.
         /// </summary>
         [HashAttribute(-274670312)]
-        [EbxFieldMetaAttribute((ushort)16418, (uint)0, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 0, null, false, 0)]
         [FieldIndexAttribute(0)]
         public Vec3 Color { get => _Color; set => _Color = value; }
 
         protected Vec3 _RadiosityColorScale = new Vec3();
         [HashAttribute(-896377510)]
-        [EbxFieldMetaAttribute((ushort)16418, (uint)16, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 16, null, false, 0)]
         [FieldIndexAttribute(26)]
         public Vec3 RadiosityColorScale { get => _RadiosityColorScale; set => _RadiosityColorScale = value; }
 
         protected Vec3 _ParticleColorScale = new Vec3();
         [HashAttribute(106569212)]
-        [EbxFieldMetaAttribute((ushort)16418, (uint)32, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 32, null, false, 0)]
         [FieldIndexAttribute(8)]
         public Vec3 ParticleColorScale { get => _ParticleColorScale; set => _ParticleColorScale = value; }
 
@@ -43,7 +43,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected float _ShadowCullDistance;
         [HashAttribute(1453795681)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)48, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 48, null, false, 0)]
         [FieldIndexAttribute(30)]
         public float ShadowCullDistance { get => _ShadowCullDistance; set => _ShadowCullDistance = value; }
 
@@ -53,67 +53,67 @@ namespace Sdk.Ebx
         /// </summary>
         protected QualityScalableEnabled _CastRtVolumetricShadows;
         [HashAttribute(648719875)]
-        [EbxFieldMetaAttribute((ushort)16517, (uint)52, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 52, null, false, 0)]
         [FieldIndexAttribute(14)]
         public QualityScalableEnabled CastRtVolumetricShadows { get => _CastRtVolumetricShadows; set => _CastRtVolumetricShadows = value; }
 
         protected float _Intensity;
         [HashAttribute(-1482574217)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)56, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 56, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float Intensity { get => _Intensity; set => _Intensity = value; }
 
         protected QualityScalableEnabled _CastVolumetric;
         [HashAttribute(-931312072)]
-        [EbxFieldMetaAttribute((ushort)16517, (uint)60, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 60, null, false, 0)]
         [FieldIndexAttribute(10)]
         public QualityScalableEnabled CastVolumetric { get => _CastVolumetric; set => _CastVolumetric = value; }
 
         protected QualityScalableEnabled _CastShadows;
         [HashAttribute(-1056845748)]
-        [EbxFieldMetaAttribute((ushort)16517, (uint)64, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 64, null, false, 0)]
         [FieldIndexAttribute(9)]
         public QualityScalableEnabled CastShadows { get => _CastShadows; set => _CastShadows = value; }
 
         protected QualityScalableEnabled _CastVolumetricShadows;
         [HashAttribute(-85067307)]
-        [EbxFieldMetaAttribute((ushort)16517, (uint)68, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 68, null, false, 0)]
         [FieldIndexAttribute(12)]
         public QualityScalableEnabled CastVolumetricShadows { get => _CastVolumetricShadows; set => _CastVolumetricShadows = value; }
 
         protected float _ContactShadowLength;
         [HashAttribute(-1754240306)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)72, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 72, null, false, 0)]
         [FieldIndexAttribute(16)]
         public float ContactShadowLength { get => _ContactShadowLength; set => _ContactShadowLength = value; }
 
         protected float _ShadowUserSortPriority;
         [HashAttribute(-199246828)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)76, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 76, null, false, 0)]
         [FieldIndexAttribute(42)]
         public float ShadowUserSortPriority { get => _ShadowUserSortPriority; set => _ShadowUserSortPriority = value; }
 
         protected float _ShadowFadeDistance;
         [HashAttribute(-1792560905)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)80, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 80, null, false, 0)]
         [FieldIndexAttribute(31)]
         public float ShadowFadeDistance { get => _ShadowFadeDistance; set => _ShadowFadeDistance = value; }
 
         protected LightUnitType _LightUnit;
         [HashAttribute(-1142069690)]
-        [EbxFieldMetaAttribute((ushort)16517, (uint)84, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 84, null, false, 0)]
         [FieldIndexAttribute(5)]
         public LightUnitType LightUnit { get => _LightUnit; set => _LightUnit = value; }
 
         protected QualityScalableEnabled _CastRtVolumetric;
         [HashAttribute(-978671644)]
-        [EbxFieldMetaAttribute((ushort)16517, (uint)88, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 88, null, false, 0)]
         [FieldIndexAttribute(13)]
         public QualityScalableEnabled CastRtVolumetric { get => _CastRtVolumetric; set => _CastRtVolumetric = value; }
 
         protected float _FadeScreenArea;
         [HashAttribute(1749323153)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)92, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 92, null, false, 0)]
         [FieldIndexAttribute(46)]
         public float FadeScreenArea { get => _FadeScreenArea; set => _FadeScreenArea = value; }
 
@@ -122,85 +122,85 @@ namespace Sdk.Ebx
         /// </summary>
         protected uint _ShadowMask;
         [HashAttribute(-693570974)]
-        [EbxFieldMetaAttribute((ushort)16643, (uint)96, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 96, null, false, 0)]
         [FieldIndexAttribute(35)]
         public uint ShadowMask { get => _ShadowMask; set => _ShadowMask = value; }
 
         protected QualityLevel _ShadowResolution;
         [HashAttribute(1581391672)]
-        [EbxFieldMetaAttribute((ushort)16517, (uint)100, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 100, null, false, 0)]
         [FieldIndexAttribute(17)]
         public QualityLevel ShadowResolution { get => _ShadowResolution; set => _ShadowResolution = value; }
 
         protected float _Dimmer;
         [HashAttribute(-1872891123)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)104, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 104, null, false, 0)]
         [FieldIndexAttribute(27)]
         public float Dimmer { get => _Dimmer; set => _Dimmer = value; }
 
         protected float _AttenuationOffset;
         [HashAttribute(-847448711)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)108, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 108, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float AttenuationOffset { get => _AttenuationOffset; set => _AttenuationOffset = value; }
 
         protected float _ShadowDimmer;
         [HashAttribute(-345084179)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)112, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 112, null, false, 0)]
         [FieldIndexAttribute(20)]
         public float ShadowDimmer { get => _ShadowDimmer; set => _ShadowDimmer = value; }
 
         protected float _AttenuationRadius;
         [HashAttribute(122695422)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)116, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 116, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float AttenuationRadius { get => _AttenuationRadius; set => _AttenuationRadius = value; }
 
         protected float _IntensityMultiplier;
         [HashAttribute(184658771)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)120, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 120, null, false, 0)]
         [FieldIndexAttribute(39)]
         public float IntensityMultiplier { get => _IntensityMultiplier; set => _IntensityMultiplier = value; }
 
         protected QualityScalableEnabled _CastContactShadows;
         [HashAttribute(1527439099)]
-        [EbxFieldMetaAttribute((ushort)16517, (uint)124, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 124, null, false, 0)]
         [FieldIndexAttribute(15)]
         public QualityScalableEnabled CastContactShadows { get => _CastContactShadows; set => _CastContactShadows = value; }
 
         protected float _ShadowFarRadius;
         [HashAttribute(-659654551)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)128, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 128, null, false, 0)]
         [FieldIndexAttribute(19)]
         public float ShadowFarRadius { get => _ShadowFarRadius; set => _ShadowFarRadius = value; }
 
         protected float _OverrideExposure;
         [HashAttribute(-1705925904)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)132, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 132, null, false, 0)]
         [FieldIndexAttribute(34)]
         public float OverrideExposure { get => _OverrideExposure; set => _OverrideExposure = value; }
 
         protected float _ShadowCullScreenArea;
         [HashAttribute(-1945218861)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)136, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 136, null, false, 0)]
         [FieldIndexAttribute(28)]
         public float ShadowCullScreenArea { get => _ShadowCullScreenArea; set => _ShadowCullScreenArea = value; }
 
         protected float _CullDistance;
         [HashAttribute(-177539822)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)140, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 140, null, false, 0)]
         [FieldIndexAttribute(47)]
         public float CullDistance { get => _CullDistance; set => _CullDistance = value; }
 
         protected float _FadeDistance;
         [HashAttribute(1200160372)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)144, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 144, null, false, 0)]
         [FieldIndexAttribute(48)]
         public float FadeDistance { get => _FadeDistance; set => _FadeDistance = value; }
 
         protected float _CullScreenArea;
         [HashAttribute(1153668757)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)148, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 148, null, false, 0)]
         [FieldIndexAttribute(45)]
         public float CullScreenArea { get => _CullScreenArea; set => _CullScreenArea = value; }
 
@@ -210,25 +210,25 @@ namespace Sdk.Ebx
         /// </summary>
         protected uint _ShadowCacheUpdateCounter;
         [HashAttribute(-140683229)]
-        [EbxFieldMetaAttribute((ushort)16643, (uint)152, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 152, null, false, 0)]
         [FieldIndexAttribute(41)]
         public uint ShadowCacheUpdateCounter { get => _ShadowCacheUpdateCounter; set => _ShadowCacheUpdateCounter = value; }
 
         protected float _VolumetricScatteringIntensity;
         [HashAttribute(-1479721218)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)156, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 156, null, false, 0)]
         [FieldIndexAttribute(11)]
         public float VolumetricScatteringIntensity { get => _VolumetricScatteringIntensity; set => _VolumetricScatteringIntensity = value; }
 
         protected float _ShadowNearRadius;
         [HashAttribute(-128406291)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)160, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 160, null, false, 0)]
         [FieldIndexAttribute(18)]
         public float ShadowNearRadius { get => _ShadowNearRadius; set => _ShadowNearRadius = value; }
 
         protected float _ShadowFadeScreenArea;
         [HashAttribute(-1470397198)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)164, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 164, null, false, 0)]
         [FieldIndexAttribute(29)]
         public float ShadowFadeScreenArea { get => _ShadowFadeScreenArea; set => _ShadowFadeScreenArea = value; }
 
@@ -238,91 +238,91 @@ namespace Sdk.Ebx
         /// </summary>
         protected bool _AllowGlobalShadowCullFadeScale;
         [HashAttribute(-347183842)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)168, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 168, null, false, 0)]
         [FieldIndexAttribute(32)]
         public bool AllowGlobalShadowCullFadeScale { get => _AllowGlobalShadowCullFadeScale; set => _AllowGlobalShadowCullFadeScale = value; }
 
         protected bool _IsEnabled;
         [HashAttribute(1006933623)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)169, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 169, null, false, 0)]
         [FieldIndexAttribute(38)]
         public bool IsEnabled { get => _IsEnabled; set => _IsEnabled = value; }
 
         protected bool _AllowGlobalCullFadeScale;
         [HashAttribute(2122573011)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)170, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 170, null, false, 0)]
         [FieldIndexAttribute(49)]
         public bool AllowGlobalCullFadeScale { get => _AllowGlobalCullFadeScale; set => _AllowGlobalCullFadeScale = value; }
 
         protected bool _DoNotBakeShadowMask;
         [HashAttribute(217997992)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)171, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 171, null, false, 0)]
         [FieldIndexAttribute(36)]
         public bool DoNotBakeShadowMask { get => _DoNotBakeShadowMask; set => _DoNotBakeShadowMask = value; }
 
         protected bool _AffectDynamicEnlighten;
         [HashAttribute(-1111076675)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)172, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 172, null, false, 0)]
         [FieldIndexAttribute(25)]
         public bool AffectDynamicEnlighten { get => _AffectDynamicEnlighten; set => _AffectDynamicEnlighten = value; }
 
         protected bool _EmissiveShapeEnable;
         [HashAttribute(1097686174)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)173, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 173, null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool EmissiveShapeEnable { get => _EmissiveShapeEnable; set => _EmissiveShapeEnable = value; }
 
         protected bool _ShadowCacheEnable;
         [HashAttribute(1604079665)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)174, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 174, null, false, 0)]
         [FieldIndexAttribute(40)]
         public bool ShadowCacheEnable { get => _ShadowCacheEnable; set => _ShadowCacheEnable = value; }
 
         protected bool _IsFirstPerson;
         [HashAttribute(2003220366)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)175, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 175, null, false, 0)]
         [FieldIndexAttribute(37)]
         public bool IsFirstPerson { get => _IsFirstPerson; set => _IsFirstPerson = value; }
 
         protected bool _CastShadowsEnable;
         [HashAttribute(-1350414498)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)176, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 176, null, false, 0)]
         [FieldIndexAttribute(21)]
         public bool CastShadowsEnable { get => _CastShadowsEnable; set => _CastShadowsEnable = value; }
 
         protected bool _AffectDiffuse;
         [HashAttribute(871406680)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)177, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 177, null, false, 0)]
         [FieldIndexAttribute(6)]
         public bool AffectDiffuse { get => _AffectDiffuse; set => _AffectDiffuse = value; }
 
         protected bool _AffectSpecular;
         [HashAttribute(415521311)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)178, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 178, null, false, 0)]
         [FieldIndexAttribute(7)]
         public bool AffectSpecular { get => _AffectSpecular; set => _AffectSpecular = value; }
 
         protected bool _AffectRadiosity;
         [HashAttribute(-577085717)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)179, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 179, null, false, 0)]
         [FieldIndexAttribute(24)]
         public bool AffectRadiosity { get => _AffectRadiosity; set => _AffectRadiosity = value; }
 
         protected bool _CastVolumetricShadowsEnable;
         [HashAttribute(-1166006531)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)180, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 180, null, false, 0)]
         [FieldIndexAttribute(22)]
         public bool CastVolumetricShadowsEnable { get => _CastVolumetricShadowsEnable; set => _CastVolumetricShadowsEnable = value; }
 
         protected bool _DirectLightmapEnable;
         [HashAttribute(109770083)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)181, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 181, null, false, 0)]
         [FieldIndexAttribute(33)]
         public bool DirectLightmapEnable { get => _DirectLightmapEnable; set => _DirectLightmapEnable = value; }
 
         protected bool _CastContactShadowsEnable;
         [HashAttribute(394258169)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)182, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 182, null, false, 0)]
         [FieldIndexAttribute(23)]
         public bool CastContactShadowsEnable { get => _CastContactShadowsEnable; set => _CastContactShadowsEnable = value; }
 
@@ -332,7 +332,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected CullIdHandle _ExcludedCullId = new CullIdHandle();
         [HashAttribute(447085693)]
-        [EbxFieldMetaAttribute((ushort)34, (uint)184, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 184, null, false, 0)]
         [FieldIndexAttribute(44)]
         public CullIdHandle ExcludedCullId { get => _ExcludedCullId; set => _ExcludedCullId = value; }
 
@@ -342,7 +342,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected CullIdHandle _IncludedCullId = new CullIdHandle();
         [HashAttribute(42830868)]
-        [EbxFieldMetaAttribute((ushort)34, (uint)192, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 192, null, false, 0)]
         [FieldIndexAttribute(43)]
         public CullIdHandle IncludedCullId { get => _IncludedCullId; set => _IncludedCullId = value; }
 

@@ -1,11 +1,11 @@
 namespace Sdk.Ebx {
-  [EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)4, @"WorldBase")]
+  [EbxClassMetaAttribute(34, 4, 4, @"WorldBase")]
   [GuidAttribute(@"301e5335-cde5-1741-003d-4ff74cca0a1b")]
   [HashAttribute(735450001)]
   public class PbrSphereLightStaticState {
     protected byte _FieldFlagChanged0;
     [HashAttribute(20281195)]
-    [EbxFieldMetaAttribute((ushort)16579, (uint)00000000, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16579, 00000000, null, false, 0)]
     [FieldIndexAttribute(1)]
     public byte FieldFlagChanged0 {
       get {
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
       }
     }
     [HashAttribute(55499087)]
-    [EbxFieldMetaAttribute((ushort)34, (uint)00000004, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(34, 00000004, null, false, 0)]
     [FieldIndexAttribute(0)]
     public TransformSpaceHandle TransformSpace {
       get {

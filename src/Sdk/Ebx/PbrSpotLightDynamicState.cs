@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// for the two handles. Any new or moved property needs an offset that fits this layout,
     /// because asset files are read and written by it.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)16, (ushort)240, "WorldBase")]
+    [EbxClassMeta(34, 16, 240, "WorldBase")]
     [Guid("447ce29d-1799-b715-1731-cf3fcdc1f77c")]
     [Hash(2041616187)]
     public class PbrSpotLightDynamicState
@@ -18,7 +18,7 @@ namespace Sdk.Ebx
         /// index 12 while DiscRadius is index 0.
         /// </summary>
         [Hash(-274670312)]
-        [EbxFieldMeta(16418, 0u, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 0u, null, false, 0)]
         [FieldIndex(12)]
         public Vec3 Color
         {
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(106569212)]
-        [EbxFieldMeta(16418, 16u, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 16u, null, false, 0)]
         [FieldIndex(20)]
         public Vec3 ParticleColorScale
         {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(-896377510)]
-        [EbxFieldMeta(16418, 32u, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 32u, null, false, 0)]
         [FieldIndex(38)]
         public Vec3 RadiosityColorScale
         {
@@ -65,7 +65,7 @@ namespace Sdk.Ebx
         /// default PointerRef until one is set.
         /// </summary>
         [Hash(-1370645443)]
-        [EbxFieldMeta(49, 48u, typeof(IesProfileAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 48u, typeof(IesProfileAsset), false, 0)]
         [FieldIndex(4)]
         public PointerRef IESProfile
         {
@@ -84,7 +84,7 @@ namespace Sdk.Ebx
         /// layout order must not be inferred from name grouping.
         /// </summary>
         [Hash(1153668757)]
-        [EbxFieldMeta(16691, 56u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 56u, null, false, 0)]
         [FieldIndex(57)]
         public float CullScreenArea
         {
@@ -103,7 +103,7 @@ namespace Sdk.Ebx
         /// them.
         /// </summary>
         [Hash(1527439099)]
-        [EbxFieldMeta(16517, 60u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 60u, null, false, 0)]
         [FieldIndex(27)]
         public QualityScalableEnabled CastContactShadows
         {
@@ -117,7 +117,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(-1368918827)]
-        [EbxFieldMeta(16691, 64u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 64u, null, false, 0)]
         [FieldIndex(0)]
         public float DiscRadius
         {
@@ -131,7 +131,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(82205097)]
-        [EbxFieldMeta(16517, 68u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 68u, null, false, 0)]
         [FieldIndex(11)]
         public ExponentialShadowmapPrefilterKernel HairHeroExponentialShadowPrefilterKernel
         {
@@ -150,7 +150,7 @@ namespace Sdk.Ebx
         /// therefore unequal and will usually hash differently.
         /// </summary>
         [Hash(20281195)]
-        [EbxFieldMeta(16643, 72u, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 72u, null, false, 0)]
         [FieldIndex(62)]
         public uint FieldFlagChanged0
         {
@@ -164,7 +164,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(-1142069690)]
-        [EbxFieldMeta(16517, 76u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 76u, null, false, 0)]
         [FieldIndex(17)]
         public LightUnitType LightUnit
         {
@@ -178,7 +178,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(-1482574217)]
-        [EbxFieldMeta(16691, 80u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 80u, null, false, 0)]
         [FieldIndex(13)]
         public float Intensity
         {
@@ -192,7 +192,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(-931312072)]
-        [EbxFieldMeta(16517, 84u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 84u, null, false, 0)]
         [FieldIndex(22)]
         public QualityScalableEnabled CastVolumetric
         {
@@ -206,7 +206,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(-1470397198)]
-        [EbxFieldMeta(16691, 88u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 88u, null, false, 0)]
         [FieldIndex(41)]
         public float ShadowFadeScreenArea
         {
@@ -225,7 +225,7 @@ namespace Sdk.Ebx
         /// be kept by whoever assigns them.
         /// </summary>
         [Hash(-1298187864)]
-        [EbxFieldMeta(16691, 92u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 92u, null, false, 0)]
         [FieldIndex(2)]
         public float OuterAngle
         {
@@ -239,7 +239,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(1581391672)]
-        [EbxFieldMeta(16517, 96u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 96u, null, false, 0)]
         [FieldIndex(29)]
         public QualityLevel ShadowResolution
         {
@@ -253,7 +253,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(-659654551)]
-        [EbxFieldMeta(16691, 100u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 100u, null, false, 0)]
         [FieldIndex(31)]
         public float ShadowFarRadius
         {
@@ -267,7 +267,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(565242492)]
-        [EbxFieldMeta(16691, 104u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 104u, null, false, 0)]
         [FieldIndex(7)]
         public float ShadowMaxAngle
         {
@@ -281,7 +281,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(-978671644)]
-        [EbxFieldMeta(16517, 108u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 108u, null, false, 0)]
         [FieldIndex(25)]
         public QualityScalableEnabled CastRtVolumetric
         {
@@ -295,7 +295,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(-1942098821)]
-        [EbxFieldMeta(16643, 112u, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 112u, null, false, 0)]
         [FieldIndex(63)]
         public uint FieldFlagChanged1
         {
@@ -309,7 +309,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(-1945218861)]
-        [EbxFieldMeta(16691, 116u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 116u, null, false, 0)]
         [FieldIndex(40)]
         public float ShadowCullScreenArea
         {
@@ -323,7 +323,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(-1705925904)]
-        [EbxFieldMeta(16691, 120u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 120u, null, false, 0)]
         [FieldIndex(46)]
         public float OverrideExposure
         {
@@ -337,7 +337,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(-1937609839)]
-        [EbxFieldMeta(16691, 124u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 124u, null, false, 0)]
         [FieldIndex(1)]
         public float InnerAngle
         {
@@ -351,7 +351,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(-2036861721)]
-        [EbxFieldMeta(16691, 128u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 128u, null, false, 0)]
         [FieldIndex(8)]
         public float ShadowFadeOutRange
         {
@@ -365,7 +365,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(1453795681)]
-        [EbxFieldMeta(16691, 132u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 132u, null, false, 0)]
         [FieldIndex(42)]
         public float ShadowCullDistance
         {
@@ -379,7 +379,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(1749323153)]
-        [EbxFieldMeta(16691, 136u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 136u, null, false, 0)]
         [FieldIndex(58)]
         public float FadeScreenArea
         {
@@ -393,7 +393,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(-1792560905)]
-        [EbxFieldMeta(16691, 140u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 140u, null, false, 0)]
         [FieldIndex(43)]
         public float ShadowFadeDistance
         {
@@ -411,7 +411,7 @@ namespace Sdk.Ebx
         /// near is below far.
         /// </summary>
         [Hash(-128406291)]
-        [EbxFieldMeta(16691, 144u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 144u, null, false, 0)]
         [FieldIndex(30)]
         public float ShadowNearRadius
         {
@@ -425,7 +425,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(-199246828)]
-        [EbxFieldMeta(16691, 148u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 148u, null, false, 0)]
         [FieldIndex(54)]
         public float ShadowUserSortPriority
         {
@@ -439,7 +439,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(185942493)]
-        [EbxFieldMeta(16691, 152u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 152u, null, false, 0)]
         [FieldIndex(10)]
         public float HairHeroExponentialShadowExponent
         {
@@ -453,7 +453,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(-1872891123)]
-        [EbxFieldMeta(16691, 156u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 156u, null, false, 0)]
         [FieldIndex(39)]
         public float Dimmer
         {
@@ -467,7 +467,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(-1207488624)]
-        [EbxFieldMeta(16691, 160u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 160u, null, false, 0)]
         [FieldIndex(6)]
         public float IESMultiplier
         {
@@ -481,7 +481,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(-847448711)]
-        [EbxFieldMeta(16691, 164u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 164u, null, false, 0)]
         [FieldIndex(16)]
         public float AttenuationOffset
         {
@@ -495,7 +495,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(184658771)]
-        [EbxFieldMeta(16691, 168u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 168u, null, false, 0)]
         [FieldIndex(51)]
         public float IntensityMultiplier
         {
@@ -512,7 +512,7 @@ namespace Sdk.Ebx
         /// A raw uint stored as given, at offset 172. Every bit takes part in equality and hashing.
         /// </summary>
         [Hash(-693570974)]
-        [EbxFieldMeta(16643, 172u, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 172u, null, false, 0)]
         [FieldIndex(47)]
         public uint ShadowMask
         {
@@ -526,7 +526,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(-1754240306)]
-        [EbxFieldMeta(16691, 176u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 176u, null, false, 0)]
         [FieldIndex(28)]
         public float ContactShadowLength
         {
@@ -540,7 +540,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(1200160372)]
-        [EbxFieldMeta(16691, 180u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 180u, null, false, 0)]
         [FieldIndex(60)]
         public float FadeDistance
         {
@@ -554,7 +554,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(-1056845748)]
-        [EbxFieldMeta(16517, 184u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 184u, null, false, 0)]
         [FieldIndex(21)]
         public QualityScalableEnabled CastShadows
         {
@@ -568,7 +568,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(-345084179)]
-        [EbxFieldMeta(16691, 188u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 188u, null, false, 0)]
         [FieldIndex(32)]
         public float ShadowDimmer
         {
@@ -582,7 +582,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(648719875)]
-        [EbxFieldMeta(16517, 192u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 192u, null, false, 0)]
         [FieldIndex(26)]
         public QualityScalableEnabled CastRtVolumetricShadows
         {
@@ -596,7 +596,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(-85067307)]
-        [EbxFieldMeta(16517, 196u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 196u, null, false, 0)]
         [FieldIndex(24)]
         public QualityScalableEnabled CastVolumetricShadows
         {
@@ -610,7 +610,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(-177539822)]
-        [EbxFieldMeta(16691, 200u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 200u, null, false, 0)]
         [FieldIndex(59)]
         public float CullDistance
         {
@@ -629,7 +629,7 @@ namespace Sdk.Ebx
         /// states unequal.
         /// </summary>
         [Hash(-140683229)]
-        [EbxFieldMeta(16643, 204u, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 204u, null, false, 0)]
         [FieldIndex(53)]
         public uint ShadowCacheUpdateCounter
         {
@@ -643,7 +643,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(122695422)]
-        [EbxFieldMeta(16691, 208u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 208u, null, false, 0)]
         [FieldIndex(14)]
         public float AttenuationRadius
         {
@@ -657,7 +657,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(-1479721218)]
-        [EbxFieldMeta(16691, 212u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 212u, null, false, 0)]
         [FieldIndex(23)]
         public float VolumetricScatteringIntensity
         {
@@ -675,7 +675,7 @@ namespace Sdk.Ebx
         /// order. The next slot, IncludedCullId, starts at 236, the next multiple of 4 after 234.
         /// </summary>
         [Hash(2003220366)]
-        [EbxFieldMeta(16547, 216u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 216u, null, false, 0)]
         [FieldIndex(49)]
         public bool IsFirstPerson
         {
@@ -689,7 +689,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(394258169)]
-        [EbxFieldMeta(16547, 217u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 217u, null, false, 0)]
         [FieldIndex(35)]
         public bool CastContactShadowsEnable
         {
@@ -703,7 +703,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(1006933623)]
-        [EbxFieldMeta(16547, 218u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 218u, null, false, 0)]
         [FieldIndex(50)]
         public bool IsEnabled
         {
@@ -717,7 +717,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(415521311)]
-        [EbxFieldMeta(16547, 219u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 219u, null, false, 0)]
         [FieldIndex(19)]
         public bool AffectSpecular
         {
@@ -731,7 +731,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(-347183842)]
-        [EbxFieldMeta(16547, 220u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 220u, null, false, 0)]
         [FieldIndex(44)]
         public bool AllowGlobalShadowCullFadeScale
         {
@@ -745,7 +745,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(1604079665)]
-        [EbxFieldMeta(16547, 221u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 221u, null, false, 0)]
         [FieldIndex(52)]
         public bool ShadowCacheEnable
         {
@@ -759,7 +759,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(871406680)]
-        [EbxFieldMeta(16547, 222u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 222u, null, false, 0)]
         [FieldIndex(18)]
         public bool AffectDiffuse
         {
@@ -773,7 +773,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(-1166006531)]
-        [EbxFieldMeta(16547, 223u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 223u, null, false, 0)]
         [FieldIndex(34)]
         public bool CastVolumetricShadowsEnable
         {
@@ -787,7 +787,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(1097686174)]
-        [EbxFieldMeta(16547, 224u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 224u, null, false, 0)]
         [FieldIndex(15)]
         public bool EmissiveShapeEnable
         {
@@ -805,7 +805,7 @@ namespace Sdk.Ebx
         /// the name; no code here links the two.
         /// </summary>
         [Hash(1914031786)]
-        [EbxFieldMeta(16547, 225u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 225u, null, false, 0)]
         [FieldIndex(5)]
         public bool UseIESProfileAsMask
         {
@@ -819,7 +819,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(217997992)]
-        [EbxFieldMeta(16547, 226u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 226u, null, false, 0)]
         [FieldIndex(48)]
         public bool DoNotBakeShadowMask
         {
@@ -833,7 +833,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(-1350414498)]
-        [EbxFieldMeta(16547, 227u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 227u, null, false, 0)]
         [FieldIndex(33)]
         public bool CastShadowsEnable
         {
@@ -847,7 +847,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(1403378456)]
-        [EbxFieldMeta(16547, 228u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 228u, null, false, 0)]
         [FieldIndex(9)]
         public bool CastHairHeroShadow
         {
@@ -861,7 +861,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(-577085717)]
-        [EbxFieldMeta(16547, 229u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 229u, null, false, 0)]
         [FieldIndex(36)]
         public bool AffectRadiosity
         {
@@ -875,7 +875,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(-666108228)]
-        [EbxFieldMeta(16547, 230u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 230u, null, false, 0)]
         [FieldIndex(3)]
         public bool ReflectorEnable
         {
@@ -889,7 +889,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(109770083)]
-        [EbxFieldMeta(16547, 231u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 231u, null, false, 0)]
         [FieldIndex(45)]
         public bool DirectLightmapEnable
         {
@@ -903,7 +903,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(-1111076675)]
-        [EbxFieldMeta(16547, 232u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 232u, null, false, 0)]
         [FieldIndex(37)]
         public bool AffectDynamicEnlighten
         {
@@ -917,7 +917,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(2122573011)]
-        [EbxFieldMeta(16547, 233u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 233u, null, false, 0)]
         [FieldIndex(61)]
         public bool AllowGlobalCullFadeScale
         {
@@ -935,7 +935,7 @@ namespace Sdk.Ebx
         /// new instances, so these getters never return null on a freshly built object.
         /// </summary>
         [Hash(42830868)]
-        [EbxFieldMeta(34, 236u, null, false, (ushort)0)]
+        [EbxFieldMeta(34, 236u, null, false, 0)]
         [FieldIndex(55)]
         public CullIdHandle IncludedCullId
         {
@@ -949,7 +949,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(447085693)]
-        [EbxFieldMeta(34, 244u, null, false, (ushort)0)]
+        [EbxFieldMeta(34, 244u, null, false, 0)]
         [FieldIndex(56)]
         public CullIdHandle ExcludedCullId
         {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// State record with only two fields. Equality and hashing both cover exactly FieldFlagChanged0
 	/// and TransformSpace, so a field added here must be added to both methods.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)4, "WorldBase")]
+	[EbxClassMetaAttribute(34, 4, 4, "WorldBase")]
 	[GuidAttribute("fdb2f81f-58a1-6a94-d062-fd5eeaddfef0")]
 	[HashAttribute(-550927092)]
 	public class PbrSpotLightStaticState
@@ -16,12 +16,12 @@ namespace Sdk.Ebx
 		/// while TransformSpace holds FieldIndex 0.
 		/// </summary>
 		[HashAttribute(20281195)]
-		[EbxFieldMetaAttribute((ushort)16579, 0u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16579, 0u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public byte FieldFlagChanged0 { get => this._FieldFlagChanged0; set => this._FieldFlagChanged0 = value; }
 
 		[HashAttribute(55499087)]
-		[EbxFieldMetaAttribute((ushort)34, 4u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(34, 4u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public global::Sdk.Ebx.TransformSpaceHandle TransformSpace { get => this._TransformSpace; set => this._TransformSpace = value; }
 

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
 	/// renaming a property means editing the property, the backing field, Equals and GetHashCode
 	/// together.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)208, "WorldBase")]
+	[EbxClassMetaAttribute(34, 16, 208, "WorldBase")]
 	[GuidAttribute("eb66d32c-d9b4-8c5a-c443-2fcc3e09e6d1")]
 	[HashAttribute(113303253)]
 	public class PbrTubeLightDynamicState
@@ -17,17 +17,17 @@ namespace Sdk.Ebx
 		/// Reordering properties or inserting one between them must keep that sequence consistent.
 		/// </summary>
 		[HashAttribute(-896377510)]
-		[EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
 		[FieldIndexAttribute(30)]
 		public global::Sdk.Ebx.Vec3 RadiosityColorScale { get => this._RadiosityColorScale; set => this._RadiosityColorScale = value; }
 
 		[HashAttribute(-274670312)]
-		[EbxFieldMetaAttribute((ushort)16418, 16u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 16u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public global::Sdk.Ebx.Vec3 Color { get => this._Color; set => this._Color = value; }
 
 		[HashAttribute(106569212)]
-		[EbxFieldMetaAttribute((ushort)16418, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 32u, null, false, 0)]
 		[FieldIndexAttribute(12)]
 		public global::Sdk.Ebx.Vec3 ParticleColorScale { get => this._ParticleColorScale; set => this._ParticleColorScale = value; }
 
@@ -36,12 +36,12 @@ namespace Sdk.Ebx
 		/// Equals and the hash treat them as separate fields.
 		/// </summary>
 		[HashAttribute(20281195)]
-		[EbxFieldMetaAttribute((ushort)16643, 48u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 48u, null, false, 0)]
 		[FieldIndexAttribute(54)]
 		public uint FieldFlagChanged0 { get => this._FieldFlagChanged0; set => this._FieldFlagChanged0 = value; }
 
 		[HashAttribute(-1942098821)]
-		[EbxFieldMetaAttribute((ushort)16643, 52u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 52u, null, false, 0)]
 		[FieldIndexAttribute(55)]
 		public uint FieldFlagChanged1 { get => this._FieldFlagChanged1; set => this._FieldFlagChanged1 = value; }
 
@@ -50,12 +50,12 @@ namespace Sdk.Ebx
 		/// FieldFlagChanged1, each used once, so a new field needs an unused index.
 		/// </summary>
 		[HashAttribute(-1479721218)]
-		[EbxFieldMetaAttribute((ushort)16691, 56u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 56u, null, false, 0)]
 		[FieldIndexAttribute(15)]
 		public float VolumetricScatteringIntensity { get => this._VolumetricScatteringIntensity; set => this._VolumetricScatteringIntensity = value; }
 
 		[HashAttribute(1527439099)]
-		[EbxFieldMetaAttribute((ushort)16517, 60u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 60u, null, false, 0)]
 		[FieldIndexAttribute(19)]
 		public global::Sdk.Ebx.QualityScalableEnabled CastContactShadows { get => this._CastContactShadows; set => this._CastContactShadows = value; }
 
@@ -64,102 +64,102 @@ namespace Sdk.Ebx
 		/// negative or NaN values are stored as given.
 		/// </summary>
 		[HashAttribute(-1109045872)]
-		[EbxFieldMetaAttribute((ushort)16691, 64u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 64u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public float TubeRadius { get => this._TubeRadius; set => this._TubeRadius = value; }
 
 		[HashAttribute(-85067307)]
-		[EbxFieldMetaAttribute((ushort)16517, 68u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 68u, null, false, 0)]
 		[FieldIndexAttribute(16)]
 		public global::Sdk.Ebx.QualityScalableEnabled CastVolumetricShadows { get => this._CastVolumetricShadows; set => this._CastVolumetricShadows = value; }
 
 		[HashAttribute(-659654551)]
-		[EbxFieldMetaAttribute((ushort)16691, 72u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 72u, null, false, 0)]
 		[FieldIndexAttribute(23)]
 		public float ShadowFarRadius { get => this._ShadowFarRadius; set => this._ShadowFarRadius = value; }
 
 		[HashAttribute(1453795681)]
-		[EbxFieldMetaAttribute((ushort)16691, 76u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 76u, null, false, 0)]
 		[FieldIndexAttribute(34)]
 		public float ShadowCullDistance { get => this._ShadowCullDistance; set => this._ShadowCullDistance = value; }
 
 		[HashAttribute(-1705925904)]
-		[EbxFieldMetaAttribute((ushort)16691, 80u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 80u, null, false, 0)]
 		[FieldIndexAttribute(38)]
 		public float OverrideExposure { get => this._OverrideExposure; set => this._OverrideExposure = value; }
 
 		[HashAttribute(-1142069690)]
-		[EbxFieldMetaAttribute((ushort)16517, 84u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 84u, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public global::Sdk.Ebx.LightUnitType LightUnit { get => this._LightUnit; set => this._LightUnit = value; }
 
 		[HashAttribute(-931312072)]
-		[EbxFieldMetaAttribute((ushort)16517, 88u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 88u, null, false, 0)]
 		[FieldIndexAttribute(14)]
 		public global::Sdk.Ebx.QualityScalableEnabled CastVolumetric { get => this._CastVolumetric; set => this._CastVolumetric = value; }
 
 		[HashAttribute(1153668757)]
-		[EbxFieldMetaAttribute((ushort)16691, 92u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 92u, null, false, 0)]
 		[FieldIndexAttribute(49)]
 		public float CullScreenArea { get => this._CullScreenArea; set => this._CullScreenArea = value; }
 
 		[HashAttribute(1200160372)]
-		[EbxFieldMetaAttribute((ushort)16691, 96u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 96u, null, false, 0)]
 		[FieldIndexAttribute(52)]
 		public float FadeDistance { get => this._FadeDistance; set => this._FadeDistance = value; }
 
 		[HashAttribute(184658771)]
-		[EbxFieldMetaAttribute((ushort)16691, 100u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 100u, null, false, 0)]
 		[FieldIndexAttribute(43)]
 		public float IntensityMultiplier { get => this._IntensityMultiplier; set => this._IntensityMultiplier = value; }
 
 		[HashAttribute(-902206846)]
-		[EbxFieldMetaAttribute((ushort)16691, 104u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 104u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public float TubeWidth { get => this._TubeWidth; set => this._TubeWidth = value; }
 
 		[HashAttribute(122695422)]
-		[EbxFieldMetaAttribute((ushort)16691, 108u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 108u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public float AttenuationRadius { get => this._AttenuationRadius; set => this._AttenuationRadius = value; }
 
 		[HashAttribute(-1872891123)]
-		[EbxFieldMetaAttribute((ushort)16691, 112u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 112u, null, false, 0)]
 		[FieldIndexAttribute(31)]
 		public float Dimmer { get => this._Dimmer; set => this._Dimmer = value; }
 
 		[HashAttribute(648719875)]
-		[EbxFieldMetaAttribute((ushort)16517, 116u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 116u, null, false, 0)]
 		[FieldIndexAttribute(18)]
 		public global::Sdk.Ebx.QualityScalableEnabled CastRtVolumetricShadows { get => this._CastRtVolumetricShadows; set => this._CastRtVolumetricShadows = value; }
 
 		[HashAttribute(-1792560905)]
-		[EbxFieldMetaAttribute((ushort)16691, 120u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 120u, null, false, 0)]
 		[FieldIndexAttribute(35)]
 		public float ShadowFadeDistance { get => this._ShadowFadeDistance; set => this._ShadowFadeDistance = value; }
 
 		[HashAttribute(1749323153)]
-		[EbxFieldMetaAttribute((ushort)16691, 124u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 124u, null, false, 0)]
 		[FieldIndexAttribute(50)]
 		public float FadeScreenArea { get => this._FadeScreenArea; set => this._FadeScreenArea = value; }
 
 		[HashAttribute(-847448711)]
-		[EbxFieldMetaAttribute((ushort)16691, 128u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 128u, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public float AttenuationOffset { get => this._AttenuationOffset; set => this._AttenuationOffset = value; }
 
 		[HashAttribute(-1482574217)]
-		[EbxFieldMetaAttribute((ushort)16691, 132u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 132u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public float Intensity { get => this._Intensity; set => this._Intensity = value; }
 
 		[HashAttribute(-1056845748)]
-		[EbxFieldMetaAttribute((ushort)16517, 136u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 136u, null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public global::Sdk.Ebx.QualityScalableEnabled CastShadows { get => this._CastShadows; set => this._CastShadows = value; }
 
 		[HashAttribute(-345084179)]
-		[EbxFieldMetaAttribute((ushort)16691, 140u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 140u, null, false, 0)]
 		[FieldIndexAttribute(24)]
 		public float ShadowDimmer { get => this._ShadowDimmer; set => this._ShadowDimmer = value; }
 
@@ -168,17 +168,17 @@ namespace Sdk.Ebx
 		/// it, and it takes part in equality like any other field.
 		/// </summary>
 		[HashAttribute(-140683229)]
-		[EbxFieldMetaAttribute((ushort)16643, 144u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 144u, null, false, 0)]
 		[FieldIndexAttribute(45)]
 		public uint ShadowCacheUpdateCounter { get => this._ShadowCacheUpdateCounter; set => this._ShadowCacheUpdateCounter = value; }
 
 		[HashAttribute(-978671644)]
-		[EbxFieldMetaAttribute((ushort)16517, 148u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 148u, null, false, 0)]
 		[FieldIndexAttribute(17)]
 		public global::Sdk.Ebx.QualityScalableEnabled CastRtVolumetric { get => this._CastRtVolumetric; set => this._CastRtVolumetric = value; }
 
 		[HashAttribute(-128406291)]
-		[EbxFieldMetaAttribute((ushort)16691, 152u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 152u, null, false, 0)]
 		[FieldIndexAttribute(22)]
 		public float ShadowNearRadius { get => this._ShadowNearRadius; set => this._ShadowNearRadius = value; }
 
@@ -187,37 +187,37 @@ namespace Sdk.Ebx
 		/// states unequal.
 		/// </summary>
 		[HashAttribute(-693570974)]
-		[EbxFieldMetaAttribute((ushort)16643, 156u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 156u, null, false, 0)]
 		[FieldIndexAttribute(39)]
 		public uint ShadowMask { get => this._ShadowMask; set => this._ShadowMask = value; }
 
 		[HashAttribute(-1945218861)]
-		[EbxFieldMetaAttribute((ushort)16691, 160u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 160u, null, false, 0)]
 		[FieldIndexAttribute(32)]
 		public float ShadowCullScreenArea { get => this._ShadowCullScreenArea; set => this._ShadowCullScreenArea = value; }
 
 		[HashAttribute(1581391672)]
-		[EbxFieldMetaAttribute((ushort)16517, 164u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 164u, null, false, 0)]
 		[FieldIndexAttribute(21)]
 		public global::Sdk.Ebx.QualityLevel ShadowResolution { get => this._ShadowResolution; set => this._ShadowResolution = value; }
 
 		[HashAttribute(-177539822)]
-		[EbxFieldMetaAttribute((ushort)16691, 168u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 168u, null, false, 0)]
 		[FieldIndexAttribute(51)]
 		public float CullDistance { get => this._CullDistance; set => this._CullDistance = value; }
 
 		[HashAttribute(-199246828)]
-		[EbxFieldMetaAttribute((ushort)16691, 172u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 172u, null, false, 0)]
 		[FieldIndexAttribute(46)]
 		public float ShadowUserSortPriority { get => this._ShadowUserSortPriority; set => this._ShadowUserSortPriority = value; }
 
 		[HashAttribute(-1754240306)]
-		[EbxFieldMetaAttribute((ushort)16691, 176u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 176u, null, false, 0)]
 		[FieldIndexAttribute(20)]
 		public float ContactShadowLength { get => this._ContactShadowLength; set => this._ContactShadowLength = value; }
 
 		[HashAttribute(-1470397198)]
-		[EbxFieldMetaAttribute((ushort)16691, 180u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 180u, null, false, 0)]
 		[FieldIndexAttribute(33)]
 		public float ShadowFadeScreenArea { get => this._ShadowFadeScreenArea; set => this._ShadowFadeScreenArea = value; }
 
@@ -226,72 +226,72 @@ namespace Sdk.Ebx
 		/// through 200. Each flag takes one byte in that numbering.
 		/// </summary>
 		[HashAttribute(-1614771939)]
-		[EbxFieldMetaAttribute((ushort)16547, 184u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 184u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public bool IsCapsule { get => this._IsCapsule; set => this._IsCapsule = value; }
 
 		[HashAttribute(1006933623)]
-		[EbxFieldMetaAttribute((ushort)16547, 185u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 185u, null, false, 0)]
 		[FieldIndexAttribute(42)]
 		public bool IsEnabled { get => this._IsEnabled; set => this._IsEnabled = value; }
 
 		[HashAttribute(109770083)]
-		[EbxFieldMetaAttribute((ushort)16547, 186u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 186u, null, false, 0)]
 		[FieldIndexAttribute(37)]
 		public bool DirectLightmapEnable { get => this._DirectLightmapEnable; set => this._DirectLightmapEnable = value; }
 
 		[HashAttribute(1604079665)]
-		[EbxFieldMetaAttribute((ushort)16547, 187u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 187u, null, false, 0)]
 		[FieldIndexAttribute(44)]
 		public bool ShadowCacheEnable { get => this._ShadowCacheEnable; set => this._ShadowCacheEnable = value; }
 
 		[HashAttribute(871406680)]
-		[EbxFieldMetaAttribute((ushort)16547, 188u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 188u, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public bool AffectDiffuse { get => this._AffectDiffuse; set => this._AffectDiffuse = value; }
 
 		[HashAttribute(-347183842)]
-		[EbxFieldMetaAttribute((ushort)16547, 189u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 189u, null, false, 0)]
 		[FieldIndexAttribute(36)]
 		public bool AllowGlobalShadowCullFadeScale { get => this._AllowGlobalShadowCullFadeScale; set => this._AllowGlobalShadowCullFadeScale = value; }
 
 		[HashAttribute(415521311)]
-		[EbxFieldMetaAttribute((ushort)16547, 190u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 190u, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public bool AffectSpecular { get => this._AffectSpecular; set => this._AffectSpecular = value; }
 
 		[HashAttribute(-1350414498)]
-		[EbxFieldMetaAttribute((ushort)16547, 191u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 191u, null, false, 0)]
 		[FieldIndexAttribute(25)]
 		public bool CastShadowsEnable { get => this._CastShadowsEnable; set => this._CastShadowsEnable = value; }
 
 		[HashAttribute(-577085717)]
-		[EbxFieldMetaAttribute((ushort)16547, 192u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 192u, null, false, 0)]
 		[FieldIndexAttribute(28)]
 		public bool AffectRadiosity { get => this._AffectRadiosity; set => this._AffectRadiosity = value; }
 
 		[HashAttribute(217997992)]
-		[EbxFieldMetaAttribute((ushort)16547, 193u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 193u, null, false, 0)]
 		[FieldIndexAttribute(40)]
 		public bool DoNotBakeShadowMask { get => this._DoNotBakeShadowMask; set => this._DoNotBakeShadowMask = value; }
 
 		[HashAttribute(1097686174)]
-		[EbxFieldMetaAttribute((ushort)16547, 194u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 194u, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public bool EmissiveShapeEnable { get => this._EmissiveShapeEnable; set => this._EmissiveShapeEnable = value; }
 
 		[HashAttribute(2003220366)]
-		[EbxFieldMetaAttribute((ushort)16547, 195u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 195u, null, false, 0)]
 		[FieldIndexAttribute(41)]
 		public bool IsFirstPerson { get => this._IsFirstPerson; set => this._IsFirstPerson = value; }
 
 		[HashAttribute(-1111076675)]
-		[EbxFieldMetaAttribute((ushort)16547, 196u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 196u, null, false, 0)]
 		[FieldIndexAttribute(29)]
 		public bool AffectDynamicEnlighten { get => this._AffectDynamicEnlighten; set => this._AffectDynamicEnlighten = value; }
 
 		[HashAttribute(-1166006531)]
-		[EbxFieldMetaAttribute((ushort)16547, 197u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 197u, null, false, 0)]
 		[FieldIndexAttribute(26)]
 		public bool CastVolumetricShadowsEnable { get => this._CastVolumetricShadowsEnable; set => this._CastVolumetricShadowsEnable = value; }
 
@@ -300,17 +300,17 @@ namespace Sdk.Ebx
 		/// GetHashCode and the backing field refer to, so all four places must move together.
 		/// </summary>
 		[HashAttribute(-914446560)]
-		[EbxFieldMetaAttribute((ushort)16547, 198u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 198u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public bool OnlyHempishere { get => this._OnlyHempishere; set => this._OnlyHempishere = value; }
 
 		[HashAttribute(394258169)]
-		[EbxFieldMetaAttribute((ushort)16547, 199u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 199u, null, false, 0)]
 		[FieldIndexAttribute(27)]
 		public bool CastContactShadowsEnable { get => this._CastContactShadowsEnable; set => this._CastContactShadowsEnable = value; }
 
 		[HashAttribute(2122573011)]
-		[EbxFieldMetaAttribute((ushort)16547, 200u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 200u, null, false, 0)]
 		[FieldIndexAttribute(53)]
 		public bool AllowGlobalCullFadeScale { get => this._AllowGlobalCullFadeScale; set => this._AllowGlobalCullFadeScale = value; }
 
@@ -318,12 +318,12 @@ namespace Sdk.Ebx
 		/// The two CullIdHandle properties come last, at 204 and 212, eight apart.
 		/// </summary>
 		[HashAttribute(447085693)]
-		[EbxFieldMetaAttribute((ushort)34, 204u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(34, 204u, null, false, 0)]
 		[FieldIndexAttribute(48)]
 		public global::Sdk.Ebx.CullIdHandle ExcludedCullId { get => this._ExcludedCullId; set => this._ExcludedCullId = value; }
 
 		[HashAttribute(42830868)]
-		[EbxFieldMetaAttribute((ushort)34, 212u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(34, 212u, null, false, 0)]
 		[FieldIndexAttribute(47)]
 		public global::Sdk.Ebx.CullIdHandle IncludedCullId { get => this._IncludedCullId; set => this._IncludedCullId = value; }
 

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Entity type with no members of its own. Everything it carries comes from LocalLightEntity.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "WorldSim")]
+	[EbxClassMetaAttribute(49, 4, 0, "WorldSim")]
 	[GuidAttribute("fcb486b1-aa10-62b0-ab8e-da657555977f")]
 	[HashAttribute(729137377)]
 	public class PbrTubeLightEntity : global::Sdk.Ebx.LocalLightEntity

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Alignment is 4 and size is 44. TargetRadius is the last field, at offset 40, and it is 4
     /// bytes wide, so 40 + 4 = 44.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)44, "FootballShared")]
+    [EbxClassMetaAttribute(16418, 4, 44, "FootballShared")]
     [GuidAttribute("4d52614f-9211-0cf4-afb1-f82aa7103518")]
     [HashAttribute(719364732)]
     public class PerfectThrowData
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
         /// and TargetButton starts at 16.
         /// </summary>
         [HashAttribute(1647660774)]
-        [EbxFieldMetaAttribute((ushort)26658, 0U, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(26658, 0U, null, false, 0)]
         [FieldIndexAttribute(7)]
         public Vec2 CrosshairInitPos {
             get {
@@ -43,7 +43,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1607214865)]
-        [EbxFieldMetaAttribute((ushort)26658, 8U, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(26658, 8U, null, false, 0)]
         [FieldIndexAttribute(1)]
         public Vec2 InitialQTEScreenPos {
             get {
@@ -59,7 +59,7 @@ namespace Sdk.Ebx
         /// float, fills the slot at 20 between them.
         /// </summary>
         [HashAttribute(-1060444553)]
-        [EbxFieldMetaAttribute((ushort)24709, 16U, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 16U, null, false, 0)]
         [FieldIndexAttribute(3)]
         public QTEButton TargetButton {
             get {
@@ -71,7 +71,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1875261197)]
-        [EbxFieldMetaAttribute((ushort)24883, 20U, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 20U, null, false, 0)]
         [FieldIndexAttribute(0)]
         public float InitialQTETime {
             get {
@@ -83,7 +83,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1762984404)]
-        [EbxFieldMetaAttribute((ushort)24709, 24U, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 24U, null, false, 0)]
         [FieldIndexAttribute(6)]
         public QTEButton Button {
             get {
@@ -95,7 +95,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(412459739)]
-        [EbxFieldMetaAttribute((ushort)24709, 28U, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 28U, null, false, 0)]
         [FieldIndexAttribute(4)]
         public QTEButton TargetButton2 {
             get {
@@ -107,7 +107,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1915102233)]
-        [EbxFieldMetaAttribute((ushort)24883, 32U, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 32U, null, false, 0)]
         [FieldIndexAttribute(8)]
         public float CrosshairSpeed {
             get {
@@ -119,7 +119,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(2005755876)]
-        [EbxFieldMetaAttribute((ushort)24883, 36U, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 36U, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float CursorSpeed {
             get {
@@ -131,7 +131,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-116899820)]
-        [EbxFieldMetaAttribute((ushort)24883, 40U, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 40U, null, false, 0)]
         [FieldIndexAttribute(5)]
         public float TargetRadius {
             get {
@@ -189,7 +189,7 @@ namespace Sdk.Ebx
     /// 80 because the base BranchTrackKeyframe comes first, and the size of 72 is the value
     /// recorded for this class. It does not override Equals, so two keyframes compare by reference.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)72, "FootballShared")]
+    [EbxClassMetaAttribute(49, 8, 72, "FootballShared")]
     [GuidAttribute("a3aaf9d1-dbb1-9201-a4a4-29136c54088a")]
     [HashAttribute(335514639)]
     public class PerfectThrowKeyframe : BranchTrackKeyframe
@@ -213,7 +213,7 @@ namespace Sdk.Ebx
         /// continue after the base class's indices.
         /// </summary>
         [HashAttribute(1647660774)]
-        [EbxFieldMetaAttribute((ushort)26658, 40U, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(26658, 40U, null, false, 0)]
         [FieldIndexAttribute(10)]
         public Vec2 CrosshairInitPos {
             get {
@@ -225,7 +225,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1607214865)]
-        [EbxFieldMetaAttribute((ushort)26658, 48U, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(26658, 48U, null, false, 0)]
         [FieldIndexAttribute(4)]
         public Vec2 InitialQTEScreenPos {
             get {
@@ -237,7 +237,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1060444553)]
-        [EbxFieldMetaAttribute((ushort)24709, 56U, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 56U, null, false, 0)]
         [FieldIndexAttribute(6)]
         public QTEButton TargetButton {
             get {
@@ -249,7 +249,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1875261197)]
-        [EbxFieldMetaAttribute((ushort)24883, 60U, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 60U, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float InitialQTETime {
             get {
@@ -261,7 +261,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1762984404)]
-        [EbxFieldMetaAttribute((ushort)24709, 64U, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 64U, null, false, 0)]
         [FieldIndexAttribute(9)]
         public QTEButton Button {
             get {
@@ -273,7 +273,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(412459739)]
-        [EbxFieldMetaAttribute((ushort)24709, 68U, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 68U, null, false, 0)]
         [FieldIndexAttribute(7)]
         public QTEButton TargetButton2 {
             get {
@@ -285,7 +285,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1915102233)]
-        [EbxFieldMetaAttribute((ushort)24883, 72U, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 72U, null, false, 0)]
         [FieldIndexAttribute(11)]
         public float CrosshairSpeed {
             get {
@@ -297,7 +297,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(2005755876)]
-        [EbxFieldMetaAttribute((ushort)24883, 76U, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 76U, null, false, 0)]
         [FieldIndexAttribute(5)]
         public float CursorSpeed {
             get {
@@ -309,7 +309,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-116899820)]
-        [EbxFieldMetaAttribute((ushort)24883, 80U, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 80U, null, false, 0)]
         [FieldIndexAttribute(8)]
         public float TargetRadius {
             get {
@@ -325,14 +325,14 @@ namespace Sdk.Ebx
     /// The runtime entity type declares no fields of its own and records a size of 0. Its data
     /// lives in PerfectThrowSignalEntityData.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Football")]
+    [EbxClassMetaAttribute(49, 4, 0, "Football")]
     [GuidAttribute("b6882d48-2806-726a-d72d-3fece6f80901")]
     [HashAttribute(-1024869719)]
     public class PerfectThrowSignalEntity : BranchTrackSignalEntity
     {
     }
     
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "FootballShared")]
     [GuidAttribute("e03d3673-c05e-5ac3-6d8b-af90997a54f7")]
     [HashAttribute(-1005113050)]
     public class PerfectThrowSignalEntityData : BranchTrackSignalEntityData
@@ -343,7 +343,7 @@ namespace Sdk.Ebx
     /// The runtime entity has no fields of its own. Its settings are held by
     /// PerfectThrowTargetEntityData.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Football")]
+    [EbxClassMetaAttribute(49, 4, 0, "Football")]
     [GuidAttribute("99b294bd-6712-5d21-214a-ea448f5b2d5a")]
     [HashAttribute(-2005882960)]
     public class PerfectThrowTargetEntity : Entity
@@ -354,7 +354,7 @@ namespace Sdk.Ebx
     /// The fields start at offset 32, after the EntityData base. ScreenSize takes bytes 32 to 39,
     /// BullseyeScale is at 40, AccurateRadius at 44 and TargetEnabled at 48.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "FootballShared")]
+    [EbxClassMetaAttribute(49, 8, 40, "FootballShared")]
     [GuidAttribute("a0cf5ff0-bc86-18a2-17d7-5dee179c898f")]
     [HashAttribute(2077638584)]
     public class PerfectThrowTargetEntityData : EntityData
@@ -369,7 +369,7 @@ namespace Sdk.Ebx
         /// their hashes with that class's fields.
         /// </summary>
         [HashAttribute(899486170)]
-        [EbxFieldMetaAttribute((ushort)26658, 32U, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(26658, 32U, null, false, 0)]
         [FieldIndexAttribute(1)]
         public Vec2 ScreenSize {
             get {
@@ -381,7 +381,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1858077345)]
-        [EbxFieldMetaAttribute((ushort)24883, 40U, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 40U, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float BullseyeScale {
             get {
@@ -393,7 +393,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(501391496)]
-        [EbxFieldMetaAttribute((ushort)24883, 44U, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 44U, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float AccurateRadius {
             get {
@@ -405,7 +405,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(919441636)]
-        [EbxFieldMetaAttribute((ushort)24739, 48U, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 48U, null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool TargetEnabled {
             get {
@@ -421,7 +421,7 @@ namespace Sdk.Ebx
     /// The same three target fields as the entity data, but laid out from offset 0. The bool at 8
     /// ends at 9, and alignment 4 pads that to a size of 12.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)12, "FootballShared")]
+    [EbxClassMetaAttribute(16418, 4, 12, "FootballShared")]
     [GuidAttribute("34774c65-6281-7c7a-cf92-11b17b29a9a7")]
     [HashAttribute(-90561675)]
     public class PerfectThrowTargetInfo
@@ -435,7 +435,7 @@ namespace Sdk.Ebx
         /// opposite to the offsets.
         /// </summary>
         [HashAttribute(-1858077345)]
-        [EbxFieldMetaAttribute((ushort)24883, 0U, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 0U, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float BullseyeScale {
             get {
@@ -447,7 +447,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(501391496)]
-        [EbxFieldMetaAttribute((ushort)24883, 4U, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 4U, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float AccurateRadius {
             get {
@@ -459,7 +459,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(919441636)]
-        [EbxFieldMetaAttribute((ushort)24739, 8U, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 8U, null, false, 0)]
         [FieldIndexAttribute(0)]
         public bool TargetEnabled {
             get {
@@ -503,14 +503,14 @@ namespace Sdk.Ebx
     /// No fields of its own. The paired data class, PerfectThrowTargetManagerEntityData, adds none
     /// beyond EntityData either.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Football")]
+    [EbxClassMetaAttribute(49, 4, 0, "Football")]
     [GuidAttribute("1b92abec-2f80-b030-daf7-13141a9adeb1")]
     [HashAttribute(87243412)]
     public class PerfectThrowTargetManagerEntity : Entity
     {
     }
 
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "FootballShared")]
+    [EbxClassMetaAttribute(49, 8, 16, "FootballShared")]
     [GuidAttribute("3ba27e3f-43d8-20de-646b-497e03c684de")]
     [HashAttribute(1883871439)]
     public class PerfectThrowTargetManagerEntityData : EntityData
@@ -521,14 +521,14 @@ namespace Sdk.Ebx
     /// A track type with no extra fields. All of its state comes from BranchTrack and, for data,
     /// from PerfectThrowTrackData.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Football")]
+    [EbxClassMetaAttribute(49, 4, 0, "Football")]
     [GuidAttribute("d3a2e44a-2cf3-7fa2-646f-3024b3c75158")]
     [HashAttribute(1132952439)]
     public class PerfectThrowTrack : BranchTrack
     {
     }
 
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+    [EbxClassMetaAttribute(49, 8, 56, "FootballShared")]
     [GuidAttribute("3be4c7b5-5046-1b43-e241-f5b193b51f2d")]
     [HashAttribute(1034271434)]
     public class PerfectThrowTrackData : BranchTrackData

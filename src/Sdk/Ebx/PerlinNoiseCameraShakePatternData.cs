@@ -34,42 +34,42 @@ namespace Sdk.Ebx
         /// ones after it.
         /// </summary>
         [HashAttribute(2100092757)]
-        [EbxFieldMetaAttribute(34, 32, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 32, null, false, 0)]
         [FieldIndexAttribute(5)]
         public global::Sdk.Ebx.CameraPerlinNoiseData Yaw { get { return _Yaw; } set { _Yaw = value; } }
         [HashAttribute(-478334262)]
-        [EbxFieldMetaAttribute(34, 72, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 72, null, false, 0)]
         [FieldIndexAttribute(9)]
         public global::Sdk.Ebx.CameraPerlinNoiseData TransY { get { return _TransY; } set { _TransY = value; } }
         [HashAttribute(1205209321)]
-        [EbxFieldMetaAttribute(34, 112, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 112, null, false, 0)]
         [FieldIndexAttribute(8)]
         public global::Sdk.Ebx.CameraPerlinNoiseData TransX { get { return _TransX; } set { _TransX = value; } }
         [HashAttribute(-2013378193)]
-        [EbxFieldMetaAttribute(34, 152, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 152, null, false, 0)]
         [FieldIndexAttribute(10)]
         public global::Sdk.Ebx.CameraPerlinNoiseData TransZ { get { return _TransZ; } set { _TransZ = value; } }
         [HashAttribute(28453276)]
-        [EbxFieldMetaAttribute(34, 192, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 192, null, false, 0)]
         [FieldIndexAttribute(4)]
         public global::Sdk.Ebx.CameraPerlinNoiseData Pitch { get { return _Pitch; } set { _Pitch = value; } }
         [HashAttribute(-1154319220)]
-        [EbxFieldMetaAttribute(34, 232, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 232, null, false, 0)]
         [FieldIndexAttribute(6)]
         public global::Sdk.Ebx.CameraPerlinNoiseData Roll { get { return _Roll; } set { _Roll = value; } }
         /// <summary>
         /// RotationMagnitude starts at 272, right after the last 40-byte channel (232 + 40).
         /// </summary>
         [HashAttribute(-923635201)]
-        [EbxFieldMetaAttribute(34, 272, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 272, null, false, 0)]
         [FieldIndexAttribute(3)]
         public global::Sdk.Ebx.DynamicCameraFloat RotationMagnitude { get { return _RotationMagnitude; } set { _RotationMagnitude = value; } }
         [HashAttribute(258944697)]
-        [EbxFieldMetaAttribute(34, 288, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 288, null, false, 0)]
         [FieldIndexAttribute(7)]
         public global::Sdk.Ebx.DynamicCameraFloat TranslationMagnitude { get { return _TranslationMagnitude; } set { _TranslationMagnitude = value; } }
         [HashAttribute(-1553982727)]
-        [EbxFieldMetaAttribute(34, 304, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 304, null, false, 0)]
         [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.DynamicCameraFloat BaseFrequency { get { return _BaseFrequency; } set { _BaseFrequency = value; } }
         /// <summary>
@@ -77,7 +77,7 @@ namespace Sdk.Ebx
         /// first in index order, even though it is last in the layout.
         /// </summary>
         [HashAttribute(-1952235648)]
-        [EbxFieldMetaAttribute(16643, 320, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 320, null, false, 0)]
         [FieldIndexAttribute(1)]
         public uint Octaves { get { return _Octaves; } set { _Octaves = value; } }
 

@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         /// A list field of pointers whose element type is Asset, placed at offset 32.
         /// </summary>
         [HashAttribute(2038316291)]
-        [EbxFieldMetaAttribute(68, 32, typeof(global::Sdk.Ebx.Asset), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 32, typeof(global::Sdk.Ebx.Asset), true, 48)]
         [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<PointerRef> Assets { get { return _Assets; } set { _Assets = value; } }
 

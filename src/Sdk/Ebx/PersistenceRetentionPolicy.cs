@@ -22,15 +22,15 @@ namespace Sdk.Ebx
         /// weekly (2), monthly (3).
         /// </summary>
         [HashAttribute(-1396407081)]
-        [EbxFieldMetaAttribute(16627, 32, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 32, null, false, 0)]
         [FieldIndexAttribute(3)]
         public int MonthlyHistoryCount { get { return _MonthlyHistoryCount; } set { _MonthlyHistoryCount = value; } }
         [HashAttribute(-489066066)]
-        [EbxFieldMetaAttribute(16627, 36, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 36, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int DailyHistoryCount { get { return _DailyHistoryCount; } set { _DailyHistoryCount = value; } }
         [HashAttribute(1461677837)]
-        [EbxFieldMetaAttribute(16627, 40, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 40, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int WeeklyHistoryCount { get { return _WeeklyHistoryCount; } set { _WeeklyHistoryCount = value; } }
 

@@ -19,11 +19,11 @@ namespace Sdk.Ebx
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute(8310, 8, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id { get { return GetId(); } set { __id = value; } }
         [HashAttribute(-1405372454)]
-        [EbxFieldMetaAttribute(115, 24, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 24, null, false, 0)]
         [FieldIndexAttribute(0)]
         public CString GroupName { get { return _GroupName; } set { _GroupName = value; } }
 

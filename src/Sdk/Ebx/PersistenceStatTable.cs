@@ -18,11 +18,11 @@ namespace Sdk.Ebx
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute(8310, 8, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id { get { return GetId(); } set { __id = value; } }
         [HashAttribute(-960229228)]
-        [EbxFieldMetaAttribute(115, 24, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 24, null, false, 0)]
         [FieldIndexAttribute(0)]
         public CString TableName { get { return _TableName; } set { _TableName = value; } }
         /// <summary>
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
         /// default PointerRef value until set.
         /// </summary>
         [HashAttribute(949874484)]
-        [EbxFieldMetaAttribute(49, 32, typeof(global::Sdk.Ebx.AbstractPersistenceData), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 32, typeof(global::Sdk.Ebx.AbstractPersistenceData), false, 0)]
         [FieldIndexAttribute(1)]
         public PointerRef OwnerPersistenceData { get { return _OwnerPersistenceData; } set { _OwnerPersistenceData = value; } }
 

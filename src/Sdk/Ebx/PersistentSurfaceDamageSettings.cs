@@ -34,7 +34,7 @@ namespace Sdk.Ebx
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute(8310, 8, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id { get { return GetId(); } set { __id = value; } }
         /// <summary>
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
         /// run 1 to 3 as indices 5 to 7. There is no HealthValue0.
         /// </summary>
         [HashAttribute(1141155701)]
-        [EbxFieldMetaAttribute(16627, 24, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 24, null, false, 0)]
         [FieldIndexAttribute(4)]
         public int HealthThreshold3 { get { return _HealthThreshold3; } set { _HealthThreshold3 = value; } }
         /// <summary>
@@ -50,38 +50,38 @@ namespace Sdk.Ebx
         /// 40, with FieldIndex 8 and 9.
         /// </summary>
         [HashAttribute(1359777470)]
-        [EbxFieldMetaAttribute(16691, 28, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 28, null, false, 0)]
         [FieldIndexAttribute(8)]
         public float FadeDistanceInMeters { get { return _FadeDistanceInMeters; } set { _FadeDistanceInMeters = value; } }
         [HashAttribute(-93320507)]
-        [EbxFieldMetaAttribute(16627, 32, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 32, null, false, 0)]
         [FieldIndexAttribute(7)]
         public int HealthValue3 { get { return _HealthValue3; } set { _HealthValue3 = value; } }
         [HashAttribute(223444999)]
-        [EbxFieldMetaAttribute(16627, 36, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 36, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int HealthThreshold1 { get { return _HealthThreshold1; } set { _HealthThreshold1 = value; } }
         [HashAttribute(-1391897483)]
-        [EbxFieldMetaAttribute(16691, 40, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 40, null, false, 0)]
         [FieldIndexAttribute(9)]
         public float FadeOffsetInMeters { get { return _FadeOffsetInMeters; } set { _FadeOffsetInMeters = value; } }
         [HashAttribute(-1344876845)]
-        [EbxFieldMetaAttribute(16627, 44, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 44, null, false, 0)]
         [FieldIndexAttribute(6)]
         public int HealthValue2 { get { return _HealthValue2; } set { _HealthValue2 = value; } }
         /// <summary>
         /// HealthThreshold0 comes late in the layout (offset 48) but has FieldIndex 1.
         /// </summary>
         [HashAttribute(-784824347)]
-        [EbxFieldMetaAttribute(16627, 48, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 48, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int HealthThreshold0 { get { return _HealthThreshold0; } set { _HealthThreshold0 = value; } }
         [HashAttribute(1222790888)]
-        [EbxFieldMetaAttribute(16627, 52, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 52, null, false, 0)]
         [FieldIndexAttribute(3)]
         public int HealthThreshold2 { get { return _HealthThreshold2; } set { _HealthThreshold2 = value; } }
         [HashAttribute(-793579234)]
-        [EbxFieldMetaAttribute(16627, 56, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 56, null, false, 0)]
         [FieldIndexAttribute(5)]
         public int HealthValue1 { get { return _HealthValue1; } set { _HealthValue1 = value; } }
         /// <summary>
@@ -89,7 +89,7 @@ namespace Sdk.Ebx
         /// to false, so a new instance starts off.
         /// </summary>
         [HashAttribute(-1377775483)]
-        [EbxFieldMetaAttribute(16547, 60, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 60, null, false, 0)]
         [FieldIndexAttribute(0)]
         public bool Enabled { get { return _Enabled; } set { _Enabled = value; } }
 

@@ -31,46 +31,46 @@ namespace Sdk.Ebx
         protected bool _Persistent;
 
         [HashAttribute(1311829619)]
-        [EbxFieldMetaAttribute(115, 0, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 0, null, false, 0)]
         [FieldIndexAttribute(0)]
         public CString Name { get { return _Name; } set { _Name = value; } }
         /// <summary>
         /// The list element kind is 115, the same code that the CString fields use.
         /// </summary>
         [HashAttribute(643235307)]
-        [EbxFieldMetaAttribute(68, 8, null, true, (ushort)115)]
+        [EbxFieldMetaAttribute(68, 8, null, true, 115)]
         [FieldIndexAttribute(4)]
         public global::System.Collections.Generic.List<CString> ViewNames { get { return _ViewNames; } set { _ViewNames = value; } }
         [HashAttribute(-1191034173)]
-        [EbxFieldMetaAttribute(115, 16, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 16, null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString DefaultValue { get { return _DefaultValue; } set { _DefaultValue = value; } }
         [HashAttribute(1852393120)]
-        [EbxFieldMetaAttribute(16517, 24, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 24, null, false, 0)]
         [FieldIndexAttribute(8)]
         public global::Sdk.Ebx.PersistentValueHistoryType HistoryType { get { return _HistoryType; } set { _HistoryType = value; } }
         [HashAttribute(198705809)]
-        [EbxFieldMetaAttribute(16691, 28, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 28, null, false, 0)]
         [FieldIndexAttribute(7)]
         public float ValueChangeTriggersSaveThreshold { get { return _ValueChangeTriggersSaveThreshold; } set { _ValueChangeTriggersSaveThreshold = value; } }
         [HashAttribute(1204646463)]
-        [EbxFieldMetaAttribute(16691, 32, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 32, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float DefaultFloatValue { get { return _DefaultFloatValue; } set { _DefaultFloatValue = value; } }
         [HashAttribute(1671678851)]
-        [EbxFieldMetaAttribute(16517, 36, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 36, null, false, 0)]
         [FieldIndexAttribute(6)]
         public global::Sdk.Ebx.PersistentValueDataType DataType { get { return _DataType; } set { _DataType = value; } }
         [HashAttribute(-1532521405)]
-        [EbxFieldMetaAttribute(16517, 40, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 40, null, false, 0)]
         [FieldIndexAttribute(5)]
         public global::Sdk.Ebx.PersistentValueType ValueType { get { return _ValueType; } set { _ValueType = value; } }
         [HashAttribute(1046270567)]
-        [EbxFieldMetaAttribute(16547, 44, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 44, null, false, 0)]
         [FieldIndexAttribute(9)]
         public bool ClubStat { get { return _ClubStat; } set { _ClubStat = value; } }
         [HashAttribute(-266895490)]
-        [EbxFieldMetaAttribute(16547, 45, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 45, null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool Persistent { get { return _Persistent; } set { _Persistent = value; } }
 

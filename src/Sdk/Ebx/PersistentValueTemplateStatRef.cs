@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         protected PointerRef _Definition;
 
         [HashAttribute(1147491584)]
-        [EbxFieldMetaAttribute(49, 24, typeof(global::Sdk.Ebx.PersistentValueTemplate), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 24, typeof(global::Sdk.Ebx.PersistentValueTemplate), false, 0)]
         [FieldIndexAttribute(0)]
         public PointerRef Definition { get { return _Definition; } set { _Definition = value; } }
 

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Fields start at 64. The pointers sit at 72 and 80 and the enums at 88 and 92.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)64, "GameplayTimeline")]
+    [EbxClassMetaAttribute(48, 8, 64, "GameplayTimeline")]
     [GuidAttribute("b941df2f-0c77-6e20-e317-147b297ea2f9")]
     [TypeInfoGuidAttribute("6e200c77-17e3-7b14-297e-a2f9926acebc")]
     [HashAttribute(-370016623)]
@@ -22,7 +22,7 @@ global::Sdk.Ebx.ExposureMode _ExposureMode;
         /// differs from the 0 used on plain fields.
         /// </summary>
         [HashAttribute(-702851403)]
-        [EbxFieldMetaAttribute((ushort)68, 64u, typeof(TimelineTrackData), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 64u, typeof(TimelineTrackData), true, 48)]
         [FieldIndexAttribute(14)]
         public System.Collections.Generic.List<PointerRef> Children {
             // Its backing list is created when the object is built, so a new object returns an
@@ -35,7 +35,7 @@ global::Sdk.Ebx.ExposureMode _ExposureMode;
             }
         }
         [HashAttribute(-393756654)]
-        [EbxFieldMetaAttribute((ushort)49, 72u, typeof(CameraBodyPreset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 72u, typeof(CameraBodyPreset), false, 0)]
         [FieldIndexAttribute(10)]
         public PointerRef PhysicalCameraBody {
             get {
@@ -46,7 +46,7 @@ global::Sdk.Ebx.ExposureMode _ExposureMode;
             }
         }
         [HashAttribute(-1821930261)]
-        [EbxFieldMetaAttribute((ushort)49, 80u, typeof(CameraLensPreset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 80u, typeof(CameraLensPreset), false, 0)]
         [FieldIndexAttribute(11)]
         public PointerRef PhysicalCameraLens {
             get {
@@ -60,7 +60,7 @@ global::Sdk.Ebx.ExposureMode _ExposureMode;
         /// Index 13 sorts after ExposureMode, which is at index 12, though its offset comes first.
         /// </summary>
         [HashAttribute(1663671808)]
-        [EbxFieldMetaAttribute((ushort)16517, 88u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 88u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(13)]
         public global::Sdk.Ebx.AutoExposureMethod AutoExposureMethod {
             get {
@@ -71,7 +71,7 @@ global::Sdk.Ebx.ExposureMode _ExposureMode;
             }
         }
         [HashAttribute(-831597377)]
-        [EbxFieldMetaAttribute((ushort)16517, 92u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 92u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(12)]
         public global::Sdk.Ebx.ExposureMode ExposureMode {
             get {

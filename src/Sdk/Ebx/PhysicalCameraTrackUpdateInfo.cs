@@ -18,7 +18,7 @@ namespace Sdk.Ebx
 		/// starts at 72, one float every 4 bytes, up to 116.
 		/// </summary>
 		[Hash(-34316162)]
-		[EbxFieldMeta(16418, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 0u, null, false, 0)]
 		[FieldIndex(0)]
 		public LinearTransform Transform
 		{
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1992137106)]
-		[EbxFieldMeta(16418, 64u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 64u, null, false, 0)]
 		[FieldIndex(9)]
 		public Vec2 SpotMeterScale
 		{
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1787975707)]
-		[EbxFieldMeta(16691, 72u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 72u, null, false, 0)]
 		[FieldIndex(13)]
 		public float FarPlane
 		{
@@ -63,7 +63,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1083073861)]
-		[EbxFieldMeta(16691, 76u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 76u, null, false, 0)]
 		[FieldIndex(1)]
 		public float FieldOfView
 		{
@@ -78,7 +78,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1656588111)]
-		[EbxFieldMeta(16691, 80u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 80u, null, false, 0)]
 		[FieldIndex(5)]
 		public float Aperture
 		{
@@ -93,7 +93,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1074059842)]
-		[EbxFieldMeta(16691, 84u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 84u, null, false, 0)]
 		[FieldIndex(7)]
 		public float EV
 		{
@@ -108,7 +108,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1066153562)]
-		[EbxFieldMeta(16691, 88u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 88u, null, false, 0)]
 		[FieldIndex(6)]
 		public float ShutterSpeed
 		{
@@ -123,7 +123,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1058400553)]
-		[EbxFieldMeta(16691, 92u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 92u, null, false, 0)]
 		[FieldIndex(12)]
 		public float NearPlane
 		{
@@ -138,7 +138,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(751823421)]
-		[EbxFieldMeta(16691, 96u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 96u, null, false, 0)]
 		[FieldIndex(11)]
 		public float SpotMeterOffsetY
 		{
@@ -153,7 +153,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1164348854)]
-		[EbxFieldMeta(16691, 100u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 100u, null, false, 0)]
 		[FieldIndex(3)]
 		public float FocusDistance
 		{
@@ -168,7 +168,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(233149591)]
-		[EbxFieldMeta(16691, 104u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 104u, null, false, 0)]
 		[FieldIndex(10)]
 		public float SpotMeterOffsetX
 		{
@@ -183,7 +183,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1721447172)]
-		[EbxFieldMeta(16691, 108u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 108u, null, false, 0)]
 		[FieldIndex(2)]
 		public float FocalLength
 		{
@@ -198,7 +198,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1106781079)]
-		[EbxFieldMeta(16691, 112u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 112u, null, false, 0)]
 		[FieldIndex(4)]
 		public float ExposureCompensation
 		{
@@ -213,7 +213,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1777992650)]
-		[EbxFieldMeta(16691, 116u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 116u, null, false, 0)]
 		[FieldIndex(8)]
 		public float ISO
 		{

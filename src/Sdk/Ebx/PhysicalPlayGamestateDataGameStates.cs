@@ -6,14 +6,14 @@ namespace Sdk.Ebx
 	/// block: eight floats, six one-byte flags, then one float. Offsets and FieldIndex values must
 	/// stay in step with the binary layout, so do not reorder or insert fields without moving both.
 	/// </summary>
-	[EbxClassMeta((ushort)16416, (byte)4, (ushort)0x2c, "AnimationTORMETRODataCodeGen")]
+	[EbxClassMeta(16416, 4, 0x2c, "AnimationTORMETRODataCodeGen")]
 	[Guid("d5e9fff7-9f01-1de9-2bed-115fc3ace13a")]
 	[TypeInfoGuidAttribute("1de99f01-ed2b-5f11-c3ac-e13aec75c502")]
 	[Hash(-339545147)]
 	public class PhysicalPlayGamestateDataGameStates
 	{
 		[Hash(-516856279)]
-		[EbxFieldMeta((ushort)16691, (uint)0x00000000, null)]
+		[EbxFieldMeta(16691, 0x00000000, null)]
 		[FieldIndex(0)]
 		public float Proximity
 		{
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1508456331)]
-		[EbxFieldMeta((ushort)16691, (uint)0x00000004, null)]
+		[EbxFieldMeta(16691, 0x00000004, null)]
 		[FieldIndex(1)]
 		public float PushPullProximity
 		{
@@ -43,7 +43,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-2124852531)]
-		[EbxFieldMeta((ushort)16691, (uint)0x00000008, null)]
+		[EbxFieldMeta(16691, 0x00000008, null)]
 		[FieldIndex(2)]
 		public float InterestAngle
 		{
@@ -58,7 +58,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1596601807)]
-		[EbxFieldMeta((ushort)16691, (uint)0x0000000c, null)]
+		[EbxFieldMeta(16691, 0x0000000c, null)]
 		[FieldIndex(3)]
 		public float CollisionIntensity
 		{
@@ -73,7 +73,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1116539530)]
-		[EbxFieldMeta((ushort)16691, (uint)0x00000010, null)]
+		[EbxFieldMeta(16691, 0x00000010, null)]
 		[FieldIndex(4)]
 		public float CollisionAngle
 		{
@@ -88,7 +88,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-144014164)]
-		[EbxFieldMeta((ushort)16691, (uint)0x00000014, null)]
+		[EbxFieldMeta(16691, 0x00000014, null)]
 		[FieldIndex(5)]
 		public float LeftSideUpperBodyWeight
 		{
@@ -103,7 +103,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(725047714)]
-		[EbxFieldMeta((ushort)16691, (uint)0x00000018, null)]
+		[EbxFieldMeta(16691, 0x00000018, null)]
 		[FieldIndex(6)]
 		public float RightSideUpperBodyWeight
 		{
@@ -118,7 +118,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(976716187)]
-		[EbxFieldMeta((ushort)16691, (uint)0x0000001c, null)]
+		[EbxFieldMeta(16691, 0x0000001c, null)]
 		[FieldIndex(7)]
 		public float TicksUntilPushPullContact
 		{
@@ -136,7 +136,7 @@ namespace Sdk.Ebx
 		/// The flags are packed one byte each, from 0x20 to 0x25, with no padding between them.
 		/// </summary>
 		[Hash(1474713064)]
-		[EbxFieldMeta((ushort)16547, (uint)0x00000020, null)]
+		[EbxFieldMeta(16547, 0x00000020, null)]
 		[FieldIndex(8)]
 		public bool IsShielding
 		{
@@ -151,7 +151,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(152774389)]
-		[EbxFieldMeta((ushort)16547, (uint)0x00000021, null)]
+		[EbxFieldMeta(16547, 0x00000021, null)]
 		[FieldIndex(9)]
 		public bool IsInPull
 		{
@@ -166,7 +166,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-664892195)]
-		[EbxFieldMeta((ushort)16547, (uint)0x00000022, null)]
+		[EbxFieldMeta(16547, 0x00000022, null)]
 		[FieldIndex(10)]
 		public bool IsInPush
 		{
@@ -181,7 +181,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1394886972)]
-		[EbxFieldMeta((ushort)16547, (uint)0x00000023, null)]
+		[EbxFieldMeta(16547, 0x00000023, null)]
 		[FieldIndex(11)]
 		public bool IsJostling
 		{
@@ -196,7 +196,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(573131891)]
-		[EbxFieldMeta((ushort)16547, (uint)0x00000024, null)]
+		[EbxFieldMeta(16547, 0x00000024, null)]
 		[FieldIndex(12)]
 		public bool IsHeading
 		{
@@ -211,7 +211,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(2039768737)]
-		[EbxFieldMeta((ushort)16547, (uint)0x00000025, null)]
+		[EbxFieldMeta(16547, 0x00000025, null)]
 		[FieldIndex(13)]
 		public bool IsSlidetackling
 		{
@@ -231,7 +231,7 @@ namespace Sdk.Ebx
 		/// by hand.
 		/// </summary>
 		[Hash(183865532)]
-		[EbxFieldMeta((ushort)16691, (uint)0x00000028, null)]
+		[EbxFieldMeta(16691, 0x00000028, null)]
 		[FieldIndex(14)]
 		public float SpineToOppAngle
 		{

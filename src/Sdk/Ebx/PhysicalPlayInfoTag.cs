@@ -13,7 +13,7 @@ namespace Sdk.Ebx
 	public class PhysicalPlayInfoTag : Tag
 	{
 		[Hash(-1863230773)]
-		[EbxFieldMeta(16547, 40u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 40u, null, false, 0)]
 		[FieldIndex(1)]
 		public bool WasPulled
 		{
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1617181765)]
-		[EbxFieldMeta(16547, 41u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 41u, null, false, 0)]
 		[FieldIndex(2)]
 		public bool IsFromRight
 		{
@@ -43,7 +43,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1685153357)]
-		[EbxFieldMeta(16547, 42u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 42u, null, false, 0)]
 		[FieldIndex(3)]
 		public bool ShouldCareAboutSide
 		{
@@ -62,7 +62,7 @@ namespace Sdk.Ebx
 		/// offsets 40 to 43 unique.
 		/// </summary>
 		[Hash(365621521)]
-		[EbxFieldMeta(16547, 43u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 43u, null, false, 0)]
 		[FieldIndex(4)]
 		public bool ArePushAndPullBothValid
 		{

@@ -15,7 +15,7 @@ namespace Sdk.Ebx
 	public class PhysicsBalanceSceneOpAsset : SceneOpAsset
 	{
 		[Hash(-1338693603)]
-		[EbxFieldMeta(49, 48u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 48u, typeof(AntAsset), false, 0)]
 		[FieldIndex(2)]
 		public PointerRef SupportRadius
 		{
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-239449765)]
-		[EbxFieldMeta(49, 56u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 56u, typeof(AntAsset), false, 0)]
 		[FieldIndex(3)]
 		public PointerRef UseContacts
 		{
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
 		/// Starts as an empty list, not null. An empty list means no support joints are referenced.
 		/// </summary>
 		[Hash(1434564845)]
-		[EbxFieldMeta(68, 64u, typeof(JointMapTemplateIDAsset), true, (ushort)48)]
+		[EbxFieldMeta(68, 64u, typeof(JointMapTemplateIDAsset), true, 48)]
 		[FieldIndex(4)]
 		public List<PointerRef> SupportJoints
 		{
@@ -66,7 +66,7 @@ namespace Sdk.Ebx
 		/// Elements are expected to point at AntAsset instances, per the field meta type.
 		/// </summary>
 		[Hash(-1832694966)]
-		[EbxFieldMeta(68, 72u, typeof(AntAsset), true, (ushort)48)]
+		[EbxFieldMeta(68, 72u, typeof(AntAsset), true, 48)]
 		[FieldIndex(5)]
 		public List<PointerRef> SupportPoints
 		{
@@ -81,7 +81,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-461652993)]
-		[EbxFieldMeta(49, 80u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 80u, typeof(AntAsset), false, 0)]
 		[FieldIndex(6)]
 		public PointerRef BalanceOutput
 		{

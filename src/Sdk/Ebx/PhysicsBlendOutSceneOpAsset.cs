@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 	public class PhysicsBlendOutSceneOpAsset : SceneOpAsset
 	{
 		[Hash(-107398859)]
-		[EbxFieldMeta(49, 48u, typeof(PhysicsPipelineDataAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 48u, typeof(PhysicsPipelineDataAsset), false, 0)]
 		[FieldIndex(2)]
 		public PointerRef PipelineConfiguration
 		{
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
 		/// 48.
 		/// </summary>
 		[Hash(-345472969)]
-		[EbxFieldMeta(16643, 56u, null, false, (ushort)0)]
+		[EbxFieldMeta(16643, 56u, null, false, 0)]
 		[FieldIndex(3)]
 		public uint BlendOutFrames
 		{

@@ -13,7 +13,7 @@ namespace Sdk.Ebx
 	public class PhysicsBlueprintComponent : EcsComponent
 	{
 		[Hash(2130824162)]
-		[EbxFieldMeta(49, 24u, typeof(PhysicsAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 24u, typeof(PhysicsAsset), false, 0)]
 		[FieldIndex(0)]
 		public PointerRef PhysicsAsset
 		{
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(632469185)]
-		[EbxFieldMeta(16547, 32u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 32u, null, false, 0)]
 		[FieldIndex(1)]
 		public bool EnableShapes
 		{

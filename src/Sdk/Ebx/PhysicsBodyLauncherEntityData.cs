@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 	public class PhysicsBodyLauncherEntityData : EntityData
 	{
 		[Hash(-1972960607)]
-		[EbxFieldMeta(16418, 32u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 32u, null, false, 0)]
 		[FieldIndex(3)]
 		public LinearTransform LaunchTransform
 		{
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1384461781)]
-		[EbxFieldMeta(16418, 96u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 96u, null, false, 0)]
 		[FieldIndex(5)]
 		public Vec3 AngularVelocity
 		{
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1399744822)]
-		[EbxFieldMeta(16418, 112u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 112u, null, false, 0)]
 		[FieldIndex(4)]
 		public Vec3 LinearVelocity
 		{
@@ -59,7 +59,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1006414986)]
-		[EbxFieldMeta(16517, 128u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 128u, null, false, 0)]
 		[FieldIndex(1)]
 		public Realm Realm
 		{
@@ -78,7 +78,7 @@ namespace Sdk.Ebx
 		/// the metadata.
 		/// </summary>
 		[Hash(1191741308)]
-		[EbxFieldMeta(16547, 132u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 132u, null, false, 0)]
 		[FieldIndex(2)]
 		public bool UseLocalBodySpace
 		{

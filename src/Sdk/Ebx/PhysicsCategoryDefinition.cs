@@ -5,14 +5,14 @@ namespace Sdk.Ebx
 	/// Named physics category. Both strings take 8 bytes each, at 0x00 and 0x08, and the flag is at
 	/// 0x10.
 	/// </summary>
-	[EbxClassMeta((ushort)0x0020, (byte)8, (ushort)0x0010, "Physics")]
+	[EbxClassMeta(0x0020, 8, 0x0010, "Physics")]
 	[Guid("cf84a188-5a65-0b1c-63b2-d48a7aa39bda")]
 	[TypeInfoGuidAttribute("0b1c5a65-b263-8ad4-7aa3-9bda26fa9c9c")]
 	[Hash(1415867389)]
 	public class PhysicsCategoryDefinition
 	{
 		[Hash(1311829619)]
-		[EbxFieldMeta((ushort)0x0073, (uint)0x00000000, null)]
+		[EbxFieldMeta(0x0073, 0x00000000, null)]
 		[FieldIndex(0)]
 		public CString Name
 		{
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(585677261)]
-		[EbxFieldMeta((ushort)0x0073, (uint)0x00000008, null)]
+		[EbxFieldMeta(0x0073, 0x00000008, null)]
 		[FieldIndex(1)]
 		public CString Description
 		{
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(416999149)]
-		[EbxFieldMeta((ushort)0x40a3, (uint)0x00000010, null)]
+		[EbxFieldMeta(0x40a3, 0x00000010, null)]
 		[FieldIndex(2)]
 		public bool IsForcedAvailable
 		{

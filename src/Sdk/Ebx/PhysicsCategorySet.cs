@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 	public class PhysicsCategorySet
 	{
 		[Hash(-1752947253)]
-		[EbxFieldMeta(16643, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(16643, 0u, null, false, 0)]
 		[FieldIndex(0)]
 		public uint Categories
 		{

@@ -13,7 +13,7 @@ namespace Sdk.Ebx
 	public class PhysicsConstraintData : EntityData
 	{
 		[Hash(-34316162)]
-		[EbxFieldMeta(16418, 32u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 32u, null, false, 0)]
 		[FieldIndex(1)]
 		public LinearTransform Transform
 		{
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
 		/// ball-and-socket stance fit here.
 		/// </summary>
 		[Hash(-1069521625)]
-		[EbxFieldMeta(49, 96u, typeof(PhysicsConstraintInitialStanceData), false, (ushort)0)]
+		[EbxFieldMeta(49, 96u, typeof(PhysicsConstraintInitialStanceData), false, 0)]
 		[FieldIndex(3)]
 		public PointerRef InitialStanceData
 		{
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1006414986)]
-		[EbxFieldMeta(16517, 104u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 104u, null, false, 0)]
 		[FieldIndex(2)]
 		public Realm Realm
 		{

@@ -13,7 +13,7 @@ namespace Sdk.Ebx
 	public class PhysicsConstraintInitialStanceData : EntityData
 	{
 		[Hash(-34316162)]
-		[EbxFieldMeta(16418, 32u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 32u, null, false, 0)]
 		[FieldIndex(1)]
 		public LinearTransform Transform
 		{

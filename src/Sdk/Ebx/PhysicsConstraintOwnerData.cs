@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 	public class PhysicsConstraintOwnerData : EntityData
 	{
 		[Hash(2130824162)]
-		[EbxFieldMeta(49, 32u, typeof(Asset), false, (ushort)0)]
+		[EbxFieldMeta(49, 32u, typeof(Asset), false, 0)]
 		[FieldIndex(3)]
 		public PointerRef PhysicsAsset
 		{
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
 		/// Accepts any PhysicsConstraintData subclass, for example the ball-and-socket variant.
 		/// </summary>
 		[Hash(209768841)]
-		[EbxFieldMeta(49, 40u, typeof(PhysicsConstraintData), false, (ushort)0)]
+		[EbxFieldMeta(49, 40u, typeof(PhysicsConstraintData), false, 0)]
 		[FieldIndex(1)]
 		public PointerRef ConstraintData
 		{
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1006414986)]
-		[EbxFieldMeta(16517, 48u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 48u, null, false, 0)]
 		[FieldIndex(2)]
 		public Realm Realm
 		{

@@ -13,7 +13,7 @@ namespace Sdk.Ebx
 	public class PhysicsConstraintSourceBodyIndices
 	{
 		[Hash(-981297927)]
-		[EbxFieldMeta(16643, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(16643, 0u, null, false, 0)]
 		[FieldIndex(0)]
 		public uint ParentIndex
 		{
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1466936323)]
-		[EbxFieldMeta(16643, 4u, null, false, (ushort)0)]
+		[EbxFieldMeta(16643, 4u, null, false, 0)]
 		[FieldIndex(1)]
 		public uint ChildIndex
 		{

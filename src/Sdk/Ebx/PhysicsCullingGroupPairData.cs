@@ -21,7 +21,7 @@ namespace Sdk.Ebx
 		[IsTransient]
 		[DisplayName("Id")]
 		[Category("Annotations")]
-		[EbxFieldMeta(8310, 8u, null, false, (ushort)0)]
+		[EbxFieldMeta(8310, 8u, null, false, 0)]
 		[FieldIndex(-2)]
 		public CString __Id
 		{
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1620110142)]
-		[EbxFieldMeta(16643, 24u, null, false, (ushort)0)]
+		[EbxFieldMeta(16643, 24u, null, false, 0)]
 		[FieldIndex(2)]
 		public uint GroupIndexB
 		{
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-923234113)]
-		[EbxFieldMeta(16643, 28u, null, false, (ushort)0)]
+		[EbxFieldMeta(16643, 28u, null, false, 0)]
 		[FieldIndex(0)]
 		public uint CullingTableIndex
 		{
@@ -66,7 +66,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1963793649)]
-		[EbxFieldMeta(16643, 32u, null, false, (ushort)0)]
+		[EbxFieldMeta(16643, 32u, null, false, 0)]
 		[FieldIndex(1)]
 		public uint GroupIndexA
 		{

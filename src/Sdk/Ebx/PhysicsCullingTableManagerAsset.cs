@@ -15,7 +15,7 @@ namespace Sdk.Ebx
 	public class PhysicsCullingTableManagerAsset : AntAsset
 	{
 		[Hash(1884161624)]
-		[EbxFieldMeta(49, 40u, typeof(GameStateEnumerationAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 40u, typeof(GameStateEnumerationAsset), false, 0)]
 		[FieldIndex(1)]
 		public PointerRef CullingTableEnumeration
 		{
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-988428571)]
-		[EbxFieldMeta(68, 48u, typeof(PhysicsCullingTableAsset), true, (ushort)48)]
+		[EbxFieldMeta(68, 48u, typeof(PhysicsCullingTableAsset), true, 48)]
 		[FieldIndex(2)]
 		public List<PointerRef> PartCullingTable
 		{
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
 		/// Element meta carries 16517, the same code the Realm enum fields use here.
 		/// </summary>
 		[Hash(-2015201415)]
-		[EbxFieldMeta(68, 56u, typeof(ClumpCullingType), true, (ushort)16517)]
+		[EbxFieldMeta(68, 56u, typeof(ClumpCullingType), true, 16517)]
 		[FieldIndex(3)]
 		public List<ClumpCullingType> PartCullingType
 		{

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// 172, with the single bool last at 176. FieldIndex gives a separate ordering that does not
     /// follow declaration order, so keep both numbers when reordering members.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49u, 16, (ushort)176u, "Physics")]
+    [EbxClassMetaAttribute(49u, 16, 176u, "Physics")]
     [GuidAttribute("3d3cc998-e6d6-58f2-7bba-d8c505a972c1")]
     [HashAttribute(-197506179)]
     public class PhysicsCustomJointData : PhysicsConstraintData
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         /// JointSwingSoftLimitZ at 172 and takes effect alongside JointSoftLimitEnable.
         /// </summary>
         [HashAttribute(-691235593)]
-        [EbxFieldMetaAttribute((ushort)16691u, 112, null, false, 0)]
+        [EbxFieldMetaAttribute(16691u, 112, null, false, 0)]
         [FieldIndexAttribute(13)]
         public float JointSwingSoftLimitY
         {
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
         /// both soft limits in index order.
         /// </summary>
         [HashAttribute(2064604132)]
-        [EbxFieldMetaAttribute((ushort)16691u, 116, null, false, 0)]
+        [EbxFieldMetaAttribute(16691u, 116, null, false, 0)]
         [FieldIndexAttribute(15)]
         public float JointSwingSpring
         {
@@ -57,7 +57,7 @@ namespace Sdk.Ebx
         /// further on at 148. Both are kept apart from the soft-limit pair.
         /// </summary>
         [HashAttribute(1147093060)]
-        [EbxFieldMetaAttribute((ushort)16691u, 120, null, false, 0)]
+        [EbxFieldMetaAttribute(16691u, 120, null, false, 0)]
         [FieldIndexAttribute(5)]
         public float JointSwingLimitY
         {
@@ -78,7 +78,7 @@ namespace Sdk.Ebx
         /// 4 is the lowest in this class.
         /// </summary>
         [HashAttribute(-600758796)]
-        [EbxFieldMetaAttribute((ushort)16517u, 124, null, false, 0)]
+        [EbxFieldMetaAttribute(16517u, 124, null, false, 0)]
         [FieldIndexAttribute(4)]
         public PhysicsAngularJointSwingType JointSwingType
         {
@@ -99,7 +99,7 @@ namespace Sdk.Ebx
         /// offset 128.
         /// </summary>
         [HashAttribute(-1061459236)]
-        [EbxFieldMetaAttribute((ushort)16691u, 128, null, false, 0)]
+        [EbxFieldMetaAttribute(16691u, 128, null, false, 0)]
         [FieldIndexAttribute(20)]
         public float RadialLimit
         {
@@ -120,7 +120,7 @@ namespace Sdk.Ebx
         /// follow are interpreted.
         /// </summary>
         [HashAttribute(988935934)]
-        [EbxFieldMetaAttribute((ushort)16517u, 132, null, false, 0)]
+        [EbxFieldMetaAttribute(16517u, 132, null, false, 0)]
         [FieldIndexAttribute(8)]
         public PhysicsAngularJointTwistType JointTwistType
         {
@@ -141,7 +141,7 @@ namespace Sdk.Ebx
         /// adjacent; it sits at 152.
         /// </summary>
         [HashAttribute(143973278)]
-        [EbxFieldMetaAttribute((ushort)16691u, 136, null, false, 0)]
+        [EbxFieldMetaAttribute(16691u, 136, null, false, 0)]
         [FieldIndexAttribute(18)]
         public float JointTwistSpring
         {
@@ -162,7 +162,7 @@ namespace Sdk.Ebx
         /// 164.
         /// </summary>
         [HashAttribute(-897771174)]
-        [EbxFieldMetaAttribute((ushort)16691u, 140, null, false, 0)]
+        [EbxFieldMetaAttribute(16691u, 140, null, false, 0)]
         [FieldIndexAttribute(11)]
         public float JointTwistVelocityLimit
         {
@@ -183,7 +183,7 @@ namespace Sdk.Ebx
         /// the twist velocity limit (11).
         /// </summary>
         [HashAttribute(691953491)]
-        [EbxFieldMetaAttribute((ushort)16691u, 144, null, false, 0)]
+        [EbxFieldMetaAttribute(16691u, 144, null, false, 0)]
         [FieldIndexAttribute(10)]
         public float JointTwistOffset
         {
@@ -203,7 +203,7 @@ namespace Sdk.Ebx
         /// The Z hard swing limit is at offset 148, 28 bytes after its Y counterpart at 120.
         /// </summary>
         [HashAttribute(1150874265)]
-        [EbxFieldMetaAttribute((ushort)16691u, 148, null, false, 0)]
+        [EbxFieldMetaAttribute(16691u, 148, null, false, 0)]
         [FieldIndexAttribute(6)]
         public float JointSwingLimitZ
         {
@@ -224,7 +224,7 @@ namespace Sdk.Ebx
         /// JointTwistSpring's 18.
         /// </summary>
         [HashAttribute(-1405751891)]
-        [EbxFieldMetaAttribute((ushort)16691u, 152, null, false, 0)]
+        [EbxFieldMetaAttribute(16691u, 152, null, false, 0)]
         [FieldIndexAttribute(19)]
         public float JointTwistDamping
         {
@@ -245,7 +245,7 @@ namespace Sdk.Ebx
         /// as the swing soft limits.
         /// </summary>
         [HashAttribute(-630823496)]
-        [EbxFieldMetaAttribute((ushort)16691u, 156, null, false, 0)]
+        [EbxFieldMetaAttribute(16691u, 156, null, false, 0)]
         [FieldIndexAttribute(17)]
         public float JointTwistSoftLimit
         {
@@ -265,7 +265,7 @@ namespace Sdk.Ebx
         /// Swing damping is at offset 160, and its FieldIndex of 16 follows JointSwingSpring's 15.
         /// </summary>
         [HashAttribute(-1735056799)]
-        [EbxFieldMetaAttribute((ushort)16691u, 160, null, false, 0)]
+        [EbxFieldMetaAttribute(16691u, 160, null, false, 0)]
         [FieldIndexAttribute(16)]
         public float JointSwingDamping
         {
@@ -285,7 +285,7 @@ namespace Sdk.Ebx
         /// The swing velocity limit is stored at offset 164.
         /// </summary>
         [HashAttribute(-351842527)]
-        [EbxFieldMetaAttribute((ushort)16691u, 164, null, false, 0)]
+        [EbxFieldMetaAttribute(16691u, 164, null, false, 0)]
         [FieldIndexAttribute(7)]
         public float JointSwingVelocityLimit
         {
@@ -305,7 +305,7 @@ namespace Sdk.Ebx
         /// The hard twist limit is at offset 168, with FieldIndex 9.
         /// </summary>
         [HashAttribute(-1558035381)]
-        [EbxFieldMetaAttribute((ushort)16691u, 168, null, false, 0)]
+        [EbxFieldMetaAttribute(16691u, 168, null, false, 0)]
         [FieldIndexAttribute(9)]
         public float JointTwistLimit
         {
@@ -325,7 +325,7 @@ namespace Sdk.Ebx
         /// The Z soft swing limit is at offset 172, the last float in the layout.
         /// </summary>
         [HashAttribute(1087193078)]
-        [EbxFieldMetaAttribute((ushort)16691u, 172, null, false, 0)]
+        [EbxFieldMetaAttribute(16691u, 172, null, false, 0)]
         [FieldIndexAttribute(14)]
         public float JointSwingSoftLimitZ
         {
@@ -345,7 +345,7 @@ namespace Sdk.Ebx
         /// This one-byte bool at offset 176 follows the last float, which ends at 176 (172 + 4).
         /// </summary>
         [HashAttribute(-1689619896)]
-        [EbxFieldMetaAttribute((ushort)16547u, 176, null, false, 0)]
+        [EbxFieldMetaAttribute(16547u, 176, null, false, 0)]
         [FieldIndexAttribute(12)]
         public bool JointSoftLimitEnable
         {

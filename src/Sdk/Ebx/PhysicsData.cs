@@ -7,7 +7,7 @@ namespace Sdk.Ebx
 	/// Asset that groups physics parts, drives and joints, plus three scale factors. FieldIndex
 	/// starts at 1 because the fields shown here follow those of AntAsset.
 	/// </summary>
-	[EbxClassMeta((ushort)0x0030, (byte)8, (ushort)0x0030, "AnimationDrivenRagdoll")]
+	[EbxClassMeta(0x0030, 8, 0x0030, "AnimationDrivenRagdoll")]
 	[Guid("59f7c4a0-8898-e4bf-532a-263c712ce16e")]
 	[TypeInfoGuidAttribute("e4bf8898-2a53-3c26-712c-e16ed6ba1776")]
 	[Hash(147920643)]
@@ -19,7 +19,7 @@ namespace Sdk.Ebx
 		/// PointerRef entries to separate objects.
 		/// </summary>
 		[Hash(2120450866)]
-		[EbxFieldMeta((ushort)0x0044, (uint)0x00000028, typeof(PhysicsPartDef), true, (ushort)0x0020)]
+		[EbxFieldMeta(0x0044, 0x00000028, typeof(PhysicsPartDef), true, 0x0020)]
 		[FieldIndex(1)]
 		public List<PhysicsPartDef> PartDefList
 		{
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(534739146)]
-		[EbxFieldMeta((ushort)0x0044, (uint)0x00000030, typeof(PhysicsDriveAsset), true, (ushort)0x0031)]
+		[EbxFieldMeta(0x0044, 0x00000030, typeof(PhysicsDriveAsset), true, 0x0031)]
 		[FieldIndex(2)]
 		public List<PointerRef> DriveList
 		{
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-2006237694)]
-		[EbxFieldMeta((ushort)0x0044, (uint)0x00000038, typeof(PhysicsJointAsset), true, (ushort)0x0030)]
+		[EbxFieldMeta(0x0044, 0x00000038, typeof(PhysicsJointAsset), true, 0x0030)]
 		[FieldIndex(3)]
 		public List<PointerRef> JointList
 		{
@@ -67,7 +67,7 @@ namespace Sdk.Ebx
 		/// Single reference, 8 bytes at 0x40, directly after the last list slot.
 		/// </summary>
 		[Hash(-988428571)]
-		[EbxFieldMeta((ushort)0x0031, (uint)0x00000040, typeof(PhysicsCullingTableAsset))]
+		[EbxFieldMeta(0x0031, 0x00000040, typeof(PhysicsCullingTableAsset))]
 		[FieldIndex(4)]
 		public PointerRef PartCullingTable
 		{
@@ -85,7 +85,7 @@ namespace Sdk.Ebx
 		/// The three scale floats pack 4 bytes apart, at 0x48, 0x4C and 0x50.
 		/// </summary>
 		[Hash(-1049948938)]
-		[EbxFieldMeta((ushort)0x4133, (uint)0x00000048, null)]
+		[EbxFieldMeta(0x4133, 0x00000048, null)]
 		[FieldIndex(5)]
 		public float ScaleFactor
 		{
@@ -100,7 +100,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(2094263309)]
-		[EbxFieldMeta((ushort)0x4133, (uint)0x0000004c, null)]
+		[EbxFieldMeta(0x4133, 0x0000004c, null)]
 		[FieldIndex(6)]
 		public float InertiaTensorScale
 		{
@@ -115,7 +115,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1903306786)]
-		[EbxFieldMeta((ushort)0x4133, (uint)0x00000050, null)]
+		[EbxFieldMeta(0x4133, 0x00000050, null)]
 		[FieldIndex(7)]
 		public float MassScale
 		{
@@ -147,7 +147,7 @@ namespace Sdk.Ebx
 	/// FieldIndex fixes the field order and DataOffset fixes the position, so edit both attributes
 	/// together and leave the order of the properties in the file as it is.
 	/// </summary>
-	[EbxClassMeta((ushort)0x0030, (byte)8, (ushort)0x0050, "Physics")]
+	[EbxClassMeta(0x0030, 8, 0x0050, "Physics")]
 	[Guid("a5366cb7-5f9d-53b1-81e9-1742f577b041")]
 	[TypeInfoGuidAttribute("53b15f9d-e981-4217-f577-b04162bf20a2")]
 	[Hash(2130824162)]
@@ -158,7 +158,7 @@ namespace Sdk.Ebx
 		/// though it is declared first.
 		/// </summary>
 		[Hash(-2142730843)]
-		[EbxFieldMeta((ushort)0x0173, (uint)0x00000038, null)]
+		[EbxFieldMeta(0x0173, 0x00000038, null)]
 		[FieldIndex(2)]
 		public ResourceRef Resource
 		{
@@ -173,7 +173,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1006414986)]
-		[EbxFieldMeta((ushort)0x4085, (uint)0x00000064, null)]
+		[EbxFieldMeta(0x4085, 0x00000064, null)]
 		[FieldIndex(1)]
 		public Realm Realm
 		{
@@ -193,7 +193,7 @@ namespace Sdk.Ebx
 		/// ShapeCullingGroup.
 		/// </summary>
 		[Hash(1095072771)]
-		[EbxFieldMeta((ushort)0x0044, (uint)0x00000028, typeof(PhysicsCullingGroupPairData), true, (ushort)0x0031)]
+		[EbxFieldMeta(0x0044, 0x00000028, typeof(PhysicsCullingGroupPairData), true, 0x0031)]
 		[FieldIndex(7)]
 		public List<PointerRef> CullingGroupPairs
 		{
@@ -208,7 +208,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1595324189)]
-		[EbxFieldMeta((ushort)0x0044, (uint)0x00000020, typeof(PhysicsCullingTableData), true, (ushort)0x0031)]
+		[EbxFieldMeta(0x0044, 0x00000020, typeof(PhysicsCullingTableData), true, 0x0031)]
 		[FieldIndex(6)]
 		public List<PointerRef> CullingTables
 		{
@@ -227,7 +227,7 @@ namespace Sdk.Ebx
 		/// 0x6C.
 		/// </summary>
 		[Hash(-2040439801)]
-		[EbxFieldMeta((ushort)0x4103, (uint)0x00000070, null)]
+		[EbxFieldMeta(0x4103, 0x00000070, null)]
 		[FieldIndex(9)]
 		public uint CullingGroupIdCount
 		{
@@ -247,7 +247,7 @@ namespace Sdk.Ebx
 		/// not follow that order.
 		/// </summary>
 		[Hash(1688217802)]
-		[EbxFieldMeta((ushort)0x4085, (uint)0x00000060, null)]
+		[EbxFieldMeta(0x4085, 0x00000060, null)]
 		[FieldIndex(11)]
 		public PhysicsShapePreset DefaultCharacterPreset
 		{
@@ -262,7 +262,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(944635050)]
-		[EbxFieldMeta((ushort)0x4085, (uint)0x0000006c, null)]
+		[EbxFieldMeta(0x4085, 0x0000006c, null)]
 		[FieldIndex(10)]
 		public PhysicsShapePreset DefaultCollisionPreset
 		{
@@ -277,7 +277,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1279281361)]
-		[EbxFieldMeta((ushort)0x4085, (uint)0x00000068, null)]
+		[EbxFieldMeta(0x4085, 0x00000068, null)]
 		[FieldIndex(12)]
 		public PhysicsShapePreset DefaultRaycastPreset
 		{
@@ -292,7 +292,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1414409873)]
-		[EbxFieldMeta((ushort)0x0044, (uint)0x00000050, typeof(FBPhysicsDirectionalDriveData), true, (ushort)0x0031)]
+		[EbxFieldMeta(0x0044, 0x00000050, typeof(FBPhysicsDirectionalDriveData), true, 0x0031)]
 		[FieldIndex(5)]
 		public List<PointerRef> DirectionalDrives
 		{
@@ -307,7 +307,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-922865931)]
-		[EbxFieldMeta((ushort)0x0044, (uint)0x00000048, typeof(FBPhysicsLinearJointData), true, (ushort)0x0031)]
+		[EbxFieldMeta(0x0044, 0x00000048, typeof(FBPhysicsLinearJointData), true, 0x0031)]
 		[FieldIndex(3)]
 		public List<PointerRef> LinearJoints
 		{
@@ -322,7 +322,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-178811034)]
-		[EbxFieldMeta((ushort)0x0044, (uint)0x00000040, typeof(FBPhysicsAngularJointData), true, (ushort)0x0031)]
+		[EbxFieldMeta(0x0044, 0x00000040, typeof(FBPhysicsAngularJointData), true, 0x0031)]
 		[FieldIndex(4)]
 		public List<PointerRef> AngularJoints
 		{
@@ -341,7 +341,7 @@ namespace Sdk.Ebx
 		/// array element flag differs from theirs.
 		/// </summary>
 		[Hash(-654375609)]
-		[EbxFieldMeta((ushort)0x0044, (uint)0x00000030, typeof(MaterialDecl), true, (ushort)0x4020)]
+		[EbxFieldMeta(0x0044, 0x00000030, typeof(MaterialDecl), true, 0x4020)]
 		[FieldIndex(13)]
 		public List<MaterialDecl> SourcePartIndexToMaterialMap
 		{
@@ -356,7 +356,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1106830517)]
-		[EbxFieldMeta((ushort)0x0044, (uint)0x00000058, typeof(PhysicsShapeCullingGroupData), true, (ushort)0x0031)]
+		[EbxFieldMeta(0x0044, 0x00000058, typeof(PhysicsShapeCullingGroupData), true, 0x0031)]
 		[FieldIndex(8)]
 		public List<PointerRef> ShapeCullingGroup
 		{
@@ -391,14 +391,14 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Rigid body entity settings. The fields run from 0x20 to 0x35, each enum taking 4 bytes.
 	/// </summary>
-	[EbxClassMeta((ushort)0x0030, (byte)8, (ushort)0x0028, "Physics")]
+	[EbxClassMeta(0x0030, 8, 0x0028, "Physics")]
 	[Guid("beb4bd03-a5fa-4d06-a291-4d6f7a65e8b2")]
 	[TypeInfoGuidAttribute("4d06a5fa-91a2-6f4d-7a65-e8b231234680")]
 	[Hash(1943901699)]
 	public class PhysicsBodyData : EntityData
 	{
 		[Hash(-381567213)]
-		[EbxFieldMeta((ushort)0x4103, (uint)0x00000020, null)]
+		[EbxFieldMeta(0x4103, 0x00000020, null)]
 		[FieldIndex(7)]
 		public uint RuntimeIndexInPhysicsComponent
 		{
@@ -413,7 +413,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1073958895)]
-		[EbxFieldMeta((ushort)0x4085, (uint)0x00000024, null)]
+		[EbxFieldMeta(0x4085, 0x00000024, null)]
 		[FieldIndex(1)]
 		public RigidBodyType RigidBodyType
 		{
@@ -428,7 +428,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(571114035)]
-		[EbxFieldMeta((ushort)0x4085, (uint)0x00000028, null)]
+		[EbxFieldMeta(0x4085, 0x00000028, null)]
 		[FieldIndex(4)]
 		public RigidBodyQuality Quality
 		{
@@ -443,7 +443,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1430446207)]
-		[EbxFieldMeta((ushort)0x4085, (uint)0x0000002c, null)]
+		[EbxFieldMeta(0x4085, 0x0000002c, null)]
 		[FieldIndex(2)]
 		public PhysicsShapePreset PhysicsShapePreset
 		{
@@ -458,7 +458,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-281636076)]
-		[EbxFieldMeta((ushort)0x4085, (uint)0x00000030, null)]
+		[EbxFieldMeta(0x4085, 0x00000030, null)]
 		[FieldIndex(3)]
 		public RigidBodyMotionType MotionType
 		{
@@ -477,7 +477,7 @@ namespace Sdk.Ebx
 		/// KeyframedContactsEnabled by offset even though its FieldIndex is lower.
 		/// </summary>
 		[Hash(-129860403)]
-		[EbxFieldMeta((ushort)0x40a3, (uint)0x00000034, null)]
+		[EbxFieldMeta(0x40a3, 0x00000034, null)]
 		[FieldIndex(6)]
 		public bool KeyframedContactsEnabled
 		{
@@ -495,7 +495,7 @@ namespace Sdk.Ebx
 		/// Stored as one byte, so values run from 0 to 255.
 		/// </summary>
 		[Hash(-150738890)]
-		[EbxFieldMeta((ushort)0x40c3, (uint)0x00000035, null)]
+		[EbxFieldMeta(0x40c3, 0x00000035, null)]
 		[FieldIndex(5)]
 		public byte TransformIndex
 		{
@@ -522,14 +522,14 @@ namespace Sdk.Ebx
 	/// Links a bone component reference to a body index. Size is 0x10: 8-byte reference at 0x00,
 	/// uint at 0x08, then padding.
 	/// </summary>
-	[EbxClassMeta((ushort)0x0020, (byte)8, (ushort)0x0008, "Physics")]
+	[EbxClassMeta(0x0020, 8, 0x0008, "Physics")]
 	[Guid("e2398e70-7fe0-4807-bf60-528694e870a5")]
 	[TypeInfoGuidAttribute("48077fe0-60bf-8652-94e8-70a5fed4bc41")]
 	[Hash(964612056)]
 	public class PhysicsBoneData
 	{
 		[Hash(1223708499)]
-		[EbxFieldMeta((ushort)0x0031, (uint)0x00000000, typeof(ComponentData))]
+		[EbxFieldMeta(0x0031, 0x00000000, typeof(ComponentData))]
 		[FieldIndex(0)]
 		public PointerRef Bone
 		{
@@ -544,7 +544,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1270650113)]
-		[EbxFieldMeta((ushort)0x4103, (uint)0x00000008, null)]
+		[EbxFieldMeta(0x4103, 0x00000008, null)]
 		[FieldIndex(1)]
 		public uint BodyIndex
 		{

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// This is a settings container. Both world budgets are embedded by value rather than
     /// referenced, which is why the later fields sit at large offsets.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49u, 8, (ushort)368u, "Physics")]
+    [EbxClassMetaAttribute(49u, 8, 368u, "Physics")]
     [GuidAttribute("ecca74be-25bf-6eaf-96e7-7ca1f8cd0f33")]
     [HashAttribute(-1989571529)]
     public class PhysicsDebugSettings : DataContainer
@@ -19,7 +19,7 @@ namespace Sdk.Ebx
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310u, 8, null, false, 0)]
+        [EbxFieldMetaAttribute(8310u, 8, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id { get { return GetId(); } set { __id = value; } }
 
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
         /// 32.
         /// </summary>
         [HashAttribute(1790129366)]
-        [EbxFieldMetaAttribute((ushort)115u, 24, null, false, 0)]
+        [EbxFieldMetaAttribute(115u, 24, null, false, 0)]
         [FieldIndexAttribute(4)]
         public CString DumpDirectory
         {
@@ -54,7 +54,7 @@ namespace Sdk.Ebx
         /// FBPhysicsWorldSize spans 172 bytes.
         /// </summary>
         [HashAttribute(57580687)]
-        [EbxFieldMetaAttribute((ushort)16418u, 32, null, false, 0)]
+        [EbxFieldMetaAttribute(16418u, 32, null, false, 0)]
         [FieldIndexAttribute(0)]
         public FBPhysicsWorldSize ClientWorldBudget
         {
@@ -79,7 +79,7 @@ namespace Sdk.Ebx
         /// DumpLevel begins.
         /// </summary>
         [HashAttribute(2053687196)]
-        [EbxFieldMetaAttribute((ushort)16418u, 204, null, false, 0)]
+        [EbxFieldMetaAttribute(16418u, 204, null, false, 0)]
         [FieldIndexAttribute(1)]
         public FBPhysicsWorldSize ServerWorldBudget
         {
@@ -103,7 +103,7 @@ namespace Sdk.Ebx
         /// The enum occupies offset 376, directly after the server budget.
         /// </summary>
         [HashAttribute(643027022)]
-        [EbxFieldMetaAttribute((ushort)16517u, 376, null, false, 0)]
+        [EbxFieldMetaAttribute(16517u, 376, null, false, 0)]
         [FieldIndexAttribute(3)]
         public PhysicsErrorLevel DumpLevel
         {
@@ -123,7 +123,7 @@ namespace Sdk.Ebx
         /// This bool takes one byte at offset 380, and UseCapacityAsBudget follows at 381.
         /// </summary>
         [HashAttribute(661339068)]
-        [EbxFieldMetaAttribute((ushort)16547u, 380, null, false, 0)]
+        [EbxFieldMetaAttribute(16547u, 380, null, false, 0)]
         [FieldIndexAttribute(5)]
         public bool OutputConfigurationOnStartup
         {
@@ -144,7 +144,7 @@ namespace Sdk.Ebx
         /// in index order.
         /// </summary>
         [HashAttribute(-564620876)]
-        [EbxFieldMetaAttribute((ushort)16547u, 381, null, false, 0)]
+        [EbxFieldMetaAttribute(16547u, 381, null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool UseCapacityAsBudget
         {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Fields run from offset 48 to 285, and FieldIndex here follows declaration order from 1 to
     /// 24.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49u, 16, (ushort)256u, "AnimationDrivenRagdoll")]
+    [EbxClassMetaAttribute(49u, 16, 256u, "AnimationDrivenRagdoll")]
     [GuidAttribute("3fdcb0d4-0cfc-640b-0465-0d07939a0382")]
     [HashAttribute(217389801)]
     public class PhysicsDriveAsset : AntAsset
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         /// Each Vec3 slot is 16 bytes wide (48, then 64), even though it holds three components.
         /// </summary>
         [HashAttribute(1813259268)]
-        [EbxFieldMetaAttribute((ushort)16418u, 48, null, false, 0)]
+        [EbxFieldMetaAttribute(16418u, 48, null, false, 0)]
         [FieldIndexAttribute(1)]
         public Vec3 ParentPosition
         {
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
         /// The child position is at 64, directly after the parent position's 16-byte slot.
         /// </summary>
         [HashAttribute(-889040321)]
-        [EbxFieldMetaAttribute((ushort)16418u, 64, null, false, 0)]
+        [EbxFieldMetaAttribute(16418u, 64, null, false, 0)]
         [FieldIndexAttribute(2)]
         public Vec3 ChildPosition
         {
@@ -57,7 +57,7 @@ namespace Sdk.Ebx
         /// orientation at 144.
         /// </summary>
         [HashAttribute(-1964230398)]
-        [EbxFieldMetaAttribute((ushort)16418u, 80, null, false, 0)]
+        [EbxFieldMetaAttribute(16418u, 80, null, false, 0)]
         [FieldIndexAttribute(3)]
         public LinearTransform ParentOrientation
         {
@@ -81,7 +81,7 @@ namespace Sdk.Ebx
         /// The child orientation ends at 208 (144 + 64), where ChildJointName begins.
         /// </summary>
         [HashAttribute(1158786099)]
-        [EbxFieldMetaAttribute((ushort)16418u, 144, null, false, 0)]
+        [EbxFieldMetaAttribute(16418u, 144, null, false, 0)]
         [FieldIndexAttribute(4)]
         public LinearTransform ChildOrientation
         {
@@ -104,7 +104,7 @@ namespace Sdk.Ebx
         /// The joint name is a string field at 208, and the part ids follow at 216.
         /// </summary>
         [HashAttribute(466271311)]
-        [EbxFieldMetaAttribute((ushort)115u, 208, null, false, 0)]
+        [EbxFieldMetaAttribute(115u, 208, null, false, 0)]
         [FieldIndexAttribute(5)]
         public CString ChildJointName
         {
@@ -124,7 +124,7 @@ namespace Sdk.Ebx
         /// The part ids are 4-byte ints at 216 and 220, and they default to 0 when left unset.
         /// </summary>
         [HashAttribute(786602937)]
-        [EbxFieldMetaAttribute((ushort)16627u, 216, null, false, 0)]
+        [EbxFieldMetaAttribute(16627u, 216, null, false, 0)]
         [FieldIndexAttribute(6)]
         public int ParentPartId
         {
@@ -141,7 +141,7 @@ namespace Sdk.Ebx
         protected int _ParentPartId;
 
         [HashAttribute(698984195)]
-        [EbxFieldMetaAttribute((ushort)16627u, 220, null, false, 0)]
+        [EbxFieldMetaAttribute(16627u, 220, null, false, 0)]
         [FieldIndexAttribute(7)]
         public int ChildPartId
         {
@@ -161,7 +161,7 @@ namespace Sdk.Ebx
         /// This enum sits at 224, just before the linear drive floats.
         /// </summary>
         [HashAttribute(-336646862)]
-        [EbxFieldMetaAttribute((ushort)16517u, 224, null, false, 0)]
+        [EbxFieldMetaAttribute(16517u, 224, null, false, 0)]
         [FieldIndexAttribute(8)]
         public DriveVersion_t DriveVersion
         {
@@ -181,7 +181,7 @@ namespace Sdk.Ebx
         /// The linear drive group runs from 228 to 248, at 4 bytes per float.
         /// </summary>
         [HashAttribute(1830039866)]
-        [EbxFieldMetaAttribute((ushort)16691u, 228, null, false, 0)]
+        [EbxFieldMetaAttribute(16691u, 228, null, false, 0)]
         [FieldIndexAttribute(9)]
         public float LinearSpring
         {
@@ -198,7 +198,7 @@ namespace Sdk.Ebx
         protected float _LinearSpring;
 
         [HashAttribute(-474691504)]
-        [EbxFieldMetaAttribute((ushort)16691u, 232, null, false, 0)]
+        [EbxFieldMetaAttribute(16691u, 232, null, false, 0)]
         [FieldIndexAttribute(10)]
         public float LinearDamping
         {
@@ -219,7 +219,7 @@ namespace Sdk.Ebx
         /// and 248.
         /// </summary>
         [HashAttribute(-1003457353)]
-        [EbxFieldMetaAttribute((ushort)16691u, 236, null, false, 0)]
+        [EbxFieldMetaAttribute(16691u, 236, null, false, 0)]
         [FieldIndexAttribute(11)]
         public float LinearForceLimit
         {
@@ -236,7 +236,7 @@ namespace Sdk.Ebx
         protected float _LinearForceLimit;
 
         [HashAttribute(1776329595)]
-        [EbxFieldMetaAttribute((ushort)16691u, 240, null, false, 0)]
+        [EbxFieldMetaAttribute(16691u, 240, null, false, 0)]
         [FieldIndexAttribute(12)]
         public float LinearForwardForceLimit
         {
@@ -253,7 +253,7 @@ namespace Sdk.Ebx
         protected float _LinearForwardForceLimit;
 
         [HashAttribute(139733651)]
-        [EbxFieldMetaAttribute((ushort)16691u, 244, null, false, 0)]
+        [EbxFieldMetaAttribute(16691u, 244, null, false, 0)]
         [FieldIndexAttribute(13)]
         public float LinearBackwardForceLimit
         {
@@ -270,7 +270,7 @@ namespace Sdk.Ebx
         protected float _LinearBackwardForceLimit;
 
         [HashAttribute(1156827579)]
-        [EbxFieldMetaAttribute((ushort)16691u, 248, null, false, 0)]
+        [EbxFieldMetaAttribute(16691u, 248, null, false, 0)]
         [FieldIndexAttribute(14)]
         public float LinearRadialForceLimit
         {
@@ -291,7 +291,7 @@ namespace Sdk.Ebx
         /// a damping value and a set of limits.
         /// </summary>
         [HashAttribute(-724435742)]
-        [EbxFieldMetaAttribute((ushort)16691u, 252, null, false, 0)]
+        [EbxFieldMetaAttribute(16691u, 252, null, false, 0)]
         [FieldIndexAttribute(15)]
         public float AngularSpring
         {
@@ -308,7 +308,7 @@ namespace Sdk.Ebx
         protected float _AngularSpring;
 
         [HashAttribute(-297269762)]
-        [EbxFieldMetaAttribute((ushort)16691u, 256, null, false, 0)]
+        [EbxFieldMetaAttribute(16691u, 256, null, false, 0)]
         [FieldIndexAttribute(16)]
         public float AngularDamping
         {
@@ -329,7 +329,7 @@ namespace Sdk.Ebx
         /// 268.
         /// </summary>
         [HashAttribute(1754428301)]
-        [EbxFieldMetaAttribute((ushort)16691u, 260, null, false, 0)]
+        [EbxFieldMetaAttribute(16691u, 260, null, false, 0)]
         [FieldIndexAttribute(17)]
         public float AngularTorqueLimit
         {
@@ -346,7 +346,7 @@ namespace Sdk.Ebx
         protected float _AngularTorqueLimit;
 
         [HashAttribute(1053348072)]
-        [EbxFieldMetaAttribute((ushort)16691u, 264, null, false, 0)]
+        [EbxFieldMetaAttribute(16691u, 264, null, false, 0)]
         [FieldIndexAttribute(18)]
         public float AngularSwingTorqueLimit
         {
@@ -363,7 +363,7 @@ namespace Sdk.Ebx
         protected float _AngularSwingTorqueLimit;
 
         [HashAttribute(1785851805)]
-        [EbxFieldMetaAttribute((ushort)16691u, 268, null, false, 0)]
+        [EbxFieldMetaAttribute(16691u, 268, null, false, 0)]
         [FieldIndexAttribute(19)]
         public float AngularTwistTorqueLimit
         {
@@ -383,7 +383,7 @@ namespace Sdk.Ebx
         /// The three drive-frame enums take 4 bytes each, at 272, 276 and 280.
         /// </summary>
         [HashAttribute(-995595573)]
-        [EbxFieldMetaAttribute((ushort)16517u, 272, null, false, 0)]
+        [EbxFieldMetaAttribute(16517u, 272, null, false, 0)]
         [FieldIndexAttribute(20)]
         public DriveFrame_t DriveFrameOptions
         {
@@ -400,7 +400,7 @@ namespace Sdk.Ebx
         protected DriveFrame_t _DriveFrameOptions;
 
         [HashAttribute(-630320443)]
-        [EbxFieldMetaAttribute((ushort)16517u, 276, null, false, 0)]
+        [EbxFieldMetaAttribute(16517u, 276, null, false, 0)]
         [FieldIndexAttribute(21)]
         public DriveFrameAnim_t DriveFrameAnimType
         {
@@ -417,7 +417,7 @@ namespace Sdk.Ebx
         protected DriveFrameAnim_t _DriveFrameAnimType;
 
         [HashAttribute(1931768681)]
-        [EbxFieldMetaAttribute((ushort)16517u, 280, null, false, 0)]
+        [EbxFieldMetaAttribute(16517u, 280, null, false, 0)]
         [FieldIndexAttribute(22)]
         public DriveTwistAxisAnim_t DriveTwistAxisAnimType
         {
@@ -438,7 +438,7 @@ namespace Sdk.Ebx
         /// groups respectively.
         /// </summary>
         [HashAttribute(-1885019927)]
-        [EbxFieldMetaAttribute((ushort)16547u, 284, null, false, 0)]
+        [EbxFieldMetaAttribute(16547u, 284, null, false, 0)]
         [FieldIndexAttribute(23)]
         public bool IsLinearEnabled
         {
@@ -455,7 +455,7 @@ namespace Sdk.Ebx
         protected bool _IsLinearEnabled;
 
         [HashAttribute(1604294050)]
-        [EbxFieldMetaAttribute((ushort)16547u, 285, null, false, 0)]
+        [EbxFieldMetaAttribute(16547u, 285, null, false, 0)]
         [FieldIndexAttribute(24)]
         public bool IsAngularEnabled
         {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Derives from AntAsset; its own fields start at offset 40, past the inherited part.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "AnimationDrivenRagdoll")]
+    [EbxClassMetaAttribute(49, 8, 32, "AnimationDrivenRagdoll")]
     [GuidAttribute("7c851da0-0c8d-dd34-0dbb-321eb54bddc4")]
     [HashAttribute(907248675)]
     public class PhysicsTrackingAsset : AntAsset {
@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         protected PointerRef _ContactForce;
         protected float _SelfCollisionForceThreshold;
         [HashAttribute(1765507710)]
-        [EbxFieldMetaAttribute((ushort)49, 40, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 40, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(1)]
         public PointerRef AngularDeviation {
             get {
@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-2077951571)]
-        [EbxFieldMetaAttribute((ushort)49, 48, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 48, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef ContactForce {
             get {
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
         /// the element type code.
         /// </summary>
         [HashAttribute(2012702749)]
-        [EbxFieldMetaAttribute((ushort)68, 56, typeof(TrackedJointAsset), true, (ushort)49)]
+        [EbxFieldMetaAttribute(68, 56, typeof(TrackedJointAsset), true, 49)]
         [FieldIndexAttribute(3)]
         public List<PointerRef> TrackedJoints {
             get {
@@ -50,7 +50,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-249726637)]
-        [EbxFieldMetaAttribute((ushort)16691, 64, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 64, (Type)null, false, 0)]
         [FieldIndexAttribute(4)]
         public float SelfCollisionForceThreshold {
             get {

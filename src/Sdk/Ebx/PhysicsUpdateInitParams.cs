@@ -4,14 +4,14 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Size 8 with alignment 8, yet the two pointer fields sit at offsets 0 and 8.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "AnimationDrivenRagdoll")]
+    [EbxClassMetaAttribute(34, 8, 8, "AnimationDrivenRagdoll")]
     [GuidAttribute("995f19ac-e5c0-a94e-051c-6b30a67343ac")]
     [HashAttribute(-1108988879)]
     public class PhysicsUpdateInitParams {
         protected PointerRef _ScaleSize;
         protected PointerRef _ScaleMass;
         [HashAttribute(-1760400276)]
-        [EbxFieldMetaAttribute((ushort)49, 0, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 0, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(0)]
         public PointerRef ScaleSize {
             get {
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(713774819)]
-        [EbxFieldMetaAttribute((ushort)49, 8, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 8, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(1)]
         public PointerRef ScaleMass {
             get {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Ports and timeout are stored as 32-bit unsigned values at offsets 32, 36 and 40.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "Physics")]
+    [EbxClassMetaAttribute(49, 8, 32, "Physics")]
     [GuidAttribute("8e0761d5-7c5a-5b5e-4400-46cae1f10271")]
     [HashAttribute(1345743388)]
     public class PhysicsVisualDebuggerSettings : SystemSettings {
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         /// them; it differs from the byte order.
         /// </summary>
         [HashAttribute(1060694468)]
-        [EbxFieldMetaAttribute((ushort)16643, 32, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 32, (Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public uint ConnectionTimeOut {
             get {
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1978545351)]
-        [EbxFieldMetaAttribute((ushort)16643, 36, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 36, (Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public uint ServerPort {
             get {
@@ -38,7 +38,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1000676589)]
-        [EbxFieldMetaAttribute((ushort)16643, 40, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 40, (Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public uint ClientPort {
             get {

@@ -4,14 +4,14 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Derives from ValueAsset; its fields begin at offset 48.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "AnimationCommon")]
+    [EbxClassMetaAttribute(49, 8, 24, "AnimationCommon")]
     [GuidAttribute("91d89523-a258-03b4-1646-c0a63cbacf05")]
     [HashAttribute(79184306)]
     public class PiecewiseLinearReaderAsset : ValueAsset {
         protected PointerRef _InputValue;
         protected PointerRef _InputCurve;
         [HashAttribute(-2072462488)]
-        [EbxFieldMetaAttribute((ushort)49, 48, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 48, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(1)]
         public PointerRef InputValue {
             get {
@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
         /// The reference must point to a PiecewiseLinearCurve, as the field meta type states.
         /// </summary>
         [HashAttribute(373488470)]
-        [EbxFieldMetaAttribute((ushort)49, 56, typeof(PiecewiseLinearCurve), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 56, typeof(PiecewiseLinearCurve), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef InputCurve {
             get {

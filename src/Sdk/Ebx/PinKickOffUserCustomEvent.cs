@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// The fields start at offset 256, after the inherited event data.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)152, "TelemetryShared")]
+    [EbxClassMetaAttribute(49, 8, 152, "TelemetryShared")]
     [GuidAttribute("ed319401-2667-f151-fa27-785c1571994c")]
     [HashAttribute(351455112)]
     public class PinKickOffUserCustomEvent : TelemetrySDKPinEvent {
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         /// Type code 115 marks a string field; each string takes 8 bytes, so regc starts at 264.
         /// </summary>
         [HashAttribute(889753733)]
-        [EbxFieldMetaAttribute((ushort)115, 256, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 256, (Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public CString type {
             get {
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-229181917)]
-        [EbxFieldMetaAttribute((ushort)16643, 264, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 264, (Type)null, false, 0)]
         [FieldIndexAttribute(4)]
         public uint regc {
             get {
@@ -38,7 +38,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1147393128)]
-        [EbxFieldMetaAttribute((ushort)16643, 268, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 268, (Type)null, false, 0)]
         [FieldIndexAttribute(5)]
         public uint uregc {
             get {
@@ -53,7 +53,7 @@ namespace Sdk.Ebx {
         /// at byte 272.
         /// </summary>
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)16579, 272, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16579, 272, (Type)null, false, 0)]
         [FieldIndexAttribute(6)]
         public byte FieldFlagChanged0 {
             get {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Both durations are 32-bit unsigned values at offsets 256 and 260.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)152, "TelemetryShared")]
+    [EbxClassMetaAttribute(49, 8, 152, "TelemetryShared")]
     [GuidAttribute("1bcd9ec4-b9eb-41e2-099e-bd4285713e9d")]
     [HashAttribute(537380044)]
     public class PinPerformanceReportCustomEvent : TelemetrySDKPinEvent {
@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
         protected uint _renderDuration;
         protected byte _FieldFlagChanged0;
         [HashAttribute(815910455)]
-        [EbxFieldMetaAttribute((ushort)16643, 256, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 256, (Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public uint simDuration {
             get {
@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-659855386)]
-        [EbxFieldMetaAttribute((ushort)16643, 260, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 260, (Type)null, false, 0)]
         [FieldIndexAttribute(4)]
         public uint renderDuration {
             get {
@@ -38,7 +38,7 @@ namespace Sdk.Ebx {
         /// other pin events.
         /// </summary>
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)16579, 264, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16579, 264, (Type)null, false, 0)]
         [FieldIndexAttribute(5)]
         public byte FieldFlagChanged0 {
             get {

@@ -4,14 +4,14 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Derives from DevOnlyPinEvent; its fields still start at offset 256.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)144, "TelemetryShared")]
+    [EbxClassMetaAttribute(49, 8, 144, "TelemetryShared")]
     [GuidAttribute("db1b3e23-efb3-0e54-b2d9-d52f6c5e4844")]
     [HashAttribute(86937492)]
     public class PinQABugReportEvent : DevOnlyPinEvent {
         protected CString _description;
         protected byte _FieldFlagChanged0;
         [HashAttribute(585677261)]
-        [EbxFieldMetaAttribute((ushort)115, 256, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 256, (Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public CString description {
             get {
@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
         /// This flag byte sits right after the 8-byte string, at offset 264.
         /// </summary>
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)16579, 264, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16579, 264, (Type)null, false, 0)]
         [FieldIndexAttribute(4)]
         public byte FieldFlagChanged0 {
             get {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Size 152 against 136 for its base, which leaves room for the added fields.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)152, "TelemetryShared")]
+    [EbxClassMetaAttribute(49, 8, 152, "TelemetryShared")]
     [GuidAttribute("4241a7be-25b3-8eea-4698-e932fa69089c")]
     [HashAttribute(-1544215140)]
     public class PinQosErrorCustomEvent : TelemetrySdkPinCustomErrorEvent {
@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
         /// a string, not a number.
         /// </summary>
         [HashAttribute(889753733)]
-        [EbxFieldMetaAttribute((ushort)115, 256, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 256, (Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public CString type {
             get {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-684825881)]
-        [EbxFieldMetaAttribute((ushort)115, 264, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 264, (Type)null, false, 0)]
         [FieldIndexAttribute(4)]
         public CString status_code {
             get {
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1569446041)]
-        [EbxFieldMetaAttribute((ushort)115, 272, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 272, (Type)null, false, 0)]
         [FieldIndexAttribute(5)]
         public CString status {
             get {
@@ -53,7 +53,7 @@ namespace Sdk.Ebx {
         /// The flag byte follows the three strings at offset 280.
         /// </summary>
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)16579, 280, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16579, 280, (Type)null, false, 0)]
         [FieldIndexAttribute(6)]
         public byte FieldFlagChanged0 {
             get {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx;
 /// Property order follows byte offset in the asset, not FieldIndex; keep each EbxFieldMeta offset
 /// matching the binary layout when adding or moving fields.
 /// </summary>
-[EbxClassMeta((ushort)48, (byte)16, (ushort)128, "TormetroRenderingShared")]
+[EbxClassMeta(48, 16, 128, "TormetroRenderingShared")]
 [Guid("6d44d9be-fd8c-ab07-8143-70e201145fcb")]
 [TypeInfoGuid("ab07fd8c-4381-e270-0114-5fcbaf8b9a1a")]
 [Hash(961012683)]
@@ -14,7 +14,7 @@ public class PitchLineIndicatorData : EntityData
 	/// The three Vec3 colours and shadow colours sit 16 bytes apart, from offset 32 to 80.
 	/// </summary>
 	[Hash(-1688835561)]
-	[EbxFieldMeta((ushort)32, 32u, null, false, 0)]
+	[EbxFieldMeta(32, 32u, null, false, 0)]
 	[FieldIndex(10)]
 	public Vec3 ShadowColor1
 	{
@@ -29,7 +29,7 @@ public class PitchLineIndicatorData : EntityData
 	}
 
 	[Hash(-784254692)]
-	[EbxFieldMeta((ushort)32, 48u, null, false, 0)]
+	[EbxFieldMeta(32, 48u, null, false, 0)]
 	[FieldIndex(3)]
 	public Vec3 Color0
 	{
@@ -44,7 +44,7 @@ public class PitchLineIndicatorData : EntityData
 	}
 
 	[Hash(376604906)]
-	[EbxFieldMeta((ushort)32, 64u, null, false, 0)]
+	[EbxFieldMeta(32, 64u, null, false, 0)]
 	[FieldIndex(5)]
 	public Vec3 Color1
 	{
@@ -59,7 +59,7 @@ public class PitchLineIndicatorData : EntityData
 	}
 
 	[Hash(247003918)]
-	[EbxFieldMeta((ushort)32, 80u, null, false, 0)]
+	[EbxFieldMeta(32, 80u, null, false, 0)]
 	[FieldIndex(8)]
 	public Vec3 ShadowColor0
 	{
@@ -77,7 +77,7 @@ public class PitchLineIndicatorData : EntityData
 	/// The texture reference takes 8 bytes at offset 96, so the floats start at 104.
 	/// </summary>
 	[Hash(727784198)]
-	[EbxFieldMeta((ushort)49, 96u, typeof(TextureBaseAsset), false, 0)]
+	[EbxFieldMeta(49, 96u, typeof(TextureBaseAsset), false, 0)]
 	[FieldIndex(1)]
 	public PointerRef LineTexture
 	{
@@ -95,7 +95,7 @@ public class PitchLineIndicatorData : EntityData
 	/// The floats fill offsets 104 to 128, four bytes each; DrawArrow follows at 132.
 	/// </summary>
 	[Hash(-719536558)]
-	[EbxFieldMeta((ushort)16691, 104u, null, false, 0)]
+	[EbxFieldMeta(16691, 104u, null, false, 0)]
 	[FieldIndex(11)]
 	public float ShadowAlpha1
 	{
@@ -110,7 +110,7 @@ public class PitchLineIndicatorData : EntityData
 	}
 
 	[Hash(1274772544)]
-	[EbxFieldMeta((ushort)16691, 108u, null, false, 0)]
+	[EbxFieldMeta(16691, 108u, null, false, 0)]
 	[FieldIndex(6)]
 	public float Alpha1
 	{
@@ -125,7 +125,7 @@ public class PitchLineIndicatorData : EntityData
 	}
 
 	[Hash(-44269517)]
-	[EbxFieldMeta((ushort)16691, 112u, null, false, 0)]
+	[EbxFieldMeta(16691, 112u, null, false, 0)]
 	[FieldIndex(7)]
 	public float ShadowHeight
 	{
@@ -140,7 +140,7 @@ public class PitchLineIndicatorData : EntityData
 	}
 
 	[Hash(1561470598)]
-	[EbxFieldMeta((ushort)16691, 116u, null, false, 0)]
+	[EbxFieldMeta(16691, 116u, null, false, 0)]
 	[FieldIndex(12)]
 	public float EdgeFeatherSize
 	{
@@ -155,7 +155,7 @@ public class PitchLineIndicatorData : EntityData
 	}
 
 	[Hash(218186221)]
-	[EbxFieldMeta((ushort)16691, 120u, null, false, 0)]
+	[EbxFieldMeta(16691, 120u, null, false, 0)]
 	[FieldIndex(2)]
 	public float Width
 	{
@@ -170,7 +170,7 @@ public class PitchLineIndicatorData : EntityData
 	}
 
 	[Hash(1680164177)]
-	[EbxFieldMeta((ushort)16691, 124u, null, false, 0)]
+	[EbxFieldMeta(16691, 124u, null, false, 0)]
 	[FieldIndex(4)]
 	public float Alpha0
 	{
@@ -185,7 +185,7 @@ public class PitchLineIndicatorData : EntityData
 	}
 
 	[Hash(-1131220194)]
-	[EbxFieldMeta((ushort)16691, 128u, null, false, 0)]
+	[EbxFieldMeta(16691, 128u, null, false, 0)]
 	[FieldIndex(9)]
 	public float ShadowAlpha0
 	{
@@ -200,7 +200,7 @@ public class PitchLineIndicatorData : EntityData
 	}
 
 	[Hash(66782581)]
-	[EbxFieldMeta((ushort)16547, 132u, null, false, 0)]
+	[EbxFieldMeta(16547, 132u, null, false, 0)]
 	[FieldIndex(13)]
 	public bool DrawArrow
 	{

@@ -3,7 +3,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// The class holds a single float at offset 32, the first slot after the EntityData base fields.
 /// </summary>
-[EbxClassMeta((ushort)48, (byte)8, (ushort)24, "TormetroRenderingShared")]
+[EbxClassMeta(48, 8, 24, "TormetroRenderingShared")]
 [Guid("5b768b6f-3377-2a47-ae4f-fe88ec743dc2")]
 [TypeInfoGuid("2a473377-4fae-88fe-ec74-3dc27eae6d23")]
 [Hash(-1610825121)]
@@ -13,7 +13,7 @@ public class PitchSprayEntityData : EntityData
 	/// FadeTime is read and written as a plain float with no range check here.
 	/// </summary>
 	[Hash(-2137707140)]
-	[EbxFieldMeta((ushort)16691, 32u, null, false, 0)]
+	[EbxFieldMeta(16691, 32u, null, false, 0)]
 	[FieldIndex(1)]
 	public float FadeTime
 	{

@@ -3,7 +3,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// The six texture references take 8 bytes each from offset 32 to 72, then the Vec2 fields follow.
 /// </summary>
-[EbxClassMeta((ushort)48, (byte)8, (ushort)80, "TormetroRenderingShared")]
+[EbxClassMeta(48, 8, 80, "TormetroRenderingShared")]
 [Guid("dbbf6697-1d21-16cc-20ff-a8fe1e73a249")]
 [TypeInfoGuid("16cc1d21-ff20-fea8-1e73-a24941290b08")]
 [Hash(-530510256)]
@@ -13,7 +13,7 @@ public class PitchWearEntityData : EntityData
 	/// FieldIndex order differs from offset order, so reorder neither by the other.
 	/// </summary>
 	[Hash(-53403749)]
-	[EbxFieldMeta((ushort)49, 32u, typeof(TextureBaseAsset), false, 0)]
+	[EbxFieldMeta(49, 32u, typeof(TextureBaseAsset), false, 0)]
 	[FieldIndex(1)]
 	public PointerRef FootprintMap
 	{
@@ -28,7 +28,7 @@ public class PitchWearEntityData : EntityData
 	}
 
 	[Hash(-1392182210)]
-	[EbxFieldMeta((ushort)49, 40u, typeof(TextureBaseAsset), false, 0)]
+	[EbxFieldMeta(49, 40u, typeof(TextureBaseAsset), false, 0)]
 	[FieldIndex(2)]
 	public PointerRef WearMap
 	{
@@ -43,7 +43,7 @@ public class PitchWearEntityData : EntityData
 	}
 
 	[Hash(713110046)]
-	[EbxFieldMeta((ushort)49, 48u, typeof(TextureBaseAsset), false, 0)]
+	[EbxFieldMeta(49, 48u, typeof(TextureBaseAsset), false, 0)]
 	[FieldIndex(6)]
 	public PointerRef DetailNormalMap
 	{
@@ -58,7 +58,7 @@ public class PitchWearEntityData : EntityData
 	}
 
 	[Hash(-874283895)]
-	[EbxFieldMeta((ushort)49, 56u, typeof(TextureBaseAsset), false, 0)]
+	[EbxFieldMeta(49, 56u, typeof(TextureBaseAsset), false, 0)]
 	[FieldIndex(4)]
 	public PointerRef DefaultWearMap
 	{
@@ -73,7 +73,7 @@ public class PitchWearEntityData : EntityData
 	}
 
 	[Hash(819506381)]
-	[EbxFieldMeta((ushort)49, 64u, typeof(TextureBaseAsset), false, 0)]
+	[EbxFieldMeta(49, 64u, typeof(TextureBaseAsset), false, 0)]
 	[FieldIndex(3)]
 	public PointerRef NormalMap
 	{
@@ -88,7 +88,7 @@ public class PitchWearEntityData : EntityData
 	}
 
 	[Hash(-498181069)]
-	[EbxFieldMeta((ushort)49, 72u, typeof(TextureBaseAsset), false, 0)]
+	[EbxFieldMeta(49, 72u, typeof(TextureBaseAsset), false, 0)]
 	[FieldIndex(5)]
 	public PointerRef DefaultNormalMap
 	{
@@ -106,7 +106,7 @@ public class PitchWearEntityData : EntityData
 	/// The three Vec2 probability fields sit 8 bytes apart at offsets 80, 88 and 96.
 	/// </summary>
 	[Hash(1016675966)]
-	[EbxFieldMeta((ushort)32, 80u, null, false, 0)]
+	[EbxFieldMeta(32, 80u, null, false, 0)]
 	[FieldIndex(13)]
 	public Vec2 WearMowProbabilityGoalie
 	{
@@ -121,7 +121,7 @@ public class PitchWearEntityData : EntityData
 	}
 
 	[Hash(-1530499408)]
-	[EbxFieldMeta((ushort)32, 88u, null, false, 0)]
+	[EbxFieldMeta(32, 88u, null, false, 0)]
 	[FieldIndex(12)]
 	public Vec2 WearMowProbabilitySlide
 	{
@@ -136,7 +136,7 @@ public class PitchWearEntityData : EntityData
 	}
 
 	[Hash(1826671912)]
-	[EbxFieldMeta((ushort)32, 96u, null, false, 0)]
+	[EbxFieldMeta(32, 96u, null, false, 0)]
 	[FieldIndex(11)]
 	public Vec2 WearMowProbabilityPlayer
 	{
@@ -154,7 +154,7 @@ public class PitchWearEntityData : EntityData
 	/// The three strength floats lie at 104, 108 and 112, with no range check in this class.
 	/// </summary>
 	[Hash(-1418996451)]
-	[EbxFieldMeta((ushort)16691, 104u, null, false, 0)]
+	[EbxFieldMeta(16691, 104u, null, false, 0)]
 	[FieldIndex(8)]
 	public float WearDivotStrength
 	{
@@ -169,7 +169,7 @@ public class PitchWearEntityData : EntityData
 	}
 
 	[Hash(-939230967)]
-	[EbxFieldMeta((ushort)16691, 108u, null, false, 0)]
+	[EbxFieldMeta(16691, 108u, null, false, 0)]
 	[FieldIndex(10)]
 	public float MowSlideStrength
 	{
@@ -184,7 +184,7 @@ public class PitchWearEntityData : EntityData
 	}
 
 	[Hash(1344531125)]
-	[EbxFieldMeta((ushort)16691, 112u, null, false, 0)]
+	[EbxFieldMeta(16691, 112u, null, false, 0)]
 	[FieldIndex(9)]
 	public float MowStepStrength
 	{
@@ -202,7 +202,7 @@ public class PitchWearEntityData : EntityData
 	/// The two bools take one byte each at offsets 116 and 117.
 	/// </summary>
 	[Hash(-1320728021)]
-	[EbxFieldMeta((ushort)16547, 116u, null, false, 0)]
+	[EbxFieldMeta(16547, 116u, null, false, 0)]
 	[FieldIndex(14)]
 	public bool DynamicWearEnabled
 	{
@@ -217,7 +217,7 @@ public class PitchWearEntityData : EntityData
 	}
 
 	[Hash(2089151897)]
-	[EbxFieldMeta((ushort)16547, 117u, null, false, 0)]
+	[EbxFieldMeta(16547, 117u, null, false, 0)]
 	[FieldIndex(7)]
 	public bool IsSnowyConditions
 	{

@@ -3,7 +3,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// The five string fields take 8 bytes each from offset 40, after the TelemetrySdk3Event base data.
 /// </summary>
-[EbxClassMeta((ushort)48, (byte)8, (ushort)48, "TORMETROGameShared")]
+[EbxClassMeta(48, 8, 48, "TORMETROGameShared")]
 [Guid("810fae57-343a-e2a1-f3f0-23832ed9ab80")]
 [TypeInfoGuid("e2a1343a-f0f3-8323-2ed9-ab80d0c1766b")]
 [Hash(157602190)]
@@ -14,7 +14,7 @@ public class Placeholder_ReferenceEvent : TelemetrySdk3Event
 	/// keep both as they are.
 	/// </summary>
 	[Hash(532239283)]
-	[EbxFieldMeta((ushort)115, 40u, null, false, 0)]
+	[EbxFieldMeta(115, 40u, null, false, 0)]
 	[FieldIndex(7)]
 	public CString evnt5
 	{
@@ -29,7 +29,7 @@ public class Placeholder_ReferenceEvent : TelemetrySdk3Event
 	}
 
 	[Hash(314445612)]
-	[EbxFieldMeta((ushort)115, 48u, null, false, 0)]
+	[EbxFieldMeta(115, 48u, null, false, 0)]
 	[FieldIndex(6)]
 	public CString evnt4
 	{
@@ -44,7 +44,7 @@ public class Placeholder_ReferenceEvent : TelemetrySdk3Event
 	}
 
 	[Hash(375294100)]
-	[EbxFieldMeta((ushort)115, 56u, null, false, 0)]
+	[EbxFieldMeta(115, 56u, null, false, 0)]
 	[FieldIndex(3)]
 	public CString evnt
 	{
@@ -59,7 +59,7 @@ public class Placeholder_ReferenceEvent : TelemetrySdk3Event
 	}
 
 	[Hash(1422508420)]
-	[EbxFieldMeta((ushort)115, 64u, null, false, 0)]
+	[EbxFieldMeta(115, 64u, null, false, 0)]
 	[FieldIndex(4)]
 	public CString evnt2
 	{
@@ -74,7 +74,7 @@ public class Placeholder_ReferenceEvent : TelemetrySdk3Event
 	}
 
 	[Hash(-964827229)]
-	[EbxFieldMeta((ushort)115, 72u, null, false, 0)]
+	[EbxFieldMeta(115, 72u, null, false, 0)]
 	[FieldIndex(5)]
 	public CString evnt3
 	{

@@ -7,7 +7,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Container for one list of attendance entries; the list reference sits at offset 24.
 /// </summary>
-[EbxClassMeta((ushort)48, (byte)8, (ushort)16, "SportsCrowdShared")]
+[EbxClassMeta(48, 8, 16, "SportsCrowdShared")]
 [Guid("38260952-827e-86f1-b252-d14557ac28ff")]
 [TypeInfoGuid("86f1827e-52b2-45d1-57ac-28ff4d90dcbf")]
 [Hash(-2142058452)]
@@ -21,7 +21,7 @@ public class PlacementAttendanceArray : DataContainer
 	[IsTransient]
 	[DisplayName("Id")]
 	[Category("Annotations")]
-	[EbxFieldMeta((ushort)8310, 8u, null, false, 0)]
+	[EbxFieldMeta(8310, 8u, null, false, 0)]
 	[FieldIndex(-2)]
 	public CString __Id
 	{
@@ -37,7 +37,7 @@ public class PlacementAttendanceArray : DataContainer
 	}
 
 	[Hash(-648855821)]
-	[EbxFieldMeta((ushort)68, 24u, typeof(PlacementAttendanceData), true, 16416)]
+	[EbxFieldMeta(68, 24u, typeof(PlacementAttendanceData), true, 16416)]
 	[FieldIndex(0)]
 	public List<PlacementAttendanceData> Data
 	{

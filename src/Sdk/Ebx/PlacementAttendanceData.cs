@@ -3,7 +3,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// A 12-byte value type made of three uints; equality and hashing compare values, not references.
 /// </summary>
-[EbxClassMeta((ushort)16416, (byte)4, (ushort)12, "SportsCrowdShared")]
+[EbxClassMeta(16416, 4, 12, "SportsCrowdShared")]
 [Guid("579802c8-c16e-b89c-86b5-1e30c6f675dd")]
 [TypeInfoGuid("b89cc16e-b586-301e-c6f6-75dd406606a4")]
 [Hash(-545069970)]
@@ -13,7 +13,7 @@ public class PlacementAttendanceData
 	/// AttendancePct is stored first at offset 0 even though its FieldIndex is 2.
 	/// </summary>
 	[Hash(877877308)]
-	[EbxFieldMeta((ushort)16643, 0u, null, false, 0)]
+	[EbxFieldMeta(16643, 0u, null, false, 0)]
 	[FieldIndex(2)]
 	public uint AttendancePct
 	{
@@ -28,7 +28,7 @@ public class PlacementAttendanceData
 	}
 
 	[Hash(-414571930)]
-	[EbxFieldMeta((ushort)16643, 4u, null, false, 0)]
+	[EbxFieldMeta(16643, 4u, null, false, 0)]
 	[FieldIndex(0)]
 	public uint StartRegionId
 	{
@@ -43,7 +43,7 @@ public class PlacementAttendanceData
 	}
 
 	[Hash(-1700752312)]
-	[EbxFieldMeta((ushort)16643, 8u, null, false, 0)]
+	[EbxFieldMeta(16643, 8u, null, false, 0)]
 	[FieldIndex(1)]
 	public uint EndRegionId
 	{

@@ -7,7 +7,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Container for one list of visibility entries; the list reference sits at offset 24.
 /// </summary>
-[EbxClassMeta((ushort)48, (byte)8, (ushort)16, "SportsCrowdShared")]
+[EbxClassMeta(48, 8, 16, "SportsCrowdShared")]
 [Guid("d4485fd0-1bca-ac0e-05ce-6906c62554eb")]
 [TypeInfoGuid("ac0e1bca-ce05-0669-c625-54ebb28f48a7")]
 [Hash(1629745860)]
@@ -21,7 +21,7 @@ public class PlacementVisibilityArray : DataContainer
 	[IsTransient]
 	[DisplayName("Id")]
 	[Category("Annotations")]
-	[EbxFieldMeta((ushort)8310, 8u, null, false, 0)]
+	[EbxFieldMeta(8310, 8u, null, false, 0)]
 	[FieldIndex(-2)]
 	public CString __Id
 	{
@@ -37,7 +37,7 @@ public class PlacementVisibilityArray : DataContainer
 	}
 
 	[Hash(-648855821)]
-	[EbxFieldMeta((ushort)68, 24u, typeof(PlacementVisibilityData), true, 16416)]
+	[EbxFieldMeta(68, 24u, typeof(PlacementVisibilityData), true, 16416)]
 	[FieldIndex(0)]
 	public List<PlacementVisibilityData> Data
 	{

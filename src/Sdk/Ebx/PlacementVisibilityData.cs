@@ -3,14 +3,14 @@ namespace Sdk.Ebx;
 /// <summary>
 /// A 12-byte value type: two uints and a bool at offset 8, padded to 4-byte alignment.
 /// </summary>
-[EbxClassMeta((ushort)16416, (byte)4, (ushort)12, "SportsCrowdShared")]
+[EbxClassMeta(16416, 4, 12, "SportsCrowdShared")]
 [Guid("db858b90-3366-a9fb-e31e-afcfdd9d5780")]
 [TypeInfoGuid("a9fb3366-1ee3-cfaf-dd9d-5780d43d96f6")]
 [Hash(-1800680053)]
 public class PlacementVisibilityData
 {
 	[Hash(-414571930)]
-	[EbxFieldMeta((ushort)16643, 0u, null, false, 0)]
+	[EbxFieldMeta(16643, 0u, null, false, 0)]
 	[FieldIndex(0)]
 	public uint StartRegionId
 	{
@@ -25,7 +25,7 @@ public class PlacementVisibilityData
 	}
 
 	[Hash(-1700752312)]
-	[EbxFieldMeta((ushort)16643, 4u, null, false, 0)]
+	[EbxFieldMeta(16643, 4u, null, false, 0)]
 	[FieldIndex(1)]
 	public uint EndRegionId
 	{
@@ -40,7 +40,7 @@ public class PlacementVisibilityData
 	}
 
 	[Hash(3909559)]
-	[EbxFieldMeta((ushort)16547, 8u, null, false, 0)]
+	[EbxFieldMeta(16547, 8u, null, false, 0)]
 	[FieldIndex(2)]
 	public bool Visible
 	{

@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
 	/// This is a DataContainer with an 8-byte layout whose only serialized member is the transient
 	/// Id at offset 8.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)8, "PlanarGrassShared")]
+	[EbxClassMetaAttribute(48, 8, 8, "PlanarGrassShared")]
 	[GuidAttribute("2d5c7ef4-12d9-90b8-bf7e-0037ee7ad2ce")]
 	[TypeInfoGuidAttribute("90b812d9-7ebf-3700-ee7a-d2ce76330144")]
 	[HashAttribute(2036242371)]
@@ -20,8 +20,8 @@ namespace Sdk.Ebx {
 		[IsTransientAttribute]
 		[DisplayNameAttribute(@"Id")]
 		[CategoryAttribute(@"Annotations")]
-		[EbxFieldMetaAttribute((ushort)8310, (uint)8, null, false, (ushort)0)]
-		[FieldIndexAttribute((Int32)(-2))]
+		[EbxFieldMetaAttribute(8310, 8, null, false, 0)]
+		[FieldIndexAttribute(-2)]
 		public CString __Id { get { return GetId(); } set { __id = value; } }
 		
 		/// <summary>

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
 	/// Type code 32 marks this as an inline value type with no DataContainer base, so it is
 	/// compared by content. The layout is 64 bytes with 8-byte alignment.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)64, "PlanarGrassShared")]
+	[EbxClassMetaAttribute(32, 8, 64, "PlanarGrassShared")]
 	[GuidAttribute("b11d45aa-f5cd-b1d6-8816-58a5d4462e10")]
 	[TypeInfoGuidAttribute("b1d6f5cd-1688-a558-d446-2e108c28a79d")]
 	[HashAttribute(1538934563)]
@@ -40,103 +40,103 @@ namespace Sdk.Ebx {
 		protected bool _UseBakedVisibilityMapMap;
 		
 		[HashAttribute(-757429814)]
-		[EbxFieldMetaAttribute((ushort)115, (uint)0, null, false, (ushort)0)]
-		[FieldIndexAttribute((Int32)18)]
+		[EbxFieldMetaAttribute(115, 0, null, false, 0)]
+		[FieldIndexAttribute(18)]
 		public CString BakedVisibilityProbeMapShaderName { get { return _BakedVisibilityProbeMapShaderName; } set { _BakedVisibilityProbeMapShaderName = value; } }
 		
 		[HashAttribute(1147264008)]
-		[EbxFieldMetaAttribute((ushort)115, (uint)8, null, false, (ushort)0)]
-		[FieldIndexAttribute((Int32)16)]
+		[EbxFieldMetaAttribute(115, 8, null, false, 0)]
+		[FieldIndexAttribute(16)]
 		public CString IndirectLightProbeMapShaderName { get { return _IndirectLightProbeMapShaderName; } set { _IndirectLightProbeMapShaderName = value; } }
 		
 		[HashAttribute(-130253885)]
-		[EbxFieldMetaAttribute((ushort)115, (uint)16, null, false, (ushort)0)]
-		[FieldIndexAttribute((Int32)17)]
+		[EbxFieldMetaAttribute(115, 16, null, false, 0)]
+		[FieldIndexAttribute(17)]
 		public CString BakedVisibilityMapMapShaderName { get { return _BakedVisibilityMapMapShaderName; } set { _BakedVisibilityMapMapShaderName = value; } }
 		
 		[HashAttribute(-1334717434)]
-		[EbxFieldMetaAttribute((ushort)115, (uint)24, null, false, (ushort)0)]
-		[FieldIndexAttribute((Int32)12)]
+		[EbxFieldMetaAttribute(115, 24, null, false, 0)]
+		[FieldIndexAttribute(12)]
 		public CString DensityMapShaderName { get { return _DensityMapShaderName; } set { _DensityMapShaderName = value; } }
 		
 		[HashAttribute(1543671192)]
-		[EbxFieldMetaAttribute((ushort)16675, (uint)32, null, false, (ushort)0)]
-		[FieldIndexAttribute((Int32)0)]
+		[EbxFieldMetaAttribute(16675, 32, null, false, 0)]
+		[FieldIndexAttribute(0)]
 		public ulong OverlayShaderInstanceKey { get { return _OverlayShaderInstanceKey; } set { _OverlayShaderInstanceKey = value; } }
 		
 		[HashAttribute(1273853872)]
-		[EbxFieldMetaAttribute((ushort)115, (uint)40, null, false, (ushort)0)]
-		[FieldIndexAttribute((Int32)19)]
+		[EbxFieldMetaAttribute(115, 40, null, false, 0)]
+		[FieldIndexAttribute(19)]
 		public CString CollisionMapShaderName { get { return _CollisionMapShaderName; } set { _CollisionMapShaderName = value; } }
 		
 		[HashAttribute(-1917285825)]
-		[EbxFieldMetaAttribute((ushort)115, (uint)48, null, false, (ushort)0)]
-		[FieldIndexAttribute((Int32)13)]
+		[EbxFieldMetaAttribute(115, 48, null, false, 0)]
+		[FieldIndexAttribute(13)]
 		public CString ColorMapShaderName { get { return _ColorMapShaderName; } set { _ColorMapShaderName = value; } }
 		
 		[HashAttribute(679875499)]
-		[EbxFieldMetaAttribute((ushort)115, (uint)56, null, false, (ushort)0)]
-		[FieldIndexAttribute((Int32)10)]
+		[EbxFieldMetaAttribute(115, 56, null, false, 0)]
+		[FieldIndexAttribute(10)]
 		public CString PitchMaterialName { get { return _PitchMaterialName; } set { _PitchMaterialName = value; } }
 		
 		[HashAttribute(1546811478)]
-		[EbxFieldMetaAttribute((ushort)115, (uint)64, null, false, (ushort)0)]
-		[FieldIndexAttribute((Int32)15)]
+		[EbxFieldMetaAttribute(115, 64, null, false, 0)]
+		[FieldIndexAttribute(15)]
 		public CString IndirectLightMapMapShaderName { get { return _IndirectLightMapMapShaderName; } set { _IndirectLightMapMapShaderName = value; } }
 		
 		[HashAttribute(596367863)]
-		[EbxFieldMetaAttribute((ushort)115, (uint)72, null, false, (ushort)0)]
-		[FieldIndexAttribute((Int32)14)]
+		[EbxFieldMetaAttribute(115, 72, null, false, 0)]
+		[FieldIndexAttribute(14)]
 		public CString NormalMapShaderName { get { return _NormalMapShaderName; } set { _NormalMapShaderName = value; } }
 		
 		[HashAttribute(-1942157213)]
-		[EbxFieldMetaAttribute((ushort)115, (uint)80, null, false, (ushort)0)]
-		[FieldIndexAttribute((Int32)11)]
+		[EbxFieldMetaAttribute(115, 80, null, false, 0)]
+		[FieldIndexAttribute(11)]
 		public CString HeightMapShaderName { get { return _HeightMapShaderName; } set { _HeightMapShaderName = value; } }
 		
 		[HashAttribute(-729441595)]
-		[EbxFieldMetaAttribute((ushort)16547, (uint)88, null, false, (ushort)0)]
-		[FieldIndexAttribute((Int32)1)]
+		[EbxFieldMetaAttribute(16547, 88, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public bool UseHeightMap { get { return _UseHeightMap; } set { _UseHeightMap = value; } }
 		
 		[HashAttribute(1823411294)]
-		[EbxFieldMetaAttribute((ushort)16547, (uint)89, null, false, (ushort)0)]
-		[FieldIndexAttribute((Int32)2)]
+		[EbxFieldMetaAttribute(16547, 89, null, false, 0)]
+		[FieldIndexAttribute(2)]
 		public bool UseDensityMap { get { return _UseDensityMap; } set { _UseDensityMap = value; } }
 		
 		[HashAttribute(162644136)]
-		[EbxFieldMetaAttribute((ushort)16547, (uint)90, null, false, (ushort)0)]
-		[FieldIndexAttribute((Int32)5)]
+		[EbxFieldMetaAttribute(16547, 90, null, false, 0)]
+		[FieldIndexAttribute(5)]
 		public bool UseIndirectLightMapMap { get { return _UseIndirectLightMapMap; } set { _UseIndirectLightMapMap = value; } }
 		
 		[HashAttribute(1264429743)]
-		[EbxFieldMetaAttribute((ushort)16547, (uint)91, null, false, (ushort)0)]
-		[FieldIndexAttribute((Int32)9)]
+		[EbxFieldMetaAttribute(16547, 91, null, false, 0)]
+		[FieldIndexAttribute(9)]
 		public bool UseCollisionMap { get { return _UseCollisionMap; } set { _UseCollisionMap = value; } }
 		
 		[HashAttribute(-864821996)]
-		[EbxFieldMetaAttribute((ushort)16547, (uint)92, null, false, (ushort)0)]
-		[FieldIndexAttribute((Int32)8)]
+		[EbxFieldMetaAttribute(16547, 92, null, false, 0)]
+		[FieldIndexAttribute(8)]
 		public bool UseBakedVisibilityProbeMap { get { return _UseBakedVisibilityProbeMap; } set { _UseBakedVisibilityProbeMap = value; } }
 		
 		[HashAttribute(-286996922)]
-		[EbxFieldMetaAttribute((ushort)16547, (uint)93, null, false, (ushort)0)]
-		[FieldIndexAttribute((Int32)3)]
+		[EbxFieldMetaAttribute(16547, 93, null, false, 0)]
+		[FieldIndexAttribute(3)]
 		public bool UseColorMap { get { return _UseColorMap; } set { _UseColorMap = value; } }
 		
 		[HashAttribute(1883986686)]
-		[EbxFieldMetaAttribute((ushort)16547, (uint)94, null, false, (ushort)0)]
-		[FieldIndexAttribute((Int32)6)]
+		[EbxFieldMetaAttribute(16547, 94, null, false, 0)]
+		[FieldIndexAttribute(6)]
 		public bool UseIndirectLightProbeMap { get { return _UseIndirectLightProbeMap; } set { _UseIndirectLightProbeMap = value; } }
 		
 		[HashAttribute(-362035025)]
-		[EbxFieldMetaAttribute((ushort)16547, (uint)95, null, false, (ushort)0)]
-		[FieldIndexAttribute((Int32)4)]
+		[EbxFieldMetaAttribute(16547, 95, null, false, 0)]
+		[FieldIndexAttribute(4)]
 		public bool UseNormalMap { get { return _UseNormalMap; } set { _UseNormalMap = value; } }
 		
 		[HashAttribute(-1656005267)]
-		[EbxFieldMetaAttribute((ushort)16547, (uint)96, null, false, (ushort)0)]
-		[FieldIndexAttribute((Int32)7)]
+		[EbxFieldMetaAttribute(16547, 96, null, false, 0)]
+		[FieldIndexAttribute(7)]
 		public bool UseBakedVisibilityMapMap { get { return _UseBakedVisibilityMapMap; } set { _UseBakedVisibilityMapMap = value; } }
 		
 		/// <summary>

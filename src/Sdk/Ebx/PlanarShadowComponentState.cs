@@ -7,7 +7,7 @@ namespace Sdk.Ebx
 	/// takes one byte, which gives 212; rounding up to a multiple of 16 gives 224. Adding or moving
 	/// a field means checking this size again.
 	/// </summary>
-	[EbxClassMeta((ushort)16418, (byte)16, (ushort)224, "RalreLinCommonShared")]
+	[EbxClassMeta(16418, 16, 224, "RalreLinCommonShared")]
 	[Guid("d3a4c266-f8c8-e95c-02d6-689fff4c8bcd")]
 	[Hash(562458954)]
 	public class PlanarShadowComponentState
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
 		/// FieldIndex is a separate ordinal, and here it does not follow that offset.
 		/// </summary>
 		[Hash(1167499793)]
-		[EbxFieldMeta((ushort)16418, (uint)0u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 0u, null, false, 0)]
 		[FieldIndex(26)]
 		public Vec3 lightPos2
 		{
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1686106568)]
-		[EbxFieldMeta((ushort)16418, (uint)16u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 16u, null, false, 0)]
 		[FieldIndex(27)]
 		public Vec3 lightPos3
 		{
@@ -64,7 +64,7 @@ namespace Sdk.Ebx
 		}
 
 		[FieldIndex(28)]
-		[EbxFieldMeta((ushort)16418, (uint)32u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 32u, null, false, 0)]
 		[Hash(110550473)]
 		public Vec3 lightPos4
 		{
@@ -80,7 +80,7 @@ namespace Sdk.Ebx
 
 		[FieldIndex(25)]
 		[Hash(-863641038)]
-		[EbxFieldMeta((ushort)16418, (uint)48u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 48u, null, false, 0)]
 		public Vec3 lightPos1
 		{
 			get
@@ -93,7 +93,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)16418, (uint)64u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 64u, null, false, 0)]
 		[FieldIndex(31)]
 		[Hash(1451815154)]
 		public Vec3 lightPos1Clone
@@ -108,7 +108,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)16418, (uint)80u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 80u, null, false, 0)]
 		[Hash(361087367)]
 		[FieldIndex(8)]
 		public Vec3 SunLightPosition
@@ -125,7 +125,7 @@ namespace Sdk.Ebx
 
 		[FieldIndex(32)]
 		[Hash(1509678412)]
-		[EbxFieldMeta((ushort)16418, (uint)96u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 96u, null, false, 0)]
 		public Vec2 XZcornerConstraint
 		{
 			get
@@ -139,7 +139,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(852120619)]
-		[EbxFieldMeta((ushort)16418, (uint)104u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 104u, null, false, 0)]
 		[FieldIndex(30)]
 		public Vec2 projIndices
 		{
@@ -195,7 +195,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[Hash(1201027926)]
 		[FieldIndex(20)]
-		[EbxFieldMeta((ushort)16691, (uint)112u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 112u, null, false, 0)]
 		public float VerticalBlurAO
 		{
 			get
@@ -208,7 +208,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)16691, (uint)116u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 116u, null, false, 0)]
 		[FieldIndex(19)]
 		[Hash(-347351776)]
 		public float CameraHeightEndFade
@@ -229,7 +229,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[FieldIndex(35)]
 		[Hash(-479240043)]
-		[EbxFieldMeta((ushort)16643, (uint)120u, null, false, (ushort)0)]
+		[EbxFieldMeta(16643, 120u, null, false, 0)]
 		public uint FieldFlagOverride0
 		{
 			get
@@ -242,7 +242,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)16691, (uint)124u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 124u, null, false, 0)]
 		[Hash(175107960)]
 		[FieldIndex(5)]
 		public float IndirectLightOcclusionAmount
@@ -258,7 +258,7 @@ namespace Sdk.Ebx
 		}
 
 		[FieldIndex(9)]
-		[EbxFieldMeta((ushort)16691, (uint)128u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 128u, null, false, 0)]
 		[Hash(2063558321)]
 		public float FadeStart
 		{
@@ -272,7 +272,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)16691, (uint)132u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 132u, null, false, 0)]
 		[FieldIndex(13)]
 		[Hash(1698928511)]
 		public float OffsetAO
@@ -289,7 +289,7 @@ namespace Sdk.Ebx
 
 		[FieldIndex(18)]
 		[Hash(-316467735)]
-		[EbxFieldMeta((ushort)16691, (uint)136u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 136u, null, false, 0)]
 		public float CameraHeightStartFade
 		{
 			get
@@ -304,7 +304,7 @@ namespace Sdk.Ebx
 
 		[Hash(-1884502536)]
 		[FieldIndex(3)]
-		[EbxFieldMeta((ushort)16691, (uint)140u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 140u, null, false, 0)]
 		public float BlurAmountByHeight
 		{
 			get
@@ -318,7 +318,7 @@ namespace Sdk.Ebx
 		}
 
 		[FieldIndex(10)]
-		[EbxFieldMeta((ushort)16691, (uint)144u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 144u, null, false, 0)]
 		[Hash(361260783)]
 		public float FadeEnd
 		{
@@ -333,7 +333,7 @@ namespace Sdk.Ebx
 		}
 
 		[FieldIndex(4)]
-		[EbxFieldMeta((ushort)16691, (uint)148u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 148u, null, false, 0)]
 		[Hash(2033842698)]
 		public float KeylightOcclusionAmount
 		{
@@ -349,7 +349,7 @@ namespace Sdk.Ebx
 
 		[Hash(152297393)]
 		[FieldIndex(22)]
-		[EbxFieldMeta((ushort)16627, (uint)152u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 152u, null, false, 0)]
 		public int MaxArtificialLights
 		{
 			get
@@ -362,7 +362,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)16691, (uint)156u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 156u, null, false, 0)]
 		[FieldIndex(2)]
 		[Hash(-1423682510)]
 		public float HorizontalBlur
@@ -377,7 +377,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)16691, (uint)160u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 160u, null, false, 0)]
 		[Hash(1405481433)]
 		[FieldIndex(15)]
 		public float FadeStartAO
@@ -392,7 +392,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)16691, (uint)164u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 164u, null, false, 0)]
 		[Hash(-250916327)]
 		[FieldIndex(1)]
 		public float VerticalBlur
@@ -409,7 +409,7 @@ namespace Sdk.Ebx
 
 		[Hash(-773941391)]
 		[FieldIndex(16)]
-		[EbxFieldMeta((ushort)16691, (uint)168u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 168u, null, false, 0)]
 		public float FadeEndAO
 		{
 			get
@@ -422,7 +422,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)16691, (uint)172u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 172u, null, false, 0)]
 		[FieldIndex(11)]
 		[Hash(2074084209)]
 		public float FadeCurve
@@ -438,7 +438,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1864475636)]
-		[EbxFieldMeta((ushort)16691, (uint)176u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 176u, null, false, 0)]
 		[FieldIndex(17)]
 		public float FadeCurveAO
 		{
@@ -453,7 +453,7 @@ namespace Sdk.Ebx
 		}
 
 		[FieldIndex(33)]
-		[EbxFieldMeta((ushort)16691, (uint)180u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 180u, null, false, 0)]
 		[Hash(-1571459153)]
 		public float Yoff
 		{
@@ -468,7 +468,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(690150533)]
-		[EbxFieldMeta((ushort)16691, (uint)184u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 184u, null, false, 0)]
 		[FieldIndex(21)]
 		public float HorizontalBlurAO
 		{
@@ -482,7 +482,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)16643, (uint)188u, null, false, (ushort)0)]
+		[EbxFieldMeta(16643, 188u, null, false, 0)]
 		[FieldIndex(37)]
 		[Hash(20281195)]
 		public uint FieldFlagChanged0
@@ -498,7 +498,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1018358279)]
-		[EbxFieldMeta((ushort)16691, (uint)192u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 192u, null, false, 0)]
 		[FieldIndex(34)]
 		public float KernelRot
 		{
@@ -513,7 +513,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(542087501)]
-		[EbxFieldMeta((ushort)16691, (uint)196u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 196u, null, false, 0)]
 		[FieldIndex(14)]
 		public float DarkenFactor
 		{
@@ -528,7 +528,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-536355389)]
-		[EbxFieldMeta((ushort)16691, (uint)200u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 200u, null, false, 0)]
 		[FieldIndex(23)]
 		public float SunHeightClamp
 		{
@@ -546,7 +546,7 @@ namespace Sdk.Ebx
 		/// The bool fields use one byte each at consecutive offsets from 204. This has no padding,
 		/// unlike the 4-byte scalars above.
 		/// </summary>
-		[EbxFieldMeta((ushort)16547, (uint)204u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 204u, null, false, 0)]
 		[FieldIndex(0)]
 		[Hash(1801454726)]
 		public bool Enable
@@ -563,7 +563,7 @@ namespace Sdk.Ebx
 
 		[FieldIndex(6)]
 		[Hash(505286051)]
-		[EbxFieldMeta((ushort)16547, (uint)205u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 205u, null, false, 0)]
 		public bool EnableSunLight
 		{
 			get
@@ -577,7 +577,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-604637742)]
-		[EbxFieldMeta((ushort)16547, (uint)206u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 206u, null, false, 0)]
 		[FieldIndex(24)]
 		public bool useVEpositions
 		{
@@ -591,7 +591,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)16547, (uint)207u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 207u, null, false, 0)]
 		[Hash(-1391583998)]
 		[FieldIndex(12)]
 		public bool EnableAO
@@ -608,7 +608,7 @@ namespace Sdk.Ebx
 
 		[Hash(678917240)]
 		[FieldIndex(7)]
-		[EbxFieldMeta((ushort)16547, (uint)208u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 208u, null, false, 0)]
 		public bool UseSunLightPosition
 		{
 			get
@@ -625,7 +625,7 @@ namespace Sdk.Ebx
 		/// The byte flag fields use type code 16579, which differs from the bool code 16547,
 		/// although both are one byte wide.
 		/// </summary>
-		[EbxFieldMeta((ushort)16579, (uint)209u, null, false, (ushort)0)]
+		[EbxFieldMeta(16579, 209u, null, false, 0)]
 		[Hash(-1942098821)]
 		[FieldIndex(38)]
 		public byte FieldFlagChanged1
@@ -641,7 +641,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1697454093)]
-		[EbxFieldMeta((ushort)16547, (uint)210u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 210u, null, false, 0)]
 		[FieldIndex(29)]
 		public bool XZToggle
 		{
@@ -656,7 +656,7 @@ namespace Sdk.Ebx
 		}
 
 		[FieldIndex(36)]
-		[EbxFieldMeta((ushort)16579, (uint)211u, null, false, (ushort)0)]
+		[EbxFieldMeta(16579, 211u, null, false, 0)]
 		[Hash(-1994821776)]
 		public byte FieldFlagOverride1
 		{

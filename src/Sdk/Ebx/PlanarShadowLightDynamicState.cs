@@ -6,7 +6,7 @@ namespace Sdk.Ebx
 	/// The layout is 16-byte aligned and 96 bytes in total. The last field at offset 82 ends at 83,
 	/// which rounds up to 96.
 	/// </summary>
-	[EbxClassMeta((ushort)16418, (byte)16, (ushort)96, "RalreLinCommonShared")]
+	[EbxClassMeta(16418, 16, 96, "RalreLinCommonShared")]
 	[Guid("ce655198-5d6f-65f9-07e9-bf800a50ecfb")]
 	[Hash(-1336557141)]
 	public class PlanarShadowLightDynamicState
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected LinearTransform _Transform = new LinearTransform();
 
-		[EbxFieldMeta((ushort)16418, (uint)0u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 0u, null, false, 0)]
 		[Hash(-34316162)]
 		[FieldIndex(0)]
 		public LinearTransform Transform
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
 		protected bool _UseAsDirectionalShadow;
 
 		[Hash(-693570974)]
-		[EbxFieldMeta((ushort)16643, (uint)64u, null, false, (ushort)0)]
+		[EbxFieldMeta(16643, 64u, null, false, 0)]
 		[FieldIndex(5)]
 		public uint ShadowMask
 		{
@@ -59,7 +59,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1484120554)]
-		[EbxFieldMeta((ushort)16691, (uint)68u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 68u, null, false, 0)]
 		[FieldIndex(3)]
 		public float AttenDistance
 		{
@@ -74,7 +74,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1937609839)]
-		[EbxFieldMeta((ushort)16691, (uint)72u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 72u, null, false, 0)]
 		[FieldIndex(1)]
 		public float InnerAngle
 		{
@@ -90,7 +90,7 @@ namespace Sdk.Ebx
 
 		[FieldIndex(2)]
 		[Hash(-1298187864)]
-		[EbxFieldMeta((ushort)16691, (uint)76u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 76u, null, false, 0)]
 		public float OuterAngle
 		{
 			get
@@ -103,7 +103,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)16547, (uint)80u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 80u, null, false, 0)]
 		[FieldIndex(6)]
 		[Hash(1801454726)]
 		public bool Enable
@@ -119,7 +119,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(20281195)]
-		[EbxFieldMeta((ushort)16579, (uint)81u, null, false, (ushort)0)]
+		[EbxFieldMeta(16579, 81u, null, false, 0)]
 		[FieldIndex(7)]
 		public byte FieldFlagChanged0
 		{
@@ -134,7 +134,7 @@ namespace Sdk.Ebx
 		}
 
 		[FieldIndex(4)]
-		[EbxFieldMeta((ushort)16547, (uint)82u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 82u, null, false, 0)]
 		[Hash(-1116387545)]
 		public bool UseAsDirectionalShadow
 		{

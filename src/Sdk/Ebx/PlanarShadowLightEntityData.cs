@@ -21,37 +21,37 @@ namespace Sdk.Ebx
 		protected bool _UseAsDirectionalShadow;
 		protected bool _Enable;
 
-		[EbxFieldMeta((ushort)16643, 96u)]
+		[EbxFieldMeta(16643, 96u)]
 		[HashAttribute(-693570974)]
 		[FieldIndex(8)]
 		public uint ShadowMask { get { return _ShadowMask; } set { _ShadowMask = value; } }
 
-		[EbxFieldMeta((ushort)16691, 100u)]
+		[EbxFieldMeta(16691, 100u)]
 		[HashAttribute(-1298187864)]
 		[FieldIndex(5)]
 		public float OuterAngle { get { return _OuterAngle; } set { _OuterAngle = value; } }
 
-		[EbxFieldMeta((ushort)16627, 104u)]
+		[EbxFieldMeta(16627, 104u)]
 		[HashAttribute(-1566111378)]
 		[FieldIndex(3)]
 		public int ObjectLayers { get { return _ObjectLayers; } set { _ObjectLayers = value; } }
 
-		[EbxFieldMeta((ushort)16691, 108u)]
+		[EbxFieldMeta(16691, 108u)]
 		[HashAttribute(-1937609839)]
 		[FieldIndex(4)]
 		public float InnerAngle { get { return _InnerAngle; } set { _InnerAngle = value; } }
 
-		[EbxFieldMeta((ushort)16691, 112u)]
+		[EbxFieldMeta(16691, 112u)]
 		[HashAttribute(-1484120554)]
 		[FieldIndex(6)]
 		public float AttenDistance { get { return _AttenDistance; } set { _AttenDistance = value; } }
 
-		[EbxFieldMeta((ushort)16547, 116u)]
+		[EbxFieldMeta(16547, 116u)]
 		[HashAttribute(1870459276)]
 		[FieldIndex(2)]
 		public bool UseSecondaryLane { get { return _UseSecondaryLane; } set { _UseSecondaryLane = value; } }
 
-		[EbxFieldMeta((ushort)16547, 117u)]
+		[EbxFieldMeta(16547, 117u)]
 		[HashAttribute(-1116387545)]
 		[FieldIndex(7)]
 		public bool UseAsDirectionalShadow { get { return _UseAsDirectionalShadow; } set { _UseAsDirectionalShadow = value; } }
@@ -60,7 +60,7 @@ namespace Sdk.Ebx
 		/// Uses the same name hash as Enable in the other planar shadow classes, because the hash
 		/// comes from the field name and not from the class.
 		/// </summary>
-		[EbxFieldMeta((ushort)16547, 118u)]
+		[EbxFieldMeta(16547, 118u)]
 		[HashAttribute(1801454726)]
 		[FieldIndex(9)]
 		public bool Enable { get { return _Enable; } set { _Enable = value; } }

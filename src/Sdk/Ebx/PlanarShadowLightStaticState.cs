@@ -6,7 +6,7 @@ namespace Sdk.Ebx
 	/// The layout is 4-byte aligned. The int at 0 plus the byte at 4 ends at 5, which rounds up to
 	/// a size of 8.
 	/// </summary>
-	[EbxClassMeta((ushort)16418, (byte)4, (ushort)8, "RalreLinCommonShared")]
+	[EbxClassMeta(16418, 4, 8, "RalreLinCommonShared")]
 	[Guid("928c3341-c8b7-b8c5-7b70-8121e036a43e")]
 	[Hash(-393807540)]
 	public class PlanarShadowLightStaticState
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 
 		[Hash(-1566111378)]
 		[FieldIndex(0)]
-		[EbxFieldMeta((ushort)16627, (uint)0u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 0u, null, false, 0)]
 		public int ObjectLayers
 		{
 			get
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)16579, (uint)4u, null, false, (ushort)0)]
+		[EbxFieldMeta(16579, 4u, null, false, 0)]
 		[FieldIndex(1)]
 		[Hash(20281195)]
 		public byte FieldFlagChanged0

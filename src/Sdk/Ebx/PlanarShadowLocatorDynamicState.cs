@@ -6,7 +6,7 @@ namespace Sdk.Ebx
 	/// The layout is 16-byte aligned and 80 bytes in total. The transform takes 0 to 63 and the two
 	/// one-byte fields sit at 64 and 65, which ends at 66 and rounds up to 80.
 	/// </summary>
-	[EbxClassMeta((ushort)16418, (byte)16, (ushort)80, "RalreLinCommonShared")]
+	[EbxClassMeta(16418, 16, 80, "RalreLinCommonShared")]
 	[Hash(-2021748571)]
 	[Guid("35c822bb-7140-fe52-2419-5c33d9884637")]
 	public class PlanarShadowLocatorDynamicState
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 		protected bool _Enable;
 
 		[Hash(-34316162)]
-		[EbxFieldMeta((ushort)16418, (uint)0u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 0u, null, false, 0)]
 		[FieldIndex(0)]
 		public LinearTransform Transform
 		{
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
 		/// order and index order differ.
 		/// </summary>
 		[Hash(20281195)]
-		[EbxFieldMeta((ushort)16579, (uint)64u, null, false, (ushort)0)]
+		[EbxFieldMeta(16579, 64u, null, false, 0)]
 		[FieldIndex(2)]
 		public byte FieldFlagChanged0
 		{
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
 
 		[FieldIndex(1)]
 		[Hash(1801454726)]
-		[EbxFieldMeta((ushort)16547, (uint)65u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 65u, null, false, 0)]
 		public bool Enable
 		{
 			get

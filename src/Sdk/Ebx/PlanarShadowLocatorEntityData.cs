@@ -12,7 +12,7 @@ namespace Sdk.Ebx
 		#region -- Properties --
 		protected bool _Enable;
 
-		[EbxFieldMeta((ushort)16547, 96u)]
+		[EbxFieldMeta(16547, 96u)]
 		[HashAttribute(1801454726)]
 		[FieldIndex(2)]
 		public bool Enable { get { return _Enable; } set { _Enable = value; } }

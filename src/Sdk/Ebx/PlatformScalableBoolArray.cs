@@ -33,57 +33,57 @@ namespace Sdk.Ebx
 		/// Type code 68 together with element code 16547 (the bool code) marks an array of bools;
 		/// each list takes one 8-byte slot, from 0 to 80.
 		/// </summary>
-		[EbxFieldMeta((ushort)68, 0u, null, true, 16547)]
+		[EbxFieldMeta(68, 0u, null, true, 16547)]
 		[HashAttribute(1155143139)]
 		[FieldIndex(4)]
 		public List<bool> Ios { get { return _Ios; } set { _Ios = value; } }
 
-		[EbxFieldMeta((ushort)68, 8u, null, true, 16547)]
+		[EbxFieldMeta(68, 8u, null, true, 16547)]
 		[HashAttribute(502923214)]
 		[FieldIndex(0)]
 		public List<bool> Default { get { return _Default; } set { _Default = value; } }
 
-		[EbxFieldMeta((ushort)68, 16u, null, true, 16547)]
+		[EbxFieldMeta(68, 16u, null, true, 16547)]
 		[HashAttribute(-1540304798)]
 		[FieldIndex(9)]
 		public List<bool> Xbsx { get { return _Xbsx; } set { _Xbsx = value; } }
 
-		[EbxFieldMeta((ushort)68, 24u, null, true, 16547)]
+		[EbxFieldMeta(68, 24u, null, true, 16547)]
 		[HashAttribute(1711563392)]
 		[FieldIndex(5)]
 		public List<bool> Osx { get { return _Osx; } set { _Osx = value; } }
 
-		[EbxFieldMeta((ushort)68, 32u, null, true, 16547)]
+		[EbxFieldMeta(68, 32u, null, true, 16547)]
 		[HashAttribute(-1465238193)]
 		[FieldIndex(1)]
 		public List<bool> Xb1 { get { return _Xb1; } set { _Xb1 = value; } }
 
-		[EbxFieldMeta((ushort)68, 40u, null, true, 16547)]
+		[EbxFieldMeta(68, 40u, null, true, 16547)]
 		[HashAttribute(-85116829)]
 		[FieldIndex(8)]
 		public List<bool> Ps5 { get { return _Ps5; } set { _Ps5 = value; } }
 
-		[EbxFieldMeta((ushort)68, 48u, null, true, 16547)]
+		[EbxFieldMeta(68, 48u, null, true, 16547)]
 		[HashAttribute(290127734)]
 		[FieldIndex(10)]
 		public List<bool> Sprout { get { return _Sprout; } set { _Sprout = value; } }
 
-		[EbxFieldMeta((ushort)68, 56u, null, true, 16547)]
+		[EbxFieldMeta(68, 56u, null, true, 16547)]
 		[HashAttribute(-973360370)]
 		[FieldIndex(7)]
 		public List<bool> Nx { get { return _Nx; } set { _Nx = value; } }
 
-		[EbxFieldMeta((ushort)68, 64u, null, true, 16547)]
+		[EbxFieldMeta(68, 64u, null, true, 16547)]
 		[HashAttribute(52792148)]
 		[FieldIndex(2)]
 		public List<bool> Ps4 { get { return _Ps4; } set { _Ps4 = value; } }
 
-		[EbxFieldMeta((ushort)68, 72u, null, true, 16547)]
+		[EbxFieldMeta(68, 72u, null, true, 16547)]
 		[HashAttribute(-1430323409)]
 		[FieldIndex(3)]
 		public List<bool> Android { get { return _Android; } set { _Android = value; } }
 
-		[EbxFieldMeta((ushort)68, 80u, null, true, 16547)]
+		[EbxFieldMeta(68, 80u, null, true, 16547)]
 		[HashAttribute(779985569)]
 		[FieldIndex(6)]
 		public List<bool> Linux { get { return _Linux; } set { _Linux = value; } }

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// steps of 4, matching the size of 44 in the class meta. FieldIndex gives a separate order,
     /// with Default first at index 0.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)44, "Core")]
+    [EbxClassMetaAttribute(16416, 4, 44, "Core")]
     [GuidAttribute("60f1ef99-b7be-6eb8-5595-e440c3d9a650")]
     [TypeInfoGuidAttribute("6eb8b7be-9555-40e4-c3d9-a650a6fba3db")]
     [HashAttribute(2005181199)]
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
         protected float _Linux;
 
         [HashAttribute(1155143139)]
-        [EbxFieldMetaAttribute((ushort)16691, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 0u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float Ios {
             get {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(502923214)]
-        [EbxFieldMetaAttribute((ushort)16691, 4u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 4u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public float Default {
             get {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1540304798)]
-        [EbxFieldMetaAttribute((ushort)16691, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 8u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public float Xbsx {
             get {
@@ -58,7 +58,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1711563392)]
-        [EbxFieldMetaAttribute((ushort)16691, 12u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 12u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public float Osx {
             get {
@@ -70,7 +70,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1465238193)]
-        [EbxFieldMetaAttribute((ushort)16691, 16u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 16u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float Xb1 {
             get {
@@ -82,7 +82,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-85116829)]
-        [EbxFieldMetaAttribute((ushort)16691, 20u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 20u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public float Ps5 {
             get {
@@ -94,7 +94,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(290127734)]
-        [EbxFieldMetaAttribute((ushort)16691, 24u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 24u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public float Sprout {
             get {
@@ -106,7 +106,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-973360370)]
-        [EbxFieldMetaAttribute((ushort)16691, 28u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 28u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public float Nx {
             get {
@@ -118,7 +118,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(52792148)]
-        [EbxFieldMetaAttribute((ushort)16691, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 32u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float Ps4 {
             get {
@@ -130,7 +130,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1430323409)]
-        [EbxFieldMetaAttribute((ushort)16691, 36u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 36u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float Android {
             get {
@@ -142,7 +142,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(779985569)]
-        [EbxFieldMetaAttribute((ushort)16691, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 40u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public float Linux {
             get {

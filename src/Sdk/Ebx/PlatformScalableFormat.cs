@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Value type holding one RenderFormat per platform in eleven 4-byte slots, 44 bytes in all.
     /// </summary>
-    [EbxClassMeta((ushort)16416, (byte)4, (ushort)44, "RuntimeGeneratedTexturesShared")]
+    [EbxClassMeta(16416, 4, 44, "RuntimeGeneratedTexturesShared")]
     [Guid("6f3a6836-0215-59af-e0e2-1104cd3d9f25")]
     [TypeInfoGuid("59af0215-e2e0-0411-cd3d-9f25084632e0")]
     [Hash(-1924617012)]
@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         /// Memory offset and FieldIndex differ, so Ios sits first in memory but is field 4.
         /// </summary>
         [Hash(1155143139)]
-        [EbxFieldMeta((ushort)16517, 0u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 0u, null, false, 0)]
         [FieldIndex(4)]
         public RenderFormat Ios {
             get {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
         /// Default is FieldIndex 0 but lives at offset 4, after Ios.
         /// </summary>
         [Hash(502923214)]
-        [EbxFieldMeta((ushort)16517, 4u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 4u, null, false, 0)]
         [FieldIndex(0)]
         public RenderFormat Default {
             get {
@@ -40,7 +40,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(-1540304798)]
-        [EbxFieldMeta((ushort)16517, 8u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 8u, null, false, 0)]
         [FieldIndex(9)]
         public RenderFormat Xbsx {
             get {
@@ -52,7 +52,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(1711563392)]
-        [EbxFieldMeta((ushort)16517, 12u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 12u, null, false, 0)]
         [FieldIndex(5)]
         public RenderFormat Osx {
             get {
@@ -64,7 +64,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(-1465238193)]
-        [EbxFieldMeta((ushort)16517, 16u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 16u, null, false, 0)]
         [FieldIndex(1)]
         public RenderFormat Xb1 {
             get {
@@ -76,7 +76,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(-85116829)]
-        [EbxFieldMeta((ushort)16517, 20u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 20u, null, false, 0)]
         [FieldIndex(8)]
         public RenderFormat Ps5 {
             get {
@@ -88,7 +88,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(290127734)]
-        [EbxFieldMeta((ushort)16517, 24u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 24u, null, false, 0)]
         [FieldIndex(10)]
         public RenderFormat Sprout {
             get {
@@ -100,7 +100,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(-973360370)]
-        [EbxFieldMeta((ushort)16517, 28u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 28u, null, false, 0)]
         [FieldIndex(7)]
         public RenderFormat Nx {
             get {
@@ -112,7 +112,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(52792148)]
-        [EbxFieldMeta((ushort)16517, 32u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 32u, null, false, 0)]
         [FieldIndex(2)]
         public RenderFormat Ps4 {
             get {
@@ -124,7 +124,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(-1430323409)]
-        [EbxFieldMeta((ushort)16517, 36u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 36u, null, false, 0)]
         [FieldIndex(3)]
         public RenderFormat Android {
             get {
@@ -136,7 +136,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(779985569)]
-        [EbxFieldMeta((ushort)16517, 40u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 40u, null, false, 0)]
         [FieldIndex(6)]
         public RenderFormat Linux {
             get {

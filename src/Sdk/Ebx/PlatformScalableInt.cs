@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Eleven ints at offsets 0 through 40 make up the 44-byte struct with 4-byte alignment.
     /// </summary>
-    [EbxClassMeta((ushort)16416, 4, (ushort)44, "Core")]
+    [EbxClassMeta(16416, 4, 44, "Core")]
     [Guid("c237874a-0978-c17b-11e9-6b1de793f0da"), TypeInfoGuid("c17b0978-e911-1d6b-e793-f0da21163fb8"), Hash(-491172184)]
     public class PlatformScalableInt
     { 
@@ -25,27 +25,27 @@ namespace Sdk.Ebx
         protected int _Ps4;
         protected int _Android;
         protected int _Linux;
-        [FieldIndex(4), EbxFieldMeta((ushort)16627, 0, null, false), Hash(1155143139)]
+        [FieldIndex(4), EbxFieldMeta(16627, 0, null, false), Hash(1155143139)]
         public int Ios { get => _Ios; set => _Ios = value; }
-        [FieldIndex(0), EbxFieldMeta((ushort)16627, 4, null, false), Hash(502923214)]
+        [FieldIndex(0), EbxFieldMeta(16627, 4, null, false), Hash(502923214)]
         public int Default { get => _Default; set => _Default = value; }
-        [FieldIndex(9), EbxFieldMeta((ushort)16627, 8, null, false), Hash(-1540304798)]
+        [FieldIndex(9), EbxFieldMeta(16627, 8, null, false), Hash(-1540304798)]
         public int Xbsx { get => _Xbsx; set => _Xbsx = value; }
-        [FieldIndex(5), EbxFieldMeta((ushort)16627, 12, null, false), Hash(1711563392)]
+        [FieldIndex(5), EbxFieldMeta(16627, 12, null, false), Hash(1711563392)]
         public int Osx { get => _Osx; set => _Osx = value; }
-        [FieldIndex(1), EbxFieldMeta((ushort)16627, 16, null, false), Hash(-1465238193)]
+        [FieldIndex(1), EbxFieldMeta(16627, 16, null, false), Hash(-1465238193)]
         public int Xb1 { get => _Xb1; set => _Xb1 = value; }
-        [FieldIndex(8), EbxFieldMeta((ushort)16627, 20, null, false), Hash(-85116829)]
+        [FieldIndex(8), EbxFieldMeta(16627, 20, null, false), Hash(-85116829)]
         public int Ps5 { get => _Ps5; set => _Ps5 = value; }
-        [FieldIndex(10), EbxFieldMeta((ushort)16627, 24, null, false), Hash(290127734)]
+        [FieldIndex(10), EbxFieldMeta(16627, 24, null, false), Hash(290127734)]
         public int Sprout { get => _Sprout; set => _Sprout = value; }
-        [FieldIndex(7), EbxFieldMeta((ushort)16627, 28, null, false), Hash(-973360370)]
+        [FieldIndex(7), EbxFieldMeta(16627, 28, null, false), Hash(-973360370)]
         public int Nx { get => _Nx; set => _Nx = value; }
-        [FieldIndex(2), EbxFieldMeta((ushort)16627, 32, null, false), Hash(52792148)]
+        [FieldIndex(2), EbxFieldMeta(16627, 32, null, false), Hash(52792148)]
         public int Ps4 { get => _Ps4; set => _Ps4 = value; }
-        [FieldIndex(3), EbxFieldMeta((ushort)16627, 36, null, false), Hash(-1430323409)]
+        [FieldIndex(3), EbxFieldMeta(16627, 36, null, false), Hash(-1430323409)]
         public int Android { get => _Android; set => _Android = value; }
-        [FieldIndex(6), EbxFieldMeta((ushort)16627, 40, null, false), Hash(779985569)]
+        [FieldIndex(6), EbxFieldMeta(16627, 40, null, false), Hash(779985569)]
         public int Linux { get => _Linux; set => _Linux = value; }
 
         /// <summary>

@@ -17,12 +17,12 @@ namespace Sdk.Ebx
 		/// Type code 16517 is the same as the GamePlatform enum in PlatformThreshold, so it marks
 		/// an enum field.
 		/// </summary>
-		[EbxFieldMeta((ushort)16517, 32u)]
+		[EbxFieldMeta(16517, 32u)]
 		[HashAttribute(1006414986)]
 		[FieldIndex(2)]
 		public Realm Realm { get { return _Realm; } set { _Realm = value; } }
 
-		[EbxFieldMeta((ushort)16547, 36u)]
+		[EbxFieldMeta(16547, 36u)]
 		[HashAttribute(1863558261)]
 		[FieldIndex(1)]
 		public bool RunOnce { get { return _RunOnce; } set { _RunOnce = value; } }

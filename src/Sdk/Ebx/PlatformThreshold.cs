@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// What version of PlatformInformation to use
 		/// </summary>
-		[EbxFieldMeta((ushort)16517, 0u)]
+		[EbxFieldMeta(16517, 0u)]
 		[HashAttribute(49369492)]
 		[FieldIndex(0)]
 		public GamePlatform Platform { get { return _Platform; } set { _Platform = value; } }
@@ -24,7 +24,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// What level is chosen
 		/// </summary>
-		[EbxFieldMeta((ushort)16627, 4u)]
+		[EbxFieldMeta(16627, 4u)]
 		[HashAttribute(-1132709384)]
 		[FieldIndex(1)]
 		public int Threshold { get { return _Threshold; } set { _Threshold = value; } }

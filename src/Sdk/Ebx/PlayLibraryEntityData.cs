@@ -20,7 +20,7 @@ namespace Sdk.Ebx
         /// Hash of field "plays"
         /// </summary>
         [Hash(953890334)]
-        [EbxFieldMeta((ushort)68, 32, typeof(Play), true, 49)]
+        [EbxFieldMeta(68, 32, typeof(Play), true, 49)]
         [FieldIndex(1)]
         public List<PointerRef> plays
         {

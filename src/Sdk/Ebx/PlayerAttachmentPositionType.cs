@@ -8,7 +8,7 @@ namespace Sdk.Ebx {
 /// </summary>
 [EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "AnimationMLCommon"),
  GuidAttribute("8366f369-5024-6e9b-5727-f72376e1c210"),
- HashAttribute(unchecked((int)1223246693))]
+ HashAttribute(1223246693)]
 public enum PlayerAttachmentPositionType
 {
     PlayerAttachmentPositionType_LeftHand = 0,

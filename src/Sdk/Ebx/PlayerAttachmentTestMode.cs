@@ -9,7 +9,7 @@ namespace Sdk.Ebx {
 [EbxClassMetaAttribute(unchecked((ushort)(24576 | 128)), 8, 4, "AnimationPlayerAttachment"),
  GuidAttribute("d22ed199-b2bf-2d4f-1d71-2720c03e570d"),
  TypeInfoGuidAttribute("2d4fb2bf-711d-2027-c03e-570d90e867b7"),
- HashAttribute(unchecked((int)1275325009))]
+ HashAttribute(1275325009)]
 public enum PlayerAttachmentTestMode
 {
     PlayerAttachmentTestMode_AttachOff = 0,

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Type: PlayerCollisionAssetsInterface, GUID: e1db2cd8-fef1-46c5-d259-eb02fb31caa2
 	/// </summary>
-	[EbxClassMeta((ushort)48, 8, (ushort)32, "AnimationTORMETRODataCodeGen")]
+	[EbxClassMeta(48, 8, 32, "AnimationTORMETRODataCodeGen")]
 	[Guid("e1db2cd8-fef1-46c5-d259-eb02fb31caa2")]
 	[TypeInfoGuid("46c5fef1-59d2-02eb-fb31-caa2b2a00fef")]
 	[Hash(1593368134)]
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
 		/// Field offsets rise by 8 from 40, one 8-byte PointerRef each, and must stay matched to
 		/// EbxFieldMeta; FieldIndex orders the fields 1 to 4.
 		/// </summary>
-		[EbxFieldMeta((ushort)49, 40, typeof(PlayerCollisionAssetsCommonInterface))]
+		[EbxFieldMeta(49, 40, typeof(PlayerCollisionAssetsCommonInterface))]
 		[FieldIndex(1), Hash(-859660964)]
 		public PointerRef Common
 		{
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
 			set { _Common = value; }
 		}
 
-		[EbxFieldMeta((ushort)49, 48, typeof(AntAsset))]
+		[EbxFieldMeta(49, 48, typeof(AntAsset))]
 		[FieldIndex(2), Hash(-2051734312)]
 		public PointerRef CollisionChooserAsset
 		{
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
 			set { _CollisionChooserAsset = value; }
 		}
 
-		[EbxFieldMeta((ushort)49, 56, typeof(AssetListAsset))]
+		[EbxFieldMeta(49, 56, typeof(AssetListAsset))]
 		[FieldIndex(3), Hash(2088963209)]
 		public PointerRef PhysicsSandboxGSPointersList
 		{
@@ -45,7 +45,7 @@ namespace Sdk.Ebx
 		/// The attribute names the game-state table type this reference expects; a PointerRef to
 		/// another type is not stopped by the setter.
 		/// </summary>
-		[EbxFieldMeta((ushort)49, 64, typeof(PlayerCollisionAssetsInterfaceGameStatesAsset))]
+		[EbxFieldMeta(49, 64, typeof(PlayerCollisionAssetsInterfaceGameStatesAsset))]
 		[FieldIndex(4), Hash(-165325328)]
 		public PointerRef DIGameStatesAsset
 		{

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
 	/// and then by 4 per enum. FieldIndex runs in a different order, so reordering members or
 	/// renumbering either value must keep both schemes consistent.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)16, (ushort)208, "FootballPlayerIndicatorsShared")]
+	[EbxClassMeta(49, 16, 208, "FootballPlayerIndicatorsShared")]
 	[Guid("a71ea060-09fd-c156-3632-5262b19698cb")]
 	[TypeInfoGuid("c15609fd-3236-6252-b196-98cbd52a9462")]
 	[Hash(1542322118)]
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
 		/// when inserting or moving a colour.
 		/// </summary>
 		[Hash(1025339297)]
-		[EbxFieldMeta((ushort)34, 32u, null, false, (ushort)0)]
+		[EbxFieldMeta(34, 32u, null, false, 0)]
 		[FieldIndex(14)]
 		public Vec4 PlayerColorHighlightPlayer
 		{
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(458740471)]
-		[EbxFieldMeta((ushort)34, 48u, null, false, (ushort)0)]
+		[EbxFieldMeta(34, 48u, null, false, 0)]
 		[FieldIndex(6)]
 		public Vec4 PlayerColorPlayer3
 		{
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1053258567)]
-		[EbxFieldMeta((ushort)34, 64u, null, false, (ushort)0)]
+		[EbxFieldMeta(34, 64u, null, false, 0)]
 		[FieldIndex(8)]
 		public Vec4 PlayerColorPlayer5
 		{
@@ -62,7 +62,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-2012632874)]
-		[EbxFieldMeta((ushort)34, 80u, null, false, (ushort)0)]
+		[EbxFieldMeta(34, 80u, null, false, 0)]
 		[FieldIndex(7)]
 		public Vec4 PlayerColorPlayer4
 		{
@@ -77,7 +77,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(657046605)]
-		[EbxFieldMeta((ushort)34, 96u, null, false, (ushort)0)]
+		[EbxFieldMeta(34, 96u, null, false, 0)]
 		[FieldIndex(13)]
 		public Vec4 PlayerColorSpotlightReceiver
 		{
@@ -92,7 +92,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-225276256)]
-		[EbxFieldMeta((ushort)34, 112u, null, false, (ushort)0)]
+		[EbxFieldMeta(34, 112u, null, false, 0)]
 		[FieldIndex(12)]
 		public Vec4 PlayerColorCfmRemotePlayer
 		{
@@ -111,7 +111,7 @@ namespace Sdk.Ebx
 		/// are declared out of that order, so match by index, not by position in the file.
 		/// </summary>
 		[Hash(290336745)]
-		[EbxFieldMeta((ushort)34, 128u, null, false, (ushort)0)]
+		[EbxFieldMeta(34, 128u, null, false, 0)]
 		[FieldIndex(4)]
 		public Vec4 PlayerColorPlayer1
 		{
@@ -126,7 +126,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-720886923)]
-		[EbxFieldMeta((ushort)34, 144u, null, false, (ushort)0)]
+		[EbxFieldMeta(34, 144u, null, false, 0)]
 		[FieldIndex(11)]
 		public Vec4 PlayerColorCfmLocalPlayer
 		{
@@ -141,7 +141,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-675163343)]
-		[EbxFieldMeta((ushort)34, 160u, null, false, (ushort)0)]
+		[EbxFieldMeta(34, 160u, null, false, 0)]
 		[FieldIndex(10)]
 		public Vec4 PlayerColorCpuBallcarrier
 		{
@@ -156,7 +156,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-71550921)]
-		[EbxFieldMeta((ushort)34, 176u, null, false, (ushort)0)]
+		[EbxFieldMeta(34, 176u, null, false, 0)]
 		[FieldIndex(5)]
 		public Vec4 PlayerColorPlayer2
 		{
@@ -171,7 +171,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-734321437)]
-		[EbxFieldMeta((ushort)34, 192u, null, false, (ushort)0)]
+		[EbxFieldMeta(34, 192u, null, false, 0)]
 		[FieldIndex(9)]
 		public Vec4 PlayerColorPlayer6
 		{
@@ -190,7 +190,7 @@ namespace Sdk.Ebx
 		/// the Vec4 block with a step of 4 in the second EbxFieldMeta argument: 208, 212, 216.
 		/// </summary>
 		[Hash(1023691170)]
-		[EbxFieldMeta((ushort)24709, 208u, null, false, (ushort)0)]
+		[EbxFieldMeta(24709, 208u, null, false, 0)]
 		[FieldIndex(1)]
 		public CalririoIndicatorPlayerColorIndexEnum PlayerColorIndex
 		{
@@ -205,7 +205,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1207899188)]
-		[EbxFieldMeta((ushort)24709, 212u, null, false, (ushort)0)]
+		[EbxFieldMeta(24709, 212u, null, false, 0)]
 		[FieldIndex(2)]
 		public CalririoIndicatorGroundRingMatchupColorEnum MatchupColorEnum
 		{
@@ -220,7 +220,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-2053690371)]
-		[EbxFieldMeta((ushort)24709, 216u, null, false, (ushort)0)]
+		[EbxFieldMeta(24709, 216u, null, false, 0)]
 		[FieldIndex(3)]
 		public CalririoIndicatorGroundRingFatigueColorEnum FatigueColorEnum
 		{

@@ -4,14 +4,14 @@ namespace Sdk.Ebx
 	/// An actor name paired with an integer value and a PlayerContractDataType. Equality and
 	/// hashing compare all three members.
 	/// </summary>
-	[EbxClassMeta((ushort)34, (byte)8, (ushort)16, "ScenarioClientShared")]
+	[EbxClassMeta(34, 8, 16, "ScenarioClientShared")]
 	[Guid("b0cbf5e3-8071-e828-935e-b5a6e98d271f")]
 	[TypeInfoGuid("e8288071-5e93-a6b5-e98d-271fb32ac956")]
 	[Hash(-235538161)]
 	public class PlayerContractDataIntElement
 	{
 		[Hash(-228910294)]
-		[EbxFieldMeta((ushort)8307, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 0u, null, false, 0)]
 		[FieldIndex(0)]
 		public CString ActorName
 		{
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(465820250)]
-		[EbxFieldMeta((ushort)24819, 8u, null, false, (ushort)0)]
+		[EbxFieldMeta(24819, 8u, null, false, 0)]
 		[FieldIndex(2)]
 		public int PlayerContractData
 		{
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(159662563)]
-		[EbxFieldMeta((ushort)24709, 12u, null, false, (ushort)0)]
+		[EbxFieldMeta(24709, 12u, null, false, 0)]
 		[FieldIndex(1)]
 		public PlayerContractDataType PlayerContractDataType
 		{

@@ -4,14 +4,14 @@ namespace Sdk.Ebx
 	/// An actor name paired with an integer value and a PlayerDataType. It has the same layout and
 	/// equality rules as PlayerContractDataIntElement.
 	/// </summary>
-	[EbxClassMeta((ushort)34, (byte)8, (ushort)16, "ScenarioClientShared")]
+	[EbxClassMeta(34, 8, 16, "ScenarioClientShared")]
 	[Guid("fa5ff274-543f-ffb9-3c42-94ff29269a8d")]
 	[TypeInfoGuid("ffb9543f-423c-ff94-2926-9a8dce95d867")]
 	[Hash(1130977386)]
 	public class PlayerDataElement
 	{
 		[Hash(-228910294)]
-		[EbxFieldMeta((ushort)8307, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 0u, null, false, 0)]
 		[FieldIndex(0)]
 		public CString ActorName
 		{
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1516155360)]
-		[EbxFieldMeta((ushort)24819, 8u, null, false, (ushort)0)]
+		[EbxFieldMeta(24819, 8u, null, false, 0)]
 		[FieldIndex(2)]
 		public int PlayerDataValue
 		{
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-28166673)]
-		[EbxFieldMeta((ushort)24709, 12u, null, false, (ushort)0)]
+		[EbxFieldMeta(24709, 12u, null, false, 0)]
 		[FieldIndex(1)]
 		public PlayerDataType PlayerDataType
 		{

@@ -4,14 +4,14 @@ namespace Sdk.Ebx
 	/// An actor name paired with a PlayerDevTraitType. The class size argument is 8, not 16 as in
 	/// the other two element types, because it holds one fewer member.
 	/// </summary>
-	[EbxClassMeta((ushort)34, (byte)8, (ushort)8, "ScenarioClientShared")]
+	[EbxClassMeta(34, 8, 8, "ScenarioClientShared")]
 	[Guid("a6080a91-21c3-7907-1cc6-1acb8c3900ff")]
 	[TypeInfoGuid("790721c3-c61c-cb1a-8c39-00ff3e996e15")]
 	[Hash(-1445344233)]
 	public class PlayerDevTraitElement
 	{
 		[Hash(-228910294)]
-		[EbxFieldMeta((ushort)8307, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 0u, null, false, 0)]
 		[FieldIndex(0)]
 		public CString ActorName
 		{
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-509003958)]
-		[EbxFieldMeta((ushort)24709, 8u, null, false, (ushort)0)]
+		[EbxFieldMeta(24709, 8u, null, false, 0)]
 		[FieldIndex(1)]
 		public PlayerDevTraitType PlayerDevTraitType
 		{

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Type: PlayerDofToFaceDofEntry, GUID: b6bcd70f-1ef5-e824-2ac3-b80c05798f32
 	/// </summary>
-	[EbxClassMeta((ushort)48, 8, (ushort)48, "AnimationTORMETRO")]
+	[EbxClassMeta(48, 8, 48, "AnimationTORMETRO")]
 	[Guid("b6bcd70f-1ef5-e824-2ac3-b80c05798f32")]
 	[TypeInfoGuid("e8241ef5-c32a-0cb8-0579-8f3214feea7f")]
 	[Hash(1168035096)]
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
 	{
 		#region -- Properties --
 
-		[EbxFieldMeta((ushort)49, 40, typeof(DofSetAsset))]
+		[EbxFieldMeta(49, 40, typeof(DofSetAsset))]
 		[FieldIndex(1), Hash(2034252421)]
 		public PointerRef SourceDofLayoutAsset
 		{
@@ -21,7 +21,7 @@ namespace Sdk.Ebx
 			set { _SourceDofLayoutAsset = value; }
 		}
 
-		[EbxFieldMeta((ushort)49, 48, typeof(DofSetAsset))]
+		[EbxFieldMeta(49, 48, typeof(DofSetAsset))]
 		[FieldIndex(2), Hash(-1677724620)]
 		public PointerRef TargetDofLayoutAsset
 		{
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
 		/// Offsets 56 and 60 hold 4-byte ints right after the two 8-byte references at 40 and 48;
 		/// the class layout size is 48 in its meta.
 		/// </summary>
-		[EbxFieldMeta((ushort)16627, 56)]
+		[EbxFieldMeta(16627, 56)]
 		[FieldIndex(3), Hash(-1125003666)]
 		public int SourceDofIndex
 		{
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
 			set { _SourceDofIndex = value; }
 		}
 
-		[EbxFieldMeta((ushort)16627, 60)]
+		[EbxFieldMeta(16627, 60)]
 		[FieldIndex(4), Hash(-1497609028)]
 		public int TargetDofIndex
 		{
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
 		/// The four floats sit at 64, 68, 72 and 76, 4 bytes apart, source bounds before target
 		/// bounds; renumbering offsets or FieldIndex breaks the stored layout.
 		/// </summary>
-		[EbxFieldMeta((ushort)16691, 64)]
+		[EbxFieldMeta(16691, 64)]
 		[FieldIndex(5), Hash(1311306826)]
 		public float SourceDofLowerBound
 		{
@@ -65,7 +65,7 @@ namespace Sdk.Ebx
 		/// Setters do not check that lower is at most upper, or that the indices fall within the
 		/// referenced DofSetAsset, so editors must keep those themselves.
 		/// </summary>
-		[EbxFieldMeta((ushort)16691, 68)]
+		[EbxFieldMeta(16691, 68)]
 		[FieldIndex(6), Hash(-962842556)]
 		public float SourceDofUpperBound
 		{
@@ -73,7 +73,7 @@ namespace Sdk.Ebx
 			set { _SourceDofUpperBound = value; }
 		}
 
-		[EbxFieldMeta((ushort)16691, 72)]
+		[EbxFieldMeta(16691, 72)]
 		[FieldIndex(7), Hash(582974497)]
 		public float TargetDofLowerBound
 		{
@@ -81,7 +81,7 @@ namespace Sdk.Ebx
 			set { _TargetDofLowerBound = value; }
 		}
 
-		[EbxFieldMeta((ushort)16691, 76)]
+		[EbxFieldMeta(16691, 76)]
 		[FieldIndex(8), Hash(1757810279)]
 		public float TargetDofUpperBound
 		{

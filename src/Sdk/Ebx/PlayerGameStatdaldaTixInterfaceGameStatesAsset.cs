@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Target type of DIGameStatesAsset. It adds no fields of its own and takes its whole layout
     /// from TableValueAsset.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "AnimationTORMETRODataCodeGen")]
+    [EbxClassMetaAttribute(48, 8, 24, "AnimationTORMETRODataCodeGen")]
     [GuidAttribute("8f8735fd-bca4-e825-2480-3ca2ab2e7d1f")]
     [TypeInfoGuidAttribute("e825bca4-8024-a23c-ab2e-7d1f6aea04d2")]
     [HashAttribute(-1390081926)]

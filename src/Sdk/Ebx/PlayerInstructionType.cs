@@ -10,7 +10,7 @@ namespace Sdk.Ebx {
 [EbxClassMetaAttribute(unchecked((ushort)(24576 | 128)), 8, 4, "TormetroGPAttribulatorShared"),
  GuidAttribute("4df6ce25-1ac7-93a0-cd20-c8d41613f4e9"),
  TypeInfoGuidAttribute("93a01ac7-20cd-d4c8-1613-f4e951df2483"),
- HashAttribute(unchecked((int)395831991))]
+ HashAttribute(395831991)]
 public enum PlayerInstructionType
 {
     NO_INSTRUCTION = 0,

@@ -7,7 +7,7 @@ namespace Sdk.Ebx {
 /// </summary>
 [EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "AudioCore"),
  GuidAttribute("964c2a58-b1fb-ad93-9fae-585e81771b68"),
- HashAttribute(unchecked((int)355979151))]
+ HashAttribute(355979151)]
 public enum PlayerKernelInsertMode
 {
     PlayerKernelInsertMode_RelativeToLastInsert = 0,

@@ -7,7 +7,7 @@ namespace Sdk.Ebx {
 /// </summary>
 [EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "AudioCore"),
  GuidAttribute("a6514475-28fc-387a-35c3-d1967962b0ce"),
- HashAttribute(unchecked((int)188666062))]
+ HashAttribute(188666062)]
 public enum PlayerKernelPreBufferMode
 {
     PlayerKernelPreBufferMode_Immediate = 0,

@@ -8,7 +8,7 @@ namespace Sdk.Ebx {
 /// </summary>
 [EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "TormetroBroadcastingShared"),
  GuidAttribute("03e11162-8881-5739-f041-96343915c05b"),
- HashAttribute(unchecked((int)1001736601))]
+ HashAttribute(1001736601)]
 public enum PlayerPerfAnalysisTypes
 {
     PlayerPerfAnalysisTypes_Atk_Pos_ShotMap = 0,

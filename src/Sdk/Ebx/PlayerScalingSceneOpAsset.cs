@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
 	/// block, so the size value is not the end of the data; keep offsets and field indexes in step
 	/// with the file layout.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)176, "AnimationTORMETRO")]
+	[EbxClassMetaAttribute(48, 8, 176, "AnimationTORMETRO")]
 	[GuidAttribute("690b01fe-5868-12d0-4627-c25aff3d63ae")]
 	[TypeInfoGuidAttribute("12d05868-2746-5ac2-ff3d-63ae43178a32")]
 	[HashAttribute(-1482851238)]
@@ -67,7 +67,7 @@ namespace Sdk.Ebx {
 		/// fields must not reuse them.
 		/// </summary>
 		[HashAttribute(1424036692)]
-		[EbxFieldMetaAttribute((ushort)49, 48u, typeof(BodyTypeDataAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 48u, typeof(BodyTypeDataAsset), false, 0)]
 		[FieldIndexAttribute(2)]
 		public PointerRef PlayerBodyTypeAsset
 		{
@@ -85,7 +85,7 @@ namespace Sdk.Ebx {
 		/// value asset, not the value itself, so they can be null when unset.
 		/// </summary>
 		[HashAttribute(730606218)]
-		[EbxFieldMetaAttribute((ushort)49, 56u, typeof(BoolAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 56u, typeof(BoolAsset), false, 0)]
 		[FieldIndexAttribute(3)]
 		public PointerRef SceneOpEnabled
 		{
@@ -99,7 +99,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-797137355)]
-		[EbxFieldMetaAttribute((ushort)49, 64u, typeof(BoolAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 64u, typeof(BoolAsset), false, 0)]
 		[FieldIndexAttribute(4)]
 		public PointerRef UseCinematicsScaling
 		{
@@ -113,7 +113,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-991425583)]
-		[EbxFieldMetaAttribute((ushort)49, 72u, typeof(BoolAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 72u, typeof(BoolAsset), false, 0)]
 		[FieldIndexAttribute(5)]
 		public PointerRef UseDBScaleOverride
 		{
@@ -127,7 +127,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-85489816)]
-		[EbxFieldMetaAttribute((ushort)49, 80u, typeof(IntegerAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 80u, typeof(IntegerAsset), false, 0)]
 		[FieldIndexAttribute(6)]
 		public PointerRef PlayerBodyTypeID
 		{
@@ -141,7 +141,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-78775117)]
-		[EbxFieldMetaAttribute((ushort)49, 88u, typeof(FloatAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 88u, typeof(FloatAsset), false, 0)]
 		[FieldIndexAttribute(7)]
 		public PointerRef PlayerHeightInCm
 		{
@@ -155,7 +155,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(1580966638)]
-		[EbxFieldMetaAttribute((ushort)49, 96u, typeof(IntegerAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 96u, typeof(IntegerAsset), false, 0)]
 		[FieldIndexAttribute(8)]
 		public PointerRef PlayerGender
 		{
@@ -173,7 +173,7 @@ namespace Sdk.Ebx {
 		/// adjustments below.
 		/// </summary>
 		[HashAttribute(1823479421)]
-		[EbxFieldMetaAttribute((ushort)49, 104u, typeof(FloatAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 104u, typeof(FloatAsset), false, 0)]
 		[FieldIndexAttribute(9)]
 		public PointerRef ScalingMultiplier
 		{
@@ -187,7 +187,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-819782160)]
-		[EbxFieldMetaAttribute((ushort)49, 112u, typeof(BoolAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 112u, typeof(BoolAsset), false, 0)]
 		[FieldIndexAttribute(10)]
 		public PointerRef ForceUniformScaling
 		{
@@ -201,7 +201,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(792272560)]
-		[EbxFieldMetaAttribute((ushort)49, 120u, typeof(BoolAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 120u, typeof(BoolAsset), false, 0)]
 		[FieldIndexAttribute(11)]
 		public PointerRef ForceScalingDisabled
 		{
@@ -215,7 +215,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(440396219)]
-		[EbxFieldMetaAttribute((ushort)49, 128u, typeof(FloatAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 128u, typeof(FloatAsset), false, 0)]
 		[FieldIndexAttribute(12)]
 		public PointerRef StandingHeightInCm
 		{
@@ -229,7 +229,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(1401038991)]
-		[EbxFieldMetaAttribute((ushort)49, 136u, typeof(FloatAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 136u, typeof(FloatAsset), false, 0)]
 		[FieldIndexAttribute(13)]
 		public PointerRef HipHeightAdjustment
 		{
@@ -247,7 +247,7 @@ namespace Sdk.Ebx {
 		/// own.
 		/// </summary>
 		[HashAttribute(549962627)]
-		[EbxFieldMetaAttribute((ushort)49, 144u, typeof(BoolAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 144u, typeof(BoolAsset), false, 0)]
 		[FieldIndexAttribute(14)]
 		public PointerRef UseHeightScaleOverride
 		{
@@ -261,7 +261,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-1445680831)]
-		[EbxFieldMetaAttribute((ushort)49, 152u, typeof(FloatAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 152u, typeof(FloatAsset), false, 0)]
 		[FieldIndexAttribute(15)]
 		public PointerRef HeightScaleOverride
 		{
@@ -275,7 +275,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(1363702763)]
-		[EbxFieldMetaAttribute((ushort)49, 160u, typeof(DNNIKSceneOpAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 160u, typeof(DNNIKSceneOpAsset), false, 0)]
 		[FieldIndexAttribute(16)]
 		public PointerRef DNNIKSceneOpForCharacterization
 		{
@@ -289,7 +289,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-204747689)]
-		[EbxFieldMetaAttribute((ushort)49, 168u, typeof(BoolAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 168u, typeof(BoolAsset), false, 0)]
 		[FieldIndexAttribute(17)]
 		public PointerRef TriggerCharacterization
 		{
@@ -306,7 +306,7 @@ namespace Sdk.Ebx {
 		/// Type code 16517 marks an inline enum value, with no target type needed.
 		/// </summary>
 		[HashAttribute(1078538821)]
-		[EbxFieldMetaAttribute((ushort)16517, 176u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 176u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(18)]
 		public ExecutionMode ExecMode
 		{
@@ -324,7 +324,7 @@ namespace Sdk.Ebx {
 		/// these files.
 		/// </summary>
 		[HashAttribute(-1945888736)]
-		[EbxFieldMetaAttribute((ushort)16691, 180u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 180u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(19)]
 		public float HeightScale
 		{
@@ -338,7 +338,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-1448859587)]
-		[EbxFieldMetaAttribute((ushort)16691, 184u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 184u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(20)]
 		public float LegLengthAdj
 		{
@@ -352,7 +352,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-655297032)]
-		[EbxFieldMetaAttribute((ushort)16691, 188u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 188u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(21)]
 		public float HipHeightAdj
 		{
@@ -366,7 +366,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(586985043)]
-		[EbxFieldMetaAttribute((ushort)16691, 192u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 192u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(22)]
 		public float HipWidthAdj
 		{
@@ -380,7 +380,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(320833931)]
-		[EbxFieldMetaAttribute((ushort)16691, 196u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 196u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(23)]
 		public float SpineLengthAdj
 		{
@@ -394,7 +394,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-439576334)]
-		[EbxFieldMetaAttribute((ushort)16691, 200u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 200u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(24)]
 		public float Spine1LengthAdj
 		{
@@ -408,7 +408,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-1428122291)]
-		[EbxFieldMetaAttribute((ushort)16691, 204u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 204u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(25)]
 		public float Spine2LengthAdj
 		{
@@ -422,7 +422,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-1809166896)]
-		[EbxFieldMetaAttribute((ushort)16691, 208u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 208u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(26)]
 		public float Spine3LengthAdj
 		{
@@ -436,7 +436,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(726437473)]
-		[EbxFieldMetaAttribute((ushort)16691, 212u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 212u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(27)]
 		public float Shoulder1WidthAdj
 		{
@@ -450,7 +450,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-2144977873)]
-		[EbxFieldMetaAttribute((ushort)16691, 216u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 216u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(28)]
 		public float Shoulder1HeightAdj
 		{
@@ -464,7 +464,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(1493093183)]
-		[EbxFieldMetaAttribute((ushort)16691, 220u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 220u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(29)]
 		public float Shoulder2WidthAdj
 		{
@@ -478,7 +478,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(1156222439)]
-		[EbxFieldMetaAttribute((ushort)16691, 224u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 224u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(30)]
 		public float ArmLengthAdj
 		{
@@ -492,7 +492,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(1791896140)]
-		[EbxFieldMetaAttribute((ushort)16691, 228u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 228u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(31)]
 		public float ForearmLengthAdj
 		{
@@ -506,7 +506,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-31401611)]
-		[EbxFieldMetaAttribute((ushort)16691, 232u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 232u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(32)]
 		public float NeckLengthAdj
 		{
@@ -520,7 +520,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(1763349971)]
-		[EbxFieldMetaAttribute((ushort)16691, 236u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 236u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(33)]
 		public float Neck1LengthAdj
 		{
@@ -534,7 +534,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-408034513)]
-		[EbxFieldMetaAttribute((ushort)16691, 240u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 240u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(34)]
 		public float HeadLengthAdj
 		{
@@ -548,7 +548,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-787247310)]
-		[EbxFieldMetaAttribute((ushort)16691, 244u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 244u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(35)]
 		public float HeadScale
 		{
@@ -562,7 +562,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-1411416408)]
-		[EbxFieldMetaAttribute((ushort)16691, 248u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 248u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(36)]
 		public float HandScale
 		{
@@ -576,7 +576,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-975673769)]
-		[EbxFieldMetaAttribute((ushort)16691, 252u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 252u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(37)]
 		public float FootScale
 		{
@@ -593,7 +593,7 @@ namespace Sdk.Ebx {
 		/// Type code 16547 marks an inline bool stored as a single byte.
 		/// </summary>
 		[HashAttribute(1559253767)]
-		[EbxFieldMetaAttribute((ushort)16547, 256u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 256u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(38)]
 		public bool EnableScaling
 		{
@@ -607,7 +607,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(10514193)]
-		[EbxFieldMetaAttribute((ushort)16547, 257u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 257u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(39)]
 		public bool EnableHipsYScaling
 		{
@@ -621,7 +621,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-1360636168)]
-		[EbxFieldMetaAttribute((ushort)16547, 258u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 258u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(40)]
 		public bool DoSanityChecks
 		{
@@ -635,7 +635,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(691186120)]
-		[EbxFieldMetaAttribute((ushort)16547, 259u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 259u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(41)]
 		public bool EnableNonCriticalAsserts
 		{
@@ -649,7 +649,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(379222916)]
-		[EbxFieldMetaAttribute((ushort)16547, 260u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 260u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(42)]
 		public bool EnableGlobalOverride
 		{

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Has no fields of its own; the 24-byte size comes from the telemetry base event.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TORMETROGameShared")]
+	[EbxClassMetaAttribute(48, 8, 24, "TORMETROGameShared")]
 	[GuidAttribute("dbc85e45-3ad5-fc43-1684-b197a26447b2")]
 	[TypeInfoGuidAttribute("fc433ad5-8416-97b1-a264-47b28edcdf06")]
 	[HashAttribute(297805667)]

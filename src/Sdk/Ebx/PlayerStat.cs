@@ -8,13 +8,13 @@ namespace Sdk.Ebx
 	/// </summary>
 	[GuidAttribute("bd66bfdc-0509-ebaa-f806-2e00b9e2b019")]
 	[HashAttribute(-1838894210)]
-	[EbxClassMetaAttribute((ushort)49, 0x8, (ushort)24, "TORMETROGameModesShared")]
+	[EbxClassMetaAttribute(49, 0x8, 24, "TORMETROGameModesShared")]
 	public class PlayerStat : DataContainer
 	{
 		[IsTransientAttribute]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute((ushort)8310, 0x8, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 0x8, null, false, 0)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected CString __id;
 		[HashAttribute(746247686)]
-		[EbxFieldMetaAttribute((ushort)16627, 0x18, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 0x18, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public int StatType
 		{
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-209309285)]
-		[EbxFieldMetaAttribute((ushort)16627, 0x1C, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 0x1C, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public int StatVal
 		{
@@ -61,7 +61,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(2078574511)]
-		[EbxFieldMetaAttribute((ushort)16547, 0x20, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 0x20, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public bool IsTop
 		{

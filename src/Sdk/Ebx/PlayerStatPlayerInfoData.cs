@@ -6,7 +6,7 @@ namespace Sdk.Ebx
 	/// </summary>
 	[GuidAttribute("b28b66a7-c06f-c842-314b-eae2848c6a3c")]
 	[HashAttribute(-1398611733)]
-	[EbxClassMetaAttribute((ushort)34, 0x8, (ushort)32, "TormetroIndicatorSystemShared")]
+	[EbxClassMetaAttribute(34, 0x8, 32, "TormetroIndicatorSystemShared")]
 	public class PlayerStatPlayerInfoData
 	{
 		/// <summary>
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 		/// ordering elsewhere.
 		/// </summary>
 		[HashAttribute(175962042)]
-		[EbxFieldMetaAttribute((ushort)115, 0x0, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 0x0, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public CString PlayerRole
 		{
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1937319308)]
-		[EbxFieldMetaAttribute((ushort)115, 0x8, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 0x8, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public CString PlayerLastName
 		{
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1331284911)]
-		[EbxFieldMetaAttribute((ushort)115, 0x10, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 0x10, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public CString PlayerFirstName
 		{
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-547372047)]
-		[EbxFieldMetaAttribute((ushort)115, 0x18, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 0x18, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public CString PlayerCommonName
 		{
@@ -70,7 +70,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1646638844)]
-		[EbxFieldMetaAttribute((ushort)16627, 0x20, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 0x20, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public int PlayerId
 		{
@@ -84,7 +84,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1339217233)]
-		[EbxFieldMetaAttribute((ushort)16627, 0x24, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 0x24, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public int PlayerRating
 		{
@@ -98,7 +98,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(527909133)]
-		[EbxFieldMetaAttribute((ushort)16691, 0x28, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 0x28, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public float PlayerStatValue
 		{

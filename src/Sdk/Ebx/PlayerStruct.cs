@@ -9,13 +9,13 @@ namespace Sdk.Ebx
 	/// </summary>
 	[GuidAttribute("ade8b8b5-1eb0-48eb-ea00-7de3eadb7ed3")]
 	[HashAttribute(-1620777359)]
-	[EbxClassMetaAttribute((ushort)49, 0x10, (ushort)96, "TORMETROGameModesShared")]
+	[EbxClassMetaAttribute(49, 0x10, 96, "TORMETROGameModesShared")]
 	public class PlayerStruct : DataContainer
 	{
 		[IsTransientAttribute]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute((ushort)8310, 0x8, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 0x8, null, false, 0)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected CString __id;
 		[HashAttribute(-1819967005)]
-		[EbxFieldMetaAttribute((ushort)115, 0x18, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 0x18, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public CString PlayerName
 		{
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-331798770)]
-		[EbxFieldMetaAttribute((ushort)16418, 0x20, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 0x20, null, false, 0)]
 		[FieldIndexAttribute(12)]
 		public Vec3 FormationPos
 		{
@@ -66,7 +66,7 @@ namespace Sdk.Ebx
 		/// element type.
 		/// </summary>
 		[HashAttribute(-597229281)]
-		[EbxFieldMetaAttribute((ushort)68, 0x30, typeof(PlayerEvent), true, (ushort)49)]
+		[EbxFieldMetaAttribute(68, 0x30, typeof(PlayerEvent), true, 49)]
 		[FieldIndexAttribute(14)]
 		public List<PointerRef> PlayerEventList
 		{
@@ -83,7 +83,7 @@ namespace Sdk.Ebx
 		/// References to PlayerStat containers held in this entry.
 		/// </summary>
 		[HashAttribute(-1644467507)]
-		[EbxFieldMetaAttribute((ushort)68, 0x38, typeof(PlayerStat), true, (ushort)49)]
+		[EbxFieldMetaAttribute(68, 0x38, typeof(PlayerStat), true, 49)]
 		[FieldIndexAttribute(13)]
 		public List<PointerRef> PlayerStatList
 		{
@@ -97,7 +97,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1264596116)]
-		[EbxFieldMetaAttribute((ushort)16627, 0x40, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 0x40, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public int FormationRowIdx
 		{
@@ -111,7 +111,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(62218918)]
-		[EbxFieldMetaAttribute((ushort)16627, 0x44, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 0x44, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public int Height
 		{
@@ -125,7 +125,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(615284921)]
-		[EbxFieldMetaAttribute((ushort)16627, 0x48, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 0x48, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public int PlayerAssetID
 		{
@@ -139,7 +139,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(728638517)]
-		[EbxFieldMetaAttribute((ushort)16627, 0x4C, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 0x4C, null, false, 0)]
 		[FieldIndexAttribute(16)]
 		public int RoleFamiliarityLevel
 		{
@@ -153,7 +153,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(362472656)]
-		[EbxFieldMetaAttribute((ushort)16627, 0x50, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 0x50, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public int KitType
 		{
@@ -167,7 +167,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(347915425)]
-		[EbxFieldMetaAttribute((ushort)16627, 0x54, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 0x54, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public int PlatformIconID
 		{
@@ -185,7 +185,7 @@ namespace Sdk.Ebx
 		/// all three map to the same field name hash.
 		/// </summary>
 		[HashAttribute(1646638844)]
-		[EbxFieldMetaAttribute((ushort)16627, 0x58, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 0x58, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public int PlayerID
 		{
@@ -199,7 +199,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1604776369)]
-		[EbxFieldMetaAttribute((ushort)16627, 0x5C, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 0x5C, null, false, 0)]
 		[FieldIndexAttribute(15)]
 		public int TacticalRolePrimary
 		{
@@ -213,7 +213,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1663940812)]
-		[EbxFieldMetaAttribute((ushort)16627, 0x60, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 0x60, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public int KitId
 		{
@@ -227,7 +227,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(268488400)]
-		[EbxFieldMetaAttribute((ushort)16627, 0x64, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 0x64, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public int KitYear
 		{
@@ -241,7 +241,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(434857665)]
-		[EbxFieldMetaAttribute((ushort)16627, 0x68, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 0x68, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public int FormationPlayerIdx
 		{
@@ -259,7 +259,7 @@ namespace Sdk.Ebx
 		/// on the class.
 		/// </summary>
 		[HashAttribute(-571729966)]
-		[EbxFieldMetaAttribute((ushort)16547, 0x6C, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 0x6C, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public bool IsCaptain
 		{
@@ -273,7 +273,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(451833671)]
-		[EbxFieldMetaAttribute((ushort)16547, 0x6D, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 0x6D, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public bool IsGoalKeeper
 		{

@@ -6,11 +6,11 @@ namespace Sdk.Ebx
 	/// </summary>
 	[GuidAttribute("f22b73e3-39b8-2cbc-8754-24c4a5e2d50e")]
 	[HashAttribute(-1318032725)]
-	[EbxClassMetaAttribute((ushort)49, 0x10, (ushort)96, "ExampleGameplayShared")]
+	[EbxClassMetaAttribute(49, 0x10, 96, "ExampleGameplayShared")]
 	public class PlayerTakeOverTriggerEntityData : SpatialEntityData
 	{
 		[HashAttribute(1009982918)]
-		[EbxFieldMetaAttribute((ushort)16517, 0x60, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 0x60, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public TeamId TeamId
 		{
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
 		/// class.
 		/// </summary>
 		[HashAttribute(-50999538)]
-		[EbxFieldMetaAttribute((ushort)16691, 0x64, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 0x64, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public float TimeToLoseControl
 		{

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "AnimationTORMETRO")]
+	[EbxClassMetaAttribute(48, 8, 24, "AnimationTORMETRO")]
 	[GuidAttribute("445a74ff-245d-ed20-7d4f-ed422c073772")]
 	[TypeInfoGuidAttribute("ed20245d-4f7d-42ed-2c07-37723479ab09")]
 	[HashAttribute(1954224544)]
@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected System.Collections.Generic.List<PointerRef> _Entries = new System.Collections.Generic.List<PointerRef>();
 		[HashAttribute(378093109)]
-		[EbxFieldMetaAttribute((ushort)68, 40u, typeof(PlayerDofToFaceDofEntry), true, (ushort)48)]
+		[EbxFieldMetaAttribute(68, 40u, typeof(PlayerDofToFaceDofEntry), true, 48)]
 		[FieldIndexAttribute(1)]
 		public System.Collections.Generic.List<PointerRef> Entries
 		{

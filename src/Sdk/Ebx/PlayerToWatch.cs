@@ -7,13 +7,13 @@ namespace Sdk.Ebx
 	/// </summary>
 	[GuidAttribute("0e3e9fca-3c6d-e2b9-7b21-28140edd69bf")]
 	[HashAttribute(-1638228113)]
-	[EbxClassMetaAttribute((ushort)49, 0x8, (ushort)16, "TormetroBroadcastingShared")]
+	[EbxClassMetaAttribute(49, 0x8, 16, "TormetroBroadcastingShared")]
 	public class PlayerToWatch : DataContainer
 	{
 		[IsTransientAttribute]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute((ushort)8310, 0x8, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 0x8, null, false, 0)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
 		/// Same field hash as other PlayerId and PlayerID fields, at offset 0x18 after the id slot.
 		/// </summary>
 		[HashAttribute(1646638844)]
-		[EbxFieldMetaAttribute((ushort)16627, 0x18, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 0x18, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public int PlayerId
 		{
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1378489200)]
-		[EbxFieldMetaAttribute((ushort)16627, 0x1C, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 0x1C, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public int CumulativeHeat
 		{

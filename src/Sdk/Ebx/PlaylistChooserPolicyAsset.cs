@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "AnimationStateflow")]
+	[EbxClassMetaAttribute(48, 8, 24, "AnimationStateflow")]
 	[GuidAttribute("56be8725-6356-fd99-877a-e4aebbe6bdb5")]
 	[TypeInfoGuidAttribute("fd996356-7a87-aee4-bbe6-bdb57f19adb3")]
 	[HashAttribute(1331289322)]
@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
 		/// The referenced asset must be a RandomValueAsset; an unset reference stays null.
 		/// </summary>
 		[HashAttribute(686096901)]
-		[EbxFieldMetaAttribute((ushort)49, 48u, typeof(RandomValueAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 48u, typeof(RandomValueAsset), false, 0)]
 		[FieldIndexAttribute(1)]
 		public PointerRef RandomValueAssetOverride
 		{
@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
 		/// counted from the base data.
 		/// </summary>
 		[HashAttribute(-2097753011)]
-		[EbxFieldMetaAttribute((ushort)16517, 56u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 56u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public PlaylistMode PlaylistModeOption
 		{

@@ -19,7 +19,7 @@ namespace Sdk.Ebx
         /// Hash of field "Variable"
         /// </summary>
         [Hash(-815740857)]
-        [EbxFieldMeta((ushort)49, 24, typeof(PlotBool), false, 0)]
+        [EbxFieldMeta(49, 24, typeof(PlotBool), false, 0)]
         [FieldIndex(0)]
         public PointerRef Variable
         {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
         /// Hash of field "Value"
         /// </summary>
         [Hash(154159519)]
-        [EbxFieldMeta((ushort)24739, 32)]
+        [EbxFieldMeta(24739, 32)]
         [FieldIndex(1)]
         public bool Value
         {

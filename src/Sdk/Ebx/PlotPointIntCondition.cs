@@ -19,7 +19,7 @@ namespace Sdk.Ebx
         /// Hash of field "Variable"
         /// </summary>
         [Hash(-815740857)]
-        [EbxFieldMeta((ushort)49, 24, typeof(PlotInt), false, 0)]
+        [EbxFieldMeta(49, 24, typeof(PlotInt), false, 0)]
         [FieldIndex(0)]
         public PointerRef Variable
         {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
         /// Hash of field "Value"
         /// </summary>
         [Hash(154159519)]
-        [EbxFieldMeta((ushort)24819, 32)]
+        [EbxFieldMeta(24819, 32)]
         [FieldIndex(1)]
         public int Value
         {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 	/// A data container holding an ordered list of envelope points stored inline, as the array flag
 	/// on Points shows.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49 /*0x0031*/, (byte)8 /*0x08*/, (ushort)16 /*0x0010*/, "AudioLegacy")]
+	[EbxClassMetaAttribute(49 /*0x0031*/, 8 /*0x08*/, 16 /*0x0010*/, "AudioLegacy")]
 	[GuidAttribute("6ceeb908-c2cb-6219-bb68-29efaf711e9b")]
 	[HashAttribute(-1349592591)]
 	public class PointEnvelope : global::Sdk.Ebx.DataContainer
@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
 		[IsTransientAttribute]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute((ushort)8310 /*0x2076*/, (uint)8 /*0x08*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(8310 /*0x2076*/, 8 /*0x08*/, (global::System.Type)null, (bool)false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
@@ -34,7 +34,7 @@ namespace Sdk.Ebx {
 		protected CString __id;
 
 		[HashAttribute(419652755)]
-		[EbxFieldMetaAttribute((ushort)68 /*0x0044*/, (uint)24 /*0x18*/, typeof(global::Sdk.Ebx.PointEnvelopePoint), (bool)true, (ushort)16418 /*0x4022*/)]
+		[EbxFieldMetaAttribute(68 /*0x0044*/, 24 /*0x18*/, typeof(global::Sdk.Ebx.PointEnvelopePoint), (bool)true, 16418 /*0x4022*/)]
 		[FieldIndexAttribute(0)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.PointEnvelopePoint> Points
 		{

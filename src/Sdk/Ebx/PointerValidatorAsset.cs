@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Value asset that holds one reference, typed by its field meta as a PointerAsset.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49 /*0x0031*/, (byte)8 /*0x08*/, (ushort)24 /*0x0018*/, "AnimationCore")]
+	[EbxClassMetaAttribute(49 /*0x0031*/, 8 /*0x08*/, 24 /*0x0018*/, "AnimationCore")]
 	[GuidAttribute("a1a74c79-69d6-4240-d258-3b1fb21ad9e1")]
 	[HashAttribute(-2078280353)]
 	public class PointerValidatorAsset : global::Sdk.Ebx.ValueAsset
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
 		protected PointerRef _Pointer;
 
 		[HashAttribute(30387882)]
-		[EbxFieldMetaAttribute((ushort)49 /*0x0031*/, (uint)48 /*0x30*/, typeof(global::Sdk.Ebx.PointerAsset), (bool)false, (ushort)0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(49 /*0x0031*/, 48 /*0x30*/, typeof(global::Sdk.Ebx.PointerAsset), (bool)false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(1)]
 		public PointerRef Pointer
 		{

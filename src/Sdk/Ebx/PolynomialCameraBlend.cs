@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 	/// Runtime camera blend class with no fields of its own. Its behaviour comes from
 	/// SimpleFixedTimeCameraBlend.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49 /*0x0031*/, (byte)4 /*0x04*/, (ushort)0 /*0x0000*/, "Cameras")]
+	[EbxClassMetaAttribute(49 /*0x0031*/, 4 /*0x04*/, 0 /*0x0000*/, "Cameras")]
 	[GuidAttribute("6101630a-5f07-6938-ca2d-a7b9666562e3")]
 	[HashAttribute(-770824070)]
 	public class PolynomialCameraBlend : global::Sdk.Ebx.SimpleFixedTimeCameraBlend

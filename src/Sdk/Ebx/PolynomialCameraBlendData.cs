@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Extends the fixed-time blend data with a single selector for the polynomial shape.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49 /*0x0031*/, (byte)8 /*0x08*/, (ushort)48 /*0x0030*/, "CamerasShared")]
+	[EbxClassMetaAttribute(49 /*0x0031*/, 8 /*0x08*/, 48 /*0x0030*/, "CamerasShared")]
 	[GuidAttribute("764b7ebf-6e6c-a27e-00a1-b8e99b2cdc75")]
 	[HashAttribute(281946330)]
 	public class PolynomialCameraBlendData : global::Sdk.Ebx.SimpleFixedTimeCameraBlendData
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
 		/// still round-trip as raw numbers.
 		/// </summary>
 		[HashAttribute(702777060)]
-		[EbxFieldMetaAttribute((ushort)16517 /*0x4085*/, (uint)56 /*0x0038*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(16517 /*0x4085*/, 56 /*0x0038*/, (global::System.Type)null, (bool)false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(4)]
 		public global::Sdk.Ebx.PolynomialCameraBlendType BlendType
 		{

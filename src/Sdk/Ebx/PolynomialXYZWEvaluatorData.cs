@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 	/// Evaluator data made of seven 16-byte vectors at offsets 48 through 144, each 16 apart, with
 	/// coefficients for each of the four components plus clamps and a scale.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49 /*0x0031*/, (byte)16 /*0x10*/, (ushort)128 /*0x0080*/, "Emitter")]
+	[EbxClassMetaAttribute(49 /*0x0031*/, 16 /*0x10*/, 128 /*0x0080*/, "Emitter")]
 	[GuidAttribute("0f2a3a19-2113-1ded-778e-f83aaa7b1ad1")]
 	[HashAttribute(94557347)]
 	public class PolynomialXYZWEvaluatorData : global::Sdk.Ebx.EvaluatorData
@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
 		protected global::Sdk.Ebx.Vec4 _ScaleValue = new global::Sdk.Ebx.Vec4();
 
 		[HashAttribute(-1425617234)]
-		[EbxFieldMetaAttribute((ushort)16418 /*0x4022*/, (uint)48 /*0x0030*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(16418 /*0x4022*/, 48 /*0x0030*/, (global::System.Type)null, (bool)false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(8)]
 		public global::Sdk.Ebx.Vec4 MaxClamp
 		{
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(115304684)]
-		[EbxFieldMetaAttribute((ushort)16418 /*0x4022*/, (uint)64 /*0x0040*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(16418 /*0x4022*/, 64 /*0x0040*/, (global::System.Type)null, (bool)false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(2)]
 		public global::Sdk.Ebx.Vec4 XCoefficients
 		{
@@ -54,7 +54,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(644118977)]
-		[EbxFieldMetaAttribute((ushort)16418 /*0x4022*/, (uint)80 /*0x0050*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(16418 /*0x4022*/, 80 /*0x0050*/, (global::System.Type)null, (bool)false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(7)]
 		public global::Sdk.Ebx.Vec4 MinClamp
 		{
@@ -69,7 +69,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(2009014160)]
-		[EbxFieldMetaAttribute((ushort)16418 /*0x4022*/, (uint)96 /*0x0060*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(16418 /*0x4022*/, 96 /*0x0060*/, (global::System.Type)null, (bool)false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(5)]
 		public global::Sdk.Ebx.Vec4 WCoefficients
 		{
@@ -84,7 +84,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1332117198)]
-		[EbxFieldMetaAttribute((ushort)16418 /*0x4022*/, (uint)112 /*0x0070*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(16418 /*0x4022*/, 112 /*0x0070*/, (global::System.Type)null, (bool)false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(3)]
 		public global::Sdk.Ebx.Vec4 YCoefficients
 		{
@@ -99,7 +99,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-933893595)]
-		[EbxFieldMetaAttribute((ushort)16418 /*0x4022*/, (uint)128 /*0x0080*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(16418 /*0x4022*/, 128 /*0x0080*/, (global::System.Type)null, (bool)false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(4)]
 		public global::Sdk.Ebx.Vec4 ZCoefficients
 		{
@@ -114,7 +114,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(703832983)]
-		[EbxFieldMetaAttribute((ushort)16418 /*0x4022*/, (uint)144 /*0x0090*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(16418 /*0x4022*/, 144 /*0x0090*/, (global::System.Type)null, (bool)false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(6)]
 		public global::Sdk.Ebx.Vec4 ScaleValue
 		{

@@ -19,7 +19,7 @@ namespace Sdk.Ebx
         /// Hash of field "Pool"
         /// </summary>
         [Hash(-1779444575)]
-        [EbxFieldMeta((ushort)24819, 0)]
+        [EbxFieldMeta(24819, 0)]
         [FieldIndex(0)]
         public int Pool
         {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
         /// Hash of field "Limit"
         /// </summary>
         [Hash(-1451390514)]
-        [EbxFieldMeta((ushort)24819, 4)]
+        [EbxFieldMeta(24819, 4)]
         [FieldIndex(1)]
         public int Limit
         {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 	/// State node data for a popup. Its five fields start at offset 72: one reference list, then
 	/// four strings 8 bytes apart.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49 /*0x0031*/, (byte)8 /*0x08*/, (ushort)72 /*0x0048*/, "TORMETROGameModesShared")]
+	[EbxClassMetaAttribute(49 /*0x0031*/, 8 /*0x08*/, 72 /*0x0048*/, "TORMETROGameModesShared")]
 	[GuidAttribute("a66d9791-9265-d9e2-24e0-1f3a566b5a00")]
 	[HashAttribute(-923422425)]
 	public class PopupStateNodeEntityData : global::Sdk.Ebx.StateNodeEntityData
@@ -26,7 +26,7 @@ namespace Sdk.Ebx {
 		protected CString _DefaultButton;
 
 		[HashAttribute(1736879786)]
-		[EbxFieldMetaAttribute((ushort)68 /*0x0044*/, (uint)72 /*0x0048*/, typeof(global::Sdk.Ebx.ButtonData), (bool)true, (ushort)49 /*0x0031*/)]
+		[EbxFieldMetaAttribute(68 /*0x0044*/, 72 /*0x0048*/, typeof(global::Sdk.Ebx.ButtonData), (bool)true, 49 /*0x0031*/)]
 		[FieldIndexAttribute(11)]
 		public global::System.Collections.Generic.List<PointerRef> Buttons
 		{
@@ -41,7 +41,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-830121824)]
-		[EbxFieldMetaAttribute((ushort)115 /*0x0073*/, (uint)80 /*0x0050*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(115 /*0x0073*/, 80 /*0x0050*/, (global::System.Type)null, (bool)false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(10)]
 		public CString PopupMessage
 		{
@@ -56,7 +56,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1132779982)]
-		[EbxFieldMetaAttribute((ushort)115 /*0x0073*/, (uint)88 /*0x0058*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(115 /*0x0073*/, 88 /*0x0058*/, (global::System.Type)null, (bool)false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(7)]
 		public CString PopupID
 		{
@@ -71,7 +71,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-355710827)]
-		[EbxFieldMetaAttribute((ushort)115 /*0x0073*/, (uint)96 /*0x0060*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(115 /*0x0073*/, 96 /*0x0060*/, (global::System.Type)null, (bool)false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(8)]
 		public CString CallbackIndex
 		{
@@ -86,7 +86,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-834724144)]
-		[EbxFieldMetaAttribute((ushort)115 /*0x0073*/, (uint)104 /*0x0068*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(115 /*0x0073*/, 104 /*0x0068*/, (global::System.Type)null, (bool)false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(9)]
 		public CString DefaultButton
 		{

@@ -20,7 +20,7 @@ namespace Sdk.Ebx
         /// Hash of field "Definitions"
         /// </summary>
         [Hash(1195232331)]
-        [EbxFieldMeta((ushort)68, 32, typeof(FootballCharacterDefinitions), true, 49)]
+        [EbxFieldMeta(68, 32, typeof(FootballCharacterDefinitions), true, 49)]
         [FieldIndex(3)]
         public List<PointerRef> Definitions
         {
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
         /// Hash of field "VersionInfo"
         /// </summary>
         [Hash(-408870438)]
-        [EbxFieldMeta((ushort)49, 40, typeof(FootballCharacterVersionInfo), false, 0)]
+        [EbxFieldMeta(49, 40, typeof(FootballCharacterVersionInfo), false, 0)]
         [FieldIndex(1)]
         public PointerRef VersionInfo
         {
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
         /// Hash of field "Characters"
         /// </summary>
         [Hash(-176564847)]
-        [EbxFieldMeta((ushort)68, 48, typeof(CharacterVisuals), true, 49)]
+        [EbxFieldMeta(68, 48, typeof(CharacterVisuals), true, 49)]
         [FieldIndex(2)]
         public List<PointerRef> Characters
         {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Animation config that holds three typed references at offsets 40, 48 and 56, 8 bytes apart.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49 /*0x0031*/, (byte)8 /*0x08*/, (ushort)32 /*0x0020*/, "AnimationCommon")]
+	[EbxClassMetaAttribute(49 /*0x0031*/, 8 /*0x08*/, 32 /*0x0020*/, "AnimationCommon")]
 	[GuidAttribute("c6685c33-8fdb-0043-04f5-88d73829e4ec")]
 	[HashAttribute(-125995414)]
 	public class PoseConfigAsset : global::Sdk.Ebx.AntAsset
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
 		protected PointerRef _FacePoseLibraryValueAsset;
 
 		[HashAttribute(1558040626)]
-		[EbxFieldMetaAttribute((ushort)49 /*0x0031*/, (uint)40 /*0x0028*/, typeof(global::Sdk.Ebx.DofSetListAsset), (bool)false, (ushort)0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(49 /*0x0031*/, 40 /*0x0028*/, typeof(global::Sdk.Ebx.DofSetListAsset), (bool)false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(1)]
 		public PointerRef FaceJointDSL
 		{
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1818663026)]
-		[EbxFieldMetaAttribute((ushort)49 /*0x0031*/, (uint)48 /*0x0030*/, typeof(global::Sdk.Ebx.DofSetAsset), (bool)false, (ushort)0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(49 /*0x0031*/, 48 /*0x0030*/, typeof(global::Sdk.Ebx.DofSetAsset), (bool)false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(2)]
 		public PointerRef PoseWeightDS
 		{
@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(923455053)]
-		[EbxFieldMetaAttribute((ushort)49 /*0x0031*/, (uint)56 /*0x0038*/, typeof(global::Sdk.Ebx.FacePoseLibraryValueAsset), (bool)false, (ushort)0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(49 /*0x0031*/, 56 /*0x0038*/, typeof(global::Sdk.Ebx.FacePoseLibraryValueAsset), (bool)false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(3)]
 		public PointerRef FacePoseLibraryValueAsset
 		{

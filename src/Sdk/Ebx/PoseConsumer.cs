@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Class that carries only an instance guid.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49 /*0x0031*/, (byte)4 /*0x04*/, (ushort)0 /*0x0000*/, "WorldBase")]
+	[EbxClassMetaAttribute(49 /*0x0031*/, 4 /*0x04*/, 0 /*0x0000*/, "WorldBase")]
 	[GuidAttribute("6298d7fd-12ca-169d-a54a-113ddd83ed7b")]
 	[HashAttribute(1286443563)]
 	public class PoseConsumer
@@ -18,7 +18,7 @@ namespace Sdk.Ebx {
 		[DisplayNameAttribute("Guid")]
 		[CategoryAttribute("Annotations")]
 		[EditorAttribute("Struct")]
-		[EbxFieldMetaAttribute((ushort)24918 /*0x6156*/, (uint)1 /*0x01*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[EbxFieldMetaAttribute(24918 /*0x6156*/, 1 /*0x01*/, (global::System.Type)null, (bool)false, 0 /*0x0000*/)]
 		[FieldIndexAttribute(-1)]
 		public AssetClassGuid __InstanceGuid
 		{

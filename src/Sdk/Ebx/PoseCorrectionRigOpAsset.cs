@@ -8,7 +8,7 @@ namespace Sdk.Ebx {
 	/// from 40 up to 172, so they must stay consistent with the size and with the base class
 	/// layout.
 	/// </summary>
-	[EbxClassMeta((EbxFieldType)49, (byte)8, (ushort)104, "AnimationMotionSynthesis")]
+	[EbxClassMeta((EbxFieldType)49, 8, 104, "AnimationMotionSynthesis")]
 	[Guid("39bc9aef-032b-00ba-f1d9-7699723c5838")]
 	[Hash(-294926139)]
 	public class PoseCorrectionRigOpAsset : RigOpAsset
@@ -18,7 +18,7 @@ namespace Sdk.Ebx {
 		/// field means shifting every later offset.
 		/// </summary>
 		[Hash(2015990334)]
-		[EbxFieldMeta((EbxFieldType)49, 40u, typeof(JointMapTemplateIDAsset), false, (ushort)0)]
+		[EbxFieldMeta((EbxFieldType)49, 40u, typeof(JointMapTemplateIDAsset), false, 0)]
 		[FieldIndex(1)]
 		public PointerRef HipsJoint
 		{
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-240541293)]
-		[EbxFieldMeta((EbxFieldType)49, 48u, typeof(JointMapTemplateIDAsset), false, (ushort)0)]
+		[EbxFieldMeta((EbxFieldType)49, 48u, typeof(JointMapTemplateIDAsset), false, 0)]
 		[FieldIndex(2)]
 		public PointerRef LeftFootAuxJoint
 		{
@@ -48,7 +48,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-1199065351)]
-		[EbxFieldMeta((EbxFieldType)49, 56u, typeof(EffectorAsset), false, (ushort)0)]
+		[EbxFieldMeta((EbxFieldType)49, 56u, typeof(EffectorAsset), false, 0)]
 		[FieldIndex(3)]
 		public PointerRef LeftFootEffectorAsset
 		{
@@ -63,7 +63,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-1251811977)]
-		[EbxFieldMeta((EbxFieldType)49, 64u, typeof(JointMapTemplateIDAsset), false, (ushort)0)]
+		[EbxFieldMeta((EbxFieldType)49, 64u, typeof(JointMapTemplateIDAsset), false, 0)]
 		[FieldIndex(4)]
 		public PointerRef RightFootAuxJoint
 		{
@@ -78,7 +78,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-770086219)]
-		[EbxFieldMeta((EbxFieldType)49, 72u, typeof(EffectorAsset), false, (ushort)0)]
+		[EbxFieldMeta((EbxFieldType)49, 72u, typeof(EffectorAsset), false, 0)]
 		[FieldIndex(5)]
 		public PointerRef RightFootEffectorAsset
 		{
@@ -93,7 +93,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-2048437750)]
-		[EbxFieldMeta((EbxFieldType)49, 80u, typeof(JointMapTemplateIDAsset), false, (ushort)0)]
+		[EbxFieldMeta((EbxFieldType)49, 80u, typeof(JointMapTemplateIDAsset), false, 0)]
 		[FieldIndex(6)]
 		public PointerRef LeftToeJoint
 		{
@@ -108,7 +108,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(510773147)]
-		[EbxFieldMeta((EbxFieldType)49, 88u, typeof(JointMapTemplateIDAsset), false, (ushort)0)]
+		[EbxFieldMeta((EbxFieldType)49, 88u, typeof(JointMapTemplateIDAsset), false, 0)]
 		[FieldIndex(7)]
 		public PointerRef LeftFootJoint
 		{
@@ -123,7 +123,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(476927459)]
-		[EbxFieldMeta((EbxFieldType)49, 96u, typeof(JointMapTemplateIDAsset), false, (ushort)0)]
+		[EbxFieldMeta((EbxFieldType)49, 96u, typeof(JointMapTemplateIDAsset), false, 0)]
 		[FieldIndex(8)]
 		public PointerRef LeftUpLegJoint
 		{
@@ -138,7 +138,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(1067711826)]
-		[EbxFieldMeta((EbxFieldType)49, 104u, typeof(JointMapTemplateIDAsset), false, (ushort)0)]
+		[EbxFieldMeta((EbxFieldType)49, 104u, typeof(JointMapTemplateIDAsset), false, 0)]
 		[FieldIndex(9)]
 		public PointerRef RightToeJoint
 		{
@@ -153,7 +153,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(1091617190)]
-		[EbxFieldMeta((EbxFieldType)49, 112u, typeof(JointMapTemplateIDAsset), false, (ushort)0)]
+		[EbxFieldMeta((EbxFieldType)49, 112u, typeof(JointMapTemplateIDAsset), false, 0)]
 		[FieldIndex(10)]
 		public PointerRef RightFootJoint
 		{
@@ -168,7 +168,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-1308269539)]
-		[EbxFieldMeta((EbxFieldType)49, 120u, typeof(JointMapTemplateIDAsset), false, (ushort)0)]
+		[EbxFieldMeta((EbxFieldType)49, 120u, typeof(JointMapTemplateIDAsset), false, 0)]
 		[FieldIndex(11)]
 		public PointerRef RightUpLegJoint
 		{
@@ -187,7 +187,7 @@ namespace Sdk.Ebx {
 		/// changed without editing this asset.
 		/// </summary>
 		[Hash(867714864)]
-		[EbxFieldMeta((EbxFieldType)49, 128u, typeof(FloatAsset), false, (ushort)0)]
+		[EbxFieldMeta((EbxFieldType)49, 128u, typeof(FloatAsset), false, 0)]
 		[FieldIndex(12)]
 		public PointerRef DeltaTicksAsset
 		{
@@ -202,7 +202,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-149736768)]
-		[EbxFieldMeta((EbxFieldType)49, 136u, typeof(PointerAsset), false, (ushort)0)]
+		[EbxFieldMeta((EbxFieldType)49, 136u, typeof(PointerAsset), false, 0)]
 		[FieldIndex(13)]
 		public PointerRef StatesPtr
 		{
@@ -221,7 +221,7 @@ namespace Sdk.Ebx {
 		/// pointer block.
 		/// </summary>
 		[Hash(728564788)]
-		[EbxFieldMeta((EbxFieldType)16517, 144u, null, false, (ushort)0)]
+		[EbxFieldMeta((EbxFieldType)16517, 144u, null, false, 0)]
 		[FieldIndex(14)]
 		public IKType LeftFootSource
 		{
@@ -236,7 +236,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-1663643777)]
-		[EbxFieldMeta((EbxFieldType)16517, 148u, null, false, (ushort)0)]
+		[EbxFieldMeta((EbxFieldType)16517, 148u, null, false, 0)]
 		[FieldIndex(15)]
 		public EffectorID LeftFootEffector
 		{
@@ -251,7 +251,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-1146297574)]
-		[EbxFieldMeta((EbxFieldType)16517, 152u, null, false, (ushort)0)]
+		[EbxFieldMeta((EbxFieldType)16517, 152u, null, false, 0)]
 		[FieldIndex(16)]
 		public IKType RightFootSource
 		{
@@ -266,7 +266,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-1273469517)]
-		[EbxFieldMeta((EbxFieldType)16517, 156u, null, false, (ushort)0)]
+		[EbxFieldMeta((EbxFieldType)16517, 156u, null, false, 0)]
 		[FieldIndex(17)]
 		public EffectorID RightFootEffector
 		{
@@ -284,7 +284,7 @@ namespace Sdk.Ebx {
 		/// The three floats sit at 160, 164 and 168, and the bool follows at 172.
 		/// </summary>
 		[Hash(167846767)]
-		[EbxFieldMeta((EbxFieldType)16691, 160u, null, false, (ushort)0)]
+		[EbxFieldMeta((EbxFieldType)16691, 160u, null, false, 0)]
 		[FieldIndex(18)]
 		public float MaxHipDisplace
 		{
@@ -299,7 +299,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(1867908699)]
-		[EbxFieldMeta((EbxFieldType)16691, 164u, null, false, (ushort)0)]
+		[EbxFieldMeta((EbxFieldType)16691, 164u, null, false, 0)]
 		[FieldIndex(19)]
 		public float HipDisplaceDamping
 		{
@@ -314,7 +314,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(51881420)]
-		[EbxFieldMeta((EbxFieldType)16691, 168u, null, false, (ushort)0)]
+		[EbxFieldMeta((EbxFieldType)16691, 168u, null, false, 0)]
 		[FieldIndex(20)]
 		public float MaxLegStretch
 		{
@@ -333,7 +333,7 @@ namespace Sdk.Ebx {
 		/// agree for this type.
 		/// </summary>
 		[Hash(-1138453154)]
-		[EbxFieldMeta((EbxFieldType)16547, 172u, null, false, (ushort)0)]
+		[EbxFieldMeta((EbxFieldType)16547, 172u, null, false, 0)]
 		[FieldIndex(21)]
 		public bool AuxJointsUseToe
 		{

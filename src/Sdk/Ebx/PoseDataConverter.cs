@@ -6,13 +6,13 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// The JointList pointer starts at offset 48, leaving space below it for base class fields.
 	/// </summary>
-	[EbxClassMeta((EbxFieldType)49, (byte)8, (ushort)24, "AnimationMotionSynthesis")]
+	[EbxClassMeta((EbxFieldType)49, 8, 24, "AnimationMotionSynthesis")]
 	[Guid("264bdf22-2bcc-0d6a-5258-f37a94648318")]
 	[Hash(-963361911)]
 	public class PoseDataConverter : AntAsset
 	{
 		[Hash(-2006237694)]
-		[EbxFieldMeta((EbxFieldType)49, 48u, typeof(JointsListAsset), false, (ushort)0)]
+		[EbxFieldMeta((EbxFieldType)49, 48u, typeof(JointsListAsset), false, 0)]
 		[FieldIndex(1)]
 		public PointerRef JointList
 		{
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
 		/// A two-byte unsigned field, so valid values run from 0 to 65535.
 		/// </summary>
 		[Hash(1138855779)]
-		[EbxFieldMeta((EbxFieldType)16611, 56u, null, false, (ushort)0)]
+		[EbxFieldMeta((EbxFieldType)16611, 56u, null, false, 0)]
 		[FieldIndex(2)]
 		public ushort SamplingDeltaTicks
 		{

@@ -7,7 +7,7 @@ namespace Sdk.Ebx {
 	/// The base for the typed DOF validators; each subclass adds one Data list at offset 56, after
 	/// these two strings.
 	/// </summary>
-	[EbxClassMeta((EbxFieldType)49, (byte)8, (ushort)24, "AnimationCommon")]
+	[EbxClassMeta((EbxFieldType)49, 8, 24, "AnimationCommon")]
 	[Guid("ed1ed051-6aad-d621-8e13-9de46fae83dc")]
 	[Hash(131552799)]
 	public class PoseDofValidatorBaseAsset : AntAsset
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
 		/// Both names are stored as CString at offsets 40 and 48, one pointer-sized slot each.
 		/// </summary>
 		[Hash(-637615113)]
-		[EbxFieldMeta((EbxFieldType)115, 40u, null, false, (ushort)0)]
+		[EbxFieldMeta((EbxFieldType)115, 40u, null, false, 0)]
 		[FieldIndex(1)]
 		public CString RigDofName
 		{
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(870944328)]
-		[EbxFieldMeta((EbxFieldType)115, 48u, null, false, (ushort)0)]
+		[EbxFieldMeta((EbxFieldType)115, 48u, null, false, 0)]
 		[FieldIndex(2)]
 		public CString ValidationDofName
 		{

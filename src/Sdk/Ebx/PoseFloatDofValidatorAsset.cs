@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 namespace Sdk.Ebx
 {
-	[EbxClassMeta((EbxFieldType)49, (byte)8, (ushort)32, "AnimationCommon")]
+	[EbxClassMeta((EbxFieldType)49, 8, 32, "AnimationCommon")]
 	[Guid("8d1d42a3-9255-7f95-8e5f-df355156c7e8")]
 	[Hash(-1610975009)]
 	public class PoseFloatDofValidatorAsset : PoseDofValidatorBaseAsset
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         /// is the same one used for float fields.
         /// </summary>
         [Hash(-648855821)]
-		[EbxFieldMeta((EbxFieldType)68, 56u, null, true, (ushort)16691)]
+		[EbxFieldMeta((EbxFieldType)68, 56u, null, true, 16691)]
 		[FieldIndex(3)]
 		public List<float> Data
 		{

@@ -4,7 +4,7 @@ using System;
 using System.Collections.Generic;
 
 namespace Sdk.Ebx {
-	[EbxClassMeta((EbxFieldType)49, (byte)8, (ushort)32, "AnimationCommon")]
+	[EbxClassMeta((EbxFieldType)49, 8, 32, "AnimationCommon")]
 	[Guid("a79c2ed6-ba12-49e2-e358-1c14932dc2ad")]
 	[Hash(2088534093)]
 	public class PoseMatrixDofValidatorAsset : PoseDofValidatorBaseAsset
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
 		/// the field name is the same.
 		/// </summary>
 		[Hash(-648855821)]
-		[EbxFieldMeta((EbxFieldType)68, 56u, typeof(Mat4), true, (ushort)16418)]
+		[EbxFieldMeta((EbxFieldType)68, 56u, typeof(Mat4), true, 16418)]
 		[FieldIndex(3)]
 		public List<Mat4> Data
 		{

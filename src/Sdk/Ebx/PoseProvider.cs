@@ -8,7 +8,7 @@ namespace Sdk.Ebx
 	/// Has no serialized fields, so only the instance GUID, which is never written to the asset
 	/// stream, identifies it.
 	/// </summary>
-	[EbxClassMeta((EbxFieldType)48, (byte)8, (ushort)0, "WorldBase")]
+	[EbxClassMeta((EbxFieldType)48, 8, 0, "WorldBase")]
 	[Guid("8dc64d82-d8fe-31dd-d47d-2b9157ce119d")]
 	[Hash(-737632393)]
 	public class PoseProvider
@@ -21,7 +21,7 @@ namespace Sdk.Ebx
 		[DisplayName("Guid")]
 		[Category("Annotations")]
 		[Editor("Struct")]
-		[EbxFieldMeta((EbxFieldType)24918, 1u, null, false, (ushort)0)]
+		[EbxFieldMeta((EbxFieldType)24918, 1u, null, false, 0)]
 		[FieldIndex(-1)]
 		public AssetClassGuid __InstanceGuid
 		{

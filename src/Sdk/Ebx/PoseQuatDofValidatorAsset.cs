@@ -4,7 +4,7 @@ using System;
 using System.Collections.Generic;
 
 namespace Sdk.Ebx {
-	[EbxClassMeta((EbxFieldType)49, (byte)8, (ushort)32, "AnimationCommon")]
+	[EbxClassMeta((EbxFieldType)49, 8, 32, "AnimationCommon")]
 	[Guid("664739df-3983-2f28-c055-6e3458a12966")]
 	[Hash(-1166529451)]
 	public class PoseQuatDofValidatorAsset : PoseDofValidatorBaseAsset
@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
 		/// Quaternion samples checked against the DOF named in the base class.
 		/// </summary>
 		[Hash(-648855821)]
-		[EbxFieldMeta((EbxFieldType)68, 56u, typeof(Quat), true, (ushort)26656)]
+		[EbxFieldMeta((EbxFieldType)68, 56u, typeof(Quat), true, 26656)]
 		[FieldIndex(3)]
 		public List<Quat> Data
 		{

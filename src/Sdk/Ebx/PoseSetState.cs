@@ -4,13 +4,13 @@ using System.Collections.Generic;
 
 namespace Sdk.Ebx
 {
-	[EbxClassMeta((EbxFieldType)34, (byte)8, (ushort)16, "Rigging")]
+	[EbxClassMeta((EbxFieldType)34, 8, 16, "Rigging")]
 	[Guid("b61a5ac1-5ab4-b454-b6c0-61efe7f54dc7")]
 	[Hash(-2060473218)]
 	public class PoseSetState
 	{
 		[Hash(-1339810776)]
-		[EbxFieldMeta((EbxFieldType)34, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta((EbxFieldType)34, 0u, null, false, 0)]
 		[FieldIndex(0)]
 		public PoseState Bind
 		{
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
 		/// 24, so declared order differs from index order.
 		/// </summary>
 		[Hash(-1477997287)]
-		[EbxFieldMeta((EbxFieldType)68, 16u, typeof(BlendPoseState), true, (ushort)34)]
+		[EbxFieldMeta((EbxFieldType)68, 16u, typeof(BlendPoseState), true, 34)]
 		[FieldIndex(2)]
 		public List<BlendPoseState> Poses
 		{
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(2004893129)]
-		[EbxFieldMeta((EbxFieldType)16547, 24u, null, false, (ushort)0)]
+		[EbxFieldMeta((EbxFieldType)16547, 24u, null, false, 0)]
 		[FieldIndex(1)]
 		public bool RotationNormalization
 		{

@@ -7,13 +7,13 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// PoseState, PoseSetState and PoseStreamData compare by value through Equals and GetHashCode.
 	/// </summary>
-	[EbxClassMeta((EbxFieldType)34, (byte)8, (ushort)8, "Rigging")]
+	[EbxClassMeta((EbxFieldType)34, 8, 8, "Rigging")]
 	[Guid("bf72efc6-b849-394b-3794-9e17d2eb83c2")]
 	[Hash(-2016219895)]
 	public class PoseState
 	{
 		[Hash(1550980065)]
-		[EbxFieldMeta((EbxFieldType)68, 0u, typeof(Sqt), true, (ushort)26656)]
+		[EbxFieldMeta((EbxFieldType)68, 0u, typeof(Sqt), true, 26656)]
 		[FieldIndex(0)]
 		public List<Sqt> Transforms
 		{
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(81818534)]
-		[EbxFieldMeta((EbxFieldType)68, 8u, null, true, (ushort)16627)]
+		[EbxFieldMeta((EbxFieldType)68, 8u, null, true, 16627)]
 		[FieldIndex(1)]
 		public List<int> JointIndices
 		{

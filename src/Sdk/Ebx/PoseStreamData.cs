@@ -4,7 +4,7 @@ using System;
 using System.Collections.Generic;
 
 namespace Sdk.Ebx {
-	[EbxClassMeta((EbxFieldType)34, (byte)8, (ushort)16, "LiveStream")]
+	[EbxClassMeta((EbxFieldType)34, 8, 16, "LiveStream")]
 	[Guid("77742953-346b-1859-392e-a510d231996b")]
 	[Hash(779386384)]
 	public class PoseStreamData
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
 		/// or offset.
 		/// </summary>
 		[Hash(1021057803)]
-		[EbxFieldMeta((EbxFieldType)68, 0u, null, true, (ushort)16691)]
+		[EbxFieldMeta((EbxFieldType)68, 0u, null, true, 16691)]
 		[FieldIndex(3)]
 		public List<float> Dofs
 		{
@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(1125646115)]
-		[EbxFieldMeta((EbxFieldType)68, 8u, null, true, (ushort)115)]
+		[EbxFieldMeta((EbxFieldType)68, 8u, null, true, 115)]
 		[FieldIndex(0)]
 		public List<CString> SqtNames
 		{
@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(1962345849)]
-		[EbxFieldMeta((EbxFieldType)68, 16u, typeof(Sqt), true, (ushort)26656)]
+		[EbxFieldMeta((EbxFieldType)68, 16u, typeof(Sqt), true, 26656)]
 		[FieldIndex(1)]
 		public List<Sqt> Sqts
 		{
@@ -59,7 +59,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(358938716)]
-		[EbxFieldMeta((EbxFieldType)68, 24u, null, true, (ushort)115)]
+		[EbxFieldMeta((EbxFieldType)68, 24u, null, true, 115)]
 		[FieldIndex(2)]
 		public List<CString> DofNames
 		{

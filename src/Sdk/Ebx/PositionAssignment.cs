@@ -19,7 +19,7 @@ namespace Sdk.Ebx
         /// Hash of field "opCodeName"
         /// </summary>
         [Hash(-1793552372)]
-        [EbxFieldMeta((ushort)8307, 32)]
+        [EbxFieldMeta(8307, 32)]
         [FieldIndex(1)]
         public CString opCodeName
         {
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
         /// Hash of field "value3EX"
         /// </summary>
         [Hash(1825864358)]
-        [EbxFieldMeta((ushort)24819, 40)]
+        [EbxFieldMeta(24819, 40)]
         [FieldIndex(8)]
         public int value3EX
         {
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
         /// Hash of field "value2"
         /// </summary>
         [Hash(947303386)]
-        [EbxFieldMeta((ushort)24819, 44)]
+        [EbxFieldMeta(24819, 44)]
         [FieldIndex(4)]
         public int value2
         {
@@ -66,7 +66,7 @@ namespace Sdk.Ebx
         /// Hash of field "value2EX"
         /// </summary>
         [Hash(-857044530)]
-        [EbxFieldMeta((ushort)24819, 48)]
+        [EbxFieldMeta(24819, 48)]
         [FieldIndex(7)]
         public int value2EX
         {
@@ -81,7 +81,7 @@ namespace Sdk.Ebx
         /// Hash of field "value3"
         /// </summary>
         [Hash(1225028025)]
-        [EbxFieldMeta((ushort)24819, 52)]
+        [EbxFieldMeta(24819, 52)]
         [FieldIndex(5)]
         public int value3
         {
@@ -96,7 +96,7 @@ namespace Sdk.Ebx
         /// Hash of field "stepNum"
         /// </summary>
         [Hash(-1637022880)]
-        [EbxFieldMeta((ushort)24819, 56)]
+        [EbxFieldMeta(24819, 56)]
         [FieldIndex(9)]
         public int stepNum
         {
@@ -111,7 +111,7 @@ namespace Sdk.Ebx
         /// Hash of field "opcodeEX"
         /// </summary>
         [Hash(-1032355069)]
-        [EbxFieldMeta((ushort)24819, 60)]
+        [EbxFieldMeta(24819, 60)]
         [FieldIndex(2)]
         public int opcodeEX
         {
@@ -126,7 +126,7 @@ namespace Sdk.Ebx
         /// Hash of field "value1"
         /// </summary>
         [Hash(217029574)]
-        [EbxFieldMeta((ushort)24819, 64)]
+        [EbxFieldMeta(24819, 64)]
         [FieldIndex(3)]
         public int value1
         {
@@ -141,7 +141,7 @@ namespace Sdk.Ebx
         /// Hash of field "value1EX"
         /// </summary>
         [Hash(-24312491)]
-        [EbxFieldMeta((ushort)24819, 68)]
+        [EbxFieldMeta(24819, 68)]
         [FieldIndex(6)]
         public int value1EX
         {

@@ -20,7 +20,7 @@ namespace Sdk.Ebx
         /// Hash of field "positionAssignment"
         /// </summary>
         [Hash(-1185314756)]
-        [EbxFieldMeta((ushort)68, 32, typeof(PositionAssignment), true, 49)]
+        [EbxFieldMeta(68, 32, typeof(PositionAssignment), true, 49)]
         [FieldIndex(4)]
         public List<PointerRef> positionAssignment
         {
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
         /// Hash of field "positionIndex"
         /// </summary>
         [Hash(-497879332)]
-        [EbxFieldMeta((ushort)8307, 40)]
+        [EbxFieldMeta(8307, 40)]
         [FieldIndex(2)]
         public CString positionIndex
         {
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
         /// Hash of field "positionAssignId"
         /// </summary>
         [Hash(1506606352)]
-        [EbxFieldMeta((ushort)24819, 48)]
+        [EbxFieldMeta(24819, 48)]
         [FieldIndex(1)]
         public int positionAssignId
         {
@@ -66,7 +66,7 @@ namespace Sdk.Ebx
         /// Hash of field "routeType"
         /// </summary>
         [Hash(-140073963)]
-        [EbxFieldMeta((ushort)24709, 52)]
+        [EbxFieldMeta(24709, 52)]
         [FieldIndex(3)]
         public AssignRouteType routeType
         {

@@ -6,13 +6,13 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// An 8-byte value with 4-byte alignment holding two floats, x at offset 0 and z at offset 4.
 	/// </summary>
-	[EbxClassMeta((EbxFieldType)16418, (byte)4, (ushort)8, "AnimationMotionSynthesis")]
+	[EbxClassMeta((EbxFieldType)16418, 4, 8, "AnimationMotionSynthesis")]
 	[Guid("863a6e3f-18e4-b4bc-4af1-8bb3da787b47")]
 	[Hash(-442993098)]
 	public class PositionXZ
 	{
 		[Hash(-1551432223)]
-		[EbxFieldMeta((EbxFieldType)16691, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta((EbxFieldType)16691, 0u, null, false, 0)]
 		[FieldIndex(0)]
 		public float x
 		{
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-1667036976)]
-		[EbxFieldMeta((EbxFieldType)16691, 4u, null, false, (ushort)0)]
+		[EbxFieldMeta((EbxFieldType)16691, 4u, null, false, 0)]
 		[FieldIndex(1)]
 		public float z
 		{

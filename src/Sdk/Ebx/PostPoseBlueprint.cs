@@ -19,7 +19,7 @@ namespace Sdk.Ebx
         /// Hash of field "BlueprintFieldInt"
         /// </summary>
         [Hash(-737490028)]
-        [EbxFieldMeta((ushort)24819, 112)]
+        [EbxFieldMeta(24819, 112)]
         [FieldIndex(11)]
         public int BlueprintFieldInt
         {

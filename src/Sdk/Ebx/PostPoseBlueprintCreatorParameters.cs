@@ -27,7 +27,7 @@ namespace Sdk.Ebx
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta((ushort)8310, 8)]
+        [EbxFieldMeta(8310, 8)]
         [FieldIndex(-2)]
         public CString __Id
         {
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
         /// Hash of field "AssetName"
         /// </summary>
         [Hash(975773265)]
-        [EbxFieldMeta((ushort)8307, 24)]
+        [EbxFieldMeta(8307, 24)]
         [FieldIndex(0)]
         public CString AssetName
         {
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
         /// Hash of field "BlueprintIntField"
         /// </summary>
         [Hash(876253323)]
-        [EbxFieldMeta((ushort)24819, 32)]
+        [EbxFieldMeta(24819, 32)]
         [FieldIndex(1)]
         public int BlueprintIntField
         {

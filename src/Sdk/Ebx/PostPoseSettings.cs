@@ -34,7 +34,7 @@ namespace Sdk.Ebx
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta((ushort)8310, 8)]
+        [EbxFieldMeta(8310, 8)]
         [FieldIndex(-2)]
         public CString __Id
         {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
         /// Hash of field "DofCompressionRuntimeMutableDofs"
         /// </summary>
         [Hash(2126202016)]
-        [EbxFieldMeta((ushort)8307, 24)]
+        [EbxFieldMeta(8307, 24)]
         [FieldIndex(2)]
         public CString DofCompressionRuntimeMutableDofs
         {
@@ -58,7 +58,7 @@ namespace Sdk.Ebx
         /// Hash of field "DofCompressionIncludeRigs"
         /// </summary>
         [Hash(-1073494931)]
-        [EbxFieldMeta((ushort)8307, 32)]
+        [EbxFieldMeta(8307, 32)]
         [FieldIndex(0)]
         public CString DofCompressionIncludeRigs
         {
@@ -69,7 +69,7 @@ namespace Sdk.Ebx
         /// Hash of field "DofCompressionExcludeRigs"
         /// </summary>
         [Hash(1668269254)]
-        [EbxFieldMeta((ushort)8307, 40)]
+        [EbxFieldMeta(8307, 40)]
         [FieldIndex(1)]
         public CString DofCompressionExcludeRigs
         {

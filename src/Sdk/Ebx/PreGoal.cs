@@ -3,7 +3,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// TimeOfGoal follows the inherited message fields at offset 32.
 /// </summary>
-[EbxClassMetaAttribute((ushort)49, 8, (ushort)24, "TormetroGameplayToolsShared")]
+[EbxClassMetaAttribute(49, 8, 24, "TormetroGameplayToolsShared")]
 [GuidAttribute("74ca7884-aedf-0796-f711-5374aecd3a8f")]
 [HashAttribute(-1419917342)]
 public class PreGoal : GamePlay_MessageBase
@@ -12,7 +12,7 @@ public class PreGoal : GamePlay_MessageBase
 
   [HashAttribute(-1499078775)]
   [FieldIndexAttribute(1)]
-  [EbxFieldMetaAttribute((ushort)16691, 32, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 32, null, false, 0)]
   public float TimeOfGoal
   {
     get => this._TimeOfGoal;

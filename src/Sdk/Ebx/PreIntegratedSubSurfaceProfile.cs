@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// One flat record of 24 floats in 96 bytes: six R, G and B curve weights and six component
     /// variances, each stored at a 4-byte step from offset 0 to 92.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)96, "RenderBase")]
+    [EbxClassMetaAttribute(16416, 4, 96, "RenderBase")]
     [GuidAttribute("7ac5c23f-7e2d-ce57-c0a0-086b1f5364cf")]
     [TypeInfoGuidAttribute("ce577e2d-a0c0-6b08-1f53-64cf450ce605")]
     [HashAttribute(-215259668)]
@@ -41,7 +41,7 @@ namespace Sdk.Ebx {
         /// numbering (variances 0 to 5, then the curve weights), separate from the byte layout.
         /// </summary>
         [HashAttribute(-1012313999)]
-        [EbxFieldMetaAttribute((ushort)16691, 0u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 0u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(6)]
         public float CurveRWeight0 {
             get {
@@ -57,7 +57,7 @@ namespace Sdk.Ebx {
         /// match by chance for a few fields.
         /// </summary>
         [HashAttribute(1892599349)]
-        [EbxFieldMetaAttribute((ushort)16691, 4u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 4u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public float ComponentVariance1 {
             get {
@@ -69,7 +69,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-266733830)]
-        [EbxFieldMetaAttribute((ushort)16691, 8u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 8u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(16)]
         public float CurveGWeight3 {
             get {
@@ -81,7 +81,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-2082118532)]
-        [EbxFieldMetaAttribute((ushort)16691, 12u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 12u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public float ComponentVariance3 {
             get {
@@ -93,7 +93,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1702598391)]
-        [EbxFieldMetaAttribute((ushort)16691, 16u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 16u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(17)]
         public float CurveBWeight3 {
             get {
@@ -105,7 +105,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1935046543)]
-        [EbxFieldMetaAttribute((ushort)16691, 20u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 20u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(10)]
         public float CurveGWeight1 {
             get {
@@ -117,7 +117,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(984315317)]
-        [EbxFieldMetaAttribute((ushort)16691, 24u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 24u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public float ComponentVariance2 {
             get {
@@ -129,7 +129,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1427295546)]
-        [EbxFieldMetaAttribute((ushort)16691, 28u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 28u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(9)]
         public float CurveRWeight1 {
             get {
@@ -141,7 +141,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(109786109)]
-        [EbxFieldMetaAttribute((ushort)16691, 32u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 32u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(15)]
         public float CurveRWeight3 {
             get {
@@ -153,7 +153,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(465158215)]
-        [EbxFieldMetaAttribute((ushort)16691, 36u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 36u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(12)]
         public float CurveRWeight2 {
             get {
@@ -169,7 +169,7 @@ namespace Sdk.Ebx {
         /// order and byte order are independent.
         /// </summary>
         [HashAttribute(1614474676)]
-        [EbxFieldMetaAttribute((ushort)16691, 40u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 40u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public float ComponentVariance0 {
             get {
@@ -185,7 +185,7 @@ namespace Sdk.Ebx {
         /// each stay unique within the class.
         /// </summary>
         [HashAttribute(2025113882)]
-        [EbxFieldMetaAttribute((ushort)16691, 44u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 44u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(23)]
         public float CurveBWeight5 {
             get {
@@ -197,7 +197,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1159591925)]
-        [EbxFieldMetaAttribute((ushort)16691, 48u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 48u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(21)]
         public float CurveRWeight5 {
             get {
@@ -209,7 +209,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1450482282)]
-        [EbxFieldMetaAttribute((ushort)16691, 52u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 52u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(22)]
         public float CurveGWeight5 {
             get {
@@ -221,7 +221,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-90139577)]
-        [EbxFieldMetaAttribute((ushort)16691, 56u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 56u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(20)]
         public float CurveBWeight4 {
             get {
@@ -233,7 +233,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1620480895)]
-        [EbxFieldMetaAttribute((ushort)16691, 60u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 60u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(13)]
         public float CurveGWeight2 {
             get {
@@ -245,7 +245,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1576736993)]
-        [EbxFieldMetaAttribute((ushort)16691, 64u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 64u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(11)]
         public float CurveBWeight1 {
             get {
@@ -257,7 +257,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(755591705)]
-        [EbxFieldMetaAttribute((ushort)16691, 68u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 68u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(4)]
         public float ComponentVariance4 {
             get {
@@ -269,7 +269,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(785022652)]
-        [EbxFieldMetaAttribute((ushort)16691, 72u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 72u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(7)]
         public float CurveGWeight0 {
             get {
@@ -281,7 +281,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(456525618)]
-        [EbxFieldMetaAttribute((ushort)16691, 76u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 76u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(19)]
         public float CurveGWeight4 {
             get {
@@ -293,7 +293,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1496528028)]
-        [EbxFieldMetaAttribute((ushort)16691, 80u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 80u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(18)]
         public float CurveRWeight4 {
             get {
@@ -305,7 +305,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1256180971)]
-        [EbxFieldMetaAttribute((ushort)16691, 84u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 84u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(5)]
         public float ComponentVariance5 {
             get {
@@ -317,7 +317,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1759105134)]
-        [EbxFieldMetaAttribute((ushort)16691, 88u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 88u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(8)]
         public float CurveBWeight0 {
             get {
@@ -333,7 +333,7 @@ namespace Sdk.Ebx {
         /// class.
         /// </summary>
         [HashAttribute(2127555528)]
-        [EbxFieldMetaAttribute((ushort)16691, 92u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 92u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(14)]
         public float CurveBWeight2 {
             get {

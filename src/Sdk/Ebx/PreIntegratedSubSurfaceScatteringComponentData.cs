@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// A visual-environment component holding seven nested profiles of 96 bytes each, plus one flag
     /// byte at offset 800.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)800, "RalreLinCommonShared")]
+    [EbxClassMetaAttribute(48, 16, 800, "RalreLinCommonShared")]
     [GuidAttribute("8222f084-9794-8568-eee1-317016cca07c")]
     [TypeInfoGuidAttribute("85689794-e1ee-7031-16cc-a07cffe7e388")]
     [HashAttribute(964700726)]
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
         /// the byte order.
         /// </summary>
         [HashAttribute(-755421458)]
-        [EbxFieldMetaAttribute((ushort)32, 128u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 128u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(13)]
         public PreIntegratedSubSurfaceProfile Profile6 {
             get {
@@ -42,7 +42,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-750141580)]
-        [EbxFieldMetaAttribute((ushort)32, 224u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 224u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(7)]
         public PreIntegratedSubSurfaceProfile Profile0 {
             get {
@@ -54,7 +54,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1660291435)]
-        [EbxFieldMetaAttribute((ushort)32, 320u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 320u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(12)]
         public PreIntegratedSubSurfaceProfile Profile5 {
             get {
@@ -66,7 +66,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-2101623826)]
-        [EbxFieldMetaAttribute((ushort)32, 416u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 416u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(10)]
         public PreIntegratedSubSurfaceProfile Profile3 {
             get {
@@ -78,7 +78,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-442996383)]
-        [EbxFieldMetaAttribute((ushort)32, 512u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 512u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(8)]
         public PreIntegratedSubSurfaceProfile Profile1 {
             get {
@@ -90,7 +90,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1954474239)]
-        [EbxFieldMetaAttribute((ushort)32, 608u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 608u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(9)]
         public PreIntegratedSubSurfaceProfile Profile2 {
             get {
@@ -106,7 +106,7 @@ namespace Sdk.Ebx {
         /// flag byte starts.
         /// </summary>
         [HashAttribute(-524502722)]
-        [EbxFieldMetaAttribute((ushort)32, 704u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 704u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(11)]
         public PreIntegratedSubSurfaceProfile Profile4 {
             get {
@@ -121,7 +121,7 @@ namespace Sdk.Ebx {
         /// The flag byte has the highest field index, 14, and sits right after the profile block.
         /// </summary>
         [HashAttribute(-479240043)]
-        [EbxFieldMetaAttribute((ushort)16579, 800u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16579, 800u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(14)]
         public byte FieldFlagOverride0 {
             get {

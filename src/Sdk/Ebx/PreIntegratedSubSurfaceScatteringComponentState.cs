@@ -4,7 +4,7 @@ namespace Sdk.Ebx;
 /// Seven profiles of 96 bytes each take up offsets 0 to 671. The two flag bytes sit at 672 and 673,
 /// and padding brings the size to 676.
 /// </summary>
-[EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)676, "RalreLinCommonShared")]
+[EbxClassMetaAttribute(16418, 4, 676, "RalreLinCommonShared")]
 [GuidAttribute("da5c2298-05a8-0263-41b8-3f95adb8daee")]
 [HashAttribute(-1492248893)]
 public class PreIntegratedSubSurfaceScatteringComponentState
@@ -29,7 +29,7 @@ public class PreIntegratedSubSurfaceScatteringComponentState
   /// </summary>
   [HashAttribute(-2101623826)]
   [FieldIndexAttribute(3)]
-  [EbxFieldMetaAttribute((ushort)16418, 0, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16418, 0, null, false, 0)]
   public PreIntegratedSubSurfaceProfile Profile3
   {
     get => this._Profile3;
@@ -38,7 +38,7 @@ public class PreIntegratedSubSurfaceScatteringComponentState
 
   [HashAttribute(-750141580)]
   [FieldIndexAttribute(0)]
-  [EbxFieldMetaAttribute((ushort)16418, 96, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16418, 96, null, false, 0)]
   public PreIntegratedSubSurfaceProfile Profile0
   {
     get => this._Profile0;
@@ -47,7 +47,7 @@ public class PreIntegratedSubSurfaceScatteringComponentState
 
   [HashAttribute(-755421458)]
   [FieldIndexAttribute(6)]
-  [EbxFieldMetaAttribute((ushort)16418, 192, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16418, 192, null, false, 0)]
   public PreIntegratedSubSurfaceProfile Profile6
   {
     get => this._Profile6;
@@ -56,7 +56,7 @@ public class PreIntegratedSubSurfaceScatteringComponentState
 
   [HashAttribute(-524502722)]
   [FieldIndexAttribute(4)]
-  [EbxFieldMetaAttribute((ushort)16418, 288, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16418, 288, null, false, 0)]
   public PreIntegratedSubSurfaceProfile Profile4
   {
     get => this._Profile4;
@@ -65,7 +65,7 @@ public class PreIntegratedSubSurfaceScatteringComponentState
 
   [HashAttribute(-442996383)]
   [FieldIndexAttribute(1)]
-  [EbxFieldMetaAttribute((ushort)16418, 384, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16418, 384, null, false, 0)]
   public PreIntegratedSubSurfaceProfile Profile1
   {
     get => this._Profile1;
@@ -74,7 +74,7 @@ public class PreIntegratedSubSurfaceScatteringComponentState
 
   [HashAttribute(1954474239)]
   [FieldIndexAttribute(2)]
-  [EbxFieldMetaAttribute((ushort)16418, 480, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16418, 480, null, false, 0)]
   public PreIntegratedSubSurfaceProfile Profile2
   {
     get => this._Profile2;
@@ -83,7 +83,7 @@ public class PreIntegratedSubSurfaceScatteringComponentState
 
   [HashAttribute(1660291435)]
   [FieldIndexAttribute(5)]
-  [EbxFieldMetaAttribute((ushort)16418, 576, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16418, 576, null, false, 0)]
   public PreIntegratedSubSurfaceProfile Profile5
   {
     get => this._Profile5;
@@ -95,7 +95,7 @@ public class PreIntegratedSubSurfaceScatteringComponentState
   /// </summary>
   [HashAttribute(-479240043)]
   [FieldIndexAttribute(7)]
-  [EbxFieldMetaAttribute((ushort)16579, 672, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16579, 672, null, false, 0)]
   public byte FieldFlagOverride0
   {
     get => this._FieldFlagOverride0;
@@ -104,7 +104,7 @@ public class PreIntegratedSubSurfaceScatteringComponentState
 
   [HashAttribute(20281195)]
   [FieldIndexAttribute(8)]
-  [EbxFieldMetaAttribute((ushort)16579, 673, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16579, 673, null, false, 0)]
   public byte FieldFlagChanged0
   {
     get => this._FieldFlagChanged0;

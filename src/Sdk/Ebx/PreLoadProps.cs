@@ -3,7 +3,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// GameType is declared after IsSkillGame in the fields but is stored first, at offset 32.
 /// </summary>
-[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TORMETROGameModesShared")]
+[EbxClassMetaAttribute(49, 8, 24, "TORMETROGameModesShared")]
 [GuidAttribute("95c80944-3f82-dbda-8cbd-563f6abf7155")]
 [HashAttribute(1526697313)]
 public class PreLoadProps : MessageCenter_MessageBase
@@ -13,7 +13,7 @@ public class PreLoadProps : MessageCenter_MessageBase
 
   [HashAttribute(-712189124)]
   [FieldIndexAttribute(2)]
-  [EbxFieldMetaAttribute((ushort)16627, 32, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 32, null, false, 0)]
   public int GameType
   {
     get => this._GameType;
@@ -25,7 +25,7 @@ public class PreLoadProps : MessageCenter_MessageBase
   /// </summary>
   [HashAttribute(-1965884392)]
   [FieldIndexAttribute(1)]
-  [EbxFieldMetaAttribute((ushort)16547, 36, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 36, null, false, 0)]
   public bool IsSkillGame
   {
     get => this._IsSkillGame;

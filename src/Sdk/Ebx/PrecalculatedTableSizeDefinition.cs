@@ -4,7 +4,7 @@ namespace Sdk.Ebx;
 /// Layout is five 4-byte ints at offsets 0, 4, 8, 12 and 16, which gives the 20-byte size declared
 /// here. Alignment is 4.
 /// </summary>
-[EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)20, "AnimationRailtracks")]
+[EbxClassMetaAttribute(16418, 4, 20, "AnimationRailtracks")]
 [GuidAttribute("02a9d2de-688c-7d57-4b17-3ad38d21b269")]
 [HashAttribute(547294876)]
 public class PrecalculatedTableSizeDefinition
@@ -21,7 +21,7 @@ public class PrecalculatedTableSizeDefinition
   /// </summary>
   [HashAttribute(173835692)]
   [FieldIndexAttribute(0)]
-  [EbxFieldMetaAttribute((ushort)16627, 0, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 0, null, false, 0)]
   public int NumMoveAngles
   {
     get => this._NumMoveAngles;
@@ -30,7 +30,7 @@ public class PrecalculatedTableSizeDefinition
 
   [HashAttribute(-934382245)]
   [FieldIndexAttribute(1)]
-  [EbxFieldMetaAttribute((ushort)16627, 4, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 4, null, false, 0)]
   public int NumSpeeds
   {
     get => this._NumSpeeds;
@@ -39,7 +39,7 @@ public class PrecalculatedTableSizeDefinition
 
   [HashAttribute(1924386848)]
   [FieldIndexAttribute(2)]
-  [EbxFieldMetaAttribute((ushort)16627, 8, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 8, null, false, 0)]
   public int NumAccelAttribs
   {
     get => this._NumAccelAttribs;
@@ -48,7 +48,7 @@ public class PrecalculatedTableSizeDefinition
 
   [HashAttribute(-1108800519)]
   [FieldIndexAttribute(3)]
-  [EbxFieldMetaAttribute((ushort)16627, 12, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 12, null, false, 0)]
   public int NumSmoothnessSteps
   {
     get => this._NumSmoothnessSteps;
@@ -57,7 +57,7 @@ public class PrecalculatedTableSizeDefinition
 
   [HashAttribute(7945621)]
   [FieldIndexAttribute(4)]
-  [EbxFieldMetaAttribute((ushort)16627, 16, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 16, null, false, 0)]
   public int NumDistanceSteps
   {
     get => this._NumDistanceSteps;

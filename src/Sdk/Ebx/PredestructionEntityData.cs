@@ -3,7 +3,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Realm comes after the inherited fields. It sits at offset 128 in a 128-aligned record.
 /// </summary>
-[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)128, "ExampleGameplayShared")]
+[EbxClassMetaAttribute(49, 16, 128, "ExampleGameplayShared")]
 [GuidAttribute("11e9edc9-ae9e-872b-93ae-c9fc5d44060f")]
 [HashAttribute(400192320)]
 public class PredestructionEntityData : DamageVolumeQueryInterfaceData
@@ -15,7 +15,7 @@ public class PredestructionEntityData : DamageVolumeQueryInterfaceData
   /// </summary>
   [HashAttribute(1006414986)]
   [FieldIndexAttribute(8)]
-  [EbxFieldMetaAttribute((ushort)16517, 128, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16517, 128, null, false, 0)]
   public Realm Realm
   {
     get => this._Realm;

@@ -19,7 +19,7 @@ namespace Sdk.Ebx
         /// Hash of field "ReadWrite"
         /// </summary>
         [Hash(2065448924)]
-        [EbxFieldMeta((ushort)24709, 80)]
+        [EbxFieldMeta(24709, 80)]
         [FieldIndex(10)]
         public BtReadWrite ReadWrite
         {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
         /// Hash of field "InputValue"
         /// </summary>
         [Hash(-504691492)]
-        [EbxFieldMeta((ushort)24709, 84)]
+        [EbxFieldMeta(24709, 84)]
         [FieldIndex(11)]
         public BlackboardSimVecId InputValue
         {

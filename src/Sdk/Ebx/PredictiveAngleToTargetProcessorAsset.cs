@@ -4,7 +4,7 @@ namespace Sdk.Ebx;
 /// This class extends ComputeAngleToTargetProcessorAsset with one pointer. The total size is 72
 /// bytes.
 /// </summary>
-[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)72, "AnimationInteractionToolKit")]
+[EbxClassMetaAttribute(49, 8, 72, "AnimationInteractionToolKit")]
 [GuidAttribute("2fc60eb5-9237-c451-2f49-92d00cd812dc")]
 [HashAttribute(-1055514021)]
 public class PredictiveAngleToTargetProcessorAsset : ComputeAngleToTargetProcessorAsset
@@ -17,7 +17,7 @@ public class PredictiveAngleToTargetProcessorAsset : ComputeAngleToTargetProcess
   /// </summary>
   [HashAttribute(1321221644)]
   [FieldIndexAttribute(13)]
-  [EbxFieldMetaAttribute((ushort)49, 120, typeof (PredictiveResultBusAsset), false, (ushort)0)]
+  [EbxFieldMetaAttribute(49, 120, typeof (PredictiveResultBusAsset), false, 0)]
   public PointerRef PredictiveBus
   {
     get => this._PredictiveBus;

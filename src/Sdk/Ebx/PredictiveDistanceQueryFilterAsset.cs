@@ -3,7 +3,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// The four new fields follow the inherited fields. Their indices run from 14 to 17.
 /// </summary>
-[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)88, "AnimationInteractionToolKit")]
+[EbxClassMetaAttribute(49, 8, 88, "AnimationInteractionToolKit")]
 [GuidAttribute("ca353d86-b844-c3a9-8fd2-883f53210859")]
 [HashAttribute(-1983011647)]
 public class PredictiveDistanceQueryFilterAsset : DistanceQueryFilterAsset
@@ -18,7 +18,7 @@ public class PredictiveDistanceQueryFilterAsset : DistanceQueryFilterAsset
   /// </summary>
   [HashAttribute(-147690574)]
   [FieldIndexAttribute(14)]
-  [EbxFieldMetaAttribute((ushort)49, 112, typeof (FloatAsset), false, (ushort)0)]
+  [EbxFieldMetaAttribute(49, 112, typeof (FloatAsset), false, 0)]
   public PointerRef Time
   {
     get => this._Time;
@@ -31,7 +31,7 @@ public class PredictiveDistanceQueryFilterAsset : DistanceQueryFilterAsset
   /// </summary>
   [HashAttribute(1321221644)]
   [FieldIndexAttribute(15)]
-  [EbxFieldMetaAttribute((ushort)49, 120, typeof (PredictiveResultBusAsset), false, (ushort)0)]
+  [EbxFieldMetaAttribute(49, 120, typeof (PredictiveResultBusAsset), false, 0)]
   public PointerRef PredictiveBus
   {
     get => this._PredictiveBus;
@@ -43,7 +43,7 @@ public class PredictiveDistanceQueryFilterAsset : DistanceQueryFilterAsset
   /// </summary>
   [HashAttribute(2117752565)]
   [FieldIndexAttribute(16)]
-  [EbxFieldMetaAttribute((ushort)16517, 128, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16517, 128, null, false, 0)]
   public EAngleMode AngleMode
   {
     get => this._AngleMode;
@@ -52,7 +52,7 @@ public class PredictiveDistanceQueryFilterAsset : DistanceQueryFilterAsset
 
   [HashAttribute(1723415219)]
   [FieldIndexAttribute(17)]
-  [EbxFieldMetaAttribute((ushort)16547, 132, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 132, null, false, 0)]
   public bool UseAcceleration
   {
     get => this._UseAcceleration;

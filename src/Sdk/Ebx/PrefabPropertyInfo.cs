@@ -5,7 +5,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// The declared size is 8 and the alignment is 8.
 /// </summary>
-[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "Ecs")]
+[EbxClassMetaAttribute(34, 8, 8, "Ecs")]
 [GuidAttribute("27fec899-dd1c-b400-2aa2-5f45b6d2cd92")]
 [HashAttribute(-1363402396)]
 public class PrefabPropertyInfo
@@ -22,7 +22,7 @@ public class PrefabPropertyInfo
   /// </summary>
   [HashAttribute(-440907514)]
   [FieldIndexAttribute(1)]
-  [EbxFieldMetaAttribute((ushort)68, 0, typeof (ComponentFieldInfo), true, (ushort)34)]
+  [EbxFieldMetaAttribute(68, 0, typeof (ComponentFieldInfo), true, 34)]
   public List<ComponentFieldInfo> LinkedFields
   {
     get => this._LinkedFields;
@@ -31,7 +31,7 @@ public class PrefabPropertyInfo
 
   [HashAttribute(-1545827246)]
   [FieldIndexAttribute(0)]
-  [EbxFieldMetaAttribute((ushort)16643, 8, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16643, 8, null, false, 0)]
   public uint PropertyHash
   {
     get => this._PropertyHash;

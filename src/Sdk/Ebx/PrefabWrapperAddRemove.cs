@@ -5,7 +5,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Two 16-byte GUIDs at offsets 0 and 16 give the 32-byte size.
 /// </summary>
-[EbxClassMetaAttribute((ushort)16418, 4, (ushort)32, "EcsIntegration")]
+[EbxClassMetaAttribute(16418, 4, 32, "EcsIntegration")]
 [GuidAttribute("5a85b441-da0f-387d-30d9-48f8a7652fe4")]
 [HashAttribute(425509094)]
 public class PrefabWrapperAddRemove
@@ -15,7 +15,7 @@ public class PrefabWrapperAddRemove
 
   [HashAttribute(-283039000)]
   [FieldIndexAttribute(0)]
-  [EbxFieldMetaAttribute((ushort)16723, 0, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16723, 0, null, false, 0)]
   public Guid AddedPrefabInstanceGuid
   {
     get => this._AddedPrefabInstanceGuid;
@@ -24,7 +24,7 @@ public class PrefabWrapperAddRemove
 
   [HashAttribute(-1476599733)]
   [FieldIndexAttribute(1)]
-  [EbxFieldMetaAttribute((ushort)16723, 16, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16723, 16, null, false, 0)]
   public Guid RemovedPrefabInstanceGuid
   {
     get => this._RemovedPrefabInstanceGuid;

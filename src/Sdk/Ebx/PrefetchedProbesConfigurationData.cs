@@ -3,7 +3,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// MaxProbeCount is created eagerly so it is never null on a new instance.
 /// </summary>
-[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "WorldSim")]
+[EbxClassMetaAttribute(49, 8, 32, "WorldSim")]
 [GuidAttribute("132979dd-6cfc-bbc6-cd7a-e6417ca4ea38")]
 [HashAttribute(1466640729)]
 public class PrefetchedProbesConfigurationData : EntityData
@@ -16,7 +16,7 @@ public class PrefetchedProbesConfigurationData : EntityData
   /// </summary>
   [HashAttribute(-1303378757)]
   [FieldIndexAttribute(1)]
-  [EbxFieldMetaAttribute((ushort)16418, 32, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16418, 32, null, false, 0)]
   public QualityScalableInt MaxProbeCount
   {
     get => this._MaxProbeCount;

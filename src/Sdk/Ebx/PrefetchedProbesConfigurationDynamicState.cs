@@ -3,7 +3,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Layout: MaxProbeCount at 0 and a flag byte at 16, padded to 20 bytes.
 /// </summary>
-[EbxClassMetaAttribute((ushort)16418, 4, (ushort)20, "WorldBase")]
+[EbxClassMetaAttribute(16418, 4, 20, "WorldBase")]
 [GuidAttribute("064e7e62-17cd-d18f-40ae-e3d990c08073")]
 [HashAttribute(-526520652)]
 public class PrefetchedProbesConfigurationDynamicState
@@ -16,7 +16,7 @@ public class PrefetchedProbesConfigurationDynamicState
 
   [HashAttribute(-1303378757)]
   [FieldIndexAttribute(0)]
-  [EbxFieldMetaAttribute((ushort)16418, 0, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16418, 0, null, false, 0)]
   public QualityScalableInt MaxProbeCount
   {
     get => this._MaxProbeCount;
@@ -28,7 +28,7 @@ public class PrefetchedProbesConfigurationDynamicState
   /// </summary>
   [HashAttribute(20281195)]
   [FieldIndexAttribute(1)]
-  [EbxFieldMetaAttribute((ushort)16579, 16, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16579, 16, null, false, 0)]
   public byte FieldFlagChanged0
   {
     get => this._FieldFlagChanged0;

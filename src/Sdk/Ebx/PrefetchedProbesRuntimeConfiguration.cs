@@ -3,7 +3,7 @@ using System.Reflection;
 
 namespace Sdk.Ebx;
 
-[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "WorldRender")]
+[EbxClassMetaAttribute(49, 8, 24, "WorldRender")]
 [GuidAttribute("6e736dc8-a847-6b1a-8ead-b0284958154e")]
 [HashAttribute(-98883524)]
 public class PrefetchedProbesRuntimeConfiguration : DataContainer
@@ -20,7 +20,7 @@ public class PrefetchedProbesRuntimeConfiguration : DataContainer
   [IsTransientAttribute]
   [DisplayNameAttribute("Id")]
   [CategoryAttribute("Annotations")]
-  [EbxFieldMetaAttribute((ushort)8310, 8, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
   [FieldIndexAttribute(-2)]
   public CString __Id
   {
@@ -31,7 +31,7 @@ public class PrefetchedProbesRuntimeConfiguration : DataContainer
 
   [HashAttribute(1271940104)]
   [FieldIndexAttribute(0)]
-  [EbxFieldMetaAttribute((ushort)16517, 28, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16517, 28, null, false, 0)]
   public QualityLevel QualityLevel
   {
     get => this._QualityLevel;
@@ -40,7 +40,7 @@ public class PrefetchedProbesRuntimeConfiguration : DataContainer
 
   [HashAttribute(-1303378757)]
   [FieldIndexAttribute(2)]
-  [EbxFieldMetaAttribute((ushort)16643, 24, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16643, 24, null, false, 0)]
   public uint MaxProbeCount
   {
     get => this._MaxProbeCount;
@@ -49,7 +49,7 @@ public class PrefetchedProbesRuntimeConfiguration : DataContainer
 
   [HashAttribute(-787177062)]
   [FieldIndexAttribute(1)]
-  [EbxFieldMetaAttribute((ushort)16547, 32, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 32, null, false, 0)]
   public bool Override
   {
     get => this._Override;

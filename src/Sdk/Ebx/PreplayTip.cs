@@ -19,7 +19,7 @@ namespace Sdk.Ebx
         /// Hash of field "name"
         /// </summary>
         [Hash(1835484523)]
-        [EbxFieldMeta((ushort)8307, 0)]
+        [EbxFieldMeta(8307, 0)]
         [FieldIndex(0)]
         public CString name
         {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
         /// Hash of field "priority"
         /// </summary>
         [Hash(164421192)]
-        [EbxFieldMeta((ushort)24819, 8)]
+        [EbxFieldMeta(24819, 8)]
         [FieldIndex(1)]
         public int priority
         {

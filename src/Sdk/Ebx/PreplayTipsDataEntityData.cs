@@ -20,7 +20,7 @@ namespace Sdk.Ebx
         /// Hash of field "preplayTipNames"
         /// </summary>
         [Hash(-2010270231)]
-        [EbxFieldMeta((ushort)68, 32, null, true, 8307)]
+        [EbxFieldMeta(68, 32, null, true, 8307)]
         [FieldIndex(1)]
         public List<CString> preplayTipNames
         {
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
         /// Hash of field "preplayTipActionNames"
         /// </summary>
         [Hash(-1633455080)]
-        [EbxFieldMeta((ushort)68, 40, null, true, 8307)]
+        [EbxFieldMeta(68, 40, null, true, 8307)]
         [FieldIndex(2)]
         public List<CString> preplayTipActionNames
         {

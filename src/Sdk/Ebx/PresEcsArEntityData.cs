@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// An overlay entity record that adds one boolean to the entity base.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "PresEcsOverlayServiceShared")]
+    [EbxClassMetaAttribute(48, 8, 24, "PresEcsOverlayServiceShared")]
     [GuidAttribute("6a27b4c1-ffd6-ab51-b5b8-af211ba029ea")]
     [TypeInfoGuidAttribute("ab51ffd6-b8b5-21af-1ba0-29eaea36e4b2")]
     [HashAttribute(-5638479)]
@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
         /// This boolean is stored at offset 32 with field index 1, the only field this type adds.
         /// </summary>
         [HashAttribute(-699631779)]
-        [EbxFieldMetaAttribute((ushort)16547, 32u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 32u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool UpdateOnPropertyChanged {
             get {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Holds two pointer references to other assets, at offsets 40 and 48, 8 bytes apart.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "AnimationTORMETRODataCodeGen")]
+    [EbxClassMetaAttribute(48, 8, 24, "AnimationTORMETRODataCodeGen")]
     [GuidAttribute("6f948377-6b25-1779-e648-27816b0265b4")]
     [TypeInfoGuidAttribute("17796b25-48e6-8127-6b02-65b4b5585070")]
     [HashAttribute(-1346359793)]
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         /// restricted to the game-states asset type.
         /// </summary>
         [HashAttribute(-279588017)]
-        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(PointerAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 40u, typeof(PointerAsset), false, 0)]
         [FieldIndexAttribute(1)]
         public PointerRef ActivePresentationInfo {
             get {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
         /// meant to resolve to that table asset type.
         /// </summary>
         [HashAttribute(-165325328)]
-        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(PresentationAssetsInterfaceGameStatesAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 48u, typeof(PresentationAssetsInterfaceGameStatesAsset), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef DIGameStatesAsset {
             get {

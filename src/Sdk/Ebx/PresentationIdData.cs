@@ -7,7 +7,7 @@ namespace Sdk.Ebx
 	/// The class has an editor-only Id plus two stored fields: an Identifier string at 24 and an
 	/// int HashValue at 32.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)16, "FootballBroadcastShared")]
+	[EbxClassMeta(49, 8, 16, "FootballBroadcastShared")]
 	[Guid("b75dd574-1f7a-cacc-4262-38c8628e60fc")]
 	[TypeInfoGuid("cacc1f7a-6242-c838-628e-60fcf8ea8d52")]
 	[Hash(-376256341)]
@@ -24,7 +24,7 @@ namespace Sdk.Ebx
 		[IsTransient]
 		[DisplayName("Id")]
 		[Category("Annotations")]
-		[EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
+		[EbxFieldMeta(8310, 8u, null, false, 0)]
 		[FieldIndex(-2)]
 		public CString __Id
 		{
@@ -39,7 +39,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(2093907721)]
-		[EbxFieldMeta((ushort)8307, 24u, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 24u, null, false, 0)]
 		[FieldIndex(0)]
 		public CString Identifier
 		{
@@ -54,7 +54,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-311924543)]
-		[EbxFieldMeta((ushort)24819, 32u, null, false, (ushort)0)]
+		[EbxFieldMeta(24819, 32u, null, false, 0)]
 		[FieldIndex(1)]
 		public int HashValue
 		{

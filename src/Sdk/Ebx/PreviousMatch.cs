@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Value type of 24 bytes holding six ints at offsets 0 to 20; the second attribute argument is
     /// the alignment in bytes.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)24, "TORMETROGameModesShared")]
+    [EbxClassMetaAttribute(16418, 4, 24, "TORMETROGameModesShared")]
     [GuidAttribute("d8452ed5-0180-9ac7-eac2-1f033324557a")]
     [HashAttribute(-666574530)]
     public class @PreviousMatch
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
 
 
         [HashAttribute(-976405826)]
-        [EbxFieldMetaAttribute((ushort)16627, 0u, null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 0u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public int AwayGoals
         {
@@ -38,7 +38,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1093747642)]
-        [EbxFieldMetaAttribute((ushort)16627, 4u, null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 4u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public int HomeGoals
         {
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-2045679269)]
-        [EbxFieldMetaAttribute((ushort)16627, 8u, null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 8u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int Result
         {
@@ -62,7 +62,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(95913659)]
-        [EbxFieldMetaAttribute((ushort)16627, 12u, null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 12u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public int TeamAId
         {
@@ -74,7 +74,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1129514744)]
-        [EbxFieldMetaAttribute((ushort)16627, 16u, null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 16u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int TeamBId
         {
@@ -86,7 +86,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1035178121)]
-        [EbxFieldMetaAttribute((ushort)16627, 20u, null, false, 0)]
+        [EbxFieldMetaAttribute(16627, 20u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public int Venue
         {

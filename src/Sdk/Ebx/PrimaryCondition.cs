@@ -6,7 +6,7 @@ namespace Sdk.Ebx
 	/// A plain class, not a DataContainer, so it has no Id annotation. Equals and GetHashCode make
 	/// it comparable by value.
 	/// </summary>
-	[EbxClassMeta((ushort)34, (byte)8, (ushort)24, "FootballShared")]
+	[EbxClassMeta(34, 8, 24, "FootballShared")]
 	[Guid("f78079fe-676a-1fdd-6edf-aff6327bb664")]
 	[TypeInfoGuid("1fdd676a-df6e-f6af-327b-b664f6049d12")]
 	[Hash(-2128257607)]
@@ -23,7 +23,7 @@ namespace Sdk.Ebx
 		/// 16 and the bool at 20.
 		/// </summary>
 		[Hash(1837950835)]
-		[EbxFieldMeta((ushort)49, 0u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 0u, typeof(FloatCurve), false, 0)]
 		[FieldIndex(4)]
 		public PointerRef Score
 		{
@@ -38,7 +38,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-835984076)]
-		[EbxFieldMeta((ushort)24709, 8u, null, false, (ushort)0)]
+		[EbxFieldMeta(24709, 8u, null, false, 0)]
 		[FieldIndex(3)]
 		public GuaranteedThresholdType ThresholdType
 		{
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1429094585)]
-		[EbxFieldMeta((ushort)24709, 12u, null, false, (ushort)0)]
+		[EbxFieldMeta(24709, 12u, null, false, 0)]
 		[FieldIndex(0)]
 		public AvailableStats StatToTest
 		{
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(685978233)]
-		[EbxFieldMeta((ushort)24883, 16u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 16u, null, false, 0)]
 		[FieldIndex(2)]
 		public float GuaranteedThreshold
 		{
@@ -83,7 +83,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1819109628)]
-		[EbxFieldMeta((ushort)24739, 20u, null, false, (ushort)0)]
+		[EbxFieldMeta(24739, 20u, null, false, 0)]
 		[FieldIndex(1)]
 		public bool IsMainStat
 		{

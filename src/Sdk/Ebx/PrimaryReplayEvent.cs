@@ -8,7 +8,7 @@ namespace Sdk.Ebx
   /// Replay highlight built around one primary event type, with three priority-ranked lists of
   /// secondary events and the settings for an on-screen indicator.
   /// </summary>
-  [EbxClassMeta((ushort)34, (byte)8, (ushort)48, "FootballShared")]
+  [EbxClassMeta(34, 8, 48, "FootballShared")]
   [Guid("ff326ae5-f169-59df-b8b9-008865a3b665")]
   [TypeInfoGuid("59dff169-b9b8-8800-65a3-b6658141d0b1")]
   [Hash(984718217)]
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
     /// </summary>
     [FieldIndex(4)]
     [Hash(1266688315)]
-    [EbxFieldMeta((ushort)68, 0, typeof(SecondaryReplayEventType), true, (ushort)24709)]
+    [EbxFieldMeta(68, 0, typeof(SecondaryReplayEventType), true, 24709)]
     public List<SecondaryReplayEventType> LowPrioritySecondaryEvents {
       get {
         return this._LowPrioritySecondaryEvents;
@@ -63,7 +63,7 @@ namespace Sdk.Ebx
     /// </summary>
     [FieldIndex(9)]
     [Hash(-1698226967)]
-    [EbxFieldMeta((ushort)68, 8, typeof(PrimaryCondition), true, (ushort)34)]
+    [EbxFieldMeta(68, 8, typeof(PrimaryCondition), true, 34)]
     public List<PrimaryCondition> PrimaryConditions {
       get {
         return this._PrimaryConditions;
@@ -75,7 +75,7 @@ namespace Sdk.Ebx
 
     [FieldIndex(8)]
     [Hash(-469845677)]
-    [EbxFieldMeta((ushort)8307, 16, null, false, (ushort)0)]
+    [EbxFieldMeta(8307, 16, null, false, 0)]
     public CString IndicatorPostfix {
       get {
         return this._IndicatorPostfix;
@@ -87,7 +87,7 @@ namespace Sdk.Ebx
 
     [FieldIndex(2)]
     [Hash(-1513348703)]
-    [EbxFieldMeta((ushort)68, 24, typeof(SecondaryReplayEventType), true, (ushort)24709)]
+    [EbxFieldMeta(68, 24, typeof(SecondaryReplayEventType), true, 24709)]
     public List<SecondaryReplayEventType> HighPrioritySecondaryEvents {
       get {
         return this._HighPrioritySecondaryEvents;
@@ -99,7 +99,7 @@ namespace Sdk.Ebx
 
     [FieldIndex(3)]
     [Hash(1103019493)]
-    [EbxFieldMeta((ushort)68, 32, typeof(SecondaryReplayEventType), true, (ushort)24709)]
+    [EbxFieldMeta(68, 32, typeof(SecondaryReplayEventType), true, 24709)]
     public List<SecondaryReplayEventType> MediumPrioritySecondaryEvents {
       get {
         return this._MediumPrioritySecondaryEvents;
@@ -111,7 +111,7 @@ namespace Sdk.Ebx
 
     [FieldIndex(6)]
     [Hash(-1472307275)]
-    [EbxFieldMeta((ushort)8307, 40, null, false, (ushort)0)]
+    [EbxFieldMeta(8307, 40, null, false, 0)]
     public CString IndicatorTitle {
       get {
         return this._IndicatorTitle;
@@ -123,7 +123,7 @@ namespace Sdk.Ebx
 
     [FieldIndex(0)]
     [Hash(126781563)]
-    [EbxFieldMeta((ushort)24709, 48, null, false, (ushort)0)]
+    [EbxFieldMeta(24709, 48, null, false, 0)]
     public PrimaryReplayEventType PrimaryReplayEventType {
       get {
         return _PrimaryReplayEventType;
@@ -135,7 +135,7 @@ namespace Sdk.Ebx
 
     [FieldIndex(5)]
     [Hash(1272786547)]
-    [EbxFieldMeta((ushort)24709, 52, null, false, (ushort)0)]
+    [EbxFieldMeta(24709, 52, null, false, 0)]
     public IndicatorType IndicatorType {
       get {
         return _IndicatorType;
@@ -147,7 +147,7 @@ namespace Sdk.Ebx
 
     [FieldIndex(1)]
     [Hash(-114957799)]
-    [EbxFieldMeta((ushort)24709, 56, null, false, (ushort)0)]
+    [EbxFieldMeta(24709, 56, null, false, 0)]
     public NextGenStatsTriggerMessages TriggerMessage {
       get {
         return _TriggerMessage;
@@ -163,7 +163,7 @@ namespace Sdk.Ebx
     /// </summary>
     [FieldIndex(7)]
     [Hash(-2021933882)]
-    [EbxFieldMeta((ushort)24883, 60, null, false, (ushort)0)]
+    [EbxFieldMeta(24883, 60, null, false, 0)]
     public float IndicatorMaxValue {
       get {
         return _IndicatorMaxValue;
@@ -178,7 +178,7 @@ namespace Sdk.Ebx
     /// </summary>
     [FieldIndex(10)]
     [Hash(147553675)]
-    [EbxFieldMeta((ushort)24739, 64, null, false, (ushort)0)]
+    [EbxFieldMeta(24739, 64, null, false, 0)]
     public bool IsBallIndicator {
       get {
         return _IsBallIndicator;

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
   /// <summary>
   /// Task node that adds no fields of its own; everything comes from FootballTaskNodeData.
   /// </summary>
-  [EbxClassMeta((ushort)49, (byte)8, (ushort)48, "FootballShared")]
+  [EbxClassMeta(49, 8, 48, "FootballShared")]
   [Guid("cfb00105-4667-2a2f-751e-8caf4aabfd40")]
   [TypeInfoGuid("2a2f4667-1e75-af8c-4aab-fd40028f9531")]
   [Hash(794445599)]

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
   /// Lock-on task node whose members are blackboard ids, one per value the node works with. Each id
   /// takes a 4-byte slot, from offset 72 to 88.
   /// </summary>
-  [EbxClassMeta((ushort)49, (byte)8, (ushort)72, "FootballShared")]
+  [EbxClassMeta(49, 8, 72, "FootballShared")]
   [Guid("dc9460af-4db4-f7f5-25ad-ed85b5122ed3")]
   [TypeInfoGuid("f7f54db4-ad25-85ed-b512-2ed3f8b74de8")]
   [Hash(-1257031864)]
@@ -19,7 +19,7 @@ namespace Sdk.Ebx
     /// </summary>
     [FieldIndex(13)]
     [Hash(746181486)]
-    [EbxFieldMeta((ushort)24709, 72, null, false, (ushort)0)]
+    [EbxFieldMeta(24709, 72, null, false, 0)]
     public BlackboardFloatId LockonShadingDir {
       get {
         return this._LockonShadingDir;
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
 
     [FieldIndex(12)]
     [Hash(-214317541)]
-    [EbxFieldMeta((ushort)24709, 76, null, false, (ushort)0)]
+    [EbxFieldMeta(24709, 76, null, false, 0)]
     public BlackboardLeverageId LockonShadingLeverage {
       get {
         return this._LockonShadingLeverage;
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
     /// </summary>
     [FieldIndex(9)]
     [Hash(-1509206441)]
-    [EbxFieldMeta((ushort)24709, 80, null, false, (ushort)0)]
+    [EbxFieldMeta(24709, 80, null, false, 0)]
     public BlackboardLeverageId ShadingTechnique {
       get {
         return this._ShadingTechnique;
@@ -59,7 +59,7 @@ namespace Sdk.Ebx
 
     [FieldIndex(10)]
     [Hash(646049311)]
-    [EbxFieldMeta((ushort)24709, 84, null, false, (ushort)0)]
+    [EbxFieldMeta(24709, 84, null, false, 0)]
     public BlackboardBoolId IsLockonActive {
       get {
         return this._IsLockonActive;
@@ -71,7 +71,7 @@ namespace Sdk.Ebx
 
     [FieldIndex(11)]
     [Hash(254298852)]
-    [EbxFieldMeta((ushort)24709, 88, null, false, (ushort)0)]
+    [EbxFieldMeta(24709, 88, null, false, 0)]
     public BlackboardPlayerId LockonReceiver {
       get {
         return this._LockonReceiver;

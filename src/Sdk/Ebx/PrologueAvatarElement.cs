@@ -6,7 +6,7 @@ namespace Sdk.Ebx
   /// <summary>
   /// Element that holds only a file name. Equality and hashing use that name alone.
   /// </summary>
-  [EbxClassMeta((ushort)34, (byte)8, (ushort)8, "ScenarioClientShared")]
+  [EbxClassMeta(34, 8, 8, "ScenarioClientShared")]
   [Guid("d85eeace-2c9a-323a-ff0e-74f1145da4e6")]
   [TypeInfoGuid("323a2c9a-0eff-f174-145d-a4e65027da43")]
   [Hash(1519218119)]
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
 
     [FieldIndex(0)]
     [Hash(759097984)]
-    [EbxFieldMeta((ushort)8307, 0, null, false, (ushort)0)]
+    [EbxFieldMeta(8307, 0, null, false, 0)]
     public CString Filename {
       get {
         return this._Filename;

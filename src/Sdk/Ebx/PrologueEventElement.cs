@@ -6,7 +6,7 @@ namespace Sdk.Ebx
   /// <summary>
   /// Pairs a prologue event type with a boolean value; both take part in equality and hashing.
   /// </summary>
-  [EbxClassMeta((ushort)16418, (byte)4, (ushort)8, "ScenarioClientShared")]
+  [EbxClassMeta(16418, 4, 8, "ScenarioClientShared")]
   [Guid("6a87423d-6e7c-3dc2-bffd-f7440eef6cb9")]
   [TypeInfoGuid("3dc26e7c-fdbf-44f7-0eef-6cb94dc88bd6")]
   [Hash(441954595)]
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
 
     [FieldIndex(0)]
     [Hash(390603626)]
-    [EbxFieldMeta((ushort)24709, 0, null, false, (ushort)0)]
+    [EbxFieldMeta(24709, 0, null, false, 0)]
     public PrologueEventType PrologueEventType {
       get {
         return _PrologueEventType;
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
     /// </summary>
     [FieldIndex(1)]
     [Hash(1882498375)]
-    [EbxFieldMeta((ushort)24739, 4, null, false, (ushort)0)]
+    [EbxFieldMeta(24739, 4, null, false, 0)]
     public bool PrologueEventValue {
       get {
         return _PrologueEventValue;

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
   /// Same shape as the other prologue file-name elements: a name only, and equality by its string
   /// value.
   /// </summary>
-  [EbxClassMeta((ushort)34, (byte)8, (ushort)8, "ScenarioClientShared")]
+  [EbxClassMeta(34, 8, 8, "ScenarioClientShared")]
   [Guid("4d3978da-47ed-faf3-9cb0-e2865900ef03")]
   [TypeInfoGuid("faf347ed-b09c-86e2-5900-ef0369211b19")]
   [Hash(1839841498)]
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
 
     [FieldIndex(0)]
     [Hash(759097984)]
-    [EbxFieldMeta((ushort)8307, 0, null, false, (ushort)0)]
+    [EbxFieldMeta(8307, 0, null, false, 0)]
     public CString Filename {
       get {
         return this._Filename;

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
   /// Entity that writes one prologue progress item. SetPrologueProgressType picks the item, and
   /// separate string, float, integer and bool value slots carry its data.
   /// </summary>
-  [EbxClassMeta((ushort)49, (byte)8, (ushort)40, "FootballShared")]
+  [EbxClassMeta(49, 8, 40, "FootballShared")]
   [Guid("2cccf0fb-dd79-a474-2892-34edbd8b2a9e")]
   [TypeInfoGuid("a474dd79-9228-ed34-bd8b-2a9e429711a0")]
   [Hash(-2002009846)]
@@ -18,7 +18,7 @@ namespace Sdk.Ebx
     /// </summary>
     [FieldIndex(5)]
     [Hash(-709252391)]
-    [EbxFieldMeta((ushort)8307, 32, null, false, (ushort)0)]
+    [EbxFieldMeta(8307, 32, null, false, 0)]
     public CString StringValue {
       get {
         return this._StringValue;
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
 
     [FieldIndex(6)]
     [Hash(-1352762974)]
-    [EbxFieldMeta((ushort)24883, 40, null, false, (ushort)0)]
+    [EbxFieldMeta(24883, 40, null, false, 0)]
     public float FloatValue {
       get {
         return this._FloatValue;
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
 
     [FieldIndex(3)]
     [Hash(1943526752)]
-    [EbxFieldMeta((ushort)24819, 44, null, false, (ushort)0)]
+    [EbxFieldMeta(24819, 44, null, false, 0)]
     public int IntegerValue {
       get {
         return _IntegerValue;
@@ -57,7 +57,7 @@ namespace Sdk.Ebx
     /// </summary>
     [FieldIndex(2)]
     [Hash(-1102218533)]
-    [EbxFieldMeta((ushort)24709, 48, null, false, (ushort)0)]
+    [EbxFieldMeta(24709, 48, null, false, 0)]
     public PrologueProgressQueryType SetPrologueProgressType {
       get {
         return _SetPrologueProgressType;
@@ -72,7 +72,7 @@ namespace Sdk.Ebx
     /// </summary>
     [FieldIndex(1)]
     [Hash(-579896100)]
-    [EbxFieldMeta((ushort)24739, 52, null, false, (ushort)0)]
+    [EbxFieldMeta(24739, 52, null, false, 0)]
     public bool AutoStart {
       get {
         return _AutoStart;
@@ -84,7 +84,7 @@ namespace Sdk.Ebx
 
     [FieldIndex(4)]
     [Hash(444405347)]
-    [EbxFieldMeta((ushort)24739, 53, null, false, (ushort)0)]
+    [EbxFieldMeta(24739, 53, null, false, 0)]
     public bool BoolValue {
       get {
         return _BoolValue;

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
   /// <summary>
   /// Entity that reads prologue progress for the game selected by GameId.
   /// </summary>
-  [EbxClassMeta((ushort)49, (byte)8, (ushort)24, "FootballShared")]
+  [EbxClassMeta(49, 8, 24, "FootballShared")]
   [Guid("140af410-626b-a209-769e-0144d50794c0")]
   [TypeInfoGuid("a209626b-9e76-4401-d507-94c071be2f31")]
   [Hash(1614566945)]
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
     /// </summary>
     [FieldIndex(2)]
     [Hash(-976663194)]
-    [EbxFieldMeta((ushort)24819, 32, null, false, (ushort)0)]
+    [EbxFieldMeta(24819, 32, null, false, 0)]
     public int GameId {
       get {
         return _GameId;
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
 
     [FieldIndex(1)]
     [Hash(-579896100)]
-    [EbxFieldMeta((ushort)24739, 36, null, false, (ushort)0)]
+    [EbxFieldMeta(24739, 36, null, false, 0)]
     public bool AutoStart {
       get {
         return _AutoStart;

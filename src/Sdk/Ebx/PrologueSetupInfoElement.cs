@@ -6,7 +6,7 @@ namespace Sdk.Ebx
   /// <summary>
   /// File-name-only element; equality and hashing use the string value of Filename.
   /// </summary>
-  [EbxClassMeta((ushort)34, (byte)8, (ushort)8, "ScenarioClientShared")]
+  [EbxClassMeta(34, 8, 8, "ScenarioClientShared")]
   [Guid("7403f2eb-8d90-aeae-b3f0-0f04a186232a")]
   [TypeInfoGuid("aeae8d90-f0b3-040f-a186-232aa7a32e4b")]
   [Hash(1452273855)]
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
 
     [FieldIndex(0)]
     [Hash(759097984)]
-    [EbxFieldMeta((ushort)8307, 0, null, false, (ushort)0)]
+    [EbxFieldMeta(8307, 0, null, false, 0)]
     public CString Filename {
       get {
         return this._Filename;

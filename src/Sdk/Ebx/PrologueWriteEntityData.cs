@@ -8,7 +8,7 @@ namespace Sdk.Ebx
   /// and temporary buff settings. Members run in offset order from 32 to 138, while FieldIndex
   /// values run from 1 to 23 in a different order.
   /// </summary>
-  [EbxClassMeta((ushort)49, (byte)8, (ushort)104, "FootballShared")]
+  [EbxClassMeta(49, 8, 104, "FootballShared")]
   [Guid("020e5dbb-15e8-f4d9-0bad-ebaf6fa8c53b")]
   [TypeInfoGuid("f4d915e8-ad0b-afeb-6fa8-c53bf67902b7")]
   [Hash(1092098867)]
@@ -20,7 +20,7 @@ namespace Sdk.Ebx
     /// </summary>
     [FieldIndex(7)]
     [Hash(-1182294410)]
-    [EbxFieldMeta((ushort)8307, 32, null, false, (ushort)0)]
+    [EbxFieldMeta(8307, 32, null, false, 0)]
     public CString PlayerClassDisplayName {
       get {
         return this._PlayerClassDisplayName;
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
 
     [FieldIndex(5)]
     [Hash(1914657403)]
-    [EbxFieldMeta((ushort)8307, 40, null, false, (ushort)0)]
+    [EbxFieldMeta(8307, 40, null, false, 0)]
     public CString FirstName {
       get {
         return this._FirstName;
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
 
     [FieldIndex(19)]
     [Hash(-1817107968)]
-    [EbxFieldMeta((ushort)8307, 48, null, false, (ushort)0)]
+    [EbxFieldMeta(8307, 48, null, false, 0)]
     public CString ActivityName {
       get {
         return this._ActivityName;
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
 
     [FieldIndex(6)]
     [Hash(679509184)]
-    [EbxFieldMeta((ushort)8307, 56, null, false, (ushort)0)]
+    [EbxFieldMeta(8307, 56, null, false, 0)]
     public CString LastName {
       get {
         return this._LastName;
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
 
     [FieldIndex(9)]
     [Hash(-2030500923)]
-    [EbxFieldMeta((ushort)8307, 64, null, false, (ushort)0)]
+    [EbxFieldMeta(8307, 64, null, false, 0)]
     public CString AvatarClass {
       get {
         return this._AvatarClass;
@@ -84,7 +84,7 @@ namespace Sdk.Ebx
     /// </summary>
     [FieldIndex(14)]
     [Hash(1517935196)]
-    [EbxFieldMeta((ushort)8307, 72, null, false, (ushort)0)]
+    [EbxFieldMeta(8307, 72, null, false, 0)]
     public CString RewardIdentifer {
       get {
         return this._RewardIdentifer;
@@ -96,7 +96,7 @@ namespace Sdk.Ebx
 
     [FieldIndex(2)]
     [Hash(-403046145)]
-    [EbxFieldMeta((ushort)24819, 80, null, false, (ushort)0)]
+    [EbxFieldMeta(24819, 80, null, false, 0)]
     public int TeamPresentationId {
       get {
         return _TeamPresentationId;
@@ -108,7 +108,7 @@ namespace Sdk.Ebx
 
     [FieldIndex(22)]
     [Hash(-833869865)]
-    [EbxFieldMeta((ushort)24709, 84, null, false, (ushort)0)]
+    [EbxFieldMeta(24709, 84, null, false, 0)]
     public PrologueSuperstarFreeAgencyStage FreeAgencyStage {
       get {
         return _FreeAgencyStage;
@@ -124,7 +124,7 @@ namespace Sdk.Ebx
     /// </summary>
     [FieldIndex(4)]
     [Hash(-1152495692)]
-    [EbxFieldMeta((ushort)24819, 88, null, false, (ushort)0)]
+    [EbxFieldMeta(24819, 88, null, false, 0)]
     public int DraftPick {
       get {
         return _DraftPick;
@@ -136,7 +136,7 @@ namespace Sdk.Ebx
 
     [FieldIndex(10)]
     [Hash(2038733954)]
-    [EbxFieldMeta((ushort)24819, 92, null, false, (ushort)0)]
+    [EbxFieldMeta(24819, 92, null, false, 0)]
     public int AvatarBodyType {
       get {
         return _AvatarBodyType;
@@ -148,7 +148,7 @@ namespace Sdk.Ebx
 
     [FieldIndex(3)]
     [Hash(-85091688)]
-    [EbxFieldMeta((ushort)24819, 96, null, false, (ushort)0)]
+    [EbxFieldMeta(24819, 96, null, false, 0)]
     public int DraftRound {
       get {
         return _DraftRound;
@@ -160,7 +160,7 @@ namespace Sdk.Ebx
 
     [FieldIndex(12)]
     [Hash(2094011120)]
-    [EbxFieldMeta((ushort)24819, 100, null, false, (ushort)0)]
+    [EbxFieldMeta(24819, 100, null, false, 0)]
     public int CollegeJerseyNum {
       get {
         return _CollegeJerseyNum;
@@ -176,7 +176,7 @@ namespace Sdk.Ebx
     /// </summary>
     [FieldIndex(21)]
     [Hash(-1299773841)]
-    [EbxFieldMeta((ushort)24709, 104, null, false, (ushort)0)]
+    [EbxFieldMeta(24709, 104, null, false, 0)]
     public PrologueRewardType RewardType {
       get {
         return _RewardType;
@@ -188,7 +188,7 @@ namespace Sdk.Ebx
 
     [FieldIndex(23)]
     [Hash(1562197725)]
-    [EbxFieldMeta((ushort)24819, 108, null, false, (ushort)0)]
+    [EbxFieldMeta(24819, 108, null, false, 0)]
     public int SequenceId {
       get {
         return _SequenceId;
@@ -203,7 +203,7 @@ namespace Sdk.Ebx
     /// </summary>
     [FieldIndex(17)]
     [Hash(-1350566802)]
-    [EbxFieldMeta((ushort)24709, 112, null, false, (ushort)0)]
+    [EbxFieldMeta(24709, 112, null, false, 0)]
     public PrologueBuffType TempBuffType {
       get {
         return _TempBuffType;
@@ -215,7 +215,7 @@ namespace Sdk.Ebx
 
     [FieldIndex(20)]
     [Hash(867483955)]
-    [EbxFieldMeta((ushort)24819, 116, null, false, (ushort)0)]
+    [EbxFieldMeta(24819, 116, null, false, 0)]
     public int AvatarPosition {
       get {
         return _AvatarPosition;
@@ -227,7 +227,7 @@ namespace Sdk.Ebx
 
     [FieldIndex(13)]
     [Hash(-1091539959)]
-    [EbxFieldMeta((ushort)24819, 120, null, false, (ushort)0)]
+    [EbxFieldMeta(24819, 120, null, false, 0)]
     public int FeatureCategory {
       get {
         return _FeatureCategory;
@@ -239,7 +239,7 @@ namespace Sdk.Ebx
 
     [FieldIndex(11)]
     [Hash(693250036)]
-    [EbxFieldMeta((ushort)24819, 124, null, false, (ushort)0)]
+    [EbxFieldMeta(24819, 124, null, false, 0)]
     public int CollegeTeamId {
       get {
         return _CollegeTeamId;
@@ -254,7 +254,7 @@ namespace Sdk.Ebx
     /// </summary>
     [FieldIndex(8)]
     [Hash(139216107)]
-    [EbxFieldMeta((ushort)24709, 128, null, false, (ushort)0)]
+    [EbxFieldMeta(24709, 128, null, false, 0)]
     public PrologueNameChangeTimeframe Timeframe {
       get {
         return _Timeframe;
@@ -266,7 +266,7 @@ namespace Sdk.Ebx
 
     [FieldIndex(18)]
     [Hash(-390303775)]
-    [EbxFieldMeta((ushort)24709, 132, null, false, (ushort)0)]
+    [EbxFieldMeta(24709, 132, null, false, 0)]
     public PrologueBuffDuration TempBuffDuration {
       get {
         return _TempBuffDuration;
@@ -281,7 +281,7 @@ namespace Sdk.Ebx
     /// </summary>
     [FieldIndex(16)]
     [Hash(298805019)]
-    [EbxFieldMeta((ushort)24739, 136, null, false, (ushort)0)]
+    [EbxFieldMeta(24739, 136, null, false, 0)]
     public bool IsInitialUpload {
       get {
         return _IsInitialUpload;
@@ -293,7 +293,7 @@ namespace Sdk.Ebx
 
     [FieldIndex(15)]
     [Hash(-1157082343)]
-    [EbxFieldMeta((ushort)24739, 137, null, false, (ushort)0)]
+    [EbxFieldMeta(24739, 137, null, false, 0)]
     public bool IsRewardClassBased {
       get {
         return _IsRewardClassBased;
@@ -308,7 +308,7 @@ namespace Sdk.Ebx
     /// </summary>
     [FieldIndex(1)]
     [Hash(-579896100)]
-    [EbxFieldMeta((ushort)24739, 138, null, false, (ushort)0)]
+    [EbxFieldMeta(24739, 138, null, false, 0)]
     public bool AutoStart {
       get {
         return _AutoStart;

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// This type is abstract, so only subclasses such as the float interpolator are created. They
     /// extend its layout past offset 40.
     /// </summary>
-    [EbxClassMetaAttribute((global::System.UInt16)48, (byte)8, (global::System.UInt16)40, "Entity")]
+    [EbxClassMetaAttribute(48, 8, 40, "Entity")]
     [GuidAttribute("435d861a-064c-29e5-36f2-65f807b45f23")]
     [TypeInfoGuidAttribute("29e5064c-f236-f865-07b4-5f23551ce9ad")]
     [HashAttribute(-1770875935)]
@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
         protected bool _UseRealTimeClock;
 
         [HashAttribute(1006414986)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16517, 32u, null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16517, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.Realm Realm {
             get {
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
         /// and the index in step with the data files when editing.
         /// </summary>
         [HashAttribute(255643120)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, 36u, null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 36u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float Duration {
             get {
@@ -51,7 +51,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-479526339)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16517, 40u, null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16517, 40u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public global::FrostySdk.Ebx.PropertyInterpolationType InterpolationType {
             get {
@@ -63,7 +63,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(240563906)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16517, 44u, null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16517, 44u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public global::Sdk.Ebx.PropertyInterpolationMode InterpolationMode {
             get {
@@ -79,7 +79,7 @@ namespace Sdk.Ebx {
         /// end at 44.
         /// </summary>
         [HashAttribute(14254100)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16547, 48u, null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16547, 48u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public bool DynamicDuration {
             get {
@@ -91,7 +91,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(324838041)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16547, 49u, null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16547, 49u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public bool ForceFrameCorrectOutput {
             get {
@@ -103,7 +103,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-984823665)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16547, 50u, null, false, (System.UInt16)0)]
+        [EbxFieldMetaAttribute(16547, 50u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public bool UseRealTimeClock {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Serialized data type for a camera director behaviour that points at one camera category
     /// asset. The class metadata places it in the CamerasShared module.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "CamerasShared")]
+    [EbxClassMetaAttribute(49, 8, 32, "CamerasShared")]
     [GuidAttribute("6a8795f9-c22d-79e5-ed2a-18f72486b0a8")]
     [HashAttribute(-1464433700)]
     public class ProxyArrayDirectorBehaviourEntityData : CameraBehaviourEntityBaseData
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(2081611149)]
         [FieldIndexAttribute(2)]
-        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(CameraCategoryAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 40u, typeof(CameraCategoryAsset), false, 0)]
         public PointerRef DirectorCategory {
             get {
                 return this._DirectorCategory;

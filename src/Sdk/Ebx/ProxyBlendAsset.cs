@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Blend asset whose blend comes through a proxy. It holds three pointer references to a bank
     /// pointer, a default proxy bank and a default blend.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "AnimationSbu")]
+    [EbxClassMetaAttribute(49, 8, 40, "AnimationSbu")]
     [GuidAttribute("bbb24761-3a39-8bd9-e2e4-e65faeae6f36")]
     [HashAttribute(441304613)]
     public class ProxyBlendAsset : BlendAsset
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(926711740)]
         [FieldIndexAttribute(3)]
-        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(BankPointerAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 48u, typeof(BankPointerAsset), false, 0)]
         public PointerRef BankPointerAsset {
             get {
                 return this._BankPointerAsset;
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(1173569799)]
         [FieldIndexAttribute(4)]
-        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(ProxyBankAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 56u, typeof(ProxyBankAsset), false, 0)]
         public PointerRef DefaultProxyBankAsset {
             get {
                 return this._DefaultProxyBankAsset;
@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(-1206091598)]
         [FieldIndexAttribute(5)]
-        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(BlendAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 64u, typeof(BlendAsset), false, 0)]
         public PointerRef DefaultBlendAsset {
             get {
                 return this._DefaultBlendAsset;

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Data for the proxy camera shake controller. The field indices are not in source order:
     /// ApplyShakePostEvaluation is 1, EnableTimeDilation is 2 and TimeDilationDeltaType is 3.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "CamerasShared")]
+    [EbxClassMetaAttribute(49, 8, 32, "CamerasShared")]
     [GuidAttribute("35af54cd-51d6-1ace-1a62-18c4af9c3db5")]
     [HashAttribute(-1671121680)]
     public class ProxyCameraShakeCameraControllerData : CameraControllerData
@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(1748954551)]
         [FieldIndexAttribute(1)]
-        [EbxFieldMetaAttribute((ushort)34, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 32u, null, false, 0)]
         public DynamicCameraBoolean ApplyShakePostEvaluation {
             get {
                 return this._ApplyShakePostEvaluation;
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(1497528127)]
         [FieldIndexAttribute(3)]
-        [EbxFieldMetaAttribute((ushort)16517, 48u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 48u, null, false, 0)]
         public TimeDeltaType TimeDilationDeltaType {
             get {
                 return this._TimeDilationDeltaType;
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(761767439)]
         [FieldIndexAttribute(2)]
-        [EbxFieldMetaAttribute((ushort)16547, 52u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 52u, null, false, 0)]
         public bool EnableTimeDilation {
             get {
                 return this._EnableTimeDilation;

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Entity bus type with no fields of its own.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Entity")]
+    [EbxClassMetaAttribute(49, 4, 0, "Entity")]
     [GuidAttribute("cd170212-6f55-ff9c-520f-77072e75d6b8")]
     [HashAttribute(-1072653239)]
     public class ProxyEntityBus : EntityBus

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Value-like pair of two material hashes. Equality and the hash code use both fields.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "Entity")]
+    [EbxClassMetaAttribute(16418, 4, 8, "Entity")]
     [GuidAttribute("80e309d0-b5d0-7803-50d4-118aefabcf15")]
     [HashAttribute(-1601602031)]
     public class ProxyRelationPropertyData
@@ -10,7 +10,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(-384580953)]
         [FieldIndexAttribute(0)]
-        [EbxFieldMetaAttribute((ushort)16643, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 0u, null, false, 0)]
         public uint Material1 {
             get {
                 return this._Material1;
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(-2045695409)]
         [FieldIndexAttribute(1)]
-        [EbxFieldMetaAttribute((ushort)16643, 4u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 4u, null, false, 0)]
         public uint Material2 {
             get {
                 return this._Material2;

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Rig op asset that points at an AntAsset, used to choose the rig op.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "AnimationCommon")]
+    [EbxClassMetaAttribute(49, 8, 24, "AnimationCommon")]
     [GuidAttribute("e30c4762-a598-527f-5c61-a2185387537f")]
     [HashAttribute(-555179120)]
     public class ProxyRigOpAsset : RigOpAsset
@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(340917232)]
         [FieldIndexAttribute(1)]
-        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 48u, typeof(AntAsset), false, 0)]
         public PointerRef RigOpChooser {
             get {
                 return this._RigOpChooser;

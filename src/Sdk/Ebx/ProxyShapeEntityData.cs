@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Data for a proxy shape entity. The field indices do not follow source order, and the
     /// serialized offsets are laid out with the list fields first.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "Entity")]
+    [EbxClassMetaAttribute(49, 8, 40, "Entity")]
     [GuidAttribute("1a33ec75-0d00-1855-6b12-cf1cd4f3c69c")]
     [HashAttribute(1168295953)]
     public class ProxyShapeEntityData : EntityData
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(-429161776)]
         [FieldIndexAttribute(5)]
-        [EbxFieldMetaAttribute((ushort)68, 32u, null, true, (ushort)16643)]
+        [EbxFieldMetaAttribute(68, 32u, null, true, 16643)]
         public System.Collections.Generic.List<uint> TransformPropertyHashes {
             get {
                 return this._TransformPropertyHashes;
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(2098697629)]
         [FieldIndexAttribute(4)]
-        [EbxFieldMetaAttribute((ushort)68, 40u, typeof(DataEntityFieldHashInfo), true, (ushort)16416)]
+        [EbxFieldMetaAttribute(68, 40u, typeof(DataEntityFieldHashInfo), true, 16416)]
         public System.Collections.Generic.List<DataEntityFieldHashInfo> FieldHashes {
             get {
                 return this._FieldHashes;
@@ -45,7 +45,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(1671678851)]
         [FieldIndexAttribute(3)]
-        [EbxFieldMetaAttribute((ushort)403, 48u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(403, 48u, null, false, 0)]
         public TypeRef DataType {
             get {
                 return this._DataType;
@@ -60,7 +60,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(1006414986)]
         [FieldIndexAttribute(1)]
-        [EbxFieldMetaAttribute((ushort)16517, 56u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 56u, null, false, 0)]
         public Realm Realm {
             get {
                 return this._Realm;
@@ -72,7 +72,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(1527985940)]
         [FieldIndexAttribute(2)]
-        [EbxFieldMetaAttribute((ushort)16547, 60u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 60u, null, false, 0)]
         public bool ReadShapeOnInit {
             get {
                 return this._ReadShapeOnInit;

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Render display settings for PS4. Its field indices run from 119 to 155, after the fields of
     /// BaseDisplaySettings. The serialized offsets do not follow index order.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)344, "Render")]
+    [EbxClassMetaAttribute(49, 8, 344, "Render")]
     [GuidAttribute("cd694abf-1b22-d573-2277-5cc63fe5cf30")]
     [HashAttribute(1640574332)]
     public class Ps4DisplaySettings : BaseDisplaySettings
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(1870633964)]
         [FieldIndexAttribute(152)]
-        [EbxFieldMetaAttribute((ushort)16643, 304u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 304u, null, false, 0)]
         public uint MipsStatsFreq {
             get {
                 return this._MipsStatsFreq;
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(-2140043001)]
         [FieldIndexAttribute(153)]
-        [EbxFieldMetaAttribute((ushort)16643, 308u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 308u, null, false, 0)]
         public uint MipsStatsTextureSize {
             get {
                 return this._MipsStatsTextureSize;
@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(-867642805)]
         [FieldIndexAttribute(145)]
-        [EbxFieldMetaAttribute((ushort)16643, 312u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 312u, null, false, 0)]
         public uint LinearFrameBufferForwardVideoSharedSize {
             get {
                 return this._LinearFrameBufferForwardVideoSharedSize;
@@ -55,7 +55,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(412153414)]
         [FieldIndexAttribute(143)]
-        [EbxFieldMetaAttribute((ushort)16643, 316u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 316u, null, false, 0)]
         public uint CommandBufferDebugMode {
             get {
                 return this._CommandBufferDebugMode;
@@ -67,7 +67,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(2037681359)]
         [FieldIndexAttribute(146)]
-        [EbxFieldMetaAttribute((ushort)16643, 320u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 320u, null, false, 0)]
         public uint MaxLinearAllocatedTransientBufferSize {
             get {
                 return this._MaxLinearAllocatedTransientBufferSize;
@@ -83,7 +83,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(930603904)]
         [FieldIndexAttribute(142)]
-        [EbxFieldMetaAttribute((ushort)16643, 324u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 324u, null, false, 0)]
         public uint ScreenHeight {
             get {
                 return this._ScreenHeight;
@@ -98,7 +98,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(-486738578)]
         [FieldIndexAttribute(127)]
-        [EbxFieldMetaAttribute((ushort)16643, 328u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 328u, null, false, 0)]
         public uint Ps4TransientPoolInitialSizeMb {
             get {
                 return this._Ps4TransientPoolInitialSizeMb;
@@ -110,7 +110,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(459361033)]
         [FieldIndexAttribute(141)]
-        [EbxFieldMetaAttribute((ushort)16643, 332u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 332u, null, false, 0)]
         public uint ScreenWidth {
             get {
                 return this._ScreenWidth;
@@ -126,7 +126,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(-1933383972)]
         [FieldIndexAttribute(137)]
-        [EbxFieldMetaAttribute((ushort)16547, 336u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 336u, null, false, 0)]
         public bool GeneralPurposeComputeEnable {
             get {
                 return this._GeneralPurposeComputeEnable;
@@ -138,7 +138,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(1977706264)]
         [FieldIndexAttribute(136)]
-        [EbxFieldMetaAttribute((ushort)16547, 337u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 337u, null, false, 0)]
         public bool HTileBreak {
             get {
                 return this._HTileBreak;
@@ -150,7 +150,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(-465158800)]
         [FieldIndexAttribute(124)]
-        [EbxFieldMetaAttribute((ushort)16547, 338u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 338u, null, false, 0)]
         public bool Ps4EnableTransientTexturePoolTrim {
             get {
                 return this._Ps4EnableTransientTexturePoolTrim;
@@ -162,7 +162,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(-2104667000)]
         [FieldIndexAttribute(119)]
-        [EbxFieldMetaAttribute((ushort)16547, 339u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 339u, null, false, 0)]
         public bool DebugInfoEnable {
             get {
                 return this._DebugInfoEnable;
@@ -174,7 +174,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(-710009395)]
         [FieldIndexAttribute(125)]
-        [EbxFieldMetaAttribute((ushort)16547, 340u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 340u, null, false, 0)]
         public bool Ps4TransientTexturePoolRenderTargetClearValueAware {
             get {
                 return this._Ps4TransientTexturePoolRenderTargetClearValueAware;
@@ -186,7 +186,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(-969802874)]
         [FieldIndexAttribute(131)]
-        [EbxFieldMetaAttribute((ushort)16547, 341u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 341u, null, false, 0)]
         public bool DccEnable {
             get {
                 return this._DccEnable;
@@ -198,7 +198,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(-1600778519)]
         [FieldIndexAttribute(147)]
-        [EbxFieldMetaAttribute((ushort)16547, 342u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 342u, null, false, 0)]
         public bool MipsStatsEnable {
             get {
                 return this._MipsStatsEnable;
@@ -210,7 +210,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(205493207)]
         [FieldIndexAttribute(130)]
-        [EbxFieldMetaAttribute((ushort)16547, 343u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 343u, null, false, 0)]
         public bool Ps4TransientTexturePoolJournalTraceEnable {
             get {
                 return this._Ps4TransientTexturePoolJournalTraceEnable;
@@ -226,7 +226,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(-1329097942)]
         [FieldIndexAttribute(155)]
-        [EbxFieldMetaAttribute((ushort)16547, 344u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 344u, null, false, 0)]
         public bool GpuHeapStompEnable {
             get {
                 return this._GpuHeapStompEnable;
@@ -238,7 +238,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(509256493)]
         [FieldIndexAttribute(122)]
-        [EbxFieldMetaAttribute((ushort)16547, 345u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 345u, null, false, 0)]
         public bool MemoryPoolsEnable {
             get {
                 return this._MemoryPoolsEnable;
@@ -250,7 +250,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(481125403)]
         [FieldIndexAttribute(144)]
-        [EbxFieldMetaAttribute((ushort)16547, 346u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 346u, null, false, 0)]
         public bool HeavySynchronization {
             get {
                 return this._HeavySynchronization;
@@ -262,7 +262,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(-130520371)]
         [FieldIndexAttribute(128)]
-        [EbxFieldMetaAttribute((ushort)16547, 347u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 347u, null, false, 0)]
         public bool CMaskEnable {
             get {
                 return this._CMaskEnable;
@@ -274,7 +274,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(905387406)]
         [FieldIndexAttribute(123)]
-        [EbxFieldMetaAttribute((ushort)16547, 348u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 348u, null, false, 0)]
         public bool Ps4TransientTexturePoolEnable {
             get {
                 return this._Ps4TransientTexturePoolEnable;
@@ -286,7 +286,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(-924966465)]
         [FieldIndexAttribute(139)]
-        [EbxFieldMetaAttribute((ushort)16547, 349u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 349u, null, false, 0)]
         public bool ZeroViewportEnable {
             get {
                 return this._ZeroViewportEnable;
@@ -298,7 +298,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(-46562161)]
         [FieldIndexAttribute(121)]
-        [EbxFieldMetaAttribute((ushort)16547, 350u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 350u, null, false, 0)]
         public bool AsyncResourceManagerEnable {
             get {
                 return this._AsyncResourceManagerEnable;
@@ -310,7 +310,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(649700944)]
         [FieldIndexAttribute(149)]
-        [EbxFieldMetaAttribute((ushort)16547, 351u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 351u, null, false, 0)]
         public bool MipsStatsStop {
             get {
                 return this._MipsStatsStop;
@@ -322,7 +322,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(1884221798)]
         [FieldIndexAttribute(133)]
-        [EbxFieldMetaAttribute((ushort)16547, 352u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 352u, null, false, 0)]
         public bool HTileEnable {
             get {
                 return this._HTileEnable;
@@ -334,7 +334,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(447187317)]
         [FieldIndexAttribute(140)]
-        [EbxFieldMetaAttribute((ushort)16547, 353u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 353u, null, false, 0)]
         public bool StateCache {
             get {
                 return this._StateCache;
@@ -346,7 +346,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(-1819699445)]
         [FieldIndexAttribute(120)]
-        [EbxFieldMetaAttribute((ushort)16547, 354u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 354u, null, false, 0)]
         public bool ComputeQueueEnable {
             get {
                 return this._ComputeQueueEnable;
@@ -358,7 +358,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(-909155643)]
         [FieldIndexAttribute(134)]
-        [EbxFieldMetaAttribute((ushort)16547, 355u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 355u, null, false, 0)]
         public bool HTileStencilEnable {
             get {
                 return this._HTileStencilEnable;
@@ -370,7 +370,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(-944132260)]
         [FieldIndexAttribute(129)]
-        [EbxFieldMetaAttribute((ushort)16547, 356u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 356u, null, false, 0)]
         public bool CMaskFastClear {
             get {
                 return this._CMaskFastClear;
@@ -382,7 +382,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(-638475438)]
         [FieldIndexAttribute(135)]
-        [EbxFieldMetaAttribute((ushort)16547, 357u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 357u, null, false, 0)]
         public bool HTileFastClear {
             get {
                 return this._HTileFastClear;
@@ -394,7 +394,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(1075330660)]
         [FieldIndexAttribute(150)]
-        [EbxFieldMetaAttribute((ushort)16547, 358u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 358u, null, false, 0)]
         public bool MipsStatsClearStats {
             get {
                 return this._MipsStatsClearStats;
@@ -406,7 +406,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(-1921879420)]
         [FieldIndexAttribute(138)]
-        [EbxFieldMetaAttribute((ushort)16547, 359u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 359u, null, false, 0)]
         public bool ReZEnable {
             get {
                 return this._ReZEnable;
@@ -418,7 +418,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(462186428)]
         [FieldIndexAttribute(126)]
-        [EbxFieldMetaAttribute((ushort)16547, 360u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 360u, null, false, 0)]
         public bool Ps4TransientTexturePoolDepthStencilTargetClearValueAware {
             get {
                 return this._Ps4TransientTexturePoolDepthStencilTargetClearValueAware;
@@ -430,7 +430,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(-589097014)]
         [FieldIndexAttribute(154)]
-        [EbxFieldMetaAttribute((ushort)16547, 361u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 361u, null, false, 0)]
         public bool MipsStatsSingleCapture {
             get {
                 return this._MipsStatsSingleCapture;
@@ -442,7 +442,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(-1654920600)]
         [FieldIndexAttribute(151)]
-        [EbxFieldMetaAttribute((ushort)16547, 362u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 362u, null, false, 0)]
         public bool MipsStatsReportDump {
             get {
                 return this._MipsStatsReportDump;
@@ -454,7 +454,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(-1598650747)]
         [FieldIndexAttribute(148)]
-        [EbxFieldMetaAttribute((ushort)16547, 363u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 363u, null, false, 0)]
         public bool MipsStatsStart {
             get {
                 return this._MipsStatsStart;
@@ -466,7 +466,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(-1084146679)]
         [FieldIndexAttribute(132)]
-        [EbxFieldMetaAttribute((ushort)16547, 364u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 364u, null, false, 0)]
         public bool DccDecompress {
             get {
                 return this._DccDecompress;

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
 	/// Has no data fields; it carries only an instance guid that is not serialized.
 	/// </summary>
 	[EbxClassMetaAttribute((EbxFieldType)48, 8, 0, "Entity")]
-	[HashAttribute((int)-685360579)]
+	[HashAttribute(-685360579)]
 	[GuidAttribute("ff137936-39f1-0882-7905-75db7f8a6127")]
 	public class PublicPartModifier
 	{

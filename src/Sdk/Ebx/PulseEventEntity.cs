@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Has no members of its own; everything comes from Entity.
 	/// </summary>
 	[EbxClassMetaAttribute((EbxFieldType)49, 4, 0, "GameplaySim")]
-	[HashAttribute((int)90541249)]
+	[HashAttribute(90541249)]
 	[GuidAttribute("1b9847cc-4bbe-8043-db80-883d7fb4296e")]
 	public class PulseEventEntity : Entity
 	{

@@ -4,11 +4,11 @@ namespace Sdk.Ebx
 	/// Uses 16-byte alignment, which suits the Vec3 at offset 64.
 	/// </summary>
 	[EbxClassMetaAttribute((EbxFieldType)49, 16, 80, "AnimationInteractionToolKit")]
-	[HashAttribute((int)-254326072)]
+	[HashAttribute(-254326072)]
 	[GuidAttribute("d2ac1578-3474-e54c-378c-80c972fd1d27")]
 	public class PushAwayCollisionProcessorAsset : QueryProcessorAsset
 	{
-		[HashAttribute((int)-1352520072)]
+		[HashAttribute(-1352520072)]
 		[EbxFieldMetaAttribute((EbxFieldType)16418, 64, null, false, 0)]
 		[FieldIndex(3)]
 		public Vec3 PushScale { get { return _PushScale; } set { _PushScale = value; } }
@@ -20,27 +20,27 @@ namespace Sdk.Ebx
 		/// Each pointer reference takes 8 bytes, from 80 to 112, and the EbxFieldMetaAttribute type
 		/// argument names the asset kind expected at that slot.
 		/// </summary>
-		[HashAttribute((int)507345761)]
+		[HashAttribute(507345761)]
 		[EbxFieldMetaAttribute((EbxFieldType)49, 80, typeof(AntAsset), false, 0)]
 		[FieldIndex(4)]
 		public PointerRef IsCollisionOccured { get { return _IsCollisionOccured; } set { _IsCollisionOccured = value; } }
 		protected PointerRef _IsCollisionOccured;
-		[HashAttribute((int)-1386648663)]
+		[HashAttribute(-1386648663)]
 		[EbxFieldMetaAttribute((EbxFieldType)49, 88, typeof(AntAsset), false, 0)]
 		[FieldIndex(5)]
 		public PointerRef IsGroundContact { get { return _IsGroundContact; } set { _IsGroundContact = value; } }
 		protected PointerRef _IsGroundContact;
-		[HashAttribute((int)606799685)]
+		[HashAttribute(606799685)]
 		[EbxFieldMetaAttribute((EbxFieldType)49, 96, typeof(AntAsset), false, 0)]
 		[FieldIndex(6)]
 		public PointerRef OutputOffset { get { return _OutputOffset; } set { _OutputOffset = value; } }
 		protected PointerRef _OutputOffset;
-		[HashAttribute((int)-1458335562)]
+		[HashAttribute(-1458335562)]
 		[EbxFieldMetaAttribute((EbxFieldType)49, 104, typeof(AntAsset), false, 0)]
 		[FieldIndex(7)]
 		public PointerRef PenetrationTolerance { get { return _PenetrationTolerance; } set { _PenetrationTolerance = value; } }
 		protected PointerRef _PenetrationTolerance;
-		[HashAttribute((int)374044348)]
+		[HashAttribute(374044348)]
 		[EbxFieldMetaAttribute((EbxFieldType)49, 112, typeof(CollisionResultBusAsset), false, 0)]
 		[FieldIndex(8)]
 		public PointerRef CollisionBus { get { return _CollisionBus; } set { _CollisionBus = value; } }
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Follows the last pointer at 112 + 8 = 120.
 		/// </summary>
-		[HashAttribute((int)735400768)]
+		[HashAttribute(735400768)]
 		[EbxFieldMetaAttribute((EbxFieldType)16691, 120, null, false, 0)]
 		[FieldIndex(9)]
 		public float GroundTolerance { get { return _GroundTolerance; } set { _GroundTolerance = value; } }

@@ -39,7 +39,7 @@ namespace Sdk.Ebx
 
 		protected uint _Low;
 		[FieldIndex(0)]
-		[Hash(unchecked((int)0x11C4EC30))]
+		[Hash(0x11C4EC30)]
 		[EbxFieldMeta(0x4103, 0x00000000U, null, false, 0)]
 		public uint Low
 		{
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
 		protected uint _Medium;
 
 		[FieldIndex(1)]
-		[Hash(unchecked((int)0x183B3CBD))]
+		[Hash(0x183B3CBD)]
 		[EbxFieldMeta(0x4103, 0x00000004U, null, false, 0)]
 		public uint Medium
 		{
@@ -61,7 +61,7 @@ namespace Sdk.Ebx
 		protected uint _High;
 
 		[FieldIndex(2)]
-		[Hash(unchecked((int)0x5355196B))]
+		[Hash(0x5355196B)]
 		[EbxFieldMeta(0x4103, 0x00000008U, null, false, 0)]
 		public uint High
 		{
@@ -74,7 +74,7 @@ namespace Sdk.Ebx
 		/// The Ultra name hash matches the one used in ParticipatingMediaResolutionScaleQuality.
 		/// </summary>
 		[FieldIndex(3)]
-		[Hash(unchecked((int)0x3AB2D343))]
+		[Hash(0x3AB2D343)]
 		[EbxFieldMeta(0x4103, 0x0000000CU, null, false, 0)]
 		public uint Ultra
 		{

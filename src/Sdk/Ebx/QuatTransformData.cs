@@ -3,21 +3,21 @@ using System.Collections.Generic;
 namespace Sdk.Ebx
 {
 	[EbxClassMetaAttribute((EbxFieldType)16418, 16, 48, "Physics")]
-	[HashAttribute((int)-2143601258)]
+	[HashAttribute(-2143601258)]
 	[GuidAttribute("4fd02681-8981-9871-ae16-73dcf748dd45")]
 	public class QuatTransformData
 	{
-		[HashAttribute((int)1695452643)]
+		[HashAttribute(1695452643)]
 		[EbxFieldMetaAttribute((EbxFieldType)16418, 0, null, false, 0)]
 		[FieldIndex(2)]
 		public Quat Orientation { get { return _Orientation; } set { _Orientation = value; } }
 		protected Quat _Orientation = new Quat();
-		[HashAttribute((int)-612271407)]
+		[HashAttribute(-612271407)]
 		[EbxFieldMetaAttribute((EbxFieldType)16418, 16, null, false, 0)]
 		[FieldIndex(0)]
 		public Vec3 Position { get { return _Position; } set { _Position = value; } }
 		protected Vec3 _Position = new Vec3();
-		[HashAttribute((int)1235997583)]
+		[HashAttribute(1235997583)]
 		[EbxFieldMetaAttribute((EbxFieldType)16691, 32, null, false, 0)]
 		[FieldIndex(1)]
 		public float Scale { get { return _Scale; } set { _Scale = value; } }

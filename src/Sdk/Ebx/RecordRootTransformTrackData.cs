@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 namespace Sdk.Ebx
 {
     /// <summary>Asset class of RecordRootTransformTrackData.</summary>
-    [EbxClassMeta((ushort)49, 8, 64, "ExampleGameplayShared")]
+    [EbxClassMeta(49, 8, 64, "ExampleGameplayShared")]
     [Guid("6ee7aadf-40d7-54cc-dc7a-e08f5bf85481")]
     [Hash(1421858017)]
     public class RecordRootTransformTrackData : RecordTrackChildrenData
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected PointerRef _LayeredTransformTrack;
         [Hash(1639738704)]
-        [EbxFieldMeta((ushort)49, 88, typeof(LayeredTransformTrackData), false, (ushort)0)]
+        [EbxFieldMeta(49, 88, typeof(LayeredTransformTrackData), false, 0)]
         [FieldIndex(14)]
         public PointerRef LayeredTransformTrack
         {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected PointerRef _KeyedTransformTrack;
         [Hash(1826749090)]
-        [EbxFieldMeta((ushort)49, 96, typeof(KeyedTransformLayerData), false, (ushort)0)]
+        [EbxFieldMeta(49, 96, typeof(KeyedTransformLayerData), false, 0)]
         [FieldIndex(15)]
         public PointerRef KeyedTransformTrack
         {

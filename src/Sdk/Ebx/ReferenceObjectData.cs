@@ -11,7 +11,7 @@ namespace Sdk.Ebx
 	[HashAttribute(-1157896179)]
 	[DescriptionAttribute("Will create all instances under the referred Blueprint")]
 	[TypeInfoGuidAttribute("46c91d84-cba5-9701-5118-fbe0df31df6a")]
-	[EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)160, "Entity")]
+	[EbxClassMetaAttribute(48, 16, 160, "Entity")]
 	public class ReferenceObjectData : GameObjectData
 	{
 		/// <summary>
@@ -55,7 +55,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(1624536524)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)32, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(32, 32u, null, false, 0)]
 		public LinearTransform BlueprintTransform
 		{
 			get
@@ -74,7 +74,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(-984750840)]
 		[FieldIndexAttribute(16)]
-		[EbxFieldMetaAttribute((ushort)68, 96u, typeof(PerInstanceOverride), true, (ushort)49)]
+		[EbxFieldMetaAttribute(68, 96u, typeof(PerInstanceOverride), true, 49)]
 		public List<PointerRef> PerInstanceOverrides
 		{
 			get
@@ -89,7 +89,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-983993619)]
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((ushort)49, 104u, typeof(Blueprint), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 104u, typeof(Blueprint), false, 0)]
 		public PointerRef Blueprint
 		{
 			get
@@ -108,7 +108,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(786732577)]
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute((ushort)49, 112u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 112u, null, false, 0)]
 		public PointerRef Template
 		{
 			get
@@ -123,7 +123,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-1623392669)]
 		[FieldIndexAttribute(4)]
-		[EbxFieldMetaAttribute((ushort)49, 120u, typeof(ObjectVariation), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 120u, typeof(ObjectVariation), false, 0)]
 		public PointerRef ObjectVariation
 		{
 			get
@@ -142,7 +142,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[FieldIndexAttribute(12)]
 		[HashAttribute(-1549954025)]
-		[EbxFieldMetaAttribute((ushort)32, 128u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(32, 128u, null, false, 0)]
 		public RenderingOverrides RenderingOverrides
 		{
 			get
@@ -160,7 +160,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(1613380939)]
 		[FieldIndexAttribute(9)]
-		[EbxFieldMetaAttribute((ushort)16643, 164u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 164u, null, false, 0)]
 		public uint LightmapResolutionScale
 		{
 			get
@@ -173,7 +173,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)16517, 168u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 168u, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		[HashAttribute(725602603)]
 		public ProbeTargetDensity ProbeTargetDensity
@@ -190,7 +190,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-1579908196)]
 		[FieldIndexAttribute(8)]
-		[EbxFieldMetaAttribute((ushort)16517, 172u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 172u, null, false, 0)]
 		public GibsModeOverride GibsModeOverride
 		{
 			get
@@ -205,7 +205,7 @@ namespace Sdk.Ebx
 
 		[FieldIndexAttribute(7)]
 		[HashAttribute(-1719179709)]
-		[EbxFieldMetaAttribute((ushort)16517, 176u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 176u, null, false, 0)]
 		public RadiosityTypeOverride RadiosityTypeOverride
 		{
 			get
@@ -220,7 +220,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(44349109)]
 		[FieldIndexAttribute(5)]
-		[EbxFieldMetaAttribute((ushort)16643, 180u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 180u, null, false, 0)]
 		public uint ObjectSubVariation
 		{
 			get
@@ -235,7 +235,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(71424311)]
 		[FieldIndexAttribute(6)]
-		[EbxFieldMetaAttribute((ushort)16517, 184u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 184u, null, false, 0)]
 		public StreamRealm StreamRealm
 		{
 			get
@@ -253,7 +253,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[FieldIndexAttribute(14)]
 		[HashAttribute(22476125)]
-		[EbxFieldMetaAttribute((ushort)16547, 188u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 188u, null, false, 0)]
 		public bool CreateTransformSpaceObject
 		{
 			get
@@ -268,7 +268,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(635870058)]
 		[FieldIndexAttribute(15)]
-		[EbxFieldMetaAttribute((ushort)16547, 189u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 189u, null, false, 0)]
 		public bool Excluded
 		{
 			get
@@ -283,7 +283,7 @@ namespace Sdk.Ebx
 
 		[FieldIndexAttribute(13)]
 		[HashAttribute(-1328649848)]
-		[EbxFieldMetaAttribute((ushort)16547, 190u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 190u, null, false, 0)]
 		public bool SecondaryLane
 		{
 			get
@@ -298,7 +298,7 @@ namespace Sdk.Ebx
 
 		[FieldIndexAttribute(10)]
 		[HashAttribute(-965656661)]
-		[EbxFieldMetaAttribute((ushort)16547, 191u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 191u, null, false, 0)]
 		public bool ScaleLightmapUVsWithInstanceSize
 		{
 			get

@@ -54,7 +54,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(3)]
         [HashAttribute(-798082778)]
-        [EbxFieldMeta((ushort)0x40A3, 0x28, null, false, 0)]
+        [EbxFieldMeta(0x40A3, 0x28, null, false, 0)]
         public bool HasTemplate
         {
             get
@@ -69,7 +69,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(1)]
         [HashAttribute(-1225693062)]
-        [EbxFieldMeta((ushort)0x40A3, 0x29, null, false, 0)]
+        [EbxFieldMeta(0x40A3, 0x29, null, false, 0)]
         public bool HasBlueprint
         {
             get

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 	/// Behaviour-tree node carrying a release direction value; ReadWrite selects how InputValue is
 	/// used by the node.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+	[EbxClassMetaAttribute(49, 8, 56, "FootballShared")]
 	[GuidAttribute("eac43173-344c-85f3-a6de-434df3fa42ca")]
 	[TypeInfoGuidAttribute("85f3344c-dea6-4d43-f3fa-42ca3cd379ee")]
 	[HashAttribute(-1096471283)]
@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
 		protected BtChuckDirection _InputValue;
 
 		[HashAttribute(2065448924)]
-		[EbxFieldMetaAttribute((ushort)24709, 80u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 80u, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public BtReadWrite ReadWrite {
 			get {
@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-504691492)]
-		[EbxFieldMetaAttribute((ushort)24709, 84u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 84u, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public BtChuckDirection InputValue {
 			get {

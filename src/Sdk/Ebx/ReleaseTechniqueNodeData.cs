@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 	/// Behaviour-tree node carrying a receiver release technique, with the same
 	/// ReadWrite/InputValue layout as ReleaseDirectionNodeData.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+	[EbxClassMetaAttribute(49, 8, 56, "FootballShared")]
 	[GuidAttribute("d2a25736-4457-9906-fd11-7b66c4d4e609")]
 	[TypeInfoGuidAttribute("99064457-11fd-667b-c4d4-e609f5763dfa")]
 	[HashAttribute(477133206)]
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
 		protected BtWrReleaseTechnique _InputValue;
 
 		[HashAttribute(2065448924)]
-		[EbxFieldMetaAttribute((ushort)24709, 80u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 80u, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public BtReadWrite ReadWrite {
 			get {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-504691492)]
-		[EbxFieldMetaAttribute((ushort)24709, 84u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 84u, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public BtWrReleaseTechnique InputValue {
 			get {

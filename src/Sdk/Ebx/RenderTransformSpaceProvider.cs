@@ -7,7 +7,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Carries only an instance identifier, with no base class and no other data.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "WorldRender")]
+	[EbxClassMetaAttribute(49, 4, 0, "WorldRender")]
 	[GuidAttribute("ea6a6f2c-eca1-ef85-fa7f-b106ef6fb6a4")]
 	[HashAttribute(1949971984)]
 	public class RenderTransformSpaceProvider
@@ -21,7 +21,7 @@ namespace Sdk.Ebx
 		[CategoryAttribute("Annotations")]
 		[IsTransientAttribute]
 		[IsReadOnlyAttribute]
-		[EbxFieldMetaAttribute((ushort)24918, 1u, (Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24918, 1u, (Type)null, false, 0)]
 		[FieldIndexAttribute(-1)]
 		public AssetClassGuid __InstanceGuid
 		{

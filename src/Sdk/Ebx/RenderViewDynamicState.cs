@@ -20,7 +20,7 @@ namespace Sdk.Ebx
 		/// offset.
 		/// </summary>
 		[HashAttribute(-1142848405)]
-		[EbxFieldMetaAttribute(16418, (ushort)0, null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 0, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public LinearTransform SecondaryStreamingViewTransform { get => _SecondaryStreamingViewTransform; set => _SecondaryStreamingViewTransform = value; }
 		protected LinearTransform _SecondaryStreamingViewTransform = new LinearTransform();
@@ -30,25 +30,25 @@ namespace Sdk.Ebx
 		/// not null, so GetHashCode can call into it without a null check.
 		/// </summary>
 		[HashAttribute(1352499215)]
-		[EbxFieldMetaAttribute(68, (ushort)64, typeof(CullIdHandle), true, 34)]
+		[EbxFieldMetaAttribute(68, 64, typeof(CullIdHandle), true, 34)]
 		[FieldIndexAttribute(25)]
 		public List<CullIdHandle> CullIds { get => _CullIds; set => _CullIds = value; }
 		protected List<CullIdHandle> _CullIds = new List<CullIdHandle>();
 		
 		[HashAttribute(-145974754)]
-		[EbxFieldMetaAttribute(16418, (ushort)72, null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 72, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public PhysicalCameraDesc PhysicalCameraDesc { get => _PhysicalCameraDesc; set => _PhysicalCameraDesc = value; }
 		protected PhysicalCameraDesc _PhysicalCameraDesc = new PhysicalCameraDesc();
 		
 		[HashAttribute(493573977)]
-		[EbxFieldMetaAttribute(16418, (ushort)136, null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 136, null, false, 0)]
 		[FieldIndexAttribute(16)]
 		public Vec2 LuminanceTextureUVScale { get => _LuminanceTextureUVScale; set => _LuminanceTextureUVScale = value; }
 		protected Vec2 _LuminanceTextureUVScale = new Vec2();
 		
 		[HashAttribute(-1425618793)]
-		[EbxFieldMetaAttribute(16418, (ushort)144, null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 144, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public Vec2 ViewportOffset { get => _ViewportOffset; set => _ViewportOffset = value; }
 		protected Vec2 _ViewportOffset = new Vec2();
@@ -58,49 +58,49 @@ namespace Sdk.Ebx
 		/// 212.
 		/// </summary>
 		[HashAttribute(-69107217)]
-		[EbxFieldMetaAttribute(16691, (ushort)152, null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 152, null, false, 0)]
 		[FieldIndexAttribute(27)]
 		public float HorizontalFovAsymmetry { get => _HorizontalFovAsymmetry; set => _HorizontalFovAsymmetry = value; }
 		protected float _HorizontalFovAsymmetry = default(float);
 		
 		[HashAttribute(17659847)]
-		[EbxFieldMetaAttribute(16691, (ushort)156, null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 156, null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public float FovRad { get => _FovRad; set => _FovRad = value; }
 		protected float _FovRad = default(float);
 		
 		[HashAttribute(1552582989)]
-		[EbxFieldMetaAttribute(16691, (ushort)160, null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 160, null, false, 0)]
 		[FieldIndexAttribute(14)]
 		public float ShadowmapMinFov { get => _ShadowmapMinFov; set => _ShadowmapMinFov = value; }
 		protected float _ShadowmapMinFov = default(float);
 		
 		[HashAttribute(-1619433188)]
-		[EbxFieldMetaAttribute(16691, (ushort)164, null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 164, null, false, 0)]
 		[FieldIndexAttribute(17)]
 		public float WorldFadeAmount { get => _WorldFadeAmount; set => _WorldFadeAmount = value; }
 		protected float _WorldFadeAmount = default(float);
 		
 		[HashAttribute(-332805245)]
-		[EbxFieldMetaAttribute(16643, (ushort)168, null, false, 0)]
+		[EbxFieldMetaAttribute(16643, 168, null, false, 0)]
 		[FieldIndexAttribute(23)]
 		public UInt32 CameraCutSyncId { get => _CameraCutSyncId; set => _CameraCutSyncId = value; }
 		protected UInt32 _CameraCutSyncId = default(UInt32);
 		
 		[HashAttribute(56681393)]
-		[EbxFieldMetaAttribute(16691, (ushort)172, null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 172, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public float SecondaryStreamingViewFovRad { get => _SecondaryStreamingViewFovRad; set => _SecondaryStreamingViewFovRad = value; }
 		protected float _SecondaryStreamingViewFovRad = default(float);
 		
 		[HashAttribute(1593681019)]
-		[EbxFieldMetaAttribute(16627, (ushort)176, null, false, 0)]
+		[EbxFieldMetaAttribute(16627, 176, null, false, 0)]
 		[FieldIndexAttribute(29)]
 		public Int32 Context { get => _Context; set => _Context = value; }
 		protected Int32 _Context = default(Int32);
 		
 		[HashAttribute(-1967073268)]
-		[EbxFieldMetaAttribute(16691, (ushort)180, null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 180, null, false, 0)]
 		[FieldIndexAttribute(12)]
 		public float Aspect { get => _Aspect; set => _Aspect = value; }
 		protected float _Aspect = default(float);
@@ -110,49 +110,49 @@ namespace Sdk.Ebx
 		/// it is a UInt32 here and a byte there.
 		/// </summary>
 		[HashAttribute(20281195)]
-		[EbxFieldMetaAttribute(16643, (ushort)184, null, false, 0)]
+		[EbxFieldMetaAttribute(16643, 184, null, false, 0)]
 		[FieldIndexAttribute(30)]
 		public UInt32 FieldFlagChanged0 { get => _FieldFlagChanged0; set => _FieldFlagChanged0 = value; }
 		protected UInt32 _FieldFlagChanged0 = default(UInt32);
 		
 		[HashAttribute(-897870137)]
-		[EbxFieldMetaAttribute(16691, (ushort)188, null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 188, null, false, 0)]
 		[FieldIndexAttribute(15)]
 		public float ShadowmapDistanceScale { get => _ShadowmapDistanceScale; set => _ShadowmapDistanceScale = value; }
 		protected float _ShadowmapDistanceScale = default(float);
 		
 		[HashAttribute(1096870102)]
-		[EbxFieldMetaAttribute(16691, (ushort)192, null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 192, null, false, 0)]
 		[FieldIndexAttribute(28)]
 		public float VerticalFovAsymmetry { get => _VerticalFovAsymmetry; set => _VerticalFovAsymmetry = value; }
 		protected float _VerticalFovAsymmetry = default(float);
 		
 		[HashAttribute(1058400553)]
-		[EbxFieldMetaAttribute(16691, (ushort)196, null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 196, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public float NearPlane { get => _NearPlane; set => _NearPlane = value; }
 		protected float _NearPlane = default(float);
 		
 		[HashAttribute(-1764662002)]
-		[EbxFieldMetaAttribute(16643, (ushort)200, null, false, 0)]
+		[EbxFieldMetaAttribute(16643, 200, null, false, 0)]
 		[FieldIndexAttribute(26)]
 		public UInt32 RenderViewFeatureMask { get => _RenderViewFeatureMask; set => _RenderViewFeatureMask = value; }
 		protected UInt32 _RenderViewFeatureMask = default(UInt32);
 		
 		[HashAttribute(-1474787905)]
-		[EbxFieldMetaAttribute(16643, (ushort)204, null, false, 0)]
+		[EbxFieldMetaAttribute(16643, 204, null, false, 0)]
 		[FieldIndexAttribute(24)]
 		public UInt32 ScreenIndex { get => _ScreenIndex; set => _ScreenIndex = value; }
 		protected UInt32 _ScreenIndex = default(UInt32);
 		
 		[HashAttribute(-1787975707)]
-		[EbxFieldMetaAttribute(16691, (ushort)208, null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 208, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public float FarPlane { get => _FarPlane; set => _FarPlane = value; }
 		protected float _FarPlane = default(float);
 		
 		[HashAttribute(764056851)]
-		[EbxFieldMetaAttribute(16691, (ushort)212, null, false, 0)]
+		[EbxFieldMetaAttribute(16691, 212, null, false, 0)]
 		[FieldIndexAttribute(18)]
 		public float CrossFadeAmount { get => _CrossFadeAmount; set => _CrossFadeAmount = value; }
 		protected float _CrossFadeAmount = 0.0f;
@@ -162,43 +162,43 @@ namespace Sdk.Ebx
 		/// 224.
 		/// </summary>
 		[HashAttribute(1780604973)]
-		[EbxFieldMetaAttribute(16547, (ushort)216, null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 216, null, false, 0)]
 		[FieldIndexAttribute(22)]
 		public bool DrawDebug { get => _DrawDebug; set => _DrawDebug = value; }
 		protected bool _DrawDebug = default(bool);
 		
 		[HashAttribute(655406717)]
-		[EbxFieldMetaAttribute(16547, (ushort)217, null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 217, null, false, 0)]
 		[FieldIndexAttribute(19)]
 		public bool CameraCutThisFrame { get => _CameraCutThisFrame; set => _CameraCutThisFrame = value; }
 		protected bool _CameraCutThisFrame = default(bool);
 		
 		[HashAttribute(-1514629582)]
-		[EbxFieldMetaAttribute(16547, (ushort)218, null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 218, null, false, 0)]
 		[FieldIndexAttribute(20)]
 		public bool UsePhysicalCameraChanged { get => _UsePhysicalCameraChanged; set => _UsePhysicalCameraChanged = value; }
 		protected bool _UsePhysicalCameraChanged = default(bool);
 		
 		[HashAttribute(694206882)]
-		[EbxFieldMetaAttribute(16547, (ushort)219, null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 219, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public bool PhysicalCameraEnabled { get => _PhysicalCameraEnabled; set => _PhysicalCameraEnabled = value; }
 		protected bool _PhysicalCameraEnabled = default(bool);
 		
 		[HashAttribute(3909559)]
-		[EbxFieldMetaAttribute(16547, (ushort)220, null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 220, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public bool Visible { get => _Visible; set => _Visible = value; }
 		protected bool _Visible = default(bool);
 		
 		[HashAttribute(-1044116868)]
-		[EbxFieldMetaAttribute(16547, (ushort)221, null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 221, null, false, 0)]
 		[FieldIndexAttribute(21)]
 		public bool BlendingAspectRatio { get => _BlendingAspectRatio; set => _BlendingAspectRatio = value; }
 		protected bool _BlendingAspectRatio = default(bool);
 		
 		[HashAttribute(-741270031)]
-		[EbxFieldMetaAttribute(16547, (ushort)222, null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 222, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public bool SecondaryStreamingViewEnabled { get => _SecondaryStreamingViewEnabled; set => _SecondaryStreamingViewEnabled = value; }
 		protected bool _SecondaryStreamingViewEnabled = default(bool);
@@ -208,19 +208,19 @@ namespace Sdk.Ebx
 		/// Declaration order is not index order.
 		/// </summary>
 		[HashAttribute(-34316162)]
-		[EbxFieldMetaAttribute(34, (ushort)224, null, false, 0)]
+		[EbxFieldMetaAttribute(34, 224, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public TransformSpaceHandle Transform { get => _Transform; set => _Transform = value; }
 		protected TransformSpaceHandle _Transform = new TransformSpaceHandle();
 		
 		[HashAttribute(2022343973)]
-		[EbxFieldMetaAttribute(16418, (ushort)232, null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 232, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public ViewportRect Viewport { get => _Viewport; set => _Viewport = value; }
 		protected ViewportRect _Viewport = new ViewportRect();
 		
 		[HashAttribute(-1943464510)]
-		[EbxFieldMetaAttribute(34, (ushort)240, null, false, 0)]
+		[EbxFieldMetaAttribute(34, 240, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public TransformSpaceHandle AdjustedTransform { get => _AdjustedTransform; set => _AdjustedTransform = value; }
 		protected TransformSpaceHandle _AdjustedTransform = new TransformSpaceHandle();

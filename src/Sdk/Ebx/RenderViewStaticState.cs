@@ -13,13 +13,13 @@ namespace Sdk.Ebx
 	{
 		
 		[HashAttribute(-255432835)]
-		[EbxFieldMetaAttribute(115, (ushort)0, null, false, 0)]
+		[EbxFieldMetaAttribute(115, 0, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public CString DebugName { get => _DebugName; set => _DebugName = value; }
 		protected CString _DebugName = default(CString);
 		
 		[HashAttribute(1036170159)]
-		[EbxFieldMetaAttribute(16643, (ushort)8, null, false, 0)]
+		[EbxFieldMetaAttribute(16643, 8, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public UInt32 Priority { get => _Priority; set => _Priority = value; }
 		protected UInt32 _Priority = default(UInt32);
@@ -29,19 +29,19 @@ namespace Sdk.Ebx
 		/// RenderViewDynamicState.
 		/// </summary>
 		[HashAttribute(20281195)]
-		[EbxFieldMetaAttribute(16579, (ushort)12, null, false, 0)]
+		[EbxFieldMetaAttribute(16579, 12, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public byte FieldFlagChanged0 { get => _FieldFlagChanged0; set => _FieldFlagChanged0 = value; }
 		protected byte _FieldFlagChanged0 = default(byte);
 		
 		[HashAttribute(-1830594024)]
-		[EbxFieldMetaAttribute(16547, (ushort)13, null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 13, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public bool IgnoreResolutionScale { get => _IgnoreResolutionScale; set => _IgnoreResolutionScale = value; }
 		protected bool _IgnoreResolutionScale = default(bool);
 		
 		[HashAttribute(-1380236405)]
-		[EbxFieldMetaAttribute(34, (ushort)14, null, false, 0)]
+		[EbxFieldMetaAttribute(34, 14, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public TextureResourceHandle TargetTexture { get => _TargetTexture; set => _TargetTexture = value; }
 		protected TextureResourceHandle _TargetTexture = new TextureResourceHandle();

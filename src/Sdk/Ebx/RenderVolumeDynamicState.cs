@@ -12,19 +12,19 @@ namespace Sdk.Ebx
 	{
 		
 		[HashAttribute(-34316162)]
-		[EbxFieldMetaAttribute(16418, (ushort)0, null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 0, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public LinearTransform Transform { get => _Transform; set => _Transform = value; }
 		protected LinearTransform _Transform = new LinearTransform();
 		
 		[HashAttribute(20281195)]
-		[EbxFieldMetaAttribute(16579, (ushort)64, null, false, 0)]
+		[EbxFieldMetaAttribute(16579, 64, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public byte FieldFlagChanged0 { get => _FieldFlagChanged0; set => _FieldFlagChanged0 = value; }
 		protected byte _FieldFlagChanged0 = default(byte);
 		
 		[HashAttribute(-1377775483)]
-		[EbxFieldMetaAttribute(16547, (ushort)65, null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 65, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public bool Enabled { get => _Enabled; set => _Enabled = value; }
 		protected bool _Enabled = default(bool);

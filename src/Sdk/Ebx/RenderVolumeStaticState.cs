@@ -13,13 +13,13 @@ namespace Sdk.Ebx
 	{
 		
 		[HashAttribute(-1042011683)]
-		[EbxFieldMetaAttribute(16418, (ushort)0, null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 0, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public Vec4 UserMasks { get => _UserMasks; set => _UserMasks = value; }
 		protected Vec4 _UserMasks = new Vec4();
 		
 		[HashAttribute(-1983537587)]
-		[EbxFieldMetaAttribute(34, (ushort)16, null, false, 0)]
+		[EbxFieldMetaAttribute(34, 16, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public SurfaceShaderInstanceDataStruct Shader { get => _Shader; set => _Shader = value; }
 		protected SurfaceShaderInstanceDataStruct _Shader = new SurfaceShaderInstanceDataStruct();
@@ -28,13 +28,13 @@ namespace Sdk.Ebx
 		/// This field uses a flag value not seen elsewhere here, matching its enum type.
 		/// </summary>
 		[HashAttribute(1966985462)]
-		[EbxFieldMetaAttribute(16517, (ushort)72, null, false, 0)]
+		[EbxFieldMetaAttribute(16517, 72, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public RenderVolumeTransformType TransformType { get => _TransformType; set => _TransformType = value; }
 		protected RenderVolumeTransformType _TransformType = default(RenderVolumeTransformType);
 		
 		[HashAttribute(20281195)]
-		[EbxFieldMetaAttribute(16579, (ushort)76, null, false, 0)]
+		[EbxFieldMetaAttribute(16579, 76, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public byte FieldFlagChanged0 { get => _FieldFlagChanged0; set => _FieldFlagChanged0 = value; }
 		protected byte _FieldFlagChanged0 = default(byte);

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     [GuidAttribute("4efcd9d6-53c8-3ff0-8acc-e47c490fa661")]
 	[HashAttribute(-1549954025)]
 	[TypeInfoGuidAttribute("3ff053c8-cc8a-7ce4-490f-a661fca7ac58")]
-	[EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)36, "Core")]
+	[EbxClassMetaAttribute(16416, 4, 36, "Core")]
 	public class RenderingOverrides
 	{
 		protected BoolOverride _RaytraceEnable;
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[FieldIndexAttribute(7)]
 		[HashAttribute(-1611797253)]
-		[EbxFieldMetaAttribute((ushort)16517, 0u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 0u, null, false, 0)]
 		public BoolOverride RaytraceEnable
 		{
 			get
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
 
 		[FieldIndexAttribute(3)]
 		[HashAttribute(-467585869)]
-		[EbxFieldMetaAttribute((ushort)16517, 4u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 4u, null, false, 0)]
 		public BoolOverride DynamicReflectionEnable
 		{
 			get
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-1430887880)]
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)16517, 8u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 8u, null, false, 0)]
 		public BoolOverride ShadowEnable
 		{
 			get
@@ -71,7 +71,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(173963272)]
 		[FieldIndexAttribute(6)]
-		[EbxFieldMetaAttribute((ushort)16517, 12u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 12u, null, false, 0)]
 		public BoolOverride DistantShadowCacheEnable
 		{
 			get
@@ -86,7 +86,7 @@ namespace Sdk.Ebx
 
 		[FieldIndexAttribute(4)]
 		[HashAttribute(-1101025437)]
-		[EbxFieldMetaAttribute((ushort)16517, 16u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 16u, null, false, 0)]
 		public BoolOverride StaticReflectionEnable
 		{
 			get
@@ -101,7 +101,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-1822637458)]
 		[FieldIndexAttribute(8)]
-		[EbxFieldMetaAttribute((ushort)16517, 20u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 20u, null, false, 0)]
 		public BoolOverride RaytraceForceVisibleEnable
 		{
 			get
@@ -116,7 +116,7 @@ namespace Sdk.Ebx
 
 		[FieldIndexAttribute(1)]
 		[HashAttribute(1112330209)]
-		[EbxFieldMetaAttribute((ushort)16517, 24u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 24u, null, false, 0)]
 		public BoolOverride SunShadowEnable
 		{
 			get
@@ -131,7 +131,7 @@ namespace Sdk.Ebx
 
 		[FieldIndexAttribute(2)]
 		[HashAttribute(-1252570710)]
-		[EbxFieldMetaAttribute((ushort)16517, 28u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 28u, null, false, 0)]
 		public BoolOverride LocalShadowEnable
 		{
 			get
@@ -146,7 +146,7 @@ namespace Sdk.Ebx
 
 		[FieldIndexAttribute(5)]
 		[HashAttribute(-1258010115)]
-		[EbxFieldMetaAttribute((ushort)16517, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 32u, null, false, 0)]
 		public BoolOverride PlanarShadowEnable
 		{
 			get

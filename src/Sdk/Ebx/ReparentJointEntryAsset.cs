@@ -15,13 +15,13 @@ namespace Sdk.Ebx
 		/// pointers further down may reference other assets for those values.
 		/// </summary>
 		[HashAttribute(37607346)]
-		[EbxFieldMetaAttribute(16418, (ushort)48, null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 48, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public Vec3 NewParentTransModelSpace { get => _NewParentTransModelSpace; set => _NewParentTransModelSpace = value; }
 		protected Vec3 _NewParentTransModelSpace = new Vec3();
 		
 		[HashAttribute(551826862)]
-		[EbxFieldMetaAttribute(16418, (ushort)64, null, false, 0)]
+		[EbxFieldMetaAttribute(16418, 64, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public Quat NewParentRotModelSpace { get => _NewParentRotModelSpace; set => _NewParentRotModelSpace = value; }
 		protected Quat _NewParentRotModelSpace = new Quat();
@@ -31,13 +31,13 @@ namespace Sdk.Ebx
 		/// must point to JointMapTemplateIDAsset.
 		/// </summary>
 		[HashAttribute(1342838213)]
-		[EbxFieldMetaAttribute(49, (ushort)80, typeof(JointMapTemplateIDAsset), false, 0)]
+		[EbxFieldMetaAttribute(49, 80, typeof(JointMapTemplateIDAsset), false, 0)]
 		[FieldIndexAttribute(3)]
 		public PointerRef ReparentedJoint { get => _ReparentedJoint; set => _ReparentedJoint = value; }
 		protected PointerRef _ReparentedJoint = new PointerRef();
 		
 		[HashAttribute(-688999556)]
-		[EbxFieldMetaAttribute(49, (ushort)88, typeof(JointMapTemplateIDAsset), false, 0)]
+		[EbxFieldMetaAttribute(49, 88, typeof(JointMapTemplateIDAsset), false, 0)]
 		[FieldIndexAttribute(4)]
 		public PointerRef NewParentJoint { get => _NewParentJoint; set => _NewParentJoint = value; }
 		protected PointerRef _NewParentJoint = new PointerRef();
@@ -47,13 +47,13 @@ namespace Sdk.Ebx
 		/// derived from it fits.
 		/// </summary>
 		[HashAttribute(31069837)]
-		[EbxFieldMetaAttribute(49, (ushort)96, typeof(AntAsset), false, 0)]
+		[EbxFieldMetaAttribute(49, 96, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(5)]
 		public PointerRef NewParentTransModelSpaceOverride { get => _NewParentTransModelSpaceOverride; set => _NewParentTransModelSpaceOverride = value; }
 		protected PointerRef _NewParentTransModelSpaceOverride = new PointerRef();
 		
 		[HashAttribute(20791745)]
-		[EbxFieldMetaAttribute(49, (ushort)104, typeof(AntAsset), false, 0)]
+		[EbxFieldMetaAttribute(49, 104, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(6)]
 		public PointerRef NewParentRotModelSpaceOverride { get => _NewParentRotModelSpaceOverride; set => _NewParentRotModelSpaceOverride = value; }
 		protected PointerRef _NewParentRotModelSpaceOverride = new PointerRef();

@@ -13,7 +13,7 @@ namespace Sdk.Ebx
 		/// list starts empty.
 		/// </summary>
 		[HashAttribute(1177573767)]
-		[EbxFieldMetaAttribute(68, (ushort)40, typeof(ReparentJointEntryAsset), true, 49)]
+		[EbxFieldMetaAttribute(68, 40, typeof(ReparentJointEntryAsset), true, 49)]
 		[FieldIndexAttribute(1)]
 		public List<PointerRef> ReparentedJoints { get => _ReparentedJoints; set => _ReparentedJoints = value; }
 		protected List<PointerRef> _ReparentedJoints = new List<PointerRef>();

@@ -11,7 +11,7 @@ namespace Sdk.Ebx
 		/// ControllerAsset reference.
 		/// </summary>
 		[HashAttribute(-2054352364)]
-		[EbxFieldMetaAttribute(49, (ushort)56, typeof(ControllerAsset), false, 0)]
+		[EbxFieldMetaAttribute(49, 56, typeof(ControllerAsset), false, 0)]
 		[FieldIndexAttribute(2)]
 		public PointerRef SubjectController { get => _SubjectController; set => _SubjectController = value; }
 		protected PointerRef _SubjectController = new PointerRef();
@@ -20,7 +20,7 @@ namespace Sdk.Ebx
 		/// Points to the ReparentJointsAsset that holds the list of joint entries.
 		/// </summary>
 		[HashAttribute(-406493635)]
-		[EbxFieldMetaAttribute(49, (ushort)64, typeof(ReparentJointsAsset), false, 0)]
+		[EbxFieldMetaAttribute(49, 64, typeof(ReparentJointsAsset), false, 0)]
 		[FieldIndexAttribute(3)]
 		public PointerRef JointsConfig { get => _JointsConfig; set => _JointsConfig = value; }
 		protected PointerRef _JointsConfig = new PointerRef();
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
 		/// A single byte at offset 72. Its default is false.
 		/// </summary>
 		[HashAttribute(-2093979556)]
-		[EbxFieldMetaAttribute(16547, (ushort)72, null, false, 0)]
+		[EbxFieldMetaAttribute(16547, 72, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public bool ReverseOperation { get => _ReverseOperation; set => _ReverseOperation = value; }
 		protected bool _ReverseOperation = default(bool);

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Decorator node whose only data is the number of successes to repeat for.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+	[EbxClassMetaAttribute(49, 8, 56, "FootballShared")]
 	[GuidAttribute("7584f5d5-3df4-6ef1-8b01-bf080f3669ff")]
 	[TypeInfoGuidAttribute("6ef13df4-018b-08bf-0f36-69ffafb0837a")]
 	[HashAttribute(519045074)]
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
 		protected int _SuccessCount;
 
 		[HashAttribute(1769426521)]
-		[EbxFieldMetaAttribute((ushort)24819, 80u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24819, 80u, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public int SuccessCount {
 			get {

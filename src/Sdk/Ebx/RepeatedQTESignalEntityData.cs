@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Adds no fields to its base; exists so data can refer to this signal type by name.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballShared")]
+	[EbxClassMetaAttribute(49, 8, 24, "FootballShared")]
 	[GuidAttribute("b32f5926-4106-7222-cddb-31bb02ed8e2d")]
 	[TypeInfoGuidAttribute("72224106-dbcd-bb31-02ed-8e2deddf9fa8")]
 	[HashAttribute(1785392007)]

@@ -5,10 +5,10 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// A plain record holding one list of names, at offset 0.
 	/// </summary>
-	[EbxClassMeta((ushort)32, (byte)8, (ushort)8, "TormetroRenderingShared")]
+	[EbxClassMeta(32, 8, 8, "TormetroRenderingShared")]
 	[Guid("5e6a6ce5-297a-1d16-5092-8e126fe16ec5")]
 	[TypeInfoGuid("1d16297a-9250-128e-6fe1-6ec5e27893c8")]
-	[Hash((int)0x40FAC5BB)]
+	[Hash(0x40FAC5BB)]
 	public class ResolveDescript {
 		/// <summary>
 		/// Starts empty, so AssetNames is non-null until a setter replaces it.
@@ -16,8 +16,8 @@ namespace Sdk.Ebx {
 		protected List<CString> _AssetNames = new List<CString>();
 
 		[Hash(unchecked((int)0xF48BE2AB))]
-		[EbxFieldMeta((ushort)68, 0u, null, true, 115)]
-		[FieldIndex((ushort)0)]
+		[EbxFieldMeta(68, 0u, null, true, 115)]
+		[FieldIndex(0)]
 		public List<CString> AssetNames {
 			get => _AssetNames;
 			set => _AssetNames = value;

@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 		protected uint _Counter;
 
 		[HashAttribute(500892024)]
-		[EbxFieldMetaAttribute(0x44, 0, typeof(RespecPrice), true, (ushort)0x4022)]
+		[EbxFieldMetaAttribute(0x44, 0, typeof(RespecPrice), true, 0x4022)]
 		[FieldIndexAttribute(1)]
 		public System.Collections.Generic.List<RespecPrice> PriceMap
 		{

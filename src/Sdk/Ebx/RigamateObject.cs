@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 		/// The metadata types this pointer as RigamateBaseAsset.
 		/// </summary>
 		[HashAttribute(-409409274)]
-		[EbxFieldMetaAttribute(0x31, 0, typeof(RigamateBaseAsset), false, (ushort)0x0)]
+		[EbxFieldMetaAttribute(0x31, 0, typeof(RigamateBaseAsset), false, 0x0)]
 		[FieldIndexAttribute(1)]
 		public PointerRef Asset
 		{

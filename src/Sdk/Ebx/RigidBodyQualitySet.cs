@@ -10,7 +10,7 @@ public class RigidBodyQualitySet
 {
     [HashAttribute(298118192)]
     [FieldIndexAttribute(2)]
-    [EbxFieldMeta((ushort)0x40A3, 0, null, false, 0)]
+    [EbxFieldMeta(0x40A3, 0, null, false, 0)]
     public bool Low
     {
 	get => _Low;
@@ -20,7 +20,7 @@ public class RigidBodyQualitySet
 
     [HashAttribute(1398085995)]
     [FieldIndexAttribute(0)]
-    [EbxFieldMeta((ushort)0x40A3, 1, null, false, 0)]
+    [EbxFieldMeta(0x40A3, 1, null, false, 0)]
     public bool High
     {
 	get => _High;
@@ -30,7 +30,7 @@ public class RigidBodyQualitySet
 
     [HashAttribute(406535357)]
     [FieldIndexAttribute(1)]
-    [EbxFieldMeta((ushort)0x40A3, 2, null, false, 0)]
+    [EbxFieldMeta(0x40A3, 2, null, false, 0)]
     public bool Medium
     {
 	get => _Medium;

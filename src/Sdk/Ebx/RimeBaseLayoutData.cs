@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// Stored-layout metadata for this type: its record is 224 bytes per the third argument, and
     /// the Hash and Guid values tie the type to its stored form.
     /// </summary>
-    [EbxClassMeta((ushort)0x22, 16, 224, "Rime")]
+    [EbxClassMeta(0x22, 16, 224, "Rime")]
     [Guid("73ef2018-723e-4568-6547-ad596bf919ff")]
     [Hash(-306682450)]
 	public class RimeBaseLayoutData
@@ -104,15 +104,15 @@ namespace Sdk.Ebx
 		/// declaration order. Transform is slot 18 at offset 0.
 		/// </summary>
 		[Hash(-34316162)]
-		[EbxFieldMeta((ushort)0x4022, 0, null, false, 0)]
+		[EbxFieldMeta(0x4022, 0, null, false, 0)]
 		[FieldIndex(18)]
 		public LinearTransform Transform { get { return _Transform; } set { _Transform = value; } }
 		[Hash(-2013290334)]
-		[EbxFieldMeta((ushort)0x4022, 64, null, false, 0)]
+		[EbxFieldMeta(0x4022, 64, null, false, 0)]
 		[FieldIndex(19)]
 		public Vec3 TransformPivot { get { return _TransformPivot; } set { _TransformPivot = value; } }
 		[Hash(830610398)]
-		[EbxFieldMeta((ushort)0x4022, 80, null, false, 0)]
+		[EbxFieldMeta(0x4022, 80, null, false, 0)]
 		[FieldIndex(5)]
 		public Vec4 ColorLinear { get { return _ColorLinear; } set { _ColorLinear = value; } }
 		/// <summary>
@@ -120,27 +120,27 @@ namespace Sdk.Ebx
 		/// float.
 		/// </summary>
 		[Hash(337776654)]
-		[EbxFieldMeta((ushort)0x4133, 160, null, false, 0)]
+		[EbxFieldMeta(0x4133, 160, null, false, 0)]
 		[FieldIndex(11)]
 		public float AnchorRight { get { return _AnchorRight; } set { _AnchorRight = value; } }
 		[Hash(727502374)]
-		[EbxFieldMeta((ushort)0x4133, 164, null, false, 0)]
+		[EbxFieldMeta(0x4133, 164, null, false, 0)]
 		[FieldIndex(14)]
 		public float OffsetLeft { get { return _OffsetLeft; } set { _OffsetLeft = value; } }
 		[Hash(434914602)]
-		[EbxFieldMeta((ushort)0x4133, 168, null, false, 0)]
+		[EbxFieldMeta(0x4133, 168, null, false, 0)]
 		[FieldIndex(15)]
 		public float OffsetRight { get { return _OffsetRight; } set { _OffsetRight = value; } }
 		[Hash(-1649288977)]
-		[EbxFieldMeta((ushort)0x4133, 172, null, false, 0)]
+		[EbxFieldMeta(0x4133, 172, null, false, 0)]
 		[FieldIndex(12)]
 		public float AnchorTop { get { return _AnchorTop; } set { _AnchorTop = value; } }
 		[Hash(1994335162)]
-		[EbxFieldMeta((ushort)0x4133, 176, null, false, 0)]
+		[EbxFieldMeta(0x4133, 176, null, false, 0)]
 		[FieldIndex(8)]
 		public float AuthoredWidth { get { return _AuthoredWidth; } set { _AuthoredWidth = value; } }
 		[Hash(499224876)]
-		[EbxFieldMeta((ushort)0x4133, 180, null, false, 0)]
+		[EbxFieldMeta(0x4133, 180, null, false, 0)]
 		[FieldIndex(17)]
 		public float OffsetBottom { get { return _OffsetBottom; } set { _OffsetBottom = value; } }
 		/// <summary>
@@ -148,85 +148,85 @@ namespace Sdk.Ebx
 		/// 184 between OffsetBottom and AnchorBottom.
 		/// </summary>
 		[Hash(1913688855)]
-		[EbxFieldMeta((ushort)0x4103, 184, null, false, 0)]
+		[EbxFieldMeta(0x4103, 184, null, false, 0)]
 		[FieldIndex(27)]
 		public uint FieldFlagTeleported0 { get { return _FieldFlagTeleported0; } set { _FieldFlagTeleported0 = value; } }
 		[Hash(-1586911227)]
-		[EbxFieldMeta((ushort)0x4133, 188, null, false, 0)]
+		[EbxFieldMeta(0x4133, 188, null, false, 0)]
 		[FieldIndex(13)]
 		public float AnchorBottom { get { return _AnchorBottom; } set { _AnchorBottom = value; } }
 		[Hash(747091248)]
-		[EbxFieldMeta((ushort)0x4133, 192, null, false, 0)]
+		[EbxFieldMeta(0x4133, 192, null, false, 0)]
 		[FieldIndex(9)]
 		public float AuthoredHeight { get { return _AuthoredHeight; } set { _AuthoredHeight = value; } }
 		[Hash(-529133940)]
-		[EbxFieldMeta((ushort)0x4085, 196, null, false, 0)]
+		[EbxFieldMeta(0x4085, 196, null, false, 0)]
 		[FieldIndex(6)]
 		public RimeBlendMode BlendMode { get { return _BlendMode; } set { _BlendMode = value; } }
 		[Hash(-61729515)]
-		[EbxFieldMeta((ushort)0x4133, 200, null, false, 0)]
+		[EbxFieldMeta(0x4133, 200, null, false, 0)]
 		[FieldIndex(10)]
 		public float AnchorLeft { get { return _AnchorLeft; } set { _AnchorLeft = value; } }
 		[Hash(1836894612)]
-		[EbxFieldMeta((ushort)0x4133, 204, null, false, 0)]
+		[EbxFieldMeta(0x4133, 204, null, false, 0)]
 		[FieldIndex(16)]
 		public float OffsetTop { get { return _OffsetTop; } set { _OffsetTop = value; } }
 		/// <summary>
 		/// The three bool members take one byte each at offsets 208, 209 and 210.
 		/// </summary>
 		[Hash(3909559)]
-		[EbxFieldMeta((ushort)0x40A3, 208, null, false, 0)]
+		[EbxFieldMeta(0x40A3, 208, null, false, 0)]
 		[FieldIndex(7)]
 		public bool Visible { get { return _Visible; } set { _Visible = value; } }
 		[Hash(1201661630)]
-		[EbxFieldMeta((ushort)0x4022, 96, null, false, 0)]
+		[EbxFieldMeta(0x4022, 96, null, false, 0)]
 		[FieldIndex(24)]
 		public RimeAxisSizeConstraint HeightConstraint { get { return _HeightConstraint; } set { _HeightConstraint = value; } }
 		[Hash(843941511)]
-		[EbxFieldMeta((ushort)0x4022, 112, null, false, 0)]
+		[EbxFieldMeta(0x4022, 112, null, false, 0)]
 		[FieldIndex(22)]
 		public RimeEdgeSizes Padding { get { return _Padding; } set { _Padding = value; } }
 		[Hash(1627972471)]
-		[EbxFieldMeta((ushort)0x4022, 128, null, false, 0)]
+		[EbxFieldMeta(0x4022, 128, null, false, 0)]
 		[FieldIndex(23)]
 		public RimeAxisSizeConstraint WidthConstraint { get { return _WidthConstraint; } set { _WidthConstraint = value; } }
 		[Hash(-1661982282)]
-		[EbxFieldMeta((ushort)0x4022, 144, null, false, 0)]
+		[EbxFieldMeta(0x4022, 144, null, false, 0)]
 		[FieldIndex(20)]
 		public Vec2 SizingPivot { get { return _SizingPivot; } set { _SizingPivot = value; } }
 		[Hash(1961452411)]
-		[EbxFieldMeta((ushort)0x4022, 152, null, false, 0)]
+		[EbxFieldMeta(0x4022, 152, null, false, 0)]
 		[FieldIndex(21)]
 		public Vec2 SizingWeight { get { return _SizingWeight; } set { _SizingWeight = value; } }
 		[Hash(1445826867)]
-		[EbxFieldMeta((ushort)0x40A3, 209, null, false, 0)]
+		[EbxFieldMeta(0x40A3, 209, null, false, 0)]
 		[FieldIndex(25)]
 		public bool FitWidthToContent { get { return _FitWidthToContent; } set { _FitWidthToContent = value; } }
 		[Hash(586781290)]
-		[EbxFieldMeta((ushort)0x40A3, 210, null, false, 0)]
+		[EbxFieldMeta(0x40A3, 210, null, false, 0)]
 		[FieldIndex(26)]
 		public bool FitHeightToContent { get { return _FitHeightToContent; } set { _FitHeightToContent = value; } }
 		/// <summary>
 		/// The handle members start at 212 and step by 8 bytes, ending at 244.
 		/// </summary>
 		[Hash(-1775152942)]
-		[EbxFieldMeta((ushort)0x22, 212, null, false, 0)]
+		[EbxFieldMeta(0x22, 212, null, false, 0)]
 		[FieldIndex(4)]
 		public RimeReverseHandle LayoutConstrainedHandle { get { return _LayoutConstrainedHandle; } set { _LayoutConstrainedHandle = value; } }
 		[Hash(466331177)]
-		[EbxFieldMeta((ushort)0x22, 220, null, false, 0)]
+		[EbxFieldMeta(0x22, 220, null, false, 0)]
 		[FieldIndex(2)]
 		public RimeReverseHandle TransformHandle { get { return _TransformHandle; } set { _TransformHandle = value; } }
 		[Hash(-1814740783)]
-		[EbxFieldMeta((ushort)0x22, 228, null, false, 0)]
+		[EbxFieldMeta(0x22, 228, null, false, 0)]
 		[FieldIndex(1)]
 		public RimeReverseHandle AlphaHandle { get { return _AlphaHandle; } set { _AlphaHandle = value; } }
 		[Hash(-1752779490)]
-		[EbxFieldMeta((ushort)0x22, 236, null, false, 0)]
+		[EbxFieldMeta(0x22, 236, null, false, 0)]
 		[FieldIndex(3)]
 		public RimeReverseHandle ScreenSpacePivotHandle { get { return _ScreenSpacePivotHandle; } set { _ScreenSpacePivotHandle = value; } }
 		[Hash(1939534481)]
-		[EbxFieldMeta((ushort)0x22, 244, null, false, 0)]
+		[EbxFieldMeta(0x22, 244, null, false, 0)]
 		[FieldIndex(0)]
 		public RimeReverseHandle LayoutInfoHandle { get { return _LayoutInfoHandle; } set { _LayoutInfoHandle = value; } }
 		

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Declares no members of its own; the record size argument is 0.
     /// </summary>
-    [EbxClassMeta((ushort)0x31, 4, 0, "Rime")]
+    [EbxClassMeta(0x31, 4, 0, "Rime")]
     [Guid("2f529a74-e33e-42df-e889-99bae4f57418")]
     [Hash(1865713584)]
 	public class RimeElement : Entity

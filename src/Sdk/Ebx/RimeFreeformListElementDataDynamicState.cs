@@ -5,9 +5,9 @@ namespace Sdk.Ebx {
 	/// stay consistent with the asset layout.
 	/// </summary>
 	[EbxClassMetaAttribute(
-		(ushort)34, 
-		(byte)16, 
-		(ushort)368, 
+		34, 
+		16, 
+		368, 
 		"RimeElements"
 	)]
 	[GuidAttribute("8b249f3d-cf19-2747-d2d4-4817f632f781")]
@@ -46,11 +46,11 @@ namespace Sdk.Ebx {
 		/// </summary>
 		[HashAttribute(1595168748)]
 		[EbxFieldMetaAttribute(
-			(ushort)34, 
-			(uint)0, 
+			34, 
+			0, 
 			(global::System.Type)null, 
 			(bool)false, 
-			(ushort)0
+			0
 		)]
 		[FieldIndexAttribute(6)]
 		public global::Sdk.Ebx.RimeBaseLayoutData BaseLayoutData {
@@ -68,11 +68,11 @@ namespace Sdk.Ebx {
 		/// </summary>
 		[HashAttribute(-83481938)]
 		[EbxFieldMetaAttribute(
-			(ushort)68, 
-			(uint)256, 
+			68, 
+			256, 
 			(global::System.Type)null, 
 			(bool)true, 
-			(ushort)16643
+			16643
 		)]
 		[FieldIndexAttribute(1)]
 		public global::System.Collections.Generic.List<uint> ChildToPosIndexMapping {
@@ -90,11 +90,11 @@ namespace Sdk.Ebx {
 		/// </summary>
 		[HashAttribute(-1600112001)]
 		[EbxFieldMetaAttribute(
-			(ushort)49, 
-			(uint)264, 
+			49, 
+			264, 
 			typeof(global::Sdk.Ebx.RimeScrollAnimationStyleBase), 
 			(bool)false, 
-			(ushort)0
+			0
 		)]
 		[FieldIndexAttribute(14)]
 		public PointerRef ScrollAnimationStyle {
@@ -108,11 +108,11 @@ namespace Sdk.Ebx {
 		
 		[HashAttribute(173918159)]
 		[EbxFieldMetaAttribute(
-			(ushort)68, 
-			(uint)272, 
+			68, 
+			272, 
 			typeof(global::Sdk.Ebx.Vec2), 
 			(bool)true, 
-			(ushort)26656
+			26656
 		)]
 		[FieldIndexAttribute(0)]
 		public global::System.Collections.Generic.List<Vec2> ChildPositions {
@@ -130,11 +130,11 @@ namespace Sdk.Ebx {
 		/// </summary>
 		[HashAttribute(-702851403)]
 		[EbxFieldMetaAttribute(
-			(ushort)68, 
-			(uint)280, 
+			68, 
+			280, 
 			typeof(global::Sdk.Ebx.RimeDataHandle), 
 			(bool)true, 
-			(ushort)34
+			34
 		)]
 		[FieldIndexAttribute(8)]
 		public global::System.Collections.Generic.List<RimeDataHandle> Children {
@@ -148,11 +148,11 @@ namespace Sdk.Ebx {
 		
 		[HashAttribute(-1630253901)]
 		[EbxFieldMetaAttribute(
-			(ushort)16418, 
-			(uint)288, 
+			16418, 
+			288, 
 			(global::System.Type)null, 
 			(bool)false, 
-			(ushort)0
+			0
 		)]
 		[FieldIndexAttribute(16)]
 		public global::Sdk.Ebx.RimeListElementVirtualizationData VirtualizationData {
@@ -166,11 +166,11 @@ namespace Sdk.Ebx {
 		
 		[HashAttribute(-116521386)]
 		[EbxFieldMetaAttribute(
-			(ushort)16517, 
-			(uint)360, 
+			16517, 
+			360, 
 			(global::System.Type)null, 
 			(bool)false, 
-			(ushort)0
+			0
 		)]
 		[FieldIndexAttribute(15)]
 		public global::Sdk.Ebx.RimeScrollFocusLockBehavior FocusLockBehavior {
@@ -184,11 +184,11 @@ namespace Sdk.Ebx {
 		
 		[HashAttribute(-127199952)]
 		[EbxFieldMetaAttribute(
-			(ushort)16418, 
-			(uint)312, 
+			16418, 
+			312, 
 			(global::System.Type)null, 
 			(bool)false, 
-			(ushort)0
+			0
 		)]
 		[FieldIndexAttribute(13)]
 		public global::Sdk.Ebx.RimeEdgeSizes InputPadding {
@@ -202,11 +202,11 @@ namespace Sdk.Ebx {
 		
 		[HashAttribute(1634056666)]
 		[EbxFieldMetaAttribute(
-			(ushort)16418, 
-			(uint)328, 
+			16418, 
+			328, 
 			(global::System.Type)null, 
 			(bool)false, 
-			(ushort)0
+			0
 		)]
 		[FieldIndexAttribute(2)]
 		public Vec2 ItemSize {
@@ -220,11 +220,11 @@ namespace Sdk.Ebx {
 		
 		[HashAttribute(287926906)]
 		[EbxFieldMetaAttribute(
-			(ushort)16517, 
-			(uint)364, 
+			16517, 
+			364, 
 			(global::System.Type)null, 
 			(bool)false, 
-			(ushort)0
+			0
 		)]
 		[FieldIndexAttribute(3)]
 		public global::Sdk.Ebx.RimeFreeformListItemPinLocation PinLocation {
@@ -238,11 +238,11 @@ namespace Sdk.Ebx {
 		
 		[HashAttribute(278825494)]
 		[EbxFieldMetaAttribute(
-			(ushort)16418, 
-			(uint)336, 
+			16418, 
+			336, 
 			(global::System.Type)null, 
 			(bool)false, 
-			(ushort)0
+			0
 		)]
 		[FieldIndexAttribute(20)]
 		public global::Sdk.Ebx.Vec2 MaxOverscroll {
@@ -256,11 +256,11 @@ namespace Sdk.Ebx {
 		
 		[HashAttribute(-933839829)]
 		[EbxFieldMetaAttribute(
-			(ushort)16418, 
-			(uint)344, 
+			16418, 
+			344, 
 			(global::System.Type)null, 
 			(bool)false, 
-			(ushort)0
+			0
 		)]
 		[FieldIndexAttribute(4)]
 		public global::Sdk.Ebx.Vec2 FixedPinLocation {
@@ -278,11 +278,11 @@ namespace Sdk.Ebx {
 		/// </summary>
 		[HashAttribute(1394379811)]
 		[EbxFieldMetaAttribute(
-			(ushort)16627, 
-			(uint)368, 
+			16627, 
+			368, 
 			(global::System.Type)null, 
 			(bool)false, 
-			(ushort)0
+			0
 		)]
 		[FieldIndexAttribute(9)]
 		public int FocusedIndex {
@@ -296,11 +296,11 @@ namespace Sdk.Ebx {
 		
 		[HashAttribute(406186452)]
 		[EbxFieldMetaAttribute(
-			(ushort)16627, 
-			(uint)372, 
+			16627, 
+			372, 
 			(global::System.Type)null, 
 			(bool)false, 
-			(ushort)0
+			0
 		)]
 		[FieldIndexAttribute(11)]
 		public int HoveredIndex {
@@ -314,11 +314,11 @@ namespace Sdk.Ebx {
 		
 		[HashAttribute(20281195)]
 		[EbxFieldMetaAttribute(
-			(ushort)16643, 
-			(uint)376, 
+			16643, 
+			376, 
 			(global::System.Type)null, 
 			(bool)false, 
-			(ushort)0
+			0
 		)]
 		[FieldIndexAttribute(22)]
 		public uint FieldFlagChanged0 {
@@ -332,11 +332,11 @@ namespace Sdk.Ebx {
 		
 		[HashAttribute(-660681515)]
 		[EbxFieldMetaAttribute(
-			(ushort)16517, 
-			(uint)380, 
+			16517, 
+			380, 
 			(global::System.Type)null, 
 			(bool)false, 
-			(ushort)0
+			0
 		)]
 		[FieldIndexAttribute(12)]
 		public global::Sdk.Ebx.RimeListItemRenderOrder ItemRenderOrder {
@@ -350,11 +350,11 @@ namespace Sdk.Ebx {
 		
 		[HashAttribute(-1445004015)]
 		[EbxFieldMetaAttribute(
-			(ushort)16627, 
-			(uint)384, 
+			16627, 
+			384, 
 			(global::System.Type)null, 
 			(bool)false, 
-			(ushort)0
+			0
 		)]
 		[FieldIndexAttribute(10)]
 		public int OldFocusedIndex {
@@ -368,11 +368,11 @@ namespace Sdk.Ebx {
 		
 		[HashAttribute(-815603312)]
 		[EbxFieldMetaAttribute(
-			(ushort)16643, 
-			(uint)388, 
+			16643, 
+			388, 
 			(global::System.Type)null, 
 			(bool)false, 
-			(ushort)0
+			0
 		)]
 		[FieldIndexAttribute(7)]
 		public uint Flags {
@@ -386,11 +386,11 @@ namespace Sdk.Ebx {
 		
 		[HashAttribute(1380444433)]
 		[EbxFieldMetaAttribute(
-			(ushort)16418, 
-			(uint)352, 
+			16418, 
+			352, 
 			(global::System.Type)null, 
 			(bool)false, 
-			(ushort)0
+			0
 		)]
 		[FieldIndexAttribute(17)]
 		public global::Sdk.Ebx.Vec2 DesiredScrollPosition {
@@ -404,11 +404,11 @@ namespace Sdk.Ebx {
 		
 		[HashAttribute(382552734)]
 		[EbxFieldMetaAttribute(
-			(ushort)16517, 
-			(uint)392, 
+			16517, 
+			392, 
 			(global::System.Type)null, 
 			(bool)false, 
-			(ushort)0
+			0
 		)]
 		[FieldIndexAttribute(18)]
 		public global::Sdk.Ebx.RimeScrollGotoAction ScrollGotoAction {
@@ -422,11 +422,11 @@ namespace Sdk.Ebx {
 		
 		[HashAttribute(-895871965)]
 		[EbxFieldMetaAttribute(
-			(ushort)16517, 
-			(uint)396, 
+			16517, 
+			396, 
 			(global::System.Type)null, 
 			(bool)false, 
-			(ushort)0
+			0
 		)]
 		[FieldIndexAttribute(5)]
 		public global::Sdk.Ebx.RimeListVirtualizationBounds VirtualizationBounds {
@@ -444,11 +444,11 @@ namespace Sdk.Ebx {
 		/// </summary>
 		[HashAttribute(1913688855)]
 		[EbxFieldMetaAttribute(
-			(ushort)16579, 
-			(uint)400, 
+			16579, 
+			400, 
 			(global::System.Type)null, 
 			(bool)false, 
-			(ushort)0
+			0
 		)]
 		[FieldIndexAttribute(21)]
 		public byte FieldFlagTeleported0 {
@@ -462,11 +462,11 @@ namespace Sdk.Ebx {
 		
 		[HashAttribute(2100030672)]
 		[EbxFieldMetaAttribute(
-			(ushort)16547, 
-			(uint)401, 
+			16547, 
+			401, 
 			(global::System.Type)null, 
 			(bool)false, 
-			(ushort)0
+			0
 		)]
 		[FieldIndexAttribute(19)]
 		public bool ShouldDesiredScrollPositionLerp {

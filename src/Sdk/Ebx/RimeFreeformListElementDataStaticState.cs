@@ -4,9 +4,9 @@ namespace Sdk.Ebx {
 	/// from offset 4 up to 60.
 	/// </summary>
 	[EbxClassMetaAttribute(
-		(ushort)34, 
-		(byte)4, 
-		(ushort)4, 
+		34, 
+		4, 
+		4, 
 		"RimeElements"
 	)]
 	[GuidAttribute("7a5ca844-270f-faf5-b1de-c6e819c6f152")]
@@ -26,11 +26,11 @@ namespace Sdk.Ebx {
 		/// </summary>
 		[HashAttribute(20281195)]
 		[EbxFieldMetaAttribute(
-			(ushort)16579, 
-			(uint)0, 
+			16579, 
+			0, 
 			(global::System.Type)null, 
 			(bool)false, 
-			(ushort)0
+			0
 		)]
 		[FieldIndexAttribute(7)]
 		public byte FieldFlagChanged0 {
@@ -48,11 +48,11 @@ namespace Sdk.Ebx {
 		/// </summary>
 		[HashAttribute(-108190925)]
 		[EbxFieldMetaAttribute(
-			(ushort)34, 
-			(uint)4, 
+			34, 
+			4, 
 			(global::System.Type)null, 
 			(bool)false, 
-			(ushort)0
+			0
 		)]
 		[FieldIndexAttribute(6)]
 		public global::Sdk.Ebx.RimeReverseHandle ScrollTransformReverseHandle {
@@ -66,11 +66,11 @@ namespace Sdk.Ebx {
 		
 		[HashAttribute(1857277494)]
 		[EbxFieldMetaAttribute(
-			(ushort)34, 
-			(uint)12, 
+			34, 
+			12, 
 			(global::System.Type)null, 
 			(bool)false, 
-			(ushort)0
+			0
 		)]
 		[FieldIndexAttribute(0)]
 		public global::Sdk.Ebx.RimeReverseHandle ViewBoundsReverseHandle {
@@ -84,11 +84,11 @@ namespace Sdk.Ebx {
 		
 		[HashAttribute(-391684979)]
 		[EbxFieldMetaAttribute(
-			(ushort)34, 
-			(uint)20, 
+			34, 
+			20, 
 			(global::System.Type)null, 
 			(bool)false, 
-			(ushort)0
+			0
 		)]
 		[FieldIndexAttribute(5)]
 		public global::Sdk.Ebx.RimeReverseHandle ScrollPositionReverseHandle {
@@ -102,11 +102,11 @@ namespace Sdk.Ebx {
 		
 		[HashAttribute(1633378897)]
 		[EbxFieldMetaAttribute(
-			(ushort)34, 
-			(uint)28, 
+			34, 
+			28, 
 			(global::System.Type)null, 
 			(bool)false, 
-			(ushort)0
+			0
 		)]
 		[FieldIndexAttribute(3)]
 		public global::Sdk.Ebx.RimeReverseHandle ClipInputBoundsReverseHandle {
@@ -120,11 +120,11 @@ namespace Sdk.Ebx {
 		
 		[HashAttribute(1248613092)]
 		[EbxFieldMetaAttribute(
-			(ushort)34, 
-			(uint)36, 
+			34, 
+			36, 
 			(global::System.Type)null, 
 			(bool)false, 
-			(ushort)0
+			0
 		)]
 		[FieldIndexAttribute(1)]
 		public global::Sdk.Ebx.RimeReverseHandle FocusedBoundsReverseHandle {
@@ -138,11 +138,11 @@ namespace Sdk.Ebx {
 		
 		[HashAttribute(-459487851)]
 		[EbxFieldMetaAttribute(
-			(ushort)34, 
-			(uint)44, 
+			34, 
+			44, 
 			(global::System.Type)null, 
 			(bool)false, 
-			(ushort)0
+			0
 		)]
 		[FieldIndexAttribute(2)]
 		public global::Sdk.Ebx.RimeReverseHandle HoveredBoundsReverseHandle {
@@ -156,11 +156,11 @@ namespace Sdk.Ebx {
 		
 		[HashAttribute(-788987322)]
 		[EbxFieldMetaAttribute(
-			(ushort)34, 
-			(uint)52, 
+			34, 
+			52, 
 			(global::System.Type)null, 
 			(bool)false, 
-			(ushort)0
+			0
 		)]
 		[FieldIndexAttribute(4)]
 		public global::Sdk.Ebx.RimeReverseHandle ScrollableElementReverseHandle {

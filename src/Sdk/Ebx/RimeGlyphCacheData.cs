@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
 	/// Entity data carrying no fields of its own, in the "RimeShared" module.
 	/// </summary>
 	[EbxClassMetaAttribute(
-		(ushort)49, 
-		(byte)8, 
-		(ushort)16, 
+		49, 
+		8, 
+		16, 
 		"RimeShared"
 	)]
 	[GuidAttribute("da3a4121-83a0-6c58-8240-b682c6dd6117")]

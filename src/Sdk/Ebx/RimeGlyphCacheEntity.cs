@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
 	/// Runtime entity with no fields of its own, size 0 in the class meta.
 	/// </summary>
 	[EbxClassMetaAttribute(
-		(ushort)49, 
-		(byte)4, 
-		(ushort)0, 
+		49, 
+		4, 
+		0, 
 		"Rime"
 	)]
 	[GuidAttribute("7d27a21e-642c-ffb8-fcda-298e3e5c6d63")]

@@ -1,8 +1,8 @@
 namespace Sdk.Ebx {
 	[EbxClassMetaAttribute(
-		(ushort)49, 
-		(byte)8, 
-		(ushort)24, 
+		49, 
+		8, 
+		24, 
 		"RimeShared"
 	)]
 	[GuidAttribute("a056f6cc-40c9-683d-a041-a231d70d11ac")]
@@ -23,11 +23,11 @@ namespace Sdk.Ebx {
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
 		[EbxFieldMetaAttribute(
-			(ushort)8310, 
-			(uint)8, 
+			8310, 
+			8, 
 			(global::System.Type)null, 
 			(bool)false, 
-			(ushort)0
+			0
 		)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id {
@@ -41,11 +41,11 @@ namespace Sdk.Ebx {
 		
 		[HashAttribute(1311829619)]
 		[EbxFieldMetaAttribute(
-			(ushort)115, 
-			(uint)24, 
+			115, 
+			24, 
 			(global::System.Type)null, 
 			(bool)false, 
-			(ushort)0
+			0
 		)]
 		[FieldIndexAttribute(1)]
 		public CString Name {
@@ -83,11 +83,11 @@ namespace Sdk.Ebx {
 		
 		[HashAttribute(1695452643)]
 		[EbxFieldMetaAttribute(
-			(ushort)16517, 
-			(uint)32, 
+			16517, 
+			32, 
 			(global::System.Type)null, 
 			(bool)false, 
-			(ushort)0
+			0
 		)]
 		[FieldIndexAttribute(2)]
 		public global::Sdk.Ebx.RimeOrientation Orientation {
@@ -105,11 +105,11 @@ namespace Sdk.Ebx {
 		/// </summary>
 		[HashAttribute(2099455040)]
 		[EbxFieldMetaAttribute(
-			(ushort)16627, 
-			(uint)36, 
+			16627, 
+			36, 
 			(global::System.Type)null, 
 			(bool)false, 
-			(ushort)0
+			0
 		)]
 		[FieldIndexAttribute(0)]
 		public int Location {

@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
 	/// Hit zone element adding no fields to RimeElement.
 	/// </summary>
 	[EbxClassMetaAttribute(
-		(ushort)49, 
-		(byte)4, 
-		(ushort)0, 
+		49, 
+		4, 
+		0, 
 		"RimeElements"
 	)]
 	[GuidAttribute("f77b22c2-3ae7-3994-f436-c92c917f58c6")]

@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
 	/// Label element adding no fields to RimeElement.
 	/// </summary>
 	[EbxClassMetaAttribute(
-		(ushort)49, 
-		(byte)4, 
-		(ushort)0, 
+		49, 
+		4, 
+		0, 
 		"RimeElements"
 	)]
 	[GuidAttribute("52e39cc6-97c5-e27c-50a3-6d96a28fbaef")]

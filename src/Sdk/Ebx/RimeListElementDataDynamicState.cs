@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Value-type record with no base class. Equality and hashing compare every field, so records
     /// that hold the same values compare equal even when they are distinct instances.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)352, "RimeElements")]
+    [EbxClassMetaAttribute(34, 16, 352, "RimeElements")]
     [GuidAttribute("10f3d091-1d33-77ca-b7fb-de3a92121a0b")]
     [HashAttribute(1769949586)]
     public class RimeListElementDataDynamicState
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         /// orders and must not be reordered together.
         /// </summary>
         [HashAttribute(1595168748)]
-        [EbxFieldMetaAttribute((ushort)34, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 0u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public RimeBaseLayoutData BaseLayoutData
         {
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
         /// A list of handles. Equals below compares the list reference with ==, so two records
         /// holding separate lists with the same handles do not compare equal.
         /// </summary>
-        [HashAttribute(-702851403), EbxFieldMetaAttribute((ushort)68, 256u, typeof(RimeDataHandle), true, (ushort)34), FieldIndexAttribute(7)]
+        [HashAttribute(-702851403), EbxFieldMetaAttribute(68, 256u, typeof(RimeDataHandle), true, 34), FieldIndexAttribute(7)]
         public System.Collections.Generic.List<RimeDataHandle> Children
         {
             get
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// A pointer to a scroll animation style asset, not an embedded copy. It may be left unset.
         /// </summary>
-        [HashAttribute(-1600112001), EbxFieldMetaAttribute((ushort)49, 264u, typeof(RimeScrollAnimationStyleBase), false, (ushort)0), FieldIndexAttribute(13)]
+        [HashAttribute(-1600112001), EbxFieldMetaAttribute(49, 264u, typeof(RimeScrollAnimationStyleBase), false, 0), FieldIndexAttribute(13)]
         public PointerRef ScrollAnimationStyle
         {
             get
@@ -67,7 +67,7 @@ namespace Sdk.Ebx
                 ;
             }
         }
-        [HashAttribute(-1630253901), EbxFieldMetaAttribute((ushort)16418, 272u, null, false, (ushort)0), FieldIndexAttribute(15)]
+        [HashAttribute(-1630253901), EbxFieldMetaAttribute(16418, 272u, null, false, 0), FieldIndexAttribute(15)]
         public RimeListElementVirtualizationData VirtualizationData
         {
             get
@@ -81,7 +81,7 @@ namespace Sdk.Ebx
                 ;
             }
         }
-        [HashAttribute(-127199952), EbxFieldMetaAttribute((ushort)16418, 296u, null, false, (ushort)0), FieldIndexAttribute(12)]
+        [HashAttribute(-127199952), EbxFieldMetaAttribute(16418, 296u, null, false, 0), FieldIndexAttribute(12)]
         public RimeEdgeSizes InputPadding
         {
             get
@@ -95,7 +95,7 @@ namespace Sdk.Ebx
                 ;
             }
         }
-        [HashAttribute(278825494), EbxFieldMetaAttribute((ushort)16418, 312u, null, false, (ushort)0), FieldIndexAttribute(19)]
+        [HashAttribute(278825494), EbxFieldMetaAttribute(16418, 312u, null, false, 0), FieldIndexAttribute(19)]
         public Vec2 MaxOverscroll
         {
             get
@@ -109,7 +109,7 @@ namespace Sdk.Ebx
                 ;
             }
         }
-        [HashAttribute(1380444433), EbxFieldMetaAttribute((ushort)16418, 320u, null, false, (ushort)0), FieldIndexAttribute(16)]
+        [HashAttribute(1380444433), EbxFieldMetaAttribute(16418, 320u, null, false, 0), FieldIndexAttribute(16)]
         public Vec2 DesiredScrollPosition
         {
             get
@@ -128,7 +128,7 @@ namespace Sdk.Ebx
         /// 328. The declared class size is 352, which is smaller than the last offsets, so the size
         /// is not a simple sum of these offsets.
         /// </summary>
-        [HashAttribute(1695452643), EbxFieldMetaAttribute((ushort)16517, 328u, null, false, (ushort)0), FieldIndexAttribute(3)]
+        [HashAttribute(1695452643), EbxFieldMetaAttribute(16517, 328u, null, false, 0), FieldIndexAttribute(3)]
         public RimeOrientation Orientation
         {
             get
@@ -142,7 +142,7 @@ namespace Sdk.Ebx
                 ;
             }
         }
-        [HashAttribute(31960446), EbxFieldMetaAttribute((ushort)16517, 332u, null, false, (ushort)0), FieldIndexAttribute(2)]
+        [HashAttribute(31960446), EbxFieldMetaAttribute(16517, 332u, null, false, 0), FieldIndexAttribute(2)]
         public RimeStackSizeDistribution SizeDistribution
         {
             get
@@ -156,7 +156,7 @@ namespace Sdk.Ebx
                 ;
             }
         }
-        [HashAttribute(1394379811), EbxFieldMetaAttribute((ushort)16627, 336u, null, false, (ushort)0), FieldIndexAttribute(8)]
+        [HashAttribute(1394379811), EbxFieldMetaAttribute(16627, 336u, null, false, 0), FieldIndexAttribute(8)]
         public int FocusedIndex
         {
             get
@@ -170,7 +170,7 @@ namespace Sdk.Ebx
                 ;
             }
         }
-        [HashAttribute(-2000427129), EbxFieldMetaAttribute((ushort)16691, 340u, null, false, (ushort)0), FieldIndexAttribute(1)]
+        [HashAttribute(-2000427129), EbxFieldMetaAttribute(16691, 340u, null, false, 0), FieldIndexAttribute(1)]
         public float ItemSpacing
         {
             get
@@ -188,7 +188,7 @@ namespace Sdk.Ebx
         /// A per-field change bitmask kept as data. It takes part in equality, so two states that
         /// differ only in these bits are not equal.
         /// </summary>
-        [HashAttribute(20281195), EbxFieldMetaAttribute((ushort)16643, 344u, null, false, (ushort)0), FieldIndexAttribute(21)]
+        [HashAttribute(20281195), EbxFieldMetaAttribute(16643, 344u, null, false, 0), FieldIndexAttribute(21)]
         public uint FieldFlagChanged0
         {
             get
@@ -202,7 +202,7 @@ namespace Sdk.Ebx
                 ;
             }
         }
-        [HashAttribute(-116521386), EbxFieldMetaAttribute((ushort)16517, 348u, null, false, (ushort)0), FieldIndexAttribute(14)]
+        [HashAttribute(-116521386), EbxFieldMetaAttribute(16517, 348u, null, false, 0), FieldIndexAttribute(14)]
         public RimeScrollFocusLockBehavior FocusLockBehavior
         {
             get
@@ -216,7 +216,7 @@ namespace Sdk.Ebx
                 ;
             }
         }
-        [HashAttribute(406186452), EbxFieldMetaAttribute((ushort)16627, 352u, null, false, (ushort)0), FieldIndexAttribute(10)]
+        [HashAttribute(406186452), EbxFieldMetaAttribute(16627, 352u, null, false, 0), FieldIndexAttribute(10)]
         public int HoveredIndex
         {
             get
@@ -230,7 +230,7 @@ namespace Sdk.Ebx
                 ;
             }
         }
-        [HashAttribute(1634056666), EbxFieldMetaAttribute((ushort)16691, 356u, null, false, (ushort)0), FieldIndexAttribute(0)]
+        [HashAttribute(1634056666), EbxFieldMetaAttribute(16691, 356u, null, false, 0), FieldIndexAttribute(0)]
         public float ItemSize
         {
             get
@@ -244,7 +244,7 @@ namespace Sdk.Ebx
                 ;
             }
         }
-        [HashAttribute(-815603312), EbxFieldMetaAttribute((ushort)16643, 360u, null, false, (ushort)0), FieldIndexAttribute(6)]
+        [HashAttribute(-815603312), EbxFieldMetaAttribute(16643, 360u, null, false, 0), FieldIndexAttribute(6)]
         public uint Flags
         {
             get
@@ -258,7 +258,7 @@ namespace Sdk.Ebx
                 ;
             }
         }
-        [HashAttribute(-660681515), EbxFieldMetaAttribute((ushort)16517, 364u, null, false, (ushort)0), FieldIndexAttribute(11)]
+        [HashAttribute(-660681515), EbxFieldMetaAttribute(16517, 364u, null, false, 0), FieldIndexAttribute(11)]
         public RimeListItemRenderOrder ItemRenderOrder
         {
             get
@@ -276,7 +276,7 @@ namespace Sdk.Ebx
         /// Kept beside FocusedIndex so that both the old and the new focus are stored. Equality
         /// treats them as independent fields.
         /// </summary>
-        [HashAttribute(-1445004015), EbxFieldMetaAttribute((ushort)16627, 368u, null, false, (ushort)0), FieldIndexAttribute(9)]
+        [HashAttribute(-1445004015), EbxFieldMetaAttribute(16627, 368u, null, false, 0), FieldIndexAttribute(9)]
         public int OldFocusedIndex
         {
             get
@@ -290,7 +290,7 @@ namespace Sdk.Ebx
                 ;
             }
         }
-        [HashAttribute(382552734), EbxFieldMetaAttribute((ushort)16517, 372u, null, false, (ushort)0), FieldIndexAttribute(17)]
+        [HashAttribute(382552734), EbxFieldMetaAttribute(16517, 372u, null, false, 0), FieldIndexAttribute(17)]
         public RimeScrollGotoAction ScrollGotoAction
         {
             get
@@ -304,7 +304,7 @@ namespace Sdk.Ebx
                 ;
             }
         }
-        [HashAttribute(-121133890), EbxFieldMetaAttribute((ushort)16517, 376u, null, false, (ushort)0), FieldIndexAttribute(4)]
+        [HashAttribute(-121133890), EbxFieldMetaAttribute(16517, 376u, null, false, 0), FieldIndexAttribute(4)]
         public RimeFlowDirection FlowDirection
         {
             get
@@ -318,7 +318,7 @@ namespace Sdk.Ebx
                 ;
             }
         }
-        [HashAttribute(2100030672), EbxFieldMetaAttribute((ushort)16547, 380u, null, false, (ushort)0), FieldIndexAttribute(18)]
+        [HashAttribute(2100030672), EbxFieldMetaAttribute(16547, 380u, null, false, 0), FieldIndexAttribute(18)]
         public bool ShouldDesiredScrollPositionLerp
         {
             get
@@ -335,7 +335,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// A single byte at offset 381, packed directly after the bool at 380.
         /// </summary>
-        [HashAttribute(1913688855), EbxFieldMetaAttribute((ushort)16579, 381u, null, false, (ushort)0), FieldIndexAttribute(20)]
+        [HashAttribute(1913688855), EbxFieldMetaAttribute(16579, 381u, null, false, 0), FieldIndexAttribute(20)]
         public byte FieldFlagTeleported0
         {
             get

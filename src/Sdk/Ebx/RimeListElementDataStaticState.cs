@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Static counterpart of the list state: the flag byte plus six reverse handles. The handles
     /// are spaced 8 bytes apart, from offset 4 to 44.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)4, "RimeElements")]
+    [EbxClassMetaAttribute(34, 4, 4, "RimeElements")]
     [GuidAttribute("fc2b7a9e-8ebe-573d-48df-190379d4e066")]
     [HashAttribute(-221882748)]
     public class RimeListElementDataStaticState
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         /// Offset 0, but only a byte, so the first handle starts at offset 4. Note that this is a
         /// byte here, while the dynamic state uses a uint for the same hash.
         /// </summary>
-        [HashAttribute(20281195), EbxFieldMetaAttribute((ushort)16579, 0u, null, false, (ushort)0), FieldIndexAttribute(6)]
+        [HashAttribute(20281195), EbxFieldMetaAttribute(16579, 0u, null, false, 0), FieldIndexAttribute(6)]
         public byte FieldFlagChanged0
         {
             get
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1248613092)]
-        [EbxFieldMetaAttribute((ushort)34, 4u, null, false, (ushort)0), FieldIndexAttribute(0)]
+        [EbxFieldMetaAttribute(34, 4u, null, false, 0), FieldIndexAttribute(0)]
         public RimeReverseHandle FocusedBoundsReverseHandle
         {
             get
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
                 ;
             }
         }
-        [HashAttribute(-108190925), EbxFieldMetaAttribute((ushort)34, 12u, null, false, (ushort)0), FieldIndexAttribute(5)]
+        [HashAttribute(-108190925), EbxFieldMetaAttribute(34, 12u, null, false, 0), FieldIndexAttribute(5)]
         public RimeReverseHandle ScrollTransformReverseHandle
         {
             get
@@ -58,7 +58,7 @@ namespace Sdk.Ebx
                 ;
             }
         }
-        [HashAttribute(-788987322), EbxFieldMetaAttribute((ushort)34, 20u, null, false, (ushort)0), FieldIndexAttribute(3)]
+        [HashAttribute(-788987322), EbxFieldMetaAttribute(34, 20u, null, false, 0), FieldIndexAttribute(3)]
         public RimeReverseHandle ScrollableElementReverseHandle
         {
             get
@@ -72,7 +72,7 @@ namespace Sdk.Ebx
                 ;
             }
         }
-        [HashAttribute(-459487851), EbxFieldMetaAttribute((ushort)34, 28u, null, false, (ushort)0), FieldIndexAttribute(1)]
+        [HashAttribute(-459487851), EbxFieldMetaAttribute(34, 28u, null, false, 0), FieldIndexAttribute(1)]
         public RimeReverseHandle HoveredBoundsReverseHandle
         {
             get
@@ -86,7 +86,7 @@ namespace Sdk.Ebx
                 ;
             }
         }
-        [HashAttribute(1633378897), EbxFieldMetaAttribute((ushort)34, 36u, null, false, (ushort)0), FieldIndexAttribute(2)]
+        [HashAttribute(1633378897), EbxFieldMetaAttribute(34, 36u, null, false, 0), FieldIndexAttribute(2)]
         public RimeReverseHandle ClipInputBoundsReverseHandle
         {
             get
@@ -100,7 +100,7 @@ namespace Sdk.Ebx
                 ;
             }
         }
-        [HashAttribute(-391684979), EbxFieldMetaAttribute((ushort)34, 44u, null, false, (ushort)0), FieldIndexAttribute(4)]
+        [HashAttribute(-391684979), EbxFieldMetaAttribute(34, 44u, null, false, 0), FieldIndexAttribute(4)]
         public RimeReverseHandle ScrollPositionReverseHandle
         {
             get

@@ -7,13 +7,13 @@ namespace Sdk.Ebx
     /// The boot and level screens are pointers to info assets. LevelOverrides can replace them for
     /// particular levels.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "RimeShared")]
+    [EbxClassMetaAttribute(49, 8, 40, "RimeShared")]
     [GuidAttribute("6d64ab48-6012-0340-11a6-4c18ef27222b")]
     [HashAttribute(522198778)]
     public class RimeLoadScreenConfig : global::Sdk.Ebx.UILoadScreenConfigBase
     {
         [HashAttribute(-388021040)]
-        [EbxFieldMetaAttribute((ushort)49, 32u, typeof(global::Sdk.Ebx.RimeLoadScreenInfoBase), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 32u, typeof(global::Sdk.Ebx.RimeLoadScreenInfoBase), false, 0)]
         [FieldIndexAttribute(1)]
         public PointerRef BootLoadScreen
         {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
                 ;
             }
         }
-        [HashAttribute(-1219232850), EbxFieldMetaAttribute((ushort)49, 40u, typeof(global::Sdk.Ebx.RimeLoadScreenInfoBase), false, (ushort)0), FieldIndexAttribute(2)]
+        [HashAttribute(-1219232850), EbxFieldMetaAttribute(49, 40u, typeof(global::Sdk.Ebx.RimeLoadScreenInfoBase), false, 0), FieldIndexAttribute(2)]
         public PointerRef LevelLoadScreen
         {
             get
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
         /// Embedded override records, not pointers. An empty list means the base boot and level
         /// screens apply unchanged.
         /// </summary>
-        [HashAttribute(883167535), EbxFieldMetaAttribute((ushort)68, 48u, typeof(global::Sdk.Ebx.RimeLoadScreenOverride), true, (ushort)34), FieldIndexAttribute(3)]
+        [HashAttribute(883167535), EbxFieldMetaAttribute(68, 48u, typeof(global::Sdk.Ebx.RimeLoadScreenOverride), true, 34), FieldIndexAttribute(3)]
         public List<global::Sdk.Ebx.RimeLoadScreenOverride> LevelOverrides
         {
             get
@@ -63,7 +63,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// A plain float. No unit or range is enforced here.
         /// </summary>
-        [HashAttribute(584194199), EbxFieldMetaAttribute((ushort)16691, 56u, null, false, (ushort)0), FieldIndexAttribute(4)]
+        [HashAttribute(584194199), EbxFieldMetaAttribute(16691, 56u, null, false, 0), FieldIndexAttribute(4)]
         public float LoadScreenLoadTimeout
         {
             get
@@ -77,7 +77,7 @@ namespace Sdk.Ebx
                 ;
             }
         }
-        [HashAttribute(1460624787), EbxFieldMetaAttribute((ushort)16547, 60u, null, false, (ushort)0), FieldIndexAttribute(5)]
+        [HashAttribute(1460624787), EbxFieldMetaAttribute(16547, 60u, null, false, 0), FieldIndexAttribute(5)]
         public bool UseSchematics
         {
             get

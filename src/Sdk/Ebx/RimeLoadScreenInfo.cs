@@ -3,7 +3,7 @@ using Sdk.Ebx;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "RimeShared")]
+    [EbxClassMetaAttribute(49, 8, 48, "RimeShared")]
     [GuidAttribute("13c2bc96-3850-cb22-0baf-9763a3d5a080")]
     [HashAttribute(-857838326)]
     public class RimeLoadScreenInfoBase : global::Sdk.Ebx.DataContainer
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
         /// no id is set.
         /// </summary>
         [IsTransientAttribute]
-        [DisplayNameAttribute("Id"), CategoryAttribute("Annotations"), EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0), FieldIndexAttribute(-2)]
+        [DisplayNameAttribute("Id"), CategoryAttribute("Annotations"), EbxFieldMetaAttribute(8310, 8u, null, false, 0), FieldIndexAttribute(-2)]
         public CString __Id
         {
             get
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
                 ;
             }
         }
-        [HashAttribute(-755661148), EbxFieldMetaAttribute((ushort)115, 24u, null, false, (ushort)0), FieldIndexAttribute(4)]
+        [HashAttribute(-755661148), EbxFieldMetaAttribute(115, 24u, null, false, 0), FieldIndexAttribute(4)]
         public CString BundleName
         {
             get
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
                 ;
             }
         }
-        [HashAttribute(628957588), EbxFieldMetaAttribute((ushort)49, 32u, typeof(global::FrostySdk.Ebx.RimeScreenData), false, (ushort)0), FieldIndexAttribute(0)]
+        [HashAttribute(628957588), EbxFieldMetaAttribute(49, 32u, typeof(global::FrostySdk.Ebx.RimeScreenData), false, 0), FieldIndexAttribute(0)]
         public PointerRef ScreenData
         {
             get
@@ -59,7 +59,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// Raw GUID of the widget asset, stored by value. It is not a pointer reference.
         /// </summary>
-        [HashAttribute(757992509), EbxFieldMetaAttribute((ushort)16723, 40u, null, false, (ushort)0), FieldIndexAttribute(5)]
+        [HashAttribute(757992509), EbxFieldMetaAttribute(16723, 40u, null, false, 0), FieldIndexAttribute(5)]
         public System.Guid WidgetAssetGuid
         {
             get
@@ -73,7 +73,7 @@ namespace Sdk.Ebx
                 ;
             }
         }
-        [HashAttribute(579052361), EbxFieldMetaAttribute((ushort)16691, 56u, null, false, (ushort)0), FieldIndexAttribute(2)]
+        [HashAttribute(579052361), EbxFieldMetaAttribute(16691, 56u, null, false, 0), FieldIndexAttribute(2)]
         public float FadeOutTime
         {
             get
@@ -87,7 +87,7 @@ namespace Sdk.Ebx
                 ;
             }
         }
-        [HashAttribute(-2079530383), EbxFieldMetaAttribute((ushort)16691, 60u, null, false, (ushort)0), FieldIndexAttribute(1)]
+        [HashAttribute(-2079530383), EbxFieldMetaAttribute(16691, 60u, null, false, 0), FieldIndexAttribute(1)]
         public float FadeInTime
         {
             get
@@ -101,7 +101,7 @@ namespace Sdk.Ebx
                 ;
             }
         }
-        [HashAttribute(2031966674), EbxFieldMetaAttribute((ushort)16547, 64u, null, false, (ushort)0), FieldIndexAttribute(3)]
+        [HashAttribute(2031966674), EbxFieldMetaAttribute(16547, 64u, null, false, 0), FieldIndexAttribute(3)]
         public bool ExitWhenLoaded
         {
             get
@@ -151,7 +151,7 @@ namespace Sdk.Ebx
     /// Same layout as the base, with no added fields. It is a concrete type that pointers can
     /// target.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "RimeShared")]
+    [EbxClassMetaAttribute(49, 8, 48, "RimeShared")]
     [GuidAttribute("01d52187-fae1-d1d6-f60d-b429a9d5d927")]
     [HashAttribute(62299101)]
     public class RimeLoadScreenInfo : global::Sdk.Ebx.RimeLoadScreenInfoBase

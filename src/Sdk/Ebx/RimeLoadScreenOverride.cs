@@ -6,13 +6,13 @@ namespace Sdk.Ebx
     /// Value-type record held inline in the config's LevelOverrides list. The embedded conditions
     /// record at offset 0 takes 24 bytes before the pointer.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)40, "RimeShared")]
+    [EbxClassMetaAttribute(34, 8, 40, "RimeShared")]
     [GuidAttribute("ae910727-007e-32e1-c54e-011b691a6cac")]
     [HashAttribute(-99318849)]
     public class RimeLoadScreenOverride
     {
         [HashAttribute(-769096592)]
-        [EbxFieldMetaAttribute((ushort)34, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 0u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public RimeLayerInclusionSettings Conditions
         {
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
                 ;
             }
         }
-        [HashAttribute(1526528611), EbxFieldMetaAttribute((ushort)49, 24u, typeof(global::Sdk.Ebx.RimeLoadScreenInfoBase), false, (ushort)0), FieldIndexAttribute(0)]
+        [HashAttribute(1526528611), EbxFieldMetaAttribute(49, 24u, typeof(global::Sdk.Ebx.RimeLoadScreenInfoBase), false, 0), FieldIndexAttribute(0)]
         public PointerRef LoadScreen
         {
             get
@@ -45,7 +45,7 @@ namespace Sdk.Ebx
         /// LevelName compares as a string in Equals, so names with the same text match even when
         /// they are separate instances.
         /// </summary>
-        [HashAttribute(-1095209500), EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0), FieldIndexAttribute(2)]
+        [HashAttribute(-1095209500), EbxFieldMetaAttribute(115, 32u, null, false, 0), FieldIndexAttribute(2)]
         public CString LevelName
         {
             get
@@ -59,7 +59,7 @@ namespace Sdk.Ebx
                 ;
             }
         }
-        [HashAttribute(1795432405), EbxFieldMetaAttribute((ushort)16547, 40u, null, false, (ushort)0), FieldIndexAttribute(3)]
+        [HashAttribute(1795432405), EbxFieldMetaAttribute(16547, 40u, null, false, 0), FieldIndexAttribute(3)]
         public bool OverrideBootLoadingScreen
         {
             get
@@ -102,13 +102,13 @@ namespace Sdk.Ebx
     /// <summary>
     /// Entity base with no fields of its own. The concrete interface below derives from it.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "RimeElements")]
+    [EbxClassMetaAttribute(49, 4, 0, "RimeElements")]
     [GuidAttribute("65da37af-d673-9580-6c66-52ef963c39de")]
     [HashAttribute(-1430269196)]
     public class RimeMarkupWidgetInterfaceBase : global::Sdk.Ebx.Entity
     {
     }
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "RimeElements")]
+    [EbxClassMetaAttribute(49, 4, 0, "RimeElements")]
     [GuidAttribute("3ff42f53-0f60-43c4-0613-455809aedde7")]
     [HashAttribute(1506057347)]
     public class RimeMarkupWidgetInterface : global::Sdk.Ebx.RimeMarkupWidgetInterfaceBase

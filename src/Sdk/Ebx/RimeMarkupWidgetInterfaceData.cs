@@ -3,7 +3,7 @@ using Sdk.Ebx;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "RimeElementsShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "RimeElementsShared")]
     [GuidAttribute("8921834b-1363-652b-c53d-a8d95491345a")]
     [HashAttribute(824285224)]
     public class RimeMarkupWidgetInterfaceData : global::Sdk.Ebx.EntityData
@@ -12,7 +12,7 @@ namespace Sdk.Ebx
         /// Embedded property records, created as an empty list so that new data has no properties
         /// rather than null.
         /// </summary>
-        [HashAttribute(977521758), EbxFieldMetaAttribute((ushort)68, 32u, typeof(global::Sdk.Ebx.RimeMarkupWidgetProperty), true, (ushort)34), FieldIndexAttribute(1)]
+        [HashAttribute(977521758), EbxFieldMetaAttribute(68, 32u, typeof(global::Sdk.Ebx.RimeMarkupWidgetProperty), true, 34), FieldIndexAttribute(1)]
         public List<global::Sdk.Ebx.RimeMarkupWidgetProperty> Properties
         {
             get

@@ -4,9 +4,9 @@ namespace Sdk.Ebx {
 	/// 52.
 	/// </summary>
 	[EbxClassMetaAttribute(
-		(ushort)49, 
-		(byte)8, 
-		(ushort)40, 
+		49, 
+		8, 
+		40, 
 		"RimeShared"
 	)]
 	[GuidAttribute("54148eb8-b96c-6654-112b-b23f4b208802")]
@@ -19,11 +19,11 @@ namespace Sdk.Ebx {
 		protected global::Sdk.Ebx.RimeOutlineAlignment _Alignment;
 		[HashAttribute(-580311955)]
 		[EbxFieldMetaAttribute(
-			(ushort)16691, 
-			(uint)48, 
+			16691, 
+			48, 
 			(global::System.Type)null, 
 			(bool)false, 
-			(ushort)0
+			0
 		)]
 		[FieldIndexAttribute(4)]
 		public float Thickness {
@@ -37,11 +37,11 @@ namespace Sdk.Ebx {
 		
 		[HashAttribute(-1488181221)]
 		[EbxFieldMetaAttribute(
-			(ushort)16517, 
-			(uint)52, 
+			16517, 
+			52, 
 			(global::System.Type)null, 
 			(bool)false, 
-			(ushort)0
+			0
 		)]
 		[FieldIndexAttribute(5)]
 		public global::Sdk.Ebx.RimeOutlineAlignment Alignment {

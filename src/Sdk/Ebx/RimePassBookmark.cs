@@ -1,6 +1,6 @@
 namespace Sdk.Ebx;
 
-[EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "RimeShared")]
+[EbxClassMeta(16517, 4, 4, "RimeShared")]
 [Guid("15400f0e-eeeb-eb67-fbda-1545d7cadfa8")]
 [Hash(-943217826)]
 public enum RimePassBookmark : int

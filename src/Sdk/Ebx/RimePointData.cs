@@ -7,14 +7,14 @@ namespace Sdk.Ebx
     /// Value type compared field by field. Declaration order differs from both the byte offsets in
     /// EbxFieldMeta and FieldIndex, so reorder none of the three to match another.
     /// </summary>
-    [EbxClassMeta((ushort)16416, (byte)4, (ushort)36, "RimeElementsShared")]
+    [EbxClassMeta(16416, 4, 36, "RimeElementsShared")]
     [Guid("bf99e593-56dd-e6c3-42bb-0bdbcaf62ad6")]
     [TypeInfoGuid("e6c356dd-bb42-db0b-caf6-2ad651370f41")]
     [Hash(607059569)]
     public class RimePointData
     {
         [Hash(-274670312)]
-        [EbxFieldMeta((ushort)32, 0u, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 0u, null, false, 0)]
         [FieldIndex(1)]
         public ColorRgb Color { get => _Color; set => _Color = value; }
         protected ColorRgb _Color = new ColorRgb();
@@ -23,22 +23,22 @@ namespace Sdk.Ebx
         /// separate orderings and must each stay as declared.
         /// </summary>
         [Hash(-963311274)]
-        [EbxFieldMeta((ushort)32, 16u, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 16u, null, false, 0)]
         [FieldIndex(0)]
         public Vec2 Point { get => _Point; set => _Point = value; }
         protected Vec2 _Point = new Vec2();
         [Hash(1955392508)]
-        [EbxFieldMeta((ushort)16691, 24u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 24u, null, false, 0)]
         [FieldIndex(4)]
         public float Curvature { get => _Curvature; set => _Curvature = value; }
         protected float _Curvature;
         [Hash(280040152)]
-        [EbxFieldMeta((ushort)16517, 28u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 28u, null, false, 0)]
         [FieldIndex(3)]
         public RimeLineCornerType CornerType { get => _CornerType; set => _CornerType = value; }
         protected RimeLineCornerType _CornerType;
         [Hash(-1778745337)]
-        [EbxFieldMeta((ushort)16691, 32u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 32u, null, false, 0)]
         [FieldIndex(2)]
         public float Alpha { get => _Alpha; set => _Alpha = value; }
         protected float _Alpha;

@@ -5,12 +5,12 @@ namespace Sdk.Ebx
     /// argument (0, 256, 264 … 312), not in FieldIndex order. When adding a field, keep both
     /// numberings consistent with the engine layout.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)16, (ushort)288, "RimeElements")]
+    [EbxClassMeta(34, 16, 288, "RimeElements")]
     [Guid("785b6a44-4378-5e60-d0f5-83925f3ac08a")]
     [Hash(-1837543879)]
     public class RimeProgressBarElementDataDynamicState {
         [Hash(1595168748)]
-        [EbxFieldMeta((ushort)34, 0u, null, false, (ushort)0)]
+        [EbxFieldMeta(34, 0u, null, false, 0)]
         [FieldIndex(0)]
         public RimeBaseLayoutData BaseLayoutData {
             get {
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
         /// list's own entries are not compared or hashed element by element.
         /// </summary>
         [Hash(765741489)]
-        [EbxFieldMeta((ushort)68, 256u, typeof(RimeFillLayerInfo), true, (ushort)34)]
+        [EbxFieldMeta(68, 256u, typeof(RimeFillLayerInfo), true, 34)]
         [FieldIndex(6)]
         public System.Collections.Generic.List<RimeFillLayerInfo> FillStyleLayers {
             get {
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
         /// keeps its own width, so do not unify them.
         /// </summary>
         [Hash(20281195)]
-        [EbxFieldMeta((ushort)16643, 264u, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 264u, null, false, 0)]
         [FieldIndex(17)]
         public uint FieldFlagChanged0 {
             get {
@@ -58,7 +58,7 @@ namespace Sdk.Ebx
         /// the byte and bool run that starts at 308.
         /// </summary>
         [Hash(1695452643)]
-        [EbxFieldMeta((ushort)16517, 268u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 268u, null, false, 0)]
         [FieldIndex(1)]
         public RimeOrientation Orientation {
             get {
@@ -70,7 +70,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-438804448)]
-        [EbxFieldMeta((ushort)16691, 272u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 272u, null, false, 0)]
         [FieldIndex(12)]
         public float SegmentGap {
             get {
@@ -82,7 +82,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(939171009)]
-        [EbxFieldMeta((ushort)16627, 276u, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 276u, null, false, 0)]
         [FieldIndex(11)]
         public int SegmentCount {
             get {
@@ -94,7 +94,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-633336127)]
-        [EbxFieldMeta((ushort)16517, 280u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 280u, null, false, 0)]
         [FieldIndex(2)]
         public RimeFlowDirection FillDirection {
             get {
@@ -106,7 +106,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-764770814)]
-        [EbxFieldMeta((ushort)16517, 284u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 284u, null, false, 0)]
         [FieldIndex(4)]
         public RimeProgressBarSegmentBehavior SegmentBehavior {
             get {
@@ -118,7 +118,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(114357526)]
-        [EbxFieldMeta((ushort)16691, 288u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 288u, null, false, 0)]
         [FieldIndex(8)]
         public float MinimumFillSize {
             get {
@@ -130,7 +130,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-27538492)]
-        [EbxFieldMeta((ushort)16691, 292u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 292u, null, false, 0)]
         [FieldIndex(7)]
         public float Progress {
             get {
@@ -142,7 +142,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(884860887)]
-        [EbxFieldMeta((ushort)16691, 296u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 296u, null, false, 0)]
         [FieldIndex(13)]
         public float MinimumSegmentSize {
             get {
@@ -154,7 +154,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1320142620)]
-        [EbxFieldMeta((ushort)16517, 300u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 300u, null, false, 0)]
         [FieldIndex(3)]
         public RimeProgressBarFillBehavior FillBehavior {
             get {
@@ -166,7 +166,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(650654827)]
-        [EbxFieldMeta((ushort)16627, 304u, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 304u, null, false, 0)]
         [FieldIndex(10)]
         public int Language {
             get {
@@ -182,7 +182,7 @@ namespace Sdk.Ebx
         /// one-byte byte and bool values. It returns to a 4-step at 312.
         /// </summary>
         [Hash(1913688855)]
-        [EbxFieldMeta((ushort)16579, 308u, null, false, (ushort)0)]
+        [EbxFieldMeta(16579, 308u, null, false, 0)]
         [FieldIndex(16)]
         public byte FieldFlagTeleported0 {
             get {
@@ -194,7 +194,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-258885300)]
-        [EbxFieldMeta((ushort)16547, 309u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 309u, null, false, 0)]
         [FieldIndex(9)]
         public bool SmoothEdges {
             get {
@@ -206,7 +206,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1806574834)]
-        [EbxFieldMeta((ushort)16547, 310u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 310u, null, false, 0)]
         [FieldIndex(5)]
         public bool HasFillFillStyle {
             get {
@@ -218,7 +218,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1476759012)]
-        [EbxFieldMeta((ushort)16547, 311u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 311u, null, false, 0)]
         [FieldIndex(14)]
         public bool WholeSegmentsOnly {
             get {
@@ -234,7 +234,7 @@ namespace Sdk.Ebx
         /// content counts as a different state.
         /// </summary>
         [Hash(907702905)]
-        [EbxFieldMeta((ushort)34, 312u, null, false, (ushort)0)]
+        [EbxFieldMeta(34, 312u, null, false, 0)]
         [FieldIndex(15)]
         public RimeReverseHandle DisplayStateHandle {
             get {

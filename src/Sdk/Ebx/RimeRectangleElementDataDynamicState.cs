@@ -4,12 +4,12 @@ namespace Sdk.Ebx
     /// Rectangle gradient state. The colour fields take 16 bytes each by offset (256, 272), Offset
     /// takes 8 (288 to 296), and the floats take 4 each.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)16, (ushort)288, "RimeElements")]
+    [EbxClassMeta(34, 16, 288, "RimeElements")]
     [Guid("d6f9b029-ad25-1c63-2453-ecef10898f57")]
     [Hash(725171148)]
     public class RimeRectangleElementDataDynamicState {
         [Hash(1595168748)]
-        [EbxFieldMeta((ushort)34, 0u, null, false, (ushort)0)]
+        [EbxFieldMeta(34, 0u, null, false, 0)]
         [FieldIndex(0)]
         public RimeBaseLayoutData BaseLayoutData {
             get {
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
         /// offsets and indices are separate orderings.
         /// </summary>
         [Hash(-1767480942)]
-        [EbxFieldMeta((ushort)16418, 256u, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 256u, null, false, 0)]
         [FieldIndex(3)]
         public Vec3 EndColor {
             get {
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(288036610)]
-        [EbxFieldMeta((ushort)16418, 272u, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 272u, null, false, 0)]
         [FieldIndex(1)]
         public Vec3 StartColor {
             get {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1081845765)]
-        [EbxFieldMeta((ushort)16418, 288u, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 288u, null, false, 0)]
         [FieldIndex(5)]
         public Vec2 Offset {
             get {
@@ -61,7 +61,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(939692221)]
-        [EbxFieldMeta((ushort)16691, 296u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 296u, null, false, 0)]
         [FieldIndex(6)]
         public float Expand {
             get {
@@ -73,7 +73,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-748733502)]
-        [EbxFieldMeta((ushort)16691, 300u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 300u, null, false, 0)]
         [FieldIndex(2)]
         public float StartAlpha {
             get {
@@ -85,7 +85,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-914314)]
-        [EbxFieldMeta((ushort)16691, 304u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 304u, null, false, 0)]
         [FieldIndex(4)]
         public float EndAlpha {
             get {
@@ -97,7 +97,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(729311557)]
-        [EbxFieldMeta((ushort)16517, 308u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 308u, null, false, 0)]
         [FieldIndex(7)]
         public RimeGradientDirection GradientDirection {
             get {
@@ -113,7 +113,7 @@ namespace Sdk.Ebx
         /// step (312 to 314).
         /// </summary>
         [Hash(20281195)]
-        [EbxFieldMeta((ushort)16611, 312u, null, false, (ushort)0)]
+        [EbxFieldMeta(16611, 312u, null, false, 0)]
         [FieldIndex(11)]
         public ushort FieldFlagChanged0 {
             get {
@@ -125,7 +125,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1913688855)]
-        [EbxFieldMeta((ushort)16579, 314u, null, false, (ushort)0)]
+        [EbxFieldMeta(16579, 314u, null, false, 0)]
         [FieldIndex(10)]
         public byte FieldFlagTeleported0 {
             get {
@@ -137,7 +137,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1682988469)]
-        [EbxFieldMeta((ushort)16547, 315u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 315u, null, false, 0)]
         [FieldIndex(9)]
         public bool IsRightToLeftLanguage {
             get {
@@ -149,7 +149,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-258885300)]
-        [EbxFieldMeta((ushort)16547, 316u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 316u, null, false, 0)]
         [FieldIndex(8)]
         public bool SmoothEdges {
             get {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Holds only an instance guid. FieldIndex -1, IsTransient and IsReadOnly keep it out of the
     /// ordinary numbered fields and show it as a read-only annotation.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Rime")]
+    [EbxClassMeta(49, 4, 0, "Rime")]
     [Guid("5fe3bde2-7972-2a16-9dc6-954d52edeffc")]
     [Hash(-2081593038)]
     public class RimeRenderBlock {
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         [DisplayName("Guid")]
         [Category("Annotations")]
         [Editor("Struct")]
-        [EbxFieldMeta((ushort)24918, 1u, null, false, (ushort)0)]
+        [EbxFieldMeta(24918, 1u, null, false, 0)]
         [FieldIndex(-1)]
         public AssetClassGuid __InstanceGuid {
             get {

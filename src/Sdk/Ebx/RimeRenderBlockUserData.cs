@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Holds only an instance guid, read-only in the editor. It is changed only through
     /// SetInstanceGuid, because the property has no setter.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Rime")]
+    [EbxClassMeta(49, 4, 0, "Rime")]
     [Guid("dba67ad9-ad2f-f820-1e4e-f0adfc8b6a70")]
     [Hash(1500293762)]
     public class RimeRenderBlockUserData {
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         [DisplayName("Guid")]
         [Category("Annotations")]
         [Editor("Struct")]
-        [EbxFieldMeta((ushort)24918, 1u, null, false, (ushort)0)]
+        [EbxFieldMeta(24918, 1u, null, false, 0)]
         [FieldIndex(-1)]
         public AssetClassGuid __InstanceGuid {
             get {

@@ -1,6 +1,6 @@
 namespace Sdk.Ebx;
 
-[EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "Rime")]
+[EbxClassMeta(16517, 4, 4, "Rime")]
 [Guid("08de4bd6-f7cd-2780-045c-7f47cc6521dc")]
 [Hash(-490423490)]
 public enum RimeRenderPass : int

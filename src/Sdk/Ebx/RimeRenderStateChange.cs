@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Holds only an instance guid, shown under Annotations as read-only. FieldIndex -1 keeps it
     /// outside the numbered field list.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Rime")]
+    [EbxClassMeta(49, 4, 0, "Rime")]
     [Guid("c24f01f1-49e0-8874-5eda-9977c9fa44d4")]
     [Hash(-1583034950)]
     public class RimeRenderStateChange {
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         [DisplayName("Guid")]
         [Category("Annotations")]
         [Editor("Struct")]
-        [EbxFieldMeta((ushort)24918, 1u, null, false, (ushort)0)]
+        [EbxFieldMeta(24918, 1u, null, false, 0)]
         [FieldIndex(-1)]
         public AssetClassGuid __InstanceGuid {
             get {

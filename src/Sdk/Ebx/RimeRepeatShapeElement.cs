@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Repeat-shape element with no fields of its own; everything comes from RimeElement.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "RimeElements")]
+    [EbxClassMeta(49, 4, 0, "RimeElements")]
     [Guid("62c76d05-698b-f169-df08-191aa77015ca")]
     [Hash(120476798)]
     public class RimeRepeatShapeElement : RimeElement

@@ -4,12 +4,12 @@ namespace Sdk.Ebx {
 	/// EbxFieldMetaAttribute sets the binary layout, so keep each offset and index paired with its
 	/// field when reordering.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)352, "RimeElements")]
+	[EbxClassMetaAttribute(34, 16, 352, "RimeElements")]
 	[GuidAttribute("1f557012-3929-701b-3b94-4c324c90dd05")]
 	[HashAttribute(599624859)]
 	public class RimeRepeatShapeElementDataDynamicState { //27 fields
 		[HashAttribute(1595168748)]
-		[EbxFieldMetaAttribute((ushort)34, 0, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(34, 0, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public RimeBaseLayoutData BaseLayoutData {
 			get {
@@ -26,7 +26,7 @@ namespace Sdk.Ebx {
 		protected RimeBaseLayoutData _BaseLayoutData = new RimeBaseLayoutData();
 
 		[HashAttribute(457271030)]
-		[EbxFieldMetaAttribute((ushort)16418, 256, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 256, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public Vec3 InstancePivot {
 			get {
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
 		protected Vec3 _InstancePivot = new Vec3();
 
 		[HashAttribute(370432442)]
-		[EbxFieldMetaAttribute((ushort)49, 272, typeof(global::Sdk.Ebx.RimeVectorShapeAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 272, typeof(global::Sdk.Ebx.RimeVectorShapeAsset), false, 0)]
 		[FieldIndexAttribute(1)]
 		public PointerRef Shape {
 			get {
@@ -56,7 +56,7 @@ namespace Sdk.Ebx {
 		protected PointerRef _Shape;
 
 		[HashAttribute(-47402379)]
-		[EbxFieldMetaAttribute((ushort)16418, 280, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 280, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public Vec2 StepScale {
 			get {
@@ -69,7 +69,7 @@ namespace Sdk.Ebx {
 		protected Vec2 _StepScale = new Vec2();
 
 		[HashAttribute(-871274817)]
-		[EbxFieldMetaAttribute((ushort)16418, 288, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 288, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public Vec2 StepTranslation {
 			get {
@@ -82,7 +82,7 @@ namespace Sdk.Ebx {
 		protected Vec2 _StepTranslation = new Vec2();
 
 		[HashAttribute(1199632093)]
-		[EbxFieldMetaAttribute((ushort)16517, 296, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 296, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public global::Sdk.Ebx.RimeRepeatShapeResizeMode ResizeMode {
 			get {
@@ -95,7 +95,7 @@ namespace Sdk.Ebx {
 		protected global::Sdk.Ebx.RimeRepeatShapeResizeMode _ResizeMode;
 
 		[HashAttribute(1675388491)]
-		[EbxFieldMetaAttribute((ushort)16691, 300, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 300, null, false, 0)]
 		[FieldIndexAttribute(18)]
 		public float StepRotation {
 			get {
@@ -108,7 +108,7 @@ namespace Sdk.Ebx {
 		protected float _StepRotation;
 
 		[HashAttribute(-551554972)]
-		[EbxFieldMetaAttribute((ushort)16691, 304, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 304, null, false, 0)]
 		[FieldIndexAttribute(19)]
 		public float ExtraGeometry {
 			get {
@@ -121,7 +121,7 @@ namespace Sdk.Ebx {
 		protected float _ExtraGeometry;
 
 		[HashAttribute(-1423448903)]
-		[EbxFieldMetaAttribute((ushort)16517, 308, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 308, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public global::Sdk.Ebx.RimeGridFillMode GridFillMode {
 			get {
@@ -134,7 +134,7 @@ namespace Sdk.Ebx {
 		protected global::Sdk.Ebx.RimeGridFillMode _GridFillMode;
 
 		[HashAttribute(-1261997673)]
-		[EbxFieldMetaAttribute((ushort)16691, 312, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 312, null, false, 0)]
 		[FieldIndexAttribute(14)]
 		public float GlowSize {
 			get {
@@ -147,7 +147,7 @@ namespace Sdk.Ebx {
 		protected float _GlowSize;
 
 		[HashAttribute(1652018446)]
-		[EbxFieldMetaAttribute((ushort)16691, 316, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 316, null, false, 0)]
 		[FieldIndexAttribute(17)]
 		public float StartRotation {
 			get {
@@ -160,7 +160,7 @@ namespace Sdk.Ebx {
 		protected float _StartRotation;
 
 		[HashAttribute(468503815)]
-		[EbxFieldMetaAttribute((ushort)16691, 320, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 320, null, false, 0)]
 		[FieldIndexAttribute(20)]
 		public float ShapeHeight {
 			get {
@@ -173,7 +173,7 @@ namespace Sdk.Ebx {
 		protected float _ShapeHeight;
 
 		[HashAttribute(20281195)]
-		[EbxFieldMetaAttribute((ushort)16643, 324, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 324, null, false, 0)]
 		[FieldIndexAttribute(26)]
 		public uint FieldFlagChanged0 {
 			get {
@@ -186,7 +186,7 @@ namespace Sdk.Ebx {
 		protected uint _FieldFlagChanged0;
 
 		[HashAttribute(1382060319)]
-		[EbxFieldMetaAttribute((ushort)16517, 328, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 328, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public global::Sdk.Ebx.RimeRepeatShapeDistributionType DistributionType {
 			get {
@@ -199,7 +199,7 @@ namespace Sdk.Ebx {
 		protected global::Sdk.Ebx.RimeRepeatShapeDistributionType _DistributionType;
 
 		[HashAttribute(1216271669)]
-		[EbxFieldMetaAttribute((ushort)16691, 332, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 332, null, false, 0)]
 		[FieldIndexAttribute(12)]
 		public float VerticalSpacing {
 			get {
@@ -212,7 +212,7 @@ namespace Sdk.Ebx {
 		protected float _VerticalSpacing;
 
 		[HashAttribute(595168965)]
-		[EbxFieldMetaAttribute((ushort)16691, 336, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 336, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public float HorizontalSpacing {
 			get {
@@ -225,7 +225,7 @@ namespace Sdk.Ebx {
 		protected float _HorizontalSpacing;
 
 		[HashAttribute(249839168)]
-		[EbxFieldMetaAttribute((ushort)16517, 340, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 340, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public global::Sdk.Ebx.RimeVerticalContentAlignment VerticalAlignment {
 			get {
@@ -238,7 +238,7 @@ namespace Sdk.Ebx {
 		protected global::Sdk.Ebx.RimeVerticalContentAlignment _VerticalAlignment;
 
 		[HashAttribute(-1422191959)]
-		[EbxFieldMetaAttribute((ushort)16643, 344, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 344, null, false, 0)]
 		[FieldIndexAttribute(23)]
 		public uint Columns {
 			get {
@@ -251,7 +251,7 @@ namespace Sdk.Ebx {
 		protected uint _Columns;
 
 		[HashAttribute(1119117241)]
-		[EbxFieldMetaAttribute((ushort)16517, 348, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 348, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public global::Sdk.Ebx.RimeHorizontalContentAlignment HorizontalAlignment {
 			get {
@@ -264,7 +264,7 @@ namespace Sdk.Ebx {
 		protected global::Sdk.Ebx.RimeHorizontalContentAlignment _HorizontalAlignment;
 
 		[HashAttribute(-244304389)]
-		[EbxFieldMetaAttribute((ushort)16691, 352, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 352, null, false, 0)]
 		[FieldIndexAttribute(15)]
 		public float RadialStartAngle {
 			get {
@@ -277,7 +277,7 @@ namespace Sdk.Ebx {
 		protected float _RadialStartAngle;
 
 		[HashAttribute(1234192038)]
-		[EbxFieldMetaAttribute((ushort)16691, 356, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 356, null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public float Radius {
 			get {
@@ -290,7 +290,7 @@ namespace Sdk.Ebx {
 		protected float _Radius;
 
 		[HashAttribute(1991530016)]
-		[EbxFieldMetaAttribute((ushort)16643, 360, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 360, null, false, 0)]
 		[FieldIndexAttribute(24)]
 		public uint Rows {
 			get {
@@ -303,7 +303,7 @@ namespace Sdk.Ebx {
 		protected uint _Rows;
 
 		[HashAttribute(-815603312)]
-		[EbxFieldMetaAttribute((ushort)16643, 364, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 364, null, false, 0)]
 		[FieldIndexAttribute(25)]
 		public uint Flags {
 			get {
@@ -316,7 +316,7 @@ namespace Sdk.Ebx {
 		protected uint _Flags;
 
 		[HashAttribute(716000818)]
-		[EbxFieldMetaAttribute((ushort)16643, 368, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 368, null, false, 0)]
 		[FieldIndexAttribute(22)]
 		public uint Instances {
 			get {
@@ -329,7 +329,7 @@ namespace Sdk.Ebx {
 		protected uint _Instances;
 
 		[HashAttribute(680688730)]
-		[EbxFieldMetaAttribute((ushort)16691, 372, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 372, null, false, 0)]
 		[FieldIndexAttribute(21)]
 		public float ShapeWidth {
 			get {
@@ -342,7 +342,7 @@ namespace Sdk.Ebx {
 		protected float _ShapeWidth;
 
 		[HashAttribute(-1749967282)]
-		[EbxFieldMetaAttribute((ushort)16517, 376, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 376, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public global::Sdk.Ebx.RimeVectorShapeResizeMode ShapeResizeMode {
 			get {
@@ -355,7 +355,7 @@ namespace Sdk.Ebx {
 		protected global::Sdk.Ebx.RimeVectorShapeResizeMode _ShapeResizeMode;
 
 		[HashAttribute(862666117)]
-		[EbxFieldMetaAttribute((ushort)16691, 380, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 380, null, false, 0)]
 		[FieldIndexAttribute(16)]
 		public float RadialStepAngle {
 			get {

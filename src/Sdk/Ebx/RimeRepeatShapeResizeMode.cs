@@ -3,7 +3,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Renumbering these members would change how saved assets resolve them.
 /// </summary>
-[EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "RimeElementsShared")]
+[EbxClassMeta(24704, 8, 4, "RimeElementsShared")]
 [Guid("0b83e1dc-5c2a-6720-0c67-db8739a455dd")]
 [TypeInfoGuid("67205c2a-670c-87db-39a4-55dd02c468d6")]
 [Hash(-1416505587)]

@@ -3,7 +3,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Stored values run from 0 to 3, and each must stay attached to the same orientation.
 /// </summary>
-[EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "RimeShared")]
+[EbxClassMeta(16517, 4, 4, "RimeShared")]
 [Guid("6c1d4878-abbd-3bac-5e02-14c94dd3ff32")]
 [Hash(999815095)]
 public enum RimeResolutionPreviewDeviceOrientation : int

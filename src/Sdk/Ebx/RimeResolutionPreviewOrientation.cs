@@ -3,12 +3,12 @@ namespace Sdk.Ebx {
 	/// One device orientation of a resolution preview: safe-area insets at offset 0, then the
 	/// orientation enum and the display size as two ints.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)28, "RimeShared")]
+	[EbxClassMetaAttribute(16418, 4, 28, "RimeShared")]
 	[GuidAttribute("2f24b185-0639-0fee-08f2-fd49cf261551")]
 	[HashAttribute(-434966487)]
 	public class RimeResolutionPreviewOrientation { //4 fields
 		[HashAttribute(1406753682)]
-		[EbxFieldMetaAttribute((ushort)16418, 0, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 0, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public RimeEdgeSizes SafeAreaInsets {
 			get {
@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
 		protected RimeEdgeSizes _SafeAreaInsets = new RimeEdgeSizes();
 
 		[HashAttribute(1695452643)]
-		[EbxFieldMetaAttribute((ushort)16517, 16, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 16, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public RimeResolutionPreviewDeviceOrientation Orientation {
 			get {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx {
 		protected RimeResolutionPreviewDeviceOrientation _Orientation;
 
 		[HashAttribute(-1828414142)]
-		[EbxFieldMetaAttribute((ushort)16627, 20, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 20, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public int DisplayWidth {
 			get {
@@ -47,7 +47,7 @@ namespace Sdk.Ebx {
 		protected int _DisplayWidth;
 
 		[HashAttribute(175022804)]
-		[EbxFieldMetaAttribute((ushort)16627, 24, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 24, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public int DisplayHeight {
 			get {

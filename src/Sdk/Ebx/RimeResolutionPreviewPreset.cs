@@ -4,12 +4,12 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// A named asset that groups orientation entries; it adds no Equals or GetHashCode of its own.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "RimeShared")]
+	[EbxClassMetaAttribute(49, 8, 24, "RimeShared")]
 	[GuidAttribute("a16eed83-3372-183f-ce5f-2e49f991fe72")]
 	[HashAttribute(1375214037)]
 	public class RimeResolutionPreviewPreset : global::Sdk.Ebx.Asset { //2 fields
 		[HashAttribute(1603581783)]
-		[EbxFieldMetaAttribute((ushort)115, 32, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 32, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public CString PresetName {
 			get {
@@ -26,7 +26,7 @@ namespace Sdk.Ebx {
 		/// empty rather than null, so callers can add entries straight away.
 		/// </summary>
 		[HashAttribute(1848325589)]
-		[EbxFieldMetaAttribute((ushort)68, 40, typeof(global::Sdk.Ebx.RimeResolutionPreviewOrientation), true, (ushort)16418)]
+		[EbxFieldMetaAttribute(68, 40, typeof(global::Sdk.Ebx.RimeResolutionPreviewOrientation), true, 16418)]
 		[FieldIndexAttribute(2)]
 		public List<global::Sdk.Ebx.RimeResolutionPreviewOrientation> Orientations {
 			get {

@@ -1,6 +1,6 @@
 namespace Sdk.Ebx;
 
-[EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "Rime")]
+[EbxClassMeta(16517, 4, 4, "Rime")]
 [Guid("13fc3516-74ed-7fd8-7b02-c8c6ca22500f")]
 [Hash(-2001675892)]
 public enum RimeReverseDataType : int

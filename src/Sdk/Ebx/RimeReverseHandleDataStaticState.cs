@@ -3,12 +3,12 @@ namespace Sdk.Ebx {
 	/// Both fields are covered by Equals and GetHashCode below; the flag byte has index 1 but sits
 	/// at offset 0.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)4, "Rime")]
+	[EbxClassMetaAttribute(34, 4, 4, "Rime")]
 	[GuidAttribute("80a05d67-c140-d114-91e9-95b815fcb5e6")]
 	[HashAttribute(87021576)]
 	public class RimeReverseHandleDataStaticState { //2 fields
 		[HashAttribute(20281195)]
-		[EbxFieldMetaAttribute((ushort)16579, 0, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16579, 0, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public byte FieldFlagChanged0 {
 			get {
@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
 		protected byte _FieldFlagChanged0;
 
 		[HashAttribute(860945294)]
-		[EbxFieldMetaAttribute((ushort)34, 4, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(34, 4, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public global::Sdk.Ebx.RimeReverseHandle ReverseHandle {
 			get {

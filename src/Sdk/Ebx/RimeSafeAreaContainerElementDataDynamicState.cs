@@ -5,12 +5,12 @@ namespace Sdk.Ebx {
 	/// Runtime state that mirrors the safe-area container data plus children and flow direction;
 	/// offset 0 holds the nested layout block and the children list starts at 256.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)256, "RimeElements")]
+	[EbxClassMetaAttribute(34, 16, 256, "RimeElements")]
 	[GuidAttribute("1b3b4a5b-8d84-cd14-13e3-27e856508780")]
 	[HashAttribute(-1805887728)]
 	public class RimeSafeAreaContainerElementDataDynamicState { //8 fields
 		[HashAttribute(1595168748)]
-		[EbxFieldMetaAttribute((ushort)34, 0, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(34, 0, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public RimeBaseLayoutData BaseLayoutData {
 			get {
@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
 		protected RimeBaseLayoutData _BaseLayoutData = new RimeBaseLayoutData();
 
 		[HashAttribute(-702851403)]
-		[EbxFieldMetaAttribute((ushort)68, 256, typeof(global::Sdk.Ebx.RimeDataHandle), true, (ushort)34)]
+		[EbxFieldMetaAttribute(68, 256, typeof(global::Sdk.Ebx.RimeDataHandle), true, 34)]
 		[FieldIndexAttribute(1)]
 		public List<global::Sdk.Ebx.RimeDataHandle> Children {
 			get {
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
 		protected List<global::Sdk.Ebx.RimeDataHandle> _Children = new List<global::Sdk.Ebx.RimeDataHandle>();
 
 		[HashAttribute(-515108622)]
-		[EbxFieldMetaAttribute((ushort)16517, 264, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 264, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public global::Sdk.Ebx.RimeSafeAreaEdgeBehavior BottomEdgeBehavior {
 			get {
@@ -52,7 +52,7 @@ namespace Sdk.Ebx {
 		protected global::Sdk.Ebx.RimeSafeAreaEdgeBehavior _BottomEdgeBehavior;
 
 		[HashAttribute(-1385172716)]
-		[EbxFieldMetaAttribute((ushort)16517, 268, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 268, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public global::Sdk.Ebx.RimeSafeAreaEdgeBehavior TopEdgeBehavior {
 			get {
@@ -65,7 +65,7 @@ namespace Sdk.Ebx {
 		protected global::Sdk.Ebx.RimeSafeAreaEdgeBehavior _TopEdgeBehavior;
 
 		[HashAttribute(660908130)]
-		[EbxFieldMetaAttribute((ushort)16517, 272, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 272, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public global::Sdk.Ebx.RimeSafeAreaEdgeBehavior LeftEdgeBehavior {
 			get {
@@ -78,7 +78,7 @@ namespace Sdk.Ebx {
 		protected global::Sdk.Ebx.RimeSafeAreaEdgeBehavior _LeftEdgeBehavior;
 
 		[HashAttribute(-121133890)]
-		[EbxFieldMetaAttribute((ushort)16517, 276, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 276, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public global::Sdk.Ebx.RimeFlowDirection FlowDirection {
 			get {
@@ -91,7 +91,7 @@ namespace Sdk.Ebx {
 		protected global::Sdk.Ebx.RimeFlowDirection _FlowDirection;
 
 		[HashAttribute(169182694)]
-		[EbxFieldMetaAttribute((ushort)16517, 280, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 280, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public global::Sdk.Ebx.RimeSafeAreaEdgeBehavior RightEdgeBehavior {
 			get {
@@ -104,7 +104,7 @@ namespace Sdk.Ebx {
 		protected global::Sdk.Ebx.RimeSafeAreaEdgeBehavior _RightEdgeBehavior;
 
 		[HashAttribute(20281195)]
-		[EbxFieldMetaAttribute((ushort)16579, 284, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16579, 284, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public byte FieldFlagChanged0 {
 			get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Stored data holds these integers, so keep them stable.
 /// </summary>
-[EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "RimeCoreShared")]
+[EbxClassMeta(16517, 4, 4, "RimeCoreShared")]
 [Guid("6aeab6c2-6d26-47f0-e221-c346193cbd57")]
 [Hash(-1923802975)]
 public enum RimeSafeAreaEdgeBehavior : int

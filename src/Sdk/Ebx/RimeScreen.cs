@@ -1,7 +1,7 @@
 using System;
 
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Rime")]
+	[EbxClassMetaAttribute(49, 4, 0, "Rime")]
 	[GuidAttribute("6a4f17e6-ccf3-6d2f-863d-abc793ddc672")]
 	[HashAttribute(-172134884)]
 	public class RimeScreen { //Instance Guid
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
 		[DisplayNameAttribute("Guid")]
 		[CategoryAttribute("Annotations")]
 		[EditorAttribute("Struct")]
-		[EbxFieldMetaAttribute((ushort)24918, 1, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24918, 1, null, false, 0)]
 		[FieldIndexAttribute(-1)]
 		public AssetClassGuid __InstanceGuid {
 			get {

@@ -1,6 +1,6 @@
 namespace Sdk.Ebx;
 
-[EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "RimeBase")]
+[EbxClassMeta(24704, 8, 4, "RimeBase")]
 [Guid("4200064c-5a3b-93a2-8cd7-ca8c5f2ed735")]
 [TypeInfoGuid("93a25a3b-d78c-8cca-5f2e-d73557a533c1")]
 [Hash(1447284152)]

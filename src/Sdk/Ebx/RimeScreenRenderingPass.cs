@@ -1,6 +1,6 @@
 namespace Sdk.Ebx;
 
-[EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "RimeBase")]
+[EbxClassMeta(24704, 8, 4, "RimeBase")]
 [Guid("83c1c34d-df92-d81e-7a73-246aef4a212a")]
 [TypeInfoGuid("d81edf92-737a-6a24-ef4a-212ae1bb8a16")]
 [Hash(1635459104)]

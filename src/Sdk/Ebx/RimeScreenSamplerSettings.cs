@@ -7,29 +7,29 @@ namespace Sdk.Ebx
     /// Four 4-byte enums at offsets 0, 4, 8 and 12 give the 16-byte size in EbxClassMeta. Adding a
     /// field means updating that size.
     /// </summary>
-    [EbxClassMeta((ushort)16416, (byte)4, (ushort)16, "RimeBase")]
+    [EbxClassMeta(16416, 4, 16, "RimeBase")]
     [Guid("b50b63a6-cf4e-f350-0be3-b02cfba60e66")]
     [TypeInfoGuid("f350cf4e-e30b-2cb0-fba6-0e667e08ad4f")]
     [Hash(-685796229)]
     public class RimeScreenSamplerSettings
     {
         [Hash(-411126508)]
-        [EbxFieldMeta((ushort)16517, 0u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 0u, null, false, 0)]
         [FieldIndex(3)]
         public QualityLevel AnisotropyQuality { get => _AnisotropyQuality; set => _AnisotropyQuality = value; }
         protected QualityLevel _AnisotropyQuality;
         [Hash(852670204)]
-        [EbxFieldMeta((ushort)16517, 4u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 4u, null, false, 0)]
         [FieldIndex(0)]
         public TextureFilter MinFilter { get => _MinFilter; set => _MinFilter = value; }
         protected TextureFilter _MinFilter;
         [Hash(-1910843043)]
-        [EbxFieldMeta((ushort)16517, 8u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 8u, null, false, 0)]
         [FieldIndex(1)]
         public TextureFilter MagFilter { get => _MagFilter; set => _MagFilter = value; }
         protected TextureFilter _MagFilter;
         [Hash(-842140990)]
-        [EbxFieldMeta((ushort)16517, 12u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 12u, null, false, 0)]
         [FieldIndex(2)]
         public TextureFilter MipFilter { get => _MipFilter; set => _MipFilter = value; }
         protected TextureFilter _MipFilter;

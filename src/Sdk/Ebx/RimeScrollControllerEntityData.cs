@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Serialised scroll controller settings and state; fields sit at offsets 32 to 117 within a
     /// 104-size class meta.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)104, "RimeElementsShared")]
+    [EbxClassMeta(49, 8, 104, "RimeElementsShared")]
     [GuidAttribute("40c61ac8-b787-7327-0898-eeeea9b8a82c")]
     [Hash(1302580255)]
     public class RimeScrollControllerEntityData : EntityData
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
         /// limits targets to RimeScrollControllerBehaviorBase and its subclasses.
         /// </summary>
         [Hash(-122071843)]
-        [EbxFieldMeta((ushort)49, (uint)32, typeof(RimeScrollControllerBehaviorBase), false, (ushort)0)]
+        [EbxFieldMeta(49, 32, typeof(RimeScrollControllerBehaviorBase), false, 0)]
         [FieldIndex(5)]
         public PointerRef ScrollControllerBehavior { get { return _ScrollControllerBehavior; } set { _ScrollControllerBehavior = value; } }
 
@@ -22,47 +22,47 @@ namespace Sdk.Ebx
         /// Vec2 fields are 8 bytes each, packed from offset 40 to 88 with no gaps.
         /// </summary>
         [Hash(971746764)]
-        [EbxFieldMeta((ushort)16418, (uint)40, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 40, null, false, 0)]
         [FieldIndex(2)]
         public Vec2 ScrollInput { get { return _ScrollInput; } set { _ScrollInput = value; } }
 
         [Hash(552350547)]
-        [EbxFieldMeta((ushort)16418, (uint)48, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 48, null, false, 0)]
         [FieldIndex(1)]
         public Vec2 ScrollJumpPercent { get { return _ScrollJumpPercent; } set { _ScrollJumpPercent = value; } }
 
         [Hash(1672111916)]
-        [EbxFieldMeta((ushort)16418, (uint)56, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 56, null, false, 0)]
         [FieldIndex(10)]
         public Vec2 ScrollbarTrackMousePosition { get { return _ScrollbarTrackMousePosition; } set { _ScrollbarTrackMousePosition = value; } }
 
         [Hash(84680159)]
-        [EbxFieldMeta((ushort)16418, (uint)64, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 64, null, false, 0)]
         [FieldIndex(9)]
         public Vec2 ScrollbarMinimumCalculatedGripSize { get { return _ScrollbarMinimumCalculatedGripSize; } set { _ScrollbarMinimumCalculatedGripSize = value; } }
 
         [Hash(-1521848083)]
-        [EbxFieldMeta((ushort)16418, (uint)72, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 72, null, false, 0)]
         [FieldIndex(8)]
         public Vec2 ScrollbarProvidedGripSize { get { return _ScrollbarProvidedGripSize; } set { _ScrollbarProvidedGripSize = value; } }
 
         [Hash(-810369222)]
-        [EbxFieldMeta((ushort)16418, (uint)80, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 80, null, false, 0)]
         [FieldIndex(16)]
         public Vec2 InertiaVelocity { get { return _InertiaVelocity; } set { _InertiaVelocity = value; } }
 
         [Hash(-335392801)]
-        [EbxFieldMeta((ushort)16418, (uint)88, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 88, null, false, 0)]
         [FieldIndex(6)]
         public Vec2 ScrollbarTrackSize { get { return _ScrollbarTrackSize; } set { _ScrollbarTrackSize = value; } }
 
         [Hash(278825494)]
-        [EbxFieldMeta((ushort)16691, (uint)96, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 96, null, false, 0)]
         [FieldIndex(18)]
         public float MaxOverscroll { get { return _MaxOverscroll; } set { _MaxOverscroll = value; } }
 
         [Hash(117921984)]
-        [EbxFieldMeta((ushort)16691, (uint)100, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 100, null, false, 0)]
         [FieldIndex(17)]
         public float InertiaDeadZone { get { return _InertiaDeadZone; } set { _InertiaDeadZone = value; } }
 
@@ -70,12 +70,12 @@ namespace Sdk.Ebx
         /// Enum fields take 4 bytes each, at offsets 104 and 108.
         /// </summary>
         [Hash(-969976302)]
-        [EbxFieldMeta((ushort)16517, (uint)104, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 104, null, false, 0)]
         [FieldIndex(7)]
         public RimeScrollbarGripSizeMode ScrollbarGripSizeMode { get { return _ScrollbarGripSizeMode; } set { _ScrollbarGripSizeMode = value; } }
 
         [Hash(-46928291)]
-        [EbxFieldMeta((ushort)16517, (uint)108, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 108, null, false, 0)]
         [FieldIndex(11)]
         public RimeScrollStepType ScrollbarClickStepType { get { return _ScrollbarClickStepType; } set { _ScrollbarClickStepType = value; } }
 
@@ -84,32 +84,32 @@ namespace Sdk.Ebx
         /// layout.
         /// </summary>
         [Hash(-965313688)]
-        [EbxFieldMeta((ushort)16547, (uint)112, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 112, null, false, 0)]
         [FieldIndex(13)]
         public bool ReverseVerticalScrollDirection { get { return _ReverseVerticalScrollDirection; } set { _ReverseVerticalScrollDirection = value; } }
 
         [Hash(-969200624)]
-        [EbxFieldMeta((ushort)16547, (uint)113, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 113, null, false, 0)]
         [FieldIndex(12)]
         public bool ReverseHorizontalScrollDirection { get { return _ReverseHorizontalScrollDirection; } set { _ReverseHorizontalScrollDirection = value; } }
 
         [Hash(1262275920)]
-        [EbxFieldMeta((ushort)16547, (uint)114, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 114, null, false, 0)]
         [FieldIndex(3)]
         public bool ScrollJumpOnPropertyChanged { get { return _ScrollJumpOnPropertyChanged; } set { _ScrollJumpOnPropertyChanged = value; } }
 
         [Hash(933094460)]
-        [EbxFieldMeta((ushort)16547, (uint)115, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 115, null, false, 0)]
         [FieldIndex(15)]
         public bool EnableInertia { get { return _EnableInertia; } set { _EnableInertia = value; } }
 
         [Hash(-121716406)]
-        [EbxFieldMeta((ushort)16547, (uint)116, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 116, null, false, 0)]
         [FieldIndex(14)]
         public bool UseRawDragDelta { get { return _UseRawDragDelta; } set { _UseRawDragDelta = value; } }
 
         [Hash(-1534443934)]
-        [EbxFieldMeta((ushort)16547, (uint)117, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 117, null, false, 0)]
         [FieldIndex(4)]
         public bool AnimateWhenStepping { get { return _AnimateWhenStepping; } set { _AnimateWhenStepping = value; } }
 

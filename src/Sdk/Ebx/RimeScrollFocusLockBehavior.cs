@@ -1,6 +1,6 @@
 namespace Sdk.Ebx;
 
-[EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "RimeElementsShared")]
+[EbxClassMeta(24704, 8, 4, "RimeElementsShared")]
 [Guid("e0dcb2f9-8b3d-24a9-0066-9029195bd0eb")]
 [TypeInfoGuid("24a98b3d-6600-2990-195b-d0eb3d399413")]
 [Hash(-689473357)]

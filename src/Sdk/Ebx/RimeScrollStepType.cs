@@ -1,6 +1,6 @@
 namespace Sdk.Ebx;
 
-[EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "RimeElementsShared")]
+[EbxClassMeta(16517, 4, 4, "RimeElementsShared")]
 [Guid("8475f92e-d59d-208d-ef6b-3cfb87e6ef79")]
 [Hash(2075485776)]
 public enum RimeScrollStepType : int

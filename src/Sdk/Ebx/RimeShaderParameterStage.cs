@@ -3,7 +3,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Values 0 and 1 are what stored data holds.
 /// </summary>
-[EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "Rime")]
+[EbxClassMeta(16517, 4, 4, "Rime")]
 [Guid("15f0020e-2946-30be-0d80-813009ca6a87")]
 [Hash(-507272229)]
 public enum RimeShaderParameterStage : int

@@ -3,13 +3,13 @@ namespace Sdk.Ebx
     /// <summary>
     /// Solid-colour outline; its fields start at offset 56, after the RimeOutlineLayer fields.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)16, (ushort)80, "RimeShared")]
+    [EbxClassMeta(49, 16, 80, "RimeShared")]
     [GuidAttribute("ab255eda-d885-630a-b001-4eb2adc5ea00")]
     [Hash(-930458146)]
     public class RimeSolidOutlineLayer : RimeOutlineLayer
     {
         [Hash(-1778745337)]
-        [EbxFieldMeta((ushort)16691, (uint)56, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 56, null, false, 0)]
         [FieldIndex(7)]
         public float Alpha { get { return _Alpha; } set { _Alpha = value; } }
 
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         /// Color sits at offset 64 although Alpha is at 56, leaving padding before a larger value.
         /// </summary>
         [Hash(-274670312)]
-        [EbxFieldMeta((ushort)34, (uint)64, null, false, (ushort)0)]
+        [EbxFieldMeta(34, 64, null, false, 0)]
         [FieldIndex(6)]
         public ColorListValue Color { get { return _Color; } set { _Color = value; } }
 

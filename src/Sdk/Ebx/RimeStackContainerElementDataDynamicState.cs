@@ -6,13 +6,13 @@ namespace Sdk.Ebx
     /// Value-like layout state compared field by field; BaseLayoutData fills offsets 0 to 255, so
     /// the list starts at 256.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)16, (ushort)272, "RimeElements")]
+    [EbxClassMeta(34, 16, 272, "RimeElements")]
     [GuidAttribute("f977cfe2-0c86-de95-3e3c-c5dc49fe7961")]
     [Hash(1105824115)]
     public class RimeStackContainerElementDataDynamicState
     {
         [Hash(1595168748)]
-        [EbxFieldMeta((ushort)34, (uint)0, null, false, (ushort)0)]
+        [EbxFieldMeta(34, 0, null, false, 0)]
         [FieldIndex(0)]
         public RimeBaseLayoutData BaseLayoutData { get { return _BaseLayoutData; } set { _BaseLayoutData = value; } }
 
@@ -20,47 +20,47 @@ namespace Sdk.Ebx
         /// The true flag marks an array field; its element type is RimeDataHandle.
         /// </summary>
         [Hash(-702851403)]
-        [EbxFieldMeta((ushort)68, (uint)256, typeof(RimeDataHandle), true, (ushort)34)]
+        [EbxFieldMeta(68, 256, typeof(RimeDataHandle), true, 34)]
         [FieldIndex(1)]
         public List<RimeDataHandle> Children { get { return _Children; } set { _Children = value; } }
 
         [Hash(1472673293)]
-        [EbxFieldMeta((ushort)16517, (uint)264, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 264, null, false, 0)]
         [FieldIndex(6)]
         public RimeStackOverflowMode OverflowMode { get { return _OverflowMode; } set { _OverflowMode = value; } }
 
         [Hash(391411018)]
-        [EbxFieldMeta((ushort)16517, (uint)268, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 268, null, false, 0)]
         [FieldIndex(5)]
         public RimeStackSpaceDistribution SpaceDistribution { get { return _SpaceDistribution; } set { _SpaceDistribution = value; } }
 
         [Hash(650654827)]
-        [EbxFieldMeta((ushort)16627, (uint)272, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 272, null, false, 0)]
         [FieldIndex(10)]
         public int Language { get { return _Language; } set { _Language = value; } }
 
         [Hash(-121133890)]
-        [EbxFieldMeta((ushort)16517, (uint)276, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 276, null, false, 0)]
         [FieldIndex(3)]
         public RimeFlowDirection FlowDirection { get { return _FlowDirection; } set { _FlowDirection = value; } }
 
         [Hash(-1083901182)]
-        [EbxFieldMeta((ushort)16691, (uint)280, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 280, null, false, 0)]
         [FieldIndex(8)]
         public float WrapSpacing { get { return _WrapSpacing; } set { _WrapSpacing = value; } }
 
         [Hash(1695452643)]
-        [EbxFieldMeta((ushort)16517, (uint)284, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 284, null, false, 0)]
         [FieldIndex(2)]
         public RimeOrientation Orientation { get { return _Orientation; } set { _Orientation = value; } }
 
         [Hash(31960446)]
-        [EbxFieldMeta((ushort)16517, (uint)288, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 288, null, false, 0)]
         [FieldIndex(4)]
         public RimeStackSizeDistribution SizeDistribution { get { return _SizeDistribution; } set { _SizeDistribution = value; } }
 
         [Hash(-2000427129)]
-        [EbxFieldMeta((ushort)16691, (uint)292, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 292, null, false, 0)]
         [FieldIndex(7)]
         public float ItemSpacing { get { return _ItemSpacing; } set { _ItemSpacing = value; } }
 
@@ -68,12 +68,12 @@ namespace Sdk.Ebx
         /// Two-byte field at 296, followed by the one-byte bool at 298.
         /// </summary>
         [Hash(20281195)]
-        [EbxFieldMeta((ushort)16611, (uint)296, null, false, (ushort)0)]
+        [EbxFieldMeta(16611, 296, null, false, 0)]
         [FieldIndex(11)]
         public ushort FieldFlagChanged0 { get { return _FieldFlagChanged0; } set { _FieldFlagChanged0 = value; } }
 
         [Hash(-510061131)]
-        [EbxFieldMeta((ushort)16547, (uint)298, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 298, null, false, 0)]
         [FieldIndex(9)]
         public bool PreserveFitContent { get { return _PreserveFitContent; } set { _PreserveFitContent = value; } }
 

@@ -1,6 +1,6 @@
 namespace Sdk.Ebx;
 
-[EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "RimeCoreShared")]
+[EbxClassMeta(24704, 8, 4, "RimeCoreShared")]
 [Guid("612a0e73-5018-8be0-2327-27b95642e599")]
 [TypeInfoGuid("8be05018-2723-b927-5642-e599798dcd6f")]
 [Hash(-1818792778)]

@@ -1,6 +1,6 @@
 namespace Sdk.Ebx;
 
-[EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "RimeCoreShared")]
+[EbxClassMeta(24704, 8, 4, "RimeCoreShared")]
 [Guid("8298d5eb-e566-9d8a-3b3e-a53392df5670")]
 [TypeInfoGuid("9d8ae566-3e3b-33a5-92df-567060df270f")]
 [Hash(1074845642)]

@@ -1,6 +1,6 @@
 namespace Sdk.Ebx;
 
-[EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "RimeCoreShared")]
+[EbxClassMeta(24704, 8, 4, "RimeCoreShared")]
 [Guid("2f6ee1c1-54ca-eaa2-a825-a74ddbb0d490")]
 [TypeInfoGuid("eaa254ca-25a8-4da7-dbb0-d490bd9d267c")]
 [Hash(-1880532551)]

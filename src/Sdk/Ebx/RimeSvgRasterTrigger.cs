@@ -3,7 +3,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Saved data refers to each trigger by its integer, so keep the mapping stable.
 /// </summary>
-[EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "RimeShared")]
+[EbxClassMeta(24704, 8, 4, "RimeShared")]
 [Guid("c8b570e6-8e63-0d12-709d-dc86529a1834")]
 [TypeInfoGuid("0d128e63-9d70-86dc-529a-1834116283a5")]
 [Hash(-1865674664)]

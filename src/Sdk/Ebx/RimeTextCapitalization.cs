@@ -3,7 +3,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// The stored values 0 to 4 must stay attached to the same capitalization.
 /// </summary>
-[EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "RimeBase")]
+[EbxClassMeta(24704, 8, 4, "RimeBase")]
 [Guid("1c1b24ce-8352-749b-b79c-486425abb0de")]
 [TypeInfoGuid("749b8352-9cb7-6448-25ab-b0de87a1f2c7")]
 [Hash(1104055575)]

@@ -3,7 +3,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// The integer values are what stored data holds, so keep them stable.
 /// </summary>
-[EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "RimeElementsShared")]
+[EbxClassMeta(16517, 4, 4, "RimeElementsShared")]
 [Guid("4561afb4-ba5e-3892-f0a5-b3394325a13f")]
 [Hash(1838948699)]
 public enum RimeTextInputDeactivatedReason : int

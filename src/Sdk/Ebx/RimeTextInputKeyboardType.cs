@@ -3,7 +3,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// The stored values 0 to 4 must keep mapping to the same keyboard types.
 /// </summary>
-[EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "RimeShared")]
+[EbxClassMeta(16517, 4, 4, "RimeShared")]
 [Guid("c4ffc60e-71de-30de-ba37-3f46a5592aac")]
 [Hash(1275756438)]
 public enum RimeTextInputKeyboardType : int

@@ -1,6 +1,6 @@
 namespace Sdk.Ebx;
 
-[EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "RimeBase")]
+[EbxClassMeta(24704, 8, 4, "RimeBase")]
 [Guid("99622546-e70a-82f3-319a-05388aaebe5d")]
 [TypeInfoGuid("82f3e70a-9a31-3805-8aae-be5d3b030a78")]
 [Hash(440824021)]

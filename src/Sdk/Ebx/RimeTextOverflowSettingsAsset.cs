@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
   /// and laid out by offset, while FieldIndexAttribute gives a separate order, so reordering one
   /// does not reorder the other.
   /// </summary>
-  [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)56, "RimeBase")]
+  [EbxClassMetaAttribute(48, 8, 56, "RimeBase")]
   [GuidAttribute("1feb5529-c5b4-b566-84d7-39cb2c82e81c")]
   [TypeInfoGuidAttribute("b566c5b4-d784-cb39-2c82-e81ccaa1359e")]
   [HashAttribute(-119975302)]
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
     /// changing the property type would not match the int type code used in their field attributes.
     /// </summary>
     [HashAttribute(-925574043)]
-    [EbxFieldMetaAttribute((ushort)16627, (uint)32, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16627, 32, null, false, 0)]
     [FieldIndexAttribute(8)]
     public int MarqueeSpace {
       get {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
     /// widened shifts every later offset.
     /// </summary>
     [HashAttribute(1517058345)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)36, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 36, null, false, 0)]
     [FieldIndexAttribute(4)]
     public float NoScrollWaitTime {
       get {
@@ -58,7 +58,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(609860878)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)40, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 40, null, false, 0)]
     [FieldIndexAttribute(1)]
     public float MinimumTextCompression {
       get {
@@ -70,7 +70,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(154599443)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)44, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 44, null, false, 0)]
     [FieldIndexAttribute(7)]
     public float ScrollbackMultiplier {
       get {
@@ -82,7 +82,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(1399590018)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)48, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 48, null, false, 0)]
     [FieldIndexAttribute(5)]
     public float FullyScrolledWaitTime {
       get {
@@ -94,7 +94,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-1813912152)]
-    [EbxFieldMetaAttribute((ushort)16627, (uint)52, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16627, 52, null, false, 0)]
     [FieldIndexAttribute(9)]
     public int MarqueeSeparator {
       get {
@@ -106,7 +106,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(464985144)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)56, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 56, null, false, 0)]
     [FieldIndexAttribute(2)]
     public float MinimumTextScale {
       get {
@@ -118,7 +118,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(932757548)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)60, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 60, null, false, 0)]
     [FieldIndexAttribute(3)]
     public float MinimumFontSize {
       get {
@@ -130,7 +130,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-2039268100)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)64, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 64, null, false, 0)]
     [FieldIndexAttribute(6)]
     public float PixelsPerSecond {
       get {

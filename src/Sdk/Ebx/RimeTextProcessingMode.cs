@@ -3,7 +3,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Stored data holds these integers, so renumbering changes how saved assets read.
 /// </summary>
-[EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "RimeBase")]
+[EbxClassMeta(24704, 8, 4, "RimeBase")]
 [Guid("58549aac-3c01-a041-5bc1-5388d75aad6e")]
 [TypeInfoGuid("a0413c01-c15b-8853-d75a-ad6e275af11c")]
 [Hash(-1307518973)]

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
   /// Record fields start at offset 336, after the fields inherited from RimeContainerBaseData, and
   /// run in offset order up to the three one-byte flags at 508 to 510.
   /// </summary>
-  [EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)448, "RimeElementsShared")]
+  [EbxClassMetaAttribute(48, 16, 448, "RimeElementsShared")]
   [GuidAttribute("c8693168-e1ff-5aaf-9b94-e4b22a971686")]
   [TypeInfoGuidAttribute("5aafe1ff-949b-b2e4-2a97-1686400eb329")]
   [HashAttribute(1367063022)]
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
     /// </summary>
     protected LinearTransform _TextureTransform = new LinearTransform();
     [HashAttribute(1334292660)]
-    [EbxFieldMetaAttribute((ushort)32, (uint)336, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(32, 336, null, false, 0)]
     [FieldIndexAttribute(29)]
     public LinearTransform TextureTransform {
       get {
@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
 
     protected RimeTextureSource _TextureSource = new RimeTextureSource();
     [HashAttribute(1263608178)]
-    [EbxFieldMetaAttribute((ushort)32, (uint)400, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(32, 400, null, false, 0)]
     [FieldIndexAttribute(21)]
     public RimeTextureSource TextureSource {
       get {
@@ -56,7 +56,7 @@ namespace Sdk.Ebx {
 
     protected Vec4 _TextureUvRect = new Vec4();
     [HashAttribute(-490583793)]
-    [EbxFieldMetaAttribute((ushort)32, (uint)432, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(32, 432, null, false, 0)]
     [FieldIndexAttribute(26)]
     public Vec4 TextureUvRect {
       get {
@@ -69,7 +69,7 @@ namespace Sdk.Ebx {
 
     protected Vec3 _TextureTransformPivot = new Vec3();
     [HashAttribute(484897297)]
-    [EbxFieldMetaAttribute((ushort)32, (uint)448, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(32, 448, null, false, 0)]
     [FieldIndexAttribute(30)]
     public Vec3 TextureTransformPivot {
       get {
@@ -85,7 +85,7 @@ namespace Sdk.Ebx {
     /// TextureBaseAsset, and it takes 8 bytes, from 464 to 472.
     /// </summary>
     [HashAttribute(-1942493112)]
-    [EbxFieldMetaAttribute((ushort)49, (uint)464, typeof(TextureBaseAsset), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 464, typeof(TextureBaseAsset), false, 0)]
     [FieldIndexAttribute(20)]
     public PointerRef Texture {
       get {
@@ -101,7 +101,7 @@ namespace Sdk.Ebx {
     /// below end.
     /// </summary>
     [HashAttribute(227270353)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)472, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 472, null, false, 0)]
     [FieldIndexAttribute(36)]
     public float GradientEnd {
       get {
@@ -116,7 +116,7 @@ namespace Sdk.Ebx {
     /// Enum fields share one type code and each take 4 bytes, as the steps from 476 to 508 show.
     /// </summary>
     [HashAttribute(1119117241)]
-    [EbxFieldMetaAttribute((ushort)16517, (uint)476, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16517, 476, null, false, 0)]
     [FieldIndexAttribute(24)]
     public RimeHorizontalContentAlignment HorizontalAlignment {
       get {
@@ -128,7 +128,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-1022144466)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)480, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 480, null, false, 0)]
     [FieldIndexAttribute(34)]
     public float MaskThreshold {
       get {
@@ -140,7 +140,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-82686453)]
-    [EbxFieldMetaAttribute((ushort)16517, (uint)484, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16517, 484, null, false, 0)]
     [FieldIndexAttribute(22)]
     public RimeReferenceFrame ReferenceFrame {
       get {
@@ -152,7 +152,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(2114178595)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)488, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 488, null, false, 0)]
     [FieldIndexAttribute(35)]
     public float GradientStart {
       get {
@@ -164,7 +164,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-1043207203)]
-    [EbxFieldMetaAttribute((ushort)16517, (uint)492, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16517, 492, null, false, 0)]
     [FieldIndexAttribute(33)]
     public RimeMaskBlendMode AlphaBlendMode {
       get {
@@ -176,7 +176,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-1873081982)]
-    [EbxFieldMetaAttribute((ushort)16517, (uint)496, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16517, 496, null, false, 0)]
     [FieldIndexAttribute(32)]
     public RimeColorBlendMode ColorBlendMode {
       get {
@@ -188,7 +188,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(1199632093)]
-    [EbxFieldMetaAttribute((ushort)16517, (uint)500, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16517, 500, null, false, 0)]
     [FieldIndexAttribute(23)]
     public RimeTextureResizeMode ResizeMode {
       get {
@@ -200,7 +200,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(249839168)]
-    [EbxFieldMetaAttribute((ushort)16517, (uint)504, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16517, 504, null, false, 0)]
     [FieldIndexAttribute(25)]
     public RimeVerticalContentAlignment VerticalAlignment {
       get {
@@ -216,7 +216,7 @@ namespace Sdk.Ebx {
     /// move without shifting that packing.
     /// </summary>
     [HashAttribute(1015704012)]
-    [EbxFieldMetaAttribute((ushort)16547, (uint)508, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16547, 508, null, false, 0)]
     [FieldIndexAttribute(31)]
     public bool InvertMask {
       get {
@@ -228,7 +228,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-1983373320)]
-    [EbxFieldMetaAttribute((ushort)16547, (uint)509, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16547, 509, null, false, 0)]
     [FieldIndexAttribute(28)]
     public bool FlipVertical {
       get {
@@ -240,7 +240,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(106214075)]
-    [EbxFieldMetaAttribute((ushort)16547, (uint)510, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16547, 510, null, false, 0)]
     [FieldIndexAttribute(27)]
     public bool FlipHorizontal {
       get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Custom is 4 and sits after None, so the default value 0 means Stretch.
 /// </summary>
-[EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "RimeShared")]
+[EbxClassMeta(24704, 8, 4, "RimeShared")]
 [Guid("ae71562d-16e4-e23c-00b3-e2ef9ddeff62")]
 [TypeInfoGuid("e23c16e4-b300-efe2-9dde-ff628648a207")]
 [Hash(75159253)]

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
   /// Fields begin at offset 32, right after the inherited Asset fields, and end with the two packed
   /// flags at 52 and 53.
   /// </summary>
-  [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "RimeBase")]
+  [EbxClassMetaAttribute(48, 8, 40, "RimeBase")]
   [GuidAttribute("6d9e1bcf-9988-109a-0746-35b6efc90d47")]
   [TypeInfoGuidAttribute("109a9988-4607-b635-efc9-0d4710db5641")]
   [HashAttribute(1832996505)]
@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
     /// bytes from 32 to 40.
     /// </summary>
     [HashAttribute(-1000209156)]
-    [EbxFieldMetaAttribute((ushort)371, (uint)32, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(371, 32, null, false, 0)]
     [FieldIndexAttribute(5)]
     public ResourceRef FontResource {
       get {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-2020044203)]
-    [EbxFieldMetaAttribute((ushort)115, (uint)40, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(115, 40, null, false, 0)]
     [FieldIndexAttribute(1)]
     public CString FontFamilyName {
       get {
@@ -45,7 +45,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-150957418)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)48, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 48, null, false, 0)]
     [FieldIndexAttribute(4)]
     public float FontWeight {
       get {
@@ -61,7 +61,7 @@ namespace Sdk.Ebx {
     /// Bold flag are separate values and nothing here keeps them in agreement.
     /// </summary>
     [HashAttribute(580226718)]
-    [EbxFieldMetaAttribute((ushort)16547, (uint)52, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16547, 52, null, false, 0)]
     [FieldIndexAttribute(2)]
     public bool Italic {
       get {
@@ -73,7 +73,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(1536997130)]
-    [EbxFieldMetaAttribute((ushort)16547, (uint)53, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16547, 53, null, false, 0)]
     [FieldIndexAttribute(3)]
     public bool Bold {
       get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Each name pairs a size rule with a spacing rule, and the stored integer selects the pair.
 /// </summary>
-[EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "RimeCoreShared")]
+[EbxClassMeta(16517, 4, 4, "RimeCoreShared")]
 [Guid("220ba7f4-07e5-3347-3bc9-cee6e93aac0a")]
 [Hash(681942561)]
 public enum RimeUniformGridSegmentDistribution : int

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
   /// The record lays its own fields out from offset 24 up to Curvature at 96. Color alone takes the
   /// 48 bytes from 32 to 80.
   /// </summary>
-  [EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)80, "RimeShared")]
+  [EbxClassMetaAttribute(48, 16, 80, "RimeShared")]
   [GuidAttribute("2f7bd447-d713-971e-b3d3-0244ef52eadd")]
   [TypeInfoGuidAttribute("971ed713-d3b3-4402-ef52-eadd158138c9")]
   [HashAttribute(1806611605)]
@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
     [IsTransient]
     [DisplayName("Id")]
     [Category("Annotations")]
-    [EbxFieldMetaAttribute((ushort)8310, (uint)8, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
     [FieldIndexAttribute(-2)]
     public CString __Id {
       get {
@@ -36,7 +36,7 @@ namespace Sdk.Ebx {
 
     protected Vec2 _Anchor = new Vec2();
     [HashAttribute(1507680730)]
-    [EbxFieldMetaAttribute((ushort)32, (uint)24, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(32, 24, null, false, 0)]
     [FieldIndexAttribute(2)]
     public Vec2 Anchor {
       get {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx {
 
     protected ColorListValue _Color = new ColorListValue();
     [HashAttribute(-274670312)]
-    [EbxFieldMetaAttribute((ushort)32, (uint)32, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(32, 32, null, false, 0)]
     [FieldIndexAttribute(4)]
     public ColorListValue Color {
       get {
@@ -62,7 +62,7 @@ namespace Sdk.Ebx {
 
     protected Vec2 _Offset = new Vec2();
     [HashAttribute(-1081845765)]
-    [EbxFieldMetaAttribute((ushort)32, (uint)80, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(32, 80, null, false, 0)]
     [FieldIndexAttribute(3)]
     public Vec2 Offset {
       get {
@@ -74,7 +74,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-1778745337)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)88, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 88, null, false, 0)]
     [FieldIndexAttribute(5)]
     public float Alpha {
       get {
@@ -86,7 +86,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(280040152)]
-    [EbxFieldMetaAttribute((ushort)16517, (uint)92, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16517, 92, null, false, 0)]
     [FieldIndexAttribute(0)]
     public RimeVectorPathCornerType CornerType {
       get {
@@ -98,7 +98,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(1955392508)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)96, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 96, null, false, 0)]
     [FieldIndexAttribute(1)]
     public float Curvature {
       get {

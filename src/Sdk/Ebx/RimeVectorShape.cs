@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
 		/// by whatever produces them.
 		/// </summary>
 		[HashAttribute(1498182710)]
-		[EbxFieldMeta(68, 24, null, true, (ushort)16611)]
+		[EbxFieldMeta(68, 24, null, true, 16611)]
 		[FieldIndex(13)]
 		public List<ushort> TriangulatedIndices {
 			get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Saved data holds these integers, so renumbering changes which style is drawn.
 /// </summary>
-[EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "RimeShared")]
+[EbxClassMeta(24704, 8, 4, "RimeShared")]
 [Guid("3c50f050-1ace-4e18-1bf2-7a780139731c")]
 [TypeInfoGuid("4e181ace-f21b-787a-0139-731c9c090e66")]
 [Hash(-705056682)]

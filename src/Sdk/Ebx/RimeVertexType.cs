@@ -1,6 +1,6 @@
 namespace Sdk.Ebx;
 
-[EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "Rime")]
+[EbxClassMeta(16517, 4, 4, "Rime")]
 [Guid("3a2b91cc-b59e-da7e-e287-a84385ecdff4")]
 [Hash(1218821658)]
 public enum RimeVertexType : int

@@ -1,6 +1,6 @@
 namespace Sdk.Ebx;
 
-[EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "RimeShared")]
+[EbxClassMeta(24704, 8, 4, "RimeShared")]
 [Guid("052380ba-346d-ab74-b90b-709c7b63616b")]
 [TypeInfoGuid("ab74346d-0bb9-9c70-7b63-616b1ec1ffb6")]
 [Hash(1104519625)]

@@ -1,6 +1,6 @@
 namespace Sdk.Ebx;
 
-[EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "RimeBase")]
+[EbxClassMeta(24704, 8, 4, "RimeBase")]
 [Guid("e8e94139-2752-f6c8-a8d9-85bc4bd4e129")]
 [TypeInfoGuid("f6c82752-d9a8-bc85-4bd4-e129b41333b5")]
 [Hash(-596122518)]

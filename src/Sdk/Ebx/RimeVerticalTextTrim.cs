@@ -3,7 +3,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// The stored values 0 to 2 must keep mapping to the same trim.
 /// </summary>
-[EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "RimeBase")]
+[EbxClassMeta(24704, 8, 4, "RimeBase")]
 [Guid("591ec697-61b5-42b5-9762-0729c0240ffc")]
 [TypeInfoGuid("42b561b5-6297-2907-c024-0ffcdac5a6b9")]
 [Hash(-2038368462)]

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Two type-info guids are listed for this one class, so lookups by either guid resolve here.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)72, "RimeShared")]
+	[EbxClassMetaAttribute(48, 8, 72, "RimeShared")]
 	[GuidAttribute("27cb02e6-f2b4-da2c-a523-3d22c07bf63a")]
 	[TypeInfoGuidAttribute("da2cf2b4-23a5-223d-c07b-f63a59800b8c")]
 	[TypeInfoGuidAttribute("da2cf2b4-23a5-223d-c07b-f63a0f6b26fa")]
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
 		/// comes from the attributes, not from this code.
 		/// </summary>
 		[HashAttribute(725602603)]
-		[EbxFieldMetaAttribute((ushort)16517, 112u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 112u, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public global::Sdk.Ebx.ProbeTargetDensity ProbeTargetDensity
 		{

@@ -3,7 +3,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Auto is 0, so it is the default value.
 /// </summary>
-[EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "RimeShared")]
+[EbxClassMeta(24704, 8, 4, "RimeShared")]
 [Guid("484ea6b9-6274-9e03-4f84-6f7dfaa1158e")]
 [TypeInfoGuid("9e036274-844f-7d6f-faa1-158e16d08315")]
 [Hash(-1364911489)]

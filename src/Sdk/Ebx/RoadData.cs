@@ -6,9 +6,9 @@ namespace Sdk.Ebx {
      * EBX Class: RoadDataPerControlPointParams
      *
      */
-    [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)48, "TerrainBase")]
+    [EbxClassMetaAttribute(16418, 16, 48, "TerrainBase")]
     [GuidAttribute("ca64197e-84bc-9e3d-d2da-11324cff6425")]
-    [HashAttribute((int)1529802066)]
+    [HashAttribute(1529802066)]
     public class RoadDataPerControlPointParams {
 #region Fields
         /// <summary>
@@ -16,8 +16,8 @@ namespace Sdk.Ebx {
         /// so the attributes, not the order of properties in the class, decide where each value
         /// lands in the binary layout.
         /// </summary>
-        [HashAttribute((int)-1230092885)]
-        [EbxFieldMetaAttribute((ushort)16418, (uint)0, (System.Type)null, false, (ushort)0)]
+        [HashAttribute(-1230092885)]
+        [EbxFieldMetaAttribute(16418, 0, (System.Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public Vec4 UserMaskRight {
             get {
@@ -29,8 +29,8 @@ namespace Sdk.Ebx {
         }
 
         
-        [HashAttribute((int)1225412109)]
-        [EbxFieldMetaAttribute((ushort)16418, (uint)16, (System.Type)null, false, (ushort)0)]
+        [HashAttribute(1225412109)]
+        [EbxFieldMetaAttribute(16418, 16, (System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public Vec4 UserMaskLeft {
             get {
@@ -42,8 +42,8 @@ namespace Sdk.Ebx {
         }
 
         
-        [HashAttribute((int)1728903584)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)32, (System.Type)null, false, (ushort)0)]
+        [HashAttribute(1728903584)]
+        [EbxFieldMetaAttribute(16691, 32, (System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public float Left {
             get {
@@ -54,8 +54,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute((int)519993196)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)36, (System.Type)null, false, (ushort)0)]
+        [HashAttribute(519993196)]
+        [EbxFieldMetaAttribute(16691, 36, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public float Right {
             get {
@@ -116,17 +116,17 @@ namespace Sdk.Ebx {
      * EBX Class: RoadDataPerInstanceParams
      * Alignment: 8
      */
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)56, "TerrainBase")]
+    [EbxClassMetaAttribute(34, 8, 56, "TerrainBase")]
     [GuidAttribute("e57a1c37-0fad-025d-61bd-5351e46f0c47")]
-    [HashAttribute((int)-1492893801)]
+    [HashAttribute(-1492893801)]
     public class RoadDataPerInstanceParams {
 #region Fields
         /// <summary>
         /// The offsets here (0, 8, 16 up to 48) step by 8, matching the 8-byte alignment in the
         /// class header, while FieldIndex values run from 0 to 16 in a different order.
         /// </summary>
-        [HashAttribute((int)-2081452944)]
-        [EbxFieldMetaAttribute((ushort)49, (uint)0, typeof(SurfaceShaderBaseAsset), false, (ushort)0)]
+        [HashAttribute(-2081452944)]
+        [EbxFieldMetaAttribute(49, 0, typeof(SurfaceShaderBaseAsset), false, 0)]
         [FieldIndexAttribute(9)]
         public PointerRef Shader3dZOnly {
             get {
@@ -137,8 +137,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute((int)430277336)]
-        [EbxFieldMetaAttribute((ushort)49, (uint)8, typeof(SurfaceShaderBaseAsset), false, (ushort)0)]
+        [HashAttribute(430277336)]
+        [EbxFieldMetaAttribute(49, 8, typeof(SurfaceShaderBaseAsset), false, 0)]
         [FieldIndexAttribute(11)]
         public PointerRef Shader3d {
             get {
@@ -149,8 +149,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute((int)-1990938865)]
-        [EbxFieldMetaAttribute((ushort)49, (uint)16, typeof(SurfaceShaderBaseAsset), false, (ushort)0)]
+        [HashAttribute(-1990938865)]
+        [EbxFieldMetaAttribute(49, 16, typeof(SurfaceShaderBaseAsset), false, 0)]
         [FieldIndexAttribute(8)]
         public PointerRef Shader2dSingleLayerMask {
             get {
@@ -165,8 +165,8 @@ namespace Sdk.Ebx {
         /// This list field is the only one marked as an array in its metadata, and the last
         /// argument (16643) matches the type code that DrawOrderIndex, a uint, carries.
         /// </summary>
-        [HashAttribute((int)-21722357)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)24, (System.Type)null, true, (ushort)16643)]
+        [HashAttribute(-21722357)]
+        [EbxFieldMetaAttribute(68, 24, (System.Type)null, true, 16643)]
         [FieldIndexAttribute(16)]
         public List<uint> PathfindingLayerIndices {
             get {
@@ -177,8 +177,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute((int)-1126700149)]
-        [EbxFieldMetaAttribute((ushort)49, (uint)32, typeof(SurfaceShaderBaseAsset), false, (ushort)0)]
+        [HashAttribute(-1126700149)]
+        [EbxFieldMetaAttribute(49, 32, typeof(SurfaceShaderBaseAsset), false, 0)]
         [FieldIndexAttribute(7)]
         public PointerRef Shader2dMeshScatteringMask {
             get {
@@ -189,8 +189,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute((int)1068398815)]
-        [EbxFieldMetaAttribute((ushort)49, (uint)40, typeof(SurfaceShaderBaseAsset), false, (ushort)0)]
+        [HashAttribute(1068398815)]
+        [EbxFieldMetaAttribute(49, 40, typeof(SurfaceShaderBaseAsset), false, 0)]
         [FieldIndexAttribute(6)]
         public PointerRef Shader2d {
             get {
@@ -201,8 +201,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute((int)121100133)]
-        [EbxFieldMetaAttribute((ushort)49, (uint)48, typeof(SurfaceShaderBaseAsset), false, (ushort)0)]
+        [HashAttribute(121100133)]
+        [EbxFieldMetaAttribute(49, 48, typeof(SurfaceShaderBaseAsset), false, 0)]
         [FieldIndexAttribute(10)]
         public PointerRef Shader2dDisplacement {
             get {
@@ -213,8 +213,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute((int)218186221)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)56, (System.Type)null, false, (ushort)0)]
+        [HashAttribute(218186221)]
+        [EbxFieldMetaAttribute(16691, 56, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public float Width {
             get {
@@ -225,8 +225,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute((int)-1356508108)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)60, (System.Type)null, false, (ushort)0)]
+        [HashAttribute(-1356508108)]
+        [EbxFieldMetaAttribute(16691, 60, (System.Type)null, false, 0)]
         [FieldIndexAttribute(4)]
         public float ErrorTolerance {
             get {
@@ -237,8 +237,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute((int)657740161)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)64, (System.Type)null, false, (ushort)0)]
+        [HashAttribute(657740161)]
+        [EbxFieldMetaAttribute(16691, 64, (System.Type)null, false, 0)]
         [FieldIndexAttribute(15)]
         public float PathfindingTerrainSamplingDistance {
             get {
@@ -249,8 +249,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute((int)-1638310254)]
-        [EbxFieldMetaAttribute((ushort)16643, (uint)68, (System.Type)null, false, (ushort)0)]
+        [HashAttribute(-1638310254)]
+        [EbxFieldMetaAttribute(16643, 68, (System.Type)null, false, 0)]
         [FieldIndexAttribute(13)]
         public uint DrawOrderIndex {
             get {
@@ -261,8 +261,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute((int)1769466580)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)72, (System.Type)null, false, (ushort)0)]
+        [HashAttribute(1769466580)]
+        [EbxFieldMetaAttribute(16691, 72, (System.Type)null, false, 0)]
         [FieldIndexAttribute(12)]
         public float UvTileFactor {
             get {
@@ -273,8 +273,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute((int)-2030626128)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)76, (System.Type)null, false, (ushort)0)]
+        [HashAttribute(-2030626128)]
+        [EbxFieldMetaAttribute(16691, 76, (System.Type)null, false, 0)]
         [FieldIndexAttribute(5)]
         public float Tension {
             get {
@@ -289,8 +289,8 @@ namespace Sdk.Ebx {
         /// The four bools take one byte each at offsets 80 to 83, packed after the last float at
         /// 76.
         /// </summary>
-        [HashAttribute((int)12867998)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)80, (System.Type)null, false, (ushort)0)]
+        [HashAttribute(12867998)]
+        [EbxFieldMetaAttribute(16547, 80, (System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public bool UseConstantWidth {
             get {
@@ -301,8 +301,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute((int)412979383)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)81, (System.Type)null, false, (ushort)0)]
+        [HashAttribute(412979383)]
+        [EbxFieldMetaAttribute(16547, 81, (System.Type)null, false, 0)]
         [FieldIndexAttribute(14)]
         public bool PathfindingEnabled {
             get {
@@ -313,8 +313,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute((int)-60088309)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)82, (System.Type)null, false, (ushort)0)]
+        [HashAttribute(-60088309)]
+        [EbxFieldMetaAttribute(16547, 82, (System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool IsClosed {
             get {
@@ -325,8 +325,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute((int)2074243127)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)83, (System.Type)null, false, (ushort)0)]
+        [HashAttribute(2074243127)]
+        [EbxFieldMetaAttribute(16547, 83, (System.Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool StickToTerrain {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// None is -1, so the default value 0 is UT rather than None.
 /// </summary>
-[EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
+[EbxClassMeta(16517, 4, 4, "TormetroGPBaseShared")]
 [Guid("134b6363-6192-3aad-7a50-d75153c2e298")]
 [Hash(949376417)]
 public enum RoleIsUnlockedGroupIndex : int

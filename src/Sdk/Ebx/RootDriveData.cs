@@ -5,17 +5,17 @@ namespace Sdk.Ebx {
      * EBX Class: RootDriveData
      *
      */
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)52, "AnimationDrivenRagdoll")]
+    [EbxClassMetaAttribute(16418, 4, 52, "AnimationDrivenRagdoll")]
     [GuidAttribute("03465bfb-0739-6b4e-c84b-720c6dcbf9cb")]
-    [HashAttribute((int)-1227617325)]
+    [HashAttribute(-1227617325)]
     public class RootDriveData {
 #region Fields
         /// <summary>
         /// These fields run at offsets 0 to 48 in steps of 4, with FieldIndex matching declaration
         /// order, and the last one ends at 52, the size given in the class metadata.
         /// </summary>
-        [HashAttribute((int)1196140948)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)0, (System.Type)null, false, (ushort)0)]
+        [HashAttribute(1196140948)]
+        [EbxFieldMetaAttribute(16691, 0, (System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public float velCompLinear {
             get {
@@ -26,8 +26,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute((int)2109421223)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)4, (System.Type)null, false, (ushort)0)]
+        [HashAttribute(2109421223)]
+        [EbxFieldMetaAttribute(16691, 4, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public float velCompBlendLinear {
             get {
@@ -38,8 +38,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute((int)-582866106)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)8, (System.Type)null, false, (ushort)0)]
+        [HashAttribute(-582866106)]
+        [EbxFieldMetaAttribute(16691, 8, (System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public float velCompAngular {
             get {
@@ -50,8 +50,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute((int)-1485182060)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)12, (System.Type)null, false, (ushort)0)]
+        [HashAttribute(-1485182060)]
+        [EbxFieldMetaAttribute(16691, 12, (System.Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public float velCompBlendAngular {
             get {
@@ -62,8 +62,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute((int)2015293180)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)16, (System.Type)null, false, (ushort)0)]
+        [HashAttribute(2015293180)]
+        [EbxFieldMetaAttribute(16691, 16, (System.Type)null, false, 0)]
         [FieldIndexAttribute(4)]
         public float spring {
             get {
@@ -74,8 +74,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute((int)1583954514)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)20, (System.Type)null, false, (ushort)0)]
+        [HashAttribute(1583954514)]
+        [EbxFieldMetaAttribute(16691, 20, (System.Type)null, false, 0)]
         [FieldIndexAttribute(5)]
         public float damping {
             get {
@@ -86,8 +86,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute((int)942584471)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)24, (System.Type)null, false, (ushort)0)]
+        [HashAttribute(942584471)]
+        [EbxFieldMetaAttribute(16691, 24, (System.Type)null, false, 0)]
         [FieldIndexAttribute(6)]
         public float swingLimit {
             get {
@@ -98,8 +98,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute((int)248161275)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)28, (System.Type)null, false, (ushort)0)]
+        [HashAttribute(248161275)]
+        [EbxFieldMetaAttribute(16691, 28, (System.Type)null, false, 0)]
         [FieldIndexAttribute(7)]
         public float twistLimit {
             get {
@@ -110,8 +110,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute((int)-273680904)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)32, (System.Type)null, false, (ushort)0)]
+        [HashAttribute(-273680904)]
+        [EbxFieldMetaAttribute(16691, 32, (System.Type)null, false, 0)]
         [FieldIndexAttribute(8)]
         public float linSpring {
             get {
@@ -122,8 +122,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute((int)-965376635)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)36, (System.Type)null, false, (ushort)0)]
+        [HashAttribute(-965376635)]
+        [EbxFieldMetaAttribute(16691, 36, (System.Type)null, false, 0)]
         [FieldIndexAttribute(9)]
         public float linDamping {
             get {
@@ -134,8 +134,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute((int)1433007632)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)40, (System.Type)null, false, (ushort)0)]
+        [HashAttribute(1433007632)]
+        [EbxFieldMetaAttribute(16691, 40, (System.Type)null, false, 0)]
         [FieldIndexAttribute(10)]
         public float forwardLimit {
             get {
@@ -146,8 +146,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute((int)962616688)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)44, (System.Type)null, false, (ushort)0)]
+        [HashAttribute(962616688)]
+        [EbxFieldMetaAttribute(16691, 44, (System.Type)null, false, 0)]
         [FieldIndexAttribute(11)]
         public float backwardLimit {
             get {
@@ -158,8 +158,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute((int)-1061459236)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)48, (System.Type)null, false, (ushort)0)]
+        [HashAttribute(-1061459236)]
+        [EbxFieldMetaAttribute(16691, 48, (System.Type)null, false, 0)]
         [FieldIndexAttribute(12)]
         public float radialLimit {
             get {
@@ -244,17 +244,17 @@ namespace Sdk.Ebx {
      * EBX Class: RootDriveState
      * Alignment: 8
      */
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)72, "AnimationDrivenRagdoll")]
+    [EbxClassMetaAttribute(49, 8, 72, "AnimationDrivenRagdoll")]
     [GuidAttribute("f6d88b2b-649f-61fe-f31d-91a4446a2f9b")]
-    [HashAttribute((int)-1196275520)]
+    [HashAttribute(-1196275520)]
     public class RootDriveState : AntAsset {
 #region Fields
         /// <summary>
         /// Unlike RootDriveData, this class defines no Equals or GetHashCode of its own, so
         /// comparing instances uses whatever the base type provides.
         /// </summary>
-        [HashAttribute((int)2031634364)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)40, (System.Type)null, false, (ushort)0)]
+        [HashAttribute(2031634364)]
+        [EbxFieldMetaAttribute(16691, 40, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public float VelocityCompensationLevel {
             get {
@@ -265,8 +265,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute((int)2123930756)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)44, (System.Type)null, false, (ushort)0)]
+        [HashAttribute(2123930756)]
+        [EbxFieldMetaAttribute(16691, 44, (System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public float VelocityCompensationLocalBlend {
             get {
@@ -277,8 +277,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute((int)-1744050431)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)48, (System.Type)null, false, (ushort)0)]
+        [HashAttribute(-1744050431)]
+        [EbxFieldMetaAttribute(16691, 48, (System.Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public float VelocityCompensationAngularLevel {
             get {
@@ -289,8 +289,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute((int)676871364)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)52, (System.Type)null, false, (ushort)0)]
+        [HashAttribute(676871364)]
+        [EbxFieldMetaAttribute(16691, 52, (System.Type)null, false, 0)]
         [FieldIndexAttribute(4)]
         public float VelocityCompensationAngularLocalBlend {
             get {
@@ -301,8 +301,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute((int)1874026536)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)56, (System.Type)null, false, (ushort)0)]
+        [HashAttribute(1874026536)]
+        [EbxFieldMetaAttribute(16691, 56, (System.Type)null, false, 0)]
         [FieldIndexAttribute(5)]
         public float NormalizedAngularSpring {
             get {
@@ -313,8 +313,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute((int)-297269762)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)60, (System.Type)null, false, (ushort)0)]
+        [HashAttribute(-297269762)]
+        [EbxFieldMetaAttribute(16691, 60, (System.Type)null, false, 0)]
         [FieldIndexAttribute(6)]
         public float AngularDamping {
             get {
@@ -325,8 +325,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute((int)-1153403314)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)64, (System.Type)null, false, (ushort)0)]
+        [HashAttribute(-1153403314)]
+        [EbxFieldMetaAttribute(16691, 64, (System.Type)null, false, 0)]
         [FieldIndexAttribute(7)]
         public float SwingTorqueLimit {
             get {
@@ -337,8 +337,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute((int)449861095)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)68, (System.Type)null, false, (ushort)0)]
+        [HashAttribute(449861095)]
+        [EbxFieldMetaAttribute(16691, 68, (System.Type)null, false, 0)]
         [FieldIndexAttribute(8)]
         public float TwistTorqueLimit {
             get {
@@ -349,8 +349,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute((int)533675941)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)72, (System.Type)null, false, (ushort)0)]
+        [HashAttribute(533675941)]
+        [EbxFieldMetaAttribute(16691, 72, (System.Type)null, false, 0)]
         [FieldIndexAttribute(9)]
         public float NormalizedLinearSpring {
             get {
@@ -361,8 +361,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute((int)-474691504)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)76, (System.Type)null, false, (ushort)0)]
+        [HashAttribute(-474691504)]
+        [EbxFieldMetaAttribute(16691, 76, (System.Type)null, false, 0)]
         [FieldIndexAttribute(10)]
         public float LinearDamping {
             get {
@@ -373,8 +373,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute((int)-52704102)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)80, (System.Type)null, false, (ushort)0)]
+        [HashAttribute(-52704102)]
+        [EbxFieldMetaAttribute(16691, 80, (System.Type)null, false, 0)]
         [FieldIndexAttribute(11)]
         public float ForwardForceLimit {
             get {
@@ -385,8 +385,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute((int)-257709597)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)84, (System.Type)null, false, (ushort)0)]
+        [HashAttribute(-257709597)]
+        [EbxFieldMetaAttribute(16691, 84, (System.Type)null, false, 0)]
         [FieldIndexAttribute(12)]
         public float BackwardForceLimit {
             get {
@@ -401,8 +401,8 @@ namespace Sdk.Ebx {
         /// The last float sits at offset 88, ending at byte 92; the class metadata gives 72 as its
         /// size, so that figure does not measure the end offset directly.
         /// </summary>
-        [HashAttribute((int)1733206977)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)88, (System.Type)null, false, (ushort)0)]
+        [HashAttribute(1733206977)]
+        [EbxFieldMetaAttribute(16691, 88, (System.Type)null, false, 0)]
         [FieldIndexAttribute(13)]
         public float RadialForceLimit {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Members carry fixed hash-like integers and have no prefix, unlike the other enums here.
 /// </summary>
-[EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "Timeline")]
+[EbxClassMeta(16517, 4, 4, "Timeline")]
 [Guid("b1a30bfd-0a5a-c7dc-83d9-68581e62dd0f")]
 [Hash(-425118390)]
 public enum RootTransformPropertyNames : int

@@ -3,7 +3,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Stored values 0 to 2 must stay attached to the same axis.
 /// </summary>
-[EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "ExampleGameplayShared")]
+[EbxClassMeta(16517, 4, 4, "ExampleGameplayShared")]
 [Guid("9eee3dcb-58ce-3601-9fb7-809c9c6a0237")]
 [Hash(-130128543)]
 public enum RotationAxisEnum : int

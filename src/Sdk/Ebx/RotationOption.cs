@@ -3,7 +3,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// None is 0, so it is the default value, and the other options keep their fixed integers.
 /// </summary>
-[EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
+[EbxClassMeta(16517, 4, 4, "TormetroBroadcastingShared")]
 [Guid("22ae79fb-695b-8a1b-31a2-4f0d43f8d751")]
 [Hash(-1772107196)]
 public enum RotationOption : int

@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
      * EBX Class: RotationTwoDimensionalInputCameraController
      * Alignment: 4
      */
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Cameras")]
+    [EbxClassMetaAttribute(49, 4, 0, "Cameras")]
     [GuidAttribute("14c5e005-0d69-f49e-17db-f9955aa32ad4")]
-    [HashAttribute((int)-1064293625)]
+    [HashAttribute(-1064293625)]
     public class RotationTwoDimensionalInputCameraController : TwoDimensionalInputCameraController {
     }
 }

@@ -5,17 +5,17 @@ namespace Sdk.Ebx {
      * EBX Class: RotationTwoDimensionalInputCameraControllerData
      * Alignment: 8
      */
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "CamerasShared")]
+    [EbxClassMetaAttribute(49, 8, 48, "CamerasShared")]
     [GuidAttribute("8134b557-c3b4-6a4e-747e-92bc2a3a464d")]
-    [HashAttribute((int)789877074)]
+    [HashAttribute(789877074)]
     public class RotationTwoDimensionalInputCameraControllerData : TwoDimensionalInputCameraControllerData {
 #region Fields
         /// <summary>
         /// Offsets start at 32, after the base type's data, and go up in steps of 16 for the two
         /// DynamicCameraFloat values and 8 for each PointerRef.
         /// </summary>
-        [HashAttribute((int)547542053)]
-        [EbxFieldMetaAttribute((ushort)34, (uint)32, (System.Type)null, false, (ushort)0)]
+        [HashAttribute(547542053)]
+        [EbxFieldMetaAttribute(34, 32, (System.Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public DynamicCameraFloat InitialPitch {
             get {
@@ -26,8 +26,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute((int)-2028767926)]
-        [EbxFieldMetaAttribute((ushort)34, (uint)48, (System.Type)null, false, (ushort)0)]
+        [HashAttribute(-2028767926)]
+        [EbxFieldMetaAttribute(34, 48, (System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public DynamicCameraFloat InitialYaw {
             get {
@@ -38,8 +38,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute((int)-90866245)]
-        [EbxFieldMetaAttribute((ushort)49, (uint)64, typeof(CameraFloatAsset), false, (ushort)0)]
+        [HashAttribute(-90866245)]
+        [EbxFieldMetaAttribute(49, 64, typeof(CameraFloatAsset), false, 0)]
         [FieldIndexAttribute(6)]
         public PointerRef WritePitch {
             get {
@@ -50,8 +50,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute((int)-988941483)]
-        [EbxFieldMetaAttribute((ushort)49, (uint)72, typeof(CameraFloatAsset), false, (ushort)0)]
+        [HashAttribute(-988941483)]
+        [EbxFieldMetaAttribute(49, 72, typeof(CameraFloatAsset), false, 0)]
         [FieldIndexAttribute(5)]
         public PointerRef WriteYaw {
             get {
@@ -66,8 +66,8 @@ namespace Sdk.Ebx {
         /// The metadata types this reference as TwoDimensionalInputCameraControllerData, the base
         /// class of this type, so it can point to any data object of that family.
         /// </summary>
-        [HashAttribute((int)1742747641)]
-        [EbxFieldMetaAttribute((ushort)49, (uint)80, typeof(TwoDimensionalInputCameraControllerData), false, (ushort)0)]
+        [HashAttribute(1742747641)]
+        [EbxFieldMetaAttribute(49, 80, typeof(TwoDimensionalInputCameraControllerData), false, 0)]
         [FieldIndexAttribute(1)]
         public PointerRef InputController {
             get {
@@ -78,8 +78,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute((int)-224500536)]
-        [EbxFieldMetaAttribute((ushort)16517, (uint)88, (System.Type)null, false, (ushort)0)]
+        [HashAttribute(-224500536)]
+        [EbxFieldMetaAttribute(16517, 88, (System.Type)null, false, 0)]
         [FieldIndexAttribute(4)]
         public InitializeInputValueMode InitializeYawPitchMode {
             get {

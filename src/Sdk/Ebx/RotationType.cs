@@ -3,7 +3,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Order differs from RotationChannel: here yaw is 0 and pitch is 1.
 /// </summary>
-[EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "AnimationCommon")]
+[EbxClassMeta(16517, 4, 4, "AnimationCommon")]
 [Guid("3b677855-3c71-2811-737a-93d3940eecd7")]
 [Hash(-1817149334)]
 public enum RotationType : int

@@ -6,8 +6,8 @@ namespace Sdk.Ebx
     /// Locomotion tuning constants stored as an asset; every field is a plain value, so the class
     /// adds no Equals override.
     /// </summary>
-    [EbxClassMeta((ushort)(48u), (byte)(8u), (ushort)(48u), "AnimationLocomotion")]
-    [Guid("db6b6284-037c-3848-f37f-a1a7c1438ca0"), TypeInfoGuid("3848037c-7ff3-a7a1-c143-8ca0c88d7800"), Hash((int)(1704753663))]
+    [EbxClassMeta(48u, 8u, 48u, "AnimationLocomotion")]
+    [Guid("db6b6284-037c-3848-f37f-a1a7c1438ca0"), TypeInfoGuid("3848037c-7ff3-a7a1-c143-8ca0c88d7800"), Hash(1704753663)]
     public class RunWarpLocoConstantsAsset : AntAsset
     {
         /// <summary>
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
 
         protected int _SanityCheckMarker;
 
-        [Hash((int)(877959412)), EbxFieldMeta((ushort)(16691u), (uint)(40u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(1))]
+        [Hash(877959412), EbxFieldMeta(16691u, 40u, null, isArray: false, 0u), FieldIndex(1)]
         public float FarTargetMinSpeedScore
         {
             get
@@ -43,7 +43,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((int)(821710232)), EbxFieldMeta((ushort)(16691u), (uint)(44u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(2))]
+        [Hash(821710232), EbxFieldMeta(16691u, 44u, null, isArray: false, 0u), FieldIndex(2)]
         public float FarTargetMinDrasticTurnScore
         {
             get
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((int)(-185153118)), EbxFieldMeta((ushort)(16691u), (uint)(48u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(3))]
+        [Hash(-185153118), EbxFieldMeta(16691u, 48u, null, isArray: false, 0u), FieldIndex(3)]
         public float MaxTurnSpeedIncrease
         {
             get
@@ -73,7 +73,7 @@ namespace Sdk.Ebx
         /// A bool sits at 52, yet the next float starts at 56, so the bool still takes a full
         /// 4-byte step here.
         /// </summary>
-        [Hash((int)(-1871396037)), EbxFieldMeta((ushort)(16547u), (uint)(52u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(4))]
+        [Hash(-1871396037), EbxFieldMeta(16547u, 52u, null, isArray: false, 0u), FieldIndex(4)]
         public bool IsPrettinessIgnored
         {
             get
@@ -86,7 +86,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((int)(-112502787)), EbxFieldMeta((ushort)(16691u), (uint)(56u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(5))]
+        [Hash(-112502787), EbxFieldMeta(16691u, 56u, null, isArray: false, 0u), FieldIndex(5)]
         public float SnapTurnToShoulderSpeed
         {
             get
@@ -99,7 +99,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((int)(-2112795534)), EbxFieldMeta((ushort)(16691u), (uint)(60u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(6))]
+        [Hash(-2112795534), EbxFieldMeta(16691u, 60u, null, isArray: false, 0u), FieldIndex(6)]
         public float ShoulderTurnMaxCarTurnAngle
         {
             get
@@ -112,7 +112,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((int)(663393786)), EbxFieldMeta((ushort)(16547u), (uint)(64u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(7))]
+        [Hash(663393786), EbxFieldMeta(16547u, 64u, null, isArray: false, 0u), FieldIndex(7)]
         public bool UseFaceMoveAlign
         {
             get
@@ -128,7 +128,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// Last field at 68; FieldIndex values 1 to 8 match declaration order in this class.
         /// </summary>
-        [Hash((int)(-423807581)), EbxFieldMeta((ushort)(16627u), (uint)(68u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(8))]
+        [Hash(-423807581), EbxFieldMeta(16627u, 68u, null, isArray: false, 0u), FieldIndex(8)]
         public int SanityCheckMarker
         {
             get

@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "RuntimeCore")]
+    [EbxClassMetaAttribute(49, 4, 0, "RuntimeCore")]
     [GuidAttribute("b7861334-22e2-18e8-507e-e5b0bfbf161b")]
     [HashAttribute(-1415375829)]
     public class RuntimeModule
@@ -19,7 +19,7 @@ namespace Sdk.Ebx
         [DisplayNameAttribute("Guid")]
         [CategoryAttribute("Annotations")]
         [EditorAttribute("Struct")]
-        [EbxFieldMetaAttribute((ushort)24918, 1u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24918, 1u, null, false, 0)]
         [FieldIndexAttribute(-1)]
         public AssetClassGuid __InstanceGuid {
             get {
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
     /// Adds no fields; it exists so the metadata gives this type its own GUID and hash in the
     /// hierarchy.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "AnimationBase")]
+    [EbxClassMetaAttribute(49, 4, 0, "AnimationBase")]
     [GuidAttribute("e1ad1633-1da5-7fbb-005d-bd77931544a9")]
     [HashAttribute(-17350125)]
     public class AnimationRuntimeModuleBase : RuntimeModule

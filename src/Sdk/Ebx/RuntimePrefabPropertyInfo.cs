@@ -6,15 +6,15 @@ namespace Sdk.Ebx
     /// <summary>
     /// Record of a prefab property name hash and the component fields linked to it.
     /// </summary>
-    [EbxClassMeta((ushort)(32u), (byte)(8u), (ushort)(8u), "Ecs")]
-    [Guid("68004401-b611-fe87-ad1e-1a3aa7a05822"), TypeInfoGuid("fe87b611-1ead-3a1a-a7a0-58226854f508"), Hash((int)(-169324293))]
+    [EbxClassMeta(32u, 8u, 8u, "Ecs")]
+    [Guid("68004401-b611-fe87-ad1e-1a3aa7a05822"), TypeInfoGuid("fe87b611-1ead-3a1a-a7a0-58226854f508"), Hash(-169324293)]
     public class RuntimePrefabPropertyInfo
     {
         protected List<RuntimeComponentFieldInfo> _LinkedFields = new List<RuntimeComponentFieldInfo>();
 
         protected uint _PrefabPropertyHashName;
 
-        [Hash((int)(-440907514)), EbxFieldMeta((ushort)(68u), (uint)(0u), typeof(RuntimeComponentFieldInfo), isArray: true, (ushort)(32u)), FieldIndex((int)(1))]
+        [Hash(-440907514), EbxFieldMeta(68u, 0u, typeof(RuntimeComponentFieldInfo), isArray: true, 32u), FieldIndex(1)]
         public List<RuntimeComponentFieldInfo> LinkedFields
         {
             get
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
         /// FieldIndex 0 while declared second; FieldIndex, not source order, gives the field's
         /// serialized index.
         /// </summary>
-        [Hash((int)(1879189336)), EbxFieldMeta((ushort)(16643u), (uint)(8u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(0))]
+        [Hash(1879189336), EbxFieldMeta(16643u, 8u, null, isArray: false, 0u), FieldIndex(0)]
         public uint PrefabPropertyHashName
         {
             get

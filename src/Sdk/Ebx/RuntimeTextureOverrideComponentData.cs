@@ -6,8 +6,8 @@ namespace Sdk.Ebx
     /// Component data that binds a runtime texture name to a shader parameter, with a
     /// parameter-database key.
     /// </summary>
-    [EbxClassMeta((ushort)(48u), (byte)(16u), (ushort)(128u), "RalreLinCommonShared")]
-    [Guid("8581c044-969b-1b5a-f9dc-1354655db00e"), TypeInfoGuid("1b5a969b-dcf9-5413-655d-b00ea0e464fa"), Hash((int)(-1791755121))]
+    [EbxClassMeta(48u, 16u, 128u, "RalreLinCommonShared")]
+    [Guid("8581c044-969b-1b5a-f9dc-1354655db00e"), TypeInfoGuid("1b5a969b-dcf9-5413-655d-b00ea0e464fa"), Hash(-1791755121)]
     public class RuntimeTextureOverrideComponentData : GameComponentData
     {
         protected PointerRef _ESParameter;
@@ -22,7 +22,7 @@ namespace Sdk.Ebx
         /// Declared first but carries FieldIndex 9; the second EbxFieldMeta argument (112) rises
         /// with each field, while FieldIndex follows its own order.
         /// </summary>
-        [Hash((int)(-1471606169)), EbxFieldMeta((ushort)(49u), (uint)(112u), typeof(ShaderExpressionParameter), isArray: false, (ushort)(0u)), FieldIndex((int)(9))]
+        [Hash(-1471606169), EbxFieldMeta(49u, 112u, typeof(ShaderExpressionParameter), isArray: false, 0u), FieldIndex(9)]
         public PointerRef ESParameter
         {
             get
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((int)(1644147550)), EbxFieldMeta((ushort)(115u), (uint)(120u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(6))]
+        [Hash(1644147550), EbxFieldMeta(115u, 120u, null, isArray: false, 0u), FieldIndex(6)]
         public CString OverrideRuntimeTextureName
         {
             get
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((int)(-1944905861)), EbxFieldMeta((ushort)(115u), (uint)(128u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(7))]
+        [Hash(-1944905861), EbxFieldMeta(115u, 128u, null, isArray: false, 0u), FieldIndex(7)]
         public CString ShaderParameterName
         {
             get
@@ -65,7 +65,7 @@ namespace Sdk.Ebx
         /// Follows the two strings at 120 and 128, so reordering these members must keep the
         /// metadata values, not the source order.
         /// </summary>
-        [Hash((int)(-337335943)), EbxFieldMeta((ushort)(32u), (uint)(136u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(8))]
+        [Hash(-337335943), EbxFieldMeta(32u, 136u, null, isArray: false, 0u), FieldIndex(8)]
         public ParamDbKeySerialized ESKey
         {
             get

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 
 namespace Sdk.Ebx {
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)56, "AudioLegacy")]
+    [EbxClassMeta(48, 8, 56, "AudioLegacy")]
     [Guid("c7520243-1b4a-95e1-8409-0849f9d6b10f")]
     [TypeInfoGuidAttribute("95e11b4a-0984-4908-f9d6-b10ffb0b80b5")]
     [HashAttribute(1936440544)]
@@ -20,7 +20,7 @@ namespace Sdk.Ebx {
         /// 14, so inserting a field here shifts their indices.
         /// </summary>
         [HashAttribute(-201927411)]
-        [EbxFieldMetaAttribute((ushort)0x4103, (ushort)0x50, (Type)null, false, (ushort)0x0)] // LayerHash
+        [EbxFieldMetaAttribute(0x4103, 0x50, (Type)null, false, 0x0)] // LayerHash
         [FieldIndex(13)]
         public uint LayerHash {
             get {
@@ -32,7 +32,7 @@ namespace Sdk.Ebx {
         }
     }
 
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)64, "AudioLegacy")]
+    [EbxClassMeta(48, 8, 64, "AudioLegacy")]
     [Guid("901fcc8e-3587-b0e6-be7c-56d8c7ce352a")]
     [TypeInfoGuidAttribute("b0e63587-7cbe-d856-c7ce-352adf0ce0e0")]
     [HashAttribute(1274637576)]
@@ -52,7 +52,7 @@ namespace Sdk.Ebx {
         /// to.
         /// </summary>
         [HashAttribute(-1057688033)]
-        [EbxFieldMetaAttribute((ushort)0x0044, (ushort)0x58, typeof(SoundEntityTrackAssetKeyframeData), true, (ushort)0x30)] // Keyframes
+        [EbxFieldMetaAttribute(0x0044, 0x58, typeof(SoundEntityTrackAssetKeyframeData), true, 0x30)] // Keyframes
         [FieldIndex(14)]
         public List<PointerRef> Keyframes {
             get {
@@ -64,7 +64,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(882185874)]
-        [EbxFieldMetaAttribute((ushort)0x40a3, (ushort)0x60, (Type)null, false, (ushort)0x0)] // FireEventsUponSkip
+        [EbxFieldMetaAttribute(0x40a3, 0x60, (Type)null, false, 0x0)] // FireEventsUponSkip
         [FieldIndex(15)]
         public bool FireEventsUponSkip {
             get {
@@ -76,7 +76,7 @@ namespace Sdk.Ebx {
         }
     }
 
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)64, "AudioLegacy")]
+    [EbxClassMeta(48, 8, 64, "AudioLegacy")]
     [Guid("f1643f7a-81ff-9ccb-1e52-e056eb69b694")]
     [TypeInfoGuidAttribute("9ccb81ff-521e-56e0-eb69-b6947e78ac89")]
     [HashAttribute(110140809)]
@@ -92,7 +92,7 @@ namespace Sdk.Ebx {
         protected bool _FireEventsUponSkip;
 
         [HashAttribute(-1057688033)]
-        [EbxFieldMetaAttribute((ushort)0x0044, (ushort)0x58, typeof(SoundEntityTrackEventKeyframeData), true, (ushort)0x31)] // Keyframes
+        [EbxFieldMetaAttribute(0x0044, 0x58, typeof(SoundEntityTrackEventKeyframeData), true, 0x31)] // Keyframes
         [FieldIndex(14)]
         public List<PointerRef> Keyframes {
             get {
@@ -104,7 +104,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(882185874)]
-        [EbxFieldMetaAttribute((ushort)0x40a3, (ushort)0x60, (Type)null, false, (ushort)0x0)] // FireEventsUponSkip
+        [EbxFieldMetaAttribute(0x40a3, 0x60, (Type)null, false, 0x0)] // FireEventsUponSkip
         [FieldIndex(15)]
         public bool FireEventsUponSkip {
             get {
@@ -116,7 +116,7 @@ namespace Sdk.Ebx {
         }
     }
 
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)64, "AudioLegacy")]
+    [EbxClassMeta(48, 8, 64, "AudioLegacy")]
     [Guid("ac876939-099d-c51b-f3bb-0e1d6412681e")]
     [TypeInfoGuidAttribute("c51b099d-bbf3-1d0e-6412-681e68489ad2")]
     [HashAttribute(1945746848)]
@@ -129,7 +129,7 @@ namespace Sdk.Ebx {
         protected PointerRef _CurveData;
 
         [HashAttribute(-1009176319)]
-        [EbxFieldMetaAttribute((ushort)0x0031, (ushort)0x58, typeof(CurveData), false, (ushort)0x0)] // CurveData
+        [EbxFieldMetaAttribute(0x0031, 0x58, typeof(CurveData), false, 0x0)] // CurveData
         [FieldIndex(14)]
         public PointerRef CurveData {
             get {
@@ -141,7 +141,7 @@ namespace Sdk.Ebx {
         }
     }
 
-    [EbxClassMeta((ushort)48, (byte)16, (ushort)160, "AudioLegacy")]
+    [EbxClassMeta(48, 16, 160, "AudioLegacy")]
     [Guid("3153ee85-818c-b8f6-6e64-e6401bfc8a5c")]
     [TypeInfoGuidAttribute("b8f6818c-646e-40e6-1bfc-8a5cb1c92568")]
     [HashAttribute(172644282)]
@@ -155,7 +155,7 @@ namespace Sdk.Ebx {
         protected uint _LayerHash;
 
         [HashAttribute(-201927411)]
-        [EbxFieldMetaAttribute((ushort)0x4103, (ushort)0xb0, (Type)null, false, (ushort)0x0)] // LayerHash
+        [EbxFieldMetaAttribute(0x4103, 0xb0, (Type)null, false, 0x0)] // LayerHash
         [FieldIndex(19)]
         public uint LayerHash {
             get {
@@ -167,7 +167,7 @@ namespace Sdk.Ebx {
         }
     }
 
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)32, "AudioLegacy")]
+    [EbxClassMeta(48, 8, 32, "AudioLegacy")]
     [Guid("98d5d8e0-c599-e48d-98ed-3bf877c35a56")]
     [TypeInfoGuidAttribute("e48dc599-ed98-f83b-77c3-5a566e694ed7")]
     [HashAttribute(-1604508346)]
@@ -186,7 +186,7 @@ namespace Sdk.Ebx {
         /// not prevented by this property.
         /// </summary>
         [HashAttribute(1294633442)]
-        [EbxFieldMetaAttribute((ushort)0x0031, (ushort)0x28, typeof(SoundGraphData), false, (ushort)0x0)] // Graph
+        [EbxFieldMetaAttribute(0x0031, 0x28, typeof(SoundGraphData), false, 0x0)] // Graph
         [FieldIndex(2)]
         public PointerRef Graph {
             get {
@@ -198,7 +198,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(2110910493)]
-        [EbxFieldMetaAttribute((ushort)0x0031, (ushort)0x30, typeof(MixerAsset), false, (ushort)0x0)] // Mixer
+        [EbxFieldMetaAttribute(0x0031, 0x30, typeof(MixerAsset), false, 0x0)] // Mixer
         [FieldIndex(3)]
         public PointerRef Mixer {
             get {
@@ -210,7 +210,7 @@ namespace Sdk.Ebx {
         }
     }
 
-    [EbxClassMeta((ushort)32, (byte)8, (ushort)32, "AudioLegacy")]
+    [EbxClassMeta(32, 8, 32, "AudioLegacy")]
     [Guid("4e92f577-0563-6432-6117-1bb9511cf505")]
     [TypeInfoGuidAttribute("64320563-1761-b91b-511c-f50551e902cb")]
     [HashAttribute(-1563266736)]
@@ -243,7 +243,7 @@ namespace Sdk.Ebx {
         /// three uint counts then follow at 0x28, 0x2c and 0x30.
         /// </summary>
         [HashAttribute(-529198897)]
-        [EbxFieldMetaAttribute((ushort)0x0044, (ushort)0x00, typeof(SoundGraphVoiceInfo), true, (ushort)0x20)] // Voices
+        [EbxFieldMetaAttribute(0x0044, 0x00, typeof(SoundGraphVoiceInfo), true, 0x20)] // Voices
         [FieldIndex(0)]
         public List<SoundGraphVoiceInfo> Voices {
             get {
@@ -255,7 +255,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1631858632)]
-        [EbxFieldMetaAttribute((ushort)0x0044, (ushort)0x08, typeof(SoundGraphPluginConnectionParam), true, (ushort)0x4020)] // ConnectionParams
+        [EbxFieldMetaAttribute(0x0044, 0x08, typeof(SoundGraphPluginConnectionParam), true, 0x4020)] // ConnectionParams
         [FieldIndex(3)]
         public List<SoundGraphPluginConnectionParam> ConnectionParams {
             get {
@@ -267,7 +267,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1259680694)]
-        [EbxFieldMetaAttribute((ushort)0x0044, (ushort)0x10, typeof(SoundGraphLinkedPluginAttribute), true, (ushort)0x4020)] // LinkedPluginAttributes
+        [EbxFieldMetaAttribute(0x0044, 0x10, typeof(SoundGraphLinkedPluginAttribute), true, 0x4020)] // LinkedPluginAttributes
         [FieldIndex(1)]
         public List<SoundGraphLinkedPluginAttribute> LinkedPluginAttributes {
             get {
@@ -279,7 +279,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1471213593)]
-        [EbxFieldMetaAttribute((ushort)0x0044, (ushort)0x18, typeof(SoundGraphPluginConnection), true, (ushort)0x20)] // Connections
+        [EbxFieldMetaAttribute(0x0044, 0x18, typeof(SoundGraphPluginConnection), true, 0x20)] // Connections
         [FieldIndex(2)]
         public List<SoundGraphPluginConnection> Connections {
             get {
@@ -291,7 +291,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-2049402898)]
-        [EbxFieldMetaAttribute((ushort)0x0044, (ushort)0x20, typeof(SoundGraphPluginConstructParam), true, (ushort)0x4020)] // ConstructParams
+        [EbxFieldMetaAttribute(0x0044, 0x20, typeof(SoundGraphPluginConstructParam), true, 0x4020)] // ConstructParams
         [FieldIndex(4)]
         public List<SoundGraphPluginConstructParam> ConstructParams {
             get {
@@ -307,7 +307,7 @@ namespace Sdk.Ebx {
         /// index and the offset must each stay as written.
         /// </summary>
         [HashAttribute(823423691)]
-        [EbxFieldMetaAttribute((ushort)0x4103, (ushort)0x28, (Type)null, false, (ushort)0x0)] // PluginCount
+        [EbxFieldMetaAttribute(0x4103, 0x28, (Type)null, false, 0x0)] // PluginCount
         [FieldIndex(6)]
         public uint PluginCount {
             get {
@@ -319,7 +319,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1335302886)]
-        [EbxFieldMetaAttribute((ushort)0x4103, (ushort)0x2c, (Type)null, false, (ushort)0x0)] // PluginsParamCount
+        [EbxFieldMetaAttribute(0x4103, 0x2c, (Type)null, false, 0x0)] // PluginsParamCount
         [FieldIndex(5)]
         public uint PluginsParamCount {
             get {
@@ -331,7 +331,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1256639201)]
-        [EbxFieldMetaAttribute((ushort)0x4103, (ushort)0x30, (Type)null, false, (ushort)0x0)] // DynamicSendCount
+        [EbxFieldMetaAttribute(0x4103, 0x30, (Type)null, false, 0x0)] // DynamicSendCount
         [FieldIndex(7)]
         public uint DynamicSendCount {
             get {
@@ -380,7 +380,7 @@ namespace Sdk.Ebx {
         }
     }
 
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)80, "AudioLegacy")]
+    [EbxClassMeta(48, 8, 80, "AudioLegacy")]
     [Guid("a48ee4e3-9594-4753-f696-f75decca56d9")]
     [TypeInfoGuidAttribute("47539594-96f6-5df7-ecca-56d920115801")]
     [HashAttribute(842516891)]
@@ -402,7 +402,7 @@ namespace Sdk.Ebx {
         protected List<PointerRef> _OutputParameters = new List<PointerRef>();
 
         [HashAttribute(61210798)]
-        [EbxFieldMetaAttribute((ushort)0x0020, (ushort)0x40, (Type)null, false, (ushort)0x0)] // Info
+        [EbxFieldMetaAttribute(0x0020, 0x40, (Type)null, false, 0x0)] // Info
         [FieldIndex(6)]
         public SoundGraphInfo Info {
             get {
@@ -419,7 +419,7 @@ namespace Sdk.Ebx {
         /// 0x88 and 0x90, with indices 7 and 8.
         /// </summary>
         [HashAttribute(1098036589)]
-        [EbxFieldMetaAttribute((ushort)0x0044, (ushort)0x78, typeof(AudioGraphEvent), true, (ushort)0x30)] // OutputEvents
+        [EbxFieldMetaAttribute(0x0044, 0x78, typeof(AudioGraphEvent), true, 0x30)] // OutputEvents
         [FieldIndex(10)]
         public List<PointerRef> OutputEvents {
             get {
@@ -431,7 +431,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(21169662)]
-        [EbxFieldMetaAttribute((ushort)0x0044, (ushort)0x80, typeof(AudioGraphEvent), true, (ushort)0x30)] // InputEvents
+        [EbxFieldMetaAttribute(0x0044, 0x80, typeof(AudioGraphEvent), true, 0x30)] // InputEvents
         [FieldIndex(9)]
         public List<PointerRef> InputEvents {
             get {
@@ -448,7 +448,7 @@ namespace Sdk.Ebx {
         /// element type.
         /// </summary>
         [HashAttribute(-2145746297)]
-        [EbxFieldMetaAttribute((ushort)0x0044, (ushort)0x88, typeof(AudioGraphParameter), true, (ushort)0x30)] // InputParameters
+        [EbxFieldMetaAttribute(0x0044, 0x88, typeof(AudioGraphParameter), true, 0x30)] // InputParameters
         [FieldIndex(7)]
         public List<PointerRef> InputParameters {
             get {
@@ -460,7 +460,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(606588616)]
-        [EbxFieldMetaAttribute((ushort)0x0044, (ushort)0x90, typeof(AudioGraphParameter), true, (ushort)0x30)] // OutputParameters
+        [EbxFieldMetaAttribute(0x0044, 0x90, typeof(AudioGraphParameter), true, 0x30)] // OutputParameters
         [FieldIndex(8)]
         public List<PointerRef> OutputParameters {
             get {
@@ -472,7 +472,7 @@ namespace Sdk.Ebx {
         }
     }
 
-    [EbxClassMeta((ushort)16416, (byte)4, (ushort)12, "AudioLegacy")]
+    [EbxClassMeta(16416, 4, 12, "AudioLegacy")]
     [Guid("20018bb5-4d3d-5e54-4aa4-5dfb88b431fc")]
     [TypeInfoGuidAttribute("5e544d3d-a44a-fb5d-88b4-31fcaeafa615")]
     [HashAttribute(1093476214)]
@@ -500,7 +500,7 @@ namespace Sdk.Ebx {
         protected byte _VoiceIndex;
 
         [HashAttribute(-1970795703)]
-        [EbxFieldMetaAttribute((ushort)0x4133, (ushort)0x0, (Type)null, false, (ushort)0x0)] // UnconnectedValue
+        [EbxFieldMetaAttribute(0x4133, 0x0, (Type)null, false, 0x0)] // UnconnectedValue
         [FieldIndex(0)]
         public float UnconnectedValue {
             get {
@@ -517,7 +517,7 @@ namespace Sdk.Ebx {
         /// purpose of layout and must both be kept.
         /// </summary>
         [HashAttribute(-1247798196)]
-        [EbxFieldMetaAttribute((ushort)0x40e3, (ushort)0x4, (Type)null, false, (ushort)0x0)] // NodeIndexAndFlags
+        [EbxFieldMetaAttribute(0x40e3, 0x4, (Type)null, false, 0x0)] // NodeIndexAndFlags
         [FieldIndex(2)]
         public ushort NodeIndexAndFlags {
             get {
@@ -529,7 +529,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1485878505)]
-        [EbxFieldMetaAttribute((ushort)0x40e3, (ushort)0x6, (Type)null, false, (ushort)0x0)] // ValueIndex
+        [EbxFieldMetaAttribute(0x40e3, 0x6, (Type)null, false, 0x0)] // ValueIndex
         [FieldIndex(1)]
         public ushort ValueIndex {
             get {
@@ -545,7 +545,7 @@ namespace Sdk.Ebx {
         /// in reverse of their offsets (0x8, 0x9, 0xa).
         /// </summary>
         [HashAttribute(-1913586440)]
-        [EbxFieldMetaAttribute((ushort)0x40c3, (ushort)0x8, (Type)null, false, (ushort)0x0)] // AttributeIndex
+        [EbxFieldMetaAttribute(0x40c3, 0x8, (Type)null, false, 0x0)] // AttributeIndex
         [FieldIndex(5)]
         public byte AttributeIndex {
             get {
@@ -557,7 +557,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(347924680)]
-        [EbxFieldMetaAttribute((ushort)0x40c3, (ushort)0x9, (Type)null, false, (ushort)0x0)] // PluginIndex
+        [EbxFieldMetaAttribute(0x40c3, 0x9, (Type)null, false, 0x0)] // PluginIndex
         [FieldIndex(4)]
         public byte PluginIndex {
             get {
@@ -569,7 +569,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1801014911)]
-        [EbxFieldMetaAttribute((ushort)0x40c3, (ushort)0xa, (Type)null, false, (ushort)0x0)] // VoiceIndex
+        [EbxFieldMetaAttribute(0x40c3, 0xa, (Type)null, false, 0x0)] // VoiceIndex
         [FieldIndex(3)]
         public byte VoiceIndex {
             get {

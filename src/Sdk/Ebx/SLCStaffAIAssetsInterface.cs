@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     [EbxClassMeta( 0x31, 0x8, 56, "AnimationTORMETRODataCodeGen")]
     [Guid( "3c579224-57e0-4c5a-1841-9fdd387786a5")]
     [TypeInfoGuid( "4c5a57e0-4118-dd9f-3877-86a53eaef5c4")]
-    [Hash( unchecked((int)0x3251f094))]
+    [Hash( 0x3251f094)]
     public class SLCStaffAIAssetsInterface: AntAsset
     {
         /// <summary>
@@ -20,12 +20,12 @@ namespace Sdk.Ebx
         [FieldIndex( 1)]
         public PointerRef StaffAnimationsGeneric { get; set; }
 
-        [Hash( unchecked((int)0x7f37b3be))]
+        [Hash( 0x7f37b3be)]
         [EbxFieldMeta( 0x31, 48, typeof(SequenceContainerAsset))]
         [FieldIndex( 2)]
         public PointerRef StaffAnimationsPhotographer { get; set; }
 
-        [Hash( unchecked((int)0x4f638d06))]
+        [Hash( 0x4f638d06)]
         [EbxFieldMeta( 0x31, 56, typeof(SequenceContainerAsset))]
         [FieldIndex( 3)]
         public PointerRef StaffAnimationsCameraMan { get; set; }
@@ -35,17 +35,17 @@ namespace Sdk.Ebx
         [FieldIndex( 4)]
         public PointerRef StaffAnimationsSteward1 { get; set; }
 
-        [Hash( unchecked((int)0x4984d0df))]
+        [Hash( 0x4984d0df)]
         [EbxFieldMeta( 0x31, 72, typeof(SequenceContainerAsset))]
         [FieldIndex( 5)]
         public PointerRef StaffAnimationsSteward2 { get; set; }
 
-        [Hash( unchecked((int)0x5c73bd08))]
+        [Hash( 0x5c73bd08)]
         [EbxFieldMeta( 0x31, 80, typeof(SequenceContainerAsset))]
         [FieldIndex( 6)]
         public PointerRef StaffAnimationsSteward3 { get; set; }
 
-        [Hash( unchecked((int)0x351616b0))]
+        [Hash( 0x351616b0)]
         [EbxFieldMeta( 0x31, 88, typeof(SequenceContainerAsset))]
         [FieldIndex( 7)]
         public PointerRef StaffAnimationsPolice { get; set; }
@@ -71,7 +71,7 @@ namespace Sdk.Ebx
     [Hash( unchecked((int)0xce438818))]
     public class TweakerScaleValue
     {
-        [Hash( unchecked((int)0x0434bdf2))]
+        [Hash( 0x0434bdf2)]
         [EbxFieldMeta( 0x6133, 0, (System.Type)null)]
         [FieldIndex( 0)]
         public float maxScale { get; set; }
@@ -128,7 +128,7 @@ namespace Sdk.Ebx
         /// Declaration order follows the byte offsets, not the FieldIndex values; Tweak_e sits
         /// first at offset 0 while its index is 5.
         /// </summary>
-        [Hash( unchecked((int)0x0bead466))]
+        [Hash( 0x0bead466)]
         [EbxFieldMeta( 0x22, 0, (System.Type)null)]
         [FieldIndex( 5)]
         public TweakerScaleValue Tweak_e { get; set; } = new TweakerScaleValue();
@@ -143,12 +143,12 @@ namespace Sdk.Ebx
         [FieldIndex( 2)]
         public TweakerScaleValue Tweak_b { get; set; } = new TweakerScaleValue();
 
-        [Hash( unchecked((int)0x51df97ea))]
+        [Hash( 0x51df97ea)]
         [EbxFieldMeta( 0x22, 24, (System.Type)null)]
         [FieldIndex( 1)]
         public TweakerScaleValue Tweak_a { get; set; } = new TweakerScaleValue();
 
-        [Hash( unchecked((int)0x04d45f90))]
+        [Hash( 0x04d45f90)]
         [EbxFieldMeta( 0x22, 32, (System.Type)null)]
         [FieldIndex( 3)]
         public TweakerScaleValue Tweak_c { get; set; } = new TweakerScaleValue();
@@ -157,7 +157,7 @@ namespace Sdk.Ebx
         /// FieldIndex 0 makes Preset the first logical field even though it is stored last in the
         /// binary layout.
         /// </summary>
-        [Hash( unchecked((int)0x770ed849))]
+        [Hash( 0x770ed849)]
         [EbxFieldMeta( 0x6103, 40, (System.Type)null)]
         [FieldIndex( 0)]
         public uint Preset { get; set; }
@@ -200,7 +200,7 @@ namespace Sdk.Ebx
         /// The list is created empty so a freshly constructed object can be serialised and hashed
         /// before any presets are added.
         /// </summary>
-        [Hash( unchecked((int)0x430f5078))]
+        [Hash( 0x430f5078)]
         [EbxFieldMeta( 0x44, 0, typeof(TweakerScaleParam), true, 0x4022)]
         [FieldIndex( 1)]
         public List<TweakerScaleParam> RegionPresetTweakers { get; set; } = new List<TweakerScaleParam>();
@@ -242,19 +242,19 @@ namespace Sdk.Ebx
 
     [EbxClassMeta( 0x31, 0x8, 24, "CamerasShared")]
     [Guid( "85561413-efe7-96fa-a29f-bf8f709e49cb")]
-    [Hash( unchecked((int)0x584e0bd5))]
+    [Hash( 0x584e0bd5)]
     public class AddRotationCameraControllerData: CameraControllerData
     {
         /// <summary>
         /// Value refers to a CameraFloatAsset; Axis at offset 40 selects which axis that value is
         /// applied around.
         /// </summary>
-        [Hash( unchecked((int)0x34a1a7b3))]
+        [Hash( 0x34a1a7b3)]
         [EbxFieldMeta( 0x31, 32, typeof(CameraFloatAsset))]
         [FieldIndex( 1)]
         public PointerRef Value { get; set; }
 
-        [Hash( unchecked((int)0x7907b4f4))]
+        [Hash( 0x7907b4f4)]
         [EbxFieldMeta( 0x6085, 40, (System.Type)null)]
         [FieldIndex( 2)]
         public CameraAxis Axis { get; set; }
@@ -269,14 +269,14 @@ namespace Sdk.Ebx
 
     [EbxClassMeta( 0x22, 0x8, 16, "RimeElementsShared")]
     [Guid( "6304202e-9d0c-5e95-1cef-9855b2ca4619")]
-    [Hash( unchecked((int)0x09eb0a18))]
+    [Hash( 0x09eb0a18)]
     public class BlendedVectorShapeFrame
     {
         /// <summary>
         /// Shape is an 8-byte reference at offset 0, followed by the float at 8 and the bool at 12,
         /// filling the 16-byte size.
         /// </summary>
-        [Hash( unchecked((int)0x161459ba))]
+        [Hash( 0x161459ba)]
         [EbxFieldMeta( 0x31, 0, typeof(RimeVectorShapeAsset))]
         [FieldIndex( 2)]
         public PointerRef Shape { get; set; }
@@ -290,7 +290,7 @@ namespace Sdk.Ebx
         /// FieldIndex runs opposite to the byte layout here: IsControlPoint is index 0 but stored
         /// last.
         /// </summary>
-        [Hash( unchecked((int)0x33231171))]
+        [Hash( 0x33231171)]
         [EbxFieldMeta( 0x60a3, 12, (System.Type)null)]
         [FieldIndex( 0)]
         public bool IsControlPoint { get; set; }
@@ -325,7 +325,7 @@ namespace Sdk.Ebx
     [Hash( unchecked((int)0xe16f94e3))]
     public class BlendedVectorShapeFrameData
     {
-        [Hash( unchecked((int)0x161459ba))]
+        [Hash( 0x161459ba)]
         [EbxFieldMeta( 0x31, 0, typeof(RimeVectorShapeAsset))]
         [FieldIndex( 2)]
         public PointerRef Shape { get; set; }
@@ -335,7 +335,7 @@ namespace Sdk.Ebx
         [FieldIndex( 1)]
         public float DistanceFromPrevious { get; set; }
 
-        [Hash( unchecked((int)0x33231171))]
+        [Hash( 0x33231171)]
         [EbxFieldMeta( 0x60a3, 12, (System.Type)null)]
         [FieldIndex( 0)]
         public bool IsControlPoint { get; set; }
@@ -363,7 +363,7 @@ namespace Sdk.Ebx
 
     [EbxClassMeta( 0x31, 0x10, 80, "FluidBase")]
     [Guid( "166627e8-5173-cfba-84bc-250573913f79")]
-    [Hash( unchecked((int)0x3d1ff0e9))]
+    [Hash( 0x3d1ff0e9)]
     public class FluidShapeData: DataContainer
     {
         protected CString __id;
@@ -386,7 +386,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// IsEnabled sits at offset 24 and the transform at 32, after the id data that starts at 8.
         /// </summary>
-        [Hash( unchecked((int)0x3c049677))]
+        [Hash( 0x3c049677)]
         [EbxFieldMeta( 0x60a3, 24, (System.Type)null)]
         [FieldIndex( 1)]
         public bool IsEnabled { get; set; }
@@ -394,7 +394,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// Initialised to a new Mat4 so a new instance carries a transform value rather than null.
         /// </summary>
-        [Hash( unchecked((int)0x18630b3d))]
+        [Hash( 0x18630b3d)]
         [EbxFieldMeta( 0x6822, 32, (System.Type)null)]
         [FieldIndex( 0)]
         public Mat4 EntityTransform { get; set; } = new Mat4();

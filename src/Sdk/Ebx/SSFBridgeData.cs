@@ -18,7 +18,7 @@ namespace Sdk.Ebx
 		/// The pointer is typed to BoxOfficeEventSystemDescription, so an editor should accept only
 		/// that target type.
 		/// </summary>
-		[Hash(894353334), EbxFieldMeta(49, 40, typeof(BoxOfficeEventSystemDescription), false, (ushort)0), FieldIndex(2)]
+		[Hash(894353334), EbxFieldMeta(49, 40, typeof(BoxOfficeEventSystemDescription), false, 0), FieldIndex(2)]
 		public PointerRef SSFEventSystem { set { _SSFEventSystem = value; } get { return _SSFEventSystem; } }
 	}
 }

@@ -22,7 +22,7 @@ namespace Sdk.Ebx
         /// The true flag marks this field as an array of SVGData.
         /// </summary>
         [HashAttribute(0x45FAAE34)]
-        [EbxFieldMetaAttribute(0x44, 32, typeof(SVGData), true, (ushort)(34))]
+        [EbxFieldMetaAttribute(0x44, 32, typeof(SVGData), true, 34)]
         [FieldIndexAttribute(1)]
         public List<SVGData> SVGs
         {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
 /// Telemetry event in the TORMETROGameShared module. Its own fields start at offset 40, after the base
 /// event data.
 /// </summary>
-[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)64, "TORMETROGameShared")]
+[EbxClassMetaAttribute(48, 8, 64, "TORMETROGameShared")]
 [GuidAttribute("09a0ab1f-23e1-b4e4-1bb4-d4f7613aa9cb")]
 [TypeInfoGuidAttribute("b4e423e1-b41b-f7d4-613a-a9cb9ddff2ad")]
 [HashAttribute(445244058)]
@@ -24,7 +24,7 @@ public class SWFail_ReferenceEvent : TelemetrySdk3Event
 	protected int _rpcID;
 	protected int _conn_type;
 	[HashAttribute(-1210971215)]
-	[EbxFieldMetaAttribute((ushort)115, 40u, (global::System.Type)null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(115, 40u, (global::System.Type)null, false, 0)]
 	[FieldIndexAttribute(10)]
 	public CString sessionid {
 		get {
@@ -36,7 +36,7 @@ public class SWFail_ReferenceEvent : TelemetrySdk3Event
 	}
 	
 	[HashAttribute(1593681019)]
-	[EbxFieldMetaAttribute((ushort)115, 48u, (global::System.Type)null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(115, 48u, (global::System.Type)null, false, 0)]
 	[FieldIndexAttribute(11)]
 	public CString context {
 		get {
@@ -48,7 +48,7 @@ public class SWFail_ReferenceEvent : TelemetrySdk3Event
 	}
 	
 	[HashAttribute(-666304064)]
-	[EbxFieldMetaAttribute((ushort)115, 56u, (global::System.Type)null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(115, 56u, (global::System.Type)null, false, 0)]
 	[FieldIndexAttribute(5)]
 	public CString debug_name {
 		get {
@@ -64,7 +64,7 @@ public class SWFail_ReferenceEvent : TelemetrySdk3Event
 	/// identifies the field.
 	/// </summary>
 	[HashAttribute(308119985)]
-	[EbxFieldMetaAttribute((ushort)16627, 64u, (global::System.Type)null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16627, 64u, (global::System.Type)null, false, 0)]
 	[FieldIndexAttribute(6)]
 	public int socError {
 		get {
@@ -76,7 +76,7 @@ public class SWFail_ReferenceEvent : TelemetrySdk3Event
 	}
 	
 	[HashAttribute(915080381)]
-	[EbxFieldMetaAttribute((ushort)16627, 68u, (global::System.Type)null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16627, 68u, (global::System.Type)null, false, 0)]
 	[FieldIndexAttribute(3)]
 	public int code {
 		get {
@@ -91,7 +91,7 @@ public class SWFail_ReferenceEvent : TelemetrySdk3Event
 	/// Stored as a float, unlike the int fields around it, at offset 72.
 	/// </summary>
 	[HashAttribute(1277370984)]
-	[EbxFieldMetaAttribute((ushort)16691, 72u, (global::System.Type)null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16691, 72u, (global::System.Type)null, false, 0)]
 	[FieldIndexAttribute(9)]
 	public float calltime {
 		get {
@@ -103,7 +103,7 @@ public class SWFail_ReferenceEvent : TelemetrySdk3Event
 	}
 	
 	[HashAttribute(792165176)]
-	[EbxFieldMetaAttribute((ushort)16627, 76u, (global::System.Type)null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16627, 76u, (global::System.Type)null, false, 0)]
 	[FieldIndexAttribute(7)]
 	public int timeout {
 		get {
@@ -115,7 +115,7 @@ public class SWFail_ReferenceEvent : TelemetrySdk3Event
 	}
 	
 	[HashAttribute(1515989932)]
-	[EbxFieldMetaAttribute((ushort)16627, 80u, (global::System.Type)null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16627, 80u, (global::System.Type)null, false, 0)]
 	[FieldIndexAttribute(4)]
 	public int rpcID {
 		get {
@@ -131,7 +131,7 @@ public class SWFail_ReferenceEvent : TelemetrySdk3Event
 	/// metadata alignment.
 	/// </summary>
 	[HashAttribute(2091614392)]
-	[EbxFieldMetaAttribute((ushort)16627, 84u, (global::System.Type)null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16627, 84u, (global::System.Type)null, false, 0)]
 	[FieldIndexAttribute(8)]
 	public int conn_type {
 		get {

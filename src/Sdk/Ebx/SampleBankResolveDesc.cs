@@ -5,8 +5,8 @@ namespace Sdk.Ebx
     /// <summary>
     /// Describes how sample bank names are built from a prefix, a format string and tokens.
     /// </summary>
-    [EbxClassMeta((ushort)(32u), (byte)(8u), (ushort)(16u), "SportsAudioUtilShared")]
-    [Guid("f535d42e-759c-125d-6321-b77ca6e4ad09"), TypeInfoGuid("125d759c-2163-7cb7-a6e4-ad096baf5e82"), Hash((int)(-64525368))]
+    [EbxClassMeta(32u, 8u, 16u, "SportsAudioUtilShared")]
+    [Guid("f535d42e-759c-125d-6321-b77ca6e4ad09"), TypeInfoGuid("125d759c-2163-7cb7-a6e4-ad096baf5e82"), Hash(-64525368)]
     public class SampleBankResolveDesc
     {
         protected CString _PropertyPrefix;
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
 
         protected SampleBankResolveTokenType _TokenType;
 
-        [Hash((int)(-139023334)), EbxFieldMeta((ushort)(115u), (uint)(0u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(0))]
+        [Hash(-139023334), EbxFieldMeta(115u, 0u, null, isArray: false, 0u), FieldIndex(0)]
         public CString PropertyPrefix
         {
             get
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((int)(-795631951)), EbxFieldMeta((ushort)(115u), (uint)(8u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(1))]
+        [Hash(-795631951), EbxFieldMeta(115u, 8u, null, isArray: false, 0u), FieldIndex(1)]
         public CString NameFormatString
         {
             get
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
         /// TokenType has FieldIndex 3 but sits before TokenCount (FieldIndex 2), which comes next
         /// at 20.
         /// </summary>
-        [Hash((int)(1927224294)), EbxFieldMeta((ushort)(16517u), (uint)(16u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(3))]
+        [Hash(1927224294), EbxFieldMeta(16517u, 16u, null, isArray: false, 0u), FieldIndex(3)]
         public SampleBankResolveTokenType TokenType
         {
             get
@@ -60,7 +60,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((int)(-707977903)), EbxFieldMeta((ushort)(16627u), (uint)(20u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(2))]
+        [Hash(-707977903), EbxFieldMeta(16627u, 20u, null, isArray: false, 0u), FieldIndex(2)]
         public int TokenCount
         {
             get

@@ -5,13 +5,13 @@ namespace Sdk.Ebx
     /// <summary>
     /// Single-field entry keyed by a variation id.
     /// </summary>
-    [EbxClassMeta((ushort)(16416u), (byte)(4u), (ushort)(4u), "SentencePlayerShared")]
-    [Guid("7754bdc1-5c38-ad44-79d9-df95bbefe364"), TypeInfoGuid("ad445c38-d979-95df-bbef-e36417b601a4"), Hash((int)(-648013858))]
+    [EbxClassMeta(16416u, 4u, 4u, "SentencePlayerShared")]
+    [Guid("7754bdc1-5c38-ad44-79d9-df95bbefe364"), TypeInfoGuid("ad445c38-d979-95df-bbef-e36417b601a4"), Hash(-648013858)]
     public class SampleInterruptTwoManEntry
     {
         protected uint _VariationId;
 
-        [Hash((int)(1009356236)), EbxFieldMeta((ushort)(16643u), (uint)(0u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(0))]
+        [Hash(1009356236), EbxFieldMeta(16643u, 0u, null, isArray: false, 0u), FieldIndex(0)]
         public uint VariationId
         {
             get

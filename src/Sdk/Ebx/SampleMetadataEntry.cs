@@ -6,8 +6,8 @@ namespace Sdk.Ebx
     /// <summary>
     /// Pairs a variation id with parallel Keys and Values lists plus a stored count.
     /// </summary>
-    [EbxClassMeta((ushort)(32u), (byte)(8u), (ushort)(16u), "SentencePlayerShared")]
-    [Guid("6273b5e2-c386-c278-1cfc-929fe2b7cb1f"), TypeInfoGuid("c278c386-fc1c-9f92-e2b7-cb1f449ea113"), Hash((int)(926272494))]
+    [EbxClassMeta(32u, 8u, 16u, "SentencePlayerShared")]
+    [Guid("6273b5e2-c386-c278-1cfc-929fe2b7cb1f"), TypeInfoGuid("c278c386-fc1c-9f92-e2b7-cb1f449ea113"), Hash(926272494)]
     public class SampleMetadataEntry
     {
         /// <summary>
@@ -22,7 +22,7 @@ namespace Sdk.Ebx
 
         protected uint _EntryCount;
 
-        [Hash((int)(-1993161060)), EbxFieldMeta((ushort)(68u), (uint)(0u), null, isArray: true, (ushort)(16627u)), FieldIndex((int)(3))]
+        [Hash(-1993161060), EbxFieldMeta(68u, 0u, null, isArray: true, 16627u), FieldIndex(3)]
         public List<int> Values
         {
             get
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((int)(1385422325)), EbxFieldMeta((ushort)(68u), (uint)(8u), null, isArray: true, (ushort)(115u)), FieldIndex((int)(2))]
+        [Hash(1385422325), EbxFieldMeta(68u, 8u, null, isArray: true, 115u), FieldIndex(2)]
         public List<CString> Keys
         {
             get
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((int)(1009356236)), EbxFieldMeta((ushort)(16643u), (uint)(16u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(0))]
+        [Hash(1009356236), EbxFieldMeta(16643u, 16u, null, isArray: false, 0u), FieldIndex(0)]
         public uint VariationId
         {
             get
@@ -64,7 +64,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// EntryCount is stored on its own; no shown code ties it to the list lengths.
         /// </summary>
-        [Hash((int)(-574026785)), EbxFieldMeta((ushort)(16643u), (uint)(20u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(1))]
+        [Hash(-574026785), EbxFieldMeta(16643u, 20u, null, isArray: false, 0u), FieldIndex(1)]
         public uint EntryCount
         {
             get

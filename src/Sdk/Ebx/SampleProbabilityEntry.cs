@@ -5,15 +5,15 @@ namespace Sdk.Ebx
     /// <summary>
     /// Weight of one variation; Probability is a byte, so its range is 0 to 255.
     /// </summary>
-    [EbxClassMeta((ushort)(16416u), (byte)(4u), (ushort)(8u), "SentencePlayerShared")]
-    [Guid("18749894-e8e2-3dad-9fc9-57472a64bfb7"), TypeInfoGuid("3dade8e2-c99f-4757-2a64-bfb7218f9641"), Hash((int)(1663910470))]
+    [EbxClassMeta(16416u, 4u, 8u, "SentencePlayerShared")]
+    [Guid("18749894-e8e2-3dad-9fc9-57472a64bfb7"), TypeInfoGuid("3dade8e2-c99f-4757-2a64-bfb7218f9641"), Hash(1663910470)]
     public class SampleProbabilityEntry
     {
         protected uint _VariationId;
 
         protected byte _Probability;
 
-        [Hash((int)(1009356236)), EbxFieldMeta((ushort)(16643u), (uint)(0u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(0))]
+        [Hash(1009356236), EbxFieldMeta(16643u, 0u, null, isArray: false, 0u), FieldIndex(0)]
         public uint VariationId
         {
             get
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((int)(-446938466)), EbxFieldMeta((ushort)(16579u), (uint)(4u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(1))]
+        [Hash(-446938466), EbxFieldMeta(16579u, 4u, null, isArray: false, 0u), FieldIndex(1)]
         public byte Probability
         {
             get

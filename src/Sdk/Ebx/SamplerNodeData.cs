@@ -7,8 +7,8 @@ namespace Sdk.Ebx
     /// Audio graph sampler node: three references, a plugin list, seventeen ports, then modes and
     /// flags.
     /// </summary>
-    [EbxClassMeta((ushort)(48u), (byte)(8u), (ushort)(184u), "AudioLegacy")]
-    [Guid("2b0c9526-7a47-64aa-c880-72de1d5796d8"), TypeInfoGuid("64aa7a47-80c8-de72-1d57-96d8f04f4a8d"), Hash((int)(240468104))]
+    [EbxClassMeta(48u, 8u, 184u, "AudioLegacy")]
+    [Guid("2b0c9526-7a47-64aa-c880-72de1d5796d8"), TypeInfoGuid("64aa7a47-80c8-de72-1d57-96d8f04f4a8d"), Hash(240468104)]
     public class SamplerNodeData : AudioGraphNodeData
     {
         /// <summary>
@@ -74,7 +74,7 @@ namespace Sdk.Ebx
         /// FieldIndex values here are spread across 0 to 27 and follow no member order; keep each
         /// value when moving a property.
         /// </summary>
-        [Hash((int)(1464256446)), EbxFieldMeta((ushort)(49u), (uint)(24u), typeof(OutputNodeData), isArray: false, (ushort)(0u)), FieldIndex((int)(24))]
+        [Hash(1464256446), EbxFieldMeta(49u, 24u, typeof(OutputNodeData), isArray: false, 0u), FieldIndex(24)]
         public PointerRef PitchSource
         {
             get
@@ -87,7 +87,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((int)(1392914254)), EbxFieldMeta((ushort)(49u), (uint)(32u), typeof(SoundWaveAssetBase), isArray: false, (ushort)(0u)), FieldIndex((int)(18))]
+        [Hash(1392914254), EbxFieldMeta(49u, 32u, typeof(SoundWaveAssetBase), isArray: false, 0u), FieldIndex(18)]
         public PointerRef Wave
         {
             get
@@ -100,7 +100,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((int)(1818996749)), EbxFieldMeta((ushort)(49u), (uint)(40u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(26))]
+        [Hash(1818996749), EbxFieldMeta(49u, 40u, null, isArray: false, 0u), FieldIndex(26)]
         public PointerRef SamplerNodeDebug
         {
             get
@@ -116,7 +116,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// Element entries are SamplerPlugins, each holding four SoundGraphPluginRef values.
         /// </summary>
-        [Hash((int)(-979382507)), EbxFieldMeta((ushort)(68u), (uint)(48u), typeof(SamplerPlugins), isArray: true, (ushort)(16416u)), FieldIndex((int)(23))]
+        [Hash(-979382507), EbxFieldMeta(68u, 48u, typeof(SamplerPlugins), isArray: true, 16416u), FieldIndex(23)]
         public List<SamplerPlugins> Plugins
         {
             get
@@ -132,7 +132,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// Ports step by 8 from 56 to 192; a port added in the middle shifts every later value.
         /// </summary>
-        [Hash((int)(1227787253)), EbxFieldMeta((ushort)(32u), (uint)(56u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(4))]
+        [Hash(1227787253), EbxFieldMeta(32u, 56u, null, isArray: false, 0u), FieldIndex(4)]
         public AudioGraphNodePort Delay
         {
             get
@@ -145,7 +145,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((int)(1056055796)), EbxFieldMeta((ushort)(32u), (uint)(64u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(11))]
+        [Hash(1056055796), EbxFieldMeta(32u, 64u, null, isArray: false, 0u), FieldIndex(11)]
         public AudioGraphNodePort Trigger
         {
             get
@@ -158,7 +158,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((int)(-327261442)), EbxFieldMeta((ushort)(32u), (uint)(72u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(2))]
+        [Hash(-327261442), EbxFieldMeta(32u, 72u, null, isArray: false, 0u), FieldIndex(2)]
         public AudioGraphNodePort Selection
         {
             get
@@ -171,7 +171,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((int)(-1800451538)), EbxFieldMeta((ushort)(32u), (uint)(80u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(14))]
+        [Hash(-1800451538), EbxFieldMeta(32u, 80u, null, isArray: false, 0u), FieldIndex(14)]
         public AudioGraphNodePort Output
         {
             get
@@ -184,7 +184,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((int)(114096916)), EbxFieldMeta((ushort)(32u), (uint)(88u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(15))]
+        [Hash(114096916), EbxFieldMeta(32u, 88u, null, isArray: false, 0u), FieldIndex(15)]
         public AudioGraphNodePort Finished
         {
             get
@@ -197,7 +197,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((int)(-991743930)), EbxFieldMeta((ushort)(32u), (uint)(96u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(7))]
+        [Hash(-991743930), EbxFieldMeta(32u, 96u, null, isArray: false, 0u), FieldIndex(7)]
         public AudioGraphNodePort EnableStep
         {
             get
@@ -210,7 +210,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((int)(-23559038)), EbxFieldMeta((ushort)(32u), (uint)(104u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(1))]
+        [Hash(-23559038), EbxFieldMeta(32u, 104u, null, isArray: false, 0u), FieldIndex(1)]
         public AudioGraphNodePort Variation
         {
             get
@@ -223,7 +223,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((int)(-1081845765)), EbxFieldMeta((ushort)(32u), (uint)(112u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(3))]
+        [Hash(-1081845765), EbxFieldMeta(32u, 112u, null, isArray: false, 0u), FieldIndex(3)]
         public AudioGraphNodePort Offset
         {
             get
@@ -236,7 +236,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((int)(-355018841)), EbxFieldMeta((ushort)(32u), (uint)(120u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(12))]
+        [Hash(-355018841), EbxFieldMeta(32u, 120u, null, isArray: false, 0u), FieldIndex(12)]
         public AudioGraphNodePort Release
         {
             get
@@ -249,7 +249,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((int)(83727138)), EbxFieldMeta((ushort)(32u), (uint)(128u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(8))]
+        [Hash(83727138), EbxFieldMeta(32u, 128u, null, isArray: false, 0u), FieldIndex(8)]
         public AudioGraphNodePort ShuffleSegments
         {
             get
@@ -265,7 +265,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// ExternalWave holds FieldIndex 0 although it is the fourteenth port declared.
         /// </summary>
-        [Hash((int)(506251653)), EbxFieldMeta((ushort)(32u), (uint)(136u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(0))]
+        [Hash(506251653), EbxFieldMeta(32u, 136u, null, isArray: false, 0u), FieldIndex(0)]
         public AudioGraphNodePort ExternalWave
         {
             get
@@ -278,7 +278,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((int)(-612271407)), EbxFieldMeta((ushort)(32u), (uint)(144u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(17))]
+        [Hash(-612271407), EbxFieldMeta(32u, 144u, null, isArray: false, 0u), FieldIndex(17)]
         public AudioGraphNodePort Position
         {
             get
@@ -291,7 +291,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((int)(-356687478)), EbxFieldMeta((ushort)(32u), (uint)(152u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(13))]
+        [Hash(-356687478), EbxFieldMeta(32u, 152u, null, isArray: false, 0u), FieldIndex(13)]
         public AudioGraphNodePort Step
         {
             get
@@ -304,7 +304,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((int)(28453276)), EbxFieldMeta((ushort)(32u), (uint)(160u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(5))]
+        [Hash(28453276), EbxFieldMeta(32u, 160u, null, isArray: false, 0u), FieldIndex(5)]
         public AudioGraphNodePort Pitch
         {
             get
@@ -317,7 +317,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((int)(1963304686)), EbxFieldMeta((ushort)(32u), (uint)(168u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(9))]
+        [Hash(1963304686), EbxFieldMeta(32u, 168u, null, isArray: false, 0u), FieldIndex(9)]
         public AudioGraphNodePort EnableSubtitles
         {
             get
@@ -330,7 +330,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((int)(1693704427)), EbxFieldMeta((ushort)(32u), (uint)(176u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(6))]
+        [Hash(1693704427), EbxFieldMeta(32u, 176u, null, isArray: false, 0u), FieldIndex(6)]
         public AudioGraphNodePort Amplitude
         {
             get
@@ -343,7 +343,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((int)(506521970)), EbxFieldMeta((ushort)(32u), (uint)(184u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(10))]
+        [Hash(506521970), EbxFieldMeta(32u, 184u, null, isArray: false, 0u), FieldIndex(10)]
         public AudioGraphNodePort Buffer
         {
             get
@@ -356,7 +356,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((int)(-252695120)), EbxFieldMeta((ushort)(32u), (uint)(192u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(16))]
+        [Hash(-252695120), EbxFieldMeta(32u, 192u, null, isArray: false, 0u), FieldIndex(16)]
         public AudioGraphNodePort Buffered
         {
             get
@@ -372,7 +372,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// Version opens the enum block at 200; the three enums sit 4 bytes apart up to 208.
         /// </summary>
-        [Hash((int)(792656868)), EbxFieldMeta((ushort)(16517u), (uint)(200u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(25))]
+        [Hash(792656868), EbxFieldMeta(16517u, 200u, null, isArray: false, 0u), FieldIndex(25)]
         public SamplerNodeVersion Version
         {
             get
@@ -385,7 +385,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((int)(1692150563)), EbxFieldMeta((ushort)(16517u), (uint)(204u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(27))]
+        [Hash(1692150563), EbxFieldMeta(16517u, 204u, null, isArray: false, 0u), FieldIndex(27)]
         public SamplerPositionMode PositionMode
         {
             get
@@ -398,7 +398,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((int)(-701070472)), EbxFieldMeta((ushort)(16517u), (uint)(208u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(21))]
+        [Hash(-701070472), EbxFieldMeta(16517u, 208u, null, isArray: false, 0u), FieldIndex(21)]
         public SamplerOffsetMode OffsetMode
         {
             get
@@ -414,7 +414,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// Looping and InstantRelease are 1 byte each at 212 and 213, so LeadOut fits at 214.
         /// </summary>
-        [Hash((int)(-2142408810)), EbxFieldMeta((ushort)(16547u), (uint)(212u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(19))]
+        [Hash(-2142408810), EbxFieldMeta(16547u, 212u, null, isArray: false, 0u), FieldIndex(19)]
         public bool Looping
         {
             get
@@ -427,7 +427,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((int)(1800061253)), EbxFieldMeta((ushort)(16547u), (uint)(213u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(20))]
+        [Hash(1800061253), EbxFieldMeta(16547u, 213u, null, isArray: false, 0u), FieldIndex(20)]
         public bool InstantRelease
         {
             get
@@ -443,7 +443,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// A byte, so LeadOut is limited to 0 to 255.
         /// </summary>
-        [Hash((int)(-869869064)), EbxFieldMeta((ushort)(16579u), (uint)(214u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(22))]
+        [Hash(-869869064), EbxFieldMeta(16579u, 214u, null, isArray: false, 0u), FieldIndex(22)]
         public byte LeadOut
         {
             get

@@ -5,8 +5,8 @@ namespace Sdk.Ebx
     /// <summary>
     /// Groups four plugin references for one sampler; no shown code sets them.
     /// </summary>
-    [EbxClassMeta((ushort)(16416u), (byte)(1u), (ushort)(12u), "AudioLegacy")]
-    [Guid("93d0c8da-f859-0885-c201-0aaea106b609"), TypeInfoGuid("0885f859-01c2-ae0a-a106-b609fb764894"), Hash((int)(616830979))]
+    [EbxClassMeta(16416u, 1u, 12u, "AudioLegacy")]
+    [Guid("93d0c8da-f859-0885-c201-0aaea106b609"), TypeInfoGuid("0885f859-01c2-ae0a-a106-b609fb764894"), Hash(616830979)]
     public class SamplerPlugins
     {
         protected SoundGraphPluginRef _Gain = new SoundGraphPluginRef();
@@ -20,7 +20,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// Gain has FieldIndex 3 yet is placed first, at 0; the others follow at 3, 6 and 9.
         /// </summary>
-        [Hash((int)(-1856664340)), EbxFieldMeta((ushort)(32u), (uint)(0u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(3))]
+        [Hash(-1856664340), EbxFieldMeta(32u, 0u, null, isArray: false, 0u), FieldIndex(3)]
         public SoundGraphPluginRef Gain
         {
             get
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((int)(-944464905)), EbxFieldMeta((ushort)(32u), (uint)(3u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(0))]
+        [Hash(-944464905), EbxFieldMeta(32u, 3u, null, isArray: false, 0u), FieldIndex(0)]
         public SoundGraphPluginRef SndPlayer
         {
             get
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((int)(-1702482431)), EbxFieldMeta((ushort)(32u), (uint)(6u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(1))]
+        [Hash(-1702482431), EbxFieldMeta(32u, 6u, null, isArray: false, 0u), FieldIndex(1)]
         public SoundGraphPluginRef Resample
         {
             get
@@ -59,7 +59,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash((int)(375393613)), EbxFieldMeta((ushort)(32u), (uint)(9u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(2))]
+        [Hash(375393613), EbxFieldMeta(32u, 9u, null, isArray: false, 0u), FieldIndex(2)]
         public SoundGraphPluginRef Pause
         {
             get

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// the third class-meta value; reordering properties in source does not change the layout, only
     /// the offset and FieldIndex attributes do.
     /// </summary>
-    [EbxClassMeta((ushort)0X22, (byte)8, (ushort)0X30, "TormetroRendering")]
+    [EbxClassMeta(0X22, 8, 0X30, "TormetroRendering")]
     [Guid("cf20fe54-bcc3-00f7-a6c0-f7b7425164f1")]
     [Hash(-162054091)]
     public class SaveTextureStaticState
@@ -18,7 +18,7 @@ namespace Sdk.Ebx
         /// order.
         /// </summary>
         [Hash(-1942493112)]
-        [EbxFieldMeta((ushort)0X31, (uint)0, typeof(TextureBaseAsset), false, 0)]
+        [EbxFieldMeta(0X31, 0, typeof(TextureBaseAsset), false, 0)]
         [FieldIndex(0)]
         public PointerRef Texture {
             get {
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
         /// after the 8-byte Texture pointer at 0.
         /// </summary>
         [Hash(-1822697301)]
-        [EbxFieldMeta((ushort)0X4123, (uint)8, null, false, 0)]
+        [EbxFieldMeta(0X4123, 8, null, false, 0)]
         [FieldIndex(8)]
         public ulong UserData {
             get {
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
         protected ulong _UserData;
         
         [Hash(-1367548172)]
-        [EbxFieldMeta((ushort)0X4123, (uint)0X10, null, false, 0)]
+        [EbxFieldMeta(0X4123, 0X10, null, false, 0)]
         [FieldIndex(7)]
         public ulong SaveTextureDoneCallback {
             get {
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
         /// offset after it.
         /// </summary>
         [Hash(-760275142)]
-        [EbxFieldMeta((ushort)0x4103, (uint)0X18, null, false, 0)]
+        [EbxFieldMeta(0x4103, 0X18, null, false, 0)]
         [FieldIndex(4)]
         public uint SaveHeight {
             get {
@@ -82,7 +82,7 @@ namespace Sdk.Ebx
         protected uint _SaveHeight;
         
         [Hash(-2102864561)]
-        [EbxFieldMeta((ushort)0x4103, (uint)0x1C, null, false, 0)]
+        [EbxFieldMeta(0x4103, 0x1C, null, false, 0)]
         [FieldIndex(6)]
         public uint FrameDelay {
             get {
@@ -96,7 +96,7 @@ namespace Sdk.Ebx
         protected uint _FrameDelay;
         
         [Hash(1629792786)]
-        [EbxFieldMeta((ushort)0x4103, (uint)0X20, null, false, 0)]
+        [EbxFieldMeta(0x4103, 0X20, null, false, 0)]
         [FieldIndex(1)]
         public uint TextureInputHandle {
             get {
@@ -110,7 +110,7 @@ namespace Sdk.Ebx
         protected uint _TextureInputHandle;
         
         [Hash(-423968885)]
-        [EbxFieldMeta((ushort)0x4103, (uint)0X24, null, false, 0)]
+        [EbxFieldMeta(0x4103, 0X24, null, false, 0)]
         [FieldIndex(3)]
         public uint SaveWidth {
             get {
@@ -124,7 +124,7 @@ namespace Sdk.Ebx
         protected uint _SaveWidth;
         
         [Hash(-1560592969)]
-        [EbxFieldMeta((ushort)0X4085, (uint)0X28, null, false, 0)]
+        [EbxFieldMeta(0X4085, 0X28, null, false, 0)]
         [FieldIndex(5)]
         public SaveTextureType SaveType {
             get {
@@ -142,7 +142,7 @@ namespace Sdk.Ebx
         /// size.
         /// </summary>
         [Hash(20281195)]
-        [EbxFieldMeta((ushort)0X40E3, (uint)0X2C, null, false, 0)]
+        [EbxFieldMeta(0X40E3, 0X2C, null, false, 0)]
         [FieldIndex(9)]
         public ushort FieldFlagChanged0 {
             get {
@@ -156,7 +156,7 @@ namespace Sdk.Ebx
         protected ushort _FieldFlagChanged0;
         
         [Hash(-1757634605)]
-        [EbxFieldMeta((ushort)0X40A3, (uint)0X2E, null, false, 0)]
+        [EbxFieldMeta(0X40A3, 0X2E, null, false, 0)]
         [FieldIndex(2)]
         public bool UseHandle {
             get {

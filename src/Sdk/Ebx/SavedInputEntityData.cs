@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Reflected type metadata for an entity; the attribute values describe the serialized layout,
     /// so edit them only together with the data they describe.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "TORMETROGameplayTestbedShared")]
+    [EbxClassMetaAttribute(49, 8, 40, "TORMETROGameplayTestbedShared")]
     [GuidAttribute("29a92ab0-3330-aa71-f03c-bffda81af85a")]
     [HashAttribute(-1465870294)]
     public class SavedInputEntityData : EntityData
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         /// JumpDirection (4).
         /// </summary>
         [HashAttribute(-75224496)]
-        [EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString SSDFileName
         {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(147850242)]
-        [EbxFieldMetaAttribute((ushort)115, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 40u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public CString RecipeFileName
         {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
         /// then 52, 56 and 60 for the following fields, each four bytes apart.
         /// </summary>
         [HashAttribute(1569525229)]
-        [EbxFieldMetaAttribute((ushort)16627, 48u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 48u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public int CompressionLevel
         {
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
         /// signed value.
         /// </summary>
         [HashAttribute(-1268946322)]
-        [EbxFieldMetaAttribute((ushort)16643, 52u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 52u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public uint JumpIndex
         {
@@ -83,7 +83,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(922049668)]
-        [EbxFieldMetaAttribute((ushort)16627, 56u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 56u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public int JumpDirection
         {
@@ -98,7 +98,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(2016758981)]
-        [EbxFieldMetaAttribute((ushort)16547, 60u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 60u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public bool EnableAssertLogs
         {

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Data container that keeps a list of saved input file names together with a limit and a CL
     /// value.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TORMETROGameplayGuiShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "TORMETROGameplayGuiShared")]
     [GuidAttribute("29985437-66f3-925e-9aa1-d834d46fb4e8")]
     [HashAttribute(-364188050)]
     public class SavedInputHistory : DataContainer
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         /// any value, including null.
         /// </summary>
         [HashAttribute(-1528647864)]
-        [EbxFieldMetaAttribute((ushort)68, 24u, null, true, (ushort)115)]
+        [EbxFieldMetaAttribute(68, 24u, null, true, 115)]
         [FieldIndexAttribute(0)]
         public List<CString> SavedInputFiles
         {
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-344910107)]
-        [EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 32u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int HistoryCL
         {
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1109979143)]
-        [EbxFieldMetaAttribute((ushort)16643, 36u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 36u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public uint HistoryLimit
         {
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id
         {

@@ -5,13 +5,13 @@ namespace Sdk.Ebx
     /// <summary>
     /// Value type identifying a saved input run; equality and hashing use all six fields.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)48, "SavedInputsShared")]
+    [EbxClassMetaAttribute(34, 8, 48, "SavedInputsShared")]
     [GuidAttribute("0cb8c555-14d2-bc77-e217-f55cf736466b")]
     [HashAttribute(864007538)]
     public class SavedInputId
     {
         [HashAttribute(1311829619)]
-        [EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public CString Name
         {
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-679759790)]
-        [EbxFieldMetaAttribute((ushort)115, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 8u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public CString BranchName
         {
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(626637644)]
-        [EbxFieldMetaAttribute((ushort)16723, 16u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16723, 16u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public Guid EbuildGui
         {
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(899388716)]
-        [EbxFieldMetaAttribute((ushort)16723, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16723, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public Guid MatchGuid
         {
@@ -71,7 +71,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(49369492)]
-        [EbxFieldMetaAttribute((ushort)16517, 48u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 48u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public SavedInputPlatform Platform
         {
@@ -86,7 +86,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1125090573)]
-        [EbxFieldMetaAttribute((ushort)16627, 52u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 52u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int Changelist
         {

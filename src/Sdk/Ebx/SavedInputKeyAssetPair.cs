@@ -4,13 +4,13 @@ namespace Sdk.Ebx
     /// Pairs a 64-bit key with a pointer to an AntAsset; two pairs are equal only when both the key
     /// and the pointer are equal.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "AnimationCore")]
+    [EbxClassMetaAttribute(34, 8, 16, "AnimationCore")]
     [GuidAttribute("6e959c25-aede-86fd-cea6-1dd5d0403e7f")]
     [HashAttribute(864219036)]
     public class SavedInputKeyAssetPair
     {
         [HashAttribute(-632997922)]
-        [EbxFieldMetaAttribute((ushort)16659, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16659, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public long Key
         {
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1826907089)]
-        [EbxFieldMetaAttribute((ushort)49, 8u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 8u, typeof(global::Sdk.Ebx.AntAsset), false, 0)]
         [FieldIndexAttribute(1)]
         public PointerRef Asset
         {

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Identifies a log entry by its description, match, error guid and log type; all four take
     /// part in equality and in the hash.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)40, "SavedInputsShared")]
+    [EbxClassMetaAttribute(34, 8, 40, "SavedInputsShared")]
     [GuidAttribute("45105784-d3c3-4230-82b2-130b0ba50563")]
     [HashAttribute(-1068427578)]
     public class SavedInputLogId
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         /// independent.
         /// </summary>
         [HashAttribute(585677261)]
-        [EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 0u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public CString Description
         {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(899388716)]
-        [EbxFieldMetaAttribute((ushort)16723, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16723, 8u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public Guid MatchGuid
         {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1581812374)]
-        [EbxFieldMetaAttribute((ushort)16723, 24u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16723, 24u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public Guid ErrGuid
         {
@@ -61,7 +61,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1529418607)]
-        [EbxFieldMetaAttribute((ushort)16517, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 40u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public LogType LogType
         {

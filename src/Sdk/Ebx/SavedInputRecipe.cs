@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Container for an ordered list of jump entries that describe a recipe.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "SavedInputsShared")]
+    [EbxClassMetaAttribute(49, 8, 16, "SavedInputsShared")]
     [GuidAttribute("26816291-73ac-5045-da16-e6875552ce9c")]
     [HashAttribute(1694630621)]
     public class SavedInputRecipe : DataContainer
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         /// The list starts empty; the order of the entries is kept as given in the list.
         /// </summary>
         [HashAttribute(339342056)]
-        [EbxFieldMetaAttribute((ushort)68, 24u, typeof(global::Sdk.Ebx.JumpInfo), true, (ushort)16418)]
+        [EbxFieldMetaAttribute(68, 24u, typeof(global::Sdk.Ebx.JumpInfo), true, 16418)]
         [FieldIndexAttribute(0)]
         public List<JumpInfo> Recipe
         {
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id
         {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Small value record of a setplay: its index, type and time.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)12, "TORMETROGameplayGuiShared")]
+    [EbxClassMetaAttribute(16418, 4, 12, "TORMETROGameplayGuiShared")]
     [GuidAttribute("43c4a4fc-d8b5-afde-1f90-0d3837628579")]
     [HashAttribute(23020169)]
     public class SavedInputSetplayData
@@ -12,7 +12,7 @@ namespace Sdk.Ebx
         /// Index 2 sits at offset 0; serialized order is type, time, index.
         /// </summary>
         [HashAttribute(2121950311)]
-        [EbxFieldMetaAttribute((ushort)16643, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 0u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public uint SetplayIndex
         {
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-648426393)]
-        [EbxFieldMetaAttribute((ushort)16627, 4u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 4u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public int SetplayType
         {
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-198945337)]
-        [EbxFieldMetaAttribute((ushort)16627, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 8u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int SetplayTime
         {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// System settings for input jumping and desync checks.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "SavedInputs")]
+    [EbxClassMetaAttribute(49, 8, 24, "SavedInputs")]
     [GuidAttribute("90cb562e-2bd6-1908-1384-f25959013c57")]
     [HashAttribute(-402814861)]
     public class SavedInputSettings : SystemSettings
@@ -12,7 +12,7 @@ namespace Sdk.Ebx
         /// Unsigned, so a negative buffer cannot be configured; zero is allowed.
         /// </summary>
         [HashAttribute(1079312168)]
-        [EbxFieldMetaAttribute((ushort)16643, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public uint JumpBackwardFrameBuffer
         {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
         /// A bool at offset 36 right after the uint at 32.
         /// </summary>
         [HashAttribute(746356783)]
-        [EbxFieldMetaAttribute((ushort)16547, 36u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 36u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool AssertOnDesync
         {

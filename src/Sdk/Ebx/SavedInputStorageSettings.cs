@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Storage settings that pick the compression codec.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "SavedInputsStorage")]
+    [EbxClassMetaAttribute(49, 8, 24, "SavedInputsStorage")]
     [GuidAttribute("b4248051-1a56-26c0-4dee-5bdc157c1a0e")]
     [HashAttribute(1965952124)]
     public class SavedInputStorageSettings : SystemSettings
@@ -12,7 +12,7 @@ namespace Sdk.Ebx
         /// An enum stored at offset 32.
         /// </summary>
         [HashAttribute(-1485764011)]
-        [EbxFieldMetaAttribute((ushort)16517, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public SavedInputCompressionCodec Codec
         {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Dispatcher instructions type with no fields of its own.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "TormetroGPCommonShared")]
+    [EbxClassMetaAttribute(49, 8, 32, "TormetroGPCommonShared")]
     [GuidAttribute("d4691985-5f75-d179-7d3e-581a8423d531")]
     [HashAttribute(1977846579)]
     public class SavedInputSyncCheckDispatcherData : DispatcherBuildInstructions

@@ -3,13 +3,13 @@ namespace Sdk.Ebx
     /// <summary>
     /// Wraps a single signed index, so negative values can be stored.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)4, "SavedInputsShared")]
+    [EbxClassMetaAttribute(16418, 4, 4, "SavedInputsShared")]
     [GuidAttribute("7ed0eec7-28c3-9ecc-8c55-65ad4b198993")]
     [HashAttribute(-1741303116)]
     public class SavedInputsJumpToIndex
     {
         [HashAttribute(-403637590)]
-        [EbxFieldMetaAttribute((ushort)16627, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public int Index
         {

@@ -3,13 +3,13 @@ namespace Sdk.Ebx
     /// <summary>
     /// Event that carries a pointer to a context DataContainer.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "SavedInputsShared")]
+    [EbxClassMetaAttribute(34, 8, 8, "SavedInputsShared")]
     [GuidAttribute("516b2ca6-d3af-fe2c-a5b2-fd74e9167523")]
     [HashAttribute(-1196184656)]
     public class SavedInputsLoadComplete
     {
         [HashAttribute(832382612)]
-        [EbxFieldMetaAttribute((ushort)49, 0u, typeof(global::Sdk.Ebx.DataContainer), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 0u, typeof(global::Sdk.Ebx.DataContainer), false, 0)]
         [FieldIndexAttribute(0)]
         public PointerRef ContextData
         {

@@ -3,13 +3,13 @@ namespace Sdk.Ebx
     /// <summary>
     /// Load request naming a saved input file and a recipe file.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "SavedInputsShared")]
+    [EbxClassMetaAttribute(34, 8, 8, "SavedInputsShared")]
     [GuidAttribute("d78c9ecd-1c24-e7ea-119b-7fb930ada49a")]
     [HashAttribute(649349855)]
     public class SavedInputsReadLoad
     {
         [HashAttribute(-565239792)]
-        [EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public CString Filename
         {
@@ -24,7 +24,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(147850242)]
-        [EbxFieldMetaAttribute((ushort)115, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 8u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString RecipeFilename
         {

@@ -3,13 +3,13 @@ namespace Sdk.Ebx
     /// <summary>
     /// Request to save a recipe under the given file name.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "SavedInputsShared")]
+    [EbxClassMetaAttribute(34, 8, 8, "SavedInputsShared")]
     [GuidAttribute("cd355d16-4728-6758-092d-a67f9769f14e")]
     [HashAttribute(-955387279)]
     public class SavedInputsSaveRecipe
     {
         [HashAttribute(-565239792)]
-        [EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public CString Filename
         {

@@ -3,13 +3,13 @@ namespace Sdk.Ebx
     /// <summary>
     /// Event that carries the write context as a DataContainer pointer.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "SavedInputsShared")]
+    [EbxClassMetaAttribute(34, 8, 8, "SavedInputsShared")]
     [GuidAttribute("0f19d6d5-11b2-5e20-7645-5b02a1e4106c")]
     [HashAttribute(205196234)]
     public class SavedInputsWriteContext
     {
         [HashAttribute(1593681019)]
-        [EbxFieldMetaAttribute((ushort)49, 0u, typeof(global::Sdk.Ebx.DataContainer), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 0u, typeof(global::Sdk.Ebx.DataContainer), false, 0)]
         [FieldIndexAttribute(0)]
         public PointerRef Context
         {

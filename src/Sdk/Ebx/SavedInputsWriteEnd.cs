@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Marker type with no fields.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)0, "SavedInputsShared")]
+    [EbxClassMetaAttribute(16418, 1, 0, "SavedInputsShared")]
     [GuidAttribute("b663f988-635b-da33-487e-71632f374590")]
     [HashAttribute(112191773)]
     public class SavedInputsWriteEnd

@@ -3,13 +3,13 @@ namespace Sdk.Ebx
     /// <summary>
     /// Save request identified only by its file name.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "SavedInputsShared")]
+    [EbxClassMetaAttribute(34, 8, 8, "SavedInputsShared")]
     [GuidAttribute("6fefabdf-ee8b-9634-bd9d-1de67cf7dea7")]
     [HashAttribute(-169776481)]
     public class SavedInputsWriteSave
     {
         [HashAttribute(-565239792)]
-        [EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public CString Filename
         {

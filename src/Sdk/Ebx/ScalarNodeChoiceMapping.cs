@@ -6,13 +6,13 @@ namespace Sdk.Ebx
     /// Label at 8, Tooltip at 0 and the float Value at 0x10 fill the declared 0x10 size only if the
     /// float is the last four bytes read; the layout is driven by the offsets, not by source order.
     /// </summary>
-    [EbxClassMeta((ushort)0X22, (byte)8, (ushort)0X10, "Render")]
+    [EbxClassMeta(0X22, 8, 0X10, "Render")]
     [Guid("5ff43258-c02d-a65d-e77b-0f09a2272b4b")]
     [Hash(-1788243551)]
     public class ScalarNodeChoiceMapping
     {
         [Hash(-1805459548)]
-        [EbxFieldMeta((ushort)0X73, (uint)0, null, false, 0)]
+        [EbxFieldMeta(0X73, 0, null, false, 0)]
         [FieldIndex(2)]
         public CString Tooltip {
             get {
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
         protected CString _Tooltip;
         
         [Hash(-535314922)]
-        [EbxFieldMeta((ushort)0X73, (uint)8, null, false, 0)]
+        [EbxFieldMeta(0X73, 8, null, false, 0)]
         [FieldIndex(0)]
         public CString Label {
             get {
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
         protected CString _Label;
         
         [Hash(883009459)]
-        [EbxFieldMeta((ushort)0X4133, (uint)0X10, null, false, 0)]
+        [EbxFieldMeta(0X4133, 0X10, null, false, 0)]
         [FieldIndex(1)]
         public float Value {
             get {

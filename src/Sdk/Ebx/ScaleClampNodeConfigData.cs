@@ -6,13 +6,13 @@ namespace Sdk.Ebx
     /// The four floats start at 0x28, right after the base config data, and the offsets run 0x28 to
     /// 0x34 in the order OutMax, InMin, InMax, OutMin, which differs from their FieldIndex order.
     /// </summary>
-    [EbxClassMeta((ushort)0X31, (byte)8, (ushort)0X28, "AudioLegacy")]
+    [EbxClassMeta(0X31, 8, 0X28, "AudioLegacy")]
     [Guid("3a4053ae-402d-bac7-6aa2-001cbdd73942")]
     [Hash(474424761)]
     public class ScaleClampNodeConfigData : AudioGraphNodeConfigData
     {
         [Hash(-836695483)]
-        [EbxFieldMeta((ushort)0X4133, (uint)0X28, null, false, 0)]
+        [EbxFieldMeta(0X4133, 0X28, null, false, 0)]
         [FieldIndex(5)]
         public float OutMax {
             get {
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
         protected float _OutMax;
         
         [Hash(-1999589153)]
-        [EbxFieldMeta((ushort)0X4133, (uint)0X2C, null, false, 0)]
+        [EbxFieldMeta(0X4133, 0X2C, null, false, 0)]
         [FieldIndex(2)]
         public float InMin {
             get {
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
         protected float _InMin;
         
         [Hash(-1518212709)]
-        [EbxFieldMeta((ushort)0X4133, (uint)0X30, null, false, 0)]
+        [EbxFieldMeta(0X4133, 0X30, null, false, 0)]
         [FieldIndex(3)]
         public float InMax {
             get {
@@ -54,7 +54,7 @@ namespace Sdk.Ebx
         protected float _InMax;
         
         [Hash(-582639533)]
-        [EbxFieldMeta((ushort)0X4133, (uint)0X34, null, false, 0)]
+        [EbxFieldMeta(0X4133, 0X34, null, false, 0)]
         [FieldIndex(4)]
         public float OutMin {
             get {

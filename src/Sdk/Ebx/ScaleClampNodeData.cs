@@ -6,13 +6,13 @@ namespace Sdk.Ebx
     /// Each port sits in an 8-byte slot from 0x18 to 0x40. The ports share names and hashes with
     /// the floats in ScaleClampNodeConfigData, so the two types can be matched field by field.
     /// </summary>
-    [EbxClassMeta((ushort)0X31, (byte)8, (ushort)0X38, "AudioLegacy")]
+    [EbxClassMeta(0X31, 8, 0X38, "AudioLegacy")]
     [Guid("e4b7b8d5-0eb8-bb77-3612-e4ccca03d06a")]
     [Hash(-1953321603)]
     public class ScaleClampNodeData : AudioGraphNodeData
     {
         [Hash(819489031)]
-        [EbxFieldMeta((ushort)0X4022, (uint)0X18, null, false, 0)]
+        [EbxFieldMeta(0X4022, 0X18, null, false, 0)]
         [FieldIndex(5)]
         public AudioGraphNodePort Out {
             get {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
         protected AudioGraphNodePort _Out = new AudioGraphNodePort();
         
         [Hash(-836695483)]
-        [EbxFieldMeta((ushort)0X4022, (uint)0X20, null, false, 0)]
+        [EbxFieldMeta(0X4022, 0X20, null, false, 0)]
         [FieldIndex(4)]
         public AudioGraphNodePort OutMax {
             get {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
         protected AudioGraphNodePort _OutMax = new AudioGraphNodePort();
         
         [Hash(-1518212709)]
-        [EbxFieldMeta((ushort)0X4022, (uint)0X28, null, false, 0)]
+        [EbxFieldMeta(0X4022, 0X28, null, false, 0)]
         [FieldIndex(2)]
         public AudioGraphNodePort InMax {
             get {
@@ -58,7 +58,7 @@ namespace Sdk.Ebx
         protected AudioGraphNodePort _InMax = new AudioGraphNodePort();
         
         [Hash(-936973949)]
-        [EbxFieldMeta((ushort)0X4022, (uint)0X30, null, false, 0)]
+        [EbxFieldMeta(0X4022, 0X30, null, false, 0)]
         [FieldIndex(0)]
         public AudioGraphNodePort In {
             get {
@@ -72,7 +72,7 @@ namespace Sdk.Ebx
         protected AudioGraphNodePort _In = new AudioGraphNodePort();
         
         [Hash(-1999589153)]
-        [EbxFieldMeta((ushort)0X4022, (uint)0X38, null, false, 0)]
+        [EbxFieldMeta(0X4022, 0X38, null, false, 0)]
         [FieldIndex(1)]
         public AudioGraphNodePort InMin {
             get {
@@ -86,7 +86,7 @@ namespace Sdk.Ebx
         protected AudioGraphNodePort _InMin = new AudioGraphNodePort();
         
         [Hash(-582639533)]
-        [EbxFieldMeta((ushort)0X4022, (uint)0X40, null, false, 0)]
+        [EbxFieldMeta(0X4022, 0X40, null, false, 0)]
         [FieldIndex(3)]
         public AudioGraphNodePort OutMin {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Values are persisted as int; a new mode must go before Count so Count keeps matching the
     /// number of real modes.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Render")]
+    [EbxClassMetaAttribute(16517, 4, 4, "Render")]
     [GuidAttribute("15b03d5d-ace8-e36d-c3f2-3e9bb40ee42b")]
     [HashAttribute(-818459504)]
     public enum ScaleResampleMode : int {

@@ -5,13 +5,13 @@ namespace Sdk.Ebx
     /// <summary>
     /// Two 4-byte floats at 0 and 4 fill the declared 8-byte size with 4-byte alignment.
     /// </summary>
-    [EbxClassMeta((ushort)0X4022, (byte)4, (ushort)8, "AnimationGK")]
+    [EbxClassMeta(0X4022, 4, 8, "AnimationGK")]
     [Guid("36e3557c-411b-ccb2-652b-5bc44dc0fb31")]
     [Hash(496177450)]
     public class ScaleSet
     {
         [Hash(-1015898889)]
-        [EbxFieldMeta((ushort)0X4133, (uint)0, null, false, 0)]
+        [EbxFieldMeta(0X4133, 0, null, false, 0)]
         [FieldIndex(0)]
         public float ArmScale {
             get {
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
         protected float _ArmScale;
         
         [Hash(-327957623)]
-        [EbxFieldMeta((ushort)0X4133, (uint)4, null, false, 0)]
+        [EbxFieldMeta(0X4133, 4, null, false, 0)]
         [FieldIndex(1)]
         public float LegScale {
             get {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Stored as int in asset data, so members must keep their numbers when others are added.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationMotionSynthesis")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationMotionSynthesis")]
     [GuidAttribute("e394ed1c-8fa2-44e0-9cca-0e6b37aceff2")]
     [HashAttribute(-228478957)]
     public enum ScaleUnit : int {

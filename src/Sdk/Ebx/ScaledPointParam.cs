@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Persisted as int; adding a parameter means appending, not renumbering the two existing
     /// values.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationSbu")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationSbu")]
     [GuidAttribute("e6c3556b-d740-a004-0837-89a4887d3b6b")]
     [HashAttribute(586073425)]
     public enum ScaledPointParam : int {

@@ -7,13 +7,13 @@ namespace Sdk.Ebx
     /// TransformChain is an array field: the true flag and the 0x4022 element code in its meta mark
     /// it as a list of JointTransformProxy values.
     /// </summary>
-    [EbxClassMeta((ushort)0X22, (byte)8, (ushort)8, "AnimationSbu")]
+    [EbxClassMeta(0X22, 8, 8, "AnimationSbu")]
     [Guid("2240ad46-2dbe-8abb-cef7-4ce4649c3dc9")]
     [Hash(2114933464)]
     public class ScaledPointProxy
     {
         [Hash(-209190030)]
-        [EbxFieldMeta((ushort)0x44, (uint)0, typeof(JointTransformProxy), true, (ushort)0X4022)]
+        [EbxFieldMeta(0x44, 0, typeof(JointTransformProxy), true, 0X4022)]
         [FieldIndex(0)]
         public List<JointTransformProxy> TransformChain {
             get {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
         /// TransformChain.Count; edits to the list must update it separately.
         /// </summary>
         [Hash(106571159)]
-        [EbxFieldMeta((ushort)0X40F3, (uint)8, null, false, 0)]
+        [EbxFieldMeta(0X40F3, 8, null, false, 0)]
         [FieldIndex(1)]
         public int NumTransforms {
             get {

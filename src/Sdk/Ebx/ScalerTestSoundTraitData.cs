@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)0X31, (byte)8, (ushort)0X60, "AudioClient")]
+    [EbxClassMeta(0X31, 8, 0X60, "AudioClient")]
     [Guid("50351b2f-21b4-5731-d451-9a25b7a323c6")]
     [Hash(1393315988)]
     public class ScalerTestSoundTraitData : SoundTraitData
@@ -12,7 +12,7 @@ namespace Sdk.Ebx
         /// continues the base type's numbering.
         /// </summary>
         [Hash(1235997583)]
-        [EbxFieldMeta((ushort)0X4133, (uint)0X68, null, false, 0)]
+        [EbxFieldMeta(0X4133, 0X68, null, false, 0)]
         [FieldIndex(10)]
         public float Scale {
             get {

@@ -6,13 +6,13 @@ namespace Sdk.Ebx
     /// Class meta gives 0x10 alignment with a 0x30 size, which fits the Vec3 at offset 0 taking the
     /// first 16 bytes before the double at 0x10.
     /// </summary>
-    [EbxClassMeta((ushort)0X4022, (byte)0x10, (ushort)0X30, "AudioClient")]
+    [EbxClassMeta(0X4022, 0x10, 0X30, "AudioClient")]
     [Guid("a9b95fa0-ac0f-beeb-749c-80117e310ebe")]
     [Hash(1612353856)]
     public class ScalerTestSoundTraitInputClientOutput
     {
         [Hash(-1792586805)]
-        [EbxFieldMeta((ushort)0X4022, (uint)0, null, false, 0)]
+        [EbxFieldMeta(0X4022, 0, null, false, 0)]
         [FieldIndex(4)]
         public Vec3 VectorValue {
             get {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
         protected Vec3 _VectorValue = new Vec3();
         
         [Hash(-1561701339)]
-        [EbxFieldMeta((ushort)0X4143, (uint)0X10, null, false, 0)]
+        [EbxFieldMeta(0X4143, 0X10, null, false, 0)]
         [FieldIndex(3)]
         public double DoubleValue {
             get {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
         protected double _DoubleValue;
         
         [Hash(-972408539)]
-        [EbxFieldMeta((ushort)0X40F3, (uint)0X18, null, false, 0)]
+        [EbxFieldMeta(0X40F3, 0X18, null, false, 0)]
         [FieldIndex(0)]
         public int IntValue {
             get {
@@ -58,7 +58,7 @@ namespace Sdk.Ebx
         protected int _IntValue;
         
         [Hash(-220126905)]
-        [EbxFieldMeta((ushort)0X4103, (uint)0X1C, null, false, 0)]
+        [EbxFieldMeta(0X4103, 0X1C, null, false, 0)]
         [FieldIndex(1)]
         public uint UintValue {
             get {
@@ -72,7 +72,7 @@ namespace Sdk.Ebx
         protected uint _UintValue;
         
         [Hash(609390074)]
-        [EbxFieldMeta((ushort)0X4133, (uint)0X20, null, false, 0)]
+        [EbxFieldMeta(0X4133, 0X20, null, false, 0)]
         [FieldIndex(2)]
         public float FloatValue {
             get {

@@ -6,13 +6,13 @@ namespace Sdk.Ebx
     /// CrowdSide is a plain int at 0x20 after the base message fields; this class puts no range on
     /// it.
     /// </summary>
-    [EbxClassMeta((ushort)0X31, (byte)8, (ushort)0X18, "TormetroGameplayToolsShared")]
+    [EbxClassMeta(0X31, 8, 0X18, "TormetroGameplayToolsShared")]
     [Guid("3464a6c5-c659-510c-c0ee-3095dbf56a0b")]
     [Hash(-905656963)]
     public class ScarvesDressing : GamePlay_MessageBase
     {
         [Hash(-994635334)]
-        [EbxFieldMeta((ushort)0X40F3, (uint)0X20, null, false, 0)]
+        [EbxFieldMeta(0X40F3, 0X20, null, false, 0)]
         [FieldIndex(1)]
         public int CrowdSide {
             get {
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
         /// The bool at 0x24 follows the 4-byte CrowdSide directly.
         /// </summary>
         [Hash(1801454726)]
-        [EbxFieldMeta((ushort)0X40A3, (uint)0X24, null, false, 0)]
+        [EbxFieldMeta(0X40A3, 0X24, null, false, 0)]
         [FieldIndex(2)]
         public bool Enable {
             get {

@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)0X31, (byte)8, (ushort)0X18, "Resource")]
+    [EbxClassMeta(0X31, 8, 0X18, "Resource")]
     [Guid("152bc8fb-6c9d-f0c0-0425-e40d55d8b963")]
     [Hash(-637452622)]
     public class ScatterStreamerSettings : SystemSettings
@@ -12,7 +12,7 @@ namespace Sdk.Ebx
         /// callers must keep to that scale.
         /// </summary>
         [Hash(1331807605)]
-        [EbxFieldMeta((ushort)0X4103, (uint)0X20, null, false, 0)]
+        [EbxFieldMeta(0X4103, 0X20, null, false, 0)]
         [FieldIndex(1)]
         public uint MaxReadThroughStreamGapSizeKb {
             get {
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
         /// ReadBatchSize follows immediately at 0x24; a zero value is not rejected here.
         /// </summary>
         [Hash(-1523631249)]
-        [EbxFieldMeta((ushort)0X4103, (uint)0X24, null, false, 0)]
+        [EbxFieldMeta(0X4103, 0X24, null, false, 0)]
         [FieldIndex(2)]
         public uint ReadBatchSize {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Stage values run 0 to 4 in the order the names list them; code comparing stages numerically
     /// relies on that order.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCharacterInteraction")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationCharacterInteraction")]
     [GuidAttribute("73f10289-8076-667a-a92d-9e306f622b6a")]
     [HashAttribute(1689658721)]
     public enum ScenarioAlignmentStage : int {

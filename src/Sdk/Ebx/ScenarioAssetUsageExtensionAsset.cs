@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)0X31, (byte)8, (ushort)0X18, "AnimationCharacterInteraction")]
+    [EbxClassMeta(0X31, 8, 0X18, "AnimationCharacterInteraction")]
     [Guid("a0006586-77db-a721-a046-7f5708152e4e")]
     [Hash(-905668344)]
     public class ScenarioAssetUsageExtensionAsset : ScenarioExtensionAsset
@@ -12,7 +12,7 @@ namespace Sdk.Ebx
         /// to any other asset type does not fit this field.
         /// </summary>
         [Hash(-1885815670)]
-        [EbxFieldMeta((ushort)0X31, (uint)0X30, typeof(ScenarioAssetUsageTrackerAsset), false, 0)]
+        [EbxFieldMeta(0X31, 0X30, typeof(ScenarioAssetUsageTrackerAsset), false, 0)]
         [FieldIndex(1)]
         public PointerRef AssetUsageTracker {
             get {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
         /// on it.
         /// </summary>
         [Hash(749585510)]
-        [EbxFieldMeta((ushort)0X4133, (uint)0X38, null, false, 0)]
+        [EbxFieldMeta(0X4133, 0X38, null, false, 0)]
         [FieldIndex(2)]
         public float UsagePenaltyPerUse {
             get {

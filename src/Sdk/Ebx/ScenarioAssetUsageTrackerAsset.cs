@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)0X31, (byte)8, (ushort)0X18, "AnimationCharacterInteraction")]
+    [EbxClassMeta(0X31, 8, 0X18, "AnimationCharacterInteraction")]
     [Guid("267908d4-68b7-0e50-0ba2-11880f80657d")]
     [Hash(-1718807995)]
     public class ScenarioAssetUsageTrackerAsset : AntAsset
@@ -12,7 +12,7 @@ namespace Sdk.Ebx
         /// here.
         /// </summary>
         [Hash(-1696906024)]
-        [EbxFieldMeta((ushort)0X4133, (uint)0X30, null, false, 0)]
+        [EbxFieldMeta(0X4133, 0X30, null, false, 0)]
         [FieldIndex(1)]
         public float TwinningPreventionTicks {
             get {
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
         protected float _TwinningPreventionTicks;
         
         [Hash(547765595)]
-        [EbxFieldMeta((ushort)0X4133, (uint)0X34, null, false, 0)]
+        [EbxFieldMeta(0X4133, 0X34, null, false, 0)]
         [FieldIndex(2)]
         public float DecayTicks {
             get {

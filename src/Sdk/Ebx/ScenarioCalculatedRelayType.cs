@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Values are saved as int in asset files, so each existing member must keep its number.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCharacterInteraction")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationCharacterInteraction")]
     [GuidAttribute("d67a9da9-0675-633c-6939-4cd5cc01f9fb")]
     [HashAttribute(1375032235)]
     public enum ScenarioCalculatedRelayType : int {

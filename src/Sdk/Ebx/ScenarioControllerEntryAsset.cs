@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
     /// 0x38 to 0x3C after a four-byte uint, 0x46 to 0x47 after a byte. Adding, removing or retyping
     /// a field therefore leaves every later entry out of step unless those entries are updated too.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)0x0030, (byte)0x08, (ushort)0x0030, "AnimationCharacterInteraction")]
+    [EbxClassMetaAttribute(0x0030, 0x08, 0x0030, "AnimationCharacterInteraction")]
     [TypeInfoGuidAttribute("62fc2d6d-277c-a856-edfb-430a8b1bad61")]
     [GuidAttribute("16603be4-2d6d-62fc-7c27-56a8edfb430a")]
     [HashAttribute(-702395266)]
@@ -53,7 +53,7 @@ namespace Sdk.Ebx {
         /// the others pass null there.
         /// </summary>
         [HashAttribute(-263810995)]
-        [EbxFieldMetaAttribute((ushort)0x0031, 0x28, typeof(Sdk.Ebx.ScenarioControllerAsset), false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x0031, 0x28, typeof(Sdk.Ebx.ScenarioControllerAsset), false, 0x0000)]
         [FieldIndexAttribute(1)]
         public PointerRef DefaultScenarioController
         {
@@ -73,7 +73,7 @@ namespace Sdk.Ebx {
         /// list itself, so callers edit it in place.
         /// </summary>
         [HashAttribute(-1676401910)]
-        [EbxFieldMetaAttribute((ushort)0x0044, 0x30, null, true, (ushort)0x40C3)]
+        [EbxFieldMetaAttribute(0x0044, 0x30, null, true, 0x40C3)]
         [FieldIndexAttribute(2)]
         public System.Collections.Generic.List<byte> CombinedSlotMapping
         {
@@ -88,7 +88,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-178830987)]
-        [EbxFieldMetaAttribute((ushort)0x4103, 0x38, null, false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x4103, 0x38, null, false, 0x0000)]
         [FieldIndexAttribute(3)]
         public uint OptionalSlotsMask
         {
@@ -103,7 +103,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-609130914)]
-        [EbxFieldMetaAttribute((ushort)0x4103, 0x3C, null, false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x4103, 0x3C, null, false, 0x0000)]
         [FieldIndexAttribute(4)]
         public uint ValidStartSlotsMask
         {
@@ -122,7 +122,7 @@ namespace Sdk.Ebx {
         /// EntryRangeEnd, or EntryRangeIndex within them.
         /// </summary>
         [HashAttribute(-1747574530)]
-        [EbxFieldMetaAttribute((ushort)0x40E3, 0x40, null, false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x40E3, 0x40, null, false, 0x0000)]
         [FieldIndexAttribute(5)]
         public ushort EntryRangeStart
         {
@@ -137,7 +137,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1226037100)]
-        [EbxFieldMetaAttribute((ushort)0x40E3, 0x42, null, false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x40E3, 0x42, null, false, 0x0000)]
         [FieldIndexAttribute(6)]
         public ushort EntryRangeEnd
         {
@@ -152,7 +152,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(522852259)]
-        [EbxFieldMetaAttribute((ushort)0x40E3, 0x44, null, false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x40E3, 0x44, null, false, 0x0000)]
         [FieldIndexAttribute(7)]
         public ushort EntryRangeIndex
         {
@@ -167,7 +167,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(562403128)]
-        [EbxFieldMetaAttribute((ushort)0x40C3, 0x46, null, false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x40C3, 0x46, null, false, 0x0000)]
         [FieldIndexAttribute(8)]
         public byte IndividualSlotMappingSize
         {
@@ -182,7 +182,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1546160748)]
-        [EbxFieldMetaAttribute((ushort)0x40C3, 0x47, null, false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x40C3, 0x47, null, false, 0x0000)]
         [FieldIndexAttribute(9)]
         public byte InternalScenarioGhostSlotIdU8
         {
@@ -197,7 +197,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(2077000490)]
-        [EbxFieldMetaAttribute((ushort)0x40A3, 0x48, null, false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x40A3, 0x48, null, false, 0x0000)]
         [FieldIndexAttribute(10)]
         public bool GhostSlotShouldStartAsGhost
         {

@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)0X31, (byte)8, (ushort)0X18, "AnimationCharacterInteraction")]
+    [EbxClassMeta(0X31, 8, 0X18, "AnimationCharacterInteraction")]
     [Guid("3ec82040-86b8-8635-eada-fa7995262454")]
     [Hash(-1032259535)]
     public class ScenarioControllerProxyConfigAsset : AntAsset
@@ -12,7 +12,7 @@ namespace Sdk.Ebx
         /// the meta refers to; both pointers are 8 bytes, at 0x30 and 0x38.
         /// </summary>
         [Hash(926711740)]
-        [EbxFieldMeta((ushort)0X31, (uint)0X30, typeof(BankPointerAsset), false, 0)]
+        [EbxFieldMeta(0X31, 0X30, typeof(BankPointerAsset), false, 0)]
         [FieldIndex(1)]
         public PointerRef BankPointerAsset {
             get {
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
         protected PointerRef _BankPointerAsset;
         
         [Hash(1173569799)]
-        [EbxFieldMeta((ushort)0X31, (uint)0X38, typeof(ProxyBankAsset), false, 0)]
+        [EbxFieldMeta(0X31, 0X38, typeof(ProxyBankAsset), false, 0)]
         [FieldIndex(2)]
         public PointerRef DefaultProxyBankAsset {
             get {

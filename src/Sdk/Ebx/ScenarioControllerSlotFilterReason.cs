@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Stored as int; new reasons belong before NUM so NUM stays equal to the reason count.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCharacterInteraction")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationCharacterInteraction")]
     [GuidAttribute("25605e94-5bd4-6015-2279-830e0be51d41")]
     [HashAttribute(-1794131505)]
     public enum ScenarioControllerSlotFilterReason : int {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Values are persisted as int; keep existing numbers so stored or logged reasons keep their
     /// meaning.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCharacterInteraction")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationCharacterInteraction")]
     [GuidAttribute("50fe1541-3cb2-d032-e2d5-97ee2c96e730")]
     [HashAttribute(-635130095)]
     public enum ScenarioDeactivateReason : int {

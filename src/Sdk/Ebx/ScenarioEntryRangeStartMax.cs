@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// None is 3, not 0, so a zero value selects LateJoinWindowEnd rather than no limit.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCharacterInteraction")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationCharacterInteraction")]
     [GuidAttribute("1721ff09-2627-d846-18e1-dc5057f0bf93")]
     [HashAttribute(250825602)]
     public enum ScenarioEntryRangeStartMax : int {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Values 0, 1 and 2 are stored as int; keep them fixed for existing assets.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCharacterInteraction")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationCharacterInteraction")]
     [GuidAttribute("52dd7f67-e4e8-a029-7f68-023dce26b4ed")]
     [HashAttribute(-782737357)]
     public enum ScenarioEntryStitchOptions : int {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Each flag is one distinct bit from 1 up to 2048, so any set of flags fits into one int.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)28800, (byte)8, (ushort)4, "AnimationCharacterInteraction")]
+    [EbxClassMetaAttribute(28800, 8, 4, "AnimationCharacterInteraction")]
     [GuidAttribute("713c4002-6b2b-a460-6453-1c8761fc4294")]
     [TypeInfoGuidAttribute("a4606b2b-5364-871c-61fc-42943234f633")]
     [HashAttribute(925795740)]

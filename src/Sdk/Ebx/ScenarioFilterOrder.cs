@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Each name lists sort keys from first to last; 3 keys give 3! = 6 orders, which matches NUM.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "AnimationCharacterInteraction")]
+    [EbxClassMetaAttribute(24704, 8, 4, "AnimationCharacterInteraction")]
     [GuidAttribute("487309b5-393a-a601-4d09-0459279347d6")]
     [TypeInfoGuidAttribute("a601393a-094d-5904-2793-47d651cd6372")]
     [HashAttribute(-1846903473)]

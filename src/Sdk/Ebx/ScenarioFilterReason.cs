@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Values are persisted as int; keep existing numbers fixed when adding reasons.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCharacterInteraction")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationCharacterInteraction")]
     [GuidAttribute("cf305c7c-9044-cb31-562b-d80bc218b2ed")]
     [HashAttribute(1875737834)]
     public enum ScenarioFilterReason : int {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Unlike the relay type, Bool is 0 here, so values from the two enums can't be cast into each
     /// other.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCharacterInteraction")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationCharacterInteraction")]
     [GuidAttribute("3efd4b74-dca6-a7a4-a880-f194edaf8336")]
     [HashAttribute(-129662339)]
     public enum ScenarioGameStateInputType : int {

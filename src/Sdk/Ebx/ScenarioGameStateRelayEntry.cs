@@ -8,13 +8,13 @@ namespace Sdk.Ebx
     /// past that size, so the declared size and the offsets should be checked together before any
     /// field is moved.
     /// </summary>
-    [EbxClassMeta((ushort)0X22, (byte)8, (ushort)0X18, "AnimationCharacterInteraction")]
+    [EbxClassMeta(0X22, 8, 0X18, "AnimationCharacterInteraction")]
     [Guid("8efaa2d9-09f2-ce94-d632-6fac31dbae5b")]
     [Hash(1814265353)]
     public class ScenarioGameStateRelayEntry
     {
         [Hash(-701986355)]
-        [EbxFieldMeta((ushort)0X31, (uint)0, typeof(AntAsset), false, 0)]
+        [EbxFieldMeta(0X31, 0, typeof(AntAsset), false, 0)]
         [FieldIndex(0)]
         public PointerRef SourceGameState {
             get {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
         protected PointerRef _SourceGameState;
         
         [Hash(-674962241)]
-        [EbxFieldMeta((ushort)0X31, (uint)8, typeof(AntAsset), false, 0)]
+        [EbxFieldMeta(0X31, 8, typeof(AntAsset), false, 0)]
         [FieldIndex(1)]
         public PointerRef DestinationGameState {
             get {
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
         protected PointerRef _DestinationGameState;
         
         [Hash(1978294516)]
-        [EbxFieldMeta((ushort)0X4103, (uint)0X10, null, false, 0)]
+        [EbxFieldMeta(0X4103, 0X10, null, false, 0)]
         [FieldIndex(2)]
         public uint SourceSlot {
             get {
@@ -60,7 +60,7 @@ namespace Sdk.Ebx
         /// value; nothing here checks either against a slot count.
         /// </summary>
         [Hash(-1571040805)]
-        [EbxFieldMeta((ushort)0X4103, (uint)0X14, null, false, 0)]
+        [EbxFieldMeta(0X4103, 0X14, null, false, 0)]
         [FieldIndex(3)]
         public uint DestinationSlotsMask {
             get {
@@ -74,7 +74,7 @@ namespace Sdk.Ebx
         protected uint _DestinationSlotsMask;
         
         [Hash(1588437267)]
-        [EbxFieldMeta((ushort)0X4085, (uint)0X18, null, false, 0)]
+        [EbxFieldMeta(0X4085, 0X18, null, false, 0)]
         [FieldIndex(4)]
         public ScenarioQryRegField SourceCalculation {
             get {
@@ -88,7 +88,7 @@ namespace Sdk.Ebx
         protected ScenarioQryRegField _SourceCalculation;
         
         [Hash(418794660)]
-        [EbxFieldMeta((ushort)0X4085, (uint)0X1C, null, false, 0)]
+        [EbxFieldMeta(0X4085, 0X1C, null, false, 0)]
         [FieldIndex(5)]
         public ScenarioGameStateRelayType RelayType {
             get {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)0X31, (byte)8, (ushort)0X18, "AnimationCharacterInteraction")]
+    [EbxClassMeta(0X31, 8, 0X18, "AnimationCharacterInteraction")]
     [Guid("7e696cc4-6e32-4fe2-3f4e-a2ecf14912ab")]
     [Hash(-2098125663)]
     public class ScenarioGameStateRelayExtensionAsset : ScenarioExtensionAsset
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         /// 0x22 element code in their meta, at offsets 0x30 and 0x38.
         /// </summary>
         [Hash(-232797340)]
-        [EbxFieldMeta((ushort)0x44, (uint)0X30, typeof(ScenarioGameStateRelayEntry), true, (ushort)0X22)]
+        [EbxFieldMeta(0x44, 0X30, typeof(ScenarioGameStateRelayEntry), true, 0X22)]
         [FieldIndex(1)]
         public List<ScenarioGameStateRelayEntry> GameStateStartRelays {
             get {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
         protected List<ScenarioGameStateRelayEntry> _GameStateStartRelays = new List<ScenarioGameStateRelayEntry>();
         
         [Hash(1894467620)]
-        [EbxFieldMeta((ushort)0x44, (uint)0x38, typeof(ScenarioGameStateRelayEntry), true, (ushort)0X22)]
+        [EbxFieldMeta(0x44, 0x38, typeof(ScenarioGameStateRelayEntry), true, 0X22)]
         [FieldIndex(2)]
         public List<ScenarioGameStateRelayEntry> GameStateStartAndUpdateRelays {
             get {

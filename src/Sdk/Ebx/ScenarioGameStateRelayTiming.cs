@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Stored as int; Start is 0 and so is the default.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCharacterInteraction")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationCharacterInteraction")]
     [GuidAttribute("28cef45d-27df-f4fe-aa63-92b07d55580a")]
     [HashAttribute(1309472906)]
     public enum ScenarioGameStateRelayTiming : int {

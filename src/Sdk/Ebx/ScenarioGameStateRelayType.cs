@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// None takes 0, so every value sits one above the matching input type (Bool 1 here, 0 there).
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCharacterInteraction")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationCharacterInteraction")]
     [GuidAttribute("1172b4f1-26a6-211b-81e9-1b3971015c8e")]
     [HashAttribute(856436374)]
     public enum ScenarioGameStateRelayType : int {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Never is 0, so a zero-initialised value never disconnects.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCharacterInteraction")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationCharacterInteraction")]
     [GuidAttribute("5f817ac7-ed22-06d4-d36a-1e1bbfad6e3e")]
     [HashAttribute(163899576)]
     public enum ScenarioGhostDisconnect : int {

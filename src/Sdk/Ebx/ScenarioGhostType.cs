@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Persisted as int; Never is 0 and is the default.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "AnimationCharacterInteraction")]
+    [EbxClassMetaAttribute(24704, 8, 4, "AnimationCharacterInteraction")]
     [GuidAttribute("797e782d-3780-6b57-b45e-7360fff1d58c")]
     [TypeInfoGuidAttribute("6b573780-5eb4-6073-fff1-d58ce205d5d5")]
     [HashAttribute(-910776726)]

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Values are persisted as int; keep existing numbers when adding tests.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCharacterInteraction")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationCharacterInteraction")]
     [GuidAttribute("d22806ac-3d3a-ed5e-caf7-a794d556210b")]
     [HashAttribute(860686466)]
     public enum ScenarioLinkTest : int {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// FollowMaster is 0 and is the default; values are persisted as int.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "AnimationCharacterInteraction")]
+    [EbxClassMetaAttribute(24704, 8, 4, "AnimationCharacterInteraction")]
     [GuidAttribute("a5e8b011-df17-8d52-9588-cade3ac36621")]
     [TypeInfoGuidAttribute("8d52df17-8895-deca-3ac3-6621bbfb117d")]
     [HashAttribute(770350552)]

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Persisted as int; Client is 0 and Server is 1.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCharacterInteraction")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationCharacterInteraction")]
     [GuidAttribute("4d674639-d7f3-0dea-49a1-277cee29abc0")]
     [HashAttribute(-484644526)]
     public enum ScenarioNetworkRealm : int {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Options are distinct bits (1, 2, 4) meant for OR-combining; None is 0.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)28800, (byte)8, (ushort)4, "AnimationCharacterInteraction")]
+    [EbxClassMetaAttribute(28800, 8, 4, "AnimationCharacterInteraction")]
     [GuidAttribute("43d2e948-72c7-5caa-3b91-549217c9c740")]
     [TypeInfoGuidAttribute("5caa72c7-913b-9254-17c9-c74020f5ef87")]
     [HashAttribute(-1515190555)]

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// The three values are consecutive negative numbers counting down by one, not small indices,
     /// so keep them exactly as written.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCharacterInteraction")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationCharacterInteraction")]
     [GuidAttribute("2283b8ab-978e-2d1d-1bfe-5210594e3367")]
     [HashAttribute(1849676141)]
     public enum ScenarioQryClass : int {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Each index N matches bit 1 &lt;&lt; N in ScenarioQryRegFieldFlags, e.g. Speed 1 maps to flag
     /// 2; renumbering breaks that pairing.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCharacterInteraction")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationCharacterInteraction")]
     [GuidAttribute("a93b660d-cd3c-316d-f39e-7e13f13f3d33")]
     [HashAttribute(-792191085)]
     public enum ScenarioQryRegField : int {

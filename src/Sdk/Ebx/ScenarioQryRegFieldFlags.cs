@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Each field flag is 1 &lt;&lt; its ScenarioQryRegField index, from bit 0 up to bit 16.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)28800, (byte)8, (ushort)4, "AnimationCharacterInteraction")]
+    [EbxClassMetaAttribute(28800, 8, 4, "AnimationCharacterInteraction")]
     [GuidAttribute("494357a6-55ff-00bd-f056-f4989a7b397a")]
     [TypeInfoGuidAttribute("00bd55ff-56f0-98f4-9a7b-397a2ecdec57")]
     [HashAttribute(1366313665)]

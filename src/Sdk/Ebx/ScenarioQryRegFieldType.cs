@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCharacterInteraction")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationCharacterInteraction")]
     [GuidAttribute("e70712f8-889c-a1dd-d395-e15c5fcd245f")]
     [HashAttribute(456858372)]
     public enum ScenarioQryRegFieldType : int {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Stored as int; None is 0 and clears nothing.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCharacterInteraction")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationCharacterInteraction")]
     [GuidAttribute("c53b076c-e948-a745-624d-ec2fe64aba22")]
     [HashAttribute(1547634079)]
     public enum ScenarioRallyClearRequests : int {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Persisted as int; WithRally is 0 and is the default.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCharacterInteraction")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationCharacterInteraction")]
     [GuidAttribute("a8847eca-902d-2f4f-ff37-b06997a7f6c7")]
     [HashAttribute(1545358670)]
     public enum ScenarioRallyEvalSearchRequest : int {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Success is 0 and Defer is 1; values 2 to 5 are the Abort_ results.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCharacterInteraction")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationCharacterInteraction")]
     [GuidAttribute("a49ab6fb-1f21-8fdf-7976-522d6e2bc9a2")]
     [HashAttribute(-1729530066)]
     public enum ScenarioRallyFinalizeResult : int {

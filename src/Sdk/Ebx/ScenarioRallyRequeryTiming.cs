@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Never is 0, so a zero value means no requery.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCharacterInteraction")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationCharacterInteraction")]
     [GuidAttribute("41543b14-850e-5a1f-fb36-d14a6b72a72c")]
     [HashAttribute(-419631674)]
     public enum ScenarioRallyRequeryTiming : int {

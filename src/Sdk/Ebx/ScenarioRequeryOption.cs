@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Single bit flag; None is 0, and further options need new power-of-two values.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)28800, (byte)8, (ushort)4, "AnimationCharacterInteraction")]
+    [EbxClassMetaAttribute(28800, 8, 4, "AnimationCharacterInteraction")]
     [GuidAttribute("c588bfd7-ea01-8ffc-b286-a27d00a84e44")]
     [TypeInfoGuidAttribute("8ffcea01-86b2-7da2-00a8-4e44176e2113")]
     [HashAttribute(382065660)]

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// None is 0, meaning no skip; values are persisted as int.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCharacterInteraction")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationCharacterInteraction")]
     [GuidAttribute("85969f8c-f6fc-9537-9812-d47a8d045115")]
     [HashAttribute(-1810775003)]
     public enum ScenarioRequerySkipReason : int {

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// </summary>
     [GuidAttribute("61de1ee5-885e-b3ac-211c-e62f9e1cf322")]
     [TypeInfoGuidAttribute("b3ac885e-1c21-2fe6-9e1c-f3228b963ddc")]
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "AnimationCore")]
+    [EbxClassMetaAttribute(48, 8, 24, "AnimationCore")]
     [HashAttribute(792165986)]
     public class SceneOpAsset : AntAsset
     {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Entity with no fields of its own; everything comes from Entity.
     /// </summary>
-    [EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)0x04, (global::System.UInt16)0, "TormetroGPCommon")]
+    [EbxClassMetaAttribute(49, 0x04, 0, "TormetroGPCommon")]
     [GuidAttribute("d2bb797a-6d64-e070-651f-79d5add5e643")]
     [HashAttribute(-401832319)]
     public class SceneOpMatrixEnableEntity : Sdk.Ebx.Entity

@@ -6,14 +6,14 @@ namespace Sdk.Ebx {
     /// third attribute values are read as alignment and size, so this item occupies 8 bytes with
     /// alignment 8.
     /// </summary>
-    [EbxClassMeta((ushort)32, 8, 8, "AnimationCore")]
+    [EbxClassMeta(32, 8, 8, "AnimationCore")]
     [Guid("42efaf8c-6395-fd22-025f-69a16c7ae3df")]
     [TypeInfoGuid("fd226395-5f02-a169-6c7a-e3df2e85b6d6")]
     [Hash(-63094881)]
     public class SceneOpMatrixItem {
         protected PointerRef _SceneOp;
         [Hash(154682307)]
-        [EbxFieldMeta((ushort)49 /* 0x0031 */, 0, typeof(SceneOpAsset), false, (ushort)0 /* 0x0000 */)]
+        [EbxFieldMeta(49 /* 0x0031 */, 0, typeof(SceneOpAsset), false, 0 /* 0x0000 */)]
         [FieldIndex(0)]
         public PointerRef SceneOp {
             get {
@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-500581442)]
-        [EbxFieldMeta((ushort)68 /* 0x0044 */, 8, null, true, (ushort)16547 /* 0x40a3 */)]
+        [EbxFieldMeta(68 /* 0x0044 */, 8, null, true, 16547 /* 0x40a3 */)]
         [FieldIndex(1)]
         public global::System.Collections.Generic.List<bool> Cells {
             get {

@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
     /// Vanity item with three colours and integer attributes; its field indices differ from the
     /// offset order, so tools must not sort by offset.
     /// </summary>
-    [EbxClassMeta((ushort)48, 16, 80, "TORMETROGameModesShared")]
+    [EbxClassMeta(48, 16, 80, "TORMETROGameModesShared")]
     [Guid("898f324a-7c62-6249-9491-61289cfd205c")]
     [TypeInfoGuid("62497c62-9194-2861-9cfd-205c8c02b3b7")]
     [Hash(-984265278)]
@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta((ushort)8310, 8, null, false, (ushort)0 /* 0x0000 */)]
+        [EbxFieldMeta(8310, 8, null, false, 0 /* 0x0000 */)]
         [FieldIndex(-2)]
         public CString __Id {
             get {
@@ -37,7 +37,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(924615561)]
-        [EbxFieldMeta((ushort)16627 /* 0x40f3 */, 24, null, false, (ushort)0 /* 0x0000 */)]
+        [EbxFieldMeta(16627 /* 0x40f3 */, 24, null, false, 0 /* 0x0000 */)]
         [FieldIndex(7)]
         public int Attribute2 {
             get {
@@ -48,7 +48,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(1738192071)]
-        [EbxFieldMeta((ushort)16517 /* 0x4085 */, 28, null, false, (ushort)0 /* 0x0000 */)]
+        [EbxFieldMeta(16517 /* 0x4085 */, 28, null, false, 0 /* 0x0000 */)]
         [FieldIndex(0)]
         public SceneVanityItemType ItemType {
             get {
@@ -59,7 +59,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-1649769928)]
-        [EbxFieldMeta((ushort)32 /* 0x0020 */, 32, null, false, (ushort)0 /* 0x0000 */)]
+        [EbxFieldMeta(32 /* 0x0020 */, 32, null, false, 0 /* 0x0000 */)]
         [FieldIndex(3)]
         public Vec3 PrimaryColor {
             get {
@@ -70,7 +70,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-16120410)]
-        [EbxFieldMeta((ushort)32 /* 0x0020 */, 48, null, false, (ushort)0 /* 0x0000 */)]
+        [EbxFieldMeta(32 /* 0x0020 */, 48, null, false, 0 /* 0x0000 */)]
         [FieldIndex(4)]
         public Vec3 SecondaryColor {
             get {
@@ -81,7 +81,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(2096412832)]
-        [EbxFieldMeta((ushort)32 /* 0x0020 */, 64, null, false, (ushort)0 /* 0x0000 */)]
+        [EbxFieldMeta(32 /* 0x0020 */, 64, null, false, 0 /* 0x0000 */)]
         [FieldIndex(5)]
         public Vec3 TertiaryColor {
             get {
@@ -92,7 +92,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(585752767)]
-        [EbxFieldMeta((ushort)16627 /* 0x40f3 */, 80, null, false, (ushort)0 /* 0x0000 */)]
+        [EbxFieldMeta(16627 /* 0x40f3 */, 80, null, false, 0 /* 0x0000 */)]
         [FieldIndex(6)]
         public int Attribute1 {
             get {
@@ -103,7 +103,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(299507027)]
-        [EbxFieldMeta((ushort)16627 /* 0x40f3 */, 84, null, false, (ushort)0 /* 0x0000 */)]
+        [EbxFieldMeta(16627 /* 0x40f3 */, 84, null, false, 0 /* 0x0000 */)]
         [FieldIndex(8)]
         public int Attribute3 {
             get {
@@ -114,7 +114,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(1442159329)]
-        [EbxFieldMeta((ushort)16627 /* 0x40f3 */, 88, null, false, (ushort)0 /* 0x0000 */)]
+        [EbxFieldMeta(16627 /* 0x40f3 */, 88, null, false, 0 /* 0x0000 */)]
         [FieldIndex(1)]
         public int AssetId {
             get {
@@ -125,7 +125,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(2053790285)]
-        [EbxFieldMeta((ushort)16627 /* 0x40f3 */, 92, null, false, (ushort)0 /* 0x0000 */)]
+        [EbxFieldMeta(16627 /* 0x40f3 */, 92, null, false, 0 /* 0x0000 */)]
         [FieldIndex(2)]
         public int AssetType {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Scheduling descriptor; Before and After list other descriptors of this same type, which
     /// gives ordering edges between executions.
     /// </summary>
-    [EbxClassMeta((ushort)48, 8, 32, "UpdateLoop")]
+    [EbxClassMeta(48, 8, 32, "UpdateLoop")]
     [Guid("aba78f60-a6aa-00e0-b136-f9937b86b905")]
     [TypeInfoGuid("00e0a6aa-36b1-93f9-7b86-b905321d23e4")]
     [Hash(1116469177)]
@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
         /// SchedulableExecutionDescriptorAsset.
         /// </summary>
         [Hash(1508505078)]
-        [EbxFieldMeta((ushort)68 /* 0x0044 */, 32, typeof(SchedulableExecutionDescriptorAsset), true, (ushort)48 /* 0x0030 */)]
+        [EbxFieldMeta(68 /* 0x0044 */, 32, typeof(SchedulableExecutionDescriptorAsset), true, 48 /* 0x0030 */)]
         [FieldIndex(4)]
         public global::System.Collections.Generic.List<PointerRef> After {
             get {
@@ -32,7 +32,7 @@ namespace Sdk.Ebx {
         /// SchedulableDescriptorAsset rather than the property's name type.
         /// </summary>
         [Hash(-379245317)]
-        [EbxFieldMeta((ushort)49 /* 0x0031 */, 40, typeof(SchedulableDescriptorAsset), false, (ushort)0 /* 0x0000 */)]
+        [EbxFieldMeta(49 /* 0x0031 */, 40, typeof(SchedulableDescriptorAsset), false, 0 /* 0x0000 */)]
         [FieldIndex(1)]
         public PointerRef SchedulableAccessDescriptorAsset {
             get {
@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(847334046)]
-        [EbxFieldMeta((ushort)49 /* 0x0031 */, 48, typeof(UpdatePassAsset), false, (ushort)0 /* 0x0000 */)]
+        [EbxFieldMeta(49 /* 0x0031 */, 48, typeof(UpdatePassAsset), false, 0 /* 0x0000 */)]
         [FieldIndex(2)]
         public PointerRef UpdatePassAsset {
             get {
@@ -58,7 +58,7 @@ namespace Sdk.Ebx {
         /// offset.
         /// </summary>
         [Hash(827080634)]
-        [EbxFieldMeta((ushort)68 /* 0x0044 */, 56, typeof(SchedulableExecutionDescriptorAsset), true, (ushort)48 /* 0x0030 */)]
+        [EbxFieldMeta(68 /* 0x0044 */, 56, typeof(SchedulableExecutionDescriptorAsset), true, 48 /* 0x0030 */)]
         [FieldIndex(3)]
         public global::System.Collections.Generic.List<PointerRef> Before {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Channel definition made of property, event and link channel lists, all stored inline as
     /// struct arrays at offsets 32, 40 and 48.
     /// </summary>
-    [EbxClassMeta((ushort)48, 8, 32, "Entity")]
+    [EbxClassMeta(48, 8, 32, "Entity")]
     [Guid("b13aa63f-4cd3-56a1-71ac-dc5f94c89bb3")]
     [TypeInfoGuid("56a14cd3-ac71-5fdc-94c8-9bb35460bcfa")]
     [Hash(-862193390)]
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         /// tools.
         /// </summary>
         [Hash(977521758)]
-        [EbxFieldMeta((ushort)68 /* 0x0044 */, 32, typeof(PropertyChannel), true, (ushort)16416 /* 0x4020 */)]
+        [EbxFieldMeta(68 /* 0x0044 */, 32, typeof(PropertyChannel), true, 16416 /* 0x4020 */)]
         [FieldIndex(3)]
         public global::System.Collections.Generic.List<PropertyChannel> Properties {
             get {
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(423484511)]
-        [EbxFieldMeta((ushort)68 /* 0x0044 */, 40, typeof(EventChannel), true, (ushort)16416 /* 0x4020 */)]
+        [EbxFieldMeta(68 /* 0x0044 */, 40, typeof(EventChannel), true, 16416 /* 0x4020 */)]
         [FieldIndex(1)]
         public global::System.Collections.Generic.List<EventChannel> Events {
             get {
@@ -38,7 +38,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-1292953035)]
-        [EbxFieldMeta((ushort)68 /* 0x0044 */, 48, typeof(LinkChannel), true, (ushort)16416 /* 0x4020 */)]
+        [EbxFieldMeta(68 /* 0x0044 */, 48, typeof(LinkChannel), true, 16416 /* 0x4020 */)]
         [FieldIndex(2)]
         public global::System.Collections.Generic.List<LinkChannel> Links {
             get {

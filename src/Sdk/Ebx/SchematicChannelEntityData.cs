@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Entity bound to a SchematicChannelAsset. The integer lists hold property entries, and the
     /// four bools are packed into consecutive bytes 76 to 79.
     /// </summary>
-    [EbxClassMeta((ushort)48, 8, 48, "Entity")]
+    [EbxClassMeta(48, 8, 48, "Entity")]
     [Guid("8c1c1b96-11b3-2b54-71e6-a7733c0f3f7a")]
     [TypeInfoGuid("2b5411b3-e671-73a7-3c0f-3f7ab4163a42")]
     [Hash(68503115)]
@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
         /// check.
         /// </summary>
         [Hash(110884412)]
-        [EbxFieldMeta((ushort)68 /* 0x0044 */, 32, null, true, (ushort)16627 /* 0x40f3 */)]
+        [EbxFieldMeta(68 /* 0x0044 */, 32, null, true, 16627 /* 0x40f3 */)]
         [FieldIndex(5)]
         public global::System.Collections.Generic.List<int> OutputProperties {
             get {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(1578754901)]
-        [EbxFieldMeta((ushort)68 /* 0x0044 */, 40, null, true, (ushort)16627 /* 0x40f3 */)]
+        [EbxFieldMeta(68 /* 0x0044 */, 40, null, true, 16627 /* 0x40f3 */)]
         [FieldIndex(3)]
         public global::System.Collections.Generic.List<int> InputProperties {
             get {
@@ -48,7 +48,7 @@ namespace Sdk.Ebx {
         /// Pointer restricted to SchematicChannelAsset targets.
         /// </summary>
         [Hash(1421064604)]
-        [EbxFieldMeta((ushort)49 /* 0x0031 */, 48, typeof(SchematicChannelAsset), false, (ushort)0 /* 0x0000 */)]
+        [EbxFieldMeta(49 /* 0x0031 */, 48, typeof(SchematicChannelAsset), false, 0 /* 0x0000 */)]
         [FieldIndex(2)]
         public PointerRef Channel {
             get {
@@ -59,7 +59,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(844756634)]
-        [EbxFieldMeta((ushort)68 /* 0x0044 */, 56, null, true, (ushort)16627 /* 0x40f3 */)]
+        [EbxFieldMeta(68 /* 0x0044 */, 56, null, true, 16627 /* 0x40f3 */)]
         [FieldIndex(4)]
         public global::System.Collections.Generic.List<int> InputRefProperties {
             get {
@@ -70,7 +70,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-1103301123)]
-        [EbxFieldMeta((ushort)68 /* 0x0044 */, 64, null, true, (ushort)16627 /* 0x40f3 */)]
+        [EbxFieldMeta(68 /* 0x0044 */, 64, null, true, 16627 /* 0x40f3 */)]
         [FieldIndex(6)]
         public global::System.Collections.Generic.List<int> OutputRefProperties {
             get {
@@ -81,7 +81,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(1006414986)]
-        [EbxFieldMeta((ushort)16517 /* 0x4085 */, 72, null, false, (ushort)0 /* 0x0000 */)]
+        [EbxFieldMeta(16517 /* 0x4085 */, 72, null, false, 0 /* 0x0000 */)]
         [FieldIndex(1)]
         public Realm Realm {
             get {
@@ -96,7 +96,7 @@ namespace Sdk.Ebx {
         /// reversed relative to storage for most of them.
         /// </summary>
         [Hash(-626353487)]
-        [EbxFieldMeta((ushort)16547 /* 0x40a3 */, 76, null, false, (ushort)0 /* 0x0000 */)]
+        [EbxFieldMeta(16547 /* 0x40a3 */, 76, null, false, 0 /* 0x0000 */)]
         [FieldIndex(9)]
         public bool IsGlobalChannel {
             get {
@@ -107,7 +107,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-1078327882)]
-        [EbxFieldMeta((ushort)16547 /* 0x40a3 */, 77, null, false, (ushort)0 /* 0x0000 */)]
+        [EbxFieldMeta(16547 /* 0x40a3 */, 77, null, false, 0 /* 0x0000 */)]
         [FieldIndex(8)]
         public bool WriteInputPropertiesOnEnabled {
             get {
@@ -121,7 +121,7 @@ namespace Sdk.Ebx {
         /// Enabled is displayed last of all fields (index 10).
         /// </summary>
         [Hash(-1377775483)]
-        [EbxFieldMeta((ushort)16547 /* 0x40a3 */, 78, null, false, (ushort)0 /* 0x0000 */)]
+        [EbxFieldMeta(16547 /* 0x40a3 */, 78, null, false, 0 /* 0x0000 */)]
         [FieldIndex(10)]
         public bool Enabled {
             get {
@@ -132,7 +132,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-268899583)]
-        [EbxFieldMeta((ushort)16547 /* 0x40a3 */, 79, null, false, (ushort)0 /* 0x0000 */)]
+        [EbxFieldMeta(16547 /* 0x40a3 */, 79, null, false, 0 /* 0x0000 */)]
         [FieldIndex(7)]
         public bool InputPropertiesEnabled {
             get {

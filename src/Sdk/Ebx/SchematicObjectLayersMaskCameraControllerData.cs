@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Camera controller holding a dynamic integer mask and the property name it is linked to.
     /// </summary>
-    [EbxClassMeta((ushort)48, 8, 32, "CamerasShared")]
+    [EbxClassMeta(48, 8, 32, "CamerasShared")]
     [Guid("1cda10b1-6a95-e541-a915-93dafe3451e4")]
     [TypeInfoGuid("e5416a95-15a9-da93-fe34-51e47e58b1ea")]
     [Hash(-1140793067)]
@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         /// </summary>
         protected DynamicCameraInteger _ObjectLayersMask = new DynamicCameraInteger();
         [Hash(-2035496007)]
-        [EbxFieldMeta((ushort)32 /* 0x0020 */, 32, null, false, (ushort)0 /* 0x0000 */)]
+        [EbxFieldMeta(32 /* 0x0020 */, 32, null, false, 0 /* 0x0000 */)]
         [FieldIndex(2)]
         public DynamicCameraInteger ObjectLayersMask {
             get {
@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(802214608)]
-        [EbxFieldMeta((ushort)115 /* 0x0073 */, 48, null, false, (ushort)0 /* 0x0000 */)]
+        [EbxFieldMeta(115 /* 0x0073 */, 48, null, false, 0 /* 0x0000 */)]
         [FieldIndex(1)]
         public CString ObjectLayersMaskPropertyName {
             get {

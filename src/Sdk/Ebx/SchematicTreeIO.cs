@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Reading and writing follow the field metadata, and Name sits at offset 24 in this layout.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "ActionTreeShared")]
+	[EbxClassMetaAttribute(48, 8, 16, "ActionTreeShared")]
 	[GuidAttribute("a9253b92-eb55-7887-fba8-244f76326d31")]
 	[TypeInfoGuidAttribute("7887eb55-a8fb-4f24-7632-6d312cb70585")]
 	[HashAttribute(-141286166)]
@@ -18,7 +18,7 @@ namespace Sdk.Ebx {
 		[IsTransientAttribute]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id {
 			get {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1311829619)]
-		[EbxFieldMetaAttribute((ushort)115, 24u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 24u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public CString Name {
 			get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 	/// Adds two fields after the inherited Name, PropertyId at offset 32 and PropertyType at offset
 	/// 36, continuing the field index from 1.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "ActionTreeShared")]
+	[EbxClassMetaAttribute(48, 8, 24, "ActionTreeShared")]
 	[GuidAttribute("5ff67333-e1ca-9d6c-687d-cc693c6112e6")]
 	[TypeInfoGuidAttribute("9d6ce1ca-7d68-69cc-3c61-12e66eff715f")]
 	[HashAttribute(241126135)]
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
 		/// A uint occupies 4 bytes, so PropertyType starts right after it at 36.
 		/// </summary>
 		[HashAttribute(-1643175209)]
-		[EbxFieldMetaAttribute((ushort)16643, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 32u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public uint PropertyId {
 			get {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-589142311)]
-		[EbxFieldMetaAttribute((ushort)16517, 36u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 36u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public SchematicTreePropertyType PropertyType {
 			get {

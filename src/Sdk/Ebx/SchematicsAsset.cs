@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Schematics asset with 72 bytes of its own data. Field offsets run 32 to 112 while display
     /// indices run 1 to 10 in a different order, so editing either must keep the two consistent.
     /// </summary>
-    [EbxClassMeta((ushort)48, 8, 72, "Schematics")]
+    [EbxClassMeta(48, 8, 72, "Schematics")]
     [Guid("56fe1749-871d-a73e-2d6b-dcc78ac9b10a")]
     [TypeInfoGuid("a73e871d-6b2d-c7dc-8ac9-b10a0f68dbe6")]
     [Hash(-1094953725)]
@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
         protected global::System.Collections.Generic.List<FunctionTypeInfoRef> _IndexedFunctions = new global::System.Collections.Generic.List<FunctionTypeInfoRef>();
         protected global::System.Collections.Generic.List<AutoCreatedField> _AutoCreatedFields = new global::System.Collections.Generic.List<AutoCreatedField>();
         [Hash(97913332)]
-        [EbxFieldMeta((ushort)32 /* 0x0020 */, 32, null, false, (ushort)0 /* 0x0000 */)]
+        [EbxFieldMeta(32 /* 0x0020 */, 32, null, false, 0 /* 0x0000 */)]
         [FieldIndex(3)]
         public FunctionTypeInfoRef TweakerFunction {
             get {
@@ -38,7 +38,7 @@ namespace Sdk.Ebx {
         /// code used for TweakerFunction.
         /// </summary>
         [Hash(2038120093)]
-        [EbxFieldMeta((ushort)403 /* 0x0193 */, 48, null, false, (ushort)0 /* 0x0000 */)]
+        [EbxFieldMeta(403 /* 0x0193 */, 48, null, false, 0 /* 0x0000 */)]
         [FieldIndex(1)]
         public TypeRef InstanceType {
             get {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-644100419)]
-        [EbxFieldMeta((ushort)68 /* 0x0044 */, 56, typeof(AutoCreatedDispatcher), true, (ushort)32 /* 0x0020 */)]
+        [EbxFieldMeta(68 /* 0x0044 */, 56, typeof(AutoCreatedDispatcher), true, 32 /* 0x0020 */)]
         [FieldIndex(5)]
         public global::System.Collections.Generic.List<AutoCreatedDispatcher> AutoCreatedDispatchers {
             get {
@@ -64,7 +64,7 @@ namespace Sdk.Ebx {
         /// arrays around it.
         /// </summary>
         [Hash(-1556727265)]
-        [EbxFieldMeta((ushort)68 /* 0x0044 */, 64, typeof(SchematicsReplicationData), true, (ushort)49 /* 0x0031 */)]
+        [EbxFieldMeta(68 /* 0x0044 */, 64, typeof(SchematicsReplicationData), true, 49 /* 0x0031 */)]
         [FieldIndex(9)]
         public global::System.Collections.Generic.List<PointerRef> ReplicationDatas {
             get {
@@ -75,7 +75,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-770948914)]
-        [EbxFieldMeta((ushort)68 /* 0x0044 */, 72, typeof(ConstField), true, (ushort)32 /* 0x0020 */)]
+        [EbxFieldMeta(68 /* 0x0044 */, 72, typeof(ConstField), true, 32 /* 0x0020 */)]
         [FieldIndex(8)]
         public global::System.Collections.Generic.List<ConstField> ConstFields {
             get {
@@ -90,7 +90,7 @@ namespace Sdk.Ebx {
         /// struct lists here use 0x0020.
         /// </summary>
         [Hash(-1645936844)]
-        [EbxFieldMeta((ushort)68 /* 0x0044 */, 80, typeof(ExtractedGraph), true, (ushort)16416 /* 0x4020 */)]
+        [EbxFieldMeta(68 /* 0x0044 */, 80, typeof(ExtractedGraph), true, 16416 /* 0x4020 */)]
         [FieldIndex(10)]
         public global::System.Collections.Generic.List<ExtractedGraph> ExtractedGraphs {
             get {
@@ -101,7 +101,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(413006632)]
-        [EbxFieldMeta((ushort)68 /* 0x0044 */, 88, typeof(EventObserverEntry), true, (ushort)32 /* 0x0020 */)]
+        [EbxFieldMeta(68 /* 0x0044 */, 88, typeof(EventObserverEntry), true, 32 /* 0x0020 */)]
         [FieldIndex(7)]
         public global::System.Collections.Generic.List<EventObserverEntry> EventObservers {
             get {
@@ -112,7 +112,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-1711538950)]
-        [EbxFieldMeta((ushort)68 /* 0x0044 */, 96, typeof(FunctionTypeInfoRef), true, (ushort)32 /* 0x0020 */)]
+        [EbxFieldMeta(68 /* 0x0044 */, 96, typeof(FunctionTypeInfoRef), true, 32 /* 0x0020 */)]
         [FieldIndex(2)]
         public global::System.Collections.Generic.List<FunctionTypeInfoRef> IndexedFunctions {
             get {
@@ -123,7 +123,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(1058238125)]
-        [EbxFieldMeta((ushort)68 /* 0x0044 */, 104, typeof(AutoCreatedField), true, (ushort)32 /* 0x0020 */)]
+        [EbxFieldMeta(68 /* 0x0044 */, 104, typeof(AutoCreatedField), true, 32 /* 0x0020 */)]
         [FieldIndex(4)]
         public global::System.Collections.Generic.List<AutoCreatedField> AutoCreatedFields {
             get {
@@ -138,7 +138,7 @@ namespace Sdk.Ebx {
         /// points only to SchematicsPatchData.
         /// </summary>
         [Hash(1832399948)]
-        [EbxFieldMeta((ushort)49 /* 0x0031 */, 112, typeof(SchematicsPatchData), false, (ushort)0 /* 0x0000 */)]
+        [EbxFieldMeta(49 /* 0x0031 */, 112, typeof(SchematicsPatchData), false, 0 /* 0x0000 */)]
         [FieldIndex(6)]
         public PointerRef PatchData {
             get {

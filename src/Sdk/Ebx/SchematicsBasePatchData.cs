@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
     /// Base container for patch data: 8 bytes and only the transient id, which subclasses can build
     /// on.
     /// </summary>
-    [EbxClassMeta((ushort)48, 8, 8, "Schematics")]
+    [EbxClassMeta(48, 8, 8, "Schematics")]
     [Guid("3660d87d-53ff-67fa-1b2d-5157f436df1c")]
     [TypeInfoGuid("67fa53ff-2d1b-5751-f436-df1c923653f2")]
     [Hash(1116360737)]
@@ -18,7 +18,7 @@ namespace Sdk.Ebx {
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta((ushort)8310, 8, null, false, (ushort)0 /* 0x0000 */)]
+        [EbxFieldMeta(8310, 8, null, false, 0 /* 0x0000 */)]
         [FieldIndex(-2)]
         public CString __Id {
             get {

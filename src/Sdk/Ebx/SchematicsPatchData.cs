@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
 	/// Each list is written at its own offset, 24 through 48 in steps of 8, so every list slot
 	/// takes 8 bytes; moving one shifts the others.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "Schematics")]
+	[EbxClassMetaAttribute(48, 8, 24, "Schematics")]
 	[GuidAttribute("349befc6-f685-373f-e8c8-7a9ab6e5aea2")]
 	[TypeInfoGuidAttribute("373ff685-c8e8-9a7a-b6e5-aea26f77579c")]
 	[HashAttribute(-186937867)]
@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
 		/// FieldPatches is 0 and EventObserverPatches is 3.
 		/// </summary>
 		[HashAttribute(1832235101)]
-		[EbxFieldMetaAttribute((ushort)68, 24u, typeof(SchematicsEventObserverPatch), true, (ushort)32)]
+		[EbxFieldMetaAttribute(68, 24u, typeof(SchematicsEventObserverPatch), true, 32)]
 		[FieldIndexAttribute(3)]
 		public List<SchematicsEventObserverPatch> EventObserverPatches {
 			get {
@@ -37,7 +37,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-952911570)]
-		[EbxFieldMetaAttribute((ushort)68, 32u, typeof(SchematicsFieldPatch), true, (ushort)32)]
+		[EbxFieldMetaAttribute(68, 32u, typeof(SchematicsFieldPatch), true, 32)]
 		[FieldIndexAttribute(0)]
 		public List<SchematicsFieldPatch> FieldPatches {
 			get {
@@ -50,7 +50,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(102291925)]
-		[EbxFieldMetaAttribute((ushort)68, 40u, typeof(SchematicsParameterPatch), true, (ushort)32)]
+		[EbxFieldMetaAttribute(68, 40u, typeof(SchematicsParameterPatch), true, 32)]
 		[FieldIndexAttribute(1)]
 		public List<SchematicsParameterPatch> ConstructorPatches {
 			get {
@@ -63,7 +63,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1118524680)]
-		[EbxFieldMetaAttribute((ushort)68, 48u, typeof(SchematicsNestedPatch), true, (ushort)32)]
+		[EbxFieldMetaAttribute(68, 48u, typeof(SchematicsNestedPatch), true, 32)]
 		[FieldIndexAttribute(2)]
 		public List<SchematicsNestedPatch> NestedPatches {
 			get {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Uses 16-byte alignment, which fits the two Vec3 fields at offsets 32 and 48.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)96, "TormetroGameplayToolsShared")]
+	[EbxClassMetaAttribute(48, 16, 96, "TormetroGameplayToolsShared")]
 	[GuidAttribute("81e4047f-70b5-df25-8d6e-ee98315bcd8b")]
 	[TypeInfoGuidAttribute("df2570b5-6e8d-98ee-315b-cd8b2649a78f")]
 	[HashAttribute(1169911391)]
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
 		/// The Vec3 slots are 16 bytes apart, so each vector takes a 16-byte aligned slot.
 		/// </summary>
 		[HashAttribute(-274670312)]
-		[EbxFieldMetaAttribute((ushort)32, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(32, 32u, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public Vec3 Color {
 			get {
@@ -41,7 +41,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(956836214)]
-		[EbxFieldMetaAttribute((ushort)32, 48u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(32, 48u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public Vec3 Pos {
 			get {
@@ -58,7 +58,7 @@ namespace Sdk.Ebx {
 		/// run from 72 to 100.
 		/// </summary>
 		[HashAttribute(-417176233)]
-		[EbxFieldMetaAttribute((ushort)115, 64u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 64u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public CString FeedbackTextHal {
 			get {
@@ -75,7 +75,7 @@ namespace Sdk.Ebx {
 		/// index 1 yet comes after the vectors and the string.
 		/// </summary>
 		[HashAttribute(1646638844)]
-		[EbxFieldMetaAttribute((ushort)16627, 72u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 72u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public int PlayerId {
 			get {
@@ -88,7 +88,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1730119085)]
-		[EbxFieldMetaAttribute((ushort)16627, 76u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 76u, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public int ProgressCount {
 			get {
@@ -101,7 +101,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1416856435)]
-		[EbxFieldMetaAttribute((ushort)16627, 80u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 80u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public int FeedbackId {
 			get {
@@ -114,7 +114,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1009982918)]
-		[EbxFieldMetaAttribute((ushort)16627, 84u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 84u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public int TeamId {
 			get {
@@ -127,7 +127,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(255643120)]
-		[EbxFieldMetaAttribute((ushort)16691, 88u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 88u, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public float Duration {
 			get {
@@ -140,7 +140,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-259790554)]
-		[EbxFieldMetaAttribute((ushort)16627, 92u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 92u, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public int TriggerTick {
 			get {
@@ -153,7 +153,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1605461831)]
-		[EbxFieldMetaAttribute((ushort)16627, 96u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 96u, null, false, 0)]
 		[FieldIndexAttribute(12)]
 		public int TargetCount {
 			get {
@@ -166,7 +166,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1063837996)]
-		[EbxFieldMetaAttribute((ushort)16627, 100u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 100u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public int UserId {
 			get {
@@ -182,7 +182,7 @@ namespace Sdk.Ebx {
 		/// The bool comes last, at offset 104, after the final int at 100.
 		/// </summary>
 		[HashAttribute(2058653355)]
-		[EbxFieldMetaAttribute((ushort)16547, 104u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 104u, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public bool ShowCheckMark {
 			get {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
 	/// The four lists are stored 8 bytes apart from offset 32; they hold pointer references, and
 	/// the metadata names the element data type for each.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "AudioClient")]
+	[EbxClassMetaAttribute(48, 8, 32, "AudioClient")]
 	[GuidAttribute("407a7226-eb14-87de-7dc8-c255df0ff988")]
 	[TypeInfoGuidAttribute("87deeb14-c87d-55c2-df0f-f988a8d2b96d")]
 	[HashAttribute(1103088284)]
@@ -20,7 +20,7 @@ namespace Sdk.Ebx {
 		protected List<PointerRef> _ScopeStrategies = new List<PointerRef>();   // ScopeCollectionAsset
 
 		[HashAttribute(-357160505)]
-		[EbxFieldMetaAttribute((ushort)68, 32u, typeof(SoundScopeSetupData), true, (ushort)48)]
+		[EbxFieldMetaAttribute(68, 32u, typeof(SoundScopeSetupData), true, 48)]
 		[FieldIndexAttribute(4)]
 		public List<PointerRef> ScopeSetups {
 			get {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1944757042)]
-		[EbxFieldMetaAttribute((ushort)68, 40u, typeof(SoundScopeData), true, (ushort)48)]
+		[EbxFieldMetaAttribute(68, 40u, typeof(SoundScopeData), true, 48)]
 		[FieldIndexAttribute(1)]
 		public List<PointerRef> Scopes {
 			get {
@@ -50,7 +50,7 @@ namespace Sdk.Ebx {
 		/// value.
 		/// </summary>
 		[HashAttribute(-368814034)]
-		[EbxFieldMetaAttribute((ushort)68, 48u, typeof(SoundScopeAggregateData), true, (ushort)49)]
+		[EbxFieldMetaAttribute(68, 48u, typeof(SoundScopeAggregateData), true, 49)]
 		[FieldIndexAttribute(2)]
 		public List<PointerRef> Aggregates {
 			get {
@@ -63,7 +63,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1194292730)]
-		[EbxFieldMetaAttribute((ushort)68, 56u, typeof(SoundScopeStrategyData), true, (ushort)48)]
+		[EbxFieldMetaAttribute(68, 56u, typeof(SoundScopeStrategyData), true, 48)]
 		[FieldIndexAttribute(3)]
 		public List<PointerRef> ScopeStrategies {
 			get {

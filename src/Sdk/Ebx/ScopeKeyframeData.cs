@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Adds a single pointer field at offset 24 to the inherited keyframe data.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "Timeline")]
+	[EbxClassMetaAttribute(48, 8, 16, "Timeline")]
 	[GuidAttribute("72068fc5-8c5a-bd52-a143-7c4210a0349e")]
 	[TypeInfoGuidAttribute("bd528c5a-43a1-427c-10a0-349e59787326")]
 	[HashAttribute(-408642655)]
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
 		/// TimelineKeyframeData.
 		/// </summary>
 		[HashAttribute(361002471)]
-		[EbxFieldMetaAttribute((ushort)49, 24u, typeof(TimelineKeyframeData), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 24u, typeof(TimelineKeyframeData), false, 0)]
 		[FieldIndexAttribute(0)]
 		public PointerRef ShotKeyframeRef {
 			get {

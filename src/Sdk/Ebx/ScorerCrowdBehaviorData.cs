@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 	/// The six AntRef slots are 8 bytes apart from 80 to 120, then the floats run in 4-byte steps
 	/// from 128 to 144 and the bool sits at 148.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)128, "SportsCrowdShared")]
+	[EbxClassMetaAttribute(48, 16, 128, "SportsCrowdShared")]
 	[GuidAttribute("a872d607-1889-8b54-45fa-9c4ef5fd2e6c")]
 	[TypeInfoGuidAttribute("8b541889-fa45-4e9c-f5fd-2e6c774c9078")]
 	[HashAttribute(-1169474078)]
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
 		/// from the offset order.
 		/// </summary>
 		[HashAttribute(-826568283)]
-		[EbxFieldMetaAttribute((ushort)32, 80u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(32, 80u, null, false, 0)]
 		[FieldIndexAttribute(12)]
 		public AntRef SwarmTargetDistance {
 			get {
@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-856639925)]
-		[EbxFieldMetaAttribute((ushort)32, 88u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(32, 88u, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public AntRef SwarmController {
 			get {
@@ -56,7 +56,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-629491777)]
-		[EbxFieldMetaAttribute((ushort)32, 96u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(32, 96u, null, false, 0)]
 		[FieldIndexAttribute(16)]
 		public AntRef RigOpList {
 			get {
@@ -69,7 +69,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-349131618)]
-		[EbxFieldMetaAttribute((ushort)32, 104u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(32, 104u, null, false, 0)]
 		[FieldIndexAttribute(15)]
 		public AntRef ScorerPosition {
 			get {
@@ -82,7 +82,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-491990117)]
-		[EbxFieldMetaAttribute((ushort)32, 112u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(32, 112u, null, false, 0)]
 		[FieldIndexAttribute(14)]
 		public AntRef SwarmRole {
 			get {
@@ -95,7 +95,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1537683257)]
-		[EbxFieldMetaAttribute((ushort)32, 120u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(32, 120u, null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public AntRef SwarmRow {
 			get {
@@ -112,7 +112,7 @@ namespace Sdk.Ebx {
 		/// run 6, 9, 7, 8, 10 in that range.
 		/// </summary>
 		[HashAttribute(1117423603)]
-		[EbxFieldMetaAttribute((ushort)16691, 128u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 128u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public float GoalScorerPitchEdgeDistanceForMaxInfluence {
 			get {
@@ -125,7 +125,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(662481641)]
-		[EbxFieldMetaAttribute((ushort)16691, 132u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 132u, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public float GoalScorerOuterRadius {
 			get {
@@ -138,7 +138,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-846203013)]
-		[EbxFieldMetaAttribute((ushort)16691, 136u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 136u, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public float GoalScorerPitchEdgeInfluenceRange {
 			get {
@@ -154,7 +154,7 @@ namespace Sdk.Ebx {
 		/// No check ties the inner radius to the outer radius, so any pair of values can be stored.
 		/// </summary>
 		[HashAttribute(-1649832821)]
-		[EbxFieldMetaAttribute((ushort)16691, 140u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 140u, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public float GoalScorerInnerRadius {
 			get {
@@ -170,7 +170,7 @@ namespace Sdk.Ebx {
 		/// Any float can be stored here, since the setter applies no range check.
 		/// </summary>
 		[HashAttribute(-1669564972)]
-		[EbxFieldMetaAttribute((ushort)16691, 144u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 144u, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public float GoalScorerInnerPercentage {
 			get {
@@ -186,7 +186,7 @@ namespace Sdk.Ebx {
 		/// The bool has the highest index, 17, and the last offset, 148.
 		/// </summary>
 		[HashAttribute(-1298492745)]
-		[EbxFieldMetaAttribute((ushort)16547, 148u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 148u, null, false, 0)]
 		[FieldIndexAttribute(17)]
 		public bool EnableScorerSwarm {
 			get {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Adds one int field at offset 32 to the inherited entity data.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "RalreLinCommonShared")]
+	[EbxClassMetaAttribute(48, 8, 24, "RalreLinCommonShared")]
 	[GuidAttribute("251aa750-263c-1138-22e5-9e324f9f3594")]
 	[TypeInfoGuidAttribute("1138263c-e522-329e-4f9f-3594244071a4")]
 	[HashAttribute(660669749)]
@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
 		/// The setter accepts any int, negative values included, since no range is applied.
 		/// </summary>
 		[HashAttribute(1864071460)]
-		[EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 32u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public int ScreenFadeAmount {
 			get {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Static description of a screen grab, with fields at offsets 0 to 28.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "RalreLinCommon")]
+	[EbxClassMetaAttribute(34, 8, 32, "RalreLinCommon")]
 	[GuidAttribute("a5582fc6-a6f9-6a9b-af3b-b86ae56f10a0")]
 	[HashAttribute(1837084851)]
 	public class ScreenGrabStaticState {
@@ -10,37 +10,37 @@ namespace Sdk.Ebx {
 		/// Offset 0 with an 8-byte slot, since the enum follows at 8.
 		/// </summary>
 		[HashAttribute(1311829619)]
-		[EbxFieldMetaAttribute((ushort)115, 0u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 0u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public CString Name { get { return _Name; } set { _Name = value; } }
 		[HashAttribute(37790024)]
-		[EbxFieldMetaAttribute((ushort)16517, 8u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 8u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public ScreenGrabType ScreenGrabType { get { return _ScreenGrabType; } set { _ScreenGrabType = value; } }
 		[HashAttribute(-2021638617)]
-		[EbxFieldMetaAttribute((ushort)16643, 12u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 12u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public uint ParamHandle { get { return _ParamHandle; } set { _ParamHandle = value; } }
 		[HashAttribute(564826613)]
-		[EbxFieldMetaAttribute((ushort)16517, 16u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 16u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public RenderFormat Format { get { return _Format; } set { _Format = value; } }
 		/// <summary>
 		/// Width and Height are plain ints. Nothing here rejects zero or negative sizes.
 		/// </summary>
 		[HashAttribute(218186221)]
-		[EbxFieldMetaAttribute((ushort)16627, 20u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 20u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public int Width { get { return _Width; } set { _Width = value; } }
 		[HashAttribute(62218918)]
-		[EbxFieldMetaAttribute((ushort)16627, 24u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 24u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public int Height { get { return _Height; } set { _Height = value; } }
 		/// <summary>
 		/// A single byte at 28, ending the field layout.
 		/// </summary>
 		[HashAttribute(20281195)]
-		[EbxFieldMetaAttribute((ushort)16579, 28u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16579, 28u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public byte FieldFlagChanged0 { get { return _FieldFlagChanged0; } set { _FieldFlagChanged0 = value; } }
 		/// <summary>
@@ -71,7 +71,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Holds no fields; only the metadata identifies it.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)0, "RalreLinCommon")]
+	[EbxClassMetaAttribute(34, 4, 0, "RalreLinCommon")]
 	[GuidAttribute("d93159f3-4de7-42fc-7144-be171a39744a")]
 	[HashAttribute(-1101445041)]
 	public class ScreenGrabHandle {

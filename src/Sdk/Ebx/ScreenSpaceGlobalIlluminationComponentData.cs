@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// ScreenSpaceGlobalIlluminationComponentState carry the same HashAttribute values but
     /// different FieldIndex and position numbers.
     /// </summary>
-    [EbxClassMetaAttribute(((ushort)(49)), ((byte)(16)), ((ushort)(144)), "WorldSim")]
+    [EbxClassMetaAttribute((49), (16), (144), "WorldSim")]
     [GuidAttribute("a37b0562-7bd3-1fa5-bb7f-c27f6812f78e")]
     [HashAttribute(549693710)]
     public class ScreenSpaceGlobalIlluminationComponentData : Sdk.Ebx.VisualEnvironmentComponentData
@@ -24,7 +24,7 @@ namespace Sdk.Ebx
         protected bool _ScreenSpaceGIEnable;
         
         [HashAttribute(2036349964)]
-        [EbxFieldMetaAttribute(((ushort)(16691)), 128U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16691), 128U, null, false, (0))]
         [FieldIndexAttribute(11)]
         public float MaxRayStepDistance
         {
@@ -39,7 +39,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-311577113)]
-        [EbxFieldMetaAttribute(((ushort)(16643)), 132U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16643), 132U, null, false, (0))]
         [FieldIndexAttribute(9)]
         public uint MaxDirectionCount
         {
@@ -54,7 +54,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(109284803)]
-        [EbxFieldMetaAttribute(((ushort)(16643)), 136U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16643), 136U, null, false, (0))]
         [FieldIndexAttribute(8)]
         public uint MaxRayIterationCountPerRay
         {
@@ -69,7 +69,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1316181321)]
-        [EbxFieldMetaAttribute(((ushort)(16691)), 140U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16691), 140U, null, false, (0))]
         [FieldIndexAttribute(10)]
         public float MinRayStepDistance
         {
@@ -88,7 +88,7 @@ namespace Sdk.Ebx
         /// 12.
         /// </summary>
         [HashAttribute(-479240043)]
-        [EbxFieldMetaAttribute(((ushort)(16579)), 144U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16579), 144U, null, false, (0))]
         [FieldIndexAttribute(12)]
         public byte FieldFlagOverride0
         {
@@ -103,7 +103,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-278951710)]
-        [EbxFieldMetaAttribute(((ushort)(16547)), 145U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16547), 145U, null, false, (0))]
         [FieldIndexAttribute(7)]
         public bool ScreenSpaceGIEnable
         {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// FieldFlagChanged0, with value equality and hashing over all seven fields. FieldIndex runs 0
     /// to 6 and positions 0 to 18.
     /// </summary>
-    [EbxClassMetaAttribute(((ushort)(16418)), ((byte)(4)), ((ushort)(20)), "WorldBase")]
+    [EbxClassMetaAttribute((16418), (4), (20), "WorldBase")]
     [GuidAttribute("aec63e6b-4cab-181a-74aa-88ef8ffcab83")]
     [HashAttribute(-1567297887)]
     public class ScreenSpaceGlobalIlluminationComponentState
@@ -23,7 +23,7 @@ namespace Sdk.Ebx
         /// order, so the hash depends on it.
         /// </summary>
         [HashAttribute(-1316181321)]
-        [EbxFieldMetaAttribute(((ushort)(16691)), 0U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16691), 0U, null, false, (0))]
         [FieldIndexAttribute(3)]
         public float MinRayStepDistance
         {
@@ -38,7 +38,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(109284803)]
-        [EbxFieldMetaAttribute(((ushort)(16643)), 4U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16643), 4U, null, false, (0))]
         [FieldIndexAttribute(1)]
         public uint MaxRayIterationCountPerRay
         {
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-311577113)]
-        [EbxFieldMetaAttribute(((ushort)(16643)), 8U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16643), 8U, null, false, (0))]
         [FieldIndexAttribute(2)]
         public uint MaxDirectionCount
         {
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(2036349964)]
-        [EbxFieldMetaAttribute(((ushort)(16691)), 12U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16691), 12U, null, false, (0))]
         [FieldIndexAttribute(4)]
         public float MaxRayStepDistance
         {
@@ -86,7 +86,7 @@ namespace Sdk.Ebx
         /// A byte here but a uint in ScreenshotState, under the same HashAttribute in both.
         /// </summary>
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute(((ushort)(16579)), 16U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16579), 16U, null, false, (0))]
         [FieldIndexAttribute(6)]
         public byte FieldFlagChanged0
         {
@@ -101,7 +101,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-278951710)]
-        [EbxFieldMetaAttribute(((ushort)(16547)), 17U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16547), 17U, null, false, (0))]
         [FieldIndexAttribute(0)]
         public bool ScreenSpaceGIEnable
         {
@@ -116,7 +116,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-479240043)]
-        [EbxFieldMetaAttribute(((ushort)(16579)), 18U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16579), 18U, null, false, (0))]
         [FieldIndexAttribute(5)]
         public byte FieldFlagOverride0
         {

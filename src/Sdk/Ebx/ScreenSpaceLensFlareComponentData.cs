@@ -7,7 +7,7 @@ namespace Sdk.Ebx
 /// ordering (Enable is 7, Element1 to Element5 are 8 to 12). Keep both the offset and the index
 /// when reordering or adding members.
 /// </summary>
-[EbxClassMeta(flags: (ushort)49, alignment: (byte)16, size: (ushort)528, module: "VisualEnvironmentExt")]
+[EbxClassMeta(flags: 49, alignment: 16, size: 528, module: "VisualEnvironmentExt")]
 [Guid("07fd01bd-c7ae-58ba-9e62-b77ae649325b")]
 [Hash(385509541)]
 public class ScreenSpaceLensFlareComponentData
@@ -18,8 +18,8 @@ public class ScreenSpaceLensFlareComponentData
     /// Element1 at 288, Element2 at 368 and Element4 at 448.
     /// </summary>
     [Hash(-1558516611)]
-    [EbxFieldMeta((ushort)16418, (uint)128)]
-    [FieldIndex(index: (int)12)]
+    [EbxFieldMeta(16418, 128)]
+    [FieldIndex(index: 12)]
     public ScreenSpaceLensFlareElement Element5
     {
         get
@@ -33,8 +33,8 @@ public class ScreenSpaceLensFlareComponentData
     }
 
     [Hash(-704751741)]
-    [EbxFieldMeta((ushort)16418, (uint)208)]
-    [FieldIndex(index: (int)10)]
+    [EbxFieldMeta(16418, 208)]
+    [FieldIndex(index: 10)]
     public ScreenSpaceLensFlareElement Element3
     {
         get
@@ -48,8 +48,8 @@ public class ScreenSpaceLensFlareComponentData
     }
 
     [Hash(526575698)]
-    [EbxFieldMeta((ushort)16418, (uint)288)]
-    [FieldIndex(index: (int)8)]
+    [EbxFieldMeta(16418, 288)]
+    [FieldIndex(index: 8)]
     public ScreenSpaceLensFlareElement Element1
     {
         get
@@ -63,8 +63,8 @@ public class ScreenSpaceLensFlareComponentData
     }
 
     [Hash(-1798652860)]
-    [EbxFieldMeta((ushort)16418, (uint)368)]
-    [FieldIndex(index: (int)9)]
+    [EbxFieldMeta(16418, 368)]
+    [FieldIndex(index: 9)]
     public ScreenSpaceLensFlareElement Element2
     {
         get
@@ -78,8 +78,8 @@ public class ScreenSpaceLensFlareComponentData
     }
 
     [Hash(1446699659)]
-    [EbxFieldMeta((ushort)16418, (uint)448)]
-    [FieldIndex(index: (int)11)]
+    [EbxFieldMeta(16418, 448)]
+    [FieldIndex(index: 11)]
     public ScreenSpaceLensFlareElement Element4
     {
         get
@@ -97,8 +97,8 @@ public class ScreenSpaceLensFlareComponentData
     /// takes the next byte at 529.
     /// </summary>
     [Hash(-479240043)]
-    [EbxFieldMeta((ushort)16579, (uint)528)]
-    [FieldIndex(index: (int)13)]
+    [EbxFieldMeta(16579, 528)]
+    [FieldIndex(index: 13)]
     public byte FieldFlagOverride0
     {
         get
@@ -112,8 +112,8 @@ public class ScreenSpaceLensFlareComponentData
     }
 
     [Hash(1801454726)]
-    [EbxFieldMeta((ushort)16547, (uint)529)]
-    [FieldIndex(index: (int)7)]
+    [EbxFieldMeta(16547, 529)]
+    [FieldIndex(index: 7)]
     public bool Enable
     {
         get

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
 /// and each slot is 80 bytes, so the last one ends at 400. The three trailing byte-sized fields
 /// then sit at 400, 401 and 402.
 /// </summary>
-[EbxClassMeta(flags: (ushort)16418, alignment: (byte)16, size: (ushort)416, module: "VisualEnvironmentExt")]
+[EbxClassMeta(flags: 16418, alignment: 16, size: 416, module: "VisualEnvironmentExt")]
 [Guid("eb527cf6-d1c0-cd2d-6b9a-3b330c4a12c2")]
 [Hash(719559714)]
 public class ScreenSpaceLensFlareComponentState
@@ -17,8 +17,8 @@ public class ScreenSpaceLensFlareComponentState
     /// Hash values match the component data field for field.
     /// </summary>
     [Hash(-1558516611)]
-    [EbxFieldMeta((ushort)16418, (uint)0)]
-    [FieldIndex(index: (int)5)]
+    [EbxFieldMeta(16418, 0)]
+    [FieldIndex(index: 5)]
     public ScreenSpaceLensFlareElement Element5
     {
         get
@@ -32,8 +32,8 @@ public class ScreenSpaceLensFlareComponentState
     }
 
     [Hash(-704751741)]
-    [EbxFieldMeta((ushort)16418, (uint)80)]
-    [FieldIndex(index: (int)3)]
+    [EbxFieldMeta(16418, 80)]
+    [FieldIndex(index: 3)]
     public ScreenSpaceLensFlareElement Element3
     {
         get
@@ -47,8 +47,8 @@ public class ScreenSpaceLensFlareComponentState
     }
 
     [Hash(526575698)]
-    [EbxFieldMeta((ushort)16418, (uint)160)]
-    [FieldIndex(index: (int)1)]
+    [EbxFieldMeta(16418, 160)]
+    [FieldIndex(index: 1)]
     public ScreenSpaceLensFlareElement Element1
     {
         get
@@ -62,8 +62,8 @@ public class ScreenSpaceLensFlareComponentState
     }
 
     [Hash(-1798652860)]
-    [EbxFieldMeta((ushort)16418, (uint)240)]
-    [FieldIndex(index: (int)2)]
+    [EbxFieldMeta(16418, 240)]
+    [FieldIndex(index: 2)]
     public ScreenSpaceLensFlareElement Element2
     {
         get
@@ -77,8 +77,8 @@ public class ScreenSpaceLensFlareComponentState
     }
 
     [Hash(1446699659)]
-    [EbxFieldMeta((ushort)16418, (uint)320)]
-    [FieldIndex(index: (int)4)]
+    [EbxFieldMeta(16418, 320)]
+    [FieldIndex(index: 4)]
     public ScreenSpaceLensFlareElement Element4
     {
         get
@@ -92,8 +92,8 @@ public class ScreenSpaceLensFlareComponentState
     }
 
     [Hash(-479240043)]
-    [EbxFieldMeta((ushort)16579, (uint)400)]
-    [FieldIndex(index: (int)6)]
+    [EbxFieldMeta(16579, 400)]
+    [FieldIndex(index: 6)]
     public byte FieldFlagOverride0
     {
         get
@@ -107,8 +107,8 @@ public class ScreenSpaceLensFlareComponentState
     }
 
     [Hash(1801454726)]
-    [EbxFieldMeta((ushort)16547, (uint)401)]
-    [FieldIndex(index: (int)0)]
+    [EbxFieldMeta(16547, 401)]
+    [FieldIndex(index: 0)]
     public bool Enable
     {
         get
@@ -126,8 +126,8 @@ public class ScreenSpaceLensFlareComponentState
     /// both Equals and GetHashCode, so changing it alone makes two states unequal.
     /// </summary>
     [Hash(20281195)]
-    [EbxFieldMeta((ushort)16579, (uint)402)]
-    [FieldIndex(index: (int)7)]
+    [EbxFieldMeta(16579, 402)]
+    [FieldIndex(index: 7)]
     public byte FieldFlagChanged0
     {
         get

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
 /// to 161. FieldIndex runs 0 to 42 in a different order, so keep each attribute with its property
 /// when moving code.
 /// </summary>
-[EbxClassMeta(flags: (ushort)34, alignment: (byte)8, size: (ushort)160, module: "WorldBase")]
+[EbxClassMeta(flags: 34, alignment: 8, size: 160, module: "WorldBase")]
 [Guid("dc8427d9-dc8f-c844-4ac6-6de945f1e183")]
 [Hash(-594617472)]
 public class ScreenSpaceRaytraceComponentState
@@ -17,8 +17,8 @@ public class ScreenSpaceRaytraceComponentState
     /// TextureBaseAsset. It occupies offsets 0 to 7, which is why the first scalar starts at 8.
     /// </summary>
     [Hash(-293932873)]
-    [EbxFieldMeta((ushort)49, (uint)0, typeof(TextureBaseAsset))]
-    [FieldIndex(index: (int)19)]
+    [EbxFieldMeta(49, 0, typeof(TextureBaseAsset))]
+    [FieldIndex(index: 19)]
     public PointerRef NormalFadeTexture
     {
         get
@@ -36,8 +36,8 @@ public class ScreenSpaceRaytraceComponentState
     /// as is.
     /// </summary>
     [Hash(-2032272914)]
-    [EbxFieldMeta((ushort)16643, (uint)8)]
-    [FieldIndex(index: (int)22)]
+    [EbxFieldMeta(16643, 8)]
+    [FieldIndex(index: 22)]
     public uint TemporalSamples
     {
         get
@@ -51,8 +51,8 @@ public class ScreenSpaceRaytraceComponentState
     }
 
     [Hash(-1483232344)]
-    [EbxFieldMeta((ushort)16691, (uint)12)]
-    [FieldIndex(index: (int)6)]
+    [EbxFieldMeta(16691, 12)]
+    [FieldIndex(index: 6)]
     public float ScreenFadeStart
     {
         get
@@ -66,8 +66,8 @@ public class ScreenSpaceRaytraceComponentState
     }
 
     [Hash(-2037525790)]
-    [EbxFieldMeta((ushort)16691, (uint)16)]
-    [FieldIndex(index: (int)31)]
+    [EbxFieldMeta(16691, 16)]
+    [FieldIndex(index: 31)]
     public float FilterAngularBias
     {
         get
@@ -81,8 +81,8 @@ public class ScreenSpaceRaytraceComponentState
     }
 
     [Hash(43565028)]
-    [EbxFieldMeta((ushort)16691, (uint)20)]
-    [FieldIndex(index: (int)7)]
+    [EbxFieldMeta(16691, 20)]
+    [FieldIndex(index: 7)]
     public float ScreenFadeLength
     {
         get
@@ -96,8 +96,8 @@ public class ScreenSpaceRaytraceComponentState
     }
 
     [Hash(-1666262459)]
-    [EbxFieldMeta((ushort)16691, (uint)24)]
-    [FieldIndex(index: (int)10)]
+    [EbxFieldMeta(16691, 24)]
+    [FieldIndex(index: 10)]
     public float MirrorFadeStart
     {
         get
@@ -111,8 +111,8 @@ public class ScreenSpaceRaytraceComponentState
     }
 
     [Hash(-1961280078)]
-    [EbxFieldMeta((ushort)16691, (uint)28)]
-    [FieldIndex(index: (int)11)]
+    [EbxFieldMeta(16691, 28)]
+    [FieldIndex(index: 11)]
     public float MirrorFadeLength
     {
         get
@@ -126,8 +126,8 @@ public class ScreenSpaceRaytraceComponentState
     }
 
     [Hash(390057398)]
-    [EbxFieldMeta((ushort)16691, (uint)32)]
-    [FieldIndex(index: (int)24)]
+    [EbxFieldMeta(16691, 32)]
+    [FieldIndex(index: 24)]
     public float MinRoughness
     {
         get
@@ -141,8 +141,8 @@ public class ScreenSpaceRaytraceComponentState
     }
 
     [Hash(-169126443)]
-    [EbxFieldMeta((ushort)16691, (uint)36)]
-    [FieldIndex(index: (int)29)]
+    [EbxFieldMeta(16691, 36)]
+    [FieldIndex(index: 29)]
     public float ImportanceSamplingBias
     {
         get
@@ -156,8 +156,8 @@ public class ScreenSpaceRaytraceComponentState
     }
 
     [Hash(547033457)]
-    [EbxFieldMeta((ushort)16691, (uint)40)]
-    [FieldIndex(index: (int)8)]
+    [EbxFieldMeta(16691, 40)]
+    [FieldIndex(index: 8)]
     public float BorderFadeStart
     {
         get
@@ -171,8 +171,8 @@ public class ScreenSpaceRaytraceComponentState
     }
 
     [Hash(188369827)]
-    [EbxFieldMeta((ushort)16691, (uint)44)]
-    [FieldIndex(index: (int)30)]
+    [EbxFieldMeta(16691, 44)]
+    [FieldIndex(index: 30)]
     public float FilterBias
     {
         get
@@ -191,8 +191,8 @@ public class ScreenSpaceRaytraceComponentState
     /// width.
     /// </summary>
     [Hash(-479240043)]
-    [EbxFieldMeta((ushort)16643, (uint)48)]
-    [FieldIndex(index: (int)39)]
+    [EbxFieldMeta(16643, 48)]
+    [FieldIndex(index: 39)]
     public uint FieldFlagOverride0
     {
         get
@@ -206,8 +206,8 @@ public class ScreenSpaceRaytraceComponentState
     }
 
     [Hash(1825028061)]
-    [EbxFieldMeta((ushort)16691, (uint)52)]
-    [FieldIndex(index: (int)2)]
+    [EbxFieldMeta(16691, 52)]
+    [FieldIndex(index: 2)]
     public float CameraFadeStart
     {
         get
@@ -225,8 +225,8 @@ public class ScreenSpaceRaytraceComponentState
     /// below MaxSamples.
     /// </summary>
     [Hash(-1687749031)]
-    [EbxFieldMeta((ushort)16643, (uint)56)]
-    [FieldIndex(index: (int)20)]
+    [EbxFieldMeta(16643, 56)]
+    [FieldIndex(index: 20)]
     public uint MinSamples
     {
         get
@@ -240,8 +240,8 @@ public class ScreenSpaceRaytraceComponentState
     }
 
     [Hash(-1708488329)]
-    [EbxFieldMeta((ushort)16691, (uint)60)]
-    [FieldIndex(index: (int)17)]
+    [EbxFieldMeta(16691, 60)]
+    [FieldIndex(index: 17)]
     public float RoughnessFadeStart
     {
         get
@@ -255,8 +255,8 @@ public class ScreenSpaceRaytraceComponentState
     }
 
     [Hash(1090667141)]
-    [EbxFieldMeta((ushort)16691, (uint)64)]
-    [FieldIndex(index: (int)34)]
+    [EbxFieldMeta(16691, 64)]
+    [FieldIndex(index: 34)]
     public float AntiFlickerSensitivity
     {
         get
@@ -270,8 +270,8 @@ public class ScreenSpaceRaytraceComponentState
     }
 
     [Hash(705450994)]
-    [EbxFieldMeta((ushort)16691, (uint)68)]
-    [FieldIndex(index: (int)37)]
+    [EbxFieldMeta(16691, 68)]
+    [FieldIndex(index: 37)]
     public float TraceBehindFadeStart
     {
         get
@@ -285,8 +285,8 @@ public class ScreenSpaceRaytraceComponentState
     }
 
     [Hash(1280824258)]
-    [EbxFieldMeta((ushort)16691, (uint)72)]
-    [FieldIndex(index: (int)4)]
+    [EbxFieldMeta(16691, 72)]
+    [FieldIndex(index: 4)]
     public float DistanceFadeStart
     {
         get
@@ -300,8 +300,8 @@ public class ScreenSpaceRaytraceComponentState
     }
 
     [Hash(68742959)]
-    [EbxFieldMeta((ushort)16691, (uint)76)]
-    [FieldIndex(index: (int)14)]
+    [EbxFieldMeta(16691, 76)]
+    [FieldIndex(index: 14)]
     public float ThicknessScalingStart
     {
         get
@@ -315,8 +315,8 @@ public class ScreenSpaceRaytraceComponentState
     }
 
     [Hash(1563204265)]
-    [EbxFieldMeta((ushort)16691, (uint)80)]
-    [FieldIndex(index: (int)13)]
+    [EbxFieldMeta(16691, 80)]
+    [FieldIndex(index: 13)]
     public float ThicknessFadeLength
     {
         get
@@ -330,8 +330,8 @@ public class ScreenSpaceRaytraceComponentState
     }
 
     [Hash(-135790349)]
-    [EbxFieldMeta((ushort)16691, (uint)84)]
-    [FieldIndex(index: (int)5)]
+    [EbxFieldMeta(16691, 84)]
+    [FieldIndex(index: 5)]
     public float DistanceFadeLength
     {
         get
@@ -345,8 +345,8 @@ public class ScreenSpaceRaytraceComponentState
     }
 
     [Hash(1507551638)]
-    [EbxFieldMeta((ushort)16643, (uint)88)]
-    [FieldIndex(index: (int)26)]
+    [EbxFieldMeta(16643, 88)]
+    [FieldIndex(index: 26)]
     public uint ResolveSamples
     {
         get
@@ -360,8 +360,8 @@ public class ScreenSpaceRaytraceComponentState
     }
 
     [Hash(-583867303)]
-    [EbxFieldMeta((ushort)16643, (uint)92)]
-    [FieldIndex(index: (int)21)]
+    [EbxFieldMeta(16643, 92)]
+    [FieldIndex(index: 21)]
     public uint MaxSamples
     {
         get
@@ -375,8 +375,8 @@ public class ScreenSpaceRaytraceComponentState
     }
 
     [Hash(490301259)]
-    [EbxFieldMeta((ushort)16691, (uint)96)]
-    [FieldIndex(index: (int)3)]
+    [EbxFieldMeta(16691, 96)]
+    [FieldIndex(index: 3)]
     public float CameraFadeLength
     {
         get
@@ -390,8 +390,8 @@ public class ScreenSpaceRaytraceComponentState
     }
 
     [Hash(232958186)]
-    [EbxFieldMeta((ushort)16691, (uint)100)]
-    [FieldIndex(index: (int)18)]
+    [EbxFieldMeta(16691, 100)]
+    [FieldIndex(index: 18)]
     public float RoughnessFadeLength
     {
         get
@@ -405,8 +405,8 @@ public class ScreenSpaceRaytraceComponentState
     }
 
     [Hash(969001261)]
-    [EbxFieldMeta((ushort)16691, (uint)104)]
-    [FieldIndex(index: (int)27)]
+    [EbxFieldMeta(16691, 104)]
+    [FieldIndex(index: 27)]
     public float NoiseThreshold
     {
         get
@@ -420,8 +420,8 @@ public class ScreenSpaceRaytraceComponentState
     }
 
     [Hash(-769290966)]
-    [EbxFieldMeta((ushort)16691, (uint)108)]
-    [FieldIndex(index: (int)33)]
+    [EbxFieldMeta(16691, 108)]
+    [FieldIndex(index: 33)]
     public float TemporalFilterOutputResponsivenessThreshold
     {
         get
@@ -435,8 +435,8 @@ public class ScreenSpaceRaytraceComponentState
     }
 
     [Hash(-1091631211)]
-    [EbxFieldMeta((ushort)16691, (uint)112)]
-    [FieldIndex(index: (int)32)]
+    [EbxFieldMeta(16691, 112)]
+    [FieldIndex(index: 32)]
     public float TemporalFilterHistoryResponsivenessThreshold
     {
         get
@@ -450,8 +450,8 @@ public class ScreenSpaceRaytraceComponentState
     }
 
     [Hash(-571067699)]
-    [EbxFieldMeta((ushort)16691, (uint)116)]
-    [FieldIndex(index: (int)12)]
+    [EbxFieldMeta(16691, 116)]
+    [FieldIndex(index: 12)]
     public float ThicknessFadeStart
     {
         get
@@ -465,8 +465,8 @@ public class ScreenSpaceRaytraceComponentState
     }
 
     [Hash(-925625484)]
-    [EbxFieldMeta((ushort)16691, (uint)120)]
-    [FieldIndex(index: (int)16)]
+    [EbxFieldMeta(16691, 120)]
+    [FieldIndex(index: 16)]
     public float ThicknessScalingMaxThickness
     {
         get
@@ -480,8 +480,8 @@ public class ScreenSpaceRaytraceComponentState
     }
 
     [Hash(-615658135)]
-    [EbxFieldMeta((ushort)16691, (uint)124)]
-    [FieldIndex(index: (int)28)]
+    [EbxFieldMeta(16691, 124)]
+    [FieldIndex(index: 28)]
     public float ClampThreshold
     {
         get
@@ -495,8 +495,8 @@ public class ScreenSpaceRaytraceComponentState
     }
 
     [Hash(1561373273)]
-    [EbxFieldMeta((ushort)16643, (uint)128)]
-    [FieldIndex(index: (int)23)]
+    [EbxFieldMeta(16643, 128)]
+    [FieldIndex(index: 23)]
     public uint TemporalPeriod
     {
         get
@@ -514,8 +514,8 @@ public class ScreenSpaceRaytraceComponentState
     /// (FieldFlagChanged1) and the override flags at 48 and 161. All of them take part in equality.
     /// </summary>
     [Hash(20281195)]
-    [EbxFieldMeta((ushort)16643, (uint)132)]
-    [FieldIndex(index: (int)41)]
+    [EbxFieldMeta(16643, 132)]
+    [FieldIndex(index: 41)]
     public uint FieldFlagChanged0
     {
         get
@@ -529,8 +529,8 @@ public class ScreenSpaceRaytraceComponentState
     }
 
     [Hash(-817294531)]
-    [EbxFieldMeta((ushort)16691, (uint)136)]
-    [FieldIndex(index: (int)38)]
+    [EbxFieldMeta(16691, 136)]
+    [FieldIndex(index: 38)]
     public float TraceBehindFadeLength
     {
         get
@@ -544,8 +544,8 @@ public class ScreenSpaceRaytraceComponentState
     }
 
     [Hash(-1398126951)]
-    [EbxFieldMeta((ushort)16691, (uint)140)]
-    [FieldIndex(index: (int)35)]
+    [EbxFieldMeta(16691, 140)]
+    [FieldIndex(index: 35)]
     public float AntiFlickerStrength
     {
         get
@@ -559,8 +559,8 @@ public class ScreenSpaceRaytraceComponentState
     }
 
     [Hash(-923977863)]
-    [EbxFieldMeta((ushort)16691, (uint)144)]
-    [FieldIndex(index: (int)9)]
+    [EbxFieldMeta(16691, 144)]
+    [FieldIndex(index: 9)]
     public float BorderFadeLength
     {
         get
@@ -574,8 +574,8 @@ public class ScreenSpaceRaytraceComponentState
     }
 
     [Hash(-713361938)]
-    [EbxFieldMeta((ushort)16691, (uint)148)]
-    [FieldIndex(index: (int)15)]
+    [EbxFieldMeta(16691, 148)]
+    [FieldIndex(index: 15)]
     public float ThicknessScalingMultiplier
     {
         get
@@ -589,8 +589,8 @@ public class ScreenSpaceRaytraceComponentState
     }
 
     [Hash(-1577778307)]
-    [EbxFieldMeta((ushort)16691, (uint)152)]
-    [FieldIndex(index: (int)25)]
+    [EbxFieldMeta(16691, 152)]
+    [FieldIndex(index: 25)]
     public float MaxRoughness
     {
         get
@@ -608,8 +608,8 @@ public class ScreenSpaceRaytraceComponentState
     /// following bytes.
     /// </summary>
     [Hash(-1942098821)]
-    [EbxFieldMeta((ushort)16611, (uint)156)]
-    [FieldIndex(index: (int)42)]
+    [EbxFieldMeta(16611, 156)]
+    [FieldIndex(index: 42)]
     public ushort FieldFlagChanged1
     {
         get
@@ -626,8 +626,8 @@ public class ScreenSpaceRaytraceComponentState
     /// RaytraceEnable has FieldIndex 0 although it sits near the end of the layout.
     /// </summary>
     [Hash(-1611797253)]
-    [EbxFieldMeta((ushort)16547, (uint)158)]
-    [FieldIndex(index: (int)0)]
+    [EbxFieldMeta(16547, 158)]
+    [FieldIndex(index: 0)]
     public bool RaytraceEnable
     {
         get
@@ -641,8 +641,8 @@ public class ScreenSpaceRaytraceComponentState
     }
 
     [Hash(-1603966699)]
-    [EbxFieldMeta((ushort)16547, (uint)159)]
-    [FieldIndex(index: (int)36)]
+    [EbxFieldMeta(16547, 159)]
+    [FieldIndex(index: 36)]
     public bool EnableTraceBehindObjects
     {
         get
@@ -656,8 +656,8 @@ public class ScreenSpaceRaytraceComponentState
     }
 
     [Hash(1060239873)]
-    [EbxFieldMeta((ushort)16547, (uint)160)]
-    [FieldIndex(index: (int)1)]
+    [EbxFieldMeta(16547, 160)]
+    [FieldIndex(index: 1)]
     public bool ApplySpecularOcclusion
     {
         get
@@ -671,8 +671,8 @@ public class ScreenSpaceRaytraceComponentState
     }
 
     [Hash(-1994821776)]
-    [EbxFieldMeta((ushort)16579, (uint)161)]
-    [FieldIndex(index: (int)40)]
+    [EbxFieldMeta(16579, 161)]
+    [FieldIndex(index: 40)]
     public byte FieldFlagOverride1
     {
         get

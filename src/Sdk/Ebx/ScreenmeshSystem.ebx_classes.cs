@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// byte offset in the stored layout, and FieldIndex gives a separate ordinal that does not
     /// follow declaration order. Both must stay in step with the data this class reads and writes.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)44, "TormetroIndicatorSystem")]
+    [EbxClassMetaAttribute(16418, 4, 44, "TormetroIndicatorSystem")]
     [GuidAttribute("df2fe437-521f-5fb1-34f0-bcbcaa903dde")]
     [HashAttribute(-1672032824)]
     public class TrainerPadIndicatorDynamicState
@@ -69,7 +69,7 @@ namespace Sdk.Ebx {
         /// offset and index are independent.
         /// </summary>
         [HashAttribute(-58168115)]
-        [EbxFieldMetaAttribute((ushort)24883, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 0u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public float LeftStickMagnitude1 {
             get {
@@ -81,7 +81,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-2061449707)]
-        [EbxFieldMetaAttribute((ushort)24883, 4u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 4u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public float LeftStickMagnitude0 {
             get {
@@ -93,7 +93,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-563391206)]
-        [EbxFieldMetaAttribute((ushort)24883, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 8u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public float RightStickMagnitude1 {
             get {
@@ -105,7 +105,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1679695469)]
-        [EbxFieldMetaAttribute((ushort)24883, 12u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 12u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float LeftStickRawAngle0 {
             get {
@@ -121,7 +121,7 @@ namespace Sdk.Ebx {
         /// shift every later offset.
         /// </summary>
         [HashAttribute(773949858)]
-        [EbxFieldMetaAttribute((ushort)24819, 16u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24819, 16u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int ButtonStates0 {
             get {
@@ -133,7 +133,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1405121241)]
-        [EbxFieldMetaAttribute((ushort)24883, 20u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 20u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public float RightStickMagnitude0 {
             get {
@@ -145,7 +145,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1578719677)]
-        [EbxFieldMetaAttribute((ushort)24883, 24u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 24u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public float RightStickRawAngle1 {
             get {
@@ -157,7 +157,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1046186826)]
-        [EbxFieldMetaAttribute((ushort)24819, 28u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24819, 28u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int ButtonStates1 {
             get {
@@ -169,7 +169,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-241482394)]
-        [EbxFieldMetaAttribute((ushort)24883, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 32u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float LeftStickRawAngle1 {
             get {
@@ -181,7 +181,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(852129540)]
-        [EbxFieldMetaAttribute((ushort)24883, 36u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 36u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public float RightStickRawAngle0 {
             get {
@@ -196,7 +196,7 @@ namespace Sdk.Ebx {
         /// The ushort takes bytes 40 and 41, which places IsValid at 42.
         /// </summary>
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)24803, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24803, 40u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public ushort FieldFlagChanged0 {
             get {
@@ -212,7 +212,7 @@ namespace Sdk.Ebx {
         /// near the end of the layout.
         /// </summary>
         [HashAttribute(215033210)]
-        [EbxFieldMetaAttribute((ushort)24739, 42u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 42u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public bool IsValid {
             get {
@@ -226,7 +226,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Carries only class metadata and inherits all members from Entity.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TormetroIndicatorSystem")]
+    [EbxClassMetaAttribute(49, 4, 0, "TormetroIndicatorSystem")]
     [GuidAttribute("a20f166c-aa50-ad5b-4fea-7010c988818d")]
     [HashAttribute(-1015281866)]
     public class TrainerPadIndicatorEntity : Entity
@@ -235,7 +235,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Has no fields of its own; only its metadata identifies it.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)0, "TormetroIndicatorSystem")]
+    [EbxClassMetaAttribute(34, 4, 0, "TormetroIndicatorSystem")]
     [GuidAttribute("0b217640-6d0f-b119-10a4-313914282525")]
     [HashAttribute(-990122775)]
     public class TrainerPadIndicatorHandle
@@ -246,7 +246,7 @@ namespace Sdk.Ebx {
     /// 16 bytes, at offsets 0, 16, 32 and 48. The floats follow at 64, 68 and 72, the ushort at 76,
     /// and single-byte bools from 78 through 82.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)96, "TormetroIndicatorSystem")]
+    [EbxClassMetaAttribute(16418, 16, 96, "TormetroIndicatorSystem")]
     [GuidAttribute("25cc0d6d-3c6f-c2b9-3ac5-49e8109bbb20")]
     [HashAttribute(-825969096)]
     public class TrainerPassIndicatorDynamicState
@@ -302,7 +302,7 @@ namespace Sdk.Ebx {
         /// positions are not stored in index order.
         /// </summary>
         [HashAttribute(-436361152)]
-        [EbxFieldMetaAttribute((ushort)26658, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(26658, 0u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public Vec3 PassReceiverPlayerPosition1 {
             get {
@@ -314,7 +314,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1613465449)]
-        [EbxFieldMetaAttribute((ushort)26658, 16u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(26658, 16u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public Vec3 PassingAimPosition {
             get {
@@ -326,7 +326,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1953800633)]
-        [EbxFieldMetaAttribute((ushort)26658, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(26658, 32u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public Vec3 PassingPlayerPosition {
             get {
@@ -338,7 +338,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(633886630)]
-        [EbxFieldMetaAttribute((ushort)26658, 48u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(26658, 48u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public Vec3 PassReceiverPlayerPosition0 {
             get {
@@ -353,7 +353,7 @@ namespace Sdk.Ebx {
         /// The alpha floats start at 64, right after four 16-byte vectors (4 × 16 = 64).
         /// </summary>
         [HashAttribute(1634941380)]
-        [EbxFieldMetaAttribute((ushort)24883, 64u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 64u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public float AimAlpha {
             get {
@@ -365,7 +365,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1829651350)]
-        [EbxFieldMetaAttribute((ushort)24883, 68u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 68u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public float PassReceiverAlpha1 {
             get {
@@ -377,7 +377,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1087011396)]
-        [EbxFieldMetaAttribute((ushort)24883, 72u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 72u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public float PassReceiverAlpha0 {
             get {
@@ -389,7 +389,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)24803, 76u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24803, 76u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public ushort FieldFlagChanged0 {
             get {
@@ -405,7 +405,7 @@ namespace Sdk.Ebx {
         /// them.
         /// </summary>
         [HashAttribute(215033210)]
-        [EbxFieldMetaAttribute((ushort)24739, 78u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 78u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public bool IsValid {
             get {
@@ -417,7 +417,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(51028272)]
-        [EbxFieldMetaAttribute((ushort)24739, 79u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 79u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool Teleport {
             get {
@@ -429,7 +429,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-996176270)]
-        [EbxFieldMetaAttribute((ushort)24739, 80u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 80u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool TeleportReceiver0 {
             get {
@@ -441,7 +441,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1871136870)]
-        [EbxFieldMetaAttribute((ushort)24739, 81u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 81u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool IsThroughPass {
             get {
@@ -453,7 +453,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(428787758)]
-        [EbxFieldMetaAttribute((ushort)24739, 82u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 82u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public bool TeleportReceiver1 {
             get {
@@ -464,13 +464,13 @@ namespace Sdk.Ebx {
             }
         }
     }
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TormetroIndicatorSystem")]
+    [EbxClassMetaAttribute(49, 4, 0, "TormetroIndicatorSystem")]
     [GuidAttribute("daf3f631-c371-1747-2a31-0361f8821fde")]
     [HashAttribute(-220487137)]
     public class TrainerPassIndicatorEntity : Entity
     {
     }
-    [EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)0, "TormetroIndicatorSystem")]
+    [EbxClassMetaAttribute(34, 4, 0, "TormetroIndicatorSystem")]
     [GuidAttribute("f762f35e-da76-132b-59d4-2a988ece7d80")]
     [HashAttribute(-905668607)]
     public class TrainerPassIndicatorHandle
@@ -480,7 +480,7 @@ namespace Sdk.Ebx {
     /// Static texture references for the pass indicator. Each PointerRef slot is 8 bytes wide: 0,
     /// 8, 16, 24, 32 and 40. The change-flag byte follows at 48.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "TormetroIndicatorSystem")]
+    [EbxClassMetaAttribute(34, 8, 32, "TormetroIndicatorSystem")]
     [GuidAttribute("edb35764-7115-a3c9-9641-e2961f3eb209")]
     [HashAttribute(1708311081)]
     public class TrainerPassIndicatorStaticState
@@ -523,7 +523,7 @@ namespace Sdk.Ebx {
         /// to every texture slot below.
         /// </summary>
         [HashAttribute(849335779)]
-        [EbxFieldMetaAttribute((ushort)49, 0u, typeof(TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 0u, typeof(TextureBaseAsset), false, 0)]
         [FieldIndexAttribute(0)]
         public PointerRef ReceiverTexture {
             get {
@@ -535,7 +535,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-139391511)]
-        [EbxFieldMetaAttribute((ushort)49, 8u, typeof(TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 8u, typeof(TextureBaseAsset), false, 0)]
         [FieldIndexAttribute(5)]
         public PointerRef LineShadowTexture {
             get {
@@ -547,7 +547,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(48966648)]
-        [EbxFieldMetaAttribute((ushort)49, 16u, typeof(TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 16u, typeof(TextureBaseAsset), false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef TargetShadowTexture {
             get {
@@ -559,7 +559,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1897765771)]
-        [EbxFieldMetaAttribute((ushort)49, 24u, typeof(TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 24u, typeof(TextureBaseAsset), false, 0)]
         [FieldIndexAttribute(1)]
         public PointerRef ReceiverShadowTexture {
             get {
@@ -571,7 +571,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1380236405)]
-        [EbxFieldMetaAttribute((ushort)49, 32u, typeof(TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 32u, typeof(TextureBaseAsset), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef TargetTexture {
             get {
@@ -583,7 +583,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(727784198)]
-        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 40u, typeof(TextureBaseAsset), false, 0)]
         [FieldIndexAttribute(4)]
         public PointerRef LineTexture {
             get {
@@ -599,7 +599,7 @@ namespace Sdk.Ebx {
         /// Changing its width would move any field placed after it.
         /// </summary>
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)24771, 48u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24771, 48u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public byte FieldFlagChanged0 {
             get {
@@ -615,7 +615,7 @@ namespace Sdk.Ebx {
     /// offsets 0 and 64, so ShotPower lands at 128. The flag byte and the two bools follow at 132,
     /// 133 and 134.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)144, "TormetroIndicatorSystem")]
+    [EbxClassMetaAttribute(16418, 16, 144, "TormetroIndicatorSystem")]
     [GuidAttribute("c06c0cda-7123-c283-f845-69faf0078c11")]
     [HashAttribute(1869748755)]
     public class TrainerShotIndicatorDynamicState
@@ -657,7 +657,7 @@ namespace Sdk.Ebx {
         /// higher than that of the main arrow transform, which has index 3.
         /// </summary>
         [HashAttribute(-19744236)]
-        [EbxFieldMetaAttribute((ushort)26658, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(26658, 0u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public LinearTransform ArrowShadowTransform {
             get {
@@ -669,7 +669,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1493466531)]
-        [EbxFieldMetaAttribute((ushort)26658, 64u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(26658, 64u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public LinearTransform ArrowTransform {
             get {
@@ -685,7 +685,7 @@ namespace Sdk.Ebx {
         /// exactly 64 bytes wide.
         /// </summary>
         [HashAttribute(1921342124)]
-        [EbxFieldMetaAttribute((ushort)24883, 128u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 128u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float ShotPower {
             get {
@@ -697,7 +697,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)24771, 132u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24771, 132u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public byte FieldFlagChanged0 {
             get {
@@ -709,7 +709,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(215033210)]
-        [EbxFieldMetaAttribute((ushort)24739, 133u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 133u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public bool IsValid {
             get {
@@ -721,7 +721,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(51028272)]
-        [EbxFieldMetaAttribute((ushort)24739, 134u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 134u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool Teleport {
             get {
@@ -732,7 +732,7 @@ namespace Sdk.Ebx {
             }
         }
     }
-    [EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)0, "TormetroIndicatorSystem")]
+    [EbxClassMetaAttribute(34, 4, 0, "TormetroIndicatorSystem")]
     [GuidAttribute("44a473fe-1576-e421-44b0-ed629f541943")]
     [HashAttribute(-585925155)]
     public class TrainerShotIndicatorHandle
@@ -742,7 +742,7 @@ namespace Sdk.Ebx {
     /// Static texture references for the shot arrow. There are two 8-byte reference slots, at 0 and
     /// 8, followed by the change-flag byte at 16.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "TormetroIndicatorSystem")]
+    [EbxClassMetaAttribute(34, 8, 16, "TormetroIndicatorSystem")]
     [GuidAttribute("5b20bd03-559f-a4bb-7f10-7a160f2d1661")]
     [HashAttribute(446411385)]
     public class TrainerShotIndicatorStaticState
@@ -771,7 +771,7 @@ namespace Sdk.Ebx {
         protected byte _FieldFlagChanged0;
         
         [HashAttribute(100587497)]
-        [EbxFieldMetaAttribute((ushort)49, 0u, typeof(TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 0u, typeof(TextureBaseAsset), false, 0)]
         [FieldIndexAttribute(0)]
         public PointerRef ShootingArrowTexture {
             get {
@@ -783,7 +783,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-940731305)]
-        [EbxFieldMetaAttribute((ushort)49, 8u, typeof(TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 8u, typeof(TextureBaseAsset), false, 0)]
         [FieldIndexAttribute(1)]
         public PointerRef ShootingArrowShadowTexture {
             get {
@@ -795,7 +795,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)24771, 16u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24771, 16u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public byte FieldFlagChanged0 {
             get {
@@ -810,7 +810,7 @@ namespace Sdk.Ebx {
     /// Serialization metadata for the shot timing meter. The Vec3 occupies 0 to 15, three floats
     /// take 16, 20 and 24, the int takes 28, and the bytes take 32 through 35.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)48, "TormetroIndicatorSystem")]
+    [EbxClassMetaAttribute(16418, 16, 48, "TormetroIndicatorSystem")]
     [GuidAttribute("7373752f-9dbd-c401-b56b-18300ab94d88")]
     [HashAttribute(1353084823)]
     public class TrainerShotTimingIndicatorDynamicState
@@ -858,7 +858,7 @@ namespace Sdk.Ebx {
         /// here too.
         /// </summary>
         [HashAttribute(-612271407)]
-        [EbxFieldMetaAttribute((ushort)26658, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(26658, 0u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public Vec3 Position {
             get {
@@ -874,7 +874,7 @@ namespace Sdk.Ebx {
         /// ==, so NaN never matches.
         /// </summary>
         [HashAttribute(2124833975)]
-        [EbxFieldMetaAttribute((ushort)24883, 16u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 16u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float SweetSpotMeter {
             get {
@@ -886,7 +886,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1235997583)]
-        [EbxFieldMetaAttribute((ushort)24883, 20u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 20u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public float Scale {
             get {
@@ -898,7 +898,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(511965723)]
-        [EbxFieldMetaAttribute((ushort)24883, 24u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 24u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float ResultScoreBarAlpha {
             get {
@@ -914,7 +914,7 @@ namespace Sdk.Ebx {
         /// is accepted and serialized.
         /// </summary>
         [HashAttribute(-763832756)]
-        [EbxFieldMetaAttribute((ushort)24819, 28u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24819, 28u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public int ResultType {
             get {
@@ -926,7 +926,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(215033210)]
-        [EbxFieldMetaAttribute((ushort)24739, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 32u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public bool IsValid {
             get {
@@ -942,7 +942,7 @@ namespace Sdk.Ebx {
         /// of after the bools as it is in the other states.
         /// </summary>
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)24771, 33u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24771, 33u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public byte FieldFlagChanged0 {
             get {
@@ -959,7 +959,7 @@ namespace Sdk.Ebx {
         /// name hash does not depend on its class.
         /// </summary>
         [HashAttribute(51028272)]
-        [EbxFieldMetaAttribute((ushort)24739, 34u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 34u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool Teleport {
             get {
@@ -971,7 +971,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1532746847)]
-        [EbxFieldMetaAttribute((ushort)24739, 35u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 35u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool IsVisible {
             get {

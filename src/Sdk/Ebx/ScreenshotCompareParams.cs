@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Parameters for comparing a captured screenshot. Fields span offsets 0 to 24.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "GameplayClientServer")]
+	[EbxClassMetaAttribute(34, 8, 24, "GameplayClientServer")]
 	[GuidAttribute("1131b8d9-6144-0eb4-9b31-54c6d55e9fe2")]
 	[HashAttribute(2081340735)]
 	public class ScreenshotCompareParams {
@@ -10,26 +10,26 @@ namespace Sdk.Ebx {
 		/// An 8-byte slot at 0, since the name follows at 8.
 		/// </summary>
 		[HashAttribute(-596503923)]
-		[EbxFieldMetaAttribute((ushort)16418, 0u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 0u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public EcsEntityHandle EntityHandle { get { return _EntityHandle; } set { _EntityHandle = value; } }
 		[HashAttribute(601548110)]
-		[EbxFieldMetaAttribute((ushort)115, 8u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 8u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public CString ScreenshotName { get { return _ScreenshotName; } set { _ScreenshotName = value; } }
 		[HashAttribute(1916838224)]
-		[EbxFieldMetaAttribute((ushort)16627, 16u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 16u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public int WaitFrames { get { return _WaitFrames; } set { _WaitFrames = value; } }
 		/// <summary>
 		/// A plain int with no clamping here, so values outside 0 to 100 pass through unchanged.
 		/// </summary>
 		[HashAttribute(1233681895)]
-		[EbxFieldMetaAttribute((ushort)16627, 20u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 20u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public int AllowedDiffPercentage { get { return _AllowedDiffPercentage; } set { _AllowedDiffPercentage = value; } }
 		[HashAttribute(1914982706)]
-		[EbxFieldMetaAttribute((ushort)16547, 24u, (System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 24u, (System.Type)null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public bool EnableDebugRendering { get { return _EnableDebugRendering; } set { _EnableDebugRendering = value; } }
 		/// <summary>

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// including FieldFlagChanged0 and FieldFlagChanged1, so two states that differ only in those
     /// flags are unequal.
     /// </summary>
-    [EbxClassMetaAttribute(((ushort)(34)), ((byte)(8)), ((ushort)(120)), "RenderBase")]
+    [EbxClassMetaAttribute((34), (8), (120), "RenderBase")]
     [GuidAttribute("2da6b345-f25e-671c-e23f-ec4b95ab2470")]
     [HashAttribute(1914062376)]
     public class ScreenshotState
@@ -63,7 +63,7 @@ namespace Sdk.Ebx
         /// values 0 to 39 each occur once and do not follow declaration order.
         /// </summary>
         [HashAttribute(25982146)]
-        [EbxFieldMetaAttribute(((ushort)(115)), 0U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((115), 0U, null, false, (0))]
         [FieldIndexAttribute(0)]
         public CString ExplicitFileName
         {
@@ -81,7 +81,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-221773527)]
-        [EbxFieldMetaAttribute(((ushort)(115)), 8U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((115), 8U, null, false, (0))]
         [FieldIndexAttribute(3)]
         public CString RenderLayers
         {
@@ -96,7 +96,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1002317909)]
-        [EbxFieldMetaAttribute(((ushort)(115)), 16U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((115), 16U, null, false, (0))]
         [FieldIndexAttribute(16)]
         public CString GpuCaptureName
         {
@@ -111,7 +111,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(587515860)]
-        [EbxFieldMetaAttribute(((ushort)(16627)), 24U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16627), 24U, null, false, (0))]
         [FieldIndexAttribute(5)]
         public int AntiAliasMultiplier
         {
@@ -126,7 +126,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1582836376)]
-        [EbxFieldMetaAttribute(((ushort)(16627)), 28U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16627), 28U, null, false, (0))]
         [FieldIndexAttribute(37)]
         public int ResetFrameLeadCount
         {
@@ -141,7 +141,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(268077089)]
-        [EbxFieldMetaAttribute(((ushort)(16627)), 32U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16627), 32U, null, false, (0))]
         [FieldIndexAttribute(7)]
         public int PngCompressionLevel
         {
@@ -160,7 +160,7 @@ namespace Sdk.Ebx
         /// enum's own GetHashCode.
         /// </summary>
         [HashAttribute(-239672646)]
-        [EbxFieldMetaAttribute(((ushort)(16517)), 36U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16517), 36U, null, false, (0))]
         [FieldIndexAttribute(2)]
         public Sdk.Ebx.ScreenshotLayerMode LayerMode
         {
@@ -175,7 +175,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(283231332)]
-        [EbxFieldMetaAttribute(((ushort)(16627)), 40U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16627), 40U, null, false, (0))]
         [FieldIndexAttribute(22)]
         public int RepeatFrames
         {
@@ -190,7 +190,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-325624798)]
-        [EbxFieldMetaAttribute(((ushort)(16627)), 44U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16627), 44U, null, false, (0))]
         [FieldIndexAttribute(6)]
         public int ResolutionMultiplier
         {
@@ -205,7 +205,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1536665890)]
-        [EbxFieldMetaAttribute(((ushort)(16627)), 48U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16627), 48U, null, false, (0))]
         [FieldIndexAttribute(27)]
         public int ScaleWidth
         {
@@ -220,7 +220,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(218186221)]
-        [EbxFieldMetaAttribute(((ushort)(16627)), 52U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16627), 52U, null, false, (0))]
         [FieldIndexAttribute(20)]
         public int Width
         {
@@ -239,7 +239,7 @@ namespace Sdk.Ebx
         /// cannot hold a negative value.
         /// </summary>
         [HashAttribute(-1868941446)]
-        [EbxFieldMetaAttribute(((ushort)(16643)), 56U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16643), 56U, null, false, (0))]
         [FieldIndexAttribute(31)]
         public uint FramePadding
         {
@@ -254,7 +254,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1055978962)]
-        [EbxFieldMetaAttribute(((ushort)(16627)), 60U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16627), 60U, null, false, (0))]
         [FieldIndexAttribute(19)]
         public int StartingYPos
         {
@@ -269,7 +269,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1261626718)]
-        [EbxFieldMetaAttribute(((ushort)(16627)), 64U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16627), 64U, null, false, (0))]
         [FieldIndexAttribute(36)]
         public int CaptureEveryNFrames
         {
@@ -284,7 +284,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1877241968)]
-        [EbxFieldMetaAttribute(((ushort)(16627)), 68U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16627), 68U, null, false, (0))]
         [FieldIndexAttribute(28)]
         public int ScaleHeight
         {
@@ -299,7 +299,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1847454727)]
-        [EbxFieldMetaAttribute(((ushort)(16517)), 72U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16517), 72U, null, false, (0))]
         [FieldIndexAttribute(4)]
         public Sdk.Ebx.ScreenshotFrameNamingMode FrameNamingMode
         {
@@ -314,7 +314,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1449407711)]
-        [EbxFieldMetaAttribute(((ushort)(16627)), 76U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16627), 76U, null, false, (0))]
         [FieldIndexAttribute(18)]
         public int StartingXPos
         {
@@ -329,7 +329,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(564826613)]
-        [EbxFieldMetaAttribute(((ushort)(16517)), 80U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16517), 80U, null, false, (0))]
         [FieldIndexAttribute(1)]
         public Sdk.Ebx.ScreenshotFormat Format
         {
@@ -344,7 +344,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(571114035)]
-        [EbxFieldMetaAttribute(((ushort)(16643)), 84U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16643), 84U, null, false, (0))]
         [FieldIndexAttribute(29)]
         public uint Quality
         {
@@ -359,7 +359,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-218093318)]
-        [EbxFieldMetaAttribute(((ushort)(16627)), 88U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16627), 88U, null, false, (0))]
         [FieldIndexAttribute(17)]
         public int GpuCaptureFrameCount
         {
@@ -374,7 +374,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1968994704)]
-        [EbxFieldMetaAttribute(((ushort)(16627)), 92U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16627), 92U, null, false, (0))]
         [FieldIndexAttribute(34)]
         public int SequenceIndex
         {
@@ -389,7 +389,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(62218918)]
-        [EbxFieldMetaAttribute(((ushort)(16627)), 96U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16627), 96U, null, false, (0))]
         [FieldIndexAttribute(21)]
         public int Height
         {
@@ -410,7 +410,7 @@ namespace Sdk.Ebx
         /// follows the name, not the type or class.
         /// </summary>
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute(((ushort)(16643)), 100U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16643), 100U, null, false, (0))]
         [FieldIndexAttribute(38)]
         public uint FieldFlagChanged0
         {
@@ -425,7 +425,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1055637742)]
-        [EbxFieldMetaAttribute(((ushort)(16627)), 104U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16627), 104U, null, false, (0))]
         [FieldIndexAttribute(35)]
         public int SequenceLength
         {
@@ -440,7 +440,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(2043762007)]
-        [EbxFieldMetaAttribute(((ushort)(16643)), 108U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16643), 108U, null, false, (0))]
         [FieldIndexAttribute(32)]
         public uint ByFrame
         {
@@ -455,7 +455,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(627322339)]
-        [EbxFieldMetaAttribute(((ushort)(16627)), 112U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16627), 112U, null, false, (0))]
         [FieldIndexAttribute(23)]
         public int DelayFrames
         {
@@ -474,7 +474,7 @@ namespace Sdk.Ebx
         /// inside the run.
         /// </summary>
         [HashAttribute(647336476)]
-        [EbxFieldMetaAttribute(((ushort)(16547)), 116U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16547), 116U, null, false, (0))]
         [FieldIndexAttribute(25)]
         public bool Overwrite
         {
@@ -489,7 +489,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1641502962)]
-        [EbxFieldMetaAttribute(((ushort)(16547)), 117U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16547), 117U, null, false, (0))]
         [FieldIndexAttribute(10)]
         public bool SurroundCapture
         {
@@ -504,7 +504,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1148053274)]
-        [EbxFieldMetaAttribute(((ushort)(16547)), 118U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16547), 118U, null, false, (0))]
         [FieldIndexAttribute(30)]
         public bool AllowMultipleConcurrentCaptureRequests
         {
@@ -519,7 +519,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1461501884)]
-        [EbxFieldMetaAttribute(((ushort)(16547)), 119U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16547), 119U, null, false, (0))]
         [FieldIndexAttribute(13)]
         public bool DebugRenderingEnable
         {
@@ -534,7 +534,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1893139923)]
-        [EbxFieldMetaAttribute(((ushort)(16547)), 120U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16547), 120U, null, false, (0))]
         [FieldIndexAttribute(12)]
         public bool AppendLayerToPath
         {
@@ -553,7 +553,7 @@ namespace Sdk.Ebx
         /// any other setting.
         /// </summary>
         [HashAttribute(-1942098821)]
-        [EbxFieldMetaAttribute(((ushort)(16579)), 121U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16579), 121U, null, false, (0))]
         [FieldIndexAttribute(39)]
         public byte FieldFlagChanged1
         {
@@ -568,7 +568,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1200879022)]
-        [EbxFieldMetaAttribute(((ushort)(16547)), 122U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16547), 122U, null, false, (0))]
         [FieldIndexAttribute(33)]
         public bool ResetCounter
         {
@@ -583,7 +583,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-319824573)]
-        [EbxFieldMetaAttribute(((ushort)(16547)), 123U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16547), 123U, null, false, (0))]
         [FieldIndexAttribute(24)]
         public bool UploadToJuice
         {
@@ -598,7 +598,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-2016277622)]
-        [EbxFieldMetaAttribute(((ushort)(16547)), 124U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16547), 124U, null, false, (0))]
         [FieldIndexAttribute(15)]
         public bool ResolutionScaleCaptureEnable
         {
@@ -613,7 +613,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(129515794)]
-        [EbxFieldMetaAttribute(((ushort)(16547)), 125U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16547), 125U, null, false, (0))]
         [FieldIndexAttribute(11)]
         public bool UseNativeFileSystem
         {
@@ -628,7 +628,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(370191403)]
-        [EbxFieldMetaAttribute(((ushort)(16547)), 126U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16547), 126U, null, false, (0))]
         [FieldIndexAttribute(26)]
         public bool UniqueSessionNames
         {
@@ -643,7 +643,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1705528963)]
-        [EbxFieldMetaAttribute(((ushort)(16547)), 127U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16547), 127U, null, false, (0))]
         [FieldIndexAttribute(8)]
         public bool AlphaEnable
         {
@@ -658,7 +658,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1868131024)]
-        [EbxFieldMetaAttribute(((ushort)(16547)), 128U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16547), 128U, null, false, (0))]
         [FieldIndexAttribute(9)]
         public bool ExrPreExposureEnable
         {
@@ -673,7 +673,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1809305353)]
-        [EbxFieldMetaAttribute(((ushort)(16547)), 129U, null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((16547), 129U, null, false, (0))]
         [FieldIndexAttribute(14)]
         public bool DebugRenderingTextQueueEnable
         {

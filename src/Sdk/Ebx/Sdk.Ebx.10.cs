@@ -9,7 +9,7 @@ namespace Sdk.Ebx
 	/// GlobalAttributes.DisplayModuleInClassId is on, so renaming "FootballShared" changes the
 	/// displayed ids of every instance.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x31, 0x10, (ushort)0x20, "FootballShared")]
+	[EbxClassMetaAttribute(0x31, 0x10, 0x20, "FootballShared")]
 	[GuidAttribute("f0524eb1-3c8a-efdc-3385-5d806fad0883")]
 	[HashAttribute(-68459063)]
 	public class KnockoutModeLoadingPlayerInfo : DataContainer
@@ -21,7 +21,7 @@ namespace Sdk.Ebx
 		[IsTransientAttribute]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute(0x2076, 8, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x2076, 8, null, false, 0)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
 		/// The two are set independently, so reordering the properties in source changes neither.
 		/// </summary>
 		[HashAttribute(167299590)]
-		[EbxFieldMetaAttribute(0x2073, (int)(24), null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x2073, 24, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public CString ImageString
 		{
@@ -61,7 +61,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1045065011)]
-		[EbxFieldMetaAttribute(0x6822, (int)(32), null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6822, 32, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public Vec3 RarityColor
 		{
@@ -100,13 +100,13 @@ namespace Sdk.Ebx
 			return __id;
 		}
 	}
-	[EbxClassMetaAttribute((ushort)0x31, 0x4, (ushort)0x0, "Football")]
+	[EbxClassMetaAttribute(0x31, 0x4, 0x0, "Football")]
 	[GuidAttribute("dcbecbcb-5ccf-dda6-648c-54d26f6bda28")]
 	[HashAttribute(1090897031)]
 	public class KnockoutModeLoadingRulesDataProviderEntity : Entity
 	{
 	}
-	[EbxClassMetaAttribute((ushort)0x31, 0x8, (ushort)0x18, "FootballShared")]
+	[EbxClassMetaAttribute(0x31, 0x8, 0x18, "FootballShared")]
 	[GuidAttribute("54c501ed-f046-03db-d1c4-08f022fd46fb")]
 	[HashAttribute(-161109108)]
 	public class KnockoutModeLoadingTeamInfo : DataContainer
@@ -120,7 +120,7 @@ namespace Sdk.Ebx
 		[IsTransientAttribute]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute(0x2076, 8, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x2076, 8, null, false, 0)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
@@ -143,7 +143,7 @@ namespace Sdk.Ebx
 		/// field order (index 2) although it sits first by offset (24).
 		/// </summary>
 		[HashAttribute(305601583)]
-		[EbxFieldMetaAttribute(0x44, (int)(24), typeof(KnockoutModeLoadingPlayerInfo), true, (ushort)0x31)]
+		[EbxFieldMetaAttribute(0x44, 24, typeof(KnockoutModeLoadingPlayerInfo), true, 0x31)]
 		[FieldIndexAttribute(2)]
 		public List<PointerRef> Players
 		{
@@ -158,7 +158,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1835484523)]
-		[EbxFieldMetaAttribute(0x2073, (int)(32), null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x2073, 32, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public CString Name
 		{
@@ -204,7 +204,7 @@ namespace Sdk.Ebx
 		/// Name (0) and Players (2).
 		/// </summary>
 		[HashAttribute(1337071999)]
-		[EbxFieldMetaAttribute(0x60f3, (int)(40), null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60f3, 40, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public int TeamId
 		{
@@ -218,19 +218,19 @@ namespace Sdk.Ebx
 			}
 		}
 	}
-	[EbxClassMetaAttribute((ushort)0x31, 0x4, (ushort)0x0, "Football")]
+	[EbxClassMetaAttribute(0x31, 0x4, 0x0, "Football")]
 	[GuidAttribute("33a1a31f-9404-f505-78b0-0f8239ff289c")]
 	[HashAttribute(-238739428)]
 	public class LCUDSubControlEntity : FootballDSubControlEntity
 	{
 	}
-	[EbxClassMetaAttribute(0x4022, 0x8, (ushort)0x0, "PatchBackend")]
+	[EbxClassMetaAttribute(0x4022, 0x8, 0x0, "PatchBackend")]
 	[GuidAttribute("6cbb7ff2-b5b9-7d1b-766b-0cc93fb4ac44")]
 	[HashAttribute(-190523057)]
 	public class LCUStadiaNewPatchDetectedMessage
 	{
 	}
-	[EbxClassMetaAttribute((ushort)0x31, 0x4, (ushort)0x0, "Football")]
+	[EbxClassMetaAttribute(0x31, 0x4, 0x0, "Football")]
 	[GuidAttribute("b5e1e557-60e6-098b-48e8-7da4412b79d2")]
 	[HashAttribute(-907614498)]
 	public class LetterboxEntity : RimeElement
@@ -241,7 +241,7 @@ namespace Sdk.Ebx
 	/// AspectRatio is at 192, LetterboxOpenPercent at 196 (4-byte floats), and the flag byte at
 	/// 200, with the rest up to 208 left as padding.
 	/// </summary>
-	[EbxClassMetaAttribute(0x4022, 0x10, (ushort)0xD0, "Football")]
+	[EbxClassMetaAttribute(0x4022, 0x10, 0xD0, "Football")]
 	[GuidAttribute("89dd58f7-0fd7-d854-8687-2f6c1d10eb32")]
 	[HashAttribute(364329542)]
 	public class LetterboxEntityDynamicState
@@ -256,7 +256,7 @@ namespace Sdk.Ebx
 		protected byte _FieldFlagChanged0;
 
 		[HashAttribute(-27271206)]
-		[EbxFieldMetaAttribute(0x4022, (int)(0), null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x4022, 0, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public RimeBaseLayoutData BaseLayoutData
 		{
@@ -271,7 +271,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1255221019)]
-		[EbxFieldMetaAttribute(0x6133, (int)(192), null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6133, 192, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public float AspectRatio
 		{
@@ -286,7 +286,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(241745337)]
-		[EbxFieldMetaAttribute(0x6133, (int)(196), null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6133, 196, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public float LetterboxOpenPercent
 		{
@@ -301,7 +301,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-673607336)]
-		[EbxFieldMetaAttribute(0x60c3, (int)(200), null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60c3, 200, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public byte FieldFlagChanged0
 		{
@@ -342,7 +342,7 @@ namespace Sdk.Ebx
 			return hashCode;
 		}
 	}
-	[EbxClassMetaAttribute((ushort)0x31, 0x8, (ushort)0x10, "FootballMuseShared")]
+	[EbxClassMetaAttribute(0x31, 0x8, 0x10, "FootballMuseShared")]
 	[GuidAttribute("f6f43121-e323-d756-00f4-c2df516d95df")]
 	[HashAttribute(-456214213)]
 	public class LetterboxNodesPluginData : IPluginNodeData
@@ -352,7 +352,7 @@ namespace Sdk.Ebx
 	/// Ratings is first in layout (offset 0) but second in field order (index 1); Level follows at
 	/// offset 8.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x22, 0x8, (ushort)0x8, "FootballShared")]
+	[EbxClassMetaAttribute(0x22, 0x8, 0x8, "FootballShared")]
 	[GuidAttribute("19194014-6406-750a-300a-fc4d345b7a5c")]
 	[HashAttribute(1705598248)]
 	public class LevelRatings
@@ -365,7 +365,7 @@ namespace Sdk.Ebx
 		protected uint _Level;
 
 		[HashAttribute(-1281470380)]
-		[EbxFieldMetaAttribute(0x44, (int)(0), typeof(Rating), true, (ushort)0x22)]
+		[EbxFieldMetaAttribute(0x44, 0, typeof(Rating), true, 0x22)]
 		[FieldIndexAttribute(1)]
 		public List<Rating> Ratings
 		{
@@ -380,7 +380,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1883113265)]
-		[EbxFieldMetaAttribute(0x6103, (int)(8), null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6103, 8, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public uint Level
 		{
@@ -418,7 +418,7 @@ namespace Sdk.Ebx
 	/// Indices 10 and 11 continue after the fields of FootballAttributeNodeData. New fields here
 	/// must take indices above 11, and offsets past 84.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x31, 0x8, (ushort)0x38, "FootballShared")]
+	[EbxClassMetaAttribute(0x31, 0x8, 0x38, "FootballShared")]
 	[GuidAttribute("90765cc5-5bcf-bd42-6013-f88efa7c191f")]
 	[HashAttribute(2058575357)]
 	public class LeverageInaccuracyNodeData : FootballAttributeNodeData
@@ -427,7 +427,7 @@ namespace Sdk.Ebx
 		protected BtLeverageInaccuracy _LeverageInaccuracy;
 
 		[HashAttribute(2065448924)]
-		[EbxFieldMetaAttribute(0x6085, (int)(80), null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6085, 80, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public BtReadWrite ReadWrite
 		{
@@ -442,7 +442,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-935531557)]
-		[EbxFieldMetaAttribute(0x6085, (int)(84), null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6085, 84, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public BtLeverageInaccuracy LeverageInaccuracy
 		{
@@ -460,7 +460,7 @@ namespace Sdk.Ebx
 	/// This class shares the ReadWrite hash, offset 80 and index 10 with
 	/// LeverageInaccuracyNodeData. Only the field at 84 differs; here it is a float timer.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x31, 0x8, (ushort)0x38, "FootballShared")]
+	[EbxClassMetaAttribute(0x31, 0x8, 0x38, "FootballShared")]
 	[GuidAttribute("bcd61192-658c-448d-4f0e-c228bbe0c3fa")]
 	[HashAttribute(1793380217)]
 	public class LeverageInaccuracyTimerNodeData : FootballAttributeNodeData
@@ -469,7 +469,7 @@ namespace Sdk.Ebx
 		protected float _LeverageInaccuracyTimer;
 
 		[HashAttribute(2065448924)]
-		[EbxFieldMetaAttribute(0x6085, (int)(80), null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6085, 80, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public BtReadWrite ReadWrite
 		{
@@ -484,7 +484,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1679522932)]
-		[EbxFieldMetaAttribute(0x6133, (int)(84), null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6133, 84, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public float LeverageInaccuracyTimer
 		{
@@ -502,7 +502,7 @@ namespace Sdk.Ebx
 	/// Field indices run from 9 to 17 but are scattered across offsets 72 to 104. Tools order
 	/// fields by the index, so this property listing is not the serialized order.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x31, 0x8, (ushort)0x58, "FootballShared")]
+	[EbxClassMetaAttribute(0x31, 0x8, 0x58, "FootballShared")]
 	[GuidAttribute("221d597f-d95f-f2e4-5bd8-206c4b71f51f")]
 	[HashAttribute(-1334806531)]
 	public class LeverageReceiverNodeData : FootballTaskNodeData
@@ -522,7 +522,7 @@ namespace Sdk.Ebx
 		protected float _MaxDistFromLOS;
 
 		[HashAttribute(2083126262)]
-		[EbxFieldMetaAttribute(0x6085, (int)(72), null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6085, 72, null, false, 0)]
 		[FieldIndexAttribute(16)]
 		public BlackboardBoolId LeverageOutOfZone
 		{
@@ -537,7 +537,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-604336567)]
-		[EbxFieldMetaAttribute(0x6133, (int)(76), null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6133, 76, null, false, 0)]
 		[FieldIndexAttribute(12)]
 		public float MinDistToEndline
 		{
@@ -552,7 +552,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(104084015)]
-		[EbxFieldMetaAttribute(0x6085, (int)(80), null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6085, 80, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public BtDropFacing DropFacing
 		{
@@ -567,7 +567,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1732564423)]
-		[EbxFieldMetaAttribute(0x6085, (int)(84), null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6085, 84, null, false, 0)]
 		[FieldIndexAttribute(15)]
 		public BlackboardPlayerId LeverageReceiver
 		{
@@ -582,7 +582,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-763797299)]
-		[EbxFieldMetaAttribute(0x6133, (int)(88), null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6133, 88, null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public float MinDistFromLOS
 		{
@@ -597,7 +597,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-830401858)]
-		[EbxFieldMetaAttribute(0x6085, (int)(92), null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6085, 92, null, false, 0)]
 		[FieldIndexAttribute(17)]
 		public BlackboardBoolId TurnAndRunDownfield
 		{
@@ -612,7 +612,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-488416451)]
-		[EbxFieldMetaAttribute(0x6085, (int)(96), null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6085, 96, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public BtLeverageCushion LeverageCushion
 		{
@@ -627,7 +627,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1666457017)]
-		[EbxFieldMetaAttribute(0x6133, (int)(100), null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6133, 100, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public float MinDistToSideline
 		{
@@ -642,7 +642,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1784628428)]
-		[EbxFieldMetaAttribute(0x6133, (int)(104), null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6133, 104, null, false, 0)]
 		[FieldIndexAttribute(14)]
 		public float MaxDistFromLOS
 		{
@@ -656,31 +656,31 @@ namespace Sdk.Ebx
 			}
 		}
 	}
-	[EbxClassMetaAttribute((ushort)0x31, 0x4, (ushort)0x0, "FootballRendering")]
+	[EbxClassMetaAttribute(0x31, 0x4, 0x0, "FootballRendering")]
 	[GuidAttribute("7717b15e-56fb-b7cd-dd85-8fca3450fb1e")]
 	[HashAttribute(-1204694115)]
 	public class LightmapGenSettingsControl : Entity
 	{
 	}
-	[EbxClassMetaAttribute((ushort)0x31, 0x4, (ushort)0x0, "Football")]
+	[EbxClassMetaAttribute(0x31, 0x4, 0x0, "Football")]
 	[GuidAttribute("7b01ebec-7754-b0d4-0673-454bf81ea533")]
 	[HashAttribute(873224691)]
 	public class ListPlotDataEntity : Entity
 	{
 	}
-	[EbxClassMetaAttribute((ushort)0x31, 0x8, (ushort)0x10, "FootballShared")]
+	[EbxClassMetaAttribute(0x31, 0x8, 0x10, "FootballShared")]
 	[GuidAttribute("863a643e-da24-0582-7839-8b79f9e1a485")]
 	[HashAttribute(-754272709)]
 	public class ListPlotDataEntityData : EntityData
 	{
 	}
-	[EbxClassMetaAttribute((ushort)0x31, 0x4, (ushort)0x0, "Football")]
+	[EbxClassMetaAttribute(0x31, 0x4, 0x0, "Football")]
 	[GuidAttribute("2848219f-73ed-2701-37cb-063900a3e973")]
 	[HashAttribute(1469140941)]
 	public class LivingHubEntity : Entity
 	{
 	}
-	[EbxClassMetaAttribute(0x4022, 0x8, (ushort)0x0, "FootballShared")]
+	[EbxClassMetaAttribute(0x4022, 0x8, 0x0, "FootballShared")]
 	[GuidAttribute("a3513dce-d05a-4032-e2f9-d5d4c542750f")]
 	[HashAttribute(544409814)]
 	public class LivingHubEntityBackgroundUpdatedMessage
@@ -690,7 +690,7 @@ namespace Sdk.Ebx
 	/// Four string pointers occupy offsets 32 to 56 in steps of 8, then an int at 64, then the two
 	/// bools packed at 68 and 69.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x31, 0x8, (ushort)0x28, "FootballShared")]
+	[EbxClassMetaAttribute(0x31, 0x8, 0x28, "FootballShared")]
 	[GuidAttribute("881ebf46-8e98-c284-453e-45d456a46ae7")]
 	[HashAttribute(-1584087535)]
 	public class LoadingScreenData : Asset
@@ -704,7 +704,7 @@ namespace Sdk.Ebx
 		protected bool _IsInitialImage;
 
 		[HashAttribute(-780249937)]
-		[EbxFieldMetaAttribute(0x2073, (int)(32), null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x2073, 32, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public CString LoadingImage
 		{
@@ -719,7 +719,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-442301264)]
-		[EbxFieldMetaAttribute(0x2073, (int)(40), null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x2073, 40, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public CString LoadingMessage
 		{
@@ -734,7 +734,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1311689753)]
-		[EbxFieldMetaAttribute(0x2073, (int)(48), null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x2073, 48, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public CString LoadingHeader
 		{
@@ -749,7 +749,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1281486132)]
-		[EbxFieldMetaAttribute(0x2073, (int)(56), null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x2073, 56, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public CString LoadingSubHeader
 		{
@@ -764,7 +764,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1748966745)]
-		[EbxFieldMetaAttribute(0x60f3, (int)(64), null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60f3, 64, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public int LoadingImageId
 		{
@@ -783,7 +783,7 @@ namespace Sdk.Ebx
 		/// would shift the other.
 		/// </summary>
 		[HashAttribute(409655439)]
-		[EbxFieldMetaAttribute(0x60a3, (int)(68), null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60a3, 68, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public bool IsOnlineImage
 		{
@@ -798,7 +798,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1558947343)]
-		[EbxFieldMetaAttribute(0x60a3, (int)(69), null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x60a3, 69, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public bool IsInitialImage
 		{
@@ -812,19 +812,19 @@ namespace Sdk.Ebx
 			}
 		}
 	}
-	[EbxClassMetaAttribute((ushort)0x31, 0x4, (ushort)0x0, "Football")]
+	[EbxClassMetaAttribute(0x31, 0x4, 0x0, "Football")]
 	[GuidAttribute("2c6ca42c-41f7-fa5d-895c-c89d77bf4f67")]
 	[HashAttribute(-1520031876)]
 	public class LoadingScreenEntity : Entity
 	{
 	}
-	[EbxClassMetaAttribute((ushort)0x31, 0x4, (ushort)0x0, "GstItemsCommon")]
+	[EbxClassMetaAttribute(0x31, 0x4, 0x0, "GstItemsCommon")]
 	[GuidAttribute("7ce7685b-78b0-bdbd-a1d1-04820ddd54ff")]
 	[HashAttribute(-2044877779)]
 	public class LoadInventoryOperation : AsyncOperation
 	{
 	}
-	[EbxClassMetaAttribute((ushort)0x31, 0x4, (ushort)0x0, "GstItemsCommon")]
+	[EbxClassMetaAttribute(0x31, 0x4, 0x0, "GstItemsCommon")]
 	[GuidAttribute("56eb972c-e6f8-9f9d-2d17-8c56c9b61f22")]
 	[HashAttribute(-660773408)]
 	public class LoadItemsOperation : AsyncOperation
@@ -833,7 +833,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// The two list fields come first by offset (32, 40) but have the highest indices (5, 4).
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x31, 0x8, (ushort)0x28, "FootballCharacterExtensionShared")]
+	[EbxClassMetaAttribute(0x31, 0x8, 0x28, "FootballCharacterExtensionShared")]
 	[GuidAttribute("b3c39ebd-9e9a-fbde-08d4-4263cb780414")]
 	[HashAttribute(682871218)]
 	public class LoadoutDefinition : Asset
@@ -853,7 +853,7 @@ namespace Sdk.Ebx
 		/// strings (element code 0x2073) with no element type given.
 		/// </summary>
 		[HashAttribute(2065436442)]
-		[EbxFieldMetaAttribute(0x44, (int)(32), typeof(LoadoutSlot_DBE), true, (ushort)0x6085)]
+		[EbxFieldMetaAttribute(0x44, 32, typeof(LoadoutSlot_DBE), true, 0x6085)]
 		[FieldIndexAttribute(5)]
 		public List<LoadoutSlot_DBE> SupportedSlots
 		{
@@ -868,7 +868,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-398099702)]
-		[EbxFieldMetaAttribute(0x44, (int)(40), null, true, (ushort)0x2073)]
+		[EbxFieldMetaAttribute(0x44, 40, null, true, 0x2073)]
 		[FieldIndexAttribute(4)]
 		public List<CString> Tags
 		{
@@ -883,7 +883,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1978359960)]
-		[EbxFieldMetaAttribute(0x2073, (int)(48), null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x2073, 48, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public CString LoadoutName
 		{
@@ -898,7 +898,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1603574989)]
-		[EbxFieldMetaAttribute(0x6085, (int)(56), null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6085, 56, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public LoadoutType_DBE LoadoutType
 		{
@@ -913,7 +913,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-343268986)]
-		[EbxFieldMetaAttribute(0x6085, (int)(60), null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6085, 60, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public LoadoutCategory_DBE LoadoutCategory
 		{
@@ -932,7 +932,7 @@ namespace Sdk.Ebx
 	/// 4-byte steps from 40 to 72. Their indices group the values as rotate 1–3, scale 4–6 and
 	/// translate 7–9, independent of where each one is stored.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x31, 0x8, (ushort)0x38, "FootballCharacterExtensionShared")]
+	[EbxClassMetaAttribute(0x31, 0x8, 0x38, "FootballCharacterExtensionShared")]
 	[GuidAttribute("37b938e6-4271-f848-27e0-1030de1114de")]
 	[HashAttribute(257336978)]
 	public class LoadoutItemTransform : Asset
@@ -949,7 +949,7 @@ namespace Sdk.Ebx
 		protected float _ScaleZ;
 
 		[HashAttribute(-903200666)]
-		[EbxFieldMetaAttribute(0x2073, (int)(32), null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x2073, 32, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public CString TransformTag
 		{
@@ -964,7 +964,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(854924340)]
-		[EbxFieldMetaAttribute(0x6133, (int)(40), null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6133, 40, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public float RotateX
 		{
@@ -979,7 +979,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1707130591)]
-		[EbxFieldMetaAttribute(0x6133, (int)(44), null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6133, 44, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public float ScaleY
 		{
@@ -994,7 +994,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1676623612)]
-		[EbxFieldMetaAttribute(0x6133, (int)(48), null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6133, 48, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public float TranslateZ
 		{
@@ -1009,7 +1009,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(907407270)]
-		[EbxFieldMetaAttribute(0x6133, (int)(52), null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6133, 52, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public float TranslateY
 		{
@@ -1024,7 +1024,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1226607567)]
-		[EbxFieldMetaAttribute(0x6133, (int)(56), null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6133, 56, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public float RotateZ
 		{
@@ -1039,7 +1039,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-2009383266)]
-		[EbxFieldMetaAttribute(0x6133, (int)(60), null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6133, 60, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public float TranslateX
 		{
@@ -1054,7 +1054,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1557913119)]
-		[EbxFieldMetaAttribute(0x6133, (int)(64), null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6133, 64, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public float RotateY
 		{
@@ -1069,7 +1069,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(2025238714)]
-		[EbxFieldMetaAttribute(0x6133, (int)(68), null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6133, 68, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public float ScaleX
 		{
@@ -1084,7 +1084,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1854997989)]
-		[EbxFieldMetaAttribute(0x6133, (int)(72), null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x6133, 72, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public float ScaleZ
 		{

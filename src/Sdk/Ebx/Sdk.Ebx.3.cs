@@ -54,7 +54,7 @@ namespace Sdk.Ebx {
 		/// Type and Id are Int32 and sit at 32 and 36, four apart.
 		/// </summary>
 		[Hash(889753733)]
-		[EbxFieldMeta((ushort)0x40F3, 32, null, false, 0)]
+		[EbxFieldMeta(0x40F3, 32, null, false, 0)]
 		[FieldIndex(1)]
 		public Int32 Type
 		{
@@ -63,7 +63,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(1663446398)]
-		[EbxFieldMeta((ushort)0x40F3, 36, null, false, 0)]
+		[EbxFieldMeta(0x40F3, 36, null, false, 0)]
 		[FieldIndex(2)]
 		public Int32 Id
 		{
@@ -93,7 +93,7 @@ namespace Sdk.Ebx {
 		/// itself is untyped.
 		/// </summary>
 		[Hash(-300953603)]
-		[EbxFieldMeta((ushort)0x31, 32, typeof(TormetroCameraDebugRotatorInputData), false, 0)]
+		[EbxFieldMeta(0x31, 32, typeof(TormetroCameraDebugRotatorInputData), false, 0)]
 		[FieldIndex(1)]
 		public PointerRef TormetroCameraDebugRotatorInputData
 		{
@@ -131,7 +131,7 @@ namespace Sdk.Ebx {
 		[IsTransient]
 		[DisplayName("Id")]
 		[Category("Annotations")]
-		[EbxFieldMeta((ushort)0x2076, 8, null, false, 0)]
+		[EbxFieldMeta(0x2076, 8, null, false, 0)]
 		[FieldIndex(-2)]
 		public CString __Id
 		{
@@ -146,7 +146,7 @@ namespace Sdk.Ebx {
 		/// 1. Keep each index with its field when reordering members, not with its position.
 		/// </summary>
 		[Hash(978669605)]
-		[EbxFieldMeta((ushort)0x4133, 24, null, false, 0)]
+		[EbxFieldMeta(0x4133, 24, null, false, 0)]
 		[FieldIndex(1)]
 		public Single AutomaticRotationInterval
 		{
@@ -160,7 +160,7 @@ namespace Sdk.Ebx {
 		/// values that follow.
 		/// </summary>
 		[Hash(-1010943935)]
-		[EbxFieldMeta((ushort)0x40A3, 28, null, false, 0)]
+		[EbxFieldMeta(0x40A3, 28, null, false, 0)]
 		[FieldIndex(7)]
 		public Boolean LimitToFixedTargetCameras
 		{
@@ -169,7 +169,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(1749780031)]
-		[EbxFieldMeta((ushort)0x40A3, 29, null, false, 0)]
+		[EbxFieldMeta(0x40A3, 29, null, false, 0)]
 		[FieldIndex(3)]
 		public Boolean SkipFixedCameras
 		{
@@ -178,7 +178,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(1486784222)]
-		[EbxFieldMeta((ushort)0x40A3, 30, null, false, 0)]
+		[EbxFieldMeta(0x40A3, 30, null, false, 0)]
 		[FieldIndex(0)]
 		public Boolean AutomaticRotation
 		{
@@ -187,7 +187,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(983138444)]
-		[EbxFieldMeta((ushort)0x40A3, 31, null, false, 0)]
+		[EbxFieldMeta(0x40A3, 31, null, false, 0)]
 		[FieldIndex(6)]
 		public Boolean LimitToFixedPositionCameras
 		{
@@ -196,7 +196,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(515077422)]
-		[EbxFieldMeta((ushort)0x40A3, 32, null, false, 0)]
+		[EbxFieldMeta(0x40A3, 32, null, false, 0)]
 		[FieldIndex(4)]
 		public Boolean SkipControlPointCameras
 		{
@@ -205,7 +205,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(1911966859)]
-		[EbxFieldMeta((ushort)0x40A3, 33, null, false, 0)]
+		[EbxFieldMeta(0x40A3, 33, null, false, 0)]
 		[FieldIndex(8)]
 		public Boolean DataDrivenCameraAllViewpoints
 		{
@@ -214,7 +214,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-197303396)]
-		[EbxFieldMeta((ushort)0x40A3, 34, null, false, 0)]
+		[EbxFieldMeta(0x40A3, 34, null, false, 0)]
 		[FieldIndex(2)]
 		public Boolean SkipDataDrivenCameras
 		{
@@ -223,7 +223,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(1897719511)]
-		[EbxFieldMeta((ushort)0x40A3, 35, null, false, 0)]
+		[EbxFieldMeta(0x40A3, 35, null, false, 0)]
 		[FieldIndex(5)]
 		public Boolean SkipTimelineCameras
 		{
@@ -274,7 +274,7 @@ namespace Sdk.Ebx {
 		/// second metadata argument. The metadata is authoritative, not member order.
 		/// </summary>
 		[Hash(-132020973)]
-		[EbxFieldMeta((ushort)0x4133, 32, null, false, 0)]
+		[EbxFieldMeta(0x4133, 32, null, false, 0)]
 		[FieldIndex(4)]
 		public Single MaxDelayLowFrequency
 		{
@@ -283,7 +283,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(1562774851)]
-		[EbxFieldMeta((ushort)0x40F3, 36, null, false, 0)]
+		[EbxFieldMeta(0x40F3, 36, null, false, 0)]
 		[FieldIndex(1)]
 		public Int32 NumInstancesHighFrequency
 		{
@@ -292,7 +292,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-1735928107)]
-		[EbxFieldMeta((ushort)0x40F3, 40, null, false, 0)]
+		[EbxFieldMeta(0x40F3, 40, null, false, 0)]
 		[FieldIndex(2)]
 		public Int32 NumInstancesLowFrequency
 		{
@@ -301,7 +301,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-1379354221)]
-		[EbxFieldMeta((ushort)0x4133, 44, null, false, 0)]
+		[EbxFieldMeta(0x4133, 44, null, false, 0)]
 		[FieldIndex(3)]
 		public Single MaxDelayHighFrequency
 		{
@@ -313,7 +313,7 @@ namespace Sdk.Ebx {
 		/// IsHighFrequency comes last at 48, after four four-byte fields from 32 to 44.
 		/// </summary>
 		[Hash(-2000333054)]
-		[EbxFieldMeta((ushort)0x40A3, 48, null, false, 0)]
+		[EbxFieldMeta(0x40A3, 48, null, false, 0)]
 		[FieldIndex(5)]
 		public Boolean IsHighFrequency
 		{
@@ -350,7 +350,7 @@ namespace Sdk.Ebx {
 		protected List<PointerRef> _DCamPhysicalCameraLensList = new List<PointerRef>();
 
 		[Hash(-30234685)]
-		[EbxFieldMeta((ushort)0x20, 32, null, false, 0)]
+		[EbxFieldMeta(0x20, 32, null, false, 0)]
 		[FieldIndex(5)]
 		public CameraDataConfig CameraDataConfig
 		{
@@ -363,7 +363,7 @@ namespace Sdk.Ebx {
 		/// Both lists also pass 48 as the last argument.
 		/// </summary>
 		[Hash(-1449152490)]
-		[EbxFieldMeta((ushort)0x44, 64, typeof(CameraLensPreset), true, 48)]
+		[EbxFieldMeta(0x44, 64, typeof(CameraLensPreset), true, 48)]
 		[FieldIndex(4)]
 		public List<PointerRef> PhysicalCameraLensList
 		{
@@ -376,7 +376,7 @@ namespace Sdk.Ebx {
 		/// the two lists at 64 and 88.
 		/// </summary>
 		[Hash(1396789853)]
-		[EbxFieldMeta((ushort)0x31, 72, typeof(CameraBodyPreset), false, 0)]
+		[EbxFieldMeta(0x31, 72, typeof(CameraBodyPreset), false, 0)]
 		[FieldIndex(1)]
 		public PointerRef DefaultPhysicalCameraBody
 		{
@@ -385,7 +385,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-1645276815)]
-		[EbxFieldMeta((ushort)0x31, 80, typeof(CameraLensPreset), false, 0)]
+		[EbxFieldMeta(0x31, 80, typeof(CameraLensPreset), false, 0)]
 		[FieldIndex(2)]
 		public PointerRef DefaultPhysicalCameraLens
 		{
@@ -394,7 +394,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(1904474108)]
-		[EbxFieldMeta((ushort)0x44, 88, typeof(CameraLensPreset), true, 48)]
+		[EbxFieldMeta(0x44, 88, typeof(CameraLensPreset), true, 48)]
 		[FieldIndex(3)]
 		public List<PointerRef> DCamPhysicalCameraLensList
 		{
@@ -427,7 +427,7 @@ namespace Sdk.Ebx {
 		/// Realm is FieldIndex 2, so subclasses number their fields from 3 upward.
 		/// </summary>
 		[Hash(1006414986)]
-		[EbxFieldMeta((ushort)0x4085, 96, null, false, 0)]
+		[EbxFieldMeta(0x4085, 96, null, false, 0)]
 		[FieldIndex(2)]
 		public Realm Realm
 		{
@@ -455,7 +455,7 @@ namespace Sdk.Ebx {
 		protected Boolean _InitializePosition;
 
 		[Hash(1665384897)]
-		[EbxFieldMeta((ushort)0x4085, 112, null, false, 0)]
+		[EbxFieldMeta(0x4085, 112, null, false, 0)]
 		[FieldIndex(3)]
 		public TormetroChoreoRoleList TormetroChoreoRole
 		{
@@ -464,7 +464,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-1349055893)]
-		[EbxFieldMeta((ushort)0x4085, 116, null, false, 0)]
+		[EbxFieldMeta(0x4085, 116, null, false, 0)]
 		[FieldIndex(4)]
 		public TormetroChoreoDefaultControllerList TormetroChoreoDefaultController
 		{
@@ -477,7 +477,7 @@ namespace Sdk.Ebx {
 		/// declaration order.
 		/// </summary>
 		[Hash(1800303286)]
-		[EbxFieldMeta((ushort)0x40A3, 120, null, false, 0)]
+		[EbxFieldMeta(0x40A3, 120, null, false, 0)]
 		[FieldIndex(8)]
 		public Boolean IsHome
 		{
@@ -486,7 +486,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-1008227312)]
-		[EbxFieldMeta((ushort)0x40A3, 121, null, false, 0)]
+		[EbxFieldMeta(0x40A3, 121, null, false, 0)]
 		[FieldIndex(7)]
 		public Boolean TeleportToFormation
 		{
@@ -495,7 +495,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(1284651707)]
-		[EbxFieldMeta((ushort)0x40A3, 122, null, false, 0)]
+		[EbxFieldMeta(0x40A3, 122, null, false, 0)]
 		[FieldIndex(5)]
 		public Boolean AllowWarmup
 		{
@@ -504,7 +504,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-1121673755)]
-		[EbxFieldMeta((ushort)0x40A3, 123, null, false, 0)]
+		[EbxFieldMeta(0x40A3, 123, null, false, 0)]
 		[FieldIndex(6)]
 		public Boolean InitializePosition
 		{
@@ -530,7 +530,7 @@ namespace Sdk.Ebx {
 		protected Boolean _GoToSeatWithShuffle;
 
 		[Hash(1033291531)]
-		[EbxFieldMeta((ushort)0x4133, 112, null, false, 0)]
+		[EbxFieldMeta(0x4133, 112, null, false, 0)]
 		[FieldIndex(6)]
 		public Single ReachRadius
 		{
@@ -539,7 +539,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(1009982918)]
-		[EbxFieldMeta((ushort)0x40F3, 116, null, false, 0)]
+		[EbxFieldMeta(0x40F3, 116, null, false, 0)]
 		[FieldIndex(3)]
 		public Int32 TeamId
 		{
@@ -548,7 +548,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(1268435425)]
-		[EbxFieldMeta((ushort)0x40F3, 120, null, false, 0)]
+		[EbxFieldMeta(0x40F3, 120, null, false, 0)]
 		[FieldIndex(4)]
 		public Int32 SeatId
 		{
@@ -557,7 +557,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-1766353202)]
-		[EbxFieldMeta((ushort)0x40F3, 124, null, false, 0)]
+		[EbxFieldMeta(0x40F3, 124, null, false, 0)]
 		[FieldIndex(5)]
 		public Int32 SeatRowId
 		{
@@ -570,7 +570,7 @@ namespace Sdk.Ebx {
 		/// That is consistent with this class declaring 0x80.
 		/// </summary>
 		[Hash(-278404744)]
-		[EbxFieldMeta((ushort)0x40A3, 128, null, false, 0)]
+		[EbxFieldMeta(0x40A3, 128, null, false, 0)]
 		[FieldIndex(7)]
 		public Boolean GoToSeatWithShuffle
 		{
@@ -594,7 +594,7 @@ namespace Sdk.Ebx {
 		/// Declared first at 112 but given the highest FieldIndex, 6, in this class.
 		/// </summary>
 		[Hash(-1349055893)]
-		[EbxFieldMeta((ushort)0x4085, 112, null, false, 0)]
+		[EbxFieldMeta(0x4085, 112, null, false, 0)]
 		[FieldIndex(6)]
 		public TormetroChoreoDefaultControllerList TormetroChoreoDefaultController
 		{
@@ -603,7 +603,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(1912278748)]
-		[EbxFieldMeta((ushort)0x4085, 116, null, false, 0)]
+		[EbxFieldMeta(0x4085, 116, null, false, 0)]
 		[FieldIndex(3)]
 		public TormetroChoreoSlcTypeList TormetroChoreoSlcType
 		{
@@ -612,7 +612,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(451415523)]
-		[EbxFieldMeta((ushort)0x4085, 120, null, false, 0)]
+		[EbxFieldMeta(0x4085, 120, null, false, 0)]
 		[FieldIndex(4)]
 		public TormetroChoreoSlcIdleTypeList TormetroChoreoSlcIdleType
 		{
@@ -621,7 +621,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(1665384897)]
-		[EbxFieldMeta((ushort)0x4085, 124, null, false, 0)]
+		[EbxFieldMeta(0x4085, 124, null, false, 0)]
 		[FieldIndex(5)]
 		public TormetroChoreoRoleList TormetroChoreoRole
 		{
@@ -647,7 +647,7 @@ namespace Sdk.Ebx {
 		protected Int32 _NextWpId;
 
 		[Hash(1033291531)]
-		[EbxFieldMeta((ushort)0x4133, 112, null, false, 0)]
+		[EbxFieldMeta(0x4133, 112, null, false, 0)]
 		[FieldIndex(7)]
 		public Single ReachRadius
 		{
@@ -660,7 +660,7 @@ namespace Sdk.Ebx {
 		/// after NextWpId.
 		/// </summary>
 		[Hash(-424596578)]
-		[EbxFieldMeta((ushort)0x40F3, 116, null, false, 0)]
+		[EbxFieldMeta(0x40F3, 116, null, false, 0)]
 		[FieldIndex(6)]
 		public Int32 PrevWpId
 		{
@@ -669,7 +669,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-1287130063)]
-		[EbxFieldMeta((ushort)0x40F3, 120, null, false, 0)]
+		[EbxFieldMeta(0x40F3, 120, null, false, 0)]
 		[FieldIndex(3)]
 		public Int32 WaypointId
 		{
@@ -678,7 +678,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(1639548063)]
-		[EbxFieldMeta((ushort)0x40F3, 124, null, false, 0)]
+		[EbxFieldMeta(0x40F3, 124, null, false, 0)]
 		[FieldIndex(4)]
 		public Int32 NavPathId
 		{
@@ -687,7 +687,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(1499891024)]
-		[EbxFieldMeta((ushort)0x40F3, 128, null, false, 0)]
+		[EbxFieldMeta(0x40F3, 128, null, false, 0)]
 		[FieldIndex(5)]
 		public Int32 NextWpId
 		{

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 	/// declarations or the offsets would put values in the wrong slots when the binary asset is
 	/// read or written.
 	/// </summary>
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)32, "AnimationRelativeIK")]
+	[EbxClassMeta(48, 8, 32, "AnimationRelativeIK")]
 	[GuidAttribute("e3c05dd5-6459-fb0a-8e09-3bf0a769b9cd")]
 	[TypeInfoGuidAttribute("fb0a6459-098e-f03b-a769-b9cd6044ff0f")]
 	[HashAttribute(-2129705945)]
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
 		/// all three matched to the property if you rename or move it.
 		/// </summary>
 		[HashAttribute(-852313356)]
-		[EbxFieldMeta((ushort)115, 40u, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 40u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public CString RegionName
 		{
@@ -39,7 +39,7 @@ namespace Sdk.Ebx
 			set {_RegionName = value;}
 		}
 		[HashAttribute(-1730009113)]
-		[EbxFieldMeta((ushort)68, 48u, null, true, (ushort)16627)]
+		[EbxFieldMeta(68, 48u, null, true, 16627)]
 		[FieldIndexAttribute(2)]
 		public System.Collections.Generic.List<int> AssociatedJointIndices
 		{
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
 			set {_AssociatedJointIndices = value;}
 		}
 		[HashAttribute(-387490135)]
-		[EbxFieldMeta((ushort)68, 56u, typeof(Sdk.Ebx.DofSetAsset), true, (ushort)48)]
+		[EbxFieldMeta(68, 56u, typeof(Sdk.Ebx.DofSetAsset), true, 48)]
 		[FieldIndexAttribute(3)]
 		public System.Collections.Generic.List<PointerRef> DataSlotDofSets
 		{
@@ -58,7 +58,7 @@ namespace Sdk.Ebx
 		/// The offset step from 56 to 64 is the 8-byte width of the list slot above.
 		/// </summary>
 		[HashAttribute(1092010467)]
-		[EbxFieldMeta((ushort)16627, 64u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 64u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public int MaxTargetsPerFrame
 		{
@@ -71,7 +71,7 @@ namespace Sdk.Ebx
 	/// The offsets start at 48 and climb by 8 for each PointerRef, up to 128. They then climb by 4
 	/// for each float, from 136 to 164. Inserting a field means shifting every offset after it.
 	/// </summary>
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)104, "AnimationRelativeIK")]
+	[EbxClassMeta(48, 8, 104, "AnimationRelativeIK")]
 	[GuidAttribute("b8f73745-8e86-5ac2-4651-0a76d29ae157")]
 	[TypeInfoGuidAttribute("5ac28e86-5146-760a-d29a-e15757212c51")]
 	[HashAttribute(383080052)]
@@ -104,7 +104,7 @@ namespace Sdk.Ebx
 		/// base class.
 		/// </summary>
 		[HashAttribute(-597304423)]
-		[EbxFieldMeta((ushort)49, 48u, typeof(Sdk.Ebx.RigOpListAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 48u, typeof(Sdk.Ebx.RigOpListAsset), false, 0)]
 		[FieldIndexAttribute(2)]
 		public PointerRef JointToEffectorRigOpList
 		{
@@ -112,7 +112,7 @@ namespace Sdk.Ebx
 			set {_JointToEffectorRigOpList = value;}
 		}
 		[HashAttribute(-1990527485)]
-		[EbxFieldMeta((ushort)49, 56u, typeof(Sdk.Ebx.RigOpListAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 56u, typeof(Sdk.Ebx.RigOpListAsset), false, 0)]
 		[FieldIndexAttribute(3)]
 		public PointerRef HipsIKRigOpList
 		{
@@ -120,7 +120,7 @@ namespace Sdk.Ebx
 			set {_HipsIKRigOpList = value;}
 		}
 		[HashAttribute(-1851047125)]
-		[EbxFieldMeta((ushort)49, 64u, typeof(Sdk.Ebx.RigOpListAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 64u, typeof(Sdk.Ebx.RigOpListAsset), false, 0)]
 		[FieldIndexAttribute(4)]
 		public PointerRef CoreIKRigOpList
 		{
@@ -128,7 +128,7 @@ namespace Sdk.Ebx
 			set {_CoreIKRigOpList = value;}
 		}
 		[HashAttribute(930335179)]
-		[EbxFieldMeta((ushort)49, 72u, typeof(Sdk.Ebx.RigOpListAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 72u, typeof(Sdk.Ebx.RigOpListAsset), false, 0)]
 		[FieldIndexAttribute(5)]
 		public PointerRef LimbsIKRigOpList
 		{
@@ -140,7 +140,7 @@ namespace Sdk.Ebx
 		/// asset derived from it can be referenced here.
 		/// </summary>
 		[HashAttribute(1569399572)]
-		[EbxFieldMeta((ushort)49, 80u, typeof(Sdk.Ebx.AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 80u, typeof(Sdk.Ebx.AntAsset), false, 0)]
 		[FieldIndexAttribute(6)]
 		public PointerRef InitialHeight
 		{
@@ -148,7 +148,7 @@ namespace Sdk.Ebx
 			set {_InitialHeight = value;}
 		}
 		[HashAttribute(-630742173)]
-		[EbxFieldMeta((ushort)49, 88u, typeof(Sdk.Ebx.AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 88u, typeof(Sdk.Ebx.AntAsset), false, 0)]
 		[FieldIndexAttribute(7)]
 		public PointerRef IsTrajectoryModified
 		{
@@ -156,7 +156,7 @@ namespace Sdk.Ebx
 			set {_IsTrajectoryModified = value;}
 		}
 		[HashAttribute(467969806)]
-		[EbxFieldMeta((ushort)49, 96u, typeof(Sdk.Ebx.AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 96u, typeof(Sdk.Ebx.AntAsset), false, 0)]
 		[FieldIndexAttribute(8)]
 		public PointerRef PreviousTranslation
 		{
@@ -164,7 +164,7 @@ namespace Sdk.Ebx
 			set {_PreviousTranslation = value;}
 		}
 		[HashAttribute(-1689015549)]
-		[EbxFieldMeta((ushort)49, 104u, typeof(Sdk.Ebx.AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 104u, typeof(Sdk.Ebx.AntAsset), false, 0)]
 		[FieldIndexAttribute(9)]
 		public PointerRef DCamTarget
 		{
@@ -172,7 +172,7 @@ namespace Sdk.Ebx
 			set {_DCamTarget = value;}
 		}
 		[HashAttribute(-810267610)]
-		[EbxFieldMeta((ushort)49, 112u, typeof(Sdk.Ebx.AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 112u, typeof(Sdk.Ebx.AntAsset), false, 0)]
 		[FieldIndexAttribute(10)]
 		public PointerRef DCamHeightDiffFromAvg
 		{
@@ -180,7 +180,7 @@ namespace Sdk.Ebx
 			set {_DCamHeightDiffFromAvg = value;}
 		}
 		[HashAttribute(-2135191949)]
-		[EbxFieldMeta((ushort)49, 120u, typeof(Sdk.Ebx.AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 120u, typeof(Sdk.Ebx.AntAsset), false, 0)]
 		[FieldIndexAttribute(11)]
 		public PointerRef DCamTargetAnimatableReachScale
 		{
@@ -191,7 +191,7 @@ namespace Sdk.Ebx
 		/// This is the last pointer slot. The floats that follow start 8 bytes later, at 136.
 		/// </summary>
 		[HashAttribute(-1259548540)]
-		[EbxFieldMeta((ushort)49, 128u, typeof(Sdk.Ebx.RigOpListUpdateInitParamsAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 128u, typeof(Sdk.Ebx.RigOpListUpdateInitParamsAsset), false, 0)]
 		[FieldIndexAttribute(12)]
 		public PointerRef InitParams
 		{
@@ -202,7 +202,7 @@ namespace Sdk.Ebx
 		/// Each float takes 4 bytes, so 13 through 20 cover offsets 136 to 164.
 		/// </summary>
 		[HashAttribute(-1138933764)]
-		[EbxFieldMeta((ushort)16691, 136u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 136u, null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public float PhikReachForceWeight
 		{
@@ -210,7 +210,7 @@ namespace Sdk.Ebx
 			set {_PhikReachForceWeight = value;}
 		}
 		[HashAttribute(1444153554)]
-		[EbxFieldMeta((ushort)16691, 140u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 140u, null, false, 0)]
 		[FieldIndexAttribute(14)]
 		public float PhikBiasMinDist
 		{
@@ -218,7 +218,7 @@ namespace Sdk.Ebx
 			set {_PhikBiasMinDist = value;}
 		}
 		[HashAttribute(-521830959)]
-		[EbxFieldMeta((ushort)16691, 144u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 144u, null, false, 0)]
 		[FieldIndexAttribute(15)]
 		public float PhikBiasMaxDist
 		{
@@ -226,7 +226,7 @@ namespace Sdk.Ebx
 			set {_PhikBiasMaxDist = value;}
 		}
 		[HashAttribute(1968946452)]
-		[EbxFieldMeta((ushort)16691, 148u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 148u, null, false, 0)]
 		[FieldIndexAttribute(16)]
 		public float HeightTolerance
 		{
@@ -234,7 +234,7 @@ namespace Sdk.Ebx
 			set {_HeightTolerance = value;}
 		}
 		[HashAttribute(-1710429885)]
-		[EbxFieldMeta((ushort)16691, 152u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 152u, null, false, 0)]
 		[FieldIndexAttribute(17)]
 		public float DebugLineScale
 		{
@@ -242,7 +242,7 @@ namespace Sdk.Ebx
 			set {_DebugLineScale = value;}
 		}
 		[HashAttribute(292838212)]
-		[EbxFieldMeta((ushort)16691, 156u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 156u, null, false, 0)]
 		[FieldIndexAttribute(18)]
 		public float DCamMinDistThreshold
 		{
@@ -250,7 +250,7 @@ namespace Sdk.Ebx
 			set {_DCamMinDistThreshold = value;}
 		}
 		[HashAttribute(1364947057)]
-		[EbxFieldMeta((ushort)16691, 160u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 160u, null, false, 0)]
 		[FieldIndexAttribute(19)]
 		public float DCamMaxDistThreshold
 		{
@@ -258,7 +258,7 @@ namespace Sdk.Ebx
 			set {_DCamMaxDistThreshold = value;}
 		}
 		[HashAttribute(171242557)]
-		[EbxFieldMeta((ushort)16691, 164u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 164u, null, false, 0)]
 		[FieldIndexAttribute(20)]
 		public float DCamGlobalReachScale
 		{
@@ -271,7 +271,7 @@ namespace Sdk.Ebx
 	/// This class has a single field, at index 0 and offset 24. Everything before offset 24 comes
 	/// from TimelineExtraData.
 	/// </summary>
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)16, "TimelineRelativeIKShared")]
+	[EbxClassMeta(48, 8, 16, "TimelineRelativeIKShared")]
 	[GuidAttribute("d41fb86c-d1ea-177c-2530-8b38f2a1df6b")]
 	[TypeInfoGuidAttribute("177cd1ea-3025-388b-f2a1-df6bc7ad9454")]
 	[HashAttribute(-1068189014)]
@@ -282,7 +282,7 @@ namespace Sdk.Ebx
 		
 		
 		[HashAttribute(2110799553)]
-		[EbxFieldMeta((ushort)49, 24u, typeof(Sdk.Ebx.RelativeIKBindingContext), false, (ushort)0)]
+		[EbxFieldMeta(49, 24u, typeof(Sdk.Ebx.RelativeIKBindingContext), false, 0)]
 		[FieldIndexAttribute(0)]
 		public PointerRef BindingContext
 		{
@@ -296,7 +296,7 @@ namespace Sdk.Ebx
 	/// 136), then 4-byte values from 144 to 164. The field indexes begin at 6, after the inherited
 	/// ones.
 	/// </summary>
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)104, "AnimationRelativeIK")]
+	[EbxClassMeta(48, 8, 104, "AnimationRelativeIK")]
 	[GuidAttribute("204acf74-6ee3-43eb-67a9-514679798a78")]
 	[TypeInfoGuidAttribute("43eb6ee3-a967-4651-7979-8a788a50a020")]
 	[HashAttribute(-1119779981)]
@@ -331,7 +331,7 @@ namespace Sdk.Ebx
 		/// enforce that pairing.
 		/// </summary>
 		[HashAttribute(773876988)]
-		[EbxFieldMeta((ushort)49, 64u, typeof(Sdk.Ebx.JointMapTemplateIDAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 64u, typeof(Sdk.Ebx.JointMapTemplateIDAsset), false, 0)]
 		[FieldIndexAttribute(6)]
 		public PointerRef RelativeJointTemplateID
 		{
@@ -339,7 +339,7 @@ namespace Sdk.Ebx
 			set {_RelativeJointTemplateID = value;}
 		}
 		[HashAttribute(343979404)]
-		[EbxFieldMeta((ushort)49, 72u, typeof(Sdk.Ebx.JointMapTemplateIDAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 72u, typeof(Sdk.Ebx.JointMapTemplateIDAsset), false, 0)]
 		[FieldIndexAttribute(7)]
 		public PointerRef MirroredRelativeJointTemplateID
 		{
@@ -347,7 +347,7 @@ namespace Sdk.Ebx
 			set {_MirroredRelativeJointTemplateID = value;}
 		}
 		[HashAttribute(490743074)]
-		[EbxFieldMeta((ushort)49, 80u, typeof(Sdk.Ebx.JointMapTemplateIDAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 80u, typeof(Sdk.Ebx.JointMapTemplateIDAsset), false, 0)]
 		[FieldIndexAttribute(8)]
 		public PointerRef TargetOffsetJointTemplateID
 		{
@@ -355,7 +355,7 @@ namespace Sdk.Ebx
 			set {_TargetOffsetJointTemplateID = value;}
 		}
 		[HashAttribute(469937957)]
-		[EbxFieldMeta((ushort)49, 88u, typeof(Sdk.Ebx.JointMapTemplateIDAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 88u, typeof(Sdk.Ebx.JointMapTemplateIDAsset), false, 0)]
 		[FieldIndexAttribute(9)]
 		public PointerRef SourceOffsetJointTemplateID
 		{
@@ -363,7 +363,7 @@ namespace Sdk.Ebx
 			set {_SourceOffsetJointTemplateID = value;}
 		}
 		[HashAttribute(675387582)]
-		[EbxFieldMeta((ushort)49, 96u, typeof(Sdk.Ebx.JointMapTemplateIDAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 96u, typeof(Sdk.Ebx.JointMapTemplateIDAsset), false, 0)]
 		[FieldIndexAttribute(10)]
 		public PointerRef MirroredTargetOffsetJointTemplateID
 		{
@@ -371,7 +371,7 @@ namespace Sdk.Ebx
 			set {_MirroredTargetOffsetJointTemplateID = value;}
 		}
 		[HashAttribute(-26374053)]
-		[EbxFieldMeta((ushort)49, 104u, typeof(Sdk.Ebx.JointMapTemplateIDAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 104u, typeof(Sdk.Ebx.JointMapTemplateIDAsset), false, 0)]
 		[FieldIndexAttribute(11)]
 		public PointerRef MirroredSourceOffsetJointTemplateID
 		{
@@ -379,7 +379,7 @@ namespace Sdk.Ebx
 			set {_MirroredSourceOffsetJointTemplateID = value;}
 		}
 		[HashAttribute(1845093200)]
-		[EbxFieldMeta((ushort)49, 112u, typeof(Sdk.Ebx.AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 112u, typeof(Sdk.Ebx.AntAsset), false, 0)]
 		[FieldIndexAttribute(12)]
 		public PointerRef MirrorJoints
 		{
@@ -387,7 +387,7 @@ namespace Sdk.Ebx
 			set {_MirrorJoints = value;}
 		}
 		[HashAttribute(1954175998)]
-		[EbxFieldMeta((ushort)49, 120u, typeof(Sdk.Ebx.AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 120u, typeof(Sdk.Ebx.AntAsset), false, 0)]
 		[FieldIndexAttribute(13)]
 		public PointerRef RelativeJointAnimatableID
 		{
@@ -395,7 +395,7 @@ namespace Sdk.Ebx
 			set {_RelativeJointAnimatableID = value;}
 		}
 		[HashAttribute(1354484600)]
-		[EbxFieldMeta((ushort)49, 128u, typeof(Sdk.Ebx.AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 128u, typeof(Sdk.Ebx.AntAsset), false, 0)]
 		[FieldIndexAttribute(14)]
 		public PointerRef OffsetFromRelativeJoint
 		{
@@ -403,7 +403,7 @@ namespace Sdk.Ebx
 			set {_OffsetFromRelativeJoint = value;}
 		}
 		[HashAttribute(-1002882034)]
-		[EbxFieldMeta((ushort)49, 136u, typeof(Sdk.Ebx.AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 136u, typeof(Sdk.Ebx.AntAsset), false, 0)]
 		[FieldIndexAttribute(15)]
 		public PointerRef BlendWeightGS
 		{
@@ -411,7 +411,7 @@ namespace Sdk.Ebx
 			set {_BlendWeightGS = value;}
 		}
 		[HashAttribute(498073853)]
-		[EbxFieldMeta((ushort)16517, 144u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 144u, null, false, 0)]
 		[FieldIndexAttribute(16)]
 		public Sdk.Ebx.EffectorID IKJointEffectorID
 		{
@@ -419,7 +419,7 @@ namespace Sdk.Ebx
 			set {_IKJointEffectorID = value;}
 		}
 		[HashAttribute(-771276694)]
-		[EbxFieldMeta((ushort)16517, 148u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 148u, null, false, 0)]
 		[FieldIndexAttribute(17)]
 		public Sdk.Ebx.EffectorID MirroredIKJointEffectorID
 		{
@@ -427,7 +427,7 @@ namespace Sdk.Ebx
 			set {_MirroredIKJointEffectorID = value;}
 		}
 		[HashAttribute(1837780779)]
-		[EbxFieldMeta((ushort)16627, 152u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 152u, null, false, 0)]
 		[FieldIndexAttribute(18)]
 		public int HackJointOffset
 		{
@@ -435,7 +435,7 @@ namespace Sdk.Ebx
 			set {_HackJointOffset = value;}
 		}
 		[HashAttribute(1689966237)]
-		[EbxFieldMeta((ushort)16517, 156u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 156u, null, false, 0)]
 		[FieldIndexAttribute(19)]
 		public Sdk.Ebx.RelativeIKOffsetType IKOffsetType
 		{
@@ -443,7 +443,7 @@ namespace Sdk.Ebx
 			set {_IKOffsetType = value;}
 		}
 		[HashAttribute(-1369101544)]
-		[EbxFieldMeta((ushort)16691, 160u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 160u, null, false, 0)]
 		[FieldIndexAttribute(20)]
 		public float BlendIn
 		{
@@ -451,7 +451,7 @@ namespace Sdk.Ebx
 			set {_BlendIn = value;}
 		}
 		[HashAttribute(-1400327536)]
-		[EbxFieldMeta((ushort)16691, 164u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 164u, null, false, 0)]
 		[FieldIndexAttribute(21)]
 		public float BlendOut
 		{
@@ -465,7 +465,7 @@ namespace Sdk.Ebx
 	/// 72 with index 16, and RelativeIKBinding is at 80 with index 15. Tools must look fields up by
 	/// index or hash, not by declaration position.
 	/// </summary>
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)80, "TimelineRelativeIKShared")]
+	[EbxClassMeta(48, 8, 80, "TimelineRelativeIKShared")]
 	[GuidAttribute("fe62f49c-37e0-3ff9-ef01-5236f21ababa")]
 	[TypeInfoGuidAttribute("3ff937e0-01ef-3652-f21a-babae335c451")]
 	[HashAttribute(878695140)]
@@ -489,7 +489,7 @@ namespace Sdk.Ebx
 		
 		
 		[HashAttribute(-1041132610)]
-		[EbxFieldMeta((ushort)115, 72u, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 72u, null, false, 0)]
 		[FieldIndexAttribute(16)]
 		public CString ActorName
 		{
@@ -497,7 +497,7 @@ namespace Sdk.Ebx
 			set {_ActorName = value;}
 		}
 		[HashAttribute(-1317977777)]
-		[EbxFieldMeta((ushort)49, 80u, typeof(Sdk.Ebx.RelativeIKBinding), false, (ushort)0)]
+		[EbxFieldMeta(49, 80u, typeof(Sdk.Ebx.RelativeIKBinding), false, 0)]
 		[FieldIndexAttribute(15)]
 		public PointerRef RelativeIKBinding
 		{
@@ -509,7 +509,7 @@ namespace Sdk.Ebx
 		/// these indexes to match declaration order.
 		/// </summary>
 		[HashAttribute(1144987206)]
-		[EbxFieldMeta((ushort)32, 88u, null, false, (ushort)0)]
+		[EbxFieldMeta(32, 88u, null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public Sdk.Ebx.AntRef RikActorControllerAssetRef
 		{
@@ -517,7 +517,7 @@ namespace Sdk.Ebx
 			set {_RikActorControllerAssetRef = value;}
 		}
 		[HashAttribute(-1057688033)]
-		[EbxFieldMeta((ushort)68, 96u, typeof(Sdk.Ebx.RelativeIKTrackKeyframe), true, (ushort)48)]
+		[EbxFieldMeta(68, 96u, typeof(Sdk.Ebx.RelativeIKTrackKeyframe), true, 48)]
 		[FieldIndexAttribute(11)]
 		public System.Collections.Generic.List<PointerRef> Keyframes
 		{
@@ -525,7 +525,7 @@ namespace Sdk.Ebx
 			set {_Keyframes = value;}
 		}
 		[HashAttribute(-702851403)]
-		[EbxFieldMeta((ushort)68, 104u, typeof(Sdk.Ebx.TimelineTrackData), true, (ushort)48)]
+		[EbxFieldMeta(68, 104u, typeof(Sdk.Ebx.TimelineTrackData), true, 48)]
 		[FieldIndexAttribute(12)]
 		public System.Collections.Generic.List<PointerRef> Children
 		{
@@ -533,7 +533,7 @@ namespace Sdk.Ebx
 			set {_Children = value;}
 		}
 		[HashAttribute(498962220)]
-		[EbxFieldMeta((ushort)16517, 112u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 112u, null, false, 0)]
 		[FieldIndexAttribute(14)]
 		public Sdk.Ebx.ANTClipEndRule ClipEndRule
 		{
@@ -546,7 +546,7 @@ namespace Sdk.Ebx
 	/// The offsets follow the declaration order below, but the field indexes do not. Time is index
 	/// 0 at offset 36, and CurveData is index 7 at offset 24.
 	/// </summary>
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)40, "TimelineRelativeIKShared")]
+	[EbxClassMeta(48, 8, 40, "TimelineRelativeIKShared")]
 	[GuidAttribute("b3da2ba6-e766-3e61-5455-cffcc7cd1e02")]
 	[TypeInfoGuidAttribute("3e61e766-5554-fccf-c7cd-1e02192f4859")]
 	[HashAttribute(-197876484)]
@@ -568,7 +568,7 @@ namespace Sdk.Ebx
 		
 		
 		[HashAttribute(-1009176319)]
-		[EbxFieldMeta((ushort)49, 24u, typeof(Sdk.Ebx.CurveData), false, (ushort)0)]
+		[EbxFieldMeta(49, 24u, typeof(Sdk.Ebx.CurveData), false, 0)]
 		[FieldIndexAttribute(7)]
 		public PointerRef CurveData
 		{
@@ -580,7 +580,7 @@ namespace Sdk.Ebx
 		/// 2, 4 in that order.
 		/// </summary>
 		[HashAttribute(1312851305)]
-		[EbxFieldMeta((ushort)16691, 32u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 32u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public float ClipTimeScale
 		{
@@ -588,7 +588,7 @@ namespace Sdk.Ebx
 			set {_ClipTimeScale = value;}
 		}
 		[HashAttribute(-147690574)]
-		[EbxFieldMeta((ushort)16691, 36u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 36u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public float Time
 		{
@@ -596,7 +596,7 @@ namespace Sdk.Ebx
 			set {_Time = value;}
 		}
 		[HashAttribute(206688172)]
-		[EbxFieldMeta((ushort)16691, 40u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 40u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public float ClipEndTrim
 		{
@@ -604,7 +604,7 @@ namespace Sdk.Ebx
 			set {_ClipEndTrim = value;}
 		}
 		[HashAttribute(806966547)]
-		[EbxFieldMeta((ushort)16691, 44u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 44u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public float BlendOutTime
 		{
@@ -612,7 +612,7 @@ namespace Sdk.Ebx
 			set {_BlendOutTime = value;}
 		}
 		[HashAttribute(1206998001)]
-		[EbxFieldMeta((ushort)16691, 48u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 48u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public float Length
 		{
@@ -620,7 +620,7 @@ namespace Sdk.Ebx
 			set {_Length = value;}
 		}
 		[HashAttribute(679124303)]
-		[EbxFieldMeta((ushort)16691, 52u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 52u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public float BlendInTime
 		{
@@ -628,7 +628,7 @@ namespace Sdk.Ebx
 			set {_BlendInTime = value;}
 		}
 		[HashAttribute(336290505)]
-		[EbxFieldMeta((ushort)16691, 56u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 56u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public float ClipStartTrim
 		{
@@ -641,7 +641,7 @@ namespace Sdk.Ebx
 	/// Both pointers reference EnumerationValueAsset. The int Ticks at 64 follows directly after
 	/// the second pointer at 56.
 	/// </summary>
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)32, "AnimationMotionSynthesis")]
+	[EbxClassMeta(48, 8, 32, "AnimationMotionSynthesis")]
 	[GuidAttribute("454fa3c9-b109-7afa-3300-9a114d75fe27")]
 	[TypeInfoGuidAttribute("7afab109-0033-119a-4d75-fe274d35c707")]
 	[HashAttribute(-573539258)]
@@ -654,7 +654,7 @@ namespace Sdk.Ebx
 		
 		
 		[HashAttribute(887600121)]
-		[EbxFieldMeta((ushort)49, 48u, typeof(Sdk.Ebx.EnumerationValueAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 48u, typeof(Sdk.Ebx.EnumerationValueAsset), false, 0)]
 		[FieldIndexAttribute(1)]
 		public PointerRef SlotValue
 		{
@@ -662,7 +662,7 @@ namespace Sdk.Ebx
 			set {_SlotValue = value;}
 		}
 		[HashAttribute(534923983)]
-		[EbxFieldMeta((ushort)49, 56u, typeof(Sdk.Ebx.EnumerationValueAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 56u, typeof(Sdk.Ebx.EnumerationValueAsset), false, 0)]
 		[FieldIndexAttribute(2)]
 		public PointerRef ReferenceSlotValue
 		{
@@ -670,7 +670,7 @@ namespace Sdk.Ebx
 			set {_ReferenceSlotValue = value;}
 		}
 		[HashAttribute(959310772)]
-		[EbxFieldMeta((ushort)16627, 64u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 64u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public int Ticks
 		{
@@ -683,7 +683,7 @@ namespace Sdk.Ebx
 	/// This is the only class here with 16 in the second slot of its class metadata. It is also the
 	/// only one that holds Vec4 and Quat values.
 	/// </summary>
-	[EbxClassMeta((ushort)48, (byte)16, (ushort)96, "AnimationInteractionToolKit")]
+	[EbxClassMeta(48, 16, 96, "AnimationInteractionToolKit")]
 	[GuidAttribute("bc3aaa35-1fc3-c468-529e-788e3df5e7e2")]
 	[TypeInfoGuidAttribute("c4681fc3-9e52-8e78-3df5-e7e2e79e4b6b")]
 	[HashAttribute(603543740)]
@@ -709,7 +709,7 @@ namespace Sdk.Ebx
 		/// the 4-byte values at 120, 124 and 128.
 		/// </summary>
 		[HashAttribute(-592600556)]
-		[EbxFieldMeta((ushort)32, 64u, null, false, (ushort)0)]
+		[EbxFieldMeta(32, 64u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public Sdk.Ebx.Vec4 RelayVector4Value
 		{
@@ -717,7 +717,7 @@ namespace Sdk.Ebx
 			set {_RelayVector4Value = value;}
 		}
 		[HashAttribute(-96050492)]
-		[EbxFieldMeta((ushort)32, 80u, null, false, (ushort)0)]
+		[EbxFieldMeta(32, 80u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public Sdk.Ebx.Quat RelayQuaternionValue
 		{
@@ -725,7 +725,7 @@ namespace Sdk.Ebx
 			set {_RelayQuaternionValue = value;}
 		}
 		[HashAttribute(-5121986)]
-		[EbxFieldMeta((ushort)49, 96u, typeof(Sdk.Ebx.AnimatableIdAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 96u, typeof(Sdk.Ebx.AnimatableIdAsset), false, 0)]
 		[FieldIndexAttribute(5)]
 		public PointerRef TheirAnimId
 		{
@@ -733,7 +733,7 @@ namespace Sdk.Ebx
 			set {_TheirAnimId = value;}
 		}
 		[HashAttribute(-701986355)]
-		[EbxFieldMeta((ushort)49, 104u, typeof(Sdk.Ebx.ValueAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 104u, typeof(Sdk.Ebx.ValueAsset), false, 0)]
 		[FieldIndexAttribute(6)]
 		public PointerRef SourceGameState
 		{
@@ -741,7 +741,7 @@ namespace Sdk.Ebx
 			set {_SourceGameState = value;}
 		}
 		[HashAttribute(2025577746)]
-		[EbxFieldMeta((ushort)49, 112u, typeof(Sdk.Ebx.ValueAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 112u, typeof(Sdk.Ebx.ValueAsset), false, 0)]
 		[FieldIndexAttribute(7)]
 		public PointerRef DestGameState
 		{
@@ -749,7 +749,7 @@ namespace Sdk.Ebx
 			set {_DestGameState = value;}
 		}
 		[HashAttribute(1548141845)]
-		[EbxFieldMeta((ushort)16517, 120u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 120u, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public Sdk.Ebx.RelayMethod RelayMode
 		{
@@ -762,7 +762,7 @@ namespace Sdk.Ebx
 		/// unused ones.
 		/// </summary>
 		[HashAttribute(418794660)]
-		[EbxFieldMeta((ushort)16517, 124u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 124u, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public Sdk.Ebx.RelayValueType RelayType
 		{
@@ -770,7 +770,7 @@ namespace Sdk.Ebx
 			set {_RelayType = value;}
 		}
 		[HashAttribute(582727065)]
-		[EbxFieldMeta((ushort)16627, 128u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 128u, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public int RelayIntegerValue
 		{
@@ -783,7 +783,7 @@ namespace Sdk.Ebx
 	/// This class declares no fields of its own. Its data comes entirely from ObjectBlueprint, with
 	/// the size and alignment given in the class metadata above.
 	/// </summary>
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)64, "CustomizableObjectShared")]
+	[EbxClassMeta(48, 8, 64, "CustomizableObjectShared")]
 	[GuidAttribute("883314f4-2ef6-5ea6-cf94-96d1bbe4fdc6")]
 	[TypeInfoGuidAttribute("5ea62ef6-94cf-d196-bbe4-fdc6659c21b5")]
 	[HashAttribute(-704035658)]

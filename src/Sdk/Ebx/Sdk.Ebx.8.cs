@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "TormetroRendering")]
+	[EbxClassMetaAttribute(34, 8, 16, "TormetroRendering")]
 	[HashAttribute(-980670401)]
 	[GuidAttribute("d7cc323a-9bc0-20c3-04e7-8ac953209509")]
 	public class PitchSprayLine {
@@ -32,7 +32,7 @@ namespace Sdk.Ebx {
 		/// The list field sits at offset 0 with a 16-byte alignment flag in the class meta.
 		/// FieldIndex 3 means it is ordered last even though its offset comes first.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)68, 0u, typeof(Vec3), true, (ushort)26656)]
+		[EbxFieldMetaAttribute(68, 0u, typeof(Vec3), true, 26656)]
 		[HashAttribute(419652755)]
 		[FieldIndexAttribute(3)]
 		public List<Vec3> Points {
@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
 				_Points = value;
 			}
 		}
-		[EbxFieldMetaAttribute((ushort)16691, 8u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 8u, null, false, 0)]
 		[HashAttribute(-934775819)]
 		[FieldIndexAttribute(1)]
 		public float Percent {
@@ -54,7 +54,7 @@ namespace Sdk.Ebx {
 				_Percent = value;
 			}
 		}
-		[EbxFieldMetaAttribute((ushort)16691, 12u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 12u, null, false, 0)]
 		[HashAttribute(-1778745337)]
 		[FieldIndexAttribute(2)]
 		public float Alpha {
@@ -69,7 +69,7 @@ namespace Sdk.Ebx {
 		/// NumPoints is a byte stored separately from Points.Count. Nothing here keeps the two in
 		/// step, so setting one does not change the other. It also caps at 255.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)16579, 16u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16579, 16u, null, false, 0)]
 		[HashAttribute(-1916310941)]
 		[FieldIndexAttribute(0)]
 		public byte NumPoints {
@@ -90,19 +90,19 @@ namespace Sdk.Ebx {
 		protected byte _NumPoints;
 	}
 
-	[EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)0, "TormetroRendering")]
+	[EbxClassMetaAttribute(34, 4, 0, "TormetroRendering")]
 	[HashAttribute(669130483)]
 	[GuidAttribute("eece65bd-1b75-298d-1f2c-f3a309013523")]
 	public class PitchSprayManagerHandle {
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TormetroRendering")]
+	[EbxClassMetaAttribute(49, 4, 0, "TormetroRendering")]
 	[HashAttribute(-1254398450)]
 	[GuidAttribute("38cfc8e3-23d6-6b21-a7a1-1db2e7006b85")]
 	public class PitchWearEntity : Entity {
 	}
 
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)64, "TormetroRendering")]
+	[EbxClassMetaAttribute(34, 8, 64, "TormetroRendering")]
 	[HashAttribute(717820283)]
 	[GuidAttribute("05be0f1b-23f1-b01d-4bce-6d2c2d4c6900")]
 	public class PitchWearManagerDynamicState {
@@ -122,7 +122,7 @@ namespace Sdk.Ebx {
 			return (((((((((((((unchecked(((int)2166136261) * 16777619) ^ DetailNormalMap.GetHashCode()) * 16777619 ^ WearMap.GetHashCode()) * 16777619 ^ FootprintMap.GetHashCode()) * 16777619 ^ MowPattern.GetHashCode()) * 16777619 ^ WearMowProbabilityGoalie.GetHashCode()) * 16777619 ^ WearMowProbabilitySlide.GetHashCode()) * 16777619 ^ WearMowProbabilityPlayer.GetHashCode()) * 16777619 ^ ResetWearMapCount.GetHashCode()) * 16777619 ^ WearDivotStrength.GetHashCode()) * 16777619 ^ MowSlideStrength.GetHashCode()) * 16777619 ^ MowStepStrength.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ DynamicWearEnabled.GetHashCode()) * 16777619 ^ IsSnowyConditions.GetHashCode();
 		}
 
-		[EbxFieldMetaAttribute((ushort)49, 0u, typeof(TextureBaseAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 0u, typeof(TextureBaseAsset), false, 0)]
 		[HashAttribute(713110046)]
 		[FieldIndexAttribute(5)]
 		public PointerRef DetailNormalMap {
@@ -133,7 +133,7 @@ namespace Sdk.Ebx {
 				_DetailNormalMap = value;
 			}
 		}
-		[EbxFieldMetaAttribute((ushort)49, 8u, typeof(TextureBaseAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 8u, typeof(TextureBaseAsset), false, 0)]
 		[HashAttribute(-1392182210)]
 		[FieldIndexAttribute(3)]
 		public PointerRef WearMap {
@@ -144,7 +144,7 @@ namespace Sdk.Ebx {
 				_WearMap = value;
 			}
 		}
-		[EbxFieldMetaAttribute((ushort)49, 16u, typeof(TextureBaseAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 16u, typeof(TextureBaseAsset), false, 0)]
 		[HashAttribute(-53403749)]
 		[FieldIndexAttribute(2)]
 		public PointerRef FootprintMap {
@@ -155,7 +155,7 @@ namespace Sdk.Ebx {
 				_FootprintMap = value;
 			}
 		}
-		[EbxFieldMetaAttribute((ushort)49, 24u, typeof(TextureBaseAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 24u, typeof(TextureBaseAsset), false, 0)]
 		[HashAttribute(2013775892)]
 		[FieldIndexAttribute(4)]
 		public PointerRef MowPattern {
@@ -166,7 +166,7 @@ namespace Sdk.Ebx {
 				_MowPattern = value;
 			}
 		}
-		[EbxFieldMetaAttribute((ushort)16418, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 32u, null, false, 0)]
 		[HashAttribute(1016675966)]
 		[FieldIndexAttribute(12)]
 		public Vec2 WearMowProbabilityGoalie {
@@ -177,7 +177,7 @@ namespace Sdk.Ebx {
 				_WearMowProbabilityGoalie = value;
 			}
 		}
-		[EbxFieldMetaAttribute((ushort)16418, 40u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 40u, null, false, 0)]
 		[HashAttribute(-1530499408)]
 		[FieldIndexAttribute(11)]
 		public Vec2 WearMowProbabilitySlide {
@@ -188,7 +188,7 @@ namespace Sdk.Ebx {
 				_WearMowProbabilitySlide = value;
 			}
 		}
-		[EbxFieldMetaAttribute((ushort)16418, 48u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 48u, null, false, 0)]
 		[HashAttribute(1826671912)]
 		[FieldIndexAttribute(10)]
 		public Vec2 WearMowProbabilityPlayer {
@@ -204,7 +204,7 @@ namespace Sdk.Ebx {
 		/// index 0 but offset 56. Reordering the properties in this file does not change serialized
 		/// order; the attributes do.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)16643, 56u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 56u, null, false, 0)]
 		[HashAttribute(-453844773)]
 		[FieldIndexAttribute(0)]
 		public uint ResetWearMapCount {
@@ -215,7 +215,7 @@ namespace Sdk.Ebx {
 				_ResetWearMapCount = value;
 			}
 		}
-		[EbxFieldMetaAttribute((ushort)16691, 60u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 60u, null, false, 0)]
 		[HashAttribute(-1418996451)]
 		[FieldIndexAttribute(7)]
 		public float WearDivotStrength {
@@ -226,7 +226,7 @@ namespace Sdk.Ebx {
 				_WearDivotStrength = value;
 			}
 		}
-		[EbxFieldMetaAttribute((ushort)16691, 64u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 64u, null, false, 0)]
 		[HashAttribute(-939230967)]
 		[FieldIndexAttribute(9)]
 		public float MowSlideStrength {
@@ -237,7 +237,7 @@ namespace Sdk.Ebx {
 				_MowSlideStrength = value;
 			}
 		}
-		[EbxFieldMetaAttribute((ushort)16691, 68u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 68u, null, false, 0)]
 		[HashAttribute(1344531125)]
 		[FieldIndexAttribute(8)]
 		public float MowStepStrength {
@@ -253,7 +253,7 @@ namespace Sdk.Ebx {
 		/// the same hash value. The two are not interchangeable when copying fields between the
 		/// classes.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)16611, 72u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16611, 72u, null, false, 0)]
 		[HashAttribute(20281195)]
 		[FieldIndexAttribute(13)]
 		public ushort FieldFlagChanged0 {
@@ -268,7 +268,7 @@ namespace Sdk.Ebx {
 		/// The two bools take the single bytes at offsets 74 and 75, directly after the 2-byte flag
 		/// at 72. A wider type for either would overlap the next field.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)16547, 74u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 74u, null, false, 0)]
 		[HashAttribute(-1320728021)]
 		[FieldIndexAttribute(1)]
 		public bool DynamicWearEnabled {
@@ -279,7 +279,7 @@ namespace Sdk.Ebx {
 				_DynamicWearEnabled = value;
 			}
 		}
-		[EbxFieldMetaAttribute((ushort)16547, 75u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 75u, null, false, 0)]
 		[HashAttribute(2089151897)]
 		[FieldIndexAttribute(6)]
 		public bool IsSnowyConditions {
@@ -310,13 +310,13 @@ namespace Sdk.Ebx {
 		protected bool _IsSnowyConditions;
 	}
 
-	[EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)0, "TormetroRendering")]
+	[EbxClassMetaAttribute(34, 4, 0, "TormetroRendering")]
 	[HashAttribute(-906353421)]
 	[GuidAttribute("a067706b-34a7-34ab-c25a-d0a1a44dea0b")]
 	public class PitchWearManagerHandle {
 	}
 
-	[EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)16, "TormetroRendering")]
+	[EbxClassMetaAttribute(34, 16, 16, "TormetroRendering")]
 	[HashAttribute(-135345449)]
 	[GuidAttribute("f8cf25f4-1b78-7e9e-8898-358b1849acaa")]
 	public class PitchWearManagerStaticState {
@@ -334,7 +334,7 @@ namespace Sdk.Ebx {
 			return (((unchecked(((int)2166136261) * 16777619) ^ ObjectLayers.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ SharedDynamicMapTextureHandle.GetHashCode()) * 16777619 ^ FootprintOrWearMowMapParameter.GetHashCode();
 		}
 
-		[EbxFieldMetaAttribute((ushort)16627, 0u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 0u, null, false, 0)]
 		[HashAttribute(-1566111378)]
 		[FieldIndexAttribute(0)]
 		public int ObjectLayers {
@@ -345,7 +345,7 @@ namespace Sdk.Ebx {
 				_ObjectLayers = value;
 			}
 		}
-		[EbxFieldMetaAttribute((ushort)16579, 4u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16579, 4u, null, false, 0)]
 		[HashAttribute(20281195)]
 		[FieldIndexAttribute(3)]
 		public byte FieldFlagChanged0 {
@@ -360,7 +360,7 @@ namespace Sdk.Ebx {
 		/// Offset 6 puts this handle right after the flag byte at 4, leaving one byte of padding.
 		/// The next field starts at 16.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)34, 6u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(34, 6u, null, false, 0)]
 		[HashAttribute(1398769863)]
 		[FieldIndexAttribute(1)]
 		public TextureResourceHandle SharedDynamicMapTextureHandle {
@@ -371,7 +371,7 @@ namespace Sdk.Ebx {
 				_SharedDynamicMapTextureHandle = value;
 			}
 		}
-		[EbxFieldMetaAttribute((ushort)16418, 16u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 16u, null, false, 0)]
 		[HashAttribute(351453309)]
 		[FieldIndexAttribute(2)]
 		public ParamDbKeyData FootprintOrWearMowMapParameter {
@@ -392,13 +392,13 @@ namespace Sdk.Ebx {
 		protected byte _FieldFlagChanged0;
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TormetroRendering")]
+	[EbxClassMetaAttribute(49, 4, 0, "TormetroRendering")]
 	[HashAttribute(467237890)]
 	[GuidAttribute("f7883cd6-0c28-fcda-2167-7c2426795d89")]
 	public class PitchWearTextureAccessorEntity : Entity {
 	}
 
-	[EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)6, "AnimationMotionSynthesis")]
+	[EbxClassMetaAttribute(16418, 1, 6, "AnimationMotionSynthesis")]
 	[HashAttribute(-1044214756)]
 	[GuidAttribute("fec67c7a-6d9d-1fc6-c266-43499d600734")]
 	public class PivotBlendSettings {
@@ -420,7 +420,7 @@ namespace Sdk.Ebx {
 		/// The six bools pack into consecutive bytes 0 to 5. Offsets match FieldIndex one to one,
 		/// which fits the 6-byte size in the class meta.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)16547, 0u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 0u, null, false, 0)]
 		[HashAttribute(166829562)]
 		[FieldIndexAttribute(0)]
 		public bool TranslationX {
@@ -431,7 +431,7 @@ namespace Sdk.Ebx {
 				_TranslationX = value;
 			}
 		}
-		[EbxFieldMetaAttribute((ushort)16547, 1u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 1u, null, false, 0)]
 		[HashAttribute(641799716)]
 		[FieldIndexAttribute(1)]
 		public bool TranslationY {
@@ -442,7 +442,7 @@ namespace Sdk.Ebx {
 				_TranslationY = value;
 			}
 		}
-		[EbxFieldMetaAttribute((ushort)16547, 2u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 2u, null, false, 0)]
 		[HashAttribute(1203412756)]
 		[FieldIndexAttribute(2)]
 		public bool TranslationZ {
@@ -453,7 +453,7 @@ namespace Sdk.Ebx {
 				_TranslationZ = value;
 			}
 		}
-		[EbxFieldMetaAttribute((ushort)16547, 3u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 3u, null, false, 0)]
 		[HashAttribute(566279438)]
 		[FieldIndexAttribute(3)]
 		public bool RotationY {
@@ -464,7 +464,7 @@ namespace Sdk.Ebx {
 				_RotationY = value;
 			}
 		}
-		[EbxFieldMetaAttribute((ushort)16547, 4u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 4u, null, false, 0)]
 		[HashAttribute(1019862166)]
 		[FieldIndexAttribute(4)]
 		public bool FreezeSlave {
@@ -475,7 +475,7 @@ namespace Sdk.Ebx {
 				_FreezeSlave = value;
 			}
 		}
-		[EbxFieldMetaAttribute((ushort)16547, 5u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 5u, null, false, 0)]
 		[HashAttribute(679610632)]
 		[FieldIndexAttribute(5)]
 		public bool MasterTrajOnly {
@@ -494,7 +494,7 @@ namespace Sdk.Ebx {
 		protected bool _MasterTrajOnly;
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "AnimationMotionSynthesis")]
+	[EbxClassMetaAttribute(49, 8, 48, "AnimationMotionSynthesis")]
 	[HashAttribute(50521724)]
 	[GuidAttribute("38c6e460-e7a5-8eb7-e112-7d2575849d8a")]
 	public class PivotBlendAsset : BlendAsset {
@@ -502,7 +502,7 @@ namespace Sdk.Ebx {
 		/// PivotJoint and HipsJoint continue the BlendAsset layout at offsets 48 and 56, each 8
 		/// bytes wide. Changing their offsets would collide with inherited fields.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)49, 48u, typeof(JointMapTemplateIDAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 48u, typeof(JointMapTemplateIDAsset), false, 0)]
 		[HashAttribute(-1807245900)]
 		[FieldIndexAttribute(3)]
 		public PointerRef PivotJoint {
@@ -513,7 +513,7 @@ namespace Sdk.Ebx {
 				_PivotJoint = value;
 			}
 		}
-		[EbxFieldMetaAttribute((ushort)49, 56u, typeof(JointMapTemplateIDAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 56u, typeof(JointMapTemplateIDAsset), false, 0)]
 		[HashAttribute(2015990334)]
 		[FieldIndexAttribute(4)]
 		public PointerRef HipsJoint {
@@ -524,7 +524,7 @@ namespace Sdk.Ebx {
 				_HipsJoint = value;
 			}
 		}
-		[EbxFieldMetaAttribute((ushort)16517, 64u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 64u, null, false, 0)]
 		[HashAttribute(-964337067)]
 		[FieldIndexAttribute(5)]
 		public PivotBlendCurveType Curve {
@@ -539,7 +539,7 @@ namespace Sdk.Ebx {
 		/// Settings is embedded by value at offset 68, after the 4-byte Curve at 64. Its class meta
 		/// gives it a size of 6 and an alignment of 1.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)16418, 68u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 68u, null, false, 0)]
 		[HashAttribute(1006203450)]
 		[FieldIndexAttribute(6)]
 		public PivotBlendSettings Settings {
@@ -560,7 +560,7 @@ namespace Sdk.Ebx {
 		protected PivotBlendCurveType _Curve;
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)128, "AnimationCommon")]
+	[EbxClassMetaAttribute(49, 16, 128, "AnimationCommon")]
 	[HashAttribute(-128600864)]
 	[GuidAttribute("11ac193d-fa3d-cbf1-cd88-444e4b3a59ce")]
 	public class PivotConfigAsset : AntAsset {
@@ -568,7 +568,7 @@ namespace Sdk.Ebx {
 		/// Static offsets are embedded values at 16-byte steps from 48 to 96. The joint and dynamic
 		/// references then follow as 8-byte pointers from 112 to 176.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)16418, 48u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 48u, null, false, 0)]
 		[HashAttribute(908873897)]
 		[FieldIndexAttribute(1)]
 		public Vec3 LeverStaticTranslationOffset {
@@ -579,7 +579,7 @@ namespace Sdk.Ebx {
 				_LeverStaticTranslationOffset = value;
 			}
 		}
-		[EbxFieldMetaAttribute((ushort)16418, 64u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 64u, null, false, 0)]
 		[HashAttribute(-2129308619)]
 		[FieldIndexAttribute(2)]
 		public Quat LeverStaticRotationOffset {
@@ -590,7 +590,7 @@ namespace Sdk.Ebx {
 				_LeverStaticRotationOffset = value;
 			}
 		}
-		[EbxFieldMetaAttribute((ushort)16418, 80u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 80u, null, false, 0)]
 		[HashAttribute(-1177050186)]
 		[FieldIndexAttribute(3)]
 		public Vec3 FulcrumStaticTranslationOffset {
@@ -601,7 +601,7 @@ namespace Sdk.Ebx {
 				_FulcrumStaticTranslationOffset = value;
 			}
 		}
-		[EbxFieldMetaAttribute((ushort)16418, 96u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 96u, null, false, 0)]
 		[HashAttribute(1000418199)]
 		[FieldIndexAttribute(4)]
 		public Quat FulcrumStaticRotationOffset {
@@ -612,7 +612,7 @@ namespace Sdk.Ebx {
 				_FulcrumStaticRotationOffset = value;
 			}
 		}
-		[EbxFieldMetaAttribute((ushort)49, 112u, typeof(JointMapTemplateIDAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 112u, typeof(JointMapTemplateIDAsset), false, 0)]
 		[HashAttribute(1020219994)]
 		[FieldIndexAttribute(5)]
 		public PointerRef LeverJoint {
@@ -623,7 +623,7 @@ namespace Sdk.Ebx {
 				_LeverJoint = value;
 			}
 		}
-		[EbxFieldMetaAttribute((ushort)49, 120u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 120u, typeof(AntAsset), false, 0)]
 		[HashAttribute(374040797)]
 		[FieldIndexAttribute(6)]
 		public PointerRef LeverDynamicTranslationOffset {
@@ -634,7 +634,7 @@ namespace Sdk.Ebx {
 				_LeverDynamicTranslationOffset = value;
 			}
 		}
-		[EbxFieldMetaAttribute((ushort)49, 128u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 128u, typeof(AntAsset), false, 0)]
 		[HashAttribute(1047307232)]
 		[FieldIndexAttribute(7)]
 		public PointerRef LeverDynamicRotationOffset {
@@ -645,7 +645,7 @@ namespace Sdk.Ebx {
 				_LeverDynamicRotationOffset = value;
 			}
 		}
-		[EbxFieldMetaAttribute((ushort)49, 136u, typeof(JointMapTemplateIDAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 136u, typeof(JointMapTemplateIDAsset), false, 0)]
 		[HashAttribute(-1982097892)]
 		[FieldIndexAttribute(8)]
 		public PointerRef FulcrumJoint {
@@ -656,7 +656,7 @@ namespace Sdk.Ebx {
 				_FulcrumJoint = value;
 			}
 		}
-		[EbxFieldMetaAttribute((ushort)49, 144u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 144u, typeof(AntAsset), false, 0)]
 		[HashAttribute(-1730598182)]
 		[FieldIndexAttribute(9)]
 		public PointerRef FulcrumDynamicTranslationOffset {
@@ -667,7 +667,7 @@ namespace Sdk.Ebx {
 				_FulcrumDynamicTranslationOffset = value;
 			}
 		}
-		[EbxFieldMetaAttribute((ushort)49, 152u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 152u, typeof(AntAsset), false, 0)]
 		[HashAttribute(-640227655)]
 		[FieldIndexAttribute(10)]
 		public PointerRef FulcrumDynamicRotationOffset {
@@ -678,7 +678,7 @@ namespace Sdk.Ebx {
 				_FulcrumDynamicRotationOffset = value;
 			}
 		}
-		[EbxFieldMetaAttribute((ushort)49, 160u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 160u, typeof(AntAsset), false, 0)]
 		[HashAttribute(-736105346)]
 		[FieldIndexAttribute(11)]
 		public PointerRef PivotLerp {
@@ -689,7 +689,7 @@ namespace Sdk.Ebx {
 				_PivotLerp = value;
 			}
 		}
-		[EbxFieldMetaAttribute((ushort)49, 168u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 168u, typeof(AntAsset), false, 0)]
 		[HashAttribute(-317677913)]
 		[FieldIndexAttribute(12)]
 		public PointerRef TranslationDamping {
@@ -700,7 +700,7 @@ namespace Sdk.Ebx {
 				_TranslationDamping = value;
 			}
 		}
-		[EbxFieldMetaAttribute((ushort)49, 176u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 176u, typeof(AntAsset), false, 0)]
 		[HashAttribute(1606351779)]
 		[FieldIndexAttribute(13)]
 		public PointerRef RotationDamping {
@@ -716,7 +716,7 @@ namespace Sdk.Ebx {
 		/// 128-aligned class meta. It is only stored here; nothing in this class copies lever
 		/// offsets to fulcrum ones when it is set.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)16547, 184u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 184u, null, false, 0)]
 		[HashAttribute(-504810388)]
 		[FieldIndexAttribute(14)]
 		public bool FulcrumAndLeverOffsetsIdentical {
@@ -747,7 +747,7 @@ namespace Sdk.Ebx {
 		protected bool _FulcrumAndLeverOffsetsIdentical;
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "AnimationCommon")]
+	[EbxClassMetaAttribute(49, 8, 24, "AnimationCommon")]
 	[HashAttribute(-2039003638)]
 	[GuidAttribute("f972d620-0c47-eef8-491c-12e8ee030c11")]
 	public class PivotConfigListAsset : AntAsset {
@@ -755,7 +755,7 @@ namespace Sdk.Ebx {
 		/// Each entry is a pointer to a PivotConfigAsset at offset 40. Equality and hashing are not
 		/// overridden here, so two list assets compare by reference.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)68, 40u, typeof(PivotConfigAsset), true, (ushort)49)]
+		[EbxFieldMetaAttribute(68, 40u, typeof(PivotConfigAsset), true, 49)]
 		[HashAttribute(-1635011701)]
 		[FieldIndexAttribute(1)]
 		public List<PointerRef> PivotConfigAssets {
@@ -772,7 +772,7 @@ namespace Sdk.Ebx {
 		protected List<PointerRef> _PivotConfigAssets = new List<PointerRef>();
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "PlanarGrass")]
+	[EbxClassMetaAttribute(49, 4, 0, "PlanarGrass")]
 	[HashAttribute(-1766626065)]
 	[GuidAttribute("e0e2db4e-2c9e-36af-52d0-289b5003d1ef")]
 	public class PlanarGrassEntity : GrassEntity {

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
 /// module name, Guid and Hash; the Guid and Hash identify the type, so copying this block for a new
 /// type needs new values for both.
 /// </summary>
-[EbxClassMeta((System.UInt16)48, (System.Byte)8, (System.UInt16)0, "Timeline")]
+[EbxClassMeta(48, 8, 0, "Timeline")]
 [Guid("ecfe6393-2bf2-bfd2-57b4-2559f1068229")]
 [Hash(-836571250)]
 public class ITimelineHost
@@ -25,7 +25,7 @@ public class ITimelineHost
     [DisplayName("Guid")]
     [Category("Annotations")]
     [Editor("Struct")]
-    [EbxFieldMeta((System.UInt16)24918, (System.UInt32)1, null, false, (System.UInt16)0)]
+    [EbxFieldMeta(24918, 1, null, false, 0)]
     [FieldIndex(-1)]
     public AssetClassGuid __InstanceGuid
     {
@@ -43,7 +43,7 @@ public class ITimelineHost
         __Guid = newGuid;
     }
 }
-[EbxClassMeta((System.UInt16)48, (System.Byte)8, (System.UInt16)0, "Timeline")]
+[EbxClassMeta(48, 8, 0, "Timeline")]
 [Guid("f0086ce2-1c33-ceaf-0429-0b0b3760ecfd")]
 [Hash(-158033695)]
 public class ITimelineService
@@ -54,7 +54,7 @@ public class ITimelineService
     [DisplayName("Guid")]
     [Category("Annotations")]
     [Editor("Struct")]
-    [EbxFieldMeta((System.UInt16)24918, (System.UInt32)1, null, false, (System.UInt16)0)]
+    [EbxFieldMeta(24918, 1, null, false, 0)]
     [FieldIndex(-1)]
     public AssetClassGuid __InstanceGuid
     {
@@ -69,7 +69,7 @@ public class ITimelineService
         __Guid = newGuid;
     }
 }
-[EbxClassMeta((System.UInt16)48, (System.Byte)8, (System.UInt16)0, "AnimationCommon")]
+[EbxClassMeta(48, 8, 0, "AnimationCommon")]
 [Guid("44d8992f-cfcf-ad40-52a0-e841792084e5")]
 [Hash(601268206)]
 public class ITrajectoryState
@@ -80,7 +80,7 @@ public class ITrajectoryState
     [DisplayName("Guid")]
     [Category("Annotations")]
     [Editor("Struct")]
-    [EbxFieldMeta((System.UInt16)24918, (System.UInt32)1, null, false, (System.UInt16)0)]
+    [EbxFieldMeta(24918, 1, null, false, 0)]
     [FieldIndex(-1)]
     public AssetClassGuid __InstanceGuid
     {
@@ -95,7 +95,7 @@ public class ITrajectoryState
         __Guid = newGuid;
     }
 }
-[EbxClassMeta((System.UInt16)48, (System.Byte)8, (System.UInt16)0, "AnimationBase")]
+[EbxClassMeta(48, 8, 0, "AnimationBase")]
 [Guid("e12bc942-a52c-f200-f420-e68b102efd01")]
 [Hash(501799880)]
 public class ITweak
@@ -106,7 +106,7 @@ public class ITweak
     [DisplayName("Guid")]
     [Category("Annotations")]
     [Editor("Struct")]
-    [EbxFieldMeta((System.UInt16)24918, (System.UInt32)1, null, false, (System.UInt16)0)]
+    [EbxFieldMeta(24918, 1, null, false, 0)]
     [FieldIndex(-1)]
     public AssetClassGuid __InstanceGuid
     {
@@ -121,7 +121,7 @@ public class ITweak
         __Guid = newGuid;
     }
 }
-[EbxClassMeta((System.UInt16)48, (System.Byte)8, (System.UInt16)0, "AnimationCore")]
+[EbxClassMeta(48, 8, 0, "AnimationCore")]
 [Guid("9b1cd5ed-a0fb-9088-c26d-21f8942a8336")]
 [Hash(24675447)]
 public class IUpdateValueAsset
@@ -132,7 +132,7 @@ public class IUpdateValueAsset
     [DisplayName("Guid")]
     [Category("Annotations")]
     [Editor("Struct")]
-    [EbxFieldMeta((System.UInt16)24918, (System.UInt32)1, null, false, (System.UInt16)0)]
+    [EbxFieldMeta(24918, 1, null, false, 0)]
     [FieldIndex(-1)]
     public AssetClassGuid __InstanceGuid
     {
@@ -147,7 +147,7 @@ public class IUpdateValueAsset
         __Guid = newGuid;
     }
 }
-[EbxClassMeta((System.UInt16)48, (System.Byte)8, (System.UInt16)0, "AnimationStateflow")]
+[EbxClassMeta(48, 8, 0, "AnimationStateflow")]
 [Guid("bdb6bdca-467a-c85c-5b5c-7daf78f9c377")]
 [Hash(-518049948)]
 public class IUsesGateNode
@@ -158,7 +158,7 @@ public class IUsesGateNode
     [DisplayName("Guid")]
     [Category("Annotations")]
     [Editor("Struct")]
-    [EbxFieldMeta((System.UInt16)24918, (System.UInt32)1, null, false, (System.UInt16)0)]
+    [EbxFieldMeta(24918, 1, null, false, 0)]
     [FieldIndex(-1)]
     public AssetClassGuid __InstanceGuid
     {
@@ -173,7 +173,7 @@ public class IUsesGateNode
         __Guid = newGuid;
     }
 }
-[EbxClassMeta((System.UInt16)48, (System.Byte)8, (System.UInt16)0, "AnimationCore")]
+[EbxClassMeta(48, 8, 0, "AnimationCore")]
 [Guid("f9fc92b4-b99e-4e6a-1b85-83efea86221b")]
 [Hash(597821514)]
 public class IValueProvider
@@ -184,7 +184,7 @@ public class IValueProvider
     [DisplayName("Guid")]
     [Category("Annotations")]
     [Editor("Struct")]
-    [EbxFieldMeta((System.UInt16)24918, (System.UInt32)1, null, false, (System.UInt16)0)]
+    [EbxFieldMeta(24918, 1, null, false, 0)]
     [FieldIndex(-1)]
     public AssetClassGuid __InstanceGuid
     {
@@ -199,7 +199,7 @@ public class IValueProvider
         __Guid = newGuid;
     }
 }
-[EbxClassMeta((System.UInt16)48, (System.Byte)8, (System.UInt16)0, "AnimationCore")]
+[EbxClassMeta(48, 8, 0, "AnimationCore")]
 [Guid("0f3fbab7-dc2f-e51e-8318-9486174a0acd")]
 [Hash(721054382)]
 public class IVector2ValueAsset
@@ -210,7 +210,7 @@ public class IVector2ValueAsset
     [DisplayName("Guid")]
     [Category("Annotations")]
     [Editor("Struct")]
-    [EbxFieldMeta((System.UInt16)24918, (System.UInt32)1, null, false, (System.UInt16)0)]
+    [EbxFieldMeta(24918, 1, null, false, 0)]
     [FieldIndex(-1)]
     public AssetClassGuid __InstanceGuid
     {
@@ -225,7 +225,7 @@ public class IVector2ValueAsset
         __Guid = newGuid;
     }
 }
-[EbxClassMeta((System.UInt16)48, (System.Byte)8, (System.UInt16)0, "AnimationCore")]
+[EbxClassMeta(48, 8, 0, "AnimationCore")]
 [Guid("46238ec3-127f-09a0-879e-6d0fc2c899a8")]
 [Hash(-613212607)]
 public class IVector3ValueAsset
@@ -236,7 +236,7 @@ public class IVector3ValueAsset
     [DisplayName("Guid")]
     [Category("Annotations")]
     [Editor("Struct")]
-    [EbxFieldMeta((System.UInt16)24918, (System.UInt32)1, null, false, (System.UInt16)0)]
+    [EbxFieldMeta(24918, 1, null, false, 0)]
     [FieldIndex(-1)]
     public AssetClassGuid __InstanceGuid
     {
@@ -251,7 +251,7 @@ public class IVector3ValueAsset
         __Guid = newGuid;
     }
 }
-[EbxClassMeta((System.UInt16)48, (System.Byte)8, (System.UInt16)0, "AnimationCore")]
+[EbxClassMeta(48, 8, 0, "AnimationCore")]
 [Guid("1ca1fc52-27c7-9654-93f6-8f84da6bd97e")]
 [Hash(55842761)]
 public class IVector4ValueAsset
@@ -262,7 +262,7 @@ public class IVector4ValueAsset
     [DisplayName("Guid")]
     [Category("Annotations")]
     [Editor("Struct")]
-    [EbxFieldMeta((System.UInt16)24918, (System.UInt32)1, null, false, (System.UInt16)0)]
+    [EbxFieldMeta(24918, 1, null, false, 0)]
     [FieldIndex(-1)]
     public AssetClassGuid __InstanceGuid
     {
@@ -281,7 +281,7 @@ public class IVector4ValueAsset
 /// This type adds no fields of its own, so its layout is the layout of IResourceObject, and it has
 /// no instance Guid members of its own either.
 /// </summary>
-[EbxClassMeta((System.UInt16)49, (System.Byte)4, (System.UInt16)0, "TerrainBase")]
+[EbxClassMeta(49, 4, 0, "TerrainBase")]
 [Guid("f1f52a0c-a5d7-d174-ff6f-8fd5e4d14dee")]
 [Hash(-577412395)]
 public class IVisualTerrainBase : IResourceObject
@@ -291,13 +291,13 @@ public class IVisualTerrainBase : IResourceObject
 /// IVisualTerrain adds nothing to IVisualTerrainBase, so both types share one layout; only the
 /// Guid, the Hash and the module name tell them apart.
 /// </summary>
-[EbxClassMeta((System.UInt16)49, (System.Byte)4, (System.UInt16)0, "TerrainRender")]
+[EbxClassMeta(49, 4, 0, "TerrainRender")]
 [Guid("f230dde3-8719-669f-a4f6-f559ecee3e7c")]
 [Hash(508132667)]
 public class IVisualTerrain : IVisualTerrainBase
 {
 }
-[EbxClassMeta((System.UInt16)48, (System.Byte)8, (System.UInt16)0, "Controllable")]
+[EbxClassMeta(48, 8, 0, "Controllable")]
 [Guid("de82c881-14d6-ef0a-7766-57edf8583da0")]
 [Hash(154263283)]
 public class IWantsOnUpdateTransformFromSimulation
@@ -308,7 +308,7 @@ public class IWantsOnUpdateTransformFromSimulation
     [DisplayName("Guid")]
     [Category("Annotations")]
     [Editor("Struct")]
-    [EbxFieldMeta((System.UInt16)24918, (System.UInt32)1, null, false, (System.UInt16)0)]
+    [EbxFieldMeta(24918, 1, null, false, 0)]
     [FieldIndex(-1)]
     public AssetClassGuid __InstanceGuid
     {
@@ -323,7 +323,7 @@ public class IWantsOnUpdateTransformFromSimulation
         __Guid = newGuid;
     }
 }
-[EbxClassMeta((System.UInt16)48, (System.Byte)8, (System.UInt16)0, "AnimationLocomotion")]
+[EbxClassMeta(48, 8, 0, "AnimationLocomotion")]
 [Guid("503c7a02-4d0e-dd4e-4ab2-a5a707af285a")]
 [Hash(-2077206243)]
 public class IWarpInitializer
@@ -334,7 +334,7 @@ public class IWarpInitializer
     [DisplayName("Guid")]
     [Category("Annotations")]
     [Editor("Struct")]
-    [EbxFieldMeta((System.UInt16)24918, (System.UInt32)1, null, false, (System.UInt16)0)]
+    [EbxFieldMeta(24918, 1, null, false, 0)]
     [FieldIndex(-1)]
     public AssetClassGuid __InstanceGuid
     {
@@ -349,7 +349,7 @@ public class IWarpInitializer
         __Guid = newGuid;
     }
 }
-[EbxClassMeta((System.UInt16)48, (System.Byte)8, (System.UInt16)0, "AnimationCore")]
+[EbxClassMeta(48, 8, 0, "AnimationCore")]
 [Guid("1596e9c7-f3be-68be-d43e-0f63aab6b082")]
 [Hash(2030904729)]
 public class IWriteOnRead
@@ -360,7 +360,7 @@ public class IWriteOnRead
     [DisplayName("Guid")]
     [Category("Annotations")]
     [Editor("Struct")]
-    [EbxFieldMeta((System.UInt16)24918, (System.UInt32)1, null, false, (System.UInt16)0)]
+    [EbxFieldMeta(24918, 1, null, false, 0)]
     [FieldIndex(-1)]
     public AssetClassGuid __InstanceGuid
     {
@@ -379,7 +379,7 @@ public class IWriteOnRead
 /// The fields here start at offset 32, after the base type's data; ConfigFile at 32 and Profile at
 /// 40 are 8 bytes apart, the same spacing the pointer references use elsewhere in this file.
 /// </summary>
-[EbxClassMeta((System.UInt16)49, (System.Byte)8, (System.UInt16)24, "Core")]
+[EbxClassMeta(49, 8, 24, "Core")]
 [Guid("c6b8c479-3d6b-e9eb-2ce2-5bce6eac2861")]
 [Hash(-83764196)]
 public class JobConfigurationSettings : SystemSettings
@@ -395,14 +395,14 @@ public class JobConfigurationSettings : SystemSettings
     /// renaming the C# property leaves the hash, and the match with stored data, unchanged.
     /// </summary>
     [Hash(194307155)]
-    [EbxFieldMeta((System.UInt16)115, (System.UInt32)32, null, false, (System.UInt16)0)]
+    [EbxFieldMeta(115, 32, null, false, 0)]
     [FieldIndex(1)]public CString ConfigFile
     {
         get { return _ConfigFile; }
         set { _ConfigFile = value; }
     }
     [Hash(-564618636)]
-    [EbxFieldMeta((System.UInt16)115, (System.UInt32)40, null, false, (System.UInt16)0)]
+    [EbxFieldMeta(115, 40, null, false, 0)]
     [FieldIndex(2)]public CString Profile
     {
         get { return _Profile; }
@@ -414,7 +414,7 @@ public class JobConfigurationSettings : SystemSettings
 /// same order, so inserting or moving a field means renumbering both the index and every later
 /// offset.
 /// </summary>
-[EbxClassMeta((System.UInt16)49, (System.Byte)16, (System.UInt16)128, "AnimationMotionSynthesis")]
+[EbxClassMeta(49, 16, 128, "AnimationMotionSynthesis")]
 [Guid("381b1888-ece3-be45-729c-e484e9ae2221")]
 [Hash(835362451)]
 public class JointAdjustEntryAsset : AntAsset
@@ -450,14 +450,14 @@ public class JointAdjustEntryAsset : AntAsset
     /// bytes, so TPoseDiff starts at 64 and the pointer fields start at 80.
     /// </summary>
     [Hash(883009459)]
-    [EbxFieldMeta((System.UInt16)16418, (System.UInt32)48, null, false, (System.UInt16)0)]
+    [EbxFieldMeta(16418, 48, null, false, 0)]
     [FieldIndex(1)]public Vec4 Value
     {
         get { return _Value; }
         set { _Value = value; }
     }
     [Hash(-1996604688)]
-    [EbxFieldMeta((System.UInt16)16418, (System.UInt32)64, null, false, (System.UInt16)0)]
+    [EbxFieldMeta(16418, 64, null, false, 0)]
     [FieldIndex(2)]public Quat TPoseDiff
     {
         get { return _TPoseDiff; }
@@ -468,21 +468,21 @@ public class JointAdjustEntryAsset : AntAsset
     /// 144 where the first Int32 begins.
     /// </summary>
     [Hash(-159639077)]
-    [EbxFieldMeta((System.UInt16)49, (System.UInt32)80, typeof(JointMapTemplateIDAsset), false, (System.UInt16)0)]
+    [EbxFieldMeta(49, 80, typeof(JointMapTemplateIDAsset), false, 0)]
     [FieldIndex(3)]public PointerRef SourceJoint
     {
         get { return _SourceJoint; }
         set { _SourceJoint = value; }
     }
     [Hash(639393899)]
-    [EbxFieldMeta((System.UInt16)49, (System.UInt32)88, typeof(JointMapTemplateIDAsset), false, (System.UInt16)0)]
+    [EbxFieldMeta(49, 88, typeof(JointMapTemplateIDAsset), false, 0)]
     [FieldIndex(4)]public PointerRef ReferenceJoint
     {
         get { return _ReferenceJoint; }
         set { _ReferenceJoint = value; }
     }
     [Hash(249196812)]
-    [EbxFieldMeta((System.UInt16)49, (System.UInt32)96, typeof(JointMapTemplateIDAsset), false, (System.UInt16)0)]
+    [EbxFieldMeta(49, 96, typeof(JointMapTemplateIDAsset), false, 0)]
     [FieldIndex(5)]public PointerRef DestinationJoint
     {
         get { return _DestinationJoint; }
@@ -493,14 +493,14 @@ public class JointAdjustEntryAsset : AntAsset
     /// Int32 index field of the same side further down.
     /// </summary>
     [Hash(2034252421)]
-    [EbxFieldMeta((System.UInt16)49, (System.UInt32)104, typeof(DofSetAsset), false, (System.UInt16)0)]
+    [EbxFieldMeta(49, 104, typeof(DofSetAsset), false, 0)]
     [FieldIndex(6)]public PointerRef SourceDofLayoutAsset
     {
         get { return _SourceDofLayoutAsset; }
         set { _SourceDofLayoutAsset = value; }
     }
     [Hash(-1811143716)]
-    [EbxFieldMeta((System.UInt16)49, (System.UInt32)112, typeof(DofSetAsset), false, (System.UInt16)0)]
+    [EbxFieldMeta(49, 112, typeof(DofSetAsset), false, 0)]
     [FieldIndex(7)]public PointerRef DestinationDofLayoutAsset
     {
         get { return _DestinationDofLayoutAsset; }
@@ -511,21 +511,21 @@ public class JointAdjustEntryAsset : AntAsset
     /// a narrower one, so any asset of that family fits the field's declared type.
     /// </summary>
     [Hash(527569873)]
-    [EbxFieldMeta((System.UInt16)49, (System.UInt32)120, typeof(AntAsset), false, (System.UInt16)0)]
+    [EbxFieldMeta(49, 120, typeof(AntAsset), false, 0)]
     [FieldIndex(8)]public PointerRef ValueOverride
     {
         get { return _ValueOverride; }
         set { _ValueOverride = value; }
     }
     [Hash(334865017)]
-    [EbxFieldMeta((System.UInt16)49, (System.UInt32)128, typeof(AntAsset), false, (System.UInt16)0)]
+    [EbxFieldMeta(49, 128, typeof(AntAsset), false, 0)]
     [FieldIndex(9)]public PointerRef EnableOverride
     {
         get { return _EnableOverride; }
         set { _EnableOverride = value; }
     }
     [Hash(-686368887)]
-    [EbxFieldMeta((System.UInt16)49, (System.UInt32)136, typeof(AntAsset), false, (System.UInt16)0)]
+    [EbxFieldMeta(49, 136, typeof(AntAsset), false, 0)]
     [FieldIndex(10)]public PointerRef WeightOverride
     {
         get { return _WeightOverride; }
@@ -536,42 +536,42 @@ public class JointAdjustEntryAsset : AntAsset
     /// also take 4 bytes each, at 152, 156, 160 and 164.
     /// </summary>
     [Hash(-677134100)]
-    [EbxFieldMeta((System.UInt16)16627, (System.UInt32)144, null, false, (System.UInt16)0)]
+    [EbxFieldMeta(16627, 144, null, false, 0)]
     [FieldIndex(11)]public System.Int32 SourceDofDofIndex
     {
         get { return _SourceDofDofIndex; }
         set { _SourceDofDofIndex = value; }
     }
     [Hash(-362112720)]
-    [EbxFieldMeta((System.UInt16)16627, (System.UInt32)148, null, false, (System.UInt16)0)]
+    [EbxFieldMeta(16627, 148, null, false, 0)]
     [FieldIndex(12)]public System.Int32 DestinationDofDofIndex
     {
         get { return _DestinationDofDofIndex; }
         set { _DestinationDofDofIndex = value; }
     }
     [Hash(1787445618)]
-    [EbxFieldMeta((System.UInt16)16517, (System.UInt32)152, null, false, (System.UInt16)0)]
+    [EbxFieldMeta(16517, 152, null, false, 0)]
     [FieldIndex(13)]public JointAdjustOperation JointAdjustOperation
     {
         get { return _JointAdjustOperation; }
         set { _JointAdjustOperation = value; }
     }
     [Hash(-1595028692)]
-    [EbxFieldMeta((System.UInt16)16517, (System.UInt32)156, null, false, (System.UInt16)0)]
+    [EbxFieldMeta(16517, 156, null, false, 0)]
     [FieldIndex(14)]public JointAdjustType JointAdjustType
     {
         get { return _JointAdjustType; }
         set { _JointAdjustType = value; }
     }
     [Hash(-1015198619)]
-    [EbxFieldMeta((System.UInt16)16517, (System.UInt32)160, null, false, (System.UInt16)0)]
+    [EbxFieldMeta(16517, 160, null, false, 0)]
     [FieldIndex(15)]public JointAdjustSpace JointAdjustSpace
     {
         get { return _JointAdjustSpace; }
         set { _JointAdjustSpace = value; }
     }
     [Hash(-2111513055)]
-    [EbxFieldMeta((System.UInt16)16517, (System.UInt32)164, null, false, (System.UInt16)0)]
+    [EbxFieldMeta(16517, 164, null, false, 0)]
     [FieldIndex(16)]public JointCopyTranslationType JointCopyTranslationType
     {
         get { return _JointCopyTranslationType; }
@@ -582,14 +582,14 @@ public class JointAdjustEntryAsset : AntAsset
     /// at 176.
     /// </summary>
     [Hash(270157658)]
-    [EbxFieldMeta((System.UInt16)16691, (System.UInt32)168, null, false, (System.UInt16)0)]
+    [EbxFieldMeta(16691, 168, null, false, 0)]
     [FieldIndex(17)]public System.Single DampingRatio
     {
         get { return _DampingRatio; }
         set { _DampingRatio = value; }
     }
     [Hash(151438394)]
-    [EbxFieldMeta((System.UInt16)16691, (System.UInt32)172, null, false, (System.UInt16)0)]
+    [EbxFieldMeta(16691, 172, null, false, 0)]
     [FieldIndex(18)]public System.Single Weight
     {
         get { return _Weight; }
@@ -600,28 +600,28 @@ public class JointAdjustEntryAsset : AntAsset
     /// between them; changing one to a wider type shifts the ones after it.
     /// </summary>
     [Hash(-1837745850)]
-    [EbxFieldMeta((System.UInt16)16547, (System.UInt32)176, null, false, (System.UInt16)0)]
+    [EbxFieldMeta(16547, 176, null, false, 0)]
     [FieldIndex(19)]public System.Boolean CopyTranslation
     {
         get { return _CopyTranslation; }
         set { _CopyTranslation = value; }
     }
     [Hash(-484993687)]
-    [EbxFieldMeta((System.UInt16)16547, (System.UInt32)177, null, false, (System.UInt16)0)]
+    [EbxFieldMeta(16547, 177, null, false, 0)]
     [FieldIndex(20)]public System.Boolean CopyRotation
     {
         get { return _CopyRotation; }
         set { _CopyRotation = value; }
     }
     [Hash(-398491202)]
-    [EbxFieldMeta((System.UInt16)16547, (System.UInt32)178, null, false, (System.UInt16)0)]
+    [EbxFieldMeta(16547, 178, null, false, 0)]
     [FieldIndex(21)]public System.Boolean CopyScale
     {
         get { return _CopyScale; }
         set { _CopyScale = value; }
     }
     [Hash(1801454726)]
-    [EbxFieldMeta((System.UInt16)16547, (System.UInt32)179, null, false, (System.UInt16)0)]
+    [EbxFieldMeta(16547, 179, null, false, 0)]
     [FieldIndex(22)]public System.Boolean Enable
     {
         get { return _Enable; }

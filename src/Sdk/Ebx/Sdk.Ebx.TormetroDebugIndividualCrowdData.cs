@@ -7,7 +7,7 @@ namespace Sdk.Ebx {
     /// Each field's offset lies between 0x18 and 0x41, so the two Booleans end the record one byte
     /// apart.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)0x31, 0x10, 0x40, "TormetroCrowdShared")]
+    [EbxClassMetaAttribute(0x31, 0x10, 0x40, "TormetroCrowdShared")]
     [GuidAttribute("88f7d71f-33e1-a93a-b7bc-eacb51fb6fce")]
     [HashAttribute(-1815190961)]
     public class TormetroDebugIndividualCrowdData : DataContainer {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)0x2076, 0x8, null, false, 0x0)]
+        [EbxFieldMetaAttribute(0x2076, 0x8, null, false, 0x0)]
         [FieldIndexAttribute(-2)]
         public CString __Id {
             // Reads go through GetId, so an empty id shows the class name, not an empty string.
@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-109735893)]
-        [EbxFieldMetaAttribute((ushort)0x73, 0x18, null, false, 0x0)]
+        [EbxFieldMetaAttribute(0x73, 0x18, null, false, 0x0)]
         [FieldIndexAttribute(0)]
         public CString AssetName {
             get {
@@ -55,7 +55,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-612271407)]
-        [EbxFieldMetaAttribute((ushort)0x4022, 0x20, null, false, 0x0)]
+        [EbxFieldMetaAttribute(0x4022, 0x20, null, false, 0x0)]
         [FieldIndexAttribute(1)]
         public Vec3 Position {
             get {
@@ -71,7 +71,7 @@ namespace Sdk.Ebx {
         /// TextureIndex, which is index 5 at 0x34.
         /// </summary>
         [HashAttribute(-549113018)]
-        [EbxFieldMetaAttribute((ushort)0x40F3, 0x30, null, false, 0x0)]
+        [EbxFieldMetaAttribute(0x40F3, 0x30, null, false, 0x0)]
         [FieldIndexAttribute(6)]
         public Int32 RecolorIndex {
             get {
@@ -83,7 +83,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(149366767)]
-        [EbxFieldMetaAttribute((ushort)0x40F3, 0x34, null, false, 0x0)]
+        [EbxFieldMetaAttribute(0x40F3, 0x34, null, false, 0x0)]
         [FieldIndexAttribute(5)]
         public Int32 TextureIndex {
             get {
@@ -95,7 +95,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1302973609)]
-        [EbxFieldMetaAttribute((ushort)0x40F3, 0x38, null, false, 0x0)]
+        [EbxFieldMetaAttribute(0x40F3, 0x38, null, false, 0x0)]
         [FieldIndexAttribute(7)]
         public Int32 JerseyColorIndex {
             get {
@@ -110,7 +110,7 @@ namespace Sdk.Ebx {
         /// Stored as a Single in degrees, as the name and the field type show.
         /// </summary>
         [HashAttribute(486407874)]
-        [EbxFieldMetaAttribute((ushort)0x4133, 0x3C, null, false, 0x0)]
+        [EbxFieldMetaAttribute(0x4133, 0x3C, null, false, 0x0)]
         [FieldIndexAttribute(2)]
         public Single RotationDeg {
             get {
@@ -122,7 +122,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-542399604)]
-        [EbxFieldMetaAttribute((ushort)0x40A3, 0x40, null, false, 0x0)]
+        [EbxFieldMetaAttribute(0x40A3, 0x40, null, false, 0x0)]
         [FieldIndexAttribute(3)]
         public Boolean Hidden {
             get {
@@ -134,7 +134,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(927415948)]
-        [EbxFieldMetaAttribute((ushort)0x40A3, 0x41, null, false, 0x0)]
+        [EbxFieldMetaAttribute(0x40A3, 0x41, null, false, 0x0)]
         [FieldIndexAttribute(4)]
         public Boolean IsSLC {
             get {

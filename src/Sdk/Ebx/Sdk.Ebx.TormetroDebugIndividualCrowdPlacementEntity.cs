@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Declares no fields; it shares its base with the debug crowd placement entity.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)0x31, 0x4, 0x0, "TormetroCrowd")]
+    [EbxClassMetaAttribute(0x31, 0x4, 0x0, "TormetroCrowd")]
     [GuidAttribute("2eced083-73bc-920f-99ab-1f8abe2d88d4")]
     [HashAttribute(1085445331)]
     public class TormetroDebugIndividualCrowdPlacementEntity : CrowdPlacementBaseEntity {

@@ -4,7 +4,7 @@ using System.Reflection;
 using System.Collections.Generic;
 
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)0x31, 0x8, 0x10, "TormetroCrowdShared")]
+    [EbxClassMetaAttribute(0x31, 0x8, 0x10, "TormetroCrowdShared")]
     [GuidAttribute("3c0b780e-5839-d389-86f4-df531c6e9f12")]
     [HashAttribute(1957983116)]
     public class TormetroDebugIndividualCrowdSpawnerData : DataContainer {
@@ -18,7 +18,7 @@ namespace Sdk.Ebx {
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)0x2076, 0x8, null, false, 0x0)]
+        [EbxFieldMetaAttribute(0x2076, 0x8, null, false, 0x0)]
         [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx {
         /// this field as an array.
         /// </summary>
         [HashAttribute(136301806)]
-        [EbxFieldMetaAttribute((ushort)0x44, 0x18, typeof(TormetroDebugIndividualCrowdData), true, 0x31)]
+        [EbxFieldMetaAttribute(0x44, 0x18, typeof(TormetroDebugIndividualCrowdData), true, 0x31)]
         [FieldIndexAttribute(0)]
         public List<PointerRef> SpawnerData {
             get {

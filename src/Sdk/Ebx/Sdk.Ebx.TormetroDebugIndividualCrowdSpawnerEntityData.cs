@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
     /// Carries the same per-member fields as TormetroDebugIndividualCrowdData plus a Slot, but at
     /// different offsets and indices; don't copy field metadata between the two.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)0x31, 0x10, 0x40, "TormetroCrowdShared")]
+    [EbxClassMetaAttribute(0x31, 0x10, 0x40, "TormetroCrowdShared")]
     [GuidAttribute("91956861-d894-a912-aad3-5d8609a482f8")]
     [HashAttribute(622666517)]
     public class TormetroDebugIndividualCrowdSpawnerEntityData : EntityData {
@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
         protected Int32 _JerseyColorIndex;
 
         [HashAttribute(-612271407)]
-        [EbxFieldMetaAttribute((ushort)0x4022, 0x20, null, false, 0x0)]
+        [EbxFieldMetaAttribute(0x4022, 0x20, null, false, 0x0)]
         [FieldIndexAttribute(3)]
         public Vec3 Position {
             get {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
         /// depend on the base class.
         /// </summary>
         [HashAttribute(-109735893)]
-        [EbxFieldMetaAttribute((ushort)0x73, 0x30, null, false, 0x0)]
+        [EbxFieldMetaAttribute(0x73, 0x30, null, false, 0x0)]
         [FieldIndexAttribute(2)]
         public CString AssetName {
             get {
@@ -47,7 +47,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1302973609)]
-        [EbxFieldMetaAttribute((ushort)0x40F3, 0x38, null, false, 0x0)]
+        [EbxFieldMetaAttribute(0x40F3, 0x38, null, false, 0x0)]
         [FieldIndexAttribute(7)]
         public Int32 JerseyColorIndex {
             get {
@@ -63,7 +63,7 @@ namespace Sdk.Ebx {
         /// nothing about the index order.
         /// </summary>
         [HashAttribute(1203776178)]
-        [EbxFieldMetaAttribute((ushort)0x40F3, 0x3C, null, false, 0x0)]
+        [EbxFieldMetaAttribute(0x40F3, 0x3C, null, false, 0x0)]
         [FieldIndexAttribute(1)]
         public Int32 Slot {
             get {
@@ -75,7 +75,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-549113018)]
-        [EbxFieldMetaAttribute((ushort)0x40F3, 0x40, null, false, 0x0)]
+        [EbxFieldMetaAttribute(0x40F3, 0x40, null, false, 0x0)]
         [FieldIndexAttribute(6)]
         public Int32 RecolorIndex {
             get {
@@ -91,7 +91,7 @@ namespace Sdk.Ebx {
         /// field is found by the same name hash in both.
         /// </summary>
         [HashAttribute(486407874)]
-        [EbxFieldMetaAttribute((ushort)0x4133, 0x44, null, false, 0x0)]
+        [EbxFieldMetaAttribute(0x4133, 0x44, null, false, 0x0)]
         [FieldIndexAttribute(4)]
         public Single RotationDeg {
             get {
@@ -103,7 +103,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(149366767)]
-        [EbxFieldMetaAttribute((ushort)0x40F3, 0x48, null, false, 0x0)]
+        [EbxFieldMetaAttribute(0x40F3, 0x48, null, false, 0x0)]
         [FieldIndexAttribute(5)]
         public Int32 TextureIndex {
             get {

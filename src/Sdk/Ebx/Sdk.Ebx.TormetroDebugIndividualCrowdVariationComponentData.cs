@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// Its three added pointers at 0xC0 to 0xD0 go beyond the stated 0xA0 size, so the size does
     /// not bound the field offsets.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)0x31, 0x10, 0xA0, "TormetroCrowdShared")]
+    [EbxClassMetaAttribute(0x31, 0x10, 0xA0, "TormetroCrowdShared")]
     [GuidAttribute("2895da46-c17c-9efe-729c-2cb4a2d467f7")]
     [HashAttribute(-973892833)]
     public class TormetroDebugIndividualCrowdVariationComponentData : CrowdVariationComponentData {
@@ -18,7 +18,7 @@ namespace Sdk.Ebx {
         /// list, and not to a single member.
         /// </summary>
         [HashAttribute(136301806)]
-        [EbxFieldMetaAttribute((ushort)0x31, 0xC0, typeof(TormetroDebugIndividualCrowdSpawnerData), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0xC0, typeof(TormetroDebugIndividualCrowdSpawnerData), false, 0x0)]
         [FieldIndexAttribute(23)]
         public PointerRef SpawnerData {
             get {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx {
         /// follow a different order.
         /// </summary>
         [HashAttribute(-115641970)]
-        [EbxFieldMetaAttribute((ushort)0x31, 0xC8, typeof(CrowdVariationSettings), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0xC8, typeof(CrowdVariationSettings), false, 0x0)]
         [FieldIndexAttribute(21)]
         public PointerRef VariationSettings {
             get {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1811487602)]
-        [EbxFieldMetaAttribute((ushort)0x31, 0xD0, typeof(CrowdColorList), false, 0x0)]
+        [EbxFieldMetaAttribute(0x31, 0xD0, typeof(CrowdColorList), false, 0x0)]
         [FieldIndexAttribute(22)]
         public PointerRef NeutralColorList {
             get {

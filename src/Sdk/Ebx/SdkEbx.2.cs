@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
   /// different order. The FieldIndex attribute carries the logical order, so keep each index paired
   /// with its own property when reordering.
   /// </summary>
-  [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "CraniumShared")]
+  [EbxClassMetaAttribute(34, 8, 16, "CraniumShared")]
   [GuidAttribute("3369ab01-15d0-ef5c-8ea8-b60d21ac7563")]
   [TypeInfoGuidAttribute("ef5c15d0-a88e-0db6-21ac-7563cdd74bef")]
   [HashAttribute(-2099803571)]
@@ -23,15 +23,15 @@ namespace Sdk.Ebx {
 /// Scalar fields below pass null and false instead.
 /// </summary>
 [HashAttribute(170072578)]
-[EbxFieldMetaAttribute((ushort)68, 0u, typeof(DecalCategoryConstructionInfo), true, (ushort)34)]
+[EbxFieldMetaAttribute(68, 0u, typeof(DecalCategoryConstructionInfo), true, 34)]
 [FieldIndexAttribute(2)]
     public System.Collections.Generic.List<DecalCategoryConstructionInfo> DecalCategoryConstructionInfo { get {return _DecalCategoryConstructionInfo;} set {_DecalCategoryConstructionInfo = value;} }
 [HashAttribute(1461108106)]
-[EbxFieldMetaAttribute((ushort)8307, 8u, (System.Type)null, false, (ushort)0)]
+[EbxFieldMetaAttribute(8307, 8u, (System.Type)null, false, 0)]
 [FieldIndexAttribute(0)]
     public CString MaterialName { get {return _MaterialName;} set {_MaterialName = value;} }
 [HashAttribute(-1962644284)]
-[EbxFieldMetaAttribute((ushort)49, 16u, typeof(CraniumPreset), false, (ushort)0)]
+[EbxFieldMetaAttribute(49, 16u, typeof(CraniumPreset), false, 0)]
 [FieldIndexAttribute(1)]
     public PointerRef SkinToneColorPreset { get {return _SkinToneColorPreset;} set {_SkinToneColorPreset = value;} }
 
@@ -70,7 +70,7 @@ namespace Sdk.Ebx {
     }
   }
 
-  [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)144, "AnimationPhysics")]
+  [EbxClassMetaAttribute(49, 16, 144, "AnimationPhysics")]
   [GuidAttribute("98ce8645-1ff1-e3e7-8ddd-69d69b688950")]
   [TypeInfoGuidAttribute("e3e71ff1-dd8d-d669-9b68-8950906d0e64")]
   [HashAttribute(1571402115)]
@@ -97,15 +97,15 @@ namespace Sdk.Ebx {
 /// 0.
 /// </summary>
 [HashAttribute(1737622346)]
-[EbxFieldMetaAttribute((ushort)34, 48u, (System.Type)null, false, (ushort)0)]
+[EbxFieldMetaAttribute(34, 48u, (System.Type)null, false, 0)]
 [FieldIndexAttribute(1)]
     public Vec3 UnitMassInertia { get {return _UnitMassInertia;} set {_UnitMassInertia = value;} }
 [HashAttribute(1832576932)]
-[EbxFieldMetaAttribute((ushort)34, 64u, (System.Type)null, false, (ushort)0)]
+[EbxFieldMetaAttribute(34, 64u, (System.Type)null, false, 0)]
 [FieldIndexAttribute(2)]
     public LinearTransform InverseBodyLTM { get {return _InverseBodyLTM;} set {_InverseBodyLTM = value;} }
 [HashAttribute(612037364)]
-[EbxFieldMetaAttribute((ushort)49, 128u, typeof(VolumeProperty), false, (ushort)0)]
+[EbxFieldMetaAttribute(49, 128u, typeof(VolumeProperty), false, 0)]
 [FieldIndexAttribute(3)]
     public PointerRef VolumeProperty { get {return _VolumeProperty;} set {_VolumeProperty = value;} }
 /// <summary>
@@ -113,11 +113,11 @@ namespace Sdk.Ebx {
 /// value, including negative or NaN, is stored as given.
 /// </summary>
 [HashAttribute(-2103000600)]
-[EbxFieldMetaAttribute((ushort)24883, 136u, (System.Type)null, false, (ushort)0)]
+[EbxFieldMetaAttribute(24883, 136u, (System.Type)null, false, 0)]
 [FieldIndexAttribute(4)]
     public float Mass { get {return _Mass;} set {_Mass = value;} }
 [HashAttribute(-1095893008)]
-[EbxFieldMetaAttribute((ushort)24883, 140u, (System.Type)null, false, (ushort)0)]
+[EbxFieldMetaAttribute(24883, 140u, (System.Type)null, false, 0)]
 [FieldIndexAttribute(5)]
     public float Density { get {return _Density;} set {_Density = value;} }
 /// <summary>
@@ -125,35 +125,35 @@ namespace Sdk.Ebx {
 /// share one enum-style encoding.
 /// </summary>
 [HashAttribute(-1709499288)]
-[EbxFieldMetaAttribute((ushort)24709, 144u, (System.Type)null, false, (ushort)0)]
+[EbxFieldMetaAttribute(24709, 144u, (System.Type)null, false, 0)]
 [FieldIndexAttribute(6)]
     public BodyState_t BodyState { get {return _BodyState;} set {_BodyState = value;} }
 [HashAttribute(-1886152484)]
-[EbxFieldMetaAttribute((ushort)24883, 148u, (System.Type)null, false, (ushort)0)]
+[EbxFieldMetaAttribute(24883, 148u, (System.Type)null, false, 0)]
 [FieldIndexAttribute(7)]
     public float MaxLinearVelocity { get {return _MaxLinearVelocity;} set {_MaxLinearVelocity = value;} }
 [HashAttribute(697326651)]
-[EbxFieldMetaAttribute((ushort)24883, 152u, (System.Type)null, false, (ushort)0)]
+[EbxFieldMetaAttribute(24883, 152u, (System.Type)null, false, 0)]
 [FieldIndexAttribute(8)]
     public float MaxAngularVelocity { get {return _MaxAngularVelocity;} set {_MaxAngularVelocity = value;} }
 [HashAttribute(1677713100)]
-[EbxFieldMetaAttribute((ushort)24883, 156u, (System.Type)null, false, (ushort)0)]
+[EbxFieldMetaAttribute(24883, 156u, (System.Type)null, false, 0)]
 [FieldIndexAttribute(9)]
     public float LinearDragRate { get {return _LinearDragRate;} set {_LinearDragRate = value;} }
 [HashAttribute(-1462514056)]
-[EbxFieldMetaAttribute((ushort)24883, 160u, (System.Type)null, false, (ushort)0)]
+[EbxFieldMetaAttribute(24883, 160u, (System.Type)null, false, 0)]
 [FieldIndexAttribute(10)]
     public float AngularDragRate { get {return _AngularDragRate;} set {_AngularDragRate = value;} }
 [HashAttribute(-724371113)]
-[EbxFieldMetaAttribute((ushort)24883, 164u, (System.Type)null, false, (ushort)0)]
+[EbxFieldMetaAttribute(24883, 164u, (System.Type)null, false, 0)]
 [FieldIndexAttribute(11)]
     public float Restitution { get {return _Restitution;} set {_Restitution = value;} }
 [HashAttribute(348249532)]
-[EbxFieldMetaAttribute((ushort)24883, 168u, (System.Type)null, false, (ushort)0)]
+[EbxFieldMetaAttribute(24883, 168u, (System.Type)null, false, 0)]
 [FieldIndexAttribute(12)]
     public float StaticFriction { get {return _StaticFriction;} set {_StaticFriction = value;} }
 [HashAttribute(-1266045374)]
-[EbxFieldMetaAttribute((ushort)24883, 172u, (System.Type)null, false, (ushort)0)]
+[EbxFieldMetaAttribute(24883, 172u, (System.Type)null, false, 0)]
 [FieldIndexAttribute(13)]
     public float DynamicFriction { get {return _DynamicFriction;} set {_DynamicFriction = value;} }  }
 
@@ -161,14 +161,14 @@ namespace Sdk.Ebx {
   /// This type adds no fields and no equality of its own. Its identity comes only from the GUID and
   /// hash attributes and from EntityData.
   /// </summary>
-  [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Opticks")]
+  [EbxClassMetaAttribute(49, 8, 16, "Opticks")]
   [GuidAttribute("86ad533e-fcd9-1fec-fc13-d304f4158255")]
   [TypeInfoGuidAttribute("1fecfcd9-13fc-04d3-f415-8255a8eb3276")]
   [HashAttribute(-941569308)]
   public class PreviewVideoImageEntityData : EntityData {
   }
 
-  [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "AnimationCharacterInteraction")]
+  [EbxClassMetaAttribute(16418, 4, 8, "AnimationCharacterInteraction")]
   [GuidAttribute("e53c951e-3bc2-f912-4f60-0826d86fe6b2")]
   [TypeInfoGuidAttribute("f9123bc2-604f-2608-d86f-e6b2b1652630")]
   [HashAttribute(864075258)]
@@ -181,15 +181,15 @@ namespace Sdk.Ebx {
     protected ushort _ValueFieldReaderIndex;
     protected ushort _ValueType;
 [HashAttribute(-1104475015)]
-[EbxFieldMetaAttribute((ushort)24835, 0u, (System.Type)null, false, (ushort)0)]
+[EbxFieldMetaAttribute(24835, 0u, (System.Type)null, false, 0)]
 [FieldIndexAttribute(0)]
     public uint RelevantSlotsMask { get {return _RelevantSlotsMask;} set {_RelevantSlotsMask = value;} }
 [HashAttribute(-2090974630)]
-[EbxFieldMetaAttribute((ushort)24803, 4u, (System.Type)null, false, (ushort)0)]
+[EbxFieldMetaAttribute(24803, 4u, (System.Type)null, false, 0)]
 [FieldIndexAttribute(1)]
     public ushort ValueFieldReaderIndex { get {return _ValueFieldReaderIndex;} set {_ValueFieldReaderIndex = value;} }
 [HashAttribute(-1532521405)]
-[EbxFieldMetaAttribute((ushort)24803, 6u, (System.Type)null, false, (ushort)0)]
+[EbxFieldMetaAttribute(24803, 6u, (System.Type)null, false, 0)]
 [FieldIndexAttribute(2)]
     public ushort ValueType { get {return _ValueType;} set {_ValueType = value;} }
 
@@ -217,7 +217,7 @@ namespace Sdk.Ebx {
     }
   }
 
-  [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "Opticks")]
+  [EbxClassMetaAttribute(34, 8, 16, "Opticks")]
   [GuidAttribute("b5cb588d-2fee-75a8-288c-7187be9927c1")]
   [TypeInfoGuidAttribute("75a82fee-8c28-8771-be99-27c1610d2377")]
   [HashAttribute(1504144631)]
@@ -229,11 +229,11 @@ namespace Sdk.Ebx {
     protected long _CaptureDateTime;
     protected CString _Message;
 [HashAttribute(-1552391184)]
-[EbxFieldMetaAttribute((ushort)24851, 0u, (System.Type)null, false, (ushort)0)]
+[EbxFieldMetaAttribute(24851, 0u, (System.Type)null, false, 0)]
 [FieldIndexAttribute(0)]
     public long CaptureDateTime { get {return _CaptureDateTime;} set {_CaptureDateTime = value;} }
 [HashAttribute(432912314)]
-[EbxFieldMetaAttribute((ushort)8307, 8u, (System.Type)null, false, (ushort)0)]
+[EbxFieldMetaAttribute(8307, 8u, (System.Type)null, false, 0)]
 [FieldIndexAttribute(1)]
     public CString Message { get {return _Message;} set {_Message = value;} }
 
@@ -257,7 +257,7 @@ namespace Sdk.Ebx {
     }
   }
 
-  [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "Opticks")]
+  [EbxClassMetaAttribute(49, 8, 56, "Opticks")]
   [GuidAttribute("f3265c59-4ad6-61a7-44a3-5eeb99cb409f")]
   [TypeInfoGuidAttribute("61a74ad6-a344-eb5e-99cb-409fe2585e5c")]
   [HashAttribute(-1489980116)]
@@ -275,23 +275,23 @@ namespace Sdk.Ebx {
 /// differ, so change neither one based on the other.
 /// </summary>
 [HashAttribute(-572359165)]
-[EbxFieldMetaAttribute((ushort)34, 32u, (System.Type)null, false, (ushort)0)]
+[EbxFieldMetaAttribute(34, 32u, (System.Type)null, false, 0)]
 [FieldIndexAttribute(4)]
     public ShareMetadata Metadata { get {return _Metadata;} set {_Metadata = value;} }
 [HashAttribute(-1373455239)]
-[EbxFieldMetaAttribute((ushort)8307, 48u, (System.Type)null, false, (ushort)0)]
+[EbxFieldMetaAttribute(8307, 48u, (System.Type)null, false, 0)]
 [FieldIndexAttribute(2)]
     public CString ContentPath { get {return _ContentPath;} set {_ContentPath = value;} }
 [HashAttribute(-610156500)]
-[EbxFieldMetaAttribute((ushort)8307, 56u, (System.Type)null, false, (ushort)0)]
+[EbxFieldMetaAttribute(8307, 56u, (System.Type)null, false, 0)]
 [FieldIndexAttribute(3)]
     public CString ThumbnailPath { get {return _ThumbnailPath;} set {_ThumbnailPath = value;} }
 [HashAttribute(598088187)]
-[EbxFieldMetaAttribute((ushort)24915, 64u, (System.Type)null, false, (ushort)0)]
+[EbxFieldMetaAttribute(24915, 64u, (System.Type)null, false, 0)]
 [FieldIndexAttribute(1)]
     public System.Guid EndpointId { get {return _EndpointId;} set {_EndpointId = value;} }  }
 
-  [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)144, "Render")]
+  [EbxClassMetaAttribute(16418, 16, 144, "Render")]
   [GuidAttribute("f2455cba-831f-0d98-96b2-743740d92c9c")]
   [TypeInfoGuidAttribute("0d98831f-b296-3774-40d9-2c9c82f613a5")]
   [HashAttribute(-1990430448)]
@@ -308,15 +308,15 @@ namespace Sdk.Ebx {
     /// </summary>
     protected int _ParentIndex;
 [HashAttribute(244233405)]
-[EbxFieldMetaAttribute((ushort)34, 0u, (System.Type)null, false, (ushort)0)]
+[EbxFieldMetaAttribute(34, 0u, (System.Type)null, false, 0)]
 [FieldIndexAttribute(0)]
     public LinearTransform Pose { get {return _Pose;} set {_Pose = value;} }
 [HashAttribute(521466779)]
-[EbxFieldMetaAttribute((ushort)34, 64u, (System.Type)null, false, (ushort)0)]
+[EbxFieldMetaAttribute(34, 64u, (System.Type)null, false, 0)]
 [FieldIndexAttribute(1)]
     public LinearTransform LocalPose { get {return _LocalPose;} set {_LocalPose = value;} }
 [HashAttribute(-981297927)]
-[EbxFieldMetaAttribute((ushort)24819, 128u, (System.Type)null, false, (ushort)0)]
+[EbxFieldMetaAttribute(24819, 128u, (System.Type)null, false, 0)]
 [FieldIndexAttribute(2)]
     public int ParentIndex { get {return _ParentIndex;} set {_ParentIndex = value;} }
 
@@ -344,7 +344,7 @@ namespace Sdk.Ebx {
     }
   }
 
-  [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "Render")]
+  [EbxClassMetaAttribute(34, 8, 24, "Render")]
   [GuidAttribute("454ae813-0617-e11d-d444-d9c0bd4d5df5")]
   [TypeInfoGuidAttribute("e11d0617-44d4-c0d9-bd4d-5df5eb8dcef9")]
   [HashAttribute(324157549)]
@@ -364,27 +364,27 @@ namespace Sdk.Ebx {
 /// the scalar int fields.
 /// </summary>
 [HashAttribute(933457904)]
-[EbxFieldMetaAttribute((ushort)68, 0u, (System.Type)null, true, (ushort)24819)]
+[EbxFieldMetaAttribute(68, 0u, (System.Type)null, true, 24819)]
 [FieldIndexAttribute(4)]
     public System.Collections.Generic.List<int> BoneIndices { get {return _BoneIndices;} set {_BoneIndices = value;} }
 [HashAttribute(582325161)]
-[EbxFieldMetaAttribute((ushort)68, 8u, (System.Type)null, true, (ushort)24819)]
+[EbxFieldMetaAttribute(68, 8u, (System.Type)null, true, 24819)]
 [FieldIndexAttribute(2)]
     public System.Collections.Generic.List<int> BoneInputNodeHashes { get {return _BoneInputNodeHashes;} set {_BoneInputNodeHashes = value;} }
 [HashAttribute(1294633442)]
-[EbxFieldMetaAttribute((ushort)49, 16u, (System.Type)null, false, (ushort)0)]
+[EbxFieldMetaAttribute(49, 16u, (System.Type)null, false, 0)]
 [FieldIndexAttribute(0)]
     public PointerRef Graph { get {return _Graph;} set {_Graph = value;} }
 [HashAttribute(-388745191)]
-[EbxFieldMetaAttribute((ushort)68, 24u, typeof(SPAExpressionRuntimeParameter), true, (ushort)16418)]
+[EbxFieldMetaAttribute(68, 24u, typeof(SPAExpressionRuntimeParameter), true, 16418)]
 [FieldIndexAttribute(1)]
     public System.Collections.Generic.List<SPAExpressionRuntimeParameter> RuntimeParameters { get {return _RuntimeParameters;} set {_RuntimeParameters = value;} }
 [HashAttribute(1621879120)]
-[EbxFieldMetaAttribute((ushort)68, 32u, (System.Type)null, true, (ushort)24819)]
+[EbxFieldMetaAttribute(68, 32u, (System.Type)null, true, 24819)]
 [FieldIndexAttribute(3)]
     public System.Collections.Generic.List<int> BoneOutputNodeHashes { get {return _BoneOutputNodeHashes;} set {_BoneOutputNodeHashes = value;} }
 [HashAttribute(810075837)]
-[EbxFieldMetaAttribute((ushort)24819, 40u, (System.Type)null, false, (ushort)0)]
+[EbxFieldMetaAttribute(24819, 40u, (System.Type)null, false, 0)]
 [FieldIndexAttribute(5)]
     public int GlobalsNodeHash { get {return _GlobalsNodeHash;} set {_GlobalsNodeHash = value;} }
 
@@ -423,7 +423,7 @@ namespace Sdk.Ebx {
     }
   }
 
-  [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)80, "Render")]
+  [EbxClassMetaAttribute(16418, 16, 80, "Render")]
   [GuidAttribute("bef932be-33b5-2891-e6fa-d146b88a1fd2")]
   [TypeInfoGuidAttribute("289133b5-fae6-46d1-b88a-1fd2389a10e2")]
   [HashAttribute(-281675124)]
@@ -435,11 +435,11 @@ namespace Sdk.Ebx {
     protected LinearTransform _LocalPose = new LinearTransform();
     protected int _Index;
 [HashAttribute(521466779)]
-[EbxFieldMetaAttribute((ushort)34, 0u, (System.Type)null, false, (ushort)0)]
+[EbxFieldMetaAttribute(34, 0u, (System.Type)null, false, 0)]
 [FieldIndexAttribute(0)]
     public LinearTransform LocalPose { get {return _LocalPose;} set {_LocalPose = value;} }
 [HashAttribute(-403637590)]
-[EbxFieldMetaAttribute((ushort)24819, 64u, (System.Type)null, false, (ushort)0)]
+[EbxFieldMetaAttribute(24819, 64u, (System.Type)null, false, 0)]
 [FieldIndexAttribute(1)]
     public int Index { get {return _Index;} set {_Index = value;} }
 
@@ -462,7 +462,7 @@ namespace Sdk.Ebx {
     }
   }
 
-  [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)20, "Render")]
+  [EbxClassMetaAttribute(16418, 4, 20, "Render")]
   [GuidAttribute("de561ab1-7b61-4ca6-e78f-01ba7689ad34")]
   [TypeInfoGuidAttribute("4ca67b61-8fe7-ba01-7689-ad34165f5386")]
   [HashAttribute(-480085337)]
@@ -477,23 +477,23 @@ namespace Sdk.Ebx {
     protected int _IntValue;
     protected bool _BoolValue;
 [HashAttribute(-1550610889)]
-[EbxFieldMetaAttribute((ushort)24709, 0u, (System.Type)null, false, (ushort)0)]
+[EbxFieldMetaAttribute(24709, 0u, (System.Type)null, false, 0)]
 [FieldIndexAttribute(4)]
     public SPAExpressionParameterType ParameterType { get {return _ParameterType;} set {_ParameterType = value;} }
 [HashAttribute(1563078963)]
-[EbxFieldMetaAttribute((ushort)24819, 4u, (System.Type)null, false, (ushort)0)]
+[EbxFieldMetaAttribute(24819, 4u, (System.Type)null, false, 0)]
 [FieldIndexAttribute(0)]
     public int NodeHash { get {return _NodeHash;} set {_NodeHash = value;} }
 [HashAttribute(609390074)]
-[EbxFieldMetaAttribute((ushort)24883, 8u, (System.Type)null, false, (ushort)0)]
+[EbxFieldMetaAttribute(24883, 8u, (System.Type)null, false, 0)]
 [FieldIndexAttribute(1)]
     public float FloatValue { get {return _FloatValue;} set {_FloatValue = value;} }
 [HashAttribute(-972408539)]
-[EbxFieldMetaAttribute((ushort)24819, 12u, (System.Type)null, false, (ushort)0)]
+[EbxFieldMetaAttribute(24819, 12u, (System.Type)null, false, 0)]
 [FieldIndexAttribute(2)]
     public int IntValue { get {return _IntValue;} set {_IntValue = value;} }
 [HashAttribute(-726742187)]
-[EbxFieldMetaAttribute((ushort)24739, 16u, (System.Type)null, false, (ushort)0)]
+[EbxFieldMetaAttribute(24739, 16u, (System.Type)null, false, 0)]
 [FieldIndexAttribute(3)]
     public bool BoolValue { get {return _BoolValue;} set {_BoolValue = value;} }
 
@@ -529,7 +529,7 @@ namespace Sdk.Ebx {
     }
   }
 
-  [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "TerrainBase")]
+  [EbxClassMetaAttribute(34, 8, 32, "TerrainBase")]
   [GuidAttribute("3d4a2645-2c05-acd0-df77-18b8eb63e4cb")]
   [TypeInfoGuidAttribute("acd02c05-77df-b818-eb63-e4cb0291488b")]
   [HashAttribute(244535750)]
@@ -541,11 +541,11 @@ namespace Sdk.Ebx {
     protected BoxedValueRef _Value = new BoxedValueRef();
     protected ParamDbKeySerialized _Key = new ParamDbKeySerialized();
 [HashAttribute(883009459)]
-[EbxFieldMetaAttribute((ushort)8611, 0u, (System.Type)null, false, (ushort)0)]
+[EbxFieldMetaAttribute(8611, 0u, (System.Type)null, false, 0)]
 [FieldIndexAttribute(1)]
     public BoxedValueRef Value { get {return _Value;} set {_Value = value;} }
 [HashAttribute(-632997922)]
-[EbxFieldMetaAttribute((ushort)34, 16u, (System.Type)null, false, (ushort)0)]
+[EbxFieldMetaAttribute(34, 16u, (System.Type)null, false, 0)]
 [FieldIndexAttribute(0)]
     public ParamDbKeySerialized Key { get {return _Key;} set {_Key = value;} }
 
@@ -570,7 +570,7 @@ namespace Sdk.Ebx {
     }
   }
 
-  [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "HapticsShared")]
+  [EbxClassMetaAttribute(49, 8, 24, "HapticsShared")]
   [GuidAttribute("4cdecdfd-484f-7338-01ca-f62f36c1dad7")]
   [TypeInfoGuidAttribute("7338484f-ca01-2ff6-36c1-dad7af5ba8da")]
   [HashAttribute(1554471723)]
@@ -581,11 +581,11 @@ namespace Sdk.Ebx {
     /// </summary>
     protected PointerRef _LegacyVibrationAsset;
 [HashAttribute(1607916132)]
-[EbxFieldMetaAttribute((ushort)49, 32u, typeof(LegacyVibrationAsset), false, (ushort)0)]
+[EbxFieldMetaAttribute(49, 32u, typeof(LegacyVibrationAsset), false, 0)]
 [FieldIndexAttribute(1)]
     public PointerRef LegacyVibrationAsset { get {return _LegacyVibrationAsset;} set {_LegacyVibrationAsset = value;} }  }
 
-  [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "WebBrowserShared")]
+  [EbxClassMetaAttribute(49, 8, 32, "WebBrowserShared")]
   [GuidAttribute("b46dde89-f463-8470-bf98-967235650d50")]
   [TypeInfoGuidAttribute("8470f463-98bf-7296-3565-0d50a86ca345")]
   [HashAttribute(2022723445)]
@@ -602,19 +602,19 @@ namespace Sdk.Ebx {
 /// offset separate when editing.
 /// </summary>
 [HashAttribute(981177753)]
-[EbxFieldMetaAttribute((ushort)68, 32u, (System.Type)null, true, (ushort)8307)]
+[EbxFieldMetaAttribute(68, 32u, (System.Type)null, true, 8307)]
 [FieldIndexAttribute(3)]
     public System.Collections.Generic.List<CString> LocalURLs { get {return _LocalURLs;} set {_LocalURLs = value;} }
 [HashAttribute(2064014320)]
-[EbxFieldMetaAttribute((ushort)8307, 40u, (System.Type)null, false, (ushort)0)]
+[EbxFieldMetaAttribute(8307, 40u, (System.Type)null, false, 0)]
 [FieldIndexAttribute(1)]
     public CString BundlePath { get {return _BundlePath;} set {_BundlePath = value;} }
 [HashAttribute(-798274365)]
-[EbxFieldMetaAttribute((ushort)68, 48u, (System.Type)null, true, (ushort)8307)]
+[EbxFieldMetaAttribute(68, 48u, (System.Type)null, true, 8307)]
 [FieldIndexAttribute(2)]
     public System.Collections.Generic.List<CString> Fonts { get {return _Fonts;} set {_Fonts = value;} }  }
 
-  [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "WebBrowserShared")]
+  [EbxClassMetaAttribute(49, 8, 24, "WebBrowserShared")]
   [GuidAttribute("fa70e1a2-adcf-904f-0b42-bdd9da7b7881")]
   [TypeInfoGuidAttribute("904fadcf-420b-d9bd-da7b-788140c1a2a6")]
   [HashAttribute(1444693748)]
@@ -626,11 +626,11 @@ namespace Sdk.Ebx {
     /// </summary>
     protected PointerRef _File;
 [HashAttribute(-1471116190)]
-[EbxFieldMetaAttribute((ushort)8307, 32u, (System.Type)null, false, (ushort)0)]
+[EbxFieldMetaAttribute(8307, 32u, (System.Type)null, false, 0)]
 [FieldIndexAttribute(1)]
     public CString LocalPath { get {return _LocalPath;} set {_LocalPath = value;} }
 [HashAttribute(1163824463)]
-[EbxFieldMetaAttribute((ushort)49, 40u, typeof(RawFileDataAsset), false, (ushort)0)]
+[EbxFieldMetaAttribute(49, 40u, typeof(RawFileDataAsset), false, 0)]
 [FieldIndexAttribute(2)]
     public PointerRef File { get {return _File;} set {_File = value;} }  }
 

@@ -4,7 +4,7 @@ using System.Reflection;
 
 namespace Sdk.Ebx
 {
-	[EbxClassMeta((ushort)48, 8, (ushort)32, "Entity")]
+	[EbxClassMeta(48, 8, 32, "Entity")]
 	[Guid("29f24a95-44bc-aa5d-05f2-5128daa7c7e3")]
 	[TypeInfoGuid("aa5d44bc-f205-2851-daa7-c7e314293a6f")]
 	[Hash(-127755210)]
@@ -24,7 +24,7 @@ namespace Sdk.Ebx
 		/// while Realm has index 1.
 		/// </summary>
 		[Hash(1671678851)]
-		[EbxFieldMeta((ushort)403, 32, null, false, (ushort)0)]
+		[EbxFieldMeta(403, 32, null, false, 0)]
 		[FieldIndex(2)]
 		public TypeRef DataType
 		{
@@ -39,7 +39,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1006414986)]
-		[EbxFieldMeta((ushort)16517, 40, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 40, null, false, 0)]
 		[FieldIndex(1)]
 		public Sdk.Ebx.Realm Realm
 		{
@@ -58,7 +58,7 @@ namespace Sdk.Ebx
 		/// are ordered by offset, not by FieldIndex, which puts RefreshOnInit first.
 		/// </summary>
 		[Hash(839537443)]
-		[EbxFieldMeta((ushort)16547, 44, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 44, null, false, 0)]
 		[FieldIndex(4)]
 		public bool RefreshOnPropertyChanged
 		{
@@ -73,7 +73,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1293080139)]
-		[EbxFieldMeta((ushort)16547, 45, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 45, null, false, 0)]
 		[FieldIndex(3)]
 		public bool RefreshOnInit
 		{
@@ -87,7 +87,7 @@ namespace Sdk.Ebx
 			}
 		}
 	}
-	[EbxClassMeta((ushort)48, 8, (ushort)32, "Entity")]
+	[EbxClassMeta(48, 8, 32, "Entity")]
 	[Guid("d913dc38-2d42-28f5-6c8a-e0de3fe29f5b")]
 	[TypeInfoGuid("28f52d42-8a6c-dee0-3fe2-9f5b259e3f57")]
 	[Description("This node does nothing as the entity associated with this node has been removed.")]
@@ -105,7 +105,7 @@ namespace Sdk.Ebx
 		protected bool _Pass;
 
 		[Hash(1105271190)]
-		[EbxFieldMeta((ushort)115, 32, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 32, null, false, 0)]
 		[FieldIndex(3)]
 		public CString Text
 		{
@@ -120,7 +120,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1006414986)]
-		[EbxFieldMeta((ushort)16517, 40, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 40, null, false, 0)]
 		[FieldIndex(1)]
 		public Sdk.Ebx.Realm Realm
 		{
@@ -135,7 +135,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1727754085)]
-		[EbxFieldMeta((ushort)16547, 44, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 44, null, false, 0)]
 		[FieldIndex(5)]
 		public bool TriggerOnPassChanged
 		{
@@ -149,7 +149,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)16547, 45, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 45, null, false, 0)]
 		[FieldIndex(4)]
 		[Hash(-1841733344)]
 		public bool TriggerOnce
@@ -170,7 +170,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[FieldIndex(2)]
 		[Hash(814552993)]
-		[EbxFieldMeta((ushort)16547, 46, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 46, null, false, 0)]
 		public bool Pass
 		{
 			get
@@ -190,13 +190,13 @@ namespace Sdk.Ebx
 	[Guid("4225f1a2-c594-5b06-b105-7e4e62f1a441")]
 	[Hash(-1743584520)]
 	[TypeInfoGuid("5b06c594-05b1-4e7e-62f1-a441500760f3")]
-	[EbxClassMeta((ushort)16416, 4, (ushort)4, "Schematics")]
+	[EbxClassMeta(16416, 4, 4, "Schematics")]
 	public class SchematicsFieldOffset
 	{
 		protected uint _OffsetOrHash;
 
 		[FieldIndex(0)]
-		[EbxFieldMeta((ushort)16643, 0, null, false, (ushort)0)]
+		[EbxFieldMeta(16643, 0, null, false, 0)]
 		[Hash(948492391)]
 		public uint OffsetOrHash
 		{
@@ -230,7 +230,7 @@ namespace Sdk.Ebx
 	}
 	[Hash(120767803)]
 	[TypeInfoGuid("2880460a-bf4b-1c6f-7047-fa38d4a868f3")]
-	[EbxClassMeta((ushort)48, 8, (ushort)64, "BundleLoadingShared")]
+	[EbxClassMeta(48, 8, 64, "BundleLoadingShared")]
 	[Guid("15d2660d-460a-2880-4bbf-6f1c7047fa38")]
 	public class AssetBlueprint : Blueprint
 	{
@@ -241,7 +241,7 @@ namespace Sdk.Ebx
 		/// expected to be of type Asset.
 		/// </summary>
 		[FieldIndex(10)]
-		[EbxFieldMeta((ushort)49, 104, typeof(Asset), false, (ushort)0)]
+		[EbxFieldMeta(49, 104, typeof(Asset), false, 0)]
 		[Hash(1826907089)]
 		public PointerRef Asset
 		{
@@ -255,7 +255,7 @@ namespace Sdk.Ebx
 			}
 		}
 	}
-	[EbxClassMeta((ushort)48, 8, (ushort)16, "Core")]
+	[EbxClassMeta(48, 8, 16, "Core")]
 	[TypeInfoGuid("afb4eedf-f827-d4e2-f8a8-51ba1e1173ef")]
 	[Guid("98c91798-eedf-afb4-27f8-e2d4f8a851ba")]
 	[Hash(-630771893)]
@@ -273,7 +273,7 @@ namespace Sdk.Ebx
 		[IsTransient]
 		[CategoryAttribute("Annotations")]
 		[DisplayName("Id")]
-		[EbxFieldMeta(8310, 8, null, false, (ushort)0)]
+		[EbxFieldMeta(8310, 8, null, false, 0)]
 		[FieldIndex(-2)]
 		public CString __Id
 		{
@@ -287,7 +287,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(16517, 24, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 24, null, false, 0)]
 		[Hash(49369492)]
 		[FieldIndex(0)]
 		public GamePlatform Platform
@@ -331,7 +331,7 @@ namespace Sdk.Ebx
 	[Guid("4973f7c5-751d-0b15-5395-3cb431532057")]
 	[Hash(1884245410)]
 	[TypeInfoGuid("0b15751d-9553-b43c-3153-2057862fab29")]
-	[EbxClassMeta((ushort)48, 8, (ushort)48, "AssetBridgeShared")]
+	[EbxClassMeta(48, 8, 48, "AssetBridgeShared")]
 	public class AssetBridgeSettings : SystemSettings
 	{
 		protected CString _LiveEditDatabaseId;
@@ -357,7 +357,7 @@ namespace Sdk.Ebx
 		protected bool _ThreadEnable;
 
 		[Hash(-1614652475)]
-		[EbxFieldMeta((ushort)115, 32, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 32, null, false, 0)]
 		[FieldIndex(8)]
 		public CString LiveEditDatabaseId
 		{
@@ -372,7 +372,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1381729829)]
-		[EbxFieldMeta((ushort)115, 40, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 40, null, false, 0)]
 		[FieldIndex(7)]
 		public CString DatabaseId
 		{
@@ -387,7 +387,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(2146234271)]
-		[EbxFieldMeta((ushort)115, 48, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 48, null, false, 0)]
 		[FieldIndex(3)]
 		public CString Host
 		{
@@ -402,7 +402,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1737090854)]
-		[EbxFieldMeta((ushort)16643, 56, null, false, (ushort)0)]
+		[EbxFieldMeta(16643, 56, null, false, 0)]
 		[FieldIndex(4)]
 		public uint ConnectionAttempts
 		{
@@ -416,7 +416,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)16643, 60, null, false, (ushort)0)]
+		[EbxFieldMeta(16643, 60, null, false, 0)]
 		[FieldIndex(5)]
 		[Hash(1666060166)]
 		public uint ReconnectDelayMs
@@ -432,7 +432,7 @@ namespace Sdk.Ebx
 		}
 
 		[FieldIndex(9)]
-		[EbxFieldMeta((ushort)16627, 64, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 64, null, false, 0)]
 		[Hash(-1409825477)]
 		public int LiveEditPlatform
 		{
@@ -451,7 +451,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[FieldIndex(1)]
 		[Hash(1801454726)]
-		[EbxFieldMeta((ushort)16547, 68, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 68, null, false, 0)]
 		public bool Enable
 		{
 			get
@@ -465,7 +465,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(447168899)]
-		[EbxFieldMeta((ushort)16547, 69, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 69, null, false, 0)]
 		[FieldIndex(2)]
 		public bool DrawStatus
 		{
@@ -479,7 +479,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)16547, 70, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 70, null, false, 0)]
 		[FieldIndex(6)]
 		[Hash(-1321534738)]
 		public bool ThreadEnable
@@ -494,7 +494,7 @@ namespace Sdk.Ebx
 			}
 		}
 	}
-	[EbxClassMeta((ushort)32, 8, (ushort)8, "AppearanceShared")]
+	[EbxClassMeta(32, 8, 8, "AppearanceShared")]
 	[Guid("b3153286-e0fa-2fcb-2619-e10ed59123c3")]
 	[Hash(-2050067412)]
 	[TypeInfoGuid("2fcbe0fa-1926-0ee1-d591-23c3845d7db6")]
@@ -510,7 +510,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[FieldIndex(0)]
 		[Hash(-192159061)]
-		[EbxFieldMeta(68, 0, null, true, (ushort)115)]
+		[EbxFieldMeta(68, 0, null, true, 115)]
 		public List<CString> AssetNames
 		{
 			get
@@ -524,7 +524,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-11824082)]
-		[EbxFieldMeta((ushort)16547, 8, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 8, null, false, 0)]
 		[FieldIndex(1)]
 		public bool AllowMissing
 		{
@@ -557,7 +557,7 @@ namespace Sdk.Ebx
 			return unchecked((unchecked(-2128831035 * 16777619) ^ AssetNames.GetHashCode()) * 16777619 ^ AllowMissing.GetHashCode());
 		}
 	}
-	[EbxClassMeta((ushort)48, 8, (ushort)40, "BundleLoadingShared")]
+	[EbxClassMeta(48, 8, 40, "BundleLoadingShared")]
 	[Guid("aed70f0c-f11f-e417-52a0-1bf4aa192a4b")]
 	[Hash(-651098358)]
 	[TypeInfoGuid("e417f11f-a052-f41b-aa19-2a4bd4f69b61")]
@@ -574,7 +574,7 @@ namespace Sdk.Ebx
 		/// 8-byte slots, at 32 and 40.
 		/// </summary>
 		[Hash(-296522755)]
-		[EbxFieldMeta((ushort)68, 32, typeof(AssetLookup), true, (ushort)32)]
+		[EbxFieldMeta(68, 32, typeof(AssetLookup), true, 32)]
 		[FieldIndex(3)]
 		public List<AssetLookup> AssetLookups
 		{
@@ -589,7 +589,7 @@ namespace Sdk.Ebx
 		}
 
 		[FieldIndex(2)]
-		[EbxFieldMeta((ushort)68, 40, typeof(Asset), true, (ushort)48)]
+		[EbxFieldMeta(68, 40, typeof(Asset), true, 48)]
 		[Hash(2038316291)]
 		public List<PointerRef> Assets
 		{
@@ -604,7 +604,7 @@ namespace Sdk.Ebx
 		}
 
 		[FieldIndex(1)]
-		[EbxFieldMeta((ushort)32, 48, null, false, (ushort)0)]
+		[EbxFieldMeta(32, 48, null, false, 0)]
 		[Hash(140886953)]
 		public PlatformScalableBool ExcludeDirsOnlyOnPlatform
 		{
@@ -618,7 +618,7 @@ namespace Sdk.Ebx
 			}
 		}
 	}
-	[EbxClassMeta((ushort)48, 8, (ushort)8, "Entity")]
+	[EbxClassMeta(48, 8, 8, "Entity")]
 	[Guid("ff91063e-17fd-28a1-8ae8-7c79f79012ff")]
 	[Hash(488361154)]
 	[TypeInfoGuid("28a117fd-e88a-797c-f790-12ff477bb8e8")]
@@ -634,7 +634,7 @@ namespace Sdk.Ebx
 		[IsTransient]
 		[DisplayName("Id")]
 		[FieldIndex(-2)]
-		[EbxFieldMeta(8310, 8, null, false, (ushort)0)]
+		[EbxFieldMeta(8310, 8, null, false, 0)]
 		public CString __Id
 		{
 			get
@@ -670,7 +670,7 @@ namespace Sdk.Ebx
 		}
 	}
 	[TypeInfoGuid("1021cf2d-9199-10e8-6f43-a2dea6eb94db")]
-	[EbxClassMeta((ushort)48, 8, (ushort)24, "TormetroGPCommonShared")]
+	[EbxClassMeta(48, 8, 24, "TormetroGPCommonShared")]
 	[Guid("06de2907-cf2d-1021-9991-e8106f43a2de")]
 	[Hash(-1212236611)]
 	public class AssetInterfaceWorldData : SubWorldDataComponent
@@ -683,7 +683,7 @@ namespace Sdk.Ebx
 		protected List<AntRef> _RandomChooserPolicyAssets = new List<AntRef>();
 
 		[FieldIndex(0)]
-		[EbxFieldMeta((ushort)32, 24, null, false, (ushort)0)]
+		[EbxFieldMeta(32, 24, null, false, 0)]
 		[Hash(-1133144282)]
 		public AntRef FBAntAssetsInterface
 		{
@@ -697,7 +697,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)68, 32, typeof(AntRef), true, (ushort)32)]
+		[EbxFieldMeta(68, 32, typeof(AntRef), true, 32)]
 		[Hash(389218787)]
 		[FieldIndex(1)]
 		public List<AntRef> RandomChooserPolicyAssets
@@ -715,7 +715,7 @@ namespace Sdk.Ebx
 	[Hash(-1145866782)]
 	[Guid("cfb3be1b-6035-b8f8-21f0-e642ae68168f")]
 	[TypeInfoGuid("b8f86035-f021-42e6-ae68-168f6280b008")]
-	[EbxClassMeta((ushort)48, 8, (ushort)24, "AnimationCommon")]
+	[EbxClassMeta(48, 8, 24, "AnimationCommon")]
 	public class AssetListAsset : AntAsset
 	{
 		protected List<PointerRef> _Items = new List<PointerRef>();
@@ -724,7 +724,7 @@ namespace Sdk.Ebx
 		/// The list starts empty, not null, so callers can add items without a null check. Elements
 		/// point to AntAsset objects.
 		/// </summary>
-		[EbxFieldMeta((ushort)68, 40, typeof(AntAsset), true, (ushort)48)]
+		[EbxFieldMeta(68, 40, typeof(AntAsset), true, 48)]
 		[Hash(-620118935)]
 		[FieldIndex(1)]
 		public List<PointerRef> Items
@@ -741,7 +741,7 @@ namespace Sdk.Ebx
 	}
 	[Hash(-2096928110)]
 	[Guid("9396f13b-91cf-2d30-00ac-c2145c46fb8e")]
-	[EbxClassMeta((ushort)32, 8, (ushort)16, "BundleLoadingShared")]
+	[EbxClassMeta(32, 8, 16, "BundleLoadingShared")]
 	[TypeInfoGuid("2d3091cf-ac00-14c2-5c46-fb8e532f1b30")]
 	public class AssetLookup
 	{
@@ -749,7 +749,7 @@ namespace Sdk.Ebx
 
 		protected PointerRef _Asset;
 
-		[EbxFieldMeta((ushort)16675, 0, null, false, (ushort)0)]
+		[EbxFieldMeta(16675, 0, null, false, 0)]
 		[Hash(-351179651)]
 		[FieldIndex(0)]
 		public ulong Hash
@@ -765,7 +765,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1826907089)]
-		[EbxFieldMeta((ushort)49, 8, typeof(Asset), false, (ushort)0)]
+		[EbxFieldMeta(49, 8, typeof(Asset), false, 0)]
 		[FieldIndex(1)]
 		public PointerRef Asset
 		{

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Entity with no declared fields; its identity comes only from the guid and hash attributes.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "GameplayClientServer")]
+    [EbxClassMetaAttribute(49, 4, 0, "GameplayClientServer")]
     [GuidAttribute("64c7630c-39a4-c52f-9617-1b13353b28b3")]
     [HashAttribute(1125267252)]
     public class ServerDSubLevelControlEntity : Entity

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Server-side variant of DestructionComponent; it adds no fields, so its data layout is the
     /// base class's.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "GameplayClientServer")]
+    [EbxClassMetaAttribute(49, 4, 0, "GameplayClientServer")]
     [GuidAttribute("b0654818-b248-8288-d69d-d1e2c9227a1b")]
     [HashAttribute(-1154889921)]
     public class ServerDestructionComponent : DestructionComponent

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Server-side variant of DestructionInfo with no fields of its own; all of its data is
     /// inherited.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Destruction")]
+    [EbxClassMetaAttribute(49, 4, 0, "Destruction")]
     [GuidAttribute("07697aeb-5fed-a40e-318a-bac950b496d9")]
     [HashAttribute(-1484358865)]
     public class ServerDestructionInfo : DestructionInfo

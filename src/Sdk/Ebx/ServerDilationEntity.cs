@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Server entity that declares no fields; it keeps only what Entity holds.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Entity")]
+    [EbxClassMetaAttribute(49, 4, 0, "Entity")]
     [GuidAttribute("9353f77b-63bf-1b39-556b-866d2d2c9344")]
     [HashAttribute(-39759982)]
     public class ServerDilationEntity : Entity

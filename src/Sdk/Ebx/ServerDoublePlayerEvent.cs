@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Derives from ServerPlayerEvent and adds no fields. Its class metadata differs from its
     /// neighbours in the third value.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)4, "GameplayClientServer")]
+    [EbxClassMetaAttribute(49, 4, 4, "GameplayClientServer")]
     [GuidAttribute("c92efa85-9c07-7728-4681-1a4627200e22")]
     [HashAttribute(1562363612)]
     public class ServerDoublePlayerEvent : ServerPlayerEvent

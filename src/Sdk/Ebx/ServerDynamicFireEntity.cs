@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Derives from ServerGameComponentEntityBase without adding any fields, so its data is all
     /// inherited.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMetaAttribute(49, 4, 0, "ExampleGameplayServer")]
     [GuidAttribute("4318d1ed-b838-7263-ece4-e7fc48a57769")]
     [HashAttribute(-696133673)]
     public class ServerDynamicFireEntity : ServerGameComponentEntityBase

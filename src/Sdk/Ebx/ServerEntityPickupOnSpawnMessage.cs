@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Message type with no base class and no fields; its identity lives entirely in its
     /// attributes.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMetaAttribute(16418, 8, 0, "ExampleGameplayServer")]
     [GuidAttribute("7d5a6398-3dc3-2d1d-e86c-1af2982f2fd4")]
     [HashAttribute(-1973870580)]
     public class ServerEntityPickupOnSpawnMessage

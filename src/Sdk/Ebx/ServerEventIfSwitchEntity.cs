@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Entity with no declared fields; it holds only what Entity holds.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMetaAttribute(49, 4, 0, "ExampleGameplayServer")]
     [GuidAttribute("5cc5b905-b6f7-6f3b-cdac-408744ec49ac")]
     [HashAttribute(-813992410)]
     public class ServerEventIfSwitchEntity : Entity

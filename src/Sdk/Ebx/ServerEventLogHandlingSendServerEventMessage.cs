@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Message type with no fields; unlike the other server messages here, its class metadata
     /// starts with 34.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)0, "ExampleGameplayShared")]
+    [EbxClassMetaAttribute(34, 8, 0, "ExampleGameplayShared")]
     [GuidAttribute("465bf223-5448-7b38-bd2d-259b2c1534b8")]
     [HashAttribute(1976500480)]
     public class ServerEventLogHandlingSendServerEventMessage

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Entity with no declared fields; its layout is exactly that of Entity.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMetaAttribute(49, 4, 0, "ExampleGameplayServer")]
     [GuidAttribute("b4dbf82c-0c48-e1e0-0884-6e451372e508")]
     [HashAttribute(-931615286)]
     public class ServerEventSyncEntity : Entity

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Derives from ServerPlayerExtent and adds no fields to the inherited layout.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMetaAttribute(49, 4, 0, "ExampleGameplayServer")]
     [GuidAttribute("58c3e9d2-7f71-4d8e-c04f-fff0f991a233")]
     [HashAttribute(726100908)]
     public class ServerGamePlayerExtent : ServerPlayerExtent

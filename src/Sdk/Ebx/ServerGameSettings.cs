@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// FieldIndex values run in a different order, from 1 to 33. Reordering the declarations does
     /// not change either set of values, so keep the attributes with their properties when editing.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)96, "ExampleGameplayShared")]
+    [EbxClassMetaAttribute(49, 8, 96, "ExampleGameplayShared")]
     [GuidAttribute("597c6007-d709-aad4-fc96-3208f50da9a3")]
     [HashAttribute(-1526775856)]
     public class ServerGameSettings : SystemSettings
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         /// Three CString fields sit 8 apart in the second metadata value: 32, 40 and 48.
         /// </summary>
         [HashAttribute(-1015203254)]
-        [EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 32u, null, false, 0)]
         [FieldIndexAttribute(24)]
         public CString DebugMenuClick
         {
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1869179874)]
-        [EbxFieldMetaAttribute((ushort)115, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 40u, null, false, 0)]
         [FieldIndexAttribute(27)]
         public CString Playlist
         {
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1876386119)]
-        [EbxFieldMetaAttribute((ushort)115, 48u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 48u, null, false, 0)]
         [FieldIndexAttribute(20)]
         public CString SavePoint
         {
@@ -66,7 +66,7 @@ namespace Sdk.Ebx
         /// which is 12 units and matches its three 4-byte fields at 0, 4 and 8.
         /// </summary>
         [HashAttribute(-1475352235)]
-        [EbxFieldMetaAttribute((ushort)16418, 56u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 56u, null, false, 0)]
         [FieldIndexAttribute(33)]
         public SingleStepInfo SingleStepInfo
         {
@@ -84,7 +84,7 @@ namespace Sdk.Ebx
         /// The uint and float fields step by 4 from 68 to 92, one slot each.
         /// </summary>
         [HashAttribute(-1838549344)]
-        [EbxFieldMetaAttribute((ushort)16643, 68u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 68u, null, false, 0)]
         [FieldIndexAttribute(22)]
         public uint PlayerCountNeededForMultiplayer
         {
@@ -103,7 +103,7 @@ namespace Sdk.Ebx
         /// complaint.
         /// </summary>
         [HashAttribute(-818742838)]
-        [EbxFieldMetaAttribute((ushort)16643, 72u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 72u, null, false, 0)]
         [FieldIndexAttribute(16)]
         public uint RemoteControlPort
         {
@@ -121,7 +121,7 @@ namespace Sdk.Ebx
         /// The setter stores the value as given; no range or sign check is made here.
         /// </summary>
         [HashAttribute(-1712209225)]
-        [EbxFieldMetaAttribute((ushort)16691, 76u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 76u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public float RespawnTimeModifier
         {
@@ -136,7 +136,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1042192901)]
-        [EbxFieldMetaAttribute((ushort)16691, 80u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 80u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public float HumanHealthMultiplier
         {
@@ -151,7 +151,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(644681986)]
-        [EbxFieldMetaAttribute((ushort)16691, 84u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 84u, null, false, 0)]
         [FieldIndexAttribute(14)]
         public float TimeoutTime
         {
@@ -166,7 +166,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1300979969)]
-        [EbxFieldMetaAttribute((ushort)16691, 88u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 88u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public float VehicleSpawnDelayModifier
         {
@@ -181,7 +181,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-503405039)]
-        [EbxFieldMetaAttribute((ushort)16643, 92u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 92u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public uint MaxQueriesPerSecond
         {
@@ -199,7 +199,7 @@ namespace Sdk.Ebx
         /// The bool fields take one unit each, running from 96 to 117 with no gaps.
         /// </summary>
         [HashAttribute(-657686754)]
-        [EbxFieldMetaAttribute((ushort)16547, 96u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 96u, null, false, 0)]
         [FieldIndexAttribute(17)]
         public bool WaterPhysicsEnabled
         {
@@ -214,7 +214,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-496569913)]
-        [EbxFieldMetaAttribute((ushort)16547, 97u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 97u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool IsDesertingAllowed
         {
@@ -229,7 +229,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-229631661)]
-        [EbxFieldMetaAttribute((ushort)16547, 98u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 98u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public bool DeathmatchDebugInfo
         {
@@ -244,7 +244,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-593207869)]
-        [EbxFieldMetaAttribute((ushort)16547, 99u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 99u, null, false, 0)]
         [FieldIndexAttribute(25)]
         public bool UnlockResolver
         {
@@ -259,7 +259,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1753872668)]
-        [EbxFieldMetaAttribute((ushort)16547, 100u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 100u, null, false, 0)]
         [FieldIndexAttribute(15)]
         public bool FallBackToSquadSpawn
         {
@@ -274,7 +274,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(179935796)]
-        [EbxFieldMetaAttribute((ushort)16547, 101u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 101u, null, false, 0)]
         [FieldIndexAttribute(31)]
         public bool AdministrationEventsEnabled
         {
@@ -289,7 +289,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(334252780)]
-        [EbxFieldMetaAttribute((ushort)16547, 102u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 102u, null, false, 0)]
         [FieldIndexAttribute(30)]
         public bool EnableAnimationCulling
         {
@@ -304,7 +304,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1563775770)]
-        [EbxFieldMetaAttribute((ushort)16547, 103u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 103u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public bool IsSoldierDetailedCollisionEnabled
         {
@@ -319,7 +319,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1005258469)]
-        [EbxFieldMetaAttribute((ushort)16547, 104u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 104u, null, false, 0)]
         [FieldIndexAttribute(19)]
         public bool LoadSavePoint
         {
@@ -334,7 +334,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(998861821)]
-        [EbxFieldMetaAttribute((ushort)16547, 105u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 105u, null, false, 0)]
         [FieldIndexAttribute(13)]
         public bool TimeoutGame
         {
@@ -349,7 +349,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1859604756)]
-        [EbxFieldMetaAttribute((ushort)16547, 106u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 106u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool IsSoldierAnimationEnabled
         {
@@ -364,7 +364,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(371904976)]
-        [EbxFieldMetaAttribute((ushort)16547, 107u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 107u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public bool ShowTriggerDebugText
         {
@@ -379,7 +379,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-576636616)]
-        [EbxFieldMetaAttribute((ushort)16547, 108u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 108u, null, false, 0)]
         [FieldIndexAttribute(26)]
         public bool ScoringLogEnabled
         {
@@ -394,7 +394,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1406847502)]
-        [EbxFieldMetaAttribute((ushort)16547, 109u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 109u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public bool QueryProviderEnabled
         {
@@ -409,7 +409,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(328039572)]
-        [EbxFieldMetaAttribute((ushort)16547, 110u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 110u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool IsRenderDamageEvents
         {
@@ -424,7 +424,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-671839071)]
-        [EbxFieldMetaAttribute((ushort)16547, 111u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 111u, null, false, 0)]
         [FieldIndexAttribute(23)]
         public bool AILooksIntoCamera
         {
@@ -439,7 +439,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-756253030)]
-        [EbxFieldMetaAttribute((ushort)16547, 112u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 112u, null, false, 0)]
         [FieldIndexAttribute(28)]
         public bool ForcePlaylist
         {
@@ -454,7 +454,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-210212041)]
-        [EbxFieldMetaAttribute((ushort)16547, 113u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 113u, null, false, 0)]
         [FieldIndexAttribute(21)]
         public bool DisableCutscenes
         {
@@ -469,7 +469,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1248870335)]
-        [EbxFieldMetaAttribute((ushort)16547, 114u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 114u, null, false, 0)]
         [FieldIndexAttribute(18)]
         public bool RespawnOnDeathPosition
         {
@@ -484,7 +484,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(981122644)]
-        [EbxFieldMetaAttribute((ushort)16547, 115u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 115u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public bool VehicleSpawnAllowed
         {
@@ -499,7 +499,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1751189585)]
-        [EbxFieldMetaAttribute((ushort)16547, 116u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 116u, null, false, 0)]
         [FieldIndexAttribute(32)]
         public bool DedicatedServerRunParallelSingleStepControllables
         {
@@ -514,7 +514,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1452185656)]
-        [EbxFieldMetaAttribute((ushort)16547, 117u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 117u, null, false, 0)]
         [FieldIndexAttribute(29)]
         public bool RegulatedAIThrottle
         {

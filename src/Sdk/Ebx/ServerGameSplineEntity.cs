@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Server entity based on SpatialEntity that adds no fields of its own.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "GameplayClientServer")]
+    [EbxClassMetaAttribute(49, 4, 0, "GameplayClientServer")]
     [GuidAttribute("992184b0-e31c-74ca-535b-3e840015859b")]
     [HashAttribute(800518500)]
     public class ServerGameSplineEntity : SpatialEntity

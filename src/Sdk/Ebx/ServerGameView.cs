@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Server-side view type with no fields of its own; everything it stores comes from GameView.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "GameplayClientServer")]
+    [EbxClassMeta(49, 4, 0, "GameplayClientServer")]
     [Guid("9c596b40-e876-2d24-4785-9171c03cf30d")]
     [Hash(247116384)]
     public class ServerGameView: GameView

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Message type with no fields; it is a different type from the ServerPlayerMenuCancel message.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMetaAttribute(16418, 8, 0, "ExampleGameplayServer")]
     [GuidAttribute("62b97f7c-d186-9bb0-1079-850fb66a40f9")]
     [HashAttribute(1867534564)]
     public class ServerGameplayPlayerMenuCancelMessage

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Message type with no fields; it holds no weather data itself and is identified only by its
     /// attributes.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMetaAttribute(16418, 8, 0, "ExampleGameplayServer")]
     [GuidAttribute("1dd12e9e-e65e-f06e-5966-61fda0c9502f")]
     [HashAttribute(775446412)]
     public class ServerGameplayPreviousWeatherStateMessage

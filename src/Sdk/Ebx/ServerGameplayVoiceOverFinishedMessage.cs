@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Message type with no fields; its identity attributes are its only content.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMetaAttribute(16418, 8, 0, "ExampleGameplayServer")]
     [GuidAttribute("71e0ea4a-b233-9578-88e6-0ea2f04ed196")]
     [HashAttribute(-1804477031)]
     public class ServerGameplayVoiceOverFinishedMessage

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// Adds no fields to Entity, so its serialized layout is just the Entity layout under this
     /// type's hash.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "GameplayClientServer")]
+    [EbxClassMeta(49, 4, 0, "GameplayClientServer")]
     [Guid("5a4007d1-04b5-ff58-677a-7e4cd5e56207")]
     [Hash(694300245)]
     public class ServerGhostEntityOwnerWrapperEntity: Entity

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// Declares no fields of its own; tools find this type by its hash and Guid, so keep both
     /// stable.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "RalreLinCommon")]
+    [EbxClassMeta(49, 4, 0, "RalreLinCommon")]
     [Guid("6bc8d365-be0f-13f3-3a42-d6d1084dae38")]
     [Hash(-1871774690)]
     public class ServerGolfClientEventSyncedBoolEntity: Entity

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// Declares no fields of its own; tools find this type by its hash and Guid, so keep both
     /// stable.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "RalreLinCommon")]
+    [EbxClassMeta(49, 4, 0, "RalreLinCommon")]
     [Guid("ed8b8c0a-9a72-3983-b71d-d604722abf23")]
     [Hash(1092180442)]
     public class ServerGolfClientEventSyncedIntEntity: Entity

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// Declares no fields of its own; tools find this type by its hash and Guid, so keep both
     /// stable.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "RalreLinCommon")]
+    [EbxClassMeta(49, 4, 0, "RalreLinCommon")]
     [Guid("3caf96c1-09da-89ea-e012-e5e3c76a629a")]
     [Hash(561399280)]
     public class ServerGolfClientEventSyncedStringEntity: Entity

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// Declares no fields of its own; tools find this type by its hash and Guid, so keep both
     /// stable.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "RalreLinCommon")]
+    [EbxClassMeta(49, 4, 0, "RalreLinCommon")]
     [Guid("6d785056-c520-930d-46df-c365070f55da")]
     [Hash(2035759988)]
     public class ServerGolfClientEventSyncedTransformEntity: Entity

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// Declares no fields of its own; tools find this type by its hash and Guid, so keep both
     /// stable.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "RalreLinCommon")]
+    [EbxClassMeta(49, 4, 0, "RalreLinCommon")]
     [Guid("8f4cc424-ac1e-9648-142f-bb36fea1aacc")]
     [Hash(-312864118)]
     public class ServerGolfClientEventSyncedVec3Entity: Entity

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// Declares no fields of its own; tools find this type by its hash and Guid, so keep both
     /// stable.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "RalreLinCommon")]
+    [EbxClassMeta(49, 4, 0, "RalreLinCommon")]
     [Guid("c7616f7d-e8cc-09f6-3cee-3d1955efbf49")]
     [Hash(15039269)]
     public class ServerGolfEventSyncedBoolEntity: Entity

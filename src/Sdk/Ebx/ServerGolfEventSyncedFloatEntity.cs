@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// Declares no fields of its own; tools find this type by its hash and Guid, so keep both
     /// stable.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "RalreLinCommon")]
+    [EbxClassMeta(49, 4, 0, "RalreLinCommon")]
     [Guid("9a31e58f-440d-a72f-7f92-8eaee56cb2b2")]
     [Hash(1198658326)]
     public class ServerGolfEventSyncedFloatEntity: Entity

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// Declares no fields of its own; tools find this type by its hash and Guid, so keep both
     /// stable.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "RalreLinCommon")]
+    [EbxClassMeta(49, 4, 0, "RalreLinCommon")]
     [Guid("26b44cec-a95a-ab2e-5d57-f98cbf4d68c3")]
     [Hash(559396858)]
     public class ServerGolfEventSyncedIntEntity: Entity

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// Declares no fields of its own; tools find this type by its hash and Guid, so keep both
     /// stable.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "RalreLinCommon")]
+    [EbxClassMeta(49, 4, 0, "RalreLinCommon")]
     [Guid("fd3a1dae-a51b-88b9-8c02-4337423b0fc4")]
     [Hash(1246876975)]
     public class ServerGolfEventSyncedStringEntity: Entity

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// Declares no fields of its own; tools find this type by its hash and Guid, so keep both
     /// stable.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "RalreLinCommon")]
+    [EbxClassMeta(49, 4, 0, "RalreLinCommon")]
     [Guid("7a97a9ec-e265-a1a8-bf17-0decab3fc41d")]
     [Hash(639705522)]
     public class ServerGolfEventSyncedTransformEntity: Entity

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// Declares no fields of its own; tools find this type by its hash and Guid, so keep both
     /// stable.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "RalreLinCommon")]
+    [EbxClassMeta(49, 4, 0, "RalreLinCommon")]
     [Guid("c67797fb-ab3f-ab28-8cff-bdd907ca793a")]
     [Hash(-1494884168)]
     public class ServerGolfEventSyncedVec3Entity: Entity

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// Declares no fields of its own; tools find this type by its hash and Guid, so keep both
     /// stable.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "RalreLinCommon")]
+    [EbxClassMeta(49, 4, 0, "RalreLinCommon")]
     [Guid("b55428f3-7ead-1331-b999-f8f9d607ccae")]
     [Hash(-1637080411)]
     public class ServerGolfEventSyncedVec4Entity: Entity

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// Adds no fields to ServerGameComponentBase; its layout is the base layout under this type's
     /// hash.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMeta(49, 4, 0, "ExampleGameplayServer")]
     [Guid("19eb4e2c-d1df-af4b-8299-9dd36147a636")]
     [Hash(1904580889)]
     public class ServerGroupComponent: ServerGameComponentBase

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Has no base class, so it carries its own instance Guid instead of inheriting one.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "GameplayClientServer")]
+    [EbxClassMeta(49, 4, 0, "GameplayClientServer")]
     [Guid("88bb3e05-b04b-28e6-ab2e-24a1e25d944d")]
     [Hash(345311250)]
     public class ServerHealthStateCreatedEntityInfo
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
         [DisplayName("Guid")]
         [Category("Annotations")]
         [Editor("Struct")]
-        [EbxFieldMeta((ushort)24918, (uint)1, null, false, (ushort)0)]
+        [EbxFieldMeta(24918, 1, null, false, 0)]
         [FieldIndex(-1)]
         public AssetClassGuid __InstanceGuid => __Guid;
 

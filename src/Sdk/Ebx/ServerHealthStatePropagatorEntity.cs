@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Adds no fields to Entity and is registered under the GameplayWorldSim module.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "GameplayWorldSim")]
+    [EbxClassMeta(49, 4, 0, "GameplayWorldSim")]
     [Guid("c7981dcb-25ea-4b28-036a-e5271bf6b3c1")]
     [Hash(-1930361728)]
     public class ServerHealthStatePropagatorEntity: Entity

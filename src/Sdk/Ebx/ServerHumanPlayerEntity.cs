@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Derives from the proxy entity and declares no fields of its own.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMeta(49, 4, 0, "ExampleGameplayServer")]
     [Guid("8a7ba624-577c-5bd2-c74c-83cd12e737cf")]
     [Hash(1162530980)]
     public class ServerHumanPlayerEntity: ServerHumanPlayerProxyEntity

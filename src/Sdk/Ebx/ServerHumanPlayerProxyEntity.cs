@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// Serves as the base of ServerHumanPlayerEntity, so changing its metadata also affects that
     /// type.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMeta(49, 4, 0, "ExampleGameplayServer")]
     [Guid("5b864163-e3de-b7c9-6c00-5923e5e12a53")]
     [Hash(-1361808362)]
     public class ServerHumanPlayerProxyEntity: Entity

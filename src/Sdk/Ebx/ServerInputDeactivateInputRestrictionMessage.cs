@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Message type with the 16418 type code and 8-byte alignment; it holds no data.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "GameplayClientServer")]
+    [EbxClassMeta(16418, 8, 0, "GameplayClientServer")]
     [Guid("c6dd67c8-4a5e-45d7-beb0-96d4e0d1079b")]
     [Hash(2023521996)]
     public class ServerInputDeactivateInputRestrictionMessage

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Adds nothing to ServerCharacterCameraComponent, not even a Fields region.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMeta(49, 4, 0, "ExampleGameplayServer")]
     [Guid("045d21fb-8459-0e50-f98b-e191991b304d")]
     [Hash(869300733)]
     public class ServerInputDrivenCharacterCameraComponent: ServerCharacterCameraComponent

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Adds no fields to Entity; it is identified only by its hash and Guid.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMeta(49, 4, 0, "ExampleGameplayServer")]
     [Guid("f82a320c-6147-bf82-807b-1a04ea973428")]
     [Hash(1271002511)]
     public class ServerInputRestrictionEntity: Entity

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Message with no data; the 16418 type code is shared with the other level messages.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "GameplayClientServer")]
+    [EbxClassMeta(16418, 8, 0, "GameplayClientServer")]
     [Guid("5ee6f0b4-f259-27ce-1e8c-edd921890391")]
     [Hash(-173673729)]
     public class ServerLevelCompletedMessage

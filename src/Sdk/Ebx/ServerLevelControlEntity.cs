@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Adds no fields to Entity; it is identified only by its hash and Guid.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMeta(49, 4, 0, "ExampleGameplayServer")]
     [Guid("ceac100e-4a38-7bab-247e-164a35d50bd4")]
     [Hash(-1471048828)]
     public class ServerLevelControlEntity: Entity

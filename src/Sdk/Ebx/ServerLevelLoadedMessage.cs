@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Uses type code 34 instead of 16418, unlike most of the level messages.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)0, "GameplayClientServer")]
+    [EbxClassMeta(34, 8, 0, "GameplayClientServer")]
     [Guid("03bb0b3e-aae9-1e3f-6762-46a7d9b220dd")]
     [Hash(337900515)]
     public class ServerLevelLoadedMessage

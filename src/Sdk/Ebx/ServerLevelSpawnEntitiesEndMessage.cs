@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Message with no data, using the same metadata as the matching Begin message.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "GameplayClientServer")]
+    [EbxClassMeta(16418, 8, 0, "GameplayClientServer")]
     [Guid("a161cda0-a603-1e85-f9a0-424451299712")]
     [Hash(-652333430)]
     public class ServerLevelSpawnEntitiesEndMessage

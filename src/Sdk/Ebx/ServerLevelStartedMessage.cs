@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Message with no data; its metadata matches the other level lifecycle messages.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "GameplayClientServer")]
+    [EbxClassMeta(16418, 8, 0, "GameplayClientServer")]
     [Guid("7fb97cdb-129b-58ef-3d28-524ec55bb1a5")]
     [Hash(1959358938)]
     public class ServerLevelStartedMessage

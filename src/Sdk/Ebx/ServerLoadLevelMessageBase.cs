@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Alignment is given as 255 here rather than 4, 8 or 16.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)255, (ushort)0, "GameplayClientServer")]
+    [EbxClassMeta(16418, 255, 0, "GameplayClientServer")]
     [Guid("6b6571c7-a6c9-c663-b752-08aa9d3aeb55")]
     [Hash(536350555)]
     public class ServerLoadLevelMessageBase

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Adds no fields to Entity; it is identified only by its hash and Guid.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMeta(49, 4, 0, "ExampleGameplayServer")]
     [Guid("95712451-862c-d8b1-4947-aa77546a2a6f")]
     [Hash(1950392455)]
     public class ServerLocalPlayerGateEntity: Entity

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Derives from SpatialEntity rather than Entity, so it takes on that base's layout.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMeta(49, 4, 0, "ExampleGameplayServer")]
     [Guid("7adc3927-8e87-5ea0-3dbf-0fc61a3de7a7")]
     [Hash(1534133023)]
     public class ServerMapMarkerEntity: SpatialEntity

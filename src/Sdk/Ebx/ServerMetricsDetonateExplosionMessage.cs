@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Uses 16-byte alignment, unlike the 8-byte metrics messages around it.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)16, (ushort)0, "GameplayClientServer")]
+    [EbxClassMeta(16418, 16, 0, "GameplayClientServer")]
     [Guid("75a3391e-6288-1f91-c5d6-4c47c29fafec")]
     [Hash(-738152835)]
     public class ServerMetricsDetonateExplosionMessage

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Uses type code 34 with 8-byte alignment and holds no data.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)0, "GameplayClientServer")]
+    [EbxClassMeta(34, 8, 0, "GameplayClientServer")]
     [Guid("313615fc-d6ea-f6e3-f0df-0424f50ea49e")]
     [Hash(1414531966)]
     public class ServerMetricsObjectiveSuccessMessage

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Uses type code 34 with 8-byte alignment and holds no data.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)0, "GameplayClientServer")]
+    [EbxClassMeta(34, 8, 0, "GameplayClientServer")]
     [Guid("f5a67c2e-a765-41b1-04a1-c2b7e720a1ee")]
     [Hash(-178444982)]
     public class ServerMetricsSaveGameLoadedMessage

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Message registered under ExampleGameplayServer rather than GameplayClientServer.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMeta(16418, 8, 0, "ExampleGameplayServer")]
     [Guid("6ab07b68-3b77-14d4-0c9b-2649041c8aa3")]
     [Hash(266644239)]
     public class ServerMissionObjectiveCompletedMessage

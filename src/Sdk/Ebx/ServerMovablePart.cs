@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Adds no fields to ServerPart, so its layout matches that base.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "GameplayClientServer")]
+    [EbxClassMeta(49, 4, 0, "GameplayClientServer")]
     [Guid("54fccd35-210f-bf59-1cb5-4e215820440a")]
     [Hash(-1962578002)]
     public class ServerMovablePart: ServerPart

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Adds no fields to ObjectAreaQueryEntity, so its layout matches that base.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMeta(49, 4, 0, "ExampleGameplayServer")]
     [Guid("687beff1-2b6f-ea4b-89b8-2f623aa6ea72")]
     [Hash(1262955170)]
     public class ServerObjectAreaQueryEntity: ObjectAreaQueryEntity

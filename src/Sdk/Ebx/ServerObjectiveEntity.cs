@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Adds no fields to Entity; it is identified only by its hash and Guid.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMeta(49, 4, 0, "ExampleGameplayServer")]
     [Guid("bd39bd35-5ff5-524d-f04f-fb276116981c")]
     [Hash(749023912)]
     public class ServerObjectiveEntity: Entity

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Gets its instance Guid from UserSpawnContext and adds no fields of its own.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "GameplayClientServer")]
+    [EbxClassMeta(49, 4, 0, "GameplayClientServer")]
     [Guid("a8588c23-c5e2-f353-c5d0-8a1283034022")]
     [Hash(1475804980)]
     public class ServerOriginatingBlueprintSpawnContext: UserSpawnContext

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Message type with the 16418 type code and 8-byte alignment; it holds no data.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "GameplayClientServer")]
+    [EbxClassMeta(16418, 8, 0, "GameplayClientServer")]
     [Guid("1b808945-f68b-60b6-f2ac-f0ab0823db14")]
     [Hash(-2045918990)]
     public class ServerPeerLoadLevelMessage

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Adds no fields to PhysicsDrivenAnimationEntity, so its serialized layout matches that base.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMeta(49, 4, 0, "ExampleGameplayServer")]
     [Guid("ece1bbff-340b-ab5e-40fb-e67765678e22")]
     [Hash(752187911)]
     public class ServerPhysicsDrivenAnimationEntity: PhysicsDrivenAnimationEntity

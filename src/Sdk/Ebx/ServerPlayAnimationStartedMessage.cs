@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Registered under ExampleGameplayShared, unlike the other server messages.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "ExampleGameplayShared")]
+    [EbxClassMeta(16418, 8, 0, "ExampleGameplayShared")]
     [Guid("c5d2ffa5-ffb0-192b-035c-c7f3bf8f4223")]
     [Hash(-120131359)]
     public class ServerPlayAnimationStartedMessage

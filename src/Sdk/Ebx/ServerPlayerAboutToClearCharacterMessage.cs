@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Message type with the 16418 type code under ExampleGameplayServer; it holds no data.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMeta(16418, 8, 0, "ExampleGameplayServer")]
     [Guid("85be91c9-3f7d-2d93-faa0-5a26978d33c0")]
     [Hash(464710854)]
     public class ServerPlayerAboutToClearCharacterMessage

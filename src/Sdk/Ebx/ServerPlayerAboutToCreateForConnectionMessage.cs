@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Uses type code 34 rather than 16418, unlike the matching Created message.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)0, "GameplayClientServer")]
+    [EbxClassMeta(34, 8, 0, "GameplayClientServer")]
     [Guid("e0d1796a-d42c-f5d5-d5ab-abd20c18e087")]
     [Hash(1766298048)]
     public class ServerPlayerAboutToCreateForConnectionMessage

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Uses type code 34 with 8-byte alignment and holds no data.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)0, "GameplayClientServer")]
+    [EbxClassMeta(34, 8, 0, "GameplayClientServer")]
     [Guid("42f25ae0-cd37-6392-899b-196357eeb98e")]
     [Hash(158767925)]
     public class ServerPlayerAddMessage

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Uses type code 34 and is registered under ExampleGameplayServer.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMeta(34, 8, 0, "ExampleGameplayServer")]
     [Guid("7f030a9c-1ffb-e32a-cb2e-5ea7eac2498d")]
     [Hash(-2018351496)]
     public class ServerPlayerChatMessage

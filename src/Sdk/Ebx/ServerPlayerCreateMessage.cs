@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Uses type code 34 with 8-byte alignment and holds no data.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)0, "GameplayClientServer")]
+    [EbxClassMeta(34, 8, 0, "GameplayClientServer")]
     [Guid("e4aaa0c6-70cb-7c38-7aaa-119f47a2acac")]
     [Hash(-2032874847)]
     public class ServerPlayerCreateMessage

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Uses type code 16418 rather than 34, unlike the matching AboutToCreate message.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "GameplayClientServer")]
+    [EbxClassMeta(16418, 8, 0, "GameplayClientServer")]
     [Guid("02549eaa-8841-5277-d785-c72cf350858d")]
     [Hash(-1345145144)]
     public class ServerPlayerCreatedForConnectionMessage

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Uses 16-byte alignment, unlike most of the player messages.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)16, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMeta(16418, 16, 0, "ExampleGameplayServer")]
     [Guid("72e883ab-f50e-bd52-7a69-268f0e29017d")]
     [Hash(-1457344988)]
     public class ServerPlayerDebugFriendZoneSpawnMessage

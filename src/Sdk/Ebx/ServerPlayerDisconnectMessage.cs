@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Uses type code 34 with 8-byte alignment and holds no data.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)0, "GameplayClientServer")]
+    [EbxClassMeta(34, 8, 0, "GameplayClientServer")]
     [Guid("9a88c189-34eb-166c-00b3-832350c93cee")]
     [Hash(-754201339)]
     public class ServerPlayerDisconnectMessage

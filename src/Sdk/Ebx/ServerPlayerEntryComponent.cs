@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Adds no fields to ServerGameEntryComponent, so its layout matches that base.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMeta(49, 4, 0, "ExampleGameplayServer")]
     [Guid("7957c846-be21-b223-4f5d-d1e380bfef54")]
     [Hash(-865144778)]
     public class ServerPlayerEntryComponent: ServerGameEntryComponent

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Has the same metadata as the matching Enter message, except for its hash and Guid.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "GameplayClientServer")]
+    [EbxClassMeta(16418, 8, 0, "GameplayClientServer")]
     [Guid("12bab5f0-8a70-7f8e-ca59-33862cb19358")]
     [Hash(1156669298)]
     public class ServerPlayerExitEntryMessage

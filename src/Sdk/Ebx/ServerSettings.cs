@@ -5,8 +5,8 @@ namespace Sdk.Ebx;
 /// 328; reordering properties here does not change the file layout, but editing an offset does.
 /// </summary>
 [GuidAttribute("280c756c-2de3-f5d2-2184-462eebbc2fcd")]
-[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)296, "GameplayClientServer")]
-[HashAttribute((int)(91216432))]
+[EbxClassMetaAttribute(49, 8, 296, "GameplayClientServer")]
+[HashAttribute(91216432)]
 public class ServerSettings : SystemSettings
 {
 	/// <summary>
@@ -99,9 +99,9 @@ public class ServerSettings : SystemSettings
 	/// FieldIndex values are not in declaration order, so match fields by index or hash, never by
 	/// position in this class.
 	/// </summary>
-	[EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(115, 32u, null, false, 0)]
 	[FieldIndexAttribute(31)]
-	[HashAttribute((int)(-2122299913))]
+	[HashAttribute(-2122299913)]
 	public CString ServerName
 	{
 		get
@@ -114,9 +114,9 @@ public class ServerSettings : SystemSettings
 		}
 	}
 
-	[EbxFieldMetaAttribute((ushort)115, 40u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(115, 40u, null, false, 0)]
 	[FieldIndexAttribute(1)]
-	[HashAttribute((int)(923426983))]
+	[HashAttribute(923426983)]
 	public CString InstancePath
 	{
 		get
@@ -129,9 +129,9 @@ public class ServerSettings : SystemSettings
 		}
 	}
 
-	[EbxFieldMetaAttribute((ushort)115, 48u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(115, 48u, null, false, 0)]
 	[FieldIndexAttribute(32)]
-	[HashAttribute((int)(-1809110723))]
+	[HashAttribute(-1809110723)]
 	public CString ServerPassword
 	{
 		get
@@ -144,9 +144,9 @@ public class ServerSettings : SystemSettings
 		}
 	}
 
-	[EbxFieldMetaAttribute((ushort)115, 56u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(115, 56u, null, false, 0)]
 	[FieldIndexAttribute(38)]
-	[HashAttribute((int)(166864572))]
+	[HashAttribute(166864572)]
 	public CString RemoteAdministrationPort
 	{
 		get
@@ -159,9 +159,9 @@ public class ServerSettings : SystemSettings
 		}
 	}
 
-	[EbxFieldMetaAttribute((ushort)115, 64u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(115, 64u, null, false, 0)]
 	[FieldIndexAttribute(37)]
-	[HashAttribute((int)(1020382202))]
+	[HashAttribute(1020382202)]
 	public CString AdministrationPassword
 	{
 		get
@@ -178,9 +178,9 @@ public class ServerSettings : SystemSettings
 	/// The two internet simulation blocks start at 72 and 160, so each occupies 88 bytes before the
 	/// next field.
 	/// </summary>
-	[EbxFieldMetaAttribute((ushort)16418, 72u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16418, 72u, null, false, 0)]
 	[FieldIndexAttribute(15)]
-	[HashAttribute((int)(-1687572177))]
+	[HashAttribute(-1687572177)]
 	public InternetSimulationSettings OutgoingInternetSimulation
 	{
 		get
@@ -193,9 +193,9 @@ public class ServerSettings : SystemSettings
 		}
 	}
 
-	[EbxFieldMetaAttribute((ushort)16418, 160u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16418, 160u, null, false, 0)]
 	[FieldIndexAttribute(14)]
-	[HashAttribute((int)(-1562508625))]
+	[HashAttribute(-1562508625)]
 	public InternetSimulationSettings IncomingInternetSimulation
 	{
 		get
@@ -211,7 +211,7 @@ public class ServerSettings : SystemSettings
 	/// <summary>
 	/// ShutdownSettings starts at 248 and the next field at 260, leaving 12 bytes for it.
 	/// </summary>
-	[EbxFieldMetaAttribute((ushort)16418, (uint)248, (System.Type)null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16418, 248, (System.Type)null, false, 0)]
 	[FieldIndexAttribute(44)]
 	[HashAttribute(1191211395)]
 	public ShutdownSettings ShutdownSettings
@@ -230,9 +230,9 @@ public class ServerSettings : SystemSettings
 	/// Numeric fields from 260 to 300 are four bytes apart, matching 32-bit float, uint and int
 	/// values.
 	/// </summary>
-	[EbxFieldMetaAttribute((ushort)16691, 260u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16691, 260u, null, false, 0)]
 	[FieldIndexAttribute(23)]
-	[HashAttribute((int)(-1593535322))]
+	[HashAttribute(-1593535322)]
 	public float OutgoingFrequency
 	{
 		get
@@ -245,9 +245,9 @@ public class ServerSettings : SystemSettings
 		}
 	}
 
-	[EbxFieldMetaAttribute((ushort)16691, 264u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16691, 264u, null, false, 0)]
 	[FieldIndexAttribute(8)]
-	[HashAttribute((int)(-603635231))]
+	[HashAttribute(-603635231)]
 	public float FrameHistoryTime
 	{
 		get
@@ -263,9 +263,9 @@ public class ServerSettings : SystemSettings
 	/// <summary>
 	/// Type code 16643 is used for every uint here, 16691 for every float and 16627 for the int.
 	/// </summary>
-	[EbxFieldMetaAttribute((ushort)16643, 268u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16643, 268u, null, false, 0)]
 	[FieldIndexAttribute(41)]
-	[HashAttribute((int)(981467574))]
+	[HashAttribute(981467574)]
 	public uint NetworkInputQueueHighWaterMark
 	{
 		get
@@ -278,9 +278,9 @@ public class ServerSettings : SystemSettings
 		}
 	}
 
-	[EbxFieldMetaAttribute((ushort)16691, 272u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16691, 272u, null, false, 0)]
 	[FieldIndexAttribute(24)]
-	[HashAttribute((int)(1380148728))]
+	[HashAttribute(1380148728)]
 	public float IncomingFrequency
 	{
 		get
@@ -293,9 +293,9 @@ public class ServerSettings : SystemSettings
 		}
 	}
 
-	[EbxFieldMetaAttribute((ushort)16643, 276u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16643, 276u, null, false, 0)]
 	[FieldIndexAttribute(26)]
-	[HashAttribute((int)(-75986003))]
+	[HashAttribute(-75986003)]
 	public uint OutgoingRate
 	{
 		get
@@ -308,9 +308,9 @@ public class ServerSettings : SystemSettings
 		}
 	}
 
-	[EbxFieldMetaAttribute((ushort)16627, 280u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16627, 280u, null, false, 0)]
 	[FieldIndexAttribute(28)]
-	[HashAttribute((int)(-1622867753))]
+	[HashAttribute(-1622867753)]
 	public int DedicatedServerCpu
 	{
 		get
@@ -323,9 +323,9 @@ public class ServerSettings : SystemSettings
 		}
 	}
 
-	[EbxFieldMetaAttribute((ushort)16691, 284u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16691, 284u, null, false, 0)]
 	[FieldIndexAttribute(22)]
-	[HashAttribute((int)(514320582))]
+	[HashAttribute(514320582)]
 	public float IngameTimeout
 	{
 		get
@@ -338,9 +338,9 @@ public class ServerSettings : SystemSettings
 		}
 	}
 
-	[EbxFieldMetaAttribute((ushort)16643, 288u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16643, 288u, null, false, 0)]
 	[FieldIndexAttribute(29)]
-	[HashAttribute((int)(-495199445))]
+	[HashAttribute(-495199445)]
 	public uint SaveGameVersion
 	{
 		get
@@ -353,9 +353,9 @@ public class ServerSettings : SystemSettings
 		}
 	}
 
-	[EbxFieldMetaAttribute((ushort)16691, 292u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16691, 292u, null, false, 0)]
 	[FieldIndexAttribute(21)]
-	[HashAttribute((int)(1264127743))]
+	[HashAttribute(1264127743)]
 	public float LoadingTimeout
 	{
 		get
@@ -368,9 +368,9 @@ public class ServerSettings : SystemSettings
 		}
 	}
 
-	[EbxFieldMetaAttribute((ushort)16643, 296u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16643, 296u, null, false, 0)]
 	[FieldIndexAttribute(25)]
-	[HashAttribute((int)(-496761052))]
+	[HashAttribute(-496761052)]
 	public uint IncomingRate
 	{
 		get
@@ -383,9 +383,9 @@ public class ServerSettings : SystemSettings
 		}
 	}
 
-	[EbxFieldMetaAttribute((ushort)16643, 300u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16643, 300u, null, false, 0)]
 	[FieldIndexAttribute(40)]
-	[HashAttribute((int)(1616598569))]
+	[HashAttribute(1616598569)]
 	public uint NetworkInputQueueSize
 	{
 		get
@@ -401,9 +401,9 @@ public class ServerSettings : SystemSettings
 	/// <summary>
 	/// Booleans are packed one byte each, from 304 through 328.
 	/// </summary>
-	[EbxFieldMetaAttribute((ushort)16547, 304u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16547, 304u, null, false, 0)]
 	[FieldIndexAttribute(9)]
-	[HashAttribute((int)(1103309474))]
+	[HashAttribute(1103309474)]
 	public bool IsRanked
 	{
 		get
@@ -416,9 +416,9 @@ public class ServerSettings : SystemSettings
 		}
 	}
 
-	[EbxFieldMetaAttribute((ushort)16547, 305u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16547, 305u, null, false, 0)]
 	[FieldIndexAttribute(12)]
-	[HashAttribute((int)(1489982813))]
+	[HashAttribute(1489982813)]
 	public bool OverrideRemoteInternetSimulation
 	{
 		get
@@ -431,9 +431,9 @@ public class ServerSettings : SystemSettings
 		}
 	}
 
-	[EbxFieldMetaAttribute((ushort)16547, 306u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16547, 306u, null, false, 0)]
 	[FieldIndexAttribute(42)]
-	[HashAttribute((int)(2139681723))]
+	[HashAttribute(2139681723)]
 	public bool PeerHostedServerSupported
 	{
 		get
@@ -446,9 +446,9 @@ public class ServerSettings : SystemSettings
 		}
 	}
 
-	[EbxFieldMetaAttribute((ushort)16547, 307u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16547, 307u, null, false, 0)]
 	[FieldIndexAttribute(13)]
-	[HashAttribute((int)(-1944727426))]
+	[HashAttribute(-1944727426)]
 	public bool AllowOverrideInternetSimulation
 	{
 		get
@@ -461,9 +461,9 @@ public class ServerSettings : SystemSettings
 		}
 	}
 
-	[EbxFieldMetaAttribute((ushort)16547, 308u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16547, 308u, null, false, 0)]
 	[FieldIndexAttribute(7)]
-	[HashAttribute((int)(-1976063351))]
+	[HashAttribute(-1976063351)]
 	public bool IsNetworkStatsEnabled
 	{
 		get
@@ -476,9 +476,9 @@ public class ServerSettings : SystemSettings
 		}
 	}
 
-	[EbxFieldMetaAttribute((ushort)16547, 309u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16547, 309u, null, false, 0)]
 	[FieldIndexAttribute(3)]
-	[HashAttribute((int)(648539028))]
+	[HashAttribute(648539028)]
 	public bool VegetationEnabled
 	{
 		get
@@ -491,9 +491,9 @@ public class ServerSettings : SystemSettings
 		}
 	}
 
-	[EbxFieldMetaAttribute((ushort)16547, 310u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16547, 310u, null, false, 0)]
 	[FieldIndexAttribute(36)]
-	[HashAttribute((int)(-347421977))]
+	[HashAttribute(-347421977)]
 	public bool AdministrationServerNameRestricted
 	{
 		get
@@ -506,9 +506,9 @@ public class ServerSettings : SystemSettings
 		}
 	}
 
-	[EbxFieldMetaAttribute((ushort)16547, 311u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16547, 311u, null, false, 0)]
 	[FieldIndexAttribute(35)]
-	[HashAttribute((int)(1541149512))]
+	[HashAttribute(1541149512)]
 	public bool AdministrationTimeStampLogNames
 	{
 		get
@@ -521,9 +521,9 @@ public class ServerSettings : SystemSettings
 		}
 	}
 
-	[EbxFieldMetaAttribute((ushort)16547, 312u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16547, 312u, null, false, 0)]
 	[FieldIndexAttribute(5)]
-	[HashAttribute((int)(1182388591))]
+	[HashAttribute(1182388591)]
 	public bool IsDestructionEnabled
 	{
 		get
@@ -536,9 +536,9 @@ public class ServerSettings : SystemSettings
 		}
 	}
 
-	[EbxFieldMetaAttribute((ushort)16547, 313u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16547, 313u, null, false, 0)]
 	[FieldIndexAttribute(16)]
-	[HashAttribute((int)(-2099237655))]
+	[HashAttribute(-2099237655)]
 	public bool UseSingleStepBatcher
 	{
 		get
@@ -551,9 +551,9 @@ public class ServerSettings : SystemSettings
 		}
 	}
 
-	[EbxFieldMetaAttribute((ushort)16547, 314u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16547, 314u, null, false, 0)]
 	[FieldIndexAttribute(33)]
-	[HashAttribute((int)(-1494143571))]
+	[HashAttribute(-1494143571)]
 	public bool AdministrationEnabled
 	{
 		get
@@ -566,9 +566,9 @@ public class ServerSettings : SystemSettings
 		}
 	}
 
-	[EbxFieldMetaAttribute((ushort)16547, 315u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16547, 315u, null, false, 0)]
 	[FieldIndexAttribute(6)]
-	[HashAttribute((int)(2066724066))]
+	[HashAttribute(2066724066)]
 	public bool IsStatsEnabled
 	{
 		get
@@ -581,9 +581,9 @@ public class ServerSettings : SystemSettings
 		}
 	}
 
-	[EbxFieldMetaAttribute((ushort)16547, 316u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16547, 316u, null, false, 0)]
 	[FieldIndexAttribute(20)]
-	[HashAttribute((int)(218849716))]
+	[HashAttribute(218849716)]
 	public bool DrawActivePhysicsObjects
 	{
 		get
@@ -596,9 +596,9 @@ public class ServerSettings : SystemSettings
 		}
 	}
 
-	[EbxFieldMetaAttribute((ushort)16547, 317u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16547, 317u, null, false, 0)]
 	[FieldIndexAttribute(4)]
-	[HashAttribute((int)(1142050392))]
+	[HashAttribute(1142050392)]
 	public bool WindVectorFieldEnabled
 	{
 		get
@@ -611,9 +611,9 @@ public class ServerSettings : SystemSettings
 		}
 	}
 
-	[EbxFieldMetaAttribute((ushort)16547, 318u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16547, 318u, null, false, 0)]
 	[FieldIndexAttribute(19)]
-	[HashAttribute((int)(1374983539))]
+	[HashAttribute(1374983539)]
 	public bool WideServerPlayerUpdate
 	{
 		get
@@ -626,9 +626,9 @@ public class ServerSettings : SystemSettings
 		}
 	}
 
-	[EbxFieldMetaAttribute((ushort)16547, 319u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16547, 319u, null, false, 0)]
 	[FieldIndexAttribute(18)]
-	[HashAttribute((int)(1312867918))]
+	[HashAttribute(1312867918)]
 	public bool ThreadingEnable
 	{
 		get
@@ -641,9 +641,9 @@ public class ServerSettings : SystemSettings
 		}
 	}
 
-	[EbxFieldMetaAttribute((ushort)16547, 320u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16547, 320u, null, false, 0)]
 	[FieldIndexAttribute(2)]
-	[HashAttribute((int)(-314581523))]
+	[HashAttribute(-314581523)]
 	public bool DebrisClusterEnabled
 	{
 		get
@@ -656,9 +656,9 @@ public class ServerSettings : SystemSettings
 		}
 	}
 
-	[EbxFieldMetaAttribute((ushort)16547, 321u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16547, 321u, null, false, 0)]
 	[FieldIndexAttribute(34)]
-	[HashAttribute((int)(-1816006238))]
+	[HashAttribute(-1816006238)]
 	public bool AdministrationLogEnabled
 	{
 		get
@@ -671,9 +671,9 @@ public class ServerSettings : SystemSettings
 		}
 	}
 
-	[EbxFieldMetaAttribute((ushort)16547, 322u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16547, 322u, null, false, 0)]
 	[FieldIndexAttribute(39)]
-	[HashAttribute((int)(985607496))]
+	[HashAttribute(985607496)]
 	public bool ExtendedJuiceLoggingEnabled
 	{
 		get
@@ -686,9 +686,9 @@ public class ServerSettings : SystemSettings
 		}
 	}
 
-	[EbxFieldMetaAttribute((ushort)16547, 323u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16547, 323u, null, false, 0)]
 	[FieldIndexAttribute(30)]
-	[HashAttribute((int)(-420842313))]
+	[HashAttribute(-420842313)]
 	public bool SaveGameUseProfileSaves
 	{
 		get
@@ -701,7 +701,7 @@ public class ServerSettings : SystemSettings
 		}
 	}
 
-	[EbxFieldMetaAttribute((ushort)16547, 324u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16547, 324u, null, false, 0)]
 	[FieldIndexAttribute(10)]
 	[HashAttribute(9273924)]
 	public bool IsAiEnabled
@@ -716,9 +716,9 @@ public class ServerSettings : SystemSettings
 		}
 	}
 
-	[EbxFieldMetaAttribute((ushort)16547, 325u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16547, 325u, null, false, 0)]
 	[FieldIndexAttribute(43)]
-	[HashAttribute((int)(-954306377))]
+	[HashAttribute(-954306377)]
 	public bool AllowInterruptLevelLoading
 	{
 		get
@@ -731,9 +731,9 @@ public class ServerSettings : SystemSettings
 		}
 	}
 
-	[EbxFieldMetaAttribute((ushort)16547, 326u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16547, 326u, null, false, 0)]
 	[FieldIndexAttribute(11)]
-	[HashAttribute((int)(-1922328408))]
+	[HashAttribute(-1922328408)]
 	public bool UseDebugSocket
 	{
 		get
@@ -746,9 +746,9 @@ public class ServerSettings : SystemSettings
 		}
 	}
 
-	[EbxFieldMetaAttribute((ushort)16547, 327u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16547, 327u, null, false, 0)]
 	[FieldIndexAttribute(17)]
-	[HashAttribute((int)(-17558975))]
+	[HashAttribute(-17558975)]
 	public bool JobEnable
 	{
 		get
@@ -761,9 +761,9 @@ public class ServerSettings : SystemSettings
 		}
 	}
 
-	[EbxFieldMetaAttribute((ushort)16547, 328u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16547, 328u, null, false, 0)]
 	[FieldIndexAttribute(27)]
-	[HashAttribute((int)(-1771099270))]
+	[HashAttribute(-1771099270)]
 	public bool UseInlinePacketSends
 	{
 		get

@@ -4,8 +4,8 @@ namespace Sdk.Ebx;
 /// Carries only metadata; all fields come from ShotDirectorTrack.
 /// </summary>
 [GuidAttribute("b235b696-98f0-d64a-e62a-d4861ef0c24d")]
-[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "GameplayTimeline")]
-[HashAttribute((int)(-403611863))]
+[EbxClassMetaAttribute(49, 4, 0, "GameplayTimeline")]
+[HashAttribute(-403611863)]
 public class ServerShotDirectorTrack : ShotDirectorTrack
 {
 }

@@ -4,8 +4,8 @@ namespace Sdk.Ebx;
 /// Carries only metadata; all fields come from GameComponent.
 /// </summary>
 [GuidAttribute("08eaeddd-8eee-63b9-af2d-f41a953ebe2c")]
-[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "GameplayWorldSim")]
-[HashAttribute((int)(-1399212588))]
+[EbxClassMetaAttribute(49, 4, 0, "GameplayWorldSim")]
+[HashAttribute(-1399212588)]
 public class ServerStaticModelNetworkDestructionComponent : GameComponent
 {
 }

@@ -4,17 +4,17 @@ namespace Sdk.Ebx;
 /// Value-like record compared by content: Name at offset 0, OwnedByClient at 8.
 /// </summary>
 [GuidAttribute("8ac9ddc5-b40e-591d-1e6c-5de0b48f6844")]
-[HashAttribute((int)(645869201))]
-[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "GameplaySim")]
+[HashAttribute(645869201)]
+[EbxClassMetaAttribute(34, 8, 8, "GameplaySim")]
 public class ServerSubWorld
 {
 	protected CString _Name;
 
 	protected bool _OwnedByClient;
 
-	[EbxFieldMetaAttribute((ushort)115, (uint)0, (System.Type)null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(115, 0, (System.Type)null, false, 0)]
 	[FieldIndexAttribute(0)]
-	[HashAttribute((int)(1311829619))]
+	[HashAttribute(1311829619)]
 	public CString Name
 	{
 		get
@@ -27,9 +27,9 @@ public class ServerSubWorld
 		}
 	}
 
-	[EbxFieldMetaAttribute((ushort)16547, (uint)8, (System.Type)null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16547, 8, (System.Type)null, false, 0)]
 	[FieldIndexAttribute(1)]
-	[HashAttribute((int)(-1876244628))]
+	[HashAttribute(-1876244628)]
 	public bool OwnedByClient
 	{
 		get

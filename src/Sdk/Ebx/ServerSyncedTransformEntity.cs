@@ -8,8 +8,8 @@ namespace Sdk.Ebx
     /// same as on the other synced entities in this module, so never tell types apart by those
     /// values alone.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "EntityNetwork")]
-    [HashAttribute((int)-251788475)]
+    [EbxClassMeta(49, 4, 0, "EntityNetwork")]
+    [HashAttribute(-251788475)]
     [Guid("8d2a4d4f-260e-8749-2fb3-13cbee012ada")]
     public class ServerSyncedTransformEntity : Entity
     {

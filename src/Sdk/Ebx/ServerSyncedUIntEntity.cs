@@ -7,8 +7,8 @@ namespace Sdk.Ebx
     /// Only the hash and GUID tell this type apart from ServerSyncedTransformEntity, because the
     /// class meta values are the same. Keep both unique.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "EntityNetwork")]
-    [HashAttribute((int)1693063776)]
+    [EbxClassMeta(49, 4, 0, "EntityNetwork")]
+    [HashAttribute(1693063776)]
     [Guid("c5f4f96f-8805-65e8-d93d-b12bb4d1ddc3")]
     public class ServerSyncedUIntEntity : Entity
     {

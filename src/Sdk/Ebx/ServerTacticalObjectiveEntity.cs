@@ -7,8 +7,8 @@ namespace Sdk.Ebx
     /// This type declares no fields. Its identity rests only on the hash and GUID under the shared
     /// class meta values.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
-    [HashAttribute((int)826105213)]
+    [EbxClassMeta(49, 4, 0, "ExampleGameplayServer")]
+    [HashAttribute(826105213)]
     [Guid("4255a54c-c744-cf62-8886-e0230e699bc6")]
     public class ServerTacticalObjectiveEntity : Entity
     {

@@ -6,8 +6,8 @@ namespace Sdk.Ebx
     /// <summary>
     /// Changing the hash or GUID would stop assets that reference this type from resolving to it.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
-    [HashAttribute((int)1973003502)]
+    [EbxClassMeta(49, 4, 0, "ExampleGameplayServer")]
+    [HashAttribute(1973003502)]
     [Guid("db11e1d7-2b9d-30c8-60e9-83e412af515e")]
     public class ServerTeamEntity : Entity
     {

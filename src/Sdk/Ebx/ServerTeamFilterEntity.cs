@@ -7,8 +7,8 @@ namespace Sdk.Ebx
     /// This type holds no data of its own. The hash and GUID are the only values that must match
     /// the asset data.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
-    [HashAttribute((int)-1617812135)]
+    [EbxClassMeta(49, 4, 0, "ExampleGameplayServer")]
+    [HashAttribute(-1617812135)]
     [Guid("99154a26-2b1e-fcc0-84a7-dc0107dd4bb4")]
     public class ServerTeamFilterEntity : Entity
     {

@@ -7,8 +7,8 @@ namespace Sdk.Ebx
     /// This type has the same class meta as the other server gameplay entities. Only the hash and
     /// GUID make it unique.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
-    [HashAttribute((int)368242710)]
+    [EbxClassMeta(49, 4, 0, "ExampleGameplayServer")]
+    [HashAttribute(368242710)]
     [Guid("38046710-7bf4-5988-76ea-5fae12ee754d")]
     public class ServerTeleportEntity : Entity
     {

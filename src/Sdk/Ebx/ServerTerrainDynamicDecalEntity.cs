@@ -6,8 +6,8 @@ namespace Sdk.Ebx
     /// <summary>
     /// This type declares no fields. Keep the hash and GUID paired with this class name.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
-    [HashAttribute((int)1333718529)]
+    [EbxClassMeta(49, 4, 0, "ExampleGameplayServer")]
+    [HashAttribute(1333718529)]
     [Guid("89366514-fed0-3bc9-fe85-e035abd9437c")]
     public class ServerTerrainDynamicDecalEntity : Entity
     {

@@ -7,8 +7,8 @@ namespace Sdk.Ebx
     /// This type derives from ServerPhysicsEntityBase, not Entity, so its fields are the physics
     /// base fields.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "GameplayClientServer")]
-    [HashAttribute((int)1451803025)]
+    [EbxClassMeta(49, 4, 0, "GameplayClientServer")]
+    [HashAttribute(1451803025)]
     [Guid("58beaa0d-c33d-8a41-31fe-e53738bdf0b5")]
     public class ServerTerrainEntity : ServerPhysicsEntityBase
     {

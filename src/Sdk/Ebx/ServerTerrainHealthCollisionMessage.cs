@@ -7,8 +7,8 @@ namespace Sdk.Ebx
     /// This message type has no base class and no fields. Its class meta differs from the entity
     /// types in this folder.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "GameplaySim")]
-    [HashAttribute((int)-1525707770)]
+    [EbxClassMeta(16418, 8, 0, "GameplaySim")]
+    [HashAttribute(-1525707770)]
     [Guid("a075d508-b214-babe-9aec-590943ca22f7")]
     public class ServerTerrainHealthCollisionMessage
     {

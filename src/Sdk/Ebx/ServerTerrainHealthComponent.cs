@@ -6,8 +6,8 @@ namespace Sdk.Ebx
     /// <summary>
     /// This type inherits all its fields from ServerGameHealthComponent.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "GameplayClientServer")]
-    [HashAttribute((int)-1803631778)]
+    [EbxClassMeta(49, 4, 0, "GameplayClientServer")]
+    [HashAttribute(-1803631778)]
     [Guid("525d1bd4-1a1d-16f5-570c-9a491ef7ecd0")]
     public class ServerTerrainHealthComponent : ServerGameHealthComponent
     {

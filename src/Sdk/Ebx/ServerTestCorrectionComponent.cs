@@ -6,8 +6,8 @@ namespace Sdk.Ebx
     /// <summary>
     /// This component adds nothing over ServerGameComponentBase except its own hash and GUID.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
-    [HashAttribute((int)-1710864516)]
+    [EbxClassMeta(49, 4, 0, "ExampleGameplayServer")]
+    [HashAttribute(-1710864516)]
     [Guid("bcc72944-b7d3-9de5-36eb-ea2b8dccd596")]
     public class ServerTestCorrectionComponent : ServerGameComponentBase
     {

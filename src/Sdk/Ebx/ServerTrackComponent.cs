@@ -6,8 +6,8 @@ namespace Sdk.Ebx
     /// <summary>
     /// This type derives from ServerMeshComponent and adds no fields.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
-    [HashAttribute((int)-1603625632)]
+    [EbxClassMeta(49, 4, 0, "ExampleGameplayServer")]
+    [HashAttribute(-1603625632)]
     [Guid("348ce340-b95d-8a4f-036e-b328e5ce0db9")]
     public class ServerTrackComponent : ServerMeshComponent
     {

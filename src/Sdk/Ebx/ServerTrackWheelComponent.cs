@@ -7,8 +7,8 @@ namespace Sdk.Ebx
     /// This type derives from ServerWheelComponent, so it carries that type's fields and those of
     /// its base.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
-    [HashAttribute((int)713706172)]
+    [EbxClassMeta(49, 4, 0, "ExampleGameplayServer")]
+    [HashAttribute(713706172)]
     [Guid("ff211cfd-90f1-6e38-964d-c98fd87490ce")]
     public class ServerTrackWheelComponent : ServerWheelComponent
     {

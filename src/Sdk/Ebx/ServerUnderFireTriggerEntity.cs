@@ -6,8 +6,8 @@ namespace Sdk.Ebx
     /// <summary>
     /// This type derives from ServerTriggerEntity and adds no fields.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
-    [HashAttribute((int)1151663730)]
+    [EbxClassMeta(49, 4, 0, "ExampleGameplayServer")]
+    [HashAttribute(1151663730)]
     [Guid("ed7dde78-355b-eb87-58a3-edb8c66b46e6")]
     public class ServerUnderFireTriggerEntity : ServerTriggerEntity
     {

@@ -7,8 +7,8 @@ namespace Sdk.Ebx
     /// This message type has no base class and no fields. Identity comes only from the hash and
     /// GUID.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "GameplayClientServer")]
-    [HashAttribute((int)-604192018)]
+    [EbxClassMeta(16418, 8, 0, "GameplayClientServer")]
+    [HashAttribute(-604192018)]
     [Guid("2b58d4c5-50e0-c1a7-755e-6b39a380f2da")]
     public class ServerUnloadLevelMessage
     {

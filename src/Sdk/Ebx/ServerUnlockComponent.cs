@@ -6,8 +6,8 @@ namespace Sdk.Ebx
     /// <summary>
     /// This component declares no fields over ServerGameComponentBase.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
-    [HashAttribute((int)-1128244430)]
+    [EbxClassMeta(49, 4, 0, "ExampleGameplayServer")]
+    [HashAttribute(-1128244430)]
     [Guid("ac14259a-5a57-d4c1-7532-9dd334a11c30")]
     public class ServerUnlockComponent : ServerGameComponentBase
     {

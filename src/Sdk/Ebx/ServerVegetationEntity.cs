@@ -6,8 +6,8 @@ namespace Sdk.Ebx
     /// <summary>
     /// This type derives from VegetationEntity and adds no fields.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "VegetationSim")]
-    [HashAttribute((int)-1595631283)]
+    [EbxClassMeta(49, 4, 0, "VegetationSim")]
+    [HashAttribute(-1595631283)]
     [Guid("400f0631-2e34-f9b3-5ded-9f1877260951")]
     public class ServerVegetationEntity : VegetationEntity
     {

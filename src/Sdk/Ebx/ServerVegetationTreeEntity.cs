@@ -6,8 +6,8 @@ namespace Sdk.Ebx
     /// <summary>
     /// This type derives from VegetationTreeEntity, so its data layout is the base layout.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "VegetationSim")]
-    [HashAttribute((int)-2106773395)]
+    [EbxClassMeta(49, 4, 0, "VegetationSim")]
+    [HashAttribute(-2106773395)]
     [Guid("3d0e26fb-e438-874a-4f77-a4b681173469")]
     public class ServerVegetationTreeEntity : VegetationTreeEntity
     {

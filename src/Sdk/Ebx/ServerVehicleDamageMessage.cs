@@ -6,8 +6,8 @@ namespace Sdk.Ebx
     /// <summary>
     /// This message type carries no fields. Only the hash and GUID identify it.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "ExampleGameplayServer")]
-    [HashAttribute((int)-1876763213)]
+    [EbxClassMeta(16418, 8, 0, "ExampleGameplayServer")]
+    [HashAttribute(-1876763213)]
     [Guid("f855d566-1403-fc80-526d-75ec9e98c93f")]
     public class ServerVehicleDamageMessage
     {

@@ -6,8 +6,8 @@ namespace Sdk.Ebx
     /// <summary>
     /// This message type has no fields and no base class.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "ExampleGameplayServer")]
-    [HashAttribute((int)873744135)]
+    [EbxClassMeta(16418, 8, 0, "ExampleGameplayServer")]
+    [HashAttribute(873744135)]
     [Guid("45aebf10-dd9c-ec9c-800e-78efd1207613")]
     public class ServerVehicleDestroyedMessage
     {

@@ -6,8 +6,8 @@ namespace Sdk.Ebx
     /// <summary>
     /// This message type carries no fields.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "ExampleGameplayServer")]
-    [HashAttribute((int)379040390)]
+    [EbxClassMeta(16418, 8, 0, "ExampleGameplayServer")]
+    [HashAttribute(379040390)]
     [Guid("93da30e0-1e80-8829-db49-cd3877c7122b")]
     public class ServerVehicleEnterMessage
     {

@@ -6,8 +6,8 @@ namespace Sdk.Ebx
     /// <summary>
     /// This message type declares no fields. Keep the hash and GUID paired with this name.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "ExampleGameplayServer")]
-    [HashAttribute((int)1318065947)]
+    [EbxClassMeta(16418, 8, 0, "ExampleGameplayServer")]
+    [HashAttribute(1318065947)]
     [Guid("89304f24-b106-4434-77f9-97b0cc5bc9d1")]
     public class ServerVehicleEnterRestrictionMessage
     {

@@ -6,8 +6,8 @@ namespace Sdk.Ebx
     /// <summary>
     /// This type derives from ServerControllableEntity and adds no fields.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
-    [HashAttribute((int)1361117105)]
+    [EbxClassMeta(49, 4, 0, "ExampleGameplayServer")]
+    [HashAttribute(1361117105)]
     [Guid("fdb44414-9fef-2ade-0eda-2ec9b1769488")]
     public class ServerVehicleEntity : ServerControllableEntity
     {

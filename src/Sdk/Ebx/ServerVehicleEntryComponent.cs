@@ -6,8 +6,8 @@ namespace Sdk.Ebx
     /// <summary>
     /// This type derives from ServerPlayerEntryComponent and adds no fields.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
-    [HashAttribute((int)1526259278)]
+    [EbxClassMeta(49, 4, 0, "ExampleGameplayServer")]
+    [HashAttribute(1526259278)]
     [Guid("a86f5486-8bfa-9652-efff-38f6092676c2")]
     public class ServerVehicleEntryComponent : ServerPlayerEntryComponent
     {

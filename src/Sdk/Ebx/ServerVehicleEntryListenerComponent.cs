@@ -6,8 +6,8 @@ namespace Sdk.Ebx
     /// <summary>
     /// This listener component adds no fields over ServerGameComponentBase.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
-    [HashAttribute((int)389609160)]
+    [EbxClassMeta(49, 4, 0, "ExampleGameplayServer")]
+    [HashAttribute(389609160)]
     [Guid("9d410b27-fe80-d3b7-d43b-b583b45dbd61")]
     public class ServerVehicleEntryListenerComponent : ServerGameComponentBase
     {

@@ -6,8 +6,8 @@ namespace Sdk.Ebx
     /// <summary>
     /// This message type declares no fields.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "ExampleGameplayServer")]
-    [HashAttribute((int)2057901384)]
+    [EbxClassMeta(16418, 8, 0, "ExampleGameplayServer")]
+    [HashAttribute(2057901384)]
     [Guid("435183d3-4310-63ac-898a-c0f42aaf0361")]
     public class ServerVehicleForceArmamentReturnMessage
     {

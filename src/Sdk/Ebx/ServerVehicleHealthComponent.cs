@@ -7,8 +7,8 @@ namespace Sdk.Ebx
     /// This type derives from ServerControllableHealthComponent, not ServerGameHealthComponent as
     /// the terrain and water variants do.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
-    [HashAttribute((int)2022839751)]
+    [EbxClassMeta(49, 4, 0, "ExampleGameplayServer")]
+    [HashAttribute(2022839751)]
     [Guid("56925937-9713-73b9-8317-8538fc482c86")]
     public class ServerVehicleHealthComponent : ServerControllableHealthComponent
     {

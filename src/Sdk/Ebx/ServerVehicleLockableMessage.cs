@@ -6,8 +6,8 @@ namespace Sdk.Ebx
     /// <summary>
     /// This message type has no fields and no base class.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "ExampleGameplayServer")]
-    [HashAttribute((int)-607968282)]
+    [EbxClassMeta(16418, 8, 0, "ExampleGameplayServer")]
+    [HashAttribute(-607968282)]
     [Guid("c9084461-6533-6f19-f77b-1c0759d3dcaf")]
     public class ServerVehicleLockableMessage
     {

@@ -6,8 +6,8 @@ namespace Sdk.Ebx
     /// <summary>
     /// This message type carries no fields.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "ExampleGameplayServer")]
-    [HashAttribute((int)-272890473)]
+    [EbxClassMeta(16418, 8, 0, "ExampleGameplayServer")]
+    [HashAttribute(-272890473)]
     [Guid("2ab36900-4cef-6f73-10b0-a45d02262969")]
     public class ServerVehicleSpawnDoneMessage
     {

@@ -6,8 +6,8 @@ namespace Sdk.Ebx
     /// <summary>
     /// This type derives from ServerGameControllableSpawnEntity and adds no fields.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
-    [HashAttribute((int)-1598569866)]
+    [EbxClassMeta(49, 4, 0, "ExampleGameplayServer")]
+    [HashAttribute(-1598569866)]
     [Guid("ec0774cb-562c-4a68-9068-e20870e8e9a4")]
     public class ServerVehicleSpawnEntity : ServerGameControllableSpawnEntity
     {

@@ -7,8 +7,8 @@ namespace Sdk.Ebx
     /// This type derives from ServerTriggerEntity, as ServerUnderFireTriggerEntity does, and adds
     /// no fields.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
-    [HashAttribute((int)672643814)]
+    [EbxClassMeta(49, 4, 0, "ExampleGameplayServer")]
+    [HashAttribute(672643814)]
     [Guid("56dd2ecd-f414-4e29-f1ab-d40314754661")]
     public class ServerVehicleStateTriggerEntity : ServerTriggerEntity
     {

@@ -6,8 +6,8 @@ namespace Sdk.Ebx
     /// <summary>
     /// This type declares no fields.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "WorldSim")]
-    [HashAttribute((int)1355044181)]
+    [EbxClassMeta(49, 4, 0, "WorldSim")]
+    [HashAttribute(1355044181)]
     [Guid("774b44f8-bdcc-7d87-9650-1bfffa1ac9ec")]
     public class ServerVisibleAreaEntity : Entity
     {

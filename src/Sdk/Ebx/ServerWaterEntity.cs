@@ -7,8 +7,8 @@ namespace Sdk.Ebx
     /// This type derives from ServerPhysicsEntityBase, as ServerTerrainEntity does, and adds no
     /// fields.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
-    [HashAttribute((int)-537608657)]
+    [EbxClassMeta(49, 4, 0, "ExampleGameplayServer")]
+    [HashAttribute(-537608657)]
     [Guid("babdc68a-fb24-0e28-f505-bdc9a86e05d2")]
     public class ServerWaterEntity : ServerPhysicsEntityBase
     {

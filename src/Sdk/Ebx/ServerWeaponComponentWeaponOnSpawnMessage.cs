@@ -6,8 +6,8 @@ namespace Sdk.Ebx
     /// <summary>
     /// This message type carries no fields.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "ExampleGameplayServer")]
-    [HashAttribute((int)1381756821)]
+    [EbxClassMeta(16418, 8, 0, "ExampleGameplayServer")]
+    [HashAttribute(1381756821)]
     [Guid("bf9e538a-c0d7-7f2b-36d9-826eeaf7f79c")]
     public class ServerWeaponComponentWeaponOnSpawnMessage
     {

@@ -7,8 +7,8 @@ namespace Sdk.Ebx
     /// This message is paired with the on-spawn message by name, but each type has its own hash and
     /// GUID.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "ExampleGameplayServer")]
-    [HashAttribute((int)-2097609702)]
+    [EbxClassMeta(16418, 8, 0, "ExampleGameplayServer")]
+    [HashAttribute(-2097609702)]
     [Guid("b811c7ef-e124-6492-5782-10bf05b96cd6")]
     public class ServerWeaponComponentWeaponOnUnspawnMessage
     {

@@ -6,8 +6,8 @@ namespace Sdk.Ebx
     /// <summary>
     /// This type is the base of ServerTrackWheelComponent. Any field added here also appears there.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
-    [HashAttribute((int)1676103317)]
+    [EbxClassMeta(49, 4, 0, "ExampleGameplayServer")]
+    [HashAttribute(1676103317)]
     [Guid("73ab3cc0-9e51-a43f-9344-305bf96bda63")]
     public class ServerWheelComponent : ServerGameComponentBase
     {

@@ -6,8 +6,8 @@ namespace Sdk.Ebx
     /// <summary>
     /// This type declares no fields beyond Entity.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "GameplayAnimation")]
-    [HashAttribute((int)-405610599)]
+    [EbxClassMeta(49, 4, 0, "GameplayAnimation")]
+    [HashAttribute(-405610599)]
     [Guid("26998df1-8851-3878-1542-54d54afa08f0")]
     public class ServerWriteAntGameStateEntity : Entity
     {

@@ -6,8 +6,8 @@ namespace Sdk.Ebx
     /// <summary>
     /// This message type carries no fields. Identity rests on the hash and GUID.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "GameplaySim")]
-    [HashAttribute((int)1659179635)]
+    [EbxClassMeta(16418, 8, 0, "GameplaySim")]
+    [HashAttribute(1659179635)]
     [Guid("abe95a9a-0dd5-93bd-b29e-173471a66748")]
     public class SessionPlayerJoinedMessage
     {

@@ -6,8 +6,8 @@ namespace Sdk.Ebx
     /// <summary>
     /// This message type declares no fields.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "GameplaySim")]
-    [HashAttribute((int)-916816257)]
+    [EbxClassMeta(16418, 8, 0, "GameplaySim")]
+    [HashAttribute(-916816257)]
     [Guid("8a46d404-7590-9df2-2f71-75202ed5aa2a")]
     public class SessionPlayerLeftMessage
     {

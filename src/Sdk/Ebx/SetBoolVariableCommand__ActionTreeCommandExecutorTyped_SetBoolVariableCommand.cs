@@ -7,8 +7,8 @@ namespace Sdk.Ebx
     /// The long type name is kept exactly as it stands, because lookups by name must match it
     /// character for character.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)0, "ActionTree")]
-    [HashAttribute((int)-1973700648)]
+    [EbxClassMeta(49, 8, 0, "ActionTree")]
+    [HashAttribute(-1973700648)]
     [Guid("ea39522e-57aa-6b7e-6ac6-f71f634526dc")]
     public class SetBoolVariableCommand__ActionTreeCommandExecutorTyped_SetBoolVariableCommand : ActionTreeCommandExecutor
     {

@@ -7,8 +7,8 @@ namespace Sdk.Ebx
     /// This runtime controller holds no fields. Its settings live in
     /// SetCameraBoneCameraControllerData.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Cameras")]
-    [HashAttribute((int)1296256421)]
+    [EbxClassMeta(49, 4, 0, "Cameras")]
+    [HashAttribute(1296256421)]
     [Guid("d7862ce8-8af0-b56d-686f-abb45550ba07")]
     public class SetCameraBoneCameraController : CameraController
     {

@@ -7,8 +7,8 @@ namespace Sdk.Ebx
 	/// This type holds the settings for SetCameraBoneCameraController. The field offsets below
 	/// start at 32, after the base data.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)24, "CamerasShared")]
-	[HashAttribute((int)-1921151430)]
+	[EbxClassMeta(49, 8, 24, "CamerasShared")]
+	[HashAttribute(-1921151430)]
 	[Guid("15950b34-6935-3ad1-a188-7dc11a1c85cf")]
 	public class SetCameraBoneCameraControllerData : CameraControllerData
 	{
@@ -27,8 +27,8 @@ namespace Sdk.Ebx
 		/// Field index 2 follows BoneName at index 1, even though this field is declared first.
 		/// Ordering follows the index, not the declaration.
 		/// </summary>
-		[Hash((int)-1365464631)]
-		[EbxFieldMeta((ushort)49, 32u, typeof(CameraVec3Asset), false, 0)]
+		[Hash(-1365464631)]
+		[EbxFieldMeta(49, 32u, typeof(CameraVec3Asset), false, 0)]
 		[FieldIndexAttribute(2)]
 		public PointerRef InputPosition
 		{
@@ -46,8 +46,8 @@ namespace Sdk.Ebx
 		/// Index 1 puts this field first in field order, though its offset of 40 comes after
 		/// InputPosition.
 		/// </summary>
-		[Hash((int)-392755781)]
-		[EbxFieldMeta((ushort)16517, 40u, null, false, 0)]
+		[Hash(-392755781)]
+		[EbxFieldMeta(16517, 40u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public CameraBoneName BoneName
 		{

@@ -6,8 +6,8 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// This type holds the settings for SetClientAuthoritativeAimingCameraController.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)24, "CamerasShared")]
-	[HashAttribute((int)618525987)]
+	[EbxClassMeta(49, 8, 24, "CamerasShared")]
+	[HashAttribute(618525987)]
 	[Guid("c0c0ac1f-2ffe-18f2-d400-337d7ab0f4d9")]
 	public class SetClientAuthoritativeAimingCameraControllerData : CameraControllerData
 	{
@@ -19,8 +19,8 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// This is the only field, so it takes index 1 and the first offset, 32.
 		/// </summary>
-		[Hash((int)-994661072)]
-		[EbxFieldMeta((ushort)16547, 32u, null, false, 0)]
+		[Hash(-994661072)]
+		[EbxFieldMeta(16547, 32u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public bool IsAimingActive
 		{

@@ -6,8 +6,8 @@ namespace Sdk.Ebx
     /// <summary>
     /// The field offsets run from 56 to 224. With a 16-byte Vec4 at 224, the data ends at 240.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)16, (ushort)176, "AnimationInteractionToolKit")]
-    [HashAttribute((int)-1108160781)]
+    [EbxClassMeta(49, 16, 176, "AnimationInteractionToolKit")]
+    [HashAttribute(-1108160781)]
     [Guid("c1ac2df2-4bdc-576e-3d76-59a671633012")]
     public class SetContactForcesProcessorAsset : QueryProcessorAsset
     {
@@ -60,8 +60,8 @@ namespace Sdk.Ebx
         /// The reference fields take indices 3 to 10, in steps of 8 bytes from offset 56. For
         /// example, index 4 sits at 56 + 8 = 64.
         /// </summary>
-        [Hash((int)1787067445)]
-        [EbxFieldMeta((ushort)49, 56u, typeof(AntAsset), false, 0)]
+        [Hash(1787067445)]
+        [EbxFieldMeta(49, 56u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef ContactsAvgNormalForce
         {
@@ -79,8 +79,8 @@ namespace Sdk.Ebx
         /// This offset and index must stay in step with the neighbouring fields, or reads and
         /// writes will land on the wrong data.
         /// </summary>
-        [Hash((int)689424521)]
-        [EbxFieldMeta((ushort)49, 64u, typeof(AntAsset), false, 0)]
+        [Hash(689424521)]
+        [EbxFieldMeta(49, 64u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(4)]
         public PointerRef ContactsAvgFrictionForce
         {
@@ -97,8 +97,8 @@ namespace Sdk.Ebx
         /// <summary>
         /// Offset 72 is 56 + 2 × 8.
         /// </summary>
-        [Hash((int)-2131145511)]
-        [EbxFieldMeta((ushort)49, 72u, typeof(AntAsset), false, 0)]
+        [Hash(-2131145511)]
+        [EbxFieldMeta(49, 72u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(5)]
         public PointerRef ContactsMaxNormalForce
         {
@@ -115,8 +115,8 @@ namespace Sdk.Ebx
         /// <summary>
         /// Offset 80 is 56 + 3 × 8.
         /// </summary>
-        [Hash((int)1307433648)]
-        [EbxFieldMeta((ushort)49, 80u, typeof(AntAsset), false, 0)]
+        [Hash(1307433648)]
+        [EbxFieldMeta(49, 80u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(6)]
         public PointerRef ContactsMaxFrictionForce
         {
@@ -133,8 +133,8 @@ namespace Sdk.Ebx
         /// <summary>
         /// Offset 88 is 56 + 4 × 8.
         /// </summary>
-        [Hash((int)-664537911)]
-        [EbxFieldMeta((ushort)49, 88u, typeof(AntAsset), false, 0)]
+        [Hash(-664537911)]
+        [EbxFieldMeta(49, 88u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(7)]
         public PointerRef ContactsSumNormalForce
         {
@@ -151,8 +151,8 @@ namespace Sdk.Ebx
         /// <summary>
         /// Offset 96 is 56 + 5 × 8.
         /// </summary>
-        [Hash((int)-2053780490)]
-        [EbxFieldMeta((ushort)49, 96u, typeof(AntAsset), false, 0)]
+        [Hash(-2053780490)]
+        [EbxFieldMeta(49, 96u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(8)]
         public PointerRef ContactsSumFrictionForce
         {
@@ -169,8 +169,8 @@ namespace Sdk.Ebx
         /// <summary>
         /// Offset 104 is 56 + 6 × 8. This is the last contact reference before ForcesBus.
         /// </summary>
-        [Hash((int)1509724853)]
-        [EbxFieldMeta((ushort)49, 104u, typeof(AntAsset), false, 0)]
+        [Hash(1509724853)]
+        [EbxFieldMeta(49, 104u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(9)]
         public PointerRef ContactsAvgPosition
         {
@@ -188,8 +188,8 @@ namespace Sdk.Ebx
         /// This reference points to a CollisionForcesBusAsset, unlike the seven contact references
         /// above it, which point to AntAsset.
         /// </summary>
-        [Hash((int)-1410349706)]
-        [EbxFieldMeta((ushort)49, 112u, typeof(CollisionForcesBusAsset), false, 0)]
+        [Hash(-1410349706)]
+        [EbxFieldMeta(49, 112u, typeof(CollisionForcesBusAsset), false, 0)]
         [FieldIndexAttribute(10)]
         public PointerRef ForcesBus
         {
@@ -207,8 +207,8 @@ namespace Sdk.Ebx
         /// The two floats are 4 bytes apart, at offsets 120 and 124. The first Vec4 then starts at
         /// 128.
         /// </summary>
-        [Hash((int)2093116297)]
-        [EbxFieldMeta((ushort)16691, 120u, null, false, 0)]
+        [Hash(2093116297)]
+        [EbxFieldMeta(16691, 120u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public float LineSizeScale
         {
@@ -225,8 +225,8 @@ namespace Sdk.Ebx
         /// <summary>
         /// Offset 124 plus 4 gives 128, the start of the colour block.
         /// </summary>
-        [Hash((int)117716357)]
-        [EbxFieldMeta((ushort)16691, 124u, null, false, 0)]
+        [Hash(117716357)]
+        [EbxFieldMeta(16691, 124u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public float AvgContactPositionScale
         {
@@ -243,8 +243,8 @@ namespace Sdk.Ebx
         /// <summary>
         /// The seven colours step by 16 bytes: 128, 144, 160 and so on up to 224.
         /// </summary>
-        [Hash((int)-2009057250)]
-        [EbxFieldMeta((ushort)16418, 128u, null, false, 0)]
+        [Hash(-2009057250)]
+        [EbxFieldMeta(16418, 128u, null, false, 0)]
         [FieldIndexAttribute(13)]
         public Vec4 AvgNormalForceColor
         {
@@ -263,8 +263,8 @@ namespace Sdk.Ebx
         /// <summary>
         /// Offset 144 is 128 + 16.
         /// </summary>
-        [Hash((int)-376473261)]
-        [EbxFieldMeta((ushort)16418, 144u, null, false, 0)]
+        [Hash(-376473261)]
+        [EbxFieldMeta(16418, 144u, null, false, 0)]
         [FieldIndexAttribute(14)]
         public Vec4 AvgFrictionForceColor
         {
@@ -281,8 +281,8 @@ namespace Sdk.Ebx
         /// <summary>
         /// Offset 160 is 128 + 2 × 16.
         /// </summary>
-        [Hash((int)1997481703)]
-        [EbxFieldMeta((ushort)16418, 160u, null, false, 0)]
+        [Hash(1997481703)]
+        [EbxFieldMeta(16418, 160u, null, false, 0)]
         [FieldIndexAttribute(15)]
         public Vec4 MaxNormalForceColor
         {
@@ -299,8 +299,8 @@ namespace Sdk.Ebx
         /// <summary>
         /// Offset 176 is 128 + 3 × 16.
         /// </summary>
-        [Hash((int)779332194)]
-        [EbxFieldMeta((ushort)16418, 176u, null, false, 0)]
+        [Hash(779332194)]
+        [EbxFieldMeta(16418, 176u, null, false, 0)]
         [FieldIndexAttribute(16)]
         public Vec4 MaxFrictionForceColor
         {
@@ -317,8 +317,8 @@ namespace Sdk.Ebx
         /// <summary>
         /// Offset 192 is 128 + 4 × 16.
         /// </summary>
-        [Hash((int)-297976650)]
-        [EbxFieldMeta((ushort)16418, 192u, null, false, 0)]
+        [Hash(-297976650)]
+        [EbxFieldMeta(16418, 192u, null, false, 0)]
         [FieldIndexAttribute(17)]
         public Vec4 SumNormalForceColor
         {
@@ -335,8 +335,8 @@ namespace Sdk.Ebx
         /// <summary>
         /// Offset 208 is 128 + 5 × 16.
         /// </summary>
-        [Hash((int)1057427828)]
-        [EbxFieldMeta((ushort)16418, 208u, null, false, 0)]
+        [Hash(1057427828)]
+        [EbxFieldMeta(16418, 208u, null, false, 0)]
         [FieldIndexAttribute(18)]
         public Vec4 SumFrictionForceColor
         {
@@ -353,8 +353,8 @@ namespace Sdk.Ebx
         /// <summary>
         /// This is the last field, at offset 224 and index 19.
         /// </summary>
-        [Hash((int)-573061661)]
-        [EbxFieldMeta((ushort)16418, 224u, null, false, 0)]
+        [Hash(-573061661)]
+        [EbxFieldMeta(16418, 224u, null, false, 0)]
         [FieldIndexAttribute(19)]
         public Vec4 AvgPositionColor
         {

@@ -8,8 +8,8 @@ namespace Sdk.Ebx
     /// This message derives from MessageCenter_MessageBase and carries a principal list and a game
     /// type.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)24, "TORMETROGameModesShared")]
-    [HashAttribute((int)-850370333)]
+    [EbxClassMeta(49, 8, 24, "TORMETROGameModesShared")]
+    [HashAttribute(-850370333)]
     [Guid("a5eb2923-442c-e7b3-9769-194a3e2fbe6b")]
     public class SetCrowdSMPrincipals : MessageCenter_MessageBase
     {
@@ -25,8 +25,8 @@ namespace Sdk.Ebx
         /// This field is marked as an array of CrowdSMPrincipalDesc. It has index 2 but the lower
         /// offset, 32.
         /// </summary>
-        [Hash((int)-279799112)]
-        [EbxFieldMeta((ushort)68, 32u, typeof(CrowdSMPrincipalDesc), true, (ushort)16418)]
+        [Hash(-279799112)]
+        [EbxFieldMeta(68, 32u, typeof(CrowdSMPrincipalDesc), true, 16418)]
         [FieldIndexAttribute(2)]
         public List<CrowdSMPrincipalDesc> CrowdSMPrincipals
         {
@@ -45,8 +45,8 @@ namespace Sdk.Ebx
         /// GameType is first by index but sits at offset 40. Keep index and offset as they are,
         /// because they do not follow declaration order.
         /// </summary>
-        [Hash((int)-712189124)]
-        [EbxFieldMeta((ushort)16627, 40u, null, false, 0)]
+        [Hash(-712189124)]
+        [EbxFieldMeta(16627, 40u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int GameType
         {

@@ -6,8 +6,8 @@ namespace Sdk.Ebx
     /// <summary>
     /// This type declares no fields beyond Entity.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Entity")]
-    [HashAttribute((int)589077650)]
+    [EbxClassMeta(49, 4, 0, "Entity")]
+    [HashAttribute(589077650)]
     [Guid("a0808d2e-3b3d-623e-a399-84d6d1c96ebb")]
     public class SetFieldsEntity : Entity
     {

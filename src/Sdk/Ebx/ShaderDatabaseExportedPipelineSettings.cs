@@ -88,11 +88,11 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(1869640621)]
         [EbxFieldMetaAttribute(
-            (ushort)68,
+            68,
             24u,
             null,
             true,
-            (ushort)115)]
+            115)]
         [FieldIndexAttribute(6)]
         public List<CString> AlphaTestPrePassSurfaceTypes
         {
@@ -112,11 +112,11 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(1942155164)]
         [EbxFieldMetaAttribute(
-            (ushort)16627,
+            16627,
             32u,
             null,
             false,
-            (ushort)0)]
+            0)]
         [FieldIndexAttribute(23)]
         public int ForceSampleLevel
         {
@@ -137,11 +137,11 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(-2054433865)]
         [EbxFieldMetaAttribute(
-            (ushort)16547,
+            16547,
             36u,
             null,
             false,
-            (ushort)0)]
+            0)]
         [FieldIndexAttribute(15)]
         public bool Xb1CheckerboardRenderingSwitchingEnable
         {
@@ -158,11 +158,11 @@ namespace Sdk.Ebx
 
         [HashAttribute(907867100)]
         [EbxFieldMetaAttribute(
-            (ushort)16547,
+            16547,
             37u,
             null,
             false,
-            (ushort)0)]
+            0)]
         [FieldIndexAttribute(25)]
         public bool RtReflectionsEnable
         {
@@ -179,11 +179,11 @@ namespace Sdk.Ebx
 
         [HashAttribute(-1156657607)]
         [EbxFieldMetaAttribute(
-            (ushort)16547,
+            16547,
             38u,
             null,
             false,
-            (ushort)0)]
+            0)]
         [FieldIndexAttribute(19)]
         public bool SupersampleMipBiasEnablePs5
         {
@@ -200,11 +200,11 @@ namespace Sdk.Ebx
 
         [HashAttribute(1840859050)]
         [EbxFieldMetaAttribute(
-            (ushort)16547,
+            16547,
             39u,
             null,
             false,
-            (ushort)0)]
+            0)]
         [FieldIndexAttribute(3)]
         public bool AlphaTestPrePassEnableXb1
         {
@@ -221,11 +221,11 @@ namespace Sdk.Ebx
 
         [HashAttribute(1457361346)]
         [EbxFieldMetaAttribute(
-            (ushort)16547,
+            16547,
             40u,
             null,
             false,
-            (ushort)0)]
+            0)]
         [FieldIndexAttribute(16)]
         public bool Ps4CheckerboardRenderingSwitchingEnable
         {
@@ -242,11 +242,11 @@ namespace Sdk.Ebx
 
         [HashAttribute(1562890861)]
         [EbxFieldMetaAttribute(
-            (ushort)16547,
+            16547,
             41u,
             null,
             false,
-            (ushort)0)]
+            0)]
         [FieldIndexAttribute(26)]
         public bool RtContactShadowsEnable
         {
@@ -263,11 +263,11 @@ namespace Sdk.Ebx
 
         [HashAttribute(-1153004005)]
         [EbxFieldMetaAttribute(
-            (ushort)16547,
+            16547,
             42u,
             null,
             false,
-            (ushort)0)]
+            0)]
         [FieldIndexAttribute(18)]
         public bool SupersampleMipBiasEnablePc
         {
@@ -284,11 +284,11 @@ namespace Sdk.Ebx
 
         [HashAttribute(524906021)]
         [EbxFieldMetaAttribute(
-            (ushort)16547,
+            16547,
             43u,
             null,
             false,
-            (ushort)0)]
+            0)]
         [FieldIndexAttribute(2)]
         public bool AlphaTestPrePassEnablePs5
         {
@@ -305,11 +305,11 @@ namespace Sdk.Ebx
 
         [HashAttribute(183297707)]
         [EbxFieldMetaAttribute(
-            (ushort)16547,
+            16547,
             44u,
             null,
             false,
-            (ushort)0)]
+            0)]
         [FieldIndexAttribute(20)]
         public bool SupersampleMipBiasEnableXb1
         {
@@ -326,11 +326,11 @@ namespace Sdk.Ebx
 
         [HashAttribute(-1536647350)]
         [EbxFieldMetaAttribute(
-            (ushort)16547,
+            16547,
             45u,
             null,
             false,
-            (ushort)0)]
+            0)]
         [FieldIndexAttribute(12)]
         public bool Ps5CheckerboardRenderingEnable
         {
@@ -347,11 +347,11 @@ namespace Sdk.Ebx
 
         [HashAttribute(6852119)]
         [EbxFieldMetaAttribute(
-            (ushort)16547,
+            16547,
             46u,
             null,
             false,
-            (ushort)0)]
+            0)]
         [FieldIndexAttribute(1)]
         public bool AlphaTestPrePassEnablePs4
         {
@@ -368,11 +368,11 @@ namespace Sdk.Ebx
 
         [HashAttribute(-2051391657)]
         [EbxFieldMetaAttribute(
-            (ushort)16547,
+            16547,
             47u,
             null,
             false,
-            (ushort)0)]
+            0)]
         [FieldIndexAttribute(4)]
         public bool AlphaTestPrePassEnableXbsx
         {
@@ -389,11 +389,11 @@ namespace Sdk.Ebx
 
         [HashAttribute(1790602921)]
         [EbxFieldMetaAttribute(
-            (ushort)16547,
+            16547,
             48u,
             null,
             false,
-            (ushort)0)]
+            0)]
         [FieldIndexAttribute(21)]
         public bool SupersampleMipBiasEnableXbsx
         {
@@ -410,11 +410,11 @@ namespace Sdk.Ebx
 
         [HashAttribute(-244387384)]
         [EbxFieldMetaAttribute(
-            (ushort)16547,
+            16547,
             49u,
             null,
             false,
-            (ushort)0)]
+            0)]
         [FieldIndexAttribute(13)]
         public bool NXCheckerboardRenderingEnable
         {
@@ -431,11 +431,11 @@ namespace Sdk.Ebx
 
         [HashAttribute(491794750)]
         [EbxFieldMetaAttribute(
-            (ushort)16547,
+            16547,
             50u,
             null,
             false,
-            (ushort)0)]
+            0)]
         [FieldIndexAttribute(8)]
         public bool Xb1CheckerboardRenderingEnable
         {
@@ -455,11 +455,11 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(433864170)]
         [EbxFieldMetaAttribute(
-            (ushort)16547,
+            16547,
             51u,
             null,
             false,
-            (ushort)0)]
+            0)]
         [FieldIndexAttribute(0)]
         public bool AlphaTestPrePassEnableAllPlatforms
         {
@@ -476,11 +476,11 @@ namespace Sdk.Ebx
 
         [HashAttribute(1585111200)]
         [EbxFieldMetaAttribute(
-            (ushort)16547,
+            16547,
             52u,
             null,
             false,
-            (ushort)0)]
+            0)]
         [FieldIndexAttribute(7)]
         public bool AlphaTestPrePassUnlitEnable
         {
@@ -497,11 +497,11 @@ namespace Sdk.Ebx
 
         [HashAttribute(-1298474541)]
         [EbxFieldMetaAttribute(
-            (ushort)16547,
+            16547,
             53u,
             null,
             false,
-            (ushort)0)]
+            0)]
         [FieldIndexAttribute(11)]
         public bool Ps4BaseCheckerboardRenderingEnable
         {
@@ -518,11 +518,11 @@ namespace Sdk.Ebx
 
         [HashAttribute(1326302265)]
         [EbxFieldMetaAttribute(
-            (ushort)16547,
+            16547,
             54u,
             null,
             false,
-            (ushort)0)]
+            0)]
         [FieldIndexAttribute(9)]
         public bool XbsxCheckerboardRenderingEnable
         {
@@ -543,11 +543,11 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(-2028356562)]
         [EbxFieldMetaAttribute(
-            (ushort)16547,
+            16547,
             55u,
             null,
             false,
-            (ushort)0)]
+            0)]
         [FieldIndexAttribute(28)]
         public bool StencilValronoFadeEnable
         {
@@ -564,11 +564,11 @@ namespace Sdk.Ebx
 
         [HashAttribute(1762699128)]
         [EbxFieldMetaAttribute(
-            (ushort)16547,
+            16547,
             56u,
             null,
             false,
-            (ushort)0)]
+            0)]
         [FieldIndexAttribute(14)]
         public bool SproutCheckerboardRenderingEnable
         {
@@ -585,11 +585,11 @@ namespace Sdk.Ebx
 
         [HashAttribute(-2086546454)]
         [EbxFieldMetaAttribute(
-            (ushort)16547,
+            16547,
             57u,
             null,
             false,
-            (ushort)0)]
+            0)]
         [FieldIndexAttribute(5)]
         public bool AlphaTestPrePassEnablePcDx
         {
@@ -606,11 +606,11 @@ namespace Sdk.Ebx
 
         [HashAttribute(1342060131)]
         [EbxFieldMetaAttribute(
-            (ushort)16547,
+            16547,
             58u,
             null,
             false,
-            (ushort)0)]
+            0)]
         [FieldIndexAttribute(27)]
         public bool RtAoAlphaTestEnable
         {
@@ -627,11 +627,11 @@ namespace Sdk.Ebx
 
         [HashAttribute(1129403701)]
         [EbxFieldMetaAttribute(
-            (ushort)16547,
+            16547,
             59u,
             null,
             false,
-            (ushort)0)]
+            0)]
         [FieldIndexAttribute(24)]
         public bool ComputeShaderVertexDeformationEnable
         {
@@ -648,11 +648,11 @@ namespace Sdk.Ebx
 
         [HashAttribute(-546534079)]
         [EbxFieldMetaAttribute(
-            (ushort)16547,
+            16547,
             60u,
             null,
             false,
-            (ushort)0)]
+            0)]
         [FieldIndexAttribute(22)]
         public bool SupersampleMipBiasEnableMsl
         {
@@ -669,11 +669,11 @@ namespace Sdk.Ebx
 
         [HashAttribute(1576960912)]
         [EbxFieldMetaAttribute(
-            (ushort)16547,
+            16547,
             61u,
             null,
             false,
-            (ushort)0)]
+            0)]
         [FieldIndexAttribute(10)]
         public bool Ps4CheckerboardRenderingEnable
         {
@@ -694,11 +694,11 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(-497748334)]
         [EbxFieldMetaAttribute(
-            (ushort)16547,
+            16547,
             62u,
             null,
             false,
-            (ushort)0)]
+            0)]
         [FieldIndexAttribute(17)]
         public bool Ps5CheckerboardRenderingSwitchingEnable
         {

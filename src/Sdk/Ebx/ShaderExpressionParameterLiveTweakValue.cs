@@ -3,11 +3,11 @@ namespace Sdk.Ebx {
     /// Layout record with two fields. FieldIndex gives the declared order, ParameterGuid first and
     /// Value second, while the byte offsets put Value at 0 and ParameterGuid at 16.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "Shaders")]
+    [EbxClassMetaAttribute(34, 8, 32, "Shaders")]
     [GuidAttribute("840b752b-e27e-e966-58f1-f78f0343eea6")]
     [HashAttribute(534539221)]
     public class ShaderExpressionParameterLiveTweakValue {
-        [HashAttribute(883009459), EbxFieldMetaAttribute(419, 0u, null, false, (ushort)(0)), FieldIndexAttribute(1)]
+        [HashAttribute(883009459), EbxFieldMetaAttribute(419, 0u, null, false, 0), FieldIndexAttribute(1)]
         public BoxedValueRef Value {
             get {
                 return _Value;
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
                 _Value = value;
             }
         }
-        [HashAttribute(-1946214471), EbxFieldMetaAttribute(16723, 16u, null, false, (ushort)(0)), FieldIndexAttribute(0)]
+        [HashAttribute(-1946214471), EbxFieldMetaAttribute(16723, 16u, null, false, 0), FieldIndexAttribute(0)]
         public global::System.Guid ParameterGuid {
             get {
                 return _ParameterGuid;

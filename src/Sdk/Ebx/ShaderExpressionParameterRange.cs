@@ -3,11 +3,11 @@ namespace Sdk.Ebx {
     /// Three-field record: Max at offset 0, Min at 4, Enable at 8. FieldIndex puts Enable first,
     /// then Min, then Max.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)12, "ShadersBase")]
+    [EbxClassMetaAttribute(16418, 4, 12, "ShadersBase")]
     [GuidAttribute("2bfcae7b-5871-ca6b-6ece-485fdb26dd4a")]
     [HashAttribute(-2100246362)]
     public class ShaderExpressionParameterRange {
-        [HashAttribute(-215036120), EbxFieldMetaAttribute(16691, 0u, null, false, (ushort)(0)), FieldIndexAttribute(2)]
+        [HashAttribute(-215036120), EbxFieldMetaAttribute(16691, 0u, null, false, 0), FieldIndexAttribute(2)]
         public float Max {
             get {
                 return _Max;
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
                 _Max = value;
             }
         }
-        [HashAttribute(1318782178), EbxFieldMetaAttribute(16691, 4u, null, false, (ushort)(0)), FieldIndexAttribute(1)]
+        [HashAttribute(1318782178), EbxFieldMetaAttribute(16691, 4u, null, false, 0), FieldIndexAttribute(1)]
         public float Min {
             get {
                 return _Min;
@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
                 _Min = value;
             }
         }
-        [HashAttribute(1801454726), EbxFieldMetaAttribute(16547, 8u, null, false, (ushort)(0)), FieldIndexAttribute(0)]
+        [HashAttribute(1801454726), EbxFieldMetaAttribute(16547, 8u, null, false, 0), FieldIndexAttribute(0)]
         public bool Enable {
             get {
                 return _Enable;

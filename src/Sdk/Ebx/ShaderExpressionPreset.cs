@@ -3,11 +3,11 @@ namespace Sdk.Ebx {
     /// Adds only a Parent reference at offset 40, typed to ShaderExpressionBase. Everything else
     /// comes from ShaderExpressionBaseParamOverrides.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "Shaders")]
+    [EbxClassMetaAttribute(49, 8, 24, "Shaders")]
     [GuidAttribute("b2b89376-dfab-2718-7e4c-ca5549e87e73")]
     [HashAttribute(-2124854427)]
     public class ShaderExpressionPreset : ShaderExpressionBaseParamOverrides {
-        [HashAttribute(765291087), EbxFieldMetaAttribute(49, 40u, typeof(ShaderExpressionBase), false, (ushort)(0)), FieldIndexAttribute(1)]
+        [HashAttribute(765291087), EbxFieldMetaAttribute(49, 40u, typeof(ShaderExpressionBase), false, 0), FieldIndexAttribute(1)]
         public PointerRef Parent {
             get {
                 return _Parent;

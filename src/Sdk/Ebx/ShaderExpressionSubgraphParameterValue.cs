@@ -2,11 +2,11 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Pairs a subgraph parameter reference (offset 0) with its value expression (offset 8).
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "Shaders")]
+    [EbxClassMetaAttribute(34, 8, 8, "Shaders")]
     [GuidAttribute("6d954ba5-aec0-8d3f-5063-ef9383474ff2")]
     [HashAttribute(1222683179)]
     public class ShaderExpressionSubgraphParameterValue {
-        [HashAttribute(769401695), EbxFieldMetaAttribute(49, 0u, typeof(ShaderExpressionSubgraphParameter), false, (ushort)(0)), FieldIndexAttribute(0)]
+        [HashAttribute(769401695), EbxFieldMetaAttribute(49, 0u, typeof(ShaderExpressionSubgraphParameter), false, 0), FieldIndexAttribute(0)]
         public PointerRef Parameter {
             get {
                 return _Parameter;
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
                 _Parameter = value;
             }
         }
-        [HashAttribute(883009459), EbxFieldMetaAttribute(49, 8u, typeof(ShaderExpressionBase), false, (ushort)(0)), FieldIndexAttribute(1)]
+        [HashAttribute(883009459), EbxFieldMetaAttribute(49, 8u, typeof(ShaderExpressionBase), false, 0), FieldIndexAttribute(1)]
         public PointerRef Value {
             get {
                 return _Value;

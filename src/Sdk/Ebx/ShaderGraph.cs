@@ -20,11 +20,11 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(1346791379)]
         [EbxFieldMetaAttribute(
-            (ushort)16643,
+            16643,
             32u,
             null,
             false,
-            (ushort)0)]
+            0)]
         [FieldIndexAttribute(1)]
         public uint MaxSubMaterialCount
         {

@@ -28,11 +28,11 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(-1210935470)]
         [EbxFieldMetaAttribute(
-            (ushort)16517,
+            16517,
             24u,
             null,
             false,
-            (ushort)0)]
+            0)]
         [FieldIndexAttribute(3)]
         public ShaderCookModeOverride EmitterCookModeOverride
         {
@@ -52,11 +52,11 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(-1825858271)]
         [EbxFieldMetaAttribute(
-            (ushort)16517,
+            16517,
             28u,
             null,
             false,
-            (ushort)0)]
+            0)]
         [FieldIndexAttribute(0)]
         public ShaderCookMode CookMode
         {
@@ -73,11 +73,11 @@ namespace Sdk.Ebx
 
         [HashAttribute(1665535067)]
         [EbxFieldMetaAttribute(
-            (ushort)16517,
+            16517,
             32u,
             null,
             false,
-            (ushort)0)]
+            0)]
         [FieldIndexAttribute(1)]
         public ShaderCookModeOverride MeshCookModeOverride
         {
@@ -94,11 +94,11 @@ namespace Sdk.Ebx
 
         [HashAttribute(539570605)]
         [EbxFieldMetaAttribute(
-            (ushort)16517,
+            16517,
             36u,
             null,
             false,
-            (ushort)0)]
+            0)]
         [FieldIndexAttribute(2)]
         public ShaderCookModeOverride TerrainCookModeOverride
         {

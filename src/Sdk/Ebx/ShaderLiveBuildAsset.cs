@@ -3,11 +3,11 @@ namespace Sdk.Ebx {
     /// The Request is created up front, so a fresh asset never exposes a null request unless a
     /// caller assigns one.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "Shaders")]
+    [EbxClassMetaAttribute(49, 8, 40, "Shaders")]
     [GuidAttribute("cc7fa338-5cf3-95d0-075b-3490eb3eedb7")]
     [HashAttribute(1134250567)]
     public class ShaderLiveBuildAsset : Asset {
-        [HashAttribute(-1471234389), EbxFieldMetaAttribute((ushort)34, 32u, null, false, (ushort)(0)), FieldIndexAttribute(1)]
+        [HashAttribute(-1471234389), EbxFieldMetaAttribute(34, 32u, null, false, 0), FieldIndexAttribute(1)]
         public LiveBuildRequest Request {
             get {
                 return _Request;

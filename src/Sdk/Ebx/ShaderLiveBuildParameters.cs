@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Container holding one LiveBuildRequest at offset 24.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "Shaders")]
+    [EbxClassMetaAttribute(49, 8, 32, "Shaders")]
     [GuidAttribute("84d96f03-1d6f-ca2b-ecaf-94e0f46ff485")]
     [HashAttribute(1372824184)]
     public class ShaderLiveBuildParameters : DataContainer {
@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
         /// FieldIndex -2 and IsTransient mark this id as editor annotation, kept outside the
         /// serialized field order.
         /// </summary>
-        [IsTransientAttribute, DisplayNameAttribute("Id"), CategoryAttribute("Annotations"), EbxFieldMetaAttribute(8310, 8u, null, false, (ushort)(0)), FieldIndexAttribute(-2)]
+        [IsTransientAttribute, DisplayNameAttribute("Id"), CategoryAttribute("Annotations"), EbxFieldMetaAttribute(8310, 8u, null, false, 0), FieldIndexAttribute(-2)]
         public CString __Id {
             get {
                 return GetId();
@@ -20,7 +20,7 @@ namespace Sdk.Ebx {
                 __id = value;
             }
         }
-        [HashAttribute(-1471234389), EbxFieldMetaAttribute((ushort)34, 24u, null, false, (ushort)(0)), FieldIndexAttribute(0)]
+        [HashAttribute(-1471234389), EbxFieldMetaAttribute(34, 24u, null, false, 0), FieldIndexAttribute(0)]
         public LiveBuildRequest Request {
             get {
                 return _Request;

@@ -2,12 +2,12 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Result container listing the permutations that were not found.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Shaders")]
+    [EbxClassMetaAttribute(49, 8, 16, "Shaders")]
     [GuidAttribute("e8db039c-4923-a989-6ff6-6d7f298c5dbc")]
     [HashAttribute(-1779479722)]
     public class ShaderLiveBuildRemovePermutationsResult : DataContainer {
         protected CString __id;
-        [IsTransientAttribute, DisplayNameAttribute("Id"), CategoryAttribute("Annotations"), EbxFieldMetaAttribute(8310, 8u, null, false, (ushort)(0)), FieldIndexAttribute(-2)]
+        [IsTransientAttribute, DisplayNameAttribute("Id"), CategoryAttribute("Annotations"), EbxFieldMetaAttribute(8310, 8u, null, false, 0), FieldIndexAttribute(-2)]
         public CString __Id {
             get {
                 return GetId();
@@ -20,7 +20,7 @@ namespace Sdk.Ebx {
         /// The list element type is LiveBuildPermutation. The true flag and the value 16418
         /// describe an array of inline value records.
         /// </summary>
-        [HashAttribute(1454264170), EbxFieldMetaAttribute((ushort)68, 24u, typeof(LiveBuildPermutation), true, (ushort)16418), FieldIndexAttribute(0)]
+        [HashAttribute(1454264170), EbxFieldMetaAttribute(68, 24u, typeof(LiveBuildPermutation), true, 16418), FieldIndexAttribute(0)]
         public global::System.Collections.Generic.List<LiveBuildPermutation> MissingPermutations {
             get {
                 return _MissingPermutations;

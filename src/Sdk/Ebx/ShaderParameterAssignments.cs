@@ -34,11 +34,11 @@ namespace Sdk.Ebx
 
         [HashAttribute(1461108106)]
         [EbxFieldMetaAttribute(
-            (ushort)115,
+            115,
             0u,
             null,
             false,
-            (ushort)0)]
+            0)]
         [FieldIndexAttribute(0)]
         public CString MaterialName
         {
@@ -55,11 +55,11 @@ namespace Sdk.Ebx
 
         [HashAttribute(-94586065)]
         [EbxFieldMetaAttribute(
-            (ushort)115,
+            115,
             8u,
             null,
             false,
-            (ushort)0)]
+            0)]
         [FieldIndexAttribute(1)]
         public CString ParameterName
         {
@@ -76,11 +76,11 @@ namespace Sdk.Ebx
 
         [HashAttribute(-371249432)]
         [EbxFieldMetaAttribute(
-            (ushort)49,
+            49,
             16u,
             typeof(ShaderExpressionParameter),
             false,
-            (ushort)0)]
+            0)]
         [FieldIndexAttribute(2)]
         public PointerRef BindingParameter
         {
@@ -97,11 +97,11 @@ namespace Sdk.Ebx
 
         [HashAttribute(-632997922)]
         [EbxFieldMetaAttribute(
-            (ushort)32,
+            32,
             24u,
             null,
             false,
-            (ushort)0)]
+            0)]
         [FieldIndexAttribute(3)]
         public ParamDbKeySerialized Key
         {
@@ -118,11 +118,11 @@ namespace Sdk.Ebx
 
         [HashAttribute(1291118603)]
         [EbxFieldMetaAttribute(
-            (ushort)16643,
+            16643,
             40u,
             null,
             false,
-            (ushort)0)]
+            0)]
         [FieldIndexAttribute(4)]
         public uint MaterialHash
         {

@@ -32,11 +32,11 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(883009459)]
         [EbxFieldMetaAttribute(
-            (ushort)419,
+            419,
             0u,
             null,
             false,
-            (ushort)0)]
+            0)]
         [FieldIndexAttribute(1)]
         public BoxedValueRef Value
         {
@@ -53,11 +53,11 @@ namespace Sdk.Ebx
 
         [HashAttribute(-632997922)]
         [EbxFieldMetaAttribute(
-            (ushort)32,
+            32,
             16u,
             null,
             false,
-            (ushort)0)]
+            0)]
         [FieldIndexAttribute(0)]
         public ParamDbKeySerialized Key
         {
@@ -74,11 +74,11 @@ namespace Sdk.Ebx
 
         [HashAttribute(-1307059502)]
         [EbxFieldMetaAttribute(
-            (ushort)16643,
+            16643,
             32u,
             null,
             false,
-            (ushort)0)]
+            0)]
         [FieldIndexAttribute(2)]
         public uint InputHash
         {
@@ -98,11 +98,11 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(-146507999)]
         [EbxFieldMetaAttribute(
-            (ushort)16547,
+            16547,
             36u,
             null,
             false,
-            (ushort)0)]
+            0)]
         [FieldIndexAttribute(4)]
         public bool Static
         {
@@ -119,11 +119,11 @@ namespace Sdk.Ebx
 
         [HashAttribute(-539345316)]
         [EbxFieldMetaAttribute(
-            (ushort)16547,
+            16547,
             37u,
             null,
             false,
-            (ushort)0)]
+            0)]
         [FieldIndexAttribute(3)]
         public bool Dynamic
         {

@@ -3,11 +3,11 @@ namespace Sdk.Ebx {
     /// Maps a crowd parameter name to an appearance parameter name, with 8-byte CString slots at
     /// offsets 0 and 8.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "Swarm")]
+    [EbxClassMetaAttribute(34, 8, 8, "Swarm")]
     [GuidAttribute("f5f9c6ed-a07e-4ae9-487f-011693be837a")]
     [HashAttribute(444170824)]
     public class ShaderParameterCorrespondence {
-        [HashAttribute(-246987696), EbxFieldMetaAttribute(115, 0u, null, false, (ushort)(0)), FieldIndexAttribute(0)]
+        [HashAttribute(-246987696), EbxFieldMetaAttribute(115, 0u, null, false, 0), FieldIndexAttribute(0)]
         public CString CrowdParameterName {
             get {
                 return _CrowdParameterName;
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
                 _CrowdParameterName = value;
             }
         }
-        [HashAttribute(-1183588608), EbxFieldMetaAttribute(115, 8u, null, false, (ushort)(0)), FieldIndexAttribute(1)]
+        [HashAttribute(-1183588608), EbxFieldMetaAttribute(115, 8u, null, false, 0), FieldIndexAttribute(1)]
         public CString AppearanceParameterName {
             get {
                 return _AppearanceParameterName;

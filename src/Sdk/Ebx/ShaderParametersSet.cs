@@ -27,11 +27,11 @@ namespace Sdk.Ebx
 
         [HashAttribute(-685746045)]
         [EbxFieldMetaAttribute(
-            (ushort)68,
+            68,
             0u,
             typeof(FilteredShaderParameter),
             true,
-            (ushort)32)]
+            32)]
         [FieldIndexAttribute(2)]
         public List<FilteredShaderParameter> ShaderParameters
         {
@@ -48,11 +48,11 @@ namespace Sdk.Ebx
 
         [HashAttribute(1461108106)]
         [EbxFieldMetaAttribute(
-            (ushort)115,
+            115,
             8u,
             null,
             false,
-            (ushort)0)]
+            0)]
         [FieldIndexAttribute(0)]
         public CString MaterialName
         {
@@ -69,11 +69,11 @@ namespace Sdk.Ebx
 
         [HashAttribute(-1546994880)]
         [EbxFieldMetaAttribute(
-            (ushort)16643,
+            16643,
             16u,
             null,
             false,
-            (ushort)0)]
+            0)]
         [FieldIndexAttribute(1)]
         public uint MaterialNameHash
         {

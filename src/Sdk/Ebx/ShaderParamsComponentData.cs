@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// editing tool uses to read an asset and write it back. Changing any of them changes how
     /// stored data is matched to these members.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)160, "WorldSim")]
+    [EbxClassMetaAttribute(48, 16, 160, "WorldSim")]
     [GuidAttribute("1bb86079-8853-5096-d958-10dd316ab749")]
     [TypeInfoGuidAttribute("50968853-58d9-dd10-316a-b749392e0cd8")]
     [HashAttribute(-641727227)]
@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
         /// declared in this class.
         /// </summary>
         [HashAttribute(-1961503504)]
-        [EbxFieldMetaAttribute((ushort)32, 128u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 128u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public Vec4 Vec4Value {
             get {
@@ -48,7 +48,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-94586065)]
-        [EbxFieldMetaAttribute((ushort)115, 144u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 144u, null, false, 0)]
         [FieldIndexAttribute(14)]
         public CString ParameterName {
             get {
@@ -65,7 +65,7 @@ namespace Sdk.Ebx {
         /// Every other member passes null there.
         /// </summary>
         [HashAttribute(-811421350)]
-        [EbxFieldMetaAttribute((ushort)49, 152u, typeof(TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 152u, typeof(TextureBaseAsset), false, 0)]
         [FieldIndexAttribute(10)]
         public PointerRef TextureValue {
             get {
@@ -78,7 +78,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1700030456)]
-        [EbxFieldMetaAttribute((ushort)115, 160u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 160u, null, false, 0)]
         [FieldIndexAttribute(13)]
         public CString ConditionalName {
             get {
@@ -91,7 +91,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1532521405)]
-        [EbxFieldMetaAttribute((ushort)16517, 168u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 168u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public ExternalValueConstantType ValueType {
             get {
@@ -104,7 +104,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1188351721)]
-        [EbxFieldMetaAttribute((ushort)16643, 172u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 172u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public uint ConditionalValue {
             get {
@@ -121,7 +121,7 @@ namespace Sdk.Ebx {
         /// matches no other member.
         /// </summary>
         [HashAttribute(-479240043)]
-        [EbxFieldMetaAttribute((ushort)16579, 176u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16579, 176u, null, false, 0)]
         [FieldIndexAttribute(15)]
         public byte FieldFlagOverride0 {
             get {
@@ -134,7 +134,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-726742187)]
-        [EbxFieldMetaAttribute((ushort)16547, 177u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 177u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public bool BoolValue {
             get {
@@ -147,7 +147,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1684187369)]
-        [EbxFieldMetaAttribute((ushort)32, 192u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 192u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public ParamDbKeyData ParameterKey {
             get {

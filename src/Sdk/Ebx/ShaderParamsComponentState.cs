@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Alignment is 16 bytes and the size is 48 by metadata. Vec4Value occupies offset 0, so the
     /// record can keep a 16-byte aligned vector first.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)48, "WorldBase")]
+    [EbxClassMetaAttribute(34, 16, 48, "WorldBase")]
     [GuidAttribute("01c60e25-a33c-f5cb-3b9b-4805e3d44df8")]
     [HashAttribute(810312815)]
     public class ShaderParamsComponentState {
@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
         /// Vec4 is created on construction. Equality compares it by value, so two states
         /// holding separate but equal vectors are equal.
         /// </summary>
-        [HashAttribute(-1961503504), EbxFieldMetaAttribute(16418, 0u, null, false, (ushort)(0)), FieldIndexAttribute(1)]
+        [HashAttribute(-1961503504), EbxFieldMetaAttribute(16418, 0u, null, false, 0), FieldIndexAttribute(1)]
         public Vec4 Vec4Value {
             get {
                 return _Vec4Value;
@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// ParameterName (16) and ConditionalName (24) follow the 16-byte vector.
         /// </summary>
-        [HashAttribute(-94586065), EbxFieldMetaAttribute(115, 16u, null, false, (ushort)(0)), FieldIndexAttribute(7)]
+        [HashAttribute(-94586065), EbxFieldMetaAttribute(115, 16u, null, false, 0), FieldIndexAttribute(7)]
         public CString ParameterName {
             get {
                 return _ParameterName;
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
                 _ParameterName = value;
             }
         }
-        [HashAttribute(1700030456), EbxFieldMetaAttribute(115, 24u, null, false, (ushort)(0)), FieldIndexAttribute(6)]
+        [HashAttribute(1700030456), EbxFieldMetaAttribute(115, 24u, null, false, 0), FieldIndexAttribute(6)]
         public CString ConditionalName {
             get {
                 return _ConditionalName;
@@ -45,7 +45,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Optional texture reference, typed to TextureBaseAsset.
         /// </summary>
-        [HashAttribute(-811421350), EbxFieldMetaAttribute(49, 32u, typeof(TextureBaseAsset), false, (ushort)(0)), FieldIndexAttribute(3)]
+        [HashAttribute(-811421350), EbxFieldMetaAttribute(49, 32u, typeof(TextureBaseAsset), false, 0), FieldIndexAttribute(3)]
         public PointerRef TextureValue {
             get {
                 return _TextureValue;
@@ -57,7 +57,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// ValueType (40) and ConditionalValue (44) are 4 bytes each.
         /// </summary>
-        [HashAttribute(-1532521405), EbxFieldMetaAttribute(16517, 40u, null, false, (ushort)(0)), FieldIndexAttribute(4)]
+        [HashAttribute(-1532521405), EbxFieldMetaAttribute(16517, 40u, null, false, 0), FieldIndexAttribute(4)]
         public ExternalValueConstantType ValueType {
             get {
                 return _ValueType;
@@ -66,7 +66,7 @@ namespace Sdk.Ebx {
                 _ValueType = value;
             }
         }
-        [HashAttribute(1188351721), EbxFieldMetaAttribute(16643, 44u, null, false, (ushort)(0)), FieldIndexAttribute(5)]
+        [HashAttribute(1188351721), EbxFieldMetaAttribute(16643, 44u, null, false, 0), FieldIndexAttribute(5)]
         public uint ConditionalValue {
             get {
                 return _ConditionalValue;
@@ -78,7 +78,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The change flags pack tightly: a ushort at 48, a byte at 50, and BoolValue at 51.
         /// </summary>
-        [HashAttribute(20281195), EbxFieldMetaAttribute(16611, 48u, null, false, (ushort)(0)), FieldIndexAttribute(9)]
+        [HashAttribute(20281195), EbxFieldMetaAttribute(16611, 48u, null, false, 0), FieldIndexAttribute(9)]
         public ushort FieldFlagChanged0 {
             get {
                 return _FieldFlagChanged0;
@@ -87,7 +87,7 @@ namespace Sdk.Ebx {
                 _FieldFlagChanged0 = value;
             }
         }
-        [HashAttribute(-479240043), EbxFieldMetaAttribute(16579, 50u, null, false, (ushort)(0)), FieldIndexAttribute(8)]
+        [HashAttribute(-479240043), EbxFieldMetaAttribute(16579, 50u, null, false, 0), FieldIndexAttribute(8)]
         public byte FieldFlagOverride0 {
             get {
                 return _FieldFlagOverride0;
@@ -96,7 +96,7 @@ namespace Sdk.Ebx {
                 _FieldFlagOverride0 = value;
             }
         }
-        [HashAttribute(-726742187), EbxFieldMetaAttribute(16547, 51u, null, false, (ushort)(0)), FieldIndexAttribute(2)]
+        [HashAttribute(-726742187), EbxFieldMetaAttribute(16547, 51u, null, false, 0), FieldIndexAttribute(2)]
         public bool BoolValue {
             get {
                 return _BoolValue;
@@ -110,7 +110,7 @@ namespace Sdk.Ebx {
         /// compared through its own Equals.
         /// </summary>
         protected ParamDbKeyData _ParameterKey = new ParamDbKeyData();
-        [HashAttribute(1684187369), EbxFieldMetaAttribute(16418, 64u, null, false, (ushort)(0)), FieldIndexAttribute(0)]
+        [HashAttribute(1684187369), EbxFieldMetaAttribute(16418, 64u, null, false, 0), FieldIndexAttribute(0)]
         public ParamDbKeyData ParameterKey {
             get {
                 return _ParameterKey;

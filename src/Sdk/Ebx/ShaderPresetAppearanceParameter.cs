@@ -2,11 +2,11 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Adds one array of references to AppearanceShaderPreset at offset 56.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "AppearanceShared")]
+    [EbxClassMetaAttribute(49, 8, 32, "AppearanceShared")]
     [GuidAttribute("26ddf703-a4c2-a14a-3ee7-8e9f283ac14a")]
     [HashAttribute(-155500333)]
     public class ShaderPresetAppearanceParameter : AppearanceShaderParameter {
-        [HashAttribute(-1993161060), EbxFieldMetaAttribute((ushort)68, 56u, typeof(AppearanceShaderPreset), true, (ushort)48), FieldIndexAttribute(4)]
+        [HashAttribute(-1993161060), EbxFieldMetaAttribute(68, 56u, typeof(AppearanceShaderPreset), true, 48), FieldIndexAttribute(4)]
         public global::System.Collections.Generic.List<PointerRef> Values {
             get {
                 return _Values;

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Exported pipeline settings. Each member is layout- and hash-tagged so the editing tool can
     /// read the asset and write it back unchanged.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)448, "Render")]
+    [EbxClassMetaAttribute(48, 8, 448, "Render")]
     [GuidAttribute("fe873279-6452-0d91-b35f-daa75a2935d0")]
     [TypeInfoGuidAttribute("0d916452-5fb3-a7da-5a29-35d0cb8b49b2")]
     [HashAttribute(-875743751)]
@@ -60,7 +60,7 @@ namespace Sdk.Ebx {
         /// position.
         /// </summary>
         [HashAttribute(792402203)]
-        [EbxFieldMetaAttribute((ushort)32, 24u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 24u, null, false, 0)]
         [FieldIndexAttribute(31)]
         public SkyShader SkyShader {
             get {
@@ -77,7 +77,7 @@ namespace Sdk.Ebx {
         /// members that are initialised.
         /// </summary>
         [HashAttribute(104400093)]
-        [EbxFieldMetaAttribute((ushort)115, 352u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 352u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public CString DxShaderDebugInfoShaderFilter {
             get {
@@ -90,7 +90,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1423926819)]
-        [EbxFieldMetaAttribute((ushort)32, 360u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 360u, null, false, 0)]
         [FieldIndexAttribute(32)]
         public MergeRenderPlanesShader MergeRenderPlanesShader {
             get {
@@ -106,7 +106,7 @@ namespace Sdk.Ebx {
         /// The PlatformScalableBool members take metadata values 11 apart, from 382 up to 558.
         /// </summary>
         [HashAttribute(683765810)]
-        [EbxFieldMetaAttribute((ushort)32, 382u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 382u, null, false, 0)]
         [FieldIndexAttribute(21)]
         public PlatformScalableBool GaussianPyramidTwoPassEnable {
             get {
@@ -119,7 +119,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(139242265)]
-        [EbxFieldMetaAttribute((ushort)32, 393u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 393u, null, false, 0)]
         [FieldIndexAttribute(24)]
         public PlatformScalableBool SubSurfaceScatteringEnable {
             get {
@@ -132,7 +132,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1769681566)]
-        [EbxFieldMetaAttribute((ushort)32, 404u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 404u, null, false, 0)]
         [FieldIndexAttribute(30)]
         public PlatformScalableBool MeshComputeEnable {
             get {
@@ -145,7 +145,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1869759379)]
-        [EbxFieldMetaAttribute((ushort)32, 415u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 415u, null, false, 0)]
         [FieldIndexAttribute(29)]
         public PlatformScalableBool ClothEnable {
             get {
@@ -158,7 +158,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-784011724)]
-        [EbxFieldMetaAttribute((ushort)32, 426u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 426u, null, false, 0)]
         [FieldIndexAttribute(18)]
         public PlatformScalableBool DynamicAOEnable {
             get {
@@ -171,7 +171,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1365996747)]
-        [EbxFieldMetaAttribute((ushort)32, 437u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 437u, null, false, 0)]
         [FieldIndexAttribute(23)]
         public PlatformScalableBool VolumetricEnable {
             get {
@@ -184,7 +184,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-23883018)]
-        [EbxFieldMetaAttribute((ushort)32, 448u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 448u, null, false, 0)]
         [FieldIndexAttribute(25)]
         public PlatformScalableBool AmdDenoiserEnable {
             get {
@@ -197,7 +197,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-872770294)]
-        [EbxFieldMetaAttribute((ushort)32, 459u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 459u, null, false, 0)]
         [FieldIndexAttribute(22)]
         public PlatformScalableBool ReflectionsEnable {
             get {
@@ -210,7 +210,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-675152604)]
-        [EbxFieldMetaAttribute((ushort)32, 470u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 470u, null, false, 0)]
         [FieldIndexAttribute(27)]
         public PlatformScalableBool CircularDofEnable {
             get {
@@ -223,7 +223,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1547069425)]
-        [EbxFieldMetaAttribute((ushort)32, 481u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 481u, null, false, 0)]
         [FieldIndexAttribute(20)]
         public PlatformScalableBool DisocclusionRejectionDepthEnable {
             get {
@@ -236,7 +236,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1360551960)]
-        [EbxFieldMetaAttribute((ushort)32, 492u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 492u, null, false, 0)]
         [FieldIndexAttribute(17)]
         public PlatformScalableBool MotionBlurEnable {
             get {
@@ -249,7 +249,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1404295476)]
-        [EbxFieldMetaAttribute((ushort)32, 503u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 503u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public PlatformScalableBool MSAAPermutationsEnable {
             get {
@@ -262,7 +262,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1352323782)]
-        [EbxFieldMetaAttribute((ushort)32, 514u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 514u, null, false, 0)]
         [FieldIndexAttribute(28)]
         public PlatformScalableBool FFTBloomEnable {
             get {
@@ -275,7 +275,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(554348235)]
-        [EbxFieldMetaAttribute((ushort)32, 525u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 525u, null, false, 0)]
         [FieldIndexAttribute(26)]
         public PlatformScalableBool ScreenSpaceRaytraceEnable {
             get {
@@ -288,7 +288,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-73021113)]
-        [EbxFieldMetaAttribute((ushort)32, 536u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 536u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public PlatformScalableBool SurfelGiLightingEnable {
             get {
@@ -301,7 +301,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1992991012)]
-        [EbxFieldMetaAttribute((ushort)32, 547u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 547u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public PlatformScalableBool WarpClothEnable {
             get {
@@ -314,7 +314,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1559562552)]
-        [EbxFieldMetaAttribute((ushort)32, 558u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 558u, null, false, 0)]
         [FieldIndexAttribute(19)]
         public PlatformScalableBool DisocclusionRejectionStencilIdEnable {
             get {
@@ -327,7 +327,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1171250668)]
-        [EbxFieldMetaAttribute((ushort)16547, 569u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 569u, null, false, 0)]
         [FieldIndexAttribute(16)]
         public bool SpriteDOFEnable {
             get {
@@ -340,7 +340,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1764122907)]
-        [EbxFieldMetaAttribute((ushort)16547, 570u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 570u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public bool ParallelShaderCompilation {
             get {
@@ -353,7 +353,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-464834811)]
-        [EbxFieldMetaAttribute((ushort)16547, 571u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 571u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public bool WarningsAsErrors {
             get {
@@ -366,7 +366,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1494904374)]
-        [EbxFieldMetaAttribute((ushort)16547, 572u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 572u, null, false, 0)]
         [FieldIndexAttribute(15)]
         public bool VolumetricCloudEnable {
             get {
@@ -379,7 +379,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1997653330)]
-        [EbxFieldMetaAttribute((ushort)16547, 573u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 573u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public bool HairNanDebugEnable {
             get {
@@ -392,7 +392,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1112942976)]
-        [EbxFieldMetaAttribute((ushort)16547, 574u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 574u, null, false, 0)]
         [FieldIndexAttribute(14)]
         public bool PathTracerEnable {
             get {
@@ -405,7 +405,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1516079345)]
-        [EbxFieldMetaAttribute((ushort)16547, 575u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 575u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public bool StrandHairComposeShadowMapsAndPrecomputedShadowsEnable {
             get {
@@ -422,7 +422,7 @@ namespace Sdk.Ebx {
         /// nothing in this class links their values.
         /// </summary>
         [HashAttribute(-1132786147)]
-        [EbxFieldMetaAttribute((ushort)16547, 576u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 576u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool DxShaderDebugInfoEnable {
             get {
@@ -435,7 +435,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-601153341)]
-        [EbxFieldMetaAttribute((ushort)16547, 577u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 577u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public bool SkyFlowMapEnable {
             get {
@@ -452,7 +452,7 @@ namespace Sdk.Ebx {
         /// unchanged to keep matching the stored field.
         /// </summary>
         [HashAttribute(52035)]
-        [EbxFieldMetaAttribute((ushort)16547, 578u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 578u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public bool WarpClothNanDebugEnable {
             get {
@@ -465,7 +465,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1045331414)]
-        [EbxFieldMetaAttribute((ushort)16547, 579u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 579u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool ShaderDebugInfoEnable {
             get {
@@ -478,7 +478,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-356592255)]
-        [EbxFieldMetaAttribute((ushort)16547, 580u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 580u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public bool PhysicalSkyMGPUInterpolateScatteringEnable {
             get {
@@ -491,7 +491,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1062883994)]
-        [EbxFieldMetaAttribute((ushort)16547, 581u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 581u, null, false, 0)]
         [FieldIndexAttribute(13)]
         public bool RaytraceEnableTestShaders {
             get {

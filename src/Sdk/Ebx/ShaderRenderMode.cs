@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Member values are stored by number in asset data, so renumbering any entry misreads existing
     /// assets. ShaderRenderModeCount must stay one past the last real mode, 24 here.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Render")]
+    [EbxClassMetaAttribute(16517, 4, 4, "Render")]
     [GuidAttribute("211744ff-68c4-fc05-7f0c-cac14e3b2aee")]
     [HashAttribute(-1948179522)]
     public enum ShaderRenderMode

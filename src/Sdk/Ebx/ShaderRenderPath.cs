@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Stored values are matched by number, so a new path must take the next free slot before the
     /// count rather than reuse one.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "RenderBase")]
+    [EbxClassMetaAttribute(16517, 4, 4, "RenderBase")]
     [GuidAttribute("812f0f73-c772-d3a7-8a53-aa25f4237192")]
     [HashAttribute(-1438432313)]
     public enum ShaderRenderPath

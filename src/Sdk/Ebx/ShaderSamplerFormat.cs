@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Values run by element type in groups of four: Half, Float, Int, UInt, UShort, Short. The
     /// component count is value minus group start plus one.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Render")]
+    [EbxClassMetaAttribute(16517, 4, 4, "Render")]
     [GuidAttribute("7dff10e4-c440-ecf7-de73-8469624dfaf6")]
     [HashAttribute(-442555603)]
     public enum ShaderSamplerFormat

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Only two levels exist; values other than 0 and 1 name no member.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "RenderBase")]
+    [EbxClassMetaAttribute(16517, 4, 4, "RenderBase")]
     [GuidAttribute("a0d13c50-1e38-94c7-fad3-2635b076e3b2")]
     [HashAttribute(1692672140)]
     public enum ShaderShadowmapQuality

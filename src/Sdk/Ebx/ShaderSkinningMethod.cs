@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Values skip 2, 3, 5, 6 and 7, so the count, 11, is not the number of members.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Render")]
+    [EbxClassMetaAttribute(16517, 4, 4, "Render")]
     [GuidAttribute("405d483e-8df4-9400-bc2c-3866a4edcd8f")]
     [HashAttribute(118628689)]
     public enum ShaderSkinningMethod

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Stored by number; ray tracing stages follow the rasterizer and compute stages.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "RenderBase")]
+    [EbxClassMetaAttribute(16517, 4, 4, "RenderBase")]
     [GuidAttribute("d735e901-ba27-e94d-96e6-7110b4bd17a6")]
     [HashAttribute(-400044193)]
     public enum ShaderStageType

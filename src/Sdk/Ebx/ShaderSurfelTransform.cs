@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Stored by number; the count entry must stay one past the last transform.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Render")]
+    [EbxClassMetaAttribute(16517, 4, 4, "Render")]
     [GuidAttribute("4ea7f17b-1bcb-6382-cc1c-a0ec1658c8ad")]
     [HashAttribute(717205749)]
     public enum ShaderSurfelTransform

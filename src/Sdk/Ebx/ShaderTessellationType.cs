@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// This type carries its own type info GUID besides the class GUID, and its metadata differs
     /// from most enums here; both identify it in stored data.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Render")]
+    [EbxClassMetaAttribute(24704, 8, 4, "Render")]
     [GuidAttribute("f8ee7632-e97f-e0c9-12e9-2b54b126ae6f")]
     [TypeInfoGuidAttribute("e0c9e97f-e912-542b-b126-ae6f9b0f85f2")]
     [HashAttribute(973585731)]

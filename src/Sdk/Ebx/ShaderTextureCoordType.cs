@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Unknown is zero, so a field left at zero reads as Unknown.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "RenderBase")]
+    [EbxClassMetaAttribute(16517, 4, 4, "RenderBase")]
     [GuidAttribute("4b93b187-dfb1-a34e-d39e-6b93f47b7254")]
     [HashAttribute(-347340186)]
     public enum ShaderTextureCoordType

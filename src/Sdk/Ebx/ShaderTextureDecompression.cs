@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Stored by number; None is zero, so a field left at zero reads as no decompression.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Render")]
+    [EbxClassMetaAttribute(16517, 4, 4, "Render")]
     [GuidAttribute("e1eb242a-992b-b494-c2fd-ed4244925563")]
     [HashAttribute(13488818)]
     public enum ShaderTextureDecompression

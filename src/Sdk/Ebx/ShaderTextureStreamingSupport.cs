@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// The three levels are ordered by number, None to Full.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Render")]
+    [EbxClassMetaAttribute(16517, 4, 4, "Render")]
     [GuidAttribute("c3045478-b3db-60a4-192e-0d6be25fef0a")]
     [HashAttribute(564743393)]
     public enum ShaderTextureStreamingSupport

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Stored by number; the order matches the element groups of ShaderValueType.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Render")]
+    [EbxClassMetaAttribute(16517, 4, 4, "Render")]
     [GuidAttribute("6f32735c-0d5a-ca9f-3205-00d8499e966e")]
     [HashAttribute(1691302369)]
     public enum ShaderValueFormat

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// - 1) times 4 plus 1, giving 26. Samplers and buffers follow from 81 and break this pattern,
     /// so inserting anything before them shifts every stored value.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Render")]
+    [EbxClassMetaAttribute(16517, 4, 4, "Render")]
     [GuidAttribute("e6ac9a02-0d41-b819-8196-f0e05b8c138b")]
     [HashAttribute(1558840079)]
     public enum ShaderValueType

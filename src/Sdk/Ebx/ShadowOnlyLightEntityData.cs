@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Spatial entity data that adds three members. Their metadata values start at 96, the same
     /// number given as the last argument of EbxClassMetaAttribute.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)96, "WorldSim")]
+    [EbxClassMetaAttribute(48, 16, 96, "WorldSim")]
     [GuidAttribute("12ae37b1-cf4a-6714-2566-c5e74ea89f60")]
     [TypeInfoGuidAttribute("6714cf4a-6625-e7c5-4ea8-9f6045471520")]
     [HashAttribute(-1313515125)]
@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
         protected bool _IsKeyLight;
 
         [HashAttribute(-693570974)]
-        [EbxFieldMetaAttribute((ushort)16643, 96u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 96u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public uint ShadowMask {
             get {
@@ -36,7 +36,7 @@ namespace Sdk.Ebx {
         /// 104.
         /// </summary>
         [HashAttribute(-1865109274)]
-        [EbxFieldMetaAttribute((ushort)16691, 100u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 100u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float Contribution {
             get {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1360267219)]
-        [EbxFieldMetaAttribute((ushort)16547, 104u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 104u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool IsKeyLight {
             get {

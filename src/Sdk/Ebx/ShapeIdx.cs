@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Values form indexes from 0 to 12; ShapeIdx_NUM_SHAPES, 13, is the count and must stay one
     /// past the last shape.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationLocomotion")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationLocomotion")]
     [GuidAttribute("d2c47a35-0b74-29b3-a3d0-e5d91a317bb4")]
     [HashAttribute(1604710249)]
     public enum ShapeIdx

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Groups the Slack settings with the service URL.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "Opticks")]
+    [EbxClassMetaAttribute(34, 8, 24, "Opticks")]
     [GuidAttribute("750522de-5cc6-1b78-3f2c-402292683087")]
     [HashAttribute(1983720332)]
     public class ShareSettings
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         protected CString _OpticksServiceUrl;
         
         [HashAttribute(1736837174)]
-        [EbxFieldMetaAttribute((ushort)34, (uint)0, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 0, null, false, 0)]
         [FieldIndexAttribute(0)]
         public SlackSettings SlackSettings {
             get {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1137900471)]
-        [EbxFieldMetaAttribute((ushort)115, (uint)24, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 24, null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString OpticksServiceUrl {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Stored by number; Bool is zero, so a field left at zero reads as Bool.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCommon")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationCommon")]
     [GuidAttribute("8cf14e84-213d-4f47-2709-a1f695d0ad08")]
     [HashAttribute(-156913397)]
     public enum SharedGSType

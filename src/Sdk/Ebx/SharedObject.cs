@@ -20,7 +20,7 @@ namespace Sdk.Ebx
         [DisplayNameAttribute("Guid")]
         [CategoryAttribute("Annotations")]
         [EditorAttribute("Struct")]
-        [EbxFieldMeta((ushort)24918, (uint)1, null, false)]
+        [EbxFieldMeta(24918, 1, null, false)]
         [FieldIndex(-1)]
         public AssetClassGuid __InstanceGuid
         {

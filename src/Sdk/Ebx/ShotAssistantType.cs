@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Invalid is -1, outside the range 0 to the count, so range checks against the count exclude
     /// it.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TormetroGPBaseShared")]
     [GuidAttribute("b15fd51a-e9e1-2586-e19c-1f225ced8bee")]
     [HashAttribute(-1106377203)]
     public enum ShotAssistantType

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// and every field offset below must stay under it (the last bool sits at 118 of
     /// 80-plus-inherited layout as stored).
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)80, "GameplayTimeline")]
+    [EbxClassMetaAttribute(48, 8, 80, "GameplayTimeline")]
     [GuidAttribute("3c6a771d-25f4-ab7c-0752-cd30a9752ae3")]
     [TypeInfoGuidAttribute("ab7c25f4-5207-30cd-a975-2ae3a67f0774")]
     [HashAttribute(-686037111)]
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
         /// reading and writing existing data files.
         /// </summary>
         [HashAttribute(1170503477)]
-        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(RenderTextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 56u, typeof(RenderTextureBaseAsset), false, 0)]
         [FieldIndexAttribute(19)]
         public PointerRef RenderTarget {
             get {
@@ -42,7 +42,7 @@ namespace Sdk.Ebx {
         /// Pointer fields take 8 bytes each, so 56, 64 and the list at 72 sit back to back.
         /// </summary>
         [HashAttribute(-256148024)]
-        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(CameraBlendGenericData), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 64u, typeof(CameraBlendGenericData), false, 0)]
         [FieldIndexAttribute(15)]
         public PointerRef CameraBlendOut {
             get {
@@ -57,7 +57,7 @@ namespace Sdk.Ebx {
         /// to TimelineReference records.
         /// </summary>
         [HashAttribute(-488729479)]
-        [EbxFieldMetaAttribute((ushort)68, 72u, typeof(TimelineReference), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 72u, typeof(TimelineReference), true, 48)]
         [FieldIndexAttribute(12)]
         public global::System.Collections.Generic.List<PointerRef> ReferencedTimelines {
             get {
@@ -71,7 +71,7 @@ namespace Sdk.Ebx {
         /// Keyframes are ShotTimelineKeyframe records referenced by pointer, not stored inline.
         /// </summary>
         [HashAttribute(-1057688033)]
-        [EbxFieldMetaAttribute((ushort)68, 80u, typeof(ShotTimelineKeyframe), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 80u, typeof(ShotTimelineKeyframe), true, 48)]
         [FieldIndexAttribute(11)]
         public global::System.Collections.Generic.List<PointerRef> Keyframes {
             get {
@@ -82,7 +82,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-702851403)]
-        [EbxFieldMetaAttribute((ushort)68, 88u, typeof(TimelineTrackData), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 88u, typeof(TimelineTrackData), true, 48)]
         [FieldIndexAttribute(13)]
         public global::System.Collections.Generic.List<PointerRef> Children {
             get {
@@ -97,7 +97,7 @@ namespace Sdk.Ebx {
         /// both must match the stored type info.
         /// </summary>
         [HashAttribute(-1731519061)]
-        [EbxFieldMetaAttribute((ushort)16517, 96u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 96u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(9)]
         public LocalPlayerId LocalPlayerId {
             get {
@@ -111,7 +111,7 @@ namespace Sdk.Ebx {
         /// Four-byte scalars run from 96 to 112 with no gaps: 96, 100, 104, 108, 112.
         /// </summary>
         [HashAttribute(-702932797)]
-        [EbxFieldMetaAttribute((ushort)16691, 100u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 100u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(20)]
         public float RenderTargetAspectRatio {
             get {
@@ -122,7 +122,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1775368210)]
-        [EbxFieldMetaAttribute((ushort)16517, 104u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 104u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(10)]
         public VariableShotLengthModeType VariableShotLengthMode {
             get {
@@ -133,7 +133,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(412431728)]
-        [EbxFieldMetaAttribute((ushort)16517, 108u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 108u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(18)]
         public CameraCutBehavior PostTimelineCameraCutBehavior {
             get {
@@ -144,7 +144,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(814262025)]
-        [EbxFieldMetaAttribute((ushort)16691, 112u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 112u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(16)]
         public float CameraBlendOutTimeOffset {
             get {
@@ -159,7 +159,7 @@ namespace Sdk.Ebx {
         /// stay 8-byte aligned.
         /// </summary>
         [HashAttribute(1912633552)]
-        [EbxFieldMetaAttribute((ushort)16547, 116u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 116u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(14)]
         public bool AlwaysUseCameraRig {
             get {
@@ -170,7 +170,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1830594024)]
-        [EbxFieldMetaAttribute((ushort)16547, 117u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 117u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(21)]
         public bool IgnoreResolutionScale {
             get {
@@ -181,7 +181,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1374571747)]
-        [EbxFieldMetaAttribute((ushort)16547, 118u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 118u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(17)]
         public bool ExposeCameraTransformAndFOV {
             get {

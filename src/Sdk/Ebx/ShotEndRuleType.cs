@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "GameplayTimeline")]
+    [EbxClassMetaAttribute(24704, 8, 4, "GameplayTimeline")]
     [GuidAttribute("22e5579e-5118-921e-fdea-211366c9fa6a")]
     [TypeInfoGuidAttribute("921e5118-eafd-1321-66c9-fa6a0ebe574c")]
     [HashAttribute(-1639683208)]

@@ -3,14 +3,14 @@ namespace Sdk.Ebx {
     /// Track of pointer references to other tracks plus one flag; the flag at 64 follows the list
     /// pointer at 56.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "GameplayTimeline")]
+    [EbxClassMetaAttribute(48, 8, 40, "GameplayTimeline")]
     [GuidAttribute("4c843417-5aef-fa01-fdda-9f9451b6e827")]
     [TypeInfoGuidAttribute("fa015aef-dafd-949f-51b6-e827ddcf30e8")]
     [HashAttribute(-732028968)]
     public class ShotEntityRefTrackData : TimelineTrackData {
         protected bool _AutoHideWhenExcludedFromShot;
         [HashAttribute(-1355482093)]
-        [EbxFieldMetaAttribute((ushort)68, 56u, typeof(TrackByTimeline), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 56u, typeof(TrackByTimeline), true, 48)]
         [FieldIndexAttribute(10)]
         public global::System.Collections.Generic.List<PointerRef> TrackRefs {
             get {
@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1847370962)]
-        [EbxFieldMetaAttribute((ushort)16547, 64u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 64u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(9)]
         public bool AutoHideWhenExcludedFromShot {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Message record with three int fields at 32, 36 and 40; field indices 1 to 3 do not follow
     /// the offset order.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TormetroGameplayToolsShared")]
+    [EbxClassMetaAttribute(48, 8, 32, "TormetroGameplayToolsShared")]
     [GuidAttribute("43d3f5ec-d309-7a8d-245f-c792aee22664")]
     [TypeInfoGuidAttribute("7a8dd309-5f24-92c7-aee2-2664174293d9")]
     [HashAttribute(-70606185)]
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         protected int _ShotFlags;
         protected int _ShotFlagsTwo;
         [HashAttribute(1381505718)]
-        [EbxFieldMetaAttribute((ushort)16627, 32u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 32u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public int ShotFlagsThree {
             get {
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(196493787)]
-        [EbxFieldMetaAttribute((ushort)16627, 36u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 36u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public int ShotFlags {
             get {
@@ -38,7 +38,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1827544380)]
-        [EbxFieldMetaAttribute((ushort)16627, 40u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 40u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public int ShotFlagsTwo {
             get {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Despite the name, values run one by one from 0 to 32, not as powers of two, so members
     /// cannot be combined with bitwise OR. The numbers read like bit positions or indexes.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGameplayToolsShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TormetroGameplayToolsShared")]
     [GuidAttribute("769602f1-6c4d-13c5-923c-af2844565f34")]
     [HashAttribute(196493787)]
     public enum ShotFlags

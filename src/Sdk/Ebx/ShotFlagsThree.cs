@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Values count up one by one from 0 to 20, not as bit masks, so OR-ing members does not
     /// combine them.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGameplayToolsShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TormetroGameplayToolsShared")]
     [GuidAttribute("eccd9f6f-dfa7-b1de-1c76-fc3108e4fdb2")]
     [HashAttribute(1381505718)]
     public enum ShotFlagsThree

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Values run one by one from 0 to 32 rather than as bit masks, so members are not combined
     /// with OR.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGameplayToolsShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TormetroGameplayToolsShared")]
     [GuidAttribute("7de97fe2-833a-ac07-050b-418b58b3d608")]
     [HashAttribute(-1827544380)]
     public enum ShotFlagsTwo

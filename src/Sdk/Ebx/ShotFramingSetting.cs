@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Invalid is -1 and the regular framings run 0 to 7 from widest to closest; sideline framings
     /// jump to 100 and 101, outside that range.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TormetroBroadcastingShared")]
     [GuidAttribute("eead54c2-9e34-1002-3864-610a42051cac")]
     [HashAttribute(-401451000)]
     public enum ShotFramingSetting

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Value-type record with 4-byte alignment and a 20-byte size: Vec2 at 0 (8 bytes), then DistM,
     /// ShotType and DistFt at 8, 12 and 16.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)20, "PresEcsOverlayServiceShared")]
+    [EbxClassMetaAttribute(16416, 4, 20, "PresEcsOverlayServiceShared")]
     [GuidAttribute("38bc9857-f71d-5003-fb09-7e0f06a2d89e")]
     [TypeInfoGuidAttribute("5003f71d-09fb-0f7e-06a2-d89ef29a2271")]
     [HashAttribute(-435357621)]
@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         protected int _ShotType;
         protected float _DistFt;
         [HashAttribute(-612271407)]
-        [EbxFieldMetaAttribute((ushort)32, 0u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 0u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public Vec2 Position {
             get {
@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1609202315)]
-        [EbxFieldMetaAttribute((ushort)16691, 8u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 8u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public float DistM {
             get {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-396794610)]
-        [EbxFieldMetaAttribute((ushort)16627, 12u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 12u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public int ShotType {
             get {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1451427257)]
-        [EbxFieldMetaAttribute((ushort)16691, 16u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 16u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public float DistFt {
             get {

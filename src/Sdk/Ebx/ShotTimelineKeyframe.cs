@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Keyframe record; three pointers at 24, 32 and 40 come right after the inherited fields, then
     /// a 16-byte Guid at 48.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)72, "GameplayTimeline")]
+    [EbxClassMetaAttribute(48, 8, 72, "GameplayTimeline")]
     [GuidAttribute("6d4a4b88-9404-f5ca-e0e1-1f429e854447")]
     [TypeInfoGuidAttribute("f5ca9404-e1e0-421f-9e85-44477a23b24f")]
     [HashAttribute(1321006058)]
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
         protected CameraCutBehavior _CameraCutBehavior;
         protected bool _UseTimeOutFailSafe;
         [HashAttribute(254276894)]
-        [EbxFieldMetaAttribute((ushort)49, 24u, typeof(TimelineReference), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 24u, typeof(TimelineReference), false, 0)]
         [FieldIndexAttribute(10)]
         public PointerRef ShotTimelineRef {
             get {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1563325300)]
-        [EbxFieldMetaAttribute((ushort)49, 32u, typeof(TimelineTrackData), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 32u, typeof(TimelineTrackData), false, 0)]
         [FieldIndexAttribute(9)]
         public PointerRef SelectedCamera {
             get {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-878422769)]
-        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(CameraBlendGenericData), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 40u, typeof(CameraBlendGenericData), false, 0)]
         [FieldIndexAttribute(8)]
         public PointerRef CameraBlendIn {
             get {
@@ -58,7 +58,7 @@ namespace Sdk.Ebx {
         /// A Guid takes 16 bytes, which is why the next field starts at 64.
         /// </summary>
         [HashAttribute(-1282552550)]
-        [EbxFieldMetaAttribute((ushort)16723, 48u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16723, 48u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(11)]
         public global::System.Guid TimelineEntityGuid {
             get {
@@ -73,7 +73,7 @@ namespace Sdk.Ebx {
         /// position, ties it to the type info.
         /// </summary>
         [HashAttribute(-147690574)]
-        [EbxFieldMetaAttribute((ushort)16691, 64u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 64u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public float Time {
             get {
@@ -87,7 +87,7 @@ namespace Sdk.Ebx {
         /// Whether this timeout is used is set by the separate flag at offset 96.
         /// </summary>
         [HashAttribute(623318887)]
-        [EbxFieldMetaAttribute((ushort)16691, 68u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 68u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(5)]
         public float TimeOutFailSafeSeconds {
             get {
@@ -98,7 +98,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(2042144532)]
-        [EbxFieldMetaAttribute((ushort)16691, 72u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 72u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(6)]
         public float ShotTimelineStartTime {
             get {
@@ -109,7 +109,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1908028609)]
-        [EbxFieldMetaAttribute((ushort)16627, 76u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 76u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(12)]
         public int GoToShotEventPinID {
             get {
@@ -123,7 +123,7 @@ namespace Sdk.Ebx {
         /// Floats, ints and enums fill 64 to 92 in 4-byte steps with no gaps.
         /// </summary>
         [HashAttribute(1206998001)]
-        [EbxFieldMetaAttribute((ushort)16691, 80u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 80u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public float Length {
             get {
@@ -134,7 +134,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-105653542)]
-        [EbxFieldMetaAttribute((ushort)16517, 84u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 84u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public ShotEndRuleType EndRuleMode {
             get {
@@ -145,7 +145,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(321882908)]
-        [EbxFieldMetaAttribute((ushort)16691, 88u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 88u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public float PlaybackRate {
             get {
@@ -156,7 +156,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1140829670)]
-        [EbxFieldMetaAttribute((ushort)16517, 92u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 92u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(7)]
         public CameraCutBehavior CameraCutBehavior {
             get {
@@ -170,7 +170,7 @@ namespace Sdk.Ebx {
         /// The only bool, placed last at 96.
         /// </summary>
         [HashAttribute(-444689445)]
-        [EbxFieldMetaAttribute((ushort)16547, 96u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 96u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(4)]
         public bool UseTimeOutFailSafe {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// The count, 2, comes after the real values; Invalid is -1 so it falls outside that range.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TormetroGPBaseShared")]
     [GuidAttribute("8d1e21b4-1f74-be28-706e-563899997734")]
     [HashAttribute(802368375)]
     public enum ShotTimingMechanicType

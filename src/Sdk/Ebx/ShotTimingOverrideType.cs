@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Num_ShotTimingOverrideTypes, 4, is one past Perfect; None at zero means no override.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroJuegoShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TormetroJuegoShared")]
     [GuidAttribute("900252ea-6734-fe0b-c44e-74293b00930f")]
     [HashAttribute(-1526884532)]
     public enum ShotTimingOverrideType

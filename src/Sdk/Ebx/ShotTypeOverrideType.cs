@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// None at zero means no override; the count, 10, is one past FinesseLowDriven and must be
     /// raised when a type is added.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroJuegoShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TormetroJuegoShared")]
     [GuidAttribute("fa8d8187-e92c-cc89-ad1b-fe4160074fac")]
     [HashAttribute(979360982)]
     public enum ShotTypeOverrideType

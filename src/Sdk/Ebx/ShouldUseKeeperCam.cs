@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Query result holder; its only own field is at offset 32.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "TormetroBroadcastingShared")]
     [GuidAttribute("5ca2305e-15a6-cea7-46cb-d741a0390c0f")]
     [HashAttribute(-1229701981)]
     public class ShouldUseKeeperCam : BCGameQuery {
@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
         /// </summary>
         protected int _out_output;
         [HashAttribute(1012004814)]
-        [EbxFieldMetaAttribute((ushort)16627, 32u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 32u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public int out_output { get {
             return _out_output;

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Type with no fields; meta size is 0.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)0, "ClothSim")]
+    [EbxClassMetaAttribute(16418, 1, 0, "ClothSim")]
     [GuidAttribute("d6eb18ba-7a3e-b141-3246-964e4f0704d2")]
     [HashAttribute(1039687115)]
     public class ShowCloth {

@@ -2,13 +2,13 @@ namespace Sdk.Ebx {
     /// <summary>
     /// One-byte value type; equality compares only Visible.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)1, "SportsZALLENIXCraniumShared")]
+    [EbxClassMetaAttribute(16418, 1, 1, "SportsZALLENIXCraniumShared")]
     [GuidAttribute("6ea285f9-f51d-44ea-82c8-52a2b36f330c")]
     [HashAttribute(7903503)]
     public class ShowCraniumUI {
         protected bool _Visible;
         [HashAttribute(3909559)]
-        [EbxFieldMetaAttribute((ushort)16547, 0u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 0u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public bool Visible { get {
             return _Visible;

@@ -2,14 +2,14 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Eight-byte pair: int controller id at 0, enum side at 4.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "TormetroGPBaseShared")]
+    [EbxClassMetaAttribute(16418, 4, 8, "TormetroGPBaseShared")]
     [GuidAttribute("8db9c862-1103-cd48-93cf-c82bcf285a85")]
     [HashAttribute(379261542)]
     public class SideSelectInfo {
         protected int _ControllerId;
         protected TeamSide _TeamSide;
         [HashAttribute(1222697798)]
-        [EbxFieldMetaAttribute((ushort)16627, 0u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 0u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public int ControllerId { get {
             return _ControllerId;
@@ -20,7 +20,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(892484179)]
-        [EbxFieldMetaAttribute((ushort)16517, 4u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 4u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public TeamSide TeamSide { get {
             return _TeamSide;

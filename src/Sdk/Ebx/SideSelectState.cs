@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Holds a list of per-controller side choices plus the annotation id.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "TormetroGPBaseShared")]
+    [EbxClassMetaAttribute(49, 8, 16, "TormetroGPBaseShared")]
     [GuidAttribute("4a4bc62c-b3fd-e71f-1395-d22b1b106734")]
     [HashAttribute(195650995)]
     public class SideSelectState : DataContainer {
@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id { get {
             return GetId();
@@ -32,7 +32,7 @@ namespace Sdk.Ebx {
         /// offset 24. The setter can replace the list with null.
         /// </summary>
         [HashAttribute(-986571474)]
-        [EbxFieldMetaAttribute((ushort)68, 24u, typeof(SideSelectInfo), true, (ushort)16418)]
+        [EbxFieldMetaAttribute(68, 24u, typeof(SideSelectInfo), true, 16418)]
         [FieldIndexAttribute(0)]
         public global::System.Collections.Generic.List<SideSelectInfo> SideSelect { get {
             return _SideSelect;

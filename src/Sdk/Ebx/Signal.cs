@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Value-type record of 8 bytes: a float at 0 and a bool at 4, padded out to 4-byte alignment.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)8, "AnimationCore")]
+    [EbxClassMetaAttribute(16416, 4, 8, "AnimationCore")]
     [GuidAttribute("0aec5dd5-4a6e-eab1-3c4c-f5903f186c01")]
     [TypeInfoGuidAttribute("eab14a6e-4c3c-90f5-3f18-6c013cc0e327")]
     [HashAttribute(-1863909136)]
@@ -10,7 +10,7 @@ namespace Sdk.Ebx {
         protected float _Value;
         protected bool _Enabled;
         [HashAttribute(883009459)]
-        [EbxFieldMetaAttribute((ushort)16691, 0u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 0u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public float Value {
             get {
@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1377775483)]
-        [EbxFieldMetaAttribute((ushort)16547, 4u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 4u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool Enabled {
             get {

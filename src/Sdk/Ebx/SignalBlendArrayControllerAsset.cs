@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Blends an array by a signal. Three references come first, at offsets 56, 64 and 72, then
     /// floats from 80 and two bools at 104 and 105.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "AnimationStateflow")]
+    [EbxClassMetaAttribute(49, 8, 64, "AnimationStateflow")]
     [GuidAttribute("5e166389-6882-ce71-01cd-cc2fb49be744")]
     [HashAttribute(406259253)]
     public class SignalBlendArrayControllerAsset : ControllerAsset {
@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
         /// itself is not checked against it here.
         /// </summary>
         [HashAttribute(-1151037139)]
-        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(ControllerAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 56u, typeof(ControllerAsset), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef MasterControllerRef { get {
             return _MasterControllerRef;
@@ -34,7 +34,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1140033457)]
-        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 64u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef BlendSignalRef { get {
             return _BlendSignalRef;
@@ -45,7 +45,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1863210105)]
-        [EbxFieldMetaAttribute((ushort)49, 72u, typeof(BlendArrayAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 72u, typeof(BlendArrayAsset), false, 0)]
         [FieldIndexAttribute(4)]
         public PointerRef BlendArrayRef { get {
             return _BlendArrayRef;
@@ -60,7 +60,7 @@ namespace Sdk.Ebx {
         /// here enforces a range.
         /// </summary>
         [HashAttribute(-1219749707)]
-        [EbxFieldMetaAttribute((ushort)16691, 80u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 80u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(5)]
         public float PositiveSignalDamping { get {
             return _PositiveSignalDamping;
@@ -71,7 +71,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1455383642)]
-        [EbxFieldMetaAttribute((ushort)16691, 84u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 84u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(6)]
         public float NegativeSignalDamping { get {
             return _NegativeSignalDamping;
@@ -86,7 +86,7 @@ namespace Sdk.Ebx {
         /// outside them is not rejected here.
         /// </summary>
         [HashAttribute(-566907732)]
-        [EbxFieldMetaAttribute((ushort)16691, 88u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 88u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(7)]
         public float MinValue { get {
             return _MinValue;
@@ -97,7 +97,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-327206549)]
-        [EbxFieldMetaAttribute((ushort)16691, 92u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 92u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(8)]
         public float MaxValue { get {
             return _MaxValue;
@@ -108,7 +108,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1191034173)]
-        [EbxFieldMetaAttribute((ushort)16691, 96u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 96u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(9)]
         public float DefaultValue { get {
             return _DefaultValue;
@@ -119,7 +119,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(542933004)]
-        [EbxFieldMetaAttribute((ushort)16691, 100u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 100u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(10)]
         public float MasterLength { get {
             return _MasterLength;
@@ -133,7 +133,7 @@ namespace Sdk.Ebx {
         /// Field indexes run 2 to 12 in offset order here, unlike in some other classes.
         /// </summary>
         [HashAttribute(-374652657)]
-        [EbxFieldMetaAttribute((ushort)16547, 104u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 104u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(11)]
         public bool Mirrored { get {
             return _Mirrored;
@@ -144,7 +144,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1822087264)]
-        [EbxFieldMetaAttribute((ushort)16547, 105u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 105u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(12)]
         public bool FreezeInputsOnBlendOut { get {
             return _FreezeInputsOnBlendOut;

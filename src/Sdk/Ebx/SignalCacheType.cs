@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// The last entry, 4, counts the cache types and names none; a new type goes before it.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationTORMETRO")]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationTORMETRO")]
     [GuidAttribute("c9e206f0-f557-cb7e-64d6-9a659456bb8d")]
     [HashAttribute(778138378)]
     public enum SignalCacheType

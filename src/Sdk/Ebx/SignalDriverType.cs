@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Right-stick drivers repeat the eight left-stick drivers in the same order, eight higher:
     /// left Magnitude is 3 and right Magnitude is 11. Triggers offer only a magnitude.
     /// </summary>
-    [EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "AnimationCommon")]
+    [EbxClassMeta(24704, 8, 4, "AnimationCommon")]
     [Guid("0d45aef0-566e-f7a1-f1be-c82c1d2e5d8f")]
     [TypeInfoGuid("f7a1566e-bef1-2cc8-1d2e-5d8fd2f33307")]
     [Hash(1283685777)]

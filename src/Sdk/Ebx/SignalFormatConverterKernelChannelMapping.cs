@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Eight-byte channel route: float gain at 0, then one-byte source and target at 4 and 5.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "AudioCore")]
+    [EbxClassMetaAttribute(16418, 4, 8, "AudioCore")]
     [GuidAttribute("4b9dd4e9-3174-ba35-abc6-3bf508168aaf")]
     [HashAttribute(-1278337171)]
     public class SignalFormatConverterKernelChannelMapping {
@@ -10,7 +10,7 @@ namespace Sdk.Ebx {
         protected byte _SourceIndex;
         protected byte _TargetIndex;
         [HashAttribute(-1856664340)]
-        [EbxFieldMetaAttribute((ushort)16691, 0u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 0u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public float Gain { get {
             return _Gain;
@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
         /// Byte fields limit channel indexes to 0 to 255.
         /// </summary>
         [HashAttribute(423464880)]
-        [EbxFieldMetaAttribute((ushort)16579, 4u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16579, 4u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public byte SourceIndex { get {
             return _SourceIndex;
@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1204358178)]
-        [EbxFieldMetaAttribute((ushort)16579, 5u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16579, 5u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public byte TargetIndex { get {
             return _TargetIndex;

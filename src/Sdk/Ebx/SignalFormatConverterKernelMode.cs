@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Standard is 0, so it is the value a field left at its default holds.
     /// </summary>
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "AudioCore")]
+    [EbxClassMeta(16517, 4, 4, "AudioCore")]
     [Guid("8ebb4d37-4f9c-4df9-2f10-e94c13402c65")]
     [Hash(-710954265)]
     public enum SignalFormatConverterKernelMode : int

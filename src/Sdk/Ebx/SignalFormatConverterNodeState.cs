@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Kernel handle, channel routes and signal format. Fields sit at offsets 0, 8 and 16, while
     /// indexes put the format before the routes.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "AudioCore")]
+    [EbxClassMetaAttribute(34, 8, 16, "AudioCore")]
     [GuidAttribute("0191a0f3-90f1-e2bf-5ee3-9e24596fd3c9")]
     [HashAttribute(-412308673)]
     public class SignalFormatConverterNodeState {
@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
         protected AudioSignalFormat _SignalFormat;
         protected global::System.Collections.Generic.List<SignalFormatConverterKernelChannelMapping> _ChannelMappings = new global::System.Collections.Generic.List<SignalFormatConverterKernelChannelMapping>();
         [HashAttribute(1017551780)]
-        [EbxFieldMetaAttribute((ushort)16675, 0u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16675, 0u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public ulong SignalFormatConverterKernel { get {
             return _SignalFormatConverterKernel;
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1545121916)]
-        [EbxFieldMetaAttribute((ushort)68, 8u, typeof(SignalFormatConverterKernelChannelMapping), true, (ushort)16418)]
+        [EbxFieldMetaAttribute(68, 8u, typeof(SignalFormatConverterKernelChannelMapping), true, 16418)]
         [FieldIndexAttribute(2)]
         public global::System.Collections.Generic.List<SignalFormatConverterKernelChannelMapping> ChannelMappings { get {
             return _ChannelMappings;
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(644500752)]
-        [EbxFieldMetaAttribute((ushort)16517, 16u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 16u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public AudioSignalFormat SignalFormat { get {
             return _SignalFormat;

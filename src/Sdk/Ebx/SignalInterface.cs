@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Asset that declares signal names and their property definitions as two separate arrays.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "ViewPresenterShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "ViewPresenterShared")]
     [GuidAttribute("8711511e-42b5-cbb5-c357-ca610f53fcf1")]
     [HashAttribute(1560361127)]
     public class SignalInterface : Asset {
@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
         /// Array of strings, with element type code 115 and no element class.
         /// </summary>
         [HashAttribute(1389036504)]
-        [EbxFieldMetaAttribute((ushort)68, 32u, (global::System.Type)null, true, (ushort)115)]
+        [EbxFieldMetaAttribute(68, 32u, (global::System.Type)null, true, 115)]
         [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<CString> SignalNames { get {
             return _SignalNames;
@@ -26,7 +26,7 @@ namespace Sdk.Ebx {
         /// Array of ViewPropertyDefinition entries; the setter accepts null.
         /// </summary>
         [HashAttribute(-587475547)]
-        [EbxFieldMetaAttribute((ushort)68, 40u, typeof(ViewPropertyDefinition), true, (ushort)34)]
+        [EbxFieldMetaAttribute(68, 40u, typeof(ViewPropertyDefinition), true, 34)]
         [FieldIndexAttribute(2)]
         public global::System.Collections.Generic.List<ViewPropertyDefinition> SignalProperties { get {
             return _SignalProperties;

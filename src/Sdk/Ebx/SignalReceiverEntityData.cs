@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Binds a receiver to a view slot and a signal interface by reference.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "ViewPresenterShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "ViewPresenterShared")]
     [GuidAttribute("d91d63f7-de50-a653-76f7-fd4a83b429cb")]
     [HashAttribute(-1897432811)]
     public class SignalReceiverEntityData : ViewInterfaceEntityData {
@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         /// asset.
         /// </summary>
         [HashAttribute(1203776178)]
-        [EbxFieldMetaAttribute((ushort)49, 32u, typeof(ViewSlotAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 32u, typeof(ViewSlotAsset), false, 0)]
         [FieldIndexAttribute(1)]
         public PointerRef Slot { get {
             return _Slot;
@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1668141806)]
-        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(SignalInterface), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 40u, typeof(SignalInterface), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef Interface { get {
             return _Interface;

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Sender data: the same slot and interface references as the receiver, plus two trigger flags.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "ViewPresenterShared")]
+    [EbxClassMetaAttribute(49, 8, 32, "ViewPresenterShared")]
     [GuidAttribute("a54de0d6-e70d-3268-96b8-e63f19b22140")]
     [HashAttribute(808444422)]
     public class SignalSenderEntityData : ViewInterfaceEntityData {
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         /// the same way.
         /// </summary>
         [HashAttribute(1203776178)]
-        [EbxFieldMetaAttribute((ushort)49, 32u, typeof(ViewSlotAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 32u, typeof(ViewSlotAsset), false, 0)]
         [FieldIndexAttribute(1)]
         public PointerRef Slot { get {
             return _Slot;
@@ -26,7 +26,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1668141806)]
-        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(SignalInterface), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 40u, typeof(SignalInterface), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef Interface { get {
             return _Interface;
@@ -40,7 +40,7 @@ namespace Sdk.Ebx {
         /// SignalOnPropertyChanged is at offset 48 but listed after SignalOnInit.
         /// </summary>
         [HashAttribute(943736555)]
-        [EbxFieldMetaAttribute((ushort)16547, 48u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 48u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(4)]
         public bool SignalOnPropertyChanged { get {
             return _SignalOnPropertyChanged;
@@ -51,7 +51,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1925787606)]
-        [EbxFieldMetaAttribute((ushort)16547, 49u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 49u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool SignalOnInit { get {
             return _SignalOnInit;

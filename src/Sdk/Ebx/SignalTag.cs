@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Timeline tag driving a signal asset toward Value with ease times; it adds 56 bytes past the
     /// base.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "AnimationStateflow")]
+    [EbxClassMetaAttribute(49, 8, 56, "AnimationStateflow")]
     [GuidAttribute("09f1b424-7e27-0cae-ada8-e4de037a6117")]
     [HashAttribute(-33951145)]
     public class SignalTag : TimelineTag {
@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
         /// References an AntAsset at offset 64, after the base tag fields.
         /// </summary>
         [HashAttribute(599591068)]
-        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 64u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(5)]
         public PointerRef SignalAsset { get {
             return _SignalAsset;
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(883009459)]
-        [EbxFieldMetaAttribute((ushort)16691, 72u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 72u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(6)]
         public float Value { get {
             return _Value;
@@ -42,7 +42,7 @@ namespace Sdk.Ebx {
         /// EaseOut comes before EaseIn in both offset and field order.
         /// </summary>
         [HashAttribute(351743310)]
-        [EbxFieldMetaAttribute((ushort)16691, 76u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 76u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(7)]
         public float EaseOut { get {
             return _EaseOut;
@@ -53,7 +53,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1282111359)]
-        [EbxFieldMetaAttribute((ushort)16691, 80u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 80u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(8)]
         public float EaseIn { get {
             return _EaseIn;
@@ -67,7 +67,7 @@ namespace Sdk.Ebx {
         /// The two flags take single bytes at 84 and 85.
         /// </summary>
         [HashAttribute(-961392081)]
-        [EbxFieldMetaAttribute((ushort)16547, 84u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 84u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(9)]
         public bool EdgeTriggered { get {
             return _EdgeTriggered;
@@ -78,7 +78,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1377775483)]
-        [EbxFieldMetaAttribute((ushort)16547, 85u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 85u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(10)]
         public bool Enabled { get {
             return _Enabled;

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Float is 0, so an unset field means a float signal.
     /// </summary>
-    [EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "InputShared")]
+    [EbxClassMeta(24704, 8, 4, "InputShared")]
     [Guid("9ba660c8-6afa-8eca-bdad-6021eededeba")]
     [TypeInfoGuid("8eca6afa-adbd-2160-eede-deba6963878b")]
     [Hash(-1012892003)]

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Eight-byte ability entry: int id, then two flag bytes at 4 and 5.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(16418, 4, 8, "TormetroBroadcastingShared")]
     [GuidAttribute("1292381b-4d94-7104-43a9-6308d4c4bff3")]
     [HashAttribute(-442431192)]
     public class SignatureAbility {
@@ -10,7 +10,7 @@ namespace Sdk.Ebx {
         protected bool _IsActivated;
         protected bool _IsIcon;
         [HashAttribute(1663446398)]
-        [EbxFieldMetaAttribute((ushort)16627, 0u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 0u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public int Id { get {
             return _Id;
@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
         /// IsActivated is stored before IsIcon but listed after it.
         /// </summary>
         [HashAttribute(-160850305)]
-        [EbxFieldMetaAttribute((ushort)16547, 4u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 4u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool IsActivated { get {
             return _IsActivated;
@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(632745501)]
-        [EbxFieldMetaAttribute((ushort)16547, 5u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 5u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool IsIcon { get {
             return _IsIcon;

@@ -2,14 +2,14 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Same id and IsIcon layout as SignatureAbility, without IsActivated.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(16418, 4, 8, "TormetroBroadcastingShared")]
     [GuidAttribute("ee1070df-91c0-eca0-168d-4e7388518f9f")]
     [HashAttribute(71670341)]
     public class SignatureAbilityDT {
         protected int _Id;
         protected bool _IsIcon;
         [HashAttribute(1663446398)]
-        [EbxFieldMetaAttribute((ushort)16627, 0u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 0u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public int Id { get {
             return _Id;
@@ -20,7 +20,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(632745501)]
-        [EbxFieldMetaAttribute((ushort)16547, 4u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 4u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool IsIcon { get {
             return _IsIcon;

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Declares its own fields from offset 32, so the base EntityData layout comes before them.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TormetroGameplayToolsShared")]
+	[EbxClassMetaAttribute(49, 8, 24, "TormetroGameplayToolsShared")]
 	[GuidAttribute("270fc788-6fde-c746-51c2-3f95612ba8f0")]
 	[HashAttribute(1846156042)]
 	public class SilenceAssertsEntityData : EntityData {
@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
 		/// Offsets 32 and 33 hold one byte each, next to EnableLogging.
 		/// </summary>
 		[HashAttribute(-1183733221)]
-		[EbxFieldMetaAttribute((ushort)16547, 32u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 32u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public bool SilenceAsserts {
 			get {
@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(707401091)]
-		[EbxFieldMetaAttribute((ushort)16547, 33u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 33u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public bool EnableLogging {
 			get {

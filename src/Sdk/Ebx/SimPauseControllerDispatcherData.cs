@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Only gives a queued dispatcher its own type, adding nothing to the base layout.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "TormetroUpdateLoopShared")]
+	[EbxClassMetaAttribute(49, 8, 40, "TormetroUpdateLoopShared")]
 	[GuidAttribute("81b82b39-1024-b53c-7195-45f78f43388c")]
 	[HashAttribute(-141477810)]
 	public class SimPauseControllerDispatcherData : QueuedDispatcherData {

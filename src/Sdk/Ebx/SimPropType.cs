@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Invalid is -1, so a field left at its default reads as Cone (0), not Invalid. Real types run
     /// 0 to 64. Num_SimPropTypes must stay one above the highest type.
     /// </summary>
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
+    [EbxClassMeta(16517, 4, 4, "TormetroGPBaseShared")]
     [Guid("0cb32445-c395-cf69-dd00-f200f8943207")]
     [Hash(-506909411)]
     public enum SimPropType : int

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 	/// A value record with no base class. Equality and hashing cover all six fields, so two copies
 	/// with equal values count as the same.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)16, "HairBase")]
+	[EbxClassMetaAttribute(16418, 4, 16, "HairBase")]
 	[GuidAttribute("79e1d213-bb09-21cf-244f-be3a7af818bd")]
 	[HashAttribute(-1271777044)]
 	public class SimValronoInfo {
@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
 		/// The three floats fill offsets 0, 4 and 8, and the bools follow at 12 to 14.
 		/// </summary>
 		[HashAttribute(-1742164153)]
-		[EbxFieldMetaAttribute((ushort)16691, 0u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 0u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public float SimStrandReduction {
 			get {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-1858860073)]
-		[EbxFieldMetaAttribute((ushort)16691, 4u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 4u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public float MinCameraDistance {
 			get {
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(1200160372)]
-		[EbxFieldMetaAttribute((ushort)16691, 8u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 8u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public float FadeDistance {
 			get {
@@ -50,7 +50,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-1593777755)]
-		[EbxFieldMetaAttribute((ushort)16547, 12u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 12u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public bool IsStrandVALRONO {
 			get {
@@ -61,7 +61,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-763090104)]
-		[EbxFieldMetaAttribute((ushort)16547, 13u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 13u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public bool DisableGrid {
 			get {
@@ -72,7 +72,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(392069740)]
-		[EbxFieldMetaAttribute((ushort)16547, 14u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 14u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public bool SkinAll {
 			get {

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "Appearance")]
+	[EbxClassMetaAttribute(49, 8, 40, "Appearance")]
 	[GuidAttribute("a5c8bf6e-3e80-e9eb-4a45-dc77abeb04f1")]
 	[HashAttribute(955452954)]
 	public class SimpleAppearanceRecipeItem : AppearanceRecipeItem {
@@ -8,7 +8,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected CString _SimpleAsset;
 		[HashAttribute(-457229941)]
-		[EbxFieldMetaAttribute((ushort)115, 72u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 72u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public CString SimpleAsset {
 			get {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Adds three fields after the base settings, starting at offset 24.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "Render")]
+	[EbxClassMetaAttribute(49, 8, 24, "Render")]
 	[GuidAttribute("7b22664e-8698-1a08-0141-ffcb8a9c4f00")]
 	[HashAttribute(36745349)]
 	public class SimpleBlendShapeCompressionSettings : BlendShapeCompressionSettings {
@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
 		protected BlendShapeDecodeType _DecodeType;
 		protected bool _NormalizeDeltas;
 		[HashAttribute(1908318605)]
-		[EbxFieldMetaAttribute((ushort)16691, 24u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 24u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public float ZeroEpsilon {
 			get {
@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-342244686)]
-		[EbxFieldMetaAttribute((ushort)16517, 28u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 28u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public BlendShapeDecodeType DecodeType {
 			get {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(585889279)]
-		[EbxFieldMetaAttribute((ushort)16547, 32u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 32u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public bool NormalizeDeltas {
 			get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 	/// A value record with no base class. Every field, including the two flag words, takes part in
 	/// equality and hashing.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)36, "RalreLinCommonShared")]
+	[EbxClassMetaAttribute(16418, 4, 36, "RalreLinCommonShared")]
 	[GuidAttribute("72ba4a24-b9d5-32a1-aae4-9d35b65844f2")]
 	[HashAttribute(-1899725461)]
 	public class SimpleBlurComponentState {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
 		protected bool _VisibilityUsesDeviation;
 		protected bool _EnableScaleWithResolution;
 		[HashAttribute(2024264753)]
-		[EbxFieldMetaAttribute((ushort)16691, 0u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 0u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public float BlurVisibility {
 			get {
@@ -42,7 +42,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-2079530383)]
-		[EbxFieldMetaAttribute((ushort)16691, 4u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 4u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public float FadeInTime {
 			get {
@@ -53,7 +53,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(45776620)]
-		[EbxFieldMetaAttribute((ushort)16691, 8u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 8u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public float MaxBlur {
 			get {
@@ -64,7 +64,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-911191080)]
-		[EbxFieldMetaAttribute((ushort)16517, 12u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 12u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public BlurFilter BlurFilter {
 			get {
@@ -75,7 +75,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-2098225415)]
-		[EbxFieldMetaAttribute((ushort)16691, 16u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 16u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public float BlurBaseResolution {
 			get {
@@ -86,7 +86,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(579052361)]
-		[EbxFieldMetaAttribute((ushort)16691, 20u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 20u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public float FadeOutTime {
 			get {
@@ -97,7 +97,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-299327218)]
-		[EbxFieldMetaAttribute((ushort)16691, 24u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 24u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public float BlurFactor {
 			get {
@@ -112,7 +112,7 @@ namespace Sdk.Ebx {
 		/// though they sit before the bools in layout.
 		/// </summary>
 		[HashAttribute(-479240043)]
-		[EbxFieldMetaAttribute((ushort)16611, 28u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16611, 28u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public ushort FieldFlagOverride0 {
 			get {
@@ -123,7 +123,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(20281195)]
-		[EbxFieldMetaAttribute((ushort)16611, 30u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16611, 30u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public ushort FieldFlagChanged0 {
 			get {
@@ -134,7 +134,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(1801454726)]
-		[EbxFieldMetaAttribute((ushort)16547, 32u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 32u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public bool Enable {
 			get {
@@ -145,7 +145,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-1865557569)]
-		[EbxFieldMetaAttribute((ushort)16547, 33u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 33u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public bool VisibilityUsesDeviation {
 			get {
@@ -156,7 +156,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-1490183339)]
-		[EbxFieldMetaAttribute((ushort)16547, 34u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 34u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public bool EnableScaleWithResolution {
 			get {

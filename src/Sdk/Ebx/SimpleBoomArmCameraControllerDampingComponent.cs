@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// A type with no fields of its own.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Cameras")]
+	[EbxClassMetaAttribute(49, 4, 0, "Cameras")]
 	[GuidAttribute("c43a294c-bc09-c3a9-ebac-1a9618517318")]
 	[HashAttribute(-308972435)]
 	public class SimpleBoomArmCameraControllerDampingComponent : BoomArmCameraControllerDampingComponent {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Has one field of its own at offset 72, after the base component data.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "CamerasShared")]
+	[EbxClassMetaAttribute(49, 8, 48, "CamerasShared")]
 	[GuidAttribute("921a515b-1d1d-654c-9625-ea7fad2b4f82")]
 	[HashAttribute(-636602329)]
 	public class SimpleBoomArmCameraControllerDampingComponentData : BoomArmCameraControllerDampingComponentData {
@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected DynamicCameraFloat _BoomLengthDampingFactor = new DynamicCameraFloat();
 		[HashAttribute(896014489)]
-		[EbxFieldMetaAttribute((ushort)34, 72u, (global::System.Type)null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(34, 72u, (global::System.Type)null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public DynamicCameraFloat BoomLengthDampingFactor {
 			get {

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// Layout record for a comparison against a context parameter. The class metadata gives a
     /// record size of 24, the same as the offset of its first field.
     /// </summary>
-    [EbxClassMeta((ushort)48,(byte)8,(ushort)24,"AudioContextShared")]
+    [EbxClassMeta(48,8,24,"AudioContextShared")]
     [TypeInfoGuid("11c5d943-1959-525b-e50e-b54594eec723")]
     [Guid("1f646ffe-d943-11c5-5919-5b52e50eb545")]
     [Hash(-398144510)]
@@ -19,7 +19,7 @@ namespace Sdk.Ebx
         /// Transient editor label. FieldIndex -2 places it outside the serialized field order, and
         /// reads go through GetId.
         /// </summary>
-        [IsTransient, DisplayName("Id"), Category("Annotations"), FieldIndex(-2), EbxFieldMeta((ushort)8310, (uint)8, (Type)null, false, (ushort)0)]
+        [IsTransient, DisplayName("Id"), Category("Annotations"), FieldIndex(-2), EbxFieldMeta(8310, 8, (Type)null, false, 0)]
         public CString __Id { get { return this.GetId(); } set { this.__id = value; } }
         protected PointerRef _ComparisonParameter = default(PointerRef);
         /// <summary>
@@ -27,13 +27,13 @@ namespace Sdk.Ebx
         /// 2 and 1, which is not declaration order. The offsets (24, 36, 32) come from the
         /// metadata, not from member order.
         /// </summary>
-        [Hash(289064884), FieldIndex(0), EbxFieldMeta((ushort)49, (uint)24, typeof(ContextParameterReference), false, (ushort)0)]
+        [Hash(289064884), FieldIndex(0), EbxFieldMeta(49, 24, typeof(ContextParameterReference), false, 0)]
         public PointerRef ComparisonParameter { get { return _ComparisonParameter; } set { _ComparisonParameter = (PointerRef)value; } }
         protected int _ConditionValue = default(int);
-        [Hash(1183330024), FieldIndex(2), EbxFieldMeta((ushort)16627, (uint)32, (Type)null, false, (ushort)0)]
+        [Hash(1183330024), FieldIndex(2), EbxFieldMeta(16627, 32, (Type)null, false, 0)]
         public int ConditionValue { get { return _ConditionValue; } set { _ConditionValue = (int)value; } }
         protected SimpleConditionComparator _ConditionComparator = default(SimpleConditionComparator);
-        [Hash(2030495211), FieldIndex(1), EbxFieldMeta((ushort)16517, (uint)36, (Type)null, false, (ushort)0)]
+        [Hash(2030495211), FieldIndex(1), EbxFieldMeta(16517, 36, (Type)null, false, 0)]
         public SimpleConditionComparator ConditionComparator { get { return _ConditionComparator; } set { _ConditionComparator = (SimpleConditionComparator)value; } }
         protected virtual CString GetId()
         {

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Each comparator is a single bit, from 1 to 128. No member is 0, so a field left at its
     /// default names no comparator.
     /// </summary>
-    [EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "AudioContextShared")]
+    [EbxClassMeta(24704, 8, 4, "AudioContextShared")]
     [Guid("a7ea87ff-a19f-3cc2-19fd-14730aac9c85")]
     [TypeInfoGuid("3cc2a19f-fd19-7314-0aac-9c858912195d")]
     [Hash(-1552840485)]

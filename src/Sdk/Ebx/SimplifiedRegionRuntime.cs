@@ -7,20 +7,20 @@ namespace Sdk.Ebx
     /// <summary>
     /// Value-type record with no base class. Its offsets start at 0 and the declared size is 16.
     /// </summary>
-    [EbxClassMeta((ushort)32,(byte)8,(ushort)16,"AnimationDrivenRagdoll")]
+    [EbxClassMeta(32,8,16,"AnimationDrivenRagdoll")]
     [TypeInfoGuid("9118e463-a3f2-7699-17ff-e7ef8bb60eaf")]
     [Guid("7d636329-e463-9118-f2a3-997617ffe7ef")]
     [Hash(980461982)]
     public class SimplifiedRegionRuntime
     {
         protected int _ParentPartId = default(int);
-        [Hash(786602937), FieldIndex(0), EbxFieldMeta((ushort)16627, (uint)0, (Type)null, false, (ushort)0)]
+        [Hash(786602937), FieldIndex(0), EbxFieldMeta(16627, 0, (Type)null, false, 0)]
         public int ParentPartId { get { return _ParentPartId; } set { _ParentPartId = (int)value; } }
         protected int _ChildPartId = default(int);
-        [Hash(698984195), FieldIndex(1), EbxFieldMeta((ushort)16627, (uint)4, (Type)null, false, (ushort)0)]
+        [Hash(698984195), FieldIndex(1), EbxFieldMeta(16627, 4, (Type)null, false, 0)]
         public int ChildPartId { get { return _ChildPartId; } set { _ChildPartId = (int)value; } }
         protected List<float> _JointInfluences = new List<float>();
-        [Hash(-1513028174), FieldIndex(2), EbxFieldMeta((ushort)68, (uint)8, (Type)null, true, (ushort)16691)]
+        [Hash(-1513028174), FieldIndex(2), EbxFieldMeta(68, 8, (Type)null, true, 16691)]
         public List<float> JointInfluences { get { return _JointInfluences; } set { _JointInfluences = (List<float>)value; } }
         /// <summary>
         /// Equality is field by field, and any other type compares unequal.

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Small value-like record of three watermarks, compared by content rather than by reference.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)12, "ExampleGameplayShared")]
+    [EbxClassMetaAttribute(16418, 4, 12, "ExampleGameplayShared")]
     [GuidAttribute("46f606cc-49c7-9aae-4b1e-577fe09bd569")]
     [HashAttribute(-1475352235)]
     public class SingleStepInfo
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         /// index are independent.
         /// </summary>
         [HashAttribute(-1779537660)]
-        [EbxFieldMetaAttribute((ushort)16643, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 0u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public uint AddDefaultInputWaterMark
         {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(416147456)]
-        [EbxFieldMetaAttribute((ushort)16643, 4u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 4u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public uint CheatHighWaterMark
         {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
         /// The only signed field here, so it may hold negative values while the other two cannot.
         /// </summary>
         [HashAttribute(144425019)]
-        [EbxFieldMetaAttribute((ushort)16627, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 8u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int CheatLowWaterMark
         {

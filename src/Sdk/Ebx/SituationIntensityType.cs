@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Low through ExtremelyImportant rise from 0 to 3. MemberCounter, 4, counts them and is not an
     /// intensity.
     /// </summary>
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TormetroGameplayToolsShared")]
+    [EbxClassMeta(16517, 4, 4, "TormetroGameplayToolsShared")]
     [Guid("991cabb5-9e6f-0118-f9f8-73ef6c305f94")]
     [Hash(49792551)]
     public enum SituationIntensityType : int

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// SizzleSequenceTypes_NumSequences counts only 0 to 9, so Unset is never included in the
     /// count.
     /// </summary>
-    [EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "TORMETROGameModesShared")]
+    [EbxClassMeta(24704, 8, 4, "TORMETROGameModesShared")]
     [Guid("86a5b73b-c547-f491-36bf-d893da83cddf")]
     [TypeInfoGuid("f491c547-bf36-93d8-da83-cddf37aa4485")]
     [Hash(533652343)]

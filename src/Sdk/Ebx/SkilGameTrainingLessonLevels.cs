@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Only the ends of each range are named: basic lessons are 0 to 9 and advanced ones are 10 to
     /// 19, both inclusive. A value such as 5 is in range but prints as "5".
     /// </summary>
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TormetroJuegoShared")]
+    [EbxClassMeta(16517, 4, 4, "TormetroJuegoShared")]
     [Guid("e27768a7-fc25-236b-a6d4-6e01ae236bca")]
     [Hash(-1724189264)]
     public enum SkilGameTrainingLessonLevels : int

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Level names are one-based but values are zero-based, so LEVEL6 is 5. The count member, 6, is
     /// not a level.
     /// </summary>
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TormetroJuegoShared")]
+    [EbxClassMeta(16517, 4, 4, "TormetroJuegoShared")]
     [Guid("bdee0643-2b2e-ad8e-585f-d4518f7d81bc")]
     [Hash(-1952724775)]
     public enum SkilGameUniversalEducationLevels : int

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// The eight categories are 0 to 7, with Scrimmage the last real one.
     /// Num_SkillGameBeginnerCategories, 8, is the count and not a category.
     /// </summary>
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TormetroJuegoShared")]
+    [EbxClassMeta(16517, 4, 4, "TormetroJuegoShared")]
     [Guid("56308858-8dc8-aca1-47c3-6b6038ff5dcb")]
     [Hash(-213465800)]
     public enum SkillGameBeginnerCategories : int

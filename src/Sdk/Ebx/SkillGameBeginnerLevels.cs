@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Bronze is the only level, and the count member is 1.
     /// </summary>
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TormetroJuegoShared")]
+    [EbxClassMeta(16517, 4, 4, "TormetroJuegoShared")]
     [Guid("d1708d50-d891-6c26-d36e-4b3f684e44a2")]
     [Hash(-827752838)]
     public enum SkillGameBeginnerLevels : int

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Values do not line up with SkillGameCategories. Dribbling is 11 here but 2 there, so casting
     /// between the two enums changes the category. The count is 13.
     /// </summary>
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TormetroJuegoShared")]
+    [EbxClassMeta(16517, 4, 4, "TormetroJuegoShared")]
     [Guid("b259a2ea-70c5-960e-1c54-6fa98277b997")]
     [Hash(-385830204)]
     public enum SkillGameCareerCategories : int

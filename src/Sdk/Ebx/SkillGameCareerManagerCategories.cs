@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// entry, so every later value is one lower: ADVANCED_DEFENDING is 7 here and 8 there. The
     /// count is 12.
     /// </summary>
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TormetroJuegoShared")]
+    [EbxClassMeta(16517, 4, 4, "TormetroJuegoShared")]
     [Guid("fca9e11e-fea5-f852-5826-30422b258616")]
     [Hash(679540196)]
     public enum SkillGameCareerManagerCategories : int

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// AdvancedGroundpass has no match in the career enums. Num_SkillGameCategories, 14, is the
     /// count.
     /// </summary>
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TormetroJuegoShared")]
+    [EbxClassMeta(16517, 4, 4, "TormetroJuegoShared")]
     [Guid("973e74f1-7fd7-6c9a-0eae-9ffb0d916f2b")]
     [Hash(-333160960)]
     public enum SkillGameCategories : int

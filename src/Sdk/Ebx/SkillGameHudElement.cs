@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// HUD elements a skill game can show. Real elements run 0 to 6, and Num_SkillGameHudElements,
     /// 7, is their count rather than an element.
     /// </summary>
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TormetroJuegoShared")]
+    [EbxClassMeta(16517, 4, 4, "TormetroJuegoShared")]
     [Guid("cb56940d-8238-a42c-11cb-34683eac5662")]
     [Hash(-1798058930)]
     public enum SkillGameHudElement : int
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
     /// Uses the same values as SkillGameHudElement for 0 to 5, but has no NextGoalWins and no count
     /// member.
     /// </summary>
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TormetroGameplayToolsShared")]
+    [EbxClassMeta(16517, 4, 4, "TormetroGameplayToolsShared")]
     [Guid("f9e607f4-5f12-1688-0887-d88caad6d2fe")]
     [Hash(-1717323404)]
     public enum SkillGameHudElements : int

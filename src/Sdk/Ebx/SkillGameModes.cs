@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// There is no count or invalid member. Values run 0 to 11, and a field left at its default
     /// reads as Normal (0).
     /// </summary>
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TormetroJuegoShared")]
+    [EbxClassMeta(16517, 4, 4, "TormetroJuegoShared")]
     [Guid("c396b815-34ae-0da5-2f60-2e3d006c737f")]
     [Hash(284446021)]
     public enum SkillGameModes : int

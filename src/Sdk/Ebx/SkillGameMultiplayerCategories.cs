@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// order. Each co-op value is its 1v1 value plus 10, so SHOOTING_1V1 (2) pairs with
     /// SHOOTING_2PCOOP (12). Adding to only one half breaks that offset.
     /// </summary>
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TormetroJuegoShared")]
+    [EbxClassMeta(16517, 4, 4, "TormetroJuegoShared")]
     [Guid("9b5eaada-12d0-e1e9-7826-0a03ec0c412e")]
     [Hash(-1161408976)]
     public enum SkillGameMultiplayerCategories : int

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Level names are one-based but values are zero-based, so LEVEL3 is 2. The count member, 3, is
     /// not a level.
     /// </summary>
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TormetroJuegoShared")]
+    [EbxClassMeta(16517, 4, 4, "TormetroJuegoShared")]
     [Guid("891febe2-fc48-6c97-2a18-cbfe60e485b2")]
     [Hash(-1846206363)]
     public enum SkillGameMultiplayerLevels : int

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Common, beginner and advanced are 0 to 2. The count member, 3, is not a category.
     /// </summary>
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TormetroJuegoShared")]
+    [EbxClassMeta(16517, 4, 4, "TormetroJuegoShared")]
     [Guid("f37f83cf-fa74-7f77-604b-0db98d1e84a3")]
     [Hash(-1501032875)]
     public enum SkillGameOnboardingCategories : int

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// LEVEL1 to LEVEL4 are values 0 to 3. The count member is 4.
     /// </summary>
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TormetroJuegoShared")]
+    [EbxClassMeta(16517, 4, 4, "TormetroJuegoShared")]
     [Guid("4cb02480-5d84-8c88-a048-36d614a26599")]
     [Hash(262437392)]
     public enum SkillGameOnboardingLevels : int

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// irregular distances from their basic ones; for example, DRIBBLING is 12 while
     /// ADVANCED_DRIBBLING is 11. No fixed offset maps one to the other.
     /// </summary>
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TormetroJuegoShared")]
+    [EbxClassMeta(16517, 4, 4, "TormetroJuegoShared")]
     [Guid("5353981d-cf48-f68f-55bc-dce6f7b8d9bc")]
     [Hash(939367450)]
     public enum SkillGameStoryCategories : int

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// There is only one category. The count member equals 1 and is not itself a category.
     /// </summary>
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TormetroJuegoShared")]
+    [EbxClassMeta(16517, 4, 4, "TormetroJuegoShared")]
     [Guid("afad6c7b-4632-bdc3-1a94-9887659902e3")]
     [Hash(-389136386)]
     public enum SkillGameStoryTormetroCategories : int

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Silver is the only level, so 0 is the only valid value.
     /// </summary>
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TormetroJuegoShared")]
+    [EbxClassMeta(16517, 4, 4, "TormetroJuegoShared")]
     [Guid("06cf8299-e6ef-74af-1d34-d872eb3a5782")]
     [Hash(-1256730833)]
     public enum SkillGameStoryTormetroLevels : int

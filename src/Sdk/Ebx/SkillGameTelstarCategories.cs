@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Kickabout is the only category. The count member equals 1 and is not a category.
     /// </summary>
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TormetroJuegoShared")]
+    [EbxClassMeta(16517, 4, 4, "TormetroJuegoShared")]
     [Guid("578a6dfe-8f06-6002-0081-00b34e1229c8")]
     [Hash(309894939)]
     public enum SkillGameTelstarCategories : int

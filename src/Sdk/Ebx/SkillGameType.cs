@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TormetroAudioBridgeShared")]
+    [EbxClassMeta(16517, 4, 4, "TormetroAudioBridgeShared")]
     [Guid("1f9b8f19-87aa-5173-80cc-ca6d191641f2")]
     [Hash(-1070829812)]
     public enum SkillGameType : int {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// This enum defines only a count member, so stored values below 40 have no name of their own.
     /// </summary>
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TormetroJuegoShared")]
+    [EbxClassMeta(16517, 4, 4, "TormetroJuegoShared")]
     [Guid("65b71265-4890-84ff-a090-3aec549d3ed1")]
     [Hash(-2013813413)]
     public enum SkillGameUniversalEducationCategories : int {

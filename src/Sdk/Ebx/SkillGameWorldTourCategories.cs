@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TormetroJuegoShared")]
+    [EbxClassMeta(16517, 4, 4, "TormetroJuegoShared")]
     [Guid("a6300459-fc91-774d-0a1c-d20043a9321a")]
     [Hash(896520895)]
     public enum SkillGameWorldTourCategories : int {

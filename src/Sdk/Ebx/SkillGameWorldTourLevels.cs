@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TormetroJuegoShared")]
+    [EbxClassMeta(16517, 4, 4, "TormetroJuegoShared")]
     [Guid("10663a98-9449-ee8a-f9cd-f392fa90bce8")]
     [Hash(-1332752791)]
     public enum SkillGameWorldTourLevels : int {

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "AnimationTORMETROBase")]
+    [EbxClassMeta(24704, 8, 4, "AnimationTORMETROBase")]
     [Guid("51b46e70-13cc-0240-c2c1-729889fb7019")]
     [TypeInfoGuid("024013cc-c1c2-9872-89fb-70192ce2740b")]
     [Hash(910349869)]

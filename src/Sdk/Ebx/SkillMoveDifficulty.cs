@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TormetroGameplayToolsShared")]
+    [EbxClassMeta(16517, 4, 4, "TormetroGameplayToolsShared")]
     [Guid("06c2fd28-440f-8460-1fd6-812f0f527c6c")]
     [Hash(-888227620)]
     public enum SkillMoveDifficulty : int {

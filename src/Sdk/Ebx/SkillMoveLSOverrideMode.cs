@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "AnimationTORMETROBase")]
+    [EbxClassMeta(24704, 8, 4, "AnimationTORMETROBase")]
     [Guid("ff722d8d-444b-056e-2e33-84679ac80d48")]
     [TypeInfoGuid("056e444b-332e-6784-9ac8-0d4857ae3f69")]
     [Hash(1021914265)]

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "AnimationTORMETRODataCodeGen")]
+    [EbxClassMeta(16517, 4, 4, "AnimationTORMETRODataCodeGen")]
     [Guid("132cbd52-17f7-8c9f-3e9e-2ad558f281a9")]
     [Hash(761295674)]
     public enum SkillMoveOpponentInFrontState : int {

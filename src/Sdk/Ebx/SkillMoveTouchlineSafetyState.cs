@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "AnimationTORMETRODataCodeGen")]
+    [EbxClassMeta(16517, 4, 4, "AnimationTORMETRODataCodeGen")]
     [Guid("29e3eef7-6373-bb8c-2032-1eebd163b918")]
     [Hash(-1959550789)]
     public enum SkillMoveTouchlineSafetyState : int {

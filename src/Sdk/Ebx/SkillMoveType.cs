@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
+    [EbxClassMeta(16517, 4, 4, "TormetroGPBaseShared")]
     [Guid("b14eab53-9dfc-6548-1cb1-6597a1adc045")]
     [Hash(256966420)]
     public enum SkillMoveType : int {

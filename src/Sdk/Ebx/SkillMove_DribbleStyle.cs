@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "AnimationTORMETRODataCodeGen")]
+    [EbxClassMeta(16517, 4, 4, "AnimationTORMETRODataCodeGen")]
     [Guid("da67a984-b283-3bed-7bc7-c830425ea858")]
     [Hash(-406921582)]
     public enum SkillMove_DribbleStyle : int {

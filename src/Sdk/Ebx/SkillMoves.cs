@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "AnimationTORMETROBase")]
+    [EbxClassMeta(24704, 8, 4, "AnimationTORMETROBase")]
     [Guid("886e4447-ebe8-3e55-6756-ae0fd49f5ef7")]
     [TypeInfoGuid("3e55ebe8-5667-0fae-d49f-5ef759a664a7")]
     [Hash(418666619)]

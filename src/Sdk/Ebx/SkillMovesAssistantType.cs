@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
+    [EbxClassMeta(16517, 4, 4, "TormetroGPBaseShared")]
     [Guid("34bc421f-058e-6657-f43f-7f2903934a69")]
     [Hash(-252238549)]
     public enum SkillMovesAssistantType : int {

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "Render")]
+    [EbxClassMeta(16517, 4, 4, "Render")]
     [Guid("ed86b7cf-a39d-57ad-ec3d-d8c831e6262c")]
     [Hash(-1852347093)]
     public enum SkinnedProceduralAnimationType : int {

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "Render")]
+    [EbxClassMeta(16517, 4, 4, "Render")]
     [Guid("79d98cbd-2525-04f2-de7c-8711490cdeb7")]
     [Hash(1603833622)]
     public enum SkinningMeshComputeInput : int {

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "Render")]
+    [EbxClassMeta(16517, 4, 4, "Render")]
     [Guid("56da2d31-a3ce-87ca-dbfe-b0ea8ecace0f")]
     [Hash(-683570073)]
     public enum SkinningMeshComputeOutput : int {

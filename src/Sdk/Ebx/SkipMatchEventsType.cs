@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
+    [EbxClassMeta(16517, 4, 4, "TormetroGPBaseShared")]
     [Guid("c4527381-29fb-1baf-62cc-07381482ea69")]
     [Hash(1925535289)]
     public enum SkipMatchEventsType : int {

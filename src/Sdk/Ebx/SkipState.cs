@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "MovieBase")]
+    [EbxClassMeta(16517, 4, 4, "MovieBase")]
     [Guid("d7675fb8-c22f-f492-0189-53508132192b")]
     [Hash(1002389726)]
     public enum SkipState : int {

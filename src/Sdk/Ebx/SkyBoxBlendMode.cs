@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "WorldBase")]
+    [EbxClassMeta(24704, 8, 4, "WorldBase")]
     [Guid("f72b1966-bdb6-0ad2-54bf-8449306f6e47")]
     [TypeInfoGuid("0ad2bdb6-bf54-4984-306f-6e4769450fc9")]
     [Hash(-70811615)]

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "WorldBase")]
+    [EbxClassMeta(16517, 4, 4, "WorldBase")]
     [Guid("9f539404-b004-2275-baa5-7aad24ee7eb5")]
     [Hash(1369830081)]
     public enum SkyCelestialComponentCountMax : int {

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "WorldRender")]
+    [EbxClassMeta(16517, 4, 4, "WorldRender")]
     [Guid("9e7846a6-9ff9-c051-83e7-bd03e7f4830f")]
     [Hash(-1984428069)]
     public enum SkyRenderMode : int {

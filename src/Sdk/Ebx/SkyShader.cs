@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Plain settings object used as a value inside ShaderProgramDatabaseExportedPipelineSettings.
     /// It has no base class, unlike the other classes shown.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)208, "Render")]
+    [EbxClassMetaAttribute(32, 8, 208, "Render")]
     [GuidAttribute("b3ce6abb-cbc4-842d-65ac-ae4b99402491")]
     [TypeInfoGuidAttribute("842dcbc4-ac65-4bae-9940-24916a99b3cb")]
     [HashAttribute(792402203)]
@@ -32,7 +32,7 @@ namespace Sdk.Ebx {
         /// values do not follow that order.
         /// </summary>
         [HashAttribute(-1614484928)]
-        [EbxFieldMetaAttribute((ushort)32, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 0u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public PlatformScalableBoolArray VolumetricAvailability {
             get {
@@ -45,7 +45,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1880345023)]
-        [EbxFieldMetaAttribute((ushort)32, 88u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 88u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public PlatformScalableBoolArray BlendingAvailability {
             get {
@@ -58,7 +58,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1955624810)]
-        [EbxFieldMetaAttribute((ushort)32, 176u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 176u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public PlatformScalableBoolArray HeightFogAvailability {
             get {
@@ -71,7 +71,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-886208923)]
-        [EbxFieldMetaAttribute((ushort)16517, 264u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 264u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public ProceduralSkyPanoramicGradientBlendMethod ProceduralSkyPanoramicGradientBlendMethod {
             get {
@@ -84,7 +84,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(521017736)]
-        [EbxFieldMetaAttribute((ushort)32, 268u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 268u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public PlatformScalableBool PhysicalSkyCloudLayersEnable {
             get {
@@ -97,7 +97,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1413861748)]
-        [EbxFieldMetaAttribute((ushort)32, 279u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 279u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public PlatformScalableBool ATanApproxEnable {
             get {
@@ -110,7 +110,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1858404551)]
-        [EbxFieldMetaAttribute((ushort)32, 290u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 290u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public PlatformScalableBool PhysicalSkyForwardScatterEnable {
             get {
@@ -123,7 +123,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-992421269)]
-        [EbxFieldMetaAttribute((ushort)32, 301u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 301u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public PlatformScalableBool UseFogMethodsAsPermutations {
             get {
@@ -136,7 +136,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(261334006)]
-        [EbxFieldMetaAttribute((ushort)32, 312u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 312u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public PlatformScalableBool ProceduralSkyCloudLayersEnable {
             get {
@@ -149,7 +149,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(575214572)]
-        [EbxFieldMetaAttribute((ushort)16547, 323u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 323u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool ProceduralSkyReceiveHeightFog {
             get {
@@ -162,7 +162,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(870107981)]
-        [EbxFieldMetaAttribute((ushort)16547, 324u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 324u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool VolumetricBicubicFilteringEnabled {
             get {

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "WorldBase")]
+    [EbxClassMeta(24704, 8, 4, "WorldBase")]
     [Guid("5c02f344-26ad-17c6-71a6-7ed364d64fa1")]
     [TypeInfoGuid("17c626ad-a671-d37e-64d6-4fa14319a653")]
     [Hash(-1660168035)]

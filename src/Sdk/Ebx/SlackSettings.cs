@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Holds the Slack posting settings used by ShareSettings. It is compared by value across all
     /// three strings.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "Opticks")]
+    [EbxClassMetaAttribute(34, 8, 16, "Opticks")]
     [GuidAttribute("18f51d5b-de63-1f36-e4a6-cb147787165c")]
     [HashAttribute(1736837174)]
     public class SlackSettings
@@ -20,7 +20,7 @@ namespace Sdk.Ebx
         protected CString _Channel;
         
         [HashAttribute(-173436863)]
-        [EbxFieldMetaAttribute((ushort)115, (uint)0, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 0, null, false, 0)]
         [FieldIndexAttribute(2)]
         public CString ContentBoundary {
             get {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1488654066)]
-        [EbxFieldMetaAttribute((ushort)115, (uint)8, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 8, null, false, 0)]
         [FieldIndexAttribute(0)]
         public CString Token {
             get {
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1421064604)]
-        [EbxFieldMetaAttribute((ushort)115, (uint)16, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 16, null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString Channel {
             get {

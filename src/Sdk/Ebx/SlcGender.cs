@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMeta((ushort)24704, (byte)8, (ushort)4, "TormetroRenderingShared")]
+    [EbxClassMeta(24704, 8, 4, "TormetroRenderingShared")]
     [Guid("7fe6ca00-c5f1-5c85-4f0f-bb6186df44dc")]
     [TypeInfoGuid("5c85c5f1-0f4f-61bb-86df-44dcba8694ec")]
     [Hash(-1763100183)]

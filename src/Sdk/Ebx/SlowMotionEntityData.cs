@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Fields are declared in byte-offset order (32, 36, 40, 44), not in FieldIndex order; the
 	/// offsets place the record, and FieldIndex carries the order.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "ExampleGameplayShared")]
+	[EbxClassMetaAttribute(49, 8, 32, "ExampleGameplayShared")]
 	[GuidAttribute("07c85300-cfe7-52e8-ece7-75dda4eb836d")]
 	[HashAttribute(1855234481)]
 	public class SlowMotionEntityData : global::Sdk.Ebx.EntityData
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 		/// hash as they are when moving it.
 		/// </summary>
 		[HashAttribute(-1460749984)]
-		[EbxFieldMetaAttribute((ushort)16691, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 32u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public float ScaleUpTransitionTime
 		{
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
 		/// Realm is FieldIndex 1 but lies at offset 36, between two floats.
 		/// </summary>
 		[HashAttribute(1006414986)]
-		[EbxFieldMetaAttribute((ushort)16517, 36u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 36u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public global::Sdk.Ebx.Realm Realm
 		{
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
 		protected global::Sdk.Ebx.Realm _Realm;
 
 		[HashAttribute(1955862634)]
-		[EbxFieldMetaAttribute((ushort)16691, 40u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 40u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public float TimeScale
 		{
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
 		protected float _TimeScale;
 
 		[HashAttribute(-661885714)]
-		[EbxFieldMetaAttribute((ushort)16691, 44u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 44u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public float ScaleDownTransitionTime
 		{

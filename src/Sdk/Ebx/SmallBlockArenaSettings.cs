@@ -4,13 +4,13 @@ namespace Sdk.Ebx
 	/// The Id string lies at offset 0, two uints at 8 and 12, and three bools packed at bytes 16 to
 	/// 18, giving 16 as the declared size.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "Core")]
+	[EbxClassMetaAttribute(34, 8, 16, "Core")]
 	[GuidAttribute("a2c112d4-f8e2-5898-2e0b-799c84be6192")]
 	[HashAttribute(-766609867)]
 	public class SmallBlockArenaSettings
 	{
 		[HashAttribute(1663446398)]
-		[EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 0u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public CString Id
 		{
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
 		protected CString _Id;
 
 		[HashAttribute(-1984788820)]
-		[EbxFieldMetaAttribute((ushort)16643, 8u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 8u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public uint ReserveSize
 		{
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
 		protected uint _ReserveSize;
 
 		[HashAttribute(664717304)]
-		[EbxFieldMetaAttribute((ushort)16643, 12u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 12u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public uint MaxAllocationSize
 		{
@@ -61,7 +61,7 @@ namespace Sdk.Ebx
 		protected uint _MaxAllocationSize;
 
 		[HashAttribute(-1580633663)]
-		[EbxFieldMetaAttribute((ushort)16547, 16u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 16u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public bool AssertOnLeaks
 		{
@@ -78,7 +78,7 @@ namespace Sdk.Ebx
 		protected bool _AssertOnLeaks;
 
 		[HashAttribute(-1377775483)]
-		[EbxFieldMetaAttribute((ushort)16547, 17u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 17u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public bool Enabled
 		{
@@ -95,7 +95,7 @@ namespace Sdk.Ebx
 		protected bool _Enabled;
 
 		[HashAttribute(624326807)]
-		[EbxFieldMetaAttribute((ushort)16547, 18u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 18u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public bool TrackAllocations
 		{

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 	/// byte, from 204 on. The class size is 200 even though the last bool sits at 210, so size and
 	/// offsets count differently here.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)200, "TormetroGPCommonShared")]
+	[EbxClassMetaAttribute(49, 8, 200, "TormetroGPCommonShared")]
 	[GuidAttribute("0e24fdd8-1d4f-f546-6027-3ed9bf0798d8")]
 	[HashAttribute(-273864854)]
 	public class SmallSidedSettings : global::Sdk.Ebx.SystemSettings
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 		/// stays with its own field.
 		/// </summary>
 		[HashAttribute(-878696936)]
-		[EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 32u, null, false, 0)]
 		[FieldIndexAttribute(31)]
 		public int ChoreoHalfTimeWaitTimeForWalkToTunnel
 		{
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
 		/// is at 36 while HomeDefenseStrategy is at 92, so each side must be edited on its own.
 		/// </summary>
 		[HashAttribute(1762061067)]
-		[EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 36u, null, false, 0)]
 		[FieldIndexAttribute(15)]
 		public int AwayDefenseStrategy
 		{
@@ -54,7 +54,7 @@ namespace Sdk.Ebx
 		protected int _AwayDefenseStrategy;
 
 		[HashAttribute(-1881931492)]
-		[EbxFieldMetaAttribute((ushort)16691, 40u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 40u, null, false, 0)]
 		[FieldIndexAttribute(33)]
 		public float ChoreoWalkToTunnelActorScaleFactor
 		{
@@ -75,7 +75,7 @@ namespace Sdk.Ebx
 		/// before home by offset.
 		/// </summary>
 		[HashAttribute(1485395232)]
-		[EbxFieldMetaAttribute((ushort)16627, 44u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 44u, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public int AwayFormationId
 		{
@@ -92,7 +92,7 @@ namespace Sdk.Ebx
 		protected int _AwayFormationId;
 
 		[HashAttribute(-294304757)]
-		[EbxFieldMetaAttribute((ushort)16627, 48u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 48u, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public int HomeFormationId
 		{
@@ -113,7 +113,7 @@ namespace Sdk.Ebx
 		/// floats, so its unit differs from theirs.
 		/// </summary>
 		[HashAttribute(513543599)]
-		[EbxFieldMetaAttribute((ushort)16627, 52u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 52u, null, false, 0)]
 		[FieldIndexAttribute(39)]
 		public int SurvivalModePlayerEjectionDuration
 		{
@@ -134,7 +134,7 @@ namespace Sdk.Ebx
 		/// 180. Nothing here checks that min stays at or below max.
 		/// </summary>
 		[HashAttribute(-1602909439)]
-		[EbxFieldMetaAttribute((ushort)16691, 56u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 56u, null, false, 0)]
 		[FieldIndexAttribute(50)]
 		public float MaxPlayerRating
 		{
@@ -155,7 +155,7 @@ namespace Sdk.Ebx
 		/// teleport point likewise uses X at 168 and Z at 124.
 		/// </summary>
 		[HashAttribute(1618398420)]
-		[EbxFieldMetaAttribute((ushort)16691, 60u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 60u, null, false, 0)]
 		[FieldIndexAttribute(37)]
 		public float SurvivalModePlayerEjectionDestinationX
 		{
@@ -172,7 +172,7 @@ namespace Sdk.Ebx
 		protected float _SurvivalModePlayerEjectionDestinationX;
 
 		[HashAttribute(-1027373088)]
-		[EbxFieldMetaAttribute((ushort)16627, 64u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 64u, null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public int AwayOffenseStrategy
 		{
@@ -189,7 +189,7 @@ namespace Sdk.Ebx
 		protected int _AwayOffenseStrategy;
 
 		[HashAttribute(-82104429)]
-		[EbxFieldMetaAttribute((ushort)16627, 68u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 68u, null, false, 0)]
 		[FieldIndexAttribute(26)]
 		public int IntroChoreoSpecialWalkDuration
 		{
@@ -210,7 +210,7 @@ namespace Sdk.Ebx
 		/// PitchSize at 156 is a separate int beside these floats.
 		/// </summary>
 		[HashAttribute(878894627)]
-		[EbxFieldMetaAttribute((ushort)16691, 72u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 72u, null, false, 0)]
 		[FieldIndexAttribute(17)]
 		public float FieldLength
 		{
@@ -227,7 +227,7 @@ namespace Sdk.Ebx
 		protected float _FieldLength;
 
 		[HashAttribute(1570329720)]
-		[EbxFieldMetaAttribute((ushort)16627, 76u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 76u, null, false, 0)]
 		[FieldIndexAttribute(43)]
 		public int AwayGoalChanceRotationId
 		{
@@ -244,7 +244,7 @@ namespace Sdk.Ebx
 		protected int _AwayGoalChanceRotationId;
 
 		[HashAttribute(638720247)]
-		[EbxFieldMetaAttribute((ushort)16627, 80u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 80u, null, false, 0)]
 		[FieldIndexAttribute(32)]
 		public int ChoreoFullTimeWaitTimeForWalkToTunnel
 		{
@@ -265,7 +265,7 @@ namespace Sdk.Ebx
 		/// kept as written.
 		/// </summary>
 		[HashAttribute(-1495014549)]
-		[EbxFieldMetaAttribute((ushort)16627, 84u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 84u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public int NumHomePlayers
 		{
@@ -282,7 +282,7 @@ namespace Sdk.Ebx
 		protected int _NumHomePlayers;
 
 		[HashAttribute(-950413614)]
-		[EbxFieldMetaAttribute((ushort)16691, 88u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 88u, null, false, 0)]
 		[FieldIndexAttribute(45)]
 		public float KeepOutAreaBuffer
 		{
@@ -299,7 +299,7 @@ namespace Sdk.Ebx
 		protected float _KeepOutAreaBuffer;
 
 		[HashAttribute(-597609678)]
-		[EbxFieldMetaAttribute((ushort)16627, 92u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 92u, null, false, 0)]
 		[FieldIndexAttribute(14)]
 		public int HomeDefenseStrategy
 		{
@@ -316,7 +316,7 @@ namespace Sdk.Ebx
 		protected int _HomeDefenseStrategy;
 
 		[HashAttribute(54817716)]
-		[EbxFieldMetaAttribute((ushort)16627, 96u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 96u, null, false, 0)]
 		[FieldIndexAttribute(27)]
 		public int IntroChoreoTeam1Duration
 		{
@@ -337,7 +337,7 @@ namespace Sdk.Ebx
 		/// speeds cannot be stored here.
 		/// </summary>
 		[HashAttribute(1603404303)]
-		[EbxFieldMetaAttribute((ushort)16627, 100u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 100u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public int GameSpeed
 		{
@@ -354,7 +354,7 @@ namespace Sdk.Ebx
 		protected int _GameSpeed;
 
 		[HashAttribute(243188711)]
-		[EbxFieldMetaAttribute((ushort)16627, 104u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 104u, null, false, 0)]
 		[FieldIndexAttribute(41)]
 		public int AwayBreakoutRotationId
 		{
@@ -375,7 +375,7 @@ namespace Sdk.Ebx
 		/// at 176. They sit apart in memory but carry neighbouring indexes 47 and 48.
 		/// </summary>
 		[HashAttribute(1798561431)]
-		[EbxFieldMetaAttribute((ushort)16691, 108u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 108u, null, false, 0)]
 		[FieldIndexAttribute(47)]
 		public float EvaluationGoalDifferenceMultiplierForVoltaWithGK
 		{
@@ -392,7 +392,7 @@ namespace Sdk.Ebx
 		protected float _EvaluationGoalDifferenceMultiplierForVoltaWithGK;
 
 		[HashAttribute(-253706836)]
-		[EbxFieldMetaAttribute((ushort)16691, 112u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 112u, null, false, 0)]
 		[FieldIndexAttribute(38)]
 		public float SurvivalModePlayerEjectionDestinationZ
 		{
@@ -409,7 +409,7 @@ namespace Sdk.Ebx
 		protected float _SurvivalModePlayerEjectionDestinationZ;
 
 		[HashAttribute(1768071949)]
-		[EbxFieldMetaAttribute((ushort)16691, 116u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 116u, null, false, 0)]
 		[FieldIndexAttribute(22)]
 		public float GoalBoxWidth
 		{
@@ -426,7 +426,7 @@ namespace Sdk.Ebx
 		protected float _GoalBoxWidth;
 
 		[HashAttribute(263363533)]
-		[EbxFieldMetaAttribute((ushort)16627, 120u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 120u, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public int NumAwayPlayers
 		{
@@ -443,7 +443,7 @@ namespace Sdk.Ebx
 		protected int _NumAwayPlayers;
 
 		[HashAttribute(-1929441765)]
-		[EbxFieldMetaAttribute((ushort)16691, 124u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 124u, null, false, 0)]
 		[FieldIndexAttribute(36)]
 		public float SurvivalModePlayerEjectionTeleportZ
 		{
@@ -460,7 +460,7 @@ namespace Sdk.Ebx
 		protected float _SurvivalModePlayerEjectionTeleportZ;
 
 		[HashAttribute(1621537040)]
-		[EbxFieldMetaAttribute((ushort)16691, 128u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 128u, null, false, 0)]
 		[FieldIndexAttribute(18)]
 		public float FieldWidth
 		{
@@ -477,7 +477,7 @@ namespace Sdk.Ebx
 		protected float _FieldWidth;
 
 		[HashAttribute(-273934867)]
-		[EbxFieldMetaAttribute((ushort)16627, 132u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 132u, null, false, 0)]
 		[FieldIndexAttribute(25)]
 		public int IntroChoreoWaitForStartDuration
 		{
@@ -494,7 +494,7 @@ namespace Sdk.Ebx
 		protected int _IntroChoreoWaitForStartDuration;
 
 		[HashAttribute(-1949987862)]
-		[EbxFieldMetaAttribute((ushort)16627, 136u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 136u, null, false, 0)]
 		[FieldIndexAttribute(28)]
 		public int IntroChoreoTeam2Duration
 		{
@@ -511,7 +511,7 @@ namespace Sdk.Ebx
 		protected int _IntroChoreoTeam2Duration;
 
 		[HashAttribute(-1137659956)]
-		[EbxFieldMetaAttribute((ushort)16691, 140u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 140u, null, false, 0)]
 		[FieldIndexAttribute(23)]
 		public float CenterCircleRadius
 		{
@@ -528,7 +528,7 @@ namespace Sdk.Ebx
 		protected float _CenterCircleRadius;
 
 		[HashAttribute(122879966)]
-		[EbxFieldMetaAttribute((ushort)16627, 144u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 144u, null, false, 0)]
 		[FieldIndexAttribute(34)]
 		public int NumOfGoalsEnd1stMatch
 		{
@@ -545,7 +545,7 @@ namespace Sdk.Ebx
 		protected int _NumOfGoalsEnd1stMatch;
 
 		[HashAttribute(-419531612)]
-		[EbxFieldMetaAttribute((ushort)16691, 148u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 148u, null, false, 0)]
 		[FieldIndexAttribute(21)]
 		public float GoalBoxLength
 		{
@@ -562,7 +562,7 @@ namespace Sdk.Ebx
 		protected float _GoalBoxLength;
 
 		[HashAttribute(-1463645758)]
-		[EbxFieldMetaAttribute((ushort)16627, 152u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 152u, null, false, 0)]
 		[FieldIndexAttribute(40)]
 		public int HomeBreakoutRotationId
 		{
@@ -579,7 +579,7 @@ namespace Sdk.Ebx
 		protected int _HomeBreakoutRotationId;
 
 		[HashAttribute(255991648)]
-		[EbxFieldMetaAttribute((ushort)16627, 156u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 156u, null, false, 0)]
 		[FieldIndexAttribute(16)]
 		public int PitchSize
 		{
@@ -596,7 +596,7 @@ namespace Sdk.Ebx
 		protected int _PitchSize;
 
 		[HashAttribute(550809425)]
-		[EbxFieldMetaAttribute((ushort)16627, 160u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 160u, null, false, 0)]
 		[FieldIndexAttribute(24)]
 		public int AccumulatedFoulsThreshold
 		{
@@ -613,7 +613,7 @@ namespace Sdk.Ebx
 		protected int _AccumulatedFoulsThreshold;
 
 		[HashAttribute(-1505808001)]
-		[EbxFieldMetaAttribute((ushort)16691, 164u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 164u, null, false, 0)]
 		[FieldIndexAttribute(20)]
 		public float NetHeight
 		{
@@ -630,7 +630,7 @@ namespace Sdk.Ebx
 		protected float _NetHeight;
 
 		[HashAttribute(1227933476)]
-		[EbxFieldMetaAttribute((ushort)16691, 168u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 168u, null, false, 0)]
 		[FieldIndexAttribute(35)]
 		public float SurvivalModePlayerEjectionTeleportX
 		{
@@ -647,7 +647,7 @@ namespace Sdk.Ebx
 		protected float _SurvivalModePlayerEjectionTeleportX;
 
 		[HashAttribute(-796989683)]
-		[EbxFieldMetaAttribute((ushort)16627, 172u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 172u, null, false, 0)]
 		[FieldIndexAttribute(29)]
 		public int ChoreoHalfTimeWalkToTunnelDuration
 		{
@@ -664,7 +664,7 @@ namespace Sdk.Ebx
 		protected int _ChoreoHalfTimeWalkToTunnelDuration;
 
 		[HashAttribute(1197931051)]
-		[EbxFieldMetaAttribute((ushort)16691, 176u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 176u, null, false, 0)]
 		[FieldIndexAttribute(48)]
 		public float EvaluationGoalDifferenceMultiplierForVoltaWithoutGK
 		{
@@ -681,7 +681,7 @@ namespace Sdk.Ebx
 		protected float _EvaluationGoalDifferenceMultiplierForVoltaWithoutGK;
 
 		[HashAttribute(-207989622)]
-		[EbxFieldMetaAttribute((ushort)16691, 180u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 180u, null, false, 0)]
 		[FieldIndexAttribute(49)]
 		public float MinPlayerRating
 		{
@@ -698,7 +698,7 @@ namespace Sdk.Ebx
 		protected float _MinPlayerRating;
 
 		[HashAttribute(-289449985)]
-		[EbxFieldMetaAttribute((ushort)16691, 184u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 184u, null, false, 0)]
 		[FieldIndexAttribute(46)]
 		public float KeepOutAreaBufferWalls
 		{
@@ -715,7 +715,7 @@ namespace Sdk.Ebx
 		protected float _KeepOutAreaBufferWalls;
 
 		[HashAttribute(1882220467)]
-		[EbxFieldMetaAttribute((ushort)16627, 188u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 188u, null, false, 0)]
 		[FieldIndexAttribute(42)]
 		public int HomeGoalChanceRotationId
 		{
@@ -732,7 +732,7 @@ namespace Sdk.Ebx
 		protected int _HomeGoalChanceRotationId;
 
 		[HashAttribute(-384472098)]
-		[EbxFieldMetaAttribute((ushort)16627, 192u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 192u, null, false, 0)]
 		[FieldIndexAttribute(12)]
 		public int HomeOffenseStrategy
 		{
@@ -749,7 +749,7 @@ namespace Sdk.Ebx
 		protected int _HomeOffenseStrategy;
 
 		[HashAttribute(677208915)]
-		[EbxFieldMetaAttribute((ushort)16691, 196u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 196u, null, false, 0)]
 		[FieldIndexAttribute(19)]
 		public float NetWidth
 		{
@@ -766,7 +766,7 @@ namespace Sdk.Ebx
 		protected float _NetWidth;
 
 		[HashAttribute(-540201364)]
-		[EbxFieldMetaAttribute((ushort)16627, 200u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 200u, null, false, 0)]
 		[FieldIndexAttribute(30)]
 		public int ChoreoFullTimeWalkToTunnelDuration
 		{
@@ -787,7 +787,7 @@ namespace Sdk.Ebx
 		/// a field changes every later offset.
 		/// </summary>
 		[HashAttribute(-132813636)]
-		[EbxFieldMetaAttribute((ushort)16547, 204u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 204u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public bool TimbitsAway
 		{
@@ -807,7 +807,7 @@ namespace Sdk.Ebx
 		/// Warriors has FieldIndex 1, the lowest in the class, yet it lies near the end by offset.
 		/// </summary>
 		[HashAttribute(-257342258)]
-		[EbxFieldMetaAttribute((ushort)16547, 205u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 205u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public bool Warriors
 		{
@@ -824,7 +824,7 @@ namespace Sdk.Ebx
 		protected bool _Warriors;
 
 		[HashAttribute(1995448762)]
-		[EbxFieldMetaAttribute((ushort)16547, 206u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 206u, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public bool DisableAutotackles
 		{
@@ -841,7 +841,7 @@ namespace Sdk.Ebx
 		protected bool _DisableAutotackles;
 
 		[HashAttribute(-182921111)]
-		[EbxFieldMetaAttribute((ushort)16547, 207u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 207u, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public bool UseKeeper
 		{
@@ -858,7 +858,7 @@ namespace Sdk.Ebx
 		protected bool _UseKeeper;
 
 		[HashAttribute(-180404956)]
-		[EbxFieldMetaAttribute((ushort)16547, 208u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 208u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public bool SsfMinorAsserts
 		{
@@ -875,7 +875,7 @@ namespace Sdk.Ebx
 		protected bool _SsfMinorAsserts;
 
 		[HashAttribute(-1288427883)]
-		[EbxFieldMetaAttribute((ushort)16547, 209u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 209u, null, false, 0)]
 		[FieldIndexAttribute(44)]
 		public bool ForceDisableJockeyOvershootForSSF
 		{
@@ -892,7 +892,7 @@ namespace Sdk.Ebx
 		protected bool _ForceDisableJockeyOvershootForSSF;
 
 		[HashAttribute(-1323399797)]
-		[EbxFieldMetaAttribute((ushort)16547, 210u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 210u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public bool UseVariableDifficulty
 		{

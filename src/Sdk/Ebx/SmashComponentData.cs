@@ -3,7 +3,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Fields start at offset 144, the declared size, so they follow directly after the base data.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)144, "Destruction")]
+	[EbxClassMetaAttribute(49, 16, 144, "Destruction")]
 	[GuidAttribute("38139672-73e2-0049-1008-6e0c5f76598d")]
 	[HashAttribute(-246833197)]
 	public class SmashComponentData : global::Sdk.Ebx.MicroSimComponentBaseData
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
 		/// construction, so Configuration is not null unless it is set to null.
 		/// </summary>
 		[HashAttribute(-338933135)]
-		[EbxFieldMetaAttribute((ushort)16418, 144u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 144u, null, false, 0)]
 		[FieldIndexAttribute(12)]
 		public global::Sdk.Ebx.MicroSimSmashConfig Configuration
 		{
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
 		/// span at 16 bytes.
 		/// </summary>
 		[HashAttribute(-1534947083)]
-		[EbxFieldMetaAttribute((ushort)16547, 160u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 160u, null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public bool EnableClientSimulation
 		{

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// FieldIndex values run out of declaration order here, so properties are matched to the binary
 	/// layout by offset and index, not by their order in the class.
 	/// </summary>
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)48, "TORMETROGameShared")]
+	[EbxClassMeta(48, 8, 48, "TORMETROGameShared")]
 	[Guid("a5d9d6d0-0d0a-0dc2-a231-f6ed57504f65")]
 	[TypeInfoGuid("0dc20d0a-31a2-edf6-5750-4f65abaca07c")]
 	[Hash(828382381)]
@@ -12,7 +12,7 @@ namespace Sdk.Ebx
 	{
 		[FieldIndex(8)]
 		[Hash(-1462221111)]
-		[EbxFieldMeta((ushort)115, 40u, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 40u, null, false, 0)]
 		public CString clid
 		{
 			get
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
 
 		[FieldIndex(7)]
 		[Hash(-102350666)]
-		[EbxFieldMeta((ushort)115, 48u, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 48u, null, false, 0)]
 		public CString onlineid
 		{
 			get
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
 
 		[FieldIndex(6)]
 		[Hash(84727293)]
-		[EbxFieldMeta((ushort)115, 56u, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 56u, null, false, 0)]
 		public CString scope
 		{
 			get
@@ -61,7 +61,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[FieldIndex(5)]
 		[Hash(-2028933698)]
-		[EbxFieldMeta((ushort)16627, 64u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 64u, null, false, 0)]
 		public int size
 		{
 			get
@@ -76,7 +76,7 @@ namespace Sdk.Ebx
 
 		[FieldIndex(3)]
 		[Hash(1272811817)]
-		[EbxFieldMeta((ushort)16627, 68u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 68u, null, false, 0)]
 		public int reqId
 		{
 			get
@@ -91,7 +91,7 @@ namespace Sdk.Ebx
 
 		[FieldIndex(4)]
 		[Hash(-1014045145)]
-		[EbxFieldMeta((ushort)16627, 72u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 72u, null, false, 0)]
 		public int retv
 		{
 			get

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// PlayerList is an 8-byte pointer at offset 32, so the bool at 40 follows it directly.
 	/// </summary>
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)24, "TORMETROGameModesShared")]
+	[EbxClassMeta(48, 8, 24, "TORMETROGameModesShared")]
 	[Guid("aed5078a-f8fe-20c4-b57e-235f894c184e")]
 	[TypeInfoGuid("20c4f8fe-7eb5-5f23-894c-184ea9231ad5")]
 	[Hash(1371491522)]
@@ -11,7 +11,7 @@ namespace Sdk.Ebx
 	{
 		[FieldIndex(2)]
 		[Hash(169217093)]
-		[EbxFieldMeta((ushort)49, 32u, null, false, (ushort)0)]
+		[EbxFieldMeta(49, 32u, null, false, 0)]
 		public PointerRef PlayerList
 		{
 			get
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
 
 		[FieldIndex(1)]
 		[Hash(-2014597692)]
-		[EbxFieldMeta((ushort)16547, 40u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 40u, null, false, 0)]
 		public bool SortPlayersByPosition
 		{
 			get

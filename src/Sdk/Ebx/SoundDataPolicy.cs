@@ -2,7 +2,7 @@ using System.Reflection;
 
 namespace Sdk.Ebx
 {
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)32, "AudioBase")]
+	[EbxClassMeta(48, 8, 32, "AudioBase")]
 	[Guid("675a8a8e-eff1-dbac-b516-d8b1259c0d4a")]
 	[TypeInfoGuid("dbaceff1-16b5-b1d8-259c-0d4a77aa4f1a")]
 	[Hash(-1213107422)]
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 		[IsTransient]
 		[DisplayName("Id")]
 		[Category("Annotations")]
-		[EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
+		[EbxFieldMeta(8310, 8u, null, false, 0)]
 		public CString __Id
 		{
 			get
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
 
 		[FieldIndex(0)]
 		[Hash(1311829619)]
-		[EbxFieldMeta((ushort)115, 24u, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 24u, null, false, 0)]
 		public CString Name
 		{
 			get
@@ -78,7 +78,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[FieldIndex(4)]
 		[Hash(-923346696)]
-		[EbxFieldMeta((ushort)16517, 32u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 32u, null, false, 0)]
 		public SoundDataReadTarget RequestTarget
 		{
 			get
@@ -93,7 +93,7 @@ namespace Sdk.Ebx
 
 		[FieldIndex(3)]
 		[Hash(132331244)]
-		[EbxFieldMeta((ushort)16517, 36u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 36u, null, false, 0)]
 		public SoundDataReadTarget PrimeTarget
 		{
 			get
@@ -108,7 +108,7 @@ namespace Sdk.Ebx
 
 		[FieldIndex(1)]
 		[Hash(-579570901)]
-		[EbxFieldMeta((ushort)16517, 40u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 40u, null, false, 0)]
 		public SoundDataRequestBehavior RequestBehavior
 		{
 			get
@@ -123,7 +123,7 @@ namespace Sdk.Ebx
 
 		[FieldIndex(2)]
 		[Hash(1410564175)]
-		[EbxFieldMeta((ushort)16517, 44u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 44u, null, false, 0)]
 		public SoundDataReleaseBehavior ReleaseBehavior
 		{
 			get

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
 	/// Both property lists are initialised to empty, never null, so code can append to them without
 	/// a null check.
 	/// </summary>
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)32, "AudioClient")]
+	[EbxClassMeta(48, 8, 32, "AudioClient")]
 	[Guid("68b57e97-a5dd-fa85-b70d-c0e972bbdf35")]
 	[TypeInfoGuid("fa85a5dd-0db7-e9c0-72bb-df35758ce9e2")]
 	[Hash(1902096239)]
@@ -18,7 +18,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[FieldIndex(5)]
 		[Hash(110884412)]
-		[EbxFieldMeta((ushort)68, 32u, typeof(SoundEntityPropertyInfo), true, (ushort)16416)]
+		[EbxFieldMeta(68, 32u, typeof(SoundEntityPropertyInfo), true, 16416)]
 		public List<SoundEntityPropertyInfo> OutputProperties
 		{
 			get
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
 
 		[FieldIndex(4)]
 		[Hash(1578754901)]
-		[EbxFieldMeta((ushort)68, 40u, typeof(SoundEntityPropertyInfo), true, (ushort)16416)]
+		[EbxFieldMeta(68, 40u, typeof(SoundEntityPropertyInfo), true, 16416)]
 		public List<SoundEntityPropertyInfo> InputProperties
 		{
 			get
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
 
 		[FieldIndex(3)]
 		[Hash(-1114413893)]
-		[EbxFieldMeta((ushort)49, 48u, typeof(SoundAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 48u, typeof(SoundAsset), false, 0)]
 		public PointerRef Sound
 		{
 			get
@@ -63,7 +63,7 @@ namespace Sdk.Ebx
 
 		[FieldIndex(1)]
 		[Hash(-35731171)]
-		[EbxFieldMeta((ushort)16547, 56u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 56u, null, false, 0)]
 		public bool EnableOnCreation
 		{
 			get
@@ -81,7 +81,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[FieldIndex(2)]
 		[Hash(-794703143)]
-		[EbxFieldMeta((ushort)16547, 57u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 57u, null, false, 0)]
 		public bool ForgetOnDestroy
 		{
 			get

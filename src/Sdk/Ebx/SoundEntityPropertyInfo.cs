@@ -3,7 +3,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// This is a 8-byte value record: a 4-byte uint at offset 0 and a bool at offset 4.
 	/// </summary>
-	[EbxClassMeta((ushort)16416, (byte)4, (ushort)8, "AudioClient")]
+	[EbxClassMeta(16416, 4, 8, "AudioClient")]
 	[Guid("2ab8f074-1a39-8d65-f74d-3e8e76ee5b23")]
 	[TypeInfoGuid("8d651a39-4df7-8e3e-76ee-5b236ddcb14c")]
 	[Hash(-1641336388)]
@@ -11,7 +11,7 @@ namespace Sdk.Ebx
 	{
 		[FieldIndex(0)]
 		[Hash(-351179651)]
-		[EbxFieldMeta((ushort)16643, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(16643, 0u, null, false, 0)]
 		public uint Hash
 		{
 			get
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
 
 		[FieldIndex(1)]
 		[Hash(444133447)]
-		[EbxFieldMeta((ushort)16547, 4u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 4u, null, false, 0)]
 		public bool IsEvent
 		{
 			get

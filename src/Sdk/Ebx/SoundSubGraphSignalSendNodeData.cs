@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Describes a subgraph signal-send node as it is stored in binary asset files. Only the In
 	/// port is declared here; the other fields come from the base class.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)16, "AudioLegacy")]
+	[EbxClassMeta(49, 8, 16, "AudioLegacy")]
 	[GuidAttribute("9cd90c53-ccde-4e57-8676-102e8f0d12e7")]
 	[HashAttribute(950651516)]
 	public class SoundSubGraphSignalSendNodeData : AudioGraphNodeData
@@ -18,7 +18,7 @@ namespace Sdk.Ebx
 #endregion
 
 #region BinaryPropertiesProperties
-		[EbxFieldMeta((ushort)16418, (uint)24, null, false, 0)]
+		[EbxFieldMeta(16418, 24, null, false, 0)]
 		[HashAttribute(-936973949)]
 		[FieldIndex(0)]
 		public AudioGraphNodePort In

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Per-node state for a sub-patch. It compares by value and hashes field by field, so it can
 	/// serve as a dictionary key.
 	/// </summary>
-	[EbxClassMeta((ushort)34, (byte)8, (ushort)16, "AudioClient")]
+	[EbxClassMeta(34, 8, 16, "AudioClient")]
 	[GuidAttribute("a279885c-2c12-0d68-0594-70235143f40c")]
 	[HashAttribute(-1738192923)]
 	public class SoundSubPatchNodeState
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
 #endregion
 
 #region BinaryPropertiesProperties
-		[EbxFieldMeta((ushort)16675, (uint)0, null, false, 0)]
+		[EbxFieldMeta(16675, 0, null, false, 0)]
 		[HashAttribute(-442536043)]
 		[FieldIndex(0)]
 		public ulong SubPatchKernel
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)49, (uint)8, typeof(SoundSubPatchAsset), false, 0)]
+		[EbxFieldMeta(49, 8, typeof(SoundSubPatchAsset), false, 0)]
 		[HashAttribute(870165800)]
 		[FieldIndex(1)]
 		public PointerRef SubPatchAsset

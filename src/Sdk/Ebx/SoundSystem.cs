@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Marker class with no fields of its own; it only gives the type its own identity in asset
 	/// files.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)16, "AudioClient")]
+	[EbxClassMeta(49, 8, 16, "AudioClient")]
 	[GuidAttribute("8f57412f-69e3-e567-c9a8-286b1838d3bf")]
 	[HashAttribute(-1401637852)]
 	public class SoundSystem : AudioSystem

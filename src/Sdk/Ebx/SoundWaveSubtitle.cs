@@ -6,7 +6,7 @@ namespace Sdk.Ebx
 	/// One subtitle cue inside a sound wave. FieldIndex ordering differs from declaration order, so
 	/// the reader does not depend on the order fields are declared in.
 	/// </summary>
-	[EbxClassMeta((ushort)16418, (byte)4, (ushort)12, "AudioBase")]
+	[EbxClassMeta(16418, 4, 12, "AudioBase")]
 	[GuidAttribute("44417503-f51c-0c03-6ac2-09a42b23c6a6")]
 	[HashAttribute(333467262)]
 	public class SoundWaveSubtitle
@@ -22,7 +22,7 @@ namespace Sdk.Ebx
 		/// The metadata offsets are 0, 4 and 8. Keep them matched to the binary layout if fields
 		/// are added or moved.
 		/// </summary>
-		[EbxFieldMeta((ushort)16627, (uint)0, null, false, 0)]
+		[EbxFieldMeta(16627, 0, null, false, 0)]
 		[HashAttribute(33757178)]
 		[FieldIndex(2)]
 		public int AdditionalSubtitleInfoType
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)16691, (uint)4, null, false, 0)]
+		[EbxFieldMeta(16691, 4, null, false, 0)]
 		[HashAttribute(-147690574)]
 		[FieldIndex(1)]
 		public float Time
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)16579, (uint)8, null, false, 0)]
+		[EbxFieldMeta(16579, 8, null, false, 0)]
 		[HashAttribute(-1580949343)]
 		[FieldIndex(0)]
 		public byte StringIndex

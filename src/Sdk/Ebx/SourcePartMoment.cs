@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Pairs a 4x4 matrix with a body index. Offset 64 for BodyIndex follows the 16 floats of 4
 	/// bytes each that the matrix takes.
 	/// </summary>
-	[EbxClassMeta((ushort)16418, (byte)16, (ushort)80, "Destruction")]
+	[EbxClassMeta(16418, 16, 80, "Destruction")]
 	[GuidAttribute("d550edd0-dd39-19dd-7a0a-d26593f062cb")]
 	[HashAttribute(-325753800)]
 	public class SourcePartMoment
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
 #endregion
 
 #region BinaryPropertiesProperties
-		[EbxFieldMeta((ushort)16418, (uint)0, null, false, 0)]
+		[EbxFieldMeta(16418, 0, null, false, 0)]
 		[HashAttribute(-1084001478)]
 		[FieldIndex(1)]
 		public Mat4 SourcePartMoments
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)16627, (uint)64, null, false, 0)]
+		[EbxFieldMeta(16627, 64, null, false, 0)]
 		[HashAttribute(-1270650113)]
 		[FieldIndex(0)]
 		public int BodyIndex

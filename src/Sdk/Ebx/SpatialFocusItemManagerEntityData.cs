@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Adds view-angle and edge settings to the base focus-item manager data. Its own fields start
 	/// at offset 56, after the base class data.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)56, "FocusItemEntitiesShared")]
+	[EbxClassMeta(49, 8, 56, "FocusItemEntitiesShared")]
 	[GuidAttribute("466ea5bf-3d2c-51e6-0f30-4fa899aebd78")]
 	[HashAttribute(452919941)]
 	public class SpatialFocusItemManagerEntityData : FocusItemManagerEntityData
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 #endregion
 
 #region BinaryPropertiesProperties
-		[EbxFieldMeta((ushort)16691, (uint)56, null, false, 0)]
+		[EbxFieldMeta(16691, 56, null, false, 0)]
 		[HashAttribute(-1958413710)]
 		[FieldIndex(9)]
 		public float ViewAngle
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)16517, (uint)60, null, false, 0)]
+		[EbxFieldMeta(16517, 60, null, false, 0)]
 		[HashAttribute(-766555981)]
 		[FieldIndex(7)]
 		public EdgeBehavior HorizontalEdgeBehavior
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)16517, (uint)64, null, false, 0)]
+		[EbxFieldMeta(16517, 64, null, false, 0)]
 		[HashAttribute(686322338)]
 		[FieldIndex(8)]
 		public EdgeBehavior VerticalEdgeBehavior

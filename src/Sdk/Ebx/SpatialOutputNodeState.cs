@@ -6,7 +6,7 @@ namespace Sdk.Ebx
 	/// Output-node runtime state. The list and the endpoint handle are reference types, and
 	/// equality treats them by identity.
 	/// </summary>
-	[EbxClassMeta((ushort)34, (byte)8, (ushort)16, "AudioCore")]
+	[EbxClassMeta(34, 8, 16, "AudioCore")]
 	[GuidAttribute("531eae4d-bac4-77d0-531a-6e083fddc075")]
 	[HashAttribute(1989517320)]
 	public class SpatialOutputNodeState
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
 		/// An array field of float elements. The last two arguments mark it as an array and give
 		/// the element type code, which matches the one used by the float fields.
 		/// </summary>
-		[EbxFieldMeta((ushort)68, (uint)0, null, true, 16691)]
+		[EbxFieldMeta(68, 0, null, true, 16691)]
 		[HashAttribute(-1395891252)]
 		[FieldIndex(2)]
 		public List<float> DeclickValues
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)16643, (uint)8, null, false, 0)]
+		[EbxFieldMeta(16643, 8, null, false, 0)]
 		[HashAttribute(354058690)]
 		[FieldIndex(3)]
 		public uint UpdateCount
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)16418, (uint)12, null, false, 0)]
+		[EbxFieldMeta(16418, 12, null, false, 0)]
 		[HashAttribute(501272361)]
 		[FieldIndex(0)]
 		public AudioEndpointHandle Endpoint
@@ -71,7 +71,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)16517, (uint)16, null, false, 0)]
+		[EbxFieldMeta(16517, 16, null, false, 0)]
 		[HashAttribute(1742371898)]
 		[FieldIndex(1)]
 		public AudioSignalFormat OutputFormat

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Holds only a transient instance GUID. Nothing here takes part in equality or hashing.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "SpatialQuery")]
+	[EbxClassMeta(49, 4, 0, "SpatialQuery")]
 	[GuidAttribute("9244220f-8f20-a669-94a0-af1616ad1763")]
 	[HashAttribute(-1180994408)]
 	public class SpatialQueryInstance
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
 		[CategoryAttribute("Annotations")]
 		[EditorAttribute("Struct")]
 		[FieldIndexAttribute(-1)]
-		[EbxFieldMetaAttribute((ushort)24918, 1, null, false, 0)]
+		[EbxFieldMetaAttribute(24918, 1, null, false, 0)]
 		public AssetClassGuid __InstanceGuid
 		{
 			get

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Same shape as SpatialQueryInstance: just an instance GUID, with no serialized data fields.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "SpatialQuery")]
+	[EbxClassMeta(49, 4, 0, "SpatialQuery")]
 	[GuidAttribute("dad6f257-0c4a-4145-ecc5-a7c2ed938a54")]
 	[HashAttribute(-1049631003)]
 	public class SpatialQueryInstanceManager
@@ -24,7 +24,7 @@ namespace Sdk.Ebx
 		[CategoryAttribute("Annotations")]
 		[EditorAttribute("Struct")]
 		[FieldIndexAttribute(-1)]
-		[EbxFieldMetaAttribute((ushort)24918, 1, null, false, 0)]
+		[EbxFieldMetaAttribute(24918, 1, null, false, 0)]
 		public AssetClassGuid __InstanceGuid
 		{
 			get

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Sizing settings for the spatial-query manager. Its own fields sit at offsets 32 to 40, after
 	/// the SystemSettings data.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)32, "SpatialQuery")]
+	[EbxClassMeta(49, 8, 32, "SpatialQuery")]
 	[GuidAttribute("3fcbaa0d-b051-f0c6-45ef-488881197bbf")]
 	[HashAttribute(753241191)]
 	public class SpatialQueryManagerSettings : SystemSettings
@@ -19,7 +19,7 @@ namespace Sdk.Ebx
 #endregion
 
 #region BinaryPropertiesProperties
-		[EbxFieldMeta((ushort)16627, (uint)32, null, false, 0)]
+		[EbxFieldMeta(16627, 32, null, false, 0)]
 		[HashAttribute(1058679809)]
 		[FieldIndex(3)]
 		public int InitialCullIdListSize
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)16627, (uint)36, null, false, 0)]
+		[EbxFieldMeta(16627, 36, null, false, 0)]
 		[HashAttribute(-237139241)]
 		[FieldIndex(1)]
 		public int GridSize
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)16627, (uint)40, null, false, 0)]
+		[EbxFieldMeta(16627, 40, null, false, 0)]
 		[HashAttribute(815901115)]
 		[FieldIndex(2)]
 		public int GridSizeCompressedTransforms

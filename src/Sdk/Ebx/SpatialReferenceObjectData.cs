@@ -8,7 +8,7 @@ namespace Sdk.Ebx
 	[HashAttribute(354309185)]
 	[IsAbstractAttribute]
 	[TypeInfoGuidAttribute("e6c6f8b9-9130-84ca-438c-399938e2552e")]
-	[EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)176, "Entity")]
+	[EbxClassMetaAttribute(48, 16, 176, "Entity")]
 	public class SpatialReferenceObjectData : ReferenceObjectData
 	{
 		protected LocalPlayerId _LocalPlayerId;
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
 		/// Offset 192 falls right after the last inherited bool at 191; field index 17 follows the
 		/// base's highest index of 16.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)16517, 192u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 192u, null, false, 0)]
 		[FieldIndexAttribute(17)]
 		[HashAttribute(-1731519061)]
 		public LocalPlayerId LocalPlayerId

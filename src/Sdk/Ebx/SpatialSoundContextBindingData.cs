@@ -11,7 +11,7 @@ namespace Sdk.Ebx
         protected bool _MustEncapsulate;
 
         [Hash(730129401)]
-        [EbxFieldMeta(16547, (uint)24, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 24, null, false, 0)]
         [FieldIndex(0)]
         public bool MustEncapsulate
         {

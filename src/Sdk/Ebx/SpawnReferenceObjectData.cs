@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <br/>Alignment: 16
     /// <br/>Flags: 49
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)400, "GameShared")]
+    [EbxClassMetaAttribute(49, 16, 400, "GameShared")]
     [GuidAttribute("b258ac23-f18c-635c-3b99-d7d02dcb18b5")]
     [HashAttribute(1227909781)]
     public class SpawnReferenceObjectData : global::Sdk.Ebx.GameplaySpawnReferenceObjectData
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
         protected bool _ClearBangersOnSpawn;
         protected bool _TakeControlOnTransformChange;
         [HashAttribute(-71494501)]
-        [EbxFieldMetaAttribute((ushort)26658, 320, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(26658, 320, null, false, 0)]
         [FieldIndexAttribute(52)]
         public global::Sdk.Ebx.LinearTransform ControllableInput { get { return _ControllableInput; } set { _ControllableInput = value; } }
 
@@ -44,12 +44,12 @@ namespace Sdk.Ebx
         /// fields.
         /// </summary>
         [HashAttribute(-643546515)]
-        [EbxFieldMetaAttribute((ushort)24709, 384, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 384, null, false, 0)]
         [FieldIndexAttribute(51)]
         public global::Sdk.Ebx.TimeDeltaType TimeDeltaType { get { return _TimeDeltaType; } set { _TimeDeltaType = value; } }
 
         [HashAttribute(-842055623)]
-        [EbxFieldMetaAttribute((ushort)24883, 388, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 388, null, false, 0)]
         [FieldIndexAttribute(49)]
         public float RotationRoll { get { return _RotationRoll; } set { _RotationRoll = value; } }
 
@@ -58,12 +58,12 @@ namespace Sdk.Ebx
         /// its place in the offset order.
         /// </summary>
         [HashAttribute(396799313)]
-        [EbxFieldMetaAttribute((ushort)24709, 392, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 392, null, false, 0)]
         [FieldIndexAttribute(34)]
         public global::Sdk.Ebx.TeamId Team { get { return _Team; } set { _Team = value; } }
 
         [HashAttribute(114062826)]
-        [EbxFieldMetaAttribute((ushort)24883, 396, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 396, null, false, 0)]
         [FieldIndexAttribute(50)]
         public float Throttle { get { return _Throttle; } set { _Throttle = value; } }
 
@@ -72,12 +72,12 @@ namespace Sdk.Ebx
         /// size of 400, so the declared size does not bound the field offsets.
         /// </summary>
         [HashAttribute(1648789780)]
-        [EbxFieldMetaAttribute((ushort)24819, 400, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24819, 400, null, false, 0)]
         [FieldIndexAttribute(46)]
         public int TakeControlEntryIndex { get { return _TakeControlEntryIndex; } set { _TakeControlEntryIndex = value; } }
 
         [HashAttribute(-1435736612)]
-        [EbxFieldMetaAttribute((ushort)24883, 404, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 404, null, false, 0)]
         [FieldIndexAttribute(36)]
         public float SpawnAreaRadius { get { return _SpawnAreaRadius; } set { _SpawnAreaRadius = value; } }
 
@@ -86,7 +86,7 @@ namespace Sdk.Ebx
         /// time window is the float at 424.
         /// </summary>
         [HashAttribute(-2122910766)]
-        [EbxFieldMetaAttribute((ushort)24835, 408, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24835, 408, null, false, 0)]
         [FieldIndexAttribute(39)]
         public uint SpawnProtectionFriendlyKilledCount { get { return _SpawnProtectionFriendlyKilledCount; } set { _SpawnProtectionFriendlyKilledCount = value; } }
 
@@ -95,22 +95,22 @@ namespace Sdk.Ebx
         /// at 416, with indexes 49, 48 and 47.
         /// </summary>
         [HashAttribute(-1008693989)]
-        [EbxFieldMetaAttribute((ushort)24883, 412, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 412, null, false, 0)]
         [FieldIndexAttribute(48)]
         public float RotationPitch { get { return _RotationPitch; } set { _RotationPitch = value; } }
 
         [HashAttribute(568350349)]
-        [EbxFieldMetaAttribute((ushort)24883, 416, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 416, null, false, 0)]
         [FieldIndexAttribute(47)]
         public float RotationYaw { get { return _RotationYaw; } set { _RotationYaw = value; } }
 
         [HashAttribute(1195672123)]
-        [EbxFieldMetaAttribute((ushort)24883, 420, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 420, null, false, 0)]
         [FieldIndexAttribute(37)]
         public float SpawnProtectionRadius { get { return _SpawnProtectionRadius; } set { _SpawnProtectionRadius = value; } }
 
         [HashAttribute(-1199299089)]
-        [EbxFieldMetaAttribute((ushort)24883, 424, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 424, null, false, 0)]
         [FieldIndexAttribute(40)]
         public float SpawnProtectionFriendlyKilledTime { get { return _SpawnProtectionFriendlyKilledTime; } set { _SpawnProtectionFriendlyKilledTime = value; } }
 
@@ -119,27 +119,27 @@ namespace Sdk.Ebx
         /// 42, 41, 44) are scattered, so keep the hash and index pairs intact when reordering.
         /// </summary>
         [HashAttribute(1414822503)]
-        [EbxFieldMetaAttribute((ushort)24739, 428, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 428, null, false, 0)]
         [FieldIndexAttribute(35)]
         public bool LockedTeam { get { return _LockedTeam; } set { _LockedTeam = value; } }
 
         [HashAttribute(1131935222)]
-        [EbxFieldMetaAttribute((ushort)24739, 429, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 429, null, false, 0)]
         [FieldIndexAttribute(45)]
         public bool ReturnControlOnIdle { get { return _ReturnControlOnIdle; } set { _ReturnControlOnIdle = value; } }
 
         [HashAttribute(-255217545)]
-        [EbxFieldMetaAttribute((ushort)24739, 430, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 430, null, false, 0)]
         [FieldIndexAttribute(33)]
         public bool UseAsSpawnPoint { get { return _UseAsSpawnPoint; } set { _UseAsSpawnPoint = value; } }
 
         [HashAttribute(391315818)]
-        [EbxFieldMetaAttribute((ushort)24739, 431, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 431, null, false, 0)]
         [FieldIndexAttribute(43)]
         public bool SendWeaponEvents { get { return _SendWeaponEvents; } set { _SendWeaponEvents = value; } }
 
         [HashAttribute(1913529771)]
-        [EbxFieldMetaAttribute((ushort)24739, 432, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 432, null, false, 0)]
         [FieldIndexAttribute(38)]
         public bool SpawnProtectionCheckAllTeams { get { return _SpawnProtectionCheckAllTeams; } set { _SpawnProtectionCheckAllTeams = value; } }
 
@@ -148,17 +148,17 @@ namespace Sdk.Ebx
         /// this type makes one depend on the other.
         /// </summary>
         [HashAttribute(899510137)]
-        [EbxFieldMetaAttribute((ushort)24739, 433, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 433, null, false, 0)]
         [FieldIndexAttribute(42)]
         public bool TryToSpawnOutOfSight { get { return _TryToSpawnOutOfSight; } set { _TryToSpawnOutOfSight = value; } }
 
         [HashAttribute(1442031444)]
-        [EbxFieldMetaAttribute((ushort)24739, 434, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 434, null, false, 0)]
         [FieldIndexAttribute(41)]
         public bool ClearBangersOnSpawn { get { return _ClearBangersOnSpawn; } set { _ClearBangersOnSpawn = value; } }
 
         [HashAttribute(511866026)]
-        [EbxFieldMetaAttribute((ushort)24739, 435, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 435, null, false, 0)]
         [FieldIndexAttribute(44)]
         public bool TakeControlOnTransformChange { get { return _TakeControlOnTransformChange; } set { _TakeControlOnTransformChange = value; } }
     }

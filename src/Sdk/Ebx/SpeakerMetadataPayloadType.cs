@@ -3,7 +3,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Channel and speaker pair, 8 bytes in all: the uint sits at offset 0 and the int at offset 4.
 	/// </summary>
-	[EbxClassMeta((ushort)16418, (byte)4, (ushort)8, "SentencePlayerShared")]
+	[EbxClassMeta(16418, 4, 8, "SentencePlayerShared")]
 	[GuidAttribute("938cce39-5488-8808-f5a4-76e502fc1669")]
 	[HashAttribute(1172701566)]
 	public class SpeakerMetadataPayloadType
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 #endregion
 
 #region BinaryPropertiesProperties
-		[EbxFieldMeta((ushort)16643, (uint)0, null, false, 0)]
+		[EbxFieldMeta(16643, 0, null, false, 0)]
 		[HashAttribute(1421064604)]
 		[FieldIndex(0)]
 		public uint Channel
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)16627, (uint)4, null, false, 0)]
+		[EbxFieldMeta(16627, 4, null, false, 0)]
 		[HashAttribute(1525260290)]
 		[FieldIndex(1)]
 		public int Speaker

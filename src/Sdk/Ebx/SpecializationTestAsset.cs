@@ -6,7 +6,7 @@ namespace Sdk.Ebx
 	/// Reflection test asset that exercises a struct field, pointers, a list of structs and plain
 	/// ints.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)48, "Reflection")]
+	[EbxClassMeta(49, 8, 48, "Reflection")]
 	[GuidAttribute("64edf0ea-87d4-fa09-5d62-a9b6eddf5d76")]
 	[HashAttribute(1027318575)]
 	public class SpecializationTestAsset : Asset
@@ -22,7 +22,7 @@ namespace Sdk.Ebx
 #endregion
 
 #region BinaryPropertiesProperties
-		[EbxFieldMeta((ushort)34, (uint)32, null, false, 0)]
+		[EbxFieldMeta(34, 32, null, false, 0)]
 		[HashAttribute(-1609366921)]
 		[FieldIndex(3)]
 		public SpecializationTestStruct AStruct
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Child is typed to this same asset class, so one asset can point to another of its kind.
 		/// </summary>
-		[EbxFieldMeta((ushort)49, (uint)48, typeof(SpecializationTestAsset), false, 0)]
+		[EbxFieldMeta(49, 48, typeof(SpecializationTestAsset), false, 0)]
 		[HashAttribute(886388731)]
 		[FieldIndex(7)]
 		public PointerRef Child
@@ -55,7 +55,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)49, (uint)56, typeof(DataContainer), false, 0)]
+		[EbxFieldMeta(49, 56, typeof(DataContainer), false, 0)]
 		[HashAttribute(-2010857739)]
 		[FieldIndex(6)]
 		public PointerRef DO
@@ -73,7 +73,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// The element type code 34 matches the class code of SpecializationTestStruct.
 		/// </summary>
-		[EbxFieldMeta((ushort)68, (uint)64, typeof(SpecializationTestStruct), true, 34)]
+		[EbxFieldMeta(68, 64, typeof(SpecializationTestStruct), true, 34)]
 		[HashAttribute(-2064618001)]
 		[FieldIndex(4)]
 		public List<SpecializationTestStruct> ListOfStructs
@@ -88,7 +88,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)49, (uint)72, typeof(DataContainer), false, 0)]
+		[EbxFieldMeta(49, 72, typeof(DataContainer), false, 0)]
 		[HashAttribute(-73596472)]
 		[FieldIndex(5)]
 		public PointerRef DC
@@ -103,7 +103,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)16627, (uint)80, null, false, 0)]
+		[EbxFieldMeta(16627, 80, null, false, 0)]
 		[HashAttribute(-1551432223)]
 		[FieldIndex(1)]
 		public int X
@@ -118,7 +118,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)16627, (uint)84, null, false, 0)]
+		[EbxFieldMeta(16627, 84, null, false, 0)]
 		[HashAttribute(-545124700)]
 		[FieldIndex(2)]
 		public int NonBrowsable

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Reflection test struct. X is at offset 8, while the list is at offset 0.
 	/// </summary>
-	[EbxClassMeta((ushort)34, (byte)8, (ushort)8, "Reflection")]
+	[EbxClassMeta(34, 8, 8, "Reflection")]
 	[GuidAttribute("52e57e01-7a5f-efb1-3d5b-9065776a0eae")]
 	[HashAttribute(-2086396706)]
 	public class SpecializationTestStruct
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 #endregion
 
 #region BinaryPropertiesProperties
-		[EbxFieldMeta((ushort)16627, (uint)8, null, false, 0)]
+		[EbxFieldMeta(16627, 8, null, false, 0)]
 		[HashAttribute(-1551432223)]
 		[FieldIndex(0)]
 		public int X
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)68, (uint)0, null, true, 16627)]
+		[EbxFieldMeta(68, 0, null, true, 16627)]
 		[HashAttribute(1847424879)]
 		[FieldIndex(1)]
 		public List<int> Y

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Speed-based ease-in/out settings. The three curve values are structs of 16 bytes each, at
 	/// offsets 24, 40 and 56.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)40, "CamerasShared")]
+	[EbxClassMeta(49, 8, 40, "CamerasShared")]
 	[GuidAttribute("cb1f2c36-7ebf-90e1-b492-430e198758a3")]
 	[HashAttribute(-386877006)]
 	public class SpeedBasedEaseInOutCameraValueInterpolatorData : CameraValueInterpolatorData
@@ -20,7 +20,7 @@ namespace Sdk.Ebx
 #endregion
 
 #region BinaryPropertiesProperties
-		[EbxFieldMeta((ushort)34, (uint)24, null, false, 0)]
+		[EbxFieldMeta(34, 24, null, false, 0)]
 		[HashAttribute(-1207598014)]
 		[FieldIndex(0)]
 		public DynamicCameraFloat Acceleration
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)34, (uint)40, null, false, 0)]
+		[EbxFieldMeta(34, 40, null, false, 0)]
 		[HashAttribute(145252047)]
 		[FieldIndex(1)]
 		public DynamicCameraFloat Deceleration
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)34, (uint)56, null, false, 0)]
+		[EbxFieldMeta(34, 56, null, false, 0)]
 		[HashAttribute(-1186841275)]
 		[FieldIndex(2)]
 		public DynamicCameraFloat MaxSpeed
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// The bool sits at offset 72, right after MaxSpeed's 16 bytes.
 		/// </summary>
-		[EbxFieldMeta((ushort)16547, (uint)72, null, false, 0)]
+		[EbxFieldMeta(16547, 72, null, false, 0)]
 		[HashAttribute(-1371650318)]
 		[FieldIndex(3)]
 		public bool UpdateSpeedOnDirectionChange

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Speed gate bounds. Nothing here checks that MinSpeed is at most MaxSpeed.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)24, "ExampleGameplayShared")]
+	[EbxClassMeta(49, 8, 24, "ExampleGameplayShared")]
 	[GuidAttribute("5888bc10-dd6c-8d84-e5f1-784ee4391e05")]
 	[HashAttribute(1715378701)]
 	public class SpeedEventGateEntityData : EntityData
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 #endregion
 
 #region BinaryPropertiesProperties
-		[EbxFieldMeta((ushort)16691, (uint)32, null, false, 0)]
+		[EbxFieldMeta(16691, 32, null, false, 0)]
 		[HashAttribute(1150649664)]
 		[FieldIndex(1)]
 		public float MinSpeed
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta((ushort)16691, (uint)36, null, false, 0)]
+		[EbxFieldMeta(16691, 36, null, false, 0)]
 		[HashAttribute(-1186841275)]
 		[FieldIndex(2)]
 		public float MaxSpeed

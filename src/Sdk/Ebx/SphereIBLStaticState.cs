@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Field metadata offsets run from 0 to 92, and TransformSpace sits at 96, which matches the 96
     /// in this class attribute, so editing a field offset means checking that size too.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)96, "WorldBase")]
+    [EbxClassMetaAttribute(34, 16, 96, "WorldBase")]
     [GuidAttribute("02697c30-42c0-2438-17d0-36cee7b91111")]
     [HashAttribute(-1220600588)]
     public class SphereIBLStaticState {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
         /// offset order: BakedTexture at offset 16 has index 21.
         /// </summary>
         [HashAttribute(-1487121637)]
-        [EbxFieldMetaAttribute((ushort)16418, 0u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 0u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public Vec3 LocalOffset {
             get {
@@ -59,7 +59,7 @@ namespace Sdk.Ebx {
         /// pointer itself stores no type.
         /// </summary>
         [HashAttribute(1529941012)]
-        [EbxFieldMetaAttribute((ushort)49, 16u, typeof(TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 16u, typeof(TextureBaseAsset), false, 0)]
         [FieldIndexAttribute(21)]
         public PointerRef BakedTexture {
             get {
@@ -70,7 +70,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1698625425)]
-        [EbxFieldMetaAttribute((ushort)49, 24u, typeof(PbrReflectionVolumeEntityGroup), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 24u, typeof(PbrReflectionVolumeEntityGroup), false, 0)]
         [FieldIndexAttribute(18)]
         public PointerRef StaticIblGroup {
             get {
@@ -85,7 +85,7 @@ namespace Sdk.Ebx {
         /// starts at 48.
         /// </summary>
         [HashAttribute(-411641986)]
-        [EbxFieldMetaAttribute((ushort)16723, 32u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16723, 32u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public System.Guid Guid {
             get {
@@ -96,7 +96,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1438807820)]
-        [EbxFieldMetaAttribute((ushort)16691, 48u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 48u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(6)]
         public float InfluenceExpandDistance {
             get {
@@ -107,7 +107,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-742115394)]
-        [EbxFieldMetaAttribute((ushort)16517, 52u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 52u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public LocalIBLMode Mode {
             get {
@@ -118,7 +118,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1244775765)]
-        [EbxFieldMetaAttribute((ushort)16643, 56u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 56u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(10)]
         public uint RenderPriority {
             get {
@@ -129,7 +129,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-903817631)]
-        [EbxFieldMetaAttribute((ushort)16691, 60u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 60u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(9)]
         public float UpdatePriorityBias {
             get {
@@ -144,7 +144,7 @@ namespace Sdk.Ebx {
         /// so the hash depends on the name and not on the width, here uint and there ushort.
         /// </summary>
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)16643, 64u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 64u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(23)]
         public uint FieldFlagChanged0 {
             get {
@@ -155,7 +155,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-496711533)]
-        [EbxFieldMetaAttribute((ushort)16691, 68u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 68u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(4)]
         public float CaptureDistance {
             get {
@@ -166,7 +166,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-670306575)]
-        [EbxFieldMetaAttribute((ushort)16691, 72u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 72u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(7)]
         public float InfluenceFadeDistance {
             get {
@@ -177,7 +177,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-2059187817)]
-        [EbxFieldMetaAttribute((ushort)16691, 76u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 76u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(5)]
         public float CaptureFadeDistance {
             get {
@@ -192,7 +192,7 @@ namespace Sdk.Ebx {
         /// from 84 to 92.
         /// </summary>
         [HashAttribute(-1566111378)]
-        [EbxFieldMetaAttribute((ushort)16611, 80u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16611, 80u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(22)]
         public ushort ObjectLayers {
             get {
@@ -203,7 +203,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1731456877)]
-        [EbxFieldMetaAttribute((ushort)16611, 82u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16611, 82u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(19)]
         public ushort StaticIblGroupPriority {
             get {
@@ -214,7 +214,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1431731201)]
-        [EbxFieldMetaAttribute((ushort)16547, 84u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 84u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(16)]
         public bool CaptureGBuffer {
             get {
@@ -225,7 +225,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-40559937)]
-        [EbxFieldMetaAttribute((ushort)16547, 85u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 85u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(17)]
         public bool CaptureIndirectLighting {
             get {
@@ -236,7 +236,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1648842316)]
-        [EbxFieldMetaAttribute((ushort)16547, 86u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 86u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(15)]
         public bool CaptureFog {
             get {
@@ -247,7 +247,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(146663501)]
-        [EbxFieldMetaAttribute((ushort)16547, 87u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 87u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(12)]
         public bool CaptureSkyMask {
             get {
@@ -258,7 +258,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1408327002)]
-        [EbxFieldMetaAttribute((ushort)16547, 88u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 88u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(20)]
         public bool DoNotUpdateBakedTexture {
             get {
@@ -269,7 +269,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-274563178)]
-        [EbxFieldMetaAttribute((ushort)16547, 89u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 89u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(13)]
         public bool UseProxyReprojection {
             get {
@@ -280,7 +280,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1318742772)]
-        [EbxFieldMetaAttribute((ushort)16547, 90u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 90u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(11)]
         public bool CaptureSky {
             get {
@@ -291,7 +291,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(538083383)]
-        [EbxFieldMetaAttribute((ushort)16547, 91u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 91u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(8)]
         public bool UpdateWhenMoving {
             get {
@@ -302,7 +302,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-203572070)]
-        [EbxFieldMetaAttribute((ushort)16547, 92u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 92u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(14)]
         public bool AllowEnergyIncreaseInNormalization {
             get {
@@ -313,7 +313,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(55499087)]
-        [EbxFieldMetaAttribute((ushort)34, 96u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 96u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public TransformSpaceHandle TransformSpace {
             get {

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)72, "CamerasShared")]
+    [EbxClassMetaAttribute(49, 8, 72, "CamerasShared")]
     [GuidAttribute("239dcd82-31f8-a90f-e8df-1be9c7d1f2a3")]
     [HashAttribute(-457882890)]
     public class SphereLinearCompressorCollisionCameraControllerData : LinearCompressorCollisionCameraControllerData {
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         /// order differs from offset order.
         /// </summary>
         [HashAttribute(-1017624840)]
-        [EbxFieldMetaAttribute((ushort)34, 88u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 88u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(8)]
         public DynamicCameraFloat SphereCastColliderRadiusAtStart {
             get {
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(787624581)]
-        [EbxFieldMetaAttribute((ushort)34, 104u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 104u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(6)]
         public DynamicCameraFloat ColliderRadius {
             get {
@@ -38,7 +38,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1355349442)]
-        [EbxFieldMetaAttribute((ushort)34, 120u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 120u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(7)]
         public DynamicCameraFloat IgnoreThreshold {
             get {

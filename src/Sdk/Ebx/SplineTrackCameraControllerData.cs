@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// The fields start at offset 32, with the pointer there and the CString at 40. The enum at 48
     /// and the bool at 52 come after them.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "CamerasShared")]
+    [EbxClassMetaAttribute(49, 8, 32, "CamerasShared")]
     [GuidAttribute("caa6e911-2146-ce1e-696d-c40ae92fd535")]
     [HashAttribute(-1126300814)]
     public class SplineTrackCameraControllerData : CameraControllerData {
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         /// This pointer is typed to OneDimensionalInputCameraControllerData.
         /// </summary>
         [HashAttribute(1607103897)]
-        [EbxFieldMetaAttribute((ushort)49, 32u, typeof(OneDimensionalInputCameraControllerData), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 32u, typeof(OneDimensionalInputCameraControllerData), false, 0)]
         [FieldIndexAttribute(4)]
         public PointerRef InputComponent {
             get {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
         /// type codes shown in these files.
         /// </summary>
         [HashAttribute(1252863742)]
-        [EbxFieldMetaAttribute((ushort)115, 40u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 40u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public CString LinkName {
             get {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
         /// Facing shares type code 16517 with the other enum fields, Mode and Realm.
         /// </summary>
         [HashAttribute(-2074274187)]
-        [EbxFieldMetaAttribute((ushort)16517, 48u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 48u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public SplineFacingMode Facing {
             get {
@@ -55,7 +55,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(525822101)]
-        [EbxFieldMetaAttribute((ushort)16547, 52u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 52u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool UsePitch {
             get {

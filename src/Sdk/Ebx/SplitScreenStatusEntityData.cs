@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "GameplayClientServer")]
+    [EbxClassMetaAttribute(49, 8, 24, "GameplayClientServer")]
     [GuidAttribute("b948436d-8f30-c58e-9e2e-12527d5272aa")]
     [HashAttribute(1241783599)]
     public class SplitScreenStatusEntityData : EntityData {
@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
         /// </summary>
         protected uint _DesiredLocalPlayersMaskToSet;
         [HashAttribute(1006414986)]
-        [EbxFieldMetaAttribute((ushort)16517, 32u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 32u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public Realm Realm {
             get {
@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-585582816)]
-        [EbxFieldMetaAttribute((ushort)16643, 36u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 36u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public uint DesiredLocalPlayersMaskToSet {
             get {

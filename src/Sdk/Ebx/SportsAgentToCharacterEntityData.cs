@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "SportsCrowdShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "SportsCrowdShared")]
     [GuidAttribute("f84c8721-70cd-5e66-3c48-59e7fa74846f")]
     [HashAttribute(1827646205)]
     public class SportsAgentToCharacterEntityData : EntityData {
@@ -9,7 +9,7 @@ namespace Sdk.Ebx {
         /// AgentIdsArray.
         /// </summary>
         [HashAttribute(2003507912)]
-        [EbxFieldMetaAttribute((ushort)49, 32u, typeof(AgentIdsArray), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 32u, typeof(AgentIdsArray), false, 0)]
         [FieldIndexAttribute(1)]
         public PointerRef AgentIds {
             get {

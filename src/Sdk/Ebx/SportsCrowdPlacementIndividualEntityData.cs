@@ -3,7 +3,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)0x30, 0x10, 0x80, "SportsCrowdShared")]
+    [EbxClassMeta(0x30, 0x10, 0x80, "SportsCrowdShared")]
     [Guid("4d0272ae-3cda-6c89-8f25-410393556296")]
     [TypeInfoGuid("6c893cda-258f-0341-9355-6296a7d0863f")]
     [Hash(1670430369)]
@@ -22,8 +22,8 @@ namespace Sdk.Ebx
         protected bool _OverrideMaxAnimationOffset;
 
         [Hash(-152536776)]
-        [EbxFieldMeta((ushort) 16643, 128u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 22)]
+        [EbxFieldMeta(16643, 128u, (Type) null, false, 0)]
+        [FieldIndex(22)]
         public uint RandomizeAttendanceMin
         {
           get
@@ -37,8 +37,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(1479136011)]
-        [EbxFieldMeta((ushort) 16691, 132u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 27)]
+        [EbxFieldMeta(16691, 132u, (Type) null, false, 0)]
+        [FieldIndex(27)]
         public float MinUniformScale
         {
           get
@@ -52,8 +52,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(2087455071)]
-        [EbxFieldMeta((ushort) 16643, 136u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 23)]
+        [EbxFieldMeta(16643, 136u, (Type) null, false, 0)]
+        [FieldIndex(23)]
         public uint RandomizeAttendanceMax
         {
           get
@@ -67,8 +67,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(1054603529)]
-        [EbxFieldMeta((ushort) 16691, 140u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 28)]
+        [EbxFieldMeta(16691, 140u, (Type) null, false, 0)]
+        [FieldIndex(28)]
         public float MaxUniformScale
         {
           get
@@ -82,8 +82,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(187697671)]
-        [EbxFieldMeta((ushort) 16691, 144u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 25)]
+        [EbxFieldMeta(16691, 144u, (Type) null, false, 0)]
+        [FieldIndex(25)]
         public float MaxAnimationOffset
         {
           get
@@ -97,8 +97,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1549392858)]
-        [EbxFieldMeta((ushort) 16643, 148u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 20)]
+        [EbxFieldMeta(16643, 148u, (Type) null, false, 0)]
+        [FieldIndex(20)]
         public uint DefaultAttendance
         {
           get
@@ -112,8 +112,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1356679962)]
-        [EbxFieldMeta((ushort) 16547, 152u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 18)]
+        [EbxFieldMeta(16547, 152u, (Type) null, false, 0)]
+        [FieldIndex(18)]
         public bool HiddenOnSpawn
         {
           get
@@ -127,8 +127,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(1097692563)]
-        [EbxFieldMeta((ushort) 16547, 153u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 19)]
+        [EbxFieldMeta(16547, 153u, (Type) null, false, 0)]
+        [FieldIndex(19)]
         public bool AgentsAreStanding
         {
           get
@@ -142,8 +142,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(-755141731)]
-        [EbxFieldMeta((ushort) 16547, 154u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 26)]
+        [EbxFieldMeta(16547, 154u, (Type) null, false, 0)]
+        [FieldIndex(26)]
         public bool OverrideUniformScale
         {
           get
@@ -157,8 +157,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(1940598918)]
-        [EbxFieldMeta((ushort) 16547, 155u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 21)]
+        [EbxFieldMeta(16547, 155u, (Type) null, false, 0)]
+        [FieldIndex(21)]
         public bool RandomizeAttendance
         {
           get
@@ -172,8 +172,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1831051919)]
-        [EbxFieldMeta((ushort) 16547, 156u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 24)]
+        [EbxFieldMeta(16547, 156u, (Type) null, false, 0)]
+        [FieldIndex(24)]
         public bool OverrideMaxAnimationOffset
         {
           get

@@ -3,7 +3,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)0x30, 0x10, 0x90, "SportsCrowdShared")]
+    [EbxClassMeta(0x30, 0x10, 0x90, "SportsCrowdShared")]
     [Guid("77e1c884-78c9-58d1-a9ba-ce8265cff19c")]
     [TypeInfoGuid("58d178c9-baa9-82ce-65cf-f19ce283de9d")]
     [Hash(-1820007412)]
@@ -22,8 +22,8 @@ namespace Sdk.Ebx
         protected bool _OverrideMaxAnimationOffset;
 
         [Hash(-152536776)]
-        [EbxFieldMeta((ushort) 16643, 160u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 25)]
+        [EbxFieldMeta(16643, 160u, (Type) null, false, 0)]
+        [FieldIndex(25)]
         public uint RandomizeAttendanceMin
         {
           get
@@ -37,8 +37,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(1479136011)]
-        [EbxFieldMeta((ushort) 16691, 164u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 30)]
+        [EbxFieldMeta(16691, 164u, (Type) null, false, 0)]
+        [FieldIndex(30)]
         public float MinUniformScale
         {
           get
@@ -52,8 +52,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(2087455071)]
-        [EbxFieldMeta((ushort) 16643, 168u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 26)]
+        [EbxFieldMeta(16643, 168u, (Type) null, false, 0)]
+        [FieldIndex(26)]
         public uint RandomizeAttendanceMax
         {
           get
@@ -67,8 +67,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(1054603529)]
-        [EbxFieldMeta((ushort) 16691, 172u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 31)]
+        [EbxFieldMeta(16691, 172u, (Type) null, false, 0)]
+        [FieldIndex(31)]
         public float MaxUniformScale
         {
           get
@@ -82,8 +82,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(187697671)]
-        [EbxFieldMeta((ushort) 16691, 176u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 28)]
+        [EbxFieldMeta(16691, 176u, (Type) null, false, 0)]
+        [FieldIndex(28)]
         public float MaxAnimationOffset
         {
           get
@@ -97,8 +97,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1549392858)]
-        [EbxFieldMeta((ushort) 16643, 180u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 23)]
+        [EbxFieldMeta(16643, 180u, (Type) null, false, 0)]
+        [FieldIndex(23)]
         public uint DefaultAttendance
         {
           get
@@ -112,8 +112,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1356679962)]
-        [EbxFieldMeta((ushort) 16547, 184u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 21)]
+        [EbxFieldMeta(16547, 184u, (Type) null, false, 0)]
+        [FieldIndex(21)]
         public bool HiddenOnSpawn
         {
           get
@@ -127,8 +127,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(1097692563)]
-        [EbxFieldMeta((ushort) 16547, 185u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 22)]
+        [EbxFieldMeta(16547, 185u, (Type) null, false, 0)]
+        [FieldIndex(22)]
         public bool AgentsAreStanding
         {
           get
@@ -142,8 +142,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(-755141731)]
-        [EbxFieldMeta((ushort) 16547, 186u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 29)]
+        [EbxFieldMeta(16547, 186u, (Type) null, false, 0)]
+        [FieldIndex(29)]
         public bool OverrideUniformScale
         {
           get
@@ -157,8 +157,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(1940598918)]
-        [EbxFieldMeta((ushort) 16547, 187u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 24)]
+        [EbxFieldMeta(16547, 187u, (Type) null, false, 0)]
+        [FieldIndex(24)]
         public bool RandomizeAttendance
         {
           get
@@ -172,8 +172,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1831051919)]
-        [EbxFieldMeta((ushort) 16547, 188u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 27)]
+        [EbxFieldMeta(16547, 188u, (Type) null, false, 0)]
+        [FieldIndex(27)]
         public bool OverrideMaxAnimationOffset
         {
           get

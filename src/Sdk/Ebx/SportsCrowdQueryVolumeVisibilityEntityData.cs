@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)0x30, 0x08, 0x18, "SportsCrowdShared")]
+    [EbxClassMeta(0x30, 0x08, 0x18, "SportsCrowdShared")]
     [Guid("323e08f1-f4b0-44fe-58aa-7a3b52cac83d")]
     [TypeInfoGuid("44fef4b0-aa58-3b7a-52ca-c83d37b182d4")]
     [Hash(-1595863017)]
@@ -13,8 +13,8 @@ namespace Sdk.Ebx
         protected bool _Visible;
 
         [Hash(1249919553)]
-        [EbxFieldMeta((ushort)68, 32u, typeof (CrowdPartType), true, (ushort)24704)]
-        [FieldIndex((ushort) 1)]
+        [EbxFieldMeta(68, 32u, typeof (CrowdPartType), true, 24704)]
+        [FieldIndex(1)]
         public List<CrowdPartType> PartTypesToCull
         {
             get
@@ -30,8 +30,8 @@ namespace Sdk.Ebx
         protected List<CrowdPartType> _PartTypesToCull = new List<CrowdPartType>();
 
         [Hash(3909559)]
-        [EbxFieldMeta((ushort)16547, 40u, (Type) null, false, (ushort)0)]
-        [FieldIndex((ushort) 2)]
+        [EbxFieldMeta(16547, 40u, (Type) null, false, 0)]
+        [FieldIndex(2)]
         public bool Visible
         {
           get

@@ -3,7 +3,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)0x30, 0x10, 0x01F0, "SportsCrowdShared")]
+    [EbxClassMeta(0x30, 0x10, 0x01F0, "SportsCrowdShared")]
     [Guid("2cc4731e-c771-57c2-af72-69d41068f458")]
     [TypeInfoGuid("57c2c771-72af-d469-1068-f458a7d07aba")]
     [Hash(297556816)]
@@ -54,8 +54,8 @@ namespace Sdk.Ebx
       protected bool _IsWomenCompetition;
 
         [Hash(1361988792)]
-        [EbxFieldMeta((ushort)32, 192u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 43)]
+        [EbxFieldMeta(32, 192u, (Type) null, false, 0)]
+        [FieldIndex(43)]
         public Vec3 AwayUltraTertiaryColor
         {
           get
@@ -69,8 +69,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(947537589)]
-        [EbxFieldMeta((ushort)32, 208u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 63)]
+        [EbxFieldMeta(32, 208u, (Type) null, false, 0)]
+        [FieldIndex(63)]
         public Vec3 SeatColorOverride
         {
           get
@@ -84,8 +84,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(514146716)]
-        [EbxFieldMeta((ushort)32, 224u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 45)]
+        [EbxFieldMeta(32, 224u, (Type) null, false, 0)]
+        [FieldIndex(45)]
         public Vec3 AwayHardcorePrimaryColor
         {
           get
@@ -99,8 +99,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1272811377)]
-        [EbxFieldMeta((ushort)32, 240u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 41)]
+        [EbxFieldMeta(32, 240u, (Type) null, false, 0)]
+        [FieldIndex(41)]
         public Vec3 AwayUltraSecondaryColor
         {
           get
@@ -114,8 +114,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(-219188030)]
-        [EbxFieldMeta((ushort)32, 256u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 38)]
+        [EbxFieldMeta(32, 256u, (Type) null, false, 0)]
+        [FieldIndex(38)]
         public Vec3 HomeUltraPrimaryColor
         {
           get
@@ -129,8 +129,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(-116578924)]
-        [EbxFieldMeta((ushort)32, 272u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 35)]
+        [EbxFieldMeta(32, 272u, (Type) null, false, 0)]
+        [FieldIndex(35)]
         public Vec3 AwayCrestPrimaryColor
         {
           get
@@ -144,8 +144,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(1305216772)]
-        [EbxFieldMeta((ushort)32, 288u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 34)]
+        [EbxFieldMeta(32, 288u, (Type) null, false, 0)]
+        [FieldIndex(34)]
         public Vec3 HomeCrestPrimaryColor
         {
           get
@@ -159,8 +159,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1591535941)]
-        [EbxFieldMeta((ushort)32, 304u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 47)]
+        [EbxFieldMeta(32, 304u, (Type) null, false, 0)]
+        [FieldIndex(47)]
         public Vec3 AwayHardcoreSecondaryColor
         {
           get
@@ -174,8 +174,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1038260591)]
-        [EbxFieldMeta((ushort)32, 320u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 42)]
+        [EbxFieldMeta(32, 320u, (Type) null, false, 0)]
+        [FieldIndex(42)]
         public Vec3 HomeUltraTertiaryColor
         {
           get
@@ -189,8 +189,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(1420137093)]
-        [EbxFieldMeta((ushort)32, 336u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 39)]
+        [EbxFieldMeta(32, 336u, (Type) null, false, 0)]
+        [FieldIndex(39)]
         public Vec3 AwayUltraPrimaryColor
         {
           get
@@ -204,8 +204,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(1631296216)]
-        [EbxFieldMeta((ushort)32, 352u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 48)]
+        [EbxFieldMeta(32, 352u, (Type) null, false, 0)]
+        [FieldIndex(48)]
         public Vec3 HomeHardcoreTertiaryColor
         {
           get
@@ -219,8 +219,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(64005564)]
-        [EbxFieldMeta((ushort)32, 368u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 40)]
+        [EbxFieldMeta(32, 368u, (Type) null, false, 0)]
+        [FieldIndex(40)]
         public Vec3 HomeUltraSecondaryColor
         {
           get
@@ -234,8 +234,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(-16763676)]
-        [EbxFieldMeta((ushort)32, 384u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 37)]
+        [EbxFieldMeta(32, 384u, (Type) null, false, 0)]
+        [FieldIndex(37)]
         public Vec3 AwayCrestSecondaryColor
         {
           get
@@ -249,8 +249,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(1193033052)]
-        [EbxFieldMeta((ushort)32, 400u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 49)]
+        [EbxFieldMeta(32, 400u, (Type) null, false, 0)]
+        [FieldIndex(49)]
         public Vec3 AwayHardcoreTertiaryColor
         {
           get
@@ -264,8 +264,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(-557976464)]
-        [EbxFieldMeta((ushort)32, 416u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 44)]
+        [EbxFieldMeta(32, 416u, (Type) null, false, 0)]
+        [FieldIndex(44)]
         public Vec3 HomeHardcorePrimaryColor
         {
           get
@@ -279,8 +279,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(871518495)]
-        [EbxFieldMeta((ushort)32, 432u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 36)]
+        [EbxFieldMeta(32, 432u, (Type) null, false, 0)]
+        [FieldIndex(36)]
         public Vec3 HomeCrestSecondaryColor
         {
           get
@@ -294,8 +294,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(-880790386)]
-        [EbxFieldMeta((ushort)32, 448u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 46)]
+        [EbxFieldMeta(32, 448u, (Type) null, false, 0)]
+        [FieldIndex(46)]
         public Vec3 HomeHardcoreSecondaryColor
         {
           get
@@ -309,8 +309,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(1388337061)]
-        [EbxFieldMeta((ushort)0x31, 464u, typeof (CrowdVariationSettings), false, (ushort) 0)]
-        [FieldIndex((ushort) 21)]
+        [EbxFieldMeta(0x31, 464u, typeof (CrowdVariationSettings), false, 0)]
+        [FieldIndex(21)]
         public PointerRef GlobalVariationSettings
         {
           get
@@ -324,8 +324,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1811487602)]
-        [EbxFieldMeta((ushort)0x31, 472u, typeof (CrowdColorList), false, (ushort) 0)]
-        [FieldIndex((ushort) 61)]
+        [EbxFieldMeta(0x31, 472u, typeof (CrowdColorList), false, 0)]
+        [FieldIndex(61)]
         public PointerRef NeutralColorList
         {
           get
@@ -339,8 +339,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(-158136414)]
-        [EbxFieldMeta((ushort) 16691, 480u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 27)]
+        [EbxFieldMeta(16691, 480u, (Type) null, false, 0)]
+        [FieldIndex(27)]
         public float TeenMaxUniformScale
         {
           get
@@ -354,8 +354,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(656133774)]
-        [EbxFieldMeta((ushort) 16627, 484u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 52)]
+        [EbxFieldMeta(16627, 484u, (Type) null, false, 0)]
+        [FieldIndex(52)]
         public int playerBanner0Side
         {
           get
@@ -369,8 +369,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(77397096)]
-        [EbxFieldMeta((ushort) 16627, 488u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 28)]
+        [EbxFieldMeta(16627, 488u, (Type) null, false, 0)]
+        [FieldIndex(28)]
         public int Weather
         {
           get
@@ -384,8 +384,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(802534889)]
-        [EbxFieldMeta((ushort) 16691, 492u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 31)]
+        [EbxFieldMeta(16691, 492u, (Type) null, false, 0)]
+        [FieldIndex(31)]
         public float PredominantGenderSelectFactor
         {
           get
@@ -399,8 +399,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(1897799003)]
-        [EbxFieldMeta((ushort) 16627, 496u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 29)]
+        [EbxFieldMeta(16627, 496u, (Type) null, false, 0)]
+        [FieldIndex(29)]
         public int Region
         {
           get
@@ -414,8 +414,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(-777616320)]
-        [EbxFieldMeta((ushort) 16691, 500u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 23)]
+        [EbxFieldMeta(16691, 500u, (Type) null, false, 0)]
+        [FieldIndex(23)]
         public float AlternativeHardcoreProbability
         {
           get
@@ -429,8 +429,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(-169557478)]
-        [EbxFieldMeta((ushort) 16691, 504u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 25)]
+        [EbxFieldMeta(16691, 504u, (Type) null, false, 0)]
+        [FieldIndex(25)]
         public float KidMaxUniformScale
         {
           get
@@ -444,8 +444,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1554882311)]
-        [EbxFieldMeta((ushort) 16691, 508u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 26)]
+        [EbxFieldMeta(16691, 508u, (Type) null, false, 0)]
+        [FieldIndex(26)]
         public float TeenMinUniformScale
         {
           get
@@ -459,8 +459,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(1555048066)]
-        [EbxFieldMeta((ushort) 16691, 512u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 24)]
+        [EbxFieldMeta(16691, 512u, (Type) null, false, 0)]
+        [FieldIndex(24)]
         public float KidMinUniformScale
         {
           get
@@ -474,8 +474,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(346189684)]
-        [EbxFieldMeta((ushort) 16643, 516u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 22)]
+        [EbxFieldMeta(16643, 516u, (Type) null, false, 0)]
+        [FieldIndex(22)]
         public uint OutfitSelectionRNGSeed
         {
           get
@@ -489,8 +489,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1085925127)]
-        [EbxFieldMeta((ushort) 16627, 520u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 53)]
+        [EbxFieldMeta(16627, 520u, (Type) null, false, 0)]
+        [FieldIndex(53)]
         public int playerBanner1Side
         {
           get
@@ -504,8 +504,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(2126355507)]
-        [EbxFieldMeta((ushort) 16627, 524u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 56)]
+        [EbxFieldMeta(16627, 524u, (Type) null, false, 0)]
+        [FieldIndex(56)]
         public int CrowdMapType
         {
           get
@@ -519,8 +519,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(585746755)]
-        [EbxFieldMeta((ushort) 16547, 528u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 32)]
+        [EbxFieldMeta(16547, 528u, (Type) null, false, 0)]
+        [FieldIndex(32)]
         public bool EnableOutfitLoading
         {
           get
@@ -534,8 +534,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(457003214)]
-        [EbxFieldMeta((ushort) 16547, 529u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 50)]
+        [EbxFieldMeta(16547, 529u, (Type) null, false, 0)]
+        [FieldIndex(50)]
         public bool playerBanner0Valid
         {
           get
@@ -549,8 +549,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(1837730122)]
-        [EbxFieldMeta((ushort) 16547, 530u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 51)]
+        [EbxFieldMeta(16547, 530u, (Type) null, false, 0)]
+        [FieldIndex(51)]
         public bool playerBanner1Valid
         {
           get
@@ -564,8 +564,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1579669768)]
-        [EbxFieldMeta((ushort) 16547, 531u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 60)]
+        [EbxFieldMeta(16547, 531u, (Type) null, false, 0)]
+        [FieldIndex(60)]
         public bool UseChairsOnly
         {
           get
@@ -579,8 +579,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(1537942779)]
-        [EbxFieldMeta((ushort) 16547, 532u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 55)]
+        [EbxFieldMeta(16547, 532u, (Type) null, false, 0)]
+        [FieldIndex(55)]
         public bool FanCardsAllocateEnabled
         {
           get
@@ -594,8 +594,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1078668559)]
-        [EbxFieldMeta((ushort) 16547, 533u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 58)]
+        [EbxFieldMeta(16547, 533u, (Type) null, false, 0)]
+        [FieldIndex(58)]
         public bool UseAwayFanCards
         {
           get
@@ -609,8 +609,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1121949913)]
-        [EbxFieldMeta((ushort) 16547, 534u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 57)]
+        [EbxFieldMeta(16547, 534u, (Type) null, false, 0)]
+        [FieldIndex(57)]
         public bool UseHomeFanCards
         {
           get
@@ -624,8 +624,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(1283466927)]
-        [EbxFieldMeta((ushort) 16547, 535u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 54)]
+        [EbxFieldMeta(16547, 535u, (Type) null, false, 0)]
+        [FieldIndex(54)]
         public bool UseCustomCrests
         {
           get
@@ -639,8 +639,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(-552368234)]
-        [EbxFieldMeta((ushort) 16547, 536u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 33)]
+        [EbxFieldMeta(16547, 536u, (Type) null, false, 0)]
+        [FieldIndex(33)]
         public bool ReplaceAgentClassBodiesWithNeutralBodies
         {
           get
@@ -654,8 +654,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(397807138)]
-        [EbxFieldMeta((ushort) 16547, 537u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 62)]
+        [EbxFieldMeta(16547, 537u, (Type) null, false, 0)]
+        [FieldIndex(62)]
         public bool UseSeatColorOverride
         {
           get
@@ -669,8 +669,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(-2082869438)]
-        [EbxFieldMeta((ushort) 16547, 538u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 59)]
+        [EbxFieldMeta(16547, 538u, (Type) null, false, 0)]
+        [FieldIndex(59)]
         public bool FanPlacementSwapped
         {
           get
@@ -684,8 +684,8 @@ namespace Sdk.Ebx
         }
 
         [Hash(949861032)]
-        [EbxFieldMeta((ushort) 16547, 539u, (Type) null, false, (ushort) 0)]
-        [FieldIndex((ushort) 30)]
+        [EbxFieldMeta(16547, 539u, (Type) null, false, 0)]
+        [FieldIndex(30)]
         public bool IsWomenCompetition
         {
           get

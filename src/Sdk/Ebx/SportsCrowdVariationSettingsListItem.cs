@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)32, (byte)8, (ushort)16, "SportsCrowdShared")]
+    [EbxClassMeta(32, 8, 16, "SportsCrowdShared")]
     [GuidAttribute("2c618fc0-f929-e569-df2e-73273cec21a1")]
     [TypeInfoGuid("e569f929-2edf-2773-3cec-21a161a150cd")]
     [Hash(1201302418)]
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         /// differ; keep both attributes as they stand when editing.
         /// </summary>
         [Hash(-220260366)]
-        [EbxFieldMeta((ushort)49, (uint)0, typeof(Ebx.CrowdVariationSettings), false, (ushort)0)]
+        [EbxFieldMeta(49, 0, typeof(Ebx.CrowdVariationSettings), false, 0)]
         [FieldIndex(3)]
         public PointerRef ColdSettings
         {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1783649643)]
-        [EbxFieldMeta((ushort)49, (uint)8, typeof(Ebx.CrowdVariationSettings), false, (ushort)0)]
+        [EbxFieldMeta(49, 8, typeof(Ebx.CrowdVariationSettings), false, 0)]
         [FieldIndex(1)]
         public PointerRef SunnySettings
         {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-58099890)]
-        [EbxFieldMeta((ushort)49, (uint)16, typeof(Ebx.CrowdVariationSettings), false, (ushort)0)]
+        [EbxFieldMeta(49, 16, typeof(Ebx.CrowdVariationSettings), false, 0)]
         [FieldIndex(2)]
         public PointerRef RainSettings
         {
@@ -65,7 +65,7 @@ namespace Sdk.Ebx
         /// size declared on the class.
         /// </summary>
         [Hash(1897799003)]
-        [EbxFieldMeta((ushort)16643, (uint)24, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 24, null, false, 0)]
         [FieldIndex(0)]
         public uint Region
         {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Five fields laid out at offsets 0, 4, 8, 12 and 16 give the declared 20-byte size with
     /// 4-byte alignment.
     /// </summary>
-    [EbxClassMeta((ushort)16416, (byte)4, (ushort)20, "AnimationCommon")]
+    [EbxClassMeta(16416, 4, 20, "AnimationCommon")]
     [GuidAttribute("fbf1d11f-0d4f-d2e2-5f13-6489e8ef325c")]
     [TypeInfoGuid("d2e20d4f-135f-8964-e8ef-325ce5fadf98")]
     [Hash(740706336)]
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         protected float _LastVelocity;
 
         [Hash(883009459)]
-        [EbxFieldMeta((ushort)16691, (uint)0, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 0, null, false, 0)]
         [FieldIndex(0)]
         public float Value
         {
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-199875294)]
-        [EbxFieldMeta((ushort)16691, (uint)4, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 4, null, false, 0)]
         [FieldIndex(1)]
         public float LastInput
         {
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
         /// 4-byte aligned within the 20-byte record.
         /// </summary>
         [Hash(-355092081)]
-        [EbxFieldMeta((ushort)16547, (uint)8, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 8, null, false, 0)]
         [FieldIndex(2)]
         public bool WaitForInputChange
         {
@@ -66,7 +66,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1232442615)]
-        [EbxFieldMeta((ushort)16691, (uint)12, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 12, null, false, 0)]
         [FieldIndex(3)]
         public float LastValue
         {
@@ -81,7 +81,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1929332156)]
-        [EbxFieldMeta((ushort)16691, (uint)16, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 16, null, false, 0)]
         [FieldIndex(4)]
         public float LastVelocity
         {

@@ -15,15 +15,15 @@ namespace Sdk.Ebx
 	{
 		protected Vec3 _scale = new Vec3();
 
-		[Hash(1235997583), EbxFieldMeta(16418, 0, null, false, (ushort)0), FieldIndex(0)]
+		[Hash(1235997583), EbxFieldMeta(16418, 0, null, false, 0), FieldIndex(0)]
 		public Vec3 scale { set { _scale = value; } get { return _scale; } }
 		protected Quat _quaternion = new Quat();
 
-		[Hash(1373143434), EbxFieldMeta(16418, 16, null, false, (ushort)0), FieldIndex(1)]
+		[Hash(1373143434), EbxFieldMeta(16418, 16, null, false, 0), FieldIndex(1)]
 		public Quat quaternion { set { _quaternion = value; } get { return _quaternion; } }
 		protected Vec3 _translation = new Vec3();
 
-		[Hash(-2113819449), EbxFieldMeta(16418, 32, null, false, (ushort)0), FieldIndex(2)]
+		[Hash(-2113819449), EbxFieldMeta(16418, 32, null, false, 0), FieldIndex(2)]
 		public Vec3 translation { set { _translation = value; } get { return _translation; } }
 
 		/// <summary>

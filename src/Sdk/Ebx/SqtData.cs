@@ -15,11 +15,11 @@ namespace Sdk.Ebx
 	{
 		protected Vec3 _Translation = new Vec3();
 
-		[Hash(-2113819449), EbxFieldMeta(32, 0, null, false, (ushort)0), FieldIndex(2)]
+		[Hash(-2113819449), EbxFieldMeta(32, 0, null, false, 0), FieldIndex(2)]
 		public Vec3 Translation { set { _Translation = value; } get { return _Translation; } }
 		protected Vec3 _Scale = new Vec3();
 
-		[Hash(1235997583), EbxFieldMeta(32, 16, null, false, (ushort)0), FieldIndex(0)]
+		[Hash(1235997583), EbxFieldMeta(32, 16, null, false, 0), FieldIndex(0)]
 		public Vec3 Scale { set { _Scale = value; } get { return _Scale; } }
 		protected Vec4 _QuatValue = new Vec4();
 
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
 		/// This field is a Vec4, not a Quat. Its name hash differs from Sqt's quaternion field,
 		/// while scale and translation share Sqt's hashes.
 		/// </summary>
-		[Hash(1552387102), EbxFieldMeta(32, 32, null, false, (ushort)0), FieldIndex(1)]
+		[Hash(1552387102), EbxFieldMeta(32, 32, null, false, 0), FieldIndex(1)]
 		public Vec4 QuatValue { set { _QuatValue = value; } get { return _QuatValue; } }
 
 		public override bool Equals(object obj)

@@ -18,10 +18,10 @@ namespace Sdk.Ebx
 		/// The offset 40 assumes the base event ends there. If the base layout grows, these offsets
 		/// shift.
 		/// </summary>
-		[Hash(2055414593), EbxFieldMeta(16627, 40, null, false, (ushort)0), FieldIndex(3)]
+		[Hash(2055414593), EbxFieldMeta(16627, 40, null, false, 0), FieldIndex(3)]
 		public int star_rating { set { _star_rating = value; } get { return _star_rating; } }
 		protected int _chemistry;
-		[Hash(1051913776), EbxFieldMeta(16627, 44, null, false, (ushort)0), FieldIndex(4)]
+		[Hash(1051913776), EbxFieldMeta(16627, 44, null, false, 0), FieldIndex(4)]
 		public int chemistry { set { _chemistry = value; } get { return _chemistry; } }
 	}
 }

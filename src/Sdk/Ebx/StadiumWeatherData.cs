@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 	/// Record for a stadium's weather setup. Each field's declared offset must match its place in
 	/// the binary layout, so moving one means changing its attribute as well.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TORMETROGameModesShared")]
+	[EbxClassMetaAttribute(48, 8, 32, "TORMETROGameModesShared")]
 	[GuidAttribute("fac34aa1-2048-66f7-38ff-6d13acc7cf43")]
 	[TypeInfoGuidAttribute("66f72048-ff38-136d-acc7-cf43fa8c311b")]
 	[HashAttribute(-1189584139)]
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
 		/// record with no entries yields an empty list.
 		/// </summary>
 		[HashAttribute(786091997)]
-		[EbxFieldMetaAttribute((ushort)68, 32U, typeof(StadiumVanityItem), true, (ushort)49)]
+		[EbxFieldMetaAttribute(68, 32U, typeof(StadiumVanityItem), true, 49)]
 		[FieldIndexAttribute(4)]
 		public global::System.Collections.Generic.List<PointerRef> StadiumVanityItems
 		{
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
 		/// next to each other in the binary layout.
 		/// </summary>
 		[HashAttribute(1103295781)]
-		[EbxFieldMetaAttribute((ushort)68, 40U, typeof(TimeWeather), true, (ushort)48)]
+		[EbxFieldMetaAttribute(68, 40U, typeof(TimeWeather), true, 48)]
 		[FieldIndexAttribute(2)]
 		public global::System.Collections.Generic.List<PointerRef> timeWeatherEntry
 		{
@@ -49,7 +49,7 @@ namespace Sdk.Ebx {
 		protected global::System.Collections.Generic.List<PointerRef> _timeWeatherEntry = new global::System.Collections.Generic.List<PointerRef>();
 		protected PointerRef _fixedWeather;
 		[HashAttribute(-1903650548)]
-		[EbxFieldMetaAttribute((ushort)49, 48U, typeof(FixedWeather), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 48U, typeof(FixedWeather), false, 0)]
 		[FieldIndexAttribute(3)]
 		public PointerRef fixedWeather
 		{
@@ -68,7 +68,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected int _StadiumId;
 		[HashAttribute(544744097)]
-		[EbxFieldMetaAttribute((ushort)16627, 56U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 56U, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public int StadiumId
 		{

@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)0x4022, (byte)4, (ushort)40, "TormetroBroadcastingShared")]
+    [EbxClassMeta(0x4022, 4, 40, "TormetroBroadcastingShared")]
     [Guid("6a0c971c-31c2-5d2a-c1c8-37d7cb67838c")]
     [Hash(0x1cfb541a/*StandingTeam*/)]
     public class StandingTeam
@@ -24,17 +24,17 @@ namespace Sdk.Ebx
         protected int _Losses;
 
         [Hash(0x3c331dc6/*TeamId*/)]
-        [EbxFieldMeta((ushort)0x40f3, 0, null, false, 0)]
+        [EbxFieldMeta(0x40f3, 0, null, false, 0)]
         [FieldIndex(0)]
         public int TeamId { get => _TeamId; set => _TeamId = value; }
 
         [Hash(unchecked((int)0x8cc45e99)/*Draws*/)]
-        [EbxFieldMeta((ushort)0x40f3, 4, null, false, 0)]
+        [EbxFieldMeta(0x40f3, 4, null, false, 0)]
         [FieldIndex(4)]
         public int Draws { get => _Draws; set => _Draws = value; }
 
         [Hash(0x22c763c5/*GoalsFor*/)]
-        [EbxFieldMeta((ushort)0x40f3, 8, null, false, 0)]
+        [EbxFieldMeta(0x40f3, 8, null, false, 0)]
         [FieldIndex(8)]
         public int GoalsFor { get => _GoalsFor; set => _GoalsFor = value; }
 
@@ -44,17 +44,17 @@ namespace Sdk.Ebx
         /// numbering schemes unchanged when editing a field.
         /// </summary>
         [Hash(0x19036493/*Points*/)]
-        [EbxFieldMeta((ushort)0x40f3, 12, null, false, 0)]
+        [EbxFieldMeta(0x40f3, 12, null, false, 0)]
         [FieldIndex(7)]
         public int Points { get => _Points; set => _Points = value; }
 
         [Hash(0x73335256/*GamesPlayed*/)]
-        [EbxFieldMeta((ushort)0x40f3, 16, null, false, 0)]
+        [EbxFieldMeta(0x40f3, 16, null, false, 0)]
         [FieldIndex(2)]
         public int GamesPlayed { get => _GamesPlayed; set => _GamesPlayed = value; }
 
         [Hash(0x644dbf5b/*GoalsAgainst*/)]
-        [EbxFieldMeta((ushort)0x40f3, 20, null, false, 0)]
+        [EbxFieldMeta(0x40f3, 20, null, false, 0)]
         [FieldIndex(9)]
         public int GoalsAgainst { get => _GoalsAgainst; set => _GoalsAgainst = value; }
 
@@ -63,22 +63,22 @@ namespace Sdk.Ebx
         /// agrees with the results. All values are stored exactly as they are set.
         /// </summary>
         [Hash(0x7ccdc508/*GoalDiff*/)]
-        [EbxFieldMeta((ushort)0x40f3, 24, null, false, 0)]
+        [EbxFieldMeta(0x40f3, 24, null, false, 0)]
         [FieldIndex(6)]
         public int GoalDiff { get => _GoalDiff; set => _GoalDiff = value; }
 
         [Hash(unchecked((int)0xdb817ad1)/*Position*/)]
-        [EbxFieldMeta((ushort)0x40f3, 28, null, false, 0)]
+        [EbxFieldMeta(0x40f3, 28, null, false, 0)]
         [FieldIndex(1)]
         public int Position { get => _Position; set => _Position = value; }
 
         [Hash(0x100b8fd8/*Wins*/)]
-        [EbxFieldMeta((ushort)0x40f3, 32, null, false, 0)]
+        [EbxFieldMeta(0x40f3, 32, null, false, 0)]
         [FieldIndex(3)]
         public int Wins { get => _Wins; set => _Wins = value; }
 
         [Hash(unchecked((int)0xbc015e3e)/*Losses*/)]
-        [EbxFieldMeta((ushort)0x40f3, 36, null, false, 0)]
+        [EbxFieldMeta(0x40f3, 36, null, false, 0)]
         [FieldIndex(5)]
         public int Losses { get => _Losses; set => _Losses = value; }
 

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Message whose two fields sit at offsets 32 and 36. Both layout slots are four bytes apart.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TormetroGameplayToolsShared")]
+	[EbxClassMetaAttribute(48, 8, 24, "TormetroGameplayToolsShared")]
 	[GuidAttribute("ff345cb5-1fd1-b390-4027-44cc84f751ee")]
 	[TypeInfoGuidAttribute("b3901fd1-2740-cc44-84f7-51ee5ee4787e")]
 	[HashAttribute(1417642327)]
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected int _HalfType;
 		[HashAttribute(11856605)]
-		[EbxFieldMetaAttribute((ushort)16627, 32U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 32U, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public int HalfType
 		{
@@ -32,7 +32,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected bool _IsScenarioStartHalf;
 		[HashAttribute(-1091912753)]
-		[EbxFieldMetaAttribute((ushort)16547, 36U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 36U, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public bool IsScenarioStartHalf
 		{

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Message whose two fields are ordered by field index, not by offset.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TORMETROGameModesShared")]
+	[EbxClassMetaAttribute(48, 8, 24, "TORMETROGameModesShared")]
 	[GuidAttribute("d4bc8b9c-adf5-ec13-617e-ff27ade9d8f4")]
 	[TypeInfoGuidAttribute("ec13adf5-7e61-27ff-ade9-d8f4220f867a")]
 	[HashAttribute(1109005669)]
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected float _FadeDuration;
 		[HashAttribute(-1927280979)]
-		[EbxFieldMetaAttribute((ushort)16691, 32U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 32U, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public float FadeDuration
 		{
@@ -32,7 +32,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected bool _ShouldFadeUI;
 		[HashAttribute(-1867818448)]
-		[EbxFieldMetaAttribute((ushort)16547, 36U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 36U, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public bool ShouldFadeUI
 		{

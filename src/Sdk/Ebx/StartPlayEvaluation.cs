@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 	/// Eleven int fields packed four bytes apart, from offset 32 to 72. Field indices run 1 to 11
 	/// in a different order from the offsets.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)64, "TormetroGameplayToolsShared")]
+	[EbxClassMetaAttribute(48, 8, 64, "TormetroGameplayToolsShared")]
 	[GuidAttribute("8b569f80-a6b9-7b26-2c06-16ffb34ba3f0")]
 	[TypeInfoGuidAttribute("7b26a6b9-062c-ff16-b34b-a3f02f4fcea9")]
 	[HashAttribute(-1293939024)]
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected int _WasGoalKick;
 		[HashAttribute(-90231987)]
-		[EbxFieldMetaAttribute((ushort)16627, 32U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 32U, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public int WasGoalKick
 		{
@@ -34,7 +34,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected int _WasGoal;
 		[HashAttribute(-1776029084)]
-		[EbxFieldMetaAttribute((ushort)16627, 36U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 36U, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public int WasGoal
 		{
@@ -53,7 +53,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected int _IsForcedSubInjuredPlayer;
 		[HashAttribute(-1479482368)]
-		[EbxFieldMetaAttribute((ushort)16627, 40U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 40U, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public int IsForcedSubInjuredPlayer
 		{
@@ -68,7 +68,7 @@ namespace Sdk.Ebx {
 		}
 		protected int _WasFoul;
 		[HashAttribute(-316652023)]
-		[EbxFieldMetaAttribute((ushort)16627, 44U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 44U, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public int WasFoul
 		{
@@ -83,7 +83,7 @@ namespace Sdk.Ebx {
 		}
 		protected int _WasOutOfBounds;
 		[HashAttribute(1045533445)]
-		[EbxFieldMetaAttribute((ushort)16627, 48U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 48U, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public int WasOutOfBounds
 		{
@@ -98,7 +98,7 @@ namespace Sdk.Ebx {
 		}
 		protected int _IsSubstitutionPending;
 		[HashAttribute(1057927240)]
-		[EbxFieldMetaAttribute((ushort)16627, 52U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 52U, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public int IsSubstitutionPending
 		{
@@ -113,7 +113,7 @@ namespace Sdk.Ebx {
 		}
 		protected int _IsForcedSubRedCardedKeeper;
 		[HashAttribute(1012051696)]
-		[EbxFieldMetaAttribute((ushort)16627, 56U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 56U, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public int IsForcedSubRedCardedKeeper
 		{
@@ -128,7 +128,7 @@ namespace Sdk.Ebx {
 		}
 		protected int _WasSubstitution;
 		[HashAttribute(-42952359)]
-		[EbxFieldMetaAttribute((ushort)16627, 60U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 60U, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public int WasSubstitution
 		{
@@ -143,7 +143,7 @@ namespace Sdk.Ebx {
 		}
 		protected int _WasThrowIn;
 		[HashAttribute(-1022924457)]
-		[EbxFieldMetaAttribute((ushort)16627, 64U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 64U, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public int WasThrowIn
 		{
@@ -158,7 +158,7 @@ namespace Sdk.Ebx {
 		}
 		protected int _WasCornerKick;
 		[HashAttribute(-258772068)]
-		[EbxFieldMetaAttribute((ushort)16627, 68U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 68U, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public int WasCornerKick
 		{
@@ -173,7 +173,7 @@ namespace Sdk.Ebx {
 		}
 		protected int _WasOffside;
 		[HashAttribute(1148055090)]
-		[EbxFieldMetaAttribute((ushort)16627, 72U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 72U, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public int WasOffside
 		{

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Scene op whose four references occupy eight-byte slots from offset 48 to 72.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "AnimationTORMETROPhysics")]
+	[EbxClassMetaAttribute(48, 8, 40, "AnimationTORMETROPhysics")]
 	[GuidAttribute("94e4b76f-38bf-23c6-b044-447446b7146f")]
 	[TypeInfoGuidAttribute("23c638bf-44b0-7444-46b7-146fdc9f7b1d")]
 	[HashAttribute(-2039189890)]
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected PointerRef _BallPhysicsInfo;
 		[HashAttribute(-328280904)]
-		[EbxFieldMetaAttribute((ushort)49, 48U, typeof(PointerAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 48U, typeof(PointerAsset), false, 0)]
 		[FieldIndexAttribute(2)]
 		public PointerRef BallPhysicsInfo
 		{
@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
 		}
 		protected PointerRef _StateFlowCallbackStruct;
 		[HashAttribute(1325573102)]
-		[EbxFieldMetaAttribute((ushort)49, 56U, typeof(PointerAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 56U, typeof(PointerAsset), false, 0)]
 		[FieldIndexAttribute(3)]
 		public PointerRef StateFlowCallbackStruct
 		{
@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
 		}
 		protected PointerRef _BallTouchQueue;
 		[HashAttribute(-624543810)]
-		[EbxFieldMetaAttribute((ushort)49, 64U, typeof(PointerAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 64U, typeof(PointerAsset), false, 0)]
 		[FieldIndexAttribute(4)]
 		public PointerRef BallTouchQueue
 		{
@@ -62,7 +62,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected PointerRef _InitParams;
 		[HashAttribute(-1259548540)]
-		[EbxFieldMetaAttribute((ushort)49, 72U, typeof(StateFlowBallContactTestSceneOpInitParamsAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 72U, typeof(StateFlowBallContactTestSceneOpInitParamsAsset), false, 0)]
 		[FieldIndexAttribute(5)]
 		public PointerRef InitParams
 		{

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Plain struct record, not an asset. Its fields start at offset 0 and it compares by value.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)8, "AnimationTORMETROPhysics")]
+	[EbxClassMetaAttribute(32, 8, 8, "AnimationTORMETROPhysics")]
 	[GuidAttribute("582bf31d-c2c0-fda9-d2ba-bbbb5be1a9ad")]
 	[TypeInfoGuidAttribute("fda9c2c0-bad2-bbbb-5be1-a9adac0ec80a")]
 	[HashAttribute(2111472614)]
@@ -10,7 +10,7 @@ namespace Sdk.Ebx {
 	{
 		protected PointerRef _ValidStateFlowAssets;
 		[HashAttribute(-1945873321)]
-		[EbxFieldMetaAttribute((ushort)49, 0U, typeof(AssetListAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 0U, typeof(AssetListAsset), false, 0)]
 		[FieldIndexAttribute(0)]
 		public PointerRef ValidStateFlowAssets
 		{
@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
 		}
 		protected PointerRef _ValidStateFlowNoddaldaTix;
 		[HashAttribute(-52501235)]
-		[EbxFieldMetaAttribute((ushort)49, 8U, typeof(AssetListAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 8U, typeof(AssetListAsset), false, 0)]
 		[FieldIndexAttribute(1)]
 		public PointerRef ValidStateFlowNoddaldaTix
 		{

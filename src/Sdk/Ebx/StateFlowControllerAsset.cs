@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 	/// Controller for a state flow. Its references lie at eight-byte steps from 56 to 104, the list
 	/// at 112, and the scalars from 120 onward.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)72, "AnimationStateflow")]
+	[EbxClassMetaAttribute(48, 8, 72, "AnimationStateflow")]
 	[GuidAttribute("7947dd2a-67a1-5f67-fae7-fcc39ba32551")]
 	[TypeInfoGuidAttribute("5f6767a1-e7fa-c3fc-9ba3-255111587bbe")]
 	[HashAttribute(1474107307)]
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected PointerRef _StartNode;
 		[HashAttribute(-1130804529)]
-		[EbxFieldMetaAttribute((ushort)49, 56U, typeof(StateFlowNodeControllerAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 56U, typeof(StateFlowNodeControllerAsset), false, 0)]
 		[FieldIndexAttribute(2)]
 		public PointerRef StartNode
 		{
@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
 		}
 		protected PointerRef _MirroredSignal;
 		[HashAttribute(-375813593)]
-		[EbxFieldMetaAttribute((ushort)49, 64U, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 64U, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(3)]
 		public PointerRef MirroredSignal
 		{
@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
 		}
 		protected PointerRef _OutputCurrentMirrored;
 		[HashAttribute(-1345129646)]
-		[EbxFieldMetaAttribute((ushort)49, 72U, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 72U, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(4)]
 		public PointerRef OutputCurrentMirrored
 		{
@@ -63,7 +63,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected PointerRef _StateOpAsset;
 		[HashAttribute(1132961858)]
-		[EbxFieldMetaAttribute((ushort)49, 80U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 80U, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public PointerRef StateOpAsset
 		{
@@ -78,7 +78,7 @@ namespace Sdk.Ebx {
 		}
 		protected PointerRef _DefaultBlend;
 		[HashAttribute(865114263)]
-		[EbxFieldMetaAttribute((ushort)49, 88U, typeof(BlendAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 88U, typeof(BlendAsset), false, 0)]
 		[FieldIndexAttribute(6)]
 		public PointerRef DefaultBlend
 		{
@@ -96,7 +96,7 @@ namespace Sdk.Ebx {
 		/// InitializeFromEnum. It is a list of node references.
 		/// </summary>
 		[HashAttribute(-488685832)]
-		[EbxFieldMetaAttribute((ushort)68, 112U, typeof(StateFlowNodeControllerAsset), true, (ushort)48)]
+		[EbxFieldMetaAttribute(68, 112U, typeof(StateFlowNodeControllerAsset), true, 48)]
 		[FieldIndexAttribute(9)]
 		public global::System.Collections.Generic.List<PointerRef> EnumToGUIDMap
 		{
@@ -112,7 +112,7 @@ namespace Sdk.Ebx {
 		protected global::System.Collections.Generic.List<PointerRef> _EnumToGUIDMap = new global::System.Collections.Generic.List<PointerRef>();
 		protected PointerRef _GameStateEnum;
 		[HashAttribute(592661277)]
-		[EbxFieldMetaAttribute((ushort)49, 96U, typeof(GameStateEnumerationAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 96U, typeof(GameStateEnumerationAsset), false, 0)]
 		[FieldIndexAttribute(7)]
 		public PointerRef GameStateEnum
 		{
@@ -127,7 +127,7 @@ namespace Sdk.Ebx {
 		}
 		protected PointerRef _InitializeFromEnum;
 		[HashAttribute(-921557182)]
-		[EbxFieldMetaAttribute((ushort)49, 104U, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 104U, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(8)]
 		public PointerRef InitializeFromEnum
 		{
@@ -145,7 +145,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected int _MaxActiveNodes;
 		[HashAttribute(-777443869)]
-		[EbxFieldMetaAttribute((ushort)16627, 120U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 120U, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public int MaxActiveNodes
 		{
@@ -163,7 +163,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected uint _Identifier;
 		[HashAttribute(1362692824)]
-		[EbxFieldMetaAttribute((ushort)16643, 124U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 124U, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public uint Identifier
 		{
@@ -178,7 +178,7 @@ namespace Sdk.Ebx {
 		}
 		protected uint _HackGuid;
 		[HashAttribute(-2049426107)]
-		[EbxFieldMetaAttribute((ushort)16643, 128U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 128U, null, false, 0)]
 		[FieldIndexAttribute(12)]
 		public uint HackGuid
 		{
@@ -197,7 +197,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected bool _UsesGateNodes;
 		[HashAttribute(-147171234)]
-		[EbxFieldMetaAttribute((ushort)16547, 132U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 132U, null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public bool UsesGateNodes
 		{
@@ -212,7 +212,7 @@ namespace Sdk.Ebx {
 		}
 		protected bool _AssertBadBranchTags;
 		[HashAttribute(-120377219)]
-		[EbxFieldMetaAttribute((ushort)16547, 133U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 133U, null, false, 0)]
 		[FieldIndexAttribute(14)]
 		public bool AssertBadBranchTags
 		{
@@ -227,7 +227,7 @@ namespace Sdk.Ebx {
 		}
 		protected bool _UseBranchInBlend;
 		[HashAttribute(-2005905282)]
-		[EbxFieldMetaAttribute((ushort)16547, 134U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 134U, null, false, 0)]
 		[FieldIndexAttribute(15)]
 		public bool UseBranchInBlend
 		{

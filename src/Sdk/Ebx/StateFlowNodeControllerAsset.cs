@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// to 170 in step with declaration order, while FieldIndex starts at 2, so indices 0 and 1
     /// belong to the base layout.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)88, "AnimationStateflow")]
+    [EbxClassMetaAttribute(48, 8, 88, "AnimationStateflow")]
     [GuidAttribute("3725ff4d-d4ae-8a0b-da12-8017ab38da5c")]
     [TypeInfoGuidAttribute("8a0bd4ae-12da-1780-ab38-da5ceadeb377")]
     [HashAttribute(-101812010)]
@@ -18,7 +18,7 @@ namespace Sdk.Ebx
         protected PointerRef _StateFlowController;
 
         [HashAttribute(512090861)]
-        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(global::Sdk.Ebx.StateFlowControllerAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 56u, typeof(global::Sdk.Ebx.StateFlowControllerAsset), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef StateFlowController
         {
@@ -38,7 +38,7 @@ namespace Sdk.Ebx
         protected PointerRef _StateOpList;
 
         [HashAttribute(1027408547)]
-        [EbxFieldMetaAttribute((ushort)49, 64u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 64u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef StateOpList
         {
@@ -58,7 +58,7 @@ namespace Sdk.Ebx
         protected global::System.Collections.Generic.List<PointerRef> _ActiveBoolAssets = new global::System.Collections.Generic.List<PointerRef>();
 
         [HashAttribute(-1901576236)]
-        [EbxFieldMetaAttribute((ushort)68, 72u, typeof(global::Sdk.Ebx.AntAsset), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 72u, typeof(global::Sdk.Ebx.AntAsset), true, 48)]
         [FieldIndexAttribute(4)]
         public global::System.Collections.Generic.List<PointerRef> ActiveBoolAssets
         {
@@ -74,7 +74,7 @@ namespace Sdk.Ebx
         protected global::System.Collections.Generic.List<PointerRef> _ActiveFloatAssets = new global::System.Collections.Generic.List<PointerRef>();
 
         [HashAttribute(-233708846)]
-        [EbxFieldMetaAttribute((ushort)68, 80u, typeof(global::Sdk.Ebx.AntAsset), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 80u, typeof(global::Sdk.Ebx.AntAsset), true, 48)]
         [FieldIndexAttribute(5)]
         public global::System.Collections.Generic.List<PointerRef> ActiveFloatAssets
         {
@@ -90,7 +90,7 @@ namespace Sdk.Ebx
         protected global::System.Collections.Generic.List<PointerRef> _ActiveDeactivationAssets = new global::System.Collections.Generic.List<PointerRef>();
 
         [HashAttribute(1364139383)]
-        [EbxFieldMetaAttribute((ushort)68, 88u, typeof(global::Sdk.Ebx.AntAsset), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 88u, typeof(global::Sdk.Ebx.AntAsset), true, 48)]
         [FieldIndexAttribute(6)]
         public global::System.Collections.Generic.List<PointerRef> ActiveDeactivationAssets
         {
@@ -106,7 +106,7 @@ namespace Sdk.Ebx
         protected global::System.Collections.Generic.List<PointerRef> _AllConditions = new global::System.Collections.Generic.List<PointerRef>();
 
         [HashAttribute(-600006238)]
-        [EbxFieldMetaAttribute((ushort)68, 96u, typeof(global::Sdk.Ebx.AntAsset), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 96u, typeof(global::Sdk.Ebx.AntAsset), true, 48)]
         [FieldIndexAttribute(7)]
         public global::System.Collections.Generic.List<PointerRef> AllConditions
         {
@@ -126,7 +126,7 @@ namespace Sdk.Ebx
         protected global::System.Collections.Generic.List<global::FrostySdk.Ebx.TransitionCondition> _EntryConditions = new global::System.Collections.Generic.List<global::FrostySdk.Ebx.TransitionCondition>();
 
         [HashAttribute(1794090702)]
-        [EbxFieldMetaAttribute((ushort)68, 104u, typeof(global::FrostySdk.Ebx.TransitionCondition), true, (ushort)32)]
+        [EbxFieldMetaAttribute(68, 104u, typeof(global::FrostySdk.Ebx.TransitionCondition), true, 32)]
         [FieldIndexAttribute(8)]
         public global::System.Collections.Generic.List<global::FrostySdk.Ebx.TransitionCondition> EntryConditions
         {
@@ -142,7 +142,7 @@ namespace Sdk.Ebx
         protected global::System.Collections.Generic.List<PointerRef> _Transitions = new global::System.Collections.Generic.List<PointerRef>();
 
         [HashAttribute(-1317084588)]
-        [EbxFieldMetaAttribute((ushort)68, 112u, typeof(global::Sdk.Ebx.TransitionAsset), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 112u, typeof(global::Sdk.Ebx.TransitionAsset), true, 48)]
         [FieldIndexAttribute(9)]
         public global::System.Collections.Generic.List<PointerRef> Transitions
         {
@@ -158,7 +158,7 @@ namespace Sdk.Ebx
         protected PointerRef _SubjectAsset;
 
         [HashAttribute(-833113629)]
-        [EbxFieldMetaAttribute((ushort)49, 120u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 120u, typeof(global::Sdk.Ebx.AntAsset), false, 0)]
         [FieldIndexAttribute(10)]
         public PointerRef SubjectAsset
         {
@@ -174,7 +174,7 @@ namespace Sdk.Ebx
         protected PointerRef _SubjectControllerAsset;
 
         [HashAttribute(-710721954)]
-        [EbxFieldMetaAttribute((ushort)49, 128u, typeof(global::Sdk.Ebx.ControllerAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 128u, typeof(global::Sdk.Ebx.ControllerAsset), false, 0)]
         [FieldIndexAttribute(11)]
         public PointerRef SubjectControllerAsset
         {
@@ -190,7 +190,7 @@ namespace Sdk.Ebx
         protected PointerRef _SubjectControllerInit;
 
         [HashAttribute(774489273)]
-        [EbxFieldMetaAttribute((ushort)49, 136u, typeof(global::Sdk.Ebx.Tag), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 136u, typeof(global::Sdk.Ebx.Tag), false, 0)]
         [FieldIndexAttribute(12)]
         public PointerRef SubjectControllerInit
         {
@@ -206,7 +206,7 @@ namespace Sdk.Ebx
         protected global::System.Collections.Generic.List<PointerRef> _BranchTypdaldaTix = new global::System.Collections.Generic.List<PointerRef>();
 
         [HashAttribute(695734876)]
-        [EbxFieldMetaAttribute((ushort)68, 144u, typeof(global::Sdk.Ebx.BranchTypeAsset), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 144u, typeof(global::Sdk.Ebx.BranchTypeAsset), true, 48)]
         [FieldIndexAttribute(13)]
         public global::System.Collections.Generic.List<PointerRef> BranchTypdaldaTix
         {
@@ -222,7 +222,7 @@ namespace Sdk.Ebx
         protected global::System.Collections.Generic.List<global::Sdk.Ebx.FlattenedTransition> _FlattenedTransitions = new global::System.Collections.Generic.List<global::Sdk.Ebx.FlattenedTransition>();
 
         [HashAttribute(619153512)]
-        [EbxFieldMetaAttribute((ushort)68, 152u, typeof(global::Sdk.Ebx.FlattenedTransition), true, (ushort)32)]
+        [EbxFieldMetaAttribute(68, 152u, typeof(global::Sdk.Ebx.FlattenedTransition), true, 32)]
         [FieldIndexAttribute(14)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.FlattenedTransition> FlattenedTransitions
         {
@@ -238,7 +238,7 @@ namespace Sdk.Ebx
         protected PointerRef _GateNodeTransitionsInfo;
 
         [HashAttribute(1759742742)]
-        [EbxFieldMetaAttribute((ushort)49, 160u, typeof(global::Sdk.Ebx.GateNodeTransitionsInfo), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 160u, typeof(global::Sdk.Ebx.GateNodeTransitionsInfo), false, 0)]
         [FieldIndexAttribute(15)]
         public PointerRef GateNodeTransitionsInfo
         {
@@ -258,7 +258,7 @@ namespace Sdk.Ebx
         protected short _NodeType;
 
         [HashAttribute(-1027583693)]
-        [EbxFieldMetaAttribute((ushort)16595, 168u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16595, 168u, null, false, 0)]
         [FieldIndexAttribute(16)]
         public short NodeType
         {
@@ -274,7 +274,7 @@ namespace Sdk.Ebx
         protected ushort _EnumValue;
 
         [HashAttribute(-1860437221)]
-        [EbxFieldMetaAttribute((ushort)16611, 170u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16611, 170u, null, false, 0)]
         [FieldIndexAttribute(17)]
         public ushort EnumValue
         {

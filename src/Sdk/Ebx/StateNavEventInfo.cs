@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// The record is 16 bytes: an 8-byte string at 0 and two 4-byte hashes at 8 and 12. FieldIndex
     /// order (2, 0, 1) differs from offset order, so do not reorder by index.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)16, "StateNavShared")]
+    [EbxClassMetaAttribute(32, 8, 16, "StateNavShared")]
     [GuidAttribute("2cda0799-eac0-68a4-9700-95a45becb95a")]
     [TypeInfoGuidAttribute("68a4eac0-0097-a495-5bec-b95ab93e6431")]
     [HashAttribute(-2035885449)]
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         protected CString _OnEventName;
 
         [HashAttribute(-986570649)]
-        [EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 0u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public CString OnEventName
         {
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
         protected int _TriggerEventHash;
 
         [HashAttribute(-1121886278)]
-        [EbxFieldMetaAttribute((ushort)16627, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 8u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public int TriggerEventHash
         {
@@ -45,7 +45,7 @@ namespace Sdk.Ebx
         protected int _OnEventHash;
 
         [HashAttribute(1220603391)]
-        [EbxFieldMetaAttribute((ushort)16627, 12u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 12u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int OnEventHash
         {

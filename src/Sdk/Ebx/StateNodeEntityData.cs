@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// This type adds no fields; its whole layout comes from the base class.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "StateNavShared")]
+    [EbxClassMetaAttribute(48, 8, 48, "StateNavShared")]
     [GuidAttribute("a5a19579-b90d-2584-d087-7f30bdbec47d")]
     [TypeInfoGuidAttribute("2584b90d-87d0-307f-bdbe-c47dc5a16279")]
     [HashAttribute(741977208)]

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Realm is the only field of its own, at offset 32, after the base EntityData layout. It is
     /// declared with FieldIndex 1.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "StateStreamRecorderShared")]
+    [EbxClassMetaAttribute(48, 8, 24, "StateStreamRecorderShared")]
     [GuidAttribute("762c703c-93d0-4570-5f8a-01ce6a2448c0")]
     [TypeInfoGuidAttribute("457093d0-8a5f-ce01-6a24-48c0ab62a01c")]
     [HashAttribute(-536935017)]
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         protected global::Sdk.Ebx.Realm _Realm;
 
         [HashAttribute(1006414986)]
-        [EbxFieldMetaAttribute((ushort)16517, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.Realm Realm
         {

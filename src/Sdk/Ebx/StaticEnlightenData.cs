@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// 5, 3, 10, 2, 4, 9, 8, 7, 6, so editors that sort by index will show a different order than
     /// memory.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)56, "Render")]
+    [EbxClassMetaAttribute(48, 8, 56, "Render")]
     [GuidAttribute("bc001ca1-3384-95a7-3c0f-78b6aa5c0ebd")]
     [TypeInfoGuidAttribute("95a73384-0f3c-b678-aa5c-0ebdd6834b6f")]
     [HashAttribute(1458798013)]
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
         protected PointerRef _StaticIrradianceTexture;
 
         [HashAttribute(863920761)]
-        [EbxFieldMetaAttribute((ushort)49, 32u, typeof(global::Sdk.Ebx.TextureAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 32u, typeof(global::Sdk.Ebx.TextureAsset), false, 0)]
         [FieldIndexAttribute(1)]
         public PointerRef StaticIrradianceTexture
         {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
         protected PointerRef _StaticSkyVisibilityTexture;
 
         [HashAttribute(-937685759)]
-        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(global::Sdk.Ebx.TextureAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 40u, typeof(global::Sdk.Ebx.TextureAsset), false, 0)]
         [FieldIndexAttribute(5)]
         public PointerRef StaticSkyVisibilityTexture
         {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
         protected PointerRef _StaticDirectionTextureG;
 
         [HashAttribute(944606186)]
-        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(global::Sdk.Ebx.TextureAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 48u, typeof(global::Sdk.Ebx.TextureAsset), false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef StaticDirectionTextureG
         {
@@ -66,7 +66,7 @@ namespace Sdk.Ebx
         protected ResourceRef _DatabaseResource;
 
         [HashAttribute(619425511)]
-        [EbxFieldMetaAttribute((ushort)371, 56u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(371, 56u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public ResourceRef DatabaseResource
         {
@@ -82,7 +82,7 @@ namespace Sdk.Ebx
         protected PointerRef _StaticDirectionTexture;
 
         [HashAttribute(1611761600)]
-        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(global::Sdk.Ebx.TextureAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 64u, typeof(global::Sdk.Ebx.TextureAsset), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef StaticDirectionTexture
         {
@@ -98,7 +98,7 @@ namespace Sdk.Ebx
         protected PointerRef _StaticDirectionTextureB;
 
         [HashAttribute(-298269197)]
-        [EbxFieldMetaAttribute((ushort)49, 72u, typeof(global::Sdk.Ebx.TextureAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 72u, typeof(global::Sdk.Ebx.TextureAsset), false, 0)]
         [FieldIndexAttribute(4)]
         public PointerRef StaticDirectionTextureB
         {
@@ -118,7 +118,7 @@ namespace Sdk.Ebx
         protected bool _IrradianceTextureCompressionEnable;
 
         [HashAttribute(1001696554)]
-        [EbxFieldMetaAttribute((ushort)16547, 80u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 80u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public bool IrradianceTextureCompressionEnable
         {
@@ -134,7 +134,7 @@ namespace Sdk.Ebx
         protected bool _AmbientOcclusionTextureCompressionEnable;
 
         [HashAttribute(2072765128)]
-        [EbxFieldMetaAttribute((ushort)16547, 81u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 81u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public bool AmbientOcclusionTextureCompressionEnable
         {
@@ -150,7 +150,7 @@ namespace Sdk.Ebx
         protected bool _DirectionTextureCompressionEnable;
 
         [HashAttribute(1647428272)]
-        [EbxFieldMetaAttribute((ushort)16547, 82u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 82u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public bool DirectionTextureCompressionEnable
         {
@@ -166,7 +166,7 @@ namespace Sdk.Ebx
         protected bool _StaticGen4Enable;
 
         [HashAttribute(363870475)]
-        [EbxFieldMetaAttribute((ushort)16547, 83u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 83u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public bool StaticGen4Enable
         {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// The fields start at offset 32: two pointers (32, 40), an int (48), a ushort (52) and two
     /// bools (54, 55), which gives the 56-byte span.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "WorldSim")]
+    [EbxClassMetaAttribute(48, 8, 32, "WorldSim")]
     [GuidAttribute("162a87ba-1a14-1f61-6dac-6ddb78e22219")]
     [TypeInfoGuidAttribute("1f611a14-ac6d-db6d-78e2-2219798edb69")]
     [HashAttribute(306908777)]
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         protected PointerRef _DynamicEnlightenData;
 
         [HashAttribute(1807145965)]
-        [EbxFieldMetaAttribute((ushort)49, 32u, typeof(global::Sdk.Ebx.EnlightenBaseAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 32u, typeof(global::Sdk.Ebx.EnlightenBaseAsset), false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef DynamicEnlightenData
         {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
         protected PointerRef _EnlightenData;
 
         [HashAttribute(-1342671765)]
-        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(global::Sdk.Ebx.StaticEnlightenBaseAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 40u, typeof(global::Sdk.Ebx.StaticEnlightenBaseAsset), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef EnlightenData
         {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
         protected int _Priority;
 
         [HashAttribute(1036170159)]
-        [EbxFieldMetaAttribute((ushort)16627, 48u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 48u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int Priority
         {
@@ -69,7 +69,7 @@ namespace Sdk.Ebx
         protected ushort _ObjectLayers;
 
         [HashAttribute(-1566111378)]
-        [EbxFieldMetaAttribute((ushort)16611, 52u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16611, 52u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public ushort ObjectLayers
         {
@@ -85,7 +85,7 @@ namespace Sdk.Ebx
         protected bool _Mixed;
 
         [HashAttribute(568793583)]
-        [EbxFieldMetaAttribute((ushort)16547, 54u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 54u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public bool Mixed
         {
@@ -101,7 +101,7 @@ namespace Sdk.Ebx
         protected bool _Enable;
 
         [HashAttribute(1801454726)]
-        [EbxFieldMetaAttribute((ushort)16547, 55u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 55u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public bool Enable
         {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// The alignment is 16, unlike the 8 used by the other records here. The fields run from offset
     /// 144 to 225.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)176, "GameplayWorldSim")]
+    [EbxClassMetaAttribute(48, 16, 176, "GameplayWorldSim")]
     [GuidAttribute("cf76c8a3-917e-d0af-d672-c107f29e9340")]
     [TypeInfoGuidAttribute("d0af917e-72d6-07c1-f29e-9340f5bab266")]
     [HashAttribute(2024394096)]
@@ -18,7 +18,7 @@ namespace Sdk.Ebx
         protected global::Sdk.Ebx.ModelNetworkInfo _NetworkInfo = new global::Sdk.Ebx.ModelNetworkInfo();
 
         [HashAttribute(-1624855300)]
-        [EbxFieldMetaAttribute((ushort)32, 144u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 144u, null, false, 0)]
         [FieldIndexAttribute(15)]
         public global::Sdk.Ebx.ModelNetworkInfo NetworkInfo
         {
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
         protected global::Sdk.Ebx.SparseTransformArray _BasePoseTransforms = new global::Sdk.Ebx.SparseTransformArray();
 
         [HashAttribute(884782873)]
-        [EbxFieldMetaAttribute((ushort)32, 168u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 168u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public global::Sdk.Ebx.SparseTransformArray BasePoseTransforms
         {
@@ -57,7 +57,7 @@ namespace Sdk.Ebx
         protected global::System.Collections.Generic.List<PointerRef> _PartLinks = new global::System.Collections.Generic.List<PointerRef>();
 
         [HashAttribute(998860441)]
-        [EbxFieldMetaAttribute((ushort)68, 192u, typeof(global::Sdk.Ebx.PartLinkData), true, (ushort)49)]
+        [EbxFieldMetaAttribute(68, 192u, typeof(global::Sdk.Ebx.PartLinkData), true, 49)]
         [FieldIndexAttribute(10)]
         public global::System.Collections.Generic.List<PointerRef> PartLinks
         {
@@ -73,7 +73,7 @@ namespace Sdk.Ebx
         protected PointerRef _Mesh;
 
         [HashAttribute(-638242945)]
-        [EbxFieldMetaAttribute((ushort)49, 200u, typeof(global::Sdk.Ebx.MeshBaseAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 200u, typeof(global::Sdk.Ebx.MeshBaseAsset), false, 0)]
         [FieldIndexAttribute(11)]
         public PointerRef Mesh
         {
@@ -93,7 +93,7 @@ namespace Sdk.Ebx
         protected global::System.Collections.Generic.List<global::Sdk.Ebx.PhysicsPartInfo> _PhysicsPartInfos = new global::System.Collections.Generic.List<global::Sdk.Ebx.PhysicsPartInfo>();
 
         [HashAttribute(-2092350756)]
-        [EbxFieldMetaAttribute((ushort)68, 208u, typeof(global::Sdk.Ebx.PhysicsPartInfo), true, (ushort)16416)]
+        [EbxFieldMetaAttribute(68, 208u, typeof(global::Sdk.Ebx.PhysicsPartInfo), true, 16416)]
         [FieldIndexAttribute(14)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.PhysicsPartInfo> PhysicsPartInfos
         {
@@ -113,7 +113,7 @@ namespace Sdk.Ebx
         protected uint _MeshId;
 
         [HashAttribute(-1798795531)]
-        [EbxFieldMetaAttribute((ushort)16643, 216u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 216u, null, false, 0)]
         [FieldIndexAttribute(19)]
         public uint MeshId
         {
@@ -129,7 +129,7 @@ namespace Sdk.Ebx
         protected bool _AnimatePhysics;
 
         [HashAttribute(1651700559)]
-        [EbxFieldMetaAttribute((ushort)16547, 220u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 220u, null, false, 0)]
         [FieldIndexAttribute(16)]
         public bool AnimatePhysics
         {
@@ -145,7 +145,7 @@ namespace Sdk.Ebx
         protected bool _Visible;
 
         [HashAttribute(3909559)]
-        [EbxFieldMetaAttribute((ushort)16547, 221u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 221u, null, false, 0)]
         [FieldIndexAttribute(20)]
         public bool Visible
         {
@@ -161,7 +161,7 @@ namespace Sdk.Ebx
         protected bool _ExcludeFromNearbyObjectDestruction;
 
         [HashAttribute(-2047932354)]
-        [EbxFieldMetaAttribute((ushort)16547, 222u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 222u, null, false, 0)]
         [FieldIndexAttribute(13)]
         public bool ExcludeFromNearbyObjectDestruction
         {
@@ -177,7 +177,7 @@ namespace Sdk.Ebx
         protected bool _AllowTransformReparenting;
 
         [HashAttribute(-101568296)]
-        [EbxFieldMetaAttribute((ushort)16547, 223u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 223u, null, false, 0)]
         [FieldIndexAttribute(18)]
         public bool AllowTransformReparenting
         {
@@ -193,7 +193,7 @@ namespace Sdk.Ebx
         protected bool _DisableTemporalAA;
 
         [HashAttribute(52268144)]
-        [EbxFieldMetaAttribute((ushort)16547, 224u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 224u, null, false, 0)]
         [FieldIndexAttribute(21)]
         public bool DisableTemporalAA
         {
@@ -209,7 +209,7 @@ namespace Sdk.Ebx
         protected bool _TerrainShaderNodesEnable;
 
         [HashAttribute(-2044576864)]
-        [EbxFieldMetaAttribute((ushort)16547, 225u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 225u, null, false, 0)]
         [FieldIndexAttribute(17)]
         public bool TerrainShaderNodesEnable
         {

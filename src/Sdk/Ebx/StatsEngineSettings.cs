@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// FieldIndexAttribute, and the second EbxFieldMeta argument gives a byte offset that rises by
     /// four per field from 32.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49,(byte)8,(ushort)48,"TormetroGPCommonShared")]
+    [EbxClassMetaAttribute(49,8,48,"TormetroGPCommonShared")]
     [GuidAttribute("514ca70a-f220-5186-88ea-ef4d29b8bc03")]
     [HashAttribute(1890432175)]
     public class StatsEngineSettings : global::Sdk.Ebx.SystemSettings
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
 		/// byte position; the two orders differ, so changing one does not change the other.
 		/// </summary>
 		[HashAttribute(-239443649)]
-        [EbxFieldMetaAttribute((ushort)16627,32,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16627,32,null,false,0)]
         [FieldIndexAttribute(7)]
 		public int PassKickAngleDifficultyThreshold 
 		{ 
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
 		/// Offset 36 sits four bytes after the int above, the size of a float.
 		/// </summary>
 		[HashAttribute(-783522816)]
-        [EbxFieldMetaAttribute((ushort)16691,36,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16691,36,null,false,0)]
         [FieldIndexAttribute(1)]
 		public float ShotCourseClearanceThreshold 
 		{ 
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(597877827)]
-        [EbxFieldMetaAttribute((ushort)16691,40,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16691,40,null,false,0)]
         [FieldIndexAttribute(6)]
 		public float PassCourseClearanceThreshold 
 		{ 
@@ -64,7 +64,7 @@ namespace Sdk.Ebx
 		/// shifting every later offset.
 		/// </summary>
 		[HashAttribute(729856350)]
-        [EbxFieldMetaAttribute((ushort)16627,44,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16627,44,null,false,0)]
         [FieldIndexAttribute(4)]
 		public int ShotKickTooMuchPressureThresholdByContactState 
 		{ 
@@ -78,7 +78,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-154587679)]
-        [EbxFieldMetaAttribute((ushort)16627,48,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16627,48,null,false,0)]
         [FieldIndexAttribute(8)]
 		public int PassKickTooMuchPressureThresholdByContactState 
 		{ 
@@ -96,7 +96,7 @@ namespace Sdk.Ebx
 		/// independent of layout.
 		/// </summary>
 		[HashAttribute(-1177092947)]
-        [EbxFieldMetaAttribute((ushort)16691,52,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16691,52,null,false,0)]
         [FieldIndexAttribute(2)]
 		public float ShotTooMuchPressureThreshold 
 		{ 
@@ -110,7 +110,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1057724567)]
-        [EbxFieldMetaAttribute((ushort)16627,56,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16627,56,null,false,0)]
         [FieldIndexAttribute(3)]
 		public int ShotKickAngleDifficultyThreshold 
 		{ 
@@ -124,7 +124,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1414371588)]
-        [EbxFieldMetaAttribute((ushort)16691,60,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16691,60,null,false,0)]
         [FieldIndexAttribute(5)]
 		public float PassTooMuchPressureOnReceiverThreshold 
 		{ 

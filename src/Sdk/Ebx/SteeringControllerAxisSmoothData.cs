@@ -3,13 +3,13 @@ namespace Sdk.Ebx
     /// <summary>
     /// Pair of floats at offsets 0 and 4, which matches the 8 in the class metadata.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418,(byte)4,(ushort)8,"AnimationStateflow")]
+    [EbxClassMetaAttribute(16418,4,8,"AnimationStateflow")]
     [GuidAttribute("7267c08c-d6a6-176c-8df1-239ee32fa4cc")]
     [HashAttribute(466507053)]
     public class SteeringControllerAxisSmoothData
     {
 		[HashAttribute(1232442615)]
-        [EbxFieldMetaAttribute((ushort)16691,0,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16691,0,null,false,0)]
         [FieldIndexAttribute(0)]
 		public float LastValue 
 		{ 
@@ -23,7 +23,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(2041536841)]
-        [EbxFieldMetaAttribute((ushort)16691,4,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16691,4,null,false,0)]
         [FieldIndexAttribute(1)]
 		public float ValueVelocity 
 		{ 

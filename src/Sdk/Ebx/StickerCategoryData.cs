@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Data container naming a category and listing sticker templates.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49,(byte)8,(ushort)16,"Opticks")]
+    [EbxClassMetaAttribute(49,8,16,"Opticks")]
     [GuidAttribute("7f5d7a33-772e-7116-d25d-d3b6d06b317d")]
     [HashAttribute(-32048880)]
     public class StickerCategoryData : global::Sdk.Ebx.DataContainer
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310,8,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(8310,8,null,false,0)]
         [FieldIndexAttribute(-2)]
         public CString __Id 
 		{ 
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-153575276)]
-        [EbxFieldMetaAttribute((ushort)115,24,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(115,24,null,false,0)]
         [FieldIndexAttribute(0)]
 		public CString CategoryName 
 		{ 
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
 		/// Each PointerRef in this list is declared to target StickerTemplateData.
 		/// </summary>
 		[HashAttribute(-948216029)]
-        [EbxFieldMetaAttribute((ushort)68,32,typeof(global::Sdk.Ebx.StickerTemplateData),true,(ushort)49)]
+        [EbxFieldMetaAttribute(68,32,typeof(global::Sdk.Ebx.StickerTemplateData),true,49)]
         [FieldIndexAttribute(1)]
 		public List<PointerRef> StickerTemplatesList 
 		{ 

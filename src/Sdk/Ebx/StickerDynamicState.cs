@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Runtime state for one sticker. Offsets run from 0 to 52, and fields are indexed 0 to 13 in a
     /// different order.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34,(byte)8,(ushort)48,"Opticks")]
+    [EbxClassMetaAttribute(34,8,48,"Opticks")]
     [GuidAttribute("5fcbfce9-448f-b8cb-177d-c760884c69ee")]
     [HashAttribute(388714026)]
     public class StickerDynamicState
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
 		/// The ulong comes first at offset 0, which keeps it on an 8-byte boundary.
 		/// </summary>
 		[HashAttribute(-2042578443)]
-        [EbxFieldMetaAttribute((ushort)16675,0,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16675,0,null,false,0)]
         [FieldIndexAttribute(5)]
 		public ulong PinnedObjectUid 
 		{ 
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1942493112)]
-        [EbxFieldMetaAttribute((ushort)49,8,typeof(global::Sdk.Ebx.TextureAsset),false,(ushort)0)]
+        [EbxFieldMetaAttribute(49,8,typeof(global::Sdk.Ebx.TextureAsset),false,0)]
         [FieldIndexAttribute(10)]
 		public PointerRef Texture 
 		{ 
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1545404389)]
-        [EbxFieldMetaAttribute((ushort)16418,16,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16418,16,null,false,0)]
         [FieldIndexAttribute(0)]
 		public global::Sdk.Ebx.Vec2 ScreenPosition 
 		{ 
@@ -55,7 +55,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1857236271)]
-        [EbxFieldMetaAttribute((ushort)16418,24,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16418,24,null,false,0)]
         [FieldIndexAttribute(7)]
 		public global::Sdk.Ebx.Vec2 PinSelectionPosition 
 		{ 
@@ -69,7 +69,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1235997583)]
-        [EbxFieldMetaAttribute((ushort)16691,32,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16691,32,null,false,0)]
         [FieldIndexAttribute(1)]
 		public float Scale 
 		{ 
@@ -83,7 +83,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1931722067)]
-        [EbxFieldMetaAttribute((ushort)16691,36,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16691,36,null,false,0)]
         [FieldIndexAttribute(2)]
 		public float Rotation 
 		{ 
@@ -101,7 +101,7 @@ namespace Sdk.Ebx
 		/// no bit mapping appears here.
 		/// </summary>
 		[HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)16611,40,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16611,40,null,false,0)]
         [FieldIndexAttribute(13)]
 		public ushort FieldFlagChanged0 
 		{ 
@@ -119,7 +119,7 @@ namespace Sdk.Ebx
 		/// starts at 48.
 		/// </summary>
 		[HashAttribute(-1930138702)]
-        [EbxFieldMetaAttribute((ushort)16547,42,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16547,42,null,false,0)]
         [FieldIndexAttribute(6)]
 		public bool IsPinSelectionActive 
 		{ 
@@ -133,7 +133,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1983813292)]
-        [EbxFieldMetaAttribute((ushort)16547,43,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16547,43,null,false,0)]
         [FieldIndexAttribute(11)]
 		public bool CopySticker 
 		{ 
@@ -147,7 +147,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1532746847)]
-        [EbxFieldMetaAttribute((ushort)16547,44,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16547,44,null,false,0)]
         [FieldIndexAttribute(3)]
 		public bool IsVisible 
 		{ 
@@ -161,7 +161,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(782534303)]
-        [EbxFieldMetaAttribute((ushort)16547,45,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16547,45,null,false,0)]
         [FieldIndexAttribute(4)]
 		public bool IsPinned 
 		{ 
@@ -175,7 +175,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(2012309487)]
-        [EbxFieldMetaAttribute((ushort)16547,46,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16547,46,null,false,0)]
         [FieldIndexAttribute(8)]
 		public bool ShouldPin 
 		{ 
@@ -189,7 +189,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-2094527241)]
-        [EbxFieldMetaAttribute((ushort)34,48,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(34,48,null,false,0)]
         [FieldIndexAttribute(12)]
 		public global::Sdk.Ebx.StickerHandle StickerToCopy 
 		{ 
@@ -203,7 +203,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1753959683)]
-        [EbxFieldMetaAttribute((ushort)34,52,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(34,52,null,false,0)]
         [FieldIndexAttribute(9)]
 		public global::Sdk.Ebx.StickerReverseHandle CallbackHandle 
 		{ 

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Saved placement of one sticker: names its template by TemplateID and itself by InstanceID.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34,(byte)8,(ushort)64,"Opticks")]
+    [EbxClassMetaAttribute(34,8,64,"Opticks")]
     [GuidAttribute("209281da-99f6-08e7-d469-e58a567054f1")]
     [HashAttribute(777494910)]
     public class StickerInstanceData
@@ -12,7 +12,7 @@ namespace Sdk.Ebx
 		/// The CString sits at offset 0, and the two Guids of 16 bytes each follow at 8 and 24.
 		/// </summary>
 		[HashAttribute(-1407044512)]
-        [EbxFieldMetaAttribute((ushort)115,0,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(115,0,null,false,0)]
         [FieldIndexAttribute(2)]
 		public CString DisplayName 
 		{ 
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1376143121)]
-        [EbxFieldMetaAttribute((ushort)16723,8,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16723,8,null,false,0)]
         [FieldIndexAttribute(0)]
 		public global::System.Guid TemplateID 
 		{ 
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(815724337)]
-        [EbxFieldMetaAttribute((ushort)16723,24,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16723,24,null,false,0)]
         [FieldIndexAttribute(1)]
 		public global::System.Guid InstanceID 
 		{ 
@@ -54,7 +54,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-612271407)]
-        [EbxFieldMetaAttribute((ushort)16418,40,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16418,40,null,false,0)]
         [FieldIndexAttribute(3)]
 		public global::Sdk.Ebx.Vec2 Position 
 		{ 
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1235997583)]
-        [EbxFieldMetaAttribute((ushort)16691,48,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16691,48,null,false,0)]
         [FieldIndexAttribute(4)]
 		public float Scale 
 		{ 
@@ -86,7 +86,7 @@ namespace Sdk.Ebx
 		/// order disagree here.
 		/// </summary>
 		[HashAttribute(1309173536)]
-        [EbxFieldMetaAttribute((ushort)16691,52,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16691,52,null,false,0)]
         [FieldIndexAttribute(7)]
 		public float DurationEndTime 
 		{ 
@@ -100,7 +100,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-323768376)]
-        [EbxFieldMetaAttribute((ushort)16691,56,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16691,56,null,false,0)]
         [FieldIndexAttribute(6)]
 		public float DurationStartTime 
 		{ 
@@ -114,7 +114,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1931722067)]
-        [EbxFieldMetaAttribute((ushort)16691,60,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16691,60,null,false,0)]
         [FieldIndexAttribute(5)]
 		public float Rotation 
 		{ 
@@ -128,7 +128,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(782534303)]
-        [EbxFieldMetaAttribute((ushort)16547,64,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16547,64,null,false,0)]
         [FieldIndexAttribute(8)]
 		public bool IsPinned 
 		{ 
@@ -142,7 +142,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1532746847)]
-        [EbxFieldMetaAttribute((ushort)16547,65,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16547,65,null,false,0)]
         [FieldIndexAttribute(9)]
 		public bool IsVisible 
 		{ 

@@ -3,13 +3,13 @@ namespace Sdk.Ebx
     /// <summary>
     /// Sticker asset holding three Vec3 transforms at offsets 32, 48 and 64, sixteen bytes apart.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49,(byte)16,(ushort)80,"OpticksUIShared")]
+    [EbxClassMetaAttribute(49,16,80,"OpticksUIShared")]
     [GuidAttribute("a4cbf304-b672-3bbf-fa82-a2f8c0880697")]
     [HashAttribute(1197033534)]
     public class StickerItem : global::Sdk.Ebx.Asset
     {
 		[HashAttribute(-1929073930)]
-        [EbxFieldMetaAttribute((ushort)16418,32,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16418,32,null,false,0)]
         [FieldIndexAttribute(6)]
 		public global::Sdk.Ebx.Vec3 StickerScale 
 		{ 
@@ -23,7 +23,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-985726852)]
-        [EbxFieldMetaAttribute((ushort)16418,48,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16418,48,null,false,0)]
         [FieldIndexAttribute(4)]
 		public global::Sdk.Ebx.Vec3 StickerPosition 
 		{ 
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1666165303)]
-        [EbxFieldMetaAttribute((ushort)16418,64,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16418,64,null,false,0)]
         [FieldIndexAttribute(5)]
 		public global::Sdk.Ebx.Vec3 StickerRotation 
 		{ 
@@ -55,7 +55,7 @@ namespace Sdk.Ebx
 		/// follow at 88 and 96.
 		/// </summary>
 		[HashAttribute(-1603540076)]
-        [EbxFieldMetaAttribute((ushort)115,80,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(115,80,null,false,0)]
         [FieldIndexAttribute(1)]
 		public CString StickerName 
 		{ 
@@ -69,7 +69,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1079401238)]
-        [EbxFieldMetaAttribute((ushort)49,88,typeof(global::Sdk.Ebx.TextureAsset),false,(ushort)0)]
+        [EbxFieldMetaAttribute(49,88,typeof(global::Sdk.Ebx.TextureAsset),false,0)]
         [FieldIndexAttribute(2)]
 		public PointerRef StickerImage 
 		{ 
@@ -87,7 +87,7 @@ namespace Sdk.Ebx
 		/// which one is used.
 		/// </summary>
 		[HashAttribute(1541247513)]
-        [EbxFieldMetaAttribute((ushort)49,96,typeof(global::Sdk.Ebx.SvgBaseImage),false,(ushort)0)]
+        [EbxFieldMetaAttribute(49,96,typeof(global::Sdk.Ebx.SvgBaseImage),false,0)]
         [FieldIndexAttribute(3)]
 		public PointerRef StickerImageSVG 
 		{ 
@@ -101,7 +101,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-920586908)]
-        [EbxFieldMetaAttribute((ushort)16691,104,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16691,104,null,false,0)]
         [FieldIndexAttribute(7)]
 		public float StickerDuration 
 		{ 

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Policy asset holding the list of sticker items.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49,(byte)8,(ushort)24,"OpticksUIShared")]
+    [EbxClassMetaAttribute(49,8,24,"OpticksUIShared")]
     [GuidAttribute("35e0ad30-46cf-6600-6aeb-f2611f5394c5")]
     [HashAttribute(-885178240)]
     public class StickerListAsset : global::Sdk.Ebx.DataContainerPolicyAsset
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 		/// Each entry in this list is declared to target StickerItem.
 		/// </summary>
 		[HashAttribute(-2054623072)]
-        [EbxFieldMetaAttribute((ushort)68,32,typeof(global::Sdk.Ebx.StickerItem),true,(ushort)49)]
+        [EbxFieldMetaAttribute(68,32,typeof(global::Sdk.Ebx.StickerItem),true,49)]
         [FieldIndexAttribute(1)]
 		public List<PointerRef> Stickers 
 		{ 

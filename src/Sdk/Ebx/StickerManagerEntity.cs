@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Entity type with no fields of its own.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49,(byte)4,(ushort)0,"Opticks")]
+    [EbxClassMetaAttribute(49,4,0,"Opticks")]
     [GuidAttribute("dee81670-5c88-9e3e-2f3d-e639bbf9338c")]
     [HashAttribute(2004798296)]
     public class StickerManagerEntity : global::Sdk.Ebx.Entity

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Template a sticker instance refers to through TemplateID.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49,(byte)8,(ushort)40,"Opticks")]
+    [EbxClassMetaAttribute(49,8,40,"Opticks")]
     [GuidAttribute("381a84e5-04e5-9454-8e28-df4316cf749f")]
     [HashAttribute(-1210588283)]
     public class StickerTemplateData : global::Sdk.Ebx.DataContainer
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310,8,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(8310,8,null,false,0)]
         [FieldIndexAttribute(-2)]
         public CString __Id 
 		{ 
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1304819612)]
-        [EbxFieldMetaAttribute((ushort)115,24,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(115,24,null,false,0)]
         [FieldIndexAttribute(1)]
 		public CString StickerDisplayName 
 		{ 
@@ -43,7 +43,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1886780187)]
-        [EbxFieldMetaAttribute((ushort)49,32,typeof(global::Sdk.Ebx.TextureAsset),false,(ushort)0)]
+        [EbxFieldMetaAttribute(49,32,typeof(global::Sdk.Ebx.TextureAsset),false,0)]
         [FieldIndexAttribute(2)]
 		public PointerRef StickerTexture 
 		{ 
@@ -60,7 +60,7 @@ namespace Sdk.Ebx
 		/// TemplateID is indexed 0 but stored at offset 40, after the name and the texture.
 		/// </summary>
 		[HashAttribute(1376143121)]
-        [EbxFieldMetaAttribute((ushort)16723,40,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16723,40,null,false,0)]
         [FieldIndexAttribute(0)]
 		public global::System.Guid TemplateID 
 		{ 
@@ -74,7 +74,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(951151601)]
-        [EbxFieldMetaAttribute((ushort)16547,56,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16547,56,null,false,0)]
         [FieldIndexAttribute(3)]
 		public bool StickerOwned 
 		{ 

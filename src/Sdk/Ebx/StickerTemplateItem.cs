@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 {
     // Type guid: 9f5bf04a-dbd5-0b63-d411-7e3f392a32db
 
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "OpticksUIShared")]
+    [EbxClassMetaAttribute(48, 8, 40, "OpticksUIShared")]
     [GuidAttribute("52ceab5b-f04a-9f5b-d5db-630bd4117e3f")]
     [TypeInfoGuidAttribute("9f5bf04a-dbd5-0b63-d411-7e3f392a32db")]
     [HashAttribute(1565049791)]
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         /// order (ID 1, image 2, name 3) from the offset order.
         /// </summary>
         [HashAttribute(-1603540076)]
-        [EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 32u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public CString StickerName { get => _StickerName; set => _StickerName = value; }
 
@@ -25,12 +25,12 @@ namespace Sdk.Ebx
         /// which assets an editor will accept.
         /// </summary>
         [HashAttribute(1079401238)]
-        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(Sdk.Ebx.TextureAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 40u, typeof(Sdk.Ebx.TextureAsset), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef StickerImage { get => _StickerImage; set => _StickerImage = value; }
 
         [HashAttribute(-1980366848)]
-        [EbxFieldMetaAttribute((ushort)16723, 48u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16723, 48u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public System.Guid StickerID { get => _StickerID; set => _StickerID = value; }
 

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 {
     // Type guid: dd55b8ec-1569-baf6-27f5-fe2d69435921
 
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "OpticksUIShared")]
+    [EbxClassMetaAttribute(48, 8, 24, "OpticksUIShared")]
     [GuidAttribute("caece511-b8ec-dd55-6915-f6ba27f5fe2d")]
     [TypeInfoGuidAttribute("dd55b8ec-1569-baf6-27f5-fe2d69435921")]
     [HashAttribute(62321911)]
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         /// list starts empty rather than null, so readers can append without a null check.
         /// </summary>
         [HashAttribute(-2054623072)]
-        [EbxFieldMetaAttribute((ushort)68, 32u, typeof(Sdk.Ebx.StickerTemplateItem), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 32u, typeof(Sdk.Ebx.StickerTemplateItem), true, 48)]
         [FieldIndexAttribute(1)]
         public System.Collections.Generic.List<PointerRef> Stickers { get => _Stickers; set => _Stickers = value; }
 

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 {
     // Type guid: 37945f17-8103-f6a1-501d-60ccb9c629ac
 
-    [EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)128, "WorldSim")]
+    [EbxClassMetaAttribute(48, 16, 128, "WorldSim")]
     [GuidAttribute("2366c8a5-5f17-3794-0381-a1f6501d60cc")]
     [TypeInfoGuidAttribute("37945f17-8103-f6a1-501d-60ccb9c629ac")]
     [HashAttribute(581630618)]
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         /// the space after the 128-byte inherited part.
         /// </summary>
         [HashAttribute(1801454726)]
-        [EbxFieldMetaAttribute((ushort)16547, 128u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 128u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public bool Enable { get => _Enable; set => _Enable = value; }
 
@@ -23,7 +23,7 @@ namespace Sdk.Ebx
         /// This is a raw byte beside the bool; keep its offset one past Enable.
         /// </summary>
         [HashAttribute(-479240043)]
-        [EbxFieldMetaAttribute((ushort)16579, 129u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16579, 129u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public byte FieldFlagOverride0 { get => _FieldFlagOverride0; set => _FieldFlagOverride0 = value; }
 

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Three one-byte fields at offsets 0, 1 and 2, which matches the size of 3 in the class
     /// metadata.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418,(byte)1,(ushort)3,"WorldBase")]
+    [EbxClassMetaAttribute(16418,1,3,"WorldBase")]
     [GuidAttribute("12bdbe4a-100d-9a92-a79f-b57043e38ac6")]
     [HashAttribute(258688634)]
     public class StochasticTransparencyPassControlComponentState
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 		/// other two fields.
 		/// </summary>
 		[HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)16579,0,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16579,0,null,false,0)]
         [FieldIndexAttribute(2)]
 		public byte FieldFlagChanged0 
 		{ 
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1801454726)]
-        [EbxFieldMetaAttribute((ushort)16547,1,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16547,1,null,false,0)]
         [FieldIndexAttribute(0)]
 		public bool Enable 
 		{ 
@@ -45,7 +45,7 @@ namespace Sdk.Ebx
 		/// Override flags live apart from the change flags, and both take part in equality.
 		/// </summary>
 		[HashAttribute(-479240043)]
-        [EbxFieldMetaAttribute((ushort)16579,2,null,false,(ushort)0)]
+        [EbxFieldMetaAttribute(16579,2,null,false,0)]
         [FieldIndexAttribute(1)]
 		public byte FieldFlagOverride0 
 		{ 

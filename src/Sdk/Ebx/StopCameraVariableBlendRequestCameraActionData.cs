@@ -7,12 +7,12 @@ namespace Sdk.Ebx
     /// Reading and writing go by the offsets in EbxFieldMeta, and an offset must never be changed
     /// without the matching binary layout.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)32, "CamerasShared")]
+    [EbxClassMeta(49, 8, 32, "CamerasShared")]
     [Guid("48b074a9-718e-b1e5-ad33-584ce748f655")]
     [Hash(-917399863)]
     public class StopCameraVariableBlendRequestCameraActionData : CameraActionData
     {
-        [Hash(-238219886), EbxFieldMeta((ushort)49, (uint)24, typeof(CameraVariableAsset), false, (ushort)0), FieldIndex(4)]
+        [Hash(-238219886), EbxFieldMeta(49, 24, typeof(CameraVariableAsset), false, 0), FieldIndex(4)]
         public PointerRef CameraVariable
         {
             get
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
         }
         protected PointerRef _CameraVariable;
         
-        [Hash(-1181561159), EbxFieldMeta((ushort)49, (uint)32, typeof(CameraVariableBlendingRequestBaseData), false, (ushort)0), FieldIndex(3)]
+        [Hash(-1181561159), EbxFieldMeta(49, 32, typeof(CameraVariableBlendingRequestBaseData), false, 0), FieldIndex(3)]
         public PointerRef BlendRequest
         {
             get
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
         /// FieldIndex 1 with offset 40: the index gives the editor ordering and is separate from
         /// where the value sits in the binary layout.
         /// </summary>
-        [Hash(-897838456), EbxFieldMeta((ushort)49, (uint)40, typeof(CameraBlendData), false, (ushort)0), FieldIndex(1)]
+        [Hash(-897838456), EbxFieldMeta(49, 40, typeof(CameraBlendData), false, 0), FieldIndex(1)]
         public PointerRef EaseOutBlend
         {
             get
@@ -61,7 +61,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// Offset 48 follows the three 8-byte pointer references at offsets 24, 32 and 40.
         /// </summary>
-        [Hash(1950942483), EbxFieldMeta((ushort)16517, (uint)48, (Type)null, false, (ushort)0), FieldIndex(0)]
+        [Hash(1950942483), EbxFieldMeta(16517, 48, (Type)null, false, 0), FieldIndex(0)]
         public StopCameraVariableBlendRequestType StopBlendingMode
         {
             get
@@ -78,7 +78,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// This bool sits at 52, straight after the enum at 48, so the enum takes 4 bytes.
         /// </summary>
-        [Hash(-1346988425), EbxFieldMeta((ushort)16547, (uint)52, (Type)null, false, (ushort)0), FieldIndex(2)]
+        [Hash(-1346988425), EbxFieldMeta(16547, 52, (Type)null, false, 0), FieldIndex(2)]
         public bool FreezeBlendDuringEaseOut
         {
             get

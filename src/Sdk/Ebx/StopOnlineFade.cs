@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 {
     // Type guid: c8c19d57-fd74-9a54-ba69-91c7286eca1c
 
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TORMETROGameModesShared")]
+    [EbxClassMetaAttribute(48, 8, 24, "TORMETROGameModesShared")]
     [GuidAttribute("af9c4101-9d57-c8c1-74fd-549aba6991c7")]
     [TypeInfoGuidAttribute("c8c19d57-fd74-9a54-ba69-91c7286eca1c")]
     [HashAttribute(151686037)]
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
         /// FadeDuration is a float at offset 32, the first field after the inherited message part.
         /// </summary>
         [HashAttribute(-1927280979)]
-        [EbxFieldMetaAttribute((ushort)16691, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float FadeDuration { get => _FadeDuration; set => _FadeDuration = value; }
 

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Has no fields; the type is identified only by its Guid and Hash.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)1, (ushort)0, "LiveStream")]
+    [EbxClassMeta(16418, 1, 0, "LiveStream")]
     [Guid("635d7354-dff9-de16-5b63-b7cbf636331d")]
     [Hash(1807448018)]
     public class StopRecordingStreamMessage

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Has no fields of its own; the data lives in another class.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Entity")]
+    [EbxClassMeta(49, 4, 0, "Entity")]
     [Guid("f1944301-fdb0-089e-d2bf-c00d090c5852")]
     [Hash(634853840)]
     public class StopWatchEntity : Entity

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 {
     // Type guid: 68adb5a1-a631-617f-fc1c-0d2ea13bca34
 
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TORMETROGameShared")]
+    [EbxClassMetaAttribute(48, 8, 32, "TORMETROGameShared")]
     [GuidAttribute("85fd4d9b-b5a1-68ad-31a6-7f61fc1c0d2e")]
     [TypeInfoGuidAttribute("68adb5a1-a631-617f-fc1c-0d2ea13bca34")]
     [HashAttribute(-148078499)]
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         /// here should be applied to all of them.
         /// </summary>
         [HashAttribute(-617292475)]
-        [EbxFieldMetaAttribute((ushort)115, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 40u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public CString strID_OSDK2 { get => _strID_OSDK2; set => _strID_OSDK2 = value; }
 

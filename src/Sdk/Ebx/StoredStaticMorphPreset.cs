@@ -6,12 +6,12 @@ namespace Sdk.Ebx
     /// A value type with no base class, so the offsets start at 0. PresetMesh holds 8 bytes at
     /// offset 0 and the Guid starts at offset 8.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)24, "MorphSim")]
+    [EbxClassMeta(34, 8, 24, "MorphSim")]
     [Guid("0c7c5a0e-5fc6-db8d-f23b-8d36cc14a243")]
     [Hash(-1663110782)]
     public class StoredStaticMorphPreset
     {
-        [Hash(-697963084), EbxFieldMeta((ushort)49, (uint)0, typeof(MeshBaseAsset), false, (ushort)0), FieldIndex(1)]
+        [Hash(-697963084), EbxFieldMeta(49, 0, typeof(MeshBaseAsset), false, 0), FieldIndex(1)]
         public PointerRef PresetMesh
         {
             get
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
         }
         protected PointerRef _PresetMesh;
         
-        [Hash(133765313), EbxFieldMeta((ushort)16723, (uint)8, (Type)null, false, (ushort)0), FieldIndex(0)]
+        [Hash(133765313), EbxFieldMeta(16723, 8, (Type)null, false, 0), FieldIndex(0)]
         public System.Guid PresetId
         {
             get

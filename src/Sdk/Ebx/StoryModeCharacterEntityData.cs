@@ -5,12 +5,12 @@ namespace Sdk.Ebx
     /// <summary>
     /// Enum stored at offset 32, after the inherited EntityData bytes.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)24, "TORMETROGameModesShared")]
+    [EbxClassMeta(49, 8, 24, "TORMETROGameModesShared")]
     [Guid("50e32f42-d565-343f-9e5d-a91173183fb2")]
     [Hash(-248704978)]
     public class StoryModeCharacterEntityData : EntityData
     {
-        [Hash(478667017), EbxFieldMeta((ushort)16517, (uint)32, (Type)null, false, (ushort)0), FieldIndex(1)]
+        [Hash(478667017), EbxFieldMeta(16517, 32, (Type)null, false, 0), FieldIndex(1)]
         public CharacterSelection CharacterChoice
         {
             get

@@ -5,12 +5,12 @@ namespace Sdk.Ebx
     /// <summary>
     /// This value type is 8 bytes: two 4-byte DatabaseId values at offsets 0 and 4.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)4, (ushort)8, "TormetroGPBaseShared")]
+    [EbxClassMeta(16418, 4, 8, "TormetroGPBaseShared")]
     [Guid("279c1758-d0fc-4220-728c-3bec22591ba4")]
     [Hash(284788963)]
     public class StoryModeMatchSettings
     {
-        [Hash(-2119026445), EbxFieldMeta((ushort)16418, (uint)0, (Type)null, false, (ushort)0), FieldIndex(0)]
+        [Hash(-2119026445), EbxFieldMeta(16418, 0, (Type)null, false, 0), FieldIndex(0)]
         public DatabaseId HeroPlayerDbId
         {
             get
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected DatabaseId _HeroPlayerDbId = new DatabaseId();
         
-        [Hash(703792429), EbxFieldMeta((ushort)16418, (uint)4, (Type)null, false, (ushort)0), FieldIndex(1)]
+        [Hash(703792429), EbxFieldMeta(16418, 4, (Type)null, false, 0), FieldIndex(1)]
         public DatabaseId SubbedOutForHeroPlayerDbId
         {
             get

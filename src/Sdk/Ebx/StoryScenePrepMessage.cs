@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 {
     // Type guid: 62cf5434-29f3-517c-ae26-4d453522ba34
 
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TORMETROGameModesShared")]
+    [EbxClassMetaAttribute(48, 8, 24, "TORMETROGameModesShared")]
     [GuidAttribute("f73f8453-5434-62cf-f329-7c51ae264d45")]
     [TypeInfoGuidAttribute("62cf5434-29f3-517c-ae26-4d453522ba34")]
     [HashAttribute(-2037955664)]
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         /// last at 5.
         /// </summary>
         [HashAttribute(-1614248109)]
-        [EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString SceneId { get => _SceneId; set => _SceneId = value; }
 
@@ -25,12 +25,12 @@ namespace Sdk.Ebx
         /// checks.
         /// </summary>
         [HashAttribute(1232930873)]
-        [EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 40u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public int OverrideExtraObjectLayersMask { get => _OverrideExtraObjectLayersMask; set => _OverrideExtraObjectLayersMask = value; }
 
         [HashAttribute(-1092791574)]
-        [EbxFieldMetaAttribute((ushort)16517, 44u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 44u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public Sdk.Ebx.SceneRequestEvent EventType { get => _EventType; set => _EventType = value; }
 
@@ -39,12 +39,12 @@ namespace Sdk.Ebx
         /// other.
         /// </summary>
         [HashAttribute(-450016842)]
-        [EbxFieldMetaAttribute((ushort)16547, 48u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 48u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public bool UnqueueOtherQueuedScenes { get => _UnqueueOtherQueuedScenes; set => _UnqueueOtherQueuedScenes = value; }
 
         [HashAttribute(884606087)]
-        [EbxFieldMetaAttribute((ushort)16547, 49u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 49u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool AllowPrimeAhead { get => _AllowPrimeAhead; set => _AllowPrimeAhead = value; }
 

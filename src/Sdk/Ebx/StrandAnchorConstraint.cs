@@ -3,14 +3,14 @@ namespace Sdk.Ebx {
     /// A 16-byte structure of four floats with the same layout pattern as StrandPointRadiusScales:
     /// ParameterEnd at 0, Begin at 4, End at 8 and ParameterBegin at 12.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)16, "HairBase")]
+    [EbxClassMetaAttribute(16416, 4, 16, "HairBase")]
     [GuidAttribute("a2ccac05-d6bc-2d46-8282-2f0dbfd53eca")]
     [TypeInfoGuidAttribute("2d46d6bc-8282-0d2f-bfd5-3ecaadac1e79")]
     [HashAttribute(-407219265)]
     public class StrandAnchorConstraint
     {
         [HashAttribute(1581828389)]
-        [EbxFieldMetaAttribute((ushort)16691, 0u, null, false, (ushort)0), FieldIndexAttribute(3)]
+        [EbxFieldMetaAttribute(16691, 0u, null, false, 0), FieldIndexAttribute(3)]
         public float AnchorDistanceParameterEnd
         {
             get
@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-525739578)]
-        [EbxFieldMetaAttribute((ushort)16691, 4u, null, false, (ushort)0), FieldIndexAttribute(0)]
+        [EbxFieldMetaAttribute(16691, 4u, null, false, 0), FieldIndexAttribute(0)]
         public float AnchorDistanceBegin
         {
             get
@@ -38,7 +38,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1077507941)]
-        [EbxFieldMetaAttribute((ushort)16691, 8u, null, false, (ushort)0), FieldIndexAttribute(1)]
+        [EbxFieldMetaAttribute(16691, 8u, null, false, 0), FieldIndexAttribute(1)]
         public float AnchorDistanceEnd
         {
             get
@@ -52,7 +52,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(426168712)]
-        [EbxFieldMetaAttribute((ushort)16691, 12u, null, false, (ushort)0), FieldIndexAttribute(2)]
+        [EbxFieldMetaAttribute(16691, 12u, null, false, 0), FieldIndexAttribute(2)]
         public float AnchorDistanceParameterBegin
         {
             get

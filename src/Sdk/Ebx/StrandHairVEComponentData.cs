@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// the order the fields are declared in, so match entries by FieldIndex or hash, not by their
     /// position in this file.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)128, "HairSim")]
+    [EbxClassMetaAttribute(48, 16, 128, "HairSim")]
     [GuidAttribute("15c9e86f-1f21-6617-427e-48f29af9c881")]
     [TypeInfoGuidAttribute("66171f21-7e42-f248-9af9-c8815148edc5")]
     [HashAttribute(214617919)]
@@ -32,7 +32,7 @@ namespace Sdk.Ebx {
         /// properties further down, in a different order from how they appear here.
         /// </summary>
         [HashAttribute(-529133940)]
-        [EbxFieldMetaAttribute((ushort)16517, 128u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 128u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public HairBlendMode BlendMode {
             get {
@@ -45,7 +45,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1280187372)]
-        [EbxFieldMetaAttribute((ushort)16691, 132u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 132u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public float DecimateShadowRatioMultiplier {
             get {
@@ -62,7 +62,7 @@ namespace Sdk.Ebx {
         /// and kept unchanged.
         /// </summary>
         [HashAttribute(-479240043)]
-        [EbxFieldMetaAttribute((ushort)16579, 136u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16579, 136u, null, false, 0)]
         [FieldIndexAttribute(13)]
         public byte FieldFlagOverride0 {
             get {
@@ -79,7 +79,7 @@ namespace Sdk.Ebx {
         /// FieldIndex 10, 8, 9 and 11. Changing one of them does not affect the others.
         /// </summary>
         [HashAttribute(1873563122)]
-        [EbxFieldMetaAttribute((ushort)16547, 137u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 137u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public bool EnableLocalLightShadows {
             get {
@@ -92,7 +92,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1856791115)]
-        [EbxFieldMetaAttribute((ushort)16547, 138u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 138u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public bool FogEnabled {
             get {
@@ -105,7 +105,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1747540358)]
-        [EbxFieldMetaAttribute((ushort)16547, 139u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 139u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public bool SunLightingEnabled {
             get {
@@ -118,7 +118,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1951215349)]
-        [EbxFieldMetaAttribute((ushort)16547, 140u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 140u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public bool EnableRTWShadows {
             get {

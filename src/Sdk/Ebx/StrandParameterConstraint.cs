@@ -4,14 +4,14 @@ namespace Sdk.Ebx {
     /// (BeginConstraintFactor first, StrandParameterEnd last) differs from offset order, where
     /// StrandParameterEnd comes first.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)28, "HairBase")]
+    [EbxClassMetaAttribute(16416, 4, 28, "HairBase")]
     [GuidAttribute("b0988af7-ef10-151c-a41c-032c2b6d9a3b")]
     [TypeInfoGuidAttribute("151cef10-1ca4-2c03-2b6d-9a3b4b6e7a45")]
     [HashAttribute(282493136)]
     public class StrandParameterConstraint
     {
         [HashAttribute(905631751)]
-        [EbxFieldMetaAttribute((ushort)16691, 0u, null, false, (ushort)0), FieldIndexAttribute(6)]
+        [EbxFieldMetaAttribute(16691, 0u, null, false, 0), FieldIndexAttribute(6)]
         public float StrandParameterEnd
         {
             get
@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(748348001)]
-        [EbxFieldMetaAttribute((ushort)16691, 4u, null, false, (ushort)0), FieldIndexAttribute(0)]
+        [EbxFieldMetaAttribute(16691, 4u, null, false, 0), FieldIndexAttribute(0)]
         public float BeginConstraintFactor
         {
             get
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1627826756)]
-        [EbxFieldMetaAttribute((ushort)16691, 8u, null, false, (ushort)0), FieldIndexAttribute(5)]
+        [EbxFieldMetaAttribute(16691, 8u, null, false, 0), FieldIndexAttribute(5)]
         public float StrandParameter
         {
             get
@@ -53,7 +53,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1689097646)]
-        [EbxFieldMetaAttribute((ushort)16691, 12u, null, false, (ushort)0), FieldIndexAttribute(3)]
+        [EbxFieldMetaAttribute(16691, 12u, null, false, 0), FieldIndexAttribute(3)]
         public float TwistFactorEnd
         {
             get
@@ -67,7 +67,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(953303465)]
-        [EbxFieldMetaAttribute((ushort)16691, 16u, null, false, (ushort)0), FieldIndexAttribute(1)]
+        [EbxFieldMetaAttribute(16691, 16u, null, false, 0), FieldIndexAttribute(1)]
         public float EndConstraintFactor
         {
             get
@@ -81,7 +81,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1962908189)]
-        [EbxFieldMetaAttribute((ushort)16691, 20u, null, false, (ushort)0), FieldIndexAttribute(2)]
+        [EbxFieldMetaAttribute(16691, 20u, null, false, 0), FieldIndexAttribute(2)]
         public float TwistFactorBegin
         {
             get
@@ -95,7 +95,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(454994816)]
-        [EbxFieldMetaAttribute((ushort)16691, 24u, null, false, (ushort)0), FieldIndexAttribute(4)]
+        [EbxFieldMetaAttribute(16691, 24u, null, false, 0), FieldIndexAttribute(4)]
         public float RodStiffness
         {
             get

@@ -3,14 +3,14 @@ namespace Sdk.Ebx {
     /// A 16-byte structure of four floats. The offset order puts ParameterEnd first, which does not
     /// follow FieldIndex order.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)16, "HairBase")]
+    [EbxClassMetaAttribute(16416, 4, 16, "HairBase")]
     [GuidAttribute("a907e35f-59ff-bb55-75b3-db8d8901a95f")]
     [TypeInfoGuidAttribute("bb5559ff-b375-8ddb-8901-a95fc1a6daeb")]
     [HashAttribute(1953544058)]
     public class StrandPointRadiusScales
     {
         [HashAttribute(42168997)]
-        [EbxFieldMetaAttribute((ushort)16691, 0u, null, false, (ushort)0), FieldIndexAttribute(3)]
+        [EbxFieldMetaAttribute(16691, 0u, null, false, 0), FieldIndexAttribute(3)]
         public float PointRadiusScaleParameterEnd
         {
             get
@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(311608609)]
-        [EbxFieldMetaAttribute((ushort)16691, 4u, null, false, (ushort)0), FieldIndexAttribute(0)]
+        [EbxFieldMetaAttribute(16691, 4u, null, false, 0), FieldIndexAttribute(0)]
         public float PointRadiusScaleBegin
         {
             get
@@ -38,7 +38,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(218431129)]
-        [EbxFieldMetaAttribute((ushort)16691, 8u, null, false, (ushort)0), FieldIndexAttribute(1)]
+        [EbxFieldMetaAttribute(16691, 8u, null, false, 0), FieldIndexAttribute(1)]
         public float PointRadiusScaleEnd
         {
             get
@@ -52,7 +52,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-867696086)]
-        [EbxFieldMetaAttribute((ushort)16691, 12u, null, false, (ushort)0), FieldIndexAttribute(2)]
+        [EbxFieldMetaAttribute(16691, 12u, null, false, 0), FieldIndexAttribute(2)]
         public float PointRadiusScaleParameterBegin
         {
             get

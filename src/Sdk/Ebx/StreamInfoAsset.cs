@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// An animation asset naming an incoming stream channel. EnableStream points to another
     /// AntAsset, and StreamMode and CorrectTrajectory are plain values.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "AnimationCore")]
+    [EbxClassMetaAttribute(48, 8, 32, "AnimationCore")]
     [GuidAttribute("eb3dec77-ef7c-a02d-5a5a-110aacb91958")]
     [TypeInfoGuidAttribute("a02def7c-5a5a-0a11-acb9-19589f029715")]
     [HashAttribute(1040998454)]
@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
         protected bool _CorrectTrajectory;
 
         [HashAttribute(-792028838)]
-        [EbxFieldMetaAttribute((ushort)115, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 40u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString ChannelName {
             get {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx {
         /// not check that the target exists.
         /// </summary>
         [HashAttribute(-1575116666)]
-        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 48u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef EnableStream {
             get {
@@ -47,7 +47,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1181324199)]
-        [EbxFieldMetaAttribute((ushort)16517, 56u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 56u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public IncomingStreamMode StreamMode {
             get {
@@ -64,7 +64,7 @@ namespace Sdk.Ebx {
         /// the fields are declared in.
         /// </summary>
         [HashAttribute(1974971495)]
-        [EbxFieldMetaAttribute((ushort)16547, 60u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 60u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public bool CorrectTrajectory {
             get {

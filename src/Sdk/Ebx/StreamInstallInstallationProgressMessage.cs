@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Message type with no fields; identified only by its attributes.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "Core")]
+    [EbxClassMetaAttribute(16418, 8, 0, "Core")]
     [GuidAttribute("c70ed2fe-4bb0-0949-335d-e927044bc287")]
     [HashAttribute(-1858704190)]
     public class StreamInstallInstallationProgressMessage {

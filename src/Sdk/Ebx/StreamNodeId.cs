@@ -2,14 +2,14 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Wraps a single Guid so node identity compares by value.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)16, "LiveStream")]
+    [EbxClassMetaAttribute(16418, 4, 16, "LiveStream")]
     [GuidAttribute("e8943356-89c9-2eda-97d4-ff9fd39f1c27")]
     [HashAttribute(507211335)]
     public class StreamNodeId {
         protected System.Guid _StreamNodeGuid;
 
         [HashAttribute(-62867613)]
-        [EbxFieldMetaAttribute((ushort)16723, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16723, 0u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public System.Guid StreamNodeGuid {
             get { return _StreamNodeGuid; }

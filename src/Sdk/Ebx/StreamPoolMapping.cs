@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// Pairs a StreamPool with the StreamPoolSetup that should apply to it. StreamPoolPreset
     /// collects these objects in its Mappings list.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "AudioCore")]
+    [EbxClassMetaAttribute(48, 8, 16, "AudioCore")]
     [GuidAttribute("08afc3a8-9067-1e49-113d-020af0a4564c")]
     [TypeInfoGuidAttribute("1e499067-3d11-0a02-f0a4-564c03831a6e")]
     [HashAttribute(-1873505254)]
@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
@@ -36,7 +36,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1751666099)]
-        [EbxFieldMetaAttribute((ushort)49, 24u, typeof(StreamPool), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 24u, typeof(StreamPool), false, 0)]
         [FieldIndexAttribute(0)]
         public PointerRef StreamPool {
             get {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(279204837)]
-        [EbxFieldMetaAttribute((ushort)49, 32u, typeof(StreamPoolSetup), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 32u, typeof(StreamPoolSetup), false, 0)]
         [FieldIndexAttribute(1)]
         public PointerRef StreamPoolSetup {
             get {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// A named group of StreamPoolMapping references, stored in the Mappings list.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "AudioCore")]
+    [EbxClassMetaAttribute(48, 8, 16, "AudioCore")]
     [GuidAttribute("08da5831-2c57-9245-e584-c85b8a0b4770")]
     [TypeInfoGuidAttribute("92452c57-84e5-5bc8-8a0b-4770ffb5e9b7")]
     [HashAttribute(34937350)]
@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
@@ -38,7 +38,7 @@ namespace Sdk.Ebx {
         /// references, unlike the single pointer fields elsewhere.
         /// </summary>
         [HashAttribute(2124397109)]
-        [EbxFieldMetaAttribute((ushort)68, 24u, typeof(StreamPoolMapping), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 24u, typeof(StreamPoolMapping), true, 48)]
         [FieldIndexAttribute(0)]
         public List<PointerRef> Mappings {
             get {

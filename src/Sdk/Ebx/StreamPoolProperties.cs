@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// A value-type record with five uint settings and no base class. Two instances are equal when
     /// all five fields match.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)20, "AudioCore")]
+    [EbxClassMetaAttribute(16416, 4, 20, "AudioCore")]
     [GuidAttribute("76d22796-b52f-6b45-84c6-ac2780c398b5")]
     [TypeInfoGuidAttribute("6b45b52f-c684-27ac-80c3-98b5c351ed6d")]
     [HashAttribute(1103996118)]
@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
         /// Keep each index with its own property.
         /// </summary>
         [HashAttribute(1767582527)]
-        [EbxFieldMetaAttribute((ushort)16643, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 0u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public uint MaxRequests {
             get {
@@ -36,7 +36,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1760840255)]
-        [EbxFieldMetaAttribute((ushort)16643, 4u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 4u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public uint StarvationThreshold {
             get {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-293983244)]
-        [EbxFieldMetaAttribute((ushort)16643, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 8u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public uint BufferSize {
             get {
@@ -62,7 +62,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(707760948)]
-        [EbxFieldMetaAttribute((ushort)16643, 12u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 12u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public uint Count {
             get {
@@ -75,7 +75,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1140799619)]
-        [EbxFieldMetaAttribute((ushort)16643, 16u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 16u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public uint ReadBlockSize {
             get {

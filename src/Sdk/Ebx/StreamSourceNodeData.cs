@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "LiveStream")]
+    [EbxClassMetaAttribute(49, 8, 24, "LiveStream")]
     [GuidAttribute("0e595ebb-db51-b08f-71ba-c1fd57214d9e")]
     [HashAttribute(373910039)]
     public class StreamSourceNodeData : StreamNodeData {
@@ -10,7 +10,7 @@ namespace Sdk.Ebx {
         protected PointerRef _Configuration;
 
         [HashAttribute(-338933135)]
-        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(StreamConfigurationAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 48u, typeof(StreamConfigurationAsset), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef Configuration {
             get { return _Configuration; }

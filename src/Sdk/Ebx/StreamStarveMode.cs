@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
     [GuidAttribute("5a5de86e-f937-ad90-9fc0-d0380c9b23f0")]
     [TypeInfoGuidAttribute("ad90f937-c09f-38d0-0c9b-23f080ace4c7")]
     [HashAttribute(-1969916812)]
-    [EbxClassMetaAttribute(((ushort)(24704)), ((byte)(8)), ((ushort)(4)), "AudioCore")]
+    [EbxClassMetaAttribute((24704), (8), (4), "AudioCore")]
     public enum StreamStarveMode : int {
         StreamStarveMode_Off = 0,
         StreamStarveMode_On = 1,

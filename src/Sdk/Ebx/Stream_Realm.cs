@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// </summary>
     [GuidAttribute("de8c8e16-64c2-cb80-97c0-e4799b021f18")]
     [HashAttribute(-260657297)]
-    [EbxClassMetaAttribute(((ushort)(16517)), ((byte)(4)), ((ushort)(4)), "GameplayClientServer")]
+    [EbxClassMetaAttribute((16517), (4), (4), "GameplayClientServer")]
     public enum Stream_Realm : int {
         None = 0,
         Client = 1,

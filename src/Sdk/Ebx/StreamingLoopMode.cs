@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// </summary>
     [GuidAttribute("37acd36d-52d7-e7d9-11b8-38bfd61f0614")]
     [HashAttribute(1993851008)]
-    [EbxClassMetaAttribute(((ushort)(16517)), ((byte)(4)), ((ushort)(4)), "LiveStream")]
+    [EbxClassMetaAttribute((16517), (4), (4), "LiveStream")]
     public enum StreamingLoopMode : int {
         None = 0,
         Looping = 1,

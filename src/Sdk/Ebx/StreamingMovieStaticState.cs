@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// third as the size; the last field ends at offset 140 plus its handle, within 128 only if
     /// offsets are relative to something else, so offsets here are not checked against that size.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)128, "MovieBase")]
+    [EbxClassMetaAttribute(34, 16, 128, "MovieBase")]
     [GuidAttribute("26ced7ea-378b-60b0-98e4-9e2571fc6847")]
     [HashAttribute(1611580708)]
     public class StreamingMovieStaticState {
@@ -52,7 +52,7 @@ namespace Sdk.Ebx {
         /// class.
         /// </summary>
         [HashAttribute(1812614492)]
-        [EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public Vec4 FullScreenDefaultColor {
             get { return _FullScreenDefaultColor; }
@@ -60,7 +60,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-742465497)]
-        [EbxFieldMetaAttribute((ushort)115, 16u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 16u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public CString Url {
             get { return _Url; }
@@ -68,7 +68,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-125017420)]
-        [EbxFieldMetaAttribute((ushort)16675, 24u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16675, 24u, null, false, 0)]
         [FieldIndexAttribute(13)]
         public ulong SegmentSize {
             get { return _SegmentSize; }
@@ -76,7 +76,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(255643120)]
-        [EbxFieldMetaAttribute((ushort)16707, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16707, 32u, null, false, 0)]
         [FieldIndexAttribute(14)]
         public double Duration {
             get { return _Duration; }
@@ -84,7 +84,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-558743717)]
-        [EbxFieldMetaAttribute((ushort)115, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 40u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString SubtitleUrl {
             get { return _SubtitleUrl; }
@@ -95,7 +95,7 @@ namespace Sdk.Ebx {
         /// The true flag and the extra type code mark this as an array field of bytes.
         /// </summary>
         [HashAttribute(863808615)]
-        [EbxFieldMetaAttribute((ushort)68, 48u, null, true, (ushort)16579)]
+        [EbxFieldMetaAttribute(68, 48u, null, true, 16579)]
         [FieldIndexAttribute(28)]
         public System.Collections.Generic.List<byte> AudioPrivateData {
             get { return _AudioPrivateData; }
@@ -103,7 +103,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(646693543)]
-        [EbxFieldMetaAttribute((ushort)16627, 56u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 56u, null, false, 0)]
         [FieldIndexAttribute(26)]
         public int AudioIndex {
             get { return _AudioIndex; }
@@ -114,7 +114,7 @@ namespace Sdk.Ebx {
         /// Kept separately from the list; nothing here keeps it equal to AudioPrivateData.Count.
         /// </summary>
         [HashAttribute(590723485)]
-        [EbxFieldMetaAttribute((ushort)16643, 60u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 60u, null, false, 0)]
         [FieldIndexAttribute(24)]
         public uint AudioPrivateDataSize {
             get { return _AudioPrivateDataSize; }
@@ -122,7 +122,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(62218918)]
-        [EbxFieldMetaAttribute((ushort)16643, 64u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 64u, null, false, 0)]
         [FieldIndexAttribute(18)]
         public uint Height {
             get { return _Height; }
@@ -130,7 +130,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-155165454)]
-        [EbxFieldMetaAttribute((ushort)16627, 68u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 68u, null, false, 0)]
         [FieldIndexAttribute(21)]
         public int VideoIndex {
             get { return _VideoIndex; }
@@ -138,7 +138,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1137731801)]
-        [EbxFieldMetaAttribute((ushort)16627, 72u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 72u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public int BufferReadSize {
             get { return _BufferReadSize; }
@@ -146,7 +146,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1955862634)]
-        [EbxFieldMetaAttribute((ushort)16643, 76u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 76u, null, false, 0)]
         [FieldIndexAttribute(16)]
         public uint TimeScale {
             get { return _TimeScale; }
@@ -154,7 +154,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1569656728)]
-        [EbxFieldMetaAttribute((ushort)16627, 80u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 80u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public int PlayThreshold {
             get { return _PlayThreshold; }
@@ -162,7 +162,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1033222173)]
-        [EbxFieldMetaAttribute((ushort)16643, 84u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 84u, null, false, 0)]
         [FieldIndexAttribute(22)]
         public uint AudioFormatGuid {
             get { return _AudioFormatGuid; }
@@ -170,7 +170,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-237479772)]
-        [EbxFieldMetaAttribute((ushort)16627, 88u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 88u, null, false, 0)]
         [FieldIndexAttribute(20)]
         public int NumFrames {
             get { return _NumFrames; }
@@ -178,7 +178,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(525013788)]
-        [EbxFieldMetaAttribute((ushort)16643, 92u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 92u, null, false, 0)]
         [FieldIndexAttribute(19)]
         public uint FormatGuid {
             get { return _FormatGuid; }
@@ -186,7 +186,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1309078292)]
-        [EbxFieldMetaAttribute((ushort)16627, 96u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 96u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public int DecoderThreads {
             get { return _DecoderThreads; }
@@ -194,7 +194,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-293983244)]
-        [EbxFieldMetaAttribute((ushort)16627, 100u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 100u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public int BufferSize {
             get { return _BufferSize; }
@@ -206,7 +206,7 @@ namespace Sdk.Ebx {
         /// field.
         /// </summary>
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)16643, 104u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 104u, null, false, 0)]
         [FieldIndexAttribute(29)]
         public uint FieldFlagChanged0 {
             get { return _FieldFlagChanged0; }
@@ -214,7 +214,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-2097960293)]
-        [EbxFieldMetaAttribute((ushort)16691, 108u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 108u, null, false, 0)]
         [FieldIndexAttribute(15)]
         public float Framerate {
             get { return _Framerate; }
@@ -222,7 +222,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-161438831)]
-        [EbxFieldMetaAttribute((ushort)16691, 112u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 112u, null, false, 0)]
         [FieldIndexAttribute(27)]
         public float AudioLength {
             get { return _AudioLength; }
@@ -230,7 +230,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(203544339)]
-        [EbxFieldMetaAttribute((ushort)16643, 116u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 116u, null, false, 0)]
         [FieldIndexAttribute(25)]
         public uint AudioSamplesPerSecond {
             get { return _AudioSamplesPerSecond; }
@@ -238,7 +238,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1279243927)]
-        [EbxFieldMetaAttribute((ushort)16643, 120u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 120u, null, false, 0)]
         [FieldIndexAttribute(23)]
         public uint AudioChannels {
             get { return _AudioChannels; }
@@ -246,7 +246,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-693650269)]
-        [EbxFieldMetaAttribute((ushort)16627, 124u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 124u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public int TextureCount {
             get { return _TextureCount; }
@@ -254,7 +254,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(656864063)]
-        [EbxFieldMetaAttribute((ushort)16691, 128u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 128u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public float AspectRatio {
             get { return _AspectRatio; }
@@ -262,7 +262,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(218186221)]
-        [EbxFieldMetaAttribute((ushort)16643, 132u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 132u, null, false, 0)]
         [FieldIndexAttribute(17)]
         public uint Width {
             get { return _Width; }
@@ -273,7 +273,7 @@ namespace Sdk.Ebx {
         /// The three bools sit at consecutive byte offsets 136, 137 and 138.
         /// </summary>
         [HashAttribute(-701066619)]
-        [EbxFieldMetaAttribute((ushort)16547, 136u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 136u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool IsNormalMap {
             get { return _IsNormalMap; }
@@ -281,7 +281,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(988656514)]
-        [EbxFieldMetaAttribute((ushort)16547, 137u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 137u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool Seekable {
             get { return _Seekable; }
@@ -289,7 +289,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-808422509)]
-        [EbxFieldMetaAttribute((ushort)16547, 138u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 138u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public bool DisableWorldRendering {
             get { return _DisableWorldRendering; }
@@ -297,7 +297,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1436850110)]
-        [EbxFieldMetaAttribute((ushort)34, 140u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 140u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public ParamDbBlockHandle ParameterBlock {
             get { return _ParameterBlock; }

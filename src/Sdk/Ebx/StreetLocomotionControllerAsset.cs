@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Links a move-group controller with signal assets and tuning limits.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)80, "AnimationStateflow")]
+    [EbxClassMetaAttribute(49, 8, 80, "AnimationStateflow")]
     [GuidAttribute("7aa810d1-9ce6-c947-4235-7699392e5041")]
     [HashAttribute(801295198)]
     public class StreetLocomotionControllerAsset : ControllerAsset {
@@ -41,7 +41,7 @@ namespace Sdk.Ebx {
         /// for the same reason.
         /// </summary>
         [HashAttribute(226562986)]
-        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(StreetMoveGroupControllerAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 56u, typeof(StreetMoveGroupControllerAsset), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef ControllerAsset {
             get { return _ControllerAsset; }
@@ -49,7 +49,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1916179565)]
-        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 64u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef SignalSpeedAsset {
             get { return _SignalSpeedAsset; }
@@ -57,7 +57,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1637163688)]
-        [EbxFieldMetaAttribute((ushort)49, 72u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 72u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(4)]
         public PointerRef SignalMoveAngleAsset {
             get { return _SignalMoveAngleAsset; }
@@ -65,7 +65,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-2088851055)]
-        [EbxFieldMetaAttribute((ushort)49, 80u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 80u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(5)]
         public PointerRef SignalFaceAngleAsset {
             get { return _SignalFaceAngleAsset; }
@@ -73,7 +73,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1817433950)]
-        [EbxFieldMetaAttribute((ushort)49, 88u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 88u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(6)]
         public PointerRef SignalPhaseAsset {
             get { return _SignalPhaseAsset; }
@@ -81,7 +81,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1434859129)]
-        [EbxFieldMetaAttribute((ushort)49, 96u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 96u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(7)]
         public PointerRef SignalSkillAsset {
             get { return _SignalSkillAsset; }
@@ -89,7 +89,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(2103973768)]
-        [EbxFieldMetaAttribute((ushort)49, 104u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 104u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(8)]
         public PointerRef MaxTurnGamestateOverride {
             get { return _MaxTurnGamestateOverride; }
@@ -97,7 +97,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1180220837)]
-        [EbxFieldMetaAttribute((ushort)16691, 112u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 112u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public float SerializedMaxSpeedRatio {
             get { return _SerializedMaxSpeedRatio; }
@@ -105,7 +105,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-2039967767)]
-        [EbxFieldMetaAttribute((ushort)16691, 116u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 116u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public float SerializedMaxAccelRatio {
             get { return _SerializedMaxAccelRatio; }
@@ -113,7 +113,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(770288635)]
-        [EbxFieldMetaAttribute((ushort)16691, 120u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 120u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public float SerializedMaxDecelRatio {
             get { return _SerializedMaxDecelRatio; }
@@ -121,7 +121,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(676309364)]
-        [EbxFieldMetaAttribute((ushort)16691, 124u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 124u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public float SerializedMaxTurn {
             get { return _SerializedMaxTurn; }
@@ -129,7 +129,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1287610756)]
-        [EbxFieldMetaAttribute((ushort)16691, 128u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 128u, null, false, 0)]
         [FieldIndexAttribute(13)]
         public float SerializedMaxMoveAngleChange {
             get { return _SerializedMaxMoveAngleChange; }
@@ -137,7 +137,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-374652657)]
-        [EbxFieldMetaAttribute((ushort)16547, 132u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 132u, null, false, 0)]
         [FieldIndexAttribute(14)]
         public bool Mirrored {
             get { return _Mirrored; }
@@ -145,7 +145,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-974972302)]
-        [EbxFieldMetaAttribute((ushort)16547, 133u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 133u, null, false, 0)]
         [FieldIndexAttribute(15)]
         public bool ShouldInitSpeedFromGS {
             get { return _ShouldInitSpeedFromGS; }
@@ -153,7 +153,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-472719380)]
-        [EbxFieldMetaAttribute((ushort)16547, 134u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 134u, null, false, 0)]
         [FieldIndexAttribute(16)]
         public bool LeanEnabled {
             get { return _LeanEnabled; }
@@ -161,7 +161,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1989615680)]
-        [EbxFieldMetaAttribute((ushort)16547, 135u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 135u, null, false, 0)]
         [FieldIndexAttribute(17)]
         public bool SpeedSignalNormalized {
             get { return _SpeedSignalNormalized; }

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// A move group controller that links an actor, a blend array, a zero-speed item and a master
     /// controller, along with signal references and tuning values.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)88, "AnimationStateflow")]
+    [EbxClassMetaAttribute(48, 8, 88, "AnimationStateflow")]
     [GuidAttribute("9b0446cf-7c80-328d-361a-bfc468eb3e28")]
     [TypeInfoGuidAttribute("328d7c80-1a36-c4bf-68eb-3e2891e596e3")]
     [HashAttribute(-706223785)]
@@ -50,7 +50,7 @@ namespace Sdk.Ebx {
         protected bool _EnableNonMasterTagProcessing;
 
         [HashAttribute(1877260572)]
-        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 64u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef ActorAssetRef {
             get {
@@ -63,7 +63,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-478778908)]
-        [EbxFieldMetaAttribute((ushort)49, 72u, typeof(BlendArrayAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 72u, typeof(BlendArrayAsset), false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef BlendArrayControllerAsset {
             get {
@@ -80,7 +80,7 @@ namespace Sdk.Ebx {
         /// StreetMoveGroupItemControllerAsset. Assign an item controller asset here.
         /// </summary>
         [HashAttribute(-1054574082)]
-        [EbxFieldMetaAttribute((ushort)49, 80u, typeof(StreetMoveGroupItemControllerAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 80u, typeof(StreetMoveGroupItemControllerAsset), false, 0)]
         [FieldIndexAttribute(4)]
         public PointerRef ZeroSpeedControllerStatusRef {
             get {
@@ -97,7 +97,7 @@ namespace Sdk.Ebx {
         /// That is unlike ZeroSpeedControllerStatusRef, which needs an item asset.
         /// </summary>
         [HashAttribute(1890118125)]
-        [EbxFieldMetaAttribute((ushort)49, 88u, typeof(ControllerAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 88u, typeof(ControllerAsset), false, 0)]
         [FieldIndexAttribute(5)]
         public PointerRef MasterControllerAsset {
             get {
@@ -114,7 +114,7 @@ namespace Sdk.Ebx {
         /// This class places no tighter limit on which asset kind they point to.
         /// </summary>
         [HashAttribute(-1008534258)]
-        [EbxFieldMetaAttribute((ushort)49, 96u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 96u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(6)]
         public PointerRef Direction {
             get {
@@ -127,7 +127,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1026482093)]
-        [EbxFieldMetaAttribute((ushort)49, 104u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 104u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(7)]
         public PointerRef SignalRelativeFacingAngle {
             get {
@@ -140,7 +140,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(829657154)]
-        [EbxFieldMetaAttribute((ushort)49, 112u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 112u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(8)]
         public PointerRef SignalSpeed {
             get {
@@ -157,7 +157,7 @@ namespace Sdk.Ebx {
         /// the properties declared above it.
         /// </summary>
         [HashAttribute(-969185942)]
-        [EbxFieldMetaAttribute((ushort)16517, 120u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 120u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public MoveGroupAngleMeaning AngleMeaning {
             get {
@@ -174,7 +174,7 @@ namespace Sdk.Ebx {
         /// Nothing here limits their range, so negative values and NaN are stored as given.
         /// </summary>
         [HashAttribute(542933004)]
-        [EbxFieldMetaAttribute((ushort)16691, 124u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 124u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public float MasterLength {
             get {
@@ -187,7 +187,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(284199585)]
-        [EbxFieldMetaAttribute((ushort)16691, 128u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 128u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public float MasterControllerPhaseOffset {
             get {
@@ -200,7 +200,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1848617477)]
-        [EbxFieldMetaAttribute((ushort)16691, 132u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 132u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public float DirectionTolerance {
             get {
@@ -213,7 +213,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1150649664)]
-        [EbxFieldMetaAttribute((ushort)16691, 136u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 136u, null, false, 0)]
         [FieldIndexAttribute(13)]
         public float MinSpeed {
             get {
@@ -230,7 +230,7 @@ namespace Sdk.Ebx {
         /// whether that flag is on or off.
         /// </summary>
         [HashAttribute(1813457184)]
-        [EbxFieldMetaAttribute((ushort)16691, 140u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 140u, null, false, 0)]
         [FieldIndexAttribute(14)]
         public float MaxDeltaRelFacingAnglePerTick {
             get {
@@ -243,7 +243,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1259484726)]
-        [EbxFieldMetaAttribute((ushort)16691, 144u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 144u, null, false, 0)]
         [FieldIndexAttribute(15)]
         public float MaxDeltaSpeedPerTick {
             get {
@@ -260,7 +260,7 @@ namespace Sdk.Ebx {
         /// declared.
         /// </summary>
         [HashAttribute(-374652657)]
-        [EbxFieldMetaAttribute((ushort)16547, 148u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 148u, null, false, 0)]
         [FieldIndexAttribute(16)]
         public bool Mirrored {
             get {
@@ -273,7 +273,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1230863300)]
-        [EbxFieldMetaAttribute((ushort)16547, 149u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 149u, null, false, 0)]
         [FieldIndexAttribute(17)]
         public bool OneToOneSpeed {
             get {
@@ -286,7 +286,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1428018148)]
-        [EbxFieldMetaAttribute((ushort)16547, 150u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 150u, null, false, 0)]
         [FieldIndexAttribute(18)]
         public bool LimitDeltaFacingAndSpeed {
             get {
@@ -299,7 +299,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(2112380083)]
-        [EbxFieldMetaAttribute((ushort)16547, 151u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 151u, null, false, 0)]
         [FieldIndexAttribute(19)]
         public bool EnableNonMasterTagProcessing {
             get {

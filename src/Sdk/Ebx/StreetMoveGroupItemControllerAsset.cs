@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// One item of a move group. It points to a controller asset and carries distance, facing,
     /// phase, speed and mirroring values.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)64, "AnimationStateflow")]
+    [EbxClassMetaAttribute(48, 8, 64, "AnimationStateflow")]
     [GuidAttribute("b2a4af23-5c8f-0cab-29a0-01a5a8c22cb4")]
     [TypeInfoGuidAttribute("0cab5c8f-a029-a501-a8c2-2cb485dc3da6")]
     [HashAttribute(-2034952728)]
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
         /// 1 are not used here.
         /// </summary>
         [HashAttribute(226562986)]
-        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(ControllerAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 64u, typeof(ControllerAsset), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef ControllerAsset {
             get {
@@ -52,7 +52,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1299128774)]
-        [EbxFieldMetaAttribute((ushort)16691, 72u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 72u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float Distance {
             get {
@@ -65,7 +65,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-2074274187)]
-        [EbxFieldMetaAttribute((ushort)16691, 76u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 76u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float Facing {
             get {
@@ -78,7 +78,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(464078892)]
-        [EbxFieldMetaAttribute((ushort)16691, 80u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 80u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public float PhaseOffset {
             get {
@@ -95,7 +95,7 @@ namespace Sdk.Ebx {
         /// against PhaseOffset.
         /// </summary>
         [HashAttribute(1942963735)]
-        [EbxFieldMetaAttribute((ushort)16627, 84u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 84u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public int NumPhase {
             get {
@@ -108,7 +108,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1206998001)]
-        [EbxFieldMetaAttribute((ushort)16691, 88u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 88u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public float Length {
             get {
@@ -124,7 +124,7 @@ namespace Sdk.Ebx {
         /// Speed and Velocity are stored separately, and nothing in this class keeps them equal.
         /// </summary>
         [HashAttribute(-1584036869)]
-        [EbxFieldMetaAttribute((ushort)16691, 92u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 92u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public float Speed {
             get {
@@ -137,7 +137,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1730194458)]
-        [EbxFieldMetaAttribute((ushort)16691, 96u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 96u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public float Velocity {
             get {
@@ -150,7 +150,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1487196603)]
-        [EbxFieldMetaAttribute((ushort)16691, 100u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 100u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public float AchievedAngle {
             get {
@@ -167,7 +167,7 @@ namespace Sdk.Ebx {
         /// FieldIndex 11 and 12.
         /// </summary>
         [HashAttribute(2142704313)]
-        [EbxFieldMetaAttribute((ushort)16547, 104u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 104u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public bool Mirror {
             get {
@@ -180,7 +180,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1464993391)]
-        [EbxFieldMetaAttribute((ushort)16547, 105u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 105u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public bool LockSpeed {
             get {

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "AnimationStateflow")]
+    [EbxClassMetaAttribute(49, 8, 32, "AnimationStateflow")]
     [GuidAttribute("66185551-41fe-f9c8-c5eb-53a6033f7d7f")]
     [HashAttribute(784606119)]
     public class StreetMoveGroupPreviewControllerAsset : ControllerAsset {
@@ -10,7 +10,7 @@ namespace Sdk.Ebx {
         protected PointerRef _SubjectController;
 
         [HashAttribute(-2054352364)]
-        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(StreetMoveGroupControllerAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 56u, typeof(StreetMoveGroupControllerAsset), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef SubjectController {
             get { return _SubjectController; }

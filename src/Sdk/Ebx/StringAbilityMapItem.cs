@@ -6,7 +6,7 @@ namespace Sdk.Ebx
 	/// Field order for reading and writing follows FieldIndex, not declaration order, so Name
 	/// (index 0) comes before EntityAbilityData (index 1).
 	/// </summary>
-	[EbxClassMeta((ushort)34, (byte)8, (ushort)40, "FootballShared")]
+	[EbxClassMeta(34, 8, 40, "FootballShared")]
 	[Guid("93198d67-5f0b-6686-7c66-5e7e45753553")]
 	[TypeInfoGuid("66865f0b-667c-7e5e-4575-355331ca1023")]
 	[Hash(2027039217)]
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
 		protected EntityAbilityData _EntityAbilityData = new EntityAbilityData();
 
 		[Hash(-2059371951)]
-		[EbxFieldMeta((ushort)34, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(34, 0u, null, false, 0)]
 		[FieldIndex(1)]
 		public EntityAbilityData EntityAbilityData
 		{
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1835484523)]
-		[EbxFieldMeta((ushort)8307, 48u, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 48u, null, false, 0)]
 		[FieldIndex(0)]
 		public CString Name
 		{

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Entity data with a Realm and a string count, whose FieldIndex values are 1 and 2.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "Entity")]
+    [EbxClassMetaAttribute(48, 8, 24, "Entity")]
     [GuidAttribute("7ae83ae0-5bc3-4d35-9e7d-14aec3cccb17")]
     [TypeInfoGuidAttribute("4d355bc3-7d9e-ae14-c3cc-cb17db9954c1")]
     [HashAttribute(-596208340)]
@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
         protected int _NumStrings;
 
         [HashAttribute(1006414986)]
-        [EbxFieldMetaAttribute((ushort)16517, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public Realm Realm {
             get {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
         /// This accepts any int, including zero and negative numbers. Nothing here checks it.
         /// </summary>
         [HashAttribute(2066097589)]
-        [EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 36u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int NumStrings {
             get {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Template whose two Has flags pair with DefaultString and Realm.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "Entity")]
+    [EbxClassMetaAttribute(49, 8, 24, "Entity")]
     [GuidAttribute("4d13f77f-3c0a-4eea-425c-35481e5250c9")]
     [HashAttribute(1346582654)]
     public class StringEntityDataTemplate : Template {
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         protected bool _HasRealm;
 
         [HashAttribute(-246215637)]
-        [EbxFieldMetaAttribute((ushort)115, 24u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 24u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public CString DefaultString {
             get { return _DefaultString; }
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
         /// Realm has index 0 though it sits at offset 32, after DefaultString at 24.
         /// </summary>
         [HashAttribute(1006414986)]
-        [EbxFieldMetaAttribute((ushort)16517, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 32u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public Realm Realm {
             get { return _Realm; }
@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-612021418)]
-        [EbxFieldMetaAttribute((ushort)16547, 36u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 36u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool HasDefaultString {
             get { return _HasDefaultString; }
@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-1972354778)]
-        [EbxFieldMetaAttribute((ushort)16547, 37u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 37u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool HasRealm {
             get { return _HasRealm; }

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace Sdk.Ebx
 {
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)32, "RalreLinCommonShared")]
+	[EbxClassMeta(49, 8, 32, "RalreLinCommonShared")]
 	[Guid("159f6f7c-cfa0-307c-aa88-ccd613aea4bc")]
 	[TypeInfoGuid("307ccfa0-88aa-d6cc-13ae-a4bc91553f88")]
 	[Hash(181607213)]
@@ -22,7 +22,7 @@ namespace Sdk.Ebx
 		/// The true flag marks an array field whose elements use the type code given last.
 		/// </summary>
 		[Hash(154313605)]
-		[EbxFieldMeta((ushort)68, 32u, null, true, (ushort)8307)]
+		[EbxFieldMeta(68, 32u, null, true, 8307)]
 		[FieldIndex(3)]
 		public List<CString> StringIn
 		{
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(46503820)]
-		[EbxFieldMeta((ushort)8307, 40u, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 40u, null, false, 0)]
 		[FieldIndex(2)]
 		public CString StringFormat
 		{
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
 		/// Realm has the lowest FieldIndex here, so it is handled before StringFormat and StringIn.
 		/// </summary>
 		[Hash(-565938972)]
-		[EbxFieldMeta((ushort)24709, 48u, null, false, (ushort)0)]
+		[EbxFieldMeta(24709, 48u, null, false, 0)]
 		[FieldIndex(1)]
 		public Realm Realm
 		{

@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)16, "DataProviders")]
+	[EbxClassMeta(49, 8, 16, "DataProviders")]
 	[Guid("d40d975b-2296-6613-ffef-e39dda82b932")]
 	[TypeInfoGuid("66132296-efff-9de3-da82-b932a67d2a47")]
 	[Hash(2122083601)]
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 		/// Single field of this provider, held at offset 24 within the record.
 		/// </summary>
 		[Hash(1821810089)]
-		[EbxFieldMeta((ushort)8307, 24u, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 24u, null, false, 0)]
 		[FieldIndex(0)]
 		public CString Constant
 		{

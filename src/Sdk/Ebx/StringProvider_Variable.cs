@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)16, "DataProviders")]
+	[EbxClassMeta(49, 8, 16, "DataProviders")]
 	[Guid("094980d5-79e4-d9cf-b60c-92c655e1e9e8")]
 	[TypeInfoGuid("d9cf79e4-0cb6-c692-55e1-e9e8dffb732a")]
 	[Hash(-1341641563)]
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
 		protected uint _VariableHash;
 
 		[Hash(-815740857)]
-		[EbxFieldMeta((ushort)8307, 24u, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 24u, null, false, 0)]
 		[FieldIndex(0)]
 		public CString Variable
 		{
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
 		/// FieldIndex 1 puts this after Variable in field order.
 		/// </summary>
 		[Hash(-1724725982)]
-		[EbxFieldMeta((ushort)24835, 32u, null, false, (ushort)0)]
+		[EbxFieldMeta(24835, 32u, null, false, 0)]
 		[FieldIndex(1)]
 		public uint VariableHash
 		{

@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
     [GuidAttribute("7d8be69f-9b9a-339f-ca99-e373837d9b7e")]
     [TypeInfoGuidAttribute("339f9b9a-99ca-73e3-837d-9b7e7ee2c0e1")]
     [HashAttribute(-184978652)]
-    [EbxClassMetaAttribute(((ushort)(24704)), ((byte)(8)), ((ushort)(4)), "Entity")]
+    [EbxClassMetaAttribute((24704), (8), (4), "Entity")]
     public enum StringSwitchCompareType : int {
         StringSwitchCompareType_Equals = 0,
         StringSwitchCompareType_Contains = 1,

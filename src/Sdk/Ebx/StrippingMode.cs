@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// </summary>
     [GuidAttribute("e19a203b-5a9e-97f5-fadd-8077e513f529")]
     [HashAttribute(805638467)]
-    [EbxClassMetaAttribute(((ushort)(16517)), ((byte)(4)), ((ushort)(4)), "AnimationMotionSynthesis")]
+    [EbxClassMetaAttribute((16517), (4), (4), "AnimationMotionSynthesis")]
     public enum StrippingMode : int {
         StrippingMode_NoStripping = 0,
         StrippingMode_ManualStripping = 1,

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// </summary>
     [GuidAttribute("80ed96fc-2cb3-146c-6b81-82404a00c8e8")]
     [HashAttribute(894678602)]
-    [EbxClassMetaAttribute(((ushort)(16517)), ((byte)(4)), ((ushort)(4)), "Destruction")]
+    [EbxClassMetaAttribute((16517), (4), (4), "Destruction")]
     public enum StructuralIntegrityMode : int {
         StructuralIntegrityMode_None = 0,
         StructuralIntegrityMode_ConstrainedBodies = 1,

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// </summary>
     [GuidAttribute("023efa64-920e-9d91-f092-9252a4e827fa")]
     [HashAttribute(-1760427484)]
-    [EbxClassMetaAttribute(((ushort)(16517)), ((byte)(4)), ((ushort)(4)), "AnimationTORMETRODataCodeGen")]
+    [EbxClassMetaAttribute((16517), (4), (4), "AnimationTORMETRODataCodeGen")]
     public enum StumbleOneOffMotionInfo : int {
         STUMBLEONEOFFMOTIONINFO_NONEVALUE = -1,
         STUMBLEONEOFFMOTIONINFO_DEFAULT = 0,

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// </summary>
     [GuidAttribute("be3c494c-7898-e9c5-c23f-9f1877e321d2")]
     [HashAttribute(1518317033)]
-    [EbxClassMetaAttribute(((ushort)(16517)), ((byte)(4)), ((ushort)(4)), "TerrainBase")]
+    [EbxClassMetaAttribute((16517), (4), (4), "TerrainBase")]
     public enum StyleTransferTexture : int {
         StyleTransferTexture_CedarMountain = 0,
         StyleTransferTexture_Canyon = 1,

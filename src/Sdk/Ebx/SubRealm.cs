@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     [GuidAttribute("e6fd96d5-822f-7c96-c813-071f30ad852c")]
     [TypeInfoGuidAttribute("7c96822f-13c8-1f07-30ad-852cf8d899a8")]
     [HashAttribute(-1706179131)]
-    [EbxClassMetaAttribute(((ushort)(24704)), ((byte)(8)), ((ushort)(4)), "Entity")]
+    [EbxClassMetaAttribute((24704), (8), (4), "Entity")]
     public enum SubRealm : int {
         SubRealm_All = 0,
         SubRealm_LocalPlayer = 1,

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     [GuidAttribute("094ea504-cd18-fc45-f1bb-3db67d3204e8")]
     [TypeInfoGuidAttribute("fc45cd18-bbf1-b63d-7d32-04e8052f7d1e")]
     [HashAttribute(1113233849)]
-    [EbxClassMetaAttribute(((ushort)(24704)), ((byte)(8)), ((ushort)(4)), "RenderBase")]
+    [EbxClassMetaAttribute((24704), (8), (4), "RenderBase")]
     public enum SubSurfaceProfilePreset : int {
         SubSurfaceProfilePreset_Custom = 0,
         SubSurfaceProfilePreset_CaucasianSkin = 1,

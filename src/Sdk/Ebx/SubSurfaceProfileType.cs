@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// </summary>
     [GuidAttribute("80813b1d-d831-4878-3684-697b43dd0941")]
     [HashAttribute(850411335)]
-    [EbxClassMetaAttribute(((ushort)(16517)), ((byte)(4)), ((ushort)(4)), "Render")]
+    [EbxClassMetaAttribute((16517), (4), (4), "Render")]
     public enum SubSurfaceProfileType : int {
         SubSurfaceProfileType_Profile0 = 0,
         SubSurfaceProfileType_Profile1 = 1,

@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
 	/// A list of pointer references to SubWorldInclusionSetting objects. The Id fallback works the
 	/// same way as in SubnetSettingCollection.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x31, 0x08, 0x10, "Entity")]
+	[EbxClassMetaAttribute(0x31, 0x08, 0x10, "Entity")]
 	[GuidAttribute("10bf5eae-b614-b378-6035-ab595d22ff55")]
 	[HashAttribute(-100233460)]
 	public class SubWorldInclusionSettings : global::Sdk.Ebx.DataContainer {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 	/// One subnet entry. Its three strings sit in 8-byte slots at offsets 0, 8 and 16, and the port
 	/// follows at 24.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)34, 8, 16, "EAJuice")]
+	[EbxClassMetaAttribute(34, 8, 16, "EAJuice")]
 	[GuidAttribute("d6cb628e-56f1-c108-17a9-84ccbfa3ff85")]
 	[HashAttribute(400567977)]
 	public class SubnetSettings {

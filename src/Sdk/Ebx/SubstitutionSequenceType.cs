@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// </summary>
     [GuidAttribute("e498b927-4748-199e-3020-579688df1683")]
     [HashAttribute(713515832)]
-    [EbxClassMetaAttribute(((ushort)(16517)), ((byte)(4)), ((ushort)(4)), "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute((16517), (4), (4), "TormetroBroadcastingShared")]
     public enum SubstitutionSequenceType : int {
         SubstitutionSequenceType_NoManager = -1,
         SubstitutionSequenceType_HomeManager = 0,

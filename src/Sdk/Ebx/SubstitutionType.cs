@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// </summary>
     [GuidAttribute("f8395083-1182-b6ef-91ad-ee416d0a658a")]
     [HashAttribute(-612815968)]
-    [EbxClassMetaAttribute(((ushort)(16517)), ((byte)(4)), ((ushort)(4)), "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute((16517), (4), (4), "TormetroBroadcastingShared")]
     public enum SubstitutionType : int {
         /// <summary>
         /// Zero means no bit is set; it cannot be combined with any other member.

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Plain value type of 8 bytes holding two string fields at offsets 0 and 8.
 	/// </summary>
-	[EbxClassMeta((ushort)34, (byte)8, (ushort)8, "FootballShared")]
+	[EbxClassMeta(34, 8, 8, "FootballShared")]
 	[Guid("7ae8c1d4-8736-4fba-ba2b-91728574bc8b")]
 	[TypeInfoGuid("4fba8736-2bba-7291-8574-bc8bf170be77")]
 	[Hash(787094146)]
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 		protected CString _CharacterName;
 
 		[Hash(146948113)]
-		[EbxFieldMeta((ushort)8307, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 0u, null, false, 0)]
 		[FieldIndex(0)]
 		public CString Subtitle
 		{
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-89190443)]
-		[EbxFieldMeta((ushort)8307, 8u, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 8u, null, false, 0)]
 		[FieldIndex(1)]
 		public CString CharacterName
 		{

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace Sdk.Ebx
 {
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)48, "FootballShared")]
+	[EbxClassMeta(49, 8, 48, "FootballShared")]
 	[Guid("9fe87b30-9f4c-f0ed-5617-dc51907aa5fd")]
 	[TypeInfoGuid("f0ed9f4c-1756-51dc-907a-a5fda3717a69")]
 	[Hash(769315972)]
@@ -20,7 +20,7 @@ namespace Sdk.Ebx
 		/// Same hash as the SubtitleData class, used as this field's identity.
 		/// </summary>
 		[Hash(787094146)]
-		[EbxFieldMeta((ushort)49, 72u, typeof(FootballSubtitleAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 72u, typeof(FootballSubtitleAsset), false, 0)]
 		[FieldIndex(11)]
 		public PointerRef SubtitleData
 		{
@@ -38,7 +38,7 @@ namespace Sdk.Ebx
 		/// metadata.
 		/// </summary>
 		[Hash(-1564503592)]
-		[EbxFieldMeta((ushort)68, 64u, typeof(SubtitleTrackKeyframe), true, (ushort)49)]
+		[EbxFieldMeta(68, 64u, typeof(SubtitleTrackKeyframe), true, 49)]
 		[FieldIndex(10)]
 		public List<PointerRef> Keyframes
 		{

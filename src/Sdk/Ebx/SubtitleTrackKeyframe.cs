@@ -3,7 +3,7 @@ using System.Reflection;
 
 namespace Sdk.Ebx
 {
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)24, "FootballShared")]
+	[EbxClassMeta(49, 8, 24, "FootballShared")]
 	[Guid("a45c4976-f068-1305-5264-301452c52323")]
 	[TypeInfoGuid("1305f068-6452-1430-52c5-2323d80efa3b")]
 	[Hash(-1408846955)]
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
 		[IsTransient]
 		[DisplayName("Id")]
 		[Category("Annotations")]
-		[EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
+		[EbxFieldMeta(8310, 8u, null, false, 0)]
 		[FieldIndex(-2)]
 		public CString __Id
 		{
@@ -43,7 +43,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(615546651)]
-		[EbxFieldMeta((ushort)8307, 24u, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 24u, null, false, 0)]
 		[FieldIndex(3)]
 		public CString SubtitleText
 		{
@@ -57,7 +57,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(-457593587)]
-		[EbxFieldMeta((ushort)8307, 32u, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 32u, null, false, 0)]
 		[FieldIndex(2)]
 		public CString SignalName
 		{
@@ -74,7 +74,7 @@ namespace Sdk.Ebx
 		/// Time is first in field order, with Length after it at offset 44.
 		/// </summary>
 		[Hash(-1963403704)]
-		[EbxFieldMeta((ushort)24883, 40u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 40u, null, false, 0)]
 		[FieldIndex(0)]
 		public float Time
 		{
@@ -88,7 +88,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(1611507616)]
-		[EbxFieldMeta((ushort)24883, 44u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 44u, null, false, 0)]
 		[FieldIndex(1)]
 		public float Length
 		{

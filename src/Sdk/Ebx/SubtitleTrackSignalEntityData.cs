@@ -2,7 +2,7 @@ using System;
 
 namespace Sdk.Ebx
 {
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)24, "FootballShared")]
+	[EbxClassMeta(49, 8, 24, "FootballShared")]
 	[Guid("56c82543-c893-2630-8381-d9b4f88e0dc4")]
 	[TypeInfoGuid("2630c893-8183-b4d9-f88e-0dc44911d727")]
 	[Hash(1823903077)]
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
 		protected CString _SignalName;
 
 		[Hash(-457593587)]
-		[EbxFieldMeta((ushort)8307, 32u, null, false, (ushort)0)]
+		[EbxFieldMeta(8307, 32u, null, false, 0)]
 		[FieldIndex(1)]
 		public CString SignalName
 		{

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 	/// The two controller references take 8 bytes each, at 0x38 and 0x40. ScaleToFit follows
 	/// directly at 72 (0x48).
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)0x31, 0x08, 0x28, "AnimationCommon")]
+	[EbxClassMetaAttribute(0x31, 0x08, 0x28, "AnimationCommon")]
 	[GuidAttribute("cd1a68ae-4e28-e2ce-3d38-3e451487f676")]
 	[HashAttribute(607644629)]
 	public class SubtractiveClipControllerAsset : global::Sdk.Ebx.ControllerAsset {
@@ -14,12 +14,12 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected PointerRef _SubjectControllerAsset;
 		[HashAttribute(-710721954)]
-		[EbxFieldMetaAttribute((ushort)0x31, 0x38, typeof(global::Sdk.Ebx.ControllerAsset), false, 0)]
+		[EbxFieldMetaAttribute(0x31, 0x38, typeof(global::Sdk.Ebx.ControllerAsset), false, 0)]
 		[FieldIndexAttribute(2)]
 		public PointerRef SubjectControllerAsset { get => _SubjectControllerAsset; set => _SubjectControllerAsset = value; }
 		protected PointerRef _ReferenceControllerAsset;
 		[HashAttribute(459800236)]
-		[EbxFieldMetaAttribute((ushort)0x31, 0x40, typeof(global::Sdk.Ebx.ControllerAsset), false, 0)]
+		[EbxFieldMetaAttribute(0x31, 0x40, typeof(global::Sdk.Ebx.ControllerAsset), false, 0)]
 		[FieldIndexAttribute(3)]
 		public PointerRef ReferenceControllerAsset { get => _ReferenceControllerAsset; set => _ReferenceControllerAsset = value; }
 		/// <summary>
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected bool _ScaleToFit;
 		[HashAttribute(-1884056428)]
-		[EbxFieldMetaAttribute((ushort)0x40A3, 72, null, false, 0)]
+		[EbxFieldMetaAttribute(0x40A3, 72, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public bool ScaleToFit { get => _ScaleToFit; set => _ScaleToFit = value; }
 	}

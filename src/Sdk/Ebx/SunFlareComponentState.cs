@@ -8,7 +8,7 @@ namespace Sdk.Ebx
 	/// 644), 2 per ushort (648, 650) and 1 per bool (652 to 665). A new or moved field has to keep
 	/// that stepping so the following entries stay in line.
 	/// </summary>
-	[EbxClassMeta((ushort)34, (byte)16, (ushort)640, "WorldBase")]
+	[EbxClassMeta(34, 16, 640, "WorldBase")]
 	[Guid("b96ae00f-0a5e-6aed-eb67-51419c3f98c4")]
 	[Hash(-2011293736)]
 	public class SunFlareComponentState
@@ -116,7 +116,7 @@ namespace Sdk.Ebx
 		/// not follow the declaration order. A new property needs an index not already in use.
 		/// </summary>
 		[Hash(-1867776699)]
-		[EbxFieldMeta((ushort)16418, (uint)0u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 0u, null, false, 0)]
 		[FieldIndex(42)]
 		public Vec4 Element3SizeScreenPosCurve
 		{
@@ -131,7 +131,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1311498531)]
-		[EbxFieldMeta((ushort)16418, (uint)16u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 16u, null, false, 0)]
 		[FieldIndex(41)]
 		public Vec4 Element3SizeOccluderCurve
 		{
@@ -146,7 +146,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1888598316)]
-		[EbxFieldMeta((ushort)16418, (uint)32u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 32u, null, false, 0)]
 		[FieldIndex(29)]
 		public Vec4 Element2AlphaOccluderCurve
 		{
@@ -161,7 +161,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1456501570)]
-		[EbxFieldMeta((ushort)16418, (uint)48u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 48u, null, false, 0)]
 		[FieldIndex(72)]
 		public Vec4 Element5AlphaScreenPosCurve
 		{
@@ -176,7 +176,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(65014293)]
-		[EbxFieldMeta((ushort)16418, (uint)64u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 64u, null, false, 0)]
 		[FieldIndex(13)]
 		public Vec4 Element1SizeOccluderCurve
 		{
@@ -191,7 +191,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(583068589)]
-		[EbxFieldMeta((ushort)16418, (uint)80u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 80u, null, false, 0)]
 		[FieldIndex(69)]
 		public Vec4 Element5SizeOccluderCurve
 		{
@@ -206,7 +206,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1817226791)]
-		[EbxFieldMeta((ushort)16418, (uint)96u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 96u, null, false, 0)]
 		[FieldIndex(61)]
 		public Vec4 Element4RotationDistCurve
 		{
@@ -221,7 +221,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1545600070)]
-		[EbxFieldMeta((ushort)16418, (uint)112u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 112u, null, false, 0)]
 		[FieldIndex(47)]
 		public Vec4 Element3RotationDistCurve
 		{
@@ -236,7 +236,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1093322971)]
-		[EbxFieldMeta((ushort)16418, (uint)128u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 128u, null, false, 0)]
 		[FieldIndex(33)]
 		public Vec4 Element2RotationDistCurve
 		{
@@ -251,7 +251,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1065326585)]
-		[EbxFieldMeta((ushort)16418, (uint)144u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 144u, null, false, 0)]
 		[FieldIndex(27)]
 		public Vec4 Element2SizeOccluderCurve
 		{
@@ -266,7 +266,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(802377703)]
-		[EbxFieldMeta((ushort)16418, (uint)160u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 160u, null, false, 0)]
 		[FieldIndex(71)]
 		public Vec4 Element5AlphaOccluderCurve
 		{
@@ -281,7 +281,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-237245030)]
-		[EbxFieldMeta((ushort)16418, (uint)176u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 176u, null, false, 0)]
 		[FieldIndex(58)]
 		public Vec4 Element4AlphaScreenPosCurve
 		{
@@ -296,7 +296,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(864058714)]
-		[EbxFieldMeta((ushort)16418, (uint)192u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 192u, null, false, 0)]
 		[FieldIndex(16)]
 		public Vec4 Element1AlphaScreenPosCurve
 		{
@@ -311,7 +311,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1447200001)]
-		[EbxFieldMeta((ushort)16418, (uint)208u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 208u, null, false, 0)]
 		[FieldIndex(57)]
 		public Vec4 Element4AlphaOccluderCurve
 		{
@@ -326,7 +326,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1159102535)]
-		[EbxFieldMeta((ushort)16418, (uint)224u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 224u, null, false, 0)]
 		[FieldIndex(55)]
 		public Vec4 Element4SizeOccluderCurve
 		{
@@ -341,7 +341,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-219643916)]
-		[EbxFieldMeta((ushort)16418, (uint)240u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 240u, null, false, 0)]
 		[FieldIndex(75)]
 		public Vec4 Element5RotationDistCurve
 		{
@@ -356,7 +356,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1376722596)]
-		[EbxFieldMeta((ushort)16418, (uint)256u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 256u, null, false, 0)]
 		[FieldIndex(14)]
 		public Vec4 Element1SizeScreenPosCurve
 		{
@@ -371,7 +371,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(850569079)]
-		[EbxFieldMeta((ushort)16418, (uint)272u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 272u, null, false, 0)]
 		[FieldIndex(15)]
 		public Vec4 Element1AlphaOccluderCurve
 		{
@@ -386,7 +386,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-673185072)]
-		[EbxFieldMeta((ushort)16418, (uint)288u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 288u, null, false, 0)]
 		[FieldIndex(56)]
 		public Vec4 Element4SizeScreenPosCurve
 		{
@@ -401,7 +401,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1484929549)]
-		[EbxFieldMeta((ushort)16418, (uint)304u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 304u, null, false, 0)]
 		[FieldIndex(44)]
 		public Vec4 Element3AlphaScreenPosCurve
 		{
@@ -416,7 +416,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-391196056)]
-		[EbxFieldMeta((ushort)16418, (uint)320u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 320u, null, false, 0)]
 		[FieldIndex(28)]
 		public Vec4 Element2SizeScreenPosCurve
 		{
@@ -431,7 +431,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-2125432865)]
-		[EbxFieldMeta((ushort)16418, (uint)336u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 336u, null, false, 0)]
 		[FieldIndex(43)]
 		public Vec4 Element3AlphaOccluderCurve
 		{
@@ -446,7 +446,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1777588119)]
-		[EbxFieldMeta((ushort)16418, (uint)352u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 352u, null, false, 0)]
 		[FieldIndex(70)]
 		public Vec4 Element5SizeScreenPosCurve
 		{
@@ -461,7 +461,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1918412235)]
-		[EbxFieldMeta((ushort)16418, (uint)368u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 368u, null, false, 0)]
 		[FieldIndex(19)]
 		public Vec4 Element1RotationDistCurve
 		{
@@ -476,7 +476,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(972276170)]
-		[EbxFieldMeta((ushort)16418, (uint)384u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 384u, null, false, 0)]
 		[FieldIndex(30)]
 		public Vec4 Element2AlphaScreenPosCurve
 		{
@@ -496,7 +496,7 @@ namespace Sdk.Ebx
 		/// described by different types and should not be swapped.
 		/// </summary>
 		[Hash(2044052987)]
-		[EbxFieldMeta((ushort)49, (uint)400u, typeof(SurfaceShaderBaseAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 400u, typeof(SurfaceShaderBaseAsset), false, 0)]
 		[FieldIndex(50)]
 		public PointerRef Element4Shader
 		{
@@ -515,7 +515,7 @@ namespace Sdk.Ebx
 		/// GetHashCode mixes them in by value.
 		/// </summary>
 		[Hash(1510328945)]
-		[EbxFieldMeta((ushort)16675, (uint)408u, null, false, (ushort)0)]
+		[EbxFieldMeta(16675, 408u, null, false, 0)]
 		[FieldIndex(10)]
 		public ulong Element1ESInstanceKey
 		{
@@ -530,7 +530,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1183880935)]
-		[EbxFieldMeta((ushort)16675, (uint)416u, null, false, (ushort)0)]
+		[EbxFieldMeta(16675, 416u, null, false, 0)]
 		[FieldIndex(24)]
 		public ulong Element2ESInstanceKey
 		{
@@ -545,7 +545,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1685286136)]
-		[EbxFieldMeta((ushort)49, (uint)424u, typeof(SurfaceShaderBaseAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 424u, typeof(SurfaceShaderBaseAsset), false, 0)]
 		[FieldIndex(36)]
 		public PointerRef Element3Shader
 		{
@@ -560,7 +560,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1611459181)]
-		[EbxFieldMeta((ushort)16675, (uint)432u, null, false, (ushort)0)]
+		[EbxFieldMeta(16675, 432u, null, false, 0)]
 		[FieldIndex(52)]
 		public ulong Element4ESInstanceKey
 		{
@@ -575,7 +575,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1680316662)]
-		[EbxFieldMeta((ushort)49, (uint)440u, typeof(ShaderExpressionBase), false, (ushort)0)]
+		[EbxFieldMeta(49, 440u, typeof(ShaderExpressionBase), false, 0)]
 		[FieldIndex(37)]
 		public PointerRef Element3ShaderExpression
 		{
@@ -590,7 +590,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(2046701846)]
-		[EbxFieldMeta((ushort)49, (uint)448u, typeof(SurfaceShaderBaseAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 448u, typeof(SurfaceShaderBaseAsset), false, 0)]
 		[FieldIndex(22)]
 		public PointerRef Element2Shader
 		{
@@ -605,7 +605,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1398749703)]
-		[EbxFieldMeta((ushort)49, (uint)456u, typeof(SurfaceShaderBaseAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 456u, typeof(SurfaceShaderBaseAsset), false, 0)]
 		[FieldIndex(8)]
 		public PointerRef Element1Shader
 		{
@@ -620,7 +620,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1775689149)]
-		[EbxFieldMeta((ushort)49, (uint)464u, typeof(SurfaceShaderBaseAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 464u, typeof(SurfaceShaderBaseAsset), false, 0)]
 		[FieldIndex(64)]
 		public PointerRef Element5Shader
 		{
@@ -635,7 +635,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-977045738)]
-		[EbxFieldMeta((ushort)16675, (uint)472u, null, false, (ushort)0)]
+		[EbxFieldMeta(16675, 472u, null, false, 0)]
 		[FieldIndex(66)]
 		public ulong Element5ESInstanceKey
 		{
@@ -650,7 +650,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1918079527)]
-		[EbxFieldMeta((ushort)16675, (uint)480u, null, false, (ushort)0)]
+		[EbxFieldMeta(16675, 480u, null, false, 0)]
 		[FieldIndex(38)]
 		public ulong Element3ESInstanceKey
 		{
@@ -665,7 +665,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1642180800)]
-		[EbxFieldMeta((ushort)49, (uint)488u, typeof(ShaderExpressionBase), false, (ushort)0)]
+		[EbxFieldMeta(49, 488u, typeof(ShaderExpressionBase), false, 0)]
 		[FieldIndex(51)]
 		public PointerRef Element4ShaderExpression
 		{
@@ -680,7 +680,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1205604647)]
-		[EbxFieldMeta((ushort)49, (uint)496u, typeof(ShaderExpressionBase), false, (ushort)0)]
+		[EbxFieldMeta(49, 496u, typeof(ShaderExpressionBase), false, 0)]
 		[FieldIndex(9)]
 		public PointerRef Element1ShaderExpression
 		{
@@ -695,7 +695,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1495992375)]
-		[EbxFieldMeta((ushort)49, (uint)504u, typeof(ShaderExpressionBase), false, (ushort)0)]
+		[EbxFieldMeta(49, 504u, typeof(ShaderExpressionBase), false, 0)]
 		[FieldIndex(23)]
 		public PointerRef Element2ShaderExpression
 		{
@@ -710,7 +710,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1105653701)]
-		[EbxFieldMeta((ushort)49, (uint)512u, typeof(ShaderExpressionBase), false, (ushort)0)]
+		[EbxFieldMeta(49, 512u, typeof(ShaderExpressionBase), false, 0)]
 		[FieldIndex(65)]
 		public PointerRef Element5ShaderExpression
 		{
@@ -725,7 +725,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-720282576)]
-		[EbxFieldMeta((ushort)16418, (uint)520u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 520u, null, false, 0)]
 		[FieldIndex(40)]
 		public Vec2 Element3Size
 		{
@@ -740,7 +740,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-516226623)]
-		[EbxFieldMeta((ushort)16418, (uint)528u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 528u, null, false, 0)]
 		[FieldIndex(26)]
 		public Vec2 Element2Size
 		{
@@ -755,7 +755,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1663979027)]
-		[EbxFieldMeta((ushort)16418, (uint)536u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 536u, null, false, 0)]
 		[FieldIndex(12)]
 		public Vec2 Element1Size
 		{
@@ -770,7 +770,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1581869703)]
-		[EbxFieldMeta((ushort)16418, (uint)544u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 544u, null, false, 0)]
 		[FieldIndex(54)]
 		public Vec2 Element4Size
 		{
@@ -785,7 +785,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(884018461)]
-		[EbxFieldMeta((ushort)16418, (uint)552u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 552u, null, false, 0)]
 		[FieldIndex(68)]
 		public Vec2 Element5Size
 		{
@@ -800,7 +800,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1886940554)]
-		[EbxFieldMeta((ushort)16691, (uint)560u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 560u, null, false, 0)]
 		[FieldIndex(62)]
 		public float Element4RotationDistMultiplier
 		{
@@ -815,7 +815,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1029601933)]
-		[EbxFieldMeta((ushort)16691, (uint)564u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 564u, null, false, 0)]
 		[FieldIndex(17)]
 		public float Element1RotationLocal
 		{
@@ -830,7 +830,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-876905039)]
-		[EbxFieldMeta((ushort)16691, (uint)568u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 568u, null, false, 0)]
 		[FieldIndex(31)]
 		public float Element2RotationLocal
 		{
@@ -845,7 +845,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(87382512)]
-		[EbxFieldMeta((ushort)16691, (uint)572u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 572u, null, false, 0)]
 		[FieldIndex(34)]
 		public float Element2RotationDistMultiplier
 		{
@@ -860,7 +860,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1308622183)]
-		[EbxFieldMeta((ushort)16691, (uint)576u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 576u, null, false, 0)]
 		[FieldIndex(45)]
 		public float Element3RotationLocal
 		{
@@ -875,7 +875,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1145678979)]
-		[EbxFieldMeta((ushort)16691, (uint)580u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 580u, null, false, 0)]
 		[FieldIndex(25)]
 		public float Element2RayDistance
 		{
@@ -890,7 +890,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-2040189996)]
-		[EbxFieldMeta((ushort)16691, (uint)584u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 584u, null, false, 0)]
 		[FieldIndex(5)]
 		public float DepthBias
 		{
@@ -905,7 +905,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1680120844)]
-		[EbxFieldMeta((ushort)16691, (uint)588u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 588u, null, false, 0)]
 		[FieldIndex(3)]
 		public float OccluderSize
 		{
@@ -920,7 +920,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1107946136)]
-		[EbxFieldMeta((ushort)16691, (uint)592u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 592u, null, false, 0)]
 		[FieldIndex(20)]
 		public float Element1RotationDistMultiplier
 		{
@@ -935,7 +935,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(77803694)]
-		[EbxFieldMeta((ushort)16691, (uint)596u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 596u, null, false, 0)]
 		[FieldIndex(73)]
 		public float Element5RotationLocal
 		{
@@ -950,7 +950,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-625109122)]
-		[EbxFieldMeta((ushort)16691, (uint)600u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 600u, null, false, 0)]
 		[FieldIndex(48)]
 		public float Element3RotationDistMultiplier
 		{
@@ -969,7 +969,7 @@ namespace Sdk.Ebx
 		/// flag words share the 4-byte step with the floats around them.
 		/// </summary>
 		[Hash(-479240043)]
-		[EbxFieldMeta((ushort)16643, (uint)604u, null, false, (ushort)0)]
+		[EbxFieldMeta(16643, 604u, null, false, 0)]
 		[FieldIndex(77)]
 		public uint FieldFlagOverride0
 		{
@@ -984,7 +984,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1333008731)]
-		[EbxFieldMeta((ushort)16691, (uint)608u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 608u, null, false, 0)]
 		[FieldIndex(76)]
 		public float Element5RotationDistMultiplier
 		{
@@ -999,7 +999,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1942098821)]
-		[EbxFieldMeta((ushort)16643, (uint)612u, null, false, (ushort)0)]
+		[EbxFieldMeta(16643, 612u, null, false, 0)]
 		[FieldIndex(81)]
 		public uint FieldFlagChanged1
 		{
@@ -1014,7 +1014,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-2059325991)]
-		[EbxFieldMeta((ushort)16691, (uint)616u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 616u, null, false, 0)]
 		[FieldIndex(59)]
 		public float Element4RotationLocal
 		{
@@ -1029,7 +1029,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1976023455)]
-		[EbxFieldMeta((ushort)16691, (uint)620u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 620u, null, false, 0)]
 		[FieldIndex(11)]
 		public float Element1RayDistance
 		{
@@ -1044,7 +1044,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-877691136)]
-		[EbxFieldMeta((ushort)16691, (uint)624u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 624u, null, false, 0)]
 		[FieldIndex(53)]
 		public float Element4RayDistance
 		{
@@ -1059,7 +1059,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1995710576)]
-		[EbxFieldMeta((ushort)16691, (uint)628u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 628u, null, false, 0)]
 		[FieldIndex(67)]
 		public float Element5RayDistance
 		{
@@ -1074,7 +1074,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(616323649)]
-		[EbxFieldMeta((ushort)16691, (uint)632u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 632u, null, false, 0)]
 		[FieldIndex(39)]
 		public float Element3RayDistance
 		{
@@ -1089,7 +1089,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(76553079)]
-		[EbxFieldMeta((ushort)16691, (uint)636u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 636u, null, false, 0)]
 		[FieldIndex(4)]
 		public float OccluderDirectionalOffset
 		{
@@ -1104,7 +1104,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(20281195)]
-		[EbxFieldMeta((ushort)16643, (uint)640u, null, false, (ushort)0)]
+		[EbxFieldMeta(16643, 640u, null, false, 0)]
 		[FieldIndex(80)]
 		public uint FieldFlagChanged0
 		{
@@ -1119,7 +1119,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1994821776)]
-		[EbxFieldMeta((ushort)16643, (uint)644u, null, false, (ushort)0)]
+		[EbxFieldMeta(16643, 644u, null, false, 0)]
 		[FieldIndex(78)]
 		public uint FieldFlagOverride1
 		{
@@ -1138,7 +1138,7 @@ namespace Sdk.Ebx
 		/// 4, just before the single-byte bools start at 652.
 		/// </summary>
 		[Hash(-492622258)]
-		[EbxFieldMeta((ushort)16611, (uint)648u, null, false, (ushort)0)]
+		[EbxFieldMeta(16611, 648u, null, false, 0)]
 		[FieldIndex(79)]
 		public ushort FieldFlagOverride2
 		{
@@ -1153,7 +1153,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1161099577)]
-		[EbxFieldMeta((ushort)16611, (uint)650u, null, false, (ushort)0)]
+		[EbxFieldMeta(16611, 650u, null, false, 0)]
 		[FieldIndex(82)]
 		public ushort FieldFlagChanged2
 		{
@@ -1168,7 +1168,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1993926506)]
-		[EbxFieldMeta((ushort)16547, (uint)652u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 652u, null, false, 0)]
 		[FieldIndex(46)]
 		public bool Element3RotationAlignedToRay
 		{
@@ -1183,7 +1183,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1977997766)]
-		[EbxFieldMeta((ushort)16547, (uint)653u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 653u, null, false, 0)]
 		[FieldIndex(21)]
 		public bool Element2Enable
 		{
@@ -1198,7 +1198,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(359480722)]
-		[EbxFieldMeta((ushort)16547, (uint)654u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 654u, null, false, 0)]
 		[FieldIndex(1)]
 		public bool HalfRes
 		{
@@ -1213,7 +1213,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-206700803)]
-		[EbxFieldMeta((ushort)16547, (uint)655u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 655u, null, false, 0)]
 		[FieldIndex(18)]
 		public bool Element1RotationAlignedToRay
 		{
@@ -1228,7 +1228,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1403363550)]
-		[EbxFieldMeta((ushort)16547, (uint)656u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 656u, null, false, 0)]
 		[FieldIndex(6)]
 		public bool ScreenClip
 		{
@@ -1243,7 +1243,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(970944430)]
-		[EbxFieldMeta((ushort)16547, (uint)657u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 657u, null, false, 0)]
 		[FieldIndex(7)]
 		public bool Element1Enable
 		{
@@ -1258,7 +1258,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1801454726)]
-		[EbxFieldMeta((ushort)16547, (uint)658u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 658u, null, false, 0)]
 		[FieldIndex(0)]
 		public bool Enable
 		{
@@ -1273,7 +1273,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1189680019)]
-		[EbxFieldMeta((ushort)16547, (uint)659u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 659u, null, false, 0)]
 		[FieldIndex(74)]
 		public bool Element5RotationAlignedToRay
 		{
@@ -1288,7 +1288,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1318012955)]
-		[EbxFieldMeta((ushort)16547, (uint)660u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 660u, null, false, 0)]
 		[FieldIndex(2)]
 		public bool DebugDrawOccluder
 		{
@@ -1303,7 +1303,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1282256720)]
-		[EbxFieldMeta((ushort)16547, (uint)661u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 661u, null, false, 0)]
 		[FieldIndex(63)]
 		public bool Element5Enable
 		{
@@ -1318,7 +1318,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1621460136)]
-		[EbxFieldMeta((ushort)16547, (uint)662u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 662u, null, false, 0)]
 		[FieldIndex(35)]
 		public bool Element3Enable
 		{
@@ -1333,7 +1333,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(370418784)]
-		[EbxFieldMeta((ushort)16547, (uint)663u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 663u, null, false, 0)]
 		[FieldIndex(60)]
 		public bool Element4RotationAlignedToRay
 		{
@@ -1348,7 +1348,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1928527718)]
-		[EbxFieldMeta((ushort)16547, (uint)664u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 664u, null, false, 0)]
 		[FieldIndex(32)]
 		public bool Element2RotationAlignedToRay
 		{
@@ -1363,7 +1363,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(808202259)]
-		[EbxFieldMeta((ushort)16547, (uint)665u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 665u, null, false, 0)]
 		[FieldIndex(49)]
 		public bool Element4Enable
 		{

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// </summary>
     [GuidAttribute("fb6a45b4-d8d2-e877-e3b1-09ddd2ca7df4")]
     [HashAttribute(1279508363)]
-    [EbxClassMetaAttribute(((ushort)(16517)), ((byte)(4)), ((ushort)(4)), "AnimationTORMETRODataCodeGen")]
+    [EbxClassMetaAttribute((16517), (4), (4), "AnimationTORMETRODataCodeGen")]
     public enum SuperLayers_Gestures : int {
         /// <summary>
         /// Code that means "no gesture chosen at all" has to test for -1, because 0 is itself a

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     [GuidAttribute("700c9232-a2cd-b45c-107c-e9ae00c74a7b")]
     [TypeInfoGuidAttribute("b45ca2cd-7c10-aee9-00c7-4a7bf23b4e82")]
     [HashAttribute(-1719949909)]
-    [EbxClassMetaAttribute(((ushort)(24704)), ((byte)(8)), ((ushort)(4)), "TormetroGPAttribulatorShared")]
+    [EbxClassMetaAttribute((24704), (8), (4), "TormetroGPAttribulatorShared")]
     public enum SupportAreaType : int {
         SupportAreaType_Default = 0,
         SupportAreaType_Centre = 1,

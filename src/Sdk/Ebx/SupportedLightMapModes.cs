@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// </summary>
     [GuidAttribute("07e7c12d-b4a5-909c-bdd9-68cb0244bba0")]
     [HashAttribute(919331626)]
-    [EbxClassMetaAttribute(((ushort)(16517)), ((byte)(4)), ((ushort)(4)), "Render")]
+    [EbxClassMetaAttribute((16517), (4), (4), "Render")]
     public enum SupportedLightMapModes : int {
         SupportedLightMapModes_SingleDirection = 1,
         SupportedLightMapModes_RgbDirection = 2,

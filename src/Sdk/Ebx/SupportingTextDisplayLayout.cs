@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// </summary>
     [GuidAttribute("ca69a0aa-8e7b-c780-ff6d-ac445e58f94b")]
     [HashAttribute(-2056221302)]
-    [EbxClassMetaAttribute(((ushort)(16517)), ((byte)(4)), ((ushort)(4)), "TORMETROGameModesShared")]
+    [EbxClassMetaAttribute((16517), (4), (4), "TORMETROGameModesShared")]
     public enum SupportingTextDisplayLayout : int {
         LOCATION_ESTABLISHING_LAYOUT = 0,
         CHAPTER_ESTABLISHING_LAYOUT = 1,

@@ -3,7 +3,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Data for the notification entity. It adds one field, Realm, to what EntityData carries.
 /// </summary>
-[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TORMETROGameModesShared")]
+[EbxClassMetaAttribute(49, 8, 24, "TORMETROGameModesShared")]
 [GuidAttribute("851605b7-80e5-3d7f-179a-ba1bd4165d14")]
 [HashAttribute(-1737339017)]
 public class SupportingTextNotificationEntityData : EntityData
@@ -15,7 +15,7 @@ public class SupportingTextNotificationEntityData : EntityData
 	/// not change how the field is matched.
 	/// </summary>
 	[HashAttribute(1006414986)]
-	[EbxFieldMetaAttribute((ushort)16517, 32u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16517, 32u, null, false, 0)]
 	[FieldIndexAttribute(1)]
 	public Realm Realm
 	{

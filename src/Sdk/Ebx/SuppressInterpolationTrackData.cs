@@ -5,7 +5,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Track data holding the keyframes for SuppressInterpolationTrack.
 /// </summary>
-[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "Timeline")]
+[EbxClassMetaAttribute(49, 8, 40, "Timeline")]
 [GuidAttribute("ecb9b30e-c836-a1fa-dc2f-34e6fc6f50f6")]
 [HashAttribute(1413154185)]
 public class SuppressInterpolationTrackData : TimelineTrackData
@@ -17,7 +17,7 @@ public class SuppressInterpolationTrackData : TimelineTrackData
 	protected List<SuppressInterpolationKeyframe> _Keyframes = new List<SuppressInterpolationKeyframe>();
 
 	[HashAttribute(-1057688033)]
-	[EbxFieldMetaAttribute((ushort)68, 56u, typeof(SuppressInterpolationKeyframe), true, (ushort)16418)]
+	[EbxFieldMetaAttribute(68, 56u, typeof(SuppressInterpolationKeyframe), true, 16418)]
 	[FieldIndexAttribute(9)]
 	public List<SuppressInterpolationKeyframe> Keyframes
 	{

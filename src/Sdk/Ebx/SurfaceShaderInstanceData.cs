@@ -4,7 +4,7 @@ namespace Sdk.Ebx;
 /// Data container that points at a surface shader asset and has a display Id that can fall back to
 /// a name.
 /// </summary>
-[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Render")]
+[EbxClassMetaAttribute(49, 8, 16, "Render")]
 [GuidAttribute("4d953b7d-7391-ffb5-3163-7aafca4fe53f")]
 [HashAttribute(-1950833174)]
 public class SurfaceShaderInstanceData : DataContainer
@@ -20,7 +20,7 @@ public class SurfaceShaderInstanceData : DataContainer
 	[IsTransientAttribute]
 	[DisplayNameAttribute("Id")]
 	[CategoryAttribute("Annotations")]
-	[EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
 	[FieldIndexAttribute(-2)]
 	public CString __Id
 	{
@@ -39,7 +39,7 @@ public class SurfaceShaderInstanceData : DataContainer
 	}
 
 	[HashAttribute(-1983537587)]
-	[EbxFieldMetaAttribute((ushort)49, 24u, typeof(SurfaceShaderBaseAsset), false, (ushort)0)]
+	[EbxFieldMetaAttribute(49, 24u, typeof(SurfaceShaderBaseAsset), false, 0)]
 	[FieldIndexAttribute(0)]
 	public PointerRef Shader
 	{

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// A plain value struct type, not a DataContainer, so it has no id and is compared through the
 	/// Equals override below.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)32, "RenderBase")]
+	[EbxClassMetaAttribute(32, 8, 32, "RenderBase")]
 	[GuidAttribute("3a008b87-7c55-799a-04af-cd0cccfde2d6")]
 	[TypeInfoGuidAttribute("799a7c55-af04-0ccd-ccfd-e2d6f482ca15")]
 	[HashAttribute(-395677004)]
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
 		protected global::System.Collections.Generic.List<global::Sdk.Ebx.ConditionalShaderParameter> _ConditionalParameters = new global::System.Collections.Generic.List<global::Sdk.Ebx.ConditionalShaderParameter>();
 
 		[HashAttribute(-1123998567)]
-		[EbxFieldMetaAttribute((ushort)68, 0u, typeof(global::Sdk.Ebx.ConditionalShaderParameter), true, (ushort)32)]
+		[EbxFieldMetaAttribute(68, 0u, typeof(global::Sdk.Ebx.ConditionalShaderParameter), true, 32)]
 		[FieldIndexAttribute(6)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.ConditionalShaderParameter> ConditionalParameters
 		{
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
 		protected PointerRef _Shader;
 
 		[HashAttribute(-1983537587)]
-		[EbxFieldMetaAttribute((ushort)49, 8u, typeof(global::Sdk.Ebx.SurfaceShaderBaseAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 8u, typeof(global::Sdk.Ebx.SurfaceShaderBaseAsset), false, 0)]
 		[FieldIndexAttribute(0)]
 		public PointerRef Shader
 		{
@@ -45,7 +45,7 @@ namespace Sdk.Ebx
 		protected global::System.Collections.Generic.List<global::Sdk.Ebx.TextureShaderParameter> _TextureParameters = new global::System.Collections.Generic.List<global::Sdk.Ebx.TextureShaderParameter>();
 
 		[HashAttribute(1492606090)]
-		[EbxFieldMetaAttribute((ushort)68, 16u, typeof(global::Sdk.Ebx.TextureShaderParameter), true, (ushort)32)]
+		[EbxFieldMetaAttribute(68, 16u, typeof(global::Sdk.Ebx.TextureShaderParameter), true, 32)]
 		[FieldIndexAttribute(5)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.TextureShaderParameter> TextureParameters
 		{
@@ -61,7 +61,7 @@ namespace Sdk.Ebx
 		protected global::System.Collections.Generic.List<global::Sdk.Ebx.VectorShaderParameter> _VectorParameters = new global::System.Collections.Generic.List<global::Sdk.Ebx.VectorShaderParameter>();
 
 		[HashAttribute(-1084512193)]
-		[EbxFieldMetaAttribute((ushort)68, 24u, typeof(global::Sdk.Ebx.VectorShaderParameter), true, (ushort)32)]
+		[EbxFieldMetaAttribute(68, 24u, typeof(global::Sdk.Ebx.VectorShaderParameter), true, 32)]
 		[FieldIndexAttribute(3)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.VectorShaderParameter> VectorParameters
 		{
@@ -77,7 +77,7 @@ namespace Sdk.Ebx
 		protected CString _SurfaceShaderName;
 
 		[HashAttribute(-317046515)]
-		[EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 32u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public CString SurfaceShaderName
 		{
@@ -93,7 +93,7 @@ namespace Sdk.Ebx
 		protected global::System.Collections.Generic.List<global::Sdk.Ebx.BoolShaderParameter> _BoolParameters = new global::System.Collections.Generic.List<global::Sdk.Ebx.BoolShaderParameter>();
 
 		[HashAttribute(562842737)]
-		[EbxFieldMetaAttribute((ushort)68, 40u, typeof(global::Sdk.Ebx.BoolShaderParameter), true, (ushort)32)]
+		[EbxFieldMetaAttribute(68, 40u, typeof(global::Sdk.Ebx.BoolShaderParameter), true, 32)]
 		[FieldIndexAttribute(2)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.BoolShaderParameter> BoolParameters
 		{
@@ -109,7 +109,7 @@ namespace Sdk.Ebx
 		protected global::System.Collections.Generic.List<global::Sdk.Ebx.VectorArrayShaderParameter> _VectorArrayParameters = new global::System.Collections.Generic.List<global::Sdk.Ebx.VectorArrayShaderParameter>();
 
 		[HashAttribute(-1903006816)]
-		[EbxFieldMetaAttribute((ushort)68, 48u, typeof(global::Sdk.Ebx.VectorArrayShaderParameter), true, (ushort)32)]
+		[EbxFieldMetaAttribute(68, 48u, typeof(global::Sdk.Ebx.VectorArrayShaderParameter), true, 32)]
 		[FieldIndexAttribute(4)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.VectorArrayShaderParameter> VectorArrayParameters
 		{

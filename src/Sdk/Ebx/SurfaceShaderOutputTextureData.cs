@@ -4,7 +4,7 @@ namespace Sdk.Ebx;
 /// Describes one output texture of a composite: its name, compression settings, mip count and mip
 /// sharpening.
 /// </summary>
-[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "RuntimeGeneratedTexturesShared")]
+[EbxClassMetaAttribute(34, 8, 24, "RuntimeGeneratedTexturesShared")]
 [GuidAttribute("559dad96-7d67-f386-86b2-f2389a20144d")]
 [HashAttribute(-418948353)]
 public class SurfaceShaderOutputTextureData
@@ -26,7 +26,7 @@ public class SurfaceShaderOutputTextureData
 	/// For example, Name is 0 and Compress is 1.
 	/// </summary>
 	[HashAttribute(1311829619)]
-	[EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(115, 0u, null, false, 0)]
 	[FieldIndexAttribute(0)]
 	public CString Name
 	{
@@ -41,7 +41,7 @@ public class SurfaceShaderOutputTextureData
 	}
 
 	[HashAttribute(130649004)]
-	[EbxFieldMetaAttribute((ushort)16691, 8u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16691, 8u, null, false, 0)]
 	[FieldIndexAttribute(5)]
 	public float MipmapSharpenAmount
 	{
@@ -56,7 +56,7 @@ public class SurfaceShaderOutputTextureData
 	}
 
 	[HashAttribute(1213728642)]
-	[EbxFieldMetaAttribute((ushort)16627, 12u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16627, 12u, null, false, 0)]
 	[FieldIndexAttribute(4)]
 	public int MipCount
 	{
@@ -71,7 +71,7 @@ public class SurfaceShaderOutputTextureData
 	}
 
 	[HashAttribute(1063894905)]
-	[EbxFieldMetaAttribute((ushort)16517, 16u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16517, 16u, null, false, 0)]
 	[FieldIndexAttribute(2)]
 	public RenderFormat CompressedFormat
 	{
@@ -86,7 +86,7 @@ public class SurfaceShaderOutputTextureData
 	}
 
 	[HashAttribute(1616573110)]
-	[EbxFieldMetaAttribute((ushort)16643, 20u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16643, 20u, null, false, 0)]
 	[FieldIndexAttribute(3)]
 	public uint CompressionQuality
 	{
@@ -101,7 +101,7 @@ public class SurfaceShaderOutputTextureData
 	}
 
 	[HashAttribute(-1260566094)]
-	[EbxFieldMetaAttribute((ushort)16547, 24u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16547, 24u, null, false, 0)]
 	[FieldIndexAttribute(1)]
 	public bool Compress
 	{

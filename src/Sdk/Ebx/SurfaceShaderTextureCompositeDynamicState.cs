@@ -4,7 +4,7 @@ namespace Sdk.Ebx;
 /// Per-instance state of a texture composite: shader instance data, dilation texture and handle,
 /// mesh handle and a change-flag byte.
 /// </summary>
-[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)48, "RuntimeGeneratedTextures")]
+[EbxClassMetaAttribute(34, 8, 48, "RuntimeGeneratedTextures")]
 [GuidAttribute("0af5332b-cd64-ca38-c548-67c1b779a70b")]
 [HashAttribute(485991378)]
 public class SurfaceShaderTextureCompositeDynamicState
@@ -24,7 +24,7 @@ public class SurfaceShaderTextureCompositeDynamicState
 	protected MeshHandle _MeshHandle = new MeshHandle();
 
 	[HashAttribute(2111304566)]
-	[EbxFieldMetaAttribute((ushort)34, 0u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(34, 0u, null, false, 0)]
 	[FieldIndexAttribute(0)]
 	public SurfaceShaderTextureCompositeShaderInstanceData ShaderInstanceData
 	{
@@ -39,7 +39,7 @@ public class SurfaceShaderTextureCompositeDynamicState
 	}
 
 	[HashAttribute(-2111503418)]
-	[EbxFieldMetaAttribute((ushort)49, 64u, typeof(TextureBaseAsset), false, (ushort)0)]
+	[EbxFieldMetaAttribute(49, 64u, typeof(TextureBaseAsset), false, 0)]
 	[FieldIndexAttribute(2)]
 	public PointerRef DilationTexture
 	{
@@ -54,7 +54,7 @@ public class SurfaceShaderTextureCompositeDynamicState
 	}
 
 	[HashAttribute(55947669)]
-	[EbxFieldMetaAttribute((ushort)16627, 72u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16627, 72u, null, false, 0)]
 	[FieldIndexAttribute(3)]
 	public int DilationTextureHandle
 	{
@@ -73,7 +73,7 @@ public class SurfaceShaderTextureCompositeDynamicState
 	/// byte are not equal.
 	/// </summary>
 	[HashAttribute(20281195)]
-	[EbxFieldMetaAttribute((ushort)16579, 76u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16579, 76u, null, false, 0)]
 	[FieldIndexAttribute(4)]
 	public byte FieldFlagChanged0
 	{
@@ -88,7 +88,7 @@ public class SurfaceShaderTextureCompositeDynamicState
 	}
 
 	[HashAttribute(-42334739)]
-	[EbxFieldMetaAttribute((ushort)34, 80u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(34, 80u, null, false, 0)]
 	[FieldIndexAttribute(1)]
 	public MeshHandle MeshHandle
 	{

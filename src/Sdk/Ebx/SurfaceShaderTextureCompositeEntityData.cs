@@ -6,7 +6,7 @@ namespace Sdk.Ebx;
 /// Entity data for a texture composite: shader, output textures, size in width, height and depth,
 /// slicing per draw call, and lane options.
 /// </summary>
-[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)80, "RuntimeGeneratedTexturesShared")]
+[EbxClassMetaAttribute(49, 8, 80, "RuntimeGeneratedTexturesShared")]
 [GuidAttribute("29c55494-6c53-3166-a7eb-b6050183c384")]
 [HashAttribute(-1009988806)]
 public class SurfaceShaderTextureCompositeEntityData : EntityData
@@ -35,7 +35,7 @@ public class SurfaceShaderTextureCompositeEntityData : EntityData
 	protected bool _ReleasePrimaryLaneResources;
 
 	[HashAttribute(-1983537587)]
-	[EbxFieldMetaAttribute((ushort)34, 32u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(34, 32u, null, false, 0)]
 	[FieldIndexAttribute(3)]
 	public SurfaceShaderInstanceDataStruct Shader
 	{
@@ -55,7 +55,7 @@ public class SurfaceShaderTextureCompositeEntityData : EntityData
 	/// state.
 	/// </summary>
 	[HashAttribute(-766742156)]
-	[EbxFieldMetaAttribute((ushort)115, 88u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(115, 88u, null, false, 0)]
 	[FieldIndexAttribute(10)]
 	public CString TextureSliceIndexShaderParameterName
 	{
@@ -70,7 +70,7 @@ public class SurfaceShaderTextureCompositeEntityData : EntityData
 	}
 
 	[HashAttribute(-1074213417)]
-	[EbxFieldMetaAttribute((ushort)68, 96u, typeof(SurfaceShaderOutputTextureData), true, (ushort)34)]
+	[EbxFieldMetaAttribute(68, 96u, typeof(SurfaceShaderOutputTextureData), true, 34)]
 	[FieldIndexAttribute(4)]
 	public List<SurfaceShaderOutputTextureData> OutputTextureData
 	{
@@ -85,7 +85,7 @@ public class SurfaceShaderTextureCompositeEntityData : EntityData
 	}
 
 	[HashAttribute(218186221)]
-	[EbxFieldMetaAttribute((ushort)16627, 104u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16627, 104u, null, false, 0)]
 	[FieldIndexAttribute(5)]
 	public int Width
 	{
@@ -100,7 +100,7 @@ public class SurfaceShaderTextureCompositeEntityData : EntityData
 	}
 
 	[HashAttribute(-837525740)]
-	[EbxFieldMetaAttribute((ushort)16627, 108u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16627, 108u, null, false, 0)]
 	[FieldIndexAttribute(9)]
 	public int MaxSlicesPerDrawCall
 	{
@@ -115,7 +115,7 @@ public class SurfaceShaderTextureCompositeEntityData : EntityData
 	}
 
 	[HashAttribute(-1168441446)]
-	[EbxFieldMetaAttribute((ushort)16517, 112u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16517, 112u, null, false, 0)]
 	[FieldIndexAttribute(8)]
 	public TextureType TextureType
 	{
@@ -130,7 +130,7 @@ public class SurfaceShaderTextureCompositeEntityData : EntityData
 	}
 
 	[HashAttribute(1109609635)]
-	[EbxFieldMetaAttribute((ushort)16627, 116u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16627, 116u, null, false, 0)]
 	[FieldIndexAttribute(7)]
 	public int Depth
 	{
@@ -145,7 +145,7 @@ public class SurfaceShaderTextureCompositeEntityData : EntityData
 	}
 
 	[HashAttribute(62218918)]
-	[EbxFieldMetaAttribute((ushort)16627, 120u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16627, 120u, null, false, 0)]
 	[FieldIndexAttribute(6)]
 	public int Height
 	{
@@ -163,7 +163,7 @@ public class SurfaceShaderTextureCompositeEntityData : EntityData
 	/// The two lane booleans are declared next to each other and have adjacent field offsets.
 	/// </summary>
 	[HashAttribute(-1328649848)]
-	[EbxFieldMetaAttribute((ushort)16547, 124u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16547, 124u, null, false, 0)]
 	[FieldIndexAttribute(1)]
 	public bool SecondaryLane
 	{
@@ -178,7 +178,7 @@ public class SurfaceShaderTextureCompositeEntityData : EntityData
 	}
 
 	[HashAttribute(-615715007)]
-	[EbxFieldMetaAttribute((ushort)16547, 125u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16547, 125u, null, false, 0)]
 	[FieldIndexAttribute(2)]
 	public bool ReleasePrimaryLaneResources
 	{

@@ -6,7 +6,7 @@ namespace Sdk.Ebx;
 /// Shader instance data for a runtime texture composite. It holds the shader name, one list per
 /// parameter kind, and a Hash value.
 /// </summary>
-[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "RuntimeGeneratedTextures")]
+[EbxClassMetaAttribute(34, 8, 32, "RuntimeGeneratedTextures")]
 [GuidAttribute("5a761082-b6d2-036a-48cd-ceaec63f9392")]
 [HashAttribute(-521625673)]
 public class SurfaceShaderTextureCompositeShaderInstanceData
@@ -35,7 +35,7 @@ public class SurfaceShaderTextureCompositeShaderInstanceData
 	protected uint _Hash;
 
 	[HashAttribute(50182280)]
-	[EbxFieldMetaAttribute((ushort)68, 0u, typeof(TextureHandleShaderParameter), true, (ushort)34)]
+	[EbxFieldMetaAttribute(68, 0u, typeof(TextureHandleShaderParameter), true, 34)]
 	[FieldIndexAttribute(6)]
 	public List<TextureHandleShaderParameter> TextureHandleParameters
 	{
@@ -50,7 +50,7 @@ public class SurfaceShaderTextureCompositeShaderInstanceData
 	}
 
 	[HashAttribute(-317046515)]
-	[EbxFieldMetaAttribute((ushort)115, 8u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(115, 8u, null, false, 0)]
 	[FieldIndexAttribute(0)]
 	public CString SurfaceShaderName
 	{
@@ -65,7 +65,7 @@ public class SurfaceShaderTextureCompositeShaderInstanceData
 	}
 
 	[HashAttribute(1492606090)]
-	[EbxFieldMetaAttribute((ushort)68, 16u, typeof(TextureShaderParameter), true, (ushort)32)]
+	[EbxFieldMetaAttribute(68, 16u, typeof(TextureShaderParameter), true, 32)]
 	[FieldIndexAttribute(5)]
 	public List<TextureShaderParameter> TextureParameters
 	{
@@ -80,7 +80,7 @@ public class SurfaceShaderTextureCompositeShaderInstanceData
 	}
 
 	[HashAttribute(-1084512193)]
-	[EbxFieldMetaAttribute((ushort)68, 24u, typeof(VectorShaderParameter), true, (ushort)32)]
+	[EbxFieldMetaAttribute(68, 24u, typeof(VectorShaderParameter), true, 32)]
 	[FieldIndexAttribute(3)]
 	public List<VectorShaderParameter> VectorParameters
 	{
@@ -95,7 +95,7 @@ public class SurfaceShaderTextureCompositeShaderInstanceData
 	}
 
 	[HashAttribute(-1123998567)]
-	[EbxFieldMetaAttribute((ushort)68, 32u, typeof(ConditionalShaderParameter), true, (ushort)32)]
+	[EbxFieldMetaAttribute(68, 32u, typeof(ConditionalShaderParameter), true, 32)]
 	[FieldIndexAttribute(7)]
 	public List<ConditionalShaderParameter> ConditionalParameters
 	{
@@ -110,7 +110,7 @@ public class SurfaceShaderTextureCompositeShaderInstanceData
 	}
 
 	[HashAttribute(562842737)]
-	[EbxFieldMetaAttribute((ushort)68, 40u, typeof(BoolShaderParameter), true, (ushort)32)]
+	[EbxFieldMetaAttribute(68, 40u, typeof(BoolShaderParameter), true, 32)]
 	[FieldIndexAttribute(2)]
 	public List<BoolShaderParameter> BoolParameters
 	{
@@ -125,7 +125,7 @@ public class SurfaceShaderTextureCompositeShaderInstanceData
 	}
 
 	[HashAttribute(-1903006816)]
-	[EbxFieldMetaAttribute((ushort)68, 48u, typeof(VectorArrayShaderParameter), true, (ushort)32)]
+	[EbxFieldMetaAttribute(68, 48u, typeof(VectorArrayShaderParameter), true, 32)]
 	[FieldIndexAttribute(4)]
 	public List<VectorArrayShaderParameter> VectorArrayParameters
 	{
@@ -140,7 +140,7 @@ public class SurfaceShaderTextureCompositeShaderInstanceData
 	}
 
 	[HashAttribute(-351179651)]
-	[EbxFieldMetaAttribute((ushort)16643, 56u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16643, 56u, null, false, 0)]
 	[FieldIndexAttribute(1)]
 	public uint Hash
 	{

@@ -6,7 +6,7 @@ namespace Sdk.Ebx;
 /// Fixed state of a texture composite: parent and child texture handles, per-output mip sharpening,
 /// size, and shader naming.
 /// </summary>
-[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)48, "RuntimeGeneratedTextures")]
+[EbxClassMetaAttribute(34, 8, 48, "RuntimeGeneratedTextures")]
 [GuidAttribute("fd53b6f4-3334-582c-ab70-4ab13fdaee70")]
 [HashAttribute(-547158546)]
 public class SurfaceShaderTextureCompositeStaticState
@@ -52,7 +52,7 @@ public class SurfaceShaderTextureCompositeStaticState
 	protected ushort _FieldFlagChanged0;
 
 	[HashAttribute(-766742156)]
-	[EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(115, 0u, null, false, 0)]
 	[FieldIndexAttribute(10)]
 	public CString TextureSliceIndexShaderParameterName
 	{
@@ -71,7 +71,7 @@ public class SurfaceShaderTextureCompositeStaticState
 	/// declared last.
 	/// </summary>
 	[HashAttribute(1499673204)]
-	[EbxFieldMetaAttribute((ushort)68, 8u, typeof(GeneratedTextureHandle), true, (ushort)34)]
+	[EbxFieldMetaAttribute(68, 8u, typeof(GeneratedTextureHandle), true, 34)]
 	[FieldIndexAttribute(1)]
 	public List<GeneratedTextureHandle> ChildTextureHandles
 	{
@@ -86,7 +86,7 @@ public class SurfaceShaderTextureCompositeStaticState
 	}
 
 	[HashAttribute(1776377275)]
-	[EbxFieldMetaAttribute((ushort)68, 16u, null, true, (ushort)16691)]
+	[EbxFieldMetaAttribute(68, 16u, null, true, 16691)]
 	[FieldIndexAttribute(3)]
 	public List<float> MipmapSharpenAmounts
 	{
@@ -101,7 +101,7 @@ public class SurfaceShaderTextureCompositeStaticState
 	}
 
 	[HashAttribute(-317046515)]
-	[EbxFieldMetaAttribute((ushort)115, 24u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(115, 24u, null, false, 0)]
 	[FieldIndexAttribute(9)]
 	public CString SurfaceShaderName
 	{
@@ -116,7 +116,7 @@ public class SurfaceShaderTextureCompositeStaticState
 	}
 
 	[HashAttribute(62218918)]
-	[EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16627, 32u, null, false, 0)]
 	[FieldIndexAttribute(5)]
 	public int Height
 	{
@@ -131,7 +131,7 @@ public class SurfaceShaderTextureCompositeStaticState
 	}
 
 	[HashAttribute(1109609635)]
-	[EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16627, 36u, null, false, 0)]
 	[FieldIndexAttribute(6)]
 	public int Depth
 	{
@@ -146,7 +146,7 @@ public class SurfaceShaderTextureCompositeStaticState
 	}
 
 	[HashAttribute(-1168441446)]
-	[EbxFieldMetaAttribute((ushort)16517, 40u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16517, 40u, null, false, 0)]
 	[FieldIndexAttribute(11)]
 	public TextureType TextureType
 	{
@@ -161,7 +161,7 @@ public class SurfaceShaderTextureCompositeStaticState
 	}
 
 	[HashAttribute(-837525740)]
-	[EbxFieldMetaAttribute((ushort)16627, 44u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16627, 44u, null, false, 0)]
 	[FieldIndexAttribute(8)]
 	public int MaxSlicesPerDrawCall
 	{
@@ -176,7 +176,7 @@ public class SurfaceShaderTextureCompositeStaticState
 	}
 
 	[HashAttribute(-471588184)]
-	[EbxFieldMetaAttribute((ushort)16643, 48u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16643, 48u, null, false, 0)]
 	[FieldIndexAttribute(2)]
 	public uint ChildCount
 	{
@@ -191,7 +191,7 @@ public class SurfaceShaderTextureCompositeStaticState
 	}
 
 	[HashAttribute(218186221)]
-	[EbxFieldMetaAttribute((ushort)16627, 52u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16627, 52u, null, false, 0)]
 	[FieldIndexAttribute(4)]
 	public int Width
 	{
@@ -206,7 +206,7 @@ public class SurfaceShaderTextureCompositeStaticState
 	}
 
 	[HashAttribute(1616573110)]
-	[EbxFieldMetaAttribute((ushort)16627, 56u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16627, 56u, null, false, 0)]
 	[FieldIndexAttribute(7)]
 	public int CompressionQuality
 	{
@@ -221,7 +221,7 @@ public class SurfaceShaderTextureCompositeStaticState
 	}
 
 	[HashAttribute(20281195)]
-	[EbxFieldMetaAttribute((ushort)16611, 60u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16611, 60u, null, false, 0)]
 	[FieldIndexAttribute(12)]
 	public ushort FieldFlagChanged0
 	{
@@ -236,7 +236,7 @@ public class SurfaceShaderTextureCompositeStaticState
 	}
 
 	[HashAttribute(1016081941)]
-	[EbxFieldMetaAttribute((ushort)34, 64u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(34, 64u, null, false, 0)]
 	[FieldIndexAttribute(0)]
 	public GeneratedTextureHandle ParentTextureHandle
 	{

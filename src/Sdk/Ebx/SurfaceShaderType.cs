@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// </summary>
     [GuidAttribute("8e1d0f4e-1a13-adff-38d0-b5a6133d2be8")]
     [HashAttribute(-124725699)]
-    [EbxClassMetaAttribute(((ushort)(16517)), ((byte)(4)), ((ushort)(4)), "Render")]
+    [EbxClassMetaAttribute((16517), (4), (4), "Render")]
     public enum SurfaceShaderType : int {
         SurfaceShaderType_Opaque = 0,
         SurfaceShaderType_OpaqueAlphaTest = 1,

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// </summary>
     [GuidAttribute("b40b2efe-717b-c60e-9625-4a9ce4a5ae31")]
     [HashAttribute(-1630513574)]
-    [EbxClassMetaAttribute(((ushort)(16517)), ((byte)(4)), ((ushort)(4)), "WorldRender")]
+    [EbxClassMetaAttribute((16517), (4), (4), "WorldRender")]
     public enum SurfelActiveState : int {
         SurfelActiveState_Disabled = 0,
         SurfelActiveState_Deactivated = 1,

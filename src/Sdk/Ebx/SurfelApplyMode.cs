@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// </summary>
     [GuidAttribute("996234fb-8092-b57b-71cf-f6684a0cedad")]
     [HashAttribute(1835681339)]
-    [EbxClassMetaAttribute(((ushort)(16517)), ((byte)(4)), ((ushort)(4)), "WorldRender")]
+    [EbxClassMetaAttribute((16517), (4), (4), "WorldRender")]
     public enum SurfelApplyMode : int {
         SurfelApplyMode_FullRes = 0,
         SurfelApplyMode_HalfRes_Spatial = 1,

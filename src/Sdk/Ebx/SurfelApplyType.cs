@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// </summary>
     [GuidAttribute("80fcb62a-3424-77a0-a52e-ddc370a848b4")]
     [HashAttribute(2021908520)]
-    [EbxClassMetaAttribute(((ushort)(16517)), ((byte)(4)), ((ushort)(4)), "WorldRender")]
+    [EbxClassMetaAttribute((16517), (4), (4), "WorldRender")]
     public enum SurfelApplyType : int {
         SurfelApply_Surfels = 0,
         SurfelApply_Probes = 1,

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// </summary>
     [GuidAttribute("9df47cb6-df2c-39be-2cea-a4730cccb882")]
     [HashAttribute(-1798140873)]
-    [EbxClassMetaAttribute(((ushort)(16517)), ((byte)(4)), ((ushort)(4)), "WorldRender")]
+    [EbxClassMetaAttribute((16517), (4), (4), "WorldRender")]
     public enum SurfelLightSamplingMode : int {
         SurfelLightSampling_Bruteforce = 0,
         SurfelLightSampling_LightTree = 1,

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     [GuidAttribute("098e323d-1ee5-c569-9846-df5af79ef86d")]
     [TypeInfoGuidAttribute("c5691ee5-4698-5adf-f79e-f86d3f0d4e94")]
     [HashAttribute(-463203707)]
-    [EbxClassMetaAttribute(((ushort)(24704)), ((byte)(8)), ((ushort)(4)), "SvgRasterizerShared")]
+    [EbxClassMetaAttribute((24704), (8), (4), "SvgRasterizerShared")]
     public enum SvgRasterizeCompression : int {
         SvgRasterizeCompression_Invalid = 0,
         SvgRasterizeCompression_Default = 1,

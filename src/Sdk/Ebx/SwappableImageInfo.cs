@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Reflection reads these attributes, so changing the GUID or hash changes what this type
     /// matches in the data.
     /// </summary>
-    [EbxClassMetaAttribute(((ushort)(49)), ((byte)(8)), ((ushort)(16)), "FootballShared")]
+    [EbxClassMetaAttribute((49), (8), (16), "FootballShared")]
     [GuidAttribute("72ccb9e0-657f-944f-b784-e3bf0e31784a")]
     [HashAttribute(1313988859)]
     public class SwappableImageInfo : global::Sdk.Ebx.DataContainer {
@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
         protected global::Sdk.Ebx.ImageLibraries _Library;
         
         [HashAttribute(1357574122)]
-        [EbxFieldMetaAttribute(((ushort)(24819)), ((uint)(24)), null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((24819), (24), null, false, (0))]
         [FieldIndexAttribute(0)]
         public int Id {
             get {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1075105184)]
-        [EbxFieldMetaAttribute(((ushort)(24709)), ((uint)(28)), null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((24709), (28), null, false, (0))]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.ImageLibraries Library {
             get {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx {
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute(((ushort)(8310)), ((uint)(8)), null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((8310), (8), null, false, (0))]
         [FieldIndexAttribute(-2)]
         public CString __Id {
             get {

@@ -18,7 +18,7 @@ namespace Sdk.Ebx
 	/// Class Declaration for SwarmAnimationInfo
 	/// </summary>
 	[GuidAttribute("bdef0b19-643c-78b5-90f3-4b2113565853")]
-	[EbxClassMeta((ushort)16418, (byte)16, (ushort)48, "Swarm")]
+	[EbxClassMeta(16418, 16, 48, "Swarm")]
 	[HashAttribute(-1570570777)]
 	public class SwarmAnimationInfo
 	{
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
 		protected UInt32 _propPositionIndex;
 
 		[HashAttribute(843069029)]
-		[EbxFieldMeta((ushort)16627, 0U, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 0U, null, false, 0)]
 		[FieldIndex(0)]
 		public Int32 currentAnimIndex
 		{
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1751081316)]
-		[EbxFieldMeta((ushort)16643, 4U, null, false, (ushort)0)]
+		[EbxFieldMeta(16643, 4U, null, false, 0)]
 		[FieldIndex(1)]
 		public UInt32 currentAnimOffset
 		{
@@ -64,7 +64,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-607063434)]
-		[EbxFieldMeta((ushort)16627, 8U, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 8U, null, false, 0)]
 		[FieldIndex(2)]
 		public Int32 targetAnimIndex
 		{
@@ -78,7 +78,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(538204029)]
-		[EbxFieldMeta((ushort)16643, 12U, null, false, (ushort)0)]
+		[EbxFieldMeta(16643, 12U, null, false, 0)]
 		[FieldIndex(3)]
 		public UInt32 targetAnimOffset
 		{
@@ -92,7 +92,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1636257399)]
-		[EbxFieldMeta((ushort)16627, 16U, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 16U, null, false, 0)]
 		[FieldIndex(4)]
 		public Int32 isBlendingOnGPU
 		{
@@ -106,7 +106,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1963342150)]
-		[EbxFieldMeta((ushort)16691, 20U, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 20U, null, false, 0)]
 		[FieldIndex(5)]
 		public Single animationTime
 		{
@@ -120,7 +120,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(668894970)]
-		[EbxFieldMeta((ushort)16627, 24U, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 24U, null, false, 0)]
 		[FieldIndex(6)]
 		public Int32 isDoingLocomotion
 		{
@@ -134,7 +134,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1069582461)]
-		[EbxFieldMeta((ushort)16643, 28U, null, false, (ushort)0)]
+		[EbxFieldMeta(16643, 28U, null, false, 0)]
 		[FieldIndex(7)]
 		public UInt32 targetTrackingIndex
 		{
@@ -148,7 +148,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-2114033956)]
-		[EbxFieldMeta((ushort)16643, 32U, null, false, (ushort)0)]
+		[EbxFieldMeta(16643, 32U, null, false, 0)]
 		[FieldIndex(8)]
 		public UInt32 prevTargetTrackingIndex
 		{
@@ -162,7 +162,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1234115266)]
-		[EbxFieldMeta((ushort)16691, 36U, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 36U, null, false, 0)]
 		[FieldIndex(9)]
 		public Single speedBlendFactor
 		{
@@ -176,7 +176,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(569013384)]
-		[EbxFieldMeta((ushort)16627, 40U, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 40U, null, false, 0)]
 		[FieldIndex(10)]
 		public Int32 skeletonIndex
 		{
@@ -190,7 +190,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1974686626)]
-		[EbxFieldMeta((ushort)16643, 44U, null, false, (ushort)0)]
+		[EbxFieldMeta(16643, 44U, null, false, 0)]
 		[FieldIndex(11)]
 		public UInt32 propPositionIndex
 		{

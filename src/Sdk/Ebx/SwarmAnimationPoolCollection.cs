@@ -18,14 +18,14 @@ namespace Sdk.Ebx
 	/// Class Declaration for SwarmAnimationPoolCollection
 	/// </summary>
 	[GuidAttribute("baa7e081-a593-1a88-bff8-ed806bb0d4f0")]
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)24, "Swarm")]
+	[EbxClassMeta(49, 8, 24, "Swarm")]
 	[HashAttribute(1758868121)]
 	public class SwarmAnimationPoolCollection : DataContainerPolicyAsset
 	{
 		protected List<PointerRef> _AnimationPools = new List<PointerRef>();
 
 		[HashAttribute(531345359)]
-		[EbxFieldMeta((ushort)68, 32U, typeof(SwarmAnimationPool), true, (ushort)48)]
+		[EbxFieldMeta(68, 32U, typeof(SwarmAnimationPool), true, 48)]
 		[FieldIndex(1)]
 		public List<PointerRef> AnimationPools
 		{

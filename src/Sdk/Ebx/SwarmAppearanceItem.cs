@@ -17,7 +17,7 @@ namespace Sdk.Ebx
 	/// Class Declaration for SwarmAppearanceItem
 	/// </summary>
 	[GuidAttribute("af94b361-0952-12f7-8a3e-ee9e694f9891")]
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Swarm")]
+	[EbxClassMeta(49, 4, 0, "Swarm")]
 	[HashAttribute(1123624638)]
 	public class SwarmAppearanceItem : SimpleItem
 	{

@@ -18,7 +18,7 @@ namespace Sdk.Ebx
 	/// Class Declaration for SwarmAppearanceItemPreviewAsset
 	/// </summary>
 	[GuidAttribute("05cb852e-5f91-7cba-076b-d0631e3a1059")]
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)192, "Swarm")]
+	[EbxClassMeta(49, 8, 192, "Swarm")]
 	[HashAttribute(2060065841)]
 	public class SwarmAppearanceItemPreviewAsset : DataContainerPolicyAsset
 	{
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
 		protected UInt32 _MorphTargetsLodsCount;
 
 		[HashAttribute(2078588422)]
-		[EbxFieldMeta((ushort)34, 32U, null, false, (ushort)0)]
+		[EbxFieldMeta(34, 32U, null, false, 0)]
 		[FieldIndex(1)]
 		public AntAnimationHandlerData AnimatableStreamTemplate
 		{
@@ -45,7 +45,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-222342772)]
-		[EbxFieldMeta((ushort)49, 176U, typeof(MeshValronoGroup), false, (ushort)0)]
+		[EbxFieldMeta(49, 176U, typeof(MeshValronoGroup), false, 0)]
 		[FieldIndex(7)]
 		public PointerRef ValronoGroup
 		{
@@ -59,7 +59,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1411545865)]
-		[EbxFieldMeta((ushort)115, 184U, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 184U, null, false, 0)]
 		[FieldIndex(4)]
 		public CString MorphWeightChannelName
 		{
@@ -73,7 +73,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-629491777)]
-		[EbxFieldMeta((ushort)34, 192U, null, false, (ushort)0)]
+		[EbxFieldMeta(34, 192U, null, false, 0)]
 		[FieldIndex(2)]
 		public AntRef RigOpList
 		{
@@ -87,7 +87,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1311032440)]
-		[EbxFieldMeta((ushort)34, 200U, null, false, (ushort)0)]
+		[EbxFieldMeta(34, 200U, null, false, 0)]
 		[FieldIndex(5)]
 		public AntRef GameState
 		{
@@ -101,7 +101,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1459481475)]
-		[EbxFieldMeta((ushort)16627, 208U, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 208U, null, false, 0)]
 		[FieldIndex(6)]
 		public Int32 GameStateValue
 		{
@@ -115,7 +115,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1346541983)]
-		[EbxFieldMeta((ushort)16643, 212U, null, false, (ushort)0)]
+		[EbxFieldMeta(16643, 212U, null, false, 0)]
 		[FieldIndex(3)]
 		public UInt32 MorphTargetsLodsCount
 		{

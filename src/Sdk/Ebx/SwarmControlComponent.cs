@@ -17,7 +17,7 @@ namespace Sdk.Ebx
 	/// Class Declaration for SwarmControlComponent
 	/// </summary>
 	[GuidAttribute("d311dd62-46b8-a0d6-d9d3-c23ea01df696")]
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "WorldSim")]
+	[EbxClassMeta(49, 4, 0, "WorldSim")]
 	[HashAttribute(1911827986)]
 	public class SwarmControlComponent : Component
 	{

@@ -18,7 +18,7 @@ namespace Sdk.Ebx
 	/// Class Declaration for SwarmControlComponentData
 	/// </summary>
 	[GuidAttribute("eaf928b7-16a5-c799-7e55-7e250869fae3")]
-	[EbxClassMeta((ushort)49, (byte)16, (ushort)128, "WorldSim")]
+	[EbxClassMeta(49, 16, 128, "WorldSim")]
 	[HashAttribute(1075452832)]
 	public class SwarmControlComponentData : VisualEnvironmentComponentData
 	{
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
 		protected Byte _FieldFlagOverride0;
 
 		[HashAttribute(1752660860)]
-		[EbxFieldMeta((ushort)16547, 128U, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 128U, null, false, 0)]
 		[FieldIndex(7)]
 		public Boolean EnableGPUProbesFetching
 		{
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-479240043)]
-		[EbxFieldMeta((ushort)16579, 129U, null, false, (ushort)0)]
+		[EbxFieldMeta(16579, 129U, null, false, 0)]
 		[FieldIndex(8)]
 		public Byte FieldFlagOverride0
 		{

@@ -18,7 +18,7 @@ namespace Sdk.Ebx
 	/// Class Declaration for SwarmControlComponentState
 	/// </summary>
 	[GuidAttribute("f3a64521-f624-dfa6-fe46-afd34df8de8b")]
-	[EbxClassMeta((ushort)16418, (byte)1, (ushort)3, "WorldBase")]
+	[EbxClassMeta(16418, 1, 3, "WorldBase")]
 	[HashAttribute(-219955766)]
 	public class SwarmControlComponentState
 	{
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
 		protected Byte _FieldFlagChanged0;
 
 		[HashAttribute(20281195)]
-		[EbxFieldMeta((ushort)16579, 0U, null, false, (ushort)0)]
+		[EbxFieldMeta(16579, 0U, null, false, 0)]
 		[FieldIndex(2)]
 		public Byte FieldFlagChanged0
 		{
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1752660860)]
-		[EbxFieldMeta((ushort)16547, 1U, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 1U, null, false, 0)]
 		[FieldIndex(0)]
 		public Boolean EnableGPUProbesFetching
 		{
@@ -55,7 +55,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-479240043)]
-		[EbxFieldMeta((ushort)16579, 2U, null, false, (ushort)0)]
+		[EbxFieldMeta(16579, 2U, null, false, 0)]
 		[FieldIndex(1)]
 		public Byte FieldFlagOverride0
 		{

@@ -17,7 +17,7 @@ namespace Sdk.Ebx
 	/// Class Declaration for SwarmDynamicTextureArrayInfo
 	/// </summary>
 	[GuidAttribute("802d3c46-162b-f652-4a64-34de0898bd5f")]
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)40, "Swarm")]
+	[EbxClassMeta(49, 8, 40, "Swarm")]
 	[HashAttribute(547858719)]
 	public class SwarmDynamicTextureArrayInfo : SwarmTextureArrayInfo
 	{
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
 		/// Name of SwarmDynamicTexture object in the container.
 		/// </descriptionfromserver>
 		[HashAttribute(732700538)]
-		[EbxFieldMeta((ushort)115, 48U, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 48U, null, false, 0)]
 		[FieldIndex(2)]
 		public CString DynamicTextureName
 		{

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
 /// Value type keyed by name and shader parameter. Equals and GetHashCode both read the same three
 /// fields, so a field added to one must be added to the other.
 /// </summary>
-[EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)24, "Swarm")]
+[EbxClassMetaAttribute(32, 8, 24, "Swarm")]
 [GuidAttribute("c619b194-4c63-433c-eb23-3c78e0aa8031")]
 [TypeInfoGuidAttribute("433c4c63-23eb-783c-e0aa-80313093c44f")]
 [HashAttribute(1784957639)]
@@ -18,7 +18,7 @@ public class SwarmDynamicVec4Info
 	protected CString _ShaderParameterName;
 	protected ParamDbKeySerialized _ShaderExpressionDynamicVec4Key = new ParamDbKeySerialized();
 	[HashAttribute(1709969159)]
-	[EbxFieldMetaAttribute((ushort)115, 0u, (global::System.Type)null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(115, 0u, (global::System.Type)null, false, 0)]
 	[FieldIndexAttribute(0)]
 	public CString DynamicVec4Name {
 		get {
@@ -30,7 +30,7 @@ public class SwarmDynamicVec4Info
 	}
 	
 	[HashAttribute(-1944905861)]
-	[EbxFieldMetaAttribute((ushort)115, 8u, (global::System.Type)null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(115, 8u, (global::System.Type)null, false, 0)]
 	[FieldIndexAttribute(1)]
 	public CString ShaderParameterName {
 		get {
@@ -42,7 +42,7 @@ public class SwarmDynamicVec4Info
 	}
 	
 	[HashAttribute(815176560)]
-	[EbxFieldMetaAttribute((ushort)32, 16u, (global::System.Type)null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(32, 16u, (global::System.Type)null, false, 0)]
 	[FieldIndexAttribute(2)]
 	public ParamDbKeySerialized ShaderExpressionDynamicVec4Key {
 		get {

@@ -17,7 +17,7 @@ namespace Sdk.Ebx
 	/// Class Declaration for SwarmExpressionShaderMaterialVariation
 	/// </summary>
 	[GuidAttribute("cfaf8be2-ffbb-459f-ccd3-76090413ddb7")]
-	[EbxClassMeta((ushort)34, (byte)8, (ushort)24, "Swarm")]
+	[EbxClassMeta(34, 8, 24, "Swarm")]
 	[HashAttribute(-111517376)]
 	public class SwarmExpressionShaderMaterialVariation
 	{
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
 		protected ShaderExpressionInstanceDataStruct _MaterialExpressionShader = new ShaderExpressionInstanceDataStruct();
 
 		[HashAttribute(1283159845)]
-		[EbxFieldMeta((ushort)34, 0U, null, false, (ushort)0)]
+		[EbxFieldMeta(34, 0U, null, false, 0)]
 		[FieldIndex(2)]
 		public ShaderExpressionInstanceDataStruct MaterialOverride
 		{
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(631174267)]
-		[EbxFieldMeta((ushort)49, 8U, typeof(MeshMaterial), false, (ushort)0)]
+		[EbxFieldMeta(49, 8U, typeof(MeshMaterial), false, 0)]
 		[FieldIndex(0)]
 		public PointerRef Material
 		{
@@ -54,7 +54,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(36797487)]
-		[EbxFieldMeta((ushort)34, 16U, null, false, (ushort)0)]
+		[EbxFieldMeta(34, 16U, null, false, 0)]
 		[FieldIndex(1)]
 		public ShaderExpressionInstanceDataStruct MaterialExpressionShader
 		{

@@ -17,7 +17,7 @@ namespace Sdk.Ebx
 	/// Class Declaration for SwarmFrustumQueryEntity
 	/// </summary>
 	[GuidAttribute("64fdfdd2-aeaf-e90e-8adb-f31d3b5ec87d")]
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Swarm")]
+	[EbxClassMeta(49, 4, 0, "Swarm")]
 	[HashAttribute(1720884038)]
 	public class SwarmFrustumQueryEntity : SwarmBaseQueryEntity
 	{

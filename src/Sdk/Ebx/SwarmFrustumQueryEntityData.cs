@@ -17,7 +17,7 @@ namespace Sdk.Ebx
 	/// Class Declaration for SwarmFrustumQueryEntityData
 	/// </summary>
 	[GuidAttribute("c1ea194d-a963-dc40-53d5-5d60c0019bd0")]
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)32, "Swarm")]
+	[EbxClassMeta(49, 8, 32, "Swarm")]
 	[HashAttribute(-1541449310)]
 	public class SwarmFrustumQueryEntityData : SwarmBaseQueryEntityData
 	{

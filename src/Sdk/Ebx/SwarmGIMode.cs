@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     [GuidAttribute("61abce92-14dd-2f24-5d25-784218f84eca")]
     [TypeInfoGuidAttribute("2f2414dd-255d-4278-18f8-4ecad5311bc7")]
     [HashAttribute(-2061816363)]
-    [EbxClassMetaAttribute(((ushort)(24704)), ((byte)(8)), ((ushort)(4)), "Swarm")]
+    [EbxClassMetaAttribute((24704), (8), (4), "Swarm")]
     public enum SwarmGIMode : int {
         SwarmGIMode_None = 0,
         SwarmGIMode_DefaultProbe = 1,

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     [GuidAttribute("cf934e9c-30f7-b143-2c5c-4468c05209d0")]
     [TypeInfoGuidAttribute("b14330f7-5c2c-6844-c052-09d0027fd459")]
     [HashAttribute(-1799758940)]
-    [EbxClassMetaAttribute(((ushort)(24704)), ((byte)(8)), ((ushort)(4)), "Swarm")]
+    [EbxClassMetaAttribute((24704), (8), (4), "Swarm")]
     public enum SwarmGIProbeEncoding : int {
         SwarmGIProbeEncoding_L1Sh = 0,
         SwarmGIProbeEncoding_L2Sh = 1,

@@ -18,7 +18,7 @@ namespace Sdk.Ebx
 	/// Class Declaration for SwarmLevelData
 	/// </summary>
 	[GuidAttribute("6a1a4d5a-3100-9b7b-0346-986e9667a124")]
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)16, "Swarm")]
+	[EbxClassMeta(49, 8, 16, "Swarm")]
 	[HashAttribute(-22802293)]
 	public class SwarmLevelData : SubWorldDataComponent
 	{
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
 		protected UInt32 _CorePoolExtendSize;
 
 		[HashAttribute(-1955863973)]
-		[EbxFieldMeta((ushort)16643, 24U, null, false, (ushort)0)]
+		[EbxFieldMeta(16643, 24U, null, false, 0)]
 		[FieldIndex(0)]
 		public UInt32 PoolSize
 		{
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1558353736)]
-		[EbxFieldMeta((ushort)16643, 28U, null, false, (ushort)0)]
+		[EbxFieldMeta(16643, 28U, null, false, 0)]
 		[FieldIndex(1)]
 		public UInt32 CorePoolExtendSize
 		{

@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
 /// Policy asset for crowd locomotion. Its properties are declared in a different order from both
 /// their field indices and their offsets.
 /// </summary>
-[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "Swarm")]
+[EbxClassMetaAttribute(48, 8, 32, "Swarm")]
 [GuidAttribute("081f1bbd-8f31-5bd5-7f6b-2ee6e1f57389")]
 [TypeInfoGuidAttribute("5bd58f31-6b7f-e62e-e1f5-7389c03e710e")]
 [HashAttribute(1793105087)]
@@ -25,7 +25,7 @@ public class SwarmLocoSettings : DataContainerPolicyAsset
 	/// IdleAnimationPool at 40.
 	/// </summary>
 	[HashAttribute(1697368340)]
-	[EbxFieldMetaAttribute((ushort)68, 32u, typeof(global::Sdk.Ebx.SwarmAnimationPool), true, (ushort)48)]
+	[EbxFieldMetaAttribute(68, 32u, typeof(global::Sdk.Ebx.SwarmAnimationPool), true, 48)]
 	[FieldIndexAttribute(4)]
 	public global::System.Collections.Generic.List<PointerRef> DodgeAnimations {
 		get {
@@ -40,7 +40,7 @@ public class SwarmLocoSettings : DataContainerPolicyAsset
 	/// A single reference, not a list. The metadata names SwarmAnimationPool as the target type.
 	/// </summary>
 	[HashAttribute(-1717491446)]
-	[EbxFieldMetaAttribute((ushort)49, 40u, typeof(global::Sdk.Ebx.SwarmAnimationPool), false, (ushort)0)]
+	[EbxFieldMetaAttribute(49, 40u, typeof(global::Sdk.Ebx.SwarmAnimationPool), false, 0)]
 	[FieldIndexAttribute(1)]
 	public PointerRef IdleAnimationPool {
 		get {
@@ -52,7 +52,7 @@ public class SwarmLocoSettings : DataContainerPolicyAsset
 	}
 	
 	[HashAttribute(-2137785713)]
-	[EbxFieldMetaAttribute((ushort)68, 48u, typeof(global::Sdk.Ebx.LocomotionMovementGroup), true, (ushort)32)]
+	[EbxFieldMetaAttribute(68, 48u, typeof(global::Sdk.Ebx.LocomotionMovementGroup), true, 32)]
 	[FieldIndexAttribute(2)]
 	public global::System.Collections.Generic.List<global::Sdk.Ebx.LocomotionMovementGroup> MovementGroups {
 		get {
@@ -67,7 +67,7 @@ public class SwarmLocoSettings : DataContainerPolicyAsset
 	/// Blend time between movement groups, stored as a float at offset 56 after the two lists.
 	/// </summary>
 	[HashAttribute(2108710648)]
-	[EbxFieldMetaAttribute((ushort)16691, 56u, (global::System.Type)null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16691, 56u, (global::System.Type)null, false, 0)]
 	[FieldIndexAttribute(3)]
 	public float MovementGroupsBlendTime {
 		get {

@@ -17,7 +17,7 @@ namespace Sdk.Ebx
 	/// Class Declaration for SwarmMemoryPoolControllerEntity
 	/// </summary>
 	[GuidAttribute("f3a05aab-69a2-aa69-9e1b-61e3968fc685")]
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Swarm")]
+	[EbxClassMeta(49, 4, 0, "Swarm")]
 	[HashAttribute(-765920161)]
 	public class SwarmMemoryPoolControllerEntity : Entity
 	{

@@ -18,7 +18,7 @@ namespace Sdk.Ebx
 	/// Class Declaration for SwarmMemoryPoolControllerEntityData
 	/// </summary>
 	[GuidAttribute("bf37ecd4-f187-2219-b9a8-296c4a95d67b")]
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)32, "Swarm")]
+	[EbxClassMeta(49, 8, 32, "Swarm")]
 	[HashAttribute(-146015007)]
 	public class SwarmMemoryPoolControllerEntityData : EntityData
 	{
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
 		protected Boolean _Enabled;
 
 		[HashAttribute(-137915960)]
-		[EbxFieldMeta((ushort)115, 32U, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 32U, null, false, 0)]
 		[FieldIndex(4)]
 		public CString PoolName
 		{
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1955863973)]
-		[EbxFieldMeta((ushort)16643, 40U, null, false, (ushort)0)]
+		[EbxFieldMeta(16643, 40U, null, false, 0)]
 		[FieldIndex(2)]
 		public UInt32 PoolSize
 		{
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1558353736)]
-		[EbxFieldMeta((ushort)16643, 44U, null, false, (ushort)0)]
+		[EbxFieldMeta(16643, 44U, null, false, 0)]
 		[FieldIndex(3)]
 		public UInt32 CorePoolExtendSize
 		{
@@ -70,7 +70,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1377775483)]
-		[EbxFieldMeta((ushort)16547, 48U, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 48U, null, false, 0)]
 		[FieldIndex(1)]
 		public Boolean Enabled
 		{

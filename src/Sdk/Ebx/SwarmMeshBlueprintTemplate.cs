@@ -17,7 +17,7 @@ namespace Sdk.Ebx
 	/// Class Declaration for SwarmMeshBlueprintTemplate
 	/// </summary>
 	[GuidAttribute("f9fe220b-8b57-a5e0-1129-ed163b5e6fdc")]
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)24, "Swarm")]
+	[EbxClassMeta(49, 8, 24, "Swarm")]
 	[HashAttribute(1535631343)]
 	public class SwarmMeshBlueprintTemplate : ObjectBlueprintTemplate
 	{

@@ -17,7 +17,7 @@ namespace Sdk.Ebx
 	/// Class Declaration for SwarmMeshEntity
 	/// </summary>
 	[GuidAttribute("bf7d91cf-a0fe-3cdb-fb80-d005074e1794")]
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Swarm")]
+	[EbxClassMeta(49, 4, 0, "Swarm")]
 	[HashAttribute(-1243820328)]
 	public class SwarmMeshEntity : SpatialEntity
 	{

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
 /// Component data for a crowd mesh. Offsets continue from the base class: the first own field sits
 /// at 128.
 /// </summary>
-[EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)128, "Swarm")]
+[EbxClassMetaAttribute(48, 16, 128, "Swarm")]
 [GuidAttribute("3de43331-84d3-37a3-1e87-a3c17aa44120")]
 [TypeInfoGuidAttribute("37a384d3-871e-c1a3-7aa4-4120caa8aefb")]
 [HashAttribute(1503745304)]
@@ -22,7 +22,7 @@ public class SwarmMeshEntityData : ComponentEntityData
 	protected bool _IsPropItem;
 	protected byte _Priority;
 	[HashAttribute(-1555500891)]
-	[EbxFieldMetaAttribute((ushort)49, 128u, typeof(global::Sdk.Ebx.FBMorphBlendsAsset), false, (ushort)0)]
+	[EbxFieldMetaAttribute(49, 128u, typeof(global::Sdk.Ebx.FBMorphBlendsAsset), false, 0)]
 	[FieldIndexAttribute(8)]
 	public PointerRef MorphTargets {
 		get {
@@ -37,7 +37,7 @@ public class SwarmMeshEntityData : ComponentEntityData
 	/// References a MeshAsset at offset 136, directly after MorphTargets at 128.
 	/// </summary>
 	[HashAttribute(-638242945)]
-	[EbxFieldMetaAttribute((ushort)49, 136u, typeof(global::Sdk.Ebx.MeshAsset), false, (ushort)0)]
+	[EbxFieldMetaAttribute(49, 136u, typeof(global::Sdk.Ebx.MeshAsset), false, 0)]
 	[FieldIndexAttribute(10)]
 	public PointerRef Mesh {
 		get {
@@ -52,7 +52,7 @@ public class SwarmMeshEntityData : ComponentEntityData
 	/// Offset 153 packs this bool between Priority at 152 and IsPropItem at 154.
 	/// </summary>
 	[HashAttribute(-1629216827)]
-	[EbxFieldMetaAttribute((ushort)16547, 153u, (global::System.Type)null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16547, 153u, (global::System.Type)null, false, 0)]
 	[FieldIndexAttribute(9)]
 	public bool TargetTrackingEnabled {
 		get {
@@ -67,7 +67,7 @@ public class SwarmMeshEntityData : ComponentEntityData
 	/// An override value, not a plain bool, stored at 144 before VariationHash at 148.
 	/// </summary>
 	[HashAttribute(-186806788)]
-	[EbxFieldMetaAttribute((ushort)16517, 144u, (global::System.Type)null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16517, 144u, (global::System.Type)null, false, 0)]
 	[FieldIndexAttribute(14)]
 	public FrostySdk.Ebx.BoolOverride ClampMaximumValrono {
 		get {
@@ -82,7 +82,7 @@ public class SwarmMeshEntityData : ComponentEntityData
 	/// A stored hash value. It is not computed from the other fields here.
 	/// </summary>
 	[HashAttribute(-1232232501)]
-	[EbxFieldMetaAttribute((ushort)16643, 148u, (global::System.Type)null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16643, 148u, (global::System.Type)null, false, 0)]
 	[FieldIndexAttribute(11)]
 	public uint VariationHash {
 		get {
@@ -94,7 +94,7 @@ public class SwarmMeshEntityData : ComponentEntityData
 	}
 	
 	[HashAttribute(1136236660)]
-	[EbxFieldMetaAttribute((ushort)16547, 154u, (global::System.Type)null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16547, 154u, (global::System.Type)null, false, 0)]
 	[FieldIndexAttribute(12)]
 	public bool IsPropItem {
 		get {
@@ -109,7 +109,7 @@ public class SwarmMeshEntityData : ComponentEntityData
 	/// Byte range, 0 to 255.
 	/// </summary>
 	[HashAttribute(1036170159)]
-	[EbxFieldMetaAttribute((ushort)16579, 152u, (global::System.Type)null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16579, 152u, (global::System.Type)null, false, 0)]
 	[FieldIndexAttribute(13)]
 	public byte Priority {
 		get {

@@ -18,7 +18,7 @@ namespace Sdk.Ebx
 	/// Class Declaration for SwarmMeshStreamingDynamicState
 	/// </summary>
 	[GuidAttribute("847167cc-1844-1a05-9a75-e8497c257c5e")]
-	[EbxClassMeta((ushort)16418, (byte)16, (ushort)32, "Swarm")]
+	[EbxClassMeta(16418, 16, 32, "Swarm")]
 	[HashAttribute(-1679835258)]
 	public class SwarmMeshStreamingDynamicState
 	{
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
 		protected Byte _FieldFlagChanged0;
 
 		[HashAttribute(-987331465)]
-		[EbxFieldMeta((ushort)16418, 0U, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 0U, null, false, 0)]
 		[FieldIndex(0)]
 		public Vec4 SphereBounds
 		{
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(20281195)]
-		[EbxFieldMeta((ushort)16579, 16U, null, false, (ushort)0)]
+		[EbxFieldMeta(16579, 16U, null, false, 0)]
 		[FieldIndex(1)]
 		public Byte FieldFlagChanged0
 		{

@@ -19,7 +19,7 @@ namespace Sdk.Ebx
 	/// Class Declaration for SwarmMeshStreamingStaticState
 	/// </summary>
 	[GuidAttribute("02bfc7d9-ca0c-18a0-879e-cacc0e0d5486")]
-	[EbxClassMeta((ushort)34, (byte)8, (ushort)16, "Swarm")]
+	[EbxClassMeta(34, 8, 16, "Swarm")]
 	[HashAttribute(830677118)]
 	public class SwarmMeshStreamingStaticState
 	{
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
 		protected Byte _FieldFlagChanged0;
 
 		[HashAttribute(-255432835)]
-		[EbxFieldMeta((ushort)115, 0U, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 0U, null, false, 0)]
 		[FieldIndex(0)]
 		public CString DebugName
 		{
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-814549379)]
-		[EbxFieldMeta((ushort)68, 8U, typeof(MeshBaseAsset), true, (ushort)48)]
+		[EbxFieldMeta(68, 8U, typeof(MeshBaseAsset), true, 48)]
 		[FieldIndex(1)]
 		public List<PointerRef> Meshes
 		{
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(20281195)]
-		[EbxFieldMeta((ushort)16579, 16U, null, false, (ushort)0)]
+		[EbxFieldMeta(16579, 16U, null, false, 0)]
 		[FieldIndex(2)]
 		public Byte FieldFlagChanged0
 		{

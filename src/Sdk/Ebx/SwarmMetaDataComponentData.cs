@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
 /// Although the type is named for swarm, its metadata assigns it to the StateStreamRecorderShared
 /// module rather than Swarm.
 /// </summary>
-[EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)128, "StateStreamRecorderShared")]
+[EbxClassMetaAttribute(48, 16, 128, "StateStreamRecorderShared")]
 [GuidAttribute("c3bec6e4-90c2-17a8-dd86-ebfb1bf9324c")]
 [TypeInfoGuidAttribute("17a890c2-86dd-fbeb-1bf9-324cfb1722ea")]
 [HashAttribute(-1573276228)]
@@ -15,7 +15,7 @@ public class SwarmMetaDataComponentData : MetaDataComponentData
 	/// Only field of its own, at offset 128, directly after the base data.
 	/// </summary>
 	[HashAttribute(1333510474)]
-	[EbxFieldMetaAttribute((ushort)16547, 128u, (global::System.Type)null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16547, 128u, (global::System.Type)null, false, 0)]
 	[FieldIndexAttribute(9)]
 	public bool AllowPlacementAnimDataDeserialization {
 		get {

@@ -17,7 +17,7 @@ namespace Sdk.Ebx
 	/// Class Declaration for SwarmOBBQueryEntity
 	/// </summary>
 	[GuidAttribute("c3bb5b10-3956-f305-f29d-4011236f91a3")]
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Swarm")]
+	[EbxClassMeta(49, 4, 0, "Swarm")]
 	[HashAttribute(702310811)]
 	public class SwarmOBBQueryEntity : SwarmBaseQueryEntity
 	{

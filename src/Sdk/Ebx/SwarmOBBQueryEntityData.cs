@@ -17,7 +17,7 @@ namespace Sdk.Ebx
 	/// Class Declaration for SwarmOBBQueryEntityData
 	/// </summary>
 	[GuidAttribute("f4df7ade-6fe7-949b-9ce3-ddce18cea124")]
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)32, "Swarm")]
+	[EbxClassMeta(49, 8, 32, "Swarm")]
 	[HashAttribute(1140689229)]
 	public class SwarmOBBQueryEntityData : SwarmBaseQueryEntityData
 	{

@@ -18,7 +18,7 @@ namespace Sdk.Ebx
 	/// Class Declaration for SwarmPerBatchConstants
 	/// </summary>
 	[GuidAttribute("26bc02d7-08b8-67e0-1ebd-a01dfee95d4b")]
-	[EbxClassMeta((ushort)16418, (byte)16, (ushort)16, "Swarm")]
+	[EbxClassMeta(16418, 16, 16, "Swarm")]
 	[HashAttribute(1488119979)]
 	public class SwarmPerBatchConstants
 	{
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
 		protected UInt32 _partTypeIndex;
 
 		[HashAttribute(-465664415)]
-		[EbxFieldMeta((ushort)16643, 0U, null, false, (ushort)0)]
+		[EbxFieldMeta(16643, 0U, null, false, 0)]
 		[FieldIndex(0)]
 		public UInt32 batchOffset
 		{
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1813524351)]
-		[EbxFieldMeta((ushort)16643, 4U, null, false, (ushort)0)]
+		[EbxFieldMeta(16643, 4U, null, false, 0)]
 		[FieldIndex(1)]
 		public UInt32 groupOffset
 		{
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1763052830)]
-		[EbxFieldMeta((ushort)16643, 8U, null, false, (ushort)0)]
+		[EbxFieldMeta(16643, 8U, null, false, 0)]
 		[FieldIndex(2)]
 		public UInt32 boneInfluenceCount
 		{
@@ -70,7 +70,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1354438835)]
-		[EbxFieldMeta((ushort)16643, 12U, null, false, (ushort)0)]
+		[EbxFieldMeta(16643, 12U, null, false, 0)]
 		[FieldIndex(3)]
 		public UInt32 partTypeIndex
 		{

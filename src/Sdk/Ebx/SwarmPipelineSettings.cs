@@ -1,6 +1,6 @@
 namespace Sdk.Ebx {
 
-[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "Swarm")]
+[EbxClassMetaAttribute(48, 8, 24, "Swarm")]
 [GuidAttribute("1bbf3f54-238b-ea92-be2a-38980f6b7375")]
 [TypeInfoGuidAttribute("ea92238b-2abe-9838-0f6b-73755606bb76")]
 [HashAttribute(-649793239)]
@@ -14,7 +14,7 @@ public class SwarmPipelineSettings : RenderExportedSettings
 	/// Platform-scaled flag at offset 24, the first slot after the base settings.
 	/// </summary>
 	[HashAttribute(1943148401)]
-	[EbxFieldMetaAttribute((ushort)32, 24u, (global::System.Type)null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(32, 24u, (global::System.Type)null, false, 0)]
 	[FieldIndexAttribute(0)]
 	public global::Sdk.Ebx.PlatformScalableBool EnableTargetTracking {
 		get {

@@ -17,7 +17,7 @@ namespace Sdk.Ebx
 	/// Class Declaration for SwarmProxyEntityData
 	/// </summary>
 	[GuidAttribute("f9a27fe2-06e2-b325-1a4e-619ab2575f8e")]
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)16, "TORMETROGameplayTestbedShared")]
+	[EbxClassMeta(49, 8, 16, "TORMETROGameplayTestbedShared")]
 	[HashAttribute(-714873103)]
 	public class SwarmProxyEntityData : EntityData
 	{

@@ -17,7 +17,7 @@ namespace Sdk.Ebx
 	/// Class Declaration for SwarmRenderSettings
 	/// </summary>
 	[GuidAttribute("4248d288-e29a-a4f9-3f8b-d836a2dbb4a9")]
-	[EbxClassMeta((ushort)16418, (byte)1, (ushort)0, "Swarm")]
+	[EbxClassMeta(16418, 1, 0, "Swarm")]
 	[HashAttribute(101612735)]
 	public class SwarmRenderSettings
 	{

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     [GuidAttribute("69566c73-c8d6-70e3-78a2-a4b568abba94")]
     [TypeInfoGuidAttribute("70e3c8d6-a278-b5a4-68ab-ba94f4eed8dc")]
     [HashAttribute(-1827693482)]
-    [EbxClassMetaAttribute(((ushort)(24704)), ((byte)(8)), ((ushort)(4)), "Swarm")]
+    [EbxClassMetaAttribute((24704), (8), (4), "Swarm")]
     public enum SwarmSortMode : int {
         SwarmSortMode_Valrono = 0,
         SwarmSortMode_Depth = 1,

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 /// <summary>
 /// Texture asset subtype with no added fields.
 /// </summary>
-[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "Swarm")]
+[EbxClassMetaAttribute(48, 8, 40, "Swarm")]
 [GuidAttribute("a8edc487-c921-267d-3b49-b7febf0ba79e")]
 [TypeInfoGuidAttribute("267dc921-493b-feb7-bf0b-a79e918ce708")]
 [HashAttribute(329803959)]

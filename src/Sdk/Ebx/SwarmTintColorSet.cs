@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 /// <summary>
 /// Three tint colours. Each Vec3 takes a 16-byte slot at offsets 0, 16 and 32, totalling 48.
 /// </summary>
-[EbxClassMetaAttribute((ushort)16416, (byte)16, (ushort)48, "Swarm")]
+[EbxClassMetaAttribute(16416, 16, 48, "Swarm")]
 [GuidAttribute("80d4434a-82fb-607e-d6ca-05be88a152c5")]
 [TypeInfoGuidAttribute("607e82fb-cad6-be05-88a1-52c5a45d263b")]
 [HashAttribute(368093383)]
@@ -16,7 +16,7 @@ public class SwarmTintColorSet
 	protected Vec3 _TintColor1 = new Vec3();
 	protected Vec3 _TintColor2 = new Vec3();
 	[HashAttribute(-1757116222)]
-	[EbxFieldMetaAttribute((ushort)32, 0u, (global::System.Type)null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(32, 0u, (global::System.Type)null, false, 0)]
 	[FieldIndexAttribute(2)]
 	public Vec3 TintColor3 {
 		get {
@@ -28,7 +28,7 @@ public class SwarmTintColorSet
 	}
 	
 	[HashAttribute(-1568412110)]
-	[EbxFieldMetaAttribute((ushort)32, 16u, (global::System.Type)null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(32, 16u, (global::System.Type)null, false, 0)]
 	[FieldIndexAttribute(0)]
 	public Vec3 TintColor1 {
 		get {
@@ -40,7 +40,7 @@ public class SwarmTintColorSet
 	}
 	
 	[HashAttribute(-1650490230)]
-	[EbxFieldMetaAttribute((ushort)32, 32u, (global::System.Type)null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(32, 32u, (global::System.Type)null, false, 0)]
 	[FieldIndexAttribute(1)]
 	public Vec3 TintColor2 {
 		get {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
 /// <summary>
 /// Texture array asset with tint palettes. The Array* values give the array's shape and format.
 /// </summary>
-[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)64, "Swarm")]
+[EbxClassMetaAttribute(48, 8, 64, "Swarm")]
 [GuidAttribute("d0c8d3c2-5489-9fb7-6083-3d453eaf3c41")]
 [TypeInfoGuidAttribute("9fb75489-8360-453d-3eaf-3c418e62f461")]
 [HashAttribute(-119459289)]
@@ -27,7 +27,7 @@ public class SwarmTintableTextureArrayAsset : Asset
 	protected global::Sdk.Ebx.RenderFormat _ArrayRenderFormat;
 	protected uint _ArrayHeight;
 	[HashAttribute(1316941956)]
-	[EbxFieldMetaAttribute((ushort)68, 32u, typeof(global::Sdk.Ebx.SwarmTextureAsset), true, (ushort)48)]
+	[EbxFieldMetaAttribute(68, 32u, typeof(global::Sdk.Ebx.SwarmTextureAsset), true, 48)]
 	[FieldIndexAttribute(1)]
 	public global::System.Collections.Generic.List<PointerRef> Textures {
 		get {
@@ -39,7 +39,7 @@ public class SwarmTintableTextureArrayAsset : Asset
 	}
 	
 	[HashAttribute(1469316392)]
-	[EbxFieldMetaAttribute((ushort)68, 40u, typeof(global::Sdk.Ebx.SwarmTintPalette), true, (ushort)32)]
+	[EbxFieldMetaAttribute(68, 40u, typeof(global::Sdk.Ebx.SwarmTintPalette), true, 32)]
 	[FieldIndexAttribute(2)]
 	public global::System.Collections.Generic.List<SwarmTintPalette> Palettes {
 		get {
@@ -54,7 +54,7 @@ public class SwarmTintableTextureArrayAsset : Asset
 	/// The serialized key occupies offsets 48 to 63, which is why ArrayMipCount begins at 64.
 	/// </summary>
 	[HashAttribute(-542318019)]
-	[EbxFieldMetaAttribute((ushort)32, 48u, (global::System.Type)null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(32, 48u, (global::System.Type)null, false, 0)]
 	[FieldIndexAttribute(8)]
 	public global::Sdk.Ebx.ParamDbKeySerialized ShaderExpressionTextureArrayKey {
 		get {
@@ -66,7 +66,7 @@ public class SwarmTintableTextureArrayAsset : Asset
 	}
 	
 	[HashAttribute(-1489271856)]
-	[EbxFieldMetaAttribute((ushort)16643, 64u, (global::System.Type)null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16643, 64u, (global::System.Type)null, false, 0)]
 	[FieldIndexAttribute(7)]
 	public uint ArrayMipCount {
 		get {
@@ -78,7 +78,7 @@ public class SwarmTintableTextureArrayAsset : Asset
 	}
 	
 	[HashAttribute(-584662214)]
-	[EbxFieldMetaAttribute((ushort)16643, 68u, (global::System.Type)null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16643, 68u, (global::System.Type)null, false, 0)]
 	[FieldIndexAttribute(6)]
 	public uint ArrayDepth {
 		get {
@@ -90,7 +90,7 @@ public class SwarmTintableTextureArrayAsset : Asset
 	}
 	
 	[HashAttribute(1757782434)]
-	[EbxFieldMetaAttribute((ushort)16643, 72u, (global::System.Type)null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16643, 72u, (global::System.Type)null, false, 0)]
 	[FieldIndexAttribute(4)]
 	public uint ArrayWidth {
 		get {
@@ -105,7 +105,7 @@ public class SwarmTintableTextureArrayAsset : Asset
 	/// Stored at 76, between ArrayWidth at 72 and ArrayHeight at 80.
 	/// </summary>
 	[HashAttribute(1969381129)]
-	[EbxFieldMetaAttribute((ushort)16517, 76u, (global::System.Type)null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16517, 76u, (global::System.Type)null, false, 0)]
 	[FieldIndexAttribute(3)]
 	public global::Sdk.Ebx.RenderFormat ArrayRenderFormat {
 		get {
@@ -117,7 +117,7 @@ public class SwarmTintableTextureArrayAsset : Asset
 	}
 	
 	[HashAttribute(-471404619)]
-	[EbxFieldMetaAttribute((ushort)16643, 80u, (global::System.Type)null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16643, 80u, (global::System.Type)null, false, 0)]
 	[FieldIndexAttribute(5)]
 	public uint ArrayHeight {
 		get {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// </summary>
     [GuidAttribute("b471867b-c77c-e188-c782-068eaeeb8e15")]
     [HashAttribute(800937960)]
-    [EbxClassMetaAttribute(((ushort)(16517)), ((byte)(4)), ((ushort)(4)), "AnimationRigging")]
+    [EbxClassMetaAttribute((16517), (4), (4), "AnimationRigging")]
     public enum SwingMode : int {
         SwingMode_Angular = 0,
         SwingMode_Point = 1,

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     [GuidAttribute("8b6dc8e8-b460-93e0-d527-f44782b11494")]
     [TypeInfoGuidAttribute("93e0b460-27d5-47f4-82b1-149420dcd5f3")]
     [HashAttribute(-1310379919)]
-    [EbxClassMetaAttribute(((ushort)(24704)), ((byte)(8)), ((ushort)(4)), "AnimationDrivenRagdoll")]
+    [EbxClassMetaAttribute((24704), (8), (4), "AnimationDrivenRagdoll")]
     public enum SwingType : int {
         SwingType_SwingLocked = 0,
         SwingType_SwingCone = 1,

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// </summary>
     [GuidAttribute("2880826a-dff2-845d-1042-2d38944cc557")]
     [HashAttribute(-797513786)]
-    [EbxClassMetaAttribute(((ushort)(16517)), ((byte)(4)), ((ushort)(4)), "InteractShared")]
+    [EbxClassMetaAttribute((16517), (4), (4), "InteractShared")]
     public enum SwipeGestureDirection : int {
         SwipeGestureDirection_Up = 0,
         SwipeGestureDirection_Down = 1,

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// </summary>
     [GuidAttribute("8a72f13b-b7cf-af50-ca58-6579d7d89d7e")]
     [HashAttribute(186323156)]
-    [EbxClassMetaAttribute(((ushort)(16517)), ((byte)(4)), ((ushort)(4)), "AnimationStateflow")]
+    [EbxClassMetaAttribute((16517), (4), (4), "AnimationStateflow")]
     public enum SwitchType : int {
         SwitchType_ENABLEABOVEZERO = 0,
         SwitchType_ENABLEATMAXIMUM = 1,

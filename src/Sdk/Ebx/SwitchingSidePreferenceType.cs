@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// </summary>
     [GuidAttribute("7f4c1714-8621-0250-ca77-da29ad0f9f3a")]
     [HashAttribute(-723305934)]
-    [EbxClassMetaAttribute(((ushort)(16517)), ((byte)(4)), ((ushort)(4)), "TormetroGPBaseShared")]
+    [EbxClassMetaAttribute((16517), (4), (4), "TormetroGPBaseShared")]
     public enum SwitchingSidePreferenceType : int {
         SwitchingSidePreferenceType_Auto = 0,
         SwitchingSidePreferenceType_Closest = 1,

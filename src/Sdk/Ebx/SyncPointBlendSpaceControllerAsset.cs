@@ -11,7 +11,7 @@ namespace Sdk.Ebx
 	/// Class size 104 with alignment 8. Field offsets run from 64 to 176, so this size does not
 	/// bound the layout either.
 	/// </summary>
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)104, "AnimationStateflow")]
+	[EbxClassMeta(48, 8, 104, "AnimationStateflow")]
 	[Guid("92415030-ff51-6f1c-b716-dad9442da681")]
 	[TypeInfoGuid("6f1cff51-16b7-d9da-442d-a6811c3314a3")]
 	[Hash(1853041070)]
@@ -93,7 +93,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(1238140988)]
-		[EbxFieldMeta((ushort)49, 64u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 64u, typeof(AntAsset), false, 0)]
 		[FieldIndex(2)]
 		public PointerRef SignalXRef
 		{
@@ -109,7 +109,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(-715626540)]
-		[EbxFieldMeta((ushort)49, 72u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 72u, typeof(AntAsset), false, 0)]
 		[FieldIndex(3)]
 		public PointerRef SignalYRef
 		{
@@ -125,7 +125,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(1661660046)]
-		[EbxFieldMeta((ushort)49, 80u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 80u, typeof(AntAsset), false, 0)]
 		[FieldIndex(4)]
 		public PointerRef CurrentXRef
 		{
@@ -141,7 +141,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(1081320946)]
-		[EbxFieldMeta((ushort)49, 88u, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 88u, typeof(AntAsset), false, 0)]
 		[FieldIndex(5)]
 		public PointerRef CurrentYRef
 		{
@@ -157,7 +157,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(-1151037139)]
-		[EbxFieldMeta((ushort)49, 96u, typeof(ControllerAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 96u, typeof(ControllerAsset), false, 0)]
 		[FieldIndex(6)]
 		public PointerRef MasterControllerRef
 		{
@@ -173,7 +173,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(-283934650)]
-		[EbxFieldMeta((ushort)49, 104u, typeof(Tag), false, (ushort)0)]
+		[EbxFieldMeta(49, 104u, typeof(Tag), false, 0)]
 		[FieldIndex(7)]
 		public PointerRef MasterControllerInitParams
 		{
@@ -189,7 +189,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(-1706065915)]
-		[EbxFieldMeta((ushort)49, 112u, typeof(BlendSpaceAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 112u, typeof(BlendSpaceAsset), false, 0)]
 		[FieldIndex(8)]
 		public PointerRef SubjectBlendRef
 		{
@@ -205,7 +205,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(718646151)]
-		[EbxFieldMeta((ushort)49, 120u, typeof(Tag), false, (ushort)0)]
+		[EbxFieldMeta(49, 120u, typeof(Tag), false, 0)]
 		[FieldIndex(9)]
 		public PointerRef SubjectControllerInitParams
 		{
@@ -221,7 +221,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(1394124354)]
-		[EbxFieldMeta((ushort)68, 128u, typeof(AntAsset), true, (ushort)48)]
+		[EbxFieldMeta(68, 128u, typeof(AntAsset), true, 48)]
 		[FieldIndex(10)]
 		public List<PointerRef> SyncPointOutputs
 		{
@@ -238,7 +238,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(542933004)]
-		[EbxFieldMeta((ushort)16691, 136u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 136u, (Type)null, false, 0)]
 		[FieldIndex(11)]
 		public float MasterLength
 		{
@@ -254,7 +254,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(-381133046)]
-		[EbxFieldMeta((ushort)16691, 140u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 140u, (Type)null, false, 0)]
 		[FieldIndex(12)]
 		public float SignalXMaxInc
 		{
@@ -270,7 +270,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(-1920336813)]
-		[EbxFieldMeta((ushort)16691, 144u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 144u, (Type)null, false, 0)]
 		[FieldIndex(13)]
 		public float SignalXMaxDec
 		{
@@ -286,7 +286,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(-806933027)]
-		[EbxFieldMeta((ushort)16691, 148u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 148u, (Type)null, false, 0)]
 		[FieldIndex(14)]
 		public float SignalYMaxInc
 		{
@@ -302,7 +302,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(1912719231)]
-		[EbxFieldMeta((ushort)16691, 152u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 152u, (Type)null, false, 0)]
 		[FieldIndex(15)]
 		public float SignalYMaxDec
 		{
@@ -318,7 +318,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(-262743689)]
-		[EbxFieldMeta((ushort)16691, 156u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 156u, (Type)null, false, 0)]
 		[FieldIndex(16)]
 		public float BlendSpaceRegionXMin
 		{
@@ -334,7 +334,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(-550733058)]
-		[EbxFieldMeta((ushort)16691, 160u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 160u, (Type)null, false, 0)]
 		[FieldIndex(17)]
 		public float BlendSpaceRegionXMax
 		{
@@ -350,7 +350,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(-1951913206)]
-		[EbxFieldMeta((ushort)16691, 164u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 164u, (Type)null, false, 0)]
 		[FieldIndex(18)]
 		public float BlendSpaceRegionYMin
 		{
@@ -366,7 +366,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(-891952849)]
-		[EbxFieldMeta((ushort)16691, 168u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 168u, (Type)null, false, 0)]
 		[FieldIndex(19)]
 		public float BlendSpaceRegionYMax
 		{
@@ -382,7 +382,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(1587559685)]
-		[EbxFieldMeta((ushort)16547, 172u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 172u, (Type)null, false, 0)]
 		[FieldIndex(20)]
 		public bool IsWrapX
 		{
@@ -398,7 +398,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(-1887974277)]
-		[EbxFieldMeta((ushort)16547, 173u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 173u, (Type)null, false, 0)]
 		[FieldIndex(21)]
 		public bool IsWrapY
 		{
@@ -414,7 +414,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(1822087264)]
-		[EbxFieldMeta((ushort)16547, 174u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 174u, (Type)null, false, 0)]
 		[FieldIndex(22)]
 		public bool FreezeInputsOnBlendOut
 		{
@@ -430,7 +430,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(-1319324552)]
-		[EbxFieldMeta((ushort)16547, 175u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 175u, (Type)null, false, 0)]
 		[FieldIndex(23)]
 		public bool ForceSyncPointsToFullFrames
 		{
@@ -446,7 +446,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(-703656572)]
-		[EbxFieldMeta((ushort)16547, 176u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 176u, (Type)null, false, 0)]
 		[FieldIndex(24)]
 		public bool SupportsCycles
 		{

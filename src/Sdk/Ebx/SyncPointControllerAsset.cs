@@ -10,7 +10,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Class size 48 with alignment 8, while the fields sit at offsets 64 to 93.
 	/// </summary>
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)48, "AnimationStateflow")]
+	[EbxClassMeta(48, 8, 48, "AnimationStateflow")]
 	[Guid("2963bd1c-739e-e182-3661-8dba1dbace99")]
 	[TypeInfoGuid("e182739e-6136-ba8d-1dba-ce994786e897")]
 	[Hash(38821186)]
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(927025919)]
-		[EbxFieldMeta((ushort)68, 64u, (Type)null, true, (ushort)16691)]
+		[EbxFieldMeta(68, 64u, (Type)null, true, 16691)]
 		[FieldIndex(2)]
 		public List<float> SyncPoints
 		{
@@ -57,7 +57,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(1652659034)]
-		[EbxFieldMeta((ushort)49, 72u, typeof(Tag), false, (ushort)0)]
+		[EbxFieldMeta(49, 72u, typeof(Tag), false, 0)]
 		[FieldIndex(3)]
 		public PointerRef SubjectControllerInitParamsRef
 		{
@@ -73,7 +73,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(-2139244805)]
-		[EbxFieldMeta((ushort)49, 80u, typeof(ControllerAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 80u, typeof(ControllerAsset), false, 0)]
 		[FieldIndex(4)]
 		public PointerRef SubjectControllerRef
 		{
@@ -89,7 +89,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(-2119659602)]
-		[EbxFieldMeta((ushort)16627, 88u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 88u, (Type)null, false, 0)]
 		[FieldIndex(5)]
 		public int NumCycles
 		{
@@ -105,7 +105,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(303672770)]
-		[EbxFieldMeta((ushort)16547, 92u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 92u, (Type)null, false, 0)]
 		[FieldIndex(6)]
 		public bool MirrorSubject
 		{
@@ -121,7 +121,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(-703656572)]
-		[EbxFieldMeta((ushort)16547, 93u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 93u, (Type)null, false, 0)]
 		[FieldIndex(7)]
 		public bool SupportsCycles
 		{

@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
     [GuidAttribute("c269febd-bb66-1eec-04b5-97dbe19122bb")]
     [TypeInfoGuidAttribute("1eecbb66-b504-db97-e191-22bb1b097175")]
     [HashAttribute(-849036315)]
-    [EbxClassMetaAttribute(((ushort)(24704)), ((byte)(8)), ((ushort)(4)), "IgniteAudioShared")]
+    [EbxClassMetaAttribute((24704), (8), (4), "IgniteAudioShared")]
     public enum SyncUpdateStage : int {
         SyncUpdateStage_Update = 0,
         SyncUpdateStage_PreUpdate = 1,

@@ -10,7 +10,7 @@ namespace Sdk.Ebx
 	/// Class size 40 with alignment 8. SyncType's offset 48 lies past that size, so the offsets in
 	/// this file are not bounded by the class size.
 	/// </summary>
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)40, "AudioLegacy")]
+	[EbxClassMeta(48, 8, 40, "AudioLegacy")]
 	[Guid("68caa47c-19f1-3d52-b2b5-0a78b0c2915b")]
 	[TypeInfoGuid("3d5219f1-b5b2-780a-b0c2-915b626315e9")]
 	[Hash(-1432731270)]
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(415811547)]
-		[EbxFieldMeta((ushort)16517, 48u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 48u, (Type)null, false, 0)]
 		[FieldIndex(5)]
 		public MusicSyncType SyncType
 		{

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// </summary>
     [GuidAttribute("166c0fd6-e776-1804-d54d-798a9027c477")]
     [HashAttribute(1626902373)]
-    [EbxClassMetaAttribute(((ushort)(16517)), ((byte)(4)), ((ushort)(4)), "AnimationCommon")]
+    [EbxClassMetaAttribute((16517), (4), (4), "AnimationCommon")]
     public enum TBIKJointFlags : int {
         TBIKJointFlags_F_IKRoot = 1,
         TBIKJointFlags_F_IKMiddle = 2,

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     [GuidAttribute("39ed428f-4403-5cd7-8f36-96c63cc7e309")]
     [TypeInfoGuidAttribute("5cd74403-368f-c696-3cc7-e3096bac9f50")]
     [HashAttribute(293140640)]
-    [EbxClassMetaAttribute(((ushort)(24704)), ((byte)(8)), ((ushort)(4)), "AnimationCommon")]
+    [EbxClassMetaAttribute((24704), (8), (4), "AnimationCommon")]
     public enum TBIKPoleVector : int {
         TBIKPoleVector_E_PVNONE = 0,
         TBIKPoleVector_E_PVEFFECTOR = 1,

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     [GuidAttribute("23d6c80e-1498-a63d-bd9d-78ff9a45913f")]
     [TypeInfoGuidAttribute("a63d1498-9dbd-ff78-9a45-913f6b106116")]
     [HashAttribute(2065064994)]
-    [EbxClassMetaAttribute(((ushort)(24704)), ((byte)(8)), ((ushort)(4)), "AnimationCommon")]
+    [EbxClassMetaAttribute((24704), (8), (4), "AnimationCommon")]
     public enum TBIKRotationTarget : int {
         TBIKRotationTarget_E_RNONE = 0,
         TBIKRotationTarget_E_REFFECTOR = 1,

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// </summary>
     [GuidAttribute("d8b811ff-370a-c375-ff1b-62a1d1e4b3eb")]
     [HashAttribute(-2016665429)]
-    [EbxClassMetaAttribute(((ushort)(16517)), ((byte)(4)), ((ushort)(4)), "AnimationCommon")]
+    [EbxClassMetaAttribute((16517), (4), (4), "AnimationCommon")]
     public enum TBIKTranslationFlags : int {
         TBIKTranslationFlags_F_IKXAXIS = 1,
         TBIKTranslationFlags_F_IKYAXIS = 2,

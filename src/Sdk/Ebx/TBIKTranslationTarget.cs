@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     [GuidAttribute("aae051db-a131-4515-46f8-7e3a9a27bc1a")]
     [TypeInfoGuidAttribute("4515a131-f846-3a7e-9a27-bc1a3accc3b1")]
     [HashAttribute(631483174)]
-    [EbxClassMetaAttribute(((ushort)(24704)), ((byte)(8)), ((ushort)(4)), "AnimationCommon")]
+    [EbxClassMetaAttribute((24704), (8), (4), "AnimationCommon")]
     public enum TBIKTranslationTarget : int {
         TBIKTranslationTarget_E_TNONE = 0,
         TBIKTranslationTarget_E_TEFFECTOR = 1,

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
 	/// GetId puts the namespace "TormetroBroadcastingShared" from this meta in front of the class name
 	/// when DisplayModuleInClassId is set.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, 8, (ushort)104, "TormetroBroadcastingShared")]
+	[EbxClassMetaAttribute(49, 8, 104, "TormetroBroadcastingShared")]
 	[GuidAttribute("97aeb6cc-7d82-e842-adac-e3a8802bdb06")]
 	[HashAttribute(142641893)]
 	public class TormetroGameDB : DataContainer
@@ -78,7 +78,7 @@ namespace Sdk.Ebx
 		[IsTransientAttribute]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
@@ -99,7 +99,7 @@ namespace Sdk.Ebx
 		/// reorder them, keep each FieldIndex and hash with its own property.
 		/// </summary>
 		[HashAttribute(-969692206)]
-		[EbxFieldMetaAttribute((ushort)68, 24u, typeof(TormetroManagerData), true, (ushort)49)]
+		[EbxFieldMetaAttribute(68, 24u, typeof(TormetroManagerData), true, 49)]
 		[FieldIndexAttribute(6)]
 		public List<PointerRef> FGDB_manager
 		{
@@ -114,7 +114,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-612126201)]
-		[EbxFieldMetaAttribute((ushort)68, 32u, typeof(UserData), true, (ushort)49)]
+		[EbxFieldMetaAttribute(68, 32u, typeof(UserData), true, 49)]
 		[FieldIndexAttribute(1)]
 		public List<PointerRef> MDF_UserState
 		{
@@ -129,7 +129,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1146481968)]
-		[EbxFieldMetaAttribute((ushort)68, 40u, typeof(CrowdAnimStream), true, (ushort)49)]
+		[EbxFieldMetaAttribute(68, 40u, typeof(CrowdAnimStream), true, 49)]
 		[FieldIndexAttribute(16)]
 		public List<PointerRef> CrowdAnimStreams
 		{
@@ -144,7 +144,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(986826904)]
-		[EbxFieldMetaAttribute((ushort)49, 48u, typeof(NetworkIconFrameData), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 48u, typeof(NetworkIconFrameData), false, 0)]
 		[FieldIndexAttribute(3)]
 		public PointerRef NetworkIconFrame
 		{
@@ -159,7 +159,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(981923254)]
-		[EbxFieldMetaAttribute((ushort)49, 56u, typeof(IndicatorFrameData), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 56u, typeof(IndicatorFrameData), false, 0)]
 		[FieldIndexAttribute(17)]
 		public PointerRef IndicatorFrame
 		{
@@ -174,7 +174,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1968662603)]
-		[EbxFieldMetaAttribute((ushort)68, 64u, typeof(EmotionData), true, (ushort)49)]
+		[EbxFieldMetaAttribute(68, 64u, typeof(EmotionData), true, 49)]
 		[FieldIndexAttribute(10)]
 		public List<PointerRef> Emotion
 		{
@@ -189,7 +189,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1040199952)]
-		[EbxFieldMetaAttribute((ushort)49, 72u, typeof(OnlineFrameData), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 72u, typeof(OnlineFrameData), false, 0)]
 		[FieldIndexAttribute(2)]
 		public PointerRef OnlineFrame
 		{
@@ -204,7 +204,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1591926936)]
-		[EbxFieldMetaAttribute((ushort)68, 80u, typeof(ReplayWipeData), true, (ushort)49)]
+		[EbxFieldMetaAttribute(68, 80u, typeof(ReplayWipeData), true, 49)]
 		[FieldIndexAttribute(9)]
 		public List<PointerRef> ReplayWipeData
 		{
@@ -219,7 +219,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-359859149)]
-		[EbxFieldMetaAttribute((ushort)49, 88u, typeof(TormetroModuleLoadingData), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 88u, typeof(TormetroModuleLoadingData), false, 0)]
 		[FieldIndexAttribute(15)]
 		public PointerRef LoadingData
 		{
@@ -234,7 +234,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1781787938)]
-		[EbxFieldMetaAttribute((ushort)49, 96u, typeof(EnvironmentData), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 96u, typeof(EnvironmentData), false, 0)]
 		[FieldIndexAttribute(12)]
 		public PointerRef Environment
 		{
@@ -249,7 +249,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-505177937)]
-		[EbxFieldMetaAttribute((ushort)49, 104u, typeof(FrameData), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 104u, typeof(FrameData), false, 0)]
 		[FieldIndexAttribute(0)]
 		public PointerRef MatchDataFrame
 		{
@@ -264,7 +264,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-404213935)]
-		[EbxFieldMetaAttribute((ushort)49, 112u, typeof(GameplayIndicatorsFrameData), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 112u, typeof(GameplayIndicatorsFrameData), false, 0)]
 		[FieldIndexAttribute(23)]
 		public PointerRef GameplayIndicatorFrame
 		{
@@ -279,7 +279,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(721926730)]
-		[EbxFieldMetaAttribute((ushort)49, 120u, typeof(SkillGameData), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 120u, typeof(SkillGameData), false, 0)]
 		[FieldIndexAttribute(21)]
 		public PointerRef MDF_SkillGameState
 		{
@@ -294,7 +294,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1193719629)]
-		[EbxFieldMetaAttribute((ushort)49, 128u, typeof(CommsSystemData), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 128u, typeof(CommsSystemData), false, 0)]
 		[FieldIndexAttribute(22)]
 		public PointerRef CommsData
 		{
@@ -309,7 +309,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(705643301)]
-		[EbxFieldMetaAttribute((ushort)49, 136u, typeof(LiveGamePadData), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 136u, typeof(LiveGamePadData), false, 0)]
 		[FieldIndexAttribute(20)]
 		public PointerRef LiveGamePad
 		{
@@ -324,7 +324,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-2126909228)]
-		[EbxFieldMetaAttribute((ushort)49, 144u, typeof(StadiumData), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 144u, typeof(StadiumData), false, 0)]
 		[FieldIndexAttribute(13)]
 		public PointerRef FGDB_stadiums
 		{
@@ -339,7 +339,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-2114977737)]
-		[EbxFieldMetaAttribute((ushort)68, 152u, typeof(MatchSituationTeamData), true, (ushort)49)]
+		[EbxFieldMetaAttribute(68, 152u, typeof(MatchSituationTeamData), true, 49)]
 		[FieldIndexAttribute(11)]
 		public List<PointerRef> MatchSituationTeams
 		{
@@ -354,7 +354,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1697212355)]
-		[EbxFieldMetaAttribute((ushort)68, 160u, typeof(BallData), true, (ushort)49)]
+		[EbxFieldMetaAttribute(68, 160u, typeof(BallData), true, 49)]
 		[FieldIndexAttribute(4)]
 		public List<PointerRef> MDF_BallState
 		{
@@ -369,7 +369,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1548724945)]
-		[EbxFieldMetaAttribute((ushort)68, 168u, typeof(RefereeData), true, (ushort)49)]
+		[EbxFieldMetaAttribute(68, 168u, typeof(RefereeData), true, 49)]
 		[FieldIndexAttribute(7)]
 		public List<PointerRef> FGDB_referees
 		{
@@ -384,7 +384,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1655869904)]
-		[EbxFieldMetaAttribute((ushort)49, 176u, typeof(MuseLogicData), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 176u, typeof(MuseLogicData), false, 0)]
 		[FieldIndexAttribute(19)]
 		public PointerRef MuseData
 		{
@@ -399,7 +399,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1083388568)]
-		[EbxFieldMetaAttribute((ushort)49, 184u, typeof(FeSettingsData), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 184u, typeof(FeSettingsData), false, 0)]
 		[FieldIndexAttribute(18)]
 		public PointerRef FESettings
 		{
@@ -414,7 +414,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(454523637)]
-		[EbxFieldMetaAttribute((ushort)68, 192u, typeof(TormetroPlayerData), true, (ushort)49)]
+		[EbxFieldMetaAttribute(68, 192u, typeof(TormetroPlayerData), true, 49)]
 		[FieldIndexAttribute(5)]
 		public List<PointerRef> FGDB_player
 		{
@@ -429,7 +429,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-246760929)]
-		[EbxFieldMetaAttribute((ushort)68, 200u, typeof(IntroWipeData), true, (ushort)49)]
+		[EbxFieldMetaAttribute(68, 200u, typeof(IntroWipeData), true, 49)]
 		[FieldIndexAttribute(8)]
 		public List<PointerRef> IntroWipeData
 		{
@@ -444,7 +444,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(2059117009)]
-		[EbxFieldMetaAttribute((ushort)68, 208u, typeof(TormetroMatchEvent), true, (ushort)49)]
+		[EbxFieldMetaAttribute(68, 208u, typeof(TormetroMatchEvent), true, 49)]
 		[FieldIndexAttribute(14)]
 		public List<PointerRef> MatchEvents
 		{

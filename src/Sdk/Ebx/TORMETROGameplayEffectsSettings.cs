@@ -6,7 +6,7 @@ namespace Sdk.Ebx
 	/// With DisplayModuleInClassId set, GetId gives
 	/// "TORMETROGameplayShared.TormetroGameplayEffectsSettings" from this meta.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, 8, (ushort)16, "TORMETROGameplayShared")]
+	[EbxClassMetaAttribute(49, 8, 16, "TORMETROGameplayShared")]
 	[GuidAttribute("94b38e16-da11-d516-7f65-4295ffd99182")]
 	[HashAttribute(-480377420)]
 	public class TormetroGameplayEffectsSettings : DataContainer
@@ -18,7 +18,7 @@ namespace Sdk.Ebx
 		[IsTransientAttribute]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(10457516)]
-		[EbxFieldMetaAttribute((ushort)16547, 24u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 24u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public bool UseParallelEntityUpdate
 		{

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Unlike the data container classes, this type declares no __Id property of its own.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, 8, (ushort)24, "TORMETROGameplayGuiShared")]
+	[EbxClassMetaAttribute(49, 8, 24, "TORMETROGameplayGuiShared")]
 	[GuidAttribute("3137dc36-bbe8-c480-84c4-889200951da8")]
 	[HashAttribute(696452904)]
 	public class TORMETROGameplayGuiEntityData : EntityData
@@ -19,7 +19,7 @@ namespace Sdk.Ebx
 		/// keep each index with its own property.
 		/// </summary>
 		[HashAttribute(761482725)]
-		[EbxFieldMetaAttribute((ushort)16643, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 32u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public uint RenderTick
 		{
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1893233157)]
-		[EbxFieldMetaAttribute((ushort)16547, 36u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 36u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public bool IsPaused
 		{
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-889928630)]
-		[EbxFieldMetaAttribute((ushort)16547, 37u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 37u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public bool SpeedySimEnabled
 		{

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Hub entity: a 4-byte enum at offset 32 and a one-byte flag at offset 36, after the entity
 	/// base data.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, 8, 24, "TORMETROGameModesShared")]
+	[EbxClassMetaAttribute(48, 8, 24, "TORMETROGameModesShared")]
 	[Guid("f95ea7ba-4c54-cdb0-04a7-8c857af98e28")]
 	[TypeInfoGuid("cdb04c54-a704-858c-7af9-8e28f063a54a")]
 	[Hash(1510229282)]
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 		protected bool _BackgroundHub;
 
 		[Hash(1006414986)]
-		[EbxFieldMetaAttribute((ushort)16517, 32U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 32U, null, false, 0)]
 		[FieldIndex(1)]
 		public Realm Realm
 		{
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(43343344)]
-		[EbxFieldMetaAttribute((ushort)16547, 36U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 36U, null, false, 0)]
 		[FieldIndex(2)]
 		public bool BackgroundHub
 		{

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Adds a string identifier at 56, two 4-byte enums at 64 and 68, and a one-byte flag at 72,
 	/// after the localized-string base data.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, 8, 48, "TORMETROGameModesShared")]
+	[EbxClassMetaAttribute(48, 8, 48, "TORMETROGameModesShared")]
 	[Guid("31884f3c-0ba4-280e-ebad-85186ede60db")]
 	[TypeInfoGuid("280e0ba4-adeb-1885-6ede-60db5bf3ee89")]
 	[Hash(1242822006)]
@@ -20,7 +20,7 @@ namespace Sdk.Ebx
 		/// at 64.
 		/// </summary>
 		[Hash(409957235)]
-		[EbxFieldMetaAttribute((ushort)115, 56U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 56U, null, false, 0)]
 		[FieldIndex(4)]
 		public CString Sid
 		{
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1176567211)]
-		[EbxFieldMetaAttribute((ushort)16517, 64U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 64U, null, false, 0)]
 		[FieldIndex(5)]
 		public Gender GenderType
 		{
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1960149810)]
-		[EbxFieldMetaAttribute((ushort)16517, 68U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 68U, null, false, 0)]
 		[FieldIndex(6)]
 		public TORMETROLocalizedStringType LocalizedStringType
 		{
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
 		/// Single-byte flag placed right after the 4-byte enum that ends at offset 71.
 		/// </summary>
 		[Hash(-502635383)]
-		[EbxFieldMetaAttribute((ushort)16547, 72U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 72U, null, false, 0)]
 		[FieldIndex(7)]
 		public bool Uppercase
 		{

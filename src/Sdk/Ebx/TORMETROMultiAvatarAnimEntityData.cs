@@ -6,7 +6,7 @@ namespace Sdk.Ebx
 /// In this file the backing field is declared before its property; the metadata sits on the
 /// property, so that order does not change the layout.
 /// </summary>
-[EbxClassMeta((ushort)48, (byte)8, (ushort)40, "TORMETROGameModesShared")]
+[EbxClassMeta(48, 8, 40, "TORMETROGameModesShared")]
 [Guid("c147ed90-a13d-8d1f-fce2-64700e7e3590")]
 [TypeInfoGuid("8d1fa13d-e2fc-7064-0e7e-35909239bf2d")]
 [Hash(-1917702628)]
@@ -17,17 +17,17 @@ public class TORMETROMultiAvatarAnimEntityData : EntityData
     /// written without null checks.
     /// </summary>
     protected AntRef _AvatarAnimationStatePtrGameState = new AntRef();
-    [EbxFieldMeta((ushort)32, 32, (Type)null, false, (ushort)0), FieldIndex(3), Hash(1430651293)]
+    [EbxFieldMeta(32, 32, (Type)null, false, 0), FieldIndex(3), Hash(1430651293)]
     public AntRef AvatarAnimationStatePtrGameState { get => _AvatarAnimationStatePtrGameState; set => _AvatarAnimationStatePtrGameState = value; }
     protected AntRef _AvatarGameState = new AntRef();
     /// <summary>
     /// FieldIndex order (1, 2, 3) differs from the offset order (40, 48, 32); keep both values when
     /// reordering.
     /// </summary>
-    [EbxFieldMeta((ushort)32, 40, (Type)null, false, (ushort)0), FieldIndex(1), Hash(216419561)]
+    [EbxFieldMeta(32, 40, (Type)null, false, 0), FieldIndex(1), Hash(216419561)]
     public AntRef AvatarGameState { get => _AvatarGameState; set => _AvatarGameState = value; }
     protected AntRef _AvatarDbidGameState = new AntRef();
-    [EbxFieldMeta((ushort)32, 48, (Type)null, false, (ushort)0), FieldIndex(2), Hash(1548639019)]
+    [EbxFieldMeta(32, 48, (Type)null, false, 0), FieldIndex(2), Hash(1548639019)]
     public AntRef AvatarDbidGameState { get => _AvatarDbidGameState; set => _AvatarDbidGameState = value; }
 }
 }

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 /// <summary>
 /// Extends the base layout, which ends with the bool at 56; the next 8-aligned slot is 64.
 /// </summary>
-[EbxClassMeta((ushort)48, (byte)8, (ushort)40, "AnimationTORMETROPhysicsBase")]
+[EbxClassMeta(48, 8, 40, "AnimationTORMETROPhysicsBase")]
 [Guid("77e31d66-4803-01d2-0158-ecad9d2fadd7")]
 [TypeInfoGuid("01d24803-5801-adec-9d2f-add744d5fc8b")]
 [Hash(1582299683)]
@@ -15,7 +15,7 @@ public class TORMETROPhysicsPostUpdateSceneOpAsset : PhysicsPostUpdateSceneOpAss
     /// <summary>
     /// The metadata restricts this reference to TORMETROPhysicsCallbacksAsset targets.
     /// </summary>
-    [EbxFieldMeta((ushort)49, 64, typeof(TORMETROPhysicsCallbacksAsset), false, (ushort)0), FieldIndex(4), Hash(-176036503)]
+    [EbxFieldMeta(49, 64, typeof(TORMETROPhysicsCallbacksAsset), false, 0), FieldIndex(4), Hash(-176036503)]
     public PointerRef CallbacksAsset { get => _CallbacksAsset; set => _CallbacksAsset = value; }
 }
 }

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Field offsets continue at 40 after the loaded-data base; the byte offset in each field's
     /// metadata, not declaration order, places it in the record, and the record size is 56.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "TORMETROGameModesShared")]
+    [EbxClassMetaAttribute(49, 8, 56, "TORMETROGameModesShared")]
     [GuidAttribute("48d186dd-88fc-cd2c-8d68-18cbb644a176")]
     [HashAttribute(-1060995057)]
     public class TORMETROWeatherDataWriterData : TORMETROLoadDataEntityData
@@ -22,7 +22,7 @@ namespace Sdk.Ebx
         /// properties here does not change either.
         /// </summary>
         [HashAttribute(2087335717)]
-        [EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 40u, null, false, 0)]
         [FieldIndex(8)]
         public int WeatherType { get => this._WeatherType; set => this._WeatherType = value; }
 
@@ -31,27 +31,27 @@ namespace Sdk.Ebx
         /// 48 through 64 in four-byte steps.
         /// </summary>
         [HashAttribute(604072647)]
-        [EbxFieldMetaAttribute((ushort)16691, 44u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 44u, null, false, 0)]
         [FieldIndex(2)]
         public float DynamicTOD { get => this._DynamicTOD; set => this._DynamicTOD = value; }
 
         [HashAttribute(77397096)]
-        [EbxFieldMetaAttribute((ushort)16627, 48u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 48u, null, false, 0)]
         [FieldIndex(7)]
         public int Weather { get => this._Weather; set => this._Weather = value; }
 
         [HashAttribute(-1271046985)]
-        [EbxFieldMetaAttribute((ushort)16627, 52u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 52u, null, false, 0)]
         [FieldIndex(5)]
         public int Season { get => this._Season; set => this._Season = value; }
 
         [HashAttribute(249570038)]
-        [EbxFieldMetaAttribute((ushort)16627, 56u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 56u, null, false, 0)]
         [FieldIndex(3)]
         public int DynamicTODHr { get => this._DynamicTODHr; set => this._DynamicTODHr = value; }
 
         [HashAttribute(-1375154741)]
-        [EbxFieldMetaAttribute((ushort)16627, 60u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 60u, null, false, 0)]
         [FieldIndex(4)]
         public int DynamicTODMin { get => this._DynamicTODMin; set => this._DynamicTODMin = value; }
 
@@ -60,7 +60,7 @@ namespace Sdk.Ebx
         /// are not one running layout.
         /// </summary>
         [HashAttribute(359036632)]
-        [EbxFieldMetaAttribute((ushort)16517, 64u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 64u, null, false, 0)]
         [FieldIndex(6)]
         public ToD TOD { get => this._TOD; set => this._TOD = value; }
     }

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Three four-byte integers at offsets 40, 44 and 48 follow the base data, with a declared size
     /// of 40.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "TORMETROGameModesShared")]
+    [EbxClassMetaAttribute(49, 8, 40, "TORMETROGameModesShared")]
     [GuidAttribute("2b2f8369-aa5b-f709-006d-22c489942b28")]
     [HashAttribute(2090520751)]
     public class TORMETROWipeDataWriterData : TORMETROLoadDataEntityData
@@ -17,17 +17,17 @@ namespace Sdk.Ebx
         /// WipeType is first in the layout at offset 40 but has FieldIndex 4.
         /// </summary>
         [HashAttribute(-377648959)]
-        [EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 40u, null, false, 0)]
         [FieldIndex(4)]
         public int WipeType { get => this._WipeType; set => this._WipeType = value; }
 
         [HashAttribute(1442159329)]
-        [EbxFieldMetaAttribute((ushort)16627, 44u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 44u, null, false, 0)]
         [FieldIndex(2)]
         public int AssetID { get => this._AssetID; set => this._AssetID = value; }
 
         [HashAttribute(48864227)]
-        [EbxFieldMetaAttribute((ushort)16627, 48u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 48u, null, false, 0)]
         [FieldIndex(3)]
         public int Intro3DWipeVersionID { get => this._Intro3DWipeVersionID; set => this._Intro3DWipeVersionID = value; }
     }

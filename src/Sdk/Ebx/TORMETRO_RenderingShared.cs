@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// The declared size of 128 equals the first field's offset, so the fields here start right
 	/// after the inherited component data.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)128, "TormetroRenderingShared")]
+	[EbxClassMetaAttribute(48, 16, 128, "TormetroRenderingShared")]
 	[GuidAttribute("88c2ce9c-f9d5-4e8d-5caa-8bfd853e9b46")]
 	[TypeInfoGuidAttribute("4e8df9d5-aa5c-fd8b-853e-9b4632026786")]
 	[HashAttribute(-1201745731)]
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
 		/// single-byte fields together.
 		/// </summary>
 		[HashAttribute(-479240043)]
-		[EbxFieldMetaAttribute((ushort)16579, 128u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16579, 128u, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public byte FieldFlagOverride0
 		{
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1803684035)]
-		[EbxFieldMetaAttribute((ushort)16547, 129u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 129u, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public bool StrandHairEnable
 		{
@@ -45,7 +45,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1426929417)]
-		[EbxFieldMetaAttribute((ushort)16547, 130u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 130u, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public bool IBLNormalizationEnable
 		{
@@ -69,7 +69,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// No fields of its own; exists so the asset type can be resolved by its hash and guid.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "TormetroRenderingShared")]
+	[EbxClassMetaAttribute(48, 8, 16, "TormetroRenderingShared")]
 	[GuidAttribute("96a0279c-1e27-8a0b-7785-97b06d27446d")]
 	[TypeInfoGuidAttribute("8a0b1e27-8577-b097-6d27-446dbe0bcfd8")]
 	[HashAttribute(747023965)]

@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TormetroFadeManagerShared")]
+	[EbxClassMetaAttribute(48, 8, 32, "TormetroFadeManagerShared")]
 	[GuidAttribute("b261467a-6925-46a9-6f2f-acc59fe89641")]
 	[TypeInfoGuidAttribute("46a96925-2f6f-c5ac-9fe8-9641ef520223")]
 	[HashAttribute(-1295082425)]
@@ -11,7 +11,7 @@ namespace Sdk.Ebx
 		/// both types share this field's identity in the asset.
 		/// </summary>
 		[HashAttribute(1448093551)]
-		[EbxFieldMetaAttribute((ushort)16517, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 32u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public ScreenFadeGroups InstanceFadeGroup
 		{
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
 		/// A 4-byte float at 36 right after the 4-byte enum at 32; FadeUI then takes byte 40.
 		/// </summary>
 		[HashAttribute(-2137707140)]
-		[EbxFieldMetaAttribute((ushort)16691, 36u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 36u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public float FadeTime
 		{
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-256369593)]
-		[EbxFieldMetaAttribute((ushort)16547, 40u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 40u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public bool FadeUI
 		{
@@ -65,7 +65,7 @@ namespace Sdk.Ebx
 		protected bool _FadeUI;
 	}
 
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TormetroFadeManagerShared")]
+	[EbxClassMetaAttribute(48, 8, 32, "TormetroFadeManagerShared")]
 	[GuidAttribute("2849a8be-1e6c-1d21-28af-11478fbbd9c8")]
 	[TypeInfoGuidAttribute("1d211e6c-af28-4711-8fbb-d9c8426f3fd8")]
 	[HashAttribute(346487389)]
@@ -76,7 +76,7 @@ namespace Sdk.Ebx
 		/// across the properties.
 		/// </summary>
 		[HashAttribute(-1836629710)]
-		[EbxFieldMetaAttribute((ushort)16691, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 32u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public float ForceFadeGroupScreenFadeAmountOnActivate
 		{
@@ -95,7 +95,7 @@ namespace Sdk.Ebx
 		/// name, and the hash is also kept.
 		/// </summary>
 		[HashAttribute(-1679763552)]
-		[EbxFieldMetaAttribute((ushort)16517, 36u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 36u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public global::Sdk.Ebx.ScreenFadeGroups fadeGroup
 		{
@@ -113,7 +113,7 @@ namespace Sdk.Ebx
 		/// Four bools fill bytes 40 to 43 in turn; moving one shifts the offsets of the rest.
 		/// </summary>
 		[HashAttribute(950453282)]
-		[EbxFieldMetaAttribute((ushort)16547, 40u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 40u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public bool forceDeactivate
 		{
@@ -128,7 +128,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1435633185)]
-		[EbxFieldMetaAttribute((ushort)16547, 41u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 41u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public bool UseCustomFadeValue
 		{
@@ -143,7 +143,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1699336562)]
-		[EbxFieldMetaAttribute((ushort)16547, 42u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 42u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public bool AutoStart
 		{
@@ -158,7 +158,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1551586007)]
-		[EbxFieldMetaAttribute((ushort)16547, 43u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 43u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public bool OnStreamOutDeactivate
 		{
@@ -185,14 +185,14 @@ namespace Sdk.Ebx
 		protected bool _OnStreamOutDeactivate;
 	}
 
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TormetroFadeManagerShared")]
+	[EbxClassMetaAttribute(48, 8, 24, "TormetroFadeManagerShared")]
 	[GuidAttribute("76078c05-0442-5963-3e30-4bb51818515d")]
 	[TypeInfoGuidAttribute("59630442-303e-b54b-1818-515d4e9d8ca7")]
 	[HashAttribute(107496202)]
 	public class TormetroScreenFadeValueEntityData : EntityData
 	{
 		[HashAttribute(1448093551)]
-		[EbxFieldMetaAttribute((ushort)16517, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 32u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public ScreenFadeGroups InstanceFadeGroup
 		{
@@ -211,7 +211,7 @@ namespace Sdk.Ebx
 		/// types.
 		/// </summary>
 		[HashAttribute(1864071460)]
-		[EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 36u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public int ScreenFadeAmount
 		{

@@ -10,7 +10,7 @@ namespace Sdk.Ebx
 	/// The first argument is 32 here rather than the 48 used by the other classes, and alignment is
 	/// 16, not 8. This is the code the fields use for the IKCage and Vec3 values.
 	/// </summary>
-	[EbxClassMeta((ushort)32, (byte)16, (ushort)128, "AnimationTORMETRO")]
+	[EbxClassMeta(32, 16, 128, "AnimationTORMETRO")]
 	[Guid("31c76d35-d621-03b9-0074-daa295043be3")]
 	[TypeInfoGuid("03b9d621-7400-a2da-9504-3be35e5c70fe")]
 	[Hash(5314046)]
@@ -38,7 +38,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(1286873864)]
-		[EbxFieldMeta((ushort)32, 0u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(32, 0u, (Type)null, false, 0)]
 		[FieldIndex(0)]
 		public IKCage IKCage
 		{
@@ -54,7 +54,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(472519955)]
-		[EbxFieldMeta((ushort)32, 80u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(32, 80u, (Type)null, false, 0)]
 		[FieldIndex(1)]
 		public Vec3 TouchPlaneNormal
 		{
@@ -70,7 +70,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(-948182340)]
-		[EbxFieldMeta((ushort)32, 96u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(32, 96u, (Type)null, false, 0)]
 		[FieldIndex(2)]
 		public Vec3 FootVelocity
 		{
@@ -86,7 +86,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(-1611475502)]
-		[EbxFieldMeta((ushort)16691, 112u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 112u, (Type)null, false, 0)]
 		[FieldIndex(3)]
 		public float TouchPlaneYaw
 		{
@@ -102,7 +102,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(-2053246513)]
-		[EbxFieldMeta((ushort)16691, 116u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 116u, (Type)null, false, 0)]
 		[FieldIndex(4)]
 		public float TouchPlanePitch
 		{

@@ -10,7 +10,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Alignment 16, likely because TacklePoint elements are 16-aligned.
 	/// </summary>
-	[EbxClassMeta((ushort)48, (byte)16, (ushort)144, "AnimationTORMETRO")]
+	[EbxClassMeta(48, 16, 144, "AnimationTORMETRO")]
 	[Guid("6429b083-b1c2-d778-9255-69fd0ed5f212")]
 	[TypeInfoGuid("d778b1c2-5592-fd69-0ed5-f212a60e3bbc")]
 	[Hash(1447727585)]
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(1329969679)]
-		[EbxFieldMeta((ushort)68, 160u, typeof(TacklePoint), true, (ushort)32)]
+		[EbxFieldMeta(68, 160u, typeof(TacklePoint), true, 32)]
 		[FieldIndex(22)]
 		public List<TacklePoint> TacklePoints
 		{
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(1479226497)]
-		[EbxFieldMeta((ushort)16517, 168u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 168u, (Type)null, false, 0)]
 		[FieldIndex(23)]
 		public TackleFootPath FootPath
 		{
@@ -67,7 +67,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(1282111359)]
-		[EbxFieldMeta((ushort)16691, 172u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 172u, (Type)null, false, 0)]
 		[FieldIndex(24)]
 		public float EaseIn
 		{
@@ -83,7 +83,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(351743310)]
-		[EbxFieldMeta((ushort)16691, 176u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 176u, (Type)null, false, 0)]
 		[FieldIndex(25)]
 		public float EaseOut
 		{

@@ -10,7 +10,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Size 40, yet the last field ends at 56, past the stated size.
 	/// </summary>
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)40, "TormetroGameplayToolsShared")]
+	[EbxClassMeta(48, 8, 40, "TormetroGameplayToolsShared")]
 	[Guid("2151ae83-511e-7078-425d-9650151097c9")]
 	[TypeInfoGuid("7078511e-5d42-5096-1510-97c9fac0d7c8")]
 	[Hash(-1826043608)]
@@ -38,7 +38,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(1880594212)]
-		[EbxFieldMeta((ushort)68, 32u, typeof(PlayerInfo), true, (ushort)16416)]
+		[EbxFieldMeta(68, 32u, typeof(PlayerInfo), true, 16416)]
 		[FieldIndex(5)]
 		public List<PlayerInfo> PlayerInfo
 		{
@@ -54,7 +54,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(-736836321)]
-		[EbxFieldMeta((ushort)16627, 40u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 40u, (Type)null, false, 0)]
 		[FieldIndex(4)]
 		public int NewMentality
 		{
@@ -70,7 +70,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(892484179)]
-		[EbxFieldMeta((ushort)16627, 44u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 44u, (Type)null, false, 0)]
 		[FieldIndex(1)]
 		public int TeamSide
 		{
@@ -86,7 +86,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(1122920322)]
-		[EbxFieldMeta((ushort)16627, 48u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 48u, (Type)null, false, 0)]
 		[FieldIndex(2)]
 		public int NotificationType
 		{
@@ -102,7 +102,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(74366346)]
-		[EbxFieldMeta((ushort)16627, 52u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 52u, (Type)null, false, 0)]
 		[FieldIndex(3)]
 		public int PreMentality
 		{

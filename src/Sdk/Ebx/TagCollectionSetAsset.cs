@@ -10,7 +10,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Holds only a list of pointers to TagCollectionAsset objects, at offset 40.
 	/// </summary>
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)24, "AnimationCore")]
+	[EbxClassMeta(48, 8, 24, "AnimationCore")]
 	[Guid("5b9a65d5-efac-0a14-3ba5-aaa3c395ccbc")]
 	[TypeInfoGuid("0a14efac-a53b-a3aa-c395-ccbcde7ca42b")]
 	[Hash(1784392032)]
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(-1082994715)]
-		[EbxFieldMeta((ushort)68, 40u, typeof(TagCollectionAsset), true, (ushort)48)]
+		[EbxFieldMeta(68, 40u, typeof(TagCollectionAsset), true, 48)]
 		[FieldIndex(1)]
 		public List<PointerRef> TagCollections
 		{

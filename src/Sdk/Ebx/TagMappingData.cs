@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Value type compared by content: Equals and GetHashCode both use all three fields.
     /// </summary>
-    [EbxClassMetaAttribute(((ushort)(16418)), ((byte)(4)), ((ushort)(12)), "TimelineCustomTracksShared")]
+    [EbxClassMetaAttribute((16418), (4), (12), "TimelineCustomTracksShared")]
     [GuidAttribute("4f8c5a20-b142-9f57-7594-8e7f61e679ca")]
     [HashAttribute(1990129400)]
     public class TagMappingData {
@@ -18,7 +18,7 @@ namespace Sdk.Ebx {
         /// PlayerIndex 0, tag 4, Team 8.
         /// </summary>
         [HashAttribute(1918550357)]
-        [EbxFieldMetaAttribute(((ushort)(24819)), ((uint)(0)), null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((24819), (0), null, false, (0))]
         [FieldIndexAttribute(2)]
         public int PlayerIndex {
             get {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1209532319)]
-        [EbxFieldMetaAttribute(((ushort)(24709)), ((uint)(4)), null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((24709), (4), null, false, (0))]
         [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.CharacterTag tag {
             get {
@@ -42,7 +42,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(101071765)]
-        [EbxFieldMetaAttribute(((ushort)(24819)), ((uint)(8)), null, false, ((ushort)(0)))]
+        [EbxFieldMetaAttribute((24819), (8), null, false, (0))]
         [FieldIndexAttribute(1)]
         public int Team {
             get {

@@ -9,7 +9,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Size 24, with fields at offsets 32 to 37.
 	/// </summary>
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)24, "RalreLinCommonShared")]
+	[EbxClassMeta(48, 8, 24, "RalreLinCommonShared")]
 	[Guid("22e12017-d143-8b92-cbcb-11f9b790e4a9")]
 	[TypeInfoGuid("8b92d143-cbcb-f911-b790-e4a955f12961")]
 	[Hash(-1116061363)]
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(898404909)]
-		[EbxFieldMeta((ushort)16627, 32u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 32u, (Type)null, false, 0)]
 		[FieldIndex(3)]
 		public int CullGroupTag
 		{
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(1801454726)]
-		[EbxFieldMeta((ushort)16547, 36u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 36u, (Type)null, false, 0)]
 		[FieldIndex(1)]
 		public bool Enable
 		{
@@ -63,7 +63,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(182809988)]
-		[EbxFieldMeta((ushort)16547, 37u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 37u, (Type)null, false, 0)]
 		[FieldIndex(2)]
 		public bool NotCullForLRV
 		{

@@ -10,7 +10,7 @@ namespace Sdk.Ebx
 	/// FileBuffer is stored as a raw 64-bit number. It is not a pointer reference, so it is not
 	/// followed like the PointerRef fields.
 	/// </summary>
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)32, "TORMETROGameModesShared")]
+	[EbxClassMeta(48, 8, 32, "TORMETROGameModesShared")]
 	[Guid("2f8196ce-5d73-d414-52b1-03728a5d2efe")]
 	[TypeInfoGuid("d4145d73-b152-7203-8a5d-2efe71847370")]
 	[Hash(-918179157)]
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(-565239792)]
-		[EbxFieldMeta((ushort)115, 32u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(115, 32u, (Type)null, false, 0)]
 		[FieldIndex(1)]
 		public CString FileName
 		{
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(323485529)]
-		[EbxFieldMeta((ushort)16675, 40u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(16675, 40u, (Type)null, false, 0)]
 		[FieldIndex(2)]
 		public ulong FileBuffer
 		{
@@ -64,7 +64,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(113616371)]
-		[EbxFieldMeta((ushort)16643, 48u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(16643, 48u, (Type)null, false, 0)]
 		[FieldIndex(3)]
 		public uint FileBufferSize
 		{

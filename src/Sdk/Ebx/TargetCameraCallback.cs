@@ -18,7 +18,7 @@ namespace Sdk.Ebx
         [FieldIndex(-1)]
         [DisplayName("Guid")]
         [Category("Annotations")]
-        [EbxFieldMeta((ushort)0x6156, 1u, null, false, 0)]
+        [EbxFieldMeta(0x6156, 1u, null, false, 0)]
         [Editor("Struct")]
         public AssetClassGuid __InstanceGuid => this.__Guid;
         public AssetClassGuid GetInstanceGuid()

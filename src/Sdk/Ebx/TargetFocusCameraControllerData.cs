@@ -9,7 +9,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Size 32, while TargetProvider sits at 48.
 	/// </summary>
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)32, "CamerasShared")]
+	[EbxClassMeta(48, 8, 32, "CamerasShared")]
 	[Guid("6ad1791c-e94e-e98d-c31a-fc9b0105bd2b")]
 	[TypeInfoGuid("e98de94e-1ac3-9bfc-0105-bd2bef6cf04a")]
 	[Hash(-31274620)]
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(-1062183117)]
-		[EbxFieldMeta((ushort)32, 32u, (Type)null, false, (ushort)0)]
+		[EbxFieldMeta(32, 32u, (Type)null, false, 0)]
 		[FieldIndex(1)]
 		public DynamicCameraFloat FocusDistanceMultiplier
 		{
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
 
 		/// <exclude/>
 		[Hash(-1734671234)]
-		[EbxFieldMeta((ushort)49, 48u, typeof(CompositionTargetProviderCameraControllerData), false, (ushort)0)]
+		[EbxFieldMeta(49, 48u, typeof(CompositionTargetProviderCameraControllerData), false, 0)]
 		[FieldIndex(2)]
 		public PointerRef TargetProvider
 		{

@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
     /// alignment, so any field added or moved here must also change that size and the field offsets
     /// below.
     /// </summary>
-    [EbxClassMetaAttribute((UInt16)32, 8, 8, "Swarm")]
+    [EbxClassMetaAttribute(32, 8, 8, "Swarm")]
     [GuidAttribute("5cb5931f-5e67-a3c7-5012-daff487635f7")]
     [TypeInfoGuidAttribute("a3c75e67-1250-ffda-4876-35f76113737d")]
     [HashAttribute(368748307)]
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         protected CString _BoneName;
         protected float _BoneWeight;
 
-        [HashAttribute(-392755781), EbxFieldMetaAttribute((UInt16)115, 0, null, false, 0), FieldIndexAttribute(0)]
+        [HashAttribute(-392755781), EbxFieldMetaAttribute(115, 0, null, false, 0), FieldIndexAttribute(0)]
         public CString BoneName {
             get {
                 return this._BoneName;
@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
                 this._BoneName = value;
             }
         }
-        [HashAttribute(1377208298), EbxFieldMetaAttribute((UInt16)16691, 8, null, false, 0), FieldIndexAttribute(1)]
+        [HashAttribute(1377208298), EbxFieldMetaAttribute(16691, 8, null, false, 0), FieldIndexAttribute(1)]
         public float BoneWeight {
             get {
                 return this._BoneWeight;

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// Holds the tracking limits for one crowd slice type. The record is 48 bytes with 16-byte
     /// alignment, because the two Vec3 fields sit at offsets 0 and 16.
     /// </summary>
-    [EbxClassMetaAttribute((UInt16)16416, 16, 48, "TormetroCrowdShared")]
+    [EbxClassMetaAttribute(16416, 16, 48, "TormetroCrowdShared")]
     [GuidAttribute("ae6987dd-6ac4-8337-f0f0-06e43b086b6a")]
     [TypeInfoGuidAttribute("83376ac4-f0f0-e406-3b08-6b6af38d9378")]
     [HashAttribute(-25104948)]
@@ -20,7 +20,7 @@ namespace Sdk.Ebx {
         /// The field index is 4 even though the offset is 0. Field order in the file follows the
         /// offsets, not the indexes, so neither list can be reordered on its own.
         /// </summary>
-        [HashAttribute(-239541428), EbxFieldMetaAttribute((UInt16)32, 0, null, false, 0), FieldIndexAttribute(4)]
+        [HashAttribute(-239541428), EbxFieldMetaAttribute(32, 0, null, false, 0), FieldIndexAttribute(4)]
         public Vec3 MinTrackedPos {
             get {
                 return this._MinTrackedPos;
@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
                 this._MinTrackedPos = value;
             }
         }
-        [HashAttribute(955226848), EbxFieldMetaAttribute((UInt16)32, 16, null, false, 0), FieldIndexAttribute(3)]
+        [HashAttribute(955226848), EbxFieldMetaAttribute(32, 16, null, false, 0), FieldIndexAttribute(3)]
         public Vec3 MaxTrackedPos {
             get {
                 return this._MaxTrackedPos;
@@ -38,7 +38,7 @@ namespace Sdk.Ebx {
                 this._MaxTrackedPos = value;
             }
         }
-        [HashAttribute(1933889503), EbxFieldMetaAttribute((UInt16)16517, 32, null, false, 0), FieldIndexAttribute(0)]
+        [HashAttribute(1933889503), EbxFieldMetaAttribute(16517, 32, null, false, 0), FieldIndexAttribute(0)]
         public TormetroSlcTypeList SlcType {
             get {
                 return this._SlcType;
@@ -47,7 +47,7 @@ namespace Sdk.Ebx {
                 this._SlcType = value;
             }
         }
-        [HashAttribute(-286175715), EbxFieldMetaAttribute((UInt16)16691, 36, null, false, 0), FieldIndexAttribute(1)]
+        [HashAttribute(-286175715), EbxFieldMetaAttribute(16691, 36, null, false, 0), FieldIndexAttribute(1)]
         public float DeadZone {
             get {
                 return this._DeadZone;
@@ -56,7 +56,7 @@ namespace Sdk.Ebx {
                 this._DeadZone = value;
             }
         }
-        [HashAttribute(697326651), EbxFieldMetaAttribute((UInt16)16691, 40, null, false, 0), FieldIndexAttribute(2)]
+        [HashAttribute(697326651), EbxFieldMetaAttribute(16691, 40, null, false, 0), FieldIndexAttribute(2)]
         public float MaxAngularVelocity {
             get {
                 return this._MaxAngularVelocity;

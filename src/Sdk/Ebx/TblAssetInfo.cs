@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// Gives the name and location of one asset packed inside a bundle chunk. The record is 16
     /// bytes: the name reference takes 8 bytes, Size sits at 8 and ChunkOffset at 12.
     /// </summary>
-    [EbxClassMetaAttribute((UInt16)32, 8, 16, "TblAdaptersFrostbiteShared")]
+    [EbxClassMetaAttribute(32, 8, 16, "TblAdaptersFrostbiteShared")]
     [GuidAttribute("7d78bb19-8b06-d865-ce90-1ec11b2746c2")]
     [TypeInfoGuidAttribute("d8658b06-90ce-c11e-1b27-46c2c31e0276")]
     [HashAttribute(1457952139)]
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         protected UInt32 _Size;
         protected UInt32 _ChunkOffset;
 
-        [HashAttribute(-109735893), EbxFieldMetaAttribute((UInt16)115, 0, null, false, 0), FieldIndexAttribute(0)]
+        [HashAttribute(-109735893), EbxFieldMetaAttribute(115, 0, null, false, 0), FieldIndexAttribute(0)]
         public CString AssetName {
             get {
                 return this._AssetName;
@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
                 this._AssetName = value;
             }
         }
-        [HashAttribute(-2028933698), EbxFieldMetaAttribute((UInt16)16643, 8, null, false, 0), FieldIndexAttribute(2)]
+        [HashAttribute(-2028933698), EbxFieldMetaAttribute(16643, 8, null, false, 0), FieldIndexAttribute(2)]
         public UInt32 Size {
             get {
                 return this._Size;
@@ -36,7 +36,7 @@ namespace Sdk.Ebx {
         /// The field index puts ChunkOffset before Size, but the byte layout puts it after. The
         /// serializer works from the offsets.
         /// </summary>
-        [HashAttribute(1451482851), EbxFieldMetaAttribute((UInt16)16643, 12, null, false, 0), FieldIndexAttribute(1)]
+        [HashAttribute(1451482851), EbxFieldMetaAttribute(16643, 12, null, false, 0), FieldIndexAttribute(1)]
         public UInt32 ChunkOffset {
             get {
                 return this._ChunkOffset;

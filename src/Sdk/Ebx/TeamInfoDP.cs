@@ -6,7 +6,7 @@ namespace Sdk.Ebx
 	/// Declared size is 344, yet LeagueID starts at offset 344 and later ints run to 392, so the
 	/// size and offsets are not kept consistent with each other.
 	/// </summary>
-	[EbxClassMeta((ushort)34, (byte)8, (ushort)344, "TormetroBroadcastingShared")]
+	[EbxClassMeta(34, 8, 344, "TormetroBroadcastingShared")]
 	[Guid("9c24128a-0244-93b0-7542-4c6de36ce042")]
 	[Hash(-867331569)]
 	public class TeamInfoDP
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 		/// starts at 64.
 		/// </summary>
 		[Hash(1688765354)]
-		[EbxFieldMeta((ushort)34, 0, null, false, (ushort)(0))]
+		[EbxFieldMeta(34, 0, null, false, 0)]
 		[FieldIndex(0)]
 		public TeamNameDT TeamName
 		{
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(-472422608)]
-		[EbxFieldMeta((ushort)34, 64, null, false, (ushort)(0))]
+		[EbxFieldMeta(34, 64, null, false, 0)]
 		[FieldIndex(11)]
 		public LeagueNameDT LeagueName
 		{
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(-664842763)]
-		[EbxFieldMeta((ushort)115, 96, null, false, (ushort)(0))]
+		[EbxFieldMeta(115, 96, null, false, 0)]
 		[FieldIndex(21)]
 		public CString ClubRank
 		{
@@ -58,7 +58,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(765790366)]
-		[EbxFieldMeta((ushort)115, 104, null, false, (ushort)(0))]
+		[EbxFieldMeta(115, 104, null, false, 0)]
 		[FieldIndex(15)]
 		public CString FormationType
 		{
@@ -76,7 +76,7 @@ namespace Sdk.Ebx
 		/// apart, and the colours follow at 296, 312 and 328, 16 bytes each.
 		/// </summary>
 		[Hash(-1171977583)]
-		[EbxFieldMeta((ushort)16418, 112, null, false, (ushort)(0))]
+		[EbxFieldMeta(16418, 112, null, false, 0)]
 		[FieldIndex(9)]
 		public KitInfoDT GoalieKitInfo
 		{
@@ -90,7 +90,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(-752469713)]
-		[EbxFieldMeta((ushort)16418, 204, null, false, (ushort)(0))]
+		[EbxFieldMeta(16418, 204, null, false, 0)]
 		[FieldIndex(4)]
 		public KitInfoDT KitInfo
 		{
@@ -104,7 +104,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(164508452)]
-		[EbxFieldMeta((ushort)16418, 296, null, false, (ushort)(0))]
+		[EbxFieldMeta(16418, 296, null, false, 0)]
 		[FieldIndex(5)]
 		public ColourDT TeamColour1
 		{
@@ -118,7 +118,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(1789406985)]
-		[EbxFieldMeta((ushort)16418, 312, null, false, (ushort)(0))]
+		[EbxFieldMeta(16418, 312, null, false, 0)]
 		[FieldIndex(8)]
 		public ColourDT TeamColour3
 		{
@@ -132,7 +132,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(-778032366)]
-		[EbxFieldMeta((ushort)16418, 328, null, false, (ushort)(0))]
+		[EbxFieldMeta(16418, 328, null, false, 0)]
 		[FieldIndex(6)]
 		public ColourDT TeamColour2
 		{
@@ -150,7 +150,7 @@ namespace Sdk.Ebx
 		/// to 392.
 		/// </summary>
 		[Hash(1623583461)]
-		[EbxFieldMeta((ushort)16627, 344, null, false, (ushort)(0))]
+		[EbxFieldMeta(16627, 344, null, false, 0)]
 		[FieldIndex(3)]
 		public int LeagueID
 		{
@@ -164,7 +164,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(110051292)]
-		[EbxFieldMeta((ushort)16627, 348, null, false, (ushort)(0))]
+		[EbxFieldMeta(16627, 348, null, false, 0)]
 		[FieldIndex(2)]
 		public int Side
 		{
@@ -178,7 +178,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(362472656)]
-		[EbxFieldMeta((ushort)16627, 352, null, false, (ushort)(0))]
+		[EbxFieldMeta(16627, 352, null, false, 0)]
 		[FieldIndex(1)]
 		public int KitType
 		{
@@ -192,7 +192,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(-1416251655)]
-		[EbxFieldMeta((ushort)16627, 356, null, false, (ushort)(0))]
+		[EbxFieldMeta(16627, 356, null, false, 0)]
 		[FieldIndex(14)]
 		public int FormationID
 		{
@@ -206,7 +206,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(1146661672)]
-		[EbxFieldMeta((ushort)16627, 360, null, false, (ushort)(0))]
+		[EbxFieldMeta(16627, 360, null, false, 0)]
 		[FieldIndex(10)]
 		public int CrestAssetID
 		{
@@ -220,7 +220,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(1891161533)]
-		[EbxFieldMeta((ushort)16627, 364, null, false, (ushort)(0))]
+		[EbxFieldMeta(16627, 364, null, false, 0)]
 		[FieldIndex(12)]
 		public int Goals
 		{
@@ -234,7 +234,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(-380667774)]
-		[EbxFieldMeta((ushort)16627, 368, null, false, (ushort)(0))]
+		[EbxFieldMeta(16627, 368, null, false, 0)]
 		[FieldIndex(18)]
 		public int MidfieldRating
 		{
@@ -248,7 +248,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(1611807201)]
-		[EbxFieldMeta((ushort)16627, 372, null, false, (ushort)(0))]
+		[EbxFieldMeta(16627, 372, null, false, 0)]
 		[FieldIndex(19)]
 		public int DefenseRating
 		{
@@ -262,7 +262,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(1728492038)]
-		[EbxFieldMeta((ushort)16627, 376, null, false, (ushort)(0))]
+		[EbxFieldMeta(16627, 376, null, false, 0)]
 		[FieldIndex(20)]
 		public int ClubVictoryPoints
 		{
@@ -276,7 +276,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(492968873)]
-		[EbxFieldMeta((ushort)16627, 380, null, false, (ushort)(0))]
+		[EbxFieldMeta(16627, 380, null, false, 0)]
 		[FieldIndex(17)]
 		public int AttackRating
 		{
@@ -290,7 +290,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(817854702)]
-		[EbxFieldMeta((ushort)16627, 384, null, false, (ushort)(0))]
+		[EbxFieldMeta(16627, 384, null, false, 0)]
 		[FieldIndex(16)]
 		public int OverallRating
 		{
@@ -304,7 +304,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(1009982918)]
-		[EbxFieldMeta((ushort)16627, 388, null, false, (ushort)(0))]
+		[EbxFieldMeta(16627, 388, null, false, 0)]
 		[FieldIndex(7)]
 		public int TeamID
 		{
@@ -318,7 +318,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(-531447667)]
-		[EbxFieldMeta((ushort)16627, 392, null, false, (ushort)(0))]
+		[EbxFieldMeta(16627, 392, null, false, 0)]
 		[FieldIndex(13)]
 		public int Penalties
 		{

@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
     /// Team, kit, crest and colour data used when a stadium is loaded. The record is 416 bytes with
     /// 16-byte alignment. Offsets start at 24 after the base DataContainer and the id field at 8.
     /// </summary>
-    [EbxClassMetaAttribute((UInt16)48, 16, 416, "TORMETROGameModesShared")]
+    [EbxClassMetaAttribute(48, 16, 416, "TORMETROGameModesShared")]
     [GuidAttribute("8d4c7c73-a4c4-d9b8-63eb-7a405e53de30")]
     [TypeInfoGuidAttribute("d9b8a4c4-eb63-407a-5e53-de3008f305ab")]
     [HashAttribute(387567240)]
@@ -68,7 +68,7 @@ namespace Sdk.Ebx {
         /// category, not stored as one of the hashed fields, so its setter only changes the
         /// in-memory name.
         /// </summary>
-        [IsTransientAttribute, DisplayNameAttribute("Id"), CategoryAttribute("Annotations"), EbxFieldMetaAttribute((UInt16)8310, 8, null, false, 0), FieldIndexAttribute(-2)]
+        [IsTransientAttribute, DisplayNameAttribute("Id"), CategoryAttribute("Annotations"), EbxFieldMetaAttribute(8310, 8, null, false, 0), FieldIndexAttribute(-2)]
         public CString __Id {
             // Reading the id never returns the raw empty value. It falls back to a name derived
             // from the type, as GetId below does.
@@ -79,7 +79,7 @@ namespace Sdk.Ebx {
                 this.__id = value;
             }
         }
-        [HashAttribute(637621138), EbxFieldMetaAttribute((UInt16)115, 24, null, false, 0), FieldIndexAttribute(18)]
+        [HashAttribute(637621138), EbxFieldMetaAttribute(115, 24, null, false, 0), FieldIndexAttribute(18)]
         public CString HomeTeamName {
             get {
                 return this._HomeTeamName;
@@ -92,7 +92,7 @@ namespace Sdk.Ebx {
         /// Field indexes run 0 to 40 and appear out of order in relation to the offsets. Both must
         /// stay unique when a field is added.
         /// </summary>
-        [HashAttribute(864779199), EbxFieldMetaAttribute((UInt16)32, 32, null, false, 0), FieldIndexAttribute(21)]
+        [HashAttribute(864779199), EbxFieldMetaAttribute(32, 32, null, false, 0), FieldIndexAttribute(21)]
         public Vec3 HomeTeamPrimaryColor {
             get {
                 return this._HomeTeamPrimaryColor;
@@ -101,7 +101,7 @@ namespace Sdk.Ebx {
                 this._HomeTeamPrimaryColor = value;
             }
         }
-        [HashAttribute(966116010), EbxFieldMetaAttribute((UInt16)32, 48, null, false, 0), FieldIndexAttribute(23)]
+        [HashAttribute(966116010), EbxFieldMetaAttribute(32, 48, null, false, 0), FieldIndexAttribute(23)]
         public Vec3 HomeTeamSecondaryColor {
             get {
                 return this._HomeTeamSecondaryColor;
@@ -110,7 +110,7 @@ namespace Sdk.Ebx {
                 this._HomeTeamSecondaryColor = value;
             }
         }
-        [HashAttribute(-911971248), EbxFieldMetaAttribute((UInt16)32, 64, null, false, 0), FieldIndexAttribute(7)]
+        [HashAttribute(-911971248), EbxFieldMetaAttribute(32, 64, null, false, 0), FieldIndexAttribute(7)]
         public Vec3 HomeTeamKitTertiaryColor {
             get {
                 return this._HomeTeamKitTertiaryColor;
@@ -119,7 +119,7 @@ namespace Sdk.Ebx {
                 this._HomeTeamKitTertiaryColor = value;
             }
         }
-        [HashAttribute(807308849), EbxFieldMetaAttribute((UInt16)32, 80, null, false, 0), FieldIndexAttribute(12)]
+        [HashAttribute(807308849), EbxFieldMetaAttribute(32, 80, null, false, 0), FieldIndexAttribute(12)]
         public Vec3 AwayTeamKitDBColourSecondary {
             get {
                 return this._AwayTeamKitDBColourSecondary;
@@ -128,7 +128,7 @@ namespace Sdk.Ebx {
                 this._AwayTeamKitDBColourSecondary = value;
             }
         }
-        [HashAttribute(1014006053), EbxFieldMetaAttribute((UInt16)32, 96, null, false, 0), FieldIndexAttribute(6)]
+        [HashAttribute(1014006053), EbxFieldMetaAttribute(32, 96, null, false, 0), FieldIndexAttribute(6)]
         public Vec3 HomeTeamKitSecondaryColor {
             get {
                 return this._HomeTeamKitSecondaryColor;
@@ -137,7 +137,7 @@ namespace Sdk.Ebx {
                 this._HomeTeamKitSecondaryColor = value;
             }
         }
-        [HashAttribute(-1012726244), EbxFieldMetaAttribute((UInt16)32, 112, null, false, 0), FieldIndexAttribute(27)]
+        [HashAttribute(-1012726244), EbxFieldMetaAttribute(32, 112, null, false, 0), FieldIndexAttribute(27)]
         public Vec3 HomeTeamCrestPrimaryColor {
             get {
                 return this._HomeTeamCrestPrimaryColor;
@@ -146,7 +146,7 @@ namespace Sdk.Ebx {
                 this._HomeTeamCrestPrimaryColor = value;
             }
         }
-        [HashAttribute(806698448), EbxFieldMetaAttribute((UInt16)32, 128, null, false, 0), FieldIndexAttribute(28)]
+        [HashAttribute(806698448), EbxFieldMetaAttribute(32, 128, null, false, 0), FieldIndexAttribute(28)]
         public Vec3 AwayTeamCrestPrimaryColor {
             get {
                 return this._AwayTeamCrestPrimaryColor;
@@ -155,7 +155,7 @@ namespace Sdk.Ebx {
                 this._AwayTeamCrestPrimaryColor = value;
             }
         }
-        [HashAttribute(-1775555705), EbxFieldMetaAttribute((UInt16)32, 144, null, false, 0), FieldIndexAttribute(4)]
+        [HashAttribute(-1775555705), EbxFieldMetaAttribute(32, 144, null, false, 0), FieldIndexAttribute(4)]
         public Vec3 HomeTeamKitDBColourSecondary {
             get {
                 return this._HomeTeamKitDBColourSecondary;
@@ -164,7 +164,7 @@ namespace Sdk.Ebx {
                 this._HomeTeamKitDBColourSecondary = value;
             }
         }
-        [HashAttribute(1638036974), EbxFieldMetaAttribute((UInt16)32, 160, null, false, 0), FieldIndexAttribute(13)]
+        [HashAttribute(1638036974), EbxFieldMetaAttribute(32, 160, null, false, 0), FieldIndexAttribute(13)]
         public Vec3 AwayTeamKitPrimaryColor {
             get {
                 return this._AwayTeamKitPrimaryColor;
@@ -173,7 +173,7 @@ namespace Sdk.Ebx {
                 this._AwayTeamKitPrimaryColor = value;
             }
         }
-        [HashAttribute(-436779227), EbxFieldMetaAttribute((UInt16)32, 176, null, false, 0), FieldIndexAttribute(29)]
+        [HashAttribute(-436779227), EbxFieldMetaAttribute(32, 176, null, false, 0), FieldIndexAttribute(29)]
         public Vec3 HomeTeamCrestSecondaryColor {
             get {
                 return this._HomeTeamCrestSecondaryColor;
@@ -182,7 +182,7 @@ namespace Sdk.Ebx {
                 this._HomeTeamCrestSecondaryColor = value;
             }
         }
-        [HashAttribute(-983347636), EbxFieldMetaAttribute((UInt16)32, 192, null, false, 0), FieldIndexAttribute(5)]
+        [HashAttribute(-983347636), EbxFieldMetaAttribute(32, 192, null, false, 0), FieldIndexAttribute(5)]
         public Vec3 HomeTeamKitPrimaryColor {
             get {
                 return this._HomeTeamKitPrimaryColor;
@@ -191,7 +191,7 @@ namespace Sdk.Ebx {
                 this._HomeTeamKitPrimaryColor = value;
             }
         }
-        [HashAttribute(318775609), EbxFieldMetaAttribute((UInt16)32, 208, null, false, 0), FieldIndexAttribute(3)]
+        [HashAttribute(318775609), EbxFieldMetaAttribute(32, 208, null, false, 0), FieldIndexAttribute(3)]
         public Vec3 HomeTeamKitColour {
             get {
                 return this._HomeTeamKitColour;
@@ -200,7 +200,7 @@ namespace Sdk.Ebx {
                 this._HomeTeamKitColour = value;
             }
         }
-        [HashAttribute(-482850675), EbxFieldMetaAttribute((UInt16)32, 224, null, false, 0), FieldIndexAttribute(25)]
+        [HashAttribute(-482850675), EbxFieldMetaAttribute(32, 224, null, false, 0), FieldIndexAttribute(25)]
         public Vec3 HomeTeamTertiaryColor {
             get {
                 return this._HomeTeamTertiaryColor;
@@ -209,7 +209,7 @@ namespace Sdk.Ebx {
                 this._HomeTeamTertiaryColor = value;
             }
         }
-        [HashAttribute(1827322586), EbxFieldMetaAttribute((UInt16)32, 240, null, false, 0), FieldIndexAttribute(30)]
+        [HashAttribute(1827322586), EbxFieldMetaAttribute(32, 240, null, false, 0), FieldIndexAttribute(30)]
         public Vec3 AwayTeamCrestSecondaryColor {
             get {
                 return this._AwayTeamCrestSecondaryColor;
@@ -218,7 +218,7 @@ namespace Sdk.Ebx {
                 this._AwayTeamCrestSecondaryColor = value;
             }
         }
-        [HashAttribute(807928444), EbxFieldMetaAttribute((UInt16)32, 256, null, false, 0), FieldIndexAttribute(11)]
+        [HashAttribute(807928444), EbxFieldMetaAttribute(32, 256, null, false, 0), FieldIndexAttribute(11)]
         public Vec3 AwayTeamKitColour {
             get {
                 return this._AwayTeamKitColour;
@@ -227,7 +227,7 @@ namespace Sdk.Ebx {
                 this._AwayTeamKitColour = value;
             }
         }
-        [HashAttribute(1587833051), EbxFieldMetaAttribute((UInt16)32, 272, null, false, 0), FieldIndexAttribute(26)]
+        [HashAttribute(1587833051), EbxFieldMetaAttribute(32, 272, null, false, 0), FieldIndexAttribute(26)]
         public Vec3 AwayTeamTertiaryColor {
             get {
                 return this._AwayTeamTertiaryColor;
@@ -236,7 +236,7 @@ namespace Sdk.Ebx {
                 this._AwayTeamTertiaryColor = value;
             }
         }
-        [HashAttribute(697034377), EbxFieldMetaAttribute((UInt16)32, 288, null, false, 0), FieldIndexAttribute(22)]
+        [HashAttribute(697034377), EbxFieldMetaAttribute(32, 288, null, false, 0), FieldIndexAttribute(22)]
         public Vec3 AwayTeamPrimaryColor {
             get {
                 return this._AwayTeamPrimaryColor;
@@ -245,7 +245,7 @@ namespace Sdk.Ebx {
                 this._AwayTeamPrimaryColor = value;
             }
         }
-        [HashAttribute(-967474770), EbxFieldMetaAttribute((UInt16)32, 304, null, false, 0), FieldIndexAttribute(15)]
+        [HashAttribute(-967474770), EbxFieldMetaAttribute(32, 304, null, false, 0), FieldIndexAttribute(15)]
         public Vec3 AwayTeamKitTertiaryColor {
             get {
                 return this._AwayTeamKitTertiaryColor;
@@ -254,7 +254,7 @@ namespace Sdk.Ebx {
                 this._AwayTeamKitTertiaryColor = value;
             }
         }
-        [HashAttribute(844333783), EbxFieldMetaAttribute((UInt16)32, 320, null, false, 0), FieldIndexAttribute(14)]
+        [HashAttribute(844333783), EbxFieldMetaAttribute(32, 320, null, false, 0), FieldIndexAttribute(14)]
         public Vec3 AwayTeamKitSecondaryColor {
             get {
                 return this._AwayTeamKitSecondaryColor;
@@ -263,7 +263,7 @@ namespace Sdk.Ebx {
                 this._AwayTeamKitSecondaryColor = value;
             }
         }
-        [HashAttribute(-1568227551), EbxFieldMetaAttribute((UInt16)32, 336, null, false, 0), FieldIndexAttribute(24)]
+        [HashAttribute(-1568227551), EbxFieldMetaAttribute(32, 336, null, false, 0), FieldIndexAttribute(24)]
         public Vec3 AwayTeamSecondaryColor {
             get {
                 return this._AwayTeamSecondaryColor;
@@ -276,7 +276,7 @@ namespace Sdk.Ebx {
         /// This is the first integer field, at 352. It leaves 16 bytes after the last Vec3, which
         /// ends at 352, with no gap in between.
         /// </summary>
-        [HashAttribute(-250813091), EbxFieldMetaAttribute((UInt16)16627, 352, null, false, 0), FieldIndexAttribute(37)]
+        [HashAttribute(-250813091), EbxFieldMetaAttribute(16627, 352, null, false, 0), FieldIndexAttribute(37)]
         public Int32 AwaySmallSidedCrestAssetID1 {
             get {
                 return this._AwaySmallSidedCrestAssetID1;
@@ -285,7 +285,7 @@ namespace Sdk.Ebx {
                 this._AwaySmallSidedCrestAssetID1 = value;
             }
         }
-        [HashAttribute(1984755291), EbxFieldMetaAttribute((UInt16)16627, 356, null, false, 0), FieldIndexAttribute(10)]
+        [HashAttribute(1984755291), EbxFieldMetaAttribute(16627, 356, null, false, 0), FieldIndexAttribute(10)]
         public Int32 AwayKitType {
             get {
                 return this._AwayKitType;
@@ -294,7 +294,7 @@ namespace Sdk.Ebx {
                 this._AwayKitType = value;
             }
         }
-        [HashAttribute(-1948226133), EbxFieldMetaAttribute((UInt16)16627, 360, null, false, 0), FieldIndexAttribute(0)]
+        [HashAttribute(-1948226133), EbxFieldMetaAttribute(16627, 360, null, false, 0), FieldIndexAttribute(0)]
         public Int32 HomeKitTeamId {
             get {
                 return this._HomeKitTeamId;
@@ -303,7 +303,7 @@ namespace Sdk.Ebx {
                 this._HomeKitTeamId = value;
             }
         }
-        [HashAttribute(2135079341), EbxFieldMetaAttribute((UInt16)16627, 364, null, false, 0), FieldIndexAttribute(34)]
+        [HashAttribute(2135079341), EbxFieldMetaAttribute(16627, 364, null, false, 0), FieldIndexAttribute(34)]
         public Int32 HomeSmallSidedCrestAssetID3 {
             get {
                 return this._HomeSmallSidedCrestAssetID3;
@@ -312,7 +312,7 @@ namespace Sdk.Ebx {
                 this._HomeSmallSidedCrestAssetID3 = value;
             }
         }
-        [HashAttribute(39837604), EbxFieldMetaAttribute((UInt16)16627, 368, null, false, 0), FieldIndexAttribute(40)]
+        [HashAttribute(39837604), EbxFieldMetaAttribute(16627, 368, null, false, 0), FieldIndexAttribute(40)]
         public Int32 AwaySmallSidedCrestAssetID4 {
             get {
                 return this._AwaySmallSidedCrestAssetID4;
@@ -321,7 +321,7 @@ namespace Sdk.Ebx {
                 this._AwaySmallSidedCrestAssetID4 = value;
             }
         }
-        [HashAttribute(-468727037), EbxFieldMetaAttribute((UInt16)16627, 372, null, false, 0), FieldIndexAttribute(2)]
+        [HashAttribute(-468727037), EbxFieldMetaAttribute(16627, 372, null, false, 0), FieldIndexAttribute(2)]
         public Int32 HomeKitType {
             get {
                 return this._HomeKitType;
@@ -330,7 +330,7 @@ namespace Sdk.Ebx {
                 this._HomeKitType = value;
             }
         }
-        [HashAttribute(-534646913), EbxFieldMetaAttribute((UInt16)16627, 376, null, false, 0), FieldIndexAttribute(32)]
+        [HashAttribute(-534646913), EbxFieldMetaAttribute(16627, 376, null, false, 0), FieldIndexAttribute(32)]
         public Int32 HomeSmallSidedCrestAssetID1 {
             get {
                 return this._HomeSmallSidedCrestAssetID1;
@@ -339,7 +339,7 @@ namespace Sdk.Ebx {
                 this._HomeSmallSidedCrestAssetID1 = value;
             }
         }
-        [HashAttribute(-572985782), EbxFieldMetaAttribute((UInt16)16627, 380, null, false, 0), FieldIndexAttribute(39)]
+        [HashAttribute(-572985782), EbxFieldMetaAttribute(16627, 380, null, false, 0), FieldIndexAttribute(39)]
         public Int32 AwaySmallSidedCrestAssetID3 {
             get {
                 return this._AwaySmallSidedCrestAssetID3;
@@ -348,7 +348,7 @@ namespace Sdk.Ebx {
                 this._AwaySmallSidedCrestAssetID3 = value;
             }
         }
-        [HashAttribute(-2082090805), EbxFieldMetaAttribute((UInt16)16627, 384, null, false, 0), FieldIndexAttribute(20)]
+        [HashAttribute(-2082090805), EbxFieldMetaAttribute(16627, 384, null, false, 0), FieldIndexAttribute(20)]
         public Int32 AwayCrestAssetId {
             get {
                 return this._AwayCrestAssetId;
@@ -357,7 +357,7 @@ namespace Sdk.Ebx {
                 this._AwayCrestAssetId = value;
             }
         }
-        [HashAttribute(1322221806), EbxFieldMetaAttribute((UInt16)16627, 388, null, false, 0), FieldIndexAttribute(17)]
+        [HashAttribute(1322221806), EbxFieldMetaAttribute(16627, 388, null, false, 0), FieldIndexAttribute(17)]
         public Int32 AwayTeamId {
             get {
                 return this._AwayTeamId;
@@ -366,7 +366,7 @@ namespace Sdk.Ebx {
                 this._AwayTeamId = value;
             }
         }
-        [HashAttribute(-142358770), EbxFieldMetaAttribute((UInt16)16627, 392, null, false, 0), FieldIndexAttribute(19)]
+        [HashAttribute(-142358770), EbxFieldMetaAttribute(16627, 392, null, false, 0), FieldIndexAttribute(19)]
         public Int32 HomeCrestAssetId {
             get {
                 return this._HomeCrestAssetId;
@@ -375,7 +375,7 @@ namespace Sdk.Ebx {
                 this._HomeCrestAssetId = value;
             }
         }
-        [HashAttribute(531493353), EbxFieldMetaAttribute((UInt16)16627, 396, null, false, 0), FieldIndexAttribute(8)]
+        [HashAttribute(531493353), EbxFieldMetaAttribute(16627, 396, null, false, 0), FieldIndexAttribute(8)]
         public Int32 AwayKitTeamId {
             get {
                 return this._AwayKitTeamId;
@@ -384,7 +384,7 @@ namespace Sdk.Ebx {
                 this._AwayKitTeamId = value;
             }
         }
-        [HashAttribute(722486192), EbxFieldMetaAttribute((UInt16)16627, 400, null, false, 0), FieldIndexAttribute(16)]
+        [HashAttribute(722486192), EbxFieldMetaAttribute(16627, 400, null, false, 0), FieldIndexAttribute(16)]
         public Int32 HomeTeamId {
             get {
                 return this._HomeTeamId;
@@ -393,7 +393,7 @@ namespace Sdk.Ebx {
                 this._HomeTeamId = value;
             }
         }
-        [HashAttribute(1680863164), EbxFieldMetaAttribute((UInt16)16627, 404, null, false, 0), FieldIndexAttribute(1)]
+        [HashAttribute(1680863164), EbxFieldMetaAttribute(16627, 404, null, false, 0), FieldIndexAttribute(1)]
         public Int32 HomeKitYear {
             get {
                 return this._HomeKitYear;
@@ -402,7 +402,7 @@ namespace Sdk.Ebx {
                 this._HomeKitYear = value;
             }
         }
-        [HashAttribute(126096081), EbxFieldMetaAttribute((UInt16)16627, 408, null, false, 0), FieldIndexAttribute(35)]
+        [HashAttribute(126096081), EbxFieldMetaAttribute(16627, 408, null, false, 0), FieldIndexAttribute(35)]
         public Int32 HomeSmallSidedCrestAssetID4 {
             get {
                 return this._HomeSmallSidedCrestAssetID4;
@@ -411,7 +411,7 @@ namespace Sdk.Ebx {
                 this._HomeSmallSidedCrestAssetID4 = value;
             }
         }
-        [HashAttribute(488142523), EbxFieldMetaAttribute((UInt16)16627, 412, null, false, 0), FieldIndexAttribute(38)]
+        [HashAttribute(488142523), EbxFieldMetaAttribute(16627, 412, null, false, 0), FieldIndexAttribute(38)]
         public Int32 AwaySmallSidedCrestAssetID2 {
             get {
                 return this._AwaySmallSidedCrestAssetID2;
@@ -420,7 +420,7 @@ namespace Sdk.Ebx {
                 this._AwaySmallSidedCrestAssetID2 = value;
             }
         }
-        [HashAttribute(1689691791), EbxFieldMetaAttribute((UInt16)16627, 416, null, false, 0), FieldIndexAttribute(33)]
+        [HashAttribute(1689691791), EbxFieldMetaAttribute(16627, 416, null, false, 0), FieldIndexAttribute(33)]
         public Int32 HomeSmallSidedCrestAssetID2 {
             get {
                 return this._HomeSmallSidedCrestAssetID2;
@@ -429,7 +429,7 @@ namespace Sdk.Ebx {
                 this._HomeSmallSidedCrestAssetID2 = value;
             }
         }
-        [HashAttribute(1654655421), EbxFieldMetaAttribute((UInt16)16627, 420, null, false, 0), FieldIndexAttribute(9)]
+        [HashAttribute(1654655421), EbxFieldMetaAttribute(16627, 420, null, false, 0), FieldIndexAttribute(9)]
         public Int32 AwayKitYear {
             get {
                 return this._AwayKitYear;
@@ -442,7 +442,7 @@ namespace Sdk.Ebx {
         /// The Booleans take one byte each, at 424 and 425. That leaves padding up to the 416-byte
         /// size counted from the record's base.
         /// </summary>
-        [HashAttribute(2013768756), EbxFieldMetaAttribute((UInt16)16547, 424, null, false, 0), FieldIndexAttribute(31)]
+        [HashAttribute(2013768756), EbxFieldMetaAttribute(16547, 424, null, false, 0), FieldIndexAttribute(31)]
         public Boolean HomeUseSameSmallSidedCrests {
             get {
                 return this._HomeUseSameSmallSidedCrests;
@@ -451,7 +451,7 @@ namespace Sdk.Ebx {
                 this._HomeUseSameSmallSidedCrests = value;
             }
         }
-        [HashAttribute(2064596336), EbxFieldMetaAttribute((UInt16)16547, 425, null, false, 0), FieldIndexAttribute(36)]
+        [HashAttribute(2064596336), EbxFieldMetaAttribute(16547, 425, null, false, 0), FieldIndexAttribute(36)]
         public Boolean AwayUseSameSmallSidedCrests {
             get {
                 return this._AwayUseSameSmallSidedCrests;

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Fields start at offset 40, after the inherited TelemetrySdk3Event part.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)40, "TORMETROGameShared")]
+	[EbxClassMeta(49, 8, 40, "TORMETROGameShared")]
 	[Guid("d1ca5d93-68a9-4d9b-c684-62a98f40d4e9")]
 	[Hash(1466674621)]
 	public class TeamManagementAction_ReferenceEvent : TelemetrySdk3Event
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
 		/// be kept.
 		/// </summary>
 		[Hash(527844760)]
-		[EbxFieldMeta((ushort)16627, 40, null, false, (ushort)(0))]
+		[EbxFieldMeta(16627, 40, null, false, 0)]
 		[FieldIndex(5)]
 		public int idx1
 		{
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(-360768125)]
-		[EbxFieldMeta((ushort)16627, 44, null, false, (ushort)(0))]
+		[EbxFieldMeta(16627, 44, null, false, 0)]
 		[FieldIndex(3)]
 		public int tmid
 		{
@@ -43,7 +43,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(89718932)]
-		[EbxFieldMeta((ushort)16627, 48, null, false, (ushort)(0))]
+		[EbxFieldMeta(16627, 48, null, false, 0)]
 		[FieldIndex(4)]
 		public int idx0
 		{

@@ -6,13 +6,13 @@ namespace Sdk.Ebx
 	/// Field offsets run 0 to 56 in steps of 8, one CString slot each, which fills the 32-byte size
 	/// given here only if a slot is 4 bytes wide; the offsets are kept as declared.
 	/// </summary>
-	[EbxClassMeta((ushort)34, (byte)8, (ushort)32, "TormetroBroadcastingShared")]
+	[EbxClassMeta(34, 8, 32, "TormetroBroadcastingShared")]
 	[Guid("68c7993f-7908-9f73-9267-ea7819cc12dd")]
 	[Hash(36476557)]
 	public class TeamNameDT
 	{
 		[Hash(-357592447)]
-		[EbxFieldMeta((ushort)115, 0, null, false, (ushort)(0))]
+		[EbxFieldMeta(115, 0, null, false, 0)]
 		[FieldIndex(6)]
 		public CString TeamName15Upper
 		{
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(1053868634)]
-		[EbxFieldMeta((ushort)115, 8, null, false, (ushort)(0))]
+		[EbxFieldMeta(115, 8, null, false, 0)]
 		[FieldIndex(0)]
 		public CString TeamName3
 		{
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(856078280)]
-		[EbxFieldMeta((ushort)115, 16, null, false, (ushort)(0))]
+		[EbxFieldMeta(115, 16, null, false, 0)]
 		[FieldIndex(5)]
 		public CString TeamName10Upper
 		{
@@ -54,7 +54,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(-1929104729)]
-		[EbxFieldMeta((ushort)115, 24, null, false, (ushort)(0))]
+		[EbxFieldMeta(115, 24, null, false, 0)]
 		[FieldIndex(3)]
 		public CString TeamNameFull
 		{
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(465938581)]
-		[EbxFieldMeta((ushort)115, 32, null, false, (ushort)(0))]
+		[EbxFieldMeta(115, 32, null, false, 0)]
 		[FieldIndex(7)]
 		public CString TeamNameFullUpper
 		{
@@ -82,7 +82,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(1475849717)]
-		[EbxFieldMeta((ushort)115, 40, null, false, (ushort)(0))]
+		[EbxFieldMeta(115, 40, null, false, 0)]
 		[FieldIndex(1)]
 		public CString TeamName10
 		{
@@ -96,7 +96,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(254687904)]
-		[EbxFieldMeta((ushort)115, 48, null, false, (ushort)(0))]
+		[EbxFieldMeta(115, 48, null, false, 0)]
 		[FieldIndex(2)]
 		public CString TeamName15
 		{
@@ -110,7 +110,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(-142364397)]
-		[EbxFieldMeta((ushort)115, 56, null, false, (ushort)(0))]
+		[EbxFieldMeta(115, 56, null, false, 0)]
 		[FieldIndex(4)]
 		public CString TeamName3Upper
 		{

@@ -6,13 +6,13 @@ namespace Sdk.Ebx
 	/// Five fields pack into 16 bytes: three ints at 0, 4, 8 and two bytes at 12 and 13, leaving
 	/// two bytes of padding.
 	/// </summary>
-	[EbxClassMeta((ushort)16418, (byte)4, (ushort)16, "TormetroDatabaseShared")]
+	[EbxClassMeta(16418, 4, 16, "TormetroDatabaseShared")]
 	[Guid("14abefa4-23e0-2916-d4cb-471a9af41ab7")]
 	[Hash(390419294)]
 	public class TeamPlayerLinksRow
 	{
 		[Hash(-1743013762)]
-		[EbxFieldMeta((ushort)16627, 0, null, false, (ushort)(0))]
+		[EbxFieldMeta(16627, 0, null, false, 0)]
 		[FieldIndex(0)]
 		public int KeyId
 		{
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(1009982918)]
-		[EbxFieldMeta((ushort)16627, 4, null, false, (ushort)(0))]
+		[EbxFieldMeta(16627, 4, null, false, 0)]
 		[FieldIndex(1)]
 		public int TeamId
 		{
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(1646638844)]
-		[EbxFieldMeta((ushort)16627, 8, null, false, (ushort)(0))]
+		[EbxFieldMeta(16627, 8, null, false, 0)]
 		[FieldIndex(2)]
 		public int PlayerId
 		{
@@ -58,7 +58,7 @@ namespace Sdk.Ebx
 		/// but after it in FieldIndex order.
 		/// </summary>
 		[Hash(-612271407)]
-		[EbxFieldMeta((ushort)16579, 12, null, false, (ushort)(0))]
+		[EbxFieldMeta(16579, 12, null, false, 0)]
 		[FieldIndex(4)]
 		public byte Position
 		{
@@ -72,7 +72,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(-247265826)]
-		[EbxFieldMeta((ushort)16579, 13, null, false, (ushort)(0))]
+		[EbxFieldMeta(16579, 13, null, false, 0)]
 		[FieldIndex(3)]
 		public byte JerseyNumber
 		{

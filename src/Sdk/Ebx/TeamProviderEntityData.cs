@@ -6,13 +6,13 @@ namespace Sdk.Ebx
 	/// Fields begin at 32, after the inherited EntityData part; code 16547 is used for the bool
 	/// flag.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)24, "TORMETROGameplayGuiShared")]
+	[EbxClassMeta(49, 8, 24, "TORMETROGameplayGuiShared")]
 	[Guid("02944b2f-88aa-65fb-765d-ac3f36491613")]
 	[Hash(-876818953)]
 	public class TeamProviderEntityData : EntityData
 	{
 		[Hash(-2105013955)]
-		[EbxFieldMeta((ushort)16627, 32, null, false, (ushort)(0))]
+		[EbxFieldMeta(16627, 32, null, false, 0)]
 		[FieldIndex(1)]
 		public int MatchIndex
 		{
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(-1812924430)]
-		[EbxFieldMeta((ushort)16547, 36, null, false, (ushort)(0))]
+		[EbxFieldMeta(16547, 36, null, false, 0)]
 		[FieldIndex(2)]
 		public bool Randomize
 		{

@@ -5,13 +5,13 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// An 8-byte record: a 4-byte TeamSide at 0 and the embedded DatabaseId at 4.
 	/// </summary>
-	[EbxClassMeta((ushort)16418, (byte)4, (ushort)8, "TormetroGPBaseShared")]
+	[EbxClassMeta(16418, 4, 8, "TormetroGPBaseShared")]
 	[Guid("39cb81b0-2dd7-ad60-cf76-a53955a05cac")]
 	[Hash(1126529140)]
 	public class TeamSideAndPlayerDbId
 	{
 		[Hash(892484179)]
-		[EbxFieldMeta((ushort)16517, 0, null, false, (ushort)(0))]
+		[EbxFieldMeta(16517, 0, null, false, 0)]
 		[FieldIndex(0)]
 		public TeamSide TeamSide
 		{
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(701776748)]
-		[EbxFieldMeta((ushort)16418, 4, null, false, (ushort)(0))]
+		[EbxFieldMeta(16418, 4, null, false, 0)]
 		[FieldIndex(1)]
 		public DatabaseId PlayerDbId
 		{

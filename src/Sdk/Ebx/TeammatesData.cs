@@ -6,13 +6,13 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// PlayerId starts at 24, after the inherited DataContainer part.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)16, "TORMETROGameModesShared")]
+	[EbxClassMeta(49, 8, 16, "TORMETROGameModesShared")]
 	[Guid("35011c27-6d8c-f65f-2fcb-9c135194da74")]
 	[Hash(302362516)]
 	public class TeammatesData : DataContainer
 	{
 		[Hash(1646638844)]
-		[EbxFieldMeta((ushort)16627, 24, null, false, (ushort)(0))]
+		[EbxFieldMeta(16627, 24, null, false, 0)]
 		[FieldIndex(0)]
 		public int PlayerId
 		{
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(-1226614156)]
-		[EbxFieldMeta((ushort)16627, 28, null, false, (ushort)(0))]
+		[EbxFieldMeta(16627, 28, null, false, 0)]
 		[FieldIndex(1)]
 		public int OutfitId
 		{
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
 		[IsTransient]
 		[DisplayName("Id")]
 		[Category("Annotations")]
-		[EbxFieldMeta((ushort)8310, 8, null, false, (ushort)(0))]
+		[EbxFieldMeta(8310, 8, null, false, 0)]
 		[FieldIndex(-2)]
 		public CString __Id
 		{

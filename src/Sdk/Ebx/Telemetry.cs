@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// ascending offset order, which differs from FieldIndex order. Keep both numbers when
     /// reordering or renaming members.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)176, "TelemetryShared"), Guid("ceecb8b1-cded-991d-5c85-e5b74a664114"), Hash(-799011194)]
+    [EbxClassMeta(49, 8, 176, "TelemetryShared"), Guid("ceecb8b1-cded-991d-5c85-e5b74a664114"), Hash(-799011194)]
     public class TelemetrySdkPinPlaySessionStartEvent : TelemetrySDKPinEvent
     {
         /// <summary>
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         /// 272 and so on. FieldIndex is a separate ordering: this first member at offset 256 has
         /// index 7.
         /// </summary>
-        [Hash(-511350171), EbxFieldMeta((ushort)34, 256u, null, false, (ushort)0), FieldIndex(7)]
+        [Hash(-511350171), EbxFieldMeta(34, 256u, null, false, 0), FieldIndex(7)]
         public RawJsonString class_attr
         {
             get
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(-1519201312), EbxFieldMeta((ushort)34, 264u, null, false, (ushort)0), FieldIndex(5)]
+        [Hash(-1519201312), EbxFieldMeta(34, 264u, null, false, 0), FieldIndex(5)]
         public RawJsonString play_sess_attr
         {
             get
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(1569446041), EbxFieldMeta((ushort)115, 272u, null, false, (ushort)0), FieldIndex(3)]
+        [Hash(1569446041), EbxFieldMeta(115, 272u, null, false, 0), FieldIndex(3)]
         public CString status
         {
             get
@@ -54,7 +54,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(-684825881), EbxFieldMeta((ushort)115, 280u, null, false, (ushort)0), FieldIndex(4)]
+        [Hash(-684825881), EbxFieldMeta(115, 280u, null, false, 0), FieldIndex(4)]
         public CString status_code
         {
             get
@@ -67,7 +67,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(1843049106), EbxFieldMeta((ushort)34, 288u, null, false, (ushort)0), FieldIndex(6)]
+        [Hash(1843049106), EbxFieldMeta(34, 288u, null, false, 0), FieldIndex(6)]
         public RawJsonString character_attr
         {
             get
@@ -86,7 +86,7 @@ namespace Sdk.Ebx
         /// fields, ushort in the nine-field session end event, uint in the eighteen-field weapon
         /// summary. It always takes the highest FieldIndex but one except in the remote play event.
         /// </summary>
-        [Hash(20281195), EbxFieldMeta((ushort)16579, 296u, null, false, (ushort)0), FieldIndex(8)]
+        [Hash(20281195), EbxFieldMeta(16579, 296u, null, false, 0), FieldIndex(8)]
         public byte FieldFlagChanged0
         {
             get
@@ -128,10 +128,10 @@ namespace Sdk.Ebx
     /// The third class argument is larger here (208) than in the start event (176), in step with
     /// the two extra uint fields and the wider flag field.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)208, "TelemetryShared"), Guid("d3793a16-adec-532f-e5f4-815f1c4f2728"), Hash(100899323)]
+    [EbxClassMeta(49, 8, 208, "TelemetryShared"), Guid("d3793a16-adec-532f-e5f4-815f1c4f2728"), Hash(100899323)]
     public class TelemetrySdkPinPlaySessionEndEvent : TelemetrySDKPinEvent
     {
-        [Hash(-2077975125), EbxFieldMeta((ushort)115, 256u, null, false, (ushort)0), FieldIndex(7)]
+        [Hash(-2077975125), EbxFieldMeta(115, 256u, null, false, 0), FieldIndex(7)]
         public CString end_reason
         {
             get
@@ -144,7 +144,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(-511350171), EbxFieldMeta((ushort)34, 264u, null, false, (ushort)0), FieldIndex(11)]
+        [Hash(-511350171), EbxFieldMeta(34, 264u, null, false, 0), FieldIndex(11)]
         public RawJsonString class_attr
         {
             get
@@ -157,7 +157,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(1843049106), EbxFieldMeta((ushort)34, 272u, null, false, (ushort)0), FieldIndex(10)]
+        [Hash(1843049106), EbxFieldMeta(34, 272u, null, false, 0), FieldIndex(10)]
         public RawJsonString character_attr
         {
             get
@@ -170,7 +170,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(-715167243), EbxFieldMeta((ushort)115, 280u, null, false, (ushort)0), FieldIndex(5)]
+        [Hash(-715167243), EbxFieldMeta(115, 280u, null, false, 0), FieldIndex(5)]
         public CString goid
         {
             get
@@ -183,7 +183,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(-1519201312), EbxFieldMeta((ushort)34, 288u, null, false, (ushort)0), FieldIndex(9)]
+        [Hash(-1519201312), EbxFieldMeta(34, 288u, null, false, 0), FieldIndex(9)]
         public RawJsonString play_sess_attr
         {
             get
@@ -196,7 +196,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(-684825881), EbxFieldMeta((ushort)115, 296u, null, false, (ushort)0), FieldIndex(6)]
+        [Hash(-684825881), EbxFieldMeta(115, 296u, null, false, 0), FieldIndex(6)]
         public CString status_code
         {
             get
@@ -209,7 +209,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(1681736543), EbxFieldMeta((ushort)34, 304u, null, false, (ushort)0), FieldIndex(8)]
+        [Hash(1681736543), EbxFieldMeta(34, 304u, null, false, 0), FieldIndex(8)]
         public RawJsonString player_stats
         {
             get
@@ -226,7 +226,7 @@ namespace Sdk.Ebx
         /// Type code 16643 pairs with uint and takes 4 bytes, so sdur at 312 and gdur at 316 share
         /// one 8-byte slot. FieldFlagChanged0 then follows at 320.
         /// </summary>
-        [Hash(789956609), EbxFieldMeta((ushort)16643, 312u, null, false, (ushort)0), FieldIndex(3)]
+        [Hash(789956609), EbxFieldMeta(16643, 312u, null, false, 0), FieldIndex(3)]
         public uint sdur
         {
             get
@@ -239,7 +239,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(1250589424), EbxFieldMeta((ushort)16643, 316u, null, false, (ushort)0), FieldIndex(4)]
+        [Hash(1250589424), EbxFieldMeta(16643, 316u, null, false, 0), FieldIndex(4)]
         public uint gdur
         {
             get
@@ -256,7 +256,7 @@ namespace Sdk.Ebx
         /// Code 16611 goes with ushort here. Using the byte code 16579 while the property stays
         /// ushort would leave metadata and C# type out of step.
         /// </summary>
-        [Hash(20281195), EbxFieldMeta((ushort)16611, 320u, null, false, (ushort)0), FieldIndex(12)]
+        [Hash(20281195), EbxFieldMeta(16611, 320u, null, false, 0), FieldIndex(12)]
         public ushort FieldFlagChanged0
         {
             get
@@ -298,10 +298,10 @@ namespace Sdk.Ebx
     /// The smallest shape in this file: three fields plus the flag, with indices 3 to 6. The third
     /// class argument is 160, the same as in the other three-or-four-field events.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)160, "TelemetryShared"), Guid("60fb8055-b73c-a396-4d8b-c8b7a5178749"), Hash(-1853649713)]
+    [EbxClassMeta(49, 8, 160, "TelemetryShared"), Guid("60fb8055-b73c-a396-4d8b-c8b7a5178749"), Hash(-1853649713)]
     public class TelemetrySdkPinPlayTimerSettingsEvent : TelemetrySDKPinEvent
     {
-        [Hash(889753733), EbxFieldMeta((ushort)115, 256u, null, false, (ushort)0), FieldIndex(3)]
+        [Hash(889753733), EbxFieldMeta(115, 256u, null, false, 0), FieldIndex(3)]
         public CString type
         {
             get
@@ -314,7 +314,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(1569446041), EbxFieldMeta((ushort)115, 264u, null, false, (ushort)0), FieldIndex(4)]
+        [Hash(1569446041), EbxFieldMeta(115, 264u, null, false, 0), FieldIndex(4)]
         public CString status
         {
             get
@@ -327,7 +327,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(1929514194), EbxFieldMeta((ushort)34, 272u, null, false, (ushort)0), FieldIndex(5)]
+        [Hash(1929514194), EbxFieldMeta(34, 272u, null, false, 0), FieldIndex(5)]
         public RawJsonString custom
         {
             get
@@ -343,7 +343,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// The byte flag sits directly after the last 8-byte field at 272, at 280.
         /// </summary>
-        [Hash(20281195), EbxFieldMeta((ushort)16579, 280u, null, false, (ushort)0), FieldIndex(6)]
+        [Hash(20281195), EbxFieldMeta(16579, 280u, null, false, 0), FieldIndex(6)]
         public byte FieldFlagChanged0
         {
             get
@@ -369,14 +369,14 @@ namespace Sdk.Ebx
         protected byte _FieldFlagChanged0;
     }
 
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)160, "TelemetryShared"), Guid("62724453-002a-c3cc-e9df-422ef627d0af"), Hash(-636222078)]
+    [EbxClassMeta(49, 8, 160, "TelemetryShared"), Guid("62724453-002a-c3cc-e9df-422ef627d0af"), Hash(-636222078)]
     public class TelemetrySdkPinPlayTimerMilestoneEvent : TelemetrySDKPinEvent
     {
         /// <summary>
         /// The lowest offset goes to custom, yet its FieldIndex is the highest data index. Offset
         /// and index order are independent.
         /// </summary>
-        [Hash(1929514194), EbxFieldMeta((ushort)34, 256u, null, false, (ushort)0), FieldIndex(6)]
+        [Hash(1929514194), EbxFieldMeta(34, 256u, null, false, 0), FieldIndex(6)]
         public RawJsonString custom
         {
             get
@@ -389,7 +389,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(889753733), EbxFieldMeta((ushort)115, 264u, null, false, (ushort)0), FieldIndex(3)]
+        [Hash(889753733), EbxFieldMeta(115, 264u, null, false, 0), FieldIndex(3)]
         public CString type
         {
             get
@@ -402,7 +402,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(1427657042), EbxFieldMeta((ushort)115, 272u, null, false, (ushort)0), FieldIndex(4)]
+        [Hash(1427657042), EbxFieldMeta(115, 272u, null, false, 0), FieldIndex(4)]
         public CString mstid
         {
             get
@@ -415,7 +415,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(797110620), EbxFieldMeta((ushort)115, 280u, null, false, (ushort)0), FieldIndex(5)]
+        [Hash(797110620), EbxFieldMeta(115, 280u, null, false, 0), FieldIndex(5)]
         public CString moment
         {
             get
@@ -428,7 +428,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(20281195), EbxFieldMeta((ushort)16579, 288u, null, false, (ushort)0), FieldIndex(7)]
+        [Hash(20281195), EbxFieldMeta(16579, 288u, null, false, 0), FieldIndex(7)]
         public byte FieldFlagChanged0
         {
             get
@@ -460,10 +460,10 @@ namespace Sdk.Ebx
     /// Offsets rise in eights through the four CString fields, then in fours for the two uints. The
     /// flag follows at 296.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)168, "TelemetryShared"), Guid("886a4e42-44fc-ffeb-2ae2-c7601c9282af"), Hash(205252640)]
+    [EbxClassMeta(49, 8, 168, "TelemetryShared"), Guid("886a4e42-44fc-ffeb-2ae2-c7601c9282af"), Hash(205252640)]
     public class TelemetrySdkPinPlayTimerUIInteractionEvent : TelemetrySDKPinEvent
     {
-        [Hash(654672423), EbxFieldMeta((ushort)115, 256u, null, false, (ushort)0), FieldIndex(3)]
+        [Hash(654672423), EbxFieldMeta(115, 256u, null, false, 0), FieldIndex(3)]
         public CString action
         {
             get
@@ -476,7 +476,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(1865292216), EbxFieldMeta((ushort)115, 264u, null, false, (ushort)0), FieldIndex(6)]
+        [Hash(1865292216), EbxFieldMeta(115, 264u, null, false, 0), FieldIndex(6)]
         public CString pgid
         {
             get
@@ -489,7 +489,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(-77318608), EbxFieldMeta((ushort)115, 272u, null, false, (ushort)0), FieldIndex(4)]
+        [Hash(-77318608), EbxFieldMeta(115, 272u, null, false, 0), FieldIndex(4)]
         public CString object_id
         {
             get
@@ -502,7 +502,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(2032908329), EbxFieldMeta((ushort)115, 280u, null, false, (ushort)0), FieldIndex(5)]
+        [Hash(2032908329), EbxFieldMeta(115, 280u, null, false, 0), FieldIndex(5)]
         public CString object_type
         {
             get
@@ -519,7 +519,7 @@ namespace Sdk.Ebx
         /// mdur comes before sdur in offset order (288 vs 292) but after it in FieldIndex order (8
         /// vs 7).
         /// </summary>
-        [Hash(-1674575099), EbxFieldMeta((ushort)16643, 288u, null, false, (ushort)0), FieldIndex(8)]
+        [Hash(-1674575099), EbxFieldMeta(16643, 288u, null, false, 0), FieldIndex(8)]
         public uint mdur
         {
             get
@@ -532,7 +532,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(789956609), EbxFieldMeta((ushort)16643, 292u, null, false, (ushort)0), FieldIndex(7)]
+        [Hash(789956609), EbxFieldMeta(16643, 292u, null, false, 0), FieldIndex(7)]
         public uint sdur
         {
             get
@@ -545,7 +545,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(20281195), EbxFieldMeta((ushort)16579, 296u, null, false, (ushort)0), FieldIndex(9)]
+        [Hash(20281195), EbxFieldMeta(16579, 296u, null, false, 0), FieldIndex(9)]
         public byte FieldFlagChanged0
         {
             get
@@ -577,10 +577,10 @@ namespace Sdk.Ebx
         protected byte _FieldFlagChanged0;
     }
 
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)160, "TelemetryShared"), Guid("6ec7e259-ecd1-2681-0377-7285246fa9d0"), Hash(-1751299370)]
+    [EbxClassMeta(49, 8, 160, "TelemetryShared"), Guid("6ec7e259-ecd1-2681-0377-7285246fa9d0"), Hash(-1751299370)]
     public class TelemetrySdkPinRegistrationEvent : TelemetrySDKPinEvent
     {
-        [Hash(-854984929), EbxFieldMeta((ushort)115, 256u, null, false, (ushort)0), FieldIndex(6)]
+        [Hash(-854984929), EbxFieldMeta(115, 256u, null, false, 0), FieldIndex(6)]
         public CString domain
         {
             get
@@ -593,7 +593,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(-349102464), EbxFieldMeta((ushort)115, 264u, null, false, (ushort)0), FieldIndex(3)]
+        [Hash(-349102464), EbxFieldMeta(115, 264u, null, false, 0), FieldIndex(3)]
         public CString source
         {
             get
@@ -606,7 +606,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(1569446041), EbxFieldMeta((ushort)115, 272u, null, false, (ushort)0), FieldIndex(4)]
+        [Hash(1569446041), EbxFieldMeta(115, 272u, null, false, 0), FieldIndex(4)]
         public CString status
         {
             get
@@ -619,7 +619,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(-684825881), EbxFieldMeta((ushort)115, 280u, null, false, (ushort)0), FieldIndex(5)]
+        [Hash(-684825881), EbxFieldMeta(115, 280u, null, false, 0), FieldIndex(5)]
         public CString status_code
         {
             get
@@ -632,7 +632,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(20281195), EbxFieldMeta((ushort)16579, 288u, null, false, (ushort)0), FieldIndex(7)]
+        [Hash(20281195), EbxFieldMeta(16579, 288u, null, false, 0), FieldIndex(7)]
         public byte FieldFlagChanged0
         {
             get
@@ -663,10 +663,10 @@ namespace Sdk.Ebx
     /// <summary>
     /// The only class with a bool field, and the only one where the flag is not the last offset.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)168, "TelemetryShared"), Guid("a57b51e8-d1b5-e761-c13c-b0c240c0ce79"), Hash(-444386260)]
+    [EbxClassMeta(49, 8, 168, "TelemetryShared"), Guid("a57b51e8-d1b5-e761-c13c-b0c240c0ce79"), Hash(-444386260)]
     public class TelemetrySdkPinRemotePlayEvent : TelemetrySDKPinEvent
     {
-        [Hash(280413817), EbxFieldMeta((ushort)115, 256u, null, false, (ushort)0), FieldIndex(7)]
+        [Hash(280413817), EbxFieldMeta(115, 256u, null, false, 0), FieldIndex(7)]
         public CString controller_type
         {
             get
@@ -679,7 +679,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(-1129407240), EbxFieldMeta((ushort)34, 264u, null, false, (ushort)0), FieldIndex(3)]
+        [Hash(-1129407240), EbxFieldMeta(34, 264u, null, false, 0), FieldIndex(3)]
         public RawJsonString first_party
         {
             get
@@ -692,7 +692,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(-715717930), EbxFieldMeta((ushort)115, 272u, null, false, (ushort)0), FieldIndex(4)]
+        [Hash(-715717930), EbxFieldMeta(115, 272u, null, false, 0), FieldIndex(4)]
         public CString connection_type
         {
             get
@@ -705,7 +705,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(-62554053), EbxFieldMeta((ushort)16643, 280u, null, false, (ushort)0), FieldIndex(5)]
+        [Hash(-62554053), EbxFieldMeta(16643, 280u, null, false, 0), FieldIndex(5)]
         public uint connection_count
         {
             get
@@ -722,7 +722,7 @@ namespace Sdk.Ebx
         /// The byte flag at 284 and the bool at 285 are packed into one byte each after the uint at
         /// 280. Moving either changes the other's offset.
         /// </summary>
-        [Hash(20281195), EbxFieldMeta((ushort)16579, 284u, null, false, (ushort)0), FieldIndex(8)]
+        [Hash(20281195), EbxFieldMeta(16579, 284u, null, false, 0), FieldIndex(8)]
         public byte FieldFlagChanged0
         {
             get
@@ -739,7 +739,7 @@ namespace Sdk.Ebx
         /// Type code 16547 goes with bool. The flag keeps the highest FieldIndex (8) though
         /// connected lies after it in memory.
         /// </summary>
-        [Hash(-1074667674), EbxFieldMeta((ushort)16547, 285u, null, false, (ushort)0), FieldIndex(6)]
+        [Hash(-1074667674), EbxFieldMeta(16547, 285u, null, false, 0), FieldIndex(6)]
         public bool connected
         {
             get
@@ -773,14 +773,14 @@ namespace Sdk.Ebx
     /// Two int fields use type code 16627, which differs from the uint code 16643. Swapping int and
     /// uint on a property must change the code with it.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)160, "TelemetryShared"), Guid("4bc5a303-60a5-a766-7616-906977b1dc84"), Hash(1198394336)]
+    [EbxClassMeta(49, 8, 160, "TelemetryShared"), Guid("4bc5a303-60a5-a766-7616-906977b1dc84"), Hash(1198394336)]
     public class TelemetrySdkPinPrestigeEvent : TelemetrySDKPinEvent
     {
         /// <summary>
         /// The member name is used as it stands. Its Hash, 942711260, differs from category's hash
         /// in the weapon summary event, so the two names are not interchangeable.
         /// </summary>
-        [Hash(942711260), EbxFieldMeta((ushort)115, 256u, null, false, (ushort)0), FieldIndex(3)]
+        [Hash(942711260), EbxFieldMeta(115, 256u, null, false, 0), FieldIndex(3)]
         public CString catagory
         {
             get
@@ -793,7 +793,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(889753733), EbxFieldMeta((ushort)115, 264u, null, false, (ushort)0), FieldIndex(4)]
+        [Hash(889753733), EbxFieldMeta(115, 264u, null, false, 0), FieldIndex(4)]
         public CString type
         {
             get
@@ -806,7 +806,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(-877979160), EbxFieldMeta((ushort)115, 272u, null, false, (ushort)0), FieldIndex(6)]
+        [Hash(-877979160), EbxFieldMeta(115, 272u, null, false, 0), FieldIndex(6)]
         public CString instance_id
         {
             get
@@ -822,7 +822,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// cdur has offset 280 and index 7. prest_lev has offset 284 but index 5.
         /// </summary>
-        [Hash(1777353047), EbxFieldMeta((ushort)16627, 280u, null, false, (ushort)0), FieldIndex(7)]
+        [Hash(1777353047), EbxFieldMeta(16627, 280u, null, false, 0), FieldIndex(7)]
         public int cdur
         {
             get
@@ -835,7 +835,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(-1956138386), EbxFieldMeta((ushort)16627, 284u, null, false, (ushort)0), FieldIndex(5)]
+        [Hash(-1956138386), EbxFieldMeta(16627, 284u, null, false, 0), FieldIndex(5)]
         public int prest_lev
         {
             get
@@ -848,7 +848,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(20281195), EbxFieldMeta((ushort)16579, 288u, null, false, (ushort)0), FieldIndex(8)]
+        [Hash(20281195), EbxFieldMeta(16579, 288u, null, false, 0), FieldIndex(8)]
         public byte FieldFlagChanged0
         {
             get
@@ -882,14 +882,14 @@ namespace Sdk.Ebx
     /// This class differs from the rest: its module argument is different and its second class
     /// argument is 16 instead of 8, matching the Vec3 member that starts the layout at 256.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)16, (ushort)192, "TormetroGameplayToolsShared"), Guid("c69bc399-d2b3-7a75-dd01-346ce21c7898"), Hash(-2073711381)]
+    [EbxClassMeta(49, 16, 192, "TormetroGameplayToolsShared"), Guid("c69bc399-d2b3-7a75-dd01-346ce21c7898"), Hash(-2073711381)]
     public class TelemetrySdkPinPossessionChangeEvent : TelemetrySDKPinEvent
     {
         /// <summary>
         /// mid is declared first but lies at offset 272, after loc. The 16 bytes from 256 to 271
         /// belong to the Vec3.
         /// </summary>
-        [Hash(708969799), EbxFieldMeta((ushort)115, 272u, null, false, (ushort)0), FieldIndex(3)]
+        [Hash(708969799), EbxFieldMeta(115, 272u, null, false, 0), FieldIndex(3)]
         public CString mid
         {
             get
@@ -906,7 +906,7 @@ namespace Sdk.Ebx
         /// Type code 16418 goes with Vec3. The backing field is created with new, so loc is
         /// non-null from construction.
         /// </summary>
-        [Hash(-1607511000), EbxFieldMeta((ushort)16418, 256u, null, false, (ushort)0), FieldIndex(5)]
+        [Hash(-1607511000), EbxFieldMeta(16418, 256u, null, false, 0), FieldIndex(5)]
         public Vec3 loc
         {
             get
@@ -919,7 +919,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(1713562120), EbxFieldMeta((ushort)115, 280u, null, false, (ushort)0), FieldIndex(6)]
+        [Hash(1713562120), EbxFieldMeta(115, 280u, null, false, 0), FieldIndex(6)]
         public CString team_id
         {
             get
@@ -936,7 +936,7 @@ namespace Sdk.Ebx
         /// A RawJsonString among CString fields. It keeps the same 8-byte step as the CString
         /// members around it.
         /// </summary>
-        [Hash(-1252207037), EbxFieldMeta((ushort)34, 288u, null, false, (ushort)0), FieldIndex(4)]
+        [Hash(-1252207037), EbxFieldMeta(34, 288u, null, false, 0), FieldIndex(4)]
         public RawJsonString clock_time
         {
             get
@@ -949,7 +949,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(1198985887), EbxFieldMeta((ushort)115, 296u, null, false, (ushort)0), FieldIndex(7)]
+        [Hash(1198985887), EbxFieldMeta(115, 296u, null, false, 0), FieldIndex(7)]
         public CString last_touch_type
         {
             get
@@ -965,7 +965,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// timewaste_dur sits before dur in memory but has the higher FieldIndex (9 vs 8).
         /// </summary>
-        [Hash(1074666415), EbxFieldMeta((ushort)16643, 304u, null, false, (ushort)0), FieldIndex(9)]
+        [Hash(1074666415), EbxFieldMeta(16643, 304u, null, false, 0), FieldIndex(9)]
         public uint timewaste_dur
         {
             get
@@ -978,7 +978,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(-995752624), EbxFieldMeta((ushort)16643, 308u, null, false, (ushort)0), FieldIndex(8)]
+        [Hash(-995752624), EbxFieldMeta(16643, 308u, null, false, 0), FieldIndex(8)]
         public uint dur
         {
             get
@@ -991,7 +991,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(20281195), EbxFieldMeta((ushort)16579, 312u, null, false, (ushort)0), FieldIndex(10)]
+        [Hash(20281195), EbxFieldMeta(16579, 312u, null, false, 0), FieldIndex(10)]
         public byte FieldFlagChanged0
         {
             get
@@ -1032,13 +1032,13 @@ namespace Sdk.Ebx
     /// The largest record here: eighteen data fields with indices 3 to 20, plus the flag at index
     /// 21. Its third class argument is 216.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)216, "TelemetryShared"), Guid("59a0000c-b42d-7e05-4b37-19ff5543a3f2"), Hash(1931401159)]
+    [EbxClassMeta(49, 8, 216, "TelemetryShared"), Guid("59a0000c-b42d-7e05-4b37-19ff5543a3f2"), Hash(1931401159)]
     public class TelemetrySdkPinPlayerWeapSmryEvent : TelemetrySDKPinEvent
     {
         /// <summary>
         /// weap_mods holds the lowest offset but the highest data index, 20.
         /// </summary>
-        [Hash(-1226116810), EbxFieldMeta((ushort)34, 256u, null, false, (ushort)0), FieldIndex(20)]
+        [Hash(-1226116810), EbxFieldMeta(34, 256u, null, false, 0), FieldIndex(20)]
         public RawJsonString weap_mods
         {
             get
@@ -1051,7 +1051,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(1663446398), EbxFieldMeta((ushort)115, 264u, null, false, (ushort)0), FieldIndex(5)]
+        [Hash(1663446398), EbxFieldMeta(115, 264u, null, false, 0), FieldIndex(5)]
         public CString id
         {
             get
@@ -1064,7 +1064,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(-770097226), EbxFieldMeta((ushort)115, 272u, null, false, (ushort)0), FieldIndex(10)]
+        [Hash(-770097226), EbxFieldMeta(115, 272u, null, false, 0), FieldIndex(10)]
         public CString veh_id
         {
             get
@@ -1077,7 +1077,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(-501003359), EbxFieldMeta((ushort)115, 280u, null, false, (ushort)0), FieldIndex(6)]
+        [Hash(-501003359), EbxFieldMeta(115, 280u, null, false, 0), FieldIndex(6)]
         public CString category
         {
             get
@@ -1090,7 +1090,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(466098590), EbxFieldMeta((ushort)115, 288u, null, false, (ushort)0), FieldIndex(8)]
+        [Hash(466098590), EbxFieldMeta(115, 288u, null, false, 0), FieldIndex(8)]
         public CString p_class
         {
             get
@@ -1103,7 +1103,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(889753733), EbxFieldMeta((ushort)115, 296u, null, false, (ushort)0), FieldIndex(7)]
+        [Hash(889753733), EbxFieldMeta(115, 296u, null, false, 0), FieldIndex(7)]
         public CString type
         {
             get
@@ -1116,7 +1116,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(776248478), EbxFieldMeta((ushort)115, 304u, null, false, (ushort)0), FieldIndex(9)]
+        [Hash(776248478), EbxFieldMeta(115, 304u, null, false, 0), FieldIndex(9)]
         public CString p_team_id
         {
             get
@@ -1132,7 +1132,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// From offset 312 on, every field is 4 bytes. rdur opens the block and ends it at 356.
         /// </summary>
-        [Hash(340340723), EbxFieldMeta((ushort)16643, 312u, null, false, (ushort)0), FieldIndex(4)]
+        [Hash(340340723), EbxFieldMeta(16643, 312u, null, false, 0), FieldIndex(4)]
         public uint rdur
         {
             get
@@ -1149,7 +1149,7 @@ namespace Sdk.Ebx
         /// The int code 16627 and the uint code 16643 alternate in this block. Each property's C#
         /// type must match its own code, not its neighbour's.
         /// </summary>
-        [Hash(110641524), EbxFieldMeta((ushort)16627, 316u, null, false, (ushort)0), FieldIndex(13)]
+        [Hash(110641524), EbxFieldMeta(16627, 316u, null, false, 0), FieldIndex(13)]
         public int sht_hit_sldr
         {
             get
@@ -1166,7 +1166,7 @@ namespace Sdk.Ebx
         /// The flag is uint here, with code 16643, and sits between two data fields at 320. Its
         /// offset is not last, and its index, 21, is the highest.
         /// </summary>
-        [Hash(20281195), EbxFieldMeta((ushort)16643, 320u, null, false, (ushort)0), FieldIndex(21)]
+        [Hash(20281195), EbxFieldMeta(16643, 320u, null, false, 0), FieldIndex(21)]
         public uint FieldFlagChanged0
         {
             get
@@ -1183,7 +1183,7 @@ namespace Sdk.Ebx
         /// gdur shares the Hash 1250589424 with gdur in the session end event. The same name
         /// carries the same hash across classes.
         /// </summary>
-        [Hash(1250589424), EbxFieldMeta((ushort)16643, 324u, null, false, (ushort)0), FieldIndex(3)]
+        [Hash(1250589424), EbxFieldMeta(16643, 324u, null, false, 0), FieldIndex(3)]
         public uint gdur
         {
             get
@@ -1196,7 +1196,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(1974006072), EbxFieldMeta((ushort)16627, 328u, null, false, (ushort)0), FieldIndex(12)]
+        [Hash(1974006072), EbxFieldMeta(16627, 328u, null, false, 0), FieldIndex(12)]
         public int weap_dur
         {
             get
@@ -1209,7 +1209,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(-1556257669), EbxFieldMeta((ushort)16627, 332u, null, false, (ushort)0), FieldIndex(15)]
+        [Hash(-1556257669), EbxFieldMeta(16627, 332u, null, false, 0), FieldIndex(15)]
         public int fatl_sht_sldr
         {
             get
@@ -1222,7 +1222,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(1047500486), EbxFieldMeta((ushort)16627, 336u, null, false, (ushort)0), FieldIndex(16)]
+        [Hash(1047500486), EbxFieldMeta(16627, 336u, null, false, 0), FieldIndex(16)]
         public int dmg_sldr
         {
             get
@@ -1235,7 +1235,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(-508297991), EbxFieldMeta((ushort)16627, 340u, null, false, (ushort)0), FieldIndex(19)]
+        [Hash(-508297991), EbxFieldMeta(16627, 340u, null, false, 0), FieldIndex(19)]
         public int dmg_veh
         {
             get
@@ -1248,7 +1248,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(-1192470797), EbxFieldMeta((ushort)16627, 344u, null, false, (ushort)0), FieldIndex(11)]
+        [Hash(-1192470797), EbxFieldMeta(16627, 344u, null, false, 0), FieldIndex(11)]
         public int sht_fired
         {
             get
@@ -1261,7 +1261,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(352651021), EbxFieldMeta((ushort)16627, 348u, null, false, (ushort)0), FieldIndex(18)]
+        [Hash(352651021), EbxFieldMeta(16627, 348u, null, false, 0), FieldIndex(18)]
         public int veh_dstr
         {
             get
@@ -1274,7 +1274,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(-279115801), EbxFieldMeta((ushort)16627, 352u, null, false, (ushort)0), FieldIndex(17)]
+        [Hash(-279115801), EbxFieldMeta(16627, 352u, null, false, 0), FieldIndex(17)]
         public int sht_hit_veh
         {
             get
@@ -1287,7 +1287,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [Hash(-1517363673), EbxFieldMeta((ushort)16627, 356u, null, false, (ushort)0), FieldIndex(14)]
+        [Hash(-1517363673), EbxFieldMeta(16627, 356u, null, false, 0), FieldIndex(14)]
         public int hd_sht_sldr
         {
             get

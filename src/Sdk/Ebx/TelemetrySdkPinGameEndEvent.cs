@@ -4,7 +4,7 @@ namespace Sdk.Ebx;
 /// Property order follows the offsets (256 upward), not the FieldIndex values. Keep each offset
 /// paired with its field when reordering, because the decoder reads by offset.
 /// </summary>
-[EbxClassMeta((ushort)49, 8, (ushort)216, "TelemetryShared")]
+[EbxClassMeta(49, 8, 216, "TelemetryShared")]
 [Guid("c9494bc2-b14d-2eb5-3a88-b0fe34620d53")]
 [Hash(-258615195)]
 public class TelemetrySdkPinGameEndEvent : TelemetrySDKPinEvent
@@ -42,7 +42,7 @@ public class TelemetrySdkPinGameEndEvent : TelemetrySDKPinEvent
     /// for the uint fields.
     /// </summary>
     [Hash(-2077975125)]
-    [EbxFieldMeta((ushort)115, 256u, null, false, (ushort)0)]
+    [EbxFieldMeta(115, 256u, null, false, 0)]
     [FieldIndex(3)]
     public CString end_reason
     {
@@ -51,7 +51,7 @@ public class TelemetrySdkPinGameEndEvent : TelemetrySDKPinEvent
     }
 
     [Hash(1165417002)]
-    [EbxFieldMeta((ushort)34, 264u, null, false, (ushort)0)]
+    [EbxFieldMeta(34, 264u, null, false, 0)]
     [FieldIndex(9)]
     public RawJsonString teams_stats
     {
@@ -60,7 +60,7 @@ public class TelemetrySdkPinGameEndEvent : TelemetrySDKPinEvent
     }
 
     [Hash(-781519406)]
-    [EbxFieldMeta((ushort)34, 272u, null, false, (ushort)0)]
+    [EbxFieldMeta(34, 272u, null, false, 0)]
     [FieldIndex(13)]
     public RawJsonString equip_meta
     {
@@ -69,7 +69,7 @@ public class TelemetrySdkPinGameEndEvent : TelemetrySDKPinEvent
     }
 
     [Hash(-684825881)]
-    [EbxFieldMeta((ushort)115, 280u, null, false, (ushort)0)]
+    [EbxFieldMeta(115, 280u, null, false, 0)]
     [FieldIndex(4)]
     public CString status_code
     {
@@ -78,7 +78,7 @@ public class TelemetrySdkPinGameEndEvent : TelemetrySDKPinEvent
     }
 
     [Hash(-511350171)]
-    [EbxFieldMeta((ushort)34, 288u, null, false, (ushort)0)]
+    [EbxFieldMeta(34, 288u, null, false, 0)]
     [FieldIndex(12)]
     public RawJsonString class_attr
     {
@@ -87,7 +87,7 @@ public class TelemetrySdkPinGameEndEvent : TelemetrySDKPinEvent
     }
 
     [Hash(1843049106)]
-    [EbxFieldMeta((ushort)34, 296u, null, false, (ushort)0)]
+    [EbxFieldMeta(34, 296u, null, false, 0)]
     [FieldIndex(11)]
     public RawJsonString character_attr
     {
@@ -96,7 +96,7 @@ public class TelemetrySdkPinGameEndEvent : TelemetrySDKPinEvent
     }
 
     [Hash(1681736543)]
-    [EbxFieldMeta((ushort)34, 304u, null, false, (ushort)0)]
+    [EbxFieldMeta(34, 304u, null, false, 0)]
     [FieldIndex(7)]
     public RawJsonString player_stats
     {
@@ -105,7 +105,7 @@ public class TelemetrySdkPinGameEndEvent : TelemetrySDKPinEvent
     }
 
     [Hash(619728583)]
-    [EbxFieldMeta((ushort)34, 312u, null, false, (ushort)0)]
+    [EbxFieldMeta(34, 312u, null, false, 0)]
     [FieldIndex(10)]
     public RawJsonString game_attr
     {
@@ -118,7 +118,7 @@ public class TelemetrySdkPinGameEndEvent : TelemetrySDKPinEvent
     /// other direction, so serialization order differs from memory order.
     /// </summary>
     [Hash(1777353047)]
-    [EbxFieldMeta((ushort)16643, 320u, null, false, (ushort)0)]
+    [EbxFieldMeta(16643, 320u, null, false, 0)]
     [FieldIndex(8)]
     public uint cdur
     {
@@ -131,7 +131,7 @@ public class TelemetrySdkPinGameEndEvent : TelemetrySDKPinEvent
     /// rather than the class.
     /// </summary>
     [Hash(1250589424)]
-    [EbxFieldMeta((ushort)16643, 324u, null, false, (ushort)0)]
+    [EbxFieldMeta(16643, 324u, null, false, 0)]
     [FieldIndex(6)]
     public uint gdur
     {
@@ -140,7 +140,7 @@ public class TelemetrySdkPinGameEndEvent : TelemetrySDKPinEvent
     }
 
     [Hash(789956609)]
-    [EbxFieldMeta((ushort)16643, 328u, null, false, (ushort)0)]
+    [EbxFieldMeta(16643, 328u, null, false, 0)]
     [FieldIndex(5)]
     public uint sdur
     {
@@ -153,7 +153,7 @@ public class TelemetrySdkPinGameEndEvent : TelemetrySDKPinEvent
     /// differs per class and must match the type code.
     /// </summary>
     [Hash(20281195)]
-    [EbxFieldMeta((ushort)16611, 332u, null, false, (ushort)0)]
+    [EbxFieldMeta(16611, 332u, null, false, 0)]
     [FieldIndex(14)]
     public ushort FieldFlagChanged0
     {

@@ -7,7 +7,7 @@ namespace Sdk.Ebx;
 /// This class alone declares 16 as the second metadata value; the other classes declare 8. The Vec3
 /// field at offset 256 is the only field that differs from its siblings.
 /// </summary>
-[EbxClassMeta((ushort)49, 16, (ushort)240, "TelemetryShared")]
+[EbxClassMeta(49, 16, 240, "TelemetryShared")]
 [Guid("1dec1cd6-7f93-2cb0-4694-c6c79860e562")]
 [Hash(-1494921368)]
 public class TelemetrySdkPinGameObjectiveEvent : TelemetrySDKPinEvent
@@ -58,7 +58,7 @@ public class TelemetrySdkPinGameObjectiveEvent : TelemetrySDKPinEvent
     /// unused index as well as a free offset.
     /// </summary>
     [Hash(2048544088)]
-    [EbxFieldMeta((ushort)16418, 256u, null, false, (ushort)0)]
+    [EbxFieldMeta(16418, 256u, null, false, 0)]
     [FieldIndex(5)]
     public Vec3 p_loc
     {
@@ -67,7 +67,7 @@ public class TelemetrySdkPinGameObjectiveEvent : TelemetrySDKPinEvent
     }
 
     [Hash(889753733)]
-    [EbxFieldMeta((ushort)115, 272u, null, false, (ushort)0)]
+    [EbxFieldMeta(115, 272u, null, false, 0)]
     [FieldIndex(12)]
     public CString type
     {
@@ -76,7 +76,7 @@ public class TelemetrySdkPinGameObjectiveEvent : TelemetrySDKPinEvent
     }
 
     [Hash(466098590)]
-    [EbxFieldMeta((ushort)115, 280u, null, false, (ushort)0)]
+    [EbxFieldMeta(115, 280u, null, false, 0)]
     [FieldIndex(14)]
     public CString p_class
     {
@@ -85,7 +85,7 @@ public class TelemetrySdkPinGameObjectiveEvent : TelemetrySDKPinEvent
     }
 
     [Hash(402030487)]
-    [EbxFieldMeta((ushort)34, 288u, null, false, (ushort)0)]
+    [EbxFieldMeta(34, 288u, null, false, 0)]
     [FieldIndex(11)]
     public RawJsonString players
     {
@@ -98,7 +98,7 @@ public class TelemetrySdkPinGameObjectiveEvent : TelemetrySDKPinEvent
     /// by the scalar CString fields, matching the List&lt;CString&gt; element type.
     /// </summary>
     [Hash(-785960089)]
-    [EbxFieldMeta((ushort)68, 296u, null, true, (ushort)115)]
+    [EbxFieldMeta(68, 296u, null, true, 115)]
     [FieldIndex(7)]
     public List<CString> reqs
     {
@@ -107,7 +107,7 @@ public class TelemetrySdkPinGameObjectiveEvent : TelemetrySDKPinEvent
     }
 
     [Hash(-877979160)]
-    [EbxFieldMeta((ushort)115, 304u, null, false, (ushort)0)]
+    [EbxFieldMeta(115, 304u, null, false, 0)]
     [FieldIndex(17)]
     public CString instance_id
     {
@@ -116,7 +116,7 @@ public class TelemetrySdkPinGameObjectiveEvent : TelemetrySDKPinEvent
     }
 
     [Hash(1569446041)]
-    [EbxFieldMeta((ushort)115, 312u, null, false, (ushort)0)]
+    [EbxFieldMeta(115, 312u, null, false, 0)]
     [FieldIndex(9)]
     public CString status
     {
@@ -125,7 +125,7 @@ public class TelemetrySdkPinGameObjectiveEvent : TelemetrySDKPinEvent
     }
 
     [Hash(-349112447)]
-    [EbxFieldMeta((ushort)115, 320u, null, false, (ushort)0)]
+    [EbxFieldMeta(115, 320u, null, false, 0)]
     [FieldIndex(18)]
     public CString objective_guid
     {
@@ -134,7 +134,7 @@ public class TelemetrySdkPinGameObjectiveEvent : TelemetrySDKPinEvent
     }
 
     [Hash(-770097226)]
-    [EbxFieldMeta((ushort)115, 328u, null, false, (ushort)0)]
+    [EbxFieldMeta(115, 328u, null, false, 0)]
     [FieldIndex(16)]
     public CString veh_id
     {
@@ -143,7 +143,7 @@ public class TelemetrySdkPinGameObjectiveEvent : TelemetrySDKPinEvent
     }
 
     [Hash(1713562120)]
-    [EbxFieldMeta((ushort)115, 336u, null, false, (ushort)0)]
+    [EbxFieldMeta(115, 336u, null, false, 0)]
     [FieldIndex(15)]
     public CString team_id
     {
@@ -152,7 +152,7 @@ public class TelemetrySdkPinGameObjectiveEvent : TelemetrySDKPinEvent
     }
 
     [Hash(-515306649)]
-    [EbxFieldMeta((ushort)115, 344u, null, false, (ushort)0)]
+    [EbxFieldMeta(115, 344u, null, false, 0)]
     [FieldIndex(6)]
     public CString objective_id
     {
@@ -161,7 +161,7 @@ public class TelemetrySdkPinGameObjectiveEvent : TelemetrySDKPinEvent
     }
 
     [Hash(336282956)]
-    [EbxFieldMeta((ushort)34, 352u, null, false, (ushort)0)]
+    [EbxFieldMeta(34, 352u, null, false, 0)]
     [FieldIndex(8)]
     public RawJsonString reward
     {
@@ -170,7 +170,7 @@ public class TelemetrySdkPinGameObjectiveEvent : TelemetrySDKPinEvent
     }
 
     [Hash(1654001736)]
-    [EbxFieldMeta((ushort)115, 360u, null, false, (ushort)0)]
+    [EbxFieldMeta(115, 360u, null, false, 0)]
     [FieldIndex(13)]
     public CString p_char
     {
@@ -183,7 +183,7 @@ public class TelemetrySdkPinGameObjectiveEvent : TelemetrySDKPinEvent
     /// 8-byte stride ends here.
     /// </summary>
     [Hash(340340723)]
-    [EbxFieldMeta((ushort)16643, 368u, null, false, (ushort)0)]
+    [EbxFieldMeta(16643, 368u, null, false, 0)]
     [FieldIndex(4)]
     public uint rdur
     {
@@ -192,7 +192,7 @@ public class TelemetrySdkPinGameObjectiveEvent : TelemetrySDKPinEvent
     }
 
     [Hash(1250589424)]
-    [EbxFieldMeta((ushort)16643, 372u, null, false, (ushort)0)]
+    [EbxFieldMeta(16643, 372u, null, false, 0)]
     [FieldIndex(3)]
     public uint gdur
     {
@@ -205,7 +205,7 @@ public class TelemetrySdkPinGameObjectiveEvent : TelemetrySDKPinEvent
     /// from the uint code 16643.
     /// </summary>
     [Hash(-934775819)]
-    [EbxFieldMeta((ushort)16627, 376u, null, false, (ushort)0)]
+    [EbxFieldMeta(16627, 376u, null, false, 0)]
     [FieldIndex(10)]
     public int percent
     {
@@ -217,7 +217,7 @@ public class TelemetrySdkPinGameObjectiveEvent : TelemetrySDKPinEvent
     /// The flag at 380 is the last field. Its FieldIndex of 19 is the highest in the class.
     /// </summary>
     [Hash(20281195)]
-    [EbxFieldMeta((ushort)16611, 380u, null, false, (ushort)0)]
+    [EbxFieldMeta(16611, 380u, null, false, 0)]
     [FieldIndex(19)]
     public ushort FieldFlagChanged0
     {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx;
 /// Most field names repeat from the end event with the same hashes. Their offsets and FieldIndex
 /// values differ, so layout metadata cannot be copied between the two classes.
 /// </summary>
-[EbxClassMeta((ushort)49, 8, (ushort)200, "TelemetryShared")]
+[EbxClassMeta(49, 8, 200, "TelemetryShared")]
 [Guid("aba07789-22a3-b24b-561c-ee49392664be")]
 [Hash(-627847786)]
 public class TelemetrySdkPinGameStartEvent : TelemetrySDKPinEvent
@@ -36,7 +36,7 @@ public class TelemetrySdkPinGameStartEvent : TelemetrySDKPinEvent
     protected byte _FieldFlagChanged0;
 
     [Hash(-511350171)]
-    [EbxFieldMeta((ushort)34, 256u, null, false, (ushort)0)]
+    [EbxFieldMeta(34, 256u, null, false, 0)]
     [FieldIndex(10)]
     public RawJsonString class_attr
     {
@@ -45,7 +45,7 @@ public class TelemetrySdkPinGameStartEvent : TelemetrySDKPinEvent
     }
 
     [Hash(1681736543)]
-    [EbxFieldMeta((ushort)34, 264u, null, false, (ushort)0)]
+    [EbxFieldMeta(34, 264u, null, false, 0)]
     [FieldIndex(6)]
     public RawJsonString player_stats
     {
@@ -54,7 +54,7 @@ public class TelemetrySdkPinGameStartEvent : TelemetrySDKPinEvent
     }
 
     [Hash(1569446041)]
-    [EbxFieldMeta((ushort)115, 272u, null, false, (ushort)0)]
+    [EbxFieldMeta(115, 272u, null, false, 0)]
     [FieldIndex(3)]
     public CString status
     {
@@ -63,7 +63,7 @@ public class TelemetrySdkPinGameStartEvent : TelemetrySDKPinEvent
     }
 
     [Hash(1843049106)]
-    [EbxFieldMeta((ushort)34, 280u, null, false, (ushort)0)]
+    [EbxFieldMeta(34, 280u, null, false, 0)]
     [FieldIndex(9)]
     public RawJsonString character_attr
     {
@@ -72,7 +72,7 @@ public class TelemetrySdkPinGameStartEvent : TelemetrySDKPinEvent
     }
 
     [Hash(1165417002)]
-    [EbxFieldMeta((ushort)34, 288u, null, false, (ushort)0)]
+    [EbxFieldMeta(34, 288u, null, false, 0)]
     [FieldIndex(7)]
     public RawJsonString teams_stats
     {
@@ -81,7 +81,7 @@ public class TelemetrySdkPinGameStartEvent : TelemetrySDKPinEvent
     }
 
     [Hash(-684825881)]
-    [EbxFieldMeta((ushort)115, 296u, null, false, (ushort)0)]
+    [EbxFieldMeta(115, 296u, null, false, 0)]
     [FieldIndex(4)]
     public CString status_code
     {
@@ -90,7 +90,7 @@ public class TelemetrySdkPinGameStartEvent : TelemetrySDKPinEvent
     }
 
     [Hash(619728583)]
-    [EbxFieldMeta((ushort)34, 304u, null, false, (ushort)0)]
+    [EbxFieldMeta(34, 304u, null, false, 0)]
     [FieldIndex(8)]
     public RawJsonString game_attr
     {
@@ -102,7 +102,7 @@ public class TelemetrySdkPinGameStartEvent : TelemetrySDKPinEvent
     /// The float takes 4 bytes at 312. The byte flag lands right after it at 316.
     /// </summary>
     [Hash(-1732527530)]
-    [EbxFieldMeta((ushort)16691, 312u, null, false, (ushort)0)]
+    [EbxFieldMeta(16691, 312u, null, false, 0)]
     [FieldIndex(5)]
     public float ldur
     {
@@ -114,7 +114,7 @@ public class TelemetrySdkPinGameStartEvent : TelemetrySDKPinEvent
     /// FieldIndex 11 is the highest index here, one past class_attr's 10.
     /// </summary>
     [Hash(20281195)]
-    [EbxFieldMeta((ushort)16579, 316u, null, false, (ushort)0)]
+    [EbxFieldMeta(16579, 316u, null, false, 0)]
     [FieldIndex(11)]
     public byte FieldFlagChanged0
     {

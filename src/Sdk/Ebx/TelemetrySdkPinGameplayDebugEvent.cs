@@ -4,7 +4,7 @@ namespace Sdk.Ebx;
 /// This class derives from DevOnlyPinEvent, not TelemetrySDKPinEvent, and its metadata names a
 /// different module from the TelemetryShared classes.
 /// </summary>
-[EbxClassMeta((ushort)49, 8, (ushort)160, "TormetroGameplayToolsShared")]
+[EbxClassMeta(49, 8, 160, "TormetroGameplayToolsShared")]
 [Guid("c7d7d1d6-60e7-bc4c-0bc1-77064f58abc7")]
 [Hash(2021787440)]
 public class TelemetrySdkPinGameplayDebugEvent : DevOnlyPinEvent
@@ -20,7 +20,7 @@ public class TelemetrySdkPinGameplayDebugEvent : DevOnlyPinEvent
     /// directly at 272.
     /// </summary>
     [Hash(-1430432586)]
-    [EbxFieldMeta((ushort)115, 256u, null, false, (ushort)0)]
+    [EbxFieldMeta(115, 256u, null, false, 0)]
     [FieldIndex(3)]
     public CString debug_type
     {
@@ -29,7 +29,7 @@ public class TelemetrySdkPinGameplayDebugEvent : DevOnlyPinEvent
     }
 
     [Hash(716137248)]
-    [EbxFieldMeta((ushort)34, 264u, null, false, (ushort)0)]
+    [EbxFieldMeta(34, 264u, null, false, 0)]
     [FieldIndex(4)]
     public RawJsonString debug_data
     {
@@ -41,7 +41,7 @@ public class TelemetrySdkPinGameplayDebugEvent : DevOnlyPinEvent
     /// A byte flag uses type code 16579 in every class here. The ushort flags use 16611.
     /// </summary>
     [Hash(20281195)]
-    [EbxFieldMeta((ushort)16579, 272u, null, false, (ushort)0)]
+    [EbxFieldMeta(16579, 272u, null, false, 0)]
     [FieldIndex(5)]
     public byte FieldFlagChanged0
     {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx;
 /// Like the debug event, this record names the gameplay-tools module, yet it inherits the shared
 /// TelemetrySDKPinEvent base.
 /// </summary>
-[EbxClassMeta((ushort)49, 8, (ushort)176, "TormetroGameplayToolsShared")]
+[EbxClassMeta(49, 8, 176, "TormetroGameplayToolsShared")]
 [Guid("a22396c1-ca03-af30-de75-f9dde9a41617")]
 [Hash(1887406679)]
 public class TelemetrySdkPinGameplayEvent : TelemetrySDKPinEvent
@@ -26,7 +26,7 @@ public class TelemetrySdkPinGameplayEvent : TelemetrySDKPinEvent
     /// 296.
     /// </summary>
     [Hash(301798651)]
-    [EbxFieldMeta((ushort)34, 256u, null, false, (ushort)0)]
+    [EbxFieldMeta(34, 256u, null, false, 0)]
     [FieldIndex(7)]
     public RawJsonString details
     {
@@ -35,7 +35,7 @@ public class TelemetrySdkPinGameplayEvent : TelemetrySDKPinEvent
     }
 
     [Hash(-1252207037)]
-    [EbxFieldMeta((ushort)34, 264u, null, false, (ushort)0)]
+    [EbxFieldMeta(34, 264u, null, false, 0)]
     [FieldIndex(5)]
     public RawJsonString clock_time
     {
@@ -48,7 +48,7 @@ public class TelemetrySdkPinGameplayEvent : TelemetrySDKPinEvent
     /// same field name.
     /// </summary>
     [Hash(708969799)]
-    [EbxFieldMeta((ushort)115, 272u, null, false, (ushort)0)]
+    [EbxFieldMeta(115, 272u, null, false, 0)]
     [FieldIndex(3)]
     public CString mid
     {
@@ -57,7 +57,7 @@ public class TelemetrySdkPinGameplayEvent : TelemetrySDKPinEvent
     }
 
     [Hash(-370032671)]
-    [EbxFieldMeta((ushort)34, 280u, null, false, (ushort)0)]
+    [EbxFieldMeta(34, 280u, null, false, 0)]
     [FieldIndex(4)]
     public RawJsonString match_details
     {
@@ -66,7 +66,7 @@ public class TelemetrySdkPinGameplayEvent : TelemetrySDKPinEvent
     }
 
     [Hash(889753733)]
-    [EbxFieldMeta((ushort)115, 288u, null, false, (ushort)0)]
+    [EbxFieldMeta(115, 288u, null, false, 0)]
     [FieldIndex(6)]
     public CString type
     {
@@ -75,7 +75,7 @@ public class TelemetrySdkPinGameplayEvent : TelemetrySDKPinEvent
     }
 
     [Hash(20281195)]
-    [EbxFieldMeta((ushort)16579, 296u, null, false, (ushort)0)]
+    [EbxFieldMeta(16579, 296u, null, false, 0)]
     [FieldIndex(8)]
     public byte FieldFlagChanged0
     {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx;
 /// Only members is JSON. The other seven payload fields are strings, all in 8-byte slots from 264
 /// to 312.
 /// </summary>
-[EbxClassMeta((ushort)49, 8, (ushort)176, "TelemetryShared")]
+[EbxClassMeta(49, 8, 176, "TelemetryShared")]
 [Guid("ca36c9aa-91f1-98f7-b086-0bcb60351fcb")]
 [Hash(-25296236)]
 public class TelemetrySdkPinGroupEvent : TelemetrySDKPinEvent
@@ -32,7 +32,7 @@ public class TelemetrySdkPinGroupEvent : TelemetrySDKPinEvent
     protected byte _FieldFlagChanged0;
 
     [Hash(-1096450305)]
-    [EbxFieldMeta((ushort)34, 256u, null, false, (ushort)0)]
+    [EbxFieldMeta(34, 256u, null, false, 0)]
     [FieldIndex(10)]
     public RawJsonString members
     {
@@ -41,7 +41,7 @@ public class TelemetrySdkPinGroupEvent : TelemetrySDKPinEvent
     }
 
     [Hash(1569446041)]
-    [EbxFieldMeta((ushort)115, 264u, null, false, (ushort)0)]
+    [EbxFieldMeta(115, 264u, null, false, 0)]
     [FieldIndex(6)]
     public CString status
     {
@@ -50,7 +50,7 @@ public class TelemetrySdkPinGroupEvent : TelemetrySDKPinEvent
     }
 
     [Hash(889753733)]
-    [EbxFieldMeta((ushort)115, 272u, null, false, (ushort)0)]
+    [EbxFieldMeta(115, 272u, null, false, 0)]
     [FieldIndex(3)]
     public CString type
     {
@@ -59,7 +59,7 @@ public class TelemetrySdkPinGroupEvent : TelemetrySDKPinEvent
     }
 
     [Hash(323843962)]
-    [EbxFieldMeta((ushort)115, 280u, null, false, (ushort)0)]
+    [EbxFieldMeta(115, 280u, null, false, 0)]
     [FieldIndex(9)]
     public CString member_type
     {
@@ -68,7 +68,7 @@ public class TelemetrySdkPinGroupEvent : TelemetrySDKPinEvent
     }
 
     [Hash(-684825881)]
-    [EbxFieldMeta((ushort)115, 288u, null, false, (ushort)0)]
+    [EbxFieldMeta(115, 288u, null, false, 0)]
     [FieldIndex(7)]
     public CString status_code
     {
@@ -81,7 +81,7 @@ public class TelemetrySdkPinGroupEvent : TelemetrySDKPinEvent
     /// name. Renaming the property would detach it from its hash.
     /// </summary>
     [Hash(684132292)]
-    [EbxFieldMeta((ushort)115, 296u, null, false, (ushort)0)]
+    [EbxFieldMeta(115, 296u, null, false, 0)]
     [FieldIndex(4)]
     public CString _class
     {
@@ -94,7 +94,7 @@ public class TelemetrySdkPinGroupEvent : TelemetrySDKPinEvent
     /// independent throughout this class.
     /// </summary>
     [Hash(947247540)]
-    [EbxFieldMeta((ushort)115, 304u, null, false, (ushort)0)]
+    [EbxFieldMeta(115, 304u, null, false, 0)]
     [FieldIndex(5)]
     public CString group_id
     {
@@ -103,7 +103,7 @@ public class TelemetrySdkPinGroupEvent : TelemetrySDKPinEvent
     }
 
     [Hash(-719209751)]
-    [EbxFieldMeta((ushort)115, 312u, null, false, (ushort)0)]
+    [EbxFieldMeta(115, 312u, null, false, 0)]
     [FieldIndex(8)]
     public CString member_id
     {
@@ -115,7 +115,7 @@ public class TelemetrySdkPinGroupEvent : TelemetrySDKPinEvent
     /// The flag at 320 follows the last string slot (312 + 8).
     /// </summary>
     [Hash(20281195)]
-    [EbxFieldMeta((ushort)16579, 320u, null, false, (ushort)0)]
+    [EbxFieldMeta(16579, 320u, null, false, 0)]
     [FieldIndex(11)]
     public byte FieldFlagChanged0
     {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx;
 /// All four payload fields are strings, so any sizes in them stay as text and are not numeric
 /// values.
 /// </summary>
-[EbxClassMeta((ushort)49, 8, (ushort)160, "TelemetryShared")]
+[EbxClassMeta(49, 8, 160, "TelemetryShared")]
 [Guid("05653fb3-b3ce-0576-8b9c-ea8fbc100416")]
 [Hash(2084233932)]
 public class TelemetrySdkPinHardwareProfileEvent : TelemetrySDKPinEvent
@@ -24,7 +24,7 @@ public class TelemetrySdkPinHardwareProfileEvent : TelemetrySDKPinEvent
     /// string.
     /// </summary>
     [Hash(-768983913)]
-    [EbxFieldMeta((ushort)115, 256u, null, false, (ushort)0)]
+    [EbxFieldMeta(115, 256u, null, false, 0)]
     [FieldIndex(6)]
     public CString gpu_mem
     {
@@ -36,7 +36,7 @@ public class TelemetrySdkPinHardwareProfileEvent : TelemetrySDKPinEvent
     /// cpu has the lowest FieldIndex (3) even though gpu_mem holds the lowest offset.
     /// </summary>
     [Hash(-731254333)]
-    [EbxFieldMeta((ushort)115, 264u, null, false, (ushort)0)]
+    [EbxFieldMeta(115, 264u, null, false, 0)]
     [FieldIndex(3)]
     public CString cpu
     {
@@ -45,7 +45,7 @@ public class TelemetrySdkPinHardwareProfileEvent : TelemetrySDKPinEvent
     }
 
     [Hash(1523114701)]
-    [EbxFieldMeta((ushort)115, 272u, null, false, (ushort)0)]
+    [EbxFieldMeta(115, 272u, null, false, 0)]
     [FieldIndex(4)]
     public CString sys_mem
     {
@@ -54,7 +54,7 @@ public class TelemetrySdkPinHardwareProfileEvent : TelemetrySDKPinEvent
     }
 
     [Hash(820488271)]
-    [EbxFieldMeta((ushort)115, 280u, null, false, (ushort)0)]
+    [EbxFieldMeta(115, 280u, null, false, 0)]
     [FieldIndex(5)]
     public CString gpu
     {
@@ -63,7 +63,7 @@ public class TelemetrySdkPinHardwareProfileEvent : TelemetrySDKPinEvent
     }
 
     [Hash(20281195)]
-    [EbxFieldMeta((ushort)16579, 288u, null, false, (ushort)0)]
+    [EbxFieldMeta(16579, 288u, null, false, 0)]
     [FieldIndex(7)]
     public byte FieldFlagChanged0
     {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx;
 /// This is the smallest string-only layout here: three 8-byte strings from 256, then a byte flag at
 /// 280.
 /// </summary>
-[EbxClassMeta((ushort)49, 8, (ushort)152, "TelemetryShared")]
+[EbxClassMeta(49, 8, 152, "TelemetryShared")]
 [Guid("b9e781f3-b0fa-de1b-526b-2c0819f17a61")]
 [Hash(1630393206)]
 public class TelemetrySdkPinHostMigrationEvent : TelemetrySDKPinEvent
@@ -18,7 +18,7 @@ public class TelemetrySdkPinHostMigrationEvent : TelemetrySDKPinEvent
     protected byte _FieldFlagChanged0;
 
     [Hash(708969799)]
-    [EbxFieldMeta((ushort)115, 256u, null, false, (ushort)0)]
+    [EbxFieldMeta(115, 256u, null, false, 0)]
     [FieldIndex(3)]
     public CString mid
     {
@@ -30,7 +30,7 @@ public class TelemetrySdkPinHostMigrationEvent : TelemetrySDKPinEvent
     /// FieldIndex 3, 4 and 5 follow the offsets in order in this class, unlike most siblings.
     /// </summary>
     [Hash(-715167243)]
-    [EbxFieldMeta((ushort)115, 264u, null, false, (ushort)0)]
+    [EbxFieldMeta(115, 264u, null, false, 0)]
     [FieldIndex(4)]
     public CString goid
     {
@@ -39,7 +39,7 @@ public class TelemetrySdkPinHostMigrationEvent : TelemetrySDKPinEvent
     }
 
     [Hash(-480573003)]
-    [EbxFieldMeta((ushort)115, 272u, null, false, (ushort)0)]
+    [EbxFieldMeta(115, 272u, null, false, 0)]
     [FieldIndex(5)]
     public CString reason
     {
@@ -48,7 +48,7 @@ public class TelemetrySdkPinHostMigrationEvent : TelemetrySDKPinEvent
     }
 
     [Hash(20281195)]
-    [EbxFieldMeta((ushort)16579, 280u, null, false, (ushort)0)]
+    [EbxFieldMeta(16579, 280u, null, false, 0)]
     [FieldIndex(6)]
     public byte FieldFlagChanged0
     {

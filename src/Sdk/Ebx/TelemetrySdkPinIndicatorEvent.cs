@@ -3,7 +3,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// There is one string, then a byte flag and a bool packed into consecutive bytes 264 and 265.
 /// </summary>
-[EbxClassMeta((ushort)49, 8, (ushort)144, "TelemetryShared")]
+[EbxClassMeta(49, 8, 144, "TelemetryShared")]
 [Guid("ab32bfdb-af5b-2227-e701-9bbe575d6035")]
 [Hash(1865768640)]
 public class TelemetrySdkPinIndicatorEvent : TelemetrySDKPinEvent
@@ -19,7 +19,7 @@ public class TelemetrySdkPinIndicatorEvent : TelemetrySDKPinEvent
     protected bool _isAR;
 
     [Hash(-2081548739)]
-    [EbxFieldMeta((ushort)115, 256u, null, false, (ushort)0)]
+    [EbxFieldMeta(115, 256u, null, false, 0)]
     [FieldIndex(3)]
     public CString indicator
     {
@@ -28,7 +28,7 @@ public class TelemetrySdkPinIndicatorEvent : TelemetrySDKPinEvent
     }
 
     [Hash(20281195)]
-    [EbxFieldMeta((ushort)16579, 264u, null, false, (ushort)0)]
+    [EbxFieldMeta(16579, 264u, null, false, 0)]
     [FieldIndex(5)]
     public byte FieldFlagChanged0
     {
@@ -41,7 +41,7 @@ public class TelemetrySdkPinIndicatorEvent : TelemetrySDKPinEvent
     /// field changes the other's byte.
     /// </summary>
     [Hash(84703314)]
-    [EbxFieldMeta((ushort)16547, 265u, null, false, (ushort)0)]
+    [EbxFieldMeta(16547, 265u, null, false, 0)]
     [FieldIndex(4)]
     public bool isAR
     {

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Class metadata gives an alignment of 16 and a size of 224 (0xE0). The Vec3 field at offset
     /// 0x100 is why the alignment is 16 rather than 8.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)16, (ushort)224, "TormetroGameplayToolsShared"), Guid("b939161d-6bb5-ae35-3e41-897cf9eaf6bc"), Hash(1453287959)]
+    [EbxClassMeta(49, 16, 224, "TormetroGameplayToolsShared"), Guid("b939161d-6bb5-ae35-3e41-897cf9eaf6bc"), Hash(1453287959)]
     public class TelemetrySdkPinInjuryEvent : TelemetrySDKPinEvent
     {
         /// <summary>

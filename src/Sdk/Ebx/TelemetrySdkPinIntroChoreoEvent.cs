@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Alignment is 8 and size is 152 here because this record holds no Vec3.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)152, "TelemetryShared"), Guid("a67cc4f1-550c-8e04-2c02-1a81f1d7f3a5"), Hash(313256546)]
+    [EbxClassMeta(49, 8, 152, "TelemetryShared"), Guid("a67cc4f1-550c-8e04-2c02-1a81f1d7f3a5"), Hash(313256546)]
     public class TelemetrySdkPinIntroChoreoEvent : TelemetrySDKPinEvent
     {
         protected uint _matchType;

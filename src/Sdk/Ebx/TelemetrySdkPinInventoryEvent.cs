@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Two RawJsonString fields at 8 bytes each, plus a byte flag, end at 0x111 before any trailing
     /// padding is added.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)160, "TelemetryShared"), Guid("d28b8d5e-298b-9e56-8b1f-b200c29971cf"), Hash(2025059022)]
+    [EbxClassMeta(49, 8, 160, "TelemetryShared"), Guid("d28b8d5e-298b-9e56-8b1f-b200c29971cf"), Hash(2025059022)]
     public class TelemetrySdkPinInventoryEvent : TelemetrySDKPinEvent
     {
         /// <summary>

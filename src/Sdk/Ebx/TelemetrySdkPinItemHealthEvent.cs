@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// This record is the largest one, with size 256. It has alignment 16 because of its three Vec3
     /// fields stored back to back at 0x100, 0x110 and 0x120.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)16, (ushort)256, "TelemetryShared"), Guid("02f7bf5f-4043-6971-9d6c-7ec9d2b16cf1"), Hash(-1857801770)]
+    [EbxClassMeta(49, 16, 256, "TelemetryShared"), Guid("02f7bf5f-4043-6971-9d6c-7ec9d2b16cf1"), Hash(-1857801770)]
     public class TelemetrySdkPinItemHealthEvent : TelemetrySDKPinEvent
     {
         /// <summary>

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Pickup, spawn, unlock and upgrade records share a size of 192 and alignment of 16. Their
     /// offsets differ only in field order and extra fields.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)16, (ushort)192, "TelemetryShared"), Guid("1d2e8fae-503c-6019-69e3-db6c132e078b"), Hash(1768441695)]
+    [EbxClassMeta(49, 16, 192, "TelemetryShared"), Guid("1d2e8fae-503c-6019-69e3-db6c132e078b"), Hash(1768441695)]
     public class TelemetrySdkPinItemPickupEvent : TelemetrySDKPinEvent
     {
         /// <summary>

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// This record has no Vec3, so its alignment is 8 and its size is 176.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)176, "TelemetryShared"), Guid("86e6d317-219e-8c85-d672-a44008407ee4"), Hash(1996396483)]
+    [EbxClassMeta(49, 8, 176, "TelemetryShared"), Guid("86e6d317-219e-8c85-d672-a44008407ee4"), Hash(1996396483)]
     public class TelemetrySdkPinItemPreviewEvent : TelemetrySDKPinEvent
     {
         protected CString _item_id;

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Its layout is identical to the unlock and upgrade records. Only the GUID, the class hash and
     /// some FieldIndex values differ.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)16, (ushort)192, "TelemetryShared"), Guid("ca129a28-8c50-fe3b-823e-f6411a9a171c"), Hash(-998092218)]
+    [EbxClassMeta(49, 16, 192, "TelemetryShared"), Guid("ca129a28-8c50-fe3b-823e-f6411a9a171c"), Hash(-998092218)]
     public class TelemetrySdkPinItemSpawnEvent : TelemetrySDKPinEvent
     {
         /// <summary>

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Same 192-byte, 16-aligned layout as the spawn record, with the GUID and class hash as the
     /// only identity that differs.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)16, (ushort)192, "TelemetryShared"), Guid("6db373c7-d7c9-12da-1cb2-e1fd67d3a27e"), Hash(-47252207)]
+    [EbxClassMeta(49, 16, 192, "TelemetryShared"), Guid("6db373c7-d7c9-12da-1cb2-e1fd67d3a27e"), Hash(-47252207)]
     public class TelemetrySdkPinItemUnlockEvent : TelemetrySDKPinEvent
     {
         /// <summary>

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Byte-for-byte the same layout as the spawn record, including the FieldIndex values. Only the
     /// GUID and class hash tell them apart.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)16, (ushort)192, "TelemetryShared"), Guid("f5f588cb-0bd3-529f-643e-7394e762e253"), Hash(-1565099463)]
+    [EbxClassMeta(49, 16, 192, "TelemetryShared"), Guid("f5f588cb-0bd3-529f-643e-7394e762e253"), Hash(-1565099463)]
     public class TelemetrySdkPinItemUpgradeEvent : TelemetrySDKPinEvent
     {
         /// <summary>

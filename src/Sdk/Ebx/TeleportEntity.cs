@@ -5,13 +5,13 @@ namespace Sdk.Ebx {
     /// Teleport request data: the target position and orientation plus three flags. Field meta
     /// places the Vec3 at 0, the Quat at 16 and the bools at 32 to 34.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)48, "Physics")]
+    [EbxClassMetaAttribute(16418, 16, 48, "Physics")]
     [GuidAttribute("908fa768-824b-521b-0621-c52d7a88e1ee")]
     [HashAttribute(-162570847)]
     public class TeleportEntity
     {
         [HashAttribute(595578098)]
-        [EbxFieldMetaAttribute((ushort)26658, 0u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(26658, 0u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public Vec3 NewPosition {
             get {
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1326337993)]
-        [EbxFieldMetaAttribute((ushort)26658, 16u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(26658, 16u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public Quat NewOrientation {
             get {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1911377914)]
-        [EbxFieldMetaAttribute((ushort)24739, 32u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 32u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(4)]
         public bool WakeEntity {
             get {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1686313159)]
-        [EbxFieldMetaAttribute((ushort)24739, 33u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 33u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool ResetVelocity {
             get {
@@ -55,7 +55,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-751161647)]
-        [EbxFieldMetaAttribute((ushort)24739, 34u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 34u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool UseOrientation {
             get {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// 40 through 167, so each field's offset in its attribute must match this layout or reads and
     /// writes land on the wrong bytes.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)80, "AnimationTORMETRODataCodeGen")]
+    [EbxClassMetaAttribute(49, 8, 80, "AnimationTORMETRODataCodeGen")]
     [GuidAttribute("753c8719-aad1-4c13-607c-938565cbc7ad")]
     [HashAttribute(361092528)]
     public class TelstarATFootplantAssetsInterface : AntAsset {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
         /// order; offsets step by 8 from 40 because every field here is an 8-byte pointer.
         /// </summary>
         [HashAttribute(1117274220)]
-        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 40u, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(1)]
         public PointerRef IsLeftFootJustPlanted {
             get {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1556699421)]
-        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 48u, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef IsRightFootJustPlanted {
             get {
@@ -55,7 +55,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1563804737)]
-        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 56u, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef IsLeftFootPlanted {
             get {
@@ -66,7 +66,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1926355455)]
-        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 64u, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(4)]
         public PointerRef IsRightFootPlanted {
             get {
@@ -80,7 +80,7 @@ namespace Sdk.Ebx {
         /// Offsets keep rising by 8 per field: index 5 sits at 72, which is 40 + (5 - 1) * 8.
         /// </summary>
         [HashAttribute(930467298)]
-        [EbxFieldMetaAttribute((ushort)49, 72u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 72u, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(5)]
         public PointerRef ATFplantMaxHipsDisplace {
             get {
@@ -91,7 +91,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(827137687)]
-        [EbxFieldMetaAttribute((ushort)49, 80u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 80u, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(6)]
         public PointerRef ATFplantMaxJointError {
             get {
@@ -102,7 +102,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(599756637)]
-        [EbxFieldMetaAttribute((ushort)49, 88u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 88u, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(7)]
         public PointerRef ATFplantReplantJointError {
             get {
@@ -113,7 +113,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(890467244)]
-        [EbxFieldMetaAttribute((ushort)49, 96u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 96u, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(8)]
         public PointerRef ATFplantToeCorrectionHeight {
             get {
@@ -124,7 +124,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-926614106)]
-        [EbxFieldMetaAttribute((ushort)49, 104u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 104u, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(9)]
         public PointerRef ATFplantMoveVec {
             get {
@@ -135,7 +135,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(312866490)]
-        [EbxFieldMetaAttribute((ushort)49, 112u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 112u, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(10)]
         public PointerRef ATFMaxToeSpeed {
             get {
@@ -146,7 +146,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-889278911)]
-        [EbxFieldMetaAttribute((ushort)49, 120u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 120u, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(11)]
         public PointerRef ATFplantAugJointsUseToe {
             get {
@@ -157,7 +157,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1177528365)]
-        [EbxFieldMetaAttribute((ushort)49, 128u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 128u, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(12)]
         public PointerRef LeftLegEnabled {
             get {
@@ -168,7 +168,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1150150307)]
-        [EbxFieldMetaAttribute((ushort)49, 136u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 136u, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(13)]
         public PointerRef RightLegEnabled {
             get {
@@ -179,7 +179,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1414285626)]
-        [EbxFieldMetaAttribute((ushort)49, 144u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 144u, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(14)]
         public PointerRef IsATFEnabled {
             get {
@@ -190,7 +190,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-612874044)]
-        [EbxFieldMetaAttribute((ushort)49, 152u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 152u, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(15)]
         public PointerRef RigOpFootplantEnabled {
             get {
@@ -206,7 +206,7 @@ namespace Sdk.Ebx {
         /// same name share one hash.
         /// </summary>
         [HashAttribute(-165325328)]
-        [EbxFieldMetaAttribute((ushort)49, 160u, typeof(TelstarATFootplantAssetsInterfaceGameStatesAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 160u, typeof(TelstarATFootplantAssetsInterfaceGameStatesAsset), false, 0)]
         [FieldIndexAttribute(16)]
         public PointerRef DIGameStatesAsset {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Key1 and ReputationWeight sit at 160 and 164, beyond the declared size of 144; the offsets
     /// in the attributes decide placement, not the size value.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)144, "TormetroCrowdShared")]
+    [EbxClassMetaAttribute(49, 16, 144, "TormetroCrowdShared")]
     [GuidAttribute("dddb36e5-cf67-c767-0a29-7215b14fd10a")]
     [HashAttribute(-1511637867)]
     public class TelstarCrowdPlacementBoidsEntityData : CrowdPlacementBoidsEntityData {
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         /// by every ReputationWeight, so a field is matched by name, not by owning class.
         /// </summary>
         [HashAttribute(1666260061)]
-        [EbxFieldMetaAttribute((ushort)16627, 160u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 160u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(24)]
         public int Key1 {
             get {
@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-5026731)]
-        [EbxFieldMetaAttribute((ushort)16691, 164u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 164u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(25)]
         public float ReputationWeight {
             get {

@@ -3,14 +3,14 @@ namespace Sdk.Ebx {
     /// A 4-byte aligned, 8-byte value type: int Key1 at 0 followed by float ReputationWeight at 4.
     /// The same pair appears at varying offsets in the placement data classes.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "TormetroCrowdShared")]
+    [EbxClassMetaAttribute(16418, 4, 8, "TormetroCrowdShared")]
     [GuidAttribute("15fed2bb-4179-3b3f-57c3-25d7ea3e4f30")]
     [HashAttribute(-837868443)]
     public class TelstarCrowdPlacementCommonEntityData {
         protected int _Key1;
         protected float _ReputationWeight;
         [HashAttribute(1666260061)]
-        [EbxFieldMetaAttribute((ushort)16627, 0u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 0u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public int Key1 {
             get {
@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-5026731)]
-        [EbxFieldMetaAttribute((ushort)16691, 4u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 4u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public float ReputationWeight {
             get {

@@ -3,14 +3,14 @@ namespace Sdk.Ebx {
     /// The shared Key1/ReputationWeight pair is placed at 160 and 164 with indices 29 and 30, after
     /// the fields inherited from SportsCrowdPlacementIndividualEntityData.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)144, "TormetroCrowdShared")]
+    [EbxClassMetaAttribute(49, 16, 144, "TormetroCrowdShared")]
     [GuidAttribute("667132ab-5a65-69c2-9ecf-cc2d939d43e7")]
     [HashAttribute(-699440249)]
     public class TelstarCrowdPlacementIndividualEntityData : SportsCrowdPlacementIndividualEntityData {
         protected int _Key1;
         protected float _ReputationWeight;
         [HashAttribute(1666260061)]
-        [EbxFieldMetaAttribute((ushort)16627, 160u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 160u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(29)]
         public int Key1 {
             get {
@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-5026731)]
-        [EbxFieldMetaAttribute((ushort)16691, 164u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 164u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(30)]
         public float ReputationWeight {
             get {

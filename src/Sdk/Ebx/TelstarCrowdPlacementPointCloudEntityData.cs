@@ -3,14 +3,14 @@ namespace Sdk.Ebx {
     /// Here the pair lands at 176 and 180, past the declared size of 160, with indices 21 and 22
     /// continuing the base class numbering.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)160, "TormetroCrowdShared")]
+    [EbxClassMetaAttribute(49, 16, 160, "TormetroCrowdShared")]
     [GuidAttribute("6f82fe3e-254c-101e-2dfb-5d66f984e194")]
     [HashAttribute(-755347036)]
     public class TelstarCrowdPlacementPointCloudEntityData : CrowdPlacementPointCloudEntityData {
         protected int _Key1;
         protected float _ReputationWeight;
         [HashAttribute(1666260061)]
-        [EbxFieldMetaAttribute((ushort)16627, 176u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 176u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(21)]
         public int Key1 {
             get {
@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-5026731)]
-        [EbxFieldMetaAttribute((ushort)16691, 180u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 180u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(22)]
         public float ReputationWeight {
             get {

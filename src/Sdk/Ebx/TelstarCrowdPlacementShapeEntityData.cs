@@ -3,14 +3,14 @@ namespace Sdk.Ebx {
     /// The pair sits at 160 and 164 although the declared size is 128; keep these offsets as
     /// written when editing.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)128, "TormetroCrowdShared")]
+    [EbxClassMetaAttribute(49, 16, 128, "TormetroCrowdShared")]
     [GuidAttribute("dc95b09f-1069-04f6-1a2d-2801308c80b7")]
     [HashAttribute(-86117323)]
     public class TelstarCrowdPlacementShapeEntityData : CrowdPlacementShapeEntityData {
         protected int _Key1;
         protected float _ReputationWeight;
         [HashAttribute(1666260061)]
-        [EbxFieldMetaAttribute((ushort)16627, 160u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 160u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(21)]
         public int Key1 {
             get {
@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-5026731)]
-        [EbxFieldMetaAttribute((ushort)16691, 164u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 164u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(22)]
         public float ReputationWeight {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// The field indices run 24, 21, 23, 22 while the offsets rise 192 to 216. Binary order follows
     /// the offsets, and the indices must stay paired with their own fields.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)160, "TormetroCrowdShared")]
+    [EbxClassMetaAttribute(49, 16, 160, "TormetroCrowdShared")]
     [GuidAttribute("975be26e-d58e-4bd3-1714-2d5e3ac955fb")]
     [HashAttribute(-1535159438)]
     public class TelstarCrowdVariationComponentData : CrowdVariationComponentData {
@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
         protected PointerRef _NeutralColorList;
         protected int _Key0;
         [HashAttribute(-1491754452)]
-        [EbxFieldMetaAttribute((ushort)49, 192u, typeof(CrowdColor), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 192u, typeof(CrowdColor), false, 0)]
         [FieldIndexAttribute(24)]
         public PointerRef UltraCrowdColor {
             get {
@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1590270070)]
-        [EbxFieldMetaAttribute((ushort)49, 200u, typeof(TelstarCrowdVariationSettingsList), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 200u, typeof(TelstarCrowdVariationSettingsList), false, 0)]
         [FieldIndexAttribute(21)]
         public PointerRef VariationSettingsList {
             get {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1811487602)]
-        [EbxFieldMetaAttribute((ushort)49, 208u, typeof(CrowdColorList), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 208u, typeof(CrowdColorList), false, 0)]
         [FieldIndexAttribute(23)]
         public PointerRef NeutralColorList {
             get {
@@ -48,7 +48,7 @@ namespace Sdk.Ebx {
         /// Key0 shares hash -724413135 with Key0 in TelstarCrowdVariationSettingsListItem.
         /// </summary>
         [HashAttribute(-724413135)]
-        [EbxFieldMetaAttribute((ushort)16627, 216u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 216u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(22)]
         public int Key0 {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// 16-byte value type with 8-byte alignment: pointer at 0, int at 8, bool at 12, and the
     /// remaining bytes are padding.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "TormetroCrowdShared")]
+    [EbxClassMetaAttribute(34, 8, 16, "TormetroCrowdShared")]
     [GuidAttribute("dc42311f-685a-9bff-4958-811c0fd016b9")]
     [HashAttribute(644712066)]
     public class TelstarCrowdVariationSettingsItem {
@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
         protected int _Key1;
         protected bool _IsReputationDriven;
         [HashAttribute(-23559038)]
-        [EbxFieldMetaAttribute((ushort)49, 0u, typeof(CrowdVariationSettings), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 0u, typeof(CrowdVariationSettings), false, 0)]
         [FieldIndexAttribute(0)]
         public PointerRef Variation {
             get {
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1666260061)]
-        [EbxFieldMetaAttribute((ushort)16627, 8u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 8u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public int Key1 {
             get {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-2016606180)]
-        [EbxFieldMetaAttribute((ushort)16547, 12u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 12u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool IsReputationDriven {
             get {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// 8-byte value type; the array field at 0 is flagged as an array of type code 34, which
     /// matches TelstarCrowdVariationSettingsItem's class meta.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "TormetroCrowdShared")]
+    [EbxClassMetaAttribute(34, 8, 8, "TormetroCrowdShared")]
     [GuidAttribute("3f86b39d-6ce5-1af5-57c4-ef998a882cb5")]
     [HashAttribute(-1662791852)]
     public class TelstarCrowdVariationSettingsListItem {
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         protected List<TelstarCrowdVariationSettingsItem> _Variations = new List<TelstarCrowdVariationSettingsItem>();
         protected int _Key0;
         [HashAttribute(-1642854913)]
-        [EbxFieldMetaAttribute((ushort)68, 0u, typeof(TelstarCrowdVariationSettingsItem), true, (ushort)34)]
+        [EbxFieldMetaAttribute(68, 0u, typeof(TelstarCrowdVariationSettingsItem), true, 34)]
         [FieldIndexAttribute(1)]
         public List<TelstarCrowdVariationSettingsItem> Variations {
             get {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
         /// Index 0 but offset 8: Key0 comes first by index while the list occupies the first bytes.
         /// </summary>
         [HashAttribute(-724413135)]
-        [EbxFieldMetaAttribute((ushort)16627, 8u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 8u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public int Key0 {
             get {

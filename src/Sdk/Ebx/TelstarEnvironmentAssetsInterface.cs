@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// 72-byte, 8-byte aligned layout; thirteen pointer fields at offsets 40 through 136, each 8
     /// bytes further on and matching its FieldIndex.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)72, "AnimationTORMETRODataCodeGen")]
+    [EbxClassMetaAttribute(49, 8, 72, "AnimationTORMETRODataCodeGen")]
     [GuidAttribute("37ec1227-ff86-783a-34b2-4f5290e23b49")]
     [HashAttribute(171212425)]
     public class TelstarEnvironmentAssetsInterface : AntAsset {
@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
         /// The offset for index n is 40 + (n - 1) * 8; for example, index 12 sits at 128.
         /// </summary>
         [HashAttribute(1715429930)]
-        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 40u, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(1)]
         public PointerRef SlopeGroundNormal {
             get {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1247443330)]
-        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 48u, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef SlopeGroundPoint {
             get {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(694821846)]
-        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 56u, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef SlopeAdjustEnable {
             get {
@@ -57,7 +57,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1610667212)]
-        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 64u, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(4)]
         public PointerRef ForwardCollisionPoint {
             get {
@@ -68,7 +68,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1279222491)]
-        [EbxFieldMetaAttribute((ushort)49, 72u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 72u, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(5)]
         public PointerRef ForwardHighFall {
             get {
@@ -79,7 +79,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-57321847)]
-        [EbxFieldMetaAttribute((ushort)49, 80u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 80u, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(6)]
         public PointerRef LeftToeGroundNormal {
             get {
@@ -90,7 +90,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(729169627)]
-        [EbxFieldMetaAttribute((ushort)49, 88u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 88u, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(7)]
         public PointerRef LeftToeGroundPosition {
             get {
@@ -101,7 +101,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1409513204)]
-        [EbxFieldMetaAttribute((ushort)49, 96u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 96u, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(8)]
         public PointerRef RightToeGroundNormal {
             get {
@@ -112,7 +112,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1239547519)]
-        [EbxFieldMetaAttribute((ushort)49, 104u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 104u, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(9)]
         public PointerRef RightToeGroundPosition {
             get {
@@ -123,7 +123,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1475791364)]
-        [EbxFieldMetaAttribute((ushort)49, 112u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 112u, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(10)]
         public PointerRef FootPhase {
             get {
@@ -134,7 +134,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-183821788)]
-        [EbxFieldMetaAttribute((ushort)49, 120u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 120u, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(11)]
         public PointerRef StairsState {
             get {
@@ -145,7 +145,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-2001772623)]
-        [EbxFieldMetaAttribute((ushort)49, 128u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 128u, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(12)]
         public PointerRef SlopesState {
             get {
@@ -160,7 +160,7 @@ namespace Sdk.Ebx {
         /// environment-specific game states table type.
         /// </summary>
         [HashAttribute(-165325328)]
-        [EbxFieldMetaAttribute((ushort)49, 136u, typeof(TelstarEnvironmentAssetsInterfaceGameStatesAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 136u, typeof(TelstarEnvironmentAssetsInterfaceGameStatesAsset), false, 0)]
         [FieldIndexAttribute(13)]
         public PointerRef DIGameStatesAsset {
             get {

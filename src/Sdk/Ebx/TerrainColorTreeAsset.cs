@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Declares no fields of its own; all data comes from RasterTreeAsset.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)16, "TerrainBase")]
+    [EbxClassMeta(49, 8, 16, "TerrainBase")]
     [GuidAttribute("0d11ea66-439e-bcc5-7f07-72879cefd3e2")]
     [HashAttribute(-1475098121)]
     public class TerrainColorTreeAsset : RasterTreeAsset

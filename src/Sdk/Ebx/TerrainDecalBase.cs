@@ -2,7 +2,7 @@ using System.Reflection;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)64, "TerrainBase")]
+    [EbxClassMeta(49, 8, 64, "TerrainBase")]
     [Guid("1c887393-baf6-39f2-0e6d-de84ac60123e")]
     [Hash(-178689836)]
     public class TerrainDecalBase : DataContainer
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta((ushort)8310, 8U, null, false, (ushort)0)]
+        [EbxFieldMeta(8310, 8U, null, false, 0)]
         [FieldIndex(-2)]
         public CString __Id
         {
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected PointerRef _Shader3d;
         [Hash(430277336)]
-        [EbxFieldMeta((ushort)49, 0x18U, typeof(SurfaceShaderBaseAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 0x18U, typeof(SurfaceShaderBaseAsset), false, 0)]
         [FieldIndex(0)]
         public PointerRef Shader3d
         {
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
 
         protected ulong _ShaderInstanceKey = 0x00;
         [Hash(-999274408)]
-        [EbxFieldMeta((ushort)16675, 0x20U, null, false, (ushort)0)]
+        [EbxFieldMeta(16675, 0x20U, null, false, 0)]
         [FieldIndex(9)]
         public ulong ShaderInstanceKey
         {
@@ -69,7 +69,7 @@ namespace Sdk.Ebx
 
         protected ulong _ShaderBlockKey = 0x00;
         [Hash(478017623)]
-        [EbxFieldMeta((ushort)16675, 0x28U, null, false, (ushort)0)]
+        [EbxFieldMeta(16675, 0x28U, null, false, 0)]
         [FieldIndex(8)]
         public ulong ShaderBlockKey
         {
@@ -85,7 +85,7 @@ namespace Sdk.Ebx
 
         protected PointerRef _LayerDecalAsset;
         [Hash(-929071426)]
-        [EbxFieldMeta((ushort)49, 0x30U, typeof(LayerGraphDecalAssetBase), false, (ushort)0)]
+        [EbxFieldMeta(49, 0x30U, typeof(LayerGraphDecalAssetBase), false, 0)]
         [FieldIndex(7)]
         public PointerRef LayerDecalAsset
         {
@@ -104,7 +104,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected System.Guid _OwningPrefab = System.Guid.Empty;
         [Hash(-620610156)]
-        [EbxFieldMeta((ushort)16723, 0x38U, null, false, (ushort)0)]
+        [EbxFieldMeta(16723, 0x38U, null, false, 0)]
         [FieldIndex(11)]
         public System.Guid OwningPrefab
         {
@@ -124,7 +124,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected uint _DrawOrderIndex = 0x00;
         [Hash(-1638310254)]
-        [EbxFieldMeta((ushort)16643, 0x48U, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 0x48U, null, false, 0)]
         [FieldIndex(6)]
         public uint DrawOrderIndex
         {
@@ -140,7 +140,7 @@ namespace Sdk.Ebx
 
         protected float _TessellationTriangleSize = 0f;
         [Hash(2012817787)]
-        [EbxFieldMeta((ushort)16691, 0x4CU, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 0x4CU, null, false, 0)]
         [FieldIndex(2)]
         public float TessellationTriangleSize
         {
@@ -156,7 +156,7 @@ namespace Sdk.Ebx
 
         protected bool _EnableBanking = false;
         [Hash(261969975)]
-        [EbxFieldMeta((ushort)16547, 0x50U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 0x50U, null, false, 0)]
         [FieldIndex(5)]
         public bool EnableBanking
         {
@@ -172,7 +172,7 @@ namespace Sdk.Ebx
 
         protected byte _InstanceHash = 0x00;
         [Hash(-1482101048)]
-        [EbxFieldMeta((ushort)16579, 0x51U, null, false, (ushort)0)]
+        [EbxFieldMeta(16579, 0x51U, null, false, 0)]
         [FieldIndex(10)]
         public byte InstanceHash
         {
@@ -188,7 +188,7 @@ namespace Sdk.Ebx
 
         protected bool _SplitToMatchHeightfield = false;
         [Hash(-2141708496)]
-        [EbxFieldMeta((ushort)16547, 0x52U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 0x52U, null, false, 0)]
         [FieldIndex(3)]
         public bool SplitToMatchHeightfield
         {
@@ -204,7 +204,7 @@ namespace Sdk.Ebx
 
         protected bool _TangentSpaceEnable = false;
         [Hash(1368031008)]
-        [EbxFieldMeta((ushort)16547, 0x53U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 0x53U, null, false, 0)]
         [FieldIndex(1)]
         public bool TangentSpaceEnable
         {
@@ -220,7 +220,7 @@ namespace Sdk.Ebx
 
         protected bool _StickToTerrain = false;
         [Hash(2074243127)]
-        [EbxFieldMeta((ushort)16547, 0x54U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 0x54U, null, false, 0)]
         [FieldIndex(4)]
         public bool StickToTerrain
         {

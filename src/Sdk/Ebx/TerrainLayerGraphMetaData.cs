@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Terrain layer graph metadata: a 64-bit texture set id, four Uint4 masks and a culling mode.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)80, "TerrainBase")]
+    [EbxClassMetaAttribute(16418, 8, 80, "TerrainBase")]
     [GuidAttribute("739712fd-c4f0-498e-4e1b-210838f886eb")]
     [HashAttribute(-536402975)]
     public class TerrainLayerGraphMetaData
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         /// up to 56, and the culling mode enum sits at 72.
         /// </summary>
         [HashAttribute(481199093)]
-        [EbxFieldMetaAttribute((ushort)24867, 0u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24867, 0u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(4)]
         public ulong TextureSetId {
             get {
@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-242572482)]
-        [EbxFieldMetaAttribute((ushort)26658, 8u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(26658, 8u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public Uint4 Writes {
             get {
@@ -36,7 +36,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-612719645)]
-        [EbxFieldMetaAttribute((ushort)26658, 24u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(26658, 24u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public Uint4 Reads {
             get {
@@ -47,7 +47,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(526238960)]
-        [EbxFieldMetaAttribute((ushort)26658, 40u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(26658, 40u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public Uint4 OpaqueReads {
             get {
@@ -58,7 +58,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1843332559)]
-        [EbxFieldMetaAttribute((ushort)26658, 56u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(26658, 56u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public Uint4 TransparentWrites {
             get {
@@ -69,7 +69,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1507096580)]
-        [EbxFieldMetaAttribute((ushort)24709, 72u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24709, 72u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(5)]
         public TerrainLayerCullingMode CullingMode {
             get {

@@ -5,7 +5,7 @@ using System.Runtime.CompilerServices;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)112, "TerrainBase")]
+    [EbxClassMeta(49, 8, 112, "TerrainBase")]
     [Guid("933b6131-22f9-ce22-48f2-7ca164a7b161")]
     [Hash(-1004974790)]
     public class TerrainMeshScatteringType : DataContainer
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         /// since reordering members in source does not change either.
         /// </summary>
         [Hash(-1095893008)]
-        [EbxFieldMeta((ushort)16418, 24U, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 24U, null, false, 0)]
         [FieldIndex(10)]
         public QualityScalableFloat Density
         {
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1660676207)]
-        [EbxFieldMeta((ushort)16418, 40U, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 40U, null, false, 0)]
         [FieldIndex(1)]
         public Vec2 MinScale
         {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(70565362)]
-        [EbxFieldMeta((ushort)16418, 48U, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 48U, null, false, 0)]
         [FieldIndex(2)]
         public Vec2 MaxScale
         {
@@ -43,7 +43,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1045021616)]
-        [EbxFieldMeta((ushort)16691, 56U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 56U, null, false, 0)]
         [FieldIndex(18)]
         public float DissolveRangeRatio
         {
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(105377630)]
-        [EbxFieldMeta((ushort)16691, 60U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 60U, null, false, 0)]
         [FieldIndex(16)]
         public float WindWiggle
         {
@@ -61,7 +61,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(45094401)]
-        [EbxFieldMeta((ushort)16691, 64U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 64U, null, false, 0)]
         [FieldIndex(12)]
         public float WindScale
         {
@@ -70,7 +70,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1362692824)]
-        [EbxFieldMeta((ushort)16643, 68U, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 68U, null, false, 0)]
         [FieldIndex(0)]
         public uint Identifier
         {
@@ -79,7 +79,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1108564749)]
-        [EbxFieldMeta((ushort)16643, 72U, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 72U, null, false, 0)]
         [FieldIndex(19)]
         public uint WindSamplerTags
         {
@@ -88,7 +88,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(910009295)]
-        [EbxFieldMeta((ushort)16691, 76U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 76U, null, false, 0)]
         [FieldIndex(13)]
         public float Stiffness
         {
@@ -97,7 +97,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(2091587521)]
-        [EbxFieldMeta((ushort)16691, 80U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 80U, null, false, 0)]
         [FieldIndex(5)]
         public float Valrono1DissolveInDistanceFactor
         {
@@ -106,7 +106,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-301792287)]
-        [EbxFieldMeta((ushort)16691, 84U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 84U, null, false, 0)]
         [FieldIndex(9)]
         public float Valrono3DissolveInDistanceFactor
         {
@@ -115,7 +115,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1495553784)]
-        [EbxFieldMeta((ushort)16691, 88U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 88U, null, false, 0)]
         [FieldIndex(8)]
         public float Valrono2DissolveOutDistanceFactor
         {
@@ -124,7 +124,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-289190616)]
-        [EbxFieldMeta((ushort)16691, 92U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 92U, null, false, 0)]
         [FieldIndex(3)]
         public float ScaleRandomness
         {
@@ -133,7 +133,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1451727654)]
-        [EbxFieldMeta((ushort)16691, 96U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 96U, null, false, 0)]
         [FieldIndex(6)]
         public float Valrono1DissolveOutDistanceFactor
         {
@@ -142,7 +142,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-2103000600)]
-        [EbxFieldMeta((ushort)16691, 100U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 100U, null, false, 0)]
         [FieldIndex(15)]
         public float Mass
         {
@@ -151,7 +151,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1583954514)]
-        [EbxFieldMeta((ushort)16691, 104U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 104U, null, false, 0)]
         [FieldIndex(14)]
         public float Damping
         {
@@ -160,7 +160,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-773056582)]
-        [EbxFieldMeta((ushort)16691, 108U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 108U, null, false, 0)]
         [FieldIndex(4)]
         public float Valrono0DissolveOutDistanceFactor
         {
@@ -169,7 +169,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(175261205)]
-        [EbxFieldMeta((ushort)16691, 112U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 112U, null, false, 0)]
         [FieldIndex(7)]
         public float Valrono2DissolveInDistanceFactor
         {
@@ -178,7 +178,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(45931926)]
-        [EbxFieldMeta((ushort)16643, 116U, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 116U, null, false, 0)]
         [FieldIndex(11)]
         public uint FirstSpawnLevel
         {
@@ -191,7 +191,7 @@ namespace Sdk.Ebx
         /// size of 112; the declared size is left as it stands.
         /// </summary>
         [Hash(140895758)]
-        [EbxFieldMeta((ushort)16547, 120U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 120U, null, false, 0)]
         [FieldIndex(17)]
         public bool UseVertexColorWeights
         {
@@ -255,7 +255,7 @@ namespace Sdk.Ebx
         /// Offset 8 sits ahead of the first data field at 24. FieldIndex -2 and IsTransient mark Id
         /// as an editor annotation rather than a regular indexed field.
         /// </summary>
-        [EbxFieldMeta((ushort)8310, 8U, null, false, (ushort)0)]
+        [EbxFieldMeta(8310, 8U, null, false, 0)]
         [FieldIndex(-2)]
         [IsTransient]
         [DisplayName("Id")]
@@ -270,13 +270,13 @@ namespace Sdk.Ebx
         }
     }
 
-    [EbxClassMeta((ushort)34, (byte)16, (ushort)32, "TerrainBase")]
+    [EbxClassMeta(34, 16, 32, "TerrainBase")]
     [Guid("33ee2f94-6d37-53a1-50ca-bf32600f2b02")]
     [Hash(568831946)]
     public class TerrainModificationDynamicState
     {
         [Hash(-612271407)]
-        [EbxFieldMeta((ushort)16418, 0U, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 0U, null, false, 0)]
         [FieldIndex(0)]
         public Vec3 Position
         {
@@ -290,7 +290,7 @@ namespace Sdk.Ebx
         /// array reference, not the bytes inline.
         /// </summary>
         [Hash(-334108278)]
-        [EbxFieldMeta((ushort)68, 16U, null, true, (ushort)16579)]
+        [EbxFieldMeta(68, 16U, null, true, 16579)]
         [FieldIndex(1)]
         public List<byte> BurnMap
         {
@@ -299,7 +299,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1147880296)]
-        [EbxFieldMeta((ushort)16643, 24U, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 24U, null, false, 0)]
         [FieldIndex(2)]
         public uint UpdateSequence
         {
@@ -312,7 +312,7 @@ namespace Sdk.Ebx
         /// but different change flags are not equal.
         /// </summary>
         [Hash(20281195)]
-        [EbxFieldMeta((ushort)16579, 28U, null, false, (ushort)0)]
+        [EbxFieldMeta(16579, 28U, null, false, 0)]
         [FieldIndex(3)]
         public byte FieldFlagChanged0
         {
@@ -353,14 +353,14 @@ namespace Sdk.Ebx
     /// <summary>
     /// Adds no fields; only its own class metadata, Guid and hash set it apart from OBBData.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)16, (ushort)96, "TerrainBase")]
+    [EbxClassMeta(49, 16, 96, "TerrainBase")]
     [Guid("85eb81ab-bb80-6438-87c7-0eef7e9ef76a")]
     [Hash(-1827588036)]
     public class TerrainPOIBoxData : OBBData
     {
     }
 
-    [EbxClassMeta((ushort)16418, (byte)4, (ushort)20, "TerrainBase")]
+    [EbxClassMeta(16418, 4, 20, "TerrainBase")]
     [Guid("3ff3881e-2790-8d1d-e345-2cb6b31f74dd")]
     [Hash(1556629041)]
     public class TerrainQuadDecalAtlasTile
@@ -370,7 +370,7 @@ namespace Sdk.Ebx
         /// which differs from their FieldIndex order (2, 0, 1, 3).
         /// </summary>
         [Hash(-1717101151)]
-        [EbxFieldMeta((ushort)16643, 0U, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 0U, null, false, 0)]
         [FieldIndex(2)]
         public uint TileCountX
         {
@@ -379,7 +379,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-108570198)]
-        [EbxFieldMeta((ushort)16643, 4U, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 4U, null, false, 0)]
         [FieldIndex(0)]
         public uint TileIndexX
         {
@@ -388,7 +388,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-813819546)]
-        [EbxFieldMeta((ushort)16643, 8U, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 8U, null, false, 0)]
         [FieldIndex(1)]
         public uint TileIndexY
         {
@@ -397,7 +397,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-542254006)]
-        [EbxFieldMeta((ushort)16643, 12U, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 12U, null, false, 0)]
         [FieldIndex(3)]
         public uint TileCountY
         {
@@ -406,7 +406,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(153834968)]
-        [EbxFieldMeta((ushort)16547, 16U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 16U, null, false, 0)]
         [FieldIndex(5)]
         public bool FlipY
         {
@@ -419,7 +419,7 @@ namespace Sdk.Ebx
         /// (5). Offsets and indices are independent orderings.
         /// </summary>
         [Hash(987249752)]
-        [EbxFieldMeta((ushort)16547, 17U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 17U, null, false, 0)]
         [FieldIndex(4)]
         public bool FlipX
         {
@@ -452,20 +452,20 @@ namespace Sdk.Ebx
         protected bool _FlipX;
     }
 
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)8, "TerrainBase")]
+    [EbxClassMeta(49, 8, 8, "TerrainBase")]
     [Guid("b95cbe25-8329-f860-63e4-2e5cb5ed9e62")]
     [Hash(1291604175)]
     public class TerrainRuntimeComponent : EcsComponent
     {
     }
 
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)40, "TerrainBase")]
+    [EbxClassMeta(49, 8, 40, "TerrainBase")]
     [Guid("75c72108-009d-db58-543c-29e04424da3a")]
     [Hash(-801202977)]
     public class TerrainSettings : DataContainer
     {
         [Hash(617663567)]
-        [EbxFieldMeta((ushort)16643, 24U, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 24U, null, false, 0)]
         [FieldIndex(3)]
         public uint IntersectingModifiersMax
         {
@@ -474,7 +474,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1208998682)]
-        [EbxFieldMeta((ushort)16643, 28U, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 28U, null, false, 0)]
         [FieldIndex(0)]
         public uint HeightQueryCacheSize
         {
@@ -483,7 +483,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(927131822)]
-        [EbxFieldMeta((ushort)16643, 32U, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 32U, null, false, 0)]
         [FieldIndex(6)]
         public uint ModifiersAppliedPerFrameMax
         {
@@ -492,7 +492,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(385204997)]
-        [EbxFieldMeta((ushort)16691, 36U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 36U, null, false, 0)]
         [FieldIndex(4)]
         public float ModifierSlopeMax
         {
@@ -501,7 +501,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(801395684)]
-        [EbxFieldMeta((ushort)16691, 40U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 40U, null, false, 0)]
         [FieldIndex(8)]
         public float RefiningDuringPrioritizationMinPriority
         {
@@ -510,7 +510,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1079491441)]
-        [EbxFieldMeta((ushort)16643, 44U, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 44U, null, false, 0)]
         [FieldIndex(2)]
         public uint ModifiersCapacity
         {
@@ -519,7 +519,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1214245641)]
-        [EbxFieldMeta((ushort)16691, 48U, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 48U, null, false, 0)]
         [FieldIndex(5)]
         public float ModifierDepthFactor
         {
@@ -528,7 +528,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(828891044)]
-        [EbxFieldMeta((ushort)16547, 52U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 52U, null, false, 0)]
         [FieldIndex(7)]
         public bool RefiningDuringPrioritization
         {
@@ -537,7 +537,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1350939215)]
-        [EbxFieldMeta((ushort)16547, 53U, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 53U, null, false, 0)]
         [FieldIndex(1)]
         public bool ModifiersEnable
         {
@@ -581,7 +581,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// Transient annotation field at offset 8, before the data fields, which start at 24.
         /// </summary>
-        [EbxFieldMeta((ushort)8310, 8U, null, false, (ushort)0)]
+        [EbxFieldMeta(8310, 8U, null, false, 0)]
         [FieldIndex(-2)]
         [IsTransient]
         [DisplayName("Id")]
@@ -593,13 +593,13 @@ namespace Sdk.Ebx
         }
     }
 
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)24, "TerrainSim")]
+    [EbxClassMeta(34, 8, 24, "TerrainSim")]
     [Guid("a8ef78e1-6b6a-baa1-6b9e-47f57837320f")]
     [Hash(-1573648713)]
     public class TerrainShaderParameter
     {
         [Hash(-94586065)]
-        [EbxFieldMeta((ushort)115, 0U, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 0U, null, false, 0)]
         [FieldIndex(2)]
         public CString ParameterName
         {
@@ -608,7 +608,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(225804493)]
-        [EbxFieldMeta((ushort)16418, 8U, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 8U, null, false, 0)]
         [FieldIndex(0)]
         public ParamDbKeySerialized ParameterHandle
         {
@@ -617,7 +617,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1550610889)]
-        [EbxFieldMeta((ushort)16517, 24U, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 24U, null, false, 0)]
         [FieldIndex(1)]
         public TerrainShaderParameterDataType ParameterType
         {
@@ -655,14 +655,14 @@ namespace Sdk.Ebx
     /// <summary>
     /// Has no fields and declares a size of 0; it exists only as a typed entry in the metadata.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)1, (ushort)0, "TerrainBase")]
+    [EbxClassMeta(16418, 1, 0, "TerrainBase")]
     [Guid("b832c1c6-1513-7a82-3b5a-ca6c4fa2c428")]
     [Hash(-1874105932)]
     public class TerrainShaderParameterBlockDynamicState
     {
     }
 
-    [EbxClassMeta((ushort)34, (byte)4, (ushort)4, "TerrainBase")]
+    [EbxClassMeta(34, 4, 4, "TerrainBase")]
     [Guid("28754c5c-5572-b4c9-b361-3f4b316f0bd4")]
     [Hash(1388905676)]
     public class TerrainShaderParameterBlockStaticState
@@ -672,7 +672,7 @@ namespace Sdk.Ebx
         /// FieldIndex is 0.
         /// </summary>
         [Hash(93556845)]
-        [EbxFieldMeta((ushort)34, 4U, null, false, (ushort)0)]
+        [EbxFieldMeta(34, 4U, null, false, 0)]
         [FieldIndex(0)]
         public ParamDbBlockHandle ShaderBlockHandle
         {
@@ -681,7 +681,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(20281195)]
-        [EbxFieldMeta((ushort)16579, 0U, null, false, (ushort)0)]
+        [EbxFieldMeta(16579, 0U, null, false, 0)]
         [FieldIndex(1)]
         public byte FieldFlagChanged0
         {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Text style asset. Its fields start at offset 32 and end at 192, after the Asset base data.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)16, (ushort)176, "RuntimeGeneratedTexturesShared")]
+	[EbxClassMeta(49, 16, 176, "RuntimeGeneratedTexturesShared")]
 	[Guid("02efdb79-fff7-a4fa-fd60-8990778605ec")]
 	[Hash(-1301254825)]
 	public class TextStyle : Asset {
@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
 		/// The five Vec3 colours take 16-byte slots at offsets 32 to 96.
 		/// </summary>
 		[Hash(992965006)]
-		[EbxFieldMeta((ushort)16418, 32u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 32u, null, false, 0)]
 		[FieldIndex(25)]
 		public Vec3 HighLightColor {
 			get {
@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[Hash(501552356)]
-		[EbxFieldMeta((ushort)16418, 48u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 48u, null, false, 0)]
 		[FieldIndex(23)]
 		public Vec3 EffectBaseColor {
 			get {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[Hash(2042904457)]
-		[EbxFieldMeta((ushort)16418, 64u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 64u, null, false, 0)]
 		[FieldIndex(22)]
 		public Vec3 ColorBackground {
 			get {
@@ -45,7 +45,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[Hash(66590543)]
-		[EbxFieldMeta((ushort)16418, 80u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 80u, null, false, 0)]
 		[FieldIndex(24)]
 		public Vec3 EffectColor {
 			get {
@@ -56,7 +56,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[Hash(-274670312)]
-		[EbxFieldMeta((ushort)16418, 96u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 96u, null, false, 0)]
 		[FieldIndex(21)]
 		public Vec3 Color {
 			get {
@@ -70,7 +70,7 @@ namespace Sdk.Ebx {
 		/// The Fonts list sits at offset 112, between the colours and the scalar settings.
 		/// </summary>
 		[Hash(-798274365)]
-		[EbxFieldMeta((ushort)68, 112u, typeof(TrueTypeFontInfo), true, (ushort)34)]
+		[EbxFieldMeta(68, 112u, typeof(TrueTypeFontInfo), true, 34)]
 		[FieldIndex(5)]
 		public List<TrueTypeFontInfo> Fonts {
 			get {
@@ -81,7 +81,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[Hash(1600689009)]
-		[EbxFieldMeta((ushort)16517, 120u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 120u, null, false, 0)]
 		[FieldIndex(13)]
 		public TextJustify Justify {
 			get {
@@ -92,7 +92,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[Hash(807757556)]
-		[EbxFieldMeta((ushort)16517, 124u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 124u, null, false, 0)]
 		[FieldIndex(16)]
 		public TextWrap Wrap {
 			get {
@@ -107,7 +107,7 @@ namespace Sdk.Ebx {
 		/// serialised field names.
 		/// </summary>
 		[Hash(151438394)]
-		[EbxFieldMeta((ushort)16691, 128u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 128u, null, false, 0)]
 		[FieldIndex(4)]
 		public float weight {
 			get {
@@ -118,7 +118,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[Hash(249839168)]
-		[EbxFieldMeta((ushort)16517, 132u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 132u, null, false, 0)]
 		[FieldIndex(2)]
 		public TextVerticalAlignment VerticalAlignment {
 			get {
@@ -129,7 +129,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[Hash(-2091543816)]
-		[EbxFieldMeta((ushort)16691, 136u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 136u, null, false, 0)]
 		[FieldIndex(19)]
 		public float WordSpacing {
 			get {
@@ -140,7 +140,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[Hash(-1929551632)]
-		[EbxFieldMeta((ushort)16691, 140u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 140u, null, false, 0)]
 		[FieldIndex(17)]
 		public float Stretch {
 			get {
@@ -151,7 +151,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[Hash(-1135777671)]
-		[EbxFieldMeta((ushort)16691, 144u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 144u, null, false, 0)]
 		[FieldIndex(18)]
 		public float LetterSpacing {
 			get {
@@ -165,7 +165,7 @@ namespace Sdk.Ebx {
 		/// size is an int while the spacing values are floats.
 		/// </summary>
 		[Hash(-2028933698)]
-		[EbxFieldMeta((ushort)16627, 148u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 148u, null, false, 0)]
 		[FieldIndex(3)]
 		public int size {
 			get {
@@ -179,7 +179,7 @@ namespace Sdk.Ebx {
 		/// EffectY is stored before EffectX in the layout, at offsets 152 and 156.
 		/// </summary>
 		[Hash(522186168)]
-		[EbxFieldMeta((ushort)16691, 152u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 152u, null, false, 0)]
 		[FieldIndex(11)]
 		public float EffectY {
 			get {
@@ -190,7 +190,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[Hash(653834617)]
-		[EbxFieldMeta((ushort)16691, 156u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 156u, null, false, 0)]
 		[FieldIndex(10)]
 		public float EffectX {
 			get {
@@ -205,7 +205,7 @@ namespace Sdk.Ebx {
 		/// in memory but has the higher FieldIndex.
 		/// </summary>
 		[Hash(-422961897)]
-		[EbxFieldMeta((ushort)16517, 160u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 160u, null, false, 0)]
 		[FieldIndex(7)]
 		public TextDecorationFlags DecorationFlag1 {
 			get {
@@ -216,7 +216,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[Hash(1119117241)]
-		[EbxFieldMeta((ushort)16517, 164u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 164u, null, false, 0)]
 		[FieldIndex(1)]
 		public TextHorizontalAlignment HorizontalAlignment {
 			get {
@@ -227,7 +227,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[Hash(1810458489)]
-		[EbxFieldMeta((ushort)16517, 168u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 168u, null, false, 0)]
 		[FieldIndex(8)]
 		public TextEffect Effect {
 			get {
@@ -238,7 +238,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[Hash(1695452643)]
-		[EbxFieldMeta((ushort)16517, 172u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 172u, null, false, 0)]
 		[FieldIndex(14)]
 		public TextOrientation Orientation {
 			get {
@@ -249,7 +249,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[Hash(-1008534258)]
-		[EbxFieldMeta((ushort)16517, 176u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 176u, null, false, 0)]
 		[FieldIndex(12)]
 		public TextDirection Direction {
 			get {
@@ -263,7 +263,7 @@ namespace Sdk.Ebx {
 		/// LineSpacing sits between Direction and DecorationFlag0 in the byte layout.
 		/// </summary>
 		[Hash(1872230087)]
-		[EbxFieldMeta((ushort)16691, 180u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 180u, null, false, 0)]
 		[FieldIndex(20)]
 		public float LineSpacing {
 			get {
@@ -274,7 +274,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[Hash(1699851804)]
-		[EbxFieldMeta((ushort)16517, 184u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 184u, null, false, 0)]
 		[FieldIndex(6)]
 		public TextDecorationFlags DecorationFlag0 {
 			get {
@@ -285,7 +285,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[Hash(-1059646660)]
-		[EbxFieldMeta((ushort)16517, 188u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 188u, null, false, 0)]
 		[FieldIndex(9)]
 		public TextSmooth Smooth {
 			get {
@@ -296,7 +296,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[Hash(-877158492)]
-		[EbxFieldMeta((ushort)16517, 192u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 192u, null, false, 0)]
 		[FieldIndex(15)]
 		public TextOverflow OverFlow {
 			get {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Unlock part that names a shader node and points to a mesh blueprint.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)16, "ExampleGameplayShared")]
+	[EbxClassMeta(49, 8, 16, "ExampleGameplayShared")]
 	[Guid("2a4919ce-bc9e-bd6f-b2fd-d75543352409")]
 	[Hash(1785214868)]
 	public class TextUnlockPartData : DataContainer {
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
 		[IsTransient]
 		[DisplayName("Id")]
 		[Category("Annotations")]
-		[EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
+		[EbxFieldMeta(8310, 8u, null, false, 0)]
 		[FieldIndex(-2)]
 		public CString __Id {
 			get {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[Hash(-2064810861)]
-		[EbxFieldMeta((ushort)115, 24u, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 24u, null, false, 0)]
 		[FieldIndex(0)]
 		public CString ShaderNodeName {
 			get {
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[Hash(-673098985)]
-		[EbxFieldMeta((ushort)49, 32u, typeof(ObjectBlueprint), false, (ushort)0)]
+		[EbxFieldMeta(49, 32u, typeof(ObjectBlueprint), false, 0)]
 		[FieldIndex(1)]
 		public PointerRef MeshBlueprint {
 			get {

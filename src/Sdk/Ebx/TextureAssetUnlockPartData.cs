@@ -4,14 +4,14 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Unlock part that points to a texture asset.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)16, "ExampleGameplayShared")]
+	[EbxClassMeta(49, 8, 16, "ExampleGameplayShared")]
 	[Guid("02fc113a-d225-73a8-192d-fb22c3b8c75f")]
 	[Hash(1223879072)]
 	public class TextureAssetUnlockPartData : DataContainer {
 		[IsTransient]
 		[DisplayName("Id")]
 		[Category("Annotations")]
-		[EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
+		[EbxFieldMeta(8310, 8u, null, false, 0)]
 		[FieldIndex(-2)]
 		public CString __Id {
 			// This returns the derived id when none is set, not the stored empty string.
@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[Hash(-1942493112)]
-		[EbxFieldMeta((ushort)49, 24u, typeof(TextureBaseAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 24u, typeof(TextureBaseAsset), false, 0)]
 		[FieldIndex(0)]
 		public PointerRef Texture {
 			get {

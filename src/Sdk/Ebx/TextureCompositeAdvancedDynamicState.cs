@@ -4,12 +4,12 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Per-instance compositor state: a mask, the per-input params and flags.
 	/// </summary>
-	[EbxClassMeta((ushort)34, (byte)8, (ushort)16, "RuntimeGeneratedTextures")]
+	[EbxClassMeta(34, 8, 16, "RuntimeGeneratedTextures")]
 	[Guid("0cb9aaac-92a5-14d2-6d18-58d7a50e9f6b")]
 	[Hash(1038494742)]
 	public class TextureCompositeAdvancedDynamicState {
 		[Hash(202483514)]
-		[EbxFieldMeta((ushort)49, 0u, typeof(TextureBaseAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 0u, typeof(TextureBaseAsset), false, 0)]
 		[FieldIndex(1)]
 		public PointerRef TextureInputMask {
 			get {
@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
 		/// A list field; the true flag in its metadata sets it apart from the scalar fields.
 		/// </summary>
 		[Hash(1213808624)]
-		[EbxFieldMeta((ushort)68, 8u, typeof(TextureCompositeAdvancedStateParam), true, (ushort)34)]
+		[EbxFieldMeta(68, 8u, typeof(TextureCompositeAdvancedStateParam), true, 34)]
 		[FieldIndex(2)]
 		public List<TextureCompositeAdvancedStateParam> Params {
 			get {
@@ -37,7 +37,7 @@ namespace Sdk.Ebx {
 		/// This stored Hash field is separate from GetHashCode, and both take part in equality.
 		/// </summary>
 		[Hash(-351179651)]
-		[EbxFieldMeta((ushort)16643, 16u, null, false, (ushort)0)]
+		[EbxFieldMeta(16643, 16u, null, false, 0)]
 		[FieldIndex(3)]
 		public uint Hash {
 			get {
@@ -52,7 +52,7 @@ namespace Sdk.Ebx {
 		/// offset 21.
 		/// </summary>
 		[Hash(20281195)]
-		[EbxFieldMeta((ushort)16579, 20u, null, false, (ushort)0)]
+		[EbxFieldMeta(16579, 20u, null, false, 0)]
 		[FieldIndex(4)]
 		public byte FieldFlagChanged0 {
 			get {
@@ -63,7 +63,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[Hash(-642038596)]
-		[EbxFieldMeta((ushort)16547, 21u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 21u, null, false, 0)]
 		[FieldIndex(0)]
 		public bool IgnoreBaseAlpha {
 			get {

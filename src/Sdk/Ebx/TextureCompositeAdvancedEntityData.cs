@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
 	/// Entity data for the advanced compositor. Its own fields start at offset 224, after the base
 	/// data.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)224, "RuntimeGeneratedTexturesShared")]
+	[EbxClassMeta(49, 8, 224, "RuntimeGeneratedTexturesShared")]
 	[Guid("234c7e0e-8012-0af5-61fb-8f4c82376d5e")]
 	[Hash(-874649771)]
 	public class TextureCompositeAdvancedEntityData : GeneratedTextureEntityAbstractData {
@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
 		/// The ordered list of input layers, each a TextureCompositeAdvancedInputParameter.
 		/// </summary>
 		[Hash(35811768)]
-		[EbxFieldMeta((ushort)68, 224u, typeof(TextureCompositeAdvancedInputParameter), true, (ushort)34)]
+		[EbxFieldMeta(68, 224u, typeof(TextureCompositeAdvancedInputParameter), true, 34)]
 		[FieldIndex(13)]
 		public List<TextureCompositeAdvancedInputParameter> CompositorAdvancedParameters {
 			get {
@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[Hash(-1179386578)]
-		[EbxFieldMeta((ushort)49, 232u, typeof(TextureBaseAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 232u, typeof(TextureBaseAsset), false, 0)]
 		[FieldIndex(12)]
 		public PointerRef InputMask {
 			get {
@@ -38,7 +38,7 @@ namespace Sdk.Ebx {
 		/// TextureId takes FieldIndex 10 and continues the numbering of the base class fields.
 		/// </summary>
 		[Hash(98448636)]
-		[EbxFieldMeta((ushort)16627, 240u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 240u, null, false, 0)]
 		[FieldIndex(10)]
 		public int TextureId {
 			get {
@@ -53,7 +53,7 @@ namespace Sdk.Ebx {
 		/// the same serialised name.
 		/// </summary>
 		[Hash(-642038596)]
-		[EbxFieldMeta((ushort)16547, 244u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 244u, null, false, 0)]
 		[FieldIndex(11)]
 		public bool IgnoreBaseAlpha {
 			get {

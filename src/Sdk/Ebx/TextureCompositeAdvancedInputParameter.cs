@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 	/// One compositing input layer. FieldIndex order differs from declaration order, so reorder by
 	/// FieldIndex, not by position in the file.
 	/// </summary>
-	[EbxClassMeta((ushort)34, (byte)16, (ushort)112, "RuntimeGeneratedTexturesShared")]
+	[EbxClassMeta(34, 16, 112, "RuntimeGeneratedTexturesShared")]
 	[Guid("d50c1354-143e-1c31-60de-2455591e86d3")]
 	[Hash(128919459)]
 	public class TextureCompositeAdvancedInputParameter {
@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
 		/// editing.
 		/// </summary>
 		[Hash(-924421536)]
-		[EbxFieldMeta((ushort)16418, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 0u, null, false, 0)]
 		[FieldIndex(5)]
 		public Vec3 OverlayColor {
 			get {
@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[Hash(515043610)]
-		[EbxFieldMeta((ushort)16418, 16u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 16u, null, false, 0)]
 		[FieldIndex(4)]
 		public Vec4 ConstantColor {
 			get {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[Hash(-944481597)]
-		[EbxFieldMeta((ushort)16418, 32u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 32u, null, false, 0)]
 		[FieldIndex(6)]
 		public Vec4 SrcMultColor {
 			get {
@@ -50,7 +50,7 @@ namespace Sdk.Ebx {
 		/// metadata.
 		/// </summary>
 		[Hash(906003765)]
-		[EbxFieldMeta((ushort)49, 48u, typeof(TextureBaseAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 48u, typeof(TextureBaseAsset), false, 0)]
 		[FieldIndex(18)]
 		public PointerRef Image {
 			get {
@@ -61,7 +61,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[Hash(1105271190)]
-		[EbxFieldMeta((ushort)115, 56u, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 56u, null, false, 0)]
 		[FieldIndex(2)]
 		public CString Text {
 			get {
@@ -72,7 +72,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[Hash(-439694350)]
-		[EbxFieldMeta((ushort)115, 64u, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 64u, null, false, 0)]
 		[FieldIndex(0)]
 		public CString InputName {
 			get {
@@ -87,7 +87,7 @@ namespace Sdk.Ebx {
 		/// this property.
 		/// </summary>
 		[Hash(707164166)]
-		[EbxFieldMeta((ushort)49, 72u, typeof(TypeSetter), false, (ushort)0)]
+		[EbxFieldMeta(49, 72u, typeof(TypeSetter), false, 0)]
 		[FieldIndex(3)]
 		public PointerRef TypeSetter {
 			get {
@@ -98,7 +98,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[Hash(1235997583)]
-		[EbxFieldMeta((ushort)16418, 80u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 80u, null, false, 0)]
 		[FieldIndex(8)]
 		public Vec2 Scale {
 			get {
@@ -109,7 +109,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[Hash(-612271407)]
-		[EbxFieldMeta((ushort)16418, 88u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 88u, null, false, 0)]
 		[FieldIndex(7)]
 		public Vec2 Position {
 			get {
@@ -120,7 +120,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[Hash(-26066623)]
-		[EbxFieldMeta((ushort)16517, 96u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 96u, null, false, 0)]
 		[FieldIndex(10)]
 		public TextConstraint HorizontalConstraint {
 			get {
@@ -134,7 +134,7 @@ namespace Sdk.Ebx {
 		/// Opacity and Rotation are whole numbers, not floats; any range limits are set elsewhere.
 		/// </summary>
 		[Hash(1275067034)]
-		[EbxFieldMeta((ushort)16627, 100u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 100u, null, false, 0)]
 		[FieldIndex(17)]
 		public int Opacity {
 			get {
@@ -145,7 +145,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[Hash(-1931722067)]
-		[EbxFieldMeta((ushort)16627, 104u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 104u, null, false, 0)]
 		[FieldIndex(9)]
 		public int Rotation {
 			get {
@@ -156,7 +156,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[Hash(642103794)]
-		[EbxFieldMeta((ushort)16691, 108u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 108u, null, false, 0)]
 		[FieldIndex(12)]
 		public float OffsetByDeltaRatio {
 			get {
@@ -167,7 +167,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[Hash(-1043207203)]
-		[EbxFieldMeta((ushort)16517, 112u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 112u, null, false, 0)]
 		[FieldIndex(16)]
 		public AlphaBlendModesAdvanced AlphaBlendMode {
 			get {
@@ -178,7 +178,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[Hash(-1811911591)]
-		[EbxFieldMeta((ushort)16517, 116u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 116u, null, false, 0)]
 		[FieldIndex(14)]
 		public CompositeBlendMode CompositeBlendMode {
 			get {
@@ -189,7 +189,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[Hash(843941511)]
-		[EbxFieldMeta((ushort)16627, 120u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 120u, null, false, 0)]
 		[FieldIndex(11)]
 		public int Padding {
 			get {
@@ -203,7 +203,7 @@ namespace Sdk.Ebx {
 		/// The three bools are packed into consecutive bytes 124 to 126.
 		/// </summary>
 		[Hash(-873601036)]
-		[EbxFieldMeta((ushort)16547, 124u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 124u, null, false, 0)]
 		[FieldIndex(1)]
 		public bool UseTextureHandle {
 			get {
@@ -214,7 +214,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[Hash(-870451014)]
-		[EbxFieldMeta((ushort)16547, 125u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 125u, null, false, 0)]
 		[FieldIndex(13)]
 		public bool ResizeLayer {
 			get {
@@ -225,7 +225,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		[Hash(313031961)]
-		[EbxFieldMeta((ushort)16547, 126u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 126u, null, false, 0)]
 		[FieldIndex(15)]
 		public bool CompositeAlphaChannel {
 			get {

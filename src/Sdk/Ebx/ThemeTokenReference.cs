@@ -2,7 +2,7 @@ using System.Reflection;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((global::System.UInt16)48, (global::System.Byte)8, (global::System.UInt16)16, "ThemesShared")]
+    [EbxClassMeta(48, 8, 16, "ThemesShared")]
     [global::System.Runtime.InteropServices.GuidAttribute("e6aeb4f1-fbf2-43a2-98c7-50f7fe1a934a")]
     [TypeInfoGuid("43a2fbf2-c798-f750-fe1a-934aa8b90e05")]
     [Hash(-979826884)]
@@ -12,7 +12,7 @@ namespace Sdk.Ebx
         [IsTransient()]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta((global::System.UInt16)8310, (global::System.UInt32)8, null, false, (global::System.UInt16)0)]
+        [EbxFieldMeta(8310, 8, null, false, 0)]
         [FieldIndex(-2)]
         public CString __Id
         {
@@ -22,7 +22,7 @@ namespace Sdk.Ebx
         }
         protected uint _KeyHash;
         [Hash(2083458657)]
-        [EbxFieldMeta((global::System.UInt16)16643, (global::System.UInt32)24, null, false, (global::System.UInt16)0)]
+        [EbxFieldMeta(16643, 24, null, false, 0)]
         [FieldIndex(0)]
         public uint KeyHash
         {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Marker type. It adds nothing to FloatValidatorBaseAsset.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "AnimationCommon")]
+    [EbxClassMetaAttribute(49, 8, 64, "AnimationCommon")]
     [GuidAttribute("50e832b3-5fd6-9bb2-d9c8-0125bab98bff")]
     [HashAttribute(1545765348)]
     public class TicksRemainingValidatorAsset : FloatValidatorBaseAsset {

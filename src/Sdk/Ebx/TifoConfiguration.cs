@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// Groups the TifoData references for one configuration. Each slot is a PointerRef whose
     /// metadata names TifoData as the target type.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "TormetroUltimateTeamShared")]
+    [EbxClassMetaAttribute(49, 8, 56, "TormetroUltimateTeamShared")]
     [GuidAttribute("eb416e9a-7ca8-54b3-6cea-e8c9ff4de5e3")]
     [HashAttribute(1508217838)]
     public class TifoConfiguration : DataContainer {
@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
@@ -47,7 +47,7 @@ namespace Sdk.Ebx {
         /// 4). Keep the index with its property.
         /// </summary>
         [HashAttribute(1855538948)]
-        [EbxFieldMetaAttribute((ushort)49, 24u, typeof(TifoData), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 24u, typeof(TifoData), false, 0)]
         [FieldIndexAttribute(4)]
         public PointerRef MiniTifo {
             get {
@@ -59,7 +59,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(791016099)]
-        [EbxFieldMetaAttribute((ushort)49, 32u, typeof(TifoData), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 32u, typeof(TifoData), false, 0)]
         [FieldIndexAttribute(0)]
         public PointerRef HomeGoalTifo {
             get {
@@ -71,7 +71,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-568434197)]
-        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(TifoData), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 40u, typeof(TifoData), false, 0)]
         [FieldIndexAttribute(9)]
         public PointerRef SouthTierThreeTifo {
             get {
@@ -83,7 +83,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-2145087076)]
-        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(TifoData), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 48u, typeof(TifoData), false, 0)]
         [FieldIndexAttribute(5)]
         public PointerRef NorthTierTwoTifo {
             get {
@@ -95,7 +95,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-706343644)]
-        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(TifoData), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 56u, typeof(TifoData), false, 0)]
         [FieldIndexAttribute(1)]
         public PointerRef HomeGoalAnimatedTifo {
             get {
@@ -107,7 +107,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(2014816082)]
-        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(TifoData), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 64u, typeof(TifoData), false, 0)]
         [FieldIndexAttribute(8)]
         public PointerRef NorthTierThreeTifo {
             get {
@@ -119,7 +119,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-117090130)]
-        [EbxFieldMetaAttribute((ushort)49, 72u, typeof(TifoData), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 72u, typeof(TifoData), false, 0)]
         [FieldIndexAttribute(10)]
         public PointerRef WestTierThreeTifo {
             get {
@@ -131,7 +131,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1230670615)]
-        [EbxFieldMetaAttribute((ushort)49, 80u, typeof(TifoData), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 80u, typeof(TifoData), false, 0)]
         [FieldIndexAttribute(7)]
         public PointerRef WestTierTwoTifo {
             get {
@@ -143,7 +143,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(199435688)]
-        [EbxFieldMetaAttribute((ushort)49, 88u, typeof(TifoData), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 88u, typeof(TifoData), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef HomeGoalBackgroundTifo {
             get {
@@ -155,7 +155,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1272053213)]
-        [EbxFieldMetaAttribute((ushort)49, 96u, typeof(TifoData), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 96u, typeof(TifoData), false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef AwayGoalTifo {
             get {
@@ -167,7 +167,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(666871551)]
-        [EbxFieldMetaAttribute((ushort)49, 104u, typeof(TifoData), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 104u, typeof(TifoData), false, 0)]
         [FieldIndexAttribute(6)]
         public PointerRef SouthTierTwoTifo {
             get {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// One tifo entry, referenced from TifoConfiguration slots.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TormetroUltimateTeamShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "TormetroUltimateTeamShared")]
     [GuidAttribute("51788b6d-fd31-8d03-9c50-8aaf45da92f8")]
     [HashAttribute(1728333999)]
     public class TifoData : DataContainer {
@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx {
         /// The index order (TifoId 0, TifoType 1, TifoTeamId 2) differs from declaration order.
         /// </summary>
         [HashAttribute(893474960)]
-        [EbxFieldMetaAttribute((ushort)16627, 24u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 24u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public int TifoTeamId {
             get {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1288363972)]
-        [EbxFieldMetaAttribute((ushort)16627, 28u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 28u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public int TifoId {
             get {
@@ -58,7 +58,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1114025905)]
-        [EbxFieldMetaAttribute((ushort)16627, 32u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 32u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public int TifoType {
             get {

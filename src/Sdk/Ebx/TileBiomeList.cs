@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Value type with FNV-style Equals and GetHashCode, which must stay in agreement.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "TerrainBase")]
+    [EbxClassMetaAttribute(34, 8, 8, "TerrainBase")]
     [GuidAttribute("4ad14bda-0cc6-2512-f9dc-8e42718c4417")]
     [HashAttribute(-1710507198)]
     public class TileBiomeList
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         protected List<byte> _Biomes = new List<byte>();
         
         [HashAttribute(-93864576)]
-        [EbxFieldMetaAttribute((ushort)68, 0u, (System.Type)null, true, (ushort)16579)]
+        [EbxFieldMetaAttribute(68, 0u, (System.Type)null, true, 16579)]
         [FieldIndexAttribute(1)]
         public List<byte> Biomes {
             get {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
         protected int _Hash;
         
         [HashAttribute(-351179651)]
-        [EbxFieldMetaAttribute((ushort)16627, 8u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 8u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public int Hash {
             get {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Light grid dimensions. Equality depends only on SizeX and SizeShift.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "RenderBase")]
+    [EbxClassMetaAttribute(16418, 4, 8, "RenderBase")]
     [GuidAttribute("1cefae01-9a22-597e-39d2-075b50243388")]
     [HashAttribute(31040136)]
     public class TiledForwardLightGrid {
@@ -10,7 +10,7 @@ namespace Sdk.Ebx {
         protected uint _SizeShift;
         
         [HashAttribute(423743597)]
-        [EbxFieldMetaAttribute((ushort)16643, 0u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 0u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public uint SizeX {
             get {
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-109478812)]
-        [EbxFieldMetaAttribute((ushort)16643, 4u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 4u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public uint SizeShift {
             get {

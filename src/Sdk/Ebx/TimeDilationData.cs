@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Camera time-dilation settings. Equality covers both fields.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "CamerasShared")]
+    [EbxClassMetaAttribute(16418, 4, 8, "CamerasShared")]
     [GuidAttribute("ab118bc9-4857-694d-6e88-7f6f0fa76aed")]
     [HashAttribute(194414237)]
     public class TimeDilationData {
@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         /// The index order (Enable 0, DeltaType 1) is the reverse of declaration order.
         /// </summary>
         [HashAttribute(1497528127)]
-        [EbxFieldMetaAttribute((ushort)16517, 0u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 0u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public TimeDeltaType TimeDilationDeltaType {
             get {
@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(761767439)]
-        [EbxFieldMetaAttribute((ushort)16547, 4u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 4u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public bool EnableTimeDilation {
             get {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Per-frame dilation state paired with a change-flag byte.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "StateStream")]
+    [EbxClassMetaAttribute(16418, 4, 8, "StateStream")]
     [GuidAttribute("300a2afc-9985-b501-a5fa-5bfff0f74ed8")]
     [HashAttribute(2113011077)]
     public class TimeDilationDynamicState {
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         protected byte _FieldFlagChanged0;
         
         [HashAttribute(1637820178)]
-        [EbxFieldMetaAttribute((ushort)16691, 0u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 0u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public float TimeDilationValue {
             get {
@@ -26,7 +26,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)16579, 4u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16579, 4u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public byte FieldFlagChanged0 {
             get {

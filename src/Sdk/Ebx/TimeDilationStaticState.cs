@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Static dilation state. Its structure mirrors the dynamic state but holds a TimeDeltaType
     /// instead of a float.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "StateStream")]
+    [EbxClassMetaAttribute(16418, 4, 8, "StateStream")]
     [GuidAttribute("86f36e5b-a302-61ce-18be-3999eb0a8007")]
     [HashAttribute(-1012112489)]
     public class TimeDilationStaticState {
@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
         protected byte _FieldFlagChanged0;
         
         [HashAttribute(85019070)]
-        [EbxFieldMetaAttribute((ushort)16517, 0u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 0u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public TimeDeltaType TimeDilationType {
             get {
@@ -26,7 +26,7 @@ namespace Sdk.Ebx {
         /// Shares the same hash attribute as the dynamic state's flag field.
         /// </summary>
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)16579, 4u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16579, 4u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public byte FieldFlagChanged0 {
             get {

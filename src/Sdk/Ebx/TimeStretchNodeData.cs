@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
 	/// Audio node; the ports and plugin are created up front so none of them is null before
 	/// deserialisation.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "AudioLegacy")]
+	[EbxClassMetaAttribute(48, 8, 48, "AudioLegacy")]
 	[GuidAttribute("6076a7b6-8c06-a48f-bc05-9c10073d0730")]
 	[TypeInfoGuidAttribute("a48f8c06-05bc-109c-073d-0730c1546690")]
 	[HashAttribute(-1522368252)]
@@ -21,28 +21,28 @@ namespace Sdk.Ebx {
 		/// StretchRatio is serialised last, at index 6, though its offset, 24, is the lowest.
 		/// </summary>
 		[HashAttribute(1542407648)]
-		[EbxFieldMetaAttribute((ushort)32, 24u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(32, 24u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public AudioGraphNodePort StretchRatio {
 			get { return _StretchRatio; }
 			set { _StretchRatio = value; }
 		}
 		[HashAttribute(-936973949)]
-		[EbxFieldMetaAttribute((ushort)32, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(32, 32u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public AudioGraphNodePort In {
 			get { return _In; }
 			set { _In = value; }
 		}
 		[HashAttribute(819489031)]
-		[EbxFieldMetaAttribute((ushort)32, 40u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(32, 40u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public AudioGraphNodePort Out {
 			get { return _Out; }
 			set { _Out = value; }
 		}
 		[HashAttribute(-875096010)]
-		[EbxFieldMetaAttribute((ushort)16517, 48u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 48u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public TimeStretchEfficiency Efficiency {
 			get { return _Efficiency; }
@@ -52,14 +52,14 @@ namespace Sdk.Ebx {
 		/// WindowSize is a float at 52, between the two enums at 48 and 56.
 		/// </summary>
 		[HashAttribute(245604781)]
-		[EbxFieldMetaAttribute((ushort)16691, 52u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 52u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public float WindowSize {
 			get { return _WindowSize; }
 			set { _WindowSize = value; }
 		}
 		[HashAttribute(-1734391313)]
-		[EbxFieldMetaAttribute((ushort)16517, 56u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 56u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public TimeStretchMultiChannelMode MultiChannelMode {
 			get { return _MultiChannelMode; }
@@ -69,7 +69,7 @@ namespace Sdk.Ebx {
 		/// Plugin sits at the highest offset, 60, but has index 2.
 		/// </summary>
 		[HashAttribute(1504452611)]
-		[EbxFieldMetaAttribute((ushort)32, 60u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(32, 60u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public SoundGraphPluginRef Plugin {
 			get { return _Plugin; }

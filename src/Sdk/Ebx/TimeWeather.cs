@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
 	/// Weather for a date span; unlike the other containers it has no Name, so the Id falls
 	/// straight back to the class name.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TORMETROGameModesShared")]
+	[EbxClassMetaAttribute(48, 8, 32, "TORMETROGameModesShared")]
 	[GuidAttribute("992290a7-ed16-3fa3-3dd7-8a81c2548b61")]
 	[TypeInfoGuidAttribute("3fa3ed16-d73d-818a-c254-8b61446b25f5")]
 	[HashAttribute(-1268743480)]
@@ -23,14 +23,14 @@ namespace Sdk.Ebx {
 		[IsTransientAttribute]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id {
 			get { return GetId(); }
 			set { __id = value; }
 		}
 		[HashAttribute(263569836)]
-		[EbxFieldMetaAttribute((ushort)16517, 24u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 24u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public FEWeatherTypes WeatherIdx {
 			get { return _WeatherIdx; }
@@ -42,28 +42,28 @@ namespace Sdk.Ebx {
 		/// day, then weather.
 		/// </summary>
 		[HashAttribute(-1054853744)]
-		[EbxFieldMetaAttribute((ushort)16627, 28u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 28u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public int EndDay {
 			get { return _EndDay; }
 			set { _EndDay = value; }
 		}
 		[HashAttribute(174924275)]
-		[EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 32u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public int StartMonth {
 			get { return _StartMonth; }
 			set { _StartMonth = value; }
 		}
 		[HashAttribute(1861212582)]
-		[EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 36u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public int StartDay {
 			get { return _StartDay; }
 			set { _StartDay = value; }
 		}
 		[HashAttribute(-1407637574)]
-		[EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 40u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public int EndMonth {
 			get { return _EndMonth; }

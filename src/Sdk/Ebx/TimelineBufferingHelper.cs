@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Container with only the transient display id.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "Timeline")]
+    [EbxClassMetaAttribute(49, 8, 8, "Timeline")]
     [GuidAttribute("9863b90a-2027-8339-a6dd-6695ec727513")]
     [HashAttribute(20407769)]
     public class TimelineBufferingHelper : DataContainer {
@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id {
             get {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Camera blend that can nest another blend.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "Cameras")]
+    [EbxClassMetaAttribute(49, 8, 32, "Cameras")]
     [GuidAttribute("e97a230d-e1b5-a50e-8d93-6e152f19962c")]
     [HashAttribute(-1501083230)]
     public class TimelineCameraBlendData : CameraBlendData {
@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
         protected PointerRef _ChildBlend;
         
         [HashAttribute(-2006237781)]
-        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(CameraBlendData), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 40u, typeof(CameraBlendData), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef ChildBlend {
             get {

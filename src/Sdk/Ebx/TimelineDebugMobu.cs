@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
 	/// Layout metadata for the serializer; FieldIndex, not declaration order, sets the field order,
 	/// so StartTime (0) comes before MobuString (2).
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)16, "CinematicManagerShared")]
+	[EbxClassMetaAttribute(32, 8, 16, "CinematicManagerShared")]
 	[GuidAttribute("63f31966-f6fb-7202-8413-2ff683fb156d")]
 	[TypeInfoGuidAttribute("7202f6fb-1384-f62f-83fb-156df7531cc9")]
 	[HashAttribute(154921591)]
@@ -14,21 +14,21 @@ namespace Sdk.Ebx {
 		protected float _StartTime;
 		protected float _EndTime;
 		[HashAttribute(-641451708)]
-		[EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 0u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public CString MobuString {
 			get { return _MobuString; }
 			set { _MobuString = value; }
 		}
 		[HashAttribute(-1599903121)]
-		[EbxFieldMetaAttribute((ushort)16691, 8u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 8u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public float StartTime {
 			get { return _StartTime; }
 			set { _StartTime = value; }
 		}
 		[HashAttribute(-1295877423)]
-		[EbxFieldMetaAttribute((ushort)16691, 12u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 12u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public float EndTime {
 			get { return _EndTime; }

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 	/// Entity data read by the editor; Realm and DefaultValue take field indices 1 and 2, leaving
 	/// index 0 to the base class.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "Timeline")]
+	[EbxClassMetaAttribute(48, 8, 24, "Timeline")]
 	[GuidAttribute("823a48dd-3147-aca7-ed4f-490d15f915c2")]
 	[TypeInfoGuidAttribute("aca73147-4fed-0d49-15f9-15c2cb00d3d1")]
 	[HashAttribute(-423261617)]
@@ -16,14 +16,14 @@ namespace Sdk.Ebx {
 		/// the serializer reads there.
 		/// </summary>
 		[HashAttribute(1006414986)]
-		[EbxFieldMetaAttribute((ushort)16517, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 32u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public Realm Realm {
 			get { return _Realm; }
 			set { _Realm = value; }
 		}
 		[HashAttribute(-1191034173)]
-		[EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 36u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public int DefaultValue {
 			get { return _DefaultValue; }
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
 		}
 	}
 
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "Timeline")]
+	[EbxClassMetaAttribute(48, 8, 16, "Timeline")]
 	[GuidAttribute("36834045-278c-9168-d6e6-7d241f08f975")]
 	[TypeInfoGuidAttribute("9168278c-e6d6-247d-1f08-f97526a01db0")]
 	[HashAttribute(-515355694)]
@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
 		/// The typed pointer limits this reference to TimelineIntConditionEntityData objects.
 		/// </summary>
 		[HashAttribute(-95375946)]
-		[EbxFieldMetaAttribute((ushort)49, 24u, typeof(TimelineIntConditionEntityData), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 24u, typeof(TimelineIntConditionEntityData), false, 0)]
 		[FieldIndexAttribute(0)]
 		public PointerRef Entity {
 			get { return _Entity; }
@@ -53,7 +53,7 @@ namespace Sdk.Ebx {
 		/// EnabledValue sits at offset 32, directly after the 8-byte pointer at 24.
 		/// </summary>
 		[HashAttribute(190780434)]
-		[EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 32u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public int EnabledValue {
 			get { return _EnabledValue; }

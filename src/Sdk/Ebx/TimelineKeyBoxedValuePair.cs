@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// The value is stored at offset 0 and the key at offset 16, while FieldIndex puts Key first.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)24, "Timeline")]
+	[EbxClassMetaAttribute(32, 8, 24, "Timeline")]
 	[GuidAttribute("59dd5d8a-94dd-5ff3-932e-ed82c2319b5f")]
 	[TypeInfoGuidAttribute("5ff394dd-2e93-82ed-c231-9b5f497aec65")]
 	[HashAttribute(755340337)]
@@ -15,14 +15,14 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected BoxedValueRef _Value = new BoxedValueRef();
 		[HashAttribute(883009459)]
-		[EbxFieldMetaAttribute((ushort)419, 0u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(419, 0u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public BoxedValueRef Value {
 			get { return _Value; }
 			set { _Value = value; }
 		}
 		[HashAttribute(-632997922)]
-		[EbxFieldMetaAttribute((ushort)115, 16u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 16u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public CString Key {
 			get { return _Key; }

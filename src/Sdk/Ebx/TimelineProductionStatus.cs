@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Named container; __Id is shown in the editor but is transient, so it is never written out.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "CinematicManagerShared")]
+	[EbxClassMetaAttribute(48, 8, 16, "CinematicManagerShared")]
 	[GuidAttribute("2a70fa22-10b7-d0d0-cf3e-830706af1ad9")]
 	[TypeInfoGuidAttribute("d0d010b7-3ecf-0783-06af-1ad91ba53345")]
 	[HashAttribute(-1547350699)]
@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
 		[IsTransientAttribute]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id {
 			// Reading the Id always goes through GetId, so a value set to an empty string falls
@@ -26,7 +26,7 @@ namespace Sdk.Ebx {
 			set { __id = value; }
 		}
 		[HashAttribute(1311829619)]
-		[EbxFieldMetaAttribute((ushort)115, 24u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 24u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public CString Name {
 			get { return _Name; }
@@ -55,7 +55,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(709960217)]
-		[EbxFieldMetaAttribute((ushort)16517, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 32u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public ProductionStatus ProdStatus {
 			get { return _ProdStatus; }

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Despite this file's name, it defines TimelineTrack, the root of every track class here.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Timeline")]
+    [EbxClassMetaAttribute(49, 4, 0, "Timeline")]
     [GuidAttribute("f0086cfe-9a1a-362b-b2a3-6d997244fc73")]
     [HashAttribute(560009908)]
     public class TimelineTrack
@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         [DisplayNameAttribute("Guid")]
         [CategoryAttribute("Annotations")]
         [EditorAttribute("Struct")]
-        [EbxFieldMetaAttribute((ushort)24918, 1u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24918, 1u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(-1)]
         public AssetClassGuid __InstanceGuid
         {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
 	/// Interval on the time-of-day clock; fields are ordered by FieldIndex, with Name last at 3
 	/// though it sits at offset 24.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TimeOfDay")]
+	[EbxClassMetaAttribute(48, 8, 24, "TimeOfDay")]
 	[GuidAttribute("f1693171-1a61-c4ab-2207-b1370ee0e769")]
 	[TypeInfoGuidAttribute("c4ab1a61-0722-37b1-0ee0-e76939a20841")]
 	[HashAttribute(34126611)]
@@ -19,14 +19,14 @@ namespace Sdk.Ebx {
 		[IsTransientAttribute]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id {
 			get { return GetId(); }
 			set { __id = value; }
 		}
 		[HashAttribute(1311829619)]
-		[EbxFieldMetaAttribute((ushort)115, 24u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 24u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public CString Name {
 			get { return _Name; }
@@ -55,14 +55,14 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-895418229)]
-		[EbxFieldMetaAttribute((ushort)16691, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 32u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public float ActivateTime {
 			get { return _ActivateTime; }
 			set { _ActivateTime = value; }
 		}
 		[HashAttribute(639753184)]
-		[EbxFieldMetaAttribute((ushort)16691, 36u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 36u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public float BlendTime {
 			get { return _BlendTime; }
@@ -72,7 +72,7 @@ namespace Sdk.Ebx {
 		/// The enum is stored at offset 40 using the same type code as other enums in these files.
 		/// </summary>
 		[HashAttribute(-1786588421)]
-		[EbxFieldMetaAttribute((ushort)16517, 40u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 40u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public TimeOfDayIntervalBlendType FadeOutMode {
 			get { return _FadeOutMode; }

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Message carrying only the user id, at offset 32 with index 1.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TormetroGameplayToolsShared")]
+	[EbxClassMetaAttribute(48, 8, 24, "TormetroGameplayToolsShared")]
 	[GuidAttribute("e9b8fd47-46fe-cbf2-4775-fd1e1c3e71dc")]
 	[TypeInfoGuidAttribute("cbf246fe-7547-1efd-1c3e-71dc5ef01343")]
 	[HashAttribute(457294871)]
@@ -10,7 +10,7 @@ namespace Sdk.Ebx {
 
 		protected int _UserIdToToggle;
 		[HashAttribute(-1817570065)]
-		[EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 32u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public int UserIdToToggle {
 			get { return _UserIdToToggle; }

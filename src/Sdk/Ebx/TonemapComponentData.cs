@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 	/// offset, and not in FieldIndex order. Each new property needs an offset that fits this
 	/// sequence without overlapping a neighbour, and its own FieldIndex.
 	/// </summary>
-	[EbxClassMeta((ushort)48, (byte)16, (ushort)544, "WorldSim")]
+	[EbxClassMeta(48, 16, 544, "WorldSim")]
 	[Guid("5b6bbccc-9701-0019-f89c-993d5959dd50")]
 	[TypeInfoGuid("00199701-9cf8-3d99-5959-dd5062186ce3")]
 	[Hash(195593128)]
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
 		/// code 32, the same code the Vec2 settings use.
 		/// </summary>
 		[Hash(553564724)]
-		[EbxFieldMeta((ushort)32, 128u, null, false, (ushort)0)]
+		[EbxFieldMeta(32, 128u, null, false, 0)]
 		[FieldIndex(79)]
 		public Vec3 LensDirtBias
 		{
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
 		/// follows a different grouping than the offsets do.
 		/// </summary>
 		[Hash(-1343404175)]
-		[EbxFieldMeta((ushort)32, 144u, null, false, (ushort)0)]
+		[EbxFieldMeta(32, 144u, null, false, 0)]
 		[FieldIndex(33)]
 		public Vec3 CamAABBmax
 		{
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-9048654)]
-		[EbxFieldMeta((ushort)32, 160u, null, false, (ushort)0)]
+		[EbxFieldMeta(32, 160u, null, false, 0)]
 		[FieldIndex(80)]
 		public Vec3 LensDirtFactor
 		{
@@ -66,7 +66,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-573514202)]
-		[EbxFieldMeta((ushort)32, 176u, null, false, (ushort)0)]
+		[EbxFieldMeta(32, 176u, null, false, 0)]
 		[FieldIndex(62)]
 		public Vec3 Gaussian3Color
 		{
@@ -81,7 +81,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1673109696)]
-		[EbxFieldMeta((ushort)32, 192u, null, false, (ushort)0)]
+		[EbxFieldMeta(32, 192u, null, false, 0)]
 		[FieldIndex(32)]
 		public Vec3 CamTarget
 		{
@@ -96,7 +96,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1485984968)]
-		[EbxFieldMeta((ushort)32, 208u, null, false, (ushort)0)]
+		[EbxFieldMeta(32, 208u, null, false, 0)]
 		[FieldIndex(60)]
 		public Vec3 Gaussian2Color
 		{
@@ -111,7 +111,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(484194555)]
-		[EbxFieldMeta((ushort)32, 224u, null, false, (ushort)0)]
+		[EbxFieldMeta(32, 224u, null, false, 0)]
 		[FieldIndex(58)]
 		public Vec3 Gaussian1Color
 		{
@@ -126,7 +126,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1917673975)]
-		[EbxFieldMeta((ushort)32, 240u, null, false, (ushort)0)]
+		[EbxFieldMeta(32, 240u, null, false, 0)]
 		[FieldIndex(66)]
 		public Vec3 Gaussian5Color
 		{
@@ -141,7 +141,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1731423239)]
-		[EbxFieldMeta((ushort)32, 256u, null, false, (ushort)0)]
+		[EbxFieldMeta(32, 256u, null, false, 0)]
 		[FieldIndex(55)]
 		public Vec3 BloomScale
 		{
@@ -156,7 +156,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-496925344)]
-		[EbxFieldMeta((ushort)32, 272u, null, false, (ushort)0)]
+		[EbxFieldMeta(32, 272u, null, false, 0)]
 		[FieldIndex(34)]
 		public Vec3 CamAABBmin
 		{
@@ -171,7 +171,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1674414279)]
-		[EbxFieldMeta((ushort)32, 288u, null, false, (ushort)0)]
+		[EbxFieldMeta(32, 288u, null, false, 0)]
 		[FieldIndex(64)]
 		public Vec3 Gaussian4Color
 		{
@@ -186,7 +186,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-2141831581)]
-		[EbxFieldMeta((ushort)32, 304u, null, false, (ushort)0)]
+		[EbxFieldMeta(32, 304u, null, false, 0)]
 		[FieldIndex(81)]
 		public Vec3 LensDirtExponent
 		{
@@ -205,7 +205,7 @@ namespace Sdk.Ebx
 		/// referenced type. They take 8 bytes each: 320, then 328.
 		/// </summary>
 		[Hash(-566234323)]
-		[EbxFieldMeta((ushort)49, 320u, typeof(TextureBaseAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 320u, typeof(TextureBaseAsset), false, 0)]
 		[FieldIndex(78)]
 		public PointerRef LensDirtTexture
 		{
@@ -220,7 +220,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1027753490)]
-		[EbxFieldMeta((ushort)49, 328u, typeof(TextureBaseAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 328u, typeof(TextureBaseAsset), false, 0)]
 		[FieldIndex(74)]
 		public PointerRef FFTKernelTexture
 		{
@@ -239,7 +239,7 @@ namespace Sdk.Ebx
 		/// right after them, at 360.
 		/// </summary>
 		[Hash(-2125753649)]
-		[EbxFieldMeta((ushort)32, 336u, null, false, (ushort)0)]
+		[EbxFieldMeta(32, 336u, null, false, 0)]
 		[FieldIndex(43)]
 		public Vec2 ImportanceAreaOffset
 		{
@@ -254,7 +254,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1000529375)]
-		[EbxFieldMeta((ushort)32, 344u, null, false, (ushort)0)]
+		[EbxFieldMeta(32, 344u, null, false, 0)]
 		[FieldIndex(44)]
 		public Vec2 DecreasingImportanceRange
 		{
@@ -269,7 +269,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-174446978)]
-		[EbxFieldMeta((ushort)32, 352u, null, false, (ushort)0)]
+		[EbxFieldMeta(32, 352u, null, false, 0)]
 		[FieldIndex(54)]
 		public Vec2 ClarityLuminanceRange
 		{
@@ -287,7 +287,7 @@ namespace Sdk.Ebx
 		/// Floats use type code 16691 and advance the offset by 4 each, for example 360, 364, 368.
 		/// </summary>
 		[Hash(1562258785)]
-		[EbxFieldMeta((ushort)16691, 360u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 360u, null, false, 0)]
 		[FieldIndex(68)]
 		public float FFTThreshold
 		{
@@ -302,7 +302,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1106781079)]
-		[EbxFieldMeta((ushort)16691, 364u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 364u, null, false, 0)]
 		[FieldIndex(8)]
 		public float ExposureCompensation
 		{
@@ -317,7 +317,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1461822647)]
-		[EbxFieldMeta((ushort)16691, 368u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 368u, null, false, 0)]
 		[FieldIndex(63)]
 		public float Gaussian3Weight
 		{
@@ -332,7 +332,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1070315117)]
-		[EbxFieldMeta((ushort)16691, 372u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 372u, null, false, 0)]
 		[FieldIndex(52)]
 		public float ClarityIntensity
 		{
@@ -347,7 +347,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1721066449)]
-		[EbxFieldMeta((ushort)16691, 376u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 376u, null, false, 0)]
 		[FieldIndex(10)]
 		public float AutoExposureBrightestExclude
 		{
@@ -362,7 +362,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1315290861)]
-		[EbxFieldMeta((ushort)16691, 380u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 380u, null, false, 0)]
 		[FieldIndex(51)]
 		public float GaussianRadius
 		{
@@ -377,7 +377,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1482574217)]
-		[EbxFieldMeta((ushort)16691, 384u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 384u, null, false, 0)]
 		[FieldIndex(46)]
 		public float Intensity
 		{
@@ -392,7 +392,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1845567494)]
-		[EbxFieldMeta((ushort)16691, 388u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 388u, null, false, 0)]
 		[FieldIndex(23)]
 		public float SpotMeterScaleY
 		{
@@ -411,7 +411,7 @@ namespace Sdk.Ebx
 		/// them: 392, then ScaleModifier at 396.
 		/// </summary>
 		[Hash(1663671808)]
-		[EbxFieldMeta((ushort)16517, 392u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 392u, null, false, 0)]
 		[FieldIndex(14)]
 		public AutoExposureMethod AutoExposureMethod
 		{
@@ -426,7 +426,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1632376530)]
-		[EbxFieldMeta((ushort)16691, 396u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 396u, null, false, 0)]
 		[FieldIndex(31)]
 		public float ScaleModifier
 		{
@@ -441,7 +441,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1059771392)]
-		[EbxFieldMeta((ushort)16691, 400u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 400u, null, false, 0)]
 		[FieldIndex(12)]
 		public float LightAdaptationTime
 		{
@@ -456,7 +456,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1074059842)]
-		[EbxFieldMeta((ushort)16691, 404u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 404u, null, false, 0)]
 		[FieldIndex(7)]
 		public float EV
 		{
@@ -471,7 +471,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1906955944)]
-		[EbxFieldMeta((ushort)16691, 408u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 408u, null, false, 0)]
 		[FieldIndex(65)]
 		public float Gaussian4Weight
 		{
@@ -490,7 +490,7 @@ namespace Sdk.Ebx
 		/// indices are adjacent.
 		/// </summary>
 		[Hash(1254248951)]
-		[EbxFieldMeta((ushort)16691, 412u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 412u, null, false, 0)]
 		[FieldIndex(19)]
 		public float MinEV
 		{
@@ -505,7 +505,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-2018821902)]
-		[EbxFieldMeta((ushort)16691, 416u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 416u, null, false, 0)]
 		[FieldIndex(39)]
 		public float SubSpotMeterScale
 		{
@@ -520,7 +520,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1660676207)]
-		[EbxFieldMeta((ushort)16691, 420u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 420u, null, false, 0)]
 		[FieldIndex(30)]
 		public float minScale
 		{
@@ -535,7 +535,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1968363390)]
-		[EbxFieldMeta((ushort)16691, 424u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 424u, null, false, 0)]
 		[FieldIndex(70)]
 		public float FFTKernelScale
 		{
@@ -550,7 +550,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(751823421)]
-		[EbxFieldMeta((ushort)16691, 428u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 428u, null, false, 0)]
 		[FieldIndex(41)]
 		public float SpotMeterOffsetY
 		{
@@ -565,7 +565,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(753681461)]
-		[EbxFieldMeta((ushort)16691, 432u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 432u, null, false, 0)]
 		[FieldIndex(71)]
 		public float FFTKernelRotation
 		{
@@ -580,7 +580,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1169050433)]
-		[EbxFieldMeta((ushort)16691, 436u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 436u, null, false, 0)]
 		[FieldIndex(35)]
 		public float SubLerpScaleBegin
 		{
@@ -595,7 +595,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1737231121)]
-		[EbxFieldMeta((ushort)16691, 440u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 440u, null, false, 0)]
 		[FieldIndex(38)]
 		public float SubSpotMeterOffsetY
 		{
@@ -610,7 +610,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(367131411)]
-		[EbxFieldMeta((ushort)16691, 444u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 444u, null, false, 0)]
 		[FieldIndex(76)]
 		public float ChromostereopsisScale
 		{
@@ -625,7 +625,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(321292822)]
-		[EbxFieldMeta((ushort)16691, 448u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 448u, null, false, 0)]
 		[FieldIndex(77)]
 		public float ChromostereopsisOffset
 		{
@@ -644,7 +644,7 @@ namespace Sdk.Ebx
 		/// float slots.
 		/// </summary>
 		[Hash(-1994821776)]
-		[EbxFieldMeta((ushort)16643, 452u, null, false, (ushort)0)]
+		[EbxFieldMeta(16643, 452u, null, false, 0)]
 		[FieldIndex(84)]
 		public uint FieldFlagOverride1
 		{
@@ -659,7 +659,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1203904594)]
-		[EbxFieldMeta((ushort)16691, 456u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 456u, null, false, 0)]
 		[FieldIndex(57)]
 		public float GaussianSharpness
 		{
@@ -674,7 +674,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1397647310)]
-		[EbxFieldMeta((ushort)16691, 460u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 460u, null, false, 0)]
 		[FieldIndex(50)]
 		public float CoarsestMipLevel
 		{
@@ -689,7 +689,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(189139852)]
-		[EbxFieldMeta((ushort)16691, 464u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 464u, null, false, 0)]
 		[FieldIndex(9)]
 		public float AutoExposureDarkestExclude
 		{
@@ -704,7 +704,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(250879164)]
-		[EbxFieldMeta((ushort)16691, 468u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 468u, null, false, 0)]
 		[FieldIndex(61)]
 		public float Gaussian2Weight
 		{
@@ -719,7 +719,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-339189139)]
-		[EbxFieldMeta((ushort)16691, 472u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 472u, null, false, 0)]
 		[FieldIndex(22)]
 		public float SpotMeterScaleX
 		{
@@ -734,7 +734,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-221765086)]
-		[EbxFieldMeta((ushort)16691, 476u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 476u, null, false, 0)]
 		[FieldIndex(16)]
 		public float AutoExposureLowerThreshold
 		{
@@ -753,7 +753,7 @@ namespace Sdk.Ebx
 		/// AutoExposureMethod.
 		/// </summary>
 		[Hash(1491659265)]
-		[EbxFieldMeta((ushort)16517, 480u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 480u, null, false, 0)]
 		[FieldIndex(56)]
 		public BloomMethod BloomMethod
 		{
@@ -768,7 +768,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1063185690)]
-		[EbxFieldMeta((ushort)16691, 484u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 484u, null, false, 0)]
 		[FieldIndex(67)]
 		public float Gaussian5Weight
 		{
@@ -783,7 +783,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1875806371)]
-		[EbxFieldMeta((ushort)16691, 488u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 488u, null, false, 0)]
 		[FieldIndex(53)]
 		public float ClarityCoarsestMipLevel
 		{
@@ -798,7 +798,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-501222034)]
-		[EbxFieldMeta((ushort)16691, 492u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 492u, null, false, 0)]
 		[FieldIndex(20)]
 		public float MaxEV
 		{
@@ -813,7 +813,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1789536128)]
-		[EbxFieldMeta((ushort)16691, 496u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 496u, null, false, 0)]
 		[FieldIndex(59)]
 		public float Gaussian1Weight
 		{
@@ -828,7 +828,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-166503629)]
-		[EbxFieldMeta((ushort)16691, 500u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 500u, null, false, 0)]
 		[FieldIndex(15)]
 		public float AutoExposureHigherThreshold
 		{
@@ -843,7 +843,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-295351955)]
-		[EbxFieldMeta((ushort)16691, 504u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 504u, null, false, 0)]
 		[FieldIndex(29)]
 		public float AabbWorldSpaceScale
 		{
@@ -858,7 +858,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(888127439)]
-		[EbxFieldMeta((ushort)16691, 508u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 508u, null, false, 0)]
 		[FieldIndex(49)]
 		public float MidGrayBias
 		{
@@ -873,7 +873,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1614293373)]
-		[EbxFieldMeta((ushort)16691, 512u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 512u, null, false, 0)]
 		[FieldIndex(69)]
 		public float FFTCutoff
 		{
@@ -888,7 +888,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-528517785)]
-		[EbxFieldMeta((ushort)16691, 516u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 516u, null, false, 0)]
 		[FieldIndex(11)]
 		public float DarkAdaptationTime
 		{
@@ -903,7 +903,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1560847869)]
-		[EbxFieldMeta((ushort)16691, 520u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 520u, null, false, 0)]
 		[FieldIndex(48)]
 		public float HighlightOffset
 		{
@@ -918,7 +918,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-30534642)]
-		[EbxFieldMeta((ushort)16691, 524u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 524u, null, false, 0)]
 		[FieldIndex(47)]
 		public float ShadowOffset
 		{
@@ -933,7 +933,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(233149591)]
-		[EbxFieldMeta((ushort)16691, 528u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 528u, null, false, 0)]
 		[FieldIndex(40)]
 		public float SpotMeterOffsetX
 		{
@@ -952,7 +952,7 @@ namespace Sdk.Ebx
 		/// it is stored after it.
 		/// </summary>
 		[Hash(-479240043)]
-		[EbxFieldMeta((ushort)16643, 532u, null, false, (ushort)0)]
+		[EbxFieldMeta(16643, 532u, null, false, 0)]
 		[FieldIndex(83)]
 		public uint FieldFlagOverride0
 		{
@@ -967,7 +967,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-2019758871)]
-		[EbxFieldMeta((ushort)16691, 536u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 536u, null, false, 0)]
 		[FieldIndex(37)]
 		public float SubSpotMeterOffsetX
 		{
@@ -982,7 +982,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1487034982)]
-		[EbxFieldMeta((ushort)16691, 540u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 540u, null, false, 0)]
 		[FieldIndex(73)]
 		public float FFTSpikeScaleLimit
 		{
@@ -997,7 +997,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(543046296)]
-		[EbxFieldMeta((ushort)16691, 544u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 544u, null, false, 0)]
 		[FieldIndex(25)]
 		public float ExplicitFallbackEV
 		{
@@ -1012,7 +1012,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(718361226)]
-		[EbxFieldMeta((ushort)16691, 548u, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 548u, null, false, 0)]
 		[FieldIndex(36)]
 		public float SubLerpScaleEnd
 		{
@@ -1031,7 +1031,7 @@ namespace Sdk.Ebx
 		/// That width is why the bool block starts at 554.
 		/// </summary>
 		[Hash(-492622258)]
-		[EbxFieldMeta((ushort)16611, 552u, null, false, (ushort)0)]
+		[EbxFieldMeta(16611, 552u, null, false, 0)]
 		[FieldIndex(85)]
 		public ushort FieldFlagOverride2
 		{
@@ -1050,7 +1050,7 @@ namespace Sdk.Ebx
 		/// 566 (AutomaticExposure through UseUniformSpotMeterScale).
 		/// </summary>
 		[Hash(1766804306)]
-		[EbxFieldMeta((ushort)16547, 554u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 554u, null, false, 0)]
 		[FieldIndex(13)]
 		public bool AutomaticExposure
 		{
@@ -1065,7 +1065,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-122606480)]
-		[EbxFieldMeta((ushort)16547, 555u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 555u, null, false, 0)]
 		[FieldIndex(26)]
 		public bool IgnorePhysicalCamera
 		{
@@ -1080,7 +1080,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1069279876)]
-		[EbxFieldMeta((ushort)16547, 556u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 556u, null, false, 0)]
 		[FieldIndex(45)]
 		public bool LocalExposureEnabled
 		{
@@ -1098,7 +1098,7 @@ namespace Sdk.Ebx
 		/// ClampEV has FieldIndex 18, between AutoExposureLowerThreshold (16) and MinEV (19).
 		/// </summary>
 		[Hash(1493030843)]
-		[EbxFieldMeta((ushort)16547, 557u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 557u, null, false, 0)]
 		[FieldIndex(18)]
 		public bool ClampEV
 		{
@@ -1113,7 +1113,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1079711431)]
-		[EbxFieldMeta((ushort)16547, 558u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 558u, null, false, 0)]
 		[FieldIndex(72)]
 		public bool FFTSpikeScaleLimitEnable
 		{
@@ -1128,7 +1128,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(783808601)]
-		[EbxFieldMeta((ushort)16547, 559u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 559u, null, false, 0)]
 		[FieldIndex(27)]
 		public bool UseVisualStateForAutoExposure
 		{
@@ -1147,7 +1147,7 @@ namespace Sdk.Ebx
 		/// order. In byte order it is at 560, while the float is at 544.
 		/// </summary>
 		[Hash(-1529377553)]
-		[EbxFieldMeta((ushort)16547, 560u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 560u, null, false, 0)]
 		[FieldIndex(24)]
 		public bool ExplicitFallbackEVEnable
 		{
@@ -1162,7 +1162,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-5833182)]
-		[EbxFieldMeta((ushort)16547, 561u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 561u, null, false, 0)]
 		[FieldIndex(75)]
 		public bool ChromostereopsisEnable
 		{
@@ -1177,7 +1177,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(845622057)]
-		[EbxFieldMeta((ushort)16547, 562u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 562u, null, false, 0)]
 		[FieldIndex(17)]
 		public bool PostExposure
 		{
@@ -1192,7 +1192,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(451036967)]
-		[EbxFieldMeta((ushort)16547, 563u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 563u, null, false, 0)]
 		[FieldIndex(28)]
 		public bool UseSubScaleWhenFullScreen
 		{
@@ -1207,7 +1207,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(628064484)]
-		[EbxFieldMeta((ushort)16547, 564u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 564u, null, false, 0)]
 		[FieldIndex(82)]
 		public bool EnableTonemapMasking
 		{
@@ -1222,7 +1222,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1499958226)]
-		[EbxFieldMeta((ushort)16547, 565u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 565u, null, false, 0)]
 		[FieldIndex(42)]
 		public bool LuminanceMeteringEnabled
 		{
@@ -1237,7 +1237,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(678677735)]
-		[EbxFieldMeta((ushort)16547, 566u, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 566u, null, false, 0)]
 		[FieldIndex(21)]
 		public bool UseUniformSpotMeterScale
 		{

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
  /// <summary>
  /// The class attribute records the namespace that GetId prepends, "TormetroCameraSystemShared".
  /// </summary>
- [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)800, "TormetroCameraSystemShared")]
+ [EbxClassMetaAttribute(49, 16, 800, "TormetroCameraSystemShared")]
  [GuidAttribute("07e1931d-16fe-51c9-8994-7154366fb1b1")]
  [HashAttribute(1536252675)]
  public class TormetroCameraParameters : DataContainer
@@ -325,7 +325,7 @@ namespace Sdk.Ebx {
   [IsTransientAttribute]
   [DisplayNameAttribute("Id")]
   [CategoryAttribute("Annotations")]
-  [EbxFieldMetaAttribute((ushort)8310, (uint)8, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
   [FieldIndexAttribute(-2)]
   public CString __Id
   {
@@ -343,7 +343,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-1743135796)]
-  [EbxFieldMetaAttribute((ushort)115, (uint)24, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(115, 24, null, false, 0)]
   [FieldIndexAttribute(119)]
   public CString BlendCurveParameters
   {
@@ -361,7 +361,7 @@ namespace Sdk.Ebx {
   /// then 160. Inserting a field means shifting every later offset by the same amount.
   /// </summary>
   [HashAttribute(151338942)]
-  [EbxFieldMetaAttribute((ushort)16418, (uint)32, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16418, 32, null, false, 0)]
   [FieldIndexAttribute(10)]
   public global::Sdk.Ebx.LinearTransform AttachPivotPointTransform
   {
@@ -375,7 +375,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-1001900065)]
-  [EbxFieldMetaAttribute((ushort)16418, (uint)96, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16418, 96, null, false, 0)]
   [FieldIndexAttribute(21)]
   public global::Sdk.Ebx.LinearTransform PivotPointTransform
   {
@@ -393,7 +393,7 @@ namespace Sdk.Ebx {
   /// starting at 208.
   /// </summary>
   [HashAttribute(1803783856)]
-  [EbxFieldMetaAttribute((ushort)16418, (uint)160, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16418, 160, null, false, 0)]
   [FieldIndexAttribute(11)]
   public global::Sdk.Ebx.Vec3 AttachPivotPointPosition
   {
@@ -407,7 +407,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(1853795081)]
-  [EbxFieldMetaAttribute((ushort)16418, (uint)176, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16418, 176, null, false, 0)]
   [FieldIndexAttribute(142)]
   public global::Sdk.Ebx.Vec3 FreeCamPos
   {
@@ -421,7 +421,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(522036711)]
-  [EbxFieldMetaAttribute((ushort)16418, (uint)192, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16418, 192, null, false, 0)]
   [FieldIndexAttribute(9)]
   public global::Sdk.Ebx.Vec3 AttachingOffset
   {
@@ -435,7 +435,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-1549620563)]
-  [EbxFieldMetaAttribute((ushort)115, (uint)208, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(115, 208, null, false, 0)]
   [FieldIndexAttribute(0)]
   public CString CameraName
   {
@@ -453,7 +453,7 @@ namespace Sdk.Ebx {
   /// is at 224.
   /// </summary>
   [HashAttribute(1954624799)]
-  [EbxFieldMetaAttribute((ushort)68, (uint)216, null, true, (ushort)16627)]
+  [EbxFieldMetaAttribute(68, 216, null, true, 16627)]
   [FieldIndexAttribute(157)]
   public global::System.Collections.Generic.List<int> ManagerIdsToHide
   {
@@ -467,7 +467,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(1868789154)]
-  [EbxFieldMetaAttribute((ushort)115, (uint)224, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(115, 224, null, false, 0)]
   [FieldIndexAttribute(1)]
   public CString BehaviorName
   {
@@ -481,7 +481,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-1739399372)]
-  [EbxFieldMetaAttribute((ushort)115, (uint)232, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(115, 232, null, false, 0)]
   [FieldIndexAttribute(114)]
   public CString ShakeSetting
   {
@@ -499,7 +499,7 @@ namespace Sdk.Ebx {
   /// object directly.
   /// </summary>
   [HashAttribute(308484213)]
-  [EbxFieldMetaAttribute((ushort)68, (uint)240, typeof(global::Sdk.Ebx.TormetroCameraTiltModifier), true, (ushort)16418)]
+  [EbxFieldMetaAttribute(68, 240, typeof(global::Sdk.Ebx.TormetroCameraTiltModifier), true, 16418)]
   [FieldIndexAttribute(108)]
   public global::System.Collections.Generic.List<global::Sdk.Ebx.TormetroCameraTiltModifier> TiltModifiers
   {
@@ -513,7 +513,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(382984855)]
-  [EbxFieldMetaAttribute((ushort)68, (uint)248, null, true, (ushort)16627)]
+  [EbxFieldMetaAttribute(68, 248, null, true, 16627)]
   [FieldIndexAttribute(159)]
   public global::System.Collections.Generic.List<int> PlayerIdsToHide
   {
@@ -527,7 +527,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(1422977744)]
-  [EbxFieldMetaAttribute((ushort)115, (uint)256, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(115, 256, null, false, 0)]
   [FieldIndexAttribute(97)]
   public CString VerticalFramingSetting
   {
@@ -541,7 +541,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-582698416)]
-  [EbxFieldMetaAttribute((ushort)115, (uint)264, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(115, 264, null, false, 0)]
   [FieldIndexAttribute(120)]
   public CString BlendCurveParametersFocusPoint
   {
@@ -555,7 +555,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-1468042266)]
-  [EbxFieldMetaAttribute((ushort)115, (uint)272, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(115, 272, null, false, 0)]
   [FieldIndexAttribute(80)]
   public CString ThirdPersonSettings
   {
@@ -569,7 +569,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(1662110698)]
-  [EbxFieldMetaAttribute((ushort)68, (uint)280, null, true, (ushort)16627)]
+  [EbxFieldMetaAttribute(68, 280, null, true, 16627)]
   [FieldIndexAttribute(156)]
   public global::System.Collections.Generic.List<int> RefIdsToHide
   {
@@ -583,7 +583,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(1085655438)]
-  [EbxFieldMetaAttribute((ushort)68, (uint)288, typeof(global::Sdk.Ebx.CameraSLCID), true, (ushort)16418)]
+  [EbxFieldMetaAttribute(68, 288, typeof(global::Sdk.Ebx.CameraSLCID), true, 16418)]
   [FieldIndexAttribute(155)]
   public global::System.Collections.Generic.List<global::Sdk.Ebx.CameraSLCID> SLCsToHide
   {
@@ -597,7 +597,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-1327957883)]
-  [EbxFieldMetaAttribute((ushort)68, (uint)296, typeof(global::Sdk.Ebx.Vec3), true, (ushort)26656)]
+  [EbxFieldMetaAttribute(68, 296, typeof(global::Sdk.Ebx.Vec3), true, 26656)]
   [FieldIndexAttribute(33)]
   public global::System.Collections.Generic.List<global::Sdk.Ebx.Vec3> EvaluationCoordinates
   {
@@ -611,7 +611,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-745319308)]
-  [EbxFieldMetaAttribute((ushort)115, (uint)304, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(115, 304, null, false, 0)]
   [FieldIndexAttribute(79)]
   public CString SetPieceSettings
   {
@@ -625,7 +625,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-2018358090)]
-  [EbxFieldMetaAttribute((ushort)68, (uint)312, typeof(global::Sdk.Ebx.LinearTransform), true, (ushort)26656)]
+  [EbxFieldMetaAttribute(68, 312, typeof(global::Sdk.Ebx.LinearTransform), true, 26656)]
   [FieldIndexAttribute(34)]
   public global::System.Collections.Generic.List<global::Sdk.Ebx.LinearTransform> EvaluationBoxTransforms
   {
@@ -639,7 +639,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(809896805)]
-  [EbxFieldMetaAttribute((ushort)68, (uint)320, typeof(global::Sdk.Ebx.TormetroCameraTarget), true, (ushort)16418)]
+  [EbxFieldMetaAttribute(68, 320, typeof(global::Sdk.Ebx.TormetroCameraTarget), true, 16418)]
   [FieldIndexAttribute(81)]
   public global::System.Collections.Generic.List<global::Sdk.Ebx.TormetroCameraTarget> Targets
   {
@@ -653,7 +653,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(1700421081)]
-  [EbxFieldMetaAttribute((ushort)68, (uint)328, typeof(global::Sdk.Ebx.TormetroCameraZoomModifier), true, (ushort)16418)]
+  [EbxFieldMetaAttribute(68, 328, typeof(global::Sdk.Ebx.TormetroCameraZoomModifier), true, 16418)]
   [FieldIndexAttribute(106)]
   public global::System.Collections.Generic.List<global::Sdk.Ebx.TormetroCameraZoomModifier> ZoomModifiers
   {
@@ -667,7 +667,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(259980954)]
-  [EbxFieldMetaAttribute((ushort)68, (uint)336, typeof(global::Sdk.Ebx.TormetroCameraFocalDistanceModifier), true, (ushort)16418)]
+  [EbxFieldMetaAttribute(68, 336, typeof(global::Sdk.Ebx.TormetroCameraFocalDistanceModifier), true, 16418)]
   [FieldIndexAttribute(110)]
   public global::System.Collections.Generic.List<global::Sdk.Ebx.TormetroCameraFocalDistanceModifier> FocalDistanceModifiers
   {
@@ -681,7 +681,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-401451000)]
-  [EbxFieldMetaAttribute((ushort)115, (uint)344, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(115, 344, null, false, 0)]
   [FieldIndexAttribute(102)]
   public CString ShotFramingSetting
   {
@@ -695,7 +695,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(2018707346)]
-  [EbxFieldMetaAttribute((ushort)115, (uint)352, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(115, 352, null, false, 0)]
   [FieldIndexAttribute(98)]
   public CString HorizontalFramingSetting
   {
@@ -709,7 +709,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-1696430241)]
-  [EbxFieldMetaAttribute((ushort)68, (uint)360, null, true, (ushort)16547)]
+  [EbxFieldMetaAttribute(68, 360, null, true, 16547)]
   [FieldIndexAttribute(168)]
   public global::System.Collections.Generic.List<bool> RemoveInflatableFlags
   {
@@ -727,7 +727,7 @@ namespace Sdk.Ebx {
   /// spans 400 to 424, so it is 24 bytes.
   /// </summary>
   [HashAttribute(-566194357)]
-  [EbxFieldMetaAttribute((ushort)16418, (uint)368, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16418, 368, null, false, 0)]
   [FieldIndexAttribute(140)]
   public global::Sdk.Ebx.FacingAngleCompositeEntry FacingAngle_Composite
   {
@@ -741,7 +741,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(1196614788)]
-  [EbxFieldMetaAttribute((ushort)16418, (uint)400, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16418, 400, null, false, 0)]
   [FieldIndexAttribute(100)]
   public global::Sdk.Ebx.CompositeAngleEntry HoriFramingOverrideCompositeAngle
   {
@@ -759,7 +759,7 @@ namespace Sdk.Ebx {
   /// at 840.
   /// </summary>
   [HashAttribute(1836719421)]
-  [EbxFieldMetaAttribute((ushort)16627, (uint)424, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 424, null, false, 0)]
   [FieldIndexAttribute(4)]
   public int AttachingObjectId
   {
@@ -773,7 +773,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-1607111950)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)428, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 428, null, false, 0)]
   [FieldIndexAttribute(19)]
   public float AttachSidelineDistance
   {
@@ -787,7 +787,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-1042655403)]
-  [EbxFieldMetaAttribute((ushort)16627, (uint)432, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 432, null, false, 0)]
   [FieldIndexAttribute(13)]
   public int AttachingPivotObjectId
   {
@@ -801,7 +801,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-116988612)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)436, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 436, null, false, 0)]
   [FieldIndexAttribute(18)]
   public float AttachingPivotTranslationDampeningFactor
   {
@@ -815,7 +815,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-1509516700)]
-  [EbxFieldMetaAttribute((ushort)16627, (uint)440, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 440, null, false, 0)]
   [FieldIndexAttribute(86)]
   public int CameraEvaluationSetting
   {
@@ -829,7 +829,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(820051928)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)444, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 444, null, false, 0)]
   [FieldIndexAttribute(43)]
   public float HidePlayerForTeamDistFromTarget
   {
@@ -843,7 +843,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-599194777)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)448, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 448, null, false, 0)]
   [FieldIndexAttribute(53)]
   public float Hide4thOfficialRefereeDistanceFromCamera
   {
@@ -857,7 +857,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-931563290)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)452, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 452, null, false, 0)]
   [FieldIndexAttribute(112)]
   public float NodeCameraLength
   {
@@ -871,7 +871,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-530499229)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)456, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 456, null, false, 0)]
   [FieldIndexAttribute(137)]
   public float FacingAngle_OverrideReversePerfScore
   {
@@ -885,7 +885,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-550254463)]
-  [EbxFieldMetaAttribute((ushort)16517, (uint)460, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16517, 460, null, false, 0)]
   [FieldIndexAttribute(29)]
   public global::Sdk.Ebx.RenderFxMaterial RenderFxMaterial
   {
@@ -899,7 +899,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-440337852)]
-  [EbxFieldMetaAttribute((ushort)16627, (uint)464, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 464, null, false, 0)]
   [FieldIndexAttribute(127)]
   public int AudioTargetId
   {
@@ -913,7 +913,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-330256790)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)468, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 468, null, false, 0)]
   [FieldIndexAttribute(138)]
   public float FacingAngle_OverrideReverseZeroScore
   {
@@ -927,7 +927,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(1209523438)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)472, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 472, null, false, 0)]
   [FieldIndexAttribute(139)]
   public float FacingAngle_UseAnimAnglesAtTime
   {
@@ -941,7 +941,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(1117702167)]
-  [EbxFieldMetaAttribute((ushort)16627, (uint)476, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 476, null, false, 0)]
   [FieldIndexAttribute(6)]
   public int AttachingOffsetOption
   {
@@ -955,7 +955,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-2079606803)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)480, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 480, null, false, 0)]
   [FieldIndexAttribute(129)]
   public float OverrideDistEvalMinDist
   {
@@ -969,7 +969,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-1484178063)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)484, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 484, null, false, 0)]
   [FieldIndexAttribute(60)]
   public float HideStadiumPropsDistanceFromFocusPlane
   {
@@ -983,7 +983,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(1844572833)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)488, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 488, null, false, 0)]
   [FieldIndexAttribute(36)]
   public float HideSlcDistanceFromCamera
   {
@@ -997,7 +997,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-832403932)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)492, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 492, null, false, 0)]
   [FieldIndexAttribute(144)]
   public float FreeCamHeading
   {
@@ -1011,7 +1011,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(1806078489)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)496, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 496, null, false, 0)]
   [FieldIndexAttribute(143)]
   public float FreeCamPitch
   {
@@ -1025,7 +1025,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-1359724574)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)500, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 500, null, false, 0)]
   [FieldIndexAttribute(151)]
   public float OrbitDistFromTarget
   {
@@ -1039,7 +1039,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-143321369)]
-  [EbxFieldMetaAttribute((ushort)16627, (uint)504, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 504, null, false, 0)]
   [FieldIndexAttribute(118)]
   public int BlendCurveFocusPoint
   {
@@ -1053,7 +1053,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(1392630998)]
-  [EbxFieldMetaAttribute((ushort)16627, (uint)508, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 508, null, false, 0)]
   [FieldIndexAttribute(70)]
   public int HidePlayersByType
   {
@@ -1067,7 +1067,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(1169139644)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)512, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 512, null, false, 0)]
   [FieldIndexAttribute(59)]
   public float HideStadiumPropsDistanceFromTarget
   {
@@ -1081,7 +1081,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-643351558)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)516, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 516, null, false, 0)]
   [FieldIndexAttribute(17)]
   public float AttachingPivotRotationDampeningFactor
   {
@@ -1095,7 +1095,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-1362194067)]
-  [EbxFieldMetaAttribute((ushort)16627, (uint)520, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 520, null, false, 0)]
   [FieldIndexAttribute(124)]
   public int DCamPhysicalLensOverride
   {
@@ -1109,7 +1109,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(1311827144)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)524, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 524, null, false, 0)]
   [FieldIndexAttribute(57)]
   public float Hide4thOfficialRefereeDistanceFromTarget
   {
@@ -1123,7 +1123,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-1771239302)]
-  [EbxFieldMetaAttribute((ushort)16627, (uint)528, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 528, null, false, 0)]
   [FieldIndexAttribute(24)]
   public int StadiumZoneVisibilityOverride
   {
@@ -1137,7 +1137,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-864213280)]
-  [EbxFieldMetaAttribute((ushort)16627, (uint)532, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 532, null, false, 0)]
   [FieldIndexAttribute(12)]
   public int AttachingPivotObjectType
   {
@@ -1151,7 +1151,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-1360403009)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)536, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 536, null, false, 0)]
   [FieldIndexAttribute(134)]
   public float FacingAngle_OverrideAngle
   {
@@ -1165,7 +1165,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-1019109758)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)540, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 540, null, false, 0)]
   [FieldIndexAttribute(105)]
   public float ZoomInitialValue
   {
@@ -1179,7 +1179,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(1292553121)]
-  [EbxFieldMetaAttribute((ushort)16627, (uint)544, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 544, null, false, 0)]
   [FieldIndexAttribute(93)]
   public int BenchAndTechAreaSide
   {
@@ -1193,7 +1193,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(1402791076)]
-  [EbxFieldMetaAttribute((ushort)16627, (uint)548, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 548, null, false, 0)]
   [FieldIndexAttribute(158)]
   public int NumPlayersToHide
   {
@@ -1207,7 +1207,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-903081460)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)552, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 552, null, false, 0)]
   [FieldIndexAttribute(78)]
   public float EvalScore
   {
@@ -1221,7 +1221,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(1358428887)]
-  [EbxFieldMetaAttribute((ushort)16517, (uint)556, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16517, 556, null, false, 0)]
   [FieldIndexAttribute(152)]
   public global::FrostySdk.Ebx.FbCamId FbCameraId
   {
@@ -1235,7 +1235,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(1281408992)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)560, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 560, null, false, 0)]
   [FieldIndexAttribute(58)]
   public float HideStadiumPropsDistanceFromCamera
   {
@@ -1249,7 +1249,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-861411768)]
-  [EbxFieldMetaAttribute((ushort)16627, (uint)564, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 564, null, false, 0)]
   [FieldIndexAttribute(126)]
   public int AudioTargetType
   {
@@ -1263,7 +1263,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(1496983343)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)568, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 568, null, false, 0)]
   [FieldIndexAttribute(133)]
   public float FacingAngle_DeltaOnFacingAngle
   {
@@ -1277,7 +1277,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(1912353356)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)572, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 572, null, false, 0)]
   [FieldIndexAttribute(111)]
   public float OverrideFocalDistance
   {
@@ -1291,7 +1291,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(723740556)]
-  [EbxFieldMetaAttribute((ushort)16627, (uint)576, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 576, null, false, 0)]
   [FieldIndexAttribute(82)]
   public int TargetBehavior
   {
@@ -1305,7 +1305,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-850881553)]
-  [EbxFieldMetaAttribute((ushort)16627, (uint)580, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 580, null, false, 0)]
   [FieldIndexAttribute(8)]
   public int AttachingDampingSetting
   {
@@ -1319,7 +1319,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(1123285147)]
-  [EbxFieldMetaAttribute((ushort)16627, (uint)584, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 584, null, false, 0)]
   [FieldIndexAttribute(20)]
   public int AttachSidelineMode
   {
@@ -1333,7 +1333,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(1791119843)]
-  [EbxFieldMetaAttribute((ushort)16627, (uint)588, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 588, null, false, 0)]
   [FieldIndexAttribute(14)]
   public int AttachingPivotObjectPart
   {
@@ -1347,7 +1347,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(2094569982)]
-  [EbxFieldMetaAttribute((ushort)16627, (uint)592, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 592, null, false, 0)]
   [FieldIndexAttribute(25)]
   public int StadiumSidelineZoneVisibility
   {
@@ -1361,7 +1361,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(196559295)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)596, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 596, null, false, 0)]
   [FieldIndexAttribute(50)]
   public float HideRefereeDistanceFromCamera
   {
@@ -1375,7 +1375,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(1021423589)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)600, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 600, null, false, 0)]
   [FieldIndexAttribute(62)]
   public float HideCrowdFlagsInRadiusFromCamera
   {
@@ -1389,7 +1389,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-2038887393)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)604, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 604, null, false, 0)]
   [FieldIndexAttribute(52)]
   public float HideLinesmanRefereeDistanceFromCamera
   {
@@ -1403,7 +1403,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(536779279)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)608, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 608, null, false, 0)]
   [FieldIndexAttribute(38)]
   public float HideSlcDistanceFromFocalPlane
   {
@@ -1417,7 +1417,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-2047796670)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)612, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 612, null, false, 0)]
   [FieldIndexAttribute(113)]
   public float TimeProcessedAtStart
   {
@@ -1431,7 +1431,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-1816063924)]
-  [EbxFieldMetaAttribute((ushort)16627, (uint)616, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 616, null, false, 0)]
   [FieldIndexAttribute(121)]
   public int BlendPolicy
   {
@@ -1445,7 +1445,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-221493774)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)620, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 620, null, false, 0)]
   [FieldIndexAttribute(130)]
   public float OverrideDistEvalMaxDist
   {
@@ -1459,7 +1459,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-1205197809)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)624, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 624, null, false, 0)]
   [FieldIndexAttribute(147)]
   public float FreeCamFarClip
   {
@@ -1473,7 +1473,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-644939339)]
-  [EbxFieldMetaAttribute((ushort)16627, (uint)628, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 628, null, false, 0)]
   [FieldIndexAttribute(89)]
   public int HiResCrowdGCContext
   {
@@ -1487,7 +1487,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(1625020570)]
-  [EbxFieldMetaAttribute((ushort)16517, (uint)632, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16517, 632, null, false, 0)]
   [FieldIndexAttribute(153)]
   public global::Sdk.Ebx.DisableRenderEffectsVEOptions DisableRenderEffectsVEOption
   {
@@ -1501,7 +1501,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-47395465)]
-  [EbxFieldMetaAttribute((ushort)16627, (uint)636, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 636, null, false, 0)]
   [FieldIndexAttribute(117)]
   public int BlendCurve
   {
@@ -1515,7 +1515,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(467373840)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)640, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 640, null, false, 0)]
   [FieldIndexAttribute(99)]
   public float HoriFramingOverrideFacingAngle
   {
@@ -1529,7 +1529,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(48821074)]
-  [EbxFieldMetaAttribute((ushort)16517, (uint)644, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16517, 644, null, false, 0)]
   [FieldIndexAttribute(30)]
   public global::Sdk.Ebx.CameraCustomVEOptions CameraCustomVEOption
   {
@@ -1543,7 +1543,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-249348948)]
-  [EbxFieldMetaAttribute((ushort)16627, (uint)648, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 648, null, false, 0)]
   [FieldIndexAttribute(46)]
   public int HideHeadComponentForPlayerId
   {
@@ -1557,7 +1557,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(1022190031)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)652, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 652, null, false, 0)]
   [FieldIndexAttribute(116)]
   public float BlendLength
   {
@@ -1571,7 +1571,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-773675589)]
-  [EbxFieldMetaAttribute((ushort)16627, (uint)656, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 656, null, false, 0)]
   [FieldIndexAttribute(84)]
   public int CameraViewContextId
   {
@@ -1585,7 +1585,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(1002730043)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)660, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 660, null, false, 0)]
   [FieldIndexAttribute(51)]
   public float HideAssistantRefereeDistanceFromCamera
   {
@@ -1599,7 +1599,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-1732168230)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)664, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 664, null, false, 0)]
   [FieldIndexAttribute(125)]
   public float FStopOverride
   {
@@ -1613,7 +1613,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(1751011086)]
-  [EbxFieldMetaAttribute((ushort)16627, (uint)668, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 668, null, false, 0)]
   [FieldIndexAttribute(5)]
   public int AttachingObjectPart
   {
@@ -1627,7 +1627,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(421854811)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)672, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 672, null, false, 0)]
   [FieldIndexAttribute(136)]
   public float FacingAngle_OverrideZeroScore
   {
@@ -1641,7 +1641,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-1356901491)]
-  [EbxFieldMetaAttribute((ushort)16627, (uint)676, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 676, null, false, 0)]
   [FieldIndexAttribute(104)]
   public int RealTrackingOption
   {
@@ -1655,7 +1655,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-2021959898)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)680, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 680, null, false, 0)]
   [FieldIndexAttribute(44)]
   public float HidePlayerForTeamDistFromFocalPlane
   {
@@ -1669,7 +1669,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-1684791483)]
-  [EbxFieldMetaAttribute((ushort)16627, (uint)684, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 684, null, false, 0)]
   [FieldIndexAttribute(3)]
   public int AttachingObjectType
   {
@@ -1683,7 +1683,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-433106749)]
-  [EbxFieldMetaAttribute((ushort)16627, (uint)688, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 688, null, false, 0)]
   [FieldIndexAttribute(154)]
   public int NumHiddenSLCs
   {
@@ -1697,7 +1697,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(190678130)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)692, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 692, null, false, 0)]
   [FieldIndexAttribute(47)]
   public float HideManagerDistanceFromCamera
   {
@@ -1711,7 +1711,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(991935281)]
-  [EbxFieldMetaAttribute((ushort)16627, (uint)696, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 696, null, false, 0)]
   [FieldIndexAttribute(15)]
   public int AttachingPivotRotationOption
   {
@@ -1725,7 +1725,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-1517910828)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)700, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 700, null, false, 0)]
   [FieldIndexAttribute(55)]
   public float HideRefereeDistanceFromFocalPlane
   {
@@ -1739,7 +1739,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-1476562446)]
-  [EbxFieldMetaAttribute((ushort)16627, (uint)704, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 704, null, false, 0)]
   [FieldIndexAttribute(85)]
   public int CameraEvaluators
   {
@@ -1753,7 +1753,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-840913593)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)708, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 708, null, false, 0)]
   [FieldIndexAttribute(39)]
   public float HidePlayerDistanceFromCamera
   {
@@ -1767,7 +1767,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-699528926)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)712, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 712, null, false, 0)]
   [FieldIndexAttribute(95)]
   public float BenchAndTechAreaAnimSpeed
   {
@@ -1781,7 +1781,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(942008325)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)716, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 716, null, false, 0)]
   [FieldIndexAttribute(48)]
   public float HideManagerDistanceFromTarget
   {
@@ -1795,7 +1795,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-299499111)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)720, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 720, null, false, 0)]
   [FieldIndexAttribute(16)]
   public float AttachingPivotAngleOffset
   {
@@ -1809,7 +1809,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(333458583)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)724, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 724, null, false, 0)]
   [FieldIndexAttribute(56)]
   public float HideLinesmanRefereeDistanceFromTarget
   {
@@ -1823,7 +1823,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(1568773811)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)728, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 728, null, false, 0)]
   [FieldIndexAttribute(109)]
   public float FocalDistanceInitialValue
   {
@@ -1837,7 +1837,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(1410641082)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)732, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 732, null, false, 0)]
   [FieldIndexAttribute(49)]
   public float HideManagerDistanceFromFocalPlane
   {
@@ -1851,7 +1851,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(35972723)]
-  [EbxFieldMetaAttribute((ushort)16627, (uint)736, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 736, null, false, 0)]
   [FieldIndexAttribute(96)]
   public int FramingOption
   {
@@ -1865,7 +1865,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(1994074489)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)740, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 740, null, false, 0)]
   [FieldIndexAttribute(135)]
   public float FacingAngle_OverridePerfScore
   {
@@ -1879,7 +1879,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(1325000546)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)744, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 744, null, false, 0)]
   [FieldIndexAttribute(145)]
   public float FreeCamLensAngle
   {
@@ -1893,7 +1893,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(376070484)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)748, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 748, null, false, 0)]
   [FieldIndexAttribute(83)]
   public float TargetHeightOffset
   {
@@ -1907,7 +1907,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-1544770330)]
-  [EbxFieldMetaAttribute((ushort)16627, (uint)752, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 752, null, false, 0)]
   [FieldIndexAttribute(7)]
   public int AttachingLookatOption
   {
@@ -1921,7 +1921,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-421639004)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)756, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 756, null, false, 0)]
   [FieldIndexAttribute(41)]
   public float HidePlayerDistanceFromFocalPlane
   {
@@ -1935,7 +1935,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-1130636727)]
-  [EbxFieldMetaAttribute((ushort)16627, (uint)760, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 760, null, false, 0)]
   [FieldIndexAttribute(45)]
   public int HideTeamFromCamera
   {
@@ -1949,7 +1949,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(60437723)]
-  [EbxFieldMetaAttribute((ushort)16627, (uint)764, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 764, null, false, 0)]
   [FieldIndexAttribute(27)]
   public int GoalNetVisibilitySetting
   {
@@ -1963,7 +1963,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(435313498)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)768, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 768, null, false, 0)]
   [FieldIndexAttribute(61)]
   public float HideCrowdInRadiusFromCamera
   {
@@ -1977,7 +1977,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(267164893)]
-  [EbxFieldMetaAttribute((ushort)16627, (uint)772, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 772, null, false, 0)]
   [FieldIndexAttribute(23)]
   public int StadiumZoneVisibility
   {
@@ -1991,7 +1991,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-196822989)]
-  [EbxFieldMetaAttribute((ushort)16517, (uint)776, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16517, 776, null, false, 0)]
   [FieldIndexAttribute(128)]
   public global::Sdk.Ebx.MirrorMode MirrorMode
   {
@@ -2005,7 +2005,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-1844403446)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)780, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 780, null, false, 0)]
   [FieldIndexAttribute(149)]
   public float OrbitCamPitch
   {
@@ -2019,7 +2019,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(283106999)]
-  [EbxFieldMetaAttribute((ushort)16517, (uint)784, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16517, 784, null, false, 0)]
   [FieldIndexAttribute(35)]
   public global::Sdk.Ebx.UpdateUsingOptions UpdateUsingType
   {
@@ -2033,7 +2033,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(1590969302)]
-  [EbxFieldMetaAttribute((ushort)16627, (uint)788, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 788, null, false, 0)]
   [FieldIndexAttribute(92)]
   public int BenchAndTechAreaContext
   {
@@ -2047,7 +2047,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(1112466065)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)792, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 792, null, false, 0)]
   [FieldIndexAttribute(37)]
   public float HideSlcDistanceFromTarget
   {
@@ -2061,7 +2061,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-321118651)]
-  [EbxFieldMetaAttribute((ushort)16627, (uint)796, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 796, null, false, 0)]
   [FieldIndexAttribute(123)]
   public int PhysicalLensOverride
   {
@@ -2075,7 +2075,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(422825177)]
-  [EbxFieldMetaAttribute((ushort)16627, (uint)800, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 800, null, false, 0)]
   [FieldIndexAttribute(132)]
   public int FacingAngle_ScoreSetting
   {
@@ -2089,7 +2089,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(1600697428)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)804, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 804, null, false, 0)]
   [FieldIndexAttribute(54)]
   public float HideRefereeDistanceFromTarget
   {
@@ -2103,7 +2103,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(1775141346)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)808, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 808, null, false, 0)]
   [FieldIndexAttribute(150)]
   public float OrbitCamHeading
   {
@@ -2117,7 +2117,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-1710922447)]
-  [EbxFieldMetaAttribute((ushort)16627, (uint)812, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 812, null, false, 0)]
   [FieldIndexAttribute(90)]
   public int PlayerBannerID
   {
@@ -2131,7 +2131,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-1165771783)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)816, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 816, null, false, 0)]
   [FieldIndexAttribute(94)]
   public float BenchAndTechAreaAnimOffset
   {
@@ -2145,7 +2145,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(1813192273)]
-  [EbxFieldMetaAttribute((ushort)16627, (uint)820, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 820, null, false, 0)]
   [FieldIndexAttribute(131)]
   public int OccluderIgnorePlayerId
   {
@@ -2159,7 +2159,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(414284291)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)824, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 824, null, false, 0)]
   [FieldIndexAttribute(107)]
   public float TiltInitialValue
   {
@@ -2173,7 +2173,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-2139792943)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)828, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 828, null, false, 0)]
   [FieldIndexAttribute(42)]
   public float HidePlayerForTeamDistFromCamera
   {
@@ -2187,7 +2187,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-1448937944)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)832, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 832, null, false, 0)]
   [FieldIndexAttribute(146)]
   public float FreeCamNearClip
   {
@@ -2201,7 +2201,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(296681073)]
-  [EbxFieldMetaAttribute((ushort)16691, (uint)836, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16691, 836, null, false, 0)]
   [FieldIndexAttribute(40)]
   public float HidePlayerDistanceFromTarget
   {
@@ -2215,7 +2215,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(1583987832)]
-  [EbxFieldMetaAttribute((ushort)16627, (uint)840, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16627, 840, null, false, 0)]
   [FieldIndexAttribute(101)]
   public int ShotFramingOption
   {
@@ -2232,7 +2232,7 @@ namespace Sdk.Ebx {
   /// The bool fields are packed one byte each, from 844 through 880, with no padding between them.
   /// </summary>
   [HashAttribute(864260199)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)844, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 844, null, false, 0)]
   [FieldIndexAttribute(167)]
   public bool RemoveHandshakeBoard
   {
@@ -2246,7 +2246,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(1738394187)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)845, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 845, null, false, 0)]
   [FieldIndexAttribute(169)]
   public bool ForceDeterministicCameraEvaluators
   {
@@ -2260,7 +2260,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(204525333)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)846, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 846, null, false, 0)]
   [FieldIndexAttribute(148)]
   public bool OrbitCamTargetSwitchEnabled
   {
@@ -2274,7 +2274,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-2092010798)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)847, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 847, null, false, 0)]
   [FieldIndexAttribute(22)]
   public bool IsStadiumZoneVisibilityActive
   {
@@ -2288,7 +2288,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(234930105)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)848, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 848, null, false, 0)]
   [FieldIndexAttribute(163)]
   public bool RemovePitchFlagAway
   {
@@ -2302,7 +2302,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(171066244)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)849, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 849, null, false, 0)]
   [FieldIndexAttribute(122)]
   public bool BlendFromKeepVelocity
   {
@@ -2316,7 +2316,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-1063316226)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)850, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 850, null, false, 0)]
   [FieldIndexAttribute(115)]
   public bool ShakeShouldUseAnimContrib
   {
@@ -2330,7 +2330,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-1125384548)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)851, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 851, null, false, 0)]
   [FieldIndexAttribute(88)]
   public bool ForceMirroredCamera
   {
@@ -2344,7 +2344,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(363690621)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)852, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 852, null, false, 0)]
   [FieldIndexAttribute(162)]
   public bool RemovePitchFlagHome
   {
@@ -2358,7 +2358,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(354327217)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)853, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 853, null, false, 0)]
   [FieldIndexAttribute(103)]
   public bool DisableGroundCompensation
   {
@@ -2372,7 +2372,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-1342754754)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)854, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 854, null, false, 0)]
   [FieldIndexAttribute(91)]
   public bool IsGroupCrowdAnim
   {
@@ -2386,7 +2386,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-663368635)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)855, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 855, null, false, 0)]
   [FieldIndexAttribute(161)]
   public bool RemoveCenterFlag
   {
@@ -2400,7 +2400,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(1288860038)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)856, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 856, null, false, 0)]
   [FieldIndexAttribute(67)]
   public bool HideManagers
   {
@@ -2414,7 +2414,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(1347511059)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)857, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 857, null, false, 0)]
   [FieldIndexAttribute(77)]
   public bool EnableIntroMatchSelection
   {
@@ -2428,7 +2428,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(2094452603)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)858, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 858, null, false, 0)]
   [FieldIndexAttribute(72)]
   public bool HidePitchMicrophones
   {
@@ -2442,7 +2442,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-415536816)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)859, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 859, null, false, 0)]
   [FieldIndexAttribute(26)]
   public bool StadiumForceHideRoof
   {
@@ -2456,7 +2456,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-1179315721)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)860, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 860, null, false, 0)]
   [FieldIndexAttribute(75)]
   public bool IsGameplayCamera
   {
@@ -2470,7 +2470,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-44174938)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)861, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 861, null, false, 0)]
   [FieldIndexAttribute(31)]
   public bool DOFForceOff
   {
@@ -2484,7 +2484,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-1731077340)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)862, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 862, null, false, 0)]
   [FieldIndexAttribute(164)]
   public bool RemovePitchBranding
   {
@@ -2498,7 +2498,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(1213209338)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)863, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 863, null, false, 0)]
   [FieldIndexAttribute(74)]
   public bool IsDebugCamera
   {
@@ -2512,7 +2512,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-398206237)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)864, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 864, null, false, 0)]
   [FieldIndexAttribute(166)]
   public bool RemoveMediaPenRight
   {
@@ -2526,7 +2526,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(1038151415)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)865, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 865, null, false, 0)]
   [FieldIndexAttribute(2)]
   public bool IsFallback
   {
@@ -2540,7 +2540,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(1942964677)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)866, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 866, null, false, 0)]
   [FieldIndexAttribute(87)]
   public bool LeadingEnabled
   {
@@ -2554,7 +2554,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(1169254785)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)867, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 867, null, false, 0)]
   [FieldIndexAttribute(32)]
   public bool ForceHideSmoke
   {
@@ -2568,7 +2568,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(1613128385)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)868, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 868, null, false, 0)]
   [FieldIndexAttribute(73)]
   public bool MetaDataExistsAndPassed
   {
@@ -2582,7 +2582,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-1117143436)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)869, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 869, null, false, 0)]
   [FieldIndexAttribute(65)]
   public bool HideSkinnyFlags
   {
@@ -2596,7 +2596,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-150609482)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)870, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 870, null, false, 0)]
   [FieldIndexAttribute(69)]
   public bool HideBEPlayers
   {
@@ -2610,7 +2610,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-1864464479)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)871, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 871, null, false, 0)]
   [FieldIndexAttribute(28)]
   public bool EnableDeferred
   {
@@ -2624,7 +2624,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(667927466)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)872, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 872, null, false, 0)]
   [FieldIndexAttribute(71)]
   public bool HideBalls
   {
@@ -2638,7 +2638,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(1098083757)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)873, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 873, null, false, 0)]
   [FieldIndexAttribute(66)]
   public bool HideSLCs
   {
@@ -2652,7 +2652,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-577551393)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)874, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 874, null, false, 0)]
   [FieldIndexAttribute(160)]
   public bool RemoveArchway
   {
@@ -2666,7 +2666,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(304457394)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)875, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 875, null, false, 0)]
   [FieldIndexAttribute(64)]
   public bool HideChoreoCameraMen
   {
@@ -2680,7 +2680,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(1367666631)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)876, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 876, null, false, 0)]
   [FieldIndexAttribute(141)]
   public bool FreeCamControlEnabled
   {
@@ -2694,7 +2694,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(623424198)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)877, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 877, null, false, 0)]
   [FieldIndexAttribute(76)]
   public bool Is30fpsCamera
   {
@@ -2708,7 +2708,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(1853368885)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)878, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 878, null, false, 0)]
   [FieldIndexAttribute(68)]
   public bool HidePMAPlayers
   {
@@ -2722,7 +2722,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-217871679)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)879, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 879, null, false, 0)]
   [FieldIndexAttribute(165)]
   public bool RemoveMediaPenLeft
   {
@@ -2736,7 +2736,7 @@ namespace Sdk.Ebx {
   }
 
   [HashAttribute(-353969906)]
-  [EbxFieldMetaAttribute((ushort)16547, (uint)880, null, false, (ushort)0)]
+  [EbxFieldMetaAttribute(16547, 880, null, false, 0)]
   [FieldIndexAttribute(63)]
   public bool ForceHideCrowdFlags
   {

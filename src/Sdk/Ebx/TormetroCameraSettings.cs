@@ -55,21 +55,21 @@ namespace Sdk.Ebx
 
         protected CString _gameplaycameraname;
 
-        [Hash(unchecked((int)0x26122FC1))]
+        [Hash(0x26122FC1)]
         [EbxFieldMeta(0x0073, 48, null, false, 0x00)]
         [FieldIndex(13)]
         public CString gameplaycameraname { get => _gameplaycameraname; set => _gameplaycameraname = value; }
 
         protected CString _ireplaycameraname;
 
-        [Hash(unchecked((int)0x5E97F194))]
+        [Hash(0x5E97F194)]
         [EbxFieldMeta(0x0073, 56, null, false, 0x00)]
         [FieldIndex(11)]
         public CString ireplaycameraname { get => _ireplaycameraname; set => _ireplaycameraname = value; }
 
         protected CString _spectatorcamerabehavior;
 
-        [Hash(unchecked((int)0x0AE80E3D))]
+        [Hash(0x0AE80E3D)]
         [EbxFieldMeta(0x0073, 64, null, false, 0x00)]
         [FieldIndex(18)]
         public CString spectatorcamerabehavior { get => _spectatorcamerabehavior; set => _spectatorcamerabehavior = value; }
@@ -108,7 +108,7 @@ namespace Sdk.Ebx
 
         protected int _gameplaycamerazaxispushmod;
 
-        [Hash(unchecked((int)0x7A711ABA))]
+        [Hash(0x7A711ABA)]
         [EbxFieldMeta(0x40F3, 88, null, false, 0x00)]
         [FieldIndex(2)]
         public int gameplaycamerazaxispushmod { get => _gameplaycamerazaxispushmod; set => _gameplaycamerazaxispushmod = value; }
@@ -122,7 +122,7 @@ namespace Sdk.Ebx
 
         protected int _ireplayrendercontext;
 
-        [Hash(unchecked((int)0x70B73049))]
+        [Hash(0x70B73049)]
         [EbxFieldMeta(0x40F3, 96, null, false, 0x00)]
         [FieldIndex(12)]
         public int ireplayrendercontext { get => _ireplayrendercontext; set => _ireplayrendercontext = value; }
@@ -136,7 +136,7 @@ namespace Sdk.Ebx
 
         protected int _spectatorcameraid;
 
-        [Hash(unchecked((int)0x34518F47))]
+        [Hash(0x34518F47)]
         [EbxFieldMeta(0x40F3, 104, null, false, 0x00)]
         [FieldIndex(20)]
         public int spectatorcameraid { get => _spectatorcameraid; set => _spectatorcameraid = value; }
@@ -150,21 +150,21 @@ namespace Sdk.Ebx
 
         protected int _thirdpersonzoomfactor;
 
-        [Hash(unchecked((int)0x4C674BB2))]
+        [Hash(0x4C674BB2)]
         [EbxFieldMeta(0x40F3, 112, null, false, 0x00)]
         [FieldIndex(7)]
         public int thirdpersonzoomfactor { get => _thirdpersonzoomfactor; set => _thirdpersonzoomfactor = value; }
 
         protected int _spectatorcameratargetid;
 
-        [Hash(unchecked((int)0x488A7A29))]
+        [Hash(0x488A7A29)]
         [EbxFieldMeta(0x40F3, 116, null, false, 0x00)]
         [FieldIndex(19)]
         public int spectatorcameratargetid { get => _spectatorcameratargetid; set => _spectatorcameratargetid = value; }
 
         protected int _gameplaycameraleadingmod;
 
-        [Hash(unchecked((int)0x79122A4A))]
+        [Hash(0x79122A4A)]
         [EbxFieldMeta(0x40F3, 120, null, false, 0x00)]
         [FieldIndex(5)]
         public int gameplaycameraleadingmod { get => _gameplaycameraleadingmod; set => _gameplaycameraleadingmod = value; }
@@ -189,14 +189,14 @@ namespace Sdk.Ebx
         /// </summary>
         protected bool _IsFbDirectorCamGK;
 
-        [Hash(unchecked((int)0x0C509BE1))]
+        [Hash(0x0C509BE1)]
         [EbxFieldMeta(0x40A3, 132, null, false, 0x00)]
         [FieldIndex(23)]
         public bool IsFbDirectorCamGK { get => _IsFbDirectorCamGK; set => _IsFbDirectorCamGK = value; }
 
         protected bool _IsEndToEndCamera;
 
-        [Hash(unchecked((int)0x1B23CAE5))]
+        [Hash(0x1B23CAE5)]
         [EbxFieldMeta(0x40A3, 133, null, false, 0x00)]
         [FieldIndex(21)]
         public bool IsEndToEndCamera { get => _IsEndToEndCamera; set => _IsEndToEndCamera = value; }

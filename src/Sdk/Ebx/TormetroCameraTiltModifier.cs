@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected float _FinalValue;
 
-        [Hash(unchecked((int)0x1C386F98))]
+        [Hash(0x1C386F98)]
         [EbxFieldMeta(0x4133, 0, null, false, 0x00)]
         [FieldIndex(6)]
         public float FinalValue { get => _FinalValue; set => _FinalValue = value; }
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
 
         protected int _EndTimeType;
 
-        [Hash(unchecked((int)0x785E62CF))]
+        [Hash(0x785E62CF)]
         [EbxFieldMeta(0x40F3, 8, null, false, 0x00)]
         [FieldIndex(5)]
         public int EndTimeType { get => _EndTimeType; set => _EndTimeType = value; }
@@ -52,21 +52,21 @@ namespace Sdk.Ebx
 
         protected float _StartOffset;
 
-        [Hash(unchecked((int)0x03334559))]
+        [Hash(0x03334559)]
         [EbxFieldMeta(0x4133, 20, null, false, 0x00)]
         [FieldIndex(1)]
         public float StartOffset { get => _StartOffset; set => _StartOffset = value; }
 
         protected int _StartTimeType;
 
-        [Hash(unchecked((int)0x1C5E43FF))]
+        [Hash(0x1C5E43FF)]
         [EbxFieldMeta(0x40F3, 24, null, false, 0x00)]
         [FieldIndex(2)]
         public int StartTimeType { get => _StartTimeType; set => _StartTimeType = value; }
 
         protected float _EndOffset;
 
-        [Hash(unchecked((int)0x0D9ACA7F))]
+        [Hash(0x0D9ACA7F)]
         [EbxFieldMeta(0x4133, 28, null, false, 0x00)]
         [FieldIndex(4)]
         public float EndOffset { get => _EndOffset; set => _EndOffset = value; }

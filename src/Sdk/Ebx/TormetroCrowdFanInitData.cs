@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
     /// carries index 257, so reorder neither by the other.
     /// </summary>
     [HashAttribute(77397096)]
-    [EbxFieldMetaAttribute(16627, 1456U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16627, 1456U, null, false, 0)]
     [FieldIndexAttribute(257)]
     public int Weather {
       get { return _Weather; }
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
     /// AssetId holds 256 though it is declared second.
     /// </summary>
     [HashAttribute(1442159329)]
-    [EbxFieldMetaAttribute(16627, 1460U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16627, 1460U, null, false, 0)]
     [FieldIndexAttribute(256)]
     public int AssetId {
       get { return _AssetId; }
@@ -36,7 +36,7 @@ namespace Sdk.Ebx {
     }
     protected int _AssetId;
     [HashAttribute(-23559038)]
-    [EbxFieldMetaAttribute(16627, 1464U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16627, 1464U, null, false, 0)]
     [FieldIndexAttribute(260)]
     public int Variation {
       get { return _Variation; }
@@ -48,7 +48,7 @@ namespace Sdk.Ebx {
     /// 262; keep each pair of offset and index with its own property.
     /// </summary>
     [HashAttribute(-1321113456)]
-    [EbxFieldMetaAttribute(16627, 1468U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16627, 1468U, null, false, 0)]
     [FieldIndexAttribute(263)]
     public int PropType1 {
       get { return _PropType1; }
@@ -56,7 +56,7 @@ namespace Sdk.Ebx {
     }
     protected int _PropType1;
     [HashAttribute(1184584973)]
-    [EbxFieldMetaAttribute(16627, 1472U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16627, 1472U, null, false, 0)]
     [FieldIndexAttribute(262)]
     public int PropType0 {
       get { return _PropType0; }
@@ -64,7 +64,7 @@ namespace Sdk.Ebx {
     }
     protected int _PropType0;
     [HashAttribute(1457310206)]
-    [EbxFieldMetaAttribute(16627, 1476U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16627, 1476U, null, false, 0)]
     [FieldIndexAttribute(258)]
     public int SkinTone {
       get { return _SkinTone; }
@@ -72,7 +72,7 @@ namespace Sdk.Ebx {
     }
     protected int _SkinTone;
     [HashAttribute(-2086309832)]
-    [EbxFieldMetaAttribute(16627, 1480U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16627, 1480U, null, false, 0)]
     [FieldIndexAttribute(259)]
     public int AvatarHeadVariation {
       get { return _AvatarHeadVariation; }
@@ -80,7 +80,7 @@ namespace Sdk.Ebx {
     }
     protected int _AvatarHeadVariation;
     [HashAttribute(-583501415)]
-    [EbxFieldMetaAttribute(16627, 1484U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16627, 1484U, null, false, 0)]
     [FieldIndexAttribute(261)]
     public int FacePaintType {
       get { return _FacePaintType; }
@@ -92,7 +92,7 @@ namespace Sdk.Ebx {
     /// eight four-byte ints ending at 1487.
     /// </summary>
     [HashAttribute(-1815465261)]
-    [EbxFieldMetaAttribute(16547, 1488U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16547, 1488U, null, false, 0)]
     [FieldIndexAttribute(265)]
     public bool EmbeddedJersey {
       get { return _EmbeddedJersey; }
@@ -100,7 +100,7 @@ namespace Sdk.Ebx {
     }
     protected bool _EmbeddedJersey;
     [HashAttribute(-1043340003)]
-    [EbxFieldMetaAttribute(16547, 1489U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16547, 1489U, null, false, 0)]
     [FieldIndexAttribute(267)]
     public bool IsChild {
       get { return _IsChild; }
@@ -108,7 +108,7 @@ namespace Sdk.Ebx {
     }
     protected bool _IsChild;
     [HashAttribute(68699380)]
-    [EbxFieldMetaAttribute(16547, 1490U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16547, 1490U, null, false, 0)]
     [FieldIndexAttribute(264)]
     public bool HasJersey {
       get { return _HasJersey; }
@@ -116,7 +116,7 @@ namespace Sdk.Ebx {
     }
     protected bool _HasJersey;
     [HashAttribute(827806334)]
-    [EbxFieldMetaAttribute(16547, 1491U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16547, 1491U, null, false, 0)]
     [FieldIndexAttribute(272)]
     public bool UseAvatarHeadTexture {
       get { return _UseAvatarHeadTexture; }
@@ -124,7 +124,7 @@ namespace Sdk.Ebx {
     }
     protected bool _UseAvatarHeadTexture;
     [HashAttribute(-364112352)]
-    [EbxFieldMetaAttribute(16547, 1492U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16547, 1492U, null, false, 0)]
     [FieldIndexAttribute(270)]
     public bool HasHairProp {
       get { return _HasHairProp; }
@@ -132,7 +132,7 @@ namespace Sdk.Ebx {
     }
     protected bool _HasHairProp;
     [HashAttribute(-1801549508)]
-    [EbxFieldMetaAttribute(16547, 1493U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16547, 1493U, null, false, 0)]
     [FieldIndexAttribute(271)]
     public bool HasCape {
       get { return _HasCape; }
@@ -140,7 +140,7 @@ namespace Sdk.Ebx {
     }
     protected bool _HasCape;
     [HashAttribute(1232532254)]
-    [EbxFieldMetaAttribute(16547, 1494U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16547, 1494U, null, false, 0)]
     [FieldIndexAttribute(269)]
     public bool IsSuperFan {
       get { return _IsSuperFan; }
@@ -148,7 +148,7 @@ namespace Sdk.Ebx {
     }
     protected bool _IsSuperFan;
     [HashAttribute(632352134)]
-    [EbxFieldMetaAttribute(16547, 1495U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16547, 1495U, null, false, 0)]
     [FieldIndexAttribute(268)]
     public bool IsTeen {
       get { return _IsTeen; }
@@ -160,7 +160,7 @@ namespace Sdk.Ebx {
     /// unaligned, so any padding is decided by the reader, not declared here.
     /// </summary>
     [HashAttribute(1552973027)]
-    [EbxFieldMetaAttribute(16547, 1496U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16547, 1496U, null, false, 0)]
     [FieldIndexAttribute(266)]
     public bool Overweight {
       get { return _Overweight; }

@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
     /// where the first float begins.
     /// </summary>
     [HashAttribute(-1035804776)]
-    [EbxFieldMetaAttribute(32, 32U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(32, 32U, null, false, 0)]
     [FieldIndexAttribute(19)]
     public CrowdFlagDistributionTunables FlagDistributionTunables {
       get { return _FlagDistributionTunables; }
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
     /// </summary>
     protected float _HomeFacepaintProbability;
     [HashAttribute(1326144865)]
-    [EbxFieldMetaAttribute(16691, 144U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 144U, null, false, 0)]
     [FieldIndexAttribute(17)]
     public float HomeFacepaintProbability {
       get { return _HomeFacepaintProbability; }
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
     }
     protected float _AwayFacepaintProbability;
     [HashAttribute(-712804603)]
-    [EbxFieldMetaAttribute(16691, 148U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 148U, null, false, 0)]
     [FieldIndexAttribute(18)]
     public float AwayFacepaintProbability {
       get { return _AwayFacepaintProbability; }
@@ -51,7 +51,7 @@ namespace Sdk.Ebx {
     /// </summary>
     protected float _HomeHatProbability;
     [HashAttribute(1333996224)]
-    [EbxFieldMetaAttribute(16691, 152U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 152U, null, false, 0)]
     [FieldIndexAttribute(13)]
     public float HomeHatProbability {
       get { return _HomeHatProbability; }
@@ -63,7 +63,7 @@ namespace Sdk.Ebx {
     /// </summary>
     protected int _MaxFlags;
     [HashAttribute(-1387089464)]
-    [EbxFieldMetaAttribute(16627, 156U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16627, 156U, null, false, 0)]
     [FieldIndexAttribute(20)]
     public int MaxFlags {
       get { return _MaxFlags; }
@@ -71,7 +71,7 @@ namespace Sdk.Ebx {
     }
     protected float _AwayHatProbability;
     [HashAttribute(1101652452)]
-    [EbxFieldMetaAttribute(16691, 160U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 160U, null, false, 0)]
     [FieldIndexAttribute(14)]
     public float AwayHatProbability {
       get { return _AwayHatProbability; }
@@ -79,7 +79,7 @@ namespace Sdk.Ebx {
     }
     protected float _HomeScarfProbability;
     [HashAttribute(-815764803)]
-    [EbxFieldMetaAttribute(16691, 164U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 164U, null, false, 0)]
     [FieldIndexAttribute(11)]
     public float HomeScarfProbability {
       get { return _HomeScarfProbability; }
@@ -87,7 +87,7 @@ namespace Sdk.Ebx {
     }
     protected float _AwayGlassesProbability;
     [HashAttribute(-1594157840)]
-    [EbxFieldMetaAttribute(16691, 168U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 168U, null, false, 0)]
     [FieldIndexAttribute(16)]
     public float AwayGlassesProbability {
       get { return _AwayGlassesProbability; }
@@ -95,7 +95,7 @@ namespace Sdk.Ebx {
     }
     protected float _HomeGlassesProbability;
     [HashAttribute(792730326)]
-    [EbxFieldMetaAttribute(16691, 172U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 172U, null, false, 0)]
     [FieldIndexAttribute(15)]
     public float HomeGlassesProbability {
       get { return _HomeGlassesProbability; }
@@ -103,7 +103,7 @@ namespace Sdk.Ebx {
     }
     protected float _AwayScarfProbability;
     [HashAttribute(-962657267)]
-    [EbxFieldMetaAttribute(16691, 176U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 176U, null, false, 0)]
     [FieldIndexAttribute(12)]
     public float AwayScarfProbability {
       get { return _AwayScarfProbability; }
@@ -115,7 +115,7 @@ namespace Sdk.Ebx {
     /// </summary>
     protected bool _UseHomeScarves;
     [HashAttribute(-80972130)]
-    [EbxFieldMetaAttribute(16547, 180U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16547, 180U, null, false, 0)]
     [FieldIndexAttribute(2)]
     public bool UseHomeScarves {
       get { return _UseHomeScarves; }
@@ -123,7 +123,7 @@ namespace Sdk.Ebx {
     }
     protected bool _UseHomeHats;
     [HashAttribute(-1671490420)]
-    [EbxFieldMetaAttribute(16547, 181U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16547, 181U, null, false, 0)]
     [FieldIndexAttribute(3)]
     public bool UseHomeHats {
       get { return _UseHomeHats; }
@@ -131,7 +131,7 @@ namespace Sdk.Ebx {
     }
     protected bool _UseHomeFlags;
     [HashAttribute(698985662)]
-    [EbxFieldMetaAttribute(16547, 182U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16547, 182U, null, false, 0)]
     [FieldIndexAttribute(1)]
     public bool UseHomeFlags {
       get { return _UseHomeFlags; }
@@ -139,7 +139,7 @@ namespace Sdk.Ebx {
     }
     protected bool _UseAwayFlags;
     [HashAttribute(-112030163)]
-    [EbxFieldMetaAttribute(16547, 183U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16547, 183U, null, false, 0)]
     [FieldIndexAttribute(6)]
     public bool UseAwayFlags {
       get { return _UseAwayFlags; }
@@ -147,7 +147,7 @@ namespace Sdk.Ebx {
     }
     protected bool _UseAwayFacepaint;
     [HashAttribute(742719912)]
-    [EbxFieldMetaAttribute(16547, 184U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16547, 184U, null, false, 0)]
     [FieldIndexAttribute(10)]
     public bool UseAwayFacepaint {
       get { return _UseAwayFacepaint; }
@@ -155,7 +155,7 @@ namespace Sdk.Ebx {
     }
     protected bool _UseAwayGlasses;
     [HashAttribute(-1019747571)]
-    [EbxFieldMetaAttribute(16547, 185U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16547, 185U, null, false, 0)]
     [FieldIndexAttribute(9)]
     public bool UseAwayGlasses {
       get { return _UseAwayGlasses; }
@@ -163,7 +163,7 @@ namespace Sdk.Ebx {
     }
     protected bool _UseHomeGlasses;
     [HashAttribute(-1637081260)]
-    [EbxFieldMetaAttribute(16547, 186U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16547, 186U, null, false, 0)]
     [FieldIndexAttribute(4)]
     public bool UseHomeGlasses {
       get { return _UseHomeGlasses; }
@@ -171,7 +171,7 @@ namespace Sdk.Ebx {
     }
     protected bool _UseAwayScarves;
     [HashAttribute(-492687389)]
-    [EbxFieldMetaAttribute(16547, 187U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16547, 187U, null, false, 0)]
     [FieldIndexAttribute(7)]
     public bool UseAwayScarves {
       get { return _UseAwayScarves; }
@@ -179,7 +179,7 @@ namespace Sdk.Ebx {
     }
     protected bool _UseHomeFacepaint;
     [HashAttribute(-210125298)]
-    [EbxFieldMetaAttribute(16547, 188U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16547, 188U, null, false, 0)]
     [FieldIndexAttribute(5)]
     public bool UseHomeFacepaint {
       get { return _UseHomeFacepaint; }
@@ -187,7 +187,7 @@ namespace Sdk.Ebx {
     }
     protected bool _UseAwayHats;
     [HashAttribute(-791772648)]
-    [EbxFieldMetaAttribute(16547, 189U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16547, 189U, null, false, 0)]
     [FieldIndexAttribute(8)]
     public bool UseAwayHats {
       get { return _UseAwayHats; }

@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
     /// </summary>
     protected int _DebugGameType;
     [HashAttribute(-1704432630)]
-    [EbxFieldMetaAttribute(16627, 32U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16627, 32U, null, false, 0)]
     [FieldIndexAttribute(1)]
     public int DebugGameType {
       get { return _DebugGameType; }

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// The last EbxClassMeta argument matches the highest field offset in the class
     /// (IsPlayerItemEnabled at 480), so adding a field past it means updating this value as well.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)16, (ushort)480, "TormetroIndicatorSystemShared")]
+    [EbxClassMeta(49, 16, 480, "TormetroIndicatorSystemShared")]
     [Guid("7d1ba61d-b769-06b4-361a-fda9d7aca07f")]
     [Hash(1130108864)]
     public class TormetroDigitalPitchGraphicsFrame : DataContainer
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
         /// </summary>
         [IsTransient]
         [DisplayName("Id"), Category("Annotations")]
-        [EbxFieldMeta((ushort)8310, 8, null, false, (ushort)0), FieldIndex(-2)]
+        [EbxFieldMeta(8310, 8, null, false, 0), FieldIndex(-2)]
         public CString __Id
         {
             // Reading Id never returns an empty value: when no id has been set it falls back to a
@@ -62,7 +62,7 @@ namespace Sdk.Ebx
         /// other.
         /// </summary>
         [Hash(990970072)]
-        [EbxFieldMeta((ushort)16418, 32, null, false, (ushort)0), FieldIndex(14)]
+        [EbxFieldMeta(16418, 32, null, false, 0), FieldIndex(14)]
         public LinearTransform FUTPosTransform
         {
             get { return _FUTPosTransform;}
@@ -74,7 +74,7 @@ namespace Sdk.Ebx
         /// 64-byte slot.
         /// </summary>
         [Hash(-132891526)]
-        [EbxFieldMeta((ushort)16418, 96, null, false, (ushort)0), FieldIndex(7)]
+        [EbxFieldMeta(16418, 96, null, false, 0), FieldIndex(7)]
         public LinearTransform NegTeamCrestTransform
         {
             get { return _NegTeamCrestTransform;}
@@ -82,7 +82,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1674733533)]
-        [EbxFieldMeta((ushort)16418, 160, null, false, (ushort)0), FieldIndex(10)]
+        [EbxFieldMeta(16418, 160, null, false, 0), FieldIndex(10)]
         public LinearTransform PosTeamScoreTransform
         {
             get { return _PosTeamScoreTransform;}
@@ -90,7 +90,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-190052833)]
-        [EbxFieldMeta((ushort)16418, 224, null, false, (ushort)0), FieldIndex(8)]
+        [EbxFieldMeta(16418, 224, null, false, 0), FieldIndex(8)]
         public LinearTransform PosTeamCrestTransform
         {
             get { return _PosTeamCrestTransform;}
@@ -102,7 +102,7 @@ namespace Sdk.Ebx
         /// declared after the transforms.
         /// </summary>
         [Hash(-1549620563)]
-        [EbxFieldMeta((ushort)115, 24, null, false, (ushort)0), FieldIndex(23)]
+        [EbxFieldMeta(115, 24, null, false, 0), FieldIndex(23)]
         public CString CameraName
         {
             get { return _CameraName;}
@@ -110,7 +110,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-182907372)]
-        [EbxFieldMeta((ushort)16418, 288, null, false, (ushort)0), FieldIndex(13)]
+        [EbxFieldMeta(16418, 288, null, false, 0), FieldIndex(13)]
         public LinearTransform FUTNegTransform
         {
             get { return _FUTNegTransform;}
@@ -118,7 +118,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(205155702)]
-        [EbxFieldMeta((ushort)16418, 352, null, false, (ushort)0), FieldIndex(9)]
+        [EbxFieldMeta(16418, 352, null, false, 0), FieldIndex(9)]
         public LinearTransform NegTeamScoreTransform
         {
             get { return _NegTeamScoreTransform;}
@@ -130,7 +130,7 @@ namespace Sdk.Ebx
         /// does not follow the property order.
         /// </summary>
         [Hash(-2056023991)]
-        [EbxFieldMeta((ushort)16627, 416, null, false, (ushort)0), FieldIndex(4)]
+        [EbxFieldMeta(16627, 416, null, false, 0), FieldIndex(4)]
         public int AwayTeamScore
         {
             get { return _AwayTeamScore;}
@@ -138,7 +138,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-737426767)]
-        [EbxFieldMeta((ushort)16627, 420, null, false, (ushort)0), FieldIndex(18)]
+        [EbxFieldMeta(16627, 420, null, false, 0), FieldIndex(18)]
         public int LastGoalPlayerId
         {
             get { return _LastGoalPlayerId;}
@@ -146,7 +146,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1771765067)]
-        [EbxFieldMeta((ushort)16627, 424, null, false, (ushort)0), FieldIndex(19)]
+        [EbxFieldMeta(16627, 424, null, false, 0), FieldIndex(19)]
         public int LastGoalTeamSide
         {
             get { return _LastGoalTeamSide;}
@@ -154,7 +154,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1322221806)]
-        [EbxFieldMeta((ushort)16627, 428, null, false, (ushort)0), FieldIndex(2)]
+        [EbxFieldMeta(16627, 428, null, false, 0), FieldIndex(2)]
         public int AwayTeamId
         {
             get { return _AwayTeamId;}
@@ -166,7 +166,7 @@ namespace Sdk.Ebx
         /// in at 460 after AwayTeamPitchSide at 456.
         /// </summary>
         [Hash(626495594)]
-        [EbxFieldMeta((ushort)16691, 448, null, false, (ushort)0), FieldIndex(12)]
+        [EbxFieldMeta(16691, 448, null, false, 0), FieldIndex(12)]
         public float ScoreScale
         {
             get { return _ScoreScale;}
@@ -174,7 +174,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-152724798)]
-        [EbxFieldMeta((ushort)16691, 452, null, false, (ushort)0), FieldIndex(11)]
+        [EbxFieldMeta(16691, 452, null, false, 0), FieldIndex(11)]
         public float CrestScale
         {
             get { return _CrestScale;}
@@ -182,7 +182,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1287767170)]
-        [EbxFieldMeta((ushort)16691, 456, null, false, (ushort)0), FieldIndex(6)]
+        [EbxFieldMeta(16691, 456, null, false, 0), FieldIndex(6)]
         public float AwayTeamPitchSide
         {
             get { return _AwayTeamPitchSide;}
@@ -190,7 +190,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-859103499)]
-        [EbxFieldMeta((ushort)16627, 432, null, false, (ushort)0), FieldIndex(20)]
+        [EbxFieldMeta(16627, 432, null, false, 0), FieldIndex(20)]
         public int LastGoalMinute
         {
             get { return _LastGoalMinute;}
@@ -198,7 +198,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1130116860)]
-        [EbxFieldMeta((ushort)16627, 436, null, false, (ushort)0), FieldIndex(26)]
+        [EbxFieldMeta(16627, 436, null, false, 0), FieldIndex(26)]
         public int Gender
         {
             get { return _Gender;}
@@ -206,7 +206,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(722486192)]
-        [EbxFieldMeta((ushort)16627, 440, null, false, (ushort)0), FieldIndex(1)]
+        [EbxFieldMeta(16627, 440, null, false, 0), FieldIndex(1)]
         public int HomeTeamId
         {
             get { return _HomeTeamId;}
@@ -214,7 +214,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1604776369)]
-        [EbxFieldMeta((ushort)16627, 460, null, false, (ushort)0), FieldIndex(24)]
+        [EbxFieldMeta(16627, 460, null, false, 0), FieldIndex(24)]
         public int TacticalRolePrimary
         {
             get { return _TacticalRolePrimary;}
@@ -222,7 +222,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(728638517)]
-        [EbxFieldMeta((ushort)16627, 464, null, false, (ushort)0), FieldIndex(25)]
+        [EbxFieldMeta(16627, 464, null, false, 0), FieldIndex(25)]
         public int RoleFamiliarityLevel
         {
             get { return _RoleFamiliarityLevel;}
@@ -230,7 +230,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1254478105)]
-        [EbxFieldMeta((ushort)16627, 444, null, false, (ushort)0), FieldIndex(3)]
+        [EbxFieldMeta(16627, 444, null, false, 0), FieldIndex(3)]
         public int HomeTeamScore
         {
             get { return _HomeTeamScore;}
@@ -242,7 +242,7 @@ namespace Sdk.Ebx
         /// same hash. The type comes from each record's own layout.
         /// </summary>
         [Hash(1777216518)]
-        [EbxFieldMeta((ushort)16691, 472, null, false, (ushort)0), FieldIndex(5)]
+        [EbxFieldMeta(16691, 472, null, false, 0), FieldIndex(5)]
         public float HomeTeamPitchSide
         {
             get { return _HomeTeamPitchSide;}
@@ -250,7 +250,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(7734128)]
-        [EbxFieldMeta((ushort)16627, 468, null, false, (ushort)0), FieldIndex(22)]
+        [EbxFieldMeta(16627, 468, null, false, 0), FieldIndex(22)]
         public int LastGoalModifier
         {
             get { return _LastGoalModifier;}
@@ -262,7 +262,7 @@ namespace Sdk.Ebx
         /// 480.
         /// </summary>
         [Hash(-1394514589)]
-        [EbxFieldMeta((ushort)16547, 476, null, false, (ushort)0), FieldIndex(17)]
+        [EbxFieldMeta(16547, 476, null, false, 0), FieldIndex(17)]
         public bool IsRecordedInputsGameType
         {
             get { return _IsRecordedInputsGameType;}
@@ -270,7 +270,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1377775483)]
-        [EbxFieldMeta((ushort)16547, 477, null, false, (ushort)0), FieldIndex(0)]
+        [EbxFieldMeta(16547, 477, null, false, 0), FieldIndex(0)]
         public bool Enabled
         {
             get { return _Enabled;}
@@ -278,7 +278,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(961391830)]
-        [EbxFieldMeta((ushort)16547, 478, null, false, (ushort)0), FieldIndex(15)]
+        [EbxFieldMeta(16547, 478, null, false, 0), FieldIndex(15)]
         public bool IsGameModeWithPlayerItems
         {
             get { return _IsGameModeWithPlayerItems;}
@@ -286,7 +286,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-3611803)]
-        [EbxFieldMeta((ushort)16547, 479, null, false, (ushort)0), FieldIndex(21)]
+        [EbxFieldMeta(16547, 479, null, false, 0), FieldIndex(21)]
         public bool LastGoalValid
         {
             get { return _LastGoalValid;}
@@ -294,7 +294,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1999420742)]
-        [EbxFieldMeta((ushort)16547, 480, null, false, (ushort)0), FieldIndex(16)]
+        [EbxFieldMeta(16547, 480, null, false, 0), FieldIndex(16)]
         public bool IsPlayerItemEnabled
         {
             get { return _IsPlayerItemEnabled;}

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// The record is 16 bytes and holds only the asset list at offset 24, which follows the fields
     /// of the base component.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)16, "RubberDispatchersShared")]
+    [EbxClassMeta(49, 8, 16, "RubberDispatchersShared")]
     [Guid("38015e60-a1f1-6c09-6ce0-336a5bb7d331")]
     [Hash(-1265411619)]
     public class TormetroDispatcherWorldData : SubWorldDataComponent
@@ -19,7 +19,7 @@ namespace Sdk.Ebx
         /// DispatchersAsset records.
         /// </summary>
         [Hash(-1315250334)]
-        [EbxFieldMeta((ushort)68, 24, typeof(DispatchersAsset), true, (ushort)49), FieldIndex(0)]
+        [EbxFieldMeta(68, 24, typeof(DispatchersAsset), true, 49), FieldIndex(0)]
         public List<PointerRef> DispatcherAssets
         {
             // The list starts empty rather than null, so callers can add to it at once. A setter

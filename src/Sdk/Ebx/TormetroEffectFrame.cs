@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// This record holds two pointers at 24 and 32, followed by 4-byte values from 40 up to the
     /// bool at 84. The 64 given here is not the last offset, unlike in the pitch graphics frame.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)64, "TormetroEffectsSystemShared")]
+    [EbxClassMeta(49, 8, 64, "TormetroEffectsSystemShared")]
     [Guid("6281ebc8-6c5b-4b24-bdfa-0dc675dbdb01")]
     [Hash(1402735659)]
     public class TormetroEffectFrame : DataContainer
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
         /// </summary>
         [IsTransient]
         [DisplayName("Id"), Category("Annotations")]
-        [EbxFieldMeta((ushort)8310, 8, null, false, (ushort)0), FieldIndex(-2)]
+        [EbxFieldMeta(8310, 8, null, false, 0), FieldIndex(-2)]
         public CString __Id
         {
             // The getter falls back to the type-derived name whenever no id has been set, so it is
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
         /// and OffsideFrame refers to a TormetroOffsideFrame. Both are single references, not arrays.
         /// </summary>
         [Hash(1133256104)]
-        [EbxFieldMeta((ushort)49, 24, typeof(PentaEffectFrame), false, (ushort)0), FieldIndex(13)]
+        [EbxFieldMeta(49, 24, typeof(PentaEffectFrame), false, 0), FieldIndex(13)]
         public PointerRef PentaFrame
         {
             get { return _PentaFrame;}
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1642960961)]
-        [EbxFieldMeta((ushort)49, 32, typeof(TormetroOffsideFrame), false, (ushort)0), FieldIndex(10)]
+        [EbxFieldMeta(49, 32, typeof(TormetroOffsideFrame), false, 0), FieldIndex(10)]
         public PointerRef OffsideFrame
         {
             get { return _OffsideFrame;}
@@ -64,7 +64,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(767844675)]
-        [EbxFieldMeta((ushort)16627, 40, null, false, (ushort)0), FieldIndex(0)]
+        [EbxFieldMeta(16627, 40, null, false, 0), FieldIndex(0)]
         public int FadeTransitionValue
         {
             get { return _FadeTransitionValue;}
@@ -72,7 +72,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1639686492)]
-        [EbxFieldMeta((ushort)16627, 44, null, false, (ushort)0), FieldIndex(1)]
+        [EbxFieldMeta(16627, 44, null, false, 0), FieldIndex(1)]
         public int CrossFadeTransitionValue
         {
             get { return _CrossFadeTransitionValue;}
@@ -80,7 +80,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-475246364)]
-        [EbxFieldMeta((ushort)16627, 48, null, false, (ushort)0), FieldIndex(5)]
+        [EbxFieldMeta(16627, 48, null, false, 0), FieldIndex(5)]
         public int NetVisibilityMask
         {
             get { return _NetVisibilityMask;}
@@ -88,7 +88,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-874257121)]
-        [EbxFieldMeta((ushort)16627, 52, null, false, (ushort)0), FieldIndex(7)]
+        [EbxFieldMeta(16627, 52, null, false, 0), FieldIndex(7)]
         public int OutroPropState
         {
             get { return _OutroPropState;}
@@ -96,7 +96,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(596650927)]
-        [EbxFieldMeta((ushort)16627, 56, null, false, (ushort)0), FieldIndex(6)]
+        [EbxFieldMeta(16627, 56, null, false, 0), FieldIndex(6)]
         public int TrophyState
         {
             get { return _TrophyState;}
@@ -108,7 +108,7 @@ namespace Sdk.Ebx
         /// 1287767170. Values cannot be copied between the two unconverted.
         /// </summary>
         [Hash(1287767170)]
-        [EbxFieldMeta((ushort)16627, 60, null, false, (ushort)0), FieldIndex(12)]
+        [EbxFieldMeta(16627, 60, null, false, 0), FieldIndex(12)]
         public int AwayTeamPitchSide
         {
             get { return _AwayTeamPitchSide;}
@@ -116,7 +116,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1777216518)]
-        [EbxFieldMeta((ushort)16627, 64, null, false, (ushort)0), FieldIndex(11)]
+        [EbxFieldMeta(16627, 64, null, false, 0), FieldIndex(11)]
         public int HomeTeamPitchSide
         {
             get { return _HomeTeamPitchSide;}
@@ -124,7 +124,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(118805327)]
-        [EbxFieldMeta((ushort)16627, 68, null, false, (ushort)0), FieldIndex(3)]
+        [EbxFieldMeta(16627, 68, null, false, 0), FieldIndex(3)]
         public int RenderObjectMask
         {
             get { return _RenderObjectMask;}
@@ -135,7 +135,7 @@ namespace Sdk.Ebx
         /// WipeTime is the only float in this record, at offset 72, between the int masks.
         /// </summary>
         [Hash(1658251741)]
-        [EbxFieldMeta((ushort)16691, 72, null, false, (ushort)0), FieldIndex(9)]
+        [EbxFieldMeta(16691, 72, null, false, 0), FieldIndex(9)]
         public float WipeTime
         {
             get { return _WipeTime;}
@@ -143,7 +143,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-164771130)]
-        [EbxFieldMeta((ushort)16627, 76, null, false, (ushort)0), FieldIndex(4)]
+        [EbxFieldMeta(16627, 76, null, false, 0), FieldIndex(4)]
         public int VFXTriggerMask
         {
             get { return _VFXTriggerMask;}
@@ -151,7 +151,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-377648959)]
-        [EbxFieldMeta((ushort)16627, 80, null, false, (ushort)0), FieldIndex(8)]
+        [EbxFieldMeta(16627, 80, null, false, 0), FieldIndex(8)]
         public int WipeType
         {
             get { return _WipeType;}
@@ -159,7 +159,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(730558899)]
-        [EbxFieldMeta((ushort)16547, 84, null, false, (ushort)0), FieldIndex(2)]
+        [EbxFieldMeta(16547, 84, null, false, 0), FieldIndex(2)]
         public bool IsFreezeFrame
         {
             get { return _IsFreezeFrame;}

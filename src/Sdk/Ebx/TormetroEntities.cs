@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
     /// order, so reordering properties here changes neither layout nor field order. This class
     /// defines value equality, so keep Equals and GetHashCode in step when adding a field.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)4, (ushort)32, "TormetroCameraSystemShared")]
+    [EbxClassMeta(16418, 4, 32, "TormetroCameraSystemShared")]
     [Guid("7d81ffe8-235d-2b51-25e4-e1d01a30ae82")]
     [Hash(-1668828875)]
     public class TormetroCameraZoomModifier {
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         /// a larger size.
         /// </summary>
         [Hash(473460632)]
-        [EbxFieldMeta((ushort)16691, 0u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 0u, null, false, 0)]
         [FieldIndex(6)]
         public float FinalValue {
             get { return _FinalValue; }
@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(-1599903121)]
-        [EbxFieldMeta((ushort)16691, 4u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 4u, null, false, 0)]
         [FieldIndex(0)]
         public float StartTime {
             get { return _StartTime; }
@@ -32,7 +32,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(2019451599)]
-        [EbxFieldMeta((ushort)16627, 8u, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 8u, null, false, 0)]
         [FieldIndex(5)]
         public int EndTimeType {
             get { return _EndTimeType; }
@@ -40,7 +40,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(-1295877423)]
-        [EbxFieldMeta((ushort)16691, 12u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 12u, null, false, 0)]
         [FieldIndex(3)]
         public float EndTime {
             get { return _EndTime; }
@@ -48,7 +48,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(-427653801)]
-        [EbxFieldMeta((ushort)16627, 16u, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 16u, null, false, 0)]
         [FieldIndex(7)] 
         public int CurveType
         {
@@ -58,7 +58,7 @@ namespace Sdk.Ebx {
 
 
         [Hash(53691737)]
-        [EbxFieldMeta((ushort)16691, 20u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 20u, null, false, 0)]
         [FieldIndex(1)]
         public float StartOffset {
             get { return _StartOffset; }
@@ -66,7 +66,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(475939839)]
-        [EbxFieldMeta((ushort)16627, 24u, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 24u, null, false, 0)]
         [FieldIndex(2)]
         public int StartTimeType {
             get { return _StartTimeType; }
@@ -74,7 +74,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(228248191)]
-        [EbxFieldMeta((ushort)16691, 28u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 28u, null, false, 0)]
         [FieldIndex(4)]
         public float EndOffset {
             get { return _EndOffset; }
@@ -134,19 +134,19 @@ namespace Sdk.Ebx {
         }
     }
 
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "TORMETROGameModes")]
+    [EbxClassMeta(49, 4, 0, "TORMETROGameModes")]
     [Guid("af5cc29d-1127-4723-4353-9fff42e1059b")]
     [Hash(-1754089620)]
     public class TormetroCaptureEntity : Entity
     { }
 
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "TormetroGPCommon")]
+    [EbxClassMeta(49, 4, 0, "TormetroGPCommon")]
     [Guid("9bfc1ef9-158b-ce48-09dc-72dbae7804ef")]
     [Hash(113208111)]
     public class TormetroChoreoActorLocator : SpatialEntity
     { }
 
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "TormetroGameplayTools")]
+    [EbxClassMeta(49, 4, 0, "TormetroGameplayTools")]
     [Guid("4a61c514-40f9-cf2d-d157-f5d4086a9e69")]
     [Hash(-385284166)]
     public class TormetroChoreoLocatorsDeserializerEntity : Entity
@@ -158,7 +158,7 @@ namespace Sdk.Ebx {
     /// serializer counterpart below uses the same field hashes and offsets, so change both
     /// together.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)24, "TormetroGameplayToolsShared")]
+    [EbxClassMeta(49, 8, 24, "TormetroGameplayToolsShared")]
     [Guid("edf70ab3-b387-2545-0685-e009625c1062")]
     [Hash(-177359074)]
     public class TormetroChoreoLocatorsDeserializerEntityData : EntityData 
@@ -169,7 +169,7 @@ namespace Sdk.Ebx {
         /// same field in both classes.
         /// </summary>
         [Hash(2078901137)]
-        [EbxFieldMeta((ushort)115, 32u, (Type)null, false, (ushort)0)] 
+        [EbxFieldMeta(115, 32u, (Type)null, false, 0)] 
         [FieldIndex(1)]
         public CString Path
         {
@@ -179,7 +179,7 @@ namespace Sdk.Ebx {
 
 
         [Hash(85458146)]
-        [EbxFieldMeta((ushort)16627, 40u, (Type)null, false, (ushort)0)] 
+        [EbxFieldMeta(16627, 40u, (Type)null, false, 0)] 
         [FieldIndex(2)]
         public int StadiumDbId
         {
@@ -192,7 +192,7 @@ namespace Sdk.Ebx {
         protected int _StadiumDbId;
     }
 
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "TormetroGameplayTools")]
+    [EbxClassMeta(49, 4, 0, "TormetroGameplayTools")]
     [Guid("42e8d781-0066-a1e1-bc9e-316cbc09d77a")]
     [Hash(-233926992)]
     public class TormetroChoreoLocatorsSerializerEntity : Entity
@@ -202,13 +202,13 @@ namespace Sdk.Ebx {
     /// Layout mirrors TormetroChoreoLocatorsDeserializerEntityData field for field. Keep the two in
     /// step.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)24, "TormetroGameplayToolsShared")]
+    [EbxClassMeta(49, 8, 24, "TormetroGameplayToolsShared")]
     [Guid("26bd0dab-6973-c084-f0ca-1297bcd2e2c4")]
     [Hash(927461229)]
     public class TormetroChoreoLocatorsSerializerEntityData : EntityData 
     { 
         [Hash(2078901137)]
-        [EbxFieldMeta((ushort)115, 32u, (Type)null, false, (ushort)0)] 
+        [EbxFieldMeta(115, 32u, (Type)null, false, 0)] 
         [FieldIndex(1)]
         public CString Path
         {
@@ -218,7 +218,7 @@ namespace Sdk.Ebx {
 
 
         [Hash(85458146)]
-        [EbxFieldMeta((ushort)16627, 40u, (Type)null, false, (ushort)0)] 
+        [EbxFieldMeta(16627, 40u, (Type)null, false, 0)] 
         [FieldIndex(2)]
         public int StadiumDbId
         {
@@ -231,31 +231,31 @@ namespace Sdk.Ebx {
         protected int _StadiumDbId;
     }
 
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "TormetroGPCommon")]
+    [EbxClassMeta(49, 4, 0, "TormetroGPCommon")]
     [Guid("b122bb4c-6823-af57-0e97-3f7fddecb9cb")]
     [Hash(1718188296)]
     public class TormetroChoreoSeatLocator : SpatialEntity
     { }
 
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "TormetroGPCommon")]
+    [EbxClassMeta(49, 4, 0, "TormetroGPCommon")]
     [Guid("12d32944-131b-b78c-50ef-b020b5723db1")]
     [Hash(101739913)]
     public class TormetroChoreoSlcLocator : SpatialEntity
     { }
 
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "TormetroGPCommon")]
+    [EbxClassMeta(49, 4, 0, "TormetroGPCommon")]
     [Guid("d45412bd-cca6-a36b-4f32-d94e728cbaa0")]
     [Hash(-238531033)]
     public class TormetroChoreoWaypointLocator : SpatialEntity
     { }
 
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "TORMETROCinematics")]
+    [EbxClassMeta(49, 4, 0, "TORMETROCinematics")]
     [Guid("f1058080-2d80-0ba4-490b-d84261a24560")]
     [Hash(-523176564)]
     public class TormetroCinematicIndexListLookupEntity : Entity
     { }
 
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)24, "TORMETROCinematicsShared")]
+    [EbxClassMeta(49, 8, 24, "TORMETROCinematicsShared")]
     [Guid("7fb8ecfc-4f43-12a7-63e4-3b1d4ab8ab91")]
     [Hash(1345023251)]
     public class TormetroCinematicIndexListLookupEntityData : EntityData 
@@ -265,7 +265,7 @@ namespace Sdk.Ebx {
         /// enforced by the property itself, so any PointerRef can be assigned.
         /// </summary>
         [Hash(1435844563)]
-        [EbxFieldMeta((ushort)49, 32u, typeof(TormetroCinematicInstance), false, (ushort)0)] 
+        [EbxFieldMeta(49, 32u, typeof(TormetroCinematicInstance), false, 0)] 
         [FieldIndex(1)]
         public PointerRef CinematicInstanceToQuery
         {
@@ -275,7 +275,7 @@ namespace Sdk.Ebx {
 
 
         [Hash(-2096864815)]
-        [EbxFieldMeta((ushort)115, 40u, (Type)null, false, (ushort)0)] 
+        [EbxFieldMeta(115, 40u, (Type)null, false, 0)] 
         [FieldIndex(2)]
         public CString TimelineName
         {
@@ -288,97 +288,97 @@ namespace Sdk.Ebx {
         protected CString _TimelineName;
     }
 
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "TORMETROCinematics")]
+    [EbxClassMeta(49, 4, 0, "TORMETROCinematics")]
     [Guid("69f8af3c-ba87-3090-df48-e49ec37dbc24")]
     [Hash(795867621)]
     public class TormetroCinematicPlayerIndexSortingEntity : Entity
     { }
 
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "TORMETROCinematics")]
+    [EbxClassMeta(49, 4, 0, "TORMETROCinematics")]
     [Guid("7f60b02a-bfcc-3b10-4452-614819f9bdb4")]
     [Hash(-1035900379)]
     public class TormetroCinematicRepPoolAddDynamicShotToSelectionEntity : Entity
     { }
 
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "TORMETROCinematics")]
+    [EbxClassMeta(49, 4, 0, "TORMETROCinematics")]
     [Guid("d98ddc31-a41d-a072-3794-d7f428999abf")]
     [Hash(531778904)]
     public class TormetroCinematicRepPoolManagerHandlerEntity : Entity
     { }
 
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "TORMETROCinematics")]
+    [EbxClassMeta(49, 4, 0, "TORMETROCinematics")]
     [Guid("57bd99fe-99d4-7fe0-5c9d-4090a5da6c1a")]
     [Hash(-265213757)]
     public class TormetroCinematicRepPoolSceneSelectionEntity : Entity
     { }
 
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)16, "TORMETROGameModesShared")]
+    [EbxClassMeta(49, 8, 16, "TORMETROGameModesShared")]
     [Guid("e5b34c0f-c754-68dd-bc05-f1b12926be3a")]
     [Hash(1141333669)]
     public class TormetroCinematicSkipDialogIconLookupEntityData : EntityData
     { }
 
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "TORMETROCinematics")]
+    [EbxClassMeta(49, 4, 0, "TORMETROCinematics")]
     [Guid("a3d96e52-6930-7be6-1d1c-c56134bc13d0")]
     [Hash(-1533005333)]
     public class TormetroCinematicSocialMediaPoseLookupEntity : Entity
     { }
 
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "TORMETROCinematics")]
+    [EbxClassMeta(49, 4, 0, "TORMETROCinematics")]
     [Guid("ff449eda-c417-2957-fae6-691553018233")]
     [Hash(-1441084491)]
     public class TormetroCinematicSocialMediaTextureLookupEntity : Entity
     { }
 
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "TORMETROCinematics")]
+    [EbxClassMeta(49, 4, 0, "TORMETROCinematics")]
     [Guid("a301fbc4-32f3-bba5-931a-5e16d92b049b")]
     [Hash(-2011579311)]
     public class TormetroCinematicSocialMediaTextureRegistryEntity : Entity
     { }
 
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "TORMETROCinematics")]
+    [EbxClassMeta(49, 4, 0, "TORMETROCinematics")]
     [Guid("000ca65a-ad2f-385d-74f1-624b39dd5075")]
     [Hash(-1253237851)]
     public class TormetroCinematicSocialSetRefCountEntity : Entity
     { }
 
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "TormetroCinematicManager")]
+    [EbxClassMeta(49, 4, 0, "TormetroCinematicManager")]
     [Guid("4fb98ef3-9249-dcb3-9d97-bd70ee09a30b")]
     [Hash(1842972519)]
     public class TormetroClientCinematicQueryEntity : ClientCinematicQueryEntity
     { }
 
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "TORMETROGameModes")]
+    [EbxClassMeta(49, 4, 0, "TORMETROGameModes")]
     [Guid("0891a8b0-1abd-94d9-916d-94d67a634448")]
     [Hash(-469995815)]
     public class TORMETROColorBlindSettingsEntity : Entity
     { }
 
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "TormetroAudioBridge")]
+    [EbxClassMeta(49, 4, 0, "TormetroAudioBridge")]
     [Guid("2cb2791b-3a8f-baaa-5408-9d5bd6891f0c")]
     [Hash(535359809)]
     public class TormetroContextTrackingEntity : CustomTrackingInterface
     { }
 
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "TORMETROGameModes")]
+    [EbxClassMeta(49, 4, 0, "TORMETROGameModes")]
     [Guid("5faf2f57-1196-9fde-6a5c-1c15eb1accc3")]
     [Hash(716734439)]
     public class TormetroCraniumBackendServiceEntity : CraniumBackendServiceEntity
     { }
 
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "TormetroRendering")]
+    [EbxClassMeta(49, 4, 0, "TormetroRendering")]
     [Guid("d02248a0-d6d3-6e0b-e8a5-962ad2da7951")]
     [Hash(824222991)]
     public class TORMETROCreatePlayerSelectEntity : Entity
     { }
 
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "TormetroBroadcasting")]
+    [EbxClassMeta(49, 4, 0, "TormetroBroadcasting")]
     [Guid("0aea0ebd-fc28-860a-1b3b-bd2762ec6a2e")]
     [Hash(-354408403)]
     public class TormetroCrowdAnimObjectWriterEntity : Entity
     { }
 
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "TORMETROGame")]
+    [EbxClassMeta(49, 4, 0, "TORMETROGame")]
     [Guid("4994daa5-43a8-0bc1-2c53-e39c8a294296")]
     [Hash(-1202151875)]
     public class TORMETROCrowdBehaviourEntity : Entity
@@ -388,7 +388,7 @@ namespace Sdk.Ebx {
     /// Declared alignment 16 and size 176. The Vec3 fields sit on 16-byte steps (48 to 144), which
     /// suggests each takes 16 bytes with padding. Ints and bools then fill 160 to 186.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)16, (ushort)176, "TORMETROGameModesShared")]
+    [EbxClassMeta(49, 16, 176, "TORMETROGameModesShared")]
     [Guid("6d4d0ed0-ec16-0a96-7ffd-6e6ab99b93b9")]
     [Hash(590195342)]
     public class TORMETROCrowdDataWriterData : TORMETROLoadDataEntityData 
@@ -399,7 +399,7 @@ namespace Sdk.Ebx {
         /// order, so edit both with care.
         /// </summary>
         [Hash(-1341334302)]
-        [EbxFieldMeta((ushort)16627, 40u, (Type)null, false, (ushort)0)] 
+        [EbxFieldMeta(16627, 40u, (Type)null, false, 0)] 
         [FieldIndex(22)]
         public int HomeFacePaintType2
         {
@@ -409,7 +409,7 @@ namespace Sdk.Ebx {
 
 
         [Hash(-774724960)]
-        [EbxFieldMeta((ushort)16627, 44u, (Type)null, false, (ushort)0)] 
+        [EbxFieldMeta(16627, 44u, (Type)null, false, 0)] 
         [FieldIndex(21)]
         public int HomeFacePaintType1
         {
@@ -419,7 +419,7 @@ namespace Sdk.Ebx {
 
 
         [Hash(-2117743594)]
-        [EbxFieldMeta((ushort)16418, 48u, (Type)null, false, (ushort)0)] 
+        [EbxFieldMeta(16418, 48u, (Type)null, false, 0)] 
         [FieldIndex(4)]
         public Vec3 AwayKitTertiaryColor
         {
@@ -429,7 +429,7 @@ namespace Sdk.Ebx {
 
 
         [Hash(153997329)]
-        [EbxFieldMeta((ushort)16418, 64u, (Type)null, false, (ushort)0)] 
+        [EbxFieldMeta(16418, 64u, (Type)null, false, 0)] 
         [FieldIndex(3)]
         public Vec3 AwayKitSecondaryColor
         {
@@ -439,7 +439,7 @@ namespace Sdk.Ebx {
 
 
         [Hash(-1567709394)]
-        [EbxFieldMeta((ushort)16418, 80u, (Type)null, false, (ushort)0)] 
+        [EbxFieldMeta(16418, 80u, (Type)null, false, 0)] 
         [FieldIndex(2)]
         public Vec3 AwayKitPrimaryColor
         {
@@ -449,7 +449,7 @@ namespace Sdk.Ebx {
 
 
         [Hash(2137772805)]
-        [EbxFieldMeta((ushort)16418, 96u, (Type)null, false, (ushort)0)] 
+        [EbxFieldMeta(16418, 96u, (Type)null, false, 0)] 
         [FieldIndex(13)]
         public Vec3 SeatsColor
         {
@@ -459,7 +459,7 @@ namespace Sdk.Ebx {
 
 
         [Hash(1960122792)]
-        [EbxFieldMeta((ushort)16418, 112u, (Type)null, false, (ushort)0)] 
+        [EbxFieldMeta(16418, 112u, (Type)null, false, 0)] 
         [FieldIndex(7)]
         public Vec3 HomeKitTertiaryColor
         {
@@ -469,7 +469,7 @@ namespace Sdk.Ebx {
 
 
         [Hash(-501292683)]
-        [EbxFieldMeta((ushort)16418, 128u, (Type)null, false, (ushort)0)] 
+        [EbxFieldMeta(16418, 128u, (Type)null, false, 0)] 
         [FieldIndex(5)]
         public Vec3 HomeKitPrimaryColor
         {
@@ -479,7 +479,7 @@ namespace Sdk.Ebx {
 
 
         [Hash(1399393105)]
-        [EbxFieldMeta((ushort)16418, 144u, (Type)null, false, (ushort)0)] 
+        [EbxFieldMeta(16418, 144u, (Type)null, false, 0)] 
         [FieldIndex(6)]
         public Vec3 HomeKitSecondaryColor
         {
@@ -489,7 +489,7 @@ namespace Sdk.Ebx {
 
 
         [Hash(1061996843)]
-        [EbxFieldMeta((ushort)16627, 160u, (Type)null, false, (ushort)0)] 
+        [EbxFieldMeta(16627, 160u, (Type)null, false, 0)] 
         [FieldIndex(20)]
         public int HomeFacePaintType0
         {
@@ -499,7 +499,7 @@ namespace Sdk.Ebx {
 
 
         [Hash(1232599019)]
-        [EbxFieldMeta((ushort)16627, 164u, (Type)null, false, (ushort)0)] 
+        [EbxFieldMeta(16627, 164u, (Type)null, false, 0)] 
         [FieldIndex(19)]
         public int AwayFacePaintType2
         {
@@ -513,7 +513,7 @@ namespace Sdk.Ebx {
         /// keep AwayFacePaintType1 at 172.
         /// </summary>
         [Hash(-1069388340)]
-        [EbxFieldMeta((ushort)16517, 168u, (Type)null, false, (ushort)0)] 
+        [EbxFieldMeta(16517, 168u, (Type)null, false, 0)] 
         [FieldIndex(8)]
         public CrowdMapOverride MapOverride
         {
@@ -523,7 +523,7 @@ namespace Sdk.Ebx {
 
 
         [Hash(-1651115164)]
-        [EbxFieldMeta((ushort)16627, 172u, (Type)null, false, (ushort)0)] 
+        [EbxFieldMeta(16627, 172u, (Type)null, false, 0)] 
         [FieldIndex(18)]
         public int AwayFacePaintType1
         {
@@ -533,7 +533,7 @@ namespace Sdk.Ebx {
 
 
         [Hash(-18943547)]
-        [EbxFieldMeta((ushort)16627, 176u, (Type)null, false, (ushort)0)] 
+        [EbxFieldMeta(16627, 176u, (Type)null, false, 0)] 
         [FieldIndex(17)]
         public int AwayFacePaintType0
         {
@@ -547,7 +547,7 @@ namespace Sdk.Ebx {
         /// Inserting a wider field here shifts every later offset.
         /// </summary>
         [Hash(459850641)]
-        [EbxFieldMeta((ushort)16547, 180u, (Type)null, false, (ushort)0)] 
+        [EbxFieldMeta(16547, 180u, (Type)null, false, 0)] 
         [FieldIndex(15)]
         public bool UseOversizeFlags
         {
@@ -557,7 +557,7 @@ namespace Sdk.Ebx {
 
 
         [Hash(-492687389)]
-        [EbxFieldMeta((ushort)16547, 181u, (Type)null, false, (ushort)0)] 
+        [EbxFieldMeta(16547, 181u, (Type)null, false, 0)] 
         [FieldIndex(10)]
         public bool UseAwayScarves
         {
@@ -567,7 +567,7 @@ namespace Sdk.Ebx {
 
 
         [Hash(1993148413)]
-        [EbxFieldMeta((ushort)16547, 182u, (Type)null, false, (ushort)0)] 
+        [EbxFieldMeta(16547, 182u, (Type)null, false, 0)] 
         [FieldIndex(16)]
         public bool UseEqualGenderSelectFactor
         {
@@ -577,7 +577,7 @@ namespace Sdk.Ebx {
 
 
         [Hash(-80972130)]
-        [EbxFieldMeta((ushort)16547, 183u, (Type)null, false, (ushort)0)] 
+        [EbxFieldMeta(16547, 183u, (Type)null, false, 0)] 
         [FieldIndex(12)]
         public bool UseHomeScarves
         {
@@ -587,7 +587,7 @@ namespace Sdk.Ebx {
 
 
         [Hash(1740917231)]
-        [EbxFieldMeta((ushort)16547, 184u, (Type)null, false, (ushort)0)] 
+        [EbxFieldMeta(16547, 184u, (Type)null, false, 0)] 
         [FieldIndex(11)]
         public bool UseHomeFanFlags
         {
@@ -597,7 +597,7 @@ namespace Sdk.Ebx {
 
 
         [Hash(-1826166870)]
-        [EbxFieldMeta((ushort)16547, 185u, (Type)null, false, (ushort)0)] 
+        [EbxFieldMeta(16547, 185u, (Type)null, false, 0)] 
         [FieldIndex(9)]
         public bool UseAwayFanFlags
         {
@@ -607,7 +607,7 @@ namespace Sdk.Ebx {
 
 
         [Hash(-1650852308)]
-        [EbxFieldMeta((ushort)16547, 186u, (Type)null, false, (ushort)0)] 
+        [EbxFieldMeta(16547, 186u, (Type)null, false, 0)] 
         [FieldIndex(14)]
         public bool UseSeatsColor
         {
@@ -651,7 +651,7 @@ namespace Sdk.Ebx {
     /// The fields start at offset 40, after the base asset data, and LoadAnimatable at 68 is the
     /// last byte used.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)56, "TormetroAssetDataShared")]
+    [EbxClassMeta(49, 8, 56, "TormetroAssetDataShared")]
     [Guid("3de315fd-b69d-5d96-677f-96fe60c90a20")]
     [Hash(-1735340008)]
     public class TormetroCrowdPropInitData : TormetroAsset {
@@ -659,7 +659,7 @@ namespace Sdk.Ebx {
         /// DebugName comes first in layout at 40 but last in FieldIndex order at 8.
         /// </summary>
         [Hash(-255432835)]
-        [EbxFieldMeta((ushort)115, 40u, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 40u, null, false, 0)]
         [FieldIndex(8)]
         public CString DebugName {
             get { return _DebugName; }
@@ -667,7 +667,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(1442159329)]
-        [EbxFieldMeta((ushort)16627, 48u, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 48u, null, false, 0)]
         [FieldIndex(2)]
         public int AssetId {
             get { return _AssetId; }
@@ -675,7 +675,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(-23559038)]
-        [EbxFieldMeta((ushort)16627, 52u, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 52u, null, false, 0)]
         [FieldIndex(5)]
         public int Variation {
             get { return _Variation; }
@@ -683,7 +683,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(892484179)]
-        [EbxFieldMeta((ushort)16627, 56u, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 56u, null, false, 0)]
         [FieldIndex(3)] 
         public int TeamSide
         {
@@ -692,7 +692,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(1009982918)]
-        [EbxFieldMeta((ushort)16627, 60u, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 60u, null, false, 0)]
         [FieldIndex(4)]
         public int TeamId
         {
@@ -705,7 +705,7 @@ namespace Sdk.Ebx {
         /// Enum field stored in 4 bytes at 64, the same slot width as the int fields before it.
         /// </summary>
         [Hash(-125026801)]
-        [EbxFieldMeta((ushort)16517, 64u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 64u, null, false, 0)]
         [FieldIndex(6)]
         public TormetroCrowdPropType PropType {
             get { return _PropType; }
@@ -713,7 +713,7 @@ namespace Sdk.Ebx {
         }
         
         [Hash(100082617)]
-        [EbxFieldMeta((ushort)16547, 68u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 68u, null, false, 0)]
         [FieldIndex(7)] 
         public bool LoadAnimatable
         {
@@ -734,7 +734,7 @@ namespace Sdk.Ebx {
         protected bool _LoadAnimatable;
     }
 
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "TormetroRendering")]
+    [EbxClassMeta(49, 4, 0, "TormetroRendering")]
     [Guid("5f0f8b37-80f7-20be-8c04-13320ca1e42d")]
     [Hash(1596787261)]
     public class TormetroCrowdPropResolveEntity : Entity {}

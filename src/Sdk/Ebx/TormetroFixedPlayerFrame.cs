@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// The layout starts at 24. Vec3 values take 16-byte slots from 32 to 96, and the five bools
     /// end at offset 144, which matches the size given here.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)16, (ushort)144, "TormetroBroadcastingShared")]
+    [EbxClassMeta(49, 16, 144, "TormetroBroadcastingShared")]
     [Guid("408f2860-e8fc-63b6-d865-f1fc32d80c36")]
     [Hash(2117255997)]
     public class TormetroFixedPlayerFrame : DataContainer
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
         /// </summary>
         [IsTransient]
         [DisplayName("Id"), Category("Annotations")]
-        [EbxFieldMeta((ushort)8310, 8, null, false, (ushort)0), FieldIndex(-2)]
+        [EbxFieldMeta(8310, 8, null, false, 0), FieldIndex(-2)]
         public CString __Id
         {
             // The getter returns the generated type name whenever no explicit id has been set.
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
         /// value sits.
         /// </summary>
         [Hash(-1290994085)]
-        [EbxFieldMeta((ushort)16691, 24, null, false, (ushort)0), FieldIndex(10)]
+        [EbxFieldMeta(16691, 24, null, false, 0), FieldIndex(10)]
         public float ThreatDanger1
         {
             get { return _ThreatDanger1;}
@@ -64,7 +64,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1464932767)]
-        [EbxFieldMeta((ushort)16627, 28, null, false, (ushort)0), FieldIndex(0)]
+        [EbxFieldMeta(16627, 28, null, false, 0), FieldIndex(0)]
         public int FixedPlayerId
         {
             get { return _FixedPlayerId;}
@@ -76,7 +76,7 @@ namespace Sdk.Ebx
         /// ThreatPlayerPos2 comes before Pos1 and Pos0 in the record.
         /// </summary>
         [Hash(-2085708835)]
-        [EbxFieldMeta((ushort)16418, 32, null, false, (ushort)0), FieldIndex(1)]
+        [EbxFieldMeta(16418, 32, null, false, 0), FieldIndex(1)]
         public Vec3 FixedPlayerPos
         {
             get { return _FixedPlayerPos;}
@@ -84,7 +84,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1847726578)]
-        [EbxFieldMeta((ushort)16418, 48, null, false, (ushort)0), FieldIndex(2)]
+        [EbxFieldMeta(16418, 48, null, false, 0), FieldIndex(2)]
         public Vec3 IdealPosition
         {
             get { return _IdealPosition;}
@@ -92,7 +92,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-2139747116)]
-        [EbxFieldMeta((ushort)16418, 64, null, false, (ushort)0), FieldIndex(8)]
+        [EbxFieldMeta(16418, 64, null, false, 0), FieldIndex(8)]
         public Vec3 ThreatPlayerPos2
         {
             get { return _ThreatPlayerPos2;}
@@ -100,7 +100,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(640360458)]
-        [EbxFieldMeta((ushort)16418, 80, null, false, (ushort)0), FieldIndex(7)]
+        [EbxFieldMeta(16418, 80, null, false, 0), FieldIndex(7)]
         public Vec3 ThreatPlayerPos1
         {
             get { return _ThreatPlayerPos1;}
@@ -108,7 +108,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1417120987)]
-        [EbxFieldMeta((ushort)16418, 96, null, false, (ushort)0), FieldIndex(6)]
+        [EbxFieldMeta(16418, 96, null, false, 0), FieldIndex(6)]
         public Vec3 ThreatPlayerPos0
         {
             get { return _ThreatPlayerPos0;}
@@ -116,7 +116,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1225466706)]
-        [EbxFieldMeta((ushort)16691, 112, null, false, (ushort)0), FieldIndex(9)]
+        [EbxFieldMeta(16691, 112, null, false, 0), FieldIndex(9)]
         public float ThreatDanger0
         {
             get { return _ThreatDanger0;}
@@ -128,7 +128,7 @@ namespace Sdk.Ebx
         /// IdealPosAngle takes offset 124 between them.
         /// </summary>
         [Hash(-260755860)]
-        [EbxFieldMeta((ushort)16627, 116, null, false, (ushort)0), FieldIndex(12)]
+        [EbxFieldMeta(16627, 116, null, false, 0), FieldIndex(12)]
         public int ThreatPlayer0
         {
             get { return _ThreatPlayer0;}
@@ -136,7 +136,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-184096826)]
-        [EbxFieldMeta((ushort)16627, 120, null, false, (ushort)0), FieldIndex(13)]
+        [EbxFieldMeta(16627, 120, null, false, 0), FieldIndex(13)]
         public int ThreatPlayer1
         {
             get { return _ThreatPlayer1;}
@@ -144,7 +144,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(108945642)]
-        [EbxFieldMeta((ushort)16691, 124, null, false, (ushort)0), FieldIndex(3)]
+        [EbxFieldMeta(16691, 124, null, false, 0), FieldIndex(3)]
         public float IdealPosAngle
         {
             get { return _IdealPosAngle;}
@@ -152,7 +152,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(618648104)]
-        [EbxFieldMeta((ushort)16627, 128, null, false, (ushort)0), FieldIndex(14)]
+        [EbxFieldMeta(16627, 128, null, false, 0), FieldIndex(14)]
         public int ThreatPlayer2
         {
             get { return _ThreatPlayer2;}
@@ -160,7 +160,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(2139807664)]
-        [EbxFieldMeta((ushort)16691, 132, null, false, (ushort)0), FieldIndex(4)]
+        [EbxFieldMeta(16691, 132, null, false, 0), FieldIndex(4)]
         public float IdealPosMag
         {
             get { return _IdealPosMag;}
@@ -168,7 +168,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1811212978)]
-        [EbxFieldMeta((ushort)16691, 136, null, false, (ushort)0), FieldIndex(11)]
+        [EbxFieldMeta(16691, 136, null, false, 0), FieldIndex(11)]
         public float ThreatDanger2
         {
             get { return _ThreatDanger2;}
@@ -180,7 +180,7 @@ namespace Sdk.Ebx
         /// 15) do not follow their offsets.
         /// </summary>
         [Hash(1536117021)]
-        [EbxFieldMeta((ushort)16547, 140, null, false, (ushort)0), FieldIndex(17)]
+        [EbxFieldMeta(16547, 140, null, false, 0), FieldIndex(17)]
         public bool IsBag
         {
             get { return _IsBag;}
@@ -188,7 +188,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1222313389)]
-        [EbxFieldMeta((ushort)16547, 141, null, false, (ushort)0), FieldIndex(18)]
+        [EbxFieldMeta(16547, 141, null, false, 0), FieldIndex(18)]
         public bool EnableAll
         {
             get { return _EnableAll;}
@@ -196,7 +196,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-859396920)]
-        [EbxFieldMeta((ushort)16547, 142, null, false, (ushort)0), FieldIndex(16)]
+        [EbxFieldMeta(16547, 142, null, false, 0), FieldIndex(16)]
         public bool ThreatIndicatorsSettingOn
         {
             get { return _ThreatIndicatorsSettingOn;}
@@ -204,7 +204,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-824355622)]
-        [EbxFieldMeta((ushort)16547, 143, null, false, (ushort)0), FieldIndex(5)]
+        [EbxFieldMeta(16547, 143, null, false, 0), FieldIndex(5)]
         public bool IsOutOfPosition
         {
             get { return _IsOutOfPosition;}
@@ -212,7 +212,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1933634781)]
-        [EbxFieldMeta((ushort)16547, 144, null, false, (ushort)0), FieldIndex(15)]
+        [EbxFieldMeta(16547, 144, null, false, 0), FieldIndex(15)]
         public bool IdealPositionIndicatorSettingOn
         {
             get { return _IdealPositionIndicatorSettingOn;}

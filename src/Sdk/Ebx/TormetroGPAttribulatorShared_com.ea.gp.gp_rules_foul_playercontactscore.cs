@@ -6,7 +6,7 @@ namespace Sdk.Ebx;
 /// Instances take 168 bytes; the last scalar field sits at offset 280, so offsets here are measured
 /// differently from the class size and must not be checked against it.
 /// </summary>
-[EbxClassMeta((ushort)48, (byte)8, (ushort)168, "TormetroGPAttribulatorShared")]
+[EbxClassMeta(48, 8, 168, "TormetroGPAttribulatorShared")]
 [Guid("51212150-da22-5ec8-4bf2-31784f0d7d14")]
 [TypeInfoGuid("5ec8da22-f24b-7831-4f0d-7d14bd9a5bf1")]
 [Hash(-866120309)]
@@ -33,7 +33,7 @@ public class AttribSchema_gp_rules_foul_playercontactscore : AttribSchema
   /// 4-byte steps, so inserting a list shifts every later offset.
   /// </summary>
   [HashAttribute(474084212)]
-  [EbxFieldMeta((ushort)68, 40, null, true, (ushort)16691)]
+  [EbxFieldMeta(68, 40, null, true, 16691)]
   [FieldIndex(20 /*0x14*/)]
   public List<float> PenaltyWeightsHardTackle
   {
@@ -46,7 +46,7 @@ public class AttribSchema_gp_rules_foul_playercontactscore : AttribSchema
   /// one never changes the other.
   /// </summary>
   [HashAttribute(1146276943)]
-  [EbxFieldMeta((ushort)68, 48 /*0x30*/, null, true, (ushort)16691)]
+  [EbxFieldMeta(68, 48 /*0x30*/, null, true, 16691)]
   [FieldIndex(7)]
   public List<float> PenaltyModifiersCollisionPartTorso
   {
@@ -55,7 +55,7 @@ public class AttribSchema_gp_rules_foul_playercontactscore : AttribSchema
   }
 
   [HashAttribute(-587458032)]
-  [EbxFieldMeta((ushort)68, 56, null, true, (ushort)16691)]
+  [EbxFieldMeta(68, 56, null, true, 16691)]
   [FieldIndex(6)]
   public List<float> PenaltyModifiersCollisionPartHips
   {
@@ -68,7 +68,7 @@ public class AttribSchema_gp_rules_foul_playercontactscore : AttribSchema
   /// among the collision part modifiers.
   /// </summary>
   [HashAttribute(-958131326)]
-  [EbxFieldMeta((ushort)68, 64 /*0x40*/, null, true, (ushort)16691)]
+  [EbxFieldMeta(68, 64 /*0x40*/, null, true, 16691)]
   [FieldIndex(18)]
   public List<float> PenaltyWeightsUnknown
   {
@@ -77,7 +77,7 @@ public class AttribSchema_gp_rules_foul_playercontactscore : AttribSchema
   }
 
   [HashAttribute(-228075251)]
-  [EbxFieldMeta((ushort)68, 72, null, true, (ushort)16691)]
+  [EbxFieldMeta(68, 72, null, true, 16691)]
   [FieldIndex(2)]
   public List<float> PenaltyModifiersCollisionResult
   {
@@ -86,7 +86,7 @@ public class AttribSchema_gp_rules_foul_playercontactscore : AttribSchema
   }
 
   [HashAttribute(-1680965315)]
-  [EbxFieldMeta((ushort)68, 80 /*0x50*/, null, true, (ushort)16691)]
+  [EbxFieldMeta(68, 80 /*0x50*/, null, true, 16691)]
   [FieldIndex(13)]
   public List<float> PenaltyModifiersCollisionPartHipsForGK
   {
@@ -95,7 +95,7 @@ public class AttribSchema_gp_rules_foul_playercontactscore : AttribSchema
   }
 
   [HashAttribute(1313603487)]
-  [EbxFieldMeta((ushort)68, 88, null, true, (ushort)16691)]
+  [EbxFieldMeta(68, 88, null, true, 16691)]
   [FieldIndex(25)]
   public List<float> PenaltyWeightsShoulderChallenge
   {
@@ -104,7 +104,7 @@ public class AttribSchema_gp_rules_foul_playercontactscore : AttribSchema
   }
 
   [HashAttribute(-1626806486)]
-  [EbxFieldMeta((ushort)68, 96 /*0x60*/, null, true, (ushort)16691)]
+  [EbxFieldMeta(68, 96 /*0x60*/, null, true, 16691)]
   [FieldIndex(12)]
   public List<float> PenaltyModifiersCollisionPartThighForGK
   {
@@ -113,7 +113,7 @@ public class AttribSchema_gp_rules_foul_playercontactscore : AttribSchema
   }
 
   [HashAttribute(1988233106)]
-  [EbxFieldMeta((ushort)68, 104, null, true, (ushort)16691)]
+  [EbxFieldMeta(68, 104, null, true, 16691)]
   [FieldIndex(19)]
   public List<float> PenaltyWeightsStandTackle
   {
@@ -122,7 +122,7 @@ public class AttribSchema_gp_rules_foul_playercontactscore : AttribSchema
   }
 
   [HashAttribute(-1090786316)]
-  [EbxFieldMeta((ushort)68, 112 /*0x70*/, null, true, (ushort)16691)]
+  [EbxFieldMeta(68, 112 /*0x70*/, null, true, 16691)]
   [FieldIndex(26)]
   public List<float> PenaltyWeightsSealOut
   {
@@ -131,7 +131,7 @@ public class AttribSchema_gp_rules_foul_playercontactscore : AttribSchema
   }
 
   [HashAttribute(-520725348)]
-  [EbxFieldMeta((ushort)68, 120, null, true, (ushort)16691)]
+  [EbxFieldMeta(68, 120, null, true, 16691)]
   [FieldIndex(5)]
   public List<float> PenaltyModifiersCollisionPartThigh
   {
@@ -140,7 +140,7 @@ public class AttribSchema_gp_rules_foul_playercontactscore : AttribSchema
   }
 
   [HashAttribute(-1591815955)]
-  [EbxFieldMeta((ushort)68, 128 /*0x80*/, null, true, (ushort)16691)]
+  [EbxFieldMeta(68, 128 /*0x80*/, null, true, 16691)]
   [FieldIndex(16 /*0x10*/)]
   public List<float> PenaltyModifiersCollisionPartArmsForGK
   {
@@ -149,7 +149,7 @@ public class AttribSchema_gp_rules_foul_playercontactscore : AttribSchema
   }
 
   [HashAttribute(-1937807553)]
-  [EbxFieldMeta((ushort)68, 136, null, true, (ushort)16691)]
+  [EbxFieldMeta(68, 136, null, true, 16691)]
   [FieldIndex(4)]
   public List<float> PenaltyModifiersCollisionPartCalf
   {
@@ -158,7 +158,7 @@ public class AttribSchema_gp_rules_foul_playercontactscore : AttribSchema
   }
 
   [HashAttribute(-677925543)]
-  [EbxFieldMeta((ushort)68, 144, null, true, (ushort)16691)]
+  [EbxFieldMeta(68, 144, null, true, 16691)]
   [FieldIndex(8)]
   public List<float> PenaltyModifiersCollisionPartHead
   {
@@ -167,7 +167,7 @@ public class AttribSchema_gp_rules_foul_playercontactscore : AttribSchema
   }
 
   [HashAttribute(-62773879)]
-  [EbxFieldMeta((ushort)68, 152, null, true, (ushort)16691)]
+  [EbxFieldMeta(68, 152, null, true, 16691)]
   [FieldIndex(22)]
   public List<float> PenaltyWeightsHardSlideTackle
   {
@@ -176,7 +176,7 @@ public class AttribSchema_gp_rules_foul_playercontactscore : AttribSchema
   }
 
   [HashAttribute(415004444)]
-  [EbxFieldMeta((ushort)68, 160 /*0xA0*/, null, true, (ushort)16691)]
+  [EbxFieldMeta(68, 160 /*0xA0*/, null, true, 16691)]
   [FieldIndex(3)]
   public List<float> PenaltyModifiersCollisionPartFoot
   {
@@ -185,7 +185,7 @@ public class AttribSchema_gp_rules_foul_playercontactscore : AttribSchema
   }
 
   [HashAttribute(-2049974764)]
-  [EbxFieldMeta((ushort)68, 168, null, true, (ushort)16691)]
+  [EbxFieldMeta(68, 168, null, true, 16691)]
   [FieldIndex(11)]
   public List<float> PenaltyModifiersCollisionPartCalfForGK
   {
@@ -194,7 +194,7 @@ public class AttribSchema_gp_rules_foul_playercontactscore : AttribSchema
   }
 
   [HashAttribute(-2098915068)]
-  [EbxFieldMeta((ushort)68, 176, null, true, (ushort)16691)]
+  [EbxFieldMeta(68, 176, null, true, 16691)]
   [FieldIndex(17)]
   public List<float> PenaltyModifiersTackleAngle
   {
@@ -203,7 +203,7 @@ public class AttribSchema_gp_rules_foul_playercontactscore : AttribSchema
   }
 
   [HashAttribute(-1085619073)]
-  [EbxFieldMeta((ushort)68, 184, null, true, (ushort)16691)]
+  [EbxFieldMeta(68, 184, null, true, 16691)]
   [FieldIndex(24)]
   public List<float> PenaltyWeightsAutoTackle
   {
@@ -212,7 +212,7 @@ public class AttribSchema_gp_rules_foul_playercontactscore : AttribSchema
   }
 
   [HashAttribute(-886229556)]
-  [EbxFieldMeta((ushort)68, 192 /*0xC0*/, null, true, (ushort)16691)]
+  [EbxFieldMeta(68, 192 /*0xC0*/, null, true, 16691)]
   [FieldIndex(21)]
   public List<float> PenaltyWeightsSlideTackle
   {
@@ -221,7 +221,7 @@ public class AttribSchema_gp_rules_foul_playercontactscore : AttribSchema
   }
 
   [HashAttribute(2062476129)]
-  [EbxFieldMeta((ushort)68, 200, null, true, (ushort)16691)]
+  [EbxFieldMeta(68, 200, null, true, 16691)]
   [FieldIndex(9)]
   public List<float> PenaltyModifiersCollisionPartArms
   {
@@ -230,7 +230,7 @@ public class AttribSchema_gp_rules_foul_playercontactscore : AttribSchema
   }
 
   [HashAttribute(1999827218)]
-  [EbxFieldMeta((ushort)68, 208, null, true, (ushort)16691)]
+  [EbxFieldMeta(68, 208, null, true, 16691)]
   [FieldIndex(14)]
   public List<float> PenaltyModifiersCollisionPartTorsoForGK
   {
@@ -239,7 +239,7 @@ public class AttribSchema_gp_rules_foul_playercontactscore : AttribSchema
   }
 
   [HashAttribute(622380521)]
-  [EbxFieldMeta((ushort)68, 216, null, true, (ushort)16691)]
+  [EbxFieldMeta(68, 216, null, true, 16691)]
   [FieldIndex(10)]
   public List<float> PenaltyModifiersCollisionPartFootForGK
   {
@@ -248,7 +248,7 @@ public class AttribSchema_gp_rules_foul_playercontactscore : AttribSchema
   }
 
   [HashAttribute(-186956362)]
-  [EbxFieldMeta((ushort)68, 224, null, true, (ushort)16691)]
+  [EbxFieldMeta(68, 224, null, true, 16691)]
   [FieldIndex(15)]
   public List<float> PenaltyModifiersCollisionPartHeadForGK
   {
@@ -257,7 +257,7 @@ public class AttribSchema_gp_rules_foul_playercontactscore : AttribSchema
   }
 
   [HashAttribute(1137649987)]
-  [EbxFieldMeta((ushort)68, 232, null, true, (ushort)16691)]
+  [EbxFieldMeta(68, 232, null, true, 16691)]
   [FieldIndex(23)]
   public List<float> PenaltyWeightsBargeTackle
   {
@@ -269,7 +269,7 @@ public class AttribSchema_gp_rules_foul_playercontactscore : AttribSchema
   /// Scalar floats carry no element type, so the last argument is zero and the list flag is false.
   /// </summary>
   [HashAttribute(-859208669)]
-  [EbxFieldMeta((ushort)16691, 240, null, false, (ushort)0)]
+  [EbxFieldMeta(16691, 240, null, false, 0)]
   [FieldIndex(29)]
   public float ScoreAdjustmentAutoTackle
   {
@@ -278,7 +278,7 @@ public class AttribSchema_gp_rules_foul_playercontactscore : AttribSchema
   }
 
   [HashAttribute(-151993778)]
-  [EbxFieldMeta((ushort)16691, 244, null, false, (ushort)0)]
+  [EbxFieldMeta(16691, 244, null, false, 0)]
   [FieldIndex(34)]
   public float ScoreAdjustmentBallTouchCancelBarge
   {
@@ -287,7 +287,7 @@ public class AttribSchema_gp_rules_foul_playercontactscore : AttribSchema
   }
 
   [HashAttribute(1012890266)]
-  [EbxFieldMeta((ushort)16691, 248, null, false, (ushort)0)]
+  [EbxFieldMeta(16691, 248, null, false, 0)]
   [FieldIndex(37)]
   public float ScoreAdjustmentStaleBallTouchCancel
   {
@@ -296,7 +296,7 @@ public class AttribSchema_gp_rules_foul_playercontactscore : AttribSchema
   }
 
   [HashAttribute(-667229947)]
-  [EbxFieldMeta((ushort)16691, 252, null, false, (ushort)0)]
+  [EbxFieldMeta(16691, 252, null, false, 0)]
   [FieldIndex(35)]
   public float ScoreAdjustmentAsFoulThresholdOnBarge
   {
@@ -305,7 +305,7 @@ public class AttribSchema_gp_rules_foul_playercontactscore : AttribSchema
   }
 
   [HashAttribute(-1366066194)]
-  [EbxFieldMeta((ushort)16691, 256, null, false, (ushort)0)]
+  [EbxFieldMeta(16691, 256, null, false, 0)]
   [FieldIndex(30)]
   public float ScoreAdjustmentStaleCollisionBarge
   {
@@ -318,7 +318,7 @@ public class AttribSchema_gp_rules_foul_playercontactscore : AttribSchema
   /// barge values.
   /// </summary>
   [HashAttribute(1535871187)]
-  [EbxFieldMeta((ushort)16691, 260, null, false, (ushort)0)]
+  [EbxFieldMeta(16691, 260, null, false, 0)]
   [FieldIndex(36)]
   public float DifferenceThresholdOnDoubleBarge
   {
@@ -327,7 +327,7 @@ public class AttribSchema_gp_rules_foul_playercontactscore : AttribSchema
   }
 
   [HashAttribute(-2009312781)]
-  [EbxFieldMeta((ushort)16691, 264, null, false, (ushort)0)]
+  [EbxFieldMeta(16691, 264, null, false, 0)]
   [FieldIndex(28)]
   public float ScoreAdjustmentSafeSlideTackle
   {
@@ -336,7 +336,7 @@ public class AttribSchema_gp_rules_foul_playercontactscore : AttribSchema
   }
 
   [HashAttribute(-76129793)]
-  [EbxFieldMeta((ushort)16691, 268, null, false, (ushort)0)]
+  [EbxFieldMeta(16691, 268, null, false, 0)]
   [FieldIndex(27)]
   public float ScoreAdjustmentSafeSlidePassShot
   {
@@ -345,7 +345,7 @@ public class AttribSchema_gp_rules_foul_playercontactscore : AttribSchema
   }
 
   [HashAttribute(-317472953)]
-  [EbxFieldMeta((ushort)16691, 272, null, false, (ushort)0)]
+  [EbxFieldMeta(16691, 272, null, false, 0)]
   [FieldIndex(32)]
   public float ScoreAdjustmentPossession
   {
@@ -354,7 +354,7 @@ public class AttribSchema_gp_rules_foul_playercontactscore : AttribSchema
   }
 
   [HashAttribute(1312199878)]
-  [EbxFieldMeta((ushort)16691, 276, null, false, (ushort)0)]
+  [EbxFieldMeta(16691, 276, null, false, 0)]
   [FieldIndex(33)]
   public float ScoreAdjustmentBallTouchCancelBargeForAcrobaticPassShot
   {
@@ -363,7 +363,7 @@ public class AttribSchema_gp_rules_foul_playercontactscore : AttribSchema
   }
 
   [HashAttribute(-1262725806)]
-  [EbxFieldMeta((ushort)16691, 280, null, false, (ushort)0)]
+  [EbxFieldMeta(16691, 280, null, false, 0)]
   [FieldIndex(31)]
   public float ScoreAdjustmentStaleCollision
   {

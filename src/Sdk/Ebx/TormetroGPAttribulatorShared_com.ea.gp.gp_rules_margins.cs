@@ -3,7 +3,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Three floats at 40, 44 and 48; FieldIndex runs 4, 2, 3, so file order is not index order.
 /// </summary>
-[EbxClassMeta((ushort)48, (byte)8, (ushort)40, "TormetroGPAttribulatorShared")]
+[EbxClassMeta(48, 8, 40, "TormetroGPAttribulatorShared")]
 [Guid("2879bb79-1251-360c-a65b-f33bd1259550")]
 [TypeInfoGuid("360c1251-5ba6-3bf3-d125-95501736c3af")]
 [Hash(-1390174920)]
@@ -17,7 +17,7 @@ public class AttribSchema_gp_rules_margins : AttribSchema
   /// Stored first in the layout but carries the highest FieldIndex among the margins.
   /// </summary>
   [HashAttribute(1762976681)]
-  [EbxFieldMeta((ushort)16691, 40, null, false, (ushort)0)]
+  [EbxFieldMeta(16691, 40, null, false, 0)]
   [FieldIndex(4)]
   public float FieldMargin_PenaltyBox
   {
@@ -26,7 +26,7 @@ public class AttribSchema_gp_rules_margins : AttribSchema
   }
 
   [HashAttribute(-635545406)]
-  [EbxFieldMeta((ushort)16691, 44, null, false, (ushort)0)]
+  [EbxFieldMeta(16691, 44, null, false, 0)]
   [FieldIndex(2)]
   public float FieldMargin_Sideline
   {
@@ -35,7 +35,7 @@ public class AttribSchema_gp_rules_margins : AttribSchema
   }
 
   [HashAttribute(-987308565)]
-  [EbxFieldMeta((ushort)16691, 48, null, false, (ushort)0)]
+  [EbxFieldMeta(16691, 48, null, false, 0)]
   [FieldIndex(3)]
   public float FieldMargin_Endline
   {

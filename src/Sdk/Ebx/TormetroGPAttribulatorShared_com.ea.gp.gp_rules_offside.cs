@@ -6,7 +6,7 @@ namespace Sdk.Ebx;
 /// Mixes pointer, list and float fields; floats run in 4-byte steps from 64 to 88 after the 8-byte
 /// slots at 40, 48 and 56.
 /// </summary>
-[EbxClassMeta((ushort)48, (byte)8, (ushort)64 /*0x40*/, "TormetroGPAttribulatorShared")]
+[EbxClassMeta(48, 8, 64 /*0x40*/, "TormetroGPAttribulatorShared")]
 [Guid("1319bcd3-db5a-4f0c-3fb1-272472561818")]
 [TypeInfoGuid("4f0cdb5a-b13f-2427-7256-1818f260e234")]
 [Hash(1794724982)]
@@ -27,7 +27,7 @@ public class AttribSchema_gp_rules_offside : AttribSchema
   /// elsewhere and only the reference is held here.
   /// </summary>
   [HashAttribute(865671186)]
-  [EbxFieldMeta((ushort)49, 40, typeof (FloatCurve), false, (ushort)0)]
+  [EbxFieldMeta(49, 40, typeof (FloatCurve), false, 0)]
   [FieldIndex(2)]
   public PointerRef Offside_CloseOffsideDistanceRating
   {
@@ -40,7 +40,7 @@ public class AttribSchema_gp_rules_offside : AttribSchema
   /// not follow declaration order.
   /// </summary>
   [HashAttribute(-1731876953)]
-  [EbxFieldMeta((ushort)68, 48 /*0x30*/, null, true, (ushort)16691)]
+  [EbxFieldMeta(68, 48 /*0x30*/, null, true, 16691)]
   [FieldIndex(8)]
   public List<float> Offside_AdvantageOffset
   {
@@ -49,7 +49,7 @@ public class AttribSchema_gp_rules_offside : AttribSchema
   }
 
   [HashAttribute(-827275699)]
-  [EbxFieldMeta((ushort)49, 56, typeof (FloatCurve), false, (ushort)0)]
+  [EbxFieldMeta(49, 56, typeof (FloatCurve), false, 0)]
   [FieldIndex(3)]
   public PointerRef Offside_CloseOffsideSpeedRating
   {
@@ -62,7 +62,7 @@ public class AttribSchema_gp_rules_offside : AttribSchema
   /// setting by name, not by position.
   /// </summary>
   [HashAttribute(-915875367)]
-  [EbxFieldMeta((ushort)16691, 64 /*0x40*/, null, false, (ushort)0)]
+  [EbxFieldMeta(16691, 64 /*0x40*/, null, false, 0)]
   [FieldIndex(6)]
   public float Offside_WhistleDelayReduceRateAtMax
   {
@@ -71,7 +71,7 @@ public class AttribSchema_gp_rules_offside : AttribSchema
   }
 
   [HashAttribute(-1566055921)]
-  [EbxFieldMeta((ushort)16691, 68, null, false, (ushort)0)]
+  [EbxFieldMeta(16691, 68, null, false, 0)]
   [FieldIndex(10)]
   public float Offside_AnglePlayerDirToGKMoveDirForCheckingInterferingGK
   {
@@ -80,7 +80,7 @@ public class AttribSchema_gp_rules_offside : AttribSchema
   }
 
   [HashAttribute(947951110)]
-  [EbxFieldMeta((ushort)16691, 72, null, false, (ushort)0)]
+  [EbxFieldMeta(16691, 72, null, false, 0)]
   [FieldIndex(9)]
   public float Offside_DistanceForCheckingInterferingGK
   {
@@ -89,7 +89,7 @@ public class AttribSchema_gp_rules_offside : AttribSchema
   }
 
   [HashAttribute(-206185536)]
-  [EbxFieldMeta((ushort)16691, 76, null, false, (ushort)0)]
+  [EbxFieldMeta(16691, 76, null, false, 0)]
   [FieldIndex(4)]
   public float Offside_WhistleDelayReduceMaxDistance
   {
@@ -98,7 +98,7 @@ public class AttribSchema_gp_rules_offside : AttribSchema
   }
 
   [HashAttribute(1302793559)]
-  [EbxFieldMeta((ushort)16691, 80 /*0x50*/, null, false, (ushort)0)]
+  [EbxFieldMeta(16691, 80 /*0x50*/, null, false, 0)]
   [FieldIndex(11)]
   public float Offside_AngleMovingToTheBallForCheckingInterferingGK
   {
@@ -107,7 +107,7 @@ public class AttribSchema_gp_rules_offside : AttribSchema
   }
 
   [HashAttribute(-1195800144)]
-  [EbxFieldMeta((ushort)16691, 84, null, false, (ushort)0)]
+  [EbxFieldMeta(16691, 84, null, false, 0)]
   [FieldIndex(5)]
   public float Offside_WhistleDelayReduceMinDistance
   {
@@ -116,7 +116,7 @@ public class AttribSchema_gp_rules_offside : AttribSchema
   }
 
   [HashAttribute(-1200597855)]
-  [EbxFieldMeta((ushort)16691, 88, null, false, (ushort)0)]
+  [EbxFieldMeta(16691, 88, null, false, 0)]
   [FieldIndex(7)]
   public float Offside_WhistleDelayReduceRateAtMin
   {

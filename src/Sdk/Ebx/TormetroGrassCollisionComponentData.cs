@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 	/// in steps of 2, so the 34-byte size in the class attribute holds only while every field stays
 	/// a short.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)16416, 2, 34, "TormetroRenderingShared")]
+	[EbxClassMetaAttribute(16416, 2, 34, "TormetroRenderingShared")]
 	[Guid("653d1d38-efe4-1fd5-e1e4-ca6ba74f7126")]
 	[TypeInfoGuid("1fd5efe4-e4e1-6bca-a74f-7126582a53ea")]
 	[Hash(1278376418)]
@@ -38,7 +38,7 @@ namespace Sdk.Ebx
 		/// its siblings, and the two are kept independently.
 		/// </summary>
 		[Hash(-2103368400)]
-		[EbxFieldMetaAttribute((ushort)16595, 0U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16595, 0U, null, false, 0)]
 		[FieldIndex(9)]
 		public short LeftForeArm
 		{
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-253031969)]
-		[EbxFieldMetaAttribute((ushort)16595, 2U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16595, 2U, null, false, 0)]
 		[FieldIndex(11)]
 		public short LeftHandMiddleEnd
 		{
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(268434565)]
-		[EbxFieldMetaAttribute((ushort)16595, 4U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16595, 4U, null, false, 0)]
 		[FieldIndex(1)]
 		public short LeftFoot
 		{
@@ -83,7 +83,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(728711097)]
-		[EbxFieldMetaAttribute((ushort)16595, 6U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16595, 6U, null, false, 0)]
 		[FieldIndex(0)]
 		public short Hips
 		{
@@ -98,7 +98,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(454490770)]
-		[EbxFieldMetaAttribute((ushort)16595, 8U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16595, 8U, null, false, 0)]
 		[FieldIndex(8)]
 		public short RightUpLeg
 		{
@@ -113,7 +113,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-393679285)]
-		[EbxFieldMetaAttribute((ushort)16595, 10U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16595, 10U, null, false, 0)]
 		[FieldIndex(16)]
 		public short RightShoulder
 		{
@@ -128,7 +128,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1179976622)]
-		[EbxFieldMetaAttribute((ushort)16595, 12U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16595, 12U, null, false, 0)]
 		[FieldIndex(4)]
 		public short RightFootEnd
 		{
@@ -143,7 +143,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1871655177)]
-		[EbxFieldMetaAttribute((ushort)16595, 14U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16595, 14U, null, false, 0)]
 		[FieldIndex(14)]
 		public short RightHandMiddleEnd
 		{
@@ -158,7 +158,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-951798357)]
-		[EbxFieldMetaAttribute((ushort)16595, 16U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16595, 16U, null, false, 0)]
 		[FieldIndex(7)]
 		public short RightLeg
 		{
@@ -173,7 +173,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1001710605)]
-		[EbxFieldMetaAttribute((ushort)16595, 18U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16595, 18U, null, false, 0)]
 		[FieldIndex(6)]
 		public short LeftUpLeg
 		{
@@ -188,7 +188,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(745146017)]
-		[EbxFieldMetaAttribute((ushort)16595, 20U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16595, 20U, null, false, 0)]
 		[FieldIndex(2)]
 		public short LeftFootEnd
 		{
@@ -203,7 +203,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(273335471)]
-		[EbxFieldMetaAttribute((ushort)16595, 22U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16595, 22U, null, false, 0)]
 		[FieldIndex(15)]
 		public short LeftShoulder
 		{
@@ -218,7 +218,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1844242761)]
-		[EbxFieldMetaAttribute((ushort)16595, 24U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16595, 24U, null, false, 0)]
 		[FieldIndex(13)]
 		public short RightHand
 		{
@@ -233,7 +233,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1989315691)]
-		[EbxFieldMetaAttribute((ushort)16595, 26U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16595, 26U, null, false, 0)]
 		[FieldIndex(12)]
 		public short RightForeArm
 		{
@@ -248,7 +248,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1488556757)]
-		[EbxFieldMetaAttribute((ushort)16595, 28U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16595, 28U, null, false, 0)]
 		[FieldIndex(3)]
 		public short RightFoot
 		{
@@ -263,7 +263,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1935470119)]
-		[EbxFieldMetaAttribute((ushort)16595, 30U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16595, 30U, null, false, 0)]
 		[FieldIndex(5)]
 		public short LeftLeg
 		{
@@ -278,7 +278,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1117383652)]
-		[EbxFieldMetaAttribute((ushort)16595, 32U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16595, 32U, null, false, 0)]
 		[FieldIndex(10)]
 		public short LeftHand
 		{
@@ -354,7 +354,7 @@ namespace Sdk.Ebx
     /// Component record of 144 bytes with 16-byte alignment; its fields sit at offsets 112, 120 and
     /// 154 within that block.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, 16, 144, "TormetroRenderingShared")]
+    [EbxClassMetaAttribute(48, 16, 144, "TormetroRenderingShared")]
 	[Guid("19001da0-a7bc-19f1-847a-936695b8b800")]
 	[TypeInfoGuid("19f1a7bc-7a84-6693-95b8-b8005667e6de")]
 	[Hash(486109449)]
@@ -377,7 +377,7 @@ namespace Sdk.Ebx
 		/// the value-type flag seen on the index record.
 		/// </summary>
 		[Hash(597638552)]
-		[EbxFieldMetaAttribute((ushort)68, 112U, typeof(ColliderBonePairing), true, (ushort)16416)]
+		[EbxFieldMetaAttribute(68, 112U, typeof(ColliderBonePairing), true, 16416)]
 		[FieldIndex(8)]
 		public System.Collections.Generic.List<ColliderBonePairing> BonePairs
 		{
@@ -392,7 +392,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1245821017)]
-		[EbxFieldMetaAttribute((ushort)32, 120U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(32, 120U, null, false, 0)]
 		[FieldIndex(6)]
 		public TormetroGrassWearColliderBoneIndices WearBoneIndices
 		{
@@ -407,7 +407,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(276166259)]
-		[EbxFieldMetaAttribute((ushort)16547, 154U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 154U, null, false, 0)]
 		[FieldIndex(7)]
 		public bool IsGoalie
 		{

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Adds six 4-byte ints after the 320-byte base spawner data, at offsets 320 through 340.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, 16, 320, "TormetroRenderingShared")]
+	[EbxClassMetaAttribute(48, 16, 320, "TormetroRenderingShared")]
 	[Guid("8a36360d-be92-e5f1-ff15-cea33a23f045")]
 	[TypeInfoGuid("e5f1be92-15ff-a3ce-3a23-f045e6fc4c2b")]
 	[Hash(1969812155)]
@@ -21,7 +21,7 @@ namespace Sdk.Ebx
 		/// 33; both must be edited together when reordering.
 		/// </summary>
 		[Hash(-1202348025)]
-		[EbxFieldMetaAttribute((ushort)16627, 320U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 320U, null, false, 0)]
 		[FieldIndex(33)]
 		public int TeamJerseyId
 		{
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-23559038)]
-		[EbxFieldMetaAttribute((ushort)16627, 324U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 324U, null, false, 0)]
 		[FieldIndex(32)]
 		public int Variation
 		{
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(2059622153)]
-		[EbxFieldMetaAttribute((ushort)16627, 328U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 328U, null, false, 0)]
 		[FieldIndex(30)]
 		public int SkinToneType
 		{
@@ -66,7 +66,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1540338621)]
-		[EbxFieldMetaAttribute((ushort)16627, 332U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 332U, null, false, 0)]
 		[FieldIndex(28)]
 		public int FanId
 		{
@@ -81,7 +81,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(77397096)]
-		[EbxFieldMetaAttribute((ushort)16627, 336U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 336U, null, false, 0)]
 		[FieldIndex(29)]
 		public int Weather
 		{
@@ -96,7 +96,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-2086309832)]
-		[EbxFieldMetaAttribute((ushort)16627, 340U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 340U, null, false, 0)]
 		[FieldIndex(31)]
 		public int AvatarHeadVariation
 		{

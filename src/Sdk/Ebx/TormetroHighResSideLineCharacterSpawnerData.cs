@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Extends the same base spawner data; ints and enums take 4 bytes each from 320 to 339, then
 	/// the two flags take single bytes at 340 and 341.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, 16, 320, "TormetroRenderingShared")]
+	[EbxClassMetaAttribute(48, 16, 320, "TormetroRenderingShared")]
 	[Guid("e4502f51-dbd8-9490-012f-0552e92e507b")]
 	[TypeInfoGuid("9490dbd8-2f01-5205-e92e-507b9c2421dd")]
 	[Hash(-1281296780)]
@@ -19,7 +19,7 @@ namespace Sdk.Ebx
 		protected bool _UseSeasonalOutfit;
 		
 		[Hash(-1355748626)]
-		[EbxFieldMetaAttribute((ushort)16627, 320U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 320U, null, false, 0)]
 		[FieldIndex(34)]
 		public int TournamentId
 		{
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(850736082)]
-		[EbxFieldMetaAttribute((ushort)16627, 324U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 324U, null, false, 0)]
 		[FieldIndex(28)]
 		public int SlcId
 		{
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1009982918)]
-		[EbxFieldMetaAttribute((ushort)16627, 328U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 328U, null, false, 0)]
 		[FieldIndex(29)]
 		public int TeamId
 		{
@@ -67,7 +67,7 @@ namespace Sdk.Ebx
 		/// Enum fields use type code 16517 and occupy 4 bytes, like the int fields around them.
 		/// </summary>
 		[Hash(1933889503)]
-		[EbxFieldMetaAttribute((ushort)16517, 332U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 332U, null, false, 0)]
 		[FieldIndex(30)]
 		public TormetroSideLineCharacterType SlcType
 		{
@@ -82,7 +82,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1763100183)]
-		[EbxFieldMetaAttribute((ushort)16517, 336U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 336U, null, false, 0)]
 		[FieldIndex(32)]
 		public SlcGender SlcGender
 		{
@@ -100,7 +100,7 @@ namespace Sdk.Ebx
 		/// Booleans take one byte, so the next flag sits at 341 rather than 344.
 		/// </summary>
 		[Hash(1398687488)]
-		[EbxFieldMetaAttribute((ushort)16547, 340U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 340U, null, false, 0)]
 		[FieldIndex(33)]
 		public bool IsBroadcasterSLC
 		{
@@ -115,7 +115,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1135026520)]
-		[EbxFieldMetaAttribute((ushort)16547, 341U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 341U, null, false, 0)]
 		[FieldIndex(31)]
 		public bool UseSeasonalOutfit
 		{

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Mixes single texture references with texture lists; each reference or list occupies an
 	/// 8-byte slot from offset 32 to 80.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, 8, 48, "TormetroIndicatorSystemShared")]
+	[EbxClassMetaAttribute(48, 8, 48, "TormetroIndicatorSystemShared")]
 	[Guid("372b568d-7b6f-5b8e-2f23-4fa848db3df1")]
 	[TypeInfoGuid("5b8e7b6f-232f-a84f-48db-3df17b67ff83")]
 	[Hash(759896802)]
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
 		protected System.Collections.Generic.List<PointerRef> _IconIndicatorTextures = new System.Collections.Generic.List<PointerRef>();
 
 		[Hash(-1120134720)]
-		[EbxFieldMetaAttribute((ushort)49, 32U, typeof(TextureBaseAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 32U, typeof(TextureBaseAsset), false, 0)]
 		[FieldIndex(7)]
 		public PointerRef TailForPadArrowTexture
 		{
@@ -45,7 +45,7 @@ namespace Sdk.Ebx
 		/// metadata, not source order.
 		/// </summary>
 		[Hash(448717465)]
-		[EbxFieldMetaAttribute((ushort)68, 40U, typeof(TextureBaseAsset), true, (ushort)48)]
+		[EbxFieldMetaAttribute(68, 40U, typeof(TextureBaseAsset), true, 48)]
 		[FieldIndex(1)]
 		public System.Collections.Generic.List<PointerRef> StraightArrowTextures
 		{
@@ -60,7 +60,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-79653753)]
-		[EbxFieldMetaAttribute((ushort)49, 48U, typeof(TextureBaseAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 48U, typeof(TextureBaseAsset), false, 0)]
 		[FieldIndex(6)]
 		public PointerRef HeadForPadArrowTexture
 		{
@@ -75,7 +75,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1777128764)]
-		[EbxFieldMetaAttribute((ushort)68, 56U, typeof(TextureBaseAsset), true, (ushort)48)]
+		[EbxFieldMetaAttribute(68, 56U, typeof(TextureBaseAsset), true, 48)]
 		[FieldIndex(4)]
 		public System.Collections.Generic.List<PointerRef> SolidLineTextures
 		{
@@ -90,7 +90,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-231028702)]
-		[EbxFieldMetaAttribute((ushort)68, 64U, typeof(TextureBaseAsset), true, (ushort)48)]
+		[EbxFieldMetaAttribute(68, 64U, typeof(TextureBaseAsset), true, 48)]
 		[FieldIndex(2)]
 		public System.Collections.Generic.List<PointerRef> CurveArrowTextures
 		{
@@ -105,7 +105,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-98106293)]
-		[EbxFieldMetaAttribute((ushort)68, 72U, typeof(TextureBaseAsset), true, (ushort)48)]
+		[EbxFieldMetaAttribute(68, 72U, typeof(TextureBaseAsset), true, 48)]
 		[FieldIndex(3)]
 		public System.Collections.Generic.List<PointerRef> DashedLineTextures
 		{
@@ -120,7 +120,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1758519493)]
-		[EbxFieldMetaAttribute((ushort)68, 80U, typeof(TextureBaseAsset), true, (ushort)48)]
+		[EbxFieldMetaAttribute(68, 80U, typeof(TextureBaseAsset), true, 48)]
 		[FieldIndex(5)]
 		public System.Collections.Generic.List<PointerRef> IconIndicatorTextures
 		{

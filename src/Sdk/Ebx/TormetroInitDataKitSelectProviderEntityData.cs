@@ -3,7 +3,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Kit selection provider: two 8-byte flow references at 32 and 40, then a 4-byte int at 48.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, 8, 32, "TormetroRenderingShared")]
+	[EbxClassMetaAttribute(48, 8, 32, "TormetroRenderingShared")]
 	[Guid("30de8024-20fa-f34f-5ceb-f2d856f01a03")]
 	[TypeInfoGuid("f34f20fa-eb5c-d8f2-56f0-1a035eef65a7")]
 	[Hash(235457385)]
@@ -18,7 +18,7 @@ namespace Sdk.Ebx
 		/// flow entry.
 		/// </summary>
 		[Hash(-352245499)]
-		[EbxFieldMetaAttribute((ushort)49, 32U, typeof(FlowEnterKitSelect), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 32U, typeof(FlowEnterKitSelect), false, 0)]
 		[FieldIndex(1)]
 		public PointerRef AvailableKits
 		{
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1191291638)]
-		[EbxFieldMetaAttribute((ushort)49, 40U, typeof(FlowSetKit), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 40U, typeof(FlowSetKit), false, 0)]
 		[FieldIndex(2)]
 		public PointerRef KitOverride
 		{
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(110051292)]
-		[EbxFieldMetaAttribute((ushort)16627, 48U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 48U, null, false, 0)]
 		[FieldIndex(3)]
 		public int Side
 		{

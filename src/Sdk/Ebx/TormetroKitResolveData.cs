@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Three 4-byte ints at offsets 32, 36 and 40, then a one-byte flag at 44, inside a 32-byte
 	/// declared size.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, 8, 32, "TormetroRenderingShared")]
+	[EbxClassMetaAttribute(48, 8, 32, "TormetroRenderingShared")]
 	[Guid("5af04b49-cdcf-f89a-4fe3-548da408a4a2")]
 	[TypeInfoGuid("f89acdcf-e34f-8d54-a408-a4a2fc9a97d3")]
 	[Hash(-624630853)]
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 		protected bool _EnableAlternativeKit;
 
 		[Hash(1663940812)]
-		[EbxFieldMetaAttribute((ushort)16627, 32U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 32U, null, false, 0)]
 		[FieldIndex(1)]
 		public int KitId
 		{
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(268488400)]
-		[EbxFieldMetaAttribute((ushort)16627, 36U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 36U, null, false, 0)]
 		[FieldIndex(2)]
 		public int KitYear
 		{
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(362472656)]
-		[EbxFieldMetaAttribute((ushort)16627, 40U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 40U, null, false, 0)]
 		[FieldIndex(3)]
 		public int KitType
 		{
@@ -64,7 +64,7 @@ namespace Sdk.Ebx
 		/// The trailing flag takes one byte at offset 44, right after KitType ends.
 		/// </summary>
 		[Hash(1192592085)]
-		[EbxFieldMetaAttribute((ushort)16547, 44U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 44U, null, false, 0)]
 		[FieldIndex(4)]
 		public bool EnableAlternativeKit
 		{

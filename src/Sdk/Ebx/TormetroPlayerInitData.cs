@@ -19,7 +19,7 @@ namespace Sdk.Ebx
         /// CraniumHead sits at offset 40, ahead of every other field of this class. The next field
         /// starts at 56, so the head occupies the 16 bytes from 40 to 55.
         /// </summary>
-        [EbxFieldMeta((ushort)32, 40, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 40, null, false, 0)]
         [Hash(-629950244)]
         [FieldIndex(0xB9)]
         public FCCraniumHead CraniumHead
@@ -39,7 +39,7 @@ namespace Sdk.Ebx
         /// list takes 8 bytes here: SecondaryForms at 56, then FlushnessColor at 64.
         /// </summary>
         [Hash(1244647673)]
-        [EbxFieldMeta((ushort)68, 56, typeof(SurfaceRegionInfo), true, (ushort)16416)]
+        [EbxFieldMeta(68, 56, typeof(SurfaceRegionInfo), true, 16416)]
         [FieldIndex(79)]
         public List<SurfaceRegionInfo> SecondaryForms
         {
@@ -59,7 +59,7 @@ namespace Sdk.Ebx
         /// except ShoeColorSec.
         /// </summary>
         [Hash(109463538)]
-        [EbxFieldMeta((ushort)32, 64, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 64, null, false, 0)]
         [FieldIndex(57)]
         public Vec4 FlushnessColor
         {
@@ -74,7 +74,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1133146201)]
-        [EbxFieldMeta((ushort)32, 80, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 80, null, false, 0)]
         [FieldIndex(13)]
         public Vec4 TeamColorPri
         {
@@ -89,7 +89,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1162965358)]
-        [EbxFieldMeta((ushort)32, 96, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 96, null, false, 0)]
         [FieldIndex(43)]
         public Vec4 EyebrowColorSec
         {
@@ -108,7 +108,7 @@ namespace Sdk.Ebx
         /// offsets in this file still form one rising sequence.
         /// </summary>
         [Hash(-248607046)]
-        [EbxFieldMeta((ushort)32, 0x70, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 0x70, null, false, 0)]
         [FieldIndex(0x7c)]
         public Vec4 KitColorShortTer
         {
@@ -123,7 +123,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1908230737)]
-        [EbxFieldMeta((ushort)32, 128, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 128, null, false, 0)]
         [FieldIndex(54)]
         public Vec4 FacialHairColorSec
         {
@@ -138,7 +138,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-590010811)]
-        [EbxFieldMeta((ushort)32, 144, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 144, null, false, 0)]
         [FieldIndex(44)]
         public Vec4 EyebrowColorTer
         {
@@ -153,7 +153,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(950366259)]
-        [EbxFieldMeta((ushort)32, 160, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 160, null, false, 0)]
         [FieldIndex(53)]
         public Vec4 FacialHairColorPri
         {
@@ -171,7 +171,7 @@ namespace Sdk.Ebx
         /// 0xB0 = 176, which is 160 + 16, one slot after FacialHairColorPri.
         /// </summary>
         [Hash(-1208245976)]
-        [EbxFieldMeta((ushort)32, 0xB0, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 0xB0, null, false, 0)]
         [FieldIndex(0x6F)]
         public Vec4 KitColorJerseySec
         {
@@ -185,7 +185,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)32, 192, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 192, null, false, 0)]
         [FieldIndex(219)]
         [Hash(38764473)]
         public Vec4 BottomSecondLayerColor
@@ -200,7 +200,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)32, 208, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 208, null, false, 0)]
         [Hash(501669274)]
         [FieldIndex(38)]
         public Vec4 BodySkinColor
@@ -215,7 +215,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)32, 224, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 224, null, false, 0)]
         [FieldIndex(123)]
         [Hash(-783111201)]
         public Vec4 KitColorShortSec
@@ -230,7 +230,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)32, 240, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 240, null, false, 0)]
         [FieldIndex(108)]
         [Hash(369206164)]
         public Vec4 JerseySponsorColor
@@ -245,7 +245,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)32, 256, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 256, null, false, 0)]
         [Hash(-1359899645)]
         [FieldIndex(55)]
         public Vec4 FacialHairColorTer
@@ -262,7 +262,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(112)]
         [Hash(-1694388506)]
-        [EbxFieldMeta((ushort)32, 272, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 272, null, false, 0)]
         public Vec4 KitColorJerseyTer
         {
             get
@@ -275,7 +275,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)32, 288, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 288, null, false, 0)]
         [FieldIndex(15)]
         [Hash(1853571751)]
         public Vec4 TeamColorTer
@@ -290,7 +290,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)32, 304, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 304, null, false, 0)]
         [Hash(-1894657781)]
         [FieldIndex(110)]
         public Vec4 KitColorJerseyPri
@@ -307,7 +307,7 @@ namespace Sdk.Ebx
 
         [Hash(-1592587849)]
         [FieldIndex(133)]
-        [EbxFieldMeta((ushort)32, 320, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 320, null, false, 0)]
         public Vec4 ShoeColorTer
         {
             get
@@ -321,7 +321,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(942266566)]
-        [EbxFieldMeta((ushort)32, 336, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 336, null, false, 0)]
         [FieldIndex(130)]
         public Vec4 ShortsNumberColorTer
         {
@@ -336,7 +336,7 @@ namespace Sdk.Ebx
         }
 
         [FieldIndex(131)]
-        [EbxFieldMeta((ushort)32, 352, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 352, null, false, 0)]
         [Hash(-359301878)]
         public Vec4 ShoeColorPri
         {
@@ -352,7 +352,7 @@ namespace Sdk.Ebx
 
         [Hash(-1544411301)]
         [FieldIndex(19)]
-        [EbxFieldMeta((ushort)32, 368, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 368, null, false, 0)]
         public Vec4 KitNameOutlineColor
         {
             get
@@ -366,7 +366,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1549556867)]
-        [EbxFieldMeta((ushort)32, 384, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 384, null, false, 0)]
         [FieldIndex(213)]
         public Vec4 BottomColor
         {
@@ -380,7 +380,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)32, 400, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 400, null, false, 0)]
         [FieldIndex(9)]
         [Hash(380432023)]
         public Vec4 DirtColorTer
@@ -399,7 +399,7 @@ namespace Sdk.Ebx
         /// 0x1A0 = 416, which is 400 + 16, one slot after DirtColorTer.
         /// </summary>
         [FieldIndex(122)]
-        [EbxFieldMeta((ushort)32, 0x1A0, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 0x1A0, null, false, 0)]
         [Hash(-1073518413)]
         public Vec4 KitColorShortPri
         {
@@ -415,7 +415,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(137)]
         [Hash(-1892553404)]
-        [EbxFieldMeta((ushort)32, 432, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 432, null, false, 0)]
         public Vec4 KitColorSocksSec
         {
             get
@@ -430,7 +430,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(128)]
         [Hash(1373769739)]
-        [EbxFieldMeta((ushort)32, 448, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 448, null, false, 0)]
         public Vec4 ShortsNumberColorPri
         {
             get
@@ -444,7 +444,7 @@ namespace Sdk.Ebx
         }
 
         [FieldIndex(42)]
-        [EbxFieldMeta((ushort)32, 464, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 464, null, false, 0)]
         [Hash(869477148)]
         public Vec4 EyebrowColorPri
         {
@@ -459,7 +459,7 @@ namespace Sdk.Ebx
         }
 
         [FieldIndex(0x72)]
-        [EbxFieldMeta((ushort)32, 480, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 480, null, false, 0)]
         [Hash(637469144)]
         public Vec4 JerseyNumberColorSec
         {
@@ -478,7 +478,7 @@ namespace Sdk.Ebx
         /// </summary>
         [FieldIndex(0x71)]
         [Hash(-882007419)]
-        [EbxFieldMeta((ushort)32, 0x1f0, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 0x1f0, null, false, 0)]
         public Vec4 JerseyNumberColorPri
         {
             get
@@ -492,7 +492,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(669688427)]
-        [EbxFieldMeta((ushort)32, 512, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 512, null, false, 0)]
         [FieldIndex(63)]
         public Vec4 HairColorPri
         {
@@ -506,7 +506,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)32, 528, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 528, null, false, 0)]
         [FieldIndex(7)]
         [Hash(51108666)]
         public Vec4 DirtColorPri
@@ -522,7 +522,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(661209424)]
-        [EbxFieldMeta((ushort)32, 544, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 544, null, false, 0)]
         [FieldIndex(129)]
         public Vec4 ShortsNumberColorSec
         {
@@ -536,7 +536,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)32, 560, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 560, null, false, 0)]
         [Hash(616809368)]
         [FieldIndex(64)]
         public Vec4 HairColorSec
@@ -556,7 +556,7 @@ namespace Sdk.Ebx
         /// </summary>
         [FieldIndex(18)]
         [Hash(1893826513)]
-        [EbxFieldMeta((ushort)32, 0x240, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 0x240, null, false, 0)]
         public Vec4 KitNameColor
         {
             get
@@ -570,7 +570,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-51889942)]
-        [EbxFieldMeta((ushort)32, 592, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 592, null, false, 0)]
         [FieldIndex(0xcf)]
         public Vec4 TopSecondLayerColor
         {
@@ -584,7 +584,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)32, 608, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 608, null, false, 0)]
         [FieldIndex(8)]
         [Hash(-1618564707)]
         public Vec4 DirtColorSec
@@ -599,7 +599,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)32, 624, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 624, null, false, 0)]
         [FieldIndex(115)]
         [Hash(1366894266)]
         public Vec4 JerseyNumberColorTer
@@ -616,7 +616,7 @@ namespace Sdk.Ebx
 
         [Hash(2063272632)]
         [FieldIndex(132)]
-        [EbxFieldMeta((ushort)16418, 640, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 640, null, false, 0)]
         public Vec4 ShoeColorSec
         {
             get
@@ -630,7 +630,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-776873859)]
-        [EbxFieldMeta((ushort)32, 656, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 656, null, false, 0)]
         [FieldIndex(136)]
         public Vec4 KitColorSocksPri
         {
@@ -644,7 +644,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)32, 672, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 672, null, false, 0)]
         [FieldIndex(138)]
         [Hash(-477513469)]
         public Vec4 KitColorSocksTer
@@ -663,7 +663,7 @@ namespace Sdk.Ebx
         /// 0x2b0 = 688, which is 672 + 16, one slot after KitColorSocksTer.
         /// </summary>
         [Hash(-194725869)]
-        [EbxFieldMeta((ushort)32, 0x2b0, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 0x2b0, null, false, 0)]
         [FieldIndex(14)]
         public Vec4 TeamColorSec
         {
@@ -677,7 +677,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)32, 704, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 704, null, false, 0)]
         [FieldIndex(197)]
         [Hash(-273398547)]
         public Vec4 TopBaseColor
@@ -692,7 +692,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)32, 720, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 720, null, false, 0)]
         [Hash(1007726759)]
         [FieldIndex(164)]
         public Vec4 SponsorColor
@@ -707,7 +707,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)32, 736, null, false, (ushort)0)]
+        [EbxFieldMeta(32, 736, null, false, 0)]
         [FieldIndex(65)]
         [Hash(974345426)]
         public Vec4 HairColorTer
@@ -726,7 +726,7 @@ namespace Sdk.Ebx
         /// CString fields use 115 as the first EbxFieldMeta argument and take 8 bytes each.
         /// DofCompressionExclRigs is at 752 and KitName at 760.
         /// </summary>
-        [EbxFieldMeta((ushort)115, 752, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 752, null, false, 0)]
         [FieldIndex(254)]
         [Hash(2111159416)]
         public CString DofCompressionExclRigs
@@ -746,7 +746,7 @@ namespace Sdk.Ebx
         /// to ushort here, and the value is still 760.
         /// </summary>
         [FieldIndex(17)]
-        [EbxFieldMeta((ushort)115, (ushort)760, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 760, null, false, 0)]
         [Hash(1747033682)]
         public CString KitName
         {
@@ -765,7 +765,7 @@ namespace Sdk.Ebx
         /// SurfaceRegionInfo and TormetroPlayerAccessory lists, which use 16416. Those two values would
         /// have to stay consistent if the element type changed.
         /// </summary>
-        [EbxFieldMeta((ushort)68, 768, null, true, 16611)]
+        [EbxFieldMeta(68, 768, null, true, 16611)]
         [Hash(-1653928067)]
         [FieldIndex(80)]
         public List<ushort> RegionalSurfacePack
@@ -784,7 +784,7 @@ namespace Sdk.Ebx
         /// SurfaceRegions and SecondaryForms share the same element type and flags but sit at
         /// different offsets, 776 and 56. They are two separate lists.
         /// </summary>
-        [EbxFieldMeta((ushort)68, 776, typeof(SurfaceRegionInfo), true, (ushort)16416)]
+        [EbxFieldMeta(68, 776, typeof(SurfaceRegionInfo), true, 16416)]
         [FieldIndex(78)]
         [Hash(508404104)]
         public List<SurfaceRegionInfo> SurfaceRegions
@@ -804,7 +804,7 @@ namespace Sdk.Ebx
         /// slot pattern.
         /// </summary>
         [Hash(-255432835)]
-        [EbxFieldMeta((ushort)115, 784, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 784, null, false, 0)]
         [FieldIndex(184)]
         public CString DebugName
         {
@@ -819,7 +819,7 @@ namespace Sdk.Ebx
         }
 
         [FieldIndex(253)]
-        [EbxFieldMeta((ushort)115, 792, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 792, null, false, 0)]
         [Hash(798213609)]
         public CString DofCompressionInclRigs
         {
@@ -837,7 +837,7 @@ namespace Sdk.Ebx
         /// Accessories at 800 is the last 8-byte slot. It ends at 808 = 0x328, where the 4-byte
         /// scalar fields begin.
         /// </summary>
-        [EbxFieldMeta((ushort)68, 800, typeof(TormetroPlayerAccessory), true, 16416)]
+        [EbxFieldMeta(68, 800, typeof(TormetroPlayerAccessory), true, 16416)]
         [FieldIndex(165)]
         [Hash(819936084)]
         public List<TormetroPlayerAccessory> Accessories
@@ -858,7 +858,7 @@ namespace Sdk.Ebx
         /// </summary>
         [FieldIndex(142)]
         [Hash(250015827)]
-        [EbxFieldMeta((ushort)16627, 0x328, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 0x328, null, false, 0)]
         public int JerseyTemplateIndex
         {
             get
@@ -874,7 +874,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// This is 812, which is 808 + 4, directly after JerseyTemplateIndex.
         /// </summary>
-        [EbxFieldMeta((ushort)16627, 812, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 812, null, false, 0)]
         [Hash(1129170737)]
         [FieldIndex(143)]
         public int ShortsTemplateIndex
@@ -891,7 +891,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(199)]
         [Hash(-1305339041)]
-        [EbxFieldMeta((ushort)16627, 816, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 816, null, false, 0)]
         public int TopBaseTextureVariation
         {
             get
@@ -905,7 +905,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(798796345)]
-        [EbxFieldMeta((ushort)16627, 820, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 820, null, false, 0)]
         [FieldIndex(73)]
         public int HeadSkinComplexion
         {
@@ -920,7 +920,7 @@ namespace Sdk.Ebx
         }
 
         [FieldIndex(225)]
-        [EbxFieldMeta((ushort)16627, 824, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 824, null, false, 0)]
         [Hash(-1614466647)]
         public int SockVariation
         {
@@ -935,7 +935,7 @@ namespace Sdk.Ebx
         }
 
         [FieldIndex(0x65)]
-        [EbxFieldMeta((ushort)16627, 828, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 828, null, false, 0)]
         [Hash(22265380)]
         public int JerseyFit
         {
@@ -950,7 +950,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-125472017)]
-        [EbxFieldMeta((ushort)16627, 832, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 832, null, false, 0)]
         [FieldIndex(0x1f)]
         public int GkPantsKit
         {
@@ -964,7 +964,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16627, 836, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 836, null, false, 0)]
         [Hash(197615488)]
         [FieldIndex(178)]
         public int UnderNeck
@@ -980,7 +980,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1896616973)]
-        [EbxFieldMeta((ushort)16627, 840, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 840, null, false, 0)]
         [FieldIndex(0x2e)]
         public int FaceGenSkinToneType
         {
@@ -996,7 +996,7 @@ namespace Sdk.Ebx
 
         [Hash(221913266)]
         [FieldIndex(127)]
-        [EbxFieldMeta((ushort)16627, 844, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 844, null, false, 0)]
         public int ShortStyle
         {
             get
@@ -1010,7 +1010,7 @@ namespace Sdk.Ebx
         }
 
         [FieldIndex(0x25)]
-        [EbxFieldMeta((ushort)16627, 848, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 848, null, false, 0)]
         [Hash(1586539864)]
         public int BodySkinToneType
         {
@@ -1030,7 +1030,7 @@ namespace Sdk.Ebx
         /// </summary>
         [FieldIndex(0x9d)]
         [Hash(487838817)]
-        [EbxFieldMeta((ushort)16691, 852, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 852, null, false, 0)]
         public float HotspotJerseySponsorR
         {
             get
@@ -1045,7 +1045,7 @@ namespace Sdk.Ebx
 
         [Hash(-1790434203)]
         [FieldIndex(0x75)]
-        [EbxFieldMeta((ushort)16627, 856, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 856, null, false, 0)]
         public int JerseyBadgeRightID
         {
             get
@@ -1058,7 +1058,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16627, 860, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 860, null, false, 0)]
         [Hash(-2094917394)]
         [FieldIndex(6)]
         public int DirtType
@@ -1075,7 +1075,7 @@ namespace Sdk.Ebx
 
         [Hash(-1822852019)]
         [FieldIndex(223)]
-        [EbxFieldMeta((ushort)16627, 864, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 864, null, false, 0)]
         public int ShortsOverrideKitType
         {
             get
@@ -1090,7 +1090,7 @@ namespace Sdk.Ebx
 
         [Hash(-1422505071)]
         [FieldIndex(230)]
-        [EbxFieldMeta((ushort)16627, 868, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 868, null, false, 0)]
         public int StaticJerseyVariation
         {
             get
@@ -1105,7 +1105,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(201)]
         [Hash(-861883357)]
-        [EbxFieldMeta((ushort)16627, 872, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 872, null, false, 0)]
         public int TopSecondLayerCutType
         {
             get
@@ -1119,7 +1119,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-720052238)]
-        [EbxFieldMeta((ushort)16627, 876, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 876, null, false, 0)]
         [FieldIndex(81)]
         public int Muscularity
         {
@@ -1133,7 +1133,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16627, 880, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 880, null, false, 0)]
         [Hash(-95398145)]
         [FieldIndex(0x77)]
         public int JerseyArmbandID
@@ -1148,7 +1148,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16627, 884, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 884, null, false, 0)]
         [FieldIndex(220)]
         [Hash(1156041465)]
         public int ShortsOverridePlayerId
@@ -1168,7 +1168,7 @@ namespace Sdk.Ebx
         /// so the four values are not adjacent in the layout.
         /// </summary>
         [Hash(-1001795747)]
-        [EbxFieldMeta((ushort)16691, 888, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 888, null, false, 0)]
         [FieldIndex(0x9e)]
         public float HotspotJerseySponsorB
         {
@@ -1184,7 +1184,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(0x32)]
         [Hash(-1140814594)]
-        [EbxFieldMeta((ushort)16627, 892, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 892, null, false, 0)]
         public int FaceSideBurn
         {
             get
@@ -1199,7 +1199,7 @@ namespace Sdk.Ebx
 
         [Hash(871436191)]
         [FieldIndex(0x57)]
-        [EbxFieldMeta((ushort)16627, 896, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 896, null, false, 0)]
         public int TattooLeftLeg
         {
             get
@@ -1213,7 +1213,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-2115936458)]
-        [EbxFieldMeta((ushort)16627, 900, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 900, null, false, 0)]
         [FieldIndex(135)]
         public int ShoeType
         {
@@ -1231,7 +1231,7 @@ namespace Sdk.Ebx
         /// The name suggests a flag, but the stored type is a 4-byte int, and any int value
         /// round-trips through this property.
         /// </summary>
-        [EbxFieldMeta((ushort)16627, 904, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 904, null, false, 0)]
         [FieldIndex(28)]
         [Hash(1363072806)]
         public int HasAdvertisingKit
@@ -1247,7 +1247,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1328926373)]
-        [EbxFieldMeta((ushort)16627, 908, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 908, null, false, 0)]
         [FieldIndex(20)]
         public int KitNameOutlineWidth
         {
@@ -1263,7 +1263,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(200)]
         [Hash(1485092323)]
-        [EbxFieldMeta((ushort)16627, 912, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 912, null, false, 0)]
         public int TopSecondLayerClothingClass
         {
             get
@@ -1277,7 +1277,7 @@ namespace Sdk.Ebx
         }
 
         [FieldIndex(0x1b)]
-        [EbxFieldMeta((ushort)16627, 916, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 916, null, false, 0)]
         [Hash(268488400)]
         public int KitYear
         {
@@ -1291,7 +1291,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16627, 920, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 920, null, false, 0)]
         [Hash(-1927502124)]
         [FieldIndex(88)]
         public int TattooRightLeg
@@ -1306,7 +1306,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16627, 924, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 924, null, false, 0)]
         [Hash(-140565670)]
         [FieldIndex(0x8b)]
         public int SockLength
@@ -1326,7 +1326,7 @@ namespace Sdk.Ebx
         /// </summary>
         [Hash(1676076342)]
         [FieldIndex(0x9c)]
-        [EbxFieldMeta((ushort)16691, 928, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 928, null, false, 0)]
         public float HotspotJerseySponsorT
         {
             get
@@ -1341,7 +1341,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(188)]
         [Hash(-1121522416)]
-        [EbxFieldMeta((ushort)16627, 932, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 932, null, false, 0)]
         public int ScalingBodyTypeOverride
         {
             get
@@ -1354,7 +1354,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16627, 936, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 936, null, false, 0)]
         [FieldIndex(0x74)]
         [Hash(1910633995)]
         public int JerseyBadgeLeftID
@@ -1371,7 +1371,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(72)]
         [Hash(-509354600)]
-        [EbxFieldMeta((ushort)16627, 940, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 940, null, false, 0)]
         public int HeadSkinType
         {
             get
@@ -1386,7 +1386,7 @@ namespace Sdk.Ebx
 
         [Hash(-391030706)]
         [FieldIndex(210)]
-        [EbxFieldMeta((ushort)16627, 944, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 944, null, false, 0)]
         public int BottomGeoId
         {
             get
@@ -1401,7 +1401,7 @@ namespace Sdk.Ebx
 
         [Hash(615284921)]
         [FieldIndex(0x21)]
-        [EbxFieldMeta((ushort)16627, 948, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 948, null, false, 0)]
         public int PlayerAssetId
         {
             get
@@ -1414,7 +1414,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16627, 952, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 952, null, false, 0)]
         [Hash(1784192703)]
         [FieldIndex(0x17)]
         public int KitNumberFont
@@ -1430,7 +1430,7 @@ namespace Sdk.Ebx
         }
 
         [FieldIndex(180)]
-        [EbxFieldMeta((ushort)16627, 956, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 956, null, false, 0)]
         [Hash(-921726496)]
         public int UnderShortStyle
         {
@@ -1445,7 +1445,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(386995424)]
-        [EbxFieldMeta((ushort)16627, 960, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 960, null, false, 0)]
         [FieldIndex(209)]
         public int BottomClothingClass
         {
@@ -1461,7 +1461,7 @@ namespace Sdk.Ebx
 
         [Hash(-1848430493)]
         [FieldIndex(148)]
-        [EbxFieldMeta((ushort)16627, 964, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 964, null, false, 0)]
         public int WarmupBottomId
         {
             get
@@ -1478,7 +1478,7 @@ namespace Sdk.Ebx
         /// This float is at 968. It is stored as written, with no range check here.
         /// </summary>
         [FieldIndex(183)]
-        [EbxFieldMeta((ushort)16691, 968, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 968, null, false, 0)]
         [Hash(1078158402)]
         public float Rating
         {
@@ -1498,7 +1498,7 @@ namespace Sdk.Ebx
         /// </summary>
         [FieldIndex(151)]
         [Hash(-389921853)]
-        [EbxFieldMeta((ushort)16517, 972, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 972, null, false, 0)]
         public WarmupBottomType UseKitWarmupBottom
         {
             get
@@ -1512,7 +1512,7 @@ namespace Sdk.Ebx
         }
 
         [FieldIndex(154)]
-        [EbxFieldMeta((ushort)16627, 976, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 976, null, false, 0)]
         [Hash(972180701)]
         public int CzSponsorImage
         {
@@ -1526,7 +1526,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16627, 980, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 980, null, false, 0)]
         [Hash(2094969603)]
         [FieldIndex(74)]
         public int EyeDetail
@@ -1542,7 +1542,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(37003555)]
-        [EbxFieldMeta((ushort)16627, 984, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 984, null, false, 0)]
         [FieldIndex(0xc1)]
         public int TopBaseGeoId
         {
@@ -1557,7 +1557,7 @@ namespace Sdk.Ebx
         }
 
         [FieldIndex(107)]
-        [EbxFieldMeta((ushort)16627, 988, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 988, null, false, 0)]
         [Hash(485342350)]
         public int JerseySleeveLength
         {
@@ -1571,7 +1571,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16627, 992, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 992, null, false, 0)]
         [Hash(590120830)]
         [FieldIndex(10)]
         public int TeamAssetId
@@ -1587,7 +1587,7 @@ namespace Sdk.Ebx
         }
 
         [FieldIndex(224)]
-        [EbxFieldMeta((ushort)16627, 996, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 996, null, false, 0)]
         [Hash(-1444726904)]
         public int ShortsOverrideKitYear
         {
@@ -1603,7 +1603,7 @@ namespace Sdk.Ebx
 
         [Hash(912292772)]
         [FieldIndex(0xe8)]
-        [EbxFieldMeta((ushort)16627, 1000, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1000, null, false, 0)]
         public int StaticSocksVariation
         {
             get
@@ -1622,7 +1622,7 @@ namespace Sdk.Ebx
         /// </summary>
         [Hash(22661076)]
         [FieldIndex(0xaf)]
-        [EbxFieldMeta((ushort)16517, 1004, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 1004, null, false, 0)]
         public OfficialType OfficialType
         {
             get
@@ -1637,7 +1637,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(0x43)]
         [Hash(-1556589860)]
-        [EbxFieldMeta((ushort)16627, 1008, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1008, null, false, 0)]
         public int HeadVariation
         {
             get
@@ -1651,7 +1651,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1698249667)]
-        [EbxFieldMeta((ushort)16627, 1012, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1012, null, false, 0)]
         [FieldIndex(0x18)]
         public int KitNumberTens
         {
@@ -1665,7 +1665,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16627, 1016, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1016, null, false, 0)]
         [FieldIndex(0xb3)]
         [Hash(2090241465)]
         public int UnderShorts
@@ -1680,7 +1680,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16627, 1020, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1020, null, false, 0)]
         [Hash(1250719926)]
         [FieldIndex(0xc3)]
         public int TopBaseCutType
@@ -1697,7 +1697,7 @@ namespace Sdk.Ebx
 
         [Hash(-1355748626)]
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)16627, 1024, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1024, null, false, 0)]
         public int TournamentId
         {
             get
@@ -1710,7 +1710,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16627, 1028, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1028, null, false, 0)]
         [Hash(1865028245)]
         [FieldIndex(0x29)]
         public int EyebrowColor
@@ -1726,7 +1726,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1459855314)]
-        [EbxFieldMeta((ushort)16627, 1032, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1032, null, false, 0)]
         [FieldIndex(0x2f)]
         public int FacePsdLayer0
         {
@@ -1740,7 +1740,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16627, 1036, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1036, null, false, 0)]
         [Hash(-1226614156)]
         [FieldIndex(0xbf)]
         public int OutfitId
@@ -1755,7 +1755,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16627, 1040, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1040, null, false, 0)]
         [FieldIndex(0xc6)]
         [Hash(-1854602770)]
         public int TopBaseTextureId
@@ -1771,7 +1771,7 @@ namespace Sdk.Ebx
         }
 
         [FieldIndex(0x38)]
-        [EbxFieldMeta((ushort)16627, 1044, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1044, null, false, 0)]
         [Hash(-2010592797)]
         public int FacialHairType
         {
@@ -1785,7 +1785,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16627, 1048, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1048, null, false, 0)]
         [Hash(464915617)]
         [FieldIndex(0xb1)]
         public int UnderArms
@@ -1802,7 +1802,7 @@ namespace Sdk.Ebx
 
         [Hash(677804651)]
         [FieldIndex(0x20)]
-        [EbxFieldMeta((ushort)16627, 1052, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1052, null, false, 0)]
         public int GkPantsKitType
         {
             get
@@ -1815,7 +1815,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16627, 1056, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1056, null, false, 0)]
         [Hash(767650668)]
         [FieldIndex(0x31)]
         public int FaceProxyHeadClass
@@ -1831,7 +1831,7 @@ namespace Sdk.Ebx
         }
 
         [FieldIndex(0x4b)]
-        [EbxFieldMeta((ushort)16627, 1060, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1060, null, false, 0)]
         [Hash(-110383023)]
         public int Makeup
         {
@@ -1846,7 +1846,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(678946090)]
-        [EbxFieldMeta((ushort)16627, 1064, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1064, null, false, 0)]
         [FieldIndex(0x55)]
         public int TattooTorsoBack
         {
@@ -1861,7 +1861,7 @@ namespace Sdk.Ebx
         }
 
         [FieldIndex(0xa3)]
-        [EbxFieldMeta((ushort)16627, 1068, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1068, null, false, 0)]
         [Hash(-1541322875)]
         public int SponsorAssetId
         {
@@ -1877,7 +1877,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(0x4d)]
         [Hash(-606126679)]
-        [EbxFieldMeta((ushort)16627, 1072, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1072, null, false, 0)]
         public int HeadSurfacePack
         {
             get
@@ -1892,7 +1892,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(0x66)]
         [Hash(1726181701)]
-        [EbxFieldMeta((ushort)16627, 1076, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1076, null, false, 0)]
         public int JerseyRestriction
         {
             get
@@ -1905,7 +1905,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16627, 1080, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1080, null, false, 0)]
         [FieldIndex(149)]
         [Hash(-646189949)]
         public int WarmupBottomTextureVariation
@@ -1922,7 +1922,7 @@ namespace Sdk.Ebx
 
         [Hash(304137515)]
         [FieldIndex(25)]
-        [EbxFieldMeta((ushort)16627, 1084, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1084, null, false, 0)]
         public int KitNumberUnits
         {
             get
@@ -1935,7 +1935,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16627, 1088, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1088, null, false, 0)]
         [Hash(-789691278)]
         [FieldIndex(5)]
         public int PlaySurfaceType
@@ -1952,7 +1952,7 @@ namespace Sdk.Ebx
 
         [Hash(-1885828977)]
         [FieldIndex(40)]
-        [EbxFieldMeta((ushort)16627, 1092, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1092, null, false, 0)]
         public int Eyebrow
         {
             get
@@ -1965,7 +1965,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16627, 1096, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1096, null, false, 0)]
         [Hash(-1523027246)]
         [FieldIndex(0xc0)]
         public int TopBaseId
@@ -1980,7 +1980,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16627, 1100, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1100, null, false, 0)]
         [FieldIndex(11)]
         [Hash(1009982918)]
         public int TeamId
@@ -1997,7 +1997,7 @@ namespace Sdk.Ebx
 
         [Hash(-1440892602)]
         [FieldIndex(0xfc)]
-        [EbxFieldMeta((ushort)16627, 1104, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1104, null, false, 0)]
         public int BottomColliderId
         {
             get
@@ -2012,7 +2012,7 @@ namespace Sdk.Ebx
 
         [Hash(-1493701170)]
         [FieldIndex(0xd9)]
-        [EbxFieldMeta((ushort)16627, 1108, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1108, null, false, 0)]
         public int BottomSecondLayerTextureVariation
         {
             get
@@ -2029,7 +2029,7 @@ namespace Sdk.Ebx
         /// Two consecutive floats: FlushnessOverride at 1112 and JerseyNameLayout at 0x45c = 1116.
         /// </summary>
         [Hash(-523691606)]
-        [EbxFieldMeta((ushort)16691, 1112, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 1112, null, false, 0)]
         [FieldIndex(0xbb)]
         public float FlushnessOverride
         {
@@ -2043,7 +2043,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16691, 0x45c, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 0x45c, null, false, 0)]
         [Hash(-147683194)]
         [FieldIndex(0x69)]
         public float JerseyNameLayout
@@ -2062,7 +2062,7 @@ namespace Sdk.Ebx
         /// 0x460 = 1120, which is 1116 + 4, so the int run resumes directly after JerseyNameLayout.
         /// </summary>
         [Hash(-298623085)]
-        [EbxFieldMeta((ushort)16627, 0x460, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 0x460, null, false, 0)]
         [FieldIndex(144)]
         public int SocksTemplateIndex
         {
@@ -2077,7 +2077,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(362472656)]
-        [EbxFieldMeta((ushort)16627, 1124, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1124, null, false, 0)]
         [FieldIndex(0x1a)]
         public int KitType
         {
@@ -2093,7 +2093,7 @@ namespace Sdk.Ebx
 
         [Hash(-1827200377)]
         [FieldIndex(0x42)]
-        [EbxFieldMeta((ushort)16627, 1128, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1128, null, false, 0)]
         public int HairStyle
         {
             get
@@ -2106,7 +2106,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16627, 1132, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1132, null, false, 0)]
         [Hash(69548025)]
         [FieldIndex(0x44)]
         public int Head
@@ -2121,7 +2121,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16627, 1136, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1136, null, false, 0)]
         [FieldIndex(0x16)]
         [Hash(442585196)]
         public int KitNumber
@@ -2137,7 +2137,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1776821505)]
-        [EbxFieldMeta((ushort)16627, 1140, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1140, null, false, 0)]
         [FieldIndex(0x30)]
         public int FacePsdLayer1
         {
@@ -2153,7 +2153,7 @@ namespace Sdk.Ebx
 
         [Hash(-1423753581)]
         [FieldIndex(0xe3)]
-        [EbxFieldMeta((ushort)16627, 1144, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1144, null, false, 0)]
         public int JerseyKitId
         {
             get
@@ -2167,7 +2167,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(145593754)]
-        [EbxFieldMeta((ushort)16627, 1148, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1148, null, false, 0)]
         [FieldIndex(0x47)]
         public int HeadSkinToneType
         {
@@ -2181,7 +2181,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16627, 1152, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1152, null, false, 0)]
         [Hash(-639566984)]
         [FieldIndex(0xd8)]
         public int BottomSecondLayerGeoId
@@ -2199,7 +2199,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// This is held as a plain int. Any flag bits inside it are not interpreted by this class.
         /// </summary>
-        [EbxFieldMeta((ushort)16627, 1156, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1156, null, false, 0)]
         [Hash(-1261239511)]
         [FieldIndex(0xab)]
         public int UnderwearFlags
@@ -2214,7 +2214,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16627, 1160, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1160, null, false, 0)]
         [FieldIndex(204)]
         [Hash(854470013)]
         public int TopSecondLayerTextureId
@@ -2229,7 +2229,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16627, 1164, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1164, null, false, 0)]
         [Hash(614279872)]
         [FieldIndex(0x53)]
         public int TattooLeftArm
@@ -2246,7 +2246,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(0x22)]
         [Hash(1646638844)]
-        [EbxFieldMeta((ushort)16627, 1168, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1168, null, false, 0)]
         public int PlayerId
         {
             get
@@ -2259,7 +2259,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16627, 1172, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1172, null, false, 0)]
         [Hash(-373954480)]
         [FieldIndex(0x24)]
         public int ArmLength
@@ -2275,7 +2275,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1146661672)]
-        [EbxFieldMeta((ushort)16627, 1176, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1176, null, false, 0)]
         [FieldIndex(152)]
         public int CrestAssetId
         {
@@ -2289,7 +2289,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16627, 1180, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1180, null, false, 0)]
         [Hash(711847082)]
         [FieldIndex(0xcb)]
         public int TopSecondLayerGeoId
@@ -2306,7 +2306,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(0xd6)]
         [Hash(758134318)]
-        [EbxFieldMeta((ushort)16627, 1184, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1184, null, false, 0)]
         public int BottomSecondLayerId
         {
             get
@@ -2323,7 +2323,7 @@ namespace Sdk.Ebx
         /// This float is at 1188 and is stored without bounds, so zero or negative values
         /// round-trip.
         /// </summary>
-        [EbxFieldMeta((ushort)16691, 1188, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 1188, null, false, 0)]
         [FieldIndex(0x5c)]
         [Hash(62218918)]
         public float Height
@@ -2340,7 +2340,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(170)]
         [Hash(-512889429)]
-        [EbxFieldMeta((ushort)16627, 1192, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1192, null, false, 0)]
         public int GkGloveType
         {
             get
@@ -2358,7 +2358,7 @@ namespace Sdk.Ebx
         /// </summary>
         [Hash(-1078792578)]
         [FieldIndex(0x9b)]
-        [EbxFieldMeta((ushort)16691, 1196, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 1196, null, false, 0)]
         public float HotspotJerseySponsorL
         {
             get
@@ -2373,7 +2373,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(0x63)]
         [Hash(1720323058)]
-        [EbxFieldMeta((ushort)16627, 1200, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1200, null, false, 0)]
         public int JerseyArmBand
         {
             get
@@ -2386,7 +2386,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16627, 1204, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1204, null, false, 0)]
         [FieldIndex(0x15)]
         [Hash(-793472595)]
         public int KitNameFont
@@ -2402,7 +2402,7 @@ namespace Sdk.Ebx
         }
 
         [FieldIndex(0xc)]
-        [EbxFieldMeta((ushort)16627, 1208, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1208, null, false, 0)]
         [Hash(892484179)]
         public int TeamSide
         {
@@ -2416,7 +2416,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16627, 1212, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1212, null, false, 0)]
         [Hash(1438006390)]
         [FieldIndex(0x33)]
         public int FaceType
@@ -2431,7 +2431,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16627, 1216, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1216, null, false, 0)]
         [Hash(359119211)]
         [FieldIndex(0xbe)]
         public int RigamateType
@@ -2448,7 +2448,7 @@ namespace Sdk.Ebx
 
         [Hash(1937634396)]
         [FieldIndex(120)]
-        [EbxFieldMeta((ushort)16627, 1220, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1220, null, false, 0)]
         public int JerseyArmbandType
         {
             get
@@ -2462,7 +2462,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(883406862)]
-        [EbxFieldMeta((ushort)16627, 1224, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1224, null, false, 0)]
         [FieldIndex(0x52)]
         public int TattooHead
         {
@@ -2477,7 +2477,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1307888896)]
-        [EbxFieldMeta((ushort)16627, 1228, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1228, null, false, 0)]
         [FieldIndex(0x93)]
         public int WarmupTopTextureVariation
         {
@@ -2492,7 +2492,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1608652249)]
-        [EbxFieldMeta((ushort)16627, 1232, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1232, null, false, 0)]
         [FieldIndex(0x34)]
         public int FacialHairColor
         {
@@ -2506,7 +2506,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16627, 1236, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1236, null, false, 0)]
         [FieldIndex(0x1d)]
         [Hash(-640298862)]
         public int KitCompetitionId
@@ -2523,7 +2523,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(0x7e)]
         [Hash(-1935133053)]
-        [EbxFieldMeta((ushort)16627, 1240, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1240, null, false, 0)]
         public int ShortsNumberFont
         {
             get
@@ -2539,7 +2539,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// This is an enum field at 1244. Like UseKitWarmupBottom, it takes a 4-byte slot.
         /// </summary>
-        [EbxFieldMeta((ushort)16517, 1244, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 1244, null, false, 0)]
         [FieldIndex(150)]
         [Hash(1169525008)]
         public WarmupTopType UseKitWarmupTop
@@ -2555,7 +2555,7 @@ namespace Sdk.Ebx
         }
 
         [FieldIndex(70)]
-        [EbxFieldMeta((ushort)16627, 1248, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1248, null, false, 0)]
         [Hash(-879362004)]
         public int HeadAssetId
         {
@@ -2569,7 +2569,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16627, 1252, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1252, null, false, 0)]
         [FieldIndex(0xd7)]
         [Hash(-1193988837)]
         public int BottomSecondLayerClothingClass
@@ -2586,7 +2586,7 @@ namespace Sdk.Ebx
 
         [Hash(540515876)]
         [FieldIndex(0xd3)]
-        [EbxFieldMeta((ushort)16627, 1256, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1256, null, false, 0)]
         public int BottomTextureVariation
         {
             get
@@ -2599,7 +2599,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16627, 1260, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1260, null, false, 0)]
         [Hash(-1097253985)]
         [FieldIndex(0x3b)]
         public int Age
@@ -2619,7 +2619,7 @@ namespace Sdk.Ebx
         /// </summary>
         [FieldIndex(186)]
         [Hash(-1568918522)]
-        [EbxFieldMeta((ushort)16691, 1264, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 1264, null, false, 0)]
         public float FatigueOverride
         {
             get
@@ -2634,7 +2634,7 @@ namespace Sdk.Ebx
 
         [Hash(-1642511780)]
         [FieldIndex(109)]
-        [EbxFieldMeta((ushort)16627, 1268, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1268, null, false, 0)]
         public int JerseyTucked
         {
             get
@@ -2649,7 +2649,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(0x54)]
         [Hash(-369574324)]
-        [EbxFieldMeta((ushort)16627, 1272, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1272, null, false, 0)]
         public int TattooRightArm
         {
             get
@@ -2662,7 +2662,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16627, 1276, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1276, null, false, 0)]
         [Hash(-1267065469)]
         [FieldIndex(0xdd)]
         public int ShortsOverrideNumber
@@ -2677,7 +2677,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16627, 1280, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1280, null, false, 0)]
         [Hash(-399349731)]
         [FieldIndex(0x3d)]
         public int Hair
@@ -2696,7 +2696,7 @@ namespace Sdk.Ebx
         /// This is held as a plain int. Any flag bits inside it are not interpreted by this class.
         /// </summary>
         [Hash(316470640)]
-        [EbxFieldMeta((ushort)16627, 1284, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1284, null, false, 0)]
         [FieldIndex(0xa6)]
         public int CreatePlayerFlags
         {
@@ -2712,7 +2712,7 @@ namespace Sdk.Ebx
 
         [Hash(-786471861)]
         [FieldIndex(231)]
-        [EbxFieldMeta((ushort)16627, 1288, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1288, null, false, 0)]
         public int StaticShortsVariation
         {
             get
@@ -2725,7 +2725,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16627, 1292, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1292, null, false, 0)]
         [Hash(-1915340462)]
         [FieldIndex(0x86)]
         public int ShoeDesign
@@ -2742,7 +2742,7 @@ namespace Sdk.Ebx
 
         [Hash(-1280293431)]
         [FieldIndex(0x45)]
-        [EbxFieldMeta((ushort)16627, 1296, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1296, null, false, 0)]
         public int HeadClass
         {
             get
@@ -2757,7 +2757,7 @@ namespace Sdk.Ebx
 
         [Hash(1352963230)]
         [FieldIndex(0x4c)]
-        [EbxFieldMeta((ushort)16627, 1300, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1300, null, false, 0)]
         public int LipColor
         {
             get
@@ -2771,7 +2771,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-814978450)]
-        [EbxFieldMeta((ushort)16627, 1304, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1304, null, false, 0)]
         [FieldIndex(0x2d)]
         public int EyeColor
         {
@@ -2787,7 +2787,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(0xe5)]
         [Hash(-586450480)]
-        [EbxFieldMeta((ushort)16627, 1308, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1308, null, false, 0)]
         public int LegLength
         {
             get
@@ -2802,7 +2802,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(100)]
         [Hash(1437610499)]
-        [EbxFieldMeta((ushort)16627, 1312, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1312, null, false, 0)]
         public int JerseyCollarType
         {
             get
@@ -2817,7 +2817,7 @@ namespace Sdk.Ebx
 
         [Hash(-379896518)]
         [FieldIndex(0x27)]
-        [EbxFieldMeta((ushort)16627, 1316, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1316, null, false, 0)]
         public int BodyType
         {
             get
@@ -2831,7 +2831,7 @@ namespace Sdk.Ebx
         }
 
         [FieldIndex(0xcd)]
-        [EbxFieldMeta((ushort)16627, 1320, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1320, null, false, 0)]
         [Hash(591568802)]
         public int TopSecondLayerTextureVariation
         {
@@ -2845,7 +2845,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16627, 1324, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1324, null, false, 0)]
         [FieldIndex(0xe4)]
         [Hash(-1475536621)]
         public int ShortsKitId
@@ -2861,7 +2861,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1952319042)]
-        [EbxFieldMeta((ushort)16627, 1328, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1328, null, false, 0)]
         [FieldIndex(0xe2)]
         public int SockClothingClass
         {
@@ -2875,7 +2875,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16627, 1332, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1332, null, false, 0)]
         [Hash(1130116860)]
         [FieldIndex(0x3a)]
         public int Gender
@@ -2891,7 +2891,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-933751908)]
-        [EbxFieldMeta((ushort)16627, 1336, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1336, null, false, 0)]
         [FieldIndex(0xae)]
         public int Wrinkle
         {
@@ -2905,7 +2905,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16627, 1340, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1340, null, false, 0)]
         [Hash(103559779)]
         [FieldIndex(0xc2)]
         public int TopBaseClothingClass
@@ -2920,7 +2920,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16627, 1344, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1344, null, false, 0)]
         [FieldIndex(0xd0)]
         [Hash(-1746994621)]
         public int BottomId
@@ -2936,7 +2936,7 @@ namespace Sdk.Ebx
         }
 
         [FieldIndex(0x23)]
-        [EbxFieldMeta((ushort)16627, 1348, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1348, null, false, 0)]
         [Hash(-82268436)]
         public int ActorId
         {
@@ -2950,7 +2950,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16627, 1352, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1352, null, false, 0)]
         [FieldIndex(0x56)]
         [Hash(-1256929610)]
         public int TattooTorsoFront
@@ -2965,7 +2965,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16627, 1356, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1356, null, false, 0)]
         [Hash(-354332213)]
         [FieldIndex(0x8c)]
         public int SockStyle
@@ -2980,7 +2980,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16627, 1360, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1360, null, false, 0)]
         [Hash(1775368757)]
         [FieldIndex(0x10)]
         public int Kit
@@ -2996,7 +2996,7 @@ namespace Sdk.Ebx
         }
 
         [FieldIndex(0x92)]
-        [EbxFieldMeta((ushort)16627, 1364, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1364, null, false, 0)]
         [Hash(-451425791)]
         public int WarmupTopId
         {
@@ -3010,7 +3010,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16627, 1368, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1368, null, false, 0)]
         [FieldIndex(0x76)]
         [Hash(-1664025314)]
         public int JerseyBadgeMiddleID
@@ -3027,7 +3027,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(0xca)]
         [Hash(520674428)]
-        [EbxFieldMeta((ushort)16627, 1372, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1372, null, false, 0)]
         public int TopSecondLayerId
         {
             get
@@ -3040,7 +3040,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16627, 1376, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1376, null, false, 0)]
         [Hash(-1483346078)]
         [FieldIndex(0xfb)]
         public int TopColliderId
@@ -3056,7 +3056,7 @@ namespace Sdk.Ebx
         }
 
         [FieldIndex(222)]
-        [EbxFieldMeta((ushort)16627, 1380, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1380, null, false, 0)]
         [Hash(-534953751)]
         public int ShortsOverrideKitId
         {
@@ -3072,7 +3072,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(0x3e)]
         [Hash(-1566242507)]
-        [EbxFieldMeta((ushort)16627, 1384, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1384, null, false, 0)]
         public int HairColor
         {
             get
@@ -3087,7 +3087,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(0x60)]
         [Hash(539023431)]
-        [EbxFieldMeta((ushort)16627, 1388, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1388, null, false, 0)]
         public int SeasonalJersey
         {
             get
@@ -3100,7 +3100,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16627, 1392, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 1392, null, false, 0)]
         [FieldIndex(0x99)]
         [Hash(-2032502890)]
         public int CzCrestImage
@@ -3121,7 +3121,7 @@ namespace Sdk.Ebx
         /// </summary>
         [FieldIndex(0xce)]
         [Hash(-844351513)]
-        [EbxFieldMeta((ushort)16547, 1396, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 1396, null, false, 0)]
         public bool TopSecondLayerIsRecolorable
         {
             get
@@ -3135,7 +3135,7 @@ namespace Sdk.Ebx
         }
 
         [FieldIndex(0xf9)]
-        [EbxFieldMeta((ushort)16547, 1397, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 1397, null, false, 0)]
         [Hash(-700018955)]
         public bool IsStoryModeOrangeBib
         {
@@ -3151,7 +3151,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(0x68)]
         [Hash(-1220136546)]
-        [EbxFieldMeta((ushort)16547, 1398, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 1398, null, false, 0)]
         public bool JerseyBackNumberVisible
         {
             get
@@ -3165,7 +3165,7 @@ namespace Sdk.Ebx
         }
 
         [FieldIndex(0xea)]
-        [EbxFieldMeta((ushort)16547, 1399, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 1399, null, false, 0)]
         [Hash(1513381336)]
         public bool UseKitBottom
         {
@@ -3183,7 +3183,7 @@ namespace Sdk.Ebx
         /// This is 1400, one byte after UseKitBottom at 1399. The ushort cast on the offset does
         /// not change its value.
         /// </summary>
-        [EbxFieldMeta((ushort)16547, (ushort)1400, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 1400, null, false, 0)]
         [FieldIndex(0x5f)]
         [Hash(-1789951407)]
         public bool IsAvatar
@@ -3200,7 +3200,7 @@ namespace Sdk.Ebx
 
         [Hash(2028173709)]
         [FieldIndex(0x9f)]
-        [EbxFieldMeta((ushort)16547, 1401, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 1401, null, false, 0)]
         public bool IsCreatedPlayer
         {
             get
@@ -3213,7 +3213,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16547, 1402, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 1402, null, false, 0)]
         [FieldIndex(0xf6)]
         [Hash(1725255913)]
         public bool UseWardrobeBottomSecondLayer
@@ -3229,7 +3229,7 @@ namespace Sdk.Ebx
         }
 
         [FieldIndex(0xbd)]
-        [EbxFieldMeta((ushort)16547, (ushort)1403, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 1403, null, false, 0)]
         [Hash(970764251)]
         public bool ScalingUseUnscaledTrajectory
         {
@@ -3244,7 +3244,7 @@ namespace Sdk.Ebx
         }
 
         [FieldIndex(0xeb)]
-        [EbxFieldMeta((ushort)16547, (ushort)1404, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 1404, null, false, 0)]
         [Hash(600309258)]
         public bool UseKitGkGloves
         {
@@ -3260,7 +3260,7 @@ namespace Sdk.Ebx
 
         [Hash(2113630641)]
         [FieldIndex(250)]
-        [EbxFieldMeta((ushort)16547, 1405, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 1405, null, false, 0)]
         public bool IsStoryModeGreenBib
         {
             get
@@ -3275,7 +3275,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(0x8d)]
         [Hash(-1135440803)]
-        [EbxFieldMeta((ushort)16547, 1406, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 1406, null, false, 0)]
         public bool IsGeneric
         {
             get
@@ -3288,7 +3288,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16547, 1407, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 1407, null, false, 0)]
         [FieldIndex(0xc4)]
         [Hash(1351810378)]
         public bool TopBaseIsRecolorable
@@ -3303,7 +3303,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16547, 1408, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 1408, null, false, 0)]
         [FieldIndex(3)]
         [Hash(-2014504388)]
         public bool HasCustomBib
@@ -3320,7 +3320,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(0x67)]
         [Hash(1931676262)]
-        [EbxFieldMeta((ushort)16547, 1409, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 1409, null, false, 0)]
         public bool JerseyFrontNumberVisible
         {
             get
@@ -3333,7 +3333,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16547, (ushort)1410, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 1410, null, false, 0)]
         [Hash(412881909)]
         [FieldIndex(4)]
         public bool IsMannequin
@@ -3348,7 +3348,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16547, (ushort)1411, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 1411, null, false, 0)]
         [FieldIndex(0xf2)]
         [Hash(-2136304406)]
         public bool UseWardrobeBottom
@@ -3364,7 +3364,7 @@ namespace Sdk.Ebx
         }
 
         [FieldIndex(240)]
-        [EbxFieldMeta((ushort)16547, (ushort)1412, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 1412, null, false, 0)]
         [Hash(-1610266418)]
         public bool UseShoe
         {
@@ -3379,7 +3379,7 @@ namespace Sdk.Ebx
         }
 
         [FieldIndex(0xda)]
-        [EbxFieldMeta((ushort)16547, (ushort)1413, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 1413, null, false, 0)]
         [Hash(-520214530)]
         public bool BottomSecondLayerIsRecolorable
         {
@@ -3395,7 +3395,7 @@ namespace Sdk.Ebx
 
         [Hash(-269074847)]
         [FieldIndex(0x59)]
-        [EbxFieldMeta((ushort)16547, (ushort)1414, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 1414, null, false, 0)]
         public bool HasTattooHead
         {
             get
@@ -3408,7 +3408,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16547, (ushort)1415, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 1415, null, false, 0)]
         [FieldIndex(0x5b)]
         [Hash(-1937960590)]
         public bool HasTattooLowerBody
@@ -3423,7 +3423,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16547, (ushort)1416, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 1416, null, false, 0)]
         [FieldIndex(0x91)]
         [Hash(1736546789)]
         public bool UseSecondaryLaneForCullMask
@@ -3439,7 +3439,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(311548241)]
-        [EbxFieldMeta((ushort)16547, (ushort)1417, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 1417, null, false, 0)]
         [FieldIndex(0x79)]
         public bool CompArmbandAllowed
         {
@@ -3455,7 +3455,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(0xad)]
         [Hash(2021914513)]
-        [EbxFieldMeta((ushort)16547, (ushort)1418, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 1418, null, false, 0)]
         public bool UseFaceTextureComposition
         {
             get
@@ -3468,7 +3468,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16547, (ushort)1419, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 1419, null, false, 0)]
         [FieldIndex(0xa7)]
         [Hash(-1925012981)]
         public bool ForceUnderArm
@@ -3483,7 +3483,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16547, (ushort)1420, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 1420, null, false, 0)]
         [Hash(-1927817493)]
         [FieldIndex(0xf3)]
         public bool UseWardrobeSock
@@ -3498,7 +3498,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16547, (ushort)1421, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 1421, null, false, 0)]
         [Hash(1743365353)]
         [FieldIndex(0xf8)]
         public bool IsStoryModeYellowBib
@@ -3513,7 +3513,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16547, (ushort)1422, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 1422, null, false, 0)]
         [FieldIndex(0xec)]
         [Hash(635615960)]
         public bool UseKitSock
@@ -3529,7 +3529,7 @@ namespace Sdk.Ebx
         }
 
         [FieldIndex(0xf1)]
-        [EbxFieldMeta((ushort)16547, (ushort)1423, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 1423, null, false, 0)]
         [Hash(916359253)]
         public bool UseWardrobeAccessory
         {
@@ -3543,7 +3543,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16547, (ushort)1424, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 1424, null, false, 0)]
         [FieldIndex(0xb0)]
         [Hash(-70110358)]
         public bool Cold
@@ -3559,7 +3559,7 @@ namespace Sdk.Ebx
         }
 
         [FieldIndex(0xd4)]
-        [EbxFieldMeta((ushort)16547, (ushort)1425, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 1425, null, false, 0)]
         [Hash(-976135046)]
         public bool BottomIsRecolorable
         {
@@ -3575,7 +3575,7 @@ namespace Sdk.Ebx
 
         [Hash(5063172)]
         [FieldIndex(0xed)]
-        [EbxFieldMeta((ushort)16547, (ushort)1426, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 1426, null, false, 0)]
         public bool UsePlayerArms
         {
             get
@@ -3589,7 +3589,7 @@ namespace Sdk.Ebx
         }
 
         [FieldIndex(0xa8)]
-        [EbxFieldMeta((ushort)16547, (ushort)1427, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 1427, null, false, 0)]
         [Hash(318287334)]
         public bool ForceUnderShorts
         {
@@ -3605,7 +3605,7 @@ namespace Sdk.Ebx
 
         [Hash(1701963911)]
         [FieldIndex(0xf7)]
-        [EbxFieldMeta((ushort)16547, (ushort)1428, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 1428, null, false, 0)]
         public bool UseJacketInIntro
         {
             get
@@ -3620,7 +3620,7 @@ namespace Sdk.Ebx
 
         [Hash(-1914544744)]
         [FieldIndex(0xb5)]
-        [EbxFieldMeta((ushort)16547, (ushort)1429, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 1429, null, false, 0)]
         public bool IsSwapped
         {
             get
@@ -3634,7 +3634,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1763704554)]
-        [EbxFieldMeta((ushort)16547, (ushort)1430, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 1430, null, false, 0)]
         [FieldIndex(160)]
         public bool IsTeamCreationZone
         {
@@ -3650,7 +3650,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(0x5e)]
         [Hash(276166259)]
-        [EbxFieldMeta((ushort)16547, (ushort)1431, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 1431, null, false, 0)]
         public bool IsGoalie
         {
             get
@@ -3664,7 +3664,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1161954830)]
-        [EbxFieldMeta((ushort)16547, (ushort)1432, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 1432, null, false, 0)]
         [FieldIndex(0xb6)]
         public bool IsActive
         {
@@ -3680,7 +3680,7 @@ namespace Sdk.Ebx
 
         [Hash(-1596478919)]
         [FieldIndex(90)]
-        [EbxFieldMeta((ushort)16547, (ushort)1433, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 1433, null, false, 0)]
         public bool HasTattooUpperBody
         {
             get
@@ -3693,7 +3693,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16547, (ushort)1434, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 1434, null, false, 0)]
         [Hash(-1782481600)]
         [FieldIndex(0xef)]
         public bool UsePlayerShadow
@@ -3709,7 +3709,7 @@ namespace Sdk.Ebx
         }
 
         [FieldIndex(0x5d)]
-        [EbxFieldMeta((ushort)16547, (ushort)1435, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 1435, null, false, 0)]
         [Hash(-571729966)]
         public bool IsCaptain
         {
@@ -3724,7 +3724,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1201550564)]
-        [EbxFieldMeta((ushort)16547, (ushort)1436, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 1436, null, false, 0)]
         [FieldIndex(0xa9)]
         public bool ForceUnderNeck
         {
@@ -3738,7 +3738,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16547, (ushort)1437, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 1437, null, false, 0)]
         [Hash(-599099077)]
         [FieldIndex(0x7d)]
         public bool ShortsNumberVisible
@@ -3754,7 +3754,7 @@ namespace Sdk.Ebx
         }
 
         [FieldIndex(0xee)]
-        [EbxFieldMeta((ushort)16547, (ushort)1438, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 1438, null, false, 0)]
         [Hash(1866541578)]
         public bool UsePlayerLegs
         {
@@ -3770,7 +3770,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(0xf4)]
         [Hash(658439554)]
-        [EbxFieldMeta((ushort)16547, (ushort)1439, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 1439, null, false, 0)]
         public bool UseWardrobeTopBase
         {
             get
@@ -3783,7 +3783,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16547, (ushort)1440, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 1440, null, false, 0)]
         [FieldIndex(30)]
         [Hash(-1188120294)]
         public bool UseIndoorBoots
@@ -3799,7 +3799,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1169120460)]
-        [EbxFieldMeta((ushort)16547, (ushort)1441, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 1441, null, false, 0)]
         [FieldIndex(0x61)]
         public bool Wet
         {
@@ -3814,7 +3814,7 @@ namespace Sdk.Ebx
         }
 
         [FieldIndex(0xa2)]
-        [EbxFieldMeta((ushort)16547, (ushort)1442, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 1442, null, false, 0)]
         [Hash(-1318579952)]
         public bool HasMorphData
         {
@@ -3828,7 +3828,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16547, (ushort)1443, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 1443, null, false, 0)]
         [Hash(-600072059)]
         [FieldIndex(0xac)]
         public bool UseTextureComposition
@@ -3844,7 +3844,7 @@ namespace Sdk.Ebx
         }
 
         [FieldIndex(0xf5)]
-        [EbxFieldMeta((ushort)16547, (ushort)1444, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 1444, null, false, 0)]
         [Hash(-364523977)]
         public bool UseWardrobeTopSecondLayer
         {
@@ -3858,7 +3858,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta((ushort)16547, (ushort)1445, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 1445, null, false, 0)]
         [Hash(1432823127)]
         [FieldIndex(60)]
         public bool DisableStrandHair
@@ -3874,7 +3874,7 @@ namespace Sdk.Ebx
         }
 
         [FieldIndex(0xa1)]
-        [EbxFieldMeta((ushort)16547, (ushort)1446, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 1446, null, false, 0)]
         [Hash(-2044757477)]
         public bool IsVirtualPro
         {
@@ -3890,7 +3890,7 @@ namespace Sdk.Ebx
 
         [Hash(-1650882890)]
         [FieldIndex(0xe9)]
-        [EbxFieldMeta((ushort)16547, (ushort)1447, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 1447, null, false, 0)]
         public bool UseKitAccessory
         {
             get
@@ -3905,7 +3905,7 @@ namespace Sdk.Ebx
 
         [Hash(-1476843568)]
         [FieldIndex(0xff)]
-        [EbxFieldMeta((ushort)16547, (ushort)1448, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 1448, null, false, 0)]
         public bool SharedAsset
         {
             get
@@ -3919,7 +3919,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(936921210)]
-        [EbxFieldMeta((ushort)16547, (ushort)1449, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 1449, null, false, 0)]
         [FieldIndex(0x62)]
         public bool DisableCloth
         {
@@ -3936,7 +3936,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// JerseyNameVisible at 1450 is the highest offset declared in this class.
         /// </summary>
-        [EbxFieldMeta((ushort)16547, (ushort)1450, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 1450, null, false, 0)]
         [Hash(-564186619)]
         [FieldIndex(0x6a)]
         public bool JerseyNameVisible

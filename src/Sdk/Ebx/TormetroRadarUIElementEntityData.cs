@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Radar element data; the 320-byte size in the class attribute matches the first own field's
 	/// offset, so every texture pointer lies after the inherited base data.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)320, "TormetroIndicatorSystemShared")]
+	[EbxClassMetaAttribute(48, 16, 320, "TormetroIndicatorSystemShared")]
 	[GuidAttribute("49b6ac7c-9005-f11c-b12a-6f92d3c67a79")]
 	[TypeInfoGuidAttribute("f11c9005-2ab1-926f-d3c6-7a79948dd137")]
 	[HashAttribute(-313694174)]
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 		/// layout, not to where the property sits here.
 		/// </summary>
 		[HashAttribute(-1319954296)]
-		[EbxFieldMetaAttribute((ushort)49, 320u, typeof(TextureBaseAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 320u, typeof(TextureBaseAsset), false, 0)]
 		[FieldIndexAttribute(18)]
 		public PointerRef Pitch_2DPortrait
 		{
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
 		/// declaration order; reordering properties must not renumber them.
 		/// </summary>
 		[HashAttribute(349970811)]
-		[EbxFieldMetaAttribute((ushort)49, 328u, typeof(TextureBaseAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 328u, typeof(TextureBaseAsset), false, 0)]
 		[FieldIndexAttribute(24)]
 		public PointerRef Primary
 		{
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1546622840)]
-		[EbxFieldMetaAttribute((ushort)49, 336u, typeof(TextureBaseAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 336u, typeof(TextureBaseAsset), false, 0)]
 		[FieldIndexAttribute(23)]
 		public PointerRef BallOutline
 		{
@@ -65,7 +65,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1034602852)]
-		[EbxFieldMetaAttribute((ushort)49, 344u, typeof(TextureBaseAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 344u, typeof(TextureBaseAsset), false, 0)]
 		[FieldIndexAttribute(28)]
 		public PointerRef TugOfWarSquare
 		{
@@ -80,7 +80,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1019654016)]
-		[EbxFieldMetaAttribute((ushort)49, 352u, typeof(TextureBaseAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 352u, typeof(TextureBaseAsset), false, 0)]
 		[FieldIndexAttribute(21)]
 		public PointerRef Pitch_3DLandscape
 		{
@@ -95,7 +95,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-618301555)]
-		[EbxFieldMetaAttribute((ushort)49, 360u, typeof(TextureBaseAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 360u, typeof(TextureBaseAsset), false, 0)]
 		[FieldIndexAttribute(19)]
 		public PointerRef Pitch_2DLandscape
 		{
@@ -110,7 +110,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(305673817)]
-		[EbxFieldMetaAttribute((ushort)49, 368u, typeof(TextureBaseAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 368u, typeof(TextureBaseAsset), false, 0)]
 		[FieldIndexAttribute(27)]
 		public PointerRef OpponentOutline
 		{
@@ -125,7 +125,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1539565633)]
-		[EbxFieldMetaAttribute((ushort)49, 376u, typeof(TextureBaseAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 376u, typeof(TextureBaseAsset), false, 0)]
 		[FieldIndexAttribute(26)]
 		public PointerRef Opponent
 		{
@@ -140,7 +140,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1001555257)]
-		[EbxFieldMetaAttribute((ushort)49, 384u, typeof(TextureBaseAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 384u, typeof(TextureBaseAsset), false, 0)]
 		[FieldIndexAttribute(29)]
 		public PointerRef VersionSquare
 		{
@@ -155,7 +155,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(759191536)]
-		[EbxFieldMetaAttribute((ushort)49, 392u, typeof(TextureBaseAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 392u, typeof(TextureBaseAsset), false, 0)]
 		[FieldIndexAttribute(20)]
 		public PointerRef Pitch_3DPortrait
 		{
@@ -170,7 +170,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1618020049)]
-		[EbxFieldMetaAttribute((ushort)49, 400u, typeof(TextureBaseAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 400u, typeof(TextureBaseAsset), false, 0)]
 		[FieldIndexAttribute(22)]
 		public PointerRef Ball
 		{
@@ -185,7 +185,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-566702274)]
-		[EbxFieldMetaAttribute((ushort)49, 408u, typeof(TextureBaseAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 408u, typeof(TextureBaseAsset), false, 0)]
 		[FieldIndexAttribute(25)]
 		public PointerRef PrimaryOutline
 		{

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// The third argument is the serialized instance size in bytes; the eight flags at offsets 432
     /// to 439 end before 440, so it must grow if a field is added past them.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)16, (ushort)416, "TormetroRenderingShared")]
+    [EbxClassMeta(49, 16, 416, "TormetroRenderingShared")]
 	[Guid("31021628-5ce3-36c5-5c38-1135e5bbf7c3")]
     [Hash(261067244)]
 	public class TormetroRefereeSpawnerData : TormetroPlayerSpawnerBaseData
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
         /// match the other.
         /// </summary>
         [Hash(-264605501)]
-        [EbxFieldMeta((ushort)16547, 432u, (global::System.Type) null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 432u, (global::System.Type) null, false, 0)]
         [FieldIndex(64)]
         public bool PenLeft
         {
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(540629450)]
-        [EbxFieldMeta((ushort)16547, 433u, (global::System.Type) null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 433u, (global::System.Type) null, false, 0)]
         [FieldIndex(58)]
         public bool RedCardLeft
         {
@@ -69,7 +69,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(455467924)]
-        [EbxFieldMeta((ushort)16547, 434u, (global::System.Type) null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 434u, (global::System.Type) null, false, 0)]
         [FieldIndex(63)]
         public bool BookRight
         {
@@ -88,7 +88,7 @@ namespace Sdk.Ebx
         /// Each flag takes one byte: offset 435 here, 436 for the next field.
         /// </summary>
         [Hash(-672973112)]
-        [EbxFieldMeta((ushort)16547, 435u, (global::System.Type) null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 435u, (global::System.Type) null, false, 0)]
         [FieldIndex(61)]
         public bool YellowCardRight
         {
@@ -104,7 +104,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-845057053)]
-        [EbxFieldMeta((ushort)16547, 436u, (global::System.Type) null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 436u, (global::System.Type) null, false, 0)]
         [FieldIndex(65)]
         public bool PenRight
         {
@@ -120,7 +120,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-248047752)]
-        [EbxFieldMeta((ushort)16547, 437u, (global::System.Type) null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 437u, (global::System.Type) null, false, 0)]
         [FieldIndex(59)]
         public bool RedCardRight
         {
@@ -136,7 +136,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(982485740)]
-        [EbxFieldMeta((ushort)16547, 438u, (global::System.Type) null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 438u, (global::System.Type) null, false, 0)]
         [FieldIndex(60)]
         public bool YellowCardLeft
         {
@@ -152,7 +152,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(56096206)]
-        [EbxFieldMeta((ushort)16547, 439u, (global::System.Type) null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 439u, (global::System.Type) null, false, 0)]
         [FieldIndex(62)]
         public bool BookLeft
         {

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Size 24 with no fields of its own, so every byte of this layout comes from the base
     /// template.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)24, "TormetroRenderingShared")]
+    [EbxClassMeta(49, 8, 24, "TormetroRenderingShared")]
 	[Guid("23a11290-08df-68c3-52c8-3672efadd0f9")]
     [Hash(350628423)]
 	public class TormetroRefereeSpawnerDataTemplate : TormetroPlayerSpawnerBaseDataTemplate

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Runtime entity type with size zero; it carries no serialized fields here.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "TormetroRendering")]
+    [EbxClassMeta(49, 4, 0, "TormetroRendering")]
 	[Guid("273e58c7-1690-99e0-42b3-7175eb7b0071")]
     [Hash(-1376285449)]
 	public class TormetroRefereeSpawnerEntity : TormetroPlayerSpawnerEntityBase

@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TORMETROCinematicsShared")]
+	[EbxClassMetaAttribute(48, 8, 24, "TORMETROCinematicsShared")]
 	[GuidAttribute("c3636807-1c99-cb59-c5c3-cf4bd0e19e0c")]
 	[TypeInfoGuidAttribute("cb591c99-c3c5-4bcf-d0e1-9e0cb007708b")]
 	[HashAttribute(1327466680)]
@@ -11,7 +11,7 @@ namespace Sdk.Ebx
 		/// declare as 16 bytes plus padding up to this slot.
 		/// </summary>
 		[HashAttribute(494409960)]
-		[EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 32u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public CString SceneName
 		{

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// RenderTime is a double at offset 32, so the bool at 40 sits directly after its 8 bytes.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TORMETROReplayExtShared")]
+	[EbxClassMetaAttribute(48, 8, 32, "TORMETROReplayExtShared")]
 	[GuidAttribute("f9f0a47e-598b-50cd-2fbe-f14333cfb432")]
 	[TypeInfoGuidAttribute("50cd598b-be2f-43f1-33cf-b43280c40ea0")]
 	[HashAttribute(526736535)]
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 		/// 8-byte precision.
 		/// </summary>
 		[HashAttribute(1426394456)]
-		[EbxFieldMetaAttribute((ushort)16707, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16707, 32u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public double RenderTime
 		{
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-110852941)]
-		[EbxFieldMetaAttribute((ushort)16547, 40u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 40u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public bool IsInstantReplaySkipFrame
 		{

@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "TormetroAudioBridgeShared")]
+	[EbxClassMetaAttribute(48, 8, 40, "TormetroAudioBridgeShared")]
 	[GuidAttribute("0cb41c07-e800-6169-534c-a6b838506f62")]
 	[TypeInfoGuidAttribute("6169e800-4c53-b8a6-3850-6f62d1711da1")]
 	[HashAttribute(-226423172)]
@@ -11,7 +11,7 @@ namespace Sdk.Ebx
 		/// the stack type enum at 64.
 		/// </summary>
 		[HashAttribute(-1240986346)]
-		[EbxFieldMetaAttribute((ushort)49, 32u, typeof(StringListAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 32u, typeof(StringListAsset), false, 0)]
 		[FieldIndexAttribute(5)]
 		public PointerRef SnapshotValueSet
 		{
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-215678849)]
-		[EbxFieldMetaAttribute((ushort)49, 40u, typeof(StringListAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 40u, typeof(StringListAsset), false, 0)]
 		[FieldIndexAttribute(4)]
 		public PointerRef SnapshotNameSet
 		{
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
 		/// SnapshotName has FieldIndex 1 even though it is the third field by offset.
 		/// </summary>
 		[HashAttribute(409159259)]
-		[EbxFieldMetaAttribute((ushort)115, 48u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 48u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public CString SnapshotName
 		{
@@ -59,7 +59,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-574909116)]
-		[EbxFieldMetaAttribute((ushort)115, 56u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 56u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public CString SnapshotValue
 		{
@@ -74,7 +74,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1429627035)]
-		[EbxFieldMetaAttribute((ushort)16517, 64u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16517, 64u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public global::Sdk.Ebx.MixerSnapshotStackType StackType
 		{

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace Sdk.Ebx
 {
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TormetroRenderingShared")]
+	[EbxClassMetaAttribute(48, 8, 24, "TormetroRenderingShared")]
 	[GuidAttribute("23de701b-1d63-cdcd-3036-3433ebca4f22")]
 	[TypeInfoGuidAttribute("cdcd1d63-3630-3334-ebca-4f22a5394e00")]
 	[HashAttribute(102485974)]
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
 		/// reading an asset with no entries leaves a usable empty list.
 		/// </summary>
 		[HashAttribute(-597158761)]
-		[EbxFieldMetaAttribute((ushort)68, 32u, typeof(ShaderParameterAssignments), true, (ushort)32)]
+		[EbxFieldMetaAttribute(68, 32u, typeof(ShaderParameterAssignments), true, 32)]
 		[FieldIndexAttribute(1)]
 		public List<ShaderParameterAssignments> ShaderParameterMapping
 		{

@@ -3,14 +3,14 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Value-like struct of 8 bytes: a 4-byte hash at 0 and a float weight at 4.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)8, "TormetroAssetDataShared")]
+	[EbxClassMetaAttribute(16416, 4, 8, "TormetroAssetDataShared")]
 	[GuidAttribute("45a0e4af-3f08-68a3-dd0b-2abeaef7e33e")]
 	[TypeInfoGuidAttribute("68a33f08-0bdd-be2a-aef7-e33e7c6f0f05")]
 	[HashAttribute(1984528011)]
 	public class TormetroShapeBlendPair
 	{
 		[HashAttribute(-892970938)]
-		[EbxFieldMetaAttribute((ushort)16643, 0u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 0u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public uint ShapeNameHash
 		{
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(648689399)]
-		[EbxFieldMetaAttribute((ushort)16691, 4u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 4u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public float WeightValue
 		{

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Enumeration of crowd and sideline character types in the TormetroCrowdShared module; the numeric
     /// values are what assets store, so existing entries must keep their numbers.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "TormetroCrowdShared")]
+    [EbxClassMetaAttribute(24704, 8, 4, "TormetroCrowdShared")]
     [GuidAttribute("beedd5d7-e86e-ba9a-3cc5-7604204bb95f")]
     [TypeInfoGuidAttribute("ba9ae86e-c53c-0476-204b-b95fc1bb1f36")]
     [HashAttribute(-462641707)]

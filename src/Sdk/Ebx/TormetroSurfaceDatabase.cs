@@ -5,14 +5,14 @@ using Sdk.Ebx;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)24, "TormetroAssetDataShared"), Guid("c0a78bfe-609a-0ecc-e3ff-360ae1733e30"), TypeInfoGuid("0ecc609a-ffe3-0a36-e173-3e3052033a25")]
+    [EbxClassMeta(48, 8, 24, "TormetroAssetDataShared"), Guid("c0a78bfe-609a-0ecc-e3ff-360ae1733e30"), TypeInfoGuid("0ecc609a-ffe3-0a36-e173-3e3052033a25")]
     [Hash(-77539419)]
     public class TormetroSurfaceDatabase : DataContainerPolicyAsset
     {
         /// <summary>
         /// Each pack is stored inline as an array element; the field order index is 1.
         /// </summary>
-        [EbxFieldMeta((ushort)68, 32u, typeof(TormetroSurfacePack), true, (ushort)32), FieldIndex((byte)1)]
+        [EbxFieldMeta(68, 32u, typeof(TormetroSurfacePack), true, 32), FieldIndex(1)]
         [Hash(-1653928067)]
         public List<TormetroSurfacePack> RegionalSurfacePack
         {

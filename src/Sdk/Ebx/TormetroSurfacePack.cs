@@ -4,11 +4,11 @@ using Sdk.Ebx;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)32, (byte)8, (ushort)8, "TormetroAssetDataShared"), Guid("8f810ac5-206d-60b2-b347-f0820729373b"), TypeInfoGuid("60b2206d-47b3-82f0-0729-373bb19ad347")]
+    [EbxClassMeta(32, 8, 8, "TormetroAssetDataShared"), Guid("8f810ac5-206d-60b2-b347-f0820729373b"), TypeInfoGuid("60b2206d-47b3-82f0-0729-373bb19ad347")]
     [Hash(2113406093)]
     public class TormetroSurfacePack
     {
-        [EbxFieldMeta((ushort)68, 0u, typeof(TormetroShapeBlendPair), true, (ushort)16416), FieldIndex((byte)1)]
+        [EbxFieldMeta(68, 0u, typeof(TormetroShapeBlendPair), true, 16416), FieldIndex(1)]
         [Hash(146510206)]
         public List<TormetroShapeBlendPair> Blends
         {
@@ -25,8 +25,8 @@ namespace Sdk.Ebx
         /// <summary>
         /// Index 0 places SurfaceID before Blends in field order, although it is declared after it.
         /// </summary>
-        [FieldIndex((byte)0)]
-        [EbxFieldMeta((ushort)16643, 8u, null, false, (ushort)0)]
+        [FieldIndex(0)]
+        [EbxFieldMeta(16643, 8u, null, false, 0)]
         [Hash(-887902589)]
         public uint SurfaceID
         {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Home or away side, stored in assets by its numeric value.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "TormetroGPCommonShared")]
+    [EbxClassMetaAttribute(24704, 8, 4, "TormetroGPCommonShared")]
     [GuidAttribute("eed4b67e-4cde-6350-8489-cd6d68764399")]
     [TypeInfoGuidAttribute("63504cde-8984-6dcd-6876-439968741e20")]
     [HashAttribute(790251186)]

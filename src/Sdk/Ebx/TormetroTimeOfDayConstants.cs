@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Time constants stored as enum members; members are listed out of numeric order, so ordinal
     /// position means nothing.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroRenderingShared")]
+    [EbxClassMetaAttribute(16517, 4, 4, "TormetroRenderingShared")]
     [GuidAttribute("5926c7db-fdd1-7d92-aa50-95000b0e4d68")]
     [HashAttribute(1574490464)]
     public enum TormetroTimeOfDayConstants {

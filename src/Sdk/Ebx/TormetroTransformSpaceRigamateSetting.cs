@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Rendering detail level for rigamate transforms, from fully enabled down to disabled.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "TormetroRenderingShared")]
+    [EbxClassMetaAttribute(24704, 8, 4, "TormetroRenderingShared")]
     [GuidAttribute("45f2dccc-bf7f-9d67-b807-4c8e19ac1710")]
     [TypeInfoGuidAttribute("9d67bf7f-07b8-8e4c-19ac-171050a8af88")]
     [HashAttribute(-1097027917)]

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Carries no fields of its own; the type identity alone matters.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "TORMETROGameModesShared")]
+    [EbxClassMetaAttribute(49, 8, 16, "TORMETROGameModesShared")]
     [GuidAttribute("a5d4da7d-031a-6104-1d2d-32d596373cbb")]
     [HashAttribute(-416974442)]
     public class TormetroWorldStart : MessageCenter_MessageBase

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     [GuidAttribute("90120acc-18d8-3a1e-e124-1679a8fd8d75")]
 	[HashAttribute(1117748352)]
 	[TypeInfoGuidAttribute("3a1e18d8-24e1-7916-a8fd-8d75fdb05000")]
-	[EbxClassMetaAttribute((ushort)16416, (byte)1, (ushort)7, "TORMETROGameplayShared")]
+	[EbxClassMetaAttribute(16416, 1, 7, "TORMETROGameplayShared")]
 	public class TouchPartMask
 	{
 		protected bool _LeftFoot;
@@ -19,7 +19,7 @@ namespace Sdk.Ebx
 		protected bool _BothHands;
 
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)16547, 0u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 0u, null, false, 0)]
 		[HashAttribute(268434565)]
 		public bool LeftFoot
 		{
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(1488556757)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)16547, 1u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 1u, null, false, 0)]
 		public bool RightFoot
 		{
 			get
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
 
 		[FieldIndexAttribute(2)]
 		[HashAttribute(-606300031)]
-		[EbxFieldMetaAttribute((ushort)16547, 2u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 2u, null, false, 0)]
 		public bool Chest
 		{
 			get
@@ -65,7 +65,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(69548025)]
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute((ushort)16547, 3u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 3u, null, false, 0)]
 		public bool Head
 		{
 			get
@@ -79,7 +79,7 @@ namespace Sdk.Ebx
 		}
 
 		[FieldIndexAttribute(4)]
-		[EbxFieldMetaAttribute((ushort)16547, 4u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 4u, null, false, 0)]
 		[HashAttribute(-1117383652)]
 		public bool LeftHand
 		{
@@ -95,7 +95,7 @@ namespace Sdk.Ebx
 
 		[FieldIndexAttribute(5)]
 		[HashAttribute(-1844242761)]
-		[EbxFieldMetaAttribute((ushort)16547, 5u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 5u, null, false, 0)]
 		public bool RightHand
 		{
 			get
@@ -113,7 +113,7 @@ namespace Sdk.Ebx
 		/// of the three can be stored.
 		/// </summary>
 		[FieldIndexAttribute(6)]
-		[EbxFieldMetaAttribute((ushort)16547, 6u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 6u, null, false, 0)]
 		[HashAttribute(913036998)]
 		public bool BothHands
 		{

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     [GuidAttribute("8de7f3e7-c3aa-0a88-ebd0-9431900ad665")]
 	[HashAttribute(88735372)]
 	[TypeInfoGuidAttribute("0a88c3aa-d0eb-3194-900a-d665c3396c5c")]
-	[EbxClassMetaAttribute((ushort)16416, (byte)1, (ushort)8, "TORMETROGameplayShared")]
+	[EbxClassMetaAttribute(16416, 1, 8, "TORMETROGameplayShared")]
 	public class TouchTypeMask
 	{
 		protected bool _Pass;
@@ -21,7 +21,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(814552993)]
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)16547, 0u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 0u, null, false, 0)]
 		public bool Pass
 		{
 			get
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
 
 		[FieldIndexAttribute(1)]
 		[HashAttribute(308145741)]
-		[EbxFieldMetaAttribute((ushort)16547, 1u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 1u, null, false, 0)]
 		public bool Dribble
 		{
 			get
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)16547, 2u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 2u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		[HashAttribute(159164161)]
 		public bool Tackle
@@ -64,7 +64,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)16547, 3u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 3u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		[HashAttribute(1557226242)]
 		public bool Trap
@@ -79,7 +79,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)16547, 4u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 4u, null, false, 0)]
 		[HashAttribute(651896148)]
 		[FieldIndexAttribute(4)]
 		public bool Shot
@@ -94,7 +94,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)16547, 5u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 5u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		[HashAttribute(1973990715)]
 		public bool Catch
@@ -111,7 +111,7 @@ namespace Sdk.Ebx
 
 		[FieldIndexAttribute(6)]
 		[HashAttribute(466897771)]
-		[EbxFieldMetaAttribute((ushort)16547, 6u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 6u, null, false, 0)]
 		public bool Deflect
 		{
 			get
@@ -126,7 +126,7 @@ namespace Sdk.Ebx
 
 		[FieldIndexAttribute(7)]
 		[HashAttribute(-124204489)]
-		[EbxFieldMetaAttribute((ushort)16547, 7u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 7u, null, false, 0)]
 		public bool Physics
 		{
 			get

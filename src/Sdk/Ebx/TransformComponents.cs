@@ -6,10 +6,10 @@ namespace Sdk.Ebx
     /// Bit flags: each single component owns one bit, so values combine with OR and are tested with
     /// AND.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)28800U, (byte)8, (ushort)4U, "Timeline")]
+    [EbxClassMetaAttribute(28800U, 8, 4U, "Timeline")]
     [GuidAttribute("988c2554-8758-248c-9f4a-e6bdf14639fb")]
     [TypeInfoGuidAttribute("248c8758-4a9f-bde6-f146-39fbafa96b41")]
-    [HashAttribute((int)1018386379)]
+    [HashAttribute(1018386379)]
     public enum TransformComponents : System.Int32 {
         TransformComponents_None = (int)0,
         TransformComponents_TranslationX = unchecked((int)1),

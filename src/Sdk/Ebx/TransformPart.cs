@@ -6,9 +6,9 @@ namespace Sdk.Ebx
     /// Plain indices, not flags: unlike TransformComponents, parts here cannot be combined, and
     /// scale has no entry.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517U, (byte)4, (ushort)4U, "Entity")]
+    [EbxClassMetaAttribute(16517U, 4, 4U, "Entity")]
     [GuidAttribute("c5cc0027-5c6a-51b6-da1b-16834d196d15")]
-    [HashAttribute((int)1935763024)]
+    [HashAttribute(1935763024)]
     public enum TransformPart : System.Int32 {
         TransformPart_TranslationX = (int)0,
         TransformPart_TranslationY = unchecked((int)1),

@@ -6,9 +6,9 @@ namespace Sdk.Ebx
     /// Sequential values read from asset data; changing a number would remap existing assets to
     /// another setting.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517U, (byte)4, (ushort)4U, "Entity")]
+    [EbxClassMetaAttribute(16517U, 4, 4U, "Entity")]
     [GuidAttribute("3d59a460-845a-90f4-3e0f-0e21eae339a7")]
-    [HashAttribute((int)-1501901050)]
+    [HashAttribute(-1501901050)]
     public enum TransformSpaceChildControlSetting : System.Int32 {
         TransformSpaceChildControlSetting_NoChildControl = (int)0,
         TransformSpaceChildControlSetting_ControlChildren = unchecked((int)1),

@@ -5,9 +5,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Flag bits starting at 2; no value is defined for zero or for bit 1.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517U, (byte)4, (ushort)4U, "AnimationStateflow")]
+    [EbxClassMetaAttribute(16517U, 4, 4U, "AnimationStateflow")]
     [GuidAttribute("e299f28c-a957-fba9-6257-1051222c9924")]
-    [HashAttribute((int)2089586304)]
+    [HashAttribute(2089586304)]
     public enum TransitionAssetFlags : System.Int32 {
         /// <summary>
         /// Values are powers of two, so several branch flags can be set together.

@@ -5,9 +5,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Zero is Automated rather than None, so an unset field reads as Automated.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517U, (byte)4, (ushort)4U, "AnimationStateflow")]
+    [EbxClassMetaAttribute(16517U, 4, 4U, "AnimationStateflow")]
     [GuidAttribute("b4c87bc5-2bbc-4d40-8a86-2b20af622cf9")]
-    [HashAttribute((int)829397848)]
+    [HashAttribute(829397848)]
     public enum TransitionPhaseMode : System.Int32 {
         TransitionPhaseMode_Automated = (int)0,
         TransitionPhaseMode_InPhase = unchecked((int)1),

@@ -5,9 +5,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// FogAndFade equals FadeOnly | FogOnly (1|2 = 3), so the modes behave like two bits.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517U, (byte)4, (ushort)4U, "Render")]
+    [EbxClassMetaAttribute(16517U, 4, 4U, "Render")]
     [GuidAttribute("de4a9eca-bafd-802a-de71-2691216b67f5")]
-    [HashAttribute((int)-1380570099)]
+    [HashAttribute(-1380570099)]
     public enum TransparentFogMode : System.Int32 {
         TransparentFogMode_Nop = (int)0,
         TransparentFogMode_FadeOnly = unchecked((int)1),

@@ -5,9 +5,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Values are dense from zero, so TRAP_STYLE_NUM gives the count of styles.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517U, (byte)4, (ushort)4U, "TormetroGPAttribulatorShared")]
+    [EbxClassMetaAttribute(16517U, 4, 4U, "TormetroGPAttribulatorShared")]
     [GuidAttribute("d5282617-93ea-0f6a-d828-69eabe3eec09")]
-    [HashAttribute((int)-1921409814)]
+    [HashAttribute(-1921409814)]
     public enum TrapAnimationStyle : System.Int32 {
         TRAP_STYLE_CUSHION = (int)0,
         TRAP_STYLE_DEFLECT = unchecked((int)1),

@@ -5,9 +5,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Values run densely from zero, letting TRAP_CONTACT_NUM serve as the count.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517U, (byte)4, (ushort)4U, "TormetroGPAttribulatorShared")]
+    [EbxClassMetaAttribute(16517U, 4, 4U, "TormetroGPAttribulatorShared")]
     [GuidAttribute("03689a6e-b833-e308-be20-c271b09df0bf")]
-    [HashAttribute((int)-572907917)]
+    [HashAttribute(-572907917)]
     public enum TrapContactPosType : System.Int32 {
         TRAP_CONTACT_POS_NORMAL = (int)0,
         TRAP_CONTACT_POS_WIDE = unchecked((int)1),

@@ -5,9 +5,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Off is zero, so an unset field reads as Off.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517U, (byte)4, (ushort)4U, "TormetroTransitionSystem")]
+    [EbxClassMetaAttribute(16517U, 4, 4U, "TormetroTransitionSystem")]
     [GuidAttribute("40057773-e1cd-136e-8830-f4e3549d15bc")]
-    [HashAttribute((int)-424368469)]
+    [HashAttribute(-424368469)]
     public enum TriState : System.Int32 {
         TriState_Off = (int)0,
         TriState_Idle = unchecked((int)1),

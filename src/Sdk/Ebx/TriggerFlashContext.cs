@@ -5,9 +5,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Any equals Sim | Render (1|2 = 3); no value is defined for zero.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517U, (byte)4, (ushort)4U, "RenderBase")]
+    [EbxClassMetaAttribute(16517U, 4, 4U, "RenderBase")]
     [GuidAttribute("4adc8e6e-65a1-1d59-d516-ce5310dfd23c")]
-    [HashAttribute((int)-1765440044)]
+    [HashAttribute(-1765440044)]
     public enum TriggerFlashContext : System.Int32 {
         TriggerFlashContext_Sim = unchecked((int)1),
         TriggerFlashContext_Render = unchecked((int)2),

@@ -5,10 +5,10 @@ namespace Sdk.Ebx
     /// <summary>
     /// Zero is Inactive, so an unset field reads as Inactive.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704U, (byte)8, (ushort)4U, "AnimationCommon")]
+    [EbxClassMetaAttribute(24704U, 8, 4U, "AnimationCommon")]
     [GuidAttribute("af768ed1-7c7a-3e7c-5044-e0eb391c64fc")]
     [TypeInfoGuidAttribute("3e7c7c7a-4450-ebe0-391c-64fc33c544cd")]
-    [HashAttribute((int)-123754422)]
+    [HashAttribute(-123754422)]
     public enum TriggerState : System.Int32 {
         TriggerState_Inactive = (int)0,
         TriggerState_Hold = unchecked((int)1),

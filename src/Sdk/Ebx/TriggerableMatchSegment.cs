@@ -5,9 +5,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Dense from zero so NumSegments works as the segment count.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517U, (byte)4, (ushort)4U, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(16517U, 4, 4U, "TormetroBroadcastingShared")]
     [GuidAttribute("c794280b-35f7-30a7-5bfd-c7917900b5c3")]
-    [HashAttribute((int)-2030865768)]
+    [HashAttribute(-2030865768)]
     public enum TriggerableMatchSegment : System.Int32 {
         TriggerableMatchSegment_Intro = (int)0,
         TriggerableMatchSegment_Gameplay = unchecked((int)1),

@@ -5,9 +5,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Sinusoidal is the only value, so every stored field must be zero.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517U, (byte)4, (ushort)4U, "CamerasShared")]
+    [EbxClassMetaAttribute(16517U, 4, 4U, "CamerasShared")]
     [GuidAttribute("cca346ea-dc6c-964a-d3ab-0a651c044e89")]
-    [HashAttribute((int)-1351978513)]
+    [HashAttribute(-1351978513)]
     public enum TrigonometricCameraBlendType : System.Int32 {
         TrigonometricCameraBlendType_Sinusoidal = (int)0,
     }

@@ -5,9 +5,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Dense from zero; Num_TrophyBones gives the bone count.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517U, (byte)4, (ushort)4U, "TormetroRenderingShared")]
+    [EbxClassMetaAttribute(16517U, 4, 4U, "TormetroRenderingShared")]
     [GuidAttribute("e516d3b5-9f88-6b92-880d-c50293fc0dcc")]
-    [HashAttribute((int)-254467716)]
+    [HashAttribute(-254467716)]
     public enum TrophyBone : System.Int32 {
         TrophyBone_Reference = (int)0,
         TrophyBone_AITrajectory = unchecked((int)1),

@@ -5,9 +5,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Off is zero, so an unset field reads as Off.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517U, (byte)4, (ushort)4U, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(16517U, 4, 4U, "TormetroBroadcastingShared")]
     [GuidAttribute("ebb71102-c5e9-d02d-c517-72dd7344edb1")]
-    [HashAttribute((int)596650927)]
+    [HashAttribute(596650927)]
     public enum TrophyState : System.Int32 {
         TrophyState_Off = (int)0,
         TrophyState_PitchCentre = unchecked((int)1),

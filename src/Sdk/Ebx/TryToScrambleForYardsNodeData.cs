@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// <para>EBX asset type </para>
     /// <para>{f31021fa-a196-bdce-582b-6931c72c49a7}</para>
     /// </summary>
-    [EbxClassMetaAttribute((global::System.UInt16)49, (byte)8, (global::System.UInt16)56, "FootballShared")]
+    [EbxClassMetaAttribute(49, 8, 56, "FootballShared")]
     [GuidAttribute("f31021fa-a196-bdce-582b-6931c72c49a7")]
     [TypeInfoGuidAttribute("bdcea196-2b58-3169-c72c-49a7d006f0d4")]
     [HashAttribute(1864134037)]
@@ -24,8 +24,8 @@ namespace Sdk.Ebx
         protected bool _InputValue;
         
         [HashAttribute(2065448924)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24709, (global::System.UInt32)80, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)10)]
+        [EbxFieldMetaAttribute(24709, 80, null, false, 0)]
+        [FieldIndexAttribute(10)]
         public global::Sdk.Ebx.BtReadWrite ReadWrite
         {
             get
@@ -44,8 +44,8 @@ namespace Sdk.Ebx
         /// in both.
         /// </summary>
         [HashAttribute(-504691492)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)84, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)11)]
+        [EbxFieldMetaAttribute(24739, 84, null, false, 0)]
+        [FieldIndexAttribute(11)]
         public bool InputValue
         {
             get

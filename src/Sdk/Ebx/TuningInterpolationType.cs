@@ -5,9 +5,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Constant is zero, so an unset field reads as Constant.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517U, (byte)4, (ushort)4U, "AnimationMotionSynthesis")]
+    [EbxClassMetaAttribute(16517U, 4, 4U, "AnimationMotionSynthesis")]
     [GuidAttribute("7a8578cb-0d63-9eca-a3ec-24c28c228cc3")]
-    [HashAttribute((int)895247841)]
+    [HashAttribute(895247841)]
     public enum TuningInterpolationType : System.Int32 {
         TuningInterpolationType_Constant = (int)0,
         TuningInterpolationType_Linear = unchecked((int)1),

@@ -5,10 +5,10 @@ namespace Sdk.Ebx
     /// <summary>
     /// Random is zero, so an unset field reads as Random.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704U, (byte)8, (ushort)4U, "Emitter")]
+    [EbxClassMetaAttribute(24704U, 8, 4U, "Emitter")]
     [GuidAttribute("9bf66f4c-b436-3678-d758-c9175f707de9")]
     [TypeInfoGuidAttribute("3678b436-58d7-17c9-5f70-7de9c26d861b")]
-    [HashAttribute((int)435815448)]
+    [HashAttribute(435815448)]
     public enum TurbulenceNoiseType : System.Int32 {
         TurbulenceNoiseType_Random = (int)0,
         TurbulenceNoiseType_Perlin = unchecked((int)1),

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// <para>EBX asset type </para>
     /// <para>{0d94a83f-27b7-55da-c365-e3af9ac35274}</para>
     /// </summary>
-    [EbxClassMetaAttribute((global::System.UInt16)49, (byte)8, (global::System.UInt16)56, "FootballShared")]
+    [EbxClassMetaAttribute(49, 8, 56, "FootballShared")]
     [GuidAttribute("0d94a83f-27b7-55da-c365-e3af9ac35274")]
     [TypeInfoGuidAttribute("55da27b7-65c3-afe3-9ac3-527422c44435")]
     [HashAttribute(494002887)]
@@ -20,8 +20,8 @@ namespace Sdk.Ebx
         protected bool _InputValue;
         
         [HashAttribute(2065448924)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24709, (global::System.UInt32)80, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)10)]
+        [EbxFieldMetaAttribute(24709, 80, null, false, 0)]
+        [FieldIndexAttribute(10)]
         public global::Sdk.Ebx.BtReadWrite ReadWrite
         {
             get
@@ -39,8 +39,8 @@ namespace Sdk.Ebx
         /// would otherwise read the wrong bytes from one of them.
         /// </summary>
         [HashAttribute(-504691492)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)84, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)11)]
+        [EbxFieldMetaAttribute(24739, 84, null, false, 0)]
+        [FieldIndexAttribute(11)]
         public bool InputValue
         {
             get

@@ -5,9 +5,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// INVALID is -1 so the valid directions still index from zero.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517U, (byte)4, (ushort)4U, "AnimationLocomotion")]
+    [EbxClassMetaAttribute(16517U, 4, 4U, "AnimationLocomotion")]
     [GuidAttribute("c1b07577-d3d2-d6c6-1456-57a615ff18a5")]
-    [HashAttribute((int)1494705155)]
+    [HashAttribute(1494705155)]
     public enum TurnDirection : System.Int32 {
         TurnDirection_LOCO_TURN_INVALID = (int)-1,
         TurnDirection_LOCO_TURN_POSITIVE = (int)0,

@@ -5,9 +5,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Velocity is zero and is the value unset fields read as.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517U, (byte)4, (ushort)4U, "Swarm")]
+    [EbxClassMetaAttribute(16517U, 4, 4U, "Swarm")]
     [GuidAttribute("25efca77-253e-e787-62d8-1d7f08d103e4")]
-    [HashAttribute((int)-421616804)]
+    [HashAttribute(-421616804)]
     public enum TurningRateModeType : System.Int32 {
         TurningRateMode_Velocity = (int)0,
         TurningRateMode_Rotation = unchecked((int)1),

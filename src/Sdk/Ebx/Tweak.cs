@@ -5,9 +5,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Numbers are stored in assets; keep them fixed.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517U, (byte)4, (ushort)4U, "AnimationPA")]
+    [EbxClassMetaAttribute(16517U, 4, 4U, "AnimationPA")]
     [GuidAttribute("1213890e-88b5-198d-b068-379959484dae")]
-    [HashAttribute((int)-988431596)]
+    [HashAttribute(-988431596)]
     public enum Tweak : System.Int32 {
         Tweak_ATTITUDE_DATA = (int)0,
         Tweak_MODIFY_FACE = unchecked((int)1),

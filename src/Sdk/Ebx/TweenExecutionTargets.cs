@@ -5,9 +5,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Zero means Self, so unset fields affect only the tween's own node.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517U, (byte)4, (ushort)4U, "TweenShared")]
+    [EbxClassMetaAttribute(16517U, 4, 4U, "TweenShared")]
     [GuidAttribute("5cb6fa10-df97-3ab5-07c6-f847059d8027")]
-    [HashAttribute((int)173642730)]
+    [HashAttribute(173642730)]
     public enum TweenExecutionTargets : System.Int32 {
         TweenExecutionTargets_Self = (int)0,
         TweenExecutionTargets_SelfAndChildren = unchecked((int)1),

@@ -5,9 +5,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Mentions is zero and is what an unset field reads as.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517U, (byte)4, (ushort)4U, "TormetroSystemIdsShared")]
+    [EbxClassMetaAttribute(16517U, 4, 4U, "TormetroSystemIdsShared")]
     [GuidAttribute("8e579ae8-6766-30fa-c5f0-5ab419628f52")]
-    [HashAttribute((int)-716016872)]
+    [HashAttribute(-716016872)]
     public enum TweetCategory : System.Int32 {
         TweetCategory_Mentions = (int)0,
         TweetCategory_Trending = unchecked((int)1),

@@ -5,9 +5,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// None is zero, so an unset field carries no match context.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517U, (byte)4, (ushort)4U, "TormetroSystemIdsShared")]
+    [EbxClassMetaAttribute(16517U, 4, 4U, "TormetroSystemIdsShared")]
     [GuidAttribute("1a3343a8-50f2-cf32-a6e5-821c63402eda")]
-    [HashAttribute((int)-2056568736)]
+    [HashAttribute(-2056568736)]
     public enum TweetContext : System.Int32 {
         TweetContext_None = (int)0,
         TweetContext_PreMatch = unchecked((int)1),

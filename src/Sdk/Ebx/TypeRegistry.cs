@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)104, "LegacyUIBase")]
+    [EbxClassMeta(34, 8, 104, "LegacyUIBase")]
     [Guid("7e48be91-5c95-5c64-c716-d50963e15e62")]
     [Hash(-1430622010)]
     public class UIImScreenDynamicState
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
         /// and so on. FieldIndex follows a different order, so don't use one to derive the other.
         /// </summary>
         [Hash(-966651382)]
-        [EbxFieldMeta((ushort)68, 0, typeof(UIImCommandHandle), true, (ushort)34)]
+        [EbxFieldMeta(68, 0, typeof(UIImCommandHandle), true, 34)]
         [FieldIndex(1)]
         public List<UIImCommandHandle> Commands
         {
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1170503477)]
-        [EbxFieldMeta((ushort)49, 8, typeof(TextureBaseAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 8, typeof(TextureBaseAsset), false, 0)]
         [FieldIndex(6)]
         public PointerRef RenderTarget
         {
@@ -62,7 +62,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(333671005)]
-        [EbxFieldMeta((ushort)68, 16, typeof(UITextureMappingAssetBinding), true, (ushort)34)]
+        [EbxFieldMeta(68, 16, typeof(UITextureMappingAssetBinding), true, 34)]
         [FieldIndex(22)]
         public List<UITextureMappingAssetBinding> TextureBindings
         {
@@ -71,7 +71,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1019033501)]
-        [EbxFieldMeta((ushort)68, 24, typeof(TextureResourceHandle), true, (ushort)32)]
+        [EbxFieldMeta(68, 24, typeof(TextureResourceHandle), true, 32)]
         [FieldIndex(23)]
         public List<TextureResourceHandle> UnmappedTextures
         {
@@ -80,7 +80,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(26239803)]
-        [EbxFieldMeta((ushort)16418, 32, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 32, null, false, 0)]
         [FieldIndex(24)]
         public UIScreenSamplerSettings ScreenSamplerSettings
         {
@@ -89,7 +89,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-811143789)]
-        [EbxFieldMeta((ushort)16418, 48, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 48, null, false, 0)]
         [FieldIndex(11)]
         public Vec2 ViewportSize
         {
@@ -98,7 +98,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(2085992244)]
-        [EbxFieldMeta((ushort)16418, 56, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 56, null, false, 0)]
         [FieldIndex(14)]
         public Vec2 VirtualScreenSize
         {
@@ -107,7 +107,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1263658535)]
-        [EbxFieldMeta((ushort)16418, 64, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 64, null, false, 0)]
         [FieldIndex(21)]
         public Vec2 NormalizedMousePosition
         {
@@ -116,7 +116,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-9372394)]
-        [EbxFieldMeta((ushort)16418, 72, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 72, null, false, 0)]
         [FieldIndex(15)]
         public Vec2 RootWidgetSize
         {
@@ -125,7 +125,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1235997583)]
-        [EbxFieldMeta((ushort)16691, 80, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 80, null, false, 0)]
         [FieldIndex(17)]
         public float Scale
         {
@@ -134,7 +134,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-596613797)]
-        [EbxFieldMeta((ushort)16627, 84, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 84, null, false, 0)]
         [FieldIndex(4)]
         public int RenderPass
         {
@@ -148,7 +148,7 @@ namespace Sdk.Ebx
         /// name, not its type.
         /// </summary>
         [Hash(20281195)]
-        [EbxFieldMeta((ushort)16643, 88, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 88, null, false, 0)]
         [FieldIndex(25)]
         public uint FieldFlagChanged0
         {
@@ -157,7 +157,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(362960627)]
-        [EbxFieldMeta((ushort)16691, 92, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 92, null, false, 0)]
         [FieldIndex(3)]
         public float GlobalFadeValue
         {
@@ -166,7 +166,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(3860195)]
-        [EbxFieldMeta((ushort)16517, 96, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 96, null, false, 0)]
         [FieldIndex(19)]
         public UIScreenProjectionMode ProjectionMode
         {
@@ -175,7 +175,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1395026772)]
-        [EbxFieldMeta((ushort)16627, 100, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 100, null, false, 0)]
         [FieldIndex(5)]
         public int UpdateOrder
         {
@@ -184,7 +184,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(2021415484)]
-        [EbxFieldMeta((ushort)16643, 104, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 104, null, false, 0)]
         [FieldIndex(9)]
         public uint RenderTargetTriggerCount
         {
@@ -197,7 +197,7 @@ namespace Sdk.Ebx
         /// field between them shifts every value after it.
         /// </summary>
         [Hash(516785055)]
-        [EbxFieldMeta((ushort)16547, 108, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 108, null, false, 0)]
         [FieldIndex(18)]
         public bool CenterScreen
         {
@@ -206,7 +206,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1219043105)]
-        [EbxFieldMeta((ushort)16547, 109, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 109, null, false, 0)]
         [FieldIndex(2)]
         public bool EnableDepthCulling
         {
@@ -215,7 +215,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1141806810)]
-        [EbxFieldMeta((ushort)16547, 110, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 110, null, false, 0)]
         [FieldIndex(7)]
         public bool CreateRenderTargetStencil
         {
@@ -224,7 +224,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1637252446)]
-        [EbxFieldMeta((ushort)16547, 111, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 111, null, false, 0)]
         [FieldIndex(10)]
         public bool ClearRenderTarget
         {
@@ -233,7 +233,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1377775483)]
-        [EbxFieldMeta((ushort)16547, 112, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 112, null, false, 0)]
         [FieldIndex(0)]
         public bool Enabled
         {
@@ -242,7 +242,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1930455665)]
-        [EbxFieldMeta((ushort)16547, 113, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 113, null, false, 0)]
         [FieldIndex(8)]
         public bool RenderTargetOnTrigger
         {
@@ -251,7 +251,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1434000123)]
-        [EbxFieldMeta((ushort)16547, 114, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 114, null, false, 0)]
         [FieldIndex(20)]
         public bool UseGameViewProjection
         {
@@ -260,7 +260,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1653390198)]
-        [EbxFieldMeta((ushort)16418, 120, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 120, null, false, 0)]
         [FieldIndex(13)]
         public ViewportRect PreferredRect
         {
@@ -269,7 +269,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-34316162)]
-        [EbxFieldMeta((ushort)34, 128, null, false, (ushort)0)]
+        [EbxFieldMeta(34, 128, null, false, 0)]
         [FieldIndex(16)]
         public TransformSpaceHandle Transform
         {
@@ -278,7 +278,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(423980395)]
-        [EbxFieldMeta((ushort)16418, 136, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 136, null, false, 0)]
         [FieldIndex(12)]
         public ViewportRect DisplayRect
         {
@@ -313,7 +313,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// This type declares no fields and no Equals or GetHashCode overrides.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)2, (ushort)0, "LegacyUIBase")]
+    [EbxClassMeta(34, 2, 0, "LegacyUIBase")]
     [Guid("9d2d85f1-bc57-0312-ca96-c46cd7078bb6")]
     [Hash(417419915)]
     public class UIImScreenHandle
@@ -324,7 +324,7 @@ namespace Sdk.Ebx
     /// The EbxFieldMeta numbers rise in declaration order, from 0 for the string to 22 for the byte
     /// flag.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)24, "LegacyUIBase")]
+    [EbxClassMeta(34, 8, 24, "LegacyUIBase")]
     [Guid("077758a3-6f5d-94ac-e8d0-d9c1dff8ec92")]
     [Hash(555881081)]
     public class UIImScreenStaticState
@@ -337,7 +337,7 @@ namespace Sdk.Ebx
         protected byte _FieldFlagChanged0;
 
         [Hash(1679762329)]
-        [EbxFieldMeta((ushort)115, 0, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 0, null, false, 0)]
         [FieldIndex(4)]
         public CString DebugScreenDisplayName
         {
@@ -346,7 +346,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1083073861)]
-        [EbxFieldMeta((ushort)16691, 8, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 8, null, false, 0)]
         [FieldIndex(2)]
         public float FieldOfView
         {
@@ -355,7 +355,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-2107739148)]
-        [EbxFieldMeta((ushort)16643, 12, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 12, null, false, 0)]
         [FieldIndex(0)]
         public uint ViewIndex
         {
@@ -364,7 +364,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-914298145)]
-        [EbxFieldMeta((ushort)16691, 16, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 16, null, false, 0)]
         [FieldIndex(3)]
         public float ZPlane
         {
@@ -373,7 +373,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-320907987)]
-        [EbxFieldMeta((ushort)16611, 20, null, false, (ushort)0)]
+        [EbxFieldMeta(16611, 20, null, false, 0)]
         [FieldIndex(1)]
         public ushort Compartment
         {
@@ -382,7 +382,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(20281195)]
-        [EbxFieldMeta((ushort)16579, 22, null, false, (ushort)0)]
+        [EbxFieldMeta(16579, 22, null, false, 0)]
         [FieldIndex(5)]
         public byte FieldFlagChanged0
         {
@@ -415,7 +415,7 @@ namespace Sdk.Ebx
     /// This asset holds the input maps and the default timing and dead-zone values. It declares no
     /// Equals or GetHashCode of its own.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)40, "UI")]
+    [EbxClassMeta(49, 8, 40, "UI")]
     [Guid("6cfb94b6-75e8-bb9d-3e54-f393ea96c217")]
     [Hash(1481091783)]
     public class UIInputActionDataAsset : Asset
@@ -432,7 +432,7 @@ namespace Sdk.Ebx
         /// appears on UIInputActionMapData's class attribute.
         /// </summary>
         [Hash(-2052147202)]
-        [EbxFieldMeta((ushort)68, 32, typeof(UIAnalogInputMapData), true, (ushort)16418)]
+        [EbxFieldMeta(68, 32, typeof(UIAnalogInputMapData), true, 16418)]
         [FieldIndex(6)]
         public List<UIAnalogInputMapData> AnalogInputMaps
         {
@@ -441,7 +441,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-624879182)]
-        [EbxFieldMeta((ushort)68, 40, typeof(UIInputActionMapData), true, (ushort)16418)]
+        [EbxFieldMeta(68, 40, typeof(UIInputActionMapData), true, 16418)]
         [FieldIndex(5)]
         public List<UIInputActionMapData> InputActionMaps
         {
@@ -453,7 +453,7 @@ namespace Sdk.Ebx
         /// The four defaults follow the two lists at 48, 52, 56 and 60, four bytes apart.
         /// </summary>
         [Hash(-1992023102)]
-        [EbxFieldMeta((ushort)16691, 48, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 48, null, false, 0)]
         [FieldIndex(3)]
         public float DefaultOneAxisDeadZone
         {
@@ -462,7 +462,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1677931678)]
-        [EbxFieldMeta((ushort)16691, 52, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 52, null, false, 0)]
         [FieldIndex(1)]
         public float DefaultRepeatDelaySec
         {
@@ -471,7 +471,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1182130724)]
-        [EbxFieldMeta((ushort)16691, 56, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 56, null, false, 0)]
         [FieldIndex(2)]
         public float DefaultRepeatSpeedSec
         {
@@ -480,7 +480,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(2141015544)]
-        [EbxFieldMeta((ushort)16691, 60, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 60, null, false, 0)]
         [FieldIndex(4)]
         public float DefaultTwoAxisDeadZone
         {
@@ -493,7 +493,7 @@ namespace Sdk.Ebx
     /// This class has per-map override timings, plus the action, its concept identifier and whether
     /// repeat is allowed.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)4, (ushort)20, "UI")]
+    [EbxClassMeta(16418, 4, 20, "UI")]
     [Guid("34c97cb9-9c04-8f4f-2ed6-df525e269efa")]
     [Hash(993963363)]
     public class UIInputActionMapData
@@ -509,7 +509,7 @@ namespace Sdk.Ebx
         /// while FieldIndex puts them last, at 4 and 3.
         /// </summary>
         [Hash(-468855275)]
-        [EbxFieldMeta((ushort)16691, 0, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 0, null, false, 0)]
         [FieldIndex(4)]
         public float OverrideRepeatSpeedSec
         {
@@ -518,7 +518,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1783448281)]
-        [EbxFieldMeta((ushort)16691, 4, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 4, null, false, 0)]
         [FieldIndex(3)]
         public float OverrideRepeatDelaySec
         {
@@ -527,7 +527,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1424633516)]
-        [EbxFieldMeta((ushort)16517, 8, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 8, null, false, 0)]
         [FieldIndex(0)]
         public UIInputAction InputAction
         {
@@ -536,7 +536,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-2085681154)]
-        [EbxFieldMeta((ushort)16517, 12, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 12, null, false, 0)]
         [FieldIndex(1)]
         public InputConceptIdentifier ConceptIdentifier
         {
@@ -545,7 +545,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-366195878)]
-        [EbxFieldMeta((ushort)16547, 16, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 16, null, false, 0)]
         [FieldIndex(2)]
         public bool AllowRepeat
         {
@@ -575,7 +575,7 @@ namespace Sdk.Ebx
     /// The InputAction property here is an int, while in UIInputActionMapData it is a
     /// UIInputAction. Both carry the Hash value -1424633516.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)4, (ushort)16, "LegacyUIClient")]
+    [EbxClassMeta(34, 4, 16, "LegacyUIClient")]
     [Guid("a3559ef3-e9cf-e683-7b60-582b2ec4da1d")]
     [Hash(-1439068367)]
     public class UIInputCommandStaticState
@@ -591,7 +591,7 @@ namespace Sdk.Ebx
         protected byte _FieldFlagChanged0;
 
         [Hash(-1424633516)]
-        [EbxFieldMeta((ushort)16627, 0, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 0, null, false, 0)]
         [FieldIndex(3)]
         public int InputAction
         {
@@ -600,7 +600,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1899630217)]
-        [EbxFieldMeta((ushort)16517, 4, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 4, null, false, 0)]
         [FieldIndex(0)]
         public UIInputCommandType CommandType
         {
@@ -609,7 +609,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1728716930)]
-        [EbxFieldMeta((ushort)16691, 8, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 8, null, false, 0)]
         [FieldIndex(2)]
         public float ZDepth
         {
@@ -618,7 +618,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(20281195)]
-        [EbxFieldMeta((ushort)16579, 12, null, false, (ushort)0)]
+        [EbxFieldMeta(16579, 12, null, false, 0)]
         [FieldIndex(4)]
         public byte FieldFlagChanged0
         {
@@ -627,7 +627,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(860945294)]
-        [EbxFieldMeta((ushort)34, 14, null, false, (ushort)0)]
+        [EbxFieldMeta(34, 14, null, false, 0)]
         [FieldIndex(1)]
         public UIImReverseHandle ReverseHandle
         {
@@ -658,7 +658,7 @@ namespace Sdk.Ebx
     /// With a single field, the hash is the fixed product -2128831035 * 16777619, wrapped to 32
     /// bits, XORed with the hash of Enabled.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)1, (ushort)1, "Input")]
+    [EbxClassMeta(16418, 1, 1, "Input")]
     [Guid("7620bb14-8491-c93c-872b-2126d58cead0")]
     [Hash(691348394)]
     public class UIInputEnabledChanged
@@ -666,7 +666,7 @@ namespace Sdk.Ebx
         protected bool _Enabled;
 
         [Hash(-1377775483)]
-        [EbxFieldMeta((ushort)16547, 0, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 0, null, false, 0)]
         [FieldIndex(0)]
         public bool Enabled
         {
@@ -697,7 +697,7 @@ namespace Sdk.Ebx
     /// UIInputActions refers to a UIInputActionDataAsset. This class declares no Equals or
     /// GetHashCode of its own.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)16, "UI")]
+    [EbxClassMeta(49, 8, 16, "UI")]
     [Guid("abb833c0-30f4-38b3-0789-c1583a9ae6c3")]
     [Hash(-1647313490)]
     public class UIInputSettings : BaseInputSettings
@@ -709,7 +709,7 @@ namespace Sdk.Ebx
         /// members is not shown here.
         /// </summary>
         [Hash(413310862)]
-        [EbxFieldMeta((ushort)49, 24, typeof(UIInputActionDataAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 24, typeof(UIInputActionDataAsset), false, 0)]
         [FieldIndex(0)]
         public PointerRef UIInputActions
         {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Base type for typed errors; it holds only an instance guid.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Reflection")]
+    [EbxClassMetaAttribute(49, 4, 0, "Reflection")]
     [GuidAttribute("afbb8a7f-b500-d44a-7fac-df0459a4b6fc")]
     [HashAttribute(-238846737)]
     public class TypedException {
@@ -18,7 +18,7 @@ namespace Sdk.Ebx {
         [DisplayName("Guid")]
         [Category("Annotations")]
         [Editor("Struct")]
-        [EbxFieldMetaAttribute((ushort)24918, 1u, (Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24918, 1u, (Type)null, false, 0)]
         [FieldIndex(-1)]
         public AssetClassGuid __InstanceGuid {
             get => this.__Guid;

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// </summary>
     [GuidAttribute("4b7e1c76-cdb3-9062-e426-54a3a75db78d")]
     [HashAttribute(1659446342)]
-    [EbxClassMeta(49, (byte)4, (ushort)0, "BindingEngine")]
+    [EbxClassMeta(49, 4, 0, "BindingEngine")]
     public  class TypedObjectDataAccessorBase : DataAccessorBase
 
     {

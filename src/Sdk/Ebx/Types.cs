@@ -4,7 +4,7 @@ using Sdk;
 
 namespace Sdk.Ebx
 {
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "AppearanceShared")]
+	[EbxClassMetaAttribute(48, 8, 40, "AppearanceShared")]
     [GuidAttribute("2989e507-ea47-a977-ef50-e7a0438f57f0")]
     [TypeInfoGuidAttribute("a977ea47-50ef-a0e7-438f-57f0808b4c72")]
     [HashAttribute(-917505574)]
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 		/// these attributes changes how the file is read and written.
 		/// </summary>
 		[Hash(-1131649121)]
-		[EbxFieldMetaAttribute((ushort)68, 32, typeof(AppearanceExpressionShaderParameterPipelineData), true, (ushort)32)]
+		[EbxFieldMetaAttribute(68, 32, typeof(AppearanceExpressionShaderParameterPipelineData), true, 32)]
         [FieldIndex(4)]
 		public List<AppearanceExpressionShaderParameterPipelineData> RuntimeData
 		{
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1250986380)]
-		[EbxFieldMetaAttribute((ushort)68, 40, typeof(MeshMaterialTag), true, (ushort)16416)]
+		[EbxFieldMetaAttribute(68, 40, typeof(MeshMaterialTag), true, 16416)]
         [FieldIndex(2)]
 		public List<MeshMaterialTag> RuntimeMaterialTags
 		{
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1461108106)]
-		[EbxFieldMetaAttribute((ushort)115, 48, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 48, null, false, 0)]
         [FieldIndex(3)]
 		public CString MaterialName
 		{
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
 		/// SlotHash is a plain uint and nothing here derives it from another field.
 		/// </summary>
 		[Hash(1379781162)]
-		[EbxFieldMetaAttribute((ushort)16643, 56, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 56, null, false, 0)]
         [FieldIndex(1)]
 		public uint SlotHash
 		{
@@ -55,7 +55,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1870459276)]
-		[EbxFieldMetaAttribute((ushort)16547, 60, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 60, null, false, 0)]
         [FieldIndex(5)]
 		public bool UseSecondaryLane
 		{
@@ -74,14 +74,14 @@ namespace Sdk.Ebx
 		protected bool _UseSecondaryLane;
 	}
 
-	[EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)16, "ParamDb")]
+	[EbxClassMetaAttribute(16416, 4, 16, "ParamDb")]
     [GuidAttribute("63c38f16-9764-f7a0-4e9a-f66170d6362a")]
     [TypeInfoGuidAttribute("f7a09764-9a4e-61f6-70d6-362a498352fc")]
     [HashAttribute(186250501)]
 	public class ParamDbKeySerialized
 	{
 		[Hash(-648855821)]
-		[EbxFieldMetaAttribute((ushort)16723, 0, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16723, 0, null, false, 0)]
         [FieldIndex(0)]
 		public Guid Data
 		{
@@ -119,14 +119,14 @@ namespace Sdk.Ebx
 	/// The class metadata gives a size of 32 and alignment 8. Key sits at offset 16, and the hashes
 	/// and Flags are packed at 32, 36 and 40.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)48, "AppearanceShared")]
+	[EbxClassMetaAttribute(32, 8, 48, "AppearanceShared")]
     [GuidAttribute("01b7d8ba-28ff-8f43-658a-f9b8dd9ace13")]
     [TypeInfoGuidAttribute("8f4328ff-8a65-b8f9-dd9a-ce13ccfabee4")]
     [HashAttribute(1953436410)]
 	public class AppearanceExpressionShaderParameterPipelineData
 	{
 		[Hash(883009459)]
-		[EbxFieldMetaAttribute((ushort)419, 0, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(419, 0, null, false, 0)]
         [FieldIndex(1)]
 		public BoxedValueRef Value
 		{
@@ -135,7 +135,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-632997922)]
-		[EbxFieldMetaAttribute((ushort)32, 16, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(32, 16, null, false, 0)]
         [FieldIndex(0)]
 		public ParamDbKeySerialized Key
 		{
@@ -144,7 +144,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1674371594)]
-		[EbxFieldMetaAttribute((ushort)16643, 32, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 32, null, false, 0)]
         [FieldIndex(3)]
 		public uint EventHash
 		{
@@ -153,7 +153,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1545827246)]
-		[EbxFieldMetaAttribute((ushort)16643, 36, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 36, null, false, 0)]
         [FieldIndex(2)]
 		public uint PropertyHash
 		{
@@ -162,7 +162,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-815603312)]
-		[EbxFieldMetaAttribute((ushort)16579, 40, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16579, 40, null, false, 0)]
         [FieldIndex(4)]
 		public byte Flags
 		{
@@ -207,14 +207,14 @@ namespace Sdk.Ebx
 		protected byte _Flags;
 	}
 
-	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)64, "AppearanceShared")]
+	[EbxClassMetaAttribute(48, 8, 64, "AppearanceShared")]
     [GuidAttribute("bc25133b-3c4b-00f6-a919-422e87c51db2")]
     [TypeInfoGuidAttribute("00f63c4b-19a9-2e42-87c5-1db2e0f54a92")]
     [HashAttribute(1550896634)]
 	public class AppearanceItemTemplate : Asset
 	{
 		[Hash(-865212460)]
-		[EbxFieldMetaAttribute((ushort)68, 32, typeof(MeshValronoPair), true, (ushort)32)]
+		[EbxFieldMetaAttribute(68, 32, typeof(MeshValronoPair), true, 32)]
         [FieldIndex(5)]
 		public List<MeshValronoPair> MeshValronoPairs
 		{
@@ -223,7 +223,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-930322669)]
-		[EbxFieldMetaAttribute((ushort)115, 40, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 40, null, false, 0)]
         [FieldIndex(1)]
 		public CString ItemName
 		{
@@ -236,7 +236,7 @@ namespace Sdk.Ebx
 		/// CString fields carry.
 		/// </summary>
 		[Hash(306190954)]
-		[EbxFieldMetaAttribute((ushort)68, 48, null, true, (ushort)115)]
+		[EbxFieldMetaAttribute(68, 48, null, true, 115)]
         [FieldIndex(10)]
 		public List<CString> Tags
 		{
@@ -245,7 +245,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(204291138)]
-		[EbxFieldMetaAttribute((ushort)68, 56, typeof(MeshValronoPairHashNames), true, (ushort)32)]
+		[EbxFieldMetaAttribute(68, 56, typeof(MeshValronoPairHashNames), true, 32)]
         [FieldIndex(6)]
 		public List<MeshValronoPairHashNames> MeshValronoPairHashNames
 		{
@@ -257,7 +257,7 @@ namespace Sdk.Ebx
 		/// A single reference typed as AppearanceSlot in metadata, stored at offset 64.
 		/// </summary>
 		[Hash(1203776178)]
-		[EbxFieldMetaAttribute((ushort)49, 64, typeof(AppearanceSlot), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 64, typeof(AppearanceSlot), false, 0)]
         [FieldIndex(2)]
 		public PointerRef Slot
 		{
@@ -270,7 +270,7 @@ namespace Sdk.Ebx
 		/// class. IncludeTags at 252 follows the same pattern.
 		/// </summary>
 		[Hash(219331400)]
-		[EbxFieldMetaAttribute((ushort)68, 72, typeof(AppearanceCullTag), true, (ushort)48)]
+		[EbxFieldMetaAttribute(68, 72, typeof(AppearanceCullTag), true, 48)]
         [FieldIndex(9)]
 		public List<PointerRef> ExcludeTags
 		{
@@ -279,7 +279,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1310759925)]
-		[EbxFieldMetaAttribute((ushort)115, 80, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 80, null, false, 0)]
         [FieldIndex(11)]
 		public CString CharactersToRemove
 		{
@@ -288,7 +288,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1834904448)]
-		[EbxFieldMetaAttribute((ushort)68, 88, typeof(AppearanceCullTag), true, (ushort)48)]
+		[EbxFieldMetaAttribute(68, 88, typeof(AppearanceCullTag), true, 48)]
         [FieldIndex(8)]
 		public List<PointerRef> IncludeTags
 		{
@@ -297,7 +297,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1199949646)]
-		[EbxFieldMetaAttribute((ushort)115, 96, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(115, 96, null, false, 0)]
         [FieldIndex(3)]
 		public CString SubVariationFieldName
 		{
@@ -306,7 +306,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1814086673)]
-		[EbxFieldMetaAttribute((ushort)68, 104, typeof(ShaderParameterMaterialSet), true, (ushort)32)]
+		[EbxFieldMetaAttribute(68, 104, typeof(ShaderParameterMaterialSet), true, 32)]
         [FieldIndex(7)]
 		public List<ShaderParameterMaterialSet> ShaderParameterSets
 		{
@@ -319,7 +319,7 @@ namespace Sdk.Ebx
 		/// sync.
 		/// </summary>
 		[Hash(817960784)]
-		[EbxFieldMetaAttribute((ushort)16643, 112, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 112, null, false, 0)]
         [FieldIndex(4)]
 		public uint SubVariationFieldNameHashName
 		{

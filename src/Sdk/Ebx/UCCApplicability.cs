@@ -5,9 +5,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Dense from zero; NUM_UCCAPP gives the option count.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517U, (byte)4, (ushort)4U, "AnimationTORMETRO")]
+    [EbxClassMetaAttribute(16517U, 4, 4U, "AnimationTORMETRO")]
     [GuidAttribute("8cba0bf4-0eee-99d6-58df-0a0094860eb8")]
-    [HashAttribute((int)898445470)]
+    [HashAttribute(898445470)]
     public enum UCCApplicability : System.Int32 {
         UCCApplicability_UCC_SUPPORT_ONLY = (int)0,
         UCCApplicability_UCC_CELEBRATION_ONLY = unchecked((int)1),

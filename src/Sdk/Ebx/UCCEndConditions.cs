@@ -5,9 +5,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Order matches UCCEndState for values 0 to 4.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16517U, (byte)4, (ushort)4U, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(16517U, 4, 4U, "TormetroBroadcastingShared")]
     [GuidAttribute("b622542c-6781-02f4-674f-a784954cf064")]
-    [HashAttribute((int)-2137826129)]
+    [HashAttribute(-2137826129)]
     public enum UCCEndConditions : System.Int32 {
         UCCEndConditions_OnFeet = (int)0,
         UCCEndConditions_OnKnees = unchecked((int)1),

@@ -5,10 +5,10 @@ namespace Sdk.Ebx
     /// <summary>
     /// Values 0 to 4 share numbers with UCCEndConditions.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)24704U, (byte)8, (ushort)4U, "AnimationTORMETRO")]
+    [EbxClassMetaAttribute(24704U, 8, 4U, "AnimationTORMETRO")]
     [GuidAttribute("0bb74b6a-3f61-2845-8253-ae67f77d9f17")]
     [TypeInfoGuidAttribute("28453f61-5382-67ae-f77d-9f17390d9275")]
-    [HashAttribute((int)1322723243)]
+    [HashAttribute(1322723243)]
     public enum UCCEndState : System.Int32 {
         UCCEndState_UCCEND_ON_FEET = (int)0,
         UCCEndState_UCCEND_ON_KNEES = unchecked((int)1),

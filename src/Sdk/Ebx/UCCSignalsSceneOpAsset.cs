@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// position in the serialized layout, so reordering properties here does not change where a
     /// field is read or written.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)56, "AnimationTORMETRO")]
+    [EbxClassMetaAttribute(48, 8, 56, "AnimationTORMETRO")]
     [GuidAttribute("0766cc9b-0b2e-9414-e254-0f46caa9771d")]
     [TypeInfoGuidAttribute("94140b2e-54e2-460f-caa9-771d6749d8d7")]
     [HashAttribute(-427765318)]
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
         /// one is 2 and the indices continue upward through OutputDoubleTapHoldSignal.
         /// </summary>
         [HashAttribute(1057337364)]
-        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 48u, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef SceneOpEnable
         {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
         /// for pointer elements, 16691 for floats.
         /// </summary>
         [HashAttribute(-1829622559)]
-        [EbxFieldMetaAttribute((ushort)68, 56u, typeof(AntAsset), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 56u, typeof(AntAsset), true, 48)]
         [FieldIndexAttribute(3)]
         public global::System.Collections.Generic.List<PointerRef> RunStyleInputSignals
         {
@@ -65,7 +65,7 @@ namespace Sdk.Ebx
         /// fields are typed to AntAsset or SignalAsset.
         /// </summary>
         [HashAttribute(862316362)]
-        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(GameStateEnumerationAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 64u, typeof(GameStateEnumerationAsset), false, 0)]
         [FieldIndexAttribute(4)]
         public PointerRef RunstyleOutputSignal
         {
@@ -80,7 +80,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1413070617)]
-        [EbxFieldMetaAttribute((ushort)68, 72u, typeof(AntAsset), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 72u, typeof(AntAsset), true, 48)]
         [FieldIndexAttribute(5)]
         public global::System.Collections.Generic.List<PointerRef> InputDoubleTapSignal
         {
@@ -95,7 +95,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1800890669)]
-        [EbxFieldMetaAttribute((ushort)68, 80u, typeof(SignalAsset), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 80u, typeof(SignalAsset), true, 48)]
         [FieldIndexAttribute(6)]
         public global::System.Collections.Generic.List<PointerRef> InputHoldSignal
         {
@@ -114,7 +114,7 @@ namespace Sdk.Ebx
         /// 16691 is the same code the scalar float fields in other classes use.
         /// </summary>
         [HashAttribute(35574695)]
-        [EbxFieldMetaAttribute((ushort)68, 88u, (global::System.Type)null, true, (ushort)16691)]
+        [EbxFieldMetaAttribute(68, 88u, (global::System.Type)null, true, 16691)]
         [FieldIndexAttribute(7)]
         public global::System.Collections.Generic.List<float> InputBufferDoubleTapHold
         {
@@ -133,7 +133,7 @@ namespace Sdk.Ebx
         /// reference at 64 in between, so each slot is pointer-sized.
         /// </summary>
         [HashAttribute(-131112837)]
-        [EbxFieldMetaAttribute((ushort)68, 96u, typeof(SignalAsset), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 96u, typeof(SignalAsset), true, 48)]
         [FieldIndexAttribute(8)]
         public global::System.Collections.Generic.List<PointerRef> OutputDoubleTapHoldSignal
         {

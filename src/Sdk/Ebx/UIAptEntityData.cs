@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// The string field starts at offset 32 with type code 115, which the string fields in other
     /// classes here also use.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "FraptShared")]
+    [EbxClassMetaAttribute(48, 8, 24, "FraptShared")]
     [GuidAttribute("8b1d72d0-be47-f9b5-67d2-b413563136f6")]
     [TypeInfoGuidAttribute("f9b5be47-d267-13b4-5631-36f60cdb6e2c")]
     [HashAttribute(-1193367093)]
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         /// type and offset are still told apart by hash.
         /// </summary>
         [HashAttribute(445362341)]
-        [EbxFieldMetaAttribute((ushort)115, 32u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 32u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString AssetPath
         {

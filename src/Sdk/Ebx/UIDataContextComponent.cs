@@ -5,9 +5,9 @@ namespace Sdk.Ebx {
     /// EBX metadata:
     ///     Type: Sdk.Ebx.UIDataContextComponent
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)32, "TORMETROGameModesShared")]
+    [EbxClassMeta(49, 8, 32, "TORMETROGameModesShared")]
     [Guid("f93ce4d3-71ee-451d-9725-20d66bb0a220")]
-    [Hash(unchecked((int)-1743919986))]
+    [Hash(-1743919986)]
     public class UIDataContextComponent : EcsComponent
     {
         /// <summary>
@@ -15,24 +15,24 @@ namespace Sdk.Ebx {
         /// EcsComponent base.
         /// </summary>
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)115, 24u, null, false, (ushort)0)]
-        [Hash(unchecked((int)-1846192151))]
+        [EbxFieldMeta(115, 24u, null, false, 0)]
+        [Hash(-1846192151)]
         public CString ContextName {
             get { return (CString)this._ContextName; }
             set { this._ContextName = (CString)value; }
         }
         
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)115, 32u, null, false, (ushort)0)]
-        [Hash(unchecked((int)-1396789712))]
+        [EbxFieldMeta(115, 32u, null, false, 0)]
+        [Hash(-1396789712)]
         public CString OverrideContextName {
             get { return (CString)this._OverrideContextName; }
             set { this._OverrideContextName = (CString)value; }
         }
         
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)34, 40u, null, false, (ushort)0)]
-        [Hash(unchecked((int)628957588))]
+        [EbxFieldMeta(34, 40u, null, false, 0)]
+        [Hash(628957588)]
         public TypeInfoRef ScreenData {
             get { return (TypeInfoRef)this._ScreenData; }
             set { this._ScreenData = (TypeInfoRef)value; }

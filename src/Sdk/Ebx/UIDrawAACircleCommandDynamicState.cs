@@ -5,9 +5,9 @@ namespace Sdk.Ebx {
     /// EBX metadata:
     ///     Type: Sdk.Ebx.UIDrawAACircleCommandDynamicState
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)16, (ushort)48, "LegacyUIClient")]
+    [EbxClassMeta(16418, 16, 48, "LegacyUIClient")]
     [Guid("5624b456-76a5-0021-d20c-52f57e1288da")]
-    [Hash(unchecked((int)1255548869))]
+    [Hash(1255548869)]
     public class UIDrawAACircleCommandDynamicState
     {
         /// <summary>
@@ -15,40 +15,40 @@ namespace Sdk.Ebx {
         /// Radius at 4-byte steps from 24, and the flag byte at 36, within 48 bytes.
         /// </summary>
         [FieldIndex(3)]
-        [EbxFieldMeta((ushort)16418, 0u, null, false, (ushort)0)]
-        [Hash(unchecked((int)-1510307957))]
+        [EbxFieldMeta(16418, 0u, null, false, 0)]
+        [Hash(-1510307957)]
         public Vec4 NonPremultipliedColor {
             get { return (Vec4)this._NonPremultipliedColor; }
             set { this._NonPremultipliedColor = (Vec4)value; }
         }
         
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)16418, 16u, null, false, (ushort)0)]
-        [Hash(unchecked((int)-371528454))]
+        [EbxFieldMeta(16418, 16u, null, false, 0)]
+        [Hash(-371528454)]
         public Vec2 Center {
             get { return (Vec2)this._Center; }
             set { this._Center = (Vec2)value; }
         }
         
         [FieldIndex(4)]
-        [EbxFieldMeta((ushort)16517, 24u, null, false, (ushort)0)]
-        [Hash(unchecked((int)1255275440))]
+        [EbxFieldMeta(16517, 24u, null, false, 0)]
+        [Hash(1255275440)]
         public ShaderProgram ShaderProgram {
             get { return (ShaderProgram)this._ShaderProgram; }
             set { this._ShaderProgram = (ShaderProgram)value; }
         }
         
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)16691, 28u, null, false, (ushort)0)]
-        [Hash(unchecked((int)-580311955))]
+        [EbxFieldMeta(16691, 28u, null, false, 0)]
+        [Hash(-580311955)]
         public float Thickness {
             get { return (float)this._Thickness; }
             set { this._Thickness = (float)value; }
         }
         
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)16691, 32u, null, false, (ushort)0)]
-        [Hash(unchecked((int)1234192038))]
+        [EbxFieldMeta(16691, 32u, null, false, 0)]
+        [Hash(1234192038)]
         public float Radius {
             get { return (float)this._Radius; }
             set { this._Radius = (float)value; }
@@ -59,8 +59,8 @@ namespace Sdk.Ebx {
         /// hash identifies the name, not the owning class.
         /// </summary>
         [FieldIndex(5)]
-        [EbxFieldMeta((ushort)16579, 36u, null, false, (ushort)0)]
-        [Hash(unchecked((int)20281195))]
+        [EbxFieldMeta(16579, 36u, null, false, 0)]
+        [Hash(20281195)]
         public byte FieldFlagChanged0 {
             get { return (byte)this._FieldFlagChanged0; }
             set { this._FieldFlagChanged0 = (byte)value; }

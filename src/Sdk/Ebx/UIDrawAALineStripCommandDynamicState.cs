@@ -6,9 +6,9 @@ namespace Sdk.Ebx {
     /// EBX metadata:
     ///     Type: Sdk.Ebx.UIDrawAALineStripCommandDynamicState
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)16, "LegacyUIClient")]
+    [EbxClassMeta(34, 8, 16, "LegacyUIClient")]
     [Guid("14c98bc3-55c2-29d7-f9b7-02ba1c1e0cc2")]
-    [Hash(unchecked((int)8939443))]
+    [Hash(8939443)]
     public class UIDrawAALineStripCommandDynamicState
     {
         /// <summary>
@@ -16,8 +16,8 @@ namespace Sdk.Ebx {
         /// reference at offsets 0 and 8.
         /// </summary>
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)68, 0u, typeof(Vec2), true, (ushort)26656)]
-        [Hash(unchecked((int)638140377))]
+        [EbxFieldMeta(68, 0u, typeof(Vec2), true, 26656)]
+        [Hash(638140377)]
         public System.Collections.Generic.List<Vec2> Vertices {
             get { return (System.Collections.Generic.List<Vec2>)this._Vertices; }
             set { this._Vertices = (System.Collections.Generic.List<Vec2>)value; }
@@ -28,8 +28,8 @@ namespace Sdk.Ebx {
         protected System.Collections.Generic.List<Vec2> _Vertices = new System.Collections.Generic.List<Vec2>();
         
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)68, 8u, typeof(Vec4), true, (ushort)26656)]
-        [Hash(unchecked((int)-258131407))]
+        [EbxFieldMeta(68, 8u, typeof(Vec4), true, 26656)]
+        [Hash(-258131407)]
         public System.Collections.Generic.List<Vec4> NonPremultipliedColors {
             get { return (System.Collections.Generic.List<Vec4>)this._NonPremultipliedColors; }
             set { this._NonPremultipliedColors = (System.Collections.Generic.List<Vec4>)value; }
@@ -37,8 +37,8 @@ namespace Sdk.Ebx {
         protected System.Collections.Generic.List<Vec4> _NonPremultipliedColors = new System.Collections.Generic.List<Vec4>();
         
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)16691, 16u, null, false, (ushort)0)]
-        [Hash(unchecked((int)218186221))]
+        [EbxFieldMeta(16691, 16u, null, false, 0)]
+        [Hash(218186221)]
         public float Width {
             get { return (float)this._Width; }
             set { this._Width = (float)value; }
@@ -49,32 +49,32 @@ namespace Sdk.Ebx {
         /// size declared in EbxClassMeta without padding.
         /// </summary>
         [FieldIndex(6)]
-        [EbxFieldMeta((ushort)16579, 20u, null, false, (ushort)0)]
-        [Hash(unchecked((int)20281195))]
+        [EbxFieldMeta(16579, 20u, null, false, 0)]
+        [Hash(20281195)]
         public byte FieldFlagChanged0 {
             get { return (byte)this._FieldFlagChanged0; }
             set { this._FieldFlagChanged0 = (byte)value; }
         }
         
         [FieldIndex(5)]
-        [EbxFieldMeta((ushort)16547, 21u, null, false, (ushort)0)]
-        [Hash(unchecked((int)605109678))]
+        [EbxFieldMeta(16547, 21u, null, false, 0)]
+        [Hash(605109678)]
         public bool FillRight {
             get { return (bool)this._FillRight; }
             set { this._FillRight = (bool)value; }
         }
         
         [FieldIndex(3)]
-        [EbxFieldMeta((ushort)16547, 22u, null, false, (ushort)0)]
-        [Hash(unchecked((int)-1666408135))]
+        [EbxFieldMeta(16547, 22u, null, false, 0)]
+        [Hash(-1666408135)]
         public bool Closed {
             get { return (bool)this._Closed; }
             set { this._Closed = (bool)value; }
         }
         
         [FieldIndex(4)]
-        [EbxFieldMeta((ushort)16547, 23u, null, false, (ushort)0)]
-        [Hash(unchecked((int)-113509697))]
+        [EbxFieldMeta(16547, 23u, null, false, 0)]
+        [Hash(-113509697)]
         public bool FillLeft {
             get { return (bool)this._FillLeft; }
             set { this._FillLeft = (bool)value; }

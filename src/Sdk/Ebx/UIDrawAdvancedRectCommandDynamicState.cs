@@ -5,9 +5,9 @@ namespace Sdk.Ebx {
     /// EBX metadata:
     ///     Type: Sdk.Ebx.UIDrawAdvancedRectCommandDynamicState
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)16, (ushort)160, "LegacyUIClient")]
+    [EbxClassMeta(34, 16, 160, "LegacyUIClient")]
     [Guid("5b441b52-352f-a248-7cee-867adf4796d0")]
-    [Hash(unchecked((int)442514554))]
+    [Hash(442514554)]
     public class UIDrawAdvancedRectCommandDynamicState
     {
         /// <summary>
@@ -15,40 +15,40 @@ namespace Sdk.Ebx {
         /// size of UIGradientRectParams, so UvRect2 starts at 80.
         /// </summary>
         [FieldIndex(6)]
-        [EbxFieldMeta((ushort)16418, 0u, null, false, (ushort)0)]
-        [Hash(unchecked((int)1905572622))]
+        [EbxFieldMeta(16418, 0u, null, false, 0)]
+        [Hash(1905572622)]
         public UIGradientRectParams GradientParams {
             get { return (UIGradientRectParams)this._GradientParams; }
             set { this._GradientParams = (UIGradientRectParams)value; }
         }
         
         [FieldIndex(3)]
-        [EbxFieldMeta((ushort)16418, 80u, null, false, (ushort)0)]
-        [Hash(unchecked((int)-1117874736))]
+        [EbxFieldMeta(16418, 80u, null, false, 0)]
+        [Hash(-1117874736)]
         public Vec4 UvRect2 {
             get { return (Vec4)this._UvRect2; }
             set { this._UvRect2 = (Vec4)value; }
         }
         
         [FieldIndex(4)]
-        [EbxFieldMeta((ushort)16418, 96u, null, false, (ushort)0)]
-        [Hash(unchecked((int)1272015745))]
+        [EbxFieldMeta(16418, 96u, null, false, 0)]
+        [Hash(1272015745)]
         public Vec4 Rect {
             get { return (Vec4)this._Rect; }
             set { this._Rect = (Vec4)value; }
         }
         
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)16418, 112u, null, false, (ushort)0)]
-        [Hash(unchecked((int)-1676357637))]
+        [EbxFieldMeta(16418, 112u, null, false, 0)]
+        [Hash(-1676357637)]
         public Vec4 UvRect1 {
             get { return (Vec4)this._UvRect1; }
             set { this._UvRect1 = (Vec4)value; }
         }
         
         [FieldIndex(5)]
-        [EbxFieldMeta((ushort)16418, 128u, null, false, (ushort)0)]
-        [Hash(unchecked((int)-1510307957))]
+        [EbxFieldMeta(16418, 128u, null, false, 0)]
+        [Hash(-1510307957)]
         public Vec4 NonPremultipliedColor {
             get { return (Vec4)this._NonPremultipliedColor; }
             set { this._NonPremultipliedColor = (Vec4)value; }
@@ -59,32 +59,32 @@ namespace Sdk.Ebx {
         /// 150, four bytes apart, within the 160-byte size.
         /// </summary>
         [FieldIndex(7)]
-        [EbxFieldMeta((ushort)16579, 144u, null, false, (ushort)0)]
-        [Hash(unchecked((int)1913688855))]
+        [EbxFieldMeta(16579, 144u, null, false, 0)]
+        [Hash(1913688855)]
         public byte FieldFlagTeleported0 {
             get { return (byte)this._FieldFlagTeleported0; }
             set { this._FieldFlagTeleported0 = (byte)value; }
         }
         
         [FieldIndex(8)]
-        [EbxFieldMeta((ushort)16579, 145u, null, false, (ushort)0)]
-        [Hash(unchecked((int)20281195))]
+        [EbxFieldMeta(16579, 145u, null, false, 0)]
+        [Hash(20281195)]
         public byte FieldFlagChanged0 {
             get { return (byte)this._FieldFlagChanged0; }
             set { this._FieldFlagChanged0 = (byte)value; }
         }
         
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)34, 146u, null, false, (ushort)0)]
-        [Hash(unchecked((int)1126992351))]
+        [EbxFieldMeta(34, 146u, null, false, 0)]
+        [Hash(1126992351)]
         public TextureResourceHandle Texture1 {
             get { return (TextureResourceHandle)this._Texture1; }
             set { this._Texture1 = (TextureResourceHandle)value; }
         }
         
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)34, 150u, null, false, (ushort)0)]
-        [Hash(unchecked((int)-1487934143))]
+        [EbxFieldMeta(34, 150u, null, false, 0)]
+        [Hash(-1487934143)]
         public TextureResourceHandle Texture2 {
             get { return (TextureResourceHandle)this._Texture2; }
             set { this._Texture2 = (TextureResourceHandle)value; }

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Template counterpart of the widget reference record; it declares no fields of its own.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "LegacyUIShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "LegacyUIShared")]
     [GuidAttribute("21bbeec6-fc17-1613-8216-6198b1ad53a2")]
     [HashAttribute(2056682237)]
     public class UIElementWidgetReferenceEntityDataTemplate : LogicReferenceObjectDataTemplate {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Asset with a display name tag and a list of option tags.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "SportsZALLENIXCraniumShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "SportsZALLENIXCraniumShared")]
     [GuidAttribute("bd08bc88-0697-4284-be1d-8ef8c275760f")]
     [HashAttribute(951521974)]
     public class UIEyebrowDecal : Asset {
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
 
         /// <summary>   The name used for the representation in the IMM. </summary>
         [HashAttribute(-1769309252)]
-        [EbxFieldMetaAttribute((ushort)115, 32u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 32u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString NameTag {
             get {
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
 
         /// <summary>   Option tags. </summary>
         [HashAttribute(-412235059)]
-        [EbxFieldMetaAttribute((ushort)68, 40u, typeof(UIOptionTag), true, (ushort)34)]
+        [EbxFieldMetaAttribute(68, 40u, typeof(UIOptionTag), true, 34)]
         [FieldIndexAttribute(2)]
         public System.Collections.Generic.List<UIOptionTag> OptionTags {
             get {

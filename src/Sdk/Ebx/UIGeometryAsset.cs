@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Geometry asset that carries only an id and no fields of its own.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "LegacyUIShared")]
+    [EbxClassMetaAttribute(49, 8, 8, "LegacyUIShared")]
     [GuidAttribute("2e6a504d-7b6c-75fb-6b6d-a93275de61a5")]
     [HashAttribute(-2142203156)]
     public class UIGeometryAsset : DataContainer {
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id {
             get {

@@ -5,9 +5,9 @@ namespace Sdk.Ebx {
     /// EBX metadata:
     ///     Type: Sdk.Ebx.UIGradientRectParams
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)16, (ushort)80, "LegacyUIClient")]
+    [EbxClassMeta(16418, 16, 80, "LegacyUIClient")]
     [Guid("119abbef-7881-835d-d43f-0206a9c68e66")]
-    [Hash(unchecked((int)-825196850))]
+    [Hash(-825196850)]
     public class UIGradientRectParams
     {
         /// <summary>
@@ -15,32 +15,32 @@ namespace Sdk.Ebx {
         /// of 80 leaves padding after the flag.
         /// </summary>
         [FieldIndex(3)]
-        [EbxFieldMeta((ushort)16418, 0u, null, false, (ushort)0)]
-        [Hash(unchecked((int)2073489662))]
+        [EbxFieldMeta(16418, 0u, null, false, 0)]
+        [Hash(2073489662)]
         public Vec4 BottomRightColor {
             get { return (Vec4)this._BottomRightColor; }
             set { this._BottomRightColor = (Vec4)value; }
         }
         
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)16418, 16u, null, false, (ushort)0)]
-        [Hash(unchecked((int)2142849684))]
+        [EbxFieldMeta(16418, 16u, null, false, 0)]
+        [Hash(2142849684)]
         public Vec4 TopLeftColor {
             get { return (Vec4)this._TopLeftColor; }
             set { this._TopLeftColor = (Vec4)value; }
         }
         
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)16418, 32u, null, false, (ushort)0)]
-        [Hash(unchecked((int)-1943854002))]
+        [EbxFieldMeta(16418, 32u, null, false, 0)]
+        [Hash(-1943854002)]
         public Vec4 TopRightColor {
             get { return (Vec4)this._TopRightColor; }
             set { this._TopRightColor = (Vec4)value; }
         }
         
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)16418, 48u, null, false, (ushort)0)]
-        [Hash(unchecked((int)1667236402))]
+        [EbxFieldMeta(16418, 48u, null, false, 0)]
+        [Hash(1667236402)]
         public Vec4 BottomLeftColor {
             get { return (Vec4)this._BottomLeftColor; }
             set { this._BottomLeftColor = (Vec4)value; }
@@ -50,8 +50,8 @@ namespace Sdk.Ebx {
         /// Same name hash as FieldFlagTeleported0 in UIDrawAdvancedRectCommandDynamicState.
         /// </summary>
         [FieldIndex(4)]
-        [EbxFieldMeta((ushort)16579, 64u, null, false, (ushort)0)]
-        [Hash(unchecked((int)1913688855))]
+        [EbxFieldMeta(16579, 64u, null, false, 0)]
+        [Hash(1913688855)]
         public byte FieldFlagTeleported0 {
             get { return (byte)this._FieldFlagTeleported0; }
             set { this._FieldFlagTeleported0 = (byte)value; }

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Holds a group path and the part order specifiers that apply to that group.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "App")]
+    [EbxClassMetaAttribute(49, 8, 16, "App")]
     [GuidAttribute("96132147-8e18-1de3-2601-1d4ea2b037c8")]
     [HashAttribute(-335566305)]
     public class UIGroupOrderSpecifier : DataContainer {
@@ -20,7 +20,7 @@ namespace Sdk.Ebx {
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
         
         /// <summary>   The Group path Id. </summary>
         [HashAttribute(-1416347041)]
-        [EbxFieldMetaAttribute((ushort)68, 24u, (System.Type)null, true, (ushort)115)]
+        [EbxFieldMetaAttribute(68, 24u, (System.Type)null, true, 115)]
         [FieldIndexAttribute(0)]
         public System.Collections.Generic.List<CString> GroupPathIdInternal {
             get {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
         
         /// <summary>   List of UIPartOrderSpecifiers. </summary>
         [HashAttribute(-1716586025)]
-        [EbxFieldMetaAttribute((ushort)68, 32u, typeof(UIPartOrderSpecifier), true, (ushort)49)]
+        [EbxFieldMetaAttribute(68, 32u, typeof(UIPartOrderSpecifier), true, 49)]
         [FieldIndexAttribute(1)]
         public System.Collections.Generic.List<PointerRef> UIPartOrderSpecifiersInternal {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Per-frame render state of a hit zone. Value equality compares all four fields, so two states
     /// with equal contents compare as equal.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)160, "LegacyUIClient")]
+    [EbxClassMetaAttribute(16418, 16, 160, "LegacyUIClient")]
     [GuidAttribute("fbd7c513-5051-132c-cee3-ecb2083f599e")]
     [HashAttribute(855405088)]
     public class UIHitZoneCommandDynamicState {
@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
 
         /// <summary>   Transform for rendering a single UI element. </summary>
         [HashAttribute(-34316162)]
-        [EbxFieldMetaAttribute((ushort)16418, 0u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 0u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public Mat4 Transform {
             get {
@@ -56,7 +56,7 @@ namespace Sdk.Ebx {
 
         /// <summary>   Combined view + projection matrix. </summary>
         [HashAttribute(600572132)]
-        [EbxFieldMetaAttribute((ushort)16418, 64u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 64u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public Mat4 ViewProjection {
             get {
@@ -69,7 +69,7 @@ namespace Sdk.Ebx {
 
         /// <summary>   Bounds of the UI element after layout. </summary>
         [HashAttribute(1272015745)]
-        [EbxFieldMetaAttribute((ushort)16418, 128u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 128u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public Vec4 Rect {
             get {
@@ -80,7 +80,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)16579, 144u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16579, 144u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public byte FieldFlagChanged0 {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Static hit-zone state: a flag byte at offset 0 and a handle at offset 2, for 2-byte
     /// alignment.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)2, "LegacyUIClient")]
+    [EbxClassMetaAttribute(34, 2, 2, "LegacyUIClient")]
     [GuidAttribute("199911b2-6b31-aaa7-f500-ff464701a4b1")]
     [HashAttribute(-2051106266)]
     public class UIHitZoneCommandStaticState {
@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
         protected byte _FieldFlagChanged0;
 
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)16579, 0u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16579, 0u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public byte FieldFlagChanged0 {
             get {
@@ -42,7 +42,7 @@ namespace Sdk.Ebx {
 
         /// <summary>   The measure command handle. </summary>
         [HashAttribute(-809517677)]
-        [EbxFieldMetaAttribute((ushort)34, 2u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(34, 2u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public UIImReverseHandle MeasureHandle {
             get {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Empty marker message; only its type and metadata carry meaning.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "GameplayClientServer")]
+    [EbxClassMetaAttribute(16418, 8, 0, "GameplayClientServer")]
     [GuidAttribute("f178391a-b428-1db9-8419-0bf5654403a7")]
     [HashAttribute(-1846557429)]
     public class UIHudDebugPauseMessage {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Empty marker message; only its type and metadata carry meaning.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "ExampleGameplayClient")]
+    [EbxClassMetaAttribute(16418, 8, 0, "ExampleGameplayClient")]
     [GuidAttribute("0786b8ef-83dc-54ac-e0be-aba61c8b66e9")]
     [HashAttribute(392233462)]
     public class UIHudUpdateCrosshairMessage {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Font setup for the immediate-mode renderer: the font bundles plus glyph cache and DPI
     /// settings.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "LegacyUIShared")]
+    [EbxClassMetaAttribute(49, 8, 48, "LegacyUIShared")]
     [GuidAttribute("5626f3fc-2da3-83d6-df67-af7aabb050cb")]
     [HashAttribute(-1761559663)]
     public class UIImmediateModeFontConfigurationAsset : UIFontConfigurationAssetBase {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
 
         /// <summary>   List of language and font combinations to use. </summary>
         [HashAttribute(-1837325583)]
-        [EbxFieldMetaAttribute((ushort)68, 32u, typeof(UIImmediateModeFontBundle), true, (ushort)34)]
+        [EbxFieldMetaAttribute(68, 32u, typeof(UIImmediateModeFontBundle), true, 34)]
         [FieldIndexAttribute(1)]
         public System.Collections.Generic.List<UIImmediateModeFontBundle> FontBundles {
             get {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
 
         /// <summary>   Column widths of the renderer... </summary>
         [HashAttribute(-1047013384)]
-        [EbxFieldMetaAttribute((ushort)68, 40u, (System.Type)null, true, (ushort)16627)]
+        [EbxFieldMetaAttribute(68, 40u, (System.Type)null, true, 16627)]
         [FieldIndexAttribute(8)]
         public System.Collections.Generic.List<int> GlyphCacheColumnWidths {
             get {
@@ -57,7 +57,7 @@ namespace Sdk.Ebx {
         
         /// <summary>   Padding between glyp in the glyph cache. </summary>
         [HashAttribute(-49259673)]
-        [EbxFieldMetaAttribute((ushort)16627, 48u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 48u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(6)]
         public int GlyphCachePadding {
             get {
@@ -68,7 +68,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1004222256)]
-        [EbxFieldMetaAttribute((ushort)16627, 52u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 52u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(4)]
         public int GlyphCacheSize {
             get {
@@ -79,7 +79,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1233166661)]
-        [EbxFieldMetaAttribute((ushort)16627, 56u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 56u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public int FontDpi {
             get {
@@ -90,7 +90,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-904044360)]
-        [EbxFieldMetaAttribute((ushort)16691, 60u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 60u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public float FontDpiScale {
             get {
@@ -101,7 +101,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(546197296)]
-        [EbxFieldMetaAttribute((ushort)16627, 64u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 64u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(5)]
         public int GlyphCacheSizeLowEnd {
             get {
@@ -112,7 +112,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(966732650)]
-        [EbxFieldMetaAttribute((ushort)16547, 68u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 68u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(7)]
         public bool AutoHinting {
             get {

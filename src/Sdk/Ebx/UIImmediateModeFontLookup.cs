@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Pairs a font asset path with a language. Equality compares the path by its string value, not
     /// by reference.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "LegacyUIShared")]
+    [EbxClassMetaAttribute(34, 8, 8, "LegacyUIShared")]
     [GuidAttribute("12308118-26e6-644b-aaf8-2bb9cbdb9913")]
     [HashAttribute(1284682252)]
     public class UIImmediateModeFontLookup {
@@ -32,7 +32,7 @@ namespace Sdk.Ebx {
 
         /// <summary>   Filesystem path to dina font asset </summary>
         [HashAttribute(-1159366954)]
-        [EbxFieldMetaAttribute((ushort)115, 0u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 0u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString FontAssetPath {
             get {
@@ -45,7 +45,7 @@ namespace Sdk.Ebx {
 
         /// <summary>   Language ID. </summary>
         [HashAttribute(650654827)]
-        [EbxFieldMetaAttribute((ushort)16517, 8u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 8u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public LanguageFormat Language {
             get {

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
 	/// Type layout record: the second value is alignment and the third is the instance size in
 	/// bytes, here 16, with the owning module last.
 	/// </summary>
-	[EbxClassMeta((ushort)49, 0x08, 16, "LocalizationShared")]
+	[EbxClassMeta(49, 0x08, 16, "LocalizationShared")]
 	[Guid("e8a89b1c-5606-d1be-ef95-43a09431fa9d")]
 	[Hash(-1171169225)]
 	public class UILocaleFormatStrings : DataContainer
@@ -23,7 +23,7 @@ namespace Sdk.Ebx
 		/// EbxFieldMeta must match the file, not the declaration order.
 		/// </summary>
 		[Hash(-1252663658)]
-        [EbxFieldMeta((ushort)115, 24, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 24, null, false, 0)]
 		[FieldIndex(0)]
         public CString NumberFormatSID
         {
@@ -39,7 +39,7 @@ namespace Sdk.Ebx
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta((ushort)8310, 8, null, false, (ushort)0)]
+        [EbxFieldMeta(8310, 8, null, false, 0)]
         [FieldIndex(-2)]
         public CString __Id
         {
@@ -76,14 +76,14 @@ namespace Sdk.Ebx
         }
 	}
 
-	[EbxClassMeta((ushort)49, 0x04, 0, "LegacyUIClient")]
+	[EbxClassMeta(49, 0x04, 0, "LegacyUIClient")]
 	[Guid("8dd04a29-0cef-5380-a9cc-d5844e50c2ac")]
 	[Hash(-827299291)]
 	public class UIMaskingContainerEntity : UIContainerEntity
 	{
 	}
 
-	[EbxClassMeta((ushort)49, 0x10, 224, "LegacyUIShared")]
+	[EbxClassMeta(49, 0x10, 224, "LegacyUIShared")]
 	[Guid("a2f7c5f9-f552-b21e-3ed3-fad8c0fb299d")]
 	[Hash(1238642614)]
 	public class UIMaskingContainerEntityData : UIContainerEntityData
@@ -98,7 +98,7 @@ namespace Sdk.Ebx
 		/// value passed alongside it.
 		/// </summary>
 		[Hash(600965720)]
-        [EbxFieldMeta((ushort)68, 224, typeof(GameObjectData), true, (ushort)48)]
+        [EbxFieldMeta(68, 224, typeof(GameObjectData), true, 48)]
 		[FieldIndex(16)]
         public List<PointerRef> Masks
         {
@@ -110,7 +110,7 @@ namespace Sdk.Ebx
 		/// The threshold follows the list pointer at offset 232, eight bytes after it.
 		/// </summary>
 		[Hash(-1022144466)]
-        [EbxFieldMeta((ushort)16691, 232, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 232, null, false, 0)]
 		[FieldIndex(17)]
         public float MaskThreshold
         {
@@ -120,13 +120,13 @@ namespace Sdk.Ebx
         protected float _MaskThreshold;
 	}
 
-	[EbxClassMeta((ushort)34, 0x08, 24, "LegacyUIClient")]
+	[EbxClassMeta(34, 0x08, 24, "LegacyUIClient")]
 	[Guid("36b25121-c875-b2c9-a360-64f0214be86e")]
 	[Hash(729162715)]
 	public class UIMeasureTextCommandDynamicState
 	{
 		[Hash(1105271190)]
-        [EbxFieldMeta((ushort)115, 0, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 0, null, false, 0)]
 		[FieldIndex(0)]
         public CString Text
         {
@@ -140,7 +140,7 @@ namespace Sdk.Ebx
 		/// field 2 at offset 8 while MeasureWidth is field 1 at offset 16.
 		/// </summary>
 		[Hash(-885155251)]
-        [EbxFieldMeta((ushort)16675, 8, null, false, (ushort)0)]
+        [EbxFieldMeta(16675, 8, null, false, 0)]
 		[FieldIndex(2)]
         public ulong CustomTextLayoutCallback
         {
@@ -150,7 +150,7 @@ namespace Sdk.Ebx
         protected ulong _CustomTextLayoutCallback;
 
 		[Hash(-1482902245)]
-        [EbxFieldMeta((ushort)16691, 16, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 16, null, false, 0)]
 		[FieldIndex(1)]
         public float MeasureWidth
         {
@@ -164,7 +164,7 @@ namespace Sdk.Ebx
 		/// since the hash is taken from the field name.
 		/// </summary>
 		[Hash(20281195)]
-        [EbxFieldMeta((ushort)16579, 20, null, false, (ushort)0)]
+        [EbxFieldMeta(16579, 20, null, false, 0)]
 		[FieldIndex(3)]
         public byte FieldFlagChanged0
         {
@@ -201,7 +201,7 @@ namespace Sdk.Ebx
         }
 	}
 
-	[EbxClassMeta((ushort)34, 0x08, 40, "LegacyUIClient")]
+	[EbxClassMeta(34, 0x08, 40, "LegacyUIClient")]
 	[Guid("c76e562f-125b-dcaf-5085-13a07cc7b981")]
 	[Hash(-150934132)]
 	public class UIMeasureTextCommandStaticState
@@ -210,7 +210,7 @@ namespace Sdk.Ebx
 		protected UIImReverseHandle _MeasureHandle = new UIImReverseHandle();
 
 		[Hash(-1867221606)]
-        [EbxFieldMeta((ushort)34, 0, null, false, (ushort)0)]
+        [EbxFieldMeta(34, 0, null, false, 0)]
 		[FieldIndex(0)]
         public UIImTextCommandConfig Config
         {
@@ -219,7 +219,7 @@ namespace Sdk.Ebx
         }
 
 		[Hash(20281195)]
-        [EbxFieldMeta((ushort)16579, 40, null, false, (ushort)0)]
+        [EbxFieldMeta(16579, 40, null, false, 0)]
 		[FieldIndex(3)]
         public byte FieldFlagChanged0
         {
@@ -233,7 +233,7 @@ namespace Sdk.Ebx
 		/// padding.
 		/// </summary>
 		[Hash(72778429)]
-        [EbxFieldMeta((ushort)16547, 41, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 41, null, false, 0)]
 		[FieldIndex(2)]
         public bool MeasureOnlyVisibleGlyphs
         {
@@ -243,7 +243,7 @@ namespace Sdk.Ebx
         protected bool _MeasureOnlyVisibleGlyphs;
 
 		[Hash(-809517677)]
-        [EbxFieldMeta((ushort)34, 42, null, false, (ushort)0)]
+        [EbxFieldMeta(34, 42, null, false, 0)]
 		[FieldIndex(1)]
         public UIImReverseHandle MeasureHandle
         {
@@ -279,7 +279,7 @@ namespace Sdk.Ebx
         }
 	}
 
-	[EbxClassMeta((ushort)49, 0x08, 32, "UiMonitorSystemShared")]
+	[EbxClassMeta(49, 0x08, 32, "UiMonitorSystemShared")]
 	[Guid("5b53f31f-403f-a2f3-f51c-d39b86f70664")]
 	[Hash(-464792716)]
 	public class UiMonitorComponent : EcsComponent
@@ -294,7 +294,7 @@ namespace Sdk.Ebx
         protected WidgetType _WidgetType;
 
 		[Hash(-5063540)]
-        [EbxFieldMeta((ushort)16418, 32, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 32, null, false, 0)]
 		[FieldIndex(3)]
         public EcsEntityHandle WidgetRootEntity
         {
@@ -303,7 +303,7 @@ namespace Sdk.Ebx
         }
 
 		[Hash(476392639)]
-        [EbxFieldMeta((ushort)115, 40, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 40, null, false, 0)]
 		[FieldIndex(1)]
         public CString WidgetName
         {
@@ -312,7 +312,7 @@ namespace Sdk.Ebx
         }
 
 		[Hash(1312169626)]
-        [EbxFieldMeta((ushort)68, 48, typeof(PropertiesToMonitor), true, (ushort)32)]
+        [EbxFieldMeta(68, 48, typeof(PropertiesToMonitor), true, 32)]
 		[FieldIndex(2)]
         public List<PropertiesToMonitor> PropertiesToMonitor
         {
@@ -325,7 +325,7 @@ namespace Sdk.Ebx
 		/// offsets and indices are all independent.
 		/// </summary>
 		[Hash(-885609656)]
-        [EbxFieldMeta((ushort)16517, 56, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 56, null, false, 0)]
 		[FieldIndex(0)]
         public WidgetType WidgetType
         {
@@ -334,14 +334,14 @@ namespace Sdk.Ebx
         }
 	}
 
-	[EbxClassMeta((ushort)49, 0x08, 8, "UiMonitorSystemShared")]
+	[EbxClassMeta(49, 0x08, 8, "UiMonitorSystemShared")]
 	[Guid("40cad6fd-07c4-45e8-a087-3bc2040e6309")]
 	[Hash(-1983439670)]
 	public class UiMonitorRootComponent : EcsComponent
 	{
 	}
 
-	[EbxClassMeta((ushort)34, 0x10, 112, "LegacyUIClient")]
+	[EbxClassMeta(34, 0x10, 112, "LegacyUIClient")]
 	[Guid("13fe8e84-cd02-925f-00d8-77eb18f2d6e4")]
 	[Hash(1854680608)]
 	public class UIMouseInputCommandDynamicState
@@ -354,7 +354,7 @@ namespace Sdk.Ebx
         protected byte _FieldFlagChanged0;
 
 		[Hash(-403305699)]
-        [EbxFieldMeta((ushort)16418, 0, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 0, null, false, 0)]
 		[FieldIndex(3)]
         public LinearTransform ScreenLocalTransform
         {
@@ -363,7 +363,7 @@ namespace Sdk.Ebx
         }
 
 		[Hash(-1074524670)]
-        [EbxFieldMeta((ushort)16418, 64, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 64, null, false, 0)]
 		[FieldIndex(2)]
         public Vec4 Plane
         {
@@ -372,7 +372,7 @@ namespace Sdk.Ebx
         }
 
 		[Hash(-912889606)]
-        [EbxFieldMeta((ushort)16418, 80, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 80, null, false, 0)]
 		[FieldIndex(1)]
         public Vec4 ListenRect
         {
@@ -381,7 +381,7 @@ namespace Sdk.Ebx
         }
 
 		[Hash(-136437521)]
-        [EbxFieldMeta((ushort)115, 96, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 96, null, false, 0)]
 		[FieldIndex(0)]
         public CString Tag
         {
@@ -390,7 +390,7 @@ namespace Sdk.Ebx
         }
 
 		[Hash(-2105520815)]
-        [EbxFieldMeta((ushort)16627, 104, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 104, null, false, 0)]
 		[FieldIndex(4)]
         public int MouseInputTypeMask
         {
@@ -399,7 +399,7 @@ namespace Sdk.Ebx
         }
 
 		[Hash(20281195)]
-        [EbxFieldMeta((ushort)16579, 108, null, false, (ushort)0)]
+        [EbxFieldMeta(16579, 108, null, false, 0)]
 		[FieldIndex(5)]
         public byte FieldFlagChanged0
         {
@@ -435,7 +435,7 @@ namespace Sdk.Ebx
         }
 	}
 
-	[EbxClassMeta((ushort)34, 0x02, 2, "LegacyUIClient")]
+	[EbxClassMeta(34, 0x02, 2, "LegacyUIClient")]
 	[Guid("90df2003-64b6-af6a-d622-df16e8c4bafe")]
 	[Hash(1144451509)]
 	public class UIMouseInputCommandStaticState
@@ -444,7 +444,7 @@ namespace Sdk.Ebx
         protected byte _FieldFlagChanged0;
 
 		[Hash(860945294)]
-        [EbxFieldMeta((ushort)34, 2, null, false, (ushort)0)]
+        [EbxFieldMeta(34, 2, null, false, 0)]
 		[FieldIndex(0)]
         public UIImReverseHandle ReverseHandle
         {
@@ -457,7 +457,7 @@ namespace Sdk.Ebx
 		/// layout even though its index is 0.
 		/// </summary>
 		[Hash(20281195)]
-        [EbxFieldMeta((ushort)16579, 0, null, false, (ushort)0)]
+        [EbxFieldMeta(16579, 0, null, false, 0)]
 		[FieldIndex(1)]
         public byte FieldFlagChanged0
         {
@@ -487,14 +487,14 @@ namespace Sdk.Ebx
         }
 	}
 
-	[EbxClassMeta((ushort)49, 0x04, 0, "Interact")]
+	[EbxClassMeta(49, 0x04, 0, "Interact")]
 	[Guid("2ca22c4c-eb1d-6dbd-0996-49c96920a544")]
 	[Hash(-1995056536)]
 	public class UIMouseInputHandlerEntity : InputHandlerEntity
 	{
 	}
 
-	[EbxClassMeta((ushort)16418, 0x10, 32, "LegacyUIClient")]
+	[EbxClassMeta(16418, 0x10, 32, "LegacyUIClient")]
 	[Guid("de259d3c-2398-a51e-3884-c99dc1f8f9d0")]
 	[Hash(-337154678)]
 	public class UIMovieCommandDynamicState
@@ -503,7 +503,7 @@ namespace Sdk.Ebx
         protected byte _FieldFlagChanged0;
 
 		[Hash(1272015745)]
-        [EbxFieldMeta((ushort)16418, 0, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 0, null, false, 0)]
 		[FieldIndex(0)]
         public Vec4 Rect
         {
@@ -512,7 +512,7 @@ namespace Sdk.Ebx
         }
 
 		[Hash(20281195)]
-        [EbxFieldMeta((ushort)16579, 16, null, false, (ushort)0)]
+        [EbxFieldMeta(16579, 16, null, false, 0)]
 		[FieldIndex(1)]
         public byte FieldFlagChanged0
         {
@@ -541,7 +541,7 @@ namespace Sdk.Ebx
         }
 	}
 
-	[EbxClassMeta((ushort)34, 0x02, 2, "LegacyUIClient")]
+	[EbxClassMeta(34, 0x02, 2, "LegacyUIClient")]
 	[Guid("b5309fab-6c39-7022-3f9e-0a1407892f9e")]
 	[Hash(-388681828)]
 	public class UIMovieCommandStaticState
@@ -550,7 +550,7 @@ namespace Sdk.Ebx
         protected byte _FieldFlagChanged0;
 
 		[Hash(-1854831602)]
-        [EbxFieldMeta((ushort)34, 2, null, false, (ushort)0)]
+        [EbxFieldMeta(34, 2, null, false, 0)]
 		[FieldIndex(0)]
         public MovieHandle Movie
         {
@@ -559,7 +559,7 @@ namespace Sdk.Ebx
         }
 
 		[Hash(20281195)]
-        [EbxFieldMeta((ushort)16579, 0, null, false, (ushort)0)]
+        [EbxFieldMeta(16579, 0, null, false, 0)]
 		[FieldIndex(1)]
         public byte FieldFlagChanged0
         {
@@ -589,91 +589,91 @@ namespace Sdk.Ebx
         }
 	}
 
-	[EbxClassMeta((ushort)34, 0x08, 0, "LegacyUIShared")]
+	[EbxClassMeta(34, 0x08, 0, "LegacyUIShared")]
 	[Guid("6a829199-2d80-b8a0-cef5-56daaa311baf")]
 	[Hash(500192420)]
 	public class UINetworkAllowSkipVideoMessage
 	{
 	}
 
-	[EbxClassMeta((ushort)34, 0x08, 0, "ExampleGameplayCommon")]
+	[EbxClassMeta(34, 0x08, 0, "ExampleGameplayCommon")]
 	[Guid("10e6c6f6-fae0-69fa-413d-21c542f6563f")]
 	[Hash(1352060799)]
 	public class UINetworkCheckLevelInstalledMessage
 	{
 	}
 
-	[EbxClassMeta((ushort)16418, 0x08, 0, "LegacyUIShared")]
+	[EbxClassMeta(16418, 0x08, 0, "LegacyUIShared")]
 	[Guid("9a0f8cdd-98ab-e65c-9eff-26e7d6480769")]
 	[Hash(187010669)]
 	public class UINetworkKillAllPlayVideosMessage
 	{
 	}
 
-	[EbxClassMeta((ushort)16418, 0x08, 0, "LegacyUIShared")]
+	[EbxClassMeta(16418, 0x08, 0, "LegacyUIShared")]
 	[Guid("821d52bc-dd0c-d18e-a82e-c53f95e1ceca")]
 	[Hash(-333683344)]
 	public class UINetworkPauseAllVideosMessage
 	{
 	}
 
-	[EbxClassMeta((ushort)34, 0x08, 0, "LegacyUIShared")]
+	[EbxClassMeta(34, 0x08, 0, "LegacyUIShared")]
 	[Guid("97e7f968-9cce-4aed-3f12-574c9d847adc")]
 	[Hash(-1439442473)]
 	public class UINetworkPauseVideoMessage
 	{
 	}
 
-	[EbxClassMeta((ushort)16418, 0x08, 0, "LegacyUIShared")]
+	[EbxClassMeta(16418, 0x08, 0, "LegacyUIShared")]
 	[Guid("614daf9c-5509-2854-77e4-04de864b37d2")]
 	[Hash(1743682703)]
 	public class UINetworkPlayerDeserterTextMessage
 	{
 	}
 
-	[EbxClassMeta((ushort)34, 0x08, 0, "ExampleGameplayCommon")]
+	[EbxClassMeta(34, 0x08, 0, "ExampleGameplayCommon")]
 	[Guid("617d42bc-442d-0265-3a37-ee4fce4c0e08")]
 	[Hash(-1950411952)]
 	public class UINetworkPlayerMissionObjectiveTextMessage
 	{
 	}
 
-	[EbxClassMeta((ushort)34, 0x08, 0, "LegacyUIShared")]
+	[EbxClassMeta(34, 0x08, 0, "LegacyUIShared")]
 	[Guid("2fb3d0a5-1d3d-564d-834e-47662eeb6a11")]
 	[Hash(124434999)]
 	public class UINetworkPlayerTextMessage
 	{
 	}
 
-	[EbxClassMeta((ushort)16418, 0x08, 0, "LegacyUIShared")]
+	[EbxClassMeta(16418, 0x08, 0, "LegacyUIShared")]
 	[Guid("916d0889-9b20-ec66-725f-7c062d88dbd8")]
 	[Hash(-1098248049)]
 	public class UINetworkRollCreditsMessage
 	{
 	}
 
-	[EbxClassMeta((ushort)34, 0x08, 0, "LegacyUIShared")]
+	[EbxClassMeta(34, 0x08, 0, "LegacyUIShared")]
 	[Guid("76535a1e-45c7-b192-75e0-e04a65d881a7")]
 	[Hash(46207953)]
 	public class UINetworkSkipVideoMessage
 	{
 	}
 
-	[EbxClassMeta((ushort)34, 0x08, 0, "LegacyUIShared")]
+	[EbxClassMeta(34, 0x08, 0, "LegacyUIShared")]
 	[Guid("b17ef42a-6b09-c265-a4ad-8b79312e6fce")]
 	[Hash(-2144601359)]
 	public class UINetworkStopVideoMessage
 	{
 	}
 
-	[EbxClassMeta((ushort)34, 0x08, 0, "LegacyUIShared")]
+	[EbxClassMeta(34, 0x08, 0, "LegacyUIShared")]
 	[Guid("82e2f55b-cbc2-aac2-b2a5-763004d672a9")]
 	[Hash(551213761)]
 	public class UINetworkVideoDoneMessage
 	{
 	}
 
-	[EbxClassMeta((ushort)49, 0x08, 24, "Network")]
+	[EbxClassMeta(49, 0x08, 24, "Network")]
 	[Guid("55567188-2da0-699d-270d-8dcfa76f91d7")]
 	[Hash(2059071075)]
 	public class Uint16LimitPackerData : NetPackerData
@@ -691,7 +691,7 @@ namespace Sdk.Ebx
 		/// BitCount and LowerLimit.
 		/// </summary>
 		[Hash(-1764737113)]
-        [EbxFieldMeta((ushort)16627, 24, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 24, null, false, 0)]
 		[FieldIndex(2)]
         public int UpperLimit
         {
@@ -700,7 +700,7 @@ namespace Sdk.Ebx
         }
 
 		[Hash(1439025164)]
-        [EbxFieldMeta((ushort)16643, 28, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 28, null, false, 0)]
 		[FieldIndex(0)]
         public uint BitCount
         {
@@ -709,7 +709,7 @@ namespace Sdk.Ebx
         }
 
 		[Hash(-1147586192)]
-        [EbxFieldMeta((ushort)16627, 32, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 32, null, false, 0)]
 		[FieldIndex(1)]
         public int LowerLimit
         {
@@ -718,7 +718,7 @@ namespace Sdk.Ebx
         }
 	}
 
-	[EbxClassMeta((ushort)49, 0x08, 16, "Network")]
+	[EbxClassMeta(49, 0x08, 16, "Network")]
 	[Guid("994df6a7-cb6d-2a4e-e323-81b1da0ee11c")]
 	[Hash(-1666614526)]
 	public class Uint16PackerData : NetPackerData
@@ -729,7 +729,7 @@ namespace Sdk.Ebx
         protected uint _BitCount;
 
 		[Hash(1439025164)]
-        [EbxFieldMeta((ushort)16643, 24, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 24, null, false, 0)]
 		[FieldIndex(0)]
         public uint BitCount
         {
@@ -741,7 +741,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Twelve bytes with four-byte alignment: three uints at offsets 0, 4 and 8.
 	/// </summary>
-	[EbxClassMeta((ushort)16418, 0x04, 12, "Shaders")]
+	[EbxClassMeta(16418, 0x04, 12, "Shaders")]
 	[Guid("a058bcbb-6ae3-db53-1f7b-3b8441c2297c")]
 	[Hash(-1820627133)]
 	public class Uint3
@@ -751,7 +751,7 @@ namespace Sdk.Ebx
         protected uint _z;
 
 		[Hash(-1551432223)]
-        [EbxFieldMeta((ushort)16643, 0, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 0, null, false, 0)]
 		[FieldIndex(0)]
         public uint x
         {
@@ -760,7 +760,7 @@ namespace Sdk.Ebx
         }
 
 		[Hash(1847424879)]
-        [EbxFieldMeta((ushort)16643, 4, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 4, null, false, 0)]
 		[FieldIndex(1)]
         public uint y
         {
@@ -769,7 +769,7 @@ namespace Sdk.Ebx
         }
 
 		[Hash(-1667036976)]
-        [EbxFieldMeta((ushort)16643, 8, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 8, null, false, 0)]
 		[FieldIndex(2)]
         public uint z
         {
@@ -805,7 +805,7 @@ namespace Sdk.Ebx
 	/// Same layout and field hashes as the 16-bit limit packer; only the class hash and Guid tell
 	/// the two apart.
 	/// </summary>
-	[EbxClassMeta((ushort)49, 0x08, 24, "Network")]
+	[EbxClassMeta(49, 0x08, 24, "Network")]
 	[Guid("c98b7fff-5c72-4f70-7fcf-107a346fba3e")]
 	[Hash(1288530633)]
 	public class Uint32LimitPackerData : NetPackerData
@@ -815,7 +815,7 @@ namespace Sdk.Ebx
 		protected int _LowerLimit;
 
 		[Hash(-1764737113)]
-        [EbxFieldMeta((ushort)16627, 24, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 24, null, false, 0)]
 		[FieldIndex(2)]
         public int UpperLimit
         {
@@ -824,7 +824,7 @@ namespace Sdk.Ebx
         }
 
 		[Hash(1439025164)]
-        [EbxFieldMeta((ushort)16643, 28, null, false, (ushort)0)]
+        [EbxFieldMeta(16643, 28, null, false, 0)]
 		[FieldIndex(0)]
         public uint BitCount
         {
@@ -833,7 +833,7 @@ namespace Sdk.Ebx
         }
 
 		[Hash(-1147586192)]
-        [EbxFieldMeta((ushort)16627, 32, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 32, null, false, 0)]
 		[FieldIndex(1)]
         public int LowerLimit
         {

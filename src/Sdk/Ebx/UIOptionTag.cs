@@ -2,12 +2,12 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Option record with a name and a list of tags.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "SportsZALLENIXCraniumShared")]
+    [EbxClassMetaAttribute(34, 8, 8, "SportsZALLENIXCraniumShared")]
     [GuidAttribute("b3c42281-48ac-4509-b1bd-f44d070786c4")]
     [HashAttribute(354930070)]
     public class UIOptionTag {
         [HashAttribute(1311829619)]
-        [EbxFieldMetaAttribute((ushort)115, 0u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 0u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public CString Name {
             get {
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
         /// null.
         /// </summary>
         [HashAttribute(306190954)]
-        [EbxFieldMetaAttribute((ushort)68, 8u, (global::System.Type)null, true, (ushort)115)]
+        [EbxFieldMetaAttribute(68, 8u, (global::System.Type)null, true, 115)]
         [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<CString> Tags {
             get {

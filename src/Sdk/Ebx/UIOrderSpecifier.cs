@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Places a UI element relative to the element named by RelativeToId.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "App")]
+    [EbxClassMetaAttribute(49, 8, 16, "App")]
     [GuidAttribute("715d466b-6a64-60a0-cb5c-ef3e605a9cd6")]
     [HashAttribute(920344909)]
     public class UIOrderSpecifier : global::Sdk.Ebx.DataContainer {
@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id {
             // Reads through GetId, so an unset id still shows a name.
@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-941738424)]
-        [EbxFieldMetaAttribute((ushort)115, 24u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 24u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public CString RelativeToId {
             get {
@@ -36,7 +36,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(2023465801)]
-        [EbxFieldMetaAttribute((ushort)115, 32u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 32u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString RelativeDirectionInternal {
             get {

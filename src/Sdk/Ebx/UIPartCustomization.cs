@@ -2,14 +2,14 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Customization settings for one UI part.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "App")]
+    [EbxClassMetaAttribute(49, 8, 24, "App")]
     [GuidAttribute("a5463fed-e215-e7ea-883c-3e4a100c7fcc")]
     [HashAttribute(-513359997)]
     public class UIPartCustomization : global::Sdk.Ebx.DataContainer {
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
         /// List of ids, starting empty, at offset 24 before DisplayName at 32.
         /// </summary>
         [HashAttribute(-1232084900)]
-        [EbxFieldMetaAttribute((ushort)68, 24u, (global::System.Type)null, true, (ushort)115)]
+        [EbxFieldMetaAttribute(68, 24u, (global::System.Type)null, true, 115)]
         [FieldIndexAttribute(0)]
         public global::System.Collections.Generic.List<CString> IdInternal {
             get {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1407044512)]
-        [EbxFieldMetaAttribute((ushort)115, 32u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 32u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString DisplayName {
             get {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx {
         /// UserAdded, Inline.
         /// </summary>
         [HashAttribute(1600567518)]
-        [EbxFieldMetaAttribute((ushort)16547, 40u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 40u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(5)]
         public bool Inline {
             get {
@@ -60,7 +60,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1452726470)]
-        [EbxFieldMetaAttribute((ushort)16547, 41u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 41u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(4)]
         public bool UserAdded {
             get {
@@ -71,7 +71,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(19664749)]
-        [EbxFieldMetaAttribute((ushort)16547, 42u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 42u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool ShowName {
             get {
@@ -82,7 +82,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-542399604)]
-        [EbxFieldMetaAttribute((ushort)16547, 43u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 43u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool Hidden {
             get {

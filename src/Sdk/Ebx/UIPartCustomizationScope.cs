@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Groups part customizations with group ordering under a scope Id.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "App")]
+    [EbxClassMetaAttribute(49, 8, 24, "App")]
     [GuidAttribute("31b385d1-2cec-9c4a-de6b-3577695f7b50")]
     [HashAttribute(-2016107574)]
     public class UIPartCustomizationScope : global::Sdk.Ebx.DataContainer {
@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
         /// stored first (offset 24).
         /// </summary>
         [HashAttribute(798358075)]
-        [EbxFieldMetaAttribute((ushort)68, 24u, typeof (global::Sdk.Ebx.UIGroupOrderSpecifier), true, (ushort)49)]
+        [EbxFieldMetaAttribute(68, 24u, typeof (global::Sdk.Ebx.UIGroupOrderSpecifier), true, 49)]
         [FieldIndexAttribute(2)]
         public global::System.Collections.Generic.List<PointerRef> UIGroupOrderSpecifiersInternal {
             get {
@@ -38,7 +38,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1663446398)]
-        [EbxFieldMetaAttribute((ushort)115, 32u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 32u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public CString Id {
             get {
@@ -52,7 +52,7 @@ namespace Sdk.Ebx {
         /// Pointers restricted to UIPartCustomization. The list starts empty.
         /// </summary>
         [HashAttribute(-1102212706)]
-        [EbxFieldMetaAttribute((ushort)68, 40u, typeof (global::Sdk.Ebx.UIPartCustomization), true, (ushort)49)]
+        [EbxFieldMetaAttribute(68, 40u, typeof (global::Sdk.Ebx.UIPartCustomization), true, 49)]
         [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<PointerRef> PartCustomizationsInternal {
             get {

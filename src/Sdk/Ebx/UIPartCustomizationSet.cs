@@ -2,14 +2,14 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Top-level collection of customization scopes.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "App")]
+    [EbxClassMetaAttribute(49, 8, 16, "App")]
     [GuidAttribute("b565564e-35ff-5d14-c422-73337679a515")]
     [HashAttribute(1085484033)]
     public class UIPartCustomizationSet : global::Sdk.Ebx.DataContainer {
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
         /// Pointers restricted to UIPartCustomizationScope. The list starts empty, never null.
         /// </summary>
         [HashAttribute(1117444068)]
-        [EbxFieldMetaAttribute((ushort)68, 24u, typeof (global::Sdk.Ebx.UIPartCustomizationScope), true, (ushort)49)]
+        [EbxFieldMetaAttribute(68, 24u, typeof (global::Sdk.Ebx.UIPartCustomizationScope), true, 49)]
         [FieldIndexAttribute(0)]
         public global::System.Collections.Generic.List<PointerRef> PartCustomizationScopes {
             get {

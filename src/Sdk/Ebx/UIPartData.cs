@@ -2,14 +2,14 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Container with no stored fields. Only the transient editor id is exposed.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "ExampleGameplayShared")]
+    [EbxClassMetaAttribute(49, 8, 8, "ExampleGameplayShared")]
     [GuidAttribute("784296ed-ab1f-f7d9-1c6b-15fb48c7a6c6")]
     [HashAttribute(1493251938)]
     public class UIPartData : global::Sdk.Ebx.DataContainer {
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id {
             get {

@@ -2,14 +2,14 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Holds the ordering rules for one part, identified by Id.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "App")]
+    [EbxClassMetaAttribute(49, 8, 16, "App")]
     [GuidAttribute("953b51f5-46c7-4604-18ff-ef7e54dce3c0")]
     [HashAttribute(1817166176)]
     public class UIPartOrderSpecifier : global::Sdk.Ebx.DataContainer {
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
@@ -20,7 +20,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1663446398)]
-        [EbxFieldMetaAttribute((ushort)115, 24u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 24u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public CString Id {
             get {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx {
         /// Pointers restricted to UIOrderSpecifier, at offset 32 after Id at 24.
         /// </summary>
         [HashAttribute(464637177)]
-        [EbxFieldMetaAttribute((ushort)68, 32u, typeof (global::Sdk.Ebx.UIOrderSpecifier), true, (ushort)49)]
+        [EbxFieldMetaAttribute(68, 32u, typeof (global::Sdk.Ebx.UIOrderSpecifier), true, 49)]
         [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<PointerRef> OrderSpecifiersInternal {
             get {

@@ -5,9 +5,9 @@ namespace Sdk.Ebx {
     /// EBX metadata:
     ///     Type: Sdk.Ebx.UIScreenSamplerSettings
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)4, (ushort)16, "LegacyUIBase")]
+    [EbxClassMeta(16418, 4, 16, "LegacyUIBase")]
     [Guid("efc634a5-e697-6ccb-62a6-018f9ea279b0")]
-    [Hash(unchecked((int)-543246995))]
+    [Hash(-543246995)]
     public class UIScreenSamplerSettings
     {
         /// <summary>
@@ -16,8 +16,8 @@ namespace Sdk.Ebx {
         /// rather than properties.
         /// </summary>
         [FieldIndex(3)]
-        [EbxFieldMeta((ushort)16627, 0u, null, false, (ushort)0)]
-        [Hash(unchecked((int)-757738452))]
+        [EbxFieldMeta(16627, 0u, null, false, 0)]
+        [Hash(-757738452)]
         public int AnisotropyDegree {
             get { return (int)this._AnisotropyDegree; }
             set { this._AnisotropyDegree = (int)value; }
@@ -28,24 +28,24 @@ namespace Sdk.Ebx {
         /// size declared in EbxClassMeta.
         /// </summary>
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)16517, 4u, null, false, (ushort)0)]
-        [Hash(unchecked((int)852670204))]
+        [EbxFieldMeta(16517, 4u, null, false, 0)]
+        [Hash(852670204)]
         public TextureFilter MinFilter {
             get { return (TextureFilter)this._MinFilter; }
             set { this._MinFilter = (TextureFilter)value; }
         }
         
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)16517, 8u, null, false, (ushort)0)]
-        [Hash(unchecked((int)-1910843043))]
+        [EbxFieldMeta(16517, 8u, null, false, 0)]
+        [Hash(-1910843043)]
         public TextureFilter MagFilter {
             get { return (TextureFilter)this._MagFilter; }
             set { this._MagFilter = (TextureFilter)value; }
         }
         
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)16517, 12u, null, false, (ushort)0)]
-        [Hash(unchecked((int)-842140990))]
+        [EbxFieldMeta(16517, 12u, null, false, 0)]
+        [Hash(-842140990)]
         public TextureFilter MipFilter {
             get { return (TextureFilter)this._MipFilter; }
             set { this._MipFilter = (TextureFilter)value; }

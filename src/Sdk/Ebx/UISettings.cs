@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// The field indices run from 1 to 10 in property order, but the offsets jump around, for
     /// example Language at 64 sits between the pointer fields and the bools.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "GameplaySim")]
+    [EbxClassMetaAttribute(48, 8, 48, "GameplaySim")]
     [GuidAttribute("cd1718ed-68ec-c9cd-a241-1da9cfe3fa38")]
     [TypeInfoGuidAttribute("c9cd68ec-41a2-a91d-cfe3-fa38a4dd340b")]
     [HashAttribute(-2012564801)]
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
         /// expected to point at.
         /// </summary>
         [HashAttribute(-1952587778)]
-        [EbxFieldMetaAttribute((ushort)49, 32u, typeof(ProfileOptionsAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 32u, typeof(ProfileOptionsAsset), false, 0)]
         [FieldIndexAttribute(1)]
         public PointerRef ProfileOptions
         {
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
         /// Language is a 4-byte enum at offset 64, so the bools begin at 68.
         /// </summary>
         [HashAttribute(650654827)]
-        [EbxFieldMetaAttribute((ushort)16517, 64u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 64u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public LanguageFormat Language
         {
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
         /// of them.
         /// </summary>
         [HashAttribute(2049502000)]
-        [EbxFieldMetaAttribute((ushort)16547, 70u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 70u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool DrawEnable
         {
@@ -83,7 +83,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-784094370)]
-        [EbxFieldMetaAttribute((ushort)16547, 72u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 72u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(4)]
         public bool EnableJobs
         {
@@ -98,7 +98,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(896562180)]
-        [EbxFieldMetaAttribute((ushort)16547, 68u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 68u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(5)]
         public bool ScaleformSafeMode
         {
@@ -113,7 +113,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1686947051)]
-        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(LocalizationAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 56u, typeof(LocalizationAsset), false, 0)]
         [FieldIndexAttribute(6)]
         public PointerRef Localization
         {
@@ -128,7 +128,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-442305308)]
-        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(UIFontConfigurationAssetBase), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 48u, typeof(UIFontConfigurationAssetBase), false, 0)]
         [FieldIndexAttribute(7)]
         public PointerRef FontConfiguration
         {
@@ -147,7 +147,7 @@ namespace Sdk.Ebx
         /// for this reference.
         /// </summary>
         [HashAttribute(1454209716)]
-        [EbxFieldMetaAttribute((ushort)49, 40u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 40u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(8)]
         public PointerRef LoadScreenConfig
         {
@@ -162,7 +162,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(101621200)]
-        [EbxFieldMetaAttribute((ushort)16547, 69u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 69u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(9)]
         public bool AllowSlowTextureLoadingPath
         {
@@ -177,7 +177,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-109744640)]
-        [EbxFieldMetaAttribute((ushort)16547, 71u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 71u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(10)]
         public bool AllowLayerNameAccess
         {

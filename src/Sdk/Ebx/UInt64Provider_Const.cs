@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Provider that always yields ConstValue.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "DataProviders")]
+    [EbxClassMetaAttribute(49, 8, 16, "DataProviders")]
     [GuidAttribute("f77e4590-496f-6a46-cdc7-67f1381dd3eb")]
     [HashAttribute(-1583600213)]
     public class UInt64Provider_Const : global::Sdk.Ebx.UInt64Provider {
@@ -10,7 +10,7 @@ namespace Sdk.Ebx {
         /// The 8-byte value at offset 24 brings the class size to 16 past the 8-byte base region.
         /// </summary>
         [HashAttribute(-898919311)]
-        [EbxFieldMetaAttribute((ushort)16675, 24u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16675, 24u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public ulong ConstValue {
             get {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Entity data holding an unsigned input, a default value and a signed step.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "Entity")]
+    [EbxClassMetaAttribute(49, 8, 32, "Entity")]
     [GuidAttribute("b8a821d8-2eef-c544-ff97-10a0e4acbee0")]
     [HashAttribute(-1908010226)]
     public class UIntEntityData : global::Sdk.Ebx.EntityData {
@@ -10,7 +10,7 @@ namespace Sdk.Ebx {
         /// In comes first in the layout (offset 32) but is listed last (index 4).
         /// </summary>
         [HashAttribute(-936973949)]
-        [EbxFieldMetaAttribute((ushort)16643, 32u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 32u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(4)]
         public uint In {
             get {
@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1006414986)]
-        [EbxFieldMetaAttribute((ushort)16517, 36u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 36u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.Realm Realm {
             get {
@@ -32,7 +32,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1191034173)]
-        [EbxFieldMetaAttribute((ushort)16643, 40u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 40u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public uint DefaultValue {
             get {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
         /// Signed, so the step can be negative while the stored values stay unsigned.
         /// </summary>
         [HashAttribute(687740567)]
-        [EbxFieldMetaAttribute((ushort)16627, 44u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 44u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public int IncDecValue {
             get {

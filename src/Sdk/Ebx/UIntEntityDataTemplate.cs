@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Template counterpart of UIntEntityData. Each value has a Has* flag that marks whether it is
     /// set.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "Entity")]
+    [EbxClassMetaAttribute(49, 8, 32, "Entity")]
     [GuidAttribute("80983f7b-a0c3-74fb-c7ef-fda150715dab")]
     [HashAttribute(-1409704543)]
     public class UIntEntityDataTemplate : global::Sdk.Ebx.Template {
@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
         /// Offsets here start at 24, not 32, because the base type differs from UIntEntityData.
         /// </summary>
         [HashAttribute(-936973949)]
-        [EbxFieldMetaAttribute((ushort)16643, 24u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 24u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(6)]
         public uint In {
             get {
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1006414986)]
-        [EbxFieldMetaAttribute((ushort)16517, 28u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 28u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.Realm Realm {
             get {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1191034173)]
-        [EbxFieldMetaAttribute((ushort)16643, 32u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 32u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public uint DefaultValue {
             get {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(687740567)]
-        [EbxFieldMetaAttribute((ushort)16627, 36u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 36u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(4)]
         public int IncDecValue {
             get {
@@ -58,7 +58,7 @@ namespace Sdk.Ebx {
         /// The four Has* flags are one byte each, at offsets 40 to 43.
         /// </summary>
         [HashAttribute(-380175853)]
-        [EbxFieldMetaAttribute((ushort)16547, 40u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 40u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(5)]
         public bool HasIncDecValue {
             get {
@@ -69,7 +69,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(88332066)]
-        [EbxFieldMetaAttribute((ushort)16547, 41u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 41u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool HasDefaultValue {
             get {
@@ -80,7 +80,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1806638840)]
-        [EbxFieldMetaAttribute((ushort)16547, 42u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 42u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(7)]
         public bool HasIn {
             get {
@@ -91,7 +91,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1972354778)]
-        [EbxFieldMetaAttribute((ushort)16547, 43u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 43u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool HasRealm {
             get {

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Entity")]
+    [EbxClassMetaAttribute(49, 4, 0, "Entity")]
     [GuidAttribute("a53c42e7-01ec-4440-0899-3a2971dad583")]
     [HashAttribute(-1141811167)]
     public class UIntHubEntity : global::Sdk.Ebx.Entity {

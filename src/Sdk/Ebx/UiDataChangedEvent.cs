@@ -5,9 +5,9 @@ namespace Sdk.Ebx {
     /// EBX metadata:
     ///     Type: Sdk.Ebx.UiDataChangedEvent
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)40, "UiMonitorSystemShared")]
+    [EbxClassMeta(34, 8, 40, "UiMonitorSystemShared")]
     [Guid("2fa35c8e-dd0a-9d61-462d-86bb533a6d27")]
-    [Hash(unchecked((int)-132416048))]
+    [Hash(-132416048)]
     public class UiDataChangedEvent
     {
         /// <summary>
@@ -15,48 +15,48 @@ namespace Sdk.Ebx {
         /// the layout is not the FieldIndex order.
         /// </summary>
         [FieldIndex(5)]
-        [EbxFieldMeta((ushort)115, 0u, null, false, (ushort)0)]
-        [Hash(unchecked((int)272191296))]
+        [EbxFieldMeta(115, 0u, null, false, 0)]
+        [Hash(272191296)]
         public CString newValue {
             get { return (CString)this._newValue; }
             set { this._newValue = (CString)value; }
         }
         
         [FieldIndex(4)]
-        [EbxFieldMeta((ushort)115, 8u, null, false, (ushort)0)]
-        [Hash(unchecked((int)2063649658))]
+        [EbxFieldMeta(115, 8u, null, false, 0)]
+        [Hash(2063649658)]
         public CString oldValue {
             get { return (CString)this._oldValue; }
             set { this._oldValue = (CString)value; }
         }
         
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)115, 16u, null, false, (ushort)0)]
-        [Hash(unchecked((int)476392639))]
+        [EbxFieldMeta(115, 16u, null, false, 0)]
+        [Hash(476392639)]
         public CString widgetName {
             get { return (CString)this._widgetName; }
             set { this._widgetName = (CString)value; }
         }
         
         [FieldIndex(0)]
-        [EbxFieldMeta((ushort)16675, 24u, null, false, (ushort)0)]
-        [Hash(unchecked((int)-243252203))]
+        [EbxFieldMeta(16675, 24u, null, false, 0)]
+        [Hash(-243252203)]
         public ulong widgetId {
             get { return (ulong)this._widgetId; }
             set { this._widgetId = (ulong)value; }
         }
         
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)16418, 32u, null, false, (ushort)0)]
-        [Hash(unchecked((int)-291311431))]
+        [EbxFieldMeta(16418, 32u, null, false, 0)]
+        [Hash(-291311431)]
         public EcsEntityHandle widgetHandle {
             get { return (EcsEntityHandle)this._widgetHandle; }
             set { this._widgetHandle = (EcsEntityHandle)value; }
         }
         
         [FieldIndex(3)]
-        [EbxFieldMeta((ushort)115, 40u, null, false, (ushort)0)]
-        [Hash(unchecked((int)1910481304))]
+        [EbxFieldMeta(115, 40u, null, false, 0)]
+        [Hash(1910481304)]
         public CString propertyName {
             get { return (CString)this._propertyName; }
             set { this._propertyName = (CString)value; }

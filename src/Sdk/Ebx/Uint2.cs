@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Two 4-byte unsigned values, x at 0 and y at 4, for a total of 8 bytes.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "Shaders")]
+    [EbxClassMetaAttribute(16418, 4, 8, "Shaders")]
     [GuidAttribute("74b07035-3104-d3b7-f02d-6da9d8649e51")]
     [HashAttribute(-391326800)]
     public class Uint2 {
@@ -10,7 +10,7 @@ namespace Sdk.Ebx {
         protected uint _y;
 
         [HashAttribute(-1551432223)]
-        [EbxFieldMetaAttribute((ushort)16643, 0u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 0u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public uint x {
             get {
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(1847424879)]
-        [EbxFieldMetaAttribute((ushort)16643, 4u, (System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 4u, (System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public uint y {
             get {

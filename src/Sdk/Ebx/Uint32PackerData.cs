@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Network packer record for 32-bit unsigned values. The class size is 16, and BitCount sits at
     /// offset 24, past the NetPackerData base.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Network")]
+    [EbxClassMetaAttribute(49, 8, 16, "Network")]
     [GuidAttribute("9da4c392-0847-a941-e648-79e7a5ef76fd")]
     [HashAttribute(841568595)]
     public class Uint32PackerData : NetPackerData {
@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
         /// existing records.
         /// </summary>
         [HashAttribute(1439025164)]
-        [EbxFieldMetaAttribute((ushort)16643, 24u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 24u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public uint BitCount {
             get {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Four 32-bit unsigned components packed back to back. 4 × 4 bytes gives the class size of 16.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)16, "Shaders")]
+    [EbxClassMetaAttribute(16418, 4, 16, "Shaders")]
     [GuidAttribute("e19d3b56-8c8f-b34c-1f4b-84b2669fade0")]
     [HashAttribute(-2080077270)]
     public class Uint4 {
@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
         /// field.
         /// </summary>
         [HashAttribute(-1551432223)]
-        [EbxFieldMetaAttribute((ushort)16643, 0u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 0u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public uint x {
             get {
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1847424879)]
-        [EbxFieldMetaAttribute((ushort)16643, 4u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 4u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public uint y {
             get {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1667036976)]
-        [EbxFieldMetaAttribute((ushort)16643, 8u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 8u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public uint z {
             get {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-500641300)]
-        [EbxFieldMetaAttribute((ushort)16643, 12u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 12u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public uint w {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Network packer record for 64-bit unsigned values. It has the same layout as the 32-bit
     /// packer, with BitCount at offset 24.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Network")]
+    [EbxClassMetaAttribute(49, 8, 16, "Network")]
     [GuidAttribute("82fc8cb4-3c35-502a-0f3a-b1c4593b557a")]
     [HashAttribute(1546758845)]
     public class Uint64PackerData : NetPackerData {
@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
         /// identifies the name, not the class.
         /// </summary>
         [HashAttribute(1439025164)]
-        [EbxFieldMetaAttribute((ushort)16643, 24u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 24u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public uint BitCount {
             get {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Packer for 8-bit values clamped between LowerLimit and UpperLimit.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "Network")]
+    [EbxClassMetaAttribute(49, 8, 24, "Network")]
     [GuidAttribute("5d5ff099-8f55-a132-0715-d42a9d6b1f99")]
     [HashAttribute(-1001774290)]
     public class Uint8LimitPackerData : NetPackerData {
@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
         /// FieldIndex gives the editor order instead: BitCount 0, LowerLimit 1, UpperLimit 2.
         /// </summary>
         [HashAttribute(-1764737113)]
-        [EbxFieldMetaAttribute((ushort)16627, 24u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 24u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public int UpperLimit {
             get {
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1439025164)]
-        [EbxFieldMetaAttribute((ushort)16643, 28u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 28u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public uint BitCount {
             get {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1147586192)]
-        [EbxFieldMetaAttribute((ushort)16627, 32u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 32u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public int LowerLimit {
             get {

@@ -2,12 +2,12 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Network packer for 8-bit unsigned values, with BitCount at offset 24.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Network")]
+    [EbxClassMetaAttribute(49, 8, 16, "Network")]
     [GuidAttribute("240da2d9-25e1-53dc-befe-ced6fa0e001a")]
     [HashAttribute(1636350796)]
     public class Uint8PackerData : NetPackerData {
         [HashAttribute(1439025164)]
-        [EbxFieldMetaAttribute((ushort)16643, 24u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 24u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(0)]
         public uint BitCount {
             get {

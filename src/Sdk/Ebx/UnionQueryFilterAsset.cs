@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// The three lists occupy consecutive 8-byte slots at 64, 72 and 80, with Action following at
     /// 88.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)56, "AnimationInteractionToolKit")]
+    [EbxClassMetaAttribute(48, 8, 56, "AnimationInteractionToolKit")]
     [GuidAttribute("6b976f56-5648-a2ad-ea24-c5a87ee86990")]
     [TypeInfoGuidAttribute("a2ad5648-24ea-a8c5-7ee8-699065c09dde")]
     [HashAttribute(1729995943)]
@@ -18,7 +18,7 @@ namespace Sdk.Ebx
         protected global::System.Collections.Generic.List<MappedBusPair> _MergedMappedBusPairs = new global::System.Collections.Generic.List<MappedBusPair>();
         protected UnionFilterBlock_ActionMode _Action;
         [HashAttribute(-2039613224)]
-        [EbxFieldMetaAttribute((ushort)68, 64u, typeof(AntAsset), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 64u, typeof(AntAsset), true, 48)]
         [FieldIndexAttribute(6)]
         public global::System.Collections.Generic.List<PointerRef> Filters
         {
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
         /// Struct element lists use the element code 16416, while pointer lists use 48.
         /// </summary>
         [HashAttribute(1790155640)]
-        [EbxFieldMetaAttribute((ushort)68, 72u, typeof(CommonBusPair), true, (ushort)16416)]
+        [EbxFieldMetaAttribute(68, 72u, typeof(CommonBusPair), true, 16416)]
         [FieldIndexAttribute(7)]
         public global::System.Collections.Generic.List<CommonBusPair> MergedBusPairs
         {
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-2123269318)]
-        [EbxFieldMetaAttribute((ushort)68, 80u, typeof(MappedBusPair), true, (ushort)16416)]
+        [EbxFieldMetaAttribute(68, 80u, typeof(MappedBusPair), true, 16416)]
         [FieldIndexAttribute(8)]
         public global::System.Collections.Generic.List<MappedBusPair> MergedMappedBusPairs
         {
@@ -69,7 +69,7 @@ namespace Sdk.Ebx
         /// Action is an enum whose meaning comes from UnionFilterBlock_ActionMode.
         /// </summary>
         [HashAttribute(654672423)]
-        [EbxFieldMetaAttribute((ushort)16517, 88u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 88u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(9)]
         public UnionFilterBlock_ActionMode Action
         {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// SlotId is index 3 but comes first at offset 32, and the two bools are packed at bytes 44 and
     /// 45 after the 4-byte enum at 40.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "EcsViewSystem")]
+    [EbxClassMetaAttribute(48, 8, 32, "EcsViewSystem")]
     [GuidAttribute("96735832-471a-3098-e339-8e221aa36c58")]
     [TypeInfoGuidAttribute("3098471a-39e3-228e-1aa3-6c5812fdf0d4")]
     [HashAttribute(-72698028)]
@@ -19,7 +19,7 @@ namespace Sdk.Ebx
         /// field the same way.
         /// </summary>
         [HashAttribute(807605870)]
-        [EbxFieldMetaAttribute((ushort)115, 32u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 32u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(3)]
         public CString SlotId
         {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(1455349245)]
-        [EbxFieldMetaAttribute((ushort)16517, 40u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 40u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public EcsViewTransitionDirection TransitionDirection
         {
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
         /// is lower.
         /// </summary>
         [HashAttribute(681231543)]
-        [EbxFieldMetaAttribute((ushort)16547, 45u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 45u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool SkipTransition
         {
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-50446182)]
-        [EbxFieldMetaAttribute((ushort)16547, 44u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 44u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(4)]
         public bool UnloadOnInit
         {

@@ -22,7 +22,7 @@ namespace Sdk.Ebx
 
         [Hash(1203776178)]
         [FieldIndex(0)]
-        [EbxFieldMeta(115, (uint)0, null, false, 0)]
+        [EbxFieldMeta(115, 0, null, false, 0)]
         public CString Slot
         {
             get { return _Slot; }
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
 
         [Hash(145203881)]
         [FieldIndex(1)]
-        [EbxFieldMeta(115, (uint)8, null, false, 0)]
+        [EbxFieldMeta(115, 8, null, false, 0)]
         public CString View
         {
             get { return _View; }
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
 
         [Hash(-1008534258)]
         [FieldIndex(2)]
-        [EbxFieldMeta(16517, (uint)16, null, false, 0)]
+        [EbxFieldMeta(16517, 16, null, false, 0)]
         public EcsViewTransitionDirection Direction
         {
             get { return _Direction; }
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
 
         [Hash(681231543)]
         [FieldIndex(3)]
-        [EbxFieldMeta(16547, (uint)20, null, false, 0)]
+        [EbxFieldMeta(16547, 20, null, false, 0)]
         public bool SkipTransition
         {
             get { return _SkipTransition; }

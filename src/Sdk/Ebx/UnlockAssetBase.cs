@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// list may be renumbered to match the other.
     /// </summary>
     [GuidAttribute("c51f0936-078b-58be-46d9-698a1a1901b1")]
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "ExampleGameplayShared")]
+    [EbxClassMetaAttribute(49, 8, 48, "ExampleGameplayShared")]
     [HashAttribute(1983545642)]
     public class UnlockAssetBase : DataContainerPolicyAsset
     {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(-1644345988)]
         [FieldIndexAttribute(1)]
-        [EbxFieldMetaAttribute((ushort)49, 32u, typeof(UnlockUserDataBase))]
+        [EbxFieldMetaAttribute(49, 32u, typeof(UnlockUserDataBase))]
         public PointerRef UnlockUserData {
             get => _UnlockUserData;
             set => _UnlockUserData = value;
@@ -36,7 +36,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(-509607598)]
         [FieldIndexAttribute(6)]
-        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(UnlockAssetBase))]
+        [EbxFieldMetaAttribute(49, 40u, typeof(UnlockAssetBase))]
         public PointerRef NextLevelUnlockAsset {
             get => _NextLevelUnlockAsset;
             set => _NextLevelUnlockAsset = value;
@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(74412175)]
         [FieldIndexAttribute(2)]
-        [EbxFieldMetaAttribute((ushort)115, 48u)]
+        [EbxFieldMetaAttribute(115, 48u)]
         public CString DebugUnlockId {
             get => _DebugUnlockId;
             set => _DebugUnlockId = value;
@@ -52,7 +52,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(-1966505054)]
         [FieldIndexAttribute(4)]
-        [EbxFieldMetaAttribute((ushort)16643, 56u)]
+        [EbxFieldMetaAttribute(16643, 56u)]
         public uint UnlockScore {
             get => _UnlockScore;
             set => _UnlockScore = value;
@@ -60,7 +60,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(-463928931)]
         [FieldIndexAttribute(8)]
-        [EbxFieldMetaAttribute((ushort)16517, 60u)]
+        [EbxFieldMetaAttribute(16517, 60u)]
         public UnlockAvailability AvailableForPlayer {
             get => _AvailableForPlayer;
             set => _AvailableForPlayer = value;
@@ -68,7 +68,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(1362692824)]
         [FieldIndexAttribute(3)]
-        [EbxFieldMetaAttribute((ushort)16643, 64u)]
+        [EbxFieldMetaAttribute(16643, 64u)]
         public uint Identifier {
             get => _Identifier;
             set => _Identifier = value;
@@ -76,7 +76,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(1743517097)]
         [FieldIndexAttribute(7)]
-        [EbxFieldMetaAttribute((ushort)16547, 68u)]
+        [EbxFieldMetaAttribute(16547, 68u)]
         public bool HiddenInProgression {
             get => _HiddenInProgression;
             set => _HiddenInProgression = value;
@@ -84,7 +84,7 @@ namespace Sdk.Ebx {
 
         [HashAttribute(-470542902)]
         [FieldIndexAttribute(5)]
-        [EbxFieldMetaAttribute((ushort)16547, 69u)]
+        [EbxFieldMetaAttribute(16547, 69u)]
         public bool AutoAvailable {
             get => _AutoAvailable;
             set => _AutoAvailable = value;

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// The state is a raw signed 32-bit int with type code 16627, so any value passes through
     /// unchanged.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TORMETROGameModesShared")]
+    [EbxClassMetaAttribute(48, 8, 24, "TORMETROGameModesShared")]
     [GuidAttribute("568d14f8-1c9e-fff6-f5c9-80e800a9ad5a")]
     [TypeInfoGuidAttribute("fff61c9e-c9f5-e880-00a9-ad5aebb6e6e9")]
     [HashAttribute(1313684302)]
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected int _State;
         [HashAttribute(-701016415)]
-        [EbxFieldMetaAttribute((ushort)16627, 32u, (global::System.Type)null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 32u, (global::System.Type)null, false, 0)]
         [FieldIndexAttribute(1)]
         public int State
         {

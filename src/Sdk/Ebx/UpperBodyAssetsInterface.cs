@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// order, so renaming a property in C# does not move it in the data; changing an offset or hash
     /// does.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)0x30, (byte)0x08, (ushort)0x68, "AnimationTORMETRODataCodeGen")]
+    [EbxClassMetaAttribute(0x30, 0x08, 0x68, "AnimationTORMETRODataCodeGen")]
     [GuidAttribute("8753f388-e51b-40fd-7170-70db19c07d20")]
     [TypeInfoGuidAttribute("40fde51b-7071-db70-19c0-7d2071969d6c")]
     [HashAttribute(1704384725)]
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         /// every later offset and FieldIndex to keep the layout consistent.
         /// </summary>
         [HashAttribute(1691814352)]
-        [EbxFieldMetaAttribute((ushort)0x31, 0x28, typeof(Sdk.Ebx.LayoutValueAsset), false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x31, 0x28, typeof(Sdk.Ebx.LayoutValueAsset), false, 0x0000)]
         [FieldIndexAttribute(1)]
         public PointerRef WallPushBraceAngle
         {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
         /// Offset 0x30 follows 0x28 by the 8-byte width of a PointerRef slot.
         /// </summary>
         [HashAttribute(707494379)]
-        [EbxFieldMetaAttribute((ushort)0x31, 0x30, typeof(Sdk.Ebx.LayoutValueAsset), false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x31, 0x30, typeof(Sdk.Ebx.LayoutValueAsset), false, 0x0000)]
         [FieldIndexAttribute(2)]
         public PointerRef WallPushBraceProximity
         {
@@ -52,7 +52,7 @@ namespace Sdk.Ebx {
         /// LayoutValueAsset; the typeof argument is what the editor checks a reference against.
         /// </summary>
         [HashAttribute(1771137356)]
-        [EbxFieldMetaAttribute((ushort)0x31, 0x38, typeof(Sdk.Ebx.LayersControllerAsset), false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x31, 0x38, typeof(Sdk.Ebx.LayersControllerAsset), false, 0x0000)]
         [FieldIndexAttribute(3)]
         public PointerRef WallPushBraceUpperbodyLayer
         {
@@ -67,7 +67,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-2001889944)]
-        [EbxFieldMetaAttribute((ushort)0x31, 0x40, typeof(Sdk.Ebx.LayoutValueAsset), false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x31, 0x40, typeof(Sdk.Ebx.LayoutValueAsset), false, 0x0000)]
         [FieldIndexAttribute(4)]
         public PointerRef WallPushBraceLeftWeight
         {
@@ -82,7 +82,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1160481304)]
-        [EbxFieldMetaAttribute((ushort)0x31, 0x48, typeof(Sdk.Ebx.LayoutValueAsset), false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x31, 0x48, typeof(Sdk.Ebx.LayoutValueAsset), false, 0x0000)]
         [FieldIndexAttribute(5)]
         public PointerRef WallPushBraceRightWeight
         {
@@ -101,7 +101,7 @@ namespace Sdk.Ebx {
         /// assigned here through the typed metadata.
         /// </summary>
         [HashAttribute(-2132359849)]
-        [EbxFieldMetaAttribute((ushort)0x31, 0x50, typeof(Sdk.Ebx.BlendMaskListAsset), false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x31, 0x50, typeof(Sdk.Ebx.BlendMaskListAsset), false, 0x0000)]
         [FieldIndexAttribute(6)]
         public PointerRef WallBraceLeftArmBlendMask
         {
@@ -116,7 +116,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(71029047)]
-        [EbxFieldMetaAttribute((ushort)0x31, 0x58, typeof(Sdk.Ebx.BlendMaskListAsset), false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x31, 0x58, typeof(Sdk.Ebx.BlendMaskListAsset), false, 0x0000)]
         [FieldIndexAttribute(7)]
         public PointerRef WallBraceRightArmBlendMask
         {
@@ -135,7 +135,7 @@ namespace Sdk.Ebx {
         /// not the names.
         /// </summary>
         [HashAttribute(707759713)]
-        [EbxFieldMetaAttribute((ushort)0x31, 0x60, typeof(Sdk.Ebx.LayoutValueAsset), false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x31, 0x60, typeof(Sdk.Ebx.LayoutValueAsset), false, 0x0000)]
         [FieldIndexAttribute(8)]
         public PointerRef WallShieldRightWeight
         {
@@ -150,7 +150,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(887754069)]
-        [EbxFieldMetaAttribute((ushort)0x31, 0x68, typeof(Sdk.Ebx.LayoutValueAsset), false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x31, 0x68, typeof(Sdk.Ebx.LayoutValueAsset), false, 0x0000)]
         [FieldIndexAttribute(9)]
         public PointerRef WallShieldLeftWeight
         {
@@ -165,7 +165,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1846221724)]
-        [EbxFieldMetaAttribute((ushort)0x31, 0x70, typeof(Sdk.Ebx.LayoutValueAsset), false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x31, 0x70, typeof(Sdk.Ebx.LayoutValueAsset), false, 0x0000)]
         [FieldIndexAttribute(10)]
         public PointerRef WallStopExitEnable
         {
@@ -180,7 +180,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1880367791)]
-        [EbxFieldMetaAttribute((ushort)0x31, 0x78, typeof(Sdk.Ebx.LayoutValueAsset), false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x31, 0x78, typeof(Sdk.Ebx.LayoutValueAsset), false, 0x0000)]
         [FieldIndexAttribute(11)]
         public PointerRef SelfPreservationHorizontalAngle
         {
@@ -195,7 +195,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1055860664)]
-        [EbxFieldMetaAttribute((ushort)0x31, 0x80, typeof(Sdk.Ebx.LayoutValueAsset), false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x31, 0x80, typeof(Sdk.Ebx.LayoutValueAsset), false, 0x0000)]
         [FieldIndexAttribute(12)]
         public PointerRef SelfPreservationVerticalAngle
         {
@@ -210,7 +210,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-286782510)]
-        [EbxFieldMetaAttribute((ushort)0x31, 0x88, typeof(Sdk.Ebx.LayoutValueAsset), false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x31, 0x88, typeof(Sdk.Ebx.LayoutValueAsset), false, 0x0000)]
         [FieldIndexAttribute(13)]
         public PointerRef SelfPreservationHeadShoulderArmLeftWeight
         {
@@ -225,7 +225,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-797923516)]
-        [EbxFieldMetaAttribute((ushort)0x31, 0x90, typeof(Sdk.Ebx.LayoutValueAsset), false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x31, 0x90, typeof(Sdk.Ebx.LayoutValueAsset), false, 0x0000)]
         [FieldIndexAttribute(14)]
         public PointerRef SelfPreservationHeadShoulderArmRightWeight
         {
@@ -240,7 +240,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-627972305)]
-        [EbxFieldMetaAttribute((ushort)0x31, 0x98, typeof(Sdk.Ebx.LayoutValueAsset), false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x31, 0x98, typeof(Sdk.Ebx.LayoutValueAsset), false, 0x0000)]
         [FieldIndexAttribute(15)]
         public PointerRef SelfPreservationHeadShoulderLeftWeight
         {
@@ -255,7 +255,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1972809228)]
-        [EbxFieldMetaAttribute((ushort)0x31, 0xa0, typeof(Sdk.Ebx.LayoutValueAsset), false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x31, 0xa0, typeof(Sdk.Ebx.LayoutValueAsset), false, 0x0000)]
         [FieldIndexAttribute(16)]
         public PointerRef SelfPreservationHeadShoulderRightWeight
         {
@@ -273,7 +273,7 @@ namespace Sdk.Ebx {
         /// The second layer controller reference, again typed to LayersControllerAsset.
         /// </summary>
         [HashAttribute(880401629)]
-        [EbxFieldMetaAttribute((ushort)0x31, 0xa8, typeof(Sdk.Ebx.LayersControllerAsset), false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x31, 0xa8, typeof(Sdk.Ebx.LayersControllerAsset), false, 0x0000)]
         [FieldIndexAttribute(17)]
         public PointerRef SelfPreservationUpperBodyLayer
         {
@@ -288,7 +288,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-790642461)]
-        [EbxFieldMetaAttribute((ushort)0x31, 0xb0, typeof(Sdk.Ebx.BlendMaskListAsset), false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x31, 0xb0, typeof(Sdk.Ebx.BlendMaskListAsset), false, 0x0000)]
         [FieldIndexAttribute(18)]
         public PointerRef SelfPreservationRightBlendMask
         {
@@ -303,7 +303,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(2103549572)]
-        [EbxFieldMetaAttribute((ushort)0x31, 0xb8, typeof(Sdk.Ebx.BlendMaskListAsset), false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x31, 0xb8, typeof(Sdk.Ebx.BlendMaskListAsset), false, 0x0000)]
         [FieldIndexAttribute(19)]
         public PointerRef SelfPreservationLeftBlendMask
         {
@@ -318,7 +318,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1182088742)]
-        [EbxFieldMetaAttribute((ushort)0x31, 0xc0, typeof(Sdk.Ebx.BlendMaskListAsset), false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x31, 0xc0, typeof(Sdk.Ebx.BlendMaskListAsset), false, 0x0000)]
         [FieldIndexAttribute(20)]
         public PointerRef SelfPreservationRightNoArmBlendMask
         {
@@ -333,7 +333,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(713327631)]
-        [EbxFieldMetaAttribute((ushort)0x31, 0xc8, typeof(Sdk.Ebx.BlendMaskListAsset), false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x31, 0xc8, typeof(Sdk.Ebx.BlendMaskListAsset), false, 0x0000)]
         [FieldIndexAttribute(21)]
         public PointerRef SelfPreservationLeftNoArmBlendMask
         {
@@ -352,7 +352,7 @@ namespace Sdk.Ebx {
         /// asset declared alongside; field index 22 closes the sequence that starts at 1.
         /// </summary>
         [HashAttribute(-165325328)]
-        [EbxFieldMetaAttribute((ushort)0x31, 0xd0, typeof(Sdk.Ebx.UpperBodyAssetsInterfaceGameStatesAsset), false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x31, 0xd0, typeof(Sdk.Ebx.UpperBodyAssetsInterfaceGameStatesAsset), false, 0x0000)]
         [FieldIndexAttribute(22)]
         public PointerRef DIGameStatesAsset
         {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Base for the typed map records; supplies the display id fallback used by the editor.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)0x30, (byte)0x08, (ushort)0x10, "Swarm")]
+    [EbxClassMetaAttribute(0x30, 0x08, 0x10, "Swarm")]
     [GuidAttribute("f15387d5-7776-e3aa-0a78-a4e0e01d88bb")]
     [TypeInfoGuidAttribute("e3aa7776-780a-e0a4-e01d-88bb9bfa8168")]
     [HashAttribute(674790536)]
@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
         /// Transient and with index -2, so it is shown under Annotations but kept apart from the
         /// ordered data fields; the getter may return a derived value rather than what was set.
         /// </summary>
-        [EbxFieldMetaAttribute((ushort)0x2076, 0x08, (System.Type)null, false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x2076, 0x08, (System.Type)null, false, 0x0000)]
         [IsTransientAttribute]
         [FieldIndexAttribute(-2)]
         [DisplayNameAttribute("Id")]
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1311829619)]
-        [EbxFieldMetaAttribute((ushort)0x73, 0x18, (System.Type)null, false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x73, 0x18, (System.Type)null, false, 0x0000)]
         [FieldIndexAttribute(1)]
         public CString Name
         {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1663446398)]
-        [EbxFieldMetaAttribute((ushort)0x40f3, 0x20, (System.Type)null, false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x40f3, 0x20, (System.Type)null, false, 0x0000)]
         [FieldIndexAttribute(0)]
         public int Id
         {

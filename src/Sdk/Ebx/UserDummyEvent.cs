@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// A message carrying a player id and a flag, placed after the GamePlay_MessageBase data at
     /// 0x20.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)0x30, (byte)0x08, (ushort)0x18, "TormetroGameplayToolsShared")]
+    [EbxClassMetaAttribute(0x30, 0x08, 0x18, "TormetroGameplayToolsShared")]
     [GuidAttribute("ea72598f-6185-9abe-1eef-09a975af0991")]
     [TypeInfoGuidAttribute("9abe6185-ef1e-a909-75af-09916c5612d8")]
     [HashAttribute(-264533292)]
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         /// across classes.
         /// </summary>
         [HashAttribute(1646638844)]
-        [EbxFieldMetaAttribute((ushort)0x40f3, 0x20, (System.Type)null, false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x40f3, 0x20, (System.Type)null, false, 0x0000)]
         [FieldIndexAttribute(1)]
         public int PlayerId
         {
@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1244483609)]
-        [EbxFieldMetaAttribute((ushort)0x40a3, 0x24, (System.Type)null, false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x40a3, 0x24, (System.Type)null, false, 0x0000)]
         [FieldIndexAttribute(2)]
         public bool IsSelfDummy
         {

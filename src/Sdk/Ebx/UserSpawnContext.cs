@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Root spawn-context type; derived contexts get its instance Guid through inheritance.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "GameplaySim")]
+    [EbxClassMeta(49, 4, 0, "GameplaySim")]
     [Guid("ec0cb015-baa8-50bb-8115-2c3a84c9a9d1")]
     [Hash(-172129871)]
     public class UserSpawnContext
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
         [DisplayName("Guid")]
         [Category("Annotations")]
         [Editor("Struct")]
-        [EbxFieldMeta((ushort)24918, (uint)1, null, false, (ushort)0)]
+        [EbxFieldMeta(24918, 1, null, false, 0)]
         [FieldIndex(-1)]
         public AssetClassGuid __InstanceGuid => __Guid;
 

@@ -3,14 +3,14 @@ namespace Sdk.Ebx {
     /// Three ints at 4-byte steps from 0x20, then a bool at 0x2c, giving the 0x20 size of the class
     /// meta.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)0x30, (byte)0x08, (ushort)0x20, "TormetroGameplayToolsShared")]
+    [EbxClassMetaAttribute(0x30, 0x08, 0x20, "TormetroGameplayToolsShared")]
     [GuidAttribute("c0fc086e-cfb4-eaa7-6e85-6358a4d8b573")]
     [TypeInfoGuidAttribute("eaa7cfb4-856e-5863-a4d8-b5738c101e39")]
     [HashAttribute(-1726055013)]
     public class UserSwitch : GamePlay_MessageBase
     {
         [HashAttribute(-1063837996)]
-        [EbxFieldMetaAttribute((ushort)0x40f3, 0x20, (System.Type)null, false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x40f3, 0x20, (System.Type)null, false, 0x0000)]
         [FieldIndexAttribute(1)]
         public int UserId
         {
@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1222697798)]
-        [EbxFieldMetaAttribute((ushort)0x40f3, 0x24, (System.Type)null, false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x40f3, 0x24, (System.Type)null, false, 0x0000)]
         [FieldIndexAttribute(2)]
         public int ControllerId
         {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
         /// first.
         /// </summary>
         [HashAttribute(1646638844)]
-        [EbxFieldMetaAttribute((ushort)0x40f3, 0x28, (System.Type)null, false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x40f3, 0x28, (System.Type)null, false, 0x0000)]
         [FieldIndexAttribute(3)]
         public int PlayerId
         {
@@ -59,7 +59,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1604266833)]
-        [EbxFieldMetaAttribute((ushort)0x40a3, 0x2c, (System.Type)null, false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x40a3, 0x2c, (System.Type)null, false, 0x0000)]
         [FieldIndexAttribute(4)]
         public bool IsUserTransientLocked
         {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Max is 3, one past FadeOut; None is the zero default.
     /// </summary>
-    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "Render")]
+    [EbxClassMeta(16517, 4, 4, "Render")]
     [Guid("7288ac9b-25e3-cc7f-ae1a-83e5b0fea00d")]
     [Hash(276503739)]
     public enum ValronoFadeState

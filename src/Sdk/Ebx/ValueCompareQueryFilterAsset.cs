@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Compares the values of two filter inputs with an operator, or against a stored constant.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)0x30, (byte)0x08, (ushort)0x40, "AnimationInteractionToolKit")]
+    [EbxClassMetaAttribute(0x30, 0x08, 0x40, "AnimationInteractionToolKit")]
     [GuidAttribute("975370e8-fff9-0c5c-413c-70ab3578a60c")]
     [TypeInfoGuidAttribute("0c5cfff9-3c41-ab70-3578-a60c03fae608")]
     [HashAttribute(1191211361)]
@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
         /// Both inputs are typed to FilterInputAsset and sit 8 bytes apart at 0x40 and 0x48.
         /// </summary>
         [HashAttribute(-1134307761)]
-        [EbxFieldMetaAttribute((ushort)0x31, 0x40, typeof(Sdk.Ebx.FilterInputAsset), false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x31, 0x40, typeof(Sdk.Ebx.FilterInputAsset), false, 0x0000)]
         [FieldIndexAttribute(6)]
         public PointerRef FromInput
         {
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-553738228)]
-        [EbxFieldMetaAttribute((ushort)0x31, 0x48, typeof(Sdk.Ebx.FilterInputAsset), false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x31, 0x48, typeof(Sdk.Ebx.FilterInputAsset), false, 0x0000)]
         [FieldIndexAttribute(7)]
         public PointerRef ToInput
         {
@@ -45,7 +45,7 @@ namespace Sdk.Ebx {
         /// Comparison and CompareType are 4-byte enums (0x4085) at 0x50 and 0x54.
         /// </summary>
         [HashAttribute(-894758143)]
-        [EbxFieldMetaAttribute((ushort)0x4085, 0x50, (System.Type)null, false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x4085, 0x50, (System.Type)null, false, 0x0000)]
         [FieldIndexAttribute(8)]
         public ComparisonOperator Comparison
         {
@@ -60,7 +60,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-199549035)]
-        [EbxFieldMetaAttribute((ushort)0x4085, 0x54, (System.Type)null, false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x4085, 0x54, (System.Type)null, false, 0x0000)]
         [FieldIndexAttribute(9)]
         public QueryCompareType CompareType
         {
@@ -79,7 +79,7 @@ namespace Sdk.Ebx {
         /// between them, but the data holds both regardless.
         /// </summary>
         [HashAttribute(407943649)]
-        [EbxFieldMetaAttribute((ushort)0x40f3, 0x58, (System.Type)null, false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x40f3, 0x58, (System.Type)null, false, 0x0000)]
         [FieldIndexAttribute(10)]
         public int CompareIntValue
         {
@@ -97,7 +97,7 @@ namespace Sdk.Ebx {
         /// Type code 0x4133 marks a 4-byte float, the last field at 0x5c.
         /// </summary>
         [HashAttribute(503204936)]
-        [EbxFieldMetaAttribute((ushort)0x4133, 0x5c, (System.Type)null, false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x4133, 0x5c, (System.Type)null, false, 0x0000)]
         [FieldIndexAttribute(11)]
         public float CompareFloatValue
         {

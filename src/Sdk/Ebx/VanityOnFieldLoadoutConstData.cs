@@ -11,7 +11,7 @@ namespace Sdk.Ebx
 /// while FieldIndex values run in a separate order. When adding or moving a member, keep its offset
 /// and its FieldIndex consistent with the other members rather than with its place in the file.
 /// </summary>
-[EbxClassMeta((ushort)49, 8, (ushort)320, "FootballShared")]
+[EbxClassMeta(49, 8, 320, "FootballShared")]
 [Guid("26664d8b-14ac-6b73-bbfc-adfa6385c678")]
 [TypeInfoGuid("6b7314ac-fcbb-faad-6385-c678bc5b0407")]
 [Hash(1988202740)]
@@ -28,7 +28,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	/// identity.
 	/// </summary>
 	[Hash(-1124243954)]
-	[EbxFieldMeta((ushort)8307, 32, null, false, (ushort)0)]
+	[EbxFieldMeta(8307, 32, null, false, 0)]
 	[FieldIndex(70)]
 	public CString UniformJerseyAssetName
 	{
@@ -50,7 +50,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	/// </summary>
 	protected CString _GearLeftArmSleeveAssetName;
 	[Hash(-190080074)]
-	[EbxFieldMeta((ushort)8307, 40, null, false, (ushort)0)]
+	[EbxFieldMeta(8307, 40, null, false, 0)]
 	[FieldIndex(19)]
 	public CString GearLeftArmSleeveAssetName
 	{
@@ -66,7 +66,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected CString _GearLegsBaseAssetName;
 	[Hash(972043972)]
-	[EbxFieldMeta((ushort)8307, 48, null, false, (ushort)0)]
+	[EbxFieldMeta(8307, 48, null, false, 0)]
 	[FieldIndex(33)]
 	public CString GearLegsBaseAssetName
 	{
@@ -82,7 +82,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected CString _GearKneeAssetName;
 	[Hash(-314587614)]
-	[EbxFieldMeta((ushort)8307, 56, null, false, (ushort)0)]
+	[EbxFieldMeta(8307, 56, null, false, 0)]
 	[FieldIndex(17)]
 	public CString GearKneeAssetName
 	{
@@ -107,7 +107,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	/// and differ only in offset and index.
 	/// </summary>
 	[Hash(-1554195688)]
-	[EbxFieldMeta((ushort)68, 64, typeof(VanityItemOverrideConstData), true, (ushort)49)]
+	[EbxFieldMeta(68, 64, typeof(VanityItemOverrideConstData), true, 49)]
 	[FieldIndex(22)]
 	public List<PointerRef> GearLeftCalfOverrides
 	{
@@ -130,7 +130,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	/// </summary>
 	protected List<PointerRef> _GearBackplateOverrides = new List<PointerRef>();
 	[Hash(867070473)]
-	[EbxFieldMeta((ushort)68, 72, typeof(VanityItemOverrideConstData), true, (ushort)49)]
+	[EbxFieldMeta(68, 72, typeof(VanityItemOverrideConstData), true, 49)]
 	[FieldIndex(2)]
 	public List<PointerRef> GearBackplateOverrides
 	{
@@ -146,7 +146,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected List<PointerRef> _GearThighOverrides = new List<PointerRef>();
 	[Hash(-533695179)]
-	[EbxFieldMeta((ushort)68, 80, typeof(VanityItemOverrideConstData), true, (ushort)49)]
+	[EbxFieldMeta(68, 80, typeof(VanityItemOverrideConstData), true, 49)]
 	[FieldIndex(58)]
 	public List<PointerRef> GearThighOverrides
 	{
@@ -167,7 +167,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	/// </summary>
 	protected CString _GearRightCalfAssetName;
 	[Hash(-1925486560)]
-	[EbxFieldMeta((ushort)8307, 88, null, false, (ushort)0)]
+	[EbxFieldMeta(8307, 88, null, false, 0)]
 	[FieldIndex(41)]
 	public CString GearRightCalfAssetName
 	{
@@ -183,7 +183,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected List<PointerRef> _GearFacepaintOverrides = new List<PointerRef>();
 	[Hash(-404882306)]
-	[EbxFieldMeta((ushort)68, 96, typeof(VanityItemOverrideConstData), true, (ushort)49)]
+	[EbxFieldMeta(68, 96, typeof(VanityItemOverrideConstData), true, 49)]
 	[FieldIndex(6)]
 	public List<PointerRef> GearFacepaintOverrides
 	{
@@ -199,7 +199,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected CString _GearFacepaintAssetName;
 	[Hash(-2016217463)]
-	[EbxFieldMeta((ushort)8307, 104, null, false, (ushort)0)]
+	[EbxFieldMeta(8307, 104, null, false, 0)]
 	[FieldIndex(5)]
 	public CString GearFacepaintAssetName
 	{
@@ -215,7 +215,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected CString _GearBackplateAssetName;
 	[Hash(1918418302)]
-	[EbxFieldMeta((ushort)8307, 112, null, false, (ushort)0)]
+	[EbxFieldMeta(8307, 112, null, false, 0)]
 	[FieldIndex(1)]
 	public CString GearBackplateAssetName
 	{
@@ -235,7 +235,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	/// </summary>
 	protected List<PointerRef> _UniformJerseyStyleOverrides = new List<PointerRef>();
 	[Hash(643848146)]
-	[EbxFieldMeta((ushort)68, 120, typeof(VanityItemOverrideConstData), true, (ushort)49)]
+	[EbxFieldMeta(68, 120, typeof(VanityItemOverrideConstData), true, 49)]
 	[FieldIndex(66)]
 	public List<PointerRef> UniformJerseyStyleOverrides
 	{
@@ -251,7 +251,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected List<PointerRef> _GearNeckpadOverrides = new List<PointerRef>();
 	[Hash(-336770229)]
-	[EbxFieldMeta((ushort)68, 128, typeof(VanityItemOverrideConstData), true, (ushort)49)]
+	[EbxFieldMeta(68, 128, typeof(VanityItemOverrideConstData), true, 49)]
 	[FieldIndex(38)]
 	public List<PointerRef> GearNeckpadOverrides
 	{
@@ -267,7 +267,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected CString _GearLeftSpatAssetName;
 	[Hash(-536131175)]
-	[EbxFieldMeta((ushort)8307, 136, null, false, (ushort)0)]
+	[EbxFieldMeta(8307, 136, null, false, 0)]
 	[FieldIndex(29)]
 	public CString GearLeftSpatAssetName
 	{
@@ -283,7 +283,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected CString _UniformHelmetAssetName;
 	[Hash(729020409)]
-	[EbxFieldMeta((ushort)8307, 144, null, false, (ushort)0)]
+	[EbxFieldMeta(8307, 144, null, false, 0)]
 	[FieldIndex(68)]
 	public CString UniformHelmetAssetName
 	{
@@ -299,7 +299,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected List<PointerRef> _GearRightWristOverrides = new List<PointerRef>();
 	[Hash(-1334668153)]
-	[EbxFieldMeta((ushort)68, 152, typeof(VanityItemOverrideConstData), true, (ushort)49)]
+	[EbxFieldMeta(68, 152, typeof(VanityItemOverrideConstData), true, 49)]
 	[FieldIndex(52)]
 	public List<PointerRef> GearRightWristOverrides
 	{
@@ -319,7 +319,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	/// </summary>
 	protected CString _GearHandwarmerModAssetName;
 	[Hash(686721115)]
-	[EbxFieldMeta((ushort)8307, 160, null, false, (ushort)0)]
+	[EbxFieldMeta(8307, 160, null, false, 0)]
 	[FieldIndex(11)]
 	public CString GearHandwarmerModAssetName
 	{
@@ -335,7 +335,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected List<PointerRef> _GearRightCalfOverrides = new List<PointerRef>();
 	[Hash(-253601478)]
-	[EbxFieldMeta((ushort)68, 168, typeof(VanityItemOverrideConstData), true, (ushort)49)]
+	[EbxFieldMeta(68, 168, typeof(VanityItemOverrideConstData), true, 49)]
 	[FieldIndex(42)]
 	public List<PointerRef> GearRightCalfOverrides
 	{
@@ -351,7 +351,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected CString _GearUndershirtAssetName;
 	[Hash(-435731863)]
-	[EbxFieldMeta((ushort)8307, 176, null, false, (ushort)0)]
+	[EbxFieldMeta(8307, 176, null, false, 0)]
 	[FieldIndex(61)]
 	public CString GearUndershirtAssetName
 	{
@@ -367,7 +367,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected CString _GearFlakjacketAssetName;
 	[Hash(2078925772)]
-	[EbxFieldMeta((ushort)8307, 184, null, false, (ushort)0)]
+	[EbxFieldMeta(8307, 184, null, false, 0)]
 	[FieldIndex(7)]
 	public CString GearFlakjacketAssetName
 	{
@@ -383,7 +383,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected CString _GearMouthpieceAssetName;
 	[Hash(-960784468)]
-	[EbxFieldMeta((ushort)8307, 192, null, false, (ushort)0)]
+	[EbxFieldMeta(8307, 192, null, false, 0)]
 	[FieldIndex(35)]
 	public CString GearMouthpieceAssetName
 	{
@@ -399,7 +399,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected CString _UniformSocksAssetName;
 	[Hash(574530279)]
-	[EbxFieldMeta((ushort)8307, 200, null, false, (ushort)0)]
+	[EbxFieldMeta(8307, 200, null, false, 0)]
 	[FieldIndex(74)]
 	public CString UniformSocksAssetName
 	{
@@ -415,7 +415,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected CString _GearJerseySleeveAssetName;
 	[Hash(-1802032270)]
-	[EbxFieldMeta((ushort)8307, 208, null, false, (ushort)0)]
+	[EbxFieldMeta(8307, 208, null, false, 0)]
 	[FieldIndex(15)]
 	public CString GearJerseySleeveAssetName
 	{
@@ -431,7 +431,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected CString _GearRightShoeAssetName;
 	[Hash(-1639527538)]
-	[EbxFieldMeta((ushort)8307, 216, null, false, (ushort)0)]
+	[EbxFieldMeta(8307, 216, null, false, 0)]
 	[FieldIndex(47)]
 	public CString GearRightShoeAssetName
 	{
@@ -447,7 +447,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected List<PointerRef> _GearRightElbowOverrides = new List<PointerRef>();
 	[Hash(-1910999050)]
-	[EbxFieldMeta((ushort)68, 224, typeof(VanityItemOverrideConstData), true, (ushort)49)]
+	[EbxFieldMeta(68, 224, typeof(VanityItemOverrideConstData), true, 49)]
 	[FieldIndex(44)]
 	public List<PointerRef> GearRightElbowOverrides
 	{
@@ -463,7 +463,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected List<PointerRef> _GearUndershirtOverrides = new List<PointerRef>();
 	[Hash(429642919)]
-	[EbxFieldMeta((ushort)68, 232, typeof(VanityItemOverrideConstData), true, (ushort)49)]
+	[EbxFieldMeta(68, 232, typeof(VanityItemOverrideConstData), true, 49)]
 	[FieldIndex(62)]
 	public List<PointerRef> GearUndershirtOverrides
 	{
@@ -479,7 +479,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected List<PointerRef> _UniformHelmetOverrides = new List<PointerRef>();
 	[Hash(-2105147598)]
-	[EbxFieldMeta((ushort)68, 240, typeof(VanityItemOverrideConstData), true, (ushort)49)]
+	[EbxFieldMeta(68, 240, typeof(VanityItemOverrideConstData), true, 49)]
 	[FieldIndex(69)]
 	public List<PointerRef> UniformHelmetOverrides
 	{
@@ -495,7 +495,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected CString _GearLeftWristAssetName;
 	[Hash(-1194930575)]
-	[EbxFieldMeta((ushort)8307, 248, null, false, (ushort)0)]
+	[EbxFieldMeta(8307, 248, null, false, 0)]
 	[FieldIndex(31)]
 	public CString GearLeftWristAssetName
 	{
@@ -511,7 +511,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected CString _UniformPantsAssetName;
 	[Hash(540284838)]
-	[EbxFieldMeta((ushort)8307, 256, null, false, (ushort)0)]
+	[EbxFieldMeta(8307, 256, null, false, 0)]
 	[FieldIndex(72)]
 	public CString UniformPantsAssetName
 	{
@@ -527,7 +527,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected List<PointerRef> _GearJerseySleeveOverrides = new List<PointerRef>();
 	[Hash(-1301104975)]
-	[EbxFieldMeta((ushort)68, 264, typeof(VanityItemOverrideConstData), true, (ushort)49)]
+	[EbxFieldMeta(68, 264, typeof(VanityItemOverrideConstData), true, 49)]
 	[FieldIndex(16)]
 	public List<PointerRef> GearJerseySleeveOverrides
 	{
@@ -543,7 +543,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected List<PointerRef> _GearTowelOverrides = new List<PointerRef>();
 	[Hash(-941161195)]
-	[EbxFieldMeta((ushort)68, 272, typeof(VanityItemOverrideConstData), true, (ushort)49)]
+	[EbxFieldMeta(68, 272, typeof(VanityItemOverrideConstData), true, 49)]
 	[FieldIndex(60)]
 	public List<PointerRef> GearTowelOverrides
 	{
@@ -559,7 +559,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected CString _GearLeftGloveAssetName;
 	[Hash(-2078828386)]
-	[EbxFieldMeta((ushort)8307, 280, null, false, (ushort)0)]
+	[EbxFieldMeta(8307, 280, null, false, 0)]
 	[FieldIndex(25)]
 	public CString GearLeftGloveAssetName
 	{
@@ -575,7 +575,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected List<PointerRef> _GearHandwarmerModOverrides = new List<PointerRef>();
 	[Hash(-667412146)]
-	[EbxFieldMeta((ushort)68, 288, typeof(VanityItemOverrideConstData), true, (ushort)49)]
+	[EbxFieldMeta(68, 288, typeof(VanityItemOverrideConstData), true, 49)]
 	[FieldIndex(12)]
 	public List<PointerRef> GearHandwarmerModOverrides
 	{
@@ -591,7 +591,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected CString _GearNeckpadAssetName;
 	[Hash(2107343926)]
-	[EbxFieldMeta((ushort)8307, 296, null, false, (ushort)0)]
+	[EbxFieldMeta(8307, 296, null, false, 0)]
 	[FieldIndex(37)]
 	public CString GearNeckpadAssetName
 	{
@@ -607,7 +607,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected CString _GearLeftShoeAssetName;
 	[Hash(1897207364)]
-	[EbxFieldMeta((ushort)8307, 304, null, false, (ushort)0)]
+	[EbxFieldMeta(8307, 304, null, false, 0)]
 	[FieldIndex(27)]
 	public CString GearLeftShoeAssetName
 	{
@@ -623,7 +623,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected CString _GearLeftElbowAssetName;
 	[Hash(-529501738)]
-	[EbxFieldMeta((ushort)8307, 312, null, false, (ushort)0)]
+	[EbxFieldMeta(8307, 312, null, false, 0)]
 	[FieldIndex(23)]
 	public CString GearLeftElbowAssetName
 	{
@@ -639,7 +639,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected List<PointerRef> _GearHandwarmerOverrides = new List<PointerRef>();
 	[Hash(578706529)]
-	[EbxFieldMeta((ushort)68, 320, typeof(VanityItemOverrideConstData), true, (ushort)49)]
+	[EbxFieldMeta(68, 320, typeof(VanityItemOverrideConstData), true, 49)]
 	[FieldIndex(10)]
 	public List<PointerRef> GearHandwarmerOverrides
 	{
@@ -655,7 +655,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected List<PointerRef> _GearLeftElbowOverrides = new List<PointerRef>();
 	[Hash(1144361947)]
-	[EbxFieldMeta((ushort)68, 328, typeof(VanityItemOverrideConstData), true, (ushort)49)]
+	[EbxFieldMeta(68, 328, typeof(VanityItemOverrideConstData), true, 49)]
 	[FieldIndex(24)]
 	public List<PointerRef> GearLeftElbowOverrides
 	{
@@ -671,7 +671,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected CString _GearFacemaskAssetName;
 	[Hash(-244029113)]
-	[EbxFieldMeta((ushort)8307, 336, null, false, (ushort)0)]
+	[EbxFieldMeta(8307, 336, null, false, 0)]
 	[FieldIndex(3)]
 	public CString GearFacemaskAssetName
 	{
@@ -687,7 +687,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected CString _GearRightWristAssetName;
 	[Hash(1566835020)]
-	[EbxFieldMeta((ushort)8307, 344, null, false, (ushort)0)]
+	[EbxFieldMeta(8307, 344, null, false, 0)]
 	[FieldIndex(51)]
 	public CString GearRightWristAssetName
 	{
@@ -703,7 +703,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected List<PointerRef> _GearShoulderpadOverrides = new List<PointerRef>();
 	[Hash(35385377)]
-	[EbxFieldMeta((ushort)68, 352, typeof(VanityItemOverrideConstData), true, (ushort)49)]
+	[EbxFieldMeta(68, 352, typeof(VanityItemOverrideConstData), true, 49)]
 	[FieldIndex(54)]
 	public List<PointerRef> GearShoulderpadOverrides
 	{
@@ -719,7 +719,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected CString _GearThighAssetName;
 	[Hash(1148497560)]
-	[EbxFieldMeta((ushort)8307, 360, null, false, (ushort)0)]
+	[EbxFieldMeta(8307, 360, null, false, 0)]
 	[FieldIndex(57)]
 	public CString GearThighAssetName
 	{
@@ -735,7 +735,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected CString _GearShoulderpadAssetName;
 	[Hash(-1119930162)]
-	[EbxFieldMeta((ushort)8307, 368, null, false, (ushort)0)]
+	[EbxFieldMeta(8307, 368, null, false, 0)]
 	[FieldIndex(53)]
 	public CString GearShoulderpadAssetName
 	{
@@ -751,7 +751,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected List<PointerRef> _GearLeftArmSleeveOverrides = new List<PointerRef>();
 	[Hash(-1410275629)]
-	[EbxFieldMeta((ushort)68, 376, typeof(VanityItemOverrideConstData), true, (ushort)49)]
+	[EbxFieldMeta(68, 376, typeof(VanityItemOverrideConstData), true, 49)]
 	[FieldIndex(20)]
 	public List<PointerRef> GearLeftArmSleeveOverrides
 	{
@@ -767,7 +767,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected List<PointerRef> _GearFlakjacketOverrides = new List<PointerRef>();
 	[Hash(-237033281)]
-	[EbxFieldMeta((ushort)68, 384, typeof(VanityItemOverrideConstData), true, (ushort)49)]
+	[EbxFieldMeta(68, 384, typeof(VanityItemOverrideConstData), true, 49)]
 	[FieldIndex(8)]
 	public List<PointerRef> GearFlakjacketOverrides
 	{
@@ -783,7 +783,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected List<PointerRef> _GearSockStyleOverrides = new List<PointerRef>();
 	[Hash(-740098908)]
-	[EbxFieldMeta((ushort)68, 392, typeof(VanityItemOverrideConstData), true, (ushort)49)]
+	[EbxFieldMeta(68, 392, typeof(VanityItemOverrideConstData), true, 49)]
 	[FieldIndex(56)]
 	public List<PointerRef> GearSockStyleOverrides
 	{
@@ -799,7 +799,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected List<PointerRef> _GearRightShoeOverrides = new List<PointerRef>();
 	[Hash(-174452219)]
-	[EbxFieldMeta((ushort)68, 400, typeof(VanityItemOverrideConstData), true, (ushort)49)]
+	[EbxFieldMeta(68, 400, typeof(VanityItemOverrideConstData), true, 49)]
 	[FieldIndex(48)]
 	public List<PointerRef> GearRightShoeOverrides
 	{
@@ -815,7 +815,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected CString _GearRightSpatAssetName;
 	[Hash(1991098973)]
-	[EbxFieldMeta((ushort)8307, 408, null, false, (ushort)0)]
+	[EbxFieldMeta(8307, 408, null, false, 0)]
 	[FieldIndex(49)]
 	public CString GearRightSpatAssetName
 	{
@@ -831,7 +831,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected CString _GearRightElbowAssetName;
 	[Hash(1044953715)]
-	[EbxFieldMeta((ushort)8307, 416, null, false, (ushort)0)]
+	[EbxFieldMeta(8307, 416, null, false, 0)]
 	[FieldIndex(43)]
 	public CString GearRightElbowAssetName
 	{
@@ -847,7 +847,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected CString _GearHeadbandAssetName;
 	[Hash(-442124550)]
-	[EbxFieldMeta((ushort)8307, 424, null, false, (ushort)0)]
+	[EbxFieldMeta(8307, 424, null, false, 0)]
 	[FieldIndex(13)]
 	public CString GearHeadbandAssetName
 	{
@@ -863,7 +863,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected CString _UniformJerseyStyleAssetName;
 	[Hash(-410859393)]
-	[EbxFieldMeta((ushort)8307, 432, null, false, (ushort)0)]
+	[EbxFieldMeta(8307, 432, null, false, 0)]
 	[FieldIndex(65)]
 	public CString UniformJerseyStyleAssetName
 	{
@@ -879,7 +879,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected List<PointerRef> _GearLegsBaseOverrides = new List<PointerRef>();
 	[Hash(-1829436760)]
-	[EbxFieldMeta((ushort)68, 440, typeof(VanityItemOverrideConstData), true, (ushort)49)]
+	[EbxFieldMeta(68, 440, typeof(VanityItemOverrideConstData), true, 49)]
 	[FieldIndex(34)]
 	public List<PointerRef> GearLegsBaseOverrides
 	{
@@ -895,7 +895,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected List<PointerRef> _GearHeadbandOverrides = new List<PointerRef>();
 	[Hash(1910028771)]
-	[EbxFieldMeta((ushort)68, 448, typeof(VanityItemOverrideConstData), true, (ushort)49)]
+	[EbxFieldMeta(68, 448, typeof(VanityItemOverrideConstData), true, 49)]
 	[FieldIndex(14)]
 	public List<PointerRef> GearHeadbandOverrides
 	{
@@ -911,7 +911,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected List<PointerRef> _GearRightGloveOverrides = new List<PointerRef>();
 	[Hash(-421843371)]
-	[EbxFieldMeta((ushort)68, 456, typeof(VanityItemOverrideConstData), true, (ushort)49)]
+	[EbxFieldMeta(68, 456, typeof(VanityItemOverrideConstData), true, 49)]
 	[FieldIndex(46)]
 	public List<PointerRef> GearRightGloveOverrides
 	{
@@ -927,7 +927,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected List<PointerRef> _GearRightSpatOverrides = new List<PointerRef>();
 	[Hash(57882273)]
-	[EbxFieldMeta((ushort)68, 464, typeof(VanityItemOverrideConstData), true, (ushort)49)]
+	[EbxFieldMeta(68, 464, typeof(VanityItemOverrideConstData), true, 49)]
 	[FieldIndex(50)]
 	public List<PointerRef> GearRightSpatOverrides
 	{
@@ -943,7 +943,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected CString _GearHandwarmerAssetName;
 	[Hash(1017599505)]
-	[EbxFieldMeta((ushort)8307, 472, null, false, (ushort)0)]
+	[EbxFieldMeta(8307, 472, null, false, 0)]
 	[FieldIndex(9)]
 	public CString GearHandwarmerAssetName
 	{
@@ -959,7 +959,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected CString _GearLeftCalfAssetName;
 	[Hash(-332184169)]
-	[EbxFieldMeta((ushort)8307, 480, null, false, (ushort)0)]
+	[EbxFieldMeta(8307, 480, null, false, 0)]
 	[FieldIndex(21)]
 	public CString GearLeftCalfAssetName
 	{
@@ -975,7 +975,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected CString _GearVisorAssetName;
 	[Hash(485724375)]
-	[EbxFieldMeta((ushort)8307, 488, null, false, (ushort)0)]
+	[EbxFieldMeta(8307, 488, null, false, 0)]
 	[FieldIndex(63)]
 	public CString GearVisorAssetName
 	{
@@ -991,7 +991,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected CString _GearTowelAssetName;
 	[Hash(-689134068)]
-	[EbxFieldMeta((ushort)8307, 496, null, false, (ushort)0)]
+	[EbxFieldMeta(8307, 496, null, false, 0)]
 	[FieldIndex(59)]
 	public CString GearTowelAssetName
 	{
@@ -1007,7 +1007,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected List<PointerRef> _GearMouthpieceOverrides = new List<PointerRef>();
 	[Hash(629351109)]
-	[EbxFieldMeta((ushort)68, 504, typeof(VanityItemOverrideConstData), true, (ushort)49)]
+	[EbxFieldMeta(68, 504, typeof(VanityItemOverrideConstData), true, 49)]
 	[FieldIndex(36)]
 	public List<PointerRef> GearMouthpieceOverrides
 	{
@@ -1023,7 +1023,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected List<PointerRef> _GearFacemaskOverrides = new List<PointerRef>();
 	[Hash(-333226135)]
-	[EbxFieldMeta((ushort)68, 512, typeof(VanityItemOverrideConstData), true, (ushort)49)]
+	[EbxFieldMeta(68, 512, typeof(VanityItemOverrideConstData), true, 49)]
 	[FieldIndex(4)]
 	public List<PointerRef> GearFacemaskOverrides
 	{
@@ -1039,7 +1039,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected List<PointerRef> _GearRightArmSleeveOverrides = new List<PointerRef>();
 	[Hash(1600169707)]
-	[EbxFieldMeta((ushort)68, 520, typeof(VanityItemOverrideConstData), true, (ushort)49)]
+	[EbxFieldMeta(68, 520, typeof(VanityItemOverrideConstData), true, 49)]
 	[FieldIndex(40)]
 	public List<PointerRef> GearRightArmSleeveOverrides
 	{
@@ -1055,7 +1055,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected List<PointerRef> _GearLeftGloveOverrides = new List<PointerRef>();
 	[Hash(1732924847)]
-	[EbxFieldMeta((ushort)68, 528, typeof(VanityItemOverrideConstData), true, (ushort)49)]
+	[EbxFieldMeta(68, 528, typeof(VanityItemOverrideConstData), true, 49)]
 	[FieldIndex(26)]
 	public List<PointerRef> GearLeftGloveOverrides
 	{
@@ -1071,7 +1071,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected CString _GearRightArmSleeveAssetName;
 	[Hash(510662143)]
-	[EbxFieldMeta((ushort)8307, 536, null, false, (ushort)0)]
+	[EbxFieldMeta(8307, 536, null, false, 0)]
 	[FieldIndex(39)]
 	public CString GearRightArmSleeveAssetName
 	{
@@ -1087,7 +1087,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected List<PointerRef> _GearLeftWristOverrides = new List<PointerRef>();
 	[Hash(-580639650)]
-	[EbxFieldMeta((ushort)68, 544, typeof(VanityItemOverrideConstData), true, (ushort)49)]
+	[EbxFieldMeta(68, 544, typeof(VanityItemOverrideConstData), true, 49)]
 	[FieldIndex(32)]
 	public List<PointerRef> GearLeftWristOverrides
 	{
@@ -1106,7 +1106,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	/// </summary>
 	protected CString _GearSockStyleAssetName;
 	[Hash(1030118939)]
-	[EbxFieldMeta((ushort)8307, 552, null, false, (ushort)0)]
+	[EbxFieldMeta(8307, 552, null, false, 0)]
 	[FieldIndex(55)]
 	public CString GearSockStyleAssetName
 	{
@@ -1122,7 +1122,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected List<PointerRef> _UniformSocksOverrides = new List<PointerRef>();
 	[Hash(2121560074)]
-	[EbxFieldMeta((ushort)68, 560, typeof(VanityItemOverrideConstData), true, (ushort)49)]
+	[EbxFieldMeta(68, 560, typeof(VanityItemOverrideConstData), true, 49)]
 	[FieldIndex(75)]
 	public List<PointerRef> UniformSocksOverrides
 	{
@@ -1138,7 +1138,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected List<PointerRef> _UniformPantsOverrides = new List<PointerRef>();
 	[Hash(-729454217)]
-	[EbxFieldMeta((ushort)68, 568, typeof(VanityItemOverrideConstData), true, (ushort)49)]
+	[EbxFieldMeta(68, 568, typeof(VanityItemOverrideConstData), true, 49)]
 	[FieldIndex(73)]
 	public List<PointerRef> UniformPantsOverrides
 	{
@@ -1154,7 +1154,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected List<PointerRef> _GearLeftSpatOverrides = new List<PointerRef>();
 	[Hash(-1530031065)]
-	[EbxFieldMeta((ushort)68, 576, typeof(VanityItemOverrideConstData), true, (ushort)49)]
+	[EbxFieldMeta(68, 576, typeof(VanityItemOverrideConstData), true, 49)]
 	[FieldIndex(30)]
 	public List<PointerRef> GearLeftSpatOverrides
 	{
@@ -1170,7 +1170,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected List<PointerRef> _UniformJerseyOverrides = new List<PointerRef>();
 	[Hash(-2092485534)]
-	[EbxFieldMeta((ushort)68, 584, typeof(VanityItemOverrideConstData), true, (ushort)49)]
+	[EbxFieldMeta(68, 584, typeof(VanityItemOverrideConstData), true, 49)]
 	[FieldIndex(71)]
 	public List<PointerRef> UniformJerseyOverrides
 	{
@@ -1186,7 +1186,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected List<PointerRef> _GearVisorOverrides = new List<PointerRef>();
 	[Hash(-1792149152)]
-	[EbxFieldMeta((ushort)68, 592, typeof(VanityItemOverrideConstData), true, (ushort)49)]
+	[EbxFieldMeta(68, 592, typeof(VanityItemOverrideConstData), true, 49)]
 	[FieldIndex(64)]
 	public List<PointerRef> GearVisorOverrides
 	{
@@ -1202,7 +1202,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected List<PointerRef> _GearKneeOverrides = new List<PointerRef>();
 	[Hash(323974768)]
-	[EbxFieldMeta((ushort)68, 600, typeof(VanityItemOverrideConstData), true, (ushort)49)]
+	[EbxFieldMeta(68, 600, typeof(VanityItemOverrideConstData), true, 49)]
 	[FieldIndex(18)]
 	public List<PointerRef> GearKneeOverrides
 	{
@@ -1218,7 +1218,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	
 	protected List<PointerRef> _GearLeftShoeOverrides = new List<PointerRef>();
 	[Hash(-1345200485)]
-	[EbxFieldMeta((ushort)68, 608, typeof(VanityItemOverrideConstData), true, (ushort)49)]
+	[EbxFieldMeta(68, 608, typeof(VanityItemOverrideConstData), true, 49)]
 	[FieldIndex(28)]
 	public List<PointerRef> GearLeftShoeOverrides
 	{
@@ -1237,7 +1237,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	/// </summary>
 	protected CString _GearRightGloveAssetName;
 	[Hash(-2056431878)]
-	[EbxFieldMeta((ushort)8307, 616, null, false, (ushort)0)]
+	[EbxFieldMeta(8307, 616, null, false, 0)]
 	[FieldIndex(45)]
 	public CString GearRightGloveAssetName
 	{
@@ -1263,7 +1263,7 @@ public class VanityOnFieldLoadoutConstData : Asset
 	/// offset, 624, in this class.
 	/// </summary>
 	[Hash(-472259635)]
-	[EbxFieldMeta((ushort)24739, 624, null, false, (ushort)0)]
+	[EbxFieldMeta(24739, 624, null, false, 0)]
 	[FieldIndex(67)]
 	public bool UniformOverriden
 	{

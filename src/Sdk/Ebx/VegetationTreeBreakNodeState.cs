@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// The size of 48 fits the field offsets below: BreakNodeBit at 0, Trans at 16 and Rotation at
     /// 32, each field starting on a 16-byte boundary.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)48, "VegetationSim")]
+    [EbxClassMetaAttribute(16418, 16, 48, "VegetationSim")]
     [GuidAttribute("231472f7-6f36-2218-579f-4c01c3e29e1e")]
     [HashAttribute(35822032)]
     public class VegetationTreeBreakNodeState
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         /// Field Name: BreakNodeBit
         /// </summary>
         [HashAttribute(-841447743)]
-        [EbxFieldMetaAttribute((ushort)16547, 0U, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 0U, null, false, 0)]
         [FieldIndexAttribute(0)]
         public bool BreakNodeBit
         {
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
         /// Field Name: Trans
         /// </summary>
         [HashAttribute(-1667183925)]
-        [EbxFieldMetaAttribute((ushort)16418, 16U, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 16U, null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.Vec3 Trans
         {
@@ -39,7 +39,7 @@ namespace Sdk.Ebx
         /// Field Name: Rotation
         /// </summary>
         [HashAttribute(-1931722067)]
-        [EbxFieldMetaAttribute((ushort)16418, 32U, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 32U, null, false, 0)]
         [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.Quat Rotation
         {

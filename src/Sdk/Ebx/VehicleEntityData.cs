@@ -9,7 +9,7 @@ namespace Sdk.Ebx
 	/// </summary>
 	[EbxClassMeta(49, 16, 656, "ExampleGameplayShared")]
 	[Guid("1b39fdaa-95e3-c465-c243-06f97c377628")]
-	[Hash(unchecked ((int)0xBB2F9D93))]
+	[Hash(unchecked (0xBB2F9D93))]
 	public class VehicleEntityData : ControllableEntityData
 	{
 		/// <summary>
@@ -22,7 +22,7 @@ namespace Sdk.Ebx
 		/// the next field.
 		/// </summary>
 		[EbxFieldMeta(34, 176, null, false, 0)]
-		[Hash(unchecked ((int)0x77231D2E))]
+		[Hash(unchecked (0x77231D2E))]
 		[FieldIndex(54)]
 		public VehicleHudData HudData
 		{
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
 		/// 16418. That number describes the field's kind, not its position.
 		/// </summary>
 		[EbxFieldMeta(16418, 240, null, false, 0)]
-		[Hash(unchecked ((int)0xDCBB4728))]
+		[Hash(unchecked (0xDCBB4728))]
 		[FieldIndex(42)]
 		public Vec3 CriticallyDamagedEffectPosition
 		{
@@ -64,7 +64,7 @@ namespace Sdk.Ebx
 
 		protected Vec3 _PreExplosionEffectPosition = new Vec3();
 		[EbxFieldMeta(16418, 256, null, false, 0)]
-		[Hash(unchecked ((int)0x886A7FD4))]
+		[Hash(unchecked (0x886A7FD4))]
 		[FieldIndex(45)]
 		public Vec3 PreExplosionEffectPosition
 		{
@@ -81,7 +81,7 @@ namespace Sdk.Ebx
 
 		protected Vec3 _FLIRKeyColor = new Vec3();
 		[EbxFieldMeta(16418, 272, null, false, 0)]
-		[Hash(unchecked ((int)0x6C93D334))]
+		[Hash(unchecked (0x6C93D334))]
 		[FieldIndex(82)]
 		public Vec3 FLIRKeyColor
 		{
@@ -98,7 +98,7 @@ namespace Sdk.Ebx
 
 		protected Vec3 _InteractionOffset = new Vec3();
 		[EbxFieldMeta(16418, 288, null, false, 0)]
-		[Hash(unchecked ((int)0x13659BA6))]
+		[Hash(unchecked (0x13659BA6))]
 		[FieldIndex(97)]
 		public Vec3 InteractionOffset
 		{
@@ -124,7 +124,7 @@ namespace Sdk.Ebx
 		/// starting with Mesh at 464.
 		/// </summary>
 		[EbxFieldMeta(34, 304, null, false, 0)]
-		[Hash(unchecked ((int)0x35F9592C))]
+		[Hash(unchecked (0x35F9592C))]
 		[FieldIndex(24)]
 		public VehicleHealthZoneData LeftHealthZone
 		{
@@ -141,7 +141,7 @@ namespace Sdk.Ebx
 
 		protected VehicleHealthZoneData _RightHealthZone = new VehicleHealthZoneData();
 		[EbxFieldMeta(34, 336, null, false, 0)]
-		[Hash(unchecked ((int)0xC746AF29))]
+		[Hash(unchecked (0xC746AF29))]
 		[FieldIndex(25)]
 		public VehicleHealthZoneData RightHealthZone
 		{
@@ -158,7 +158,7 @@ namespace Sdk.Ebx
 
 		protected VehicleHealthZoneData _RearHealthZone = new VehicleHealthZoneData();
 		[EbxFieldMeta(34, 368, null, false, 0)]
-		[Hash(unchecked ((int)0xAA0A6024))]
+		[Hash(unchecked (0xAA0A6024))]
 		[FieldIndex(23)]
 		public VehicleHealthZoneData RearHealthZone
 		{
@@ -175,7 +175,7 @@ namespace Sdk.Ebx
 
 		protected VehicleHealthZoneData _TopHealthZone = new VehicleHealthZoneData();
 		[EbxFieldMeta(34, 400, null, false, 0)]
-		[Hash(unchecked ((int)0xEE8B5929))]
+		[Hash(unchecked (0xEE8B5929))]
 		[FieldIndex(26)]
 		public VehicleHealthZoneData TopHealthZone
 		{
@@ -192,7 +192,7 @@ namespace Sdk.Ebx
 
 		protected VehicleHealthZoneData _FrontHealthZone = new VehicleHealthZoneData();
 		[EbxFieldMeta(34, 432, null, false, 0)]
-		[Hash(unchecked ((int)0x94B5AC6A))]
+		[Hash(unchecked (0x94B5AC6A))]
 		[FieldIndex(22)]
 		public VehicleHealthZoneData FrontHealthZone
 		{
@@ -217,7 +217,7 @@ namespace Sdk.Ebx
 		/// reference itself is still stored as a plain PointerRef.
 		/// </summary>
 		[EbxFieldMeta(49, 464, typeof(MeshBaseAsset), false, 0)]
-		[Hash(unchecked ((int)0xD9F52F7F))]
+		[Hash(unchecked (0xD9F52F7F))]
 		[FieldIndex(49)]
 		public PointerRef Mesh
 		{
@@ -238,7 +238,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected PointerRef _PreExplosionEffect;
 		[EbxFieldMeta(49, 472, typeof(EffectBlueprint), false, 0)]
-		[Hash(unchecked ((int)0xC07B0AC1))]
+		[Hash(unchecked (0xC07B0AC1))]
 		[FieldIndex(44)]
 		public PointerRef PreExplosionEffect
 		{
@@ -262,7 +262,7 @@ namespace Sdk.Ebx
 		/// use 49.
 		/// </summary>
 		[EbxFieldMeta(115, 480, null, false, 0)]
-		[Hash(unchecked ((int)0xAD6ADF7D))]
+		[Hash(unchecked (0xAD6ADF7D))]
 		[FieldIndex(18)]
 		public CString ControllableType
 		{
@@ -279,7 +279,7 @@ namespace Sdk.Ebx
 
 		protected PointerRef _Sound;
 		[EbxFieldMeta(49, 488, typeof(VehicleSoundData), false, 0)]
-		[Hash(unchecked ((int)0xBD9364BB))]
+		[Hash(unchecked (0xBD9364BB))]
 		[FieldIndex(92)]
 		public PointerRef Sound
 		{
@@ -296,7 +296,7 @@ namespace Sdk.Ebx
 
 		protected CString _NameSid;
 		[EbxFieldMeta(115, 496, null, false, 0)]
-		[Hash(unchecked ((int)0x6D4C0425))]
+		[Hash(unchecked (0x6D4C0425))]
 		[FieldIndex(55)]
 		public CString NameSid
 		{
@@ -313,7 +313,7 @@ namespace Sdk.Ebx
 
 		protected PointerRef _VoiceOverInfo;
 		[EbxFieldMeta(49, 504, typeof(DataContainer), false, 0)]
-		[Hash(unchecked ((int)0x442710B8))]
+		[Hash(unchecked (0x442710B8))]
 		[FieldIndex(93)]
 		public PointerRef VoiceOverInfo
 		{
@@ -330,7 +330,7 @@ namespace Sdk.Ebx
 
 		protected PointerRef _CriticallyDamagedEffect;
 		[EbxFieldMeta(49, 512, typeof(EffectBlueprint), false, 0)]
-		[Hash(unchecked ((int)0x6FDDE826))]
+		[Hash(unchecked (0x6FDDE826))]
 		[FieldIndex(41)]
 		public PointerRef CriticallyDamagedEffect
 		{
@@ -347,7 +347,7 @@ namespace Sdk.Ebx
 
 		protected PointerRef _CockpitMesh;
 		[EbxFieldMeta(49, 520, typeof(ObjectBlueprint), false, 0)]
-		[Hash(unchecked ((int)0x73F2869E))]
+		[Hash(unchecked (0x73F2869E))]
 		[FieldIndex(50)]
 		public PointerRef CockpitMesh
 		{
@@ -364,7 +364,7 @@ namespace Sdk.Ebx
 
 		protected PointerRef _Explosion;
 		[EbxFieldMeta(49, 528, typeof(ExplosionEntityData), false, 0)]
-		[Hash(unchecked ((int)0x707F069F))]
+		[Hash(unchecked (0x707F069F))]
 		[FieldIndex(48)]
 		public PointerRef Explosion
 		{
@@ -385,7 +385,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected AngleOfImpactData _AngleOfImpact = new AngleOfImpactData();
 		[EbxFieldMeta(16418, 536, null, false, 0)]
-		[Hash(unchecked ((int)0x9135776A))]
+		[Hash(unchecked (0x9135776A))]
 		[FieldIndex(85)]
 		public AngleOfImpactData AngleOfImpact
 		{
@@ -402,7 +402,7 @@ namespace Sdk.Ebx
 
 		protected VehicleLockableInfoData _VehicleLockableInfo = new VehicleLockableInfoData();
 		[EbxFieldMeta(16418, 560, null, false, 0)]
-		[Hash(unchecked ((int)0x77AF9C47))]
+		[Hash(unchecked (0x77AF9C47))]
 		[FieldIndex(88)]
 		public VehicleLockableInfoData VehicleLockableInfo
 		{
@@ -427,7 +427,7 @@ namespace Sdk.Ebx
 		/// the struct block and the floats.
 		/// </summary>
 		[EbxFieldMeta(16691, 576, null, false, 0)]
-		[Hash(unchecked ((int)0xA3B079C2))]
+		[Hash(unchecked (0xA3B079C2))]
 		[FieldIndex(35)]
 		public float RegenerationDelayMultiplier
 		{
@@ -444,7 +444,7 @@ namespace Sdk.Ebx
 
 		protected float _WaterDamageOffset;
 		[EbxFieldMeta(16691, 580, null, false, 0)]
-		[Hash(unchecked ((int)0x40B00BE4))]
+		[Hash(unchecked (0x40B00BE4))]
 		[FieldIndex(64)]
 		public float WaterDamageOffset
 		{
@@ -466,7 +466,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected float _UpsideDownDamageDelay;
 		[EbxFieldMeta(16691, 584, null, false, 0)]
-		[Hash(unchecked ((int)0xDE9A21D6))]
+		[Hash(unchecked (0xDE9A21D6))]
 		[FieldIndex(60)]
 		public float UpsideDownDamageDelay
 		{
@@ -483,7 +483,7 @@ namespace Sdk.Ebx
 
 		protected float _DecayRate;
 		[EbxFieldMeta(16691, 588, null, false, 0)]
-		[Hash(unchecked ((int)0x545C0991))]
+		[Hash(unchecked (0x545C0991))]
 		[FieldIndex(39)]
 		public float DecayRate
 		{
@@ -500,7 +500,7 @@ namespace Sdk.Ebx
 
 		protected float _RegenerationRateMultiplier;
 		[EbxFieldMeta(16691, 592, null, false, 0)]
-		[Hash(unchecked ((int)0xE060CA0D))]
+		[Hash(unchecked (0xE060CA0D))]
 		[FieldIndex(36)]
 		public float RegenerationRateMultiplier
 		{
@@ -517,7 +517,7 @@ namespace Sdk.Ebx
 
 		protected float _UpsideDownDamage;
 		[EbxFieldMeta(16691, 596, null, false, 0)]
-		[Hash(unchecked ((int)0x1EE32AD0))]
+		[Hash(unchecked (0x1EE32AD0))]
 		[FieldIndex(59)]
 		public float UpsideDownDamage
 		{
@@ -538,7 +538,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected float _BelowWaterDamageDelay;
 		[EbxFieldMeta(16691, 600, null, false, 0)]
-		[Hash(unchecked ((int)0x9AD34AEC))]
+		[Hash(unchecked (0x9AD34AEC))]
 		[FieldIndex(63)]
 		public float BelowWaterDamageDelay
 		{
@@ -555,7 +555,7 @@ namespace Sdk.Ebx
 
 		protected float _TopHitHeight;
 		[EbxFieldMeta(16691, 604, null, false, 0)]
-		[Hash(unchecked ((int)0x18977F75))]
+		[Hash(unchecked (0x18977F75))]
 		[FieldIndex(28)]
 		public float TopHitHeight
 		{
@@ -576,7 +576,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected float _CriticalDamageTime;
 		[EbxFieldMeta(16691, 608, null, false, 0)]
-		[Hash(unchecked ((int)0x99BC600A))]
+		[Hash(unchecked (0x99BC600A))]
 		[FieldIndex(43)]
 		public float CriticalDamageTime
 		{
@@ -593,7 +593,7 @@ namespace Sdk.Ebx
 
 		protected float _HighAltitudeLockHeight;
 		[EbxFieldMeta(16691, 612, null, false, 0)]
-		[Hash(unchecked ((int)0x4FB48F27))]
+		[Hash(unchecked (0x4FB48F27))]
 		[FieldIndex(90)]
 		public float HighAltitudeLockHeight
 		{
@@ -615,7 +615,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected float _PreDestructionDamageThreshold;
 		[EbxFieldMeta(16691, 616, null, false, 0)]
-		[Hash(unchecked ((int)0xE151F991))]
+		[Hash(unchecked (0xE151F991))]
 		[FieldIndex(21)]
 		public float PreDestructionDamageThreshold
 		{
@@ -632,7 +632,7 @@ namespace Sdk.Ebx
 
 		protected float _DecayDelay;
 		[EbxFieldMeta(16691, 620, null, false, 0)]
-		[Hash(unchecked ((int)0x4761530D))]
+		[Hash(unchecked (0x4761530D))]
 		[FieldIndex(38)]
 		public float DecayDelay
 		{
@@ -653,7 +653,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected float _RegenerationDelay;
 		[EbxFieldMeta(16691, 624, null, false, 0)]
-		[Hash(unchecked ((int)0xAF43D376))]
+		[Hash(unchecked (0xAF43D376))]
 		[FieldIndex(31)]
 		public float RegenerationDelay
 		{
@@ -670,7 +670,7 @@ namespace Sdk.Ebx
 
 		protected float _KillSoldierCollisionSpeedThreshold;
 		[EbxFieldMeta(16691, 628, null, false, 0)]
-		[Hash(unchecked ((int)0x58D7C793))]
+		[Hash(unchecked (0x58D7C793))]
 		[FieldIndex(72)]
 		public float KillSoldierCollisionSpeedThreshold
 		{
@@ -687,7 +687,7 @@ namespace Sdk.Ebx
 
 		protected float _LockingTimeMultiplier;
 		[EbxFieldMeta(16691, 632, null, false, 0)]
-		[Hash(unchecked ((int)0x46972F44))]
+		[Hash(unchecked (0x46972F44))]
 		[FieldIndex(87)]
 		public float LockingTimeMultiplier
 		{
@@ -704,7 +704,7 @@ namespace Sdk.Ebx
 
 		protected float _VelocityDamageThreshold;
 		[EbxFieldMeta(16691, 636, null, false, 0)]
-		[Hash(unchecked ((int)0xA6FB9057))]
+		[Hash(unchecked (0xA6FB9057))]
 		[FieldIndex(66)]
 		public float VelocityDamageThreshold
 		{
@@ -721,7 +721,7 @@ namespace Sdk.Ebx
 
 		protected float _SpottingFovScale;
 		[EbxFieldMeta(16691, 640, null, false, 0)]
-		[Hash(unchecked ((int)0x30718D1D))]
+		[Hash(unchecked (0x30718D1D))]
 		[FieldIndex(95)]
 		public float SpottingFovScale
 		{
@@ -738,7 +738,7 @@ namespace Sdk.Ebx
 
 		protected float _NametagHeightScale;
 		[EbxFieldMeta(16691, 644, null, false, 0)]
-		[Hash(unchecked ((int)0xA5E6B2B3))]
+		[Hash(unchecked (0xA5E6B2B3))]
 		[FieldIndex(94)]
 		public float NametagHeightScale
 		{
@@ -755,7 +755,7 @@ namespace Sdk.Ebx
 
 		protected float _TopHitAngle;
 		[EbxFieldMeta(16691, 648, null, false, 0)]
-		[Hash(unchecked ((int)0x64BFF27D))]
+		[Hash(unchecked (0x64BFF27D))]
 		[FieldIndex(29)]
 		public float TopHitAngle
 		{
@@ -772,7 +772,7 @@ namespace Sdk.Ebx
 
 		protected float _DisabledDamageThreshold;
 		[EbxFieldMeta(16691, 652, null, false, 0)]
-		[Hash(unchecked ((int)0x5DDD5B15))]
+		[Hash(unchecked (0x5DDD5B15))]
 		[FieldIndex(20)]
 		public float DisabledDamageThreshold
 		{
@@ -793,7 +793,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected float _ExitDirectionSpeedThreshold;
 		[EbxFieldMeta(16691, 656, null, false, 0)]
-		[Hash(unchecked ((int)0xD5106ED8))]
+		[Hash(unchecked (0xD5106ED8))]
 		[FieldIndex(76)]
 		public float ExitDirectionSpeedThreshold
 		{
@@ -810,7 +810,7 @@ namespace Sdk.Ebx
 
 		protected float _ArmorMultiplier;
 		[EbxFieldMeta(16691, 660, null, false, 0)]
-		[Hash(unchecked ((int)0xA184A735))]
+		[Hash(unchecked (0xA184A735))]
 		[FieldIndex(34)]
 		public float ArmorMultiplier
 		{
@@ -827,7 +827,7 @@ namespace Sdk.Ebx
 
 		protected float _ExitSpeedThreshold;
 		[EbxFieldMeta(16691, 664, null, false, 0)]
-		[Hash(unchecked ((int)0xEE825CCC))]
+		[Hash(unchecked (0xEE825CCC))]
 		[FieldIndex(75)]
 		public float ExitSpeedThreshold
 		{
@@ -844,7 +844,7 @@ namespace Sdk.Ebx
 
 		protected float _FLIRValue;
 		[EbxFieldMeta(16691, 668, null, false, 0)]
-		[Hash(unchecked ((int)0x54584FEF))]
+		[Hash(unchecked (0x54584FEF))]
 		[FieldIndex(81)]
 		public float FLIRValue
 		{
@@ -861,7 +861,7 @@ namespace Sdk.Ebx
 
 		protected float _RegenerationRate;
 		[EbxFieldMeta(16691, 672, null, false, 0)]
-		[Hash(unchecked ((int)0x34FD0099))]
+		[Hash(unchecked (0x34FD0099))]
 		[FieldIndex(32)]
 		public float RegenerationRate
 		{
@@ -878,7 +878,7 @@ namespace Sdk.Ebx
 
 		protected float _ExitCameraSwitchDelay;
 		[EbxFieldMeta(16691, 676, null, false, 0)]
-		[Hash(unchecked ((int)0xEF4CB7F9))]
+		[Hash(unchecked (0xEF4CB7F9))]
 		[FieldIndex(84)]
 		public float ExitCameraSwitchDelay
 		{
@@ -902,7 +902,7 @@ namespace Sdk.Ebx
 		/// The setter accepts any int, including zero and negative values.
 		/// </summary>
 		[EbxFieldMeta(16627, 680, null, false, 0)]
-		[Hash(unchecked ((int)0x9D4AC4C8))]
+		[Hash(unchecked (0x9D4AC4C8))]
 		[FieldIndex(56)]
 		public int MaxPlayersInVehicle
 		{
@@ -923,7 +923,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected MPModeData _MPMode = new MPModeData();
 		[EbxFieldMeta(16418, 684, null, false, 0)]
-		[Hash(unchecked ((int)0x31623558))]
+		[Hash(unchecked (0x31623558))]
 		[FieldIndex(83)]
 		public MPModeData MPMode
 		{
@@ -944,7 +944,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected float _MinSpeedForMineActivation;
 		[EbxFieldMeta(16691, 688, null, false, 0)]
-		[Hash(unchecked ((int)0x8C6EA03C))]
+		[Hash(unchecked (0x8C6EA03C))]
 		[FieldIndex(57)]
 		public float MinSpeedForMineActivation
 		{
@@ -961,7 +961,7 @@ namespace Sdk.Ebx
 
 		protected float _WaterDamage;
 		[EbxFieldMeta(16691, 692, null, false, 0)]
-		[Hash(unchecked ((int)0x39D5B07D))]
+		[Hash(unchecked (0x39D5B07D))]
 		[FieldIndex(62)]
 		public float WaterDamage
 		{
@@ -978,7 +978,7 @@ namespace Sdk.Ebx
 
 		protected float _PreExplosionTime;
 		[EbxFieldMeta(16691, 696, null, false, 0)]
-		[Hash(unchecked ((int)0xFC86F1ED))]
+		[Hash(unchecked (0xFC86F1ED))]
 		[FieldIndex(46)]
 		public float PreExplosionTime
 		{
@@ -995,7 +995,7 @@ namespace Sdk.Ebx
 
 		protected float _UpsideDownAngle;
 		[EbxFieldMeta(16691, 700, null, false, 0)]
-		[Hash(unchecked ((int)0x9BF3CBDE))]
+		[Hash(unchecked (0x9BF3CBDE))]
 		[FieldIndex(61)]
 		public float UpsideDownAngle
 		{
@@ -1012,7 +1012,7 @@ namespace Sdk.Ebx
 
 		protected float _EmergencyRepairHealth;
 		[EbxFieldMeta(16691, 704, null, false, 0)]
-		[Hash(unchecked ((int)0xF6713D9D))]
+		[Hash(unchecked (0xF6713D9D))]
 		[FieldIndex(37)]
 		public float EmergencyRepairHealth
 		{
@@ -1029,7 +1029,7 @@ namespace Sdk.Ebx
 
 		protected float _VelocityDamageMagnifier;
 		[EbxFieldMeta(16691, 708, null, false, 0)]
-		[Hash(unchecked ((int)0x4A2157D2))]
+		[Hash(unchecked (0x4A2157D2))]
 		[FieldIndex(67)]
 		public float VelocityDamageMagnifier
 		{
@@ -1053,7 +1053,7 @@ namespace Sdk.Ebx
 		/// Any new bool added after UseSpottingTargetComponentForRaycast would take offset 740.
 		/// </summary>
 		[EbxFieldMeta(16547, 712, null, false, 0)]
-		[Hash(unchecked ((int)0xEB8B7DA7))]
+		[Hash(unchecked (0xEB8B7DA7))]
 		[FieldIndex(80)]
 		public bool UseAsTeamSpawner
 		{
@@ -1070,7 +1070,7 @@ namespace Sdk.Ebx
 
 		protected bool _TriggerVehicleDetonation;
 		[EbxFieldMeta(16547, 713, null, false, 0)]
-		[Hash(unchecked ((int)0x4823055C))]
+		[Hash(unchecked (0x4823055C))]
 		[FieldIndex(58)]
 		public bool TriggerVehicleDetonation
 		{
@@ -1087,7 +1087,7 @@ namespace Sdk.Ebx
 
 		protected bool _MotionBlurMask;
 		[EbxFieldMeta(16547, 714, null, false, 0)]
-		[Hash(unchecked ((int)0xEC312B1F))]
+		[Hash(unchecked (0xEC312B1F))]
 		[FieldIndex(52)]
 		public bool MotionBlurMask
 		{
@@ -1104,7 +1104,7 @@ namespace Sdk.Ebx
 
 		protected bool _CanTakeDynamicFireDamage;
 		[EbxFieldMeta(16547, 715, null, false, 0)]
-		[Hash(unchecked ((int)0xE0A03E7C))]
+		[Hash(unchecked (0xE0A03E7C))]
 		[FieldIndex(68)]
 		public bool CanTakeDynamicFireDamage
 		{
@@ -1121,7 +1121,7 @@ namespace Sdk.Ebx
 
 		protected bool _AllowVehicleOutsideCombatAreas;
 		[EbxFieldMeta(16547, 716, null, false, 0)]
-		[Hash(unchecked ((int)0x7AE6986A))]
+		[Hash(unchecked (0x7AE6986A))]
 		[FieldIndex(19)]
 		public bool AllowVehicleOutsideCombatAreas
 		{
@@ -1138,7 +1138,7 @@ namespace Sdk.Ebx
 
 		protected bool _RandomPreDestruction;
 		[EbxFieldMeta(16547, 717, null, false, 0)]
-		[Hash(unchecked ((int)0xB94EE592))]
+		[Hash(unchecked (0xB94EE592))]
 		[FieldIndex(47)]
 		public bool RandomPreDestruction
 		{
@@ -1159,7 +1159,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected bool _HealthZonesShareDamage;
 		[EbxFieldMeta(16547, 718, null, false, 0)]
-		[Hash(unchecked ((int)0x63B53B6B))]
+		[Hash(unchecked (0x63B53B6B))]
 		[FieldIndex(30)]
 		public bool HealthZonesShareDamage
 		{
@@ -1176,7 +1176,7 @@ namespace Sdk.Ebx
 
 		protected bool _ProhibitEntrySwitching;
 		[EbxFieldMeta(16547, 719, null, false, 0)]
-		[Hash(unchecked ((int)0x76DE57CD))]
+		[Hash(unchecked (0x76DE57CD))]
 		[FieldIndex(70)]
 		public bool ProhibitEntrySwitching
 		{
@@ -1193,7 +1193,7 @@ namespace Sdk.Ebx
 
 		protected bool _UseLowAltitudeHeatSignature;
 		[EbxFieldMeta(16547, 720, null, false, 0)]
-		[Hash(unchecked ((int)0x76AF26EA))]
+		[Hash(unchecked (0x76AF26EA))]
 		[FieldIndex(91)]
 		public bool UseLowAltitudeHeatSignature
 		{
@@ -1210,7 +1210,7 @@ namespace Sdk.Ebx
 
 		protected bool _ShowPlayerHealth;
 		[EbxFieldMeta(16547, 721, null, false, 0)]
-		[Hash(unchecked ((int)0xDEA94361))]
+		[Hash(unchecked (0xDEA94361))]
 		[FieldIndex(40)]
 		public bool ShowPlayerHealth
 		{
@@ -1227,7 +1227,7 @@ namespace Sdk.Ebx
 
 		protected bool _EnableGroundmapLighting;
 		[EbxFieldMeta(16547, 722, null, false, 0)]
-		[Hash(unchecked ((int)0x4C02C556))]
+		[Hash(unchecked (0x4C02C556))]
 		[FieldIndex(79)]
 		public bool EnableGroundmapLighting
 		{
@@ -1244,7 +1244,7 @@ namespace Sdk.Ebx
 
 		protected bool _ExplosionPacksAttachable;
 		[EbxFieldMeta(16547, 723, null, false, 0)]
-		[Hash(unchecked ((int)0x0B80318E))]
+		[Hash(unchecked (0x0B80318E))]
 		[FieldIndex(99)]
 		public bool ExplosionPacksAttachable
 		{
@@ -1261,7 +1261,7 @@ namespace Sdk.Ebx
 
 		protected bool _IsAffectedByEMP;
 		[EbxFieldMeta(16547, 724, null, false, 0)]
-		[Hash(unchecked ((int)0x00329F21))]
+		[Hash(unchecked (0x00329F21))]
 		[FieldIndex(65)]
 		public bool IsAffectedByEMP
 		{
@@ -1282,7 +1282,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected bool _EnterAllowed;
 		[EbxFieldMeta(16547, 725, null, false, 0)]
-		[Hash(unchecked ((int)0xECC8B586))]
+		[Hash(unchecked (0xECC8B586))]
 		[FieldIndex(77)]
 		public bool EnterAllowed
 		{
@@ -1299,7 +1299,7 @@ namespace Sdk.Ebx
 
 		protected bool _ForegroundRenderCockpitMesh;
 		[EbxFieldMeta(16547, 726, null, false, 0)]
-		[Hash(unchecked ((int)0x74E15637))]
+		[Hash(unchecked (0x74E15637))]
 		[FieldIndex(51)]
 		public bool ForegroundRenderCockpitMesh
 		{
@@ -1316,7 +1316,7 @@ namespace Sdk.Ebx
 
 		protected bool _NeverReportVehicleAsEmpty;
 		[EbxFieldMeta(16547, 727, null, false, 0)]
-		[Hash(unchecked ((int)0x2212F888))]
+		[Hash(unchecked (0x2212F888))]
 		[FieldIndex(89)]
 		public bool NeverReportVehicleAsEmpty
 		{
@@ -1333,7 +1333,7 @@ namespace Sdk.Ebx
 
 		protected bool _ThrowOutSoldierInsideOnWaterDamage;
 		[EbxFieldMeta(16547, 728, null, false, 0)]
-		[Hash(unchecked ((int)0xB7F05468))]
+		[Hash(unchecked (0xB7F05468))]
 		[FieldIndex(71)]
 		public bool ThrowOutSoldierInsideOnWaterDamage
 		{
@@ -1354,7 +1354,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected bool _IsLockable;
 		[EbxFieldMeta(16547, 729, null, false, 0)]
-		[Hash(unchecked ((int)0x7559C83F))]
+		[Hash(unchecked (0x7559C83F))]
 		[FieldIndex(86)]
 		public bool IsLockable
 		{
@@ -1371,7 +1371,7 @@ namespace Sdk.Ebx
 
 		protected bool _IgnoreSoldierCollisionNormal;
 		[EbxFieldMeta(16547, 730, null, false, 0)]
-		[Hash(unchecked ((int)0x3F44B19A))]
+		[Hash(unchecked (0x3F44B19A))]
 		[FieldIndex(73)]
 		public bool IgnoreSoldierCollisionNormal
 		{
@@ -1388,7 +1388,7 @@ namespace Sdk.Ebx
 
 		protected bool _UseProtectedShields;
 		[EbxFieldMeta(16547, 731, null, false, 0)]
-		[Hash(unchecked ((int)0xB9637DB1))]
+		[Hash(unchecked (0xB9637DB1))]
 		[FieldIndex(33)]
 		public bool UseProtectedShields
 		{
@@ -1405,7 +1405,7 @@ namespace Sdk.Ebx
 
 		protected bool _HasExclusiveEntries;
 		[EbxFieldMeta(16547, 732, null, false, 0)]
-		[Hash(unchecked ((int)0xB49B6280))]
+		[Hash(unchecked (0xB49B6280))]
 		[FieldIndex(69)]
 		public bool HasExclusiveEntries
 		{
@@ -1426,7 +1426,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected bool _ChoseExitPointByDirection;
 		[EbxFieldMeta(16547, 733, null, false, 0)]
-		[Hash(unchecked ((int)0x9A80E3C0))]
+		[Hash(unchecked (0x9A80E3C0))]
 		[FieldIndex(74)]
 		public bool ChoseExitPointByDirection
 		{
@@ -1443,7 +1443,7 @@ namespace Sdk.Ebx
 
 		protected bool _UseTopZone;
 		[EbxFieldMeta(16547, 734, null, false, 0)]
-		[Hash(unchecked ((int)0xE50D8537))]
+		[Hash(unchecked (0xE50D8537))]
 		[FieldIndex(27)]
 		public bool UseTopZone
 		{
@@ -1460,7 +1460,7 @@ namespace Sdk.Ebx
 
 		protected bool _SuppressDamageByPassengers;
 		[EbxFieldMeta(16547, 735, null, false, 0)]
-		[Hash(unchecked ((int)0xEBC8E70F))]
+		[Hash(unchecked (0xEBC8E70F))]
 		[FieldIndex(53)]
 		public bool SuppressDamageByPassengers
 		{
@@ -1477,7 +1477,7 @@ namespace Sdk.Ebx
 
 		protected bool _ExitAllowed;
 		[EbxFieldMeta(16547, 736, null, false, 0)]
-		[Hash(unchecked ((int)0x8EE21D0C))]
+		[Hash(unchecked (0x8EE21D0C))]
 		[FieldIndex(78)]
 		public bool ExitAllowed
 		{
@@ -1498,7 +1498,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected bool _DamageGiverOverrideOwnerVehicle;
 		[EbxFieldMeta(16547, 737, null, false, 0)]
-		[Hash(unchecked ((int)0x8935FA23))]
+		[Hash(unchecked (0x8935FA23))]
 		[FieldIndex(100)]
 		public bool DamageGiverOverrideOwnerVehicle
 		{
@@ -1515,7 +1515,7 @@ namespace Sdk.Ebx
 
 		protected bool _EquipmentFakeVehicle;
 		[EbxFieldMeta(16547, 738, null, false, 0)]
-		[Hash(unchecked ((int)0x891012A9))]
+		[Hash(unchecked (0x891012A9))]
 		[FieldIndex(98)]
 		public bool EquipmentFakeVehicle
 		{
@@ -1535,7 +1535,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected bool _UseSpottingTargetComponentForRaycast;
 		[EbxFieldMeta(16547, 739, null, false, 0)]
-		[Hash(unchecked ((int)0x5239C030))]
+		[Hash(unchecked (0x5239C030))]
 		[FieldIndex(96)]
 		public bool UseSpottingTargetComponentForRaycast
 		{

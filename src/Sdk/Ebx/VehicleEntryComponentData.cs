@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// and type code come from its EbxFieldMeta, so renaming or reordering the C# fields does not
     /// move them in the binary layout.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)16, (ushort)256, "ExampleGameplayShared")]
+    [EbxClassMeta(49, 16, 256, "ExampleGameplayShared")]
     [Guid("31E46C88-F548-E278-EC38-7F8700A6D770")]
     [Hash(-23870053)]
     public class VehicleEntryComponentData : PlayerEntryComponentData
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
         protected Boolean _StancesEnabled = false;
 
         [Hash(227108251)]
-        [EbxFieldMeta((ushort)49, (uint)288, typeof(EntryComponentSoundData), false, (ushort)0)]
+        [EbxFieldMeta(49, 288, typeof(EntryComponentSoundData), false, 0)]
         [FieldIndex(37)]
         public PointerRef EntryComponentSound
         {
@@ -38,7 +38,7 @@ namespace Sdk.Ebx
         /// the order of the declarations here.
         /// </summary>
         [Hash(-467233640)]
-        [EbxFieldMeta((ushort)16627, (uint)296, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 296, null, false, 0)]
         [FieldIndex(35)]
         public Int32 NumberOfStances
         {
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(833264299)]
-        [EbxFieldMeta((ushort)16547, (uint)300, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 300, null, false, 0)]
         [FieldIndex(36)]
         public Boolean StancesEnabled
         {

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Value-like binding of sixteen AntRef slots, one for each entry input or output. Two bindings
     /// are equal when every slot is equal, which lets them be compared and used as dictionary keys.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)128, "ExampleGameplayShared")]
+    [EbxClassMeta(34, 8, 128, "ExampleGameplayShared")]
     [Guid("C7AA15AF-B784-75EC-4C93-BF6597A44D45")]
     [Hash(1115562142)]
     public class VehicleEntryListenerBinding
@@ -38,7 +38,7 @@ namespace Sdk.Ebx
         /// the next free offset and its own index.
         /// </summary>
         [Hash(-683816334)]
-        [EbxFieldMeta((ushort)34, (uint)0, null, false, (ushort)0)]
+        [EbxFieldMeta(34, 0, null, false, 0)]
         [FieldIndex(8)]
         public AntRef VehicleEntryForceX
         {
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-196897627)]
-        [EbxFieldMeta((ushort)34, (uint)8, null, false, (ushort)0)]
+        [EbxFieldMeta(34, 8, null, false, 0)]
         [FieldIndex(10)]
         public AntRef VehicleEntryForceZ
         {
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-939924718)]
-        [EbxFieldMeta((ushort)34, (uint)16, null, false, (ushort)0)]
+        [EbxFieldMeta(34, 16, null, false, 0)]
         [FieldIndex(0)]
         public AntRef InVehicle
         {
@@ -65,7 +65,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1151421005)]
-        [EbxFieldMeta((ushort)34, (uint)24, null, false, (ushort)0)]
+        [EbxFieldMeta(34, 24, null, false, 0)]
         [FieldIndex(15)]
         public AntRef VehicleEntryChooserIndex
         {
@@ -74,7 +74,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-188182575)]
-        [EbxFieldMeta((ushort)34, (uint)32, null, false, (ushort)0)]
+        [EbxFieldMeta(34, 32, null, false, 0)]
         [FieldIndex(1)]
         public AntRef InOpenEntry
         {
@@ -83,7 +83,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1004191145)]
-        [EbxFieldMeta((ushort)34, (uint)40, null, false, (ushort)0)]
+        [EbxFieldMeta(34, 40, null, false, 0)]
         [FieldIndex(7)]
         public AntRef VehicleEntryRotation
         {
@@ -92,7 +92,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1608549812)]
-        [EbxFieldMeta((ushort)34, (uint)48, null, false, (ushort)0)]
+        [EbxFieldMeta(34, 48, null, false, 0)]
         [FieldIndex(13)]
         public AntRef VehicleOpenEntryIndex
         {
@@ -101,7 +101,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1991263169)]
-        [EbxFieldMeta((ushort)34, (uint)56, null, false, (ushort)0)]
+        [EbxFieldMeta(34, 56, null, false, 0)]
         [FieldIndex(6)]
         public AntRef VehicleEntryRoll
         {
@@ -110,7 +110,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-873782933)]
-        [EbxFieldMeta((ushort)34, (uint)64, null, false, (ushort)0)]
+        [EbxFieldMeta(34, 64, null, false, 0)]
         [FieldIndex(14)]
         public AntRef InVehicleRetrigger
         {
@@ -119,7 +119,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1832757442)]
-        [EbxFieldMeta((ushort)34, (uint)72, null, false, (ushort)0)]
+        [EbxFieldMeta(34, 72, null, false, 0)]
         [FieldIndex(2)]
         public AntRef VehicleEntryFire
         {
@@ -128,7 +128,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-2087051898)]
-        [EbxFieldMeta((ushort)34, (uint)80, null, false, (ushort)0)]
+        [EbxFieldMeta(34, 80, null, false, 0)]
         [FieldIndex(4)]
         public AntRef VehicleEntryRelativeYaw
         {
@@ -137,7 +137,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1226411005)]
-        [EbxFieldMeta((ushort)34, (uint)88, null, false, (ushort)0)]
+        [EbxFieldMeta(34, 88, null, false, 0)]
         [FieldIndex(12)]
         public AntRef VehicleEntryIndexUpdated
         {
@@ -146,7 +146,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-672562625)]
-        [EbxFieldMeta((ushort)34, (uint)96, null, false, (ushort)0)]
+        [EbxFieldMeta(34, 96, null, false, 0)]
         [FieldIndex(11)]
         public AntRef VehicleEntryIndex
         {
@@ -155,7 +155,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(135415061)]
-        [EbxFieldMeta((ushort)34, (uint)104, null, false, (ushort)0)]
+        [EbxFieldMeta(34, 104, null, false, 0)]
         [FieldIndex(3)]
         public AntRef VehicleEntryYaw
         {
@@ -164,7 +164,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-2028519296)]
-        [EbxFieldMeta((ushort)34, (uint)112, null, false, (ushort)0)]
+        [EbxFieldMeta(34, 112, null, false, 0)]
         [FieldIndex(5)]
         public AntRef VehicleEntryPitch
         {
@@ -173,7 +173,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1073909499)]
-        [EbxFieldMeta((ushort)34, (uint)120, null, false, (ushort)0)]
+        [EbxFieldMeta(34, 120, null, false, 0)]
         [FieldIndex(9)]
         public AntRef VehicleEntryForceY
         {

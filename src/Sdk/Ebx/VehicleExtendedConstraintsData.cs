@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Angular limits plus heading, width and falloff values. None of the setters checks that Min
     /// is at most Max or that the values fall in any range.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)32, "ExampleGameplayShared")]
+    [EbxClassMeta(49, 8, 32, "ExampleGameplayShared")]
     [Guid("B8E3F4AB-0048-9C18-C97B-CBD83D1AAE39")]
     [Hash(1173743248)]
     public class VehicleExtendedConstraintsData : DataContainer
@@ -19,7 +19,7 @@ namespace Sdk.Ebx
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta((ushort)8310, (uint)8, null, false, (ushort)0)]
+        [EbxFieldMeta(8310, 8, null, false, 0)]
         [FieldIndex(-2)]
         public CString __Id
         {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
         protected Single _Falloff = 0f;
 
         [Hash(-1366165923)]
-        [EbxFieldMeta((ushort)16691, (uint)24, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 24, null, false, 0)]
         [FieldIndex(4)]
         public Single AngularConstraintMax
         {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-2004039395)]
-        [EbxFieldMeta((ushort)16691, (uint)28, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 28, null, false, 0)]
         [FieldIndex(3)]
         public Single AngularConstraintMin
         {
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1881849750)]
-        [EbxFieldMeta((ushort)16691, (uint)32, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 32, null, false, 0)]
         [FieldIndex(0)]
         public Single Heading
         {
@@ -62,7 +62,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(218186221)]
-        [EbxFieldMeta((ushort)16691, (uint)36, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 36, null, false, 0)]
         [FieldIndex(1)]
         public Single Width
         {
@@ -71,7 +71,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-786516458)]
-        [EbxFieldMeta((ushort)16691, (uint)40, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 40, null, false, 0)]
         [FieldIndex(2)]
         public Single Falloff
         {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Boost input settings on top of BaseInputSettings: the toggle flag and a minimum input value.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)16, "ExampleGameplayShared")]
+    [EbxClassMeta(49, 8, 16, "ExampleGameplayShared")]
     [Guid("8FD7465C-F968-B181-03E5-F409C9E52863")]
     [Hash(786338942)]
     public class VehicleInputSettings : BaseInputSettings
@@ -22,7 +22,7 @@ namespace Sdk.Ebx
         protected Boolean _VehicleBoostIsToggle = false;
 
         [Hash(-1262935833)]
-        [EbxFieldMeta((ushort)16691, (uint)24, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 24, null, false, 0)]
         [FieldIndex(1)]
         public Single VehicleBoostIsToggleMinInput
         {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1802885551)]
-        [EbxFieldMeta((ushort)16547, (uint)28, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 28, null, false, 0)]
         [FieldIndex(0)]
         public Boolean VehicleBoostIsToggle
         {

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Speed-dependent input scaling between MinSpeed and MaxSpeed, chosen by InputTweakType.
     /// Nothing here requires MinSpeed &lt; MaxSpeed or a particular order of the scales.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)32, "ExampleGameplayShared")]
+    [EbxClassMeta(49, 8, 32, "ExampleGameplayShared")]
     [Guid("E8FB3691-A759-80F6-2261-F779C191479A")]
     [Hash(1667255742)]
     public class VehicleInputTweakData : DataContainer
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta((ushort)8310, (uint)8, null, false, (ushort)0)]
+        [EbxFieldMeta(8310, 8, null, false, 0)]
         [FieldIndex(-2)]
         public CString __Id
         {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
         protected Single _MaxSpeed = 0f;
 
         [Hash(-1757724169)]
-        [EbxFieldMeta((ushort)16691, (uint)24, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 24, null, false, 0)]
         [FieldIndex(4)]
         public Single MaxSpeedScale
         {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-162472824)]
-        [EbxFieldMeta((ushort)16691, (uint)28, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 28, null, false, 0)]
         [FieldIndex(3)]
         public Single MinSpeedScale
         {
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(876402371)]
-        [EbxFieldMeta((ushort)16517, (uint)32, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 32, null, false, 0)]
         [FieldIndex(0)]
         public VehicleInputTweakType InputTweakType
         {
@@ -62,7 +62,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1150649664)]
-        [EbxFieldMeta((ushort)16691, (uint)36, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 36, null, false, 0)]
         [FieldIndex(1)]
         public Single MinSpeed
         {
@@ -71,7 +71,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1186841275)]
-        [EbxFieldMeta((ushort)16691, (uint)40, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 40, null, false, 0)]
         [FieldIndex(2)]
         public Single MaxSpeed
         {

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Holds one sound reference used for bullet impacts.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)16, "ExampleGameplayShared")]
+    [EbxClassMeta(49, 8, 16, "ExampleGameplayShared")]
     [Guid("EBDC182C-E528-FA6C-2F94-19A5DFC1E5E2")]
     [Hash(682118643)]
     public class VehicleSoundData : DataContainer
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta((ushort)8310, (uint)8, null, false, (ushort)0)]
+        [EbxFieldMeta(8310, 8, null, false, 0)]
         [FieldIndex(-2)]
         public CString __Id
         {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
         protected PointerRef _BulletImpact;
 
         [Hash(-302959282)]
-        [EbxFieldMeta((ushort)49, (uint)24, typeof(LegacyBaseSoundAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 24, typeof(LegacyBaseSoundAsset), false, 0)]
         [FieldIndex(0)]
         public PointerRef BulletImpact
         {

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Base-class data is laid out before that point, so adding or resizing base fields shifts
     /// every value below.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)480, "ExampleGameplayShared")]
+    [EbxClassMetaAttribute(49, 16, 480, "ExampleGameplayShared")]
     [GuidAttribute("2196fb53-09d9-f276-1f73-103bd485f31a")]
     [HashAttribute(-1758491267)]
     public class VehicleSpawnReferenceObjectData : GameControllableSpawnReferenceObjectData {
@@ -57,7 +57,7 @@ namespace Sdk.Ebx
         /// inserted here would push every later offset up by 4.
         /// </summary>
         [HashAttribute(789538897)]
-        [EbxFieldMetaAttribute((ushort)16691, 480u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 480u, null, false, 0)]
         [FieldIndexAttribute(66)]
         public System.Single KeepAliveRadius {
             // Every accessor here is a bare pass-through with no range check. Negative, zero or
@@ -71,7 +71,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1199543446)]
-        [EbxFieldMetaAttribute((ushort)16691, 484u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 484u, null, false, 0)]
         [FieldIndexAttribute(54)]
         public System.Single WreckDuration {
             get {
@@ -83,7 +83,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-209399595)]
-        [EbxFieldMetaAttribute((ushort)16691, 488u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 488u, null, false, 0)]
         [FieldIndexAttribute(65)]
         public System.Single TimeUntilAbandonedIsDestroyed {
             get {
@@ -95,7 +95,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1458247946)]
-        [EbxFieldMetaAttribute((ushort)16691, 492u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 492u, null, false, 0)]
         [FieldIndexAttribute(63)]
         public System.Single RespawnRange {
             get {
@@ -107,7 +107,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1689418290)]
-        [EbxFieldMetaAttribute((ushort)16691, 496u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 496u, null, false, 0)]
         [FieldIndexAttribute(58)]
         public System.Single BotBailWhenHealthBelow {
             get {
@@ -119,7 +119,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1326900137)]
-        [EbxFieldMetaAttribute((ushort)16691, 500u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 500u, null, false, 0)]
         [FieldIndexAttribute(69)]
         public System.Single VehicleIsNearDistance {
             get {
@@ -131,7 +131,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1303608748)]
-        [EbxFieldMetaAttribute((ushort)16691, 504u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 504u, null, false, 0)]
         [FieldIndexAttribute(59)]
         public System.Single BotBailOutDelay {
             get {
@@ -148,7 +148,7 @@ namespace Sdk.Ebx
         /// too.
         /// </summary>
         [HashAttribute(-1984863832)]
-        [EbxFieldMetaAttribute((ushort)16627, 508u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 508u, null, false, 0)]
         [FieldIndexAttribute(68)]
         public System.Int32 ActiveStance {
             get {
@@ -163,7 +163,7 @@ namespace Sdk.Ebx
         /// The offset is 508 + 4 = 512. Both int fields take 4 bytes.
         /// </summary>
         [HashAttribute(85983321)]
-        [EbxFieldMetaAttribute((ushort)16627, 512u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 512u, null, false, 0)]
         [FieldIndexAttribute(67)]
         public System.Int32 ActiveStanceEntryIndex {
             get {
@@ -178,7 +178,7 @@ namespace Sdk.Ebx
         /// The enum field takes 4 bytes, from 516 to 519, and has its own type argument, 16517.
         /// </summary>
         [HashAttribute(-1276717126)]
-        [EbxFieldMetaAttribute((ushort)16517, 516u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 516u, null, false, 0)]
         [FieldIndexAttribute(57)]
         public EntryEnterRestriction EnterRestriction {
             get {
@@ -194,7 +194,7 @@ namespace Sdk.Ebx
         /// Its place follows this offset, not its meaning.
         /// </summary>
         [HashAttribute(428102968)]
-        [EbxFieldMetaAttribute((ushort)16691, 520u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 520u, null, false, 0)]
         [FieldIndexAttribute(64)]
         public System.Single TimeUntilAbandoned {
             get {
@@ -211,7 +211,7 @@ namespace Sdk.Ebx
         /// aligned offset.
         /// </summary>
         [HashAttribute(732207853)]
-        [EbxFieldMetaAttribute((ushort)16547, 524u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 524u, null, false, 0)]
         [FieldIndexAttribute(71)]
         public System.Boolean DisregardSpawnAllowedSetting {
             get {
@@ -223,7 +223,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-766562341)]
-        [EbxFieldMetaAttribute((ushort)16547, 525u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 525u, null, false, 0)]
         [FieldIndexAttribute(55)]
         public System.Boolean SetTeamOnSpawn {
             get {
@@ -235,7 +235,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(324346013)]
-        [EbxFieldMetaAttribute((ushort)16547, 526u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 526u, null, false, 0)]
         [FieldIndexAttribute(70)]
         public System.Boolean EnableAvailableSeatOutput {
             get {
@@ -247,7 +247,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-926169196)]
-        [EbxFieldMetaAttribute((ushort)16547, 527u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 527u, null, false, 0)]
         [FieldIndexAttribute(56)]
         public System.Boolean AffectedByImpulse {
             get {
@@ -259,7 +259,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1823270723)]
-        [EbxFieldMetaAttribute((ushort)16547, 528u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 528u, null, false, 0)]
         [FieldIndexAttribute(62)]
         public System.Boolean ApplyDamageToAbandonedVehicles {
             get {
@@ -271,7 +271,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-806810473)]
-        [EbxFieldMetaAttribute((ushort)16547, 529u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 529u, null, false, 0)]
         [FieldIndexAttribute(61)]
         public System.Boolean AIUseExitPoints {
             get {
@@ -283,7 +283,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-996980110)]
-        [EbxFieldMetaAttribute((ushort)16547, 530u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 530u, null, false, 0)]
         [FieldIndexAttribute(60)]
         public System.Boolean AIAllowedToFollowHumanInVehicle {
             get {

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Holds an ordered list of references to chat log entries.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)16, "FootballShared")]
+    [EbxClassMeta(49, 8, 16, "FootballShared")]
     [Guid("9a491dcf-e3ec-923b-47ef-a37e0d7acc2d")]
     [Hash(-1834035202)]
     public class VoipChatLog : DataContainer
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
         protected CString __id;
         [DisplayName(@"Id"), Category(@"Annotations")]
         [IsTransient]
-        [EbxFieldMeta((ushort)8310, 8, null, false, (ushort)0)]
+        [EbxFieldMeta(8310, 8, null, false, 0)]
         [FieldIndex(-2)]
         public CString __Id { get { return GetId(); } set { this.__id = value; } }
 
@@ -23,7 +23,7 @@ namespace Sdk.Ebx
         /// the field metadata.
         /// </summary>
         [Hash(-2054821597)]
-        [EbxFieldMeta((ushort)68, 24, typeof(VoipChatLogEntry), true, (ushort)49)]
+        [EbxFieldMeta(68, 24, typeof(VoipChatLogEntry), true, 49)]
         [FieldIndex(0)]
         public List<PointerRef> Entries { get { return _Entries; } set { _Entries = value; } }
 

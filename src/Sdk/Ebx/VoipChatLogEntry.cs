@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// One chat line: who said it, in what colour, and the text.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)16, (ushort)48, "FootballShared")]
+    [EbxClassMeta(49, 16, 48, "FootballShared")]
     [Guid("ddc39bcc-f17f-f130-5cb5-0d05f67cf6ac")]
     [Hash(-175989692)]
     public class VoipChatLogEntry : DataContainer
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         protected CString __id;
         [DisplayName(@"Id"), Category(@"Annotations")]
         [IsTransient]
-        [EbxFieldMeta((ushort)8310, 8, null, false, (ushort)0)]
+        [EbxFieldMeta(8310, 8, null, false, 0)]
         [FieldIndex(-2)]
         public CString __Id { get { return GetId(); } set { this.__id = value; } }
 
@@ -22,7 +22,7 @@ namespace Sdk.Ebx
         /// order regardless of declaration order.
         /// </summary>
         [Hash(-1017583942)]
-        [EbxFieldMeta((ushort)8307, 24, null, false, (ushort)0)]
+        [EbxFieldMeta(8307, 24, null, false, 0)]
         [FieldIndex(2)]
         public CString Text { get { return _Text; } set { _Text = value; } }
 
@@ -30,12 +30,12 @@ namespace Sdk.Ebx
         /// The colour is four components; it starts as a new Vec4 rather than an unset value.
         /// </summary>
         [Hash(-1568932198)]
-        [EbxFieldMeta((ushort)26658, 32, null, false, (ushort)0)]
+        [EbxFieldMeta(26658, 32, null, false, 0)]
         [FieldIndex(1)]
         public Vec4 UserColor { get { return _UserColor; } set { _UserColor = value; } }
 
         [Hash(1414133954)]
-        [EbxFieldMeta((ushort)8307, 48, null, false, (ushort)0)]
+        [EbxFieldMeta(8307, 48, null, false, 0)]
         [FieldIndex(0)]
         public CString UserName { get { return _UserName; } set { _UserName = value; } }
 

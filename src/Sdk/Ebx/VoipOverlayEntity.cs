@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Runtime entity with no editable fields of its own.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Football")]
+    [EbxClassMeta(49, 4, 0, "Football")]
     [Guid("c12a58b6-a84e-67ce-34d2-8c471a78fdc2")]
     [Hash(-981842120)]
     public class VoipOverlayEntity : Entity

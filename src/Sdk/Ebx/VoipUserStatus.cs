@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Holds an ordered list of references to per-user voice data entries.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)16, "FootballShared")]
+    [EbxClassMeta(49, 8, 16, "FootballShared")]
     [Guid("0050e68f-48fc-d31f-3ade-5dd441cb448e")]
     [Hash(-881017699)]
     public class VoipUserStatus : DataContainer
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
         protected CString __id;
         [DisplayName(@"Id"), Category(@"Annotations")]
         [IsTransient]
-        [EbxFieldMeta((ushort)8310, 8, null, false, (ushort)0)]
+        [EbxFieldMeta(8310, 8, null, false, 0)]
         [FieldIndex(-2)]
         public CString __Id { get { return GetId(); } set { this.__id = value; } }
 
@@ -23,7 +23,7 @@ namespace Sdk.Ebx
         /// the field metadata.
         /// </summary>
         [Hash(-2053607662)]
-        [EbxFieldMeta((ushort)68, 24, typeof(UserVoiceData), true, (ushort)49)]
+        [EbxFieldMeta(68, 24, typeof(UserVoiceData), true, 49)]
         [FieldIndex(0)]
         public List<PointerRef> VoipUserStatusUpdate { get { return _VoipUserStatusUpdate; } set { _VoipUserStatusUpdate = value; } }
 

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
 	/// </summary>
 	[Guid("80d5a7c9-ad9c-9ff6-a653-20190af0391c"),
 	TypeInfoGuid("9ff6ad9c-53a6-1920-0af0-391c643256a4"),
-	EbxClassMeta((ushort)32, (byte)16, 48, "WarpClothBase"),
+	EbxClassMeta(32, 16, 48, "WarpClothBase"),
 	Hash(962623866)]
 	public class WarpClothPlaneCollider
 	{
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
 		/// 48-byte size the class attribute declares.
 		/// </summary>
 		[Hash(-1081845765)]
-		[EbxFieldMeta((ushort)32, 0, null, false, (ushort)0)]
+		[EbxFieldMeta(32, 0, null, false, 0)]
 		[FieldIndex(0)]
 		public Vec3 Offset
 		{
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
 		}
 		
 		[Hash(-1565515348)]
-		[EbxFieldMeta((ushort)32, 16, null, false, (ushort)0)]
+		[EbxFieldMeta(32, 16, null, false, 0)]
 		[FieldIndex(1)]
 		public Vec3 Normal
 		{
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
 		/// so edits must keep both numbers as they are.
 		/// </summary>
 		[Hash(856983778)]
-		[EbxFieldMeta((ushort)68, 32, null, true, (ushort)16691)]
+		[EbxFieldMeta(68, 32, null, true, 16691)]
 		[FieldIndex(5)]
 		public List<float> SkinningJointWeightsSecondEnd
 		{
@@ -59,7 +59,7 @@ namespace Sdk.Ebx
 		}
 		
 		[Hash(1688043727)]
-		[EbxFieldMeta((ushort)68, 40, null, true, (ushort)16643)]
+		[EbxFieldMeta(68, 40, null, true, 16643)]
 		[FieldIndex(4)]
 		public List<uint> SkinningJointIdsSecondEnd
 		{
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
 		}
 		
 		[Hash(-1525841093)]
-		[EbxFieldMeta((ushort)68, 48, null, true, (ushort)16643)]
+		[EbxFieldMeta(68, 48, null, true, 16643)]
 		[FieldIndex(2)]
 		public List<uint> SkinningJointIds
 		{
@@ -77,7 +77,7 @@ namespace Sdk.Ebx
 		}
 		
 		[Hash(-126474218)]
-		[EbxFieldMeta((ushort)68, 56, null, true, (ushort)16691)]
+		[EbxFieldMeta(68, 56, null, true, 16691)]
 		[FieldIndex(3)]
 		public List<float> SkinningJointWeights
 		{

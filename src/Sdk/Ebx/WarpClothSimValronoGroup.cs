@@ -7,7 +7,7 @@ namespace Sdk.Ebx
 	/// </summary>
 	[Guid("f1d069d8-43a6-7799-a5c2-3a590fa32692"),
 	TypeInfoGuid("779943a6-c2a5-593a-0fa3-26923d6af236"),
-	EbxClassMeta((ushort)48, (byte)8, 24, "WarpClothBase"),
+	EbxClassMeta(48, 8, 24, "WarpClothBase"),
 	Hash(778323404)]
 	public class WarpClothSimValronoGroup : Asset
 	{
@@ -21,7 +21,7 @@ namespace Sdk.Ebx
 		/// Offset 32 follows the data inherited from Asset; 32 plus two 4-byte floats gives 40.
 		/// </summary>
 		[Hash(-1194241104)]
-		[EbxFieldMeta((ushort)16691, 32, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 32, null, false, 0)]
 		[FieldIndex(1)]
 		public float DisableMeshCollisionCameraDistance
 		{
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
 		}
 		
 		[Hash(1052494816)]
-		[EbxFieldMeta((ushort)16691, 36, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 36, null, false, 0)]
 		[FieldIndex(2)]
 		public float DisableFineMeshSolveCameraDistance
 		{

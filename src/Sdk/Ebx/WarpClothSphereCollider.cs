@@ -8,7 +8,7 @@ namespace Sdk.Ebx
 	/// </summary>
 	[Guid("839c8644-5b3a-4f07-45ef-e73d6478c063"),
 	TypeInfoGuid("4f075b3a-ef45-3de7-6478-c063daedfbf5"),
-	EbxClassMeta((ushort)32, (byte)16, 48, "WarpClothBase"),
+	EbxClassMeta(32, 16, 48, "WarpClothBase"),
 	Hash(-253850468)]
 	public class WarpClothSphereCollider
 	{
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
 		/// and offset order are unrelated.
 		/// </summary>
 		[Hash(-1081845765)]
-		[EbxFieldMeta((ushort)32, 0, null, false, (ushort)0)]
+		[EbxFieldMeta(32, 0, null, false, 0)]
 		[FieldIndex(2)]
 		public Vec3 Offset
 		{
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
 		/// 48, 52, 56 and 60, ending at 64.
 		/// </summary>
 		[Hash(-1525841093)]
-		[EbxFieldMeta((ushort)68, 16, null, true, (ushort)16643)]
+		[EbxFieldMeta(68, 16, null, true, 16643)]
 		[FieldIndex(3)]
 		public List<uint> SkinningJointIds
 		{
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
 		}
 		
 		[Hash(856983778)]
-		[EbxFieldMeta((ushort)68, 24, null, true, (ushort)16691)]
+		[EbxFieldMeta(68, 24, null, true, 16691)]
 		[FieldIndex(6)]
 		public List<float> SkinningJointWeightsSecondEnd
 		{
@@ -62,7 +62,7 @@ namespace Sdk.Ebx
 		}
 		
 		[Hash(-126474218)]
-		[EbxFieldMeta((ushort)68, 32, null, true, (ushort)16691)]
+		[EbxFieldMeta(68, 32, null, true, 16691)]
 		[FieldIndex(4)]
 		public List<float> SkinningJointWeights
 		{
@@ -71,7 +71,7 @@ namespace Sdk.Ebx
 		}
 		
 		[Hash(1688043727)]
-		[EbxFieldMeta((ushort)68, 40, null, true, (ushort)16643)]
+		[EbxFieldMeta(68, 40, null, true, 16643)]
 		[FieldIndex(5)]
 		public List<uint> SkinningJointIdsSecondEnd
 		{
@@ -80,7 +80,7 @@ namespace Sdk.Ebx
 		}
 		
 		[Hash(-2046862640)]
-		[EbxFieldMeta((ushort)16691, 48, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 48, null, false, 0)]
 		[FieldIndex(7)]
 		public float MeshCollisionClusteringColliderRadiusFactor
 		{
@@ -89,7 +89,7 @@ namespace Sdk.Ebx
 		}
 		
 		[Hash(1234192038)]
-		[EbxFieldMeta((ushort)16691, 52, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 52, null, false, 0)]
 		[FieldIndex(0)]
 		public float Radius
 		{
@@ -98,7 +98,7 @@ namespace Sdk.Ebx
 		}
 		
 		[Hash(895128359)]
-		[EbxFieldMeta((ushort)16691, 56, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 56, null, false, 0)]
 		[FieldIndex(8)]
 		public float PreMeshCollisionColliderRadiusFactor
 		{
@@ -107,7 +107,7 @@ namespace Sdk.Ebx
 		}
 		
 		[Hash(1235997583)]
-		[EbxFieldMeta((ushort)16691, 60, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 60, null, false, 0)]
 		[FieldIndex(1)]
 		public float Scale
 		{

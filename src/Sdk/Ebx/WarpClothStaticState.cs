@@ -7,7 +7,7 @@ namespace Sdk.Ebx {
 	/// </summary>
 	[HashAttribute(-2056239944)]
 	[GuidAttribute("3993e929-524d-d258-844d-09a537afa499")]
-	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "WarpClothBase")]
+	[EbxClassMetaAttribute(34, 8, 16, "WarpClothBase")]
 	public class WarpClothStaticState {
 		protected PointerRef _WarpClothAsset;
 		protected PointerRef _WarpClothWrappingAsset;
@@ -19,23 +19,23 @@ namespace Sdk.Ebx {
 
 		[HashAttribute(-917887860)]
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)49, 0U, typeof(WarpClothBaseAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 0U, typeof(WarpClothBaseAsset), false, 0)]
 		public PointerRef WarpClothAsset { get { return _WarpClothAsset; } set { _WarpClothAsset = value; } }
 		[HashAttribute(-1927583367)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)49, 8U, typeof(WarpClothWrappingAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 8U, typeof(WarpClothWrappingAsset), false, 0)]
 		public PointerRef WarpClothWrappingAsset { get { return _WarpClothWrappingAsset; } set { _WarpClothWrappingAsset = value; } }
 		[HashAttribute(-1142022176)]
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((ushort)49, 16U, typeof(MeshBaseAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 16U, typeof(MeshBaseAsset), false, 0)]
 		public PointerRef MeshBaseAsset { get { return _MeshBaseAsset; } set { _MeshBaseAsset = value; } }
 		[HashAttribute(671476128)]
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute((ushort)34, 28U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(34, 28U, null, false, 0)]
 		public MeshDeformerHandle MeshDeformerHandle { get { return _MeshDeformerHandle; } set { _MeshDeformerHandle = value; } }
 		[HashAttribute(-1319612377)]
 		[FieldIndexAttribute(4)]
-		[EbxFieldMetaAttribute((ushort)34, 36U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(34, 36U, null, false, 0)]
 		public ModelHandle ModelHandle { get { return _ModelHandle; } set { _ModelHandle = value; } }
 		/// <summary>
 		/// Field index 6 sits after IsCobAttached's index 5 although the byte offset (24) comes
@@ -43,11 +43,11 @@ namespace Sdk.Ebx {
 		/// </summary>
 		[HashAttribute(20281195)]
 		[FieldIndexAttribute(6)]
-		[EbxFieldMetaAttribute((ushort)16579, 24U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16579, 24U, null, false, 0)]
 		public byte FieldFlagChanged0 { get { return _FieldFlagChanged0; } set { _FieldFlagChanged0 = value; } }
 		[HashAttribute(705485007)]
 		[FieldIndexAttribute(5)]
-		[EbxFieldMetaAttribute((ushort)16547, 25U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 25U, null, false, 0)]
 		public bool IsCobAttached { get { return _IsCobAttached; } set { _IsCobAttached = value; } }
 		#endregion
 

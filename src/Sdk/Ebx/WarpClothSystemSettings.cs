@@ -7,7 +7,7 @@ namespace Sdk.Ebx {
 	/// </summary>
 	[HashAttribute(1037854319)]
 	[GuidAttribute("0c881658-9e4c-be61-7add-b9f6a28c73e5")]
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "WarpClothBase")]
+	[EbxClassMetaAttribute(49, 8, 48, "WarpClothBase")]
 	public class WarpClothSystemSettings : DataContainer {
 		protected CString __id;
 		protected float _SettlingSubstepDt;
@@ -32,61 +32,61 @@ namespace Sdk.Ebx {
 		/// </summary>
 		[FieldIndexAttribute(-2)]
 		[DisplayNameAttribute("Id")]
-		[EbxFieldMetaAttribute((ushort)8310, 8U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8310, 8U, null, false, 0)]
 		[CategoryAttribute("Annotations")]
 		[IsTransientAttribute]
 		public CString __Id { get { return GetId(); } set { __id = value; } }
 		[HashAttribute(-1749941101)]
 		[FieldIndexAttribute(5)]
-		[EbxFieldMetaAttribute((ushort)16691, 24U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 24U, null, false, 0)]
 		public float SettlingSubstepDt { get { return _SettlingSubstepDt; } set { _SettlingSubstepDt = value; } }
 		[HashAttribute(2008640145)]
 		[FieldIndexAttribute(6)]
-		[EbxFieldMetaAttribute((ushort)16643, 28U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 28U, null, false, 0)]
 		public uint ExtraSettlingSteps { get { return _ExtraSettlingSteps; } set { _ExtraSettlingSteps = value; } }
 		[HashAttribute(958676051)]
 		[FieldIndexAttribute(11)]
-		[EbxFieldMetaAttribute((ushort)16643, 32U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 32U, null, false, 0)]
 		public uint MemoryPoolHeapCoreSize { get { return _MemoryPoolHeapCoreSize; } set { _MemoryPoolHeapCoreSize = value; } }
 		[HashAttribute(963636784)]
 		[FieldIndexAttribute(12)]
-		[EbxFieldMetaAttribute((ushort)16643, 36U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 36U, null, false, 0)]
 		public uint MemoryPoolGarbageCollectFrameInterval { get { return _MemoryPoolGarbageCollectFrameInterval; } set { _MemoryPoolGarbageCollectFrameInterval = value; } }
 		[HashAttribute(-623985937)]
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute((ushort)16643, 40U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 40U, null, false, 0)]
 		public uint MaxColliderWarpClothCount { get { return _MaxColliderWarpClothCount; } set { _MaxColliderWarpClothCount = value; } }
 		[HashAttribute(1734649971)]
 		[FieldIndexAttribute(9)]
-		[EbxFieldMetaAttribute((ushort)16643, 44U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 44U, null, false, 0)]
 		public uint FullDampingFramesAfterSettling { get { return _FullDampingFramesAfterSettling; } set { _FullDampingFramesAfterSettling = value; } }
 		[HashAttribute(-1238704947)]
 		[FieldIndexAttribute(8)]
-		[EbxFieldMetaAttribute((ushort)16691, 48U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 48U, null, false, 0)]
 		public float SettlingSubstepSplitRatio { get { return _SettlingSubstepSplitRatio; } set { _SettlingSubstepSplitRatio = value; } }
 		[HashAttribute(87783605)]
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((ushort)16643, 52U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 52U, null, false, 0)]
 		public uint MaxColliderMeshCount { get { return _MaxColliderMeshCount; } set { _MaxColliderMeshCount = value; } }
 		[HashAttribute(420318731)]
 		[FieldIndexAttribute(4)]
-		[EbxFieldMetaAttribute((ushort)16643, 56U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 56U, null, false, 0)]
 		public uint SettlingSubsteps { get { return _SettlingSubsteps; } set { _SettlingSubsteps = value; } }
 		[HashAttribute(1340907901)]
 		[FieldIndexAttribute(10)]
-		[EbxFieldMetaAttribute((ushort)16547, 60U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 60U, null, false, 0)]
 		public bool MemoryPoolEnabled { get { return _MemoryPoolEnabled; } set { _MemoryPoolEnabled = value; } }
 		[HashAttribute(127878149)]
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)16547, 61U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 61U, null, false, 0)]
 		public bool WarpClothEnabled { get { return _WarpClothEnabled; } set { _WarpClothEnabled = value; } }
 		[HashAttribute(1104179484)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)16547, 62U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 62U, null, false, 0)]
 		public bool RemoveSimulationOnWarpClothEntities { get { return _RemoveSimulationOnWarpClothEntities; } set { _RemoveSimulationOnWarpClothEntities = value; } }
 		[HashAttribute(819808185)]
 		[FieldIndexAttribute(7)]
-		[EbxFieldMetaAttribute((ushort)16547, 63U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 63U, null, false, 0)]
 		public bool SettleOnReinit { get { return _SettleOnReinit; } set { _SettleOnReinit = value; } }
 		#endregion
 

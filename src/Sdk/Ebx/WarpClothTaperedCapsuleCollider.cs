@@ -8,7 +8,7 @@ namespace Sdk.Ebx
 	/// </summary>
 	[Guid("31182ba2-82a7-693e-d034-53c5e2dc2e8e"),
 	TypeInfoGuid("693e82a7-34d0-c553-e2dc-2e8e7882d359"),
-	EbxClassMeta((ushort)32, (byte)16, 112, "WarpClothBase"),
+	EbxClassMeta(32, 16, 112, "WarpClothBase"),
 	Hash(-785148795)]
 	public class WarpClothTaperedCapsuleCollider
 	{
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
 		/// the byte layout; keep both sets of numbers unchanged.
 		/// </summary>
 		[Hash(-34316162)]
-		[EbxFieldMeta((ushort)32, 0, null, false, (ushort)0)]
+		[EbxFieldMeta(32, 0, null, false, 0)]
 		[FieldIndex(2)]
 		public LinearTransform Transform
 		{
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
 		}
 		
 		[Hash(-1525841093)]
-		[EbxFieldMeta((ushort)68, 64, null, true, (ushort)16643)]
+		[EbxFieldMeta(68, 64, null, true, 16643)]
 		[FieldIndex(4)]
 		public List<uint> SkinningJointIds
 		{
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
 		}
 		
 		[Hash(856983778)]
-		[EbxFieldMeta((ushort)68, 72, null, true, (ushort)16691)]
+		[EbxFieldMeta(68, 72, null, true, 16691)]
 		[FieldIndex(7)]
 		public List<float> SkinningJointWeightsSecondEnd
 		{
@@ -58,7 +58,7 @@ namespace Sdk.Ebx
 		}
 		
 		[Hash(1688043727)]
-		[EbxFieldMeta((ushort)68, 80, null, true, (ushort)16643)]
+		[EbxFieldMeta(68, 80, null, true, 16643)]
 		[FieldIndex(6)]
 		public List<uint> SkinningJointIdsSecondEnd
 		{
@@ -67,7 +67,7 @@ namespace Sdk.Ebx
 		}
 		
 		[Hash(-126474218)]
-		[EbxFieldMeta((ushort)68, 88, null, true, (ushort)16691)]
+		[EbxFieldMeta(68, 88, null, true, 16691)]
 		[FieldIndex(5)]
 		public List<float> SkinningJointWeights
 		{
@@ -80,7 +80,7 @@ namespace Sdk.Ebx
 		/// number the class attribute gives as its size.
 		/// </summary>
 		[Hash(1453583633)]
-		[EbxFieldMeta((ushort)16691, 96, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 96, null, false, 0)]
 		[FieldIndex(0)]
 		public float RadiusA
 		{
@@ -89,7 +89,7 @@ namespace Sdk.Ebx
 		}
 		
 		[Hash(-2046862640)]
-		[EbxFieldMeta((ushort)16691, 100, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 100, null, false, 0)]
 		[FieldIndex(8)]
 		public float MeshCollisionClusteringColliderRadiusFactor
 		{
@@ -98,7 +98,7 @@ namespace Sdk.Ebx
 		}
 		
 		[Hash(895128359)]
-		[EbxFieldMeta((ushort)16691, 104, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 104, null, false, 0)]
 		[FieldIndex(9)]
 		public float PreMeshCollisionColliderRadiusFactor
 		{
@@ -107,7 +107,7 @@ namespace Sdk.Ebx
 		}
 		
 		[Hash(116157656)]
-		[EbxFieldMeta((ushort)16691, 108, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 108, null, false, 0)]
 		[FieldIndex(1)]
 		public float RadiusB
 		{
@@ -116,7 +116,7 @@ namespace Sdk.Ebx
 		}
 		
 		[Hash(-1555023043)]
-		[EbxFieldMeta((ushort)16691, 112, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 112, null, false, 0)]
 		[FieldIndex(3)]
 		public float HalfLength
 		{

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
 	/// </summary>
 	[Guid("0e92d73b-8032-16e5-0d1a-bc4620d33169"),
 	TypeInfoGuid("16e58032-1a0d-46bc-20d3-3169519e2e6a"),
-	EbxClassMeta((ushort)48, (byte)8, 32, "WarpClothBase"),
+	EbxClassMeta(48, 8, 32, "WarpClothBase"),
 	Hash(-1927583367)]
 	public class WarpClothWrappingAsset : Asset
 	{
@@ -18,7 +18,7 @@ namespace Sdk.Ebx
 		protected ResourceRef _WarpClothWrappingResource;
 		
 		[Hash(1132678024)]
-		[EbxFieldMeta((ushort)49, 32, typeof(TextureBaseAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 32, typeof(TextureBaseAsset), false, 0)]
 		[FieldIndex(1)]
 		public PointerRef RegionTexture
 		{
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
 		/// typed by the 371 code rather than by a target class.
 		/// </summary>
 		[Hash(-2091943687)]
-		[EbxFieldMeta((ushort)371, 40, null, false, (ushort)0)]
+		[EbxFieldMeta(371, 40, null, false, 0)]
 		[FieldIndex(2)]
 		public ResourceRef WarpClothWrappingResource
 		{

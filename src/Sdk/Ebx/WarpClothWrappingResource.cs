@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
 	/// </summary>
 	[HashAttribute(-2091943687)]
 	[GuidAttribute("0681de4a-71e7-aa28-0eba-a7b339ec9445")]
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "WarpClothBase")]
+	[EbxClassMetaAttribute(49, 4, 0, "WarpClothBase")]
 	public class WarpClothWrappingResource : IResourceObject {
 	}
 }

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
 	/// </summary>
 	[Guid("e87193c7-217e-45da-7769-d57a83994b98"),
 	TypeInfoGuid("45da217e-6977-7ad5-8399-4b98e8555e4d"),
-	EbxClassMeta((ushort)48, (byte)16, 208, "AnimationLocomotion"),
+	EbxClassMeta(48, 16, 208, "AnimationLocomotion"),
 	Hash(-1838047517)]
 	public class WarpControllerAsset : ControllerAsset
 	{
@@ -22,7 +22,7 @@ namespace Sdk.Ebx
 		protected int _ActorIdx;
 		
 		[Hash(1511928761)]
-		[EbxFieldMeta((ushort)32, 64, null, false, (ushort)0)]
+		[EbxFieldMeta(32, 64, null, false, 0)]
 		[FieldIndex(2)]
 		public WarpAsset WarpAsset
 		{
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
 		/// 8-byte pointers brings Delta to 304.
 		/// </summary>
 		[Hash(-1614275506)]
-		[EbxFieldMeta((ushort)49, 288, typeof(ControllerAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 288, typeof(ControllerAsset), false, 0)]
 		[FieldIndex(3)]
 		public PointerRef ChildAsset
 		{
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
 		/// The initializer must be an AntAsset, which WarpInitializerAsset derives from.
 		/// </summary>
 		[Hash(-79591024)]
-		[EbxFieldMeta((ushort)49, 296, typeof(AntAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 296, typeof(AntAsset), false, 0)]
 		[FieldIndex(4)]
 		public PointerRef WarpInitializer
 		{
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
 		}
 		
 		[Hash(-405701532)]
-		[EbxFieldMeta((ushort)16691, 304, null, false, (ushort)0)]
+		[EbxFieldMeta(16691, 304, null, false, 0)]
 		[FieldIndex(5)]
 		public float Delta
 		{
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
 		/// A 4-byte int at 308 ends the layout at 312.
 		/// </summary>
 		[Hash(-822717835)]
-		[EbxFieldMeta((ushort)16627, 308, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 308, null, false, 0)]
 		[FieldIndex(6)]
 		public int ActorIdx
 		{

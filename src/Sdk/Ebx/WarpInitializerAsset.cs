@@ -7,7 +7,7 @@ namespace Sdk.Ebx
 	/// </summary>
 	[Guid("6621504b-4c89-9900-17dd-8f2fdc558bb3"),
 	TypeInfoGuid("99004c89-dd17-2f8f-dc55-8bb300e1ce4d"),
-	EbxClassMeta((ushort)48, (byte)8, 88, "AnimationLocomotion"),
+	EbxClassMeta(48, 8, 88, "AnimationLocomotion"),
 	Hash(1605410932)]
 	public class WarpInitializerAsset : AntAsset
 	{
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
 		/// later floats, bools and integers, each matching the kind of value it carries.
 		/// </summary>
 		[Hash(-1901128817)]
-		[EbxFieldMeta((ushort)49, 48, typeof(Vector3Asset), false, (ushort)0)]
+		[EbxFieldMeta(49, 48, typeof(Vector3Asset), false, 0)]
 		[FieldIndex(1)]
 		public PointerRef ActiveTrackPositionAsset
 		{
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
 		}
 		
 		[Hash(289790795)]
-		[EbxFieldMeta((ushort)49, 56, typeof(FloatAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 56, typeof(FloatAsset), false, 0)]
 		[FieldIndex(2)]
 		public PointerRef ActiveTrackMoveAngleAsset
 		{
@@ -58,7 +58,7 @@ namespace Sdk.Ebx
 		}
 		
 		[Hash(1404918144)]
-		[EbxFieldMeta((ushort)49, 64, typeof(FloatAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 64, typeof(FloatAsset), false, 0)]
 		[FieldIndex(3)]
 		public PointerRef ActiveTrackShoulderAngleAsset
 		{
@@ -67,7 +67,7 @@ namespace Sdk.Ebx
 		}
 		
 		[Hash(-1111623768)]
-		[EbxFieldMeta((ushort)49, 72, typeof(FloatAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 72, typeof(FloatAsset), false, 0)]
 		[FieldIndex(4)]
 		public PointerRef ActiveTrackSpeedAsset
 		{
@@ -76,7 +76,7 @@ namespace Sdk.Ebx
 		}
 		
 		[Hash(-1987733784)]
-		[EbxFieldMeta((ushort)49, 80, typeof(FloatAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 80, typeof(FloatAsset), false, 0)]
 		[FieldIndex(5)]
 		public PointerRef ActiveTrackPhaseAsset
 		{
@@ -85,7 +85,7 @@ namespace Sdk.Ebx
 		}
 		
 		[Hash(1452015482)]
-		[EbxFieldMeta((ushort)49, 88, typeof(BoolAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 88, typeof(BoolAsset), false, 0)]
 		[FieldIndex(6)]
 		public PointerRef ActiveTrackInfoValidAsset
 		{
@@ -97,7 +97,7 @@ namespace Sdk.Ebx
 		/// The track ID is the only integer-typed target in the list.
 		/// </summary>
 		[Hash(-332797725)]
-		[EbxFieldMeta((ushort)49, 96, typeof(IntegerAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 96, typeof(IntegerAsset), false, 0)]
 		[FieldIndex(7)]
 		public PointerRef LastTrackIDAsset
 		{
@@ -106,7 +106,7 @@ namespace Sdk.Ebx
 		}
 		
 		[Hash(634641582)]
-		[EbxFieldMeta((ushort)49, 104, typeof(FloatAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 104, typeof(FloatAsset), false, 0)]
 		[FieldIndex(8)]
 		public PointerRef LaunchMoveAngleAsset
 		{
@@ -115,7 +115,7 @@ namespace Sdk.Ebx
 		}
 		
 		[Hash(986302995)]
-		[EbxFieldMeta((ushort)49, 112, typeof(FloatAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 112, typeof(FloatAsset), false, 0)]
 		[FieldIndex(9)]
 		public PointerRef DesiredMoveAngleAsset
 		{
@@ -124,7 +124,7 @@ namespace Sdk.Ebx
 		}
 		
 		[Hash(-1470943324)]
-		[EbxFieldMeta((ushort)49, 120, typeof(FloatAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 120, typeof(FloatAsset), false, 0)]
 		[FieldIndex(10)]
 		public PointerRef DesiredShoulderAngleAsset
 		{
@@ -133,7 +133,7 @@ namespace Sdk.Ebx
 		}
 		
 		[Hash(2038488014)]
-		[EbxFieldMeta((ushort)49, 128, typeof(Vector3Asset), false, (ushort)0)]
+		[EbxFieldMeta(49, 128, typeof(Vector3Asset), false, 0)]
 		[FieldIndex(11)]
 		public PointerRef DesiredFarTargetAsset
 		{
@@ -142,7 +142,7 @@ namespace Sdk.Ebx
 		}
 		
 		[Hash(530463694)]
-		[EbxFieldMeta((ushort)49, 136, typeof(Vector3Asset), false, (ushort)0)]
+		[EbxFieldMeta(49, 136, typeof(Vector3Asset), false, 0)]
 		[FieldIndex(12)]
 		public PointerRef DesiredBallContactTargetAsset
 		{
@@ -151,7 +151,7 @@ namespace Sdk.Ebx
 		}
 		
 		[Hash(-419908503)]
-		[EbxFieldMeta((ushort)49, 144, typeof(FloatAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 144, typeof(FloatAsset), false, 0)]
 		[FieldIndex(13)]
 		public PointerRef DesiredBallContactTimeAsset
 		{
@@ -160,7 +160,7 @@ namespace Sdk.Ebx
 		}
 		
 		[Hash(504612622)]
-		[EbxFieldMeta((ushort)49, 152, typeof(BoolAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 152, typeof(BoolAsset), false, 0)]
 		[FieldIndex(14)]
 		public PointerRef DesiredSnapMoveAngleAtSlowSpeedAsset
 		{
@@ -169,7 +169,7 @@ namespace Sdk.Ebx
 		}
 		
 		[Hash(1686937100)]
-		[EbxFieldMeta((ushort)49, 160, typeof(FloatAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 160, typeof(FloatAsset), false, 0)]
 		[FieldIndex(15)]
 		public PointerRef TimeScaleModifierAsset
 		{
@@ -178,7 +178,7 @@ namespace Sdk.Ebx
 		}
 		
 		[Hash(130475756)]
-		[EbxFieldMeta((ushort)49, 168, typeof(BoolAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 168, typeof(BoolAsset), false, 0)]
 		[FieldIndex(16)]
 		public PointerRef IsMirroredAsset
 		{
@@ -187,7 +187,7 @@ namespace Sdk.Ebx
 		}
 		
 		[Hash(-1940416323)]
-		[EbxFieldMeta((ushort)49, 176, typeof(BoolAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 176, typeof(BoolAsset), false, 0)]
 		[FieldIndex(17)]
 		public PointerRef SnapToShoulderAngleAsset
 		{
@@ -200,7 +200,7 @@ namespace Sdk.Ebx
 		/// pointers, despite the Asset suffix on the first name.
 		/// </summary>
 		[Hash(1393684519)]
-		[EbxFieldMeta((ushort)16547, 184, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 184, null, false, 0)]
 		[FieldIndex(18)]
 		public bool PreventShorteningAsset
 		{
@@ -213,7 +213,7 @@ namespace Sdk.Ebx
 		/// class attribute states.
 		/// </summary>
 		[Hash(-446076059)]
-		[EbxFieldMeta((ushort)16547, 185, null, false, (ushort)0)]
+		[EbxFieldMeta(16547, 185, null, false, 0)]
 		[FieldIndex(19)]
 		public bool CalculateEndMoveErrorFromStart
 		{

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
 	/// </summary>
 	[HashAttribute(714307918)]
 	[GuidAttribute("a51673ec-745b-d629-d97d-843076ecbad3")]
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "AnimationLocomotion")]
+	[EbxClassMetaAttribute(49, 8, 40, "AnimationLocomotion")]
 	public class WarpPreviewControllerAsset : ControllerAsset {
 		protected PointerRef _WarpControllerAsset;
 		protected PointerRef _BranchInPreviewAsset;
@@ -18,18 +18,18 @@ namespace Sdk.Ebx {
 		/// </summary>
 		[HashAttribute(-1838047517)]
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((ushort)49, 56U, typeof(ControllerAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 56U, typeof(ControllerAsset), false, 0)]
 		public PointerRef WarpControllerAsset { get { return _WarpControllerAsset; } set { _WarpControllerAsset = value; } }
 		[HashAttribute(1162952600)]
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute((ushort)49, 64U, typeof(ControllerAsset), false, (ushort)0)]
+		[EbxFieldMetaAttribute(49, 64U, typeof(ControllerAsset), false, 0)]
 		public PointerRef BranchInPreviewAsset { get { return _BranchInPreviewAsset; } set { _BranchInPreviewAsset = value; } }
 		/// <summary>
 		/// Stored as a float, so fractional tick counts are representable.
 		/// </summary>
 		[HashAttribute(-1045969883)]
 		[FieldIndexAttribute(4)]
-		[EbxFieldMetaAttribute((ushort)16691, 72U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 72U, null, false, 0)]
 		public float PreWarpTicks { get { return _PreWarpTicks; } set { _PreWarpTicks = value; } }
 		#endregion
 	}

@@ -7,33 +7,33 @@ namespace Sdk.Ebx {
 	/// </summary>
 	[HashAttribute(175278609)]
 	[GuidAttribute("ad430fac-1a46-0afd-a2a2-3e60b2c862ad")]
-	[EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)64, "AnimationRailtracks")]
+	[EbxClassMetaAttribute(16418, 16, 64, "AnimationRailtracks")]
 	public class WarpTouchRegion {
 
 		#region -- Properties --
 
 		[HashAttribute(205256689)]
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)16418, 0U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 0U, null, false, 0)]
 		public Vec3 CenterPoint { get { return _CenterPoint; } set { _CenterPoint = value; } }
 		/// <summary>
 		/// The three Vec3 values sit 16 bytes apart (0, 16, 32), so each takes a 16-byte slot.
 		/// </summary>
 		[HashAttribute(1696254766)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)16418, 16U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 16U, null, false, 0)]
 		public Vec3 PositiveBounds { get { return _PositiveBounds; } set { _PositiveBounds = value; } }
 		[HashAttribute(820012645)]
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((ushort)16418, 32U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 32U, null, false, 0)]
 		public Vec3 NegativeBounds { get { return _NegativeBounds; } set { _NegativeBounds = value; } }
 		[HashAttribute(614862562)]
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute((ushort)16691, 48U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 48U, null, false, 0)]
 		public float RegionSpeed { get { return _RegionSpeed; } set { _RegionSpeed = value; } }
 		[HashAttribute(-1620481145)]
 		[FieldIndexAttribute(4)]
-		[EbxFieldMetaAttribute((ushort)16691, 52U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 52U, null, false, 0)]
 		public float TouchTime { get { return _TouchTime; } set { _TouchTime = value; } }
 		#endregion
 

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Bool provider with no inputs beyond those of its base.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)24, "FootballDataProviders")]
+    [EbxClassMeta(49, 8, 24, "FootballDataProviders")]
     [Guid("430070ea-6408-1fa4-7534-365710cde21f")]
     [Hash(1058020966)]
     public class WasCOP : FootballBoolProvider

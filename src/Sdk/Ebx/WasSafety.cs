@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Bool provider with no inputs beyond those of its base class.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)24, "FootballDataProviders")]
+    [EbxClassMeta(49, 8, 24, "FootballDataProviders")]
     [Guid("3d7d9007-48ff-7f34-f2da-cd54ce5e071b")]
     [Hash(286780506)]
     public class WasSafety : FootballBoolProvider

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
 	/// </summary>
 	[HashAttribute(-910859317)]
 	[GuidAttribute("8f97cddf-d241-6256-4516-069064eca7a8")]
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TerrainSim")]
+	[EbxClassMetaAttribute(49, 8, 24, "TerrainSim")]
 	public class WaterAsset : PhysicsResourceContainerAsset {
 	}
 }

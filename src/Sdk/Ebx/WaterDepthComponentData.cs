@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
 	/// </summary>
 	[HashAttribute(1445528205)]
 	[GuidAttribute("7522c079-f8df-5655-fc39-c3de601c547d")]
-	[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)112, "ExampleGameplayShared")]
+	[EbxClassMetaAttribute(49, 16, 112, "ExampleGameplayShared")]
 	public class WaterDepthComponentData : GameComponentData {
 		protected uint _UpdateRate;
 		protected bool _Enabled;
@@ -20,23 +20,23 @@ namespace Sdk.Ebx {
 		/// </summary>
 		[HashAttribute(671408231)]
 		[FieldIndexAttribute(9)]
-		[EbxFieldMetaAttribute((ushort)16643, 112U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16643, 112U, null, false, 0)]
 		public uint UpdateRate { get { return _UpdateRate; } set { _UpdateRate = value; } }
 		[HashAttribute(-1377775483)]
 		[FieldIndexAttribute(10)]
-		[EbxFieldMetaAttribute((ushort)16547, 116U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 116U, null, false, 0)]
 		public bool Enabled { get { return _Enabled; } set { _Enabled = value; } }
 		[HashAttribute(1699336562)]
 		[FieldIndexAttribute(6)]
-		[EbxFieldMetaAttribute((ushort)16547, 117U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 117U, null, false, 0)]
 		public bool AutoStart { get { return _AutoStart; } set { _AutoStart = value; } }
 		[HashAttribute(-845832649)]
 		[FieldIndexAttribute(7)]
-		[EbxFieldMetaAttribute((ushort)16547, 118U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 118U, null, false, 0)]
 		public bool ResetOnStop { get { return _ResetOnStop; } set { _ResetOnStop = value; } }
 		[HashAttribute(-1154534692)]
 		[FieldIndexAttribute(8)]
-		[EbxFieldMetaAttribute((ushort)16547, 119U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 119U, null, false, 0)]
 		public bool PlayerOnly { get { return _PlayerOnly; } set { _PlayerOnly = value; } }
 		#endregion
 	}

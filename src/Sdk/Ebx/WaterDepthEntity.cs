@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
 	/// </summary>
 	[HashAttribute(-1917254955)]
 	[GuidAttribute("781b7c7b-1509-a8f6-bede-f21fb6b8f16c")]
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "ExampleGameplayCommon")]
+	[EbxClassMetaAttribute(49, 4, 0, "ExampleGameplayCommon")]
 	public class WaterDepthEntity : SpatialEntity {
 	}
 }

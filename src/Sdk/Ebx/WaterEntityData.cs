@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
 	/// </summary>
 	[HashAttribute(2069658128)]
 	[GuidAttribute("b6cea712-4e1c-ede1-e88d-02bbc1daff28")]
-	[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)112, "GameplaySim")]
+	[EbxClassMetaAttribute(49, 16, 112, "GameplaySim")]
 	public class WaterEntityData : GamePhysicsEntityData {
 	}
 }

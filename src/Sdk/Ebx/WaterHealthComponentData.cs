@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
 	/// </summary>
 	[HashAttribute(-1411394376)]
 	[GuidAttribute("176352a3-971a-7559-b7a7-17f3347275af")]
-	[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)96, "GameplaySim")]
+	[EbxClassMetaAttribute(49, 16, 96, "GameplaySim")]
 	public class WaterHealthComponentData : GameHealthComponentData {
 	}
 }

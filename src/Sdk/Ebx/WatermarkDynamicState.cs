@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
 	/// </summary>
 	[HashAttribute(-1546319447)]
 	[GuidAttribute("038168eb-21e9-61c1-507f-f799f40782bf")]
-	[EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)0, "RenderBase")]
+	[EbxClassMetaAttribute(16418, 1, 0, "RenderBase")]
 	public class WatermarkDynamicState {
 	}
 }

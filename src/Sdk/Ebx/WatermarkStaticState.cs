@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
 	/// </summary>
 	[HashAttribute(-421198638)]
 	[GuidAttribute("d29581ff-bf36-3357-9d10-5bb0e373cd64")]
-	[EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)2, "RenderBase")]
+	[EbxClassMetaAttribute(34, 2, 2, "RenderBase")]
 	public class WatermarkStaticState {
 		protected byte _FieldFlagChanged0;
 
@@ -18,11 +18,11 @@ namespace Sdk.Ebx {
 		/// </summary>
 		[HashAttribute(1233905011)]
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)34, 2U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(34, 2U, null, false, 0)]
 		public TextureResourceHandle WatermarkRenderTarget { get { return _WatermarkRenderTarget; } set { _WatermarkRenderTarget = value; } }
 		[HashAttribute(20281195)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)16579, 0U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16579, 0U, null, false, 0)]
 		public byte FieldFlagChanged0 { get { return _FieldFlagChanged0; } set { _FieldFlagChanged0 = value; } }
 		#endregion
 

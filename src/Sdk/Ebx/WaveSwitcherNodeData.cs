@@ -7,7 +7,7 @@ namespace Sdk.Ebx {
 	/// </summary>
 	[HashAttribute(-349960745)]
 	[GuidAttribute("8e15f20d-56ab-8453-8be7-3bded982bb77")]
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "AudioLegacy")]
+	[EbxClassMetaAttribute(49, 8, 56, "AudioLegacy")]
 	public class WaveSwitcherNodeData : AudioGraphNodeData {
 		protected float _DefaultIndex;
 		protected bool _IsRandom;
@@ -22,45 +22,45 @@ namespace Sdk.Ebx {
 		/// </summary>
 		[HashAttribute(-169657959)]
 		[FieldIndexAttribute(4)]
-		[EbxFieldMetaAttribute((ushort)68, 24U, typeof(SoundWaveAssetBase), true, (ushort)48)]
+		[EbxFieldMetaAttribute(68, 24U, typeof(SoundWaveAssetBase), true, 48)]
 		public List<PointerRef> Waves { get { return _Waves; } set { _Waves = value; } }
 		[HashAttribute(-1614515070)]
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute((ushort)16418, 32U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 32U, null, false, 0)]
 		public AudioGraphNodePort IndexChanged { get { return _IndexChanged; } set { _IndexChanged = value; } }
 		[HashAttribute(-403637590)]
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)16418, 40U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 40U, null, false, 0)]
 		public AudioGraphNodePort Index { get { return _Index; } set { _Index = value; } }
 		[HashAttribute(-1885780562)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)16418, 48U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 48U, null, false, 0)]
 		public AudioGraphNodePort Advance { get { return _Advance; } set { _Advance = value; } }
 		[HashAttribute(1392914254)]
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((ushort)16418, 56U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16418, 56U, null, false, 0)]
 		public AudioGraphNodePort Wave { get { return _Wave; } set { _Wave = value; } }
 		/// <summary>
 		/// A float index, although it selects among Waves; how it is rounded is not defined here.
 		/// </summary>
 		[HashAttribute(924189764)]
 		[FieldIndexAttribute(5)]
-		[EbxFieldMetaAttribute((ushort)16691, 64U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 64U, null, false, 0)]
 		public float DefaultIndex { get { return _DefaultIndex; } set { _DefaultIndex = value; } }
 		[HashAttribute(1000884709)]
 		[FieldIndexAttribute(7)]
-		[EbxFieldMetaAttribute((ushort)16547, 68U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 68U, null, false, 0)]
 		public bool IsRandom { get { return _IsRandom; } set { _IsRandom = value; } }
 		/// <summary>
 		/// The three flags are single bytes at 68 to 70.
 		/// </summary>
 		[HashAttribute(-705959830)]
 		[FieldIndexAttribute(6)]
-		[EbxFieldMetaAttribute((ushort)16547, 69U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 69U, null, false, 0)]
 		public bool WrapIndex { get { return _WrapIndex; } set { _WrapIndex = value; } }
 		[HashAttribute(-343567474)]
 		[FieldIndexAttribute(8)]
-		[EbxFieldMetaAttribute((ushort)16547, 70U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 70U, null, false, 0)]
 		public bool RandomStartIndex { get { return _RandomStartIndex; } set { _RandomStartIndex = value; } }
 		#endregion
 

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
 	/// </summary>
 	[HashAttribute(-1716784234)]
 	[GuidAttribute("7d326307-b4b8-da9b-00cd-fbb3a0ecfa5b")]
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "TormetroGameplayToolsShared")]
+	[EbxClassMetaAttribute(49, 8, 32, "TormetroGameplayToolsShared")]
 	public class WavingFlagsDressing : GamePlay_MessageBase {
 		protected float _Distribution;
 		protected int _CrowdSide;
@@ -14,18 +14,18 @@ namespace Sdk.Ebx {
 
 		[HashAttribute(796251354)]
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute((ushort)16691, 32U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16691, 32U, null, false, 0)]
 		public float Distribution { get { return _Distribution; } set { _Distribution = value; } }
 		/// <summary>
 		/// Signed int, so negative side values are allowed.
 		/// </summary>
 		[HashAttribute(-994635334)]
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)16627, 36U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16627, 36U, null, false, 0)]
 		public int CrowdSide { get { return _CrowdSide; } set { _CrowdSide = value; } }
 		[HashAttribute(1801454726)]
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((ushort)16547, 40U, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 40U, null, false, 0)]
 		public bool Enable { get { return _Enable; } set { _Enable = value; } }
 		#endregion
 	}

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
 	/// </summary>
 	[HashAttribute(-1436174014)]
 	[GuidAttribute("060e0278-5dd3-bb43-5091-d60276a6f9d3")]
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Cameras")]
+	[EbxClassMetaAttribute(49, 4, 0, "Cameras")]
 	public class WaypointCameraBlend : CameraBlend {
 	}
 }

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     [GuidAttribute("bc80341f-0a6d-381f-30b7-aa440e57f801")]
 	[HashAttribute(902147057)]
 	[TypeInfoGuidAttribute("381f0a6d-b730-44aa-0e57-f8019af1d4c3")]
-	[EbxClassMetaAttribute((ushort)16416, (byte)1, (ushort)9, "TORMETROGameplayShared")]
+	[EbxClassMetaAttribute(16416, 1, 9, "TORMETROGameplayShared")]
 	public class WeatherTypeSettings
 	{
 		protected bool _Overcast;
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[FieldIndexAttribute(7)]
 		[HashAttribute(-1881721829)]
-		[EbxFieldMetaAttribute((ushort)16547, 0u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 0u, null, false, 0)]
 		public bool Overcast
 		{
 			get
@@ -38,7 +38,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)16547, 1u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 1u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		[HashAttribute(-1104490507)]
 		public bool Rain
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)16547, 2u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 2u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		[HashAttribute(2037209615)]
 		public bool Sunny
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)16547, 3u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 3u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		[HashAttribute(1826310234)]
 		public bool Flurries
@@ -85,7 +85,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-1383740489)]
 		[FieldIndexAttribute(4)]
-		[EbxFieldMetaAttribute((ushort)16547, 4u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 4u, null, false, 0)]
 		public bool Showers
 		{
 			get
@@ -100,7 +100,7 @@ namespace Sdk.Ebx
 
 		[FieldIndexAttribute(8)]
 		[HashAttribute(926289514)]
-		[EbxFieldMetaAttribute((ushort)16547, 5u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 5u, null, false, 0)]
 		public bool Foggy
 		{
 			get
@@ -115,7 +115,7 @@ namespace Sdk.Ebx
 
 		[FieldIndexAttribute(1)]
 		[HashAttribute(1715883121)]
-		[EbxFieldMetaAttribute((ushort)16547, 6u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 6u, null, false, 0)]
 		public bool Hazy
 		{
 			get
@@ -128,7 +128,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[EbxFieldMetaAttribute((ushort)16547, 7u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 7u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		[HashAttribute(2137456069)]
 		public bool Cloudy
@@ -145,7 +145,7 @@ namespace Sdk.Ebx
 
 		[FieldIndexAttribute(5)]
 		[HashAttribute(1274619971)]
-		[EbxFieldMetaAttribute((ushort)16547, 8u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(16547, 8u, null, false, 0)]
 		public bool Snow
 		{
 			get

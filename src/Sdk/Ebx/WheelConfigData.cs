@@ -13,7 +13,7 @@ namespace Sdk.Ebx
 		/// values set the display order in the editor and do not follow declaration order. For
 		/// example, Offset is 0 and Inertia is 1, even though Inertia is declared first.
 		/// </summary>
-		[EbxClassMeta((ushort)49, (byte)16, (ushort)368, "ExampleGameplayShared")]
+		[EbxClassMeta(49, 16, 368, "ExampleGameplayShared")]
 		[Guid("eade0aa2-369e-203f-66a0-95bf5c47333f")]
 		[Hash(-1715138033)]
 		public class WheelConfigData : DataContainer
@@ -431,7 +431,7 @@ namespace Sdk.Ebx
 			/// raw value, while the getter goes through GetId. Setting an empty id therefore reads
 			/// back as the type-derived name, not as empty.
 			/// </summary>
-			[EbxFieldMeta((ushort)8310, (uint)8,  null, false, (ushort)0)]
+			[EbxFieldMeta(8310, 8,  null, false, 0)]
 			[DisplayName("Id")]
 			[Category("Annotations")]
 			[IsTransient]
@@ -441,7 +441,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName LongitudeFrictionScale</para>
 			/// <para>Type ExampleGameplayShared.FrictionScaleAtVelocity, Class FrictionScaleAtVelocity[]</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)68, (uint)24, typeof(FrictionScaleAtVelocity), true, (ushort)16418)]
+			[EbxFieldMeta(68, 24, typeof(FrictionScaleAtVelocity), true, 16418)]
 			[Hash(747996088)]
 			[FieldIndex(40)]
 			public List<global::Sdk.Ebx.FrictionScaleAtVelocity> LongitudeFrictionScale { get => _LongitudeFrictionScale; set => _LongitudeFrictionScale = value; }
@@ -449,7 +449,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName Inertia</para>
 			/// <para>Type ExampleGameplayShared.Vec3, Class Vec3</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16418, (uint)32,  null, false, (ushort)0)]
+			[EbxFieldMeta(16418, 32,  null, false, 0)]
 			[Hash(-1494475814)]
 			[FieldIndex(1)]
 			public Vec3 Inertia { get => _Inertia; set => _Inertia = value; }
@@ -457,7 +457,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName Offset</para>
 			/// <para>Type ExampleGameplayShared.Vec3, Class Vec3</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16418, (uint)48,  null, false, (ushort)0)]
+			[EbxFieldMeta(16418, 48,  null, false, 0)]
 			[Hash(-1081845765)]
 			[FieldIndex(0)]
 			public Vec3 Offset { get => _Offset; set => _Offset = value; }
@@ -465,7 +465,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName SteerInertia</para>
 			/// <para>Type ExampleGameplayShared.Curve2D, Class Curve2D</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)49, (uint)64, typeof(Curve2D), false, (ushort)0)]
+			[EbxFieldMeta(49, 64, typeof(Curve2D), false, 0)]
 			[Hash(-56816210)]
 			[FieldIndex(26)]
 			public PointerRef SteerInertia { get => _SteerInertia; set => _SteerInertia = value; }
@@ -473,7 +473,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName RotationBody</para>
 			/// <para>Type ExampleGameplayShared.VehicleRotationBodyData, Class VehicleRotationBodyData</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)49, (uint)72, typeof(VehicleRotationBodyData), false, (ushort)0)]
+			[EbxFieldMeta(49, 72, typeof(VehicleRotationBodyData), false, 0)]
 			[Hash(753603864)]
 			[FieldIndex(2)]
 			public PointerRef RotationBody { get => _RotationBody; set => _RotationBody = value; }
@@ -481,7 +481,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName TransmissionLoss</para>
 			/// <para>Type ExampleGameplayShared.Vec2, Class Vec2[]</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)68, (uint)80, typeof(Vec2), true, (ushort)26656)]
+			[EbxFieldMeta(68, 80, typeof(Vec2), true, 26656)]
 			[Hash(-1957405628)]
 			[FieldIndex(14)]
 			public List<global::Sdk.Ebx.Vec2> TransmissionLoss { get => _TransmissionLoss; set => _TransmissionLoss = value; }
@@ -489,7 +489,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName SteeringSensitivity</para>
 			/// <para>Type ExampleGameplayShared.SensitivityAtVelocity, Class SensitivityAtVelocity[]</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)68, (uint)88, typeof(SensitivityAtVelocity), true, (ushort)16418)]
+			[EbxFieldMeta(68, 88, typeof(SensitivityAtVelocity), true, 16418)]
 			[Hash(235402536)]
 			[FieldIndex(27)]
 			public List<global::Sdk.Ebx.SensitivityAtVelocity> SteeringSensitivity { get => _SteeringSensitivity; set => _SteeringSensitivity = value; }
@@ -497,7 +497,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName LattitudeFrictionScale</para>
 			/// <para>Type ExampleGameplayShared.FrictionScaleAtVelocity, Class FrictionScaleAtVelocity[]</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)68, (uint)96, typeof(FrictionScaleAtVelocity), true, (ushort)16418)]
+			[EbxFieldMeta(68, 96, typeof(FrictionScaleAtVelocity), true, 16418)]
 			[Hash(-1955521656)]
 			[FieldIndex(41)]
 			public List<global::Sdk.Ebx.FrictionScaleAtVelocity> LattitudeFrictionScale { get => _LattitudeFrictionScale; set => _LattitudeFrictionScale = value; }
@@ -505,7 +505,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName Spring</para>
 			/// <para>Type ExampleGameplayShared.SpringData, Class SpringData</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16418, (uint)104,  null, false, (ushort)0)]
+			[EbxFieldMeta(16418, 104,  null, false, 0)]
 			[Hash(2015293180)]
 			[FieldIndex(4)]
 			public SpringData Spring { get => _Spring; set => _Spring = value; }
@@ -513,7 +513,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName EngineBrakeMinFactor</para>
 			/// <para>Type Float32, Class Float32</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16691, (uint)136,  null, false, (ushort)0)]
+			[EbxFieldMeta(16691, 136,  null, false, 0)]
 			[Hash(-330533014)]
 			[FieldIndex(12)]
 			public float EngineBrakeMinFactor { get => _EngineBrakeMinFactor; set => _EngineBrakeMinFactor = value; }
@@ -521,7 +521,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName TrackedTurnSpeedLimit</para>
 			/// <para>Type Float32, Class Float32</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16691, (uint)140,  null, false, (ushort)0)]
+			[EbxFieldMeta(16691, 140,  null, false, 0)]
 			[Hash(-236233432)]
 			[FieldIndex(23)]
 			public float TrackedTurnSpeedLimit { get => _TrackedTurnSpeedLimit; set => _TrackedTurnSpeedLimit = value; }
@@ -529,7 +529,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName WheelVelocityXMinSlipCondition</para>
 			/// <para>Type Float32, Class Float32</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16691, (uint)144,  null, false, (ushort)0)]
+			[EbxFieldMeta(16691, 144,  null, false, 0)]
 			[Hash(-2010216458)]
 			[FieldIndex(35)]
 			public float WheelVelocityXMinSlipCondition { get => _WheelVelocityXMinSlipCondition; set => _WheelVelocityXMinSlipCondition = value; }
@@ -537,7 +537,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName LowSpeedSteeringSensitivity</para>
 			/// <para>Type Float32, Class Float32</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16691, (uint)148,  null, false, (ushort)0)]
+			[EbxFieldMeta(16691, 148,  null, false, 0)]
 			[Hash(2022281860)]
 			[FieldIndex(16)]
 			public float LowSpeedSteeringSensitivity { get => _LowSpeedSteeringSensitivity; set => _LowSpeedSteeringSensitivity = value; }
@@ -545,7 +545,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName Width</para>
 			/// <para>Type Float32, Class Float32</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16691, (uint)152,  null, false, (ushort)0)]
+			[EbxFieldMeta(16691, 152,  null, false, 0)]
 			[Hash(218186221)]
 			[FieldIndex(7)]
 			public float Width { get => _Width; set => _Width = value; }
@@ -553,7 +553,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName SphereCollision</para>
 			/// <para>Type ExampleGameplayShared.SphereCollisionData, Class SphereCollisionData</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16418, (uint)156,  null, false, (ushort)0)]
+			[EbxFieldMeta(16418, 156,  null, false, 0)]
 			[Hash(176106820)]
 			[FieldIndex(3)]
 			public SphereCollisionData SphereCollision { get => _SphereCollision; set => _SphereCollision = value; }
@@ -561,7 +561,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName LongitudinalNegK</para>
 			/// <para>Type Float32, Class Float32</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16691, (uint)160,  null, false, (ushort)0)]
+			[EbxFieldMeta(16691, 160,  null, false, 0)]
 			[Hash(373230656)]
 			[FieldIndex(59)]
 			public float LongitudinalNegK { get => _LongitudinalNegK; set => _LongitudinalNegK = value; }
@@ -569,7 +569,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName MidSpeedSteeringSensitivity</para>
 			/// <para>Type Float32, Class Float32</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16691, (uint)164,  null, false, (ushort)0)]
+			[EbxFieldMeta(16691, 164,  null, false, 0)]
 			[Hash(1718646239)]
 			[FieldIndex(17)]
 			public float MidSpeedSteeringSensitivity { get => _MidSpeedSteeringSensitivity; set => _MidSpeedSteeringSensitivity = value; }
@@ -577,7 +577,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName Mass</para>
 			/// <para>Type Float32, Class Float32</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16691, (uint)168,  null, false, (ushort)0)]
+			[EbxFieldMeta(16691, 168,  null, false, 0)]
 			[Hash(-2103000600)]
 			[FieldIndex(5)]
 			public float Mass { get => _Mass; set => _Mass = value; }
@@ -585,7 +585,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName Radius</para>
 			/// <para>Type Float32, Class Float32</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16691, (uint)172,  null, false, (ushort)0)]
+			[EbxFieldMeta(16691, 172,  null, false, 0)]
 			[Hash(1234192038)]
 			[FieldIndex(6)]
 			public float Radius { get => _Radius; set => _Radius = value; }
@@ -593,7 +593,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName FrictionMethod</para>
 			/// <para>Type ExampleGameplayShared.EMethod, Class EMethod</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16627, (uint)176,  null, false, (ushort)0)]
+			[EbxFieldMeta(16627, 176,  null, false, 0)]
 			[Hash(-293539919)]
 			[FieldIndex(65)]
 			public int FrictionMethod { get => _FrictionMethod; set => _FrictionMethod = value; }
@@ -601,7 +601,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName TrackedSlipSteerReductionScale</para>
 			/// <para>Type Float32, Class Float32</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16691, (uint)180,  null, false, (ushort)0)]
+			[EbxFieldMeta(16691, 180,  null, false, 0)]
 			[Hash(346280258)]
 			[FieldIndex(25)]
 			public float TrackedSlipSteerReductionScale { get => _TrackedSlipSteerReductionScale; set => _TrackedSlipSteerReductionScale = value; }
@@ -609,7 +609,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName AckermanDeviceType</para>
 			/// <para>Type ExampleGameplayShared.WheelConfigData.MinimTransfert, Class MinimTransfert</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16627, (uint)184,  null, false, (ushort)0)]
+			[EbxFieldMeta(16627, 184,  null, false, 0)]
 			[Hash(804538829)]
 			[FieldIndex(70)]
 			public int AckermanDeviceType { get => _AckermanDeviceType; set => _AckermanDeviceType = value; }
@@ -617,7 +617,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName TrackedForwardSpeedLimit</para>
 			/// <para>Type Float32, Class Float32</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16691, (uint)188,  null, false, (ushort)0)]
+			[EbxFieldMeta(16691, 188,  null, false, 0)]
 			[Hash(-2052369834)]
 			[FieldIndex(24)]
 			public float TrackedForwardSpeedLimit { get => _TrackedForwardSpeedLimit; set => _TrackedForwardSpeedLimit = value; }
@@ -625,7 +625,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName Resistance</para>
 			/// <para>Type Float32, Class Float32</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16691, (uint)192,  null, false, (ushort)0)]
+			[EbxFieldMeta(16691, 192,  null, false, 0)]
 			[Hash(1403722743)]
 			[FieldIndex(43)]
 			public float Resistance { get => _Resistance; set => _Resistance = value; }
@@ -633,7 +633,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName LongitudinalFrictionForceMaxFactor</para>
 			/// <para>Type Float32, Class Float32</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16691, (uint)196,  null, false, (ushort)0)]
+			[EbxFieldMeta(16691, 196,  null, false, 0)]
 			[Hash(1633453601)]
 			[FieldIndex(37)]
 			public float LongitudinalFrictionForceMaxFactor { get => _LongitudinalFrictionForceMaxFactor; set => _LongitudinalFrictionForceMaxFactor = value; }
@@ -641,7 +641,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName CollisionMaterialPair</para>
 			/// <para>Type ExampleGameplayShared.MaterialDecl, Class MaterialDecl</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16418, (uint)200,  null, false, (ushort)0)]
+			[EbxFieldMeta(16418, 200,  null, false, 0)]
 			[Hash(-604257788)]
 			[FieldIndex(79)]
 			public MaterialDecl CollisionMaterialPair { get => _CollisionMaterialPair; set => _CollisionMaterialPair = value; }
@@ -649,7 +649,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName PacejkaConfigIndex</para>
 			/// <para>Type ExampleGameplayShared.WheelConfigData.PacejkaConfig, Class PacejkaConfig</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16627, (uint)204,  null, false, (ushort)0)]
+			[EbxFieldMeta(16627, 204,  null, false, 0)]
 			[Hash(-727657467)]
 			[FieldIndex(68)]
 			public int PacejkaConfigIndex { get => _PacejkaConfigIndex; set => _PacejkaConfigIndex = value; }
@@ -657,7 +657,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName MidSpeedSteeringSensitivityLimit</para>
 			/// <para>Type Float32, Class Float32</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16691, (uint)208,  null, false, (ushort)0)]
+			[EbxFieldMeta(16691, 208,  null, false, 0)]
 			[Hash(-1592401271)]
 			[FieldIndex(21)]
 			public float MidSpeedSteeringSensitivityLimit { get => _MidSpeedSteeringSensitivityLimit; set => _MidSpeedSteeringSensitivityLimit = value; }
@@ -665,7 +665,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName OffGroundGravityModifier</para>
 			/// <para>Type Float32, Class Float32</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16691, (uint)212,  null, false, (ushort)0)]
+			[EbxFieldMeta(16691, 212,  null, false, 0)]
 			[Hash(-1691020272)]
 			[FieldIndex(32)]
 			public float OffGroundGravityModifier { get => _OffGroundGravityModifier; set => _OffGroundGravityModifier = value; }
@@ -673,7 +673,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName AngularVelocityMinSlipCondition</para>
 			/// <para>Type Float32, Class Float32</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16691, (uint)216,  null, false, (ushort)0)]
+			[EbxFieldMeta(16691, 216,  null, false, 0)]
 			[Hash(2069686247)]
 			[FieldIndex(34)]
 			public float AngularVelocityMinSlipCondition { get => _AngularVelocityMinSlipCondition; set => _AngularVelocityMinSlipCondition = value; }
@@ -681,7 +681,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName EngineIndex</para>
 			/// <para>Type ExampleGameplayShared.WheelConfigData.EngineRef, Class EngineRef</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16627, (uint)220,  null, false, (ushort)0)]
+			[EbxFieldMeta(16627, 220,  null, false, 0)]
 			[Hash(-1611424697)]
 			[FieldIndex(69)]
 			public int EngineIndex { get => _EngineIndex; set => _EngineIndex = value; }
@@ -689,7 +689,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName RotationDirectionIndex</para>
 			/// <para>Type ExampleGameplayShared.WheelConfigData.RotationRef, Class RotationRef</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16627, (uint)224,  null, false, (ushort)0)]
+			[EbxFieldMeta(16627, 224,  null, false, 0)]
 			[Hash(1169312202)]
 			[FieldIndex(66)]
 			public int RotationDirectionIndex { get => _RotationDirectionIndex; set => _RotationDirectionIndex = value; }
@@ -697,7 +697,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName LowSpeedSteeringSensitivityLimit</para>
 			/// <para>Type Float32, Class Float32</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16691, (uint)228,  null, false, (ushort)0)]
+			[EbxFieldMeta(16691, 228,  null, false, 0)]
 			[Hash(1686069640)]
 			[FieldIndex(20)]
 			public float LowSpeedSteeringSensitivityLimit { get => _LowSpeedSteeringSensitivityLimit; set => _LowSpeedSteeringSensitivityLimit = value; }
@@ -705,7 +705,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName FrictionMomentVelocityMin</para>
 			/// <para>Type Float32, Class Float32</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16691, (uint)232,  null, false, (ushort)0)]
+			[EbxFieldMeta(16691, 232,  null, false, 0)]
 			[Hash(2072752753)]
 			[FieldIndex(45)]
 			public float FrictionMomentVelocityMin { get => _FrictionMomentVelocityMin; set => _FrictionMomentVelocityMin = value; }
@@ -713,7 +713,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName TrackedSteeringBoostOnOppositeTorque</para>
 			/// <para>Type Float32, Class Float32</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16691, (uint)236,  null, false, (ushort)0)]
+			[EbxFieldMeta(16691, 236,  null, false, 0)]
 			[Hash(483139138)]
 			[FieldIndex(28)]
 			public float TrackedSteeringBoostOnOppositeTorque { get => _TrackedSteeringBoostOnOppositeTorque; set => _TrackedSteeringBoostOnOppositeTorque = value; }
@@ -721,7 +721,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName FxTorqueRadiusMultiplier</para>
 			/// <para>Type Float32, Class Float32</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16691, (uint)240,  null, false, (ushort)0)]
+			[EbxFieldMeta(16691, 240,  null, false, 0)]
 			[Hash(-21289645)]
 			[FieldIndex(44)]
 			public float FxTorqueRadiusMultiplier { get => _FxTorqueRadiusMultiplier; set => _FxTorqueRadiusMultiplier = value; }
@@ -729,7 +729,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName RollingResistanceVelocityFactor</para>
 			/// <para>Type Float32, Class Float32</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16691, (uint)244,  null, false, (ushort)0)]
+			[EbxFieldMeta(16691, 244,  null, false, 0)]
 			[Hash(-377215150)]
 			[FieldIndex(10)]
 			public float RollingResistanceVelocityFactor { get => _RollingResistanceVelocityFactor; set => _RollingResistanceVelocityFactor = value; }
@@ -737,7 +737,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName SlopeGripMaxAngle</para>
 			/// <para>Type Float32, Class Float32</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16691, (uint)248,  null, false, (ushort)0)]
+			[EbxFieldMeta(16691, 248,  null, false, 0)]
 			[Hash(1251299022)]
 			[FieldIndex(30)]
 			public float SlopeGripMaxAngle { get => _SlopeGripMaxAngle; set => _SlopeGripMaxAngle = value; }
@@ -745,7 +745,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName LateralPosK</para>
 			/// <para>Type Float32, Class Float32</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16691, (uint)252,  null, false, (ushort)0)]
+			[EbxFieldMeta(16691, 252,  null, false, 0)]
 			[Hash(-2095909591)]
 			[FieldIndex(56)]
 			public float LateralPosK { get => _LateralPosK; set => _LateralPosK = value; }
@@ -753,7 +753,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName EngineBrakeVelocityFactor</para>
 			/// <para>Type Float32, Class Float32</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16691, (uint)256,  null, false, (ushort)0)]
+			[EbxFieldMeta(16691, 256,  null, false, 0)]
 			[Hash(582904665)]
 			[FieldIndex(11)]
 			public float EngineBrakeVelocityFactor { get => _EngineBrakeVelocityFactor; set => _EngineBrakeVelocityFactor = value; }
@@ -761,7 +761,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName TotalLateralFrictionScale</para>
 			/// <para>Type Float32, Class Float32</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16691, (uint)260,  null, false, (ushort)0)]
+			[EbxFieldMeta(16691, 260,  null, false, 0)]
 			[Hash(-574398475)]
 			[FieldIndex(55)]
 			public float TotalLateralFrictionScale { get => _TotalLateralFrictionScale; set => _TotalLateralFrictionScale = value; }
@@ -769,7 +769,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName DiffGearRatio</para>
 			/// <para>Type Float32, Class Float32</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16691, (uint)264,  null, false, (ushort)0)]
+			[EbxFieldMeta(16691, 264,  null, false, 0)]
 			[Hash(1031387654)]
 			[FieldIndex(15)]
 			public float DiffGearRatio { get => _DiffGearRatio; set => _DiffGearRatio = value; }
@@ -777,7 +777,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName RollingResistanceBaseFactor</para>
 			/// <para>Type Float32, Class Float32</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16691, (uint)268,  null, false, (ushort)0)]
+			[EbxFieldMeta(16691, 268,  null, false, 0)]
 			[Hash(759418244)]
 			[FieldIndex(9)]
 			public float RollingResistanceBaseFactor { get => _RollingResistanceBaseFactor; set => _RollingResistanceBaseFactor = value; }
@@ -785,7 +785,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName LateralNegK</para>
 			/// <para>Type Float32, Class Float32</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16691, (uint)272,  null, false, (ushort)0)]
+			[EbxFieldMeta(16691, 272,  null, false, 0)]
 			[Hash(1979276400)]
 			[FieldIndex(57)]
 			public float LateralNegK { get => _LateralNegK; set => _LateralNegK = value; }
@@ -793,7 +793,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName BrakeForce</para>
 			/// <para>Type Float32, Class Float32</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16691, (uint)276,  null, false, (ushort)0)]
+			[EbxFieldMeta(16691, 276,  null, false, 0)]
 			[Hash(580111847)]
 			[FieldIndex(50)]
 			public float BrakeForce { get => _BrakeForce; set => _BrakeForce = value; }
@@ -801,7 +801,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName SteeringType</para>
 			/// <para>Type ExampleGameplayShared.WheelConfigData.SteeringTypeRef, Class SteeringTypeRef</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16627, (uint)280,  null, false, (ushort)0)]
+			[EbxFieldMeta(16627, 280,  null, false, 0)]
 			[Hash(-353270158)]
 			[FieldIndex(64)]
 			public int SteeringType { get => _SteeringType; set => _SteeringType = value; }
@@ -809,7 +809,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName WheelBaseLateral</para>
 			/// <para>Type Float32, Class Float32</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16691, (uint)284,  null, false, (ushort)0)]
+			[EbxFieldMeta(16691, 284,  null, false, 0)]
 			[Hash(1532800179)]
 			[FieldIndex(61)]
 			public float WheelBaseLateral { get => _WheelBaseLateral; set => _WheelBaseLateral = value; }
@@ -817,7 +817,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName TotalFrictionScale</para>
 			/// <para>Type Float32, Class Float32</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16691, (uint)288,  null, false, (ushort)0)]
+			[EbxFieldMeta(16691, 288,  null, false, 0)]
 			[Hash(-1253807976)]
 			[FieldIndex(54)]
 			public float TotalFrictionScale { get => _TotalFrictionScale; set => _TotalFrictionScale = value; }
@@ -825,7 +825,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName HandBrakeFactor</para>
 			/// <para>Type Float32, Class Float32</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16691, (uint)292,  null, false, (ushort)0)]
+			[EbxFieldMeta(16691, 292,  null, false, 0)]
 			[Hash(1564755337)]
 			[FieldIndex(52)]
 			public float HandBrakeFactor { get => _HandBrakeFactor; set => _HandBrakeFactor = value; }
@@ -833,7 +833,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName AlignMomScale</para>
 			/// <para>Type Float32, Class Float32</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16691, (uint)296,  null, false, (ushort)0)]
+			[EbxFieldMeta(16691, 296,  null, false, 0)]
 			[Hash(-1427798232)]
 			[FieldIndex(60)]
 			public float AlignMomScale { get => _AlignMomScale; set => _AlignMomScale = value; }
@@ -841,7 +841,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName FrictionMomentVelocityMax</para>
 			/// <para>Type Float32, Class Float32</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16691, (uint)300,  null, false, (ushort)0)]
+			[EbxFieldMeta(16691, 300,  null, false, 0)]
 			[Hash(-966088065)]
 			[FieldIndex(46)]
 			public float FrictionMomentVelocityMax { get => _FrictionMomentVelocityMax; set => _FrictionMomentVelocityMax = value; }
@@ -849,7 +849,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName EngineBrakeMaxFactor</para>
 			/// <para>Type Float32, Class Float32</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16691, (uint)304,  null, false, (ushort)0)]
+			[EbxFieldMeta(16691, 304,  null, false, 0)]
 			[Hash(-702655750)]
 			[FieldIndex(13)]
 			public float EngineBrakeMaxFactor { get => _EngineBrakeMaxFactor; set => _EngineBrakeMaxFactor = value; }
@@ -857,7 +857,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName DrivingType</para>
 			/// <para>Type ExampleGameplayShared.WheelConfigData.DrivingWheelType, Class DrivingWheelType</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16627, (uint)308,  null, false, (ushort)0)]
+			[EbxFieldMeta(16627, 308,  null, false, 0)]
 			[Hash(-1769201363)]
 			[FieldIndex(63)]
 			public int DrivingType { get => _DrivingType; set => _DrivingType = value; }
@@ -865,7 +865,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName WheelSlipRatioMaxSlipCondition</para>
 			/// <para>Type Float32, Class Float32</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16691, (uint)312,  null, false, (ushort)0)]
+			[EbxFieldMeta(16691, 312,  null, false, 0)]
 			[Hash(-194269404)]
 			[FieldIndex(36)]
 			public float WheelSlipRatioMaxSlipCondition { get => _WheelSlipRatioMaxSlipCondition; set => _WheelSlipRatioMaxSlipCondition = value; }
@@ -873,7 +873,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName BrakeFactor</para>
 			/// <para>Type Float32, Class Float32</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16691, (uint)316,  null, false, (ushort)0)]
+			[EbxFieldMeta(16691, 316,  null, false, 0)]
 			[Hash(2013498888)]
 			[FieldIndex(49)]
 			public float BrakeFactor { get => _BrakeFactor; set => _BrakeFactor = value; }
@@ -881,7 +881,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName HandBrakeForce</para>
 			/// <para>Type Float32, Class Float32</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16691, (uint)320,  null, false, (ushort)0)]
+			[EbxFieldMeta(16691, 320,  null, false, 0)]
 			[Hash(-1195777500)]
 			[FieldIndex(53)]
 			public float HandBrakeForce { get => _HandBrakeForce; set => _HandBrakeForce = value; }
@@ -889,7 +889,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName RollingResistanceInternalBaseFactor</para>
 			/// <para>Type Float32, Class Float32</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16691, (uint)324,  null, false, (ushort)0)]
+			[EbxFieldMeta(16691, 324,  null, false, 0)]
 			[Hash(1090300490)]
 			[FieldIndex(8)]
 			public float RollingResistanceInternalBaseFactor { get => _RollingResistanceInternalBaseFactor; set => _RollingResistanceInternalBaseFactor = value; }
@@ -897,7 +897,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName HighSpeedSteeringSensitivityLimit</para>
 			/// <para>Type Float32, Class Float32</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16691, (uint)328,  null, false, (ushort)0)]
+			[EbxFieldMeta(16691, 328,  null, false, 0)]
 			[Hash(-294875199)]
 			[FieldIndex(22)]
 			public float HighSpeedSteeringSensitivityLimit { get => _HighSpeedSteeringSensitivityLimit; set => _HighSpeedSteeringSensitivityLimit = value; }
@@ -905,7 +905,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName WheelBaseLongitudinal</para>
 			/// <para>Type Float32, Class Float32</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16691, (uint)332,  null, false, (ushort)0)]
+			[EbxFieldMeta(16691, 332,  null, false, 0)]
 			[Hash(192409041)]
 			[FieldIndex(62)]
 			public float WheelBaseLongitudinal { get => _WheelBaseLongitudinal; set => _WheelBaseLongitudinal = value; }
@@ -913,7 +913,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName LateralFrictionForceMaxFactor</para>
 			/// <para>Type Float32, Class Float32</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16691, (uint)336,  null, false, (ushort)0)]
+			[EbxFieldMeta(16691, 336,  null, false, 0)]
 			[Hash(-899863736)]
 			[FieldIndex(38)]
 			public float LateralFrictionForceMaxFactor { get => _LateralFrictionForceMaxFactor; set => _LateralFrictionForceMaxFactor = value; }
@@ -921,7 +921,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName WheelFrictionLattitudeBrakeScale</para>
 			/// <para>Type Float32, Class Float32</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16691, (uint)340,  null, false, (ushort)0)]
+			[EbxFieldMeta(16691, 340,  null, false, 0)]
 			[Hash(1095023080)]
 			[FieldIndex(42)]
 			public float WheelFrictionLattitudeBrakeScale { get => _WheelFrictionLattitudeBrakeScale; set => _WheelFrictionLattitudeBrakeScale = value; }
@@ -929,7 +929,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName SideSlipAngleMaxSlipCondition</para>
 			/// <para>Type Float32, Class Float32</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16691, (uint)344,  null, false, (ushort)0)]
+			[EbxFieldMeta(16691, 344,  null, false, 0)]
 			[Hash(2009907729)]
 			[FieldIndex(33)]
 			public float SideSlipAngleMaxSlipCondition { get => _SideSlipAngleMaxSlipCondition; set => _SideSlipAngleMaxSlipCondition = value; }
@@ -937,7 +937,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName LongitudinalPosK</para>
 			/// <para>Type Float32, Class Float32</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16691, (uint)348,  null, false, (ushort)0)]
+			[EbxFieldMeta(16691, 348,  null, false, 0)]
 			[Hash(2039572786)]
 			[FieldIndex(58)]
 			public float LongitudinalPosK { get => _LongitudinalPosK; set => _LongitudinalPosK = value; }
@@ -945,7 +945,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName FrictionMomentMaxFactor</para>
 			/// <para>Type Float32, Class Float32</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16691, (uint)352,  null, false, (ushort)0)]
+			[EbxFieldMeta(16691, 352,  null, false, 0)]
 			[Hash(-579102748)]
 			[FieldIndex(48)]
 			public float FrictionMomentMaxFactor { get => _FrictionMomentMaxFactor; set => _FrictionMomentMaxFactor = value; }
@@ -953,7 +953,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName SensitivityRangeScale</para>
 			/// <para>Type Float32, Class Float32</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16691, (uint)356,  null, false, (ushort)0)]
+			[EbxFieldMeta(16691, 356,  null, false, 0)]
 			[Hash(777591853)]
 			[FieldIndex(19)]
 			public float SensitivityRangeScale { get => _SensitivityRangeScale; set => _SensitivityRangeScale = value; }
@@ -961,7 +961,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName SlopeGripExponent</para>
 			/// <para>Type Int32, Class Int32</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16627, (uint)360,  null, false, (ushort)0)]
+			[EbxFieldMeta(16627, 360,  null, false, 0)]
 			[Hash(37587765)]
 			[FieldIndex(31)]
 			public int SlopeGripExponent { get => _SlopeGripExponent; set => _SlopeGripExponent = value; }
@@ -969,7 +969,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName SteeringAngleIndex</para>
 			/// <para>Type ExampleGameplayShared.WheelConfigData.SteeringAngleRef, Class SteeringAngleRef</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16627, (uint)364,  null, false, (ushort)0)]
+			[EbxFieldMeta(16627, 364,  null, false, 0)]
 			[Hash(-1546183698)]
 			[FieldIndex(67)]
 			public int SteeringAngleIndex { get => _SteeringAngleIndex; set => _SteeringAngleIndex = value; }
@@ -977,7 +977,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName HighSpeedSteeringSensitivity</para>
 			/// <para>Type Float32, Class Float32</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16691, (uint)368,  null, false, (ushort)0)]
+			[EbxFieldMeta(16691, 368,  null, false, 0)]
 			[Hash(-954156665)]
 			[FieldIndex(18)]
 			public float HighSpeedSteeringSensitivity { get => _HighSpeedSteeringSensitivity; set => _HighSpeedSteeringSensitivity = value; }
@@ -985,7 +985,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName SlopeGripMinAngle</para>
 			/// <para>Type Float32, Class Float32</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16691, (uint)372,  null, false, (ushort)0)]
+			[EbxFieldMeta(16691, 372,  null, false, 0)]
 			[Hash(-456701925)]
 			[FieldIndex(29)]
 			public float SlopeGripMinAngle { get => _SlopeGripMinAngle; set => _SlopeGripMinAngle = value; }
@@ -993,7 +993,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName FrictionMomentMultiplier</para>
 			/// <para>Type Float32, Class Float32</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16691, (uint)376,  null, false, (ushort)0)]
+			[EbxFieldMeta(16691, 376,  null, false, 0)]
 			[Hash(-1914963035)]
 			[FieldIndex(47)]
 			public float FrictionMomentMultiplier { get => _FrictionMomentMultiplier; set => _FrictionMomentMultiplier = value; }
@@ -1001,7 +1001,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName AutoHandBrakeIfNoThrottleAndSteer</para>
 			/// <para>Type Boolean, Class Boolean</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16547, (uint)380,  null, false, (ushort)0)]
+			[EbxFieldMeta(16547, 380,  null, false, 0)]
 			[Hash(2071606878)]
 			[FieldIndex(51)]
 			public bool AutoHandBrakeIfNoThrottleAndSteer { get => _AutoHandBrakeIfNoThrottleAndSteer; set => _AutoHandBrakeIfNoThrottleAndSteer = value; }
@@ -1009,7 +1009,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName IsAllowedToSpin</para>
 			/// <para>Type Boolean, Class Boolean</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16547, (uint)381,  null, false, (ushort)0)]
+			[EbxFieldMeta(16547, 381,  null, false, 0)]
 			[Hash(21200335)]
 			[FieldIndex(74)]
 			public bool IsAllowedToSpin { get => _IsAllowedToSpin; set => _IsAllowedToSpin = value; }
@@ -1017,7 +1017,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName UseEngineBrake</para>
 			/// <para>Type Boolean, Class Boolean</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16547, (uint)382,  null, false, (ushort)0)]
+			[EbxFieldMeta(16547, 382,  null, false, 0)]
 			[Hash(-818910699)]
 			[FieldIndex(73)]
 			public bool UseEngineBrake { get => _UseEngineBrake; set => _UseEngineBrake = value; }
@@ -1025,7 +1025,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName AdjustWheelRotation</para>
 			/// <para>Type Boolean, Class Boolean</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16547, (uint)383,  null, false, (ushort)0)]
+			[EbxFieldMeta(16547, 383,  null, false, 0)]
 			[Hash(342844003)]
 			[FieldIndex(78)]
 			public bool AdjustWheelRotation { get => _AdjustWheelRotation; set => _AdjustWheelRotation = value; }
@@ -1033,7 +1033,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName UseRollingResistanceBaseFactor</para>
 			/// <para>Type Boolean, Class Boolean</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16547, (uint)384,  null, false, (ushort)0)]
+			[EbxFieldMeta(16547, 384,  null, false, 0)]
 			[Hash(2073370487)]
 			[FieldIndex(72)]
 			public bool UseRollingResistanceBaseFactor { get => _UseRollingResistanceBaseFactor; set => _UseRollingResistanceBaseFactor = value; }
@@ -1041,7 +1041,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName AllowGripSlipTransition</para>
 			/// <para>Type Boolean, Class Boolean</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16547, (uint)385,  null, false, (ushort)0)]
+			[EbxFieldMeta(16547, 385,  null, false, 0)]
 			[Hash(-895317629)]
 			[FieldIndex(39)]
 			public bool AllowGripSlipTransition { get => _AllowGripSlipTransition; set => _AllowGripSlipTransition = value; }
@@ -1049,7 +1049,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName UseLowSpeedAutoBrake</para>
 			/// <para>Type Boolean, Class Boolean</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16547, (uint)386,  null, false, (ushort)0)]
+			[EbxFieldMeta(16547, 386,  null, false, 0)]
 			[Hash(-1478056225)]
 			[FieldIndex(77)]
 			public bool UseLowSpeedAutoBrake { get => _UseLowSpeedAutoBrake; set => _UseLowSpeedAutoBrake = value; }
@@ -1057,7 +1057,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName UseRollingResistanceVelocityFactor</para>
 			/// <para>Type Boolean, Class Boolean</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16547, (uint)387,  null, false, (ushort)0)]
+			[EbxFieldMeta(16547, 387,  null, false, 0)]
 			[Hash(-2093449802)]
 			[FieldIndex(71)]
 			public bool UseRollingResistanceVelocityFactor { get => _UseRollingResistanceVelocityFactor; set => _UseRollingResistanceVelocityFactor = value; }
@@ -1065,7 +1065,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName UseFrictionMoment</para>
 			/// <para>Type Boolean, Class Boolean</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16547, (uint)388,  null, false, (ushort)0)]
+			[EbxFieldMeta(16547, 388,  null, false, 0)]
 			[Hash(94476102)]
 			[FieldIndex(76)]
 			public bool UseFrictionMoment { get => _UseFrictionMoment; set => _UseFrictionMoment = value; }
@@ -1073,7 +1073,7 @@ namespace Sdk.Ebx
 			/// <para>ExampleGameplayShared.WheelConfigData, DisplayName HasSteeringInverted</para>
 			/// <para>Type Boolean, Class Boolean</para>
 			/// </summary>
-			[EbxFieldMeta((ushort)16547, (uint)389,  null, false, (ushort)0)]
+			[EbxFieldMeta(16547, 389,  null, false, 0)]
 			[Hash(363943175)]
 			[FieldIndex(75)]
 			public bool HasSteeringInverted { get => _HasSteeringInverted; set => _HasSteeringInverted = value; }

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Runtime entity with no editable fields of its own.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Football")]
+    [EbxClassMeta(49, 4, 0, "Football")]
     [Guid("a368a04a-393e-8e96-baa8-6b0956bc63b1")]
     [Hash(464961399)]
     public class WindowStatusEntity : Entity

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Message type with no base class and no fields of its own.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)0, "FootballBroadcastShared")]
+    [EbxClassMeta(34, 8, 0, "FootballBroadcastShared")]
     [Guid("aed28b72-c5d3-b925-0e84-e42f1a7465fa")]
     [Hash(948431797)]
     public class Wipe3DActionMessage

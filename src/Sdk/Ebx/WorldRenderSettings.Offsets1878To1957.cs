@@ -13,7 +13,7 @@ namespace Sdk.Ebx
 		/// with its own three attributes when editing.
 		/// </summary>
 		[HashAttribute(1475342872)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1878, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1878, null, false, 0)]
 		[FieldIndexAttribute(409)]
 		public bool OpaqueSortBySolutionEnable
 		{
@@ -39,7 +39,7 @@ namespace Sdk.Ebx
 		/// Reordering the properties in the source therefore changes neither set of numbers.
 		/// </summary>
 		[HashAttribute(1823410487)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1879, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1879, null, false, 0)]
 		[FieldIndexAttribute(412)]
 		public bool PlanarShadowsCompressedTarget
 		{
@@ -58,7 +58,7 @@ namespace Sdk.Ebx
 		/// apart.
 		/// </summary>
 		[HashAttribute(120781671)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1880, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1880, null, false, 0)]
 		[FieldIndexAttribute(752)]
 		public bool RaytraceAnimationEnable
 		{
@@ -77,7 +77,7 @@ namespace Sdk.Ebx
 		/// constant.
 		/// </summary>
 		[HashAttribute(-701759784)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1881, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1881, null, false, 0)]
 		[FieldIndexAttribute(623)]
 		public bool SurfelGiLightingShadersEnable
 		{
@@ -91,7 +91,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1336478787)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1882, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1882, null, false, 0)]
 		[FieldIndexAttribute(353)]
 		public bool LightTileUseCullingHierarchy
 		{
@@ -105,7 +105,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-583493952)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1883, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1883, null, false, 0)]
 		[FieldIndexAttribute(328)]
 		public bool GBufferClearEnable
 		{
@@ -119,7 +119,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1847220055)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1884, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1884, null, false, 0)]
 		[FieldIndexAttribute(354)]
 		public bool LightTileUseDetailedGpuTimers
 		{
@@ -133,7 +133,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(606937911)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1885, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1885, null, false, 0)]
 		[FieldIndexAttribute(428)]
 		public bool ObjectHighlightSelectionEnable
 		{
@@ -152,7 +152,7 @@ namespace Sdk.Ebx
 		/// one-per-property run unless the later values are shifted as well.
 		/// </summary>
 		[HashAttribute(2120278397)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1886, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1886, null, false, 0)]
 		[FieldIndexAttribute(432)]
 		public bool AllowTemporalAAWhenDeterministicRenderingEnabled
 		{
@@ -166,7 +166,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1353809482)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1887, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1887, null, false, 0)]
 		[FieldIndexAttribute(393)]
 		public bool LocalIBLOcclusionCullingEnable
 		{
@@ -184,7 +184,7 @@ namespace Sdk.Ebx
 		/// in this class are spread between 282 and 778 in no order tied to the source layout.
 		/// </summary>
 		[HashAttribute(-40780264)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1888, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1888, null, false, 0)]
 		[FieldIndexAttribute(656)]
 		public bool SurfelGiProbeEnable
 		{
@@ -198,7 +198,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1391518614)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1889, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1889, null, false, 0)]
 		[FieldIndexAttribute(369)]
 		public bool DrawDebugLightCullStats
 		{
@@ -216,7 +216,7 @@ namespace Sdk.Ebx
 		/// without the other makes the accessors refer to a different member.
 		/// </summary>
 		[HashAttribute(-1959300882)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1890, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1890, null, false, 0)]
 		[FieldIndexAttribute(338)]
 		public bool GbufferForceInitalGarbage
 		{
@@ -230,7 +230,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-759160365)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1891, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1891, null, false, 0)]
 		[FieldIndexAttribute(748)]
 		public bool RaytraceAsyncBlasBuild
 		{
@@ -244,7 +244,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1248472251)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1892, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1892, null, false, 0)]
 		[FieldIndexAttribute(345)]
 		public bool EmitterSunTransmittanceMapEnable
 		{
@@ -258,7 +258,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1722072000)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1893, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1893, null, false, 0)]
 		[FieldIndexAttribute(580)]
 		public bool DrawDebugPreIntegratedSSSTexture
 		{
@@ -272,7 +272,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1024375458)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1894, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1894, null, false, 0)]
 		[FieldIndexAttribute(450)]
 		public bool DrawDebugTemporalAAEnable
 		{
@@ -286,7 +286,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(334472829)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1895, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1895, null, false, 0)]
 		[FieldIndexAttribute(729)]
 		public bool DrawGpuHistogramHDRMode
 		{
@@ -305,7 +305,7 @@ namespace Sdk.Ebx
 		/// argument like any other.
 		/// </summary>
 		[HashAttribute(17990915)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1896, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1896, null, false, 0)]
 		[FieldIndexAttribute(375)]
 		public bool DrawDebugOcean
 		{
@@ -319,7 +319,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1122637818)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1897, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1897, null, false, 0)]
 		[FieldIndexAttribute(482)]
 		public bool LocalLightShadowMoveInPlace
 		{
@@ -333,7 +333,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(182697681)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1898, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1898, null, false, 0)]
 		[FieldIndexAttribute(607)]
 		public bool GiGridProbesDrawDebugProbes
 		{
@@ -347,7 +347,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1437583807)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1899, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1899, null, false, 0)]
 		[FieldIndexAttribute(439)]
 		public bool TemporalAAHistorySharpeningEnable
 		{
@@ -361,7 +361,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-974703363)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1900, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1900, null, false, 0)]
 		[FieldIndexAttribute(683)]
 		public bool SurfelGiRenderGbufferData
 		{
@@ -375,7 +375,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(98111515)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1901, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1901, null, false, 0)]
 		[FieldIndexAttribute(484)]
 		public bool ScreenSpaceContactShadowsEnable
 		{
@@ -389,7 +389,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(390397889)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1902, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1902, null, false, 0)]
 		[FieldIndexAttribute(582)]
 		public bool DrawDebugProbeMirrorEnable
 		{
@@ -403,7 +403,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1160109317)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1903, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1903, null, false, 0)]
 		[FieldIndexAttribute(557)]
 		public bool PBRDrawAreaLightReference
 		{
@@ -417,7 +417,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(880150110)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1904, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1904, null, false, 0)]
 		[FieldIndexAttribute(352)]
 		public bool LightTileMinMaxUseHTile
 		{
@@ -431,7 +431,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1973837304)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1905, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1905, null, false, 0)]
 		[FieldIndexAttribute(698)]
 		public bool EmitterMeshRenderingEnable
 		{
@@ -449,7 +449,7 @@ namespace Sdk.Ebx
 		/// int, so this literal must not be widened or rewritten as an unsigned value.
 		/// </summary>
 		[HashAttribute(-2141635960)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1906, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1906, null, false, 0)]
 		[FieldIndexAttribute(689)]
 		public bool SurfelGiRenderSplatting
 		{
@@ -463,7 +463,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-565355055)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1907, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1907, null, false, 0)]
 		[FieldIndexAttribute(734)]
 		public bool DrawClampedPixelsEnable
 		{
@@ -477,7 +477,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(798542229)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1908, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1908, null, false, 0)]
 		[FieldIndexAttribute(566)]
 		public bool DrawDebugLocalIBLStatsEnable
 		{
@@ -491,7 +491,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1406373743)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1909, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1909, null, false, 0)]
 		[FieldIndexAttribute(311)]
 		public bool DrawDebugLensFlareOccluders
 		{
@@ -505,7 +505,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-448445140)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1910, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1910, null, false, 0)]
 		[FieldIndexAttribute(388)]
 		public bool OcclusionCullingEnable
 		{
@@ -519,7 +519,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(650976602)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1911, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1911, null, false, 0)]
 		[FieldIndexAttribute(518)]
 		public bool PunctualTubeLightsEnable
 		{
@@ -533,7 +533,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(764353559)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1912, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1912, null, false, 0)]
 		[FieldIndexAttribute(532)]
 		public bool LocalIBLSunSpecularOcclusionEnable
 		{
@@ -547,7 +547,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1800655725)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1913, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1913, null, false, 0)]
 		[FieldIndexAttribute(386)]
 		public bool LightConeCullEnable
 		{
@@ -561,7 +561,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1711893333)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1914, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1914, null, false, 0)]
 		[FieldIndexAttribute(620)]
 		public bool GpuProbesTileDrawDebugEnable
 		{
@@ -575,7 +575,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1500751252)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1915, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1915, null, false, 0)]
 		[FieldIndexAttribute(684)]
 		public bool SurfelGiRenderIndirect
 		{
@@ -593,7 +593,7 @@ namespace Sdk.Ebx
 		/// names must match exactly what is declared, including this suffix difference.
 		/// </summary>
 		[HashAttribute(-498549748)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1916, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1916, null, false, 0)]
 		[FieldIndexAttribute(769)]
 		public bool PathTracerEnabled
 		{
@@ -607,7 +607,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-884494980)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1917, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1917, null, false, 0)]
 		[FieldIndexAttribute(757)]
 		public bool RaytraceEmitterGraphEnable
 		{
@@ -621,7 +621,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(625005660)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1918, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1918, null, false, 0)]
 		[FieldIndexAttribute(619)]
 		public bool GpuProbesTileMetadataEnable
 		{
@@ -635,7 +635,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-372209795)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1919, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1919, null, false, 0)]
 		[FieldIndexAttribute(525)]
 		public bool LocalPlanarReflectionEnable
 		{
@@ -649,7 +649,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(58906522)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1920, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1920, null, false, 0)]
 		[FieldIndexAttribute(364)]
 		public bool DrawDebugLightSources
 		{
@@ -663,7 +663,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-798816726)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1921, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1921, null, false, 0)]
 		[FieldIndexAttribute(371)]
 		public bool DrawDebugGBuffer
 		{
@@ -677,7 +677,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(3078086)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1922, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1922, null, false, 0)]
 		[FieldIndexAttribute(555)]
 		public bool PBRDrawDistantIBLSpecularReference
 		{
@@ -696,7 +696,7 @@ namespace Sdk.Ebx
 		/// after 1922.
 		/// </summary>
 		[HashAttribute(-1639134980)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1923, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1923, null, false, 0)]
 		[FieldIndexAttribute(777)]
 		public bool DebugStenciValronoFadeEnableOverride
 		{
@@ -710,7 +710,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(691117475)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1924, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1924, null, false, 0)]
 		[FieldIndexAttribute(552)]
 		public bool PBRLocalIBLAcquisitionWaitForMeshLoading
 		{
@@ -724,7 +724,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1028607893)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1925, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1925, null, false, 0)]
 		[FieldIndexAttribute(617)]
 		public bool GpuProbesTileAsyncComputeEnable
 		{
@@ -738,7 +738,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1187751270)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1926, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1926, null, false, 0)]
 		[FieldIndexAttribute(326)]
 		public bool FilmicEffectsEnable
 		{
@@ -757,7 +757,7 @@ namespace Sdk.Ebx
 		/// 1927.
 		/// </summary>
 		[HashAttribute(637860897)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1927, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1927, null, false, 0)]
 		[FieldIndexAttribute(293)]
 		public bool NormalLinearizationEnabled
 		{
@@ -771,7 +771,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1629769006)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1928, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1928, null, false, 0)]
 		[FieldIndexAttribute(531)]
 		public bool LocalIBLUpdateWithEnlightenSkyBoxChange
 		{
@@ -785,7 +785,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(139242265)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1929, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1929, null, false, 0)]
 		[FieldIndexAttribute(402)]
 		public bool SubSurfaceScatteringEnable
 		{
@@ -799,7 +799,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(841327997)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1930, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1930, null, false, 0)]
 		[FieldIndexAttribute(699)]
 		public bool EmitterPointLightsEnable
 		{
@@ -813,7 +813,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(767040132)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1931, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1931, null, false, 0)]
 		[FieldIndexAttribute(681)]
 		public bool SurfelGiRenderGridCellCost
 		{
@@ -827,7 +827,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1565022941)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1932, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1932, null, false, 0)]
 		[FieldIndexAttribute(417)]
 		public bool LocalPlanarReflectionConvolutionEnable
 		{
@@ -841,7 +841,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(127638466)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1933, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1933, null, false, 0)]
 		[FieldIndexAttribute(530)]
 		public bool LocalIBLUpdateWithSkyEnable
 		{
@@ -855,7 +855,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1725809283)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1934, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1934, null, false, 0)]
 		[FieldIndexAttribute(514)]
 		public bool PunctualSphereLightsEnable
 		{
@@ -873,7 +873,7 @@ namespace Sdk.Ebx
 		/// as is, and this class attaches no meaning to it.
 		/// </summary>
 		[HashAttribute(-1283989679)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1935, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1935, null, false, 0)]
 		[FieldIndexAttribute(702)]
 		public bool HdrNanInfRemovalEnable
 		{
@@ -887,7 +887,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1407088571)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1936, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1936, null, false, 0)]
 		[FieldIndexAttribute(527)]
 		public bool PunctualScreenSpaceContactShadowsEnable
 		{
@@ -901,7 +901,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(681061045)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1937, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1937, null, false, 0)]
 		[FieldIndexAttribute(670)]
 		public bool SurfelGiEnableProbeClassification
 		{
@@ -915,7 +915,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-217563333)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1938, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1938, null, false, 0)]
 		[FieldIndexAttribute(508)]
 		public bool ForceShadowsOnPunctualLights
 		{
@@ -929,7 +929,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-836955190)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1939, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1939, null, false, 0)]
 		[FieldIndexAttribute(742)]
 		public bool DrawDebugDisableExplanation
 		{
@@ -943,7 +943,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1533868468)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1940, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1940, null, false, 0)]
 		[FieldIndexAttribute(320)]
 		public bool DrawDebugWorldOcclusions
 		{
@@ -957,7 +957,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-920294553)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1941, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1941, null, false, 0)]
 		[FieldIndexAttribute(550)]
 		public bool LocalIBLGiCaptureEnable
 		{
@@ -971,7 +971,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-787394195)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1942, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1942, null, false, 0)]
 		[FieldIndexAttribute(362)]
 		public bool DrawDebugLightStatsVolumetric
 		{
@@ -985,7 +985,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1000583055)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1943, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1943, null, false, 0)]
 		[FieldIndexAttribute(725)]
 		public bool DrawGpuHistogramRed
 		{
@@ -999,7 +999,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(612801737)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1944, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1944, null, false, 0)]
 		[FieldIndexAttribute(405)]
 		public bool SplitLightingEnable
 		{
@@ -1013,7 +1013,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1959752336)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1945, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1945, null, false, 0)]
 		[FieldIndexAttribute(385)]
 		public bool LightOcclusionCullEnable
 		{
@@ -1027,7 +1027,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(667507991)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1946, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1946, null, false, 0)]
 		[FieldIndexAttribute(737)]
 		public bool EnableBakedDirectLightInGameView
 		{
@@ -1041,7 +1041,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(635948346)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1947, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1947, null, false, 0)]
 		[FieldIndexAttribute(340)]
 		public bool SpecularLightingEnable
 		{
@@ -1060,7 +1060,7 @@ namespace Sdk.Ebx
 		/// independent.
 		/// </summary>
 		[HashAttribute(-462458532)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1948, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1948, null, false, 0)]
 		[FieldIndexAttribute(778)]
 		public bool RunBarrierInEndFrame
 		{
@@ -1079,7 +1079,7 @@ namespace Sdk.Ebx
 		/// order.
 		/// </summary>
 		[HashAttribute(461642065)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1949, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1949, null, false, 0)]
 		[FieldIndexAttribute(694)]
 		public bool PBRConvolutionPrecomputedSampleEnable
 		{
@@ -1098,7 +1098,7 @@ namespace Sdk.Ebx
 		/// state.
 		/// </summary>
 		[HashAttribute(-2020410866)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1950, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1950, null, false, 0)]
 		[FieldIndexAttribute(517)]
 		public bool TubeLightsEnable
 		{
@@ -1112,7 +1112,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-177246524)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1951, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1951, null, false, 0)]
 		[FieldIndexAttribute(625)]
 		public bool SurfelGiCenterOnCamera
 		{
@@ -1126,7 +1126,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1336136628)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1952, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1952, null, false, 0)]
 		[FieldIndexAttribute(585)]
 		public bool DrawDebugProbeScreenOnRight
 		{
@@ -1140,7 +1140,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1645409852)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1953, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1953, null, false, 0)]
 		[FieldIndexAttribute(581)]
 		public bool DrawDebugReflectionState
 		{
@@ -1154,7 +1154,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1708558347)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1954, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1954, null, false, 0)]
 		[FieldIndexAttribute(616)]
 		public bool GpuProbesTileEnable
 		{
@@ -1168,7 +1168,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1145588726)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1955, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1955, null, false, 0)]
 		[FieldIndexAttribute(688)]
 		public bool SurfelGiRenderBlendRegion
 		{
@@ -1186,7 +1186,7 @@ namespace Sdk.Ebx
 		/// 1956, is the second-to-last in the class.
 		/// </summary>
 		[HashAttribute(-850981686)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1956, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1956, null, false, 0)]
 		[FieldIndexAttribute(282)]
 		public bool TestRenderingEnable
 		{
@@ -1205,7 +1205,7 @@ namespace Sdk.Ebx
 		/// step.
 		/// </summary>
 		[HashAttribute(1871497338)]
-		[EbxFieldMetaAttribute((ushort)0x40a3, 1957, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(0x40a3, 1957, null, false, 0)]
 		[FieldIndexAttribute(323)]
 		public bool OverrideDynamicAO
 		{

@@ -10,11 +10,11 @@ namespace Sdk.Ebx {
         [HashAttribute(-683323568)]
         [FieldIndexAttribute(296)]
         [EbxFieldMetaAttribute(
-                (ushort) 16418,
+                16418,
                 912,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public global::Sdk.Ebx.QualityScalableInt EnvironmentDecalVolumeMaxCount {
             // The getter returns the backing field directly. Whatever quality-level selection
             // QualityScalableInt carries happens in that type, not here.
@@ -36,11 +36,11 @@ namespace Sdk.Ebx {
         [HashAttribute(-157775695)]
         [FieldIndexAttribute(298)]
         [EbxFieldMetaAttribute(
-                (ushort) 16418,
+                16418,
                 928,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public global::Sdk.Ebx.QualityScalableInt EmitterDecalVolumeMaxCount {
             get {
                 return this._EmitterDecalVolumeMaxCount;
@@ -56,11 +56,11 @@ namespace Sdk.Ebx {
         [HashAttribute(221646790)]
         [FieldIndexAttribute(299)]
         [EbxFieldMetaAttribute(
-                (ushort) 16418,
+                16418,
                 944,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public global::Sdk.Ebx.QualityScalableInt EmitterDecalVolumeMaxCountPerSet {
             get {
                 return this._EmitterDecalVolumeMaxCountPerSet;
@@ -77,11 +77,11 @@ namespace Sdk.Ebx {
         [HashAttribute(753464654)]
         [FieldIndexAttribute(460)]
         [EbxFieldMetaAttribute(
-                (ushort) 16418,
+                16418,
                 960,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public global::Sdk.Ebx.QualityScalableInt SkyCelestialMaxQuadCount {
             get {
                 return this._SkyCelestialMaxQuadCount;
@@ -99,11 +99,11 @@ namespace Sdk.Ebx {
         [HashAttribute(-1899517460)]
         [FieldIndexAttribute(436)]
         [EbxFieldMetaAttribute(
-                (ushort) 16691,
+                16691,
                 976,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public float TemporalAADisocclusionRejectionBinaryThreshold {
             get {
                 return this._TemporalAADisocclusionRejectionBinaryThreshold;
@@ -120,11 +120,11 @@ namespace Sdk.Ebx {
         [HashAttribute(292523816)]
         [FieldIndexAttribute(732)]
         [EbxFieldMetaAttribute(
-                (ushort) 16691,
+                16691,
                 980,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public float DrawGpuHistogramHDRMaxEV {
             get {
                 return this._DrawGpuHistogramHDRMaxEV;
@@ -141,11 +141,11 @@ namespace Sdk.Ebx {
         [HashAttribute(234301343)]
         [FieldIndexAttribute(318)]
         [EbxFieldMetaAttribute(
-                (ushort) 16643,
+                16643,
                 984,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public uint LensFlareSliceCount {
             get {
                 return this._LensFlareSliceCount;
@@ -158,11 +158,11 @@ namespace Sdk.Ebx {
         [HashAttribute(250693632)]
         [FieldIndexAttribute(706)]
         [EbxFieldMetaAttribute(
-                (ushort) 16691,
+                16691,
                 988,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public float DielectricRangeMinMetalMask {
             get {
                 return this._DielectricRangeMinMetalMask;
@@ -175,11 +175,11 @@ namespace Sdk.Ebx {
         [HashAttribute(-1466832908)]
         [FieldIndexAttribute(378)]
         [EbxFieldMetaAttribute(
-                (ushort) 16691,
+                16691,
                 992,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public float LightValronoRadiusFactor {
             get {
                 return this._LightValronoRadiusFactor;
@@ -192,11 +192,11 @@ namespace Sdk.Ebx {
         [HashAttribute(500486765)]
         [FieldIndexAttribute(384)]
         [EbxFieldMetaAttribute(
-                (ushort) 16643,
+                16643,
                 996,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public uint LightCullJobMaxJobCount {
             get {
                 return this._LightCullJobMaxJobCount;
@@ -209,11 +209,11 @@ namespace Sdk.Ebx {
         [HashAttribute(-1951292968)]
         [FieldIndexAttribute(418)]
         [EbxFieldMetaAttribute(
-                (ushort) 16691,
+                16691,
                 1000,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public float LocalPlanarReflectionViewScale {
             get {
                 return this._LocalPlanarReflectionViewScale;
@@ -230,11 +230,11 @@ namespace Sdk.Ebx {
         [HashAttribute(-1701759886)]
         [FieldIndexAttribute(416)]
         [EbxFieldMetaAttribute(
-                (ushort) 16643,
+                16643,
                 1004,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public uint DrawDebugPlanarShadowsShadowMask {
             get {
                 return this._DrawDebugPlanarShadowsShadowMask;
@@ -247,11 +247,11 @@ namespace Sdk.Ebx {
         [HashAttribute(-1435266)]
         [FieldIndexAttribute(672)]
         [EbxFieldMetaAttribute(
-                (ushort) 16691,
+                16691,
                 1008,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public float SurfelGiProbeBackfaceThreshold {
             get {
                 return this._SurfelGiProbeBackfaceThreshold;
@@ -264,11 +264,11 @@ namespace Sdk.Ebx {
         [HashAttribute(-1035682445)]
         [FieldIndexAttribute(453)]
         [EbxFieldMetaAttribute(
-                (ushort) 16691,
+                16691,
                 1012,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public float DrawDebugTemporalAAMaxDistance {
             get {
                 return this._DrawDebugTemporalAAMaxDistance;
@@ -286,11 +286,11 @@ namespace Sdk.Ebx {
         [HashAttribute(-210283238)]
         [FieldIndexAttribute(485)]
         [EbxFieldMetaAttribute(
-                (ushort) 16627,
+                16627,
                 1016,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public int ScreenSpaceContactShadowSampleCountDirectional {
             get {
                 return this._ScreenSpaceContactShadowSampleCountDirectional;
@@ -303,11 +303,11 @@ namespace Sdk.Ebx {
         [HashAttribute(-827406835)]
         [FieldIndexAttribute(355)]
         [EbxFieldMetaAttribute(
-                (ushort) 16691,
+                16691,
                 1020,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public float LightCullFrustumExpandDistance {
             get {
                 return this._LightCullFrustumExpandDistance;
@@ -320,11 +320,11 @@ namespace Sdk.Ebx {
         [HashAttribute(-346968874)]
         [FieldIndexAttribute(382)]
         [EbxFieldMetaAttribute(
-                (ushort) 16691,
+                16691,
                 1024,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public float LightGlobalShadowFadeDistanceScale {
             get {
                 return this._LightGlobalShadowFadeDistanceScale;
@@ -337,11 +337,11 @@ namespace Sdk.Ebx {
         [HashAttribute(487510641)]
         [FieldIndexAttribute(713)]
         [EbxFieldMetaAttribute(
-                (ushort) 16691,
+                16691,
                 1028,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public float DielectricRangeOverlay {
             get {
                 return this._DielectricRangeOverlay;
@@ -358,11 +358,11 @@ namespace Sdk.Ebx {
         [HashAttribute(1811226204)]
         [FieldIndexAttribute(762)]
         [EbxFieldMetaAttribute(
-                (ushort) 16627,
+                16627,
                 1032,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public int RaytraceStaticBlasMemoryBudget {
             get {
                 return this._RaytraceStaticBlasMemoryBudget;
@@ -379,11 +379,11 @@ namespace Sdk.Ebx {
         [HashAttribute(842315713)]
         [FieldIndexAttribute(764)]
         [EbxFieldMetaAttribute(
-                (ushort) 16627,
+                16627,
                 1036,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public int RaytraceBlasCompactFrameBudget {
             get {
                 return this._RaytraceBlasCompactFrameBudget;
@@ -396,11 +396,11 @@ namespace Sdk.Ebx {
         [HashAttribute(1230623110)]
         [FieldIndexAttribute(414)]
         [EbxFieldMetaAttribute(
-                (ushort) 16643,
+                16643,
                 1040,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public uint PlanarShadowmapResolutionY {
             get {
                 return this._PlanarShadowmapResolutionY;
@@ -418,11 +418,11 @@ namespace Sdk.Ebx {
         [HashAttribute(2021166235)]
         [FieldIndexAttribute(577)]
         [EbxFieldMetaAttribute(
-                (ushort) 16517,
+                16517,
                 1044,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public global::Sdk.Ebx.IBLNormalizationDeringingMode IBLNormalizationDeringingMode {
             get {
                 return this._IBLNormalizationDeringingMode;
@@ -435,11 +435,11 @@ namespace Sdk.Ebx {
         [HashAttribute(-1612777638)]
         [FieldIndexAttribute(592)]
         [EbxFieldMetaAttribute(
-                (ushort) 16643,
+                16643,
                 1048,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public uint RectLightMaterialsDebugMipId {
             get {
                 return this._RectLightMaterialsDebugMipId;
@@ -452,11 +452,11 @@ namespace Sdk.Ebx {
         [HashAttribute(1774188188)]
         [FieldIndexAttribute(471)]
         [EbxFieldMetaAttribute(
-                (ushort) 16643,
+                16643,
                 1052,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public uint LocalLightShadowResolutionMedium {
             get {
                 return this._LocalLightShadowResolutionMedium;
@@ -469,11 +469,11 @@ namespace Sdk.Ebx {
         [HashAttribute(-1039865981)]
         [FieldIndexAttribute(441)]
         [EbxFieldMetaAttribute(
-                (ushort) 16691,
+                16691,
                 1056,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public float TemporalAAResponsiveness {
             get {
                 return this._TemporalAAResponsiveness;
@@ -486,11 +486,11 @@ namespace Sdk.Ebx {
         [HashAttribute(1029062016)]
         [FieldIndexAttribute(709)]
         [EbxFieldMetaAttribute(
-                (ushort) 16691,
+                16691,
                 1060,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public float DielectricRangeSRGBMaxValue {
             get {
                 return this._DielectricRangeSRGBMaxValue;
@@ -503,11 +503,11 @@ namespace Sdk.Ebx {
         [HashAttribute(496740086)]
         [FieldIndexAttribute(632)]
         [EbxFieldMetaAttribute(
-                (ushort) 16691,
+                16691,
                 1064,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public float SurfelGiMaxIntensity {
             get {
                 return this._SurfelGiMaxIntensity;
@@ -520,11 +520,11 @@ namespace Sdk.Ebx {
         [HashAttribute(-1637206365)]
         [FieldIndexAttribute(644)]
         [EbxFieldMetaAttribute(
-                (ushort) 16691,
+                16691,
                 1068,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public float SurfelGiAoRadius {
             get {
                 return this._SurfelGiAoRadius;
@@ -537,11 +537,11 @@ namespace Sdk.Ebx {
         [HashAttribute(-741837302)]
         [FieldIndexAttribute(496)]
         [EbxFieldMetaAttribute(
-                (ushort) 16627,
+                16627,
                 1072,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public int MaxContinuousLocalReflectionUpdate {
             get {
                 return this._MaxContinuousLocalReflectionUpdate;
@@ -554,11 +554,11 @@ namespace Sdk.Ebx {
         [HashAttribute(-2044861850)]
         [FieldIndexAttribute(534)]
         [EbxFieldMetaAttribute(
-                (ushort) 16643,
+                16643,
                 1076,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public uint LocalIBLRefreshDelayCount {
             get {
                 return this._LocalIBLRefreshDelayCount;
@@ -571,11 +571,11 @@ namespace Sdk.Ebx {
         [HashAttribute(-1548858042)]
         [FieldIndexAttribute(392)]
         [EbxFieldMetaAttribute(
-                (ushort) 16643,
+                16643,
                 1080,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public uint OcclusionCSTerrainTriangleCount {
             get {
                 return this._OcclusionCSTerrainTriangleCount;
@@ -588,11 +588,11 @@ namespace Sdk.Ebx {
         [HashAttribute(823270773)]
         [FieldIndexAttribute(376)]
         [EbxFieldMetaAttribute(
-                (ushort) 16691,
+                16691,
                 1084,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public float PunctualEmissiveLightShapeMinSize {
             get {
                 return this._PunctualEmissiveLightShapeMinSize;
@@ -605,11 +605,11 @@ namespace Sdk.Ebx {
         [HashAttribute(-857534220)]
         [FieldIndexAttribute(708)]
         [EbxFieldMetaAttribute(
-                (ushort) 16691,
+                16691,
                 1088,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public float DielectricRangeSRGBMinValue {
             get {
                 return this._DielectricRangeSRGBMinValue;
@@ -627,11 +627,11 @@ namespace Sdk.Ebx {
         [HashAttribute(-1673513621)]
         [FieldIndexAttribute(297)]
         [EbxFieldMetaAttribute(
-                (ushort) 16517,
+                16517,
                 1092,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public global::Sdk.Ebx.QualityLevel EmitterDecalVolumeQuality {
             get {
                 return this._EmitterDecalVolumeQuality;
@@ -648,11 +648,11 @@ namespace Sdk.Ebx {
         [HashAttribute(-1102691779)]
         [FieldIndexAttribute(459)]
         [EbxFieldMetaAttribute(
-                (ushort) 16517,
+                16517,
                 1096,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public global::Sdk.Ebx.QualityLevel SkyCelestialQuality {
             get {
                 return this._SkyCelestialQuality;
@@ -665,11 +665,11 @@ namespace Sdk.Ebx {
         [HashAttribute(18836685)]
         [FieldIndexAttribute(578)]
         [EbxFieldMetaAttribute(
-                (ushort) 16691,
+                16691,
                 1100,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public float IBLNormalizationWindowingAmount {
             get {
                 return this._IBLNormalizationWindowingAmount;
@@ -687,11 +687,11 @@ namespace Sdk.Ebx {
         [HashAttribute(162511420)]
         [FieldIndexAttribute(639)]
         [EbxFieldMetaAttribute(
-                (ushort) 16517,
+                16517,
                 1104,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public global::Sdk.Ebx.SurfelLightSamplingMode SurfelGiLightSamplingMode {
             get {
                 return this._SurfelGiLightSamplingMode;
@@ -704,11 +704,11 @@ namespace Sdk.Ebx {
         [HashAttribute(96853909)]
         [FieldIndexAttribute(707)]
         [EbxFieldMetaAttribute(
-                (ushort) 16691,
+                16691,
                 1108,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public float DielectricRangeMaxMetalMask {
             get {
                 return this._DielectricRangeMaxMetalMask;
@@ -721,11 +721,11 @@ namespace Sdk.Ebx {
         [HashAttribute(-54479057)]
         [FieldIndexAttribute(390)]
         [EbxFieldMetaAttribute(
-                (ushort) 16643,
+                16643,
                 1112,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public uint OcclusionCullingHeight {
             get {
                 return this._OcclusionCullingHeight;
@@ -738,11 +738,11 @@ namespace Sdk.Ebx {
         [HashAttribute(-692433911)]
         [FieldIndexAttribute(445)]
         [EbxFieldMetaAttribute(
-                (ushort) 16691,
+                16691,
                 1116,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public float TemporalAAPostSharpeningAmount {
             get {
                 return this._TemporalAAPostSharpeningAmount;
@@ -755,11 +755,11 @@ namespace Sdk.Ebx {
         [HashAttribute(-793465587)]
         [FieldIndexAttribute(599)]
         [EbxFieldMetaAttribute(
-                (ushort) 16691,
+                16691,
                 1120,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public float GiGridProbesBrickMetadataAtlasSizeMb {
             get {
                 return this._GiGridProbesBrickMetadataAtlasSizeMb;
@@ -772,11 +772,11 @@ namespace Sdk.Ebx {
         [HashAttribute(882827715)]
         [FieldIndexAttribute(633)]
         [EbxFieldMetaAttribute(
-                (ushort) 16691,
+                16691,
                 1124,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public float SurfelGiLightGridCellSize {
             get {
                 return this._SurfelGiLightGridCellSize;
@@ -789,11 +789,11 @@ namespace Sdk.Ebx {
         [HashAttribute(-113770401)]
         [FieldIndexAttribute(678)]
         [EbxFieldMetaAttribute(
-                (ushort) 16691,
+                16691,
                 1128,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public float SurfelGiProbeNormalToViewVectorOffsetRatio {
             get {
                 return this._SurfelGiProbeNormalToViewVectorOffsetRatio;
@@ -806,11 +806,11 @@ namespace Sdk.Ebx {
         [HashAttribute(916584215)]
         [FieldIndexAttribute(652)]
         [EbxFieldMetaAttribute(
-                (ushort) 16643,
+                16643,
                 1132,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public uint SurfelGiMaxRays {
             get {
                 return this._SurfelGiMaxRays;
@@ -823,11 +823,11 @@ namespace Sdk.Ebx {
         [HashAttribute(-666698911)]
         [FieldIndexAttribute(449)]
         [EbxFieldMetaAttribute(
-                (ushort) 16691,
+                16691,
                 1136,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public float TemporalAALowConstrastBlendFactorBoostSensitivity {
             get {
                 return this._TemporalAALowConstrastBlendFactorBoostSensitivity;
@@ -840,11 +840,11 @@ namespace Sdk.Ebx {
         [HashAttribute(-2105565211)]
         [FieldIndexAttribute(653)]
         [EbxFieldMetaAttribute(
-                (ushort) 16643,
+                16643,
                 1140,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public uint SurfelGiMaxRayCap {
             get {
                 return this._SurfelGiMaxRayCap;
@@ -857,11 +857,11 @@ namespace Sdk.Ebx {
         [HashAttribute(-662296632)]
         [FieldIndexAttribute(379)]
         [EbxFieldMetaAttribute(
-                (ushort) 16691,
+                16691,
                 1144,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public float LightGlobalCullDistanceScale {
             get {
                 return this._LightGlobalCullDistanceScale;
@@ -874,11 +874,11 @@ namespace Sdk.Ebx {
         [HashAttribute(-1603614479)]
         [FieldIndexAttribute(761)]
         [EbxFieldMetaAttribute(
-                (ushort) 16627,
+                16627,
                 1148,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public int RaytraceDeformableBlasEvictFrameThreshold {
             get {
                 return this._RaytraceDeformableBlasEvictFrameThreshold;
@@ -891,11 +891,11 @@ namespace Sdk.Ebx {
         [HashAttribute(-1998408761)]
         [FieldIndexAttribute(545)]
         [EbxFieldMetaAttribute(
-                (ushort) 16691,
+                16691,
                 1152,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public float LocalIBLExposure {
             get {
                 return this._LocalIBLExposure;
@@ -913,11 +913,11 @@ namespace Sdk.Ebx {
         [HashAttribute(-1851419188)]
         [FieldIndexAttribute(690)]
         [EbxFieldMetaAttribute(
-                (ushort) 16517,
+                16517,
                 1156,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public global::Sdk.Ebx.GibsRtDebugViewMode SurfelGiRenderRtDebug {
             get {
                 return this._SurfelGiRenderRtDebug;
@@ -930,11 +930,11 @@ namespace Sdk.Ebx {
         [HashAttribute(-666723280)]
         [FieldIndexAttribute(335)]
         [EbxFieldMetaAttribute(
-                (ushort) 16691,
+                16691,
                 1160,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public float GBufferForceSpecularOcclusion {
             get {
                 return this._GBufferForceSpecularOcclusion;
@@ -947,11 +947,11 @@ namespace Sdk.Ebx {
         [HashAttribute(-1222486568)]
         [FieldIndexAttribute(553)]
         [EbxFieldMetaAttribute(
-                (ushort) 16643,
+                16643,
                 1164,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public uint PBRLocalIBLAcquisitionWaitFrameCount {
             get {
                 return this._PBRLocalIBLAcquisitionWaitFrameCount;
@@ -964,11 +964,11 @@ namespace Sdk.Ebx {
         [HashAttribute(798773517)]
         [FieldIndexAttribute(477)]
         [EbxFieldMetaAttribute(
-                (ushort) 16643,
+                16643,
                 1168,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public uint ReflectionLocalLightShadowAtlasSlotResolution {
             get {
                 return this._ReflectionLocalLightShadowAtlasSlotResolution;
@@ -981,11 +981,11 @@ namespace Sdk.Ebx {
         [HashAttribute(-937571682)]
         [FieldIndexAttribute(693)]
         [EbxFieldMetaAttribute(
-                (ushort) 16643,
+                16643,
                 1172,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public uint ContinuousLocalIBLIndex {
             get {
                 return this._ContinuousLocalIBLIndex;
@@ -998,11 +998,11 @@ namespace Sdk.Ebx {
         [HashAttribute(-1677321675)]
         [FieldIndexAttribute(618)]
         [EbxFieldMetaAttribute(
-                (ushort) 16643,
+                16643,
                 1176,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public uint GpuProbesTileSize {
             get {
                 return this._GpuProbesTileSize;
@@ -1015,11 +1015,11 @@ namespace Sdk.Ebx {
         [HashAttribute(-998094354)]
         [FieldIndexAttribute(317)]
         [EbxFieldMetaAttribute(
-                (ushort) 16643,
+                16643,
                 1180,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public uint LensFlareSamplesPerSlice {
             get {
                 return this._LensFlareSamplesPerSlice;
@@ -1032,11 +1032,11 @@ namespace Sdk.Ebx {
         [HashAttribute(-2118697671)]
         [FieldIndexAttribute(424)]
         [EbxFieldMetaAttribute(
-                (ushort) 16643,
+                16643,
                 1184,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public uint DrawDebugLocalPlanarReflectionTextureViewIndex {
             get {
                 return this._DrawDebugLocalPlanarReflectionTextureViewIndex;
@@ -1049,11 +1049,11 @@ namespace Sdk.Ebx {
         [HashAttribute(-1781197721)]
         [FieldIndexAttribute(381)]
         [EbxFieldMetaAttribute(
-                (ushort) 16691,
+                16691,
                 1188,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public float LightGlobalShadowCullDistanceScale {
             get {
                 return this._LightGlobalShadowCullDistanceScale;
@@ -1066,11 +1066,11 @@ namespace Sdk.Ebx {
         [HashAttribute(-1286650107)]
         [FieldIndexAttribute(600)]
         [EbxFieldMetaAttribute(
-                (ushort) 16691,
+                16691,
                 1192,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public float GiGridProbesLeafsAtlasSizeMb {
             get {
                 return this._GiGridProbesLeafsAtlasSizeMb;
@@ -1083,11 +1083,11 @@ namespace Sdk.Ebx {
         [HashAttribute(-2045113802)]
         [FieldIndexAttribute(537)]
         [EbxFieldMetaAttribute(
-                (ushort) 16691,
+                16691,
                 1196,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public float LocalIBLSunUpdateThreshold {
             get {
                 return this._LocalIBLSunUpdateThreshold;
@@ -1100,11 +1100,11 @@ namespace Sdk.Ebx {
         [HashAttribute(1173804068)]
         [FieldIndexAttribute(473)]
         [EbxFieldMetaAttribute(
-                (ushort) 16643,
+                16643,
                 1200,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public uint LocalLightShadowResolutionUltra {
             get {
                 return this._LocalLightShadowResolutionUltra;
@@ -1121,11 +1121,11 @@ namespace Sdk.Ebx {
         [HashAttribute(4828660)]
         [FieldIndexAttribute(768)]
         [EbxFieldMetaAttribute(
-                (ushort) 16691,
+                16691,
                 1204,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public float RaytraceRebraidingAabbAreaThreshold {
             get {
                 return this._RaytraceRebraidingAabbAreaThreshold;
@@ -1138,11 +1138,11 @@ namespace Sdk.Ebx {
         [HashAttribute(-54501836)]
         [FieldIndexAttribute(602)]
         [EbxFieldMetaAttribute(
-                (ushort) 16691,
+                16691,
                 1208,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public float GiGridIntermediateDynamicUpdateBufferSizeMb {
             get {
                 return this._GiGridIntermediateDynamicUpdateBufferSizeMb;
@@ -1155,11 +1155,11 @@ namespace Sdk.Ebx {
         [HashAttribute(-1807836181)]
         [FieldIndexAttribute(767)]
         [EbxFieldMetaAttribute(
-                (ushort) 16691,
+                16691,
                 1212,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public float RaytraceRebraidingSahThreshold {
             get {
                 return this._RaytraceRebraidingSahThreshold;
@@ -1172,11 +1172,11 @@ namespace Sdk.Ebx {
         [HashAttribute(-411762662)]
         [FieldIndexAttribute(558)]
         [EbxFieldMetaAttribute(
-                (ushort) 16643,
+                16643,
                 1216,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public uint PBRSpecularConvolutionSampleCount {
             get {
                 return this._PBRSpecularConvolutionSampleCount;
@@ -1189,11 +1189,11 @@ namespace Sdk.Ebx {
         [HashAttribute(-1250936820)]
         [FieldIndexAttribute(665)]
         [EbxFieldMetaAttribute(
-                (ushort) 16643,
+                16643,
                 1220,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public uint SurfelGiClipmapSliceCount {
             get {
                 return this._SurfelGiClipmapSliceCount;
@@ -1206,11 +1206,11 @@ namespace Sdk.Ebx {
         [HashAttribute(1244313498)]
         [FieldIndexAttribute(544)]
         [EbxFieldMetaAttribute(
-                (ushort) 16691,
+                16691,
                 1224,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public float LocalIBLMinScreenAreaForOcclusionPriority {
             get {
                 return this._LocalIBLMinScreenAreaForOcclusionPriority;
@@ -1223,11 +1223,11 @@ namespace Sdk.Ebx {
         [HashAttribute(73939690)]
         [FieldIndexAttribute(603)]
         [EbxFieldMetaAttribute(
-                (ushort) 16691,
+                16691,
                 1228,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public float GiGridProbesMappingsBufferSizeMb {
             get {
                 return this._GiGridProbesMappingsBufferSizeMb;
@@ -1240,11 +1240,11 @@ namespace Sdk.Ebx {
         [HashAttribute(388562792)]
         [FieldIndexAttribute(643)]
         [EbxFieldMetaAttribute(
-                (ushort) 16691,
+                16691,
                 1232,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public float SurfelGiRadius {
             get {
                 return this._SurfelGiRadius;
@@ -1257,11 +1257,11 @@ namespace Sdk.Ebx {
         [HashAttribute(828575605)]
         [FieldIndexAttribute(337)]
         [EbxFieldMetaAttribute(
-                (ushort) 16691,
+                16691,
                 1236,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public float GBufferForceMicroShadowing {
             get {
                 return this._GBufferForceMicroShadowing;
@@ -1274,11 +1274,11 @@ namespace Sdk.Ebx {
         [HashAttribute(328565915)]
         [FieldIndexAttribute(495)]
         [EbxFieldMetaAttribute(
-                (ushort) 16643,
+                16643,
                 1240,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public uint MaxLocalPlanarReflectionCount {
             get {
                 return this._MaxLocalPlanarReflectionCount;
@@ -1291,11 +1291,11 @@ namespace Sdk.Ebx {
         [HashAttribute(-483723760)]
         [FieldIndexAttribute(454)]
         [EbxFieldMetaAttribute(
-                (ushort) 16691,
+                16691,
                 1244,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public float TemporalAASampleBias {
             get {
                 return this._TemporalAASampleBias;
@@ -1312,11 +1312,11 @@ namespace Sdk.Ebx {
         [HashAttribute(55627133)]
         [FieldIndexAttribute(551)]
         [EbxFieldMetaAttribute(
-                (ushort) 16517,
+                16517,
                 1248,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public global::Sdk.Ebx.IBLGBufferFormat IblGBufferFormat {
             get {
                 return this._IblGBufferFormat;
@@ -1333,11 +1333,11 @@ namespace Sdk.Ebx {
         [HashAttribute(1616710972)]
         [FieldIndexAttribute(560)]
         [EbxFieldMetaAttribute(
-                (ushort) 16643,
+                16643,
                 1252,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public uint PBRMaxGpuDistantReflectionVolumeCount {
             get {
                 return this._PBRMaxGpuDistantReflectionVolumeCount;
@@ -1350,11 +1350,11 @@ namespace Sdk.Ebx {
         [HashAttribute(2022188863)]
         [FieldIndexAttribute(346)]
         [EbxFieldMetaAttribute(
-                (ushort) 16643,
+                16643,
                 1256,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public uint EmitterSunTransmittanceMapResolution {
             get {
                 return this._EmitterSunTransmittanceMapResolution;
@@ -1367,11 +1367,11 @@ namespace Sdk.Ebx {
         [HashAttribute(633182122)]
         [FieldIndexAttribute(597)]
         [EbxFieldMetaAttribute(
-                (ushort) 16691,
+                16691,
                 1260,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public float GiGridProbesDistanceOffsetAlongNormal {
             get {
                 return this._GiGridProbesDistanceOffsetAlongNormal;
@@ -1388,11 +1388,11 @@ namespace Sdk.Ebx {
         [HashAttribute(701393941)]
         [FieldIndexAttribute(507)]
         [EbxFieldMetaAttribute(
-                (ushort) 16517,
+                16517,
                 1264,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public global::Sdk.Ebx.QualityLevel PunctualLightShadowLevel {
             get {
                 return this._PunctualLightShadowLevel;
@@ -1410,11 +1410,11 @@ namespace Sdk.Ebx {
         [HashAttribute(-2060666942)]
         [FieldIndexAttribute(469)]
         [EbxFieldMetaAttribute(
-                (ushort) 16643,
+                16643,
                 1268,
                 null,
                 false,
-                (ushort) 0)]
+                0)]
         public uint LocalLightShadowFilterQuality {
             // Like every getter in this class, it reads only its own backing field and has no side
             // effects. Reading a property therefore never changes the serialized state.

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Pairs a target type with a list of joint names and a position offset.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)16, (ushort)48, "FootballRenderingShared")]
+    [EbxClassMeta(49, 16, 48, "FootballRenderingShared")]
     [Guid("ad725886-8ec6-2899-122a-8d4a76d01fd6")]
     [Hash(-328370756)]
     public class WorldSetting : DataContainer
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
         protected CString __id;
         [DisplayName(@"Id"), Category(@"Annotations")]
         [IsTransient]
-        [EbxFieldMeta((ushort)8310, 8, null, false, (ushort)0)]
+        [EbxFieldMeta(8310, 8, null, false, 0)]
         [FieldIndex(-2)]
         public CString __Id { get { return GetId(); } set { this.__id = value; } }
 
@@ -23,7 +23,7 @@ namespace Sdk.Ebx
         /// at once.
         /// </summary>
         [Hash(-860783162)]
-        [EbxFieldMeta((ushort)68, 24, null, true, (ushort)8307)]
+        [EbxFieldMeta(68, 24, null, true, 8307)]
         [FieldIndex(1)]
         public List<CString> JointNames { get { return _JointNames; } set { _JointNames = value; } }
 
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
         /// Starts as a new Vec3 rather than an unset value.
         /// </summary>
         [Hash(133083294)]
-        [EbxFieldMeta((ushort)26658, 32, null, false, (ushort)0)]
+        [EbxFieldMeta(26658, 32, null, false, 0)]
         [FieldIndex(2)]
         public Vec3 OffsetPosition { get { return _OffsetPosition; } set { _OffsetPosition = value; } }
 
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
         /// OffsetPosition.
         /// </summary>
         [Hash(-647371655)]
-        [EbxFieldMeta((ushort)24709, 48, null, false, (ushort)0)]
+        [EbxFieldMeta(24709, 48, null, false, 0)]
         [FieldIndex(0)]
         public TargetType TargetType { get { return _TargetType; } set { _TargetType = value; } }
 

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// attribute carries the alignment and size the binary reader and writer rely on, so keep it in
     /// step with the field offsets.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)24, "CamerasShared")]
+    [EbxClassMeta(49, 8, 24, "CamerasShared")]
     [Guid("76b3f2c7-2b27-8d6e-5908-723596ee4880")]
     [Hash(1681854114)]
     public class WriteCameraBoneCameraControllerData : CameraControllerData {
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         /// first but has index 2.
         /// </summary>
         [Hash(723534880)]
-        [EbxFieldMeta((ushort)49, (uint)32, typeof(CameraVec3Asset), false, (ushort)0)]
+        [EbxFieldMeta(49, 32, typeof(CameraVec3Asset), false, 0)]
         [FieldIndex(2)]
         public PointerRef OutputPosition {
             get {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
         /// a CString, not this bone-name type.
         /// </summary>
         [Hash(-392755781)]
-        [EbxFieldMeta((ushort)16517, (uint)40, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 40, null, false, 0)]
         [FieldIndex(1)]
         public CameraBoneName BoneName {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Data record whose only field points at the linear transform asset that receives the camera
     /// transform.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)24, "CamerasShared")]
+    [EbxClassMeta(49, 8, 24, "CamerasShared")]
     [Guid("728dc038-b291-c9b9-7386-96cf360fb391")]
     [Hash(1091606360)]
     public class WriteCameraTransformCameraControllerData : CameraControllerData {
@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
         /// The typeof argument limits this pointer to CameraLinearTransformAsset targets.
         /// </summary>
         [Hash(1017647609)]
-        [EbxFieldMeta((ushort)49, (uint)32, typeof(CameraLinearTransformAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 32, typeof(CameraLinearTransformAsset), false, 0)]
         [FieldIndex(1)]
         public PointerRef OutputTransform {
             get {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Pairs a float curve with the float asset the result is written to.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)24, "CamerasShared")]
+    [EbxClassMeta(49, 8, 24, "CamerasShared")]
     [Guid("42ffce71-da9f-ecff-24a1-30aafbe54caf")]
     [Hash(-1141801835)]
     public class WriteFloatCurveCameraControllerData : CameraControllerData {
@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         /// Swapping the targets would mistype the references.
         /// </summary>
         [Hash(-964337067)]
-        [EbxFieldMeta((ushort)49, (uint)32, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMeta(49, 32, typeof(FloatCurve), false, 0)]
         [FieldIndex(1)]
         public PointerRef Curve {
             get {
@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(1364393732)]
-        [EbxFieldMeta((ushort)49, (uint)40, typeof(CameraFloatAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 40, typeof(CameraFloatAsset), false, 0)]
         [FieldIndex(2)]
         public PointerRef Variable {
             get {

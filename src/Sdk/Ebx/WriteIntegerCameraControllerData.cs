@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Declares a size of 32 rather than 24, because the inline input value comes before the output
     /// pointer.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)32, "CamerasShared")]
+    [EbxClassMeta(49, 8, 32, "CamerasShared")]
     [Guid("f8634957-8105-0a91-a6db-ebbf77a80193")]
     [Hash(-1481846616)]
     public class WriteIntegerCameraControllerData : CameraControllerData {
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         protected DynamicCameraInteger _InputInteger = new DynamicCameraInteger();
         protected PointerRef _OutputInteger;
         [Hash(1546105693)]
-        [EbxFieldMeta((ushort)34, (uint)32, null, false, (ushort)0)]
+        [EbxFieldMeta(34, 32, null, false, 0)]
         [FieldIndex(1)]
         public DynamicCameraInteger InputInteger {
             get {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
         /// Placed at 48, after the inline input that begins at 32.
         /// </summary>
         [Hash(-260811815)]
-        [EbxFieldMeta((ushort)49, (uint)48, typeof(CameraIntegerAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 48, typeof(CameraIntegerAsset), false, 0)]
         [FieldIndex(2)]
         public PointerRef OutputInteger {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// The bone here is named by a CString rather than a bone-name type, and the result goes to a
     /// linear transform asset.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)32, "CamerasShared")]
+    [EbxClassMeta(49, 8, 32, "CamerasShared")]
     [Guid("f94bafa3-c284-5ff2-910d-9b48969bca60")]
     [Hash(2069688546)]
     public class WritePlayerAnimatableBoneCameraControllerData : CameraControllerData {
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         /// </summary>
         protected bool _ReverseTransform;
         [Hash(-392755781)]
-        [EbxFieldMeta((ushort)115, (uint)32, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 32, null, false, 0)]
         [FieldIndex(1)]
         public CString BoneName {
             get {
@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
         /// CameraLinearTransformAsset, not Vec3.
         /// </summary>
         [Hash(723534880)]
-        [EbxFieldMeta((ushort)49, (uint)40, typeof(CameraLinearTransformAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 40, typeof(CameraLinearTransformAsset), false, 0)]
         [FieldIndex(2)]
         public PointerRef OutputPosition {
             get {
@@ -40,7 +40,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-1498133782)]
-        [EbxFieldMeta((ushort)16547, (uint)48, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 48, null, false, 0)]
         [FieldIndex(3)]
         public bool ReverseTransform {
             get {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Aligned to 16 with a size of 96; the transform value needs the wider alignment.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)16, (ushort)96, "GameplayAnimation")]
+    [EbxClassMeta(49, 16, 96, "GameplayAnimation")]
     [Guid("6ac00cc2-2531-1eb1-6a72-7d7e24371dde")]
     [Hash(147483780)]
     public class WriteQuaternionGameState : WriteAntGameStateData {
@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         protected LinearTransform _Value = new LinearTransform();
         protected AntRef _GameState = new AntRef();
         [Hash(883009459)]
-        [EbxFieldMeta((ushort)16418, (uint)32, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 32, null, false, 0)]
         [FieldIndex(2)]
         public LinearTransform Value {
             get {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
         /// FieldIndex.
         /// </summary>
         [Hash(-1311032440)]
-        [EbxFieldMeta((ushort)34, (uint)96, null, false, (ushort)0)]
+        [EbxFieldMeta(34, 96, null, false, 0)]
         [FieldIndex(1)]
         public AntRef GameState {
             get {

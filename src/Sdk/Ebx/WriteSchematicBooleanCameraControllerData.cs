@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Copies a named schematic property into a boolean asset. This layout (string, typed pointer,
     /// bool) recurs across the schematic records.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)32, "CamerasShared")]
+    [EbxClassMeta(49, 8, 32, "CamerasShared")]
     [Guid("974d2c42-e328-714f-20b9-8f43d6bb2f92")]
     [Hash(1922508553)]
     public class WriteSchematicBooleanCameraControllerData : CameraControllerData {
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         /// The property is looked up by this name, so the text must match exactly.
         /// </summary>
         [Hash(1910481304)]
-        [EbxFieldMeta((ushort)115, (uint)32, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 32, null, false, 0)]
         [FieldIndex(1)]
         public CString PropertyName {
             get {
@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
         /// apart.
         /// </summary>
         [Hash(1364393732)]
-        [EbxFieldMeta((ushort)49, (uint)40, typeof(CameraBooleanAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 40, typeof(CameraBooleanAsset), false, 0)]
         [FieldIndex(2)]
         public PointerRef Variable {
             get {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
         /// at 40.
         /// </summary>
         [Hash(35072960)]
-        [EbxFieldMeta((ushort)16547, (uint)48, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 48, null, false, 0)]
         [FieldIndex(3)]
         public bool OnlyIfHasConnectionValue {
             get {

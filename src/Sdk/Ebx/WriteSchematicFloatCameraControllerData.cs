@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Same layout as the boolean schematic record, but the target must be a CameraFloatAsset.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)32, "CamerasShared")]
+    [EbxClassMeta(49, 8, 32, "CamerasShared")]
     [Guid("b1134003-b516-58f7-3e1c-c354653e1727")]
     [Hash(2092973532)]
     public class WriteSchematicFloatCameraControllerData : CameraControllerData {
@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         /// The name must match the schematic property exactly.
         /// </summary>
         [Hash(1910481304)]
-        [EbxFieldMeta((ushort)115, (uint)32, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 32, null, false, 0)]
         [FieldIndex(1)]
         public CString PropertyName {
             get {
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
         /// Limited by typeof to float assets; the other fields repeat the shared schematic layout.
         /// </summary>
         [Hash(1364393732)]
-        [EbxFieldMeta((ushort)49, (uint)40, typeof(CameraFloatAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 40, typeof(CameraFloatAsset), false, 0)]
         [FieldIndex(2)]
         public PointerRef Variable {
             get {
@@ -41,7 +41,7 @@ namespace Sdk.Ebx {
         /// A flag at offset 48 that closes the 32-byte record.
         /// </summary>
         [Hash(35072960)]
-        [EbxFieldMeta((ushort)16547, (uint)48, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 48, null, false, 0)]
         [FieldIndex(3)]
         public bool OnlyIfHasConnectionValue {
             get {

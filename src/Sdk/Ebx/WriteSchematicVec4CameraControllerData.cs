@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Same schematic layout; the target is a Vec4 asset.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)32, "CamerasShared")]
+    [EbxClassMeta(49, 8, 32, "CamerasShared")]
     [Guid("46d66dc0-d885-2746-1961-ba02b0dfe439")]
     [Hash(184736630)]
     public class WriteSchematicVec4CameraControllerData : CameraControllerData {
@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         /// The name must match the schematic property exactly.
         /// </summary>
         [Hash(1910481304)]
-        [EbxFieldMeta((ushort)115, (uint)32, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 32, null, false, 0)]
         [FieldIndex(1)]
         public CString PropertyName {
             get {
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
         /// The typeof argument limits this pointer to CameraVec4Asset.
         /// </summary>
         [Hash(1364393732)]
-        [EbxFieldMeta((ushort)49, (uint)40, typeof(CameraVec4Asset), false, (ushort)0)]
+        [EbxFieldMeta(49, 40, typeof(CameraVec4Asset), false, 0)]
         [FieldIndex(2)]
         public PointerRef Variable {
             get {
@@ -41,7 +41,7 @@ namespace Sdk.Ebx {
         /// The trailing flag at offset 48, shared with the other schematic records.
         /// </summary>
         [Hash(35072960)]
-        [EbxFieldMeta((ushort)16547, (uint)48, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 48, null, false, 0)]
         [FieldIndex(3)]
         public bool OnlyIfHasConnectionValue {
             get {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Writes a measured speed to a float asset, set by a subject, a type and a rotation unit.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)32, "CamerasShared")]
+    [EbxClassMeta(49, 8, 32, "CamerasShared")]
     [Guid("6288e775-8396-4808-7259-784e705fca65")]
     [Hash(472893630)]
     public class WriteSpeedCameraControllerData : CameraControllerData {
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         /// The pointer at 32 is followed by three 4-byte values at 40, 44 and 48.
         /// </summary>
         [Hash(880209765)]
-        [EbxFieldMeta((ushort)49, (uint)32, typeof(CameraFloatAsset), false, (ushort)0)]
+        [EbxFieldMeta(49, 32, typeof(CameraFloatAsset), false, 0)]
         [FieldIndex(1)]
         public PointerRef OutputSpeed {
             get {
@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
         /// reorder by offset.
         /// </summary>
         [Hash(-1853698877)]
-        [EbxFieldMeta((ushort)16517, (uint)40, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 40, null, false, 0)]
         [FieldIndex(4)]
         public CameraRotationSpeedUnit RotationSpeedUnit {
             get {
@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
         /// Index 2 at offset 44.
         /// </summary>
         [Hash(-2059150246)]
-        [EbxFieldMeta((ushort)16517, (uint)44, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 44, null, false, 0)]
         [FieldIndex(2)]
         public CameraSpeedSubject SpeedSubject {
             get {
@@ -57,7 +57,7 @@ namespace Sdk.Ebx {
         /// Index 3 at offset 48, the last slot of the 32-byte record.
         /// </summary>
         [Hash(828108696)]
-        [EbxFieldMeta((ushort)16517, (uint)48, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 48, null, false, 0)]
         [FieldIndex(3)]
         public CameraSpeedType SpeedType {
             get {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Aligned to 16 with a size of 64, because the inline Vec3 input needs the wider alignment.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)16, (ushort)64, "CamerasShared")]
+    [EbxClassMeta(49, 16, 64, "CamerasShared")]
     [Guid("b4a43105-2f0f-a63e-57ee-a8018118af39")]
     [Hash(-1995005981)]
     public class WriteVec3CameraControllerData : CameraControllerData {
@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
         protected DynamicCameraVec3 _InputVec3 = new DynamicCameraVec3();
         protected PointerRef _OutputVec3;
         [Hash(-1036398315)]
-        [EbxFieldMeta((ushort)34, (uint)32, null, false, (ushort)0)]
+        [EbxFieldMeta(34, 32, null, false, 0)]
         [FieldIndex(1)]
         public DynamicCameraVec3 InputVec3 {
             get {
@@ -26,7 +26,7 @@ namespace Sdk.Ebx {
         /// Offset 64 leaves the inline input the span from 32 up to it.
         /// </summary>
         [Hash(-247121465)]
-        [EbxFieldMeta((ushort)49, (uint)64, typeof(CameraVec3Asset), false, (ushort)0)]
+        [EbxFieldMeta(49, 64, typeof(CameraVec3Asset), false, 0)]
         [FieldIndex(2)]
         public PointerRef OutputVec3 {
             get {

@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Aligned to 16 with a size of 64, for the inline Vec4 input.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)16, (ushort)64, "CamerasShared")]
+    [EbxClassMeta(49, 16, 64, "CamerasShared")]
     [Guid("000d9538-114c-0d8b-e11b-537e5d392a08")]
     [Hash(-1528625102)]
     public class WriteVec4CameraControllerData : CameraControllerData {
@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
         protected DynamicCameraVec4 _InputVec4 = new DynamicCameraVec4();
         protected PointerRef _OutputVec4;
         [Hash(-151112195)]
-        [EbxFieldMeta((ushort)34, (uint)32, null, false, (ushort)0)]
+        [EbxFieldMeta(34, 32, null, false, 0)]
         [FieldIndex(1)]
         public DynamicCameraVec4 InputVec4 {
             get {
@@ -26,7 +26,7 @@ namespace Sdk.Ebx {
         /// Offset 64 follows the inline input that begins at 32.
         /// </summary>
         [Hash(-402508551)]
-        [EbxFieldMeta((ushort)49, (uint)64, typeof(CameraVec4Asset), false, (ushort)0)]
+        [EbxFieldMeta(49, 64, typeof(CameraVec4Asset), false, 0)]
         [FieldIndex(2)]
         public PointerRef OutputVec4 {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// One transform value goes to two game-state references, one for the vector and one for the
     /// quaternion.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)16, (ushort)96, "GameplayAnimation")]
+    [EbxClassMeta(49, 16, 96, "GameplayAnimation")]
     [Guid("f04f7600-dfdf-1380-5121-71f9c90bd037")]
     [Hash(-1151957988)]
     public class WriteVector3AndQuaternionGameState : WriteAntGameStateData {
@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
         /// Index 3 at offset 32: this field is first in memory but last by index.
         /// </summary>
         [Hash(883009459)]
-        [EbxFieldMeta((ushort)16418, (uint)32, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 32, null, false, 0)]
         [FieldIndex(3)]
         public LinearTransform Value {
             get {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
         /// The two refs sit 8 apart, at 96 and 104, with the vector first.
         /// </summary>
         [Hash(619733897)]
-        [EbxFieldMeta((ushort)34, (uint)96, null, false, (ushort)0)]
+        [EbxFieldMeta(34, 96, null, false, 0)]
         [FieldIndex(1)]
         public AntRef GameStateVec {
             get {
@@ -42,7 +42,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-473072322)]
-        [EbxFieldMeta((ushort)34, (uint)104, null, false, (ushort)0)]
+        [EbxFieldMeta(34, 104, null, false, 0)]
         [FieldIndex(2)]
         public AntRef GameStateQuat {
             get {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Only the layout is declared here; the base class supplies the first 0x20 bytes, so Value
     /// sits at offset 0x20 and GameState follows it at 0x30.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)0x31, (byte)0x10, (ushort)0x30, @"GameplayAnimation")]
+    [EbxClassMetaAttribute(0x31, 0x10, 0x30, @"GameplayAnimation")]
     [GuidAttribute(@"9a1ee0c2-472c-0cc4-9356-ca34e9d0674e")]
     [HashAttribute(-1498908848)]
     public class WriteVector3GameState : WriteAntGameStateData
@@ -21,7 +21,7 @@ namespace Sdk.Ebx
         /// offset and index order are independent.
         /// </summary>
         [HashAttribute(883009459)]
-        [EbxFieldMetaAttribute((ushort)0x4022, (uint)0x00000020, (global::System.Type)null, false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x4022, 0x00000020, (global::System.Type)null, false, 0x0000)]
         [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.Vec3 Value
         {
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1311032440)]
-        [EbxFieldMetaAttribute((ushort)0x0022, (uint)0x00000030, (global::System.Type)null, false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x0022, 0x00000030, (global::System.Type)null, false, 0x0000)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.AntRef GameState
         {

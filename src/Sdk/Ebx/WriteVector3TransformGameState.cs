@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// The size is 0x60 rather than 0x30 because the transform Value fills 0x20 to 0x60, pushing
     /// GameState to offset 0x60.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)0x31, (byte)0x10, (ushort)0x60, @"GameplayAnimation")]
+    [EbxClassMetaAttribute(0x31, 0x10, 0x60, @"GameplayAnimation")]
     [GuidAttribute(@"3c1a9b89-961e-bfea-3558-802f4e40127d")]
     [HashAttribute(-1534239276)]
     public class WriteVector3TransformGameState : WriteAntGameStateData
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         protected global::Sdk.Ebx.AntRef _GameState = new global::Sdk.Ebx.AntRef();
 
         [HashAttribute(883009459)]
-        [EbxFieldMetaAttribute((ushort)0x4022, (uint)0x00000020, (global::System.Type)null, false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x4022, 0x00000020, (global::System.Type)null, false, 0x0000)]
         [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.LinearTransform Value
         {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
         /// the transform size does.
         /// </summary>
         [HashAttribute(-1311032440)]
-        [EbxFieldMetaAttribute((ushort)0x0022, (uint)0x00000060, (global::System.Type)null, false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x0022, 0x00000060, (global::System.Type)null, false, 0x0000)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.AntRef GameState
         {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// The base class supplies the first 0x20 bytes; the two pointers take 8 bytes each, and Unit
     /// and the flag follow.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)0x31, (byte)0x8, (ushort)0x20, @"CamerasShared")]
+    [EbxClassMetaAttribute(0x31, 0x8, 0x20, @"CamerasShared")]
     [GuidAttribute(@"558b07fe-61e5-0a82-fed9-5726a9377709")]
     [HashAttribute(-560988950)]
     public class WriteYawPitchCameraControllerData : CameraControllerData
@@ -23,7 +23,7 @@ namespace Sdk.Ebx
         /// later at 0x28.
         /// </summary>
         [HashAttribute(-1924395794)]
-        [EbxFieldMetaAttribute((ushort)0x0031, (uint)0x00000020, typeof(global::Sdk.Ebx.CameraFloatAsset), false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x0031, 0x00000020, typeof(global::Sdk.Ebx.CameraFloatAsset), false, 0x0000)]
         [FieldIndexAttribute(1)]
         public PointerRef OutputYaw
         {
@@ -38,7 +38,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-802215194)]
-        [EbxFieldMetaAttribute((ushort)0x0031, (uint)0x00000028, typeof(global::Sdk.Ebx.CameraFloatAsset), false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x0031, 0x00000028, typeof(global::Sdk.Ebx.CameraFloatAsset), false, 0x0000)]
         [FieldIndexAttribute(2)]
         public PointerRef OutputPitch
         {
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
         /// The enum takes 4 bytes at 0x30, which puts the bool at 0x34.
         /// </summary>
         [HashAttribute(680241811)]
-        [EbxFieldMetaAttribute((ushort)0x4085, (uint)0x00000030, (global::System.Type)null, false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x4085, 0x00000030, (global::System.Type)null, false, 0x0000)]
         [FieldIndexAttribute(3)]
         public global::Sdk.Ebx.YawPitchUnit Unit
         {
@@ -71,7 +71,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-420651362)]
-        [EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x00000034, (global::System.Type)null, false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x40a3, 0x00000034, (global::System.Type)null, false, 0x0000)]
         [FieldIndexAttribute(4)]
         public bool UseCurrentCameraPose
         {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// Plain settings struct with three strings. Equality and hashing are by value so that copies
     /// compare equal.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)16, "Core")]
+    [EbxClassMeta(34, 8, 16, "Core")]
     [Guid("2ea26a99-697e-988f-ad93-3ce9c75c4575")]
     [Hash(-581628812)]
     public class WriterSettings
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         /// Declaration order differs from index order, which is Id 0, Class 1, Params 2.
         /// </summary>
         [Hash(1213808624)]
-        [EbxFieldMeta((ushort)115, (uint)0, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 0, null, false, 0)]
         [FieldIndex(2)]
         public CString Params {
             get {
@@ -26,7 +26,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(1663446398)]
-        [EbxFieldMeta((ushort)115, (uint)8, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 8, null, false, 0)]
         [FieldIndex(0)]
         public CString Id {
             get {
@@ -37,7 +37,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-184219744)]
-        [EbxFieldMeta((ushort)115, (uint)16, null, false, (ushort)0)]
+        [EbxFieldMeta(115, 16, null, false, 0)]
         [FieldIndex(1)]
         public CString Class {
             get {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// The base data takes 0x20 bytes: Realm at 0x20 uses 4, then the two bools at 0x24 and 0x25.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)0x31, (byte)0x8, (ushort)0x18, @"Entity")]
+    [EbxClassMetaAttribute(0x31, 0x8, 0x18, @"Entity")]
     [GuidAttribute(@"d6b0ddca-65b4-d3c0-99d5-40d5330c1dcb")]
     [HashAttribute(53742320)]
     public class XorEntityData : EntityData
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         /// FieldIndex 1 makes Realm come first in index order.
         /// </summary>
         [HashAttribute(1006414986)]
-        [EbxFieldMetaAttribute((ushort)0x4085, (uint)0x00000020, (global::System.Type)null, false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x4085, 0x00000020, (global::System.Type)null, false, 0x0000)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.Realm Realm
         {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
         /// apart when reordering.
         /// </summary>
         [HashAttribute(-474810036)]
-        [EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x00000024, (global::System.Type)null, false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x40a3, 0x00000024, (global::System.Type)null, false, 0x0000)]
         [FieldIndexAttribute(3)]
         public bool In2
         {
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(856826116)]
-        [EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x00000025, (global::System.Type)null, false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x40a3, 0x00000025, (global::System.Type)null, false, 0x0000)]
         [FieldIndexAttribute(2)]
         public bool In1
         {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Text, image ids and flags for one loading screen.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)48, "FootballShared")]
+    [EbxClassMeta(49, 8, 48, "FootballShared")]
     [Guid("2271d8e3-c585-ab21-8a37-087d9fbb36f5")]
     [Hash(-2091645563)]
     public class YardLoadingScreenData : Asset
@@ -14,22 +14,22 @@ namespace Sdk.Ebx
         /// IsOnlineImage.
         /// </summary>
         [Hash(-780249937)]
-        [EbxFieldMeta((ushort)8307, 32, null, false, (ushort)0)]
+        [EbxFieldMeta(8307, 32, null, false, 0)]
         [FieldIndex(1)]
         public CString LoadingImage { get { return _LoadingImage; } set { _LoadingImage = value; } }
 
         [Hash(-442301264)]
-        [EbxFieldMeta((ushort)8307, 40, null, false, (ushort)0)]
+        [EbxFieldMeta(8307, 40, null, false, 0)]
         [FieldIndex(4)]
         public CString LoadingMessage { get { return _LoadingMessage; } set { _LoadingMessage = value; } }
 
         [Hash(1311689753)]
-        [EbxFieldMeta((ushort)8307, 48, null, false, (ushort)0)]
+        [EbxFieldMeta(8307, 48, null, false, 0)]
         [FieldIndex(2)]
         public CString LoadingHeader { get { return _LoadingHeader; } set { _LoadingHeader = value; } }
 
         [Hash(1281486132)]
-        [EbxFieldMeta((ushort)8307, 56, null, false, (ushort)0)]
+        [EbxFieldMeta(8307, 56, null, false, 0)]
         [FieldIndex(3)]
         public CString LoadingSubHeader { get { return _LoadingSubHeader; } set { _LoadingSubHeader = value; } }
 
@@ -38,12 +38,12 @@ namespace Sdk.Ebx
         /// negative one, is accepted here.
         /// </summary>
         [Hash(1385434246)]
-        [EbxFieldMeta((ushort)24819, 64, null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 64, null, false, 0)]
         [FieldIndex(7)]
         public int LoadingLibId { get { return _LoadingLibId; } set { _LoadingLibId = value; } }
 
         [Hash(1748966745)]
-        [EbxFieldMeta((ushort)24819, 68, null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 68, null, false, 0)]
         [FieldIndex(6)]
         public int LoadingImageId { get { return _LoadingImageId; } set { _LoadingImageId = value; } }
 
@@ -51,12 +51,12 @@ namespace Sdk.Ebx
         /// The two bools sit next to each other in the field metadata, one byte apart.
         /// </summary>
         [Hash(409655439)]
-        [EbxFieldMeta((ushort)24739, 72, null, false, (ushort)0)]
+        [EbxFieldMeta(24739, 72, null, false, 0)]
         [FieldIndex(8)]
         public bool IsOnlineImage { get { return _IsOnlineImage; } set { _IsOnlineImage = value; } }
 
         [Hash(1558947343)]
-        [EbxFieldMeta((ushort)24739, 73, null, false, (ushort)0)]
+        [EbxFieldMeta(24739, 73, null, false, 0)]
         [FieldIndex(5)]
         public bool IsInitialImage { get { return _IsInitialImage; } set { _IsInitialImage = value; } }
 

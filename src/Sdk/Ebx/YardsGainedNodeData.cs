@@ -3,7 +3,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Type Descriptor: { guid: "bbdd29af-eab3-d44b-62ba-ea04cd2b9632", name: "YardsGainedNodeData", namespace: "Sdk.Ebx" }
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+	[EbxClassMeta(49, 8, 56, "FootballShared")]
 	[Guid("bbdd29af-eab3-d44b-62ba-ea04cd2b9632")]
 	[TypeInfoGuid("d44beab3-ba62-04ea-cd2b-96327337c33b")]
 	[Hash(-927787537)]
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
 		/// Hash: { value: "0x69d75650", text: "OutputYardsGained" }
 		/// </summary>
 		[Hash(1775720016)]
-		[EbxFieldMeta((ushort)24709, 80u, null, false, (ushort)0)]
+		[EbxFieldMeta(24709, 80u, null, false, 0)]
 		[FieldIndex(10)]
 		public global::Sdk.Ebx.BlackboardFloatId OutputYardsGained
 		{

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Type Descriptor: { guid: "8a5595d2-e73c-b046-03d5-dcbc9151e567", name: "YardsToFirstNodeData", namespace: "Sdk.Ebx" }
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+	[EbxClassMeta(49, 8, 56, "FootballShared")]
 	[Guid("8a5595d2-e73c-b046-03d5-dcbc9151e567")]
 	[TypeInfoGuid("b046e73c-d503-bcdc-9151-e567e4e54aaf")]
 	[Hash(996151593)]
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
 		/// Hash: { value: "0x05757d44", text: "YardsToFirstMin" }
 		/// </summary>
 		[Hash(91585860)]
-		[EbxFieldMeta((ushort)24883, 80u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 80u, null, false, 0)]
 		[FieldIndex(10)]
 		public float YardsToFirstMin
 		{
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
 		/// Hash: { value: "0x34d3c24e", text: "YardsToFirstMax" }
 		/// </summary>
 		[Hash(886293070)]
-		[EbxFieldMeta((ushort)24883, 84u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 84u, null, false, 0)]
 		[FieldIndex(11)]
 		public float YardsToFirstMax
 		{

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Type Descriptor: { guid: "64e38b20-af36-c266-784d-4a6388bb3edb", name: "YardsToScoreNodeData", namespace: "Sdk.Ebx" }
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+	[EbxClassMeta(49, 8, 56, "FootballShared")]
 	[Guid("64e38b20-af36-c266-784d-4a6388bb3edb")]
 	[TypeInfoGuid("c266af36-4d78-634a-88bb-3edbd31988b0")]
 	[Hash(-1324294740)]
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
 		/// Hash: { value: "0x8aec5fa1", text: "YardsToScoreMin" }
 		/// </summary>
 		[Hash(-1964220511)]
-		[EbxFieldMeta((ushort)24883, 80u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 80u, null, false, 0)]
 		[FieldIndex(10)]
 		public float YardsToScoreMin
 		{
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
 		/// Hash: { value: "0xab4e3e51", text: "YardsToScoreMax" }
 		/// </summary>
 		[Hash(-1420935599)]
-		[EbxFieldMeta((ushort)24883, 84u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 84u, null, false, 0)]
 		[FieldIndex(11)]
 		public float YardsToScoreMax
 		{

@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "SportsZALLENIXCoreShared")]
+    [EbxClassMetaAttribute(24704, 8, 4, "SportsZALLENIXCoreShared")]
     [GuidAttribute("f50a45c8-b6be-4fea-9cc7-0830b5b98c5f")]
     [TypeInfoGuidAttribute("4feab6be-c79c-3008-b5b9-8c5fef27ef7e")]
     [HashAttribute(367509456)]

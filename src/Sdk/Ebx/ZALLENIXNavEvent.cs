@@ -5,13 +5,13 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Record wrapping a single ZALLENIXNav value, with 4-byte alignment and a 4-byte size.
 	/// </summary>
-	[EbxClassMeta((ushort)16418, (byte)4, (ushort)4, "SportsZALLENIXCoreShared")]
+	[EbxClassMeta(16418, 4, 4, "SportsZALLENIXCoreShared")]
 	[Guid("621d8181-ee3c-4fe6-9614-32aa9ada46ea")]
 	[Hash(-363125873)]
 	public class ZALLENIXNavEvent
 	{
 		[Hash(258057473)]
-		[EbxFieldMeta((ushort)16517, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 0u, null, false, 0)]
 		[FieldIndex(0)]
 		public ZALLENIXNav Nav
 		{

@@ -6,13 +6,13 @@ namespace Sdk.Ebx
 	/// Same layout, Nav field and hash as ZALLENIXNavEvent, but a separate type with its own Guid and
 	/// Hash.
 	/// </summary>
-	[EbxClassMeta((ushort)16418, (byte)4, (ushort)4, "SportsZALLENIXCoreShared")]
+	[EbxClassMeta(16418, 4, 4, "SportsZALLENIXCoreShared")]
 	[Guid("af10c3ea-3090-448b-b2f9-92b2ccf697b0")]
 	[Hash(1284087028)]
 	public class ZALLENIXTriggerDSubLoadEvent
 	{
 		[Hash(258057473)]
-		[EbxFieldMeta((ushort)16517, 0u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 0u, null, false, 0)]
 		[FieldIndex(0)]
 		public ZALLENIXNav Nav
 		{

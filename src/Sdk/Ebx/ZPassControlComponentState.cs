@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// Packed 4-byte value type with 1-byte alignment: each field takes one byte, at offsets 0 to
     /// 3.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)0x4022, (byte)0x1, (ushort)0x4, @"WorldBase")]
+    [EbxClassMetaAttribute(0x4022, 0x1, 0x4, @"WorldBase")]
     [GuidAttribute(@"156c1f5f-197d-5360-2f1f-c469d2a37526")]
     [HashAttribute(1613485558)]
     public class ZPassControlComponentState
@@ -23,7 +23,7 @@ namespace Sdk.Ebx
         /// Byte type code 0x40c3 differs from the bool fields' 0x40a3, so keep it byte-typed.
         /// </summary>
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)0x40c3, (uint)0x00000000, (global::System.Type)null, false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x40c3, 0x00000000, (global::System.Type)null, false, 0x0000)]
         [FieldIndexAttribute(3)]
         public byte FieldFlagChanged0
         {
@@ -38,7 +38,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1029812226)]
-        [EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x00000001, (global::System.Type)null, false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x40a3, 0x00000001, (global::System.Type)null, false, 0x0000)]
         [FieldIndexAttribute(0)]
         public bool PartialZPassEnabled
         {
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-576320819)]
-        [EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x00000002, (global::System.Type)null, false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x40a3, 0x00000002, (global::System.Type)null, false, 0x0000)]
         [FieldIndexAttribute(1)]
         public bool CacheDepthForZBufferNodeEnabled
         {
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-479240043)]
-        [EbxFieldMetaAttribute((ushort)0x40c3, (uint)0x00000003, (global::System.Type)null, false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x40c3, 0x00000003, (global::System.Type)null, false, 0x0000)]
         [FieldIndexAttribute(2)]
         public byte FieldFlagOverride0
         {

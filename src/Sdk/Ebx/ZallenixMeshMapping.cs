@@ -9,7 +9,7 @@ namespace Sdk.Ebx
 	/// offset order, so reordering the properties does not change either; edit the attributes
 	/// instead.
 	/// </summary>
-	[EbxClassMeta((ushort)34, (byte)8, (ushort)40, "SportsZALLENIXCoreShared")]
+	[EbxClassMeta(34, 8, 40, "SportsZALLENIXCoreShared")]
 	[Guid("0f830350-592a-e509-67b1-6b2faac209cf")]
 	[Hash(-1834907613)]
 	public class ZallenixMeshMapping
@@ -19,7 +19,7 @@ namespace Sdk.Ebx
 		/// takes 8 bytes. UvSet at 72 is the last field.
 		/// </summary>
 		[Hash(339342056)]
-		[EbxFieldMeta((ushort)49, 0u, typeof(CraniumMaterialRecipe), false, (ushort)0)]
+		[EbxFieldMeta(49, 0u, typeof(CraniumMaterialRecipe), false, 0)]
 		[FieldIndex(0)]
 		public PointerRef Recipe
 		{
@@ -38,7 +38,7 @@ namespace Sdk.Ebx
 		/// holds a null list unless a setter assigns one.
 		/// </summary>
 		[Hash(306190954)]
-		[EbxFieldMeta((ushort)68, 8u, null, true, (ushort)115)]
+		[EbxFieldMeta(68, 8u, null, true, 115)]
 		[FieldIndex(4)]
 		public List<CString> Tags
 		{
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(2021370919)]
-		[EbxFieldMeta((ushort)68, 16u, typeof(ZallenixUvRegion), true, (ushort)49)]
+		[EbxFieldMeta(68, 16u, typeof(ZallenixUvRegion), true, 49)]
 		[FieldIndex(8)]
 		public List<PointerRef> UvRegions
 		{
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1258070777)]
-		[EbxFieldMeta((ushort)49, 24u, typeof(ZallenixZoneSet), false, (ushort)0)]
+		[EbxFieldMeta(49, 24u, typeof(ZallenixZoneSet), false, 0)]
 		[FieldIndex(7)]
 		public PointerRef Zones
 		{
@@ -83,7 +83,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1461108106)]
-		[EbxFieldMeta((ushort)115, 32u, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 32u, null, false, 0)]
 		[FieldIndex(2)]
 		public CString MaterialName
 		{
@@ -102,7 +102,7 @@ namespace Sdk.Ebx
 		/// pointer references.
 		/// </summary>
 		[Hash(1874034746)]
-		[EbxFieldMeta((ushort)68, 40u, typeof(ZallenixPrimingTextureData), true, (ushort)34)]
+		[EbxFieldMeta(68, 40u, typeof(ZallenixPrimingTextureData), true, 34)]
 		[FieldIndex(9)]
 		public List<ZallenixPrimingTextureData> PrimingTextureData
 		{
@@ -117,7 +117,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-944097766)]
-		[EbxFieldMeta((ushort)115, 48u, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 48u, null, false, 0)]
 		[FieldIndex(1)]
 		public CString SubmeshName
 		{
@@ -132,7 +132,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1203776178)]
-		[EbxFieldMeta((ushort)115, 56u, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 56u, null, false, 0)]
 		[FieldIndex(3)]
 		public CString Slot
 		{
@@ -147,7 +147,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(2141525185)]
-		[EbxFieldMeta((ushort)49, 64u, typeof(MaterialRecipeCompatibilityId), false, (ushort)0)]
+		[EbxFieldMeta(49, 64u, typeof(MaterialRecipeCompatibilityId), false, 0)]
 		[FieldIndex(5)]
 		public PointerRef CompatabilityId
 		{
@@ -162,7 +162,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(75880381)]
-		[EbxFieldMeta((ushort)16627, 72u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 72u, null, false, 0)]
 		[FieldIndex(6)]
 		public int UvSet
 		{

@@ -6,13 +6,13 @@ namespace Sdk.Ebx
 	/// Size 16: DecalCategory sits at offset 0 even though its FieldIndex is 2, TextureAsset at 8,
 	/// and the layer type at 16.
 	/// </summary>
-	[EbxClassMeta((ushort)34, (byte)8, (ushort)16, "SportsZALLENIXCoreShared")]
+	[EbxClassMeta(34, 8, 16, "SportsZALLENIXCoreShared")]
 	[Guid("ea9bb645-262f-87a7-cc52-5841765486b5")]
 	[Hash(1926435622)]
 	public class ZallenixPrimingTextureData
 	{
 		[Hash(1933733612)]
-		[EbxFieldMeta((ushort)49, 8u, typeof(ZallenixTexturdaldaTixwizzled), false, (ushort)0)]
+		[EbxFieldMeta(49, 8u, typeof(ZallenixTexturdaldaTixwizzled), false, 0)]
 		[FieldIndex(0)]
 		public PointerRef TextureAsset
 		{
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1054904216)]
-		[EbxFieldMeta((ushort)16517, 16u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 16u, null, false, 0)]
 		[FieldIndex(1)]
 		public ZallenixTextureLayerType PrimingTextureLayerType
 		{
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1388127998)]
-		[EbxFieldMeta((ushort)49, 0u, typeof(CraniumDecalCategory), false, (ushort)0)]
+		[EbxFieldMeta(49, 0u, typeof(CraniumDecalCategory), false, 0)]
 		[FieldIndex(2)]
 		public PointerRef DecalCategory
 		{

@@ -6,13 +6,13 @@ namespace Sdk.Ebx
 	/// Surface preset. Its fields start at offset 32, so the base asset occupies 0–31. It declares
 	/// no Equals override.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)80, "SportsZALLENIXCoreShared")]
+	[EbxClassMeta(49, 8, 80, "SportsZALLENIXCoreShared")]
 	[Guid("ccf37b20-aeef-c2e2-cc93-21973b18d824")]
 	[Hash(472577083)]
 	public class ZallenixSurfaceTypePreset : DataContainerPolicyAsset
 	{
 		[Hash(-1268883045)]
-		[EbxFieldMeta((ushort)115, 40u, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 40u, null, false, 0)]
 		[FieldIndex(1)]
 		public CString SurfaceTypeName
 		{
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
 		/// gives each tiling block 20 bytes.
 		/// </summary>
 		[Hash(-2099323530)]
-		[EbxFieldMeta((ushort)16418, 72u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 72u, null, false, 0)]
 		[FieldIndex(6)]
 		public CraniumTilingParameters SurfaceNormalHeightTiling
 		{
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
 		/// SurfaceHeight target plain ZallenixTextureAsset.
 		/// </summary>
 		[Hash(-2077763723)]
-		[EbxFieldMeta((ushort)49, 32u, typeof(ZallenixTexturdaldaTixwizzled), false, (ushort)0)]
+		[EbxFieldMeta(49, 32u, typeof(ZallenixTexturdaldaTixwizzled), false, 0)]
 		[FieldIndex(7)]
 		public PointerRef SurfaceCoeff
 		{
@@ -65,7 +65,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-17505535)]
-		[EbxFieldMeta((ushort)16418, 92u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 92u, null, false, 0)]
 		[FieldIndex(8)]
 		public CraniumTilingParameters SurfaceCoeffTiling
 		{
@@ -80,7 +80,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1370950981)]
-		[EbxFieldMeta((ushort)49, 48u, typeof(ZallenixTextureAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 48u, typeof(ZallenixTextureAsset), false, 0)]
 		[FieldIndex(4)]
 		public PointerRef SurfaceNormal
 		{
@@ -95,7 +95,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1214398032)]
-		[EbxFieldMeta((ushort)49, 56u, typeof(ZallenixSurfaceTypeId), false, (ushort)0)]
+		[EbxFieldMeta(49, 56u, typeof(ZallenixSurfaceTypeId), false, 0)]
 		[FieldIndex(2)]
 		public PointerRef SurfaceTypeId
 		{
@@ -110,7 +110,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-947749925)]
-		[EbxFieldMeta((ushort)49, 64u, typeof(ZallenixTextureAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 64u, typeof(ZallenixTextureAsset), false, 0)]
 		[FieldIndex(5)]
 		public PointerRef SurfaceHeight
 		{
@@ -129,7 +129,7 @@ namespace Sdk.Ebx
 		/// base asset.
 		/// </summary>
 		[Hash(694730350)]
-		[EbxFieldMeta((ushort)16418, 112u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 112u, null, false, 0)]
 		[FieldIndex(3)]
 		public ZallenixSurfaceTypeEncoding SurfaceTypeEncoding
 		{

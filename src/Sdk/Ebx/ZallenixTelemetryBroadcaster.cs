@@ -6,7 +6,7 @@ namespace Sdk.Ebx
 	/// Carries only an instance guid. That guid is marked transient and read-only, so it is shown
 	/// in editors but not serialized as a field.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "SportsZALLENIXCoreRuntime")]
+	[EbxClassMeta(49, 4, 0, "SportsZALLENIXCoreRuntime")]
 	[Guid("1b2b4793-ec3a-2b1c-a3f7-128e8b2776f2")]
 	[Hash(-1985292852)]
 	public class IZallenixTelemetryBroadcaster
@@ -19,7 +19,7 @@ namespace Sdk.Ebx
 		[DisplayName("Guid")]
 		[Category("Annotations")]
 		[Editor("Struct")]
-		[EbxFieldMeta((ushort)24918, 1u, null, false, (ushort)0)]
+		[EbxFieldMeta(24918, 1u, null, false, 0)]
 		[FieldIndex(-1)]
 		public AssetClassGuid __InstanceGuid
 		{
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
 	/// Concrete broadcaster with no added fields; its guid handling comes entirely from
 	/// IZallenixTelemetryBroadcaster.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "SportsZALLENIXCoreRuntime")]
+	[EbxClassMeta(49, 4, 0, "SportsZALLENIXCoreRuntime")]
 	[Guid("1915d406-2e7c-61a3-8d64-48d1e0bc8322")]
 	[Hash(-1132254433)]
 	public class ZallenixTelemetryBroadcaster : IZallenixTelemetryBroadcaster

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// UV region asset aligned to 16 bytes. Vec3 at offset 32 falls on that boundary.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)16, (ushort)80, "SportsZALLENIXCoreShared")]
+	[EbxClassMeta(49, 16, 80, "SportsZALLENIXCoreShared")]
 	[Guid("cc4b6b9d-4272-1529-a8ee-11e789f9af5d")]
 	[Hash(1776764920)]
 	public class ZallenixUvRegion : DataContainerPolicyAsset
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 		/// Vec3 struct. The next field begins at 48, so this slot is 16 bytes.
 		/// </summary>
 		[Hash(1228959074)]
-		[EbxFieldMeta((ushort)16418, 32u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 32u, null, false, 0)]
 		[FieldIndex(6)]
 		public Vec3 RegionCameraTarget
 		{
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1829903113)]
-		[EbxFieldMeta((ushort)115, 48u, null, false, (ushort)0)]
+		[EbxFieldMeta(115, 48u, null, false, 0)]
 		[FieldIndex(5)]
 		public CString UiName
 		{
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(98648669)]
-		[EbxFieldMeta((ushort)49, 56u, typeof(ZallenixUvRegionId), false, (ushort)0)]
+		[EbxFieldMeta(49, 56u, typeof(ZallenixUvRegionId), false, 0)]
 		[FieldIndex(1)]
 		public PointerRef UvRegionId
 		{
@@ -59,7 +59,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(920393173)]
-		[EbxFieldMeta((ushort)49, 64u, typeof(ZallenixTextureAsset), false, (ushort)0)]
+		[EbxFieldMeta(49, 64u, typeof(ZallenixTextureAsset), false, 0)]
 		[FieldIndex(2)]
 		public PointerRef UvRegionMask
 		{
@@ -77,7 +77,7 @@ namespace Sdk.Ebx
 		/// 2D transform at 72 whose slot runs to 92, where the mask channel enum starts.
 		/// </summary>
 		[Hash(-630260332)]
-		[EbxFieldMeta((ushort)16418, 72u, null, false, (ushort)0)]
+		[EbxFieldMeta(16418, 72u, null, false, 0)]
 		[FieldIndex(4)]
 		public CraniumTransform2D RegionTransform
 		{
@@ -95,7 +95,7 @@ namespace Sdk.Ebx
 		/// Selects which RGBA channel of UvRegionMask defines the region.
 		/// </summary>
 		[Hash(691183620)]
-		[EbxFieldMeta((ushort)16517, 92u, null, false, (ushort)0)]
+		[EbxFieldMeta(16517, 92u, null, false, 0)]
 		[FieldIndex(3)]
 		public CraniumTextureRGBAChannel UvRegionMaskChannel
 		{

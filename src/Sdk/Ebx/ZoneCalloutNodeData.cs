@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Attribute node that adds a read or write mode and a zone callout value to its base.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+    [EbxClassMeta(49, 8, 56, "FootballShared")]
     [Guid("2b031707-c2cb-d3c4-2e3c-ba7016a3a0a2")]
     [Hash(-1898083095)]
     public class ZoneCalloutNodeData : FootballAttributeNodeData
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         /// inherited.
         /// </summary>
         [Hash(2065448924)]
-        [EbxFieldMeta((ushort)24709, 80, null, false, (ushort)0)]
+        [EbxFieldMeta(24709, 80, null, false, 0)]
         [FieldIndex(10)]
         public BtReadWrite ReadWrite { get { return _ReadWrite; } set { _ReadWrite = value; } }
 
@@ -21,7 +21,7 @@ namespace Sdk.Ebx
         /// ZoneCallout is an enum value, not a reference.
         /// </summary>
         [Hash(-1051571898)]
-        [EbxFieldMeta((ushort)24709, 84, null, false, (ushort)0)]
+        [EbxFieldMeta(24709, 84, null, false, 0)]
         [FieldIndex(11)]
         public BtZoneCallout ZoneCallout { get { return _ZoneCallout; } set { _ZoneCallout = value; } }
 

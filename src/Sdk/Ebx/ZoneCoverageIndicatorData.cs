@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Indicator data that adds a zone centre, a ground height setting and a zone type to its base.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)16, (ushort)64, "FootballPlayerIndicatorsShared")]
+    [EbxClassMeta(49, 16, 64, "FootballPlayerIndicatorsShared")]
     [Guid("54a5eb68-7cbd-bc44-12e1-33d9f0acb316")]
     [Hash(920905779)]
     public class ZoneCoverageIndicatorData : CalririoIndicatorData
@@ -12,7 +12,7 @@ namespace Sdk.Ebx
         /// Starts as a new Vec3 rather than an unset value.
         /// </summary>
         [Hash(-558083508)]
-        [EbxFieldMeta((ushort)26658, 48, null, false, (ushort)0)]
+        [EbxFieldMeta(26658, 48, null, false, 0)]
         [FieldIndex(6)]
         public Vec3 ZoneRelCenterPos { get { return _ZoneRelCenterPos; } set { _ZoneRelCenterPos = value; } }
 
@@ -21,7 +21,7 @@ namespace Sdk.Ebx
         /// defined set.
         /// </summary>
         [Hash(1324626898)]
-        [EbxFieldMeta((ushort)24819, 64, null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 64, null, false, 0)]
         [FieldIndex(7)]
         public int GroundHeightOffsetEnum { get { return _GroundHeightOffsetEnum; } set { _GroundHeightOffsetEnum = value; } }
 
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
         /// FieldIndex 5 lists ZoneType first, ahead of the centre position and height fields.
         /// </summary>
         [Hash(-705136546)]
-        [EbxFieldMeta((ushort)24709, 68, null, false, (ushort)0)]
+        [EbxFieldMeta(24709, 68, null, false, 0)]
         [FieldIndex(5)]
         public CalririoZoneCoverageNumberEnum ZoneType { get { return _ZoneType; } set { _ZoneType = value; } }
 

@@ -7,14 +7,14 @@
 			/// Node data holding a read-or-write mode and a coverage state value; the two fields
 			/// sit at offsets 80 and 84 with field indices 10 and 11.
 			/// </summary>
-			[EbxClassMeta((ushort)49, (byte)8, (ushort)56, "FootballShared" )]
+			[EbxClassMeta(49, 8, 56, "FootballShared" )]
 			[GuidAttribute("39ee0928-f8a5-c452-1ce8-c1072be688e6")]
 			[TypeInfoGuid("c452f8a5-e81c-07c1-2be6-88e6b8bea678")]
 			[HashAttribute(-1449215249)]
 			public class ZoneCoverageStateNodeData: FootballAttributeNodeData
 			{
 				[Hash(2065448924)]
-					[EbxFieldMetaAttribute((ushort)24709, 80, null, false, (ushort)0)]
+					[EbxFieldMetaAttribute(24709, 80, null, false, 0)]
 					[FieldIndex(10)]
 					public BtReadWrite ReadWrite
 					{
@@ -31,7 +31,7 @@
 
 
 				[Hash(-504691492)]
-					[EbxFieldMetaAttribute((ushort)24709, 84, null, false, (ushort)0)]
+					[EbxFieldMetaAttribute(24709, 84, null, false, 0)]
 					[FieldIndex(11)]
 					public BtCoverageState InputValue
 					{

@@ -7,14 +7,14 @@
 			/// Node data that carries one field, the receiver side, stored at offset 80 after the
 			/// fields inherited from FootballAttributeNodeData.
 			/// </summary>
-			[EbxClassMeta((ushort)49, (byte)8, (ushort)56, "FootballShared" )]
+			[EbxClassMeta(49, 8, 56, "FootballShared" )]
 			[GuidAttribute("7c899d31-07dd-0e0f-f7ee-9157700304be")]
 			[TypeInfoGuid("0e0f07dd-eef7-5791-7003-04be49d32013")]
 			[HashAttribute(34575516)]
 			public class ZoneCoverage_IsCloseFormationNodeData: FootballAttributeNodeData
 			{
 				[Hash(-1245890459)]
-					[EbxFieldMetaAttribute((ushort)24709, 80, null, false, (ushort)0)]
+					[EbxFieldMetaAttribute(24709, 80, null, false, 0)]
 					[FieldIndex(10)]
 					public BlackboardReceiverSide ReceiverSide
 					{

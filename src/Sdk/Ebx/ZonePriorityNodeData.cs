@@ -7,7 +7,7 @@
 			/// Same shape as ZoneCoverageStateNodeData, with the same field hashes, offsets and
 			/// indices, but the value is a zone priority instead of a coverage state.
 			/// </summary>
-			[EbxClassMeta((ushort)49, (byte)8, (ushort)56, "FootballShared" )]
+			[EbxClassMeta(49, 8, 56, "FootballShared" )]
 			[GuidAttribute("7bcdd053-4906-7e7a-5370-bfd3b6342324")]
 			[TypeInfoGuid("7e7a4906-7053-d3bf-b634-2324aeb17e36")]
 			[HashAttribute(1722200595)]
@@ -18,7 +18,7 @@
 				/// the field name, not on the owning class.
 				/// </summary>
 				[Hash(2065448924)]
-					[EbxFieldMetaAttribute((ushort)24709, 80, null, false, (ushort)0)]
+					[EbxFieldMetaAttribute(24709, 80, null, false, 0)]
 					[FieldIndex(10)]
 					public BtReadWrite ReadWrite
 					{
@@ -35,7 +35,7 @@
 
 
 				[Hash(-504691492)]
-					[EbxFieldMetaAttribute((ushort)24709, 84, null, false, (ushort)0)]
+					[EbxFieldMetaAttribute(24709, 84, null, false, 0)]
 					[FieldIndex(11)]
 					public BtZonePriority InputValue
 					{

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// The base data takes 0x30 bytes. The Vec2 sits at 0x30 with 8 bytes, and the four bools fill
     /// 0x38 to 0x3b.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)0x31, (byte)0x8, (ushort)0x28, @"InteractShared")]
+    [EbxClassMetaAttribute(0x31, 0x8, 0x28, @"InteractShared")]
     [GuidAttribute(@"efaf7374-d1b3-2adc-1273-674149a396d6")]
     [HashAttribute(-1217011180)]
     public class ZoomRotateGestureHandlerEntityData : UITouchHandlerEntityData
@@ -22,7 +22,7 @@ namespace Sdk.Ebx
         /// Has the highest FieldIndex, 7, yet sits at the lowest offset.
         /// </summary>
         [HashAttribute(305311970)]
-        [EbxFieldMetaAttribute((ushort)0x4022, (uint)0x00000030, (global::System.Type)null, false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x4022, 0x00000030, (global::System.Type)null, false, 0x0000)]
         [FieldIndexAttribute(7)]
         public global::Sdk.Ebx.Vec2 LocalSpaceOrigin
         {
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
         /// The FieldIndex values here run 6, 3, 4, 5, which is not the byte order 0x38 to 0x3b.
         /// </summary>
         [HashAttribute(1909623042)]
-        [EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x00000038, (global::System.Type)null, false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x40a3, 0x00000038, (global::System.Type)null, false, 0x0000)]
         [FieldIndexAttribute(6)]
         public bool RememberTransforms
         {
@@ -55,7 +55,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1961301720)]
-        [EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x00000039, (global::System.Type)null, false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x40a3, 0x00000039, (global::System.Type)null, false, 0x0000)]
         [FieldIndexAttribute(3)]
         public bool EnablePanning
         {
@@ -70,7 +70,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-20044508)]
-        [EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x0000003a, (global::System.Type)null, false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x40a3, 0x0000003a, (global::System.Type)null, false, 0x0000)]
         [FieldIndexAttribute(4)]
         public bool EnableRotation
         {
@@ -85,7 +85,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(1559253767)]
-        [EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x0000003b, (global::System.Type)null, false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x40a3, 0x0000003b, (global::System.Type)null, false, 0x0000)]
         [FieldIndexAttribute(5)]
         public bool EnableScaling
         {

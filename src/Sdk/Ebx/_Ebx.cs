@@ -1,7 +1,7 @@
 using System;
 namespace Sdk.Ebx
 {
-    [EbxClassMeta((ushort)0x4022, (byte)1, (ushort)0, "HairBase")][Guid("437085e7-4034-06ff-824e-c012fea5ec2f")][Hash(-2009273414)]
+    [EbxClassMeta(0x4022, 1, 0, "HairBase")][Guid("437085e7-4034-06ff-824e-c012fea5ec2f")][Hash(-2009273414)]
     public class StrandPartitioning {
     }
     
@@ -9,24 +9,24 @@ namespace Sdk.Ebx
     /// This is a streamed animation split into a buffered part and a streamed part, each referenced
     /// as an AnimationAsset.
     /// </summary>
-    [EbxClassMeta((ushort)0x31, (byte)8, (ushort)0x60, "AnimationCommon")][Guid("490dc4b0-ae54-71ea-19f1-5d709175d255")][Hash(-607165325)]
+    [EbxClassMeta(0x31, 8, 0x60, "AnimationCommon")][Guid("490dc4b0-ae54-71ea-19f1-5d709175d255")][Hash(-607165325)]
     public class StreamAnimationAsset : AnimationAsset {
         /// <summary>
         /// The class meta declares 0x60 bytes of data before these fields. They follow at offsets
         /// 0x60 through 0x88, in declaration order.
         /// </summary>
         protected PointerRef _BufferedAnim;
-        [Hash(-1687037344)][EbxFieldMeta((ushort)0x31, (uint)0x60, typeof(Sdk.Ebx.AnimationAsset), false, (ushort)0x0)][FieldIndex(10)]
+        [Hash(-1687037344)][EbxFieldMeta(0x31, 0x60, typeof(Sdk.Ebx.AnimationAsset), false, 0x0)][FieldIndex(10)]
         public PointerRef BufferedAnim { get { return _BufferedAnim; } set {
                 _BufferedAnim = value;
             } }
         protected PointerRef _StreamedAnim;
-        [Hash(-895850249)][EbxFieldMeta((ushort)0x31, (uint)0x68, typeof(Sdk.Ebx.AnimationAsset), false, (ushort)0x0)][FieldIndex(11)]
+        [Hash(-895850249)][EbxFieldMeta(0x31, 0x68, typeof(Sdk.Ebx.AnimationAsset), false, 0x0)][FieldIndex(11)]
         public PointerRef StreamedAnim { get { return _StreamedAnim; } set {
                 _StreamedAnim = value;
             } }
         protected float _StreamBufferStartTick;
-        [Hash(-1815908611)][EbxFieldMeta((ushort)0x4133, (uint)0x70, (System.Type)null, false, (ushort)0x0)][FieldIndex(12)]
+        [Hash(-1815908611)][EbxFieldMeta(0x4133, 0x70, (System.Type)null, false, 0x0)][FieldIndex(12)]
         public float StreamBufferStartTick { get { return _StreamBufferStartTick; } set {
                 _StreamBufferStartTick = value;
             } }
@@ -34,23 +34,23 @@ namespace Sdk.Ebx
         /// The Guid takes 16 bytes, 0x74 to 0x84, which is why StreamDataSize sits at 0x84.
         /// </summary>
         protected System.Guid _StreamAnimGuid;
-        [Hash(-2019401753)][EbxFieldMeta((ushort)0x4153, (uint)0x74, (System.Type)null, false, (ushort)0x0)][FieldIndex(13)]
+        [Hash(-2019401753)][EbxFieldMeta(0x4153, 0x74, (System.Type)null, false, 0x0)][FieldIndex(13)]
         public System.Guid StreamAnimGuid { get { return _StreamAnimGuid; } set {
                 _StreamAnimGuid = value;
             } }
         protected int _StreamDataSize;
-        [Hash(-874305759)][EbxFieldMeta((ushort)0x40f3, (uint)0x84, (System.Type)null, false, (ushort)0x0)][FieldIndex(14)]
+        [Hash(-874305759)][EbxFieldMeta(0x40f3, 0x84, (System.Type)null, false, 0x0)][FieldIndex(14)]
         public int StreamDataSize { get { return _StreamDataSize; } set {
                 _StreamDataSize = value;
             } }
         protected int _StreamFixupSize;
-        [Hash(-1310355399)][EbxFieldMeta((ushort)0x40f3, (uint)0x88, (System.Type)null, false, (ushort)0x0)][FieldIndex(15)]
+        [Hash(-1310355399)][EbxFieldMeta(0x40f3, 0x88, (System.Type)null, false, 0x0)][FieldIndex(15)]
         public int StreamFixupSize { get { return _StreamFixupSize; } set {
                 _StreamFixupSize = value;
             } }
     }
     
-    [EbxClassMeta((ushort)0x31, (byte)8, (ushort)0x10, "LiveStream")][Guid("75dbdcbf-1230-a080-3b9f-536fbb4200b5")][Hash(-1755648083)]
+    [EbxClassMeta(0x31, 8, 0x10, "LiveStream")][Guid("75dbdcbf-1230-a080-3b9f-536fbb4200b5")][Hash(-1755648083)]
     public class StreamConfigurationAsset : Asset {
     }
     
@@ -58,22 +58,22 @@ namespace Sdk.Ebx
     /// These are cache settings held as a DataContainer. They carry an Id that is either explicit
     /// or derived from the type.
     /// </summary>
-    [EbxClassMeta((ushort)0x31, (byte)8, (ushort)0x18, "Resource")][Guid("7036c179-011a-3b6f-4e26-f71616295cad")][Hash(-1296961794)]
+    [EbxClassMeta(0x31, 8, 0x18, "Resource")][Guid("7036c179-011a-3b6f-4e26-f71616295cad")][Hash(-1296961794)]
     public class StreamingDataCacheSettings : DataContainer {
         /// <summary>
         /// This is a transient, editor-facing Id with FieldIndex -2, so it sits outside the
         /// numbered data fields. Its getter and setter are not symmetric. Reading goes through
         /// GetId, while writing only stores __id. Setting it back to "" restores the derived name.
         /// </summary>
-        [IsTransient][DisplayName("Id")][Category("Annotations")][EbxFieldMeta((ushort)0x2076, (uint)0x8, (System.Type)null, false, (ushort)0x0)][FieldIndex(-2)]
+        [IsTransient][DisplayName("Id")][Category("Annotations")][EbxFieldMeta(0x2076, 0x8, (System.Type)null, false, 0x0)][FieldIndex(-2)]
         public CString __Id { get { return GetId(); } set { __id = value; } }
         protected CString _BasePath;
-        [Hash(-1564633874)][EbxFieldMeta((ushort)0x73, (uint)0x18, (System.Type)null, false, (ushort)0x0)][FieldIndex(0)]
+        [Hash(-1564633874)][EbxFieldMeta(0x73, 0x18, (System.Type)null, false, 0x0)][FieldIndex(0)]
         public CString BasePath { get { return _BasePath; } set {
                 _BasePath = value;
             } }
         protected CString _SubDirectory;
-        [Hash(191094014)][EbxFieldMeta((ushort)0x73, (uint)0x20, (System.Type)null, false, (ushort)0x0)][FieldIndex(1)]
+        [Hash(191094014)][EbxFieldMeta(0x73, 0x20, (System.Type)null, false, 0x0)][FieldIndex(1)]
         public CString SubDirectory { get { return _SubDirectory; } set {
                 _SubDirectory = value;
             } }
@@ -83,12 +83,12 @@ namespace Sdk.Ebx
         /// field when reordering.
         /// </summary>
         protected uint _JournalSizeUntilSnapshotKb;
-        [Hash(337486124)][EbxFieldMeta((ushort)0x4103, (uint)0x28, (System.Type)null, false, (ushort)0x0)][FieldIndex(3)]
+        [Hash(337486124)][EbxFieldMeta(0x4103, 0x28, (System.Type)null, false, 0x0)][FieldIndex(3)]
         public uint JournalSizeUntilSnapshotKb { get { return _JournalSizeUntilSnapshotKb; } set {
                 _JournalSizeUntilSnapshotKb = value;
             } }
         protected uint _MaxSizeMb;
-        [Hash(-680181527)][EbxFieldMeta((ushort)0x4103, (uint)0x2c, (System.Type)null, false, (ushort)0x0)][FieldIndex(2)]
+        [Hash(-680181527)][EbxFieldMeta(0x4103, 0x2c, (System.Type)null, false, 0x0)][FieldIndex(2)]
         public uint MaxSizeMb { get { return _MaxSizeMb; } set {
                 _MaxSizeMb = value;
             } }
@@ -110,14 +110,14 @@ namespace Sdk.Ebx
             } else return __id; }
     }
     
-    [EbxClassMeta((ushort)0x31, (byte)8, (ushort)0x18, "ExampleGameplayShared")][Guid("df136b15-b917-75e7-a756-d057c29cfc1b")][Hash(-563182269)]
+    [EbxClassMeta(0x31, 8, 0x18, "ExampleGameplayShared")][Guid("df136b15-b917-75e7-a756-d057c29cfc1b")][Hash(-563182269)]
     public class StreamingGateEntityData : EntityData {
         /// <summary>
         /// The timeout is in seconds, as the doc comment below says.
         /// </summary>
         protected float _Timeout;
         /// <summary>Maximum time allowed to acquire all streaming sources, secs.</summary>
-        [Hash(792165176)][EbxFieldMeta((ushort)0x4133, (uint)0x20, (System.Type)null, false, (ushort)0x0)][FieldIndex(1)]
+        [Hash(792165176)][EbxFieldMeta(0x4133, 0x20, (System.Type)null, false, 0x0)][FieldIndex(1)]
         public float Timeout { get { return _Timeout; } set {
                 _Timeout = value;
             } }
@@ -126,11 +126,11 @@ namespace Sdk.Ebx
     /// <summary>
     /// This type holds a single float, matching the declared 4-byte size.
     /// </summary>
-    [EbxClassMeta((ushort)0x4022, (byte)4, (ushort)0x4, "HairBase")][Guid("29f12f6c-6d14-8705-d4b5-da08eea71e5b")][Hash(907152946)]
+    [EbxClassMeta(0x4022, 4, 0x4, "HairBase")][Guid("29f12f6c-6d14-8705-d4b5-da08eea71e5b")][Hash(907152946)]
     public class StreamingValronoRatios {
         protected float _StrandRatio;
         /// <summary>Strand percentage in VALRONO0.</summary>
-        [Hash(787251431)][EbxFieldMeta((ushort)0x4133, (uint)0x0, (System.Type)null, false, (ushort)0x0)][FieldIndex(0)]
+        [Hash(787251431)][EbxFieldMeta(0x4133, 0x0, (System.Type)null, false, 0x0)][FieldIndex(0)]
         public float StrandRatio { get { return _StrandRatio; } set {
                 _StrandRatio = value;
             } }
@@ -156,24 +156,24 @@ namespace Sdk.Ebx
         }
     }
     
-    [EbxClassMeta((ushort)0x4022, (byte)4, (ushort)0x14, "MovieBase")][Guid("dbc61cd9-f596-9cb9-8eb6-dd536556c081")][Hash(456873151)]
+    [EbxClassMeta(0x4022, 4, 0x14, "MovieBase")][Guid("dbc61cd9-f596-9cb9-8eb6-dd536556c081")][Hash(456873151)]
     public class StreamingMovieDynamicState {
         /// <summary>
         /// The class meta declares 0x14 bytes. Three uints fill 0x0 to 0xc, then one-byte flags and
         /// bools pack into 0xc to 0x10.
         /// </summary>
         protected uint _SeekId;
-        [Hash(1249499229)][EbxFieldMeta((ushort)0x4103, (uint)0x0, (System.Type)null, false, (ushort)0x0)][FieldIndex(5)]
+        [Hash(1249499229)][EbxFieldMeta(0x4103, 0x0, (System.Type)null, false, 0x0)][FieldIndex(5)]
         public uint SeekId { get { return _SeekId; } set {
                 _SeekId = value;
             } }
         protected uint _SeekOffset;
-        [Hash(-1359043354)][EbxFieldMeta((ushort)0x4103, (uint)0x4, (System.Type)null, false, (ushort)0x0)][FieldIndex(3)]
+        [Hash(-1359043354)][EbxFieldMeta(0x4103, 0x4, (System.Type)null, false, 0x0)][FieldIndex(3)]
         public uint SeekOffset { get { return _SeekOffset; } set {
                 _SeekOffset = value;
             } }
         protected uint _SeekFrame;
-        [Hash(1085470277)][EbxFieldMeta((ushort)0x4103, (uint)0x8, (System.Type)null, false, (ushort)0x0)][FieldIndex(4)]
+        [Hash(1085470277)][EbxFieldMeta(0x4103, 0x8, (System.Type)null, false, 0x0)][FieldIndex(4)]
         public uint SeekFrame { get { return _SeekFrame; } set {
                 _SeekFrame = value;
             } }
@@ -183,27 +183,27 @@ namespace Sdk.Ebx
         /// memory.
         /// </summary>
         protected byte _FieldFlagOverride0;
-        [Hash(-479240043)][EbxFieldMeta((ushort)0x40c3, (uint)0xc, (System.Type)null, false, (ushort)0x0)][FieldIndex(6)]
+        [Hash(-479240043)][EbxFieldMeta(0x40c3, 0xc, (System.Type)null, false, 0x0)][FieldIndex(6)]
         public byte FieldFlagOverride0 { get { return _FieldFlagOverride0; } set {
                 _FieldFlagOverride0 = value;
             } }
         protected bool _Buffering;
-        [Hash(-450287142)][EbxFieldMeta((ushort)0x40a3, (uint)0xd, (System.Type)null, false, (ushort)0x0)][FieldIndex(0)]
+        [Hash(-450287142)][EbxFieldMeta(0x40a3, 0xd, (System.Type)null, false, 0x0)][FieldIndex(0)]
         public bool Buffering { get { return _Buffering; } set {
                 _Buffering = value;
             } }
         protected byte _FieldFlagChanged0;
-        [Hash(20281195)][EbxFieldMeta((ushort)0x40c3, (uint)0xe, (System.Type)null, false, (ushort)0x0)][FieldIndex(7)]
+        [Hash(20281195)][EbxFieldMeta(0x40c3, 0xe, (System.Type)null, false, 0x0)][FieldIndex(7)]
         public byte FieldFlagChanged0 { get { return _FieldFlagChanged0; } set {
                 _FieldFlagChanged0 = value;
             } }
         protected bool _Paused;
-        [Hash(580652946)][EbxFieldMeta((ushort)0x40a3, (uint)0xf, (System.Type)null, false, (ushort)0x0)][FieldIndex(1)]
+        [Hash(580652946)][EbxFieldMeta(0x40a3, 0xf, (System.Type)null, false, 0x0)][FieldIndex(1)]
         public bool Paused { get { return _Paused; } set {
                 _Paused = value;
             } }
         protected bool _PlayFullScreen;
-        [Hash(-1583083014)][EbxFieldMeta((ushort)0x40a3, (uint)0x10, (System.Type)null, false, (ushort)0x0)][FieldIndex(2)]
+        [Hash(-1583083014)][EbxFieldMeta(0x40a3, 0x10, (System.Type)null, false, 0x0)][FieldIndex(2)]
         public bool PlayFullScreen { get { return _PlayFullScreen; } set {
                 _PlayFullScreen = value;
             } }
@@ -234,19 +234,19 @@ namespace Sdk.Ebx
         }
     }
     
-    [EbxClassMeta((ushort)0x4022, (byte)8, (ushort)0x10, "RimeElementsShared")][Guid("0a5b69a4-fe6a-63c9-5aa8-8509ffee3cf9")][Hash(1150578746)]
+    [EbxClassMeta(0x4022, 8, 0x10, "RimeElementsShared")][Guid("0a5b69a4-fe6a-63c9-5aa8-8509ffee3cf9")][Hash(1150578746)]
     public class StreamingMovieError {
         /// <summary>
         /// The handle is created up front so Equals and GetHashCode never see a null handle unless
         /// one is assigned later.
         /// </summary>
         protected EcsEntityHandle _EntityHandle = new EcsEntityHandle();
-        [Hash(-596503923)][EbxFieldMeta((ushort)0x4022, (uint)0x0, (System.Type)null, false, (ushort)0x0)][FieldIndex(0)]
+        [Hash(-596503923)][EbxFieldMeta(0x4022, 0x0, (System.Type)null, false, 0x0)][FieldIndex(0)]
         public EcsEntityHandle EntityHandle { get { return _EntityHandle; } set {
                 _EntityHandle = value;
             } }
         protected int _ErrorCode;
-        [Hash(538974291)][EbxFieldMeta((ushort)0x40f3, (uint)0x8, (System.Type)null, false, (ushort)0x0)][FieldIndex(1)]
+        [Hash(538974291)][EbxFieldMeta(0x40f3, 0x8, (System.Type)null, false, 0x0)][FieldIndex(1)]
         public int ErrorCode { get { return _ErrorCode; } set {
                 _ErrorCode = value;
             } }
@@ -269,13 +269,13 @@ namespace Sdk.Ebx
         }
     }
     
-    [EbxClassMeta((ushort)0x4022, (byte)8, (ushort)0x8, "RimeElementsShared")][Guid("061fda17-07cd-45a8-6b18-388134048551")][Hash(1798704420)]
+    [EbxClassMeta(0x4022, 8, 0x8, "RimeElementsShared")][Guid("061fda17-07cd-45a8-6b18-388134048551")][Hash(1798704420)]
     public class StreamingMovieParsedComplete {
         /// <summary>
         /// The handle is created up front for the same reason as in StreamingMovieError.
         /// </summary>
         protected EcsEntityHandle _EntityHandle = new EcsEntityHandle();
-        [Hash(-596503923)][EbxFieldMeta((ushort)0x4022, (uint)0x0, (System.Type)null, false, (ushort)0x0)][FieldIndex(0)]
+        [Hash(-596503923)][EbxFieldMeta(0x4022, 0x0, (System.Type)null, false, 0x0)][FieldIndex(0)]
         public EcsEntityHandle EntityHandle { get { return _EntityHandle; } set {
                 _EntityHandle = value;
             } }
@@ -297,7 +297,7 @@ namespace Sdk.Ebx
         }
     }
     
-    [EbxClassMeta((ushort)0x31, (byte)4, (ushort)0x0, "MovieEntity")][Guid("0d30e493-bf3e-d68a-8a73-aa577ccafb72")][Hash(472743590)]
+    [EbxClassMeta(0x31, 4, 0x0, "MovieEntity")][Guid("0d30e493-bf3e-d68a-8a73-aa577ccafb72")][Hash(472743590)]
     public class StreamingMoviePlayerEntity : MoviePlayerEntityBase {
     }
     
@@ -305,13 +305,13 @@ namespace Sdk.Ebx
     /// These are movie player settings. Fields are declared in offset order from 0x28, and
     /// FieldIndex values are interleaved.
     /// </summary>
-    [EbxClassMeta((ushort)0x31, (byte)16, (ushort)0x60, "MovieEntity")][Guid("7b8f4c95-db59-4edc-ccc4-bd6b6f4b194c")][Hash(871271847)]
+    [EbxClassMeta(0x31, 16, 0x60, "MovieEntity")][Guid("7b8f4c95-db59-4edc-ccc4-bd6b6f4b194c")][Hash(871271847)]
     public class StreamingMoviePlayerEntityData : MoviePlayerEntityBaseData {
         /// <summary>
         /// This is a URL string held as a CString at offset 0x28.
         /// </summary>
         protected CString _Url;
-        [Hash(-742465497)][EbxFieldMeta((ushort)0x73, (uint)0x28, (System.Type)null, false, (ushort)0x0)][FieldIndex(2)]
+        [Hash(-742465497)][EbxFieldMeta(0x73, 0x28, (System.Type)null, false, 0x0)][FieldIndex(2)]
         public CString Url { get { return _Url; } set {
                 _Url = value;
             } }
@@ -321,12 +321,12 @@ namespace Sdk.Ebx
         protected Vec4 _DefaultColor = new Vec4();
         /// <summary>DefaultColor The default display color of the movie when compiled directly to RenderTarget.
         /// </summary>
-        [Hash(-149338281)][EbxFieldMeta((ushort)0x4022, (uint)0x30, (System.Type)null, false, (ushort)0x0)][FieldIndex(10)]
+        [Hash(-149338281)][EbxFieldMeta(0x4022, 0x30, (System.Type)null, false, 0x0)][FieldIndex(10)]
         public Vec4 DefaultColor { get { return _DefaultColor; } set {
                 _DefaultColor = value;
             } }
         protected CString _SubtitleUrl;
-        [Hash(-558743717)][EbxFieldMeta((ushort)0x73, (uint)0x40, (System.Type)null, false, (ushort)0x0)][FieldIndex(3)]
+        [Hash(-558743717)][EbxFieldMeta(0x73, 0x40, (System.Type)null, false, 0x0)][FieldIndex(3)]
         public CString SubtitleUrl { get { return _SubtitleUrl; } set {
                 _SubtitleUrl = value;
             } }
@@ -335,7 +335,7 @@ namespace Sdk.Ebx
         /// not rejected by these setters.
         /// </summary>
         protected int _StreamBufferSize;
-        [Hash(-47228553)][EbxFieldMeta((ushort)0x40f3, (uint)0x48, (System.Type)null, false, (ushort)0x0)][FieldIndex(11)]
+        [Hash(-47228553)][EbxFieldMeta(0x40f3, 0x48, (System.Type)null, false, 0x0)][FieldIndex(11)]
         public int StreamBufferSize { get { return _StreamBufferSize; } set {
                 _StreamBufferSize = value;
             } }
@@ -345,18 +345,18 @@ namespace Sdk.Ebx
         /// </summary>
         protected int _OnBufferStreamedThreshold;
         /// <summary>Buffered packet count to stop decoding to avoid buffer overflow.</summary>
-        [Hash(162818473)][EbxFieldMeta((ushort)0x40f3, (uint)0x4c, (System.Type)null, false, (ushort)0x0)][FieldIndex(14)]
+        [Hash(162818473)][EbxFieldMeta(0x40f3, 0x4c, (System.Type)null, false, 0x0)][FieldIndex(14)]
         public int OnBufferStreamedThreshold { get { return _OnBufferStreamedThreshold; } set {
                 _OnBufferStreamedThreshold = value;
             } }
         protected int _FramesDecodedBeforePlay;
-        [Hash(-1567862366)][EbxFieldMeta((ushort)0x40f3, (uint)0x50, (System.Type)null, false, (ushort)0x0)][FieldIndex(15)]
+        [Hash(-1567862366)][EbxFieldMeta(0x40f3, 0x50, (System.Type)null, false, 0x0)][FieldIndex(15)]
         public int FramesDecodedBeforePlay { get { return _FramesDecodedBeforePlay; } set {
                 _FramesDecodedBeforePlay = value;
             } }
         protected float _SeekTime;
         /// <summary>Seek at the start of the movie playback.</summary>
-        [Hash(-281031222)][EbxFieldMeta((ushort)0x4133, (uint)0x54, (System.Type)null, false, (ushort)0x0)][FieldIndex(4)]
+        [Hash(-281031222)][EbxFieldMeta(0x4133, 0x54, (System.Type)null, false, 0x0)][FieldIndex(4)]
         public float SeekTime { get { return _SeekTime; } set {
                 _SeekTime = value;
             } }
@@ -367,24 +367,24 @@ namespace Sdk.Ebx
         protected uint _SoftwareDecodeThreadCount;
         /// <summary>0: disable software decoding;
         /// x: The number of threads allocated for software decoding;</summary>
-        [Hash(-230300901)][EbxFieldMeta((ushort)0x4103, (uint)0x58, (System.Type)null, false, (ushort)0x0)][FieldIndex(6)]
+        [Hash(-230300901)][EbxFieldMeta(0x4103, 0x58, (System.Type)null, false, 0x0)][FieldIndex(6)]
         public uint SoftwareDecodeThreadCount { get { return _SoftwareDecodeThreadCount; } set {
                 _SoftwareDecodeThreadCount = value;
             } }
         protected int _OnBufferDecodedThreshold;
         /// <summary>Bufferd Frame count to stop decoding to avoid buffer overflow.</summary>
-        [Hash(-588434220)][EbxFieldMeta((ushort)0x40f3, (uint)0x5c, (System.Type)null, false, (ushort)0x0)][FieldIndex(13)]
+        [Hash(-588434220)][EbxFieldMeta(0x40f3, 0x5c, (System.Type)null, false, 0x0)][FieldIndex(13)]
         public int OnBufferDecodedThreshold { get { return _OnBufferDecodedThreshold; } set {
                 _OnBufferDecodedThreshold = value;
             } }
         protected int _StreamReadSize;
-        [Hash(463329060)][EbxFieldMeta((ushort)0x40f3, (uint)0x60, (System.Type)null, false, (ushort)0x0)][FieldIndex(12)]
+        [Hash(463329060)][EbxFieldMeta(0x40f3, 0x60, (System.Type)null, false, 0x0)][FieldIndex(12)]
         public int StreamReadSize { get { return _StreamReadSize; } set {
                 _StreamReadSize = value;
             } }
         protected uint _RenderableCount;
         /// <summary>Target instance of the movie, indicating how many materials refer to the movie.</summary>
-        [Hash(1037766093)][EbxFieldMeta((ushort)0x4103, (uint)0x64, (System.Type)null, false, (ushort)0x0)][FieldIndex(5)]
+        [Hash(1037766093)][EbxFieldMeta(0x4103, 0x64, (System.Type)null, false, 0x0)][FieldIndex(5)]
         public uint RenderableCount { get { return _RenderableCount; } set {
                 _RenderableCount = value;
             } }
@@ -392,12 +392,12 @@ namespace Sdk.Ebx
         /// The four bools pack into consecutive bytes 0x68 to 0x6b.
         /// </summary>
         protected bool _PlayFullScreen;
-        [Hash(-1583083014)][EbxFieldMeta((ushort)0x40a3, (uint)0x68, (System.Type)null, false, (ushort)0x0)][FieldIndex(8)]
+        [Hash(-1583083014)][EbxFieldMeta(0x40a3, 0x68, (System.Type)null, false, 0x0)][FieldIndex(8)]
         public bool PlayFullScreen { get { return _PlayFullScreen; } set {
                 _PlayFullScreen = value;
             } }
         protected bool _Seekable;
-        [Hash(988656514)][EbxFieldMeta((ushort)0x40a3, (uint)0x69, (System.Type)null, false, (ushort)0x0)][FieldIndex(16)]
+        [Hash(988656514)][EbxFieldMeta(0x40a3, 0x69, (System.Type)null, false, 0x0)][FieldIndex(16)]
         public bool Seekable { get { return _Seekable; } set {
                 _Seekable = value;
             } }
@@ -405,13 +405,13 @@ namespace Sdk.Ebx
         /// <summary>Whether to prevent the entity from rendering. It is usually appropriate to set this option to true, 
         /// when the entity is sampled by Renderable.
         /// </summary>
-        [Hash(-313201454)][EbxFieldMeta((ushort)0x40a3, (uint)0x6a, (System.Type)null, false, (ushort)0x0)][FieldIndex(9)]
+        [Hash(-313201454)][EbxFieldMeta(0x40a3, 0x6a, (System.Type)null, false, 0x0)][FieldIndex(9)]
         public bool DisableWorldRender { get { return _DisableWorldRender; } set {
                 _DisableWorldRender = value;
             } }
         protected bool _IsNormalMap;
         /// <summary>Determines if the Renderable should be considered as a normal map.</summary>
-        [Hash(-701066619)][EbxFieldMeta((ushort)0x40a3, (uint)0x6b, (System.Type)null, false, (ushort)0x0)][FieldIndex(7)]
+        [Hash(-701066619)][EbxFieldMeta(0x40a3, 0x6b, (System.Type)null, false, 0x0)][FieldIndex(7)]
         public bool IsNormalMap { get { return _IsNormalMap; } set {
                 _IsNormalMap = value;
             } }

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// first at offset 32. Keep the offset, FieldIndex and Hash attributes together when moving a
     /// member.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)32, "TormetroGameplayToolsShared")]
+    [EbxClassMeta(49, 8, 32, "TormetroGameplayToolsShared")]
     [Guid("48229308-2c83-93e7-49eb-922af124c796")]
     [Hash(-656166519)]
     /// <summary>
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
     public class DoubleHoldersDressing : GamePlay_MessageBase {
         /// <offset>32</offset>
         [Hash(796251354)]
-        [EbxFieldMeta((ushort)16691, 32u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 32u, null, false, 0)]
         [FieldIndex(3)]
         public float Distribution {
             get => _Distribution;
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
 
         /// <offset>36</offset>
         [Hash(-994635334)]
-        [EbxFieldMeta((ushort)16627, 36u, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 36u, null, false, 0)]
         [FieldIndex(1)]
         public int CrowdSide {
             get => _CrowdSide;
@@ -37,7 +37,7 @@ namespace Sdk.Ebx {
 
         /// <offset>40</offset>
         [Hash(1801454726)]
-        [EbxFieldMeta((ushort)16547, 40u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 40u, null, false, 0)]
         [FieldIndex(2)]
         public bool Enable {
             get => _Enable;
@@ -54,7 +54,7 @@ namespace Sdk.Ebx {
     /// No members are declared here; it only adds a level to the entity hierarchy that the input
     /// handlers derive from.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Interact")]
+    [EbxClassMeta(49, 4, 0, "Interact")]
     [Guid("fb8a18bc-0837-0b43-7fdb-b5bd423aacbc")]
     [Hash(773249880)]
     /// <summary>
@@ -65,7 +65,7 @@ namespace Sdk.Ebx {
         public InputBaseEntity() {}
     }
 
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Interact")]
+    [EbxClassMeta(49, 4, 0, "Interact")]
     [Guid("ffb04ddc-c07b-36a4-d66c-64969a386115")]
     [Hash(1511463320)]
     /// <summary>
@@ -76,7 +76,7 @@ namespace Sdk.Ebx {
         public InputHandlerEntity() {}
     }
 
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Interact")]
+    [EbxClassMeta(49, 4, 0, "Interact")]
     [Guid("64bb8e05-890f-aee7-069e-fda8b3cd9826")]
     [Hash(-844940108)]
     /// <summary>
@@ -87,7 +87,7 @@ namespace Sdk.Ebx {
         public DragHandlerEntity() {}
     }
 
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)48, "InteractShared")]
+    [EbxClassMeta(49, 8, 48, "InteractShared")]
     [Guid("b3587246-0c8a-55c8-aed9-361e1d615125")]
     [Hash(-613046344)]
     /// <summary>
@@ -97,7 +97,7 @@ namespace Sdk.Ebx {
     public class DragHandlerEntityData : InputHandlerEntityData {
         /// <offset>48</offset>
         [Hash(716015887)]
-        [EbxFieldMeta((ushort)403, 48u, null, false, (ushort)0)]
+        [EbxFieldMeta(403, 48u, null, false, 0)]
         [FieldIndex(4)]
         public TypeRef PayloadType {
             get => _PayloadType;
@@ -111,7 +111,7 @@ namespace Sdk.Ebx {
 
         /// <offset>56</offset>
         [Hash(1973416640)]
-        [EbxFieldMeta((ushort)16517, 56u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 56u, null, false, 0)]
         [FieldIndex(3)]
         public InputDeviceMouseButtons MouseButton {
             get => _MouseButton;
@@ -125,7 +125,7 @@ namespace Sdk.Ebx {
 
         /// <offset>60</offset>
         [Hash(1646638844)]
-        [EbxFieldMeta((ushort)16517, 60u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 60u, null, false, 0)]
         [FieldIndex(5)]
         public LocalPlayerId PlayerId {
             get => _PlayerId;
@@ -135,7 +135,7 @@ namespace Sdk.Ebx {
 
         /// <offset>64</offset>
         [Hash(138839051)]
-        [EbxFieldMeta((ushort)16547, 64u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 64u, null, false, 0)]
         [FieldIndex(6)]
         public bool ConsumeHover {
             get => _ConsumeHover;
@@ -149,7 +149,7 @@ namespace Sdk.Ebx {
         public DragHandlerEntityData() {}
     }
 
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Interact")]
+    [EbxClassMeta(49, 4, 0, "Interact")]
     [Guid("76db3e33-3948-7fef-8eea-87b6a3fe36c5")]
     [Hash(-1339750316)]
     /// <summary>
@@ -165,7 +165,7 @@ namespace Sdk.Ebx {
     /// Only the FieldIndex differs, 3 here against 4 there, so the index is per class and cannot be
     /// copied between them.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)40, "InteractShared")]
+    [EbxClassMeta(49, 8, 40, "InteractShared")]
     [Guid("79b5c1c8-5e15-12b6-90b2-44326a64e5fc")]
     [Hash(-257525569)]
     /// <summary>
@@ -175,7 +175,7 @@ namespace Sdk.Ebx {
     public class DragListenerEntityData : InputHandlerEntityData {
         /// <offset>48</offset>
         [Hash(716015887)]
-        [EbxFieldMeta((ushort)403, 48u, null, false, (ushort)0)]
+        [EbxFieldMeta(403, 48u, null, false, 0)]
         [FieldIndex(3)]
         public TypeRef PayloadType {
             get => _PayloadType;
@@ -188,7 +188,7 @@ namespace Sdk.Ebx {
 
         /// <offset>56</offset>
         [Hash(1646638844)]
-        [EbxFieldMeta((ushort)16517, 56u, null, false, (ushort)0)]
+        [EbxFieldMeta(16517, 56u, null, false, 0)]
         [FieldIndex(4)]
         public LocalPlayerId PlayerId {
             get => _PlayerId;
@@ -202,7 +202,7 @@ namespace Sdk.Ebx {
     /// 3D debug shapes place their first member at offset 64. The 2D ones deriving from
     /// DrawDebugBase2DEntityData start at 80.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)16, (ushort)96, "GameplaySim")]
+    [EbxClassMeta(49, 16, 96, "GameplaySim")]
     [Guid("6110f10a-fc75-59ae-2a99-841fa7acf507")]
     [Hash(-1431412241)]
     /// <summary>
@@ -212,7 +212,7 @@ namespace Sdk.Ebx {
     public class DrawDebugArrowEntityData : DrawDebugBaseEntityData {
         /// <offset>64</offset>
         [Hash(169988962)]
-        [EbxFieldMeta((ushort)16418, 64u, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 64u, null, false, 0)]
         [FieldIndex(8)]
         public Vec3 Start {
             get => _Start;
@@ -226,7 +226,7 @@ namespace Sdk.Ebx {
 
         /// <offset>80</offset>
         [Hash(1857301854)]
-        [EbxFieldMeta((ushort)16418, 80u, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 80u, null, false, 0)]
         [FieldIndex(9)]
         public Vec3 End {
             get => _End;
@@ -236,7 +236,7 @@ namespace Sdk.Ebx {
 
         /// <offset>96</offset>
         [Hash(-1138159332)]
-        [EbxFieldMeta((ushort)16691, 96u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 96u, null, false, 0)]
         [FieldIndex(10)]
         public float ArrowHeadRatio {
             get => _ArrowHeadRatio;
@@ -246,7 +246,7 @@ namespace Sdk.Ebx {
         public DrawDebugArrowEntityData() {}
     }
 
-    [EbxClassMeta((ushort)49, (byte)16, (ushort)128, "GameplaySim")]
+    [EbxClassMeta(49, 16, 128, "GameplaySim")]
     [Guid("653669c4-0bf1-1415-4613-b14865a87da3")]
     [Hash(747012421)]
     /// <summary>
@@ -256,7 +256,7 @@ namespace Sdk.Ebx {
     public class DrawDebugBoxEntityData : DrawDebugBaseEntityData {
         /// <offset>64</offset>
         [Hash(-34316162)]
-        [EbxFieldMeta((ushort)16418, 64u, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 64u, null, false, 0)]
         [FieldIndex(8)]
         public LinearTransform Transform {
             get => _Transform;
@@ -269,7 +269,7 @@ namespace Sdk.Ebx {
 
         /// <offset>128</offset>
         [Hash(-2041823176)]
-        [EbxFieldMeta((ushort)16418, 128u, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 128u, null, false, 0)]
         [FieldIndex(9)]
         public Vec3 Extent {
             get => _Extent;
@@ -283,7 +283,7 @@ namespace Sdk.Ebx {
     /// Offset order (Direction, Bottom, Radius, Length) differs from FieldIndex order, where Length
     /// is 8 and comes first.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)16, (ushort)96, "GameplaySim")]
+    [EbxClassMeta(49, 16, 96, "GameplaySim")]
     [Guid("ce26e3c6-3306-f84e-fe11-450c565837f6")]
     [Hash(1838862332)]
     /// <summary>
@@ -293,7 +293,7 @@ namespace Sdk.Ebx {
     public class DrawDebugCapsuleEntityData : DrawDebugBaseEntityData {
         /// <offset>64</offset>
         [Hash(-1008534258)]
-        [EbxFieldMeta((ushort)16418, 64u, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 64u, null, false, 0)]
         [FieldIndex(9)]
         public Vec3 Direction {
             get => _Direction;
@@ -306,7 +306,7 @@ namespace Sdk.Ebx {
 
         /// <offset>80</offset>
         [Hash(-1012112869)]
-        [EbxFieldMeta((ushort)16418, 80u, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 80u, null, false, 0)]
         [FieldIndex(10)]
         public Vec3 Bottom {
             get => _Bottom;
@@ -316,7 +316,7 @@ namespace Sdk.Ebx {
 
         /// <offset>96</offset>
         [Hash(1234192038)]
-        [EbxFieldMeta((ushort)16691, 96u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 96u, null, false, 0)]
         [FieldIndex(11)]
         public float Radius {
             get => _Radius;
@@ -326,7 +326,7 @@ namespace Sdk.Ebx {
 
         /// <offset>100</offset>
         [Hash(1206998001)]
-        [EbxFieldMeta((ushort)16691, 100u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 100u, null, false, 0)]
         [FieldIndex(8)]
         public float Length {
             get => _Length;
@@ -343,7 +343,7 @@ namespace Sdk.Ebx {
     /// Vec2 members step by 8 bytes, so Position at 80 is followed by the angle floats at 88 and
     /// 92.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)16, (ushort)96, "GameplaySim")]
+    [EbxClassMeta(49, 16, 96, "GameplaySim")]
     [Guid("eb09f6b5-9586-b97f-fcad-9cd7bf8340ea")]
     [Hash(-1791402243)]
     /// <summary>
@@ -353,7 +353,7 @@ namespace Sdk.Ebx {
     public class DrawDebugCircle2DEntityData : DrawDebugBase2DEntityData {
         /// <offset>80</offset>
         [Hash(-612271407)]
-        [EbxFieldMeta((ushort)16418, 80u, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 80u, null, false, 0)]
         [FieldIndex(9)]
         public Vec2 Position {
             get => _Position;
@@ -366,7 +366,7 @@ namespace Sdk.Ebx {
 
         /// <offset>88</offset>
         [Hash(1674175030)]
-        [EbxFieldMeta((ushort)16691, 88u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 88u, null, false, 0)]
         [FieldIndex(13)]
         public float StopAngle {
             get => _StopAngle;
@@ -380,7 +380,7 @@ namespace Sdk.Ebx {
 
         /// <offset>92</offset>
         [Hash(1986077522)]
-        [EbxFieldMeta((ushort)16691, 92u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 92u, null, false, 0)]
         [FieldIndex(12)]
         public float StartAngle {
             get => _StartAngle;
@@ -390,7 +390,7 @@ namespace Sdk.Ebx {
 
         /// <offset>96</offset>
         [Hash(1234192038)]
-        [EbxFieldMeta((ushort)16691, 96u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 96u, null, false, 0)]
         [FieldIndex(10)]
         public float Radius {
             get => _Radius;
@@ -400,7 +400,7 @@ namespace Sdk.Ebx {
 
         /// <offset>100</offset>
         [Hash(316567869)]
-        [EbxFieldMeta((ushort)16627, 100u, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 100u, null, false, 0)]
         [FieldIndex(11)]
         public int Segments {
             get => _Segments;
@@ -413,7 +413,7 @@ namespace Sdk.Ebx {
         public DrawDebugCircle2DEntityData() {}
     }
 
-    [EbxClassMeta((ushort)49, (byte)16, (ushort)96, "GameplaySim")]
+    [EbxClassMeta(49, 16, 96, "GameplaySim")]
     [Guid("ae516575-d6ce-470e-81a9-9846a0282f05")]
     [Hash(1263753378)]
     /// <summary>
@@ -423,7 +423,7 @@ namespace Sdk.Ebx {
     public class DrawDebugCylinderEntityData : DrawDebugBaseEntityData {
         /// <offset>64</offset>
         [Hash(-331650875)]
-        [EbxFieldMeta((ushort)16418, 64u, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 64u, null, false, 0)]
         [FieldIndex(8)]
         public Vec3 Top {
             get => _Top;
@@ -433,7 +433,7 @@ namespace Sdk.Ebx {
 
         /// <offset>80</offset>
         [Hash(-1012112869)]
-        [EbxFieldMeta((ushort)16418, 80u, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 80u, null, false, 0)]
         [FieldIndex(9)]
         public Vec3 Bottom {
             get => _Bottom;
@@ -443,7 +443,7 @@ namespace Sdk.Ebx {
 
         /// <offset>96</offset>
         [Hash(1234192038)]
-        [EbxFieldMeta((ushort)16691, 96u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 96u, null, false, 0)]
         [FieldIndex(10)]
         public float Radius {
             get => _Radius;
@@ -456,7 +456,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Transform fills 64 to 128, and the four floats then take 128, 132, 136 and 140.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)16, (ushort)128, "GameplaySim")]
+    [EbxClassMeta(49, 16, 128, "GameplaySim")]
     [Guid("8e4eadb0-9cc7-1b74-e16c-67e6be2a1509")]
     [Hash(-2014347650)]
     /// <summary>
@@ -466,7 +466,7 @@ namespace Sdk.Ebx {
     public class DrawDebugFrustumEntityData : DrawDebugBaseEntityData {
         /// <offset>64</offset>
         [Hash(-34316162)]
-        [EbxFieldMeta((ushort)16418, 64u, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 64u, null, false, 0)]
         [FieldIndex(8)]
         public LinearTransform Transform {
             get => _Transform;
@@ -476,7 +476,7 @@ namespace Sdk.Ebx {
 
         /// <offset>128</offset>
         [Hash(38379160)]
-        [EbxFieldMeta((ushort)16691, 128u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 128u, null, false, 0)]
         [FieldIndex(12)]
         public float Ratio {
             get => _Ratio;
@@ -490,7 +490,7 @@ namespace Sdk.Ebx {
 
         /// <offset>132</offset>
         [Hash(1817640655)]
-        [EbxFieldMeta((ushort)16691, 132u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 132u, null, false, 0)]
         [FieldIndex(11)]
         public float FOV {
             get => _FOV;
@@ -500,7 +500,7 @@ namespace Sdk.Ebx {
 
         /// <offset>136</offset>
         [Hash(1058400553)]
-        [EbxFieldMeta((ushort)16691, 136u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 136u, null, false, 0)]
         [FieldIndex(9)]
         public float NearPlane {
             get => _NearPlane;
@@ -510,7 +510,7 @@ namespace Sdk.Ebx {
 
         /// <offset>140</offset>
         [Hash(-1787975707)]
-        [EbxFieldMeta((ushort)16691, 140u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 140u, null, false, 0)]
         [FieldIndex(10)]
         public float FarPlane {
             get => _FarPlane;
@@ -520,7 +520,7 @@ namespace Sdk.Ebx {
         public DrawDebugFrustumEntityData() {}
     }
 
-    [EbxClassMeta((ushort)49, (byte)16, (ushort)80, "GameplaySim")]
+    [EbxClassMeta(49, 16, 80, "GameplaySim")]
     [Guid("48f6da15-c8fe-c28b-3c86-4f99d6d7dc97")]
     [Hash(-1680648477)]
     /// <summary>
@@ -530,7 +530,7 @@ namespace Sdk.Ebx {
     public class DrawDebugLine2DEntityData : DrawDebugBase2DEntityData {
         /// <offset>80</offset>
         [Hash(169988962)]
-        [EbxFieldMeta((ushort)16418, 80u, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 80u, null, false, 0)]
         [FieldIndex(9)]
         public Vec2 Start {
             get => _Start;
@@ -543,7 +543,7 @@ namespace Sdk.Ebx {
 
         /// <offset>88</offset>
         [Hash(1857301854)]
-        [EbxFieldMeta((ushort)16418, 88u, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 88u, null, false, 0)]
         [FieldIndex(10)]
         public Vec2 End {
             get => _End;
@@ -553,7 +553,7 @@ namespace Sdk.Ebx {
         public DrawDebugLine2DEntityData() {}
     }
 
-    [EbxClassMeta((ushort)49, (byte)16, (ushort)80, "GameplaySim")]
+    [EbxClassMeta(49, 16, 80, "GameplaySim")]
     [Guid("c7239462-d214-0d0a-b2a8-f9fda5523af0")]
     [Hash(-1897209426)]
     /// <summary>
@@ -563,7 +563,7 @@ namespace Sdk.Ebx {
     public class DrawDebugLineEntityData : DrawDebugBaseEntityData {
         /// <offset>64</offset>
         [Hash(169988962)]
-        [EbxFieldMeta((ushort)16418, 64u, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 64u, null, false, 0)]
         [FieldIndex(8)]
         public Vec3 Start {
             get => _Start;
@@ -577,7 +577,7 @@ namespace Sdk.Ebx {
 
         /// <offset>80</offset>
         [Hash(1857301854)]
-        [EbxFieldMeta((ushort)16418, 80u, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 80u, null, false, 0)]
         [FieldIndex(9)]
         public Vec3 End {
             get => _End;
@@ -590,7 +590,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// After a 64-byte Transform, the floats run 128 to 140, and Segments is at 144.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)16, (ushort)144, "GameplaySim")]
+    [EbxClassMeta(49, 16, 144, "GameplaySim")]
     [Guid("a258e3f1-a465-3194-0fbf-b29748039507")]
     [Hash(-1448411846)]
     /// <summary>
@@ -600,7 +600,7 @@ namespace Sdk.Ebx {
     public class DrawDebugPieEntityData : DrawDebugBaseEntityData {
         /// <offset>64</offset>
         [Hash(-34316162)]
-        [EbxFieldMeta((ushort)16418, 64u, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 64u, null, false, 0)]
         [FieldIndex(8)]
         public LinearTransform Transform {
             get => _Transform;
@@ -610,7 +610,7 @@ namespace Sdk.Ebx {
 
         /// <offset>128</offset>
         [Hash(1674175030)]
-        [EbxFieldMeta((ushort)16691, 128u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 128u, null, false, 0)]
         [FieldIndex(13)]
         public float StopAngle {
             get => _StopAngle;
@@ -620,7 +620,7 @@ namespace Sdk.Ebx {
 
         /// <offset>132</offset>
         [Hash(1986077522)]
-        [EbxFieldMeta((ushort)16691, 132u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 132u, null, false, 0)]
         [FieldIndex(12)]
         public float StartAngle {
             get => _StartAngle;
@@ -630,7 +630,7 @@ namespace Sdk.Ebx {
 
         /// <offset>136</offset>
         [Hash(62218918)]
-        [EbxFieldMeta((ushort)16691, 136u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 136u, null, false, 0)]
         [FieldIndex(10)]
         public float Height {
             get => _Height;
@@ -643,7 +643,7 @@ namespace Sdk.Ebx {
 
         /// <offset>140</offset>
         [Hash(1234192038)]
-        [EbxFieldMeta((ushort)16691, 140u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 140u, null, false, 0)]
         [FieldIndex(9)]
         public float Radius {
             get => _Radius;
@@ -653,7 +653,7 @@ namespace Sdk.Ebx {
 
         /// <offset>144</offset>
         [Hash(316567869)]
-        [EbxFieldMeta((ushort)16627, 144u, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 144u, null, false, 0)]
         [FieldIndex(11)]
         public int Segments {
             get => _Segments;
@@ -666,7 +666,7 @@ namespace Sdk.Ebx {
         public DrawDebugPieEntityData() {}
     }
 
-    [EbxClassMeta((ushort)49, (byte)16, (ushort)80, "GameplaySim")]
+    [EbxClassMeta(49, 16, 80, "GameplaySim")]
     [Guid("b974ab02-8841-a5cf-18b5-045210ee8558")]
     [Hash(475155843)]
     /// <summary>
@@ -676,7 +676,7 @@ namespace Sdk.Ebx {
     public class DrawDebugSphereEntityData : DrawDebugBaseEntityData {
         /// <offset>64</offset>
         [Hash(-612271407)]
-        [EbxFieldMeta((ushort)16418, 64u, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 64u, null, false, 0)]
         [FieldIndex(8)]
         public Vec3 Position {
             get => _Position;
@@ -690,7 +690,7 @@ namespace Sdk.Ebx {
 
         /// <offset>80</offset>
         [Hash(1234192038)]
-        [EbxFieldMeta((ushort)16691, 80u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 80u, null, false, 0)]
         [FieldIndex(9)]
         public float Radius {
             get => _Radius;
@@ -703,7 +703,7 @@ namespace Sdk.Ebx {
         public DrawDebugSphereEntityData() {}
     }
 
-    [EbxClassMeta((ushort)49, (byte)16, (ushort)128, "GameplaySim")]
+    [EbxClassMeta(49, 16, 128, "GameplaySim")]
     [Guid("89ecdd81-427e-93a6-286c-cec8c167f45b")]
     [Hash(-2029925348)]
     /// <summary>
@@ -713,7 +713,7 @@ namespace Sdk.Ebx {
     public class DrawDebugTransformEntityData : DrawDebugBaseEntityData {
         /// <offset>64</offset>
         [Hash(-34316162)]
-        [EbxFieldMeta((ushort)16418, 64u, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 64u, null, false, 0)]
         [FieldIndex(8)]
         public LinearTransform Transform {
             get => _Transform;
@@ -726,7 +726,7 @@ namespace Sdk.Ebx {
 
         /// <offset>128</offset>
         [Hash(-1136866069)]
-        [EbxFieldMeta((ushort)16691, 128u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 128u, null, false, 0)]
         [FieldIndex(9)]
         public float AxisLength {
             get => _AxisLength;
@@ -741,7 +741,7 @@ namespace Sdk.Ebx {
     /// them 9, 10, 11 as Point1, Point2, Point3. Reading by offset gives the vertices in a
     /// different order than by index.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)16, (ushort)96, "GameplaySim")]
+    [EbxClassMeta(49, 16, 96, "GameplaySim")]
     [Guid("c4894348-aa3f-c7c9-a0a7-c44a125b5fdb")]
     [Hash(-1158777388)]
     /// <summary>
@@ -751,7 +751,7 @@ namespace Sdk.Ebx {
     public class DrawDebugTriangle2DEntityData : DrawDebugBase2DEntityData {
         /// <offset>80</offset>
         [Hash(-2047166471)]
-        [EbxFieldMeta((ushort)16418, 80u, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 80u, null, false, 0)]
         [FieldIndex(11)]
         public Vec2 Point3 {
             get => _Point3;
@@ -764,7 +764,7 @@ namespace Sdk.Ebx {
 
         /// <offset>88</offset>
         [Hash(1450467774)]
-        [EbxFieldMeta((ushort)16418, 88u, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 88u, null, false, 0)]
         [FieldIndex(9)]
         public Vec2 Point1 {
             get => _Point1;
@@ -774,7 +774,7 @@ namespace Sdk.Ebx {
 
         /// <offset>96</offset>
         [Hash(27147746)]
-        [EbxFieldMeta((ushort)16418, 96u, null, false, (ushort)0)]
+        [EbxFieldMeta(16418, 96u, null, false, 0)]
         [FieldIndex(10)]
         public Vec2 Point2 {
             get => _Point2;
@@ -787,7 +787,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// No members are declared; everything comes from DrawDebugBaseEntityData.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)16, (ushort)48, "GameplaySim")]
+    [EbxClassMeta(49, 16, 48, "GameplaySim")]
     [Guid("8e3b5327-0564-1669-0993-78b574fafeb7")]
     [Hash(-245403579)]
     /// <summary>

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// bytes each, then three one-byte bools sit at 112, 113 and 114. Each property must keep its
     /// offset, hash and field index in step with the data layout.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)104, "TORMETROGameplayTestbedShared")]
+    [EbxClassMeta(49, 8, 104, "TORMETROGameplayTestbedShared")]
     [Guid("3dfbb0f6-f588-0364-47b2-6af2fe2e091b")]
     [Hash(2069748085)]
     public class aitb_gameplay_setpiece_cam_settings : Asset
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         /// file. This one is index 16 but sits first because members are listed by byte offset.
         /// </summary>
         [Hash(1398211525)]
-        [EbxFieldMeta((ushort)16691, 32u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 32u, null, false, 0)]
         [FieldIndex(16)]
         public float setpiececam_dist_from_ball_start_height
         {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
         /// before it. A float added or removed in the middle would shift every later offset.
         /// </summary>
         [Hash(1558721386)]
-        [EbxFieldMeta((ushort)16691, 36u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 36u, null, false, 0)]
         [FieldIndex(22)]
         public float setpiececam_dist_from_ball_move_back_delta
         {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(-1405475008)]
-        [EbxFieldMeta((ushort)16691, 40u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 40u, null, false, 0)]
         [FieldIndex(4)]
         public float setpiececam_height
         {
@@ -63,7 +63,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(-264892964)]
-        [EbxFieldMeta((ushort)16691, 44u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 44u, null, false, 0)]
         [FieldIndex(10)]
         public float setpiececam_move_from_target_factor
         {
@@ -77,7 +77,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(1495488493)]
-        [EbxFieldMeta((ushort)16691, 48u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 48u, null, false, 0)]
         [FieldIndex(12)]
         public float setpiececam_dist_from_ball_start_zoom
         {
@@ -91,7 +91,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(-1923353101)]
-        [EbxFieldMeta((ushort)16691, 52u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 52u, null, false, 0)]
         [FieldIndex(15)]
         public float setpiececam_dist_from_ball_zoom_catch_up_ratio
         {
@@ -105,7 +105,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(1393796217)]
-        [EbxFieldMeta((ushort)16691, 56u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 56u, null, false, 0)]
         [FieldIndex(21)]
         public float setpiececam_dist_from_ball_end_move_back
         {
@@ -123,7 +123,7 @@ namespace Sdk.Ebx
         /// offset when matching the binary layout and by index when matching declared order.
         /// </summary>
         [Hash(1957646790)]
-        [EbxFieldMeta((ushort)16691, 60u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 60u, null, false, 0)]
         [FieldIndex(1)]
         public float setpiececam_aim_catch_up_ratio
         {
@@ -137,7 +137,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(1542345382)]
-        [EbxFieldMeta((ushort)16691, 64u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 64u, null, false, 0)]
         [FieldIndex(23)]
         public float setpiececam_dist_from_ball_catch_up_ratio
         {
@@ -151,7 +151,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(-1788502442)]
-        [EbxFieldMeta((ushort)16691, 68u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 68u, null, false, 0)]
         [FieldIndex(17)]
         public float setpiececam_dist_from_ball_end_height
         {
@@ -165,7 +165,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(-1819005248)]
-        [EbxFieldMeta((ushort)16691, 72u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 72u, null, false, 0)]
         [FieldIndex(20)]
         public float setpiececam_dist_from_ball_start_move_back
         {
@@ -179,7 +179,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(322460901)]
-        [EbxFieldMeta((ushort)16691, 76u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 76u, null, false, 0)]
         [FieldIndex(13)]
         public float setpiececam_dist_from_ball_end_zoom
         {
@@ -193,7 +193,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(-1014664072)]
-        [EbxFieldMeta((ushort)16691, 80u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 80u, null, false, 0)]
         [FieldIndex(11)]
         public float setpiececam_near_clip
         {
@@ -207,7 +207,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(1981036313)]
-        [EbxFieldMeta((ushort)16691, 84u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 84u, null, false, 0)]
         [FieldIndex(5)]
         public float setpiececam_lens_angle
         {
@@ -221,7 +221,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(-80979641)]
-        [EbxFieldMeta((ushort)16691, 88u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 88u, null, false, 0)]
         [FieldIndex(8)]
         public float setpiececam_lookat_height
         {
@@ -235,7 +235,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(-647823108)]
-        [EbxFieldMeta((ushort)16691, 92u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 92u, null, false, 0)]
         [FieldIndex(19)]
         public float setpiececam_dist_from_ball_height_catch_up_ratio
         {
@@ -249,7 +249,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(-100352376)]
-        [EbxFieldMeta((ushort)16691, 96u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 96u, null, false, 0)]
         [FieldIndex(18)]
         public float setpiececam_dist_from_ball_height_delta
         {
@@ -263,7 +263,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(203609011)]
-        [EbxFieldMeta((ushort)16691, 100u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 100u, null, false, 0)]
         [FieldIndex(6)]
         public float setpiececam_lookat_aim_dist
         {
@@ -277,7 +277,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(1108424889)]
-        [EbxFieldMeta((ushort)16691, 104u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 104u, null, false, 0)]
         [FieldIndex(9)]
         public float setpiececam_lookat_pos_x_delta
         {
@@ -291,7 +291,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(-1189751913)]
-        [EbxFieldMeta((ushort)16691, 108u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 108u, null, false, 0)]
         [FieldIndex(14)]
         public float setpiececam_dist_from_ball_zoom_delta
         {
@@ -309,7 +309,7 @@ namespace Sdk.Ebx
         /// with no four-byte alignment between them.
         /// </summary>
         [Hash(1283011826)]
-        [EbxFieldMeta((ushort)16547, 112u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 112u, null, false, 0)]
         [FieldIndex(2)]
         public bool setpiececam_allow_camera_aim
         {
@@ -323,7 +323,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(-663166418)]
-        [EbxFieldMeta((ushort)16547, 113u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 113u, null, false, 0)]
         [FieldIndex(3)]
         public bool setpiececam_freeze_target
         {
@@ -337,7 +337,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(-1393228909)]
-        [EbxFieldMeta((ushort)16547, 114u, null, false, (ushort)0)]
+        [EbxFieldMeta(16547, 114u, null, false, 0)]
         [FieldIndex(7)]
         public bool setpiececam_lookat_dir_intersect_ball
         {

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Orbit camera settings asset. Its three floats fill offsets 32, 36 and 40, which matches the
     /// class size of 32 given in the class metadata plus twelve bytes of fields.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)32, "TORMETROGameplayTestbedShared")]
+    [EbxClassMeta(49, 8, 32, "TORMETROGameplayTestbedShared")]
     [Guid("bd73208f-5acf-a0ae-e30e-aeb190bfcf64")]
     [Hash(-1558325108)]
     public class aitb_orbitcam_camera_settings : Asset
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         /// follow the index.
         /// </summary>
         [Hash(-1359724574)]
-        [EbxFieldMeta((ushort)16691, 32u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 32u, null, false, 0)]
         [FieldIndex(3)]
         public float OrbitDistFromTarget
         {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(-1844403446)]
-        [EbxFieldMeta((ushort)16691, 36u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 36u, null, false, 0)]
         [FieldIndex(1)]
         public float OrbitCamPitch
         {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(1775141346)]
-        [EbxFieldMeta((ushort)16691, 40u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 40u, null, false, 0)]
         [FieldIndex(2)]
         public float OrbitCamHeading
         {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx;
 /// Attribsys tuning asset for tackle breaking, made of five curve pointers and scalar modifiers.
 /// The FieldIndex order differs from the storage offset order, so look at both when adding fields.
 /// </summary>
-[EbxClassMeta(49, (byte)8, (ushort)80, "FootballAttribsysShared")]
+[EbxClassMeta(49, 8, 80, "FootballAttribsysShared")]
 [Guid("e3c0c125-f4b2-bc51-0e5f-bb5dc8420040")]
 [TypeInfoGuid("bc51f4b2-5f0e-5dbb-c842-00407ca33fbf")]
 [Hash(-1296405604)]

@@ -1,6 +1,6 @@
 namespace Sdk.Ebx {
     /// <ebx name="FootballAttribsysShared/character_logic_system" guid="d2071ed8-1dd7-2fb4-7798-4bbe85a5dbf9" type="Class">
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)144, "FootballAttribsysShared")]
+    [EbxClassMetaAttribute(49, 8, 144, "FootballAttribsysShared")]
     [GuidAttribute("90df2206-1ed8-d207-d71d-b42f77984bbe")]
     [TypeInfoGuidAttribute("d2071ed8-1dd7-2fb4-7798-4bbe85a5dbf9")]
     [HashAttribute(2011884555)]
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         /// changes nothing on disk.
         /// </summary>
         [HashAttribute(-750184135)]
-        [EbxFieldMetaAttribute((ushort)24883, 40, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 40, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float CLS_MaxIntensity {
             // Plain pass-through accessors: no clamping or validation, so any float, including
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
         /// part or counts differently; keep offsets unique when adding a field.
         /// </summary>
         [HashAttribute(-285383115)]
-        [EbxFieldMetaAttribute((ushort)24883, 104, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 104, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float CrowdLoop_MinAttendance_Vol {
             get {
@@ -45,7 +45,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1541774940)]
-        [EbxFieldMetaAttribute((ushort)24883, 72, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 72, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float GameIC_Dome_Points {
             get {
@@ -57,7 +57,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1738550682)]
-        [EbxFieldMetaAttribute((ushort)24883, 44, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 44, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float GameIC_HeavyRain_Scale {
             get {
@@ -69,7 +69,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(857436789)]
-        [EbxFieldMetaAttribute((ushort)24883, 48, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 48, null, false, 0)]
         [FieldIndexAttribute(5)]
         public float GameIC_HeavySnow_Scale {
             get {
@@ -85,7 +85,7 @@ namespace Sdk.Ebx {
         /// guards against it.
         /// </summary>
         [HashAttribute(371327877)]
-        [EbxFieldMetaAttribute((ushort)24883, 88, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 88, null, false, 0)]
         [FieldIndexAttribute(6)]
         public float GameIC_HomeAway_DivideBy {
             get {
@@ -97,7 +97,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(4243356)]
-        [EbxFieldMetaAttribute((ushort)24883, 132, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 132, null, false, 0)]
         [FieldIndexAttribute(7)]
         public float GameIC_LightRain_Scale {
             get {
@@ -109,7 +109,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1051302178)]
-        [EbxFieldMetaAttribute((ushort)24883, 148, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 148, null, false, 0)]
         [FieldIndexAttribute(8)]
         public float GameIC_LightSnow_Scale {
             get {
@@ -121,7 +121,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-2123160668)]
-        [EbxFieldMetaAttribute((ushort)24883, 112, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 112, null, false, 0)]
         [FieldIndexAttribute(9)]
         public float GameIC_NightGame_Points {
             get {
@@ -133,7 +133,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(712405399)]
-        [EbxFieldMetaAttribute((ushort)24883, 76, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 76, null, false, 0)]
         [FieldIndexAttribute(10)]
         public float GameIC_Rivalry_Points {
             get {
@@ -145,7 +145,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(994298797)]
-        [EbxFieldMetaAttribute((ushort)24883, 120, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 120, null, false, 0)]
         [FieldIndexAttribute(11)]
         public float GameIC_Temp_Cold_Scale {
             get {
@@ -161,7 +161,7 @@ namespace Sdk.Ebx {
         /// Warm, Hot); Moderate has only a scale in this class.
         /// </summary>
         [HashAttribute(1730872051)]
-        [EbxFieldMetaAttribute((ushort)24883, 152, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 152, null, false, 0)]
         [FieldIndexAttribute(12)]
         public float GameIC_Temp_Cold_Temp {
             get {
@@ -173,7 +173,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-155166467)]
-        [EbxFieldMetaAttribute((ushort)24883, 108, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 108, null, false, 0)]
         [FieldIndexAttribute(13)]
         public float GameIC_Temp_Freezing_Scale {
             get {
@@ -185,7 +185,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1749519583)]
-        [EbxFieldMetaAttribute((ushort)24883, 116, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 116, null, false, 0)]
         [FieldIndexAttribute(14)]
         public float GameIC_Temp_Freezing_Temp {
             get {
@@ -197,7 +197,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-739228473)]
-        [EbxFieldMetaAttribute((ushort)24883, 56, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 56, null, false, 0)]
         [FieldIndexAttribute(15)]
         public float GameIC_Temp_Hot_Scale {
             get {
@@ -209,7 +209,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-621924753)]
-        [EbxFieldMetaAttribute((ushort)24883, 36, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 36, null, false, 0)]
         [FieldIndexAttribute(16)]
         public float GameIC_Temp_Hot_Temp {
             get {
@@ -221,7 +221,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1868236159)]
-        [EbxFieldMetaAttribute((ushort)24883, 128, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 128, null, false, 0)]
         [FieldIndexAttribute(17)]
         public float GameIC_Temp_Moderate_Scale {
             get {
@@ -237,7 +237,7 @@ namespace Sdk.Ebx {
         /// order, gives the field's ordinal, so keep the numbers as they are.
         /// </summary>
         [HashAttribute(137390065)]
-        [EbxFieldMetaAttribute((ushort)24883, 84, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 84, null, false, 0)]
         [FieldIndexAttribute(19)]
         public float GameIC_Temp_SuperCold_Temp {
             get {
@@ -249,7 +249,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-910974790)]
-        [EbxFieldMetaAttribute((ushort)24883, 92, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 92, null, false, 0)]
         [FieldIndexAttribute(18)]
         public float GameIC_Temp_SuperCold_Scale {
             get {
@@ -261,7 +261,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(354573150)]
-        [EbxFieldMetaAttribute((ushort)24883, 156, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 156, null, false, 0)]
         [FieldIndexAttribute(20)]
         public float GameIC_Temp_Warm_Scale {
             get {
@@ -273,7 +273,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(671745971)]
-        [EbxFieldMetaAttribute((ushort)24883, 52, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 52, null, false, 0)]
         [FieldIndexAttribute(21)]
         public float GameIC_Temp_Warm_Temp {
             get {
@@ -289,7 +289,7 @@ namespace Sdk.Ebx {
         /// halves must be set for a pair to mean anything.
         /// </summary>
         [HashAttribute(1987267195)]
-        [EbxFieldMetaAttribute((ushort)24883, 60, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 60, null, false, 0)]
         [FieldIndexAttribute(22)]
         public float TeamIC_CoachPrestige_Constant {
             get {
@@ -301,7 +301,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-2108682797)]
-        [EbxFieldMetaAttribute((ushort)24883, 100, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 100, null, false, 0)]
         [FieldIndexAttribute(23)]
         public float TeamIC_CoachPrestige_Scale {
             get {
@@ -313,7 +313,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1403845322)]
-        [EbxFieldMetaAttribute((ushort)24883, 64, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 64, null, false, 0)]
         [FieldIndexAttribute(24)]
         public float TeamIC_RecentHistory_IsCurConfChamps {
             get {
@@ -325,7 +325,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(915119960)]
-        [EbxFieldMetaAttribute((ushort)24883, 96, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 96, null, false, 0)]
         [FieldIndexAttribute(25)]
         public float TeamIC_RecentHistory_IsCurNatChamps {
             get {
@@ -337,7 +337,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(26791704)]
-        [EbxFieldMetaAttribute((ushort)24883, 144, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 144, null, false, 0)]
         [FieldIndexAttribute(26)]
         public float TeamIC_RecentHistory_PastConfChamps {
             get {
@@ -349,7 +349,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1008309889)]
-        [EbxFieldMetaAttribute((ushort)24883, 80, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 80, null, false, 0)]
         [FieldIndexAttribute(27)]
         public float TeamIC_RecentHistory_PastNatChamps {
             get {
@@ -361,7 +361,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1613172125)]
-        [EbxFieldMetaAttribute((ushort)24883, 140, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 140, null, false, 0)]
         [FieldIndexAttribute(28)]
         public float TeamIC_StarPlayers_PerHeismannCandidate {
             get {
@@ -373,7 +373,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1673533231)]
-        [EbxFieldMetaAttribute((ushort)24883, 68, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 68, null, false, 0)]
         [FieldIndexAttribute(29)]
         public float TeamIC_TeamPrestige_Constant {
             get {
@@ -385,7 +385,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(2054951549)]
-        [EbxFieldMetaAttribute((ushort)24883, 32, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 32, null, false, 0)]
         [FieldIndexAttribute(30)]
         public float TeamIC_TeamPrestige_Scale {
             get {
@@ -397,7 +397,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(2092237130)]
-        [EbxFieldMetaAttribute((ushort)24883, 136, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 136, null, false, 0)]
         [FieldIndexAttribute(31)]
         public float TeamIC_TeamRank_Constant {
             get {
@@ -409,7 +409,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(2088831507)]
-        [EbxFieldMetaAttribute((ushort)24883, 124, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 124, null, false, 0)]
         [FieldIndexAttribute(32)]
         public float TeamIC_TeamRank_Scale {
             get {

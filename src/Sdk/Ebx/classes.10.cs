@@ -7,14 +7,14 @@ namespace Sdk.Ebx {
 
 // ------------------ EventsTestSoundTraitState ------------------
 
-[EbxClassMetaAttribute((ushort)16418, 4, 8, "AudioClient")]
+[EbxClassMetaAttribute(16418, 4, 8, "AudioClient")]
 [Guid("2316caa8-a3ae-9ace-439e-2250293fdeca")]
 [HashAttribute(1848334592)]
 public class EventsTestSoundTraitState {
 	protected uint _Event0Observer;
 	protected uint _Event1Observer;
 	[HashAttribute(1826393340)]
-	[EbxFieldMetaAttribute((ushort)16643, 0u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16643, 0u, null, false, 0)]
 	[FieldIndex(0)]
 	public uint Event0Observer {
 		get {
@@ -25,7 +25,7 @@ public class EventsTestSoundTraitState {
 		}
 	}
 	[HashAttribute(2107794099)]
-	[EbxFieldMetaAttribute((ushort)16643, 4u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16643, 4u, null, false, 0)]
 	[FieldIndex(1)]
 	public uint Event1Observer {
 		get {
@@ -60,7 +60,7 @@ public class EventsTestSoundTraitState {
 
 // ------------------ EventSwitchEntity ------------------
 
-[EbxClassMetaAttribute((ushort)49, 4, 0, "Entity")]
+[EbxClassMetaAttribute(49, 4, 0, "Entity")]
 [Guid("a272c68b-51d2-28bb-10b4-0fa9e9e624a8")]
 [HashAttribute(1962192822)]
 public class EventSwitchEntity : Entity {
@@ -68,7 +68,7 @@ public class EventSwitchEntity : Entity {
 
 // ------------------ EventSyncReachedClientMessage ------------------
 
-[EbxClassMetaAttribute((ushort)34, 8, 0, "ExampleGameplayShared")]
+[EbxClassMetaAttribute(34, 8, 0, "ExampleGameplayShared")]
 [Guid("33d4b48c-61d5-0a3d-41b7-6c945c3c80aa")]
 [HashAttribute(981547730)]
 public class EventSyncReachedClientMessage {
@@ -76,7 +76,7 @@ public class EventSyncReachedClientMessage {
 
 // ------------------ EventSystem ------------------
 
-[EbxClassMetaAttribute((ushort)49, 4, 0, "UpdateLoop")]
+[EbxClassMetaAttribute(49, 4, 0, "UpdateLoop")]
 [Guid("7fe812ee-2d9a-2a05-8f90-2227b38be16e")]
 [HashAttribute(977475033)]
 public class EventSystem : RealmObject {
@@ -84,7 +84,7 @@ public class EventSystem : RealmObject {
 
 // ------------------ EventSystemDescriptionInfo ------------------
 
-[EbxClassMetaAttribute((ushort)49, 4, 0, "IgniteAudio")]
+[EbxClassMetaAttribute(49, 4, 0, "IgniteAudio")]
 [Guid("7ca209de-fc31-269a-ee64-b92ebc09d3b7")]
 [HashAttribute(1053422298)]
 public class EventSystemDescriptionInfo {
@@ -98,7 +98,7 @@ public class EventSystemDescriptionInfo {
 	[DisplayName("Guid")]
 	[Category("Annotations")]
 	[Editor("Struct")]
-	[EbxFieldMetaAttribute((ushort)24918, 1u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(24918, 1u, null, false, 0)]
 	[FieldIndex(-1)]
 	public AssetClassGuid __InstanceGuid {
 		get {
@@ -117,7 +117,7 @@ public class EventSystemDescriptionInfo {
 
 // ------------------ EventTagAsset ------------------
 
-[EbxClassMetaAttribute((ushort)49, 8, 72, "AnimationInterop")]
+[EbxClassMetaAttribute(49, 8, 72, "AnimationInterop")]
 [Guid("0052d4ee-d386-946a-7f59-dcfd0998fddb")]
 [HashAttribute(2076649311)]
 public class EventTagAsset : MonitoredTag {
@@ -139,7 +139,7 @@ public class EventTagAsset : MonitoredTag {
 	/// from 6 for the same reason. Keep both in step with the base class layout.
 	/// </summary>
 	[HashAttribute(-1645725564)] //TagEnterEventType
-	[EbxFieldMetaAttribute((ushort)403, 64u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(403, 64u, null, false, 0)]
 	[FieldIndex(6)]
 	public TypeRef TagEnterEventType {
 		get {
@@ -150,7 +150,7 @@ public class EventTagAsset : MonitoredTag {
 		}
 	}
 	[HashAttribute(65874721)] //TagUpdateEventType
-	[EbxFieldMetaAttribute((ushort)403, 72u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(403, 72u, null, false, 0)]
 	[FieldIndex(7)]
 	public TypeRef TagUpdateEventType {
 		get {
@@ -161,7 +161,7 @@ public class EventTagAsset : MonitoredTag {
 		}
 	}
 	[HashAttribute(2001539696)] //TagExitEventType
-	[EbxFieldMetaAttribute((ushort)403, 80u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(403, 80u, null, false, 0)]
 	[FieldIndex(8)]
 	public TypeRef TagExitEventType {
 		get {
@@ -172,7 +172,7 @@ public class EventTagAsset : MonitoredTag {
 		}
 	}
 	[HashAttribute(85725532)] //TargetEcsEntity
-	[EbxFieldMetaAttribute((ushort)49, 88u, typeof(AnimationEcsEntityHandleAsset), false, (ushort)0)]
+	[EbxFieldMetaAttribute(49, 88u, typeof(AnimationEcsEntityHandleAsset), false, 0)]
 	[FieldIndex(9)]
 	public PointerRef TargetEcsEntity {
 		get {
@@ -183,7 +183,7 @@ public class EventTagAsset : MonitoredTag {
 		}
 	}
 	[HashAttribute(904462017)] //GlobalEvents
-	[EbxFieldMetaAttribute((ushort)16547, 96u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16547, 96u, null, false, 0)]
 	[FieldIndex(10)]
 	public bool GlobalEvents {
 		get {
@@ -197,14 +197,14 @@ public class EventTagAsset : MonitoredTag {
 
 // ------------------ EventTagContext ------------------
 
-[EbxClassMetaAttribute((ushort)16418, 4, 8, "AnimationInterop")]
+[EbxClassMetaAttribute(16418, 4, 8, "AnimationInterop")]
 [Guid("88f299e8-2fb2-1513-7eee-16a66a7c6f68")]
 [HashAttribute(-1902664003)]
 public class EventTagContext {
 	protected float _tagPhase;
 	protected float _controllerTime;
 	[HashAttribute(-1375496577)] //tagPhase
-	[EbxFieldMetaAttribute((ushort)16691, 0u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16691, 0u, null, false, 0)]
 	[FieldIndex(0)]
 	public float tagPhase {
 		get {
@@ -215,7 +215,7 @@ public class EventTagContext {
 		}
 	}
 	[HashAttribute(-1645721612)] //controllerTime
-	[EbxFieldMetaAttribute((ushort)16691, 4u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16691, 4u, null, false, 0)]
 	[FieldIndex(1)]
 	public float controllerTime {
 		get {
@@ -248,7 +248,7 @@ public class EventTagContext {
 
 // ------------------ TelemetryStream ------------------
 
-[EbxClassMetaAttribute((ushort)49, 4, 0, "Telemetry")]
+[EbxClassMetaAttribute(49, 4, 0, "Telemetry")]
 [Guid("a1da9987-d2a7-0d8f-4802-60027b3619b9")]
 [HashAttribute(-664936482)]
 public class TelemetryStream {
@@ -262,7 +262,7 @@ public class TelemetryStream {
 	[DisplayName("Guid")]
 	[Category("Annotations")]
 	[Editor("Struct")]
-	[EbxFieldMetaAttribute((ushort)24918, 1u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(24918, 1u, null, false, 0)]
 	[FieldIndex(-1)]
 	public AssetClassGuid __InstanceGuid {
 		get {
@@ -281,7 +281,7 @@ public class TelemetryStream {
 
 // ------------------ EventTelemetryStream ------------------
 
-[EbxClassMetaAttribute((ushort)49, 4, 0, "Telemetry")]
+[EbxClassMetaAttribute(49, 4, 0, "Telemetry")]
 [Guid("18b62738-8165-c6c0-d2d0-eb351214a219")]
 [HashAttribute(-977384934)]
 public class EventTelemetryStream : TelemetryStream {
@@ -289,7 +289,7 @@ public class EventTelemetryStream : TelemetryStream {
 
 // ------------------ EventTrackEvent ------------------
 
-[EbxClassMetaAttribute((ushort)34, 8, 40, "Timeline")]
+[EbxClassMetaAttribute(34, 8, 40, "Timeline")]
 [Guid("6810afb1-1510-f73b-17b9-786aaba97047")]
 [HashAttribute(1444325924)]
 public class EventTrackEvent {
@@ -301,7 +301,7 @@ public class EventTrackEvent {
 	/// independent, so neither should be "corrected" to match the other.
 	/// </summary>
 	[HashAttribute(-1093322295)] //EventParams
-	[EbxFieldMetaAttribute((ushort)34, 0u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(34, 0u, null, false, 0)]
 	[FieldIndex(2)]
 	public ECSTimelineEventParams EventParams {
 		get {
@@ -312,7 +312,7 @@ public class EventTrackEvent {
 		}
 	}
 	[HashAttribute(-1343150217)] //EventAssetRef
-	[EbxFieldMetaAttribute((ushort)34, 24u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(34, 24u, null, false, 0)]
 	[FieldIndex(1)]
 	public TypeInfoRef EventAssetRef {
 		get {
@@ -323,7 +323,7 @@ public class EventTrackEvent {
 		}
 	}
 	[HashAttribute(-596503923)] //EntityHandle
-	[EbxFieldMetaAttribute((ushort)16418, 40u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16418, 40u, null, false, 0)]
 	[FieldIndex(0)]
 	public EcsEntityHandle EntityHandle {
 		get {
@@ -358,7 +358,7 @@ public class EventTrackEvent {
 
 // ------------------ ExampleBlueprint ------------------
 
-[EbxClassMetaAttribute((ushort)49, 8, 72, "SportsZALLENIXCraniumShared")]
+[EbxClassMetaAttribute(49, 8, 72, "SportsZALLENIXCraniumShared")]
 [Guid("0086c8fc-013f-c9dd-9059-0999dcccee59")]
 [HashAttribute(-303171070)]
 public class ExampleBlueprint : ObjectBlueprint {
@@ -368,7 +368,7 @@ public class ExampleBlueprint : ObjectBlueprint {
 	/// 10 and the bytes before 112.
 	/// </summary>
 	[HashAttribute(248642662)] //BlueprintFieldInt
-	[EbxFieldMetaAttribute((ushort)16627, 112u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16627, 112u, null, false, 0)]
 	[FieldIndex(11)]
 	public int BlueprintFieldInt {
 		get {
@@ -382,14 +382,14 @@ public class ExampleBlueprint : ObjectBlueprint {
 
 // ------------------ ExampleBlueprintCreatorParameters ------------------
 
-[EbxClassMetaAttribute((ushort)49, 8, 16, "SportsZALLENIXCraniumShared")]
+[EbxClassMetaAttribute(49, 8, 16, "SportsZALLENIXCraniumShared")]
 [Guid("772e6360-cca8-e2a2-4574-8a8881cb241f")]
 [HashAttribute(1664551497)]
 public class ExampleBlueprintCreatorParameters : DataContainer {
 	protected CString _AssetName;
 	protected int _BlueprintIntField;
 	[HashAttribute(-109735893)] //AssetName
-	[EbxFieldMetaAttribute((ushort)115, 24u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(115, 24u, null, false, 0)]
 	[FieldIndex(0)]
 	public CString AssetName {
 		get {
@@ -400,7 +400,7 @@ public class ExampleBlueprintCreatorParameters : DataContainer {
 		}
 	}
 	[HashAttribute(-844136608)] //BlueprintIntField
-	[EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16627, 32u, null, false, 0)]
 	[FieldIndex(1)]
 	public int BlueprintIntField {
 		get {
@@ -418,7 +418,7 @@ public class ExampleBlueprintCreatorParameters : DataContainer {
 	[IsTransientAttribute]
 	[DisplayName("Id")]
 	[Category("Annotations")]
-	[EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
 	[FieldIndex(-2)]
 	public CString __Id {
 		get {
@@ -453,7 +453,7 @@ public class ExampleBlueprintCreatorParameters : DataContainer {
 
 // ------------------ ExampleBlueprintTemplate ------------------
 
-[EbxClassMetaAttribute((ushort)49, 8, 24, "SportsZALLENIXCraniumShared")]
+[EbxClassMetaAttribute(49, 8, 24, "SportsZALLENIXCraniumShared")]
 [Guid("3eb61353-32dd-0f00-a20f-abc13269667e")]
 [HashAttribute(-510251317)]
 public class ExampleBlueprintTemplate : ObjectBlueprintTemplate {
@@ -461,7 +461,7 @@ public class ExampleBlueprintTemplate : ObjectBlueprintTemplate {
 
 // ------------------ ExampleDataSetProviderData ------------------
 
-[EbxClassMetaAttribute((ushort)49, 8, 32, "TormetroDataSetProviderAdapterShared")]
+[EbxClassMetaAttribute(49, 8, 32, "TormetroDataSetProviderAdapterShared")]
 [Guid("22c0d4a0-8ad6-0029-792b-138942ba3bac")]
 [HashAttribute(677581904)]
 public class ExampleDataSetProviderData : MessageCenter_MessageBase {
@@ -474,7 +474,7 @@ public class ExampleDataSetProviderData : MessageCenter_MessageBase {
 	protected int _StoredValueTest;
 	protected int _LookupValueTest;
 	[HashAttribute(1640403031)] //TestSubSet
-	[EbxFieldMetaAttribute((ushort)49, 32u, typeof(ExampleDataSetProviderSubSet), false, (ushort)0)]
+	[EbxFieldMetaAttribute(49, 32u, typeof(ExampleDataSetProviderSubSet), false, 0)]
 	[FieldIndex(4)]
 	public PointerRef TestSubSet {
 		get {
@@ -489,7 +489,7 @@ public class ExampleDataSetProviderData : MessageCenter_MessageBase {
 	/// used by the int fields.
 	/// </summary>
 	[HashAttribute(2058621118)] //StoredArrayValueTest
-	[EbxFieldMetaAttribute((ushort)68, 40u, null, true, (ushort)16627)]
+	[EbxFieldMetaAttribute(68, 40u, null, true, 16627)]
 	[FieldIndex(3)]
 	public List<int> StoredArrayValueTest {
 		get {
@@ -500,7 +500,7 @@ public class ExampleDataSetProviderData : MessageCenter_MessageBase {
 		}
 	}
 	[HashAttribute(1538593523)] //StoredValueTest
-	[EbxFieldMetaAttribute((ushort)16627, 48u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16627, 48u, null, false, 0)]
 	[FieldIndex(1)]
 	public int StoredValueTest {
 		get {
@@ -511,7 +511,7 @@ public class ExampleDataSetProviderData : MessageCenter_MessageBase {
 		}
 	}
 	[HashAttribute(643928892)] //LookupValueTest
-	[EbxFieldMetaAttribute((ushort)16627, 52u, null, false, (ushort)0)]
+	[EbxFieldMetaAttribute(16627, 52u, null, false, 0)]
 	[FieldIndex(2)]
 	public int LookupValueTest {
 		get {

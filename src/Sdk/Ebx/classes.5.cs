@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "UpdateLoop")]
+    [EbxClassMetaAttribute(48, 8, 48, "UpdateLoop")]
     [GuidAttribute("ead6c2c3-878e-72bc-9fb4-a38d513ea650")]
     [TypeInfoGuidAttribute("72bc878e-b49f-8da3-513e-a65050d792e9")]
     [HashAttribute(-754052450)]
@@ -9,7 +9,7 @@ namespace Sdk.Ebx {
         /// classes; UpdatePassGraph uses 1185335032 here and in RealmSettingsAsset.
         /// </summary>
         [HashAttribute(-622456383)]
-        [EbxFieldMetaAttribute((ushort)68, 32u, typeof(global::Sdk.Ebx.UpdatePassAsset), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 32u, typeof(global::Sdk.Ebx.UpdatePassAsset), true, 48)]
         [FieldIndexAttribute(7)]
         public global::System.Collections.Generic.List<PointerRef> UpdatePassAssets {
             get {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
         /// A single pointer whose target is constrained to Asset by the typeof in the meta.
         /// </summary>
         [HashAttribute(1336550566)]
-        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(global::Sdk.Ebx.Asset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 40u, typeof(global::Sdk.Ebx.Asset), false, 0)]
         [FieldIndexAttribute(1)]
         public PointerRef DataRoot {
             get {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
         protected PointerRef _DataRoot;
 
         [HashAttribute(1185335032)]
-        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(global::Sdk.Ebx.UpdatePassGraph), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 48u, typeof(global::Sdk.Ebx.UpdatePassGraph), false, 0)]
         [FieldIndexAttribute(6)]
         public PointerRef UpdatePassGraph {
             get {
@@ -58,7 +58,7 @@ namespace Sdk.Ebx {
         protected PointerRef _UpdatePassGraph;
 
         [HashAttribute(-1289040172)]
-        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(global::Sdk.Ebx.ExecutionGraphBuilderAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 56u, typeof(global::Sdk.Ebx.ExecutionGraphBuilderAsset), false, 0)]
         [FieldIndexAttribute(8)]
         public PointerRef ExecutionGraphBuilderAsset {
             get {
@@ -76,7 +76,7 @@ namespace Sdk.Ebx {
         /// is accepted.
         /// </summary>
         [HashAttribute(-272312279)]
-        [EbxFieldMetaAttribute((ushort)16643, 64u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 64u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public uint TickFreq {
             get {
@@ -94,7 +94,7 @@ namespace Sdk.Ebx {
         /// 68.
         /// </summary>
         [HashAttribute(1771288522)]
-        [EbxFieldMetaAttribute((ushort)16517, 68u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 68u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.RealmEx RealmEx {
             get {
@@ -108,7 +108,7 @@ namespace Sdk.Ebx {
         protected global::Sdk.Ebx.RealmEx _RealmEx;
 
         [HashAttribute(-2042472547)]
-        [EbxFieldMetaAttribute((ushort)16643, 72u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 72u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public uint FrameType {
             get {
@@ -122,7 +122,7 @@ namespace Sdk.Ebx {
         protected uint _FrameType;
 
         [HashAttribute(1190434864)]
-        [EbxFieldMetaAttribute((ushort)16517, 76u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 76u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public global::Sdk.Ebx.JobQueuesEnum ParallelExecutorJobQueuesEnum {
             get {
@@ -136,7 +136,7 @@ namespace Sdk.Ebx {
         protected global::Sdk.Ebx.JobQueuesEnum _ParallelExecutorJobQueuesEnum;
     }
 
-    [EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)8, "Core")]
+    [EbxClassMetaAttribute(32, 8, 8, "Core")]
     [GuidAttribute("8fd6a617-ad70-5b4e-22ed-9e149f4c7d92")]
     [TypeInfoGuidAttribute("5b4ead70-ed22-149e-9f4c-7d92a2d8a94f")]
     [HashAttribute(1335433406)]
@@ -145,7 +145,7 @@ namespace Sdk.Ebx {
         /// Offset 0 puts this list first in the descriptor's layout, ahead of Realm at 16.
         /// </summary>
         [HashAttribute(-221317681)]
-        [EbxFieldMetaAttribute((ushort)68, 0u, typeof(global::Sdk.Ebx.Capability), true, (ushort)24704)]
+        [EbxFieldMetaAttribute(68, 0u, typeof(global::Sdk.Ebx.Capability), true, 24704)]
         [FieldIndexAttribute(2)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.Capability> Capabilities {
             get {
@@ -163,7 +163,7 @@ namespace Sdk.Ebx {
         protected global::System.Collections.Generic.List<global::Sdk.Ebx.Capability> _Capabilities = new global::System.Collections.Generic.List<global::Sdk.Ebx.Capability>();
 
         [HashAttribute(1006414986)]
-        [EbxFieldMetaAttribute((ushort)16517, 16u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 16u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.RealmEx Realm {
             get {
@@ -198,7 +198,7 @@ namespace Sdk.Ebx {
         }
     }
 
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "Core")]
+    [EbxClassMetaAttribute(48, 8, 24, "Core")]
     [GuidAttribute("6e02130c-821b-9140-12d5-f3aeac980e18")]
     [TypeInfoGuidAttribute("9140821b-d512-aef3-ac98-0e1890e29014")]
     [HashAttribute(1979918399)]
@@ -208,7 +208,7 @@ namespace Sdk.Ebx {
         /// elsewhere.
         /// </summary>
         [HashAttribute(-2098502170)]
-        [EbxFieldMetaAttribute((ushort)68, 32u, typeof(global::Sdk.Ebx.RealmDescriptor), true, (ushort)32)]
+        [EbxFieldMetaAttribute(68, 32u, typeof(global::Sdk.Ebx.RealmDescriptor), true, 32)]
         [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.RealmDescriptor> RealmDescriptors {
             get {
@@ -222,7 +222,7 @@ namespace Sdk.Ebx {
         protected global::System.Collections.Generic.List<global::Sdk.Ebx.RealmDescriptor> _RealmDescriptors = new global::System.Collections.Generic.List<global::Sdk.Ebx.RealmDescriptor>();
     }
 
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "UpdateLoop")]
+    [EbxClassMetaAttribute(48, 8, 48, "UpdateLoop")]
     [GuidAttribute("d9fcaac3-c9c8-f3af-9116-002b1b2c5375")]
     [TypeInfoGuidAttribute("f3afc9c8-1691-2b00-1b2c-53754ba7e5e6")]
     [HashAttribute(1103239482)]
@@ -232,7 +232,7 @@ namespace Sdk.Ebx {
         /// because the base class occupies the earlier bytes.
         /// </summary>
         [HashAttribute(1185335032)]
-        [EbxFieldMetaAttribute((ushort)49, 72u, typeof(global::Sdk.Ebx.UpdatePassGraph), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 72u, typeof(global::Sdk.Ebx.UpdatePassGraph), false, 0)]
         [FieldIndexAttribute(7)]
         public PointerRef UpdatePassGraph {
             get {
@@ -246,7 +246,7 @@ namespace Sdk.Ebx {
         protected PointerRef _UpdatePassGraph;
 
         [HashAttribute(-2042472547)]
-        [EbxFieldMetaAttribute((ushort)16643, 80u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 80u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public uint FrameType {
             get {
@@ -260,7 +260,7 @@ namespace Sdk.Ebx {
         protected uint _FrameType;
 
         [HashAttribute(-272312279)]
-        [EbxFieldMetaAttribute((ushort)16643, 84u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 84u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public uint TickFreq {
             get {
@@ -274,7 +274,7 @@ namespace Sdk.Ebx {
         protected uint _TickFreq;
     }
 
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "UpdateLoop")]
+    [EbxClassMetaAttribute(48, 8, 24, "UpdateLoop")]
     [GuidAttribute("eca6a86f-e491-4575-08b6-7dc60ae8b7c3")]
     [TypeInfoGuidAttribute("4575e491-b608-c67d-0ae8-b7c38c090f4d")]
     [HashAttribute(-49539195)]
@@ -283,7 +283,7 @@ namespace Sdk.Ebx {
         /// Each element is a pointer whose target must be a RealmSystemAsset.
         /// </summary>
         [HashAttribute(212779898)]
-        [EbxFieldMetaAttribute((ushort)68, 32u, typeof(global::Sdk.Ebx.RealmSystemAsset), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 32u, typeof(global::Sdk.Ebx.RealmSystemAsset), true, 48)]
         [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<PointerRef> RealmSystemAssets {
             get {
@@ -297,7 +297,7 @@ namespace Sdk.Ebx {
         protected global::System.Collections.Generic.List<PointerRef> _RealmSystemAssets = new global::System.Collections.Generic.List<PointerRef>();
     }
 
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "AudioLegacy")]
+    [EbxClassMetaAttribute(48, 8, 16, "AudioLegacy")]
     [GuidAttribute("a2f456b8-dd29-b871-b758-3be911b50a9d")]
     [TypeInfoGuidAttribute("b871dd29-58b7-e93b-11b5-0a9d6e3d84de")]
     [HashAttribute(-45389025)]
@@ -307,7 +307,7 @@ namespace Sdk.Ebx {
         /// RelativeIKBindingContext because the field name is the same.
         /// </summary>
         [HashAttribute(378093109)]
-        [EbxFieldMetaAttribute((ushort)68, 24u, typeof(global::Sdk.Ebx.ReceiveEntry), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 24u, typeof(global::Sdk.Ebx.ReceiveEntry), true, 48)]
         [FieldIndexAttribute(0)]
         public global::System.Collections.Generic.List<PointerRef> Entries {
             get {
@@ -321,7 +321,7 @@ namespace Sdk.Ebx {
         protected global::System.Collections.Generic.List<PointerRef> _Entries = new global::System.Collections.Generic.List<PointerRef>();
     }
 
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TORMETROGameShared")]
+    [EbxClassMetaAttribute(48, 8, 32, "TORMETROGameShared")]
     [GuidAttribute("da95d385-ae63-0e06-6cca-599786214ad9")]
     [TypeInfoGuidAttribute("0e06ae63-ca6c-9759-8621-4ad990e784ed")]
     [HashAttribute(978416002)]
@@ -330,7 +330,7 @@ namespace Sdk.Ebx {
         /// Member name is kept exactly as stored, since the hash attribute is tied to it.
         /// </summary>
         [HashAttribute(-617292475)]
-        [EbxFieldMetaAttribute((ushort)115, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(115, 40u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public CString strID_OSDK2 {
             get {
@@ -344,14 +344,14 @@ namespace Sdk.Ebx {
         protected CString _strID_OSDK2;
     }
 
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "WorldSim")]
+    [EbxClassMetaAttribute(48, 8, 16, "WorldSim")]
     [GuidAttribute("39020e5c-1293-add0-a9b5-ce385f553b51")]
     [TypeInfoGuidAttribute("add01293-b5a9-38ce-5f55-3b51e1da4060")]
     [HashAttribute(-953985366)]
     public class ReflectionVolumeSynchronizerEntityData : global::Sdk.Ebx.EntityData {
     }
 
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "CamerasShared")]
+    [EbxClassMetaAttribute(48, 8, 32, "CamerasShared")]
     [GuidAttribute("a737a451-03d1-fc01-f78e-0718f5719a56")]
     [TypeInfoGuidAttribute("fc0103d1-8ef7-1807-f571-9a56ed81f6a5")]
     [HashAttribute(1143598819)]
@@ -361,7 +361,7 @@ namespace Sdk.Ebx {
         /// instance.
         /// </summary>
         [HashAttribute(-318985499)]
-        [EbxFieldMetaAttribute((ushort)32, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.DynamicCameraFloat HorizontalFraming {
             get {
@@ -375,7 +375,7 @@ namespace Sdk.Ebx {
         protected global::Sdk.Ebx.DynamicCameraFloat _HorizontalFraming = new global::Sdk.Ebx.DynamicCameraFloat();
 
         [HashAttribute(-916656893)]
-        [EbxFieldMetaAttribute((ushort)32, 48u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 48u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.DynamicCameraFloat VerticalFraming {
             get {
@@ -389,7 +389,7 @@ namespace Sdk.Ebx {
         protected global::Sdk.Ebx.DynamicCameraFloat _VerticalFraming = new global::Sdk.Ebx.DynamicCameraFloat();
     }
 
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TORMETROGameModesShared")]
+    [EbxClassMetaAttribute(48, 8, 24, "TORMETROGameModesShared")]
     [GuidAttribute("248a0bde-75a3-c4c7-0278-f8bf5f0b0c5a")]
     [TypeInfoGuidAttribute("c4c775a3-7802-bff8-5f0b-0c5a45476b01")]
     [HashAttribute(-644978080)]
@@ -398,7 +398,7 @@ namespace Sdk.Ebx {
         /// Enum value stored at offset 32 directly after the base message fields.
         /// </summary>
         [HashAttribute(1303406418)]
-        [EbxFieldMetaAttribute((ushort)16517, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.ContentLayer ContentLayer {
             get {
@@ -416,13 +416,13 @@ namespace Sdk.Ebx {
     /// This class uses an alignment of 16 rather than 8, so its embedded settings start at offset
     /// 176.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)176, "HairBase")]
+    [EbxClassMetaAttribute(48, 16, 176, "HairBase")]
     [GuidAttribute("dc967780-cad9-e972-646d-362b57b0dcbc")]
     [TypeInfoGuidAttribute("e972cad9-6d64-2b36-57b0-dcbcc63fb46c")]
     [HashAttribute(1494342292)]
     public class RegularHairGroupMetaData : global::Sdk.Ebx.SimableHairGroupMetaData {
         [HashAttribute(-863949547)]
-        [EbxFieldMetaAttribute((ushort)32, 176u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 176u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public global::Sdk.Ebx.ProceduralSettings ProceduralSegmentData {
             get {
@@ -439,7 +439,7 @@ namespace Sdk.Ebx {
         protected global::Sdk.Ebx.ProceduralSettings _ProceduralSegmentData = new global::Sdk.Ebx.ProceduralSettings();
     }
 
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "AnimationRelativeIK")]
+    [EbxClassMetaAttribute(48, 8, 32, "AnimationRelativeIK")]
     [GuidAttribute("3949939b-806c-46a7-831a-edc21a719b9d")]
     [TypeInfoGuidAttribute("46a7806c-1a83-c2ed-1a71-9b9d243b87de")]
     [HashAttribute(234583120)]
@@ -449,7 +449,7 @@ namespace Sdk.Ebx {
         /// rather than as pointers.
         /// </summary>
         [HashAttribute(1457864386)]
-        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(global::Sdk.Ebx.ActorControllerAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 56u, typeof(global::Sdk.Ebx.ActorControllerAsset), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef ActorControllerAsset {
             get {
@@ -463,7 +463,7 @@ namespace Sdk.Ebx {
         protected PointerRef _ActorControllerAsset;
 
         [HashAttribute(378093109)]
-        [EbxFieldMetaAttribute((ushort)68, 64u, typeof(global::Sdk.Ebx.RelativeIkEntryData), true, (ushort)32)]
+        [EbxFieldMetaAttribute(68, 64u, typeof(global::Sdk.Ebx.RelativeIkEntryData), true, 32)]
         [FieldIndexAttribute(3)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.RelativeIkEntryData> Entries {
             get {
@@ -477,7 +477,7 @@ namespace Sdk.Ebx {
         protected global::System.Collections.Generic.List<global::Sdk.Ebx.RelativeIkEntryData> _Entries = new global::System.Collections.Generic.List<global::Sdk.Ebx.RelativeIkEntryData>();
     }
 
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)88, "TimelineRelativeIKShared")]
+    [EbxClassMetaAttribute(48, 8, 88, "TimelineRelativeIKShared")]
     [GuidAttribute("e997a0cc-e257-3e8e-95aa-3dadfdff9da9")]
     [TypeInfoGuidAttribute("3e8ee257-aa95-ad3d-fdff-9da92c074eca")]
     [HashAttribute(-1317977777)]
@@ -487,7 +487,7 @@ namespace Sdk.Ebx {
         /// declaration order, identifies each field.
         /// </summary>
         [HashAttribute(-443234886)]
-        [EbxFieldMetaAttribute((ushort)68, 32u, typeof(global::Sdk.Ebx.AntRef), true, (ushort)32)]
+        [EbxFieldMetaAttribute(68, 32u, typeof(global::Sdk.Ebx.AntRef), true, 32)]
         [FieldIndexAttribute(5)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.AntRef> ScalingDebugEnableBools {
             get {
@@ -501,7 +501,7 @@ namespace Sdk.Ebx {
         protected global::System.Collections.Generic.List<global::Sdk.Ebx.AntRef> _ScalingDebugEnableBools = new global::System.Collections.Generic.List<global::Sdk.Ebx.AntRef>();
 
         [HashAttribute(-1667566196)]
-        [EbxFieldMetaAttribute((ushort)32, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 40u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.AntRef ThisAnimatableIdGS {
             get {
@@ -519,7 +519,7 @@ namespace Sdk.Ebx {
         protected global::Sdk.Ebx.AntRef _ThisAnimatableIdGS = new global::Sdk.Ebx.AntRef();
 
         [HashAttribute(1936499734)]
-        [EbxFieldMetaAttribute((ushort)32, 48u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 48u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public global::Sdk.Ebx.AntRef ScalingDebugValueFloat {
             get {
@@ -533,7 +533,7 @@ namespace Sdk.Ebx {
         protected global::Sdk.Ebx.AntRef _ScalingDebugValueFloat = new global::Sdk.Ebx.AntRef();
 
         [HashAttribute(-1418852931)]
-        [EbxFieldMetaAttribute((ushort)68, 56u, typeof(global::Sdk.Ebx.AntRef), true, (ushort)32)]
+        [EbxFieldMetaAttribute(68, 56u, typeof(global::Sdk.Ebx.AntRef), true, 32)]
         [FieldIndexAttribute(2)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.AntRef> AnimatableIdGS {
             get {
@@ -547,7 +547,7 @@ namespace Sdk.Ebx {
         protected global::System.Collections.Generic.List<global::Sdk.Ebx.AntRef> _AnimatableIdGS = new global::System.Collections.Generic.List<global::Sdk.Ebx.AntRef>();
 
         [HashAttribute(-24155736)]
-        [EbxFieldMetaAttribute((ushort)32, 64u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 64u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public global::Sdk.Ebx.AntRef ReachModifierGS {
             get {
@@ -561,7 +561,7 @@ namespace Sdk.Ebx {
         protected global::Sdk.Ebx.AntRef _ReachModifierGS = new global::Sdk.Ebx.AntRef();
 
         [HashAttribute(-931277147)]
-        [EbxFieldMetaAttribute((ushort)32, 72u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(32, 72u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public global::Sdk.Ebx.AntRef EvalSceneOpMatrix {
             get {
@@ -575,7 +575,7 @@ namespace Sdk.Ebx {
         protected global::Sdk.Ebx.AntRef _EvalSceneOpMatrix = new global::Sdk.Ebx.AntRef();
 
         [HashAttribute(-1364885523)]
-        [EbxFieldMetaAttribute((ushort)68, 80u, typeof(global::Sdk.Ebx.AntRef), true, (ushort)32)]
+        [EbxFieldMetaAttribute(68, 80u, typeof(global::Sdk.Ebx.AntRef), true, 32)]
         [FieldIndexAttribute(7)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.AntRef> VirtualJointOffsetVec3 {
             get {
@@ -593,7 +593,7 @@ namespace Sdk.Ebx {
         /// MinScale at or below MaxScale.
         /// </summary>
         [HashAttribute(-1660676207)]
-        [EbxFieldMetaAttribute((ushort)16691, 88u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 88u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public float MinScale {
             get {
@@ -607,7 +607,7 @@ namespace Sdk.Ebx {
         protected float _MinScale;
 
         [HashAttribute(70565362)]
-        [EbxFieldMetaAttribute((ushort)16691, 92u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 92u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public float MaxScale {
             get {
@@ -624,7 +624,7 @@ namespace Sdk.Ebx {
         /// Value is a height in inches per its name; no unit conversion happens in this class.
         /// </summary>
         [HashAttribute(871269196)]
-        [EbxFieldMetaAttribute((ushort)16691, 96u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 96u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public float NominalScaleHeightInInches {
             get {
@@ -641,7 +641,7 @@ namespace Sdk.Ebx {
         /// A bool at offset 100 after three floats at 88, 92 and 96, each float four bytes wide.
         /// </summary>
         [HashAttribute(-1167584433)]
-        [EbxFieldMetaAttribute((ushort)16547, 100u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 100u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public bool IsDefault {
             get {
@@ -655,7 +655,7 @@ namespace Sdk.Ebx {
         protected bool _IsDefault;
     }
 
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "TimelineRelativeIKShared")]
+    [EbxClassMetaAttribute(48, 8, 16, "TimelineRelativeIKShared")]
     [GuidAttribute("0e654b4c-3bc8-88bf-db3d-c96adc9a827f")]
     [TypeInfoGuidAttribute("88bf3bc8-3ddb-6ac9-dc9a-827f5dc98e64")]
     [HashAttribute(1550526602)]
@@ -664,7 +664,7 @@ namespace Sdk.Ebx {
         /// Entries are pointers that must target RelativeIKBindingContextEntry objects.
         /// </summary>
         [HashAttribute(378093109)]
-        [EbxFieldMetaAttribute((ushort)68, 24u, typeof(global::Sdk.Ebx.RelativeIKBindingContextEntry), true, (ushort)48)]
+        [EbxFieldMetaAttribute(68, 24u, typeof(global::Sdk.Ebx.RelativeIKBindingContextEntry), true, 48)]
         [FieldIndexAttribute(0)]
         public global::System.Collections.Generic.List<PointerRef> Entries {
             get {
@@ -686,7 +686,7 @@ namespace Sdk.Ebx {
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id {
             get { return this.GetId(); }
@@ -717,7 +717,7 @@ namespace Sdk.Ebx {
         }
     }
 
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TimelineRelativeIKShared")]
+    [EbxClassMetaAttribute(48, 8, 32, "TimelineRelativeIKShared")]
     [GuidAttribute("ca367cd5-b6d7-72a9-88df-37912a9e5843")]
     [TypeInfoGuidAttribute("72a9b6d7-df88-9137-2a9e-58438334ae69")]
     [HashAttribute(840240643)]
@@ -731,7 +731,7 @@ namespace Sdk.Ebx {
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id {
             get { return this.GetId(); }
@@ -759,7 +759,7 @@ namespace Sdk.Ebx {
         /// A Guid stored at offset 24, sixteen bytes wide, which puts GameStateIndex at 40.
         /// </summary>
         [HashAttribute(1701203606)]
-        [EbxFieldMetaAttribute((ushort)16723, 24u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16723, 24u, null, false, 0)]
         [FieldIndexAttribute(0)]
         public global::System.Guid EntityTrackGuid {
             get {
@@ -776,7 +776,7 @@ namespace Sdk.Ebx {
         /// Signed int, so negative indices are representable and not rejected here.
         /// </summary>
         [HashAttribute(1612062914)]
-        [EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 40u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int GameStateIndex {
             get {

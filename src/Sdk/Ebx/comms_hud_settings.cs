@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(48, 8, 32, "TormetroBroadcastingShared")]
     [GuidAttribute("5ab01c39-6ff6-8a63-9879-f63a7d071dab")]
     [TypeInfoGuidAttribute("8a636ff6-7998-3af6-7d07-1dab59653013")]
     [HashAttribute(-240640717)]
@@ -18,7 +18,7 @@ namespace Sdk.Ebx {
         protected float _comms_hud_fade_at_ball_screen_x_perc;
         protected float _comms_hud_fade_at_ball_screen_y_perc;
         [HashAttribute(201968316)]
-        [EbxFieldMetaAttribute((ushort)16691, 32, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 32, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float comms_hud_fade_min_opacity
         {
@@ -37,7 +37,7 @@ namespace Sdk.Ebx {
         /// range-check.
         /// </summary>
         [HashAttribute(-686515681)]
-        [EbxFieldMetaAttribute((ushort)16627, 36, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16627, 36, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int comms_hud_screen_side
         {
@@ -52,7 +52,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-395446511)]
-        [EbxFieldMetaAttribute((ushort)16691, 40, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 40, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float comms_hud_fade_at_ball_screen_x_perc
         {
@@ -67,7 +67,7 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(-161065673)]
-        [EbxFieldMetaAttribute((ushort)16691, 44, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 44, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float comms_hud_fade_at_ball_screen_y_perc
         {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
   /// order, while FieldIndexAttribute carries a separate ordering. Reordering the declarations
   /// changes neither value, but the attributes must stay with their own property.
   /// </summary>
-  [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)80, "TormetroGPAttribulatorShared")]
+  [EbxClassMetaAttribute(48, 8, 80, "TormetroGPAttribulatorShared")]
   [GuidAttribute("ee708d05-56bf-9e73-06ea-61ae7e581175")]
   [TypeInfoGuidAttribute("9e7356bf-ea06-ae61-7e58-1175dfcd8e40")]
   [HashAttribute(-32314098)]
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
     /// by 8.
     /// </summary>
     [HashAttribute(-1828958792)]
-    [EbxFieldMetaAttribute((ushort)68, 40u, (global::System.Type)null, true, (ushort)16691)]
+    [EbxFieldMetaAttribute(68, 40u, (global::System.Type)null, true, 16691)]
     [FieldIndexAttribute(12)]
     public global::System.Collections.Generic.List<float> MedDistanceToMarkPassReceiverTightlyForFW { get {
       return this._MedDistanceToMarkPassReceiverTightlyForFW;
@@ -32,7 +32,7 @@ namespace Sdk.Ebx {
     /// the hash and index attributes, not from where the property sits in the class.
     /// </summary>
     [HashAttribute(-316070032)]
-    [EbxFieldMetaAttribute((ushort)68, 48u, (global::System.Type)null, true, (ushort)16691)]
+    [EbxFieldMetaAttribute(68, 48u, (global::System.Type)null, true, 16691)]
     [FieldIndexAttribute(7)]
     public global::System.Collections.Generic.List<float> MaxDistanceToMarkPassReceiverTightlyForDF { get {
       return this._MaxDistanceToMarkPassReceiverTightlyForDF;
@@ -41,7 +41,7 @@ namespace Sdk.Ebx {
     }}
     protected global::System.Collections.Generic.List<float> _MaxDistanceToMarkPassReceiverTightlyForDF = new System.Collections.Generic.List<float>();
     [HashAttribute(-452089780)]
-    [EbxFieldMetaAttribute((ushort)68, 56u, (global::System.Type)null, true, (ushort)16691)]
+    [EbxFieldMetaAttribute(68, 56u, (global::System.Type)null, true, 16691)]
     [FieldIndexAttribute(8)]
     public global::System.Collections.Generic.List<float> MinDistanceToMarkPassReceiverTightly { get {
       return this._MinDistanceToMarkPassReceiverTightly;
@@ -55,7 +55,7 @@ namespace Sdk.Ebx {
     /// outside it.
     /// </summary>
     [HashAttribute(-1512020774)]
-    [EbxFieldMetaAttribute((ushort)68, 64u, (global::System.Type)null, true, (ushort)16691)]
+    [EbxFieldMetaAttribute(68, 64u, (global::System.Type)null, true, 16691)]
     [FieldIndexAttribute(13)]
     public global::System.Collections.Generic.List<float> MaxDistanceToMarkPassReceiverTightlyForFW { get {
       return this._MaxDistanceToMarkPassReceiverTightlyForFW;
@@ -64,7 +64,7 @@ namespace Sdk.Ebx {
     }}
     protected global::System.Collections.Generic.List<float> _MaxDistanceToMarkPassReceiverTightlyForFW = new System.Collections.Generic.List<float>();
     [HashAttribute(-778958266)]
-    [EbxFieldMetaAttribute((ushort)68, 72u, (global::System.Type)null, true, (ushort)16691)]
+    [EbxFieldMetaAttribute(68, 72u, (global::System.Type)null, true, 16691)]
     [FieldIndexAttribute(5)]
     public global::System.Collections.Generic.List<float> MinDistanceToMarkPassReceiverTightlyForDF { get {
       return this._MinDistanceToMarkPassReceiverTightlyForDF;
@@ -73,7 +73,7 @@ namespace Sdk.Ebx {
     }}
     protected global::System.Collections.Generic.List<float> _MinDistanceToMarkPassReceiverTightlyForDF = new System.Collections.Generic.List<float>();
     [HashAttribute(688371019)]
-    [EbxFieldMetaAttribute((ushort)68, 80u, (global::System.Type)null, true, (ushort)16691)]
+    [EbxFieldMetaAttribute(68, 80u, (global::System.Type)null, true, 16691)]
     [FieldIndexAttribute(11)]
     public global::System.Collections.Generic.List<float> MinDistanceToMarkPassReceiverTightlyForFW { get {
       return this._MinDistanceToMarkPassReceiverTightlyForFW;
@@ -82,7 +82,7 @@ namespace Sdk.Ebx {
     }}
     protected global::System.Collections.Generic.List<float> _MinDistanceToMarkPassReceiverTightlyForFW = new System.Collections.Generic.List<float>();
     [HashAttribute(-996238528)]
-    [EbxFieldMetaAttribute((ushort)68, 88u, (global::System.Type)null, true, (ushort)16691)]
+    [EbxFieldMetaAttribute(68, 88u, (global::System.Type)null, true, 16691)]
     [FieldIndexAttribute(10)]
     public global::System.Collections.Generic.List<float> MaxDistanceToMarkPassReceiverTightly { get {
       return this._MaxDistanceToMarkPassReceiverTightly;
@@ -91,7 +91,7 @@ namespace Sdk.Ebx {
     }}
     protected global::System.Collections.Generic.List<float> _MaxDistanceToMarkPassReceiverTightly = new System.Collections.Generic.List<float>();
     [HashAttribute(596745024)]
-    [EbxFieldMetaAttribute((ushort)68, 96u, (global::System.Type)null, true, (ushort)16691)]
+    [EbxFieldMetaAttribute(68, 96u, (global::System.Type)null, true, 16691)]
     [FieldIndexAttribute(6)]
     public global::System.Collections.Generic.List<float> MedDistanceToMarkPassReceiverTightlyForDF { get {
       return this._MedDistanceToMarkPassReceiverTightlyForDF;
@@ -100,7 +100,7 @@ namespace Sdk.Ebx {
     }}
     protected global::System.Collections.Generic.List<float> _MedDistanceToMarkPassReceiverTightlyForDF = new System.Collections.Generic.List<float>();
     [HashAttribute(735731522)]
-    [EbxFieldMetaAttribute((ushort)68, 104u, (global::System.Type)null, true, (ushort)16691)]
+    [EbxFieldMetaAttribute(68, 104u, (global::System.Type)null, true, 16691)]
     [FieldIndexAttribute(9)]
     public global::System.Collections.Generic.List<float> MedDistanceToMarkPassReceiverTightly { get {
       return this._MedDistanceToMarkPassReceiverTightly;
@@ -113,7 +113,7 @@ namespace Sdk.Ebx {
     /// 116, 120, 124, right after the last list at 104 + 8 = 112.
     /// </summary>
     [HashAttribute(-1436875682)]
-    [EbxFieldMetaAttribute((ushort)16691, 112u, (global::System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 112u, (global::System.Type)null, false, 0)]
     [FieldIndexAttribute(2)]
     public float MinPassReceiverTouchTime { get {
       return this._MinPassReceiverTouchTime;
@@ -129,7 +129,7 @@ namespace Sdk.Ebx {
     /// after every list field. Offset order and index order are independent.
     /// </summary>
     [HashAttribute(-793291470)]
-    [EbxFieldMetaAttribute((ushort)16691, 116u, (global::System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 116u, (global::System.Type)null, false, 0)]
     [FieldIndexAttribute(14)]
     public float MaxContactTimeToConsiderPotentialPass { get {
       return this._MaxContactTimeToConsiderPotentialPass;
@@ -138,7 +138,7 @@ namespace Sdk.Ebx {
     }}
     protected float _MaxContactTimeToConsiderPotentialPass;
     [HashAttribute(-1296465902)]
-    [EbxFieldMetaAttribute((ushort)16691, 120u, (global::System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 120u, (global::System.Type)null, false, 0)]
     [FieldIndexAttribute(3)]
     public float MedPassReceiverTouchTime { get {
       return this._MedPassReceiverTouchTime;
@@ -147,7 +147,7 @@ namespace Sdk.Ebx {
     }}
     protected float _MedPassReceiverTouchTime;
     [HashAttribute(-1812913147)]
-    [EbxFieldMetaAttribute((ushort)16691, 124u, (global::System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 124u, (global::System.Type)null, false, 0)]
     [FieldIndexAttribute(4)]
     public float MaxPassReceiverTouchTime { get {
       return this._MaxPassReceiverTouchTime;
@@ -160,7 +160,7 @@ namespace Sdk.Ebx {
   /// Binding for the offside-line settings. Curve-valued settings come first as PointerRef slots 8
   /// bytes apart (40 to 128), then floats 4 bytes apart (136 to 160).
   /// </summary>
-  [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)104, "TormetroGPAttribulatorShared")]
+  [EbxClassMetaAttribute(48, 8, 104, "TormetroGPAttribulatorShared")]
   [GuidAttribute("2b767d52-92ce-71c5-d92b-4ad684ef24b1")]
   [TypeInfoGuidAttribute("71c592ce-2bd9-d64a-84ef-24b1018055f4")]
   [HashAttribute(1998305689)]
@@ -171,7 +171,7 @@ namespace Sdk.Ebx {
     /// this.
     /// </summary>
     [HashAttribute(58473000)]
-    [EbxFieldMetaAttribute((ushort)49, 40u, typeof(FloatCurve), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 40u, typeof(FloatCurve), false, 0)]
     [FieldIndexAttribute(12)]
     public PointerRef PossessorFreeMoveFwReduction { get {
       return this._PossessorFreeMoveFwReduction;
@@ -183,7 +183,7 @@ namespace Sdk.Ebx {
     /// </summary>
     protected PointerRef _PossessorFreeMoveFwReduction;
     [HashAttribute(1238959639)]
-    [EbxFieldMetaAttribute((ushort)49, 48u, typeof(FloatCurve), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 48u, typeof(FloatCurve), false, 0)]
     [FieldIndexAttribute(4)]
     public PointerRef PossessorSafetyDistBuffer { get {
       return this._PossessorSafetyDistBuffer;
@@ -192,7 +192,7 @@ namespace Sdk.Ebx {
     }}
     protected PointerRef _PossessorSafetyDistBuffer;
     [HashAttribute(-1954486386)]
-    [EbxFieldMetaAttribute((ushort)49, 56u, typeof(FloatCurve), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 56u, typeof(FloatCurve), false, 0)]
     [FieldIndexAttribute(11)]
     public PointerRef OffsideDistThresholdForAlreadyOffsideTriggerRunner { get {
       return this._OffsideDistThresholdForAlreadyOffsideTriggerRunner;
@@ -201,7 +201,7 @@ namespace Sdk.Ebx {
     }}
     protected PointerRef _OffsideDistThresholdForAlreadyOffsideTriggerRunner;
     [HashAttribute(-1666823228)]
-    [EbxFieldMetaAttribute((ushort)49, 64u, typeof(FloatCurve), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 64u, typeof(FloatCurve), false, 0)]
     [FieldIndexAttribute(18)]
     public PointerRef ReactionModWhilePlayingOffside { get {
       return this._ReactionModWhilePlayingOffside;
@@ -210,7 +210,7 @@ namespace Sdk.Ebx {
     }}
     protected PointerRef _ReactionModWhilePlayingOffside;
     [HashAttribute(-515771857)]
-    [EbxFieldMetaAttribute((ushort)49, 72u, typeof(FloatCurve), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 72u, typeof(FloatCurve), false, 0)]
     [FieldIndexAttribute(10)]
     public PointerRef OffsideDistThresholdForAlreadyOffsideRunner { get {
       return this._OffsideDistThresholdForAlreadyOffsideRunner;
@@ -219,7 +219,7 @@ namespace Sdk.Ebx {
     }}
     protected PointerRef _OffsideDistThresholdForAlreadyOffsideRunner;
     [HashAttribute(-1355072473)]
-    [EbxFieldMetaAttribute((ushort)49, 80u, typeof(FloatCurve), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 80u, typeof(FloatCurve), false, 0)]
     [FieldIndexAttribute(9)]
     public PointerRef OffsideDistThresholdForTriggerRunner { get {
       return this._OffsideDistThresholdForTriggerRunner;
@@ -228,7 +228,7 @@ namespace Sdk.Ebx {
     }}
     protected PointerRef _OffsideDistThresholdForTriggerRunner;
     [HashAttribute(386422507)]
-    [EbxFieldMetaAttribute((ushort)49, 88u, typeof(FloatCurve), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 88u, typeof(FloatCurve), false, 0)]
     [FieldIndexAttribute(5)]
     public PointerRef PossessorInterceptDistBuffer { get {
       return this._PossessorInterceptDistBuffer;
@@ -237,7 +237,7 @@ namespace Sdk.Ebx {
     }}
     protected PointerRef _PossessorInterceptDistBuffer;
     [HashAttribute(293014234)]
-    [EbxFieldMetaAttribute((ushort)49, 96u, typeof(FloatCurve), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 96u, typeof(FloatCurve), false, 0)]
     [FieldIndexAttribute(7)]
     public PointerRef RunnerReactionTimeTriggerRun { get {
       return this._RunnerReactionTimeTriggerRun;
@@ -246,7 +246,7 @@ namespace Sdk.Ebx {
     }}
     protected PointerRef _RunnerReactionTimeTriggerRun;
     [HashAttribute(1755448916)]
-    [EbxFieldMetaAttribute((ushort)49, 104u, typeof(FloatCurve), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 104u, typeof(FloatCurve), false, 0)]
     [FieldIndexAttribute(17)]
     public PointerRef MoveUpDistWhilePlayingOffside { get {
       return this._MoveUpDistWhilePlayingOffside;
@@ -255,7 +255,7 @@ namespace Sdk.Ebx {
     }}
     protected PointerRef _MoveUpDistWhilePlayingOffside;
     [HashAttribute(1937046238)]
-    [EbxFieldMetaAttribute((ushort)49, 112u, typeof(FloatCurve), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 112u, typeof(FloatCurve), false, 0)]
     [FieldIndexAttribute(6)]
     public PointerRef RunnerReactionTime { get {
       return this._RunnerReactionTime;
@@ -264,7 +264,7 @@ namespace Sdk.Ebx {
     }}
     protected PointerRef _RunnerReactionTime;
     [HashAttribute(161078292)]
-    [EbxFieldMetaAttribute((ushort)49, 120u, typeof(FloatCurve), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 120u, typeof(FloatCurve), false, 0)]
     [FieldIndexAttribute(8)]
     public PointerRef OffsideDistThresholdForRunner { get {
       return this._OffsideDistThresholdForRunner;
@@ -277,7 +277,7 @@ namespace Sdk.Ebx {
     /// 8.
     /// </summary>
     [HashAttribute(-948020100)]
-    [EbxFieldMetaAttribute((ushort)49, 128u, typeof(FloatCurve), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 128u, typeof(FloatCurve), false, 0)]
     [FieldIndexAttribute(13)]
     public PointerRef MaxPossessorFreeMoveFw { get {
       return this._MaxPossessorFreeMoveFw;
@@ -290,7 +290,7 @@ namespace Sdk.Ebx {
     /// them in the layout.
     /// </summary>
     [HashAttribute(-1786403332)]
-    [EbxFieldMetaAttribute((ushort)16691, 136u, (global::System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 136u, (global::System.Type)null, false, 0)]
     [FieldIndexAttribute(3)]
     public float MinDepthToUseKickInfo { get {
       return this._MinDepthToUseKickInfo;
@@ -299,7 +299,7 @@ namespace Sdk.Ebx {
     }}
     protected float _MinDepthToUseKickInfo;
     [HashAttribute(835161163)]
-    [EbxFieldMetaAttribute((ushort)16691, 140u, (global::System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 140u, (global::System.Type)null, false, 0)]
     [FieldIndexAttribute(19)]
     public float MaxPushUpTowardsNextLineRatio { get {
       return this._MaxPushUpTowardsNextLineRatio;
@@ -312,7 +312,7 @@ namespace Sdk.Ebx {
     /// used once, so a new field needs a fresh index.
     /// </summary>
     [HashAttribute(1225435702)]
-    [EbxFieldMetaAttribute((ushort)16691, 144u, (global::System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 144u, (global::System.Type)null, false, 0)]
     [FieldIndexAttribute(20)]
     public float MaxDistRunnerBeyondOffsideLineToMoveUp { get {
       return this._MaxDistRunnerBeyondOffsideLineToMoveUp;
@@ -325,7 +325,7 @@ namespace Sdk.Ebx {
     /// middle of the float block.
     /// </summary>
     [HashAttribute(929658589)]
-    [EbxFieldMetaAttribute((ushort)16691, 148u, (global::System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 148u, (global::System.Type)null, false, 0)]
     [FieldIndexAttribute(2)]
     public float MinDepthToPlayOffside { get {
       return this._MinDepthToPlayOffside;
@@ -334,7 +334,7 @@ namespace Sdk.Ebx {
     }}
     protected float _MinDepthToPlayOffside;
     [HashAttribute(1366637385)]
-    [EbxFieldMetaAttribute((ushort)16691, 152u, (global::System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 152u, (global::System.Type)null, false, 0)]
     [FieldIndexAttribute(14)]
     public float MinDepthToPreventFromRetreating { get {
       return this._MinDepthToPreventFromRetreating;
@@ -343,7 +343,7 @@ namespace Sdk.Ebx {
     }}
     protected float _MinDepthToPreventFromRetreating;
     [HashAttribute(-1377239830)]
-    [EbxFieldMetaAttribute((ushort)16691, 156u, (global::System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 156u, (global::System.Type)null, false, 0)]
     [FieldIndexAttribute(15)]
     public float MinDepthToUseRunOkSpeed { get {
       return this._MinDepthToUseRunOkSpeed;
@@ -352,7 +352,7 @@ namespace Sdk.Ebx {
     }}
     protected float _MinDepthToUseRunOkSpeed;
     [HashAttribute(-1213192883)]
-    [EbxFieldMetaAttribute((ushort)16691, 160u, (global::System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 160u, (global::System.Type)null, false, 0)]
     [FieldIndexAttribute(16)]
     public float MinDepthToUseHoldLineSpeed { get {
       return this._MinDepthToUseHoldLineSpeed;
@@ -364,7 +364,7 @@ namespace Sdk.Ebx {
   /// <summary>
   /// Binding with only two curve fields, at offsets 40 and 48. Their field indices are 2 and 3.
   /// </summary>
-  [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TormetroGPAttribulatorShared")]
+  [EbxClassMetaAttribute(48, 8, 32, "TormetroGPAttribulatorShared")]
   [GuidAttribute("8dcbc245-a384-c0c7-b53c-99b7565b1193")]
   [TypeInfoGuidAttribute("c0c7a384-3cb5-b799-565b-1193f273b660")]
   [HashAttribute(1147728024)]
@@ -374,7 +374,7 @@ namespace Sdk.Ebx {
     /// in C# would still leave the hash attribute tied to the stored name.
     /// </summary>
     [HashAttribute(-822866915)]
-    [EbxFieldMetaAttribute((ushort)49, 40u, typeof(FloatCurve), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 40u, typeof(FloatCurve), false, 0)]
     [FieldIndexAttribute(2)]
     public PointerRef fullback_norm_pos_modifier { get {
       return this._fullback_norm_pos_modifier;
@@ -387,7 +387,7 @@ namespace Sdk.Ebx {
     /// field above.
     /// </summary>
     [HashAttribute(-807272313)]
-    [EbxFieldMetaAttribute((ushort)49, 48u, typeof(FloatCurve), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 48u, typeof(FloatCurve), false, 0)]
     [FieldIndexAttribute(3)]
     public PointerRef other_fullback_effect_on_fullback_norm_pos { get {
       return this._other_fullback_effect_on_fullback_norm_pos;
@@ -400,7 +400,7 @@ namespace Sdk.Ebx {
   /// Binding made up only of floats, laid out 4 bytes apart from offset 40 to 68. The indices 2 to
   /// 9 are each used once.
   /// </summary>
-  [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)56, "TormetroGPAttribulatorShared")]
+  [EbxClassMetaAttribute(48, 8, 56, "TormetroGPAttribulatorShared")]
   [GuidAttribute("77fc8135-772d-6dd5-f62f-6e77ca64babb")]
   [TypeInfoGuidAttribute("6dd5772d-2ff6-776e-ca64-babb37bf7fd5")]
   [HashAttribute(7849529)]
@@ -410,7 +410,7 @@ namespace Sdk.Ebx {
     /// it stands, because the hash attribute belongs to the existing name.
     /// </summary>
     [HashAttribute(1481491504)]
-    [EbxFieldMetaAttribute((ushort)16691, 40u, (global::System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 40u, (global::System.Type)null, false, 0)]
     [FieldIndexAttribute(8)]
     public float LineLengthModifierForLongBall { get {
       return this._LineLengthModifierForLongBall;
@@ -423,7 +423,7 @@ namespace Sdk.Ebx {
     /// Their offsets interleave the two groups instead.
     /// </summary>
     [HashAttribute(-986352805)]
-    [EbxFieldMetaAttribute((ushort)16691, 44u, (global::System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 44u, (global::System.Type)null, false, 0)]
     [FieldIndexAttribute(2)]
     public float lineWidthModifier { get {
       return this._lineWidthModifier;
@@ -435,7 +435,7 @@ namespace Sdk.Ebx {
     /// </summary>
     protected float _lineWidthModifier;
     [HashAttribute(604081914)]
-    [EbxFieldMetaAttribute((ushort)16691, 48u, (global::System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 48u, (global::System.Type)null, false, 0)]
     [FieldIndexAttribute(7)]
     public float LineLengthModifierForBalanced { get {
       return this._LineLengthModifierForBalanced;
@@ -444,7 +444,7 @@ namespace Sdk.Ebx {
     }}
     protected float _LineLengthModifierForBalanced;
     [HashAttribute(1009907421)]
-    [EbxFieldMetaAttribute((ushort)16691, 52u, (global::System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 52u, (global::System.Type)null, false, 0)]
     [FieldIndexAttribute(5)]
     public float lineWidthModifierForBack5 { get {
       return this._lineWidthModifierForBack5;
@@ -453,7 +453,7 @@ namespace Sdk.Ebx {
     }}
     protected float _lineWidthModifierForBack5;
     [HashAttribute(1123768182)]
-    [EbxFieldMetaAttribute((ushort)16691, 56u, (global::System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 56u, (global::System.Type)null, false, 0)]
     [FieldIndexAttribute(9)]
     public float LineLengthModifierForFastBuildUp { get {
       return this._LineLengthModifierForFastBuildUp;
@@ -462,7 +462,7 @@ namespace Sdk.Ebx {
     }}
     protected float _LineLengthModifierForFastBuildUp;
     [HashAttribute(-736189951)]
-    [EbxFieldMetaAttribute((ushort)16691, 60u, (global::System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 60u, (global::System.Type)null, false, 0)]
     [FieldIndexAttribute(3)]
     public float lineWidthModifierForCB { get {
       return this._lineWidthModifierForCB;
@@ -471,7 +471,7 @@ namespace Sdk.Ebx {
     }}
     protected float _lineWidthModifierForCB;
     [HashAttribute(-884589407)]
-    [EbxFieldMetaAttribute((ushort)16691, 64u, (global::System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 64u, (global::System.Type)null, false, 0)]
     [FieldIndexAttribute(4)]
     public float lineWidthModifierForBack3 { get {
       return this._lineWidthModifierForBack3;
@@ -483,7 +483,7 @@ namespace Sdk.Ebx {
     /// The last float, at offset 68. Any new float would go at 72, which is 68 + 4.
     /// </summary>
     [HashAttribute(-1864494974)]
-    [EbxFieldMetaAttribute((ushort)16691, 68u, (global::System.Type)null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 68u, (global::System.Type)null, false, 0)]
     [FieldIndexAttribute(6)]
     public float LineLengthModifierForPossession { get {
       return this._LineLengthModifierForPossession;

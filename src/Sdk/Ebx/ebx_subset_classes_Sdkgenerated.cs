@@ -2,7 +2,7 @@ using System.Reflection;
 
 namespace Sdk.Ebx
 {
-[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TORMETROGameModesShared")]
+[EbxClassMetaAttribute(48, 8, 24, "TORMETROGameModesShared")]
 [GuidAttribute("2d3c4fef-e8cd-3dbb-8464-694917ce2008")]
 [TypeInfoGuidAttribute("3dbbe8cd-6484-4969-17ce-2008c06d26bb")]
 [HashAttribute(-1933235851)]
@@ -18,7 +18,7 @@ public class AdboardLoadStadiumInfo : DataContainer
     [IsTransientAttribute]
     [DisplayNameAttribute("Id")]
     [CategoryAttribute("Annotations")]
-    [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
     [FieldIndexAttribute(-2)]
     public CString __Id
     {
@@ -33,7 +33,7 @@ public class AdboardLoadStadiumInfo : DataContainer
     }
 
     [HashAttribute(1787914743)]
-    [EbxFieldMetaAttribute((ushort)49, 24u, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 24u, null, false, 0)]
     [FieldIndexAttribute(2)]
     public PointerRef AdboardData
     {
@@ -48,7 +48,7 @@ public class AdboardLoadStadiumInfo : DataContainer
     }
 
     [HashAttribute(-268854263)]
-    [EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16627, 32u, null, false, 0)]
     [FieldIndexAttribute(3)]
     public int AdboardGeometryType
     {
@@ -63,7 +63,7 @@ public class AdboardLoadStadiumInfo : DataContainer
     }
 
     [HashAttribute(302755378)]
-    [EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16627, 36u, null, false, 0)]
     [FieldIndexAttribute(0)]
     public int AdBoardId
     {
@@ -78,7 +78,7 @@ public class AdboardLoadStadiumInfo : DataContainer
     }
 
     [HashAttribute(1057255070)]
-    [EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16627, 40u, null, false, 0)]
     [FieldIndexAttribute(1)]
     public int GenericAdBoardId
     {
@@ -125,14 +125,14 @@ public class AdboardLoadStadiumInfo : DataContainer
         return __id;
     }
 }
-[EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)12, "TORMETROGameModesShared")]
+[EbxClassMetaAttribute(16416, 4, 12, "TORMETROGameModesShared")]
 [GuidAttribute("0f297b27-3d63-98ca-7de7-e7bb75dc3e51")]
 [TypeInfoGuidAttribute("98ca3d63-e77d-bbe7-75dc-3e515b46d442")]
 [HashAttribute(-1675285271)]
 public class CinematicSequenceSetRequestData
 {
     [HashAttribute(-838533845)]
-    [EbxFieldMetaAttribute((ushort)16517, 0u, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16517, 0u, null, false, 0)]
     [FieldIndexAttribute(2)]
     public SetRequestBlockingSetting RequestBlockingSetting
     {
@@ -147,7 +147,7 @@ public class CinematicSequenceSetRequestData
     }
 
     [HashAttribute(1454352816)]
-    [EbxFieldMetaAttribute((ushort)16517, 4u, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16517, 4u, null, false, 0)]
     [FieldIndexAttribute(0)]
     public CinematicDynamicSets SetForRequest
     {
@@ -162,7 +162,7 @@ public class CinematicSequenceSetRequestData
     }
 
     [HashAttribute(-1338835892)]
-    [EbxFieldMetaAttribute((ushort)16517, 8u, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16517, 8u, null, false, 0)]
     [FieldIndexAttribute(1)]
     public CinematicSequenceShotAction RequestType
     {
@@ -201,14 +201,14 @@ public class CinematicSequenceSetRequestData
         return ((unchecked((int)2166136261 * 16777619) ^ RequestBlockingSetting.GetHashCode()) * 16777619 ^ SetForRequest.GetHashCode()) * 16777619 ^ RequestType.GetHashCode();
     }
 }
-[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TORMETROGameModesShared")]
+[EbxClassMetaAttribute(48, 8, 32, "TORMETROGameModesShared")]
 [GuidAttribute("196abfd7-287f-634f-e3d0-419b90bcca1e")]
 [TypeInfoGuidAttribute("634f287f-d0e3-9b41-90bc-ca1ec4016d8c")]
 [HashAttribute(1893882702)]
 public class AddCinematicSequenceSetRequestEntityData : EntityData
 {
     [HashAttribute(361378199)]
-    [EbxFieldMetaAttribute((ushort)32, 32u, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(32, 32u, null, false, 0)]
     [FieldIndexAttribute(1)]
     public CinematicSequenceSetRequestData SetRequestData
     {
@@ -223,7 +223,7 @@ public class AddCinematicSequenceSetRequestEntityData : EntityData
     }
 
     [HashAttribute(-1565136578)]
-    [EbxFieldMetaAttribute((ushort)16517, 44u, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16517, 44u, null, false, 0)]
     [FieldIndexAttribute(2)]
     public SetRequestBlockingSetting OverrideRequestBlockingSetting
     {
@@ -244,14 +244,14 @@ public class AddCinematicSequenceSetRequestEntityData : EntityData
     protected CinematicSequenceSetRequestData _SetRequestData = new CinematicSequenceSetRequestData();
     protected SetRequestBlockingSetting _OverrideRequestBlockingSetting;
 }
-[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)64, "TORMETROGameModesShared")]
+[EbxClassMetaAttribute(48, 8, 64, "TORMETROGameModesShared")]
 [GuidAttribute("530a1521-711c-8e80-c89e-03fb14463261")]
 [TypeInfoGuidAttribute("8e80711c-9ec8-fb03-1446-32618ae15209")]
 [HashAttribute(-881749725)]
 public class AddCinematicSequenceShotEntityData : EntityData
 {
     [HashAttribute(2129187998)]
-    [EbxFieldMetaAttribute((ushort)32, 32u, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(32, 32u, null, false, 0)]
     [FieldIndexAttribute(1)]
     public CinematicSequenceTimelineData ShotToAdd
     {
@@ -266,7 +266,7 @@ public class AddCinematicSequenceShotEntityData : EntityData
     }
 
     [HashAttribute(-919589867)]
-    [EbxFieldMetaAttribute((ushort)16517, 88u, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16517, 88u, null, false, 0)]
     [FieldIndexAttribute(2)]
     public MinSpecPCAddOptions MinSpecPCOption
     {
@@ -281,7 +281,7 @@ public class AddCinematicSequenceShotEntityData : EntityData
     }
 
     [HashAttribute(-793811723)]
-    [EbxFieldMetaAttribute((ushort)16547, 92u, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16547, 92u, null, false, 0)]
     [FieldIndexAttribute(3)]
     public bool IgnoreShotIfInCoolDown
     {
@@ -302,7 +302,7 @@ public class AddCinematicSequenceShotEntityData : EntityData
     protected MinSpecPCAddOptions _MinSpecPCOption;
     protected bool _IgnoreShotIfInCoolDown;
 }
-[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "CamerasShared")]
+[EbxClassMetaAttribute(48, 8, 16, "CamerasShared")]
 [GuidAttribute("b6d3f03d-aa19-6b85-9b0f-1733b32eaa37")]
 [TypeInfoGuidAttribute("6b85aa19-0f9b-3317-b32e-aa37f7e1fc1f")]
 [HashAttribute(-1924300320)]
@@ -318,7 +318,7 @@ public class CameraControllerData : DataContainer
     [IsTransientAttribute]
     [DisplayNameAttribute("Id")]
     [CategoryAttribute("Annotations")]
-    [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
     [FieldIndexAttribute(-2)]
     public CString __Id
     {
@@ -333,7 +333,7 @@ public class CameraControllerData : DataContainer
     }
 
     [HashAttribute(-1377775483)]
-    [EbxFieldMetaAttribute((ushort)16547, 24u, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16547, 24u, null, false, 0)]
     [FieldIndexAttribute(0)]
     public bool Enabled
     {
@@ -366,14 +366,14 @@ public class CameraControllerData : DataContainer
         return __id;
     }
 }
-[EbxClassMetaAttribute((ushort)32, (byte)16, (ushort)80, "CamerasShared")]
+[EbxClassMetaAttribute(32, 16, 80, "CamerasShared")]
 [GuidAttribute("41ba75dd-c8b5-7d04-c043-923fd07f8917")]
 [TypeInfoGuidAttribute("7d04c8b5-43c0-3f92-d07f-891754b76c8c")]
 [HashAttribute(-1093508907)]
 public class DynamicCameraLinearTransform
 {
     [HashAttribute(883009459)]
-    [EbxFieldMetaAttribute((ushort)32, 0u, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(32, 0u, null, false, 0)]
     [FieldIndexAttribute(0)]
     public global::Sdk.Ebx.LinearTransform Value
     {
@@ -388,7 +388,7 @@ public class DynamicCameraLinearTransform
     }
 
     [HashAttribute(1364393732)]
-    [EbxFieldMetaAttribute((ushort)49, 64u, typeof(global::FrostySdk.Ebx.CameraLinearTransformAsset), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 64u, typeof(global::FrostySdk.Ebx.CameraLinearTransformAsset), false, 0)]
     [FieldIndexAttribute(1)]
     public PointerRef Variable
     {
@@ -427,14 +427,14 @@ public class DynamicCameraLinearTransform
         return (unchecked((int)2166136261 * 16777619) ^ Value.GetHashCode()) * 16777619 ^ Variable.GetHashCode();
     }
 }
-[EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)8, "CamerasShared")]
+[EbxClassMetaAttribute(32, 8, 8, "CamerasShared")]
 [GuidAttribute("5e623e0e-7d78-cf41-1254-b1fbd24bbdb3")]
 [TypeInfoGuidAttribute("cf417d78-5412-fbb1-d24b-bdb362fa2f14")]
 [HashAttribute(897089289)]
 public class DynamicCameraFloat
 {
     [HashAttribute(1364393732)]
-    [EbxFieldMetaAttribute((ushort)49, 0u, typeof(global::Sdk.Ebx.CameraFloatAsset), false, (ushort)0)]
+    [EbxFieldMetaAttribute(49, 0u, typeof(global::Sdk.Ebx.CameraFloatAsset), false, 0)]
     [FieldIndexAttribute(1)]
     public PointerRef Variable
     {
@@ -449,7 +449,7 @@ public class DynamicCameraFloat
     }
 
     [HashAttribute(883009459)]
-    [EbxFieldMetaAttribute((ushort)16691, 8u, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 8u, null, false, 0)]
     [FieldIndexAttribute(0)]
     public float Value
     {
@@ -483,14 +483,14 @@ public class DynamicCameraFloat
         return (unchecked((int)2166136261 * 16777619) ^ Variable.GetHashCode()) * 16777619 ^ Value.GetHashCode();
     }
 }
-[EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)112, "CamerasShared")]
+[EbxClassMetaAttribute(48, 16, 112, "CamerasShared")]
 [GuidAttribute("014c437b-9119-46b7-4bbc-9f667c12aff9")]
 [TypeInfoGuidAttribute("46b79119-bc4b-669f-7c12-aff9d4ea4340")]
 [HashAttribute(-1921539296)]
 public class AdditiveLookAtScaleControllerData : CameraControllerData
 {
     [HashAttribute(-251854528)]
-    [EbxFieldMetaAttribute((ushort)32, 32u, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(32, 32u, null, false, 0)]
     [FieldIndexAttribute(1)]
     public DynamicCameraLinearTransform DynamicFocusCharacterTarget
     {
@@ -505,7 +505,7 @@ public class AdditiveLookAtScaleControllerData : CameraControllerData
     }
 
     [HashAttribute(151438394)]
-    [EbxFieldMetaAttribute((ushort)32, 112u, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(32, 112u, null, false, 0)]
     [FieldIndexAttribute(3)]
     public DynamicCameraFloat Weight
     {
@@ -520,7 +520,7 @@ public class AdditiveLookAtScaleControllerData : CameraControllerData
     }
 
     [HashAttribute(-719439703)]
-    [EbxFieldMetaAttribute((ushort)32, 128u, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(32, 128u, null, false, 0)]
     [FieldIndexAttribute(2)]
     public DynamicCameraFloat TargetCharacterStandingHeight
     {
@@ -542,7 +542,7 @@ public class AdditiveLookAtScaleControllerData : CameraControllerData
     protected DynamicCameraFloat _Weight = new DynamicCameraFloat();
     protected DynamicCameraFloat _TargetCharacterStandingHeight = new DynamicCameraFloat();
 }
-[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)8, "TelemetryShared")]
+[EbxClassMetaAttribute(48, 8, 8, "TelemetryShared")]
 [GuidAttribute("37c19c28-0b4d-186c-ed47-9b81a02f5161")]
 [TypeInfoGuidAttribute("186c0b4d-47ed-819b-a02f-516145d55737")]
 [HashAttribute(1621182550)]
@@ -557,7 +557,7 @@ public class TelemetryRowData : DataContainer
     [IsTransientAttribute]
     [DisplayNameAttribute("Id")]
     [CategoryAttribute("Annotations")]
-    [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
     [FieldIndexAttribute(-2)]
     public CString __Id
     {
@@ -589,7 +589,7 @@ public class TelemetryRowData : DataContainer
 /// Adds no fields; it exists as a distinct type, so its generated Id label and type hash differ
 /// from TelemetryRowData.
 /// </summary>
-[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)8, "TelemetryShared")]
+[EbxClassMetaAttribute(48, 8, 8, "TelemetryShared")]
 [GuidAttribute("9c0dbf8b-5f7c-278c-1b12-85fc4e068ecb")]
 [TypeInfoGuidAttribute("278c5f7c-121b-fc85-4e06-8ecba9248814")]
 [HashAttribute(1558223846)]

@@ -4,12 +4,12 @@ using Sdk;
 
 namespace Sdk.Ebx {
 
-[EbxClassMeta((ushort)49, (byte)8, (ushort)24, @"FootballGameplayShared")]
+[EbxClassMeta(49, 8, 24, @"FootballGameplayShared")]
 [Guid(@"5639db55-4f0d-8d4b-c290-c5928011b46b")]
 [Hash(-1474900026)]
 public class DynamicOnTheFieldGameplayEntityData : EntityData {
 	[Hash(-565938972)]
-	[EbxFieldMeta((ushort)24709, 32u, null, false, 0)]
+	[EbxFieldMeta(24709, 32u, null, false, 0)]
 	[FieldIndex(1)]
 	public Realm Realm {
 		get { return _Realm; }
@@ -18,47 +18,47 @@ public class DynamicOnTheFieldGameplayEntityData : EntityData {
 	protected Realm _Realm;
 }
 
-[EbxClassMeta((ushort)49, (byte)4, (ushort)0, @"NISBridge")]
+[EbxClassMeta(49, 4, 0, @"NISBridge")]
 [Guid(@"ab4ed54d-62e5-6a81-1b75-f28f104e541d")]
 [Hash(-2013038358)]
 public class DynamicTransformEntity : Entity {
 }
 
-[EbxClassMeta((ushort)49, (byte)4, (ushort)0, @"MuseSystem")]
+[EbxClassMeta(49, 4, 0, @"MuseSystem")]
 [Guid(@"b38ad8bd-7323-6e2b-e354-c92231258ea1")]
 [Hash(1005907438)]
 public class DynamicVariableActionsPlugin : IPluginAction {
 }
-[EbxClassMeta((ushort)49, (byte)8, (ushort)16, @"MuseSystemShared")]
+[EbxClassMeta(49, 8, 16, @"MuseSystemShared")]
 [Guid(@"b758f169-2d9d-b6ee-dba3-e2997d09742c")]
 [Hash(-1316737727)]
 public class DynamicVariableActionsPluginData : IPluginActionData {
 }
 
-[EbxClassMeta((ushort)49, (byte)4, (ushort)0, @"Football")]
+[EbxClassMeta(49, 4, 0, @"Football")]
 [Guid(@"ba22af7b-4adf-c417-7f2e-59fd77ebbe15")]
 [Hash(908394925)]
 public class EAAccessGate : Entity {
 }
-[EbxClassMeta((ushort)49, (byte)8, (ushort)16, @"FootballShared")]
+[EbxClassMeta(49, 8, 16, @"FootballShared")]
 [Guid(@"a316f652-7a5d-e0da-940f-c5e9a69c75dc")]
 [Hash(-1473192792)]
 public class EAAccessGateData : EntityData {
 }
 
-[EbxClassMeta((ushort)49, (byte)4, (ushort)0, @"FootballAudioExtension")]
+[EbxClassMeta(49, 4, 0, @"FootballAudioExtension")]
 [Guid(@"201a847f-fc8a-ea73-09f3-834e3e99c43e")]
 [Hash(-1729698718)]
 public class EATraxBridge : BridgeEntity {
 }
 
-[EbxClassMeta((ushort)49, (byte)4, (ushort)0, @"FootballAudioExtension")]
+[EbxClassMeta(49, 4, 0, @"FootballAudioExtension")]
 [Guid(@"6ef42079-18c4-3ccf-83d5-b71dac366c1b")]
 [Hash(-229081587)]
 public class EaTraxController : Entity {
 }
 
-[EbxClassMeta((ushort)49, (byte)8, (ushort)24, @"FootballDataProviders")]
+[EbxClassMeta(49, 8, 24, @"FootballDataProviders")]
 [Guid(@"2a3a928f-f637-7ade-8d46-8dfb9ad1f5e8")]
 [Hash(-1338497210)]
 public class EndPlayYardLine : FootballFloatProvider {
@@ -67,7 +67,7 @@ public class EndPlayYardLine : FootballFloatProvider {
 /// <summary>
 /// The class meta says 20 bytes with 4-byte alignment, matching five floats of 4 bytes each.
 /// </summary>
-[EbxClassMeta((ushort)16418, (byte)4, (ushort)20, @"FootballShared")]
+[EbxClassMeta(16418, 4, 20, @"FootballShared")]
 [Guid(@"364a1059-9aa5-3b5c-24c3-65c485a4cffc")]
 [Hash(608972573)]
 public class EndZoneWidgetData {
@@ -77,7 +77,7 @@ public class EndZoneWidgetData {
 	/// from the other.
 	/// </summary>
 	[Hash(953931308)]
-	[EbxFieldMeta((ushort)24883, 0u, null, false, 0)]
+	[EbxFieldMeta(24883, 0u, null, false, 0)]
 	[FieldIndex(4)]
 	public float MetersToAwayEndzone {
 		get { return _MetersToAwayEndzone; }
@@ -85,7 +85,7 @@ public class EndZoneWidgetData {
 	}
 	protected float _MetersToAwayEndzone;
 	[Hash(-1505449345)]
-	[EbxFieldMeta((ushort)24883, 4u, null, false, 0)]
+	[EbxFieldMeta(24883, 4u, null, false, 0)]
 	[FieldIndex(3)]
 	public float MetersToAwayEndline {
 		get { return _MetersToAwayEndline; }
@@ -93,7 +93,7 @@ public class EndZoneWidgetData {
 	}
 	protected float _MetersToAwayEndline;
 	[Hash(2087041422)]
-	[EbxFieldMeta((ushort)24883, 8u, null, false, 0)]
+	[EbxFieldMeta(24883, 8u, null, false, 0)]
 	[FieldIndex(0)]
 	public float MetersToSideline {
 		get { return _MetersToSideline; }
@@ -101,7 +101,7 @@ public class EndZoneWidgetData {
 	}
 	protected float _MetersToSideline;
 	[Hash(-1495895270)]
-	[EbxFieldMeta((ushort)24883, 12u, null, false, 0)]
+	[EbxFieldMeta(24883, 12u, null, false, 0)]
 	[FieldIndex(1)]
 	public float MetersToHomeEndline {
 		get { return _MetersToHomeEndline; }
@@ -109,7 +109,7 @@ public class EndZoneWidgetData {
 	}
 	protected float _MetersToHomeEndline;
 	[Hash(1620934594)]
-	[EbxFieldMeta((ushort)24883, 16u, null, false, 0)]
+	[EbxFieldMeta(24883, 16u, null, false, 0)]
 	[FieldIndex(2)]
 	public float MetersToHomeEndzone {
 		get { return _MetersToHomeEndzone; }
@@ -155,7 +155,7 @@ public class EndZoneWidgetData {
 	}
 }
 
-[EbxClassMeta((ushort)49, (byte)8, (ushort)480, @"GstItemsShared")]
+[EbxClassMeta(49, 8, 480, @"GstItemsShared")]
 [Guid(@"c5c3d25b-8d20-7e4f-d965-a37a8e9e27a4")]
 [Hash(486081469)]
 public class EntitlementOffers : OfferItemData {
@@ -164,7 +164,7 @@ public class EntitlementOffers : OfferItemData {
 	/// their FieldIndex order (20, 18, 19) differs from that offset order.
 	/// </summary>
 	[Hash(198091927)]
-	[EbxFieldMeta((ushort)34, 376u, null, false, 0)]
+	[EbxFieldMeta(34, 376u, null, false, 0)]
 	[FieldIndex(20)]
 	public OfferAttribute xoneEntitlementId {
 		get { return _xoneEntitlementId; }
@@ -176,7 +176,7 @@ public class EntitlementOffers : OfferItemData {
 	/// </summary>
 	protected OfferAttribute _xoneEntitlementId = new OfferAttribute();
 	[Hash(2027095177)]
-	[EbxFieldMeta((ushort)34, 496u, null, false, 0)]
+	[EbxFieldMeta(34, 496u, null, false, 0)]
 	[FieldIndex(18)]
 	public OfferAttribute pcEntitlementId {
 		get { return _pcEntitlementId; }
@@ -184,7 +184,7 @@ public class EntitlementOffers : OfferItemData {
 	}
 	protected OfferAttribute _pcEntitlementId = new OfferAttribute();
 	[Hash(1364593169)]
-	[EbxFieldMeta((ushort)34, 616u, null, false, 0)]
+	[EbxFieldMeta(34, 616u, null, false, 0)]
 	[FieldIndex(19)]
 	public OfferAttribute ps4EntitlementId {
 		get { return _ps4EntitlementId; }
@@ -193,7 +193,7 @@ public class EntitlementOffers : OfferItemData {
 	protected OfferAttribute _ps4EntitlementId = new OfferAttribute();
 }
 
-[EbxClassMeta((ushort)49, (byte)8, (ushort)16, @"DataProviders")]
+[EbxClassMeta(49, 8, 16, @"DataProviders")]
 [Guid(@"bf04f9a8-edf5-7693-2bed-e1c9a0596ae7")]
 [Hash(-728476440)]
 public class EntityProvider_RandomFromList : EntityProvider {
@@ -201,7 +201,7 @@ public class EntityProvider_RandomFromList : EntityProvider {
 	/// CandidateEntities is a pointer restricted by its meta to EntityListProvider objects.
 	/// </summary>
 	[Hash(-1275513388)]
-	[EbxFieldMeta((ushort)49, 24u, typeof(EntityListProvider), false, 0)]
+	[EbxFieldMeta(49, 24u, typeof(EntityListProvider), false, 0)]
 	[FieldIndex(0)]
 	public PointerRef CandidateEntities {
 		get { return _CandidateEntities; }
@@ -209,7 +209,7 @@ public class EntityProvider_RandomFromList : EntityProvider {
 	}
 	protected PointerRef _CandidateEntities;
 	[Hash(518991361)]
-	[EbxFieldMeta((ushort)24819, 32u, null, false, 0)]
+	[EbxFieldMeta(24819, 32u, null, false, 0)]
 	[FieldIndex(1)]
 	public int RandomSeed {
 		get { return _RandomSeed; }
@@ -218,34 +218,34 @@ public class EntityProvider_RandomFromList : EntityProvider {
 	protected int _RandomSeed;
 }
 
-[EbxClassMeta((ushort)49, (byte)4, (ushort)0, @"FootballMuse")]
+[EbxClassMeta(49, 4, 0, @"FootballMuse")]
 [Guid(@"6daad2f5-0931-06fe-db26-6871d636b859")]
 [Hash(615117)]
 public class EventNodesPlugin : IPluginNode {
 }
-[EbxClassMeta((ushort)49, (byte)8, (ushort)16, @"FootballMuseShared")]
+[EbxClassMeta(49, 8, 16, @"FootballMuseShared")]
 [Guid(@"713938de-579e-2ff6-ffdd-1399eaeb1974")]
 [Hash(1576209507)]
 public class EventNodesPluginData : IPluginNodeData {
 }
 
-[EbxClassMeta((ushort)49, (byte)4, (ushort)0, @"FootballMuse")]
+[EbxClassMeta(49, 4, 0, @"FootballMuse")]
 [Guid(@"79f69e6c-bcdf-3b2a-5504-bc4b1733f29c")]
 [Hash(1017441965)]
 public class ExpressionActorPlugin : IPluginActorSet {
 }
-[EbxClassMeta((ushort)49, (byte)8, (ushort)16, @"FootballMuseShared")]
+[EbxClassMeta(49, 8, 16, @"FootballMuseShared")]
 [Guid(@"fb8bebff-4cdc-50a1-2669-1ca1d199129d")]
 [Hash(763927530)]
 public class ExpressionActorPluginData : IPluginActorSetData {
 }
 
-[EbxClassMeta((ushort)49, (byte)8, (ushort)16, @"MuseSystemShared")]
+[EbxClassMeta(49, 8, 16, @"MuseSystemShared")]
 [Guid(@"fd2f9f95-f878-7a94-1108-82f54b1fc7e2")]
 [Hash(-361524290)]
 public class ExpressionEditorTypes : DataContainer {
 	[Hash(1467305544)]
-	[EbxFieldMeta((ushort)8307, 24u, null, false, 0)]
+	[EbxFieldMeta(8307, 24u, null, false, 0)]
 	[FieldIndex(0)]
 	public CString EditorName {
 		get { return _EditorName; }
@@ -257,7 +257,7 @@ public class ExpressionEditorTypes : DataContainer {
 	/// as an array whose element type code matches the CString field above.
 	/// </summary>
 	[Hash(469038064)]
-	[EbxFieldMeta((ushort)68, 32u, null, true, 8307)]
+	[EbxFieldMeta(68, 32u, null, true, 8307)]
 	[FieldIndex(1)]
 	public List<CString> AllowedTypes {
 		get { return _AllowedTypes; }
@@ -271,7 +271,7 @@ public class ExpressionEditorTypes : DataContainer {
 	[IsTransient]
 	[DisplayName("Id")]
 	[Category("Annotations")]
-	[EbxFieldMeta((ushort)8310, 8u, null, false, 0)]
+	[EbxFieldMeta(8310, 8u, null, false, 0)]
 	[FieldIndex(-2)]
 	public CString __Id {
 		// Reading __Id goes through GetId, so a subclass override changes what the editor shows
@@ -303,27 +303,27 @@ public class ExpressionEditorTypes : DataContainer {
 		return __id;
 	}
 }
-[EbxClassMeta((ushort)49, (byte)4, (ushort)0, @"MuseSystem")]
+[EbxClassMeta(49, 4, 0, @"MuseSystem")]
 [Guid(@"0d4e27fb-ee8f-0435-2563-9451e779c6ac")]
 [Hash(1083812355)]
 public class IExpressionsPlugin : IMuseSystemPlugin {
 }
-[EbxClassMeta((ushort)49, (byte)4, (ushort)0, @"MuseSystem")]
+[EbxClassMeta(49, 4, 0, @"MuseSystem")]
 [Guid(@"b3b56682-0478-cb41-b12d-66847959e9b0")]
 [Hash(-1719347890)]
 public class ExpressionsPluginEntity : IExpressionsPlugin {
 }
-[EbxClassMeta((ushort)49, (byte)8, (ushort)16, @"MuseSystemShared")]
+[EbxClassMeta(49, 8, 16, @"MuseSystemShared")]
 [Guid(@"d3222291-f4ed-e851-2040-8f9a3570a5c6")]
 [Hash(-647910132)]
 public class IExpressionsPluginData : IMuseSystemPluginData {
 }
-[EbxClassMeta((ushort)49, (byte)8, (ushort)24, @"MuseSystemShared")]
+[EbxClassMeta(49, 8, 24, @"MuseSystemShared")]
 [Guid(@"c070e5ec-f981-9951-bdf7-abbc1b8774e4")]
 [Hash(-1127048198)]
 public class ExpressionsPluginEntityData : IExpressionsPluginData {
 	[Hash(1887554580)]
-	[EbxFieldMeta((ushort)68, 32u, typeof(ExpressionEditorTypes), true, 49)]
+	[EbxFieldMeta(68, 32u, typeof(ExpressionEditorTypes), true, 49)]
 	[FieldIndex(1)]
 	public List<PointerRef> EditorData {
 		get { return _EditorData; }
@@ -332,12 +332,12 @@ public class ExpressionsPluginEntityData : IExpressionsPluginData {
 	protected List<PointerRef> _EditorData = new List<PointerRef>();
 }
 
-[EbxClassMeta((ushort)16418, (byte)4, (ushort)8, @"FootballShared")]
+[EbxClassMeta(16418, 4, 8, @"FootballShared")]
 [Guid(@"48c3022a-69fc-b830-c377-9aa2d5062ac8")]
 [Hash(546213058)]
 public class FaceBlend {
 	[Hash(-1972184314)]
-	[EbxFieldMeta((ushort)24883, 0u, null, false, 0)]
+	[EbxFieldMeta(24883, 0u, null, false, 0)]
 	[FieldIndex(0)]
 	public float Barycentric {
 		get { return _Barycentric; }
@@ -345,7 +345,7 @@ public class FaceBlend {
 	}
 	protected float _Barycentric;
 	[Hash(-257841174)]
-	[EbxFieldMeta((ushort)24883, 4u, null, false, 0)]
+	[EbxFieldMeta(24883, 4u, null, false, 0)]
 	[FieldIndex(1)]
 	public float Base {
 		get { return _Base; }
@@ -370,18 +370,18 @@ public class FaceBlend {
 	}
 }
 
-[EbxClassMeta((ushort)49, (byte)4, (ushort)0, @"Football")]
+[EbxClassMeta(49, 4, 0, @"Football")]
 [Guid(@"13c2b110-4898-e6bd-a394-f6b892f0f6cd")]
 [Hash(1422849526)]
 public class FaceMorphPortrait : Entity {
 }
 
-[EbxClassMeta((ushort)49, (byte)8, (ushort)24, @"FootballShared")]
+[EbxClassMeta(49, 8, 24, @"FootballShared")]
 [Guid(@"8c75a885-a320-2b82-d1d4-e1bbfab82203")]
 [Hash(-1261423276)]
 public class FaceMorphPortraitData : EntityData {
 	[Hash(-2038383762)]
-	[EbxFieldMeta((ushort)24819, 32u, null, false, 0)]
+	[EbxFieldMeta(24819, 32u, null, false, 0)]
 	[FieldIndex(1)]
 	public int PortraitId {
 		get { return _PortraitId; }
@@ -390,24 +390,24 @@ public class FaceMorphPortraitData : EntityData {
 	protected int _PortraitId;
 }
 
-[EbxClassMeta((ushort)49, (byte)4, (ushort)0, @"Football")]
+[EbxClassMeta(49, 4, 0, @"Football")]
 [Guid(@"c20b891b-0072-fb8f-0160-375effdbeaf2")]
 [Hash(-251384762)]
 public class FaceMorphPortraitGenerator : Entity {
 }
 
-[EbxClassMeta((ushort)16418, (byte)8, (ushort)0, @"FootballShared")]
+[EbxClassMeta(16418, 8, 0, @"FootballShared")]
 [Guid(@"6002917c-539b-3548-2883-2e55f7c276db")]
 [Hash(-660611439)]
 public class FaceMorphPortraitGeneratorCreateMessage {
 }
 
-[EbxClassMeta((ushort)16418, (byte)4, (ushort)8, @"PostPoseExtension")]
+[EbxClassMeta(16418, 4, 8, @"PostPoseExtension")]
 [Guid(@"02567f7d-e4f7-e36f-f37b-9e2037cef108")]
 [Hash(1416818998)]
 public class FacePoserBlendDynamicState {
 	[Hash(-852733295)]
-	[EbxFieldMeta((ushort)24835, 0u, null, false, 0)]
+	[EbxFieldMeta(24835, 0u, null, false, 0)]
 	[FieldIndex(0)]
 	public uint MultistreamBlendId {
 		get { return _MultistreamBlendId; }
@@ -419,7 +419,7 @@ public class FacePoserBlendDynamicState {
 	/// 8-byte size covers these plus padding.
 	/// </summary>
 	[Hash(1119823293)]
-	[EbxFieldMeta((ushort)24739, 5u, null, false, 0)]
+	[EbxFieldMeta(24739, 5u, null, false, 0)]
 	[FieldIndex(1)]
 	public bool IsActive {
 		get { return _IsActive; }
@@ -427,7 +427,7 @@ public class FacePoserBlendDynamicState {
 	}
 	protected bool _IsActive;
 	[Hash(-673607336)]
-	[EbxFieldMeta((ushort)24771, 4u, null, false, 0)]
+	[EbxFieldMeta(24771, 4u, null, false, 0)]
 	[FieldIndex(2)]
 	public byte FieldFlagChanged0 {
 		get { return _FieldFlagChanged0; }
@@ -457,17 +457,17 @@ public class FacePoserBlendDynamicState {
 	}
 }
 
-[EbxClassMeta((ushort)34, (byte)4, (ushort)0, @"PostPoseExtension")]
+[EbxClassMeta(34, 4, 0, @"PostPoseExtension")]
 [Guid(@"4740cfaa-ba92-b4b9-7c1e-396161d85166")]
 [Hash(-1840077013)]
 public class FacePoserBlendHandle {
 }
-[EbxClassMeta((ushort)34, (byte)8, (ushort)24, @"PostPoseExtension")]
+[EbxClassMeta(34, 8, 24, @"PostPoseExtension")]
 [Guid(@"23798dfc-f545-2f5d-3f7e-3c02ac3386c8")]
 [Hash(-694324221)]
 public class FacePoserBlendStaticState {
 	[Hash(-761078494)]
-	[EbxFieldMeta((ushort)68, 0u, null, true, 8307)]
+	[EbxFieldMeta(68, 0u, null, true, 8307)]
 	[FieldIndex(4)]
 	public List<CString> SubsetNames {
 		get { return _SubsetNames; }
@@ -475,7 +475,7 @@ public class FacePoserBlendStaticState {
 	}
 	protected List<CString> _SubsetNames = new List<CString>();
 	[Hash(1567188598)]
-	[EbxFieldMeta((ushort)49, 8u, typeof(ObjectBlueprint), false, 0)]
+	[EbxFieldMeta(49, 8u, typeof(ObjectBlueprint), false, 0)]
 	[FieldIndex(2)]
 	public PointerRef MeshAsset {
 		get { return _MeshAsset; }
@@ -487,7 +487,7 @@ public class FacePoserBlendStaticState {
 	/// at 0.
 	/// </summary>
 	[Hash(1071801605)]
-	[EbxFieldMeta((ushort)49, 16u, typeof(FacePoser4DataAsset), false, 0)]
+	[EbxFieldMeta(49, 16u, typeof(FacePoser4DataAsset), false, 0)]
 	[FieldIndex(0)]
 	public PointerRef FacePoserAsset {
 		get { return _FacePoserAsset; }
@@ -495,7 +495,7 @@ public class FacePoserBlendStaticState {
 	}
 	protected PointerRef _FacePoserAsset;
 	[Hash(343974893)]
-	[EbxFieldMeta((ushort)68, 24u, null, true, 24819)]
+	[EbxFieldMeta(68, 24u, null, true, 24819)]
 	[FieldIndex(3)]
 	public List<int> IndexMapping {
 		get { return _IndexMapping; }
@@ -503,7 +503,7 @@ public class FacePoserBlendStaticState {
 	}
 	protected List<int> _IndexMapping = new List<int>();
 	[Hash(-673607336)]
-	[EbxFieldMeta((ushort)24771, 32u, null, false, 0)]
+	[EbxFieldMeta(24771, 32u, null, false, 0)]
 	[FieldIndex(5)]
 	public byte FieldFlagChanged0 {
 		get { return _FieldFlagChanged0; }
@@ -511,7 +511,7 @@ public class FacePoserBlendStaticState {
 	}
 	protected byte _FieldFlagChanged0;
 	[Hash(1996685716)]
-	[EbxFieldMeta((ushort)34, 36u, null, false, 0)]
+	[EbxFieldMeta(34, 36u, null, false, 0)]
 	[FieldIndex(1)]
 	public SkeletonHandle Skeleton {
 		get { return _Skeleton; }
@@ -548,12 +548,12 @@ public class FacePoserBlendStaticState {
 	}
 }
 
-[EbxClassMeta((ushort)49, (byte)8, (ushort)56, @"FootballShared")]
+[EbxClassMeta(49, 8, 56, @"FootballShared")]
 [Guid(@"b35bf482-b604-0db3-794f-05f8394a1ec3")]
 [Hash(-1396573484)]
 public class FavorableMatchupReceiverNodeData : FootballAttributeNodeData {
 	[Hash(2065448924)]
-	[EbxFieldMeta((ushort)24709, 80u, null, false, 0)]
+	[EbxFieldMeta(24709, 80u, null, false, 0)]
 	[FieldIndex(10)]
 	public BtReadWrite ReadWrite {
 		get { return _ReadWrite; }
@@ -561,7 +561,7 @@ public class FavorableMatchupReceiverNodeData : FootballAttributeNodeData {
 	}
 	protected BtReadWrite _ReadWrite;
 	[Hash(923740036)]
-	[EbxFieldMeta((ushort)24709, 84u, null, false, 0)]
+	[EbxFieldMeta(24709, 84u, null, false, 0)]
 	[FieldIndex(11)]
 	public BlackboardPlayerId FavorableMatchupReceiver {
 		get { return _FavorableMatchupReceiver; }
@@ -570,35 +570,35 @@ public class FavorableMatchupReceiverNodeData : FootballAttributeNodeData {
 	protected BlackboardPlayerId _FavorableMatchupReceiver;
 }
 
-[EbxClassMeta((ushort)16418, (byte)8, (ushort)0, @"FootballAudioExtensionShared")]
+[EbxClassMeta(16418, 8, 0, @"FootballAudioExtensionShared")]
 [Guid(@"e3e9b4a0-e32d-0f54-0dfc-0c6f71729b29")]
 [Hash(636765490)]
 public class FBA_InterfaceAudioCreateInterfaceMessage {
 }
 
-[EbxClassMeta((ushort)16418, (byte)8, (ushort)0, @"FootballAudioExtensionShared")]
+[EbxClassMeta(16418, 8, 0, @"FootballAudioExtensionShared")]
 [Guid(@"ad1938c6-8cc7-054f-1251-becfe5aeda7b")]
 [Hash(598931441)]
 public class FBA_InterfaceIFootballAudioCommonMessage {
 }
 
-[EbxClassMeta((ushort)16418, (byte)8, (ushort)0, @"FootballAudioExtensionShared")]
+[EbxClassMeta(16418, 8, 0, @"FootballAudioExtensionShared")]
 [Guid(@"69f98f16-03d6-103f-a0a7-645ed7fc4ae0")]
 [Hash(122296847)]
 public class FBA_InterfaceIFootballAudioExtensionSystemMessage {
 }
 
-[EbxClassMeta((ushort)49, (byte)4, (ushort)0, @"DirectorWrapper")]
+[EbxClassMeta(49, 4, 0, @"DirectorWrapper")]
 [Guid(@"e800b359-7455-83f6-2b73-bbedbd1d7b7e")]
 [Hash(-863119323)]
 public class FBDirectorSystem : Entity {
 }
-[EbxClassMeta((ushort)49, (byte)8, (ushort)32, @"DirectorWrapperShared")]
+[EbxClassMeta(49, 8, 32, @"DirectorWrapperShared")]
 [Guid(@"c67ce104-540b-9594-64cb-ec08aa8dd7c5")]
 [Hash(-710673492)]
 public class FBDirectorSystemData : DirectorSystemData {
 	[Hash(1833263907)]
-	[EbxFieldMeta((ushort)68, 40u, typeof(DirectorCameraCollection), true, 49)]
+	[EbxFieldMeta(68, 40u, typeof(DirectorCameraCollection), true, 49)]
 	[FieldIndex(2)]
 	public List<PointerRef> AssetCollections {
 		get { return _AssetCollections; }
@@ -607,7 +607,7 @@ public class FBDirectorSystemData : DirectorSystemData {
 	protected List<PointerRef> _AssetCollections = new List<PointerRef>();
 }
 
-[EbxClassMeta((ushort)49, (byte)4, (ushort)0, @"Football")]
+[EbxClassMeta(49, 4, 0, @"Football")]
 [Guid(@"e6a1605e-9e19-4aca-2ba6-199dc153166e")]
 [Hash(69767185)]
 public class FieldBoundaryEntity : Entity {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// slot has five int members: PlayerInId, PlayerOutId, TeamSide, SubType and SubIndex. Nothing
     /// in this class checks the values; any int is accepted and stored as given.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)320, "TormetroGameplayToolsShared")]
+    [EbxClassMetaAttribute(49, 8, 320, "TormetroGameplayToolsShared")]
     [Guid("6da02355-0fe5-3038-8350-34237f7d5bd1")]
     [Hash(480346693)]
     public class InterestOrderedSubList : GamePlay_MessageBase
@@ -908,7 +908,7 @@ namespace Sdk.Ebx
     /// Separate entity type with no members of its own. It shares the base name with the record
     /// above, but nothing shown links the two at runtime.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TormetroBroadcasting")]
+    [EbxClassMetaAttribute(49, 4, 0, "TormetroBroadcasting")]
     [Guid("5f1d4e71-39df-4b81-36b2-ccab7c817c21")]
     [Hash(-1617031354)]
     public class InterestOrderedSubListEntity : Entity

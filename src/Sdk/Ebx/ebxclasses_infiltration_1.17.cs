@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Generated Class for MotionClip
     /// </summary>
-    [EbxClassMetaAttribute((global::System.UInt16)48, (Byte)8, (global::System.UInt16)88, "AnimationMotionSynthesis" )]
+    [EbxClassMetaAttribute(48, 8, 88, "AnimationMotionSynthesis" )]
     [GuidAttribute("0d4c84ac-45cb-4c77-302c-c1766595661b")]
     [TypeInfoGuidAttribute("4c7745cb-2c30-76c1-6595-661b0d7a5e41")]
     [HashAttribute(-1958675553)] // (int)HashFrom(MotionClip)
@@ -18,7 +18,7 @@ namespace Sdk.Ebx {
         /// well.
         /// </summary>
         [HashAttribute(-1309438993)] // (int)HashFrom(ClipAsset)
-        [EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)40, typeof(ControllerAsset), false, (UInt16)0 )]
+        [EbxFieldMetaAttribute(49, 40, typeof(ControllerAsset), false, 0 )]
         [FieldIndexAttribute(1)]
         public PointerRef ClipAsset
 		{
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
         /// would shift every later value.
         /// </summary>
         [HashAttribute(-1693070578)] // (int)HashFrom(ClipAssetId)
-        [EbxFieldMetaAttribute((global::System.UInt16)16675, (global::System.UInt32)48, (global::System.Type)null, false, (UInt16)0 )]
+        [EbxFieldMetaAttribute(16675, 48, (global::System.Type)null, false, 0 )]
         [FieldIndexAttribute(2)]
         public global::System.UInt64 ClipAssetId
 		{
@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
 		protected global::System.UInt64 _ClipAssetId;
 		
         [HashAttribute(849257999)] // (int)HashFrom(FrameInfo)
-        [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)56, typeof(FrameInfoData), true, (UInt16)16416 )]
+        [EbxFieldMetaAttribute(68, 56, typeof(FrameInfoData), true, 16416 )]
         [FieldIndexAttribute(3)]
         public global::System.Collections.Generic.List<FrameInfoData> FrameInfo
 		{
@@ -58,7 +58,7 @@ namespace Sdk.Ebx {
 		protected global::System.Collections.Generic.List<FrameInfoData> _FrameInfo = new global::System.Collections.Generic.List<FrameInfoData>();
 		
         [HashAttribute(-1553749840)] // (int)HashFrom(Event)
-        [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)64, typeof(EventData), true, (UInt16)16416 )]
+        [EbxFieldMetaAttribute(68, 64, typeof(EventData), true, 16416 )]
         [FieldIndexAttribute(4)]
         public global::System.Collections.Generic.List<EventData> Event
 		{
@@ -68,7 +68,7 @@ namespace Sdk.Ebx {
 		protected global::System.Collections.Generic.List<EventData> _Event = new global::System.Collections.Generic.List<EventData>();
 		
         [HashAttribute(1909631439)] // (int)HashFrom(FeaturesBlob)
-        [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)72, typeof(IntVec), true, (UInt16)26656 )]
+        [EbxFieldMetaAttribute(68, 72, typeof(IntVec), true, 26656 )]
         [FieldIndexAttribute(5)]
         public global::System.Collections.Generic.List<IntVec> FeaturesBlob
 		{
@@ -78,7 +78,7 @@ namespace Sdk.Ebx {
 		protected global::System.Collections.Generic.List<IntVec> _FeaturesBlob = new global::System.Collections.Generic.List<IntVec>();
 		
         [HashAttribute(-1189904254)] // (int)HashFrom(MetaDataBlob)
-        [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)80, (global::System.Type)null, true, (UInt16)16579 )]
+        [EbxFieldMetaAttribute(68, 80, (global::System.Type)null, true, 16579 )]
         [FieldIndexAttribute(6)]
         public global::System.Collections.Generic.List<Byte> MetaDataBlob
 		{
@@ -88,7 +88,7 @@ namespace Sdk.Ebx {
 		protected global::System.Collections.Generic.List<Byte> _MetaDataBlob = new global::System.Collections.Generic.List<Byte>();
 		
         [HashAttribute(1613386809)] // (int)HashFrom(PhaseQuotient)
-        [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)88, (global::System.Type)null, true, (UInt16)16579 )]
+        [EbxFieldMetaAttribute(68, 88, (global::System.Type)null, true, 16579 )]
         [FieldIndexAttribute(7)]
         public global::System.Collections.Generic.List<Byte> PhaseQuotient
 		{
@@ -98,7 +98,7 @@ namespace Sdk.Ebx {
 		protected global::System.Collections.Generic.List<Byte> _PhaseQuotient = new global::System.Collections.Generic.List<Byte>();
 		
         [HashAttribute(992156800)] // (int)HashFrom(TrajectoryStates)
-        [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)96, typeof(JointState), true, (UInt16)48 )]
+        [EbxFieldMetaAttribute(68, 96, typeof(JointState), true, 48 )]
         [FieldIndexAttribute(8)]
         public global::System.Collections.Generic.List<PointerRef> TrajectoryStates
 		{
@@ -113,7 +113,7 @@ namespace Sdk.Ebx {
 		protected global::System.Collections.Generic.List<PointerRef> _TrajectoryStates = new global::System.Collections.Generic.List<PointerRef>();
 		
         [HashAttribute(1565106963)] // (int)HashFrom(Slots)
-        [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)104, typeof(EnumerationValueAsset), true, (UInt16)48 )]
+        [EbxFieldMetaAttribute(68, 104, typeof(EnumerationValueAsset), true, 48 )]
         [FieldIndexAttribute(9)]
         public global::System.Collections.Generic.List<PointerRef> Slots
 		{
@@ -123,7 +123,7 @@ namespace Sdk.Ebx {
 		protected global::System.Collections.Generic.List<PointerRef> _Slots = new global::System.Collections.Generic.List<PointerRef>();
 		
         [HashAttribute(-1800314449)] // (int)HashFrom(PerSlotData)
-        [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)112, typeof(MotionClipPerSlotData), true, (UInt16)32 )]
+        [EbxFieldMetaAttribute(68, 112, typeof(MotionClipPerSlotData), true, 32 )]
         [FieldIndexAttribute(10)]
         public global::System.Collections.Generic.List<MotionClipPerSlotData> PerSlotData
 		{
@@ -138,7 +138,7 @@ namespace Sdk.Ebx {
         /// after the eight list fields at 56 through 112, which are 8 apart.
         /// </summary>
         [HashAttribute(1305251995)] // (int)HashFrom(FeaturesBlobNumInts)
-        [EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)120, (global::System.Type)null, false, (UInt16)0 )]
+        [EbxFieldMetaAttribute(16643, 120, (global::System.Type)null, false, 0 )]
         [FieldIndexAttribute(11)]
         public global::System.UInt32 FeaturesBlobNumInts
 		{
@@ -148,7 +148,7 @@ namespace Sdk.Ebx {
 		protected global::System.UInt32 _FeaturesBlobNumInts;
 		
         [HashAttribute(-1380744276)] // (int)HashFrom(MirrorType)
-        [EbxFieldMetaAttribute((global::System.UInt16)16517, (global::System.UInt32)124, (global::System.Type)null, false, (UInt16)0 )]
+        [EbxFieldMetaAttribute(16517, 124, (global::System.Type)null, false, 0 )]
         [FieldIndexAttribute(12)]
         public PTMMirrorType MirrorType
 		{
@@ -158,7 +158,7 @@ namespace Sdk.Ebx {
 		protected PTMMirrorType _MirrorType;
 		
         [HashAttribute(684964333)] // (int)HashFrom(NumClipTicks)
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)128, (global::System.Type)null, false, (UInt16)0 )]
+        [EbxFieldMetaAttribute(16691, 128, (global::System.Type)null, false, 0 )]
         [FieldIndexAttribute(13)]
         public global::System.Single NumClipTicks
 		{
@@ -168,7 +168,7 @@ namespace Sdk.Ebx {
 		protected global::System.Single _NumClipTicks;
 		
         [HashAttribute(-1035753823)] // (int)HashFrom(NumTicks)
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)132, (global::System.Type)null, false, (UInt16)0 )]
+        [EbxFieldMetaAttribute(16691, 132, (global::System.Type)null, false, 0 )]
         [FieldIndexAttribute(14)]
         public global::System.Single NumTicks
 		{
@@ -178,7 +178,7 @@ namespace Sdk.Ebx {
 		protected global::System.Single _NumTicks;
 		
         [HashAttribute(586241386)] // (int)HashFrom(FrameTypes)
-        [EbxFieldMetaAttribute((global::System.UInt16)16627, (global::System.UInt32)136, (global::System.Type)null, false, (UInt16)0 )]
+        [EbxFieldMetaAttribute(16627, 136, (global::System.Type)null, false, 0 )]
         [FieldIndexAttribute(15)]
         public global::System.Int32 FrameTypes
 		{
@@ -192,7 +192,7 @@ namespace Sdk.Ebx {
         /// step. NumClipTicks, NumTicks and FrameTypes before them step by 4 (128, 132, 136).
         /// </summary>
         [HashAttribute(-1488781383)] // (int)HashFrom(IsLooping)
-        [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)140, (global::System.Type)null, false, (UInt16)0 )]
+        [EbxFieldMetaAttribute(16547, 140, (global::System.Type)null, false, 0 )]
         [FieldIndexAttribute(16)]
         public global::System.Boolean IsLooping
 		{
@@ -202,7 +202,7 @@ namespace Sdk.Ebx {
 		protected global::System.Boolean _IsLooping;
 		
         [HashAttribute(1524799001)] // (int)HashFrom(IsUsed)
-        [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)141, (global::System.Type)null, false, (UInt16)0 )]
+        [EbxFieldMetaAttribute(16547, 141, (global::System.Type)null, false, 0 )]
         [FieldIndexAttribute(17)]
         public global::System.Boolean IsUsed
 		{
@@ -217,7 +217,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Generated Class for MotionClipPerSlotData
     /// </summary>
-    [EbxClassMetaAttribute((global::System.UInt16)32, (Byte)8, (global::System.UInt16)8, "AnimationMotionSynthesis" )]
+    [EbxClassMetaAttribute(32, 8, 8, "AnimationMotionSynthesis" )]
     [GuidAttribute("68e9210e-8a33-9446-89e9-24e4e7c5041d")]
     [TypeInfoGuidAttribute("94468a33-e989-e424-e7c5-041d93734e68")]
     [HashAttribute(-1573404172)] // (int)HashFrom(MotionClipPerSlotData)
@@ -230,7 +230,7 @@ namespace Sdk.Ebx {
         /// at construction, but its setter accepts null.
         /// </summary>
         [HashAttribute(95481661)] // (int)HashFrom(Phase)
-        [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)0, (global::System.Type)null, true, (UInt16)16579 )]
+        [EbxFieldMetaAttribute(68, 0, (global::System.Type)null, true, 16579 )]
         [FieldIndexAttribute(0)]
         public global::System.Collections.Generic.List<Byte> Phase
 		{
@@ -285,7 +285,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Generated Class for MotionControllerInputActionData
     /// </summary>
-    [EbxClassMetaAttribute((global::System.UInt16)48, (Byte)8, (global::System.UInt16)32, "InputShared" )]
+    [EbxClassMetaAttribute(48, 8, 32, "InputShared" )]
     [GuidAttribute("6c7aa9ac-a930-c062-309d-ae68ca2db81b")]
     [TypeInfoGuidAttribute("c062a930-9d30-68ae-ca2d-b81bf90740b5")]
     [HashAttribute(-2018775838)] // (int)HashFrom(MotionControllerInputActionData)
@@ -297,7 +297,7 @@ namespace Sdk.Ebx {
         /// supplies the earlier fields.
         /// </summary>
         [HashAttribute(2025005493)] // (int)HashFrom(Button)
-        [EbxFieldMetaAttribute((global::System.UInt16)16517, (global::System.UInt32)40, (global::System.Type)null, false, (UInt16)0 )]
+        [EbxFieldMetaAttribute(16517, 40, (global::System.Type)null, false, 0 )]
         [FieldIndexAttribute(5)]
         public InputDeviceMotionControllerButtons Button
 		{
@@ -312,7 +312,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Generated Class for MotionEventTag
     /// </summary>
-    [EbxClassMetaAttribute((global::System.UInt16)48, (Byte)8, (global::System.UInt16)48, "AnimationMotionSynthesis" )]
+    [EbxClassMetaAttribute(48, 8, 48, "AnimationMotionSynthesis" )]
     [GuidAttribute("8708ceeb-feee-6364-b1fc-f1a8f1d7ec7f")]
     [TypeInfoGuidAttribute("6364feee-fcb1-a8f1-f1d7-ec7f21c385b3")]
     [HashAttribute(-558629272)] // (int)HashFrom(MotionEventTag)
@@ -324,7 +324,7 @@ namespace Sdk.Ebx {
         /// come first. TerminalEvent follows at 68 because an Int32 takes 4.
         /// </summary>
         [HashAttribute(645932505)] // (int)HashFrom(MotionEventType)
-        [EbxFieldMetaAttribute((global::System.UInt16)16627, (global::System.UInt32)64, (global::System.Type)null, false, (UInt16)0 )]
+        [EbxFieldMetaAttribute(16627, 64, (global::System.Type)null, false, 0 )]
         [FieldIndexAttribute(6)]
         public global::System.Int32 MotionEventType
 		{
@@ -334,7 +334,7 @@ namespace Sdk.Ebx {
 		protected global::System.Int32 _MotionEventType;
 		
         [HashAttribute(354109474)] // (int)HashFrom(TerminalEvent)
-        [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)68, (global::System.Type)null, false, (UInt16)0 )]
+        [EbxFieldMetaAttribute(16547, 68, (global::System.Type)null, false, 0 )]
         [FieldIndexAttribute(7)]
         public global::System.Boolean TerminalEvent
 		{
@@ -349,7 +349,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Generated Class for MotionInfoEnumerationAsset
     /// </summary>
-    [EbxClassMetaAttribute((global::System.UInt16)48, (Byte)8, (global::System.UInt16)40, "AnimationMotionSynthesis" )]
+    [EbxClassMetaAttribute(48, 8, 40, "AnimationMotionSynthesis" )]
     [GuidAttribute("0a8afffe-1c6d-4213-9784-01d312915ebc")]
     [TypeInfoGuidAttribute("42131c6d-8497-d301-1291-5ebc099ca290")]
     [HashAttribute(-7029218)] // (int)HashFrom(MotionInfoEnumerationAsset)
@@ -361,7 +361,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Generated Class for MotionInfoTag
     /// </summary>
-    [EbxClassMetaAttribute((global::System.UInt16)48, (Byte)8, (global::System.UInt16)40, "AnimationMotionSynthesis" )]
+    [EbxClassMetaAttribute(48, 8, 40, "AnimationMotionSynthesis" )]
     [GuidAttribute("9fa50b8b-c1f9-5785-2e6a-96eb2c35b32a")]
     [TypeInfoGuidAttribute("5785c1f9-6a2e-eb96-2c35-b32a09a309c5")]
     [HashAttribute(2125382573)] // (int)HashFrom(MotionInfoTag)
@@ -373,7 +373,7 @@ namespace Sdk.Ebx {
         /// PointerRef to EnumerationValueAsset. Position values go 56 then 64, each taking 8.
         /// </summary>
         [HashAttribute(-814339933)] // (int)HashFrom(MotionTypesEnumRef)
-        [EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)56, typeof(AntEnumerationAsset), false, (UInt16)0 )]
+        [EbxFieldMetaAttribute(49, 56, typeof(AntEnumerationAsset), false, 0 )]
         [FieldIndexAttribute(5)]
         public PointerRef MotionTypesEnumRef
 		{
@@ -383,7 +383,7 @@ namespace Sdk.Ebx {
 		protected PointerRef _MotionTypesEnumRef;
 		
         [HashAttribute(729802395)] // (int)HashFrom(ValuesRef)
-        [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)64, typeof(EnumerationValueAsset), true, (UInt16)48 )]
+        [EbxFieldMetaAttribute(68, 64, typeof(EnumerationValueAsset), true, 48 )]
         [FieldIndexAttribute(6)]
         public global::System.Collections.Generic.List<PointerRef> ValuesRef
 		{
@@ -398,7 +398,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Generated Class for MotionTypeFeatureSchemaAsset
     /// </summary>
-    [EbxClassMetaAttribute((global::System.UInt16)48, (Byte)8, (global::System.UInt16)24, "AnimationMotionSynthesis" )]
+    [EbxClassMetaAttribute(48, 8, 24, "AnimationMotionSynthesis" )]
     [GuidAttribute("0b9dcf62-9a68-28d4-ebe8-d7be35d7d24f")]
     [TypeInfoGuidAttribute("28d49a68-e8eb-bed7-35d7-d24f9d7d211d")]
     [HashAttribute(397688369)] // (int)HashFrom(MotionTypeFeatureSchemaAsset)
@@ -411,7 +411,7 @@ namespace Sdk.Ebx {
         /// numbering, so values must not be copied between them.
         /// </summary>
         [HashAttribute(729802395)] // (int)HashFrom(ValuesRef)
-        [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)48, typeof(EnumerationValueAsset), true, (UInt16)48 )]
+        [EbxFieldMetaAttribute(68, 48, typeof(EnumerationValueAsset), true, 48 )]
         [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<PointerRef> ValuesRef
 		{
@@ -426,7 +426,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Generated Class for MouseAxisGesture
     /// </summary>
-    [EbxClassMetaAttribute((global::System.UInt16)48, (Byte)8, (global::System.UInt16)64, "InputShared" )]
+    [EbxClassMetaAttribute(48, 8, 64, "InputShared" )]
     [GuidAttribute("c3077cfb-bd30-7fa4-cfdc-9a8170d7ac44")]
     [TypeInfoGuidAttribute("7fa4bd30-dccf-819a-70d7-ac443ac3578c")]
     [HashAttribute(-1401510161)] // (int)HashFrom(MouseAxisGesture)
@@ -441,7 +441,7 @@ namespace Sdk.Ebx {
         /// value by 8 (40, 48, 56).
         /// </summary>
         [HashAttribute(-424752283)] // (int)HashFrom(XAxis)
-        [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)40, typeof(InputActionData), true, (UInt16)48 )]
+        [EbxFieldMetaAttribute(68, 40, typeof(InputActionData), true, 48 )]
         [FieldIndexAttribute(2)]
         public global::System.Collections.Generic.List<PointerRef> XAxis
 		{
@@ -451,7 +451,7 @@ namespace Sdk.Ebx {
 		protected global::System.Collections.Generic.List<PointerRef> _XAxis = new global::System.Collections.Generic.List<PointerRef>();
 		
         [HashAttribute(731369352)] // (int)HashFrom(YAxis)
-        [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)48, typeof(InputActionData), true, (UInt16)48 )]
+        [EbxFieldMetaAttribute(68, 48, typeof(InputActionData), true, 48 )]
         [FieldIndexAttribute(3)]
         public global::System.Collections.Generic.List<PointerRef> YAxis
 		{
@@ -461,7 +461,7 @@ namespace Sdk.Ebx {
 		protected global::System.Collections.Generic.List<PointerRef> _YAxis = new global::System.Collections.Generic.List<PointerRef>();
 		
         [HashAttribute(19844363)] // (int)HashFrom(Wheel)
-        [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)56, typeof(InputActionData), true, (UInt16)48 )]
+        [EbxFieldMetaAttribute(68, 56, typeof(InputActionData), true, 48 )]
         [FieldIndexAttribute(4)]
         public global::System.Collections.Generic.List<PointerRef> Wheel
 		{
@@ -476,7 +476,7 @@ namespace Sdk.Ebx {
         /// changes this spacing for every field after it.
         /// </summary>
         [HashAttribute(886501214)] // (int)HashFrom(MinClampValue)
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)64, (global::System.Type)null, false, (UInt16)0 )]
+        [EbxFieldMetaAttribute(16691, 64, (global::System.Type)null, false, 0 )]
         [FieldIndexAttribute(8)]
         public global::System.Single MinClampValue
 		{
@@ -490,7 +490,7 @@ namespace Sdk.Ebx {
         /// position are independent, so moving a declaration does not change either value.
         /// </summary>
         [HashAttribute(2088675670)] // (int)HashFrom(OutputType)
-        [EbxFieldMetaAttribute((global::System.UInt16)16517, (global::System.UInt32)68, (global::System.Type)null, false, (UInt16)0 )]
+        [EbxFieldMetaAttribute(16517, 68, (global::System.Type)null, false, 0 )]
         [FieldIndexAttribute(7)]
         public MouseGestureOutputType OutputType
 		{
@@ -500,7 +500,7 @@ namespace Sdk.Ebx {
 		protected MouseGestureOutputType _OutputType;
 		
         [HashAttribute(2115299913)] // (int)HashFrom(MatchType)
-        [EbxFieldMetaAttribute((global::System.UInt16)16517, (global::System.UInt32)72, (global::System.Type)null, false, (UInt16)0 )]
+        [EbxFieldMetaAttribute(16517, 72, (global::System.Type)null, false, 0 )]
         [FieldIndexAttribute(5)]
         public MouseGestureMatchType MatchType
 		{
@@ -510,7 +510,7 @@ namespace Sdk.Ebx {
 		protected MouseGestureMatchType _MatchType;
 		
         [HashAttribute(920954541)] // (int)HashFrom(Sensitivity)
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)76, (global::System.Type)null, false, (UInt16)0 )]
+        [EbxFieldMetaAttribute(16691, 76, (global::System.Type)null, false, 0 )]
         [FieldIndexAttribute(11)]
         public global::System.Single Sensitivity
 		{
@@ -520,7 +520,7 @@ namespace Sdk.Ebx {
 		protected global::System.Single _Sensitivity;
 		
         [HashAttribute(346884900)] // (int)HashFrom(AngleType)
-        [EbxFieldMetaAttribute((global::System.UInt16)16517, (global::System.UInt32)80, (global::System.Type)null, false, (UInt16)0 )]
+        [EbxFieldMetaAttribute(16517, 80, (global::System.Type)null, false, 0 )]
         [FieldIndexAttribute(6)]
         public MouseGestureAngleType AngleType
 		{
@@ -530,7 +530,7 @@ namespace Sdk.Ebx {
 		protected MouseGestureAngleType _AngleType;
 		
         [HashAttribute(-405686791)] // (int)HashFrom(MaxClampValue)
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)84, (global::System.Type)null, false, (UInt16)0 )]
+        [EbxFieldMetaAttribute(16691, 84, (global::System.Type)null, false, 0 )]
         [FieldIndexAttribute(9)]
         public global::System.Single MaxClampValue
 		{
@@ -540,7 +540,7 @@ namespace Sdk.Ebx {
 		protected global::System.Single _MaxClampValue;
 		
         [HashAttribute(1461671527)] // (int)HashFrom(AccumulateMotion)
-        [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)88, (global::System.Type)null, false, (UInt16)0 )]
+        [EbxFieldMetaAttribute(16547, 88, (global::System.Type)null, false, 0 )]
         [FieldIndexAttribute(12)]
         public global::System.Boolean AccumulateMotion
 		{
@@ -550,7 +550,7 @@ namespace Sdk.Ebx {
 		protected global::System.Boolean _AccumulateMotion;
 		
         [HashAttribute(-1298988476)] // (int)HashFrom(ClampSignal)
-        [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)89, (global::System.Type)null, false, (UInt16)0 )]
+        [EbxFieldMetaAttribute(16547, 89, (global::System.Type)null, false, 0 )]
         [FieldIndexAttribute(10)]
         public global::System.Boolean ClampSignal
 		{
@@ -560,7 +560,7 @@ namespace Sdk.Ebx {
 		protected global::System.Boolean _ClampSignal;
 		
         [HashAttribute(-22202248)] // (int)HashFrom(InvertSignal)
-        [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)90, (global::System.Type)null, false, (UInt16)0 )]
+        [EbxFieldMetaAttribute(16547, 90, (global::System.Type)null, false, 0 )]
         [FieldIndexAttribute(13)]
         public global::System.Boolean InvertSignal
 		{
@@ -575,7 +575,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Generated Class for MouseButtonGesture
     /// </summary>
-    [EbxClassMetaAttribute((global::System.UInt16)48, (Byte)8, (global::System.UInt16)88, "InputShared" )]
+    [EbxClassMetaAttribute(48, 8, 88, "InputShared" )]
     [GuidAttribute("d8d889b3-ca68-6d40-428c-55e6b278fb3f")]
     [TypeInfoGuidAttribute("6d40ca68-8c42-e655-b278-fb3feee58868")]
     [HashAttribute(1284895864)] // (int)HashFrom(MouseButtonGesture)
@@ -587,7 +587,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Generated Class for MouseButtonPromptData
     /// </summary>
-    [EbxClassMetaAttribute((global::System.UInt16)48, (Byte)8, (global::System.UInt16)32, "InputShared" )]
+    [EbxClassMetaAttribute(48, 8, 32, "InputShared" )]
     [GuidAttribute("e657d433-8e68-f2f6-b1a2-24433ecc5e31")]
     [TypeInfoGuidAttribute("f2f68e68-a2b1-4324-3ecc-5e31ee23c4e5")]
     [HashAttribute(-1789390805)] // (int)HashFrom(MouseButtonPromptData)
@@ -600,7 +600,7 @@ namespace Sdk.Ebx {
         /// from each class's own field order, not from the name.
         /// </summary>
         [HashAttribute(1362692824)] // (int)HashFrom(Identifier)
-        [EbxFieldMetaAttribute((global::System.UInt16)16517, (global::System.UInt32)56, (global::System.Type)null, false, (UInt16)0 )]
+        [EbxFieldMetaAttribute(16517, 56, (global::System.Type)null, false, 0 )]
         [FieldIndexAttribute(4)]
         public InputDeviceMouseButtons Identifier
 		{
@@ -615,7 +615,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Generated Class for MouseButtonPromptMetadata
     /// </summary>
-    [EbxClassMetaAttribute((global::System.UInt16)48, (Byte)8, (global::System.UInt16)40, "InputShared" )]
+    [EbxClassMetaAttribute(48, 8, 40, "InputShared" )]
     [GuidAttribute("984a4788-4bad-c27d-7ddb-52f7e6b592e1")]
     [TypeInfoGuidAttribute("c27d4bad-db7d-f752-e6b5-92e1969922f5")]
     [HashAttribute(1364083597)] // (int)HashFrom(MouseButtonPromptMetadata)
@@ -623,7 +623,7 @@ namespace Sdk.Ebx {
         #region Class Members
 		
         [HashAttribute(1362692824)] // (int)HashFrom(Identifier)
-        [EbxFieldMetaAttribute((global::System.UInt16)16517, (global::System.UInt32)56, (global::System.Type)null, false, (UInt16)0 )]
+        [EbxFieldMetaAttribute(16517, 56, (global::System.Type)null, false, 0 )]
         [FieldIndexAttribute(3)]
         public InputDeviceMouseButtons Identifier
 		{
@@ -638,7 +638,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Generated Class for MouseInputActionData
     /// </summary>
-    [EbxClassMetaAttribute((global::System.UInt16)48, (Byte)8, (global::System.UInt16)32, "InputShared" )]
+    [EbxClassMetaAttribute(48, 8, 32, "InputShared" )]
     [GuidAttribute("5d71ce1d-79e0-b9e1-b284-1b1c0a1649de")]
     [TypeInfoGuidAttribute("b9e179e0-84b2-1c1b-0a16-49de0f4bf4f9")]
     [HashAttribute(917936245)] // (int)HashFrom(MouseInputActionData)
@@ -651,7 +651,7 @@ namespace Sdk.Ebx {
         /// at position value 40 after the shared AxesInputActionData base.
         /// </summary>
         [HashAttribute(2025005493)] // (int)HashFrom(Button)
-        [EbxFieldMetaAttribute((global::System.UInt16)16517, (global::System.UInt32)40, (global::System.Type)null, false, (UInt16)0 )]
+        [EbxFieldMetaAttribute(16517, 40, (global::System.Type)null, false, 0 )]
         [FieldIndexAttribute(5)]
         public InputDeviceMouseButtons Button
 		{
@@ -666,7 +666,7 @@ namespace Sdk.Ebx {
         /// declaration order, and must be left as they are.
         /// </summary>
         [HashAttribute(-1367129160)] // (int)HashFrom(ScaleScrollWheelAxisInput)
-        [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)44, (global::System.Type)null, false, (UInt16)0 )]
+        [EbxFieldMetaAttribute(16547, 44, (global::System.Type)null, false, 0 )]
         [FieldIndexAttribute(8)]
         public global::System.Boolean ScaleScrollWheelAxisInput
 		{
@@ -676,7 +676,7 @@ namespace Sdk.Ebx {
 		protected global::System.Boolean _ScaleScrollWheelAxisInput;
 		
         [HashAttribute(1712869845)] // (int)HashFrom(SimulateJoystickAxis)
-        [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)45, (global::System.Type)null, false, (UInt16)0 )]
+        [EbxFieldMetaAttribute(16547, 45, (global::System.Type)null, false, 0 )]
         [FieldIndexAttribute(6)]
         public global::System.Boolean SimulateJoystickAxis
 		{
@@ -686,7 +686,7 @@ namespace Sdk.Ebx {
 		protected global::System.Boolean _SimulateJoystickAxis;
 		
         [HashAttribute(1391505282)] // (int)HashFrom(RememberExcessInput)
-        [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)46, (global::System.Type)null, false, (UInt16)0 )]
+        [EbxFieldMetaAttribute(16547, 46, (global::System.Type)null, false, 0 )]
         [FieldIndexAttribute(7)]
         public global::System.Boolean RememberExcessInput
 		{
@@ -701,7 +701,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Generated Class for MouseMovementGesture
     /// </summary>
-    [EbxClassMetaAttribute((global::System.UInt16)48, (Byte)8, (global::System.UInt16)64, "InputShared" )]
+    [EbxClassMetaAttribute(48, 8, 64, "InputShared" )]
     [GuidAttribute("7faf3227-1f41-47f6-5938-638e7bfa4221")]
     [TypeInfoGuidAttribute("47f61f41-3859-8e63-7bfa-4221352eb1de")]
     [HashAttribute(2118024348)] // (int)HashFrom(MouseMovementGesture)

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Layout data for one canvas item: two axes, two sizes and a visibility flag. Serialization
     /// order follows FieldIndex, not the order of declaration or offset.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)76, "RimeShared")]
+    [EbxClassMetaAttribute(16418, 4, 76, "RimeShared")]
     [GuidAttribute("7c080ddc-c5ce-942d-54f6-88c2d8c02fa2")]
     [HashAttribute(-3580813)]
     public class EcsRimeCanvasLayoutItemDynamicData
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
         /// Stored at offset 0 and serialized first (FieldIndex 0).
         /// </summary>
         [HashAttribute(-2103914396)]
-        [EbxFieldMetaAttribute((ushort)16418, (uint)0, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 0, null, false, 0)]
         [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.RimeAxisLayoutData HorizontalAxis
         {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
         /// Stored at offset 24, right after HorizontalAxis, and serialized second.
         /// </summary>
         [HashAttribute(983888923)]
-        [EbxFieldMetaAttribute((ushort)16418, (uint)24, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 24, null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.RimeAxisLayoutData VerticalAxis
         {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
         /// versus 3).
         /// </summary>
         [HashAttribute(244125412)]
-        [EbxFieldMetaAttribute((ushort)16418, (uint)48, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 48, null, false, 0)]
         [FieldIndexAttribute(4)]
         public global::Sdk.Ebx.RimeLayoutSizeData VerticalSize
         {
@@ -63,7 +63,7 @@ namespace Sdk.Ebx
             }
         }
         [HashAttribute(-1365404398)]
-        [EbxFieldMetaAttribute((ushort)16418, (uint)60, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 60, null, false, 0)]
         [FieldIndexAttribute(3)]
         public global::Sdk.Ebx.RimeLayoutSizeData HorizontalSize
         {
@@ -81,7 +81,7 @@ namespace Sdk.Ebx
         /// changes the serialized order, not the memory layout.
         /// </summary>
         [HashAttribute(3909559)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)72, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 72, null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool Visible
         {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Data container whose Id falls back to its class name when none has been set.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "Rime")]
+    [EbxClassMetaAttribute(49, 8, 8, "Rime")]
     [GuidAttribute("cb0955f3-e717-0b73-48e3-2d288c163e4b")]
     [HashAttribute(641630921)]
     public class EcsRimeComposedTransformUtils : global::Sdk.Ebx.DataContainer
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
         [CategoryAttribute("Annotations")]
-        [EbxFieldMetaAttribute((ushort)8310, (uint)8, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
         [FieldIndexAttribute(-2)]
         public CString __Id
         {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Five control-state flags, all false by default.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "RimeShared")]
+    [EbxClassMetaAttribute(49, 8, 16, "RimeShared")]
     [GuidAttribute("1c0dc4ac-066e-3eb2-9748-24bad07cd043")]
     [HashAttribute(956254516)]
     public class EcsRimeControlStateObserverComponent : global::Sdk.Ebx.EcsComponent
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         /// Stored first (offset 25) but serialized last (FieldIndex 4).
         /// </summary>
         [HashAttribute(947744506)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)25, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 25, null, false, 0)]
         [FieldIndexAttribute(4)]
         public bool Pressed
         {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
         /// Stored at offset 26 and serialized at FieldIndex 3.
         /// </summary>
         [HashAttribute(-1661387219)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)26, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 26, null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool Hovered
         {
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
         /// Stored at offset 27 but serialized first (FieldIndex 0).
         /// </summary>
         [HashAttribute(758715274)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)27, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 27, null, false, 0)]
         [FieldIndexAttribute(0)]
         public bool InputEnabled
         {
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
         /// Stored at offset 28 and serialized at FieldIndex 1.
         /// </summary>
         [HashAttribute(109891483)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)28, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 28, null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool Focusable
         {
@@ -86,7 +86,7 @@ namespace Sdk.Ebx
         /// orders, so neither can be derived from the other.
         /// </summary>
         [HashAttribute(-1508631502)]
-        [EbxFieldMetaAttribute((ushort)16547, (uint)29, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16547, 29, null, false, 0)]
         [FieldIndexAttribute(2)]
         public bool Focused
         {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Marker component with no fields of its own.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "RimeShared")]
+    [EbxClassMetaAttribute(49, 8, 8, "RimeShared")]
     [GuidAttribute("513fab93-08bd-9d81-a621-be68c1b49e12")]
     [HashAttribute(-182468698)]
     public class EcsRimeDisplayComponent : global::Sdk.Ebx.EcsComponent

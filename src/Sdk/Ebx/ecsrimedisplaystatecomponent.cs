@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Marker component with no fields of its own.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "Rime")]
+    [EbxClassMetaAttribute(49, 8, 8, "Rime")]
     [GuidAttribute("86e56a70-79aa-32b7-7b11-be2b7b073fe0")]
     [HashAttribute(-943280741)]
     public class EcsRimeDisplayStateComponent : global::Sdk.Ebx.EcsComponent

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Marker component with no fields of its own.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "Rime")]
+    [EbxClassMetaAttribute(49, 8, 8, "Rime")]
     [GuidAttribute("f0e56f91-351b-3991-2faa-9151e378a360")]
     [HashAttribute(-1825752252)]
     public class EcsRimeDisplayStateContainerComponent : global::Sdk.Ebx.EcsComponent

@@ -4,14 +4,14 @@ namespace Sdk.Ebx
     /// Per-instance vector shape values: colour, corner list, geometry and style settings, and a
     /// change-flag word. FieldIndex runs from 0 to 12 independently of the offsets.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)64, "RimeElements")]
+    [EbxClassMetaAttribute(34, 16, 64, "RimeElements")]
     [GuidAttribute("0b3eb6ca-874c-1564-5c53-8fdc21df089d")]
     [HashAttribute(-357878346)]
     public class EcsRimeDynamicVectorShapeDataDynamic
     {
         protected global::Sdk.Ebx.Vec3 _Color = new global::Sdk.Ebx.Vec3();
         [HashAttribute(-274670312)]
-        [EbxFieldMetaAttribute((ushort)16418, (uint)0, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16418, 0, null, false, 0)]
         [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.Vec3 Color
         {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
         /// although it sits at offset 16.
         /// </summary>
         [HashAttribute(-1241320494)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)16, typeof(global::Sdk.Ebx.EcsRimeVectorShapeCornerData), true, (ushort)16418)]
+        [EbxFieldMetaAttribute(68, 16, typeof(global::Sdk.Ebx.EcsRimeVectorShapeCornerData), true, 16418)]
         [FieldIndexAttribute(8)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.EcsRimeVectorShapeCornerData> Corners
         {
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected float _ExtraGeometry;
         [HashAttribute(-551554972)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)24, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 24, null, false, 0)]
         [FieldIndexAttribute(10)]
         public float ExtraGeometry
         {
@@ -66,7 +66,7 @@ namespace Sdk.Ebx
         }
         protected float _Thickness;
         [HashAttribute(-580311955)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)28, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 28, null, false, 0)]
         [FieldIndexAttribute(5)]
         public float Thickness
         {
@@ -81,7 +81,7 @@ namespace Sdk.Ebx
         }
         protected float _Expand;
         [HashAttribute(939692221)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)32, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 32, null, false, 0)]
         [FieldIndexAttribute(6)]
         public float Expand
         {
@@ -99,7 +99,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected uint _Flags;
         [HashAttribute(-815603312)]
-        [EbxFieldMetaAttribute((ushort)16643, (uint)36, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16643, 36, null, false, 0)]
         [FieldIndexAttribute(11)]
         public uint Flags
         {
@@ -117,7 +117,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected global::Sdk.Ebx.RimeOutlineAlignment _Alignment;
         [HashAttribute(-1488181221)]
-        [EbxFieldMetaAttribute((ushort)16517, (uint)40, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 40, null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.RimeOutlineAlignment Alignment
         {
@@ -132,7 +132,7 @@ namespace Sdk.Ebx
         }
         protected global::Sdk.Ebx.RimeVectorShapeCapType _EndCapType;
         [HashAttribute(-136929009)]
-        [EbxFieldMetaAttribute((ushort)16517, (uint)44, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 44, null, false, 0)]
         [FieldIndexAttribute(3)]
         public global::Sdk.Ebx.RimeVectorShapeCapType EndCapType
         {
@@ -147,7 +147,7 @@ namespace Sdk.Ebx
         }
         protected float _GlowSize;
         [HashAttribute(-1261997673)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)48, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 48, null, false, 0)]
         [FieldIndexAttribute(9)]
         public float GlowSize
         {
@@ -162,7 +162,7 @@ namespace Sdk.Ebx
         }
         protected global::Sdk.Ebx.RimeVectorShapeCapType _StartCapType;
         [HashAttribute(-834832641)]
-        [EbxFieldMetaAttribute((ushort)16517, (uint)52, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 52, null, false, 0)]
         [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.RimeVectorShapeCapType StartCapType
         {
@@ -177,7 +177,7 @@ namespace Sdk.Ebx
         }
         protected global::Sdk.Ebx.RimeVectorShapeDrawStyle _DrawStyle;
         [HashAttribute(1517806607)]
-        [EbxFieldMetaAttribute((ushort)16517, (uint)56, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16517, 56, null, false, 0)]
         [FieldIndexAttribute(4)]
         public global::Sdk.Ebx.RimeVectorShapeDrawStyle DrawStyle
         {
@@ -192,7 +192,7 @@ namespace Sdk.Ebx
         }
         protected float _Alpha;
         [HashAttribute(-1778745337)]
-        [EbxFieldMetaAttribute((ushort)16691, (uint)60, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16691, 60, null, false, 0)]
         [FieldIndexAttribute(7)]
         public float Alpha
         {
@@ -210,7 +210,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected ushort _FieldFlagChanged0;
         [HashAttribute(20281195)]
-        [EbxFieldMetaAttribute((ushort)16611, (uint)64, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(16611, 64, null, false, 0)]
         [FieldIndexAttribute(12)]
         public ushort FieldFlagChanged0
         {

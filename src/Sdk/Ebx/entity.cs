@@ -9,7 +9,7 @@ namespace Sdk.Ebx {
     /// keeping each offset, index and hash in step with the others, never renumbering them to match
     /// source order.
     /// </summary>
-    [EbxClassMetaAttribute((UInt16)(48), (Byte)(16), (UInt16)(208), "Volumetric")]
+    [EbxClassMetaAttribute(48, 16, 208, "Volumetric")]
     [GuidAttribute("c4de43ab-1c1c-e7cd-fe16-05ce2bd49fd8")]
     [TypeInfoGuidAttribute("e7cd1c1c-16fe-ce05-2bd4-9fd86c666613")]
     [HashAttribute(-1736437893)]
@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
         /// every later offset in this class.
         /// </summary>
         [HashAttribute(-888647059)]
-        [EbxFieldMetaAttribute(((UInt16)(32)), 96, null, false, ((UInt16)(0)))]
+        [EbxFieldMetaAttribute((32), 96, null, false, (0))]
         [FieldIndexAttribute(13)]
         public ParticipatingMedia ParticipatingMedia {
             get { return _ParticipatingMedia; }
@@ -36,7 +36,7 @@ namespace Sdk.Ebx {
         /// reference.
         /// </summary>
         [HashAttribute(1495681394)]
-        [EbxFieldMetaAttribute(((UInt16)(49)), 176, typeof(TextureBaseAsset), false, ((UInt16)(0)))]
+        [EbxFieldMetaAttribute((49), 176, typeof(TextureBaseAsset), false, (0))]
         [FieldIndexAttribute(12)]
         public PointerRef DensityTexture {
             get { return _DensityTexture; }
@@ -49,7 +49,7 @@ namespace Sdk.Ebx {
         /// attribute block onto the other silently swaps the two on read or write.
         /// </summary>
         [HashAttribute(950638312)]
-        [EbxFieldMetaAttribute(((UInt16)(68)), 184, typeof(GpuExposedParameterInput), true, ((UInt16)(16416)))]
+        [EbxFieldMetaAttribute((68), 184, typeof(GpuExposedParameterInput), true, (16416))]
         [FieldIndexAttribute(2)]
         public List<GpuExposedParameterInput> PmGraphParams {
             get { return _PmGraphParams; }
@@ -60,7 +60,7 @@ namespace Sdk.Ebx {
         /// Unlike DensityTexture, no target type is recorded for this reference.
         /// </summary>
         [HashAttribute(-1128301951)]
-        [EbxFieldMetaAttribute(((UInt16)(49)), 192, null, false, ((UInt16)(0)))]
+        [EbxFieldMetaAttribute((49), 192, null, false, (0))]
         [FieldIndexAttribute(14)]
         public PointerRef ParticipatingMediaGraph {
             get { return _ParticipatingMediaGraph; }
@@ -68,7 +68,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-2043038298)]
-        [EbxFieldMetaAttribute(((UInt16)(68)), 200, typeof(GpuExposedTextureInput), true, ((UInt16)(32)))]
+        [EbxFieldMetaAttribute((68), 200, typeof(GpuExposedTextureInput), true, (32))]
         [FieldIndexAttribute(5)]
         public List<GpuExposedTextureInput> PmGraphExposedTextures {
             get { return _PmGraphExposedTextures; }
@@ -76,7 +76,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1176868934)]
-        [EbxFieldMetaAttribute(((UInt16)(68)), 208, typeof(GpuExposedParameterInput), true, ((UInt16)(16416)))]
+        [EbxFieldMetaAttribute((68), 208, typeof(GpuExposedParameterInput), true, (16416))]
         [FieldIndexAttribute(4)]
         public List<GpuExposedParameterInput> PmGraphExposedParameterInputs {
             get { return _PmGraphExposedParameterInputs; }
@@ -88,7 +88,7 @@ namespace Sdk.Ebx {
         /// stored in 4 bytes.
         /// </summary>
         [HashAttribute(494930922)]
-        [EbxFieldMetaAttribute(((UInt16)(16691)), 216, null, false, ((UInt16)(0)))]
+        [EbxFieldMetaAttribute((16691), 216, null, false, (0))]
         [FieldIndexAttribute(7)]
         public Single CullingDistance {
             get { return _CullingDistance; }
@@ -96,7 +96,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1978440310)]
-        [EbxFieldMetaAttribute(((UInt16)(16517)), 220, null, false, ((UInt16)(0)))]
+        [EbxFieldMetaAttribute((16517), 220, null, false, (0))]
         [FieldIndexAttribute(11)]
         public ParticipatingMediaEdgeFadeType EdgeFadeType {
             get { return _EdgeFadeType; }
@@ -104,7 +104,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-796036320)]
-        [EbxFieldMetaAttribute(((UInt16)(16691)), 224, null, false, ((UInt16)(0)))]
+        [EbxFieldMetaAttribute((16691), 224, null, false, (0))]
         [FieldIndexAttribute(10)]
         public Single AmbientLightingScale {
             get { return _AmbientLightingScale; }
@@ -116,7 +116,7 @@ namespace Sdk.Ebx {
         /// Widening it would overlap RtReflectionsEnable.
         /// </summary>
         [HashAttribute(-1566111378)]
-        [EbxFieldMetaAttribute(((UInt16)(16611)), 228, null, false, ((UInt16)(0)))]
+        [EbxFieldMetaAttribute((16611), 228, null, false, (0))]
         [FieldIndexAttribute(3)]
         public UInt16 ObjectLayers {
             get { return _ObjectLayers; }
@@ -124,7 +124,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(907867100)]
-        [EbxFieldMetaAttribute(((UInt16)(16547)), 230, null, false, ((UInt16)(0)))]
+        [EbxFieldMetaAttribute((16547), 230, null, false, (0))]
         [FieldIndexAttribute(8)]
         public Boolean RtReflectionsEnable {
             get { return _RtReflectionsEnable; }
@@ -132,7 +132,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1377775483)]
-        [EbxFieldMetaAttribute(((UInt16)(16547)), 231, null, false, ((UInt16)(0)))]
+        [EbxFieldMetaAttribute((16547), 231, null, false, (0))]
         [FieldIndexAttribute(6)]
         public Boolean Enabled {
             get { return _Enabled; }
@@ -140,7 +140,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-300845507)]
-        [EbxFieldMetaAttribute(((UInt16)(16547)), 232, null, false, ((UInt16)(0)))]
+        [EbxFieldMetaAttribute((16547), 232, null, false, (0))]
         [FieldIndexAttribute(9)]
         public Boolean UseAsGlobalVolume {
             get { return _UseAsGlobalVolume; }
@@ -180,7 +180,7 @@ namespace Sdk.Ebx {
     /// own field at offset 48. The two fields here end at 40 and 41, so any new field in this class
     /// must still fit below 48.
     /// </summary>
-    [EbxClassMetaAttribute((UInt16)(48), (Byte)(8), (UInt16)(24), "Emitter")]
+    [EbxClassMetaAttribute(48, 8, 24, "Emitter")]
     [GuidAttribute("aca051cd-4442-7a72-2631-fc81db2d89e5")]
     [TypeInfoGuidAttribute("7a724442-3126-81fc-db2d-89e5f49f5225")]
     [HashAttribute(-537200286)]
@@ -189,7 +189,7 @@ namespace Sdk.Ebx {
         #region Properties
         
         [HashAttribute(1255533910)]
-        [EbxFieldMetaAttribute(((UInt16)(115)), 32, null, false, ((UInt16)(0)))]
+        [EbxFieldMetaAttribute((115), 32, null, false, (0))]
         [FieldIndexAttribute(1)]
         public CString TypeName {
             get { return _TypeName; }
@@ -197,7 +197,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1050646270)]
-        [EbxFieldMetaAttribute(((UInt16)(16547)), 40, null, false, ((UInt16)(0)))]
+        [EbxFieldMetaAttribute((16547), 40, null, false, (0))]
         [FieldIndexAttribute(2)]
         public Boolean MeshEmitterOnly {
             get { return _MeshEmitterOnly; }
@@ -219,7 +219,7 @@ namespace Sdk.Ebx {
     /// This is a small value pair: a 4-byte hash at 0 and a 4-byte offset at 4. Unlike the asset
     /// classes, it has no base class and defines value equality.
     /// </summary>
-    [EbxClassMetaAttribute((UInt16)(16416), (Byte)(4), (UInt16)(8), "Emitter")]
+    [EbxClassMetaAttribute(16416, 4, 8, "Emitter")]
     [GuidAttribute("0deb608f-9f2e-2f87-8775-5f35fd018505")]
     [TypeInfoGuidAttribute("2f879f2e-7587-355f-fd01-85054bea63e1")]
     [HashAttribute(-190364237)]
@@ -228,7 +228,7 @@ namespace Sdk.Ebx {
         #region Properties
         
         [HashAttribute(2129673415)]
-        [EbxFieldMetaAttribute(((UInt16)(16627)), 0, null, false, ((UInt16)(0)))]
+        [EbxFieldMetaAttribute((16627), 0, null, false, (0))]
         [FieldIndexAttribute(0)]
         public Int32 NameHash {
             get { return _NameHash; }
@@ -236,7 +236,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1081845765)]
-        [EbxFieldMetaAttribute(((UInt16)(16643)), 4, null, false, ((UInt16)(0)))]
+        [EbxFieldMetaAttribute((16643), 4, null, false, (0))]
         [FieldIndexAttribute(1)]
         public UInt32 Offset {
             get { return _Offset; }
@@ -288,7 +288,7 @@ namespace Sdk.Ebx {
     /// Both index maps are plain Int32 lists. Nothing here enforces that they are mutual inverses
     /// or that their lengths agree with Joints; any such rule lives with whoever fills them.
     /// </summary>
-    [EbxClassMetaAttribute((UInt16)(48), (Byte)(8), (UInt16)(48), "AnimationParticleIK")]
+    [EbxClassMetaAttribute(48, 8, 48, "AnimationParticleIK")]
     [GuidAttribute("a1b85f91-70cb-995b-6b12-d1a2eb4cc1da")]
     [TypeInfoGuidAttribute("995b70cb-126b-a2d1-eb4c-c1daf32e0224")]
     [HashAttribute(-877825640)]
@@ -302,7 +302,7 @@ namespace Sdk.Ebx {
         /// elements are primitive.
         /// </summary>
         [HashAttribute(-1633357741)]
-        [EbxFieldMetaAttribute(((UInt16)(68)), 48, null, true, ((UInt16)(16627)))]
+        [EbxFieldMetaAttribute((68), 48, null, true, (16627))]
         [FieldIndexAttribute(2)]
         public List<Int32> JointToNodeMap {
             get { return _JointToNodeMap; }
@@ -310,7 +310,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-436562286)]
-        [EbxFieldMetaAttribute(((UInt16)(68)), 56, null, true, ((UInt16)(16627)))]
+        [EbxFieldMetaAttribute((68), 56, null, true, (16627))]
         [FieldIndexAttribute(3)]
         public List<Int32> NodeToJointMap {
             get { return _NodeToJointMap; }
@@ -323,7 +323,7 @@ namespace Sdk.Ebx {
         /// reject them.
         /// </summary>
         [HashAttribute(1494800494)]
-        [EbxFieldMetaAttribute(((UInt16)(68)), 64, typeof(ParticleMap), true, ((UInt16)(16416)))]
+        [EbxFieldMetaAttribute((68), 64, typeof(ParticleMap), true, (16416))]
         [FieldIndexAttribute(4)]
         public List<ParticleMap> Joints {
             get { return _Joints; }
@@ -335,7 +335,7 @@ namespace Sdk.Ebx {
         /// and sit 8 bytes apart at 72 and 80.
         /// </summary>
         [HashAttribute(-2080361399)]
-        [EbxFieldMetaAttribute(((UInt16)(49)), 72, typeof(BaseJointMapTemplateAsset), false, ((UInt16)(0)))]
+        [EbxFieldMetaAttribute((49), 72, typeof(BaseJointMapTemplateAsset), false, (0))]
         [FieldIndexAttribute(5)]
         public PointerRef TrajectoryTemplate {
             get { return _TrajectoryTemplate; }
@@ -343,7 +343,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1639535844)]
-        [EbxFieldMetaAttribute(((UInt16)(49)), 80, typeof(BaseJointMapTemplateAsset), false, ((UInt16)(0)))]
+        [EbxFieldMetaAttribute((49), 80, typeof(BaseJointMapTemplateAsset), false, (0))]
         [FieldIndexAttribute(6)]
         public PointerRef HumanoidTemplate {
             get { return _HumanoidTemplate; }
@@ -367,7 +367,7 @@ namespace Sdk.Ebx {
     /// The four Int32 counters at 72 through 84 are stored as signed values. No range is enforced
     /// here, so zero or negative values pass through unchanged.
     /// </summary>
-    [EbxClassMetaAttribute((UInt16)(48), (Byte)(8), (UInt16)(56), "AnimationParticleIK")]
+    [EbxClassMetaAttribute(48, 8, 56, "AnimationParticleIK")]
     [GuidAttribute("58635c68-85f7-f753-2d8a-3a5ed9e3fe12")]
     [TypeInfoGuidAttribute("f75385f7-8a2d-5e3a-d9e3-fe12d2618ec7")]
     [HashAttribute(-760528971)]
@@ -376,7 +376,7 @@ namespace Sdk.Ebx {
         #region Properties
         
         [HashAttribute(451356134)]
-        [EbxFieldMetaAttribute(((UInt16)(115)), 40, null, false, ((UInt16)(0)))]
+        [EbxFieldMetaAttribute((115), 40, null, false, (0))]
         [FieldIndexAttribute(1)]
         public CString DiagnosticsCommand {
             get { return _DiagnosticsCommand; }
@@ -384,7 +384,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1556150767)]
-        [EbxFieldMetaAttribute(((UInt16)(49)), 48, typeof(PointerAsset), false, ((UInt16)(0)))]
+        [EbxFieldMetaAttribute((49), 48, typeof(PointerAsset), false, (0))]
         [FieldIndexAttribute(2)]
         public PointerRef PikTargetCharacterAsset {
             get { return _PikTargetCharacterAsset; }
@@ -396,7 +396,7 @@ namespace Sdk.Ebx {
         /// for one is type-compatible with the other; only the name and offset distinguish them.
         /// </summary>
         [HashAttribute(-1723652417)]
-        [EbxFieldMetaAttribute(((UInt16)(49)), 56, typeof(IntegerAsset), false, ((UInt16)(0)))]
+        [EbxFieldMetaAttribute((49), 56, typeof(IntegerAsset), false, (0))]
         [FieldIndexAttribute(3)]
         public PointerRef PikTargetCharacterSizeAsset {
             get { return _PikTargetCharacterSizeAsset; }
@@ -404,7 +404,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(268355207)]
-        [EbxFieldMetaAttribute(((UInt16)(49)), 64, typeof(IntegerAsset), false, ((UInt16)(0)))]
+        [EbxFieldMetaAttribute((49), 64, typeof(IntegerAsset), false, (0))]
         [FieldIndexAttribute(4)]
         public PointerRef SizeOfParticlesAsset {
             get { return _SizeOfParticlesAsset; }
@@ -412,7 +412,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1853519965)]
-        [EbxFieldMetaAttribute(((UInt16)(16627)), 72, null, false, ((UInt16)(0)))]
+        [EbxFieldMetaAttribute((16627), 72, null, false, (0))]
         [FieldIndexAttribute(5)]
         public Int32 SolveSteps {
             get { return _SolveSteps; }
@@ -420,7 +420,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1989696952)]
-        [EbxFieldMetaAttribute(((UInt16)(16627)), 76, null, false, ((UInt16)(0)))]
+        [EbxFieldMetaAttribute((16627), 76, null, false, (0))]
         [FieldIndexAttribute(6)]
         public Int32 SolvingStep {
             get { return _SolvingStep; }
@@ -428,7 +428,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1648690050)]
-        [EbxFieldMetaAttribute(((UInt16)(16627)), 80, null, false, ((UInt16)(0)))]
+        [EbxFieldMetaAttribute((16627), 80, null, false, (0))]
         [FieldIndexAttribute(7)]
         public Int32 PikLoop {
             get { return _PikLoop; }
@@ -436,7 +436,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(2074204480)]
-        [EbxFieldMetaAttribute(((UInt16)(16627)), 84, null, false, ((UInt16)(0)))]
+        [EbxFieldMetaAttribute((16627), 84, null, false, (0))]
         [FieldIndexAttribute(8)]
         public Int32 PullLoop {
             get { return _PullLoop; }
@@ -444,7 +444,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(361750943)]
-        [EbxFieldMetaAttribute(((UInt16)(16547)), 88, null, false, ((UInt16)(0)))]
+        [EbxFieldMetaAttribute((16547), 88, null, false, (0))]
         [FieldIndexAttribute(9)]
         public Boolean DiagnosticsEnable {
             get { return _DiagnosticsEnable; }
@@ -473,7 +473,7 @@ namespace Sdk.Ebx {
     /// ParticleMap and ParticleMapping below share the same field hashes, offsets and layout. They
     /// still never compare equal to each other, because each Equals checks its own type.
     /// </summary>
-    [EbxClassMetaAttribute((UInt16)(16416), (Byte)(4), (UInt16)(8), "AnimationParticleIK")]
+    [EbxClassMetaAttribute(16416, 4, 8, "AnimationParticleIK")]
     [GuidAttribute("c49000db-237a-726b-ed5f-b956d5c1558f")]
     [TypeInfoGuidAttribute("726b237a-5fed-56b9-d5c1-558fe4cf6a53")]
     [HashAttribute(379670302)]
@@ -482,7 +482,7 @@ namespace Sdk.Ebx {
         #region Properties
         
         [HashAttribute(332535435)]
-        [EbxFieldMetaAttribute(((UInt16)(16627)), 0, null, false, ((UInt16)(0)))]
+        [EbxFieldMetaAttribute((16627), 0, null, false, (0))]
         [FieldIndexAttribute(0)]
         public Int32 ParticleId {
             get { return _ParticleId; }
@@ -490,7 +490,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-403637590)]
-        [EbxFieldMetaAttribute(((UInt16)(16643)), 4, null, false, ((UInt16)(0)))]
+        [EbxFieldMetaAttribute((16643), 4, null, false, (0))]
         [FieldIndexAttribute(1)]
         public UInt32 Index {
             get { return _Index; }
@@ -538,7 +538,7 @@ namespace Sdk.Ebx {
     /// This has the same layout and equality as ParticleMap but is a distinct type. Converting
     /// between them requires copying the fields.
     /// </summary>
-    [EbxClassMetaAttribute((UInt16)(16416), (Byte)(4), (UInt16)(8), "AnimationMLCommon")]
+    [EbxClassMetaAttribute(16416, 4, 8, "AnimationMLCommon")]
     [GuidAttribute("c9863cc7-9bff-e5dd-6aee-35cbb9a80402")]
     [TypeInfoGuidAttribute("e5dd9bff-ee6a-cb35-b9a8-0402ae71b9fe")]
     [HashAttribute(1610388681)]
@@ -547,7 +547,7 @@ namespace Sdk.Ebx {
         #region Properties
         
         [HashAttribute(332535435)]
-        [EbxFieldMetaAttribute(((UInt16)(16627)), 0, null, false, ((UInt16)(0)))]
+        [EbxFieldMetaAttribute((16627), 0, null, false, (0))]
         [FieldIndexAttribute(0)]
         public Int32 ParticleId {
             get { return _ParticleId; }
@@ -555,7 +555,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-403637590)]
-        [EbxFieldMetaAttribute(((UInt16)(16643)), 4, null, false, ((UInt16)(0)))]
+        [EbxFieldMetaAttribute((16643), 4, null, false, (0))]
         [FieldIndexAttribute(1)]
         public UInt32 Index {
             get { return _Index; }
@@ -602,7 +602,7 @@ namespace Sdk.Ebx {
     /// Own fields start at 48, directly after the inherited TypeName at 32 and MeshEmitterOnly at
     /// 40. The FieldIndex values continue from 3, after the base's 1 and 2.
     /// </summary>
-    [EbxClassMetaAttribute((UInt16)(48), (Byte)(8), (UInt16)(48), "Emitter")]
+    [EbxClassMetaAttribute(48, 8, 48, "Emitter")]
     [GuidAttribute("18e7543d-5286-3474-6e6c-7d8de3623340")]
     [TypeInfoGuidAttribute("34745286-6c6e-8d7d-e362-334051c3197f")]
     [HashAttribute(-1839993718)]
@@ -611,7 +611,7 @@ namespace Sdk.Ebx {
         #region Properties
         
         [HashAttribute(-2110482679)]
-        [EbxFieldMetaAttribute(((UInt16)(68)), 48, typeof(VertexShaderParam), true, ((UInt16)(32)))]
+        [EbxFieldMetaAttribute((68), 48, typeof(VertexShaderParam), true, (32))]
         [FieldIndexAttribute(6)]
         public List<VertexShaderParam> VertexShaderParams {
             get { return _VertexShaderParams; }
@@ -623,7 +623,7 @@ namespace Sdk.Ebx {
         /// both, or neither, from being set.
         /// </summary>
         [HashAttribute(-1836507937)]
-        [EbxFieldMetaAttribute(((UInt16)(115)), 56, null, false, ((UInt16)(0)))]
+        [EbxFieldMetaAttribute((115), 56, null, false, (0))]
         [FieldIndexAttribute(3)]
         public CString ExternalShaderFile {
             get { return _ExternalShaderFile; }
@@ -631,7 +631,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1645355244)]
-        [EbxFieldMetaAttribute(((UInt16)(115)), 64, null, false, ((UInt16)(0)))]
+        [EbxFieldMetaAttribute((115), 64, null, false, (0))]
         [FieldIndexAttribute(4)]
         public CString EmbeddedShaderCode {
             get { return _EmbeddedShaderCode; }
@@ -639,7 +639,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(130879555)]
-        [EbxFieldMetaAttribute(((UInt16)(68)), 72, typeof(VertexShaderTextureParam), true, ((UInt16)(32)))]
+        [EbxFieldMetaAttribute((68), 72, typeof(VertexShaderTextureParam), true, (32))]
         [FieldIndexAttribute(5)]
         public List<VertexShaderTextureParam> VertexShaderTextureParams {
             get { return _VertexShaderTextureParams; }
@@ -647,7 +647,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1968623868)]
-        [EbxFieldMetaAttribute(((UInt16)(16547)), 80, null, false, ((UInt16)(0)))]
+        [EbxFieldMetaAttribute((16547), 80, null, false, (0))]
         [FieldIndexAttribute(7)]
         public Boolean HasPerVertexVelocity {
             get { return _HasPerVertexVelocity; }
@@ -672,7 +672,7 @@ namespace Sdk.Ebx {
     /// RootData starts at offset 56, after the inherited TimelineTrackData fields, and its
     /// FieldIndex of 9 continues the base numbering.
     /// </summary>
-    [EbxClassMetaAttribute((UInt16)(48), (Byte)(8), (UInt16)(40), "Timeline")]
+    [EbxClassMetaAttribute(48, 8, 40, "Timeline")]
     [GuidAttribute("1e4a3878-e10f-962c-0f38-d811b9c502f2")]
     [TypeInfoGuidAttribute("962ce10f-380f-11d8-b9c5-02f2384c90b4")]
     [HashAttribute(-1883983374)]
@@ -681,7 +681,7 @@ namespace Sdk.Ebx {
         #region Properties
         
         [HashAttribute(-928378295)]
-        [EbxFieldMetaAttribute(((UInt16)(49)), 56, typeof(PartitionTrackRootData), false, ((UInt16)(0)))]
+        [EbxFieldMetaAttribute((49), 56, typeof(PartitionTrackRootData), false, (0))]
         [FieldIndexAttribute(9)]
         public PointerRef RootData {
             get { return _RootData; }
@@ -697,7 +697,7 @@ namespace Sdk.Ebx {
         #endregion
     }
 
-    [EbxClassMetaAttribute((UInt16)(48), (Byte)(8), (UInt16)(24), "Timeline")]
+    [EbxClassMetaAttribute(48, 8, 24, "Timeline")]
     [GuidAttribute("fbed2a5a-c510-cb7a-6555-73128bc7cd9b")]
     [TypeInfoGuidAttribute("cb7ac510-5565-1273-8bc7-cd9bb8d66afa")]
     [HashAttribute(1433585893)]
@@ -711,7 +711,7 @@ namespace Sdk.Ebx {
         /// RootData, and nothing here prevents a cycle.
         /// </summary>
         [HashAttribute(-702851403)]
-        [EbxFieldMetaAttribute(((UInt16)(68)), 32, typeof(TimelineTrackData), true, ((UInt16)(48)))]
+        [EbxFieldMetaAttribute((68), 32, typeof(TimelineTrackData), true, (48))]
         [FieldIndexAttribute(1)]
         public List<PointerRef> Children {
             get { return _Children; }
@@ -731,7 +731,7 @@ namespace Sdk.Ebx {
     /// ModelTransform is embedded by value from 32 to 96, so it is 64 bytes wide. Objects and
     /// PartIndex follow at 96 and 104.
     /// </summary>
-    [EbxClassMetaAttribute((UInt16)(48), (Byte)(16), (UInt16)(96), "Entity")]
+    [EbxClassMetaAttribute(48, 16, 96, "Entity")]
     [GuidAttribute("e56a1799-1db3-0952-9847-b7b9258541c1")]
     [TypeInfoGuidAttribute("09521db3-4798-b9b7-2585-41c19e380dbd")]
     [HashAttribute(-2119751588)]
@@ -740,7 +740,7 @@ namespace Sdk.Ebx {
         #region Properties
         
         [HashAttribute(801307427)]
-        [EbxFieldMetaAttribute(((UInt16)(32)), 32, null, false, ((UInt16)(0)))]
+        [EbxFieldMetaAttribute((32), 32, null, false, (0))]
         [FieldIndexAttribute(1)]
         public LinearTransform ModelTransform {
             get { return _ModelTransform; }
@@ -752,7 +752,7 @@ namespace Sdk.Ebx {
         /// GameObjectData, an entry could refer to another PartState.
         /// </summary>
         [HashAttribute(-1990215812)]
-        [EbxFieldMetaAttribute(((UInt16)(68)), 96, typeof(GameObjectData), true, ((UInt16)(48)))]
+        [EbxFieldMetaAttribute((68), 96, typeof(GameObjectData), true, (48))]
         [FieldIndexAttribute(3)]
         public List<PointerRef> Objects {
             get { return _Objects; }
@@ -760,7 +760,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1891434379)]
-        [EbxFieldMetaAttribute(((UInt16)(16643)), 104, null, false, ((UInt16)(0)))]
+        [EbxFieldMetaAttribute((16643), 104, null, false, (0))]
         [FieldIndexAttribute(2)]
         public UInt32 PartIndex {
             get { return _PartIndex; }
@@ -783,7 +783,7 @@ namespace Sdk.Ebx {
     /// Every configurable input except EnablePAprev is a reference to a separate value asset. An
     /// unset reference is the PointerRef default, not a false or zero value.
     /// </summary>
-    [EbxClassMetaAttribute((UInt16)(48), (Byte)(8), (UInt16)(64), "AnimationSportsUtility")]
+    [EbxClassMetaAttribute(48, 8, 64, "AnimationSportsUtility")]
     [GuidAttribute("e1be958a-40a2-bbc0-6220-425510706ae0")]
     [TypeInfoGuidAttribute("bbc040a2-2062-5542-1070-6ae06156ff48")]
     [HashAttribute(-775069377)]
@@ -792,7 +792,7 @@ namespace Sdk.Ebx {
         #region Properties
         
         [HashAttribute(-1405202131)]
-        [EbxFieldMetaAttribute(((UInt16)(49)), 48, typeof(AssetListAsset), false, ((UInt16)(0)))]
+        [EbxFieldMetaAttribute((49), 48, typeof(AssetListAsset), false, (0))]
         [FieldIndexAttribute(2)]
         public PointerRef AttitudeAssetList {
             get { return _AttitudeAssetList; }
@@ -800,7 +800,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1048144224)]
-        [EbxFieldMetaAttribute(((UInt16)(49)), 56, typeof(AssetListAsset), false, ((UInt16)(0)))]
+        [EbxFieldMetaAttribute((49), 56, typeof(AssetListAsset), false, (0))]
         [FieldIndexAttribute(3)]
         public PointerRef PA2AssetList {
             get { return _PA2AssetList; }
@@ -808,7 +808,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1933804132)]
-        [EbxFieldMetaAttribute(((UInt16)(49)), 64, typeof(IntegerAsset), false, ((UInt16)(0)))]
+        [EbxFieldMetaAttribute((49), 64, typeof(IntegerAsset), false, (0))]
         [FieldIndexAttribute(4)]
         public PointerRef EyeTagTargetOverrideID {
             get { return _EyeTagTargetOverrideID; }
@@ -816,7 +816,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(46822530)]
-        [EbxFieldMetaAttribute(((UInt16)(49)), 72, typeof(BoolAsset), false, ((UInt16)(0)))]
+        [EbxFieldMetaAttribute((49), 72, typeof(BoolAsset), false, (0))]
         [FieldIndexAttribute(5)]
         public PointerRef EnablePerActor {
             get { return _EnablePerActor; }
@@ -824,7 +824,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(307483146)]
-        [EbxFieldMetaAttribute(((UInt16)(49)), 80, typeof(AntAsset), false, ((UInt16)(0)))]
+        [EbxFieldMetaAttribute((49), 80, typeof(AntAsset), false, (0))]
         [FieldIndexAttribute(6)]
         public PointerRef BallOffset {
             get { return _BallOffset; }
@@ -832,7 +832,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1581965891)]
-        [EbxFieldMetaAttribute(((UInt16)(49)), 88, typeof(AntAsset), false, ((UInt16)(0)))]
+        [EbxFieldMetaAttribute((49), 88, typeof(AntAsset), false, (0))]
         [FieldIndexAttribute(7)]
         public PointerRef DefaultLookAt {
             get { return _DefaultLookAt; }
@@ -840,7 +840,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(544833035)]
-        [EbxFieldMetaAttribute(((UInt16)(49)), 96, typeof(BoolAsset), false, ((UInt16)(0)))]
+        [EbxFieldMetaAttribute((49), 96, typeof(BoolAsset), false, (0))]
         [FieldIndexAttribute(8)]
         public PointerRef EnableTouchLookAt {
             get { return _EnableTouchLookAt; }
@@ -848,7 +848,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(-1193551180)]
-        [EbxFieldMetaAttribute(((UInt16)(49)), 104, typeof(GameStateEnumerationAsset), false, ((UInt16)(0)))]
+        [EbxFieldMetaAttribute((49), 104, typeof(GameStateEnumerationAsset), false, (0))]
         [FieldIndexAttribute(9)]
         public PointerRef BlinkType {
             get { return _BlinkType; }
@@ -860,7 +860,7 @@ namespace Sdk.Ebx {
         /// 8-byte references from 48 to 104.
         /// </summary>
         [HashAttribute(659715001)]
-        [EbxFieldMetaAttribute(((UInt16)(16547)), 112, null, false, ((UInt16)(0)))]
+        [EbxFieldMetaAttribute((16547), 112, null, false, (0))]
         [FieldIndexAttribute(10)]
         public Boolean EnablePAprev {
             get { return _EnablePAprev; }
@@ -889,7 +889,7 @@ namespace Sdk.Ebx {
     /// This class declares no members of its own, so all of its state comes from
     /// GamePlay_MessageBase.
     /// </summary>
-    [EbxClassMetaAttribute((UInt16)(48), (Byte)(8), (UInt16)(16), "TormetroGameplayToolsShared")]
+    [EbxClassMetaAttribute(48, 8, 16, "TormetroGameplayToolsShared")]
     [GuidAttribute("d584a5f2-cad4-c70a-0cc1-b265d93d3e68")]
     [TypeInfoGuidAttribute("c70acad4-c10c-65b2-d93d-3e68a2fed62f")]
     [HashAttribute(202670444)]

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Four int values stored as separate fields, starting at layout number 40 and stepping by 4.
 	/// </summary>
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)40, "TormetroGPAttribulatorShared")]
+	[EbxClassMeta(48, 8, 40, "TormetroGPAttribulatorShared")]
 	[Guid("277c3a67-3417-5410-e7da-7d9c9ef721d2")]
 	[TypeInfoGuid("54103417-dae7-9c7d-9ef7-21d2060a55d3")]
 	[Hash(-70515727)]
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 		/// order is not stored order.
 		/// </summary>
 		[Hash(-1818180158)]
-		[EbxFieldMeta((ushort)16627, 40u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 40u, null, false, 0)]
 		[FieldIndex(5)]
 		public int mentality
 		{
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(345284881)]
-		[EbxFieldMeta((ushort)16627, 44u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 44u, null, false, 0)]
 		[FieldIndex(2)]
 		public int presetType0
 		{
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(320478655)]
-		[EbxFieldMeta((ushort)16627, 48u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 48u, null, false, 0)]
 		[FieldIndex(3)]
 		public int presetType1
 		{
@@ -58,7 +58,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(-1756610069)]
-		[EbxFieldMeta((ushort)16627, 52u, null, false, (ushort)0)]
+		[EbxFieldMeta(16627, 52u, null, false, 0)]
 		[FieldIndex(4)]
 		public int presetType2
 		{
@@ -81,7 +81,7 @@ namespace Sdk.Ebx
 	/// Holds four int lists. In EbxFieldMeta, 68 with true marks each field as an array, and 16627
 	/// gives the element type, the same code the plain int fields use.
 	/// </summary>
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)40, "TormetroGPAttribulatorShared")]
+	[EbxClassMeta(48, 8, 40, "TormetroGPAttribulatorShared")]
 	[Guid("30d979b2-fc3e-73d1-b56e-46cdc7973e4d")]
 	[TypeInfoGuid("73d1fc3e-6eb5-cd46-c797-3e4d13b98f44")]
 	[Hash(1211859473)]
@@ -91,7 +91,7 @@ namespace Sdk.Ebx
 		/// The array fields' layout numbers step by 8 (40, 48, 56, 64), not by 4.
 		/// </summary>
 		[Hash(888675828)]
-		[EbxFieldMeta((ushort)68, 40u, null, true, (ushort)16627)]
+		[EbxFieldMeta(68, 40u, null, true, 16627)]
 		[FieldIndex(5)]
 		public List<int> winProbBracketThreshold
 		{
@@ -105,7 +105,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(564411372)]
-		[EbxFieldMeta((ushort)68, 48u, null, true, (ushort)16627)]
+		[EbxFieldMeta(68, 48u, null, true, 16627)]
 		[FieldIndex(2)]
 		public List<int> expectedResultThreshold
 		{
@@ -119,7 +119,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(584084128)]
-		[EbxFieldMeta((ushort)68, 56u, null, true, (ushort)16627)]
+		[EbxFieldMeta(68, 56u, null, true, 16627)]
 		[FieldIndex(3)]
 		public List<int> minTimeRange
 		{
@@ -133,7 +133,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(1407060578)]
-		[EbxFieldMeta((ushort)68, 64u, null, true, (ushort)16627)]
+		[EbxFieldMeta(68, 64u, null, true, 16627)]
 		[FieldIndex(4)]
 		public List<int> maxTimeRange
 		{
@@ -160,14 +160,14 @@ namespace Sdk.Ebx
 	/// Same array pattern as AttribSchema_gp_dpad_suggestion: two int lists at layout numbers 40
 	/// and 48.
 	/// </summary>
-	[EbxClassMeta((ushort)48, (byte)8, (ushort)32, "TormetroGPAttribulatorShared")]
+	[EbxClassMeta(48, 8, 32, "TormetroGPAttribulatorShared")]
 	[Guid("616a92a6-0107-b093-5582-35399c077cc9")]
 	[TypeInfoGuid("b0930107-8255-3935-9c07-7cc9dae22d6f")]
 	[Hash(15229513)]
 	public class AttribSchema_gp_dpad_suggestion_item : global::Sdk.Ebx.AttribSchema
 	{
 		[Hash(-100746193)]
-		[EbxFieldMeta((ushort)68, 40u, null, true, (ushort)16627)]
+		[EbxFieldMeta(68, 40u, null, true, 16627)]
 		[FieldIndex(2)]
 		public List<int> MessageType
 		{
@@ -181,7 +181,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[Hash(1887933385)]
-		[EbxFieldMeta((ushort)68, 48u, null, true, (ushort)16627)]
+		[EbxFieldMeta(68, 48u, null, true, 16627)]
 		[FieldIndex(3)]
 		public List<int> BundleType
 		{

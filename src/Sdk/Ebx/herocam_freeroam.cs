@@ -9,7 +9,7 @@ namespace Sdk.Ebx
     /// size of both float and int in .NET. Inserting, removing or retyping a member therefore
     /// shifts every later offset, so the offsets must be edited together with the layout.
     /// </summary>
-    [EbxClassMeta((ushort)48, (byte)8, (ushort)384, "TormetroBroadcastingShared")]
+    [EbxClassMeta(48, 8, 384, "TormetroBroadcastingShared")]
     [Guid("bb262186-f909-ab31-726b-f6120e226849")]
     [TypeInfoGuid("ab31f909-6b72-12f6-0e22-68499ee80ea1")]
     [Hash(2009258110)]
@@ -215,7 +215,7 @@ namespace Sdk.Ebx
         /// from 1 to 91, so the two orders must not be assumed to match.
         /// </summary>
         [Hash(-535406917)]
-        [EbxFieldMeta((ushort)16691, 32u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 32u, null, false, 0)]
         [FieldIndex(82)]
         public float throwin_player_target_favor
         {
@@ -230,7 +230,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(139980266)]
-        [EbxFieldMeta((ushort)16691, 36u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 36u, null, false, 0)]
         [FieldIndex(15)]
         public float corner_kick_target_player_amount
         {
@@ -245,7 +245,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(945077823)]
-        [EbxFieldMeta((ushort)16691, 40u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 40u, null, false, 0)]
         [FieldIndex(23)]
         public float default_lens_radius_when_between_player_and_ball
         {
@@ -260,7 +260,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1313340321)]
-        [EbxFieldMeta((ushort)16691, 44u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 44u, null, false, 0)]
         [FieldIndex(81)]
         public float throwin_player_lookat_z_favor
         {
@@ -279,7 +279,7 @@ namespace Sdk.Ebx
         /// order differ. Keep each FieldIndex value with its own property when reordering members.
         /// </summary>
         [Hash(-1827362990)]
-        [EbxFieldMeta((ushort)16691, 48u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 48u, null, false, 0)]
         [FieldIndex(3)]
         public float blend_ratio_default
         {
@@ -298,7 +298,7 @@ namespace Sdk.Ebx
         /// regardless of type because both are 4 bytes wide.
         /// </summary>
         [Hash(940376545)]
-        [EbxFieldMeta((ushort)16627, 52u, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 52u, null, false, 0)]
         [FieldIndex(35)]
         public int lob_delay_length
         {
@@ -313,7 +313,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-953214645)]
-        [EbxFieldMeta((ushort)16691, 56u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 56u, null, false, 0)]
         [FieldIndex(30)]
         public float field_length_buffer
         {
@@ -328,7 +328,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1029731245)]
-        [EbxFieldMeta((ushort)16691, 60u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 60u, null, false, 0)]
         [FieldIndex(7)]
         public float blend_ratio_post_cross
         {
@@ -343,7 +343,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-771213872)]
-        [EbxFieldMeta((ushort)16691, 64u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 64u, null, false, 0)]
         [FieldIndex(91)]
         public float zoom_without_ball_modifier
         {
@@ -358,7 +358,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(439845952)]
-        [EbxFieldMeta((ushort)16691, 68u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 68u, null, false, 0)]
         [FieldIndex(43)]
         public float out_of_bound_camera_lens_angle_modifier
         {
@@ -377,7 +377,7 @@ namespace Sdk.Ebx
         /// negative value is not rejected by the setter.
         /// </summary>
         [Hash(25846290)]
-        [EbxFieldMeta((ushort)16627, 72u, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 72u, null, false, 0)]
         [FieldIndex(71)]
         public int sprint_intense_min_frames_before_roll
         {
@@ -392,7 +392,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(2035016982)]
-        [EbxFieldMeta((ushort)16691, 76u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 76u, null, false, 0)]
         [FieldIndex(25)]
         public float face_angle_look_at_location_blend_ratio
         {
@@ -407,7 +407,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-439705340)]
-        [EbxFieldMeta((ushort)16691, 80u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 80u, null, false, 0)]
         [FieldIndex(80)]
         public float throwin_player_lookat_x_favor
         {
@@ -422,7 +422,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1428336541)]
-        [EbxFieldMeta((ushort)16691, 84u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 84u, null, false, 0)]
         [FieldIndex(86)]
         public float zoom_out_horizontal_ratio
         {
@@ -437,7 +437,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(455134176)]
-        [EbxFieldMeta((ushort)16691, 88u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 88u, null, false, 0)]
         [FieldIndex(48)]
         public float out_of_bound_end_cam_lens_angle_modifier
         {
@@ -452,7 +452,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1987362742)]
-        [EbxFieldMeta((ushort)16691, 92u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 92u, null, false, 0)]
         [FieldIndex(9)]
         public float blend_ratio_post_shot
         {
@@ -471,7 +471,7 @@ namespace Sdk.Ebx
         /// with no clamping.
         /// </summary>
         [Hash(-622090028)]
-        [EbxFieldMeta((ushort)16627, 96u, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 96u, null, false, 0)]
         [FieldIndex(28)]
         public int face_angle_zoom_min_frames_facing_backwards
         {
@@ -486,7 +486,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1926439784)]
-        [EbxFieldMeta((ushort)16691, 100u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 100u, null, false, 0)]
         [FieldIndex(10)]
         public float blend_ratio_post_throwin
         {
@@ -501,7 +501,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(214173112)]
-        [EbxFieldMeta((ushort)16691, 104u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 104u, null, false, 0)]
         [FieldIndex(33)]
         public float field_length_buffer_opponent_possession
         {
@@ -516,7 +516,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1327821722)]
-        [EbxFieldMeta((ushort)16691, 108u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 108u, null, false, 0)]
         [FieldIndex(2)]
         public float blend_ratio_change_to_player_or_between_player_and_ball
         {
@@ -531,7 +531,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1015156238)]
-        [EbxFieldMeta((ushort)16691, 112u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 112u, null, false, 0)]
         [FieldIndex(63)]
         public float skillmove_lens_angle_modifier
         {
@@ -546,7 +546,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1128401279)]
-        [EbxFieldMeta((ushort)16691, 116u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 116u, null, false, 0)]
         [FieldIndex(42)]
         public float min_distance_to_track_player
         {
@@ -561,7 +561,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(184007425)]
-        [EbxFieldMeta((ushort)16691, 120u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 120u, null, false, 0)]
         [FieldIndex(52)]
         public float pitch_zone_modifier_away_attacking_third
         {
@@ -576,7 +576,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(864791930)]
-        [EbxFieldMeta((ushort)16691, 124u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 124u, null, false, 0)]
         [FieldIndex(60)]
         public float pitch_zone_modifier_home_midfield_third
         {
@@ -591,7 +591,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(98284605)]
-        [EbxFieldMeta((ushort)16691, 128u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 128u, null, false, 0)]
         [FieldIndex(16)]
         public float corner_kick_zoom_addition_modifier
         {
@@ -606,7 +606,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1512471926)]
-        [EbxFieldMeta((ushort)16691, 132u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 132u, null, false, 0)]
         [FieldIndex(41)]
         public float min_distance_to_track_between_player_and_ball
         {
@@ -625,7 +625,7 @@ namespace Sdk.Ebx
         /// again shows that FieldIndex is independent of position.
         /// </summary>
         [Hash(105055697)]
-        [EbxFieldMeta((ushort)16691, 136u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 136u, null, false, 0)]
         [FieldIndex(1)]
         public float blend_ratio_change_target
         {
@@ -640,7 +640,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-2011829937)]
-        [EbxFieldMeta((ushort)16691, 140u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 140u, null, false, 0)]
         [FieldIndex(47)]
         public float out_of_bound_end_amount_considered
         {
@@ -655,7 +655,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(39615367)]
-        [EbxFieldMeta((ushort)16691, 144u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 144u, null, false, 0)]
         [FieldIndex(38)]
         public float max_distance_between_player_and_ball
         {
@@ -670,7 +670,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(954221309)]
-        [EbxFieldMeta((ushort)16691, 148u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 148u, null, false, 0)]
         [FieldIndex(8)]
         public float blend_ratio_post_lob
         {
@@ -689,7 +689,7 @@ namespace Sdk.Ebx
         /// given, without range checks.
         /// </summary>
         [Hash(1535700829)]
-        [EbxFieldMeta((ushort)16627, 152u, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 152u, null, false, 0)]
         [FieldIndex(79)]
         public int throwin_delay_length
         {
@@ -704,7 +704,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-424080615)]
-        [EbxFieldMeta((ushort)16691, 156u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 156u, null, false, 0)]
         [FieldIndex(88)]
         public float zoom_out_vertical_ratio
         {
@@ -719,7 +719,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1591385527)]
-        [EbxFieldMeta((ushort)16691, 160u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 160u, null, false, 0)]
         [FieldIndex(69)]
         public float sprint_intense_height_modifier
         {
@@ -734,7 +734,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1717591087)]
-        [EbxFieldMeta((ushort)16691, 164u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 164u, null, false, 0)]
         [FieldIndex(77)]
         public float sprint_regular_zoom_modifier
         {
@@ -753,7 +753,7 @@ namespace Sdk.Ebx
         /// identify this integer member. All three must stay consistent with the field type.
         /// </summary>
         [Hash(-738321525)]
-        [EbxFieldMeta((ushort)16627, 168u, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 168u, null, false, 0)]
         [FieldIndex(61)]
         public int shot_delay_length
         {
@@ -768,7 +768,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1876322080)]
-        [EbxFieldMeta((ushort)16691, 172u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 172u, null, false, 0)]
         [FieldIndex(13)]
         public float corner_kick_lookat_player_amount
         {
@@ -783,7 +783,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1126164674)]
-        [EbxFieldMeta((ushort)16691, 176u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 176u, null, false, 0)]
         [FieldIndex(31)]
         public float field_length_buffer_increment
         {
@@ -798,7 +798,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(827974870)]
-        [EbxFieldMeta((ushort)16691, 180u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 180u, null, false, 0)]
         [FieldIndex(85)]
         public float zoom_modifier_increment
         {
@@ -813,7 +813,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1036680111)]
-        [EbxFieldMeta((ushort)16691, 184u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 184u, null, false, 0)]
         [FieldIndex(26)]
         public float face_angle_look_at_location_modifier
         {
@@ -833,7 +833,7 @@ namespace Sdk.Ebx
         /// above it.
         /// </summary>
         [Hash(1121758102)]
-        [EbxFieldMeta((ushort)16627, 188u, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 188u, null, false, 0)]
         [FieldIndex(67)]
         public int skillmoves_min_frames_before_blend
         {
@@ -848,7 +848,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-668601242)]
-        [EbxFieldMeta((ushort)16691, 192u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 192u, null, false, 0)]
         [FieldIndex(58)]
         public float pitch_zone_modifier_home_defending_18yardbox
         {
@@ -863,7 +863,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-534156920)]
-        [EbxFieldMeta((ushort)16691, 196u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 196u, null, false, 0)]
         [FieldIndex(6)]
         public float blend_ratio_post_corner
         {
@@ -878,7 +878,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(486363930)]
-        [EbxFieldMeta((ushort)16691, 200u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 200u, null, false, 0)]
         [FieldIndex(29)]
         public float face_angle_zoom_modifier
         {
@@ -893,7 +893,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(940085290)]
-        [EbxFieldMeta((ushort)16691, 204u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 204u, null, false, 0)]
         [FieldIndex(21)]
         public float default_height
         {
@@ -908,7 +908,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1401911713)]
-        [EbxFieldMeta((ushort)16691, 208u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 208u, null, false, 0)]
         [FieldIndex(83)]
         public float throwin_zoom_addition_modifier
         {
@@ -923,7 +923,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-2066033876)]
-        [EbxFieldMeta((ushort)16691, 212u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 212u, null, false, 0)]
         [FieldIndex(24)]
         public float default_look_at_net_percentage
         {
@@ -938,7 +938,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1154930536)]
-        [EbxFieldMeta((ushort)16691, 216u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 216u, null, false, 0)]
         [FieldIndex(19)]
         public float crossing_zone_start_field_width_percentage
         {
@@ -953,7 +953,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1868125982)]
-        [EbxFieldMeta((ushort)16691, 220u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 220u, null, false, 0)]
         [FieldIndex(37)]
         public float max_camera_lens_angle
         {
@@ -968,7 +968,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(136833786)]
-        [EbxFieldMeta((ushort)16691, 224u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 224u, null, false, 0)]
         [FieldIndex(84)]
         public float zoom
         {
@@ -983,7 +983,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-918633524)]
-        [EbxFieldMeta((ushort)16691, 228u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 228u, null, false, 0)]
         [FieldIndex(53)]
         public float pitch_zone_modifier_away_defending_18yardbox
         {
@@ -998,7 +998,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1963840760)]
-        [EbxFieldMeta((ushort)16691, 232u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 232u, null, false, 0)]
         [FieldIndex(40)]
         public float min_distance_between_target_and_look_at_defensive_end
         {
@@ -1013,7 +1013,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(798749645)]
-        [EbxFieldMeta((ushort)16691, 236u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 236u, null, false, 0)]
         [FieldIndex(54)]
         public float pitch_zone_modifier_away_defending_third
         {
@@ -1028,7 +1028,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-660260367)]
-        [EbxFieldMeta((ushort)16691, 240u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 240u, null, false, 0)]
         [FieldIndex(14)]
         public float corner_kick_max_distance_considered_to_be_receiver
         {
@@ -1043,7 +1043,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1435271339)]
-        [EbxFieldMeta((ushort)16691, 244u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 244u, null, false, 0)]
         [FieldIndex(90)]
         public float zoom_widescreen_modifier
         {
@@ -1062,7 +1062,7 @@ namespace Sdk.Ebx
         /// do not enforce any ordering between these ratios.
         /// </summary>
         [Hash(-407361150)]
-        [EbxFieldMeta((ushort)16691, 248u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 248u, null, false, 0)]
         [FieldIndex(4)]
         public float blend_ratio_max
         {
@@ -1077,7 +1077,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(718269858)]
-        [EbxFieldMeta((ushort)16691, 252u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 252u, null, false, 0)]
         [FieldIndex(70)]
         public float sprint_intense_lens_angle_modifier
         {
@@ -1092,7 +1092,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1910852167)]
-        [EbxFieldMeta((ushort)16691, 256u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 256u, null, false, 0)]
         [FieldIndex(20)]
         public float default_camera_pitch
         {
@@ -1110,7 +1110,7 @@ namespace Sdk.Ebx
         /// An int at offset 260, between floats at 256 and 264.
         /// </summary>
         [Hash(1627518216)]
-        [EbxFieldMeta((ushort)16627, 260u, null, false, (ushort)0)]
+        [EbxFieldMeta(16627, 260u, null, false, 0)]
         [FieldIndex(12)]
         public int corner_delay_length
         {
@@ -1125,7 +1125,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(168387357)]
-        [EbxFieldMeta((ushort)16691, 264u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 264u, null, false, 0)]
         [FieldIndex(46)]
         public float out_of_bound_camera_y_modifier
         {
@@ -1140,7 +1140,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1899004268)]
-        [EbxFieldMeta((ushort)16691, 268u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 268u, null, false, 0)]
         [FieldIndex(62)]
         public float skillmove_height_modifier
         {
@@ -1155,7 +1155,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1478074250)]
-        [EbxFieldMeta((ushort)16691, 272u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 272u, null, false, 0)]
         [FieldIndex(76)]
         public float sprint_regular_look_at_height_modifier
         {
@@ -1170,7 +1170,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-405013387)]
-        [EbxFieldMeta((ushort)16691, 276u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 276u, null, false, 0)]
         [FieldIndex(73)]
         public float sprint_intense_shake_speed
         {
@@ -1185,7 +1185,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1382374907)]
-        [EbxFieldMeta((ushort)16691, 280u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 280u, null, false, 0)]
         [FieldIndex(66)]
         public float skillmoves_blend_ratio
         {
@@ -1200,7 +1200,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1970657008)]
-        [EbxFieldMeta((ushort)16691, 284u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 284u, null, false, 0)]
         [FieldIndex(65)]
         public float skillmove_zoom_modifier
         {
@@ -1215,7 +1215,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1078821883)]
-        [EbxFieldMeta((ushort)16691, 288u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 288u, null, false, 0)]
         [FieldIndex(72)]
         public float sprint_intense_shake_amount
         {
@@ -1230,7 +1230,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-607228501)]
-        [EbxFieldMeta((ushort)16691, 292u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 292u, null, false, 0)]
         [FieldIndex(57)]
         public float pitch_zone_modifier_home_attacking_third
         {
@@ -1245,7 +1245,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1497363990)]
-        [EbxFieldMeta((ushort)16691, 296u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 296u, null, false, 0)]
         [FieldIndex(17)]
         public float crossing_zone_look_at_modifier
         {
@@ -1260,7 +1260,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1845663925)]
-        [EbxFieldMeta((ushort)16691, 300u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 300u, null, false, 0)]
         [FieldIndex(75)]
         public float sprint_regular_height_modifier
         {
@@ -1275,7 +1275,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1693437818)]
-        [EbxFieldMeta((ushort)16691, 304u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 304u, null, false, 0)]
         [FieldIndex(44)]
         public float out_of_bound_camera_look_at_modifier
         {
@@ -1290,7 +1290,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-543638397)]
-        [EbxFieldMeta((ushort)16691, 308u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 308u, null, false, 0)]
         [FieldIndex(18)]
         public float crossing_zone_start_field_length_percentage
         {
@@ -1305,7 +1305,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(107326400)]
-        [EbxFieldMeta((ushort)16691, 312u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 312u, null, false, 0)]
         [FieldIndex(59)]
         public float pitch_zone_modifier_home_defending_third
         {
@@ -1320,7 +1320,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(140121015)]
-        [EbxFieldMeta((ushort)16691, 316u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 316u, null, false, 0)]
         [FieldIndex(64)]
         public float skillmove_look_at_height_modifier
         {
@@ -1335,7 +1335,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1002363396)]
-        [EbxFieldMeta((ushort)16691, 320u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 320u, null, false, 0)]
         [FieldIndex(11)]
         public float blend_ratio_return_from_cross
         {
@@ -1350,7 +1350,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(172582935)]
-        [EbxFieldMeta((ushort)16691, 324u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 324u, null, false, 0)]
         [FieldIndex(27)]
         public float face_angle_zoom_blend_ratio
         {
@@ -1365,7 +1365,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1771823929)]
-        [EbxFieldMeta((ushort)16691, 328u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 328u, null, false, 0)]
         [FieldIndex(51)]
         public float pitch_zone_modifier_away_attacking_18yardbox
         {
@@ -1380,7 +1380,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1574603719)]
-        [EbxFieldMeta((ushort)16691, 332u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 332u, null, false, 0)]
         [FieldIndex(74)]
         public float sprint_intense_zoom_modifier
         {
@@ -1395,7 +1395,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1571622144)]
-        [EbxFieldMeta((ushort)16691, 336u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 336u, null, false, 0)]
         [FieldIndex(45)]
         public float out_of_bound_camera_x_modifier
         {
@@ -1410,7 +1410,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-135979842)]
-        [EbxFieldMeta((ushort)16691, 340u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 340u, null, false, 0)]
         [FieldIndex(5)]
         public float blend_ratio_mid
         {
@@ -1425,7 +1425,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(595962382)]
-        [EbxFieldMeta((ushort)16691, 344u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 344u, null, false, 0)]
         [FieldIndex(50)]
         public float out_of_bound_end_cam_y_modifier
         {
@@ -1444,7 +1444,7 @@ namespace Sdk.Ebx
         /// increment are separate members. No setter derives one from another.
         /// </summary>
         [Hash(-1696397886)]
-        [EbxFieldMeta((ushort)16691, 348u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 348u, null, false, 0)]
         [FieldIndex(32)]
         public float field_length_buffer_myteam_possession
         {
@@ -1459,7 +1459,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1095930791)]
-        [EbxFieldMeta((ushort)16691, 352u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 352u, null, false, 0)]
         [FieldIndex(49)]
         public float out_of_bound_end_cam_look_at_modifier
         {
@@ -1474,7 +1474,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(2069810293)]
-        [EbxFieldMeta((ushort)16691, 356u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 356u, null, false, 0)]
         [FieldIndex(39)]
         public float min_distance_between_target_and_look_at
         {
@@ -1489,7 +1489,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(206037726)]
-        [EbxFieldMeta((ushort)16691, 360u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 360u, null, false, 0)]
         [FieldIndex(68)]
         public float sprint_blend_ratio
         {
@@ -1504,7 +1504,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1963784828)]
-        [EbxFieldMeta((ushort)16691, 364u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 364u, null, false, 0)]
         [FieldIndex(56)]
         public float pitch_zone_modifier_home_attacking_18yardbox
         {
@@ -1519,7 +1519,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-365046571)]
-        [EbxFieldMeta((ushort)16691, 368u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 368u, null, false, 0)]
         [FieldIndex(89)]
         public float zoom_out_vertical_ratio_between_player_and_ball
         {
@@ -1534,7 +1534,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(396259409)]
-        [EbxFieldMeta((ushort)16691, 372u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 372u, null, false, 0)]
         [FieldIndex(36)]
         public float max_camera_height
         {
@@ -1549,7 +1549,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(6836444)]
-        [EbxFieldMeta((ushort)16691, 376u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 376u, null, false, 0)]
         [FieldIndex(87)]
         public float zoom_out_horizontal_ratio_between_player_and_ball
         {
@@ -1564,7 +1564,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(707633811)]
-        [EbxFieldMeta((ushort)16691, 380u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 380u, null, false, 0)]
         [FieldIndex(78)]
         public float teamplay_return_from_cross_back_up_amount
         {
@@ -1583,7 +1583,7 @@ namespace Sdk.Ebx
         /// class keeps the default at or below the maximum.
         /// </summary>
         [Hash(-1202132718)]
-        [EbxFieldMeta((ushort)16691, 384u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 384u, null, false, 0)]
         [FieldIndex(22)]
         public float default_lens_angle
         {
@@ -1598,7 +1598,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(329450265)]
-        [EbxFieldMeta((ushort)16691, 388u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 388u, null, false, 0)]
         [FieldIndex(34)]
         public float field_width_buffer
         {
@@ -1617,7 +1617,7 @@ namespace Sdk.Ebx
         /// which matches the highest FieldIndex of 91.
         /// </summary>
         [Hash(-1655528349)]
-        [EbxFieldMeta((ushort)16691, 392u, null, false, (ushort)0)]
+        [EbxFieldMeta(16691, 392u, null, false, 0)]
         [FieldIndex(55)]
         public float pitch_zone_modifier_away_midfield_third
         {

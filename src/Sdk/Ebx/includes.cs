@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// This is a currency item record. Balances and limits are stored as 64-bit integers, and three
     /// flags control crediting, debiting and negative balances after purchase.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)96, "GstItemsShared")]
+    [EbxClassMeta(49, 8, 96, "GstItemsShared")]
     [GuidAttribute("a66e6dc2-bd53-3795-282d-41ff016cb7a5")]
     [HashAttribute(-1018809908)]
     public class CurrencyItemData : ItemDataBase {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
         protected bool _ProhibitNegativeBalanceAfterPurchase;
         protected bool _Debitable;
         [HashAttribute(-860837408)]
-        [EbxFieldMeta((ushort)8307, 56u, null, false, (ushort)0)]
+        [EbxFieldMeta(8307, 56u, null, false, 0)]
         [FieldIndex(5)]
         public CString Alias {
             get {
@@ -42,7 +42,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(998170414)]
-        [EbxFieldMeta((ushort)24851, 64u, null, false, (ushort)0)]
+        [EbxFieldMeta(24851, 64u, null, false, 0)]
         [FieldIndex(15)]
         public long MaxExternalBalance {
             get {
@@ -53,7 +53,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(328051365)]
-        [EbxFieldMeta((ushort)24851, 72u, null, false, (ushort)0)]
+        [EbxFieldMeta(24851, 72u, null, false, 0)]
         [FieldIndex(8)]
         public long MinBalance {
             get {
@@ -64,7 +64,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1281366220)]
-        [EbxFieldMeta((ushort)24851, 80u, null, false, (ushort)0)]
+        [EbxFieldMeta(24851, 80u, null, false, 0)]
         [FieldIndex(14)]
         public long MaxDebitableValue {
             get {
@@ -75,7 +75,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1620433796)]
-        [EbxFieldMeta((ushort)24851, 88u, null, false, (ushort)0)]
+        [EbxFieldMeta(24851, 88u, null, false, 0)]
         [FieldIndex(13)]
         public long MaxCreditableValue {
             get {
@@ -90,7 +90,7 @@ namespace Sdk.Ebx {
         /// true and the last argument names the element type code shared with the long fields.
         /// </summary>
         [HashAttribute(43318983)]
-        [EbxFieldMeta((ushort)68, 96u, null, true, (ushort)24851)]
+        [EbxFieldMeta(68, 96u, null, true, 24851)]
         [FieldIndex(16)]
         public List<long> SupportedDenominations {
             get {
@@ -101,7 +101,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(648598023)]
-        [EbxFieldMeta((ushort)24851, 104u, null, false, (ushort)0)]
+        [EbxFieldMeta(24851, 104u, null, false, 0)]
         [FieldIndex(7)]
         public long InitialBalance {
             get {
@@ -112,7 +112,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1660239412)]
-        [EbxFieldMeta((ushort)24851, 112u, null, false, (ushort)0)]
+        [EbxFieldMeta(24851, 112u, null, false, 0)]
         [FieldIndex(9)]
         public long MaxBalance {
             get {
@@ -123,7 +123,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1722845639)]
-        [EbxFieldMeta((ushort)24709, 120u, null, false, (ushort)0)]
+        [EbxFieldMeta(24709, 120u, null, false, 0)]
         [FieldIndex(6)]
         public CurrencyType CurrencyType {
             get {
@@ -139,7 +139,7 @@ namespace Sdk.Ebx {
         /// every later offset.
         /// </summary>
         [HashAttribute(-687166426)]
-        [EbxFieldMeta((ushort)24739, 124u, null, false, (ushort)0)]
+        [EbxFieldMeta(24739, 124u, null, false, 0)]
         [FieldIndex(11)]
         public bool Creditable {
             get {
@@ -150,7 +150,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1360361912)]
-        [EbxFieldMeta((ushort)24739, 125u, null, false, (ushort)0)]
+        [EbxFieldMeta(24739, 125u, null, false, 0)]
         [FieldIndex(10)]
         public bool ProhibitNegativeBalanceAfterPurchase {
             get {
@@ -161,7 +161,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1547059511)]
-        [EbxFieldMeta((ushort)24739, 126u, null, false, (ushort)0)]
+        [EbxFieldMeta(24739, 126u, null, false, 0)]
         [FieldIndex(12)]
         public bool Debitable {
             get {
@@ -176,7 +176,7 @@ namespace Sdk.Ebx {
     /// This is a plain value record, with no base class and no id. Instances are compared by field
     /// content through the Equals and GetHashCode overrides below.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)4, (ushort)12, "FootballShared")]
+    [EbxClassMeta(16418, 4, 12, "FootballShared")]
     [GuidAttribute("02db69d5-1f4d-3a34-6071-ff73587b8d7f")]
     [HashAttribute(1153421813)]
     public class CustomGameSetupInfoData {
@@ -184,7 +184,7 @@ namespace Sdk.Ebx {
         protected int _SequenceNum;
         protected bool _IsUserOnAwayTeam;
         [HashAttribute(-469211027)]
-        [EbxFieldMeta((ushort)24819, 0u, null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 0u, null, false, 0)]
         [FieldIndex(2)]
         public int GameType {
             get {
@@ -195,7 +195,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(438795)]
-        [EbxFieldMeta((ushort)24819, 4u, null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 4u, null, false, 0)]
         [FieldIndex(0)]
         public int SequenceNum {
             get {
@@ -206,7 +206,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-1014905603)]
-        [EbxFieldMeta((ushort)24739, 8u, null, false, (ushort)0)]
+        [EbxFieldMeta(24739, 8u, null, false, 0)]
         [FieldIndex(1)]
         public bool IsUserOnAwayTeam {
             get {
@@ -238,12 +238,12 @@ namespace Sdk.Ebx {
             return (((((unchecked(-2128831035 * 16777619) ^ this.GameType.GetHashCode())*16777619) ^ this.SequenceNum.GetHashCode())*16777619) ^ this.IsUserOnAwayTeam.GetHashCode());
         }
     }
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "FootballMuse")]
+    [EbxClassMeta(49, 4, 0, "FootballMuse")]
     [GuidAttribute("2508ca71-e362-580f-4f4b-540348765233")]
     [HashAttribute(2075491097)]
     public class CustomLightingNodesPlugin : IPluginNode {
     }
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)16, "FootballMuseShared")]
+    [EbxClassMeta(49, 8, 16, "FootballMuseShared")]
     [GuidAttribute("df5c8a32-10f9-389f-33c7-7c5fd33e5429")]
     [HashAttribute(-1541495453)]
     public class CustomLightingNodesPluginData : IPluginNodeData {
@@ -252,7 +252,7 @@ namespace Sdk.Ebx {
     /// This stat entry stores its label, value and maximum all as strings, so any numeric meaning
     /// is left to whoever reads them.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)24, "FootballShared")]
+    [EbxClassMeta(49, 8, 24, "FootballShared")]
     [GuidAttribute("1fa3c2a4-fb0c-d109-065b-5dd91b79f50b")]
     [HashAttribute(182251751)]
     public class CustomPlayerStatsData : DataContainer {
@@ -268,7 +268,7 @@ namespace Sdk.Ebx {
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
+        [EbxFieldMeta(8310, 8u, null, false, 0)]
         [FieldIndex(-2)]
         public CString __Id {
             get {
@@ -279,7 +279,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(614698300)]
-        [EbxFieldMeta((ushort)8307, 24u, null, false, (ushort)0)]
+        [EbxFieldMeta(8307, 24u, null, false, 0)]
         [FieldIndex(2)]
         public CString MaxValue {
             get {
@@ -290,7 +290,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-149305221)]
-        [EbxFieldMeta((ushort)8307, 32u, null, false, (ushort)0)]
+        [EbxFieldMeta(8307, 32u, null, false, 0)]
         [FieldIndex(0)]
         public CString Label {
             get {
@@ -301,7 +301,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(154159519)]
-        [EbxFieldMeta((ushort)8307, 40u, null, false, (ushort)0)]
+        [EbxFieldMeta(8307, 40u, null, false, 0)]
         [FieldIndex(1)]
         public CString Value {
             get {
@@ -334,7 +334,7 @@ namespace Sdk.Ebx {
             return this.__id;
         }
     }
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Football")]
+    [EbxClassMeta(49, 4, 0, "Football")]
     [GuidAttribute("f534c195-c0fc-3c23-d106-250751da743f")]
     [HashAttribute(1489623974)]
     public class CustomRenderImageEntity : Entity {
@@ -343,14 +343,14 @@ namespace Sdk.Ebx {
     /// A name-and-type pair; DatasourceUIEntityData keeps a list of these, so equality by content
     /// matters when lists are compared or deduplicated.
     /// </summary>
-    [EbxClassMeta((ushort)34, (byte)8, (ushort)8, "FootballShared")]
+    [EbxClassMeta(34, 8, 8, "FootballShared")]
     [GuidAttribute("4d8fb1f4-7365-e894-89db-739ef01a1134")]
     [HashAttribute(-1553453101)]
     public class DatasourceParameterInfo {
         protected CString _ParamName;
         protected DatasourceParameterType _ParamType;
         [HashAttribute(1091131975)]
-        [EbxFieldMeta((ushort)8307, 0u, null, false, (ushort)0)]
+        [EbxFieldMeta(8307, 0u, null, false, 0)]
         [FieldIndex(0)]
         public CString ParamName {
             get {
@@ -361,7 +361,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(738356808)]
-        [EbxFieldMeta((ushort)24709, 8u, null, false, (ushort)0)]
+        [EbxFieldMeta(24709, 8u, null, false, 0)]
         [FieldIndex(1)]
         public DatasourceParameterType ParamType {
             get {
@@ -390,12 +390,12 @@ namespace Sdk.Ebx {
             return (((unchecked(-2128831035 * 16777619) ^ this.ParamName.GetHashCode())*16777619) ^ this.ParamType.GetHashCode());
         }
     }
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Football")]
+    [EbxClassMeta(49, 4, 0, "Football")]
     [GuidAttribute("53399abe-0cd0-172c-0829-ab2fc3fac920")]
     [HashAttribute(514803383)]
     public class DatasourceUIEntity : Entity {
     }
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)32, "FootballShared")]
+    [EbxClassMeta(49, 8, 32, "FootballShared")]
     [GuidAttribute("cc7428c2-21e1-9cfe-203e-a6a4a7524a7b")]
     [HashAttribute(379450684)]
     public class DatasourceUIEntityData : EntityData {
@@ -412,7 +412,7 @@ namespace Sdk.Ebx {
         /// DatasourceParameterInfo items when reading this array.
         /// </summary>
         [HashAttribute(861187691)]
-        [EbxFieldMeta((ushort)68, 32u, typeof(DatasourceParameterInfo), true, (ushort)34)]
+        [EbxFieldMeta(68, 32u, typeof(DatasourceParameterInfo), true, 34)]
         [FieldIndex(4)]
         public List<DatasourceParameterInfo> ParameterInfoList {
             get {
@@ -423,7 +423,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-878235814)]
-        [EbxFieldMeta((ushort)24819, 40u, null, false, (ushort)0)]
+        [EbxFieldMeta(24819, 40u, null, false, 0)]
         [FieldIndex(1)]
         public int DataKey {
             get {
@@ -434,7 +434,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(2087885645)]
-        [EbxFieldMeta((ushort)24709, 44u, null, false, (ushort)0)]
+        [EbxFieldMeta(24709, 44u, null, false, 0)]
         [FieldIndex(2)]
         public DatasourceId DatasourceIdType {
             get {
@@ -445,7 +445,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(248517129)]
-        [EbxFieldMeta((ushort)24709, 48u, null, false, (ushort)0)]
+        [EbxFieldMeta(24709, 48u, null, false, 0)]
         [FieldIndex(3)]
         public DatasourceContext DatasourceContext {
             get {
@@ -460,102 +460,102 @@ namespace Sdk.Ebx {
     /// The message classes from here on declare no fields; each exists only to carry its class
     /// meta, guid and hash so tools can recognise the message type.
     /// </summary>
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
+    [EbxClassMeta(16418, 8, 0, "FootballShared")]
     [GuidAttribute("a3ac3e0f-4757-a0e5-1cb4-cd8762d26cfc")]
     [HashAttribute(609871137)]
     public class DataUpdateEventsDataUpdate_AllMessage {
     }
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
+    [EbxClassMeta(16418, 8, 0, "FootballShared")]
     [GuidAttribute("75f16359-8404-d68e-e504-5ce7f762234c")]
     [HashAttribute(1963692598)]
     public class DataUpdateEventsDataUpdate_BrokenTackleMessage {
     }
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
+    [EbxClassMeta(16418, 8, 0, "FootballShared")]
     [GuidAttribute("7c96adfd-c87a-484e-b66f-bf10770c04a2")]
     [HashAttribute(1412260644)]
     public class DataUpdateEventsDataUpdate_EndPlayMessage {
     }
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
+    [EbxClassMeta(16418, 8, 0, "FootballShared")]
     [GuidAttribute("e52626ab-5e08-0790-aa43-05e5b394310c")]
     [HashAttribute(-433624268)]
     public class DataUpdateEventsDataUpdate_GameMessage {
     }
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
+    [EbxClassMeta(16418, 8, 0, "FootballShared")]
     [GuidAttribute("a01f5a96-dff4-c4ee-4ab7-e8d45647b5e7")]
     [HashAttribute(-463493939)]
     public class DataUpdateEventsDataUpdate_MaxSpeedMessage {
     }
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
+    [EbxClassMeta(16418, 8, 0, "FootballShared")]
     [GuidAttribute("fb6c0196-b23a-d0ab-5151-792eb9e38d97")]
     [HashAttribute(1066087569)]
     public class DataUpdateEventsDataUpdate_PancakeBlockMessage {
     }
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
+    [EbxClassMeta(16418, 8, 0, "FootballShared")]
     [GuidAttribute("666667c2-368b-4c05-a50a-a4b6ab2fb276")]
     [HashAttribute(546369608)]
     public class DataUpdateEventsDataUpdate_PassMessage {
     }
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
+    [EbxClassMeta(16418, 8, 0, "FootballShared")]
     [GuidAttribute("576917bb-cd62-5848-5008-825f4f5f7df6")]
     [HashAttribute(2027966844)]
     public class DataUpdateEventsDataUpdate_PastLineOfScrimMessage {
     }
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
+    [EbxClassMeta(16418, 8, 0, "FootballShared")]
     [GuidAttribute("759aee68-3873-4b3e-b34b-8764438242f8")]
     [HashAttribute(-1041099694)]
     public class DataUpdateEventsDataUpdate_PostPlayMessage {
     }
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
+    [EbxClassMeta(16418, 8, 0, "FootballShared")]
     [GuidAttribute("e853d4b4-9f7a-e474-4a93-5e89fd994d1c")]
     [HashAttribute(-1400319880)]
     public class DataUpdateEventsDataUpdate_PrePlayMessage {
     }
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
+    [EbxClassMeta(16418, 8, 0, "FootballShared")]
     [GuidAttribute("6ff474ea-b3c0-f643-a9ed-871eb865bc37")]
     [HashAttribute(-466268862)]
     public class DataUpdateEventsDataUpdate_QuarterMessage {
     }
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
+    [EbxClassMeta(16418, 8, 0, "FootballShared")]
     [GuidAttribute("613a0b0a-43a0-c682-75c4-5cca6e0aa03d")]
     [HashAttribute(125440379)]
     public class DataUpdateEventsDataUpdate_ReceivePassMessage {
     }
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
+    [EbxClassMeta(16418, 8, 0, "FootballShared")]
     [GuidAttribute("ca382c41-1f9b-e877-2d4f-9a630f6c9a8d")]
     [HashAttribute(518518233)]
     public class DataUpdateEventsDataUpdate_SackMessage {
     }
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
+    [EbxClassMeta(16418, 8, 0, "FootballShared")]
     [GuidAttribute("cadbf4d3-7505-344c-66e0-bb400d5fd625")]
     [HashAttribute(1631170108)]
     public class DataUpdateEventsDataUpdate_SnapMessage {
     }
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
+    [EbxClassMeta(16418, 8, 0, "FootballShared")]
     [GuidAttribute("77f1e69b-43bf-d635-5055-9cc0c64d80c5")]
     [HashAttribute(1483232101)]
     public class DataUpdateEventsDataUpdate_SupersimStartMessage {
     }
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
+    [EbxClassMeta(16418, 8, 0, "FootballShared")]
     [GuidAttribute("dac85de9-d2a4-bae1-82a2-02445b0d50c4")]
     [HashAttribute(1248380335)]
     public class DataUpdateEventsDataUpdate_TackleMessage {
     }
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Football")]
+    [EbxClassMeta(49, 4, 0, "Football")]
     [GuidAttribute("0a5b44b7-cbf7-5cbb-51fd-1241725ee22a")]
     [HashAttribute(-1128557480)]
     public class DataUpdateEventsEntity : Entity {
     }
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Football")]
+    [EbxClassMeta(49, 4, 0, "Football")]
     [GuidAttribute("3039134d-8df4-39ca-433a-4cfebec57da7")]
     [HashAttribute(-1968156758)]
     public class DCamGateEntity : Entity {
     }
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)16, "FootballShared")]
+    [EbxClassMeta(49, 8, 16, "FootballShared")]
     [GuidAttribute("dcd98135-3f58-fe2e-e715-f976d8aff700")]
     [HashAttribute(-830673693)]
     public class DCamGateEntityData : EntityData {
     }
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Football")]
+    [EbxClassMeta(49, 4, 0, "Football")]
     [GuidAttribute("42880940-a0f5-6fc1-7cbe-adc40474fe85")]
     [HashAttribute(-1508243693)]
     public class DecrementPlotFloatEntity : Entity {
@@ -564,7 +564,7 @@ namespace Sdk.Ebx {
     /// This record carries only the target variable; the field meta restricts the reference to
     /// PlotFloat.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)24, "FootballShared")]
+    [EbxClassMeta(49, 8, 24, "FootballShared")]
     [GuidAttribute("dbc4f5d7-5f4a-dc63-3854-171c66fc79e6")]
     [HashAttribute(2145414605)]
     public class DecrementPlotFloatEntityData : EntityData {
@@ -574,7 +574,7 @@ namespace Sdk.Ebx {
         /// </summary>
         protected PointerRef _Variable;
         [HashAttribute(-815740857)]
-        [EbxFieldMeta((ushort)49, 32u, typeof(PlotFloat), false, (ushort)0)]
+        [EbxFieldMeta(49, 32u, typeof(PlotFloat), false, 0)]
         [FieldIndex(1)]
         public PointerRef Variable {
             get {
@@ -585,7 +585,7 @@ namespace Sdk.Ebx {
             }
         }
     }
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Football")]
+    [EbxClassMeta(49, 4, 0, "Football")]
     [GuidAttribute("0348acf0-459a-67a4-658f-5a7a855dd28b")]
     [HashAttribute(-1428245234)]
     public class DecrementPlotIntEntity : Entity {
@@ -594,13 +594,13 @@ namespace Sdk.Ebx {
     /// This mirrors DecrementPlotFloatEntityData, but the Variable reference is declared as
     /// PlotInt.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)24, "FootballShared")]
+    [EbxClassMeta(49, 8, 24, "FootballShared")]
     [GuidAttribute("67ecb044-bda5-2698-59cc-a8e547b024af")]
     [HashAttribute(1478111259)]
     public class DecrementPlotIntEntityData : EntityData {
         protected PointerRef _Variable;
         [HashAttribute(-815740857)]
-        [EbxFieldMeta((ushort)49, 32u, typeof(PlotInt), false, (ushort)0)]
+        [EbxFieldMeta(49, 32u, typeof(PlotInt), false, 0)]
         [FieldIndex(1)]
         public PointerRef Variable {
             get {
@@ -616,7 +616,7 @@ namespace Sdk.Ebx {
     /// after it, with the same FieldIndex values. Only the float's name and hash differ between
     /// them.
     /// </summary>
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+    [EbxClassMeta(49, 8, 56, "FootballShared")]
     [GuidAttribute("f66acef5-6113-5e26-4b92-62f0df463d15")]
     [HashAttribute(-903185695)]
     public class DeepReceiverDepthNodeData : FootballAttributeNodeData {
@@ -627,7 +627,7 @@ namespace Sdk.Ebx {
         protected BtReadWrite _ReadWrite;
         protected float _DeepReceiverDepth;
         [HashAttribute(2065448924)]
-        [EbxFieldMeta((ushort)24709, 80u, null, false, (ushort)0)]
+        [EbxFieldMeta(24709, 80u, null, false, 0)]
         [FieldIndex(10)]
         public BtReadWrite ReadWrite {
             get {
@@ -638,7 +638,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1063902740)]
-        [EbxFieldMeta((ushort)24883, 84u, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 84u, null, false, 0)]
         [FieldIndex(11)]
         public float DeepReceiverDepth {
             get {
@@ -649,14 +649,14 @@ namespace Sdk.Ebx {
             }
         }
     }
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+    [EbxClassMeta(49, 8, 56, "FootballShared")]
     [GuidAttribute("396b7d1f-14a3-3d39-f923-96cc07ecc558")]
     [HashAttribute(-2054834523)]
     public class DeepThreatDepthNodeData : FootballAttributeNodeData {
         protected BtReadWrite _ReadWrite;
         protected float _DeepThreatDepth;
         [HashAttribute(2065448924)]
-        [EbxFieldMeta((ushort)24709, 80u, null, false, (ushort)0)]
+        [EbxFieldMeta(24709, 80u, null, false, 0)]
         [FieldIndex(10)]
         public BtReadWrite ReadWrite {
             get {
@@ -667,7 +667,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(1520687249)]
-        [EbxFieldMeta((ushort)24883, 84u, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 84u, null, false, 0)]
         [FieldIndex(11)]
         public float DeepThreatDepth {
             get {
@@ -678,14 +678,14 @@ namespace Sdk.Ebx {
             }
         }
     }
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+    [EbxClassMeta(49, 8, 56, "FootballShared")]
     [GuidAttribute("9813fcdc-d32e-da34-2892-e6bbf867a771")]
     [HashAttribute(-43853419)]
     public class DefaultDropSpeedPctNodeData : FootballAttributeNodeData {
         protected BtReadWrite _ReadWrite;
         protected float _InputValue;
         [HashAttribute(2065448924)]
-        [EbxFieldMeta((ushort)24709, 80u, null, false, (ushort)0)]
+        [EbxFieldMeta(24709, 80u, null, false, 0)]
         [FieldIndex(10)]
         public BtReadWrite ReadWrite {
             get {
@@ -696,7 +696,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-504691492)]
-        [EbxFieldMeta((ushort)24883, 84u, null, false, (ushort)0)]
+        [EbxFieldMeta(24883, 84u, null, false, 0)]
         [FieldIndex(11)]
         public float InputValue {
             get {
@@ -707,29 +707,29 @@ namespace Sdk.Ebx {
             }
         }
     }
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)24, "QVBroker")]
+    [EbxClassMeta(49, 8, 24, "QVBroker")]
     [GuidAttribute("5343f8a5-6f50-178d-0c6b-372ba4708835")]
     [HashAttribute(-1008882464)]
     public class DefaultTelemetryBrokerTransportData : TelemetryTransportData {
     }
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)24, "FootballDataProviders")]
+    [EbxClassMeta(49, 8, 24, "FootballDataProviders")]
     [GuidAttribute("71205528-f3a8-8b69-6167-4816fad389fa")]
     [HashAttribute(-307625805)]
     public class DefenderZoneNum : FootballIntegerProvider {
     }
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "FootballGameplay")]
+    [EbxClassMeta(49, 4, 0, "FootballGameplay")]
     [GuidAttribute("96f97634-24a6-7adf-c186-25034a551057")]
     [HashAttribute(-1509078866)]
     public class DefensePrePlayControlEntity : Entity {
     }
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)24, "FootballGameplayShared")]
+    [EbxClassMeta(49, 8, 24, "FootballGameplayShared")]
     [GuidAttribute("ba57a5f1-2550-caaf-0427-6991893c241b")]
     [HashAttribute(652919346)]
     public class DefensePrePlayControlEntityData : EntityData {
         protected Realm _Realm;
         protected AudibleType _Audible;
         [HashAttribute(-565938972)]
-        [EbxFieldMeta((ushort)24709, 32u, null, false, (ushort)0)]
+        [EbxFieldMeta(24709, 32u, null, false, 0)]
         [FieldIndex(1)]
         public Realm Realm {
             get {
@@ -740,7 +740,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(436341998)]
-        [EbxFieldMeta((ushort)24709, 36u, null, false, (ushort)0)]
+        [EbxFieldMeta(24709, 36u, null, false, 0)]
         [FieldIndex(2)]
         public AudibleType Audible {
             get {
@@ -751,7 +751,7 @@ namespace Sdk.Ebx {
             }
         }
     }
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)32, "FootballDataProviders")]
+    [EbxClassMeta(49, 8, 32, "FootballDataProviders")]
     [GuidAttribute("6692fb21-b6ac-04a4-1bc5-b00542ab657d")]
     [HashAttribute(1615241233)]
     public class DefensivePrePlayCommit : FootballBoolProvider {
@@ -761,7 +761,7 @@ namespace Sdk.Ebx {
         /// </summary>
         protected PointerRef _PrePlayDefenseCommit;
         [HashAttribute(-1305907875)]
-        [EbxFieldMeta((ushort)49, 40u, typeof(IntegerProvider), false, (ushort)0)]
+        [EbxFieldMeta(49, 40u, typeof(IntegerProvider), false, 0)]
         [FieldIndex(4)]
         public PointerRef PrePlayDefenseCommit {
             get {
@@ -772,17 +772,17 @@ namespace Sdk.Ebx {
             }
         }
     }
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)24, "FootballDataProviders")]
+    [EbxClassMeta(49, 8, 24, "FootballDataProviders")]
     [GuidAttribute("218463cc-8d67-f5f9-3714-fe9c5b9c98ef")]
     [HashAttribute(-1469993263)]
     public class DefMoveType : FootballIntegerProvider {
     }
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "FootballMuse")]
+    [EbxClassMeta(49, 4, 0, "FootballMuse")]
     [GuidAttribute("6685bc61-61be-32fc-1100-34fbdc8d00b3")]
     [HashAttribute(1633676284)]
     public class DelayUntilNodesPlugin : IPluginNode {
     }
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)16, "FootballMuseShared")]
+    [EbxClassMeta(49, 8, 16, "FootballMuseShared")]
     [GuidAttribute("435f67c3-b582-66f5-db84-15b3c15fb065")]
     [HashAttribute(-1956398614)]
     public class DelayUntilNodesPluginData : IPluginNodeData {

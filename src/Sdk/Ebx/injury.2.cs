@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// FieldIndex attributes that tie it to its stored field, so renaming a property or changing an
     /// attribute value breaks that tie.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)240, "FootballAttribsysShared")]
+    [EbxClassMetaAttribute(49, 8, 240, "FootballAttribsysShared")]
     [GuidAttribute("de41b811-6355-ad99-c3ec-961d8baf76c2")]
     [TypeInfoGuidAttribute("ad996355-ecc3-1d96-8baf-76c2552ac703")]
     [HashAttribute(1328795142)]
@@ -76,7 +76,7 @@ namespace Sdk.Ebx
         /// attribute and sits at offset 32, ahead of the float block.
         /// </summary>
         [HashAttribute(-483392634)]
-        [EbxFieldMetaAttribute((ushort)49, 32u, typeof(FloatCurve), false, (ushort)0)]
+        [EbxFieldMetaAttribute(49, 32u, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(52)]
         public PointerRef player_ratings_curve
         {
@@ -95,7 +95,7 @@ namespace Sdk.Ebx
         /// and so on up to 248. A new float between two others would shift every later offset.
         /// </summary>
         [HashAttribute(-192973639)]
-        [EbxFieldMetaAttribute((ushort)24883, 40u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 40u, null, false, 0)]
         [FieldIndexAttribute(15)]
         public float factor_position_dline
         {
@@ -115,7 +115,7 @@ namespace Sdk.Ebx
         /// it has index 15 at offset 40.
         /// </summary>
         [HashAttribute(514465001)]
-        [EbxFieldMetaAttribute((ushort)24883, 44u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 44u, null, false, 0)]
         [FieldIndexAttribute(42)]
         public float Injury_Assignment_Penalty_Spin_Precision
         {
@@ -134,7 +134,7 @@ namespace Sdk.Ebx
         /// could not be told apart by it.
         /// </summary>
         [HashAttribute(-1025215390)]
-        [EbxFieldMetaAttribute((ushort)24883, 48u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 48u, null, false, 0)]
         [FieldIndexAttribute(34)]
         public float Injury_Assignment_Penalty_Dive_Speed
         {
@@ -149,7 +149,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1277762270)]
-        [EbxFieldMetaAttribute((ushort)24883, 52u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 52u, null, false, 0)]
         [FieldIndexAttribute(20)]
         public float factor_position_lb
         {
@@ -164,7 +164,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-354694027)]
-        [EbxFieldMetaAttribute((ushort)24883, 56u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 56u, null, false, 0)]
         [FieldIndexAttribute(19)]
         public float factor_position_kicker
         {
@@ -179,7 +179,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-520988303)]
-        [EbxFieldMetaAttribute((ushort)24883, 60u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 60u, null, false, 0)]
         [FieldIndexAttribute(16)]
         public float factor_position_dsecondary
         {
@@ -194,7 +194,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1832284937)]
-        [EbxFieldMetaAttribute((ushort)24883, 64u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 64u, null, false, 0)]
         [FieldIndexAttribute(38)]
         public float Injury_Assignment_Penalty_Juke
         {
@@ -213,7 +213,7 @@ namespace Sdk.Ebx
         /// negative or NaN, is stored as given.
         /// </summary>
         [HashAttribute(713179219)]
-        [EbxFieldMetaAttribute((ushort)24883, 68u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 68u, null, false, 0)]
         [FieldIndexAttribute(55)]
         public float tuning_factor
         {
@@ -228,7 +228,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1700738025)]
-        [EbxFieldMetaAttribute((ushort)24883, 72u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 72u, null, false, 0)]
         [FieldIndexAttribute(37)]
         public float Injury_Assignment_Penalty_Hurdle_Speed
         {
@@ -248,7 +248,7 @@ namespace Sdk.Ebx
         /// never changes another.
         /// </summary>
         [HashAttribute(-1890793430)]
-        [EbxFieldMetaAttribute((ushort)24883, 76u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 76u, null, false, 0)]
         [FieldIndexAttribute(49)]
         public float perloss_majorinj
         {
@@ -267,7 +267,7 @@ namespace Sdk.Ebx
         /// setter keeps them consistent with one another.
         /// </summary>
         [HashAttribute(-460552607)]
-        [EbxFieldMetaAttribute((ushort)24883, 80u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 80u, null, false, 0)]
         [FieldIndexAttribute(10)]
         public float factor_4th
         {
@@ -282,7 +282,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-2035262605)]
-        [EbxFieldMetaAttribute((ushort)24883, 84u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 84u, null, false, 0)]
         [FieldIndexAttribute(17)]
         public float factor_position_fb
         {
@@ -301,7 +301,7 @@ namespace Sdk.Ebx
         /// change to one leaves the other untouched.
         /// </summary>
         [HashAttribute(-1316765075)]
-        [EbxFieldMetaAttribute((ushort)24883, 88u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 88u, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float chance_collide
         {
@@ -316,7 +316,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1389411104)]
-        [EbxFieldMetaAttribute((ushort)24883, 92u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 92u, null, false, 0)]
         [FieldIndexAttribute(23)]
         public float factor_position_te
         {
@@ -331,7 +331,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(524062407)]
-        [EbxFieldMetaAttribute((ushort)24883, 96u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 96u, null, false, 0)]
         [FieldIndexAttribute(11)]
         public float factor_defense
         {
@@ -346,7 +346,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(943733397)]
-        [EbxFieldMetaAttribute((ushort)24883, 100u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 100u, null, false, 0)]
         [FieldIndexAttribute(40)]
         public float Injury_Assignment_Penalty_Juke_Speed
         {
@@ -365,7 +365,7 @@ namespace Sdk.Ebx
         /// though they are related by name.
         /// </summary>
         [HashAttribute(-333517972)]
-        [EbxFieldMetaAttribute((ushort)24883, 104u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 104u, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float basechance_grass
         {
@@ -380,7 +380,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(2118269625)]
-        [EbxFieldMetaAttribute((ushort)24883, 108u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 108u, null, false, 0)]
         [FieldIndexAttribute(7)]
         public float factor_1st
         {
@@ -395,7 +395,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(769498822)]
-        [EbxFieldMetaAttribute((ushort)24883, 112u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 112u, null, false, 0)]
         [FieldIndexAttribute(31)]
         public float Injury_Assignment_Penalty_Back_Juke_Speed
         {
@@ -410,7 +410,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1865325040)]
-        [EbxFieldMetaAttribute((ushort)24883, 116u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 116u, null, false, 0)]
         [FieldIndexAttribute(36)]
         public float Injury_Assignment_Penalty_Hurdle_Precision
         {
@@ -429,7 +429,7 @@ namespace Sdk.Ebx
         /// enforces min at or below max.
         /// </summary>
         [HashAttribute(-195318527)]
-        [EbxFieldMetaAttribute((ushort)24883, 120u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 120u, null, false, 0)]
         [FieldIndexAttribute(44)]
         public float max_player_reinjure
         {
@@ -444,7 +444,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1297701892)]
-        [EbxFieldMetaAttribute((ushort)24883, 124u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 124u, null, false, 0)]
         [FieldIndexAttribute(30)]
         public float Injury_Assignment_Penalty_Back_Juke_Precision
         {
@@ -459,7 +459,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(721789215)]
-        [EbxFieldMetaAttribute((ushort)24883, 128u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 128u, null, false, 0)]
         [FieldIndexAttribute(12)]
         public float factor_offense
         {
@@ -474,7 +474,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-650271847)]
-        [EbxFieldMetaAttribute((ushort)24883, 132u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 132u, null, false, 0)]
         [FieldIndexAttribute(5)]
         public float chance_collide_off_ball
         {
@@ -489,7 +489,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1323945417)]
-        [EbxFieldMetaAttribute((ushort)24883, 136u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 136u, null, false, 0)]
         [FieldIndexAttribute(25)]
         public float factor_qb_non_scrambler_scrambling
         {
@@ -508,7 +508,7 @@ namespace Sdk.Ebx
         /// companion, unlike the Juke, Spin, Hurdle, Dive and Back_Juke entries.
         /// </summary>
         [HashAttribute(-841766263)]
-        [EbxFieldMetaAttribute((ushort)24883, 140u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 140u, null, false, 0)]
         [FieldIndexAttribute(28)]
         public float Injury_Assignment_Aggressive_Catch
         {
@@ -523,7 +523,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1753068528)]
-        [EbxFieldMetaAttribute((ushort)24883, 144u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 144u, null, false, 0)]
         [FieldIndexAttribute(35)]
         public float Injury_Assignment_Penalty_Hurdle
         {
@@ -538,7 +538,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(132331747)]
-        [EbxFieldMetaAttribute((ushort)24883, 148u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 148u, null, false, 0)]
         [FieldIndexAttribute(26)]
         public float head_chance
         {
@@ -553,7 +553,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(2058880458)]
-        [EbxFieldMetaAttribute((ushort)24883, 152u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 152u, null, false, 0)]
         [FieldIndexAttribute(8)]
         public float factor_2nd
         {
@@ -568,7 +568,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1923923675)]
-        [EbxFieldMetaAttribute((ushort)24883, 156u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 156u, null, false, 0)]
         [FieldIndexAttribute(41)]
         public float Injury_Assignment_Penalty_Spin
         {
@@ -583,7 +583,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-865537709)]
-        [EbxFieldMetaAttribute((ushort)24883, 160u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 160u, null, false, 0)]
         [FieldIndexAttribute(50)]
         public float perloss_minorinj
         {
@@ -598,7 +598,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(780736364)]
-        [EbxFieldMetaAttribute((ushort)24883, 164u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 164u, null, false, 0)]
         [FieldIndexAttribute(9)]
         public float factor_3rd
         {
@@ -613,7 +613,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(423276646)]
-        [EbxFieldMetaAttribute((ushort)24883, 168u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 168u, null, false, 0)]
         [FieldIndexAttribute(29)]
         public float Injury_Assignment_Penalty_Back_Juke
         {
@@ -628,7 +628,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1500325335)]
-        [EbxFieldMetaAttribute((ushort)24883, 172u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 172u, null, false, 0)]
         [FieldIndexAttribute(48)]
         public float perloss_base_minorinj
         {
@@ -643,7 +643,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-570247516)]
-        [EbxFieldMetaAttribute((ushort)24883, 176u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 176u, null, false, 0)]
         [FieldIndexAttribute(6)]
         public float chance_worst
         {
@@ -662,7 +662,7 @@ namespace Sdk.Ebx
         /// each as a separate field alongside this default value.
         /// </summary>
         [HashAttribute(1096791741)]
-        [EbxFieldMetaAttribute((ushort)24883, 180u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 180u, null, false, 0)]
         [FieldIndexAttribute(14)]
         public float factor_position_default
         {
@@ -677,7 +677,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-60111429)]
-        [EbxFieldMetaAttribute((ushort)24883, 184u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 184u, null, false, 0)]
         [FieldIndexAttribute(43)]
         public float Injury_Assignment_Penalty_Spin_Speed
         {
@@ -692,7 +692,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(841352668)]
-        [EbxFieldMetaAttribute((ushort)24883, 188u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 188u, null, false, 0)]
         [FieldIndexAttribute(47)]
         public float perloss_base_majorinj
         {
@@ -707,7 +707,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1779012157)]
-        [EbxFieldMetaAttribute((ushort)24883, 192u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 192u, null, false, 0)]
         [FieldIndexAttribute(24)]
         public float factor_position_wr
         {
@@ -722,7 +722,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(692508117)]
-        [EbxFieldMetaAttribute((ushort)24883, 196u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 196u, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float basechance_turf
         {
@@ -737,7 +737,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-2059002048)]
-        [EbxFieldMetaAttribute((ushort)24883, 200u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 200u, null, false, 0)]
         [FieldIndexAttribute(45)]
         public float min_player_reinjure
         {
@@ -752,7 +752,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1390924608)]
-        [EbxFieldMetaAttribute((ushort)24883, 204u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 204u, null, false, 0)]
         [FieldIndexAttribute(18)]
         public float factor_position_hb
         {
@@ -767,7 +767,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(778957335)]
-        [EbxFieldMetaAttribute((ushort)24883, 208u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 208u, null, false, 0)]
         [FieldIndexAttribute(27)]
         public float head_chance_qb
         {
@@ -782,7 +782,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1693455781)]
-        [EbxFieldMetaAttribute((ushort)24883, 212u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 212u, null, false, 0)]
         [FieldIndexAttribute(22)]
         public float factor_position_qb
         {
@@ -797,7 +797,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1363132677)]
-        [EbxFieldMetaAttribute((ushort)24883, 216u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 216u, null, false, 0)]
         [FieldIndexAttribute(39)]
         public float Injury_Assignment_Penalty_Juke_Precision
         {
@@ -812,7 +812,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(222642829)]
-        [EbxFieldMetaAttribute((ushort)24883, 220u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 220u, null, false, 0)]
         [FieldIndexAttribute(32)]
         public float Injury_Assignment_Penalty_Dive
         {
@@ -827,7 +827,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-946739465)]
-        [EbxFieldMetaAttribute((ushort)24883, 224u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 224u, null, false, 0)]
         [FieldIndexAttribute(53)]
         public float slider_factor
         {
@@ -842,7 +842,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1804078651)]
-        [EbxFieldMetaAttribute((ushort)24883, 228u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 228u, null, false, 0)]
         [FieldIndexAttribute(54)]
         public float special_team_factor
         {
@@ -857,7 +857,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-703725911)]
-        [EbxFieldMetaAttribute((ushort)24883, 232u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 232u, null, false, 0)]
         [FieldIndexAttribute(51)]
         public float perloss_recovering
         {
@@ -872,7 +872,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1315901116)]
-        [EbxFieldMetaAttribute((ushort)24883, 236u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 236u, null, false, 0)]
         [FieldIndexAttribute(46)]
         public float min_player_toughness_rating
         {
@@ -887,7 +887,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(708350954)]
-        [EbxFieldMetaAttribute((ushort)24883, 240u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 240u, null, false, 0)]
         [FieldIndexAttribute(13)]
         public float factor_ot
         {
@@ -902,7 +902,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(518242122)]
-        [EbxFieldMetaAttribute((ushort)24883, 244u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 244u, null, false, 0)]
         [FieldIndexAttribute(21)]
         public float factor_position_oline
         {
@@ -917,7 +917,7 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1860259404)]
-        [EbxFieldMetaAttribute((ushort)24883, 248u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24883, 248u, null, false, 0)]
         [FieldIndexAttribute(33)]
         public float Injury_Assignment_Penalty_Dive_Precision
         {
@@ -936,7 +936,7 @@ namespace Sdk.Ebx
         /// 252 with FieldIndex 1.
         /// </summary>
         [HashAttribute(-1660894253)]
-        [EbxFieldMetaAttribute((ushort)24739, 252u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24739, 252u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public bool Injuries_Enabled
         {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Asset holding a single interception setting, stored at offset 32.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballAttribsysShared")]
+    [EbxClassMetaAttribute(49, 8, 24, "FootballAttribsysShared")]
     [GuidAttribute("6d9e686d-abd8-604f-3938-4bfc67963dd3")]
     [TypeInfoGuidAttribute("604fabd8-3839-fc4b-6796-3dd30f18ba6d")]
     [HashAttribute(75939793)]
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         protected int _min_passes;
         
         [HashAttribute(-396780046)]
-        [EbxFieldMetaAttribute((ushort)24819, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute(24819, 32u, null, false, 0)]
         [FieldIndexAttribute(1)]
         public int min_passes
         {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 	/// distance terms. Declaration order follows the second EbxFieldMeta argument, which rises by 4
 	/// from 32 to 184.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)176, "FootballAttribsysShared")]
+	[EbxClassMeta(49, 8, 176, "FootballAttribsysShared")]
 	[Guid("fe1ee4b2-4682-a97d-0c82-43bdd571a767")]
 	[TypeInfoGuid("a97d4682-820c-bd43-d571-a767114fde3b")]
 	[Hash(1897482738)]
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 		/// Inserting a property means shifting every later value.
 		/// </summary>
 		[Hash(-241015786)]
-		[EbxFieldMeta((ushort)24883, 32u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 32u, null, false, 0)]
 		[FieldIndex(21)]
 		public float facing_beyond_catch_pos
 		{
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-47319612)]
-		[EbxFieldMeta((ushort)24883, 36u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 36u, null, false, 0)]
 		[FieldIndex(33)]
 		public float small_correction_time
 		{
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
 		/// matches.
 		/// </summary>
 		[Hash(-1845353689)]
-		[EbxFieldMeta((ushort)24883, 40u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 40u, null, false, 0)]
 		[FieldIndex(1)]
 		public float ball_Percetage_To_LandPos
 		{
@@ -65,7 +65,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1295658158)]
-		[EbxFieldMeta((ushort)24883, 44u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 44u, null, false, 0)]
 		[FieldIndex(20)]
 		public float boost_facing_ball_land
 		{
@@ -80,7 +80,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1399844028)]
-		[EbxFieldMeta((ushort)24883, 48u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 48u, null, false, 0)]
 		[FieldIndex(7)]
 		public float weight_dist
 		{
@@ -95,7 +95,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-208312733)]
-		[EbxFieldMeta((ushort)24883, 52u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 52u, null, false, 0)]
 		[FieldIndex(36)]
 		public float boost_can_tackle
 		{
@@ -110,7 +110,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1725328687)]
-		[EbxFieldMeta((ushort)24883, 56u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 56u, null, false, 0)]
 		[FieldIndex(6)]
 		public float dist_scale
 		{
@@ -125,7 +125,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1418276724)]
-		[EbxFieldMeta((ushort)24883, 60u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 60u, null, false, 0)]
 		[FieldIndex(27)]
 		public float boost_other_side_of_catch
 		{
@@ -140,7 +140,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1326545368)]
-		[EbxFieldMeta((ushort)24883, 64u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 64u, null, false, 0)]
 		[FieldIndex(25)]
 		public float penalty_run_away
 		{
@@ -159,7 +159,7 @@ namespace Sdk.Ebx
 		/// large correction times (33 and 32). Change them as two pairs.
 		/// </summary>
 		[Hash(-640445606)]
-		[EbxFieldMeta((ushort)24883, 68u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 68u, null, false, 0)]
 		[FieldIndex(31)]
 		public float small_correction_angle
 		{
@@ -178,7 +178,7 @@ namespace Sdk.Ebx
 		/// the file. Tune them together.
 		/// </summary>
 		[Hash(560309335)]
-		[EbxFieldMeta((ushort)24883, 72u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 72u, null, false, 0)]
 		[FieldIndex(10)]
 		public float ydist_scale_upfield
 		{
@@ -197,7 +197,7 @@ namespace Sdk.Ebx
 		/// variant. Editing one leaves the other unchanged.
 		/// </summary>
 		[Hash(1831817512)]
-		[EbxFieldMeta((ushort)24883, 76u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 76u, null, false, 0)]
 		[FieldIndex(14)]
 		public float boost_not_engaged
 		{
@@ -212,7 +212,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1754395849)]
-		[EbxFieldMeta((ushort)24883, 80u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 80u, null, false, 0)]
 		[FieldIndex(13)]
 		public float boost_not_engaged_qb
 		{
@@ -227,7 +227,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1695159970)]
-		[EbxFieldMeta((ushort)24883, 84u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 84u, null, false, 0)]
 		[FieldIndex(19)]
 		public float facing_ball_land_angle
 		{
@@ -242,7 +242,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-523217858)]
-		[EbxFieldMeta((ushort)24883, 88u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 88u, null, false, 0)]
 		[FieldIndex(4)]
 		public float min_catch_time
 		{
@@ -257,7 +257,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1746573834)]
-		[EbxFieldMeta((ushort)24883, 92u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 92u, null, false, 0)]
 		[FieldIndex(28)]
 		public float running_ball_land_angle
 		{
@@ -272,7 +272,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1395545910)]
-		[EbxFieldMeta((ushort)24883, 96u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 96u, null, false, 0)]
 		[FieldIndex(11)]
 		public float boost_close_to_rec
 		{
@@ -287,7 +287,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(434886813)]
-		[EbxFieldMeta((ushort)24883, 100u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 100u, null, false, 0)]
 		[FieldIndex(5)]
 		public float closespot_time
 		{
@@ -302,7 +302,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1829559208)]
-		[EbxFieldMeta((ushort)24883, 104u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 104u, null, false, 0)]
 		[FieldIndex(23)]
 		public float max_radius_away
 		{
@@ -317,7 +317,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1217002738)]
-		[EbxFieldMeta((ushort)24883, 108u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 108u, null, false, 0)]
 		[FieldIndex(29)]
 		public float penalty_upfield
 		{
@@ -332,7 +332,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-453276283)]
-		[EbxFieldMeta((ushort)24883, 112u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 112u, null, false, 0)]
 		[FieldIndex(3)]
 		public float catch_reach_dist
 		{
@@ -347,7 +347,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1425242763)]
-		[EbxFieldMeta((ushort)24883, 116u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 116u, null, false, 0)]
 		[FieldIndex(8)]
 		public float weight_intercept
 		{
@@ -362,7 +362,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(2070562027)]
-		[EbxFieldMeta((ushort)24883, 120u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 120u, null, false, 0)]
 		[FieldIndex(16)]
 		public float decrement_dline
 		{
@@ -381,7 +381,7 @@ namespace Sdk.Ebx
 		/// Position in the file says nothing about index.
 		/// </summary>
 		[Hash(-266115150)]
-		[EbxFieldMeta((ushort)24883, 124u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 124u, null, false, 0)]
 		[FieldIndex(39)]
 		public float faked
 		{
@@ -396,7 +396,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(133521971)]
-		[EbxFieldMeta((ushort)24883, 128u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 128u, null, false, 0)]
 		[FieldIndex(30)]
 		public float large_correction_angle
 		{
@@ -411,7 +411,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-223384163)]
-		[EbxFieldMeta((ushort)24883, 132u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 132u, null, false, 0)]
 		[FieldIndex(2)]
 		public float highest_catch_height
 		{
@@ -426,7 +426,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-2063389308)]
-		[EbxFieldMeta((ushort)24883, 136u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 136u, null, false, 0)]
 		[FieldIndex(17)]
 		public float facing_upfield_angle
 		{
@@ -441,7 +441,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-803028207)]
-		[EbxFieldMeta((ushort)24883, 140u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 140u, null, false, 0)]
 		[FieldIndex(12)]
 		public float boost_go_after_ball
 		{
@@ -456,7 +456,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1257869352)]
-		[EbxFieldMeta((ushort)24883, 144u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 144u, null, false, 0)]
 		[FieldIndex(18)]
 		public float boost_between_ball_and_ez
 		{
@@ -475,7 +475,7 @@ namespace Sdk.Ebx
 		/// for rec. Both are stored as floats.
 		/// </summary>
 		[Hash(-2059872695)]
-		[EbxFieldMeta((ushort)24883, 148u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 148u, null, false, 0)]
 		[FieldIndex(34)]
 		public float max_yds_away_from_bc
 		{
@@ -490,7 +490,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1173284858)]
-		[EbxFieldMeta((ushort)24883, 152u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 152u, null, false, 0)]
 		[FieldIndex(26)]
 		public float penalty_chasing_rec
 		{
@@ -505,7 +505,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1450920222)]
-		[EbxFieldMeta((ushort)24883, 156u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 156u, null, false, 0)]
 		[FieldIndex(22)]
 		public float facing_behind_catch_pos
 		{
@@ -524,7 +524,7 @@ namespace Sdk.Ebx
 		/// and 164.
 		/// </summary>
 		[Hash(-923587493)]
-		[EbxFieldMeta((ushort)24883, 160u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 160u, null, false, 0)]
 		[FieldIndex(37)]
 		public float close_to_bc_dist
 		{
@@ -539,7 +539,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-644916809)]
-		[EbxFieldMeta((ushort)24883, 164u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 164u, null, false, 0)]
 		[FieldIndex(38)]
 		public float boost_near_bc
 		{
@@ -554,7 +554,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(999239200)]
-		[EbxFieldMeta((ushort)24883, 168u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 168u, null, false, 0)]
 		[FieldIndex(35)]
 		public float boost_path_clear
 		{
@@ -569,7 +569,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1209371449)]
-		[EbxFieldMeta((ushort)24883, 172u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 172u, null, false, 0)]
 		[FieldIndex(32)]
 		public float large_correction_time
 		{
@@ -584,7 +584,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1561703331)]
-		[EbxFieldMeta((ushort)24883, 176u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 176u, null, false, 0)]
 		[FieldIndex(9)]
 		public float ydist_scale_downfield
 		{
@@ -599,7 +599,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1239517546)]
-		[EbxFieldMeta((ushort)24883, 180u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 180u, null, false, 0)]
 		[FieldIndex(15)]
 		public float boost_qb_spy
 		{
@@ -614,7 +614,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1138401900)]
-		[EbxFieldMeta((ushort)24883, 184u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 184u, null, false, 0)]
 		[FieldIndex(24)]
 		public float max_yds_away_from_rec
 		{

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 	/// EbxFieldMeta argument is 32 and 36 for the floats, then steps by 1 for each bool from 40 to
 	/// 43.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)32, "FootballAttribsysShared")]
+	[EbxClassMeta(49, 8, 32, "FootballAttribsysShared")]
 	[Guid("20ac5bc8-56be-d7b5-4f01-e132b1da0b6e")]
 	[TypeInfoGuid("d7b556be-014f-32e1-b1da-0b6e88d84631")]
 	[Hash(-1893000647)]
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 		/// least the min.
 		/// </summary>
 		[Hash(1384739995)]
-		[EbxFieldMeta((ushort)24883, 32u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 32u, null, false, 0)]
 		[FieldIndex(3)]
 		public float DirChange_MaxDurationScale
 		{
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1891096816)]
-		[EbxFieldMeta((ushort)24883, 36u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 36u, null, false, 0)]
 		[FieldIndex(4)]
 		public float DirChange_MinDurationScale
 		{
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
 		/// among them would break that spacing.
 		/// </summary>
 		[Hash(1853384244)]
-		[EbxFieldMeta((ushort)24739, 40u, null, false, (ushort)0)]
+		[EbxFieldMeta(24739, 40u, null, false, 0)]
 		[FieldIndex(6)]
 		public bool DirChange_UseAgilityForDurationScale
 		{
@@ -65,7 +65,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-588833143)]
-		[EbxFieldMeta((ushort)24739, 41u, null, false, (ushort)0)]
+		[EbxFieldMeta(24739, 41u, null, false, 0)]
 		[FieldIndex(5)]
 		public bool DirChange_ModifyDirChangeDuration
 		{
@@ -80,7 +80,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1535637052)]
-		[EbxFieldMeta((ushort)24739, 42u, null, false, (ushort)0)]
+		[EbxFieldMeta(24739, 42u, null, false, 0)]
 		[FieldIndex(1)]
 		public bool DirChange_CanExitEarly
 		{
@@ -95,7 +95,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-450610095)]
-		[EbxFieldMeta((ushort)24739, 43u, null, false, (ushort)0)]
+		[EbxFieldMeta(24739, 43u, null, false, 0)]
 		[FieldIndex(2)]
 		public bool DirChange_CanModifyOutDir
 		{

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
 	/// and ints from 72 to 216, then 1-byte bools from 220 to 227. FieldIndex gives a separate
 	/// order. Keep each field's offset, type code and index together when moving or adding one.
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)192, "FootballAttribsysShared")]
+	[EbxClassMeta(49, 8, 192, "FootballAttribsysShared")]
 	[Guid("04346feb-9dcf-976a-d75f-9656a970e234")]
 	[TypeInfoGuid("976a9dcf-5fd7-5696-a970-e2340fde71bf")]
 	[Hash(-1826455715)]
@@ -73,7 +73,7 @@ namespace Sdk.Ebx
 		/// the property keeps the link, but changing the hash breaks it.
 		/// </summary>
 		[Hash(172079332)]
-		[EbxFieldMeta((ushort)49, 32u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 32u, typeof(FloatCurve), false, 0)]
 		[FieldIndex(50)]
 		public PointerRef PlaymakerFlipChanceRookie
 		{
@@ -88,7 +88,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-140829394)]
-		[EbxFieldMeta((ushort)49, 40u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 40u, typeof(FloatCurve), false, 0)]
 		[FieldIndex(47)]
 		public PointerRef PlaymakerFlipChanceAllCalririo
 		{
@@ -103,7 +103,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-359767005)]
-		[EbxFieldMeta((ushort)49, 48u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 48u, typeof(FloatCurve), false, 0)]
 		[FieldIndex(25)]
 		public PointerRef JumpOffsidesSevereChance
 		{
@@ -118,7 +118,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1098625679)]
-		[EbxFieldMeta((ushort)49, 56u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 56u, typeof(FloatCurve), false, 0)]
 		[FieldIndex(48)]
 		public PointerRef PlaymakerFlipChanceAllPro
 		{
@@ -133,7 +133,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-115603283)]
-		[EbxFieldMeta((ushort)49, 64u, typeof(FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 64u, typeof(FloatCurve), false, 0)]
 		[FieldIndex(49)]
 		public PointerRef PlaymakerFlipChancePro
 		{
@@ -152,7 +152,7 @@ namespace Sdk.Ebx
 		/// A field's code must match its C# type.
 		/// </summary>
 		[Hash(-1943810725)]
-		[EbxFieldMeta((ushort)24883, 72u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 72u, null, false, 0)]
 		[FieldIndex(31)]
 		public float RBAudibleNoHuddleChance
 		{
@@ -167,7 +167,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-2081400356)]
-		[EbxFieldMeta((ushort)24883, 76u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 76u, null, false, 0)]
 		[FieldIndex(15)]
 		public float def_huddle_offset
 		{
@@ -182,7 +182,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(838032703)]
-		[EbxFieldMeta((ushort)24883, 80u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 80u, null, false, 0)]
 		[FieldIndex(33)]
 		public float RecAudibleNoHuddleChance
 		{
@@ -197,7 +197,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(367868)]
-		[EbxFieldMeta((ushort)24883, 84u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 84u, null, false, 0)]
 		[FieldIndex(11)]
 		public float CPU_FakeSnap_BaseChance
 		{
@@ -216,7 +216,7 @@ namespace Sdk.Ebx
 		/// fractional value would not match the int type code 24819.
 		/// </summary>
 		[Hash(-325253636)]
-		[EbxFieldMeta((ushort)24819, 88u, null, false, (ushort)0)]
+		[EbxFieldMeta(24819, 88u, null, false, 0)]
 		[FieldIndex(10)]
 		public int CPU_FakeSnap_MinClockTime
 		{
@@ -231,7 +231,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(2030291729)]
-		[EbxFieldMeta((ushort)24883, 92u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 92u, null, false, 0)]
 		[FieldIndex(39)]
 		public float MinSnapDelayNoHuddle
 		{
@@ -246,7 +246,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-2141339442)]
-		[EbxFieldMeta((ushort)24883, 96u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 96u, null, false, 0)]
 		[FieldIndex(37)]
 		public float MinSnapDelayOffense
 		{
@@ -261,7 +261,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-234985091)]
-		[EbxFieldMeta((ushort)24883, 100u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 100u, null, false, 0)]
 		[FieldIndex(13)]
 		public float CPU_FakeSnap_ShortYardage_Threshold
 		{
@@ -276,7 +276,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(574859486)]
-		[EbxFieldMeta((ushort)24883, 104u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 104u, null, false, 0)]
 		[FieldIndex(26)]
 		public float MinLBShiftTime
 		{
@@ -291,7 +291,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(620673687)]
-		[EbxFieldMeta((ushort)24883, 108u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 108u, null, false, 0)]
 		[FieldIndex(43)]
 		public float NoHuddleMaxWarpSecondsRemaining
 		{
@@ -306,7 +306,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1743638930)]
-		[EbxFieldMeta((ushort)24883, 112u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 112u, null, false, 0)]
 		[FieldIndex(32)]
 		public float RecAudibleChance
 		{
@@ -324,7 +324,7 @@ namespace Sdk.Ebx
 		/// The two AutoPlayCallDisplay timers are ints, while the other timing fields are floats.
 		/// </summary>
 		[Hash(-1437250441)]
-		[EbxFieldMeta((ushort)24819, 116u, null, false, (ushort)0)]
+		[EbxFieldMeta(24819, 116u, null, false, 0)]
 		[FieldIndex(6)]
 		public int AutoPlayCallDisplayPrePlayTeamPlayArtTimer
 		{
@@ -339,7 +339,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1377203151)]
-		[EbxFieldMeta((ushort)24883, 120u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 120u, null, false, 0)]
 		[FieldIndex(45)]
 		public float RunOffSecondsPerYard
 		{
@@ -354,7 +354,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(2134717219)]
-		[EbxFieldMeta((ushort)24883, 124u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 124u, null, false, 0)]
 		[FieldIndex(14)]
 		public float def_delay_when_moving_to_formation
 		{
@@ -369,7 +369,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-872506991)]
-		[EbxFieldMeta((ushort)24883, 128u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 128u, null, false, 0)]
 		[FieldIndex(27)]
 		public float off_huddle_offset
 		{
@@ -384,7 +384,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-2122712923)]
-		[EbxFieldMeta((ushort)24819, 132u, null, false, (ushort)0)]
+		[EbxFieldMeta(24819, 132u, null, false, 0)]
 		[FieldIndex(9)]
 		public int CPU_FakeSnap_MaxClockTime
 		{
@@ -399,7 +399,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-24962094)]
-		[EbxFieldMeta((ushort)24883, 136u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 136u, null, false, 0)]
 		[FieldIndex(41)]
 		public float NoHuddleMinSeconds
 		{
@@ -414,7 +414,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1247851279)]
-		[EbxFieldMeta((ushort)24883, 140u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 140u, null, false, 0)]
 		[FieldIndex(38)]
 		public float MinSnapDelayDefense
 		{
@@ -429,7 +429,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1066353164)]
-		[EbxFieldMeta((ushort)24883, 144u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 144u, null, false, 0)]
 		[FieldIndex(22)]
 		public float HotRoute_TE_Delta_Distance
 		{
@@ -444,7 +444,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1169971348)]
-		[EbxFieldMeta((ushort)24883, 148u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 148u, null, false, 0)]
 		[FieldIndex(7)]
 		public float CPU_FakeAudible_BaseChance
 		{
@@ -459,7 +459,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(2090211495)]
-		[EbxFieldMeta((ushort)24883, 152u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 152u, null, false, 0)]
 		[FieldIndex(36)]
 		public float route_based_align_wide_out_dist
 		{
@@ -474,7 +474,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-527027987)]
-		[EbxFieldMeta((ushort)24819, 156u, null, false, (ushort)0)]
+		[EbxFieldMeta(24819, 156u, null, false, 0)]
 		[FieldIndex(8)]
 		public int CPU_FakeSnap_MaxPerPlay
 		{
@@ -489,7 +489,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(2090605938)]
-		[EbxFieldMeta((ushort)24883, 160u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 160u, null, false, 0)]
 		[FieldIndex(28)]
 		public float OLAudibleChance
 		{
@@ -504,7 +504,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-405784022)]
-		[EbxFieldMeta((ushort)24819, 164u, null, false, (ushort)0)]
+		[EbxFieldMeta(24819, 164u, null, false, 0)]
 		[FieldIndex(5)]
 		public int AutoPlayCallDisplayPrePlayArtTimer
 		{
@@ -519,7 +519,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1109044261)]
-		[EbxFieldMeta((ushort)24883, 168u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 168u, null, false, 0)]
 		[FieldIndex(44)]
 		public float RunOffMinSeconds
 		{
@@ -534,7 +534,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1307112212)]
-		[EbxFieldMeta((ushort)24883, 172u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 172u, null, false, 0)]
 		[FieldIndex(23)]
 		public float HotRoute_TE_Distance
 		{
@@ -549,7 +549,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-251153801)]
-		[EbxFieldMeta((ushort)24883, 176u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 176u, null, false, 0)]
 		[FieldIndex(34)]
 		public float route_based_align_shift_in
 		{
@@ -564,7 +564,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1148865466)]
-		[EbxFieldMeta((ushort)24883, 180u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 180u, null, false, 0)]
 		[FieldIndex(21)]
 		public float HotRoute_Outside_WR_Distance
 		{
@@ -579,7 +579,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1053514516)]
-		[EbxFieldMeta((ushort)24883, 184u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 184u, null, false, 0)]
 		[FieldIndex(24)]
 		public float HotRouteAudibleChance
 		{
@@ -594,7 +594,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1256792246)]
-		[EbxFieldMeta((ushort)24883, 188u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 188u, null, false, 0)]
 		[FieldIndex(20)]
 		public float DefUserDelayStopSpeedPercent
 		{
@@ -609,7 +609,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-431050422)]
-		[EbxFieldMeta((ushort)24883, 192u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 192u, null, false, 0)]
 		[FieldIndex(35)]
 		public float route_based_align_shift_out
 		{
@@ -624,7 +624,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(3150550)]
-		[EbxFieldMeta((ushort)24883, 196u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 196u, null, false, 0)]
 		[FieldIndex(29)]
 		public float OLAudibleNoHuddleChance
 		{
@@ -639,7 +639,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1948039067)]
-		[EbxFieldMeta((ushort)24883, 200u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 200u, null, false, 0)]
 		[FieldIndex(46)]
 		public float RunOffMaxWarpSecondsRemaining
 		{
@@ -654,7 +654,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-991254642)]
-		[EbxFieldMeta((ushort)24883, 204u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 204u, null, false, 0)]
 		[FieldIndex(42)]
 		public float NoHuddleSecondsPerYard
 		{
@@ -669,7 +669,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-2001851521)]
-		[EbxFieldMeta((ushort)24883, 208u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 208u, null, false, 0)]
 		[FieldIndex(12)]
 		public float CPU_FakeSnap_ShortYardage_Modifier
 		{
@@ -684,7 +684,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(2012118100)]
-		[EbxFieldMeta((ushort)24883, 212u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 212u, null, false, 0)]
 		[FieldIndex(19)]
 		public float DefUserDelayBeforeMovingWhenStopped
 		{
@@ -699,7 +699,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1119105624)]
-		[EbxFieldMeta((ushort)24883, 216u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 216u, null, false, 0)]
 		[FieldIndex(30)]
 		public float RBAudibleChance
 		{
@@ -718,7 +718,7 @@ namespace Sdk.Ebx
 		/// bool after it.
 		/// </summary>
 		[Hash(1681941993)]
-		[EbxFieldMeta((ushort)24739, 220u, null, false, (ushort)0)]
+		[EbxFieldMeta(24739, 220u, null, false, 0)]
 		[FieldIndex(2)]
 		public bool AutoPlayCallDisplayPrePlayArtHeadToHeadPlayerGames
 		{
@@ -733,7 +733,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(61549980)]
-		[EbxFieldMeta((ushort)24739, 221u, null, false, (ushort)0)]
+		[EbxFieldMeta(24739, 221u, null, false, 0)]
 		[FieldIndex(17)]
 		public bool def_limit_dline_movement_on_punt_plays
 		{
@@ -748,7 +748,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1985572839)]
-		[EbxFieldMeta((ushort)24739, 222u, null, false, (ushort)0)]
+		[EbxFieldMeta(24739, 222u, null, false, 0)]
 		[FieldIndex(1)]
 		public bool AutoPlayCallDisplayPrePlayArt1PlayerGames
 		{
@@ -763,7 +763,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(968106570)]
-		[EbxFieldMeta((ushort)24739, 223u, null, false, (ushort)0)]
+		[EbxFieldMeta(24739, 223u, null, false, 0)]
 		[FieldIndex(4)]
 		public bool AutoPlayCallDisplayPrePlayArtTeamPlayGames
 		{
@@ -778,7 +778,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1611061289)]
-		[EbxFieldMeta((ushort)24739, 224u, null, false, (ushort)0)]
+		[EbxFieldMeta(24739, 224u, null, false, 0)]
 		[FieldIndex(18)]
 		public bool def_disable_dline_movement_on_kicking_plays
 		{
@@ -793,7 +793,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1438608718)]
-		[EbxFieldMeta((ushort)24739, 225u, null, false, (ushort)0)]
+		[EbxFieldMeta(24739, 225u, null, false, 0)]
 		[FieldIndex(3)]
 		public bool AutoPlayCallDisplayPrePlayArtMultiPlayerGames
 		{
@@ -808,7 +808,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(478410696)]
-		[EbxFieldMeta((ushort)24739, 226u, null, false, (ushort)0)]
+		[EbxFieldMeta(24739, 226u, null, false, 0)]
 		[FieldIndex(40)]
 		public bool CalcWarpFromDownfieldPositionOnly
 		{
@@ -823,7 +823,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(503588625)]
-		[EbxFieldMeta((ushort)24739, 227u, null, false, (ushort)0)]
+		[EbxFieldMeta(24739, 227u, null, false, 0)]
 		[FieldIndex(16)]
 		public bool def_limit_dline_movement
 		{

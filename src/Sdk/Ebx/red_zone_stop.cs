@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 	/// Typed data record for a red-zone defensive moment; each check_ flag enables one trigger
 	/// condition, and the field it gates only matters when that flag is set.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)96, "FootballAttribsysShared")]
+	[EbxClassMetaAttribute(49, 8, 96, "FootballAttribsysShared")]
 	[GuidAttribute("9896faa3-2c19-aa13-1da9-fc2e82458543")]
 	[TypeInfoGuidAttribute("aa132c19-a91d-2efc-8245-85437902a3b9")]
 	[HashAttribute(-2018346007)]
@@ -97,7 +97,7 @@ namespace Sdk.Ebx {
 		/// serialized slot; changing them breaks reading existing data, so keep them as they are.
 		/// </summary>
 		[HashAttribute(-1935092071)]
-		[EbxFieldMetaAttribute((ushort)8307, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8307, 32u, null, false, 0)]
 		[FieldIndexAttribute(20)]
 		public CString moment_completed_success_string {
 			get {
@@ -109,7 +109,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1610142470)]
-		[EbxFieldMetaAttribute((ushort)8307, 40u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8307, 40u, null, false, 0)]
 		[FieldIndexAttribute(19)]
 		public CString moment_completed_failure_string {
 			get {
@@ -121,7 +121,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(2012551388)]
-		[EbxFieldMetaAttribute((ushort)8307, 48u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8307, 48u, null, false, 0)]
 		[FieldIndexAttribute(21)]
 		public CString moment_found_prompt_string {
 			get {
@@ -137,7 +137,7 @@ namespace Sdk.Ebx {
 		/// bools pack one byte each from 112 to 123.
 		/// </summary>
 		[HashAttribute(768910960)]
-		[EbxFieldMetaAttribute((ushort)24709, 56u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 56u, null, false, 0)]
 		[FieldIndexAttribute(16)]
 		public ComparisonOperand field_position_compare {
 			get {
@@ -149,7 +149,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1383923005)]
-		[EbxFieldMetaAttribute((ushort)24819, 60u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24819, 60u, null, false, 0)]
 		[FieldIndexAttribute(26)]
 		public int score_difference_range_min {
 			get {
@@ -161,7 +161,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1402772245)]
-		[EbxFieldMetaAttribute((ushort)24835, 64u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24835, 64u, null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public uint distance_to_endzone {
 			get {
@@ -173,7 +173,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(141072569)]
-		[EbxFieldMetaAttribute((ushort)24709, 68u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 68u, null, false, 0)]
 		[FieldIndexAttribute(22)]
 		public PlayType play_type {
 			get {
@@ -185,7 +185,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-229065736)]
-		[EbxFieldMetaAttribute((ushort)24835, 72u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24835, 72u, null, false, 0)]
 		[FieldIndexAttribute(14)]
 		public uint distance_to_first_down {
 			get {
@@ -197,7 +197,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-329083921)]
-		[EbxFieldMetaAttribute((ushort)24709, 76u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 76u, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public MomentCompletionCondition completion_condition {
 			get {
@@ -212,7 +212,7 @@ namespace Sdk.Ebx {
 		/// Priority is unsigned, so it cannot go below zero.
 		/// </summary>
 		[HashAttribute(164421192)]
-		[EbxFieldMetaAttribute((ushort)24835, 80u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24835, 80u, null, false, 0)]
 		[FieldIndexAttribute(24)]
 		public uint priority {
 			get {
@@ -224,7 +224,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-547357499)]
-		[EbxFieldMetaAttribute((ushort)24819, 84u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24819, 84u, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public int current_down {
 			get {
@@ -236,7 +236,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-2069133197)]
-		[EbxFieldMetaAttribute((ushort)24835, 88u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24835, 88u, null, false, 0)]
 		[FieldIndexAttribute(29)]
 		public uint time_remaining_range_min {
 			get {
@@ -248,7 +248,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-853836974)]
-		[EbxFieldMetaAttribute((ushort)24709, 92u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 92u, null, false, 0)]
 		[FieldIndexAttribute(15)]
 		public ComparisonOperand distance_to_first_down_compare {
 			get {
@@ -260,7 +260,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-477697229)]
-		[EbxFieldMetaAttribute((ushort)24835, 96u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24835, 96u, null, false, 0)]
 		[FieldIndexAttribute(28)]
 		public uint time_remaining_range_max {
 			get {
@@ -272,7 +272,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1443897345)]
-		[EbxFieldMetaAttribute((ushort)24819, 100u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24819, 100u, null, false, 0)]
 		[FieldIndexAttribute(25)]
 		public int score_difference_range_max {
 			get {
@@ -284,7 +284,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-939191772)]
-		[EbxFieldMetaAttribute((ushort)24835, 104u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24835, 104u, null, false, 0)]
 		[FieldIndexAttribute(23)]
 		public uint presentation_id {
 			get {
@@ -296,7 +296,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1491248017)]
-		[EbxFieldMetaAttribute((ushort)24835, 108u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24835, 108u, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public uint current_quarter {
 			get {
@@ -308,7 +308,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-2061448039)]
-		[EbxFieldMetaAttribute((ushort)24739, 112u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24739, 112u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public bool check_play_type {
 			get {
@@ -324,7 +324,7 @@ namespace Sdk.Ebx {
 		/// by the code that reads it.
 		/// </summary>
 		[HashAttribute(-875849101)]
-		[EbxFieldMetaAttribute((ushort)24739, 113u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24739, 113u, null, false, 0)]
 		[FieldIndexAttribute(17)]
 		public bool is_exclusive {
 			get {
@@ -336,7 +336,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(2084794104)]
-		[EbxFieldMetaAttribute((ushort)24739, 114u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24739, 114u, null, false, 0)]
 		[FieldIndexAttribute(27)]
 		public bool team_is_user_offense {
 			get {
@@ -348,7 +348,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(342097567)]
-		[EbxFieldMetaAttribute((ushort)24739, 115u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24739, 115u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public bool check_field_position {
 			get {
@@ -360,7 +360,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-101751561)]
-		[EbxFieldMetaAttribute((ushort)24739, 116u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24739, 116u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public bool check_down {
 			get {
@@ -372,7 +372,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(164063481)]
-		[EbxFieldMetaAttribute((ushort)24739, 117u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24739, 117u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public bool check_quarter {
 			get {
@@ -384,7 +384,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1842192013)]
-		[EbxFieldMetaAttribute((ushort)24739, 118u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24739, 118u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public bool check_distance_to_first_down {
 			get {
@@ -396,7 +396,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(122778145)]
-		[EbxFieldMetaAttribute((ushort)24739, 119u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24739, 119u, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public bool check_time_remaining {
 			get {
@@ -408,7 +408,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(2019923952)]
-		[EbxFieldMetaAttribute((ushort)24739, 120u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24739, 120u, null, false, 0)]
 		[FieldIndexAttribute(12)]
 		public bool disallow_for_special_teams_downs {
 			get {
@@ -420,7 +420,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-468645364)]
-		[EbxFieldMetaAttribute((ushort)24739, 121u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24739, 121u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public bool check_score {
 			get {
@@ -432,7 +432,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1501794456)]
-		[EbxFieldMetaAttribute((ushort)24739, 122u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24739, 122u, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public bool check_team {
 			get {
@@ -448,7 +448,7 @@ namespace Sdk.Ebx {
 		/// last of the bools.
 		/// </summary>
 		[HashAttribute(-1688073045)]
-		[EbxFieldMetaAttribute((ushort)24739, 123u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24739, 123u, null, false, 0)]
 		[FieldIndexAttribute(18)]
 		public bool is_moment_active {
 			get {

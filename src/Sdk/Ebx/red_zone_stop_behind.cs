@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 	/// Same layout and attribute hashes as red_zone_stop, field for field; a change made to one
 	/// record type should be mirrored in the other so both stay readable.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)96, "FootballAttribsysShared")]
+	[EbxClassMetaAttribute(49, 8, 96, "FootballAttribsysShared")]
 	[GuidAttribute("48b6424b-2f06-bede-32bd-e21e4a1415dc")]
 	[TypeInfoGuidAttribute("bede2f06-bd32-1ee2-4a14-15dcf584b812")]
 	[HashAttribute(-2136947242)]
@@ -83,7 +83,7 @@ namespace Sdk.Ebx {
 		/// those in red_zone_stop.
 		/// </summary>
 		[HashAttribute(-1935092071)]
-		[EbxFieldMetaAttribute((ushort)8307, 32u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8307, 32u, null, false, 0)]
 		[FieldIndexAttribute(20)]
 		public CString moment_completed_success_string {
 			get {
@@ -95,7 +95,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1610142470)]
-		[EbxFieldMetaAttribute((ushort)8307, 40u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8307, 40u, null, false, 0)]
 		[FieldIndexAttribute(19)]
 		public CString moment_completed_failure_string {
 			get {
@@ -107,7 +107,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(2012551388)]
-		[EbxFieldMetaAttribute((ushort)8307, 48u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(8307, 48u, null, false, 0)]
 		[FieldIndexAttribute(21)]
 		public CString moment_found_prompt_string {
 			get {
@@ -122,7 +122,7 @@ namespace Sdk.Ebx {
 		/// Comparison applied to distance_to_endzone when check_field_position is set.
 		/// </summary>
 		[HashAttribute(768910960)]
-		[EbxFieldMetaAttribute((ushort)24709, 56u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 56u, null, false, 0)]
 		[FieldIndexAttribute(16)]
 		public ComparisonOperand field_position_compare {
 			get {
@@ -134,7 +134,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1383923005)]
-		[EbxFieldMetaAttribute((ushort)24819, 60u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24819, 60u, null, false, 0)]
 		[FieldIndexAttribute(26)]
 		public int score_difference_range_min {
 			get {
@@ -146,7 +146,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1402772245)]
-		[EbxFieldMetaAttribute((ushort)24835, 64u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24835, 64u, null, false, 0)]
 		[FieldIndexAttribute(13)]
 		public uint distance_to_endzone {
 			get {
@@ -158,7 +158,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(141072569)]
-		[EbxFieldMetaAttribute((ushort)24709, 68u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 68u, null, false, 0)]
 		[FieldIndexAttribute(22)]
 		public PlayType play_type {
 			get {
@@ -170,7 +170,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-229065736)]
-		[EbxFieldMetaAttribute((ushort)24835, 72u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24835, 72u, null, false, 0)]
 		[FieldIndexAttribute(14)]
 		public uint distance_to_first_down {
 			get {
@@ -182,7 +182,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-329083921)]
-		[EbxFieldMetaAttribute((ushort)24709, 76u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 76u, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public MomentCompletionCondition completion_condition {
 			get {
@@ -194,7 +194,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(164421192)]
-		[EbxFieldMetaAttribute((ushort)24835, 80u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24835, 80u, null, false, 0)]
 		[FieldIndexAttribute(24)]
 		public uint priority {
 			get {
@@ -206,7 +206,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-547357499)]
-		[EbxFieldMetaAttribute((ushort)24819, 84u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24819, 84u, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public int current_down {
 			get {
@@ -218,7 +218,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-2069133197)]
-		[EbxFieldMetaAttribute((ushort)24835, 88u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24835, 88u, null, false, 0)]
 		[FieldIndexAttribute(29)]
 		public uint time_remaining_range_min {
 			get {
@@ -233,7 +233,7 @@ namespace Sdk.Ebx {
 		/// Comparison applied to distance_to_first_down when check_distance_to_first_down is set.
 		/// </summary>
 		[HashAttribute(-853836974)]
-		[EbxFieldMetaAttribute((ushort)24709, 92u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24709, 92u, null, false, 0)]
 		[FieldIndexAttribute(15)]
 		public ComparisonOperand distance_to_first_down_compare {
 			get {
@@ -245,7 +245,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-477697229)]
-		[EbxFieldMetaAttribute((ushort)24835, 96u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24835, 96u, null, false, 0)]
 		[FieldIndexAttribute(28)]
 		public uint time_remaining_range_max {
 			get {
@@ -257,7 +257,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1443897345)]
-		[EbxFieldMetaAttribute((ushort)24819, 100u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24819, 100u, null, false, 0)]
 		[FieldIndexAttribute(25)]
 		public int score_difference_range_max {
 			get {
@@ -269,7 +269,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-939191772)]
-		[EbxFieldMetaAttribute((ushort)24835, 104u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24835, 104u, null, false, 0)]
 		[FieldIndexAttribute(23)]
 		public uint presentation_id {
 			get {
@@ -281,7 +281,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1491248017)]
-		[EbxFieldMetaAttribute((ushort)24835, 108u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24835, 108u, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public uint current_quarter {
 			get {
@@ -296,7 +296,7 @@ namespace Sdk.Ebx {
 		/// The bool flags pack one byte each at offsets 112 to 123; keep this order when editing.
 		/// </summary>
 		[HashAttribute(-2061448039)]
-		[EbxFieldMetaAttribute((ushort)24739, 112u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24739, 112u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public bool check_play_type {
 			get {
@@ -308,7 +308,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-875849101)]
-		[EbxFieldMetaAttribute((ushort)24739, 113u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24739, 113u, null, false, 0)]
 		[FieldIndexAttribute(17)]
 		public bool is_exclusive {
 			get {
@@ -320,7 +320,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(2084794104)]
-		[EbxFieldMetaAttribute((ushort)24739, 114u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24739, 114u, null, false, 0)]
 		[FieldIndexAttribute(27)]
 		public bool team_is_user_offense {
 			get {
@@ -332,7 +332,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(342097567)]
-		[EbxFieldMetaAttribute((ushort)24739, 115u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24739, 115u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public bool check_field_position {
 			get {
@@ -344,7 +344,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-101751561)]
-		[EbxFieldMetaAttribute((ushort)24739, 116u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24739, 116u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public bool check_down {
 			get {
@@ -356,7 +356,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(164063481)]
-		[EbxFieldMetaAttribute((ushort)24739, 117u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24739, 117u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public bool check_quarter {
 			get {
@@ -368,7 +368,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1842192013)]
-		[EbxFieldMetaAttribute((ushort)24739, 118u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24739, 118u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public bool check_distance_to_first_down {
 			get {
@@ -380,7 +380,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(122778145)]
-		[EbxFieldMetaAttribute((ushort)24739, 119u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24739, 119u, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public bool check_time_remaining {
 			get {
@@ -392,7 +392,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(2019923952)]
-		[EbxFieldMetaAttribute((ushort)24739, 120u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24739, 120u, null, false, 0)]
 		[FieldIndexAttribute(12)]
 		public bool disallow_for_special_teams_downs {
 			get {
@@ -404,7 +404,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-468645364)]
-		[EbxFieldMetaAttribute((ushort)24739, 121u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24739, 121u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public bool check_score {
 			get {
@@ -416,7 +416,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1501794456)]
-		[EbxFieldMetaAttribute((ushort)24739, 122u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24739, 122u, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public bool check_team {
 			get {
@@ -428,7 +428,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1688073045)]
-		[EbxFieldMetaAttribute((ushort)24739, 123u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24739, 123u, null, false, 0)]
 		[FieldIndexAttribute(18)]
 		public bool is_moment_active {
 			get {

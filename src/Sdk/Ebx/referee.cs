@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
 	/// Official position tables: parallel X and Y lists for normal plays, PAT/field goal, and
 	/// kickoff/onside.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "FootballAttribsysShared")]
+	[EbxClassMetaAttribute(49, 8, 48, "FootballAttribsysShared")]
 	[GuidAttribute("915473d7-d09a-320d-7858-30b7011ffafc")]
 	[TypeInfoGuidAttribute("320dd09a-5878-b730-011f-fafc746251d3")]
 	[HashAttribute(1004788401)]
@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
 		protected int _Umpire_Follow_Target_Id;
 
 		[HashAttribute(-247645315)]
-		[EbxFieldMetaAttribute((ushort)68, 32u, null, true, (ushort)24883)]
+		[EbxFieldMetaAttribute(68, 32u, null, true, 24883)]
 		[FieldIndexAttribute(1)]
 		public List<float> ONFIELDREF_X_POS {
 			get {
@@ -47,7 +47,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(2060082216)]
-		[EbxFieldMetaAttribute((ushort)68, 40u, null, true, (ushort)24883)]
+		[EbxFieldMetaAttribute(68, 40u, null, true, 24883)]
 		[FieldIndexAttribute(6)]
 		public List<float> ONFIELDREF_Y_POS_PAT_FG {
 			get {
@@ -59,7 +59,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1292265292)]
-		[EbxFieldMetaAttribute((ushort)68, 48u, null, true, (ushort)24883)]
+		[EbxFieldMetaAttribute(68, 48u, null, true, 24883)]
 		[FieldIndexAttribute(4)]
 		public List<float> ONFIELDREF_Y_POS {
 			get {
@@ -71,7 +71,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(49160091)]
-		[EbxFieldMetaAttribute((ushort)68, 56u, null, true, (ushort)24883)]
+		[EbxFieldMetaAttribute(68, 56u, null, true, 24883)]
 		[FieldIndexAttribute(2)]
 		public List<float> ONFIELDREF_X_POS_KICKOFF_ONSIDE {
 			get {
@@ -83,7 +83,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1752956970)]
-		[EbxFieldMetaAttribute((ushort)68, 64u, null, true, (ushort)24883)]
+		[EbxFieldMetaAttribute(68, 64u, null, true, 24883)]
 		[FieldIndexAttribute(3)]
 		public List<float> ONFIELDREF_X_POS_PAT_FG {
 			get {
@@ -95,7 +95,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-70778575)]
-		[EbxFieldMetaAttribute((ushort)68, 72u, null, true, (ushort)24883)]
+		[EbxFieldMetaAttribute(68, 72u, null, true, 24883)]
 		[FieldIndexAttribute(5)]
 		public List<float> ONFIELDREF_Y_POS_KICKOFF_ONSIDE {
 			get {
@@ -107,7 +107,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(334507290)]
-		[EbxFieldMetaAttribute((ushort)24819, 80u, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute(24819, 80u, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public int Umpire_Follow_Target_Id {
 			get {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Spline-based rally path solver. The first seven fields are references and the last seven are
     /// floats. Each float has an Override reference or a curve alongside it.
     /// </summary>
-    [EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)0x08, (global::System.UInt16)72, "AnimationCharacterInteraction")]
+    [EbxClassMetaAttribute(49, 0x08, 72, "AnimationCharacterInteraction")]
     [GuidAttribute("2afe9150-e9bd-1a3c-491c-9630874e5e3e")]
     [HashAttribute(-1453298154)]
     public class ScenarioRallyPathSplineSolverAsset : Sdk.Ebx.ScenarioRallyPathSolverBaseAsset
@@ -37,32 +37,32 @@ namespace Sdk.Ebx
         /// between floats (96 … 120). Inserting a field therefore moves every value after it.
         /// </summary>
         [HashAttribute(1320045283)]
-        [EbxFieldMetaAttribute((global::System.UInt16)49, 40, typeof(Sdk.Ebx.AntAsset), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(49, 40, typeof(Sdk.Ebx.AntAsset), false, 0)]
         [FieldIndexAttribute(1)]
         public PointerRef PathGeneration_MaxSpeedPerTickOverride { get { return this._PathGeneration_MaxSpeedPerTickOverride; } set { this._PathGeneration_MaxSpeedPerTickOverride = value; } }
 
         [HashAttribute(-1258412666)]
-        [EbxFieldMetaAttribute((global::System.UInt16)49, 48, typeof(Sdk.Ebx.AntAsset), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(49, 48, typeof(Sdk.Ebx.AntAsset), false, 0)]
         [FieldIndexAttribute(2)]
         public PointerRef PathGeneration_MaxAccelPerTickOverride { get { return this._PathGeneration_MaxAccelPerTickOverride; } set { this._PathGeneration_MaxAccelPerTickOverride = value; } }
 
         [HashAttribute(-1973688995)]
-        [EbxFieldMetaAttribute((global::System.UInt16)49, 56, typeof(Sdk.Ebx.AntAsset), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(49, 56, typeof(Sdk.Ebx.AntAsset), false, 0)]
         [FieldIndexAttribute(3)]
         public PointerRef PathGeneration_MaxDecelPerTickOverride { get { return this._PathGeneration_MaxDecelPerTickOverride; } set { this._PathGeneration_MaxDecelPerTickOverride = value; } }
 
         [HashAttribute(-838589049)]
-        [EbxFieldMetaAttribute((global::System.UInt16)49, 64, typeof(Sdk.Ebx.AntAsset), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(49, 64, typeof(Sdk.Ebx.AntAsset), false, 0)]
         [FieldIndexAttribute(4)]
         public PointerRef PathGeneration_MaxDeltaMoveAnglePerTickOverride { get { return this._PathGeneration_MaxDeltaMoveAnglePerTickOverride; } set { this._PathGeneration_MaxDeltaMoveAnglePerTickOverride = value; } }
 
         [HashAttribute(-1066900997)]
-        [EbxFieldMetaAttribute((global::System.UInt16)49, 72, typeof(Sdk.Ebx.AntAsset), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(49, 72, typeof(Sdk.Ebx.AntAsset), false, 0)]
         [FieldIndexAttribute(5)]
         public PointerRef PathFacing_MaxRotationSpeedPerTickOverride { get { return this._PathFacing_MaxRotationSpeedPerTickOverride; } set { this._PathFacing_MaxRotationSpeedPerTickOverride = value; } }
 
         [HashAttribute(-2094228231)]
-        [EbxFieldMetaAttribute((global::System.UInt16)49, 80, typeof(Sdk.Ebx.AntAsset), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(49, 80, typeof(Sdk.Ebx.AntAsset), false, 0)]
         [FieldIndexAttribute(6)]
         public PointerRef PathFacing_RotationBias { get { return this._PathFacing_RotationBias; } set { this._PathFacing_RotationBias = value; } }
 
@@ -71,7 +71,7 @@ namespace Sdk.Ebx
         /// AntAsset, so it must point at a curve asset.
         /// </summary>
         [HashAttribute(-1175446399)]
-        [EbxFieldMetaAttribute((global::System.UInt16)49, 88, typeof(Sdk.Ebx.PiecewiseLinearCurve), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(49, 88, typeof(Sdk.Ebx.PiecewiseLinearCurve), false, 0)]
         [FieldIndexAttribute(7)]
         public PointerRef PathFacing_SpeedVsFaceAngleVelocityCurve { get { return this._PathFacing_SpeedVsFaceAngleVelocityCurve; } set { this._PathFacing_SpeedVsFaceAngleVelocityCurve = value; } }
 
@@ -79,22 +79,22 @@ namespace Sdk.Ebx
         /// The floats start at 96, which is 8 past the last reference at 88.
         /// </summary>
         [HashAttribute(746505955)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, 96, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 96, null, false, 0)]
         [FieldIndexAttribute(8)]
         public float PathGeneration_MaxSpeedPerTick { get { return this._PathGeneration_MaxSpeedPerTick; } set { this._PathGeneration_MaxSpeedPerTick = value; } }
 
         [HashAttribute(640551680)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, 100, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 100, null, false, 0)]
         [FieldIndexAttribute(9)]
         public float PathGeneration_MaxAccelPerTick { get { return this._PathGeneration_MaxAccelPerTick; } set { this._PathGeneration_MaxAccelPerTick = value; } }
 
         [HashAttribute(194229397)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, 104, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 104, null, false, 0)]
         [FieldIndexAttribute(10)]
         public float PathGeneration_MaxDecelPerTick { get { return this._PathGeneration_MaxDecelPerTick; } set { this._PathGeneration_MaxDecelPerTick = value; } }
 
         [HashAttribute(45597948)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, 108, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 108, null, false, 0)]
         [FieldIndexAttribute(11)]
         public float PathGeneration_MaxDeltaMoveAnglePerTick { get { return this._PathGeneration_MaxDeltaMoveAnglePerTick; } set { this._PathGeneration_MaxDeltaMoveAnglePerTick = value; } }
 
@@ -103,12 +103,12 @@ namespace Sdk.Ebx
         /// move-angle limits.
         /// </summary>
         [HashAttribute(-1497482403)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, 112, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 112, null, false, 0)]
         [FieldIndexAttribute(12)]
         public float PathGeneration_MinSpeedToFailPathForMoveAngle { get { return this._PathGeneration_MinSpeedToFailPathForMoveAngle; } set { this._PathGeneration_MinSpeedToFailPathForMoveAngle = value; } }
 
         [HashAttribute(-400326594)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, 116, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 116, null, false, 0)]
         [FieldIndexAttribute(13)]
         public float PathFacing_MaxRotationSpeedPerTick { get { return this._PathFacing_MaxRotationSpeedPerTick; } set { this._PathFacing_MaxRotationSpeedPerTick = value; } }
 
@@ -116,7 +116,7 @@ namespace Sdk.Ebx
         /// This is the last field, at 120. It has no Override reference either.
         /// </summary>
         [HashAttribute(-1302642144)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, 120, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 120, null, false, 0)]
         [FieldIndexAttribute(14)]
         public float PathFacing_AutoFaceVelocityTolerance { get { return this._PathFacing_AutoFaceVelocityTolerance; } set { this._PathFacing_AutoFaceVelocityTolerance = value; } }
     }

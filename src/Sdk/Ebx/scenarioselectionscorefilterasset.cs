@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Score filter for scenario selection. It has a selection type to match and a cap on how many
     /// entries pass.
     /// </summary>
-    [EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)0x08, (global::System.UInt16)24, "AnimationCharacterInteraction")]
+    [EbxClassMetaAttribute(49, 0x08, 24, "AnimationCharacterInteraction")]
     [GuidAttribute("eb12876e-e5e5-585f-e77b-36ecd9ad5bbc")]
     [HashAttribute(-455211896)]
     public class ScenarioSelectionScoreFilterAsset : Sdk.Ebx.ScenarioExtensionAsset
@@ -19,7 +19,7 @@ namespace Sdk.Ebx
         /// adjacent.
         /// </summary>
         [HashAttribute(289770324)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16517, 48, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16517, 48, null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.ScenarioSelectionType SelectionTypeFilter { get { return this._SelectionTypeFilter; } set { this._SelectionTypeFilter = value; } }
 
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
         /// asset.
         /// </summary>
         [HashAttribute(19983955)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16643, 52, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16643, 52, null, false, 0)]
         [FieldIndexAttribute(2)]
         public global::System.UInt32 MaxEntriesToPass { get { return this._MaxEntriesToPass; } set { this._MaxEntriesToPass = value; } }
     }

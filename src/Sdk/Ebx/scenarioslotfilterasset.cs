@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Gate-node params that filter slots by a list of tags plus a passive flag.
     /// </summary>
-    [EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)0x08, (global::System.UInt16)24, "AnimationCharacterInteraction")]
+    [EbxClassMetaAttribute(49, 0x08, 24, "AnimationCharacterInteraction")]
     [GuidAttribute("a1df1b36-1568-2246-a4d0-2341179ef6bb")]
     [HashAttribute(584579767)]
     public class ScenarioSlotFilterAsset : Sdk.Ebx.GateNodeParamsAsset
@@ -23,12 +23,12 @@ namespace Sdk.Ebx
         /// Add only tags of that type.
         /// </summary>
         [HashAttribute(-1764340048)]
-        [EbxFieldMetaAttribute((global::System.UInt16)68, 40, typeof(Sdk.Ebx.ScenarioSlotFilterTag), true, (global::System.UInt16)0x31)]
+        [EbxFieldMetaAttribute(68, 40, typeof(Sdk.Ebx.ScenarioSlotFilterTag), true, 0x31)]
         [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<PointerRef> FilterTags { get { return this._FilterTags; } set { this._FilterTags = value; } }
 
         [HashAttribute(249914517)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16547, 48, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16547, 48, null, false, 0)]
         [FieldIndexAttribute(2)]
         public global::System.Boolean PassiveOnly { get { return this._PassiveOnly; } set { this._PassiveOnly = value; } }
     }

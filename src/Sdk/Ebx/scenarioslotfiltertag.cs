@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// A slot filter tag holding a slot enumeration, true and false condition lists, and a bit mask
     /// of slots.
     /// </summary>
-    [EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)0x08, (global::System.UInt16)56, "AnimationCharacterInteraction")]
+    [EbxClassMetaAttribute(49, 0x08, 56, "AnimationCharacterInteraction")]
     [GuidAttribute("3a9f71c4-6cba-65af-80ad-c1cc8a003433")]
     [HashAttribute(660550338)]
     public class ScenarioSlotFilterTag : Sdk.Ebx.GateNodeParamTag
@@ -25,17 +25,17 @@ namespace Sdk.Ebx
         protected global::System.UInt32 _SlotsMask;
         
         [HashAttribute(2070924629)]
-        [EbxFieldMetaAttribute((global::System.UInt16)49, 64, typeof(Sdk.Ebx.AntEnumerationAsset), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(49, 64, typeof(Sdk.Ebx.AntEnumerationAsset), false, 0)]
         [FieldIndexAttribute(6)]
         public PointerRef SlotEnumeration { get { return this._SlotEnumeration; } set { this._SlotEnumeration = value; } }
 
         [HashAttribute(-1835061383)]
-        [EbxFieldMetaAttribute((global::System.UInt16)68, 72, typeof(Sdk.Ebx.AntAsset), true, (global::System.UInt16)0x30)]
+        [EbxFieldMetaAttribute(68, 72, typeof(Sdk.Ebx.AntAsset), true, 0x30)]
         [FieldIndexAttribute(7)]
         public global::System.Collections.Generic.List<PointerRef> TrueConditions { get { return this._TrueConditions; } set { this._TrueConditions = value; } }
 
         [HashAttribute(-1215202071)]
-        [EbxFieldMetaAttribute((global::System.UInt16)68, 80, typeof(Sdk.Ebx.AntAsset), true, (global::System.UInt16)0x30)]
+        [EbxFieldMetaAttribute(68, 80, typeof(Sdk.Ebx.AntAsset), true, 0x30)]
         [FieldIndexAttribute(8)]
         public global::System.Collections.Generic.List<PointerRef> FalseConditions { get { return this._FalseConditions; } set { this._FalseConditions = value; } }
 
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
         /// then at most 32 slots can be addressed.
         /// </summary>
         [HashAttribute(421026555)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16643, 88, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16643, 88, null, false, 0)]
         [FieldIndexAttribute(9)]
         public global::System.UInt32 SlotsMask { get { return this._SlotsMask; } set { this._SlotsMask = value; } }
     }

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Slot-relative filter that tests links to scenarios through two separate test lists.
     /// </summary>
-    [EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)0x08, (global::System.UInt16)32, "AnimationCharacterInteraction")]
+    [EbxClassMetaAttribute(49, 0x08, 32, "AnimationCharacterInteraction")]
     [GuidAttribute("f23dd190-eed1-fba6-31dd-d4c330fcfe34")]
     [HashAttribute(-1956099894)]
     public class ScenarioSlotScenarioLinkFilter : Sdk.Ebx.ScenarioSlotRelativeFilter
@@ -24,12 +24,12 @@ namespace Sdk.Ebx
         /// why the element metadata code here differs from the reference lists above.
         /// </summary>
         [HashAttribute(-639561180)]
-        [EbxFieldMetaAttribute((global::System.UInt16)68, 48, typeof(Sdk.Ebx.ScenarioLinkTest), true, (global::System.UInt16)16517)]
+        [EbxFieldMetaAttribute(68, 48, typeof(Sdk.Ebx.ScenarioLinkTest), true, 16517)]
         [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<Sdk.Ebx.ScenarioLinkTest> TestsToPass { get { return this._TestsToPass; } set { this._TestsToPass = value; } }
 
         [HashAttribute(1492387579)]
-        [EbxFieldMetaAttribute((global::System.UInt16)68, 56, typeof(Sdk.Ebx.ScenarioLinkTest), true, (global::System.UInt16)16517)]
+        [EbxFieldMetaAttribute(68, 56, typeof(Sdk.Ebx.ScenarioLinkTest), true, 16517)]
         [FieldIndexAttribute(2)]
         public global::System.Collections.Generic.List<Sdk.Ebx.ScenarioLinkTest> TestsToFail { get { return this._TestsToFail; } set { this._TestsToFail = value; } }
 
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
         /// This bool sits at 64, right after the two list fields at 48 and 56.
         /// </summary>
         [HashAttribute(1772703224)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16547, 64, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16547, 64, null, false, 0)]
         [FieldIndexAttribute(3)]
         public global::System.Boolean AutoPassFilterWithoutPreviousScenario { get { return this._AutoPassFilterWithoutPreviousScenario; } set { this._AutoPassFilterWithoutPreviousScenario = value; } }
     }

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Start tolerances as a standalone asset: six floats, each a negative/positive pair for
     /// distance, from-target angle and to-target angle.
     /// </summary>
-    [EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)0x08, (global::System.UInt16)40, "AnimationCharacterInteraction")]
+    [EbxClassMetaAttribute(49, 0x08, 40, "AnimationCharacterInteraction")]
     [GuidAttribute("1c4c9259-8be1-2828-a28c-12d6b8ed1d59")]
     [HashAttribute(558163575)]
     public class ScenarioStartToleranceAsset : Sdk.Ebx.AntAsset
@@ -25,32 +25,32 @@ namespace Sdk.Ebx
         /// changes both.
         /// </summary>
         [HashAttribute(999715680)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, 40, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 40, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float StartNegativeDistanceTolerance { get { return this._StartNegativeDistanceTolerance; } set { this._StartNegativeDistanceTolerance = value; } }
 
         [HashAttribute(-1916943013)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, 44, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 44, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float StartPositiveDistanceTolerance { get { return this._StartPositiveDistanceTolerance; } set { this._StartPositiveDistanceTolerance = value; } }
 
         [HashAttribute(1454880821)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, 48, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 48, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float StartNegativeFromTargetAngleTolerance { get { return this._StartNegativeFromTargetAngleTolerance; } set { this._StartNegativeFromTargetAngleTolerance = value; } }
 
         [HashAttribute(-1283528335)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, 52, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 52, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float StartPositiveFromTargetAngleTolerance { get { return this._StartPositiveFromTargetAngleTolerance; } set { this._StartPositiveFromTargetAngleTolerance = value; } }
 
         [HashAttribute(1806827385)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, 56, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 56, null, false, 0)]
         [FieldIndexAttribute(5)]
         public float StartNegativeToTargetAngleTolerance { get { return this._StartNegativeToTargetAngleTolerance; } set { this._StartNegativeToTargetAngleTolerance = value; } }
 
         [HashAttribute(1946682265)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, 60, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 60, null, false, 0)]
         [FieldIndexAttribute(6)]
         public float StartPositiveToTargetAngleTolerance { get { return this._StartPositiveToTargetAngleTolerance; } set { this._StartPositiveToTargetAngleTolerance = value; } }
     }

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// A value-style struct with the same six tolerances as ScenarioStartToleranceAsset. It has no
     /// base class and its fields start at 0.
     /// </summary>
-    [EbxClassMetaAttribute((global::System.UInt16)16418, (global::System.Byte)0x04, (global::System.UInt16)24, "AnimationCharacterInteraction")]
+    [EbxClassMetaAttribute(16418, 0x04, 24, "AnimationCharacterInteraction")]
     [GuidAttribute("be1f96ae-7968-8535-1a6c-5fe6eabe4147")]
     [HashAttribute(-1910288295)]
     public class ScenarioStartToleranceParams
@@ -24,32 +24,32 @@ namespace Sdk.Ebx
         /// Offsets run 0 to 20 in steps of 4 and FieldIndex runs 0 to 5, both in declaration order.
         /// </summary>
         [HashAttribute(191841714)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, 0, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 0, null, false, 0)]
         [FieldIndexAttribute(0)]
         public float PositiveFromTargetAngleTolerance { get { return this._PositiveFromTargetAngleTolerance; } set { this._PositiveFromTargetAngleTolerance = value; } }
 
         [HashAttribute(-106998970)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, 4, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 4, null, false, 0)]
         [FieldIndexAttribute(1)]
         public float NegativeFromTargetAngleTolerance { get { return this._NegativeFromTargetAngleTolerance; } set { this._NegativeFromTargetAngleTolerance = value; } }
 
         [HashAttribute(100268945)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, 8, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 8, null, false, 0)]
         [FieldIndexAttribute(2)]
         public float PositiveDistanceTolerance { get { return this._PositiveDistanceTolerance; } set { this._PositiveDistanceTolerance = value; } }
 
         [HashAttribute(259392202)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, 12, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 12, null, false, 0)]
         [FieldIndexAttribute(3)]
         public float NegativeDistanceTolerance { get { return this._NegativeDistanceTolerance; } set { this._NegativeDistanceTolerance = value; } }
 
         [HashAttribute(45819283)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, 16, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 16, null, false, 0)]
         [FieldIndexAttribute(4)]
         public float PositiveToTargetAngleTolerance { get { return this._PositiveToTargetAngleTolerance; } set { this._PositiveToTargetAngleTolerance = value; } }
 
         [HashAttribute(-1172257025)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16691, 20, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16691, 20, null, false, 0)]
         [FieldIndexAttribute(5)]
         public float NegativeToTargetAngleTolerance { get { return this._NegativeToTargetAngleTolerance; } set { this._NegativeToTargetAngleTolerance = value; } }
         /// <summary>

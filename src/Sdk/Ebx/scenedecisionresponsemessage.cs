@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Reply to a decision request. It must use the same id layout as the request so the two can be
     /// matched.
     /// </summary>
-    [EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)0x08, (global::System.UInt16)32, "TORMETROGameModesShared")]
+    [EbxClassMetaAttribute(49, 0x08, 32, "TORMETROGameModesShared")]
     [GuidAttribute("8b1f2387-3305-eaae-5dbf-5b0af5bc79f8")]
     [HashAttribute(-779895879)]
     public class SceneDecisionResponseMessage : Sdk.Ebx.MessageCenter_MessageBase
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         /// Same hash and position as the request's DecisionId, so both messages store the id at 32.
         /// </summary>
         [HashAttribute(770710763)]
-        [EbxFieldMetaAttribute((global::System.UInt16)115, 32, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(115, 32, null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString DecisionId { get { return this._DecisionId; } set { this._DecisionId = value; } }
 
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
         /// A signed int at 40, so negative decision values can be stored.
         /// </summary>
         [HashAttribute(645125650)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16627, 40, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16627, 40, null, false, 0)]
         [FieldIndexAttribute(2)]
         public int DecisionValue { get { return this._DecisionValue; } set { this._DecisionValue = value; } }
 
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
         /// This bool at 44 follows the 4-byte int directly.
         /// </summary>
         [HashAttribute(1556778193)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16547, 44, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16547, 44, null, false, 0)]
         [FieldIndexAttribute(3)]
         public bool CacheOnly { get { return this._CacheOnly; } set { this._CacheOnly = value; } }
     }

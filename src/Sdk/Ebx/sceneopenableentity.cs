@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Entity with no fields of its own; everything comes from Entity.
     /// </summary>
-    [EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)0x04, (global::System.UInt16)0, "TormetroGPCommon")]
+    [EbxClassMetaAttribute(49, 0x04, 0, "TormetroGPCommon")]
     [GuidAttribute("8515defb-d4ea-14c3-7362-740b4d13a1a5")]
     [HashAttribute(228449859)]
     public class SceneOpEnableEntity : Sdk.Ebx.Entity

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Data that turns a scene operation on or off, pointing at list, matrix or single-op assets.
     /// </summary>
-    [EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)0x08, (global::System.UInt16)48, "TormetroGPCommonShared")]
+    [EbxClassMetaAttribute(49, 0x08, 48, "TormetroGPCommonShared")]
     [GuidAttribute("40eacac7-f030-9fbe-2109-32472de4b1ca")]
     [HashAttribute(-902937260)]
     public class SceneOpEnableEntityData : Sdk.Ebx.EntityData
@@ -26,17 +26,17 @@ namespace Sdk.Ebx
         /// with its field when reordering.
         /// </summary>
         [HashAttribute(1819536423)]
-        [EbxFieldMetaAttribute((global::System.UInt16)34, 32, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(34, 32, null, false, 0)]
         [FieldIndexAttribute(3)]
         public global::Sdk.Ebx.AntRef SceneOpListAsset { get { return this._SceneOpListAsset; } set { this._SceneOpListAsset = value; } }
 
         [HashAttribute(1310296097)]
-        [EbxFieldMetaAttribute((global::System.UInt16)34, 40, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(34, 40, null, false, 0)]
         [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.AntRef SceneOpMatrixAsset { get { return this._SceneOpMatrixAsset; } set { this._SceneOpMatrixAsset = value; } }
 
         [HashAttribute(792165986)]
-        [EbxFieldMetaAttribute((global::System.UInt16)34, 48, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(34, 48, null, false, 0)]
         [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.AntRef SceneOpAsset { get { return this._SceneOpAsset; } set { this._SceneOpAsset = value; } }
 
@@ -44,17 +44,17 @@ namespace Sdk.Ebx
         /// The three bools sit at 56, 57 and 58, one byte each, after the 8-byte references.
         /// </summary>
         [HashAttribute(1801454726)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16547, 56, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16547, 56, null, false, 0)]
         [FieldIndexAttribute(6)]
         public bool Enable { get { return this._Enable; } set { this._Enable = value; } }
 
         [HashAttribute(1607548320)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16547, 57, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16547, 57, null, false, 0)]
         [FieldIndexAttribute(5)]
         public bool RestoreOnDeInit { get { return this._RestoreOnDeInit; } set { this._RestoreOnDeInit = value; } }
 
         [HashAttribute(-27857202)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16547, 58, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16547, 58, null, false, 0)]
         [FieldIndexAttribute(4)]
         public bool SetOnInit { get { return this._SetOnInit; } set { this._SetOnInit = value; } }
     }

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// A type with no data fields, only an instance guid.
     /// </summary>
-    [EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)0x04, (global::System.UInt16)0, "Ant")]
+    [EbxClassMetaAttribute(49, 0x04, 0, "Ant")]
     [GuidAttribute("5c9d7e3d-9b84-4cfb-8287-4b4e3cc8e521")]
     [HashAttribute(-1115398363)]
     public class SceneOpMatrix
@@ -19,7 +19,7 @@ namespace Sdk.Ebx
         [DisplayNameAttribute("Guid")]
         [CategoryAttribute("Annotations")]
         [EditorAttribute("Struct")]
-        [EbxFieldMetaAttribute((global::System.UInt16)24918, 1, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(24918, 1, null, false, 0)]
         [FieldIndexAttribute(-1)]
         public AssetClassGuid __InstanceGuid { get { return this.__Guid; } }
         /// <summary>

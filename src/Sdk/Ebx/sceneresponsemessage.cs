@@ -3,7 +3,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Message that reports a cinematic event: its name, the event type and whether it was skipped.
     /// </summary>
-    [EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)0x08, (global::System.UInt16)32, "TORMETROGameModesShared")]
+    [EbxClassMetaAttribute(49, 0x08, 32, "TORMETROGameModesShared")]
     [GuidAttribute("ec77a69e-6075-1d04-160f-33235862ed94")]
     [HashAttribute(-1505413280)]
     public class SceneResponseMessage : Sdk.Ebx.MessageCenter_MessageBase
@@ -17,12 +17,12 @@ namespace Sdk.Ebx
         protected global::System.Boolean _OnEndedWasSkipped;
         
         [HashAttribute(-2021767787)]
-        [EbxFieldMetaAttribute((global::System.UInt16)115, 32, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(115, 32, null, false, 0)]
         [FieldIndexAttribute(1)]
         public CString CinematicName { get { return this._CinematicName; } set { this._CinematicName = value; } }
 
         [HashAttribute(224513224)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16517, 40, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16517, 40, null, false, 0)]
         [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.SceneResponseEvent ResponseType { get { return this._ResponseType; } set { this._ResponseType = value; } }
 
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
         /// Presumably meaningful only for an ended event, though nothing here enforces that.
         /// </summary>
         [HashAttribute(-463196936)]
-        [EbxFieldMetaAttribute((global::System.UInt16)16547, 44, null, false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute(16547, 44, null, false, 0)]
         [FieldIndexAttribute(3)]
         public global::System.Boolean OnEndedWasSkipped { get { return this._OnEndedWasSkipped; } set { this._OnEndedWasSkipped = value; } }
     }

@@ -7,7 +7,7 @@ namespace Sdk.Ebx {
   /// the alphabetical order of the names, not declaration order, so a renamed or added field needs
   /// its index checked against its neighbours.
   /// </summary>
-  [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)384, "TormetroBroadcastingShared")]
+  [EbxClassMetaAttribute(48, 8, 384, "TormetroBroadcastingShared")]
   [GuidAttribute("7098b498-6eb0-1a48-65dc-0a1324bda664")]
   [TypeInfoGuidAttribute("1a486eb0-dc65-130a-24bd-a66495919385")]
   [HashAttribute(-1740101651)]
@@ -18,7 +18,7 @@ namespace Sdk.Ebx {
     /// float, 16627 on every int. Keep the two in step if a property's type changes.
     /// </summary>
     [HashAttribute(636920967)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)32U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 32U, null, false, 0)]
     [FieldIndexAttribute(82)]
     public float tpc_throwin_player_target_favor {
       // Like every accessor here, this one has no validation or clamping. Negative, NaN or
@@ -32,7 +32,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-655159890)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)36U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 36U, null, false, 0)]
     [FieldIndexAttribute(15)]
     public float tpc_corner_kick_target_player_amount {
       get {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(62567972)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)40U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 40U, null, false, 0)]
     [FieldIndexAttribute(23)]
     public float tpc_default_lens_radius_when_between_player_and_ball {
       get {
@@ -56,7 +56,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(1967954296)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)44U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 44U, null, false, 0)]
     [FieldIndexAttribute(81)]
     public float tpc_throwin_player_lookat_z_favor {
       get {
@@ -72,7 +72,7 @@ namespace Sdk.Ebx {
     /// (2), matching alphabetical order. The blend-ratio group takes indexes 1 to 11.
     /// </summary>
     [HashAttribute(-1589389661)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)48U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 48U, null, false, 0)]
     [FieldIndexAttribute(3)]
     public float tpc_blend_ratio_default {
       get {
@@ -89,7 +89,7 @@ namespace Sdk.Ebx {
     /// initializer.
     /// </summary>
     [HashAttribute(980804565)]
-    [EbxFieldMetaAttribute((ushort)16627, (uint)52U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16627, 52U, null, false, 0)]
     [FieldIndexAttribute(35)]
     public int tpc_lob_delay_length {
       get {
@@ -101,7 +101,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(640812209)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)56U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 56U, null, false, 0)]
     [FieldIndexAttribute(30)]
     public float tpc_field_length_buffer {
       get {
@@ -113,7 +113,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-1529652068)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)60U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 60U, null, false, 0)]
     [FieldIndexAttribute(7)]
     public float tpc_blend_ratio_post_cross {
       get {
@@ -125,7 +125,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-870150655)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)64U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 64U, null, false, 0)]
     [FieldIndexAttribute(91)]
     public float tpc_zoom_without_ball_modifier {
       get {
@@ -137,7 +137,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-1277488395)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)68U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 68U, null, false, 0)]
     [FieldIndexAttribute(43)]
     public float tpc_out_of_bound_camera_lens_angle_modifier {
       get {
@@ -153,7 +153,7 @@ namespace Sdk.Ebx {
     /// instead.
     /// </summary>
     [HashAttribute(1438736653)]
-    [EbxFieldMetaAttribute((ushort)16627, (uint)72U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16627, 72U, null, false, 0)]
     [FieldIndexAttribute(71)]
     public int tpc_sprint_intense_min_frames_before_roll {
       get {
@@ -165,7 +165,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(864636889)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)76U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 76U, null, false, 0)]
     [FieldIndexAttribute(25)]
     public float tpc_face_angle_look_at_location_blend_ratio {
       get {
@@ -177,7 +177,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(2115160107)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)80U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 80U, null, false, 0)]
     [FieldIndexAttribute(80)]
     public float tpc_throwin_player_lookat_x_favor {
       get {
@@ -189,7 +189,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-1671606239)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)84U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 84U, null, false, 0)]
     [FieldIndexAttribute(86)]
     public float tpc_zoom_out_horizontal_ratio {
       get {
@@ -201,7 +201,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-1575107402)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)88U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 88U, null, false, 0)]
     [FieldIndexAttribute(48)]
     public float tpc_out_of_bound_end_cam_lens_angle_modifier {
       get {
@@ -213,7 +213,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-710655759)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)92U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 92U, null, false, 0)]
     [FieldIndexAttribute(9)]
     public float tpc_blend_ratio_post_shot {
       get {
@@ -228,7 +228,7 @@ namespace Sdk.Ebx {
     /// Int slot at offset 96, between the float slots at 92 and 100.
     /// </summary>
     [HashAttribute(-176945556)]
-    [EbxFieldMetaAttribute((ushort)16627, (uint)96U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16627, 96U, null, false, 0)]
     [FieldIndexAttribute(28)]
     public int tpc_face_angle_zoom_min_frames_facing_backwards {
       get {
@@ -240,7 +240,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-1305832116)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)100U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 100U, null, false, 0)]
     [FieldIndexAttribute(10)]
     public float tpc_blend_ratio_post_throwin {
       get {
@@ -252,7 +252,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(1550744761)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)104U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 104U, null, false, 0)]
     [FieldIndexAttribute(33)]
     public float tpc_field_length_buffer_opponent_possession {
       get {
@@ -264,7 +264,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-1830210339)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)108U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 108U, null, false, 0)]
     [FieldIndexAttribute(2)]
     public float tpc_blend_ratio_change_to_player_or_between_player_and_ball {
       get {
@@ -276,7 +276,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(51328235)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)112U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 112U, null, false, 0)]
     [FieldIndexAttribute(63)]
     public float tpc_skillmove_lens_angle_modifier {
       get {
@@ -288,7 +288,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(1865746940)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)116U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 116U, null, false, 0)]
     [FieldIndexAttribute(42)]
     public float tpc_min_distance_to_track_player {
       get {
@@ -300,7 +300,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(1262499797)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)120U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 120U, null, false, 0)]
     [FieldIndexAttribute(52)]
     public float tpc_pitch_zone_modifier_away_attacking_third {
       get {
@@ -312,7 +312,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-820398637)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)124U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 124U, null, false, 0)]
     [FieldIndexAttribute(60)]
     public float tpc_pitch_zone_modifier_home_midfield_third {
       get {
@@ -324,7 +324,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-143284089)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)128U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 128U, null, false, 0)]
     [FieldIndexAttribute(16)]
     public float tpc_corner_kick_zoom_addition_modifier {
       get {
@@ -336,7 +336,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(976200788)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)132U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 132U, null, false, 0)]
     [FieldIndexAttribute(41)]
     public float tpc_min_distance_to_track_between_player_and_ball {
       get {
@@ -348,7 +348,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(60465395)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)136U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 136U, null, false, 0)]
     [FieldIndexAttribute(1)]
     public float tpc_blend_ratio_change_target {
       get {
@@ -360,7 +360,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-439062031)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)140U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 140U, null, false, 0)]
     [FieldIndexAttribute(47)]
     public float tpc_out_of_bound_end_amount_considered {
       get {
@@ -372,7 +372,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-862734973)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)144U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 144U, null, false, 0)]
     [FieldIndexAttribute(38)]
     public float tpc_max_distance_between_player_and_ball {
       get {
@@ -384,7 +384,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-125775080)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)148U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 148U, null, false, 0)]
     [FieldIndexAttribute(8)]
     public float tpc_blend_ratio_post_lob {
       get {
@@ -399,7 +399,7 @@ namespace Sdk.Ebx {
     /// Int slot at offset 152. Like the other delay lengths, it defaults to 0 on a new instance.
     /// </summary>
     [HashAttribute(98071558)]
-    [EbxFieldMetaAttribute((ushort)16627, (uint)152U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16627, 152U, null, false, 0)]
     [FieldIndexAttribute(79)]
     public int tpc_throwin_delay_length {
       get {
@@ -411,7 +411,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-1987947976)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)156U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 156U, null, false, 0)]
     [FieldIndexAttribute(88)]
     public float tpc_zoom_out_vertical_ratio {
       get {
@@ -423,7 +423,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(1602288076)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)160U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 160U, null, false, 0)]
     [FieldIndexAttribute(69)]
     public float tpc_sprint_intense_height_modifier {
       get {
@@ -435,7 +435,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(943562454)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)164U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 164U, null, false, 0)]
     [FieldIndexAttribute(77)]
     public float tpc_sprint_regular_zoom_modifier {
       get {
@@ -450,7 +450,7 @@ namespace Sdk.Ebx {
     /// Int slot at offset 168.
     /// </summary>
     [HashAttribute(-390805604)]
-    [EbxFieldMetaAttribute((ushort)16627, (uint)168U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16627, 168U, null, false, 0)]
     [FieldIndexAttribute(61)]
     public int tpc_shot_delay_length {
       get {
@@ -462,7 +462,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-619316641)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)172U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 172U, null, false, 0)]
     [FieldIndexAttribute(13)]
     public float tpc_corner_kick_lookat_player_amount {
       get {
@@ -474,7 +474,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(1165765842)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)176U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 176U, null, false, 0)]
     [FieldIndexAttribute(31)]
     public float tpc_field_length_buffer_increment {
       get {
@@ -486,7 +486,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-471420409)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)180U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 180U, null, false, 0)]
     [FieldIndexAttribute(85)]
     public float tpc_zoom_modifier_increment {
       get {
@@ -498,7 +498,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(586404821)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)184U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 184U, null, false, 0)]
     [FieldIndexAttribute(26)]
     public float tpc_face_angle_look_at_location_modifier {
       get {
@@ -513,7 +513,7 @@ namespace Sdk.Ebx {
     /// Int slot at offset 188.
     /// </summary>
     [HashAttribute(-1101437083)]
-    [EbxFieldMetaAttribute((ushort)16627, (uint)188U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16627, 188U, null, false, 0)]
     [FieldIndexAttribute(67)]
     public int tpc_skillmoves_min_frames_before_blend {
       get {
@@ -531,7 +531,7 @@ namespace Sdk.Ebx {
     /// offsets, so look each one up by name rather than by position.
     /// </summary>
     [HashAttribute(-1314411815)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)192U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 192U, null, false, 0)]
     [FieldIndexAttribute(58)]
     public float tpc_pitch_zone_modifier_home_defending_18yardbox {
       get {
@@ -543,7 +543,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(626904315)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)196U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 196U, null, false, 0)]
     [FieldIndexAttribute(6)]
     public float tpc_blend_ratio_post_corner {
       get {
@@ -555,7 +555,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(1399147142)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)200U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 200U, null, false, 0)]
     [FieldIndexAttribute(29)]
     public float tpc_face_angle_zoom_modifier {
       get {
@@ -567,7 +567,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-1616483793)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)204U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 204U, null, false, 0)]
     [FieldIndexAttribute(21)]
     public float tpc_default_height {
       get {
@@ -579,7 +579,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-1198021559)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)208U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 208U, null, false, 0)]
     [FieldIndexAttribute(83)]
     public float tpc_throwin_zoom_addition_modifier {
       get {
@@ -591,7 +591,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(2052518595)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)212U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 212U, null, false, 0)]
     [FieldIndexAttribute(24)]
     public float tpc_default_look_at_net_percentage {
       get {
@@ -607,7 +607,7 @@ namespace Sdk.Ebx {
     /// floats with no shared constraint. Nothing here ties either one to a 0–1 or 0–100 scale.
     /// </summary>
     [HashAttribute(-1053452197)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)216U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 216U, null, false, 0)]
     [FieldIndexAttribute(19)]
     public float tpc_crossing_zone_start_field_width_percentage {
       get {
@@ -623,7 +623,7 @@ namespace Sdk.Ebx {
     /// modifiers. A default larger than this value is stored without complaint.
     /// </summary>
     [HashAttribute(-672761288)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)220U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 220U, null, false, 0)]
     [FieldIndexAttribute(37)]
     public float tpc_max_camera_lens_angle {
       get {
@@ -639,7 +639,7 @@ namespace Sdk.Ebx {
     /// ratios (86–89), again by alphabetical order.
     /// </summary>
     [HashAttribute(1560984436)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)224U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 224U, null, false, 0)]
     [FieldIndexAttribute(84)]
     public float tpc_zoom {
       get {
@@ -651,7 +651,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-916635156)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)228U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 228U, null, false, 0)]
     [FieldIndexAttribute(53)]
     public float tpc_pitch_zone_modifier_away_defending_18yardbox {
       get {
@@ -663,7 +663,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(991224952)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)232U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 232U, null, false, 0)]
     [FieldIndexAttribute(40)]
     public float tpc_min_distance_between_target_and_look_at_defensive_end {
       get {
@@ -675,7 +675,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(775904201)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)236U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 236U, null, false, 0)]
     [FieldIndexAttribute(54)]
     public float tpc_pitch_zone_modifier_away_defending_third {
       get {
@@ -687,7 +687,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-1335238451)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)240U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 240U, null, false, 0)]
     [FieldIndexAttribute(14)]
     public float tpc_corner_kick_max_distance_considered_to_be_receiver {
       get {
@@ -699,7 +699,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-1400600041)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)244U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 244U, null, false, 0)]
     [FieldIndexAttribute(90)]
     public float tpc_zoom_widescreen_modifier {
       get {
@@ -715,7 +715,7 @@ namespace Sdk.Ebx {
     /// between them, such as default ≤ mid ≤ max, is checked here.
     /// </summary>
     [HashAttribute(-2048897436)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)248U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 248U, null, false, 0)]
     [FieldIndexAttribute(4)]
     public float tpc_blend_ratio_max {
       get {
@@ -727,7 +727,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(1505594292)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)252U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 252U, null, false, 0)]
     [FieldIndexAttribute(70)]
     public float tpc_sprint_intense_lens_angle_modifier {
       get {
@@ -739,7 +739,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(177922666)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)256U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 256U, null, false, 0)]
     [FieldIndexAttribute(20)]
     public float tpc_default_camera_pitch {
       get {
@@ -754,7 +754,7 @@ namespace Sdk.Ebx {
     /// Int slot at offset 260, the last int in the class.
     /// </summary>
     [HashAttribute(1652043234)]
-    [EbxFieldMetaAttribute((ushort)16627, (uint)260U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16627, 260U, null, false, 0)]
     [FieldIndexAttribute(12)]
     public int tpc_corner_delay_length {
       get {
@@ -766,7 +766,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-2039372717)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)264U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 264U, null, false, 0)]
     [FieldIndexAttribute(46)]
     public float tpc_out_of_bound_camera_y_modifier {
       get {
@@ -778,7 +778,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-1767612673)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)268U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 268U, null, false, 0)]
     [FieldIndexAttribute(62)]
     public float tpc_skillmove_height_modifier {
       get {
@@ -790,7 +790,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-1107170813)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)272U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 272U, null, false, 0)]
     [FieldIndexAttribute(76)]
     public float tpc_sprint_regular_look_at_height_modifier {
       get {
@@ -802,7 +802,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-152731752)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)276U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 276U, null, false, 0)]
     [FieldIndexAttribute(73)]
     public float tpc_sprint_intense_shake_speed {
       get {
@@ -814,7 +814,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-1119347967)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)280U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 280U, null, false, 0)]
     [FieldIndexAttribute(66)]
     public float tpc_skillmoves_blend_ratio {
       get {
@@ -826,7 +826,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(581058220)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)284U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 284U, null, false, 0)]
     [FieldIndexAttribute(65)]
     public float tpc_skillmove_zoom_modifier {
       get {
@@ -838,7 +838,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(1014124346)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)288U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 288U, null, false, 0)]
     [FieldIndexAttribute(72)]
     public float tpc_sprint_intense_shake_amount {
       get {
@@ -850,7 +850,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(801934712)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)292U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 292U, null, false, 0)]
     [FieldIndexAttribute(57)]
     public float tpc_pitch_zone_modifier_home_attacking_third {
       get {
@@ -862,7 +862,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(1901007351)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)296U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 296U, null, false, 0)]
     [FieldIndexAttribute(17)]
     public float tpc_crossing_zone_look_at_modifier {
       get {
@@ -874,7 +874,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-1879966583)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)300U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 300U, null, false, 0)]
     [FieldIndexAttribute(75)]
     public float tpc_sprint_regular_height_modifier {
       get {
@@ -886,7 +886,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(333673554)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)304U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 304U, null, false, 0)]
     [FieldIndexAttribute(44)]
     public float tpc_out_of_bound_camera_look_at_modifier {
       get {
@@ -898,7 +898,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(1614912884)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)308U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 308U, null, false, 0)]
     [FieldIndexAttribute(18)]
     public float tpc_crossing_zone_start_field_length_percentage {
       get {
@@ -910,7 +910,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-1042150819)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)312U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 312U, null, false, 0)]
     [FieldIndexAttribute(59)]
     public float tpc_pitch_zone_modifier_home_defending_third {
       get {
@@ -922,7 +922,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(977891541)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)316U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 316U, null, false, 0)]
     [FieldIndexAttribute(64)]
     public float tpc_skillmove_look_at_height_modifier {
       get {
@@ -934,7 +934,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(730242094)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)320U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 320U, null, false, 0)]
     [FieldIndexAttribute(11)]
     public float tpc_blend_ratio_return_from_cross {
       get {
@@ -946,7 +946,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-1187188997)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)324U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 324U, null, false, 0)]
     [FieldIndexAttribute(27)]
     public float tpc_face_angle_zoom_blend_ratio {
       get {
@@ -958,7 +958,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(328714258)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)328U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 328U, null, false, 0)]
     [FieldIndexAttribute(51)]
     public float tpc_pitch_zone_modifier_away_attacking_18yardbox {
       get {
@@ -970,7 +970,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(129402029)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)332U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 332U, null, false, 0)]
     [FieldIndexAttribute(74)]
     public float tpc_sprint_intense_zoom_modifier {
       get {
@@ -982,7 +982,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(461821320)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)336U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 336U, null, false, 0)]
     [FieldIndexAttribute(45)]
     public float tpc_out_of_bound_camera_x_modifier {
       get {
@@ -994,7 +994,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-1626306036)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)340U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 340U, null, false, 0)]
     [FieldIndexAttribute(5)]
     public float tpc_blend_ratio_mid {
       get {
@@ -1006,7 +1006,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(-790396821)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)344U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 344U, null, false, 0)]
     [FieldIndexAttribute(50)]
     public float tpc_out_of_bound_end_cam_y_modifier {
       get {
@@ -1018,7 +1018,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(138090282)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)348U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 348U, null, false, 0)]
     [FieldIndexAttribute(32)]
     public float tpc_field_length_buffer_myteam_possession {
       get {
@@ -1030,7 +1030,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(1406847418)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)352U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 352U, null, false, 0)]
     [FieldIndexAttribute(49)]
     public float tpc_out_of_bound_end_cam_look_at_modifier {
       get {
@@ -1042,7 +1042,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(421107594)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)356U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 356U, null, false, 0)]
     [FieldIndexAttribute(39)]
     public float tpc_min_distance_between_target_and_look_at {
       get {
@@ -1054,7 +1054,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(1770620365)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)360U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 360U, null, false, 0)]
     [FieldIndexAttribute(68)]
     public float tpc_sprint_blend_ratio {
       get {
@@ -1066,7 +1066,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(2090407197)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)364U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 364U, null, false, 0)]
     [FieldIndexAttribute(56)]
     public float tpc_pitch_zone_modifier_home_attacking_18yardbox {
       get {
@@ -1078,7 +1078,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(897525782)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)368U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 368U, null, false, 0)]
     [FieldIndexAttribute(89)]
     public float tpc_zoom_out_vertical_ratio_between_player_and_ball {
       get {
@@ -1094,7 +1094,7 @@ namespace Sdk.Ebx {
     /// is set.
     /// </summary>
     [HashAttribute(-150496435)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)372U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 372U, null, false, 0)]
     [FieldIndexAttribute(36)]
     public float tpc_max_camera_height {
       get {
@@ -1106,7 +1106,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(1129050507)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)376U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 376U, null, false, 0)]
     [FieldIndexAttribute(87)]
     public float tpc_zoom_out_horizontal_ratio_between_player_and_ball {
       get {
@@ -1118,7 +1118,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(1631873064)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)380U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 380U, null, false, 0)]
     [FieldIndexAttribute(78)]
     public float tpc_teamplay_return_from_cross_back_up_amount {
       get {
@@ -1133,7 +1133,7 @@ namespace Sdk.Ebx {
     /// Offset 384 holds the lens angle and is followed by two more 4-byte slots ending at 392.
     /// </summary>
     [HashAttribute(-1131604671)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)384U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 384U, null, false, 0)]
     [FieldIndexAttribute(22)]
     public float tpc_default_lens_angle {
       get {
@@ -1145,7 +1145,7 @@ namespace Sdk.Ebx {
     }
 
     [HashAttribute(1350292572)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)388U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 388U, null, false, 0)]
     [FieldIndexAttribute(34)]
     public float tpc_field_width_buffer {
       get {
@@ -1160,7 +1160,7 @@ namespace Sdk.Ebx {
     /// The last slot: offset 392 plus 4 bytes ends this class's data at byte 396.
     /// </summary>
     [HashAttribute(922085357)]
-    [EbxFieldMetaAttribute((ushort)16691, (uint)392U, null, false, (ushort)0)]
+    [EbxFieldMetaAttribute(16691, 392U, null, false, 0)]
     [FieldIndexAttribute(55)]
     public float tpc_pitch_zone_modifier_away_midfield_third {
       get {

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// <para>EBX asset type </para>
     /// <para>{8fc08682-d77d-34c2-3404-aebf178d2a8a}</para>
     /// </summary>
-    [EbxClassMetaAttribute((global::System.UInt16)49, (byte)8, (global::System.UInt16)96, "FootballAttribsysShared")]
+    [EbxClassMetaAttribute(49, 8, 96, "FootballAttribsysShared")]
     [GuidAttribute("8fc08682-d77d-34c2-3404-aebf178d2a8a")]
     [TypeInfoGuidAttribute("34c2d77d-0434-bfae-178d-2a8aca7c0039")]
     [HashAttribute(1655010187)]
@@ -113,8 +113,8 @@ namespace Sdk.Ebx
         /// with index 21.
         /// </summary>
         [HashAttribute(-1935092071)]
-        [EbxFieldMetaAttribute((global::System.UInt16)8307, (global::System.UInt32)32, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)20)]
+        [EbxFieldMetaAttribute(8307, 32, null, false, 0)]
+        [FieldIndexAttribute(20)]
         public CString moment_completed_success_string
         {
             get
@@ -128,8 +128,8 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1610142470)]
-        [EbxFieldMetaAttribute((global::System.UInt16)8307, (global::System.UInt32)40, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)19)]
+        [EbxFieldMetaAttribute(8307, 40, null, false, 0)]
+        [FieldIndexAttribute(19)]
         public CString moment_completed_failure_string
         {
             get
@@ -143,8 +143,8 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(2012551388)]
-        [EbxFieldMetaAttribute((global::System.UInt16)8307, (global::System.UInt32)48, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)21)]
+        [EbxFieldMetaAttribute(8307, 48, null, false, 0)]
+        [FieldIndexAttribute(21)]
         public CString moment_found_prompt_string
         {
             get
@@ -162,8 +162,8 @@ namespace Sdk.Ebx
         /// distance_to_endzone, the value it is compared against, is at offset 64 with index 13.
         /// </summary>
         [HashAttribute(768910960)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24709, (global::System.UInt32)56, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)16)]
+        [EbxFieldMetaAttribute(24709, 56, null, false, 0)]
+        [FieldIndexAttribute(16)]
         public global::Sdk.Ebx.ComparisonOperand field_position_compare
         {
             get
@@ -177,8 +177,8 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1383923005)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24819, (global::System.UInt32)60, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)26)]
+        [EbxFieldMetaAttribute(24819, 60, null, false, 0)]
+        [FieldIndexAttribute(26)]
         public int score_difference_range_min
         {
             get
@@ -192,8 +192,8 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1402772245)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24835, (global::System.UInt32)64, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)13)]
+        [EbxFieldMetaAttribute(24835, 64, null, false, 0)]
+        [FieldIndexAttribute(13)]
         public uint distance_to_endzone
         {
             get
@@ -207,8 +207,8 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(141072569)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24709, (global::System.UInt32)68, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)22)]
+        [EbxFieldMetaAttribute(24709, 68, null, false, 0)]
+        [FieldIndexAttribute(22)]
         public global::Sdk.Ebx.PlayType play_type
         {
             get
@@ -222,8 +222,8 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-229065736)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24835, (global::System.UInt32)72, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)14)]
+        [EbxFieldMetaAttribute(24835, 72, null, false, 0)]
+        [FieldIndexAttribute(14)]
         public uint distance_to_first_down
         {
             get
@@ -237,8 +237,8 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-329083921)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24709, (global::System.UInt32)76, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)9)]
+        [EbxFieldMetaAttribute(24709, 76, null, false, 0)]
+        [FieldIndexAttribute(9)]
         public global::Sdk.Ebx.MomentCompletionCondition completion_condition
         {
             get
@@ -252,8 +252,8 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(164421192)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24835, (global::System.UInt32)80, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)24)]
+        [EbxFieldMetaAttribute(24835, 80, null, false, 0)]
+        [FieldIndexAttribute(24)]
         public uint priority
         {
             get
@@ -267,8 +267,8 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-547357499)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24819, (global::System.UInt32)84, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)10)]
+        [EbxFieldMetaAttribute(24819, 84, null, false, 0)]
+        [FieldIndexAttribute(10)]
         public int current_down
         {
             get
@@ -282,8 +282,8 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-2069133197)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24835, (global::System.UInt32)88, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)29)]
+        [EbxFieldMetaAttribute(24835, 88, null, false, 0)]
+        [FieldIndexAttribute(29)]
         public uint time_remaining_range_min
         {
             get
@@ -301,8 +301,8 @@ namespace Sdk.Ebx
         /// with index 15.
         /// </summary>
         [HashAttribute(-853836974)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24709, (global::System.UInt32)92, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)15)]
+        [EbxFieldMetaAttribute(24709, 92, null, false, 0)]
+        [FieldIndexAttribute(15)]
         public global::Sdk.Ebx.ComparisonOperand distance_to_first_down_compare
         {
             get
@@ -316,8 +316,8 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-477697229)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24835, (global::System.UInt32)96, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)28)]
+        [EbxFieldMetaAttribute(24835, 96, null, false, 0)]
+        [FieldIndexAttribute(28)]
         public uint time_remaining_range_max
         {
             get
@@ -331,8 +331,8 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1443897345)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24819, (global::System.UInt32)100, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)25)]
+        [EbxFieldMetaAttribute(24819, 100, null, false, 0)]
+        [FieldIndexAttribute(25)]
         public int score_difference_range_max
         {
             get
@@ -346,8 +346,8 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-939191772)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24835, (global::System.UInt32)104, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)23)]
+        [EbxFieldMetaAttribute(24835, 104, null, false, 0)]
+        [FieldIndexAttribute(23)]
         public uint presentation_id
         {
             get
@@ -361,8 +361,8 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1491248017)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24835, (global::System.UInt32)108, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)11)]
+        [EbxFieldMetaAttribute(24835, 108, null, false, 0)]
+        [FieldIndexAttribute(11)]
         public uint current_quarter
         {
             get
@@ -376,8 +376,8 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-2061448039)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)112, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)4)]
+        [EbxFieldMetaAttribute(24739, 112, null, false, 0)]
+        [FieldIndexAttribute(4)]
         public bool check_play_type
         {
             get
@@ -391,8 +391,8 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-875849101)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)113, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)17)]
+        [EbxFieldMetaAttribute(24739, 113, null, false, 0)]
+        [FieldIndexAttribute(17)]
         public bool is_exclusive
         {
             get
@@ -406,8 +406,8 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(2084794104)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)114, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)27)]
+        [EbxFieldMetaAttribute(24739, 114, null, false, 0)]
+        [FieldIndexAttribute(27)]
         public bool team_is_user_offense
         {
             get
@@ -421,8 +421,8 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(342097567)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)115, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)3)]
+        [EbxFieldMetaAttribute(24739, 115, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public bool check_field_position
         {
             get
@@ -436,8 +436,8 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-101751561)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)116, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)2)]
+        [EbxFieldMetaAttribute(24739, 116, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public bool check_down
         {
             get
@@ -451,8 +451,8 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(164063481)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)117, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)5)]
+        [EbxFieldMetaAttribute(24739, 117, null, false, 0)]
+        [FieldIndexAttribute(5)]
         public bool check_quarter
         {
             get
@@ -466,8 +466,8 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1842192013)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)118, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)1)]
+        [EbxFieldMetaAttribute(24739, 118, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public bool check_distance_to_first_down
         {
             get
@@ -481,8 +481,8 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(122778145)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)119, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)8)]
+        [EbxFieldMetaAttribute(24739, 119, null, false, 0)]
+        [FieldIndexAttribute(8)]
         public bool check_time_remaining
         {
             get
@@ -496,8 +496,8 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(2019923952)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)120, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)12)]
+        [EbxFieldMetaAttribute(24739, 120, null, false, 0)]
+        [FieldIndexAttribute(12)]
         public bool disallow_for_special_teams_downs
         {
             get
@@ -511,8 +511,8 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-468645364)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)121, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)6)]
+        [EbxFieldMetaAttribute(24739, 121, null, false, 0)]
+        [FieldIndexAttribute(6)]
         public bool check_score
         {
             get
@@ -526,8 +526,8 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1501794456)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)122, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)7)]
+        [EbxFieldMetaAttribute(24739, 122, null, false, 0)]
+        [FieldIndexAttribute(7)]
         public bool check_team
         {
             get
@@ -541,8 +541,8 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1688073045)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)123, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)18)]
+        [EbxFieldMetaAttribute(24739, 123, null, false, 0)]
+        [FieldIndexAttribute(18)]
         public bool is_moment_active
         {
             get

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// <para>EBX asset type </para>
     /// <para>{29a459e3-f471-8c82-2022-ca2d48a1783c}</para>
     /// </summary>
-    [EbxClassMetaAttribute((global::System.UInt16)49, (byte)8, (global::System.UInt16)96, "FootballAttribsysShared")]
+    [EbxClassMetaAttribute(49, 8, 96, "FootballAttribsysShared")]
     [GuidAttribute("29a459e3-f471-8c82-2022-ca2d48a1783c")]
     [TypeInfoGuidAttribute("8c82f471-2220-2dca-48a1-783c2b45e7ef")]
     [HashAttribute(466524586)]
@@ -94,8 +94,8 @@ namespace Sdk.Ebx
         /// two_minute_drive.
         /// </summary>
         [HashAttribute(-1935092071)]
-        [EbxFieldMetaAttribute((global::System.UInt16)8307, (global::System.UInt32)32, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)20)]
+        [EbxFieldMetaAttribute(8307, 32, null, false, 0)]
+        [FieldIndexAttribute(20)]
         public CString moment_completed_success_string
         {
             get
@@ -109,8 +109,8 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1610142470)]
-        [EbxFieldMetaAttribute((global::System.UInt16)8307, (global::System.UInt32)40, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)19)]
+        [EbxFieldMetaAttribute(8307, 40, null, false, 0)]
+        [FieldIndexAttribute(19)]
         public CString moment_completed_failure_string
         {
             get
@@ -124,8 +124,8 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(2012551388)]
-        [EbxFieldMetaAttribute((global::System.UInt16)8307, (global::System.UInt32)48, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)21)]
+        [EbxFieldMetaAttribute(8307, 48, null, false, 0)]
+        [FieldIndexAttribute(21)]
         public CString moment_found_prompt_string
         {
             get
@@ -143,8 +143,8 @@ namespace Sdk.Ebx
         /// distance_to_endzone at offset 64.
         /// </summary>
         [HashAttribute(768910960)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24709, (global::System.UInt32)56, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)16)]
+        [EbxFieldMetaAttribute(24709, 56, null, false, 0)]
+        [FieldIndexAttribute(16)]
         public global::Sdk.Ebx.ComparisonOperand field_position_compare
         {
             get
@@ -158,8 +158,8 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1383923005)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24819, (global::System.UInt32)60, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)26)]
+        [EbxFieldMetaAttribute(24819, 60, null, false, 0)]
+        [FieldIndexAttribute(26)]
         public int score_difference_range_min
         {
             get
@@ -173,8 +173,8 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1402772245)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24835, (global::System.UInt32)64, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)13)]
+        [EbxFieldMetaAttribute(24835, 64, null, false, 0)]
+        [FieldIndexAttribute(13)]
         public uint distance_to_endzone
         {
             get
@@ -188,8 +188,8 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(141072569)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24709, (global::System.UInt32)68, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)22)]
+        [EbxFieldMetaAttribute(24709, 68, null, false, 0)]
+        [FieldIndexAttribute(22)]
         public global::Sdk.Ebx.PlayType play_type
         {
             get
@@ -203,8 +203,8 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-229065736)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24835, (global::System.UInt32)72, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)14)]
+        [EbxFieldMetaAttribute(24835, 72, null, false, 0)]
+        [FieldIndexAttribute(14)]
         public uint distance_to_first_down
         {
             get
@@ -218,8 +218,8 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-329083921)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24709, (global::System.UInt32)76, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)9)]
+        [EbxFieldMetaAttribute(24709, 76, null, false, 0)]
+        [FieldIndexAttribute(9)]
         public global::Sdk.Ebx.MomentCompletionCondition completion_condition
         {
             get
@@ -233,8 +233,8 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(164421192)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24835, (global::System.UInt32)80, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)24)]
+        [EbxFieldMetaAttribute(24835, 80, null, false, 0)]
+        [FieldIndexAttribute(24)]
         public uint priority
         {
             get
@@ -248,8 +248,8 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-547357499)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24819, (global::System.UInt32)84, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)10)]
+        [EbxFieldMetaAttribute(24819, 84, null, false, 0)]
+        [FieldIndexAttribute(10)]
         public int current_down
         {
             get
@@ -263,8 +263,8 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-2069133197)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24835, (global::System.UInt32)88, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)29)]
+        [EbxFieldMetaAttribute(24835, 88, null, false, 0)]
+        [FieldIndexAttribute(29)]
         public uint time_remaining_range_min
         {
             get
@@ -282,8 +282,8 @@ namespace Sdk.Ebx
         /// distance_to_first_down, is at offset 72.
         /// </summary>
         [HashAttribute(-853836974)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24709, (global::System.UInt32)92, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)15)]
+        [EbxFieldMetaAttribute(24709, 92, null, false, 0)]
+        [FieldIndexAttribute(15)]
         public global::Sdk.Ebx.ComparisonOperand distance_to_first_down_compare
         {
             get
@@ -297,8 +297,8 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-477697229)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24835, (global::System.UInt32)96, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)28)]
+        [EbxFieldMetaAttribute(24835, 96, null, false, 0)]
+        [FieldIndexAttribute(28)]
         public uint time_remaining_range_max
         {
             get
@@ -312,8 +312,8 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1443897345)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24819, (global::System.UInt32)100, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)25)]
+        [EbxFieldMetaAttribute(24819, 100, null, false, 0)]
+        [FieldIndexAttribute(25)]
         public int score_difference_range_max
         {
             get
@@ -327,8 +327,8 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-939191772)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24835, (global::System.UInt32)104, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)23)]
+        [EbxFieldMetaAttribute(24835, 104, null, false, 0)]
+        [FieldIndexAttribute(23)]
         public uint presentation_id
         {
             get
@@ -342,8 +342,8 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1491248017)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24835, (global::System.UInt32)108, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)11)]
+        [EbxFieldMetaAttribute(24835, 108, null, false, 0)]
+        [FieldIndexAttribute(11)]
         public uint current_quarter
         {
             get
@@ -357,8 +357,8 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-2061448039)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)112, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)4)]
+        [EbxFieldMetaAttribute(24739, 112, null, false, 0)]
+        [FieldIndexAttribute(4)]
         public bool check_play_type
         {
             get
@@ -372,8 +372,8 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-875849101)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)113, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)17)]
+        [EbxFieldMetaAttribute(24739, 113, null, false, 0)]
+        [FieldIndexAttribute(17)]
         public bool is_exclusive
         {
             get
@@ -387,8 +387,8 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(2084794104)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)114, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)27)]
+        [EbxFieldMetaAttribute(24739, 114, null, false, 0)]
+        [FieldIndexAttribute(27)]
         public bool team_is_user_offense
         {
             get
@@ -402,8 +402,8 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(342097567)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)115, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)3)]
+        [EbxFieldMetaAttribute(24739, 115, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public bool check_field_position
         {
             get
@@ -417,8 +417,8 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-101751561)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)116, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)2)]
+        [EbxFieldMetaAttribute(24739, 116, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public bool check_down
         {
             get
@@ -432,8 +432,8 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(164063481)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)117, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)5)]
+        [EbxFieldMetaAttribute(24739, 117, null, false, 0)]
+        [FieldIndexAttribute(5)]
         public bool check_quarter
         {
             get
@@ -447,8 +447,8 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1842192013)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)118, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)1)]
+        [EbxFieldMetaAttribute(24739, 118, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public bool check_distance_to_first_down
         {
             get
@@ -462,8 +462,8 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(122778145)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)119, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)8)]
+        [EbxFieldMetaAttribute(24739, 119, null, false, 0)]
+        [FieldIndexAttribute(8)]
         public bool check_time_remaining
         {
             get
@@ -477,8 +477,8 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(2019923952)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)120, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)12)]
+        [EbxFieldMetaAttribute(24739, 120, null, false, 0)]
+        [FieldIndexAttribute(12)]
         public bool disallow_for_special_teams_downs
         {
             get
@@ -492,8 +492,8 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-468645364)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)121, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)6)]
+        [EbxFieldMetaAttribute(24739, 121, null, false, 0)]
+        [FieldIndexAttribute(6)]
         public bool check_score
         {
             get
@@ -507,8 +507,8 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(1501794456)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)122, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)7)]
+        [EbxFieldMetaAttribute(24739, 122, null, false, 0)]
+        [FieldIndexAttribute(7)]
         public bool check_team
         {
             get
@@ -522,8 +522,8 @@ namespace Sdk.Ebx
         }
         
         [HashAttribute(-1688073045)]
-        [EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)123, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute((int)18)]
+        [EbxFieldMetaAttribute(24739, 123, null, false, 0)]
+        [FieldIndexAttribute(18)]
         public bool is_moment_active
         {
             get

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
     /// FieldIndex order differs from offset order here: the bool at 0x30 is index 1 while the ints
     /// start at index 5 at 0x20, so display order and byte layout must be edited independently.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)0x30, (byte)0x08, (ushort)0x28, "TormetroBroadcastingShared")]
+    [EbxClassMetaAttribute(0x30, 0x08, 0x28, "TormetroBroadcastingShared")]
     [GuidAttribute("934f305d-d619-5578-506c-a81929af3b1d")]
     [TypeInfoGuidAttribute("5578d619-6c50-19a8-29af-3b1df180f688")]
     [HashAttribute(1694105651)]
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         /// 0x30.
         /// </summary>
         [HashAttribute(302091161)]
-        [EbxFieldMetaAttribute((ushort)0x40f3, 0x20, (System.Type)null, false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x40f3, 0x20, (System.Type)null, false, 0x0000)]
         [FieldIndexAttribute(5)]
         public int user_celeb_finishing_move_blend_type
         {
@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1441855670)]
-        [EbxFieldMetaAttribute((ushort)0x40f3, 0x24, (System.Type)null, false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x40f3, 0x24, (System.Type)null, false, 0x0000)]
         [FieldIndexAttribute(4)]
         public int user_celeb_finishing_move_blend_length
         {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1551480626)]
-        [EbxFieldMetaAttribute((ushort)0x40f3, 0x28, (System.Type)null, false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x40f3, 0x28, (System.Type)null, false, 0x0000)]
         [FieldIndexAttribute(2)]
         public int user_celeb_blend_length
         {
@@ -59,7 +59,7 @@ namespace Sdk.Ebx {
         }
         
         [HashAttribute(1345395226)]
-        [EbxFieldMetaAttribute((ushort)0x40f3, 0x2c, (System.Type)null, false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x40f3, 0x2c, (System.Type)null, false, 0x0000)]
         [FieldIndexAttribute(3)]
         public int user_celeb_blend_type
         {
@@ -77,7 +77,7 @@ namespace Sdk.Ebx {
         /// Type code 0x40a3 marks a bool, distinct from 0x40f3 used for the int fields.
         /// </summary>
         [HashAttribute(1630500054)]
-        [EbxFieldMetaAttribute((ushort)0x40a3, 0x30, (System.Type)null, false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute(0x40a3, 0x30, (System.Type)null, false, 0x0000)]
         [FieldIndexAttribute(1)]
         public bool use_herocam_userceleb
         {

@@ -3,7 +3,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Type Descriptor: { guid: "f77438b2-0c80-e6fe-74d1-5405a84db8c5", name: "wraps", namespace: "Sdk.Ebx" }
 	/// </summary>
-	[EbxClassMeta((ushort)49, (byte)8, (ushort)88, "FootballAttribsysShared")]
+	[EbxClassMeta(49, 8, 88, "FootballAttribsysShared")]
 	[Guid("f77438b2-0c80-e6fe-74d1-5405a84db8c5")]
 	[TypeInfoGuid("e6fe0c80-d174-0554-a84d-b8c5e4070cf7")]
 	[Hash(-1280401957)]
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
 		/// Hash: { value: "0x8f0c3d89", text: "Momentum_Preserve_Factor" }
 		/// </summary>
 		[Hash(-1895023223)]
-		[EbxFieldMeta((ushort)68, 32u, null, true, (ushort)24883)]
+		[EbxFieldMeta(68, 32u, null, true, 24883)]
 		[FieldIndex(17)]
 		public global::System.Collections.Generic.List<float> Momentum_Preserve_Factor
 		{
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
 		/// Hash: { value: "0xfe55b6e9", text: "Momentum_Def_Str" }
 		/// </summary>
 		[Hash(-27937047)]
-		[EbxFieldMeta((ushort)49, 40u, typeof(global::Sdk.Ebx.FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 40u, typeof(global::Sdk.Ebx.FloatCurve), false, 0)]
 		[FieldIndex(7)]
 		public PointerRef Momentum_Def_Str
 		{
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
 		/// Hash: { value: "0xbff690d1", text: "Momentum_Off_Truck" }
 		/// </summary>
 		[Hash(-1074360111)]
-		[EbxFieldMeta((ushort)49, 48u, typeof(global::Sdk.Ebx.FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 48u, typeof(global::Sdk.Ebx.FloatCurve), false, 0)]
 		[FieldIndex(14)]
 		public PointerRef Momentum_Off_Truck
 		{
@@ -70,7 +70,7 @@ namespace Sdk.Ebx
 		/// Hash: { value: "0xb1517760", text: "Momentum_Def_Hitpower" }
 		/// </summary>
 		[Hash(-1320061088)]
-		[EbxFieldMeta((ushort)49, 56u, typeof(global::Sdk.Ebx.FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 56u, typeof(global::Sdk.Ebx.FloatCurve), false, 0)]
 		[FieldIndex(4)]
 		public PointerRef Momentum_Def_Hitpower
 		{
@@ -88,7 +88,7 @@ namespace Sdk.Ebx
 		/// Hash: { value: "0xd4fec546", text: "Momentum_Off_Str" }
 		/// </summary>
 		[Hash(-721500858)]
-		[EbxFieldMeta((ushort)49, 64u, typeof(global::Sdk.Ebx.FloatCurve), false, (ushort)0)]
+		[EbxFieldMeta(49, 64u, typeof(global::Sdk.Ebx.FloatCurve), false, 0)]
 		[FieldIndex(11)]
 		public PointerRef Momentum_Off_Str
 		{
@@ -106,7 +106,7 @@ namespace Sdk.Ebx
 		/// Hash: { value: "0x91df6a5c", text: "Momentum_Friction" }
 		/// </summary>
 		[Hash(-1847629220)]
-		[EbxFieldMeta((ushort)24883, 72u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 72u, null, false, 0)]
 		[FieldIndex(10)]
 		public float Momentum_Friction
 		{
@@ -124,7 +124,7 @@ namespace Sdk.Ebx
 		/// Hash: { value: "0x088236c1", text: "Momentum_Off_Str_Max" }
 		/// </summary>
 		[Hash(142751425)]
-		[EbxFieldMeta((ushort)24883, 76u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 76u, null, false, 0)]
 		[FieldIndex(12)]
 		public float Momentum_Off_Str_Max
 		{
@@ -142,7 +142,7 @@ namespace Sdk.Ebx
 		/// Hash: { value: "0x32fc5eac", text: "Global_Interpolation_MaxSpeedPct_Sec" }
 		/// </summary>
 		[Hash(855400108)]
-		[EbxFieldMeta((ushort)24883, 80u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 80u, null, false, 0)]
 		[FieldIndex(2)]
 		public float Global_Interpolation_MaxSpeedPct_Sec
 		{
@@ -160,7 +160,7 @@ namespace Sdk.Ebx
 		/// Hash: { value: "0xe98fb545", text: "Global_Interpolation_MaxSpeedPct_Pri" }
 		/// </summary>
 		[Hash(-376457915)]
-		[EbxFieldMeta((ushort)24883, 84u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 84u, null, false, 0)]
 		[FieldIndex(1)]
 		public float Global_Interpolation_MaxSpeedPct_Pri
 		{
@@ -178,7 +178,7 @@ namespace Sdk.Ebx
 		/// Hash: { value: "0x0ead08f1", text: "Momentum_Def_Str_Min" }
 		/// </summary>
 		[Hash(246221041)]
-		[EbxFieldMeta((ushort)24883, 88u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 88u, null, false, 0)]
 		[FieldIndex(9)]
 		public float Momentum_Def_Str_Min
 		{
@@ -196,7 +196,7 @@ namespace Sdk.Ebx
 		/// Hash: { value: "0x28187b57", text: "Momentum_Def_Hitpower_Max" }
 		/// </summary>
 		[Hash(672693079)]
-		[EbxFieldMeta((ushort)24883, 92u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 92u, null, false, 0)]
 		[FieldIndex(5)]
 		public float Momentum_Def_Hitpower_Max
 		{
@@ -214,7 +214,7 @@ namespace Sdk.Ebx
 		/// Hash: { value: "0x8e5fcfd8", text: "Momentum_Off_Truck_Max" }
 		/// </summary>
 		[Hash(-1906323496)]
-		[EbxFieldMeta((ushort)24883, 96u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 96u, null, false, 0)]
 		[FieldIndex(15)]
 		public float Momentum_Off_Truck_Max
 		{
@@ -232,7 +232,7 @@ namespace Sdk.Ebx
 		/// Hash: { value: "0x77c786f1", text: "Momentum_Def_Str_Max" }
 		/// </summary>
 		[Hash(2009564913)]
-		[EbxFieldMeta((ushort)24883, 100u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 100u, null, false, 0)]
 		[FieldIndex(8)]
 		public float Momentum_Def_Str_Max
 		{
@@ -250,7 +250,7 @@ namespace Sdk.Ebx
 		/// Hash: { value: "0x6bef2818", text: "Global_PrimarySecondaryProximityThreshold" }
 		/// </summary>
 		[Hash(1810835480)]
-		[EbxFieldMeta((ushort)24883, 104u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 104u, null, false, 0)]
 		[FieldIndex(3)]
 		public float Global_PrimarySecondaryProximityThreshold
 		{
@@ -268,7 +268,7 @@ namespace Sdk.Ebx
 		/// Hash: { value: "0x60cf3f86", text: "Momentum_Off_Truck_Min" }
 		/// </summary>
 		[Hash(1624194950)]
-		[EbxFieldMeta((ushort)24883, 108u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 108u, null, false, 0)]
 		[FieldIndex(16)]
 		public float Momentum_Off_Truck_Min
 		{
@@ -286,7 +286,7 @@ namespace Sdk.Ebx
 		/// Hash: { value: "0xcc3966cc", text: "Momentum_Off_Str_Min" }
 		/// </summary>
 		[Hash(-868653364)]
-		[EbxFieldMeta((ushort)24883, 112u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 112u, null, false, 0)]
 		[FieldIndex(13)]
 		public float Momentum_Off_Str_Min
 		{
@@ -304,7 +304,7 @@ namespace Sdk.Ebx
 		/// Hash: { value: "0x0fee8b44", text: "Momentum_Def_Hitpower_Min" }
 		/// </summary>
 		[Hash(267291460)]
-		[EbxFieldMeta((ushort)24883, 116u, null, false, (ushort)0)]
+		[EbxFieldMeta(24883, 116u, null, false, 0)]
 		[FieldIndex(6)]
 		public float Momentum_Def_Hitpower_Min
 		{

@@ -39,7 +39,7 @@ namespace FrostySdk.Ebx
 	/// not FieldIndexAttribute. The index values are scattered (7, 2, 4, 11, ...), so reordering
 	/// properties by index would separate each one from its offset.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)152, "FootballGameplayShared")]
+	[EbxClassMetaAttribute(49, 8, 152, "FootballGameplayShared")]
 	[GuidAttribute("63f90553-c975-8bc7-8c3b-8902b86a4c90")]
 	public class OnTheFieldTeamOptionConfig : Asset
 	{
@@ -49,7 +49,7 @@ namespace FrostySdk.Ebx
 		/// begins at 0x70.
 		/// </summary>
 		[FieldIndexAttribute(7)]
-		[EbxFieldMetaAttribute((ushort)0x4022, 0x20, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x4022, 0x20, null, false, 0x0)]
 		[HashAttribute(1447585655)]
 		public AutoFatigueOverride FatigueDT
 		{
@@ -58,7 +58,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((ushort)0x4022, 0x28, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x4022, 0x28, null, false, 0x0)]
 		[HashAttribute(443374891)]
 		public AutoFatigueOverride FatigueQB
 		{
@@ -67,7 +67,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(4)]
-		[EbxFieldMetaAttribute((ushort)0x4022, 0x30, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x4022, 0x30, null, false, 0x0)]
 		[HashAttribute(-1546823018)]
 		public AutoFatigueOverride FatigueWR
 		{
@@ -76,7 +76,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(11)]
-		[EbxFieldMetaAttribute((ushort)0x4022, 0x38, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x4022, 0x38, null, false, 0x0)]
 		[HashAttribute(890540743)]
 		public AutoFatigueOverride FatigueS
 		{
@@ -85,7 +85,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute((ushort)0x4022, 0x40, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x4022, 0x40, null, false, 0x0)]
 		[HashAttribute(1806914884)]
 		public AutoFatigueOverride FatigueRB
 		{
@@ -94,7 +94,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(10)]
-		[EbxFieldMetaAttribute((ushort)0x4022, 0x48, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x4022, 0x48, null, false, 0x0)]
 		[HashAttribute(-956931963)]
 		public AutoFatigueOverride FatigueCB
 		{
@@ -103,7 +103,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(5)]
-		[EbxFieldMetaAttribute((ushort)0x4022, 0x50, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x4022, 0x50, null, false, 0x0)]
 		[HashAttribute(-849131174)]
 		public AutoFatigueOverride FatigueFBTE
 		{
@@ -112,7 +112,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(8)]
-		[EbxFieldMetaAttribute((ushort)0x4022, 0x58, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x4022, 0x58, null, false, 0x0)]
 		[HashAttribute(1224900379)]
 		public AutoFatigueOverride FatigueDE
 		{
@@ -121,7 +121,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(6)]
-		[EbxFieldMetaAttribute((ushort)0x4022, 0x60, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x4022, 0x60, null, false, 0x0)]
 		[HashAttribute(1237232010)]
 		public AutoFatigueOverride FatigueOL
 		{
@@ -130,7 +130,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(9)]
-		[EbxFieldMetaAttribute((ushort)0x4022, 0x68, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x4022, 0x68, null, false, 0x0)]
 		[HashAttribute(1612770059)]
 		public AutoFatigueOverride FatigueLB
 		{
@@ -143,7 +143,7 @@ namespace FrostySdk.Ebx
 		/// code 0x6085 and a 4-byte stride. For example, 0x70 + 4 × 13 = 0xa4 for the last field.
 		/// </summary>
 		[FieldIndexAttribute(17)]
-		[EbxFieldMetaAttribute((ushort)0x6085, 0x70, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6085, 0x70, null, false, 0x0)]
 		[HashAttribute(-942163093)]
 		public OnOffOverride InGameHints
 		{
@@ -152,7 +152,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(18)]
-		[EbxFieldMetaAttribute((ushort)0x6085, 0x74, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6085, 0x74, null, false, 0x0)]
 		[HashAttribute(-665257388)]
 		public OnOffOverride CameraToggle
 		{
@@ -161,7 +161,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(16)]
-		[EbxFieldMetaAttribute((ushort)0x6085, 0x78, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6085, 0x78, null, false, 0x0)]
 		[HashAttribute(1136690440)]
 		public OnOffOverride StrategyPadQuickLinks
 		{
@@ -170,7 +170,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(13)]
-		[EbxFieldMetaAttribute((ushort)0x6085, 0x7c, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6085, 0x7c, null, false, 0x0)]
 		[HashAttribute(1104247304)]
 		public OnOffOverride AutoPass
 		{
@@ -179,7 +179,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)0x6085, 0x80, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6085, 0x80, null, false, 0x0)]
 		[HashAttribute(89956397)]
 		public OnOffOverride AutoSub
 		{
@@ -188,7 +188,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(24)]
-		[EbxFieldMetaAttribute((ushort)0x6085, 0x84, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6085, 0x84, null, false, 0x0)]
 		[HashAttribute(-2018191141)]
 		public OnOffOverride AutoFlipDefPlay
 		{
@@ -197,7 +197,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(22)]
-		[EbxFieldMetaAttribute((ushort)0x6085, 0x88, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6085, 0x88, null, false, 0x0)]
 		[HashAttribute(424890211)]
 		public GameSkill SkillLevel
 		{
@@ -206,7 +206,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(23)]
-		[EbxFieldMetaAttribute((ushort)0x6085, 0x8c, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6085, 0x8c, null, false, 0x0)]
 		[HashAttribute(-1410485210)]
 		public BallCarrierSpecialMove_DBE BallCarrierSpecialMove
 		{
@@ -215,7 +215,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(21)]
-		[EbxFieldMetaAttribute((ushort)0x6085, 0x90, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6085, 0x90, null, false, 0x0)]
 		[HashAttribute(-2002878467)]
 		public OnOffOverride SwitchAssist
 		{
@@ -224,7 +224,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(14)]
-		[EbxFieldMetaAttribute((ushort)0x6085, 0x94, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6085, 0x94, null, false, 0x0)]
 		[HashAttribute(-1701056495)]
 		public OnOffOverride AutoSprint
 		{
@@ -233,7 +233,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(12)]
-		[EbxFieldMetaAttribute((ushort)0x6085, 0x98, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6085, 0x98, null, false, 0x0)]
 		[HashAttribute(191405843)]
 		public OnOffOverride AutoAvoid
 		{
@@ -242,7 +242,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(20)]
-		[EbxFieldMetaAttribute((ushort)0x6085, 0x9c, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6085, 0x9c, null, false, 0x0)]
 		[HashAttribute(-1436415167)]
 		public OnOffOverride BallHawk
 		{
@@ -251,7 +251,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(19)]
-		[EbxFieldMetaAttribute((ushort)0x6085, 0xa0, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6085, 0xa0, null, false, 0x0)]
 		[HashAttribute(143936890)]
 		public OnOffOverride HeatSeeker
 		{
@@ -260,7 +260,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(15)]
-		[EbxFieldMetaAttribute((ushort)0x6085, 0xa4, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6085, 0xa4, null, false, 0x0)]
 		[HashAttribute(-173194922)]
 		public OnOffOverride ShowStrategyPad
 		{
@@ -307,7 +307,7 @@ namespace FrostySdk.Ebx
 	/// order carries no meaning; only the values do.
 	/// </summary>
 	[GuidAttribute("5d740e96-bcc0-cfa1-67c8-f988e2e2e87c")]
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "FootballGameplayShared")]
+	[EbxClassMetaAttribute(49, 8, 40, "FootballGameplayShared")]
 	public class OnTheFieldUserOptionConfig : Asset
 	{
 		/// <summary>
@@ -315,7 +315,7 @@ namespace FrostySdk.Ebx
 		/// index does not follow the position.
 		/// </summary>
 		[FieldIndexAttribute(5)]
-		[EbxFieldMetaAttribute((ushort)0x6085, 0x20, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6085, 0x20, null, false, 0x0)]
 		[HashAttribute(-1131798471)]
 		public OnOffOverride CoachingTipsEnabled
 		{
@@ -324,7 +324,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(4)]
-		[EbxFieldMetaAttribute((ushort)0x6085, 0x24, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6085, 0x24, null, false, 0x0)]
 		[HashAttribute(-894194000)]
 		public OnOffOverride CareerGameBoostInfo
 		{
@@ -333,7 +333,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)0x6085, 0x28, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6085, 0x28, null, false, 0x0)]
 		[HashAttribute(1260265697)]
 		public OnOffOverride PrevPlayInfo
 		{
@@ -342,7 +342,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((ushort)0x6085, 0x2c, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6085, 0x2c, null, false, 0x0)]
 		[HashAttribute(-526452777)]
 		public OnOffOverride OverheadNotifications
 		{
@@ -351,7 +351,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute((ushort)0x6085, 0x30, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6085, 0x30, null, false, 0x0)]
 		[HashAttribute(-753260209)]
 		public OnOffOverride PassingCam
 		{
@@ -374,31 +374,31 @@ namespace FrostySdk.Ebx
 	/// The timeline event classes have no fields and share the same class meta, so they differ only
 	/// by type name and GUID. The GUID is what identifies each one.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)0, "Timeline")]
+	[EbxClassMetaAttribute(16418, 1, 0, "Timeline")]
 	[GuidAttribute("9d539b9a-f225-008a-d731-0ed4030a6aff")]
 	public class OnTimelineFinished
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)0, "Timeline")]
+	[EbxClassMetaAttribute(16418, 1, 0, "Timeline")]
 	[GuidAttribute("6dba75ad-cb78-40e5-b997-9f25e88c2e0e")]
 	public class OnTimelinePaused
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)0, "Timeline")]
+	[EbxClassMetaAttribute(16418, 1, 0, "Timeline")]
 	[GuidAttribute("fefdab6e-481b-fb95-95be-092e0395b668")]
 	public class OnTimelineStarted
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)0, "Timeline")]
+	[EbxClassMetaAttribute(16418, 1, 0, "Timeline")]
 	[GuidAttribute("549e04bc-3650-f74d-4a0c-430319af4d70")]
 	public class OnTimelineStopped
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)0, "Timeline")]
+	[EbxClassMetaAttribute(16418, 1, 0, "Timeline")]
 	[GuidAttribute("3b704702-6bc1-1f97-0317-8b769ea2ddad")]
 	public class OnTimelineUnpaused
 	{
@@ -410,13 +410,13 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Adds no fields of its own. All of its layout comes from EmitterGraph.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)448, "Emitter")]
+	[EbxClassMetaAttribute(49, 16, 448, "Emitter")]
 	[GuidAttribute("48fe0611-0484-c934-dbdc-be6a79543907")]
 	public class OperatorEmitterGraph : EmitterGraph
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+	[EbxClassMetaAttribute(49, 8, 56, "FootballShared")]
 	[GuidAttribute("4f4793c3-421d-dd55-532a-db2a0a426ef1")]
 	public class OppositeSide_Receiver_1NodeData : FootballAttributeNodeData
 	{
@@ -426,7 +426,7 @@ namespace FrostySdk.Ebx
 		/// three sibling receiver node classes below.
 		/// </summary>
 		[FieldIndexAttribute(10)]
-		[EbxFieldMetaAttribute((ushort)0x6085, 0x50, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6085, 0x50, null, false, 0x0)]
 		[HashAttribute(2065448924)]
 		public BtReadWrite ReadWrite
 		{
@@ -439,7 +439,7 @@ namespace FrostySdk.Ebx
 		/// four. Renaming this property alone would not change the stored hash.
 		/// </summary>
 		[FieldIndexAttribute(11)]
-		[EbxFieldMetaAttribute((ushort)0x6085, 0x54, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6085, 0x54, null, false, 0x0)]
 		[HashAttribute(27222989)]
 		public BlackboardPlayerId OppositeSide_Receiver_1
 		{
@@ -455,12 +455,12 @@ namespace FrostySdk.Ebx
 
 namespace FrostySdk.Ebx
 {
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+	[EbxClassMetaAttribute(49, 8, 56, "FootballShared")]
 	[GuidAttribute("03d1ca5b-befd-758a-32ce-d09e4ed8bd68")]
 	public class OppositeSide_Receiver_2NodeData : FootballAttributeNodeData
 	{
 		[FieldIndexAttribute(10)]
-		[EbxFieldMetaAttribute((ushort)0x6085, 0x50, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6085, 0x50, null, false, 0x0)]
 		[HashAttribute(2065448924)]
 		public BtReadWrite ReadWrite
 		{
@@ -469,7 +469,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(11)]
-		[EbxFieldMetaAttribute((ushort)0x6085, 0x54, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6085, 0x54, null, false, 0x0)]
 		[HashAttribute(-1109644104)]
 		public BlackboardPlayerId OppositeSide_Receiver_2
 		{
@@ -485,12 +485,12 @@ namespace FrostySdk.Ebx
 
 namespace FrostySdk.Ebx
 {
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+	[EbxClassMetaAttribute(49, 8, 56, "FootballShared")]
 	[GuidAttribute("854b05c1-3adb-46fe-e3b2-52482a1d734a")]
 	public class OppositeSide_Receiver_3NodeData : FootballAttributeNodeData
 	{
 		[FieldIndexAttribute(10)]
-		[EbxFieldMetaAttribute((ushort)0x6085, 0x50, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6085, 0x50, null, false, 0x0)]
 		[HashAttribute(2065448924)]
 		public BtReadWrite ReadWrite
 		{
@@ -499,7 +499,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(11)]
-		[EbxFieldMetaAttribute((ushort)0x6085, 0x54, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6085, 0x54, null, false, 0x0)]
 		[HashAttribute(795747303)]
 		public BlackboardPlayerId OppositeSide_Receiver_3
 		{
@@ -515,12 +515,12 @@ namespace FrostySdk.Ebx
 
 namespace FrostySdk.Ebx
 {
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+	[EbxClassMetaAttribute(49, 8, 56, "FootballShared")]
 	[GuidAttribute("ef9bdc13-4acf-617c-037d-386a7357b3b4")]
 	public class OppositeSide_Receiver_4NodeData : FootballAttributeNodeData
 	{
 		[FieldIndexAttribute(10)]
-		[EbxFieldMetaAttribute((ushort)0x6085, 0x50, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6085, 0x50, null, false, 0x0)]
 		[HashAttribute(2065448924)]
 		public BtReadWrite ReadWrite
 		{
@@ -529,7 +529,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(11)]
-		[EbxFieldMetaAttribute((ushort)0x6085, 0x54, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6085, 0x54, null, false, 0x0)]
 		[HashAttribute(1779079158)]
 		public BlackboardPlayerId OppositeSide_Receiver_4
 		{
@@ -548,18 +548,18 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Carries no fields. The configurable inputs live on Or4EntityData.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Entity")]
+	[EbxClassMetaAttribute(49, 4, 0, "Entity")]
 	[GuidAttribute("3d4d246c-21f0-9918-9502-b6c86fcbde41")]
 	public class Or4Entity : Entity
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "Entity")]
+	[EbxClassMetaAttribute(49, 8, 24, "Entity")]
 	[GuidAttribute("169dc37b-473a-c43e-157e-3cfa268f3c4f")]
 	public class Or4EntityData : EntityData
 	{
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)0x6085, 0x20, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6085, 0x20, null, false, 0x0)]
 		[HashAttribute(-565938972)]
 		public Realm Realm
 		{
@@ -573,7 +573,7 @@ namespace FrostySdk.Ebx
 		/// 5 in a different order.
 		/// </summary>
 		[FieldIndexAttribute(5)]
-		[EbxFieldMetaAttribute((ushort)0x60a3, 0x24, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x60a3, 0x24, null, false, 0x0)]
 		[HashAttribute(-560649557)]
 		public bool In4
 		{
@@ -582,7 +582,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(4)]
-		[EbxFieldMetaAttribute((ushort)0x60a3, 0x25, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x60a3, 0x25, null, false, 0x0)]
 		[HashAttribute(1540857160)]
 		public bool In3
 		{
@@ -591,7 +591,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((ushort)0x60a3, 0x26, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x60a3, 0x26, null, false, 0x0)]
 		[HashAttribute(2058975048)]
 		public bool In1
 		{
@@ -600,7 +600,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute((ushort)0x60a3, 0x27, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x60a3, 0x27, null, false, 0x0)]
 		[HashAttribute(213411000)]
 		public bool In2
 		{
@@ -623,7 +623,7 @@ namespace FrostySdk.Ebx
 
 namespace FrostySdk.Ebx
 {
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Audio")]
+	[EbxClassMetaAttribute(49, 8, 16, "Audio")]
 	[GuidAttribute("6699072f-b5e0-b5b1-42cf-25ba6be9666c")]
 	public class OrderSoundContextAccumulationData : SoundContextAccumulationData
 	{
@@ -632,7 +632,7 @@ namespace FrostySdk.Ebx
 		/// subclass adds.
 		/// </summary>
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)0x6085, 0x18, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6085, 0x18, null, false, 0x0)]
 		[HashAttribute(-801646657)]
 		public OrderSoundContextAccumulationMode Mode
 		{
@@ -650,13 +650,13 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Carries no fields of its own. All of its layout comes from Entity.
 	/// </summary>
-	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Entity")]
+	[EbxClassMetaAttribute(49, 4, 0, "Entity")]
 	[GuidAttribute("8618a313-6912-65ac-fc78-9874668ca788")]
 	public class OrEntity : Entity
 	{
 	}
 
-	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "Audio")]
+	[EbxClassMetaAttribute(49, 8, 24, "Audio")]
 	[GuidAttribute("5dc0d784-593d-1ab7-291b-27117977609c")]
 	public class OrientationNodeData : AudioGraphNodeData
 	{
@@ -667,7 +667,7 @@ namespace FrostySdk.Ebx
 		/// PointerRef.
 		/// </summary>
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute((ushort)0x44, 0x18, typeof(OrientationNodeEntry), true, 0x31)]
+		[EbxFieldMetaAttribute(0x44, 0x18, typeof(OrientationNodeEntry), true, 0x31)]
 		[HashAttribute(-2054821597)]
 		public List<PointerRef> Entries
 		{
@@ -679,7 +679,7 @@ namespace FrostySdk.Ebx
 		/// Holds an instance from construction, like Entries, so it is never null on a new object.
 		/// </summary>
 		[FieldIndexAttribute(0)]
-		[EbxFieldMetaAttribute((ushort)0x4022, 0x20, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x4022, 0x20, null, false, 0x0)]
 		[HashAttribute(68020239)]
 		public AudioGraphNodePort ListenerAngularVelocity
 		{
@@ -691,7 +691,7 @@ namespace FrostySdk.Ebx
 		/// An enum stored in 4 bytes at 0x28, after the 8-byte port at 0x20.
 		/// </summary>
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute((ushort)0x6085, 0x28, null, false, 0x0)]
+		[EbxFieldMetaAttribute(0x6085, 0x28, null, false, 0x0)]
 		[HashAttribute(2005191908)]
 		public OrientationNodeVersion Version
 		{

@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx
     /// This inherits from VegetationEntity, not Entity, so it takes that class's members.
     /// </summary>
     [GuidAttribute("2bc763fe-b701-6ea6-6d77-854a52a7bc2e")]
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Vegetation")]
+    [EbxClassMeta(49, 4, 0, "Vegetation")]
     public class ServerVegetationEntity : VegetationEntity
     {
         public ServerVegetationEntity()
@@ -30,7 +30,7 @@ namespace FrostySdk.Ebx
     }
 
     [GuidAttribute("d0fbc703-cfe9-91b1-e019-fbc3c767551f")]
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Vegetation")]
+    [EbxClassMeta(49, 4, 0, "Vegetation")]
     public class ServerVegetationTreeEntity : VegetationTreeEntity
     {
         public ServerVegetationTreeEntity()
@@ -43,7 +43,7 @@ namespace FrostySdk.Ebx
     /// the 16418 and 8 meta values.
     /// </summary>
     [GuidAttribute("f855d566-1403-fc80-526d-75ec9e98c93f")]
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMeta(16418, 8, 0, "ExampleGameplayServer")]
     public class ServerVehicleDamageMessage
     {
         public ServerVehicleDamageMessage()
@@ -52,7 +52,7 @@ namespace FrostySdk.Ebx
     }
 
     [GuidAttribute("45aebf10-dd9c-ec9c-800e-78efd1207613")]
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMeta(16418, 8, 0, "ExampleGameplayServer")]
     public class ServerVehicleDestroyedMessage
     {
         public ServerVehicleDestroyedMessage()
@@ -61,7 +61,7 @@ namespace FrostySdk.Ebx
     }
 
     [GuidAttribute("90451062-d394-e308-a96a-7a91afa058ab")]
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMeta(16418, 8, 0, "ExampleGameplayServer")]
     public class ServerVehicleDisabledMessage
     {
         public ServerVehicleDisabledMessage()
@@ -70,7 +70,7 @@ namespace FrostySdk.Ebx
     }
 
     [GuidAttribute("93da30e0-1e80-8829-db49-cd3877c7122b")]
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMeta(16418, 8, 0, "ExampleGameplayServer")]
     public class ServerVehicleEnterMessage
     {
         public ServerVehicleEnterMessage()
@@ -79,7 +79,7 @@ namespace FrostySdk.Ebx
     }
 
     [GuidAttribute("89304f24-b106-4434-77f9-97b0cc5bc9d1")]
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMeta(16418, 8, 0, "ExampleGameplayServer")]
     public class ServerVehicleEnterRestrictionMessage
     {
         public ServerVehicleEnterRestrictionMessage()
@@ -91,7 +91,7 @@ namespace FrostySdk.Ebx
     /// ServerControllableEntity supplies all members. This class only adds a new type identity.
     /// </summary>
     [GuidAttribute("fdb44414-9fef-2ade-0eda-2ec9b1769488")]
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMeta(49, 4, 0, "ExampleGameplayServer")]
     public class ServerVehicleEntity : ServerControllableEntity
     {
         public ServerVehicleEntity()
@@ -100,7 +100,7 @@ namespace FrostySdk.Ebx
     }
 
     [GuidAttribute("a86f5486-8bfa-9652-efff-38f6092676c2")]
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMeta(49, 4, 0, "ExampleGameplayServer")]
     public class ServerVehicleEntryComponent : ServerPlayerEntryComponent
     {
         public ServerVehicleEntryComponent()
@@ -109,7 +109,7 @@ namespace FrostySdk.Ebx
     }
 
     [GuidAttribute("9d410b27-fe80-d3b7-d43b-b583b45dbd61")]
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMeta(49, 4, 0, "ExampleGameplayServer")]
     public class ServerVehicleEntryListenerComponent : ServerGameComponentBase
     {
         public ServerVehicleEntryListenerComponent()
@@ -118,7 +118,7 @@ namespace FrostySdk.Ebx
     }
 
     [GuidAttribute("c65ed863-6182-907f-5c29-1d3a10cb7ca6")]
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMeta(16418, 8, 0, "ExampleGameplayServer")]
     public class ServerVehicleExitMessage
     {
         public ServerVehicleExitMessage()
@@ -127,7 +127,7 @@ namespace FrostySdk.Ebx
     }
 
     [GuidAttribute("435183d3-4310-63ac-898a-c0f42aaf0361")]
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMeta(16418, 8, 0, "ExampleGameplayServer")]
     public class ServerVehicleForceArmamentReturnMessage
     {
         public ServerVehicleForceArmamentReturnMessage()
@@ -136,7 +136,7 @@ namespace FrostySdk.Ebx
     }
 
     [GuidAttribute("56925937-9713-73b9-8317-8538fc482c86")]
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMeta(49, 4, 0, "ExampleGameplayServer")]
     public class ServerVehicleHealthComponent : ServerControllableHealthComponent
     {
         public ServerVehicleHealthComponent()
@@ -145,7 +145,7 @@ namespace FrostySdk.Ebx
     }
 
     [GuidAttribute("c9084461-6533-6f19-f77b-1c0759d3dcaf")]
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMeta(16418, 8, 0, "ExampleGameplayServer")]
     public class ServerVehicleLockableMessage
     {
         public ServerVehicleLockableMessage()
@@ -158,7 +158,7 @@ namespace FrostySdk.Ebx
     /// from PhysicsComponent.
     /// </summary>
     [GuidAttribute("a2eddb81-1eab-2b0e-d937-deec25957b6e")]
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMeta(49, 4, 0, "ExampleGameplayServer")]
     public class ServerVehiclePhysicsComponent : PartPhysicsComponent
     {
         public ServerVehiclePhysicsComponent()
@@ -167,7 +167,7 @@ namespace FrostySdk.Ebx
     }
 
     [GuidAttribute("2ab36900-4cef-6f73-10b0-a45d02262969")]
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMeta(16418, 8, 0, "ExampleGameplayServer")]
     public class ServerVehicleSpawnDoneMessage
     {
         public ServerVehicleSpawnDoneMessage()
@@ -176,7 +176,7 @@ namespace FrostySdk.Ebx
     }
 
     [GuidAttribute("ec0774cb-562c-4a68-9068-e20870e8e9a4")]
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMeta(49, 4, 0, "ExampleGameplayServer")]
     public class ServerVehicleSpawnEntity : ServerGameControllableSpawnEntity
     {
         public ServerVehicleSpawnEntity()
@@ -185,7 +185,7 @@ namespace FrostySdk.Ebx
     }
 
     [GuidAttribute("56dd2ecd-f414-4e29-f1ab-d40314754661")]
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMeta(49, 4, 0, "ExampleGameplayServer")]
     public class ServerVehicleStateTriggerEntity : ServerTriggerEntity
     {
         public ServerVehicleStateTriggerEntity()
@@ -194,7 +194,7 @@ namespace FrostySdk.Ebx
     }
 
     [GuidAttribute("23ceae26-248f-e883-64aa-239a67f9c6a2")]
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMeta(16418, 8, 0, "ExampleGameplayServer")]
     public class ServerVehicleSwitchTeamMessage
     {
         public ServerVehicleSwitchTeamMessage()
@@ -203,7 +203,7 @@ namespace FrostySdk.Ebx
     }
 
     [GuidAttribute("89042329-49e0-7852-2080-2d52a2215f34")]
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMeta(16418, 8, 0, "ExampleGameplayServer")]
     public class ServerVehicleUnspawnMessage
     {
         public ServerVehicleUnspawnMessage()
@@ -212,7 +212,7 @@ namespace FrostySdk.Ebx
     }
 
     [GuidAttribute("774b44f8-bdcc-7d87-9650-1bfffa1ac9ec")]
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "WorldSim")]
+    [EbxClassMeta(49, 4, 0, "WorldSim")]
     public class ServerVisibleAreaEntity : Entity
     {
         public ServerVisibleAreaEntity()
@@ -221,7 +221,7 @@ namespace FrostySdk.Ebx
     }
 
     [GuidAttribute("d2a5658d-d9c7-697d-770f-7eef2f18807d")]
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMeta(49, 4, 0, "ExampleGameplayServer")]
     public class ServerWarpAnimationComponent : ServerGameComponentBase
     {
         public ServerWarpAnimationComponent()
@@ -230,7 +230,7 @@ namespace FrostySdk.Ebx
     }
 
     [GuidAttribute("46af2855-5354-3a25-feab-1044363259fe")]
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "GameplayAnimation")]
+    [EbxClassMeta(49, 4, 0, "GameplayAnimation")]
     public class ServerWarpAnimationEntity : Entity
     {
         public ServerWarpAnimationEntity()
@@ -239,7 +239,7 @@ namespace FrostySdk.Ebx
     }
 
     [GuidAttribute("babdc68a-fb24-0e28-f505-bdc9a86e05d2")]
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMeta(49, 4, 0, "ExampleGameplayServer")]
     public class ServerWaterEntity : ServerPhysicsEntityBase
     {
         public ServerWaterEntity()
@@ -248,7 +248,7 @@ namespace FrostySdk.Ebx
     }
 
     [GuidAttribute("94b3245f-416b-7ca0-3dc2-3ca2f2c77ac9")]
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMeta(49, 4, 0, "ExampleGameplayServer")]
     public class ServerWaterHealthComponent : ServerGameHealthComponent
     {
         public ServerWaterHealthComponent()
@@ -257,7 +257,7 @@ namespace FrostySdk.Ebx
     }
 
     [GuidAttribute("7b64ecd2-bf36-1010-a1a8-99d0ba869700")]
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMeta(49, 4, 0, "ExampleGameplayServer")]
     public class ServerWaterPhysicsComponent : PhysicsComponent
     {
         public ServerWaterPhysicsComponent()
@@ -266,7 +266,7 @@ namespace FrostySdk.Ebx
     }
 
     [GuidAttribute("bf9e538a-c0d7-7f2b-36d9-826eeaf7f79c")]
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMeta(16418, 8, 0, "ExampleGameplayServer")]
     public class ServerWeaponComponentWeaponOnSpawnMessage
     {
         public ServerWeaponComponentWeaponOnSpawnMessage()
@@ -275,7 +275,7 @@ namespace FrostySdk.Ebx
     }
 
     [GuidAttribute("b811c7ef-e124-6492-5782-10bf05b96cd6")]
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "ExampleGameplayServer")]
+    [EbxClassMeta(16418, 8, 0, "ExampleGameplayServer")]
     public class ServerWeaponComponentWeaponOnUnspawnMessage
     {
         public ServerWeaponComponentWeaponOnUnspawnMessage()
@@ -284,7 +284,7 @@ namespace FrostySdk.Ebx
     }
 
     [GuidAttribute("26998df1-8851-3878-1542-54d54afa08f0")]
-    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "GameplayAnimation")]
+    [EbxClassMeta(49, 4, 0, "GameplayAnimation")]
     public class ServerWriteAntGameStateEntity : Entity
     {
         public ServerWriteAntGameStateEntity()
@@ -300,7 +300,7 @@ namespace FrostySdk.Ebx
     /// the server messages above.
     /// </summary>
     [GuidAttribute("adc5eb7a-afe5-1568-45c0-e1cb09be11ef")]
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "GameplaySim")]
+    [EbxClassMeta(16418, 8, 0, "GameplaySim")]
     public class SessionPlayerAuthenticatedMessage
     {
         public SessionPlayerAuthenticatedMessage()
@@ -309,7 +309,7 @@ namespace FrostySdk.Ebx
     }
 
     [GuidAttribute("abe95a9a-0dd5-93bd-b29e-173471a66748")]
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "GameplaySim")]
+    [EbxClassMeta(16418, 8, 0, "GameplaySim")]
     public class SessionPlayerJoinedMessage
     {
         public SessionPlayerJoinedMessage()
@@ -318,7 +318,7 @@ namespace FrostySdk.Ebx
     }
 
     [GuidAttribute("8a46d404-7590-9df2-2f71-75202ed5aa2a")]
-    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "GameplaySim")]
+    [EbxClassMeta(16418, 8, 0, "GameplaySim")]
     public class SessionPlayerLeftMessage
     {
         public SessionPlayerLeftMessage()
@@ -331,7 +331,7 @@ namespace FrostySdk.Ebx
     /// differ: 8 instead of 4, and 48 instead of 0.
     /// </summary>
     [GuidAttribute("1a9570c7-02eb-4f2b-09bb-33d12423c2c5")]
-    [EbxClassMeta((ushort)49, (byte)8, (ushort)48, "FootballGameplayShared")]
+    [EbxClassMeta(49, 8, 48, "FootballGameplayShared")]
     public class Set : Asset
     {
         /// <summary>
@@ -352,7 +352,7 @@ namespace FrostySdk.Ebx
         /// offset to match.
         /// </summary>
         [FieldIndex(1)]
-        [EbxFieldMeta((ushort)8307, (uint)0x020, (Type)null, false, 0)]
+        [EbxFieldMeta(8307, 0x020, (Type)null, false, 0)]
         [Hash(-1897663596)]
         public CString setName { get { return _setName; } set { _setName = value; } }
 
@@ -361,7 +361,7 @@ namespace FrostySdk.Ebx
         /// reference to an object of another type would not match this declaration.
         /// </summary>
         [FieldIndex(4)]
-        [EbxFieldMeta((ushort)49, (uint)0x028, typeof(Formation), false, (ushort)0)]
+        [EbxFieldMeta(49, 0x028, typeof(Formation), false, 0)]
         [Hash(-868779795)]
         public PointerRef form { get { return _form; } set { _form = value; } }
 
@@ -369,7 +369,7 @@ namespace FrostySdk.Ebx
         /// Only this field passes true and 49 as the last two arguments, and its property type is a
         /// list rather than a single value. Its element type is given as SetPosition.
         /// </summary>
-        [EbxFieldMeta((ushort)68, (uint)0x030, typeof(SetPosition), true, (ushort)49)]
+        [EbxFieldMeta(68, 0x030, typeof(SetPosition), true, 49)]
         [FieldIndex(8)]
         [Hash(-1467028765)]
         public List<PointerRef> playerPosition
@@ -384,7 +384,7 @@ namespace FrostySdk.Ebx
         /// The Hash attribute identifies the field by its name hash. Renaming the property without
         /// keeping the hash would break the match with file data.
         /// </summary>
-        [EbxFieldMeta((ushort)24709, (uint)0x038, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(24709, 0x038, (Type)null, false, 0)]
         [Hash(-2096148437)]
         [FieldIndex(6)]
         public SetClassificationDefense defenseClass { get { return _defenseClass; } set { _defenseClass = value; } }
@@ -394,24 +394,24 @@ namespace FrostySdk.Ebx
         /// between the fields from here on.
         /// </summary>
         [FieldIndex(2)]
-        [EbxFieldMeta((ushort)24819, (uint)0x03C, (Type)null, false, (ushort)0)]
-        [Hash((int)1429228138)]
+        [EbxFieldMeta(24819, 0x03C, (Type)null, false, 0)]
+        [Hash(1429228138)]
         public int setId { get { return _setId; } set { _setId = value; } }
 
-        [Hash((int)1428187372)]
-        [EbxFieldMeta((ushort)24709, (uint)0x040, (Type)null, false, (ushort)0)]
+        [Hash(1428187372)]
+        [EbxFieldMeta(24709, 0x040, (Type)null, false, 0)]
         [FieldIndex(3)]
         public SetType setType { get { return _setType; } set { _setType = value; } }
 
         [FieldIndex(5)]
-        [EbxFieldMeta((ushort)24709, (uint)0x044, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(24709, 0x044, (Type)null, false, 0)]
         [Hash(-1960094637)]
         public SetClassificationOffense offenseClass { get { return _offenseClass; } set { _offenseClass = value; } }
 
         /// <summary>
         /// canFlip is the last field, at 0x48. Anything added after it needs an offset above 0x48.
         /// </summary>
-        [EbxFieldMeta((ushort)24739, (uint)0x048, (Type)null, false, (ushort)0)]
+        [EbxFieldMeta(24739, 0x048, (Type)null, false, 0)]
         [FieldIndex(7)]
         [Hash(-1935075006)]
         public bool canFlip { get { return _canFlip; } set { _canFlip = value; } }

@@ -412,7 +412,7 @@ namespace Sdk.Ebx.Reflection
     /// given, so that a lookup by any of them still resolves to this type. Its last meta argument,
     /// "Reflection", matches the last segment of this namespace.
     /// </summary>
-    [EbxClassMetaAttribute((ushort)3, (byte)0, (ushort)0, "Reflection")]
+    [EbxClassMetaAttribute(3, 0, 0, "Reflection")]
     [GuidAttribute("0cb455bd-9144-1a28-14a0-c36f47c342a5")]
     [HashAttribute(-2026972156)]
     public class Void
